@@ -1,0 +1,17 @@
+using System.Runtime.InteropServices;
+
+namespace _ixvivex.Funcoes
+{
+    public class ConexaoInternet
+    {            
+        [DllImport("wininet.dll")]
+        private extern static bool InternetGetConnectedState(out int Description, int ReservedValue); 
+
+        public static bool Conectado()
+        {
+            int conexao;
+            bool conectado = InternetGetConnectedState(out conexao, 0); 
+            return conectado; 
+        }
+    }
+}

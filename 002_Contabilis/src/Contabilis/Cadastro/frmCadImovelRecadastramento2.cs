@@ -1,0 +1,24 @@
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Dominus.Data;
+using BravoTix.Mappings;
+using BravoTix.Report;
+using Dominus;
+using ContabilisControls;
+using ContabilisEventArgs;
+using ContabilisBusinessRules;
+using ContabilisBusinessRules.BusinessRules;
+using System.Windows.Forms;
+using System.Timers;
+using System.Transactions;
+using DevComponents.DotNetBar.SuperGrid;
+
+namespace Contabilis
+{
+    public partial class frmCadImovelRecadastramento : Office2007Form
+    {
+        #region Constantes e Variáveis
+        private enum Modo { INCLUIR = 1, ALTERAR, EXCLUIR, CANCELAR, GRAVAR, CONSULTAR };
+        #endregion
+    }
+}

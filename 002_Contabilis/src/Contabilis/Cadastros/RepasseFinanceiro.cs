@@ -1,0 +1,41 @@
+using System.Windows.Forms;
+
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.SuperGrid;
+using FastReport;
+
+using _ixvivex.BaseDados;
+using _ixvivex.MensagensConfigurar;
+using _ixvivex.Formularios;
+using _ixvivex.XtraReportTN;
+using _ixvivex.CampoTexto;
+using _ixvivex.TabelaCodigo;
+using _ixvivex.TabelasPesquisa;
+using _ixvivex.TelasPadrao;
+using _ixvivex.Biblioteca;
+
+using ContabilisBusinessRules;
+using _ixvivex.GridTN;
+using _ixvivex.GridProxy;
+
+namespace Contabilis
+{
+    /// <summary>
+    /// FORMULÁRIO DE REPASSE FINANCEIRO
+    /// </summary>
+    public partial class frmCadRepasseFinanceiro : Office2007Form
+    {
+        /// <summary>
+        /// DEFINE COMPORTAMENTO DA TELA COM RELAÇÃO AAÇÕES DISPONÍVEIS E VISIBILIDADE DE CONTROLES
+        /// </summary>
+        private enum Modo
+        {
+            INCLUIR = 1,
+            ALTERAR = 2,
+            EXCLUIR = 3,
+            CANCELAR = 4,
+            GRAVAR = 5,
+            CONSULTAR = 6
+        }            
+    }
+}

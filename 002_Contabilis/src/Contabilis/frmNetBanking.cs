@@ -1,0 +1,17 @@
+using DevComponents.DotNetBar;
+
+namespace Contabilis
+{
+    public partial class frmNetBanking : Office2007Form
+    {
+        enum Modo
+        {
+            INCLUIR = 1,
+            ALTERAR = 2,
+            EXCLUIR = 3,
+            CANCELAR = 4,
+            GRAVAR = 5,
+            CONSULTAR = 6
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using _ixvivex.Tauro.Report.Class;
+using _ixvivex.Report.Class;
+using _ixvivex.Tauro.Components;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using _ixvivex.Tauro.Class.ExpressionBuilder;
+using _ixvivex.Tauro.Class;
+using _ixvivex.Tauro.Class.Exception;
+using ContabilisBusinessRules;
+using ContabilisComponents;
+using _ixvivex.Funcoes.Exceptions;
+using System.Linq.Expressions;
+using _ixvivex.Funcoes;
+using _ixvivex.Funcoes.Class;
+using _ixvivex.Funcoes.Class.Plugins;
+using _ixvivex.Funcoes.Controls;
+
+namespace Contabilis
+{
+    public partial class frmCadBaixaRequisicao : DevComponents.DotNetBar.Office2007Form
+    {
+        #region [ > Enumeradores ]
+
+        private enum Modo : int
+        {
+            INCLUIR = 1,
+            ALTERAR = 2,
+            EXCLUIR = 3,
+            CANCELAR = 4,
+            GRAVAR = 5,
+            CONSULTAR = 6
+        }
+
+        #endregion
+    }
+}

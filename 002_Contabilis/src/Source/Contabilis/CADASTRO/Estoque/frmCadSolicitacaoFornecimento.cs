@@ -1,0 +1,26 @@
+using System.Windows.Forms;
+using ContabilisBusiness.Components.Estoque.SolicitacaoFornecimentoComponent;
+using DevComponents.DotNetBar;
+using TNGenericFactories;
+using TNGenericFactories.ExceptionsClass;
+using TNGenericFactories.GenericReturn;
+using TNGenericFactories.TemplatePadrao;
+using ContabilisComponents;
+using ContabilisComponents.Estoque;
+using Report3tn;
+
+namespace Contabilis
+{
+    public partial class frmCadSolicitacaoFornecimento : DevComponents.DotNetBar.Office2007Form
+    {
+        private enum Modo
+        {
+            INCLUIR = 1,
+            ALTERAR = 2,
+            EXCLUIR = 3,
+            CANCELAR = 4,
+            GRAVAR = 5,
+            CONSULTAR = 6
+        }
+    }
+}

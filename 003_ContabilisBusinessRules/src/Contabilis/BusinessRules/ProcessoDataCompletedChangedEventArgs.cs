@@ -1,0 +1,12 @@
+namespace _ixvivex.ContabilisBusinessRules
+{
+    public class ProcessoDataCompletedChangedEventArgs
+    {
+        public int RowsCount { get; private set; }
+
+        public ProcessoDataCompletedChangedEventArgs(int rowsCount)
+        {
+            RowsCount = rowsCount;
+        }
+    }
+}
