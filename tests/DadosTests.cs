@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
+using System.Threading;
 using Xunit;
 using _ixvivex.Dados;
 
@@ -88,6 +90,28 @@ namespace Contabilis.Tests
             Assert.Equal(1, tabela.Rows.Count);
             Assert.Equal("sete", tabela.Rows[0]["nome"]);
             Assert.Equal(DBNull.Value, tabela.Rows[0]["dt_registro"]);
+        }
+
+        [Fact]
+        public void TextoDeDataVaiComoDataNaCulturaDoPrograma()
+        {
+            //Os laços de chaves (keys[key].ToString()) mandam as datas como texto, como o SQL Server convertia
+            CultureInfo cultura = CultureInfo.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+            try
+            {
+                clsAcessoDados dados = new clsAcessoDados();
+                dados._ixvivexAddParametro("@cd_registro", "9");
+                dados._ixvivexAddParametro("@dt_registro", new DateTime(2020, 12, 25).ToString());
+                dados._ixvivexExecProcedure("dbo.tdados_pi_registro");
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+            }
+
+            DataTable tabela = new clsAcessoDados()._ixvivexGetDataTable("dbo.tdados_pc_registro");
+            Assert.Equal(new DateTime(2020, 12, 25), tabela.Rows[0]["dt_registro"]);
         }
 
         [Fact]

@@ -375,8 +375,14 @@ namespace _ixvivex.Dados
                 return;
             }
 
-            transacao.Commit();
-            Liberar();
+            try
+            {
+                transacao.Commit();
+            }
+            finally
+            {
+                Liberar();
+            }
         }
 
         /// <summary>
@@ -390,9 +396,15 @@ namespace _ixvivex.Dados
                 return;
             }
 
-            if (transacao != null)
-                transacao.Rollback();
-            Liberar();
+            try
+            {
+                if (transacao != null)
+                    transacao.Rollback();
+            }
+            finally
+            {
+                Liberar();
+            }
         }
 
         private void Liberar()
