@@ -113,11 +113,7 @@ namespace _ixvivex.Dados
 
         public void _ixvivexAddParametro(string nome, SqlDbType tipo, ParameterDirection direcao)
         {
-            //Um inteiro 0 cai nesta forma (conversão implícita para o enum): é um valor de entrada
-            if (!Enum.IsDefined(typeof(ParameterDirection), direcao))
-                _ixvivexAddParametro(nome, tipo, (object)(int)direcao, ParameterDirection.Input);
-            else
-                _ixvivexAddParametro(nome, tipo, null, direcao);
+            _ixvivexAddParametro(nome, tipo, null, direcao);
         }
 
         public void _ixvivexAddParametro(string nome, SqlDbType tipo, object valor, ParameterDirection direcao)
@@ -438,7 +434,8 @@ namespace _ixvivex.Dados
         }
 
         /// <summary>
-        /// O nome da procedure sem o dono nem o banco ("dbo.pc_X" -> "pc_X").
+        /// O nome da procedure sem o dono nem o banco ("dbo.pc_X" -> "pc_X"), cortado nos 64 caracteres
+        /// que o MariaDB aceita num nome.
         /// </summary>
         private static string NomeRotina(string procedure)
         {
@@ -446,7 +443,8 @@ namespace _ixvivex.Dados
             int i = nome.LastIndexOf('.');
             if (i >= 0)
                 nome = nome.Substring(i + 1);
-            return nome.Trim('[', ']', '`', ' ');
+            nome = nome.Trim('[', ']', '`', ' ');
+            return nome.Length > 64 ? nome.Substring(0, 64) : nome;
         }
 
         /// <summary>
