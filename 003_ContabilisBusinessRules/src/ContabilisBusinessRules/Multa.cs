@@ -4,9 +4,7 @@ using System.Collections;
 using System.Data.SqlClient;
 using System.Data;
 using _ixvivex.Dados;
-using _ixvivex.ContabilisBusinessRules.Emp;
 using _ixvivex.Dominus;
-using _ixvivex.ContabilisBusinessRules.Models;
 using _ixvivex.Tauro;
 
 namespace _ixvivex.ContabilisBusinessRules

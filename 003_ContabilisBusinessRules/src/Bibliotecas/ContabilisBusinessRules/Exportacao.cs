@@ -659,7 +659,7 @@ namespace _ixvivex.ContabilisBusinessRules
                                         key["@Empresa"]         = Empresa;
                                         key["@Federacao"]       = Federacao;
                                         key["@Titulo"]          = "Espelho do arquivo remessa";
-                                        key["@Exercicio"]       = Funcoes.MesExtenso(mes);
+                                        key["@Exercicio"]       = Tauro.Funcoes.MesExtenso(mes);
 
                                         String relatorio = dt.Rows.Count == 0 ? "relSemMovimento.frx" : "relExportacaoRHEspelhoArquivo.frx";
                                         
@@ -737,7 +737,7 @@ namespace _ixvivex.ContabilisBusinessRules
                         {
                             dtXML.TableName = dr[j]["Arquivo"].ToString().Split('.')[0];
                             ds.Tables.Add(dtXML);
-                            ds.WriteXml(txtNome, Encoding.GetEncoding("ISO-8859-1"));
+                            using (StreamWriter w = new StreamWriter(txtNome, false, Encoding.GetEncoding("ISO-8859-1"))) ds.WriteXml(w);
                         }
                         else
                         {

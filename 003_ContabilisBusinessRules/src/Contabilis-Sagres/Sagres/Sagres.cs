@@ -188,7 +188,7 @@ namespace _ixvivex.ContabilisBusinessRules.Sagres
                             }
                             var xmlFile = x.ToXmlString();
 
-                            zip.AddFileFromString(nomeFisico + ".xml", null, xmlFile);
+                            zip.AddEntry(nomeFisico + ".xml", xmlFile);
                         }
 
                         zip.Save(path + "/Sagres-" + nuCnpj + "-" + this.dtAnoMes + ".zip");

@@ -17,7 +17,7 @@ namespace _ixvivex.ContabilisBusinessRules
         public event AntesDeInserirEventHandler AntesDeInserir;
         public event DepoisDeInserirEventHandler DepoisDeInserir;
 
-        public ProcessoTramitacao processoTramitacao;
+        public Tramitacao processoTramitacao;
 
         clsAcessoDados acessoDados = null;
 
