@@ -1,0 +1,109 @@
+-- Generic procedures (pi_/pa_/pe_/pc_/_Existe) of the business-rule classes of contabilidade.
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pc_Centro_custo$$
+CREATE PROCEDURE pc_Centro_custo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN cd_centrocusto VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Centro_custo t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (cd_centrocusto IS NULL OR t.cd_centrocusto = cd_centrocusto)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_centrocusto, t.nm_centrocusto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.cd_centrocusto;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Conta_contabil$$
+CREATE PROCEDURE pc_Conta_contabil(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_contacontabil VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Conta_contabil t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (cd_contacontabil IS NULL OR t.cd_contacontabil = cd_contacontabil)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_contacontabil, t.nm_contacontabil) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.dt_ano, t.cd_contacontabil;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_lancamento_item_lancamento$$
+CREATE PROCEDURE pe_lancamento_item_lancamento(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN sq_lancamento VARCHAR(255), IN sq_itemlancamento VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR nu_cpffunc IS NOT NULL OR nu_matricula IS NOT NULL OR sq_lancamento IS NOT NULL OR sq_itemlancamento IS NOT NULL THEN
+    DELETE t FROM Item_lancamento t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+      AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+      AND (sq_lancamento IS NULL OR t.sq_lancamento = sq_lancamento)
+      AND (sq_itemlancamento IS NULL OR t.sq_itemlancamento = sq_itemlancamento);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_lancamento_item_lancamento$$
+CREATE PROCEDURE pi_lancamento_item_lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN sq_lancamento INT, IN sq_evento INT, IN vl_referencia DECIMAL(18,2), IN vl_itemlancamento DECIMAL(18,2), IN dt_vigencia DATETIME, IN qt_parcela INT, IN nu_parcelaatual INT, IN fl_fixo TINYINT(1))
+BEGIN
+  DECLARE v_sq_itemlancamento INT;
+  SELECT IFNULL(MAX(t.sq_itemlancamento), 0) + 1 INTO v_sq_itemlancamento FROM Item_lancamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula AND t.sq_lancamento = sq_lancamento;
+  INSERT INTO Item_lancamento (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, vl_itemlancamento, dt_vigencia, qt_parcela, nu_parcelaatual, fl_fixo, sq_itemlancamento)
+  VALUES (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, vl_itemlancamento, dt_vigencia, qt_parcela, nu_parcelaatual, fl_fixo, v_sq_itemlancamento);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Lancamento$$
+CREATE PROCEDURE pa_Lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN sq_lancamento INT, IN tp_lancamento VARCHAR(255), IN ds_observacao TEXT, IN qt_diastrabalhados INT, IN dt_inicio DATETIME, IN dt_fim DATETIME, IN dt_anomes VARCHAR(20), IN dt_anomesadiantamento VARCHAR(20), IN dt_anomessefip VARCHAR(20), IN dt_anomescontabil VARCHAR(20), IN dt_pagamento DATETIME, IN sq_tiporescisao INT, IN fl_calcularimpproporcionais TINYINT(1), IN qt_faltasperaquisitivo INT, IN qt_faltaspervencido INT, IN vl_remuneracaorescisao DECIMAL(18,2), IN fl_simulacao TINYINT(1), IN fl_pronta TINYINT(1), IN vl_remuneracaolicencamaternidade DECIMAL(18,2), IN dt_avisoprevio DATETIME)
+BEGIN
+  UPDATE Lancamento t SET
+    t.tp_lancamento = tp_lancamento,
+    t.ds_observacao = ds_observacao,
+    t.qt_diastrabalhados = qt_diastrabalhados,
+    t.dt_inicio = dt_inicio,
+    t.dt_fim = dt_fim,
+    t.dt_anomes = dt_anomes,
+    t.dt_anomesadiantamento = dt_anomesadiantamento,
+    t.dt_anomessefip = dt_anomessefip,
+    t.dt_anomescontabil = dt_anomescontabil,
+    t.dt_pagamento = dt_pagamento,
+    t.sq_tiporescisao = sq_tiporescisao,
+    t.fl_calcularimpproporcionais = fl_calcularimpproporcionais,
+    t.qt_faltasperaquisitivo = qt_faltasperaquisitivo,
+    t.qt_faltaspervencido = qt_faltaspervencido,
+    t.vl_remuneracaorescisao = vl_remuneracaorescisao,
+    t.fl_simulacao = fl_simulacao,
+    t.fl_pronta = fl_pronta,
+    t.vl_remuneracaolicencamaternidade = vl_remuneracaolicencamaternidade,
+    t.dt_avisoprevio = dt_avisoprevio
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula AND t.sq_lancamento = sq_lancamento;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Lancamento$$
+CREATE PROCEDURE pe_Lancamento(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN sq_lancamento VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR nu_cpffunc IS NOT NULL OR nu_matricula IS NOT NULL OR sq_lancamento IS NOT NULL THEN
+    DELETE t FROM Lancamento t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+      AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+      AND (sq_lancamento IS NULL OR t.sq_lancamento = sq_lancamento);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Lancamento$$
+CREATE PROCEDURE pi_Lancamento(INOUT sq_lancamento INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN tp_lancamento VARCHAR(255), IN ds_observacao TEXT, IN qt_diastrabalhados INT, IN dt_inicio DATETIME, IN dt_fim DATETIME, IN dt_anomes VARCHAR(20), IN dt_anomesadiantamento VARCHAR(20), IN dt_anomessefip VARCHAR(20), IN dt_anomescontabil VARCHAR(20), IN dt_pagamento DATETIME, IN sq_tiporescisao INT, IN fl_calcularimpproporcionais TINYINT(1), IN qt_faltasperaquisitivo INT, IN qt_faltaspervencido INT, IN vl_remuneracaorescisao DECIMAL(18,2), IN fl_simulacao TINYINT(1), IN fl_pronta TINYINT(1), IN vl_remuneracaolicencamaternidade DECIMAL(18,2), IN dt_avisoprevio DATETIME)
+BEGIN
+  IF IFNULL(sq_lancamento, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_lancamento), 0) + 1 INTO sq_lancamento FROM Lancamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula;
+  END IF;
+  INSERT INTO Lancamento (sq_lancamento, nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, tp_lancamento, ds_observacao, qt_diastrabalhados, dt_inicio, dt_fim, dt_anomes, dt_anomesadiantamento, dt_anomessefip, dt_anomescontabil, dt_pagamento, sq_tiporescisao, fl_calcularimpproporcionais, qt_faltasperaquisitivo, qt_faltaspervencido, vl_remuneracaorescisao, fl_simulacao, fl_pronta, vl_remuneracaolicencamaternidade, dt_avisoprevio)
+  VALUES (sq_lancamento, nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, tp_lancamento, ds_observacao, qt_diastrabalhados, dt_inicio, dt_fim, dt_anomes, dt_anomesadiantamento, dt_anomessefip, dt_anomescontabil, dt_pagamento, sq_tiporescisao, fl_calcularimpproporcionais, qt_faltasperaquisitivo, qt_faltaspervencido, vl_remuneracaorescisao, fl_simulacao, fl_pronta, vl_remuneracaolicencamaternidade, dt_avisoprevio);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_lancamento$$
+CREATE PROCEDURE pc_Tipo_lancamento(IN busca VARCHAR(255), IN tp_lancamento VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_lancamento t
+  WHERE (tp_lancamento IS NULL OR t.tp_lancamento = tp_lancamento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_lancamento, t.nm_tipolancamento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_lancamento;
+END$$
+
+DELIMITER ;

@@ -1,0 +1,1794 @@
+-- Generic procedures (pi_/pa_/pe_/pc_/_Existe) of the business-rule classes of tributos.
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pc_Agente_fiscal$$
+CREATE PROCEDURE pc_Agente_fiscal(IN busca VARCHAR(255), IN sq_agentefiscal VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Agente_fiscal t
+  WHERE (sq_agentefiscal IS NULL OR t.sq_agentefiscal = sq_agentefiscal)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_agentefiscal, t.nm_agentefiscal) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_agentefiscal, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Agente_imobiliario$$
+CREATE PROCEDURE pc_Agente_imobiliario(IN busca VARCHAR(255), IN sq_agenteimobiliario VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Agente_imobiliario t
+  WHERE (sq_agenteimobiliario IS NULL OR t.sq_agenteimobiliario = sq_agenteimobiliario)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_agenteimobiliario, t.nm_agenteimobiliario, t.ds_senha, t.ds_email) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_agenteimobiliario, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_ordem_servico_agente_ordem$$
+CREATE PROCEDURE pa_ordem_servico_agente_ordem(IN nu_cnpj VARCHAR(20), IN sq_agentefiscal INT, IN sq_ordemservico INT, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Agente_ordem t SET
+    t.dt_desativacao = dt_desativacao
+  WHERE t.sq_agentefiscal = sq_agentefiscal AND t.sq_ordemservico = sq_ordemservico AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_ordem_servico_agente_ordem$$
+CREATE PROCEDURE pe_ordem_servico_agente_ordem(IN nu_cnpj VARCHAR(255), IN sq_agentefiscal VARCHAR(255), IN sq_ordemservico VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_agentefiscal IS NOT NULL OR sq_ordemservico IS NOT NULL THEN
+    DELETE t FROM Agente_ordem t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_agentefiscal IS NULL OR t.sq_agentefiscal = sq_agentefiscal)
+      AND (sq_ordemservico IS NULL OR t.sq_ordemservico = sq_ordemservico);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_ordem_servico_agente_ordem$$
+CREATE PROCEDURE pi_ordem_servico_agente_ordem(IN nu_cnpj VARCHAR(20), IN sq_agentefiscal INT, IN sq_ordemservico INT, IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Agente_ordem (nu_cnpj, sq_agentefiscal, sq_ordemservico, dt_desativacao)
+  VALUES (nu_cnpj, sq_agentefiscal, sq_ordemservico, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Alvara$$
+CREATE PROCEDURE pa_Alvara(IN sq_tipoalvara INT, IN sq_alvara INT, IN dt_emissao DATETIME, IN dt_iniciovalidade DATETIME, IN dt_terminovalidade DATETIME, IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN sq_economico INT, IN sq_imovel INT, IN sq_veiculo INT, IN dt_ano VARCHAR(20), IN nu_autenticacao VARCHAR(255), IN dt_cancelamento DATETIME, IN ds_observacao TEXT, IN vl_alvara DECIMAL(18,2), IN nu_alvara INT, IN nu_processo VARCHAR(255), IN dt_anoprocesso VARCHAR(20))
+BEGIN
+  UPDATE Alvara t SET
+    t.sq_tipoalvara = sq_tipoalvara,
+    t.dt_emissao = dt_emissao,
+    t.dt_iniciovalidade = dt_iniciovalidade,
+    t.dt_terminovalidade = dt_terminovalidade,
+    t.sq_contribuinte = sq_contribuinte,
+    t.sq_economico = sq_economico,
+    t.sq_imovel = sq_imovel,
+    t.sq_veiculo = sq_veiculo,
+    t.nu_autenticacao = nu_autenticacao,
+    t.dt_cancelamento = dt_cancelamento,
+    t.ds_observacao = ds_observacao,
+    t.vl_alvara = vl_alvara,
+    t.nu_alvara = nu_alvara,
+    t.nu_processo = nu_processo,
+    t.dt_anoprocesso = dt_anoprocesso
+  WHERE t.sq_alvara = sq_alvara AND t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Alvara$$
+CREATE PROCEDURE pe_Alvara(IN sq_alvara VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
+BEGIN
+  IF sq_alvara IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL THEN
+    DELETE t FROM Alvara t
+    WHERE (sq_alvara IS NULL OR t.sq_alvara = sq_alvara)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_imovel_area_imovel$$
+CREATE PROCEDURE pe_imovel_area_imovel(IN nu_cnpj VARCHAR(255), IN sq_imovel VARCHAR(255), IN sq_areaimovel VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_imovel IS NOT NULL OR sq_areaimovel IS NOT NULL THEN
+    DELETE t FROM Area_imovel t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+      AND (sq_areaimovel IS NULL OR t.sq_areaimovel = sq_areaimovel);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_imovel_area_imovel$$
+CREATE PROCEDURE pi_imovel_area_imovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN vl_frenteterreno DECIMAL(18,2), IN vl_fundoterreno DECIMAL(18,2), IN vl_ladoesquerdoterreno DECIMAL(18,2), IN vl_ladodireitoterreno DECIMAL(18,2), IN vl_frenteconstrucao DECIMAL(18,2), IN vl_fundoconstrucao DECIMAL(18,2), IN vl_ladoesquerdoconstrucao DECIMAL(18,2), IN vl_ladodireitoconstrucao DECIMAL(18,2), IN nm_areaimovel VARCHAR(255))
+BEGIN
+  DECLARE v_sq_areaimovel INT;
+  SELECT IFNULL(MAX(t.sq_areaimovel), 0) + 1 INTO v_sq_areaimovel FROM Area_imovel t WHERE t.nu_cnpj = nu_cnpj AND t.sq_imovel = sq_imovel;
+  INSERT INTO Area_imovel (nu_cnpj, sq_imovel, vl_frenteterreno, vl_fundoterreno, vl_ladoesquerdoterreno, vl_ladodireitoterreno, vl_frenteconstrucao, vl_fundoconstrucao, vl_ladoesquerdoconstrucao, vl_ladodireitoconstrucao, nm_areaimovel, sq_areaimovel)
+  VALUES (nu_cnpj, sq_imovel, vl_frenteterreno, vl_fundoterreno, vl_ladoesquerdoterreno, vl_ladodireitoterreno, vl_frenteconstrucao, vl_fundoconstrucao, vl_ladoesquerdoconstrucao, vl_ladodireitoconstrucao, nm_areaimovel, v_sq_areaimovel);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Arrecadacao$$
+CREATE PROCEDURE pa_Arrecadacao(IN sq_alvara INT, IN sq_transferencia INT, IN sq_notafiscal INT, IN sq_arrecadacao INT, IN sq_certidao INT, IN sq_economico INT, IN sq_tributo INT, IN nu_cnpj VARCHAR(20), IN dt_emissao DATETIME, IN dt_vencimento DATETIME, IN vl_total DECIMAL(18,2), IN nu_aliquota DECIMAL(18,6), IN ds_referencia TEXT, IN ds_observacao TEXT, IN sq_imovel INT, IN sq_autoinfracao INT, IN sq_desif INT, IN sq_concessao INT, IN dt_cancelamento DATETIME, IN ds_cancelamento TEXT, IN vl_basecalculo DECIMAL(18,2), IN tp_situacao VARCHAR(255), IN dt_ano VARCHAR(20), IN sq_contribuinte INT, IN ds_memoriacalculo TEXT, IN vl_taxaadicional DECIMAL(18,6), IN vl_honorario DECIMAL(18,2), IN dt_processoprescricao DATETIME, IN nu_processoprescricao VARCHAR(255), IN dt_processosuspensao DATETIME, IN nu_processosuspensao VARCHAR(255), IN dt_pedidoprotecaocredito DATETIME, IN dt_cancelamentoprotecaocredito DATETIME)
+BEGIN
+  UPDATE Arrecadacao t SET
+    t.sq_alvara = sq_alvara,
+    t.sq_transferencia = sq_transferencia,
+    t.sq_notafiscal = sq_notafiscal,
+    t.sq_certidao = sq_certidao,
+    t.sq_economico = sq_economico,
+    t.sq_tributo = sq_tributo,
+    t.dt_emissao = dt_emissao,
+    t.dt_vencimento = dt_vencimento,
+    t.vl_total = vl_total,
+    t.nu_aliquota = nu_aliquota,
+    t.ds_referencia = ds_referencia,
+    t.ds_observacao = ds_observacao,
+    t.sq_imovel = sq_imovel,
+    t.sq_autoinfracao = sq_autoinfracao,
+    t.sq_desif = sq_desif,
+    t.sq_concessao = sq_concessao,
+    t.dt_cancelamento = dt_cancelamento,
+    t.ds_cancelamento = ds_cancelamento,
+    t.vl_basecalculo = vl_basecalculo,
+    t.tp_situacao = tp_situacao,
+    t.sq_contribuinte = sq_contribuinte,
+    t.ds_memoriacalculo = ds_memoriacalculo,
+    t.vl_taxaadicional = vl_taxaadicional,
+    t.vl_honorario = vl_honorario,
+    t.dt_processoprescricao = dt_processoprescricao,
+    t.nu_processoprescricao = nu_processoprescricao,
+    t.dt_processosuspensao = dt_processosuspensao,
+    t.nu_processosuspensao = nu_processosuspensao,
+    t.dt_pedidoprotecaocredito = dt_pedidoprotecaocredito,
+    t.dt_cancelamentoprotecaocredito = dt_cancelamentoprotecaocredito
+  WHERE t.sq_arrecadacao = sq_arrecadacao AND t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Arrecadacao$$
+CREATE PROCEDURE pe_Arrecadacao(IN sq_arrecadacao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
+BEGIN
+  IF sq_arrecadacao IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL THEN
+    DELETE t FROM Arrecadacao t
+    WHERE (sq_arrecadacao IS NULL OR t.sq_arrecadacao = sq_arrecadacao)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_arrecadacao_arrecadacao_item$$
+CREATE PROCEDURE pa_arrecadacao_arrecadacao_item(IN sq_arrecadacaoitem INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_arrecadacao INT, IN vl_item DECIMAL(18,2), IN sq_tributoitem INT, IN sq_tributo INT, IN vl_totalitem DECIMAL(18,2))
+BEGIN
+  UPDATE Arrecadacao_item t SET
+    t.vl_item = vl_item,
+    t.sq_tributoitem = sq_tributoitem,
+    t.sq_tributo = sq_tributo,
+    t.vl_totalitem = vl_totalitem
+  WHERE t.sq_arrecadacaoitem = sq_arrecadacaoitem AND t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_arrecadacao = sq_arrecadacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_arrecadacao_arrecadacao_item$$
+CREATE PROCEDURE pe_arrecadacao_arrecadacao_item(IN sq_arrecadacaoitem VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_arrecadacao VARCHAR(255))
+BEGIN
+  IF sq_arrecadacaoitem IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_arrecadacao IS NOT NULL THEN
+    DELETE t FROM Arrecadacao_item t
+    WHERE (sq_arrecadacaoitem IS NULL OR t.sq_arrecadacaoitem = sq_arrecadacaoitem)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_arrecadacao IS NULL OR t.sq_arrecadacao = sq_arrecadacao);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_arrecadacao_arrecadacao_item$$
+CREATE PROCEDURE pi_arrecadacao_arrecadacao_item(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_arrecadacao INT, IN vl_item DECIMAL(18,2), IN sq_tributoitem INT, IN sq_tributo INT, IN vl_totalitem DECIMAL(18,2), IN vl_segundoitem DECIMAL(18,2))
+BEGIN
+  DECLARE v_sq_arrecadacaoitem INT;
+  SELECT IFNULL(MAX(t.sq_arrecadacaoitem), 0) + 1 INTO v_sq_arrecadacaoitem FROM Arrecadacao_item t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_arrecadacao = sq_arrecadacao;
+  INSERT INTO Arrecadacao_item (nu_cnpj, dt_ano, sq_arrecadacao, vl_item, sq_tributoitem, sq_tributo, vl_totalitem, vl_segundoitem, sq_arrecadacaoitem)
+  VALUES (nu_cnpj, dt_ano, sq_arrecadacao, vl_item, sq_tributoitem, sq_tributo, vl_totalitem, vl_segundoitem, v_sq_arrecadacaoitem);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Atividade_economica$$
+CREATE PROCEDURE pc_Atividade_economica(IN busca VARCHAR(255), IN cd_atividade VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Atividade_economica t
+  WHERE (cd_atividade IS NULL OR t.cd_atividade = cd_atividade)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_atividade, t.nm_atividade) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.cd_atividade;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Bairro$$
+CREATE PROCEDURE pc_Bairro(IN busca VARCHAR(255), IN sq_bairro VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Bairro t
+  WHERE (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_bairro, t.nm_bairro) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_bairro, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Cartorio$$
+CREATE PROCEDURE pc_Cartorio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_cartorio VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Cartorio t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_cartorio IS NULL OR t.sq_cartorio = sq_cartorio)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_cartorio, t.nm_cartorio, t.ds_logradouro, t.ds_bairro, t.ds_complemento, t.ds_email) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_cartorio, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_contrato_certidao_contrato$$
+CREATE PROCEDURE pa_contrato_certidao_contrato(IN sq_certidao INT, IN nu_certidao VARCHAR(255), IN dt_emissao DATETIME, IN dt_validade DATETIME, IN sq_contrato INT, IN sg_uf VARCHAR(20), IN tp_certidao VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  UPDATE Certidao_contrato t SET
+    t.nu_certidao = nu_certidao,
+    t.dt_emissao = dt_emissao,
+    t.dt_validade = dt_validade,
+    t.sg_uf = sg_uf,
+    t.tp_certidao = tp_certidao
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_contrato = sq_contrato AND t.sq_certidao = sq_certidao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_contrato_certidao_contrato$$
+CREATE PROCEDURE pe_contrato_certidao_contrato(IN sq_certidao VARCHAR(255), IN sq_contrato VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
+BEGIN
+  IF sq_certidao IS NOT NULL OR sq_contrato IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL THEN
+    DELETE t FROM Certidao_contrato t
+    WHERE (sq_certidao IS NULL OR t.sq_certidao = sq_certidao)
+      AND (sq_contrato IS NULL OR t.sq_contrato = sq_contrato)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_contrato_certidao_contrato$$
+CREATE PROCEDURE pi_contrato_certidao_contrato(IN sq_contrato INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_certidao VARCHAR(255), IN dt_emissao DATETIME, IN dt_validade DATETIME, IN sg_uf VARCHAR(20), IN tp_certidao VARCHAR(255))
+BEGIN
+  DECLARE v_sq_certidao INT;
+  SELECT IFNULL(MAX(t.sq_certidao), 0) + 1 INTO v_sq_certidao FROM Certidao_contrato t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_contrato = sq_contrato;
+  INSERT INTO Certidao_contrato (sq_contrato, nu_cnpj, dt_ano, nu_certidao, dt_emissao, dt_validade, sg_uf, tp_certidao, sq_certidao)
+  VALUES (sq_contrato, nu_cnpj, dt_ano, nu_certidao, dt_emissao, dt_validade, sg_uf, tp_certidao, v_sq_certidao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Certidao_divida_ativa$$
+CREATE PROCEDURE pa_Certidao_divida_ativa(IN sq_certidaodividaativa INT, IN nu_cnpj VARCHAR(20), IN dt_certidao DATETIME, IN ds_observacao TEXT, IN nu_processo VARCHAR(255), IN dt_anoprocesso VARCHAR(20), IN sq_fundamento INT, IN dt_ano VARCHAR(20), IN sq_contribuinte INT, IN sq_imovel INT)
+BEGIN
+  UPDATE Certidao_divida_ativa t SET
+    t.dt_certidao = dt_certidao,
+    t.ds_observacao = ds_observacao,
+    t.nu_processo = nu_processo,
+    t.dt_anoprocesso = dt_anoprocesso,
+    t.sq_fundamento = sq_fundamento,
+    t.sq_contribuinte = sq_contribuinte,
+    t.sq_imovel = sq_imovel
+  WHERE t.sq_certidaodividaativa = sq_certidaodividaativa AND t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Certidao_divida_ativa$$
+CREATE PROCEDURE pe_Certidao_divida_ativa(IN sq_certidaodividaativa VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
+BEGIN
+  IF sq_certidaodividaativa IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL THEN
+    DELETE t FROM Certidao_divida_ativa t
+    WHERE (sq_certidaodividaativa IS NULL OR t.sq_certidaodividaativa = sq_certidaodividaativa)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Certidao_divida_ativa$$
+CREATE PROCEDURE pi_Certidao_divida_ativa(INOUT sq_certidaodividaativa INT, IN nu_cnpj VARCHAR(20), IN dt_certidao DATETIME, IN ds_observacao TEXT, IN nu_processo VARCHAR(255), IN dt_anoprocesso VARCHAR(20), IN sq_fundamento INT, IN dt_ano VARCHAR(20), IN sq_contribuinte INT, IN sq_imovel INT)
+BEGIN
+  IF IFNULL(sq_certidaodividaativa, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_certidaodividaativa), 0) + 1 INTO sq_certidaodividaativa FROM Certidao_divida_ativa t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Certidao_divida_ativa (sq_certidaodividaativa, nu_cnpj, dt_certidao, ds_observacao, nu_processo, dt_anoprocesso, sq_fundamento, dt_ano, sq_contribuinte, sq_imovel)
+  VALUES (sq_certidaodividaativa, nu_cnpj, dt_certidao, ds_observacao, nu_processo, dt_anoprocesso, sq_fundamento, dt_ano, sq_contribuinte, sq_imovel);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_fornecedor_credor_certidao_fornecedor$$
+CREATE PROCEDURE pa_fornecedor_credor_certidao_fornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20), IN sq_certidao INT, IN nu_certidao VARCHAR(255), IN sg_uf VARCHAR(20), IN tp_certidao VARCHAR(255), IN dt_emissao DATETIME, IN dt_validade DATETIME)
+BEGIN
+  UPDATE Certidao_fornecedor t SET
+    t.nu_certidao = nu_certidao,
+    t.sg_uf = sg_uf,
+    t.tp_certidao = tp_certidao,
+    t.dt_emissao = dt_emissao,
+    t.dt_validade = dt_validade
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND t.sq_certidao = sq_certidao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_fornecedor_credor_certidao_fornecedor$$
+CREATE PROCEDURE pe_fornecedor_credor_certidao_fornecedor(IN nu_cnpj VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN sq_certidao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR nu_cnpjcpffornecredor IS NOT NULL OR sq_certidao IS NOT NULL THEN
+    DELETE t FROM Certidao_fornecedor t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+      AND (sq_certidao IS NULL OR t.sq_certidao = sq_certidao);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_fornecedor_credor_certidao_fornecedor$$
+CREATE PROCEDURE pi_fornecedor_credor_certidao_fornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20), IN nu_certidao VARCHAR(255), IN sg_uf VARCHAR(20), IN tp_certidao VARCHAR(255), IN dt_emissao DATETIME, IN dt_validade DATETIME)
+BEGIN
+  DECLARE v_sq_certidao INT;
+  SELECT IFNULL(MAX(t.sq_certidao), 0) + 1 INTO v_sq_certidao FROM Certidao_fornecedor t WHERE t.nu_cnpj = nu_cnpj AND t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+  INSERT INTO Certidao_fornecedor (nu_cnpj, nu_cnpjcpffornecredor, nu_certidao, sg_uf, tp_certidao, dt_emissao, dt_validade, sq_certidao)
+  VALUES (nu_cnpj, nu_cnpjcpffornecredor, nu_certidao, sg_uf, tp_certidao, dt_emissao, dt_validade, v_sq_certidao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Certidao_narrativa$$
+CREATE PROCEDURE pa_Certidao_narrativa(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN dt_emissao DATETIME, IN dt_validade DATETIME, IN ds_observacao TEXT, IN sq_certidaonarrativa INT, IN nu_certidao INT, IN sq_economico INT)
+BEGIN
+  UPDATE Certidao_narrativa t SET
+    t.sq_imovel = sq_imovel,
+    t.dt_emissao = dt_emissao,
+    t.dt_validade = dt_validade,
+    t.ds_observacao = ds_observacao,
+    t.nu_certidao = nu_certidao,
+    t.sq_economico = sq_economico
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_certidaonarrativa = sq_certidaonarrativa;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Certidao_narrativa$$
+CREATE PROCEDURE pe_Certidao_narrativa(IN nu_cnpj VARCHAR(255), IN sq_certidaonarrativa VARCHAR(255), IN sq_imovel VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_certidaonarrativa IS NOT NULL OR sq_imovel IS NOT NULL THEN
+    DELETE t FROM Certidao_narrativa t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_certidaonarrativa IS NULL OR t.sq_certidaonarrativa = sq_certidaonarrativa)
+      AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_nota_pagamento_certidao_pagamento$$
+CREATE PROCEDURE pe_nota_pagamento_certidao_pagamento(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_notapag VARCHAR(255), IN sq_certidaopag VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_notapag IS NOT NULL OR sq_certidaopag IS NOT NULL THEN
+    DELETE t FROM Certidao_pagamento t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_notapag IS NULL OR t.sq_notapag = sq_notapag)
+      AND (sq_certidaopag IS NULL OR t.sq_certidaopag = sq_certidaopag);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_nota_pagamento_certidao_pagamento$$
+CREATE PROCEDURE pi_nota_pagamento_certidao_pagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_notapag INT, IN nu_certidao VARCHAR(255), IN sg_uf VARCHAR(20), IN tp_certidao VARCHAR(255), IN dt_emissao DATETIME, IN dt_validade DATETIME)
+BEGIN
+  DECLARE v_sq_certidaopag INT;
+  SELECT IFNULL(MAX(t.sq_certidaopag), 0) + 1 INTO v_sq_certidaopag FROM Certidao_pagamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_notapag = sq_notapag;
+  INSERT INTO Certidao_pagamento (nu_cnpj, dt_ano, sq_notapag, nu_certidao, sg_uf, tp_certidao, dt_emissao, dt_validade, sq_certidaopag)
+  VALUES (nu_cnpj, dt_ano, sq_notapag, nu_certidao, sg_uf, tp_certidao, dt_emissao, dt_validade, v_sq_certidaopag);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Cnae$$
+CREATE PROCEDURE pc_Cnae(IN busca VARCHAR(255), IN cd_cnae VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Cnae t
+  WHERE (cd_cnae IS NULL OR t.cd_cnae = cd_cnae)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_cnae, t.nm_cnae) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.cd_cnae;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_economico_cnae_economico$$
+CREATE PROCEDURE pa_economico_cnae_economico(IN cd_cnae VARCHAR(255), IN dt_desativacao DATETIME, IN sq_economico INT, IN fl_principal TINYINT(1), IN nu_cnpj VARCHAR(20), IN sq_cnaeeconomico INT)
+BEGIN
+  UPDATE Cnae_economico t SET
+    t.cd_cnae = cd_cnae,
+    t.dt_desativacao = dt_desativacao,
+    t.fl_principal = fl_principal
+  WHERE t.sq_cnaeeconomico = sq_cnaeeconomico AND t.sq_economico = sq_economico AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_economico_cnae_economico$$
+CREATE PROCEDURE pe_economico_cnae_economico(IN sq_economico VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_cnaeeconomico VARCHAR(255))
+BEGIN
+  IF sq_economico IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_cnaeeconomico IS NOT NULL THEN
+    DELETE t FROM Cnae_economico t
+    WHERE (sq_economico IS NULL OR t.sq_economico = sq_economico)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_cnaeeconomico IS NULL OR t.sq_cnaeeconomico = sq_cnaeeconomico);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_economico_cnae_economico$$
+CREATE PROCEDURE pi_economico_cnae_economico(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN cd_cnae VARCHAR(255), IN dt_desativacao DATETIME, IN fl_principal TINYINT(1))
+BEGIN
+  DECLARE v_sq_cnaeeconomico INT;
+  SELECT IFNULL(MAX(t.sq_cnaeeconomico), 0) + 1 INTO v_sq_cnaeeconomico FROM Cnae_economico t WHERE t.sq_economico = sq_economico AND t.nu_cnpj = nu_cnpj;
+  INSERT INTO Cnae_economico (sq_economico, nu_cnpj, cd_cnae, dt_desativacao, fl_principal, sq_cnaeeconomico)
+  VALUES (sq_economico, nu_cnpj, cd_cnae, dt_desativacao, fl_principal, v_sq_cnaeeconomico);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_fornecedor_credor_cnae_fornecedor$$
+CREATE PROCEDURE pa_fornecedor_credor_cnae_fornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20), IN cd_cnae VARCHAR(60), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Cnae_fornecedor t SET
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND t.cd_cnae = cd_cnae;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_fornecedor_credor_cnae_fornecedor$$
+CREATE PROCEDURE pe_fornecedor_credor_cnae_fornecedor(IN nu_cnpj VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN cd_cnae VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR nu_cnpjcpffornecredor IS NOT NULL OR cd_cnae IS NOT NULL THEN
+    DELETE t FROM Cnae_fornecedor t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+      AND (cd_cnae IS NULL OR t.cd_cnae = cd_cnae);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_fornecedor_credor_cnae_fornecedor$$
+CREATE PROCEDURE pi_fornecedor_credor_cnae_fornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20), IN cd_cnae VARCHAR(60), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Cnae_fornecedor (nu_cnpj, nu_cnpjcpffornecredor, cd_cnae, dt_desativacao)
+  VALUES (nu_cnpj, nu_cnpjcpffornecredor, cd_cnae, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Concessao$$
+CREATE PROCEDURE pa_Concessao(IN sq_box INT, IN nu_cnpj VARCHAR(20), IN sq_concessao INT, IN dt_inicio DATETIME, IN dt_termino DATETIME, IN vl_concessao DECIMAL(18,2), IN sq_economico INT, IN ds_observacao TEXT)
+BEGIN
+  UPDATE Concessao t SET
+    t.sq_box = sq_box,
+    t.dt_inicio = dt_inicio,
+    t.dt_termino = dt_termino,
+    t.vl_concessao = vl_concessao,
+    t.sq_economico = sq_economico,
+    t.ds_observacao = ds_observacao
+  WHERE t.sq_concessao = sq_concessao AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Concessao$$
+CREATE PROCEDURE pe_Concessao(IN sq_concessao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_box VARCHAR(255))
+BEGIN
+  IF sq_concessao IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_box IS NOT NULL THEN
+    DELETE t FROM Concessao t
+    WHERE (sq_concessao IS NULL OR t.sq_concessao = sq_concessao)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_box IS NULL OR t.sq_box = sq_box);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Concessao$$
+CREATE PROCEDURE pi_Concessao(INOUT sq_concessao INT, IN sq_box INT, IN nu_cnpj VARCHAR(20), IN dt_inicio DATETIME, IN dt_termino DATETIME, IN vl_concessao DECIMAL(18,2), IN sq_economico INT, IN ds_observacao TEXT)
+BEGIN
+  IF IFNULL(sq_concessao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_concessao), 0) + 1 INTO sq_concessao FROM Concessao t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Concessao (sq_concessao, sq_box, nu_cnpj, dt_inicio, dt_termino, vl_concessao, sq_economico, ds_observacao)
+  VALUES (sq_concessao, sq_box, nu_cnpj, dt_inicio, dt_termino, vl_concessao, sq_economico, ds_observacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_alvara_construcao$$
+CREATE PROCEDURE pa_alvara_construcao(IN nu_cnpj VARCHAR(20), IN sq_alvara INT, IN sq_construcao INT, IN tp_vinculo INT, IN sq_contribuinteconstrutora INT, IN nm_construcao VARCHAR(255), IN dt_inicio DATETIME, IN dt_termino DATETIME, IN nu_pavimento INT, IN nu_unidade INT, IN qt_metroareaconstrucao DECIMAL(18,4), IN qt_metroareademolicao DECIMAL(18,4), IN qt_metroareaexistente DECIMAL(18,4), IN qt_metroareaacrescimo DECIMAL(18,4), IN qt_metroareareforma DECIMAL(18,4), IN tp_ocupacaoconstrucao INT, IN tp_construcao INT, IN tp_ocupacaodemolicao INT, IN tp_demolicao INT, IN tp_ocupacaoacrescimo INT, IN tp_acrescimo INT, IN tp_ocupacaoreforma INT, IN tp_reforma INT, IN dt_ano VARCHAR(20), IN nu_art VARCHAR(255), IN sq_contribuintetecnico INT, IN tp_situacao INT, IN qt_irregularidadeconstrucao INT)
+BEGIN
+  UPDATE Construcao t SET
+    t.tp_vinculo = tp_vinculo,
+    t.sq_contribuinteconstrutora = sq_contribuinteconstrutora,
+    t.nm_construcao = nm_construcao,
+    t.dt_inicio = dt_inicio,
+    t.dt_termino = dt_termino,
+    t.nu_pavimento = nu_pavimento,
+    t.nu_unidade = nu_unidade,
+    t.qt_metroareaconstrucao = qt_metroareaconstrucao,
+    t.qt_metroareademolicao = qt_metroareademolicao,
+    t.qt_metroareaexistente = qt_metroareaexistente,
+    t.qt_metroareaacrescimo = qt_metroareaacrescimo,
+    t.qt_metroareareforma = qt_metroareareforma,
+    t.tp_ocupacaoconstrucao = tp_ocupacaoconstrucao,
+    t.tp_construcao = tp_construcao,
+    t.tp_ocupacaodemolicao = tp_ocupacaodemolicao,
+    t.tp_demolicao = tp_demolicao,
+    t.tp_ocupacaoacrescimo = tp_ocupacaoacrescimo,
+    t.tp_acrescimo = tp_acrescimo,
+    t.tp_ocupacaoreforma = tp_ocupacaoreforma,
+    t.tp_reforma = tp_reforma,
+    t.nu_art = nu_art,
+    t.sq_contribuintetecnico = sq_contribuintetecnico,
+    t.tp_situacao = tp_situacao,
+    t.qt_irregularidadeconstrucao = qt_irregularidadeconstrucao
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_construcao = sq_construcao AND t.dt_ano = dt_ano AND t.sq_alvara = sq_alvara;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_alvara_construcao$$
+CREATE PROCEDURE pe_alvara_construcao(IN nu_cnpj VARCHAR(255), IN sq_alvara VARCHAR(255), IN sq_construcao VARCHAR(255), IN dt_ano VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_alvara IS NOT NULL OR sq_construcao IS NOT NULL OR dt_ano IS NOT NULL THEN
+    DELETE t FROM Construcao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_alvara IS NULL OR t.sq_alvara = sq_alvara)
+      AND (sq_construcao IS NULL OR t.sq_construcao = sq_construcao)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_alvara_construcao$$
+CREATE PROCEDURE pi_alvara_construcao(IN nu_cnpj VARCHAR(20), IN sq_alvara INT, IN dt_ano VARCHAR(20), IN tp_vinculo INT, IN sq_contribuinteconstrutora INT, IN nm_construcao VARCHAR(255), IN dt_inicio DATETIME, IN dt_termino DATETIME, IN nu_pavimento INT, IN nu_unidade INT, IN qt_metroareaconstrucao DECIMAL(18,4), IN qt_metroareademolicao DECIMAL(18,4), IN qt_metroareaexistente DECIMAL(18,4), IN qt_metroareaacrescimo DECIMAL(18,4), IN qt_metroareareforma DECIMAL(18,4), IN tp_ocupacaoconstrucao INT, IN tp_construcao INT, IN tp_ocupacaodemolicao INT, IN tp_demolicao INT, IN tp_ocupacaoacrescimo INT, IN tp_acrescimo INT, IN tp_ocupacaoreforma INT, IN tp_reforma INT, IN nu_art VARCHAR(255), IN sq_contribuintetecnico INT, IN tp_situacao INT, IN qt_irregularidadeconstrucao INT)
+BEGIN
+  DECLARE v_sq_construcao INT;
+  SELECT IFNULL(MAX(t.sq_construcao), 0) + 1 INTO v_sq_construcao FROM Construcao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_alvara = sq_alvara;
+  INSERT INTO Construcao (nu_cnpj, sq_alvara, dt_ano, tp_vinculo, sq_contribuinteconstrutora, nm_construcao, dt_inicio, dt_termino, nu_pavimento, nu_unidade, qt_metroareaconstrucao, qt_metroareademolicao, qt_metroareaexistente, qt_metroareaacrescimo, qt_metroareareforma, tp_ocupacaoconstrucao, tp_construcao, tp_ocupacaodemolicao, tp_demolicao, tp_ocupacaoacrescimo, tp_acrescimo, tp_ocupacaoreforma, tp_reforma, nu_art, sq_contribuintetecnico, tp_situacao, qt_irregularidadeconstrucao, sq_construcao)
+  VALUES (nu_cnpj, sq_alvara, dt_ano, tp_vinculo, sq_contribuinteconstrutora, nm_construcao, dt_inicio, dt_termino, nu_pavimento, nu_unidade, qt_metroareaconstrucao, qt_metroareademolicao, qt_metroareaexistente, qt_metroareaacrescimo, qt_metroareareforma, tp_ocupacaoconstrucao, tp_construcao, tp_ocupacaodemolicao, tp_demolicao, tp_ocupacaoacrescimo, tp_acrescimo, tp_ocupacaoreforma, tp_reforma, nu_art, sq_contribuintetecnico, tp_situacao, qt_irregularidadeconstrucao, v_sq_construcao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_economico_contador_economico$$
+CREATE PROCEDURE pa_economico_contador_economico(IN sq_economico INT, IN sq_contador INT, IN sq_contadoreconomico INT, IN dt_inicioassessoria DATETIME, IN nu_cnpj VARCHAR(20), IN dt_terminoassessoria DATETIME)
+BEGIN
+  UPDATE Contador_economico t SET
+    t.sq_contador = sq_contador,
+    t.dt_inicioassessoria = dt_inicioassessoria,
+    t.dt_terminoassessoria = dt_terminoassessoria
+  WHERE t.sq_contadoreconomico = sq_contadoreconomico AND t.sq_economico = sq_economico AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_economico_contador_economico$$
+CREATE PROCEDURE pe_economico_contador_economico(IN sq_economico VARCHAR(255), IN sq_contadoreconomico VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF sq_economico IS NOT NULL OR sq_contadoreconomico IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Contador_economico t
+    WHERE (sq_economico IS NULL OR t.sq_economico = sq_economico)
+      AND (sq_contadoreconomico IS NULL OR t.sq_contadoreconomico = sq_contadoreconomico)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_economico_contador_economico$$
+CREATE PROCEDURE pi_economico_contador_economico(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN sq_contador INT, IN dt_inicioassessoria DATETIME, IN dt_terminoassessoria DATETIME)
+BEGIN
+  DECLARE v_sq_contadoreconomico INT;
+  SELECT IFNULL(MAX(t.sq_contadoreconomico), 0) + 1 INTO v_sq_contadoreconomico FROM Contador_economico t WHERE t.sq_economico = sq_economico AND t.nu_cnpj = nu_cnpj;
+  INSERT INTO Contador_economico (sq_economico, nu_cnpj, sq_contador, dt_inicioassessoria, dt_terminoassessoria, sq_contadoreconomico)
+  VALUES (sq_economico, nu_cnpj, sq_contador, dt_inicioassessoria, dt_terminoassessoria, v_sq_contadoreconomico);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_economico_contato_economico$$
+CREATE PROCEDURE pa_economico_contato_economico(IN nu_cnpj VARCHAR(20), IN sq_economico INT, IN dt_criacao DATETIME, IN dt_bloqueio DATETIME, IN fl_incidenciacontato VARCHAR(20), IN nm_contato VARCHAR(255), IN nu_cpfcnpjcontato VARCHAR(30), IN ds_senha TEXT, IN ds_email TEXT, IN nu_telefone VARCHAR(255), IN sq_contatoeconomico INT, IN fl_alterarsenha TINYINT(1))
+BEGIN
+  UPDATE Contato_economico t SET
+    t.dt_criacao = dt_criacao,
+    t.dt_bloqueio = dt_bloqueio,
+    t.fl_incidenciacontato = fl_incidenciacontato,
+    t.nm_contato = nm_contato,
+    t.nu_cpfcnpjcontato = nu_cpfcnpjcontato,
+    t.ds_senha = ds_senha,
+    t.ds_email = ds_email,
+    t.nu_telefone = nu_telefone,
+    t.fl_alterarsenha = fl_alterarsenha
+  WHERE t.sq_contatoeconomico = sq_contatoeconomico AND t.sq_economico = sq_economico AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Economico_Contato_economico$$
+CREATE PROCEDURE pc_Economico_Contato_economico(IN sq_economico VARCHAR(255), IN nu_cnpj VARCHAR(255), IN busca VARCHAR(255), IN sq_contatoeconomico VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Contato_economico t
+  WHERE (sq_economico IS NULL OR t.sq_economico = sq_economico)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_contatoeconomico IS NULL OR t.sq_contatoeconomico = sq_contatoeconomico)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contatoeconomico, t.sq_economico, t.nm_contato, t.ds_senha, t.ds_email) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_contatoeconomico, t.sq_economico, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_economico_contato_economico$$
+CREATE PROCEDURE pe_economico_contato_economico(IN nu_cnpj VARCHAR(255), IN sq_economico VARCHAR(255), IN sq_contatoeconomico VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_economico IS NOT NULL OR sq_contatoeconomico IS NOT NULL THEN
+    DELETE t FROM Contato_economico t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+      AND (sq_contatoeconomico IS NULL OR t.sq_contatoeconomico = sq_contatoeconomico);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_economico_contato_economico$$
+CREATE PROCEDURE pi_economico_contato_economico(IN nu_cnpj VARCHAR(20), IN sq_economico INT, IN dt_criacao DATETIME, IN dt_bloqueio DATETIME, IN fl_incidenciacontato VARCHAR(20), IN nm_contato VARCHAR(255), IN nu_cpfcnpjcontato VARCHAR(30), IN ds_senha TEXT, IN ds_email TEXT, IN nu_telefone VARCHAR(255), IN fl_alterarsenha TINYINT(1))
+BEGIN
+  DECLARE v_sq_contatoeconomico INT;
+  SELECT IFNULL(MAX(t.sq_contatoeconomico), 0) + 1 INTO v_sq_contatoeconomico FROM Contato_economico t WHERE t.sq_economico = sq_economico AND t.nu_cnpj = nu_cnpj;
+  INSERT INTO Contato_economico (nu_cnpj, sq_economico, dt_criacao, dt_bloqueio, fl_incidenciacontato, nm_contato, nu_cpfcnpjcontato, ds_senha, ds_email, nu_telefone, fl_alterarsenha, sq_contatoeconomico)
+  VALUES (nu_cnpj, sq_economico, dt_criacao, dt_bloqueio, fl_incidenciacontato, nm_contato, nu_cpfcnpjcontato, ds_senha, ds_email, nu_telefone, fl_alterarsenha, v_sq_contatoeconomico);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Contribuinte$$
+CREATE PROCEDURE pa_Contribuinte(IN nm_contribuinte VARCHAR(255), IN sq_contribuinte INT, IN nu_cpfcnpjcontribuinte VARCHAR(30), IN nu_pis VARCHAR(255), IN ds_logradouro TEXT, IN ds_bairro TEXT, IN nu_logradouro VARCHAR(255), IN ds_complemento TEXT, IN ds_email TEXT, IN nu_cep VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_celular VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_logradouro INT, IN sq_bairro INT, IN cd_pais INT, IN nu_rg VARCHAR(255), IN nu_cnh VARCHAR(255), IN tp_cnh VARCHAR(255), IN nu_crea VARCHAR(255), IN ds_transferencia TEXT, IN sg_orgaoexpedidorrg VARCHAR(20), IN nu_nire VARCHAR(255), IN dt_nire DATETIME, IN dt_nascimento DATETIME)
+BEGIN
+  UPDATE Contribuinte t SET
+    t.nm_contribuinte = nm_contribuinte,
+    t.nu_cpfcnpjcontribuinte = nu_cpfcnpjcontribuinte,
+    t.nu_pis = nu_pis,
+    t.ds_logradouro = ds_logradouro,
+    t.ds_bairro = ds_bairro,
+    t.nu_logradouro = nu_logradouro,
+    t.ds_complemento = ds_complemento,
+    t.ds_email = ds_email,
+    t.nu_cep = nu_cep,
+    t.nu_telefone = nu_telefone,
+    t.nu_celular = nu_celular,
+    t.cd_municipio = cd_municipio,
+    t.sq_logradouro = sq_logradouro,
+    t.sq_bairro = sq_bairro,
+    t.cd_pais = cd_pais,
+    t.nu_rg = nu_rg,
+    t.nu_cnh = nu_cnh,
+    t.tp_cnh = tp_cnh,
+    t.nu_crea = nu_crea,
+    t.ds_transferencia = ds_transferencia,
+    t.sg_orgaoexpedidorrg = sg_orgaoexpedidorrg,
+    t.nu_nire = nu_nire,
+    t.dt_nire = dt_nire,
+    t.dt_nascimento = dt_nascimento
+  WHERE t.sq_contribuinte = sq_contribuinte AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Contribuinte$$
+CREATE PROCEDURE pc_Contribuinte(IN busca VARCHAR(255), IN sq_contribuinte VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Contribuinte t
+  WHERE (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contribuinte, t.nm_contribuinte, t.ds_logradouro, t.ds_bairro, t.ds_complemento, t.ds_email, t.ds_transferencia) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_contribuinte, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Contribuinte$$
+CREATE PROCEDURE pe_Contribuinte(IN sq_contribuinte VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF sq_contribuinte IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Contribuinte t
+    WHERE (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Contribuinte$$
+CREATE PROCEDURE pi_Contribuinte(INOUT sq_contribuinte INT, IN nm_contribuinte VARCHAR(255), IN nu_cpfcnpjcontribuinte VARCHAR(30), IN nu_pis VARCHAR(255), IN ds_logradouro TEXT, IN ds_bairro TEXT, IN nu_logradouro VARCHAR(255), IN ds_complemento TEXT, IN ds_email TEXT, IN nu_cep VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_celular VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_logradouro INT, IN sq_bairro INT, IN cd_pais INT, IN nu_rg VARCHAR(255), IN nu_cnh VARCHAR(255), IN tp_cnh VARCHAR(255), IN nu_crea VARCHAR(255), IN ds_transferencia TEXT, IN sg_orgaoexpedidorrg VARCHAR(20), IN nu_nire VARCHAR(255), IN dt_nire DATETIME, IN dt_nascimento DATETIME)
+BEGIN
+  IF IFNULL(sq_contribuinte, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_contribuinte), 0) + 1 INTO sq_contribuinte FROM Contribuinte t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Contribuinte (sq_contribuinte, nm_contribuinte, nu_cpfcnpjcontribuinte, nu_pis, ds_logradouro, ds_bairro, nu_logradouro, ds_complemento, ds_email, nu_cep, nu_telefone, nu_celular, cd_municipio, nu_cnpj, sq_logradouro, sq_bairro, cd_pais, nu_rg, nu_cnh, tp_cnh, nu_crea, ds_transferencia, sg_orgaoexpedidorrg, nu_nire, dt_nire, dt_nascimento)
+  VALUES (sq_contribuinte, nm_contribuinte, nu_cpfcnpjcontribuinte, nu_pis, ds_logradouro, ds_bairro, nu_logradouro, ds_complemento, ds_email, nu_cep, nu_telefone, nu_celular, cd_municipio, nu_cnpj, sq_logradouro, sq_bairro, cd_pais, nu_rg, nu_cnh, tp_cnh, nu_crea, ds_transferencia, sg_orgaoexpedidorrg, nu_nire, dt_nire, dt_nascimento);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Declaracao_iss$$
+CREATE PROCEDURE pe_Declaracao_iss(IN nu_cnpj VARCHAR(255), IN sq_economico VARCHAR(255), IN nu_mesdeclaracao VARCHAR(255), IN nu_anodeclaracao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_economico IS NOT NULL OR nu_mesdeclaracao IS NOT NULL OR nu_anodeclaracao IS NOT NULL THEN
+    DELETE t FROM Declaracao_iss t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+      AND (nu_mesdeclaracao IS NULL OR t.nu_mesdeclaracao = nu_mesdeclaracao)
+      AND (nu_anodeclaracao IS NULL OR t.nu_anodeclaracao = nu_anodeclaracao);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Distrito$$
+CREATE PROCEDURE pc_Distrito(IN busca VARCHAR(255), IN sq_distrito VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Distrito t
+  WHERE (sq_distrito IS NULL OR t.sq_distrito = sq_distrito)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_distrito, t.nm_distrito) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_distrito, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Documento_fiscal$$
+CREATE PROCEDURE pc_Documento_fiscal(IN busca VARCHAR(255), IN sq_documento VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Documento_fiscal t
+  WHERE (sq_documento IS NULL OR t.sq_documento = sq_documento)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_documento, t.nm_documento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_documento, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Economico$$
+CREATE PROCEDURE pa_Economico(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN nu_inscricaomunicipal VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_alvaradetran VARCHAR(255), IN sq_contribuinte INT, IN sq_logradouro INT, IN sq_bairro INT, IN nu_inscricaoestadual VARCHAR(255), IN sq_ramoatividade INT, IN fl_incidenciaeconomico VARCHAR(20), IN sq_horariofuncionamento INT, IN tp_regimetributacao INT, IN sq_imovel INT, IN qt_ufmtff DECIMAL(18,4), IN qt_ufmtlf DECIMAL(18,4), IN nm_fantasia VARCHAR(255), IN gd_logomarca VARCHAR(255), IN ds_observacao TEXT)
+BEGIN
+  UPDATE Economico t SET
+    t.nu_inscricaomunicipal = nu_inscricaomunicipal,
+    t.nu_logradouro = nu_logradouro,
+    t.nu_alvaradetran = nu_alvaradetran,
+    t.sq_contribuinte = sq_contribuinte,
+    t.sq_logradouro = sq_logradouro,
+    t.sq_bairro = sq_bairro,
+    t.nu_inscricaoestadual = nu_inscricaoestadual,
+    t.sq_ramoatividade = sq_ramoatividade,
+    t.fl_incidenciaeconomico = fl_incidenciaeconomico,
+    t.sq_horariofuncionamento = sq_horariofuncionamento,
+    t.tp_regimetributacao = tp_regimetributacao,
+    t.sq_imovel = sq_imovel,
+    t.qt_ufmtff = qt_ufmtff,
+    t.qt_ufmtlf = qt_ufmtlf,
+    t.nm_fantasia = nm_fantasia,
+    t.gd_logomarca = gd_logomarca,
+    t.ds_observacao = ds_observacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_economico = sq_economico;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Economico$$
+CREATE PROCEDURE pe_Economico(IN nu_cnpj VARCHAR(255), IN sq_economico VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_economico IS NOT NULL THEN
+    DELETE t FROM Economico t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Economico$$
+CREATE PROCEDURE pi_Economico(INOUT sq_economico INT, IN nu_cnpj VARCHAR(20), IN nu_inscricaomunicipal VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_alvaradetran VARCHAR(255), IN sq_contribuinte INT, IN sq_logradouro INT, IN sq_bairro INT, IN nu_inscricaoestadual VARCHAR(255), IN sq_ramoatividade INT, IN fl_incidenciaeconomico VARCHAR(20), IN sq_horariofuncionamento INT, IN tp_regimetributacao INT, IN sq_imovel INT, IN qt_ufmtff DECIMAL(18,4), IN qt_ufmtlf DECIMAL(18,4), IN nm_fantasia VARCHAR(255), IN gd_logomarca VARCHAR(255), IN ds_observacao TEXT)
+BEGIN
+  IF IFNULL(sq_economico, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_economico), 0) + 1 INTO sq_economico FROM Economico t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Economico (sq_economico, nu_cnpj, nu_inscricaomunicipal, nu_logradouro, nu_alvaradetran, sq_contribuinte, sq_logradouro, sq_bairro, nu_inscricaoestadual, sq_ramoatividade, fl_incidenciaeconomico, sq_horariofuncionamento, tp_regimetributacao, sq_imovel, qt_ufmtff, qt_ufmtlf, nm_fantasia, gd_logomarca, ds_observacao)
+  VALUES (sq_economico, nu_cnpj, nu_inscricaomunicipal, nu_logradouro, nu_alvaradetran, sq_contribuinte, sq_logradouro, sq_bairro, nu_inscricaoestadual, sq_ramoatividade, fl_incidenciaeconomico, sq_horariofuncionamento, tp_regimetributacao, sq_imovel, qt_ufmtff, qt_ufmtlf, nm_fantasia, gd_logomarca, ds_observacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_imovel_fator_imovel$$
+CREATE PROCEDURE pe_imovel_fator_imovel(IN nu_cnpj VARCHAR(255), IN sq_imovel VARCHAR(255), IN sq_tipofator VARCHAR(255), IN sq_fator VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_imovel IS NOT NULL OR sq_tipofator IS NOT NULL OR sq_fator IS NOT NULL THEN
+    DELETE t FROM Fator_imovel t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+      AND (sq_tipofator IS NULL OR t.sq_tipofator = sq_tipofator)
+      AND (sq_fator IS NULL OR t.sq_fator = sq_fator);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_imovel_fator_imovel$$
+CREATE PROCEDURE pi_imovel_fator_imovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_fator INT, IN sq_tipofator INT, IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Fator_imovel (nu_cnpj, sq_imovel, sq_fator, sq_tipofator, dt_desativacao)
+  VALUES (nu_cnpj, sq_imovel, sq_fator, sq_tipofator, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Imovel_recadastramento_Fator_imovel_recadastramento$$
+CREATE PROCEDURE pc_Imovel_recadastramento_Fator_imovel_recadastramento(IN sq_imovelrecadastramento VARCHAR(255), IN sq_agenteimobiliario VARCHAR(255), IN nu_cnpj VARCHAR(255), IN busca VARCHAR(255), IN sq_fator VARCHAR(255), IN sq_tipofator VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Fator_imovel_recadastramento t
+  WHERE (sq_imovelrecadastramento IS NULL OR t.sq_imovelrecadastramento = sq_imovelrecadastramento)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_fator IS NULL OR t.sq_fator = sq_fator)
+    AND (sq_tipofator IS NULL OR t.sq_tipofator = sq_tipofator)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_fator, t.sq_imovelrecadastramento, t.sq_tipofator) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_fator, t.sq_imovelrecadastramento, t.sq_tipofator, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Fundamento_certidao_divida_ativa$$
+CREATE PROCEDURE pc_Fundamento_certidao_divida_ativa(IN busca VARCHAR(255), IN sq_fundamento VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Fundamento_certidao_divida_ativa t
+  WHERE (sq_fundamento IS NULL OR t.sq_fundamento = sq_fundamento)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_fundamento, t.ds_fundamento, t.ds_certidao, t.ds_calculo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_fundamento, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_alvara_habitese$$
+CREATE PROCEDURE pa_alvara_habitese(IN nu_cnpj VARCHAR(20), IN sq_habitese INT, IN nu_habitese VARCHAR(255), IN qt_area DECIMAL(18,4), IN tp_habitese VARCHAR(255), IN sq_alvara INT, IN dt_ano VARCHAR(20), IN nu_art VARCHAR(255), IN sq_contribuintetecnico INT, IN tp_situacao INT, IN qt_irregularidadehabitese INT)
+BEGIN
+  UPDATE Habitese t SET
+    t.nu_habitese = nu_habitese,
+    t.qt_area = qt_area,
+    t.tp_habitese = tp_habitese,
+    t.nu_art = nu_art,
+    t.sq_contribuintetecnico = sq_contribuintetecnico,
+    t.tp_situacao = tp_situacao,
+    t.qt_irregularidadehabitese = qt_irregularidadehabitese
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_habitese = sq_habitese AND t.sq_alvara = sq_alvara AND t.dt_ano = dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_alvara_habitese$$
+CREATE PROCEDURE pe_alvara_habitese(IN nu_cnpj VARCHAR(255), IN sq_habitese VARCHAR(255), IN sq_alvara VARCHAR(255), IN dt_ano VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_habitese IS NOT NULL OR sq_alvara IS NOT NULL OR dt_ano IS NOT NULL THEN
+    DELETE t FROM Habitese t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_habitese IS NULL OR t.sq_habitese = sq_habitese)
+      AND (sq_alvara IS NULL OR t.sq_alvara = sq_alvara)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_alvara_habitese$$
+CREATE PROCEDURE pi_alvara_habitese(IN nu_cnpj VARCHAR(20), IN sq_alvara INT, IN dt_ano VARCHAR(20), IN nu_habitese VARCHAR(255), IN qt_area DECIMAL(18,4), IN tp_habitese VARCHAR(255), IN nu_art VARCHAR(255), IN sq_contribuintetecnico INT, IN tp_situacao INT, IN qt_irregularidadehabitese INT)
+BEGIN
+  DECLARE v_sq_habitese INT;
+  SELECT IFNULL(MAX(t.sq_habitese), 0) + 1 INTO v_sq_habitese FROM Habitese t WHERE t.nu_cnpj = nu_cnpj AND t.sq_alvara = sq_alvara AND t.dt_ano = dt_ano;
+  INSERT INTO Habitese (nu_cnpj, sq_alvara, dt_ano, nu_habitese, qt_area, tp_habitese, nu_art, sq_contribuintetecnico, tp_situacao, qt_irregularidadehabitese, sq_habitese)
+  VALUES (nu_cnpj, sq_alvara, dt_ano, nu_habitese, qt_area, tp_habitese, nu_art, sq_contribuintetecnico, tp_situacao, qt_irregularidadehabitese, v_sq_habitese);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Isencao$$
+CREATE PROCEDURE pe_Isencao(IN sq_isencao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_imovel VARCHAR(255))
+BEGIN
+  IF sq_isencao IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_imovel IS NOT NULL THEN
+    DELETE t FROM Isencao t
+    WHERE (sq_isencao IS NULL OR t.sq_isencao = sq_isencao)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Isencao$$
+CREATE PROCEDURE pi_Isencao(INOUT sq_isencao INT, IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN sq_economico INT, IN sq_tributo INT, IN ds_observacao LONGTEXT, IN dt_pedido DATETIME, IN dt_resposta DATETIME, IN dt_inicial DATETIME, IN dt_termino DATETIME, IN fl_situacao VARCHAR(20), IN sq_motivoisencao INT)
+BEGIN
+  IF IFNULL(sq_isencao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_isencao), 0) + 1 INTO sq_isencao FROM Isencao t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Isencao (sq_isencao, nu_cnpj, sq_imovel, sq_contribuinte, sq_economico, sq_tributo, ds_observacao, dt_pedido, dt_resposta, dt_inicial, dt_termino, fl_situacao, sq_motivoisencao)
+  VALUES (sq_isencao, nu_cnpj, sq_imovel, sq_contribuinte, sq_economico, sq_tributo, ds_observacao, dt_pedido, dt_resposta, dt_inicial, dt_termino, fl_situacao, sq_motivoisencao);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_certidao_divida_ativa_item_certidao_divida_ativa$$
+CREATE PROCEDURE pe_certidao_divida_ativa_item_certidao_divida_ativa(IN sq_certidaodividaativa VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_itemcertidao VARCHAR(255))
+BEGIN
+  IF sq_certidaodividaativa IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_itemcertidao IS NOT NULL THEN
+    DELETE t FROM Item_certidao_divida_ativa t
+    WHERE (sq_certidaodividaativa IS NULL OR t.sq_certidaodividaativa = sq_certidaodividaativa)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_itemcertidao IS NULL OR t.sq_itemcertidao = sq_itemcertidao);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Livro_divida_ativa$$
+CREATE PROCEDURE pe_Livro_divida_ativa(IN sq_livrodividaativa VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF sq_livrodividaativa IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Livro_divida_ativa t
+    WHERE (sq_livrodividaativa IS NULL OR t.sq_livrodividaativa = sq_livrodividaativa)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Logradouro$$
+CREATE PROCEDURE pc_Logradouro(IN busca VARCHAR(255), IN sq_logradouro VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_bairro VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Logradouro t
+  WHERE (sq_logradouro IS NULL OR t.sq_logradouro = sq_logradouro)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_logradouro, t.sq_bairro, t.nm_logradouro, t.nm_logradouroanterior) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_logradouro, t.nu_cnpj, t.sq_bairro;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Loteamento$$
+CREATE PROCEDURE pa_Loteamento(IN sq_loteamento INT, IN nm_loteamento VARCHAR(255), IN qt_areatotal DECIMAL(18,4), IN qt_areacomum DECIMAL(18,4), IN qt_arearemanescente DECIMAL(18,4), IN nu_cnpj VARCHAR(20), IN sq_bairro INT, IN sq_distrito INT, IN dt_criacao DATETIME, IN dt_aprovacao DATETIME, IN dt_liberacao DATETIME, IN nu_quadra INT, IN nu_lote INT, IN ds_observacao TEXT)
+BEGIN
+  UPDATE Loteamento t SET
+    t.nm_loteamento = nm_loteamento,
+    t.qt_areatotal = qt_areatotal,
+    t.qt_areacomum = qt_areacomum,
+    t.qt_arearemanescente = qt_arearemanescente,
+    t.sq_bairro = sq_bairro,
+    t.sq_distrito = sq_distrito,
+    t.dt_criacao = dt_criacao,
+    t.dt_aprovacao = dt_aprovacao,
+    t.dt_liberacao = dt_liberacao,
+    t.nu_quadra = nu_quadra,
+    t.nu_lote = nu_lote,
+    t.ds_observacao = ds_observacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_loteamento = sq_loteamento;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Loteamento$$
+CREATE PROCEDURE pc_Loteamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_loteamento VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Loteamento t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_loteamento IS NULL OR t.sq_loteamento = sq_loteamento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_loteamento, t.nm_loteamento, t.ds_observacao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_loteamento;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Loteamento$$
+CREATE PROCEDURE pe_Loteamento(IN nu_cnpj VARCHAR(255), IN sq_loteamento VARCHAR(255), IN nm_loteamento VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_loteamento IS NOT NULL OR nm_loteamento IS NOT NULL THEN
+    DELETE t FROM Loteamento t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_loteamento IS NULL OR t.sq_loteamento = sq_loteamento)
+      AND (nm_loteamento IS NULL OR t.nm_loteamento = nm_loteamento);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Loteamento$$
+CREATE PROCEDURE pi_Loteamento(INOUT sq_loteamento INT, IN nm_loteamento VARCHAR(255), IN qt_areatotal DECIMAL(18,4), IN qt_areacomum DECIMAL(18,4), IN qt_arearemanescente DECIMAL(18,4), IN nu_cnpj VARCHAR(20), IN sq_bairro INT, IN sq_distrito INT, IN dt_criacao DATETIME, IN dt_aprovacao DATETIME, IN dt_liberacao DATETIME, IN nu_quadra INT, IN nu_lote INT, IN ds_observacao TEXT)
+BEGIN
+  IF IFNULL(sq_loteamento, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_loteamento), 0) + 1 INTO sq_loteamento FROM Loteamento t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Loteamento (sq_loteamento, nm_loteamento, qt_areatotal, qt_areacomum, qt_arearemanescente, nu_cnpj, sq_bairro, sq_distrito, dt_criacao, dt_aprovacao, dt_liberacao, nu_quadra, nu_lote, ds_observacao)
+  VALUES (sq_loteamento, nm_loteamento, qt_areatotal, qt_areacomum, qt_arearemanescente, nu_cnpj, sq_bairro, sq_distrito, dt_criacao, dt_aprovacao, dt_liberacao, nu_quadra, nu_lote, ds_observacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Mercado$$
+CREATE PROCEDURE pc_Mercado(IN busca VARCHAR(255), IN sq_mercado VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Mercado t
+  WHERE (sq_mercado IS NULL OR t.sq_mercado = sq_mercado)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_mercado, t.nm_mercado) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_mercado, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Motivo_isencao$$
+CREATE PROCEDURE pc_Motivo_isencao(IN busca VARCHAR(255), IN sq_motivoisencao VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Motivo_isencao t
+  WHERE (sq_motivoisencao IS NULL OR t.sq_motivoisencao = sq_motivoisencao)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_motivoisencao, t.nm_motivo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_motivoisencao, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Liquidacao_empenho_Nota_fiscal$$
+CREATE PROCEDURE pc_Liquidacao_empenho_Nota_fiscal(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_liquidacao VARCHAR(255), IN busca VARCHAR(255), IN sq_notafiscal VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Nota_fiscal t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (sq_liquidacao IS NULL OR t.sq_liquidacao = sq_liquidacao)
+    AND (sq_notafiscal IS NULL OR t.sq_notafiscal = sq_notafiscal)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_liquidacao, t.sq_notafiscal) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.dt_ano, t.sq_liquidacao, t.sq_notafiscal;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_liquidacao_empenho_nota_fiscal$$
+CREATE PROCEDURE pe_liquidacao_empenho_nota_fiscal(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_liquidacao VARCHAR(255), IN sq_notafiscal VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_liquidacao IS NOT NULL OR sq_notafiscal IS NOT NULL THEN
+    DELETE t FROM Nota_fiscal t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_liquidacao IS NULL OR t.sq_liquidacao = sq_liquidacao)
+      AND (sq_notafiscal IS NULL OR t.sq_notafiscal = sq_notafiscal);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_liquidacao_empenho_nota_fiscal$$
+CREATE PROCEDURE pi_liquidacao_empenho_nota_fiscal(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_liquidacao INT, IN nu_notafiscal VARCHAR(255), IN nu_serie VARCHAR(255), IN sg_uf VARCHAR(20), IN dt_emissao DATETIME, IN vl_notafiscal DECIMAL(18,2), IN dt_validade DATETIME)
+BEGIN
+  DECLARE v_sq_notafiscal INT;
+  SELECT IFNULL(MAX(t.sq_notafiscal), 0) + 1 INTO v_sq_notafiscal FROM Nota_fiscal t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_liquidacao = sq_liquidacao;
+  INSERT INTO Nota_fiscal (nu_cnpj, dt_ano, sq_liquidacao, nu_notafiscal, nu_serie, sg_uf, dt_emissao, vl_notafiscal, dt_validade, sq_notafiscal)
+  VALUES (nu_cnpj, dt_ano, sq_liquidacao, nu_notafiscal, nu_serie, sg_uf, dt_emissao, vl_notafiscal, dt_validade, v_sq_notafiscal);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_contas_apagar_nota_fiscal_empresa$$
+CREATE PROCEDURE pa_contas_apagar_nota_fiscal_empresa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_contasapagar INT, IN sq_notafiscal INT, IN nu_notafiscal VARCHAR(255), IN nu_serie VARCHAR(255), IN sg_uf VARCHAR(20), IN dt_emissao DATETIME, IN vl_notafiscal DECIMAL(18,2), IN dt_validade DATETIME)
+BEGIN
+  UPDATE Nota_fiscal_empresa t SET
+    t.nu_notafiscal = nu_notafiscal,
+    t.nu_serie = nu_serie,
+    t.sg_uf = sg_uf,
+    t.dt_emissao = dt_emissao,
+    t.vl_notafiscal = vl_notafiscal,
+    t.dt_validade = dt_validade
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_contasapagar = sq_contasapagar AND t.sq_notafiscal = sq_notafiscal;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Contas_apagar_Nota_fiscal_empresa$$
+CREATE PROCEDURE pc_Contas_apagar_Nota_fiscal_empresa(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_contasapagar VARCHAR(255), IN busca VARCHAR(255), IN sq_notafiscal VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Nota_fiscal_empresa t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar)
+    AND (sq_notafiscal IS NULL OR t.sq_notafiscal = sq_notafiscal)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contasapagar, t.sq_notafiscal) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.dt_ano, t.sq_contasapagar, t.sq_notafiscal;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_contas_apagar_nota_fiscal_empresa$$
+CREATE PROCEDURE pe_contas_apagar_nota_fiscal_empresa(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_contasapagar VARCHAR(255), IN sq_notafiscal VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_contasapagar IS NOT NULL OR sq_notafiscal IS NOT NULL THEN
+    DELETE t FROM Nota_fiscal_empresa t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar)
+      AND (sq_notafiscal IS NULL OR t.sq_notafiscal = sq_notafiscal);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_contas_apagar_nota_fiscal_empresa$$
+CREATE PROCEDURE pi_contas_apagar_nota_fiscal_empresa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_contasapagar INT, IN nu_notafiscal VARCHAR(255), IN nu_serie VARCHAR(255), IN sg_uf VARCHAR(20), IN dt_emissao DATETIME, IN vl_notafiscal DECIMAL(18,2), IN dt_validade DATETIME)
+BEGIN
+  DECLARE v_sq_notafiscal INT;
+  SELECT IFNULL(MAX(t.sq_notafiscal), 0) + 1 INTO v_sq_notafiscal FROM Nota_fiscal_empresa t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_contasapagar = sq_contasapagar;
+  INSERT INTO Nota_fiscal_empresa (nu_cnpj, dt_ano, sq_contasapagar, nu_notafiscal, nu_serie, sg_uf, dt_emissao, vl_notafiscal, dt_validade, sq_notafiscal)
+  VALUES (nu_cnpj, dt_ano, sq_contasapagar, nu_notafiscal, nu_serie, sg_uf, dt_emissao, vl_notafiscal, dt_validade, v_sq_notafiscal);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Nota_fiscal_servico$$
+CREATE PROCEDURE pa_Nota_fiscal_servico(IN sq_tomador INT, IN sq_notafiscal INT, IN dt_emissao DATETIME, IN dt_finalizacao DATETIME, IN ds_servico TEXT, IN vl_servico DECIMAL(18,2), IN nu_aliquotaiss DECIMAL(18,6), IN nu_cnpj VARCHAR(20), IN vl_iss DECIMAL(18,2), IN vl_inss DECIMAL(18,2), IN vl_irrf DECIMAL(18,2), IN vl_pis DECIMAL(18,2), IN vl_cofins DECIMAL(18,2), IN vl_csll DECIMAL(18,2), IN vl_outro DECIMAL(18,2), IN nu_aliquotainss DECIMAL(18,6), IN nu_aliquotairrf DECIMAL(18,6), IN vl_inssdescontado DECIMAL(18,2), IN nu_nota_fiscal INT, IN fl_incidencianotafiscal VARCHAR(20), IN id_simplesnacional INT, IN tp_naturezanota INT, IN sq_economico INT, IN sq_economicointermediario INT, IN vl_issretido DECIMAL(18,2), IN vl_descontocondicionado DECIMAL(18,2), IN vl_descontoincondicionado DECIMAL(18,2), IN vl_liquidonota DECIMAL(18,2), IN dt_cancelamento DATETIME, IN nu_obra VARCHAR(255), IN nu_artobra VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_rps INT, IN nu_serierps VARCHAR(255), IN dt_rps DATETIME, IN tp_rps INT, IN dt_ano VARCHAR(20), IN dt_emissaorps DATETIME, IN dt_finalizacaorps DATETIME, IN dt_cancelamentorps DATETIME, IN nu_rpssubstituto INT, IN nu_serierpssubstituto VARCHAR(255), IN nu_autenticacao VARCHAR(255), IN sq_servicoeconomico INT, IN ds_jsonnota LONGTEXT, IN vl_tributavel DECIMAL(18,2), IN nu_mescompetencia INT, IN nu_anocompetencia INT, IN ds_cancelamentopedido TEXT, IN ds_cancelamentoresposta TEXT, IN cd_cancelamento INT)
+BEGIN
+  UPDATE Nota_fiscal_servico t SET
+    t.sq_tomador = sq_tomador,
+    t.dt_emissao = dt_emissao,
+    t.dt_finalizacao = dt_finalizacao,
+    t.ds_servico = ds_servico,
+    t.vl_servico = vl_servico,
+    t.nu_aliquotaiss = nu_aliquotaiss,
+    t.vl_iss = vl_iss,
+    t.vl_inss = vl_inss,
+    t.vl_irrf = vl_irrf,
+    t.vl_pis = vl_pis,
+    t.vl_cofins = vl_cofins,
+    t.vl_csll = vl_csll,
+    t.vl_outro = vl_outro,
+    t.nu_aliquotainss = nu_aliquotainss,
+    t.nu_aliquotairrf = nu_aliquotairrf,
+    t.vl_inssdescontado = vl_inssdescontado,
+    t.nu_nota_fiscal = nu_nota_fiscal,
+    t.fl_incidencianotafiscal = fl_incidencianotafiscal,
+    t.id_simplesnacional = id_simplesnacional,
+    t.tp_naturezanota = tp_naturezanota,
+    t.sq_economico = sq_economico,
+    t.sq_economicointermediario = sq_economicointermediario,
+    t.vl_issretido = vl_issretido,
+    t.vl_descontocondicionado = vl_descontocondicionado,
+    t.vl_descontoincondicionado = vl_descontoincondicionado,
+    t.vl_liquidonota = vl_liquidonota,
+    t.dt_cancelamento = dt_cancelamento,
+    t.nu_obra = nu_obra,
+    t.nu_artobra = nu_artobra,
+    t.cd_municipio = cd_municipio,
+    t.nu_rps = nu_rps,
+    t.nu_serierps = nu_serierps,
+    t.dt_rps = dt_rps,
+    t.tp_rps = tp_rps,
+    t.dt_emissaorps = dt_emissaorps,
+    t.dt_finalizacaorps = dt_finalizacaorps,
+    t.dt_cancelamentorps = dt_cancelamentorps,
+    t.nu_rpssubstituto = nu_rpssubstituto,
+    t.nu_serierpssubstituto = nu_serierpssubstituto,
+    t.nu_autenticacao = nu_autenticacao,
+    t.sq_servicoeconomico = sq_servicoeconomico,
+    t.ds_jsonnota = ds_jsonnota,
+    t.vl_tributavel = vl_tributavel,
+    t.nu_mescompetencia = nu_mescompetencia,
+    t.nu_anocompetencia = nu_anocompetencia,
+    t.ds_cancelamentopedido = ds_cancelamentopedido,
+    t.ds_cancelamentoresposta = ds_cancelamentoresposta,
+    t.cd_cancelamento = cd_cancelamento
+  WHERE t.sq_notafiscal = sq_notafiscal AND t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Nota_fiscal_servico$$
+CREATE PROCEDURE pe_Nota_fiscal_servico(IN sq_notafiscal VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_tomador VARCHAR(255), IN dt_emissao VARCHAR(255))
+BEGIN
+  IF sq_notafiscal IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_tomador IS NOT NULL OR dt_emissao IS NOT NULL THEN
+    DELETE t FROM Nota_fiscal_servico t
+    WHERE (sq_notafiscal IS NULL OR t.sq_notafiscal = sq_notafiscal)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_tomador IS NULL OR t.sq_tomador = sq_tomador)
+      AND (dt_emissao IS NULL OR t.dt_emissao = ix_data(dt_emissao));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Nota_fiscal_servico$$
+CREATE PROCEDURE pi_Nota_fiscal_servico(INOUT sq_notafiscal INT, IN sq_tomador INT, IN dt_emissao DATETIME, IN dt_finalizacao DATETIME, IN ds_servico TEXT, IN vl_servico DECIMAL(18,2), IN nu_aliquotaiss DECIMAL(18,6), IN nu_cnpj VARCHAR(20), IN vl_iss DECIMAL(18,2), IN vl_inss DECIMAL(18,2), IN vl_irrf DECIMAL(18,2), IN vl_pis DECIMAL(18,2), IN vl_cofins DECIMAL(18,2), IN vl_csll DECIMAL(18,2), IN vl_outro DECIMAL(18,2), IN nu_aliquotainss DECIMAL(18,6), IN nu_aliquotairrf DECIMAL(18,6), IN vl_inssdescontado DECIMAL(18,2), IN nu_nota_fiscal INT, IN fl_incidencianotafiscal VARCHAR(20), IN id_simplesnacional INT, IN tp_naturezanota INT, IN sq_economico INT, IN sq_economicointermediario INT, IN vl_issretido DECIMAL(18,2), IN vl_descontocondicionado DECIMAL(18,2), IN vl_descontoincondicionado DECIMAL(18,2), IN vl_liquidonota DECIMAL(18,2), IN dt_cancelamento DATETIME, IN nu_obra VARCHAR(255), IN nu_artobra VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_rps INT, IN nu_serierps VARCHAR(255), IN dt_rps DATETIME, IN tp_rps INT, IN dt_ano VARCHAR(20), IN dt_emissaorps DATETIME, IN dt_finalizacaorps DATETIME, IN dt_cancelamentorps DATETIME, IN nu_rpssubstituto INT, IN nu_serierpssubstituto VARCHAR(255), IN nu_autenticacao VARCHAR(255), IN sq_servicoeconomico INT, IN ds_jsonnota LONGTEXT, IN vl_tributavel DECIMAL(18,2), IN nu_mescompetencia INT, IN nu_anocompetencia INT, IN ds_cancelamentopedido TEXT, IN ds_cancelamentoresposta TEXT, IN cd_cancelamento INT)
+BEGIN
+  IF IFNULL(sq_notafiscal, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_notafiscal), 0) + 1 INTO sq_notafiscal FROM Nota_fiscal_servico t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Nota_fiscal_servico (sq_notafiscal, sq_tomador, dt_emissao, dt_finalizacao, ds_servico, vl_servico, nu_aliquotaiss, nu_cnpj, vl_iss, vl_inss, vl_irrf, vl_pis, vl_cofins, vl_csll, vl_outro, nu_aliquotainss, nu_aliquotairrf, vl_inssdescontado, nu_nota_fiscal, fl_incidencianotafiscal, id_simplesnacional, tp_naturezanota, sq_economico, sq_economicointermediario, vl_issretido, vl_descontocondicionado, vl_descontoincondicionado, vl_liquidonota, dt_cancelamento, nu_obra, nu_artobra, cd_municipio, nu_rps, nu_serierps, dt_rps, tp_rps, dt_ano, dt_emissaorps, dt_finalizacaorps, dt_cancelamentorps, nu_rpssubstituto, nu_serierpssubstituto, nu_autenticacao, sq_servicoeconomico, ds_jsonnota, vl_tributavel, nu_mescompetencia, nu_anocompetencia, ds_cancelamentopedido, ds_cancelamentoresposta, cd_cancelamento)
+  VALUES (sq_notafiscal, sq_tomador, dt_emissao, dt_finalizacao, ds_servico, vl_servico, nu_aliquotaiss, nu_cnpj, vl_iss, vl_inss, vl_irrf, vl_pis, vl_cofins, vl_csll, vl_outro, nu_aliquotainss, nu_aliquotairrf, vl_inssdescontado, nu_nota_fiscal, fl_incidencianotafiscal, id_simplesnacional, tp_naturezanota, sq_economico, sq_economicointermediario, vl_issretido, vl_descontocondicionado, vl_descontoincondicionado, vl_liquidonota, dt_cancelamento, nu_obra, nu_artobra, cd_municipio, nu_rps, nu_serierps, dt_rps, tp_rps, dt_ano, dt_emissaorps, dt_finalizacaorps, dt_cancelamentorps, nu_rpssubstituto, nu_serierpssubstituto, nu_autenticacao, sq_servicoeconomico, ds_jsonnota, vl_tributavel, nu_mescompetencia, nu_anocompetencia, ds_cancelamentopedido, ds_cancelamentoresposta, cd_cancelamento);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_economico_ocorrencia_economico$$
+CREATE PROCEDURE pa_economico_ocorrencia_economico(IN nu_cnpj VARCHAR(20), IN tp_ocorrencia INT, IN dt_ocorrencia DATETIME, IN sq_ocorrencia INT, IN sq_economico INT, IN dt_processo DATETIME, IN nu_processo VARCHAR(255))
+BEGIN
+  UPDATE Ocorrencia_economico t SET
+    t.tp_ocorrencia = tp_ocorrencia,
+    t.dt_ocorrencia = dt_ocorrencia,
+    t.dt_processo = dt_processo,
+    t.nu_processo = nu_processo
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_economico = sq_economico AND t.sq_ocorrencia = sq_ocorrencia;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_economico_ocorrencia_economico$$
+CREATE PROCEDURE pe_economico_ocorrencia_economico(IN nu_cnpj VARCHAR(255), IN sq_ocorrencia VARCHAR(255), IN sq_economico VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_ocorrencia IS NOT NULL OR sq_economico IS NOT NULL THEN
+    DELETE t FROM Ocorrencia_economico t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_ocorrencia IS NULL OR t.sq_ocorrencia = sq_ocorrencia)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_economico_ocorrencia_economico$$
+CREATE PROCEDURE pi_economico_ocorrencia_economico(IN nu_cnpj VARCHAR(20), IN sq_economico INT, IN tp_ocorrencia INT, IN dt_ocorrencia DATETIME, IN dt_processo DATETIME, IN nu_processo VARCHAR(255))
+BEGIN
+  DECLARE v_sq_ocorrencia INT;
+  SELECT IFNULL(MAX(t.sq_ocorrencia), 0) + 1 INTO v_sq_ocorrencia FROM Ocorrencia_economico t WHERE t.nu_cnpj = nu_cnpj AND t.sq_economico = sq_economico;
+  INSERT INTO Ocorrencia_economico (nu_cnpj, sq_economico, tp_ocorrencia, dt_ocorrencia, dt_processo, nu_processo, sq_ocorrencia)
+  VALUES (nu_cnpj, sq_economico, tp_ocorrencia, dt_ocorrencia, dt_processo, nu_processo, v_sq_ocorrencia);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ordem_servico$$
+CREATE PROCEDURE pa_Ordem_servico(IN nu_cnpj VARCHAR(20), IN sq_ordemservico INT, IN qt_diastermino INT, IN ds_observacao TEXT, IN ds_motivoabertura LONGTEXT, IN dt_ordemservico DATETIME, IN dt_encerramento DATETIME, IN sq_fatomotivador INT, IN fl_situacao VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN sq_economico INT)
+BEGIN
+  UPDATE Ordem_servico t SET
+    t.qt_diastermino = qt_diastermino,
+    t.ds_observacao = ds_observacao,
+    t.ds_motivoabertura = ds_motivoabertura,
+    t.dt_ordemservico = dt_ordemservico,
+    t.dt_encerramento = dt_encerramento,
+    t.sq_fatomotivador = sq_fatomotivador,
+    t.fl_situacao = fl_situacao,
+    t.sq_imovel = sq_imovel,
+    t.sq_contribuinte = sq_contribuinte,
+    t.sq_economico = sq_economico
+  WHERE t.sq_ordemservico = sq_ordemservico AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ordem_servico$$
+CREATE PROCEDURE pe_Ordem_servico(IN sq_ordemservico VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF sq_ordemservico IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Ordem_servico t
+    WHERE (sq_ordemservico IS NULL OR t.sq_ordemservico = sq_ordemservico)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Ordem_servico$$
+CREATE PROCEDURE pi_Ordem_servico(INOUT sq_ordemservico INT, IN nu_cnpj VARCHAR(20), IN qt_diastermino INT, IN ds_observacao TEXT, IN ds_motivoabertura LONGTEXT, IN dt_ordemservico DATETIME, IN dt_encerramento DATETIME, IN sq_fatomotivador INT, IN fl_situacao VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN sq_economico INT)
+BEGIN
+  IF IFNULL(sq_ordemservico, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_ordemservico), 0) + 1 INTO sq_ordemservico FROM Ordem_servico t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Ordem_servico (sq_ordemservico, nu_cnpj, qt_diastermino, ds_observacao, ds_motivoabertura, dt_ordemservico, dt_encerramento, sq_fatomotivador, fl_situacao, sq_imovel, sq_contribuinte, sq_economico)
+  VALUES (sq_ordemservico, nu_cnpj, qt_diastermino, ds_observacao, ds_motivoabertura, dt_ordemservico, dt_encerramento, sq_fatomotivador, fl_situacao, sq_imovel, sq_contribuinte, sq_economico);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Parametros_tributos$$
+CREATE PROCEDURE pc_Parametros_tributos(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Parametros_tributos t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nm_departamento, t.ds_formulanumpublico, t.ds_formulainscmunicipal, t.ds_formulaiptu, t.ds_formulabaseiptu, t.ds_linkalvara, t.ds_linkissbanco, t.ds_linkissretido, t.ds_linknfse, t.ds_linkcertidao, t.ds_linkrequerimento, t.ds_linkaidf, t.ds_formulaterreno, t.ds_formulaconstrucao, t.ds_cartacobranca, t.ds_codigotributario, t.ds_certidaodividaativa, t.ds_fundamentodividaativa, t.ds_termoconfissao, t.ds_iniciopeticao, t.ds_finalpeticao, t.ds_linkitbi) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_arrecadacao_parcela_arrecadacao$$
+CREATE PROCEDURE pa_arrecadacao_parcela_arrecadacao(IN nu_cnpj VARCHAR(20), IN sq_arrecadacao INT, IN sq_parcelaarrecadacao INT, IN nu_parcela INT, IN dt_emissao DATETIME, IN dt_vencimento DATETIME, IN vl_total DECIMAL(18,2), IN dt_cancelamento DATETIME, IN ds_cancelamento TEXT, IN dt_ano VARCHAR(20), IN tp_situacaoparcela VARCHAR(255))
+BEGIN
+  UPDATE Parcela_arrecadacao t SET
+    t.nu_parcela = nu_parcela,
+    t.dt_emissao = dt_emissao,
+    t.dt_vencimento = dt_vencimento,
+    t.vl_total = vl_total,
+    t.dt_cancelamento = dt_cancelamento,
+    t.ds_cancelamento = ds_cancelamento,
+    t.tp_situacaoparcela = tp_situacaoparcela
+  WHERE t.sq_parcelaarrecadacao = sq_parcelaarrecadacao AND t.nu_cnpj = nu_cnpj AND t.sq_arrecadacao = sq_arrecadacao AND t.dt_ano = dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_arrecadacao_parcela_arrecadacao$$
+CREATE PROCEDURE pe_arrecadacao_parcela_arrecadacao(IN nu_cnpj VARCHAR(255), IN sq_arrecadacao VARCHAR(255), IN sq_parcelaarrecadacao VARCHAR(255), IN dt_ano VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_arrecadacao IS NOT NULL OR sq_parcelaarrecadacao IS NOT NULL OR dt_ano IS NOT NULL THEN
+    DELETE t FROM Parcela_arrecadacao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_arrecadacao IS NULL OR t.sq_arrecadacao = sq_arrecadacao)
+      AND (sq_parcelaarrecadacao IS NULL OR t.sq_parcelaarrecadacao = sq_parcelaarrecadacao)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_arrecadacao_parcela_arrecadacao$$
+CREATE PROCEDURE pi_arrecadacao_parcela_arrecadacao(IN nu_cnpj VARCHAR(20), IN sq_arrecadacao INT, IN dt_ano VARCHAR(20), IN nu_parcela INT, IN dt_emissao DATETIME, IN dt_vencimento DATETIME, IN vl_total DECIMAL(18,2), IN dt_cancelamento DATETIME, IN ds_cancelamento TEXT, IN tp_situacaoparcela VARCHAR(255))
+BEGIN
+  DECLARE v_sq_parcelaarrecadacao INT;
+  SELECT IFNULL(MAX(t.sq_parcelaarrecadacao), 0) + 1 INTO v_sq_parcelaarrecadacao FROM Parcela_arrecadacao t WHERE t.nu_cnpj = nu_cnpj AND t.sq_arrecadacao = sq_arrecadacao AND t.dt_ano = dt_ano;
+  INSERT INTO Parcela_arrecadacao (nu_cnpj, sq_arrecadacao, dt_ano, nu_parcela, dt_emissao, dt_vencimento, vl_total, dt_cancelamento, ds_cancelamento, tp_situacaoparcela, sq_parcelaarrecadacao)
+  VALUES (nu_cnpj, sq_arrecadacao, dt_ano, nu_parcela, dt_emissao, dt_vencimento, vl_total, dt_cancelamento, ds_cancelamento, tp_situacaoparcela, v_sq_parcelaarrecadacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Ramo_atividade$$
+CREATE PROCEDURE pc_Ramo_atividade(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_ramoatividade VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Ramo_atividade t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_ramoatividade IS NULL OR t.sq_ramoatividade = sq_ramoatividade)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_ramoatividade, t.nm_ramoatividade) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_ramoatividade, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Refis$$
+CREATE PROCEDURE pe_Refis(IN sq_refis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
+BEGIN
+  IF sq_refis IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL THEN
+    DELETE t FROM Refis t
+    WHERE (sq_refis IS NULL OR t.sq_refis = sq_refis)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_economico_rendimento$$
+CREATE PROCEDURE pa_economico_rendimento(IN sq_rendimento INT, IN vl_rendimento DECIMAL(18,2), IN nu_cnpj VARCHAR(20), IN sq_economico INT, IN nu_mesreferencia INT, IN nu_anoreferencia INT)
+BEGIN
+  UPDATE Rendimento t SET
+    t.vl_rendimento = vl_rendimento,
+    t.nu_mesreferencia = nu_mesreferencia,
+    t.nu_anoreferencia = nu_anoreferencia
+  WHERE t.sq_rendimento = sq_rendimento AND t.sq_economico = sq_economico AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Economico_Rendimento$$
+CREATE PROCEDURE pc_Economico_Rendimento(IN sq_economico VARCHAR(255), IN nu_cnpj VARCHAR(255), IN busca VARCHAR(255), IN sq_rendimento VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Rendimento t
+  WHERE (sq_economico IS NULL OR t.sq_economico = sq_economico)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_rendimento IS NULL OR t.sq_rendimento = sq_rendimento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_rendimento, t.sq_economico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_rendimento, t.sq_economico, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_economico_rendimento$$
+CREATE PROCEDURE pe_economico_rendimento(IN sq_rendimento VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_economico VARCHAR(255))
+BEGIN
+  IF sq_rendimento IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_economico IS NOT NULL THEN
+    DELETE t FROM Rendimento t
+    WHERE (sq_rendimento IS NULL OR t.sq_rendimento = sq_rendimento)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_economico_rendimento$$
+CREATE PROCEDURE pi_economico_rendimento(IN nu_cnpj VARCHAR(20), IN sq_economico INT, IN vl_rendimento DECIMAL(18,2), IN nu_mesreferencia INT, IN nu_anoreferencia INT)
+BEGIN
+  DECLARE v_sq_rendimento INT;
+  SELECT IFNULL(MAX(t.sq_rendimento), 0) + 1 INTO v_sq_rendimento FROM Rendimento t WHERE t.sq_economico = sq_economico AND t.nu_cnpj = nu_cnpj;
+  INSERT INTO Rendimento (nu_cnpj, sq_economico, vl_rendimento, nu_mesreferencia, nu_anoreferencia, sq_rendimento)
+  VALUES (nu_cnpj, sq_economico, vl_rendimento, nu_mesreferencia, nu_anoreferencia, v_sq_rendimento);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_economico_servico_economico$$
+CREATE PROCEDURE pa_economico_servico_economico(IN nu_cnpj VARCHAR(20), IN sq_economico INT, IN cd_servico INT, IN fl_ativo TINYINT(1), IN sq_servicoeconomico INT)
+BEGIN
+  UPDATE Servico_economico t SET
+    t.cd_servico = cd_servico,
+    t.fl_ativo = fl_ativo
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_servicoeconomico = sq_servicoeconomico AND t.sq_economico = sq_economico;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_economico_servico_economico$$
+CREATE PROCEDURE pe_economico_servico_economico(IN nu_cnpj VARCHAR(255), IN sq_economico VARCHAR(255), IN sq_servicoeconomico VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_economico IS NOT NULL OR sq_servicoeconomico IS NOT NULL THEN
+    DELETE t FROM Servico_economico t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+      AND (sq_servicoeconomico IS NULL OR t.sq_servicoeconomico = sq_servicoeconomico);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_economico_servico_economico$$
+CREATE PROCEDURE pi_economico_servico_economico(IN nu_cnpj VARCHAR(20), IN sq_economico INT, IN cd_servico INT, IN fl_ativo TINYINT(1))
+BEGIN
+  DECLARE v_sq_servicoeconomico INT;
+  SELECT IFNULL(MAX(t.sq_servicoeconomico), 0) + 1 INTO v_sq_servicoeconomico FROM Servico_economico t WHERE t.nu_cnpj = nu_cnpj AND t.sq_economico = sq_economico;
+  INSERT INTO Servico_economico (nu_cnpj, sq_economico, cd_servico, fl_ativo, sq_servicoeconomico)
+  VALUES (nu_cnpj, sq_economico, cd_servico, fl_ativo, v_sq_servicoeconomico);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Termo$$
+CREATE PROCEDURE pa_Termo(IN nu_cnpj VARCHAR(20), IN sq_ordemservico INT, IN sq_termo INT, IN dt_abertura DATETIME, IN dt_encerramento DATETIME, IN ds_abertura LONGTEXT, IN ds_encerramento LONGTEXT)
+BEGIN
+  UPDATE Termo t SET
+    t.sq_ordemservico = sq_ordemservico,
+    t.dt_abertura = dt_abertura,
+    t.dt_encerramento = dt_encerramento,
+    t.ds_abertura = ds_abertura,
+    t.ds_encerramento = ds_encerramento
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_termo = sq_termo;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Termo$$
+CREATE PROCEDURE pe_Termo(IN nu_cnpj VARCHAR(255), IN sq_termo VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_termo IS NOT NULL THEN
+    DELETE t FROM Termo t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_termo IS NULL OR t.sq_termo = sq_termo);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Termo$$
+CREATE PROCEDURE pi_Termo(INOUT sq_termo INT, IN nu_cnpj VARCHAR(20), IN sq_ordemservico INT, IN dt_abertura DATETIME, IN dt_encerramento DATETIME, IN ds_abertura LONGTEXT, IN ds_encerramento LONGTEXT)
+BEGIN
+  IF IFNULL(sq_termo, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_termo), 0) + 1 INTO sq_termo FROM Termo t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Termo (sq_termo, nu_cnpj, sq_ordemservico, dt_abertura, dt_encerramento, ds_abertura, ds_encerramento)
+  VALUES (sq_termo, nu_cnpj, sq_ordemservico, dt_abertura, dt_encerramento, ds_abertura, ds_encerramento);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Tipo_alvara$$
+CREATE PROCEDURE pa_Tipo_alvara(IN sq_tipoalvara INT, IN nm_tipoalvara VARCHAR(255), IN ds_formulacalculo TEXT, IN nu_cnpj VARCHAR(20), IN fl_incidenciaalvara VARCHAR(20), IN qt_diasvencimento INT, IN ds_relatorio TEXT, IN sq_tributoalvara INT)
+BEGIN
+  UPDATE Tipo_alvara t SET
+    t.nm_tipoalvara = nm_tipoalvara,
+    t.ds_formulacalculo = ds_formulacalculo,
+    t.fl_incidenciaalvara = fl_incidenciaalvara,
+    t.qt_diasvencimento = qt_diasvencimento,
+    t.ds_relatorio = ds_relatorio,
+    t.sq_tributoalvara = sq_tributoalvara
+  WHERE t.sq_tipoalvara = sq_tipoalvara AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_alvara$$
+CREATE PROCEDURE pc_Tipo_alvara(IN busca VARCHAR(255), IN sq_tipoalvara VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_alvara t
+  WHERE (sq_tipoalvara IS NULL OR t.sq_tipoalvara = sq_tipoalvara)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tipoalvara, t.nm_tipoalvara, t.ds_formulacalculo, t.ds_relatorio) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_tipoalvara, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Tipo_alvara$$
+CREATE PROCEDURE pe_Tipo_alvara(IN sq_tipoalvara VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_tipoalvara VARCHAR(255))
+BEGIN
+  IF sq_tipoalvara IS NOT NULL OR nu_cnpj IS NOT NULL OR nm_tipoalvara IS NOT NULL THEN
+    DELETE t FROM Tipo_alvara t
+    WHERE (sq_tipoalvara IS NULL OR t.sq_tipoalvara = sq_tipoalvara)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nm_tipoalvara IS NULL OR t.nm_tipoalvara = nm_tipoalvara);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Tipo_alvara$$
+CREATE PROCEDURE pi_Tipo_alvara(INOUT sq_tipoalvara INT, IN nm_tipoalvara VARCHAR(255), IN ds_formulacalculo TEXT, IN nu_cnpj VARCHAR(20), IN fl_incidenciaalvara VARCHAR(20), IN qt_diasvencimento INT, IN ds_relatorio TEXT, IN sq_tributoalvara INT)
+BEGIN
+  IF IFNULL(sq_tipoalvara, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_tipoalvara), 0) + 1 INTO sq_tipoalvara FROM Tipo_alvara t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Tipo_alvara (sq_tipoalvara, nm_tipoalvara, ds_formulacalculo, nu_cnpj, fl_incidenciaalvara, qt_diasvencimento, ds_relatorio, sq_tributoalvara)
+  VALUES (sq_tipoalvara, nm_tipoalvara, ds_formulacalculo, nu_cnpj, fl_incidenciaalvara, qt_diasvencimento, ds_relatorio, sq_tributoalvara);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Tipo_box$$
+CREATE PROCEDURE pa_Tipo_box(IN nu_cnpj VARCHAR(20), IN sq_tipobox INT, IN nm_tipo VARCHAR(255), IN ds_formula TEXT)
+BEGIN
+  UPDATE Tipo_box t SET
+    t.nm_tipo = nm_tipo,
+    t.ds_formula = ds_formula
+  WHERE t.sq_tipobox = sq_tipobox AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_box$$
+CREATE PROCEDURE pc_Tipo_box(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_tipobox VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_box t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_tipobox IS NULL OR t.sq_tipobox = sq_tipobox)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tipobox, t.nm_tipo, t.ds_formula) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_tipobox, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Tipo_box$$
+CREATE PROCEDURE pe_Tipo_box(IN sq_tipobox VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF sq_tipobox IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Tipo_box t
+    WHERE (sq_tipobox IS NULL OR t.sq_tipobox = sq_tipobox)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Tipo_box$$
+CREATE PROCEDURE pi_Tipo_box(INOUT sq_tipobox INT, IN nu_cnpj VARCHAR(20), IN nm_tipo VARCHAR(255), IN ds_formula TEXT)
+BEGIN
+  IF IFNULL(sq_tipobox, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_tipobox), 0) + 1 INTO sq_tipobox FROM Tipo_box t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Tipo_box (sq_tipobox, nu_cnpj, nm_tipo, ds_formula)
+  VALUES (sq_tipobox, nu_cnpj, nm_tipo, ds_formula);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_certidao$$
+CREATE PROCEDURE pc_Tipo_certidao(IN busca VARCHAR(255), IN sg_uf VARCHAR(255), IN tp_certidao VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_certidao t
+  WHERE (sg_uf IS NULL OR t.sg_uf = sg_uf)
+    AND (tp_certidao IS NULL OR t.tp_certidao = tp_certidao)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_certidao, t.nm_tipocertidao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sg_uf, t.tp_certidao;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_credito_fundamento$$
+CREATE PROCEDURE pc_Tipo_credito_fundamento(IN busca VARCHAR(255), IN sg_uf VARCHAR(255), IN tp_creditofundamento VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_credito_fundamento t
+  WHERE (sg_uf IS NULL OR t.sg_uf = sg_uf)
+    AND (tp_creditofundamento IS NULL OR t.tp_creditofundamento = tp_creditofundamento)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_creditofundamento, t.nm_tipocreditofundamento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sg_uf, t.tp_creditofundamento;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_fundamento_legal$$
+CREATE PROCEDURE pc_Tipo_fundamento_legal(IN busca VARCHAR(255), IN tp_fundamento VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_fundamento_legal t
+  WHERE (tp_fundamento IS NULL OR t.tp_fundamento = tp_fundamento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_fundamento, t.nm_tipofundamento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_fundamento;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Tipo_imovel$$
+CREATE PROCEDURE pa_Tipo_imovel(IN nu_cnpj VARCHAR(20), IN sq_tipoimovel INT, IN nu_aliquota DECIMAL(18,6), IN nm_tipoimovel VARCHAR(255), IN ds_formulaiptu TEXT, IN fl_rural VARCHAR(20))
+BEGIN
+  UPDATE Tipo_imovel t SET
+    t.nu_aliquota = nu_aliquota,
+    t.nm_tipoimovel = nm_tipoimovel,
+    t.ds_formulaiptu = ds_formulaiptu,
+    t.fl_rural = fl_rural
+  WHERE t.sq_tipoimovel = sq_tipoimovel AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_imovel$$
+CREATE PROCEDURE pc_Tipo_imovel(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_tipoimovel VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_imovel t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_tipoimovel IS NULL OR t.sq_tipoimovel = sq_tipoimovel)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tipoimovel, t.nm_tipoimovel, t.ds_formulaiptu) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_tipoimovel, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Tipo_imovel$$
+CREATE PROCEDURE pe_Tipo_imovel(IN sq_tipoimovel VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF sq_tipoimovel IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Tipo_imovel t
+    WHERE (sq_tipoimovel IS NULL OR t.sq_tipoimovel = sq_tipoimovel)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Tipo_imovel$$
+CREATE PROCEDURE pi_Tipo_imovel(INOUT sq_tipoimovel INT, IN nu_cnpj VARCHAR(20), IN nu_aliquota DECIMAL(18,6), IN nm_tipoimovel VARCHAR(255), IN ds_formulaiptu TEXT, IN fl_rural VARCHAR(20))
+BEGIN
+  IF IFNULL(sq_tipoimovel, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_tipoimovel), 0) + 1 INTO sq_tipoimovel FROM Tipo_imovel t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Tipo_imovel (sq_tipoimovel, nu_cnpj, nu_aliquota, nm_tipoimovel, ds_formulaiptu, fl_rural)
+  VALUES (sq_tipoimovel, nu_cnpj, nu_aliquota, nm_tipoimovel, ds_formulaiptu, fl_rural);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Tipo_refis$$
+CREATE PROCEDURE pa_Tipo_refis(IN sq_tiporefis INT, IN nm_tiporefis VARCHAR(255), IN dt_inicial DATETIME, IN dt_final DATETIME, IN nu_percminimoentrada DECIMAL(18,6), IN nu_maximoparcela INT, IN ds_mensagem TEXT, IN nu_cnpj VARCHAR(20), IN vl_minimoparcelafisica DECIMAL(18,2), IN vl_minimoparcelajuridica DECIMAL(18,2), IN dt_emissaoarrecadacao DATETIME, IN vl_minimoentrada DECIMAL(18,2), IN nu_percjurosparcela DECIMAL(18,6), IN qt_diasvencimentoparcela INT, IN vl_minimoparcelaeppme DECIMAL(18,2), IN vl_minimoparcelamei DECIMAL(18,2), IN fl_tiporefis VARCHAR(20))
+BEGIN
+  UPDATE Tipo_refis t SET
+    t.nm_tiporefis = nm_tiporefis,
+    t.dt_inicial = dt_inicial,
+    t.dt_final = dt_final,
+    t.nu_percminimoentrada = nu_percminimoentrada,
+    t.nu_maximoparcela = nu_maximoparcela,
+    t.ds_mensagem = ds_mensagem,
+    t.vl_minimoparcelafisica = vl_minimoparcelafisica,
+    t.vl_minimoparcelajuridica = vl_minimoparcelajuridica,
+    t.dt_emissaoarrecadacao = dt_emissaoarrecadacao,
+    t.vl_minimoentrada = vl_minimoentrada,
+    t.nu_percjurosparcela = nu_percjurosparcela,
+    t.qt_diasvencimentoparcela = qt_diasvencimentoparcela,
+    t.vl_minimoparcelaeppme = vl_minimoparcelaeppme,
+    t.vl_minimoparcelamei = vl_minimoparcelamei,
+    t.fl_tiporefis = fl_tiporefis
+  WHERE t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_refis$$
+CREATE PROCEDURE pc_Tipo_refis(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_tiporefis VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_refis t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tiporefis, t.nm_tiporefis, t.ds_mensagem) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_tiporefis, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Tipo_refis$$
+CREATE PROCEDURE pe_Tipo_refis(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF sq_tiporefis IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Tipo_refis t
+    WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Tipo_refis$$
+CREATE PROCEDURE pi_Tipo_refis(INOUT sq_tiporefis INT, IN nm_tiporefis VARCHAR(255), IN dt_inicial DATETIME, IN dt_final DATETIME, IN nu_percminimoentrada DECIMAL(18,6), IN nu_maximoparcela INT, IN ds_mensagem TEXT, IN nu_cnpj VARCHAR(20), IN vl_minimoparcelafisica DECIMAL(18,2), IN vl_minimoparcelajuridica DECIMAL(18,2), IN dt_emissaoarrecadacao DATETIME, IN vl_minimoentrada DECIMAL(18,2), IN nu_percjurosparcela DECIMAL(18,6), IN qt_diasvencimentoparcela INT, IN vl_minimoparcelaeppme DECIMAL(18,2), IN vl_minimoparcelamei DECIMAL(18,2), IN fl_tiporefis VARCHAR(20))
+BEGIN
+  IF IFNULL(sq_tiporefis, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_tiporefis), 0) + 1 INTO sq_tiporefis FROM Tipo_refis t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Tipo_refis (sq_tiporefis, nm_tiporefis, dt_inicial, dt_final, nu_percminimoentrada, nu_maximoparcela, ds_mensagem, nu_cnpj, vl_minimoparcelafisica, vl_minimoparcelajuridica, dt_emissaoarrecadacao, vl_minimoentrada, nu_percjurosparcela, qt_diasvencimentoparcela, vl_minimoparcelaeppme, vl_minimoparcelamei, fl_tiporefis)
+  VALUES (sq_tiporefis, nm_tiporefis, dt_inicial, dt_final, nu_percminimoentrada, nu_maximoparcela, ds_mensagem, nu_cnpj, vl_minimoparcelafisica, vl_minimoparcelajuridica, dt_emissaoarrecadacao, vl_minimoentrada, nu_percjurosparcela, qt_diasvencimentoparcela, vl_minimoparcelaeppme, vl_minimoparcelamei, fl_tiporefis);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_tipo_refis_tipo_refis_item_desconto$$
+CREATE PROCEDURE pa_tipo_refis_tipo_refis_item_desconto(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN qt_parcela INT, IN nu_percentual DECIMAL(18,6), IN sq_itemdesconto INT)
+BEGIN
+  UPDATE Tipo_refis_item_desconto t SET
+    t.qt_parcela = qt_parcela,
+    t.nu_percentual = nu_percentual
+  WHERE t.sq_itemdesconto = sq_itemdesconto AND t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_refis_Tipo_refis_item_desconto$$
+CREATE PROCEDURE pc_Tipo_refis_Tipo_refis_item_desconto(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN busca VARCHAR(255), IN sq_itemdesconto VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_refis_item_desconto t
+  WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_itemdesconto IS NULL OR t.sq_itemdesconto = sq_itemdesconto)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_itemdesconto, t.sq_tiporefis) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_itemdesconto, t.sq_tiporefis, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_tipo_refis_tipo_refis_item_desconto$$
+CREATE PROCEDURE pe_tipo_refis_tipo_refis_item_desconto(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_itemdesconto VARCHAR(255))
+BEGIN
+  IF sq_tiporefis IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_itemdesconto IS NOT NULL THEN
+    DELETE t FROM Tipo_refis_item_desconto t
+    WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_itemdesconto IS NULL OR t.sq_itemdesconto = sq_itemdesconto);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_tipo_refis_tipo_refis_item_desconto$$
+CREATE PROCEDURE pi_tipo_refis_tipo_refis_item_desconto(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN qt_parcela INT, IN nu_percentual DECIMAL(18,6))
+BEGIN
+  DECLARE v_sq_itemdesconto INT;
+  SELECT IFNULL(MAX(t.sq_itemdesconto), 0) + 1 INTO v_sq_itemdesconto FROM Tipo_refis_item_desconto t WHERE t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
+  INSERT INTO Tipo_refis_item_desconto (sq_tiporefis, nu_cnpj, qt_parcela, nu_percentual, sq_itemdesconto)
+  VALUES (sq_tiporefis, nu_cnpj, qt_parcela, nu_percentual, v_sq_itemdesconto);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_tipo_refis_tipo_refis_item_parcela$$
+CREATE PROCEDURE pa_tipo_refis_tipo_refis_item_parcela(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN qt_parcela INT, IN nu_valor DECIMAL(18,6), IN sq_itemparcela INT)
+BEGIN
+  UPDATE Tipo_refis_item_parcela t SET
+    t.qt_parcela = qt_parcela,
+    t.nu_valor = nu_valor
+  WHERE t.sq_itemparcela = sq_itemparcela AND t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_refis_Tipo_refis_item_parcela$$
+CREATE PROCEDURE pc_Tipo_refis_Tipo_refis_item_parcela(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN busca VARCHAR(255), IN sq_itemparcela VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_refis_item_parcela t
+  WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_itemparcela IS NULL OR t.sq_itemparcela = sq_itemparcela)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_itemparcela, t.sq_tiporefis) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_itemparcela, t.sq_tiporefis, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_tipo_refis_tipo_refis_item_parcela$$
+CREATE PROCEDURE pe_tipo_refis_tipo_refis_item_parcela(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_itemparcela VARCHAR(255))
+BEGIN
+  IF sq_tiporefis IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_itemparcela IS NOT NULL THEN
+    DELETE t FROM Tipo_refis_item_parcela t
+    WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_itemparcela IS NULL OR t.sq_itemparcela = sq_itemparcela);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_tipo_refis_tipo_refis_item_parcela$$
+CREATE PROCEDURE pi_tipo_refis_tipo_refis_item_parcela(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN qt_parcela INT, IN nu_valor DECIMAL(18,6))
+BEGIN
+  DECLARE v_sq_itemparcela INT;
+  SELECT IFNULL(MAX(t.sq_itemparcela), 0) + 1 INTO v_sq_itemparcela FROM Tipo_refis_item_parcela t WHERE t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
+  INSERT INTO Tipo_refis_item_parcela (sq_tiporefis, nu_cnpj, qt_parcela, nu_valor, sq_itemparcela)
+  VALUES (sq_tiporefis, nu_cnpj, qt_parcela, nu_valor, v_sq_itemparcela);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_tipo_refis_tipo_refis_juros_parcelamento$$
+CREATE PROCEDURE pa_tipo_refis_tipo_refis_juros_parcelamento(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN qt_parcela INT, IN nu_percentualjuros VARCHAR(255), IN sq_jurosparcelamento INT)
+BEGIN
+  UPDATE Tipo_refis_juros_parcelamento t SET
+    t.qt_parcela = qt_parcela,
+    t.nu_percentualjuros = nu_percentualjuros
+  WHERE t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj AND t.sq_jurosparcelamento = sq_jurosparcelamento;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_refis_Tipo_refis_juros_parcelamento$$
+CREATE PROCEDURE pc_Tipo_refis_Tipo_refis_juros_parcelamento(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN busca VARCHAR(255), IN sq_jurosparcelamento VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_refis_juros_parcelamento t
+  WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_jurosparcelamento IS NULL OR t.sq_jurosparcelamento = sq_jurosparcelamento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tiporefis, t.sq_jurosparcelamento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_tiporefis, t.nu_cnpj, t.sq_jurosparcelamento;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_tipo_refis_tipo_refis_juros_parcelamento$$
+CREATE PROCEDURE pe_tipo_refis_tipo_refis_juros_parcelamento(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_jurosparcelamento VARCHAR(255))
+BEGIN
+  IF sq_tiporefis IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_jurosparcelamento IS NOT NULL THEN
+    DELETE t FROM Tipo_refis_juros_parcelamento t
+    WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_jurosparcelamento IS NULL OR t.sq_jurosparcelamento = sq_jurosparcelamento);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_tipo_refis_tipo_refis_juros_parcelamento$$
+CREATE PROCEDURE pi_tipo_refis_tipo_refis_juros_parcelamento(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN qt_parcela INT, IN nu_percentualjuros VARCHAR(255))
+BEGIN
+  DECLARE v_sq_jurosparcelamento INT;
+  SELECT IFNULL(MAX(t.sq_jurosparcelamento), 0) + 1 INTO v_sq_jurosparcelamento FROM Tipo_refis_juros_parcelamento t WHERE t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
+  INSERT INTO Tipo_refis_juros_parcelamento (sq_tiporefis, nu_cnpj, qt_parcela, nu_percentualjuros, sq_jurosparcelamento)
+  VALUES (sq_tiporefis, nu_cnpj, qt_parcela, nu_percentualjuros, v_sq_jurosparcelamento);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_tipo_refis_tipo_refis_parcela_fixa$$
+CREATE PROCEDURE pa_tipo_refis_tipo_refis_parcela_fixa(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN dt_parcelafixa DATETIME, IN sq_parcelafixa INT)
+BEGIN
+  UPDATE Tipo_refis_parcela_fixa t SET
+    t.dt_parcelafixa = dt_parcelafixa
+  WHERE t.sq_parcelafixa = sq_parcelafixa AND t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_refis_Tipo_refis_parcela_fixa$$
+CREATE PROCEDURE pc_Tipo_refis_Tipo_refis_parcela_fixa(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN busca VARCHAR(255), IN sq_parcelafixa VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_refis_parcela_fixa t
+  WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_parcelafixa IS NULL OR t.sq_parcelafixa = sq_parcelafixa)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_parcelafixa, t.sq_tiporefis) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_parcelafixa, t.sq_tiporefis, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_tipo_refis_tipo_refis_parcela_fixa$$
+CREATE PROCEDURE pe_tipo_refis_tipo_refis_parcela_fixa(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_parcelafixa VARCHAR(255))
+BEGIN
+  IF sq_tiporefis IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_parcelafixa IS NOT NULL THEN
+    DELETE t FROM Tipo_refis_parcela_fixa t
+    WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_parcelafixa IS NULL OR t.sq_parcelafixa = sq_parcelafixa);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_tipo_refis_tipo_refis_parcela_fixa$$
+CREATE PROCEDURE pi_tipo_refis_tipo_refis_parcela_fixa(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN dt_parcelafixa DATETIME)
+BEGIN
+  DECLARE v_sq_parcelafixa INT;
+  SELECT IFNULL(MAX(t.sq_parcelafixa), 0) + 1 INTO v_sq_parcelafixa FROM Tipo_refis_parcela_fixa t WHERE t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
+  INSERT INTO Tipo_refis_parcela_fixa (sq_tiporefis, nu_cnpj, dt_parcelafixa, sq_parcelafixa)
+  VALUES (sq_tiporefis, nu_cnpj, dt_parcelafixa, v_sq_parcelafixa);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_servico$$
+CREATE PROCEDURE pc_Tipo_servico(IN busca VARCHAR(255), IN tp_servico VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_servico t
+  WHERE (tp_servico IS NULL OR t.tp_servico = tp_servico)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_servico, t.nm_tiposervico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_servico;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tributo$$
+CREATE PROCEDURE pc_Tributo(IN busca VARCHAR(255), IN sq_tributo VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tributo t
+  WHERE (sq_tributo IS NULL OR t.sq_tributo = sq_tributo)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tributo, t.nm_tributo, t.ds_sigla) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_tributo, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_tributo_externo_tributo_externo_item_receita$$
+CREATE PROCEDURE pa_tributo_externo_tributo_externo_item_receita(IN cd_itemreceita VARCHAR(255), IN cd_itemreceitadividaativa VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemreceitadividaativamultajuros VARCHAR(255), IN cd_itemreceitamultajuros VARCHAR(255), IN sq_tributoexterno INT)
+BEGIN
+  UPDATE Tributo_externo_item_receita t SET
+    t.cd_itemreceita = cd_itemreceita,
+    t.cd_itemreceitadividaativa = cd_itemreceitadividaativa,
+    t.cd_itemreceitadividaativamultajuros = cd_itemreceitadividaativamultajuros,
+    t.cd_itemreceitamultajuros = cd_itemreceitamultajuros
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_tributoexterno = sq_tributoexterno;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_tributo_externo_tributo_externo_item_receita$$
+CREATE PROCEDURE pi_tributo_externo_tributo_externo_item_receita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_tributoexterno INT, IN cd_itemreceita VARCHAR(255), IN cd_itemreceitadividaativa VARCHAR(255), IN cd_itemreceitadividaativamultajuros VARCHAR(255), IN cd_itemreceitamultajuros VARCHAR(255))
+BEGIN
+  INSERT INTO Tributo_externo_item_receita (nu_cnpj, dt_ano, sq_tributoexterno, cd_itemreceita, cd_itemreceitadividaativa, cd_itemreceitadividaativamultajuros, cd_itemreceitamultajuros)
+  VALUES (nu_cnpj, dt_ano, sq_tributoexterno, cd_itemreceita, cd_itemreceitadividaativa, cd_itemreceitadividaativamultajuros, cd_itemreceitamultajuros);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_economico_veiculo_economico$$
+CREATE PROCEDURE pa_economico_veiculo_economico(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN sq_veiculo INT, IN nu_placa VARCHAR(255), IN ds_cor TEXT, IN nu_chassi VARCHAR(255), IN nu_cnpjcooperativa VARCHAR(30), IN tp_transporte INT, IN nu_renavam VARCHAR(255), IN dt_anofabricacao INT, IN dt_anomodelo INT, IN nm_modelo VARCHAR(255), IN tp_marca VARCHAR(255), IN sq_contribuintecondutoraux INT, IN ds_observacao TEXT, IN ds_veiculo TEXT, IN nu_autorizacaomunicipio VARCHAR(255), IN nu_autorizacaodetran VARCHAR(255), IN fl_combustivel VARCHAR(20))
+BEGIN
+  UPDATE Veiculo_economico t SET
+    t.nu_placa = nu_placa,
+    t.ds_cor = ds_cor,
+    t.nu_chassi = nu_chassi,
+    t.nu_cnpjcooperativa = nu_cnpjcooperativa,
+    t.tp_transporte = tp_transporte,
+    t.nu_renavam = nu_renavam,
+    t.dt_anofabricacao = dt_anofabricacao,
+    t.dt_anomodelo = dt_anomodelo,
+    t.nm_modelo = nm_modelo,
+    t.tp_marca = tp_marca,
+    t.sq_contribuintecondutoraux = sq_contribuintecondutoraux,
+    t.ds_observacao = ds_observacao,
+    t.ds_veiculo = ds_veiculo,
+    t.nu_autorizacaomunicipio = nu_autorizacaomunicipio,
+    t.nu_autorizacaodetran = nu_autorizacaodetran,
+    t.fl_combustivel = fl_combustivel
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_veiculo = sq_veiculo AND t.sq_economico = sq_economico;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_economico_veiculo_economico$$
+CREATE PROCEDURE pe_economico_veiculo_economico(IN sq_economico VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_veiculo VARCHAR(255))
+BEGIN
+  IF sq_economico IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_veiculo IS NOT NULL THEN
+    DELETE t FROM Veiculo_economico t
+    WHERE (sq_economico IS NULL OR t.sq_economico = sq_economico)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_veiculo IS NULL OR t.sq_veiculo = sq_veiculo);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_economico_veiculo_economico$$
+CREATE PROCEDURE pi_economico_veiculo_economico(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN nu_placa VARCHAR(255), IN ds_cor TEXT, IN nu_chassi VARCHAR(255), IN nu_cnpjcooperativa VARCHAR(30), IN tp_transporte INT, IN nu_renavam VARCHAR(255), IN dt_anofabricacao INT, IN dt_anomodelo INT, IN nm_modelo VARCHAR(255), IN tp_marca VARCHAR(255), IN sq_contribuintecondutoraux INT, IN ds_observacao TEXT, IN ds_veiculo TEXT, IN nu_autorizacaomunicipio VARCHAR(255), IN nu_autorizacaodetran VARCHAR(255), IN fl_combustivel VARCHAR(20))
+BEGIN
+  DECLARE v_sq_veiculo INT;
+  SELECT IFNULL(MAX(t.sq_veiculo), 0) + 1 INTO v_sq_veiculo FROM Veiculo_economico t WHERE t.nu_cnpj = nu_cnpj AND t.sq_economico = sq_economico;
+  INSERT INTO Veiculo_economico (sq_economico, nu_cnpj, nu_placa, ds_cor, nu_chassi, nu_cnpjcooperativa, tp_transporte, nu_renavam, dt_anofabricacao, dt_anomodelo, nm_modelo, tp_marca, sq_contribuintecondutoraux, ds_observacao, ds_veiculo, nu_autorizacaomunicipio, nu_autorizacaodetran, fl_combustivel, sq_veiculo)
+  VALUES (sq_economico, nu_cnpj, nu_placa, ds_cor, nu_chassi, nu_cnpjcooperativa, tp_transporte, nu_renavam, dt_anofabricacao, dt_anomodelo, nm_modelo, tp_marca, sq_contribuintecondutoraux, ds_observacao, ds_veiculo, nu_autorizacaomunicipio, nu_autorizacaodetran, fl_combustivel, v_sq_veiculo);
+END$$
+
+DELIMITER ;
