@@ -464,11 +464,10 @@ CREATE PROCEDURE pc_Fornecedor_credor(IN busca VARCHAR(255), IN sg_uf VARCHAR(25
 BEGIN
   SELECT t.*
   FROM Fornecedor_credor t
-  WHERE (sg_uf IS NULL OR t.sg_uf = sg_uf)
-    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cnpjcpffornecredor, t.nm_fornecredor, t.ds_endereco, t.ds_complemento, t.nm_bairro, t.ds_email, t.nm_responsavel) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cnpjcpffornecredor, t.nm_fornecredor, t.nu_rg, t.ds_endereco, t.nu_endereco, t.ds_complemento, t.nm_bairro, t.nu_cep, t.nu_telefone, t.nu_fax, t.ds_email, t.nu_ie, t.nu_im, t.nu_contacorrente, t.nm_responsavel, t.nu_cpfresp, t.nu_rgresp, t.nu_pispasep, t.nu_tipooperacao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.nu_cnpjcpffornecredor;
 END$$
 
@@ -624,7 +623,7 @@ BEGIN
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
     AND (sq_licitacao IS NULL OR t.sq_licitacao = sq_licitacao)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_licitacao, t.ds_objeto, t.nm_respparecer, t.ds_edital, t.ds_ataabertura, t.ds_recurso) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_licitacao, t.nu_licitacao, t.ds_objeto, t.nu_parecer, t.nm_respparecer, t.ds_edital, t.ds_ataabertura, t.ds_recurso, t.nu_lote, t.nu_edital, t.nu_cpffunc, t.nu_matricula) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.sq_licitacao;
 END$$
 

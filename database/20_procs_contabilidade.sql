@@ -20,7 +20,7 @@ BEGIN
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
     AND (cd_contacontabil IS NULL OR t.cd_contacontabil = cd_contacontabil)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_contacontabil, t.nm_contacontabil) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_contacontabil, t.nu_contacorrente, t.nm_contacontabil, t.nu_cnpjcpffornecredor, t.nu_sequencialtc, t.nu_contacorrenteretencao, t.nu_cnpjretencao, t.nu_sequencialtc2, t.nu_sequencialrfb) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.cd_contacontabil;
 END$$
 

@@ -11,7 +11,7 @@ BEGIN
     AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
     AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_banco, t.cd_agencia, t.nm_agencia, t.ds_email, t.nm_pessoacontato) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_banco, t.cd_agencia, t.nm_agencia, t.nu_telefone, t.nu_fax, t.ds_email, t.nm_pessoacontato) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.cd_banco, t.cd_agencia;
 END$$
 
@@ -35,7 +35,7 @@ BEGIN
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
     AND (sq_liquidacao IS NULL OR t.sq_liquidacao = sq_liquidacao)
     AND (sq_bilhete IS NULL OR t.sq_bilhete = sq_bilhete)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_liquidacao, t.sq_bilhete, t.nm_beneficiario, t.nm_destinoviagem) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_liquidacao, t.sq_bilhete, t.nu_bilhete, t.nu_cpfbeneficiario, t.nm_beneficiario, t.nm_destinoviagem) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.sq_liquidacao, t.sq_bilhete;
 END$$
 
@@ -84,7 +84,7 @@ BEGIN
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
     AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar)
     AND (sq_bilhete IS NULL OR t.sq_bilhete = sq_bilhete)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contasapagar, t.sq_bilhete, t.nm_beneficiario, t.nm_destinoviagem) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contasapagar, t.sq_bilhete, t.nu_bilhete, t.nu_cpfbeneficiario, t.nm_beneficiario, t.nm_destinoviagem) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.sq_contasapagar, t.sq_bilhete;
 END$$
 
@@ -176,7 +176,7 @@ BEGIN
     AND (nu_contacorrente IS NULL OR t.nu_contacorrente = nu_contacorrente)
     AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
     AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_banco, t.cd_agencia, t.nu_contacorrente, t.nm_conta) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_banco, t.cd_agencia, t.nu_contacorrente, t.nm_conta, t.nu_convenio, t.nu_seqfebraban, t.nu_cnpjconvenio) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.cd_banco, t.cd_agencia, t.nu_contacorrente;
 END$$
 
@@ -537,7 +537,7 @@ BEGIN
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
     AND (sq_liquidacao IS NULL OR t.sq_liquidacao = sq_liquidacao)
     AND (sq_recibo IS NULL OR t.sq_recibo = sq_recibo)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_liquidacao, t.sq_recibo) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_liquidacao, t.sq_recibo, t.nu_recibo) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.sq_liquidacao, t.sq_recibo;
 END$$
 
@@ -581,7 +581,7 @@ BEGIN
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
     AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar)
     AND (sq_recibo IS NULL OR t.sq_recibo = sq_recibo)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contasapagar, t.sq_recibo) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contasapagar, t.sq_recibo, t.nu_recibo) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.sq_contasapagar, t.sq_recibo;
 END$$
 
@@ -649,7 +649,7 @@ BEGIN
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
     AND (sq_liquidacao IS NULL OR t.sq_liquidacao = sq_liquidacao)
     AND (sq_repasse IS NULL OR t.sq_repasse = sq_repasse)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_liquidacao, t.sq_repasse) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_liquidacao, t.sq_repasse, t.nu_contacorrente) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.sq_liquidacao, t.sq_repasse;
 END$$
 

@@ -58,7 +58,7 @@ BEGIN
     AND (nu_placa IS NULL OR EXISTS (SELECT 1 FROM Veiculo v WHERE v.nu_cnpj = t.nu_cnpj AND v.sq_veiculo = t.sq_veiculo AND v.nu_placa = nu_placa))
     AND (sq_infracao IS NULL OR t.sq_infracao = sq_infracao)
     AND (sq_veiculo IS NULL OR t.sq_veiculo = sq_veiculo)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_infracao, t.sq_veiculo, t.ds_observacao) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_infracao, t.sq_veiculo, t.nu_cpffunc, t.nu_matricula, t.nu_recurso, t.ds_observacao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.sq_infracao, t.sq_veiculo;
 END$$
 

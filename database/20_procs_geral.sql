@@ -87,7 +87,7 @@ BEGIN
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
     AND (sq_liquidacao IS NULL OR t.sq_liquidacao = sq_liquidacao)
     AND (sq_documento IS NULL OR t.sq_documento = sq_documento)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_liquidacao, t.sq_documento, t.nm_documento) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_liquidacao, t.sq_documento, t.nu_documento, t.nm_documento) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.sq_liquidacao, t.sq_documento;
 END$$
 
@@ -132,7 +132,7 @@ BEGIN
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
     AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar)
     AND (sq_documento IS NULL OR t.sq_documento = sq_documento)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contasapagar, t.sq_documento, t.nm_documento) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contasapagar, t.sq_documento, t.nu_documento, t.nm_documento) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.sq_contasapagar, t.sq_documento;
 END$$
 
@@ -463,7 +463,7 @@ BEGIN
   SELECT t.*
   FROM Unid_gestora t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nm_unidgestora, t.ds_endereco, t.ds_complemento, t.nm_bairro, t.ds_email, t.ds_homepage) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nm_unidgestora, t.ds_endereco, t.nu_endereco, t.ds_complemento, t.nm_bairro, t.nu_telefone, t.nu_fax, t.ds_email, t.ds_homepage, t.nu_cep, t.nu_cnpjsuperior) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj;
 END$$
 

@@ -234,7 +234,7 @@ BEGIN
     AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
     AND (cd_contacontabil IS NULL OR t.cd_contacontabil = cd_contacontabil)
     AND (dt_mesreferencia IS NULL OR t.dt_mesreferencia = dt_mesreferencia)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_contacontabil, t.dt_mesreferencia) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_contacontabil) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.cd_contacontabil, t.dt_mesreferencia;
 END$$
 
@@ -708,7 +708,7 @@ BEGIN
   FROM Ldo t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_anoldo IS NULL OR t.dt_anoldo = dt_anoldo)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nm_ldo) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nm_ldo, t.nu_lei) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_anoldo;
 END$$
 
@@ -733,7 +733,7 @@ BEGIN
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_anoldo IS NULL OR t.dt_anoldo = dt_anoldo)
     AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_itemreceita, t.nm_itemreceita) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_itemreceita, t.nm_itemreceita, t.nu_versao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_anoldo, t.cd_itemreceita;
 END$$
 
@@ -1008,6 +1008,7 @@ BEGIN
   FROM Orcamento t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_perclimitesupl, t.nu_perclimiteopercred, t.nu_decretoqdd, t.nu_loa) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano;
 END$$
 
@@ -1051,7 +1052,7 @@ BEGIN
   FROM Ppa t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nm_ppa) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nm_ppa, t.nu_lei, t.nu_percano1, t.nu_percano2, t.nu_percano3) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_anoppa;
 END$$
 
@@ -1186,7 +1187,7 @@ BEGIN
     AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita)
     AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
     AND (cd_fonterecurso IS NULL OR t.cd_fonterecurso = cd_fonterecurso)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_itemreceita, t.cd_fonterecurso) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_itemreceita, t.cd_fonterecurso, t.nu_percexecucao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.cd_itemreceita, t.sg_uf, t.cd_fonterecurso;
 END$$
 
@@ -1204,7 +1205,7 @@ BEGIN
   FROM Relacao_relatorio t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_relacao IS NULL OR t.sq_relacao = sq_relacao)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_relacao, t.nm_relacao, t.nm_view, t.ds_jsonrelacao) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_relacao, t.nm_relacao, t.nu_cpfusuario, t.nm_view, t.ds_jsonrelacao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.sq_relacao;
 END$$
 

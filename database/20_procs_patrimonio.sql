@@ -116,7 +116,7 @@ BEGIN
   SELECT t.*
   FROM Tipo_responsavel t
   WHERE (tp_responsavel IS NULL OR t.tp_responsavel = tp_responsavel)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_responsavel, t.nm_tiporesponsavel) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_responsavel, t.nm_tiporesponsavel, t.nu_hierarquia) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_responsavel;
 END$$
 

@@ -42,7 +42,7 @@ BEGIN
     AND (dt_mes IS NULL OR t.dt_mes = dt_mes)
     AND (nu_cnpjplano IS NULL OR t.nu_cnpjplano = nu_cnpjplano)
     AND (sq_beneficiarioplano IS NULL OR t.sq_beneficiarioplano = sq_beneficiarioplano)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cpffunc, t.tp_tributacao, t.dt_mes, t.nu_cnpjplano, t.sq_beneficiarioplano, t.nm_beneficiario) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cpffunc, t.tp_tributacao, t.nu_cnpjplano, t.sq_beneficiarioplano, t.nu_cpf, t.nm_beneficiario) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.nu_cpffunc, t.tp_tributacao, t.dt_mes, t.nu_cnpjplano, t.sq_beneficiarioplano;
 END$$
 
@@ -148,7 +148,7 @@ BEGIN
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_cargo, t.nm_cargo, t.ds_simbolo) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_cargo, t.nm_cargo, t.nu_leiautorizativa, t.nu_percprimeiraparcela13, t.nu_percmargemconsignavel, t.nu_percmedia13, t.nu_percinsalubridade, t.ds_simbolo, t.nu_percmediaferias) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.cd_cargo;
 END$$
 
@@ -178,7 +178,7 @@ BEGIN
   FROM Concurso t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (nu_concurso IS NULL OR t.nu_concurso = nu_concurso)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_concurso, t.ds_localpublicacao) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_concurso, t.ds_localpublicacao, t.nu_processotcm) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.nu_concurso;
 END$$
 
@@ -218,6 +218,7 @@ BEGIN
   FROM Dirf t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_anocalendario IS NULL OR t.dt_anocalendario = dt_anocalendario)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_recibo, t.nu_cpfresponsavel) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_anocalendario;
 END$$
 
@@ -271,7 +272,7 @@ BEGIN
   FROM Equipamento_protecao t
   WHERE (sq_equipamentoprotecao IS NULL OR t.sq_equipamentoprotecao = sq_equipamentoprotecao)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_equipamentoprotecao, t.ds_equipamento) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_equipamentoprotecao, t.nu_certificado, t.ds_equipamento) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.sq_equipamentoprotecao;
 END$$
 
@@ -317,7 +318,7 @@ BEGIN
   FROM Evento_financeiro t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_evento IS NULL OR t.sq_evento = sq_evento)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_evento, t.nm_evento, t.ds_formula, t.ds_eventoexcecao) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_evento, t.nm_evento, t.ds_formula, t.ds_eventoexcecao, t.nu_percsb, t.nu_percrem, t.nu_percliquido) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.sq_evento;
 END$$
 
@@ -612,7 +613,7 @@ BEGIN
   FROM Parametros_rh t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.ds_colunasexcecaoportal) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.ds_colunasexcecaoportal, t.nu_avosparacalculomedia13) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano;
 END$$
 
@@ -653,7 +654,7 @@ BEGIN
   SELECT t.*
   FROM Plano_referencial_rfb t
   WHERE (nu_sequencialrfb IS NULL OR t.nu_sequencialrfb = nu_sequencialrfb)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_sequencialrfb, t.nm_contarfb) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_sequencialrfb, t.nm_contarfb, t.nu_nivel) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_sequencialrfb;
 END$$
 

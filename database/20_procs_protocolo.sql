@@ -126,6 +126,7 @@ BEGIN
   FROM Parametros_processo t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_inicial) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano;
 END$$
 
@@ -175,7 +176,7 @@ BEGIN
   FROM Setor t
   WHERE (sq_setor IS NULL OR t.sq_setor = sq_setor)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_setor, t.nm_setor) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_setor, t.nu_setor, t.nm_setor, t.nu_cpffunc, t.nu_matricula) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.sq_setor;
 END$$
 

@@ -8,7 +8,7 @@ BEGIN
   FROM Agente_fiscal t
   WHERE (sq_agentefiscal IS NULL OR t.sq_agentefiscal = sq_agentefiscal)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_agentefiscal, t.nm_agentefiscal) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_agentefiscal, t.nm_agentefiscal, t.nu_cpf, t.nu_matricula) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_agentefiscal, t.nu_cnpj;
 END$$
 
@@ -19,7 +19,7 @@ BEGIN
   FROM Agente_imobiliario t
   WHERE (sq_agenteimobiliario IS NULL OR t.sq_agenteimobiliario = sq_agenteimobiliario)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_agenteimobiliario, t.nm_agenteimobiliario, t.ds_senha, t.ds_email) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_agenteimobiliario, t.nm_agenteimobiliario, t.nu_cpf, t.nu_matricula, t.nu_telefone, t.ds_email) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_agenteimobiliario, t.nu_cnpj;
 END$$
 
@@ -210,7 +210,7 @@ BEGIN
   FROM Cartorio t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_cartorio IS NULL OR t.sq_cartorio = sq_cartorio)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_cartorio, t.nm_cartorio, t.ds_logradouro, t.ds_bairro, t.ds_complemento, t.ds_email) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_cartorio, t.nm_cartorio, t.nu_cnpjcartorio, t.ds_logradouro, t.ds_bairro, t.nu_logradouro, t.nu_cep, t.ds_complemento, t.ds_email, t.nu_telefone) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_cartorio, t.nu_cnpj;
 END$$
 
@@ -565,7 +565,7 @@ BEGIN
   WHERE (sq_economico IS NULL OR t.sq_economico = sq_economico)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_contatoeconomico IS NULL OR t.sq_contatoeconomico = sq_contatoeconomico)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contatoeconomico, t.sq_economico, t.nm_contato, t.ds_senha, t.ds_email) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contatoeconomico, t.sq_economico, t.nm_contato, t.nu_cpfcnpjcontato, t.ds_email, t.nu_telefone) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_contatoeconomico, t.sq_economico, t.nu_cnpj;
 END$$
 
@@ -627,7 +627,7 @@ BEGIN
   FROM Contribuinte t
   WHERE (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contribuinte, t.nm_contribuinte, t.ds_logradouro, t.ds_bairro, t.ds_complemento, t.ds_email, t.ds_transferencia) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contribuinte, t.nm_contribuinte, t.nu_cpfcnpjcontribuinte, t.nu_pis, t.ds_logradouro, t.ds_bairro, t.nu_logradouro, t.ds_complemento, t.ds_email, t.nu_cep, t.nu_telefone, t.nu_celular, t.nu_rg, t.nu_cnh, t.nu_crea, t.ds_transferencia, t.nu_nire) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_contribuinte, t.nu_cnpj;
 END$$
 
@@ -858,7 +858,7 @@ BEGIN
   WHERE (sq_logradouro IS NULL OR t.sq_logradouro = sq_logradouro)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_logradouro, t.sq_bairro, t.nm_logradouro, t.nm_logradouroanterior) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_logradouro, t.sq_bairro, t.nm_logradouro, t.nu_lei, t.nm_logradouroanterior) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_logradouro, t.nu_cnpj, t.sq_bairro;
 END$$
 
@@ -888,7 +888,7 @@ BEGIN
   FROM Loteamento t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_loteamento IS NULL OR t.sq_loteamento = sq_loteamento)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_loteamento, t.nm_loteamento, t.ds_observacao) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_loteamento, t.nm_loteamento, t.nu_quadra, t.nu_lote, t.ds_observacao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.sq_loteamento;
 END$$
 
@@ -944,7 +944,7 @@ BEGIN
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
     AND (sq_liquidacao IS NULL OR t.sq_liquidacao = sq_liquidacao)
     AND (sq_notafiscal IS NULL OR t.sq_notafiscal = sq_notafiscal)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_liquidacao, t.sq_notafiscal) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_liquidacao, t.sq_notafiscal, t.nu_notafiscal, t.nu_serie) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.sq_liquidacao, t.sq_notafiscal;
 END$$
 
@@ -991,7 +991,7 @@ BEGIN
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
     AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar)
     AND (sq_notafiscal IS NULL OR t.sq_notafiscal = sq_notafiscal)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contasapagar, t.sq_notafiscal) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contasapagar, t.sq_notafiscal, t.nu_notafiscal, t.nu_serie) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.sq_contasapagar, t.sq_notafiscal;
 END$$
 
@@ -1168,7 +1168,7 @@ BEGIN
   SELECT t.*
   FROM Parametros_tributos t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nm_departamento, t.ds_formulanumpublico, t.ds_formulainscmunicipal, t.ds_formulaiptu, t.ds_formulabaseiptu, t.ds_linkalvara, t.ds_linkissbanco, t.ds_linkissretido, t.ds_linknfse, t.ds_linkcertidao, t.ds_linkrequerimento, t.ds_linkaidf, t.ds_formulaterreno, t.ds_formulaconstrucao, t.ds_cartacobranca, t.ds_codigotributario, t.ds_certidaodividaativa, t.ds_fundamentodividaativa, t.ds_termoconfissao, t.ds_iniciopeticao, t.ds_finalpeticao, t.ds_linkitbi) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nm_departamento, t.nu_contarefiscontribuinte, t.nu_contarefiseconomico, t.nu_contarefisimovel, t.ds_formulanumpublico, t.ds_formulainscmunicipal, t.ds_formulaiptu, t.ds_formulabaseiptu, t.ds_linkalvara, t.ds_linkissbanco, t.ds_linkissretido, t.ds_linknfse, t.ds_linkcertidao, t.ds_linkrequerimento, t.ds_linkaidf, t.ds_formulaterreno, t.ds_formulaconstrucao, t.ds_cartacobranca, t.ds_codigotributario, t.ds_certidaodividaativa, t.ds_fundamentodividaativa, t.ds_termoconfissao, t.ds_iniciopeticao, t.ds_finalpeticao, t.ds_linkitbi) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj;
 END$$
 
@@ -1214,7 +1214,7 @@ BEGIN
   FROM Ramo_atividade t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_ramoatividade IS NULL OR t.sq_ramoatividade = sq_ramoatividade)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_ramoatividade, t.nm_ramoatividade) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_ramoatividade, t.nm_ramoatividade, t.nu_percdescontomei, t.nu_percdescontome, t.nu_percdescontoepp) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_ramoatividade, t.nu_cnpj;
 END$$
 
@@ -1247,7 +1247,7 @@ BEGIN
   WHERE (sq_economico IS NULL OR t.sq_economico = sq_economico)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_rendimento IS NULL OR t.sq_rendimento = sq_rendimento)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_rendimento, t.sq_economico) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_rendimento, t.sq_economico, t.nu_mesreferencia, t.nu_anoreferencia) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_rendimento, t.sq_economico, t.nu_cnpj;
 END$$
 
@@ -1469,7 +1469,7 @@ BEGIN
   FROM Tipo_imovel t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_tipoimovel IS NULL OR t.sq_tipoimovel = sq_tipoimovel)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tipoimovel, t.nm_tipoimovel, t.ds_formulaiptu) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tipoimovel, t.nu_aliquota, t.nm_tipoimovel, t.ds_formulaiptu) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_tipoimovel, t.nu_cnpj;
 END$$
 
@@ -1522,7 +1522,7 @@ BEGIN
   FROM Tipo_refis t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tiporefis, t.nm_tiporefis, t.ds_mensagem) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tiporefis, t.nm_tiporefis, t.nu_percminimoentrada, t.nu_maximoparcela, t.ds_mensagem, t.nu_percjurosparcela) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_tiporefis, t.nu_cnpj;
 END$$
 
@@ -1563,7 +1563,7 @@ BEGIN
   WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_itemdesconto IS NULL OR t.sq_itemdesconto = sq_itemdesconto)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_itemdesconto, t.sq_tiporefis) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_itemdesconto, t.sq_tiporefis, t.nu_percentual) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_itemdesconto, t.sq_tiporefis, t.nu_cnpj;
 END$$
 
@@ -1604,7 +1604,7 @@ BEGIN
   WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_itemparcela IS NULL OR t.sq_itemparcela = sq_itemparcela)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_itemparcela, t.sq_tiporefis) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_itemparcela, t.sq_tiporefis, t.nu_valor) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_itemparcela, t.sq_tiporefis, t.nu_cnpj;
 END$$
 
@@ -1645,7 +1645,7 @@ BEGIN
   WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_jurosparcelamento IS NULL OR t.sq_jurosparcelamento = sq_jurosparcelamento)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tiporefis, t.sq_jurosparcelamento) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tiporefis, t.sq_jurosparcelamento, t.nu_percentualjuros) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_tiporefis, t.nu_cnpj, t.sq_jurosparcelamento;
 END$$
 
