@@ -641,6 +641,36 @@ DROP PROCEDURE IF EXISTS pe_Licitacao$$
 CREATE PROCEDURE pe_Licitacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_licitacao VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_licitacao IS NOT NULL THEN
+    DELETE c FROM Convenio_licitacao c
+    WHERE EXISTS (SELECT 1 FROM Licitacao t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_licitacao = t.sq_licitacao
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_licitacao IS NULL OR t.sq_licitacao = sq_licitacao));
+    DELETE c FROM Documento_exigido_licitacao c
+    WHERE EXISTS (SELECT 1 FROM Licitacao t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_licitacao = t.sq_licitacao
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_licitacao IS NULL OR t.sq_licitacao = sq_licitacao));
+    DELETE c FROM Item_licitacao c
+    WHERE EXISTS (SELECT 1 FROM Licitacao t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_licitacao = t.sq_licitacao
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_licitacao IS NULL OR t.sq_licitacao = sq_licitacao));
+    DELETE c FROM Participante c
+    WHERE EXISTS (SELECT 1 FROM Licitacao t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_licitacao = t.sq_licitacao
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_licitacao IS NULL OR t.sq_licitacao = sq_licitacao));
+    DELETE c FROM Solicitacao_despesa_licitacao c
+    WHERE EXISTS (SELECT 1 FROM Licitacao t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_licitacao = t.sq_licitacao
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_licitacao IS NULL OR t.sq_licitacao = sq_licitacao));
+    DELETE c FROM Veiculo_publicacao_licitacao c
+    WHERE EXISTS (SELECT 1 FROM Licitacao t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_licitacao = t.sq_licitacao
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_licitacao IS NULL OR t.sq_licitacao = sq_licitacao));
     DELETE t FROM Licitacao t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
@@ -856,6 +886,14 @@ DROP PROCEDURE IF EXISTS pe_Solicitacao_processo$$
 CREATE PROCEDURE pe_Solicitacao_processo(IN nu_cnpj VARCHAR(255), IN sq_solicitacao VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR sq_solicitacao IS NOT NULL THEN
+    DELETE c FROM Documentos_solicitacao_processo c
+    WHERE EXISTS (SELECT 1 FROM Solicitacao_processo t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_solicitacao = t.sq_solicitacao
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_solicitacao IS NULL OR t.sq_solicitacao = sq_solicitacao));
+    DELETE c FROM Roteiro_solicitacao_processo c
+    WHERE EXISTS (SELECT 1 FROM Solicitacao_processo t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_solicitacao = t.sq_solicitacao
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_solicitacao IS NULL OR t.sq_solicitacao = sq_solicitacao));
     DELETE t FROM Solicitacao_processo t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (sq_solicitacao IS NULL OR t.sq_solicitacao = sq_solicitacao);

@@ -77,6 +77,13 @@ DROP PROCEDURE IF EXISTS pe_Lancamento$$
 CREATE PROCEDURE pe_Lancamento(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN sq_lancamento VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR nu_cpffunc IS NOT NULL OR nu_matricula IS NOT NULL OR sq_lancamento IS NOT NULL THEN
+    DELETE c FROM Item_lancamento c
+    WHERE EXISTS (SELECT 1 FROM Lancamento t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.nu_cpffunc = t.nu_cpffunc AND c.nu_matricula = t.nu_matricula AND c.sq_lancamento = t.sq_lancamento
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+      AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+      AND (sq_lancamento IS NULL OR t.sq_lancamento = sq_lancamento));
     DELETE t FROM Lancamento t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)

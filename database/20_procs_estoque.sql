@@ -40,6 +40,12 @@ DROP PROCEDURE IF EXISTS pe_Avaria$$
 CREATE PROCEDURE pe_Avaria(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_almoxarifado VARCHAR(255), IN sq_avaria VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_almoxarifado IS NOT NULL OR sq_avaria IS NOT NULL THEN
+    DELETE c FROM Item_avaria c
+    WHERE EXISTS (SELECT 1 FROM Avaria t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_almoxarifado = t.sq_almoxarifado AND c.sq_avaria = t.sq_avaria
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_almoxarifado IS NULL OR t.sq_almoxarifado = sq_almoxarifado)
+      AND (sq_avaria IS NULL OR t.sq_avaria = sq_avaria));
     DELETE t FROM Avaria t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)

@@ -195,6 +195,12 @@ DROP PROCEDURE IF EXISTS pe_Conta_corrente$$
 CREATE PROCEDURE pe_Conta_corrente(IN nu_cnpj VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255), IN nu_contacorrente VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR cd_banco IS NOT NULL OR cd_agencia IS NOT NULL OR nu_contacorrente IS NOT NULL THEN
+    DELETE c FROM Conta_corrente_fonte_recurso c
+    WHERE EXISTS (SELECT 1 FROM Conta_corrente t WHERE c.nu_cnpj = t.nu_cnpj AND c.cd_banco = t.cd_banco AND c.cd_agencia = t.cd_agencia AND c.nu_contacorrente = t.nu_contacorrente
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
+      AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia)
+      AND (nu_contacorrente IS NULL OR t.nu_contacorrente = nu_contacorrente));
     DELETE t FROM Conta_corrente t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
@@ -254,6 +260,51 @@ DROP PROCEDURE IF EXISTS pe_Contas_apagar$$
 CREATE PROCEDURE pe_Contas_apagar(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_contasapagar VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_contasapagar IS NOT NULL THEN
+    DELETE c FROM Bilhete_passagem_empresa c
+    WHERE EXISTS (SELECT 1 FROM Contas_apagar t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_contasapagar = t.sq_contasapagar
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar));
+    DELETE c FROM Diaria_empresa c
+    WHERE EXISTS (SELECT 1 FROM Contas_apagar t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_contasapagar = t.sq_contasapagar
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar));
+    DELETE c FROM Doc_diverso_empresa c
+    WHERE EXISTS (SELECT 1 FROM Contas_apagar t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_contasapagar = t.sq_contasapagar
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar));
+    DELETE c FROM Evento_contas_apagar c
+    WHERE EXISTS (SELECT 1 FROM Contas_apagar t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_contasapagar = t.sq_contasapagar
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar));
+    DELETE c FROM Folha_pag_empresa c
+    WHERE EXISTS (SELECT 1 FROM Contas_apagar t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_contasapagar = t.sq_contasapagar
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar));
+    DELETE c FROM Nota_fiscal_empresa c
+    WHERE EXISTS (SELECT 1 FROM Contas_apagar t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_contasapagar = t.sq_contasapagar
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar));
+    DELETE c FROM Recibo_empresa c
+    WHERE EXISTS (SELECT 1 FROM Contas_apagar t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_contasapagar = t.sq_contasapagar
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar));
+    DELETE c FROM Repasse_recurso_empresa c
+    WHERE EXISTS (SELECT 1 FROM Contas_apagar t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_contasapagar = t.sq_contasapagar
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar));
+    DELETE c FROM Retencao_empresa c
+    WHERE EXISTS (SELECT 1 FROM Contas_apagar t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_contasapagar = t.sq_contasapagar
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar));
     DELETE t FROM Contas_apagar t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
@@ -425,6 +476,11 @@ DROP PROCEDURE IF EXISTS pe_Guia_recolhimento$$
 CREATE PROCEDURE pe_Guia_recolhimento(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_guiarecolhimento VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_guiarecolhimento IS NOT NULL THEN
+    DELETE c FROM Item_guia_recolhimento c
+    WHERE EXISTS (SELECT 1 FROM Guia_recolhimento t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_guiarecolhimento = t.sq_guiarecolhimento
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_guiarecolhimento IS NULL OR t.sq_guiarecolhimento = sq_guiarecolhimento));
     DELETE t FROM Guia_recolhimento t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
@@ -727,6 +783,11 @@ DROP PROCEDURE IF EXISTS pe_Restituicao_receita$$
 CREATE PROCEDURE pe_Restituicao_receita(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_restituicao VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_restituicao IS NOT NULL THEN
+    DELETE c FROM Item_restituicao_receita c
+    WHERE EXISTS (SELECT 1 FROM Restituicao_receita t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_restituicao = t.sq_restituicao
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_restituicao IS NULL OR t.sq_restituicao = sq_restituicao));
     DELETE t FROM Restituicao_receita t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)

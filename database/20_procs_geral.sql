@@ -177,6 +177,10 @@ DROP PROCEDURE IF EXISTS pe_Enio$$
 CREATE PROCEDURE pe_Enio(IN nu_cnpj VARCHAR(255), IN sq_evento VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR sq_evento IS NOT NULL THEN
+    DELETE c FROM Enio_evento_financeiro c
+    WHERE EXISTS (SELECT 1 FROM Enio t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_evento = t.sq_evento
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_evento IS NULL OR t.sq_evento = sq_evento));
     DELETE t FROM Enio t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (sq_evento IS NULL OR t.sq_evento = sq_evento);

@@ -150,6 +150,11 @@ DROP PROCEDURE IF EXISTS pe_Anulacao_receita$$
 CREATE PROCEDURE pe_Anulacao_receita(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_anulacaorec VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_anulacaorec IS NOT NULL THEN
+    DELETE c FROM Item_anulacao_receita c
+    WHERE EXISTS (SELECT 1 FROM Anulacao_receita t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_anulacaorec = t.sq_anulacaorec
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_anulacaorec IS NULL OR t.sq_anulacaorec = sq_anulacaorec));
     DELETE t FROM Anulacao_receita t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
@@ -242,6 +247,12 @@ DROP PROCEDURE IF EXISTS pe_Conciliacao$$
 CREATE PROCEDURE pe_Conciliacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_contacontabil VARCHAR(255), IN dt_mesreferencia VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR cd_contacontabil IS NOT NULL OR dt_mesreferencia IS NOT NULL THEN
+    DELETE c FROM Item_conciliacao c
+    WHERE EXISTS (SELECT 1 FROM Conciliacao t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.cd_contacontabil = t.cd_contacontabil AND c.dt_mesreferencia = t.dt_mesreferencia
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (cd_contacontabil IS NULL OR t.cd_contacontabil = cd_contacontabil)
+      AND (dt_mesreferencia IS NULL OR t.dt_mesreferencia = dt_mesreferencia));
     DELETE t FROM Conciliacao t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
@@ -306,6 +317,12 @@ DROP PROCEDURE IF EXISTS pe_Credito_adicional$$
 CREATE PROCEDURE pe_Credito_adicional(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN tp_fundamento VARCHAR(255), IN sq_credito VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR tp_fundamento IS NOT NULL OR sq_credito IS NOT NULL THEN
+    DELETE c FROM Item_credito_adicional c
+    WHERE EXISTS (SELECT 1 FROM Credito_adicional t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.tp_fundamento = t.tp_fundamento AND c.sq_credito = t.sq_credito
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (tp_fundamento IS NULL OR t.tp_fundamento = tp_fundamento)
+      AND (sq_credito IS NULL OR t.sq_credito = sq_credito));
     DELETE t FROM Credito_adicional t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
@@ -336,6 +353,11 @@ DROP PROCEDURE IF EXISTS pe_Credito_areceber$$
 CREATE PROCEDURE pe_Credito_areceber(IN dt_ano VARCHAR(255), IN sq_creditoareceber VARCHAR(255), IN nu_cnpj VARCHAR(255))
 BEGIN
   IF dt_ano IS NOT NULL OR sq_creditoareceber IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE c FROM Item_credito_areceber c
+    WHERE EXISTS (SELECT 1 FROM Credito_areceber t WHERE c.dt_ano = t.dt_ano AND c.sq_creditoareceber = t.sq_creditoareceber AND c.nu_cnpj = t.nu_cnpj
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_creditoareceber IS NULL OR t.sq_creditoareceber = sq_creditoareceber)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
     DELETE t FROM Credito_areceber t
     WHERE (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (sq_creditoareceber IS NULL OR t.sq_creditoareceber = sq_creditoareceber)
@@ -839,6 +861,22 @@ DROP PROCEDURE IF EXISTS pe_Liquidacao_restos_apagar$$
 CREATE PROCEDURE pe_Liquidacao_restos_apagar(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN tp_restosapagar VARCHAR(255), IN nu_empenho VARCHAR(255), IN dt_anoempenho VARCHAR(255), IN nu_liquidacao VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR tp_restosapagar IS NOT NULL OR nu_empenho IS NOT NULL OR dt_anoempenho IS NOT NULL OR nu_liquidacao IS NOT NULL THEN
+    DELETE c FROM Documento_liquidacao_restos_apagar c
+    WHERE EXISTS (SELECT 1 FROM Liquidacao_restos_apagar t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.tp_restosapagar = t.tp_restosapagar AND c.nu_empenho = t.nu_empenho AND c.dt_anoempenho = t.dt_anoempenho AND c.nu_liquidacao = t.nu_liquidacao
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (tp_restosapagar IS NULL OR t.tp_restosapagar = tp_restosapagar)
+      AND (nu_empenho IS NULL OR t.nu_empenho = nu_empenho)
+      AND (dt_anoempenho IS NULL OR t.dt_anoempenho = dt_anoempenho)
+      AND (nu_liquidacao IS NULL OR t.nu_liquidacao = nu_liquidacao));
+    DELETE c FROM Evento_liquidacao_restos_apagar c
+    WHERE EXISTS (SELECT 1 FROM Liquidacao_restos_apagar t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.tp_restosapagar = t.tp_restosapagar AND c.nu_empenho = t.nu_empenho AND c.dt_anoempenho = t.dt_anoempenho AND c.nu_liquidacao = t.nu_liquidacao
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (tp_restosapagar IS NULL OR t.tp_restosapagar = tp_restosapagar)
+      AND (nu_empenho IS NULL OR t.nu_empenho = nu_empenho)
+      AND (dt_anoempenho IS NULL OR t.dt_anoempenho = dt_anoempenho)
+      AND (nu_liquidacao IS NULL OR t.nu_liquidacao = nu_liquidacao));
     DELETE t FROM Liquidacao_restos_apagar t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
@@ -908,6 +946,11 @@ DROP PROCEDURE IF EXISTS pe_Movimentacao_bancaria$$
 CREATE PROCEDURE pe_Movimentacao_bancaria(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_movimentacao VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_movimentacao IS NOT NULL THEN
+    DELETE c FROM Item_movimentacao_bancaria c
+    WHERE EXISTS (SELECT 1 FROM Movimentacao_bancaria t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_movimentacao = t.sq_movimentacao
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_movimentacao IS NULL OR t.sq_movimentacao = sq_movimentacao));
     DELETE t FROM Movimentacao_bancaria t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)

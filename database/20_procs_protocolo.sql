@@ -162,6 +162,16 @@ DROP PROCEDURE IF EXISTS pe_Processo$$
 CREATE PROCEDURE pe_Processo(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_processo VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_processo IS NOT NULL THEN
+    DELETE c FROM Interessado_processo c
+    WHERE EXISTS (SELECT 1 FROM Processo t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_processo = t.sq_processo
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_processo IS NULL OR t.sq_processo = sq_processo));
+    DELETE c FROM Movimentacao_processo c
+    WHERE EXISTS (SELECT 1 FROM Processo t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_processo = t.sq_processo
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_processo IS NULL OR t.sq_processo = sq_processo));
     DELETE t FROM Processo t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)

@@ -75,6 +75,16 @@ DROP PROCEDURE IF EXISTS pe_Alvara$$
 CREATE PROCEDURE pe_Alvara(IN sq_alvara VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
 BEGIN
   IF sq_alvara IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL THEN
+    DELETE c FROM Construcao c
+    WHERE EXISTS (SELECT 1 FROM Alvara t WHERE c.sq_alvara = t.sq_alvara AND c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano
+      AND (sq_alvara IS NULL OR t.sq_alvara = sq_alvara)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano));
+    DELETE c FROM Habitese c
+    WHERE EXISTS (SELECT 1 FROM Alvara t WHERE c.sq_alvara = t.sq_alvara AND c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano
+      AND (sq_alvara IS NULL OR t.sq_alvara = sq_alvara)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano));
     DELETE t FROM Alvara t
     WHERE (sq_alvara IS NULL OR t.sq_alvara = sq_alvara)
       AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
@@ -143,6 +153,16 @@ DROP PROCEDURE IF EXISTS pe_Arrecadacao$$
 CREATE PROCEDURE pe_Arrecadacao(IN sq_arrecadacao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
 BEGIN
   IF sq_arrecadacao IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL THEN
+    DELETE c FROM Arrecadacao_item c
+    WHERE EXISTS (SELECT 1 FROM Arrecadacao t WHERE c.sq_arrecadacao = t.sq_arrecadacao AND c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano
+      AND (sq_arrecadacao IS NULL OR t.sq_arrecadacao = sq_arrecadacao)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano));
+    DELETE c FROM Parcela_arrecadacao c
+    WHERE EXISTS (SELECT 1 FROM Arrecadacao t WHERE c.sq_arrecadacao = t.sq_arrecadacao AND c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano
+      AND (sq_arrecadacao IS NULL OR t.sq_arrecadacao = sq_arrecadacao)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano));
     DELETE t FROM Arrecadacao t
     WHERE (sq_arrecadacao IS NULL OR t.sq_arrecadacao = sq_arrecadacao)
       AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
@@ -265,6 +285,11 @@ DROP PROCEDURE IF EXISTS pe_Certidao_divida_ativa$$
 CREATE PROCEDURE pe_Certidao_divida_ativa(IN sq_certidaodividaativa VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
 BEGIN
   IF sq_certidaodividaativa IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL THEN
+    DELETE c FROM Item_certidao_divida_ativa c
+    WHERE EXISTS (SELECT 1 FROM Certidao_divida_ativa t WHERE c.sq_certidaodividaativa = t.sq_certidaodividaativa AND c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano
+      AND (sq_certidaodividaativa IS NULL OR t.sq_certidaodividaativa = sq_certidaodividaativa)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano));
     DELETE t FROM Certidao_divida_ativa t
     WHERE (sq_certidaodividaativa IS NULL OR t.sq_certidaodividaativa = sq_certidaodividaativa)
       AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
@@ -635,6 +660,10 @@ DROP PROCEDURE IF EXISTS pe_Contribuinte$$
 CREATE PROCEDURE pe_Contribuinte(IN sq_contribuinte VARCHAR(255), IN nu_cnpj VARCHAR(255))
 BEGIN
   IF sq_contribuinte IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE c FROM Dependente_financeiro c
+    WHERE EXISTS (SELECT 1 FROM Contribuinte t WHERE c.sq_contribuinte = t.sq_contribuinte AND c.nu_cnpj = t.nu_cnpj
+      AND (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
     DELETE t FROM Contribuinte t
     WHERE (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
       AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
@@ -713,6 +742,46 @@ DROP PROCEDURE IF EXISTS pe_Economico$$
 CREATE PROCEDURE pe_Economico(IN nu_cnpj VARCHAR(255), IN sq_economico VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR sq_economico IS NOT NULL THEN
+    DELETE c FROM Area_utilizada c
+    WHERE EXISTS (SELECT 1 FROM Economico t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_economico = t.sq_economico
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico));
+    DELETE c FROM Cnae_economico c
+    WHERE EXISTS (SELECT 1 FROM Economico t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_economico = t.sq_economico
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico));
+    DELETE c FROM Contador_economico c
+    WHERE EXISTS (SELECT 1 FROM Economico t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_economico = t.sq_economico
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico));
+    DELETE c FROM Contato_economico c
+    WHERE EXISTS (SELECT 1 FROM Economico t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_economico = t.sq_economico
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico));
+    DELETE c FROM Controle_documento c
+    WHERE EXISTS (SELECT 1 FROM Economico t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_economico = t.sq_economico
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico));
+    DELETE c FROM Ocorrencia_economico c
+    WHERE EXISTS (SELECT 1 FROM Economico t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_economico = t.sq_economico
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico));
+    DELETE c FROM Rendimento c
+    WHERE EXISTS (SELECT 1 FROM Economico t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_economico = t.sq_economico
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico));
+    DELETE c FROM Servico_economico c
+    WHERE EXISTS (SELECT 1 FROM Economico t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_economico = t.sq_economico
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico));
+    DELETE c FROM Socio c
+    WHERE EXISTS (SELECT 1 FROM Economico t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_economico = t.sq_economico
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico));
+    DELETE c FROM Veiculo_economico c
+    WHERE EXISTS (SELECT 1 FROM Economico t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_economico = t.sq_economico
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico));
     DELETE t FROM Economico t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (sq_economico IS NULL OR t.sq_economico = sq_economico);
@@ -844,6 +913,14 @@ DROP PROCEDURE IF EXISTS pe_Livro_divida_ativa$$
 CREATE PROCEDURE pe_Livro_divida_ativa(IN sq_livrodividaativa VARCHAR(255), IN nu_cnpj VARCHAR(255))
 BEGIN
   IF sq_livrodividaativa IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE c FROM Item_livro_divida_ativa c
+    WHERE EXISTS (SELECT 1 FROM Livro_divida_ativa t WHERE c.sq_livrodividaativa = t.sq_livrodividaativa AND c.nu_cnpj = t.nu_cnpj
+      AND (sq_livrodividaativa IS NULL OR t.sq_livrodividaativa = sq_livrodividaativa)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+    DELETE c FROM Tributo_livro c
+    WHERE EXISTS (SELECT 1 FROM Livro_divida_ativa t WHERE c.sq_livrodividaativa = t.sq_livrodividaativa AND c.nu_cnpj = t.nu_cnpj
+      AND (sq_livrodividaativa IS NULL OR t.sq_livrodividaativa = sq_livrodividaativa)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
     DELETE t FROM Livro_divida_ativa t
     WHERE (sq_livrodividaativa IS NULL OR t.sq_livrodividaativa = sq_livrodividaativa)
       AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
@@ -1146,6 +1223,10 @@ DROP PROCEDURE IF EXISTS pe_Ordem_servico$$
 CREATE PROCEDURE pe_Ordem_servico(IN sq_ordemservico VARCHAR(255), IN nu_cnpj VARCHAR(255))
 BEGIN
   IF sq_ordemservico IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE c FROM Agente_ordem c
+    WHERE EXISTS (SELECT 1 FROM Ordem_servico t WHERE c.sq_ordemservico = t.sq_ordemservico AND c.nu_cnpj = t.nu_cnpj
+      AND (sq_ordemservico IS NULL OR t.sq_ordemservico = sq_ordemservico)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
     DELETE t FROM Ordem_servico t
     WHERE (sq_ordemservico IS NULL OR t.sq_ordemservico = sq_ordemservico)
       AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
@@ -1222,6 +1303,16 @@ DROP PROCEDURE IF EXISTS pe_Refis$$
 CREATE PROCEDURE pe_Refis(IN sq_refis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
 BEGIN
   IF sq_refis IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL THEN
+    DELETE c FROM Item_refis c
+    WHERE EXISTS (SELECT 1 FROM Refis t WHERE c.sq_refis = t.sq_refis AND c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano
+      AND (sq_refis IS NULL OR t.sq_refis = sq_refis)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano));
+    DELETE c FROM Parcela_refis c
+    WHERE EXISTS (SELECT 1 FROM Refis t WHERE c.sq_refis = t.sq_refis AND c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano
+      AND (sq_refis IS NULL OR t.sq_refis = sq_refis)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano));
     DELETE t FROM Refis t
     WHERE (sq_refis IS NULL OR t.sq_refis = sq_refis)
       AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
@@ -1316,6 +1407,10 @@ DROP PROCEDURE IF EXISTS pe_Termo$$
 CREATE PROCEDURE pe_Termo(IN nu_cnpj VARCHAR(255), IN sq_termo VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR sq_termo IS NOT NULL THEN
+    DELETE c FROM Documento_solicitado c
+    WHERE EXISTS (SELECT 1 FROM Termo t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_termo = t.sq_termo
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_termo IS NULL OR t.sq_termo = sq_termo));
     DELETE t FROM Termo t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (sq_termo IS NULL OR t.sq_termo = sq_termo);
@@ -1530,6 +1625,22 @@ DROP PROCEDURE IF EXISTS pe_Tipo_refis$$
 CREATE PROCEDURE pe_Tipo_refis(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255))
 BEGIN
   IF sq_tiporefis IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE c FROM Tipo_refis_item_desconto c
+    WHERE EXISTS (SELECT 1 FROM Tipo_refis t WHERE c.sq_tiporefis = t.sq_tiporefis AND c.nu_cnpj = t.nu_cnpj
+      AND (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+    DELETE c FROM Tipo_refis_item_parcela c
+    WHERE EXISTS (SELECT 1 FROM Tipo_refis t WHERE c.sq_tiporefis = t.sq_tiporefis AND c.nu_cnpj = t.nu_cnpj
+      AND (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+    DELETE c FROM Tipo_refis_juros_parcelamento c
+    WHERE EXISTS (SELECT 1 FROM Tipo_refis t WHERE c.sq_tiporefis = t.sq_tiporefis AND c.nu_cnpj = t.nu_cnpj
+      AND (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+    DELETE c FROM Tipo_refis_parcela_fixa c
+    WHERE EXISTS (SELECT 1 FROM Tipo_refis t WHERE c.sq_tiporefis = t.sq_tiporefis AND c.nu_cnpj = t.nu_cnpj
+      AND (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
     DELETE t FROM Tipo_refis t
     WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
       AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
