@@ -133,6 +133,9 @@ namespace Contabilis.Tests
         [Fact]
         public void Log_GravaEventoComAsChavesDoObjeto()
         {
+            // o usuário que entrou e a unidade gestora da configuração vão com o evento
+            Entrar(CPF, "contabilis").Close();
+            AppConfiguracao.setNuCnpj(CNPJ);
             string uf = "T" + DateTime.Now.Ticks % 10;
             new Log(new RegistroTeste { SgUf = uf, CdBaselegal = "001", NmDescricao = "x" }).Gravar(Evento.Inserir);
 
@@ -141,20 +144,23 @@ namespace Contabilis.Tests
             for (int i = 0; i < 50 && (dt == null || dt.Rows.Count == 0); i++)
             {
                 System.Threading.Thread.Sleep(100);
-                dt = Consultar("SELECT tp_evento, ds_chave FROM Log_evento WHERE nm_objeto = 'RegistroTeste' AND ds_chave = 'sg_uf=" + uf + ";cd_baseLegal=001'");
+                dt = Consultar("SELECT tp_evento, nu_cpfUsuario, nu_cnpj, dt_evento FROM Log_evento WHERE nm_objeto = 'RegistroTeste' AND ds_chave = 'sg_uf=" + uf + ";cd_baseLegal=001'");
             }
             Assert.Single(dt.Rows);
             Assert.Equal(1, Convert.ToInt32(dt.Rows[0]["tp_evento"]));
+            Assert.Equal("00000000191", dt.Rows[0]["nu_cpfUsuario"]);
+            Assert.Equal(CNPJ, dt.Rows[0]["nu_cnpj"]);
+            Assert.True(DateTime.Now - (DateTime)dt.Rows[0]["dt_evento"] < TimeSpan.FromMinutes(1));
 
             // [PrimaryKey] sem TableName é chave; com TableName é tabela filha
             Log log = new Log(new RegistroChaveTeste { SqRegistro = 42 });
             log.Assincrono = false;
-            log.NuCnpj = CNPJ;
+            log.NuCnpj = "99888777000166";
             log.Gravar(Evento.DELETE);
             dt = Consultar("SELECT tp_evento, ds_chave, nu_cnpj FROM Log_evento WHERE nm_objeto = 'RegistroChaveTeste' ORDER BY sq_logEvento DESC");
             Assert.Equal(3, Convert.ToInt32(dt.Rows[0]["tp_evento"]));
             Assert.Equal("SqRegistro=42", dt.Rows[0]["ds_chave"]);
-            Assert.Equal(CNPJ, dt.Rows[0]["nu_cnpj"]);
+            Assert.Equal("99888777000166", dt.Rows[0]["nu_cnpj"]);
         }
 
         [Fact]

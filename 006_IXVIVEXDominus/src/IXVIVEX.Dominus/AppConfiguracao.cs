@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 
 namespace _ixvivex.Dominus
@@ -11,9 +12,14 @@ namespace _ixvivex.Dominus
     {
         #region Propriedades
 
+        /// <summary>
+        /// Valores gravados por este processo (o Mono não relê as appSettings depois de gravadas).
+        /// </summary>
+        static readonly Dictionary<string, string> gravados = new Dictionary<string, string>();
+
         public string NuCnpj
         {
-            get { return ConfigurationManager.AppSettings.Get("NuCnpj"); }
+            get { return Ler("NuCnpj"); }
         }
 
         public int SqGrupoEmpresa
@@ -21,7 +27,7 @@ namespace _ixvivex.Dominus
             get
             {
                 int sqGrupoEmpresa;
-                return int.TryParse(ConfigurationManager.AppSettings.Get("SqGrupoEmpresa"), out sqGrupoEmpresa) ? sqGrupoEmpresa : 0;
+                return int.TryParse(Ler("SqGrupoEmpresa"), out sqGrupoEmpresa) ? sqGrupoEmpresa : 0;
             }
         }
 
@@ -48,8 +54,21 @@ namespace _ixvivex.Dominus
             Gravar("VersaoAtual", nrVersao);
         }
 
+        private static string Ler(string chave)
+        {
+            lock (gravados)
+            {
+                return gravados.ContainsKey(chave) ? gravados[chave] : ConfigurationManager.AppSettings.Get(chave);
+            }
+        }
+
         private static void Gravar(string chave, string valor)
         {
+            lock (gravados)
+            {
+                gravados[chave] = valor;
+            }
+
             ExeConfigurationFileMap arquivo = new ExeConfigurationFileMap();
             arquivo.ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
             Configuration config = ConfigurationManager.OpenMappedExeConfiguration(arquivo, ConfigurationUserLevel.None);
