@@ -1,0 +1,22 @@
+using System.Text;
+
+namespace _ixvivex.Tauro.Utils
+{
+    /// <summary>
+    /// Métodos de extensão de texto.
+    /// </summary>
+    public static class ExtendedMethods
+    {
+        /// <summary>
+        /// Tira a máscara do texto (pontos, traços, barras, parênteses, dois-pontos, sublinhados e espaços).
+        /// </summary>
+        public static string RemoveMask(this string texto)
+        {
+            if (texto == null) return string.Empty;
+            StringBuilder sb = new StringBuilder(texto.Length);
+            foreach (char c in texto)
+                if (".-/()_: ".IndexOf(c) < 0) sb.Append(c);
+            return sb.ToString();
+        }
+    }
+}
