@@ -11,3 +11,7 @@ namespace _ixvivex.Report.Kernel.Filter { internal static class Marcador { } }
 namespace _ixvivex.Report.Tools { internal static class Marcador { } }
 namespace _ixvivex.Report.Tools.Enums { internal static class Marcador { } }
 namespace _ixvivex.Report.Utils { internal static class Marcador { } }
+namespace _ixvivex.Reports { internal static class Marcador { } }
+namespace _ixvivex.Relatorios { internal static class Marcador { } }
+namespace _ixvivex.ReportCRL { internal static class Marcador { } }
+namespace _ixvivex.FastReportNF.Repasse { internal static class Marcador { } }

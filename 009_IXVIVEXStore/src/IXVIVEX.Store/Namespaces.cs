@@ -8,3 +8,4 @@ namespace _ixvivex.Store.Logic { internal static class Marcador { } }
 namespace _ixvivex.Store.TauroStore { internal static class Marcador { } }
 namespace _ixvivex.Store.Utils { internal static class Marcador { } }
 namespace _ixvivex.Store.Utils.ValueObjects { internal static class Marcador { } }
+namespace _ixvivex.store.business { internal static class Marcador { } }
