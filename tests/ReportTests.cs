@@ -77,9 +77,12 @@ namespace Contabilis.Tests
         }
 
         [Fact]
-        public void RelatorioSemModeloFalhaComONomeDoArquivo()
+        public void RelatorioSemModeloFalhaNoUsoComONomeDoArquivo()
         {
-            FileNotFoundException erro = Assert.Throws<FileNotFoundException>(() => new Relatorio("relQueNaoExiste.frx"));
+            Relatorio relatorio = new Relatorio("relQueNaoExiste.frx");
+            FileNotFoundException erro = Assert.Throws<FileNotFoundException>(() => relatorio.RegistrarDados(new System.Data.DataTable()));
+            Assert.Contains("relQueNaoExiste.frx", erro.Message);
+            erro = Assert.Throws<FileNotFoundException>(() => Relatorio.getSource(new Hashtable(), "relQueNaoExiste.frx"));
             Assert.Contains("relQueNaoExiste.frx", erro.Message);
         }
 

@@ -23,6 +23,7 @@ namespace _ixvivex.Report
         }
 
         private FastReport.Report reportSource = new FastReport.Report();
+        private bool carregar;
         private string nomeRelatorio;
         private string nomeRelatorioAssinatura;
 
@@ -30,11 +31,12 @@ namespace _ixvivex.Report
         {
         }
 
-        /// <param name="nomeRelatorio">Arquivo do modelo, ex.: "relNotaEmpenho.frx".</param>
+        /// <param name="nomeRelatorio">Arquivo do modelo, ex.: "relNotaEmpenho.frx"; é lido no primeiro uso,
+        /// de modo que um modelo que falte cai no tratamento de erro da tela.</param>
         public Relatorio(string nomeRelatorio)
         {
             this.nomeRelatorio = nomeRelatorio;
-            reportSource.Load(getCaminho(nomeRelatorio));
+            carregar = true;
         }
 
         public string NomeRelatorio
@@ -59,7 +61,15 @@ namespace _ixvivex.Report
 
         public FastReport.Report ReportSource
         {
-            get { return reportSource; }
+            get
+            {
+                if (carregar)
+                {
+                    reportSource.Load(getCaminho(nomeRelatorio));
+                    carregar = false;
+                }
+                return reportSource;
+            }
         }
 
         /// <summary>
@@ -120,7 +130,7 @@ namespace _ixvivex.Report
         public void AddParametro(Hashtable parametros)
         {
             foreach (DictionaryEntry parametro in parametros)
-                reportSource.SetParameterValue(parametro.Key.ToString(), parametro.Value);
+                ReportSource.SetParameterValue(parametro.Key.ToString(), parametro.Value);
         }
 
         /// <summary>
@@ -128,7 +138,7 @@ namespace _ixvivex.Report
         /// </summary>
         public void AddImagem(string nome, object imagem)
         {
-            FastReport.PictureObject figura = reportSource.FindObject(nome) as FastReport.PictureObject;
+            FastReport.PictureObject figura = ReportSource.FindObject(nome) as FastReport.PictureObject;
             if (figura == null || imagem == null)
                 return;
             byte[] bytes = imagem as byte[];
@@ -137,7 +147,7 @@ namespace _ixvivex.Report
 
         public void RegistrarDados(DataSet dados)
         {
-            reportSource.RegisterData(dados);
+            ReportSource.RegisterData(dados);
         }
 
         /// <summary>
@@ -145,7 +155,7 @@ namespace _ixvivex.Report
         /// </summary>
         public void RegistrarDados(DataTable dados)
         {
-            reportSource.RegisterData(dados, "rel");
+            ReportSource.RegisterData(dados, "rel");
         }
 
         /// <param name="filtro">Filtros escolhidos na tela: tabela registrada como "filtro" ou texto do parâmetro [Filtro].</param>
@@ -164,9 +174,9 @@ namespace _ixvivex.Report
         private void RegistrarFiltro(object filtro)
         {
             if (filtro is DataTable)
-                reportSource.RegisterData((DataTable)filtro, "filtro");
+                ReportSource.RegisterData((DataTable)filtro, "filtro");
             else
-                reportSource.SetParameterValue("Filtro", filtro);
+                ReportSource.SetParameterValue("Filtro", filtro);
         }
 
         /// <summary>
@@ -213,8 +223,8 @@ namespace _ixvivex.Report
                         new XElement("TextObject", new XAttribute("Text", "[Sistema]")),
                         new XElement("TextObject", new XAttribute("Text", "[EmitidoEm]")),
                         new XElement("TextObject", new XAttribute("Text", "Página [Page] de [TotalPages]"), new XAttribute("HorzAlign", "Right")))));
-            reportSource.LoadFromString(modelo.ToString());
-            reportSource.RegisterData(tabela, "rel");
+            ReportSource.LoadFromString(modelo.ToString());
+            ReportSource.RegisterData(tabela, "rel");
         }
 
         /// <summary>
@@ -222,11 +232,11 @@ namespace _ixvivex.Report
         /// </summary>
         internal void Preparar()
         {
-            reportSource.SetParameterValue("EmitidoEm", ShowEmitidoEm ? "Emitido em " + DateTime.Now.ToString("dd/MM/yyyy HH:mm") : "");
-            foreach (FastReport.ReportPage pagina in reportSource.Pages)
+            ReportSource.SetParameterValue("EmitidoEm", ShowEmitidoEm ? "Emitido em " + DateTime.Now.ToString("dd/MM/yyyy HH:mm") : "");
+            foreach (FastReport.ReportPage pagina in ReportSource.Pages)
                 foreach (FastReport.PageFooterBand rodape in pagina.Bands.OfType<FastReport.PageFooterBand>())
                     rodape.Visible = ShowRodape;
-            reportSource.Prepare();
+            ReportSource.Prepare();
         }
     }
 }
