@@ -32,7 +32,7 @@ namespace Contabilis {
 		private ToolStripButton btnImprimir;
 		private ToolStripSeparator toolStripSeparator2;
 		private StatusStrip statusStrip;
-		private TabControl paginas;
+		private System.Windows.Forms.TabControl paginas;
 		private TabPage tabConsulta;
 		private ToolStripButton btnIncluir;
 		private ToolStripButton btnAutoInsert;
@@ -45,7 +45,7 @@ namespace Contabilis {
 		private Label label7;
 		private DataGridView gridConsulta;
 		private TabPage tabCadastro;
-		private TabControl Detalhe;
+		private System.Windows.Forms.TabControl Detalhe;
 		private TabPage tabItens;
 		private Label label57;
 		private Label label55;
