@@ -27,7 +27,7 @@ namespace Contabilis
         private ToolStripButton btnImprimir;
         private ToolStripSeparator toolStripSeparator2;
         private StatusStrip statusStrip;
-        private TabControl paginas;
+        private System.Windows.Forms.TabControl paginas;
         private TabPage tabConsulta;
         private ToolStripButton btnIncluir;
         private ToolStripButton btnAutoInsert;
@@ -70,7 +70,7 @@ namespace Contabilis
         private Label lblFinanceiraAno3;
         private Label lblFinanceiraAno2;
         private Label lblFinanceiraAno1;
-        private TabControl Detalhe;
+        private System.Windows.Forms.TabControl Detalhe;
         private ToolStripButton btnComparativo;
         private Label label14;
         private TabPage tabMetas;
