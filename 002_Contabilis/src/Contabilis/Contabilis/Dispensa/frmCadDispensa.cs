@@ -459,7 +459,7 @@ namespace Contabilis
         private ToolStripButton btnImprimir;
         private ToolStripSeparator toolStripSeparator2;
         private StatusStrip statusStrip;
-        private TabControl paginas;
+        private System.Windows.Forms.TabControl paginas;
         private TabPage tabConsulta;
         private ToolStripButton btnIncluir;
         private ToolStripButton btnAutoInsert;
@@ -484,7 +484,7 @@ namespace Contabilis
         private ToolStripMenuItem toolStripMenuItemEditar;
         private MaskedTextBox mskAno;
         private Label label9;
-        private TabControl TabControlItens;
+        private System.Windows.Forms.TabControl TabControlItens;
         private TabPage tabItens;
         private Label label10;
         private Label label5;
