@@ -105,7 +105,7 @@ namespace Contabilis
         private StatusStrip statusStrip;
         private ToolStripStatusLabel tsMensagem;
         private ToolStripStatusLabel tsContador;
-        private TabControl paginas;
+        private System.Windows.Forms.TabControl paginas;
         private TabPage tabCadastro;
         private GroupBox groupBox1;
         private MaskedTextBox mskProcesso;
@@ -118,7 +118,7 @@ namespace Contabilis
         private Button btnRetornar;
         private Button btnBuscar;
         private TextBox txtBuscar;
-        private TabControl paginasItem;
+        private System.Windows.Forms.TabControl paginasItem;
         private TabPage tabNota;
         private TabPage tabDiaria;
         private TabPage tabRecibo;
@@ -325,7 +325,7 @@ namespace Contabilis
         private Panel panel8;
         private Panel panel9;
         private Panel panel10;
-        private TabControl paginasResumo;
+        private System.Windows.Forms.TabControl paginasResumo;
         private TabPage tabResumoMes;
         private TabPage tabResumoAtual;
         private Label label82;
