@@ -158,7 +158,7 @@ namespace Contabilis
         private BackgroundWorker bgw;
         private ComboBox cbbTipoDoc;
         private Label label21;
-        private TabControl tcDetalhe;
+        private System.Windows.Forms.TabControl tcDetalhe;
         private TabPage tabComplemento;
         private Label label59;
         private PanelEx pnObra;
@@ -193,7 +193,7 @@ namespace Contabilis
         private Label lblLicitacaoDispensa;
         private Label label62;
         private Panel panel3;
-        private TabControl tabLicitacao_Dispensa;
+        private System.Windows.Forms.TabControl tabLicitacao_Dispensa;
         private TabPage tabDispensa;
         private Panel pnDispensaInferior;
         private Label lbAnoDispensa;
