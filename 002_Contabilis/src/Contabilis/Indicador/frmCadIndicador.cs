@@ -24,7 +24,7 @@ namespace Contabilis
         private ToolStripButton btnImprimir;
         private ToolStripSeparator toolStripSeparator2;
         private StatusStrip statusStrip;
-        private TabControl paginas;
+        private System.Windows.Forms.TabControl paginas;
         private TabPage tabConsulta;
         private ToolStripButton btnIncluir;
         private ToolStripButton btnAutoInsert;
@@ -298,7 +298,7 @@ namespace Contabilis
             this.statusStrip = new StatusStrip();
             this.tsMensagem = new ToolStripStatusLabel();
             this.tsContador = new ToolStripStatusLabel();
-            this.paginas = new TabControl();
+            this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new TabPage();
             this.label1 = new Label();
             this.label52 = new Label();
