@@ -34,7 +34,7 @@ namespace Contabilis
         private ToolStripButton btnImprimir;
         private ToolStripSeparator toolStripSeparator2;
         private StatusStrip statusStrip;
-        private TabControl paginas;
+        private System.Windows.Forms.TabControl paginas;
         private TabPage tabConsulta;
         private ToolStripButton btnIncluir;
         private ToolStripButton btnAutoInsert;
@@ -56,7 +56,7 @@ namespace Contabilis
         private TabPage tabCadastro;
         private MaskedTextBox mskCodigo;
         private Label lblCodigo;
-        private TabControl Item;
+        private System.Windows.Forms.TabControl Item;
         private TabPage tabItens;
         private GroupBox grbEmpenho;
         private Label label1;
