@@ -42,7 +42,7 @@ namespace Contabilis
         private ToolStripButton btnImprimir;
         private ToolStripSeparator toolStripSeparator2;
         private StatusStrip statusStrip;
-        private TabControl paginas;
+        private System.Windows.Forms.TabControl paginas;
         private TabPage tabConsulta;
         private ToolStripButton btnIncluir;
         private ToolStripButton btnAutoInsert;
@@ -81,7 +81,7 @@ namespace Contabilis
         private Label lblCnpjCpf;
         private MaskedTextBox mskCnpjCpf;
         private Label label10;
-        private TabControl tabContribuinte;
+        private System.Windows.Forms.TabControl tabContribuinte;
         private TabPage tabEndereco;
         private Label label45;
         private Label label19;
