@@ -572,7 +572,7 @@ namespace Contabilis
 
         private void tabRelatorios_SelectedIndexChanged(object sender, EventArgs e)
         {
-            RadioButton radioSelecionada = (RadioButton)((TabControl)sender).SelectedTab.Tag;
+            RadioButton radioSelecionada = (RadioButton)((System.Windows.Forms.TabControl)sender).SelectedTab.Tag;
             radio_Click(radioSelecionada, null);
         }
     }
