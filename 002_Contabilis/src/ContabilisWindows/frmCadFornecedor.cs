@@ -49,7 +49,7 @@ namespace Contabilis
         private ToolStripButton btnImprimir;
         private ToolStripSeparator toolStripSeparator2;
         private StatusStrip statusStrip;
-        private TabControl paginas;
+        private System.Windows.Forms.TabControl paginas;
         private TabPage tabCadastro;
         private Label lblNome;
         private Label lblCnpjCpf;
@@ -109,7 +109,7 @@ namespace Contabilis
         private MaskedTextBox mskRgResp;
         private Label label22;
         private GroupBox grbFornecedor;
-        private TabControl paginasItem;
+        private System.Windows.Forms.TabControl paginasItem;
         private TabPage tabCertidao;
         private DataGridView gridViewCertidao;
         private Panel panel3;
