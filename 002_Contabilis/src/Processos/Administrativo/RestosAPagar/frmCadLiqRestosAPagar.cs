@@ -44,7 +44,7 @@ namespace Contabilis
         private ToolStripButton btnImprimir;
         private ToolStripSeparator toolStripSeparator2;
         private StatusStrip statusStrip;
-        private TabControl paginas;
+        private System.Windows.Forms.TabControl paginas;
         private TabPage tabConsulta;
         private ToolStripButton btnIncluir;
         private ToolStripButton btnAutoInsert;
@@ -63,7 +63,7 @@ namespace Contabilis
         private Label label28;
         private MaskMoney mskValorBaixado;
         private Label label22;
-        private TabControl paginasItem;
+        private System.Windows.Forms.TabControl paginasItem;
         private TabPage tabRetencao;
         private Label label44;
         private MaskMoney mskValorRetido;
@@ -156,7 +156,7 @@ namespace Contabilis
         private DataGridViewTextBoxColumn cd_contaCreditada;
         private DataGridViewTextBoxColumn nm_ContaCreditada;
         private DataGridViewTextBoxColumn vl_evento;
-        private TabControl paginasTiposDocs;
+        private System.Windows.Forms.TabControl paginasTiposDocs;
         private TabPage tabDocDiverso;
         private TabPage tabNota;
         private TabPage tabFolha;
