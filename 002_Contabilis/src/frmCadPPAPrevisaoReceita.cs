@@ -60,7 +60,7 @@ namespace Contabilis
         private _ixvivex.Tauro.Components.MaskMoney txtValorTotal1;
         private GroupBox groupBox6;
         private GroupBox groupBox1;
-        private TabControl Detalhe;
+        private System.Windows.Forms.TabControl Detalhe;
         private TabPage tabItens;
         private DataGridView gridViewItem;
         private Label label17;
