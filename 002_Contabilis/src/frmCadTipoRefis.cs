@@ -29,7 +29,7 @@ namespace Contabilis
         private ToolStripButton btnImprimir;
         private ToolStripSeparator toolStripSeparator2;
         private StatusStrip statusStrip;
-        private TabControl paginas;
+        private System.Windows.Forms.TabControl paginas;
         private TabPage tabConsulta;
         private ToolStripButton btnIncluir;
         private ToolStripButton btnAutoInsert;
@@ -46,7 +46,7 @@ namespace Contabilis
         private Label label14;
         private TextBox txtTipoRefis;
         private Label label13;
-        private TabControl Detalhe;
+        private System.Windows.Forms.TabControl Detalhe;
         private TabPage tabItens;
         private ToolStripStatusLabel tsContador;
         private ContextMenuStrip contextMenuStrip;
