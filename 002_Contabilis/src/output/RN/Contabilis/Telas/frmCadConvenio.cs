@@ -36,7 +36,7 @@ namespace Contabilis
         private ToolStripButton btnImprimir;
         private ToolStripSeparator toolStripSeparator2;
         private StatusStrip statusStrip;
-        private TabControl paginas;
+        private System.Windows.Forms.TabControl paginas;
         private TabPage tabConsulta;
         private ToolStripButton btnIncluir;
         private ToolStripButton btnAutoInsert;
@@ -91,7 +91,7 @@ namespace Contabilis
         private MaskMoney mskVlAjustes;
         private Label label36;
         private Label label38;
-        private TabControl tcDetalhes;
+        private System.Windows.Forms.TabControl tcDetalhes;
         private TabPage tabComplemento;
         private GroupBox groupBox4;
         private DataList dlContratoRepasse;
