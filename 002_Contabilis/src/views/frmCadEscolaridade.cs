@@ -29,7 +29,7 @@ namespace Contabilis
         private MaskedTextBox mskCodigo;
         private Panel pnTopo;
         private StatusStrip statusStrip;
-        private TabControl paginas;
+        private System.Windows.Forms.TabControl paginas;
         private TabPage tabCadastro;
         private TabPage tabConsulta;
         private ToolStrip toolStrip;
@@ -282,7 +282,7 @@ namespace Contabilis
             this.statusStrip = new StatusStrip();
             this.tsMensagem = new ToolStripStatusLabel();
             this.tsContador = new ToolStripStatusLabel();
-            this.paginas = new TabControl();
+            this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new TabPage();
             this.txtDataDesativacao = new MaskDate();
             this.label48 = new Label();
