@@ -67,21 +67,24 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// Fecha a caixa de mensagem que o código abrir e devolve o título dela.
+        /// Executa a ação fechando as caixas de mensagem que ela abrir; devolve os títulos delas.
         /// </summary>
-        static List<string> FecharMensagens()
+        static List<string> Mensagens(Action acao)
         {
             List<string> titulos = new List<string>();
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
+            using (Timer timer = new Timer())
             {
-                foreach (Form f in Application.OpenForms)
+                timer.Interval = 100;
+                timer.Tick += delegate
                 {
-                    if (f.GetType().Name.Contains("MessageBox")) { titulos.Add(f.Text); f.Close(); break; }
-                }
-            };
-            timer.Start();
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f.GetType().Name.Contains("MessageBox")) { titulos.Add(f.Text); f.Close(); break; }
+                    }
+                };
+                timer.Start();
+                acao();
+            }
             return titulos;
         }
 
@@ -193,13 +196,11 @@ namespace Contabilis.Tests
             Formulario formulario = new Formulario(principal, usuario);
             formulario.BeforeShowEventArgs += () => UGBoxState.Instance.SqSistemas.Contains(moduloDaAba);
 
-            List<string> mensagens = FecharMensagens();
             Form barrado = new Form();
             barrado.Name = "frmCadEmpenho";
-            formulario.Show(barrado);
+            Assert.Equal(new[] { "Acesso Negado" }, Mensagens(() => formulario.Show(barrado)));
             Assert.Empty(principal.MdiChildren);
             Assert.True(barrado.IsDisposed);
-            Assert.Equal(new[] { "Acesso Negado" }, mensagens);
 
             moduloDaAba = 2;
             Form aberto = new Form();
@@ -240,6 +241,29 @@ namespace Contabilis.Tests
             permitido = true;
             btnGravar.PerformClick();
             Assert.Equal(1, gravou);
+            principal.Close();
+        }
+
+        [Fact]
+        public void Formulario_UsuarioSemOModuloDoFormularioNaoOAbre()
+        {
+            // usuário Administrador só com a Contabilidade (2)
+            clsAcessoDados dados = new clsAcessoDados();
+            dados.ComandoSql = true;
+            dados._ixvivexExecProcedure("INSERT IGNORE INTO Usuario (nu_cpf, nm_usuario, ds_senha, sq_perfil, sq_grupoEmpresa) VALUES ('11144477735', 'Contador', SHA2('teste', 256), 2, 1)");
+            dados._ixvivexExecProcedure("INSERT IGNORE INTO Usuario_sistema (nu_cpf, sq_sistema) VALUES ('11144477735', 2)");
+            Usuario usuario = Entrar("111.444.777-35", "teste").Usuario;
+            Assert.False(usuario.Root);
+
+            Form principal = new Form();
+            principal.IsMdiContainer = true;
+            principal.Show();
+            Formulario formulario = new Formulario(principal, usuario);
+            Assert.Equal(new[] { "Acesso Negado" }, Mensagens(() => formulario.Show(new Form { Name = "frmCadEvento" })));
+            Assert.Empty(principal.MdiChildren);
+
+            formulario.Show(new Form { Name = "frmCadEmpenho" });
+            Assert.Single(principal.MdiChildren);
             principal.Close();
         }
 
