@@ -78,7 +78,7 @@ namespace Contabilis.Tests
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f.GetType().Name.Contains("MessageBox")) { titulos.Add(f.Text); f.Close(); break; }
+                    if (f.GetType().Name.Contains("MessageBox")) { titulos.Add(f.Text); f.Close(); timer.Stop(); break; }
                 }
             };
             timer.Start();
