@@ -172,7 +172,7 @@ BEGIN
    WHERE l.sq_grupoEmpresa = sq_grupoEmpresa
      AND l.dt_evento >= dt_inicio AND l.dt_evento < dt_fim
      AND (COALESCE(nm_objeto, '') = '' OR l.nm_objeto LIKE CONCAT('%', nm_objeto, '%'))
-     AND (COALESCE(ds_sistemas, '') = '' OR FIND_IN_SET(l.sq_sistema, ds_sistemas) > 0)
+     AND (COALESCE(ds_sistemas, '') = '' OR l.sq_sistema IS NULL OR FIND_IN_SET(l.sq_sistema, ds_sistemas) > 0)
    ORDER BY l.dt_evento DESC;
 END //
 

@@ -87,7 +87,7 @@ namespace _ixvivex.Dominus
             // o mesmo formulário já aberto volta para a frente
             foreach (Form aberto in principal.MdiChildren)
             {
-                if (aberto.Name == nmFormulario && !aberto.IsDisposed)
+                if (!string.IsNullOrEmpty(nmFormulario) && aberto.Name == nmFormulario && !aberto.IsDisposed)
                 {
                     form.Dispose();
                     if (aberto.WindowState == FormWindowState.Minimized) aberto.WindowState = FormWindowState.Normal;

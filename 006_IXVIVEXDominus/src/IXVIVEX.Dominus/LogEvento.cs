@@ -83,7 +83,7 @@ namespace _ixvivex.Dominus
                 usuario == null ? null : usuario.NuCpf,
                 string.IsNullOrEmpty(nuCnpj) ? config.NuCnpj : nuCnpj,
                 usuario == null ? (object)config.SqGrupoEmpresa : usuario.SqGrupoEmpresa,
-                Usuario.SqSistemaLogado, Environment.MachineName, DateTime.Now };
+                Usuario.SqSistemaLogado == 0 ? null : (object)Usuario.SqSistemaLogado, Environment.MachineName, DateTime.Now };
 
             if (assincrono)
             {
