@@ -14,6 +14,7 @@ namespace DevComponents.DotNetBar
     public abstract class HospedeiroItens : Control
     {
         private BaseItem sobre;
+        private ToolTip dica;
 
         protected HospedeiroItens()
         {
@@ -77,6 +78,9 @@ namespace DevComponents.DotNetBar
             if (i != sobre)
             {
                 sobre = i;
+                if (dica == null)
+                    dica = new ToolTip();
+                dica.SetToolTip(this, i == null ? null : i.Tooltip);
                 Invalidate();
             }
         }
@@ -86,6 +90,13 @@ namespace DevComponents.DotNetBar
             base.OnMouseLeave(e);
             sobre = null;
             Invalidate();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && dica != null)
+                dica.Dispose();
+            base.Dispose(disposing);
         }
 
         protected override void OnMouseClick(MouseEventArgs e)
@@ -256,18 +267,28 @@ namespace DevComponents.DotNetBar
             }
         }
 
-        /// <summary>Sem aba selecionada (ou saindo a selecionada), seleciona a primeira aba visível.</summary>
+        /// <summary>Sem aba selecionada (ou saindo a selecionada), seleciona a aba marcada ou a primeira visível.</summary>
         internal override void ItensMudaram()
         {
             if (selecionada != null && Items.Contains(selecionada))
                 return;
             selecionada = null;
+            RibbonTabItem primeira = null;
             foreach (BaseItem i in Items)
-                if (i is RibbonTabItem && i.Visible)
+            {
+                var aba = i as RibbonTabItem;
+                if (aba == null || !aba.Visible)
+                    continue;
+                if (aba.Checked)
                 {
-                    SelectedRibbonTabItem = (RibbonTabItem)i;
-                    return;
+                    primeira = aba;
+                    break;
                 }
+                if (primeira == null)
+                    primeira = aba;
+            }
+            if (primeira != null)
+                SelectedRibbonTabItem = primeira;
         }
 
         internal override void DisporItens()

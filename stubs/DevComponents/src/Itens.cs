@@ -314,7 +314,7 @@ namespace DevComponents.DotNetBar
 
         public bool AutoExpandOnClick { get; set; }
 
-        public bool Checked
+        public virtual bool Checked
         {
             get { return marcado; }
             set { marcado = value; Atualizar(); }
@@ -490,8 +490,20 @@ namespace DevComponents.DotNetBar
 
         public Icon Icon { get; set; }
 
+        /// <summary>Marcar a aba a seleciona na faixa de opções.</summary>
+        public override bool Checked
+        {
+            get { return base.Checked; }
+            set
+            {
+                base.Checked = value;
+                if (value)
+                    Select();
+            }
+        }
+
         /// <summary>Seleciona a aba na faixa de opções que a contém.</summary>
-        public void Select()
+        internal void Select()
         {
             var ribbon = ControleHospedeiro() as RibbonControl;
             if (ribbon != null)
