@@ -39,19 +39,20 @@ namespace Contabilis.Tests
         [Fact]
         public void FaixaDeOpcoesMostraOPainelDaAbaEBotaoDisparaClick()
         {
+            // na ordem do Designer: painéis e abas na faixa; depois cada aba ganha o seu painel, com barra e botão
             var ribbon = new RibbonControl();
-            var abas = new RibbonTabItem[2];
-            var botoes = new ButtonItem[2];
+            var abas = new[] { new RibbonTabItem { Text = "Aba 0" }, new RibbonTabItem { Text = "Aba 1" } };
+            var paineis = new[] { new RibbonPanel(), new RibbonPanel() };
+            var botoes = new[] { new ButtonItem("btn0", "Botão 0"), new ButtonItem("btn1", "Botão 1") };
+            ribbon.Controls.Add(paineis[0]);
+            ribbon.Controls.Add(paineis[1]);
+            ribbon.Items.AddRange(abas);
             for (int i = 0; i < 2; i++)
             {
-                var painel = new RibbonPanel();
                 var barra = new RibbonBar { Text = "Grupo " + i };
-                botoes[i] = new ButtonItem("btn" + i, "Botão " + i);
                 barra.Items.Add(botoes[i]);
-                painel.Controls.Add(barra);
-                ribbon.Controls.Add(painel);
-                abas[i] = new RibbonTabItem { Text = "Aba " + i, Panel = painel };
-                ribbon.Items.Add(abas[i]);
+                paineis[i].Controls.Add(barra);
+                abas[i].Panel = paineis[i];
             }
             int cliques = 0;
             botoes[1].Click += (s, e) => cliques++;
@@ -75,19 +76,29 @@ namespace Contabilis.Tests
         [Fact]
         public void AbasTrocamOPainelMostrado()
         {
+            // na ordem do Designer: painéis, índice selecionado, abas; depois as ligações painel/aba
             var tab = new DevComponents.DotNetBar.TabControl { Dock = DockStyle.Fill };
             var itens = new TabItem[3];
+            var paineis = new TabControlPanel[3];
             for (int i = 0; i < 3; i++)
             {
-                var painel = new TabControlPanel { Dock = DockStyle.Fill };
-                itens[i] = new TabItem { Name = "tb" + i, Text = "Passo " + i, AttachedControl = painel };
-                painel.TabItem = itens[i];
-                tab.Controls.Add(painel);
+                paineis[i] = new TabControlPanel { Dock = DockStyle.Fill };
+                tab.Controls.Add(paineis[i]);
+                itens[i] = new TabItem { Name = "tb" + i, Text = "Passo " + i };
             }
+            tab.SelectedTabIndex = 1;
             tab.Tabs.Add(itens[0]);
             tab.Tabs.Add(itens[1]);
+            for (int i = 0; i < 3; i++)
+            {
+                paineis[i].TabItem = itens[i];
+                itens[i].AttachedControl = paineis[i];
+            }
             using (Form f = Mostrar(tab))
             {
+                Assert.True(paineis[1].Visible);
+                Assert.False(paineis[0].Visible);
+                tab.SelectedTabIndex = 0;
                 Assert.True(itens[0].AttachedControl.Visible);
                 Clicar(tab, Centro(itens[1]));
                 Assert.Same(itens[1], tab.SelectedTab);

@@ -41,8 +41,14 @@ namespace DevComponents.DotNetBar
             set { visible = value; Parent?.AtualizarPaineis(); }
         }
 
+        private Control painel;
+
         /// <summary>Painel mostrado quando a aba está selecionada.</summary>
-        public Control AttachedControl { get; set; }
+        public Control AttachedControl
+        {
+            get { return painel; }
+            set { painel = value; Parent?.AtualizarPaineis(); }
+        }
 
         /// <summary>TabControl em que a aba está.</summary>
         [Browsable(false)]
@@ -77,6 +83,7 @@ namespace DevComponents.DotNetBar
                 tabItem = value;
                 if (value != null && value.AttachedControl == null)
                     value.AttachedControl = this;
+                (Parent as TabControl)?.AtualizarPaineis();
             }
         }
 
@@ -165,6 +172,7 @@ namespace DevComponents.DotNetBar
     {
         private const int AlturaAbas = 22;
         private TabItem selecionada;
+        private int indicePendente = -1;
 
         public TabControl()
         {
@@ -213,12 +221,23 @@ namespace DevComponents.DotNetBar
         public int SelectedTabIndex
         {
             get { return selecionada == null ? -1 : Tabs.IndexOf(selecionada); }
-            set { SelectedTab = value >= 0 && value < Tabs.Count ? Tabs[value] : null; }
+            set
+            {
+                // índice de aba ainda não incluída (o Designer o define antes das abas): vale quando ela entrar
+                indicePendente = value >= Tabs.Count ? value : -1;
+                if (value >= 0 && value < Tabs.Count)
+                    SelectedTab = Tabs[value];
+            }
         }
 
         internal void AbaIncluida(TabItem tab)
         {
-            if (selecionada == null && tab.Visible)
+            if (indicePendente == Tabs.Count - 1)
+            {
+                indicePendente = -1;
+                SelectedTab = tab;
+            }
+            else if (selecionada == null && tab.Visible)
                 SelectedTab = tab;
             else
                 AtualizarPaineis();

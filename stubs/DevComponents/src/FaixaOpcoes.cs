@@ -223,21 +223,34 @@ namespace DevComponents.DotNetBar
                 if (value == selecionada)
                     return;
                 selecionada = value;
-                foreach (BaseItem i in Items)
-                {
-                    var aba = i as RibbonTabItem;
-                    if (aba == null)
-                        continue;
-                    aba.Checked = aba == value;
-                    if (aba.Panel != null)
-                        aba.Panel.Visible = aba == value;
-                }
-                if (value != null && value.Panel != null)
-                    value.Panel.BringToFront();
-                PerformLayout();
-                Invalidate();
+                AtualizarPaineis();
                 OnSelectedRibbonTabChanged(EventArgs.Empty);
             }
+        }
+
+        /// <summary>Marca a aba selecionada e mostra só o painel dela.</summary>
+        internal void AtualizarPaineis()
+        {
+            foreach (BaseItem i in Items)
+            {
+                var aba = i as RibbonTabItem;
+                if (aba == null)
+                    continue;
+                aba.Checked = aba == selecionada;
+                if (aba.Panel != null)
+                    aba.Panel.Visible = aba == selecionada;
+            }
+            if (selecionada != null && selecionada.Panel != null)
+                selecionada.Panel.BringToFront();
+            PerformLayout();
+            Invalidate();
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control is RibbonPanel)
+                AtualizarPaineis();
         }
 
         public event EventHandler SelectedRibbonTabChanged;

@@ -485,6 +485,7 @@ namespace DevComponents.DotNetBar
                 panel = value;
                 if (value != null)
                     value.RibbonTabItem = this;
+                (ControleHospedeiro() as RibbonControl)?.AtualizarPaineis();
             }
         }
 
