@@ -340,6 +340,7 @@ namespace DevComponents.DotNetBar
             }
             using (var p = new Pen(ColorScheme.TabItemBorder))
                 g.DrawLine(p, 0, AlturaAbas - 1, Width, AlturaAbas - 1);
+            base.OnPaint(e);
         }
     }
 }

@@ -200,6 +200,7 @@ namespace DevComponents.DotNetBar.Controls
             areaTexto = new Rectangle(x, 0, Math.Max(0, direita - x), r.Height);
             TextRenderer.DrawText(g, TextoSemMarcas(Text), Font, areaTexto, ForeColor,
                 TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
+            base.OnPaint(e);
         }
 
         protected override void OnMouseClick(MouseEventArgs e)
@@ -439,6 +440,7 @@ namespace DevComponents.DotNetBar.Controls
         protected override void OnPaint(PaintEventArgs e)
         {
             ProgressoCelula.Pintar(e.Graphics, ClientRectangle, valor, 0, maximo, ChunkColor, ChunkColor2, ChunkGradientAngle, TextVisible ? Text : null, Font, ForeColor);
+            base.OnPaint(e);
         }
     }
 

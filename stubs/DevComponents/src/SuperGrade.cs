@@ -87,23 +87,6 @@ namespace DevComponents.DotNetBar.SuperGrid
             set { Coluna.Visible = value; }
         }
 
-        public int Width
-        {
-            get { return Coluna.Width; }
-            set { Coluna.Width = value; }
-        }
-
-        public bool ReadOnly
-        {
-            get { return Coluna.ReadOnly; }
-            set { Coluna.ReadOnly = value; }
-        }
-
-        public int ColumnIndex
-        {
-            get { return Coluna.Index; }
-        }
-
         internal static GridColumn De(DataGridViewColumn c)
         {
             return c == null ? null : c.Tag as GridColumn ?? new GridColumn(c);
@@ -157,16 +140,6 @@ namespace DevComponents.DotNetBar.SuperGrid
 
         public GridRow GridRow { get; }
 
-        public GridColumn GridColumn
-        {
-            get { return GridColumn.De(celula.OwningColumn); }
-        }
-
-        public int ColumnIndex
-        {
-            get { return celula.ColumnIndex; }
-        }
-
         /// <summary>Valor da célula (DBNull onde a fonte de dados não tem valor); mudá-lo grava na linha da fonte.</summary>
         public object Value
         {
@@ -178,11 +151,6 @@ namespace DevComponents.DotNetBar.SuperGrid
             }
         }
 
-        public bool ReadOnly
-        {
-            get { return celula.ReadOnly; }
-            set { celula.ReadOnly = value; }
-        }
     }
 
     /// <summary>Linha da grade, ligada a um item da fonte de dados.</summary>
