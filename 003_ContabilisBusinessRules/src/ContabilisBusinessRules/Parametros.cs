@@ -565,15 +565,15 @@ namespace _ixvivex.ContabilisBusinessRules
             set { flTrabalhapagamentorh = value; }
         }
 
-        private double nuPercprimeiraparcela13;
-        public double NuPercprimeiraparcela13
+        private double? nuPercprimeiraparcela13;
+        public double? NuPercprimeiraparcela13
         {
             get { return nuPercprimeiraparcela13; }
             set { nuPercprimeiraparcela13 = value; }
         }
 
-        private int qtMesesprimeiraparcela13;
-        public int QtMesesprimeiraparcela13
+        private int? qtMesesprimeiraparcela13;
+        public int? QtMesesprimeiraparcela13
         {
             get { return qtMesesprimeiraparcela13; }
             set { qtMesesprimeiraparcela13 = value; }
