@@ -5,8 +5,6 @@ using System.Data;
 using System.Collections;
 using _ixvivex.Dados;
 using System.Data.Common;
-using _ixvivex.Framework;
-using _ixvivex.Framework.Implementation;
 using _ixvivex.Dominus;
 
 namespace _ixvivex.ContabilisBusinessRules

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using _ixvivex.Dados;
-using _ixvivex.Dados.Helper_Classes;
 using System.Data;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Data;
