@@ -41,13 +41,19 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Anulacao_solicitacao_despesa$$
-CREATE PROCEDURE pe_Anulacao_solicitacao_despesa(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_anulacao VARCHAR(255))
+CREATE PROCEDURE pe_Anulacao_solicitacao_despesa(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_anulacao VARCHAR(255), IN nu_processo VARCHAR(255), IN cd_solicitacao VARCHAR(255), IN dt_anulacao VARCHAR(255), IN vl_anulacao VARCHAR(255), IN ds_motivo VARCHAR(255), IN dt_anomes VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_anulacao IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_anulacao IS NOT NULL OR nu_processo IS NOT NULL OR cd_solicitacao IS NOT NULL OR dt_anulacao IS NOT NULL OR vl_anulacao IS NOT NULL OR ds_motivo IS NOT NULL OR dt_anomes IS NOT NULL THEN
     DELETE t FROM Anulacao_solicitacao_despesa t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-      AND (sq_anulacao IS NULL OR t.sq_anulacao = sq_anulacao);
+      AND (sq_anulacao IS NULL OR t.sq_anulacao = sq_anulacao)
+      AND (nu_processo IS NULL OR t.nu_processo = nu_processo)
+      AND (cd_solicitacao IS NULL OR t.cd_solicitacao = cd_solicitacao)
+      AND (dt_anulacao IS NULL OR t.dt_anulacao = ix_data(dt_anulacao))
+      AND (vl_anulacao IS NULL OR t.vl_anulacao = vl_anulacao)
+      AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes);
   END IF;
 END$$
 
@@ -70,13 +76,14 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Base_legal_limite$$
-CREATE PROCEDURE pe_Base_legal_limite(IN sg_uf VARCHAR(255), IN tp_unidgestora VARCHAR(255), IN cd_baselegal VARCHAR(255))
+CREATE PROCEDURE pe_Base_legal_limite(IN sg_uf VARCHAR(255), IN tp_unidgestora VARCHAR(255), IN cd_baselegal VARCHAR(255), IN vl_limite VARCHAR(255))
 BEGIN
-  IF sg_uf IS NOT NULL OR tp_unidgestora IS NOT NULL OR cd_baselegal IS NOT NULL THEN
+  IF sg_uf IS NOT NULL OR tp_unidgestora IS NOT NULL OR cd_baselegal IS NOT NULL OR vl_limite IS NOT NULL THEN
     DELETE t FROM Base_legal_limite t
     WHERE (sg_uf IS NULL OR t.sg_uf = sg_uf)
       AND (tp_unidgestora IS NULL OR t.tp_unidgestora = tp_unidgestora)
-      AND (cd_baselegal IS NULL OR t.cd_baselegal = cd_baselegal);
+      AND (cd_baselegal IS NULL OR t.cd_baselegal = cd_baselegal)
+      AND (vl_limite IS NULL OR t.vl_limite = vl_limite);
   END IF;
 END$$
 
@@ -124,15 +131,20 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Cancelamento_convenio$$
-CREATE PROCEDURE pe_Cancelamento_convenio(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN tp_convenio VARCHAR(255), IN sg_uf VARCHAR(255), IN sq_convenio VARCHAR(255))
+CREATE PROCEDURE pe_Cancelamento_convenio(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN tp_convenio VARCHAR(255), IN sg_uf VARCHAR(255), IN sq_convenio VARCHAR(255), IN dt_cancelamento VARCHAR(255), IN ds_motivo VARCHAR(255), IN dt_publicacao VARCHAR(255), IN tp_publicacao VARCHAR(255), IN dt_anomes VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR tp_convenio IS NOT NULL OR sg_uf IS NOT NULL OR sq_convenio IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR tp_convenio IS NOT NULL OR sg_uf IS NOT NULL OR sq_convenio IS NOT NULL OR dt_cancelamento IS NOT NULL OR ds_motivo IS NOT NULL OR dt_publicacao IS NOT NULL OR tp_publicacao IS NOT NULL OR dt_anomes IS NOT NULL THEN
     DELETE t FROM Cancelamento_convenio t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (tp_convenio IS NULL OR t.tp_convenio = tp_convenio)
       AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
-      AND (sq_convenio IS NULL OR t.sq_convenio = sq_convenio);
+      AND (sq_convenio IS NULL OR t.sq_convenio = sq_convenio)
+      AND (dt_cancelamento IS NULL OR t.dt_cancelamento = ix_data(dt_cancelamento))
+      AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+      AND (dt_publicacao IS NULL OR t.dt_publicacao = ix_data(dt_publicacao))
+      AND (tp_publicacao IS NULL OR t.tp_publicacao = tp_publicacao)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes);
   END IF;
 END$$
 
@@ -156,15 +168,20 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Cancelamento_dispensa$$
-CREATE PROCEDURE pe_Cancelamento_dispensa(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_modalidade VARCHAR(255), IN sq_dispensa VARCHAR(255))
+CREATE PROCEDURE pe_Cancelamento_dispensa(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_modalidade VARCHAR(255), IN sq_dispensa VARCHAR(255), IN dt_cancelamento VARCHAR(255), IN ds_motivo VARCHAR(255), IN dt_publicacao VARCHAR(255), IN tp_publicacao VARCHAR(255), IN dt_anomes VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sg_uf IS NOT NULL OR cd_modalidade IS NOT NULL OR sq_dispensa IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sg_uf IS NOT NULL OR cd_modalidade IS NOT NULL OR sq_dispensa IS NOT NULL OR dt_cancelamento IS NOT NULL OR ds_motivo IS NOT NULL OR dt_publicacao IS NOT NULL OR tp_publicacao IS NOT NULL OR dt_anomes IS NOT NULL THEN
     DELETE t FROM Cancelamento_dispensa t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
       AND (cd_modalidade IS NULL OR t.cd_modalidade = cd_modalidade)
-      AND (sq_dispensa IS NULL OR t.sq_dispensa = sq_dispensa);
+      AND (sq_dispensa IS NULL OR t.sq_dispensa = sq_dispensa)
+      AND (dt_cancelamento IS NULL OR t.dt_cancelamento = ix_data(dt_cancelamento))
+      AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+      AND (dt_publicacao IS NULL OR t.dt_publicacao = ix_data(dt_publicacao))
+      AND (tp_publicacao IS NULL OR t.tp_publicacao = tp_publicacao)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes);
   END IF;
 END$$
 
@@ -287,9 +304,9 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Contrato_publicacao$$
-CREATE PROCEDURE pe_Contrato_publicacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_contrato VARCHAR(255), IN sq_publicacao VARCHAR(255), IN dt_anocontrato VARCHAR(255), IN dt_publicacao VARCHAR(255), IN ds_publicacao VARCHAR(255), IN tp_publicacao VARCHAR(255))
+CREATE PROCEDURE pe_Contrato_publicacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_contrato VARCHAR(255), IN sq_publicacao VARCHAR(255), IN dt_anocontrato VARCHAR(255), IN dt_publicacao VARCHAR(255), IN ds_publicacao VARCHAR(255), IN tp_publicacao VARCHAR(255), IN sq_ajuste VARCHAR(255), IN sq_cancelamento VARCHAR(255), IN sq_termo VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_contrato IS NOT NULL OR sq_publicacao IS NOT NULL OR dt_anocontrato IS NOT NULL OR dt_publicacao IS NOT NULL OR ds_publicacao IS NOT NULL OR tp_publicacao IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_contrato IS NOT NULL OR sq_publicacao IS NOT NULL OR dt_anocontrato IS NOT NULL OR dt_publicacao IS NOT NULL OR ds_publicacao IS NOT NULL OR tp_publicacao IS NOT NULL OR sq_ajuste IS NOT NULL OR sq_cancelamento IS NOT NULL OR sq_termo IS NOT NULL THEN
     DELETE t FROM Contrato_publicacao t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
@@ -298,7 +315,10 @@ BEGIN
       AND (dt_anocontrato IS NULL OR t.dt_anocontrato = dt_anocontrato)
       AND (dt_publicacao IS NULL OR t.dt_publicacao = ix_data(dt_publicacao))
       AND (ds_publicacao IS NULL OR t.ds_publicacao = ds_publicacao)
-      AND (tp_publicacao IS NULL OR t.tp_publicacao = tp_publicacao);
+      AND (tp_publicacao IS NULL OR t.tp_publicacao = tp_publicacao)
+      AND (sq_ajuste IS NULL OR t.sq_ajuste = sq_ajuste)
+      AND (sq_cancelamento IS NULL OR t.sq_cancelamento = sq_cancelamento)
+      AND (sq_termo IS NULL OR t.sq_termo = sq_termo);
   END IF;
 END$$
 
@@ -342,13 +362,14 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Documento_exigido$$
-CREATE PROCEDURE pc_Documento_exigido(IN busca VARCHAR(255), IN sq_documento VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Documento_exigido(IN busca VARCHAR(255), IN sq_documento VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_desativacao VARCHAR(255), IN ds_documento VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Documento_exigido t
   WHERE (sq_documento IS NULL OR t.sq_documento = sq_documento)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (ds_documento IS NULL OR t.ds_documento = ds_documento)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_documento, t.ds_documento) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.sq_documento;
 END$$
@@ -409,12 +430,14 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Fato_motivador$$
-CREATE PROCEDURE pc_Fato_motivador(IN busca VARCHAR(255), IN sq_fatomotivador VARCHAR(255), IN nu_cnpj VARCHAR(255))
+CREATE PROCEDURE pc_Fato_motivador(IN busca VARCHAR(255), IN sq_fatomotivador VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_fatomotivador VARCHAR(255), IN qt_dias VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Fato_motivador t
   WHERE (sq_fatomotivador IS NULL OR t.sq_fatomotivador = sq_fatomotivador)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_fatomotivador IS NULL OR t.nm_fatomotivador = nm_fatomotivador)
+    AND (qt_dias IS NULL OR t.qt_dias = qt_dias)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_fatomotivador, t.nm_fatomotivador) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_fatomotivador, t.nu_cnpj;
 END$$
@@ -460,13 +483,44 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Fornecedor_credor$$
-CREATE PROCEDURE pc_Fornecedor_credor(IN busca VARCHAR(255), IN sg_uf VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Fornecedor_credor(IN busca VARCHAR(255), IN sg_uf VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_fornecredor VARCHAR(255), IN nu_rg VARCHAR(255), IN ds_endereco VARCHAR(255), IN nu_endereco VARCHAR(255), IN ds_complemento VARCHAR(255), IN nm_bairro VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cep VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_fax VARCHAR(255), IN ds_email VARCHAR(255), IN nu_ie VARCHAR(255), IN nu_im VARCHAR(255), IN cd_atividade VARCHAR(255), IN tp_servico VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255), IN nu_contacorrente VARCHAR(255), IN nm_responsavel VARCHAR(255), IN nu_cpfresp VARCHAR(255), IN nu_rgresp VARCHAR(255), IN fl_simples VARCHAR(255), IN cd_cnae1 VARCHAR(255), IN cd_cnae2 VARCHAR(255), IN cd_cnae3 VARCHAR(255), IN cd_cnae4 VARCHAR(255), IN fl_eppme VARCHAR(255), IN nu_pispasep VARCHAR(255), IN sg_orgexped VARCHAR(255), IN fl_oscipong VARCHAR(255), IN nu_tipooperacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Fornecedor_credor t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_fornecredor IS NULL OR t.nm_fornecredor = nm_fornecredor)
+    AND (nu_rg IS NULL OR t.nu_rg = nu_rg)
+    AND (ds_endereco IS NULL OR t.ds_endereco = ds_endereco)
+    AND (nu_endereco IS NULL OR t.nu_endereco = nu_endereco)
+    AND (ds_complemento IS NULL OR t.ds_complemento = ds_complemento)
+    AND (nm_bairro IS NULL OR t.nm_bairro = nm_bairro)
+    AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+    AND (nu_cep IS NULL OR t.nu_cep = nu_cep)
+    AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+    AND (nu_fax IS NULL OR t.nu_fax = nu_fax)
+    AND (ds_email IS NULL OR t.ds_email = ds_email)
+    AND (nu_ie IS NULL OR t.nu_ie = nu_ie)
+    AND (nu_im IS NULL OR t.nu_im = nu_im)
+    AND (cd_atividade IS NULL OR t.cd_atividade = cd_atividade)
+    AND (tp_servico IS NULL OR t.tp_servico = tp_servico)
+    AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
+    AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia)
+    AND (nu_contacorrente IS NULL OR t.nu_contacorrente = nu_contacorrente)
+    AND (nm_responsavel IS NULL OR t.nm_responsavel = nm_responsavel)
+    AND (nu_cpfresp IS NULL OR t.nu_cpfresp = nu_cpfresp)
+    AND (nu_rgresp IS NULL OR t.nu_rgresp = nu_rgresp)
+    AND (fl_simples IS NULL OR t.fl_simples = ix_bit(fl_simples))
+    AND (cd_cnae1 IS NULL OR t.cd_cnae1 = cd_cnae1)
+    AND (cd_cnae2 IS NULL OR t.cd_cnae2 = cd_cnae2)
+    AND (cd_cnae3 IS NULL OR t.cd_cnae3 = cd_cnae3)
+    AND (cd_cnae4 IS NULL OR t.cd_cnae4 = cd_cnae4)
+    AND (fl_eppme IS NULL OR t.fl_eppme = ix_bit(fl_eppme))
+    AND (nu_pispasep IS NULL OR t.nu_pispasep = nu_pispasep)
+    AND (sg_orgexped IS NULL OR t.sg_orgexped = sg_orgexped)
+    AND (fl_oscipong IS NULL OR t.fl_oscipong = ix_bit(fl_oscipong))
+    AND (nu_tipooperacao IS NULL OR t.nu_tipooperacao = nu_tipooperacao)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cnpjcpffornecredor, t.nm_fornecredor, t.nu_rg, t.ds_endereco, t.nu_endereco, t.ds_complemento, t.nm_bairro, t.nu_cep, t.nu_telefone, t.nu_fax, t.ds_email, t.nu_ie, t.nu_im, t.nu_contacorrente, t.nm_responsavel, t.nu_cpfresp, t.nu_rgresp, t.nu_pispasep, t.nu_tipooperacao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.nu_cnpjcpffornecredor;
 END$$
@@ -479,14 +533,17 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Interrupcao_pregao$$
-CREATE PROCEDURE pe_Interrupcao_pregao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_licitacao VARCHAR(255), IN sq_interrupcao VARCHAR(255))
+CREATE PROCEDURE pe_Interrupcao_pregao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_licitacao VARCHAR(255), IN sq_interrupcao VARCHAR(255), IN ds_motivo VARCHAR(255), IN dt_retomada VARCHAR(255), IN dt_interrupcao VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_licitacao IS NOT NULL OR sq_interrupcao IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_licitacao IS NOT NULL OR sq_interrupcao IS NOT NULL OR ds_motivo IS NOT NULL OR dt_retomada IS NOT NULL OR dt_interrupcao IS NOT NULL THEN
     DELETE t FROM Interrupcao_pregao t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (sq_licitacao IS NULL OR t.sq_licitacao = sq_licitacao)
-      AND (sq_interrupcao IS NULL OR t.sq_interrupcao = sq_interrupcao);
+      AND (sq_interrupcao IS NULL OR t.sq_interrupcao = sq_interrupcao)
+      AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+      AND (dt_retomada IS NULL OR t.dt_retomada = ix_data(dt_retomada))
+      AND (dt_interrupcao IS NULL OR t.dt_interrupcao = ix_data(dt_interrupcao));
   END IF;
 END$$
 
@@ -538,7 +595,7 @@ BEGIN
 END$$
 
 DROP FUNCTION IF EXISTS pc_Lance_Existe$$
-CREATE FUNCTION pc_Lance_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_licitacao VARCHAR(255), nu_cnpjcpffornecredor VARCHAR(255), sq_lance VARCHAR(255)) RETURNS INT
+CREATE FUNCTION pc_Lance_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_licitacao VARCHAR(255), nu_cnpjcpffornecredor VARCHAR(255), sq_lance VARCHAR(255), sq_itemlicitacao VARCHAR(255), qt_lance VARCHAR(255), vl_unitario VARCHAR(255), tp_situacao VARCHAR(255), nu_rodada VARCHAR(255), nu_lote VARCHAR(255), dt_lance VARCHAR(255), ds_observacao VARCHAR(255), fl_loteencerrado VARCHAR(255), fl_rodadaencerrada VARCHAR(255), ds_motivo VARCHAR(255), fl_reservadoeppme VARCHAR(255), fl_reinserido VARCHAR(255)) RETURNS INT
 READS SQL DATA
 BEGIN
   RETURN EXISTS (SELECT 1 FROM Lance t
@@ -546,19 +603,45 @@ BEGIN
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (sq_licitacao IS NULL OR t.sq_licitacao = sq_licitacao)
       AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
-      AND (sq_lance IS NULL OR t.sq_lance = sq_lance));
+      AND (sq_lance IS NULL OR t.sq_lance = sq_lance)
+      AND (sq_itemlicitacao IS NULL OR t.sq_itemlicitacao = sq_itemlicitacao)
+      AND (qt_lance IS NULL OR t.qt_lance = qt_lance)
+      AND (vl_unitario IS NULL OR t.vl_unitario = vl_unitario)
+      AND (tp_situacao IS NULL OR t.tp_situacao = tp_situacao)
+      AND (nu_rodada IS NULL OR t.nu_rodada = nu_rodada)
+      AND (nu_lote IS NULL OR t.nu_lote = nu_lote)
+      AND (dt_lance IS NULL OR t.dt_lance = ix_data(dt_lance))
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+      AND (fl_loteencerrado IS NULL OR t.fl_loteencerrado = ix_bit(fl_loteencerrado))
+      AND (fl_rodadaencerrada IS NULL OR t.fl_rodadaencerrada = ix_bit(fl_rodadaencerrada))
+      AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+      AND (fl_reservadoeppme IS NULL OR t.fl_reservadoeppme = ix_bit(fl_reservadoeppme))
+      AND (fl_reinserido IS NULL OR t.fl_reinserido = ix_bit(fl_reinserido)));
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Lance$$
-CREATE PROCEDURE pe_Lance(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_licitacao VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN sq_lance VARCHAR(255))
+CREATE PROCEDURE pe_Lance(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_licitacao VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN sq_lance VARCHAR(255), IN sq_itemlicitacao VARCHAR(255), IN qt_lance VARCHAR(255), IN vl_unitario VARCHAR(255), IN tp_situacao VARCHAR(255), IN nu_rodada VARCHAR(255), IN nu_lote VARCHAR(255), IN dt_lance VARCHAR(255), IN ds_observacao VARCHAR(255), IN fl_loteencerrado VARCHAR(255), IN fl_rodadaencerrada VARCHAR(255), IN ds_motivo VARCHAR(255), IN fl_reservadoeppme VARCHAR(255), IN fl_reinserido VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_licitacao IS NOT NULL OR nu_cnpjcpffornecredor IS NOT NULL OR sq_lance IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_licitacao IS NOT NULL OR nu_cnpjcpffornecredor IS NOT NULL OR sq_lance IS NOT NULL OR sq_itemlicitacao IS NOT NULL OR qt_lance IS NOT NULL OR vl_unitario IS NOT NULL OR tp_situacao IS NOT NULL OR nu_rodada IS NOT NULL OR nu_lote IS NOT NULL OR dt_lance IS NOT NULL OR ds_observacao IS NOT NULL OR fl_loteencerrado IS NOT NULL OR fl_rodadaencerrada IS NOT NULL OR ds_motivo IS NOT NULL OR fl_reservadoeppme IS NOT NULL OR fl_reinserido IS NOT NULL THEN
     DELETE t FROM Lance t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (sq_licitacao IS NULL OR t.sq_licitacao = sq_licitacao)
       AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
-      AND (sq_lance IS NULL OR t.sq_lance = sq_lance);
+      AND (sq_lance IS NULL OR t.sq_lance = sq_lance)
+      AND (sq_itemlicitacao IS NULL OR t.sq_itemlicitacao = sq_itemlicitacao)
+      AND (qt_lance IS NULL OR t.qt_lance = qt_lance)
+      AND (vl_unitario IS NULL OR t.vl_unitario = vl_unitario)
+      AND (tp_situacao IS NULL OR t.tp_situacao = tp_situacao)
+      AND (nu_rodada IS NULL OR t.nu_rodada = nu_rodada)
+      AND (nu_lote IS NULL OR t.nu_lote = nu_lote)
+      AND (dt_lance IS NULL OR t.dt_lance = ix_data(dt_lance))
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+      AND (fl_loteencerrado IS NULL OR t.fl_loteencerrado = ix_bit(fl_loteencerrado))
+      AND (fl_rodadaencerrada IS NULL OR t.fl_rodadaencerrada = ix_bit(fl_rodadaencerrada))
+      AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+      AND (fl_reservadoeppme IS NULL OR t.fl_reservadoeppme = ix_bit(fl_reservadoeppme))
+      AND (fl_reinserido IS NULL OR t.fl_reinserido = ix_bit(fl_reinserido));
   END IF;
 END$$
 
@@ -616,25 +699,97 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Licitacao$$
-CREATE PROCEDURE pc_Licitacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_licitacao VARCHAR(255))
+CREATE PROCEDURE pc_Licitacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_licitacao VARCHAR(255), IN nu_licitacao VARCHAR(255), IN cd_baselegal VARCHAR(255), IN fl_obra VARCHAR(255), IN ds_objeto VARCHAR(255), IN dt_autorizacao VARCHAR(255), IN sq_comissao VARCHAR(255), IN nu_parecer VARCHAR(255), IN dt_parecer VARCHAR(255), IN nm_respparecer VARCHAR(255), IN dt_abertura VARCHAR(255), IN dt_julgamento VARCHAR(255), IN dt_adjudicacao VARCHAR(255), IN dt_homologacao VARCHAR(255), IN tp_julgamento VARCHAR(255), IN dt_pubjulgamento VARCHAR(255), IN tp_pubjulgamento VARCHAR(255), IN fl_recconvenio VARCHAR(255), IN ds_edital VARCHAR(255), IN ds_ataabertura VARCHAR(255), IN ds_recurso VARCHAR(255), IN dt_anomes VARCHAR(255), IN tp_publicacao VARCHAR(255), IN tp_modalidade VARCHAR(255), IN tp_naturezaobra VARCHAR(255), IN tp_classificacao VARCHAR(255), IN nu_lote VARCHAR(255), IN fl_entregaparcelada VARCHAR(255), IN dt_encerramentopregao VARCHAR(255), IN nu_edital VARCHAR(255), IN dt_licitariliberacao VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN fl_registropreco VARCHAR(255), IN fl_parecerfavoravel VARCHAR(255), IN vl_complementar VARCHAR(255), IN fl_chamadapublica VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Licitacao t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
     AND (sq_licitacao IS NULL OR t.sq_licitacao = sq_licitacao)
+    AND (nu_licitacao IS NULL OR t.nu_licitacao = nu_licitacao)
+    AND (cd_baselegal IS NULL OR t.cd_baselegal = cd_baselegal)
+    AND (fl_obra IS NULL OR t.fl_obra = ix_bit(fl_obra))
+    AND (ds_objeto IS NULL OR t.ds_objeto = ds_objeto)
+    AND (dt_autorizacao IS NULL OR t.dt_autorizacao = ix_data(dt_autorizacao))
+    AND (sq_comissao IS NULL OR t.sq_comissao = sq_comissao)
+    AND (nu_parecer IS NULL OR t.nu_parecer = nu_parecer)
+    AND (dt_parecer IS NULL OR t.dt_parecer = ix_data(dt_parecer))
+    AND (nm_respparecer IS NULL OR t.nm_respparecer = nm_respparecer)
+    AND (dt_abertura IS NULL OR t.dt_abertura = ix_data(dt_abertura))
+    AND (dt_julgamento IS NULL OR t.dt_julgamento = ix_data(dt_julgamento))
+    AND (dt_adjudicacao IS NULL OR t.dt_adjudicacao = ix_data(dt_adjudicacao))
+    AND (dt_homologacao IS NULL OR t.dt_homologacao = ix_data(dt_homologacao))
+    AND (tp_julgamento IS NULL OR t.tp_julgamento = tp_julgamento)
+    AND (dt_pubjulgamento IS NULL OR t.dt_pubjulgamento = ix_data(dt_pubjulgamento))
+    AND (tp_pubjulgamento IS NULL OR t.tp_pubjulgamento = tp_pubjulgamento)
+    AND (fl_recconvenio IS NULL OR t.fl_recconvenio = ix_bit(fl_recconvenio))
+    AND (ds_edital IS NULL OR t.ds_edital = ds_edital)
+    AND (ds_ataabertura IS NULL OR t.ds_ataabertura = ds_ataabertura)
+    AND (ds_recurso IS NULL OR t.ds_recurso = ds_recurso)
+    AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+    AND (tp_publicacao IS NULL OR t.tp_publicacao = tp_publicacao)
+    AND (tp_modalidade IS NULL OR t.tp_modalidade = tp_modalidade)
+    AND (tp_naturezaobra IS NULL OR t.tp_naturezaobra = tp_naturezaobra)
+    AND (tp_classificacao IS NULL OR t.tp_classificacao = tp_classificacao)
+    AND (nu_lote IS NULL OR t.nu_lote = nu_lote)
+    AND (fl_entregaparcelada IS NULL OR t.fl_entregaparcelada = ix_bit(fl_entregaparcelada))
+    AND (dt_encerramentopregao IS NULL OR t.dt_encerramentopregao = ix_data(dt_encerramentopregao))
+    AND (nu_edital IS NULL OR t.nu_edital = nu_edital)
+    AND (dt_licitariliberacao IS NULL OR t.dt_licitariliberacao = ix_data(dt_licitariliberacao))
+    AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+    AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+    AND (fl_registropreco IS NULL OR t.fl_registropreco = ix_bit(fl_registropreco))
+    AND (fl_parecerfavoravel IS NULL OR t.fl_parecerfavoravel = ix_bit(fl_parecerfavoravel))
+    AND (vl_complementar IS NULL OR t.vl_complementar = vl_complementar)
+    AND (fl_chamadapublica IS NULL OR t.fl_chamadapublica = ix_bit(fl_chamadapublica))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_licitacao, t.nu_licitacao, t.ds_objeto, t.nu_parecer, t.nm_respparecer, t.ds_edital, t.ds_ataabertura, t.ds_recurso, t.nu_lote, t.nu_edital, t.nu_cpffunc, t.nu_matricula) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.sq_licitacao;
 END$$
 
 DROP FUNCTION IF EXISTS pc_Licitacao_Existe$$
-CREATE FUNCTION pc_Licitacao_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_licitacao VARCHAR(255)) RETURNS INT
+CREATE FUNCTION pc_Licitacao_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_licitacao VARCHAR(255), nu_licitacao VARCHAR(255), cd_baselegal VARCHAR(255), fl_obra VARCHAR(255), ds_objeto VARCHAR(255), dt_autorizacao VARCHAR(255), sq_comissao VARCHAR(255), nu_parecer VARCHAR(255), dt_parecer VARCHAR(255), nm_respparecer VARCHAR(255), dt_abertura VARCHAR(255), dt_julgamento VARCHAR(255), dt_adjudicacao VARCHAR(255), dt_homologacao VARCHAR(255), tp_julgamento VARCHAR(255), dt_pubjulgamento VARCHAR(255), tp_pubjulgamento VARCHAR(255), fl_recconvenio VARCHAR(255), ds_edital VARCHAR(255), ds_ataabertura VARCHAR(255), ds_recurso VARCHAR(255), dt_anomes VARCHAR(255), tp_publicacao VARCHAR(255), tp_modalidade VARCHAR(255), tp_naturezaobra VARCHAR(255), tp_classificacao VARCHAR(255), nu_lote VARCHAR(255), fl_entregaparcelada VARCHAR(255), dt_encerramentopregao VARCHAR(255), nu_edital VARCHAR(255), dt_licitariliberacao VARCHAR(255), nu_cpffunc VARCHAR(255), nu_matricula VARCHAR(255), fl_registropreco VARCHAR(255), fl_parecerfavoravel VARCHAR(255), vl_complementar VARCHAR(255), fl_chamadapublica VARCHAR(255)) RETURNS INT
 READS SQL DATA
 BEGIN
   RETURN EXISTS (SELECT 1 FROM Licitacao t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-      AND (sq_licitacao IS NULL OR t.sq_licitacao = sq_licitacao));
+      AND (sq_licitacao IS NULL OR t.sq_licitacao = sq_licitacao)
+      AND (nu_licitacao IS NULL OR t.nu_licitacao = nu_licitacao)
+      AND (cd_baselegal IS NULL OR t.cd_baselegal = cd_baselegal)
+      AND (fl_obra IS NULL OR t.fl_obra = ix_bit(fl_obra))
+      AND (ds_objeto IS NULL OR t.ds_objeto = ds_objeto)
+      AND (dt_autorizacao IS NULL OR t.dt_autorizacao = ix_data(dt_autorizacao))
+      AND (sq_comissao IS NULL OR t.sq_comissao = sq_comissao)
+      AND (nu_parecer IS NULL OR t.nu_parecer = nu_parecer)
+      AND (dt_parecer IS NULL OR t.dt_parecer = ix_data(dt_parecer))
+      AND (nm_respparecer IS NULL OR t.nm_respparecer = nm_respparecer)
+      AND (dt_abertura IS NULL OR t.dt_abertura = ix_data(dt_abertura))
+      AND (dt_julgamento IS NULL OR t.dt_julgamento = ix_data(dt_julgamento))
+      AND (dt_adjudicacao IS NULL OR t.dt_adjudicacao = ix_data(dt_adjudicacao))
+      AND (dt_homologacao IS NULL OR t.dt_homologacao = ix_data(dt_homologacao))
+      AND (tp_julgamento IS NULL OR t.tp_julgamento = tp_julgamento)
+      AND (dt_pubjulgamento IS NULL OR t.dt_pubjulgamento = ix_data(dt_pubjulgamento))
+      AND (tp_pubjulgamento IS NULL OR t.tp_pubjulgamento = tp_pubjulgamento)
+      AND (fl_recconvenio IS NULL OR t.fl_recconvenio = ix_bit(fl_recconvenio))
+      AND (ds_edital IS NULL OR t.ds_edital = ds_edital)
+      AND (ds_ataabertura IS NULL OR t.ds_ataabertura = ds_ataabertura)
+      AND (ds_recurso IS NULL OR t.ds_recurso = ds_recurso)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (tp_publicacao IS NULL OR t.tp_publicacao = tp_publicacao)
+      AND (tp_modalidade IS NULL OR t.tp_modalidade = tp_modalidade)
+      AND (tp_naturezaobra IS NULL OR t.tp_naturezaobra = tp_naturezaobra)
+      AND (tp_classificacao IS NULL OR t.tp_classificacao = tp_classificacao)
+      AND (nu_lote IS NULL OR t.nu_lote = nu_lote)
+      AND (fl_entregaparcelada IS NULL OR t.fl_entregaparcelada = ix_bit(fl_entregaparcelada))
+      AND (dt_encerramentopregao IS NULL OR t.dt_encerramentopregao = ix_data(dt_encerramentopregao))
+      AND (nu_edital IS NULL OR t.nu_edital = nu_edital)
+      AND (dt_licitariliberacao IS NULL OR t.dt_licitariliberacao = ix_data(dt_licitariliberacao))
+      AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+      AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+      AND (fl_registropreco IS NULL OR t.fl_registropreco = ix_bit(fl_registropreco))
+      AND (fl_parecerfavoravel IS NULL OR t.fl_parecerfavoravel = ix_bit(fl_parecerfavoravel))
+      AND (vl_complementar IS NULL OR t.vl_complementar = vl_complementar)
+      AND (fl_chamadapublica IS NULL OR t.fl_chamadapublica = ix_bit(fl_chamadapublica)));
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Licitacao$$
@@ -689,16 +844,18 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Proposta_reformulada$$
-CREATE PROCEDURE pe_Proposta_reformulada(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_licitacao VARCHAR(255), IN sq_itemlicitacao VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN sq_proposta VARCHAR(255))
+CREATE PROCEDURE pe_Proposta_reformulada(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_licitacao VARCHAR(255), IN sq_itemlicitacao VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN sq_proposta VARCHAR(255), IN vl_unitario VARCHAR(255), IN fl_reservadoeppme VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_licitacao IS NOT NULL OR sq_itemlicitacao IS NOT NULL OR nu_cnpjcpffornecredor IS NOT NULL OR sq_proposta IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_licitacao IS NOT NULL OR sq_itemlicitacao IS NOT NULL OR nu_cnpjcpffornecredor IS NOT NULL OR sq_proposta IS NOT NULL OR vl_unitario IS NOT NULL OR fl_reservadoeppme IS NOT NULL THEN
     DELETE t FROM Proposta_reformulada t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (sq_licitacao IS NULL OR t.sq_licitacao = sq_licitacao)
       AND (sq_itemlicitacao IS NULL OR t.sq_itemlicitacao = sq_itemlicitacao)
       AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
-      AND (sq_proposta IS NULL OR t.sq_proposta = sq_proposta);
+      AND (sq_proposta IS NULL OR t.sq_proposta = sq_proposta)
+      AND (vl_unitario IS NULL OR t.vl_unitario = vl_unitario)
+      AND (fl_reservadoeppme IS NULL OR t.fl_reservadoeppme = ix_bit(fl_reservadoeppme));
   END IF;
 END$$
 
@@ -726,13 +883,19 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Reforco_solicitacao_despesa$$
-CREATE PROCEDURE pe_Reforco_solicitacao_despesa(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_reforco VARCHAR(255))
+CREATE PROCEDURE pe_Reforco_solicitacao_despesa(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_reforco VARCHAR(255), IN nu_processo VARCHAR(255), IN cd_solicitacao VARCHAR(255), IN dt_reforco VARCHAR(255), IN vl_reforco VARCHAR(255), IN ds_motivo VARCHAR(255), IN dt_anomes VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_reforco IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_reforco IS NOT NULL OR nu_processo IS NOT NULL OR cd_solicitacao IS NOT NULL OR dt_reforco IS NOT NULL OR vl_reforco IS NOT NULL OR ds_motivo IS NOT NULL OR dt_anomes IS NOT NULL THEN
     DELETE t FROM Reforco_solicitacao_despesa t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-      AND (sq_reforco IS NULL OR t.sq_reforco = sq_reforco);
+      AND (sq_reforco IS NULL OR t.sq_reforco = sq_reforco)
+      AND (nu_processo IS NULL OR t.nu_processo = nu_processo)
+      AND (cd_solicitacao IS NULL OR t.cd_solicitacao = cd_solicitacao)
+      AND (dt_reforco IS NULL OR t.dt_reforco = ix_data(dt_reforco))
+      AND (vl_reforco IS NULL OR t.vl_reforco = vl_reforco)
+      AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes);
   END IF;
 END$$
 
@@ -795,13 +958,22 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Solicitacao$$
-CREATE PROCEDURE pe_Solicitacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_solicitacao VARCHAR(255))
+CREATE PROCEDURE pe_Solicitacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_solicitacao VARCHAR(255), IN dt_solicitacao VARCHAR(255), IN nm_destino VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN dt_viagem VARCHAR(255), IN ds_motivo VARCHAR(255), IN tp_status VARCHAR(255), IN dt_anomes VARCHAR(255), IN sq_viagem VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_solicitacao IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_solicitacao IS NOT NULL OR dt_solicitacao IS NOT NULL OR nm_destino IS NOT NULL OR nu_cpffunc IS NOT NULL OR nu_matricula IS NOT NULL OR dt_viagem IS NOT NULL OR ds_motivo IS NOT NULL OR tp_status IS NOT NULL OR dt_anomes IS NOT NULL OR sq_viagem IS NOT NULL THEN
     DELETE t FROM Solicitacao t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-      AND (sq_solicitacao IS NULL OR t.sq_solicitacao = sq_solicitacao);
+      AND (sq_solicitacao IS NULL OR t.sq_solicitacao = sq_solicitacao)
+      AND (dt_solicitacao IS NULL OR t.dt_solicitacao = ix_data(dt_solicitacao))
+      AND (nm_destino IS NULL OR t.nm_destino = nm_destino)
+      AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+      AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+      AND (dt_viagem IS NULL OR t.dt_viagem = ix_data(dt_viagem))
+      AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+      AND (tp_status IS NULL OR t.tp_status = tp_status)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (sq_viagem IS NULL OR t.sq_viagem = sq_viagem);
   END IF;
 END$$
 
@@ -855,13 +1027,17 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Solicitacao_diaria$$
-CREATE PROCEDURE pe_Solicitacao_diaria(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_solicitacao VARCHAR(255))
+CREATE PROCEDURE pe_Solicitacao_diaria(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_solicitacao VARCHAR(255), IN qt_diaria VARCHAR(255), IN vl_diaria VARCHAR(255), IN dt_saida VARCHAR(255), IN dt_retorno VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_solicitacao IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_solicitacao IS NOT NULL OR qt_diaria IS NOT NULL OR vl_diaria IS NOT NULL OR dt_saida IS NOT NULL OR dt_retorno IS NOT NULL THEN
     DELETE t FROM Solicitacao_diaria t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-      AND (sq_solicitacao IS NULL OR t.sq_solicitacao = sq_solicitacao);
+      AND (sq_solicitacao IS NULL OR t.sq_solicitacao = sq_solicitacao)
+      AND (qt_diaria IS NULL OR t.qt_diaria = qt_diaria)
+      AND (vl_diaria IS NULL OR t.vl_diaria = vl_diaria)
+      AND (dt_saida IS NULL OR t.dt_saida = ix_data(dt_saida))
+      AND (dt_retorno IS NULL OR t.dt_retorno = ix_data(dt_retorno));
   END IF;
 END$$
 
@@ -911,56 +1087,64 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_contrato$$
-CREATE PROCEDURE pc_Tipo_contrato(IN busca VARCHAR(255), IN tp_contrato VARCHAR(255), IN sg_uf VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_contrato(IN busca VARCHAR(255), IN tp_contrato VARCHAR(255), IN sg_uf VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_tipocontrato VARCHAR(255), IN tp_subtipo VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_contrato t
   WHERE (tp_contrato IS NULL OR t.tp_contrato = tp_contrato)
     AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_tipocontrato IS NULL OR t.nm_tipocontrato = nm_tipocontrato)
+    AND (tp_subtipo IS NULL OR t.tp_subtipo = tp_subtipo)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_contrato, t.nm_tipocontrato) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_contrato, t.sg_uf;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_convenio$$
-CREATE PROCEDURE pc_Tipo_convenio(IN busca VARCHAR(255), IN sg_uf VARCHAR(255), IN tp_convenio VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_convenio(IN busca VARCHAR(255), IN sg_uf VARCHAR(255), IN tp_convenio VARCHAR(255), IN nm_tipoconvenio VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_convenio t
   WHERE (sg_uf IS NULL OR t.sg_uf = sg_uf)
     AND (tp_convenio IS NULL OR t.tp_convenio = tp_convenio)
+    AND (nm_tipoconvenio IS NULL OR t.nm_tipoconvenio = nm_tipoconvenio)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_convenio, t.nm_tipoconvenio) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_convenio, t.sg_uf;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_julgamento$$
-CREATE PROCEDURE pc_Tipo_julgamento(IN busca VARCHAR(255), IN tp_julgamento VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_julgamento(IN busca VARCHAR(255), IN tp_julgamento VARCHAR(255), IN nm_tipojulgamento VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_julgamento t
   WHERE (tp_julgamento IS NULL OR t.tp_julgamento = tp_julgamento)
+    AND (nm_tipojulgamento IS NULL OR t.nm_tipojulgamento = nm_tipojulgamento)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_julgamento, t.nm_tipojulgamento) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_julgamento;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_publicacao$$
-CREATE PROCEDURE pc_Tipo_publicacao(IN busca VARCHAR(255), IN tp_publicacao VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_publicacao(IN busca VARCHAR(255), IN tp_publicacao VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_tipopublicacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_publicacao t
   WHERE (tp_publicacao IS NULL OR t.tp_publicacao = tp_publicacao)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_tipopublicacao IS NULL OR t.nm_tipopublicacao = nm_tipopublicacao)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_publicacao, t.nm_tipopublicacao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_publicacao;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_solicitacao$$
-CREATE PROCEDURE pc_Tipo_solicitacao(IN busca VARCHAR(255), IN sq_tiposolicitacao VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_solicitacao(IN busca VARCHAR(255), IN sq_tiposolicitacao VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_tiposolicitacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_solicitacao t
   WHERE (sq_tiposolicitacao IS NULL OR t.sq_tiposolicitacao = sq_tiposolicitacao)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_tiposolicitacao IS NULL OR t.nm_tiposolicitacao = nm_tiposolicitacao)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tiposolicitacao, t.nm_tiposolicitacao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_tiposolicitacao;
 END$$

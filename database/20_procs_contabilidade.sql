@@ -2,24 +2,54 @@
 DELIMITER $$
 
 DROP PROCEDURE IF EXISTS pc_Centro_custo$$
-CREATE PROCEDURE pc_Centro_custo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN cd_centrocusto VARCHAR(255))
+CREATE PROCEDURE pc_Centro_custo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN cd_centrocusto VARCHAR(255), IN cd_centrocustosuperior VARCHAR(255), IN nm_centrocusto VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Centro_custo t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (cd_centrocusto IS NULL OR t.cd_centrocusto = cd_centrocusto)
+    AND (cd_centrocustosuperior IS NULL OR t.cd_centrocustosuperior = cd_centrocustosuperior)
+    AND (nm_centrocusto IS NULL OR t.nm_centrocusto = nm_centrocusto)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_centrocusto, t.nm_centrocusto) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.cd_centrocusto;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Conta_contabil$$
-CREATE PROCEDURE pc_Conta_contabil(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_contacontabil VARCHAR(255))
+CREATE PROCEDURE pc_Conta_contabil(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_contacontabil VARCHAR(255), IN fl_natureza VARCHAR(255), IN nu_contacorrente VARCHAR(255), IN cd_fonterecurso2 VARCHAR(255), IN dt_anomes VARCHAR(255), IN dt_desativacao VARCHAR(255), IN cd_bancoretencao VARCHAR(255), IN fl_dividafundadainterna VARCHAR(255), IN fl_dividafundadaexterna VARCHAR(255), IN fl_dividaflutuante VARCHAR(255), IN nm_contacontabil VARCHAR(255), IN cd_contasuperior VARCHAR(255), IN fl_recebelanc VARCHAR(255), IN fl_incorporar VARCHAR(255), IN cd_agencia VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_agenciaretencao VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN fl_retencao VARCHAR(255), IN tp_superavit VARCHAR(255), IN nu_sequencialtc VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_fonterecurso VARCHAR(255), IN nu_contacorrenteretencao VARCHAR(255), IN nu_cnpjretencao VARCHAR(255), IN cd_itemreceita VARCHAR(255), IN nu_sequencialtc2 VARCHAR(255), IN nu_sequencialrfb VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Conta_contabil t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
     AND (cd_contacontabil IS NULL OR t.cd_contacontabil = cd_contacontabil)
+    AND (fl_natureza IS NULL OR t.fl_natureza = fl_natureza)
+    AND (nu_contacorrente IS NULL OR t.nu_contacorrente = nu_contacorrente)
+    AND (cd_fonterecurso2 IS NULL OR t.cd_fonterecurso2 = cd_fonterecurso2)
+    AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (cd_bancoretencao IS NULL OR t.cd_bancoretencao = cd_bancoretencao)
+    AND (fl_dividafundadainterna IS NULL OR t.fl_dividafundadainterna = ix_bit(fl_dividafundadainterna))
+    AND (fl_dividafundadaexterna IS NULL OR t.fl_dividafundadaexterna = ix_bit(fl_dividafundadaexterna))
+    AND (fl_dividaflutuante IS NULL OR t.fl_dividaflutuante = ix_bit(fl_dividaflutuante))
+    AND (nm_contacontabil IS NULL OR t.nm_contacontabil = nm_contacontabil)
+    AND (cd_contasuperior IS NULL OR t.cd_contasuperior = cd_contasuperior)
+    AND (fl_recebelanc IS NULL OR t.fl_recebelanc = fl_recebelanc)
+    AND (fl_incorporar IS NULL OR t.fl_incorporar = ix_bit(fl_incorporar))
+    AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia)
+    AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+    AND (cd_agenciaretencao IS NULL OR t.cd_agenciaretencao = cd_agenciaretencao)
+    AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+    AND (fl_retencao IS NULL OR t.fl_retencao = ix_bit(fl_retencao))
+    AND (tp_superavit IS NULL OR t.tp_superavit = tp_superavit)
+    AND (nu_sequencialtc IS NULL OR t.nu_sequencialtc = nu_sequencialtc)
+    AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
+    AND (cd_fonterecurso IS NULL OR t.cd_fonterecurso = cd_fonterecurso)
+    AND (nu_contacorrenteretencao IS NULL OR t.nu_contacorrenteretencao = nu_contacorrenteretencao)
+    AND (nu_cnpjretencao IS NULL OR t.nu_cnpjretencao = nu_cnpjretencao)
+    AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita)
+    AND (nu_sequencialtc2 IS NULL OR t.nu_sequencialtc2 = nu_sequencialtc2)
+    AND (nu_sequencialrfb IS NULL OR t.nu_sequencialrfb = nu_sequencialrfb)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_contacontabil, t.nu_contacorrente, t.nm_contacontabil, t.nu_cnpjcpffornecredor, t.nu_sequencialtc, t.nu_contacorrenteretencao, t.nu_cnpjretencao, t.nu_sequencialtc2, t.nu_sequencialrfb) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.cd_contacontabil;
 END$$
@@ -104,11 +134,13 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_lancamento$$
-CREATE PROCEDURE pc_Tipo_lancamento(IN busca VARCHAR(255), IN tp_lancamento VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_lancamento(IN busca VARCHAR(255), IN tp_lancamento VARCHAR(255), IN nm_tipolancamento VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_lancamento t
   WHERE (tp_lancamento IS NULL OR t.tp_lancamento = tp_lancamento)
+    AND (nm_tipolancamento IS NULL OR t.nm_tipolancamento = nm_tipolancamento)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_lancamento, t.nm_tipolancamento) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_lancamento;
 END$$

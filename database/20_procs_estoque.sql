@@ -2,13 +2,15 @@
 DELIMITER $$
 
 DROP PROCEDURE IF EXISTS pc_Almoxarifado$$
-CREATE PROCEDURE pc_Almoxarifado(IN busca VARCHAR(255), IN sq_almoxarifado VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Almoxarifado(IN busca VARCHAR(255), IN sq_almoxarifado VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_almoxarifado VARCHAR(255), IN tp_almoxarifado VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Almoxarifado t
   WHERE (sq_almoxarifado IS NULL OR t.sq_almoxarifado = sq_almoxarifado)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_almoxarifado IS NULL OR t.nm_almoxarifado = nm_almoxarifado)
+    AND (tp_almoxarifado IS NULL OR t.tp_almoxarifado = tp_almoxarifado)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_almoxarifado, t.nm_almoxarifado) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.sq_almoxarifado;
 END$$
@@ -72,16 +74,20 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Estorno_baixa_item_requisicao$$
-CREATE PROCEDURE pe_Estorno_baixa_item_requisicao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_requisicao VARCHAR(255), IN sq_almoxarifado VARCHAR(255), IN nu_lote VARCHAR(255), IN sq_produto VARCHAR(255))
+CREATE PROCEDURE pe_Estorno_baixa_item_requisicao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_requisicao VARCHAR(255), IN sq_almoxarifado VARCHAR(255), IN nu_lote VARCHAR(255), IN sq_produto VARCHAR(255), IN dt_estorno VARCHAR(255), IN ds_motivo VARCHAR(255), IN dt_anomes VARCHAR(255), IN qt_estorno VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_requisicao IS NOT NULL OR sq_almoxarifado IS NOT NULL OR nu_lote IS NOT NULL OR sq_produto IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_requisicao IS NOT NULL OR sq_almoxarifado IS NOT NULL OR nu_lote IS NOT NULL OR sq_produto IS NOT NULL OR dt_estorno IS NOT NULL OR ds_motivo IS NOT NULL OR dt_anomes IS NOT NULL OR qt_estorno IS NOT NULL THEN
     DELETE t FROM Estorno_baixa_item_requisicao t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (sq_requisicao IS NULL OR t.sq_requisicao = sq_requisicao)
       AND (sq_almoxarifado IS NULL OR t.sq_almoxarifado = sq_almoxarifado)
       AND (nu_lote IS NULL OR t.nu_lote = nu_lote)
-      AND (sq_produto IS NULL OR t.sq_produto = sq_produto);
+      AND (sq_produto IS NULL OR t.sq_produto = sq_produto)
+      AND (dt_estorno IS NULL OR t.dt_estorno = ix_data(dt_estorno))
+      AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (qt_estorno IS NULL OR t.qt_estorno = qt_estorno);
   END IF;
 END$$
 
@@ -122,11 +128,19 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Parametros_almoxarifado$$
-CREATE PROCEDURE pc_Parametros_almoxarifado(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
+CREATE PROCEDURE pc_Parametros_almoxarifado(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN fl_alertaestoqueminimo VARCHAR(255), IN fl_alertaprodutoavencer VARCHAR(255), IN fl_iteminventariozerado VARCHAR(255), IN fl_utilizarempenhosemsaldodisponivel VARCHAR(255), IN fl_requisicaofracionada VARCHAR(255), IN fl_integracaoempenho VARCHAR(255), IN ds_jsonadministradores VARCHAR(255), IN fl_exibirprodutopossuisaldoestoque VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Parametros_almoxarifado t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (fl_alertaestoqueminimo IS NULL OR t.fl_alertaestoqueminimo = ix_bit(fl_alertaestoqueminimo))
+    AND (fl_alertaprodutoavencer IS NULL OR t.fl_alertaprodutoavencer = ix_bit(fl_alertaprodutoavencer))
+    AND (fl_iteminventariozerado IS NULL OR t.fl_iteminventariozerado = ix_bit(fl_iteminventariozerado))
+    AND (fl_utilizarempenhosemsaldodisponivel IS NULL OR t.fl_utilizarempenhosemsaldodisponivel = ix_bit(fl_utilizarempenhosemsaldodisponivel))
+    AND (fl_requisicaofracionada IS NULL OR t.fl_requisicaofracionada = ix_bit(fl_requisicaofracionada))
+    AND (fl_integracaoempenho IS NULL OR t.fl_integracaoempenho = ix_bit(fl_integracaoempenho))
+    AND (ds_jsonadministradores IS NULL OR t.ds_jsonadministradores = ds_jsonadministradores)
+    AND (fl_exibirprodutopossuisaldoestoque IS NULL OR t.fl_exibirprodutopossuisaldoestoque = ix_bit(fl_exibirprodutopossuisaldoestoque))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.ds_jsonadministradores) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj;
 END$$
@@ -162,12 +176,25 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Produto_almoxarifado$$
-CREATE PROCEDURE pe_Produto_almoxarifado(IN nu_cnpj VARCHAR(255), IN sq_produto VARCHAR(255))
+CREATE PROCEDURE pe_Produto_almoxarifado(IN nu_cnpj VARCHAR(255), IN sq_produto VARCHAR(255), IN nu_prateleira VARCHAR(255), IN fl_perecivel VARCHAR(255), IN nu_codbarras VARCHAR(255), IN qt_minima VARCHAR(255), IN qt_pesoliquido VARCHAR(255), IN qt_pesobruto VARCHAR(255), IN cd_externo VARCHAR(255), IN nu_diasantesvencimento VARCHAR(255), IN fl_enviaralerta VARCHAR(255), IN sq_unidade VARCHAR(255), IN qt_unidadesaida VARCHAR(255), IN tp_financiamento VARCHAR(255), IN cd_catmat VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR sq_produto IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR sq_produto IS NOT NULL OR nu_prateleira IS NOT NULL OR fl_perecivel IS NOT NULL OR nu_codbarras IS NOT NULL OR qt_minima IS NOT NULL OR qt_pesoliquido IS NOT NULL OR qt_pesobruto IS NOT NULL OR cd_externo IS NOT NULL OR nu_diasantesvencimento IS NOT NULL OR fl_enviaralerta IS NOT NULL OR sq_unidade IS NOT NULL OR qt_unidadesaida IS NOT NULL OR tp_financiamento IS NOT NULL OR cd_catmat IS NOT NULL THEN
     DELETE t FROM Produto_almoxarifado t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-      AND (sq_produto IS NULL OR t.sq_produto = sq_produto);
+      AND (sq_produto IS NULL OR t.sq_produto = sq_produto)
+      AND (nu_prateleira IS NULL OR t.nu_prateleira = nu_prateleira)
+      AND (fl_perecivel IS NULL OR t.fl_perecivel = ix_bit(fl_perecivel))
+      AND (nu_codbarras IS NULL OR t.nu_codbarras = nu_codbarras)
+      AND (qt_minima IS NULL OR t.qt_minima = qt_minima)
+      AND (qt_pesoliquido IS NULL OR t.qt_pesoliquido = qt_pesoliquido)
+      AND (qt_pesobruto IS NULL OR t.qt_pesobruto = qt_pesobruto)
+      AND (cd_externo IS NULL OR t.cd_externo = cd_externo)
+      AND (nu_diasantesvencimento IS NULL OR t.nu_diasantesvencimento = nu_diasantesvencimento)
+      AND (fl_enviaralerta IS NULL OR t.fl_enviaralerta = ix_bit(fl_enviaralerta))
+      AND (sq_unidade IS NULL OR t.sq_unidade = sq_unidade)
+      AND (qt_unidadesaida IS NULL OR t.qt_unidadesaida = qt_unidadesaida)
+      AND (tp_financiamento IS NULL OR t.tp_financiamento = tp_financiamento)
+      AND (cd_catmat IS NULL OR t.cd_catmat = cd_catmat);
   END IF;
 END$$
 
@@ -179,22 +206,26 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_entrada$$
-CREATE PROCEDURE pc_Tipo_entrada(IN busca VARCHAR(255), IN tp_entrada VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_entrada(IN busca VARCHAR(255), IN tp_entrada VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_tipoentrada VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_entrada t
   WHERE (tp_entrada IS NULL OR t.tp_entrada = tp_entrada)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_tipoentrada IS NULL OR t.nm_tipoentrada = nm_tipoentrada)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_entrada, t.nm_tipoentrada) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_entrada;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Unidade_medida$$
-CREATE PROCEDURE pc_Unidade_medida(IN busca VARCHAR(255), IN sq_unidade VARCHAR(255))
+CREATE PROCEDURE pc_Unidade_medida(IN busca VARCHAR(255), IN sq_unidade VARCHAR(255), IN nm_unidade VARCHAR(255), IN sg_unidade VARCHAR(255), IN fl_divisivel VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Unidade_medida t
   WHERE (sq_unidade IS NULL OR t.sq_unidade = sq_unidade)
+    AND (nm_unidade IS NULL OR t.nm_unidade = nm_unidade)
+    AND (sg_unidade IS NULL OR t.sg_unidade = sg_unidade)
+    AND (fl_divisivel IS NULL OR t.fl_divisivel = ix_bit(fl_divisivel))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_unidade, t.nm_unidade) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_unidade;
 END$$

@@ -2,7 +2,7 @@
 DELIMITER $$
 
 DROP PROCEDURE IF EXISTS pc_Agencia$$
-CREATE PROCEDURE pc_Agencia(IN busca VARCHAR(255), IN dt_anomes VARCHAR(255), IN nu_cnpj VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Agencia(IN busca VARCHAR(255), IN dt_anomes VARCHAR(255), IN nu_cnpj VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_agencia VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_fax VARCHAR(255), IN ds_email VARCHAR(255), IN nm_pessoacontato VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Agencia t
@@ -11,17 +11,23 @@ BEGIN
     AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
     AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_agencia IS NULL OR t.nm_agencia = nm_agencia)
+    AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+    AND (nu_fax IS NULL OR t.nu_fax = nu_fax)
+    AND (ds_email IS NULL OR t.ds_email = ds_email)
+    AND (nm_pessoacontato IS NULL OR t.nm_pessoacontato = nm_pessoacontato)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_banco, t.cd_agencia, t.nm_agencia, t.nu_telefone, t.nu_fax, t.ds_email, t.nm_pessoacontato) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.cd_banco, t.cd_agencia;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Banco$$
-CREATE PROCEDURE pc_Banco(IN busca VARCHAR(255), IN cd_banco VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Banco(IN busca VARCHAR(255), IN cd_banco VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_banco VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Banco t
   WHERE (cd_banco IS NULL OR t.cd_banco = cd_banco)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_banco IS NULL OR t.nm_banco = nm_banco)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_banco, t.nm_banco) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.cd_banco;
 END$$
@@ -110,27 +116,36 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Categoria_empenho$$
-CREATE PROCEDURE pc_Categoria_empenho(IN busca VARCHAR(255), IN dt_desativacao VARCHAR(255), IN cd_categoria VARCHAR(255))
+CREATE PROCEDURE pc_Categoria_empenho(IN busca VARCHAR(255), IN dt_desativacao VARCHAR(255), IN cd_categoria VARCHAR(255), IN nm_categoria VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Categoria_empenho t
   WHERE (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (cd_categoria IS NULL OR t.cd_categoria = cd_categoria)
+    AND (nm_categoria IS NULL OR t.nm_categoria = nm_categoria)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_categoria, t.nm_categoria) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.cd_categoria;
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Cheque_avulso$$
-CREATE PROCEDURE pe_Cheque_avulso(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255), IN nu_contacorrente VARCHAR(255), IN nu_cheque VARCHAR(255))
+CREATE PROCEDURE pe_Cheque_avulso(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255), IN nu_contacorrente VARCHAR(255), IN nu_cheque VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN vl_bruto VARCHAR(255), IN vl_iss VARCHAR(255), IN vl_inss VARCHAR(255), IN vl_irrf VARCHAR(255), IN vl_outrasret VARCHAR(255), IN dt_cheque VARCHAR(255), IN ds_observacao VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR cd_banco IS NOT NULL OR cd_agencia IS NOT NULL OR nu_contacorrente IS NOT NULL OR nu_cheque IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR cd_banco IS NOT NULL OR cd_agencia IS NOT NULL OR nu_contacorrente IS NOT NULL OR nu_cheque IS NOT NULL OR nu_cnpjcpffornecredor IS NOT NULL OR vl_bruto IS NOT NULL OR vl_iss IS NOT NULL OR vl_inss IS NOT NULL OR vl_irrf IS NOT NULL OR vl_outrasret IS NOT NULL OR dt_cheque IS NOT NULL OR ds_observacao IS NOT NULL THEN
     DELETE t FROM Cheque_avulso t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
       AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia)
       AND (nu_contacorrente IS NULL OR t.nu_contacorrente = nu_contacorrente)
-      AND (nu_cheque IS NULL OR t.nu_cheque = nu_cheque);
+      AND (nu_cheque IS NULL OR t.nu_cheque = nu_cheque)
+      AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+      AND (vl_bruto IS NULL OR t.vl_bruto = vl_bruto)
+      AND (vl_iss IS NULL OR t.vl_iss = vl_iss)
+      AND (vl_inss IS NULL OR t.vl_inss = vl_inss)
+      AND (vl_irrf IS NULL OR t.vl_irrf = vl_irrf)
+      AND (vl_outrasret IS NULL OR t.vl_outrasret = vl_outrasret)
+      AND (dt_cheque IS NULL OR t.dt_cheque = ix_data(dt_cheque))
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao);
   END IF;
 END$$
 
@@ -168,7 +183,7 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Conta_corrente$$
-CREATE PROCEDURE pc_Conta_corrente(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_contacorrente VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255))
+CREATE PROCEDURE pc_Conta_corrente(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_contacorrente VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255), IN nm_conta VARCHAR(255), IN tp_conta VARCHAR(255), IN nu_convenio VARCHAR(255), IN fl_geraaplicacao VARCHAR(255), IN nu_seqfebraban VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nu_cnpjconvenio VARCHAR(255), IN tp_compromisso VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Conta_corrente t
@@ -176,36 +191,68 @@ BEGIN
     AND (nu_contacorrente IS NULL OR t.nu_contacorrente = nu_contacorrente)
     AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
     AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia)
+    AND (nm_conta IS NULL OR t.nm_conta = nm_conta)
+    AND (tp_conta IS NULL OR t.tp_conta = tp_conta)
+    AND (nu_convenio IS NULL OR t.nu_convenio = nu_convenio)
+    AND (fl_geraaplicacao IS NULL OR t.fl_geraaplicacao = ix_bit(fl_geraaplicacao))
+    AND (nu_seqfebraban IS NULL OR t.nu_seqfebraban = nu_seqfebraban)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nu_cnpjconvenio IS NULL OR t.nu_cnpjconvenio = nu_cnpjconvenio)
+    AND (tp_compromisso IS NULL OR t.tp_compromisso = tp_compromisso)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_banco, t.cd_agencia, t.nu_contacorrente, t.nm_conta, t.nu_convenio, t.nu_seqfebraban, t.nu_cnpjconvenio) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.cd_banco, t.cd_agencia, t.nu_contacorrente;
 END$$
 
 DROP FUNCTION IF EXISTS pc_Conta_corrente_Existe$$
-CREATE FUNCTION pc_Conta_corrente_Existe(nu_cnpj VARCHAR(255), cd_banco VARCHAR(255), cd_agencia VARCHAR(255), nu_contacorrente VARCHAR(255), dt_ano VARCHAR(255), sq_tributoexterno VARCHAR(255)) RETURNS INT
+CREATE FUNCTION pc_Conta_corrente_Existe(nu_cnpj VARCHAR(255), cd_banco VARCHAR(255), cd_agencia VARCHAR(255), nu_contacorrente VARCHAR(255), dt_ano VARCHAR(255), sq_tributoexterno VARCHAR(255), nm_conta VARCHAR(255), tp_conta VARCHAR(255), nu_convenio VARCHAR(255), fl_geraaplicacao VARCHAR(255), nu_seqfebraban VARCHAR(255), dt_desativacao VARCHAR(255), nu_cnpjconvenio VARCHAR(255), tp_compromisso VARCHAR(255)) RETURNS INT
 READS SQL DATA
 BEGIN
   RETURN EXISTS (SELECT 1 FROM Conta_corrente t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
       AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia)
-      AND (nu_contacorrente IS NULL OR t.nu_contacorrente = nu_contacorrente));
+      AND (nu_contacorrente IS NULL OR t.nu_contacorrente = nu_contacorrente)
+      AND (nm_conta IS NULL OR t.nm_conta = nm_conta)
+      AND (tp_conta IS NULL OR t.tp_conta = tp_conta)
+      AND (nu_convenio IS NULL OR t.nu_convenio = nu_convenio)
+      AND (fl_geraaplicacao IS NULL OR t.fl_geraaplicacao = ix_bit(fl_geraaplicacao))
+      AND (nu_seqfebraban IS NULL OR t.nu_seqfebraban = nu_seqfebraban)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+      AND (nu_cnpjconvenio IS NULL OR t.nu_cnpjconvenio = nu_cnpjconvenio)
+      AND (tp_compromisso IS NULL OR t.tp_compromisso = tp_compromisso));
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Conta_corrente$$
-CREATE PROCEDURE pe_Conta_corrente(IN nu_cnpj VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255), IN nu_contacorrente VARCHAR(255))
+CREATE PROCEDURE pe_Conta_corrente(IN nu_cnpj VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255), IN nu_contacorrente VARCHAR(255), IN nm_conta VARCHAR(255), IN tp_conta VARCHAR(255), IN nu_convenio VARCHAR(255), IN fl_geraaplicacao VARCHAR(255), IN nu_seqfebraban VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nu_cnpjconvenio VARCHAR(255), IN tp_compromisso VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR cd_banco IS NOT NULL OR cd_agencia IS NOT NULL OR nu_contacorrente IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR cd_banco IS NOT NULL OR cd_agencia IS NOT NULL OR nu_contacorrente IS NOT NULL OR nm_conta IS NOT NULL OR tp_conta IS NOT NULL OR nu_convenio IS NOT NULL OR fl_geraaplicacao IS NOT NULL OR nu_seqfebraban IS NOT NULL OR dt_desativacao IS NOT NULL OR nu_cnpjconvenio IS NOT NULL OR tp_compromisso IS NOT NULL THEN
     DELETE c FROM Conta_corrente_fonte_recurso c
     WHERE EXISTS (SELECT 1 FROM Conta_corrente t WHERE c.nu_cnpj = t.nu_cnpj AND c.cd_banco = t.cd_banco AND c.cd_agencia = t.cd_agencia AND c.nu_contacorrente = t.nu_contacorrente
       AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
       AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia)
-      AND (nu_contacorrente IS NULL OR t.nu_contacorrente = nu_contacorrente));
+      AND (nu_contacorrente IS NULL OR t.nu_contacorrente = nu_contacorrente)
+      AND (nm_conta IS NULL OR t.nm_conta = nm_conta)
+      AND (tp_conta IS NULL OR t.tp_conta = tp_conta)
+      AND (nu_convenio IS NULL OR t.nu_convenio = nu_convenio)
+      AND (fl_geraaplicacao IS NULL OR t.fl_geraaplicacao = ix_bit(fl_geraaplicacao))
+      AND (nu_seqfebraban IS NULL OR t.nu_seqfebraban = nu_seqfebraban)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+      AND (nu_cnpjconvenio IS NULL OR t.nu_cnpjconvenio = nu_cnpjconvenio)
+      AND (tp_compromisso IS NULL OR t.tp_compromisso = tp_compromisso));
     DELETE t FROM Conta_corrente t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
       AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia)
-      AND (nu_contacorrente IS NULL OR t.nu_contacorrente = nu_contacorrente);
+      AND (nu_contacorrente IS NULL OR t.nu_contacorrente = nu_contacorrente)
+      AND (nm_conta IS NULL OR t.nm_conta = nm_conta)
+      AND (tp_conta IS NULL OR t.tp_conta = tp_conta)
+      AND (nu_convenio IS NULL OR t.nu_convenio = nu_convenio)
+      AND (fl_geraaplicacao IS NULL OR t.fl_geraaplicacao = ix_bit(fl_geraaplicacao))
+      AND (nu_seqfebraban IS NULL OR t.nu_seqfebraban = nu_seqfebraban)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+      AND (nu_cnpjconvenio IS NULL OR t.nu_cnpjconvenio = nu_cnpjconvenio)
+      AND (tp_compromisso IS NULL OR t.tp_compromisso = tp_compromisso);
   END IF;
 END$$
 
@@ -339,13 +386,22 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Contas_apagar_anterior$$
-CREATE PROCEDURE pe_Contas_apagar_anterior(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_contasapagar VARCHAR(255))
+CREATE PROCEDURE pe_Contas_apagar_anterior(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_contasapagar VARCHAR(255), IN dt_emissao VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN cd_contacontabil VARCHAR(255), IN ds_historico VARCHAR(255), IN vl_contasapagar VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255), IN nu_contacorrente VARCHAR(255), IN nu_tipooperacao VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_contasapagar IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_contasapagar IS NOT NULL OR dt_emissao IS NOT NULL OR nu_cnpjcpffornecredor IS NOT NULL OR cd_contacontabil IS NOT NULL OR ds_historico IS NOT NULL OR vl_contasapagar IS NOT NULL OR cd_banco IS NOT NULL OR cd_agencia IS NOT NULL OR nu_contacorrente IS NOT NULL OR nu_tipooperacao IS NOT NULL THEN
     DELETE t FROM Contas_apagar_anterior t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-      AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar);
+      AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar)
+      AND (dt_emissao IS NULL OR t.dt_emissao = ix_data(dt_emissao))
+      AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+      AND (cd_contacontabil IS NULL OR t.cd_contacontabil = cd_contacontabil)
+      AND (ds_historico IS NULL OR t.ds_historico = ds_historico)
+      AND (vl_contasapagar IS NULL OR t.vl_contasapagar = vl_contasapagar)
+      AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
+      AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia)
+      AND (nu_contacorrente IS NULL OR t.nu_contacorrente = nu_contacorrente)
+      AND (nu_tipooperacao IS NULL OR t.nu_tipooperacao = nu_tipooperacao);
   END IF;
 END$$
 
@@ -676,13 +732,19 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Reforco_empenho$$
-CREATE PROCEDURE pe_Reforco_empenho(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_reforco VARCHAR(255))
+CREATE PROCEDURE pe_Reforco_empenho(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_reforco VARCHAR(255), IN nu_processo VARCHAR(255), IN sq_empenho VARCHAR(255), IN dt_reforco VARCHAR(255), IN vl_reforco VARCHAR(255), IN ds_motivo VARCHAR(255), IN dt_anomes VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_reforco IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_reforco IS NOT NULL OR nu_processo IS NOT NULL OR sq_empenho IS NOT NULL OR dt_reforco IS NOT NULL OR vl_reforco IS NOT NULL OR ds_motivo IS NOT NULL OR dt_anomes IS NOT NULL THEN
     DELETE t FROM Reforco_empenho t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-      AND (sq_reforco IS NULL OR t.sq_reforco = sq_reforco);
+      AND (sq_reforco IS NULL OR t.sq_reforco = sq_reforco)
+      AND (nu_processo IS NULL OR t.nu_processo = nu_processo)
+      AND (sq_empenho IS NULL OR t.sq_empenho = sq_empenho)
+      AND (dt_reforco IS NULL OR t.dt_reforco = ix_data(dt_reforco))
+      AND (vl_reforco IS NULL OR t.vl_reforco = vl_reforco)
+      AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes);
   END IF;
 END$$
 
@@ -877,11 +939,13 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_doc_pagamento$$
-CREATE PROCEDURE pc_Tipo_doc_pagamento(IN busca VARCHAR(255), IN tp_docpagamento VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_doc_pagamento(IN busca VARCHAR(255), IN tp_docpagamento VARCHAR(255), IN nm_tipodocpagamento VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_doc_pagamento t
   WHERE (tp_docpagamento IS NULL OR t.tp_docpagamento = tp_docpagamento)
+    AND (nm_tipodocpagamento IS NULL OR t.nm_tipodocpagamento = nm_tipodocpagamento)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_docpagamento, t.nm_tipodocpagamento) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_docpagamento;
 END$$

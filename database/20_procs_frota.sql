@@ -48,7 +48,7 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Infracao$$
-CREATE PROCEDURE pc_Infracao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN nu_placa VARCHAR(255), IN sq_infracao VARCHAR(255), IN sq_veiculo VARCHAR(255))
+CREATE PROCEDURE pc_Infracao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN nu_placa VARCHAR(255), IN sq_infracao VARCHAR(255), IN sq_veiculo VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN dt_infracao VARCHAR(255), IN dt_vencimento VARCHAR(255), IN vl_infracao VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_recurso VARCHAR(255), IN dt_pagamento VARCHAR(255), IN vl_pago VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_anomes VARCHAR(255), IN tp_infracao VARCHAR(255))
 BEGIN
   SELECT t.*,
          (SELECT v.nu_placa FROM Veiculo v WHERE v.nu_cnpj = t.nu_cnpj AND v.sq_veiculo = t.sq_veiculo LIMIT 1) AS nu_placa
@@ -58,19 +58,45 @@ BEGIN
     AND (nu_placa IS NULL OR EXISTS (SELECT 1 FROM Veiculo v WHERE v.nu_cnpj = t.nu_cnpj AND v.sq_veiculo = t.sq_veiculo AND v.nu_placa = nu_placa))
     AND (sq_infracao IS NULL OR t.sq_infracao = sq_infracao)
     AND (sq_veiculo IS NULL OR t.sq_veiculo = sq_veiculo)
+    AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+    AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+    AND (dt_infracao IS NULL OR t.dt_infracao = ix_data(dt_infracao))
+    AND (dt_vencimento IS NULL OR t.dt_vencimento = ix_data(dt_vencimento))
+    AND (vl_infracao IS NULL OR t.vl_infracao = vl_infracao)
+    AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+    AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+    AND (nu_recurso IS NULL OR t.nu_recurso = nu_recurso)
+    AND (dt_pagamento IS NULL OR t.dt_pagamento = ix_data(dt_pagamento))
+    AND (vl_pago IS NULL OR t.vl_pago = vl_pago)
+    AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+    AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+    AND (tp_infracao IS NULL OR t.tp_infracao = tp_infracao)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_infracao, t.sq_veiculo, t.nu_cpffunc, t.nu_matricula, t.nu_recurso, t.ds_observacao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.sq_infracao, t.sq_veiculo;
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Infracao$$
-CREATE PROCEDURE pe_Infracao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_infracao VARCHAR(255), IN sq_veiculo VARCHAR(255))
+CREATE PROCEDURE pe_Infracao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_infracao VARCHAR(255), IN sq_veiculo VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN dt_infracao VARCHAR(255), IN dt_vencimento VARCHAR(255), IN vl_infracao VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_recurso VARCHAR(255), IN dt_pagamento VARCHAR(255), IN vl_pago VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_anomes VARCHAR(255), IN tp_infracao VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_infracao IS NOT NULL OR sq_veiculo IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_infracao IS NOT NULL OR sq_veiculo IS NOT NULL OR nu_cpffunc IS NOT NULL OR nu_matricula IS NOT NULL OR dt_infracao IS NOT NULL OR dt_vencimento IS NOT NULL OR vl_infracao IS NOT NULL OR sg_uf IS NOT NULL OR cd_municipio IS NOT NULL OR nu_recurso IS NOT NULL OR dt_pagamento IS NOT NULL OR vl_pago IS NOT NULL OR ds_observacao IS NOT NULL OR dt_anomes IS NOT NULL OR tp_infracao IS NOT NULL THEN
     DELETE t FROM Infracao t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (sq_infracao IS NULL OR t.sq_infracao = sq_infracao)
-      AND (sq_veiculo IS NULL OR t.sq_veiculo = sq_veiculo);
+      AND (sq_veiculo IS NULL OR t.sq_veiculo = sq_veiculo)
+      AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+      AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+      AND (dt_infracao IS NULL OR t.dt_infracao = ix_data(dt_infracao))
+      AND (dt_vencimento IS NULL OR t.dt_vencimento = ix_data(dt_vencimento))
+      AND (vl_infracao IS NULL OR t.vl_infracao = vl_infracao)
+      AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+      AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+      AND (nu_recurso IS NULL OR t.nu_recurso = nu_recurso)
+      AND (dt_pagamento IS NULL OR t.dt_pagamento = ix_data(dt_pagamento))
+      AND (vl_pago IS NULL OR t.vl_pago = vl_pago)
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (tp_infracao IS NULL OR t.tp_infracao = tp_infracao);
   END IF;
 END$$
 
@@ -107,14 +133,27 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Manutencao$$
-CREATE PROCEDURE pe_Manutencao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_manutencao VARCHAR(255), IN dt_saida VARCHAR(255))
+CREATE PROCEDURE pe_Manutencao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_manutencao VARCHAR(255), IN dt_saida VARCHAR(255), IN vl_orcado VARCHAR(255), IN dt_retorno VARCHAR(255), IN nu_notafiscal VARCHAR(255), IN dt_emissao VARCHAR(255), IN vl_notafiscal VARCHAR(255), IN dt_anomes VARCHAR(255), IN ds_servico VARCHAR(255), IN dt_entrega VARCHAR(255), IN sq_patrimonio VARCHAR(255), IN nu_cnpjcpfforncredor VARCHAR(255), IN ds_motivosaida VARCHAR(255), IN nu_serie VARCHAR(255), IN sg_extensao VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_manutencao IS NOT NULL OR dt_saida IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_manutencao IS NOT NULL OR dt_saida IS NOT NULL OR vl_orcado IS NOT NULL OR dt_retorno IS NOT NULL OR nu_notafiscal IS NOT NULL OR dt_emissao IS NOT NULL OR vl_notafiscal IS NOT NULL OR dt_anomes IS NOT NULL OR ds_servico IS NOT NULL OR dt_entrega IS NOT NULL OR sq_patrimonio IS NOT NULL OR nu_cnpjcpfforncredor IS NOT NULL OR ds_motivosaida IS NOT NULL OR nu_serie IS NOT NULL OR sg_extensao IS NOT NULL THEN
     DELETE t FROM Manutencao t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (sq_manutencao IS NULL OR t.sq_manutencao = sq_manutencao)
-      AND (dt_saida IS NULL OR t.dt_saida = ix_data(dt_saida));
+      AND (dt_saida IS NULL OR t.dt_saida = ix_data(dt_saida))
+      AND (vl_orcado IS NULL OR t.vl_orcado = vl_orcado)
+      AND (dt_retorno IS NULL OR t.dt_retorno = ix_data(dt_retorno))
+      AND (nu_notafiscal IS NULL OR t.nu_notafiscal = nu_notafiscal)
+      AND (dt_emissao IS NULL OR t.dt_emissao = ix_data(dt_emissao))
+      AND (vl_notafiscal IS NULL OR t.vl_notafiscal = vl_notafiscal)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (ds_servico IS NULL OR t.ds_servico = ds_servico)
+      AND (dt_entrega IS NULL OR t.dt_entrega = ix_data(dt_entrega))
+      AND (sq_patrimonio IS NULL OR t.sq_patrimonio = sq_patrimonio)
+      AND (nu_cnpjcpfforncredor IS NULL OR t.nu_cnpjcpfforncredor = nu_cnpjcpfforncredor)
+      AND (ds_motivosaida IS NULL OR t.ds_motivosaida = ds_motivosaida)
+      AND (nu_serie IS NULL OR t.nu_serie = nu_serie)
+      AND (sg_extensao IS NULL OR t.sg_extensao = sg_extensao);
   END IF;
 END$$
 
@@ -157,14 +196,34 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Manutencao_veiculo$$
-CREATE PROCEDURE pe_Manutencao_veiculo(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_manutencao VARCHAR(255), IN sq_veiculo VARCHAR(255))
+CREATE PROCEDURE pe_Manutencao_veiculo(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_manutencao VARCHAR(255), IN sq_veiculo VARCHAR(255), IN dt_saida VARCHAR(255), IN ds_motivo VARCHAR(255), IN dt_entrega VARCHAR(255), IN vl_orcado VARCHAR(255), IN dt_retorno VARCHAR(255), IN nu_notafiscal VARCHAR(255), IN nu_serie VARCHAR(255), IN dt_emissao VARCHAR(255), IN vl_notafiscal VARCHAR(255), IN sg_extensao VARCHAR(255), IN dt_anomes VARCHAR(255), IN sg_uf VARCHAR(255), IN dt_validade VARCHAR(255), IN sq_empenho VARCHAR(255), IN dt_anoempenho VARCHAR(255), IN nu_cnpjempenho VARCHAR(255), IN dt_empenho VARCHAR(255), IN cd_centrocusto VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN tp_manutencao VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_manutencao IS NOT NULL OR sq_veiculo IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_manutencao IS NOT NULL OR sq_veiculo IS NOT NULL OR dt_saida IS NOT NULL OR ds_motivo IS NOT NULL OR dt_entrega IS NOT NULL OR vl_orcado IS NOT NULL OR dt_retorno IS NOT NULL OR nu_notafiscal IS NOT NULL OR nu_serie IS NOT NULL OR dt_emissao IS NOT NULL OR vl_notafiscal IS NOT NULL OR sg_extensao IS NOT NULL OR dt_anomes IS NOT NULL OR sg_uf IS NOT NULL OR dt_validade IS NOT NULL OR sq_empenho IS NOT NULL OR dt_anoempenho IS NOT NULL OR nu_cnpjempenho IS NOT NULL OR dt_empenho IS NOT NULL OR cd_centrocusto IS NOT NULL OR nu_cnpjcpffornecredor IS NOT NULL OR tp_manutencao IS NOT NULL THEN
     DELETE t FROM Manutencao_veiculo t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (sq_manutencao IS NULL OR t.sq_manutencao = sq_manutencao)
-      AND (sq_veiculo IS NULL OR t.sq_veiculo = sq_veiculo);
+      AND (sq_veiculo IS NULL OR t.sq_veiculo = sq_veiculo)
+      AND (dt_saida IS NULL OR t.dt_saida = ix_data(dt_saida))
+      AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+      AND (dt_entrega IS NULL OR t.dt_entrega = ix_data(dt_entrega))
+      AND (vl_orcado IS NULL OR t.vl_orcado = vl_orcado)
+      AND (dt_retorno IS NULL OR t.dt_retorno = ix_data(dt_retorno))
+      AND (nu_notafiscal IS NULL OR t.nu_notafiscal = nu_notafiscal)
+      AND (nu_serie IS NULL OR t.nu_serie = nu_serie)
+      AND (dt_emissao IS NULL OR t.dt_emissao = ix_data(dt_emissao))
+      AND (vl_notafiscal IS NULL OR t.vl_notafiscal = vl_notafiscal)
+      AND (sg_extensao IS NULL OR t.sg_extensao = sg_extensao)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+      AND (dt_validade IS NULL OR t.dt_validade = ix_data(dt_validade))
+      AND (sq_empenho IS NULL OR t.sq_empenho = sq_empenho)
+      AND (dt_anoempenho IS NULL OR t.dt_anoempenho = dt_anoempenho)
+      AND (nu_cnpjempenho IS NULL OR t.nu_cnpjempenho = nu_cnpjempenho)
+      AND (dt_empenho IS NULL OR t.dt_empenho = ix_data(dt_empenho))
+      AND (cd_centrocusto IS NULL OR t.cd_centrocusto = cd_centrocusto)
+      AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+      AND (tp_manutencao IS NULL OR t.tp_manutencao = tp_manutencao);
   END IF;
 END$$
 
@@ -217,31 +276,37 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_infracao$$
-CREATE PROCEDURE pc_Tipo_infracao(IN busca VARCHAR(255), IN tp_infracao VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_infracao(IN busca VARCHAR(255), IN tp_infracao VARCHAR(255), IN nm_tipoinfracao VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_infracao t
   WHERE (tp_infracao IS NULL OR t.tp_infracao = tp_infracao)
+    AND (nm_tipoinfracao IS NULL OR t.nm_tipoinfracao = nm_tipoinfracao)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_infracao, t.nm_tipoinfracao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_infracao;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_marca$$
-CREATE PROCEDURE pc_Tipo_marca(IN busca VARCHAR(255), IN tp_marca VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_marca(IN busca VARCHAR(255), IN tp_marca VARCHAR(255), IN nm_tipomarca VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_marca t
   WHERE (tp_marca IS NULL OR t.tp_marca = tp_marca)
+    AND (nm_tipomarca IS NULL OR t.nm_tipomarca = nm_tipomarca)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_marca, t.nm_tipomarca) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_marca;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_veiculo$$
-CREATE PROCEDURE pc_Tipo_veiculo(IN busca VARCHAR(255), IN tp_veiculo VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_veiculo(IN busca VARCHAR(255), IN tp_veiculo VARCHAR(255), IN nm_tipoveiculo VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_veiculo t
   WHERE (tp_veiculo IS NULL OR t.tp_veiculo = tp_veiculo)
+    AND (nm_tipoveiculo IS NULL OR t.nm_tipoveiculo = nm_tipoveiculo)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_veiculo, t.nm_tipoveiculo) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_veiculo;
 END$$

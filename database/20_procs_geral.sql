@@ -38,14 +38,22 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Ato_administrativo$$
-CREATE PROCEDURE pe_Ato_administrativo(IN nu_cnpj VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN dt_publicacao VARCHAR(255))
+CREATE PROCEDURE pe_Ato_administrativo(IN nu_cnpj VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN dt_publicacao VARCHAR(255), IN nu_ato VARCHAR(255), IN tp_publicacao VARCHAR(255), IN ds_observacao VARCHAR(255), IN sg_uf VARCHAR(255), IN tp_atopessoal VARCHAR(255), IN dt_anomes VARCHAR(255), IN dt_iniciovigencia VARCHAR(255), IN dt_ato VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR nu_cpffunc IS NOT NULL OR nu_matricula IS NOT NULL OR dt_publicacao IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR nu_cpffunc IS NOT NULL OR nu_matricula IS NOT NULL OR dt_publicacao IS NOT NULL OR nu_ato IS NOT NULL OR tp_publicacao IS NOT NULL OR ds_observacao IS NOT NULL OR sg_uf IS NOT NULL OR tp_atopessoal IS NOT NULL OR dt_anomes IS NOT NULL OR dt_iniciovigencia IS NOT NULL OR dt_ato IS NOT NULL THEN
     DELETE t FROM Ato_administrativo t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
       AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
-      AND (dt_publicacao IS NULL OR t.dt_publicacao = ix_data(dt_publicacao));
+      AND (dt_publicacao IS NULL OR t.dt_publicacao = ix_data(dt_publicacao))
+      AND (nu_ato IS NULL OR t.nu_ato = nu_ato)
+      AND (tp_publicacao IS NULL OR t.tp_publicacao = tp_publicacao)
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+      AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+      AND (tp_atopessoal IS NULL OR t.tp_atopessoal = tp_atopessoal)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (dt_iniciovigencia IS NULL OR t.dt_iniciovigencia = ix_data(dt_iniciovigencia))
+      AND (dt_ato IS NULL OR t.dt_ato = ix_data(dt_ato));
   END IF;
 END$$
 
@@ -57,14 +65,21 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Audiencia$$
-CREATE PROCEDURE pe_Audiencia(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_processo VARCHAR(255), IN sq_audiencia VARCHAR(255))
+CREATE PROCEDURE pe_Audiencia(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_processo VARCHAR(255), IN sq_audiencia VARCHAR(255), IN dt_audiencia VARCHAR(255), IN nm_local VARCHAR(255), IN ds_audiencia VARCHAR(255), IN qt_horasalerta VARCHAR(255), IN fl_alertaemail VARCHAR(255), IN fl_alertasms VARCHAR(255), IN fl_alertaenviado VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_processo IS NOT NULL OR sq_audiencia IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_processo IS NOT NULL OR sq_audiencia IS NOT NULL OR dt_audiencia IS NOT NULL OR nm_local IS NOT NULL OR ds_audiencia IS NOT NULL OR qt_horasalerta IS NOT NULL OR fl_alertaemail IS NOT NULL OR fl_alertasms IS NOT NULL OR fl_alertaenviado IS NOT NULL THEN
     DELETE t FROM Audiencia t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (sq_processo IS NULL OR t.sq_processo = sq_processo)
-      AND (sq_audiencia IS NULL OR t.sq_audiencia = sq_audiencia);
+      AND (sq_audiencia IS NULL OR t.sq_audiencia = sq_audiencia)
+      AND (dt_audiencia IS NULL OR t.dt_audiencia = ix_data(dt_audiencia))
+      AND (nm_local IS NULL OR t.nm_local = nm_local)
+      AND (ds_audiencia IS NULL OR t.ds_audiencia = ds_audiencia)
+      AND (qt_horasalerta IS NULL OR t.qt_horasalerta = qt_horasalerta)
+      AND (fl_alertaemail IS NULL OR t.fl_alertaemail = ix_bit(fl_alertaemail))
+      AND (fl_alertasms IS NULL OR t.fl_alertasms = ix_bit(fl_alertasms))
+      AND (fl_alertaenviado IS NULL OR t.fl_alertaenviado = ix_bit(fl_alertaenviado));
   END IF;
 END$$
 
@@ -234,13 +249,18 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Ipva$$
-CREATE PROCEDURE pe_Ipva(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_veiculo VARCHAR(255))
+CREATE PROCEDURE pe_Ipva(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_veiculo VARCHAR(255), IN vl_seguro VARCHAR(255), IN vl_ipva VARCHAR(255), IN dt_vencimento VARCHAR(255), IN dt_pagamento VARCHAR(255), IN vl_desconto VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_veiculo IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_veiculo IS NOT NULL OR vl_seguro IS NOT NULL OR vl_ipva IS NOT NULL OR dt_vencimento IS NOT NULL OR dt_pagamento IS NOT NULL OR vl_desconto IS NOT NULL THEN
     DELETE t FROM Ipva t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-      AND (sq_veiculo IS NULL OR t.sq_veiculo = sq_veiculo);
+      AND (sq_veiculo IS NULL OR t.sq_veiculo = sq_veiculo)
+      AND (vl_seguro IS NULL OR t.vl_seguro = vl_seguro)
+      AND (vl_ipva IS NULL OR t.vl_ipva = vl_ipva)
+      AND (dt_vencimento IS NULL OR t.dt_vencimento = ix_data(dt_vencimento))
+      AND (dt_pagamento IS NULL OR t.dt_pagamento = ix_data(dt_pagamento))
+      AND (vl_desconto IS NULL OR t.vl_desconto = vl_desconto);
   END IF;
 END$$
 
@@ -264,12 +284,14 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Municipio$$
-CREATE PROCEDURE pc_Municipio(IN busca VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_municipio VARCHAR(255))
+CREATE PROCEDURE pc_Municipio(IN busca VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_municipio VARCHAR(255), IN nm_municipio VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Municipio t
   WHERE (sg_uf IS NULL OR t.sg_uf = sg_uf)
     AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+    AND (nm_municipio IS NULL OR t.nm_municipio = nm_municipio)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_municipio, t.nm_municipio) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.cd_municipio;
 END$$
@@ -288,7 +310,7 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Ordenador$$
-CREATE PROCEDURE pc_Ordenador(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN dt_ano VARCHAR(255), IN nu_matricula VARCHAR(255), IN tp_responsavel VARCHAR(255))
+CREATE PROCEDURE pc_Ordenador(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN dt_ano VARCHAR(255), IN nu_matricula VARCHAR(255), IN tp_responsavel VARCHAR(255), IN dt_iniciogestao VARCHAR(255), IN dt_fimgestao VARCHAR(255), IN fl_responsavelsd VARCHAR(255), IN cd_orgaos VARCHAR(255), IN cd_unidorcamentarias VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Ordenador t
@@ -297,20 +319,30 @@ BEGIN
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
     AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
     AND (tp_responsavel IS NULL OR t.tp_responsavel = tp_responsavel)
+    AND (dt_iniciogestao IS NULL OR t.dt_iniciogestao = ix_data(dt_iniciogestao))
+    AND (dt_fimgestao IS NULL OR t.dt_fimgestao = ix_data(dt_fimgestao))
+    AND (fl_responsavelsd IS NULL OR t.fl_responsavelsd = ix_bit(fl_responsavelsd))
+    AND (cd_orgaos IS NULL OR t.cd_orgaos = cd_orgaos)
+    AND (cd_unidorcamentarias IS NULL OR t.cd_unidorcamentarias = cd_unidorcamentarias)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cpffunc, t.nu_matricula, t.tp_responsavel) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.nu_cpffunc, t.nu_matricula, t.tp_responsavel;
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Ordenador$$
-CREATE PROCEDURE pe_Ordenador(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN tp_responsavel VARCHAR(255))
+CREATE PROCEDURE pe_Ordenador(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN tp_responsavel VARCHAR(255), IN dt_iniciogestao VARCHAR(255), IN dt_fimgestao VARCHAR(255), IN fl_responsavelsd VARCHAR(255), IN cd_orgaos VARCHAR(255), IN cd_unidorcamentarias VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR nu_cpffunc IS NOT NULL OR nu_matricula IS NOT NULL OR tp_responsavel IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR nu_cpffunc IS NOT NULL OR nu_matricula IS NOT NULL OR tp_responsavel IS NOT NULL OR dt_iniciogestao IS NOT NULL OR dt_fimgestao IS NOT NULL OR fl_responsavelsd IS NOT NULL OR cd_orgaos IS NOT NULL OR cd_unidorcamentarias IS NOT NULL THEN
     DELETE t FROM Ordenador t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
       AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
-      AND (tp_responsavel IS NULL OR t.tp_responsavel = tp_responsavel);
+      AND (tp_responsavel IS NULL OR t.tp_responsavel = tp_responsavel)
+      AND (dt_iniciogestao IS NULL OR t.dt_iniciogestao = ix_data(dt_iniciogestao))
+      AND (dt_fimgestao IS NULL OR t.dt_fimgestao = ix_data(dt_fimgestao))
+      AND (fl_responsavelsd IS NULL OR t.fl_responsavelsd = ix_bit(fl_responsavelsd))
+      AND (cd_orgaos IS NULL OR t.cd_orgaos = cd_orgaos)
+      AND (cd_unidorcamentarias IS NULL OR t.cd_unidorcamentarias = cd_unidorcamentarias);
   END IF;
 END$$
 
@@ -322,44 +354,50 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Pais$$
-CREATE PROCEDURE pc_Pais(IN busca VARCHAR(255), IN cd_pais VARCHAR(255))
+CREATE PROCEDURE pc_Pais(IN busca VARCHAR(255), IN cd_pais VARCHAR(255), IN nm_pais VARCHAR(255), IN sg_pais VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Pais t
   WHERE (cd_pais IS NULL OR t.cd_pais = cd_pais)
+    AND (nm_pais IS NULL OR t.nm_pais = nm_pais)
+    AND (sg_pais IS NULL OR t.sg_pais = sg_pais)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_pais, t.nm_pais) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.cd_pais;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Parentesco$$
-CREATE PROCEDURE pc_Parentesco(IN busca VARCHAR(255), IN cd_parentesco VARCHAR(255))
+CREATE PROCEDURE pc_Parentesco(IN busca VARCHAR(255), IN cd_parentesco VARCHAR(255), IN nm_parentesco VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Parentesco t
   WHERE (cd_parentesco IS NULL OR t.cd_parentesco = cd_parentesco)
+    AND (nm_parentesco IS NULL OR t.nm_parentesco = nm_parentesco)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_parentesco, t.nm_parentesco) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.cd_parentesco;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Regiao$$
-CREATE PROCEDURE pc_Regiao(IN busca VARCHAR(255), IN cd_regiao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Regiao(IN busca VARCHAR(255), IN cd_regiao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_regiao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Regiao t
   WHERE (cd_regiao IS NULL OR t.cd_regiao = cd_regiao)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_regiao IS NULL OR t.nm_regiao = nm_regiao)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_regiao, t.nm_regiao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.cd_regiao;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Relatorio_dinamico$$
-CREATE PROCEDURE pc_Relatorio_dinamico(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_relacao VARCHAR(255), IN sq_relatorio VARCHAR(255), IN sq_sistema VARCHAR(255))
+CREATE PROCEDURE pc_Relatorio_dinamico(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_relacao VARCHAR(255), IN sq_relatorio VARCHAR(255), IN sq_sistema VARCHAR(255), IN nm_relatorio VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Relatorio_dinamico t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_relatorio IS NULL OR t.sq_relatorio = sq_relatorio)
+    AND (nm_relatorio IS NULL OR t.nm_relatorio = nm_relatorio)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_relatorio, t.nm_relatorio) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.sq_relatorio;
 END$$
@@ -381,15 +419,23 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Rpps$$
-CREATE PROCEDURE pe_Rpps(IN nu_cnpj VARCHAR(255), IN nu_percrpps VARCHAR(255), IN dt_anomes VARCHAR(255), IN sq_regime VARCHAR(255), IN vl_faixainicial VARCHAR(255))
+CREATE PROCEDURE pe_Rpps(IN nu_cnpj VARCHAR(255), IN nu_percrpps VARCHAR(255), IN dt_anomes VARCHAR(255), IN sq_regime VARCHAR(255), IN vl_faixainicial VARCHAR(255), IN vl_faixafinal VARCHAR(255), IN vl_base VARCHAR(255), IN nu_perccontribuicao VARCHAR(255), IN ds_regime VARCHAR(255), IN sq_evento VARCHAR(255), IN nu_percsuplementar VARCHAR(255), IN nu_percadministrativa VARCHAR(255), IN vl_isento VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR nu_percrpps IS NOT NULL OR dt_anomes IS NOT NULL OR sq_regime IS NOT NULL OR vl_faixainicial IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR nu_percrpps IS NOT NULL OR dt_anomes IS NOT NULL OR sq_regime IS NOT NULL OR vl_faixainicial IS NOT NULL OR vl_faixafinal IS NOT NULL OR vl_base IS NOT NULL OR nu_perccontribuicao IS NOT NULL OR ds_regime IS NOT NULL OR sq_evento IS NOT NULL OR nu_percsuplementar IS NOT NULL OR nu_percadministrativa IS NOT NULL OR vl_isento IS NOT NULL THEN
     DELETE t FROM Rpps t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (nu_percrpps IS NULL OR t.nu_percrpps = nu_percrpps)
       AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
       AND (sq_regime IS NULL OR t.sq_regime = sq_regime)
-      AND (vl_faixainicial IS NULL OR t.vl_faixainicial = vl_faixainicial);
+      AND (vl_faixainicial IS NULL OR t.vl_faixainicial = vl_faixainicial)
+      AND (vl_faixafinal IS NULL OR t.vl_faixafinal = vl_faixafinal)
+      AND (vl_base IS NULL OR t.vl_base = vl_base)
+      AND (nu_perccontribuicao IS NULL OR t.nu_perccontribuicao = nu_perccontribuicao)
+      AND (ds_regime IS NULL OR t.ds_regime = ds_regime)
+      AND (sq_evento IS NULL OR t.sq_evento = sq_evento)
+      AND (nu_percsuplementar IS NULL OR t.nu_percsuplementar = nu_percsuplementar)
+      AND (nu_percadministrativa IS NULL OR t.nu_percadministrativa = nu_percadministrativa)
+      AND (vl_isento IS NULL OR t.vl_isento = vl_isento);
   END IF;
 END$$
 
@@ -430,43 +476,69 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_conta$$
-CREATE PROCEDURE pc_Tipo_conta(IN busca VARCHAR(255), IN tp_conta VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_conta(IN busca VARCHAR(255), IN tp_conta VARCHAR(255), IN nm_tipoconta VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_conta t
   WHERE (tp_conta IS NULL OR t.tp_conta = tp_conta)
+    AND (nm_tipoconta IS NULL OR t.nm_tipoconta = nm_tipoconta)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_conta, t.nm_tipoconta) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_conta;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_despacho$$
-CREATE PROCEDURE pc_Tipo_despacho(IN busca VARCHAR(255), IN tp_despacho VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_despacho(IN busca VARCHAR(255), IN tp_despacho VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_despacho VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_despacho t
   WHERE (tp_despacho IS NULL OR t.tp_despacho = tp_despacho)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_despacho IS NULL OR t.nm_despacho = nm_despacho)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_despacho, t.nm_despacho) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_despacho;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_direito$$
-CREATE PROCEDURE pc_Tipo_direito(IN busca VARCHAR(255), IN tp_direito VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_direito(IN busca VARCHAR(255), IN tp_direito VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_tipodireito VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_direito t
   WHERE (tp_direito IS NULL OR t.tp_direito = tp_direito)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_tipodireito IS NULL OR t.nm_tipodireito = nm_tipodireito)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_direito, t.nm_tipodireito) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_direito;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Unid_gestora$$
-CREATE PROCEDURE pc_Unid_gestora(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255))
+CREATE PROCEDURE pc_Unid_gestora(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_unidgestora VARCHAR(255), IN tp_unidgestora VARCHAR(255), IN tp_subtipo VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_municipio VARCHAR(255), IN ds_endereco VARCHAR(255), IN nu_endereco VARCHAR(255), IN ds_complemento VARCHAR(255), IN nm_bairro VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_fax VARCHAR(255), IN ds_email VARCHAR(255), IN ds_homepage VARCHAR(255), IN nu_cep VARCHAR(255), IN tp_esfera VARCHAR(255), IN cd_unidadetc VARCHAR(255), IN nu_cnpjsuperior VARCHAR(255), IN fl_previdencia VARCHAR(255), IN sg_unidgestora VARCHAR(255), IN cd_cnae VARCHAR(255), IN tp_consolidacao VARCHAR(255), IN cd_cnes VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Unid_gestora t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_unidgestora IS NULL OR t.nm_unidgestora = nm_unidgestora)
+    AND (tp_unidgestora IS NULL OR t.tp_unidgestora = tp_unidgestora)
+    AND (tp_subtipo IS NULL OR t.tp_subtipo = tp_subtipo)
+    AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+    AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+    AND (ds_endereco IS NULL OR t.ds_endereco = ds_endereco)
+    AND (nu_endereco IS NULL OR t.nu_endereco = nu_endereco)
+    AND (ds_complemento IS NULL OR t.ds_complemento = ds_complemento)
+    AND (nm_bairro IS NULL OR t.nm_bairro = nm_bairro)
+    AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+    AND (nu_fax IS NULL OR t.nu_fax = nu_fax)
+    AND (ds_email IS NULL OR t.ds_email = ds_email)
+    AND (ds_homepage IS NULL OR t.ds_homepage = ds_homepage)
+    AND (nu_cep IS NULL OR t.nu_cep = nu_cep)
+    AND (tp_esfera IS NULL OR t.tp_esfera = tp_esfera)
+    AND (cd_unidadetc IS NULL OR t.cd_unidadetc = cd_unidadetc)
+    AND (nu_cnpjsuperior IS NULL OR t.nu_cnpjsuperior = nu_cnpjsuperior)
+    AND (fl_previdencia IS NULL OR t.fl_previdencia = ix_bit(fl_previdencia))
+    AND (sg_unidgestora IS NULL OR t.sg_unidgestora = sg_unidgestora)
+    AND (cd_cnae IS NULL OR t.cd_cnae = cd_cnae)
+    AND (tp_consolidacao IS NULL OR t.tp_consolidacao = tp_consolidacao)
+    AND (cd_cnes IS NULL OR t.cd_cnes = cd_cnes)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nm_unidgestora, t.ds_endereco, t.nu_endereco, t.ds_complemento, t.nm_bairro, t.nu_telefone, t.nu_fax, t.ds_email, t.ds_homepage, t.nu_cep, t.nu_cnpjsuperior) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj;
 END$$

@@ -16,13 +16,20 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Anulacao_contas_apagar$$
-CREATE PROCEDURE pe_Anulacao_contas_apagar(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_anulacao VARCHAR(255))
+CREATE PROCEDURE pe_Anulacao_contas_apagar(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_anulacao VARCHAR(255), IN dt_anocontasapagar VARCHAR(255), IN sq_contasapagar VARCHAR(255), IN nu_processo VARCHAR(255), IN dt_anulacao VARCHAR(255), IN vl_anulacao VARCHAR(255), IN ds_motivo VARCHAR(255), IN dt_anomes VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_anulacao IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_anulacao IS NOT NULL OR dt_anocontasapagar IS NOT NULL OR sq_contasapagar IS NOT NULL OR nu_processo IS NOT NULL OR dt_anulacao IS NOT NULL OR vl_anulacao IS NOT NULL OR ds_motivo IS NOT NULL OR dt_anomes IS NOT NULL THEN
     DELETE t FROM Anulacao_contas_apagar t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-      AND (sq_anulacao IS NULL OR t.sq_anulacao = sq_anulacao);
+      AND (sq_anulacao IS NULL OR t.sq_anulacao = sq_anulacao)
+      AND (dt_anocontasapagar IS NULL OR t.dt_anocontasapagar = dt_anocontasapagar)
+      AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar)
+      AND (nu_processo IS NULL OR t.nu_processo = nu_processo)
+      AND (dt_anulacao IS NULL OR t.dt_anulacao = ix_data(dt_anulacao))
+      AND (vl_anulacao IS NULL OR t.vl_anulacao = vl_anulacao)
+      AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes);
   END IF;
 END$$
 
@@ -50,13 +57,19 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Anulacao_empenho$$
-CREATE PROCEDURE pe_Anulacao_empenho(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_anulacao VARCHAR(255))
+CREATE PROCEDURE pe_Anulacao_empenho(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_anulacao VARCHAR(255), IN nu_processo VARCHAR(255), IN sq_empenho VARCHAR(255), IN dt_anulacao VARCHAR(255), IN vl_anulacao VARCHAR(255), IN ds_motivo VARCHAR(255), IN dt_anomes VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_anulacao IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_anulacao IS NOT NULL OR nu_processo IS NOT NULL OR sq_empenho IS NOT NULL OR dt_anulacao IS NOT NULL OR vl_anulacao IS NOT NULL OR ds_motivo IS NOT NULL OR dt_anomes IS NOT NULL THEN
     DELETE t FROM Anulacao_empenho t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-      AND (sq_anulacao IS NULL OR t.sq_anulacao = sq_anulacao);
+      AND (sq_anulacao IS NULL OR t.sq_anulacao = sq_anulacao)
+      AND (nu_processo IS NULL OR t.nu_processo = nu_processo)
+      AND (sq_empenho IS NULL OR t.sq_empenho = sq_empenho)
+      AND (dt_anulacao IS NULL OR t.dt_anulacao = ix_data(dt_anulacao))
+      AND (vl_anulacao IS NULL OR t.vl_anulacao = vl_anulacao)
+      AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes);
   END IF;
 END$$
 
@@ -113,13 +126,22 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Anulacao_pagamento_empresa$$
-CREATE PROCEDURE pe_Anulacao_pagamento_empresa(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_anulacaopag VARCHAR(255))
+CREATE PROCEDURE pe_Anulacao_pagamento_empresa(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_anulacaopag VARCHAR(255), IN dt_anopagamento VARCHAR(255), IN sq_notapagamento VARCHAR(255), IN nu_processo VARCHAR(255), IN dt_anulacao VARCHAR(255), IN vl_anulacao VARCHAR(255), IN ds_motivo VARCHAR(255), IN dt_anomes VARCHAR(255), IN dt_anocontasapagar VARCHAR(255), IN sq_contasapagar VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_anulacaopag IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_anulacaopag IS NOT NULL OR dt_anopagamento IS NOT NULL OR sq_notapagamento IS NOT NULL OR nu_processo IS NOT NULL OR dt_anulacao IS NOT NULL OR vl_anulacao IS NOT NULL OR ds_motivo IS NOT NULL OR dt_anomes IS NOT NULL OR dt_anocontasapagar IS NOT NULL OR sq_contasapagar IS NOT NULL THEN
     DELETE t FROM Anulacao_pagamento_empresa t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-      AND (sq_anulacaopag IS NULL OR t.sq_anulacaopag = sq_anulacaopag);
+      AND (sq_anulacaopag IS NULL OR t.sq_anulacaopag = sq_anulacaopag)
+      AND (dt_anopagamento IS NULL OR t.dt_anopagamento = dt_anopagamento)
+      AND (sq_notapagamento IS NULL OR t.sq_notapagamento = sq_notapagamento)
+      AND (nu_processo IS NULL OR t.nu_processo = nu_processo)
+      AND (dt_anulacao IS NULL OR t.dt_anulacao = ix_data(dt_anulacao))
+      AND (vl_anulacao IS NULL OR t.vl_anulacao = vl_anulacao)
+      AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (dt_anocontasapagar IS NULL OR t.dt_anocontasapagar = dt_anocontasapagar)
+      AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar);
   END IF;
 END$$
 
@@ -188,13 +210,21 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Anulacao_retencao_empresa$$
-CREATE PROCEDURE pe_Anulacao_retencao_empresa(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_anulacaoretencao VARCHAR(255))
+CREATE PROCEDURE pe_Anulacao_retencao_empresa(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_anulacaoretencao VARCHAR(255), IN dt_anocontasapagar VARCHAR(255), IN sq_contasapagar VARCHAR(255), IN nu_processo VARCHAR(255), IN dt_anulacao VARCHAR(255), IN cd_contacontabil VARCHAR(255), IN ds_motivo VARCHAR(255), IN vl_anulacao VARCHAR(255), IN dt_anomes VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_anulacaoretencao IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_anulacaoretencao IS NOT NULL OR dt_anocontasapagar IS NOT NULL OR sq_contasapagar IS NOT NULL OR nu_processo IS NOT NULL OR dt_anulacao IS NOT NULL OR cd_contacontabil IS NOT NULL OR ds_motivo IS NOT NULL OR vl_anulacao IS NOT NULL OR dt_anomes IS NOT NULL THEN
     DELETE t FROM Anulacao_retencao_empresa t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-      AND (sq_anulacaoretencao IS NULL OR t.sq_anulacaoretencao = sq_anulacaoretencao);
+      AND (sq_anulacaoretencao IS NULL OR t.sq_anulacaoretencao = sq_anulacaoretencao)
+      AND (dt_anocontasapagar IS NULL OR t.dt_anocontasapagar = dt_anocontasapagar)
+      AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar)
+      AND (nu_processo IS NULL OR t.nu_processo = nu_processo)
+      AND (dt_anulacao IS NULL OR t.dt_anulacao = ix_data(dt_anulacao))
+      AND (cd_contacontabil IS NULL OR t.cd_contacontabil = cd_contacontabil)
+      AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+      AND (vl_anulacao IS NULL OR t.vl_anulacao = vl_anulacao)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes);
   END IF;
 END$$
 
@@ -209,13 +239,14 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Area_tematica$$
-CREATE PROCEDURE pc_Area_tematica(IN busca VARCHAR(255), IN cd_areatematica VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Area_tematica(IN busca VARCHAR(255), IN cd_areatematica VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_areatematica VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Area_tematica t
   WHERE (cd_areatematica IS NULL OR t.cd_areatematica = cd_areatematica)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_areatematica IS NULL OR t.nm_areatematica = nm_areatematica)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_areatematica, t.nm_areatematica) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.cd_areatematica;
 END$$
@@ -230,7 +261,7 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Conciliacao$$
-CREATE PROCEDURE pc_Conciliacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anomes VARCHAR(255), IN cd_contacontabil VARCHAR(255), IN dt_mesreferencia VARCHAR(255))
+CREATE PROCEDURE pc_Conciliacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anomes VARCHAR(255), IN cd_contacontabil VARCHAR(255), IN dt_mesreferencia VARCHAR(255), IN dt_saldoextrato VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Conciliacao t
@@ -239,6 +270,7 @@ BEGIN
     AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
     AND (cd_contacontabil IS NULL OR t.cd_contacontabil = cd_contacontabil)
     AND (dt_mesreferencia IS NULL OR t.dt_mesreferencia = dt_mesreferencia)
+    AND (dt_saldoextrato IS NULL OR t.dt_saldoextrato = ix_data(dt_saldoextrato))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_contacontabil) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.cd_contacontabil, t.dt_mesreferencia;
 END$$
@@ -467,24 +499,29 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Indicador$$
-CREATE PROCEDURE pc_Indicador(IN busca VARCHAR(255), IN cd_indicador VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Indicador(IN busca VARCHAR(255), IN cd_indicador VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_indicador VARCHAR(255), IN sg_unidade VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Indicador t
   WHERE (cd_indicador IS NULL OR t.cd_indicador = cd_indicador)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_indicador IS NULL OR t.nm_indicador = nm_indicador)
+    AND (sg_unidade IS NULL OR t.sg_unidade = sg_unidade)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_indicador, t.nm_indicador) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.cd_indicador;
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Indicador$$
-CREATE PROCEDURE pe_Indicador(IN nu_cnpj VARCHAR(255), IN cd_indicador VARCHAR(255))
+CREATE PROCEDURE pe_Indicador(IN nu_cnpj VARCHAR(255), IN cd_indicador VARCHAR(255), IN nm_indicador VARCHAR(255), IN sg_unidade VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR cd_indicador IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR cd_indicador IS NOT NULL OR nm_indicador IS NOT NULL OR sg_unidade IS NOT NULL OR dt_desativacao IS NOT NULL THEN
     DELETE t FROM Indicador t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-      AND (cd_indicador IS NULL OR t.cd_indicador = cd_indicador);
+      AND (cd_indicador IS NULL OR t.cd_indicador = cd_indicador)
+      AND (nm_indicador IS NULL OR t.nm_indicador = nm_indicador)
+      AND (sg_unidade IS NULL OR t.sg_unidade = sg_unidade)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao));
   END IF;
 END$$
 
@@ -724,12 +761,15 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Ldo$$
-CREATE PROCEDURE pc_Ldo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_anoldo VARCHAR(255))
+CREATE PROCEDURE pc_Ldo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_anoldo VARCHAR(255), IN nm_ldo VARCHAR(255), IN nu_lei VARCHAR(255), IN dt_publicacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Ldo t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_anoldo IS NULL OR t.dt_anoldo = dt_anoldo)
+    AND (nm_ldo IS NULL OR t.nm_ldo = nm_ldo)
+    AND (nu_lei IS NULL OR t.nu_lei = nu_lei)
+    AND (dt_publicacao IS NULL OR t.dt_publicacao = ix_data(dt_publicacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nm_ldo, t.nu_lei) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_anoldo;
 END$$
@@ -747,7 +787,7 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Ldo_item_receita$$
-CREATE PROCEDURE pc_Ldo_item_receita(IN busca VARCHAR(255), IN sg_uf VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_anoldo VARCHAR(255), IN cd_itemreceita VARCHAR(255))
+CREATE PROCEDURE pc_Ldo_item_receita(IN busca VARCHAR(255), IN sg_uf VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_anoldo VARCHAR(255), IN cd_itemreceita VARCHAR(255), IN nm_itemreceita VARCHAR(255), IN fl_recebelanc VARCHAR(255), IN cd_itemreceitatc VARCHAR(255), IN nu_versao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Ldo_item_receita t
@@ -755,6 +795,10 @@ BEGIN
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_anoldo IS NULL OR t.dt_anoldo = dt_anoldo)
     AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita)
+    AND (nm_itemreceita IS NULL OR t.nm_itemreceita = nm_itemreceita)
+    AND (fl_recebelanc IS NULL OR t.fl_recebelanc = fl_recebelanc)
+    AND (cd_itemreceitatc IS NULL OR t.cd_itemreceitatc = cd_itemreceitatc)
+    AND (nu_versao IS NULL OR t.nu_versao = nu_versao)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_itemreceita, t.nm_itemreceita, t.nu_versao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_anoldo, t.cd_itemreceita;
 END$$
@@ -784,15 +828,22 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Ldo_receita_orcamentaria$$
-CREATE PROCEDURE pe_Ldo_receita_orcamentaria(IN nu_cnpj VARCHAR(255), IN dt_anoldo VARCHAR(255), IN cd_itemreceita VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_fonterecurso VARCHAR(255))
+CREATE PROCEDURE pe_Ldo_receita_orcamentaria(IN nu_cnpj VARCHAR(255), IN dt_anoldo VARCHAR(255), IN cd_itemreceita VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_fonterecurso VARCHAR(255), IN vl_realizado1 VARCHAR(255), IN vl_realizado2 VARCHAR(255), IN vl_realizado3 VARCHAR(255), IN vl_previsto1 VARCHAR(255), IN vl_previsto2 VARCHAR(255), IN vl_previsto3 VARCHAR(255), IN vl_previsto4 VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_anoldo IS NOT NULL OR cd_itemreceita IS NOT NULL OR sg_uf IS NOT NULL OR cd_fonterecurso IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_anoldo IS NOT NULL OR cd_itemreceita IS NOT NULL OR sg_uf IS NOT NULL OR cd_fonterecurso IS NOT NULL OR vl_realizado1 IS NOT NULL OR vl_realizado2 IS NOT NULL OR vl_realizado3 IS NOT NULL OR vl_previsto1 IS NOT NULL OR vl_previsto2 IS NOT NULL OR vl_previsto3 IS NOT NULL OR vl_previsto4 IS NOT NULL THEN
     DELETE t FROM Ldo_receita_orcamentaria t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_anoldo IS NULL OR t.dt_anoldo = dt_anoldo)
       AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita)
       AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
-      AND (cd_fonterecurso IS NULL OR t.cd_fonterecurso = cd_fonterecurso);
+      AND (cd_fonterecurso IS NULL OR t.cd_fonterecurso = cd_fonterecurso)
+      AND (vl_realizado1 IS NULL OR t.vl_realizado1 = vl_realizado1)
+      AND (vl_realizado2 IS NULL OR t.vl_realizado2 = vl_realizado2)
+      AND (vl_realizado3 IS NULL OR t.vl_realizado3 = vl_realizado3)
+      AND (vl_previsto1 IS NULL OR t.vl_previsto1 = vl_previsto1)
+      AND (vl_previsto2 IS NULL OR t.vl_previsto2 = vl_previsto2)
+      AND (vl_previsto3 IS NULL OR t.vl_previsto3 = vl_previsto3)
+      AND (vl_previsto4 IS NULL OR t.vl_previsto4 = vl_previsto4);
   END IF;
 END$$
 
@@ -888,24 +939,27 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Macro_acao$$
-CREATE PROCEDURE pc_Macro_acao(IN busca VARCHAR(255), IN cd_macroacao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Macro_acao(IN busca VARCHAR(255), IN cd_macroacao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_macroacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Macro_acao t
   WHERE (cd_macroacao IS NULL OR t.cd_macroacao = cd_macroacao)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_macroacao IS NULL OR t.nm_macroacao = nm_macroacao)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_macroacao, t.nm_macroacao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.cd_macroacao;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Meta$$
-CREATE PROCEDURE pc_Meta(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN cd_meta VARCHAR(255))
+CREATE PROCEDURE pc_Meta(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN cd_meta VARCHAR(255), IN ds_meta VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Meta t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (cd_meta IS NULL OR t.cd_meta = cd_meta)
+    AND (ds_meta IS NULL OR t.ds_meta = ds_meta)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_meta, t.ds_meta) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.cd_meta;
 END$$
@@ -980,13 +1034,27 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Movimentacao_contabil$$
-CREATE PROCEDURE pe_Movimentacao_contabil(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_movimentacao VARCHAR(255))
+CREATE PROCEDURE pe_Movimentacao_contabil(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_movimentacao VARCHAR(255), IN dt_movimentacao VARCHAR(255), IN cd_contacontabildebitada VARCHAR(255), IN cd_contacontabilcreditada VARCHAR(255), IN vl_movimentacao VARCHAR(255), IN nu_documento VARCHAR(255), IN ds_movimentacao VARCHAR(255), IN fl_cancelamento VARCHAR(255), IN tp_lancamento VARCHAR(255), IN dt_anomes VARCHAR(255), IN cd_centrocusto VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_fonterecursodebito VARCHAR(255), IN cd_fonterecursocredito VARCHAR(255), IN cd_itemreceita VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_movimentacao IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_movimentacao IS NOT NULL OR dt_movimentacao IS NOT NULL OR cd_contacontabildebitada IS NOT NULL OR cd_contacontabilcreditada IS NOT NULL OR vl_movimentacao IS NOT NULL OR nu_documento IS NOT NULL OR ds_movimentacao IS NOT NULL OR fl_cancelamento IS NOT NULL OR tp_lancamento IS NOT NULL OR dt_anomes IS NOT NULL OR cd_centrocusto IS NOT NULL OR sg_uf IS NOT NULL OR cd_fonterecursodebito IS NOT NULL OR cd_fonterecursocredito IS NOT NULL OR cd_itemreceita IS NOT NULL THEN
     DELETE t FROM Movimentacao_contabil t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-      AND (sq_movimentacao IS NULL OR t.sq_movimentacao = sq_movimentacao);
+      AND (sq_movimentacao IS NULL OR t.sq_movimentacao = sq_movimentacao)
+      AND (dt_movimentacao IS NULL OR t.dt_movimentacao = ix_data(dt_movimentacao))
+      AND (cd_contacontabildebitada IS NULL OR t.cd_contacontabildebitada = cd_contacontabildebitada)
+      AND (cd_contacontabilcreditada IS NULL OR t.cd_contacontabilcreditada = cd_contacontabilcreditada)
+      AND (vl_movimentacao IS NULL OR t.vl_movimentacao = vl_movimentacao)
+      AND (nu_documento IS NULL OR t.nu_documento = nu_documento)
+      AND (ds_movimentacao IS NULL OR t.ds_movimentacao = ds_movimentacao)
+      AND (fl_cancelamento IS NULL OR t.fl_cancelamento = ix_bit(fl_cancelamento))
+      AND (tp_lancamento IS NULL OR t.tp_lancamento = tp_lancamento)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (cd_centrocusto IS NULL OR t.cd_centrocusto = cd_centrocusto)
+      AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+      AND (cd_fonterecursodebito IS NULL OR t.cd_fonterecursodebito = cd_fonterecursodebito)
+      AND (cd_fonterecursocredito IS NULL OR t.cd_fonterecursocredito = cd_fonterecursocredito)
+      AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita);
   END IF;
 END$$
 
@@ -1023,14 +1091,16 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Objetivo_meta$$
-CREATE PROCEDURE pe_Objetivo_meta(IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255), IN cd_objetivo VARCHAR(255), IN cd_meta VARCHAR(255))
+CREATE PROCEDURE pe_Objetivo_meta(IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255), IN cd_objetivo VARCHAR(255), IN cd_meta VARCHAR(255), IN ds_meta VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_anoppa IS NOT NULL OR cd_objetivo IS NOT NULL OR cd_meta IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_anoppa IS NOT NULL OR cd_objetivo IS NOT NULL OR cd_meta IS NOT NULL OR ds_meta IS NOT NULL OR dt_desativacao IS NOT NULL THEN
     DELETE t FROM Objetivo_meta t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
       AND (cd_objetivo IS NULL OR t.cd_objetivo = cd_objetivo)
-      AND (cd_meta IS NULL OR t.cd_meta = cd_meta);
+      AND (cd_meta IS NULL OR t.cd_meta = cd_meta)
+      AND (ds_meta IS NULL OR t.ds_meta = ds_meta)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao));
   END IF;
 END$$
 
@@ -1045,12 +1115,27 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Orcamento$$
-CREATE PROCEDURE pc_Orcamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
+CREATE PROCEDURE pc_Orcamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN nu_perclimitesupl VARCHAR(255), IN nu_perclimiteopercred VARCHAR(255), IN nu_decretoqdd VARCHAR(255), IN dt_pubdecretoqdd VARCHAR(255), IN fl_decretofinanceiro VARCHAR(255), IN vl_superavit VARCHAR(255), IN vl_excessoarrec VARCHAR(255), IN vl_metaresultadonominal VARCHAR(255), IN vl_metaresultadoprimario VARCHAR(255), IN fl_projeto VARCHAR(255), IN nu_loa VARCHAR(255), IN dt_publoa VARCHAR(255), IN fl_remanejamento VARCHAR(255), IN vl_anulacao VARCHAR(255), IN fl_limiteunico VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Orcamento t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (nu_perclimitesupl IS NULL OR t.nu_perclimitesupl = nu_perclimitesupl)
+    AND (nu_perclimiteopercred IS NULL OR t.nu_perclimiteopercred = nu_perclimiteopercred)
+    AND (nu_decretoqdd IS NULL OR t.nu_decretoqdd = nu_decretoqdd)
+    AND (dt_pubdecretoqdd IS NULL OR t.dt_pubdecretoqdd = ix_data(dt_pubdecretoqdd))
+    AND (fl_decretofinanceiro IS NULL OR t.fl_decretofinanceiro = ix_bit(fl_decretofinanceiro))
+    AND (vl_superavit IS NULL OR t.vl_superavit = vl_superavit)
+    AND (vl_excessoarrec IS NULL OR t.vl_excessoarrec = vl_excessoarrec)
+    AND (vl_metaresultadonominal IS NULL OR t.vl_metaresultadonominal = vl_metaresultadonominal)
+    AND (vl_metaresultadoprimario IS NULL OR t.vl_metaresultadoprimario = vl_metaresultadoprimario)
+    AND (fl_projeto IS NULL OR t.fl_projeto = ix_bit(fl_projeto))
+    AND (nu_loa IS NULL OR t.nu_loa = nu_loa)
+    AND (dt_publoa IS NULL OR t.dt_publoa = ix_data(dt_publoa))
+    AND (fl_remanejamento IS NULL OR t.fl_remanejamento = ix_bit(fl_remanejamento))
+    AND (vl_anulacao IS NULL OR t.vl_anulacao = vl_anulacao)
+    AND (fl_limiteunico IS NULL OR t.fl_limiteunico = ix_bit(fl_limiteunico))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_perclimitesupl, t.nu_perclimiteopercred, t.nu_decretoqdd, t.nu_loa) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano;
 END$$
@@ -1089,32 +1174,53 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Ppa$$
-CREATE PROCEDURE pc_Ppa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255))
+CREATE PROCEDURE pc_Ppa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255), IN nm_ppa VARCHAR(255), IN nu_lei VARCHAR(255), IN dt_anofim VARCHAR(255), IN dt_publicacao VARCHAR(255), IN nu_percano1 VARCHAR(255), IN nu_percano2 VARCHAR(255), IN nu_percano3 VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Ppa t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+    AND (nm_ppa IS NULL OR t.nm_ppa = nm_ppa)
+    AND (nu_lei IS NULL OR t.nu_lei = nu_lei)
+    AND (dt_anofim IS NULL OR t.dt_anofim = dt_anofim)
+    AND (dt_publicacao IS NULL OR t.dt_publicacao = ix_data(dt_publicacao))
+    AND (nu_percano1 IS NULL OR t.nu_percano1 = nu_percano1)
+    AND (nu_percano2 IS NULL OR t.nu_percano2 = nu_percano2)
+    AND (nu_percano3 IS NULL OR t.nu_percano3 = nu_percano3)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nm_ppa, t.nu_lei, t.nu_percano1, t.nu_percano2, t.nu_percano3) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_anoppa;
 END$$
 
 DROP FUNCTION IF EXISTS pc_Ppa_Existe$$
-CREATE FUNCTION pc_Ppa_Existe(nu_cnpj VARCHAR(255), dt_anoppa VARCHAR(255)) RETURNS INT
+CREATE FUNCTION pc_Ppa_Existe(nu_cnpj VARCHAR(255), dt_anoppa VARCHAR(255), nm_ppa VARCHAR(255), nu_lei VARCHAR(255), dt_anofim VARCHAR(255), dt_publicacao VARCHAR(255), nu_percano1 VARCHAR(255), nu_percano2 VARCHAR(255), nu_percano3 VARCHAR(255)) RETURNS INT
 READS SQL DATA
 BEGIN
   RETURN EXISTS (SELECT 1 FROM Ppa t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa));
+      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+      AND (nm_ppa IS NULL OR t.nm_ppa = nm_ppa)
+      AND (nu_lei IS NULL OR t.nu_lei = nu_lei)
+      AND (dt_anofim IS NULL OR t.dt_anofim = dt_anofim)
+      AND (dt_publicacao IS NULL OR t.dt_publicacao = ix_data(dt_publicacao))
+      AND (nu_percano1 IS NULL OR t.nu_percano1 = nu_percano1)
+      AND (nu_percano2 IS NULL OR t.nu_percano2 = nu_percano2)
+      AND (nu_percano3 IS NULL OR t.nu_percano3 = nu_percano3));
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Ppa$$
-CREATE PROCEDURE pe_Ppa(IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255))
+CREATE PROCEDURE pe_Ppa(IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255), IN nm_ppa VARCHAR(255), IN nu_lei VARCHAR(255), IN dt_anofim VARCHAR(255), IN dt_publicacao VARCHAR(255), IN nu_percano1 VARCHAR(255), IN nu_percano2 VARCHAR(255), IN nu_percano3 VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_anoppa IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_anoppa IS NOT NULL OR nm_ppa IS NOT NULL OR nu_lei IS NOT NULL OR dt_anofim IS NOT NULL OR dt_publicacao IS NOT NULL OR nu_percano1 IS NOT NULL OR nu_percano2 IS NOT NULL OR nu_percano3 IS NOT NULL THEN
     DELETE t FROM Ppa t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa);
+      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+      AND (nm_ppa IS NULL OR t.nm_ppa = nm_ppa)
+      AND (nu_lei IS NULL OR t.nu_lei = nu_lei)
+      AND (dt_anofim IS NULL OR t.dt_anofim = dt_anofim)
+      AND (dt_publicacao IS NULL OR t.dt_publicacao = ix_data(dt_publicacao))
+      AND (nu_percano1 IS NULL OR t.nu_percano1 = nu_percano1)
+      AND (nu_percano2 IS NULL OR t.nu_percano2 = nu_percano2)
+      AND (nu_percano3 IS NULL OR t.nu_percano3 = nu_percano3);
   END IF;
 END$$
 
@@ -1163,15 +1269,24 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Ppa_receita_orcamentaria$$
-CREATE PROCEDURE pe_Ppa_receita_orcamentaria(IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255), IN cd_itemreceita VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_fonterecurso VARCHAR(255))
+CREATE PROCEDURE pe_Ppa_receita_orcamentaria(IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255), IN cd_itemreceita VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_fonterecurso VARCHAR(255), IN vl_previsto1 VARCHAR(255), IN vl_previsto2 VARCHAR(255), IN vl_previsto3 VARCHAR(255), IN vl_previsto4 VARCHAR(255), IN nu_percano1 VARCHAR(255), IN nu_percano2 VARCHAR(255), IN nu_percano3 VARCHAR(255), IN fl_percentual VARCHAR(255), IN nu_percexecucao VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_anoppa IS NOT NULL OR cd_itemreceita IS NOT NULL OR sg_uf IS NOT NULL OR cd_fonterecurso IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_anoppa IS NOT NULL OR cd_itemreceita IS NOT NULL OR sg_uf IS NOT NULL OR cd_fonterecurso IS NOT NULL OR vl_previsto1 IS NOT NULL OR vl_previsto2 IS NOT NULL OR vl_previsto3 IS NOT NULL OR vl_previsto4 IS NOT NULL OR nu_percano1 IS NOT NULL OR nu_percano2 IS NOT NULL OR nu_percano3 IS NOT NULL OR fl_percentual IS NOT NULL OR nu_percexecucao IS NOT NULL THEN
     DELETE t FROM Ppa_receita_orcamentaria t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
       AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita)
       AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
-      AND (cd_fonterecurso IS NULL OR t.cd_fonterecurso = cd_fonterecurso);
+      AND (cd_fonterecurso IS NULL OR t.cd_fonterecurso = cd_fonterecurso)
+      AND (vl_previsto1 IS NULL OR t.vl_previsto1 = vl_previsto1)
+      AND (vl_previsto2 IS NULL OR t.vl_previsto2 = vl_previsto2)
+      AND (vl_previsto3 IS NULL OR t.vl_previsto3 = vl_previsto3)
+      AND (vl_previsto4 IS NULL OR t.vl_previsto4 = vl_previsto4)
+      AND (nu_percano1 IS NULL OR t.nu_percano1 = nu_percano1)
+      AND (nu_percano2 IS NULL OR t.nu_percano2 = nu_percano2)
+      AND (nu_percano3 IS NULL OR t.nu_percano3 = nu_percano3)
+      AND (fl_percentual IS NULL OR t.fl_percentual = fl_percentual)
+      AND (nu_percexecucao IS NULL OR t.nu_percexecucao = nu_percexecucao);
   END IF;
 END$$
 
@@ -1208,7 +1323,7 @@ BEGIN
 END$$
 
 DROP FUNCTION IF EXISTS pc_Receita_atualizada_Existe$$
-CREATE FUNCTION pc_Receita_atualizada_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), cd_itemreceita VARCHAR(255), cd_fonterecurso VARCHAR(255), dt_anomes VARCHAR(255), sg_uf VARCHAR(255)) RETURNS INT
+CREATE FUNCTION pc_Receita_atualizada_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), cd_itemreceita VARCHAR(255), cd_fonterecurso VARCHAR(255), dt_anomes VARCHAR(255), sg_uf VARCHAR(255), vl_atualizado VARCHAR(255), nu_percatualizacao VARCHAR(255)) RETURNS INT
 READS SQL DATA
 BEGIN
   RETURN EXISTS (SELECT 1 FROM Receita_atualizada t
@@ -1217,11 +1332,13 @@ BEGIN
       AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita)
       AND (cd_fonterecurso IS NULL OR t.cd_fonterecurso = cd_fonterecurso)
       AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
-      AND (sg_uf IS NULL OR t.sg_uf = sg_uf));
+      AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+      AND (vl_atualizado IS NULL OR t.vl_atualizado = vl_atualizado)
+      AND (nu_percatualizacao IS NULL OR t.nu_percatualizacao = nu_percatualizacao));
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Receita_orcamentaria$$
-CREATE PROCEDURE pc_Receita_orcamentaria(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_itemreceita VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_fonterecurso VARCHAR(255))
+CREATE PROCEDURE pc_Receita_orcamentaria(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_itemreceita VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_fonterecurso VARCHAR(255), IN vl_previsto VARCHAR(255), IN nu_percexecucao VARCHAR(255), IN dt_anomes VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Receita_orcamentaria t
@@ -1230,6 +1347,9 @@ BEGIN
     AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita)
     AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
     AND (cd_fonterecurso IS NULL OR t.cd_fonterecurso = cd_fonterecurso)
+    AND (vl_previsto IS NULL OR t.vl_previsto = vl_previsto)
+    AND (nu_percexecucao IS NULL OR t.nu_percexecucao = nu_percexecucao)
+    AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_itemreceita, t.cd_fonterecurso, t.nu_percexecucao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano, t.cd_itemreceita, t.sg_uf, t.cd_fonterecurso;
 END$$
@@ -1242,12 +1362,19 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Relacao_relatorio$$
-CREATE PROCEDURE pc_Relacao_relatorio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_relacao VARCHAR(255))
+CREATE PROCEDURE pc_Relacao_relatorio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_relacao VARCHAR(255), IN sq_sistema VARCHAR(255), IN sq_grupoempresa VARCHAR(255), IN nm_relacao VARCHAR(255), IN nu_cpfusuario VARCHAR(255), IN nm_view VARCHAR(255), IN ds_jsonrelacao VARCHAR(255), IN tp_orientacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Relacao_relatorio t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_relacao IS NULL OR t.sq_relacao = sq_relacao)
+    AND (sq_sistema IS NULL OR t.sq_sistema = sq_sistema)
+    AND (sq_grupoempresa IS NULL OR t.sq_grupoempresa = sq_grupoempresa)
+    AND (nm_relacao IS NULL OR t.nm_relacao = nm_relacao)
+    AND (nu_cpfusuario IS NULL OR t.nu_cpfusuario = nu_cpfusuario)
+    AND (nm_view IS NULL OR t.nm_view = nm_view)
+    AND (ds_jsonrelacao IS NULL OR t.ds_jsonrelacao = ds_jsonrelacao)
+    AND (tp_orientacao IS NULL OR t.tp_orientacao = tp_orientacao)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_relacao, t.nm_relacao, t.nu_cpfusuario, t.nm_view, t.ds_jsonrelacao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.sq_relacao;
 END$$
@@ -1285,21 +1412,25 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_conciliacao$$
-CREATE PROCEDURE pc_Tipo_conciliacao(IN busca VARCHAR(255), IN tp_conciliacao VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_conciliacao(IN busca VARCHAR(255), IN tp_conciliacao VARCHAR(255), IN nm_tipoconciliacao VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_conciliacao t
   WHERE (tp_conciliacao IS NULL OR t.tp_conciliacao = tp_conciliacao)
+    AND (nm_tipoconciliacao IS NULL OR t.nm_tipoconciliacao = nm_tipoconciliacao)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_conciliacao, t.nm_tipoconciliacao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_conciliacao;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_funcao_temporario$$
-CREATE PROCEDURE pc_Tipo_funcao_temporario(IN busca VARCHAR(255), IN tp_funcaotemporario VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_funcao_temporario(IN busca VARCHAR(255), IN tp_funcaotemporario VARCHAR(255), IN nm_funcaotemporario VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_funcao_temporario t
   WHERE (tp_funcaotemporario IS NULL OR t.tp_funcaotemporario = tp_funcaotemporario)
+    AND (nm_funcaotemporario IS NULL OR t.nm_funcaotemporario = nm_funcaotemporario)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_funcaotemporario, t.nm_funcaotemporario) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.tp_funcaotemporario;
 END$$

@@ -120,12 +120,17 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Parametros_processo$$
-CREATE PROCEDURE pc_Parametros_processo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
+CREATE PROCEDURE pc_Parametros_processo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN fl_datahora VARCHAR(255), IN fl_roteiro VARCHAR(255), IN nu_inicial VARCHAR(255), IN fl_numeracaodiaria VARCHAR(255), IN fl_fimdesemana VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Parametros_processo t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (fl_datahora IS NULL OR t.fl_datahora = ix_bit(fl_datahora))
+    AND (fl_roteiro IS NULL OR t.fl_roteiro = ix_bit(fl_roteiro))
+    AND (nu_inicial IS NULL OR t.nu_inicial = nu_inicial)
+    AND (fl_numeracaodiaria IS NULL OR t.fl_numeracaodiaria = ix_bit(fl_numeracaodiaria))
+    AND (fl_fimdesemana IS NULL OR t.fl_fimdesemana = ix_bit(fl_fimdesemana))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_inicial) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.dt_ano;
 END$$
@@ -180,23 +185,32 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Setor$$
-CREATE PROCEDURE pc_Setor(IN busca VARCHAR(255), IN sq_setor VARCHAR(255), IN nu_cnpj VARCHAR(255))
+CREATE PROCEDURE pc_Setor(IN busca VARCHAR(255), IN sq_setor VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_setor VARCHAR(255), IN nm_setor VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN fl_setoratendimento VARCHAR(255), IN cd_cnes VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Setor t
   WHERE (sq_setor IS NULL OR t.sq_setor = sq_setor)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_setor IS NULL OR t.nu_setor = nu_setor)
+    AND (nm_setor IS NULL OR t.nm_setor = nm_setor)
+    AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+    AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+    AND (fl_setoratendimento IS NULL OR t.fl_setoratendimento = ix_bit(fl_setoratendimento))
+    AND (cd_cnes IS NULL OR t.cd_cnes = cd_cnes)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_setor, t.nu_setor, t.nm_setor, t.nu_cpffunc, t.nu_matricula) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.sq_setor;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Setor_municipio$$
-CREATE PROCEDURE pc_Setor_municipio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_setor VARCHAR(255))
+CREATE PROCEDURE pc_Setor_municipio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_setor VARCHAR(255), IN nm_setor VARCHAR(255), IN sq_distrito VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Setor_municipio t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_setor IS NULL OR t.sq_setor = sq_setor)
+    AND (nm_setor IS NULL OR t.nm_setor = nm_setor)
+    AND (sq_distrito IS NULL OR t.sq_distrito = sq_distrito)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_setor, t.nm_setor) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_setor, t.nu_cnpj;
 END$$
@@ -233,14 +247,38 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Tramitacao$$
-CREATE PROCEDURE pe_Tramitacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_processo VARCHAR(255), IN sq_tramitacao VARCHAR(255))
+CREATE PROCEDURE pe_Tramitacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_processo VARCHAR(255), IN sq_tramitacao VARCHAR(255), IN nu_tramitacao VARCHAR(255), IN tp_acao VARCHAR(255), IN dt_tramitacao VARCHAR(255), IN tp_status VARCHAR(255), IN fl_destinopessoal VARCHAR(255), IN nu_cpffuncde VARCHAR(255), IN nu_matriculade VARCHAR(255), IN cd_orgaode VARCHAR(255), IN cd_unidorcamentariade VARCHAR(255), IN sq_lotacaode VARCHAR(255), IN sq_setorde VARCHAR(255), IN sq_lotacaosetorde VARCHAR(255), IN nu_cpffuncpara VARCHAR(255), IN nu_matriculapara VARCHAR(255), IN cd_orgaopara VARCHAR(255), IN cd_unidorcamentariapara VARCHAR(255), IN sq_lotacaopara VARCHAR(255), IN sq_setorpara VARCHAR(255), IN sq_lotacaosetorpara VARCHAR(255), IN sq_tramitacaosuperior VARCHAR(255), IN ds_despacho VARCHAR(255), IN tp_despacho VARCHAR(255), IN dt_anosuperior VARCHAR(255), IN nu_ordemroteiro VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_processo IS NOT NULL OR sq_tramitacao IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_processo IS NOT NULL OR sq_tramitacao IS NOT NULL OR nu_tramitacao IS NOT NULL OR tp_acao IS NOT NULL OR dt_tramitacao IS NOT NULL OR tp_status IS NOT NULL OR fl_destinopessoal IS NOT NULL OR nu_cpffuncde IS NOT NULL OR nu_matriculade IS NOT NULL OR cd_orgaode IS NOT NULL OR cd_unidorcamentariade IS NOT NULL OR sq_lotacaode IS NOT NULL OR sq_setorde IS NOT NULL OR sq_lotacaosetorde IS NOT NULL OR nu_cpffuncpara IS NOT NULL OR nu_matriculapara IS NOT NULL OR cd_orgaopara IS NOT NULL OR cd_unidorcamentariapara IS NOT NULL OR sq_lotacaopara IS NOT NULL OR sq_setorpara IS NOT NULL OR sq_lotacaosetorpara IS NOT NULL OR sq_tramitacaosuperior IS NOT NULL OR ds_despacho IS NOT NULL OR tp_despacho IS NOT NULL OR dt_anosuperior IS NOT NULL OR nu_ordemroteiro IS NOT NULL THEN
     DELETE t FROM Tramitacao t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (sq_processo IS NULL OR t.sq_processo = sq_processo)
-      AND (sq_tramitacao IS NULL OR t.sq_tramitacao = sq_tramitacao);
+      AND (sq_tramitacao IS NULL OR t.sq_tramitacao = sq_tramitacao)
+      AND (nu_tramitacao IS NULL OR t.nu_tramitacao = nu_tramitacao)
+      AND (tp_acao IS NULL OR t.tp_acao = tp_acao)
+      AND (dt_tramitacao IS NULL OR t.dt_tramitacao = ix_data(dt_tramitacao))
+      AND (tp_status IS NULL OR t.tp_status = tp_status)
+      AND (fl_destinopessoal IS NULL OR t.fl_destinopessoal = ix_bit(fl_destinopessoal))
+      AND (nu_cpffuncde IS NULL OR t.nu_cpffuncde = nu_cpffuncde)
+      AND (nu_matriculade IS NULL OR t.nu_matriculade = nu_matriculade)
+      AND (cd_orgaode IS NULL OR t.cd_orgaode = cd_orgaode)
+      AND (cd_unidorcamentariade IS NULL OR t.cd_unidorcamentariade = cd_unidorcamentariade)
+      AND (sq_lotacaode IS NULL OR t.sq_lotacaode = sq_lotacaode)
+      AND (sq_setorde IS NULL OR t.sq_setorde = sq_setorde)
+      AND (sq_lotacaosetorde IS NULL OR t.sq_lotacaosetorde = sq_lotacaosetorde)
+      AND (nu_cpffuncpara IS NULL OR t.nu_cpffuncpara = nu_cpffuncpara)
+      AND (nu_matriculapara IS NULL OR t.nu_matriculapara = nu_matriculapara)
+      AND (cd_orgaopara IS NULL OR t.cd_orgaopara = cd_orgaopara)
+      AND (cd_unidorcamentariapara IS NULL OR t.cd_unidorcamentariapara = cd_unidorcamentariapara)
+      AND (sq_lotacaopara IS NULL OR t.sq_lotacaopara = sq_lotacaopara)
+      AND (sq_setorpara IS NULL OR t.sq_setorpara = sq_setorpara)
+      AND (sq_lotacaosetorpara IS NULL OR t.sq_lotacaosetorpara = sq_lotacaosetorpara)
+      AND (sq_tramitacaosuperior IS NULL OR t.sq_tramitacaosuperior = sq_tramitacaosuperior)
+      AND (ds_despacho IS NULL OR t.ds_despacho = ds_despacho)
+      AND (tp_despacho IS NULL OR t.tp_despacho = tp_despacho)
+      AND (dt_anosuperior IS NULL OR t.dt_anosuperior = dt_anosuperior)
+      AND (nu_ordemroteiro IS NULL OR t.nu_ordemroteiro = nu_ordemroteiro);
   END IF;
 END$$
 

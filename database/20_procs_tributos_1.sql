@@ -2,23 +2,33 @@
 DELIMITER $$
 
 DROP PROCEDURE IF EXISTS pc_Agente_fiscal$$
-CREATE PROCEDURE pc_Agente_fiscal(IN busca VARCHAR(255), IN sq_agentefiscal VARCHAR(255), IN nu_cnpj VARCHAR(255))
+CREATE PROCEDURE pc_Agente_fiscal(IN busca VARCHAR(255), IN sq_agentefiscal VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_agentefiscal VARCHAR(255), IN nu_cpf VARCHAR(255), IN nu_matricula VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Agente_fiscal t
   WHERE (sq_agentefiscal IS NULL OR t.sq_agentefiscal = sq_agentefiscal)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_agentefiscal IS NULL OR t.nm_agentefiscal = nm_agentefiscal)
+    AND (nu_cpf IS NULL OR t.nu_cpf = nu_cpf)
+    AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_agentefiscal, t.nm_agentefiscal, t.nu_cpf, t.nu_matricula) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_agentefiscal, t.nu_cnpj;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Agente_imobiliario$$
-CREATE PROCEDURE pc_Agente_imobiliario(IN busca VARCHAR(255), IN sq_agenteimobiliario VARCHAR(255), IN nu_cnpj VARCHAR(255))
+CREATE PROCEDURE pc_Agente_imobiliario(IN busca VARCHAR(255), IN sq_agenteimobiliario VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_agenteimobiliario VARCHAR(255), IN nu_cpf VARCHAR(255), IN nu_matricula VARCHAR(255), IN nu_telefone VARCHAR(255), IN fl_ativo VARCHAR(255), IN ds_senha VARCHAR(255), IN ds_email VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Agente_imobiliario t
   WHERE (sq_agenteimobiliario IS NULL OR t.sq_agenteimobiliario = sq_agenteimobiliario)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_agenteimobiliario IS NULL OR t.nm_agenteimobiliario = nm_agenteimobiliario)
+    AND (nu_cpf IS NULL OR t.nu_cpf = nu_cpf)
+    AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+    AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+    AND (fl_ativo IS NULL OR t.fl_ativo = ix_bit(fl_ativo))
+    AND (ds_senha IS NULL OR t.ds_senha = ds_senha)
+    AND (ds_email IS NULL OR t.ds_email = ds_email)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_agenteimobiliario, t.nm_agenteimobiliario, t.nu_cpf, t.nu_matricula, t.nu_telefone, t.ds_email) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_agenteimobiliario, t.nu_cnpj;
 END$$
@@ -203,33 +213,47 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Atividade_economica$$
-CREATE PROCEDURE pc_Atividade_economica(IN busca VARCHAR(255), IN cd_atividade VARCHAR(255))
+CREATE PROCEDURE pc_Atividade_economica(IN busca VARCHAR(255), IN cd_atividade VARCHAR(255), IN nm_atividade VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Atividade_economica t
   WHERE (cd_atividade IS NULL OR t.cd_atividade = cd_atividade)
+    AND (nm_atividade IS NULL OR t.nm_atividade = nm_atividade)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_atividade, t.nm_atividade) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.cd_atividade;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Bairro$$
-CREATE PROCEDURE pc_Bairro(IN busca VARCHAR(255), IN sq_bairro VARCHAR(255), IN nu_cnpj VARCHAR(255))
+CREATE PROCEDURE pc_Bairro(IN busca VARCHAR(255), IN sq_bairro VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_bairro VARCHAR(255), IN sq_zona VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Bairro t
   WHERE (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_bairro IS NULL OR t.nm_bairro = nm_bairro)
+    AND (sq_zona IS NULL OR t.sq_zona = sq_zona)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_bairro, t.nm_bairro) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_bairro, t.nu_cnpj;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Cartorio$$
-CREATE PROCEDURE pc_Cartorio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_cartorio VARCHAR(255))
+CREATE PROCEDURE pc_Cartorio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_cartorio VARCHAR(255), IN nm_cartorio VARCHAR(255), IN nu_cnpjcartorio VARCHAR(255), IN ds_logradouro VARCHAR(255), IN ds_bairro VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_email VARCHAR(255), IN nu_telefone VARCHAR(255), IN cd_municipio VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Cartorio t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_cartorio IS NULL OR t.sq_cartorio = sq_cartorio)
+    AND (nm_cartorio IS NULL OR t.nm_cartorio = nm_cartorio)
+    AND (nu_cnpjcartorio IS NULL OR t.nu_cnpjcartorio = nu_cnpjcartorio)
+    AND (ds_logradouro IS NULL OR t.ds_logradouro = ds_logradouro)
+    AND (ds_bairro IS NULL OR t.ds_bairro = ds_bairro)
+    AND (nu_logradouro IS NULL OR t.nu_logradouro = nu_logradouro)
+    AND (nu_cep IS NULL OR t.nu_cep = nu_cep)
+    AND (ds_complemento IS NULL OR t.ds_complemento = ds_complemento)
+    AND (ds_email IS NULL OR t.ds_email = ds_email)
+    AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+    AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_cartorio, t.nm_cartorio, t.nu_cnpjcartorio, t.ds_logradouro, t.ds_bairro, t.nu_logradouro, t.nu_cep, t.ds_complemento, t.ds_email, t.nu_telefone) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_cartorio, t.nu_cnpj;
 END$$
@@ -353,13 +377,18 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Certidao_narrativa$$
-CREATE PROCEDURE pe_Certidao_narrativa(IN nu_cnpj VARCHAR(255), IN sq_certidaonarrativa VARCHAR(255), IN sq_imovel VARCHAR(255))
+CREATE PROCEDURE pe_Certidao_narrativa(IN nu_cnpj VARCHAR(255), IN sq_certidaonarrativa VARCHAR(255), IN sq_imovel VARCHAR(255), IN dt_emissao VARCHAR(255), IN dt_validade VARCHAR(255), IN ds_observacao VARCHAR(255), IN nu_certidao VARCHAR(255), IN sq_economico VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR sq_certidaonarrativa IS NOT NULL OR sq_imovel IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR sq_certidaonarrativa IS NOT NULL OR sq_imovel IS NOT NULL OR dt_emissao IS NOT NULL OR dt_validade IS NOT NULL OR ds_observacao IS NOT NULL OR nu_certidao IS NOT NULL OR sq_economico IS NOT NULL THEN
     DELETE t FROM Certidao_narrativa t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (sq_certidaonarrativa IS NULL OR t.sq_certidaonarrativa = sq_certidaonarrativa)
-      AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel);
+      AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+      AND (dt_emissao IS NULL OR t.dt_emissao = ix_data(dt_emissao))
+      AND (dt_validade IS NULL OR t.dt_validade = ix_data(dt_validade))
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+      AND (nu_certidao IS NULL OR t.nu_certidao = nu_certidao)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico);
   END IF;
 END$$
 
@@ -385,11 +414,13 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Cnae$$
-CREATE PROCEDURE pc_Cnae(IN busca VARCHAR(255), IN cd_cnae VARCHAR(255))
+CREATE PROCEDURE pc_Cnae(IN busca VARCHAR(255), IN cd_cnae VARCHAR(255), IN nm_cnae VARCHAR(255), IN dt_desativacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Cnae t
   WHERE (cd_cnae IS NULL OR t.cd_cnae = cd_cnae)
+    AND (nm_cnae IS NULL OR t.nm_cnae = nm_cnae)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_cnae, t.nm_cnae) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.cd_cnae;
 END$$
@@ -464,13 +495,18 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Concessao$$
-CREATE PROCEDURE pe_Concessao(IN sq_concessao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_box VARCHAR(255))
+CREATE PROCEDURE pe_Concessao(IN sq_concessao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_box VARCHAR(255), IN dt_inicio VARCHAR(255), IN dt_termino VARCHAR(255), IN vl_concessao VARCHAR(255), IN sq_economico VARCHAR(255), IN ds_observacao VARCHAR(255))
 BEGIN
-  IF sq_concessao IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_box IS NOT NULL THEN
+  IF sq_concessao IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_box IS NOT NULL OR dt_inicio IS NOT NULL OR dt_termino IS NOT NULL OR vl_concessao IS NOT NULL OR sq_economico IS NOT NULL OR ds_observacao IS NOT NULL THEN
     DELETE t FROM Concessao t
     WHERE (sq_concessao IS NULL OR t.sq_concessao = sq_concessao)
       AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-      AND (sq_box IS NULL OR t.sq_box = sq_box);
+      AND (sq_box IS NULL OR t.sq_box = sq_box)
+      AND (dt_inicio IS NULL OR t.dt_inicio = ix_data(dt_inicio))
+      AND (dt_termino IS NULL OR t.dt_termino = ix_data(dt_termino))
+      AND (vl_concessao IS NULL OR t.vl_concessao = vl_concessao)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao);
   END IF;
 END$$
 
@@ -646,12 +682,36 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Contribuinte$$
-CREATE PROCEDURE pc_Contribuinte(IN busca VARCHAR(255), IN sq_contribuinte VARCHAR(255), IN nu_cnpj VARCHAR(255))
+CREATE PROCEDURE pc_Contribuinte(IN busca VARCHAR(255), IN sq_contribuinte VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_contribuinte VARCHAR(255), IN nu_cpfcnpjcontribuinte VARCHAR(255), IN nu_pis VARCHAR(255), IN ds_logradouro VARCHAR(255), IN ds_bairro VARCHAR(255), IN nu_logradouro VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_email VARCHAR(255), IN nu_cep VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_celular VARCHAR(255), IN cd_municipio VARCHAR(255), IN sq_logradouro VARCHAR(255), IN sq_bairro VARCHAR(255), IN cd_pais VARCHAR(255), IN nu_rg VARCHAR(255), IN nu_cnh VARCHAR(255), IN tp_cnh VARCHAR(255), IN nu_crea VARCHAR(255), IN ds_transferencia VARCHAR(255), IN sg_orgaoexpedidorrg VARCHAR(255), IN nu_nire VARCHAR(255), IN dt_nire VARCHAR(255), IN dt_nascimento VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Contribuinte t
   WHERE (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_contribuinte IS NULL OR t.nm_contribuinte = nm_contribuinte)
+    AND (nu_cpfcnpjcontribuinte IS NULL OR t.nu_cpfcnpjcontribuinte = nu_cpfcnpjcontribuinte)
+    AND (nu_pis IS NULL OR t.nu_pis = nu_pis)
+    AND (ds_logradouro IS NULL OR t.ds_logradouro = ds_logradouro)
+    AND (ds_bairro IS NULL OR t.ds_bairro = ds_bairro)
+    AND (nu_logradouro IS NULL OR t.nu_logradouro = nu_logradouro)
+    AND (ds_complemento IS NULL OR t.ds_complemento = ds_complemento)
+    AND (ds_email IS NULL OR t.ds_email = ds_email)
+    AND (nu_cep IS NULL OR t.nu_cep = nu_cep)
+    AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+    AND (nu_celular IS NULL OR t.nu_celular = nu_celular)
+    AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+    AND (sq_logradouro IS NULL OR t.sq_logradouro = sq_logradouro)
+    AND (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
+    AND (cd_pais IS NULL OR t.cd_pais = cd_pais)
+    AND (nu_rg IS NULL OR t.nu_rg = nu_rg)
+    AND (nu_cnh IS NULL OR t.nu_cnh = nu_cnh)
+    AND (tp_cnh IS NULL OR t.tp_cnh = tp_cnh)
+    AND (nu_crea IS NULL OR t.nu_crea = nu_crea)
+    AND (ds_transferencia IS NULL OR t.ds_transferencia = ds_transferencia)
+    AND (sg_orgaoexpedidorrg IS NULL OR t.sg_orgaoexpedidorrg = sg_orgaoexpedidorrg)
+    AND (nu_nire IS NULL OR t.nu_nire = nu_nire)
+    AND (dt_nire IS NULL OR t.dt_nire = ix_data(dt_nire))
+    AND (dt_nascimento IS NULL OR t.dt_nascimento = ix_data(dt_nascimento))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contribuinte, t.nm_contribuinte, t.nu_cpfcnpjcontribuinte, t.nu_pis, t.ds_logradouro, t.ds_bairro, t.nu_logradouro, t.ds_complemento, t.ds_email, t.nu_cep, t.nu_telefone, t.nu_celular, t.nu_rg, t.nu_cnh, t.nu_crea, t.ds_transferencia, t.nu_nire) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_contribuinte, t.nu_cnpj;
 END$$
@@ -693,23 +753,25 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Distrito$$
-CREATE PROCEDURE pc_Distrito(IN busca VARCHAR(255), IN sq_distrito VARCHAR(255), IN nu_cnpj VARCHAR(255))
+CREATE PROCEDURE pc_Distrito(IN busca VARCHAR(255), IN sq_distrito VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_distrito VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Distrito t
   WHERE (sq_distrito IS NULL OR t.sq_distrito = sq_distrito)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_distrito IS NULL OR t.nm_distrito = nm_distrito)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_distrito, t.nm_distrito) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_distrito, t.nu_cnpj;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Documento_fiscal$$
-CREATE PROCEDURE pc_Documento_fiscal(IN busca VARCHAR(255), IN sq_documento VARCHAR(255), IN nu_cnpj VARCHAR(255))
+CREATE PROCEDURE pc_Documento_fiscal(IN busca VARCHAR(255), IN sq_documento VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_documento VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Documento_fiscal t
   WHERE (sq_documento IS NULL OR t.sq_documento = sq_documento)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_documento IS NULL OR t.nm_documento = nm_documento)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_documento, t.nm_documento) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_documento, t.nu_cnpj;
 END$$
@@ -831,12 +893,15 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Fundamento_certidao_divida_ativa$$
-CREATE PROCEDURE pc_Fundamento_certidao_divida_ativa(IN busca VARCHAR(255), IN sq_fundamento VARCHAR(255), IN nu_cnpj VARCHAR(255))
+CREATE PROCEDURE pc_Fundamento_certidao_divida_ativa(IN busca VARCHAR(255), IN sq_fundamento VARCHAR(255), IN nu_cnpj VARCHAR(255), IN ds_fundamento VARCHAR(255), IN ds_certidao VARCHAR(255), IN ds_calculo VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Fundamento_certidao_divida_ativa t
   WHERE (sq_fundamento IS NULL OR t.sq_fundamento = sq_fundamento)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (ds_fundamento IS NULL OR t.ds_fundamento = ds_fundamento)
+    AND (ds_certidao IS NULL OR t.ds_certidao = ds_certidao)
+    AND (ds_calculo IS NULL OR t.ds_calculo = ds_calculo)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_fundamento, t.ds_fundamento, t.ds_certidao, t.ds_calculo) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_fundamento, t.nu_cnpj;
 END$$
@@ -877,13 +942,23 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Isencao$$
-CREATE PROCEDURE pe_Isencao(IN sq_isencao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_imovel VARCHAR(255))
+CREATE PROCEDURE pe_Isencao(IN sq_isencao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_imovel VARCHAR(255), IN sq_contribuinte VARCHAR(255), IN sq_economico VARCHAR(255), IN sq_tributo VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_pedido VARCHAR(255), IN dt_resposta VARCHAR(255), IN dt_inicial VARCHAR(255), IN dt_termino VARCHAR(255), IN fl_situacao VARCHAR(255), IN sq_motivoisencao VARCHAR(255))
 BEGIN
-  IF sq_isencao IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_imovel IS NOT NULL THEN
+  IF sq_isencao IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_imovel IS NOT NULL OR sq_contribuinte IS NOT NULL OR sq_economico IS NOT NULL OR sq_tributo IS NOT NULL OR ds_observacao IS NOT NULL OR dt_pedido IS NOT NULL OR dt_resposta IS NOT NULL OR dt_inicial IS NOT NULL OR dt_termino IS NOT NULL OR fl_situacao IS NOT NULL OR sq_motivoisencao IS NOT NULL THEN
     DELETE t FROM Isencao t
     WHERE (sq_isencao IS NULL OR t.sq_isencao = sq_isencao)
       AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-      AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel);
+      AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+      AND (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+      AND (sq_tributo IS NULL OR t.sq_tributo = sq_tributo)
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+      AND (dt_pedido IS NULL OR t.dt_pedido = ix_data(dt_pedido))
+      AND (dt_resposta IS NULL OR t.dt_resposta = ix_data(dt_resposta))
+      AND (dt_inicial IS NULL OR t.dt_inicial = ix_data(dt_inicial))
+      AND (dt_termino IS NULL OR t.dt_termino = ix_data(dt_termino))
+      AND (fl_situacao IS NULL OR t.fl_situacao = fl_situacao)
+      AND (sq_motivoisencao IS NULL OR t.sq_motivoisencao = sq_motivoisencao);
   END IF;
 END$$
 
@@ -928,13 +1003,17 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Logradouro$$
-CREATE PROCEDURE pc_Logradouro(IN busca VARCHAR(255), IN sq_logradouro VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_bairro VARCHAR(255))
+CREATE PROCEDURE pc_Logradouro(IN busca VARCHAR(255), IN sq_logradouro VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_bairro VARCHAR(255), IN nm_logradouro VARCHAR(255), IN tp_logradouro VARCHAR(255), IN nu_lei VARCHAR(255), IN nm_logradouroanterior VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Logradouro t
   WHERE (sq_logradouro IS NULL OR t.sq_logradouro = sq_logradouro)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
+    AND (nm_logradouro IS NULL OR t.nm_logradouro = nm_logradouro)
+    AND (tp_logradouro IS NULL OR t.tp_logradouro = tp_logradouro)
+    AND (nu_lei IS NULL OR t.nu_lei = nu_lei)
+    AND (nm_logradouroanterior IS NULL OR t.nm_logradouroanterior = nm_logradouroanterior)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_logradouro, t.sq_bairro, t.nm_logradouro, t.nu_lei, t.nm_logradouroanterior) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_logradouro, t.nu_cnpj, t.sq_bairro;
 END$$
@@ -959,24 +1038,47 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Loteamento$$
-CREATE PROCEDURE pc_Loteamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_loteamento VARCHAR(255))
+CREATE PROCEDURE pc_Loteamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_loteamento VARCHAR(255), IN nm_loteamento VARCHAR(255), IN qt_areatotal VARCHAR(255), IN qt_areacomum VARCHAR(255), IN qt_arearemanescente VARCHAR(255), IN sq_bairro VARCHAR(255), IN sq_distrito VARCHAR(255), IN dt_criacao VARCHAR(255), IN dt_aprovacao VARCHAR(255), IN dt_liberacao VARCHAR(255), IN nu_quadra VARCHAR(255), IN nu_lote VARCHAR(255), IN ds_observacao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Loteamento t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_loteamento IS NULL OR t.sq_loteamento = sq_loteamento)
+    AND (nm_loteamento IS NULL OR t.nm_loteamento = nm_loteamento)
+    AND (qt_areatotal IS NULL OR t.qt_areatotal = qt_areatotal)
+    AND (qt_areacomum IS NULL OR t.qt_areacomum = qt_areacomum)
+    AND (qt_arearemanescente IS NULL OR t.qt_arearemanescente = qt_arearemanescente)
+    AND (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
+    AND (sq_distrito IS NULL OR t.sq_distrito = sq_distrito)
+    AND (dt_criacao IS NULL OR t.dt_criacao = ix_data(dt_criacao))
+    AND (dt_aprovacao IS NULL OR t.dt_aprovacao = ix_data(dt_aprovacao))
+    AND (dt_liberacao IS NULL OR t.dt_liberacao = ix_data(dt_liberacao))
+    AND (nu_quadra IS NULL OR t.nu_quadra = nu_quadra)
+    AND (nu_lote IS NULL OR t.nu_lote = nu_lote)
+    AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_loteamento, t.nm_loteamento, t.nu_quadra, t.nu_lote, t.ds_observacao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.sq_loteamento;
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Loteamento$$
-CREATE PROCEDURE pe_Loteamento(IN nu_cnpj VARCHAR(255), IN sq_loteamento VARCHAR(255), IN nm_loteamento VARCHAR(255))
+CREATE PROCEDURE pe_Loteamento(IN nu_cnpj VARCHAR(255), IN sq_loteamento VARCHAR(255), IN nm_loteamento VARCHAR(255), IN qt_areatotal VARCHAR(255), IN qt_areacomum VARCHAR(255), IN qt_arearemanescente VARCHAR(255), IN sq_bairro VARCHAR(255), IN sq_distrito VARCHAR(255), IN dt_criacao VARCHAR(255), IN dt_aprovacao VARCHAR(255), IN dt_liberacao VARCHAR(255), IN nu_quadra VARCHAR(255), IN nu_lote VARCHAR(255), IN ds_observacao VARCHAR(255))
 BEGIN
-  IF nu_cnpj IS NOT NULL OR sq_loteamento IS NOT NULL OR nm_loteamento IS NOT NULL THEN
+  IF nu_cnpj IS NOT NULL OR sq_loteamento IS NOT NULL OR nm_loteamento IS NOT NULL OR qt_areatotal IS NOT NULL OR qt_areacomum IS NOT NULL OR qt_arearemanescente IS NOT NULL OR sq_bairro IS NOT NULL OR sq_distrito IS NOT NULL OR dt_criacao IS NOT NULL OR dt_aprovacao IS NOT NULL OR dt_liberacao IS NOT NULL OR nu_quadra IS NOT NULL OR nu_lote IS NOT NULL OR ds_observacao IS NOT NULL THEN
     DELETE t FROM Loteamento t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (sq_loteamento IS NULL OR t.sq_loteamento = sq_loteamento)
-      AND (nm_loteamento IS NULL OR t.nm_loteamento = nm_loteamento);
+      AND (nm_loteamento IS NULL OR t.nm_loteamento = nm_loteamento)
+      AND (qt_areatotal IS NULL OR t.qt_areatotal = qt_areatotal)
+      AND (qt_areacomum IS NULL OR t.qt_areacomum = qt_areacomum)
+      AND (qt_arearemanescente IS NULL OR t.qt_arearemanescente = qt_arearemanescente)
+      AND (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
+      AND (sq_distrito IS NULL OR t.sq_distrito = sq_distrito)
+      AND (dt_criacao IS NULL OR t.dt_criacao = ix_data(dt_criacao))
+      AND (dt_aprovacao IS NULL OR t.dt_aprovacao = ix_data(dt_aprovacao))
+      AND (dt_liberacao IS NULL OR t.dt_liberacao = ix_data(dt_liberacao))
+      AND (nu_quadra IS NULL OR t.nu_quadra = nu_quadra)
+      AND (nu_lote IS NULL OR t.nu_lote = nu_lote)
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao);
   END IF;
 END$$
 
@@ -991,23 +1093,26 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Mercado$$
-CREATE PROCEDURE pc_Mercado(IN busca VARCHAR(255), IN sq_mercado VARCHAR(255), IN nu_cnpj VARCHAR(255))
+CREATE PROCEDURE pc_Mercado(IN busca VARCHAR(255), IN sq_mercado VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_mercado VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Mercado t
   WHERE (sq_mercado IS NULL OR t.sq_mercado = sq_mercado)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_mercado IS NULL OR t.nm_mercado = nm_mercado)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_mercado, t.nm_mercado) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_mercado, t.nu_cnpj;
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Motivo_isencao$$
-CREATE PROCEDURE pc_Motivo_isencao(IN busca VARCHAR(255), IN sq_motivoisencao VARCHAR(255), IN nu_cnpj VARCHAR(255))
+CREATE PROCEDURE pc_Motivo_isencao(IN busca VARCHAR(255), IN sq_motivoisencao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_motivo VARCHAR(255), IN qt_tempodeferimento VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Motivo_isencao t
   WHERE (sq_motivoisencao IS NULL OR t.sq_motivoisencao = sq_motivoisencao)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_motivo IS NULL OR t.nm_motivo = nm_motivo)
+    AND (qt_tempodeferimento IS NULL OR t.qt_tempodeferimento = qt_tempodeferimento)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_motivoisencao, t.nm_motivo) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_motivoisencao, t.nu_cnpj;
 END$$
@@ -1149,15 +1254,61 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Nota_fiscal_servico$$
-CREATE PROCEDURE pe_Nota_fiscal_servico(IN sq_notafiscal VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_tomador VARCHAR(255), IN dt_emissao VARCHAR(255))
+CREATE PROCEDURE pe_Nota_fiscal_servico(IN sq_notafiscal VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_tomador VARCHAR(255), IN dt_emissao VARCHAR(255), IN dt_finalizacao VARCHAR(255), IN ds_servico VARCHAR(255), IN vl_servico VARCHAR(255), IN nu_aliquotaiss VARCHAR(255), IN vl_iss VARCHAR(255), IN vl_inss VARCHAR(255), IN vl_irrf VARCHAR(255), IN vl_pis VARCHAR(255), IN vl_cofins VARCHAR(255), IN vl_csll VARCHAR(255), IN vl_outro VARCHAR(255), IN nu_aliquotainss VARCHAR(255), IN nu_aliquotairrf VARCHAR(255), IN vl_inssdescontado VARCHAR(255), IN nu_nota_fiscal VARCHAR(255), IN fl_incidencianotafiscal VARCHAR(255), IN id_simplesnacional VARCHAR(255), IN tp_naturezanota VARCHAR(255), IN sq_economico VARCHAR(255), IN sq_economicointermediario VARCHAR(255), IN vl_issretido VARCHAR(255), IN vl_descontocondicionado VARCHAR(255), IN vl_descontoincondicionado VARCHAR(255), IN vl_liquidonota VARCHAR(255), IN dt_cancelamento VARCHAR(255), IN nu_obra VARCHAR(255), IN nu_artobra VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_rps VARCHAR(255), IN nu_serierps VARCHAR(255), IN dt_rps VARCHAR(255), IN tp_rps VARCHAR(255), IN dt_emissaorps VARCHAR(255), IN dt_finalizacaorps VARCHAR(255), IN dt_cancelamentorps VARCHAR(255), IN nu_rpssubstituto VARCHAR(255), IN nu_serierpssubstituto VARCHAR(255), IN nu_autenticacao VARCHAR(255), IN sq_servicoeconomico VARCHAR(255), IN ds_jsonnota VARCHAR(255), IN vl_tributavel VARCHAR(255), IN nu_mescompetencia VARCHAR(255), IN nu_anocompetencia VARCHAR(255), IN ds_cancelamentopedido VARCHAR(255), IN ds_cancelamentoresposta VARCHAR(255), IN cd_cancelamento VARCHAR(255))
 BEGIN
-  IF sq_notafiscal IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_tomador IS NOT NULL OR dt_emissao IS NOT NULL THEN
+  IF sq_notafiscal IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_tomador IS NOT NULL OR dt_emissao IS NOT NULL OR dt_finalizacao IS NOT NULL OR ds_servico IS NOT NULL OR vl_servico IS NOT NULL OR nu_aliquotaiss IS NOT NULL OR vl_iss IS NOT NULL OR vl_inss IS NOT NULL OR vl_irrf IS NOT NULL OR vl_pis IS NOT NULL OR vl_cofins IS NOT NULL OR vl_csll IS NOT NULL OR vl_outro IS NOT NULL OR nu_aliquotainss IS NOT NULL OR nu_aliquotairrf IS NOT NULL OR vl_inssdescontado IS NOT NULL OR nu_nota_fiscal IS NOT NULL OR fl_incidencianotafiscal IS NOT NULL OR id_simplesnacional IS NOT NULL OR tp_naturezanota IS NOT NULL OR sq_economico IS NOT NULL OR sq_economicointermediario IS NOT NULL OR vl_issretido IS NOT NULL OR vl_descontocondicionado IS NOT NULL OR vl_descontoincondicionado IS NOT NULL OR vl_liquidonota IS NOT NULL OR dt_cancelamento IS NOT NULL OR nu_obra IS NOT NULL OR nu_artobra IS NOT NULL OR cd_municipio IS NOT NULL OR nu_rps IS NOT NULL OR nu_serierps IS NOT NULL OR dt_rps IS NOT NULL OR tp_rps IS NOT NULL OR dt_emissaorps IS NOT NULL OR dt_finalizacaorps IS NOT NULL OR dt_cancelamentorps IS NOT NULL OR nu_rpssubstituto IS NOT NULL OR nu_serierpssubstituto IS NOT NULL OR nu_autenticacao IS NOT NULL OR sq_servicoeconomico IS NOT NULL OR ds_jsonnota IS NOT NULL OR vl_tributavel IS NOT NULL OR nu_mescompetencia IS NOT NULL OR nu_anocompetencia IS NOT NULL OR ds_cancelamentopedido IS NOT NULL OR ds_cancelamentoresposta IS NOT NULL OR cd_cancelamento IS NOT NULL THEN
     DELETE t FROM Nota_fiscal_servico t
     WHERE (sq_notafiscal IS NULL OR t.sq_notafiscal = sq_notafiscal)
       AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
       AND (sq_tomador IS NULL OR t.sq_tomador = sq_tomador)
-      AND (dt_emissao IS NULL OR t.dt_emissao = ix_data(dt_emissao));
+      AND (dt_emissao IS NULL OR t.dt_emissao = ix_data(dt_emissao))
+      AND (dt_finalizacao IS NULL OR t.dt_finalizacao = ix_data(dt_finalizacao))
+      AND (ds_servico IS NULL OR t.ds_servico = ds_servico)
+      AND (vl_servico IS NULL OR t.vl_servico = vl_servico)
+      AND (nu_aliquotaiss IS NULL OR t.nu_aliquotaiss = nu_aliquotaiss)
+      AND (vl_iss IS NULL OR t.vl_iss = vl_iss)
+      AND (vl_inss IS NULL OR t.vl_inss = vl_inss)
+      AND (vl_irrf IS NULL OR t.vl_irrf = vl_irrf)
+      AND (vl_pis IS NULL OR t.vl_pis = vl_pis)
+      AND (vl_cofins IS NULL OR t.vl_cofins = vl_cofins)
+      AND (vl_csll IS NULL OR t.vl_csll = vl_csll)
+      AND (vl_outro IS NULL OR t.vl_outro = vl_outro)
+      AND (nu_aliquotainss IS NULL OR t.nu_aliquotainss = nu_aliquotainss)
+      AND (nu_aliquotairrf IS NULL OR t.nu_aliquotairrf = nu_aliquotairrf)
+      AND (vl_inssdescontado IS NULL OR t.vl_inssdescontado = vl_inssdescontado)
+      AND (nu_nota_fiscal IS NULL OR t.nu_nota_fiscal = nu_nota_fiscal)
+      AND (fl_incidencianotafiscal IS NULL OR t.fl_incidencianotafiscal = fl_incidencianotafiscal)
+      AND (id_simplesnacional IS NULL OR t.id_simplesnacional = id_simplesnacional)
+      AND (tp_naturezanota IS NULL OR t.tp_naturezanota = tp_naturezanota)
+      AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+      AND (sq_economicointermediario IS NULL OR t.sq_economicointermediario = sq_economicointermediario)
+      AND (vl_issretido IS NULL OR t.vl_issretido = vl_issretido)
+      AND (vl_descontocondicionado IS NULL OR t.vl_descontocondicionado = vl_descontocondicionado)
+      AND (vl_descontoincondicionado IS NULL OR t.vl_descontoincondicionado = vl_descontoincondicionado)
+      AND (vl_liquidonota IS NULL OR t.vl_liquidonota = vl_liquidonota)
+      AND (dt_cancelamento IS NULL OR t.dt_cancelamento = ix_data(dt_cancelamento))
+      AND (nu_obra IS NULL OR t.nu_obra = nu_obra)
+      AND (nu_artobra IS NULL OR t.nu_artobra = nu_artobra)
+      AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+      AND (nu_rps IS NULL OR t.nu_rps = nu_rps)
+      AND (nu_serierps IS NULL OR t.nu_serierps = nu_serierps)
+      AND (dt_rps IS NULL OR t.dt_rps = ix_data(dt_rps))
+      AND (tp_rps IS NULL OR t.tp_rps = tp_rps)
+      AND (dt_emissaorps IS NULL OR t.dt_emissaorps = ix_data(dt_emissaorps))
+      AND (dt_finalizacaorps IS NULL OR t.dt_finalizacaorps = ix_data(dt_finalizacaorps))
+      AND (dt_cancelamentorps IS NULL OR t.dt_cancelamentorps = ix_data(dt_cancelamentorps))
+      AND (nu_rpssubstituto IS NULL OR t.nu_rpssubstituto = nu_rpssubstituto)
+      AND (nu_serierpssubstituto IS NULL OR t.nu_serierpssubstituto = nu_serierpssubstituto)
+      AND (nu_autenticacao IS NULL OR t.nu_autenticacao = nu_autenticacao)
+      AND (sq_servicoeconomico IS NULL OR t.sq_servicoeconomico = sq_servicoeconomico)
+      AND (ds_jsonnota IS NULL OR t.ds_jsonnota = ds_jsonnota)
+      AND (vl_tributavel IS NULL OR t.vl_tributavel = vl_tributavel)
+      AND (nu_mescompetencia IS NULL OR t.nu_mescompetencia = nu_mescompetencia)
+      AND (nu_anocompetencia IS NULL OR t.nu_anocompetencia = nu_anocompetencia)
+      AND (ds_cancelamentopedido IS NULL OR t.ds_cancelamentopedido = ds_cancelamentopedido)
+      AND (ds_cancelamentoresposta IS NULL OR t.ds_cancelamentoresposta = ds_cancelamentoresposta)
+      AND (cd_cancelamento IS NULL OR t.cd_cancelamento = cd_cancelamento);
   END IF;
 END$$
 
@@ -1244,11 +1395,73 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Parametros_tributos$$
-CREATE PROCEDURE pc_Parametros_tributos(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255))
+CREATE PROCEDURE pc_Parametros_tributos(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_tributodesif VARCHAR(255), IN sq_tributoissretido VARCHAR(255), IN sq_tributotransferencia VARCHAR(255), IN sq_tributocertidao VARCHAR(255), IN sq_tributonfse VARCHAR(255), IN sq_tributonfs VARCHAR(255), IN sq_tributoalvara VARCHAR(255), IN sq_tributoconcessao VARCHAR(255), IN sq_tributoautoinfracao VARCHAR(255), IN nm_departamento VARCHAR(255), IN fl_incidenciaparametro VARCHAR(255), IN cd_bancorefiscontribuinte VARCHAR(255), IN cd_bancorefiseconomico VARCHAR(255), IN cd_bancorefisimovel VARCHAR(255), IN cd_agenciarefiscontribuinte VARCHAR(255), IN cd_agenciarefiseconomico VARCHAR(255), IN cd_agenciarefisimovel VARCHAR(255), IN nu_contarefiscontribuinte VARCHAR(255), IN nu_contarefiseconomico VARCHAR(255), IN nu_contarefisimovel VARCHAR(255), IN qt_diasvenccertidaotributo VARCHAR(255), IN qt_diasvenccertidaoecomonica VARCHAR(255), IN qt_diasvenccertidaoimovel VARCHAR(255), IN qt_diasvenccertidaocontribuinte VARCHAR(255), IN ds_formulanumpublico VARCHAR(255), IN ds_formulainscmunicipal VARCHAR(255), IN qt_anosprescricao VARCHAR(255), IN vl_percjuros VARCHAR(255), IN ds_formulaiptu VARCHAR(255), IN ds_formulabaseiptu VARCHAR(255), IN sq_tributoiptu VARCHAR(255), IN sq_tributotlf VARCHAR(255), IN sq_tributotff VARCHAR(255), IN ds_linkalvara VARCHAR(255), IN ds_linkissbanco VARCHAR(255), IN ds_linkissretido VARCHAR(255), IN ds_linknfse VARCHAR(255), IN ds_linkcertidao VARCHAR(255), IN vl_taxaexpedienterefis VARCHAR(255), IN ds_linkrequerimento VARCHAR(255), IN ds_linkaidf VARCHAR(255), IN qt_diascancelamentonfse VARCHAR(255), IN dt_dialimitedesif VARCHAR(255), IN ds_formulaterreno VARCHAR(255), IN ds_formulaconstrucao VARCHAR(255), IN vl_tarefa VARCHAR(255), IN vl_hectare VARCHAR(255), IN sq_tipofatorocupacao VARCHAR(255), IN sq_tipofatorestado VARCHAR(255), IN sq_tipofatoredificacao VARCHAR(255), IN sq_tipofatorutilizacao VARCHAR(255), IN sq_tipofatorpadraoconstrucao VARCHAR(255), IN ds_cartacobranca VARCHAR(255), IN ds_codigotributario VARCHAR(255), IN ds_certidaodividaativa VARCHAR(255), IN ds_fundamentodividaativa VARCHAR(255), IN ds_termoconfissao VARCHAR(255), IN vl_honorariodividaexecutada VARCHAR(255), IN vl_honorariodividagerada VARCHAR(255), IN ds_iniciopeticao VARCHAR(255), IN ds_finalpeticao VARCHAR(255), IN ds_linkitbi VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Parametros_tributos t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_tributodesif IS NULL OR t.sq_tributodesif = sq_tributodesif)
+    AND (sq_tributoissretido IS NULL OR t.sq_tributoissretido = sq_tributoissretido)
+    AND (sq_tributotransferencia IS NULL OR t.sq_tributotransferencia = sq_tributotransferencia)
+    AND (sq_tributocertidao IS NULL OR t.sq_tributocertidao = sq_tributocertidao)
+    AND (sq_tributonfse IS NULL OR t.sq_tributonfse = sq_tributonfse)
+    AND (sq_tributonfs IS NULL OR t.sq_tributonfs = sq_tributonfs)
+    AND (sq_tributoalvara IS NULL OR t.sq_tributoalvara = sq_tributoalvara)
+    AND (sq_tributoconcessao IS NULL OR t.sq_tributoconcessao = sq_tributoconcessao)
+    AND (sq_tributoautoinfracao IS NULL OR t.sq_tributoautoinfracao = sq_tributoautoinfracao)
+    AND (nm_departamento IS NULL OR t.nm_departamento = nm_departamento)
+    AND (fl_incidenciaparametro IS NULL OR t.fl_incidenciaparametro = fl_incidenciaparametro)
+    AND (cd_bancorefiscontribuinte IS NULL OR t.cd_bancorefiscontribuinte = cd_bancorefiscontribuinte)
+    AND (cd_bancorefiseconomico IS NULL OR t.cd_bancorefiseconomico = cd_bancorefiseconomico)
+    AND (cd_bancorefisimovel IS NULL OR t.cd_bancorefisimovel = cd_bancorefisimovel)
+    AND (cd_agenciarefiscontribuinte IS NULL OR t.cd_agenciarefiscontribuinte = cd_agenciarefiscontribuinte)
+    AND (cd_agenciarefiseconomico IS NULL OR t.cd_agenciarefiseconomico = cd_agenciarefiseconomico)
+    AND (cd_agenciarefisimovel IS NULL OR t.cd_agenciarefisimovel = cd_agenciarefisimovel)
+    AND (nu_contarefiscontribuinte IS NULL OR t.nu_contarefiscontribuinte = nu_contarefiscontribuinte)
+    AND (nu_contarefiseconomico IS NULL OR t.nu_contarefiseconomico = nu_contarefiseconomico)
+    AND (nu_contarefisimovel IS NULL OR t.nu_contarefisimovel = nu_contarefisimovel)
+    AND (qt_diasvenccertidaotributo IS NULL OR t.qt_diasvenccertidaotributo = qt_diasvenccertidaotributo)
+    AND (qt_diasvenccertidaoecomonica IS NULL OR t.qt_diasvenccertidaoecomonica = qt_diasvenccertidaoecomonica)
+    AND (qt_diasvenccertidaoimovel IS NULL OR t.qt_diasvenccertidaoimovel = qt_diasvenccertidaoimovel)
+    AND (qt_diasvenccertidaocontribuinte IS NULL OR t.qt_diasvenccertidaocontribuinte = qt_diasvenccertidaocontribuinte)
+    AND (ds_formulanumpublico IS NULL OR t.ds_formulanumpublico = ds_formulanumpublico)
+    AND (ds_formulainscmunicipal IS NULL OR t.ds_formulainscmunicipal = ds_formulainscmunicipal)
+    AND (qt_anosprescricao IS NULL OR t.qt_anosprescricao = qt_anosprescricao)
+    AND (vl_percjuros IS NULL OR t.vl_percjuros = vl_percjuros)
+    AND (ds_formulaiptu IS NULL OR t.ds_formulaiptu = ds_formulaiptu)
+    AND (ds_formulabaseiptu IS NULL OR t.ds_formulabaseiptu = ds_formulabaseiptu)
+    AND (sq_tributoiptu IS NULL OR t.sq_tributoiptu = sq_tributoiptu)
+    AND (sq_tributotlf IS NULL OR t.sq_tributotlf = sq_tributotlf)
+    AND (sq_tributotff IS NULL OR t.sq_tributotff = sq_tributotff)
+    AND (ds_linkalvara IS NULL OR t.ds_linkalvara = ds_linkalvara)
+    AND (ds_linkissbanco IS NULL OR t.ds_linkissbanco = ds_linkissbanco)
+    AND (ds_linkissretido IS NULL OR t.ds_linkissretido = ds_linkissretido)
+    AND (ds_linknfse IS NULL OR t.ds_linknfse = ds_linknfse)
+    AND (ds_linkcertidao IS NULL OR t.ds_linkcertidao = ds_linkcertidao)
+    AND (vl_taxaexpedienterefis IS NULL OR t.vl_taxaexpedienterefis = vl_taxaexpedienterefis)
+    AND (ds_linkrequerimento IS NULL OR t.ds_linkrequerimento = ds_linkrequerimento)
+    AND (ds_linkaidf IS NULL OR t.ds_linkaidf = ds_linkaidf)
+    AND (qt_diascancelamentonfse IS NULL OR t.qt_diascancelamentonfse = qt_diascancelamentonfse)
+    AND (dt_dialimitedesif IS NULL OR t.dt_dialimitedesif = dt_dialimitedesif)
+    AND (ds_formulaterreno IS NULL OR t.ds_formulaterreno = ds_formulaterreno)
+    AND (ds_formulaconstrucao IS NULL OR t.ds_formulaconstrucao = ds_formulaconstrucao)
+    AND (vl_tarefa IS NULL OR t.vl_tarefa = vl_tarefa)
+    AND (vl_hectare IS NULL OR t.vl_hectare = vl_hectare)
+    AND (sq_tipofatorocupacao IS NULL OR t.sq_tipofatorocupacao = sq_tipofatorocupacao)
+    AND (sq_tipofatorestado IS NULL OR t.sq_tipofatorestado = sq_tipofatorestado)
+    AND (sq_tipofatoredificacao IS NULL OR t.sq_tipofatoredificacao = sq_tipofatoredificacao)
+    AND (sq_tipofatorutilizacao IS NULL OR t.sq_tipofatorutilizacao = sq_tipofatorutilizacao)
+    AND (sq_tipofatorpadraoconstrucao IS NULL OR t.sq_tipofatorpadraoconstrucao = sq_tipofatorpadraoconstrucao)
+    AND (ds_cartacobranca IS NULL OR t.ds_cartacobranca = ds_cartacobranca)
+    AND (ds_codigotributario IS NULL OR t.ds_codigotributario = ds_codigotributario)
+    AND (ds_certidaodividaativa IS NULL OR t.ds_certidaodividaativa = ds_certidaodividaativa)
+    AND (ds_fundamentodividaativa IS NULL OR t.ds_fundamentodividaativa = ds_fundamentodividaativa)
+    AND (ds_termoconfissao IS NULL OR t.ds_termoconfissao = ds_termoconfissao)
+    AND (vl_honorariodividaexecutada IS NULL OR t.vl_honorariodividaexecutada = vl_honorariodividaexecutada)
+    AND (vl_honorariodividagerada IS NULL OR t.vl_honorariodividagerada = vl_honorariodividagerada)
+    AND (ds_iniciopeticao IS NULL OR t.ds_iniciopeticao = ds_iniciopeticao)
+    AND (ds_finalpeticao IS NULL OR t.ds_finalpeticao = ds_finalpeticao)
+    AND (ds_linkitbi IS NULL OR t.ds_linkitbi = ds_linkitbi)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nm_departamento, t.nu_contarefiscontribuinte, t.nu_contarefiseconomico, t.nu_contarefisimovel, t.ds_formulanumpublico, t.ds_formulainscmunicipal, t.ds_formulaiptu, t.ds_formulabaseiptu, t.ds_linkalvara, t.ds_linkissbanco, t.ds_linkissretido, t.ds_linknfse, t.ds_linkcertidao, t.ds_linkrequerimento, t.ds_linkaidf, t.ds_formulaterreno, t.ds_formulaconstrucao, t.ds_cartacobranca, t.ds_codigotributario, t.ds_certidaodividaativa, t.ds_fundamentodividaativa, t.ds_termoconfissao, t.ds_iniciopeticao, t.ds_finalpeticao, t.ds_linkitbi) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj;
 END$$
@@ -1289,12 +1502,19 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Ramo_atividade$$
-CREATE PROCEDURE pc_Ramo_atividade(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_ramoatividade VARCHAR(255))
+CREATE PROCEDURE pc_Ramo_atividade(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_ramoatividade VARCHAR(255), IN nm_ramoatividade VARCHAR(255), IN qt_ufmtlf VARCHAR(255), IN qt_ufmtff VARCHAR(255), IN nu_percdescontomei VARCHAR(255), IN nu_percdescontome VARCHAR(255), IN nu_percdescontoepp VARCHAR(255), IN sq_tributotlf VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Ramo_atividade t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_ramoatividade IS NULL OR t.sq_ramoatividade = sq_ramoatividade)
+    AND (nm_ramoatividade IS NULL OR t.nm_ramoatividade = nm_ramoatividade)
+    AND (qt_ufmtlf IS NULL OR t.qt_ufmtlf = qt_ufmtlf)
+    AND (qt_ufmtff IS NULL OR t.qt_ufmtff = qt_ufmtff)
+    AND (nu_percdescontomei IS NULL OR t.nu_percdescontomei = nu_percdescontomei)
+    AND (nu_percdescontome IS NULL OR t.nu_percdescontome = nu_percdescontome)
+    AND (nu_percdescontoepp IS NULL OR t.nu_percdescontoepp = nu_percdescontoepp)
+    AND (sq_tributotlf IS NULL OR t.sq_tributotlf = sq_tributotlf)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_ramoatividade, t.nm_ramoatividade, t.nu_percdescontomei, t.nu_percdescontome, t.nu_percdescontoepp) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_ramoatividade, t.nu_cnpj;
 END$$
@@ -1441,24 +1661,35 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_alvara$$
-CREATE PROCEDURE pc_Tipo_alvara(IN busca VARCHAR(255), IN sq_tipoalvara VARCHAR(255), IN nu_cnpj VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_alvara(IN busca VARCHAR(255), IN sq_tipoalvara VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_tipoalvara VARCHAR(255), IN ds_formulacalculo VARCHAR(255), IN fl_incidenciaalvara VARCHAR(255), IN qt_diasvencimento VARCHAR(255), IN ds_relatorio VARCHAR(255), IN sq_tributoalvara VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_alvara t
   WHERE (sq_tipoalvara IS NULL OR t.sq_tipoalvara = sq_tipoalvara)
     AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_tipoalvara IS NULL OR t.nm_tipoalvara = nm_tipoalvara)
+    AND (ds_formulacalculo IS NULL OR t.ds_formulacalculo = ds_formulacalculo)
+    AND (fl_incidenciaalvara IS NULL OR t.fl_incidenciaalvara = fl_incidenciaalvara)
+    AND (qt_diasvencimento IS NULL OR t.qt_diasvencimento = qt_diasvencimento)
+    AND (ds_relatorio IS NULL OR t.ds_relatorio = ds_relatorio)
+    AND (sq_tributoalvara IS NULL OR t.sq_tributoalvara = sq_tributoalvara)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tipoalvara, t.nm_tipoalvara, t.ds_formulacalculo, t.ds_relatorio) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_tipoalvara, t.nu_cnpj;
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Tipo_alvara$$
-CREATE PROCEDURE pe_Tipo_alvara(IN sq_tipoalvara VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_tipoalvara VARCHAR(255))
+CREATE PROCEDURE pe_Tipo_alvara(IN sq_tipoalvara VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_tipoalvara VARCHAR(255), IN ds_formulacalculo VARCHAR(255), IN fl_incidenciaalvara VARCHAR(255), IN qt_diasvencimento VARCHAR(255), IN ds_relatorio VARCHAR(255), IN sq_tributoalvara VARCHAR(255))
 BEGIN
-  IF sq_tipoalvara IS NOT NULL OR nu_cnpj IS NOT NULL OR nm_tipoalvara IS NOT NULL THEN
+  IF sq_tipoalvara IS NOT NULL OR nu_cnpj IS NOT NULL OR nm_tipoalvara IS NOT NULL OR ds_formulacalculo IS NOT NULL OR fl_incidenciaalvara IS NOT NULL OR qt_diasvencimento IS NOT NULL OR ds_relatorio IS NOT NULL OR sq_tributoalvara IS NOT NULL THEN
     DELETE t FROM Tipo_alvara t
     WHERE (sq_tipoalvara IS NULL OR t.sq_tipoalvara = sq_tipoalvara)
       AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-      AND (nm_tipoalvara IS NULL OR t.nm_tipoalvara = nm_tipoalvara);
+      AND (nm_tipoalvara IS NULL OR t.nm_tipoalvara = nm_tipoalvara)
+      AND (ds_formulacalculo IS NULL OR t.ds_formulacalculo = ds_formulacalculo)
+      AND (fl_incidenciaalvara IS NULL OR t.fl_incidenciaalvara = fl_incidenciaalvara)
+      AND (qt_diasvencimento IS NULL OR t.qt_diasvencimento = qt_diasvencimento)
+      AND (ds_relatorio IS NULL OR t.ds_relatorio = ds_relatorio)
+      AND (sq_tributoalvara IS NULL OR t.sq_tributoalvara = sq_tributoalvara);
   END IF;
 END$$
 
@@ -1482,23 +1713,27 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_box$$
-CREATE PROCEDURE pc_Tipo_box(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_tipobox VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_box(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_tipobox VARCHAR(255), IN nm_tipo VARCHAR(255), IN ds_formula VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_box t
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (sq_tipobox IS NULL OR t.sq_tipobox = sq_tipobox)
+    AND (nm_tipo IS NULL OR t.nm_tipo = nm_tipo)
+    AND (ds_formula IS NULL OR t.ds_formula = ds_formula)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tipobox, t.nm_tipo, t.ds_formula) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sq_tipobox, t.nu_cnpj;
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Tipo_box$$
-CREATE PROCEDURE pe_Tipo_box(IN sq_tipobox VARCHAR(255), IN nu_cnpj VARCHAR(255))
+CREATE PROCEDURE pe_Tipo_box(IN sq_tipobox VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_tipo VARCHAR(255), IN ds_formula VARCHAR(255))
 BEGIN
-  IF sq_tipobox IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+  IF sq_tipobox IS NOT NULL OR nu_cnpj IS NOT NULL OR nm_tipo IS NOT NULL OR ds_formula IS NOT NULL THEN
     DELETE t FROM Tipo_box t
     WHERE (sq_tipobox IS NULL OR t.sq_tipobox = sq_tipobox)
-      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nm_tipo IS NULL OR t.nm_tipo = nm_tipo)
+      AND (ds_formula IS NULL OR t.ds_formula = ds_formula);
   END IF;
 END$$
 
@@ -1513,393 +1748,16 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Tipo_certidao$$
-CREATE PROCEDURE pc_Tipo_certidao(IN busca VARCHAR(255), IN sg_uf VARCHAR(255), IN tp_certidao VARCHAR(255), IN dt_desativacao VARCHAR(255))
+CREATE PROCEDURE pc_Tipo_certidao(IN busca VARCHAR(255), IN sg_uf VARCHAR(255), IN tp_certidao VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_tipocertidao VARCHAR(255))
 BEGIN
   SELECT t.*
   FROM Tipo_certidao t
   WHERE (sg_uf IS NULL OR t.sg_uf = sg_uf)
     AND (tp_certidao IS NULL OR t.tp_certidao = tp_certidao)
     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_tipocertidao IS NULL OR t.nm_tipocertidao = nm_tipocertidao)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_certidao, t.nm_tipocertidao) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.sg_uf, t.tp_certidao;
-END$$
-
-DROP PROCEDURE IF EXISTS pc_Tipo_credito_fundamento$$
-CREATE PROCEDURE pc_Tipo_credito_fundamento(IN busca VARCHAR(255), IN sg_uf VARCHAR(255), IN tp_creditofundamento VARCHAR(255), IN dt_desativacao VARCHAR(255))
-BEGIN
-  SELECT t.*
-  FROM Tipo_credito_fundamento t
-  WHERE (sg_uf IS NULL OR t.sg_uf = sg_uf)
-    AND (tp_creditofundamento IS NULL OR t.tp_creditofundamento = tp_creditofundamento)
-    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_creditofundamento, t.nm_tipocreditofundamento) LIKE CONCAT('%', busca, '%'))
-  ORDER BY t.sg_uf, t.tp_creditofundamento;
-END$$
-
-DROP PROCEDURE IF EXISTS pc_Tipo_fundamento_legal$$
-CREATE PROCEDURE pc_Tipo_fundamento_legal(IN busca VARCHAR(255), IN tp_fundamento VARCHAR(255))
-BEGIN
-  SELECT t.*
-  FROM Tipo_fundamento_legal t
-  WHERE (tp_fundamento IS NULL OR t.tp_fundamento = tp_fundamento)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_fundamento, t.nm_tipofundamento) LIKE CONCAT('%', busca, '%'))
-  ORDER BY t.tp_fundamento;
-END$$
-
-DROP PROCEDURE IF EXISTS pa_Tipo_imovel$$
-CREATE PROCEDURE pa_Tipo_imovel(IN nu_cnpj VARCHAR(20), IN sq_tipoimovel INT, IN nu_aliquota DECIMAL(18,6), IN nm_tipoimovel VARCHAR(255), IN ds_formulaiptu TEXT, IN fl_rural VARCHAR(20))
-BEGIN
-  UPDATE Tipo_imovel t SET
-    t.nu_aliquota = nu_aliquota,
-    t.nm_tipoimovel = nm_tipoimovel,
-    t.ds_formulaiptu = ds_formulaiptu,
-    t.fl_rural = fl_rural
-  WHERE t.sq_tipoimovel = sq_tipoimovel AND t.nu_cnpj = nu_cnpj;
-END$$
-
-DROP PROCEDURE IF EXISTS pc_Tipo_imovel$$
-CREATE PROCEDURE pc_Tipo_imovel(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_tipoimovel VARCHAR(255))
-BEGIN
-  SELECT t.*
-  FROM Tipo_imovel t
-  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (sq_tipoimovel IS NULL OR t.sq_tipoimovel = sq_tipoimovel)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tipoimovel, t.nu_aliquota, t.nm_tipoimovel, t.ds_formulaiptu) LIKE CONCAT('%', busca, '%'))
-  ORDER BY t.sq_tipoimovel, t.nu_cnpj;
-END$$
-
-DROP PROCEDURE IF EXISTS pe_Tipo_imovel$$
-CREATE PROCEDURE pe_Tipo_imovel(IN sq_tipoimovel VARCHAR(255), IN nu_cnpj VARCHAR(255))
-BEGIN
-  IF sq_tipoimovel IS NOT NULL OR nu_cnpj IS NOT NULL THEN
-    DELETE t FROM Tipo_imovel t
-    WHERE (sq_tipoimovel IS NULL OR t.sq_tipoimovel = sq_tipoimovel)
-      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
-  END IF;
-END$$
-
-DROP PROCEDURE IF EXISTS pi_Tipo_imovel$$
-CREATE PROCEDURE pi_Tipo_imovel(INOUT sq_tipoimovel INT, IN nu_cnpj VARCHAR(20), IN nu_aliquota DECIMAL(18,6), IN nm_tipoimovel VARCHAR(255), IN ds_formulaiptu TEXT, IN fl_rural VARCHAR(20))
-BEGIN
-  IF IFNULL(sq_tipoimovel, 0) = 0 THEN
-    SELECT IFNULL(MAX(t.sq_tipoimovel), 0) + 1 INTO sq_tipoimovel FROM Tipo_imovel t WHERE t.nu_cnpj = nu_cnpj;
-  END IF;
-  INSERT INTO Tipo_imovel (sq_tipoimovel, nu_cnpj, nu_aliquota, nm_tipoimovel, ds_formulaiptu, fl_rural)
-  VALUES (sq_tipoimovel, nu_cnpj, nu_aliquota, nm_tipoimovel, ds_formulaiptu, fl_rural);
-END$$
-
-DROP PROCEDURE IF EXISTS pa_Tipo_refis$$
-CREATE PROCEDURE pa_Tipo_refis(IN sq_tiporefis INT, IN nm_tiporefis VARCHAR(255), IN dt_inicial DATETIME, IN dt_final DATETIME, IN nu_percminimoentrada DECIMAL(18,6), IN nu_maximoparcela INT, IN ds_mensagem TEXT, IN nu_cnpj VARCHAR(20), IN vl_minimoparcelafisica DECIMAL(18,2), IN vl_minimoparcelajuridica DECIMAL(18,2), IN dt_emissaoarrecadacao DATETIME, IN vl_minimoentrada DECIMAL(18,2), IN nu_percjurosparcela DECIMAL(18,6), IN qt_diasvencimentoparcela INT, IN vl_minimoparcelaeppme DECIMAL(18,2), IN vl_minimoparcelamei DECIMAL(18,2), IN fl_tiporefis VARCHAR(20))
-BEGIN
-  UPDATE Tipo_refis t SET
-    t.nm_tiporefis = nm_tiporefis,
-    t.dt_inicial = dt_inicial,
-    t.dt_final = dt_final,
-    t.nu_percminimoentrada = nu_percminimoentrada,
-    t.nu_maximoparcela = nu_maximoparcela,
-    t.ds_mensagem = ds_mensagem,
-    t.vl_minimoparcelafisica = vl_minimoparcelafisica,
-    t.vl_minimoparcelajuridica = vl_minimoparcelajuridica,
-    t.dt_emissaoarrecadacao = dt_emissaoarrecadacao,
-    t.vl_minimoentrada = vl_minimoentrada,
-    t.nu_percjurosparcela = nu_percjurosparcela,
-    t.qt_diasvencimentoparcela = qt_diasvencimentoparcela,
-    t.vl_minimoparcelaeppme = vl_minimoparcelaeppme,
-    t.vl_minimoparcelamei = vl_minimoparcelamei,
-    t.fl_tiporefis = fl_tiporefis
-  WHERE t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
-END$$
-
-DROP PROCEDURE IF EXISTS pc_Tipo_refis$$
-CREATE PROCEDURE pc_Tipo_refis(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_tiporefis VARCHAR(255))
-BEGIN
-  SELECT t.*
-  FROM Tipo_refis t
-  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tiporefis, t.nm_tiporefis, t.nu_percminimoentrada, t.nu_maximoparcela, t.ds_mensagem, t.nu_percjurosparcela) LIKE CONCAT('%', busca, '%'))
-  ORDER BY t.sq_tiporefis, t.nu_cnpj;
-END$$
-
-DROP PROCEDURE IF EXISTS pe_Tipo_refis$$
-CREATE PROCEDURE pe_Tipo_refis(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255))
-BEGIN
-  IF sq_tiporefis IS NOT NULL OR nu_cnpj IS NOT NULL THEN
-    DELETE c FROM Tipo_refis_item_desconto c
-    WHERE EXISTS (SELECT 1 FROM Tipo_refis t WHERE c.sq_tiporefis = t.sq_tiporefis AND c.nu_cnpj = t.nu_cnpj
-      AND (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
-      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
-    DELETE c FROM Tipo_refis_item_parcela c
-    WHERE EXISTS (SELECT 1 FROM Tipo_refis t WHERE c.sq_tiporefis = t.sq_tiporefis AND c.nu_cnpj = t.nu_cnpj
-      AND (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
-      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
-    DELETE c FROM Tipo_refis_juros_parcelamento c
-    WHERE EXISTS (SELECT 1 FROM Tipo_refis t WHERE c.sq_tiporefis = t.sq_tiporefis AND c.nu_cnpj = t.nu_cnpj
-      AND (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
-      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
-    DELETE c FROM Tipo_refis_parcela_fixa c
-    WHERE EXISTS (SELECT 1 FROM Tipo_refis t WHERE c.sq_tiporefis = t.sq_tiporefis AND c.nu_cnpj = t.nu_cnpj
-      AND (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
-      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
-    DELETE t FROM Tipo_refis t
-    WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
-      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
-  END IF;
-END$$
-
-DROP PROCEDURE IF EXISTS pi_Tipo_refis$$
-CREATE PROCEDURE pi_Tipo_refis(INOUT sq_tiporefis INT, IN nm_tiporefis VARCHAR(255), IN dt_inicial DATETIME, IN dt_final DATETIME, IN nu_percminimoentrada DECIMAL(18,6), IN nu_maximoparcela INT, IN ds_mensagem TEXT, IN nu_cnpj VARCHAR(20), IN vl_minimoparcelafisica DECIMAL(18,2), IN vl_minimoparcelajuridica DECIMAL(18,2), IN dt_emissaoarrecadacao DATETIME, IN vl_minimoentrada DECIMAL(18,2), IN nu_percjurosparcela DECIMAL(18,6), IN qt_diasvencimentoparcela INT, IN vl_minimoparcelaeppme DECIMAL(18,2), IN vl_minimoparcelamei DECIMAL(18,2), IN fl_tiporefis VARCHAR(20))
-BEGIN
-  IF IFNULL(sq_tiporefis, 0) = 0 THEN
-    SELECT IFNULL(MAX(t.sq_tiporefis), 0) + 1 INTO sq_tiporefis FROM Tipo_refis t WHERE t.nu_cnpj = nu_cnpj;
-  END IF;
-  INSERT INTO Tipo_refis (sq_tiporefis, nm_tiporefis, dt_inicial, dt_final, nu_percminimoentrada, nu_maximoparcela, ds_mensagem, nu_cnpj, vl_minimoparcelafisica, vl_minimoparcelajuridica, dt_emissaoarrecadacao, vl_minimoentrada, nu_percjurosparcela, qt_diasvencimentoparcela, vl_minimoparcelaeppme, vl_minimoparcelamei, fl_tiporefis)
-  VALUES (sq_tiporefis, nm_tiporefis, dt_inicial, dt_final, nu_percminimoentrada, nu_maximoparcela, ds_mensagem, nu_cnpj, vl_minimoparcelafisica, vl_minimoparcelajuridica, dt_emissaoarrecadacao, vl_minimoentrada, nu_percjurosparcela, qt_diasvencimentoparcela, vl_minimoparcelaeppme, vl_minimoparcelamei, fl_tiporefis);
-END$$
-
-DROP PROCEDURE IF EXISTS pa_tipo_refis_tipo_refis_item_desconto$$
-CREATE PROCEDURE pa_tipo_refis_tipo_refis_item_desconto(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN qt_parcela INT, IN nu_percentual DECIMAL(18,6), IN sq_itemdesconto INT)
-BEGIN
-  UPDATE Tipo_refis_item_desconto t SET
-    t.qt_parcela = qt_parcela,
-    t.nu_percentual = nu_percentual
-  WHERE t.sq_itemdesconto = sq_itemdesconto AND t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
-END$$
-
-DROP PROCEDURE IF EXISTS pc_Tipo_refis_Tipo_refis_item_desconto$$
-CREATE PROCEDURE pc_Tipo_refis_Tipo_refis_item_desconto(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN busca VARCHAR(255), IN sq_itemdesconto VARCHAR(255))
-BEGIN
-  SELECT t.*
-  FROM Tipo_refis_item_desconto t
-  WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
-    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (sq_itemdesconto IS NULL OR t.sq_itemdesconto = sq_itemdesconto)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_itemdesconto, t.sq_tiporefis, t.nu_percentual) LIKE CONCAT('%', busca, '%'))
-  ORDER BY t.sq_itemdesconto, t.sq_tiporefis, t.nu_cnpj;
-END$$
-
-DROP PROCEDURE IF EXISTS pe_tipo_refis_tipo_refis_item_desconto$$
-CREATE PROCEDURE pe_tipo_refis_tipo_refis_item_desconto(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_itemdesconto VARCHAR(255))
-BEGIN
-  IF sq_tiporefis IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_itemdesconto IS NOT NULL THEN
-    DELETE t FROM Tipo_refis_item_desconto t
-    WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
-      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-      AND (sq_itemdesconto IS NULL OR t.sq_itemdesconto = sq_itemdesconto);
-  END IF;
-END$$
-
-DROP PROCEDURE IF EXISTS pi_tipo_refis_tipo_refis_item_desconto$$
-CREATE PROCEDURE pi_tipo_refis_tipo_refis_item_desconto(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN qt_parcela INT, IN nu_percentual DECIMAL(18,6))
-BEGIN
-  DECLARE v_sq_itemdesconto INT;
-  SELECT IFNULL(MAX(t.sq_itemdesconto), 0) + 1 INTO v_sq_itemdesconto FROM Tipo_refis_item_desconto t WHERE t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
-  INSERT INTO Tipo_refis_item_desconto (sq_tiporefis, nu_cnpj, qt_parcela, nu_percentual, sq_itemdesconto)
-  VALUES (sq_tiporefis, nu_cnpj, qt_parcela, nu_percentual, v_sq_itemdesconto);
-END$$
-
-DROP PROCEDURE IF EXISTS pa_tipo_refis_tipo_refis_item_parcela$$
-CREATE PROCEDURE pa_tipo_refis_tipo_refis_item_parcela(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN qt_parcela INT, IN nu_valor DECIMAL(18,6), IN sq_itemparcela INT)
-BEGIN
-  UPDATE Tipo_refis_item_parcela t SET
-    t.qt_parcela = qt_parcela,
-    t.nu_valor = nu_valor
-  WHERE t.sq_itemparcela = sq_itemparcela AND t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
-END$$
-
-DROP PROCEDURE IF EXISTS pc_Tipo_refis_Tipo_refis_item_parcela$$
-CREATE PROCEDURE pc_Tipo_refis_Tipo_refis_item_parcela(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN busca VARCHAR(255), IN sq_itemparcela VARCHAR(255))
-BEGIN
-  SELECT t.*
-  FROM Tipo_refis_item_parcela t
-  WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
-    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (sq_itemparcela IS NULL OR t.sq_itemparcela = sq_itemparcela)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_itemparcela, t.sq_tiporefis, t.nu_valor) LIKE CONCAT('%', busca, '%'))
-  ORDER BY t.sq_itemparcela, t.sq_tiporefis, t.nu_cnpj;
-END$$
-
-DROP PROCEDURE IF EXISTS pe_tipo_refis_tipo_refis_item_parcela$$
-CREATE PROCEDURE pe_tipo_refis_tipo_refis_item_parcela(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_itemparcela VARCHAR(255))
-BEGIN
-  IF sq_tiporefis IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_itemparcela IS NOT NULL THEN
-    DELETE t FROM Tipo_refis_item_parcela t
-    WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
-      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-      AND (sq_itemparcela IS NULL OR t.sq_itemparcela = sq_itemparcela);
-  END IF;
-END$$
-
-DROP PROCEDURE IF EXISTS pi_tipo_refis_tipo_refis_item_parcela$$
-CREATE PROCEDURE pi_tipo_refis_tipo_refis_item_parcela(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN qt_parcela INT, IN nu_valor DECIMAL(18,6))
-BEGIN
-  DECLARE v_sq_itemparcela INT;
-  SELECT IFNULL(MAX(t.sq_itemparcela), 0) + 1 INTO v_sq_itemparcela FROM Tipo_refis_item_parcela t WHERE t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
-  INSERT INTO Tipo_refis_item_parcela (sq_tiporefis, nu_cnpj, qt_parcela, nu_valor, sq_itemparcela)
-  VALUES (sq_tiporefis, nu_cnpj, qt_parcela, nu_valor, v_sq_itemparcela);
-END$$
-
-DROP PROCEDURE IF EXISTS pa_tipo_refis_tipo_refis_juros_parcelamento$$
-CREATE PROCEDURE pa_tipo_refis_tipo_refis_juros_parcelamento(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN qt_parcela INT, IN nu_percentualjuros VARCHAR(255), IN sq_jurosparcelamento INT)
-BEGIN
-  UPDATE Tipo_refis_juros_parcelamento t SET
-    t.qt_parcela = qt_parcela,
-    t.nu_percentualjuros = nu_percentualjuros
-  WHERE t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj AND t.sq_jurosparcelamento = sq_jurosparcelamento;
-END$$
-
-DROP PROCEDURE IF EXISTS pc_Tipo_refis_Tipo_refis_juros_parcelamento$$
-CREATE PROCEDURE pc_Tipo_refis_Tipo_refis_juros_parcelamento(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN busca VARCHAR(255), IN sq_jurosparcelamento VARCHAR(255))
-BEGIN
-  SELECT t.*
-  FROM Tipo_refis_juros_parcelamento t
-  WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
-    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (sq_jurosparcelamento IS NULL OR t.sq_jurosparcelamento = sq_jurosparcelamento)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tiporefis, t.sq_jurosparcelamento, t.nu_percentualjuros) LIKE CONCAT('%', busca, '%'))
-  ORDER BY t.sq_tiporefis, t.nu_cnpj, t.sq_jurosparcelamento;
-END$$
-
-DROP PROCEDURE IF EXISTS pe_tipo_refis_tipo_refis_juros_parcelamento$$
-CREATE PROCEDURE pe_tipo_refis_tipo_refis_juros_parcelamento(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_jurosparcelamento VARCHAR(255))
-BEGIN
-  IF sq_tiporefis IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_jurosparcelamento IS NOT NULL THEN
-    DELETE t FROM Tipo_refis_juros_parcelamento t
-    WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
-      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-      AND (sq_jurosparcelamento IS NULL OR t.sq_jurosparcelamento = sq_jurosparcelamento);
-  END IF;
-END$$
-
-DROP PROCEDURE IF EXISTS pi_tipo_refis_tipo_refis_juros_parcelamento$$
-CREATE PROCEDURE pi_tipo_refis_tipo_refis_juros_parcelamento(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN qt_parcela INT, IN nu_percentualjuros VARCHAR(255))
-BEGIN
-  DECLARE v_sq_jurosparcelamento INT;
-  SELECT IFNULL(MAX(t.sq_jurosparcelamento), 0) + 1 INTO v_sq_jurosparcelamento FROM Tipo_refis_juros_parcelamento t WHERE t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
-  INSERT INTO Tipo_refis_juros_parcelamento (sq_tiporefis, nu_cnpj, qt_parcela, nu_percentualjuros, sq_jurosparcelamento)
-  VALUES (sq_tiporefis, nu_cnpj, qt_parcela, nu_percentualjuros, v_sq_jurosparcelamento);
-END$$
-
-DROP PROCEDURE IF EXISTS pa_tipo_refis_tipo_refis_parcela_fixa$$
-CREATE PROCEDURE pa_tipo_refis_tipo_refis_parcela_fixa(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN dt_parcelafixa DATETIME, IN sq_parcelafixa INT)
-BEGIN
-  UPDATE Tipo_refis_parcela_fixa t SET
-    t.dt_parcelafixa = dt_parcelafixa
-  WHERE t.sq_parcelafixa = sq_parcelafixa AND t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
-END$$
-
-DROP PROCEDURE IF EXISTS pc_Tipo_refis_Tipo_refis_parcela_fixa$$
-CREATE PROCEDURE pc_Tipo_refis_Tipo_refis_parcela_fixa(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN busca VARCHAR(255), IN sq_parcelafixa VARCHAR(255))
-BEGIN
-  SELECT t.*
-  FROM Tipo_refis_parcela_fixa t
-  WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
-    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (sq_parcelafixa IS NULL OR t.sq_parcelafixa = sq_parcelafixa)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_parcelafixa, t.sq_tiporefis) LIKE CONCAT('%', busca, '%'))
-  ORDER BY t.sq_parcelafixa, t.sq_tiporefis, t.nu_cnpj;
-END$$
-
-DROP PROCEDURE IF EXISTS pe_tipo_refis_tipo_refis_parcela_fixa$$
-CREATE PROCEDURE pe_tipo_refis_tipo_refis_parcela_fixa(IN sq_tiporefis VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_parcelafixa VARCHAR(255))
-BEGIN
-  IF sq_tiporefis IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_parcelafixa IS NOT NULL THEN
-    DELETE t FROM Tipo_refis_parcela_fixa t
-    WHERE (sq_tiporefis IS NULL OR t.sq_tiporefis = sq_tiporefis)
-      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-      AND (sq_parcelafixa IS NULL OR t.sq_parcelafixa = sq_parcelafixa);
-  END IF;
-END$$
-
-DROP PROCEDURE IF EXISTS pi_tipo_refis_tipo_refis_parcela_fixa$$
-CREATE PROCEDURE pi_tipo_refis_tipo_refis_parcela_fixa(IN sq_tiporefis INT, IN nu_cnpj VARCHAR(20), IN dt_parcelafixa DATETIME)
-BEGIN
-  DECLARE v_sq_parcelafixa INT;
-  SELECT IFNULL(MAX(t.sq_parcelafixa), 0) + 1 INTO v_sq_parcelafixa FROM Tipo_refis_parcela_fixa t WHERE t.sq_tiporefis = sq_tiporefis AND t.nu_cnpj = nu_cnpj;
-  INSERT INTO Tipo_refis_parcela_fixa (sq_tiporefis, nu_cnpj, dt_parcelafixa, sq_parcelafixa)
-  VALUES (sq_tiporefis, nu_cnpj, dt_parcelafixa, v_sq_parcelafixa);
-END$$
-
-DROP PROCEDURE IF EXISTS pc_Tipo_servico$$
-CREATE PROCEDURE pc_Tipo_servico(IN busca VARCHAR(255), IN tp_servico VARCHAR(255))
-BEGIN
-  SELECT t.*
-  FROM Tipo_servico t
-  WHERE (tp_servico IS NULL OR t.tp_servico = tp_servico)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_servico, t.nm_tiposervico) LIKE CONCAT('%', busca, '%'))
-  ORDER BY t.tp_servico;
-END$$
-
-DROP PROCEDURE IF EXISTS pc_Tributo$$
-CREATE PROCEDURE pc_Tributo(IN busca VARCHAR(255), IN sq_tributo VARCHAR(255), IN nu_cnpj VARCHAR(255))
-BEGIN
-  SELECT t.*
-  FROM Tributo t
-  WHERE (sq_tributo IS NULL OR t.sq_tributo = sq_tributo)
-    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tributo, t.nm_tributo, t.ds_sigla) LIKE CONCAT('%', busca, '%'))
-  ORDER BY t.sq_tributo, t.nu_cnpj;
-END$$
-
-DROP PROCEDURE IF EXISTS pa_tributo_externo_tributo_externo_item_receita$$
-CREATE PROCEDURE pa_tributo_externo_tributo_externo_item_receita(IN cd_itemreceita VARCHAR(255), IN cd_itemreceitadividaativa VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemreceitadividaativamultajuros VARCHAR(255), IN cd_itemreceitamultajuros VARCHAR(255), IN sq_tributoexterno INT)
-BEGIN
-  UPDATE Tributo_externo_item_receita t SET
-    t.cd_itemreceita = cd_itemreceita,
-    t.cd_itemreceitadividaativa = cd_itemreceitadividaativa,
-    t.cd_itemreceitadividaativamultajuros = cd_itemreceitadividaativamultajuros,
-    t.cd_itemreceitamultajuros = cd_itemreceitamultajuros
-  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_tributoexterno = sq_tributoexterno;
-END$$
-
-DROP PROCEDURE IF EXISTS pi_tributo_externo_tributo_externo_item_receita$$
-CREATE PROCEDURE pi_tributo_externo_tributo_externo_item_receita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_tributoexterno INT, IN cd_itemreceita VARCHAR(255), IN cd_itemreceitadividaativa VARCHAR(255), IN cd_itemreceitadividaativamultajuros VARCHAR(255), IN cd_itemreceitamultajuros VARCHAR(255))
-BEGIN
-  INSERT INTO Tributo_externo_item_receita (nu_cnpj, dt_ano, sq_tributoexterno, cd_itemreceita, cd_itemreceitadividaativa, cd_itemreceitadividaativamultajuros, cd_itemreceitamultajuros)
-  VALUES (nu_cnpj, dt_ano, sq_tributoexterno, cd_itemreceita, cd_itemreceitadividaativa, cd_itemreceitadividaativamultajuros, cd_itemreceitamultajuros);
-END$$
-
-DROP PROCEDURE IF EXISTS pa_economico_veiculo_economico$$
-CREATE PROCEDURE pa_economico_veiculo_economico(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN sq_veiculo INT, IN nu_placa VARCHAR(255), IN ds_cor TEXT, IN nu_chassi VARCHAR(255), IN nu_cnpjcooperativa VARCHAR(30), IN tp_transporte INT, IN nu_renavam VARCHAR(255), IN dt_anofabricacao INT, IN dt_anomodelo INT, IN nm_modelo VARCHAR(255), IN tp_marca VARCHAR(255), IN sq_contribuintecondutoraux INT, IN ds_observacao TEXT, IN ds_veiculo TEXT, IN nu_autorizacaomunicipio VARCHAR(255), IN nu_autorizacaodetran VARCHAR(255), IN fl_combustivel VARCHAR(20))
-BEGIN
-  UPDATE Veiculo_economico t SET
-    t.nu_placa = nu_placa,
-    t.ds_cor = ds_cor,
-    t.nu_chassi = nu_chassi,
-    t.nu_cnpjcooperativa = nu_cnpjcooperativa,
-    t.tp_transporte = tp_transporte,
-    t.nu_renavam = nu_renavam,
-    t.dt_anofabricacao = dt_anofabricacao,
-    t.dt_anomodelo = dt_anomodelo,
-    t.nm_modelo = nm_modelo,
-    t.tp_marca = tp_marca,
-    t.sq_contribuintecondutoraux = sq_contribuintecondutoraux,
-    t.ds_observacao = ds_observacao,
-    t.ds_veiculo = ds_veiculo,
-    t.nu_autorizacaomunicipio = nu_autorizacaomunicipio,
-    t.nu_autorizacaodetran = nu_autorizacaodetran,
-    t.fl_combustivel = fl_combustivel
-  WHERE t.nu_cnpj = nu_cnpj AND t.sq_veiculo = sq_veiculo AND t.sq_economico = sq_economico;
-END$$
-
-DROP PROCEDURE IF EXISTS pe_economico_veiculo_economico$$
-CREATE PROCEDURE pe_economico_veiculo_economico(IN sq_economico VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_veiculo VARCHAR(255))
-BEGIN
-  IF sq_economico IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_veiculo IS NOT NULL THEN
-    DELETE t FROM Veiculo_economico t
-    WHERE (sq_economico IS NULL OR t.sq_economico = sq_economico)
-      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-      AND (sq_veiculo IS NULL OR t.sq_veiculo = sq_veiculo);
-  END IF;
-END$$
-
-DROP PROCEDURE IF EXISTS pi_economico_veiculo_economico$$
-CREATE PROCEDURE pi_economico_veiculo_economico(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN nu_placa VARCHAR(255), IN ds_cor TEXT, IN nu_chassi VARCHAR(255), IN nu_cnpjcooperativa VARCHAR(30), IN tp_transporte INT, IN nu_renavam VARCHAR(255), IN dt_anofabricacao INT, IN dt_anomodelo INT, IN nm_modelo VARCHAR(255), IN tp_marca VARCHAR(255), IN sq_contribuintecondutoraux INT, IN ds_observacao TEXT, IN ds_veiculo TEXT, IN nu_autorizacaomunicipio VARCHAR(255), IN nu_autorizacaodetran VARCHAR(255), IN fl_combustivel VARCHAR(20))
-BEGIN
-  DECLARE v_sq_veiculo INT;
-  SELECT IFNULL(MAX(t.sq_veiculo), 0) + 1 INTO v_sq_veiculo FROM Veiculo_economico t WHERE t.nu_cnpj = nu_cnpj AND t.sq_economico = sq_economico;
-  INSERT INTO Veiculo_economico (sq_economico, nu_cnpj, nu_placa, ds_cor, nu_chassi, nu_cnpjcooperativa, tp_transporte, nu_renavam, dt_anofabricacao, dt_anomodelo, nm_modelo, tp_marca, sq_contribuintecondutoraux, ds_observacao, ds_veiculo, nu_autorizacaomunicipio, nu_autorizacaodetran, fl_combustivel, sq_veiculo)
-  VALUES (sq_economico, nu_cnpj, nu_placa, ds_cor, nu_chassi, nu_cnpjcooperativa, tp_transporte, nu_renavam, dt_anofabricacao, dt_anomodelo, nm_modelo, tp_marca, sq_contribuintecondutoraux, ds_observacao, ds_veiculo, nu_autorizacaomunicipio, nu_autorizacaodetran, fl_combustivel, v_sq_veiculo);
 END$$
 
 DELIMITER ;
