@@ -6,19 +6,14 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using _ixvivex.Controls;
 using _ixvivex.Dados;
 using _ixvivex.Tauro.Components;
 using _ixvivex.ContabilisBusinessRules;
-using ContabilisComponents.Base;
-using ContabilisComponents.Modulos.Orcamento;
 using _ixvivex.Tauro;
 using _ixvivex.Dominus;
 using _ixvivex.Dominus.BusinessRule;
 using System.Xml.Serialization;
-using _ixvivex.Lib;
 using Contabilis.Properties;
-using ContabilisComponents.Modulos.Um.Administracao;
 
 namespace Contabilis
 {

@@ -19,26 +19,7 @@ namespace Contabilis
 {
     public partial class frmPrincipal : RibbonForm
     {
-        public static string nm_unidGestora;
-        public static string mesReferencia;
-        public static string mesReferenciaAnt;
-        public static string anoMesReferencia;
-        public static bool MesEncerrado;
-        public static bool AnoEncerrado;
-        public static string mesCompetencia;
-        public static bool UsuarioRoot;
-        public static string RodapeReport;
 
-        public static string mesRH;
-        public static string mesCompetenciaRH;
-        public static string mesAlmoxarifado;
-        public static string mesPatrimonio;
-        public static string mesLicitacao;
-        public static string mesFrota;
-        public static int modulo;
-        public static Formulario formulario;
-        static bool fl_thread = false;
-        public static string versaoAtual;
         public int xmppProcessoPendente
         {
             set
@@ -46,14 +27,12 @@ namespace Contabilis
                 this.ribbonTabProcesso.Text = value > 0 ? "Processo(" + value.ToString() + ")" : "Processo";
             }
         }
-        Usuario usuario;
         public Usuario Usuario
         {
             get { return this.usuario; }
             set { this.usuario = value; }
         }
         private frmGraficoBackground frmGraficoBg = null;
-        private SistemaConfiguracao sistemaConfiguracao;
         private int[] moduloSistema = { 2, 3, 5, 8, 16, 8, 21,4,20 };
         private string mesPadrao; //para ser utilizada com os tabItem
         private bool isAmbienteDesenvolvimento = false;
@@ -102,7 +81,7 @@ namespace Contabilis
 
         private void xmppContabilis_IniciarChat(string nuCpfColaborador)
         {
-            this.formulario.Show(new frmFaleConosco(usuario.DsUrlAtendimento, usuario.NmUsuario, usuario.DsEmail, nm_unidGestora, nuCpfColaborador));
+            formulario.Show(new frmFaleConosco(usuario.DsUrlAtendimento, usuario.NmUsuario, usuario.DsEmail, nm_unidGestora, nuCpfColaborador));
         }
 
         public void getBalloonAtualizacaoSistema(object sender, EventArgs e)
@@ -159,7 +138,7 @@ namespace Contabilis
             string tag = (string)((ToolStripButton)sender).GetCurrentParent().Parent.Tag;
 
             // se apenas no modulo...
-            if (this.formulario.ApenasNoModulo(retorno, 5))
+            if (formulario.ApenasNoModulo(retorno, 5))
             {
                 List<string> lsFormularios = new List<string>();
 

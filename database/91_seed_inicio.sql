@@ -1,0 +1,28 @@
+-- Carga inicial da partida: a unidade gestora 11222333000181 (o grupo de empresas, os módulos contratados e o
+-- exercício corrente vêm de 90_seed_dominus.sql) com o seu município e os parâmetros do exercício corrente:
+-- contabilidade aberta desde janeiro, competência no mês corrente, nenhum mês fechado nos outros módulos.
+
+INSERT INTO Municipio (cd_municipio, sg_uf, nm_municipio) VALUES ('2800308', 'SE', 'Aracaju');
+
+INSERT INTO Unid_gestora (nu_cnpj, nm_unidgestora, sg_unidgestora, tp_unidgestora, sg_uf, cd_municipio, cd_unidadetc,
+  ds_endereco, nu_endereco, nm_bairro, nu_cep, ds_email, tp_esfera)
+VALUES ('11222333000181', 'Prefeitura Municipal de Exemplo', 'PME', '001', 'SE', '2800308', '001',
+  'Praça Central', '1', 'Centro', '49000000', 'contato@exemplo.local', 'M');
+
+INSERT INTO Parametros (nu_cnpj, dt_ano, dt_mesreferencia, dt_mescompetencia, fl_anoencerrado, tp_periodorelatoriosfiscais,
+  fl_imprimirdata, qt_diaspublicacao, nu_digitosreceita, nu_digitosdespesa, fl_validasaldocronogramasd,
+  dt_mesrh, dt_mescompetenciarh, dt_mesalmoxarifado, dt_mespatrimonio, dt_mestributos, dt_meslicitacao, dt_mesfrota)
+VALUES ('11222333000181', CAST(YEAR(CURDATE()) AS CHAR), '01', LPAD(MONTH(CURDATE()), 2, '0'), 0, '2|2',
+  1, 0, 8, 8, 1,
+  '00', LPAD(MONTH(CURDATE()), 2, '0'), '00', '00', '00', '00', '00');
+
+INSERT INTO Parametros_processo (nu_cnpj, dt_ano, fl_datahora, fl_roteiro, nu_inicial, fl_numeracaodiaria, fl_fimdesemana)
+VALUES ('11222333000181', CAST(YEAR(CURDATE()) AS CHAR), 0, 0, 1, 0, 0);
+
+INSERT INTO Parametros_almoxarifado (nu_cnpj, fl_utilizarempenhosemsaldodisponivel, fl_iteminventariozerado,
+  fl_integracaoempenho, fl_exibirprodutopossuisaldoestoque)
+VALUES ('11222333000181', 0, 0, 0, 0);
+
+INSERT INTO Parametros_patrimonio (nu_cnpj, fl_depreciapatrimonio, fl_residualdepreciacao, fl_tomboautomatico,
+  fl_tombougsuperior, fl_dataentrada, fl_datatombo)
+VALUES ('11222333000181', 0, 0, 0, 0, 0, 0);
