@@ -118,6 +118,9 @@ namespace DevComponents.DotNetBar
 
         public eDotNetBarStyle ColorSchemeStyle { get; set; }
 
+        /// <summary>Cor de fundo do painel desabilitado (vazia: o fundo do Style).</summary>
+        public Color DisabledBackColor { get; set; } = Color.Empty;
+
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always)]
         public override string Text
         {
@@ -125,9 +128,21 @@ namespace DevComponents.DotNetBar
             set { base.Text = value; Invalidate(); }
         }
 
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            Invalidate();
+        }
+
         protected override void OnPaintBackground(PaintEventArgs e)
         {
             base.OnPaintBackground(e);
+            if (!Enabled && !DisabledBackColor.IsEmpty)
+            {
+                using (var b = new SolidBrush(DisabledBackColor))
+                    e.Graphics.FillRectangle(b, ClientRectangle);
+                return;
+            }
             Style.Pintar(e.Graphics, ClientRectangle, BackColor);
         }
 
