@@ -2,10 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 using _ixvivex.Dados;
+using _ixvivex.Dominus;
 using Timer = System.Windows.Forms.Timer;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
@@ -60,6 +64,9 @@ namespace Contabilis.Tests
         {
             public static string nu_cnpj = "11111111000111";
             public static string anoReferencia = DateTime.Today.Year.ToString();
+            public static DateTime? dataFechamentoDiario;
+            public static bool MesEncerrado;
+            public static string mesReferencia;
         }
 
         private static DataList NovoDataList(Form tela, TextBox destino)
@@ -250,6 +257,165 @@ namespace Contabilis.Tests
             Assert.Equal(25m, diferenca.ChangedRows.Rows[0]["vl_alteracao"]);
             Assert.Equal(1, diferenca.InsertedRows.Rows.Count);
             Assert.Equal("3003", diferenca.InsertedRows.Rows[0]["cd_acao"]);
+        }
+
+        [Fact]
+        public void DataList_sem_procedimento_le_a_lista_guardada_em_DataSourceJSON()
+        {
+            using (Form tela = new Form())
+            {
+                DataList dl = new DataList { Name = "dlUF" };
+                dl.DataListConfig.DataSourceOffline = true;
+                dl.DataListConfig.StoredProcedure = "";
+                dl.DataListConfig.ValueMember = "sg_uf";
+                dl.DataListConfig.DisplayMember = "nm_uf";
+                dl.DataListConfig.DataSourceJSON = "[{\"sg_uf\":\"SE\",\"nm_uf\":\"Sergipe\"},{\"sg_uf\":\"BA\",\"nm_uf\":\"Bahia\"}]";
+                tela.Controls.Add(dl);
+
+                dl.SelectedValue = "BA";
+                dl.AfterSelect();
+                Assert.Equal("Bahia", dl.SelectedText);
+            }
+        }
+
+        [Fact]
+        public void MaskDate_com_ValidaMesOuDiaFechado_recusa_dia_fechado_e_mes_encerrado()
+        {
+            int ano = DateTime.Today.Year;
+            frmPrincipal.dataFechamentoDiario = new DateTime(ano, 3, 10);
+            frmPrincipal.mesReferencia = "05";
+            frmPrincipal.MesEncerrado = true;
+            try
+            {
+                MaskDate data = new MaskDate { Tag = "Data Anulação", ValidaMesOuDiaFechado = true };
+                data.Text = "10/03/" + ano;
+                Assert.Contains("dia fechado", data.Validar());
+                data.Text = "15/05/" + ano;
+                Assert.Contains("mês encerrado", data.Validar());
+                data.Text = "11/03/" + ano;
+                Assert.Null(data.Validar());
+
+                data.ValidaMesOuDiaFechado = false;
+                data.Text = "10/03/" + ano;
+                Assert.Null(data.Validar());
+            }
+            finally
+            {
+                frmPrincipal.dataFechamentoDiario = null;
+                frmPrincipal.MesEncerrado = false;
+                frmPrincipal.mesReferencia = null;
+            }
+        }
+
+        /// <summary>
+        /// Roda as verificações num domínio de aplicação à parte, com um arquivo de configuração dos testes
+        /// acrescido das appSettings dadas (o programa lê o seu arquivo de configuração uma vez).
+        /// </summary>
+        private static Isolado ComConfiguracao(string appSettings, out AppDomain dominio)
+        {
+            string config = File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            string arquivo = Path.Combine(Path.GetTempPath(), "tauro-" + Guid.NewGuid().ToString("N") + ".config");
+            File.WriteAllText(arquivo, config.Replace("<configuration>", "<configuration><appSettings>" + appSettings + "</appSettings>"));
+            dominio = AppDomain.CreateDomain("tauro", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = arquivo });
+            return (Isolado)dominio.CreateInstanceAndUnwrap(typeof(Isolado).Assembly.FullName, typeof(Isolado).FullName);
+        }
+
+        public class Isolado : MarshalByRefObject
+        {
+            /// <summary>
+            /// Inicia o Up3Async e devolve a versão avisada pelo TimerRelease (0 se não avisou em 20 s).
+            /// </summary>
+            public int AvisoDoUp3Async()
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+                Up3Async up3 = new Up3Async();
+                using (System.Threading.ManualResetEvent avisou = new System.Threading.ManualResetEvent(false))
+                {
+                    TimerRelease.Instance.AtualizacaoAdiada += delegate { avisou.Set(); };
+                    up3.Start();
+                    try
+                    {
+                        return avisou.WaitOne(20000) ? TimerRelease.Instance.NrVersaoDisponivel : 0;
+                    }
+                    finally
+                    {
+                        up3.Stop();
+                    }
+                }
+            }
+
+            public int VersaoDoUp3Async()
+            {
+                return new Up3Async().Verificar();
+            }
+
+            /// <summary>
+            /// Entra com o usuário da carga inicial, conecta ao chat e envia uma mensagem; devolve se ficou conectado.
+            /// </summary>
+            public bool ConectaXmpp()
+            {
+                using (Login login = new Login("Contabilis", "Gestão Pública", 2))
+                {
+                    login.ModuloSistema = new int[] { 3, 5, 8, 16, 8, 21, 4, 20 };
+                    login.Show();
+                    login.Controls.Find("txtCpf", true).OfType<TextBox>().First().Text = "000.000.001-91";
+                    login.Controls.Find("txtSenha", true).OfType<TextBox>().First().Text = "contabilis";
+                    login.Controls.Find("btnEntrar", true).OfType<Button>().First().PerformClick();
+                    if (login.Usuario == null) throw new InvalidOperationException("O usuário da carga inicial não entrou.");
+                    Xmpp.Instance.Connect(login.Usuario);
+                    Xmpp.Instance.SendMessage("000.000.001-91", "MensagemSimples", "teste");
+                    return Xmpp.Instance.Conectado;
+                }
+            }
+        }
+
+        [Fact]
+        public void Up3Async_avisa_pelo_TimerRelease_a_versao_mais_nova_que_a_instalada()
+        {
+            // sem VersaoAtual nos testes, a instalada é a 0
+            string servico = Path.GetTempFileName();
+            AppDomain dominio = null;
+            try
+            {
+                // o serviço publica a 7, sem servidor de onde baixar o pacote
+                File.WriteAllText(servico, "NrVersao=7\nNuLimiteVersao=5\nFtpServidor=\n");
+                Assert.Equal(7, ComConfiguracao("<add key=\"UrlServicoVersao\" value=\"" + servico + "\" />", out dominio).AvisoDoUp3Async());
+                AppDomain.Unload(dominio);
+
+                // a versão publicada não é mais nova que a instalada: nada a atualizar
+                File.WriteAllText(servico, "NrVersao=0\nNuLimiteVersao=5\n");
+                Assert.Equal(0, ComConfiguracao("<add key=\"UrlServicoVersao\" value=\"" + servico + "\" />", out dominio).VersaoDoUp3Async());
+                AppDomain.Unload(dominio);
+
+                // serviço fora do ar: segue sem atualizar
+                Assert.Equal(0, ComConfiguracao("<add key=\"UrlServicoVersao\" value=\"" + servico + ".inexistente\" />", out dominio).VersaoDoUp3Async());
+            }
+            finally
+            {
+                if (dominio != null) AppDomain.Unload(dominio);
+                File.Delete(servico);
+            }
+        }
+
+        [Fact]
+        public void Xmpp_segue_sem_comunicacao_quando_o_servidor_de_chat_nao_responde()
+        {
+            // uma porta desta máquina em que ninguém escuta
+            TcpListener livre = new TcpListener(IPAddress.Loopback, 0);
+            livre.Start();
+            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+            livre.Stop();
+
+            AppDomain dominio;
+            Isolado isolado = ComConfiguracao("<add key=\"XmppServidor\" value=\"127.0.0.1:" + porta + "\" />", out dominio);
+            try
+            {
+                Assert.False(isolado.ConectaXmpp());
+            }
+            finally
+            {
+                AppDomain.Unload(dominio);
+            }
         }
     }
 }

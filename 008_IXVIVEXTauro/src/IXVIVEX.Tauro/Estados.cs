@@ -1,19 +1,49 @@
 namespace _ixvivex.Tauro
 {
     /// <summary>
-    /// Estado da tela de cadastro (os sinônimos têm o mesmo valor).
+    /// Estado da tela de cadastro (os sinônimos têm o mesmo valor). As telas guardam o estado num int
+    /// (Estado) e o comparam tanto com estas constantes quanto com os números (1 incluir, 2 alterar).
     /// </summary>
-    public enum Estados
+    public static class Estados
     {
-        leitura = 0, Pesquisando = 0,
-        Incluir = 1, Inserir = 1, Inserindo = 1, Novo = 1, inclusao = 1,
-        Alterar = 2, Alterando = 2, Editar = 2, Editando = 2, alteracao = 2,
-        excluido = 3,
-        Consultar = 6,
-        ManterPesquisa = 7,
-        Visualizar = 8,
-        validado = 9,
-        publicado = 10
+        public const int leitura = 0, Pesquisando = 0;
+        public const int Incluir = 1, Inserir = 1, Inserindo = 1, Novo = 1, inclusao = 1;
+        public const int Alterar = 2, Alterando = 2, Editar = 2, Editando = 2, alteracao = 2;
+        public const int excluido = 3;
+        public const int Consultar = 6;
+        public const int ManterPesquisa = 7;
+        public const int Visualizar = 8;
+        public const int validado = 9;
+        public const int publicado = 10;
+    }
+
+    /// <summary>
+    /// Estados da tela com a navegação entre os registros consultados.
+    /// </summary>
+    public static class EstadosTela
+    {
+        public const int Incluir = Estados.Incluir;
+        public const int Alterar = Estados.Alterar;
+        public const int Visualizar = Estados.Visualizar;
+        public const int NavegarInicio = 11;
+        public const int NavegarAnterior = 12;
+        public const int NavegarProximo = 13;
+        public const int NavegarFinal = 14;
+    }
+
+    /// <summary>
+    /// Estado de edição da tela (inserindo ou editando um registro).
+    /// </summary>
+    public static class EstadoTela
+    {
+        public const int Inserindo = Estados.Incluir;
+        public const int Editando = Estados.Alterar;
+    }
+
+    public enum EstadoOperacao
+    {
+        INSERINDO = Estados.Incluir,
+        EDITANDO = Estados.Alterar
     }
 
     /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Configuration;
 using System.Data;
 using System.Drawing;
@@ -44,7 +45,14 @@ namespace _ixvivex.Tauro
 
         public enum tipoEstado { estadoIncluir = 1, estadoEditar = 2 }
 
-        public enum tipoEstados_CadPadrao { novoRegistro = 1, naoEditando = 0 }
+        /// <summary>
+        /// Estados de edição do cadastro padrão, comparados com o Estado (int) da tela: inclusão e alteração.
+        /// </summary>
+        public static class tipoEstados_CadPadrao
+        {
+            public const int novoRegistro = 1;
+            public const int naoEditando = 2;
+        }
 
         /// <summary>
         /// Valor da coluna im_StatusAlterar das linhas a executar na alteração em cascata.
@@ -92,13 +100,25 @@ namespace _ixvivex.Tauro
             foreach (Control controle in controles) AtivarCampo(controle, ativo);
         }
 
-        public static void AtivarCampo(Control c1, Control c2, bool ativo) { AtivarCampo(new[] { c1, c2 }, ativo); }
+        /// <summary>
+        /// Ativa ou desativa os campos ou os botões da barra de ferramentas (toolStrip.Items[...]) passados.
+        /// </summary>
+        public static void AtivarCampo(Component c1, Component c2, bool ativo) { AtivarCampo(new[] { c1, c2 }, ativo); }
 
-        public static void AtivarCampo(Control c1, Control c2, Control c3, bool ativo) { AtivarCampo(new[] { c1, c2, c3 }, ativo); }
+        public static void AtivarCampo(Component c1, Component c2, Component c3, bool ativo) { AtivarCampo(new[] { c1, c2, c3 }, ativo); }
 
-        public static void AtivarCampo(Control c1, Control c2, Control c3, Control c4, bool ativo) { AtivarCampo(new[] { c1, c2, c3, c4 }, ativo); }
+        public static void AtivarCampo(Component c1, Component c2, Component c3, Component c4, bool ativo) { AtivarCampo(new[] { c1, c2, c3, c4 }, ativo); }
 
-        public static void AtivarCampo(Control c1, Control c2, Control c3, Control c4, Control c5, bool ativo) { AtivarCampo(new[] { c1, c2, c3, c4, c5 }, ativo); }
+        public static void AtivarCampo(Component c1, Component c2, Component c3, Component c4, Component c5, bool ativo) { AtivarCampo(new[] { c1, c2, c3, c4, c5 }, ativo); }
+
+        private static void AtivarCampo(Component[] componentes, bool ativo)
+        {
+            foreach (Component componente in componentes)
+            {
+                if (componente is ToolStripItem) AtivarCampo((ToolStripItem)componente, ativo);
+                else AtivarCampo(componente as Control, ativo);
+            }
+        }
 
         public static void AtivarCampo(ToolStripItem[] itens, bool ativo)
         {
@@ -247,7 +267,7 @@ namespace _ixvivex.Tauro
         /// <summary>
         /// Mostra ao usuário a mensagem do erro.
         /// </summary>
-        public static void TratarExcecao(this Exception excecao)
+        public static void TratarExcecao(Exception excecao)
         {
             TratarExcecao(null, excecao);
         }
@@ -610,6 +630,15 @@ namespace _ixvivex.Tauro
         public static void LimparCampo(this Control[] controles)
         {
             Funcoes.LimparCampo(controles);
+        }
+
+        /// <summary>
+        /// Mostra ao usuário a mensagem do erro (ex.TratarExcecao()); Funcoes.TratarExcecao é a mesma, chamada
+        /// também sem o nome da classe (using static).
+        /// </summary>
+        public static void TratarExcecao(this Exception excecao)
+        {
+            Funcoes.TratarExcecao(excecao);
         }
     }
 }

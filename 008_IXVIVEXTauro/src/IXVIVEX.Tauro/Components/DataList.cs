@@ -353,7 +353,7 @@ namespace _ixvivex.Tauro.Components
         public DataTable Consultar(string busca)
         {
             DataTable dt;
-            DataTable memoria = Tabela(DataSource);
+            DataTable memoria = Tabela(DataSource) ?? TabelaJSON(DataListConfig.DataSourceJSON);
             if (memoria != null && (Offline || DataListConfig.DataSourceOffline || DataType == DataListType.Memory || string.IsNullOrEmpty(DataListConfig.StoredProcedure)))
             {
                 dt = memoria.Copy();
@@ -392,6 +392,29 @@ namespace _ixvivex.Tauro.Components
             if (fonte is DataView) return ((DataView)fonte).ToTable();
             if (fonte is DataSet && ((DataSet)fonte).Tables.Count > 0) return ((DataSet)fonte).Tables[0];
             return null;
+        }
+
+        /// <summary>
+        /// A lista guardada na própria tela (DataSourceJSON): um vetor JSON de objetos, um por linha
+        /// (como o JsonConvert grava um DataTable). Null se não houver.
+        /// </summary>
+        internal static DataTable TabelaJSON(string json)
+        {
+            if (string.IsNullOrWhiteSpace(json)) return null;
+            object[] linhas = new System.Web.Script.Serialization.JavaScriptSerializer { MaxJsonLength = int.MaxValue }.DeserializeObject(json) as object[];
+            if (linhas == null) return null;
+            DataTable dt = new DataTable();
+            foreach (IDictionary<string, object> linha in linhas.OfType<IDictionary<string, object>>())
+            {
+                DataRow dr = dt.NewRow();
+                foreach (KeyValuePair<string, object> campo in linha)
+                {
+                    if (!dt.Columns.Contains(campo.Key)) dt.Columns.Add(campo.Key);
+                    dr[campo.Key] = campo.Value == null ? (object)DBNull.Value : Convert.ToString(campo.Value, System.Globalization.CultureInfo.InvariantCulture);
+                }
+                dt.Rows.Add(dr);
+            }
+            return dt;
         }
 
         /// <summary>

@@ -279,12 +279,27 @@ namespace _ixvivex.Tauro.Components
     /// <summary>
     /// Configuração do DataList: procedimento, parâmetros, colunas, membros de valor e de texto.
     /// </summary>
+    /// <summary>
+    /// Colunas do DataList, também achadas pelo nome (dl.DataListConfig.DataListColumnCollection["nu_fila"]).
+    /// </summary>
+    public class DataListColumnCollection : List<DataListColumn>
+    {
+        public DataListColumn this[string nome]
+        {
+            get
+            {
+                return this.Find(c => string.Equals(c.Name, nome, StringComparison.OrdinalIgnoreCase))
+                    ?? this.Find(c => string.Equals(c.DataPropertyName, nome, StringComparison.OrdinalIgnoreCase));
+            }
+        }
+    }
+
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class DataListConfig
     {
         public DataListConfig()
         {
-            this.DataListColumnCollection = new List<DataListColumn>();
+            this.DataListColumnCollection = new DataListColumnCollection();
             this.ParameterCollection = new List<StoredProcedureParameter>();
             this.DataListFormSettings = new DataListFormSettings();
             this.GroupByColumns = new List<string>();
@@ -293,7 +308,7 @@ namespace _ixvivex.Tauro.Components
         public string DataBase { get; set; }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public List<DataListColumn> DataListColumnCollection { get; private set; }
+        public DataListColumnCollection DataListColumnCollection { get; private set; }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public DataListFormSettings DataListFormSettings { get; private set; }

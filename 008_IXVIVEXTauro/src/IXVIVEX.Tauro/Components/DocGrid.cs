@@ -83,7 +83,7 @@ namespace _ixvivex.Tauro.Components
 
         public bool SourceTrash { get; set; }
 
-        public int SqSistema { get; set; }
+        public long SqSistema { get; set; }
 
         public bool ToolStripEnabled
         {

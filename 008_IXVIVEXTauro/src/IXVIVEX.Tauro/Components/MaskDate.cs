@@ -139,6 +139,10 @@ namespace _ixvivex.Tauro.Components
         /// </summary>
         public bool ValidaFeriado { get; set; }
 
+        /// <summary>
+        /// Recusa data em dia fechado (até o dataFechamentoDiario da janela principal) ou no mês de
+        /// referência já encerrado (MesEncerrado da janela principal).
+        /// </summary>
         public bool ValidaMesOuDiaFechado { get; set; }
 
         public bool VisibleCalendar
@@ -195,7 +199,8 @@ namespace _ixvivex.Tauro.Components
         }
 
         /// <summary>
-        /// Valida a data ao sair do campo: data existente, até LastDate e no exercício.
+        /// Valida a data ao sair do campo: data existente, até LastDate, no exercício e, com
+        /// ValidaMesOuDiaFechado, fora de dia fechado e de mês encerrado.
         /// </summary>
         protected override void OnValidating(CancelEventArgs e)
         {
@@ -231,6 +236,17 @@ namespace _ixvivex.Tauro.Components
                 if (principal != null && DataList.LerMembro(principal, null, "anoReferencia", out ano) && ano != null
                     && ano.ToString().Length == 4 && ano.ToString() != Ano)
                     return nome + " fora do exercício de " + ano + ".";
+            }
+            if (ValidaMesOuDiaFechado)
+            {
+                object fechamento, encerrado, mesReferencia;
+                Type principal = DataList.TelaPrincipal();
+                if (principal != null && DataList.LerMembro(principal, null, "dataFechamentoDiario", out fechamento)
+                    && fechamento is DateTime && Value <= ((DateTime)fechamento).Date)
+                    return nome + " em dia fechado: o movimento está fechado até " + ((DateTime)fechamento).ToString("dd/MM/yyyy") + ".";
+                if (principal != null && DataList.LerMembro(principal, null, "MesEncerrado", out encerrado) && true.Equals(encerrado)
+                    && DataList.LerMembro(principal, null, "mesReferencia", out mesReferencia) && mesReferencia != null && mesReferencia.ToString() == Mes)
+                    return nome + " em mês encerrado (" + Funcoes.MesExtenso(Value) + ").";
             }
             return null;
         }

@@ -83,6 +83,25 @@ namespace _ixvivex.Tauro.Components
             Show(operacao, 0, 100, null);
         }
 
+        /// <summary>
+        /// Mostra a operação com o seu detalhe.
+        /// </summary>
+        public void Show(string operacao, string detalhe)
+        {
+            Show(operacao, detalhe, null);
+        }
+
+        /// <summary>
+        /// Mostra a operação com o seu detalhe; titulo é o título da janela (vazio, o padrão).
+        /// </summary>
+        public void Show(string operacao, string detalhe, string titulo)
+        {
+            Show(operacao, 0, 100, null);
+            this.detalhe = detalhe ?? string.Empty;
+            if (!string.IsNullOrEmpty(titulo)) janela.Text = titulo;
+            Atualizar();
+        }
+
         public void Show(string operacao, int minimo, int maximo)
         {
             Show(operacao, minimo, maximo, null);

@@ -36,10 +36,22 @@ namespace _ixvivex.Tauro.Components.ReportFilter.Main
         private readonly DataTable filtros;
         private readonly List<KeyValuePair<DataRow, Control[]>> campos = new List<KeyValuePair<DataRow, Control[]>>();
 
-        public ReportFilter(string relatorio)
+        public ReportFilter(string relatorio) : this(relatorio ?? string.Empty, Filtros(relatorio ?? string.Empty))
         {
-            this.relatorio = relatorio ?? string.Empty;
-            this.filtros = Filtros(this.relatorio);
+        }
+
+        /// <summary>
+        /// Filtros de uma relação montada pelo usuário: uma linha por campo, com DisplayMember (rótulo,
+        /// RenamedDisplayMember quando renomeado), ValueMember (campo) e DataType.
+        /// </summary>
+        public ReportFilter(DataTable filtrosRelacao) : this(string.Empty, FiltrosRelacao(filtrosRelacao))
+        {
+        }
+
+        private ReportFilter(string relatorio, DataTable filtros)
+        {
+            this.relatorio = relatorio;
+            this.filtros = filtros;
             this.ResultCollection = new List<ReportFilterResultModel>();
             this.Text = "Filtros do relatório";
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
@@ -105,12 +117,28 @@ namespace _ixvivex.Tauro.Components.ReportFilter.Main
             }
         }
 
-        /// <summary>
-        /// O relatório tem filtros definidos.
-        /// </summary>
-        public static bool FilterContains(string relatorio)
+        private static DataTable FiltrosRelacao(DataTable filtrosRelacao)
         {
-            return Filtros(relatorio ?? string.Empty).Rows.Count > 0;
+            DataTable dt = new DataTable();
+            dt.Columns.Add("nm_campo");
+            dt.Columns.Add("ds_campo");
+            dt.Columns.Add("tp_dado");
+            foreach (DataRow linha in filtrosRelacao.Rows)
+            {
+                string rotulo = linha.Table.Columns.Contains("RenamedDisplayMember") && !string.IsNullOrEmpty(linha["RenamedDisplayMember"].ToString())
+                    ? linha["RenamedDisplayMember"].ToString() : linha["DisplayMember"].ToString();
+                string tipo = linha["DataType"].ToString().ToLowerInvariant();
+                dt.Rows.Add(linha["ValueMember"], rotulo, tipo == "boolean" || tipo == "bool" ? "bit" : tipo == "datetime" ? "date" : tipo);
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// O relatório (o nome do modelo, guardado na Tag do botão de cada relatório) tem filtros definidos.
+        /// </summary>
+        public static bool FilterContains(object relatorio)
+        {
+            return Filtros(Convert.ToString(relatorio) ?? string.Empty).Rows.Count > 0;
         }
 
         /// <summary>
