@@ -313,9 +313,13 @@ namespace Contabilis.Tests
         /// </summary>
         private static Isolado ComConfiguracao(string appSettings, out AppDomain dominio)
         {
-            string config = File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            System.Xml.XmlDocument config = new System.Xml.XmlDocument();
+            config.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            System.Xml.XmlNode secao = config.DocumentElement.SelectSingleNode("appSettings");
+            if (secao == null) secao = config.DocumentElement.PrependChild(config.CreateElement("appSettings"));
+            secao.InnerXml += appSettings;
             string arquivo = Path.Combine(Path.GetTempPath(), "tauro-" + Guid.NewGuid().ToString("N") + ".config");
-            File.WriteAllText(arquivo, config.Replace("<configuration>", "<configuration><appSettings>" + appSettings + "</appSettings>"));
+            config.Save(arquivo);
             dominio = AppDomain.CreateDomain("tauro", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = arquivo });
             return (Isolado)dominio.CreateInstanceAndUnwrap(typeof(Isolado).Assembly.FullName, typeof(Isolado).FullName);
         }
