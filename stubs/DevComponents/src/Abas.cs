@@ -14,7 +14,6 @@ namespace DevComponents.DotNetBar
     public class TabItem : Component
     {
         private string text = "";
-        private bool visible = true;
 
         public TabItem()
         {
@@ -27,19 +26,12 @@ namespace DevComponents.DotNetBar
 
         public string Name { get; set; } = "";
 
-        public object Tag { get; set; }
-
         public string Text
         {
             get { return text; }
             set { text = value ?? ""; Parent?.Invalidate(); }
         }
 
-        public bool Visible
-        {
-            get { return visible; }
-            set { visible = value; Parent?.AtualizarPaineis(); }
-        }
 
         private Control painel;
 
@@ -51,8 +43,7 @@ namespace DevComponents.DotNetBar
         }
 
         /// <summary>TabControl em que a aba está.</summary>
-        [Browsable(false)]
-        public TabControl Parent { get; internal set; }
+        internal TabControl Parent { get; set; }
 
         internal Rectangle Limites { get; set; }
 
@@ -98,7 +89,6 @@ namespace DevComponents.DotNetBar
     public class TabColorScheme
     {
         public Color TabBackground { get; set; } = Color.FromArgb(227, 239, 255);
-        public Color TabBackground2 { get; set; } = Color.Empty;
         public Color TabPanelBackground { get; set; } = Color.Empty;
         public Color TabPanelBackground2 { get; set; } = Color.Empty;
         public Color TabPanelBorder { get; set; } = Color.Empty;
@@ -237,7 +227,7 @@ namespace DevComponents.DotNetBar
                 indicePendente = -1;
                 SelectedTab = tab;
             }
-            else if (selecionada == null && tab.Visible)
+            else if (selecionada == null)
                 SelectedTab = tab;
             else
                 AtualizarPaineis();
@@ -265,12 +255,12 @@ namespace DevComponents.DotNetBar
                 if (painel == null)
                     continue;
                 TabItem dona = painel.TabItem;
-                bool ativa = dona != null && dona == selecionada && Tabs.Contains(dona) && dona.Visible;
+                bool ativa = dona != null && dona == selecionada && Tabs.Contains(dona);
                 painel.Visible = ativa;
             }
             foreach (TabItem t in Tabs)
                 if (t.AttachedControl != null && !(t.AttachedControl is TabControlPanel && ((TabControlPanel)t.AttachedControl).TabItem == t))
-                    t.AttachedControl.Visible = t == selecionada && t.Visible;
+                    t.AttachedControl.Visible = t == selecionada;
             if (selecionada != null && selecionada.AttachedControl != null)
                 selecionada.AttachedControl.BringToFront();
             PerformLayout();
@@ -287,7 +277,7 @@ namespace DevComponents.DotNetBar
         {
             base.OnMouseClick(e);
             foreach (TabItem t in Tabs)
-                if (t.Visible && t.Limites.Contains(e.Location))
+                if (t.Limites.Contains(e.Location))
                 {
                     SelectedTab = t;
                     break;
@@ -306,11 +296,6 @@ namespace DevComponents.DotNetBar
             int x = 2;
             foreach (TabItem t in Tabs)
             {
-                if (!t.Visible)
-                {
-                    t.Limites = Rectangle.Empty;
-                    continue;
-                }
                 Font f = t == selecionada && SelectedTabFont != null ? SelectedTabFont : Font;
                 int w = TextRenderer.MeasureText(t.Text, f).Width + 16;
                 t.Limites = new Rectangle(x, 2, w, AlturaAbas - 2);
@@ -323,11 +308,9 @@ namespace DevComponents.DotNetBar
             Graphics g = e.Graphics;
             DisporAbas();
             var faixa = new Rectangle(0, 0, Width, AlturaAbas);
-            Pintura.Degrade(g, faixa, ColorScheme.TabBackground, ColorScheme.TabBackground2.IsEmpty ? ColorScheme.TabBackground : ColorScheme.TabBackground2, 90);
+            Pintura.Degrade(g, faixa, ColorScheme.TabBackground, ColorScheme.TabBackground, 90);
             foreach (TabItem t in Tabs)
             {
-                if (!t.Visible)
-                    continue;
                 Rectangle r = t.Limites;
                 Font f = t == selecionada && SelectedTabFont != null ? SelectedTabFont : Font;
                 if (t == selecionada)

@@ -265,7 +265,7 @@ namespace DevComponents.AdvTree
         internal AdvTree Raiz { get; set; }
 
         /// <summary>Árvore em que o nó está.</summary>
-        public AdvTree TreeControl
+        internal AdvTree TreeControl
         {
             get
             {

@@ -35,7 +35,13 @@ namespace DevComponents.DotNetBar
 
         public string Tooltip { get; set; } = "";
 
-        public bool Enabled { get; set; } = true;
+        private bool enabled = true;
+
+        public bool Enabled
+        {
+            get { return enabled; }
+            set { enabled = value; Atualizar(); }
+        }
 
         public bool ThemeAware { get; set; }
 
@@ -66,9 +72,8 @@ namespace DevComponents.DotNetBar
             get { return subItems ?? (subItems = new SubItemsCollection(this)); }
         }
 
-        /// <summary>Item ou controle que contém este item.</summary>
-        [Browsable(false)]
-        public BaseItem Parent { get; internal set; }
+        /// <summary>Item que contém este item.</summary>
+        internal BaseItem Parent { get; set; }
 
         internal Control Hospedeiro { get; set; }
 
