@@ -290,7 +290,7 @@ namespace _ixvivex.ContabilisBusinessRules
         /// </summary>
         /// <param name="busca">Valor a ser pesquisado. Passe NULL ou string 
         /// vazia ('') para retornar todos os valores.</param>
-        public static DataTable Consultar(string busca)
+        public static DataTable Consultar(string busca = null)
         {
             try
             {

@@ -139,6 +139,7 @@ namespace _ixvivex.ContabilisBusinessRules
         public enum ExportStatus
         {
             Success,
+            Sucesso = Success,
             Error
         };
     }

@@ -837,7 +837,8 @@ namespace _ixvivex.ContabilisBusinessRules
 
         public enum ExceptionType
         {
-            SaldoInsuficienteNaLiquidacao
+            SaldoInsuficienteNaLiquidacao,
+            ItemAlterado = SaldoInsuficienteNaLiquidacao
         }
 
         //adicionado o campo data de compensação na tabela Netbanking, assim ele é injetado na procedure para poder atualizar o itemNetbanking correspondente 

@@ -277,7 +277,7 @@ namespace _ixvivex.ContabilisBusinessRules
             return retVal;
         }
 
-        public static DataTable Consultar(string busca)
+        public static DataTable Consultar(string busca = null)
         {
             try
             {

@@ -508,13 +508,13 @@ namespace _ixvivex.ContabilisBusinessRules
         /// <summary>
         /// Consultar - Retorna DataTable - Esse método busque com uma determinada chave composta
         /// </summary>
-        public static DataTable ConsultarCompleto(Hashtable keys)
+        public static DataTable ConsultarCompleto(Hashtable filters)
         {
             try
             {
                 clsAcessoDados LcAcessoDados = new clsAcessoDados();
-                foreach (object key in keys.Keys)
-                    LcAcessoDados._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
+                foreach (object key in filters.Keys)
+                    LcAcessoDados._ixvivexAddParametro("@" + key.ToString(), filters[key].ToString());
 
                 return LcAcessoDados._ixvivexGetDataTable("dbo." + "pd_ConsRppsCompleto");
             }

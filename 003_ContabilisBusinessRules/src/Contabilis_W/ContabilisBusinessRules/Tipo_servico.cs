@@ -233,7 +233,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
         }
 
-        public static DataTable Consultar(string busca)
+        public static DataTable Consultar(string busca = null)
         {
             try
             {

@@ -218,7 +218,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			return retorno;
 		}
 		
-		public static DataTable Consultar(string busca)
+		public static DataTable Consultar(string busca = null)
 		{
 			try
 			{

@@ -11,7 +11,8 @@ namespace _ixvivex.ContabilisBusinessRules
         public enum Impressora
         {
             Laser,
-            JatoTinta
+            JatoTinta,
+            Jato = JatoTinta
         }
 
         private Impressora impressora;

@@ -214,7 +214,7 @@ namespace _ixvivex.ContabilisBusinessRules
             return retorno;
         }
 
-        public static DataTable Consultar(String busca)
+        public static DataTable Consultar(String busca = null)
         {
             try
             {

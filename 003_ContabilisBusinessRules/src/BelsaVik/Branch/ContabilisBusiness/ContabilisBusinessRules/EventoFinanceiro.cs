@@ -693,16 +693,16 @@ namespace _ixvivex.ContabilisBusinessRules
         /// <summary>
         /// Consulta eventos no banco e retorna um DataTable
         /// </summary>
-        public static System.Data.DataTable Consultar(string busca, System.Collections.Hashtable keys)
+        public static System.Data.DataTable Consultar(string busca = null, System.Collections.Hashtable filtroEvento = null)
         {
             try
             {
                 clsAcessoDados acessoDados = new clsAcessoDados();
                 acessoDados._ixvivexAddParametro("@busca", SqlDbType.VarChar, busca);
 
-                foreach (object key in keys.Keys)
+                foreach (object key in filtroEvento.Keys)
                 {
-                    acessoDados._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
+                    acessoDados._ixvivexAddParametro("@" + key.ToString(), filtroEvento[key].ToString());
                 }
 
                 return acessoDados._ixvivexGetDataTable("dbo.pc_Evento_financeiro");

@@ -25,6 +25,16 @@ namespace _ixvivex.ContabilisBusinessRules {
         SIOPE = 22,
         SIOPS = 23,
         ALIANCA = 24,
-        SICONFI = 25  
+        SICONFI = 25,
+        // nomes com que as telas de exportação pedem os mesmos tipos
+        NENHUM = 0, Nenhum = 0,
+        INFORMEMENSAL = INFORME_MENSAL, ExportacaoBALEGCSHEL = INFORME_MENSAL, Tc = INFORME_MENSAL, TC = INFORME_MENSAL, TribunalContas = INFORME_MENSAL,
+        ExportacaoOrcamento = ORCAMENTO, ExportacaoExigibilidade = PRESTACAO_CONTAS, ExportacaoDCTFW = MANAD,
+        ExportacaoSEFIP = SEFIP, Sefip = SEFIP, Rais = RAIS, Caged = CAGED, Banco = BANCO, ExportacaoDIRF = DIRF, Dirf = DIRF,
+        ContraCheque = CONTRACHEQUE, Siprev = SIPREV, Margem = MARGEMCONSIGNAVEL, ESocial = ESOCIAL, OnyxPrev = ONYXPREV,
+        Fasitec = FASITEC, ConsigUp = CONSIGUP, Zetra = ZETRA, Siope = SIOPE, ExportacaoSIOPS = SIOPS, Alianca = ALIANCA,
+        ExportacaoSICONFI = SICONFI,
+        TermoFrota = 26,
+        Licitacao = 27
     } 
 }

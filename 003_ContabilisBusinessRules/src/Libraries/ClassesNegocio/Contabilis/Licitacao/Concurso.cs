@@ -462,15 +462,15 @@ namespace _ixvivex.ContabilisBusinessRules
         /// Retorna DataTable para o select SQL desejado
         /// </summary>
         /// <param name="keys">Chaves primárias da tabela</param>
-        public static DataTable Consultar(string busca, Hashtable keys)
+        public static DataTable Consultar(string busca = null, Hashtable filters = null)
         {
             try
             {
                 _ixvivex.Dados.clsAcessoDados tran = new _ixvivex.Dados.clsAcessoDados();
                 tran._ixvivexAddParametro("@busca", SqlDbType.VarChar, busca);
-                foreach (Object o in keys.Keys)
+                foreach (Object o in filters.Keys)
                 {
-                    tran._ixvivexAddParametro("@" + o.ToString(), keys[o].ToString());
+                    tran._ixvivexAddParametro("@" + o.ToString(), filters[o].ToString());
                 }
                 return tran._ixvivexGetDataTable("dbo.pc_Concurso");
             }
