@@ -67,21 +67,24 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// Fecha a caixa de mensagem que o código abrir e devolve o título dela.
+        /// Executa a ação fechando as caixas de mensagem que ela abrir; devolve os títulos delas.
         /// </summary>
-        static List<string> FecharMensagens()
+        static List<string> Mensagens(Action acao)
         {
             List<string> titulos = new List<string>();
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
+            using (Timer timer = new Timer())
             {
-                foreach (Form f in Application.OpenForms)
+                timer.Interval = 100;
+                timer.Tick += delegate
                 {
-                    if (f.GetType().Name.Contains("MessageBox")) { titulos.Add(f.Text); f.Close(); break; }
-                }
-            };
-            timer.Start();
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f.GetType().Name.Contains("MessageBox")) { titulos.Add(f.Text); f.Close(); break; }
+                    }
+                };
+                timer.Start();
+                acao();
+            }
             return titulos;
         }
 
@@ -133,6 +136,9 @@ namespace Contabilis.Tests
         [Fact]
         public void Log_GravaEventoComAsChavesDoObjeto()
         {
+            // o usuário que entrou e a unidade gestora da configuração vão com o evento
+            Entrar(CPF, "contabilis").Close();
+            AppConfiguracao.setNuCnpj(CNPJ);
             string uf = "T" + DateTime.Now.Ticks % 10;
             new Log(new RegistroTeste { SgUf = uf, CdBaselegal = "001", NmDescricao = "x" }).Gravar(Evento.Inserir);
 
@@ -141,20 +147,23 @@ namespace Contabilis.Tests
             for (int i = 0; i < 50 && (dt == null || dt.Rows.Count == 0); i++)
             {
                 System.Threading.Thread.Sleep(100);
-                dt = Consultar("SELECT tp_evento, ds_chave FROM Log_evento WHERE nm_objeto = 'RegistroTeste' AND ds_chave = 'sg_uf=" + uf + ";cd_baseLegal=001'");
+                dt = Consultar("SELECT tp_evento, nu_cpfUsuario, nu_cnpj, dt_evento FROM Log_evento WHERE nm_objeto = 'RegistroTeste' AND ds_chave = 'sg_uf=" + uf + ";cd_baseLegal=001'");
             }
             Assert.Single(dt.Rows);
             Assert.Equal(1, Convert.ToInt32(dt.Rows[0]["tp_evento"]));
+            Assert.Equal("00000000191", dt.Rows[0]["nu_cpfUsuario"]);
+            Assert.Equal(CNPJ, dt.Rows[0]["nu_cnpj"]);
+            Assert.True(DateTime.Now - (DateTime)dt.Rows[0]["dt_evento"] < TimeSpan.FromMinutes(1));
 
             // [PrimaryKey] sem TableName é chave; com TableName é tabela filha
             Log log = new Log(new RegistroChaveTeste { SqRegistro = 42 });
             log.Assincrono = false;
-            log.NuCnpj = CNPJ;
+            log.NuCnpj = "99888777000166";
             log.Gravar(Evento.DELETE);
             dt = Consultar("SELECT tp_evento, ds_chave, nu_cnpj FROM Log_evento WHERE nm_objeto = 'RegistroChaveTeste' ORDER BY sq_logEvento DESC");
             Assert.Equal(3, Convert.ToInt32(dt.Rows[0]["tp_evento"]));
             Assert.Equal("SqRegistro=42", dt.Rows[0]["ds_chave"]);
-            Assert.Equal(CNPJ, dt.Rows[0]["nu_cnpj"]);
+            Assert.Equal("99888777000166", dt.Rows[0]["nu_cnpj"]);
         }
 
         [Fact]
@@ -187,13 +196,11 @@ namespace Contabilis.Tests
             Formulario formulario = new Formulario(principal, usuario);
             formulario.BeforeShowEventArgs += () => UGBoxState.Instance.SqSistemas.Contains(moduloDaAba);
 
-            List<string> mensagens = FecharMensagens();
             Form barrado = new Form();
             barrado.Name = "frmCadEmpenho";
-            formulario.Show(barrado);
+            Assert.Equal(new[] { "Acesso Negado" }, Mensagens(() => formulario.Show(barrado)));
             Assert.Empty(principal.MdiChildren);
             Assert.True(barrado.IsDisposed);
-            Assert.Equal(new[] { "Acesso Negado" }, mensagens);
 
             moduloDaAba = 2;
             Form aberto = new Form();
@@ -234,6 +241,29 @@ namespace Contabilis.Tests
             permitido = true;
             btnGravar.PerformClick();
             Assert.Equal(1, gravou);
+            principal.Close();
+        }
+
+        [Fact]
+        public void Formulario_UsuarioSemOModuloDoFormularioNaoOAbre()
+        {
+            // usuário Administrador só com a Contabilidade (2)
+            clsAcessoDados dados = new clsAcessoDados();
+            dados.ComandoSql = true;
+            dados._ixvivexExecProcedure("INSERT IGNORE INTO Usuario (nu_cpf, nm_usuario, ds_senha, sq_perfil, sq_grupoEmpresa) VALUES ('11144477735', 'Contador', SHA2('teste', 256), 2, 1)");
+            dados._ixvivexExecProcedure("INSERT IGNORE INTO Usuario_sistema (nu_cpf, sq_sistema) VALUES ('11144477735', 2)");
+            Usuario usuario = Entrar("111.444.777-35", "teste").Usuario;
+            Assert.False(usuario.Root);
+
+            Form principal = new Form();
+            principal.IsMdiContainer = true;
+            principal.Show();
+            Formulario formulario = new Formulario(principal, usuario);
+            Assert.Equal(new[] { "Acesso Negado" }, Mensagens(() => formulario.Show(new Form { Name = "frmCadEvento" })));
+            Assert.Empty(principal.MdiChildren);
+
+            formulario.Show(new Form { Name = "frmCadEmpenho" });
+            Assert.Single(principal.MdiChildren);
             principal.Close();
         }
 
