@@ -7,17 +7,9 @@ using System.Data.SqlClient;
 using _ixvivex.Dados;
 
 using _ixvivex.Dominus;
-using _ixvivex.Dominus.BusinessRules;
 
-using _ixvivex.Tauro.Fundamentos;
-using _ixvivex.Tauro.Fundamentos.Extensoes;
-using _ixvivex.Tauro.Fundamentos.Constantes;
 
-using _ixvivex.Tauro.BD.Foundation;
-using _ixvivex.Tauro.BD.Foundation.Extensoes;
 
-using _ixvivex.Tauro.BD.Contabilis;
-using _ixvivex.Tauro.BD.Contabilis.Extensoes;
 
 namespace _ixvivex.ContabilisBusinessRules
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using _ixvivex.Dados;
 using System.Data;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Data;
 using _ixvivex.Report;
 
 namespace _ixvivex.ContabilisBusinessRules
