@@ -288,7 +288,7 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public int ObterProximaKmVeiculoAbastecimento(DateTime movimentacao)
+        public int ObterProximaKmVeiculoAbastecimento(DateTime dtAbastecimento)
         {
             try
             {
@@ -296,7 +296,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_abastecimento", SqlDbType.Int, this.sqAbastecimento);
-                D._ixvivexAddParametro("@movimentacao", SqlDbType.DateTime, movimentacao);
+                D._ixvivexAddParametro("@dt_abastecimento", SqlDbType.DateTime, dtAbastecimento);
 
                 object resultado = D._ixvivexGetUnicoRegistro("dbo.pd_Frota_ObterProximaKmVeiculoAbastecimento");
                 return resultado == null || resultado == DBNull.Value ? default(int) : Convert.ToInt32(resultado);
@@ -307,7 +307,7 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public int ObterUltimaKmVeiculoAbastecimento(DateTime movimentacao)
+        public int ObterUltimaKmVeiculoAbastecimento(DateTime dtAbastecimento)
         {
             try
             {
@@ -315,7 +315,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_abastecimento", SqlDbType.Int, this.sqAbastecimento);
-                D._ixvivexAddParametro("@movimentacao", SqlDbType.DateTime, movimentacao);
+                D._ixvivexAddParametro("@dt_abastecimento", SqlDbType.DateTime, dtAbastecimento);
 
                 object resultado = D._ixvivexGetUnicoRegistro("dbo.pd_Frota_ObterUltimaKmVeiculoAbastecimento");
                 return resultado == null || resultado == DBNull.Value ? default(int) : Convert.ToInt32(resultado);

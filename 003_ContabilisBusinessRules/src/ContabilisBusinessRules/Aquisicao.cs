@@ -647,7 +647,7 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public DataTable ObterSaldoDisponivelEmpenhoAquisicao()
+        public decimal ObterSaldoDisponivelEmpenhoAquisicao()
         {
             try
             {
@@ -656,7 +656,8 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_aquisicao", SqlDbType.Int, this.sqAquisicao);
 
-                return D._ixvivexGetDataTable("dbo.pd_Almoxarifado_ObterSaldoDisponivelEmpenhoAquisicao");
+                object resultado = D._ixvivexGetUnicoRegistro("dbo.pd_Almoxarifado_ObterSaldoDisponivelEmpenhoAquisicao");
+                return resultado == null || resultado == DBNull.Value ? 0M : Convert.ToDecimal(resultado);
             }
             catch (Exception ex)
             {

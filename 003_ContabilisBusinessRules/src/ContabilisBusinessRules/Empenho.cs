@@ -754,7 +754,7 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public DataTable getItemEmpenhoCompleto(bool p0)
+        public DataTable getItemEmpenhoCompleto(bool flSaldo)
         {
             try
             {
@@ -762,7 +762,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_empenho", SqlDbType.Int, this.sqEmpenho);
-                D._ixvivexAddParametro("@p0", SqlDbType.Bit, p0);
+                D._ixvivexAddParametro("@fl_saldo", SqlDbType.Bit, flSaldo);
 
                 return D._ixvivexGetDataTable("dbo.pd_Contabilidade_ObterItemEmpenhoCompleto");
             }

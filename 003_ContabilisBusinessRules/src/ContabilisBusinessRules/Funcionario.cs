@@ -369,7 +369,7 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public void AjustarFuncionario(string text, string inputDialog)
+        public void AjustarFuncionario(string nuCpffuncnovo, string nuMatriculanova)
         {
             try
             {
@@ -377,8 +377,8 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@nu_cpffunc", SqlDbType.VarChar, this.nuCpffunc);
                 D._ixvivexAddParametro("@nu_matricula", SqlDbType.VarChar, this.nuMatricula);
-                D._ixvivexAddParametro("@text", SqlDbType.VarChar, text);
-                D._ixvivexAddParametro("@input_dialog", SqlDbType.VarChar, inputDialog);
+                D._ixvivexAddParametro("@nu_cpffuncnovo", SqlDbType.VarChar, nuCpffuncnovo);
+                D._ixvivexAddParametro("@nu_matriculanova", SqlDbType.VarChar, nuMatriculanova);
 
                 D._ixvivexExecProcedure("dbo.pd_RH_AjustarFuncionario");
             }
@@ -613,12 +613,12 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public static string ObterProximaMatricula(string nu_cnpj)
+        public static string ObterProximaMatricula(string nuCnpj)
         {
             try
             {
                 clsAcessoDados D = new clsAcessoDados();
-                D._ixvivexAddParametro("@nu__cnpj", SqlDbType.VarChar, nu_cnpj);
+                D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 
                 object resultado = D._ixvivexGetUnicoRegistro("dbo.pd_RH_ObterProximaMatricula");
                 return resultado == null || resultado == DBNull.Value ? default(string) : Convert.ToString(resultado);
@@ -646,7 +646,7 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public void SalvarNosFundos(bool p0)
+        public void SalvarNosFundos(bool flAssincrono)
         {
             try
             {
@@ -654,7 +654,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@nu_cpffunc", SqlDbType.VarChar, this.nuCpffunc);
                 D._ixvivexAddParametro("@nu_matricula", SqlDbType.VarChar, this.nuMatricula);
-                D._ixvivexAddParametro("@p0", SqlDbType.Bit, p0);
+                D._ixvivexAddParametro("@fl_assincrono", SqlDbType.Bit, flAssincrono);
 
                 D._ixvivexExecProcedure("dbo.pd_RH_SalvarNosFundos");
             }

@@ -939,33 +939,38 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public DataTable gerarIptu(DataTable dtImovelSelecionado, DataTable dt, DataTable desc, string ano, DateTime text, int selectedIndex, double text6, double text7, double text8, string text9, string operacao)
+        /// <summary>
+        /// Gera (operacao "A") ou simula (operacao "S") o IPTU do ano para os imóveis selecionados e retorna os lançamentos.
+        /// </summary>
+        public DataTable gerarIptu(DataTable dtImovelSelecionado, DataTable dtParcelamento, DataTable dtDesconto, string dtAno, DateTime dtVencimento, int qtParcela, double vlMinimo, double nuPercdesconto, double nuPercdescontoadimplente, string dsMensagem, string operacao)
         {
             clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
+            DataTable lancamentos = null;
 
             try
             {
-                D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
-                D._ixvivexAddParametro("@sq_imovel", SqlDbType.Int, this.sqImovel);
-                D._ixvivexAddParametro("@ano", SqlDbType.VarChar, ano);
-                D._ixvivexAddParametro("@text", SqlDbType.DateTime, text);
-                D._ixvivexAddParametro("@selected_index", SqlDbType.Int, selectedIndex);
-                D._ixvivexAddParametro("@text_6", SqlDbType.Float, text6);
-                D._ixvivexAddParametro("@text_7", SqlDbType.Float, text7);
-                D._ixvivexAddParametro("@text_8", SqlDbType.Float, text8);
-                D._ixvivexAddParametro("@text_9", SqlDbType.VarChar, text9);
-                D._ixvivexAddParametro("@operacao", SqlDbType.VarChar, operacao);
-
                 D.IniciarTransacao();
-                foreach (DataRow row in desc.Rows)
+                foreach (DataRow imovel in dtImovelSelecionado.Rows)
                 {
                     D.Parametros.Clear();
-                    foreach (DataColumn col in desc.Columns)
-                        D._ixvivexAddParametro("@" + col.ColumnName, row[col]);
-                    D._ixvivexExecProcedure("dbo.pd_Tributos_GerarIptu");
+                    D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
+                    D._ixvivexAddParametro("@sq_imovel", SqlDbType.Int, imovel["sq_imovel"]);
+                    D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
+                    D._ixvivexAddParametro("@dt_vencimento", SqlDbType.DateTime, dtVencimento);
+                    D._ixvivexAddParametro("@qt_parcela", SqlDbType.Int, qtParcela);
+                    D._ixvivexAddParametro("@vl_minimo", SqlDbType.Float, vlMinimo);
+                    D._ixvivexAddParametro("@nu_percdesconto", SqlDbType.Float, nuPercdesconto);
+                    D._ixvivexAddParametro("@nu_percdescontoadimplente", SqlDbType.Float, nuPercdescontoadimplente);
+                    D._ixvivexAddParametro("@ds_mensagem", SqlDbType.VarChar, dsMensagem);
+                    D._ixvivexAddParametro("@ds_parcelamento", SqlDbType.VarChar, Faixas(dtParcelamento));
+                    D._ixvivexAddParametro("@ds_desconto", SqlDbType.VarChar, Faixas(dtDesconto));
+                    D._ixvivexAddParametro("@tp_operacao", SqlDbType.Char, operacao);
+                    DataTable dt = D._ixvivexGetDataTable("dbo.pd_Tributos_GerarIptu");
+                    if (lancamentos == null) lancamentos = dt.Clone();
+                    lancamentos.Merge(dt);
                 }
                 D.FinalizarTransacao();
-                return null;
+                return lancamentos ?? new DataTable();
             }
             catch (Exception ex)
             {
@@ -975,6 +980,19 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 D.FecharConexao();
             }
+        }
+
+        /// <summary>
+        /// Faixas (parcelamento ou desconto) do cálculo como texto id=valor separado por ';', para a procedure.
+        /// </summary>
+        private static string Faixas(DataTable faixas)
+        {
+            System.Text.StringBuilder texto = new System.Text.StringBuilder();
+            if (faixas != null)
+                foreach (DataRow row in faixas.Rows)
+                    texto.Append(Convert.ToString(row["id"], System.Globalization.CultureInfo.InvariantCulture)).Append('=')
+                         .Append(Convert.ToString(row["valor"], System.Globalization.CultureInfo.InvariantCulture)).Append(';');
+            return texto.ToString();
         }
 
         public DataTable getAreaImovelCompleto()
@@ -1009,26 +1027,29 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public DataTable getInscricaoImobiliaria(string selectedValue, string selectedValue1, string selectedValue2, string text, string text4, string selectedValue5, string selectedValue6, string text7, string toString, string selectedValue9, string selectedValue10)
+        /// <summary>
+        /// Monta a inscrição imobiliária (número público) a partir da localização do imóvel.
+        /// </summary>
+        public string getInscricaoImobiliaria(string sqDistrito, string sqSetor, string sqQuadra, string nuLote, string nuUnidade, string sqBairro, string sqLogradouro, string nuLogradouro, string sqImovel, string sqSecao, string sqFace)
         {
             try
             {
                 clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
-                D._ixvivexAddParametro("@sq_imovel", SqlDbType.Int, this.sqImovel);
-                D._ixvivexAddParametro("@selected_value", SqlDbType.VarChar, selectedValue);
-                D._ixvivexAddParametro("@selected_value1", SqlDbType.VarChar, selectedValue1);
-                D._ixvivexAddParametro("@selected_value2", SqlDbType.VarChar, selectedValue2);
-                D._ixvivexAddParametro("@text", SqlDbType.VarChar, text);
-                D._ixvivexAddParametro("@text_4", SqlDbType.VarChar, text4);
-                D._ixvivexAddParametro("@selected_value5", SqlDbType.VarChar, selectedValue5);
-                D._ixvivexAddParametro("@selected_value6", SqlDbType.VarChar, selectedValue6);
-                D._ixvivexAddParametro("@text_7", SqlDbType.VarChar, text7);
-                D._ixvivexAddParametro("@to_string", SqlDbType.VarChar, toString);
-                D._ixvivexAddParametro("@selected_value9", SqlDbType.VarChar, selectedValue9);
-                D._ixvivexAddParametro("@selected_value10", SqlDbType.VarChar, selectedValue10);
+                D._ixvivexAddParametro("@sq_distrito", SqlDbType.VarChar, sqDistrito);
+                D._ixvivexAddParametro("@sq_setor", SqlDbType.VarChar, sqSetor);
+                D._ixvivexAddParametro("@sq_quadra", SqlDbType.VarChar, sqQuadra);
+                D._ixvivexAddParametro("@nu_lote", SqlDbType.VarChar, nuLote);
+                D._ixvivexAddParametro("@nu_unidade", SqlDbType.VarChar, nuUnidade);
+                D._ixvivexAddParametro("@sq_bairro", SqlDbType.VarChar, sqBairro);
+                D._ixvivexAddParametro("@sq_logradouro", SqlDbType.VarChar, sqLogradouro);
+                D._ixvivexAddParametro("@nu_logradouro", SqlDbType.VarChar, nuLogradouro);
+                D._ixvivexAddParametro("@sq_imovel", SqlDbType.VarChar, sqImovel);
+                D._ixvivexAddParametro("@sq_secao", SqlDbType.VarChar, sqSecao);
+                D._ixvivexAddParametro("@sq_face", SqlDbType.VarChar, sqFace);
 
-                return D._ixvivexGetDataTable("dbo.pd_Tributos_ObterInscricaoImobiliaria");
+                object resultado = D._ixvivexGetUnicoRegistro("dbo.pd_Tributos_ObterInscricaoImobiliaria");
+                return resultado == null || resultado == DBNull.Value ? null : resultado.ToString();
             }
             catch (Exception ex)
             {
@@ -1084,37 +1105,12 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public DataTable simularIptu(DataTable dtImovelSelecionado, string ano, double text, double text3)
+        /// <summary>
+        /// Simula o IPTU do ano para os imóveis selecionados, sem gravar.
+        /// </summary>
+        public DataTable simularIptu(DataTable dtImovelSelecionado, string dtAno, double vlMinimo, double nuPercdesconto)
         {
-            clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
-
-            try
-            {
-                D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
-                D._ixvivexAddParametro("@sq_imovel", SqlDbType.Int, this.sqImovel);
-                D._ixvivexAddParametro("@ano", SqlDbType.VarChar, ano);
-                D._ixvivexAddParametro("@text", SqlDbType.Float, text);
-                D._ixvivexAddParametro("@text_3", SqlDbType.Float, text3);
-
-                D.IniciarTransacao();
-                foreach (DataRow row in dtImovelSelecionado.Rows)
-                {
-                    D.Parametros.Clear();
-                    foreach (DataColumn col in dtImovelSelecionado.Columns)
-                        D._ixvivexAddParametro("@" + col.ColumnName, row[col]);
-                    D._ixvivexExecProcedure("dbo.pd_Tributos_SimularIptu");
-                }
-                D.FinalizarTransacao();
-                return null;
-            }
-            catch (Exception ex)
-            {
-                throw new Exception(ex.Message);
-            }
-            finally
-            {
-                D.FecharConexao();
-            }
+            return gerarIptu(dtImovelSelecionado, null, null, dtAno, DateTime.Today, 1, vlMinimo, nuPercdesconto, 0, null, "S");
         }
     }
 }

@@ -527,7 +527,7 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public DataTable ConsultarCompleto(string anoMesReferencia, bool fl_depreciaPatrimonio)
+        public DataTable ConsultarCompleto(string anoMesReferencia, bool flDepreciapatrimonio)
         {
             try
             {
@@ -535,7 +535,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@sq_patrimonio", SqlDbType.Int, this.sqPatrimonio);
                 D._ixvivexAddParametro("@ano_mesreferencia", SqlDbType.VarChar, anoMesReferencia);
-                D._ixvivexAddParametro("@fl__depreciapatrimonio", SqlDbType.Bit, fl_depreciaPatrimonio);
+                D._ixvivexAddParametro("@fl_depreciapatrimonio", SqlDbType.Bit, flDepreciapatrimonio);
 
                 return D._ixvivexGetDataTable("dbo.pd_Patrimonio_ConsultarCompleto");
             }
@@ -580,12 +580,12 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public static string ConsultarNumUltPat(string nu_cnpj)
+        public static string ConsultarNumUltPat(string nuCnpj)
         {
             try
             {
                 clsAcessoDados D = new clsAcessoDados();
-                D._ixvivexAddParametro("@nu__cnpj", SqlDbType.VarChar, nu_cnpj);
+                D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 
                 object resultado = D._ixvivexGetUnicoRegistro("dbo.pd_Patrimonio_ConsultarNumUltPat");
                 return resultado == null || resultado == DBNull.Value ? default(string) : Convert.ToString(resultado);
@@ -615,12 +615,14 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public static string GerarNumeroPatrimonio(_ixvivex.Dados.clsAcessoDados d, string nuCnpjOrigem)
+        /// <summary>
+        /// Gera o próximo número de patrimônio (tombo) da unidade gestora de origem, na transação de quem insere.
+        /// </summary>
+        public static string GerarNumeroPatrimonio(clsAcessoDados D, string nuCnpjOrigem)
         {
             try
             {
-                clsAcessoDados D = new clsAcessoDados();
-                D._ixvivexAddParametro("@d", SqlDbType.VarChar, d);
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@nu_cnpjorigem", SqlDbType.VarChar, nuCnpjOrigem);
 
                 object resultado = D._ixvivexGetUnicoRegistro("dbo.pd_Patrimonio_GerarNumeroPatrimonio");

@@ -289,7 +289,7 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public DataTable getPropostaDotacaoCompleto(string p0)
+        public DataTable getPropostaDotacaoCompleto(string busca)
         {
             try
             {
@@ -297,7 +297,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@cd_acao", SqlDbType.VarChar, this.cdAcao);
-                D._ixvivexAddParametro("@p0", SqlDbType.VarChar, p0);
+                D._ixvivexAddParametro("@busca", SqlDbType.VarChar, busca);
 
                 return D._ixvivexGetDataTable("dbo.pd_Contabilidade_ObterPropostaDotacaoCompleto");
             }
