@@ -156,19 +156,6 @@ namespace Contabilis {
 			Application.ExitThread();
 		}
 
-		private void btnExclusivo_CheckStateChanged(object sender, EventArgs e) {
-			ModoExclusivo.Instance.ON = btnExclusivo.Checked;
-			if(btnExclusivo.Checked) {
-				btnExclusivo.Image = Contabilis.Properties.Resources.btnChecking;
-				btnExclusivo.Text = "Exclusivo";
-				Exclusivo = true;
-			} else {
-				btnExclusivo.Image = Contabilis.Properties.Resources.btnChekout;
-				btnExclusivo.Text = "";
-				Exclusivo = false;
-			}
-		}
-
 		private void btnCascata_Click(object sender, EventArgs e) {
 			LayoutMdi(MdiLayout.Cascade);
 		}

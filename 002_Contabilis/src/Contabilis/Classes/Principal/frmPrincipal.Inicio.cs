@@ -14,7 +14,6 @@ using _ixvivex.Dados;
 using _ixvivex.Report;
 using _ixvivex.Store;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Business;
 using _ixvivex.Web;
 using ContabilisComponents.Processo;
 
