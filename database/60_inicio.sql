@@ -108,6 +108,24 @@ CREATE TABLE IF NOT EXISTS Parametros (
   PRIMARY KEY (nu_cnpj, dt_ano)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
+-- Lotação dos servidores/usuários nos órgãos e unidades orçamentárias (classe Lotacao): de onde a tela principal
+-- tira os órgãos e unidades a que o usuário tem acesso.
+CREATE TABLE IF NOT EXISTS Lotacao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  sq_lotacao INT NOT NULL,
+  cd_orgao VARCHAR(255) NULL,
+  cd_unidorcamentaria VARCHAR(255) NULL,
+  dt_iniciolotacao DATETIME NULL,
+  dt_fimlotacao DATETIME NULL,
+  fl_acesso TINYINT(1) NULL,
+  fl_excluir TINYINT(1) NULL,
+  fl_responsavelsd TINYINT(1) NULL,
+  nu_cpffunc VARCHAR(20) NULL,
+  nu_matricula VARCHAR(60) NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, sq_lotacao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
 DELIMITER $$
 
 -- Parâmetros que a tela principal carrega ao escolher a unidade gestora e o ano: os da unidade (cadastro,
