@@ -87,7 +87,6 @@ namespace Contabilis.Tests
 
         static void Fechar(frmPrincipal principal)
         {
-            ProgressBox.Instance.Close();
             principal.Hide();
             principal.Dispose();
         }
@@ -162,6 +161,8 @@ namespace Contabilis.Tests
                 Assert.Equal("00", frmPrincipal.mesRH);
                 Assert.Equal(8, frmPrincipal.nu_digitosReceita);
                 Assert.True(frmPrincipal.fl_empresaPossuiContabilidade);
+                // a barra de "Preparando Ambiente" chegou ao fim e fechou
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Text == "Processando" && f.Visible);
             }
             finally
             {

@@ -45,10 +45,18 @@ namespace _ixvivex.Tauro.Components
             set { detalhe = value ?? string.Empty; Atualizar(); }
         }
 
+        /// <summary>
+        /// Valor da barra; ao chegar ao máximo a operação terminou e a janela fecha.
+        /// </summary>
         public int Value
         {
             get { return valor; }
-            set { valor = value; Atualizar(); }
+            set
+            {
+                valor = value;
+                if (style == ValueType.Blocks && maximo > minimo && valor >= maximo) Close();
+                else Atualizar();
+            }
         }
 
         public int Max
