@@ -1,7 +1,6 @@
-// Peça da partida: cópia fiel dos membros de frmPrincipal.2.cs que a partida e a janela principal usam
-// sem abrir formulários do sistema (escolha da unidade gestora, módulo padrão, janelas, versão, senha).
-// frmPrincipal.2.cs fica fora da compilação enquanto os formulários que os seus botões abrem não compilam;
-// quando ele entrar, esta peça sai.
+// Peça da partida: membros que a partida e a janela principal usam sem abrir formulários do sistema
+// (escolha da unidade gestora, módulo padrão, janelas, versão, senha), movidos de frmPrincipal.2.cs,
+// que fica fora da compilação enquanto os formulários que os seus botões abrem não compilam.
 using System;
 using System.Diagnostics;
 using System.Drawing;

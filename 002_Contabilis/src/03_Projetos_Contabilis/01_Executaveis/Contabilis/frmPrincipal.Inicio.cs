@@ -1,7 +1,6 @@
-// Peça da partida: cópia fiel dos membros de 03_Projetos_Contabilis/.../frmPrincipal.cs que a partida usa sem abrir
-// formulários do sistema (órgãos, unidades e setores do usuário, assinaturas dos relatórios, fechamento da janela).
-// Aquele arquivo fica fora da compilação enquanto os formulários que os seus botões abrem não compilam; quando ele
-// entrar, esta peça sai.
+// Peça da partida: membros que a partida e a janela principal usam sem abrir formulários do sistema
+// (órgãos, unidades e setores do usuário, assinaturas dos relatórios, fechamento da janela), movidos de 03_Projetos_Contabilis/01_Executaveis/Contabilis/frmPrincipal.cs,
+// que fica fora da compilação enquanto os formulários que os seus botões abrem não compilam.
 using System;
 using System.Collections;
 using System.ComponentModel;

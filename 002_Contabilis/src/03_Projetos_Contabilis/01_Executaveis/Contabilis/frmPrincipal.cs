@@ -440,52 +440,6 @@ namespace Contabilis
             formulario.Show(new frmCadPesquisa());
         }
 
-        private void bgwOrgao_DoWork(object sender, DoWorkEventArgs e)
-        {
-            Orgaos = "";
-            UnidOrcs = "";
-            Lotacao lotacao = new Lotacao();
-
-            lotacao.NuCnpj = nu_cnpj;
-            lotacao.DtAno = anoReferencia;
-            lotacao.NuCpffunc = nu_cpfUsuario;
-            e.Result = lotacao.getOrgaoUnidOrc();
-        }
-
-        private void bgwOrgao_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            if (e.Error == null)
-            {
-                StringBuilder orgaos = new StringBuilder();
-                StringBuilder unidOrc = new StringBuilder();
-
-                DataTable dtOrgaoUnidOrc = e.Result as DataTable;
-                ArrayList alOrg = new ArrayList();
-                ArrayList alUnidOrc = new ArrayList();
-
-                for (int i = 0; i < dtOrgaoUnidOrc.Rows.Count; i++)
-                {
-                    String codigoOrgao = dtOrgaoUnidOrc.Rows[i]["cd_orgao"].ToString();
-                    if (!alOrg.Contains(codigoOrgao))
-                    {
-                        orgaos.Append(codigoOrgao + "|");
-                        alOrg.Add(codigoOrgao);
-                    }
-
-                    String codigoUnidOrc = dtOrgaoUnidOrc.Rows[i]["cd_unidOrcamentaria"].ToString();
-                    if (!alUnidOrc.Contains(codigoUnidOrc))
-                    {
-                        unidOrc.Append(codigoUnidOrc + "|");
-                        alUnidOrc.Add(codigoUnidOrc);
-                    }
-                }
-                orgaos.Capacity = orgaos.Length;
-                Orgaos = orgaos.ToString();
-
-                unidOrc.Capacity = unidOrc.Length;
-                UnidOrcs = unidOrc.ToString();
-            }
-        }
         #region Créditos
         private void btnAnulacaoCredito_Click(object sender, EventArgs e)
         {
@@ -507,42 +461,6 @@ namespace Contabilis
         private void btnAssinaturaRelatorio_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadAssinaturaRelatorio());
-        }
-
-        private void bgwAssinatura_DoWork(object sender, DoWorkEventArgs e)
-        {
-            AssinaturaRelatorio obj = new AssinaturaRelatorio();
-            obj.NuCnpj = frmPrincipal.nu_cnpj;
-            obj.DtAno = anoReferencia;
-
-            e.Result = obj.getItemAssinaturaRelatorioCompleto();
-        }
-
-        private void bgwAssinatura_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            if (e.Error == null)
-            {
-                DtItemAssinaturaRelatorio = e.Result as DataTable;
-                bgwAssinaturaImagem.RunWorkerAsync();
-            }
-        }
-
-        private void bgwAssinaturaImagem_DoWork(object sender, DoWorkEventArgs e)
-        {
-            AssinaturaRelatorio obj = new AssinaturaRelatorio();
-            obj.NuCnpj = frmPrincipal.nu_cnpj;
-            obj.DtAno = anoReferencia;
-
-            e.Result = obj.getAssinaturaImagem();
-        }
-
-        private void bgwAssinaturaImagem_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            if (e.Error == null)
-            {
-                DtImagemAssinaturaRelatorio = e.Result as DataTable;
-            }
-
         }
 
         private void btnCadCargoRH_Click(object sender, EventArgs e)
@@ -702,42 +620,6 @@ namespace Contabilis
             }
         }
 
-        private void bgwSetor_DoWork(object sender, DoWorkEventArgs e)
-        {
-            Setores = "";            
-            Lotacao lotacao = new Lotacao();
-
-            lotacao.NuCnpj = nu_cnpj;
-            lotacao.DtAno = anoReferencia;
-            lotacao.NuCpffunc = nu_cpfUsuario;
-            e.Result = lotacao.getSetor();
-        }
-
-        private void bgwSetor_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            if (e.Error == null)
-            {
-                StringBuilder setores = new StringBuilder();
-             
-                DataTable dtOrgaoUnidOrc = e.Result as DataTable;
-                ArrayList alOrg = new ArrayList();
-               
-                for (int i = 0; i < dtOrgaoUnidOrc.Rows.Count; i++)
-                {
-                    String codigoSetor = dtOrgaoUnidOrc.Rows[i]["sq_setor"].ToString();
-                    if (!alOrg.Contains(codigoSetor))
-                    {
-                        setores.Append(codigoSetor + "|");
-                        alOrg.Add(codigoSetor);
-                    }
-
-                }
-                setores.Capacity = setores.Length;
-                Setores = setores.ToString();
-                           
-            }
-        }
-
         private void btnCatalogoProduto_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCatalogoProduto());
@@ -868,17 +750,6 @@ namespace Contabilis
 
         #endregion
 
-        private void frmPrincipal_FormClosing(object sender, FormClosingEventArgs e)
-        {            
-            foreach (Form child in this.MdiChildren)
-            {
-                if (child.Name.Equals("Processo")){
-                    Application.ExitThread();
-                    break;
-                }
-            }
-           
-        }
         private void btnPainelControle_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmPainelControle());

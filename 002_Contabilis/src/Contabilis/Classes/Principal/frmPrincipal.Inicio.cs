@@ -1,7 +1,6 @@
-// Peça da partida: cópia fiel dos membros de Classes/Principal/frmPrincipal.cs que a partida e a janela principal
-// usam sem abrir formulários do sistema (Shown, mês de referência, troca de aba, menu do botão alriRia, logoff, sair,
-// escolha da unidade gestora). Aquele arquivo fica fora da compilação enquanto os formulários que os seus botões
-// abrem não compilam; quando ele entrar, esta peça sai.
+// Peça da partida: membros que a partida e a janela principal usam sem abrir formulários do sistema
+// (Shown, mês de referência, troca de aba, menu do botão alriRia, logoff, sair, escolha da unidade gestora), movidos de Classes/Principal/frmPrincipal.cs,
+// que fica fora da compilação enquanto os formulários que os seus botões abrem não compilam.
 using System;
 using System.Collections;
 using System.Data;

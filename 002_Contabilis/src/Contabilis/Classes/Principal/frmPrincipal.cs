@@ -135,15 +135,6 @@ namespace Contabilis
 
         #endregion Botões Almoxarifado
 
-        private void frmPrincipal_Shown(object sender, EventArgs e)
-        {
-            //chama a atualização do componente FrmGrafico por background
-            usuario.Parceiro.getBackground(this);
-
-            //Inicia o serviço de comunicação XMPP
-            Xmpp.Instance.Connect(usuario);
-        }
-
         #region Botões Patrimônio
 
         private void btnSeguradora_Click(object sender, EventArgs e)
@@ -281,67 +272,6 @@ namespace Contabilis
             formulario.Show(new frmCadEscolaridade());
         }
 
-        private void btnMes_TextChanged(object sender, EventArgs e)
-        {
-            MesEncerrado = false;
-            for (int i = 0; i < btnMes.SubItems.Count; i++)
-            {
-                if (btnMes.Text == btnMes.SubItems[i].Text)
-                {
-                    if ((btnMes.SubItems[i] as ButtonItem).Image != null)
-                    {
-                        MesEncerrado = true;
-                    }
-                    break;
-                }
-            }
-
-            if (ribbonControlPrincipal.SelectedRibbonTabItem.Tag.ToString() != "" && !(sender is RibbonControl))
-            {
-                int modulo = int.Parse(ribbonControlPrincipal.SelectedRibbonTabItem.Tag.ToString());
-                mesPadrao = !btnMes.Text.Equals("") && !btnMes.Text.Equals("Mês") ? btnMes.Text : mesPadrao;
-            }
-        }
-
-        private void TabItemSelecionada(object sender, EventArgs e)
-        {
-            lblAnoEncerrado.Visible = AnoEncerrado && ribbonControlPrincipal.SelectedRibbonTabItem == ribbonTabRH;
-            this.CarregarComboMesReferencia();
-            this.getGraficoByTab();
-        }
-
-        private void getGraficoByTab() 
-        {
-            switch (ribbonControlPrincipal.SelectedRibbonTabItem.Name)
-            {
-                case "ribbonTabPlanejamento":
-
-                    break;
-                case "ribbonTabProcesso":
-
-                    if (fl_empresaPossuiProtocolo)
-                    {
-                        ribbonTabProcesso.Icon = null;
-                        Processo.Instance.MdiParent = this;
-                        Processo.Instance.WindowState = FormWindowState.Maximized;
-                        Processo.Instance.Show();
-                    }
-                    
-                    break;
-                default:
-
-                    this.frmGraficoBg.ModuloSistema = ModuloSistema.Default;
-
-                    if (Processo.Instance != null)
-                    {
-                        Processo.Instance.MdiParent = null;
-                        Processo.Instance.Hide();
-                    }
-
-                    break;
-            }
-        }
-
         private void btnFechamentoMesAlmoxarifado_Click(object sender, EventArgs e)
         {
             if (formulario.ShowDialog(new frmEncerramentoMesAlmoxarifado()) == DialogResult.OK) { SetParametrosPrincipal(); AtualizarParametrosTela(); AlterarMesAposFechamento(3); }
@@ -368,11 +298,6 @@ namespace Contabilis
 
         private void ribbonControlPrincipal_TabIndexChanged(object sender, EventArgs e)
         {
-        }
-
-        private void ribbonControlPrincipal_SelectedRibbonTabChanged(object sender, EventArgs e)
-        {
-            btnMes_TextChanged(sender, e);
         }
 
         #endregion Botões Geral
@@ -605,47 +530,6 @@ namespace Contabilis
             formulario.Show(new frmCadDispensa());
         }
 
-        private void btnalriRia_PopupOpen(object sender, PopupOpenEventArgs e)
-        {
-            itemFormularioRecente.SubItems.Clear();
-            itemFormularioRecente.SubItems.Add(lblTituloFormRecente);
-            int i = 1;
-            for (int j = 0; j < formulario.Top10Forms.Count; j++)
-            {
-                var btn = new ButtonItem("btn_" + formulario.Top10Forms[j].Name, "&" + i + ". " + formulario.Top10Forms[j].Text);
-                btn.Click += btn_Click;
-                itemFormularioRecente.SubItems.Add(btn);
-                i++;
-            }
-        }
-
-        private void btn_Click(object sender, EventArgs e)
-        {
-            var btn = sender as ButtonItem;
-            var nomeForm = btn.Name.Replace("btn_", "");
-            var type = Type.GetType("Contabilis." + nomeForm);
-            if (nomeForm == "frmCadOrcamento" || nomeForm == "frmGerarOrcamentoPPA")
-            {
-                var form = (Form)Activator.CreateInstance(type, this);
-                formulario.Show(form);
-            }
-            else
-            {
-                var form = (Form)Activator.CreateInstance(type);
-                formulario.Show(form);
-            }
-        }
-
-        private void btnLogOffSistema_Click(object sender, EventArgs e)
-        {
-            DialogResult resp = MessageBox.Show("Deseja realmente efetuar o logoff?", "Logoff", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-            if (resp == DialogResult.OK)
-            {
-                Application.ExitThread();
-                Application.Restart();
-            }
-        }
-
         private void btnCalculadora_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("calc.exe");
@@ -656,15 +540,6 @@ namespace Contabilis
             System.Diagnostics.Process.Start("notepad.exe");
         }
 
-        private void btnSairSistema_Click(object sender, EventArgs e)
-        {
-            DialogResult resp = MessageBox.Show("Deseja realmente Sair do Sistema?", "Sair", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-            if (resp == DialogResult.OK)
-            {
-                Application.Exit();
-            }
-        }
-
         private void btnConfigRelDinamico_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioConfiguracao());
@@ -673,11 +548,6 @@ namespace Contabilis
         private void btnRelDinamico_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioDinamico());
-        }
-
-        private void btnSelecionarUG_Click(object sender, EventArgs e)
-        {
-            getUnidadeGestora(true);
         }
 
         private void btnAberturaExercicio_Click(object sender, EventArgs e)

@@ -1,6 +1,6 @@
-// Peça da partida: cópia fiel dos membros de GeneralComponents/Forms/frmPrincipal.cs que a janela principal usa
-// sem abrir formulários do sistema (módulo padrão pelo menu das abas). Aquele arquivo fica fora da compilação
-// enquanto os formulários que os seus botões abrem não compilam; quando ele entrar, esta peça sai.
+// Peça da partida: membros que a partida e a janela principal usam sem abrir formulários do sistema
+// (módulo padrão pelo menu das abas), movidos de GeneralComponents/Forms/frmPrincipal.cs,
+// que fica fora da compilação enquanto os formulários que os seus botões abrem não compilam.
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;

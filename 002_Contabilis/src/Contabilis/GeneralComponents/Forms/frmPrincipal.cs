@@ -761,22 +761,6 @@ namespace Contabilis
 
         }
 
-        private void TabItemMouseUp(object sender, MouseEventArgs e)
-        {
-            if (e.Button == System.Windows.Forms.MouseButtons.Right)
-            {
-                contexMenuModuloPadrao.Show(System.Windows.Forms.Cursor.Position);
-            }
-        }
-
-        private void tsMenuDefinirModuloPadrao_Click(object sender, EventArgs e)
-        {
-            var sqModulo = int.Parse(ribbonControlPrincipal.SelectedRibbonTabItem.Tag.ToString());
-            usuario.SqModuloPadrao = sqModulo;
-            resetConfigModuloPadrao();
-            ribbonControlPrincipal.SelectedRibbonTabItem.FontBold = true;
-        }
-
         private void ribbonTabRH_MouseEnter(object sender, EventArgs e)
         {
             
