@@ -12,7 +12,6 @@ using _ixvivex.Tauro.Utils;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro.Validations;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 
 
 

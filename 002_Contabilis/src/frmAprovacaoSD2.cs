@@ -14,17 +14,13 @@ using _ixvivex.Report;
 using _ixvivex.Funcoes;
 using _ixvivex.Web;
 using System.Data.SqlClient;
-using _ixvivex.Tauro.IntegrationServices;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using System.Drawing;
 using Ionic.Zip;
 using Comp4Craques.FilteredPropertyGrid;
 using System.Xml.Serialization;
 using _ixvivex.Dominus;
-using _ixvivex.Dominus.Extenders;
 
 
-using _ixvivex.Dominus.Util;
 
 namespace Contabilis
 {

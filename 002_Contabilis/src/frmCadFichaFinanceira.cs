@@ -1,9 +1,7 @@
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Dominus;
 using _ixvivex.Report;
-using _ixvivex.Dominus.Perfil;
 using _ixvivex.Store;
-using _ixvivex.Store.BusinessRules;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using DevComponents.AdvTree;

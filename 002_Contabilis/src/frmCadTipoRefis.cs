@@ -10,7 +10,6 @@ using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Validations;
 using DevComponents.DotNetBar;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Data;
 using _ixvivex.Tauro.Utils;
 using System.Collections;
 using _ixvivex.ContabilisBusinessRules;

@@ -7,7 +7,6 @@ using DevComponents.DotNetBar;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.Dominus;
-using _ixvivex.Formulario;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Store;
 using Contabilis.Properties;

@@ -6,12 +6,10 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Utils.Enum;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.CNPJWeb.BusinessRules;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Dados.Interfaces;
 
 
 namespace Contabilis

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using _IXVIVEX.Dominus;
 using _IXVIVEX.Tauro;
-using Contabilis.Gerenciador;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;

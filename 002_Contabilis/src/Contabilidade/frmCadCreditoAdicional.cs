@@ -8,10 +8,7 @@ using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Dados;
 using _ixvivex.Funcoes;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Componentes;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Paginacao;
-using _ixvivex.Tauro.Resources;
 using _ixvivex.Tauro.Utils;
 
 namespace Contabilis

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Keyboard;
 using System.Collections;
 using DevComponents.DotNetBar.SuperGrid;
 using System.Linq;
@@ -13,7 +12,6 @@ using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Dados;
-using _ixvivex.Tauro.Attributes;
 
 namespace Contabilis
 {

@@ -1,10 +1,8 @@
 namespace Contabilis
 {
     using _ixvivex.ContabilisBusinessRules;
-    using _ixvivex.Dados.Uteis;
     using _ixvivex.Report;
     using _ixvivex.Tauro;
-    using _ixvivex.Tauro.LicencaSistemaService;
     using _ixvivex.Tauro.Utils;
     using _ixvivex.Tauro.Validations;
     using DevComponents.DotNetBar;

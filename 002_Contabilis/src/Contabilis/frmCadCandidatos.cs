@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using _ixvivex.Classes;
 using _ixvivex.Dados;
 
 namespace Contabilis

@@ -1,4 +1,3 @@
-using ContabilisBusinessRules.EfetuarPagamento;
 using System;
 using System.ComponentModel;
 using System.Data;

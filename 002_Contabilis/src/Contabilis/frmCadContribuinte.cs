@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Tauro.Web;
-using _ixvivex.Tauro.Crud;
 using _ixvivex.Tauro.Validations;
 using DevComponents.DotNetBar;
 using _ixvivex.Dominus;

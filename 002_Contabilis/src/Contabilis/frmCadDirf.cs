@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.DataBinding;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.ContabilisBusinessRules;

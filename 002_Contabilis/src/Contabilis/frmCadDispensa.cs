@@ -2,13 +2,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Data.SqlClient;
 using _ixvivex.Dados;
-using _ixvivex.Uteis;
 using _ixvivex.Funcoes;
 using _ixvivex.Dominus;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Controls;
-using _ixvivex.TauroControls;
-using _ixvivex.Report.Datasource;
 
 namespace Contabilis
 {

@@ -12,7 +12,6 @@ using _ixvivex;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Validations;
-using _ixvivex.Tauro.ResourcesMessage;
 using _ixvivex.ContabilisBusinessRules;
 
 

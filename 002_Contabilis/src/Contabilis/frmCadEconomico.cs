@@ -2,8 +2,6 @@ using ContabilisBusinessRules;
 
 
 using System.Windows.Forms;
-using _ixvivex.FuncoesGlobais;
-using _ixvivex.GlobalTransactions;
 using _ixvivex.Store;
 using _ixvivex;
 using _ixvivex.Funcoes;

@@ -2,16 +2,10 @@ using System.Windows.Forms;
 
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using Componentes;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
 
-using Patagonia;
-using Open;
-using Ambiente;
-using Auxiliar;
 
-using Tauro;
 using Tauro.Classes;
 
 namespace Contabilis

@@ -7,15 +7,11 @@ using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.ContabilisBusinessRules.WebSign;
-using _ixvivex.Funcoes.DataLayer;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Utils;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using Contabilis.Componentes;
 using _ixvivex.Report;
-using _ixvivex.Store.Funcoes;
 using FR = FastReport;
 
 namespace Contabilis

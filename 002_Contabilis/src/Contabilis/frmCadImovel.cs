@@ -6,27 +6,20 @@ namespace Contabilis
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.SuperGrid;
     using DevComponents.DotNetBar.Controls;
-    using DevComponents.DotNetBar.Layout;
     using System.Data;
     using _ixvivex;
     using _ixvivex.Tauro;
-    using _ixvivex.Tauro.Data;
     using _ixvivex.Report;
     using _ixvivex.ContabilisBusinessRules;
     using _ixvivex.Tauro.Data.SqlClient;
     using Contabilis.Properties;
-    using _ixvivex.MiniWeb;
     using _ixvivex.Tauro.Utils;
-    using _ixvivex.Tauro.Printer;
     using System.Globalization;
     using System.Drawing;
     using System.Collections;
     using DevComponents.Editors;
     using DevComponents.AdvTree;
-    using _ixvivex.Tauro.CriptografiaHash;
-    using _ixvivex.ContabilisComponents;
     using System.Linq.Expressions;
-    using _ixvivex.Tauro.Concorrencia;
 
     public partial class frmCadImovel : Office2007Form
     {

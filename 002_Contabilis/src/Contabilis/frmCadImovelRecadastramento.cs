@@ -6,18 +6,13 @@ using System.Windows.Forms;
 using System.Threading.Tasks;
 using DevComponents.DotNetBar;
 
-using _ixvivex.Funcoes.SIG;
 using _ixvivex;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.Editors.DateTimeAdv;
-using _ixvivex.Structs;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Report;
 using System.Data.OleDb;
 using _ixvivex.Tauro;
 using FastReport;
-using FastReport.Design;
-using FastReport.Table;
 using _ixvivex.Tauro.Components;
 using System.Text.RegularExpressions;
 using DevComponents.AdvTree;

@@ -8,12 +8,10 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.UI;
 using _ixvivex.Tauro.Utils;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using Contabilis.Shared;
-using Contabilis.Administracao;
 using Contabilis.Properties;
 
 namespace Contabilis

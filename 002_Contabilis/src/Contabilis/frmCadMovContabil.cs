@@ -5,12 +5,10 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using DevComponents.DotNetBar;
 
-using _ixvivex.BaseDados;
 using _ixvivex.Funcoes;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.Report;
-using _ixvivex.Sql;
 
 using _ixvivex.ContabilisBusinessRules;
 

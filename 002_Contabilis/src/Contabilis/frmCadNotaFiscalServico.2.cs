@@ -9,15 +9,11 @@ using _ixvivex.Dados;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Dominus.Components;
-using _ixvivex.Tauro.Controls;
 using _ixvivex.Tauro.Validations;
 using System.Xml.Serialization;
 using Ionic.Zip;
-using _ixvivex.ContabilisBusinessRules.SpedDominus;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using _ixvivex.Dados.Managers;
 
 namespace Contabilis
 {

@@ -6,11 +6,9 @@ using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using _ixvivex.Tauro;
 using _ixvivex.Funcoes;
 using _ixvivex.Dados;
-using _ixvivex.Dados.UI;
 
 namespace Contabilis
 {

@@ -14,7 +14,6 @@ using _ixvivex.Report;
 using _ixvivex.Tauro;
 using _ixvivex.Dominus;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.ContabilisComponents;
 using _ixvivex.Funcoes;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Validations;

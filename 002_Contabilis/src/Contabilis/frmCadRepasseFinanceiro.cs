@@ -5,12 +5,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Enum;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Report;
 using _ixvivex.Funcoes;
 using _ixvivex.Tauro.Validations;
-using _ixvivex.Tauro.Models;
 #endregion
 namespace Contabilis
 {

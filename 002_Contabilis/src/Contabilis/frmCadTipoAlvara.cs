@@ -1,5 +1,4 @@
 using _ixvivex.Tauro.Classes;
-using _ixvivex.Tauro.Utilitarios;
 using _ixvivex.Tauro;
 using System;
 using System.Collections;

@@ -12,9 +12,7 @@ using System.ComponentModel;
 using Ionic.Zip;
 using _ixvivex.Tauro.Components.ReportFilter.Models;
 using _ixvivex.Tauro.Components.ReportFilter;
-using _ixvivex.Web.ContabilisWebService;
 using _ixvivex.Report;
-using _ixvivex.Tauro.Services;
 
 namespace Contabilis
 {

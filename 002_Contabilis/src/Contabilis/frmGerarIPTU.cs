@@ -6,15 +6,12 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using _ixvivex.Tauro;
-using _ixvivex.Relatorio;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Report;
 using System.Threading.Tasks;
-using _ixvivex.Tauro.Components.Input;
 using _ixvivex.Tauro.Components.ReportFilter;
 using _ixvivex.Tauro.Components.ReportFilter.Main;
 using System.Collections;
-using _ixvivex.Tauro.Components.Forms;
 
 
 

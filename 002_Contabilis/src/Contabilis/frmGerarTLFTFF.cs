@@ -1,7 +1,5 @@
 using System;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Metro;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using System.Drawing;
 using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;

@@ -7,8 +7,6 @@ using System.Collections;
 using DevComponents.DotNetBar.Controls;
 using _ixvivex.Tauro.Components;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.Tree;
 using System.Data;
 
 namespace Contabilis

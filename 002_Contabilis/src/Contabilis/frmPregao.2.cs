@@ -2,7 +2,6 @@
 
 using System.Linq.Expressions;
 
-using Tauro;
 using Tauro.Web;
 using Tauro.Dados;
 using Tauro.Dominus;

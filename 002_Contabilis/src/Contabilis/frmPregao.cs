@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Controles;
-using _ixvivex.Tauro.Forms;
 using DevComponents.DotNetBar;
 namespace Contabilis
 {

@@ -11,7 +11,6 @@ using _ixvivex.Tauro.Components;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
 using _ixvivex.Dominus;
-using _ixvivex.Dominus.BusinessRule;
 using System.Xml.Serialization;
 using Contabilis.Properties;
 

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using _ixvivex.Tauro.Validations;
 using DevComponents.DotNetBar;
 using _ixvivex.Web;
-using Numeros;
 using ContabilisComponents;
 
 namespace Contabilis

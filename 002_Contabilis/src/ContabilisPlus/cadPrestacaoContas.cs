@@ -6,7 +6,6 @@ using DevComponents.DotNetBar;
 using _ixvivex.Report;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Dados.Types;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.Controls;
 using System.Data;

@@ -7,7 +7,6 @@ using DevComponents.DotNetBar;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
 using _ixvivex.ContabilisComponents.PesquisarDados;
-using _ixvivex.ApplicationServices;
 using Contabilis.Properties;
 
 

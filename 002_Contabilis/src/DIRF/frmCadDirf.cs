@@ -7,7 +7,6 @@ using ContabilisBusinessRules;
 using _ixvivex.Tauro.Components;
 using System.Data;
 using System.Windows.Forms;
-using Entities = ContabilisBusinessRules.Entities;
 using _ixvivex.Tauro;
 using DevComponents.AdvTree;
 

@@ -12,7 +12,6 @@ using _ixvivex.Tauro.Components.DataList;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Web.Util;
 using _ixvivex;
-using _ixvivex.Tauro.Firebird;
 using DevComponents.DotNetBar.SuperGrid;
 
 namespace Contabilis

@@ -1,23 +1,12 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using _ixvivex.Arquivos;
-using _ixvivex.Biblioteca;
-using _ixvivex.Bases;
-using _ixvivex.Customizacoes;
-using _ixvivex.Enumeradores;
-using _ixvivex.Excecoes;
 using _ixvivex.Funcoes;
-using _ixvivex.Pesquisas;
-using _ixvivex.Relatorios;
-using _ixvivex.Reports;
-using _ixvivex.Tauro.Bases;
 using _ixvivex.Tauro.Components;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
-using Duplos;
 
 namespace Contabilis {
 	#region Classe responsável pelo mantimento dos objetos da interface

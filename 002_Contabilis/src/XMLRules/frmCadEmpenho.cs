@@ -5,7 +5,6 @@ using _ixvivex.ContabilisBusinessRules;
 using System.Collections;
 using _ixvivex.Tauro.Components;
 using System.Data;
-using _ixvivex.Tauro.Components.Interfaces;
 using DevComponents.DotNetBar;
 
 namespace Contabilis

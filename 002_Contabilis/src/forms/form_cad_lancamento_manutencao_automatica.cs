@@ -11,11 +11,7 @@ using TauroConstantes = _ixvivex.Tauro.Constante;
 using TauroFuncoes = _ixvivex.Tauro.Funcoes;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Banco;
-using _ixvivex.Tauro.Dados;
-using TauroContabilis = _ixvivex.Tauro.Contabilis;
 
-using ContabilisComponents.MenuContabilis;
 using _ixvivex.Dominus;
 
 namespace Contabilis

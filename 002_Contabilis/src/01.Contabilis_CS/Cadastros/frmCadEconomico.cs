@@ -12,7 +12,6 @@ namespace Contabilis
     using _ixvivex.Funcoes;
     using _ixvivex.Store;
     using _ixvivex.Tauro;
-    using _ixvivex.Tauro.Controls;
     using _ixvivex.Tauro.Utils;
     using _ixvivex.Tauro.Validations;
 

@@ -9,12 +9,10 @@ using _ixvivex.ContabilisBusinessRules;
 using DevComponents.DotNetBar;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Constants;
 using _ixvivex.Tauro.Validations;
 using System.Drawing.Printing;
 using _ixvivex.Report;
 using _ixvivex.Store;
-using _ixvivex.Dados.Constants;
 using _ixvivex.Dados;
 using _ixvivex.Funcoes;
 

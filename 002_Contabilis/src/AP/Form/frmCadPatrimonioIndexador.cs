@@ -4,9 +4,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using _ixvivex.Tauro;
 using _ixvivex.Dados;
-using _ixvivex.Funcoes.MSAccess;
 using _ixvivex.Funcoes;
-using _ixvivex.Tauro.Richedit;
 
 namespace Contabilis
 {

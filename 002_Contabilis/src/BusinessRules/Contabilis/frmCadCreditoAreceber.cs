@@ -12,12 +12,10 @@ using System.Linq;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using DevComponents.DotNetBar;
-using _ixvivex.Web.Google;
 using _ixvivex.Tauro.Utils;
 using DevComponents.DotNetBar.SuperGrid;
 using _ixvivex.Tauro.Validations;
 using ContabilisComponents;
-using _ixvivex.CommonLayer;
 
 namespace Contabilis {
 	public partial class frmCadCreditoAreceber : Office2007Form {

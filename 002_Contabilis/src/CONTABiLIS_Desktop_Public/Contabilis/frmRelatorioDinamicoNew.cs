@@ -11,7 +11,6 @@ using DevComponents.DotNetBar;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components.ReportFilter.Main;
 using System.Collections.Generic;
-using _ixvivex.Report.Entities;
 using _ixvivex.Tauro.Components.ReportFilter.Models;
 
 

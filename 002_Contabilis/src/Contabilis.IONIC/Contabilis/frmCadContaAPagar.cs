@@ -9,8 +9,6 @@ using _ixvivex.Dados;
 using _ixvivex.Funcoes;
 using ContabilisBusinessRules;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Componentes;
-using _ixvivex.Report.DTodasAsBases;
 
 namespace Contabilis
 {

@@ -5,16 +5,11 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.ContabilisBusinessRules.Util;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Funcoes;
-using _ixvivex.Funcoes.Web;
-using _ixvivex.Funcoes.Almoxarifado;
 using _ixvivex.Report;
-using _ixvivex.Funcoes.Reports;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Usuario;
 using _ixvivex.Dados;
 
 namespace Contabilis

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using _IXVIVEX.Database;
 using _IXVIVEX.TemplateTela;
-using _IXVIVEX;
 using _IXVIVEX.Funcoes;
 
 

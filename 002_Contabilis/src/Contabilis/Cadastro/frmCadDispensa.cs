@@ -12,8 +12,6 @@ using _ixvivex.ContabilisBusinessRules;
 using DevComponents.DotNetBar;
 using System.Collections;
 using DevComponents.DotNetBar.SuperGrid;
-using _ixvivex.Arquivo;
-using _ixvivex.ArquivoUtils;
 using _ixvivex.Report;
 using Ionic.Zip;
 using _ixvivex.Web;

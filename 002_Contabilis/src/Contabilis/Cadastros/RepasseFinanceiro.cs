@@ -4,19 +4,8 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using FastReport;
 
-using _ixvivex.BaseDados;
-using _ixvivex.MensagensConfigurar;
-using _ixvivex.Formularios;
-using _ixvivex.XtraReportTN;
-using _ixvivex.CampoTexto;
-using _ixvivex.TabelaCodigo;
-using _ixvivex.TabelasPesquisa;
-using _ixvivex.TelasPadrao;
-using _ixvivex.Biblioteca;
 
 using ContabilisBusinessRules;
-using _ixvivex.GridTN;
-using _ixvivex.GridProxy;
 
 namespace Contabilis
 {

@@ -2,8 +2,6 @@ using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Report;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components.ReportFilter.Main;
-using _ixvivex.Tauro.EventManager;
-using _ixvivex.Tauro.Scripting;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Validations;
 using System;

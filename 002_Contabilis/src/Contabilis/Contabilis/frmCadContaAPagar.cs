@@ -4,12 +4,8 @@ using System.Data;
 using System.Windows.Forms;
 
 using _ixvivex.Funcoes;
-using BusinessRules;
 using _ixvivex.Contabilis.Utils;
-using _ixvivex.FastReportNF;
-using _ixvivex.ReportCRL;
 using _ixvivex.Tauro.Components;
-using Contabilis.Utils;
 using System.Data.SqlClient;
 using _ixvivex.Store;
 using FastReport;
@@ -19,7 +15,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using _ixvivex.Dados;
 using _ixvivex.Tauro.BusinessRules.Dados;
-using _ixvivex.Relatorio;
 
 namespace Contabilis
 {

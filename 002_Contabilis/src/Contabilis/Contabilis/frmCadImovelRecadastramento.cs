@@ -7,10 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Globalization;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Web;
-using _ixvivex.Tauro.Extensions;
 using _ixvivex.Funcoes;
-using _ixvivex.Tauro.Security;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.Tauro.Components;
 using _ixvivex.ContabilisBusinessRules;
@@ -22,8 +19,6 @@ using System.Drawing.Imaging;
 using System.Linq;
 
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
-using _ixvivex.Tauro.Data;
 
 namespace Contabilis
 {

@@ -1,14 +1,11 @@
 using _ixvivex.Dados;
 using _ixvivex.Funcoes;
 using _ixvivex.Report;
-using _ixvivex.Report.Design;
 using _ixvivex.Store;
-using _ixvivex.Store.Dados;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Web;
 using ContabilisBusinessRules;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar.SuperGrid;
 using Ionic.Zip;
 using System;

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Components.Common;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.ContabilisBusinessRules;
 

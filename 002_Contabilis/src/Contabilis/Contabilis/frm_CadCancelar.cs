@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using DevComponents.DotNetBar;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Tauro.Components.Launch;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Operation.Components;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using T3.Dados;
 using T3.Funcoes;
 using ContabilisComponents;
-using RT = T3.Store.RetangularTable;
-using Ncd = T3.ContabilisBusinessRules.NormaContabil.DadoCalculado;
 
 namespace Contabilis
 {

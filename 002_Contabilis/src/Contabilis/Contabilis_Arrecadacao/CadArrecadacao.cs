@@ -10,7 +10,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Forms;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Report;

@@ -5,14 +5,12 @@ using DevComponents.DotNetBar;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Tauro.CalcEngine;
 using DevComponents.DotNetBar.SuperGrid;
 using _ixvivex.Funcoes;
 using Contabilis.Properties;
 using Contabilis.Shared;
 using System.Drawing;
 using System.Collections;
-using _ixvivex.Tauro.Shell;
 
 namespace Contabilis
 {

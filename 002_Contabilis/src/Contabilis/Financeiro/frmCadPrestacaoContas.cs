@@ -7,7 +7,6 @@ namespace Contabilis
     using ContabilisBusinessRules;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.SuperGrid;
-    using DevComponents.DotNetBar.SuperGrid.Style;
     using System;
     using System.Drawing;
     using System.Windows.Forms;

@@ -8,7 +8,6 @@ using _ixvivex.Funcoes;
 using System.Data;
 using System.Drawing;
 using System.Collections;
-using _ixvivex.Web.WebService;
 using _ixvivex.Web;
 using Ionic.Zip;
 using Contabilis.Properties;

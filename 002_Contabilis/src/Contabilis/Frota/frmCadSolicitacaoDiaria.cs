@@ -7,7 +7,6 @@ using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Validations;
-using _ixvivex.Tauro.Controls;
 using _ixvivex.Report;
 using System.Data.OleDb;
 using DevComponents.DotNetBar;

@@ -4,24 +4,18 @@ using System.Collections;
 using System.Drawing;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.EventArgs;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.ContabilisBusinessRules;
 using ContabilisTauro.PublicColumnTables;
-using Contabilis.Report;
 using System.Data;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
 using _ixvivex.Web;
 using ContabilisTauro.Report;
 using DevComponents.DotNetBar.Controls;
 using FastReport;
-using _ixvivex.Constant;
 using _ixvivex.Componentes.Window;
 using DevComponents.DotNetBar;
-using _ixvivex.Tauro.Utils.Design;
-using _ixvivex.Tauro.Constants;
 
 namespace Contabilis
 {

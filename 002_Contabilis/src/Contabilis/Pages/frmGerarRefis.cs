@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.ContabilisBusinessRules.DTO;
 using _ixvivex.Report;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Components.ReportFilter.Main;

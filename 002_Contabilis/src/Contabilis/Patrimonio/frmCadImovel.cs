@@ -1,15 +1,10 @@
 using System.Windows.Forms;
 using _IXVIVEX.Dados;
-using DevComponents.SuperGrid;
 using ContabilisBusinessRules;
-using _IXVIVEX;
 using _IXVIVEX.Dominus.REGRAS;
 using _IXVIVEX.Dominus.REGRAS.CLASSES;
 using _IXVIVEX.Funcoes;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.Editors.DateTimeAdv;
-using Usuario = ContabilisBusinessRules.CLASSES.Usuario;
 using _IXVIVEX.Report;
 using _IXVIVEX.Dominus;
 

@@ -3,11 +3,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Extensions;
 using _ixvivex.Tauro.Validations;
 using DevComponents.DotNetBar;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Tauro.ExceptionHandler;
 
 namespace Contabilis
 {

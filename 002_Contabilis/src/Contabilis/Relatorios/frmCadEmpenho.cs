@@ -11,14 +11,10 @@ using _ixvivex;
 using _ixvivex.Dados;
 using _ixvivex.Store;
 using DevComponents.DotNetBar;
-using ContabilisBusinessRules.Exceptions;
 using _ixvivex.Tauro.Components;
 using DevComponents.DotNetBar.SuperGrid;
-using _ixvivex.Tauro.Controls;
-using DevComponents.DotNetBar.Rendering;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.Funcoes;
-using _ixvivex.Tauro.Source;
 
 namespace Contabilis
 {

@@ -9,7 +9,6 @@ using _ixvivex.Tauro.Validations;
 using _ixvivex.Tauro.Components;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Report;
-using _ixvivex.Web.Components;
 using DevComponents.DotNetBar;
 
 namespace Contabilis

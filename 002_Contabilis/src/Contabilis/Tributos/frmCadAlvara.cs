@@ -4,7 +4,6 @@ using _ixvivex.Report;
 using _ixvivex.Store;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components.ReportFilter.Main;
-using _ixvivex.Tauro.Interfaces;
 using DevComponents.DotNetBar;
 using System;
 using System.Collections;

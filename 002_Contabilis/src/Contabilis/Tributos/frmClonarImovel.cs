@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Funcoes;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Base;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Validations;
 using DevComponents.DotNetBar;

@@ -7,7 +7,6 @@ using _ixvivex.Funcoes;
 using _ixvivex.Tauro;
 using _ixvivex.Store;
 
-using ContabilisRules;
 
 namespace Contabilis
 {

@@ -6,7 +6,6 @@ using _ixvivex.Tauro;
 using _ixvivex.Funcoes;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Store;
-using _ixvivex.Tauro.Globalization;
 using System.Drawing;
 
 namespace Contabilis

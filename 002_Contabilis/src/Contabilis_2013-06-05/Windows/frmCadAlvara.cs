@@ -1,7 +1,5 @@
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Helpers;
-using _ixvivex.Tauro.Interfaces;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Store;

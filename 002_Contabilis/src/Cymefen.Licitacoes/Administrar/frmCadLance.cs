@@ -1,5 +1,4 @@
 using _ixvivex.Tauro;
-using CymefenBusinessRules;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using System;

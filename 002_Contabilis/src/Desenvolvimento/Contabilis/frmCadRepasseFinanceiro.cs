@@ -6,15 +6,11 @@ using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.TauroException;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.ContabilisBusinessRules.Utils;
 using DevComponents.DotNetBar;
 using System.Data.SqlClient;
 using System.Linq;
 using _ixvivex.Report;
-using _ixvivex.ContabilisBusinessRules.Report;
-using _ixvivex.Zip;
 using _ixvivex.Web.SIAFEM.WS;
 
 namespace Contabilis

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Report;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Controles;
 using _ixvivex.Tauro.Utils;
 using DevComponents.DotNetBar;
 using Ionic.Zip;

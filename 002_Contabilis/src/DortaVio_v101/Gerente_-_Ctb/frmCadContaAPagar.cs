@@ -7,9 +7,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Funcoes;
-using _ixvivex.Reports;
 using _ixvivex.Tauro;
-using _ixvivex.Dados.Report;
 
 namespace Contabilis
 {

@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Dominus;
 using _ixvivex.Tauro.Utils;
-using Conn = _ixvivex.Tauro.Store.Parameters.ConnectionString;
 
 namespace Contabilis
 {

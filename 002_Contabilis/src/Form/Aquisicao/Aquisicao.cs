@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using _ixvivex.Report;
 using _ixvivex.Tauro.Validations;
-using RelatorioDesenvolvimento;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;

@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using _ixvivex.Funcoes;
 using _ixvivex.Tauro.Utils;
 using Contabilis.Properties;
-using _ixvivex.Tauro.Reports;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Tauro.Legacy;
 using _ixvivex.Dados;
-using _ixvivex.Tauro.Data;
-using FormularizarNet;
 
 namespace Contabilis
 {

@@ -5,13 +5,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Tauro.Legacy;
-using _ixvivex.Tauro.Data;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.Dados;
 using _ixvivex.ContabilisBusinessRules;
-using FormularizarNet;
-using _ixvivex.Tauro.Reports;
 using _ixvivex.Funcoes;
 using Contabilis.Properties;
 

@@ -6,8 +6,6 @@ using System.Drawing;
 using _ixvivex.Dados;
 using System.Data;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Tauro.Config;
-using _ixvivex.Tauro.Enums;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Validations;
 

@@ -16,7 +16,6 @@ using System.Data;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using _ixvivex.FilteredPropertyGrid;
 using TextBox = System.Windows.Forms.TextBox;
 using _ixvivex.Store;
 using System.Runtime.ConstrainedExecution;

@@ -14,8 +14,6 @@ using _ixvivex.Tauro;
 using _ixvivex.Tauro.Validations;
 using _ixvivex;
 using _ixvivex.Dominus;
-using _ixvivex.Dominus.Dal;
-using _ixvivex.ContabilisBusinessRules.OldBD;
 using _ixvivex.ContabilisBusinessRules.BancoNovo.Dto;
 using System.Linq;
 

@@ -7,7 +7,6 @@ using _ixvivex.Tauro;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.Store;
-using _ixvivex.ContabilisBusinessRules.Utils;
 using _ixvivex.ContabilisBusinessRules;
 using System.Collections;
 using ContabilisComponents;

@@ -4,15 +4,11 @@ using System.Windows.Forms;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Tauro.EnumsConstants;
 using _ixvivex.Contabilis.ConsultaGenerica;
 using _ixvivex;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro.Validations;
 using DevComponents.DotNetBar.SuperGrid;
-using AccessInterface;
-using _ixvivex.ContabilisBusinessRules.PagRec;
-using _ixvivex.ContabilisBusinessRules.Cache;
 
 namespace Contabilis
 {

@@ -5,16 +5,11 @@ using System.Linq;
 using System.Windows.Forms;
 using _ixvivex;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Menus;
-using _ixvivex.Tauro.Controls;
-using _ixvivex.Tauro.ControlsEspeciais;
 using _ixvivex.Dados;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Funcoes;
-using Contabilis.Telas;
 using Contabilis.Properties;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Keyboard;
 
 namespace Contabilis
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using _ixvivex.Tauro.Utils;
 using DevComponents.AdvTree;
-using _ixvivex.Report.Utils;
 using Ionic.Zip;
 
 namespace Contabilis

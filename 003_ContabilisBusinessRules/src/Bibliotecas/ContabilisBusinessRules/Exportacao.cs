@@ -12,7 +12,6 @@ using _ixvivex.Tauro.Utils;
 using System.IO;
 using System.Xml;
 using _ixvivex.Tauro;
-using _ixvivex.Web.Global;
 
 namespace _ixvivex.ContabilisBusinessRules
 {

@@ -5,7 +5,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using _ixvivex.Funcoes;
 using _ixvivex.Dados;
-using _ixvivex.Dados.Components;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Store.Framework.Components;
 using ContabilisBusinessRules;

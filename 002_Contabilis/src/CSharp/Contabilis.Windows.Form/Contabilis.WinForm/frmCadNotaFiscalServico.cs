@@ -2,7 +2,6 @@
 using ContabilisBusinessRules;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using System.Windows.Forms;
 using FastReport.Export.Pdf;
 using _ixvivex.Store;

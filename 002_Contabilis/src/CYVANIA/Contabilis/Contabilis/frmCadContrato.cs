@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Options;
 using _ixvivex.Tauro.Utils;
 
 

@@ -7,7 +7,6 @@ using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Tauro.BusinessRules;
 
 namespace Contabilis
 {

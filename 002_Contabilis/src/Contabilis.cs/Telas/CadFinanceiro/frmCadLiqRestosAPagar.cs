@@ -1,9 +1,7 @@
 using System.Windows.Forms;
-using Contabilis.ContabilisService;
 using ContabilisBusinessRules;
 
 using DevComponents.DotNetBar;
-using Tauro;
 
 namespace Contabilis
 {

@@ -6,17 +6,14 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ContabilisBusinessRules.Relatorio;
 using DevComponents.DotNetBar.SuperGrid;
 using FastReport;
-using _ixvivex.CalculosPerm;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Report;
 using _ixvivex.Web;
-using _ixvivex.Web.models;
 
 namespace Contabilis
 {

@@ -3,7 +3,6 @@ using _ixvivex.Tauro;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Validations;
 using ContabilisBusinessRules;
-using ContabilisBusinessRules.Business;
 using System;
 using System.Data;
 using System.Drawing;

@@ -8,7 +8,6 @@ using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 
 namespace Contabilis
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using _ixvivex.Tauro.Forms;
 using _ixvivex.Tauro;
 using DevComponents.DotNetBar.SuperGrid;
 using _ixvivex.ContabilisBusinessRules;
@@ -9,7 +8,6 @@ using System.Data;
 using _ixvivex.Funcoes;
 using System.Collections;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.ContabilisComponents;
 using DevComponents.DotNetBar;
 
 namespace Contabilis

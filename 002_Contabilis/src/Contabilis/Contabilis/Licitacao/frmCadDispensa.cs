@@ -10,23 +10,13 @@ using DevComponents.Editors;
 using FastReport.Cloud.StorageClient;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Forms;
 using Contabilis.Properties;
 using DevComponents.AdvTree;
-using CellStyle = DevComponents.DotNetBar.SuperGrid.Style.Cell;
-using ListControl = _ixvivex.Tauro.Controls.ListControl;
-using RelatorioDispensaDataSet = contabilisdataAccess.RelatorioDispensaDataSet;
-using cs = _ixvivex.ContabilisBusinessRules.ComissaoServidor;
 using lc = _ixvivex.Tauro.ListagemPadrao;
-using _ixvivex.Tauro.Constantes;
 using _ixvivex.Dados;
-using _ixvivex.ContabilisBusinessRules.Logic_Layer;
 using _ixvivex.Funcoes;
 using _ixvivex.Tauro.Forms.TreeList;
-using _ixvivex.Tauro.Models;
 using ExtendedMethods = _ixvivex.Tauro.Utils.ExtendedMethods;
-using _ixvivex.Tauro.Controls;
-using Navigator = _ixvivex.Tauro.Controls.Navigator;
 
 namespace Contabilis
 {

@@ -12,7 +12,6 @@ using _ixvivex.Web;
 using _ixvivex.Dados;
 using System.Collections;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Tauro.Utils.Filters;
 using _ixvivex.Store;
 using System.Linq;
 using FastReport;

@@ -12,7 +12,6 @@ using _ixvivex.Tauro;
 using _ixvivex.Tauro.Utils;
 using DevComponents.DotNetBar;
 using FastReport;
-using _ixvivex.Dados.MySql;
 
 
 namespace Contabilis

@@ -4,7 +4,6 @@ using ContabilisBusinessRules;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar.SuperGrid;
 using Ionic.Zip;
 

@@ -3,10 +3,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Controls;
 using Contabilis.Contratacoes.Processos.Enums;
-using _ixvivex.Dados.Core;
-using _ixvivex.Web.Controllers;
 using Contabilis.Contratacoes.Processos.Gerenciamento;
 using Contabilis.Contratacoes.Processos.Pregao;
 

@@ -2,13 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using _ixvivex;
-using _ixvivex.Modelo;
 using System.Threading.Tasks;
 using _ixvivex.Tauro;
 using _ixvivex.Store;
 using _ixvivex.Tauro.Components;
 using Contabilis.Classes.TelasMenores;
-using Contabilis.Classes;
 using _ixvivex.ContabilisBusinessRules;
 using DevComponents.DotNetBar;
 

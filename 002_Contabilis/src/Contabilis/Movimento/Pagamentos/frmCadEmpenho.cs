@@ -3,7 +3,6 @@ using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using System.Collections;
 using System.Windows.Forms;
-using _ixvivexContabilis;
 
 namespace Contabilis
 {

@@ -1,9 +1,7 @@
 using Tauro.Classes;
 using _ixvivex;
 using DevComponents.DotNetBar;
-using _ixvivex.Forms;
 using DevComponents.Editors;
-using Tauro;
 using ContabilisBusinessRules;
 using _ixvivex.Bibliotecas.Funcoes;
 

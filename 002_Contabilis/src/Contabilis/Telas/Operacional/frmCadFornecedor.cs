@@ -2,15 +2,10 @@ using System;
 using System.Windows.Forms;
 using ContabilisBusinessRules;
 using DevComponents.DotNetBar;
-using ContabilisALC;
 using _ixvivex.Dados;
 using Com.Dominus.Store;
 using _ixvivex.Web;
 using _ixvivex.Funcoes;
-using _ixvivex.Tauro.AcessoDados;
-using _ixvivex.Report.Designer;
-using MESSAGEFACADE;
-using Message = MESSAGEFACADE.Message;
 
 
 namespace Contabilis

@@ -7,13 +7,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using DevComponents.DotNetBar;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Enums;
-using _ixvivex.Tauro.Exceptions;
-using _ixvivex.Tauro.Plugins;
 using _ixvivex.Web;
-using _ixvivex.ContabilisBusinessRules.Plugins;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.ContabilisBusinessRules.Interfaces;
 using _ixvivex.Funcoes;
 
 namespace Contabilis

@@ -3,7 +3,6 @@ namespace Contabilis
     using _ixvivex.ContabilisBusinessRules;
     using _ixvivex.Funcoes;
     using _ixvivex.Tauro;
-    using _ixvivex.Tauro.Controller;
     using _ixvivex.Tauro.Utils;
     using _ixvivex.Tauro.Validations;
     using DevComponents.DotNetBar;

@@ -11,14 +11,11 @@ using DevComponents.DotNetBar.SuperGrid;
 using _ixvivex.Dados;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Componte;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.Dominus;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Dados;
 using _ixvivex.Tauro.Utils;
 
-using Report = _ixvivex.Tauro.Printing.Report;
 
 using SpecialFunctions = _ixvivex.Tauro.Funcoes.SpecialFunctions;
 

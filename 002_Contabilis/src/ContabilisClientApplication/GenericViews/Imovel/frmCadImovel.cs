@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using _ixvivex.Tauro;
 using Contabilis;
-using _ixvivex.Tauro.UIObjects;
 using _ixvivex.ContabilisBusinessRules;
 using System.Threading.Tasks;
 using DevComponents.DotNetBar.Controls;

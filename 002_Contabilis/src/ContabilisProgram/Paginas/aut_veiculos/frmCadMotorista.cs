@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Contabilis.ContabilisBusinessRules;
 using DevComponents.DotNetBar.Controls;
 using BravoTix.Zeus.Paginas;
 using BravoTix.Framework.Servicos;

@@ -1,7 +1,5 @@
 using _ixvivex;
 using _ixvivex.Dados;
-using _ixvivex.Grid;
-using Tauro;
 using Tauro.Consultas;
 using ContabilisBusinessRules;
 using Tauro.Fontes.Windows.Componentes;

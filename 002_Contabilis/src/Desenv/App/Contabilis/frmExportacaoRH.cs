@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using _ixvivex.Tauro;
 using DevComponents.DotNetBar;
-using _ixvivex.AccessData;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Report;
 using DevComponents.AdvTree;

@@ -6,9 +6,6 @@ using _ixvivex.Dados;
 using _ixvivex.Report;
 
 using DevComponents.DotNetBar;
-using Contabilis.Classes;
-using Contabilis.FWCAD;
-using Contabilis.FW;
 using _ixvivex.Dominus;
 
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.BusinessRules;
 using _ixvivex.Report;
 using _ixvivex.ContabilisBusinessRules;
 using DevComponents.DotNetBar;

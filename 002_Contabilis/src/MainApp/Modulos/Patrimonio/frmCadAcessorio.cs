@@ -1,14 +1,11 @@
 using System;
 using System.Windows.Forms;
-using _ixvivex.Dados.Exceptions;
 using _ixvivex.Tauro;
 using _ixvivex.ContabilisBusinessRules;
 using System.Data;
 using DevComponents.DotNetBar;
 using System.Collections;
-using _ixvivex.Printing;
 using _ixvivex.Dados;
-using _ixvivex.Tauro.Printing;
 
 namespace Contabilis
 {

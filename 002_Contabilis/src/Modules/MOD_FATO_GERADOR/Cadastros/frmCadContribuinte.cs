@@ -1,9 +1,7 @@
 using _ixvivex;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Entities;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Tauro.Web;
 using _ixvivex.Web;
 using System;
 using System.Collections;

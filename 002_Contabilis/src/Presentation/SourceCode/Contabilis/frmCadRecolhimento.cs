@@ -6,12 +6,10 @@ using System.Windows.Forms;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.ContabilisBusinessRules.Enums;
 using _ixvivex.Report;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Validations;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 
 namespace Contabilis
 {

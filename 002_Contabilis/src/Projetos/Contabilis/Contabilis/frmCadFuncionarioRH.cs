@@ -1,6 +1,5 @@
 using _ixvivex.Dados;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Models;
 using _ixvivex.Tauro.Utils;
 using System;
 using System.Windows.Forms;

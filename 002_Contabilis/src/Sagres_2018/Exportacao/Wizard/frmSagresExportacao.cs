@@ -13,7 +13,6 @@ using _ixvivex.Tauro.Validations;
 using _ixvivex.ContabilisBusinessRules;
 using System.Data;
 using System.Linq;
-using _ixvivex.Tauro.Reports;
 using System.IO;
 
 namespace Contabilis

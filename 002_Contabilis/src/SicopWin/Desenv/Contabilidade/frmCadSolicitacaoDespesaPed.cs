@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Utils;
 using DevComponents.DotNetBar;
-using _ixvivex.Tauro.BO;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Store;
 using _ixvivex.Tauro.Components;

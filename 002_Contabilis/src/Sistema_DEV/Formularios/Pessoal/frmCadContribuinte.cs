@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using _ixvivex.Dados;
 using _ixvivex.Funcoes;
 using ContabilisBusinessRules;
-using Microsoft.CSharp.RuntimeBinder;
 using System.Runtime.CompilerServices;
 
 namespace Contabilis

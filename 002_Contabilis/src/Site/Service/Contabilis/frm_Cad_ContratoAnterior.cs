@@ -5,7 +5,6 @@ using DevComponents.DotNetBar;
 using _ixvivex.Tauro;
 using _ixvivex.Dominus;
 using System.Data;
-using DevComponents.DotNetBar.Charts;
 using _ixvivex.Tauro.Validations;
 using System.Collections;
 using _ixvivex.ContabilisBusinessRules;

@@ -10,15 +10,11 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Paineis;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Tauro.Utils.Interfaces;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Store.Utils;
 using _ixvivex.Store.Utils.ValueObjects;
 using _ixvivex.Funcoes;
 using _ixvivex.Dados;
-using _ixvivex.Dados.DAL;
 using _ixvivex.Report;
 
 #endregion

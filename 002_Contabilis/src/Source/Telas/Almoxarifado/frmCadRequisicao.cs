@@ -1,5 +1,4 @@
 using _ixvivex.Dados;
-using _ixvivex.Dominus.Negocio;
 using _ixvivex.Funcoes;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;

@@ -8,7 +8,6 @@ using _ixvivex.Report;
 using DevComponents.DotNetBar;
 using System.Collections;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Estatistica;
 using _ixvivex.Tauro;
 using System.Linq;
 using _ixvivex.Tauro.Components;

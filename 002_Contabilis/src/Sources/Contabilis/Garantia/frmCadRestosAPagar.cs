@@ -7,13 +7,10 @@ using System.Linq;
 using System.Windows.Forms;
 using _ixvivex.Tauro;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Tauro.Components.ComboList;
 using _ixvivex.Tauro.Components.DataList;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using _ixvivex.Tauro.Utils;
 using System.Collections;
-using _ixvivex.Tauro.Interface;
 using System.Threading.Tasks;
 #endregion
 

@@ -7,8 +7,6 @@ using _ixvivex.Tauro;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.Funcoes;
 using _ixvivex.Store;
-using _ixvivex.Store.Logic;
-using _ixvivex.Dominus.Classes;
 using ContabilisBusinessRules;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar;

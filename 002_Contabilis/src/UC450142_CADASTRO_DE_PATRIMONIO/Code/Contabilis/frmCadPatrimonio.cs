@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using ContabilisBusinessRules;
 
 using _ixvivex;
-using _ixvivex.Data;
 using _ixvivex.Dominus;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;

@@ -12,7 +12,6 @@ using DevComponents.AdvTree;
 using DevComponents.DotNetBar.SuperGrid;
 using MessageBox = System.Windows.Forms.MessageBox;
 using _ixvivex.Dados;
-using _ixvivex.Dominus.DataObjects;
 using _ixvivex.Funcoes;
 using _ixvivex.Report;
 using _ixvivex.Store;

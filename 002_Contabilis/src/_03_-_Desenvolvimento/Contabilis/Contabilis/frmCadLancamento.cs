@@ -4,17 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 using _ixvivex.Web.Data.SQL;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Data;
-using _ixvivex.Tauro.Runtime;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.ContabilisBusinessRules;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar.SuperGrid;
-using _ixvivex.Tauro.Components.Binding;
-using DevComponents.Editors.DateTimeAdv;
-using _ixvivex.Tauro.CSharpScripting;
 
 namespace Contabilis
 {

@@ -1,6 +1,5 @@
 using _ixvivex.Tauro;
 using DevComponents.Editors;
-using DevComponents.Editors.DateTimeAdv;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -2,14 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Dominus.CorporeBusinessRules;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Enum;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Validations;
 

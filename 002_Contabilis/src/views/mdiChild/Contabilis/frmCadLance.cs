@@ -8,7 +8,6 @@ using _ixvivex.ContabilisBusinessRules;
 
 using Contabilis.Properties;
 using System.Linq;
-using _ixvivex.FastReport;
 
 namespace Contabilis
 {

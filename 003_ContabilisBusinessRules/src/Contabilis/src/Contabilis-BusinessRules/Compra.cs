@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.SqlClient;
 
 using _ixvivex.Dados;
-using _ixvivex.Web.UI;
 using _ixvivex.Dominus;
 
 namespace _ixvivex.ContabilisBusinessRules

@@ -8,18 +8,13 @@ using System.Windows.Forms;
 
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Dominus.Components.DataAccess;
-using _ixvivex.Dominus.ObjectModel;
 using _ixvivex.Tauro;
 using DevComponents.DotNetBar;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Dominus.ContabilisDataAccess;
 using _ixvivex.Report;
 using ContabilisComponents.Processo.Shared;
 using _ixvivex.Dominus;
 using DevComponents.DotNetBar.Controls;
-using ContabilisComponents.Processo.ObjectModel;
-using ContabilisComponents.Interfaces;
-using ContabilisComponents.Shared;
 using _ixvivex.Store;
 
 namespace ContabilisComponents.Processo.Forms

@@ -4,8 +4,6 @@ using _ixvivex.Funcoes;
 using ContabilisBusinessRules;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using HardCode;
-using MensagemPadrao = _ixvivex.Funcoes.Mensagem;
 
 namespace Contabilis
 {

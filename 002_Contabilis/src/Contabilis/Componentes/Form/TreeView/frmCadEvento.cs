@@ -13,9 +13,6 @@ using Control = System.Windows.Forms.Control;
 using System.Drawing;
 using System.Text.RegularExpressions;
 using TextBox = System.Windows.Forms.TextBox;
-using _ixvivex.Chart.Design;
-using _ixvivex.Chart.Model;
-using _ixvivex.Chart.Entities;
 
 
 

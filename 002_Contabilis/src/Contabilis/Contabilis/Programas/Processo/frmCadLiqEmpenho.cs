@@ -4,17 +4,13 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using _ixvivex.Funcoes;
 using _ixvivex.Report;
-using _ixvivex.Tauro.DataBar;
-using _ixvivex.Tauro.PropertyGrid;
 using _ixvivex.Tauro.Utils;
 using ContabilisBusinessRules;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.Editors.DateTimeAdv;
 using Contabilis;
 using Contabilis.Properties;
 using FastReport;
-using _ixvivex.Funcoes.SQLServer;
 using Ionic.Zip;
 using Zip = Ionic.Zip;
 

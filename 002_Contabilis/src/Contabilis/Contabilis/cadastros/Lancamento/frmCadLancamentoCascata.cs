@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.ContabilisComponents;
 using DevComponents.DotNetBar;
 using _ixvivex.Report;
 using _ixvivex.Tauro;

@@ -10,7 +10,6 @@ using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Validations;
-using DevComponents.Editors.DateTimeAdv;
 
 namespace Contabilis
 {

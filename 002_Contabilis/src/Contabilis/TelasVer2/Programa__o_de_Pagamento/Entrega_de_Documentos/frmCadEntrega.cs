@@ -1,11 +1,8 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using _ixvivex.Tauro.Main;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Connection;
-using _ixvivex.Tauro.Layout;
 using _ixvivex.ContabilisBusinessRules;
 using System.Collections;
 

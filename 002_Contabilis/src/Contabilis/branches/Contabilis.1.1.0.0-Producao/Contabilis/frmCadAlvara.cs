@@ -9,15 +9,11 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using _ixvivex.Dados;
-using _ixvivex.Tauro.Controles;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Tauro.Utils.Restricao;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.GPO;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.ASO.Auth;
-using Util = _ixvivex.Funcoes.Util;
 
 namespace Contabilis
 {

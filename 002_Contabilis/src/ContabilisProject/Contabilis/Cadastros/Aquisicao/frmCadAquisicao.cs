@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using _ixvivex.Modelos;
 using _ixvivex.Dominus;
 using _ixvivex.Dados;
 using _ixvivex.Funcoes;

@@ -1,19 +1,14 @@
 using _ixvivex.Tauro.Report.Class;
-using _ixvivex.Report.Class;
 using _ixvivex.Tauro.Components;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using _ixvivex.Tauro.Class.ExpressionBuilder;
-using _ixvivex.Tauro.Class;
 using _ixvivex.Tauro.Class.Exception;
 using ContabilisBusinessRules;
 using ContabilisComponents;
-using _ixvivex.Funcoes.Exceptions;
 using System.Linq.Expressions;
 using _ixvivex.Funcoes;
-using _ixvivex.Funcoes.Class;
 using _ixvivex.Funcoes.Class.Plugins;
-using _ixvivex.Funcoes.Controls;
 
 namespace Contabilis
 {

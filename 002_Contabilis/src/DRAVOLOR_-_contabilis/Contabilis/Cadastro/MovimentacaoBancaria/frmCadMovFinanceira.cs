@@ -5,13 +5,9 @@ using System.Windows.Forms;
 using _ixvivex.Funcoes;
 using _ixvivex.Store;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Croma;
-using _ixvivex.Tauro.GlobalObjects;
-using _ixvivex.Tauro.Business;
 using _ixvivex.Tauro.Validations;
 using DevComponents.DotNetBar;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Tauro.DataSobreposta;
 
 namespace Contabilis
 {

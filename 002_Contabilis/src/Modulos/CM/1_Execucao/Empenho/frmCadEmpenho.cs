@@ -6,7 +6,6 @@ using DevComponents.DotNetBar;
 using _ixvivex.Funcoes;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Forms;
 using DevComponents.DotNetBar.Controls;
 using _ixvivex.Store;
 using _ixvivex.Dados;
@@ -15,7 +14,6 @@ using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.Dominus;
 using System.Data.SqlClient;
-using _ixvivex.Dominus.Forms;
 using Contabilis.Properties;
 
 namespace Contabilis {

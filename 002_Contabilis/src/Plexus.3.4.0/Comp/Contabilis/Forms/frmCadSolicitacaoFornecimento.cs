@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using ContabilisBusinessRules;
 using _ixvivex.ContabilisBusinessRules;
-using WS_Desif;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Validations;

@@ -1,4 +1,3 @@
-using _ixvivex.Report.Enums;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System;
@@ -14,7 +13,6 @@ using Contabilis.Properties;
 using ap = _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Funcoes;
 using _ixvivex.Report;
-using FiltroGridView;
 
 namespace Contabilis
 {

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using _ixvivex;
-using _ixvivex.LinqToOrcl;
 using _ixvivex.Report;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Dominus;

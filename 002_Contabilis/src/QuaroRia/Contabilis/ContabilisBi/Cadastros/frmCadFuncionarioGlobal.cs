@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using ContabilisBusinessRules;
 using DevComponents.DotNetBar;
 using DotNet.DBSecurity.Util;
-using ContabilisTaurus;
 using _IXVIVEX.Dados;
 using _IXVIVEX.Funcoes;
 

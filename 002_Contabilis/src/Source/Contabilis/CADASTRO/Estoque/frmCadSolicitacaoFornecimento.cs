@@ -1,13 +1,10 @@
 using System.Windows.Forms;
 using ContabilisBusiness.Components.Estoque.SolicitacaoFornecimentoComponent;
 using DevComponents.DotNetBar;
-using TNGenericFactories;
 using TNGenericFactories.ExceptionsClass;
 using TNGenericFactories.GenericReturn;
 using TNGenericFactories.TemplatePadrao;
 using ContabilisComponents;
-using ContabilisComponents.Estoque;
-using Report3tn;
 
 namespace Contabilis
 {

@@ -1,5 +1,4 @@
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.ContabilisComponents;
 using _ixvivex.Funcoes;
 using _ixvivex.Tauro;
 using _ixvivex.Web.Domain.Usuarios;
@@ -7,17 +6,12 @@ using _ixvivex.Web.Services.Usuarios;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Web;
-using _ixvivex.Web.Services;
-using Contabilis.Lookups;
 using Newtonsoft.Json;
 using System;
 using System.Collections;
 using System.Data;
 using System.Linq;
-using System.Net.Http;
 using System.Windows.Forms;
-using _ixvivex.Tauro.Comum;
-using _ixvivex.Tauro.Security;
 
 namespace Contabilis
 {

@@ -11,12 +11,7 @@ using _ixvivex.ContabilisBusinessRules;
 using DevComponents.DotNetBar;
 using Contabilis.Shared;
 using _ixvivex.Tauro.Validations;
-using FastReport.TypeDefinition;
-using _ixvivex.Tauro.Helpers;
-using Contabilis.Forms;
-using Contabilis.Reports;
 using Region = System.Drawing.Region;
-using _ixvivex.Store.TauroStore;
 using System.Linq.Expressions;
 
 namespace Contabilis

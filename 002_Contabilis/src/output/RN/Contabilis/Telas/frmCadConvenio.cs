@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Funcoes;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Code;
 using DevComponents.DotNetBar;
 using _ixvivex.Tauro.Components;
 

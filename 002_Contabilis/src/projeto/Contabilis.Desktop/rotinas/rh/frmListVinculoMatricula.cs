@@ -11,7 +11,6 @@ using _ixvivex.Store;
 using _ixvivex.Report;
 using _ixvivex.ContabilisBusinessRules;
 using DevComponents.DotNetBar;
-using Excecoes;
 using System.Data;
 using Contabilis.Properties;
 

@@ -10,7 +10,6 @@ using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro.Components;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Validations;
 using System.Linq;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using _ixvivex.Tauro.Entidade;
-using _ixvivex.Tauro.Items;
 using _ixvivex.Tauro;
 using System.Drawing;
 using _ixvivex.ContabilisBusinessRules;
@@ -13,7 +11,6 @@ using _ixvivex.Web;
 using DevComponents.DotNetBar.SuperGrid;
 using ContabilisComponents.Orcamento.Forms;
 using _ixvivex.Tauro.Processos.Forms;
-using _ixvivex.Tauro.Forms;
 using _ixvivex.Report;
 
 namespace ContabilisComponents.Processo.Forms

@@ -8,7 +8,6 @@ using _ixvivex.Funcoes;
 using _ixvivex.ContabilisBusinessRules;
 using DevComponents.DotNetBar;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Tauro.Validation;
 using _ixvivex.Tauro.Components;
 
 namespace Contabilis

@@ -13,10 +13,7 @@ using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors;
-using DevComponents.Editors.DateTimeAdv;
 using DevComponents.Schedule.Model;
 namespace Contabilis
 {

@@ -12,7 +12,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Text;
-using _ixvivex.Tauro.Components.ValidTextBox;
 using _ixvivex.Store;
 using DevComponents.DotNetBar.SuperGrid;
 

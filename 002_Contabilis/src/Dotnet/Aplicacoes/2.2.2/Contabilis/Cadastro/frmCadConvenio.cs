@@ -1,7 +1,6 @@
 namespace Contabilis
 {
     using _ixvivex.Dados;
-    using ContabilisBusinessRules.Cadastros;
     using DevComponents.DotNetBar;
     using System.Windows.Forms;
 

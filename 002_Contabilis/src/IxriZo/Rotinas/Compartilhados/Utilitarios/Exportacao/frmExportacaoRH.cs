@@ -11,7 +11,6 @@ using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro.Components.ReportFilter.Main;
 using Ionic.Zip;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Components.Interface;
 #endregion
 
 namespace Contabilis

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using _IXVIVEX.Funcoes;
 using _IXVIVEX.Dominus;
 using ContabilisBusinessRules;
-using ContabilisDominusComponentes;
 using _IXVIVEX.Dados;
 using _IXVIVEX.Web;
 

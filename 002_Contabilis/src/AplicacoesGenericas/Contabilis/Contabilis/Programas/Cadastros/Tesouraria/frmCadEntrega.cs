@@ -12,7 +12,6 @@ using _ixvivex.Report;
 using _ixvivex.Web;
 using Ionic.Zip;
 using ContabilisBusinessRules;
-using DevComponents.DotNetBar.SuperGrid.Style;
 
 namespace Contabilis
 {

@@ -14,8 +14,6 @@ using _ixvivex.Web;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Dados;
 using DevComponents.DotNetBar.Controls;
-using _ixvivex.ContabilisBusinessRules.Fields;
-using _ixvivex.ContabilisBusinessRules.Dominios;
 using _ixvivex.Tauro.Utils;
 using DevComponents.DotNetBar;
 using ContabilisBusinessRules;

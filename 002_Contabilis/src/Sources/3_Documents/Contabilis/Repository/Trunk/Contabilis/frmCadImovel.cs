@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Report;
