@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using DevComponents.DotNetBar;
+using _ixvivex.Dados;
+using _ixvivex.Dominus;
+using _ixvivex.Tauro.Components;
+using Contabilis;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// O programa como o usuário o encontra: login com a carga inicial (000.000.001-91 / "contabilis"), a janela
+    /// principal com a unidade gestora 11222333000181 e o ano corrente escolhidos no UGBox, e os meios de ler os
+    /// controles e fechar as caixas de mensagem que os formulários abrem.
+    /// </summary>
+    internal static class Programa
+    {
+        internal const string CNPJ = "11222333000181";
+        internal static readonly string ANO = DateTime.Today.Year.ToString();
+
+        internal static T Controle<T>(Form form, string nome) where T : Control
+        {
+            return (T)form.Controls.Find(nome, true)[0];
+        }
+
+        internal static T Campo<T>(object obj, string nome)
+        {
+            return (T)obj.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(obj);
+        }
+
+        /// <summary>
+        /// O Login do Program.cs, preenchido e confirmado como o usuário faria.
+        /// </summary>
+        internal static Login Entrar(string senha)
+        {
+            Login lg = new Login("Contabilis", "Gestão Pública", 2);
+            int[] Permitidos = { 3, 5, 8, 16, 8, 21, 4, 20 };
+            lg.ModuloSistema = Permitidos;
+            lg.Show();
+            Controle<TextBox>(lg, "txtCpf").Text = "000.000.001-91";
+            Controle<TextBox>(lg, "txtSenha").Text = senha;
+            Controle<Button>(lg, "btnEntrar").PerformClick();
+            return lg;
+        }
+
+        internal static void Processar(int ms)
+        {
+            DateTime fim = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < fim)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// Abre a janela principal com o usuário do Login; no Load, escolhe no UGBox a unidade gestora e o ano correntes.
+        /// </summary>
+        internal static frmPrincipal AbrirJanelaPrincipal()
+        {
+            Login lg = Entrar("contabilis");
+            Assert.Equal(DialogResult.OK, lg.DialogResult);
+            lg.Close();
+
+            frmPrincipal principal = new frmPrincipal(lg.Usuario);
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                UGBox ugBox = Application.OpenForms.OfType<UGBox>().FirstOrDefault(f => f.Visible);
+                if (ugBox == null) return;
+                timer.Stop();
+                Controle<ComboBox>(ugBox, "cbUnidGestora").SelectedValue = CNPJ;
+                Controle<ComboBox>(ugBox, "cbAno").SelectedItem = ANO;
+                Controle<Button>(ugBox, "btnOk").PerformClick();
+            };
+            timer.Start();
+            principal.Show();
+            Processar(500);
+            timer.Stop();
+            return principal;
+        }
+
+        internal static void Fechar(frmPrincipal principal)
+        {
+            principal.Hide();
+            principal.Dispose();
+        }
+
+        /// <summary>
+        /// Fecha as caixas de mensagem que o código abrir e devolve os títulos delas.
+        /// </summary>
+        internal static List<string> FecharMensagens(Timer timer)
+        {
+            List<string> titulos = new List<string>();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name.Contains("MessageBox")) { titulos.Add(f.Text); f.Close(); }
+                }
+            };
+            timer.Start();
+            return titulos;
+        }
+
+        internal static void Executar(string sql)
+        {
+            clsAcessoDados dados = new clsAcessoDados();
+            dados.ComandoSql = true;
+            dados._ixvivexExecProcedure(sql);
+        }
+    }
+}
