@@ -37,7 +37,7 @@ namespace Contabilis.Tests
         }
 
         [Fact]
-        public void FaixaDeOpcoesMostraOPainelDaAbaEBotaoDisparaClick()
+        public void FaixaDeOpcoesMostraOPainelDaAbaEBotaoDisparaClickEMarca()
         {
             // na ordem do Designer: painéis e abas na faixa; depois cada aba ganha o seu painel, com barra e botão
             var ribbon = new RibbonControl();
@@ -54,8 +54,10 @@ namespace Contabilis.Tests
                 paineis[i].Controls.Add(barra);
                 abas[i].Panel = paineis[i];
             }
-            int cliques = 0;
+            int cliques = 0, trocas = 0;
             botoes[1].Click += (s, e) => cliques++;
+            botoes[1].AutoCheckOnClick = true;
+            botoes[1].CheckedChanged += (s, e) => trocas++;
             object abaAvisada = null;
             ribbon.SelectedRibbonTabChanged += (s, e) => abaAvisada = ((RibbonControl)s).SelectedRibbonTabItem;
             using (Form f = Mostrar(ribbon))
@@ -70,6 +72,8 @@ namespace Contabilis.Tests
                 barra.PerformLayout();
                 Clicar(barra, Centro(botoes[1]));
                 Assert.Equal(1, cliques);
+                Assert.True(botoes[1].Checked);
+                Assert.Equal(1, trocas);
             }
         }
 

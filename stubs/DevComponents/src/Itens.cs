@@ -322,7 +322,26 @@ namespace DevComponents.DotNetBar
         public virtual bool Checked
         {
             get { return marcado; }
-            set { marcado = value; Atualizar(); }
+            set
+            {
+                if (marcado == value)
+                    return;
+                marcado = value;
+                Atualizar();
+                CheckedChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>O clique do usuário inverte Checked (botão de liga/desliga).</summary>
+        public bool AutoCheckOnClick { get; set; }
+
+        public event EventHandler CheckedChanged;
+
+        protected override void OnClick(EventArgs e)
+        {
+            if (AutoCheckOnClick)
+                Checked = !Checked;
+            base.OnClick(e);
         }
 
         /// <summary>Texto do botão em negrito.</summary>
