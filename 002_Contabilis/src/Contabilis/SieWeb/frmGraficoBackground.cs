@@ -4,14 +4,6 @@ using DevComponents.DotNetBar;
 namespace Contabilis
 {
     /// <summary>
-    /// Módulo cujo gráfico o fundo da tela principal mostra (Default: nenhum gráfico).
-    /// </summary>
-    public enum ModuloSistema
-    {
-        Default
-    }
-
-    /// <summary>
     /// Fundo da área de trabalho da tela principal: janela filha sem borda que ocupa a área MDI atrás das
     /// outras janelas (FecharTelas e "Fechar Todas" não a fecham) e acompanha o módulo da aba selecionada.
     /// </summary>
