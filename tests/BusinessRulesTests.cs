@@ -47,6 +47,55 @@ namespace Contabilis.Tests
     {
         private const string Cnpj = "11222333000181";
 
+        private static Hashtable Chave(TipoRefis refis)
+        {
+            Hashtable keys = new Hashtable();
+            keys["nu_cnpj"] = refis.NuCnpj;
+            keys["sq_tiporefis"] = refis.SqTiporefis;
+            return keys;
+        }
+
+        [Fact]
+        public void RegistroComTabelaFilhaEInseridoConsultadoAlteradoEExcluido()
+        {
+            DataTable desconto = new DataTable("tipo_refis_item_desconto");
+            desconto.Columns.Add("qt_parcela", typeof(int));
+            desconto.Columns.Add("nu_percentual", typeof(double));
+            desconto.Rows.Add(1, 50.0);
+            desconto.Rows.Add(12, 10.0);
+
+            TipoRefis refis = new TipoRefis();
+            refis.NuCnpj = Cnpj;
+            refis.NmTiporefis = "REFIS DE TESTE";
+            refis.DtInicial = new DateTime(2024, 1, 1);
+            refis.DtFinal = new DateTime(2024, 12, 31);
+            refis.NuMaximoparcela = 12;
+            refis.TipoRefisItemDesconto = desconto;
+            refis.Inserir();
+
+            Assert.True(refis.SqTiporefis > 0);
+            DataTable achado = TipoRefis.Consultar(null, Chave(refis));
+            Assert.Equal(1, achado.Rows.Count);
+            Assert.Equal("REFIS DE TESTE", achado.Rows[0]["nm_tiporefis"].ToString());
+            Assert.True(TipoRefis.Existe(Chave(refis)));
+
+            DataTable itens = refis.getTipoRefisItemDesconto();
+            Assert.Equal(2, itens.Rows.Count);
+            itens.Select("qt_parcela = 12")[0]["nu_percentual"] = 25.0;
+            refis.TipoRefisItemDesconto = itens;
+            refis.Atualizar();
+
+            DataTable relidos = refis.getTipoRefisItemDesconto();
+            Assert.Equal(2, relidos.Rows.Count);
+            Assert.Equal(25.0, Convert.ToDouble(relidos.Select("qt_parcela = 12")[0]["nu_percentual"]));
+            Assert.Equal(50.0, Convert.ToDouble(relidos.Select("qt_parcela = 1")[0]["nu_percentual"]));
+
+            refis.Excluir();
+            Assert.False(TipoRefis.Existe(Chave(refis)));
+            Assert.Equal(0, TipoRefis.Consultar(null, Chave(refis)).Rows.Count);
+            Assert.Equal(0, refis.getTipoRefisItemDesconto().Rows.Count);
+        }
+    
         [Fact]
         public void ExportacaoGeraUmArquivoPorGrupoMarcadoComAsLinhasDaProcedure()
         {
