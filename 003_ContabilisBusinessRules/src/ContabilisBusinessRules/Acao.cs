@@ -396,7 +396,7 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public static DataTable ObterTotalFixado(Hashtable keys)
+        public static decimal ObterTotalFixado(Hashtable keys)
         {
             try
             {
@@ -405,7 +405,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 foreach (object key in keys.Keys)
                     D._ixvivexAddParametro("@" + key.ToString(), keys[key]);
 
-                return D._ixvivexGetDataTable("dbo.pd_Contabilidade_ObterTotalFixado");
+                return Convert.ToDecimal(D._ixvivexGetUnicoRegistro("dbo.pd_Contabilidade_ObterTotalFixado"));
             }
             catch (Exception ex)
             {

@@ -287,20 +287,16 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
-        public bool Existe(Hashtable keys)
+        public static bool Existe(Hashtable keys)
         {
             try
             {
-                clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
-                D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
-                D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
-                D._ixvivexAddParametro("@cd_orgao", SqlDbType.VarChar, this.cdOrgao);
-                D._ixvivexAddParametro("@cd_unidorcamentaria", SqlDbType.VarChar, this.cdUnidorcamentaria);
+                clsAcessoDados D = new clsAcessoDados();
 
                 foreach (object key in keys.Keys)
                     D._ixvivexAddParametro("@" + key.ToString(), keys[key]);
                 D._ixvivexAddParametro("ReturnValue", SqlDbType.Bit, ParameterDirection.ReturnValue);
-                D._ixvivexExecProcedure("dbo.pd_Contabilidade_Existe");
+                D._ixvivexExecProcedure("dbo.pc_Unid_orcamentaria_Existe");
 
                 return D.Parametros["ReturnValue"].Value.ToString() == "1";
             }
