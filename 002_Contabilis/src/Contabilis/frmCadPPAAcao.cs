@@ -1,4 +1,3 @@
-using brireRex.Dados;
 
 namespace Contabilis
 {

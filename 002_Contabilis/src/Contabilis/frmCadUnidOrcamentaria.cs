@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using _ixvivex.Tauro;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Report;
+using Validations = _ixvivex.Tauro.Validations;
 
 namespace Contabilis
 {
@@ -703,7 +704,7 @@ namespace Contabilis
                     parametros["dt_ano"] = frmPrincipal.anoCompetencia;
                     parametros["cd_unidOrcamentaria"] = frm.NovoNumero;
 
-                    if (UnidOrcamentaria.Existe(parametros))
+                    if (_ixvivex.ContabilisBusinessRules.UnidOrcamentaria.Existe(parametros))
                     {
                         MessageBox.Show("Unidade Orçamentária já cadastrada.\nNão é possível alterar.",
                                         Constante.TITULO_CONFIRMACAO,

@@ -290,14 +290,5 @@ namespace Contabilis
                 if (double.TryParse(mskFinanceira4.Text, out total)) { mskFinanceira4.Text = Math.Round(total, decimais).ToString("C2").Replace("R$ ", ""); };
             }
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

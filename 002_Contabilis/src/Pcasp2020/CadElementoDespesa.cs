@@ -9,6 +9,7 @@ using System.Data;
 using System.Linq;
 using _ixvivex.Funcoes;
 using _ixvivex.Report;
+using Validations = _ixvivex.Tauro.Validations;
 
 namespace Contabilis
 {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Tauro.Modules.Login;
+using Validations = _ixvivex.Tauro.Validations;
 
 namespace Contabilis
 {

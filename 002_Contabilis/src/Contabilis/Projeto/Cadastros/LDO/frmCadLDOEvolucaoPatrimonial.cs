@@ -6,6 +6,7 @@ using _ixvivex.Tauro;
 using _ixvivex.Report;
 using DevComponents.DotNetBar;
 using _ixvivex.ContabilisBusinessRules;
+using Validations = _ixvivex.Tauro.Validations;
 
 namespace Contabilis
 {
