@@ -158,7 +158,7 @@ namespace DevComponents.DotNetBar
     }
 
     /// <summary>Controle de abas: a fileira de abas no alto; o painel da aba selecionada embaixo.</summary>
-    public class TabControl : Control
+    public class TabControl : Control, ISupportInitialize
     {
         private const int AlturaAbas = 22;
         private TabItem selecionada;
@@ -170,6 +170,11 @@ namespace DevComponents.DotNetBar
             Tabs = new TabsCollection(this);
             Size = new Size(200, 100);
         }
+
+        // o Designer envolve a carga das abas em BeginInit/EndInit; as abas já se ligam ao serem adicionadas
+        void ISupportInitialize.BeginInit() { }
+
+        void ISupportInitialize.EndInit() { }
 
         public TabsCollection Tabs { get; }
 
