@@ -158,7 +158,7 @@ namespace DevComponents.DotNetBar
     }
 
     /// <summary>Controle de abas: a fileira de abas no alto; o painel da aba selecionada embaixo.</summary>
-    public class TabControl : Control
+    public class TabControl : Control, ISupportInitialize
     {
         private const int AlturaAbas = 22;
         private TabItem selecionada;
@@ -166,12 +166,17 @@ namespace DevComponents.DotNetBar
 
         public TabControl()
         {
-            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
             Tabs = new TabsCollection(this);
             Size = new Size(200, 100);
         }
 
         public TabsCollection Tabs { get; }
+
+        /// <summary>O layout do formulário põe as abas entre BeginInit e EndInit; a aba pendente se aplica ao ser adicionada.</summary>
+        public void BeginInit() { }
+
+        public void EndInit() { }
 
         public TabColorScheme ColorScheme { get; } = new TabColorScheme();
 
