@@ -260,7 +260,7 @@ namespace Contabilis
         private void btnGravar_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show(Constante.MSG_GRAVACAO, Constante.TITULO_GRAVACAO, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                if (Validations.RequiredControls.IsValid(this))
+                if (_ixvivex.Tauro.Validations.RequiredControls.IsValid(this))
                     if (ValidaCampos())
                     {
                         try

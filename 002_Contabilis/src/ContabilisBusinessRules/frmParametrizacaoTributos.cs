@@ -268,7 +268,7 @@ namespace Contabilis
             if (MessageBox.Show(Constante.MSG_GRAVACAO, Constante.TITULO_GRAVACAO, MessageBoxButtons.YesNo,
                 MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                if (Validations.RequiredControls.IsValid(this))
+                if (_ixvivex.Tauro.Validations.RequiredControls.IsValid(this))
                 {
                     if (ValidaCampos())
                     {

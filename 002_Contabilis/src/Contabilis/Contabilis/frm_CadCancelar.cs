@@ -7,10 +7,6 @@ using DevComponents.DotNetBar;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Operation.Components;
-using _ixvivex.Tauro.Operation.Components.Button;
-using _ixvivex.Tauro.Operation.Components.MenuStrip;
-using _ixvivex.Tauro.Operation.Components.ToolStrip;
 using _ixvivex.Tauro.Validations;
 using DevComponents.DotNetBar.SuperGrid;
 

@@ -2,7 +2,6 @@ namespace Contabilis
 {
     using _ixvivex.ContabilisBusinessRules;
     using _ixvivex.Report;
-    using _ixvivex.Report.Viewer;
     using _ixvivex.Tauro;
     using _ixvivex.Tauro.Components;
     using _ixvivex.Tauro.Components.ReportFilter.Main;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Contabilis.ConsultaGenerica;
 using _ixvivex;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro.Validations;
