@@ -39,6 +39,13 @@ namespace _ixvivex.Report
             carregar = true;
         }
 
+        /// <param name="modelo">Modelo guardado no banco (ds_relatorio de um relatório personalizado), lido do fluxo.</param>
+        public Relatorio(Stream modelo)
+        {
+            using (StreamReader leitor = new StreamReader(modelo))
+                reportSource.LoadFromString(leitor.ReadToEnd());
+        }
+
         public string NomeRelatorio
         {
             get { return nomeRelatorio; }
