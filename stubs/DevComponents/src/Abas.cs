@@ -166,7 +166,7 @@ namespace DevComponents.DotNetBar
 
         public TabControl()
         {
-            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
             Tabs = new TabsCollection(this);
             Size = new Size(200, 100);
         }
@@ -177,6 +177,11 @@ namespace DevComponents.DotNetBar
         void ISupportInitialize.EndInit() { }
 
         public TabsCollection Tabs { get; }
+
+        /// <summary>O layout do formulário põe as abas entre BeginInit e EndInit; a aba pendente se aplica ao ser adicionada.</summary>
+        public void BeginInit() { }
+
+        public void EndInit() { }
 
         public TabColorScheme ColorScheme { get; } = new TabColorScheme();
 
