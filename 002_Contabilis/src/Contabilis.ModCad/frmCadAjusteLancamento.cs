@@ -10,6 +10,7 @@ using DevComponents.DotNetBar.SuperGrid;
 using System.Linq;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
+using Validations = _ixvivex.Tauro.Validations;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Dados;
 
@@ -315,7 +316,7 @@ namespace Contabilis
 
         private void btnAdicionar_Click(object sender, EventArgs e)
         {
-            if (Estado == Estado.Incluir || Estado == Estado.Alterar)
+            if (Estado == 1 || Estado == 2)
             {
                 //VERIFICAR OS CAMPOS OBRIGATÓRIOS
                 if (Validations.RequiredControls.IsValid(tabPageItens, null))
@@ -399,7 +400,7 @@ namespace Contabilis
             lancamento.DtFim = DateTime.Parse(txtDataFim.Text);
             lancamento.ItemLancamento = DtEventos; //ALIMENTAR O TEU DATATABLE
 
-            if (Estado == Estado.Incluir)
+            if (Estado == 1)
             {
                 //TRATAMENTO PARA INCLUSÃO DE ABONO E REMUNERAÇÃO DA MATERNIDADE ser lançado em dezembro do ano anterior
                 //OU tipo de competência para cálculo no SEFIP

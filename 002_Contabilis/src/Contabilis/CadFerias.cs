@@ -7,11 +7,11 @@ using DevComponents.DotNetBar;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Utils;
 using Contabilis.Shared;
-using ContabilisBusinessRules = _ixvivex.ContabilisBusinessRules;
 using Validations = _ixvivex.Tauro.Validations;
 
 namespace Contabilis
 {
+    using ContabilisBusinessRules = _ixvivex.ContabilisBusinessRules;
     public partial class frmCadFerias : Office2007Form
     {
         private enum Modo

@@ -2391,7 +2391,7 @@ namespace Contabilis
             this.docGrid.FullPath = null;
             this.docGrid.Keys = null;
             this.docGrid.Location = new System.Drawing.Point(0, 0);
-            this.docGrid.Mode = DocGridMode.Blank;
+            this.docGrid.Mode = _ixvivex.Tauro.Components.DocGridMode.Blank;
             this.docGrid.Name = "docGrid";
             this.docGrid.ParentFormName = null;
             this.docGrid.Permissions = null;

@@ -1,5 +1,6 @@
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
+using Validations = _ixvivex.Tauro.Validations;
 using System;
 using System.Collections;
 using System.Data;
