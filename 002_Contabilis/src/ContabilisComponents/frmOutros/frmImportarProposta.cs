@@ -83,7 +83,7 @@ namespace Contabilis
                         {
                             if (dsArquivo.Tables.Contains("ItensProposta"))
                             {
-                                txtCNPJ.Text = _ixvivex.Funcoes.clsUtil._ixvivexFormataCnpjCpf(dsArquivo.Tables["Fornecedor"].Rows[0]["nu_cnpjCpfForneCredor"].ToString());
+                                txtCNPJ.Text = _ixvivex.Funcoes.clsUtil.FormatCnpjCpf(dsArquivo.Tables["Fornecedor"].Rows[0]["nu_cnpjCpfForneCredor"].ToString());
                                 txtFornecedor.Text = dsArquivo.Tables["Fornecedor"].Rows[0]["nm_forneCredor"].ToString();
                                 setMensagem("Arquivo no formato válido.", Tipo.SUCESSO);
                                 HabilitarBotaoOK(true);
@@ -134,7 +134,7 @@ namespace Contabilis
             MemoryStream buff = new MemoryStream();
 
             ZipFile zip = new ZipFile(txtArquivo.Text);
-            zip.Extract("CredenciamentoFile.licitari", buff);
+            zip["CredenciamentoFile.licitari"].Extract(buff);
             zip.Dispose();
 
             buff.Close();

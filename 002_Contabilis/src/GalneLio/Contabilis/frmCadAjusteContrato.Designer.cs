@@ -1179,7 +1179,7 @@ namespace Contabilis
             this.docGrid.FullPath = null;
             this.docGrid.Keys = null;
             this.docGrid.Location = new System.Drawing.Point(3, 3);
-            this.docGrid.Mode = DocGridMode.Edit;
+            this.docGrid.Mode = _ixvivex.Tauro.Components.DocGridMode.Edit;
             this.docGrid.Name = "docGrid";
             this.docGrid.ParentFormName = null;
             this.docGrid.Permissions = null;

@@ -9,6 +9,7 @@ using _ixvivex.Store;
 using _ixvivex.Tauro;
 using _ixvivex.ContabilisBusinessRules;
 using Report = _ixvivex.Report;
+using Validations = _ixvivex.Tauro.Validations;
 
 namespace Contabilis
 {
