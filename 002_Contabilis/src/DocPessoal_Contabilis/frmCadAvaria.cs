@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using _ixvivex.Tauro;
 using _ixvivex.Report;
+using Validations = _ixvivex.Tauro.Validations;
 using System.Drawing;
 
 namespace Contabilis

@@ -919,7 +919,7 @@ namespace Contabilis
             this.dgAnexos.FullPath = null;
             this.dgAnexos.Keys = null;
             this.dgAnexos.Location = new System.Drawing.Point(3, 3);
-            this.dgAnexos.Mode = DocGridMode.Edit;
+            this.dgAnexos.Mode = _ixvivex.Tauro.Components.DocGridMode.Edit;
             this.dgAnexos.Name = "dgAnexos";
             this.dgAnexos.ParentFormName = null;
             this.dgAnexos.Permissions = null;

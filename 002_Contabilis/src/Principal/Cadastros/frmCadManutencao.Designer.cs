@@ -1058,7 +1058,7 @@ namespace Contabilis
             this.docGrid.FullPath = null;
             this.docGrid.Keys = null;
             this.docGrid.Location = new System.Drawing.Point(0, 0);
-            this.docGrid.Mode = _ixvivex.Tauro.DocGridMode.Select;
+            this.docGrid.Mode = _ixvivex.Tauro.Components.DocGridMode.Select;
             this.docGrid.Name = "docGrid";
             this.docGrid.ParentFormName = null;
             this.docGrid.Permissions = null;

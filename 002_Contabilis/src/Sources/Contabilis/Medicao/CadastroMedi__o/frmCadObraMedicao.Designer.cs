@@ -2525,7 +2525,7 @@ namespace Contabilis
             this.docGrid.FullPath = null;
             this.docGrid.Keys = null;
             this.docGrid.Location = new System.Drawing.Point(0, 0);
-            this.docGrid.Mode = Contabilis.DocGridMode.Icons;
+            this.docGrid.Mode = _ixvivex.Tauro.Components.DocGridMode.Icons;
             this.docGrid.Name = "docGrid";
             this.docGrid.ParentFormName = null;
             this.docGrid.Permissions = null;
