@@ -190,7 +190,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@cd_programa", SqlDbType.VarChar, this.cdPrograma);
                 D._ixvivexAddParametro("@novo_numero", SqlDbType.VarChar, novoNumero);
                 D._ixvivexAddParametro("ReturnValue", SqlDbType.Bit, ParameterDirection.ReturnValue);
-                D._ixvivexExecProcedure("dbo.pd_Contabilidade_AlterarCodigoOrgao");
+                D._ixvivexExecProcedure("dbo.pd_Contabilidade_AlterarCodigoPrograma");
 
                 return D.Parametros["ReturnValue"].Value.ToString() == "1";
             }
@@ -210,7 +210,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 foreach (object key in keys.Keys)
                     D._ixvivexAddParametro("@" + key.ToString(), keys[key]);
 
-                return D._ixvivexGetDataTable("dbo.pd_Contabilidade_ConsultarCompleto");
+                return D._ixvivexGetDataTable("dbo.pd_Contabilidade_ConsProgramaCompleto");
             }
             catch (Exception ex)
             {
