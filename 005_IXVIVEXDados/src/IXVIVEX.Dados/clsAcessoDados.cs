@@ -555,6 +555,8 @@ namespace _ixvivex.Dados
                 return valor is DateTime ? new DateTimeOffset((DateTime)valor) : DateTimeOffset.Parse(valor.ToString(), CultureInfo.CurrentCulture);
             if (!(valor is IConvertible))
                 return valor;
+            if (destino == typeof(bool) && (valor as string == "0" || valor as string == "1"))
+                return (string)valor == "1";
             return Convert.ChangeType(valor, destino, CultureInfo.CurrentCulture);
         }
 
