@@ -46,7 +46,7 @@ namespace _ixvivex.Tauro.Components
                 case Condition.Different:
                     return esperado != null && !string.Equals(celula, esperado, StringComparison.OrdinalIgnoreCase);
                 case Condition.StartWith:
-                    return esperado != null && celula != null && celula.StartsWith(esperado, StringComparison.OrdinalIgnoreCase);
+                    return !string.IsNullOrEmpty(esperado) && celula != null && celula.StartsWith(esperado, StringComparison.OrdinalIgnoreCase);
                 case Condition.Match:
                     return esperado != null && celula != null && System.Text.RegularExpressions.Regex.IsMatch(celula, esperado);
                 case Condition.Do_Not_Return_If_Cell_Value_Contains:
