@@ -245,18 +245,65 @@ namespace _ixvivex.ContabilisBusinessRules
 
         public void AtualizarDotacao()
         {
+            clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
+
             try
             {
-                clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
+                D.IniciarTransacao();
+
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@cd_acao", SqlDbType.VarChar, this.cdAcao);
+                D._ixvivexAddParametro("@cd_acaosuperior", SqlDbType.VarChar, this.cdAcaosuperior);
+                D._ixvivexAddParametro("@cd_funcao", SqlDbType.VarChar, this.cdFuncao);
+                D._ixvivexAddParametro("@cd_orgao", SqlDbType.VarChar, this.cdOrgao);
+                D._ixvivexAddParametro("@cd_programa", SqlDbType.VarChar, this.cdPrograma);
+                D._ixvivexAddParametro("@cd_subfuncao", SqlDbType.VarChar, this.cdSubfuncao);
+                D._ixvivexAddParametro("@cd_unidorcamentaria", SqlDbType.VarChar, this.cdUnidorcamentaria);
+                D._ixvivexAddParametro("@ds_objetivo", SqlDbType.VarChar, this.dsObjetivo);
+                D._ixvivexAddParametro("@dt_anomes", SqlDbType.VarChar, this.dtAnomes);
+                D._ixvivexAddParametro("@nm_acao", SqlDbType.VarChar, this.nmAcao);
+                D._ixvivexAddParametro("@nm_produto", SqlDbType.VarChar, this.nmProduto);
+                D._ixvivexAddParametro("@qt_meta", SqlDbType.Int, this.qtMeta);
+                D._ixvivexAddParametro("@sg_unidade", SqlDbType.VarChar, this.sgUnidade);
+                D._ixvivexAddParametro("@tp_credito", SqlDbType.VarChar, this.tpCredito);
+                D._ixvivexAddParametro("@tp_educacaoinfantil", SqlDbType.VarChar, this.tpEducacaoinfantil);
+                D._ixvivexAddParametro("@tp_orcamento", SqlDbType.VarChar, this.tpOrcamento);
+                D._ixvivexAddParametro("@vl_ppa", SqlDbType.Float, this.vlPpa);
+                D._ixvivexExecProcedure("dbo.pa_Acao");
 
+                D.Parametros.Clear();
+                D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
+                D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
+                D._ixvivexAddParametro("@cd_acao", SqlDbType.VarChar, this.cdAcao);
                 D._ixvivexExecProcedure("dbo.pd_Contabilidade_AtualizarDotacao");
+
+                if (this.dotacao != null)
+                {
+                    for (int i = 0; i < this.dotacao.Rows.Count; i++)
+                    {
+                        D.Parametros.Clear();
+                        D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
+                        D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
+                        D._ixvivexAddParametro("@cd_acao", SqlDbType.VarChar, this.cdAcao);
+                        foreach (DataColumn col in this.dotacao.Columns)
+                            if (Array.IndexOf(keysName, col.ColumnName.ToLower()) < 0)
+                                D._ixvivexAddParametro("@" + col.ColumnName, this.dotacao.Rows[i][col]);
+                        D._ixvivexExecProcedure("dbo.pi_acao_dotacao");
+                    }
+                }
+
+                D.FinalizarTransacao();
+                GravarLogEvento(Evento.Atualizar);
             }
             catch (Exception ex)
             {
                 throw new Exception(ex.Message);
+            }
+            finally
+            {
+                D.FecharConexao();
             }
         }
 
@@ -349,6 +396,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@tp_orcamento", SqlDbType.VarChar, this.tpOrcamento);
                 D._ixvivexAddParametro("@vl_ppa", SqlDbType.Float, this.vlPpa);
                 D._ixvivexExecProcedure("dbo.pi_Acao");
+                this.cdAcao = D.Parametros["@cd_acao"].Value.ToString();
 
                 if (this.dotacao != null)
                 {
