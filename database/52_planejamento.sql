@@ -8,7 +8,7 @@ CREATE TABLE IF NOT EXISTS Orgao (
   dt_ano VARCHAR(20) NOT NULL,
   cd_orgao VARCHAR(60) NOT NULL,
   cd_orgaoanterior VARCHAR(255) NULL,
-  ds_email VARCHAR(255) NULL,
+  ds_email TEXT NULL,
   dt_anomes VARCHAR(20) NULL,
   nm_orgao VARCHAR(255) NULL,
   nu_cpffunc VARCHAR(255) NULL,
@@ -25,7 +25,7 @@ CREATE TABLE IF NOT EXISTS Unid_orcamentaria (
   cd_orgao VARCHAR(255) NULL,
   cd_unidorcamentariaanterior VARCHAR(255) NULL,
   cd_unidorcamentariatc VARCHAR(255) NULL,
-  ds_email VARCHAR(255) NULL,
+  ds_email TEXT NULL,
   dt_anomes VARCHAR(20) NULL,
   fl_previdencia TINYINT(1) NULL,
   nm_unidorcamentaria VARCHAR(255) NULL,
@@ -33,19 +33,41 @@ CREATE TABLE IF NOT EXISTS Unid_orcamentaria (
   nu_telefone VARCHAR(255) NULL,
   PRIMARY KEY (nu_cnpj, dt_ano, cd_unidorcamentaria)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
-ALTER TABLE Programa ADD COLUMN IF NOT EXISTS ds_objetivo VARCHAR(255) NULL;
+ALTER TABLE Programa ADD COLUMN IF NOT EXISTS ds_objetivo TEXT NULL;
+CREATE TABLE IF NOT EXISTS Acao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  cd_acao VARCHAR(60) NOT NULL,
+  cd_acaosuperior VARCHAR(255) NULL,
+  cd_funcao VARCHAR(255) NULL,
+  cd_orgao VARCHAR(255) NULL,
+  cd_programa VARCHAR(255) NULL,
+  cd_subfuncao VARCHAR(255) NULL,
+  cd_unidorcamentaria VARCHAR(255) NULL,
+  ds_objetivo TEXT NULL,
+  dt_anomes VARCHAR(20) NULL,
+  nm_acao VARCHAR(255) NULL,
+  nm_produto VARCHAR(255) NULL,
+  qt_meta INT NULL,
+  sg_unidade VARCHAR(255) NULL,
+  tp_credito VARCHAR(255) NULL,
+  tp_educacaoinfantil VARCHAR(255) NULL,
+  tp_orcamento VARCHAR(255) NULL,
+  vl_ppa DECIMAL(18,2) NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, cd_acao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
 DELIMITER $$
 
 DROP PROCEDURE IF EXISTS pi_Orgao$$
-CREATE PROCEDURE pi_Orgao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_orgaoanterior VARCHAR(255), IN ds_email VARCHAR(255), IN dt_anomes VARCHAR(20), IN nm_orgao VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_matricula VARCHAR(255), IN nu_telefone VARCHAR(255), IN tp_poder VARCHAR(255))
+CREATE PROCEDURE pi_Orgao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_orgaoanterior VARCHAR(255), IN ds_email TEXT, IN dt_anomes VARCHAR(20), IN nm_orgao VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_matricula VARCHAR(255), IN nu_telefone VARCHAR(255), IN tp_poder VARCHAR(255))
 BEGIN
   INSERT INTO Orgao (nu_cnpj, dt_ano, cd_orgao, cd_orgaoanterior, ds_email, dt_anomes, nm_orgao, nu_cpffunc, nu_fax, nu_matricula, nu_telefone, tp_poder)
   VALUES (nu_cnpj, dt_ano, cd_orgao, cd_orgaoanterior, ds_email, dt_anomes, nm_orgao, nu_cpffunc, nu_fax, nu_matricula, nu_telefone, tp_poder);
 END$$
 
 DROP PROCEDURE IF EXISTS pa_Orgao$$
-CREATE PROCEDURE pa_Orgao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_orgaoanterior VARCHAR(255), IN ds_email VARCHAR(255), IN dt_anomes VARCHAR(20), IN nm_orgao VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_matricula VARCHAR(255), IN nu_telefone VARCHAR(255), IN tp_poder VARCHAR(255))
+CREATE PROCEDURE pa_Orgao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_orgaoanterior VARCHAR(255), IN ds_email TEXT, IN dt_anomes VARCHAR(20), IN nm_orgao VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_matricula VARCHAR(255), IN nu_telefone VARCHAR(255), IN tp_poder VARCHAR(255))
 BEGIN
   UPDATE Orgao t SET
     t.cd_orgaoanterior = cd_orgaoanterior,
@@ -121,14 +143,14 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pi_Unid_orcamentaria$$
-CREATE PROCEDURE pi_Unid_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60), IN cd_orgao VARCHAR(255), IN cd_unidorcamentariaanterior VARCHAR(255), IN cd_unidorcamentariatc VARCHAR(255), IN ds_email VARCHAR(255), IN dt_anomes VARCHAR(20), IN fl_previdencia TINYINT(1), IN nm_unidorcamentaria VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_telefone VARCHAR(255))
+CREATE PROCEDURE pi_Unid_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60), IN cd_orgao VARCHAR(255), IN cd_unidorcamentariaanterior VARCHAR(255), IN cd_unidorcamentariatc VARCHAR(255), IN ds_email TEXT, IN dt_anomes VARCHAR(20), IN fl_previdencia TINYINT(1), IN nm_unidorcamentaria VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_telefone VARCHAR(255))
 BEGIN
   INSERT INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_unidorcamentaria, cd_orgao, cd_unidorcamentariaanterior, cd_unidorcamentariatc, ds_email, dt_anomes, fl_previdencia, nm_unidorcamentaria, nu_fax, nu_telefone)
   VALUES (nu_cnpj, dt_ano, cd_unidorcamentaria, cd_orgao, cd_unidorcamentariaanterior, cd_unidorcamentariatc, ds_email, dt_anomes, fl_previdencia, nm_unidorcamentaria, nu_fax, nu_telefone);
 END$$
 
 DROP PROCEDURE IF EXISTS pa_Unid_orcamentaria$$
-CREATE PROCEDURE pa_Unid_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60), IN cd_orgao VARCHAR(255), IN cd_unidorcamentariaanterior VARCHAR(255), IN cd_unidorcamentariatc VARCHAR(255), IN ds_email VARCHAR(255), IN dt_anomes VARCHAR(20), IN fl_previdencia TINYINT(1), IN nm_unidorcamentaria VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_telefone VARCHAR(255))
+CREATE PROCEDURE pa_Unid_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60), IN cd_orgao VARCHAR(255), IN cd_unidorcamentariaanterior VARCHAR(255), IN cd_unidorcamentariatc VARCHAR(255), IN ds_email TEXT, IN dt_anomes VARCHAR(20), IN fl_previdencia TINYINT(1), IN nm_unidorcamentaria VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_telefone VARCHAR(255))
 BEGIN
   UPDATE Unid_orcamentaria t SET
     t.cd_orgao = cd_orgao,
@@ -204,14 +226,14 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pi_Programa$$
-CREATE PROCEDURE pi_Programa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_programa VARCHAR(60), IN ds_objetivo VARCHAR(255), IN dt_anomes VARCHAR(20), IN nm_programa VARCHAR(255))
+CREATE PROCEDURE pi_Programa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_programa VARCHAR(60), IN ds_objetivo TEXT, IN dt_anomes VARCHAR(20), IN nm_programa VARCHAR(255))
 BEGIN
   INSERT INTO Programa (nu_cnpj, dt_ano, cd_programa, ds_objetivo, dt_anomes, nm_programa)
   VALUES (nu_cnpj, dt_ano, cd_programa, ds_objetivo, dt_anomes, nm_programa);
 END$$
 
 DROP PROCEDURE IF EXISTS pa_Programa$$
-CREATE PROCEDURE pa_Programa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_programa VARCHAR(60), IN ds_objetivo VARCHAR(255), IN dt_anomes VARCHAR(20), IN nm_programa VARCHAR(255))
+CREATE PROCEDURE pa_Programa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_programa VARCHAR(60), IN ds_objetivo TEXT, IN dt_anomes VARCHAR(20), IN nm_programa VARCHAR(255))
 BEGIN
   UPDATE Programa t SET
     t.ds_objetivo = ds_objetivo,
@@ -247,8 +269,99 @@ BEGIN
       AND (nm_programa IS NULL OR t.nm_programa = nm_programa));
 END$$
 
+DROP PROCEDURE IF EXISTS pa_Acao$$
+CREATE PROCEDURE pa_Acao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_acaosuperior VARCHAR(255), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN ds_objetivo TEXT, IN dt_anomes VARCHAR(20), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN qt_meta INT, IN sg_unidade VARCHAR(255), IN tp_credito VARCHAR(255), IN tp_educacaoinfantil VARCHAR(255), IN tp_orcamento VARCHAR(255), IN vl_ppa DECIMAL(18,2))
+BEGIN
+  UPDATE Acao t SET
+    t.cd_acaosuperior = cd_acaosuperior,
+    t.cd_funcao = cd_funcao,
+    t.cd_orgao = cd_orgao,
+    t.cd_programa = cd_programa,
+    t.cd_subfuncao = cd_subfuncao,
+    t.cd_unidorcamentaria = cd_unidorcamentaria,
+    t.ds_objetivo = ds_objetivo,
+    t.dt_anomes = dt_anomes,
+    t.nm_acao = nm_acao,
+    t.nm_produto = nm_produto,
+    t.qt_meta = qt_meta,
+    t.sg_unidade = sg_unidade,
+    t.tp_credito = tp_credito,
+    t.tp_educacaoinfantil = tp_educacaoinfantil,
+    t.tp_orcamento = tp_orcamento,
+    t.vl_ppa = vl_ppa
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_acao = cd_acao;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Acao$$
+CREATE PROCEDURE pc_Acao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_acao VARCHAR(255), IN cd_acaosuperior VARCHAR(255), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN ds_objetivo VARCHAR(255), IN dt_anomes VARCHAR(255), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN qt_meta VARCHAR(255), IN sg_unidade VARCHAR(255), IN tp_credito VARCHAR(255), IN tp_educacaoinfantil VARCHAR(255), IN tp_orcamento VARCHAR(255), IN vl_ppa VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Acao t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (cd_acao IS NULL OR t.cd_acao = cd_acao)
+    AND (cd_acaosuperior IS NULL OR t.cd_acaosuperior = cd_acaosuperior)
+    AND (cd_funcao IS NULL OR t.cd_funcao = cd_funcao)
+    AND (cd_orgao IS NULL OR t.cd_orgao = cd_orgao)
+    AND (cd_programa IS NULL OR t.cd_programa = cd_programa)
+    AND (cd_subfuncao IS NULL OR t.cd_subfuncao = cd_subfuncao)
+    AND (cd_unidorcamentaria IS NULL OR t.cd_unidorcamentaria = cd_unidorcamentaria)
+    AND (ds_objetivo IS NULL OR t.ds_objetivo = ds_objetivo)
+    AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+    AND (nm_acao IS NULL OR t.nm_acao = nm_acao)
+    AND (nm_produto IS NULL OR t.nm_produto = nm_produto)
+    AND (qt_meta IS NULL OR t.qt_meta = qt_meta)
+    AND (sg_unidade IS NULL OR t.sg_unidade = sg_unidade)
+    AND (tp_credito IS NULL OR t.tp_credito = tp_credito)
+    AND (tp_educacaoinfantil IS NULL OR t.tp_educacaoinfantil = tp_educacaoinfantil)
+    AND (tp_orcamento IS NULL OR t.tp_orcamento = tp_orcamento)
+    AND (vl_ppa IS NULL OR t.vl_ppa = vl_ppa)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_acao, t.nm_acao, t.nm_produto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.dt_ano, t.cd_acao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Acao_Existe$$
+CREATE FUNCTION pc_Acao_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), cd_acao VARCHAR(255), cd_acaosuperior VARCHAR(255), cd_funcao VARCHAR(255), cd_orgao VARCHAR(255), cd_programa VARCHAR(255), cd_subfuncao VARCHAR(255), cd_unidorcamentaria VARCHAR(255), ds_objetivo VARCHAR(255), dt_anomes VARCHAR(255), nm_acao VARCHAR(255), nm_produto VARCHAR(255), qt_meta VARCHAR(255), sg_unidade VARCHAR(255), tp_credito VARCHAR(255), tp_educacaoinfantil VARCHAR(255), tp_orcamento VARCHAR(255), vl_ppa VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Acao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (cd_acao IS NULL OR t.cd_acao = cd_acao)
+      AND (cd_acaosuperior IS NULL OR t.cd_acaosuperior = cd_acaosuperior)
+      AND (cd_funcao IS NULL OR t.cd_funcao = cd_funcao)
+      AND (cd_orgao IS NULL OR t.cd_orgao = cd_orgao)
+      AND (cd_programa IS NULL OR t.cd_programa = cd_programa)
+      AND (cd_subfuncao IS NULL OR t.cd_subfuncao = cd_subfuncao)
+      AND (cd_unidorcamentaria IS NULL OR t.cd_unidorcamentaria = cd_unidorcamentaria)
+      AND (ds_objetivo IS NULL OR t.ds_objetivo = ds_objetivo)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (nm_acao IS NULL OR t.nm_acao = nm_acao)
+      AND (nm_produto IS NULL OR t.nm_produto = nm_produto)
+      AND (qt_meta IS NULL OR t.qt_meta = qt_meta)
+      AND (sg_unidade IS NULL OR t.sg_unidade = sg_unidade)
+      AND (tp_credito IS NULL OR t.tp_credito = tp_credito)
+      AND (tp_educacaoinfantil IS NULL OR t.tp_educacaoinfantil = tp_educacaoinfantil)
+      AND (tp_orcamento IS NULL OR t.tp_orcamento = tp_orcamento)
+      AND (vl_ppa IS NULL OR t.vl_ppa = vl_ppa));
+END$$
+
 DELIMITER ;
 -- </gerado>
+
+-- Dotação da ação (quadro de detalhamento da despesa): elemento e fonte de recurso, com o valor inicial do orçamento.
+CREATE TABLE IF NOT EXISTS Dotacao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  cd_acao VARCHAR(60) NOT NULL,
+  cd_itemdespesa VARCHAR(60) NOT NULL,
+  cd_fonterecurso VARCHAR(60) NOT NULL,
+  sg_uf VARCHAR(20) NULL,
+  vl_saldoinicial DECIMAL(18,2) NULL,
+  dt_anomes VARCHAR(20) NULL,
+  tp_fundeb VARCHAR(20) NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, cd_fonterecurso)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
 DELIMITER $$
 
@@ -378,6 +491,247 @@ BEGIN
   UPDATE Programa p SET p.cd_programa = novo_numero WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.cd_programa = cd_programa;
   UPDATE Acao a SET a.cd_programa = novo_numero WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_programa = cd_programa;
   RETURN 1;
+END$$
+
+-- ===================================================================================== elemento de despesa
+-- Elementos de despesa do exercício com o elemento do Tribunal de Contas a que correspondem (consulta de
+-- frmCadElementoDespesa e listas das telas; fl_acaoDotacao = 1: só os que recebem lançamento, os da dotação).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsItemDespesa$$
+CREATE PROCEDURE pd_Contabilidade_ConsItemDespesa(IN busca VARCHAR(255), IN fl_controleEventoPcasp TINYINT(1), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemDespesa VARCHAR(60), IN fl_acaoDotacao TINYINT(1))
+BEGIN
+  SELECT i.cd_itemdespesa AS cd_itemDespesa, i.nm_itemdespesa AS nm_itemDespesa, i.fl_recebelanc AS fl_recebeLanc,
+         i.cd_itemdespesatc AS cd_itemDespesaTC, tc.nm_itemdespesatc AS nm_itemDespesaTC, tc.fl_recebelanc AS fl_recebeLancTc,
+         i.nu_cnpj, i.dt_ano, i.sg_uf
+    FROM Item_despesa i
+    LEFT JOIN Item_despesa_tc tc ON tc.sg_uf = i.sg_uf AND tc.cd_itemdespesatc = i.cd_itemdespesatc
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+     AND (cd_itemDespesa IS NULL OR cd_itemDespesa = '' OR i.cd_itemdespesa = cd_itemDespesa)
+     AND (IFNULL(fl_acaoDotacao, 0) = 0 OR i.fl_recebelanc = 'S')
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', i.cd_itemdespesa, i.nm_itemdespesa) LIKE CONCAT('%', busca, '%'))
+   ORDER BY i.cd_itemdespesa;
+END$$
+
+-- Elementos de despesa do Tribunal de Contas do estado, ativos na data, da mesma categoria (primeiro dígito) do elemento.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsItemDespesaTc$$
+CREATE PROCEDURE pd_Contabilidade_ConsItemDespesaTc(IN busca VARCHAR(255), IN dt_desativacao VARCHAR(30), IN sg_uf VARCHAR(20), IN cd_itemdespesatc VARCHAR(60), IN cd_item VARCHAR(60))
+BEGIN
+  SELECT tc.cd_itemdespesatc, tc.nm_itemdespesatc, tc.fl_recebelanc
+    FROM Item_despesa_tc tc
+   WHERE tc.sg_uf = sg_uf
+     AND (cd_itemdespesatc IS NULL OR cd_itemdespesatc = '' OR tc.cd_itemdespesatc = cd_itemdespesatc)
+     AND (cd_item IS NULL OR cd_item = '' OR tc.cd_itemdespesatc LIKE CONCAT(cd_item, '%'))
+     AND (tc.dt_desativacao IS NULL OR dt_desativacao IS NULL OR tc.dt_desativacao > ix_data(dt_desativacao))
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', tc.cd_itemdespesatc, tc.nm_itemdespesatc) LIKE CONCAT('%', busca, '%'))
+   ORDER BY tc.cd_itemdespesatc;
+END$$
+
+-- Elementos do Tribunal de Contas que recebem a execução (analíticos), para a consulta de correspondência.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsItemDespesaExecucao$$
+CREATE PROCEDURE pd_Contabilidade_ConsItemDespesaExecucao(IN busca VARCHAR(255), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT tc.cd_itemdespesatc AS cd_itemdespesaExecucao, tc.nm_itemdespesatc AS nm_itemdespesaExecucao, tc.fl_recebelanc
+    FROM Item_despesa_tc tc
+   WHERE tc.sg_uf = sg_uf AND tc.fl_recebelanc = 'S' AND tc.dt_desativacao IS NULL
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', tc.cd_itemdespesatc, tc.nm_itemdespesatc) LIKE CONCAT('%', busca, '%'))
+   ORDER BY tc.cd_itemdespesatc;
+END$$
+
+-- O elemento incluído na unidade gestora vale também para os fundos dela (unidades que a têm por superior).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ReplicarItemDespesaParaFundos$$
+CREATE PROCEDURE pd_Contabilidade_ReplicarItemDespesaParaFundos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemDespesa VARCHAR(60))
+BEGIN
+  INSERT INTO Item_despesa (nu_cnpj, dt_ano, cd_itemdespesa, nm_itemdespesa, fl_recebelanc, sg_uf, cd_itemdespesatc)
+  SELECT ug.nu_cnpj, i.dt_ano, i.cd_itemdespesa, i.nm_itemdespesa, i.fl_recebelanc, i.sg_uf, i.cd_itemdespesatc
+    FROM Item_despesa i
+    JOIN Unid_gestora ug ON ug.nu_cnpjsuperior = i.nu_cnpj
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_itemdespesa = cd_itemDespesa
+     AND NOT EXISTS (SELECT 1 FROM Item_despesa f WHERE f.nu_cnpj = ug.nu_cnpj AND f.dt_ano = i.dt_ano AND f.cd_itemdespesa = i.cd_itemdespesa);
+END$$
+
+-- Exclusão do elemento de despesa do exercício: recusada se alguma dotação o usa.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ExcluirItemDespesa$$
+CREATE PROCEDURE pd_Contabilidade_ExcluirItemDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemdespesa VARCHAR(60))
+BEGIN
+  IF EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_itemdespesa = cd_itemdespesa) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Elemento de despesa utilizado em dotação. Não é possível excluir.';
+  END IF;
+  DELETE i FROM Item_despesa i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_itemdespesa = cd_itemdespesa;
+END$$
+
+
+-- ===================================================================================== ação e dotação
+-- Valor em texto no formato das telas ("1.234,56", "1234,56" ou "1234.56") para DECIMAL.
+DROP FUNCTION IF EXISTS ix_valor$$
+CREATE FUNCTION ix_valor(valor VARCHAR(255)) RETURNS DECIMAL(18,2)
+DETERMINISTIC
+BEGIN
+  SET valor = TRIM(REPLACE(REPLACE(valor, 'R$', ''), ' ', ''));
+  IF valor IS NULL OR valor = '' THEN
+    RETURN NULL;
+  END IF;
+  IF LOCATE(',', valor) > 0 THEN
+    SET valor = REPLACE(REPLACE(valor, '.', ''), ',', '.');
+  END IF;
+  RETURN CAST(valor AS DECIMAL(18,2));
+END$$
+
+-- Ação do exercício; a ação padronizada (da unidade superior) chega sem código e recebe o próximo do exercício.
+DROP PROCEDURE IF EXISTS pi_Acao$$
+CREATE PROCEDURE pi_Acao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), INOUT cd_acao VARCHAR(60), IN cd_acaosuperior VARCHAR(255), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN ds_objetivo TEXT, IN dt_anomes VARCHAR(20), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN qt_meta INT, IN sg_unidade VARCHAR(255), IN tp_credito VARCHAR(255), IN tp_educacaoinfantil VARCHAR(255), IN tp_orcamento VARCHAR(255), IN vl_ppa DECIMAL(18,2))
+BEGIN
+  IF IFNULL(cd_acao, '') = '' THEN
+    SELECT LPAD(IFNULL(MAX(CAST(t.cd_acao AS UNSIGNED)), 0) + 1, 4, '0') INTO cd_acao FROM Acao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Acao (nu_cnpj, dt_ano, cd_acao, cd_acaosuperior, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, ds_objetivo, dt_anomes, nm_acao, nm_produto, qt_meta, sg_unidade, tp_credito, tp_educacaoinfantil, tp_orcamento, vl_ppa)
+  VALUES (nu_cnpj, dt_ano, cd_acao, cd_acaosuperior, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, ds_objetivo, dt_anomes, nm_acao, nm_produto, qt_meta, sg_unidade, tp_credito, tp_educacaoinfantil, tp_orcamento, vl_ppa);
+END$$
+
+-- Exclusão da ação com as suas dotações.
+DROP PROCEDURE IF EXISTS pe_Acao$$
+CREATE PROCEDURE pe_Acao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  DELETE d FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao;
+  DELETE a FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_acao = cd_acao;
+END$$
+
+-- Dotação da ação: uma linha da grade de frmCadAcaoDotacao (os nomes e a marcação da grade vêm junto e não se gravam).
+DROP PROCEDURE IF EXISTS pi_acao_dotacao$$
+CREATE PROCEDURE pi_acao_dotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN chkItem VARCHAR(20), IN sg_uf VARCHAR(20), IN cd_itemDespesa VARCHAR(60), IN nm_itemDespesa VARCHAR(255), IN cd_fonteRecurso VARCHAR(60), IN nm_fonteRecurso VARCHAR(255), IN vl_saldoInicial VARCHAR(60), IN dt_anoMes VARCHAR(20), IN tp_fundeb VARCHAR(20))
+BEGIN
+  INSERT INTO Dotacao (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, cd_fonterecurso, sg_uf, vl_saldoinicial, dt_anomes, tp_fundeb)
+  VALUES (nu_cnpj, dt_ano, cd_acao, cd_itemDespesa, cd_fonteRecurso, sg_uf, IFNULL(ix_valor(vl_saldoInicial), 0), dt_anoMes, NULLIF(tp_fundeb, ''));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_acao_dotacao$$
+CREATE PROCEDURE pe_acao_dotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  DELETE d FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao;
+END$$
+
+-- Alteração da ação: as dotações saem para entrar de novo as da grade (Acao.AtualizarDotacao).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_AtualizarDotacao$$
+CREATE PROCEDURE pd_Contabilidade_AtualizarDotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  DELETE d FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao;
+END$$
+
+-- Dotações da ação com os nomes do elemento e da fonte, nas colunas da grade de frmCadAcaoDotacao.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterDotacaoCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ObterDotacaoCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  SELECT d.sg_uf, d.cd_itemdespesa AS cd_itemDespesa, i.nm_itemdespesa AS nm_itemDespesa,
+         d.cd_fonterecurso AS cd_fonteRecurso, f.nm_fonterecurso AS nm_fonteRecurso,
+         d.vl_saldoinicial AS vl_saldoInicial, d.dt_anomes AS dt_anoMes, d.tp_fundeb
+    FROM Dotacao d
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = d.sg_uf AND f.cd_fonterecurso = d.cd_fonterecurso
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao
+   ORDER BY d.cd_itemdespesa, d.cd_fonterecurso;
+END$$
+
+-- Ações do exercício com os nomes da classificação e o total das dotações (consulta de frmCadAcaoDotacao).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsAcaoCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ConsAcaoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000))
+BEGIN
+  SELECT a.*, IFNULL(a.cd_acaosuperior, a.cd_acao) AS cd_acaoDsp, o.nm_orgao AS nm_Orgao, u.nm_unidorcamentaria AS nm_UnidOrcamentaria,
+         fu.nm_funcao AS nm_Funcao, sf.nm_subfuncao AS nm_Subfuncao, p.nm_programa AS nm_Programa, a.vl_ppa AS vl_PPA,
+         (SELECT IFNULL(SUM(d.vl_saldoinicial), 0) FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao) AS vl_TotalAcao
+    FROM Acao a
+    LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Funcao fu ON fu.cd_funcao = a.cd_funcao
+    LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
+    LEFT JOIN Programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.cd_programa = a.cd_programa
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+     AND (cd_acao IS NULL OR a.cd_acao = cd_acao)
+     AND ix_naLista(orgaos, a.cd_orgao) AND ix_naLista(unidOrcs, a.cd_unidorcamentaria)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.cd_acaosuperior, a.nm_acao) LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.cd_acao;
+END$$
+
+-- Lista de ações das telas (fl_semSuperior = 1: só as autônomas; cd_acaoSuperior: a ação padronizada).
+DROP PROCEDURE IF EXISTS pd_ConsAcao$$
+CREATE PROCEDURE pd_ConsAcao(IN dt_movimento VARCHAR(30), IN fl_semSuperior TINYINT(1), IN busca VARCHAR(255), IN dt_anomes VARCHAR(20), IN cd_acao VARCHAR(60), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000), IN cd_acaoSuperior VARCHAR(60))
+BEGIN
+  SELECT a.cd_acao, a.cd_acaosuperior AS cd_acaoSuperior, a.nm_acao, a.ds_objetivo, a.cd_funcao, a.cd_orgao, a.cd_unidorcamentaria,
+         a.cd_subfuncao, a.cd_programa, sf.nm_subfuncao AS nm_subFuncao, p.nm_programa, fu.nm_funcao,
+         u.nm_unidorcamentaria AS nm_unidOrcamentaria, o.nm_orgao, a.tp_credito, a.tp_orcamento, a.qt_meta, a.nm_produto,
+         a.sg_unidade, a.vl_ppa AS vl_PPA,
+         (SELECT IFNULL(SUM(d.vl_saldoinicial), 0) FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao) AS vl_totalAcao,
+         IFNULL(a.cd_acaosuperior, a.cd_acao) AS cd_acaoDsp, a.dt_anomes,
+         EXISTS (SELECT 1 FROM Acao x WHERE x.nu_cnpj = a.nu_cnpj AND x.dt_ano = a.dt_ano AND x.cd_acaosuperior = a.cd_acao) AS fl_existePadronizada
+    FROM Acao a
+    LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Funcao fu ON fu.cd_funcao = a.cd_funcao
+    LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
+    LEFT JOIN Programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.cd_programa = a.cd_programa
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+     AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
+     AND (cd_acaoSuperior IS NULL OR cd_acaoSuperior = '' OR a.cd_acaosuperior = cd_acaoSuperior)
+     AND (IFNULL(fl_semSuperior, 0) = 0 OR a.cd_acaosuperior IS NULL)
+     AND (dt_anomes IS NULL OR dt_anomes = '' OR a.dt_anomes <= dt_anomes)
+     AND ix_naLista(orgaos, a.cd_orgao) AND ix_naLista(unidOrcs, a.cd_unidorcamentaria)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.nm_acao) LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.cd_acao;
+END$$
+
+-- Troca do código da ação no exercício (a ação e suas dotações).
+DROP FUNCTION IF EXISTS pd_Contabilidade_AlterarCodigoAcao$$
+CREATE FUNCTION pd_Contabilidade_AlterarCodigoAcao(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_acao VARCHAR(60), novo_numero VARCHAR(60)) RETURNS INT
+MODIFIES SQL DATA
+BEGIN
+  IF EXISTS (SELECT 1 FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_acao = novo_numero) THEN
+    RETURN 0;
+  END IF;
+  UPDATE Acao a SET a.cd_acao = novo_numero WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_acao = cd_acao;
+  UPDATE Dotacao d SET d.cd_acao = novo_numero WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao;
+  RETURN 1;
+END$$
+
+-- Total da despesa fixada no orçamento do exercício (soma das dotações iniciais).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterTotalFixado$$
+CREATE PROCEDURE pd_Contabilidade_ObterTotalFixado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT IFNULL(SUM(d.vl_saldoinicial), 0) AS vl_totalFixado
+    FROM Dotacao d
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano;
+END$$
+
+-- Fontes de recurso do estado ativas na data (listas das telas; fl_protegido: só as não protegidas).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsFonteRecurso$$
+CREATE PROCEDURE pd_Contabilidade_ConsFonteRecurso(IN busca VARCHAR(255), IN fl_protegido TINYINT(1), IN sg_uf VARCHAR(20), IN cd_fonteRecurso VARCHAR(60), IN grupo_fonte VARCHAR(60), IN dt_desativacao VARCHAR(30), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT f.cd_fonterecurso AS cd_fonteRecurso, f.nm_fonterecurso AS nm_fonteRecurso, f.cd_fontereduzido AS cd_fonteReduzido,
+         f.cd_fonterecursotc, f.fl_protegido, f.fl_recursoordinario
+    FROM Fonte_recurso f
+   WHERE f.sg_uf = sg_uf
+     AND (cd_fonteRecurso IS NULL OR cd_fonteRecurso = '' OR f.cd_fonterecurso = cd_fonteRecurso OR f.cd_fontereduzido = cd_fonteRecurso)
+     AND (grupo_fonte IS NULL OR grupo_fonte = '' OR f.cd_fonterecurso LIKE CONCAT(grupo_fonte, '%'))
+     AND (fl_protegido IS NULL OR IFNULL(f.fl_protegido, 0) = fl_protegido)
+     AND (dt_desativacao IS NULL OR dt_desativacao = '' OR f.dt_desativacao IS NULL OR f.dt_desativacao > ix_data(dt_desativacao))
+     AND (ds_autoComplete IS NULL OR ds_autoComplete = '' OR f.cd_fonterecurso LIKE CONCAT(ds_autoComplete, '%'))
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', f.cd_fonterecurso, f.nm_fonterecurso) LIKE CONCAT('%', busca, '%'))
+   ORDER BY f.cd_fonterecurso;
+END$$
+
+-- Quadro de detalhamento da despesa (relQDD.frx): as dotações das ações do exercício com a classificação funcional-programática.
+DROP PROCEDURE IF EXISTS pd_RelQDD$$
+CREATE PROCEDURE pd_RelQDD(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN fl_orcamento VARCHAR(20))
+BEGIN
+  SELECT a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, u.nm_unidorcamentaria, a.cd_acao, a.nm_acao,
+         CONCAT_WS('.', a.cd_funcao, a.cd_subfuncao, a.cd_programa, a.cd_acao) AS ds_funcional,
+         d.cd_itemdespesa, i.nm_itemdespesa, d.cd_fonterecurso, f.nm_fonterecurso, d.vl_saldoinicial
+    FROM Acao a
+    JOIN Dotacao d ON d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao
+    LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = d.sg_uf AND f.cd_fonterecurso = d.cd_fonterecurso
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+     AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
+     AND (fl_orcamento IS NULL OR fl_orcamento <> '1' OR RIGHT(d.dt_anomes, 2) = '14' OR d.vl_saldoinicial <> 0)
+   ORDER BY a.cd_orgao, a.cd_unidorcamentaria, a.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso;
 END$$
 
 DELIMITER ;

@@ -20,6 +20,12 @@ namespace Contabilis.Tests
     /// </summary>
     public class PLATests
     {
+        public PLATests()
+        {
+            // a cultura do programa (Program.cs): valores e datas das telas em pt-BR
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+        }
+
         #region Meios
 
         private static T Abrir<T>(T tela) where T : Form
@@ -108,6 +114,17 @@ namespace Contabilis.Tests
             return string.Join("\n", relatorio.ReportSource.PreparedPages.Select(p => p.Text).ToArray());
         }
 
+        /// <summary>
+        /// O usuário digita o código no campo de lista e sai dele: a lista procura o código no procedimento dela.
+        /// </summary>
+        private static void Digitar(Form tela, string lista, string codigo)
+        {
+            DataList campo = Controle<DataList>(tela, lista);
+            campo.SelectedValue = codigo;
+            List<string> avisos = Responder(() => campo.AfterSelect());
+            Assert.True(avisos.Count == 0, lista + ": " + string.Join(" / ", avisos));
+        }
+
         private static void Fechar(Form tela)
         {
             tela.Tag = "Close";
@@ -169,6 +186,120 @@ namespace Contabilis.Tests
                 Assert.Equal("7701", Controle<MaskedTextBox>(programa, "mskCodigo").Text);
                 Assert.Equal("Planejar as ações do município", Controle<TextBox>(programa, "txtObjetivo").Text);
                 Fechar(programa);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-08: o elemento de despesa analítico é gravado com o elemento do Tribunal de Contas escolhido na lista,
+        /// achado de novo e impresso; o elemento com código incompleto não é gravado.
+        /// </summary>
+        [Fact]
+        public void ElementoDespesa_GravadoComOElementoDoTribunalEAchado()
+        {
+            Executar("DELETE FROM Item_despesa WHERE cd_itemdespesa = '33903099'; DELETE FROM Item_despesa_tc WHERE cd_itemdespesatc = '33903099';" +
+                     "INSERT INTO Item_despesa_tc (sg_uf, cd_itemdespesatc, nm_itemdespesatc, fl_recebelanc) VALUES ('SE', '33903099', 'Outros Materiais de Consumo', 'S')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadElementoDespesa elemento = Abrir(new frmCadElementoDespesa());
+                Clicar(elemento, "btnIncluir");
+                Controle<MaskedTextBox>(elemento, "mskCodigo").Text = "339030";
+                Controle<TextBox>(elemento, "txtNome").Text = "Outros Materiais de Consumo";
+                Controle<ComboBox>(elemento, "cbbLancamento").SelectedIndex = 1;
+                Digitar(elemento, "dlCodigoTC", "33903099");
+                Assert.Equal("Outros Materiais de Consumo", Controle<DataList>(elemento, "dlCodigoTC").SelectedText);
+                List<string> avisos = Clicar(elemento, "btnGravar");
+                Assert.Contains(avisos, a => a.Contains("deve ter 8 digitos"));
+                Assert.Equal(0, Consultar("SELECT 1 FROM Item_despesa WHERE cd_itemdespesa LIKE '3390309%'").Rows.Count);
+
+                Controle<MaskedTextBox>(elemento, "mskCodigo").Text = "33903099";
+                Clicar(elemento, "btnGravar");
+                DataTable gravado = Consultar("SELECT nm_itemdespesa, fl_recebelanc, cd_itemdespesatc, sg_uf FROM Item_despesa WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemdespesa = '33903099'");
+                Assert.Equal("S", gravado.Rows[0]["fl_recebelanc"]);
+                Assert.Equal("33903099", gravado.Rows[0]["cd_itemdespesatc"]);
+                Assert.Equal("SE", gravado.Rows[0]["sg_uf"]);
+
+                Buscar(elemento, "Materiais de Consumo");
+                Retornar(elemento);
+                Assert.Equal("33903099", Controle<MaskedTextBox>(elemento, "mskCodigo").Text);
+                Assert.Equal("Outros Materiais de Consumo", Controle<DataList>(elemento, "dlCodigoTC").SelectedText);
+                Clicar(elemento, "btnImprimir");
+                Assert.Contains("33903099  Outros Materiais de Consumo", Impresso());
+                Fechar(elemento);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Classificação que a dotação usa: órgão, unidade, função, subfunção, programa, elemento e fonte.
+        /// </summary>
+        private static void PrepararClassificacao()
+        {
+            string ug = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Dotacao WHERE cd_acao IN ('2901', '2902'); DELETE FROM Acao WHERE cd_acao IN ('2901', '2902');" +
+                     "INSERT IGNORE INTO Orgao (nu_cnpj, dt_ano, cd_orgao, nm_orgao, dt_anomes) VALUES (" + ug + ", '29000', 'Secretaria de Finanças', '" + ANO + "01');" +
+                     "INSERT IGNORE INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_unidorcamentaria, nm_unidorcamentaria, dt_anomes) VALUES (" + ug + ", '290001', 'Gabinete do Secretário', '" + ANO + "01');" +
+                     "INSERT IGNORE INTO Programa (nu_cnpj, dt_ano, cd_programa, nm_programa, dt_anomes) VALUES (" + ug + ", '2900', 'Gestão Fiscal', '" + ANO + "01');" +
+                     "INSERT IGNORE INTO Funcao (cd_funcao, nm_funcao) VALUES ('04', 'Administração');" +
+                     "INSERT IGNORE INTO Subfuncao (cd_subfuncao, nm_subfuncao) VALUES ('123', 'Administração Financeira');" +
+                     "INSERT IGNORE INTO Item_despesa (nu_cnpj, dt_ano, cd_itemdespesa, nm_itemdespesa, fl_recebelanc, sg_uf) VALUES (" + ug + ", '33903900', 'Outros Serviços de Terceiros - PJ', 'S', 'SE');" +
+                     "INSERT IGNORE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso) VALUES ('SE', '1500000', 'Recursos não Vinculados de Impostos')");
+        }
+
+        /// <summary>
+        /// PLA-09: a ação é incluída com a classificação e uma dotação (elemento, fonte, valor) e gravada; a consulta
+        /// a devolve com a dotação, o total da ação soma a dotação e o QDD a imprime.
+        /// </summary>
+        [Fact]
+        public void AcaoDotacao_AcaoComDotacaoGravadaAchadaEImpressaNoQDD()
+        {
+            PrepararClassificacao();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadAcaoDotacao tela = Abrir(new frmCadAcaoDotacao());
+                Clicar(tela, "btnIncluir");
+                Controle<DataList>(tela, "dlAcao").SelectedValue = "2901";
+                Controle<TextBox>(tela, "txtNome").Text = "Manutenção da Secretaria de Finanças";
+                Digitar(tela, "dlOrgao", "29000");
+                Digitar(tela, "dlUnidOrc", "290001");
+                Digitar(tela, "dlFuncao", "04");
+                Digitar(tela, "dlSubFuncao", "123");
+                Digitar(tela, "dlPrograma", "2900");
+                Controle<ComboBox>(tela, "cbbCredito").SelectedIndex = 0;
+                Controle<ComboBox>(tela, "cbbTipoOrcamento").SelectedIndex = 1;
+                Digitar(tela, "dlElemento", "33903900");
+                Digitar(tela, "dlFonte", "1500000");
+                Controle<Control>(tela, "mskValorDotacao").Text = "12.345,67";
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                Assert.True(1 == Controle<DataGridView>(tela, "gridViewItem").Rows.Count, string.Join(" / ", avisos));
+                avisos = Clicar(tela, "btnGravar");
+                DataTable acao = Consultar("SELECT a.nm_acao, a.cd_orgao, a.cd_funcao, a.tp_credito, a.tp_orcamento, d.cd_itemdespesa, d.cd_fonterecurso, d.vl_saldoinicial " +
+                    "FROM Acao a JOIN Dotacao d ON d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao WHERE a.nu_cnpj = '" + CNPJ + "' AND a.dt_ano = '" + ANO + "' AND a.cd_acao = '2901'");
+                Assert.True(1 == acao.Rows.Count, string.Join(" / ", avisos));
+                Assert.Equal("29000", acao.Rows[0]["cd_orgao"]);
+                Assert.Equal("1", acao.Rows[0]["tp_credito"]);
+                Assert.Equal("10", acao.Rows[0]["tp_orcamento"]);
+                Assert.Equal(12345.67m, acao.Rows[0]["vl_saldoinicial"]);
+
+                Buscar(tela, "Finanças");
+                Retornar(tela);
+                Assert.Equal("2901", Controle<DataList>(tela, "dlAcao").SelectedValue);
+                Assert.Equal("12.345,67", Controle<Control>(tela, "mskTotalAcao").Text);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItem").Rows.Count);
+                Clicar(tela, "btnImprimir");
+                string qdd = Impresso();
+                Assert.Contains("2901 - Manutenção da Secretaria de Finanças", qdd);
+                Assert.Contains("33903900", qdd);
+                Assert.Contains("12.345,67", qdd);
+                Fechar(tela);
             }
             finally
             {
