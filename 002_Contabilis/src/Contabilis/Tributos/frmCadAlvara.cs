@@ -1,5 +1,4 @@
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.FilteredPropertyGrid.Core;
 using _ixvivex.Report;
 using _ixvivex.Store;
 using _ixvivex.Tauro;

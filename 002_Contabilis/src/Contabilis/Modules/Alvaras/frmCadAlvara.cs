@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using _ixvivex.Tauro;
 using _ixvivex.Store;
 using _ixvivex.Tauro.Components;
-using Contabilis.Classes.TelasMenores;
 using _ixvivex.ContabilisBusinessRules;
 using DevComponents.DotNetBar;
 

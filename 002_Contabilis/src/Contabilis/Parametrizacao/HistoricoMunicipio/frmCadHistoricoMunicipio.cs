@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Report;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Builders.Windows.DataTableFormatter;
 using _ixvivex.Tauro.Components.ReportFilter.Main;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Validations;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Dados;
 using System.Collections;
-using _ixvivex.BusinessServices.BusinessRules;
 using _ixvivex.Funcoes;
 
 namespace Contabilis

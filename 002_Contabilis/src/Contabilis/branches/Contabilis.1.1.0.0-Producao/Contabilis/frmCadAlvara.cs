@@ -13,7 +13,6 @@ using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Components;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.ASO.Auth;
 
 namespace Contabilis
 {

@@ -1,7 +1,6 @@
 using _ixvivex.ContabilisBusinessRules;
 using ContabilisBusinessRules;
 using _ixvivex.Report;
-using _ixvivex.Report.Viewer;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using DevComponents.DotNetBar;
