@@ -18,5 +18,13 @@ namespace _ixvivex.Tauro.Utils
                 if (".-/()_: ".IndexOf(c) < 0) sb.Append(c);
             return sb.ToString();
         }
+
+        /// <summary>
+        /// Bytes do texto em UTF-8 (para gravar em arquivo).
+        /// </summary>
+        public static byte[] GetBytes(this string texto)
+        {
+            return Encoding.UTF8.GetBytes(texto ?? string.Empty);
+        }
     }
 }
