@@ -223,7 +223,6 @@ namespace Contabilis
         public int? tipoCancelamento;
         public string mensagemCancelamento;
 
-        public enum Tipo { AVULSA, ELETRONICA, RANFS };
         public Tipo tipoNota = Tipo.AVULSA;
 
         #endregion

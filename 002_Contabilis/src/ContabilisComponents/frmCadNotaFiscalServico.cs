@@ -20,19 +20,6 @@ namespace Contabilis
 {
 	public partial class frmCadNotaFiscalServico : Office2007Form
 	{
-        private MaskMoney txtInssRetido;
-        private DataList dlContribuinte;
-        private ComboBox cbbAno;
-        private ComboBox cbbMes;
-        private DataGridViewTextBoxColumn nu_nota_fiscal;
-        private DataGridViewTextBoxColumn dt_ano;
-        private DataGridViewTextBoxColumn nu_autenticacao;
-        private DataGridViewTextBoxColumn nm_tomador;
-        private DataGridViewTextBoxColumn dt_emissao;
-        private DataGridViewTextBoxColumn vl_servico;
-        private DataGridViewTextBoxColumn sq_economico;
-        private DataGridViewTextBoxColumn vl_tributavel;
-        private System.ComponentModel.IContainer components;
 
         private void toolStripMenuItemGerarXml_Click(object sender, EventArgs e)
         {
