@@ -171,6 +171,11 @@ namespace DevComponents.DotNetBar
             Size = new Size(200, 100);
         }
 
+        // o Designer envolve a carga das abas em BeginInit/EndInit; as abas já se ligam ao serem adicionadas
+        void ISupportInitialize.BeginInit() { }
+
+        void ISupportInitialize.EndInit() { }
+
         public TabsCollection Tabs { get; }
 
         /// <summary>O layout do formulário põe as abas entre BeginInit e EndInit; a aba pendente se aplica ao ser adicionada.</summary>
