@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using _ixvivex.Funcoes.Types.DataProviders.SqlClient;
 using _ixvivex.Dados;
 using _ixvivex.Dominus;
 using System.Collections;

@@ -6,15 +6,12 @@ using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.ContabilisBusinessRules;
-using ContabilisTauro.PublicColumnTables;
 using System.Data;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
 using _ixvivex.Web;
-using ContabilisTauro.Report;
 using DevComponents.DotNetBar.Controls;
 using FastReport;
-using _ixvivex.Componentes.Window;
 using DevComponents.DotNetBar;
 
 namespace Contabilis

@@ -12,10 +12,7 @@ using _ixvivex.Funcoes;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Components.DataList;
-using _ixvivex.Tauro.Configuration.Helper;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Tauro.Web.AttachFile;
-using _ixvivex.Tauro.Web.ChangeLog;
 
 
 namespace Contabilis

@@ -6,7 +6,6 @@ using DevComponents.DotNetBar.Controls;
 using _ixvivex.Funcoes;
 using _ixvivex.Dados;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Store.Framework.Components;
 using ContabilisBusinessRules;
 
 namespace Contabilis

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using _IXVIVEX.classes;
 
 namespace Contabilis
 {

@@ -12,7 +12,6 @@ using Contabilis.Properties;
 using FastReport;
 using DevComponents.DotNetBar.SuperGrid;
 using ContabilisComponents;
-using _ixvivex.Report.Kernel.Filter;
 
 namespace Contabilis {
     public partial class frmCadFuncionarioRH : Office2007Form {

@@ -1,8 +1,6 @@
 using _ixvivex;
 using _ixvivex.Dados;
-using Tauro.Consultas;
 using ContabilisBusinessRules;
-using Tauro.Fontes.Windows.Componentes;
 
 namespace Contabilis
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using _ixvivex.Web.Data.SQL;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Utils;

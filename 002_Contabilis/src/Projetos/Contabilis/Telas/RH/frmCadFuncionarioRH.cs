@@ -14,7 +14,6 @@ using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Dominus;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Actions.Customizations;
-using _ixvivex.Tauro.UI.Standard;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Store;

@@ -1,9 +1,8 @@
 using System.Windows.Forms;
 using ContabilisBusinessRules;
 using DevComponents.DotNetBar;
-using DotNet.DBSecurity.Util;
-using _IXVIVEX.Dados;
-using _IXVIVEX.Funcoes;
+using _ixvivex.Dados;
+using _ixvivex.Funcoes;
 
 namespace Contabilis
 {

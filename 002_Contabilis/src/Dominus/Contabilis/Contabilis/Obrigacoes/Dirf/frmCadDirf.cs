@@ -8,7 +8,6 @@ using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.Dados;
-using Contabilis.Obrigacoes.Arquivos.DIRF;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;

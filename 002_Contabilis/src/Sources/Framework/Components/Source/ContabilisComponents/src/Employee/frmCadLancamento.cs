@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Tauro.Core.BusinessProxy;
 using System.Collections;
 using _ixvivex.ContabilisBusinessRules;
 using DevComponents.DotNetBar.SuperGrid;
