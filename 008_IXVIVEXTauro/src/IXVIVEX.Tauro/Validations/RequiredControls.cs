@@ -48,13 +48,19 @@ namespace _ixvivex.Tauro.Validations
                 if ((bool)required.GetValue(controle, null) && controle.Enabled && Vazio(controle)) vazios.Add(controle);
                 return;
             }
+            // caixas de texto e listas obrigatórias levam no Tag o nome do campo (as de Tag vazio são opcionais)
+            if ((controle is TextBoxBase || controle is ComboBox) && controle.Tag is string && ((string)controle.Tag).Length > 0)
+            {
+                if (controle.Enabled && Vazio(controle)) vazios.Add(controle);
+                return;
+            }
             foreach (Control filho in controle.Controls) Procurar(filho, exceto, vazios);
         }
 
         private static bool Vazio(Control controle)
         {
             PropertyInfo valor = controle.GetType().GetProperty("SelectedValue");
-            object conteudo = valor != null ? valor.GetValue(controle, null) : controle.Text;
+            object conteudo = valor != null && !(controle is ComboBox && ((ComboBox)controle).DataSource == null) ? valor.GetValue(controle, null) : controle.Text;
             string texto = conteudo == null ? string.Empty : conteudo.ToString();
             if (controle is MaskedTextBox || controle.GetType().Name == "MaskDate") return !texto.Any(char.IsLetterOrDigit);
             return texto.Trim().Length == 0;
@@ -64,6 +70,7 @@ namespace _ixvivex.Tauro.Validations
         {
             PropertyInfo texto = controle.GetType().GetProperty("RequiredText", typeof(string));
             string nome = texto == null ? null : (string)texto.GetValue(controle, null);
+            if (string.IsNullOrEmpty(nome)) nome = controle.Tag as string;
             if (string.IsNullOrEmpty(nome)) nome = controle.AccessibleName;
             if (string.IsNullOrEmpty(nome)) nome = controle.Name;
             return nome;
