@@ -105,11 +105,11 @@ namespace Contabilis.Tests
             {
                 frmCadInss tela = Abrir(principal, new frmCadInss());
                 Clicar(tela, "btnIncluir");
-                Controle<TextBox>(tela, "txtAnoMes").Text = "209901";
                 Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtFaixaInicial").Text = "0,00";
                 Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtFaixaFinal").Text = "1.518,00";
                 List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
-                Assert.Contains(avisos, m => m.Contains("Alíquota"));
+                Assert.Contains(avisos, m => m.Contains("Alíquota") && m.Contains("Ano/Mês"));
+                Controle<TextBox>(tela, "txtAnoMes").Text = "209901";
                 Assert.Equal(0, Consultar("SELECT * FROM Inss WHERE dt_anomes = '209901'").Rows.Count);
 
                 Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtPercentual").Text = "7,50";
