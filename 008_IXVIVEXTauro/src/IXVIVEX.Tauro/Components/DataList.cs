@@ -702,8 +702,10 @@ namespace _ixvivex.Tauro.Components
         /// </summary>
         public void Clear()
         {
+            // já vazio: nada muda, nenhum evento (uma tela que limpa o DataList no ValueChanged não entra em laço)
+            bool vazio = string.IsNullOrEmpty(SelectedValue) && dataRow == null && string.IsNullOrEmpty(txtTexto.Text);
             Limpar(true);
-            OnAfterCleanValueMember();
+            if (!vazio) OnAfterCleanValueMember();
         }
 
         /// <summary>
