@@ -126,10 +126,10 @@ namespace Contabilis
 
         private double getTotalFisica()
         {
-            int totalFisicaAno1 = mskFisica1.Text != "" ? int.Parse(mskFisica1.Text) : 0;
-            int totalFisicaAno2 = mskFisica2.Text != "" ? int.Parse(mskFisica2.Text) : 0;
-            int totalFisicaAno3 = mskFisica3.Text != "" ? int.Parse(mskFisica3.Text) : 0;
-            int totalFisicaAno4 = mskFisica4.Text != "" ? int.Parse(mskFisica4.Text) : 0;
+            int totalFisicaAno1 = mskFisica1.Text.Trim() != "" ? int.Parse(mskFisica1.Text) : 0;
+            int totalFisicaAno2 = mskFisica2.Text.Trim() != "" ? int.Parse(mskFisica2.Text) : 0;
+            int totalFisicaAno3 = mskFisica3.Text.Trim() != "" ? int.Parse(mskFisica3.Text) : 0;
+            int totalFisicaAno4 = mskFisica4.Text.Trim() != "" ? int.Parse(mskFisica4.Text) : 0;
             return totalFisicaAno1 + totalFisicaAno2 + totalFisicaAno3 + totalFisicaAno4;
         }
         
