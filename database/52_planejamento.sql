@@ -56,6 +56,39 @@ CREATE TABLE IF NOT EXISTS Acao (
   vl_ppa DECIMAL(18,2) NULL,
   PRIMARY KEY (nu_cnpj, dt_ano, cd_acao)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+ALTER TABLE Ppa_programa ADD COLUMN IF NOT EXISTS cd_areatematica INT NULL;
+ALTER TABLE Ppa_programa ADD COLUMN IF NOT EXISTS cd_eixoestruturante INT NULL;
+ALTER TABLE Ppa_programa ADD COLUMN IF NOT EXISTS cd_macroacao INT NULL;
+ALTER TABLE Ppa_programa ADD COLUMN IF NOT EXISTS ds_ementa TEXT NULL;
+ALTER TABLE Ppa_programa ADD COLUMN IF NOT EXISTS ds_publicoalvo TEXT NULL;
+ALTER TABLE Ppa_programa ADD COLUMN IF NOT EXISTS tp_programa VARCHAR(255) NULL;
+ALTER TABLE Ppa_programa ADD COLUMN IF NOT EXISTS vl_programa DECIMAL(18,2) NULL;
+CREATE TABLE IF NOT EXISTS Ppa_acao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_anoppa VARCHAR(20) NOT NULL,
+  cd_acao VARCHAR(60) NOT NULL,
+  cd_funcao VARCHAR(255) NULL,
+  cd_orgao VARCHAR(255) NULL,
+  cd_programa VARCHAR(255) NULL,
+  cd_subfuncao VARCHAR(255) NULL,
+  cd_unidorcamentaria VARCHAR(255) NULL,
+  fl_percentual TINYINT(1) NULL,
+  nm_acao VARCHAR(255) NULL,
+  nm_produto VARCHAR(255) NULL,
+  nu_percano1 DECIMAL(18,2) NULL,
+  nu_percano2 DECIMAL(18,2) NULL,
+  nu_percano3 DECIMAL(18,2) NULL,
+  qt_meta1 INT NULL,
+  qt_meta2 INT NULL,
+  qt_meta3 INT NULL,
+  qt_meta4 INT NULL,
+  sg_unidade VARCHAR(255) NULL,
+  vl_meta1 DECIMAL(18,2) NULL,
+  vl_meta2 DECIMAL(18,2) NULL,
+  vl_meta3 DECIMAL(18,2) NULL,
+  vl_meta4 DECIMAL(18,2) NULL,
+  PRIMARY KEY (nu_cnpj, dt_anoppa, cd_acao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
 DELIMITER $$
 
@@ -346,6 +379,173 @@ BEGIN
       AND (vl_ppa IS NULL OR t.vl_ppa = vl_ppa));
 END$$
 
+DROP PROCEDURE IF EXISTS pi_Ppa_programa$$
+CREATE PROCEDURE pi_Ppa_programa(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60), IN cd_areatematica INT, IN cd_eixoestruturante INT, IN cd_macroacao INT, IN ds_ementa TEXT, IN ds_publicoalvo TEXT, IN nm_programa VARCHAR(255), IN tp_programa VARCHAR(255), IN vl_programa DECIMAL(18,2))
+BEGIN
+  INSERT INTO Ppa_programa (nu_cnpj, dt_anoppa, cd_programa, cd_areatematica, cd_eixoestruturante, cd_macroacao, ds_ementa, ds_publicoalvo, nm_programa, tp_programa, vl_programa)
+  VALUES (nu_cnpj, dt_anoppa, cd_programa, cd_areatematica, cd_eixoestruturante, cd_macroacao, ds_ementa, ds_publicoalvo, nm_programa, tp_programa, vl_programa);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ppa_programa$$
+CREATE PROCEDURE pa_Ppa_programa(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60), IN cd_areatematica INT, IN cd_eixoestruturante INT, IN cd_macroacao INT, IN ds_ementa TEXT, IN ds_publicoalvo TEXT, IN nm_programa VARCHAR(255), IN tp_programa VARCHAR(255), IN vl_programa DECIMAL(18,2))
+BEGIN
+  UPDATE Ppa_programa t SET
+    t.cd_areatematica = cd_areatematica,
+    t.cd_eixoestruturante = cd_eixoestruturante,
+    t.cd_macroacao = cd_macroacao,
+    t.ds_ementa = ds_ementa,
+    t.ds_publicoalvo = ds_publicoalvo,
+    t.nm_programa = nm_programa,
+    t.tp_programa = tp_programa,
+    t.vl_programa = vl_programa
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoppa = dt_anoppa AND t.cd_programa = cd_programa;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Ppa_programa_Existe$$
+CREATE FUNCTION pc_Ppa_programa_Existe(nu_cnpj VARCHAR(255), dt_anoppa VARCHAR(255), cd_programa VARCHAR(255), cd_areatematica VARCHAR(255), cd_eixoestruturante VARCHAR(255), cd_macroacao VARCHAR(255), ds_ementa VARCHAR(255), ds_publicoalvo VARCHAR(255), nm_programa VARCHAR(255), tp_programa VARCHAR(255), vl_programa VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Ppa_programa t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+      AND (cd_programa IS NULL OR t.cd_programa = cd_programa)
+      AND (cd_areatematica IS NULL OR t.cd_areatematica = cd_areatematica)
+      AND (cd_eixoestruturante IS NULL OR t.cd_eixoestruturante = cd_eixoestruturante)
+      AND (cd_macroacao IS NULL OR t.cd_macroacao = cd_macroacao)
+      AND (ds_ementa IS NULL OR t.ds_ementa = ds_ementa)
+      AND (ds_publicoalvo IS NULL OR t.ds_publicoalvo = ds_publicoalvo)
+      AND (nm_programa IS NULL OR t.nm_programa = nm_programa)
+      AND (tp_programa IS NULL OR t.tp_programa = tp_programa)
+      AND (vl_programa IS NULL OR t.vl_programa = vl_programa));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Ppa_acao$$
+CREATE PROCEDURE pi_Ppa_acao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN fl_percentual TINYINT(1), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN nu_percano1 DECIMAL(18,2), IN nu_percano2 DECIMAL(18,2), IN nu_percano3 DECIMAL(18,2), IN qt_meta1 INT, IN qt_meta2 INT, IN qt_meta3 INT, IN qt_meta4 INT, IN sg_unidade VARCHAR(255), IN vl_meta1 DECIMAL(18,2), IN vl_meta2 DECIMAL(18,2), IN vl_meta3 DECIMAL(18,2), IN vl_meta4 DECIMAL(18,2))
+BEGIN
+  INSERT INTO Ppa_acao (nu_cnpj, dt_anoppa, cd_acao, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, fl_percentual, nm_acao, nm_produto, nu_percano1, nu_percano2, nu_percano3, qt_meta1, qt_meta2, qt_meta3, qt_meta4, sg_unidade, vl_meta1, vl_meta2, vl_meta3, vl_meta4)
+  VALUES (nu_cnpj, dt_anoppa, cd_acao, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, fl_percentual, nm_acao, nm_produto, nu_percano1, nu_percano2, nu_percano3, qt_meta1, qt_meta2, qt_meta3, qt_meta4, sg_unidade, vl_meta1, vl_meta2, vl_meta3, vl_meta4);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ppa_acao$$
+CREATE PROCEDURE pa_Ppa_acao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN fl_percentual TINYINT(1), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN nu_percano1 DECIMAL(18,2), IN nu_percano2 DECIMAL(18,2), IN nu_percano3 DECIMAL(18,2), IN qt_meta1 INT, IN qt_meta2 INT, IN qt_meta3 INT, IN qt_meta4 INT, IN sg_unidade VARCHAR(255), IN vl_meta1 DECIMAL(18,2), IN vl_meta2 DECIMAL(18,2), IN vl_meta3 DECIMAL(18,2), IN vl_meta4 DECIMAL(18,2))
+BEGIN
+  UPDATE Ppa_acao t SET
+    t.cd_funcao = cd_funcao,
+    t.cd_orgao = cd_orgao,
+    t.cd_programa = cd_programa,
+    t.cd_subfuncao = cd_subfuncao,
+    t.cd_unidorcamentaria = cd_unidorcamentaria,
+    t.fl_percentual = fl_percentual,
+    t.nm_acao = nm_acao,
+    t.nm_produto = nm_produto,
+    t.nu_percano1 = nu_percano1,
+    t.nu_percano2 = nu_percano2,
+    t.nu_percano3 = nu_percano3,
+    t.qt_meta1 = qt_meta1,
+    t.qt_meta2 = qt_meta2,
+    t.qt_meta3 = qt_meta3,
+    t.qt_meta4 = qt_meta4,
+    t.sg_unidade = sg_unidade,
+    t.vl_meta1 = vl_meta1,
+    t.vl_meta2 = vl_meta2,
+    t.vl_meta3 = vl_meta3,
+    t.vl_meta4 = vl_meta4
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoppa = dt_anoppa AND t.cd_acao = cd_acao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ppa_acao$$
+CREATE PROCEDURE pe_Ppa_acao(IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255), IN cd_acao VARCHAR(255), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN fl_percentual VARCHAR(255), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN nu_percano1 VARCHAR(255), IN nu_percano2 VARCHAR(255), IN nu_percano3 VARCHAR(255), IN qt_meta1 VARCHAR(255), IN qt_meta2 VARCHAR(255), IN qt_meta3 VARCHAR(255), IN qt_meta4 VARCHAR(255), IN sg_unidade VARCHAR(255), IN vl_meta1 VARCHAR(255), IN vl_meta2 VARCHAR(255), IN vl_meta3 VARCHAR(255), IN vl_meta4 VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_anoppa IS NOT NULL OR cd_acao IS NOT NULL OR cd_funcao IS NOT NULL OR cd_orgao IS NOT NULL OR cd_programa IS NOT NULL OR cd_subfuncao IS NOT NULL OR cd_unidorcamentaria IS NOT NULL OR fl_percentual IS NOT NULL OR nm_acao IS NOT NULL OR nm_produto IS NOT NULL OR nu_percano1 IS NOT NULL OR nu_percano2 IS NOT NULL OR nu_percano3 IS NOT NULL OR qt_meta1 IS NOT NULL OR qt_meta2 IS NOT NULL OR qt_meta3 IS NOT NULL OR qt_meta4 IS NOT NULL OR sg_unidade IS NOT NULL OR vl_meta1 IS NOT NULL OR vl_meta2 IS NOT NULL OR vl_meta3 IS NOT NULL OR vl_meta4 IS NOT NULL THEN
+    DELETE t FROM Ppa_acao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+      AND (cd_acao IS NULL OR t.cd_acao = cd_acao)
+      AND (cd_funcao IS NULL OR t.cd_funcao = cd_funcao)
+      AND (cd_orgao IS NULL OR t.cd_orgao = cd_orgao)
+      AND (cd_programa IS NULL OR t.cd_programa = cd_programa)
+      AND (cd_subfuncao IS NULL OR t.cd_subfuncao = cd_subfuncao)
+      AND (cd_unidorcamentaria IS NULL OR t.cd_unidorcamentaria = cd_unidorcamentaria)
+      AND (fl_percentual IS NULL OR t.fl_percentual = ix_bit(fl_percentual))
+      AND (nm_acao IS NULL OR t.nm_acao = nm_acao)
+      AND (nm_produto IS NULL OR t.nm_produto = nm_produto)
+      AND (nu_percano1 IS NULL OR t.nu_percano1 = nu_percano1)
+      AND (nu_percano2 IS NULL OR t.nu_percano2 = nu_percano2)
+      AND (nu_percano3 IS NULL OR t.nu_percano3 = nu_percano3)
+      AND (qt_meta1 IS NULL OR t.qt_meta1 = qt_meta1)
+      AND (qt_meta2 IS NULL OR t.qt_meta2 = qt_meta2)
+      AND (qt_meta3 IS NULL OR t.qt_meta3 = qt_meta3)
+      AND (qt_meta4 IS NULL OR t.qt_meta4 = qt_meta4)
+      AND (sg_unidade IS NULL OR t.sg_unidade = sg_unidade)
+      AND (vl_meta1 IS NULL OR t.vl_meta1 = vl_meta1)
+      AND (vl_meta2 IS NULL OR t.vl_meta2 = vl_meta2)
+      AND (vl_meta3 IS NULL OR t.vl_meta3 = vl_meta3)
+      AND (vl_meta4 IS NULL OR t.vl_meta4 = vl_meta4);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Ppa_acao$$
+CREATE PROCEDURE pc_Ppa_acao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255), IN cd_acao VARCHAR(255), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN fl_percentual VARCHAR(255), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN nu_percano1 VARCHAR(255), IN nu_percano2 VARCHAR(255), IN nu_percano3 VARCHAR(255), IN qt_meta1 VARCHAR(255), IN qt_meta2 VARCHAR(255), IN qt_meta3 VARCHAR(255), IN qt_meta4 VARCHAR(255), IN sg_unidade VARCHAR(255), IN vl_meta1 VARCHAR(255), IN vl_meta2 VARCHAR(255), IN vl_meta3 VARCHAR(255), IN vl_meta4 VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Ppa_acao t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+    AND (cd_acao IS NULL OR t.cd_acao = cd_acao)
+    AND (cd_funcao IS NULL OR t.cd_funcao = cd_funcao)
+    AND (cd_orgao IS NULL OR t.cd_orgao = cd_orgao)
+    AND (cd_programa IS NULL OR t.cd_programa = cd_programa)
+    AND (cd_subfuncao IS NULL OR t.cd_subfuncao = cd_subfuncao)
+    AND (cd_unidorcamentaria IS NULL OR t.cd_unidorcamentaria = cd_unidorcamentaria)
+    AND (fl_percentual IS NULL OR t.fl_percentual = ix_bit(fl_percentual))
+    AND (nm_acao IS NULL OR t.nm_acao = nm_acao)
+    AND (nm_produto IS NULL OR t.nm_produto = nm_produto)
+    AND (nu_percano1 IS NULL OR t.nu_percano1 = nu_percano1)
+    AND (nu_percano2 IS NULL OR t.nu_percano2 = nu_percano2)
+    AND (nu_percano3 IS NULL OR t.nu_percano3 = nu_percano3)
+    AND (qt_meta1 IS NULL OR t.qt_meta1 = qt_meta1)
+    AND (qt_meta2 IS NULL OR t.qt_meta2 = qt_meta2)
+    AND (qt_meta3 IS NULL OR t.qt_meta3 = qt_meta3)
+    AND (qt_meta4 IS NULL OR t.qt_meta4 = qt_meta4)
+    AND (sg_unidade IS NULL OR t.sg_unidade = sg_unidade)
+    AND (vl_meta1 IS NULL OR t.vl_meta1 = vl_meta1)
+    AND (vl_meta2 IS NULL OR t.vl_meta2 = vl_meta2)
+    AND (vl_meta3 IS NULL OR t.vl_meta3 = vl_meta3)
+    AND (vl_meta4 IS NULL OR t.vl_meta4 = vl_meta4)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_acao, t.nm_acao, t.nm_produto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.dt_anoppa, t.cd_acao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Ppa_acao_Existe$$
+CREATE FUNCTION pc_Ppa_acao_Existe(nu_cnpj VARCHAR(255), dt_anoppa VARCHAR(255), cd_acao VARCHAR(255), cd_funcao VARCHAR(255), cd_orgao VARCHAR(255), cd_programa VARCHAR(255), cd_subfuncao VARCHAR(255), cd_unidorcamentaria VARCHAR(255), fl_percentual VARCHAR(255), nm_acao VARCHAR(255), nm_produto VARCHAR(255), nu_percano1 VARCHAR(255), nu_percano2 VARCHAR(255), nu_percano3 VARCHAR(255), qt_meta1 VARCHAR(255), qt_meta2 VARCHAR(255), qt_meta3 VARCHAR(255), qt_meta4 VARCHAR(255), sg_unidade VARCHAR(255), vl_meta1 VARCHAR(255), vl_meta2 VARCHAR(255), vl_meta3 VARCHAR(255), vl_meta4 VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Ppa_acao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+      AND (cd_acao IS NULL OR t.cd_acao = cd_acao)
+      AND (cd_funcao IS NULL OR t.cd_funcao = cd_funcao)
+      AND (cd_orgao IS NULL OR t.cd_orgao = cd_orgao)
+      AND (cd_programa IS NULL OR t.cd_programa = cd_programa)
+      AND (cd_subfuncao IS NULL OR t.cd_subfuncao = cd_subfuncao)
+      AND (cd_unidorcamentaria IS NULL OR t.cd_unidorcamentaria = cd_unidorcamentaria)
+      AND (fl_percentual IS NULL OR t.fl_percentual = ix_bit(fl_percentual))
+      AND (nm_acao IS NULL OR t.nm_acao = nm_acao)
+      AND (nm_produto IS NULL OR t.nm_produto = nm_produto)
+      AND (nu_percano1 IS NULL OR t.nu_percano1 = nu_percano1)
+      AND (nu_percano2 IS NULL OR t.nu_percano2 = nu_percano2)
+      AND (nu_percano3 IS NULL OR t.nu_percano3 = nu_percano3)
+      AND (qt_meta1 IS NULL OR t.qt_meta1 = qt_meta1)
+      AND (qt_meta2 IS NULL OR t.qt_meta2 = qt_meta2)
+      AND (qt_meta3 IS NULL OR t.qt_meta3 = qt_meta3)
+      AND (qt_meta4 IS NULL OR t.qt_meta4 = qt_meta4)
+      AND (sg_unidade IS NULL OR t.sg_unidade = sg_unidade)
+      AND (vl_meta1 IS NULL OR t.vl_meta1 = vl_meta1)
+      AND (vl_meta2 IS NULL OR t.vl_meta2 = vl_meta2)
+      AND (vl_meta3 IS NULL OR t.vl_meta3 = vl_meta3)
+      AND (vl_meta4 IS NULL OR t.vl_meta4 = vl_meta4));
+END$$
+
 DELIMITER ;
 -- </gerado>
 
@@ -363,6 +563,30 @@ CREATE TABLE IF NOT EXISTS Dotacao (
   PRIMARY KEY (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, cd_fonterecurso)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
+-- Indicadores do programa do PPA (aba Indicadores de frmCadPPAPrograma).
+CREATE TABLE IF NOT EXISTS Ppa_programaindicador (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_anoppa VARCHAR(20) NOT NULL,
+  cd_programa VARCHAR(60) NOT NULL,
+  cd_indicador INT NOT NULL,
+  dt_anoref VARCHAR(20) NULL,
+  nu_indiceref DECIMAL(18,2) NULL,
+  nu_indiceatual DECIMAL(18,2) NULL,
+  PRIMARY KEY (nu_cnpj, dt_anoppa, cd_programa, cd_indicador)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+-- Metas do programa do PPA por objetivo e região (aba Região/Objetivo de frmCadPPAPrograma).
+CREATE TABLE IF NOT EXISTS Ppa_programaobjetivoregiao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_anoppa VARCHAR(20) NOT NULL,
+  cd_programa VARCHAR(60) NOT NULL,
+  cd_objetivo INT NOT NULL,
+  cd_regiao INT NOT NULL,
+  sg_unidade VARCHAR(60) NULL,
+  nu_quantidade DECIMAL(18,2) NULL,
+  PRIMARY KEY (nu_cnpj, dt_anoppa, cd_programa, cd_objetivo, cd_regiao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
 DELIMITER $$
 
 -- Lista de códigos da lotação do usuário ("01|02|", vazia = todos: frmPrincipal.Orgaos/UnidOrcs).
@@ -371,17 +595,6 @@ CREATE FUNCTION ix_naLista(lista VARCHAR(4000), codigo VARCHAR(255)) RETURNS INT
 DETERMINISTIC
 BEGIN
   RETURN lista IS NULL OR lista = '' OR INSTR(CONCAT('|', lista), CONCAT('|', codigo, '|')) > 0;
-END$$
-
--- Parâmetros da unidade gestora no exercício (Parametros.Consultar: o mês de referência que as telas conferem).
-DROP PROCEDURE IF EXISTS pc_Parametros$$
-CREATE PROCEDURE pc_Parametros(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
-BEGIN
-  SELECT t.*
-    FROM Parametros t
-   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-   ORDER BY t.nu_cnpj, t.dt_ano;
 END$$
 
 -- ===================================================================================== estrutura do orçamento
@@ -732,6 +945,145 @@ BEGIN
      AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
      AND (fl_orcamento IS NULL OR fl_orcamento <> '1' OR RIGHT(d.dt_anomes, 2) = '14' OR d.vl_saldoinicial <> 0)
    ORDER BY a.cd_orgao, a.cd_unidorcamentaria, a.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso;
+END$$
+
+
+-- ===================================================================================== PPA: programa
+DROP PROCEDURE IF EXISTS pe_Ppa_programa$$
+CREATE PROCEDURE pe_Ppa_programa(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60))
+BEGIN
+  DELETE i FROM Ppa_programaindicador i WHERE i.nu_cnpj = nu_cnpj AND i.dt_anoppa = dt_anoppa AND i.cd_programa = cd_programa;
+  DELETE r FROM Ppa_programaobjetivoregiao r WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoppa AND r.cd_programa = cd_programa;
+  DELETE p FROM Ppa_programa p WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoppa = dt_anoppa AND p.cd_programa = cd_programa;
+END$$
+
+-- Linha da grade de indicadores (os nomes e a sigla vêm junto e não se gravam).
+DROP PROCEDURE IF EXISTS pi_ppa_programa_ppa_programaindicador$$
+CREATE PROCEDURE pi_ppa_programa_ppa_programaindicador(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60), IN cd_indicador VARCHAR(20), IN nm_indicador VARCHAR(255), IN sg_Unidade VARCHAR(60), IN dt_anoRef VARCHAR(20), IN nu_indiceRef VARCHAR(60), IN nu_indiceAtual VARCHAR(60))
+BEGIN
+  INSERT INTO Ppa_programaindicador (nu_cnpj, dt_anoppa, cd_programa, cd_indicador, dt_anoref, nu_indiceref, nu_indiceatual)
+  VALUES (nu_cnpj, dt_anoppa, cd_programa, cd_indicador, NULLIF(dt_anoRef, ''), ix_valor(nu_indiceRef), ix_valor(nu_indiceAtual));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_ppa_programa_ppa_programaindicador$$
+CREATE PROCEDURE pe_ppa_programa_ppa_programaindicador(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60))
+BEGIN
+  DELETE i FROM Ppa_programaindicador i WHERE i.nu_cnpj = nu_cnpj AND i.dt_anoppa = dt_anoppa AND i.cd_programa = cd_programa;
+END$$
+
+-- Linha da grade de metas por objetivo e região.
+DROP PROCEDURE IF EXISTS pi_ppa_programa_ppa_programaobjetivoregiao$$
+CREATE PROCEDURE pi_ppa_programa_ppa_programaobjetivoregiao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60), IN cd_regiao VARCHAR(20), IN nm_regiao VARCHAR(255), IN sg_unidade VARCHAR(60), IN nu_quantidade VARCHAR(60), IN cd_objetivo VARCHAR(20), IN nm_objetivo VARCHAR(255))
+BEGIN
+  INSERT INTO Ppa_programaobjetivoregiao (nu_cnpj, dt_anoppa, cd_programa, cd_objetivo, cd_regiao, sg_unidade, nu_quantidade)
+  VALUES (nu_cnpj, dt_anoppa, cd_programa, cd_objetivo, cd_regiao, sg_unidade, ix_valor(nu_quantidade));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_ppa_programa_ppa_programaobjetivoregiao$$
+CREATE PROCEDURE pe_ppa_programa_ppa_programaobjetivoregiao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60))
+BEGIN
+  DELETE r FROM Ppa_programaobjetivoregiao r WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoppa AND r.cd_programa = cd_programa;
+END$$
+
+-- Indicadores do programa, nas colunas da grade.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsultarProgramaIndicador$$
+CREATE PROCEDURE pd_Contabilidade_ConsultarProgramaIndicador(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60))
+BEGIN
+  SELECT pi.cd_indicador, i.nm_indicador, i.sg_unidade AS sg_Unidade, pi.dt_anoref AS dt_anoRef,
+         pi.nu_indiceref AS nu_indiceRef, pi.nu_indiceatual AS nu_indiceAtual
+    FROM Ppa_programaindicador pi
+    LEFT JOIN Indicador i ON i.nu_cnpj = pi.nu_cnpj AND i.cd_indicador = pi.cd_indicador
+   WHERE pi.nu_cnpj = nu_cnpj AND pi.dt_anoppa = dt_anoppa AND pi.cd_programa = cd_programa
+   ORDER BY pi.cd_indicador;
+END$$
+
+-- Metas do programa por objetivo e região, nas colunas da grade.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsultarProgramaObjetivoRegiao$$
+CREATE PROCEDURE pd_Contabilidade_ConsultarProgramaObjetivoRegiao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60))
+BEGIN
+  SELECT r.cd_regiao, g.nm_regiao, r.sg_unidade, r.nu_quantidade, r.cd_objetivo, o.nm_objetivo
+    FROM Ppa_programaobjetivoregiao r
+    LEFT JOIN Regiao g ON g.nu_cnpj = r.nu_cnpj AND g.cd_regiao = r.cd_regiao
+    LEFT JOIN Objetivo_estrategico o ON o.nu_cnpj = r.nu_cnpj AND o.dt_anoppa = r.dt_anoppa AND o.cd_objetivo = r.cd_objetivo
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoppa AND r.cd_programa = cd_programa
+   ORDER BY r.cd_objetivo, r.cd_regiao;
+END$$
+
+-- Programas do PPA com os nomes do PPA, macro ação, área temática e eixo (consulta de frmCadPPAPrograma).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsPpaProgramaCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ConsPpaProgramaCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20), IN cd_programa VARCHAR(60))
+BEGIN
+  SELECT p.*, p.dt_anoppa AS dt_anoPPA, a.nm_ppa AS nm_PPA, m.nm_macroacao AS nm_macroAcao, t.nm_areatematica AS nm_areaTematica,
+         e.nm_eixoestruturante AS nm_eixoEstruturante
+    FROM Ppa_programa p
+    LEFT JOIN Ppa a ON a.nu_cnpj = p.nu_cnpj AND a.dt_anoppa = p.dt_anoppa
+    LEFT JOIN Macro_acao m ON m.nu_cnpj = p.nu_cnpj AND m.cd_macroacao = p.cd_macroacao
+    LEFT JOIN Area_tematica t ON t.nu_cnpj = p.nu_cnpj AND t.cd_areatematica = p.cd_areatematica
+    LEFT JOIN Eixo_estruturante e ON e.nu_cnpj = p.nu_cnpj AND e.cd_eixoestruturante = p.cd_eixoestruturante
+   WHERE p.nu_cnpj = nu_cnpj
+     AND (dt_anoPpa IS NULL OR dt_anoPpa = '' OR p.dt_anoppa = dt_anoPpa)
+     AND (cd_programa IS NULL OR p.cd_programa = cd_programa)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', p.cd_programa, p.nm_programa, a.nm_ppa) LIKE CONCAT('%', busca, '%'))
+   ORDER BY p.dt_anoppa, p.cd_programa;
+END$$
+
+
+-- ===================================================================================== PPA: ação
+-- Ações do PPA com os nomes da classificação e os percentuais do PPA (consulta de frmCadPPAAcao).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsPpaAcaoCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ConsPpaAcaoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  SELECT a.*, a.dt_anoppa AS dt_anoPpa, p.nm_ppa AS nm_Ppa, o.nm_orgao AS nm_Orgao, u.nm_unidorcamentaria AS nm_UnidOrcamentaria,
+         fu.nm_funcao, sf.nm_subfuncao AS nm_Subfuncao, pr.nm_programa,
+         a.nu_percano1 AS nu_percAno1, a.nu_percano2 AS nu_percAno2, a.nu_percano3 AS nu_percAno3,
+         p.nu_percano1 AS nu_percAnoPpa1, p.nu_percano2 AS nu_percAnoPpa2, p.nu_percano3 AS nu_percAnoPpa3,
+         IFNULL(a.vl_meta1, 0) + IFNULL(a.vl_meta2, 0) + IFNULL(a.vl_meta3, 0) + IFNULL(a.vl_meta4, 0) AS vl_totalAcao
+    FROM Ppa_acao a
+    LEFT JOIN Ppa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_anoppa = a.dt_anoppa
+    LEFT JOIN Ppa_orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_anoppa = a.dt_anoppa AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Ppa_unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_anoppa = a.dt_anoppa AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Funcao fu ON fu.cd_funcao = a.cd_funcao
+    LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
+    LEFT JOIN Ppa_programa pr ON pr.nu_cnpj = a.nu_cnpj AND pr.dt_anoppa = a.dt_anoppa AND pr.cd_programa = a.cd_programa
+   WHERE a.nu_cnpj = nu_cnpj
+     AND (dt_anoPpa IS NULL OR dt_anoPpa = '' OR a.dt_anoppa = dt_anoPpa)
+     AND (cd_acao IS NULL OR a.cd_acao = cd_acao)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.nm_acao, p.nm_ppa) LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.dt_anoppa, a.cd_acao;
+END$$
+
+-- Detalhamento da despesa do PPA (relQDDPpa.frx): ações com as metas físicas e financeiras dos quatro anos.
+DROP PROCEDURE IF EXISTS pd_RelQDDPpa$$
+CREATE PROCEDURE pd_RelQDDPpa(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  SELECT a.dt_anoppa, a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, u.nm_unidorcamentaria, a.cd_programa, pr.nm_programa,
+         a.cd_acao, a.nm_acao, CONCAT_WS('.', a.cd_funcao, a.cd_subfuncao, a.cd_programa, a.cd_acao) AS ds_funcional,
+         a.nm_produto, a.sg_unidade, a.qt_meta1, a.qt_meta2, a.qt_meta3, a.qt_meta4,
+         a.vl_meta1, a.vl_meta2, a.vl_meta3, a.vl_meta4,
+         IFNULL(a.vl_meta1, 0) + IFNULL(a.vl_meta2, 0) + IFNULL(a.vl_meta3, 0) + IFNULL(a.vl_meta4, 0) AS vl_total
+    FROM Ppa_acao a
+    LEFT JOIN Ppa_orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_anoppa = a.dt_anoppa AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Ppa_unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_anoppa = a.dt_anoppa AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Ppa_programa pr ON pr.nu_cnpj = a.nu_cnpj AND pr.dt_anoppa = a.dt_anoppa AND pr.cd_programa = a.cd_programa
+   WHERE a.nu_cnpj = nu_cnpj
+     AND (dt_anoPpa IS NULL OR dt_anoPpa = '' OR a.dt_anoppa = dt_anoPpa)
+     AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
+   ORDER BY a.dt_anoppa, a.cd_orgao, a.cd_unidorcamentaria, a.cd_programa, a.cd_acao;
+END$$
+
+-- Comparativo da receita prevista com a despesa fixada de cada PPA (frmListPPACompReceitaDespesa e a lista das telas do PPA).
+DROP PROCEDURE IF EXISTS pd_PPAComparativo$$
+CREATE PROCEDURE pd_PPAComparativo(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT x.PPA, x.RECEITA, x.DESPESA, x.RECEITA - x.DESPESA AS DIFERENCA
+    FROM (SELECT p.dt_anoppa AS PPA,
+                 (SELECT IFNULL(SUM(IFNULL(r.vl_previsto1, 0) + IFNULL(r.vl_previsto2, 0) + IFNULL(r.vl_previsto3, 0) + IFNULL(r.vl_previsto4, 0)), 0)
+                    FROM Ppa_receita_orcamentaria r WHERE r.nu_cnpj = p.nu_cnpj AND r.dt_anoppa = p.dt_anoppa) AS RECEITA,
+                 (SELECT IFNULL(SUM(IFNULL(a.vl_meta1, 0) + IFNULL(a.vl_meta2, 0) + IFNULL(a.vl_meta3, 0) + IFNULL(a.vl_meta4, 0)), 0)
+                    FROM Ppa_acao a WHERE a.nu_cnpj = p.nu_cnpj AND a.dt_anoppa = p.dt_anoppa) AS DESPESA
+            FROM Ppa p
+           WHERE p.nu_cnpj = nu_cnpj) x
+   ORDER BY x.PPA;
 END$$
 
 DELIMITER ;

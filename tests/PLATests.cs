@@ -306,5 +306,146 @@ namespace Contabilis.Tests
                 Programa.Fechar(principal);
             }
         }
+
+        /// <summary>
+        /// O PPA do quadriênio e as tabelas que o programa do PPA escolhe (macro ação, área temática, eixo, indicador,
+        /// objetivo estratégico e região).
+        /// </summary>
+        private static void PrepararPpa()
+        {
+            string c = "'" + CNPJ + "'";
+            Executar("INSERT IGNORE INTO Ppa (nu_cnpj, dt_anoppa, nm_ppa, dt_anofim, nu_percano1, nu_percano2, nu_percano3) VALUES (" + c + ", '" + ANO + "', 'PPA " + ANO + "-" + (int.Parse(ANO) + 3) + "', '" + (int.Parse(ANO) + 3) + "', 5, 5, 5);" +
+                     "INSERT IGNORE INTO Macro_acao (nu_cnpj, cd_macroacao, nm_macroacao) VALUES (" + c + ", 71, 'Modernização Administrativa');" +
+                     "INSERT IGNORE INTO Area_tematica (nu_cnpj, cd_areatematica, nm_areatematica) VALUES (" + c + ", 72, 'Gestão Pública');" +
+                     "INSERT IGNORE INTO Eixo_estruturante (nu_cnpj, cd_eixoestruturante, nm_eixoestruturante) VALUES (" + c + ", 73, 'Governança');" +
+                     "INSERT IGNORE INTO Indicador (nu_cnpj, cd_indicador, nm_indicador, sg_unidade) VALUES (" + c + ", 74, 'Taxa de execução orçamentária', '%');" +
+                     "INSERT IGNORE INTO Objetivo_estrategico (nu_cnpj, dt_anoppa, cd_objetivo, nm_objetivo) VALUES (" + c + ", '" + ANO + "', 75, 'Equilibrar as contas');" +
+                     "INSERT IGNORE INTO Regiao (nu_cnpj, cd_regiao, nm_regiao) VALUES (" + c + ", 76, 'Zona Rural')");
+        }
+
+        /// <summary>
+        /// PLA-01: o programa do PPA é gravado com um indicador e uma meta por objetivo e região; a consulta o devolve
+        /// com as duas grades e a listagem o imprime.
+        /// </summary>
+        [Fact]
+        public void PpaPrograma_ProgramaComIndicadorEMetaRegionalGravadoEAchado()
+        {
+            PrepararPpa();
+            Executar("DELETE FROM Ppa_programa WHERE cd_programa = '7101'; DELETE FROM Ppa_programaindicador WHERE cd_programa = '7101'; DELETE FROM Ppa_programaobjetivoregiao WHERE cd_programa = '7101'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAPrograma tela = Abrir(new frmCadPPAPrograma());
+                Clicar(tela, "btnIncluir");
+                Digitar(tela, "dlPPA", ANO);
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "7101";
+                Controle<TextBox>(tela, "txtNome").Text = "Gestão Fiscal Responsável";
+                Controle<TextBox>(tela, "txtEmenta").Text = "Equilíbrio das contas do município";
+                Controle<ComboBox>(tela, "cbbTipo").SelectedIndex = 0;
+                Digitar(tela, "dlMacroAcao", "71");
+                Digitar(tela, "dlAreaTematica", "72");
+                Digitar(tela, "dlEixoEstruturante", "73");
+                Controle<Control>(tela, "mskValorPrograma").Text = "250.000,00";
+
+                System.Windows.Forms.TabControl detalhe = Controle<System.Windows.Forms.TabControl>(tela, "Detalhe");
+                detalhe.SelectedTab = Controle<TabPage>(tela, "tabItens");
+                Digitar(tela, "dlIndicador", "74");
+                Controle<MaskedTextBox>(tela, "mskAnoRef").Text = ANO;
+                Controle<MaskedTextBox>(tela, "mskIndiceRef").Text = "80";
+                Controle<MaskedTextBox>(tela, "mskIndiceAtual").Text = "95";
+                Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                detalhe.SelectedTab = Controle<TabPage>(tela, "tabRegiaoObjetivo");
+                Digitar(tela, "dlObjetivo", "75");
+                Digitar(tela, "dlRegiao", "76");
+                Controle<ComboBox>(tela, "cbbUnidade").SelectedIndex = 1;
+                Controle<MaskedTextBox>(tela, "mskQuantidade").Text = "3";
+                Responder(() => Controle<Button>(tela, "btnAdicionarMeta").PerformClick());
+
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable programa = Consultar("SELECT p.nm_programa, p.cd_macroacao, p.vl_programa, i.cd_indicador, i.nu_indiceatual, r.cd_regiao, r.nu_quantidade FROM Ppa_programa p " +
+                    "JOIN Ppa_programaindicador i ON i.nu_cnpj = p.nu_cnpj AND i.dt_anoppa = p.dt_anoppa AND i.cd_programa = p.cd_programa " +
+                    "JOIN Ppa_programaobjetivoregiao r ON r.nu_cnpj = p.nu_cnpj AND r.dt_anoppa = p.dt_anoppa AND r.cd_programa = p.cd_programa " +
+                    "WHERE p.nu_cnpj = '" + CNPJ + "' AND p.dt_anoppa = '" + ANO + "' AND p.cd_programa = '7101'");
+                Assert.True(programa.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal(71, Convert.ToInt32(programa.Rows[0]["cd_macroacao"]));
+                Assert.Equal(250000m, programa.Rows[0]["vl_programa"]);
+                Assert.Equal(95m, programa.Rows[0]["nu_indiceatual"]);
+                Assert.Equal(3m, programa.Rows[0]["nu_quantidade"]);
+
+                Buscar(tela, "Responsável");
+                Retornar(tela);
+                Assert.Equal("Gestão Fiscal Responsável", Controle<TextBox>(tela, "txtNome").Text);
+                Assert.Equal("Modernização Administrativa", Controle<DataList>(tela, "dlMacroAcao").SelectedText);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItem").Rows.Count);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItemMetaRegiao").Rows.Count);
+                Clicar(tela, "btnImprimir");
+                Assert.Contains("7101  Gestão Fiscal Responsável", Impresso());
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-02: a ação do PPA é gravada com as metas físicas e financeiras dos quatro anos; a consulta a devolve e
+        /// o detalhamento da despesa do PPA a imprime com o total dos quatro anos.
+        /// </summary>
+        [Fact]
+        public void PpaAcao_AcaoComMetasDosQuatroAnosGravadaAchadaEImpressa()
+        {
+            PrepararPpa();
+            PrepararClassificacao();
+            string c = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Ppa_acao WHERE cd_acao = '2801';" +
+                     "INSERT IGNORE INTO Ppa_orgao (nu_cnpj, dt_anoppa, cd_orgao, nm_orgao) VALUES (" + c + ", '29000', 'Secretaria de Finanças');" +
+                     "INSERT IGNORE INTO Ppa_unid_orcamentaria (nu_cnpj, dt_anoppa, cd_unidorcamentaria, nm_unidorcamentaria) VALUES (" + c + ", '290001', 'Gabinete do Secretário');" +
+                     "INSERT IGNORE INTO Ppa_programa (nu_cnpj, dt_anoppa, cd_programa, nm_programa) VALUES (" + c + ", '2900', 'Gestão Fiscal')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAAcao tela = Abrir(new frmCadPPAAcao());
+                Clicar(tela, "btnIncluir");
+                Digitar(tela, "dlPPA", ANO);
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "2801";
+                Controle<TextBox>(tela, "txtNome").Text = "Modernização da Arrecadação";
+                Digitar(tela, "dlOrgao", "29000");
+                Digitar(tela, "dlUnidOrc", "290001");
+                Digitar(tela, "dlFuncao", "04");
+                Digitar(tela, "dlSubFuncao", "123");
+                Digitar(tela, "dlPrograma", "2900");
+                Controle<TextBox>(tela, "txtProduto").Text = "Sistema implantado";
+                Controle<ComboBox>(tela, "cbbUnidade").SelectedIndex = 1;
+                string[] fisicas = { "1", "2", "3", "4" };
+                string[] financeiras = { "100.000,00", "110.000,00", "120.000,00", "130.000,00" };
+                for (int i = 0; i < 4; i++)
+                {
+                    Controle<MaskedTextBox>(tela, "mskFisica" + (i + 1)).Text = fisicas[i];
+                    Controle<Control>(tela, "mskFinanceira" + (i + 1)).Text = financeiras[i];
+                }
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable acao = Consultar("SELECT nm_acao, cd_programa, qt_meta4, vl_meta1, vl_meta4 FROM Ppa_acao WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_acao = '2801'");
+                Assert.True(acao.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("2900", acao.Rows[0]["cd_programa"]);
+                Assert.Equal(4, Convert.ToInt32(acao.Rows[0]["qt_meta4"]));
+                Assert.Equal(100000m, acao.Rows[0]["vl_meta1"]);
+                Assert.Equal(130000m, acao.Rows[0]["vl_meta4"]);
+
+                Buscar(tela, "Arrecadação");
+                Retornar(tela);
+                Assert.Equal("Modernização da Arrecadação", Controle<TextBox>(tela, "txtNome").Text);
+                Assert.Equal("120.000,00", Controle<Control>(tela, "mskFinanceira3").Text);
+                Clicar(tela, "btnImprimir");
+                string qdd = Impresso();
+                Assert.Contains("2801 - Modernização da Arrecadação", qdd);
+                Assert.Contains("460.000,00", qdd);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
     }
 }
