@@ -72,6 +72,7 @@ namespace Contabilis.Tests
         private static DataList NovoDataList(Form tela, TextBox destino)
         {
             DataList dl = new DataList { Name = "dlItem", MaxLength = 5, Required = true, RequiredText = "Item" };
+            dl.AutoCompleteWithZero.AutoComplete = true;
             dl.AutoCompleteWithZero.ZeroDirection = AutoCompleteWithZero.Direction.Left;
             dl.DataListConfig.StoredProcedure = "dbo.ttauro_pd_item";
             dl.DataListConfig.ValueMember = "cd_item";

@@ -75,7 +75,6 @@ namespace _ixvivex.Tauro.Components
 
         public AutoCompleteWithZero()
         {
-            this.AutoComplete = true;
         }
 
         public bool AutoComplete { get; set; }
