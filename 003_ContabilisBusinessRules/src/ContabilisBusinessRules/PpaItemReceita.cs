@@ -106,7 +106,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@nm_itemreceita", SqlDbType.VarChar, this.nmItemreceita);
                 D._ixvivexAddParametro("@nu_versao", SqlDbType.VarChar, this.nuVersao);
                 D._ixvivexAddParametro("@sg_uf", SqlDbType.VarChar, this.sgUf);
-                D._ixvivexExecProcedure("dbo.pi_Ppa_itemreceita");
+                D._ixvivexExecProcedure("dbo.pi_Ppa_item_receita");
 
                 D.FinalizarTransacao();
                 GravarLogEvento(Evento.Inserir);
@@ -141,7 +141,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@nm_itemreceita", SqlDbType.VarChar, this.nmItemreceita);
                 D._ixvivexAddParametro("@nu_versao", SqlDbType.VarChar, this.nuVersao);
                 D._ixvivexAddParametro("@sg_uf", SqlDbType.VarChar, this.sgUf);
-                D._ixvivexExecProcedure("dbo.pa_Ppa_itemreceita");
+                D._ixvivexExecProcedure("dbo.pa_Ppa_item_receita");
 
                 D.FinalizarTransacao();
                 GravarLogEvento(Evento.Atualizar);
@@ -168,7 +168,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_anoppa", SqlDbType.VarChar, this.dtAnoppa);
                 D._ixvivexAddParametro("@cd_itemreceita", SqlDbType.VarChar, this.cdItemreceita);
-                D._ixvivexExecProcedure("dbo.pe_Ppa_itemreceita");
+                D._ixvivexExecProcedure("dbo.pe_Ppa_item_receita");
 
                 GravarLogEvento(Evento.Excluir);
             }
