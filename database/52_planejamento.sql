@@ -75,9 +75,9 @@ CREATE TABLE IF NOT EXISTS Ppa_acao (
   fl_percentual TINYINT(1) NULL,
   nm_acao VARCHAR(255) NULL,
   nm_produto VARCHAR(255) NULL,
-  nu_percano1 DECIMAL(18,2) NULL,
-  nu_percano2 DECIMAL(18,2) NULL,
-  nu_percano3 DECIMAL(18,2) NULL,
+  nu_percano1 DECIMAL(18,6) NULL,
+  nu_percano2 DECIMAL(18,6) NULL,
+  nu_percano3 DECIMAL(18,6) NULL,
   qt_meta1 INT NULL,
   qt_meta2 INT NULL,
   qt_meta3 INT NULL,
@@ -89,6 +89,8 @@ CREATE TABLE IF NOT EXISTS Ppa_acao (
   vl_meta4 DECIMAL(18,2) NULL,
   PRIMARY KEY (nu_cnpj, dt_anoppa, cd_acao)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+ALTER TABLE Ppa_item_receita ADD COLUMN IF NOT EXISTS cd_itemreceitatc VARCHAR(255) NULL;
+ALTER TABLE Ppa_item_receita ADD COLUMN IF NOT EXISTS nu_versao VARCHAR(255) NULL;
 
 DELIMITER $$
 
@@ -420,14 +422,14 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pi_Ppa_acao$$
-CREATE PROCEDURE pi_Ppa_acao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN fl_percentual TINYINT(1), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN nu_percano1 DECIMAL(18,2), IN nu_percano2 DECIMAL(18,2), IN nu_percano3 DECIMAL(18,2), IN qt_meta1 INT, IN qt_meta2 INT, IN qt_meta3 INT, IN qt_meta4 INT, IN sg_unidade VARCHAR(255), IN vl_meta1 DECIMAL(18,2), IN vl_meta2 DECIMAL(18,2), IN vl_meta3 DECIMAL(18,2), IN vl_meta4 DECIMAL(18,2))
+CREATE PROCEDURE pi_Ppa_acao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN fl_percentual TINYINT(1), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN nu_percano1 DECIMAL(18,6), IN nu_percano2 DECIMAL(18,6), IN nu_percano3 DECIMAL(18,6), IN qt_meta1 INT, IN qt_meta2 INT, IN qt_meta3 INT, IN qt_meta4 INT, IN sg_unidade VARCHAR(255), IN vl_meta1 DECIMAL(18,2), IN vl_meta2 DECIMAL(18,2), IN vl_meta3 DECIMAL(18,2), IN vl_meta4 DECIMAL(18,2))
 BEGIN
   INSERT INTO Ppa_acao (nu_cnpj, dt_anoppa, cd_acao, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, fl_percentual, nm_acao, nm_produto, nu_percano1, nu_percano2, nu_percano3, qt_meta1, qt_meta2, qt_meta3, qt_meta4, sg_unidade, vl_meta1, vl_meta2, vl_meta3, vl_meta4)
   VALUES (nu_cnpj, dt_anoppa, cd_acao, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, fl_percentual, nm_acao, nm_produto, nu_percano1, nu_percano2, nu_percano3, qt_meta1, qt_meta2, qt_meta3, qt_meta4, sg_unidade, vl_meta1, vl_meta2, vl_meta3, vl_meta4);
 END$$
 
 DROP PROCEDURE IF EXISTS pa_Ppa_acao$$
-CREATE PROCEDURE pa_Ppa_acao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN fl_percentual TINYINT(1), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN nu_percano1 DECIMAL(18,2), IN nu_percano2 DECIMAL(18,2), IN nu_percano3 DECIMAL(18,2), IN qt_meta1 INT, IN qt_meta2 INT, IN qt_meta3 INT, IN qt_meta4 INT, IN sg_unidade VARCHAR(255), IN vl_meta1 DECIMAL(18,2), IN vl_meta2 DECIMAL(18,2), IN vl_meta3 DECIMAL(18,2), IN vl_meta4 DECIMAL(18,2))
+CREATE PROCEDURE pa_Ppa_acao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN fl_percentual TINYINT(1), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN nu_percano1 DECIMAL(18,6), IN nu_percano2 DECIMAL(18,6), IN nu_percano3 DECIMAL(18,6), IN qt_meta1 INT, IN qt_meta2 INT, IN qt_meta3 INT, IN qt_meta4 INT, IN sg_unidade VARCHAR(255), IN vl_meta1 DECIMAL(18,2), IN vl_meta2 DECIMAL(18,2), IN vl_meta3 DECIMAL(18,2), IN vl_meta4 DECIMAL(18,2))
 BEGIN
   UPDATE Ppa_acao t SET
     t.cd_funcao = cd_funcao,
@@ -546,6 +548,116 @@ BEGIN
       AND (vl_meta4 IS NULL OR t.vl_meta4 = vl_meta4));
 END$$
 
+DROP PROCEDURE IF EXISTS pi_Ppa_item_receita$$
+CREATE PROCEDURE pi_Ppa_item_receita(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN cd_itemreceitatc VARCHAR(255), IN fl_recebelanc VARCHAR(255), IN nm_itemreceita VARCHAR(255), IN nu_versao VARCHAR(255), IN sg_uf VARCHAR(255))
+BEGIN
+  INSERT INTO Ppa_item_receita (nu_cnpj, dt_anoppa, cd_itemreceita, cd_itemreceitatc, fl_recebelanc, nm_itemreceita, nu_versao, sg_uf)
+  VALUES (nu_cnpj, dt_anoppa, cd_itemreceita, cd_itemreceitatc, fl_recebelanc, nm_itemreceita, nu_versao, sg_uf);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ppa_item_receita$$
+CREATE PROCEDURE pa_Ppa_item_receita(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN cd_itemreceitatc VARCHAR(255), IN fl_recebelanc VARCHAR(255), IN nm_itemreceita VARCHAR(255), IN nu_versao VARCHAR(255), IN sg_uf VARCHAR(255))
+BEGIN
+  UPDATE Ppa_item_receita t SET
+    t.cd_itemreceitatc = cd_itemreceitatc,
+    t.fl_recebelanc = fl_recebelanc,
+    t.nm_itemreceita = nm_itemreceita,
+    t.nu_versao = nu_versao,
+    t.sg_uf = sg_uf
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoppa = dt_anoppa AND t.cd_itemreceita = cd_itemreceita;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ppa_item_receita$$
+CREATE PROCEDURE pe_Ppa_item_receita(IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255), IN cd_itemreceita VARCHAR(255), IN cd_itemreceitatc VARCHAR(255), IN fl_recebelanc VARCHAR(255), IN nm_itemreceita VARCHAR(255), IN nu_versao VARCHAR(255), IN sg_uf VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_anoppa IS NOT NULL OR cd_itemreceita IS NOT NULL OR cd_itemreceitatc IS NOT NULL OR fl_recebelanc IS NOT NULL OR nm_itemreceita IS NOT NULL OR nu_versao IS NOT NULL OR sg_uf IS NOT NULL THEN
+    DELETE t FROM Ppa_item_receita t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+      AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita)
+      AND (cd_itemreceitatc IS NULL OR t.cd_itemreceitatc = cd_itemreceitatc)
+      AND (fl_recebelanc IS NULL OR t.fl_recebelanc = fl_recebelanc)
+      AND (nm_itemreceita IS NULL OR t.nm_itemreceita = nm_itemreceita)
+      AND (nu_versao IS NULL OR t.nu_versao = nu_versao)
+      AND (sg_uf IS NULL OR t.sg_uf = sg_uf);
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Ppa_item_receita_Existe$$
+CREATE FUNCTION pc_Ppa_item_receita_Existe(nu_cnpj VARCHAR(255), dt_anoppa VARCHAR(255), cd_itemreceita VARCHAR(255), cd_itemreceitatc VARCHAR(255), fl_recebelanc VARCHAR(255), nm_itemreceita VARCHAR(255), nu_versao VARCHAR(255), sg_uf VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Ppa_item_receita t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+      AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita)
+      AND (cd_itemreceitatc IS NULL OR t.cd_itemreceitatc = cd_itemreceitatc)
+      AND (fl_recebelanc IS NULL OR t.fl_recebelanc = fl_recebelanc)
+      AND (nm_itemreceita IS NULL OR t.nm_itemreceita = nm_itemreceita)
+      AND (nu_versao IS NULL OR t.nu_versao = nu_versao)
+      AND (sg_uf IS NULL OR t.sg_uf = sg_uf));
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ppa_receita_orcamentaria$$
+CREATE PROCEDURE pa_Ppa_receita_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN sg_uf VARCHAR(60), IN cd_fonterecurso VARCHAR(60), IN vl_previsto1 DECIMAL(18,2), IN vl_previsto2 DECIMAL(18,2), IN vl_previsto3 DECIMAL(18,2), IN vl_previsto4 DECIMAL(18,2), IN nu_percano1 DECIMAL(18,6), IN nu_percano2 DECIMAL(18,6), IN nu_percano3 DECIMAL(18,6), IN fl_percentual TINYINT(1), IN nu_percexecucao DECIMAL(18,6))
+BEGIN
+  UPDATE Ppa_receita_orcamentaria t SET
+    t.vl_previsto1 = vl_previsto1,
+    t.vl_previsto2 = vl_previsto2,
+    t.vl_previsto3 = vl_previsto3,
+    t.vl_previsto4 = vl_previsto4,
+    t.nu_percano1 = nu_percano1,
+    t.nu_percano2 = nu_percano2,
+    t.nu_percano3 = nu_percano3,
+    t.fl_percentual = fl_percentual,
+    t.nu_percexecucao = nu_percexecucao
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoppa = dt_anoppa AND t.cd_itemreceita = cd_itemreceita AND t.sg_uf = sg_uf AND t.cd_fonterecurso = cd_fonterecurso;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Ppa_receita_orcamentaria$$
+CREATE PROCEDURE pc_Ppa_receita_orcamentaria(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255), IN cd_itemreceita VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_fonterecurso VARCHAR(255), IN vl_previsto1 VARCHAR(255), IN vl_previsto2 VARCHAR(255), IN vl_previsto3 VARCHAR(255), IN vl_previsto4 VARCHAR(255), IN nu_percano1 VARCHAR(255), IN nu_percano2 VARCHAR(255), IN nu_percano3 VARCHAR(255), IN fl_percentual VARCHAR(255), IN nu_percexecucao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Ppa_receita_orcamentaria t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+    AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita)
+    AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+    AND (cd_fonterecurso IS NULL OR t.cd_fonterecurso = cd_fonterecurso)
+    AND (vl_previsto1 IS NULL OR t.vl_previsto1 = vl_previsto1)
+    AND (vl_previsto2 IS NULL OR t.vl_previsto2 = vl_previsto2)
+    AND (vl_previsto3 IS NULL OR t.vl_previsto3 = vl_previsto3)
+    AND (vl_previsto4 IS NULL OR t.vl_previsto4 = vl_previsto4)
+    AND (nu_percano1 IS NULL OR t.nu_percano1 = nu_percano1)
+    AND (nu_percano2 IS NULL OR t.nu_percano2 = nu_percano2)
+    AND (nu_percano3 IS NULL OR t.nu_percano3 = nu_percano3)
+    AND (fl_percentual IS NULL OR t.fl_percentual = ix_bit(fl_percentual))
+    AND (nu_percexecucao IS NULL OR t.nu_percexecucao = nu_percexecucao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_itemreceita, t.sg_uf, t.cd_fonterecurso) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.dt_anoppa, t.cd_itemreceita, t.sg_uf, t.cd_fonterecurso;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Ppa_receita_orcamentaria_Existe$$
+CREATE FUNCTION pc_Ppa_receita_orcamentaria_Existe(nu_cnpj VARCHAR(255), dt_anoppa VARCHAR(255), cd_itemreceita VARCHAR(255), sg_uf VARCHAR(255), cd_fonterecurso VARCHAR(255), vl_previsto1 VARCHAR(255), vl_previsto2 VARCHAR(255), vl_previsto3 VARCHAR(255), vl_previsto4 VARCHAR(255), nu_percano1 VARCHAR(255), nu_percano2 VARCHAR(255), nu_percano3 VARCHAR(255), fl_percentual VARCHAR(255), nu_percexecucao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Ppa_receita_orcamentaria t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+      AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita)
+      AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+      AND (cd_fonterecurso IS NULL OR t.cd_fonterecurso = cd_fonterecurso)
+      AND (vl_previsto1 IS NULL OR t.vl_previsto1 = vl_previsto1)
+      AND (vl_previsto2 IS NULL OR t.vl_previsto2 = vl_previsto2)
+      AND (vl_previsto3 IS NULL OR t.vl_previsto3 = vl_previsto3)
+      AND (vl_previsto4 IS NULL OR t.vl_previsto4 = vl_previsto4)
+      AND (nu_percano1 IS NULL OR t.nu_percano1 = nu_percano1)
+      AND (nu_percano2 IS NULL OR t.nu_percano2 = nu_percano2)
+      AND (nu_percano3 IS NULL OR t.nu_percano3 = nu_percano3)
+      AND (fl_percentual IS NULL OR t.fl_percentual = ix_bit(fl_percentual))
+      AND (nu_percexecucao IS NULL OR t.nu_percexecucao = nu_percexecucao));
+END$$
+
 DELIMITER ;
 -- </gerado>
 
@@ -586,6 +698,11 @@ CREATE TABLE IF NOT EXISTS Ppa_programaobjetivoregiao (
   nu_quantidade DECIMAL(18,2) NULL,
   PRIMARY KEY (nu_cnpj, dt_anoppa, cd_programa, cd_objetivo, cd_regiao)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+-- O elemento de receita do PPA grava "S"/"N" em fl_recebelanc, como o do exercício (Item_receita).
+ALTER TABLE Ppa_item_receita MODIFY COLUMN fl_recebelanc VARCHAR(20) NULL;
+-- fl_percentual é a marca "utilizar percentual" da tela (lida com bool.Parse).
+ALTER TABLE Ppa_receita_orcamentaria MODIFY COLUMN fl_percentual TINYINT(1) NULL;
 
 DELIMITER $$
 
@@ -1084,6 +1201,87 @@ BEGIN
             FROM Ppa p
            WHERE p.nu_cnpj = nu_cnpj) x
    ORDER BY x.PPA;
+END$$
+
+
+-- ===================================================================================== PPA: receita
+-- Elementos de receita do Tribunal de Contas, da versão do ementário, ativos na data e da categoria do elemento.
+DROP PROCEDURE IF EXISTS pd_ConsItemReceitaTc$$
+CREATE PROCEDURE pd_ConsItemReceitaTc(IN busca VARCHAR(255), IN sg_uf VARCHAR(20), IN cd_itemreceitatc VARCHAR(60), IN dt_desativacao VARCHAR(30), IN cd_item VARCHAR(60), IN nu_versao VARCHAR(20))
+BEGIN
+  SELECT tc.cd_itemreceitatc, tc.nm_itemreceitatc, tc.fl_recebelanc, tc.nu_versao
+    FROM Item_receita_tc tc
+   WHERE tc.sg_uf = sg_uf
+     AND (nu_versao IS NULL OR nu_versao = '' OR tc.nu_versao = nu_versao)
+     AND (cd_itemreceitatc IS NULL OR cd_itemreceitatc = '' OR tc.cd_itemreceitatc = cd_itemreceitatc)
+     AND (cd_item IS NULL OR cd_item = '' OR tc.cd_itemreceitatc LIKE CONCAT(cd_item, '%'))
+     AND (tc.dt_desativacao IS NULL OR dt_desativacao IS NULL OR dt_desativacao = '' OR tc.dt_desativacao > ix_data(dt_desativacao))
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', tc.cd_itemreceitatc, tc.nm_itemreceitatc) LIKE CONCAT('%', busca, '%'))
+   ORDER BY tc.cd_itemreceitatc;
+END$$
+
+-- Elementos de receita do PPA com o nome do PPA e o elemento do Tribunal (consulta de frmCadPPAElementoReceita).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsPpaItemReceitaCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ConsPpaItemReceitaCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20), IN cd_itemReceita VARCHAR(60))
+BEGIN
+  SELECT i.*, i.dt_anoppa AS dt_anoPPA, p.nm_ppa AS nm_PPA, i.cd_itemreceitatc AS cd_itemReceitaTC,
+         tc.nm_itemreceitatc AS nm_itemReceitaTC, tc.fl_recebelanc AS fl_recebeLancTc
+    FROM Ppa_item_receita i
+    LEFT JOIN Ppa p ON p.nu_cnpj = i.nu_cnpj AND p.dt_anoppa = i.dt_anoppa
+    LEFT JOIN Item_receita_tc tc ON tc.sg_uf = i.sg_uf AND tc.cd_itemreceitatc = i.cd_itemreceitatc AND tc.nu_versao = IFNULL(i.nu_versao, tc.nu_versao)
+   WHERE i.nu_cnpj = nu_cnpj
+     AND (dt_anoPpa IS NULL OR dt_anoPpa = '' OR i.dt_anoppa = dt_anoPpa)
+     AND (cd_itemReceita IS NULL OR i.cd_itemreceita = cd_itemReceita)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', i.cd_itemreceita, i.nm_itemreceita, p.nm_ppa) LIKE CONCAT('%', busca, '%'))
+   ORDER BY i.dt_anoppa, i.cd_itemreceita;
+END$$
+
+-- Previsão da receita do PPA por fonte de recurso do elemento (itens da grade de frmCadPPAPrevisaoReceita).
+DROP PROCEDURE IF EXISTS pd_ConsPPAReceita_orcamentaria$$
+CREATE PROCEDURE pd_ConsPPAReceita_orcamentaria(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20), IN cd_itemReceita VARCHAR(60))
+BEGIN
+  SELECT r.sg_uf, r.cd_itemreceita AS cd_itemReceita, i.nm_itemreceita AS nm_itemReceita, r.cd_fonterecurso AS cd_fonteRecurso,
+         f.nm_fonterecurso AS nm_fonteRecurso, r.vl_previsto1, r.vl_previsto2, r.vl_previsto3, r.vl_previsto4,
+         r.nu_percano1 AS nu_percAno1, r.nu_percano2 AS nu_percAno2, r.nu_percano3 AS nu_percAno3,
+         r.fl_percentual, r.nu_percexecucao AS nu_percExecucao, r.dt_anoppa AS dt_anoPPA
+    FROM Ppa_receita_orcamentaria r
+    LEFT JOIN Ppa_item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_anoppa = r.dt_anoppa AND i.cd_itemreceita = r.cd_itemreceita
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = r.sg_uf AND f.cd_fonterecurso = r.cd_fonterecurso
+   WHERE r.nu_cnpj = nu_cnpj
+     AND (dt_anoPpa IS NULL OR dt_anoPpa = '' OR r.dt_anoppa = dt_anoPpa)
+     AND (cd_itemReceita IS NULL OR cd_itemReceita = '' OR r.cd_itemreceita = cd_itemReceita)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', r.cd_itemreceita, i.nm_itemreceita, r.cd_fonterecurso) LIKE CONCAT('%', busca, '%'))
+   ORDER BY r.dt_anoppa, r.cd_itemreceita, r.cd_fonterecurso;
+END$$
+
+-- Previsão da receita do PPA por elemento (as fontes somadas): a consulta de frmCadPPAPrevisaoReceita.
+DROP PROCEDURE IF EXISTS pd_ConsPPAReceita_orcamentariaSemFonte$$
+CREATE PROCEDURE pd_ConsPPAReceita_orcamentariaSemFonte(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20))
+BEGIN
+  SELECT r.dt_anoppa AS dt_anoPPA, p.nm_ppa AS nm_PPA, r.cd_itemreceita AS cd_itemReceita, i.nm_itemreceita AS nm_itemReceita,
+         r.fl_percentual, MAX(r.nu_percano1) AS nu_percAno1, MAX(r.nu_percano2) AS nu_percAno2, MAX(r.nu_percano3) AS nu_percAno3,
+         SUM(IFNULL(r.vl_previsto1, 0)) AS vl_previsto1, SUM(IFNULL(r.vl_previsto2, 0)) AS vl_previsto2,
+         SUM(IFNULL(r.vl_previsto3, 0)) AS vl_previsto3, SUM(IFNULL(r.vl_previsto4, 0)) AS vl_previsto4
+    FROM Ppa_receita_orcamentaria r
+    LEFT JOIN Ppa p ON p.nu_cnpj = r.nu_cnpj AND p.dt_anoppa = r.dt_anoppa
+    LEFT JOIN Ppa_item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_anoppa = r.dt_anoppa AND i.cd_itemreceita = r.cd_itemreceita
+   WHERE r.nu_cnpj = nu_cnpj
+     AND (dt_anoPpa IS NULL OR dt_anoPpa = '' OR r.dt_anoppa = dt_anoPpa)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', r.cd_itemreceita, i.nm_itemreceita, p.nm_ppa) LIKE CONCAT('%', busca, '%'))
+   GROUP BY r.dt_anoppa, p.nm_ppa, r.cd_itemreceita, i.nm_itemreceita, r.fl_percentual
+   ORDER BY r.dt_anoppa, r.cd_itemreceita;
+END$$
+
+-- Alteração de uma fonte da previsão do PPA (a fonte pode ter sido trocada: cd_fonterecursoant é a gravada).
+DROP PROCEDURE IF EXISTS pd_AlterarPPAReceita_orcamentaria$$
+CREATE PROCEDURE pd_AlterarPPAReceita_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60), IN cd_fonterecursoant VARCHAR(60), IN nu_percAno1 DECIMAL(18,6), IN nu_percAno2 DECIMAL(18,6), IN nu_percAno3 DECIMAL(18,6), IN vl_previsto1 DECIMAL(18,2), IN vl_previsto2 DECIMAL(18,2), IN vl_previsto3 DECIMAL(18,2), IN vl_previsto4 DECIMAL(18,2), IN fl_percentual TINYINT(1), IN nu_percExecucao DECIMAL(18,6))
+BEGIN
+  UPDATE Ppa_receita_orcamentaria r SET
+    r.cd_fonterecurso = cd_fonterecurso, r.nu_percano1 = nu_percAno1, r.nu_percano2 = nu_percAno2, r.nu_percano3 = nu_percAno3,
+    r.vl_previsto1 = vl_previsto1, r.vl_previsto2 = vl_previsto2, r.vl_previsto3 = vl_previsto3, r.vl_previsto4 = vl_previsto4,
+    r.fl_percentual = fl_percentual, r.nu_percexecucao = nu_percExecucao
+  WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoPpa AND r.cd_itemreceita = cd_itemreceita AND r.sg_uf = sg_uf
+    AND r.cd_fonterecurso = IFNULL(NULLIF(cd_fonterecursoant, ''), cd_fonterecurso);
 END$$
 
 DELIMITER ;

@@ -97,9 +97,9 @@ namespace Contabilis.Tests
             Responder(() => Controle<Control>(tela, "btnBuscar").GetType().GetMethod("PerformClick").Invoke(Controle<Control>(tela, "btnBuscar"), null));
         }
 
-        private static void Retornar(Form tela)
+        private static List<string> Retornar(Form tela)
         {
-            Responder(() => Controle<Control>(tela, "btnRetornar").GetType().GetMethod("PerformClick").Invoke(Controle<Control>(tela, "btnRetornar"), null));
+            return Responder(() => Controle<Control>(tela, "btnRetornar").GetType().GetMethod("PerformClick").Invoke(Controle<Control>(tela, "btnRetornar"), null));
         }
 
         /// <summary>
@@ -441,6 +441,69 @@ namespace Contabilis.Tests
                 Assert.Contains("2801 - Modernização da Arrecadação", qdd);
                 Assert.Contains("460.000,00", qdd);
                 Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-03: o elemento de receita do PPA é gravado com o elemento do Tribunal escolhido na lista; depois a previsão
+        /// desse elemento, por fonte de recurso, nos quatro anos; as consultas os devolvem e as listagens os imprimem.
+        /// </summary>
+        [Fact]
+        public void PpaReceita_ElementoEPrevisaoPorFonteGravadosAchadosEImpressos()
+        {
+            PrepararPpa();
+            PrepararClassificacao();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            Executar("DELETE FROM Ppa_item_receita WHERE cd_itemreceita = '11125001'; DELETE FROM Ppa_receita_orcamentaria WHERE cd_itemreceita = '11125001';" +
+                     "INSERT IGNORE INTO Item_receita_tc (sg_uf, cd_itemreceitatc, nu_versao, nm_itemreceitatc, fl_recebelanc) VALUES ('SE', '11125001', '" + frmPrincipal.VersaoEmentarioReceita + "', 'IPTU - Principal', 'S')");
+            try
+            {
+                frmCadPPAElementoReceita elemento = Abrir(new frmCadPPAElementoReceita());
+                Clicar(elemento, "btnIncluir");
+                Digitar(elemento, "dlPPA", ANO);
+                Controle<MaskedTextBox>(elemento, "mskCodigo").Text = "11125001";
+                Controle<TextBox>(elemento, "txtNome").Text = "Imposto Predial e Territorial Urbano";
+                Controle<ComboBox>(elemento, "cbbLancamento").SelectedIndex = 1;
+                Digitar(elemento, "dlCodigoTC", "11125001");
+                List<string> avisos = Clicar(elemento, "btnGravar");
+                DataTable item = Consultar("SELECT nm_itemreceita, fl_recebelanc, cd_itemreceitatc FROM Ppa_item_receita WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_itemreceita = '11125001'");
+                Assert.True(item.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("S", item.Rows[0]["fl_recebelanc"]);
+                Assert.Equal("11125001", item.Rows[0]["cd_itemreceitatc"]);
+                Buscar(elemento, "Territorial");
+                Retornar(elemento);
+                Assert.Equal("IPTU - Principal", Controle<DataList>(elemento, "dlCodigoTC").SelectedText);
+                Clicar(elemento, "btnImprimir");
+                Assert.Contains("11125001  Imposto Predial e Territorial Urbano", Impresso());
+                Fechar(elemento);
+
+                frmCadPPAPrevisaoReceita previsao = Abrir(new frmCadPPAPrevisaoReceita());
+                Clicar(previsao, "btnIncluir");
+                Digitar(previsao, "dlPpa", ANO);
+                Digitar(previsao, "dlItemReceita", "11125001");
+                Digitar(previsao, "dlFonteRecurso", "1500000");
+                string[] valores = { "1.000.000,00", "1.050.000,00", "1.100.000,00", "1.150.000,00" };
+                for (int i = 0; i < 4; i++) Controle<Control>(previsao, "txtValor" + (i + 1)).Text = valores[i];
+                avisos = Responder(() => Controle<Button>(previsao, "btnAdicionar").PerformClick());
+                Assert.True(Controle<DataGridView>(previsao, "gridViewItem").Rows.Count == 1, string.Join(" / ", avisos));
+                avisos = Clicar(previsao, "btnGravar");
+                DataTable receita = Consultar("SELECT cd_fonterecurso, vl_previsto1, vl_previsto4 FROM Ppa_receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_itemreceita = '11125001'");
+                Assert.True(receita.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("1500000", receita.Rows[0]["cd_fonterecurso"]);
+                Assert.Equal(1000000m, receita.Rows[0]["vl_previsto1"]);
+                Assert.Equal(1150000m, receita.Rows[0]["vl_previsto4"]);
+                Buscar(previsao, "Predial");
+                avisos = Retornar(previsao);
+                Assert.True(avisos.Count == 0, string.Join(" / ", avisos));
+                Assert.Equal("1.050.000,00", Controle<Control>(previsao, "txtValorTotal2").Text);
+                Assert.Equal(1, Controle<DataGridView>(previsao, "gridViewItem").Rows.Count);
+                Clicar(previsao, "btnImprimir");
+                Assert.Contains("1.150.000,00", Impresso());
+                Fechar(previsao);
             }
             finally
             {
