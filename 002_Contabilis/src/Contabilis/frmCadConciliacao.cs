@@ -277,6 +277,7 @@ namespace Contabilis
         private String getMes(String mesExtenso)
         {
             String mes = "";
+            mesExtenso = mesExtenso.ToUpper();
             if (mesExtenso == "JANEIRO")
             {
                 mes = "01";
