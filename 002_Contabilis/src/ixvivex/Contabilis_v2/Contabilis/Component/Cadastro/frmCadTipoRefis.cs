@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using _IXVIVEX.Funcoes;
-using _IXVIVEX.Dominus;
 using ContabilisBusinessRules;
-using _IXVIVEX.Dados;
-using _IXVIVEX.Web;
 
 namespace Contabilis
 {
