@@ -1,7 +1,6 @@
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Dados;
 using _ixvivex.Funcoes;
-using _ixvivex.Report.Tools.Enums;
 using _ixvivex.Store;
 using _ixvivex.Tauro;
 using DevComponents.DotNetBar;
@@ -15,10 +14,6 @@ using System.Text;
 using System.Windows.Forms;
 using static _ixvivex.Tauro.Funcoes;
 using System.Linq;
-using _ixvivex.ContabilisComponents.Controller;
-using _ixvivex.ContabilisComponents.Controller.Interface;
-using _ixvivex.ContabilisComponents.Models;
-using _ixvivex.ContabilisComponents.Models.Enums;
 
 namespace Contabilis
 {
