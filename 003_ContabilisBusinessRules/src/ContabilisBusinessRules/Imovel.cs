@@ -121,8 +121,8 @@ namespace _ixvivex.ContabilisBusinessRules
             set { flIncidenciaimovel = String.IsNullOrEmpty(value) ? null : value.Trim(); }
         }
 
-        private byte[] gdFotoimovel;
-        public byte[] GdFotoimovel
+        private string gdFotoimovel;
+        public string GdFotoimovel
         {
             get { return gdFotoimovel; }
             set { gdFotoimovel = value; }
@@ -425,7 +425,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@dt_desmembramento", SqlDbType.DateTime, this.dtDesmembramento);
                 D._ixvivexAddParametro("@dt_remembramento", SqlDbType.DateTime, this.dtRemembramento);
                 D._ixvivexAddParametro("@fl_incidenciaimovel", SqlDbType.VarChar, this.flIncidenciaimovel);
-                D._ixvivexAddParametro("@gd_fotoimovel", SqlDbType.VarBinary, this.gdFotoimovel);
+                D._ixvivexAddParametro("@gd_fotoimovel", SqlDbType.VarChar, this.gdFotoimovel);
                 D._ixvivexAddParametro("@nu_cepcorrespondencia", SqlDbType.VarChar, this.nuCepcorrespondencia);
                 D._ixvivexAddParametro("@nu_escritura", SqlDbType.VarChar, this.nuEscritura);
                 D._ixvivexAddParametro("@nu_folhalivroregistro", SqlDbType.Int, this.nuFolhalivroregistro);
@@ -610,7 +610,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@dt_desmembramento", SqlDbType.DateTime, this.dtDesmembramento);
                 D._ixvivexAddParametro("@dt_remembramento", SqlDbType.DateTime, this.dtRemembramento);
                 D._ixvivexAddParametro("@fl_incidenciaimovel", SqlDbType.VarChar, this.flIncidenciaimovel);
-                D._ixvivexAddParametro("@gd_fotoimovel", SqlDbType.VarBinary, this.gdFotoimovel);
+                D._ixvivexAddParametro("@gd_fotoimovel", SqlDbType.VarChar, this.gdFotoimovel);
                 D._ixvivexAddParametro("@nu_cepcorrespondencia", SqlDbType.VarChar, this.nuCepcorrespondencia);
                 D._ixvivexAddParametro("@nu_escritura", SqlDbType.VarChar, this.nuEscritura);
                 D._ixvivexAddParametro("@nu_folhalivroregistro", SqlDbType.Int, this.nuFolhalivroregistro);
@@ -824,7 +824,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@dt_desmembramento", SqlDbType.DateTime, this.dtDesmembramento);
                 D._ixvivexAddParametro("@dt_remembramento", SqlDbType.DateTime, this.dtRemembramento);
                 D._ixvivexAddParametro("@fl_incidenciaimovel", SqlDbType.VarChar, this.flIncidenciaimovel);
-                D._ixvivexAddParametro("@gd_fotoimovel", SqlDbType.VarBinary, this.gdFotoimovel);
+                D._ixvivexAddParametro("@gd_fotoimovel", SqlDbType.VarChar, this.gdFotoimovel);
                 D._ixvivexAddParametro("@nu_cepcorrespondencia", SqlDbType.VarChar, this.nuCepcorrespondencia);
                 D._ixvivexAddParametro("@nu_escritura", SqlDbType.VarChar, this.nuEscritura);
                 D._ixvivexAddParametro("@nu_folhalivroregistro", SqlDbType.Int, this.nuFolhalivroregistro);
