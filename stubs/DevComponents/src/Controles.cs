@@ -36,6 +36,19 @@ namespace DevComponents.DotNetBar
             set { ForeColor = value; }
         }
 
+        private ToolTip dica;
+
+        /// <summary>Dica mostrada quando o mouse para sobre o botão.</summary>
+        public string Tooltip
+        {
+            get { return dica == null ? "" : dica.GetToolTip(this); }
+            set
+            {
+                if (dica == null) dica = new ToolTip();
+                dica.SetToolTip(this, value);
+            }
+        }
+
         /// <summary>Itens do menu aberto pelo botão.</summary>
         public SubItemsCollection SubItems
         {
