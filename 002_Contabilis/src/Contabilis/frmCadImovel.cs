@@ -11,7 +11,6 @@ namespace Contabilis
     using _ixvivex.Tauro;
     using _ixvivex.Report;
     using _ixvivex.ContabilisBusinessRules;
-    using _ixvivex.Tauro.Data.SqlClient;
     using Contabilis.Properties;
     using _ixvivex.Tauro.Utils;
     using System.Globalization;

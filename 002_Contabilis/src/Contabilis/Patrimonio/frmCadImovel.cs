@@ -1,12 +1,6 @@
 using System.Windows.Forms;
-using _IXVIVEX.Dados;
 using ContabilisBusinessRules;
-using _IXVIVEX.Dominus.REGRAS;
-using _IXVIVEX.Dominus.REGRAS.CLASSES;
-using _IXVIVEX.Funcoes;
 using DevComponents.DotNetBar;
-using _IXVIVEX.Report;
-using _IXVIVEX.Dominus;
 
 
 namespace Contabilis

@@ -14,7 +14,6 @@ using _ixvivex.Tauro;
 using _ixvivex.Tauro.Validations;
 using _ixvivex;
 using _ixvivex.Dominus;
-using _ixvivex.ContabilisBusinessRules.BancoNovo.Dto;
 using System.Linq;
 
 namespace Contabilis
