@@ -294,13 +294,24 @@ namespace _ixvivex.Tauro.Components
         }
     }
 
+    /// <summary>
+    /// Parâmetros do procedimento do DataList, também achados pelo nome (ParameterCollection["@consultarContribuinte"]).
+    /// </summary>
+    public class StoredProcedureParameterCollection : List<StoredProcedureParameter>
+    {
+        public StoredProcedureParameter this[string nome]
+        {
+            get { return this.Find(p => string.Equals(p.Name, nome, StringComparison.OrdinalIgnoreCase)); }
+        }
+    }
+
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class DataListConfig
     {
         public DataListConfig()
         {
             this.DataListColumnCollection = new DataListColumnCollection();
-            this.ParameterCollection = new List<StoredProcedureParameter>();
+            this.ParameterCollection = new StoredProcedureParameterCollection();
             this.DataListFormSettings = new DataListFormSettings();
             this.GroupByColumns = new List<string>();
         }
@@ -322,7 +333,7 @@ namespace _ixvivex.Tauro.Components
         public List<string> GroupByColumns { get; set; }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public List<StoredProcedureParameter> ParameterCollection { get; private set; }
+        public StoredProcedureParameterCollection ParameterCollection { get; private set; }
 
         public string StoredProcedure { get; set; }
 
