@@ -170,7 +170,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 foreach (object key in keys.Keys)
                     D._ixvivexAddParametro("@" + key.ToString(), keys[key]);
 
-                return D._ixvivexGetDataTable("dbo.pd_RH_ConsultarCompleto");
+                return D._ixvivexGetDataTable("dbo.pd_ConsFuncaoCargo");
             }
             catch (Exception ex)
             {
