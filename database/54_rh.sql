@@ -818,4 +818,485 @@ BEGIN
   VALUES (nu_cnpj, dt_anocalendario, dt_anoreferencia, dt_mesbase, fl_retificadora, fl_possuicertificado);
 END$$
 
+DROP PROCEDURE IF EXISTS pa_Concurso$$
+CREATE PROCEDURE pa_Concurso(IN nu_cnpj VARCHAR(20), IN nu_concurso VARCHAR(60), IN ds_localpublicacao TEXT, IN dt_publicacao DATETIME, IN dt_validade DATETIME, IN dt_prorrogacao DATETIME, IN nu_processotcm VARCHAR(255), IN tp_concurso VARCHAR(255), IN dt_anomes VARCHAR(20))
+BEGIN
+  UPDATE Concurso t SET
+    t.ds_localpublicacao = ds_localpublicacao,
+    t.dt_publicacao = dt_publicacao,
+    t.dt_validade = dt_validade,
+    t.dt_prorrogacao = dt_prorrogacao,
+    t.nu_processotcm = nu_processotcm,
+    t.tp_concurso = tp_concurso,
+    t.dt_anomes = dt_anomes
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_concurso = nu_concurso;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Concurso_Existe$$
+CREATE FUNCTION pc_Concurso_Existe(nu_cnpj VARCHAR(255), nu_concurso VARCHAR(255), ds_localpublicacao VARCHAR(255), dt_publicacao VARCHAR(255), dt_validade VARCHAR(255), dt_prorrogacao VARCHAR(255), nu_processotcm VARCHAR(255), tp_concurso VARCHAR(255), dt_anomes VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Concurso t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_concurso IS NULL OR t.nu_concurso = nu_concurso)
+      AND (ds_localpublicacao IS NULL OR t.ds_localpublicacao = ds_localpublicacao)
+      AND (dt_publicacao IS NULL OR t.dt_publicacao = ix_data(dt_publicacao))
+      AND (dt_validade IS NULL OR t.dt_validade = ix_data(dt_validade))
+      AND (dt_prorrogacao IS NULL OR t.dt_prorrogacao = ix_data(dt_prorrogacao))
+      AND (nu_processotcm IS NULL OR t.nu_processotcm = nu_processotcm)
+      AND (tp_concurso IS NULL OR t.tp_concurso = tp_concurso)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Concurso$$
+CREATE PROCEDURE pe_Concurso(IN nu_cnpj VARCHAR(255), IN nu_concurso VARCHAR(255), IN ds_localpublicacao VARCHAR(255), IN dt_publicacao VARCHAR(255), IN dt_validade VARCHAR(255), IN dt_prorrogacao VARCHAR(255), IN nu_processotcm VARCHAR(255), IN tp_concurso VARCHAR(255), IN dt_anomes VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR nu_concurso IS NOT NULL OR ds_localpublicacao IS NOT NULL OR dt_publicacao IS NOT NULL OR dt_validade IS NOT NULL OR dt_prorrogacao IS NOT NULL OR nu_processotcm IS NOT NULL OR tp_concurso IS NOT NULL OR dt_anomes IS NOT NULL THEN
+    DELETE t FROM Concurso t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_concurso IS NULL OR t.nu_concurso = nu_concurso)
+      AND (ds_localpublicacao IS NULL OR t.ds_localpublicacao = ds_localpublicacao)
+      AND (dt_publicacao IS NULL OR t.dt_publicacao = ix_data(dt_publicacao))
+      AND (dt_validade IS NULL OR t.dt_validade = ix_data(dt_validade))
+      AND (dt_prorrogacao IS NULL OR t.dt_prorrogacao = ix_data(dt_prorrogacao))
+      AND (nu_processotcm IS NULL OR t.nu_processotcm = nu_processotcm)
+      AND (tp_concurso IS NULL OR t.tp_concurso = tp_concurso)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Concurso$$
+CREATE PROCEDURE pi_Concurso(IN nu_cnpj VARCHAR(20), IN nu_concurso VARCHAR(60), IN ds_localpublicacao TEXT, IN dt_publicacao DATETIME, IN dt_validade DATETIME, IN dt_prorrogacao DATETIME, IN nu_processotcm VARCHAR(255), IN tp_concurso VARCHAR(255), IN dt_anomes VARCHAR(20))
+BEGIN
+  INSERT INTO Concurso (nu_cnpj, nu_concurso, ds_localpublicacao, dt_publicacao, dt_validade, dt_prorrogacao, nu_processotcm, tp_concurso, dt_anomes)
+  VALUES (nu_cnpj, nu_concurso, ds_localpublicacao, dt_publicacao, dt_validade, dt_prorrogacao, nu_processotcm, tp_concurso, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Sindicato$$
+CREATE PROCEDURE pa_Sindicato(IN nm_sindicato VARCHAR(255), IN sg_uf VARCHAR(20), IN nu_telefone VARCHAR(255), IN nu_celular VARCHAR(255), IN nm_responsavel VARCHAR(255), IN ds_email TEXT, IN fl_descontoanual TINYINT(1), IN cd_municipio VARCHAR(255), IN dt_desativacao DATETIME, IN cd_entidadesindical VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cnpjsindicato VARCHAR(20), IN sq_evento INT, IN nu_cnpjsindicatoexportacao VARCHAR(30))
+BEGIN
+  UPDATE Sindicato t SET
+    t.nm_sindicato = nm_sindicato,
+    t.sg_uf = sg_uf,
+    t.nu_telefone = nu_telefone,
+    t.nu_celular = nu_celular,
+    t.nm_responsavel = nm_responsavel,
+    t.ds_email = ds_email,
+    t.fl_descontoanual = fl_descontoanual,
+    t.cd_municipio = cd_municipio,
+    t.dt_desativacao = dt_desativacao,
+    t.cd_entidadesindical = cd_entidadesindical,
+    t.sq_evento = sq_evento,
+    t.nu_cnpjsindicatoexportacao = nu_cnpjsindicatoexportacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cnpjsindicato = nu_cnpjsindicato;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_sindicato_sindicato_evento$$
+CREATE PROCEDURE pa_sindicato_sindicato_evento(IN sq_evento INT, IN dt_desativacao DATETIME, IN nu_cnpj VARCHAR(20), IN nu_cnpjsindicato VARCHAR(20))
+BEGIN
+  UPDATE Sindicato_evento t SET
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cnpjsindicato = nu_cnpjsindicato AND t.sq_evento = sq_evento;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Sindicato$$
+CREATE PROCEDURE pc_Sindicato(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cnpjsindicato VARCHAR(255), IN nm_sindicato VARCHAR(255), IN sg_uf VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_celular VARCHAR(255), IN nm_responsavel VARCHAR(255), IN ds_email VARCHAR(255), IN fl_descontoanual VARCHAR(255), IN cd_municipio VARCHAR(255), IN dt_desativacao VARCHAR(255), IN cd_entidadesindical VARCHAR(255), IN sq_evento VARCHAR(255), IN nu_cnpjsindicatoexportacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Sindicato t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_cnpjsindicato IS NULL OR t.nu_cnpjsindicato = nu_cnpjsindicato)
+    AND (nm_sindicato IS NULL OR t.nm_sindicato = nm_sindicato)
+    AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+    AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+    AND (nu_celular IS NULL OR t.nu_celular = nu_celular)
+    AND (nm_responsavel IS NULL OR t.nm_responsavel = nm_responsavel)
+    AND (ds_email IS NULL OR t.ds_email = ds_email)
+    AND (fl_descontoanual IS NULL OR t.fl_descontoanual = ix_bit(fl_descontoanual))
+    AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (cd_entidadesindical IS NULL OR t.cd_entidadesindical = cd_entidadesindical)
+    AND (sq_evento IS NULL OR t.sq_evento = sq_evento)
+    AND (nu_cnpjsindicatoexportacao IS NULL OR t.nu_cnpjsindicatoexportacao = nu_cnpjsindicatoexportacao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cnpjsindicato, t.nm_sindicato, t.nu_telefone, t.nu_celular, t.nm_responsavel, t.ds_email, t.nu_cnpjsindicatoexportacao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.nu_cnpjsindicato;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Sindicato_Existe$$
+CREATE FUNCTION pc_Sindicato_Existe(nu_cnpj VARCHAR(255), nu_cnpjsindicato VARCHAR(255), nm_sindicato VARCHAR(255), sg_uf VARCHAR(255), nu_telefone VARCHAR(255), nu_celular VARCHAR(255), nm_responsavel VARCHAR(255), ds_email VARCHAR(255), fl_descontoanual VARCHAR(255), cd_municipio VARCHAR(255), dt_desativacao VARCHAR(255), cd_entidadesindical VARCHAR(255), sq_evento VARCHAR(255), nu_cnpjsindicatoexportacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Sindicato t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cnpjsindicato IS NULL OR t.nu_cnpjsindicato = nu_cnpjsindicato)
+      AND (nm_sindicato IS NULL OR t.nm_sindicato = nm_sindicato)
+      AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+      AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+      AND (nu_celular IS NULL OR t.nu_celular = nu_celular)
+      AND (nm_responsavel IS NULL OR t.nm_responsavel = nm_responsavel)
+      AND (ds_email IS NULL OR t.ds_email = ds_email)
+      AND (fl_descontoanual IS NULL OR t.fl_descontoanual = ix_bit(fl_descontoanual))
+      AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+      AND (cd_entidadesindical IS NULL OR t.cd_entidadesindical = cd_entidadesindical)
+      AND (sq_evento IS NULL OR t.sq_evento = sq_evento)
+      AND (nu_cnpjsindicatoexportacao IS NULL OR t.nu_cnpjsindicatoexportacao = nu_cnpjsindicatoexportacao));
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Sindicato_Sindicato_evento$$
+CREATE PROCEDURE pc_Sindicato_Sindicato_evento(IN nu_cnpj VARCHAR(255), IN nu_cnpjsindicato VARCHAR(255), IN sq_evento VARCHAR(255), IN busca VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Sindicato_evento t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_cnpjsindicato IS NULL OR t.nu_cnpjsindicato = nu_cnpjsindicato)
+    AND (sq_evento IS NULL OR t.sq_evento = sq_evento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cnpjsindicato, t.sq_evento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.nu_cnpjsindicato, t.sq_evento;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Sindicato$$
+CREATE PROCEDURE pe_Sindicato(IN nu_cnpj VARCHAR(255), IN nu_cnpjsindicato VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR nu_cnpjsindicato IS NOT NULL THEN
+    DELETE c FROM Sindicato_evento c
+    WHERE EXISTS (SELECT 1 FROM Sindicato t WHERE c.nu_cnpj = t.nu_cnpj AND c.nu_cnpjsindicato = t.nu_cnpjsindicato
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cnpjsindicato IS NULL OR t.nu_cnpjsindicato = nu_cnpjsindicato));
+    DELETE t FROM Sindicato t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cnpjsindicato IS NULL OR t.nu_cnpjsindicato = nu_cnpjsindicato);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_sindicato_sindicato_evento$$
+CREATE PROCEDURE pe_sindicato_sindicato_evento(IN sq_evento VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cnpjsindicato VARCHAR(255))
+BEGIN
+  IF sq_evento IS NOT NULL OR nu_cnpj IS NOT NULL OR nu_cnpjsindicato IS NOT NULL THEN
+    DELETE t FROM Sindicato_evento t
+    WHERE (sq_evento IS NULL OR t.sq_evento = sq_evento)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cnpjsindicato IS NULL OR t.nu_cnpjsindicato = nu_cnpjsindicato);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Sindicato$$
+CREATE PROCEDURE pi_Sindicato(IN nm_sindicato VARCHAR(255), IN sg_uf VARCHAR(20), IN nu_telefone VARCHAR(255), IN nu_celular VARCHAR(255), IN nm_responsavel VARCHAR(255), IN ds_email TEXT, IN fl_descontoanual TINYINT(1), IN cd_municipio VARCHAR(255), IN dt_desativacao DATETIME, IN cd_entidadesindical VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cnpjsindicato VARCHAR(20), IN sq_evento INT, IN nu_cnpjsindicatoexportacao VARCHAR(30))
+BEGIN
+  INSERT INTO Sindicato (nm_sindicato, sg_uf, nu_telefone, nu_celular, nm_responsavel, ds_email, fl_descontoanual, cd_municipio, dt_desativacao, cd_entidadesindical, nu_cnpj, nu_cnpjsindicato, sq_evento, nu_cnpjsindicatoexportacao)
+  VALUES (nm_sindicato, sg_uf, nu_telefone, nu_celular, nm_responsavel, ds_email, fl_descontoanual, cd_municipio, dt_desativacao, cd_entidadesindical, nu_cnpj, nu_cnpjsindicato, sq_evento, nu_cnpjsindicatoexportacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_sindicato_sindicato_evento$$
+CREATE PROCEDURE pi_sindicato_sindicato_evento(IN sq_evento INT, IN nu_cnpj VARCHAR(20), IN nu_cnpjsindicato VARCHAR(20), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Sindicato_evento (sq_evento, nu_cnpj, nu_cnpjsindicato, dt_desativacao)
+  VALUES (sq_evento, nu_cnpj, nu_cnpjsindicato, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Treinamento_fornecedor_credor$$
+CREATE PROCEDURE pa_Treinamento_fornecedor_credor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Treinamento_fornecedor_credor t SET
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Treinamento_fornecedor_credor$$
+CREATE PROCEDURE pc_Treinamento_fornecedor_credor(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Treinamento_fornecedor_credor t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cnpjcpffornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.nu_cnpjcpffornecredor;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Treinamento_fornecedor_credor_Existe$$
+CREATE FUNCTION pc_Treinamento_fornecedor_credor_Existe(nu_cnpj VARCHAR(255), nu_cnpjcpffornecredor VARCHAR(255), dt_desativacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Treinamento_fornecedor_credor t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao)));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Treinamento_fornecedor_credor$$
+CREATE PROCEDURE pe_Treinamento_fornecedor_credor(IN nu_cnpj VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR nu_cnpjcpffornecredor IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Treinamento_fornecedor_credor t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Treinamento_fornecedor_credor$$
+CREATE PROCEDURE pi_Treinamento_fornecedor_credor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Treinamento_fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, dt_desativacao)
+  VALUES (nu_cnpj, nu_cnpjcpffornecredor, dt_desativacao);
+END$$
+
+
+DROP PROCEDURE IF EXISTS pd_RH_TreinamentoFornecedorCredor$$
+CREATE PROCEDURE pd_RH_TreinamentoFornecedorCredor(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20), IN dt_desativacao VARCHAR(255), IN tp_pessoa CHAR(1))
+BEGIN
+  SELECT t.nu_cnpj, t.nu_cnpjcpffornecredor, f.nm_fornecredor AS nm_forneCredor, t.dt_desativacao
+  FROM Treinamento_fornecedor_credor t
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = t.nu_cnpj AND f.nu_cnpjcpffornecredor = t.nu_cnpjcpffornecredor
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (tp_pessoa IS NULL OR (tp_pessoa = 'J' AND LENGTH(t.nu_cnpjcpffornecredor) = 14) OR (tp_pessoa = 'F' AND LENGTH(t.nu_cnpjcpffornecredor) = 11))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cnpjcpffornecredor, f.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_fornecredor;
+END$$
+
+-- Eventos financeiros da unidade para as listas (ds_tpEvento: provento ou desconto)
+DROP PROCEDURE IF EXISTS pd_RH_ConsEventoFinanceiro$$
+CREATE PROCEDURE pd_RH_ConsEventoFinanceiro(IN sq_evento VARCHAR(255), IN fl_protegido VARCHAR(255), IN fl_base VARCHAR(255), IN fl_rendimento VARCHAR(255), IN fl_ativo VARCHAR(255), IN fl_especial VARCHAR(255), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN tp_interno VARCHAR(255), IN tp_evento VARCHAR(255))
+BEGIN
+  SELECT t.sq_evento, t.nm_evento, t.tp_evento,
+         CASE t.tp_evento WHEN 'P' THEN 'Provento' WHEN 'D' THEN 'Desconto' ELSE 'Informativo' END AS ds_tpEvento
+  FROM Evento_financeiro t
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_evento, '') = '' OR t.sq_evento = sq_evento)
+    AND (IFNULL(fl_protegido, '') = '' OR IFNULL(t.fl_protegido, 0) = ix_bit(fl_protegido))
+    AND (IFNULL(fl_base, '') = '' OR IFNULL(t.fl_base, 0) = ix_bit(fl_base))
+    AND (IFNULL(fl_rendimento, '') = '' OR IFNULL(t.fl_rendimento, 0) = ix_bit(fl_rendimento))
+    AND (IFNULL(fl_ativo, '') = '' OR ix_bit(fl_ativo) = 0 OR t.dt_desativacao IS NULL OR t.dt_desativacao > NOW())
+    AND (IFNULL(tp_interno, '') = '' OR t.tp_interno = tp_interno)
+    AND (IFNULL(tp_evento, '') = '' OR t.tp_evento = tp_evento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_evento, t.nm_evento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_evento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ConsEvento_financeiro$$
+CREATE PROCEDURE pd_ConsEvento_financeiro(IN busca VARCHAR(255), IN sq_evento VARCHAR(255), IN fl_protegido VARCHAR(255), IN fl_base VARCHAR(255), IN fl_rendimento VARCHAR(255), IN fl_ativo VARCHAR(255), IN fl_especial VARCHAR(255), IN nu_cnpj VARCHAR(20), IN tp_interno VARCHAR(255), IN tp_evento VARCHAR(255))
+BEGIN
+  SELECT t.*,
+         CASE t.tp_evento WHEN 'P' THEN 'Provento' WHEN 'D' THEN 'Desconto' ELSE 'Informativo' END AS ds_tpEvento
+  FROM Evento_financeiro t
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_evento, '') = '' OR t.sq_evento = sq_evento)
+    AND (IFNULL(fl_protegido, '') = '' OR IFNULL(t.fl_protegido, 0) = ix_bit(fl_protegido))
+    AND (IFNULL(fl_base, '') = '' OR IFNULL(t.fl_base, 0) = ix_bit(fl_base))
+    AND (IFNULL(fl_rendimento, '') = '' OR IFNULL(t.fl_rendimento, 0) = ix_bit(fl_rendimento))
+    AND (IFNULL(fl_ativo, '') = '' OR ix_bit(fl_ativo) = 0 OR t.dt_desativacao IS NULL OR t.dt_desativacao > NOW())
+    AND (IFNULL(tp_interno, '') = '' OR t.tp_interno = tp_interno)
+    AND (IFNULL(tp_evento, '') = '' OR t.tp_evento = tp_evento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_evento, t.nm_evento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_ordem, t.sq_evento;
+END$$
+
+-- Descrição de um evento (EventoFinanceiro.ConsultaDescricao)
+DROP PROCEDURE IF EXISTS pd_ObterDescricaoEvento$$
+CREATE PROCEDURE pd_ObterDescricaoEvento(OUT nm_evento VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_evento VARCHAR(255))
+BEGIN
+  SELECT e.nm_evento INTO nm_evento FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_evento LIMIT 1;
+END$$
+
+-- Eventos internos do cálculo e o evento da unidade ligado a cada um
+DROP PROCEDURE IF EXISTS pd_ConsEventoInterno$$
+CREATE PROCEDURE pd_ConsEventoInterno(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT e.nu_cnpj, e.sq_evento, e.nm_evento, e.tp_interno, t.nm_eventointerno
+  FROM Evento_financeiro e
+  JOIN Tipo_evento_interno t ON t.tp_interno = e.tp_interno
+  WHERE e.nu_cnpj = nu_cnpj
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', e.sq_evento, e.nm_evento, t.nm_eventointerno) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_interno;
+END$$
+
+-- Um evento interno fica num só evento da unidade; sem tp_interno o evento deixa de ser interno
+DROP PROCEDURE IF EXISTS pd_AtualizarEventoInterno$$
+CREATE PROCEDURE pd_AtualizarEventoInterno(IN nu_cnpj VARCHAR(20), IN sq_evento INT, IN tp_interno VARCHAR(255))
+BEGIN
+  IF IFNULL(tp_interno, '') = '' THEN
+    UPDATE Evento_financeiro e SET e.tp_interno = NULL WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_evento;
+  ELSE
+    UPDATE Evento_financeiro e SET e.tp_interno = NULL WHERE e.nu_cnpj = nu_cnpj AND e.tp_interno = tp_interno;
+    UPDATE Evento_financeiro e SET e.tp_interno = tp_interno WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_evento;
+  END IF;
+END$$
+
+-- Eventos que não entram no cálculo de outros (evento especial protegido)
+DROP PROCEDURE IF EXISTS pd_AtualizarEventoEspecial$$
+CREATE PROCEDURE pd_AtualizarEventoEspecial(IN nu_cnpj VARCHAR(20), IN sq_evento INT, IN fl_protegido TINYINT(1))
+BEGIN
+  UPDATE Evento_financeiro e SET e.fl_protegido = fl_protegido WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_evento;
+END$$
+
+-- Tipos de ato de pessoal do Tribunal de Contas da UF
+DROP PROCEDURE IF EXISTS pd_ConsTipo_ato_pessoal$$
+CREATE PROCEDURE pd_ConsTipo_ato_pessoal(IN busca VARCHAR(255), IN tp_atopessoal VARCHAR(255), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT t.tp_atopessoal, t.nm_atopessoal, t.tp_grupo, t.sg_uf
+  FROM Tipo_ato_pessoal t
+  WHERE (IFNULL(sg_uf, '') = '' OR t.sg_uf = sg_uf)
+    AND (IFNULL(tp_atopessoal, '') = '' OR t.tp_atopessoal = tp_atopessoal)
+    AND (t.dt_desativacao IS NULL OR t.dt_desativacao > NOW())
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_atopessoal, t.nm_atopessoal) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_atopessoal;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsTipo_ato_pessoal$$
+CREATE PROCEDURE pd_RH_ConsTipo_ato_pessoal(IN busca VARCHAR(255), IN tp_atopessoal VARCHAR(255), IN sg_uf VARCHAR(20))
+BEGIN
+  CALL pd_ConsTipo_ato_pessoal(busca, tp_atopessoal, sg_uf);
+END$$
+
+-- Tipos de afastamento da unidade com o ato de pessoal e o evento
+DROP PROCEDURE IF EXISTS pd_RH_ConsTipoAfastamento$$
+CREATE PROCEDURE pd_RH_ConsTipoAfastamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sg_uf VARCHAR(20), IN tp_afastamento VARCHAR(255))
+BEGIN
+  SELECT t.*, t.cd_atopessoaltc AS tp_atoPessoal, a.nm_atopessoal AS nm_atoPessoal, e.nm_evento
+  FROM Tipo_afastamento t
+  LEFT JOIN Tipo_ato_pessoal a ON a.tp_atopessoal = t.cd_atopessoaltc AND a.sg_uf = IFNULL(sg_uf, a.sg_uf)
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = t.nu_cnpj AND e.sq_evento = t.sq_evento
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (IFNULL(tp_afastamento, '') = '' OR t.tp_afastamento = tp_afastamento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_afastamento, t.ds_tipoafastamento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_afastamento;
+END$$
+
+-- Áreas de conhecimento com os nomes da subárea, área e grande área
+DROP PROCEDURE IF EXISTS pd_RH_AreaConhecimento$$
+CREATE PROCEDURE pd_RH_AreaConhecimento(IN busca VARCHAR(255), IN tp_area VARCHAR(255), IN cd_areaconhecimento VARCHAR(255))
+BEGIN
+  SELECT t.cd_areaconhecimento, t.nm_areaconhecimento, t.tp_area,
+         t.cd_subarea, s.nm_areaconhecimento AS nm_areaConhecimentoSubArea,
+         t.cd_area, a.nm_areaconhecimento AS nm_areaConhecimentoArea,
+         t.cd_grandearea, g.nm_areaconhecimento AS nm_areaConhecimentoGrandeArea
+  FROM Area_conhecimento t
+  LEFT JOIN Area_conhecimento s ON s.cd_areaconhecimento = t.cd_subarea
+  LEFT JOIN Area_conhecimento a ON a.cd_areaconhecimento = t.cd_area
+  LEFT JOIN Area_conhecimento g ON g.cd_areaconhecimento = t.cd_grandearea
+  WHERE (IFNULL(tp_area, '') = '' OR t.tp_area = tp_area)
+    AND (IFNULL(cd_areaconhecimento, '') = '' OR t.cd_areaconhecimento = cd_areaconhecimento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_areaconhecimento, t.nm_areaconhecimento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.cd_areaconhecimento;
+END$$
+
+-- Treinamentos com o tipo, a área de conhecimento e o fornecedor
+DROP PROCEDURE IF EXISTS pd_RH_ConsultarTreinamentoCompleto$$
+CREATE PROCEDURE pd_RH_ConsultarTreinamentoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_treinamento VARCHAR(255))
+BEGIN
+  SELECT t.*, tt.nm_tipotreinamento AS nm_tipoTreinamento, a.nm_areaconhecimento AS nm_areaConhecimento, f.nm_fornecredor AS nm_forneCredor
+  FROM Treinamento t
+  LEFT JOIN Tipo_treinamento tt ON tt.sq_tipotreinamento = t.sq_tipotreinamento
+  LEFT JOIN Area_conhecimento a ON a.cd_areaconhecimento = t.cd_areaconhecimento
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = t.nu_cnpj AND f.nu_cnpjcpffornecredor = t.nu_cnpjcpffornecredor
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_treinamento, '') = '' OR t.sq_treinamento = sq_treinamento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_treinamento, t.nm_treinamento, f.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.dt_inicio DESC, t.sq_treinamento;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Cargo$$
+CREATE PROCEDURE pa_Cargo(IN nm_cargo VARCHAR(255), IN nu_leiautorizativa VARCHAR(255), IN dt_publicacao DATETIME, IN tp_funcao VARCHAR(255), IN fl_periculosidade TINYINT(1), IN dt_criacao DATETIME, IN qt_horasmensal INT, IN qt_horassemanal INT, IN cd_cargotc VARCHAR(255), IN dt_desativacao DATETIME, IN fl_escala TINYINT(1), IN tp_funcaoservidor VARCHAR(255), IN tp_funcaotemporario INT, IN nu_percprimeiraparcela13 DECIMAL(18,6), IN nu_percmargemconsignavel DECIMAL(18,6), IN nu_percmedia13 DECIMAL(18,6), IN sq_tiposiope INT, IN cd_cargo VARCHAR(60), IN cd_cbo VARCHAR(255), IN tp_fundamento VARCHAR(255), IN sg_uf VARCHAR(20), IN tp_cargo INT, IN qt_vagas INT, IN nu_percinsalubridade DECIMAL(18,6), IN fl_gerar13salario TINYINT(1), IN ds_simbolo TEXT, IN id_siopesituacao INT, IN nu_cnpj VARCHAR(20), IN sq_evento INT, IN qt_horasdia INT, IN fl_folha TINYINT(1), IN nu_percmediaferias DECIMAL(18,6))
+BEGIN
+  UPDATE Cargo t SET
+    t.nm_cargo = nm_cargo,
+    t.nu_leiautorizativa = nu_leiautorizativa,
+    t.dt_publicacao = dt_publicacao,
+    t.tp_funcao = tp_funcao,
+    t.fl_periculosidade = fl_periculosidade,
+    t.dt_criacao = dt_criacao,
+    t.qt_horasmensal = qt_horasmensal,
+    t.qt_horassemanal = qt_horassemanal,
+    t.cd_cargotc = cd_cargotc,
+    t.dt_desativacao = dt_desativacao,
+    t.fl_escala = fl_escala,
+    t.tp_funcaoservidor = tp_funcaoservidor,
+    t.tp_funcaotemporario = tp_funcaotemporario,
+    t.nu_percprimeiraparcela13 = nu_percprimeiraparcela13,
+    t.nu_percmargemconsignavel = nu_percmargemconsignavel,
+    t.nu_percmedia13 = nu_percmedia13,
+    t.sq_tiposiope = sq_tiposiope,
+    t.cd_cbo = cd_cbo,
+    t.tp_fundamento = tp_fundamento,
+    t.sg_uf = sg_uf,
+    t.tp_cargo = tp_cargo,
+    t.qt_vagas = qt_vagas,
+    t.nu_percinsalubridade = nu_percinsalubridade,
+    t.fl_gerar13salario = fl_gerar13salario,
+    t.ds_simbolo = ds_simbolo,
+    t.id_siopesituacao = id_siopesituacao,
+    t.sq_evento = sq_evento,
+    t.qt_horasdia = qt_horasdia,
+    t.fl_folha = fl_folha,
+    t.nu_percmediaferias = nu_percmediaferias
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_cargo = cd_cargo;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_cargo_nivel$$
+CREATE PROCEDURE pa_cargo_nivel(IN cd_cargo VARCHAR(60), IN sq_nivel INT, IN nu_cnpj VARCHAR(20), IN nm_nivel VARCHAR(255))
+BEGIN
+  UPDATE Nivel t SET
+    t.nm_nivel = nm_nivel
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_cargo = cd_cargo AND t.sq_nivel = sq_nivel;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_evento_interno$$
+CREATE PROCEDURE pc_Tipo_evento_interno(IN busca VARCHAR(255), IN tp_interno VARCHAR(255), IN nm_eventointerno VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_evento_interno t
+  WHERE (tp_interno IS NULL OR t.tp_interno = tp_interno)
+    AND (nm_eventointerno IS NULL OR t.nm_eventointerno = nm_eventointerno)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_interno, t.nm_eventointerno) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_interno;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_cargo_nivel$$
+CREATE PROCEDURE pe_cargo_nivel(IN cd_cargo VARCHAR(255), IN sq_nivel VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF cd_cargo IS NOT NULL OR sq_nivel IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE c FROM Cargo_salario c
+    WHERE EXISTS (SELECT 1 FROM Nivel t WHERE c.nu_cnpj = t.nu_cnpj AND c.cd_cargo = t.cd_cargo AND c.sq_nivel = t.sq_nivel
+      AND (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
+      AND (sq_nivel IS NULL OR t.sq_nivel = sq_nivel)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+    DELETE t FROM Nivel t
+    WHERE (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
+      AND (sq_nivel IS NULL OR t.sq_nivel = sq_nivel)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_nivel_cargo_salario$$
+CREATE PROCEDURE pe_nivel_cargo_salario(IN nu_cnpj VARCHAR(255), IN cd_cargo VARCHAR(255), IN sq_nivel VARCHAR(255), IN sq_cargosalario VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR cd_cargo IS NOT NULL OR sq_nivel IS NOT NULL OR sq_cargosalario IS NOT NULL THEN
+    DELETE t FROM Cargo_salario t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
+      AND (sq_nivel IS NULL OR t.sq_nivel = sq_nivel)
+      AND (sq_cargosalario IS NULL OR t.sq_cargosalario = sq_cargosalario);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Cargo$$
+CREATE PROCEDURE pi_Cargo(IN nm_cargo VARCHAR(255), IN nu_leiautorizativa VARCHAR(255), IN dt_publicacao DATETIME, IN tp_funcao VARCHAR(255), IN fl_periculosidade TINYINT(1), IN dt_criacao DATETIME, IN qt_horasmensal INT, IN qt_horassemanal INT, IN cd_cargotc VARCHAR(255), IN dt_desativacao DATETIME, IN fl_escala TINYINT(1), IN tp_funcaoservidor VARCHAR(255), IN tp_funcaotemporario INT, IN nu_percprimeiraparcela13 DECIMAL(18,6), IN nu_percmargemconsignavel DECIMAL(18,6), IN nu_percmedia13 DECIMAL(18,6), IN sq_tiposiope INT, IN cd_cargo VARCHAR(60), IN cd_cbo VARCHAR(255), IN tp_fundamento VARCHAR(255), IN sg_uf VARCHAR(20), IN tp_cargo INT, IN qt_vagas INT, IN nu_percinsalubridade DECIMAL(18,6), IN fl_gerar13salario TINYINT(1), IN ds_simbolo TEXT, IN id_siopesituacao INT, IN nu_cnpj VARCHAR(20), IN sq_evento INT, IN qt_horasdia INT, IN fl_folha TINYINT(1), IN nu_percmediaferias DECIMAL(18,6))
+BEGIN
+  INSERT INTO Cargo (nm_cargo, nu_leiautorizativa, dt_publicacao, tp_funcao, fl_periculosidade, dt_criacao, qt_horasmensal, qt_horassemanal, cd_cargotc, dt_desativacao, fl_escala, tp_funcaoservidor, tp_funcaotemporario, nu_percprimeiraparcela13, nu_percmargemconsignavel, nu_percmedia13, sq_tiposiope, cd_cargo, cd_cbo, tp_fundamento, sg_uf, tp_cargo, qt_vagas, nu_percinsalubridade, fl_gerar13salario, ds_simbolo, id_siopesituacao, nu_cnpj, sq_evento, qt_horasdia, fl_folha, nu_percmediaferias)
+  VALUES (nm_cargo, nu_leiautorizativa, dt_publicacao, tp_funcao, fl_periculosidade, dt_criacao, qt_horasmensal, qt_horassemanal, cd_cargotc, dt_desativacao, fl_escala, tp_funcaoservidor, tp_funcaotemporario, nu_percprimeiraparcela13, nu_percmargemconsignavel, nu_percmedia13, sq_tiposiope, cd_cargo, cd_cbo, tp_fundamento, sg_uf, tp_cargo, qt_vagas, nu_percinsalubridade, fl_gerar13salario, ds_simbolo, id_siopesituacao, nu_cnpj, sq_evento, qt_horasdia, fl_folha, nu_percmediaferias);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_cargo_nivel$$
+CREATE PROCEDURE pi_cargo_nivel(IN cd_cargo VARCHAR(60), IN nu_cnpj VARCHAR(20), IN nm_nivel VARCHAR(255))
+BEGIN
+  DECLARE v_sq_nivel INT;
+  SELECT IFNULL(MAX(t.sq_nivel), 0) + 1 INTO v_sq_nivel FROM Nivel t WHERE t.nu_cnpj = nu_cnpj AND t.cd_cargo = cd_cargo;
+  INSERT INTO Nivel (cd_cargo, nu_cnpj, nm_nivel, sq_nivel)
+  VALUES (cd_cargo, nu_cnpj, nm_nivel, v_sq_nivel);
+END$$
+
 DELIMITER ;

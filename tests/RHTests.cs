@@ -26,8 +26,6 @@ namespace Contabilis.Tests
         /// </summary>
         private static T Abrir<T>(frmPrincipal principal, T tela) where T : Form
         {
-            // a cultura que o Program.cs põe antes de abrir a janela principal
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
             Campo<RibbonControl>(principal, "ribbonControlPrincipal").SelectedRibbonTabItem = Campo<RibbonTabItem>(principal, "ribbonTabRH");
             frmPrincipal.formulario.Show(tela);
             Processar(100);
@@ -89,6 +87,31 @@ namespace Contabilis.Tests
             return dados._ixvivexGetDataTable(sql);
         }
 
+        private static void Selecionar(DataGridView grid, string coluna, string valor)
+        {
+            DataGridViewRow linha = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(((DataRowView)r.DataBoundItem)[coluna]) == valor);
+            grid.CurrentCell = linha.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+        }
+
+        private static System.Globalization.CultureInfo cultura;
+
+        /// <summary>
+        /// A janela principal como o usuário a encontra, na cultura que o Program.cs põe (pt-BR).
+        /// </summary>
+        private static frmPrincipal Iniciar()
+        {
+            cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            return AbrirJanelaPrincipal();
+        }
+
+        private static void Terminar(frmPrincipal principal)
+        {
+            foreach (Form tela in principal.MdiChildren) { tela.Tag = "Close"; tela.Dispose(); }
+            Fechar(principal);
+            System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+        }
+
         #endregion
 
         /// <summary>
@@ -99,8 +122,7 @@ namespace Contabilis.Tests
         public void TabelaInss_IncluiConsultaEAltera()
         {
             Executar("DELETE FROM Inss WHERE dt_anomes = '209901'");
-            frmPrincipal principal = AbrirJanelaPrincipal();
-            System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            frmPrincipal principal = Iniciar();
             try
             {
                 frmCadInss tela = Abrir(principal, new frmCadInss());
@@ -122,8 +144,7 @@ namespace Contabilis.Tests
                 Clicar(tela, "btnConsultar");
                 Controle<Button>(tela, "btnBuscar").PerformClick();
                 DataGridView grid = Controle<DataGridView>(tela, "gridConsulta");
-                DataGridViewRow linha = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["dt_anomes"].Value.ToString() == "209901");
-                grid.CurrentCell = linha.Cells["dt_anomes"];
+                Selecionar(grid, "dt_anomes", "209901");
                 Controle<Button>(tela, "btnRetornar").PerformClick();
                 Assert.Equal("1.518,00", Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtFaixaFinal").Text);
                 Assert.True(Controle<TextBox>(tela, "txtAnoMes").ReadOnly);
@@ -135,8 +156,101 @@ namespace Contabilis.Tests
             }
             finally
             {
-                System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
-                Fechar(principal);
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-16: tipo de afastamento gravado com o ato de pessoal do TCM e achado de novo na consulta.
+        /// </summary>
+        [Fact]
+        public void TipoAfastamento_GravaEConsulta()
+        {
+            Executar("DELETE FROM Tipo_afastamento WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("INSERT IGNORE INTO Tipo_ato_pessoal (sg_uf, tp_atopessoal, nm_atopessoal) VALUES ('SE', '07', 'Licença para tratamento de saúde')");
+            Executar("INSERT IGNORE INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento) VALUES ('" + CNPJ + "', 9101, 'Auxílio doença', 'P')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadTipoAfastamento tela = Abrir(principal, new frmCadTipoAfastamento());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtAfastamento").Text = "Licença médica";
+                Controle<CheckBox>(tela, "chkRemunerado").Checked = true;
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlAtoPessoal").SelectedValue = "07";
+                // afastamento remunerado pede o evento que paga a remuneração
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.Contains(avisos, m => m.Contains("Evento"));
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEvento").SelectedValue = "9101";
+                avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "médica";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                DataGridView grid = Controle<DataGridView>(tela, "gridConsulta");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("Licença para tratamento de saúde", ((DataRowView)grid.Rows[0].DataBoundItem)["nm_atoPessoal"]);
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("Licença médica", Controle<TextBox>(tela, "txtAfastamento").Text);
+                Assert.True(Controle<CheckBox>(tela, "chkRemunerado").Checked);
+                Assert.Equal("07", Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlAtoPessoal").SelectedValue);
+                Assert.Equal("Auxílio doença", Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEvento").SelectedText);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-22: a área de conhecimento e o treinamento que a usa, do fornecedor habilitado; o treinamento é achado
+        /// pelo nome do fornecedor.
+        /// </summary>
+        [Fact]
+        public void Treinamento_NaAreaDeConhecimento()
+        {
+            Executar("DELETE FROM Treinamento WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Area_conhecimento WHERE cd_areaconhecimento = 9001");
+            Executar("INSERT IGNORE INTO Tipo_treinamento (sq_tipotreinamento, nm_tipotreinamento) VALUES (1, 'Curso')");
+            Executar("INSERT IGNORE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '33444555000172', 'Escola de Governo')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadAreaConhecimento area = Abrir(principal, new frmCadAreaConhecimento());
+                Clicar(area, "btnIncluir");
+                Controle<TextBox>(area, "txtCodigo").Text = "9001";
+                Controle<TextBox>(area, "txtNome").Text = "Gestão Pública";
+                Controle<ComboBox>(area, "cbbTipoAreaConhecimento").SelectedIndex = 1;
+                Responder(() => Clicar(area, "btnGravar"));
+                Assert.Equal("Gestão Pública", Consultar("SELECT nm_areaconhecimento FROM Area_conhecimento WHERE cd_areaconhecimento = 9001").Rows[0][0]);
+                area.Tag = "Close";
+                area.Close();
+
+                frmCadTreinamento tela = Abrir(principal, new frmCadTreinamento());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtNome").Text = "Licitações e contratos";
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlTipoTreinamento").SelectedValue = "1";
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlAreaConhecimento").SelectedValue = "9001";
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlFornecedor").SelectedValue = "33444555000172";
+                Controle<MaskedTextBox>(tela, "mskQtdCargaHoraria").Text = "40";
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "mskCusto").Text = "1.500,00";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDataInicio").Text = "03/03/2025";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDataFim").Text = "07/03/2025";
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.Single(avisos);
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Escola";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                DataGridView grid = Controle<DataGridView>(tela, "gridConsulta");
+                Assert.Equal(1, grid.Rows.Count);
+                DataRowView linha = (DataRowView)grid.Rows[0].DataBoundItem;
+                Assert.Equal("Gestão Pública", linha["nm_areaConhecimento"]);
+                Assert.Equal(1500m, Convert.ToDecimal(linha["vl_custo"]));
+            }
+            finally
+            {
+                Terminar(principal);
             }
         }
     }
