@@ -1,11 +1,7 @@
 using System.Windows.Forms;
-using _IXVIVEX.Dominus;
-using _IXVIVEX.Tauro;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using _IXVIVEX.Dados;
-using _IXVIVEX.Funcoes;
 
 namespace Contabilis
 {

@@ -2832,7 +2832,7 @@ namespace Contabilis
             this.docGrid.FullPath = null;
             this.docGrid.Keys = null;
             this.docGrid.Location = new System.Drawing.Point(3, 3);
-            this.docGrid.Mode = DocGridMode.Grid;
+            this.docGrid.Mode = _ixvivex.Tauro.Components.DocGridMode.Grid;
             this.docGrid.Name = "docGrid";
             this.docGrid.ParentFormName = null;
             this.docGrid.Permissions = null;

@@ -90,7 +90,7 @@ namespace Contabilis
 
         private void txtNumero_Leave(object sender, EventArgs e)
         {
-            if (Estado == TipoOperacao.Novo)
+            if (Estado == (int)Modo.INCLUIR)
             {
                 try
                 {
@@ -158,7 +158,7 @@ namespace Contabilis
 
         private void btnAdicionar_Click(object sender, EventArgs e)
         {
-            if ((Estado == TipoOperacao.Novo) || (Estado == TipoOperacao.Editar))
+            if ((Estado == (int)Modo.INCLUIR) || (Estado == (int)Modo.ALTERAR))
             {
                 if (RequiredControls.IsValid(tabPublicacoes) && ValidarCamposPublicacoes())
                 {
@@ -242,7 +242,7 @@ namespace Contabilis
 
         private void btnRemover_Click(object sender, EventArgs e)
         {
-            if ((Estado == TipoOperacao.Novo) || (Estado == TipoOperacao.Editar))
+            if ((Estado == (int)Modo.INCLUIR) || (Estado == (int)Modo.ALTERAR))
             {
                 if (!wboxContratoCancelado.Visible)
                 {
@@ -286,7 +286,7 @@ namespace Contabilis
 
         private void btnAdicionarCertidao_Click(object sender, EventArgs e)
         {
-            if ((Estado == TipoOperacao.Novo) || (Estado == TipoOperacao.Editar))
+            if ((Estado == (int)Modo.INCLUIR) || (Estado == (int)Modo.ALTERAR))
             {
                 if (RequiredControls.IsValid(tabCertidao) && ValidarCamposCertidao())
                 {
@@ -372,7 +372,7 @@ namespace Contabilis
 
         private void btnRemoverCertidao_Click(object sender, EventArgs e)
         {
-            if ((Estado == TipoOperacao.Novo) || (Estado == TipoOperacao.Editar))
+            if ((Estado == (int)Modo.INCLUIR) || (Estado == (int)Modo.ALTERAR))
             {
                 if (!wboxContratoCancelado.Visible)
                 {

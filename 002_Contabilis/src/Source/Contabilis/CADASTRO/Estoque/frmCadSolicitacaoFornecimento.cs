@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using ContabilisBusiness.Components.Estoque.SolicitacaoFornecimentoComponent;
 using DevComponents.DotNetBar;
-using TNGenericFactories.ExceptionsClass;
-using TNGenericFactories.GenericReturn;
-using TNGenericFactories.TemplatePadrao;
 using ContabilisComponents;
 
 namespace Contabilis
