@@ -79,4 +79,109 @@ BEGIN
   ORDER BY a.dt_ano DESC;
 END$$
 
+-- Catálogo de produtos e serviços (frmCadProduto, Produto.*Completo): o produto é da unidade gestora (ou da
+-- superior) e é replicado para os fundos, as unidades que lhe são inferiores.
+DROP FUNCTION IF EXISTS pd_Global_JaExisteNomeProduto$$
+CREATE FUNCTION pd_Global_JaExisteNomeProduto(nu_cnpj VARCHAR(20), nm_produto VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Produto p WHERE p.nu_cnpj = nu_cnpj AND TRIM(p.nm_produto) = TRIM(nm_produto));
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Global_InserirProduto$$
+CREATE PROCEDURE pd_Global_InserirProduto(INOUT sq_produto INT, IN nu_cnpj VARCHAR(20), IN nm_produto VARCHAR(255), IN ds_produto TEXT, IN cd_grupo VARCHAR(255), IN sg_unidade VARCHAR(20), IN sq_unidade INT, IN dt_desativacao DATETIME)
+BEGIN
+  SELECT IFNULL(MAX(p.sq_produto), 0) + 1 INTO sq_produto FROM Produto p WHERE p.nu_cnpj = nu_cnpj;
+  INSERT INTO Produto (sq_produto, nu_cnpj, nm_produto, ds_produto, cd_grupo, sg_unidade, sq_unidade, dt_alteracao, dt_desativacao)
+  VALUES (sq_produto, nu_cnpj, nm_produto, ds_produto, cd_grupo,
+          IFNULL(sg_unidade, (SELECT u.sg_unidade FROM Unidade_medida u WHERE u.sq_unidade = sq_unidade)), sq_unidade, NOW(), dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Global_AlterarProduto$$
+CREATE PROCEDURE pd_Global_AlterarProduto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_produto INT, IN nm_produto VARCHAR(255), IN ds_produto TEXT, IN cd_grupo VARCHAR(255), IN sg_unidade VARCHAR(20), IN sq_unidade INT, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Produto p SET
+    p.nm_produto = nm_produto,
+    p.ds_produto = ds_produto,
+    p.cd_grupo = cd_grupo,
+    p.sg_unidade = IFNULL(sg_unidade, (SELECT u.sg_unidade FROM Unidade_medida u WHERE u.sq_unidade = sq_unidade)),
+    p.sq_unidade = sq_unidade,
+    p.dt_alteracao = NOW(),
+    p.dt_desativacao = dt_desativacao
+  WHERE p.nu_cnpj = nu_cnpj AND p.sq_produto = sq_produto;
+END$$
+
+-- O produto da unidade nos seus fundos (unidades de nu_cnpjsuperior = nu_cnpj), com o mesmo código.
+DROP PROCEDURE IF EXISTS pd_Global_ReplicarProdutosParaFundos$$
+CREATE PROCEDURE pd_Global_ReplicarProdutosParaFundos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_produto VARCHAR(20))
+BEGIN
+  DELETE f FROM Produto f
+  JOIN Unid_gestora u ON u.nu_cnpj = f.nu_cnpj AND u.nu_cnpjsuperior = nu_cnpj
+  WHERE f.sq_produto = sq_produto;
+  INSERT INTO Produto (sq_produto, nu_cnpj, nm_produto, ds_produto, cd_grupo, sg_unidade, dt_alteracao, dt_desativacao, fl_migracao, sq_unidade)
+  SELECT p.sq_produto, u.nu_cnpj, p.nm_produto, p.ds_produto, p.cd_grupo, p.sg_unidade, p.dt_alteracao, p.dt_desativacao, p.fl_migracao, p.sq_unidade
+  FROM Produto p
+  JOIN Unid_gestora u ON u.nu_cnpjsuperior = p.nu_cnpj
+  WHERE p.nu_cnpj = nu_cnpj AND p.sq_produto = sq_produto;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Global_ExcluirProduto$$
+CREATE PROCEDURE pd_Global_ExcluirProduto(IN nu_cnpj VARCHAR(20), IN sq_produto INT, IN dt_ano VARCHAR(20))
+BEGIN
+  DELETE p FROM Produto p
+  WHERE p.sq_produto = sq_produto
+    AND (p.nu_cnpj = nu_cnpj OR p.nu_cnpj IN (SELECT u.nu_cnpj FROM Unid_gestora u WHERE u.nu_cnpjsuperior = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Global_AlterarGrupoProduto$$
+CREATE PROCEDURE pd_Global_AlterarGrupoProduto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_produto INT, IN cd_grupo VARCHAR(255))
+BEGIN
+  UPDATE Produto p SET p.cd_grupo = cd_grupo, p.dt_alteracao = NOW()
+  WHERE p.sq_produto = sq_produto
+    AND (p.nu_cnpj = nu_cnpj OR p.nu_cnpj IN (SELECT u.nu_cnpj FROM Unid_gestora u WHERE u.nu_cnpjsuperior = nu_cnpj));
+END$$
+
+-- Consulta do catálogo (frmCadProduto): o produto com o grupo e a unidade de medida; os produtos da unidade
+-- gestora ou da superior dela.
+DROP PROCEDURE IF EXISTS pd_Global_ConsProduto$$
+CREATE PROCEDURE pd_Global_ConsProduto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_produto VARCHAR(20))
+BEGIN
+  SELECT p.sq_produto AS sq_Produto, p.nm_produto AS nm_Produto, p.ds_produto, p.cd_grupo, g.nm_grupo,
+         p.sq_unidade, u.nm_unidade, p.sg_unidade, p.dt_desativacao, p.nu_cnpj
+  FROM Produto p
+  LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo
+  LEFT JOIN Unidade_medida u ON u.sq_unidade = p.sq_unidade
+  WHERE p.nu_cnpj = IFNULL((SELECT ug.nu_cnpjsuperior FROM Unid_gestora ug WHERE ug.nu_cnpj = nu_cnpj), nu_cnpj)
+    AND (sq_produto IS NULL OR p.sq_produto = sq_produto)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', p.sq_produto, p.nm_produto, p.cd_grupo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY p.nm_produto;
+END$$
+
+-- O produto já foi usado (almoxarifado, movimentação, licitação, inventário, avaria): o catálogo não o altera mais.
+DROP FUNCTION IF EXISTS pd_Global_ExisteVinculoProduto$$
+CREATE FUNCTION pd_Global_ExisteVinculoProduto(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_produto INT) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.sq_produto = sq_produto)
+      OR EXISTS (SELECT 1 FROM Item_licitacao i WHERE i.nu_cnpj = nu_cnpj AND i.sq_produto = sq_produto)
+      OR EXISTS (SELECT 1 FROM Item_inventario i WHERE i.nu_cnpj = nu_cnpj AND i.sq_produto = sq_produto)
+      OR EXISTS (SELECT 1 FROM Item_avaria i WHERE i.nu_cnpj = nu_cnpj AND i.sq_produto = sq_produto);
+END$$
+
+-- O produto já está em algum almoxarifado da unidade gestora.
+DROP FUNCTION IF EXISTS pd_Global_ExisteVinculoProdutoAlmoxarifado$$
+CREATE FUNCTION pd_Global_ExisteVinculoProdutoAlmoxarifado(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_produto INT) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Produto_almoxarifado p WHERE p.nu_cnpj = nu_cnpj AND p.sq_produto = sq_produto);
+END$$
+
+-- Alguma requisição baixou o produto.
+DROP FUNCTION IF EXISTS pd_Almoxarifado_ProdutoJaPossuiRequisicaoBaixada$$
+CREATE FUNCTION pd_Almoxarifado_ProdutoJaPossuiRequisicaoBaixada(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_produto INT) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Baixa_item_requisicao b WHERE b.nu_cnpj = nu_cnpj AND b.sq_produto = sq_produto);
+END$$
+
 DELIMITER ;

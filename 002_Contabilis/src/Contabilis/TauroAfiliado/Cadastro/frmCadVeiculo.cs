@@ -1,9 +1,7 @@
-using Tauro.Classes;
 using _ixvivex;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using ContabilisBusinessRules;
-using _ixvivex.Bibliotecas.Funcoes;
 
 namespace Contabilis
 {

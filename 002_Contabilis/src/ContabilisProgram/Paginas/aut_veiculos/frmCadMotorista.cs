@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using BravoTix.Zeus.Paginas;
-using BravoTix.Framework.Servicos;
-using ContabilisLayout.Campo;
 
 namespace Contabilis 
 {

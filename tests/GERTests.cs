@@ -1,0 +1,195 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using _ixvivex.Dados;
+using _ixvivex.Report;
+using _ixvivex.Tauro.Components;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// Cadastros gerais, almoxarifado, patrimônio e frota como o usuário os usa: a tela aberta como o botão da janela
+    /// principal a abre (frmPrincipal.formulario.Show), os campos preenchidos, os botões da barra clicados (as
+    /// perguntas "Deseja gravar?" respondidas com Sim), o registro procurado no banco e de novo na consulta da tela.
+    /// </summary>
+    public class GERTests
+    {
+        #region Meios
+
+        /// <summary>
+        /// Responde as caixas de mensagem que o código abrir (Sim, ou OK) e guarda o título e o texto de cada uma.
+        /// </summary>
+        private sealed class Mensagens : IDisposable
+        {
+            private readonly Timer timer = new Timer { Interval = 50 };
+            public readonly List<string> Lidas = new List<string>();
+            public DialogResult Resposta = DialogResult.Yes;
+
+            public Mensagens()
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!f.GetType().Name.Contains("MessageBox") || !f.Visible) continue;
+                        FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        Lidas.Add(f.Text + ": " + (texto == null ? "" : texto.GetValue(f)));
+                        // os botões da caixa do Mono têm o texto da resposta ("Yes", "No", "OK")
+                        Button botao = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == Resposta.ToString())
+                            ?? f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "OK");
+                        if (botao != null) botao.PerformClick(); else f.Close();
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Abre a tela na janela principal, como o botão do menu a abre.
+        /// </summary>
+        private static T Abrir<T>(T form) where T : Form
+        {
+            frmPrincipal.formulario.Show(form);
+            Processar(200);
+            return form;
+        }
+
+        private static void Fechar(Form form)
+        {
+            form.Tag = "Close";
+            form.Close();
+            form.Dispose();
+        }
+
+        /// <summary>
+        /// Clica o botão da barra de ferramentas (ToolStrip) ou o botão da tela com esse nome.
+        /// </summary>
+        private static void Clicar(Form form, string nome)
+        {
+            foreach (ToolStrip barra in Todos(form).OfType<ToolStrip>())
+            {
+                ToolStripItem item = barra.Items.Find(nome, true).FirstOrDefault();
+                if (item != null)
+                {
+                    Assert.True(item.Enabled, nome + " desabilitado");
+                    item.PerformClick();
+                    Processar(100);
+                    return;
+                }
+            }
+            Button botao = Controle<Button>(form, nome);
+            botao.PerformClick();
+            Processar(100);
+        }
+
+        private static IEnumerable<Control> Todos(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in Todos(x)) yield return y;
+            }
+        }
+
+        private static void Texto(Form form, string nome, string valor)
+        {
+            Control c = form.Controls.Find(nome, true)[0];
+            if (c is DataList) ((DataList)c).Text = valor;
+            else c.Text = valor;
+            Processar(50);
+        }
+
+        private static DataTable Consulta(string sql)
+        {
+            clsAcessoDados dados = new clsAcessoDados();
+            dados.ComandoSql = true;
+            return dados._ixvivexGetDataTable(sql);
+        }
+
+        private static object Valor(string sql)
+        {
+            DataTable dt = Consulta(sql);
+            return dt.Rows.Count == 0 ? null : dt.Rows[0][0];
+        }
+
+        /// <summary>
+        /// O texto das páginas do relatório aberto no visualizador (e fecha o visualizador).
+        /// </summary>
+        private static string RelatorioAberto()
+        {
+            Form janela = Application.OpenForms.Cast<Form>().LastOrDefault(f => f is frmRelatorio);
+            Assert.NotNull(janela);
+            try
+            {
+                TabControl abas = Controle<TabControl>(janela, "tabRelatorios");
+                object aba = abas.SelectedTab.Tag;
+                Relatorio relatorio = (Relatorio)aba.GetType().GetField("Relatorio").GetValue(aba);
+                return string.Join("\n", relatorio.ReportSource.PreparedPages.Cast<object>().Select(p => (string)p.GetType().GetProperty("Text").GetValue(p)));
+            }
+            finally
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is frmRelatorio).ToList())
+                    f.Close();
+            }
+        }
+
+        #endregion
+
+        #region Almoxarifado
+
+        [Fact]
+        public void Produto_IncluidoComGrupoEUnidade_EncontradoNaConsulta()
+        {
+            Executar(@"DELETE FROM Produto WHERE nm_produto = 'Papel A4 teste';
+                       INSERT IGNORE INTO Grupo (cd_grupo, nm_grupo) VALUES ('3016', 'Material de Expediente');
+                       INSERT IGNORE INTO Unidade_medida (sq_unidade, nm_unidade, sg_unidade, fl_divisivel) VALUES (901, 'Resma', 'RS', 0);");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadProduto tela = Abrir(new frmCadProduto());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "txtNome", "Papel A4 teste");
+                    Texto(tela, "dlUnidade", "901");
+                    Texto(tela, "mskGrupo", "3016");
+                    Assert.Equal("Material de Expediente", Controle<Label>(tela, "lblGrupo").Text);
+                    Clicar(tela, "btnGravar");
+                    DataTable produto = Consulta("SELECT * FROM Produto WHERE nm_produto = 'Papel A4 teste' AND nu_cnpj = '" + CNPJ + "'");
+                    Assert.True(produto.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("3016", produto.Rows[0]["cd_grupo"]);
+                    Assert.Equal(901, Convert.ToInt32(produto.Rows[0]["sq_unidade"]));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Papel A4");
+                    Clicar(tela, "btnBuscar");
+                    DataGridView grid = Controle<DataGridView>(tela, "gridConsulta");
+                    Assert.Equal(1, grid.Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True(Controle<TextBox>(tela, "txtNome").Text == "Papel A4 teste", string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Papel A4 teste", Controle<TextBox>(tela, "txtNome").Text);
+                    Assert.Equal("Material de Expediente", Controle<Label>(tela, "lblGrupo").Text);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        #endregion
+    }
+}
