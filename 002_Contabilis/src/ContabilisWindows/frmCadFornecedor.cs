@@ -6,7 +6,6 @@ using System.Data;
 using DevComponents.DotNetBar;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
-using _ixvivex.ContabilisComponents.PesquisarDados;
 using Contabilis.Properties;
 
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ContabilisBusinessRules;
 using DevComponents.DotNetBar;
 using _ixvivex.Dados;
-using Com.Dominus.Store;
 using _ixvivex.Web;
 using _ixvivex.Funcoes;
 

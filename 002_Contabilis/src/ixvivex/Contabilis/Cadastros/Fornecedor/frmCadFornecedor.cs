@@ -1,8 +1,6 @@
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Funcoes;
 using _ixvivex.Tauro;
-using _ixvivex.Web.Domain.Usuarios;
-using _ixvivex.Web.Services.Usuarios;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Web;
@@ -11,6 +9,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Linq;
+using System.Net.Http;
 using System.Windows.Forms;
 
 namespace Contabilis
