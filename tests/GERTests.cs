@@ -165,6 +165,7 @@ namespace Contabilis.Tests
                     Texto(tela, "txtNome", "Papel A4 teste");
                     Texto(tela, "dlUnidade", "901");
                     Texto(tela, "mskGrupo", "3016");
+                    Texto(tela, "txtDescricao", "Papel sulfite A4 75 g, resma com 500 folhas");
                     Assert.Equal("Material de Expediente", Controle<Label>(tela, "lblGrupo").Text);
                     Clicar(tela, "btnGravar");
                     DataTable produto = Consulta("SELECT * FROM Produto WHERE nm_produto = 'Papel A4 teste' AND nu_cnpj = '" + CNPJ + "'");
