@@ -15,7 +15,6 @@ using _ixvivex.Tauro.Validations;
 using _ixvivex.Tauro;
 using System.Drawing;
 using ContabilisComponents;
-using _ixvivex.Tauro.Controls.WindowControl;
 
 #endregion Using Directives
 

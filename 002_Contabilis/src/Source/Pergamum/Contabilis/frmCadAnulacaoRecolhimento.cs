@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using _ixvivex.Tauro;
+using Validations = _ixvivex.Tauro.Validations;
 using System.Data;
 using System.Collections;
 using _ixvivex.ContabilisBusinessRules;
