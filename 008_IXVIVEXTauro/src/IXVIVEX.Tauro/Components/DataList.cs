@@ -55,7 +55,7 @@ namespace _ixvivex.Tauro.Components
         private readonly Button btnLista = new Button();
         private readonly TextBox txtTexto = new TextBox();
         private readonly Timer timer = new Timer();
-        private IDictionary<string, object> dataKeys = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        private IDictionary<string, object> dataKeys = new DataKeys();
         private DataRow dataRow;
         private DataTable returnTable = new DataTable();
         private bool readOnlyAll;
@@ -106,7 +106,7 @@ namespace _ixvivex.Tauro.Components
         public IDictionary<string, object> DataKeys
         {
             get { return dataKeys; }
-            set { dataKeys = value == null ? new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) : new Dictionary<string, object>(value, StringComparer.OrdinalIgnoreCase); }
+            set { dataKeys = value == null ? new DataKeys() : new DataKeys(value); }
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -603,7 +603,7 @@ namespace _ixvivex.Tauro.Components
             foreach (DataRow row in linhas) returnTable.ImportRow(row);
             dataRow = returnTable.Rows[0];
 
-            dataKeys = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            dataKeys = new DataKeys();
             foreach (DataColumn c in returnTable.Columns) dataKeys[c.ColumnName] = dataRow[c];
 
             string membro = DataListConfig.ValueMember;
@@ -730,7 +730,7 @@ namespace _ixvivex.Tauro.Components
             txtTexto.ForeColor = SystemColors.WindowText;
             dataRow = null;
             returnTable = new DataTable();
-            dataKeys = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            dataKeys = new DataKeys();
             foreach (DataListColumn coluna in DataListConfig.DataListColumnCollection) coluna.Value = null;
         }
 
@@ -757,5 +757,14 @@ namespace _ixvivex.Tauro.Components
             if (disposing) timer.Dispose();
             base.Dispose(disposing);
         }
+    }
+
+    /// <summary>
+    /// Colunas da linha escolhida no DataList, por nome (sem distinção de maiúsculas).
+    /// </summary>
+    public class DataKeys : Dictionary<string, object>
+    {
+        public DataKeys() : base(StringComparer.OrdinalIgnoreCase) { }
+        public DataKeys(IDictionary<string, object> valores) : base(valores, StringComparer.OrdinalIgnoreCase) { }
     }
 }
