@@ -6,7 +6,6 @@ using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
 
 
-using Tauro.Classes;
 
 namespace Contabilis
 {

@@ -11,7 +11,6 @@ using DevComponents.DotNetBar;
 using System.Data.SqlClient;
 using System.Linq;
 using _ixvivex.Report;
-using _ixvivex.Web.SIAFEM.WS;
 
 namespace Contabilis
 {

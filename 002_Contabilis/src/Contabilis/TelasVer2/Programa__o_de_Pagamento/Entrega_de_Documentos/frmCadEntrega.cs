@@ -10,7 +10,6 @@ namespace Contabilis
 {
     public partial class frmCadEntrega : DevComponents.DotNetBar.Office2007Form
     {
-        private int sqProcesso;
 
         private void btnBuscar_Click(object sender, EventArgs e)
         {

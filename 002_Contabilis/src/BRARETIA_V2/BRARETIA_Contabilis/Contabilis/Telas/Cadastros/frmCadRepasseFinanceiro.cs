@@ -56,14 +56,5 @@ namespace Contabilis
         {
 
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }
