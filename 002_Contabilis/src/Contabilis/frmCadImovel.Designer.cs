@@ -457,6 +457,7 @@ namespace Contabilis
             this.splitPrincipal.Panel2.Controls.Add(this.tabOpcaoImovel);
             this.splitPrincipal.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitPrincipal.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.splitPrincipal.Size = new System.Drawing.Size(852, 590);
             this.splitPrincipal.SplitterDistance = 300;
             this.splitPrincipal.Name = "splitPrincipal";
             // 

@@ -212,7 +212,7 @@ namespace Contabilis
             {
                 string Nome = ((Button)sender).Name;
                 string TB_Formula = ((Button)sender).Tag.ToString();
-                Form.ControlCollection cc = Controls;
+                Control.ControlCollection cc = Controls;
                 var ctrls = cc.Find(TB_Formula, true);
                 if (ctrls[0] != null)
                 {
@@ -630,7 +630,7 @@ namespace Contabilis
 
             if (!string.IsNullOrEmpty(texto))
             {
-                Form.ControlCollection cc = Controls;
+                Control.ControlCollection cc = Controls;
                 var ctrls = cc.Find(nomeTextBox, true);
                 if (ctrls[0] != null)
                 {

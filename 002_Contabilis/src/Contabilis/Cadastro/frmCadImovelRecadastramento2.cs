@@ -1,8 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Dominus.Data;
-using BravoTix.Mappings;
-using BravoTix.Report;
 using ContabilisBusinessRules;
 using System.Windows.Forms;
 using System.Timers;
