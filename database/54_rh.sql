@@ -1,5 +1,86 @@
 -- RH (pessoal e folha): generic procedures the RH screens reach that 20_procs_*.sql lacks, custom pd_ procedures of the RH jobs,
 -- and the columns those procedures need.
+-- Tables the RH procedures read that no business-rule class inserts through a generic pi_ (the employee is kept by
+-- the employee screen's own procedures; functions, SIOPE classifications).
+CREATE TABLE IF NOT EXISTS Funcionario (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(60) NOT NULL,
+  nm_funcionario VARCHAR(255) NULL,
+  ds_apelido VARCHAR(255) NULL,
+  tp_sexo VARCHAR(20) NULL,
+  dt_nascimento DATETIME NULL,
+  dt_admissao DATETIME NULL,
+  dt_rescisao DATETIME NULL,
+  nu_pispasep VARCHAR(30) NULL,
+  nu_crc VARCHAR(60) NULL,
+  cd_cargo VARCHAR(60) NULL,
+  sq_nivel INT NULL,
+  sq_funcao INT NULL,
+  tp_vinculoempregado VARCHAR(20) NULL,
+  tp_vinculorais VARCHAR(20) NULL,
+  tp_categoria VARCHAR(20) NULL,
+  tp_ocorrencia VARCHAR(20) NULL,
+  nu_concurso VARCHAR(60) NULL,
+  fl_situacao TINYINT(1) NULL DEFAULT 1,
+  fl_folha TINYINT(1) NULL DEFAULT 1,
+  fl_faltadia TINYINT(1) NULL DEFAULT 0,
+  fl_gerarlancamento TINYINT(1) NULL DEFAULT 1,
+  fl_regimeproprio TINYINT(1) NULL DEFAULT 0,
+  fl_adiantamentoquinzenal TINYINT(1) NULL,
+  fl_anuenio TINYINT(1) NULL,
+  fl_bienio TINYINT(1) NULL,
+  fl_trienio TINYINT(1) NULL,
+  fl_quadrienio TINYINT(1) NULL,
+  fl_quinquenio TINYINT(1) NULL,
+  fl_declararais TINYINT(1) NULL,
+  fl_declarasefip TINYINT(1) NULL,
+  fl_contrachequeonline TINYINT(1) NULL,
+  ds_endereco TEXT NULL,
+  ds_complemento TEXT NULL,
+  nm_bairro VARCHAR(255) NULL,
+  cd_municipio VARCHAR(20) NULL,
+  sg_uf VARCHAR(20) NULL,
+  nu_cep VARCHAR(20) NULL,
+  nu_telefone VARCHAR(60) NULL,
+  cd_banco VARCHAR(20) NULL,
+  cd_agencia VARCHAR(20) NULL,
+  nu_contacorrente VARCHAR(30) NULL,
+  nu_tipooperacao VARCHAR(20) NULL,
+  nu_cnh VARCHAR(30) NULL,
+  tp_cnh VARCHAR(20) NULL,
+  dt_validadecnh DATETIME NULL,
+  ds_eventoespecial TEXT NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Funcao_cargo (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_funcao INT NOT NULL,
+  nm_funcao VARCHAR(255) NULL,
+  ds_funcao TEXT NULL,
+  cd_cbo VARCHAR(60) NULL,
+  dt_desativacao DATETIME NULL,
+  PRIMARY KEY (nu_cnpj, sq_funcao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Tipo_siope (
+  sq_tiposiope INT NOT NULL,
+  cd_categoria INT NULL,
+  nm_categoria VARCHAR(255) NULL,
+  tp_categoria VARCHAR(20) NULL,
+  nm_tipocategoria VARCHAR(255) NULL,
+  dt_desativacao DATETIME NULL,
+  PRIMARY KEY (sq_tiposiope)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Siope_situacao (
+  id_siopesituacao INT NOT NULL,
+  cd_siopesituacao VARCHAR(20) NULL,
+  nm_siopesituacao VARCHAR(255) NULL,
+  PRIMARY KEY (id_siopesituacao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
 DELIMITER $$
 
 DROP PROCEDURE IF EXISTS pa_Parentesco$$
@@ -1297,6 +1378,180 @@ BEGIN
   SELECT IFNULL(MAX(t.sq_nivel), 0) + 1 INTO v_sq_nivel FROM Nivel t WHERE t.nu_cnpj = nu_cnpj AND t.cd_cargo = cd_cargo;
   INSERT INTO Nivel (cd_cargo, nu_cnpj, nm_nivel, sq_nivel)
   VALUES (cd_cargo, nu_cnpj, nm_nivel, v_sq_nivel);
+END$$
+
+-- Funções (FuncaoCargo)
+DROP PROCEDURE IF EXISTS pi_Funcao_cargo$$
+CREATE PROCEDURE pi_Funcao_cargo(INOUT sq_funcao INT, IN nu_cnpj VARCHAR(20), IN cd_cbo VARCHAR(60), IN ds_funcao TEXT, IN dt_desativacao DATETIME, IN nm_funcao VARCHAR(255))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_funcao), 0) + 1 INTO sq_funcao FROM Funcao_cargo t WHERE t.nu_cnpj = nu_cnpj;
+  INSERT INTO Funcao_cargo (nu_cnpj, sq_funcao, nm_funcao, ds_funcao, cd_cbo, dt_desativacao)
+  VALUES (nu_cnpj, sq_funcao, nm_funcao, ds_funcao, cd_cbo, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Funcao_cargo$$
+CREATE PROCEDURE pa_Funcao_cargo(IN nu_cnpj VARCHAR(20), IN sq_funcao INT, IN cd_cbo VARCHAR(60), IN ds_funcao TEXT, IN dt_desativacao DATETIME, IN nm_funcao VARCHAR(255))
+BEGIN
+  UPDATE Funcao_cargo t SET t.cd_cbo = cd_cbo, t.ds_funcao = ds_funcao, t.dt_desativacao = dt_desativacao, t.nm_funcao = nm_funcao
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_funcao = sq_funcao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Funcao_cargo$$
+CREATE PROCEDURE pe_Funcao_cargo(IN nu_cnpj VARCHAR(20), IN sq_funcao INT)
+BEGIN
+  DELETE t FROM Funcao_cargo t WHERE t.nu_cnpj = nu_cnpj AND t.sq_funcao = sq_funcao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ConsFuncaoCargo$$
+CREATE PROCEDURE pd_ConsFuncaoCargo(IN sq_funcao VARCHAR(255), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT t.*, c.nm_cbo
+  FROM Funcao_cargo t
+  LEFT JOIN Cbo c ON c.cd_cbo = t.cd_cbo
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_funcao, '') = '' OR t.sq_funcao = sq_funcao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_funcao, t.nm_funcao, t.cd_cbo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_funcao;
+END$$
+
+-- Cargos: uma linha por nível, com o salário vigente (último ajuste), o CBO, o tipo de cargo e o regime,
+-- o evento do salário, as classificações do SIOPE e as vagas ocupadas pelos funcionários ativos
+DROP PROCEDURE IF EXISTS pd_ConsCargo$$
+CREATE PROCEDURE pd_ConsCargo(IN busca VARCHAR(255), IN sq_nivel VARCHAR(255), IN nu_cnpj VARCHAR(20), IN cd_cargo VARCHAR(60), IN tp_cargo VARCHAR(255), IN dt_anoMes VARCHAR(20), IN tp_funcao VARCHAR(255))
+BEGIN
+  SELECT c.*, n.sq_nivel, n.nm_nivel, b.nm_cbo, tc.nm_tipocargo, tc.nm_tipocargo AS nm_tipoCargo, tc.tp_regime, r.nm_regime,
+         e.nm_evento, ts.cd_categoria AS cd_categoriasiope, ts.nm_categoria AS nm_categoriasiope, ts.tp_categoria AS tp_categoriasiope,
+         ts.nm_tipocategoria AS nm_tipoCategoriasiope, ss.cd_siopesituacao AS cd_siopeSituacao, ss.nm_siopesituacao AS nm_siopeSituacao,
+         s.vl_salario AS vl_salarioAtual, s.dt_ajuste,
+         (SELECT COUNT(*) FROM Funcionario f WHERE f.nu_cnpj = c.nu_cnpj AND f.cd_cargo = c.cd_cargo AND IFNULL(f.fl_situacao, 1) = 1) AS qt_vagasOcupadas,
+         (SELECT COUNT(*) FROM Funcionario f WHERE f.nu_cnpj = c.nu_cnpj AND f.cd_cargo = c.cd_cargo AND IFNULL(f.fl_situacao, 1) = 0) AS qt_vagasInativas,
+         (c.dt_desativacao IS NULL OR c.dt_desativacao > NOW()) AS fl_situacao
+  FROM Cargo c
+  LEFT JOIN Nivel n ON n.nu_cnpj = c.nu_cnpj AND n.cd_cargo = c.cd_cargo
+  LEFT JOIN Cargo_salario s ON s.nu_cnpj = n.nu_cnpj AND s.cd_cargo = n.cd_cargo AND s.sq_nivel = n.sq_nivel
+        AND s.sq_cargosalario = (SELECT x.sq_cargosalario FROM Cargo_salario x WHERE x.nu_cnpj = n.nu_cnpj AND x.cd_cargo = n.cd_cargo AND x.sq_nivel = n.sq_nivel
+                                   AND (IFNULL(dt_anoMes, '') = '' OR DATE_FORMAT(x.dt_ajuste, '%Y%m') <= dt_anoMes)
+                                 ORDER BY x.dt_ajuste DESC, x.sq_cargosalario DESC LIMIT 1)
+  LEFT JOIN Cbo b ON b.cd_cbo = c.cd_cbo
+  LEFT JOIN Tipo_cargo tc ON tc.tp_cargo = c.tp_cargo AND tc.sg_uf = c.sg_uf
+  LEFT JOIN Tipo_regime r ON r.tp_regime = tc.tp_regime AND r.sg_uf = tc.sg_uf
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = c.nu_cnpj AND e.sq_evento = c.sq_evento
+  LEFT JOIN Tipo_siope ts ON ts.sq_tiposiope = c.sq_tiposiope
+  LEFT JOIN Siope_situacao ss ON ss.id_siopesituacao = c.id_siopesituacao
+  WHERE c.nu_cnpj = nu_cnpj
+    AND (IFNULL(cd_cargo, '') = '' OR c.cd_cargo = cd_cargo)
+    AND (IFNULL(sq_nivel, '') = '' OR n.sq_nivel = sq_nivel)
+    AND (IFNULL(tp_cargo, '') = '' OR c.tp_cargo = tp_cargo)
+    AND (IFNULL(tp_funcao, '') = '' OR c.tp_funcao = tp_funcao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', c.cd_cargo, c.nm_cargo, c.cd_cbo, n.nm_nivel) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.cd_cargo, n.sq_nivel;
+END$$
+
+-- Níveis de um cargo com o salário vigente (a tabela que o cadastro guarda em cache para comparar ao gravar)
+DROP PROCEDURE IF EXISTS pd_ConsCargoNivel$$
+CREATE PROCEDURE pd_ConsCargoNivel(IN nu_cnpj VARCHAR(20), IN cd_cargo VARCHAR(60))
+BEGIN
+  SELECT n.nu_cnpj, n.cd_cargo, n.sq_nivel, n.nm_nivel,
+         IFNULL((SELECT s.vl_salario FROM Cargo_salario s WHERE s.nu_cnpj = n.nu_cnpj AND s.cd_cargo = n.cd_cargo AND s.sq_nivel = n.sq_nivel
+                 ORDER BY s.dt_ajuste DESC, s.sq_cargosalario DESC LIMIT 1), n.vl_salario) AS vl_salario,
+         (SELECT COUNT(*) FROM Funcionario f WHERE f.nu_cnpj = n.nu_cnpj AND f.cd_cargo = n.cd_cargo AND f.sq_nivel = n.sq_nivel AND IFNULL(f.fl_situacao, 1) = 1) AS qt_vagasOcupadas
+  FROM Nivel n
+  WHERE n.nu_cnpj = nu_cnpj AND n.cd_cargo = cd_cargo
+  ORDER BY n.sq_nivel;
+END$$
+
+-- Histórico dos salários de cada nível do cargo
+DROP PROCEDURE IF EXISTS pd_ConsCargoSalario$$
+CREATE PROCEDURE pd_ConsCargoSalario(IN nu_cnpj VARCHAR(20), IN cd_cargo VARCHAR(60))
+BEGIN
+  SELECT s.nu_cnpj, s.cd_cargo, s.sq_nivel, n.nm_nivel, s.vl_salario, s.nu_percaumento AS nu_percAumento, s.dt_ajuste, s.sq_cargosalario
+  FROM Cargo_salario s
+  LEFT JOIN Nivel n ON n.nu_cnpj = s.nu_cnpj AND n.cd_cargo = s.cd_cargo AND n.sq_nivel = s.sq_nivel
+  WHERE s.nu_cnpj = nu_cnpj AND s.cd_cargo = cd_cargo
+  ORDER BY s.sq_nivel, s.dt_ajuste DESC;
+END$$
+
+-- O cargo com os níveis e salários (não se exclui cargo ocupado por funcionário)
+DROP PROCEDURE IF EXISTS pd_ExcluirCargo$$
+CREATE PROCEDURE pd_ExcluirCargo(IN nu_cnpj VARCHAR(20), IN cd_cargo VARCHAR(60))
+BEGIN
+  IF EXISTS (SELECT 1 FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND f.cd_cargo = cd_cargo) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O cargo está vinculado a funcionário(s) e não pode ser excluído.';
+  END IF;
+  DELETE s FROM Cargo_salario s WHERE s.nu_cnpj = nu_cnpj AND s.cd_cargo = cd_cargo;
+  DELETE n FROM Nivel n WHERE n.nu_cnpj = nu_cnpj AND n.cd_cargo = cd_cargo;
+  DELETE c FROM Cargo c WHERE c.nu_cnpj = nu_cnpj AND c.cd_cargo = cd_cargo;
+END$$
+
+-- Próximo código do cargo no Tribunal de Contas (maior código numérico + 1)
+DROP PROCEDURE IF EXISTS pd_ObterProximoCargoTC$$
+CREATE PROCEDURE pd_ObterProximoCargoTC(OUT cd_cargotc VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT CAST(IFNULL(MAX(CAST(c.cd_cargotc AS UNSIGNED)), 0) + 1 AS CHAR) INTO cd_cargotc
+  FROM Cargo c WHERE c.nu_cnpj = nu_cnpj AND c.cd_cargotc REGEXP '^[0-9]+$';
+  SELECT cd_cargotc AS cd_cargotc;
+END$$
+
+-- Tipos de cargo da UF com o regime
+DROP PROCEDURE IF EXISTS pd_Global_ConsTipoCargo$$
+CREATE PROCEDURE pd_Global_ConsTipoCargo(IN tp_cargo VARCHAR(255), IN busca VARCHAR(255), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT t.tp_cargo, t.nm_tipocargo, r.nm_regime, t.sg_uf, t.tp_regime, t.dt_desativacao
+  FROM Tipo_cargo t
+  LEFT JOIN Tipo_regime r ON r.tp_regime = t.tp_regime AND r.sg_uf = t.sg_uf
+  WHERE (IFNULL(sg_uf, '') = '' OR t.sg_uf = sg_uf)
+    AND (IFNULL(tp_cargo, '') = '' OR t.tp_cargo = tp_cargo)
+    AND (t.dt_desativacao IS NULL OR t.dt_desativacao > NOW())
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_cargo, t.nm_tipocargo, r.nm_regime) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_cargo;
+END$$
+
+-- Classificações do SIOPE
+DROP PROCEDURE IF EXISTS pd_RH_Tipo_siope$$
+CREATE PROCEDURE pd_RH_Tipo_siope(IN cd_categoria VARCHAR(255), IN sq_tiposiope VARCHAR(255), IN busca VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.cd_categoria, t.nm_categoria, t.nm_tipocategoria, t.tp_categoria, t.sq_tiposiope
+  FROM Tipo_siope t
+  WHERE (IFNULL(cd_categoria, '') = '' OR t.cd_categoria = cd_categoria)
+    AND (IFNULL(sq_tiposiope, '') = '' OR t.sq_tiposiope = sq_tiposiope)
+    AND (t.dt_desativacao IS NULL OR t.dt_desativacao > NOW())
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_categoria, t.nm_categoria, t.nm_tipocategoria) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.cd_categoria;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Tipo_Siope_Situacao$$
+CREATE PROCEDURE pd_RH_Tipo_Siope_Situacao(IN id_siopeSituacao VARCHAR(255), IN busca VARCHAR(255))
+BEGIN
+  SELECT t.id_siopesituacao AS id_siopeSituacao, t.cd_siopesituacao AS cd_siopeSituacao, t.nm_siopesituacao
+  FROM Siope_situacao t
+  WHERE (IFNULL(id_siopeSituacao, '') = '' OR t.id_siopesituacao = id_siopeSituacao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_siopesituacao, t.nm_siopesituacao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.cd_siopesituacao;
+END$$
+
+-- Cargo comum às unidades gestoras do grupo da unidade: gravado (ou renomeado) em todas elas
+DROP PROCEDURE IF EXISTS pd_InserirCargoGlobal$$
+CREATE PROCEDURE pd_InserirCargoGlobal(IN nu_cnpj VARCHAR(20), IN cd_cargo VARCHAR(60), IN nm_cargo VARCHAR(255), IN fl_folha TINYINT(1))
+BEGIN
+  INSERT INTO Cargo (nu_cnpj, cd_cargo, nm_cargo, fl_folha, sg_uf)
+  SELECT g.nu_cnpj, cd_cargo, nm_cargo, fl_folha, u.sg_uf
+  FROM Grupo_empresa_unid_gestora g
+  LEFT JOIN Unid_gestora u ON u.nu_cnpj = g.nu_cnpj
+  WHERE g.sq_grupoEmpresa IN (SELECT x.sq_grupoEmpresa FROM Grupo_empresa_unid_gestora x WHERE x.nu_cnpj = nu_cnpj)
+  ON DUPLICATE KEY UPDATE nm_cargo = VALUES(nm_cargo), fl_folha = VALUES(fl_folha);
+END$$
+
+-- Cargos das unidades gestoras, um por código, com quantas unidades o têm
+DROP PROCEDURE IF EXISTS pd_ConsCargoGlobal$$
+CREATE PROCEDURE pd_ConsCargoGlobal(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT c.cd_cargo, MAX(c.nm_cargo) AS nm_cargo, MAX(c.fl_folha) AS fl_folha, COUNT(*) AS qt_unidades
+  FROM Cargo c
+  WHERE (IFNULL(nu_cnpj, '') = '' OR c.nu_cnpj IN (SELECT g.nu_cnpj FROM Grupo_empresa_unid_gestora g
+                                                   WHERE g.sq_grupoEmpresa IN (SELECT x.sq_grupoEmpresa FROM Grupo_empresa_unid_gestora x WHERE x.nu_cnpj = nu_cnpj)))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', c.cd_cargo, c.nm_cargo) LIKE CONCAT('%', busca, '%'))
+  GROUP BY c.cd_cargo
+  ORDER BY c.cd_cargo;
 END$$
 
 DELIMITER ;

@@ -33,27 +33,30 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// Executa a ação respondendo "Sim" às perguntas e fechando os avisos; devolve os textos das caixas.
+        /// Caixas de mensagem abertas desde o início do teste (a pergunta respondida com "Sim", o aviso fechado).
+        /// </summary>
+        private static readonly List<string> mensagens = new List<string>();
+        private static Timer respondedor;
+
+        /// <summary>
+        /// Executa a ação e devolve os textos das caixas de mensagem que ela abriu.
         /// </summary>
         private static List<string> Responder(Action acao)
         {
-            List<string> mensagens = new List<string>();
-            using (Timer timer = new Timer { Interval = 100 })
+            int inicio = mensagens.Count;
+            acao();
+            Processar(150);
+            return mensagens.Skip(inicio).ToList();
+        }
+
+        private static void Responder(object sender, EventArgs e)
+        {
+            foreach (Form aberta in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name.Contains("MessageBox")).ToList())
             {
-                timer.Tick += delegate
-                {
-                    foreach (Form aberta in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name.Contains("MessageBox")).ToList())
-                    {
-                        mensagens.Add(string.Join(" ", Textos(aberta).Where(t => !string.IsNullOrEmpty(t)).ToArray()));
-                        Button sim = Botoes(aberta).FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text == "Yes" || b.Text == "&Yes" || b.Text == "Sim");
-                        if (sim != null) sim.PerformClick(); else aberta.Close();
-                    }
-                };
-                timer.Start();
-                acao();
-                timer.Stop();
+                mensagens.Add(string.Join(" ", Textos(aberta).Where(t => !string.IsNullOrEmpty(t)).ToArray()));
+                Button sim = Botoes(aberta).FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text == "Yes" || b.Text == "&Yes" || b.Text == "Sim");
+                if (sim != null) sim.PerformClick(); else aberta.Close();
             }
-            return mensagens;
         }
 
         private static IEnumerable<Button> Botoes(Control controle)
@@ -102,6 +105,10 @@ namespace Contabilis.Tests
         {
             cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            mensagens.Clear();
+            respondedor = new Timer { Interval = 100 };
+            respondedor.Tick += Responder;
+            respondedor.Start();
             return AbrirJanelaPrincipal();
         }
 
@@ -109,6 +116,8 @@ namespace Contabilis.Tests
         {
             foreach (Form tela in principal.MdiChildren) { tela.Tag = "Close"; tela.Dispose(); }
             Fechar(principal);
+            respondedor.Stop();
+            respondedor.Dispose();
             System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
         }
 
@@ -247,6 +256,136 @@ namespace Contabilis.Tests
                 DataRowView linha = (DataRowView)grid.Rows[0].DataBoundItem;
                 Assert.Equal("Gestão Pública", linha["nm_areaConhecimento"]);
                 Assert.Equal(1500m, Convert.ToDecimal(linha["vl_custo"]));
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-04: o cargo com o CBO, o tipo de cargo, o evento do salário e um nível salarial; a consulta traz o cargo
+        /// de volta com o nível e o salário vigente.
+        /// </summary>
+        [Fact]
+        public void Cargo_ComNivelSalarial()
+        {
+            Executar("DELETE FROM Cargo_salario WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Nivel WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Cargo WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("INSERT IGNORE INTO Tipo_fundamento_legal (tp_fundamento, nm_tipofundamento) VALUES ('1', 'Lei')");
+            Executar("INSERT IGNORE INTO Tipo_regime (sg_uf, tp_regime, nm_regime) VALUES ('SE', '1', 'Estatutário')");
+            Executar("INSERT IGNORE INTO Tipo_cargo (sg_uf, tp_cargo, nm_tipocargo, tp_regime) VALUES ('SE', 1, 'Efetivo', '1')");
+            Executar("INSERT IGNORE INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento) VALUES ('" + CNPJ + "', 9102, 'Vencimento', 'P')");
+            Executar("INSERT IGNORE INTO Cbo (cd_cbo, nm_cbo) VALUES ('252210', 'Contador')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadCargoRH tela = Abrir(principal, new frmCadCargoRH());
+                Clicar(tela, "btnIncluir");
+                Assert.Equal("1", Controle<TextBox>(tela, "txtCodigoTC").Text);
+                Controle<TextBox>(tela, "txtCodigo").Text = "9001";
+                Controle<TextBox>(tela, "txtNome").Text = "Contador";
+                Controle<MaskedTextBox>(tela, "mskCBO").Text = "252210";
+                Assert.Equal("Contador", Controle<Label>(tela, "lblCbo").Text);
+                Controle<MaskedTextBox>(tela, "mskLei").Text = "123";
+                Controle<ComboBox>(tela, "cbbFundamento").SelectedValue = "1";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDataPublicacao").Text = "01/02/2020";
+                Controle<MaskedTextBox>(tela, "mskQtdHorasMesal").Text = "200";
+                Controle<MaskedTextBox>(tela, "mskVagasCargo").Text = "5";
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlTpCargo").SelectedValue = "1";
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEvento").SelectedValue = "9102";
+                Controle<TextBox>(tela, "txtDescricaoNivel").Text = "Nível I";
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtSalario").Text = "3.500,00";
+                Controle<Button>(tela, "btnAddNivel").PerformClick();
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridNivel").Rows.Count);
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+                Assert.Equal(3500m, Convert.ToDecimal(Consultar("SELECT vl_salario FROM Cargo_salario WHERE nu_cnpj = '" + CNPJ + "' AND cd_cargo = '9001' AND sq_nivel = 1").Rows[0][0]));
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Contador";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                DataGridView grid = Controle<DataGridView>(tela, "gridConsulta");
+                Selecionar(grid, "cd_cargo", "9001");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("Contador", Controle<TextBox>(tela, "txtNome").Text);
+                Assert.Equal("Vencimento", Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEvento").SelectedText);
+                DataGridView niveis = Controle<DataGridView>(tela, "gridNivel");
+                Assert.Equal(1, niveis.Rows.Count);
+                Assert.Equal("Nível I", ((DataRowView)niveis.Rows[0].DataBoundItem)["nm_nivel"]);
+                Assert.Equal(3500m, Convert.ToDecimal(((DataRowView)niveis.Rows[0].DataBoundItem)["vl_salario"]));
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-05: a função com o CBO; a consulta a traz de volta com a descrição da ocupação.
+        /// </summary>
+        [Fact]
+        public void Funcao_ComCbo()
+        {
+            Executar("DELETE FROM Funcao_cargo WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("INSERT IGNORE INTO Cbo (cd_cbo, nm_cbo) VALUES ('411010', 'Assistente administrativo')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadFuncaoCargo tela = Abrir(principal, new frmCadFuncaoCargo());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtNome").Text = "Chefe de setor";
+                Controle<TextBox>(tela, "txtObservacao").Text = "Chefia do setor de pessoal";
+                Controle<MaskedTextBox>(tela, "mskCBO").Text = "411010";
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Chefe";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "nm_funcao", "Chefe de setor");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("1", Controle<MaskedTextBox>(tela, "mskCodigo").Text);
+                Assert.Equal("Assistente administrativo", Controle<Label>(tela, "lblCbo").Text);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-24: o grau de escolaridade gravado e achado de novo; o código já usado não é gravado outra vez.
+        /// </summary>
+        [Fact]
+        public void Escolaridade_GravaEConsulta()
+        {
+            Executar("DELETE FROM Escolaridade WHERE cd_escolaridade = '91'");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadEscolaridade tela = Abrir(principal, new frmCadEscolaridade());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "91";
+                Controle<TextBox>(tela, "txtNome").Text = "Pós-graduação";
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+                Assert.Equal("Pós-graduação", Consultar("SELECT nm_escolaridade FROM Escolaridade WHERE cd_escolaridade = '91'").Rows[0][0]);
+
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "91";
+                Controle<TextBox>(tela, "txtNome").Text = "Outra";
+                avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 2, string.Join(" | ", avisos));
+                Assert.Equal("Pós-graduação", Consultar("SELECT nm_escolaridade FROM Escolaridade WHERE cd_escolaridade = '91'").Rows[0][0]);
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "graduação";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "cd_escolaridade", "91");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("Pós-graduação", Controle<TextBox>(tela, "txtNome").Text);
             }
             finally
             {

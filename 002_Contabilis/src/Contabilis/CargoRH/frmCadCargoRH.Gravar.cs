@@ -184,9 +184,8 @@ namespace Contabilis
 
             for (int i = 0; i < DtConsulta.Rows.Count; i++)
             {
-                if (DtConsulta.Rows[i]["fl_situacao"] == DBNull.Value)
-                    DtConsulta.Rows[i]["fl_situacao"] = DtConsulta.Rows[i]["dt_desativacao"].ToString().Equals("");
-                DtConsulta.Rows[i]["im_status"] = bool.Parse(DtConsulta.Rows[i]["fl_situacao"].ToString()) ? Contabilis.Properties.Resources.btnAplicarPeq : new System.Drawing.Bitmap(16, 16);
+                bool ativo = DtConsulta.Rows[i]["fl_situacao"] == DBNull.Value ? DtConsulta.Rows[i]["dt_desativacao"].ToString().Equals("") : Convert.ToBoolean(DtConsulta.Rows[i]["fl_situacao"]);
+                DtConsulta.Rows[i]["im_status"] = ativo ? Contabilis.Properties.Resources.btnAplicarPeq : new System.Drawing.Bitmap(16, 16);
             }
         }
 
