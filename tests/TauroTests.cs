@@ -73,6 +73,7 @@ namespace Contabilis.Tests
         {
             DataList dl = new DataList { Name = "dlItem", MaxLength = 5, Required = true, RequiredText = "Item" };
             dl.AutoCompleteWithZero.ZeroDirection = AutoCompleteWithZero.Direction.Left;
+            dl.AutoCompleteWithZero.AutoComplete = true;
             dl.DataListConfig.StoredProcedure = "dbo.ttauro_pd_item";
             dl.DataListConfig.ValueMember = "cd_item";
             dl.DataListConfig.DisplayMember = "nm_item";

@@ -503,6 +503,9 @@ namespace _ixvivex.Tauro.Components
         /// </summary>
         internal static Type TelaPrincipal()
         {
+            // a janela principal aberta vale antes de outra classe de mesmo nome carregada no processo
+            Form aberta = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "frmPrincipal");
+            if (aberta != null) return aberta.GetType();
             if (telaPrincipal != null) return telaPrincipal;
             Assembly entrada = Assembly.GetEntryAssembly();
             IEnumerable<Assembly> assemblies = new[] { entrada }.Concat(AppDomain.CurrentDomain.GetAssemblies()).Where(a => a != null);

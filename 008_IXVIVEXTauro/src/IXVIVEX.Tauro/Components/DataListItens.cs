@@ -14,10 +14,10 @@ namespace _ixvivex.Tauro.Components
     {
         public enum Condition
         {
-            None = 0, NONE = 0, Nothing = 0, NoNenhum = 0, NotSpecified = 0, Default = 0, DEFAULT = 0, Ignore = 0,
+            // Null, IsEqualNullCellValue e Empty: o valor padrão das colunas nos layouts em que aparecem (sempre sem CellValue nem mensagem)
+            None = 0, NONE = 0, Nothing = 0, NoNenhum = 0, NotSpecified = 0, Default = 0, DEFAULT = 0, Ignore = 0, Null = 0, IsEqualNullCellValue = 0, Empty = 0,
             Equal = 1, Equals = 1, EQUALS = 1, EqualTo = 1, Igual = 1, IgualA = 1, If_equal = 1,
             Different = 2, NotEqual = 2, NotEquals = 2, NotEqualTo = 2, IsNot = 2, If_not_equal = 2, CellValueDifferent = 2,
-            Null = 3, IsEqualNullCellValue = 3, Empty = 3,
             StartWith = 4,
             Match = 5,
             Do_Not_Return_If_Cell_Value_Contains = 6,
@@ -39,8 +39,6 @@ namespace _ixvivex.Tauro.Components
             string esperado = CellValue == null ? null : CellValue.ToString().Trim();
             switch (CellValueCondition)
             {
-                case Condition.Null:
-                    return string.IsNullOrEmpty(celula);
                 case Condition.Equal:
                     return esperado != null && string.Equals(celula, esperado, StringComparison.OrdinalIgnoreCase);
                 case Condition.Different:
@@ -73,11 +71,9 @@ namespace _ixvivex.Tauro.Components
             Right = 2, RIGHT = 2
         }
 
-        public AutoCompleteWithZero()
-        {
-            this.AutoComplete = true;
-        }
-
+        /// <summary>
+        /// Completa com zeros só quando ligado (os layouts gravam AutoComplete = true onde o querem).
+        /// </summary>
         public bool AutoComplete { get; set; }
 
         public Direction ZeroDirection { get; set; }
