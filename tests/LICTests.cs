@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using _ixvivex.Dados;
+using _ixvivex.Tauro.Components;
+using _ixvivex.ContabilisBusinessRules;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// Licitação e contratos (LIC) e Processo/protocolo (PRO): as telas abertas como os botões da janela principal as
+    /// abrem, preenchidas e gravadas pela barra de ferramentas, o que foi gravado lido no banco e achado de novo na consulta.
+    /// </summary>
+    public class LICTests
+    {
+        public LICTests()
+        {
+            // a cultura do programa (Program.cs): valores e datas das telas em pt-BR
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+        }
+
+        #region Meios
+
+        /// <summary>
+        /// Textos de todas as caixas de mensagem que o teste viu, para a mensagem de falha.
+        /// </summary>
+        private static readonly List<string> Avisos = new List<string>();
+
+        private static readonly string ANO_ANTERIOR = (DateTime.Today.Year - 1).ToString();
+
+        private static T Abrir<T>(T tela) where T : Form
+        {
+            frmPrincipal.formulario.Show(tela);
+            Processar(100);
+            return tela;
+        }
+
+        /// <summary>
+        /// Executa a ação respondendo "Sim" às perguntas e fechando os avisos; devolve os textos das caixas.
+        /// </summary>
+        private static List<string> Responder(Action acao)
+        {
+            List<string> mensagens = Avisos;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form caixa in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", Textos(caixa).Where(t => !string.IsNullOrEmpty(t)).Distinct().ToArray()));
+                        Button sim = Botoes(caixa).FirstOrDefault(b => b.DialogResult == DialogResult.Yes || new[] { "Yes", "Sim" }.Contains(b.Text.Replace("&", "")));
+                        if (sim != null) sim.PerformClick(); else caixa.Close();
+                    }
+                };
+                timer.Start();
+                acao();
+                Processar(50);
+                timer.Stop();
+            }
+            return mensagens;
+        }
+
+        private static IEnumerable<Button> Botoes(Control controle)
+        {
+            foreach (Control filho in controle.Controls)
+            {
+                if (filho is Button) yield return (Button)filho;
+                foreach (Button b in Botoes(filho)) yield return b;
+            }
+        }
+
+        private static IEnumerable<string> Textos(Control controle)
+        {
+            yield return controle.Text;
+            foreach (System.Reflection.FieldInfo campo in controle.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+                if (campo.FieldType == typeof(string)) yield return (string)campo.GetValue(controle);
+            foreach (Control filho in controle.Controls)
+                foreach (string texto in Textos(filho)) yield return texto;
+        }
+
+        /// <summary>
+        /// Clica o botão da barra de ferramentas (Incluir, Gravar, Excluir, Consultar...) respondendo às caixas.
+        /// </summary>
+        private static List<string> Clicar(Form tela, string botao)
+        {
+            return Responder(() => Campo<ToolStripButton>(tela, botao).PerformClick());
+        }
+
+        private static List<string> ClicarBotao(Form tela, string botao)
+        {
+            return Responder(() => Controle<Button>(tela, botao).PerformClick());
+        }
+
+        /// <summary>
+        /// O usuário digita o código no campo de busca e sai dele: o registro é carregado.
+        /// </summary>
+        private static void Escolher(Form tela, string dataList, string valor)
+        {
+            DataList dl = Controle<DataList>(tela, dataList);
+            dl.SelectedValue = valor;
+            Responder(() => dl.AfterSelect());
+        }
+
+        private static void Escrever(Form tela, string controle, string texto)
+        {
+            Controle<Control>(tela, controle).Text = texto;
+        }
+
+        private static DataTable Consultar(string sql)
+        {
+            clsAcessoDados dados = new clsAcessoDados();
+            dados.ComandoSql = true;
+            return dados._ixvivexGetDataTable(sql);
+        }
+
+        /// <summary>
+        /// Na aba de consulta: busca o texto e volta ao cadastro com a linha escolhida.
+        /// </summary>
+        private static int Buscar(Form tela, string texto, int linha = 0)
+        {
+            Clicar(tela, "btnConsultar");
+            Escrever(tela, "txtBuscar", texto);
+            ClicarBotao(tela, "btnBuscar");
+            DataGridView grid = Controle<DataGridView>(tela, "gridConsulta");
+            if (grid.Rows.Count > linha)
+            {
+                grid.CurrentCell = grid.Rows[linha].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                ClicarBotao(tela, "btnRetornar");
+            }
+            return grid.Rows.Count;
+        }
+
+        private static void FecharTela(Form tela)
+        {
+            tela.Tag = "Close";
+            Responder(() => tela.Close());
+        }
+
+        /// <summary>
+        /// Fornecedor e licitação (concorrência nº 10) que os contratos e as dispensas de teste usam.
+        /// </summary>
+        private static void CadastrarFornecedorELicitacao()
+        {
+            Executar("DELETE FROM Fornecedor_credor WHERE nu_cnpj = '" + CNPJ + "'; " +
+                     "INSERT INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor, fl_eppme) VALUES ('" + CNPJ + "', '33444555000166', 'Construtora Exemplo Ltda', 1);" +
+                     "DELETE FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Item_licitacao WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "INSERT INTO Licitacao (sq_licitacao, nu_cnpj, dt_ano, nu_licitacao, cd_baselegal, ds_objeto, tp_modalidade, dt_anomes) VALUES " +
+                     "(1, '" + CNPJ + "', '" + ANO + "', '10', '1', 'Reforma da escola municipal', '6', '" + ANO + "01')," +
+                     "(2, '" + CNPJ + "', '" + ANO + "', '3', '24', 'Compra emergencial de medicamentos', '2', '" + ANO + "01');" +
+                     "INSERT INTO Item_licitacao (nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nm_itemlicitacao, qt_itemlicitacao, vl_estimado, nu_ordem) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 1, 1, 'Reforma', 1, 150000, 1), ('" + CNPJ + "', '" + ANO + "', 2, 1, 'Medicamentos', 100, 25.5, 1);");
+        }
+
+        /// <summary>
+        /// Contrato nº 15 de ano anterior, como o cadastro de contratos de anos anteriores o grava.
+        /// </summary>
+        private static void CadastrarContratoAnterior(Form tela, string numero, string valor)
+        {
+            Clicar(tela, "btnIncluir");
+            Escrever(tela, "txtAnoContrato", ANO_ANTERIOR);
+            Escrever(tela, "txtNumero", numero);
+            Escrever(tela, "mskDtAssinatura", "10/03/" + ANO_ANTERIOR);
+            Escolher(tela, "dlTipoContrato", "3");
+            Escolher(tela, "dlModalidade", "1");
+            Escolher(tela, "dlBaseLegal", "1");
+            Escolher(tela, "dlProcesso", "10");
+            Escolher(tela, "dlFornecedor", "33444555000166");
+            Escrever(tela, "txtObjeto", "Reforma da escola municipal");
+            Escrever(tela, "mskValorTotal", valor);
+            Escrever(tela, "mskDataInicio", "15/03/" + ANO_ANTERIOR);
+            Escrever(tela, "mskDataFim", "15/03/" + ANO);
+            Clicar(tela, "btnGravar");
+        }
+
+        #endregion
+
+        #region Contratos (LIC-10, LIC-11, LIC-12)
+
+        [Fact]
+        public void ContratoAnterior_GravadoEAchadoNaConsulta()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarFornecedorELicitacao();
+                Executar("DELETE FROM Contrato WHERE nu_cnpj = '" + CNPJ + "'");
+                frmCadContratoAnterior tela = Abrir(new frmCadContratoAnterior());
+                CadastrarContratoAnterior(tela, "15", "120.000,00");
+
+                DataTable contrato = Consultar("SELECT * FROM Contrato WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(contrato.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal("15", contrato.Rows[0]["nu_contrato"]);
+                Assert.Equal(ANO_ANTERIOR, contrato.Rows[0]["dt_anocontrato"]);
+                Assert.Equal(ANO, contrato.Rows[0]["dt_ano"]);
+                Assert.Equal(120000m, contrato.Rows[0]["vl_total"]);
+                Assert.Equal("33444555000166", contrato.Rows[0]["nu_cnpjcpffornecredor"]);
+                Assert.Equal("10", contrato.Rows[0]["nu_licitacaodispensa"]);
+                Assert.Equal("3", contrato.Rows[0]["tp_natureza"]);
+
+                Assert.Equal(1, Buscar(tela, "escola"));
+                Assert.Equal("15", Controle<Control>(tela, "txtNumero").Text);
+                Assert.Equal(ANO_ANTERIOR, Controle<Control>(tela, "txtAnoContrato").Text);
+                Assert.Equal("Construtora Exemplo Ltda", Controle<DataList>(tela, "dlFornecedor").SelectedText);
+                Assert.Equal("120.000,00", Controle<Control>(tela, "mskSaldo").Text);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Fechar(principal);
+            }
+        }
+
+        #endregion
+    }
+}
