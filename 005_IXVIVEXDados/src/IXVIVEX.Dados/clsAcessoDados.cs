@@ -547,6 +547,8 @@ namespace _ixvivex.Dados
             Type destino = TipoClr(tipo);
             if (destino == null || destino.IsInstanceOfType(valor))
                 return valor;
+            if (destino == typeof(bool) && valor is string && (((string)valor).Trim() == "1" || ((string)valor).Trim() == "0"))
+                return ((string)valor).Trim() == "1"; // o bit aceita '1' e '0', como no SQL Server
             if (destino == typeof(Guid))
                 return new Guid(valor.ToString());
             if (destino == typeof(TimeSpan))
