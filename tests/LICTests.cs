@@ -22,6 +22,7 @@ namespace Contabilis.Tests
         {
             // a cultura do programa (Program.cs): valores e datas das telas em pt-BR
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            Avisos.Clear();
         }
 
         #region Meios
@@ -91,9 +92,18 @@ namespace Contabilis.Tests
             return Responder(() => Campo<ToolStripButton>(tela, botao).PerformClick());
         }
 
+        /// <summary>
+        /// Clica o botão da tela, depois de mostrar a aba em que ele está (como o usuário faria).
+        /// </summary>
         private static List<string> ClicarBotao(Form tela, string botao)
         {
-            return Responder(() => Controle<Button>(tela, botao).PerformClick());
+            Button b = Controle<Button>(tela, botao);
+            for (Control c = b; c != null; c = c.Parent)
+            {
+                TabPage aba = c as TabPage;
+                if (aba != null && aba.Parent is TabControl) ((TabControl)aba.Parent).SelectedTab = aba;
+            }
+            return Responder(() => b.PerformClick());
         }
 
         /// <summary>
@@ -177,6 +187,36 @@ namespace Contabilis.Tests
             Clicar(tela, "btnGravar");
         }
 
+
+        /// <summary>
+        /// Contrato nº 15 de ano anterior, valor 120.000,00, como o cadastro o grava (sq_contrato 1 do exercício).
+        /// </summary>
+        private static void LimparContratos()
+        {
+            CadastrarFornecedorELicitacao();
+            Executar("DELETE FROM Contrato WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Ajuste_contrato WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "DELETE FROM Cancelamento_contrato WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "'");
+        }
+
+        private static void InserirContrato()
+        {
+            LimparContratos();
+            Executar("INSERT INTO Contrato (sq_contrato, nu_cnpj, dt_ano, nu_contrato, dt_anomes, nu_cnpjcpffornecredor, ds_objeto, vl_total, tp_modalidade, nu_licitacaodispensa, " +
+                     "dt_assinatura, dt_inicio, dt_fim, tp_contrato, sg_uf, cd_baselegal, dt_anocontrato, tp_natureza) VALUES (1, '" + CNPJ + "', '" + ANO + "', '15', '" + ANO + "01', " +
+                     "'33444555000166', 'Reforma da escola municipal', 120000, '1', '10', '" + ANO_ANTERIOR + "-03-10', '" + ANO_ANTERIOR + "-03-15', '" + ANO + "-03-15', '3', 'SE', '1', '" + ANO_ANTERIOR + "', '3')");
+        }
+
+        /// <summary>
+        /// Na aba de publicações: data, veículo e descrição, e Adicionar.
+        /// </summary>
+        private static void AdicionarPublicacao(Form tela, string data, string descricao)
+        {
+            Escrever(tela, tela.Controls.Find("mskPublicacao", true).Length > 0 ? "mskPublicacao" : "mskDataPublicacao", data);
+            Escolher(tela, "dlVeiculacao", "3");
+            Escrever(tela, "txtPublicacao", descricao);
+            ClicarBotao(tela, "btnAdicionar");
+        }
+
         #endregion
 
         #region Contratos (LIC-10, LIC-11, LIC-12)
@@ -187,8 +227,7 @@ namespace Contabilis.Tests
             frmPrincipal principal = AbrirJanelaPrincipal();
             try
             {
-                CadastrarFornecedorELicitacao();
-                Executar("DELETE FROM Contrato WHERE nu_cnpj = '" + CNPJ + "'");
+                LimparContratos();
                 frmCadContratoAnterior tela = Abrir(new frmCadContratoAnterior());
                 CadastrarContratoAnterior(tela, "15", "120.000,00");
 
@@ -208,6 +247,94 @@ namespace Contabilis.Tests
                 Assert.Equal("Construtora Exemplo Ltda", Controle<DataList>(tela, "dlFornecedor").SelectedText);
                 Assert.Equal("120.000,00", Controle<Control>(tela, "mskSaldo").Text);
                 FecharTela(tela);
+            }
+            finally
+            {
+                Fechar(principal);
+            }
+        }
+
+
+        [Fact]
+        public void AjusteContrato_AcrescimoGravadoSomaAoSaldoDoContrato()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                InserirContrato();
+                frmCadAjusteContrato tela = Abrir(new frmCadAjusteContrato());
+                Clicar(tela, "btnIncluir");
+                Escolher(tela, "dlContrato", "15");
+                Escrever(tela, "mskAnoAjuste", ANO);
+                Escrever(tela, "mskNumeroAjuste", "1");
+                Escolher(tela, "dlTipo", "1");
+                Escolher(tela, "dlNatureza", "1");
+                Escrever(tela, "txtObjetoAjuste", "Acréscimo de serviços na reforma");
+                Escrever(tela, "mskValorTotalAjuste", "30.000,00");
+                Escrever(tela, "mskDataAssinatura", "02/01/" + ANO);
+                Escrever(tela, "mskDataInicio", "02/01/" + ANO);
+                Escrever(tela, "mskDataFim", "15/06/" + ANO);
+                AdicionarPublicacao(tela, "05/01/" + ANO, "Extrato do primeiro termo aditivo");
+                Clicar(tela, "btnGravar");
+
+                DataTable ajuste = Consultar("SELECT * FROM Ajuste_contrato WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(ajuste.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal(30000m, ajuste.Rows[0]["vl_total"]);
+                Assert.Equal(ANO, ajuste.Rows[0]["dt_anocontrato"]);
+                Assert.Equal("1", ajuste.Rows[0]["tp_natureza"]);
+                Assert.Equal(1, Consultar("SELECT * FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_ajuste = " + ajuste.Rows[0]["sq_ajuste"]).Rows.Count);
+
+                Assert.Equal(1, Buscar(tela, "serviços"));
+                Assert.Equal("Acréscimo de serviços na reforma", Controle<Control>(tela, "txtObjetoAjuste").Text);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridPublicacoes").Rows.Count);
+                FecharTela(tela);
+
+                // o contrato mostra o acréscimo e o saldo com ele
+                frmCadContratoAnterior contrato = Abrir(new frmCadContratoAnterior());
+                Assert.Equal(1, Buscar(contrato, "escola"));
+                Assert.Equal("30.000,00", Controle<Control>(contrato, "mskValorAcrescimo").Text);
+                Assert.Equal("150.000,00", Controle<Control>(contrato, "mskSaldo").Text);
+                FecharTela(contrato);
+            }
+            finally
+            {
+                Fechar(principal);
+            }
+        }
+
+        [Fact]
+        public void CancelamentoContrato_GravadoMarcaOContratoCancelado()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                InserirContrato();
+                frmCadCancelamentoContrato tela = Abrir(new frmCadCancelamentoContrato());
+                Clicar(tela, "btnIncluir");
+                Escolher(tela, "dlContrato", "15");
+                Escrever(tela, "mskAnoCancelamento", ANO);
+                Escrever(tela, "mskDataCancelamento", "10/02/" + ANO);
+                Escrever(tela, "txtMotivo", "Abandono da obra pela contratada");
+                Escrever(tela, "mskValorMulta", "5.000,00");
+                AdicionarPublicacao(tela, "12/02/" + ANO, "Extrato da rescisão");
+                Clicar(tela, "btnGravar");
+
+                DataTable cancelamento = Consultar("SELECT * FROM Cancelamento_contrato WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(cancelamento.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal("Abandono da obra pela contratada", cancelamento.Rows[0]["ds_motivo"]);
+                Assert.Equal(5000m, cancelamento.Rows[0]["vl_multa"]);
+
+                Assert.Equal(1, Buscar(tela, "obra"));
+                Assert.Equal("15", Controle<DataList>(tela, "dlContrato").SelectedValue);
+                Assert.True(Campo<Control>(tela, "wbContratoCancelado").Visible);
+                FecharTela(tela);
+
+                // o contrato cancelado não aceita mais alteração
+                frmCadContratoAnterior contrato = Abrir(new frmCadContratoAnterior());
+                Assert.Equal(1, Buscar(contrato, "escola"));
+                Assert.True(Campo<Control>(contrato, "wboxContratoCancelado").Visible);
+                Assert.False(Controle<Control>(contrato, "txtObjeto").Enabled);
+                FecharTela(contrato);
             }
             finally
             {
