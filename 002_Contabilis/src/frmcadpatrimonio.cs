@@ -163,7 +163,7 @@ namespace Contabilis
             try
             {
                 Cursor = Cursors.WaitCursor;
-                frmMsgAlterarNuPatrimonio frm = new frmMsgAlterarNuPatrimonio();
+                frmMsgAlterarNuProcesso frm = new frmMsgAlterarNuProcesso();
                 frm.mensagem = "Deseja alterar o Número do Patrimônio " + mskNuPatrimonio.Text + "?";
                 if (frm.ShowDialog() == DialogResult.Yes)
                 {

@@ -8,7 +8,6 @@ using DevComponents.DotNetBar;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Tauro.Validations;
-using _ixvivex.CNPJWeb.BusinessRules;
 using _ixvivex.ContabilisBusinessRules;
 
 
@@ -19,7 +18,7 @@ namespace Contabilis
         /// <summary>
         /// Estados que o formulário pode estar
         /// </summary>
-        private enum Modo { ALTERAR, INCLUIR, CANCELAR };
+        private enum Modo { INCLUIR = 1, ALTERAR, EXCLUIR, CANCELAR, GRAVAR, CONSULTAR };
 
         private void btnAlterarAgencia_Click(object sender, EventArgs e)
         {

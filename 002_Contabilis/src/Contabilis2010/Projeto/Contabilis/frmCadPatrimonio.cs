@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using DevComponents.DotNetBar;
 using _ixvivex.Tauro;
+using _ixvivex.Tauro.Validations;
 using _ixvivex.Web;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Funcoes;
@@ -180,7 +181,7 @@ namespace Contabilis
         #region CentroCusto
         private void btnListCentroCusto_Click(object sender, EventArgs e)
         {
-            if (Estado == _ixvivex.Funcoes.tipoEstado.EstadoNavegacao || Estado == _ixvivex.Funcoes.tipoEstado.EstadoManutencao)
+            if (Estado == (int)Modo.INCLUIR || Estado == (int)Modo.ALTERAR)
             {
                 try
                 {
@@ -388,7 +389,7 @@ namespace Contabilis
                                                                                                                          where Convert.ToDateTime((DateTime.TryParse(mskDtReavaliacao.Text.Trim(), out dataExaminada) ? dataExaminada : (DateTime?)null).Value).Date > DateTime.Parse(row["dt_reavaliacao"].ToString())
                                                                                                                          select decimal.Parse(row["vl_reavaliacao"].ToString())).First() : vlAquisicao) : vlAquisicao;
 
-                decimal vlPatrimonioDepreciado = CalcularDepreciacaoPatrimonio(dtReavaliacaoAnterior, vlPatrimonioAvaliacao, nuPercVlResidual, nuPercDepreciacao, mskDtReavaliacao.AnoMes, 0);
+                decimal vlPatrimonioDepreciado = CalcularDepreciacaoPatrimonio(dtReavaliacaoAnterior.Value, vlPatrimonioAvaliacao, nuPercVlResidual, nuPercDepreciacao, mskDtReavaliacao.AnoMes, 0);
 
                 vlPatrimonioAvaliacao = vlPatrimonioAvaliacao - vlPatrimonioDepreciado;
 
@@ -427,7 +428,7 @@ namespace Contabilis
                                                                                                               where Convert.ToDateTime((DateTime.TryParse(mskDtReavaliacao.Text.Trim(), out dataExaminada) ? dataExaminada : (DateTime?)null).Value).Date > DateTime.Parse(row["dt_reavaliacao"].ToString())
                                                                                                               select decimal.Parse(row["vl_reavaliacao"].ToString())).First() : vlAquisicao) : vlAquisicao;
 
-                decimal vlPatrimonioDepreciado = CalcularDepreciacaoPatrimonio(dtReavaliacaoAnterior, vlPatrimonioAvaliacao, nuPercVlResidual, nuPercDepreciacao, mskDtReavaliacao.AnoMes, 0);
+                decimal vlPatrimonioDepreciado = CalcularDepreciacaoPatrimonio(dtReavaliacaoAnterior.Value, vlPatrimonioAvaliacao, nuPercVlResidual, nuPercDepreciacao, mskDtReavaliacao.AnoMes, 0);
 
                 vlPatrimonioAvaliacao = vlPatrimonioAvaliacao - vlPatrimonioDepreciado;
 
@@ -495,7 +496,7 @@ namespace Contabilis
 
         private void btnAdicionarComponente_Click(object sender, EventArgs e)
         {
-            if (Estado == _ixvivex.Funcoes.tipoEstado.EstadoNavegacao || Estado == _ixvivex.Funcoes.tipoEstado.EstadoManutencao)
+            if (Estado == (int)Modo.INCLUIR || Estado == (int)Modo.ALTERAR)
             {
                 if (RequiredControls.IsValid(tbComponentes, null) && ExisteItemDuplicado())
                 {

@@ -12,7 +12,6 @@ using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Store.Utils.ValueObjects;
 using _ixvivex.Funcoes;
 using _ixvivex.Dados;
 using _ixvivex.Report;
@@ -548,7 +547,7 @@ namespace Contabilis
                 || !(frmPrincipal.sg_uf.Equals("SE"))
                 )
             {
-                DataRow registro = GetContaTC(String.Empty, contaSuperior, dtSequencialTC == dlTcMovimento ? TpContaEnum.MOVIMENTO : TpContaEnum.APLICACAO);
+                DataRow registro = GetContaTC(String.Empty, contaSuperior, dtSequencialTC == dlTcMovimento ? TpContaEnum.Bancaria : TpContaEnum.Aplicacao);
                 if (registro != null)
                 {
                     dtSequencialTC.SelectedValue = registro["nu_sequencialtc"].ToString();

@@ -13,7 +13,6 @@ using _ixvivex.Tauro;
 using _ixvivex.Tauro.Validations;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Web.DocumentManagement.Attachment;
 
 namespace Contabilis
 {
