@@ -11,6 +11,18 @@ CREATE TABLE IF NOT EXISTS Grupo (
   PRIMARY KEY (cd_grupo)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
+-- Estrutura organizacional (frmCadSetorOrgaoUnid, SetorOrgaoUnidOrcamentaria): em que órgão e unidade
+-- orçamentária de cada exercício o setor está.
+CREATE TABLE IF NOT EXISTS Setor_orgao_unid_orcamentaria (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  cd_orgao VARCHAR(60) NOT NULL,
+  cd_unidorcamentaria VARCHAR(60) NOT NULL,
+  sq_setor INT NOT NULL,
+  dt_desativacao DATETIME NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
 DELIMITER $$
 
 DROP PROCEDURE IF EXISTS pc_Parametros$$
@@ -182,6 +194,103 @@ CREATE FUNCTION pd_Almoxarifado_ProdutoJaPossuiRequisicaoBaixada(nu_cnpj VARCHAR
 READS SQL DATA
 BEGIN
   RETURN EXISTS (SELECT 1 FROM Baixa_item_requisicao b WHERE b.nu_cnpj = nu_cnpj AND b.sq_produto = sq_produto);
+END$$
+
+-- Setores da estrutura (frmCadSetorOrgaoUnid): o setor já está no órgão e unidade no exercício?
+DROP FUNCTION IF EXISTS pd_RH_Existe$$
+CREATE FUNCTION pd_RH_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_setor INT, cd_orgao VARCHAR(60), cd_unidorcamentaria VARCHAR(60)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Setor_orgao_unid_orcamentaria s
+    WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.sq_setor = sq_setor AND s.cd_orgao = cd_orgao AND s.cd_unidorcamentaria = cd_unidorcamentaria);
+END$$
+
+-- A estrutura do exercício: cada setor com o órgão e a unidade orçamentária em que está.
+DROP PROCEDURE IF EXISTS pd_RH_ObterLotacoes$$
+CREATE PROCEDURE pd_RH_ObterLotacoes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT s.nu_cnpj, s.dt_ano, s.cd_orgao, o.nm_orgao, s.cd_unidorcamentaria, u.nm_unidorcamentaria,
+         s.sq_setor, t.nu_setor, t.nm_setor
+  FROM Setor_orgao_unid_orcamentaria s
+  JOIN Setor t ON t.nu_cnpj = s.nu_cnpj AND t.sq_setor = s.sq_setor
+  LEFT JOIN Orgao o ON o.nu_cnpj = s.nu_cnpj AND o.dt_ano = s.dt_ano AND o.cd_orgao = s.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = s.nu_cnpj AND u.dt_ano = s.dt_ano AND u.cd_orgao = s.cd_orgao AND u.cd_unidorcamentaria = s.cd_unidorcamentaria
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano
+  ORDER BY s.cd_orgao, s.cd_unidorcamentaria, t.nu_setor;
+END$$
+
+-- Grava uma linha da estrutura (as linhas que a tela tem: nomes vêm junto e são ignorados).
+DROP PROCEDURE IF EXISTS pd_RH_SalvarSetorOrgaoUnid$$
+CREATE PROCEDURE pd_RH_SalvarSetorOrgaoUnid(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60), IN nm_orgao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(60), IN nm_unidorcamentaria VARCHAR(255), IN sq_setor INT, IN nu_setor INT, IN nm_setor VARCHAR(255))
+BEGIN
+  INSERT IGNORE INTO Setor_orgao_unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor)
+  VALUES (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor);
+END$$
+
+-- Unidades orçamentárias do órgão (ou dos órgãos/unidades listados, separados por vírgula ou barra).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterUnidOrcamentariaPorOrgao$$
+CREATE PROCEDURE pd_Contabilidade_ObterUnidOrcamentariaPorOrgao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60), IN cd_orgao VARCHAR(60), IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000))
+BEGIN
+  SELECT u.cd_orgao, u.cd_unidorcamentaria, u.nm_unidorcamentaria
+  FROM Unid_orcamentaria u
+  WHERE u.nu_cnpj = nu_cnpj AND u.dt_ano = dt_ano
+    AND (cd_orgao IS NULL OR cd_orgao = '' OR u.cd_orgao = cd_orgao)
+    AND (cd_unidorcamentaria IS NULL OR cd_unidorcamentaria = '' OR u.cd_unidorcamentaria = cd_unidorcamentaria)
+    AND (orgaos IS NULL OR orgaos = '' OR FIND_IN_SET(u.cd_orgao, REPLACE(orgaos, '|', ',')) > 0)
+    AND (unidOrcs IS NULL OR unidOrcs = '' OR FIND_IN_SET(u.cd_unidorcamentaria, REPLACE(unidOrcs, '|', ',')) > 0)
+  ORDER BY u.cd_orgao, u.cd_unidorcamentaria;
+END$$
+
+-- Setores da unidade gestora (a lista de setores da estrutura e das telas de lotação).
+DROP PROCEDURE IF EXISTS pd_Global_ConsSetor$$
+CREATE PROCEDURE pd_Global_ConsSetor(IN nu_setor VARCHAR(20), IN fl_setorEmLotacao VARCHAR(20), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_setor VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_unidOrcamentaria VARCHAR(60))
+BEGIN
+  SELECT t.sq_setor, t.nu_setor, t.nm_setor, t.dt_desativacao
+  FROM Setor t
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (nu_setor IS NULL OR nu_setor = '' OR t.nu_setor = nu_setor)
+    AND (sq_setor IS NULL OR sq_setor = '' OR t.sq_setor = sq_setor)
+    AND (IFNULL(fl_setorEmLotacao, '') NOT IN ('1', 'True') OR EXISTS (SELECT 1 FROM Setor_orgao_unid_orcamentaria s
+         WHERE s.nu_cnpj = t.nu_cnpj AND s.sq_setor = t.sq_setor AND s.dt_ano = dt_ano
+           AND (cd_orgao IS NULL OR s.cd_orgao = cd_orgao) AND (cd_unidOrcamentaria IS NULL OR s.cd_unidorcamentaria = cd_unidOrcamentaria)))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_setor, t.nm_setor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_setor;
+END$$
+
+-- Órgãos, unidades e setores da estrutura do exercício (as listas das telas de frota e patrimônio).
+DROP PROCEDURE IF EXISTS pd_Global_ObterOrgao$$
+CREATE PROCEDURE pd_Global_ObterOrgao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60))
+BEGIN
+  SELECT o.cd_orgao, o.nm_orgao
+  FROM Orgao o
+  WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano AND (cd_orgao IS NULL OR cd_orgao = '' OR o.cd_orgao = cd_orgao)
+  ORDER BY o.cd_orgao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Global_ObterUnidOrcamentaria$$
+CREATE PROCEDURE pd_Global_ObterUnidOrcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_unidOrcamentaria VARCHAR(60))
+BEGIN
+  SELECT u.cd_unidorcamentaria AS cd_unidOrcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria, u.cd_orgao
+  FROM Unid_orcamentaria u
+  WHERE u.nu_cnpj = nu_cnpj AND u.dt_ano = dt_ano
+    AND (cd_orgao IS NULL OR cd_orgao = '' OR u.cd_orgao = cd_orgao)
+    AND (cd_unidOrcamentaria IS NULL OR cd_unidOrcamentaria = '' OR u.cd_unidorcamentaria = cd_unidOrcamentaria)
+  ORDER BY u.cd_orgao, u.cd_unidorcamentaria;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Global_ObterSetorOrgaoUnidOrcamentaria$$
+CREATE PROCEDURE pd_Global_ObterSetorOrgaoUnidOrcamentaria(IN sq_setor VARCHAR(20), IN nu_setor VARCHAR(20), IN fl_naoExibirSetorDesativado VARCHAR(20), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_unidorcamentaria VARCHAR(60), IN dt_desativacao VARCHAR(40))
+BEGIN
+  SELECT t.sq_setor, t.nu_setor, t.nm_setor, t.dt_desativacao
+  FROM Setor_orgao_unid_orcamentaria s
+  JOIN Setor t ON t.nu_cnpj = s.nu_cnpj AND t.sq_setor = s.sq_setor
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano
+    AND (cd_orgao IS NULL OR cd_orgao = '' OR s.cd_orgao = cd_orgao)
+    AND (cd_unidorcamentaria IS NULL OR cd_unidorcamentaria = '' OR s.cd_unidorcamentaria = cd_unidorcamentaria)
+    AND (sq_setor IS NULL OR sq_setor = '' OR t.sq_setor = sq_setor)
+    AND (nu_setor IS NULL OR nu_setor = '' OR t.nu_setor = nu_setor)
+    AND (IFNULL(fl_naoExibirSetorDesativado, '') NOT IN ('1', 'True') OR t.dt_desativacao IS NULL OR t.dt_desativacao > NOW())
+  ORDER BY t.nu_setor;
 END$$
 
 DELIMITER ;

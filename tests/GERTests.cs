@@ -61,6 +61,9 @@ namespace Contabilis.Tests
         /// </summary>
         private static T Abrir<T>(T form) where T : Form
         {
+            // os parâmetros ValueByFrmPrincipal dos DataList leem a janela principal do programa (e não a classe
+            // frmPrincipal de mentira que os testes do Tauro declaram no mesmo processo)
+            typeof(DataList).GetField("telaPrincipal", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, typeof(frmPrincipal));
             frmPrincipal.formulario.Show(form);
             Processar(200);
             return form;
@@ -68,6 +71,7 @@ namespace Contabilis.Tests
 
         private static void Fechar(Form form)
         {
+            typeof(DataList).GetField("telaPrincipal", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             form.Tag = "Close";
             form.Close();
             form.Dispose();
@@ -106,7 +110,7 @@ namespace Contabilis.Tests
         private static void Texto(Form form, string nome, string valor)
         {
             Control c = form.Controls.Find(nome, true)[0];
-            if (c is DataList) ((DataList)c).Text = valor;
+            if (c is DataList) { ((DataList)c).SelectedValue = valor; ((DataList)c).AfterSelect(); }
             else c.Text = valor;
             Processar(50);
         }
@@ -142,6 +146,60 @@ namespace Contabilis.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is frmRelatorio).ToList())
                     f.Close();
+            }
+        }
+
+        #endregion
+
+        #region Cadastros gerais
+
+        /// <summary>
+        /// Órgão 090001, unidade 090101 e o setor 910010 (Almoxarifado Central) da unidade gestora no exercício.
+        /// </summary>
+        private static void EstruturaBasica()
+        {
+            Executar(@"INSERT IGNORE INTO Orgao (nu_cnpj, dt_ano, cd_orgao, nm_orgao) VALUES ('" + CNPJ + "', '" + ANO + @"', '090001', 'Secretaria de Administração');
+                       INSERT IGNORE INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, nm_unidorcamentaria)
+                         VALUES ('" + CNPJ + "', '" + ANO + @"', '090001', '090101', 'Departamento de Material');
+                       REPLACE INTO Setor (sq_setor, nu_cnpj, nu_setor, nm_setor) VALUES (910, '" + CNPJ + "', 910010, 'Almoxarifado Central');");
+        }
+
+        [Fact]
+        public void EstruturaOrganizacional_SetorNoOrgaoEUnidade_GravadoERelido()
+        {
+            EstruturaBasica();
+            Executar("DELETE FROM Setor_orgao_unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND sq_setor = 910");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadSetorOrgaoUnid tela = Abrir(new frmCadSetorOrgaoUnid());
+                try
+                {
+                    Processar(500);
+                    Texto(tela, "dlOrgao", "090001");
+                    Assert.True("Secretaria de Administração" == Controle<DataList>(tela, "dlOrgao").SelectedText, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "dlUnidOrc", "090101");
+                    Texto(tela, "dlSetor", "910010");
+                    Assert.Equal("Almoxarifado Central", Controle<DataList>(tela, "dlSetor").SelectedText);
+                    Clicar(tela, "btnAddItem");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                    Clicar(tela, "btnGravar");
+                    Processar(500);
+
+                    Assert.True(1 == Convert.ToInt32(Valor("SELECT COUNT(*) FROM Setor_orgao_unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_orgao = '090001' AND cd_unidorcamentaria = '090101' AND sq_setor = 910")), string.Join(" | ", mensagens.Lidas));
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("Estrutura gravada com sucesso!"));
+                    // a estrutura relida ao abrir de novo
+                    Fechar(tela);
+                    tela = Abrir(new frmCadSetorOrgaoUnid());
+                    Processar(800);
+                    DataGridView grade = Controle<DataGridView>(tela, "gvItem");
+                    Assert.Contains(grade.Rows.Cast<DataGridViewRow>(), r => r.Cells["nm_setor"].Value.ToString() == "Almoxarifado Central");
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
             }
         }
 
