@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Globalization;
+using System.Text;
 using MySqlConnector;
 
 namespace _ixvivex.Dados
@@ -537,12 +538,55 @@ namespace _ixvivex.Dados
         }
 
         /// <summary>
+        /// Uma tabela passada como parâmetro (o table-valued parameter do SQL Server, SqlDbType.Structured) vai ao
+        /// MariaDB como texto JSON, um objeto por linha ({"coluna": valor}), que a procedure lê com JSON_TABLE.
+        /// </summary>
+        private static string TabelaJson(DataTable tabela)
+        {
+            StringBuilder json = new StringBuilder("[");
+            foreach (DataRow linha in tabela.Rows)
+            {
+                if (linha.RowState == DataRowState.Deleted) continue;
+                if (json.Length > 1) json.Append(',');
+                json.Append('{');
+                for (int i = 0; i < tabela.Columns.Count; i++)
+                {
+                    if (i > 0) json.Append(',');
+                    json.Append(TextoJson(tabela.Columns[i].ColumnName)).Append(':');
+                    object v = linha[i];
+                    if (v == null || v is DBNull) json.Append("null");
+                    else if (v is bool) json.Append((bool)v ? "true" : "false");
+                    else if (v is DateTime) json.Append(TextoJson(((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)));
+                    else if (v is sbyte || v is byte || v is short || v is ushort || v is int || v is uint || v is long || v is ulong || v is float || v is double || v is decimal)
+                        json.Append(Convert.ToString(v, CultureInfo.InvariantCulture));
+                    else json.Append(TextoJson(Convert.ToString(v, CultureInfo.InvariantCulture)));
+                }
+                json.Append('}');
+            }
+            return json.Append(']').ToString();
+        }
+
+        private static string TextoJson(string texto)
+        {
+            StringBuilder sb = new StringBuilder("\"");
+            foreach (char c in texto)
+            {
+                if (c == '"' || c == '\\') sb.Append('\\').Append(c);
+                else if (c < ' ') sb.Append("\\u").Append(((int)c).ToString("x4"));
+                else sb.Append(c);
+            }
+            return sb.Append('"').ToString();
+        }
+
+        /// <summary>
         /// Converte o valor para o tipo .NET do SqlDbType.
         /// </summary>
         private static object Converter(object valor, SqlDbType tipo)
         {
             if (valor == null || valor is DBNull)
                 return DBNull.Value;
+            if (valor is DataTable)
+                return TabelaJson((DataTable)valor);
 
             Type destino = TipoClr(tipo);
             if (destino == null || destino.IsInstanceOfType(valor))
