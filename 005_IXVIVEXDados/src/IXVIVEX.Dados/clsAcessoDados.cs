@@ -591,6 +591,8 @@ namespace _ixvivex.Dados
             Type destino = TipoClr(tipo);
             if (destino == null || destino.IsInstanceOfType(valor))
                 return valor;
+            if (destino == typeof(bool) && valor is string && (((string)valor).Trim() == "1" || ((string)valor).Trim() == "0"))
+                return ((string)valor).Trim() == "1"; // o bit aceita '1' e '0', como no SQL Server
             if (destino == typeof(Guid))
                 return new Guid(valor.ToString());
             if (destino == typeof(TimeSpan))
@@ -599,6 +601,8 @@ namespace _ixvivex.Dados
                 return valor is DateTime ? new DateTimeOffset((DateTime)valor) : DateTimeOffset.Parse(valor.ToString(), CultureInfo.CurrentCulture);
             if (!(valor is IConvertible))
                 return valor;
+            if (destino == typeof(bool) && (valor as string == "0" || valor as string == "1"))
+                return (string)valor == "1";
             return Convert.ChangeType(valor, destino, CultureInfo.CurrentCulture);
         }
 

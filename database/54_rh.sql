@@ -1,0 +1,1557 @@
+-- RH (pessoal e folha): generic procedures the RH screens reach that 20_procs_*.sql lacks, custom pd_ procedures of the RH jobs,
+-- and the columns those procedures need.
+-- Tables the RH procedures read that no business-rule class inserts through a generic pi_ (the employee is kept by
+-- the employee screen's own procedures; functions, SIOPE classifications).
+CREATE TABLE IF NOT EXISTS Funcionario (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(60) NOT NULL,
+  nm_funcionario VARCHAR(255) NULL,
+  ds_apelido VARCHAR(255) NULL,
+  tp_sexo VARCHAR(20) NULL,
+  dt_nascimento DATETIME NULL,
+  dt_admissao DATETIME NULL,
+  dt_rescisao DATETIME NULL,
+  nu_pispasep VARCHAR(30) NULL,
+  nu_crc VARCHAR(60) NULL,
+  cd_cargo VARCHAR(60) NULL,
+  sq_nivel INT NULL,
+  sq_funcao INT NULL,
+  tp_vinculoempregado VARCHAR(20) NULL,
+  tp_vinculorais VARCHAR(20) NULL,
+  tp_categoria VARCHAR(20) NULL,
+  tp_ocorrencia VARCHAR(20) NULL,
+  nu_concurso VARCHAR(60) NULL,
+  fl_situacao TINYINT(1) NULL DEFAULT 1,
+  fl_folha TINYINT(1) NULL DEFAULT 1,
+  fl_faltadia TINYINT(1) NULL DEFAULT 0,
+  fl_gerarlancamento TINYINT(1) NULL DEFAULT 1,
+  fl_regimeproprio TINYINT(1) NULL DEFAULT 0,
+  fl_adiantamentoquinzenal TINYINT(1) NULL,
+  fl_anuenio TINYINT(1) NULL,
+  fl_bienio TINYINT(1) NULL,
+  fl_trienio TINYINT(1) NULL,
+  fl_quadrienio TINYINT(1) NULL,
+  fl_quinquenio TINYINT(1) NULL,
+  fl_declararais TINYINT(1) NULL,
+  fl_declarasefip TINYINT(1) NULL,
+  fl_contrachequeonline TINYINT(1) NULL,
+  ds_endereco TEXT NULL,
+  ds_complemento TEXT NULL,
+  nm_bairro VARCHAR(255) NULL,
+  cd_municipio VARCHAR(20) NULL,
+  sg_uf VARCHAR(20) NULL,
+  nu_cep VARCHAR(20) NULL,
+  nu_telefone VARCHAR(60) NULL,
+  cd_banco VARCHAR(20) NULL,
+  cd_agencia VARCHAR(20) NULL,
+  nu_contacorrente VARCHAR(30) NULL,
+  nu_tipooperacao VARCHAR(20) NULL,
+  nu_cnh VARCHAR(30) NULL,
+  tp_cnh VARCHAR(20) NULL,
+  dt_validadecnh DATETIME NULL,
+  ds_eventoespecial TEXT NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Funcao_cargo (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_funcao INT NOT NULL,
+  nm_funcao VARCHAR(255) NULL,
+  ds_funcao TEXT NULL,
+  cd_cbo VARCHAR(60) NULL,
+  dt_desativacao DATETIME NULL,
+  PRIMARY KEY (nu_cnpj, sq_funcao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Tipo_siope (
+  sq_tiposiope INT NOT NULL,
+  cd_categoria INT NULL,
+  nm_categoria VARCHAR(255) NULL,
+  tp_categoria VARCHAR(20) NULL,
+  nm_tipocategoria VARCHAR(255) NULL,
+  dt_desativacao DATETIME NULL,
+  PRIMARY KEY (sq_tiposiope)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Siope_situacao (
+  id_siopesituacao INT NOT NULL,
+  cd_siopesituacao VARCHAR(20) NULL,
+  nm_siopesituacao VARCHAR(255) NULL,
+  PRIMARY KEY (id_siopesituacao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pa_Parentesco$$
+CREATE PROCEDURE pa_Parentesco(IN cd_parentesco VARCHAR(60), IN nm_parentesco VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Parentesco t SET
+    t.nm_parentesco = nm_parentesco,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.cd_parentesco = cd_parentesco;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Parentesco_Existe$$
+CREATE FUNCTION pc_Parentesco_Existe(cd_parentesco VARCHAR(255), nm_parentesco VARCHAR(255), dt_desativacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Parentesco t
+    WHERE (cd_parentesco IS NULL OR t.cd_parentesco = cd_parentesco)
+      AND (nm_parentesco IS NULL OR t.nm_parentesco = nm_parentesco)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao)));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Parentesco$$
+CREATE PROCEDURE pe_Parentesco(IN cd_parentesco VARCHAR(255), IN nm_parentesco VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF cd_parentesco IS NOT NULL OR nm_parentesco IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Parentesco t
+    WHERE (cd_parentesco IS NULL OR t.cd_parentesco = cd_parentesco)
+      AND (nm_parentesco IS NULL OR t.nm_parentesco = nm_parentesco)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Parentesco$$
+CREATE PROCEDURE pi_Parentesco(IN cd_parentesco VARCHAR(60), IN nm_parentesco VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Parentesco (cd_parentesco, nm_parentesco, dt_desativacao)
+  VALUES (cd_parentesco, nm_parentesco, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Religiao$$
+CREATE PROCEDURE pa_Religiao(IN sq_religiao INT, IN nm_religiao VARCHAR(255))
+BEGIN
+  UPDATE Religiao t SET
+    t.nm_religiao = nm_religiao
+  WHERE t.sq_religiao = sq_religiao;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Religiao$$
+CREATE PROCEDURE pc_Religiao(IN busca VARCHAR(255), IN sq_religiao VARCHAR(255), IN nm_religiao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Religiao t
+  WHERE (sq_religiao IS NULL OR t.sq_religiao = sq_religiao)
+    AND (nm_religiao IS NULL OR t.nm_religiao = nm_religiao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_religiao, t.nm_religiao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_religiao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Religiao_Existe$$
+CREATE FUNCTION pc_Religiao_Existe(sq_religiao VARCHAR(255), nm_religiao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Religiao t
+    WHERE (sq_religiao IS NULL OR t.sq_religiao = sq_religiao)
+      AND (nm_religiao IS NULL OR t.nm_religiao = nm_religiao));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Religiao$$
+CREATE PROCEDURE pe_Religiao(IN sq_religiao VARCHAR(255), IN nm_religiao VARCHAR(255))
+BEGIN
+  IF sq_religiao IS NOT NULL OR nm_religiao IS NOT NULL THEN
+    DELETE t FROM Religiao t
+    WHERE (sq_religiao IS NULL OR t.sq_religiao = sq_religiao)
+      AND (nm_religiao IS NULL OR t.nm_religiao = nm_religiao);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Religiao$$
+CREATE PROCEDURE pi_Religiao(INOUT sq_religiao INT, IN nm_religiao VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_religiao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_religiao), 0) + 1 INTO sq_religiao FROM Religiao t WHERE 1 = 1;
+  END IF;
+  INSERT INTO Religiao (sq_religiao, nm_religiao)
+  VALUES (sq_religiao, nm_religiao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Idioma$$
+CREATE PROCEDURE pa_Idioma(IN sq_idioma INT, IN nm_idioma VARCHAR(255))
+BEGIN
+  UPDATE Idioma t SET
+    t.nm_idioma = nm_idioma
+  WHERE t.sq_idioma = sq_idioma;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Idioma$$
+CREATE PROCEDURE pc_Idioma(IN busca VARCHAR(255), IN sq_idioma VARCHAR(255), IN nm_idioma VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Idioma t
+  WHERE (sq_idioma IS NULL OR t.sq_idioma = sq_idioma)
+    AND (nm_idioma IS NULL OR t.nm_idioma = nm_idioma)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_idioma, t.nm_idioma) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_idioma;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Idioma_Existe$$
+CREATE FUNCTION pc_Idioma_Existe(sq_idioma VARCHAR(255), nm_idioma VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Idioma t
+    WHERE (sq_idioma IS NULL OR t.sq_idioma = sq_idioma)
+      AND (nm_idioma IS NULL OR t.nm_idioma = nm_idioma));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Idioma$$
+CREATE PROCEDURE pe_Idioma(IN sq_idioma VARCHAR(255), IN nm_idioma VARCHAR(255))
+BEGIN
+  IF sq_idioma IS NOT NULL OR nm_idioma IS NOT NULL THEN
+    DELETE t FROM Idioma t
+    WHERE (sq_idioma IS NULL OR t.sq_idioma = sq_idioma)
+      AND (nm_idioma IS NULL OR t.nm_idioma = nm_idioma);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Idioma$$
+CREATE PROCEDURE pi_Idioma(INOUT sq_idioma INT, IN nm_idioma VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_idioma, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_idioma), 0) + 1 INTO sq_idioma FROM Idioma t WHERE 1 = 1;
+  END IF;
+  INSERT INTO Idioma (sq_idioma, nm_idioma)
+  VALUES (sq_idioma, nm_idioma);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Cbo$$
+CREATE PROCEDURE pa_Cbo(IN cd_cbo VARCHAR(60), IN nm_cbo VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Cbo t SET
+    t.nm_cbo = nm_cbo,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.cd_cbo = cd_cbo;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Cbo_Existe$$
+CREATE FUNCTION pc_Cbo_Existe(cd_cbo VARCHAR(255), nm_cbo VARCHAR(255), dt_desativacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Cbo t
+    WHERE (cd_cbo IS NULL OR t.cd_cbo = cd_cbo)
+      AND (nm_cbo IS NULL OR t.nm_cbo = nm_cbo)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao)));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Cbo$$
+CREATE PROCEDURE pe_Cbo(IN cd_cbo VARCHAR(255), IN nm_cbo VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF cd_cbo IS NOT NULL OR nm_cbo IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Cbo t
+    WHERE (cd_cbo IS NULL OR t.cd_cbo = cd_cbo)
+      AND (nm_cbo IS NULL OR t.nm_cbo = nm_cbo)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Cbo$$
+CREATE PROCEDURE pi_Cbo(IN cd_cbo VARCHAR(60), IN nm_cbo VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Cbo (cd_cbo, nm_cbo, dt_desativacao)
+  VALUES (cd_cbo, nm_cbo, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Tipo_folha$$
+CREATE PROCEDURE pa_Tipo_folha(IN nu_cnpj VARCHAR(20), IN tp_folha INT, IN nm_tipofolha VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Tipo_folha t SET
+    t.nm_tipofolha = nm_tipofolha,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.tp_folha = tp_folha;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_folha$$
+CREATE PROCEDURE pc_Tipo_folha(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN tp_folha VARCHAR(255), IN nm_tipofolha VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_folha t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (tp_folha IS NULL OR t.tp_folha = tp_folha)
+    AND (nm_tipofolha IS NULL OR t.nm_tipofolha = nm_tipofolha)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_folha, t.nm_tipofolha) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.tp_folha;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Tipo_folha_Existe$$
+CREATE FUNCTION pc_Tipo_folha_Existe(nu_cnpj VARCHAR(255), tp_folha VARCHAR(255), nm_tipofolha VARCHAR(255), dt_desativacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Tipo_folha t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (tp_folha IS NULL OR t.tp_folha = tp_folha)
+      AND (nm_tipofolha IS NULL OR t.nm_tipofolha = nm_tipofolha)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao)));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Tipo_folha$$
+CREATE PROCEDURE pe_Tipo_folha(IN nu_cnpj VARCHAR(255), IN tp_folha VARCHAR(255), IN nm_tipofolha VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR tp_folha IS NOT NULL OR nm_tipofolha IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Tipo_folha t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (tp_folha IS NULL OR t.tp_folha = tp_folha)
+      AND (nm_tipofolha IS NULL OR t.nm_tipofolha = nm_tipofolha)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Tipo_folha$$
+CREATE PROCEDURE pi_Tipo_folha(INOUT tp_folha INT, IN nu_cnpj VARCHAR(20), IN nm_tipofolha VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  IF IFNULL(tp_folha, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.tp_folha), 0) + 1 INTO tp_folha FROM Tipo_folha t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Tipo_folha (tp_folha, nu_cnpj, nm_tipofolha, dt_desativacao)
+  VALUES (tp_folha, nu_cnpj, nm_tipofolha, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Funcao_cipa$$
+CREATE PROCEDURE pa_Funcao_cipa(IN nu_cnpj VARCHAR(20), IN sq_funcaocipa INT, IN ds_funcaocipa TEXT, IN qt_vaga INT)
+BEGIN
+  UPDATE Funcao_cipa t SET
+    t.ds_funcaocipa = ds_funcaocipa,
+    t.qt_vaga = qt_vaga
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_funcaocipa = sq_funcaocipa;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Funcao_cipa$$
+CREATE PROCEDURE pc_Funcao_cipa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_funcaocipa VARCHAR(255), IN ds_funcaocipa VARCHAR(255), IN qt_vaga VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Funcao_cipa t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_funcaocipa IS NULL OR t.sq_funcaocipa = sq_funcaocipa)
+    AND (ds_funcaocipa IS NULL OR t.ds_funcaocipa = ds_funcaocipa)
+    AND (qt_vaga IS NULL OR t.qt_vaga = qt_vaga)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_funcaocipa, t.ds_funcaocipa) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_funcaocipa;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Funcao_cipa_Existe$$
+CREATE FUNCTION pc_Funcao_cipa_Existe(nu_cnpj VARCHAR(255), sq_funcaocipa VARCHAR(255), ds_funcaocipa VARCHAR(255), qt_vaga VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Funcao_cipa t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_funcaocipa IS NULL OR t.sq_funcaocipa = sq_funcaocipa)
+      AND (ds_funcaocipa IS NULL OR t.ds_funcaocipa = ds_funcaocipa)
+      AND (qt_vaga IS NULL OR t.qt_vaga = qt_vaga));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Funcao_cipa$$
+CREATE PROCEDURE pe_Funcao_cipa(IN nu_cnpj VARCHAR(255), IN sq_funcaocipa VARCHAR(255), IN ds_funcaocipa VARCHAR(255), IN qt_vaga VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_funcaocipa IS NOT NULL OR ds_funcaocipa IS NOT NULL OR qt_vaga IS NOT NULL THEN
+    DELETE t FROM Funcao_cipa t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_funcaocipa IS NULL OR t.sq_funcaocipa = sq_funcaocipa)
+      AND (ds_funcaocipa IS NULL OR t.ds_funcaocipa = ds_funcaocipa)
+      AND (qt_vaga IS NULL OR t.qt_vaga = qt_vaga);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Funcao_cipa$$
+CREATE PROCEDURE pi_Funcao_cipa(INOUT sq_funcaocipa INT, IN nu_cnpj VARCHAR(20), IN ds_funcaocipa TEXT, IN qt_vaga INT)
+BEGIN
+  IF IFNULL(sq_funcaocipa, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_funcaocipa), 0) + 1 INTO sq_funcaocipa FROM Funcao_cipa t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Funcao_cipa (sq_funcaocipa, nu_cnpj, ds_funcaocipa, qt_vaga)
+  VALUES (sq_funcaocipa, nu_cnpj, ds_funcaocipa, qt_vaga);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Equipamento_protecao$$
+CREATE PROCEDURE pa_Equipamento_protecao(IN nu_cnpj VARCHAR(20), IN sq_equipamentoprotecao INT, IN nu_certificado VARCHAR(255), IN dt_validade DATETIME, IN ds_equipamento TEXT)
+BEGIN
+  UPDATE Equipamento_protecao t SET
+    t.nu_certificado = nu_certificado,
+    t.dt_validade = dt_validade,
+    t.ds_equipamento = ds_equipamento
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_equipamentoprotecao = sq_equipamentoprotecao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Equipamento_protecao_Existe$$
+CREATE FUNCTION pc_Equipamento_protecao_Existe(nu_cnpj VARCHAR(255), sq_equipamentoprotecao VARCHAR(255), nu_certificado VARCHAR(255), dt_validade VARCHAR(255), ds_equipamento VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Equipamento_protecao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_equipamentoprotecao IS NULL OR t.sq_equipamentoprotecao = sq_equipamentoprotecao)
+      AND (nu_certificado IS NULL OR t.nu_certificado = nu_certificado)
+      AND (dt_validade IS NULL OR t.dt_validade = ix_data(dt_validade))
+      AND (ds_equipamento IS NULL OR t.ds_equipamento = ds_equipamento));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Equipamento_protecao$$
+CREATE PROCEDURE pe_Equipamento_protecao(IN nu_cnpj VARCHAR(255), IN sq_equipamentoprotecao VARCHAR(255), IN nu_certificado VARCHAR(255), IN dt_validade VARCHAR(255), IN ds_equipamento VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_equipamentoprotecao IS NOT NULL OR nu_certificado IS NOT NULL OR dt_validade IS NOT NULL OR ds_equipamento IS NOT NULL THEN
+    DELETE t FROM Equipamento_protecao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_equipamentoprotecao IS NULL OR t.sq_equipamentoprotecao = sq_equipamentoprotecao)
+      AND (nu_certificado IS NULL OR t.nu_certificado = nu_certificado)
+      AND (dt_validade IS NULL OR t.dt_validade = ix_data(dt_validade))
+      AND (ds_equipamento IS NULL OR t.ds_equipamento = ds_equipamento);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Equipamento_protecao$$
+CREATE PROCEDURE pi_Equipamento_protecao(INOUT sq_equipamentoprotecao INT, IN nu_cnpj VARCHAR(20), IN nu_certificado VARCHAR(255), IN dt_validade DATETIME, IN ds_equipamento TEXT)
+BEGIN
+  IF IFNULL(sq_equipamentoprotecao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_equipamentoprotecao), 0) + 1 INTO sq_equipamentoprotecao FROM Equipamento_protecao t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Equipamento_protecao (sq_equipamentoprotecao, nu_cnpj, nu_certificado, dt_validade, ds_equipamento)
+  VALUES (sq_equipamentoprotecao, nu_cnpj, nu_certificado, dt_validade, ds_equipamento);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Grupo_evento_financeiro$$
+CREATE PROCEDURE pa_Grupo_evento_financeiro(IN nu_cnpj VARCHAR(20), IN sq_grupoevento INT, IN nm_grupoevento VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Grupo_evento_financeiro t SET
+    t.nm_grupoevento = nm_grupoevento,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_grupoevento = sq_grupoevento;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Grupo_evento_financeiro$$
+CREATE PROCEDURE pc_Grupo_evento_financeiro(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_grupoevento VARCHAR(255), IN nm_grupoevento VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Grupo_evento_financeiro t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_grupoevento IS NULL OR t.sq_grupoevento = sq_grupoevento)
+    AND (nm_grupoevento IS NULL OR t.nm_grupoevento = nm_grupoevento)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_grupoevento, t.nm_grupoevento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_grupoevento;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Grupo_evento_financeiro$$
+CREATE PROCEDURE pe_Grupo_evento_financeiro(IN nu_cnpj VARCHAR(255), IN sq_grupoevento VARCHAR(255), IN nm_grupoevento VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_grupoevento IS NOT NULL OR nm_grupoevento IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Grupo_evento_financeiro t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_grupoevento IS NULL OR t.sq_grupoevento = sq_grupoevento)
+      AND (nm_grupoevento IS NULL OR t.nm_grupoevento = nm_grupoevento)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Grupo_evento_financeiro$$
+CREATE PROCEDURE pi_Grupo_evento_financeiro(INOUT sq_grupoevento INT, IN nu_cnpj VARCHAR(20), IN nm_grupoevento VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  IF IFNULL(sq_grupoevento, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_grupoevento), 0) + 1 INTO sq_grupoevento FROM Grupo_evento_financeiro t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Grupo_evento_financeiro (sq_grupoevento, nu_cnpj, nm_grupoevento, dt_desativacao)
+  VALUES (sq_grupoevento, nu_cnpj, nm_grupoevento, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Tipo_direito$$
+CREATE PROCEDURE pa_Tipo_direito(IN tp_direito VARCHAR(60), IN nm_tipodireito VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Tipo_direito t SET
+    t.nm_tipodireito = nm_tipodireito,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.tp_direito = tp_direito;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Tipo_direito_Existe$$
+CREATE FUNCTION pc_Tipo_direito_Existe(tp_direito VARCHAR(255), nm_tipodireito VARCHAR(255), dt_desativacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Tipo_direito t
+    WHERE (tp_direito IS NULL OR t.tp_direito = tp_direito)
+      AND (nm_tipodireito IS NULL OR t.nm_tipodireito = nm_tipodireito)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao)));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Tipo_direito$$
+CREATE PROCEDURE pe_Tipo_direito(IN tp_direito VARCHAR(255), IN nm_tipodireito VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF tp_direito IS NOT NULL OR nm_tipodireito IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Tipo_direito t
+    WHERE (tp_direito IS NULL OR t.tp_direito = tp_direito)
+      AND (nm_tipodireito IS NULL OR t.nm_tipodireito = nm_tipodireito)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Tipo_direito$$
+CREATE PROCEDURE pi_Tipo_direito(IN tp_direito VARCHAR(60), IN nm_tipodireito VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Tipo_direito (tp_direito, nm_tipodireito, dt_desativacao)
+  VALUES (tp_direito, nm_tipodireito, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Tipo_regime_funcionario$$
+CREATE PROCEDURE pa_Tipo_regime_funcionario(IN nu_cnpj VARCHAR(20), IN sq_tipo INT, IN nm_tiporegime VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Tipo_regime_funcionario t SET
+    t.nm_tiporegime = nm_tiporegime,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_tipo = sq_tipo;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Tipo_regime_funcionario$$
+CREATE PROCEDURE pe_Tipo_regime_funcionario(IN nu_cnpj VARCHAR(255), IN sq_tipo VARCHAR(255), IN nm_tiporegime VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_tipo IS NOT NULL OR nm_tiporegime IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Tipo_regime_funcionario t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_tipo IS NULL OR t.sq_tipo = sq_tipo)
+      AND (nm_tiporegime IS NULL OR t.nm_tiporegime = nm_tiporegime)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Tipo_regime_funcionario$$
+CREATE PROCEDURE pi_Tipo_regime_funcionario(INOUT sq_tipo INT, IN nu_cnpj VARCHAR(20), IN nm_tiporegime VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  IF IFNULL(sq_tipo, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_tipo), 0) + 1 INTO sq_tipo FROM Tipo_regime_funcionario t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Tipo_regime_funcionario (sq_tipo, nu_cnpj, nm_tiporegime, dt_desativacao)
+  VALUES (sq_tipo, nu_cnpj, nm_tiporegime, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Tipo_treinamento$$
+CREATE PROCEDURE pa_Tipo_treinamento(IN sq_tipotreinamento INT, IN nm_tipotreinamento VARCHAR(255))
+BEGIN
+  UPDATE Tipo_treinamento t SET
+    t.nm_tipotreinamento = nm_tipotreinamento
+  WHERE t.sq_tipotreinamento = sq_tipotreinamento;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Tipo_treinamento_Existe$$
+CREATE FUNCTION pc_Tipo_treinamento_Existe(sq_tipotreinamento VARCHAR(255), nm_tipotreinamento VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Tipo_treinamento t
+    WHERE (sq_tipotreinamento IS NULL OR t.sq_tipotreinamento = sq_tipotreinamento)
+      AND (nm_tipotreinamento IS NULL OR t.nm_tipotreinamento = nm_tipotreinamento));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Tipo_treinamento$$
+CREATE PROCEDURE pe_Tipo_treinamento(IN sq_tipotreinamento VARCHAR(255), IN nm_tipotreinamento VARCHAR(255))
+BEGIN
+  IF sq_tipotreinamento IS NOT NULL OR nm_tipotreinamento IS NOT NULL THEN
+    DELETE t FROM Tipo_treinamento t
+    WHERE (sq_tipotreinamento IS NULL OR t.sq_tipotreinamento = sq_tipotreinamento)
+      AND (nm_tipotreinamento IS NULL OR t.nm_tipotreinamento = nm_tipotreinamento);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Tipo_treinamento$$
+CREATE PROCEDURE pi_Tipo_treinamento(INOUT sq_tipotreinamento INT, IN nm_tipotreinamento VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_tipotreinamento, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_tipotreinamento), 0) + 1 INTO sq_tipotreinamento FROM Tipo_treinamento t WHERE 1 = 1;
+  END IF;
+  INSERT INTO Tipo_treinamento (sq_tipotreinamento, nm_tipotreinamento)
+  VALUES (sq_tipotreinamento, nm_tipotreinamento);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Relogio_ponto$$
+CREATE PROCEDURE pa_Relogio_ponto(IN nu_cnpj VARCHAR(20), IN sq_relogioponto INT, IN ds_relogioponto TEXT, IN ds_local TEXT, IN nu_fabricacao VARCHAR(255), IN ds_modulobiometrico TEXT, IN nu_ip VARCHAR(255), IN nu_porta VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Relogio_ponto t SET
+    t.ds_relogioponto = ds_relogioponto,
+    t.ds_local = ds_local,
+    t.nu_fabricacao = nu_fabricacao,
+    t.ds_modulobiometrico = ds_modulobiometrico,
+    t.nu_ip = nu_ip,
+    t.nu_porta = nu_porta,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_relogioponto = sq_relogioponto;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Relogio_ponto$$
+CREATE PROCEDURE pc_Relogio_ponto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_relogioponto VARCHAR(255), IN ds_relogioponto VARCHAR(255), IN ds_local VARCHAR(255), IN nu_fabricacao VARCHAR(255), IN ds_modulobiometrico VARCHAR(255), IN nu_ip VARCHAR(255), IN nu_porta VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Relogio_ponto t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_relogioponto IS NULL OR t.sq_relogioponto = sq_relogioponto)
+    AND (ds_relogioponto IS NULL OR t.ds_relogioponto = ds_relogioponto)
+    AND (ds_local IS NULL OR t.ds_local = ds_local)
+    AND (nu_fabricacao IS NULL OR t.nu_fabricacao = nu_fabricacao)
+    AND (ds_modulobiometrico IS NULL OR t.ds_modulobiometrico = ds_modulobiometrico)
+    AND (nu_ip IS NULL OR t.nu_ip = nu_ip)
+    AND (nu_porta IS NULL OR t.nu_porta = nu_porta)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_relogioponto, t.ds_relogioponto, t.ds_local, t.nu_fabricacao, t.ds_modulobiometrico, t.nu_ip, t.nu_porta) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_relogioponto;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Relogio_ponto_Existe$$
+CREATE FUNCTION pc_Relogio_ponto_Existe(nu_cnpj VARCHAR(255), sq_relogioponto VARCHAR(255), ds_relogioponto VARCHAR(255), ds_local VARCHAR(255), nu_fabricacao VARCHAR(255), ds_modulobiometrico VARCHAR(255), nu_ip VARCHAR(255), nu_porta VARCHAR(255), dt_desativacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Relogio_ponto t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_relogioponto IS NULL OR t.sq_relogioponto = sq_relogioponto)
+      AND (ds_relogioponto IS NULL OR t.ds_relogioponto = ds_relogioponto)
+      AND (ds_local IS NULL OR t.ds_local = ds_local)
+      AND (nu_fabricacao IS NULL OR t.nu_fabricacao = nu_fabricacao)
+      AND (ds_modulobiometrico IS NULL OR t.ds_modulobiometrico = ds_modulobiometrico)
+      AND (nu_ip IS NULL OR t.nu_ip = nu_ip)
+      AND (nu_porta IS NULL OR t.nu_porta = nu_porta)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao)));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Relogio_ponto$$
+CREATE PROCEDURE pe_Relogio_ponto(IN nu_cnpj VARCHAR(255), IN sq_relogioponto VARCHAR(255), IN ds_relogioponto VARCHAR(255), IN ds_local VARCHAR(255), IN nu_fabricacao VARCHAR(255), IN ds_modulobiometrico VARCHAR(255), IN nu_ip VARCHAR(255), IN nu_porta VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_relogioponto IS NOT NULL OR ds_relogioponto IS NOT NULL OR ds_local IS NOT NULL OR nu_fabricacao IS NOT NULL OR ds_modulobiometrico IS NOT NULL OR nu_ip IS NOT NULL OR nu_porta IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Relogio_ponto t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_relogioponto IS NULL OR t.sq_relogioponto = sq_relogioponto)
+      AND (ds_relogioponto IS NULL OR t.ds_relogioponto = ds_relogioponto)
+      AND (ds_local IS NULL OR t.ds_local = ds_local)
+      AND (nu_fabricacao IS NULL OR t.nu_fabricacao = nu_fabricacao)
+      AND (ds_modulobiometrico IS NULL OR t.ds_modulobiometrico = ds_modulobiometrico)
+      AND (nu_ip IS NULL OR t.nu_ip = nu_ip)
+      AND (nu_porta IS NULL OR t.nu_porta = nu_porta)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Relogio_ponto$$
+CREATE PROCEDURE pi_Relogio_ponto(INOUT sq_relogioponto INT, IN nu_cnpj VARCHAR(20), IN ds_relogioponto TEXT, IN ds_local TEXT, IN nu_fabricacao VARCHAR(255), IN ds_modulobiometrico TEXT, IN nu_ip VARCHAR(255), IN nu_porta VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  IF IFNULL(sq_relogioponto, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_relogioponto), 0) + 1 INTO sq_relogioponto FROM Relogio_ponto t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Relogio_ponto (sq_relogioponto, nu_cnpj, ds_relogioponto, ds_local, nu_fabricacao, ds_modulobiometrico, nu_ip, nu_porta, dt_desativacao)
+  VALUES (sq_relogioponto, nu_cnpj, ds_relogioponto, ds_local, nu_fabricacao, ds_modulobiometrico, nu_ip, nu_porta, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Inss$$
+CREATE PROCEDURE pa_Inss(IN nu_percinss DECIMAL(18,6), IN dt_anomes VARCHAR(20), IN vl_faixainicial DECIMAL(18,2), IN vl_faixafinal DECIMAL(18,2), IN vl_base DECIMAL(18,2))
+BEGIN
+  UPDATE Inss t SET
+    t.vl_faixainicial = vl_faixainicial,
+    t.vl_faixafinal = vl_faixafinal,
+    t.vl_base = vl_base
+  WHERE t.nu_percinss = nu_percinss AND t.dt_anomes = dt_anomes;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Inss$$
+CREATE PROCEDURE pc_Inss(IN busca VARCHAR(255), IN nu_percinss VARCHAR(255), IN dt_anomes VARCHAR(255), IN vl_faixainicial VARCHAR(255), IN vl_faixafinal VARCHAR(255), IN vl_base VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Inss t
+  WHERE (nu_percinss IS NULL OR t.nu_percinss = nu_percinss)
+    AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+    AND (vl_faixainicial IS NULL OR t.vl_faixainicial = vl_faixainicial)
+    AND (vl_faixafinal IS NULL OR t.vl_faixafinal = vl_faixafinal)
+    AND (vl_base IS NULL OR t.vl_base = vl_base)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_percinss) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_percinss, t.dt_anomes;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Inss_Existe$$
+CREATE FUNCTION pc_Inss_Existe(nu_percinss VARCHAR(255), dt_anomes VARCHAR(255), vl_faixainicial VARCHAR(255), vl_faixafinal VARCHAR(255), vl_base VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Inss t
+    WHERE (nu_percinss IS NULL OR t.nu_percinss = nu_percinss)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (vl_faixainicial IS NULL OR t.vl_faixainicial = vl_faixainicial)
+      AND (vl_faixafinal IS NULL OR t.vl_faixafinal = vl_faixafinal)
+      AND (vl_base IS NULL OR t.vl_base = vl_base));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Inss$$
+CREATE PROCEDURE pe_Inss(IN nu_percinss VARCHAR(255), IN dt_anomes VARCHAR(255), IN vl_faixainicial VARCHAR(255), IN vl_faixafinal VARCHAR(255), IN vl_base VARCHAR(255))
+BEGIN
+  IF nu_percinss IS NOT NULL OR dt_anomes IS NOT NULL OR vl_faixainicial IS NOT NULL OR vl_faixafinal IS NOT NULL OR vl_base IS NOT NULL THEN
+    DELETE t FROM Inss t
+    WHERE (nu_percinss IS NULL OR t.nu_percinss = nu_percinss)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (vl_faixainicial IS NULL OR t.vl_faixainicial = vl_faixainicial)
+      AND (vl_faixafinal IS NULL OR t.vl_faixafinal = vl_faixafinal)
+      AND (vl_base IS NULL OR t.vl_base = vl_base);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Inss$$
+CREATE PROCEDURE pi_Inss(IN nu_percinss DECIMAL(18,6), IN dt_anomes VARCHAR(20), IN vl_faixainicial DECIMAL(18,2), IN vl_faixafinal DECIMAL(18,2), IN vl_base DECIMAL(18,2))
+BEGIN
+  INSERT INTO Inss (nu_percinss, dt_anomes, vl_faixainicial, vl_faixafinal, vl_base)
+  VALUES (nu_percinss, dt_anomes, vl_faixainicial, vl_faixafinal, vl_base);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Irrf$$
+CREATE PROCEDURE pa_Irrf(IN nu_percirrf DECIMAL(18,6), IN dt_anomes VARCHAR(20), IN vl_faixainicial DECIMAL(18,2), IN vl_faixafinal DECIMAL(18,2), IN vl_deducao DECIMAL(18,2), IN vl_deducaodependente DECIMAL(18,2))
+BEGIN
+  UPDATE Irrf t SET
+    t.vl_faixainicial = vl_faixainicial,
+    t.vl_faixafinal = vl_faixafinal,
+    t.vl_deducao = vl_deducao,
+    t.vl_deducaodependente = vl_deducaodependente
+  WHERE t.nu_percirrf = nu_percirrf AND t.dt_anomes = dt_anomes;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Irrf$$
+CREATE PROCEDURE pc_Irrf(IN busca VARCHAR(255), IN nu_percirrf VARCHAR(255), IN dt_anomes VARCHAR(255), IN vl_faixainicial VARCHAR(255), IN vl_faixafinal VARCHAR(255), IN vl_deducao VARCHAR(255), IN vl_deducaodependente VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Irrf t
+  WHERE (nu_percirrf IS NULL OR t.nu_percirrf = nu_percirrf)
+    AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+    AND (vl_faixainicial IS NULL OR t.vl_faixainicial = vl_faixainicial)
+    AND (vl_faixafinal IS NULL OR t.vl_faixafinal = vl_faixafinal)
+    AND (vl_deducao IS NULL OR t.vl_deducao = vl_deducao)
+    AND (vl_deducaodependente IS NULL OR t.vl_deducaodependente = vl_deducaodependente)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_percirrf) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_percirrf, t.dt_anomes;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Irrf_Existe$$
+CREATE FUNCTION pc_Irrf_Existe(nu_percirrf VARCHAR(255), dt_anomes VARCHAR(255), vl_faixainicial VARCHAR(255), vl_faixafinal VARCHAR(255), vl_deducao VARCHAR(255), vl_deducaodependente VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Irrf t
+    WHERE (nu_percirrf IS NULL OR t.nu_percirrf = nu_percirrf)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (vl_faixainicial IS NULL OR t.vl_faixainicial = vl_faixainicial)
+      AND (vl_faixafinal IS NULL OR t.vl_faixafinal = vl_faixafinal)
+      AND (vl_deducao IS NULL OR t.vl_deducao = vl_deducao)
+      AND (vl_deducaodependente IS NULL OR t.vl_deducaodependente = vl_deducaodependente));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Irrf$$
+CREATE PROCEDURE pe_Irrf(IN nu_percirrf VARCHAR(255), IN dt_anomes VARCHAR(255), IN vl_faixainicial VARCHAR(255), IN vl_faixafinal VARCHAR(255), IN vl_deducao VARCHAR(255), IN vl_deducaodependente VARCHAR(255))
+BEGIN
+  IF nu_percirrf IS NOT NULL OR dt_anomes IS NOT NULL OR vl_faixainicial IS NOT NULL OR vl_faixafinal IS NOT NULL OR vl_deducao IS NOT NULL OR vl_deducaodependente IS NOT NULL THEN
+    DELETE t FROM Irrf t
+    WHERE (nu_percirrf IS NULL OR t.nu_percirrf = nu_percirrf)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (vl_faixainicial IS NULL OR t.vl_faixainicial = vl_faixainicial)
+      AND (vl_faixafinal IS NULL OR t.vl_faixafinal = vl_faixafinal)
+      AND (vl_deducao IS NULL OR t.vl_deducao = vl_deducao)
+      AND (vl_deducaodependente IS NULL OR t.vl_deducaodependente = vl_deducaodependente);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Irrf$$
+CREATE PROCEDURE pi_Irrf(IN nu_percirrf DECIMAL(18,6), IN dt_anomes VARCHAR(20), IN vl_faixainicial DECIMAL(18,2), IN vl_faixafinal DECIMAL(18,2), IN vl_deducao DECIMAL(18,2), IN vl_deducaodependente DECIMAL(18,2))
+BEGIN
+  INSERT INTO Irrf (nu_percirrf, dt_anomes, vl_faixainicial, vl_faixafinal, vl_deducao, vl_deducaodependente)
+  VALUES (nu_percirrf, dt_anomes, vl_faixainicial, vl_faixafinal, vl_deducao, vl_deducaodependente);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Salario_familia$$
+CREATE PROCEDURE pa_Salario_familia(IN vl_faixainicial DECIMAL(18,2), IN vl_faixafinal DECIMAL(18,2), IN dt_anomes VARCHAR(20), IN vl_remuneracao DECIMAL(18,2))
+BEGIN
+  UPDATE Salario_familia t SET
+    t.vl_remuneracao = vl_remuneracao
+  WHERE t.vl_faixainicial = vl_faixainicial AND t.vl_faixafinal = vl_faixafinal AND t.dt_anomes = dt_anomes;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Salario_familia$$
+CREATE PROCEDURE pc_Salario_familia(IN busca VARCHAR(255), IN vl_faixainicial VARCHAR(255), IN vl_faixafinal VARCHAR(255), IN dt_anomes VARCHAR(255), IN vl_remuneracao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Salario_familia t
+  WHERE (vl_faixainicial IS NULL OR t.vl_faixainicial = vl_faixainicial)
+    AND (vl_faixafinal IS NULL OR t.vl_faixafinal = vl_faixafinal)
+    AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+    AND (vl_remuneracao IS NULL OR t.vl_remuneracao = vl_remuneracao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.vl_faixainicial, t.vl_faixafinal) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.vl_faixainicial, t.vl_faixafinal, t.dt_anomes;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Salario_familia_Existe$$
+CREATE FUNCTION pc_Salario_familia_Existe(vl_faixainicial VARCHAR(255), vl_faixafinal VARCHAR(255), dt_anomes VARCHAR(255), vl_remuneracao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Salario_familia t
+    WHERE (vl_faixainicial IS NULL OR t.vl_faixainicial = vl_faixainicial)
+      AND (vl_faixafinal IS NULL OR t.vl_faixafinal = vl_faixafinal)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (vl_remuneracao IS NULL OR t.vl_remuneracao = vl_remuneracao));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Salario_familia$$
+CREATE PROCEDURE pe_Salario_familia(IN vl_faixainicial VARCHAR(255), IN vl_faixafinal VARCHAR(255), IN dt_anomes VARCHAR(255), IN vl_remuneracao VARCHAR(255))
+BEGIN
+  IF vl_faixainicial IS NOT NULL OR vl_faixafinal IS NOT NULL OR dt_anomes IS NOT NULL OR vl_remuneracao IS NOT NULL THEN
+    DELETE t FROM Salario_familia t
+    WHERE (vl_faixainicial IS NULL OR t.vl_faixainicial = vl_faixainicial)
+      AND (vl_faixafinal IS NULL OR t.vl_faixafinal = vl_faixafinal)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (vl_remuneracao IS NULL OR t.vl_remuneracao = vl_remuneracao);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Salario_familia$$
+CREATE PROCEDURE pi_Salario_familia(IN vl_faixainicial DECIMAL(18,2), IN vl_faixafinal DECIMAL(18,2), IN dt_anomes VARCHAR(20), IN vl_remuneracao DECIMAL(18,2))
+BEGIN
+  INSERT INTO Salario_familia (vl_faixainicial, vl_faixafinal, dt_anomes, vl_remuneracao)
+  VALUES (vl_faixainicial, vl_faixafinal, dt_anomes, vl_remuneracao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Rat_fap_sefip$$
+CREATE PROCEDURE pa_Rat_fap_sefip(IN nu_cnpj VARCHAR(20), IN dt_anomes VARCHAR(20), IN nu_aliquotarat DECIMAL(18,6), IN nu_aliquotaratajustada DECIMAL(18,6))
+BEGIN
+  UPDATE Rat_fap_sefip t SET
+    t.nu_aliquotarat = nu_aliquotarat,
+    t.nu_aliquotaratajustada = nu_aliquotaratajustada
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anomes = dt_anomes;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Rat_fap_sefip$$
+CREATE PROCEDURE pc_Rat_fap_sefip(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_anomes VARCHAR(255), IN nu_aliquotarat VARCHAR(255), IN nu_aliquotaratajustada VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Rat_fap_sefip t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+    AND (nu_aliquotarat IS NULL OR t.nu_aliquotarat = nu_aliquotarat)
+    AND (nu_aliquotaratajustada IS NULL OR t.nu_aliquotaratajustada = nu_aliquotaratajustada)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_aliquotarat, t.nu_aliquotaratajustada) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.dt_anomes;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Rat_fap_sefip$$
+CREATE PROCEDURE pe_Rat_fap_sefip(IN nu_cnpj VARCHAR(255), IN dt_anomes VARCHAR(255), IN nu_aliquotarat VARCHAR(255), IN nu_aliquotaratajustada VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_anomes IS NOT NULL OR nu_aliquotarat IS NOT NULL OR nu_aliquotaratajustada IS NOT NULL THEN
+    DELETE t FROM Rat_fap_sefip t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (nu_aliquotarat IS NULL OR t.nu_aliquotarat = nu_aliquotarat)
+      AND (nu_aliquotaratajustada IS NULL OR t.nu_aliquotaratajustada = nu_aliquotaratajustada);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Rat_fap_sefip$$
+CREATE PROCEDURE pi_Rat_fap_sefip(IN nu_cnpj VARCHAR(20), IN dt_anomes VARCHAR(20), IN nu_aliquotarat DECIMAL(18,6), IN nu_aliquotaratajustada DECIMAL(18,6))
+BEGIN
+  INSERT INTO Rat_fap_sefip (nu_cnpj, dt_anomes, nu_aliquotarat, nu_aliquotaratajustada)
+  VALUES (nu_cnpj, dt_anomes, nu_aliquotarat, nu_aliquotaratajustada);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Rais$$
+CREATE PROCEDURE pa_Rais(IN nu_cnpj VARCHAR(20), IN dt_anocalendario VARCHAR(20), IN dt_anoreferencia VARCHAR(20), IN dt_mesbase VARCHAR(20), IN fl_retificadora TINYINT(1), IN fl_possuicertificado TINYINT(1))
+BEGIN
+  UPDATE Rais t SET
+    t.dt_anoreferencia = dt_anoreferencia,
+    t.dt_mesbase = dt_mesbase,
+    t.fl_retificadora = fl_retificadora,
+    t.fl_possuicertificado = fl_possuicertificado
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anocalendario = dt_anocalendario;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Rais$$
+CREATE PROCEDURE pc_Rais(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_anocalendario VARCHAR(255), IN dt_anoreferencia VARCHAR(255), IN dt_mesbase VARCHAR(255), IN fl_retificadora VARCHAR(255), IN fl_possuicertificado VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Rais t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_anocalendario IS NULL OR t.dt_anocalendario = dt_anocalendario)
+    AND (dt_anoreferencia IS NULL OR t.dt_anoreferencia = dt_anoreferencia)
+    AND (dt_mesbase IS NULL OR t.dt_mesbase = dt_mesbase)
+    AND (fl_retificadora IS NULL OR t.fl_retificadora = ix_bit(fl_retificadora))
+    AND (fl_possuicertificado IS NULL OR t.fl_possuicertificado = ix_bit(fl_possuicertificado))
+  ORDER BY t.nu_cnpj, t.dt_anocalendario;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Rais_Existe$$
+CREATE FUNCTION pc_Rais_Existe(nu_cnpj VARCHAR(255), dt_anocalendario VARCHAR(255), dt_anoreferencia VARCHAR(255), dt_mesbase VARCHAR(255), fl_retificadora VARCHAR(255), fl_possuicertificado VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Rais t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anocalendario IS NULL OR t.dt_anocalendario = dt_anocalendario)
+      AND (dt_anoreferencia IS NULL OR t.dt_anoreferencia = dt_anoreferencia)
+      AND (dt_mesbase IS NULL OR t.dt_mesbase = dt_mesbase)
+      AND (fl_retificadora IS NULL OR t.fl_retificadora = ix_bit(fl_retificadora))
+      AND (fl_possuicertificado IS NULL OR t.fl_possuicertificado = ix_bit(fl_possuicertificado)));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Rais$$
+CREATE PROCEDURE pe_Rais(IN nu_cnpj VARCHAR(255), IN dt_anocalendario VARCHAR(255), IN dt_anoreferencia VARCHAR(255), IN dt_mesbase VARCHAR(255), IN fl_retificadora VARCHAR(255), IN fl_possuicertificado VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_anocalendario IS NOT NULL OR dt_anoreferencia IS NOT NULL OR dt_mesbase IS NOT NULL OR fl_retificadora IS NOT NULL OR fl_possuicertificado IS NOT NULL THEN
+    DELETE t FROM Rais t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anocalendario IS NULL OR t.dt_anocalendario = dt_anocalendario)
+      AND (dt_anoreferencia IS NULL OR t.dt_anoreferencia = dt_anoreferencia)
+      AND (dt_mesbase IS NULL OR t.dt_mesbase = dt_mesbase)
+      AND (fl_retificadora IS NULL OR t.fl_retificadora = ix_bit(fl_retificadora))
+      AND (fl_possuicertificado IS NULL OR t.fl_possuicertificado = ix_bit(fl_possuicertificado));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Rais$$
+CREATE PROCEDURE pi_Rais(IN nu_cnpj VARCHAR(20), IN dt_anocalendario VARCHAR(20), IN dt_anoreferencia VARCHAR(20), IN dt_mesbase VARCHAR(20), IN fl_retificadora TINYINT(1), IN fl_possuicertificado TINYINT(1))
+BEGIN
+  INSERT INTO Rais (nu_cnpj, dt_anocalendario, dt_anoreferencia, dt_mesbase, fl_retificadora, fl_possuicertificado)
+  VALUES (nu_cnpj, dt_anocalendario, dt_anoreferencia, dt_mesbase, fl_retificadora, fl_possuicertificado);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Concurso$$
+CREATE PROCEDURE pa_Concurso(IN nu_cnpj VARCHAR(20), IN nu_concurso VARCHAR(60), IN ds_localpublicacao TEXT, IN dt_publicacao DATETIME, IN dt_validade DATETIME, IN dt_prorrogacao DATETIME, IN nu_processotcm VARCHAR(255), IN tp_concurso VARCHAR(255), IN dt_anomes VARCHAR(20))
+BEGIN
+  UPDATE Concurso t SET
+    t.ds_localpublicacao = ds_localpublicacao,
+    t.dt_publicacao = dt_publicacao,
+    t.dt_validade = dt_validade,
+    t.dt_prorrogacao = dt_prorrogacao,
+    t.nu_processotcm = nu_processotcm,
+    t.tp_concurso = tp_concurso,
+    t.dt_anomes = dt_anomes
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_concurso = nu_concurso;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Concurso_Existe$$
+CREATE FUNCTION pc_Concurso_Existe(nu_cnpj VARCHAR(255), nu_concurso VARCHAR(255), ds_localpublicacao VARCHAR(255), dt_publicacao VARCHAR(255), dt_validade VARCHAR(255), dt_prorrogacao VARCHAR(255), nu_processotcm VARCHAR(255), tp_concurso VARCHAR(255), dt_anomes VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Concurso t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_concurso IS NULL OR t.nu_concurso = nu_concurso)
+      AND (ds_localpublicacao IS NULL OR t.ds_localpublicacao = ds_localpublicacao)
+      AND (dt_publicacao IS NULL OR t.dt_publicacao = ix_data(dt_publicacao))
+      AND (dt_validade IS NULL OR t.dt_validade = ix_data(dt_validade))
+      AND (dt_prorrogacao IS NULL OR t.dt_prorrogacao = ix_data(dt_prorrogacao))
+      AND (nu_processotcm IS NULL OR t.nu_processotcm = nu_processotcm)
+      AND (tp_concurso IS NULL OR t.tp_concurso = tp_concurso)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Concurso$$
+CREATE PROCEDURE pe_Concurso(IN nu_cnpj VARCHAR(255), IN nu_concurso VARCHAR(255), IN ds_localpublicacao VARCHAR(255), IN dt_publicacao VARCHAR(255), IN dt_validade VARCHAR(255), IN dt_prorrogacao VARCHAR(255), IN nu_processotcm VARCHAR(255), IN tp_concurso VARCHAR(255), IN dt_anomes VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR nu_concurso IS NOT NULL OR ds_localpublicacao IS NOT NULL OR dt_publicacao IS NOT NULL OR dt_validade IS NOT NULL OR dt_prorrogacao IS NOT NULL OR nu_processotcm IS NOT NULL OR tp_concurso IS NOT NULL OR dt_anomes IS NOT NULL THEN
+    DELETE t FROM Concurso t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_concurso IS NULL OR t.nu_concurso = nu_concurso)
+      AND (ds_localpublicacao IS NULL OR t.ds_localpublicacao = ds_localpublicacao)
+      AND (dt_publicacao IS NULL OR t.dt_publicacao = ix_data(dt_publicacao))
+      AND (dt_validade IS NULL OR t.dt_validade = ix_data(dt_validade))
+      AND (dt_prorrogacao IS NULL OR t.dt_prorrogacao = ix_data(dt_prorrogacao))
+      AND (nu_processotcm IS NULL OR t.nu_processotcm = nu_processotcm)
+      AND (tp_concurso IS NULL OR t.tp_concurso = tp_concurso)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Concurso$$
+CREATE PROCEDURE pi_Concurso(IN nu_cnpj VARCHAR(20), IN nu_concurso VARCHAR(60), IN ds_localpublicacao TEXT, IN dt_publicacao DATETIME, IN dt_validade DATETIME, IN dt_prorrogacao DATETIME, IN nu_processotcm VARCHAR(255), IN tp_concurso VARCHAR(255), IN dt_anomes VARCHAR(20))
+BEGIN
+  INSERT INTO Concurso (nu_cnpj, nu_concurso, ds_localpublicacao, dt_publicacao, dt_validade, dt_prorrogacao, nu_processotcm, tp_concurso, dt_anomes)
+  VALUES (nu_cnpj, nu_concurso, ds_localpublicacao, dt_publicacao, dt_validade, dt_prorrogacao, nu_processotcm, tp_concurso, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Sindicato$$
+CREATE PROCEDURE pa_Sindicato(IN nm_sindicato VARCHAR(255), IN sg_uf VARCHAR(20), IN nu_telefone VARCHAR(255), IN nu_celular VARCHAR(255), IN nm_responsavel VARCHAR(255), IN ds_email TEXT, IN fl_descontoanual TINYINT(1), IN cd_municipio VARCHAR(255), IN dt_desativacao DATETIME, IN cd_entidadesindical VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cnpjsindicato VARCHAR(20), IN sq_evento INT, IN nu_cnpjsindicatoexportacao VARCHAR(30))
+BEGIN
+  UPDATE Sindicato t SET
+    t.nm_sindicato = nm_sindicato,
+    t.sg_uf = sg_uf,
+    t.nu_telefone = nu_telefone,
+    t.nu_celular = nu_celular,
+    t.nm_responsavel = nm_responsavel,
+    t.ds_email = ds_email,
+    t.fl_descontoanual = fl_descontoanual,
+    t.cd_municipio = cd_municipio,
+    t.dt_desativacao = dt_desativacao,
+    t.cd_entidadesindical = cd_entidadesindical,
+    t.sq_evento = sq_evento,
+    t.nu_cnpjsindicatoexportacao = nu_cnpjsindicatoexportacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cnpjsindicato = nu_cnpjsindicato;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_sindicato_sindicato_evento$$
+CREATE PROCEDURE pa_sindicato_sindicato_evento(IN sq_evento INT, IN dt_desativacao DATETIME, IN nu_cnpj VARCHAR(20), IN nu_cnpjsindicato VARCHAR(20))
+BEGIN
+  UPDATE Sindicato_evento t SET
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cnpjsindicato = nu_cnpjsindicato AND t.sq_evento = sq_evento;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Sindicato$$
+CREATE PROCEDURE pc_Sindicato(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cnpjsindicato VARCHAR(255), IN nm_sindicato VARCHAR(255), IN sg_uf VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_celular VARCHAR(255), IN nm_responsavel VARCHAR(255), IN ds_email VARCHAR(255), IN fl_descontoanual VARCHAR(255), IN cd_municipio VARCHAR(255), IN dt_desativacao VARCHAR(255), IN cd_entidadesindical VARCHAR(255), IN sq_evento VARCHAR(255), IN nu_cnpjsindicatoexportacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Sindicato t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_cnpjsindicato IS NULL OR t.nu_cnpjsindicato = nu_cnpjsindicato)
+    AND (nm_sindicato IS NULL OR t.nm_sindicato = nm_sindicato)
+    AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+    AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+    AND (nu_celular IS NULL OR t.nu_celular = nu_celular)
+    AND (nm_responsavel IS NULL OR t.nm_responsavel = nm_responsavel)
+    AND (ds_email IS NULL OR t.ds_email = ds_email)
+    AND (fl_descontoanual IS NULL OR t.fl_descontoanual = ix_bit(fl_descontoanual))
+    AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (cd_entidadesindical IS NULL OR t.cd_entidadesindical = cd_entidadesindical)
+    AND (sq_evento IS NULL OR t.sq_evento = sq_evento)
+    AND (nu_cnpjsindicatoexportacao IS NULL OR t.nu_cnpjsindicatoexportacao = nu_cnpjsindicatoexportacao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cnpjsindicato, t.nm_sindicato, t.nu_telefone, t.nu_celular, t.nm_responsavel, t.ds_email, t.nu_cnpjsindicatoexportacao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.nu_cnpjsindicato;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Sindicato_Existe$$
+CREATE FUNCTION pc_Sindicato_Existe(nu_cnpj VARCHAR(255), nu_cnpjsindicato VARCHAR(255), nm_sindicato VARCHAR(255), sg_uf VARCHAR(255), nu_telefone VARCHAR(255), nu_celular VARCHAR(255), nm_responsavel VARCHAR(255), ds_email VARCHAR(255), fl_descontoanual VARCHAR(255), cd_municipio VARCHAR(255), dt_desativacao VARCHAR(255), cd_entidadesindical VARCHAR(255), sq_evento VARCHAR(255), nu_cnpjsindicatoexportacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Sindicato t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cnpjsindicato IS NULL OR t.nu_cnpjsindicato = nu_cnpjsindicato)
+      AND (nm_sindicato IS NULL OR t.nm_sindicato = nm_sindicato)
+      AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+      AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+      AND (nu_celular IS NULL OR t.nu_celular = nu_celular)
+      AND (nm_responsavel IS NULL OR t.nm_responsavel = nm_responsavel)
+      AND (ds_email IS NULL OR t.ds_email = ds_email)
+      AND (fl_descontoanual IS NULL OR t.fl_descontoanual = ix_bit(fl_descontoanual))
+      AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+      AND (cd_entidadesindical IS NULL OR t.cd_entidadesindical = cd_entidadesindical)
+      AND (sq_evento IS NULL OR t.sq_evento = sq_evento)
+      AND (nu_cnpjsindicatoexportacao IS NULL OR t.nu_cnpjsindicatoexportacao = nu_cnpjsindicatoexportacao));
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Sindicato_Sindicato_evento$$
+CREATE PROCEDURE pc_Sindicato_Sindicato_evento(IN nu_cnpj VARCHAR(255), IN nu_cnpjsindicato VARCHAR(255), IN sq_evento VARCHAR(255), IN busca VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Sindicato_evento t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_cnpjsindicato IS NULL OR t.nu_cnpjsindicato = nu_cnpjsindicato)
+    AND (sq_evento IS NULL OR t.sq_evento = sq_evento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cnpjsindicato, t.sq_evento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.nu_cnpjsindicato, t.sq_evento;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Sindicato$$
+CREATE PROCEDURE pe_Sindicato(IN nu_cnpj VARCHAR(255), IN nu_cnpjsindicato VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR nu_cnpjsindicato IS NOT NULL THEN
+    DELETE c FROM Sindicato_evento c
+    WHERE EXISTS (SELECT 1 FROM Sindicato t WHERE c.nu_cnpj = t.nu_cnpj AND c.nu_cnpjsindicato = t.nu_cnpjsindicato
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cnpjsindicato IS NULL OR t.nu_cnpjsindicato = nu_cnpjsindicato));
+    DELETE t FROM Sindicato t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cnpjsindicato IS NULL OR t.nu_cnpjsindicato = nu_cnpjsindicato);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_sindicato_sindicato_evento$$
+CREATE PROCEDURE pe_sindicato_sindicato_evento(IN sq_evento VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cnpjsindicato VARCHAR(255))
+BEGIN
+  IF sq_evento IS NOT NULL OR nu_cnpj IS NOT NULL OR nu_cnpjsindicato IS NOT NULL THEN
+    DELETE t FROM Sindicato_evento t
+    WHERE (sq_evento IS NULL OR t.sq_evento = sq_evento)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cnpjsindicato IS NULL OR t.nu_cnpjsindicato = nu_cnpjsindicato);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Sindicato$$
+CREATE PROCEDURE pi_Sindicato(IN nm_sindicato VARCHAR(255), IN sg_uf VARCHAR(20), IN nu_telefone VARCHAR(255), IN nu_celular VARCHAR(255), IN nm_responsavel VARCHAR(255), IN ds_email TEXT, IN fl_descontoanual TINYINT(1), IN cd_municipio VARCHAR(255), IN dt_desativacao DATETIME, IN cd_entidadesindical VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cnpjsindicato VARCHAR(20), IN sq_evento INT, IN nu_cnpjsindicatoexportacao VARCHAR(30))
+BEGIN
+  INSERT INTO Sindicato (nm_sindicato, sg_uf, nu_telefone, nu_celular, nm_responsavel, ds_email, fl_descontoanual, cd_municipio, dt_desativacao, cd_entidadesindical, nu_cnpj, nu_cnpjsindicato, sq_evento, nu_cnpjsindicatoexportacao)
+  VALUES (nm_sindicato, sg_uf, nu_telefone, nu_celular, nm_responsavel, ds_email, fl_descontoanual, cd_municipio, dt_desativacao, cd_entidadesindical, nu_cnpj, nu_cnpjsindicato, sq_evento, nu_cnpjsindicatoexportacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_sindicato_sindicato_evento$$
+CREATE PROCEDURE pi_sindicato_sindicato_evento(IN sq_evento INT, IN nu_cnpj VARCHAR(20), IN nu_cnpjsindicato VARCHAR(20), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Sindicato_evento (sq_evento, nu_cnpj, nu_cnpjsindicato, dt_desativacao)
+  VALUES (sq_evento, nu_cnpj, nu_cnpjsindicato, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Treinamento_fornecedor_credor$$
+CREATE PROCEDURE pa_Treinamento_fornecedor_credor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Treinamento_fornecedor_credor t SET
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Treinamento_fornecedor_credor$$
+CREATE PROCEDURE pc_Treinamento_fornecedor_credor(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Treinamento_fornecedor_credor t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cnpjcpffornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.nu_cnpjcpffornecredor;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Treinamento_fornecedor_credor_Existe$$
+CREATE FUNCTION pc_Treinamento_fornecedor_credor_Existe(nu_cnpj VARCHAR(255), nu_cnpjcpffornecredor VARCHAR(255), dt_desativacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Treinamento_fornecedor_credor t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao)));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Treinamento_fornecedor_credor$$
+CREATE PROCEDURE pe_Treinamento_fornecedor_credor(IN nu_cnpj VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR nu_cnpjcpffornecredor IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Treinamento_fornecedor_credor t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Treinamento_fornecedor_credor$$
+CREATE PROCEDURE pi_Treinamento_fornecedor_credor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Treinamento_fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, dt_desativacao)
+  VALUES (nu_cnpj, nu_cnpjcpffornecredor, dt_desativacao);
+END$$
+
+
+DROP PROCEDURE IF EXISTS pd_RH_TreinamentoFornecedorCredor$$
+CREATE PROCEDURE pd_RH_TreinamentoFornecedorCredor(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20), IN dt_desativacao VARCHAR(255), IN tp_pessoa CHAR(1))
+BEGIN
+  SELECT t.nu_cnpj, t.nu_cnpjcpffornecredor, f.nm_fornecredor AS nm_forneCredor, t.dt_desativacao
+  FROM Treinamento_fornecedor_credor t
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = t.nu_cnpj AND f.nu_cnpjcpffornecredor = t.nu_cnpjcpffornecredor
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (tp_pessoa IS NULL OR (tp_pessoa = 'J' AND LENGTH(t.nu_cnpjcpffornecredor) = 14) OR (tp_pessoa = 'F' AND LENGTH(t.nu_cnpjcpffornecredor) = 11))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cnpjcpffornecredor, f.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_fornecredor;
+END$$
+
+-- Eventos financeiros da unidade para as listas (ds_tpEvento: provento ou desconto)
+DROP PROCEDURE IF EXISTS pd_RH_ConsEventoFinanceiro$$
+CREATE PROCEDURE pd_RH_ConsEventoFinanceiro(IN sq_evento VARCHAR(255), IN fl_protegido VARCHAR(255), IN fl_base VARCHAR(255), IN fl_rendimento VARCHAR(255), IN fl_ativo VARCHAR(255), IN fl_especial VARCHAR(255), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN tp_interno VARCHAR(255), IN tp_evento VARCHAR(255))
+BEGIN
+  SELECT t.sq_evento, t.nm_evento, t.tp_evento,
+         CASE t.tp_evento WHEN 'P' THEN 'Provento' WHEN 'D' THEN 'Desconto' ELSE 'Informativo' END AS ds_tpEvento
+  FROM Evento_financeiro t
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_evento, '') = '' OR t.sq_evento = sq_evento)
+    AND (IFNULL(fl_protegido, '') = '' OR IFNULL(t.fl_protegido, 0) = ix_bit(fl_protegido))
+    AND (IFNULL(fl_base, '') = '' OR IFNULL(t.fl_base, 0) = ix_bit(fl_base))
+    AND (IFNULL(fl_rendimento, '') = '' OR IFNULL(t.fl_rendimento, 0) = ix_bit(fl_rendimento))
+    AND (IFNULL(fl_ativo, '') = '' OR ix_bit(fl_ativo) = 0 OR t.dt_desativacao IS NULL OR t.dt_desativacao > NOW())
+    AND (IFNULL(tp_interno, '') = '' OR t.tp_interno = tp_interno)
+    AND (IFNULL(tp_evento, '') = '' OR t.tp_evento = tp_evento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_evento, t.nm_evento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_evento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ConsEvento_financeiro$$
+CREATE PROCEDURE pd_ConsEvento_financeiro(IN busca VARCHAR(255), IN sq_evento VARCHAR(255), IN fl_protegido VARCHAR(255), IN fl_base VARCHAR(255), IN fl_rendimento VARCHAR(255), IN fl_ativo VARCHAR(255), IN fl_especial VARCHAR(255), IN nu_cnpj VARCHAR(20), IN tp_interno VARCHAR(255), IN tp_evento VARCHAR(255))
+BEGIN
+  SELECT t.*,
+         CASE t.tp_evento WHEN 'P' THEN 'Provento' WHEN 'D' THEN 'Desconto' ELSE 'Informativo' END AS ds_tpEvento
+  FROM Evento_financeiro t
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_evento, '') = '' OR t.sq_evento = sq_evento)
+    AND (IFNULL(fl_protegido, '') = '' OR IFNULL(t.fl_protegido, 0) = ix_bit(fl_protegido))
+    AND (IFNULL(fl_base, '') = '' OR IFNULL(t.fl_base, 0) = ix_bit(fl_base))
+    AND (IFNULL(fl_rendimento, '') = '' OR IFNULL(t.fl_rendimento, 0) = ix_bit(fl_rendimento))
+    AND (IFNULL(fl_ativo, '') = '' OR ix_bit(fl_ativo) = 0 OR t.dt_desativacao IS NULL OR t.dt_desativacao > NOW())
+    AND (IFNULL(tp_interno, '') = '' OR t.tp_interno = tp_interno)
+    AND (IFNULL(tp_evento, '') = '' OR t.tp_evento = tp_evento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_evento, t.nm_evento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_ordem, t.sq_evento;
+END$$
+
+-- Descrição de um evento (EventoFinanceiro.ConsultaDescricao)
+DROP PROCEDURE IF EXISTS pd_ObterDescricaoEvento$$
+CREATE PROCEDURE pd_ObterDescricaoEvento(OUT nm_evento VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_evento VARCHAR(255))
+BEGIN
+  SELECT e.nm_evento INTO nm_evento FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_evento LIMIT 1;
+END$$
+
+-- Eventos internos do cálculo e o evento da unidade ligado a cada um
+DROP PROCEDURE IF EXISTS pd_ConsEventoInterno$$
+CREATE PROCEDURE pd_ConsEventoInterno(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT e.nu_cnpj, e.sq_evento, e.nm_evento, e.tp_interno, t.nm_eventointerno
+  FROM Evento_financeiro e
+  JOIN Tipo_evento_interno t ON t.tp_interno = e.tp_interno
+  WHERE e.nu_cnpj = nu_cnpj
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', e.sq_evento, e.nm_evento, t.nm_eventointerno) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_interno;
+END$$
+
+-- Um evento interno fica num só evento da unidade; sem tp_interno o evento deixa de ser interno
+DROP PROCEDURE IF EXISTS pd_AtualizarEventoInterno$$
+CREATE PROCEDURE pd_AtualizarEventoInterno(IN nu_cnpj VARCHAR(20), IN sq_evento INT, IN tp_interno VARCHAR(255))
+BEGIN
+  IF IFNULL(tp_interno, '') = '' THEN
+    UPDATE Evento_financeiro e SET e.tp_interno = NULL WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_evento;
+  ELSE
+    UPDATE Evento_financeiro e SET e.tp_interno = NULL WHERE e.nu_cnpj = nu_cnpj AND e.tp_interno = tp_interno;
+    UPDATE Evento_financeiro e SET e.tp_interno = tp_interno WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_evento;
+  END IF;
+END$$
+
+-- Eventos que não entram no cálculo de outros (evento especial protegido)
+DROP PROCEDURE IF EXISTS pd_AtualizarEventoEspecial$$
+CREATE PROCEDURE pd_AtualizarEventoEspecial(IN nu_cnpj VARCHAR(20), IN sq_evento INT, IN fl_protegido TINYINT(1))
+BEGIN
+  UPDATE Evento_financeiro e SET e.fl_protegido = fl_protegido WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_evento;
+END$$
+
+-- Tipos de ato de pessoal do Tribunal de Contas da UF
+DROP PROCEDURE IF EXISTS pd_ConsTipo_ato_pessoal$$
+CREATE PROCEDURE pd_ConsTipo_ato_pessoal(IN busca VARCHAR(255), IN tp_atopessoal VARCHAR(255), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT t.tp_atopessoal, t.nm_atopessoal, t.tp_grupo, t.sg_uf
+  FROM Tipo_ato_pessoal t
+  WHERE (IFNULL(sg_uf, '') = '' OR t.sg_uf = sg_uf)
+    AND (IFNULL(tp_atopessoal, '') = '' OR t.tp_atopessoal = tp_atopessoal)
+    AND (t.dt_desativacao IS NULL OR t.dt_desativacao > NOW())
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_atopessoal, t.nm_atopessoal) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_atopessoal;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsTipo_ato_pessoal$$
+CREATE PROCEDURE pd_RH_ConsTipo_ato_pessoal(IN busca VARCHAR(255), IN tp_atopessoal VARCHAR(255), IN sg_uf VARCHAR(20))
+BEGIN
+  CALL pd_ConsTipo_ato_pessoal(busca, tp_atopessoal, sg_uf);
+END$$
+
+-- Tipos de afastamento da unidade com o ato de pessoal e o evento
+DROP PROCEDURE IF EXISTS pd_RH_ConsTipoAfastamento$$
+CREATE PROCEDURE pd_RH_ConsTipoAfastamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sg_uf VARCHAR(20), IN tp_afastamento VARCHAR(255))
+BEGIN
+  SELECT t.*, t.cd_atopessoaltc AS tp_atoPessoal, a.nm_atopessoal AS nm_atoPessoal, e.nm_evento
+  FROM Tipo_afastamento t
+  LEFT JOIN Tipo_ato_pessoal a ON a.tp_atopessoal = t.cd_atopessoaltc AND a.sg_uf = IFNULL(sg_uf, a.sg_uf)
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = t.nu_cnpj AND e.sq_evento = t.sq_evento
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (IFNULL(tp_afastamento, '') = '' OR t.tp_afastamento = tp_afastamento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_afastamento, t.ds_tipoafastamento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_afastamento;
+END$$
+
+-- Áreas de conhecimento com os nomes da subárea, área e grande área
+DROP PROCEDURE IF EXISTS pd_RH_AreaConhecimento$$
+CREATE PROCEDURE pd_RH_AreaConhecimento(IN busca VARCHAR(255), IN tp_area VARCHAR(255), IN cd_areaconhecimento VARCHAR(255))
+BEGIN
+  SELECT t.cd_areaconhecimento, t.nm_areaconhecimento, t.tp_area,
+         t.cd_subarea, s.nm_areaconhecimento AS nm_areaConhecimentoSubArea,
+         t.cd_area, a.nm_areaconhecimento AS nm_areaConhecimentoArea,
+         t.cd_grandearea, g.nm_areaconhecimento AS nm_areaConhecimentoGrandeArea
+  FROM Area_conhecimento t
+  LEFT JOIN Area_conhecimento s ON s.cd_areaconhecimento = t.cd_subarea
+  LEFT JOIN Area_conhecimento a ON a.cd_areaconhecimento = t.cd_area
+  LEFT JOIN Area_conhecimento g ON g.cd_areaconhecimento = t.cd_grandearea
+  WHERE (IFNULL(tp_area, '') = '' OR t.tp_area = tp_area)
+    AND (IFNULL(cd_areaconhecimento, '') = '' OR t.cd_areaconhecimento = cd_areaconhecimento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_areaconhecimento, t.nm_areaconhecimento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.cd_areaconhecimento;
+END$$
+
+-- Treinamentos com o tipo, a área de conhecimento e o fornecedor
+DROP PROCEDURE IF EXISTS pd_RH_ConsultarTreinamentoCompleto$$
+CREATE PROCEDURE pd_RH_ConsultarTreinamentoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_treinamento VARCHAR(255))
+BEGIN
+  SELECT t.*, tt.nm_tipotreinamento AS nm_tipoTreinamento, a.nm_areaconhecimento AS nm_areaConhecimento, f.nm_fornecredor AS nm_forneCredor
+  FROM Treinamento t
+  LEFT JOIN Tipo_treinamento tt ON tt.sq_tipotreinamento = t.sq_tipotreinamento
+  LEFT JOIN Area_conhecimento a ON a.cd_areaconhecimento = t.cd_areaconhecimento
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = t.nu_cnpj AND f.nu_cnpjcpffornecredor = t.nu_cnpjcpffornecredor
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_treinamento, '') = '' OR t.sq_treinamento = sq_treinamento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_treinamento, t.nm_treinamento, f.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.dt_inicio DESC, t.sq_treinamento;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Cargo$$
+CREATE PROCEDURE pa_Cargo(IN nm_cargo VARCHAR(255), IN nu_leiautorizativa VARCHAR(255), IN dt_publicacao DATETIME, IN tp_funcao VARCHAR(255), IN fl_periculosidade TINYINT(1), IN dt_criacao DATETIME, IN qt_horasmensal INT, IN qt_horassemanal INT, IN cd_cargotc VARCHAR(255), IN dt_desativacao DATETIME, IN fl_escala TINYINT(1), IN tp_funcaoservidor VARCHAR(255), IN tp_funcaotemporario INT, IN nu_percprimeiraparcela13 DECIMAL(18,6), IN nu_percmargemconsignavel DECIMAL(18,6), IN nu_percmedia13 DECIMAL(18,6), IN sq_tiposiope INT, IN cd_cargo VARCHAR(60), IN cd_cbo VARCHAR(255), IN tp_fundamento VARCHAR(255), IN sg_uf VARCHAR(20), IN tp_cargo INT, IN qt_vagas INT, IN nu_percinsalubridade DECIMAL(18,6), IN fl_gerar13salario TINYINT(1), IN ds_simbolo TEXT, IN id_siopesituacao INT, IN nu_cnpj VARCHAR(20), IN sq_evento INT, IN qt_horasdia INT, IN fl_folha TINYINT(1), IN nu_percmediaferias DECIMAL(18,6))
+BEGIN
+  UPDATE Cargo t SET
+    t.nm_cargo = nm_cargo,
+    t.nu_leiautorizativa = nu_leiautorizativa,
+    t.dt_publicacao = dt_publicacao,
+    t.tp_funcao = tp_funcao,
+    t.fl_periculosidade = fl_periculosidade,
+    t.dt_criacao = dt_criacao,
+    t.qt_horasmensal = qt_horasmensal,
+    t.qt_horassemanal = qt_horassemanal,
+    t.cd_cargotc = cd_cargotc,
+    t.dt_desativacao = dt_desativacao,
+    t.fl_escala = fl_escala,
+    t.tp_funcaoservidor = tp_funcaoservidor,
+    t.tp_funcaotemporario = tp_funcaotemporario,
+    t.nu_percprimeiraparcela13 = nu_percprimeiraparcela13,
+    t.nu_percmargemconsignavel = nu_percmargemconsignavel,
+    t.nu_percmedia13 = nu_percmedia13,
+    t.sq_tiposiope = sq_tiposiope,
+    t.cd_cbo = cd_cbo,
+    t.tp_fundamento = tp_fundamento,
+    t.sg_uf = sg_uf,
+    t.tp_cargo = tp_cargo,
+    t.qt_vagas = qt_vagas,
+    t.nu_percinsalubridade = nu_percinsalubridade,
+    t.fl_gerar13salario = fl_gerar13salario,
+    t.ds_simbolo = ds_simbolo,
+    t.id_siopesituacao = id_siopesituacao,
+    t.sq_evento = sq_evento,
+    t.qt_horasdia = qt_horasdia,
+    t.fl_folha = fl_folha,
+    t.nu_percmediaferias = nu_percmediaferias
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_cargo = cd_cargo;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_cargo_nivel$$
+CREATE PROCEDURE pa_cargo_nivel(IN cd_cargo VARCHAR(60), IN sq_nivel INT, IN nu_cnpj VARCHAR(20), IN nm_nivel VARCHAR(255))
+BEGIN
+  UPDATE Nivel t SET
+    t.nm_nivel = nm_nivel
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_cargo = cd_cargo AND t.sq_nivel = sq_nivel;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_evento_interno$$
+CREATE PROCEDURE pc_Tipo_evento_interno(IN busca VARCHAR(255), IN tp_interno VARCHAR(255), IN nm_eventointerno VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_evento_interno t
+  WHERE (tp_interno IS NULL OR t.tp_interno = tp_interno)
+    AND (nm_eventointerno IS NULL OR t.nm_eventointerno = nm_eventointerno)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_interno, t.nm_eventointerno) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_interno;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_cargo_nivel$$
+CREATE PROCEDURE pe_cargo_nivel(IN cd_cargo VARCHAR(255), IN sq_nivel VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF cd_cargo IS NOT NULL OR sq_nivel IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE c FROM Cargo_salario c
+    WHERE EXISTS (SELECT 1 FROM Nivel t WHERE c.nu_cnpj = t.nu_cnpj AND c.cd_cargo = t.cd_cargo AND c.sq_nivel = t.sq_nivel
+      AND (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
+      AND (sq_nivel IS NULL OR t.sq_nivel = sq_nivel)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+    DELETE t FROM Nivel t
+    WHERE (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
+      AND (sq_nivel IS NULL OR t.sq_nivel = sq_nivel)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_nivel_cargo_salario$$
+CREATE PROCEDURE pe_nivel_cargo_salario(IN nu_cnpj VARCHAR(255), IN cd_cargo VARCHAR(255), IN sq_nivel VARCHAR(255), IN sq_cargosalario VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR cd_cargo IS NOT NULL OR sq_nivel IS NOT NULL OR sq_cargosalario IS NOT NULL THEN
+    DELETE t FROM Cargo_salario t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
+      AND (sq_nivel IS NULL OR t.sq_nivel = sq_nivel)
+      AND (sq_cargosalario IS NULL OR t.sq_cargosalario = sq_cargosalario);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Cargo$$
+CREATE PROCEDURE pi_Cargo(IN nm_cargo VARCHAR(255), IN nu_leiautorizativa VARCHAR(255), IN dt_publicacao DATETIME, IN tp_funcao VARCHAR(255), IN fl_periculosidade TINYINT(1), IN dt_criacao DATETIME, IN qt_horasmensal INT, IN qt_horassemanal INT, IN cd_cargotc VARCHAR(255), IN dt_desativacao DATETIME, IN fl_escala TINYINT(1), IN tp_funcaoservidor VARCHAR(255), IN tp_funcaotemporario INT, IN nu_percprimeiraparcela13 DECIMAL(18,6), IN nu_percmargemconsignavel DECIMAL(18,6), IN nu_percmedia13 DECIMAL(18,6), IN sq_tiposiope INT, IN cd_cargo VARCHAR(60), IN cd_cbo VARCHAR(255), IN tp_fundamento VARCHAR(255), IN sg_uf VARCHAR(20), IN tp_cargo INT, IN qt_vagas INT, IN nu_percinsalubridade DECIMAL(18,6), IN fl_gerar13salario TINYINT(1), IN ds_simbolo TEXT, IN id_siopesituacao INT, IN nu_cnpj VARCHAR(20), IN sq_evento INT, IN qt_horasdia INT, IN fl_folha TINYINT(1), IN nu_percmediaferias DECIMAL(18,6))
+BEGIN
+  INSERT INTO Cargo (nm_cargo, nu_leiautorizativa, dt_publicacao, tp_funcao, fl_periculosidade, dt_criacao, qt_horasmensal, qt_horassemanal, cd_cargotc, dt_desativacao, fl_escala, tp_funcaoservidor, tp_funcaotemporario, nu_percprimeiraparcela13, nu_percmargemconsignavel, nu_percmedia13, sq_tiposiope, cd_cargo, cd_cbo, tp_fundamento, sg_uf, tp_cargo, qt_vagas, nu_percinsalubridade, fl_gerar13salario, ds_simbolo, id_siopesituacao, nu_cnpj, sq_evento, qt_horasdia, fl_folha, nu_percmediaferias)
+  VALUES (nm_cargo, nu_leiautorizativa, dt_publicacao, tp_funcao, fl_periculosidade, dt_criacao, qt_horasmensal, qt_horassemanal, cd_cargotc, dt_desativacao, fl_escala, tp_funcaoservidor, tp_funcaotemporario, nu_percprimeiraparcela13, nu_percmargemconsignavel, nu_percmedia13, sq_tiposiope, cd_cargo, cd_cbo, tp_fundamento, sg_uf, tp_cargo, qt_vagas, nu_percinsalubridade, fl_gerar13salario, ds_simbolo, id_siopesituacao, nu_cnpj, sq_evento, qt_horasdia, fl_folha, nu_percmediaferias);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_cargo_nivel$$
+CREATE PROCEDURE pi_cargo_nivel(IN cd_cargo VARCHAR(60), IN nu_cnpj VARCHAR(20), IN nm_nivel VARCHAR(255))
+BEGIN
+  DECLARE v_sq_nivel INT;
+  SELECT IFNULL(MAX(t.sq_nivel), 0) + 1 INTO v_sq_nivel FROM Nivel t WHERE t.nu_cnpj = nu_cnpj AND t.cd_cargo = cd_cargo;
+  INSERT INTO Nivel (cd_cargo, nu_cnpj, nm_nivel, sq_nivel)
+  VALUES (cd_cargo, nu_cnpj, nm_nivel, v_sq_nivel);
+END$$
+
+-- Funções (FuncaoCargo)
+DROP PROCEDURE IF EXISTS pi_Funcao_cargo$$
+CREATE PROCEDURE pi_Funcao_cargo(INOUT sq_funcao INT, IN nu_cnpj VARCHAR(20), IN cd_cbo VARCHAR(60), IN ds_funcao TEXT, IN dt_desativacao DATETIME, IN nm_funcao VARCHAR(255))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_funcao), 0) + 1 INTO sq_funcao FROM Funcao_cargo t WHERE t.nu_cnpj = nu_cnpj;
+  INSERT INTO Funcao_cargo (nu_cnpj, sq_funcao, nm_funcao, ds_funcao, cd_cbo, dt_desativacao)
+  VALUES (nu_cnpj, sq_funcao, nm_funcao, ds_funcao, cd_cbo, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Funcao_cargo$$
+CREATE PROCEDURE pa_Funcao_cargo(IN nu_cnpj VARCHAR(20), IN sq_funcao INT, IN cd_cbo VARCHAR(60), IN ds_funcao TEXT, IN dt_desativacao DATETIME, IN nm_funcao VARCHAR(255))
+BEGIN
+  UPDATE Funcao_cargo t SET t.cd_cbo = cd_cbo, t.ds_funcao = ds_funcao, t.dt_desativacao = dt_desativacao, t.nm_funcao = nm_funcao
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_funcao = sq_funcao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Funcao_cargo$$
+CREATE PROCEDURE pe_Funcao_cargo(IN nu_cnpj VARCHAR(20), IN sq_funcao INT)
+BEGIN
+  DELETE t FROM Funcao_cargo t WHERE t.nu_cnpj = nu_cnpj AND t.sq_funcao = sq_funcao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ConsFuncaoCargo$$
+CREATE PROCEDURE pd_ConsFuncaoCargo(IN sq_funcao VARCHAR(255), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT t.*, c.nm_cbo
+  FROM Funcao_cargo t
+  LEFT JOIN Cbo c ON c.cd_cbo = t.cd_cbo
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_funcao, '') = '' OR t.sq_funcao = sq_funcao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_funcao, t.nm_funcao, t.cd_cbo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_funcao;
+END$$
+
+-- Cargos: uma linha por nível, com o salário vigente (último ajuste), o CBO, o tipo de cargo e o regime,
+-- o evento do salário, as classificações do SIOPE e as vagas ocupadas pelos funcionários ativos
+DROP PROCEDURE IF EXISTS pd_ConsCargo$$
+CREATE PROCEDURE pd_ConsCargo(IN busca VARCHAR(255), IN sq_nivel VARCHAR(255), IN nu_cnpj VARCHAR(20), IN cd_cargo VARCHAR(60), IN tp_cargo VARCHAR(255), IN dt_anoMes VARCHAR(20), IN tp_funcao VARCHAR(255))
+BEGIN
+  SELECT c.*, n.sq_nivel, n.nm_nivel, b.nm_cbo, tc.nm_tipocargo, tc.nm_tipocargo AS nm_tipoCargo, tc.tp_regime, r.nm_regime,
+         e.nm_evento, ts.cd_categoria AS cd_categoriasiope, ts.nm_categoria AS nm_categoriasiope, ts.tp_categoria AS tp_categoriasiope,
+         ts.nm_tipocategoria AS nm_tipoCategoriasiope, ss.cd_siopesituacao AS cd_siopeSituacao, ss.nm_siopesituacao AS nm_siopeSituacao,
+         s.vl_salario AS vl_salarioAtual, s.dt_ajuste,
+         (SELECT COUNT(*) FROM Funcionario f WHERE f.nu_cnpj = c.nu_cnpj AND f.cd_cargo = c.cd_cargo AND IFNULL(f.fl_situacao, 1) = 1) AS qt_vagasOcupadas,
+         (SELECT COUNT(*) FROM Funcionario f WHERE f.nu_cnpj = c.nu_cnpj AND f.cd_cargo = c.cd_cargo AND IFNULL(f.fl_situacao, 1) = 0) AS qt_vagasInativas,
+         (c.dt_desativacao IS NULL OR c.dt_desativacao > NOW()) AS fl_situacao
+  FROM Cargo c
+  LEFT JOIN Nivel n ON n.nu_cnpj = c.nu_cnpj AND n.cd_cargo = c.cd_cargo
+  LEFT JOIN Cargo_salario s ON s.nu_cnpj = n.nu_cnpj AND s.cd_cargo = n.cd_cargo AND s.sq_nivel = n.sq_nivel
+        AND s.sq_cargosalario = (SELECT x.sq_cargosalario FROM Cargo_salario x WHERE x.nu_cnpj = n.nu_cnpj AND x.cd_cargo = n.cd_cargo AND x.sq_nivel = n.sq_nivel
+                                   AND (IFNULL(dt_anoMes, '') = '' OR DATE_FORMAT(x.dt_ajuste, '%Y%m') <= dt_anoMes)
+                                 ORDER BY x.dt_ajuste DESC, x.sq_cargosalario DESC LIMIT 1)
+  LEFT JOIN Cbo b ON b.cd_cbo = c.cd_cbo
+  LEFT JOIN Tipo_cargo tc ON tc.tp_cargo = c.tp_cargo AND tc.sg_uf = c.sg_uf
+  LEFT JOIN Tipo_regime r ON r.tp_regime = tc.tp_regime AND r.sg_uf = tc.sg_uf
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = c.nu_cnpj AND e.sq_evento = c.sq_evento
+  LEFT JOIN Tipo_siope ts ON ts.sq_tiposiope = c.sq_tiposiope
+  LEFT JOIN Siope_situacao ss ON ss.id_siopesituacao = c.id_siopesituacao
+  WHERE c.nu_cnpj = nu_cnpj
+    AND (IFNULL(cd_cargo, '') = '' OR c.cd_cargo = cd_cargo)
+    AND (IFNULL(sq_nivel, '') = '' OR n.sq_nivel = sq_nivel)
+    AND (IFNULL(tp_cargo, '') = '' OR c.tp_cargo = tp_cargo)
+    AND (IFNULL(tp_funcao, '') = '' OR c.tp_funcao = tp_funcao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', c.cd_cargo, c.nm_cargo, c.cd_cbo, n.nm_nivel) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.cd_cargo, n.sq_nivel;
+END$$
+
+-- Níveis de um cargo com o salário vigente (a tabela que o cadastro guarda em cache para comparar ao gravar)
+DROP PROCEDURE IF EXISTS pd_ConsCargoNivel$$
+CREATE PROCEDURE pd_ConsCargoNivel(IN nu_cnpj VARCHAR(20), IN cd_cargo VARCHAR(60))
+BEGIN
+  SELECT n.nu_cnpj, n.cd_cargo, n.sq_nivel, n.nm_nivel,
+         IFNULL((SELECT s.vl_salario FROM Cargo_salario s WHERE s.nu_cnpj = n.nu_cnpj AND s.cd_cargo = n.cd_cargo AND s.sq_nivel = n.sq_nivel
+                 ORDER BY s.dt_ajuste DESC, s.sq_cargosalario DESC LIMIT 1), n.vl_salario) AS vl_salario,
+         (SELECT COUNT(*) FROM Funcionario f WHERE f.nu_cnpj = n.nu_cnpj AND f.cd_cargo = n.cd_cargo AND f.sq_nivel = n.sq_nivel AND IFNULL(f.fl_situacao, 1) = 1) AS qt_vagasOcupadas
+  FROM Nivel n
+  WHERE n.nu_cnpj = nu_cnpj AND n.cd_cargo = cd_cargo
+  ORDER BY n.sq_nivel;
+END$$
+
+-- Histórico dos salários de cada nível do cargo
+DROP PROCEDURE IF EXISTS pd_ConsCargoSalario$$
+CREATE PROCEDURE pd_ConsCargoSalario(IN nu_cnpj VARCHAR(20), IN cd_cargo VARCHAR(60))
+BEGIN
+  SELECT s.nu_cnpj, s.cd_cargo, s.sq_nivel, n.nm_nivel, s.vl_salario, s.nu_percaumento AS nu_percAumento, s.dt_ajuste, s.sq_cargosalario
+  FROM Cargo_salario s
+  LEFT JOIN Nivel n ON n.nu_cnpj = s.nu_cnpj AND n.cd_cargo = s.cd_cargo AND n.sq_nivel = s.sq_nivel
+  WHERE s.nu_cnpj = nu_cnpj AND s.cd_cargo = cd_cargo
+  ORDER BY s.sq_nivel, s.dt_ajuste DESC;
+END$$
+
+-- O cargo com os níveis e salários (não se exclui cargo ocupado por funcionário)
+DROP PROCEDURE IF EXISTS pd_ExcluirCargo$$
+CREATE PROCEDURE pd_ExcluirCargo(IN nu_cnpj VARCHAR(20), IN cd_cargo VARCHAR(60))
+BEGIN
+  IF EXISTS (SELECT 1 FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND f.cd_cargo = cd_cargo) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O cargo está vinculado a funcionário(s) e não pode ser excluído.';
+  END IF;
+  DELETE s FROM Cargo_salario s WHERE s.nu_cnpj = nu_cnpj AND s.cd_cargo = cd_cargo;
+  DELETE n FROM Nivel n WHERE n.nu_cnpj = nu_cnpj AND n.cd_cargo = cd_cargo;
+  DELETE c FROM Cargo c WHERE c.nu_cnpj = nu_cnpj AND c.cd_cargo = cd_cargo;
+END$$
+
+-- Próximo código do cargo no Tribunal de Contas (maior código numérico + 1)
+DROP PROCEDURE IF EXISTS pd_ObterProximoCargoTC$$
+CREATE PROCEDURE pd_ObterProximoCargoTC(OUT cd_cargotc VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT CAST(IFNULL(MAX(CAST(c.cd_cargotc AS UNSIGNED)), 0) + 1 AS CHAR) INTO cd_cargotc
+  FROM Cargo c WHERE c.nu_cnpj = nu_cnpj AND c.cd_cargotc REGEXP '^[0-9]+$';
+  SELECT cd_cargotc AS cd_cargotc;
+END$$
+
+-- Tipos de cargo da UF com o regime
+DROP PROCEDURE IF EXISTS pd_Global_ConsTipoCargo$$
+CREATE PROCEDURE pd_Global_ConsTipoCargo(IN tp_cargo VARCHAR(255), IN busca VARCHAR(255), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT t.tp_cargo, t.nm_tipocargo, r.nm_regime, t.sg_uf, t.tp_regime, t.dt_desativacao
+  FROM Tipo_cargo t
+  LEFT JOIN Tipo_regime r ON r.tp_regime = t.tp_regime AND r.sg_uf = t.sg_uf
+  WHERE (IFNULL(sg_uf, '') = '' OR t.sg_uf = sg_uf)
+    AND (IFNULL(tp_cargo, '') = '' OR t.tp_cargo = tp_cargo)
+    AND (t.dt_desativacao IS NULL OR t.dt_desativacao > NOW())
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.tp_cargo, t.nm_tipocargo, r.nm_regime) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_cargo;
+END$$
+
+-- Classificações do SIOPE
+DROP PROCEDURE IF EXISTS pd_RH_Tipo_siope$$
+CREATE PROCEDURE pd_RH_Tipo_siope(IN cd_categoria VARCHAR(255), IN sq_tiposiope VARCHAR(255), IN busca VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.cd_categoria, t.nm_categoria, t.nm_tipocategoria, t.tp_categoria, t.sq_tiposiope
+  FROM Tipo_siope t
+  WHERE (IFNULL(cd_categoria, '') = '' OR t.cd_categoria = cd_categoria)
+    AND (IFNULL(sq_tiposiope, '') = '' OR t.sq_tiposiope = sq_tiposiope)
+    AND (t.dt_desativacao IS NULL OR t.dt_desativacao > NOW())
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_categoria, t.nm_categoria, t.nm_tipocategoria) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.cd_categoria;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Tipo_Siope_Situacao$$
+CREATE PROCEDURE pd_RH_Tipo_Siope_Situacao(IN id_siopeSituacao VARCHAR(255), IN busca VARCHAR(255))
+BEGIN
+  SELECT t.id_siopesituacao AS id_siopeSituacao, t.cd_siopesituacao AS cd_siopeSituacao, t.nm_siopesituacao
+  FROM Siope_situacao t
+  WHERE (IFNULL(id_siopeSituacao, '') = '' OR t.id_siopesituacao = id_siopeSituacao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_siopesituacao, t.nm_siopesituacao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.cd_siopesituacao;
+END$$
+
+-- Cargo comum às unidades gestoras do grupo da unidade: gravado (ou renomeado) em todas elas
+DROP PROCEDURE IF EXISTS pd_InserirCargoGlobal$$
+CREATE PROCEDURE pd_InserirCargoGlobal(IN nu_cnpj VARCHAR(20), IN cd_cargo VARCHAR(60), IN nm_cargo VARCHAR(255), IN fl_folha TINYINT(1))
+BEGIN
+  INSERT INTO Cargo (nu_cnpj, cd_cargo, nm_cargo, fl_folha, sg_uf)
+  SELECT g.nu_cnpj, cd_cargo, nm_cargo, fl_folha, u.sg_uf
+  FROM Grupo_empresa_unid_gestora g
+  LEFT JOIN Unid_gestora u ON u.nu_cnpj = g.nu_cnpj
+  WHERE g.sq_grupoEmpresa IN (SELECT x.sq_grupoEmpresa FROM Grupo_empresa_unid_gestora x WHERE x.nu_cnpj = nu_cnpj)
+  ON DUPLICATE KEY UPDATE nm_cargo = VALUES(nm_cargo), fl_folha = VALUES(fl_folha);
+END$$
+
+-- Cargos das unidades gestoras, um por código, com quantas unidades o têm
+DROP PROCEDURE IF EXISTS pd_ConsCargoGlobal$$
+CREATE PROCEDURE pd_ConsCargoGlobal(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT c.cd_cargo, MAX(c.nm_cargo) AS nm_cargo, MAX(c.fl_folha) AS fl_folha, COUNT(*) AS qt_unidades
+  FROM Cargo c
+  WHERE (IFNULL(nu_cnpj, '') = '' OR c.nu_cnpj IN (SELECT g.nu_cnpj FROM Grupo_empresa_unid_gestora g
+                                                   WHERE g.sq_grupoEmpresa IN (SELECT x.sq_grupoEmpresa FROM Grupo_empresa_unid_gestora x WHERE x.nu_cnpj = nu_cnpj)))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', c.cd_cargo, c.nm_cargo) LIKE CONCAT('%', busca, '%'))
+  GROUP BY c.cd_cargo
+  ORDER BY c.cd_cargo;
+END$$
+
+DELIMITER ;

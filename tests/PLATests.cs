@@ -1,0 +1,451 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using DevComponents.DotNetBar;
+using _ixvivex.Dados;
+using _ixvivex.Report;
+using _ixvivex.Tauro.Components;
+using _ixvivex.ContabilisBusinessRules;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// Planejamento (PPA, LDO, LOA e orçamento): as telas abertas como os botões da janela principal as abrem,
+    /// preenchidas e gravadas pela barra de ferramentas; o que foi gravado é lido no banco e achado de novo na consulta.
+    /// </summary>
+    public class PLATests
+    {
+        public PLATests()
+        {
+            // a cultura do programa (Program.cs): valores e datas das telas em pt-BR
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+        }
+
+        #region Meios
+
+        private static T Abrir<T>(T tela) where T : Form
+        {
+            frmPrincipal.formulario.Show(tela);
+            Processar(100);
+            return tela;
+        }
+
+        /// <summary>
+        /// Executa a ação respondendo "Sim" às perguntas e fechando os avisos; devolve os textos das caixas.
+        /// </summary>
+        private static List<string> Responder(Action acao)
+        {
+            List<string> mensagens = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form aberta in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", Textos(aberta).Where(t => !string.IsNullOrEmpty(t)).Distinct().ToArray()));
+                        Button sim = Botoes(aberta).FirstOrDefault(b => b.DialogResult == DialogResult.Yes || new[] { "Yes", "Sim" }.Contains(b.Text.Replace("&", "")));
+                        if (sim != null) sim.PerformClick(); else aberta.Close();
+                    }
+                };
+                timer.Start();
+                acao();
+                Processar(50);
+                timer.Stop();
+            }
+            return mensagens;
+        }
+
+        private static IEnumerable<Button> Botoes(Control controle)
+        {
+            foreach (Control filho in controle.Controls)
+            {
+                if (filho is Button) yield return (Button)filho;
+                foreach (Button b in Botoes(filho)) yield return b;
+            }
+        }
+
+        private static IEnumerable<string> Textos(Control controle)
+        {
+            yield return controle.Text;
+            foreach (System.Reflection.FieldInfo campo in controle.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+                if (campo.FieldType == typeof(string)) yield return (string)campo.GetValue(controle);
+            foreach (Control filho in controle.Controls)
+                foreach (string texto in Textos(filho)) yield return texto;
+        }
+
+        private static List<string> Clicar(Form tela, string botao)
+        {
+            return Responder(() => Campo<ToolStripButton>(tela, botao).PerformClick());
+        }
+
+        private static DataTable Consultar(string sql)
+        {
+            clsAcessoDados dados = new clsAcessoDados();
+            dados.ComandoSql = true;
+            return dados._ixvivexGetDataTable(sql);
+        }
+
+        private static void Buscar(Form tela, string texto)
+        {
+            Clicar(tela, "btnConsultar");
+            Controle<TextBox>(tela, "txtBuscar").Text = texto;
+            Responder(() => Controle<Control>(tela, "btnBuscar").GetType().GetMethod("PerformClick").Invoke(Controle<Control>(tela, "btnBuscar"), null));
+        }
+
+        private static void Retornar(Form tela)
+        {
+            Responder(() => Controle<Control>(tela, "btnRetornar").GetType().GetMethod("PerformClick").Invoke(Controle<Control>(tela, "btnRetornar"), null));
+        }
+
+        /// <summary>
+        /// Texto das páginas do último relatório mostrado no visualizador, que é fechado.
+        /// </summary>
+        private static string Impresso()
+        {
+            Form janela = Application.OpenForms.Cast<Form>().Last(f => f is frmRelatorio);
+            TabPage aba = Controle<System.Windows.Forms.TabControl>(janela, "tabRelatorios").SelectedTab;
+            Relatorio relatorio = (Relatorio)aba.Tag.GetType().GetField("Relatorio").GetValue(aba.Tag);
+            janela.Close();
+            return string.Join("\n", relatorio.ReportSource.PreparedPages.Select(p => p.Text).ToArray());
+        }
+
+        /// <summary>
+        /// O usuário digita o código no campo de lista e sai dele: a lista procura o código no procedimento dela.
+        /// </summary>
+        private static void Digitar(Form tela, string lista, string codigo)
+        {
+            DataList campo = Controle<DataList>(tela, lista);
+            campo.SelectedValue = codigo;
+            List<string> avisos = Responder(() => campo.AfterSelect());
+            Assert.True(avisos.Count == 0, lista + ": " + string.Join(" / ", avisos));
+        }
+
+        private static void Fechar(Form tela)
+        {
+            tela.Tag = "Close";
+            tela.Close();
+            tela.Dispose();
+        }
+
+        #endregion
+
+        /// <summary>
+        /// PLA-07: órgão, unidade orçamentária e programa de governo do exercício são incluídos, gravados e achados
+        /// de novo pela consulta, que os devolve à aba de cadastro.
+        /// </summary>
+        [Fact]
+        public void EstruturaOrcamento_OrgaoUnidadeEProgramaGravadosEAchados()
+        {
+            Executar("DELETE FROM Orgao WHERE cd_orgao = '77001'; DELETE FROM Unid_orcamentaria WHERE cd_unidorcamentaria = '770101'; DELETE FROM Programa WHERE cd_programa = '7701'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadOrgao orgao = Abrir(new frmCadOrgao());
+                Clicar(orgao, "btnIncluir");
+                Controle<MaskedTextBox>(orgao, "mskCodigo").Text = "77001";
+                Controle<TextBox>(orgao, "txtNome").Text = "Secretaria de Planejamento";
+                Controle<ComboBox>(orgao, "cbbPoder").SelectedIndex = 0;
+                Clicar(orgao, "btnGravar");
+                DataTable gravado = Consultar("SELECT nm_orgao, tp_poder, dt_anomes FROM Orgao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_orgao = '77001'");
+                Assert.Equal("Secretaria de Planejamento", gravado.Rows[0]["nm_orgao"]);
+                Assert.Equal("1", gravado.Rows[0]["tp_poder"]);
+                Assert.Equal(ANO + frmPrincipal.mesReferencia, gravado.Rows[0]["dt_anomes"]);
+                Buscar(orgao, "Planejamento");
+                Retornar(orgao);
+                Assert.Equal("77001", Controle<MaskedTextBox>(orgao, "mskCodigo").Text);
+                Assert.Equal("Secretaria de Planejamento", Controle<TextBox>(orgao, "txtNome").Text);
+                Clicar(orgao, "btnImprimir");
+                Assert.Contains("77001  Secretaria de Planejamento", Impresso());
+                Fechar(orgao);
+
+                frmCadUnidOrcamentaria unidade = Abrir(new frmCadUnidOrcamentaria());
+                Clicar(unidade, "btnIncluir");
+                Controle<MaskedTextBox>(unidade, "mskCodigo").Text = "770101";
+                Controle<TextBox>(unidade, "txtNome").Text = "Fundo Municipal de Planejamento";
+                Controle<CheckBox>(unidade, "chkUnidPrevidencia").Checked = true;
+                Clicar(unidade, "btnGravar");
+                Assert.Equal(1, Consultar("SELECT 1 FROM Unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_unidorcamentaria = '770101' AND fl_previdencia = 1").Rows.Count);
+                Buscar(unidade, "770101");
+                Retornar(unidade);
+                Assert.Equal("Fundo Municipal de Planejamento", Controle<TextBox>(unidade, "txtNome").Text);
+                Fechar(unidade);
+
+                frmCadPrograma programa = Abrir(new frmCadPrograma());
+                Clicar(programa, "btnIncluir");
+                Controle<MaskedTextBox>(programa, "mskCodigo").Text = "7701";
+                Controle<TextBox>(programa, "txtNome").Text = "Gestão do Planejamento";
+                Controle<TextBox>(programa, "txtObjetivo").Text = "Planejar as ações do município";
+                Clicar(programa, "btnGravar");
+                Buscar(programa, "Gestão do Planejamento");
+                Retornar(programa);
+                Assert.Equal("7701", Controle<MaskedTextBox>(programa, "mskCodigo").Text);
+                Assert.Equal("Planejar as ações do município", Controle<TextBox>(programa, "txtObjetivo").Text);
+                Fechar(programa);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-08: o elemento de despesa analítico é gravado com o elemento do Tribunal de Contas escolhido na lista,
+        /// achado de novo e impresso; o elemento com código incompleto não é gravado.
+        /// </summary>
+        [Fact]
+        public void ElementoDespesa_GravadoComOElementoDoTribunalEAchado()
+        {
+            Executar("DELETE FROM Item_despesa WHERE cd_itemdespesa = '33903099'; DELETE FROM Item_despesa_tc WHERE cd_itemdespesatc = '33903099';" +
+                     "INSERT INTO Item_despesa_tc (sg_uf, cd_itemdespesatc, nm_itemdespesatc, fl_recebelanc) VALUES ('SE', '33903099', 'Outros Materiais de Consumo', 'S')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadElementoDespesa elemento = Abrir(new frmCadElementoDespesa());
+                Clicar(elemento, "btnIncluir");
+                Controle<MaskedTextBox>(elemento, "mskCodigo").Text = "339030";
+                Controle<TextBox>(elemento, "txtNome").Text = "Outros Materiais de Consumo";
+                Controle<ComboBox>(elemento, "cbbLancamento").SelectedIndex = 1;
+                Digitar(elemento, "dlCodigoTC", "33903099");
+                Assert.Equal("Outros Materiais de Consumo", Controle<DataList>(elemento, "dlCodigoTC").SelectedText);
+                List<string> avisos = Clicar(elemento, "btnGravar");
+                Assert.Contains(avisos, a => a.Contains("deve ter 8 digitos"));
+                Assert.Equal(0, Consultar("SELECT 1 FROM Item_despesa WHERE cd_itemdespesa LIKE '3390309%'").Rows.Count);
+
+                Controle<MaskedTextBox>(elemento, "mskCodigo").Text = "33903099";
+                Clicar(elemento, "btnGravar");
+                DataTable gravado = Consultar("SELECT nm_itemdespesa, fl_recebelanc, cd_itemdespesatc, sg_uf FROM Item_despesa WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemdespesa = '33903099'");
+                Assert.Equal("S", gravado.Rows[0]["fl_recebelanc"]);
+                Assert.Equal("33903099", gravado.Rows[0]["cd_itemdespesatc"]);
+                Assert.Equal("SE", gravado.Rows[0]["sg_uf"]);
+
+                Buscar(elemento, "Materiais de Consumo");
+                Retornar(elemento);
+                Assert.Equal("33903099", Controle<MaskedTextBox>(elemento, "mskCodigo").Text);
+                Assert.Equal("Outros Materiais de Consumo", Controle<DataList>(elemento, "dlCodigoTC").SelectedText);
+                Clicar(elemento, "btnImprimir");
+                Assert.Contains("33903099  Outros Materiais de Consumo", Impresso());
+                Fechar(elemento);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Classificação que a dotação usa: órgão, unidade, função, subfunção, programa, elemento e fonte.
+        /// </summary>
+        private static void PrepararClassificacao()
+        {
+            string ug = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Dotacao WHERE cd_acao IN ('2901', '2902'); DELETE FROM Acao WHERE cd_acao IN ('2901', '2902');" +
+                     "INSERT IGNORE INTO Orgao (nu_cnpj, dt_ano, cd_orgao, nm_orgao, dt_anomes) VALUES (" + ug + ", '29000', 'Secretaria de Finanças', '" + ANO + "01');" +
+                     "INSERT IGNORE INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_unidorcamentaria, nm_unidorcamentaria, dt_anomes) VALUES (" + ug + ", '290001', 'Gabinete do Secretário', '" + ANO + "01');" +
+                     "INSERT IGNORE INTO Programa (nu_cnpj, dt_ano, cd_programa, nm_programa, dt_anomes) VALUES (" + ug + ", '2900', 'Gestão Fiscal', '" + ANO + "01');" +
+                     "INSERT IGNORE INTO Funcao (cd_funcao, nm_funcao) VALUES ('04', 'Administração');" +
+                     "INSERT IGNORE INTO Subfuncao (cd_subfuncao, nm_subfuncao) VALUES ('123', 'Administração Financeira');" +
+                     "INSERT IGNORE INTO Item_despesa (nu_cnpj, dt_ano, cd_itemdespesa, nm_itemdespesa, fl_recebelanc, sg_uf) VALUES (" + ug + ", '33903900', 'Outros Serviços de Terceiros - PJ', 'S', 'SE');" +
+                     "INSERT IGNORE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso) VALUES ('SE', '1500000', 'Recursos não Vinculados de Impostos')");
+        }
+
+        /// <summary>
+        /// PLA-09: a ação é incluída com a classificação e uma dotação (elemento, fonte, valor) e gravada; a consulta
+        /// a devolve com a dotação, o total da ação soma a dotação e o QDD a imprime.
+        /// </summary>
+        [Fact]
+        public void AcaoDotacao_AcaoComDotacaoGravadaAchadaEImpressaNoQDD()
+        {
+            PrepararClassificacao();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadAcaoDotacao tela = Abrir(new frmCadAcaoDotacao());
+                Clicar(tela, "btnIncluir");
+                Controle<DataList>(tela, "dlAcao").SelectedValue = "2901";
+                Controle<TextBox>(tela, "txtNome").Text = "Manutenção da Secretaria de Finanças";
+                Digitar(tela, "dlOrgao", "29000");
+                Digitar(tela, "dlUnidOrc", "290001");
+                Digitar(tela, "dlFuncao", "04");
+                Digitar(tela, "dlSubFuncao", "123");
+                Digitar(tela, "dlPrograma", "2900");
+                Controle<ComboBox>(tela, "cbbCredito").SelectedIndex = 0;
+                Controle<ComboBox>(tela, "cbbTipoOrcamento").SelectedIndex = 1;
+                Digitar(tela, "dlElemento", "33903900");
+                Digitar(tela, "dlFonte", "1500000");
+                Controle<Control>(tela, "mskValorDotacao").Text = "12.345,67";
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                Assert.True(1 == Controle<DataGridView>(tela, "gridViewItem").Rows.Count, string.Join(" / ", avisos));
+                avisos = Clicar(tela, "btnGravar");
+                DataTable acao = Consultar("SELECT a.nm_acao, a.cd_orgao, a.cd_funcao, a.tp_credito, a.tp_orcamento, d.cd_itemdespesa, d.cd_fonterecurso, d.vl_saldoinicial " +
+                    "FROM Acao a JOIN Dotacao d ON d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao WHERE a.nu_cnpj = '" + CNPJ + "' AND a.dt_ano = '" + ANO + "' AND a.cd_acao = '2901'");
+                Assert.True(1 == acao.Rows.Count, string.Join(" / ", avisos));
+                Assert.Equal("29000", acao.Rows[0]["cd_orgao"]);
+                Assert.Equal("1", acao.Rows[0]["tp_credito"]);
+                Assert.Equal("10", acao.Rows[0]["tp_orcamento"]);
+                Assert.Equal(12345.67m, acao.Rows[0]["vl_saldoinicial"]);
+
+                Buscar(tela, "Finanças");
+                Retornar(tela);
+                Assert.Equal("2901", Controle<DataList>(tela, "dlAcao").SelectedValue);
+                Assert.Equal("12.345,67", Controle<Control>(tela, "mskTotalAcao").Text);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItem").Rows.Count);
+                Clicar(tela, "btnImprimir");
+                string qdd = Impresso();
+                Assert.Contains("2901 - Manutenção da Secretaria de Finanças", qdd);
+                Assert.Contains("33903900", qdd);
+                Assert.Contains("12.345,67", qdd);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// O PPA do quadriênio e as tabelas que o programa do PPA escolhe (macro ação, área temática, eixo, indicador,
+        /// objetivo estratégico e região).
+        /// </summary>
+        private static void PrepararPpa()
+        {
+            string c = "'" + CNPJ + "'";
+            Executar("INSERT IGNORE INTO Ppa (nu_cnpj, dt_anoppa, nm_ppa, dt_anofim, nu_percano1, nu_percano2, nu_percano3) VALUES (" + c + ", '" + ANO + "', 'PPA " + ANO + "-" + (int.Parse(ANO) + 3) + "', '" + (int.Parse(ANO) + 3) + "', 5, 5, 5);" +
+                     "INSERT IGNORE INTO Macro_acao (nu_cnpj, cd_macroacao, nm_macroacao) VALUES (" + c + ", 71, 'Modernização Administrativa');" +
+                     "INSERT IGNORE INTO Area_tematica (nu_cnpj, cd_areatematica, nm_areatematica) VALUES (" + c + ", 72, 'Gestão Pública');" +
+                     "INSERT IGNORE INTO Eixo_estruturante (nu_cnpj, cd_eixoestruturante, nm_eixoestruturante) VALUES (" + c + ", 73, 'Governança');" +
+                     "INSERT IGNORE INTO Indicador (nu_cnpj, cd_indicador, nm_indicador, sg_unidade) VALUES (" + c + ", 74, 'Taxa de execução orçamentária', '%');" +
+                     "INSERT IGNORE INTO Objetivo_estrategico (nu_cnpj, dt_anoppa, cd_objetivo, nm_objetivo) VALUES (" + c + ", '" + ANO + "', 75, 'Equilibrar as contas');" +
+                     "INSERT IGNORE INTO Regiao (nu_cnpj, cd_regiao, nm_regiao) VALUES (" + c + ", 76, 'Zona Rural')");
+        }
+
+        /// <summary>
+        /// PLA-01: o programa do PPA é gravado com um indicador e uma meta por objetivo e região; a consulta o devolve
+        /// com as duas grades e a listagem o imprime.
+        /// </summary>
+        [Fact]
+        public void PpaPrograma_ProgramaComIndicadorEMetaRegionalGravadoEAchado()
+        {
+            PrepararPpa();
+            Executar("DELETE FROM Ppa_programa WHERE cd_programa = '7101'; DELETE FROM Ppa_programaindicador WHERE cd_programa = '7101'; DELETE FROM Ppa_programaobjetivoregiao WHERE cd_programa = '7101'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAPrograma tela = Abrir(new frmCadPPAPrograma());
+                Clicar(tela, "btnIncluir");
+                Digitar(tela, "dlPPA", ANO);
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "7101";
+                Controle<TextBox>(tela, "txtNome").Text = "Gestão Fiscal Responsável";
+                Controle<TextBox>(tela, "txtEmenta").Text = "Equilíbrio das contas do município";
+                Controle<ComboBox>(tela, "cbbTipo").SelectedIndex = 0;
+                Digitar(tela, "dlMacroAcao", "71");
+                Digitar(tela, "dlAreaTematica", "72");
+                Digitar(tela, "dlEixoEstruturante", "73");
+                Controle<Control>(tela, "mskValorPrograma").Text = "250.000,00";
+
+                System.Windows.Forms.TabControl detalhe = Controle<System.Windows.Forms.TabControl>(tela, "Detalhe");
+                detalhe.SelectedTab = Controle<TabPage>(tela, "tabItens");
+                Digitar(tela, "dlIndicador", "74");
+                Controle<MaskedTextBox>(tela, "mskAnoRef").Text = ANO;
+                Controle<MaskedTextBox>(tela, "mskIndiceRef").Text = "80";
+                Controle<MaskedTextBox>(tela, "mskIndiceAtual").Text = "95";
+                Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                detalhe.SelectedTab = Controle<TabPage>(tela, "tabRegiaoObjetivo");
+                Digitar(tela, "dlObjetivo", "75");
+                Digitar(tela, "dlRegiao", "76");
+                Controle<ComboBox>(tela, "cbbUnidade").SelectedIndex = 1;
+                Controle<MaskedTextBox>(tela, "mskQuantidade").Text = "3";
+                Responder(() => Controle<Button>(tela, "btnAdicionarMeta").PerformClick());
+
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable programa = Consultar("SELECT p.nm_programa, p.cd_macroacao, p.vl_programa, i.cd_indicador, i.nu_indiceatual, r.cd_regiao, r.nu_quantidade FROM Ppa_programa p " +
+                    "JOIN Ppa_programaindicador i ON i.nu_cnpj = p.nu_cnpj AND i.dt_anoppa = p.dt_anoppa AND i.cd_programa = p.cd_programa " +
+                    "JOIN Ppa_programaobjetivoregiao r ON r.nu_cnpj = p.nu_cnpj AND r.dt_anoppa = p.dt_anoppa AND r.cd_programa = p.cd_programa " +
+                    "WHERE p.nu_cnpj = '" + CNPJ + "' AND p.dt_anoppa = '" + ANO + "' AND p.cd_programa = '7101'");
+                Assert.True(programa.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal(71, Convert.ToInt32(programa.Rows[0]["cd_macroacao"]));
+                Assert.Equal(250000m, programa.Rows[0]["vl_programa"]);
+                Assert.Equal(95m, programa.Rows[0]["nu_indiceatual"]);
+                Assert.Equal(3m, programa.Rows[0]["nu_quantidade"]);
+
+                Buscar(tela, "Responsável");
+                Retornar(tela);
+                Assert.Equal("Gestão Fiscal Responsável", Controle<TextBox>(tela, "txtNome").Text);
+                Assert.Equal("Modernização Administrativa", Controle<DataList>(tela, "dlMacroAcao").SelectedText);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItem").Rows.Count);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItemMetaRegiao").Rows.Count);
+                Clicar(tela, "btnImprimir");
+                Assert.Contains("7101  Gestão Fiscal Responsável", Impresso());
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-02: a ação do PPA é gravada com as metas físicas e financeiras dos quatro anos; a consulta a devolve e
+        /// o detalhamento da despesa do PPA a imprime com o total dos quatro anos.
+        /// </summary>
+        [Fact]
+        public void PpaAcao_AcaoComMetasDosQuatroAnosGravadaAchadaEImpressa()
+        {
+            PrepararPpa();
+            PrepararClassificacao();
+            string c = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Ppa_acao WHERE cd_acao = '2801';" +
+                     "INSERT IGNORE INTO Ppa_orgao (nu_cnpj, dt_anoppa, cd_orgao, nm_orgao) VALUES (" + c + ", '29000', 'Secretaria de Finanças');" +
+                     "INSERT IGNORE INTO Ppa_unid_orcamentaria (nu_cnpj, dt_anoppa, cd_unidorcamentaria, nm_unidorcamentaria) VALUES (" + c + ", '290001', 'Gabinete do Secretário');" +
+                     "INSERT IGNORE INTO Ppa_programa (nu_cnpj, dt_anoppa, cd_programa, nm_programa) VALUES (" + c + ", '2900', 'Gestão Fiscal')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAAcao tela = Abrir(new frmCadPPAAcao());
+                Clicar(tela, "btnIncluir");
+                Digitar(tela, "dlPPA", ANO);
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "2801";
+                Controle<TextBox>(tela, "txtNome").Text = "Modernização da Arrecadação";
+                Digitar(tela, "dlOrgao", "29000");
+                Digitar(tela, "dlUnidOrc", "290001");
+                Digitar(tela, "dlFuncao", "04");
+                Digitar(tela, "dlSubFuncao", "123");
+                Digitar(tela, "dlPrograma", "2900");
+                Controle<TextBox>(tela, "txtProduto").Text = "Sistema implantado";
+                Controle<ComboBox>(tela, "cbbUnidade").SelectedIndex = 1;
+                string[] fisicas = { "1", "2", "3", "4" };
+                string[] financeiras = { "100.000,00", "110.000,00", "120.000,00", "130.000,00" };
+                for (int i = 0; i < 4; i++)
+                {
+                    Controle<MaskedTextBox>(tela, "mskFisica" + (i + 1)).Text = fisicas[i];
+                    Controle<Control>(tela, "mskFinanceira" + (i + 1)).Text = financeiras[i];
+                }
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable acao = Consultar("SELECT nm_acao, cd_programa, qt_meta4, vl_meta1, vl_meta4 FROM Ppa_acao WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_acao = '2801'");
+                Assert.True(acao.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("2900", acao.Rows[0]["cd_programa"]);
+                Assert.Equal(4, Convert.ToInt32(acao.Rows[0]["qt_meta4"]));
+                Assert.Equal(100000m, acao.Rows[0]["vl_meta1"]);
+                Assert.Equal(130000m, acao.Rows[0]["vl_meta4"]);
+
+                Buscar(tela, "Arrecadação");
+                Retornar(tela);
+                Assert.Equal("Modernização da Arrecadação", Controle<TextBox>(tela, "txtNome").Text);
+                Assert.Equal("120.000,00", Controle<Control>(tela, "mskFinanceira3").Text);
+                Clicar(tela, "btnImprimir");
+                string qdd = Impresso();
+                Assert.Contains("2801 - Modernização da Arrecadação", qdd);
+                Assert.Contains("460.000,00", qdd);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+    }
+}

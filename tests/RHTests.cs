@@ -1,0 +1,396 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using DevComponents.DotNetBar;
+using _ixvivex.Dados;
+using _ixvivex.ContabilisBusinessRules;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// Pessoal e folha (RH): as telas abertas como os botões da aba RH as abrem (frmPrincipal.formulario.Show), com os
+    /// campos preenchidos e os botões da barra clicados como o usuário faria; o que foi gravado é lido de volta pela
+    /// própria tela (Consultar, Buscar, Retornar) e pelas regras de negócio.
+    /// </summary>
+    public class RHTests
+    {
+        #region Meios
+
+        /// <summary>
+        /// Abre a janela principal na aba RH e mostra a tela como o botão dela faz.
+        /// </summary>
+        private static T Abrir<T>(frmPrincipal principal, T tela) where T : Form
+        {
+            Campo<RibbonControl>(principal, "ribbonControlPrincipal").SelectedRibbonTabItem = Campo<RibbonTabItem>(principal, "ribbonTabRH");
+            frmPrincipal.formulario.Show(tela);
+            Processar(100);
+            return tela;
+        }
+
+        /// <summary>
+        /// Caixas de mensagem abertas desde o início do teste (a pergunta respondida com "Sim", o aviso fechado).
+        /// </summary>
+        private static readonly List<string> mensagens = new List<string>();
+        private static Timer respondedor;
+
+        /// <summary>
+        /// Executa a ação e devolve os textos das caixas de mensagem que ela abriu.
+        /// </summary>
+        private static List<string> Responder(Action acao)
+        {
+            int inicio = mensagens.Count;
+            acao();
+            Processar(150);
+            return mensagens.Skip(inicio).ToList();
+        }
+
+        private static void Responder(object sender, EventArgs e)
+        {
+            foreach (Form aberta in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name.Contains("MessageBox")).ToList())
+            {
+                mensagens.Add(string.Join(" ", Textos(aberta).Where(t => !string.IsNullOrEmpty(t)).ToArray()));
+                Button sim = Botoes(aberta).FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text == "Yes" || b.Text == "&Yes" || b.Text == "Sim");
+                if (sim != null) sim.PerformClick(); else aberta.Close();
+            }
+        }
+
+        private static IEnumerable<Button> Botoes(Control controle)
+        {
+            foreach (Control filho in controle.Controls)
+            {
+                if (filho is Button) yield return (Button)filho;
+                foreach (Button b in Botoes(filho)) yield return b;
+            }
+        }
+
+        private static IEnumerable<string> Textos(Control controle)
+        {
+            yield return controle.Text;
+            foreach (System.Reflection.FieldInfo campo in controle.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+                if (campo.FieldType == typeof(string)) yield return (string)campo.GetValue(controle);
+            foreach (Control filho in controle.Controls)
+                foreach (string texto in Textos(filho)) yield return texto;
+        }
+
+        private static void Clicar(Form tela, string botao)
+        {
+            Campo<ToolStripButton>(tela, botao).PerformClick();
+            Processar(50);
+        }
+
+        private static DataTable Consultar(string sql)
+        {
+            clsAcessoDados dados = new clsAcessoDados();
+            dados.ComandoSql = true;
+            return dados._ixvivexGetDataTable(sql);
+        }
+
+        private static void Selecionar(DataGridView grid, string coluna, string valor)
+        {
+            DataGridViewRow linha = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(((DataRowView)r.DataBoundItem)[coluna]) == valor);
+            grid.CurrentCell = linha.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+        }
+
+        private static System.Globalization.CultureInfo cultura;
+
+        /// <summary>
+        /// A janela principal como o usuário a encontra, na cultura que o Program.cs põe (pt-BR).
+        /// </summary>
+        private static frmPrincipal Iniciar()
+        {
+            cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            mensagens.Clear();
+            respondedor = new Timer { Interval = 100 };
+            respondedor.Tick += Responder;
+            respondedor.Start();
+            return AbrirJanelaPrincipal();
+        }
+
+        private static void Terminar(frmPrincipal principal)
+        {
+            foreach (Form tela in principal.MdiChildren) { tela.Tag = "Close"; tela.Dispose(); }
+            Fechar(principal);
+            respondedor.Stop();
+            respondedor.Dispose();
+            System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Tela de cadastro escrita no padrão do sistema (Tabela do INSS, lida pelo cálculo da folha): incluir, gravar,
+        /// consultar, retornar o registro e alterar; a faixa sem a alíquota obrigatória não é gravada.
+        /// </summary>
+        [Fact]
+        public void TabelaInss_IncluiConsultaEAltera()
+        {
+            Executar("DELETE FROM Inss WHERE dt_anomes = '209901'");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadInss tela = Abrir(principal, new frmCadInss());
+                Clicar(tela, "btnIncluir");
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtFaixaInicial").Text = "0,00";
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtFaixaFinal").Text = "1.518,00";
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.Contains(avisos, m => m.Contains("Alíquota") && m.Contains("Ano/Mês"));
+                Controle<TextBox>(tela, "txtAnoMes").Text = "209901";
+                Assert.Equal(0, Consultar("SELECT * FROM Inss WHERE dt_anomes = '209901'").Rows.Count);
+
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtPercentual").Text = "7,50";
+                Responder(() => Clicar(tela, "btnGravar"));
+                DataTable gravado = Consultar("SELECT * FROM Inss WHERE dt_anomes = '209901'");
+                Assert.Equal(1, gravado.Rows.Count);
+                Assert.Equal(7.5m, Convert.ToDecimal(gravado.Rows[0]["nu_percinss"]));
+                Assert.Equal(1518m, Convert.ToDecimal(gravado.Rows[0]["vl_faixafinal"]));
+
+                Clicar(tela, "btnConsultar");
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                DataGridView grid = Controle<DataGridView>(tela, "gridConsulta");
+                Selecionar(grid, "dt_anomes", "209901");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("1.518,00", Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtFaixaFinal").Text);
+                Assert.True(Controle<TextBox>(tela, "txtAnoMes").ReadOnly);
+
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtBase").Text = "8.157,41";
+                Responder(() => Clicar(tela, "btnGravar"));
+                Assert.Equal(8157.41m, Convert.ToDecimal(Consultar("SELECT vl_base FROM Inss WHERE dt_anomes = '209901'").Rows[0][0]));
+                tela.Close();
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-16: tipo de afastamento gravado com o ato de pessoal do TCM e achado de novo na consulta.
+        /// </summary>
+        [Fact]
+        public void TipoAfastamento_GravaEConsulta()
+        {
+            Executar("DELETE FROM Tipo_afastamento WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("INSERT IGNORE INTO Tipo_ato_pessoal (sg_uf, tp_atopessoal, nm_atopessoal) VALUES ('SE', '07', 'Licença para tratamento de saúde')");
+            Executar("INSERT IGNORE INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento) VALUES ('" + CNPJ + "', 9101, 'Auxílio doença', 'P')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadTipoAfastamento tela = Abrir(principal, new frmCadTipoAfastamento());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtAfastamento").Text = "Licença médica";
+                Controle<CheckBox>(tela, "chkRemunerado").Checked = true;
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlAtoPessoal").SelectedValue = "07";
+                // afastamento remunerado pede o evento que paga a remuneração
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.Contains(avisos, m => m.Contains("Evento"));
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEvento").SelectedValue = "9101";
+                avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "médica";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                DataGridView grid = Controle<DataGridView>(tela, "gridConsulta");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("Licença para tratamento de saúde", ((DataRowView)grid.Rows[0].DataBoundItem)["nm_atoPessoal"]);
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("Licença médica", Controle<TextBox>(tela, "txtAfastamento").Text);
+                Assert.True(Controle<CheckBox>(tela, "chkRemunerado").Checked);
+                Assert.Equal("07", Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlAtoPessoal").SelectedValue);
+                Assert.Equal("Auxílio doença", Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEvento").SelectedText);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-22: a área de conhecimento e o treinamento que a usa, do fornecedor habilitado; o treinamento é achado
+        /// pelo nome do fornecedor.
+        /// </summary>
+        [Fact]
+        public void Treinamento_NaAreaDeConhecimento()
+        {
+            Executar("DELETE FROM Treinamento WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Area_conhecimento WHERE cd_areaconhecimento = 9001");
+            Executar("INSERT IGNORE INTO Tipo_treinamento (sq_tipotreinamento, nm_tipotreinamento) VALUES (1, 'Curso')");
+            Executar("INSERT IGNORE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '33444555000172', 'Escola de Governo')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadAreaConhecimento area = Abrir(principal, new frmCadAreaConhecimento());
+                Clicar(area, "btnIncluir");
+                Controle<TextBox>(area, "txtCodigo").Text = "9001";
+                Controle<TextBox>(area, "txtNome").Text = "Gestão Pública";
+                Controle<ComboBox>(area, "cbbTipoAreaConhecimento").SelectedIndex = 1;
+                Responder(() => Clicar(area, "btnGravar"));
+                Assert.Equal("Gestão Pública", Consultar("SELECT nm_areaconhecimento FROM Area_conhecimento WHERE cd_areaconhecimento = 9001").Rows[0][0]);
+                area.Tag = "Close";
+                area.Close();
+
+                frmCadTreinamento tela = Abrir(principal, new frmCadTreinamento());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtNome").Text = "Licitações e contratos";
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlTipoTreinamento").SelectedValue = "1";
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlAreaConhecimento").SelectedValue = "9001";
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlFornecedor").SelectedValue = "33444555000172";
+                Controle<MaskedTextBox>(tela, "mskQtdCargaHoraria").Text = "40";
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "mskCusto").Text = "1.500,00";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDataInicio").Text = "03/03/2025";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDataFim").Text = "07/03/2025";
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.Single(avisos);
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Escola";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                DataGridView grid = Controle<DataGridView>(tela, "gridConsulta");
+                Assert.Equal(1, grid.Rows.Count);
+                DataRowView linha = (DataRowView)grid.Rows[0].DataBoundItem;
+                Assert.Equal("Gestão Pública", linha["nm_areaConhecimento"]);
+                Assert.Equal(1500m, Convert.ToDecimal(linha["vl_custo"]));
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-04: o cargo com o CBO, o tipo de cargo, o evento do salário e um nível salarial; a consulta traz o cargo
+        /// de volta com o nível e o salário vigente.
+        /// </summary>
+        [Fact]
+        public void Cargo_ComNivelSalarial()
+        {
+            Executar("DELETE FROM Cargo_salario WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Nivel WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Cargo WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("INSERT IGNORE INTO Tipo_fundamento_legal (tp_fundamento, nm_tipofundamento) VALUES ('1', 'Lei')");
+            Executar("INSERT IGNORE INTO Tipo_regime (sg_uf, tp_regime, nm_regime) VALUES ('SE', '1', 'Estatutário')");
+            Executar("INSERT IGNORE INTO Tipo_cargo (sg_uf, tp_cargo, nm_tipocargo, tp_regime) VALUES ('SE', 1, 'Efetivo', '1')");
+            Executar("INSERT IGNORE INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento) VALUES ('" + CNPJ + "', 9102, 'Vencimento', 'P')");
+            Executar("INSERT IGNORE INTO Cbo (cd_cbo, nm_cbo) VALUES ('252210', 'Contador')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadCargoRH tela = Abrir(principal, new frmCadCargoRH());
+                Clicar(tela, "btnIncluir");
+                Assert.Equal("1", Controle<TextBox>(tela, "txtCodigoTC").Text);
+                Controle<TextBox>(tela, "txtCodigo").Text = "9001";
+                Controle<TextBox>(tela, "txtNome").Text = "Contador";
+                Controle<MaskedTextBox>(tela, "mskCBO").Text = "252210";
+                Assert.Equal("Contador", Controle<Label>(tela, "lblCbo").Text);
+                Controle<MaskedTextBox>(tela, "mskLei").Text = "123";
+                Controle<ComboBox>(tela, "cbbFundamento").SelectedValue = "1";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDataPublicacao").Text = "01/02/2020";
+                Controle<MaskedTextBox>(tela, "mskQtdHorasMesal").Text = "200";
+                Controle<MaskedTextBox>(tela, "mskVagasCargo").Text = "5";
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlTpCargo").SelectedValue = "1";
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEvento").SelectedValue = "9102";
+                Controle<TextBox>(tela, "txtDescricaoNivel").Text = "Nível I";
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtSalario").Text = "3.500,00";
+                Controle<Button>(tela, "btnAddNivel").PerformClick();
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridNivel").Rows.Count);
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+                Assert.Equal(3500m, Convert.ToDecimal(Consultar("SELECT vl_salario FROM Cargo_salario WHERE nu_cnpj = '" + CNPJ + "' AND cd_cargo = '9001' AND sq_nivel = 1").Rows[0][0]));
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Contador";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                DataGridView grid = Controle<DataGridView>(tela, "gridConsulta");
+                Selecionar(grid, "cd_cargo", "9001");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("Contador", Controle<TextBox>(tela, "txtNome").Text);
+                Assert.Equal("Vencimento", Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEvento").SelectedText);
+                DataGridView niveis = Controle<DataGridView>(tela, "gridNivel");
+                Assert.Equal(1, niveis.Rows.Count);
+                Assert.Equal("Nível I", ((DataRowView)niveis.Rows[0].DataBoundItem)["nm_nivel"]);
+                Assert.Equal(3500m, Convert.ToDecimal(((DataRowView)niveis.Rows[0].DataBoundItem)["vl_salario"]));
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-05: a função com o CBO; a consulta a traz de volta com a descrição da ocupação.
+        /// </summary>
+        [Fact]
+        public void Funcao_ComCbo()
+        {
+            Executar("DELETE FROM Funcao_cargo WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("INSERT IGNORE INTO Cbo (cd_cbo, nm_cbo) VALUES ('411010', 'Assistente administrativo')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadFuncaoCargo tela = Abrir(principal, new frmCadFuncaoCargo());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtNome").Text = "Chefe de setor";
+                Controle<TextBox>(tela, "txtObservacao").Text = "Chefia do setor de pessoal";
+                Controle<MaskedTextBox>(tela, "mskCBO").Text = "411010";
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Chefe";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "nm_funcao", "Chefe de setor");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("1", Controle<MaskedTextBox>(tela, "mskCodigo").Text);
+                Assert.Equal("Assistente administrativo", Controle<Label>(tela, "lblCbo").Text);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-24: o grau de escolaridade gravado e achado de novo; o código já usado não é gravado outra vez.
+        /// </summary>
+        [Fact]
+        public void Escolaridade_GravaEConsulta()
+        {
+            Executar("DELETE FROM Escolaridade WHERE cd_escolaridade = '91'");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadEscolaridade tela = Abrir(principal, new frmCadEscolaridade());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "91";
+                Controle<TextBox>(tela, "txtNome").Text = "Pós-graduação";
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+                Assert.Equal("Pós-graduação", Consultar("SELECT nm_escolaridade FROM Escolaridade WHERE cd_escolaridade = '91'").Rows[0][0]);
+
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "91";
+                Controle<TextBox>(tela, "txtNome").Text = "Outra";
+                avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 2, string.Join(" | ", avisos));
+                Assert.Equal("Pós-graduação", Consultar("SELECT nm_escolaridade FROM Escolaridade WHERE cd_escolaridade = '91'").Rows[0][0]);
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "graduação";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "cd_escolaridade", "91");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("Pós-graduação", Controle<TextBox>(tela, "txtNome").Text);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+    }
+}
