@@ -5,115 +5,6 @@ DELIMITER $$
 
 -- Generic procedures
 
-DROP PROCEDURE IF EXISTS pc_Parametros$$
-CREATE PROCEDURE pc_Parametros(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_mesreferencia VARCHAR(255), IN dt_mescompetencia VARCHAR(255), IN dt_fechamentodiario VARCHAR(255), IN dt_iniciopublicacao VARCHAR(255), IN dt_bloqueioempordinario VARCHAR(255), IN fl_anoencerrado VARCHAR(255), IN fl_mais50000habitantes VARCHAR(255), IN fl_relatoriosfiscaissemestrais VARCHAR(255), IN tp_periodorelatoriosfiscais VARCHAR(255), IN fl_chequeavulso VARCHAR(255), IN fl_liqporempenho VARCHAR(255), IN fl_imprimirdata VARCHAR(255), IN fl_renumeraranulempenho VARCHAR(255), IN fl_renumerarrefempenho VARCHAR(255), IN fl_renumeraranulliq VARCHAR(255), IN fl_renumeraranulpag VARCHAR(255), IN fl_renumerarempenho VARCHAR(255), IN fl_renumerarguia VARCHAR(255), IN fl_renumerarrestituicao VARCHAR(255), IN fl_renumerarliquidacao VARCHAR(255), IN fl_renumerarfinanceiro VARCHAR(255), IN fl_renumerarpagamento VARCHAR(255), IN qt_diaspublicacao VARCHAR(255), IN nu_digitosreceita VARCHAR(255), IN nu_digitosdespesa VARCHAR(255), IN fl_planostn VARCHAR(255), IN fl_integrado VARCHAR(255), IN ds_integrado VARCHAR(255), IN fl_bloqueiasdemanalise VARCHAR(255), IN fl_pagarporfonte VARCHAR(255), IN fl_trabalhasd VARCHAR(255), IN fl_resolucao296tce VARCHAR(255), IN fl_fecharcredito VARCHAR(255), IN fl_fecharcreditofonte VARCHAR(255), IN fl_orcmodalidade VARCHAR(255), IN fl_ldoporprograma VARCHAR(255), IN fl_ldoporunidorcamentaria VARCHAR(255), IN fl_assinaturapagrec VARCHAR(255), IN fl_geraaberturarp VARCHAR(255), IN fl_expdadoscomplementares VARCHAR(255), IN fl_fornecedorsd VARCHAR(255), IN fl_dirfconsolidada VARCHAR(255), IN fl_baixarextranegativa VARCHAR(255), IN fl_alterarvaloritemsd VARCHAR(255), IN fl_controladdrretencaoativo VARCHAR(255), IN fl_emailpagamentofornecedor VARCHAR(255), IN fl_exibirassinaturadigitalizada VARCHAR(255), IN fl_validasaldocronograma VARCHAR(255), IN fl_validasaldocronogramasd VARCHAR(255), IN tp_periodocronograma VARCHAR(255), IN fl_numeracaodiaria VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN ds_linkportal VARCHAR(255), IN nm_contador VARCHAR(255), IN im_assinaturacontador VARCHAR(255), IN im_assinaturaprefeito VARCHAR(255), IN dt_mesrh VARCHAR(255), IN dt_mescompetenciarh VARCHAR(255), IN dt_mesalmoxarifado VARCHAR(255), IN dt_mespatrimonio VARCHAR(255), IN dt_mestributos VARCHAR(255), IN dt_meslicitacao VARCHAR(255), IN dt_mesfrota VARCHAR(255), IN fl_autorizarequisicao VARCHAR(255), IN ds_regimeproprio VARCHAR(255), IN fl_abonoferias VARCHAR(255), IN fl_agrupareventos13 VARCHAR(255), IN fl_agrupareventosparcelafinal13 VARCHAR(255), IN fl_anteciparferias VARCHAR(255), IN fl_apenastercoferias VARCHAR(255), IN fl_assinaturaprefeitorh VARCHAR(255), IN fl_calcularenioafastamento VARCHAR(255), IN fl_descontarfaltadsrferiado VARCHAR(255), IN fl_descontarfaltadsrferiado2 VARCHAR(255), IN fl_eniocargoefetivo VARCHAR(255), IN fl_exibirafastamentofolha VARCHAR(255), IN fl_faltadia VARCHAR(255), IN fl_fecharmesrhnaoverificaatoadm VARCHAR(255), IN fl_feriasmesposterioraogozo VARCHAR(255), IN fl_fgts VARCHAR(255), IN fl_horaextrasobrerem VARCHAR(255), IN fl_ignorarcalculoferiassistema VARCHAR(255), IN fl_insalubridadesobrebase VARCHAR(255), IN fl_matriculaautomatica VARCHAR(255), IN fl_mediaferias13seismeses VARCHAR(255), IN fl_mediaprimeiraparcela13 VARCHAR(255), IN fl_mescontabilferiasigualmesreferencia VARCHAR(255), IN fl_pagar13mesaniversario VARCHAR(255), IN fl_pagar13mesestrab VARCHAR(255), IN fl_pagarmediaferias13aut VARCHAR(255), IN fl_pagcontribuicasindbase VARCHAR(255), IN fl_periculosidadesobrebase VARCHAR(255), IN fl_tercoferias VARCHAR(255), IN fl_tercoferiasmesdegozo VARCHAR(255), IN fl_trabalhapagamentorh VARCHAR(255), IN nu_percprimeiraparcela13 VARCHAR(255), IN qt_mesesprimeiraparcela13 VARCHAR(255))
-BEGIN
-  SELECT t.*
-  FROM Parametros t
-  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-    AND (dt_mesreferencia IS NULL OR t.dt_mesreferencia = dt_mesreferencia)
-    AND (dt_mescompetencia IS NULL OR t.dt_mescompetencia = dt_mescompetencia)
-    AND (dt_fechamentodiario IS NULL OR t.dt_fechamentodiario = ix_data(dt_fechamentodiario))
-    AND (dt_iniciopublicacao IS NULL OR t.dt_iniciopublicacao = ix_data(dt_iniciopublicacao))
-    AND (dt_bloqueioempordinario IS NULL OR t.dt_bloqueioempordinario = ix_data(dt_bloqueioempordinario))
-    AND (fl_anoencerrado IS NULL OR t.fl_anoencerrado = ix_bit(fl_anoencerrado))
-    AND (fl_mais50000habitantes IS NULL OR t.fl_mais50000habitantes = ix_bit(fl_mais50000habitantes))
-    AND (fl_relatoriosfiscaissemestrais IS NULL OR t.fl_relatoriosfiscaissemestrais = ix_bit(fl_relatoriosfiscaissemestrais))
-    AND (tp_periodorelatoriosfiscais IS NULL OR t.tp_periodorelatoriosfiscais = tp_periodorelatoriosfiscais)
-    AND (fl_chequeavulso IS NULL OR t.fl_chequeavulso = ix_bit(fl_chequeavulso))
-    AND (fl_liqporempenho IS NULL OR t.fl_liqporempenho = ix_bit(fl_liqporempenho))
-    AND (fl_imprimirdata IS NULL OR t.fl_imprimirdata = ix_bit(fl_imprimirdata))
-    AND (fl_renumeraranulempenho IS NULL OR t.fl_renumeraranulempenho = ix_bit(fl_renumeraranulempenho))
-    AND (fl_renumerarrefempenho IS NULL OR t.fl_renumerarrefempenho = ix_bit(fl_renumerarrefempenho))
-    AND (fl_renumeraranulliq IS NULL OR t.fl_renumeraranulliq = ix_bit(fl_renumeraranulliq))
-    AND (fl_renumeraranulpag IS NULL OR t.fl_renumeraranulpag = ix_bit(fl_renumeraranulpag))
-    AND (fl_renumerarempenho IS NULL OR t.fl_renumerarempenho = ix_bit(fl_renumerarempenho))
-    AND (fl_renumerarguia IS NULL OR t.fl_renumerarguia = ix_bit(fl_renumerarguia))
-    AND (fl_renumerarrestituicao IS NULL OR t.fl_renumerarrestituicao = ix_bit(fl_renumerarrestituicao))
-    AND (fl_renumerarliquidacao IS NULL OR t.fl_renumerarliquidacao = ix_bit(fl_renumerarliquidacao))
-    AND (fl_renumerarfinanceiro IS NULL OR t.fl_renumerarfinanceiro = ix_bit(fl_renumerarfinanceiro))
-    AND (fl_renumerarpagamento IS NULL OR t.fl_renumerarpagamento = ix_bit(fl_renumerarpagamento))
-    AND (qt_diaspublicacao IS NULL OR t.qt_diaspublicacao = qt_diaspublicacao)
-    AND (nu_digitosreceita IS NULL OR t.nu_digitosreceita = nu_digitosreceita)
-    AND (nu_digitosdespesa IS NULL OR t.nu_digitosdespesa = nu_digitosdespesa)
-    AND (fl_planostn IS NULL OR t.fl_planostn = ix_bit(fl_planostn))
-    AND (fl_integrado IS NULL OR t.fl_integrado = ix_bit(fl_integrado))
-    AND (ds_integrado IS NULL OR t.ds_integrado = ds_integrado)
-    AND (fl_bloqueiasdemanalise IS NULL OR t.fl_bloqueiasdemanalise = ix_bit(fl_bloqueiasdemanalise))
-    AND (fl_pagarporfonte IS NULL OR t.fl_pagarporfonte = ix_bit(fl_pagarporfonte))
-    AND (fl_trabalhasd IS NULL OR t.fl_trabalhasd = ix_bit(fl_trabalhasd))
-    AND (fl_resolucao296tce IS NULL OR t.fl_resolucao296tce = ix_bit(fl_resolucao296tce))
-    AND (fl_fecharcredito IS NULL OR t.fl_fecharcredito = ix_bit(fl_fecharcredito))
-    AND (fl_fecharcreditofonte IS NULL OR t.fl_fecharcreditofonte = ix_bit(fl_fecharcreditofonte))
-    AND (fl_orcmodalidade IS NULL OR t.fl_orcmodalidade = ix_bit(fl_orcmodalidade))
-    AND (fl_ldoporprograma IS NULL OR t.fl_ldoporprograma = ix_bit(fl_ldoporprograma))
-    AND (fl_ldoporunidorcamentaria IS NULL OR t.fl_ldoporunidorcamentaria = ix_bit(fl_ldoporunidorcamentaria))
-    AND (fl_assinaturapagrec IS NULL OR t.fl_assinaturapagrec = ix_bit(fl_assinaturapagrec))
-    AND (fl_geraaberturarp IS NULL OR t.fl_geraaberturarp = ix_bit(fl_geraaberturarp))
-    AND (fl_expdadoscomplementares IS NULL OR t.fl_expdadoscomplementares = ix_bit(fl_expdadoscomplementares))
-    AND (fl_fornecedorsd IS NULL OR t.fl_fornecedorsd = ix_bit(fl_fornecedorsd))
-    AND (fl_dirfconsolidada IS NULL OR t.fl_dirfconsolidada = ix_bit(fl_dirfconsolidada))
-    AND (fl_baixarextranegativa IS NULL OR t.fl_baixarextranegativa = ix_bit(fl_baixarextranegativa))
-    AND (fl_alterarvaloritemsd IS NULL OR t.fl_alterarvaloritemsd = ix_bit(fl_alterarvaloritemsd))
-    AND (fl_controladdrretencaoativo IS NULL OR t.fl_controladdrretencaoativo = ix_bit(fl_controladdrretencaoativo))
-    AND (fl_emailpagamentofornecedor IS NULL OR t.fl_emailpagamentofornecedor = ix_bit(fl_emailpagamentofornecedor))
-    AND (fl_exibirassinaturadigitalizada IS NULL OR t.fl_exibirassinaturadigitalizada = ix_bit(fl_exibirassinaturadigitalizada))
-    AND (fl_validasaldocronograma IS NULL OR t.fl_validasaldocronograma = ix_bit(fl_validasaldocronograma))
-    AND (fl_validasaldocronogramasd IS NULL OR t.fl_validasaldocronogramasd = ix_bit(fl_validasaldocronogramasd))
-    AND (tp_periodocronograma IS NULL OR t.tp_periodocronograma = tp_periodocronograma)
-    AND (fl_numeracaodiaria IS NULL OR t.fl_numeracaodiaria = ix_bit(fl_numeracaodiaria))
-    AND (cd_orgao IS NULL OR t.cd_orgao = cd_orgao)
-    AND (cd_unidorcamentaria IS NULL OR t.cd_unidorcamentaria = cd_unidorcamentaria)
-    AND (ds_linkportal IS NULL OR t.ds_linkportal = ds_linkportal)
-    AND (nm_contador IS NULL OR t.nm_contador = nm_contador)
-    AND (im_assinaturacontador IS NULL OR t.im_assinaturacontador = im_assinaturacontador)
-    AND (im_assinaturaprefeito IS NULL OR t.im_assinaturaprefeito = im_assinaturaprefeito)
-    AND (dt_mesrh IS NULL OR t.dt_mesrh = dt_mesrh)
-    AND (dt_mescompetenciarh IS NULL OR t.dt_mescompetenciarh = dt_mescompetenciarh)
-    AND (dt_mesalmoxarifado IS NULL OR t.dt_mesalmoxarifado = dt_mesalmoxarifado)
-    AND (dt_mespatrimonio IS NULL OR t.dt_mespatrimonio = dt_mespatrimonio)
-    AND (dt_mestributos IS NULL OR t.dt_mestributos = dt_mestributos)
-    AND (dt_meslicitacao IS NULL OR t.dt_meslicitacao = dt_meslicitacao)
-    AND (dt_mesfrota IS NULL OR t.dt_mesfrota = dt_mesfrota)
-    AND (fl_autorizarequisicao IS NULL OR t.fl_autorizarequisicao = ix_bit(fl_autorizarequisicao))
-    AND (ds_regimeproprio IS NULL OR t.ds_regimeproprio = ds_regimeproprio)
-    AND (fl_abonoferias IS NULL OR t.fl_abonoferias = ix_bit(fl_abonoferias))
-    AND (fl_agrupareventos13 IS NULL OR t.fl_agrupareventos13 = ix_bit(fl_agrupareventos13))
-    AND (fl_agrupareventosparcelafinal13 IS NULL OR t.fl_agrupareventosparcelafinal13 = ix_bit(fl_agrupareventosparcelafinal13))
-    AND (fl_anteciparferias IS NULL OR t.fl_anteciparferias = ix_bit(fl_anteciparferias))
-    AND (fl_apenastercoferias IS NULL OR t.fl_apenastercoferias = ix_bit(fl_apenastercoferias))
-    AND (fl_assinaturaprefeitorh IS NULL OR t.fl_assinaturaprefeitorh = ix_bit(fl_assinaturaprefeitorh))
-    AND (fl_calcularenioafastamento IS NULL OR t.fl_calcularenioafastamento = ix_bit(fl_calcularenioafastamento))
-    AND (fl_descontarfaltadsrferiado IS NULL OR t.fl_descontarfaltadsrferiado = ix_bit(fl_descontarfaltadsrferiado))
-    AND (fl_descontarfaltadsrferiado2 IS NULL OR t.fl_descontarfaltadsrferiado2 = ix_bit(fl_descontarfaltadsrferiado2))
-    AND (fl_eniocargoefetivo IS NULL OR t.fl_eniocargoefetivo = ix_bit(fl_eniocargoefetivo))
-    AND (fl_exibirafastamentofolha IS NULL OR t.fl_exibirafastamentofolha = ix_bit(fl_exibirafastamentofolha))
-    AND (fl_faltadia IS NULL OR t.fl_faltadia = ix_bit(fl_faltadia))
-    AND (fl_fecharmesrhnaoverificaatoadm IS NULL OR t.fl_fecharmesrhnaoverificaatoadm = ix_bit(fl_fecharmesrhnaoverificaatoadm))
-    AND (fl_feriasmesposterioraogozo IS NULL OR t.fl_feriasmesposterioraogozo = ix_bit(fl_feriasmesposterioraogozo))
-    AND (fl_fgts IS NULL OR t.fl_fgts = ix_bit(fl_fgts))
-    AND (fl_horaextrasobrerem IS NULL OR t.fl_horaextrasobrerem = ix_bit(fl_horaextrasobrerem))
-    AND (fl_ignorarcalculoferiassistema IS NULL OR t.fl_ignorarcalculoferiassistema = ix_bit(fl_ignorarcalculoferiassistema))
-    AND (fl_insalubridadesobrebase IS NULL OR t.fl_insalubridadesobrebase = ix_bit(fl_insalubridadesobrebase))
-    AND (fl_matriculaautomatica IS NULL OR t.fl_matriculaautomatica = ix_bit(fl_matriculaautomatica))
-    AND (fl_mediaferias13seismeses IS NULL OR t.fl_mediaferias13seismeses = ix_bit(fl_mediaferias13seismeses))
-    AND (fl_mediaprimeiraparcela13 IS NULL OR t.fl_mediaprimeiraparcela13 = ix_bit(fl_mediaprimeiraparcela13))
-    AND (fl_mescontabilferiasigualmesreferencia IS NULL OR t.fl_mescontabilferiasigualmesreferencia = ix_bit(fl_mescontabilferiasigualmesreferencia))
-    AND (fl_pagar13mesaniversario IS NULL OR t.fl_pagar13mesaniversario = ix_bit(fl_pagar13mesaniversario))
-    AND (fl_pagar13mesestrab IS NULL OR t.fl_pagar13mesestrab = ix_bit(fl_pagar13mesestrab))
-    AND (fl_pagarmediaferias13aut IS NULL OR t.fl_pagarmediaferias13aut = ix_bit(fl_pagarmediaferias13aut))
-    AND (fl_pagcontribuicasindbase IS NULL OR t.fl_pagcontribuicasindbase = ix_bit(fl_pagcontribuicasindbase))
-    AND (fl_periculosidadesobrebase IS NULL OR t.fl_periculosidadesobrebase = ix_bit(fl_periculosidadesobrebase))
-    AND (fl_tercoferias IS NULL OR t.fl_tercoferias = ix_bit(fl_tercoferias))
-    AND (fl_tercoferiasmesdegozo IS NULL OR t.fl_tercoferiasmesdegozo = ix_bit(fl_tercoferiasmesdegozo))
-    AND (fl_trabalhapagamentorh IS NULL OR t.fl_trabalhapagamentorh = ix_bit(fl_trabalhapagamentorh))
-    AND (nu_percprimeiraparcela13 IS NULL OR t.nu_percprimeiraparcela13 = nu_percprimeiraparcela13)
-    AND (qt_mesesprimeiraparcela13 IS NULL OR t.qt_mesesprimeiraparcela13 = qt_mesesprimeiraparcela13)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.dt_ano, t.dt_mesreferencia, t.dt_mescompetencia, t.tp_periodorelatoriosfiscais, t.ds_integrado, t.tp_periodocronograma, t.cd_orgao, t.cd_unidorcamentaria, t.ds_linkportal, t.nm_contador, t.dt_mesrh, t.dt_mescompetenciarh, t.dt_mesalmoxarifado, t.dt_mespatrimonio, t.dt_mestributos, t.dt_meslicitacao, t.dt_mesfrota, t.ds_regimeproprio) LIKE CONCAT('%', busca, '%'))
-  ORDER BY t.nu_cnpj, t.dt_ano;
-END$$
-
 DROP PROCEDURE IF EXISTS pi_Bairro$$
 CREATE PROCEDURE pi_Bairro(INOUT sq_bairro INT, IN nm_bairro VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_zona INT)
 BEGIN
@@ -1154,6 +1045,672 @@ BEGIN
       AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
 END$$
 
+DROP PROCEDURE IF EXISTS pi_Tipo_fator$$
+CREATE PROCEDURE pi_Tipo_fator(INOUT sq_tipofator INT, IN nu_cnpj VARCHAR(20), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(20))
+BEGIN
+  IF IFNULL(sq_tipofator, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_tipofator), 0) + 1 INTO sq_tipofator FROM Tipo_fator t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Tipo_fator (sq_tipofator, nu_cnpj, nm_tipofator, fl_incidenciatipofator)
+  VALUES (sq_tipofator, nu_cnpj, nm_tipofator, fl_incidenciatipofator);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Tipo_fator$$
+CREATE PROCEDURE pa_Tipo_fator(IN sq_tipofator INT, IN nu_cnpj VARCHAR(20), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(20))
+BEGIN
+  UPDATE Tipo_fator t SET
+    t.nm_tipofator = nm_tipofator,
+    t.fl_incidenciatipofator = fl_incidenciatipofator
+  WHERE t.sq_tipofator = sq_tipofator AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Tipo_fator$$
+CREATE PROCEDURE pe_Tipo_fator(IN sq_tipofator VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(255))
+BEGIN
+  IF sq_tipofator IS NOT NULL OR nu_cnpj IS NOT NULL OR nm_tipofator IS NOT NULL OR fl_incidenciatipofator IS NOT NULL THEN
+    DELETE t FROM Tipo_fator t
+    WHERE (sq_tipofator IS NULL OR t.sq_tipofator = sq_tipofator)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nm_tipofator IS NULL OR t.nm_tipofator = nm_tipofator)
+      AND (fl_incidenciatipofator IS NULL OR t.fl_incidenciatipofator = fl_incidenciatipofator);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_fator$$
+CREATE PROCEDURE pc_Tipo_fator(IN busca VARCHAR(255), IN sq_tipofator VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_fator t
+  WHERE (sq_tipofator IS NULL OR t.sq_tipofator = sq_tipofator)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_tipofator IS NULL OR t.nm_tipofator = nm_tipofator)
+    AND (fl_incidenciatipofator IS NULL OR t.fl_incidenciatipofator = fl_incidenciatipofator)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tipofator, t.nm_tipofator, t.fl_incidenciatipofator) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_tipofator, t.nu_cnpj;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Tipo_fator_Existe$$
+CREATE FUNCTION pc_Tipo_fator_Existe(sq_tipofator VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Tipo_fator t
+    WHERE (sq_tipofator IS NULL OR t.sq_tipofator = sq_tipofator)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_tipo_fator_fator$$
+CREATE PROCEDURE pi_tipo_fator_fator(IN sq_tipofator INT, IN nu_cnpj VARCHAR(20), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(20), IN nm_fator VARCHAR(255), IN nu_aliquota DECIMAL(18,6), IN sq_tipoimovel INT, IN dt_desativacao DATETIME, INOUT sq_fator INT)
+BEGIN
+  IF IFNULL(sq_fator, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_fator), 0) + 1 INTO sq_fator FROM Fator t WHERE t.nu_cnpj = nu_cnpj AND t.sq_tipofator = sq_tipofator;
+  END IF;
+  INSERT INTO Fator (sq_tipofator, nu_cnpj, nm_tipofator, fl_incidenciatipofator, nm_fator, nu_aliquota, sq_tipoimovel, dt_desativacao, sq_fator)
+  VALUES (sq_tipofator, nu_cnpj, nm_tipofator, fl_incidenciatipofator, nm_fator, nu_aliquota, sq_tipoimovel, dt_desativacao, sq_fator);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_tipo_fator_fator$$
+CREATE PROCEDURE pa_tipo_fator_fator(IN sq_tipofator INT, IN nu_cnpj VARCHAR(20), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(20), IN nm_fator VARCHAR(255), IN nu_aliquota DECIMAL(18,6), IN sq_tipoimovel INT, IN dt_desativacao DATETIME, IN sq_fator INT)
+BEGIN
+  UPDATE Fator t SET
+    t.nm_tipofator = nm_tipofator,
+    t.fl_incidenciatipofator = fl_incidenciatipofator,
+    t.nm_fator = nm_fator,
+    t.nu_aliquota = nu_aliquota,
+    t.sq_tipoimovel = sq_tipoimovel,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.sq_fator = sq_fator AND t.nu_cnpj = nu_cnpj AND t.sq_tipofator = sq_tipofator;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_tipo_fator_fator$$
+CREATE PROCEDURE pe_tipo_fator_fator(IN sq_tipofator VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(255), IN nm_fator VARCHAR(255), IN nu_aliquota VARCHAR(255), IN sq_tipoimovel VARCHAR(255), IN dt_desativacao VARCHAR(255), IN sq_fator VARCHAR(255))
+BEGIN
+  IF sq_tipofator IS NOT NULL OR nu_cnpj IS NOT NULL OR nm_tipofator IS NOT NULL OR fl_incidenciatipofator IS NOT NULL OR nm_fator IS NOT NULL OR nu_aliquota IS NOT NULL OR sq_tipoimovel IS NOT NULL OR dt_desativacao IS NOT NULL OR sq_fator IS NOT NULL THEN
+    DELETE t FROM Fator t
+    WHERE (sq_tipofator IS NULL OR t.sq_tipofator = sq_tipofator)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nm_tipofator IS NULL OR t.nm_tipofator = nm_tipofator)
+      AND (fl_incidenciatipofator IS NULL OR t.fl_incidenciatipofator = fl_incidenciatipofator)
+      AND (nm_fator IS NULL OR t.nm_fator = nm_fator)
+      AND (nu_aliquota IS NULL OR t.nu_aliquota = nu_aliquota)
+      AND (sq_tipoimovel IS NULL OR t.sq_tipoimovel = sq_tipoimovel)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao))
+      AND (sq_fator IS NULL OR t.sq_fator = sq_fator);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_fator_Fator$$
+CREATE PROCEDURE pc_Tipo_fator_Fator(IN busca VARCHAR(255), IN sq_tipofator VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(255), IN nm_fator VARCHAR(255), IN nu_aliquota VARCHAR(255), IN sq_tipoimovel VARCHAR(255), IN dt_desativacao VARCHAR(255), IN sq_fator VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Fator t
+  WHERE (sq_tipofator IS NULL OR t.sq_tipofator = sq_tipofator)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_tipofator IS NULL OR t.nm_tipofator = nm_tipofator)
+    AND (fl_incidenciatipofator IS NULL OR t.fl_incidenciatipofator = fl_incidenciatipofator)
+    AND (nm_fator IS NULL OR t.nm_fator = nm_fator)
+    AND (nu_aliquota IS NULL OR t.nu_aliquota = nu_aliquota)
+    AND (sq_tipoimovel IS NULL OR t.sq_tipoimovel = sq_tipoimovel)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao))
+    AND (sq_fator IS NULL OR t.sq_fator = sq_fator)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tipofator, t.nm_tipofator, t.fl_incidenciatipofator, t.nm_fator, t.sq_fator) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_fator, t.nu_cnpj, t.sq_tipofator;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Notificacao$$
+CREATE PROCEDURE pi_Notificacao(INOUT sq_notificacao INT, IN nu_cnpj VARCHAR(20), IN dt_limiteresposta DATETIME, IN dt_notificacao DATETIME, IN ds_notificacao TEXT, IN ds_respostacontribuinte TEXT, IN dt_resposta DATETIME, IN sq_termo INT, IN vl_valor DECIMAL(18,2))
+BEGIN
+  IF IFNULL(sq_notificacao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_notificacao), 0) + 1 INTO sq_notificacao FROM Notificacao t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Notificacao (sq_notificacao, nu_cnpj, dt_limiteresposta, dt_notificacao, ds_notificacao, ds_respostacontribuinte, dt_resposta, sq_termo, vl_valor)
+  VALUES (sq_notificacao, nu_cnpj, dt_limiteresposta, dt_notificacao, ds_notificacao, ds_respostacontribuinte, dt_resposta, sq_termo, vl_valor);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Notificacao$$
+CREATE PROCEDURE pa_Notificacao(IN sq_notificacao INT, IN nu_cnpj VARCHAR(20), IN dt_limiteresposta DATETIME, IN dt_notificacao DATETIME, IN ds_notificacao TEXT, IN ds_respostacontribuinte TEXT, IN dt_resposta DATETIME, IN sq_termo INT, IN vl_valor DECIMAL(18,2))
+BEGIN
+  UPDATE Notificacao t SET
+    t.dt_limiteresposta = dt_limiteresposta,
+    t.dt_notificacao = dt_notificacao,
+    t.ds_notificacao = ds_notificacao,
+    t.ds_respostacontribuinte = ds_respostacontribuinte,
+    t.dt_resposta = dt_resposta,
+    t.sq_termo = sq_termo,
+    t.vl_valor = vl_valor
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_notificacao = sq_notificacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Notificacao$$
+CREATE PROCEDURE pe_Notificacao(IN sq_notificacao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_limiteresposta VARCHAR(255), IN dt_notificacao VARCHAR(255), IN ds_notificacao VARCHAR(255), IN ds_respostacontribuinte VARCHAR(255), IN dt_resposta VARCHAR(255), IN sq_termo VARCHAR(255), IN vl_valor VARCHAR(255))
+BEGIN
+  IF sq_notificacao IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_limiteresposta IS NOT NULL OR dt_notificacao IS NOT NULL OR ds_notificacao IS NOT NULL OR ds_respostacontribuinte IS NOT NULL OR dt_resposta IS NOT NULL OR sq_termo IS NOT NULL OR vl_valor IS NOT NULL THEN
+    DELETE t FROM Notificacao t
+    WHERE (sq_notificacao IS NULL OR t.sq_notificacao = sq_notificacao)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_limiteresposta IS NULL OR t.dt_limiteresposta = ix_data(dt_limiteresposta))
+      AND (dt_notificacao IS NULL OR t.dt_notificacao = ix_data(dt_notificacao))
+      AND (ds_notificacao IS NULL OR t.ds_notificacao = ds_notificacao)
+      AND (ds_respostacontribuinte IS NULL OR t.ds_respostacontribuinte = ds_respostacontribuinte)
+      AND (dt_resposta IS NULL OR t.dt_resposta = ix_data(dt_resposta))
+      AND (sq_termo IS NULL OR t.sq_termo = sq_termo)
+      AND (vl_valor IS NULL OR t.vl_valor = vl_valor);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Notificacao$$
+CREATE PROCEDURE pc_Notificacao(IN busca VARCHAR(255), IN sq_notificacao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_limiteresposta VARCHAR(255), IN dt_notificacao VARCHAR(255), IN ds_notificacao VARCHAR(255), IN ds_respostacontribuinte VARCHAR(255), IN dt_resposta VARCHAR(255), IN sq_termo VARCHAR(255), IN vl_valor VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Notificacao t
+  WHERE (sq_notificacao IS NULL OR t.sq_notificacao = sq_notificacao)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_limiteresposta IS NULL OR t.dt_limiteresposta = ix_data(dt_limiteresposta))
+    AND (dt_notificacao IS NULL OR t.dt_notificacao = ix_data(dt_notificacao))
+    AND (ds_notificacao IS NULL OR t.ds_notificacao = ds_notificacao)
+    AND (ds_respostacontribuinte IS NULL OR t.ds_respostacontribuinte = ds_respostacontribuinte)
+    AND (dt_resposta IS NULL OR t.dt_resposta = ix_data(dt_resposta))
+    AND (sq_termo IS NULL OR t.sq_termo = sq_termo)
+    AND (vl_valor IS NULL OR t.vl_valor = vl_valor)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_notificacao, t.ds_notificacao, t.ds_respostacontribuinte) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_notificacao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Notificacao_Existe$$
+CREATE FUNCTION pc_Notificacao_Existe(nu_cnpj VARCHAR(255), sq_notificacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Notificacao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_notificacao IS NULL OR t.sq_notificacao = sq_notificacao));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Auto_infracao$$
+CREATE PROCEDURE pi_Auto_infracao(INOUT sq_autoinfracao INT, IN nu_cnpj VARCHAR(20), IN sq_notificacao INT, IN dt_autoinfracao DATETIME, IN vl_total DECIMAL(18,2), IN vl_juros DECIMAL(18,6), IN vl_multa DECIMAL(18,2), IN vl_correcaomonetaria DECIMAL(18,2), IN ds_observacao TEXT, IN dt_vencimento DATETIME, IN vl_multainfracao DECIMAL(18,2), IN ds_multaaplicada TEXT, IN ds_infrigencia TEXT, IN ds_penalidade TEXT, IN vl_corrigido DECIMAL(18,2))
+BEGIN
+  IF IFNULL(sq_autoinfracao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_autoinfracao), 0) + 1 INTO sq_autoinfracao FROM Auto_infracao t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Auto_infracao (sq_autoinfracao, nu_cnpj, sq_notificacao, dt_autoinfracao, vl_total, vl_juros, vl_multa, vl_correcaomonetaria, ds_observacao, dt_vencimento, vl_multainfracao, ds_multaaplicada, ds_infrigencia, ds_penalidade, vl_corrigido)
+  VALUES (sq_autoinfracao, nu_cnpj, sq_notificacao, dt_autoinfracao, vl_total, vl_juros, vl_multa, vl_correcaomonetaria, ds_observacao, dt_vencimento, vl_multainfracao, ds_multaaplicada, ds_infrigencia, ds_penalidade, vl_corrigido);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Auto_infracao$$
+CREATE PROCEDURE pa_Auto_infracao(IN sq_autoinfracao INT, IN nu_cnpj VARCHAR(20), IN sq_notificacao INT, IN dt_autoinfracao DATETIME, IN vl_total DECIMAL(18,2), IN vl_juros DECIMAL(18,6), IN vl_multa DECIMAL(18,2), IN vl_correcaomonetaria DECIMAL(18,2), IN ds_observacao TEXT, IN dt_vencimento DATETIME, IN vl_multainfracao DECIMAL(18,2), IN ds_multaaplicada TEXT, IN ds_infrigencia TEXT, IN ds_penalidade TEXT, IN vl_corrigido DECIMAL(18,2))
+BEGIN
+  UPDATE Auto_infracao t SET
+    t.sq_notificacao = sq_notificacao,
+    t.dt_autoinfracao = dt_autoinfracao,
+    t.vl_total = vl_total,
+    t.vl_juros = vl_juros,
+    t.vl_multa = vl_multa,
+    t.vl_correcaomonetaria = vl_correcaomonetaria,
+    t.ds_observacao = ds_observacao,
+    t.dt_vencimento = dt_vencimento,
+    t.vl_multainfracao = vl_multainfracao,
+    t.ds_multaaplicada = ds_multaaplicada,
+    t.ds_infrigencia = ds_infrigencia,
+    t.ds_penalidade = ds_penalidade,
+    t.vl_corrigido = vl_corrigido
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_autoinfracao = sq_autoinfracao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Auto_infracao$$
+CREATE PROCEDURE pe_Auto_infracao(IN sq_autoinfracao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_notificacao VARCHAR(255), IN dt_autoinfracao VARCHAR(255), IN vl_total VARCHAR(255), IN vl_juros VARCHAR(255), IN vl_multa VARCHAR(255), IN vl_correcaomonetaria VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_vencimento VARCHAR(255), IN vl_multainfracao VARCHAR(255), IN ds_multaaplicada VARCHAR(255), IN ds_infrigencia VARCHAR(255), IN ds_penalidade VARCHAR(255), IN vl_corrigido VARCHAR(255))
+BEGIN
+  IF sq_autoinfracao IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_notificacao IS NOT NULL OR dt_autoinfracao IS NOT NULL OR vl_total IS NOT NULL OR vl_juros IS NOT NULL OR vl_multa IS NOT NULL OR vl_correcaomonetaria IS NOT NULL OR ds_observacao IS NOT NULL OR dt_vencimento IS NOT NULL OR vl_multainfracao IS NOT NULL OR ds_multaaplicada IS NOT NULL OR ds_infrigencia IS NOT NULL OR ds_penalidade IS NOT NULL OR vl_corrigido IS NOT NULL THEN
+    DELETE t FROM Auto_infracao t
+    WHERE (sq_autoinfracao IS NULL OR t.sq_autoinfracao = sq_autoinfracao)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_notificacao IS NULL OR t.sq_notificacao = sq_notificacao)
+      AND (dt_autoinfracao IS NULL OR t.dt_autoinfracao = ix_data(dt_autoinfracao))
+      AND (vl_total IS NULL OR t.vl_total = vl_total)
+      AND (vl_juros IS NULL OR t.vl_juros = vl_juros)
+      AND (vl_multa IS NULL OR t.vl_multa = vl_multa)
+      AND (vl_correcaomonetaria IS NULL OR t.vl_correcaomonetaria = vl_correcaomonetaria)
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+      AND (dt_vencimento IS NULL OR t.dt_vencimento = ix_data(dt_vencimento))
+      AND (vl_multainfracao IS NULL OR t.vl_multainfracao = vl_multainfracao)
+      AND (ds_multaaplicada IS NULL OR t.ds_multaaplicada = ds_multaaplicada)
+      AND (ds_infrigencia IS NULL OR t.ds_infrigencia = ds_infrigencia)
+      AND (ds_penalidade IS NULL OR t.ds_penalidade = ds_penalidade)
+      AND (vl_corrigido IS NULL OR t.vl_corrigido = vl_corrigido);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Auto_infracao$$
+CREATE PROCEDURE pc_Auto_infracao(IN busca VARCHAR(255), IN sq_autoinfracao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_notificacao VARCHAR(255), IN dt_autoinfracao VARCHAR(255), IN vl_total VARCHAR(255), IN vl_juros VARCHAR(255), IN vl_multa VARCHAR(255), IN vl_correcaomonetaria VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_vencimento VARCHAR(255), IN vl_multainfracao VARCHAR(255), IN ds_multaaplicada VARCHAR(255), IN ds_infrigencia VARCHAR(255), IN ds_penalidade VARCHAR(255), IN vl_corrigido VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Auto_infracao t
+  WHERE (sq_autoinfracao IS NULL OR t.sq_autoinfracao = sq_autoinfracao)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_notificacao IS NULL OR t.sq_notificacao = sq_notificacao)
+    AND (dt_autoinfracao IS NULL OR t.dt_autoinfracao = ix_data(dt_autoinfracao))
+    AND (vl_total IS NULL OR t.vl_total = vl_total)
+    AND (vl_juros IS NULL OR t.vl_juros = vl_juros)
+    AND (vl_multa IS NULL OR t.vl_multa = vl_multa)
+    AND (vl_correcaomonetaria IS NULL OR t.vl_correcaomonetaria = vl_correcaomonetaria)
+    AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+    AND (dt_vencimento IS NULL OR t.dt_vencimento = ix_data(dt_vencimento))
+    AND (vl_multainfracao IS NULL OR t.vl_multainfracao = vl_multainfracao)
+    AND (ds_multaaplicada IS NULL OR t.ds_multaaplicada = ds_multaaplicada)
+    AND (ds_infrigencia IS NULL OR t.ds_infrigencia = ds_infrigencia)
+    AND (ds_penalidade IS NULL OR t.ds_penalidade = ds_penalidade)
+    AND (vl_corrigido IS NULL OR t.vl_corrigido = vl_corrigido)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_autoinfracao, t.ds_observacao, t.ds_multaaplicada, t.ds_infrigencia, t.ds_penalidade) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_autoinfracao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Auto_infracao_Existe$$
+CREATE FUNCTION pc_Auto_infracao_Existe(nu_cnpj VARCHAR(255), sq_autoinfracao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Auto_infracao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_autoinfracao IS NULL OR t.sq_autoinfracao = sq_autoinfracao));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Requerimento$$
+CREATE PROCEDURE pi_Requerimento(INOUT sq_requerimento INT, IN nu_cnpj VARCHAR(20), IN dt_requerimento DATETIME, IN dt_retorno DATETIME, IN dt_finalizacao DATETIME, IN ds_requerimento TEXT, IN ds_retorno TEXT, IN nm_requerente VARCHAR(255), IN nu_telefone VARCHAR(255), IN ds_email TEXT, IN nu_cpfcnpj VARCHAR(30), IN nm_contato VARCHAR(255), IN sq_tiporequerimento INT, IN nu_autenticacao VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_requerimento, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_requerimento), 0) + 1 INTO sq_requerimento FROM Requerimento t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Requerimento (sq_requerimento, nu_cnpj, dt_requerimento, dt_retorno, dt_finalizacao, ds_requerimento, ds_retorno, nm_requerente, nu_telefone, ds_email, nu_cpfcnpj, nm_contato, sq_tiporequerimento, nu_autenticacao)
+  VALUES (sq_requerimento, nu_cnpj, dt_requerimento, dt_retorno, dt_finalizacao, ds_requerimento, ds_retorno, nm_requerente, nu_telefone, ds_email, nu_cpfcnpj, nm_contato, sq_tiporequerimento, nu_autenticacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Requerimento$$
+CREATE PROCEDURE pa_Requerimento(IN sq_requerimento INT, IN nu_cnpj VARCHAR(20), IN dt_requerimento DATETIME, IN dt_retorno DATETIME, IN dt_finalizacao DATETIME, IN ds_requerimento TEXT, IN ds_retorno TEXT, IN nm_requerente VARCHAR(255), IN nu_telefone VARCHAR(255), IN ds_email TEXT, IN nu_cpfcnpj VARCHAR(30), IN nm_contato VARCHAR(255), IN sq_tiporequerimento INT, IN nu_autenticacao VARCHAR(255))
+BEGIN
+  UPDATE Requerimento t SET
+    t.dt_requerimento = dt_requerimento,
+    t.dt_retorno = dt_retorno,
+    t.dt_finalizacao = dt_finalizacao,
+    t.ds_requerimento = ds_requerimento,
+    t.ds_retorno = ds_retorno,
+    t.nm_requerente = nm_requerente,
+    t.nu_telefone = nu_telefone,
+    t.ds_email = ds_email,
+    t.nu_cpfcnpj = nu_cpfcnpj,
+    t.nm_contato = nm_contato,
+    t.sq_tiporequerimento = sq_tiporequerimento,
+    t.nu_autenticacao = nu_autenticacao
+  WHERE t.sq_requerimento = sq_requerimento AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Requerimento$$
+CREATE PROCEDURE pe_Requerimento(IN sq_requerimento VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_requerimento VARCHAR(255), IN dt_retorno VARCHAR(255), IN dt_finalizacao VARCHAR(255), IN ds_requerimento VARCHAR(255), IN ds_retorno VARCHAR(255), IN nm_requerente VARCHAR(255), IN nu_telefone VARCHAR(255), IN ds_email VARCHAR(255), IN nu_cpfcnpj VARCHAR(255), IN nm_contato VARCHAR(255), IN sq_tiporequerimento VARCHAR(255), IN nu_autenticacao VARCHAR(255))
+BEGIN
+  IF sq_requerimento IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_requerimento IS NOT NULL OR dt_retorno IS NOT NULL OR dt_finalizacao IS NOT NULL OR ds_requerimento IS NOT NULL OR ds_retorno IS NOT NULL OR nm_requerente IS NOT NULL OR nu_telefone IS NOT NULL OR ds_email IS NOT NULL OR nu_cpfcnpj IS NOT NULL OR nm_contato IS NOT NULL OR sq_tiporequerimento IS NOT NULL OR nu_autenticacao IS NOT NULL THEN
+    DELETE t FROM Requerimento t
+    WHERE (sq_requerimento IS NULL OR t.sq_requerimento = sq_requerimento)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_requerimento IS NULL OR t.dt_requerimento = ix_data(dt_requerimento))
+      AND (dt_retorno IS NULL OR t.dt_retorno = ix_data(dt_retorno))
+      AND (dt_finalizacao IS NULL OR t.dt_finalizacao = ix_data(dt_finalizacao))
+      AND (ds_requerimento IS NULL OR t.ds_requerimento = ds_requerimento)
+      AND (ds_retorno IS NULL OR t.ds_retorno = ds_retorno)
+      AND (nm_requerente IS NULL OR t.nm_requerente = nm_requerente)
+      AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+      AND (ds_email IS NULL OR t.ds_email = ds_email)
+      AND (nu_cpfcnpj IS NULL OR t.nu_cpfcnpj = nu_cpfcnpj)
+      AND (nm_contato IS NULL OR t.nm_contato = nm_contato)
+      AND (sq_tiporequerimento IS NULL OR t.sq_tiporequerimento = sq_tiporequerimento)
+      AND (nu_autenticacao IS NULL OR t.nu_autenticacao = nu_autenticacao);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Requerimento$$
+CREATE PROCEDURE pc_Requerimento(IN busca VARCHAR(255), IN sq_requerimento VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_requerimento VARCHAR(255), IN dt_retorno VARCHAR(255), IN dt_finalizacao VARCHAR(255), IN ds_requerimento VARCHAR(255), IN ds_retorno VARCHAR(255), IN nm_requerente VARCHAR(255), IN nu_telefone VARCHAR(255), IN ds_email VARCHAR(255), IN nu_cpfcnpj VARCHAR(255), IN nm_contato VARCHAR(255), IN sq_tiporequerimento VARCHAR(255), IN nu_autenticacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Requerimento t
+  WHERE (sq_requerimento IS NULL OR t.sq_requerimento = sq_requerimento)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_requerimento IS NULL OR t.dt_requerimento = ix_data(dt_requerimento))
+    AND (dt_retorno IS NULL OR t.dt_retorno = ix_data(dt_retorno))
+    AND (dt_finalizacao IS NULL OR t.dt_finalizacao = ix_data(dt_finalizacao))
+    AND (ds_requerimento IS NULL OR t.ds_requerimento = ds_requerimento)
+    AND (ds_retorno IS NULL OR t.ds_retorno = ds_retorno)
+    AND (nm_requerente IS NULL OR t.nm_requerente = nm_requerente)
+    AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+    AND (ds_email IS NULL OR t.ds_email = ds_email)
+    AND (nu_cpfcnpj IS NULL OR t.nu_cpfcnpj = nu_cpfcnpj)
+    AND (nm_contato IS NULL OR t.nm_contato = nm_contato)
+    AND (sq_tiporequerimento IS NULL OR t.sq_tiporequerimento = sq_tiporequerimento)
+    AND (nu_autenticacao IS NULL OR t.nu_autenticacao = nu_autenticacao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_requerimento, t.ds_requerimento, t.ds_retorno, t.nm_requerente, t.nu_telefone, t.ds_email, t.nu_cpfcnpj, t.nm_contato, t.nu_autenticacao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_requerimento, t.nu_cnpj;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Requerimento_Existe$$
+CREATE FUNCTION pc_Requerimento_Existe(sq_requerimento VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Requerimento t
+    WHERE (sq_requerimento IS NULL OR t.sq_requerimento = sq_requerimento)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Iptu_progressivo$$
+CREATE PROCEDURE pi_Iptu_progressivo(INOUT sq_iptuprogressivo INT, IN sq_imovel INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_notificacao DATETIME, IN dt_inicioprogressao DATETIME, IN dt_cancelamento DATETIME, IN ds_motivocancelamento TEXT, IN ds_motivoprogressao TEXT)
+BEGIN
+  IF IFNULL(sq_iptuprogressivo, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_iptuprogressivo), 0) + 1 INTO sq_iptuprogressivo FROM Iptu_progressivo t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Iptu_progressivo (sq_iptuprogressivo, sq_imovel, nu_cnpj, dt_ano, dt_notificacao, dt_inicioprogressao, dt_cancelamento, ds_motivocancelamento, ds_motivoprogressao)
+  VALUES (sq_iptuprogressivo, sq_imovel, nu_cnpj, dt_ano, dt_notificacao, dt_inicioprogressao, dt_cancelamento, ds_motivocancelamento, ds_motivoprogressao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Iptu_progressivo$$
+CREATE PROCEDURE pa_Iptu_progressivo(IN sq_iptuprogressivo INT, IN sq_imovel INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_notificacao DATETIME, IN dt_inicioprogressao DATETIME, IN dt_cancelamento DATETIME, IN ds_motivocancelamento TEXT, IN ds_motivoprogressao TEXT)
+BEGIN
+  UPDATE Iptu_progressivo t SET
+    t.sq_imovel = sq_imovel,
+    t.dt_notificacao = dt_notificacao,
+    t.dt_inicioprogressao = dt_inicioprogressao,
+    t.dt_cancelamento = dt_cancelamento,
+    t.ds_motivocancelamento = ds_motivocancelamento,
+    t.ds_motivoprogressao = ds_motivoprogressao
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_iptuprogressivo = sq_iptuprogressivo;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Iptu_progressivo$$
+CREATE PROCEDURE pe_Iptu_progressivo(IN sq_iptuprogressivo VARCHAR(255), IN sq_imovel VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_notificacao VARCHAR(255), IN dt_inicioprogressao VARCHAR(255), IN dt_cancelamento VARCHAR(255), IN ds_motivocancelamento VARCHAR(255), IN ds_motivoprogressao VARCHAR(255))
+BEGIN
+  IF sq_iptuprogressivo IS NOT NULL OR sq_imovel IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR dt_notificacao IS NOT NULL OR dt_inicioprogressao IS NOT NULL OR dt_cancelamento IS NOT NULL OR ds_motivocancelamento IS NOT NULL OR ds_motivoprogressao IS NOT NULL THEN
+    DELETE t FROM Iptu_progressivo t
+    WHERE (sq_iptuprogressivo IS NULL OR t.sq_iptuprogressivo = sq_iptuprogressivo)
+      AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (dt_notificacao IS NULL OR t.dt_notificacao = ix_data(dt_notificacao))
+      AND (dt_inicioprogressao IS NULL OR t.dt_inicioprogressao = ix_data(dt_inicioprogressao))
+      AND (dt_cancelamento IS NULL OR t.dt_cancelamento = ix_data(dt_cancelamento))
+      AND (ds_motivocancelamento IS NULL OR t.ds_motivocancelamento = ds_motivocancelamento)
+      AND (ds_motivoprogressao IS NULL OR t.ds_motivoprogressao = ds_motivoprogressao);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Iptu_progressivo$$
+CREATE PROCEDURE pc_Iptu_progressivo(IN busca VARCHAR(255), IN sq_iptuprogressivo VARCHAR(255), IN sq_imovel VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_notificacao VARCHAR(255), IN dt_inicioprogressao VARCHAR(255), IN dt_cancelamento VARCHAR(255), IN ds_motivocancelamento VARCHAR(255), IN ds_motivoprogressao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Iptu_progressivo t
+  WHERE (sq_iptuprogressivo IS NULL OR t.sq_iptuprogressivo = sq_iptuprogressivo)
+    AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (dt_notificacao IS NULL OR t.dt_notificacao = ix_data(dt_notificacao))
+    AND (dt_inicioprogressao IS NULL OR t.dt_inicioprogressao = ix_data(dt_inicioprogressao))
+    AND (dt_cancelamento IS NULL OR t.dt_cancelamento = ix_data(dt_cancelamento))
+    AND (ds_motivocancelamento IS NULL OR t.ds_motivocancelamento = ds_motivocancelamento)
+    AND (ds_motivoprogressao IS NULL OR t.ds_motivoprogressao = ds_motivoprogressao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_iptuprogressivo, t.dt_ano, t.ds_motivocancelamento, t.ds_motivoprogressao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.dt_ano, t.sq_iptuprogressivo;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Iptu_progressivo_Existe$$
+CREATE FUNCTION pc_Iptu_progressivo_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_iptuprogressivo VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Iptu_progressivo t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_iptuprogressivo IS NULL OR t.sq_iptuprogressivo = sq_iptuprogressivo));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Transferencia_imovel$$
+CREATE PROCEDURE pi_Transferencia_imovel(INOUT sq_transferencia INT, IN dt_transferencia DATETIME, IN sq_contribuintecomprador INT, IN sq_imovel INT, IN sq_contribuintevendedor INT, IN vl_venda DECIMAL(18,2), IN vl_financiado DECIMAL(18,2), IN vl_impostovenda DECIMAL(18,2), IN sq_tipotransferencia INT, IN vl_impostofinanciado DECIMAL(18,2), IN nu_cnpj VARCHAR(20), IN vl_aliquotavenda DECIMAL(18,6), IN vl_aliquotafinanciado DECIMAL(18,6), IN ds_observacao TEXT, IN dt_ano VARCHAR(20), IN vl_aliquotaoutros DECIMAL(18,6), IN vl_impostooutros DECIMAL(18,2), IN nu_autenticacao VARCHAR(255), IN vl_outros DECIMAL(18,2))
+BEGIN
+  IF IFNULL(sq_transferencia, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_transferencia), 0) + 1 INTO sq_transferencia FROM Transferencia_imovel t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Transferencia_imovel (sq_transferencia, dt_transferencia, sq_contribuintecomprador, sq_imovel, sq_contribuintevendedor, vl_venda, vl_financiado, vl_impostovenda, sq_tipotransferencia, vl_impostofinanciado, nu_cnpj, vl_aliquotavenda, vl_aliquotafinanciado, ds_observacao, dt_ano, vl_aliquotaoutros, vl_impostooutros, nu_autenticacao, vl_outros)
+  VALUES (sq_transferencia, dt_transferencia, sq_contribuintecomprador, sq_imovel, sq_contribuintevendedor, vl_venda, vl_financiado, vl_impostovenda, sq_tipotransferencia, vl_impostofinanciado, nu_cnpj, vl_aliquotavenda, vl_aliquotafinanciado, ds_observacao, dt_ano, vl_aliquotaoutros, vl_impostooutros, nu_autenticacao, vl_outros);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Transferencia_imovel$$
+CREATE PROCEDURE pa_Transferencia_imovel(IN sq_transferencia INT, IN dt_transferencia DATETIME, IN sq_contribuintecomprador INT, IN sq_imovel INT, IN sq_contribuintevendedor INT, IN vl_venda DECIMAL(18,2), IN vl_financiado DECIMAL(18,2), IN vl_impostovenda DECIMAL(18,2), IN sq_tipotransferencia INT, IN vl_impostofinanciado DECIMAL(18,2), IN nu_cnpj VARCHAR(20), IN vl_aliquotavenda DECIMAL(18,6), IN vl_aliquotafinanciado DECIMAL(18,6), IN ds_observacao TEXT, IN dt_ano VARCHAR(20), IN vl_aliquotaoutros DECIMAL(18,6), IN vl_impostooutros DECIMAL(18,2), IN nu_autenticacao VARCHAR(255), IN vl_outros DECIMAL(18,2))
+BEGIN
+  UPDATE Transferencia_imovel t SET
+    t.dt_transferencia = dt_transferencia,
+    t.sq_contribuintecomprador = sq_contribuintecomprador,
+    t.sq_imovel = sq_imovel,
+    t.sq_contribuintevendedor = sq_contribuintevendedor,
+    t.vl_venda = vl_venda,
+    t.vl_financiado = vl_financiado,
+    t.vl_impostovenda = vl_impostovenda,
+    t.sq_tipotransferencia = sq_tipotransferencia,
+    t.vl_impostofinanciado = vl_impostofinanciado,
+    t.vl_aliquotavenda = vl_aliquotavenda,
+    t.vl_aliquotafinanciado = vl_aliquotafinanciado,
+    t.ds_observacao = ds_observacao,
+    t.vl_aliquotaoutros = vl_aliquotaoutros,
+    t.vl_impostooutros = vl_impostooutros,
+    t.nu_autenticacao = nu_autenticacao,
+    t.vl_outros = vl_outros
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_transferencia = sq_transferencia AND t.dt_ano = dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Transferencia_imovel$$
+CREATE PROCEDURE pe_Transferencia_imovel(IN sq_transferencia VARCHAR(255), IN dt_transferencia VARCHAR(255), IN sq_contribuintecomprador VARCHAR(255), IN sq_imovel VARCHAR(255), IN sq_contribuintevendedor VARCHAR(255), IN vl_venda VARCHAR(255), IN vl_financiado VARCHAR(255), IN vl_impostovenda VARCHAR(255), IN sq_tipotransferencia VARCHAR(255), IN vl_impostofinanciado VARCHAR(255), IN nu_cnpj VARCHAR(255), IN vl_aliquotavenda VARCHAR(255), IN vl_aliquotafinanciado VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_ano VARCHAR(255), IN vl_aliquotaoutros VARCHAR(255), IN vl_impostooutros VARCHAR(255), IN nu_autenticacao VARCHAR(255), IN vl_outros VARCHAR(255))
+BEGIN
+  IF sq_transferencia IS NOT NULL OR dt_transferencia IS NOT NULL OR sq_contribuintecomprador IS NOT NULL OR sq_imovel IS NOT NULL OR sq_contribuintevendedor IS NOT NULL OR vl_venda IS NOT NULL OR vl_financiado IS NOT NULL OR vl_impostovenda IS NOT NULL OR sq_tipotransferencia IS NOT NULL OR vl_impostofinanciado IS NOT NULL OR nu_cnpj IS NOT NULL OR vl_aliquotavenda IS NOT NULL OR vl_aliquotafinanciado IS NOT NULL OR ds_observacao IS NOT NULL OR dt_ano IS NOT NULL OR vl_aliquotaoutros IS NOT NULL OR vl_impostooutros IS NOT NULL OR nu_autenticacao IS NOT NULL OR vl_outros IS NOT NULL THEN
+    DELETE t FROM Transferencia_imovel t
+    WHERE (sq_transferencia IS NULL OR t.sq_transferencia = sq_transferencia)
+      AND (dt_transferencia IS NULL OR t.dt_transferencia = ix_data(dt_transferencia))
+      AND (sq_contribuintecomprador IS NULL OR t.sq_contribuintecomprador = sq_contribuintecomprador)
+      AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+      AND (sq_contribuintevendedor IS NULL OR t.sq_contribuintevendedor = sq_contribuintevendedor)
+      AND (vl_venda IS NULL OR t.vl_venda = vl_venda)
+      AND (vl_financiado IS NULL OR t.vl_financiado = vl_financiado)
+      AND (vl_impostovenda IS NULL OR t.vl_impostovenda = vl_impostovenda)
+      AND (sq_tipotransferencia IS NULL OR t.sq_tipotransferencia = sq_tipotransferencia)
+      AND (vl_impostofinanciado IS NULL OR t.vl_impostofinanciado = vl_impostofinanciado)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (vl_aliquotavenda IS NULL OR t.vl_aliquotavenda = vl_aliquotavenda)
+      AND (vl_aliquotafinanciado IS NULL OR t.vl_aliquotafinanciado = vl_aliquotafinanciado)
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (vl_aliquotaoutros IS NULL OR t.vl_aliquotaoutros = vl_aliquotaoutros)
+      AND (vl_impostooutros IS NULL OR t.vl_impostooutros = vl_impostooutros)
+      AND (nu_autenticacao IS NULL OR t.nu_autenticacao = nu_autenticacao)
+      AND (vl_outros IS NULL OR t.vl_outros = vl_outros);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Transferencia_imovel$$
+CREATE PROCEDURE pc_Transferencia_imovel(IN busca VARCHAR(255), IN sq_transferencia VARCHAR(255), IN dt_transferencia VARCHAR(255), IN sq_contribuintecomprador VARCHAR(255), IN sq_imovel VARCHAR(255), IN sq_contribuintevendedor VARCHAR(255), IN vl_venda VARCHAR(255), IN vl_financiado VARCHAR(255), IN vl_impostovenda VARCHAR(255), IN sq_tipotransferencia VARCHAR(255), IN vl_impostofinanciado VARCHAR(255), IN nu_cnpj VARCHAR(255), IN vl_aliquotavenda VARCHAR(255), IN vl_aliquotafinanciado VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_ano VARCHAR(255), IN vl_aliquotaoutros VARCHAR(255), IN vl_impostooutros VARCHAR(255), IN nu_autenticacao VARCHAR(255), IN vl_outros VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Transferencia_imovel t
+  WHERE (sq_transferencia IS NULL OR t.sq_transferencia = sq_transferencia)
+    AND (dt_transferencia IS NULL OR t.dt_transferencia = ix_data(dt_transferencia))
+    AND (sq_contribuintecomprador IS NULL OR t.sq_contribuintecomprador = sq_contribuintecomprador)
+    AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+    AND (sq_contribuintevendedor IS NULL OR t.sq_contribuintevendedor = sq_contribuintevendedor)
+    AND (vl_venda IS NULL OR t.vl_venda = vl_venda)
+    AND (vl_financiado IS NULL OR t.vl_financiado = vl_financiado)
+    AND (vl_impostovenda IS NULL OR t.vl_impostovenda = vl_impostovenda)
+    AND (sq_tipotransferencia IS NULL OR t.sq_tipotransferencia = sq_tipotransferencia)
+    AND (vl_impostofinanciado IS NULL OR t.vl_impostofinanciado = vl_impostofinanciado)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (vl_aliquotavenda IS NULL OR t.vl_aliquotavenda = vl_aliquotavenda)
+    AND (vl_aliquotafinanciado IS NULL OR t.vl_aliquotafinanciado = vl_aliquotafinanciado)
+    AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (vl_aliquotaoutros IS NULL OR t.vl_aliquotaoutros = vl_aliquotaoutros)
+    AND (vl_impostooutros IS NULL OR t.vl_impostooutros = vl_impostooutros)
+    AND (nu_autenticacao IS NULL OR t.nu_autenticacao = nu_autenticacao)
+    AND (vl_outros IS NULL OR t.vl_outros = vl_outros)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_transferencia, t.ds_observacao, t.dt_ano, t.nu_autenticacao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_transferencia, t.dt_ano;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Transferencia_imovel_Existe$$
+CREATE FUNCTION pc_Transferencia_imovel_Existe(nu_cnpj VARCHAR(255), sq_transferencia VARCHAR(255), dt_ano VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Transferencia_imovel t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_transferencia IS NULL OR t.sq_transferencia = sq_transferencia)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano));
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Termo$$
+CREATE PROCEDURE pc_Termo(IN busca VARCHAR(255), IN sq_termo VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_ordemservico VARCHAR(255), IN dt_abertura VARCHAR(255), IN dt_encerramento VARCHAR(255), IN ds_abertura VARCHAR(255), IN ds_encerramento VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Termo t
+  WHERE (sq_termo IS NULL OR t.sq_termo = sq_termo)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_ordemservico IS NULL OR t.sq_ordemservico = sq_ordemservico)
+    AND (dt_abertura IS NULL OR t.dt_abertura = ix_data(dt_abertura))
+    AND (dt_encerramento IS NULL OR t.dt_encerramento = ix_data(dt_encerramento))
+    AND (ds_abertura IS NULL OR t.ds_abertura = ds_abertura)
+    AND (ds_encerramento IS NULL OR t.ds_encerramento = ds_encerramento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_termo, t.ds_abertura, t.ds_encerramento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_termo;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Modelo_peticao$$
+CREATE PROCEDURE pi_Modelo_peticao(IN cd_modelopeticao VARCHAR(60), IN nm_modelopeticao VARCHAR(255), IN tx_modelopeticao LONGBLOB, IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Modelo_peticao (cd_modelopeticao, nm_modelopeticao, tx_modelopeticao, dt_desativacao)
+  VALUES (cd_modelopeticao, nm_modelopeticao, tx_modelopeticao, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Modelo_peticao$$
+CREATE PROCEDURE pa_Modelo_peticao(IN cd_modelopeticao VARCHAR(60), IN nm_modelopeticao VARCHAR(255), IN tx_modelopeticao LONGBLOB, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Modelo_peticao t SET
+    t.nm_modelopeticao = nm_modelopeticao,
+    t.tx_modelopeticao = tx_modelopeticao,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.cd_modelopeticao = cd_modelopeticao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Modelo_peticao$$
+CREATE PROCEDURE pe_Modelo_peticao(IN cd_modelopeticao VARCHAR(255), IN nm_modelopeticao VARCHAR(255), IN tx_modelopeticao VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF cd_modelopeticao IS NOT NULL OR nm_modelopeticao IS NOT NULL OR tx_modelopeticao IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Modelo_peticao t
+    WHERE (cd_modelopeticao IS NULL OR t.cd_modelopeticao = cd_modelopeticao)
+      AND (nm_modelopeticao IS NULL OR t.nm_modelopeticao = nm_modelopeticao)
+      AND (tx_modelopeticao IS NULL OR t.tx_modelopeticao = tx_modelopeticao)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Modelo_peticao$$
+CREATE PROCEDURE pc_Modelo_peticao(IN busca VARCHAR(255), IN cd_modelopeticao VARCHAR(255), IN nm_modelopeticao VARCHAR(255), IN tx_modelopeticao VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Modelo_peticao t
+  WHERE (cd_modelopeticao IS NULL OR t.cd_modelopeticao = cd_modelopeticao)
+    AND (nm_modelopeticao IS NULL OR t.nm_modelopeticao = nm_modelopeticao)
+    AND (tx_modelopeticao IS NULL OR t.tx_modelopeticao = tx_modelopeticao)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_modelopeticao, t.nm_modelopeticao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.cd_modelopeticao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Modelo_peticao_Existe$$
+CREATE FUNCTION pc_Modelo_peticao_Existe(cd_modelopeticao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Modelo_peticao t
+    WHERE (cd_modelopeticao IS NULL OR t.cd_modelopeticao = cd_modelopeticao));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Retorno$$
+CREATE PROCEDURE pi_Retorno(INOUT sq_retorno INT, IN nu_cnpj VARCHAR(20), IN cd_banco VARCHAR(255), IN nu_agencia VARCHAR(255), IN nu_conta VARCHAR(255), IN nu_arquivo VARCHAR(255), IN dt_leitura DATETIME, IN dt_credito DATETIME, IN dt_pagamento DATETIME, IN nu_codigobarra VARCHAR(255), IN vl_recebido DECIMAL(18,2), IN vl_tarifa DECIMAL(18,2), IN nu_registro INT, IN nu_autenticacao VARCHAR(255), IN nm_arquivo VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_retorno, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_retorno), 0) + 1 INTO sq_retorno FROM Retorno t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Retorno (sq_retorno, nu_cnpj, cd_banco, nu_agencia, nu_conta, nu_arquivo, dt_leitura, dt_credito, dt_pagamento, nu_codigobarra, vl_recebido, vl_tarifa, nu_registro, nu_autenticacao, nm_arquivo)
+  VALUES (sq_retorno, nu_cnpj, cd_banco, nu_agencia, nu_conta, nu_arquivo, dt_leitura, dt_credito, dt_pagamento, nu_codigobarra, vl_recebido, vl_tarifa, nu_registro, nu_autenticacao, nm_arquivo);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Retorno$$
+CREATE PROCEDURE pa_Retorno(IN sq_retorno INT, IN nu_cnpj VARCHAR(20), IN cd_banco VARCHAR(255), IN nu_agencia VARCHAR(255), IN nu_conta VARCHAR(255), IN nu_arquivo VARCHAR(255), IN dt_leitura DATETIME, IN dt_credito DATETIME, IN dt_pagamento DATETIME, IN nu_codigobarra VARCHAR(255), IN vl_recebido DECIMAL(18,2), IN vl_tarifa DECIMAL(18,2), IN nu_registro INT, IN nu_autenticacao VARCHAR(255), IN nm_arquivo VARCHAR(255))
+BEGIN
+  UPDATE Retorno t SET
+    t.cd_banco = cd_banco,
+    t.nu_agencia = nu_agencia,
+    t.nu_conta = nu_conta,
+    t.nu_arquivo = nu_arquivo,
+    t.dt_leitura = dt_leitura,
+    t.dt_credito = dt_credito,
+    t.dt_pagamento = dt_pagamento,
+    t.nu_codigobarra = nu_codigobarra,
+    t.vl_recebido = vl_recebido,
+    t.vl_tarifa = vl_tarifa,
+    t.nu_registro = nu_registro,
+    t.nu_autenticacao = nu_autenticacao,
+    t.nm_arquivo = nm_arquivo
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_retorno = sq_retorno;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Retorno$$
+CREATE PROCEDURE pe_Retorno(IN sq_retorno VARCHAR(255), IN nu_cnpj VARCHAR(255), IN cd_banco VARCHAR(255), IN nu_agencia VARCHAR(255), IN nu_conta VARCHAR(255), IN nu_arquivo VARCHAR(255), IN dt_leitura VARCHAR(255), IN dt_credito VARCHAR(255), IN dt_pagamento VARCHAR(255), IN nu_codigobarra VARCHAR(255), IN vl_recebido VARCHAR(255), IN vl_tarifa VARCHAR(255), IN nu_registro VARCHAR(255), IN nu_autenticacao VARCHAR(255), IN nm_arquivo VARCHAR(255))
+BEGIN
+  IF sq_retorno IS NOT NULL OR nu_cnpj IS NOT NULL OR cd_banco IS NOT NULL OR nu_agencia IS NOT NULL OR nu_conta IS NOT NULL OR nu_arquivo IS NOT NULL OR dt_leitura IS NOT NULL OR dt_credito IS NOT NULL OR dt_pagamento IS NOT NULL OR nu_codigobarra IS NOT NULL OR vl_recebido IS NOT NULL OR vl_tarifa IS NOT NULL OR nu_registro IS NOT NULL OR nu_autenticacao IS NOT NULL OR nm_arquivo IS NOT NULL THEN
+    DELETE t FROM Retorno t
+    WHERE (sq_retorno IS NULL OR t.sq_retorno = sq_retorno)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
+      AND (nu_agencia IS NULL OR t.nu_agencia = nu_agencia)
+      AND (nu_conta IS NULL OR t.nu_conta = nu_conta)
+      AND (nu_arquivo IS NULL OR t.nu_arquivo = nu_arquivo)
+      AND (dt_leitura IS NULL OR t.dt_leitura = ix_data(dt_leitura))
+      AND (dt_credito IS NULL OR t.dt_credito = ix_data(dt_credito))
+      AND (dt_pagamento IS NULL OR t.dt_pagamento = ix_data(dt_pagamento))
+      AND (nu_codigobarra IS NULL OR t.nu_codigobarra = nu_codigobarra)
+      AND (vl_recebido IS NULL OR t.vl_recebido = vl_recebido)
+      AND (vl_tarifa IS NULL OR t.vl_tarifa = vl_tarifa)
+      AND (nu_registro IS NULL OR t.nu_registro = nu_registro)
+      AND (nu_autenticacao IS NULL OR t.nu_autenticacao = nu_autenticacao)
+      AND (nm_arquivo IS NULL OR t.nm_arquivo = nm_arquivo);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Retorno$$
+CREATE PROCEDURE pc_Retorno(IN busca VARCHAR(255), IN sq_retorno VARCHAR(255), IN nu_cnpj VARCHAR(255), IN cd_banco VARCHAR(255), IN nu_agencia VARCHAR(255), IN nu_conta VARCHAR(255), IN nu_arquivo VARCHAR(255), IN dt_leitura VARCHAR(255), IN dt_credito VARCHAR(255), IN dt_pagamento VARCHAR(255), IN nu_codigobarra VARCHAR(255), IN vl_recebido VARCHAR(255), IN vl_tarifa VARCHAR(255), IN nu_registro VARCHAR(255), IN nu_autenticacao VARCHAR(255), IN nm_arquivo VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Retorno t
+  WHERE (sq_retorno IS NULL OR t.sq_retorno = sq_retorno)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
+    AND (nu_agencia IS NULL OR t.nu_agencia = nu_agencia)
+    AND (nu_conta IS NULL OR t.nu_conta = nu_conta)
+    AND (nu_arquivo IS NULL OR t.nu_arquivo = nu_arquivo)
+    AND (dt_leitura IS NULL OR t.dt_leitura = ix_data(dt_leitura))
+    AND (dt_credito IS NULL OR t.dt_credito = ix_data(dt_credito))
+    AND (dt_pagamento IS NULL OR t.dt_pagamento = ix_data(dt_pagamento))
+    AND (nu_codigobarra IS NULL OR t.nu_codigobarra = nu_codigobarra)
+    AND (vl_recebido IS NULL OR t.vl_recebido = vl_recebido)
+    AND (vl_tarifa IS NULL OR t.vl_tarifa = vl_tarifa)
+    AND (nu_registro IS NULL OR t.nu_registro = nu_registro)
+    AND (nu_autenticacao IS NULL OR t.nu_autenticacao = nu_autenticacao)
+    AND (nm_arquivo IS NULL OR t.nm_arquivo = nm_arquivo)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_retorno, t.cd_banco, t.nu_agencia, t.nu_conta, t.nu_arquivo, t.nu_codigobarra, t.nu_autenticacao, t.nm_arquivo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_retorno;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Retorno_Existe$$
+CREATE FUNCTION pc_Retorno_Existe(nu_cnpj VARCHAR(255), sq_retorno VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Retorno t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_retorno IS NULL OR t.sq_retorno = sq_retorno));
+END$$
+
 -- Custom procedures
 
 -- Logradouro: the class (003) saves the street alone and its bairros in bairro_logradouro; the table's sq_bairro
@@ -1193,6 +1750,89 @@ CREATE PROCEDURE pi_logradouro_bairro_logradouro(IN sq_bairro INT, IN sq_logrado
 BEGIN
   INSERT INTO Bairro_logradouro (sq_bairro, sq_logradouro, nu_cnpj, nu_cep, vl_metroconstruido, vl_metroterreno)
   VALUES (sq_bairro, sq_logradouro, nu_cnpj, nu_cep, vl_metroconstruido, vl_metroterreno);
+END$$
+
+-- Parâmetros dos tributos da unidade (ParametrosTributos.InserirParametro): grava o registro inteiro, inclui se não houver;
+-- o ramo de atividade padrão (sq_ramoAtividade) que a classe passa não tinha coluna.
+DELIMITER ;
+ALTER TABLE Parametros_tributos ADD COLUMN IF NOT EXISTS sq_ramoatividade INT NULL;
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirParametroTributo$$
+CREATE PROCEDURE pd_Tributos_InserirParametroTributo(IN nu_cnpj VARCHAR(20), IN sq_tributodesif INT, IN sq_tributoissretido INT, IN sq_tributotransferencia INT, IN sq_tributocertidao INT, IN sq_tributonfse INT, IN sq_tributonfs INT, IN sq_tributoalvara INT, IN sq_tributoconcessao INT, IN sq_tributoautoinfracao INT, IN nm_departamento VARCHAR(255), IN fl_incidenciaparametro VARCHAR(20), IN cd_bancorefiscontribuinte VARCHAR(255), IN cd_bancorefiseconomico VARCHAR(255), IN cd_bancorefisimovel VARCHAR(255), IN cd_agenciarefiscontribuinte VARCHAR(255), IN cd_agenciarefiseconomico VARCHAR(255), IN cd_agenciarefisimovel VARCHAR(255), IN nu_contarefiscontribuinte VARCHAR(255), IN nu_contarefiseconomico VARCHAR(255), IN nu_contarefisimovel VARCHAR(255), IN qt_diasvenccertidaotributo INT, IN qt_diasvenccertidaoecomonica INT, IN qt_diasvenccertidaoimovel INT, IN qt_diasvenccertidaocontribuinte INT, IN ds_formulanumpublico TEXT, IN ds_formulainscmunicipal TEXT, IN qt_anosprescricao INT, IN vl_percjuros DECIMAL(18,6), IN ds_formulaiptu TEXT, IN ds_formulabaseiptu TEXT, IN sq_tributoiptu INT, IN sq_tributotlf INT, IN sq_tributotff INT, IN ds_linkalvara TEXT, IN ds_linkissbanco TEXT, IN ds_linkissretido TEXT, IN ds_linknfse TEXT, IN ds_linkcertidao TEXT, IN vl_taxaexpedienterefis DECIMAL(18,6), IN ds_linkrequerimento TEXT, IN ds_linkaidf TEXT, IN qt_diascancelamentonfse INT, IN dt_dialimitedesif INT, IN ds_formulaterreno TEXT, IN ds_formulaconstrucao TEXT, IN vl_tarefa DECIMAL(18,2), IN vl_hectare DECIMAL(18,2), IN sq_tipofatorocupacao INT, IN sq_tipofatorestado INT, IN sq_tipofatoredificacao INT, IN sq_tipofatorutilizacao INT, IN sq_tipofatorpadraoconstrucao INT, IN ds_cartacobranca TEXT, IN ds_codigotributario TEXT, IN ds_certidaodividaativa TEXT, IN ds_fundamentodividaativa TEXT, IN ds_termoconfissao TEXT, IN vl_honorariodividaexecutada DECIMAL(18,2), IN vl_honorariodividagerada DECIMAL(18,2), IN ds_iniciopeticao TEXT, IN ds_finalpeticao TEXT, IN ds_linkitbi TEXT, IN sq_ramoatividade INT)
+BEGIN
+  INSERT INTO Parametros_tributos (nu_cnpj, sq_tributodesif, sq_tributoissretido, sq_tributotransferencia, sq_tributocertidao, sq_tributonfse, sq_tributonfs, sq_tributoalvara, sq_tributoconcessao, sq_tributoautoinfracao, nm_departamento, fl_incidenciaparametro, cd_bancorefiscontribuinte, cd_bancorefiseconomico, cd_bancorefisimovel, cd_agenciarefiscontribuinte, cd_agenciarefiseconomico, cd_agenciarefisimovel, nu_contarefiscontribuinte, nu_contarefiseconomico, nu_contarefisimovel, qt_diasvenccertidaotributo, qt_diasvenccertidaoecomonica, qt_diasvenccertidaoimovel, qt_diasvenccertidaocontribuinte, ds_formulanumpublico, ds_formulainscmunicipal, qt_anosprescricao, vl_percjuros, ds_formulaiptu, ds_formulabaseiptu, sq_tributoiptu, sq_tributotlf, sq_tributotff, ds_linkalvara, ds_linkissbanco, ds_linkissretido, ds_linknfse, ds_linkcertidao, vl_taxaexpedienterefis, ds_linkrequerimento, ds_linkaidf, qt_diascancelamentonfse, dt_dialimitedesif, ds_formulaterreno, ds_formulaconstrucao, vl_tarefa, vl_hectare, sq_tipofatorocupacao, sq_tipofatorestado, sq_tipofatoredificacao, sq_tipofatorutilizacao, sq_tipofatorpadraoconstrucao, ds_cartacobranca, ds_codigotributario, ds_certidaodividaativa, ds_fundamentodividaativa, ds_termoconfissao, vl_honorariodividaexecutada, vl_honorariodividagerada, ds_iniciopeticao, ds_finalpeticao, ds_linkitbi, sq_ramoatividade)
+  VALUES (nu_cnpj, sq_tributodesif, sq_tributoissretido, sq_tributotransferencia, sq_tributocertidao, sq_tributonfse, sq_tributonfs, sq_tributoalvara, sq_tributoconcessao, sq_tributoautoinfracao, nm_departamento, fl_incidenciaparametro, cd_bancorefiscontribuinte, cd_bancorefiseconomico, cd_bancorefisimovel, cd_agenciarefiscontribuinte, cd_agenciarefiseconomico, cd_agenciarefisimovel, nu_contarefiscontribuinte, nu_contarefiseconomico, nu_contarefisimovel, qt_diasvenccertidaotributo, qt_diasvenccertidaoecomonica, qt_diasvenccertidaoimovel, qt_diasvenccertidaocontribuinte, ds_formulanumpublico, ds_formulainscmunicipal, qt_anosprescricao, vl_percjuros, ds_formulaiptu, ds_formulabaseiptu, sq_tributoiptu, sq_tributotlf, sq_tributotff, ds_linkalvara, ds_linkissbanco, ds_linkissretido, ds_linknfse, ds_linkcertidao, vl_taxaexpedienterefis, ds_linkrequerimento, ds_linkaidf, qt_diascancelamentonfse, dt_dialimitedesif, ds_formulaterreno, ds_formulaconstrucao, vl_tarefa, vl_hectare, sq_tipofatorocupacao, sq_tipofatorestado, sq_tipofatoredificacao, sq_tipofatorutilizacao, sq_tipofatorpadraoconstrucao, ds_cartacobranca, ds_codigotributario, ds_certidaodividaativa, ds_fundamentodividaativa, ds_termoconfissao, vl_honorariodividaexecutada, vl_honorariodividagerada, ds_iniciopeticao, ds_finalpeticao, ds_linkitbi, sq_ramoatividade)
+  ON DUPLICATE KEY UPDATE
+    sq_tributodesif = VALUES(sq_tributodesif),
+    sq_tributoissretido = VALUES(sq_tributoissretido),
+    sq_tributotransferencia = VALUES(sq_tributotransferencia),
+    sq_tributocertidao = VALUES(sq_tributocertidao),
+    sq_tributonfse = VALUES(sq_tributonfse),
+    sq_tributonfs = VALUES(sq_tributonfs),
+    sq_tributoalvara = VALUES(sq_tributoalvara),
+    sq_tributoconcessao = VALUES(sq_tributoconcessao),
+    sq_tributoautoinfracao = VALUES(sq_tributoautoinfracao),
+    nm_departamento = VALUES(nm_departamento),
+    fl_incidenciaparametro = VALUES(fl_incidenciaparametro),
+    cd_bancorefiscontribuinte = VALUES(cd_bancorefiscontribuinte),
+    cd_bancorefiseconomico = VALUES(cd_bancorefiseconomico),
+    cd_bancorefisimovel = VALUES(cd_bancorefisimovel),
+    cd_agenciarefiscontribuinte = VALUES(cd_agenciarefiscontribuinte),
+    cd_agenciarefiseconomico = VALUES(cd_agenciarefiseconomico),
+    cd_agenciarefisimovel = VALUES(cd_agenciarefisimovel),
+    nu_contarefiscontribuinte = VALUES(nu_contarefiscontribuinte),
+    nu_contarefiseconomico = VALUES(nu_contarefiseconomico),
+    nu_contarefisimovel = VALUES(nu_contarefisimovel),
+    qt_diasvenccertidaotributo = VALUES(qt_diasvenccertidaotributo),
+    qt_diasvenccertidaoecomonica = VALUES(qt_diasvenccertidaoecomonica),
+    qt_diasvenccertidaoimovel = VALUES(qt_diasvenccertidaoimovel),
+    qt_diasvenccertidaocontribuinte = VALUES(qt_diasvenccertidaocontribuinte),
+    ds_formulanumpublico = VALUES(ds_formulanumpublico),
+    ds_formulainscmunicipal = VALUES(ds_formulainscmunicipal),
+    qt_anosprescricao = VALUES(qt_anosprescricao),
+    vl_percjuros = VALUES(vl_percjuros),
+    ds_formulaiptu = VALUES(ds_formulaiptu),
+    ds_formulabaseiptu = VALUES(ds_formulabaseiptu),
+    sq_tributoiptu = VALUES(sq_tributoiptu),
+    sq_tributotlf = VALUES(sq_tributotlf),
+    sq_tributotff = VALUES(sq_tributotff),
+    ds_linkalvara = VALUES(ds_linkalvara),
+    ds_linkissbanco = VALUES(ds_linkissbanco),
+    ds_linkissretido = VALUES(ds_linkissretido),
+    ds_linknfse = VALUES(ds_linknfse),
+    ds_linkcertidao = VALUES(ds_linkcertidao),
+    vl_taxaexpedienterefis = VALUES(vl_taxaexpedienterefis),
+    ds_linkrequerimento = VALUES(ds_linkrequerimento),
+    ds_linkaidf = VALUES(ds_linkaidf),
+    qt_diascancelamentonfse = VALUES(qt_diascancelamentonfse),
+    dt_dialimitedesif = VALUES(dt_dialimitedesif),
+    ds_formulaterreno = VALUES(ds_formulaterreno),
+    ds_formulaconstrucao = VALUES(ds_formulaconstrucao),
+    vl_tarefa = VALUES(vl_tarefa),
+    vl_hectare = VALUES(vl_hectare),
+    sq_tipofatorocupacao = VALUES(sq_tipofatorocupacao),
+    sq_tipofatorestado = VALUES(sq_tipofatorestado),
+    sq_tipofatoredificacao = VALUES(sq_tipofatoredificacao),
+    sq_tipofatorutilizacao = VALUES(sq_tipofatorutilizacao),
+    sq_tipofatorpadraoconstrucao = VALUES(sq_tipofatorpadraoconstrucao),
+    ds_cartacobranca = VALUES(ds_cartacobranca),
+    ds_codigotributario = VALUES(ds_codigotributario),
+    ds_certidaodividaativa = VALUES(ds_certidaodividaativa),
+    ds_fundamentodividaativa = VALUES(ds_fundamentodividaativa),
+    ds_termoconfissao = VALUES(ds_termoconfissao),
+    vl_honorariodividaexecutada = VALUES(vl_honorariodividaexecutada),
+    vl_honorariodividagerada = VALUES(vl_honorariodividagerada),
+    ds_iniciopeticao = VALUES(ds_iniciopeticao),
+    ds_finalpeticao = VALUES(ds_finalpeticao),
+    ds_linkitbi = VALUES(ds_linkitbi),
+    sq_ramoatividade = VALUES(sq_ramoatividade);
+END$$
+
+-- A opção da posição (a partir de 1) em fl_incidenciaparametro ('' quando não há parâmetros ou a posição não foi gravada).
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterFlagParametro$$
+CREATE PROCEDURE pd_Tributos_ObterFlagParametro(IN nu_cnpj VARCHAR(20), IN posicao INT)
+BEGIN
+  SELECT IFNULL(SUBSTRING((SELECT t.fl_incidenciaparametro FROM Parametros_tributos t WHERE t.nu_cnpj = nu_cnpj LIMIT 1), posicao, 1), '') AS valor;
 END$$
 
 DELIMITER ;

@@ -35,11 +35,11 @@ namespace Contabilis
             this.btnAutoInsert = new System.Windows.Forms.ToolStripButton();
             this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new System.Windows.Forms.TabPage();
-            this.lblNome = new System.Windows.Forms.Label();
+            this.lblTxtNome = new System.Windows.Forms.Label();
             this.txtNome = new System.Windows.Forms.TextBox();
-            this.lblCpf = new System.Windows.Forms.Label();
+            this.lblMskCpf = new System.Windows.Forms.Label();
             this.mskCpf = new System.Windows.Forms.MaskedTextBox();
-            this.lblMatricula = new System.Windows.Forms.Label();
+            this.lblTxtMatricula = new System.Windows.Forms.Label();
             this.txtMatricula = new System.Windows.Forms.TextBox();
             this.lblObrigatorio = new System.Windows.Forms.Label();
             this.tabConsulta = new System.Windows.Forms.TabPage();
@@ -186,11 +186,11 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.lblNome);
+            this.tabCadastro.Controls.Add(this.lblTxtNome);
             this.tabCadastro.Controls.Add(this.txtNome);
-            this.tabCadastro.Controls.Add(this.lblCpf);
+            this.tabCadastro.Controls.Add(this.lblMskCpf);
             this.tabCadastro.Controls.Add(this.mskCpf);
-            this.tabCadastro.Controls.Add(this.lblMatricula);
+            this.tabCadastro.Controls.Add(this.lblTxtMatricula);
             this.tabCadastro.Controls.Add(this.txtMatricula);
             this.tabCadastro.Controls.Add(this.lblObrigatorio);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
@@ -199,12 +199,12 @@ namespace Contabilis
             this.tabCadastro.UseVisualStyleBackColor = true;
             this.tabCadastro.Name = "tabCadastro";
             // 
-            // lblNome
+            // lblTxtNome
             // 
-            this.lblNome.AutoSize = true;
-            this.lblNome.Location = new System.Drawing.Point(14, 21);
-            this.lblNome.Text = "Nome";
-            this.lblNome.Name = "lblNome";
+            this.lblTxtNome.AutoSize = true;
+            this.lblTxtNome.Location = new System.Drawing.Point(14, 21);
+            this.lblTxtNome.Text = "Nome";
+            this.lblTxtNome.Name = "lblTxtNome";
             // 
             // txtNome
             // 
@@ -213,12 +213,12 @@ namespace Contabilis
             this.txtNome.MaxLength = 100;
             this.txtNome.Name = "txtNome";
             // 
-            // lblCpf
+            // lblMskCpf
             // 
-            this.lblCpf.AutoSize = true;
-            this.lblCpf.Location = new System.Drawing.Point(14, 49);
-            this.lblCpf.Text = "CPF";
-            this.lblCpf.Name = "lblCpf";
+            this.lblMskCpf.AutoSize = true;
+            this.lblMskCpf.Location = new System.Drawing.Point(14, 49);
+            this.lblMskCpf.Text = "CPF";
+            this.lblMskCpf.Name = "lblMskCpf";
             // 
             // mskCpf
             // 
@@ -227,12 +227,12 @@ namespace Contabilis
             this.mskCpf.Mask = "999,999,999-99";
             this.mskCpf.Name = "mskCpf";
             // 
-            // lblMatricula
+            // lblTxtMatricula
             // 
-            this.lblMatricula.AutoSize = true;
-            this.lblMatricula.Location = new System.Drawing.Point(236, 49);
-            this.lblMatricula.Text = "Matrícula";
-            this.lblMatricula.Name = "lblMatricula";
+            this.lblTxtMatricula.AutoSize = true;
+            this.lblTxtMatricula.Location = new System.Drawing.Point(236, 49);
+            this.lblTxtMatricula.Text = "Matrícula";
+            this.lblTxtMatricula.Name = "lblTxtMatricula";
             // 
             // txtMatricula
             // 
@@ -435,11 +435,11 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripButton btnAutoInsert;
         private System.Windows.Forms.TabControl paginas;
         private System.Windows.Forms.TabPage tabCadastro;
-        private System.Windows.Forms.Label lblNome;
+        private System.Windows.Forms.Label lblTxtNome;
         private System.Windows.Forms.TextBox txtNome;
-        private System.Windows.Forms.Label lblCpf;
+        private System.Windows.Forms.Label lblMskCpf;
         private System.Windows.Forms.MaskedTextBox mskCpf;
-        private System.Windows.Forms.Label lblMatricula;
+        private System.Windows.Forms.Label lblTxtMatricula;
         private System.Windows.Forms.TextBox txtMatricula;
         private System.Windows.Forms.Label lblObrigatorio;
         private System.Windows.Forms.TabPage tabConsulta;

@@ -227,6 +227,7 @@ namespace Contabilis
             obj.NmAgentefiscal = txtNome.Text;
             obj.NuCpf = mskCpf.Text.RemoveMask();
             obj.NuMatricula = txtMatricula.Text;
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -282,6 +283,7 @@ namespace Contabilis
                     txtNome.Text = setCampoByGrid("nm_agentefiscal");
                     mskCpf.Text = setCampoByGrid("nu_cpf");
                     txtMatricula.Text = setCampoByGrid("nu_matricula");
+
                 }
                 catch (Exception er)
                 {

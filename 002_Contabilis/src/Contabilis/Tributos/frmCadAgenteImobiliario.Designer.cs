@@ -35,17 +35,17 @@ namespace Contabilis
             this.btnAutoInsert = new System.Windows.Forms.ToolStripButton();
             this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new System.Windows.Forms.TabPage();
-            this.lblNome = new System.Windows.Forms.Label();
+            this.lblTxtNome = new System.Windows.Forms.Label();
             this.txtNome = new System.Windows.Forms.TextBox();
-            this.lblCpf = new System.Windows.Forms.Label();
+            this.lblMskCpf = new System.Windows.Forms.Label();
             this.mskCpf = new System.Windows.Forms.MaskedTextBox();
-            this.lblMatricula = new System.Windows.Forms.Label();
+            this.lblTxtMatricula = new System.Windows.Forms.Label();
             this.txtMatricula = new System.Windows.Forms.TextBox();
-            this.lblTelefone = new System.Windows.Forms.Label();
+            this.lblMskTelefone = new System.Windows.Forms.Label();
             this.mskTelefone = new System.Windows.Forms.MaskedTextBox();
-            this.lblEmail = new System.Windows.Forms.Label();
+            this.lblTxtEmail = new System.Windows.Forms.Label();
             this.txtEmail = new System.Windows.Forms.TextBox();
-            this.lblSenha = new System.Windows.Forms.Label();
+            this.lblTxtSenha = new System.Windows.Forms.Label();
             this.txtSenha = new System.Windows.Forms.TextBox();
             this.chkAtivo = new System.Windows.Forms.CheckBox();
             this.lblObrigatorio = new System.Windows.Forms.Label();
@@ -193,17 +193,17 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.lblNome);
+            this.tabCadastro.Controls.Add(this.lblTxtNome);
             this.tabCadastro.Controls.Add(this.txtNome);
-            this.tabCadastro.Controls.Add(this.lblCpf);
+            this.tabCadastro.Controls.Add(this.lblMskCpf);
             this.tabCadastro.Controls.Add(this.mskCpf);
-            this.tabCadastro.Controls.Add(this.lblMatricula);
+            this.tabCadastro.Controls.Add(this.lblTxtMatricula);
             this.tabCadastro.Controls.Add(this.txtMatricula);
-            this.tabCadastro.Controls.Add(this.lblTelefone);
+            this.tabCadastro.Controls.Add(this.lblMskTelefone);
             this.tabCadastro.Controls.Add(this.mskTelefone);
-            this.tabCadastro.Controls.Add(this.lblEmail);
+            this.tabCadastro.Controls.Add(this.lblTxtEmail);
             this.tabCadastro.Controls.Add(this.txtEmail);
-            this.tabCadastro.Controls.Add(this.lblSenha);
+            this.tabCadastro.Controls.Add(this.lblTxtSenha);
             this.tabCadastro.Controls.Add(this.txtSenha);
             this.tabCadastro.Controls.Add(this.chkAtivo);
             this.tabCadastro.Controls.Add(this.lblObrigatorio);
@@ -213,12 +213,12 @@ namespace Contabilis
             this.tabCadastro.UseVisualStyleBackColor = true;
             this.tabCadastro.Name = "tabCadastro";
             // 
-            // lblNome
+            // lblTxtNome
             // 
-            this.lblNome.AutoSize = true;
-            this.lblNome.Location = new System.Drawing.Point(14, 21);
-            this.lblNome.Text = "Nome";
-            this.lblNome.Name = "lblNome";
+            this.lblTxtNome.AutoSize = true;
+            this.lblTxtNome.Location = new System.Drawing.Point(14, 21);
+            this.lblTxtNome.Text = "Nome";
+            this.lblTxtNome.Name = "lblTxtNome";
             // 
             // txtNome
             // 
@@ -227,12 +227,12 @@ namespace Contabilis
             this.txtNome.MaxLength = 100;
             this.txtNome.Name = "txtNome";
             // 
-            // lblCpf
+            // lblMskCpf
             // 
-            this.lblCpf.AutoSize = true;
-            this.lblCpf.Location = new System.Drawing.Point(14, 49);
-            this.lblCpf.Text = "CPF";
-            this.lblCpf.Name = "lblCpf";
+            this.lblMskCpf.AutoSize = true;
+            this.lblMskCpf.Location = new System.Drawing.Point(14, 49);
+            this.lblMskCpf.Text = "CPF";
+            this.lblMskCpf.Name = "lblMskCpf";
             // 
             // mskCpf
             // 
@@ -241,12 +241,12 @@ namespace Contabilis
             this.mskCpf.Mask = "999,999,999-99";
             this.mskCpf.Name = "mskCpf";
             // 
-            // lblMatricula
+            // lblTxtMatricula
             // 
-            this.lblMatricula.AutoSize = true;
-            this.lblMatricula.Location = new System.Drawing.Point(236, 49);
-            this.lblMatricula.Text = "Matrícula";
-            this.lblMatricula.Name = "lblMatricula";
+            this.lblTxtMatricula.AutoSize = true;
+            this.lblTxtMatricula.Location = new System.Drawing.Point(236, 49);
+            this.lblTxtMatricula.Text = "Matrícula";
+            this.lblTxtMatricula.Name = "lblTxtMatricula";
             // 
             // txtMatricula
             // 
@@ -255,12 +255,12 @@ namespace Contabilis
             this.txtMatricula.MaxLength = 20;
             this.txtMatricula.Name = "txtMatricula";
             // 
-            // lblTelefone
+            // lblMskTelefone
             // 
-            this.lblTelefone.AutoSize = true;
-            this.lblTelefone.Location = new System.Drawing.Point(14, 77);
-            this.lblTelefone.Text = "Telefone";
-            this.lblTelefone.Name = "lblTelefone";
+            this.lblMskTelefone.AutoSize = true;
+            this.lblMskTelefone.Location = new System.Drawing.Point(14, 77);
+            this.lblMskTelefone.Text = "Telefone";
+            this.lblMskTelefone.Name = "lblMskTelefone";
             // 
             // mskTelefone
             // 
@@ -269,12 +269,12 @@ namespace Contabilis
             this.mskTelefone.Mask = "(99) 99999-9999";
             this.mskTelefone.Name = "mskTelefone";
             // 
-            // lblEmail
+            // lblTxtEmail
             // 
-            this.lblEmail.AutoSize = true;
-            this.lblEmail.Location = new System.Drawing.Point(236, 77);
-            this.lblEmail.Text = "E-mail";
-            this.lblEmail.Name = "lblEmail";
+            this.lblTxtEmail.AutoSize = true;
+            this.lblTxtEmail.Location = new System.Drawing.Point(236, 77);
+            this.lblTxtEmail.Text = "E-mail";
+            this.lblTxtEmail.Name = "lblTxtEmail";
             // 
             // txtEmail
             // 
@@ -283,12 +283,12 @@ namespace Contabilis
             this.txtEmail.MaxLength = 100;
             this.txtEmail.Name = "txtEmail";
             // 
-            // lblSenha
+            // lblTxtSenha
             // 
-            this.lblSenha.AutoSize = true;
-            this.lblSenha.Location = new System.Drawing.Point(14, 105);
-            this.lblSenha.Text = "Senha";
-            this.lblSenha.Name = "lblSenha";
+            this.lblTxtSenha.AutoSize = true;
+            this.lblTxtSenha.Location = new System.Drawing.Point(14, 105);
+            this.lblTxtSenha.Text = "Senha";
+            this.lblTxtSenha.Name = "lblTxtSenha";
             // 
             // txtSenha
             // 
@@ -499,17 +499,17 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripButton btnAutoInsert;
         private System.Windows.Forms.TabControl paginas;
         private System.Windows.Forms.TabPage tabCadastro;
-        private System.Windows.Forms.Label lblNome;
+        private System.Windows.Forms.Label lblTxtNome;
         private System.Windows.Forms.TextBox txtNome;
-        private System.Windows.Forms.Label lblCpf;
+        private System.Windows.Forms.Label lblMskCpf;
         private System.Windows.Forms.MaskedTextBox mskCpf;
-        private System.Windows.Forms.Label lblMatricula;
+        private System.Windows.Forms.Label lblTxtMatricula;
         private System.Windows.Forms.TextBox txtMatricula;
-        private System.Windows.Forms.Label lblTelefone;
+        private System.Windows.Forms.Label lblMskTelefone;
         private System.Windows.Forms.MaskedTextBox mskTelefone;
-        private System.Windows.Forms.Label lblEmail;
+        private System.Windows.Forms.Label lblTxtEmail;
         private System.Windows.Forms.TextBox txtEmail;
-        private System.Windows.Forms.Label lblSenha;
+        private System.Windows.Forms.Label lblTxtSenha;
         private System.Windows.Forms.TextBox txtSenha;
         private System.Windows.Forms.CheckBox chkAtivo;
         private System.Windows.Forms.Label lblObrigatorio;

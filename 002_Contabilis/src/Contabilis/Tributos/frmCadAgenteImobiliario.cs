@@ -231,6 +231,7 @@ namespace Contabilis
             obj.DsEmail = txtEmail.Text;
             obj.DsSenha = txtSenha.Text;
             obj.FlAtivo = chkAtivo.Checked;
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -290,6 +291,7 @@ namespace Contabilis
                     txtEmail.Text = setCampoByGrid("ds_email");
                     txtSenha.Text = setCampoByGrid("ds_senha");
                     chkAtivo.Checked = Marcado(setCampoByGrid("fl_ativo"));
+
                 }
                 catch (Exception er)
                 {

@@ -35,11 +35,11 @@ namespace Contabilis
             this.btnAutoInsert = new System.Windows.Forms.ToolStripButton();
             this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new System.Windows.Forms.TabPage();
-            this.lblCodigo = new System.Windows.Forms.Label();
+            this.lblTxtCodigo = new System.Windows.Forms.Label();
             this.txtCodigo = new System.Windows.Forms.TextBox();
-            this.lblNome = new System.Windows.Forms.Label();
+            this.lblTxtNome = new System.Windows.Forms.Label();
             this.txtNome = new System.Windows.Forms.TextBox();
-            this.lblDesativacao = new System.Windows.Forms.Label();
+            this.lblMskDesativacao = new System.Windows.Forms.Label();
             this.mskDesativacao = new _ixvivex.Tauro.Components.MaskDate();
             this.lblObrigatorio = new System.Windows.Forms.Label();
             this.tabConsulta = new System.Windows.Forms.TabPage();
@@ -185,11 +185,11 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.lblCodigo);
+            this.tabCadastro.Controls.Add(this.lblTxtCodigo);
             this.tabCadastro.Controls.Add(this.txtCodigo);
-            this.tabCadastro.Controls.Add(this.lblNome);
+            this.tabCadastro.Controls.Add(this.lblTxtNome);
             this.tabCadastro.Controls.Add(this.txtNome);
-            this.tabCadastro.Controls.Add(this.lblDesativacao);
+            this.tabCadastro.Controls.Add(this.lblMskDesativacao);
             this.tabCadastro.Controls.Add(this.mskDesativacao);
             this.tabCadastro.Controls.Add(this.lblObrigatorio);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
@@ -198,12 +198,12 @@ namespace Contabilis
             this.tabCadastro.UseVisualStyleBackColor = true;
             this.tabCadastro.Name = "tabCadastro";
             // 
-            // lblCodigo
+            // lblTxtCodigo
             // 
-            this.lblCodigo.AutoSize = true;
-            this.lblCodigo.Location = new System.Drawing.Point(14, 21);
-            this.lblCodigo.Text = "Código";
-            this.lblCodigo.Name = "lblCodigo";
+            this.lblTxtCodigo.AutoSize = true;
+            this.lblTxtCodigo.Location = new System.Drawing.Point(14, 21);
+            this.lblTxtCodigo.Text = "Código";
+            this.lblTxtCodigo.Name = "lblTxtCodigo";
             // 
             // txtCodigo
             // 
@@ -212,12 +212,12 @@ namespace Contabilis
             this.txtCodigo.MaxLength = 20;
             this.txtCodigo.Name = "txtCodigo";
             // 
-            // lblNome
+            // lblTxtNome
             // 
-            this.lblNome.AutoSize = true;
-            this.lblNome.Location = new System.Drawing.Point(14, 49);
-            this.lblNome.Text = "Descrição";
-            this.lblNome.Name = "lblNome";
+            this.lblTxtNome.AutoSize = true;
+            this.lblTxtNome.Location = new System.Drawing.Point(14, 49);
+            this.lblTxtNome.Text = "Descrição";
+            this.lblTxtNome.Name = "lblTxtNome";
             // 
             // txtNome
             // 
@@ -226,12 +226,12 @@ namespace Contabilis
             this.txtNome.MaxLength = 255;
             this.txtNome.Name = "txtNome";
             // 
-            // lblDesativacao
+            // lblMskDesativacao
             // 
-            this.lblDesativacao.AutoSize = true;
-            this.lblDesativacao.Location = new System.Drawing.Point(14, 77);
-            this.lblDesativacao.Text = "Desativação";
-            this.lblDesativacao.Name = "lblDesativacao";
+            this.lblMskDesativacao.AutoSize = true;
+            this.lblMskDesativacao.Location = new System.Drawing.Point(14, 77);
+            this.lblMskDesativacao.Text = "Desativação";
+            this.lblMskDesativacao.Name = "lblMskDesativacao";
             // 
             // mskDesativacao
             // 
@@ -424,11 +424,11 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripButton btnAutoInsert;
         private System.Windows.Forms.TabControl paginas;
         private System.Windows.Forms.TabPage tabCadastro;
-        private System.Windows.Forms.Label lblCodigo;
+        private System.Windows.Forms.Label lblTxtCodigo;
         private System.Windows.Forms.TextBox txtCodigo;
-        private System.Windows.Forms.Label lblNome;
+        private System.Windows.Forms.Label lblTxtNome;
         private System.Windows.Forms.TextBox txtNome;
-        private System.Windows.Forms.Label lblDesativacao;
+        private System.Windows.Forms.Label lblMskDesativacao;
         private _ixvivex.Tauro.Components.MaskDate mskDesativacao;
         private System.Windows.Forms.Label lblObrigatorio;
         private System.Windows.Forms.TabPage tabConsulta;

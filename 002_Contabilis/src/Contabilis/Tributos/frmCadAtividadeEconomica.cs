@@ -232,6 +232,7 @@ namespace Contabilis
             obj.CdAtividade = txtCodigo.Text;
             obj.NmAtividade = txtNome.Text;
             obj.DtDesativacao = string.IsNullOrEmpty(mskDesativacao.Text.RemoveMask().Trim()) ? (DateTime?)null : mskDesativacao.Value;
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -285,6 +286,7 @@ namespace Contabilis
                     txtCodigo.Text = setCampoByGrid("cd_atividade");
                     txtNome.Text = setCampoByGrid("nm_atividade");
                     mskDesativacao.Text = setCampoByGrid("dt_desativacao");
+
                 }
                 catch (Exception er)
                 {

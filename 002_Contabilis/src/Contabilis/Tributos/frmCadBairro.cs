@@ -226,6 +226,7 @@ namespace Contabilis
             obj.NuCnpj = frmPrincipal.nu_cnpj;
             obj.NmBairro = txtNome.Text;
             obj.SqZona = string.IsNullOrEmpty(dlZona.SelectedValue.Trim()) ? 0 : int.Parse(dlZona.SelectedValue.Trim());
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -280,6 +281,7 @@ namespace Contabilis
                     codigo = int.Parse(setCampoByGrid("sq_bairro"));
                     txtNome.Text = setCampoByGrid("nm_bairro");
                     CarregarLista(dlZona, setCampoByGrid("sq_zona"));
+
                 }
                 catch (Exception er)
                 {

@@ -35,25 +35,25 @@ namespace Contabilis
             this.btnAutoInsert = new System.Windows.Forms.ToolStripButton();
             this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new System.Windows.Forms.TabPage();
-            this.lblNome = new System.Windows.Forms.Label();
+            this.lblTxtNome = new System.Windows.Forms.Label();
             this.txtNome = new System.Windows.Forms.TextBox();
-            this.lblCnpj = new System.Windows.Forms.Label();
+            this.lblMskCnpj = new System.Windows.Forms.Label();
             this.mskCnpj = new System.Windows.Forms.MaskedTextBox();
-            this.lblLogradouro = new System.Windows.Forms.Label();
+            this.lblTxtLogradouro = new System.Windows.Forms.Label();
             this.txtLogradouro = new System.Windows.Forms.TextBox();
-            this.lblNumero = new System.Windows.Forms.Label();
+            this.lblTxtNumero = new System.Windows.Forms.Label();
             this.txtNumero = new System.Windows.Forms.TextBox();
-            this.lblBairro = new System.Windows.Forms.Label();
+            this.lblTxtBairro = new System.Windows.Forms.Label();
             this.txtBairro = new System.Windows.Forms.TextBox();
-            this.lblCep = new System.Windows.Forms.Label();
+            this.lblMskCep = new System.Windows.Forms.Label();
             this.mskCep = new System.Windows.Forms.MaskedTextBox();
-            this.lblComplemento = new System.Windows.Forms.Label();
+            this.lblTxtComplemento = new System.Windows.Forms.Label();
             this.txtComplemento = new System.Windows.Forms.TextBox();
-            this.lblunicipio = new System.Windows.Forms.Label();
+            this.lblDlMunicipio = new System.Windows.Forms.Label();
             this.dlMunicipio = new _ixvivex.Tauro.Components.DataList();
-            this.lblTelefone = new System.Windows.Forms.Label();
+            this.lblMskTelefone = new System.Windows.Forms.Label();
             this.mskTelefone = new System.Windows.Forms.MaskedTextBox();
-            this.lblEmail = new System.Windows.Forms.Label();
+            this.lblTxtEmail = new System.Windows.Forms.Label();
             this.txtEmail = new System.Windows.Forms.TextBox();
             this.lblObrigatorio = new System.Windows.Forms.Label();
             this.tabConsulta = new System.Windows.Forms.TabPage();
@@ -200,25 +200,25 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.lblNome);
+            this.tabCadastro.Controls.Add(this.lblTxtNome);
             this.tabCadastro.Controls.Add(this.txtNome);
-            this.tabCadastro.Controls.Add(this.lblCnpj);
+            this.tabCadastro.Controls.Add(this.lblMskCnpj);
             this.tabCadastro.Controls.Add(this.mskCnpj);
-            this.tabCadastro.Controls.Add(this.lblLogradouro);
+            this.tabCadastro.Controls.Add(this.lblTxtLogradouro);
             this.tabCadastro.Controls.Add(this.txtLogradouro);
-            this.tabCadastro.Controls.Add(this.lblNumero);
+            this.tabCadastro.Controls.Add(this.lblTxtNumero);
             this.tabCadastro.Controls.Add(this.txtNumero);
-            this.tabCadastro.Controls.Add(this.lblBairro);
+            this.tabCadastro.Controls.Add(this.lblTxtBairro);
             this.tabCadastro.Controls.Add(this.txtBairro);
-            this.tabCadastro.Controls.Add(this.lblCep);
+            this.tabCadastro.Controls.Add(this.lblMskCep);
             this.tabCadastro.Controls.Add(this.mskCep);
-            this.tabCadastro.Controls.Add(this.lblComplemento);
+            this.tabCadastro.Controls.Add(this.lblTxtComplemento);
             this.tabCadastro.Controls.Add(this.txtComplemento);
-            this.tabCadastro.Controls.Add(this.lblunicipio);
+            this.tabCadastro.Controls.Add(this.lblDlMunicipio);
             this.tabCadastro.Controls.Add(this.dlMunicipio);
-            this.tabCadastro.Controls.Add(this.lblTelefone);
+            this.tabCadastro.Controls.Add(this.lblMskTelefone);
             this.tabCadastro.Controls.Add(this.mskTelefone);
-            this.tabCadastro.Controls.Add(this.lblEmail);
+            this.tabCadastro.Controls.Add(this.lblTxtEmail);
             this.tabCadastro.Controls.Add(this.txtEmail);
             this.tabCadastro.Controls.Add(this.lblObrigatorio);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
@@ -227,12 +227,12 @@ namespace Contabilis
             this.tabCadastro.UseVisualStyleBackColor = true;
             this.tabCadastro.Name = "tabCadastro";
             // 
-            // lblNome
+            // lblTxtNome
             // 
-            this.lblNome.AutoSize = true;
-            this.lblNome.Location = new System.Drawing.Point(14, 21);
-            this.lblNome.Text = "Nome";
-            this.lblNome.Name = "lblNome";
+            this.lblTxtNome.AutoSize = true;
+            this.lblTxtNome.Location = new System.Drawing.Point(14, 21);
+            this.lblTxtNome.Text = "Nome";
+            this.lblTxtNome.Name = "lblTxtNome";
             // 
             // txtNome
             // 
@@ -241,12 +241,12 @@ namespace Contabilis
             this.txtNome.MaxLength = 100;
             this.txtNome.Name = "txtNome";
             // 
-            // lblCnpj
+            // lblMskCnpj
             // 
-            this.lblCnpj.AutoSize = true;
-            this.lblCnpj.Location = new System.Drawing.Point(14, 49);
-            this.lblCnpj.Text = "CNPJ";
-            this.lblCnpj.Name = "lblCnpj";
+            this.lblMskCnpj.AutoSize = true;
+            this.lblMskCnpj.Location = new System.Drawing.Point(14, 49);
+            this.lblMskCnpj.Text = "CNPJ";
+            this.lblMskCnpj.Name = "lblMskCnpj";
             // 
             // mskCnpj
             // 
@@ -255,12 +255,12 @@ namespace Contabilis
             this.mskCnpj.Mask = "99,999,999/9999-99";
             this.mskCnpj.Name = "mskCnpj";
             // 
-            // lblLogradouro
+            // lblTxtLogradouro
             // 
-            this.lblLogradouro.AutoSize = true;
-            this.lblLogradouro.Location = new System.Drawing.Point(14, 77);
-            this.lblLogradouro.Text = "Logradouro";
-            this.lblLogradouro.Name = "lblLogradouro";
+            this.lblTxtLogradouro.AutoSize = true;
+            this.lblTxtLogradouro.Location = new System.Drawing.Point(14, 77);
+            this.lblTxtLogradouro.Text = "Logradouro";
+            this.lblTxtLogradouro.Name = "lblTxtLogradouro";
             // 
             // txtLogradouro
             // 
@@ -269,12 +269,12 @@ namespace Contabilis
             this.txtLogradouro.MaxLength = 150;
             this.txtLogradouro.Name = "txtLogradouro";
             // 
-            // lblNumero
+            // lblTxtNumero
             // 
-            this.lblNumero.AutoSize = true;
-            this.lblNumero.Location = new System.Drawing.Point(426, 77);
-            this.lblNumero.Text = "Número";
-            this.lblNumero.Name = "lblNumero";
+            this.lblTxtNumero.AutoSize = true;
+            this.lblTxtNumero.Location = new System.Drawing.Point(426, 77);
+            this.lblTxtNumero.Text = "Número";
+            this.lblTxtNumero.Name = "lblTxtNumero";
             // 
             // txtNumero
             // 
@@ -283,12 +283,12 @@ namespace Contabilis
             this.txtNumero.MaxLength = 10;
             this.txtNumero.Name = "txtNumero";
             // 
-            // lblBairro
+            // lblTxtBairro
             // 
-            this.lblBairro.AutoSize = true;
-            this.lblBairro.Location = new System.Drawing.Point(14, 105);
-            this.lblBairro.Text = "Bairro";
-            this.lblBairro.Name = "lblBairro";
+            this.lblTxtBairro.AutoSize = true;
+            this.lblTxtBairro.Location = new System.Drawing.Point(14, 105);
+            this.lblTxtBairro.Text = "Bairro";
+            this.lblTxtBairro.Name = "lblTxtBairro";
             // 
             // txtBairro
             // 
@@ -297,12 +297,12 @@ namespace Contabilis
             this.txtBairro.MaxLength = 100;
             this.txtBairro.Name = "txtBairro";
             // 
-            // lblCep
+            // lblMskCep
             // 
-            this.lblCep.AutoSize = true;
-            this.lblCep.Location = new System.Drawing.Point(326, 105);
-            this.lblCep.Text = "CEP";
-            this.lblCep.Name = "lblCep";
+            this.lblMskCep.AutoSize = true;
+            this.lblMskCep.Location = new System.Drawing.Point(326, 105);
+            this.lblMskCep.Text = "CEP";
+            this.lblMskCep.Name = "lblMskCep";
             // 
             // mskCep
             // 
@@ -311,12 +311,12 @@ namespace Contabilis
             this.mskCep.Mask = "99,999-999";
             this.mskCep.Name = "mskCep";
             // 
-            // lblComplemento
+            // lblTxtComplemento
             // 
-            this.lblComplemento.AutoSize = true;
-            this.lblComplemento.Location = new System.Drawing.Point(14, 133);
-            this.lblComplemento.Text = "Complemento";
-            this.lblComplemento.Name = "lblComplemento";
+            this.lblTxtComplemento.AutoSize = true;
+            this.lblTxtComplemento.Location = new System.Drawing.Point(14, 133);
+            this.lblTxtComplemento.Text = "Complemento";
+            this.lblTxtComplemento.Name = "lblTxtComplemento";
             // 
             // txtComplemento
             // 
@@ -325,12 +325,12 @@ namespace Contabilis
             this.txtComplemento.MaxLength = 100;
             this.txtComplemento.Name = "txtComplemento";
             // 
-            // lblunicipio
+            // lblDlMunicipio
             // 
-            this.lblunicipio.AutoSize = true;
-            this.lblunicipio.Location = new System.Drawing.Point(14, 161);
-            this.lblunicipio.Text = "Município";
-            this.lblunicipio.Name = "lblunicipio";
+            this.lblDlMunicipio.AutoSize = true;
+            this.lblDlMunicipio.Location = new System.Drawing.Point(14, 161);
+            this.lblDlMunicipio.Text = "Município";
+            this.lblDlMunicipio.Name = "lblDlMunicipio";
             // 
             // dlMunicipio
             // 
@@ -370,12 +370,12 @@ namespace Contabilis
             this.dlMunicipio.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Numeric;
             this.dlMunicipio.Name = "dlMunicipio";
             // 
-            // lblTelefone
+            // lblMskTelefone
             // 
-            this.lblTelefone.AutoSize = true;
-            this.lblTelefone.Location = new System.Drawing.Point(14, 189);
-            this.lblTelefone.Text = "Telefone";
-            this.lblTelefone.Name = "lblTelefone";
+            this.lblMskTelefone.AutoSize = true;
+            this.lblMskTelefone.Location = new System.Drawing.Point(14, 189);
+            this.lblMskTelefone.Text = "Telefone";
+            this.lblMskTelefone.Name = "lblMskTelefone";
             // 
             // mskTelefone
             // 
@@ -384,12 +384,12 @@ namespace Contabilis
             this.mskTelefone.Mask = "(99) 99999-9999";
             this.mskTelefone.Name = "mskTelefone";
             // 
-            // lblEmail
+            // lblTxtEmail
             // 
-            this.lblEmail.AutoSize = true;
-            this.lblEmail.Location = new System.Drawing.Point(236, 189);
-            this.lblEmail.Text = "E-mail";
-            this.lblEmail.Name = "lblEmail";
+            this.lblTxtEmail.AutoSize = true;
+            this.lblTxtEmail.Location = new System.Drawing.Point(236, 189);
+            this.lblTxtEmail.Text = "E-mail";
+            this.lblTxtEmail.Name = "lblTxtEmail";
             // 
             // txtEmail
             // 
@@ -592,25 +592,25 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripButton btnAutoInsert;
         private System.Windows.Forms.TabControl paginas;
         private System.Windows.Forms.TabPage tabCadastro;
-        private System.Windows.Forms.Label lblNome;
+        private System.Windows.Forms.Label lblTxtNome;
         private System.Windows.Forms.TextBox txtNome;
-        private System.Windows.Forms.Label lblCnpj;
+        private System.Windows.Forms.Label lblMskCnpj;
         private System.Windows.Forms.MaskedTextBox mskCnpj;
-        private System.Windows.Forms.Label lblLogradouro;
+        private System.Windows.Forms.Label lblTxtLogradouro;
         private System.Windows.Forms.TextBox txtLogradouro;
-        private System.Windows.Forms.Label lblNumero;
+        private System.Windows.Forms.Label lblTxtNumero;
         private System.Windows.Forms.TextBox txtNumero;
-        private System.Windows.Forms.Label lblBairro;
+        private System.Windows.Forms.Label lblTxtBairro;
         private System.Windows.Forms.TextBox txtBairro;
-        private System.Windows.Forms.Label lblCep;
+        private System.Windows.Forms.Label lblMskCep;
         private System.Windows.Forms.MaskedTextBox mskCep;
-        private System.Windows.Forms.Label lblComplemento;
+        private System.Windows.Forms.Label lblTxtComplemento;
         private System.Windows.Forms.TextBox txtComplemento;
-        private System.Windows.Forms.Label lblunicipio;
+        private System.Windows.Forms.Label lblDlMunicipio;
         private _ixvivex.Tauro.Components.DataList dlMunicipio;
-        private System.Windows.Forms.Label lblTelefone;
+        private System.Windows.Forms.Label lblMskTelefone;
         private System.Windows.Forms.MaskedTextBox mskTelefone;
-        private System.Windows.Forms.Label lblEmail;
+        private System.Windows.Forms.Label lblTxtEmail;
         private System.Windows.Forms.TextBox txtEmail;
         private System.Windows.Forms.Label lblObrigatorio;
         private System.Windows.Forms.TabPage tabConsulta;

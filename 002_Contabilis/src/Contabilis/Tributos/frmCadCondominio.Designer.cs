@@ -35,17 +35,17 @@ namespace Contabilis
             this.btnAutoInsert = new System.Windows.Forms.ToolStripButton();
             this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new System.Windows.Forms.TabPage();
-            this.lblNome = new System.Windows.Forms.Label();
+            this.lblTxtNome = new System.Windows.Forms.Label();
             this.txtNome = new System.Windows.Forms.TextBox();
-            this.lblTipo = new System.Windows.Forms.Label();
+            this.lblCbbTipo = new System.Windows.Forms.Label();
             this.cbbTipo = new System.Windows.Forms.ComboBox();
-            this.lblairro = new System.Windows.Forms.Label();
+            this.lblDlBairro = new System.Windows.Forms.Label();
             this.dlBairro = new _ixvivex.Tauro.Components.DataList();
-            this.lblogradouro = new System.Windows.Forms.Label();
+            this.lblDlLogradouro = new System.Windows.Forms.Label();
             this.dlLogradouro = new _ixvivex.Tauro.Components.DataList();
-            this.lblNumero = new System.Windows.Forms.Label();
+            this.lblTxtNumero = new System.Windows.Forms.Label();
             this.txtNumero = new System.Windows.Forms.TextBox();
-            this.lblMetroQuadrado = new System.Windows.Forms.Label();
+            this.lblTxtMetroQuadrado = new System.Windows.Forms.Label();
             this.txtMetroQuadrado = new _ixvivex.Tauro.Components.MaskMoney();
             this.lblObrigatorio = new System.Windows.Forms.Label();
             this.tabConsulta = new System.Windows.Forms.TabPage();
@@ -191,17 +191,17 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.lblNome);
+            this.tabCadastro.Controls.Add(this.lblTxtNome);
             this.tabCadastro.Controls.Add(this.txtNome);
-            this.tabCadastro.Controls.Add(this.lblTipo);
+            this.tabCadastro.Controls.Add(this.lblCbbTipo);
             this.tabCadastro.Controls.Add(this.cbbTipo);
-            this.tabCadastro.Controls.Add(this.lblairro);
+            this.tabCadastro.Controls.Add(this.lblDlBairro);
             this.tabCadastro.Controls.Add(this.dlBairro);
-            this.tabCadastro.Controls.Add(this.lblogradouro);
+            this.tabCadastro.Controls.Add(this.lblDlLogradouro);
             this.tabCadastro.Controls.Add(this.dlLogradouro);
-            this.tabCadastro.Controls.Add(this.lblNumero);
+            this.tabCadastro.Controls.Add(this.lblTxtNumero);
             this.tabCadastro.Controls.Add(this.txtNumero);
-            this.tabCadastro.Controls.Add(this.lblMetroQuadrado);
+            this.tabCadastro.Controls.Add(this.lblTxtMetroQuadrado);
             this.tabCadastro.Controls.Add(this.txtMetroQuadrado);
             this.tabCadastro.Controls.Add(this.lblObrigatorio);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
@@ -210,12 +210,12 @@ namespace Contabilis
             this.tabCadastro.UseVisualStyleBackColor = true;
             this.tabCadastro.Name = "tabCadastro";
             // 
-            // lblNome
+            // lblTxtNome
             // 
-            this.lblNome.AutoSize = true;
-            this.lblNome.Location = new System.Drawing.Point(14, 21);
-            this.lblNome.Text = "Nome";
-            this.lblNome.Name = "lblNome";
+            this.lblTxtNome.AutoSize = true;
+            this.lblTxtNome.Location = new System.Drawing.Point(14, 21);
+            this.lblTxtNome.Text = "Nome";
+            this.lblTxtNome.Name = "lblTxtNome";
             // 
             // txtNome
             // 
@@ -224,12 +224,12 @@ namespace Contabilis
             this.txtNome.MaxLength = 100;
             this.txtNome.Name = "txtNome";
             // 
-            // lblTipo
+            // lblCbbTipo
             // 
-            this.lblTipo.AutoSize = true;
-            this.lblTipo.Location = new System.Drawing.Point(14, 49);
-            this.lblTipo.Text = "Tipo";
-            this.lblTipo.Name = "lblTipo";
+            this.lblCbbTipo.AutoSize = true;
+            this.lblCbbTipo.Location = new System.Drawing.Point(14, 49);
+            this.lblCbbTipo.Text = "Tipo";
+            this.lblCbbTipo.Name = "lblCbbTipo";
             // 
             // cbbTipo
             // 
@@ -240,12 +240,12 @@ namespace Contabilis
             this.cbbTipo.Name = "cbbTipo";
             this.cbbTipo.Items.AddRange(new object[] { "Horizontal", "Vertical" });
             // 
-            // lblairro
+            // lblDlBairro
             // 
-            this.lblairro.AutoSize = true;
-            this.lblairro.Location = new System.Drawing.Point(14, 77);
-            this.lblairro.Text = "Bairro";
-            this.lblairro.Name = "lblairro";
+            this.lblDlBairro.AutoSize = true;
+            this.lblDlBairro.Location = new System.Drawing.Point(14, 77);
+            this.lblDlBairro.Text = "Bairro";
+            this.lblDlBairro.Name = "lblDlBairro";
             // 
             // dlBairro
             // 
@@ -292,12 +292,12 @@ namespace Contabilis
             this.dlBairro.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Numeric;
             this.dlBairro.Name = "dlBairro";
             // 
-            // lblogradouro
+            // lblDlLogradouro
             // 
-            this.lblogradouro.AutoSize = true;
-            this.lblogradouro.Location = new System.Drawing.Point(14, 105);
-            this.lblogradouro.Text = "Logradouro";
-            this.lblogradouro.Name = "lblogradouro";
+            this.lblDlLogradouro.AutoSize = true;
+            this.lblDlLogradouro.Location = new System.Drawing.Point(14, 105);
+            this.lblDlLogradouro.Text = "Logradouro";
+            this.lblDlLogradouro.Name = "lblDlLogradouro";
             // 
             // dlLogradouro
             // 
@@ -344,12 +344,12 @@ namespace Contabilis
             this.dlLogradouro.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Numeric;
             this.dlLogradouro.Name = "dlLogradouro";
             // 
-            // lblNumero
+            // lblTxtNumero
             // 
-            this.lblNumero.AutoSize = true;
-            this.lblNumero.Location = new System.Drawing.Point(14, 133);
-            this.lblNumero.Text = "Número";
-            this.lblNumero.Name = "lblNumero";
+            this.lblTxtNumero.AutoSize = true;
+            this.lblTxtNumero.Location = new System.Drawing.Point(14, 133);
+            this.lblTxtNumero.Text = "Número";
+            this.lblTxtNumero.Name = "lblTxtNumero";
             // 
             // txtNumero
             // 
@@ -358,12 +358,12 @@ namespace Contabilis
             this.txtNumero.MaxLength = 10;
             this.txtNumero.Name = "txtNumero";
             // 
-            // lblMetroQuadrado
+            // lblTxtMetroQuadrado
             // 
-            this.lblMetroQuadrado.AutoSize = true;
-            this.lblMetroQuadrado.Location = new System.Drawing.Point(186, 133);
-            this.lblMetroQuadrado.Text = "Área (m²)";
-            this.lblMetroQuadrado.Name = "lblMetroQuadrado";
+            this.lblTxtMetroQuadrado.AutoSize = true;
+            this.lblTxtMetroQuadrado.Location = new System.Drawing.Point(186, 133);
+            this.lblTxtMetroQuadrado.Text = "Área (m²)";
+            this.lblTxtMetroQuadrado.Name = "lblTxtMetroQuadrado";
             // 
             // txtMetroQuadrado
             // 
@@ -556,17 +556,17 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripButton btnAutoInsert;
         private System.Windows.Forms.TabControl paginas;
         private System.Windows.Forms.TabPage tabCadastro;
-        private System.Windows.Forms.Label lblNome;
+        private System.Windows.Forms.Label lblTxtNome;
         private System.Windows.Forms.TextBox txtNome;
-        private System.Windows.Forms.Label lblTipo;
+        private System.Windows.Forms.Label lblCbbTipo;
         private System.Windows.Forms.ComboBox cbbTipo;
-        private System.Windows.Forms.Label lblairro;
+        private System.Windows.Forms.Label lblDlBairro;
         private _ixvivex.Tauro.Components.DataList dlBairro;
-        private System.Windows.Forms.Label lblogradouro;
+        private System.Windows.Forms.Label lblDlLogradouro;
         private _ixvivex.Tauro.Components.DataList dlLogradouro;
-        private System.Windows.Forms.Label lblNumero;
+        private System.Windows.Forms.Label lblTxtNumero;
         private System.Windows.Forms.TextBox txtNumero;
-        private System.Windows.Forms.Label lblMetroQuadrado;
+        private System.Windows.Forms.Label lblTxtMetroQuadrado;
         private _ixvivex.Tauro.Components.MaskMoney txtMetroQuadrado;
         private System.Windows.Forms.Label lblObrigatorio;
         private System.Windows.Forms.TabPage tabConsulta;

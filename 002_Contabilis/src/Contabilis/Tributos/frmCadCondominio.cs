@@ -230,6 +230,7 @@ namespace Contabilis
             obj.SqLogradouro = string.IsNullOrEmpty(dlLogradouro.SelectedValue.Trim()) ? 0 : int.Parse(dlLogradouro.SelectedValue.Trim());
             obj.NuLogradouro = txtNumero.Text;
             obj.QtMetroquadrado = string.IsNullOrEmpty(txtMetroQuadrado.Text.Trim()) ? 0 : double.Parse(txtMetroQuadrado.Text.Trim());
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -288,6 +289,7 @@ namespace Contabilis
                     CarregarLista(dlLogradouro, setCampoByGrid("sq_logradouro"));
                     txtNumero.Text = setCampoByGrid("nu_logradouro");
                     txtMetroQuadrado.Text = Valor(setCampoByGrid("qt_metroquadrado"));
+
                 }
                 catch (Exception er)
                 {

@@ -35,29 +35,29 @@ namespace Contabilis
             this.btnAutoInsert = new System.Windows.Forms.ToolStripButton();
             this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new System.Windows.Forms.TabPage();
-            this.lblNome = new System.Windows.Forms.Label();
+            this.lblTxtNome = new System.Windows.Forms.Label();
             this.txtNome = new System.Windows.Forms.TextBox();
-            this.lblCpfCnpj = new System.Windows.Forms.Label();
+            this.lblMskCpfCnpj = new System.Windows.Forms.Label();
             this.mskCpfCnpj = new System.Windows.Forms.MaskedTextBox();
-            this.lblCrc = new System.Windows.Forms.Label();
+            this.lblTxtCrc = new System.Windows.Forms.Label();
             this.txtCrc = new System.Windows.Forms.TextBox();
-            this.lblUfCrc = new System.Windows.Forms.Label();
+            this.lblCbbUfCrc = new System.Windows.Forms.Label();
             this.cbbUfCrc = new System.Windows.Forms.ComboBox();
-            this.lblLogradouro = new System.Windows.Forms.Label();
+            this.lblTxtLogradouro = new System.Windows.Forms.Label();
             this.txtLogradouro = new System.Windows.Forms.TextBox();
-            this.lblNumero = new System.Windows.Forms.Label();
+            this.lblTxtNumero = new System.Windows.Forms.Label();
             this.txtNumero = new System.Windows.Forms.TextBox();
-            this.lblBairro = new System.Windows.Forms.Label();
+            this.lblTxtBairro = new System.Windows.Forms.Label();
             this.txtBairro = new System.Windows.Forms.TextBox();
-            this.lblCep = new System.Windows.Forms.Label();
+            this.lblMskCep = new System.Windows.Forms.Label();
             this.mskCep = new System.Windows.Forms.MaskedTextBox();
-            this.lblComplemento = new System.Windows.Forms.Label();
+            this.lblTxtComplemento = new System.Windows.Forms.Label();
             this.txtComplemento = new System.Windows.Forms.TextBox();
-            this.lblunicipio = new System.Windows.Forms.Label();
+            this.lblDlMunicipio = new System.Windows.Forms.Label();
             this.dlMunicipio = new _ixvivex.Tauro.Components.DataList();
-            this.lblTelefone = new System.Windows.Forms.Label();
+            this.lblMskTelefone = new System.Windows.Forms.Label();
             this.mskTelefone = new System.Windows.Forms.MaskedTextBox();
-            this.lblEmail = new System.Windows.Forms.Label();
+            this.lblTxtEmail = new System.Windows.Forms.Label();
             this.txtEmail = new System.Windows.Forms.TextBox();
             this.lblObrigatorio = new System.Windows.Forms.Label();
             this.tabConsulta = new System.Windows.Forms.TabPage();
@@ -204,29 +204,29 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.lblNome);
+            this.tabCadastro.Controls.Add(this.lblTxtNome);
             this.tabCadastro.Controls.Add(this.txtNome);
-            this.tabCadastro.Controls.Add(this.lblCpfCnpj);
+            this.tabCadastro.Controls.Add(this.lblMskCpfCnpj);
             this.tabCadastro.Controls.Add(this.mskCpfCnpj);
-            this.tabCadastro.Controls.Add(this.lblCrc);
+            this.tabCadastro.Controls.Add(this.lblTxtCrc);
             this.tabCadastro.Controls.Add(this.txtCrc);
-            this.tabCadastro.Controls.Add(this.lblUfCrc);
+            this.tabCadastro.Controls.Add(this.lblCbbUfCrc);
             this.tabCadastro.Controls.Add(this.cbbUfCrc);
-            this.tabCadastro.Controls.Add(this.lblLogradouro);
+            this.tabCadastro.Controls.Add(this.lblTxtLogradouro);
             this.tabCadastro.Controls.Add(this.txtLogradouro);
-            this.tabCadastro.Controls.Add(this.lblNumero);
+            this.tabCadastro.Controls.Add(this.lblTxtNumero);
             this.tabCadastro.Controls.Add(this.txtNumero);
-            this.tabCadastro.Controls.Add(this.lblBairro);
+            this.tabCadastro.Controls.Add(this.lblTxtBairro);
             this.tabCadastro.Controls.Add(this.txtBairro);
-            this.tabCadastro.Controls.Add(this.lblCep);
+            this.tabCadastro.Controls.Add(this.lblMskCep);
             this.tabCadastro.Controls.Add(this.mskCep);
-            this.tabCadastro.Controls.Add(this.lblComplemento);
+            this.tabCadastro.Controls.Add(this.lblTxtComplemento);
             this.tabCadastro.Controls.Add(this.txtComplemento);
-            this.tabCadastro.Controls.Add(this.lblunicipio);
+            this.tabCadastro.Controls.Add(this.lblDlMunicipio);
             this.tabCadastro.Controls.Add(this.dlMunicipio);
-            this.tabCadastro.Controls.Add(this.lblTelefone);
+            this.tabCadastro.Controls.Add(this.lblMskTelefone);
             this.tabCadastro.Controls.Add(this.mskTelefone);
-            this.tabCadastro.Controls.Add(this.lblEmail);
+            this.tabCadastro.Controls.Add(this.lblTxtEmail);
             this.tabCadastro.Controls.Add(this.txtEmail);
             this.tabCadastro.Controls.Add(this.lblObrigatorio);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
@@ -235,12 +235,12 @@ namespace Contabilis
             this.tabCadastro.UseVisualStyleBackColor = true;
             this.tabCadastro.Name = "tabCadastro";
             // 
-            // lblNome
+            // lblTxtNome
             // 
-            this.lblNome.AutoSize = true;
-            this.lblNome.Location = new System.Drawing.Point(14, 21);
-            this.lblNome.Text = "Nome";
-            this.lblNome.Name = "lblNome";
+            this.lblTxtNome.AutoSize = true;
+            this.lblTxtNome.Location = new System.Drawing.Point(14, 21);
+            this.lblTxtNome.Text = "Nome";
+            this.lblTxtNome.Name = "lblTxtNome";
             // 
             // txtNome
             // 
@@ -249,12 +249,12 @@ namespace Contabilis
             this.txtNome.MaxLength = 100;
             this.txtNome.Name = "txtNome";
             // 
-            // lblCpfCnpj
+            // lblMskCpfCnpj
             // 
-            this.lblCpfCnpj.AutoSize = true;
-            this.lblCpfCnpj.Location = new System.Drawing.Point(14, 49);
-            this.lblCpfCnpj.Text = "CPF/CNPJ";
-            this.lblCpfCnpj.Name = "lblCpfCnpj";
+            this.lblMskCpfCnpj.AutoSize = true;
+            this.lblMskCpfCnpj.Location = new System.Drawing.Point(14, 49);
+            this.lblMskCpfCnpj.Text = "CPF/CNPJ";
+            this.lblMskCpfCnpj.Name = "lblMskCpfCnpj";
             // 
             // mskCpfCnpj
             // 
@@ -263,12 +263,12 @@ namespace Contabilis
             this.mskCpfCnpj.Mask = "";
             this.mskCpfCnpj.Name = "mskCpfCnpj";
             // 
-            // lblCrc
+            // lblTxtCrc
             // 
-            this.lblCrc.AutoSize = true;
-            this.lblCrc.Location = new System.Drawing.Point(14, 77);
-            this.lblCrc.Text = "CRC";
-            this.lblCrc.Name = "lblCrc";
+            this.lblTxtCrc.AutoSize = true;
+            this.lblTxtCrc.Location = new System.Drawing.Point(14, 77);
+            this.lblTxtCrc.Text = "CRC";
+            this.lblTxtCrc.Name = "lblTxtCrc";
             // 
             // txtCrc
             // 
@@ -277,12 +277,12 @@ namespace Contabilis
             this.txtCrc.MaxLength = 20;
             this.txtCrc.Name = "txtCrc";
             // 
-            // lblUfCrc
+            // lblCbbUfCrc
             // 
-            this.lblUfCrc.AutoSize = true;
-            this.lblUfCrc.Location = new System.Drawing.Point(226, 77);
-            this.lblUfCrc.Text = "UF do CRC";
-            this.lblUfCrc.Name = "lblUfCrc";
+            this.lblCbbUfCrc.AutoSize = true;
+            this.lblCbbUfCrc.Location = new System.Drawing.Point(226, 77);
+            this.lblCbbUfCrc.Text = "UF do CRC";
+            this.lblCbbUfCrc.Name = "lblCbbUfCrc";
             // 
             // cbbUfCrc
             // 
@@ -293,12 +293,12 @@ namespace Contabilis
             this.cbbUfCrc.Name = "cbbUfCrc";
             this.cbbUfCrc.Items.AddRange(new object[] { "AC", "AL", "AM", "AP", "BA", "CE", "DF", "ES", "GO", "MA", "MG", "MS", "MT", "PA", "PB", "PE", "PI", "PR", "RJ", "RN", "RO", "RR", "RS", "SC", "SE", "SP", "TO" });
             // 
-            // lblLogradouro
+            // lblTxtLogradouro
             // 
-            this.lblLogradouro.AutoSize = true;
-            this.lblLogradouro.Location = new System.Drawing.Point(14, 105);
-            this.lblLogradouro.Text = "Logradouro";
-            this.lblLogradouro.Name = "lblLogradouro";
+            this.lblTxtLogradouro.AutoSize = true;
+            this.lblTxtLogradouro.Location = new System.Drawing.Point(14, 105);
+            this.lblTxtLogradouro.Text = "Logradouro";
+            this.lblTxtLogradouro.Name = "lblTxtLogradouro";
             // 
             // txtLogradouro
             // 
@@ -307,12 +307,12 @@ namespace Contabilis
             this.txtLogradouro.MaxLength = 150;
             this.txtLogradouro.Name = "txtLogradouro";
             // 
-            // lblNumero
+            // lblTxtNumero
             // 
-            this.lblNumero.AutoSize = true;
-            this.lblNumero.Location = new System.Drawing.Point(426, 105);
-            this.lblNumero.Text = "Número";
-            this.lblNumero.Name = "lblNumero";
+            this.lblTxtNumero.AutoSize = true;
+            this.lblTxtNumero.Location = new System.Drawing.Point(426, 105);
+            this.lblTxtNumero.Text = "Número";
+            this.lblTxtNumero.Name = "lblTxtNumero";
             // 
             // txtNumero
             // 
@@ -321,12 +321,12 @@ namespace Contabilis
             this.txtNumero.MaxLength = 10;
             this.txtNumero.Name = "txtNumero";
             // 
-            // lblBairro
+            // lblTxtBairro
             // 
-            this.lblBairro.AutoSize = true;
-            this.lblBairro.Location = new System.Drawing.Point(14, 133);
-            this.lblBairro.Text = "Bairro";
-            this.lblBairro.Name = "lblBairro";
+            this.lblTxtBairro.AutoSize = true;
+            this.lblTxtBairro.Location = new System.Drawing.Point(14, 133);
+            this.lblTxtBairro.Text = "Bairro";
+            this.lblTxtBairro.Name = "lblTxtBairro";
             // 
             // txtBairro
             // 
@@ -335,12 +335,12 @@ namespace Contabilis
             this.txtBairro.MaxLength = 100;
             this.txtBairro.Name = "txtBairro";
             // 
-            // lblCep
+            // lblMskCep
             // 
-            this.lblCep.AutoSize = true;
-            this.lblCep.Location = new System.Drawing.Point(326, 133);
-            this.lblCep.Text = "CEP";
-            this.lblCep.Name = "lblCep";
+            this.lblMskCep.AutoSize = true;
+            this.lblMskCep.Location = new System.Drawing.Point(326, 133);
+            this.lblMskCep.Text = "CEP";
+            this.lblMskCep.Name = "lblMskCep";
             // 
             // mskCep
             // 
@@ -349,12 +349,12 @@ namespace Contabilis
             this.mskCep.Mask = "99,999-999";
             this.mskCep.Name = "mskCep";
             // 
-            // lblComplemento
+            // lblTxtComplemento
             // 
-            this.lblComplemento.AutoSize = true;
-            this.lblComplemento.Location = new System.Drawing.Point(14, 161);
-            this.lblComplemento.Text = "Complemento";
-            this.lblComplemento.Name = "lblComplemento";
+            this.lblTxtComplemento.AutoSize = true;
+            this.lblTxtComplemento.Location = new System.Drawing.Point(14, 161);
+            this.lblTxtComplemento.Text = "Complemento";
+            this.lblTxtComplemento.Name = "lblTxtComplemento";
             // 
             // txtComplemento
             // 
@@ -363,12 +363,12 @@ namespace Contabilis
             this.txtComplemento.MaxLength = 100;
             this.txtComplemento.Name = "txtComplemento";
             // 
-            // lblunicipio
+            // lblDlMunicipio
             // 
-            this.lblunicipio.AutoSize = true;
-            this.lblunicipio.Location = new System.Drawing.Point(14, 189);
-            this.lblunicipio.Text = "Município";
-            this.lblunicipio.Name = "lblunicipio";
+            this.lblDlMunicipio.AutoSize = true;
+            this.lblDlMunicipio.Location = new System.Drawing.Point(14, 189);
+            this.lblDlMunicipio.Text = "Município";
+            this.lblDlMunicipio.Name = "lblDlMunicipio";
             // 
             // dlMunicipio
             // 
@@ -408,12 +408,12 @@ namespace Contabilis
             this.dlMunicipio.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Numeric;
             this.dlMunicipio.Name = "dlMunicipio";
             // 
-            // lblTelefone
+            // lblMskTelefone
             // 
-            this.lblTelefone.AutoSize = true;
-            this.lblTelefone.Location = new System.Drawing.Point(14, 217);
-            this.lblTelefone.Text = "Telefone";
-            this.lblTelefone.Name = "lblTelefone";
+            this.lblMskTelefone.AutoSize = true;
+            this.lblMskTelefone.Location = new System.Drawing.Point(14, 217);
+            this.lblMskTelefone.Text = "Telefone";
+            this.lblMskTelefone.Name = "lblMskTelefone";
             // 
             // mskTelefone
             // 
@@ -422,12 +422,12 @@ namespace Contabilis
             this.mskTelefone.Mask = "(99) 99999-9999";
             this.mskTelefone.Name = "mskTelefone";
             // 
-            // lblEmail
+            // lblTxtEmail
             // 
-            this.lblEmail.AutoSize = true;
-            this.lblEmail.Location = new System.Drawing.Point(236, 217);
-            this.lblEmail.Text = "E-mail";
-            this.lblEmail.Name = "lblEmail";
+            this.lblTxtEmail.AutoSize = true;
+            this.lblTxtEmail.Location = new System.Drawing.Point(236, 217);
+            this.lblTxtEmail.Text = "E-mail";
+            this.lblTxtEmail.Name = "lblTxtEmail";
             // 
             // txtEmail
             // 
@@ -630,29 +630,29 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripButton btnAutoInsert;
         private System.Windows.Forms.TabControl paginas;
         private System.Windows.Forms.TabPage tabCadastro;
-        private System.Windows.Forms.Label lblNome;
+        private System.Windows.Forms.Label lblTxtNome;
         private System.Windows.Forms.TextBox txtNome;
-        private System.Windows.Forms.Label lblCpfCnpj;
+        private System.Windows.Forms.Label lblMskCpfCnpj;
         private System.Windows.Forms.MaskedTextBox mskCpfCnpj;
-        private System.Windows.Forms.Label lblCrc;
+        private System.Windows.Forms.Label lblTxtCrc;
         private System.Windows.Forms.TextBox txtCrc;
-        private System.Windows.Forms.Label lblUfCrc;
+        private System.Windows.Forms.Label lblCbbUfCrc;
         private System.Windows.Forms.ComboBox cbbUfCrc;
-        private System.Windows.Forms.Label lblLogradouro;
+        private System.Windows.Forms.Label lblTxtLogradouro;
         private System.Windows.Forms.TextBox txtLogradouro;
-        private System.Windows.Forms.Label lblNumero;
+        private System.Windows.Forms.Label lblTxtNumero;
         private System.Windows.Forms.TextBox txtNumero;
-        private System.Windows.Forms.Label lblBairro;
+        private System.Windows.Forms.Label lblTxtBairro;
         private System.Windows.Forms.TextBox txtBairro;
-        private System.Windows.Forms.Label lblCep;
+        private System.Windows.Forms.Label lblMskCep;
         private System.Windows.Forms.MaskedTextBox mskCep;
-        private System.Windows.Forms.Label lblComplemento;
+        private System.Windows.Forms.Label lblTxtComplemento;
         private System.Windows.Forms.TextBox txtComplemento;
-        private System.Windows.Forms.Label lblunicipio;
+        private System.Windows.Forms.Label lblDlMunicipio;
         private _ixvivex.Tauro.Components.DataList dlMunicipio;
-        private System.Windows.Forms.Label lblTelefone;
+        private System.Windows.Forms.Label lblMskTelefone;
         private System.Windows.Forms.MaskedTextBox mskTelefone;
-        private System.Windows.Forms.Label lblEmail;
+        private System.Windows.Forms.Label lblTxtEmail;
         private System.Windows.Forms.TextBox txtEmail;
         private System.Windows.Forms.Label lblObrigatorio;
         private System.Windows.Forms.TabPage tabConsulta;

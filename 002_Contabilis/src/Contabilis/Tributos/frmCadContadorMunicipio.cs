@@ -236,6 +236,7 @@ namespace Contabilis
             obj.CdMunicipio = dlMunicipio.SelectedValue;
             obj.NuTelefone = mskTelefone.Text.RemoveMask();
             obj.DsEmail = txtEmail.Text;
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -300,6 +301,7 @@ namespace Contabilis
                     CarregarLista(dlMunicipio, setCampoByGrid("cd_municipio"));
                     mskTelefone.Text = setCampoByGrid("nu_telefone");
                     txtEmail.Text = setCampoByGrid("ds_email");
+
                 }
                 catch (Exception er)
                 {

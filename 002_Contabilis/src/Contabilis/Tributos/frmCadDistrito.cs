@@ -225,6 +225,7 @@ namespace Contabilis
             Distrito obj = new Distrito();
             obj.NuCnpj = frmPrincipal.nu_cnpj;
             obj.NmDistrito = txtNome.Text;
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -278,6 +279,7 @@ namespace Contabilis
                     Preparar((int)Modo.ALTERAR);
                     codigo = int.Parse(setCampoByGrid("sq_distrito"));
                     txtNome.Text = setCampoByGrid("nm_distrito");
+
                 }
                 catch (Exception er)
                 {

@@ -225,6 +225,7 @@ namespace Contabilis
             DocumentoFiscal obj = new DocumentoFiscal();
             obj.NuCnpj = frmPrincipal.nu_cnpj;
             obj.NmDocumento = txtNome.Text;
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -278,6 +279,7 @@ namespace Contabilis
                     Preparar((int)Modo.ALTERAR);
                     codigo = int.Parse(setCampoByGrid("sq_documento"));
                     txtNome.Text = setCampoByGrid("nm_documento");
+
                 }
                 catch (Exception er)
                 {

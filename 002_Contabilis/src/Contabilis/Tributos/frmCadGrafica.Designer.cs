@@ -35,22 +35,22 @@ namespace Contabilis
             this.btnAutoInsert = new System.Windows.Forms.ToolStripButton();
             this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new System.Windows.Forms.TabPage();
-            this.lblNome = new System.Windows.Forms.Label();
+            this.lblTxtNome = new System.Windows.Forms.Label();
             this.txtNome = new System.Windows.Forms.TextBox();
-            this.lblCnpj = new System.Windows.Forms.Label();
+            this.lblMskCnpj = new System.Windows.Forms.Label();
             this.mskCnpj = new System.Windows.Forms.MaskedTextBox();
             this.chkAtivo = new System.Windows.Forms.CheckBox();
-            this.lblEndereco = new System.Windows.Forms.Label();
+            this.lblTxtEndereco = new System.Windows.Forms.Label();
             this.txtEndereco = new System.Windows.Forms.TextBox();
-            this.lblNumero = new System.Windows.Forms.Label();
+            this.lblTxtNumero = new System.Windows.Forms.Label();
             this.txtNumero = new System.Windows.Forms.TextBox();
-            this.lblBairro = new System.Windows.Forms.Label();
+            this.lblTxtBairro = new System.Windows.Forms.Label();
             this.txtBairro = new System.Windows.Forms.TextBox();
-            this.lblCep = new System.Windows.Forms.Label();
+            this.lblMskCep = new System.Windows.Forms.Label();
             this.mskCep = new System.Windows.Forms.MaskedTextBox();
-            this.lblunicipio = new System.Windows.Forms.Label();
+            this.lblDlMunicipio = new System.Windows.Forms.Label();
             this.dlMunicipio = new _ixvivex.Tauro.Components.DataList();
-            this.lblTelefone = new System.Windows.Forms.Label();
+            this.lblMskTelefone = new System.Windows.Forms.Label();
             this.mskTelefone = new System.Windows.Forms.MaskedTextBox();
             this.lblObrigatorio = new System.Windows.Forms.Label();
             this.tabConsulta = new System.Windows.Forms.TabPage();
@@ -197,22 +197,22 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.lblNome);
+            this.tabCadastro.Controls.Add(this.lblTxtNome);
             this.tabCadastro.Controls.Add(this.txtNome);
-            this.tabCadastro.Controls.Add(this.lblCnpj);
+            this.tabCadastro.Controls.Add(this.lblMskCnpj);
             this.tabCadastro.Controls.Add(this.mskCnpj);
             this.tabCadastro.Controls.Add(this.chkAtivo);
-            this.tabCadastro.Controls.Add(this.lblEndereco);
+            this.tabCadastro.Controls.Add(this.lblTxtEndereco);
             this.tabCadastro.Controls.Add(this.txtEndereco);
-            this.tabCadastro.Controls.Add(this.lblNumero);
+            this.tabCadastro.Controls.Add(this.lblTxtNumero);
             this.tabCadastro.Controls.Add(this.txtNumero);
-            this.tabCadastro.Controls.Add(this.lblBairro);
+            this.tabCadastro.Controls.Add(this.lblTxtBairro);
             this.tabCadastro.Controls.Add(this.txtBairro);
-            this.tabCadastro.Controls.Add(this.lblCep);
+            this.tabCadastro.Controls.Add(this.lblMskCep);
             this.tabCadastro.Controls.Add(this.mskCep);
-            this.tabCadastro.Controls.Add(this.lblunicipio);
+            this.tabCadastro.Controls.Add(this.lblDlMunicipio);
             this.tabCadastro.Controls.Add(this.dlMunicipio);
-            this.tabCadastro.Controls.Add(this.lblTelefone);
+            this.tabCadastro.Controls.Add(this.lblMskTelefone);
             this.tabCadastro.Controls.Add(this.mskTelefone);
             this.tabCadastro.Controls.Add(this.lblObrigatorio);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
@@ -221,12 +221,12 @@ namespace Contabilis
             this.tabCadastro.UseVisualStyleBackColor = true;
             this.tabCadastro.Name = "tabCadastro";
             // 
-            // lblNome
+            // lblTxtNome
             // 
-            this.lblNome.AutoSize = true;
-            this.lblNome.Location = new System.Drawing.Point(14, 21);
-            this.lblNome.Text = "Nome";
-            this.lblNome.Name = "lblNome";
+            this.lblTxtNome.AutoSize = true;
+            this.lblTxtNome.Location = new System.Drawing.Point(14, 21);
+            this.lblTxtNome.Text = "Nome";
+            this.lblTxtNome.Name = "lblTxtNome";
             // 
             // txtNome
             // 
@@ -235,12 +235,12 @@ namespace Contabilis
             this.txtNome.MaxLength = 100;
             this.txtNome.Name = "txtNome";
             // 
-            // lblCnpj
+            // lblMskCnpj
             // 
-            this.lblCnpj.AutoSize = true;
-            this.lblCnpj.Location = new System.Drawing.Point(14, 49);
-            this.lblCnpj.Text = "CNPJ";
-            this.lblCnpj.Name = "lblCnpj";
+            this.lblMskCnpj.AutoSize = true;
+            this.lblMskCnpj.Location = new System.Drawing.Point(14, 49);
+            this.lblMskCnpj.Text = "CNPJ";
+            this.lblMskCnpj.Name = "lblMskCnpj";
             // 
             // mskCnpj
             // 
@@ -257,12 +257,12 @@ namespace Contabilis
             this.chkAtivo.UseVisualStyleBackColor = true;
             this.chkAtivo.Name = "chkAtivo";
             // 
-            // lblEndereco
+            // lblTxtEndereco
             // 
-            this.lblEndereco.AutoSize = true;
-            this.lblEndereco.Location = new System.Drawing.Point(14, 77);
-            this.lblEndereco.Text = "Endereço";
-            this.lblEndereco.Name = "lblEndereco";
+            this.lblTxtEndereco.AutoSize = true;
+            this.lblTxtEndereco.Location = new System.Drawing.Point(14, 77);
+            this.lblTxtEndereco.Text = "Endereço";
+            this.lblTxtEndereco.Name = "lblTxtEndereco";
             // 
             // txtEndereco
             // 
@@ -271,12 +271,12 @@ namespace Contabilis
             this.txtEndereco.MaxLength = 150;
             this.txtEndereco.Name = "txtEndereco";
             // 
-            // lblNumero
+            // lblTxtNumero
             // 
-            this.lblNumero.AutoSize = true;
-            this.lblNumero.Location = new System.Drawing.Point(426, 77);
-            this.lblNumero.Text = "Número";
-            this.lblNumero.Name = "lblNumero";
+            this.lblTxtNumero.AutoSize = true;
+            this.lblTxtNumero.Location = new System.Drawing.Point(426, 77);
+            this.lblTxtNumero.Text = "Número";
+            this.lblTxtNumero.Name = "lblTxtNumero";
             // 
             // txtNumero
             // 
@@ -285,12 +285,12 @@ namespace Contabilis
             this.txtNumero.MaxLength = 10;
             this.txtNumero.Name = "txtNumero";
             // 
-            // lblBairro
+            // lblTxtBairro
             // 
-            this.lblBairro.AutoSize = true;
-            this.lblBairro.Location = new System.Drawing.Point(14, 105);
-            this.lblBairro.Text = "Bairro";
-            this.lblBairro.Name = "lblBairro";
+            this.lblTxtBairro.AutoSize = true;
+            this.lblTxtBairro.Location = new System.Drawing.Point(14, 105);
+            this.lblTxtBairro.Text = "Bairro";
+            this.lblTxtBairro.Name = "lblTxtBairro";
             // 
             // txtBairro
             // 
@@ -299,12 +299,12 @@ namespace Contabilis
             this.txtBairro.MaxLength = 100;
             this.txtBairro.Name = "txtBairro";
             // 
-            // lblCep
+            // lblMskCep
             // 
-            this.lblCep.AutoSize = true;
-            this.lblCep.Location = new System.Drawing.Point(326, 105);
-            this.lblCep.Text = "CEP";
-            this.lblCep.Name = "lblCep";
+            this.lblMskCep.AutoSize = true;
+            this.lblMskCep.Location = new System.Drawing.Point(326, 105);
+            this.lblMskCep.Text = "CEP";
+            this.lblMskCep.Name = "lblMskCep";
             // 
             // mskCep
             // 
@@ -313,12 +313,12 @@ namespace Contabilis
             this.mskCep.Mask = "99,999-999";
             this.mskCep.Name = "mskCep";
             // 
-            // lblunicipio
+            // lblDlMunicipio
             // 
-            this.lblunicipio.AutoSize = true;
-            this.lblunicipio.Location = new System.Drawing.Point(14, 133);
-            this.lblunicipio.Text = "Município";
-            this.lblunicipio.Name = "lblunicipio";
+            this.lblDlMunicipio.AutoSize = true;
+            this.lblDlMunicipio.Location = new System.Drawing.Point(14, 133);
+            this.lblDlMunicipio.Text = "Município";
+            this.lblDlMunicipio.Name = "lblDlMunicipio";
             // 
             // dlMunicipio
             // 
@@ -358,12 +358,12 @@ namespace Contabilis
             this.dlMunicipio.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Numeric;
             this.dlMunicipio.Name = "dlMunicipio";
             // 
-            // lblTelefone
+            // lblMskTelefone
             // 
-            this.lblTelefone.AutoSize = true;
-            this.lblTelefone.Location = new System.Drawing.Point(14, 161);
-            this.lblTelefone.Text = "Telefone";
-            this.lblTelefone.Name = "lblTelefone";
+            this.lblMskTelefone.AutoSize = true;
+            this.lblMskTelefone.Location = new System.Drawing.Point(14, 161);
+            this.lblMskTelefone.Text = "Telefone";
+            this.lblMskTelefone.Name = "lblMskTelefone";
             // 
             // mskTelefone
             // 
@@ -566,22 +566,22 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripButton btnAutoInsert;
         private System.Windows.Forms.TabControl paginas;
         private System.Windows.Forms.TabPage tabCadastro;
-        private System.Windows.Forms.Label lblNome;
+        private System.Windows.Forms.Label lblTxtNome;
         private System.Windows.Forms.TextBox txtNome;
-        private System.Windows.Forms.Label lblCnpj;
+        private System.Windows.Forms.Label lblMskCnpj;
         private System.Windows.Forms.MaskedTextBox mskCnpj;
         private System.Windows.Forms.CheckBox chkAtivo;
-        private System.Windows.Forms.Label lblEndereco;
+        private System.Windows.Forms.Label lblTxtEndereco;
         private System.Windows.Forms.TextBox txtEndereco;
-        private System.Windows.Forms.Label lblNumero;
+        private System.Windows.Forms.Label lblTxtNumero;
         private System.Windows.Forms.TextBox txtNumero;
-        private System.Windows.Forms.Label lblBairro;
+        private System.Windows.Forms.Label lblTxtBairro;
         private System.Windows.Forms.TextBox txtBairro;
-        private System.Windows.Forms.Label lblCep;
+        private System.Windows.Forms.Label lblMskCep;
         private System.Windows.Forms.MaskedTextBox mskCep;
-        private System.Windows.Forms.Label lblunicipio;
+        private System.Windows.Forms.Label lblDlMunicipio;
         private _ixvivex.Tauro.Components.DataList dlMunicipio;
-        private System.Windows.Forms.Label lblTelefone;
+        private System.Windows.Forms.Label lblMskTelefone;
         private System.Windows.Forms.MaskedTextBox mskTelefone;
         private System.Windows.Forms.Label lblObrigatorio;
         private System.Windows.Forms.TabPage tabConsulta;

@@ -233,6 +233,7 @@ namespace Contabilis
             obj.NuCep = mskCep.Text.RemoveMask();
             obj.CdMunicipio = dlMunicipio.SelectedValue;
             obj.NuTelefone = mskTelefone.Text.RemoveMask();
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -294,6 +295,7 @@ namespace Contabilis
                     mskCep.Text = setCampoByGrid("nu_cep");
                     CarregarLista(dlMunicipio, setCampoByGrid("cd_municipio"));
                     mskTelefone.Text = setCampoByGrid("nu_telefone");
+
                 }
                 catch (Exception er)
                 {

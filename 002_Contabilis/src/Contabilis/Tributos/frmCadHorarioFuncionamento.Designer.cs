@@ -35,7 +35,7 @@ namespace Contabilis
             this.btnAutoInsert = new System.Windows.Forms.ToolStripButton();
             this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new System.Windows.Forms.TabPage();
-            this.lblHorario = new System.Windows.Forms.Label();
+            this.lblTxtHorario = new System.Windows.Forms.Label();
             this.txtHorario = new System.Windows.Forms.TextBox();
             this.lblObrigatorio = new System.Windows.Forms.Label();
             this.tabConsulta = new System.Windows.Forms.TabPage();
@@ -181,7 +181,7 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.lblHorario);
+            this.tabCadastro.Controls.Add(this.lblTxtHorario);
             this.tabCadastro.Controls.Add(this.txtHorario);
             this.tabCadastro.Controls.Add(this.lblObrigatorio);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
@@ -190,12 +190,12 @@ namespace Contabilis
             this.tabCadastro.UseVisualStyleBackColor = true;
             this.tabCadastro.Name = "tabCadastro";
             // 
-            // lblHorario
+            // lblTxtHorario
             // 
-            this.lblHorario.AutoSize = true;
-            this.lblHorario.Location = new System.Drawing.Point(14, 21);
-            this.lblHorario.Text = "Horário";
-            this.lblHorario.Name = "lblHorario";
+            this.lblTxtHorario.AutoSize = true;
+            this.lblTxtHorario.Location = new System.Drawing.Point(14, 21);
+            this.lblTxtHorario.Text = "Horário";
+            this.lblTxtHorario.Name = "lblTxtHorario";
             // 
             // txtHorario
             // 
@@ -389,7 +389,7 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripButton btnAutoInsert;
         private System.Windows.Forms.TabControl paginas;
         private System.Windows.Forms.TabPage tabCadastro;
-        private System.Windows.Forms.Label lblHorario;
+        private System.Windows.Forms.Label lblTxtHorario;
         private System.Windows.Forms.TextBox txtHorario;
         private System.Windows.Forms.Label lblObrigatorio;
         private System.Windows.Forms.TabPage tabConsulta;

@@ -225,6 +225,7 @@ namespace Contabilis
             HorarioFuncionamento obj = new HorarioFuncionamento();
             obj.NuCnpj = frmPrincipal.nu_cnpj;
             obj.DsHorario = txtHorario.Text;
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -278,6 +279,7 @@ namespace Contabilis
                     Preparar((int)Modo.ALTERAR);
                     codigo = int.Parse(setCampoByGrid("sq_horariofuncionamento"));
                     txtHorario.Text = setCampoByGrid("ds_horario");
+
                 }
                 catch (Exception er)
                 {

@@ -35,17 +35,17 @@ namespace Contabilis
             this.btnAutoInsert = new System.Windows.Forms.ToolStripButton();
             this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new System.Windows.Forms.TabPage();
-            this.lblTipo = new System.Windows.Forms.Label();
+            this.lblCbbTipo = new System.Windows.Forms.Label();
             this.cbbTipo = new System.Windows.Forms.ComboBox();
-            this.lblNome = new System.Windows.Forms.Label();
+            this.lblTxtNome = new System.Windows.Forms.Label();
             this.txtNome = new System.Windows.Forms.TextBox();
-            this.lblNomeAnterior = new System.Windows.Forms.Label();
+            this.lblTxtNomeAnterior = new System.Windows.Forms.Label();
             this.txtNomeAnterior = new System.Windows.Forms.TextBox();
-            this.lblLei = new System.Windows.Forms.Label();
+            this.lblTxtLei = new System.Windows.Forms.Label();
             this.txtLei = new System.Windows.Forms.TextBox();
-            this.lblairro = new System.Windows.Forms.Label();
+            this.lblDlBairro = new System.Windows.Forms.Label();
             this.dlBairro = new _ixvivex.Tauro.Components.DataList();
-            this.lblCep = new System.Windows.Forms.Label();
+            this.lblMskCep = new System.Windows.Forms.Label();
             this.mskCep = new System.Windows.Forms.MaskedTextBox();
             this.lblObrigatorio = new System.Windows.Forms.Label();
             this.tabConsulta = new System.Windows.Forms.TabPage();
@@ -192,17 +192,17 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.lblTipo);
+            this.tabCadastro.Controls.Add(this.lblCbbTipo);
             this.tabCadastro.Controls.Add(this.cbbTipo);
-            this.tabCadastro.Controls.Add(this.lblNome);
+            this.tabCadastro.Controls.Add(this.lblTxtNome);
             this.tabCadastro.Controls.Add(this.txtNome);
-            this.tabCadastro.Controls.Add(this.lblNomeAnterior);
+            this.tabCadastro.Controls.Add(this.lblTxtNomeAnterior);
             this.tabCadastro.Controls.Add(this.txtNomeAnterior);
-            this.tabCadastro.Controls.Add(this.lblLei);
+            this.tabCadastro.Controls.Add(this.lblTxtLei);
             this.tabCadastro.Controls.Add(this.txtLei);
-            this.tabCadastro.Controls.Add(this.lblairro);
+            this.tabCadastro.Controls.Add(this.lblDlBairro);
             this.tabCadastro.Controls.Add(this.dlBairro);
-            this.tabCadastro.Controls.Add(this.lblCep);
+            this.tabCadastro.Controls.Add(this.lblMskCep);
             this.tabCadastro.Controls.Add(this.mskCep);
             this.tabCadastro.Controls.Add(this.lblObrigatorio);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
@@ -211,12 +211,12 @@ namespace Contabilis
             this.tabCadastro.UseVisualStyleBackColor = true;
             this.tabCadastro.Name = "tabCadastro";
             // 
-            // lblTipo
+            // lblCbbTipo
             // 
-            this.lblTipo.AutoSize = true;
-            this.lblTipo.Location = new System.Drawing.Point(14, 21);
-            this.lblTipo.Text = "Tipo";
-            this.lblTipo.Name = "lblTipo";
+            this.lblCbbTipo.AutoSize = true;
+            this.lblCbbTipo.Location = new System.Drawing.Point(14, 21);
+            this.lblCbbTipo.Text = "Tipo";
+            this.lblCbbTipo.Name = "lblCbbTipo";
             // 
             // cbbTipo
             // 
@@ -227,12 +227,12 @@ namespace Contabilis
             this.cbbTipo.Name = "cbbTipo";
             this.cbbTipo.Items.AddRange(new object[] { "Rua", "Avenida", "Travessa", "Praça", "Alameda", "Rodovia", "Estrada", "Beco", "Largo", "Vila" });
             // 
-            // lblNome
+            // lblTxtNome
             // 
-            this.lblNome.AutoSize = true;
-            this.lblNome.Location = new System.Drawing.Point(14, 49);
-            this.lblNome.Text = "Nome";
-            this.lblNome.Name = "lblNome";
+            this.lblTxtNome.AutoSize = true;
+            this.lblTxtNome.Location = new System.Drawing.Point(14, 49);
+            this.lblTxtNome.Text = "Nome";
+            this.lblTxtNome.Name = "lblTxtNome";
             // 
             // txtNome
             // 
@@ -241,12 +241,12 @@ namespace Contabilis
             this.txtNome.MaxLength = 150;
             this.txtNome.Name = "txtNome";
             // 
-            // lblNomeAnterior
+            // lblTxtNomeAnterior
             // 
-            this.lblNomeAnterior.AutoSize = true;
-            this.lblNomeAnterior.Location = new System.Drawing.Point(14, 77);
-            this.lblNomeAnterior.Text = "Nome anterior";
-            this.lblNomeAnterior.Name = "lblNomeAnterior";
+            this.lblTxtNomeAnterior.AutoSize = true;
+            this.lblTxtNomeAnterior.Location = new System.Drawing.Point(14, 77);
+            this.lblTxtNomeAnterior.Text = "Nome anterior";
+            this.lblTxtNomeAnterior.Name = "lblTxtNomeAnterior";
             // 
             // txtNomeAnterior
             // 
@@ -255,12 +255,12 @@ namespace Contabilis
             this.txtNomeAnterior.MaxLength = 150;
             this.txtNomeAnterior.Name = "txtNomeAnterior";
             // 
-            // lblLei
+            // lblTxtLei
             // 
-            this.lblLei.AutoSize = true;
-            this.lblLei.Location = new System.Drawing.Point(14, 105);
-            this.lblLei.Text = "Lei";
-            this.lblLei.Name = "lblLei";
+            this.lblTxtLei.AutoSize = true;
+            this.lblTxtLei.Location = new System.Drawing.Point(14, 105);
+            this.lblTxtLei.Text = "Lei";
+            this.lblTxtLei.Name = "lblTxtLei";
             // 
             // txtLei
             // 
@@ -269,12 +269,12 @@ namespace Contabilis
             this.txtLei.MaxLength = 30;
             this.txtLei.Name = "txtLei";
             // 
-            // lblairro
+            // lblDlBairro
             // 
-            this.lblairro.AutoSize = true;
-            this.lblairro.Location = new System.Drawing.Point(14, 133);
-            this.lblairro.Text = "Bairro";
-            this.lblairro.Name = "lblairro";
+            this.lblDlBairro.AutoSize = true;
+            this.lblDlBairro.Location = new System.Drawing.Point(14, 133);
+            this.lblDlBairro.Text = "Bairro";
+            this.lblDlBairro.Name = "lblDlBairro";
             // 
             // dlBairro
             // 
@@ -319,12 +319,12 @@ namespace Contabilis
             this.dlBairro.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Numeric;
             this.dlBairro.Name = "dlBairro";
             // 
-            // lblCep
+            // lblMskCep
             // 
-            this.lblCep.AutoSize = true;
-            this.lblCep.Location = new System.Drawing.Point(14, 161);
-            this.lblCep.Text = "CEP";
-            this.lblCep.Name = "lblCep";
+            this.lblMskCep.AutoSize = true;
+            this.lblMskCep.Location = new System.Drawing.Point(14, 161);
+            this.lblMskCep.Text = "CEP";
+            this.lblMskCep.Name = "lblMskCep";
             // 
             // mskCep
             // 
@@ -527,17 +527,17 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripButton btnAutoInsert;
         private System.Windows.Forms.TabControl paginas;
         private System.Windows.Forms.TabPage tabCadastro;
-        private System.Windows.Forms.Label lblTipo;
+        private System.Windows.Forms.Label lblCbbTipo;
         private System.Windows.Forms.ComboBox cbbTipo;
-        private System.Windows.Forms.Label lblNome;
+        private System.Windows.Forms.Label lblTxtNome;
         private System.Windows.Forms.TextBox txtNome;
-        private System.Windows.Forms.Label lblNomeAnterior;
+        private System.Windows.Forms.Label lblTxtNomeAnterior;
         private System.Windows.Forms.TextBox txtNomeAnterior;
-        private System.Windows.Forms.Label lblLei;
+        private System.Windows.Forms.Label lblTxtLei;
         private System.Windows.Forms.TextBox txtLei;
-        private System.Windows.Forms.Label lblairro;
+        private System.Windows.Forms.Label lblDlBairro;
         private _ixvivex.Tauro.Components.DataList dlBairro;
-        private System.Windows.Forms.Label lblCep;
+        private System.Windows.Forms.Label lblMskCep;
         private System.Windows.Forms.MaskedTextBox mskCep;
         private System.Windows.Forms.Label lblObrigatorio;
         private System.Windows.Forms.TabPage tabConsulta;

@@ -225,6 +225,7 @@ namespace Contabilis
             Mercado obj = new Mercado();
             obj.NuCnpj = frmPrincipal.nu_cnpj;
             obj.NmMercado = txtNome.Text;
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -278,6 +279,7 @@ namespace Contabilis
                     Preparar((int)Modo.ALTERAR);
                     codigo = int.Parse(setCampoByGrid("sq_mercado"));
                     txtNome.Text = setCampoByGrid("nm_mercado");
+
                 }
                 catch (Exception er)
                 {

@@ -35,9 +35,9 @@ namespace Contabilis
             this.btnAutoInsert = new System.Windows.Forms.ToolStripButton();
             this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new System.Windows.Forms.TabPage();
-            this.lblNome = new System.Windows.Forms.Label();
+            this.lblTxtNome = new System.Windows.Forms.Label();
             this.txtNome = new System.Windows.Forms.TextBox();
-            this.lblTempo = new System.Windows.Forms.Label();
+            this.lblTxtTempo = new System.Windows.Forms.Label();
             this.txtTempo = new System.Windows.Forms.TextBox();
             this.lblObrigatorio = new System.Windows.Forms.Label();
             this.tabConsulta = new System.Windows.Forms.TabPage();
@@ -184,9 +184,9 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.lblNome);
+            this.tabCadastro.Controls.Add(this.lblTxtNome);
             this.tabCadastro.Controls.Add(this.txtNome);
-            this.tabCadastro.Controls.Add(this.lblTempo);
+            this.tabCadastro.Controls.Add(this.lblTxtTempo);
             this.tabCadastro.Controls.Add(this.txtTempo);
             this.tabCadastro.Controls.Add(this.lblObrigatorio);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
@@ -195,12 +195,12 @@ namespace Contabilis
             this.tabCadastro.UseVisualStyleBackColor = true;
             this.tabCadastro.Name = "tabCadastro";
             // 
-            // lblNome
+            // lblTxtNome
             // 
-            this.lblNome.AutoSize = true;
-            this.lblNome.Location = new System.Drawing.Point(14, 21);
-            this.lblNome.Text = "Motivo";
-            this.lblNome.Name = "lblNome";
+            this.lblTxtNome.AutoSize = true;
+            this.lblTxtNome.Location = new System.Drawing.Point(14, 21);
+            this.lblTxtNome.Text = "Motivo";
+            this.lblTxtNome.Name = "lblTxtNome";
             // 
             // txtNome
             // 
@@ -209,12 +209,12 @@ namespace Contabilis
             this.txtNome.MaxLength = 100;
             this.txtNome.Name = "txtNome";
             // 
-            // lblTempo
+            // lblTxtTempo
             // 
-            this.lblTempo.AutoSize = true;
-            this.lblTempo.Location = new System.Drawing.Point(14, 49);
-            this.lblTempo.Text = "Deferimento (anos)";
-            this.lblTempo.Name = "lblTempo";
+            this.lblTxtTempo.AutoSize = true;
+            this.lblTxtTempo.Location = new System.Drawing.Point(14, 49);
+            this.lblTxtTempo.Text = "Deferimento (anos)";
+            this.lblTxtTempo.Name = "lblTxtTempo";
             // 
             // txtTempo
             // 
@@ -417,9 +417,9 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripButton btnAutoInsert;
         private System.Windows.Forms.TabControl paginas;
         private System.Windows.Forms.TabPage tabCadastro;
-        private System.Windows.Forms.Label lblNome;
+        private System.Windows.Forms.Label lblTxtNome;
         private System.Windows.Forms.TextBox txtNome;
-        private System.Windows.Forms.Label lblTempo;
+        private System.Windows.Forms.Label lblTxtTempo;
         private System.Windows.Forms.TextBox txtTempo;
         private System.Windows.Forms.Label lblObrigatorio;
         private System.Windows.Forms.TabPage tabConsulta;

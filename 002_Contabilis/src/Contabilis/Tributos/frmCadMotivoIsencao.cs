@@ -226,6 +226,7 @@ namespace Contabilis
             obj.NuCnpj = frmPrincipal.nu_cnpj;
             obj.NmMotivo = txtNome.Text;
             obj.QtTempodeferimento = string.IsNullOrEmpty(txtTempo.Text.Trim()) ? 0 : int.Parse(txtTempo.Text.Trim());
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -280,6 +281,7 @@ namespace Contabilis
                     codigo = int.Parse(setCampoByGrid("sq_motivoisencao"));
                     txtNome.Text = setCampoByGrid("nm_motivo");
                     txtTempo.Text = setCampoByGrid("qt_tempodeferimento");
+
                 }
                 catch (Exception er)
                 {

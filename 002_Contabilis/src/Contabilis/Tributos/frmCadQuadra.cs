@@ -226,6 +226,7 @@ namespace Contabilis
             obj.NuCnpj = frmPrincipal.nu_cnpj;
             obj.NmQuadra = txtNome.Text;
             obj.NuQuadra = string.IsNullOrEmpty(txtNumero.Text.Trim()) ? (int?)null : (int?)int.Parse(txtNumero.Text.Trim());
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -280,6 +281,7 @@ namespace Contabilis
                     codigo = int.Parse(setCampoByGrid("sq_quadra"));
                     txtNome.Text = setCampoByGrid("nm_quadra");
                     txtNumero.Text = setCampoByGrid("nu_quadra");
+
                 }
                 catch (Exception er)
                 {

@@ -35,19 +35,19 @@ namespace Contabilis
             this.btnAutoInsert = new System.Windows.Forms.ToolStripButton();
             this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new System.Windows.Forms.TabPage();
-            this.lblNome = new System.Windows.Forms.Label();
+            this.lblTxtNome = new System.Windows.Forms.Label();
             this.txtNome = new System.Windows.Forms.TextBox();
-            this.lblUfmTlf = new System.Windows.Forms.Label();
+            this.lblTxtUfmTlf = new System.Windows.Forms.Label();
             this.txtUfmTlf = new _ixvivex.Tauro.Components.MaskMoney();
-            this.lblUfmTff = new System.Windows.Forms.Label();
+            this.lblTxtUfmTff = new System.Windows.Forms.Label();
             this.txtUfmTff = new _ixvivex.Tauro.Components.MaskMoney();
-            this.lblributoTlf = new System.Windows.Forms.Label();
+            this.lblDlTributoTlf = new System.Windows.Forms.Label();
             this.dlTributoTlf = new _ixvivex.Tauro.Components.DataList();
-            this.lblDescontoMei = new System.Windows.Forms.Label();
+            this.lblTxtDescontoMei = new System.Windows.Forms.Label();
             this.txtDescontoMei = new _ixvivex.Tauro.Components.MaskMoney();
-            this.lblDescontoMe = new System.Windows.Forms.Label();
+            this.lblTxtDescontoMe = new System.Windows.Forms.Label();
             this.txtDescontoMe = new _ixvivex.Tauro.Components.MaskMoney();
-            this.lblDescontoEpp = new System.Windows.Forms.Label();
+            this.lblTxtDescontoEpp = new System.Windows.Forms.Label();
             this.txtDescontoEpp = new _ixvivex.Tauro.Components.MaskMoney();
             this.lblObrigatorio = new System.Windows.Forms.Label();
             this.tabConsulta = new System.Windows.Forms.TabPage();
@@ -195,19 +195,19 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.lblNome);
+            this.tabCadastro.Controls.Add(this.lblTxtNome);
             this.tabCadastro.Controls.Add(this.txtNome);
-            this.tabCadastro.Controls.Add(this.lblUfmTlf);
+            this.tabCadastro.Controls.Add(this.lblTxtUfmTlf);
             this.tabCadastro.Controls.Add(this.txtUfmTlf);
-            this.tabCadastro.Controls.Add(this.lblUfmTff);
+            this.tabCadastro.Controls.Add(this.lblTxtUfmTff);
             this.tabCadastro.Controls.Add(this.txtUfmTff);
-            this.tabCadastro.Controls.Add(this.lblributoTlf);
+            this.tabCadastro.Controls.Add(this.lblDlTributoTlf);
             this.tabCadastro.Controls.Add(this.dlTributoTlf);
-            this.tabCadastro.Controls.Add(this.lblDescontoMei);
+            this.tabCadastro.Controls.Add(this.lblTxtDescontoMei);
             this.tabCadastro.Controls.Add(this.txtDescontoMei);
-            this.tabCadastro.Controls.Add(this.lblDescontoMe);
+            this.tabCadastro.Controls.Add(this.lblTxtDescontoMe);
             this.tabCadastro.Controls.Add(this.txtDescontoMe);
-            this.tabCadastro.Controls.Add(this.lblDescontoEpp);
+            this.tabCadastro.Controls.Add(this.lblTxtDescontoEpp);
             this.tabCadastro.Controls.Add(this.txtDescontoEpp);
             this.tabCadastro.Controls.Add(this.lblObrigatorio);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
@@ -216,12 +216,12 @@ namespace Contabilis
             this.tabCadastro.UseVisualStyleBackColor = true;
             this.tabCadastro.Name = "tabCadastro";
             // 
-            // lblNome
+            // lblTxtNome
             // 
-            this.lblNome.AutoSize = true;
-            this.lblNome.Location = new System.Drawing.Point(14, 21);
-            this.lblNome.Text = "Nome";
-            this.lblNome.Name = "lblNome";
+            this.lblTxtNome.AutoSize = true;
+            this.lblTxtNome.Location = new System.Drawing.Point(14, 21);
+            this.lblTxtNome.Text = "Nome";
+            this.lblTxtNome.Name = "lblTxtNome";
             // 
             // txtNome
             // 
@@ -230,12 +230,12 @@ namespace Contabilis
             this.txtNome.MaxLength = 150;
             this.txtNome.Name = "txtNome";
             // 
-            // lblUfmTlf
+            // lblTxtUfmTlf
             // 
-            this.lblUfmTlf.AutoSize = true;
-            this.lblUfmTlf.Location = new System.Drawing.Point(14, 49);
-            this.lblUfmTlf.Text = "UFM TLF";
-            this.lblUfmTlf.Name = "lblUfmTlf";
+            this.lblTxtUfmTlf.AutoSize = true;
+            this.lblTxtUfmTlf.Location = new System.Drawing.Point(14, 49);
+            this.lblTxtUfmTlf.Text = "UFM TLF";
+            this.lblTxtUfmTlf.Name = "lblTxtUfmTlf";
             // 
             // txtUfmTlf
             // 
@@ -243,12 +243,12 @@ namespace Contabilis
             this.txtUfmTlf.Size = new System.Drawing.Size(100, 20);
             this.txtUfmTlf.Name = "txtUfmTlf";
             // 
-            // lblUfmTff
+            // lblTxtUfmTff
             // 
-            this.lblUfmTff.AutoSize = true;
-            this.lblUfmTff.Location = new System.Drawing.Point(226, 49);
-            this.lblUfmTff.Text = "UFM TFF";
-            this.lblUfmTff.Name = "lblUfmTff";
+            this.lblTxtUfmTff.AutoSize = true;
+            this.lblTxtUfmTff.Location = new System.Drawing.Point(226, 49);
+            this.lblTxtUfmTff.Text = "UFM TFF";
+            this.lblTxtUfmTff.Name = "lblTxtUfmTff";
             // 
             // txtUfmTff
             // 
@@ -256,12 +256,12 @@ namespace Contabilis
             this.txtUfmTff.Size = new System.Drawing.Size(100, 20);
             this.txtUfmTff.Name = "txtUfmTff";
             // 
-            // lblributoTlf
+            // lblDlTributoTlf
             // 
-            this.lblributoTlf.AutoSize = true;
-            this.lblributoTlf.Location = new System.Drawing.Point(14, 77);
-            this.lblributoTlf.Text = "Tributo TLF";
-            this.lblributoTlf.Name = "lblributoTlf";
+            this.lblDlTributoTlf.AutoSize = true;
+            this.lblDlTributoTlf.Location = new System.Drawing.Point(14, 77);
+            this.lblDlTributoTlf.Text = "Tributo TLF";
+            this.lblDlTributoTlf.Name = "lblDlTributoTlf";
             // 
             // dlTributoTlf
             // 
@@ -306,12 +306,12 @@ namespace Contabilis
             this.dlTributoTlf.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Numeric;
             this.dlTributoTlf.Name = "dlTributoTlf";
             // 
-            // lblDescontoMei
+            // lblTxtDescontoMei
             // 
-            this.lblDescontoMei.AutoSize = true;
-            this.lblDescontoMei.Location = new System.Drawing.Point(14, 105);
-            this.lblDescontoMei.Text = "% Desc. MEI";
-            this.lblDescontoMei.Name = "lblDescontoMei";
+            this.lblTxtDescontoMei.AutoSize = true;
+            this.lblTxtDescontoMei.Location = new System.Drawing.Point(14, 105);
+            this.lblTxtDescontoMei.Text = "% Desc. MEI";
+            this.lblTxtDescontoMei.Name = "lblTxtDescontoMei";
             // 
             // txtDescontoMei
             // 
@@ -319,12 +319,12 @@ namespace Contabilis
             this.txtDescontoMei.Size = new System.Drawing.Size(70, 20);
             this.txtDescontoMei.Name = "txtDescontoMei";
             // 
-            // lblDescontoMe
+            // lblTxtDescontoMe
             // 
-            this.lblDescontoMe.AutoSize = true;
-            this.lblDescontoMe.Location = new System.Drawing.Point(196, 105);
-            this.lblDescontoMe.Text = "% Desc. ME";
-            this.lblDescontoMe.Name = "lblDescontoMe";
+            this.lblTxtDescontoMe.AutoSize = true;
+            this.lblTxtDescontoMe.Location = new System.Drawing.Point(196, 105);
+            this.lblTxtDescontoMe.Text = "% Desc. ME";
+            this.lblTxtDescontoMe.Name = "lblTxtDescontoMe";
             // 
             // txtDescontoMe
             // 
@@ -332,12 +332,12 @@ namespace Contabilis
             this.txtDescontoMe.Size = new System.Drawing.Size(70, 20);
             this.txtDescontoMe.Name = "txtDescontoMe";
             // 
-            // lblDescontoEpp
+            // lblTxtDescontoEpp
             // 
-            this.lblDescontoEpp.AutoSize = true;
-            this.lblDescontoEpp.Location = new System.Drawing.Point(378, 105);
-            this.lblDescontoEpp.Text = "% Desc. EPP";
-            this.lblDescontoEpp.Name = "lblDescontoEpp";
+            this.lblTxtDescontoEpp.AutoSize = true;
+            this.lblTxtDescontoEpp.Location = new System.Drawing.Point(378, 105);
+            this.lblTxtDescontoEpp.Text = "% Desc. EPP";
+            this.lblTxtDescontoEpp.Name = "lblTxtDescontoEpp";
             // 
             // txtDescontoEpp
             // 
@@ -548,19 +548,19 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripButton btnAutoInsert;
         private System.Windows.Forms.TabControl paginas;
         private System.Windows.Forms.TabPage tabCadastro;
-        private System.Windows.Forms.Label lblNome;
+        private System.Windows.Forms.Label lblTxtNome;
         private System.Windows.Forms.TextBox txtNome;
-        private System.Windows.Forms.Label lblUfmTlf;
+        private System.Windows.Forms.Label lblTxtUfmTlf;
         private _ixvivex.Tauro.Components.MaskMoney txtUfmTlf;
-        private System.Windows.Forms.Label lblUfmTff;
+        private System.Windows.Forms.Label lblTxtUfmTff;
         private _ixvivex.Tauro.Components.MaskMoney txtUfmTff;
-        private System.Windows.Forms.Label lblributoTlf;
+        private System.Windows.Forms.Label lblDlTributoTlf;
         private _ixvivex.Tauro.Components.DataList dlTributoTlf;
-        private System.Windows.Forms.Label lblDescontoMei;
+        private System.Windows.Forms.Label lblTxtDescontoMei;
         private _ixvivex.Tauro.Components.MaskMoney txtDescontoMei;
-        private System.Windows.Forms.Label lblDescontoMe;
+        private System.Windows.Forms.Label lblTxtDescontoMe;
         private _ixvivex.Tauro.Components.MaskMoney txtDescontoMe;
-        private System.Windows.Forms.Label lblDescontoEpp;
+        private System.Windows.Forms.Label lblTxtDescontoEpp;
         private _ixvivex.Tauro.Components.MaskMoney txtDescontoEpp;
         private System.Windows.Forms.Label lblObrigatorio;
         private System.Windows.Forms.TabPage tabConsulta;

@@ -231,6 +231,7 @@ namespace Contabilis
             obj.NuPercdescontomei = string.IsNullOrEmpty(txtDescontoMei.Text.Trim()) ? (double?)null : (double?)double.Parse(txtDescontoMei.Text.Trim());
             obj.NuPercdescontome = string.IsNullOrEmpty(txtDescontoMe.Text.Trim()) ? (double?)null : (double?)double.Parse(txtDescontoMe.Text.Trim());
             obj.NuPercdescontoepp = string.IsNullOrEmpty(txtDescontoEpp.Text.Trim()) ? (double?)null : (double?)double.Parse(txtDescontoEpp.Text.Trim());
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -290,6 +291,7 @@ namespace Contabilis
                     txtDescontoMei.Text = Valor(setCampoByGrid("nu_percdescontomei"));
                     txtDescontoMe.Text = Valor(setCampoByGrid("nu_percdescontome"));
                     txtDescontoEpp.Text = Valor(setCampoByGrid("nu_percdescontoepp"));
+
                 }
                 catch (Exception er)
                 {

@@ -226,6 +226,7 @@ namespace Contabilis
             obj.NuCnpj = frmPrincipal.nu_cnpj;
             obj.NmSecao = txtNome.Text;
             obj.NuSecao = string.IsNullOrEmpty(txtNumero.Text.Trim()) ? (int?)null : (int?)int.Parse(txtNumero.Text.Trim());
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -280,6 +281,7 @@ namespace Contabilis
                     codigo = int.Parse(setCampoByGrid("sq_secao"));
                     txtNome.Text = setCampoByGrid("nm_secao");
                     txtNumero.Text = setCampoByGrid("nu_secao");
+
                 }
                 catch (Exception er)
                 {

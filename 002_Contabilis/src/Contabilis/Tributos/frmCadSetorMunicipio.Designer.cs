@@ -35,9 +35,9 @@ namespace Contabilis
             this.btnAutoInsert = new System.Windows.Forms.ToolStripButton();
             this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new System.Windows.Forms.TabPage();
-            this.lblNome = new System.Windows.Forms.Label();
+            this.lblTxtNome = new System.Windows.Forms.Label();
             this.txtNome = new System.Windows.Forms.TextBox();
-            this.lblistrito = new System.Windows.Forms.Label();
+            this.lblDlDistrito = new System.Windows.Forms.Label();
             this.dlDistrito = new _ixvivex.Tauro.Components.DataList();
             this.lblObrigatorio = new System.Windows.Forms.Label();
             this.tabConsulta = new System.Windows.Forms.TabPage();
@@ -183,9 +183,9 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.lblNome);
+            this.tabCadastro.Controls.Add(this.lblTxtNome);
             this.tabCadastro.Controls.Add(this.txtNome);
-            this.tabCadastro.Controls.Add(this.lblistrito);
+            this.tabCadastro.Controls.Add(this.lblDlDistrito);
             this.tabCadastro.Controls.Add(this.dlDistrito);
             this.tabCadastro.Controls.Add(this.lblObrigatorio);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
@@ -194,12 +194,12 @@ namespace Contabilis
             this.tabCadastro.UseVisualStyleBackColor = true;
             this.tabCadastro.Name = "tabCadastro";
             // 
-            // lblNome
+            // lblTxtNome
             // 
-            this.lblNome.AutoSize = true;
-            this.lblNome.Location = new System.Drawing.Point(14, 21);
-            this.lblNome.Text = "Nome";
-            this.lblNome.Name = "lblNome";
+            this.lblTxtNome.AutoSize = true;
+            this.lblTxtNome.Location = new System.Drawing.Point(14, 21);
+            this.lblTxtNome.Text = "Nome";
+            this.lblTxtNome.Name = "lblTxtNome";
             // 
             // txtNome
             // 
@@ -208,12 +208,12 @@ namespace Contabilis
             this.txtNome.MaxLength = 100;
             this.txtNome.Name = "txtNome";
             // 
-            // lblistrito
+            // lblDlDistrito
             // 
-            this.lblistrito.AutoSize = true;
-            this.lblistrito.Location = new System.Drawing.Point(14, 49);
-            this.lblistrito.Text = "Distrito";
-            this.lblistrito.Name = "lblistrito";
+            this.lblDlDistrito.AutoSize = true;
+            this.lblDlDistrito.Location = new System.Drawing.Point(14, 49);
+            this.lblDlDistrito.Text = "Distrito";
+            this.lblDlDistrito.Name = "lblDlDistrito";
             // 
             // dlDistrito
             // 
@@ -445,9 +445,9 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripButton btnAutoInsert;
         private System.Windows.Forms.TabControl paginas;
         private System.Windows.Forms.TabPage tabCadastro;
-        private System.Windows.Forms.Label lblNome;
+        private System.Windows.Forms.Label lblTxtNome;
         private System.Windows.Forms.TextBox txtNome;
-        private System.Windows.Forms.Label lblistrito;
+        private System.Windows.Forms.Label lblDlDistrito;
         private _ixvivex.Tauro.Components.DataList dlDistrito;
         private System.Windows.Forms.Label lblObrigatorio;
         private System.Windows.Forms.TabPage tabConsulta;

@@ -226,6 +226,7 @@ namespace Contabilis
             obj.NuCnpj = frmPrincipal.nu_cnpj;
             obj.NmSetor = txtNome.Text;
             obj.SqDistrito = string.IsNullOrEmpty(dlDistrito.SelectedValue.Trim()) ? 0 : int.Parse(dlDistrito.SelectedValue.Trim());
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -280,6 +281,7 @@ namespace Contabilis
                     codigo = int.Parse(setCampoByGrid("sq_setor"));
                     txtNome.Text = setCampoByGrid("nm_setor");
                     CarregarLista(dlDistrito, setCampoByGrid("sq_distrito"));
+
                 }
                 catch (Exception er)
                 {

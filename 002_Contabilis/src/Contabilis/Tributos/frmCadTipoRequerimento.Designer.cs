@@ -35,11 +35,11 @@ namespace Contabilis
             this.btnAutoInsert = new System.Windows.Forms.ToolStripButton();
             this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new System.Windows.Forms.TabPage();
-            this.lblNome = new System.Windows.Forms.Label();
+            this.lblTxtNome = new System.Windows.Forms.Label();
             this.txtNome = new System.Windows.Forms.TextBox();
-            this.lblTempo = new System.Windows.Forms.Label();
+            this.lblTxtTempo = new System.Windows.Forms.Label();
             this.txtTempo = new System.Windows.Forms.TextBox();
-            this.lblDocumento = new System.Windows.Forms.Label();
+            this.lblTxtDocumento = new System.Windows.Forms.Label();
             this.txtDocumento = new System.Windows.Forms.TextBox();
             this.lblObrigatorio = new System.Windows.Forms.Label();
             this.tabConsulta = new System.Windows.Forms.TabPage();
@@ -186,11 +186,11 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.lblNome);
+            this.tabCadastro.Controls.Add(this.lblTxtNome);
             this.tabCadastro.Controls.Add(this.txtNome);
-            this.tabCadastro.Controls.Add(this.lblTempo);
+            this.tabCadastro.Controls.Add(this.lblTxtTempo);
             this.tabCadastro.Controls.Add(this.txtTempo);
-            this.tabCadastro.Controls.Add(this.lblDocumento);
+            this.tabCadastro.Controls.Add(this.lblTxtDocumento);
             this.tabCadastro.Controls.Add(this.txtDocumento);
             this.tabCadastro.Controls.Add(this.lblObrigatorio);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
@@ -199,12 +199,12 @@ namespace Contabilis
             this.tabCadastro.UseVisualStyleBackColor = true;
             this.tabCadastro.Name = "tabCadastro";
             // 
-            // lblNome
+            // lblTxtNome
             // 
-            this.lblNome.AutoSize = true;
-            this.lblNome.Location = new System.Drawing.Point(14, 21);
-            this.lblNome.Text = "Nome";
-            this.lblNome.Name = "lblNome";
+            this.lblTxtNome.AutoSize = true;
+            this.lblTxtNome.Location = new System.Drawing.Point(14, 21);
+            this.lblTxtNome.Text = "Nome";
+            this.lblTxtNome.Name = "lblTxtNome";
             // 
             // txtNome
             // 
@@ -213,12 +213,12 @@ namespace Contabilis
             this.txtNome.MaxLength = 100;
             this.txtNome.Name = "txtNome";
             // 
-            // lblTempo
+            // lblTxtTempo
             // 
-            this.lblTempo.AutoSize = true;
-            this.lblTempo.Location = new System.Drawing.Point(14, 49);
-            this.lblTempo.Text = "Retorno (dias)";
-            this.lblTempo.Name = "lblTempo";
+            this.lblTxtTempo.AutoSize = true;
+            this.lblTxtTempo.Location = new System.Drawing.Point(14, 49);
+            this.lblTxtTempo.Text = "Retorno (dias)";
+            this.lblTxtTempo.Name = "lblTxtTempo";
             // 
             // txtTempo
             // 
@@ -227,12 +227,12 @@ namespace Contabilis
             this.txtTempo.MaxLength = 4;
             this.txtTempo.Name = "txtTempo";
             // 
-            // lblDocumento
+            // lblTxtDocumento
             // 
-            this.lblDocumento.AutoSize = true;
-            this.lblDocumento.Location = new System.Drawing.Point(14, 77);
-            this.lblDocumento.Text = "Documentos";
-            this.lblDocumento.Name = "lblDocumento";
+            this.lblTxtDocumento.AutoSize = true;
+            this.lblTxtDocumento.Location = new System.Drawing.Point(14, 77);
+            this.lblTxtDocumento.Text = "Documentos";
+            this.lblTxtDocumento.Name = "lblTxtDocumento";
             // 
             // txtDocumento
             // 
@@ -437,11 +437,11 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripButton btnAutoInsert;
         private System.Windows.Forms.TabControl paginas;
         private System.Windows.Forms.TabPage tabCadastro;
-        private System.Windows.Forms.Label lblNome;
+        private System.Windows.Forms.Label lblTxtNome;
         private System.Windows.Forms.TextBox txtNome;
-        private System.Windows.Forms.Label lblTempo;
+        private System.Windows.Forms.Label lblTxtTempo;
         private System.Windows.Forms.TextBox txtTempo;
-        private System.Windows.Forms.Label lblDocumento;
+        private System.Windows.Forms.Label lblTxtDocumento;
         private System.Windows.Forms.TextBox txtDocumento;
         private System.Windows.Forms.Label lblObrigatorio;
         private System.Windows.Forms.TabPage tabConsulta;

@@ -227,6 +227,7 @@ namespace Contabilis
             obj.NmTiporequerimento = txtNome.Text;
             obj.QtTemporetorno = string.IsNullOrEmpty(txtTempo.Text.Trim()) ? 0 : int.Parse(txtTempo.Text.Trim());
             obj.DsDocumento = txtDocumento.Text;
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -282,6 +283,7 @@ namespace Contabilis
                     txtNome.Text = setCampoByGrid("nm_tiporequerimento");
                     txtTempo.Text = setCampoByGrid("qt_temporetorno");
                     txtDocumento.Text = setCampoByGrid("ds_documento");
+
                 }
                 catch (Exception er)
                 {

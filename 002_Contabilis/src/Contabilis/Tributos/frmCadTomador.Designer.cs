@@ -35,33 +35,33 @@ namespace Contabilis
             this.btnAutoInsert = new System.Windows.Forms.ToolStripButton();
             this.paginas = new System.Windows.Forms.TabControl();
             this.tabCadastro = new System.Windows.Forms.TabPage();
-            this.lblNome = new System.Windows.Forms.Label();
+            this.lblTxtNome = new System.Windows.Forms.Label();
             this.txtNome = new System.Windows.Forms.TextBox();
-            this.lblCpfCnpj = new System.Windows.Forms.Label();
+            this.lblMskCpfCnpj = new System.Windows.Forms.Label();
             this.mskCpfCnpj = new System.Windows.Forms.MaskedTextBox();
-            this.lblInscMunicipal = new System.Windows.Forms.Label();
+            this.lblTxtInscMunicipal = new System.Windows.Forms.Label();
             this.txtInscMunicipal = new System.Windows.Forms.TextBox();
-            this.lblInscEstadual = new System.Windows.Forms.Label();
+            this.lblTxtInscEstadual = new System.Windows.Forms.Label();
             this.txtInscEstadual = new System.Windows.Forms.TextBox();
-            this.lblontribuinte = new System.Windows.Forms.Label();
+            this.lblDlContribuinte = new System.Windows.Forms.Label();
             this.dlContribuinte = new _ixvivex.Tauro.Components.DataList();
-            this.lblais = new System.Windows.Forms.Label();
+            this.lblDlPais = new System.Windows.Forms.Label();
             this.dlPais = new _ixvivex.Tauro.Components.DataList();
-            this.lblLogradouro = new System.Windows.Forms.Label();
+            this.lblTxtLogradouro = new System.Windows.Forms.Label();
             this.txtLogradouro = new System.Windows.Forms.TextBox();
-            this.lblNumero = new System.Windows.Forms.Label();
+            this.lblTxtNumero = new System.Windows.Forms.Label();
             this.txtNumero = new System.Windows.Forms.TextBox();
-            this.lblBairro = new System.Windows.Forms.Label();
+            this.lblTxtBairro = new System.Windows.Forms.Label();
             this.txtBairro = new System.Windows.Forms.TextBox();
-            this.lblCep = new System.Windows.Forms.Label();
+            this.lblMskCep = new System.Windows.Forms.Label();
             this.mskCep = new System.Windows.Forms.MaskedTextBox();
-            this.lblComplemento = new System.Windows.Forms.Label();
+            this.lblTxtComplemento = new System.Windows.Forms.Label();
             this.txtComplemento = new System.Windows.Forms.TextBox();
-            this.lblunicipio = new System.Windows.Forms.Label();
+            this.lblDlMunicipio = new System.Windows.Forms.Label();
             this.dlMunicipio = new _ixvivex.Tauro.Components.DataList();
-            this.lblTelefone = new System.Windows.Forms.Label();
+            this.lblMskTelefone = new System.Windows.Forms.Label();
             this.mskTelefone = new System.Windows.Forms.MaskedTextBox();
-            this.lblEmail = new System.Windows.Forms.Label();
+            this.lblTxtEmail = new System.Windows.Forms.Label();
             this.txtEmail = new System.Windows.Forms.TextBox();
             this.lblObrigatorio = new System.Windows.Forms.Label();
             this.tabConsulta = new System.Windows.Forms.TabPage();
@@ -208,33 +208,33 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.lblNome);
+            this.tabCadastro.Controls.Add(this.lblTxtNome);
             this.tabCadastro.Controls.Add(this.txtNome);
-            this.tabCadastro.Controls.Add(this.lblCpfCnpj);
+            this.tabCadastro.Controls.Add(this.lblMskCpfCnpj);
             this.tabCadastro.Controls.Add(this.mskCpfCnpj);
-            this.tabCadastro.Controls.Add(this.lblInscMunicipal);
+            this.tabCadastro.Controls.Add(this.lblTxtInscMunicipal);
             this.tabCadastro.Controls.Add(this.txtInscMunicipal);
-            this.tabCadastro.Controls.Add(this.lblInscEstadual);
+            this.tabCadastro.Controls.Add(this.lblTxtInscEstadual);
             this.tabCadastro.Controls.Add(this.txtInscEstadual);
-            this.tabCadastro.Controls.Add(this.lblontribuinte);
+            this.tabCadastro.Controls.Add(this.lblDlContribuinte);
             this.tabCadastro.Controls.Add(this.dlContribuinte);
-            this.tabCadastro.Controls.Add(this.lblais);
+            this.tabCadastro.Controls.Add(this.lblDlPais);
             this.tabCadastro.Controls.Add(this.dlPais);
-            this.tabCadastro.Controls.Add(this.lblLogradouro);
+            this.tabCadastro.Controls.Add(this.lblTxtLogradouro);
             this.tabCadastro.Controls.Add(this.txtLogradouro);
-            this.tabCadastro.Controls.Add(this.lblNumero);
+            this.tabCadastro.Controls.Add(this.lblTxtNumero);
             this.tabCadastro.Controls.Add(this.txtNumero);
-            this.tabCadastro.Controls.Add(this.lblBairro);
+            this.tabCadastro.Controls.Add(this.lblTxtBairro);
             this.tabCadastro.Controls.Add(this.txtBairro);
-            this.tabCadastro.Controls.Add(this.lblCep);
+            this.tabCadastro.Controls.Add(this.lblMskCep);
             this.tabCadastro.Controls.Add(this.mskCep);
-            this.tabCadastro.Controls.Add(this.lblComplemento);
+            this.tabCadastro.Controls.Add(this.lblTxtComplemento);
             this.tabCadastro.Controls.Add(this.txtComplemento);
-            this.tabCadastro.Controls.Add(this.lblunicipio);
+            this.tabCadastro.Controls.Add(this.lblDlMunicipio);
             this.tabCadastro.Controls.Add(this.dlMunicipio);
-            this.tabCadastro.Controls.Add(this.lblTelefone);
+            this.tabCadastro.Controls.Add(this.lblMskTelefone);
             this.tabCadastro.Controls.Add(this.mskTelefone);
-            this.tabCadastro.Controls.Add(this.lblEmail);
+            this.tabCadastro.Controls.Add(this.lblTxtEmail);
             this.tabCadastro.Controls.Add(this.txtEmail);
             this.tabCadastro.Controls.Add(this.lblObrigatorio);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
@@ -243,12 +243,12 @@ namespace Contabilis
             this.tabCadastro.UseVisualStyleBackColor = true;
             this.tabCadastro.Name = "tabCadastro";
             // 
-            // lblNome
+            // lblTxtNome
             // 
-            this.lblNome.AutoSize = true;
-            this.lblNome.Location = new System.Drawing.Point(14, 21);
-            this.lblNome.Text = "Nome";
-            this.lblNome.Name = "lblNome";
+            this.lblTxtNome.AutoSize = true;
+            this.lblTxtNome.Location = new System.Drawing.Point(14, 21);
+            this.lblTxtNome.Text = "Nome";
+            this.lblTxtNome.Name = "lblTxtNome";
             // 
             // txtNome
             // 
@@ -257,12 +257,12 @@ namespace Contabilis
             this.txtNome.MaxLength = 150;
             this.txtNome.Name = "txtNome";
             // 
-            // lblCpfCnpj
+            // lblMskCpfCnpj
             // 
-            this.lblCpfCnpj.AutoSize = true;
-            this.lblCpfCnpj.Location = new System.Drawing.Point(14, 49);
-            this.lblCpfCnpj.Text = "CPF/CNPJ";
-            this.lblCpfCnpj.Name = "lblCpfCnpj";
+            this.lblMskCpfCnpj.AutoSize = true;
+            this.lblMskCpfCnpj.Location = new System.Drawing.Point(14, 49);
+            this.lblMskCpfCnpj.Text = "CPF/CNPJ";
+            this.lblMskCpfCnpj.Name = "lblMskCpfCnpj";
             // 
             // mskCpfCnpj
             // 
@@ -271,12 +271,12 @@ namespace Contabilis
             this.mskCpfCnpj.Mask = "";
             this.mskCpfCnpj.Name = "mskCpfCnpj";
             // 
-            // lblInscMunicipal
+            // lblTxtInscMunicipal
             // 
-            this.lblInscMunicipal.AutoSize = true;
-            this.lblInscMunicipal.Location = new System.Drawing.Point(14, 77);
-            this.lblInscMunicipal.Text = "Insc. Municipal";
-            this.lblInscMunicipal.Name = "lblInscMunicipal";
+            this.lblTxtInscMunicipal.AutoSize = true;
+            this.lblTxtInscMunicipal.Location = new System.Drawing.Point(14, 77);
+            this.lblTxtInscMunicipal.Text = "Insc. Municipal";
+            this.lblTxtInscMunicipal.Name = "lblTxtInscMunicipal";
             // 
             // txtInscMunicipal
             // 
@@ -285,12 +285,12 @@ namespace Contabilis
             this.txtInscMunicipal.MaxLength = 20;
             this.txtInscMunicipal.Name = "txtInscMunicipal";
             // 
-            // lblInscEstadual
+            // lblTxtInscEstadual
             // 
-            this.lblInscEstadual.AutoSize = true;
-            this.lblInscEstadual.Location = new System.Drawing.Point(246, 77);
-            this.lblInscEstadual.Text = "Insc. Estadual";
-            this.lblInscEstadual.Name = "lblInscEstadual";
+            this.lblTxtInscEstadual.AutoSize = true;
+            this.lblTxtInscEstadual.Location = new System.Drawing.Point(246, 77);
+            this.lblTxtInscEstadual.Text = "Insc. Estadual";
+            this.lblTxtInscEstadual.Name = "lblTxtInscEstadual";
             // 
             // txtInscEstadual
             // 
@@ -299,12 +299,12 @@ namespace Contabilis
             this.txtInscEstadual.MaxLength = 20;
             this.txtInscEstadual.Name = "txtInscEstadual";
             // 
-            // lblontribuinte
+            // lblDlContribuinte
             // 
-            this.lblontribuinte.AutoSize = true;
-            this.lblontribuinte.Location = new System.Drawing.Point(14, 105);
-            this.lblontribuinte.Text = "Contribuinte";
-            this.lblontribuinte.Name = "lblontribuinte";
+            this.lblDlContribuinte.AutoSize = true;
+            this.lblDlContribuinte.Location = new System.Drawing.Point(14, 105);
+            this.lblDlContribuinte.Text = "Contribuinte";
+            this.lblDlContribuinte.Name = "lblDlContribuinte";
             // 
             // dlContribuinte
             // 
@@ -349,12 +349,12 @@ namespace Contabilis
             this.dlContribuinte.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Numeric;
             this.dlContribuinte.Name = "dlContribuinte";
             // 
-            // lblais
+            // lblDlPais
             // 
-            this.lblais.AutoSize = true;
-            this.lblais.Location = new System.Drawing.Point(14, 133);
-            this.lblais.Text = "País";
-            this.lblais.Name = "lblais";
+            this.lblDlPais.AutoSize = true;
+            this.lblDlPais.Location = new System.Drawing.Point(14, 133);
+            this.lblDlPais.Text = "País";
+            this.lblDlPais.Name = "lblDlPais";
             // 
             // dlPais
             // 
@@ -394,12 +394,12 @@ namespace Contabilis
             this.dlPais.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Numeric;
             this.dlPais.Name = "dlPais";
             // 
-            // lblLogradouro
+            // lblTxtLogradouro
             // 
-            this.lblLogradouro.AutoSize = true;
-            this.lblLogradouro.Location = new System.Drawing.Point(14, 161);
-            this.lblLogradouro.Text = "Logradouro";
-            this.lblLogradouro.Name = "lblLogradouro";
+            this.lblTxtLogradouro.AutoSize = true;
+            this.lblTxtLogradouro.Location = new System.Drawing.Point(14, 161);
+            this.lblTxtLogradouro.Text = "Logradouro";
+            this.lblTxtLogradouro.Name = "lblTxtLogradouro";
             // 
             // txtLogradouro
             // 
@@ -408,12 +408,12 @@ namespace Contabilis
             this.txtLogradouro.MaxLength = 150;
             this.txtLogradouro.Name = "txtLogradouro";
             // 
-            // lblNumero
+            // lblTxtNumero
             // 
-            this.lblNumero.AutoSize = true;
-            this.lblNumero.Location = new System.Drawing.Point(426, 161);
-            this.lblNumero.Text = "Número";
-            this.lblNumero.Name = "lblNumero";
+            this.lblTxtNumero.AutoSize = true;
+            this.lblTxtNumero.Location = new System.Drawing.Point(426, 161);
+            this.lblTxtNumero.Text = "Número";
+            this.lblTxtNumero.Name = "lblTxtNumero";
             // 
             // txtNumero
             // 
@@ -422,12 +422,12 @@ namespace Contabilis
             this.txtNumero.MaxLength = 10;
             this.txtNumero.Name = "txtNumero";
             // 
-            // lblBairro
+            // lblTxtBairro
             // 
-            this.lblBairro.AutoSize = true;
-            this.lblBairro.Location = new System.Drawing.Point(14, 189);
-            this.lblBairro.Text = "Bairro";
-            this.lblBairro.Name = "lblBairro";
+            this.lblTxtBairro.AutoSize = true;
+            this.lblTxtBairro.Location = new System.Drawing.Point(14, 189);
+            this.lblTxtBairro.Text = "Bairro";
+            this.lblTxtBairro.Name = "lblTxtBairro";
             // 
             // txtBairro
             // 
@@ -436,12 +436,12 @@ namespace Contabilis
             this.txtBairro.MaxLength = 100;
             this.txtBairro.Name = "txtBairro";
             // 
-            // lblCep
+            // lblMskCep
             // 
-            this.lblCep.AutoSize = true;
-            this.lblCep.Location = new System.Drawing.Point(326, 189);
-            this.lblCep.Text = "CEP";
-            this.lblCep.Name = "lblCep";
+            this.lblMskCep.AutoSize = true;
+            this.lblMskCep.Location = new System.Drawing.Point(326, 189);
+            this.lblMskCep.Text = "CEP";
+            this.lblMskCep.Name = "lblMskCep";
             // 
             // mskCep
             // 
@@ -450,12 +450,12 @@ namespace Contabilis
             this.mskCep.Mask = "99,999-999";
             this.mskCep.Name = "mskCep";
             // 
-            // lblComplemento
+            // lblTxtComplemento
             // 
-            this.lblComplemento.AutoSize = true;
-            this.lblComplemento.Location = new System.Drawing.Point(14, 217);
-            this.lblComplemento.Text = "Complemento";
-            this.lblComplemento.Name = "lblComplemento";
+            this.lblTxtComplemento.AutoSize = true;
+            this.lblTxtComplemento.Location = new System.Drawing.Point(14, 217);
+            this.lblTxtComplemento.Text = "Complemento";
+            this.lblTxtComplemento.Name = "lblTxtComplemento";
             // 
             // txtComplemento
             // 
@@ -464,12 +464,12 @@ namespace Contabilis
             this.txtComplemento.MaxLength = 100;
             this.txtComplemento.Name = "txtComplemento";
             // 
-            // lblunicipio
+            // lblDlMunicipio
             // 
-            this.lblunicipio.AutoSize = true;
-            this.lblunicipio.Location = new System.Drawing.Point(14, 245);
-            this.lblunicipio.Text = "Município";
-            this.lblunicipio.Name = "lblunicipio";
+            this.lblDlMunicipio.AutoSize = true;
+            this.lblDlMunicipio.Location = new System.Drawing.Point(14, 245);
+            this.lblDlMunicipio.Text = "Município";
+            this.lblDlMunicipio.Name = "lblDlMunicipio";
             // 
             // dlMunicipio
             // 
@@ -509,12 +509,12 @@ namespace Contabilis
             this.dlMunicipio.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Numeric;
             this.dlMunicipio.Name = "dlMunicipio";
             // 
-            // lblTelefone
+            // lblMskTelefone
             // 
-            this.lblTelefone.AutoSize = true;
-            this.lblTelefone.Location = new System.Drawing.Point(14, 273);
-            this.lblTelefone.Text = "Telefone";
-            this.lblTelefone.Name = "lblTelefone";
+            this.lblMskTelefone.AutoSize = true;
+            this.lblMskTelefone.Location = new System.Drawing.Point(14, 273);
+            this.lblMskTelefone.Text = "Telefone";
+            this.lblMskTelefone.Name = "lblMskTelefone";
             // 
             // mskTelefone
             // 
@@ -523,12 +523,12 @@ namespace Contabilis
             this.mskTelefone.Mask = "(99) 99999-9999";
             this.mskTelefone.Name = "mskTelefone";
             // 
-            // lblEmail
+            // lblTxtEmail
             // 
-            this.lblEmail.AutoSize = true;
-            this.lblEmail.Location = new System.Drawing.Point(236, 273);
-            this.lblEmail.Text = "E-mail";
-            this.lblEmail.Name = "lblEmail";
+            this.lblTxtEmail.AutoSize = true;
+            this.lblTxtEmail.Location = new System.Drawing.Point(236, 273);
+            this.lblTxtEmail.Text = "E-mail";
+            this.lblTxtEmail.Name = "lblTxtEmail";
             // 
             // txtEmail
             // 
@@ -731,33 +731,33 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripButton btnAutoInsert;
         private System.Windows.Forms.TabControl paginas;
         private System.Windows.Forms.TabPage tabCadastro;
-        private System.Windows.Forms.Label lblNome;
+        private System.Windows.Forms.Label lblTxtNome;
         private System.Windows.Forms.TextBox txtNome;
-        private System.Windows.Forms.Label lblCpfCnpj;
+        private System.Windows.Forms.Label lblMskCpfCnpj;
         private System.Windows.Forms.MaskedTextBox mskCpfCnpj;
-        private System.Windows.Forms.Label lblInscMunicipal;
+        private System.Windows.Forms.Label lblTxtInscMunicipal;
         private System.Windows.Forms.TextBox txtInscMunicipal;
-        private System.Windows.Forms.Label lblInscEstadual;
+        private System.Windows.Forms.Label lblTxtInscEstadual;
         private System.Windows.Forms.TextBox txtInscEstadual;
-        private System.Windows.Forms.Label lblontribuinte;
+        private System.Windows.Forms.Label lblDlContribuinte;
         private _ixvivex.Tauro.Components.DataList dlContribuinte;
-        private System.Windows.Forms.Label lblais;
+        private System.Windows.Forms.Label lblDlPais;
         private _ixvivex.Tauro.Components.DataList dlPais;
-        private System.Windows.Forms.Label lblLogradouro;
+        private System.Windows.Forms.Label lblTxtLogradouro;
         private System.Windows.Forms.TextBox txtLogradouro;
-        private System.Windows.Forms.Label lblNumero;
+        private System.Windows.Forms.Label lblTxtNumero;
         private System.Windows.Forms.TextBox txtNumero;
-        private System.Windows.Forms.Label lblBairro;
+        private System.Windows.Forms.Label lblTxtBairro;
         private System.Windows.Forms.TextBox txtBairro;
-        private System.Windows.Forms.Label lblCep;
+        private System.Windows.Forms.Label lblMskCep;
         private System.Windows.Forms.MaskedTextBox mskCep;
-        private System.Windows.Forms.Label lblComplemento;
+        private System.Windows.Forms.Label lblTxtComplemento;
         private System.Windows.Forms.TextBox txtComplemento;
-        private System.Windows.Forms.Label lblunicipio;
+        private System.Windows.Forms.Label lblDlMunicipio;
         private _ixvivex.Tauro.Components.DataList dlMunicipio;
-        private System.Windows.Forms.Label lblTelefone;
+        private System.Windows.Forms.Label lblMskTelefone;
         private System.Windows.Forms.MaskedTextBox mskTelefone;
-        private System.Windows.Forms.Label lblEmail;
+        private System.Windows.Forms.Label lblTxtEmail;
         private System.Windows.Forms.TextBox txtEmail;
         private System.Windows.Forms.Label lblObrigatorio;
         private System.Windows.Forms.TabPage tabConsulta;

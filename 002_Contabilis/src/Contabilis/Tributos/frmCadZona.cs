@@ -225,6 +225,7 @@ namespace Contabilis
             Zona obj = new Zona();
             obj.NuCnpj = frmPrincipal.nu_cnpj;
             obj.NmZona = txtNome.Text;
+
             if (Estado == (int)Modo.INCLUIR)
             {
                 obj.Inserir();
@@ -278,6 +279,7 @@ namespace Contabilis
                     Preparar((int)Modo.ALTERAR);
                     codigo = int.Parse(setCampoByGrid("sq_zona"));
                     txtNome.Text = setCampoByGrid("nm_zona");
+
                 }
                 catch (Exception er)
                 {
