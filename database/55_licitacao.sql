@@ -303,8 +303,8 @@ DELIMITER ;
 -- Carga das tabelas de apoio (tipos que os cadastros de licitação, contratos e convênios oferecem)
 -- ---------------------------------------------------------------------------------------------------------------
 INSERT IGNORE INTO Tipo_publicacao (tp_publicacao, nm_tipopublicacao) VALUES
-  ('1', 'Diário Oficial da União'), ('2', 'Diário Oficial do Estado'), ('3', 'Diário Oficial do Município'),
-  ('4', 'Jornal de Grande Circulação'), ('5', 'Quadro de Avisos'), ('6', 'Sítio Eletrônico Oficial');
+  ('01', 'Diário Oficial da União'), ('02', 'Diário Oficial do Estado'), ('03', 'Diário Oficial do Município'),
+  ('04', 'Jornal de Grande Circulação'), ('05', 'Quadro de Avisos'), ('06', 'Sítio Eletrônico Oficial');
 INSERT IGNORE INTO Tipo_contrato (tp_contrato, sg_uf, nm_tipocontrato, tp_subtipo) VALUES
   ('1', 'SE', 'Compras', 1), ('2', 'SE', 'Serviços', 2), ('3', 'SE', 'Obras e Serviços de Engenharia', 3),
   ('4', 'SE', 'Locação', 4), ('5', 'SE', 'Concessão', 5), ('9', 'SE', 'Outros', 9);
@@ -324,3 +324,7 @@ INSERT IGNORE INTO Modalidade_licitacao (sg_uf, cd_modalidade, nm_modalidade) VA
   ('SE', '1', 'Leilão'), ('SE', '2', 'Dispensa'), ('SE', '3', 'Inexigibilidade'), ('SE', '4', 'Convite'),
   ('SE', '5', 'Tomada de Preço'), ('SE', '6', 'Concorrência'), ('SE', '7', 'Pregão Presencial'),
   ('SE', '8', 'Pregão Eletrônico'), ('SE', '9', 'Concurso'), ('SE', '10', 'Chamada Pública');
+INSERT IGNORE INTO Tipo_convenio (tp_convenio, sg_uf, nm_tipoconvenio) VALUES
+  ('1', 'SE', 'Convênio'), ('2', 'SE', 'Contrato de Repasse'), ('3', 'SE', 'Termo de Parceria'), ('4', 'SE', 'Termo de Cooperação Técnica');
+INSERT IGNORE INTO Tipo_participante_convenio (tp_participante, nm_tipoparticipante) VALUES
+  (1, 'Concedente'), (2, 'Convenente'), (3, 'Interveniente'), (4, 'Executor');

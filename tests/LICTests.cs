@@ -98,11 +98,7 @@ namespace Contabilis.Tests
         private static List<string> ClicarBotao(Form tela, string botao)
         {
             Button b = Controle<Button>(tela, botao);
-            for (Control c = b; c != null; c = c.Parent)
-            {
-                TabPage aba = c as TabPage;
-                if (aba != null && aba.Parent is TabControl) ((TabControl)aba.Parent).SelectedTab = aba;
-            }
+            MostrarAba(b);
             return Responder(() => b.PerformClick());
         }
 
@@ -116,9 +112,28 @@ namespace Contabilis.Tests
             Responder(() => dl.AfterSelect());
         }
 
+        /// <summary>
+        /// O usuário entra no campo (na aba em que ele está) e digita o texto.
+        /// </summary>
         private static void Escrever(Form tela, string controle, string texto)
         {
-            Controle<Control>(tela, controle).Text = texto;
+            Control campo = Controle<Control>(tela, controle);
+            MostrarAba(campo);
+            // o foco vai à caixa de texto de dentro dos campos compostos (data, lista)
+            Control alvo = campo;
+            while (alvo is UserControl && alvo.Controls.Cast<Control>().Any(c => c.Visible && c.CanSelect))
+                alvo = alvo.Controls.Cast<Control>().First(c => c.Visible && c.CanSelect);
+            Responder(() => { alvo.Focus(); Processar(20); });
+            campo.Text = texto;
+        }
+
+        private static void MostrarAba(Control controle)
+        {
+            for (Control c = controle; c != null; c = c.Parent)
+            {
+                TabPage aba = c as TabPage;
+                if (aba != null && aba.Parent is TabControl) ((TabControl)aba.Parent).SelectedTab = aba;
+            }
         }
 
         private static DataTable Consultar(string sql)
@@ -212,9 +227,108 @@ namespace Contabilis.Tests
         private static void AdicionarPublicacao(Form tela, string data, string descricao)
         {
             Escrever(tela, tela.Controls.Find("mskPublicacao", true).Length > 0 ? "mskPublicacao" : "mskDataPublicacao", data);
-            Escolher(tela, "dlVeiculacao", "3");
+            Escolher(tela, "dlVeiculacao", "03");
             Escrever(tela, "txtPublicacao", descricao);
             ClicarBotao(tela, "btnAdicionar");
+        }
+
+        /// <summary>
+        /// Executa a ação que abre uma tela de listagem (frmList*) e, nela, escolhe a linha e confirma.
+        /// </summary>
+        private static void EscolherNaLista(Action abrir, int linha)
+        {
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    _ixvivex.Tauro.FormBase lista = Application.OpenForms.OfType<_ixvivex.Tauro.FormBase>().FirstOrDefault(f => f.Visible);
+                    if (lista == null) return;
+                    timer.Stop();
+                    DataGridView grid = Controle<DataGridView>(lista, "gridConsulta");
+                    grid.CurrentCell = grid.Rows[linha].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    Controle<Button>(lista, "btnOk").PerformClick();
+                };
+                timer.Start();
+                Responder(abrir);
+                timer.Stop();
+            }
+        }
+
+        #endregion
+
+
+        #region Dispensas e convênios (LIC-07, LIC-14)
+
+        [Fact]
+        public void CancelamentoDispensa_EscolhidaNaListaGravadaEAchada()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarFornecedorELicitacao();
+                Executar("DELETE FROM Cancelamento_dispensa WHERE nu_cnpj = '" + CNPJ + "'");
+                frmCadCancelamentoDispensa tela = Abrir(new frmCadCancelamentoDispensa());
+                Clicar(tela, "btnIncluir");
+                // a lista de dispensas traz só a dispensa nº 3 (a concorrência nº 10 fica de fora)
+                EscolherNaLista(() => Controle<Button>(tela, "btnDispensa").PerformClick(), 0);
+                Assert.Equal("3", Controle<Control>(tela, "mskDispensa").Text.Trim());
+                Assert.Equal("2.550,00", Controle<Control>(tela, "mskValorTotal").Text);
+                Escrever(tela, "mskDataCancelamento", "20/02/" + ANO);
+                Escrever(tela, "txtMotivo", "Fornecedor não entregou a documentação");
+                Escrever(tela, "mskDataPublicacao", "22/02/" + ANO);
+                EscolherNaLista(() => ClicarBotao(tela, "btnPublicacao"), 2);
+                Assert.Equal("Diário Oficial do Município", Controle<Control>(tela, "lblPublicacao").Text);
+                Clicar(tela, "btnGravar");
+
+                DataTable cancelamento = Consultar("SELECT * FROM Cancelamento_dispensa WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(cancelamento.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal(2, cancelamento.Rows[0]["sq_dispensa"]);
+                Assert.Equal("2", cancelamento.Rows[0]["cd_modalidade"]);
+                Assert.Equal("03", cancelamento.Rows[0]["tp_publicacao"]);
+
+                Assert.Equal(1, Buscar(tela, "documentação"));
+                Assert.Equal("Fornecedor não entregou a documentação", Controle<Control>(tela, "txtMotivo").Text);
+                Assert.Equal("Dispensa", Controle<Control>(tela, "txtModalidade").Text);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Fechar(principal);
+            }
+        }
+
+        [Fact]
+        public void CancelamentoConvenio_GravadoEAchadoNaConsulta()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                Executar("DELETE FROM Convenio WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Cancelamento_convenio WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "INSERT INTO Convenio (sq_convenio, nu_cnpj, dt_ano, tp_convenio, sg_uf, nu_convenio, ds_objeto, vl_total, dt_convenio, dt_anomes) VALUES " +
+                         "(1, '" + CNPJ + "', '" + ANO + "', '1', 'SE', '2020', 'Pavimentação de ruas do bairro', 800000, '" + ANO + "-01-10', '" + ANO + "01')");
+                frmCadCancelamentoConvenio tela = Abrir(new frmCadCancelamentoConvenio());
+                Clicar(tela, "btnIncluir");
+                Escolher(tela, "dlConvenio", "2020");
+                Escrever(tela, "mskDataCancelamento", "01/03/" + ANO);
+                Escrever(tela, "txtMotivo", "Desistência do concedente");
+                Clicar(tela, "btnGravar");
+
+                DataTable cancelamento = Consultar("SELECT * FROM Cancelamento_convenio WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(cancelamento.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal("1", cancelamento.Rows[0]["tp_convenio"]);
+                Assert.Equal("Desistência do concedente", cancelamento.Rows[0]["ds_motivo"]);
+
+                Assert.Equal(1, Buscar(tela, "concedente"));
+                Assert.Equal("2020", Controle<DataList>(tela, "dlConvenio").SelectedValue);
+                Assert.Equal("Pavimentação de ruas do bairro", Controle<Control>(tela, "txtObjeto").Text);
+                // um convênio cancelado sai da lista dos ativos
+                Assert.Equal(0, Controle<DataList>(tela, "dlConvenio").Consultar("").Rows.Count);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Fechar(principal);
+            }
         }
 
         #endregion
