@@ -8,7 +8,7 @@ CREATE TABLE IF NOT EXISTS Orgao (
   dt_ano VARCHAR(20) NOT NULL,
   cd_orgao VARCHAR(60) NOT NULL,
   cd_orgaoanterior VARCHAR(255) NULL,
-  ds_email VARCHAR(255) NULL,
+  ds_email TEXT NULL,
   dt_anomes VARCHAR(20) NULL,
   nm_orgao VARCHAR(255) NULL,
   nu_cpffunc VARCHAR(255) NULL,
@@ -25,7 +25,7 @@ CREATE TABLE IF NOT EXISTS Unid_orcamentaria (
   cd_orgao VARCHAR(255) NULL,
   cd_unidorcamentariaanterior VARCHAR(255) NULL,
   cd_unidorcamentariatc VARCHAR(255) NULL,
-  ds_email VARCHAR(255) NULL,
+  ds_email TEXT NULL,
   dt_anomes VARCHAR(20) NULL,
   fl_previdencia TINYINT(1) NULL,
   nm_unidorcamentaria VARCHAR(255) NULL,
@@ -33,19 +33,74 @@ CREATE TABLE IF NOT EXISTS Unid_orcamentaria (
   nu_telefone VARCHAR(255) NULL,
   PRIMARY KEY (nu_cnpj, dt_ano, cd_unidorcamentaria)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
-ALTER TABLE Programa ADD COLUMN IF NOT EXISTS ds_objetivo VARCHAR(255) NULL;
+ALTER TABLE Programa ADD COLUMN IF NOT EXISTS ds_objetivo TEXT NULL;
+CREATE TABLE IF NOT EXISTS Acao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  cd_acao VARCHAR(60) NOT NULL,
+  cd_acaosuperior VARCHAR(255) NULL,
+  cd_funcao VARCHAR(255) NULL,
+  cd_orgao VARCHAR(255) NULL,
+  cd_programa VARCHAR(255) NULL,
+  cd_subfuncao VARCHAR(255) NULL,
+  cd_unidorcamentaria VARCHAR(255) NULL,
+  ds_objetivo TEXT NULL,
+  dt_anomes VARCHAR(20) NULL,
+  nm_acao VARCHAR(255) NULL,
+  nm_produto VARCHAR(255) NULL,
+  qt_meta INT NULL,
+  sg_unidade VARCHAR(255) NULL,
+  tp_credito VARCHAR(255) NULL,
+  tp_educacaoinfantil VARCHAR(255) NULL,
+  tp_orcamento VARCHAR(255) NULL,
+  vl_ppa DECIMAL(18,2) NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, cd_acao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+ALTER TABLE Ppa_programa ADD COLUMN IF NOT EXISTS cd_areatematica INT NULL;
+ALTER TABLE Ppa_programa ADD COLUMN IF NOT EXISTS cd_eixoestruturante INT NULL;
+ALTER TABLE Ppa_programa ADD COLUMN IF NOT EXISTS cd_macroacao INT NULL;
+ALTER TABLE Ppa_programa ADD COLUMN IF NOT EXISTS ds_ementa TEXT NULL;
+ALTER TABLE Ppa_programa ADD COLUMN IF NOT EXISTS ds_publicoalvo TEXT NULL;
+ALTER TABLE Ppa_programa ADD COLUMN IF NOT EXISTS tp_programa VARCHAR(255) NULL;
+ALTER TABLE Ppa_programa ADD COLUMN IF NOT EXISTS vl_programa DECIMAL(18,2) NULL;
+CREATE TABLE IF NOT EXISTS Ppa_acao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_anoppa VARCHAR(20) NOT NULL,
+  cd_acao VARCHAR(60) NOT NULL,
+  cd_funcao VARCHAR(255) NULL,
+  cd_orgao VARCHAR(255) NULL,
+  cd_programa VARCHAR(255) NULL,
+  cd_subfuncao VARCHAR(255) NULL,
+  cd_unidorcamentaria VARCHAR(255) NULL,
+  fl_percentual TINYINT(1) NULL,
+  nm_acao VARCHAR(255) NULL,
+  nm_produto VARCHAR(255) NULL,
+  nu_percano1 DECIMAL(18,2) NULL,
+  nu_percano2 DECIMAL(18,2) NULL,
+  nu_percano3 DECIMAL(18,2) NULL,
+  qt_meta1 INT NULL,
+  qt_meta2 INT NULL,
+  qt_meta3 INT NULL,
+  qt_meta4 INT NULL,
+  sg_unidade VARCHAR(255) NULL,
+  vl_meta1 DECIMAL(18,2) NULL,
+  vl_meta2 DECIMAL(18,2) NULL,
+  vl_meta3 DECIMAL(18,2) NULL,
+  vl_meta4 DECIMAL(18,2) NULL,
+  PRIMARY KEY (nu_cnpj, dt_anoppa, cd_acao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
 DELIMITER $$
 
 DROP PROCEDURE IF EXISTS pi_Orgao$$
-CREATE PROCEDURE pi_Orgao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_orgaoanterior VARCHAR(255), IN ds_email VARCHAR(255), IN dt_anomes VARCHAR(20), IN nm_orgao VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_matricula VARCHAR(255), IN nu_telefone VARCHAR(255), IN tp_poder VARCHAR(255))
+CREATE PROCEDURE pi_Orgao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_orgaoanterior VARCHAR(255), IN ds_email TEXT, IN dt_anomes VARCHAR(20), IN nm_orgao VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_matricula VARCHAR(255), IN nu_telefone VARCHAR(255), IN tp_poder VARCHAR(255))
 BEGIN
   INSERT INTO Orgao (nu_cnpj, dt_ano, cd_orgao, cd_orgaoanterior, ds_email, dt_anomes, nm_orgao, nu_cpffunc, nu_fax, nu_matricula, nu_telefone, tp_poder)
   VALUES (nu_cnpj, dt_ano, cd_orgao, cd_orgaoanterior, ds_email, dt_anomes, nm_orgao, nu_cpffunc, nu_fax, nu_matricula, nu_telefone, tp_poder);
 END$$
 
 DROP PROCEDURE IF EXISTS pa_Orgao$$
-CREATE PROCEDURE pa_Orgao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_orgaoanterior VARCHAR(255), IN ds_email VARCHAR(255), IN dt_anomes VARCHAR(20), IN nm_orgao VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_matricula VARCHAR(255), IN nu_telefone VARCHAR(255), IN tp_poder VARCHAR(255))
+CREATE PROCEDURE pa_Orgao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_orgaoanterior VARCHAR(255), IN ds_email TEXT, IN dt_anomes VARCHAR(20), IN nm_orgao VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_matricula VARCHAR(255), IN nu_telefone VARCHAR(255), IN tp_poder VARCHAR(255))
 BEGIN
   UPDATE Orgao t SET
     t.cd_orgaoanterior = cd_orgaoanterior,
@@ -121,14 +176,14 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pi_Unid_orcamentaria$$
-CREATE PROCEDURE pi_Unid_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60), IN cd_orgao VARCHAR(255), IN cd_unidorcamentariaanterior VARCHAR(255), IN cd_unidorcamentariatc VARCHAR(255), IN ds_email VARCHAR(255), IN dt_anomes VARCHAR(20), IN fl_previdencia TINYINT(1), IN nm_unidorcamentaria VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_telefone VARCHAR(255))
+CREATE PROCEDURE pi_Unid_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60), IN cd_orgao VARCHAR(255), IN cd_unidorcamentariaanterior VARCHAR(255), IN cd_unidorcamentariatc VARCHAR(255), IN ds_email TEXT, IN dt_anomes VARCHAR(20), IN fl_previdencia TINYINT(1), IN nm_unidorcamentaria VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_telefone VARCHAR(255))
 BEGIN
   INSERT INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_unidorcamentaria, cd_orgao, cd_unidorcamentariaanterior, cd_unidorcamentariatc, ds_email, dt_anomes, fl_previdencia, nm_unidorcamentaria, nu_fax, nu_telefone)
   VALUES (nu_cnpj, dt_ano, cd_unidorcamentaria, cd_orgao, cd_unidorcamentariaanterior, cd_unidorcamentariatc, ds_email, dt_anomes, fl_previdencia, nm_unidorcamentaria, nu_fax, nu_telefone);
 END$$
 
 DROP PROCEDURE IF EXISTS pa_Unid_orcamentaria$$
-CREATE PROCEDURE pa_Unid_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60), IN cd_orgao VARCHAR(255), IN cd_unidorcamentariaanterior VARCHAR(255), IN cd_unidorcamentariatc VARCHAR(255), IN ds_email VARCHAR(255), IN dt_anomes VARCHAR(20), IN fl_previdencia TINYINT(1), IN nm_unidorcamentaria VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_telefone VARCHAR(255))
+CREATE PROCEDURE pa_Unid_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60), IN cd_orgao VARCHAR(255), IN cd_unidorcamentariaanterior VARCHAR(255), IN cd_unidorcamentariatc VARCHAR(255), IN ds_email TEXT, IN dt_anomes VARCHAR(20), IN fl_previdencia TINYINT(1), IN nm_unidorcamentaria VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_telefone VARCHAR(255))
 BEGIN
   UPDATE Unid_orcamentaria t SET
     t.cd_orgao = cd_orgao,
@@ -204,14 +259,14 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pi_Programa$$
-CREATE PROCEDURE pi_Programa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_programa VARCHAR(60), IN ds_objetivo VARCHAR(255), IN dt_anomes VARCHAR(20), IN nm_programa VARCHAR(255))
+CREATE PROCEDURE pi_Programa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_programa VARCHAR(60), IN ds_objetivo TEXT, IN dt_anomes VARCHAR(20), IN nm_programa VARCHAR(255))
 BEGIN
   INSERT INTO Programa (nu_cnpj, dt_ano, cd_programa, ds_objetivo, dt_anomes, nm_programa)
   VALUES (nu_cnpj, dt_ano, cd_programa, ds_objetivo, dt_anomes, nm_programa);
 END$$
 
 DROP PROCEDURE IF EXISTS pa_Programa$$
-CREATE PROCEDURE pa_Programa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_programa VARCHAR(60), IN ds_objetivo VARCHAR(255), IN dt_anomes VARCHAR(20), IN nm_programa VARCHAR(255))
+CREATE PROCEDURE pa_Programa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_programa VARCHAR(60), IN ds_objetivo TEXT, IN dt_anomes VARCHAR(20), IN nm_programa VARCHAR(255))
 BEGIN
   UPDATE Programa t SET
     t.ds_objetivo = ds_objetivo,
@@ -247,8 +302,290 @@ BEGIN
       AND (nm_programa IS NULL OR t.nm_programa = nm_programa));
 END$$
 
+DROP PROCEDURE IF EXISTS pa_Acao$$
+CREATE PROCEDURE pa_Acao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_acaosuperior VARCHAR(255), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN ds_objetivo TEXT, IN dt_anomes VARCHAR(20), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN qt_meta INT, IN sg_unidade VARCHAR(255), IN tp_credito VARCHAR(255), IN tp_educacaoinfantil VARCHAR(255), IN tp_orcamento VARCHAR(255), IN vl_ppa DECIMAL(18,2))
+BEGIN
+  UPDATE Acao t SET
+    t.cd_acaosuperior = cd_acaosuperior,
+    t.cd_funcao = cd_funcao,
+    t.cd_orgao = cd_orgao,
+    t.cd_programa = cd_programa,
+    t.cd_subfuncao = cd_subfuncao,
+    t.cd_unidorcamentaria = cd_unidorcamentaria,
+    t.ds_objetivo = ds_objetivo,
+    t.dt_anomes = dt_anomes,
+    t.nm_acao = nm_acao,
+    t.nm_produto = nm_produto,
+    t.qt_meta = qt_meta,
+    t.sg_unidade = sg_unidade,
+    t.tp_credito = tp_credito,
+    t.tp_educacaoinfantil = tp_educacaoinfantil,
+    t.tp_orcamento = tp_orcamento,
+    t.vl_ppa = vl_ppa
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_acao = cd_acao;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Acao$$
+CREATE PROCEDURE pc_Acao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_acao VARCHAR(255), IN cd_acaosuperior VARCHAR(255), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN ds_objetivo VARCHAR(255), IN dt_anomes VARCHAR(255), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN qt_meta VARCHAR(255), IN sg_unidade VARCHAR(255), IN tp_credito VARCHAR(255), IN tp_educacaoinfantil VARCHAR(255), IN tp_orcamento VARCHAR(255), IN vl_ppa VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Acao t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (cd_acao IS NULL OR t.cd_acao = cd_acao)
+    AND (cd_acaosuperior IS NULL OR t.cd_acaosuperior = cd_acaosuperior)
+    AND (cd_funcao IS NULL OR t.cd_funcao = cd_funcao)
+    AND (cd_orgao IS NULL OR t.cd_orgao = cd_orgao)
+    AND (cd_programa IS NULL OR t.cd_programa = cd_programa)
+    AND (cd_subfuncao IS NULL OR t.cd_subfuncao = cd_subfuncao)
+    AND (cd_unidorcamentaria IS NULL OR t.cd_unidorcamentaria = cd_unidorcamentaria)
+    AND (ds_objetivo IS NULL OR t.ds_objetivo = ds_objetivo)
+    AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+    AND (nm_acao IS NULL OR t.nm_acao = nm_acao)
+    AND (nm_produto IS NULL OR t.nm_produto = nm_produto)
+    AND (qt_meta IS NULL OR t.qt_meta = qt_meta)
+    AND (sg_unidade IS NULL OR t.sg_unidade = sg_unidade)
+    AND (tp_credito IS NULL OR t.tp_credito = tp_credito)
+    AND (tp_educacaoinfantil IS NULL OR t.tp_educacaoinfantil = tp_educacaoinfantil)
+    AND (tp_orcamento IS NULL OR t.tp_orcamento = tp_orcamento)
+    AND (vl_ppa IS NULL OR t.vl_ppa = vl_ppa)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_acao, t.nm_acao, t.nm_produto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.dt_ano, t.cd_acao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Acao_Existe$$
+CREATE FUNCTION pc_Acao_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), cd_acao VARCHAR(255), cd_acaosuperior VARCHAR(255), cd_funcao VARCHAR(255), cd_orgao VARCHAR(255), cd_programa VARCHAR(255), cd_subfuncao VARCHAR(255), cd_unidorcamentaria VARCHAR(255), ds_objetivo VARCHAR(255), dt_anomes VARCHAR(255), nm_acao VARCHAR(255), nm_produto VARCHAR(255), qt_meta VARCHAR(255), sg_unidade VARCHAR(255), tp_credito VARCHAR(255), tp_educacaoinfantil VARCHAR(255), tp_orcamento VARCHAR(255), vl_ppa VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Acao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (cd_acao IS NULL OR t.cd_acao = cd_acao)
+      AND (cd_acaosuperior IS NULL OR t.cd_acaosuperior = cd_acaosuperior)
+      AND (cd_funcao IS NULL OR t.cd_funcao = cd_funcao)
+      AND (cd_orgao IS NULL OR t.cd_orgao = cd_orgao)
+      AND (cd_programa IS NULL OR t.cd_programa = cd_programa)
+      AND (cd_subfuncao IS NULL OR t.cd_subfuncao = cd_subfuncao)
+      AND (cd_unidorcamentaria IS NULL OR t.cd_unidorcamentaria = cd_unidorcamentaria)
+      AND (ds_objetivo IS NULL OR t.ds_objetivo = ds_objetivo)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (nm_acao IS NULL OR t.nm_acao = nm_acao)
+      AND (nm_produto IS NULL OR t.nm_produto = nm_produto)
+      AND (qt_meta IS NULL OR t.qt_meta = qt_meta)
+      AND (sg_unidade IS NULL OR t.sg_unidade = sg_unidade)
+      AND (tp_credito IS NULL OR t.tp_credito = tp_credito)
+      AND (tp_educacaoinfantil IS NULL OR t.tp_educacaoinfantil = tp_educacaoinfantil)
+      AND (tp_orcamento IS NULL OR t.tp_orcamento = tp_orcamento)
+      AND (vl_ppa IS NULL OR t.vl_ppa = vl_ppa));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Ppa_programa$$
+CREATE PROCEDURE pi_Ppa_programa(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60), IN cd_areatematica INT, IN cd_eixoestruturante INT, IN cd_macroacao INT, IN ds_ementa TEXT, IN ds_publicoalvo TEXT, IN nm_programa VARCHAR(255), IN tp_programa VARCHAR(255), IN vl_programa DECIMAL(18,2))
+BEGIN
+  INSERT INTO Ppa_programa (nu_cnpj, dt_anoppa, cd_programa, cd_areatematica, cd_eixoestruturante, cd_macroacao, ds_ementa, ds_publicoalvo, nm_programa, tp_programa, vl_programa)
+  VALUES (nu_cnpj, dt_anoppa, cd_programa, cd_areatematica, cd_eixoestruturante, cd_macroacao, ds_ementa, ds_publicoalvo, nm_programa, tp_programa, vl_programa);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ppa_programa$$
+CREATE PROCEDURE pa_Ppa_programa(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60), IN cd_areatematica INT, IN cd_eixoestruturante INT, IN cd_macroacao INT, IN ds_ementa TEXT, IN ds_publicoalvo TEXT, IN nm_programa VARCHAR(255), IN tp_programa VARCHAR(255), IN vl_programa DECIMAL(18,2))
+BEGIN
+  UPDATE Ppa_programa t SET
+    t.cd_areatematica = cd_areatematica,
+    t.cd_eixoestruturante = cd_eixoestruturante,
+    t.cd_macroacao = cd_macroacao,
+    t.ds_ementa = ds_ementa,
+    t.ds_publicoalvo = ds_publicoalvo,
+    t.nm_programa = nm_programa,
+    t.tp_programa = tp_programa,
+    t.vl_programa = vl_programa
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoppa = dt_anoppa AND t.cd_programa = cd_programa;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Ppa_programa_Existe$$
+CREATE FUNCTION pc_Ppa_programa_Existe(nu_cnpj VARCHAR(255), dt_anoppa VARCHAR(255), cd_programa VARCHAR(255), cd_areatematica VARCHAR(255), cd_eixoestruturante VARCHAR(255), cd_macroacao VARCHAR(255), ds_ementa VARCHAR(255), ds_publicoalvo VARCHAR(255), nm_programa VARCHAR(255), tp_programa VARCHAR(255), vl_programa VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Ppa_programa t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+      AND (cd_programa IS NULL OR t.cd_programa = cd_programa)
+      AND (cd_areatematica IS NULL OR t.cd_areatematica = cd_areatematica)
+      AND (cd_eixoestruturante IS NULL OR t.cd_eixoestruturante = cd_eixoestruturante)
+      AND (cd_macroacao IS NULL OR t.cd_macroacao = cd_macroacao)
+      AND (ds_ementa IS NULL OR t.ds_ementa = ds_ementa)
+      AND (ds_publicoalvo IS NULL OR t.ds_publicoalvo = ds_publicoalvo)
+      AND (nm_programa IS NULL OR t.nm_programa = nm_programa)
+      AND (tp_programa IS NULL OR t.tp_programa = tp_programa)
+      AND (vl_programa IS NULL OR t.vl_programa = vl_programa));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Ppa_acao$$
+CREATE PROCEDURE pi_Ppa_acao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN fl_percentual TINYINT(1), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN nu_percano1 DECIMAL(18,2), IN nu_percano2 DECIMAL(18,2), IN nu_percano3 DECIMAL(18,2), IN qt_meta1 INT, IN qt_meta2 INT, IN qt_meta3 INT, IN qt_meta4 INT, IN sg_unidade VARCHAR(255), IN vl_meta1 DECIMAL(18,2), IN vl_meta2 DECIMAL(18,2), IN vl_meta3 DECIMAL(18,2), IN vl_meta4 DECIMAL(18,2))
+BEGIN
+  INSERT INTO Ppa_acao (nu_cnpj, dt_anoppa, cd_acao, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, fl_percentual, nm_acao, nm_produto, nu_percano1, nu_percano2, nu_percano3, qt_meta1, qt_meta2, qt_meta3, qt_meta4, sg_unidade, vl_meta1, vl_meta2, vl_meta3, vl_meta4)
+  VALUES (nu_cnpj, dt_anoppa, cd_acao, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, fl_percentual, nm_acao, nm_produto, nu_percano1, nu_percano2, nu_percano3, qt_meta1, qt_meta2, qt_meta3, qt_meta4, sg_unidade, vl_meta1, vl_meta2, vl_meta3, vl_meta4);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ppa_acao$$
+CREATE PROCEDURE pa_Ppa_acao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN fl_percentual TINYINT(1), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN nu_percano1 DECIMAL(18,2), IN nu_percano2 DECIMAL(18,2), IN nu_percano3 DECIMAL(18,2), IN qt_meta1 INT, IN qt_meta2 INT, IN qt_meta3 INT, IN qt_meta4 INT, IN sg_unidade VARCHAR(255), IN vl_meta1 DECIMAL(18,2), IN vl_meta2 DECIMAL(18,2), IN vl_meta3 DECIMAL(18,2), IN vl_meta4 DECIMAL(18,2))
+BEGIN
+  UPDATE Ppa_acao t SET
+    t.cd_funcao = cd_funcao,
+    t.cd_orgao = cd_orgao,
+    t.cd_programa = cd_programa,
+    t.cd_subfuncao = cd_subfuncao,
+    t.cd_unidorcamentaria = cd_unidorcamentaria,
+    t.fl_percentual = fl_percentual,
+    t.nm_acao = nm_acao,
+    t.nm_produto = nm_produto,
+    t.nu_percano1 = nu_percano1,
+    t.nu_percano2 = nu_percano2,
+    t.nu_percano3 = nu_percano3,
+    t.qt_meta1 = qt_meta1,
+    t.qt_meta2 = qt_meta2,
+    t.qt_meta3 = qt_meta3,
+    t.qt_meta4 = qt_meta4,
+    t.sg_unidade = sg_unidade,
+    t.vl_meta1 = vl_meta1,
+    t.vl_meta2 = vl_meta2,
+    t.vl_meta3 = vl_meta3,
+    t.vl_meta4 = vl_meta4
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoppa = dt_anoppa AND t.cd_acao = cd_acao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ppa_acao$$
+CREATE PROCEDURE pe_Ppa_acao(IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255), IN cd_acao VARCHAR(255), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN fl_percentual VARCHAR(255), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN nu_percano1 VARCHAR(255), IN nu_percano2 VARCHAR(255), IN nu_percano3 VARCHAR(255), IN qt_meta1 VARCHAR(255), IN qt_meta2 VARCHAR(255), IN qt_meta3 VARCHAR(255), IN qt_meta4 VARCHAR(255), IN sg_unidade VARCHAR(255), IN vl_meta1 VARCHAR(255), IN vl_meta2 VARCHAR(255), IN vl_meta3 VARCHAR(255), IN vl_meta4 VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_anoppa IS NOT NULL OR cd_acao IS NOT NULL OR cd_funcao IS NOT NULL OR cd_orgao IS NOT NULL OR cd_programa IS NOT NULL OR cd_subfuncao IS NOT NULL OR cd_unidorcamentaria IS NOT NULL OR fl_percentual IS NOT NULL OR nm_acao IS NOT NULL OR nm_produto IS NOT NULL OR nu_percano1 IS NOT NULL OR nu_percano2 IS NOT NULL OR nu_percano3 IS NOT NULL OR qt_meta1 IS NOT NULL OR qt_meta2 IS NOT NULL OR qt_meta3 IS NOT NULL OR qt_meta4 IS NOT NULL OR sg_unidade IS NOT NULL OR vl_meta1 IS NOT NULL OR vl_meta2 IS NOT NULL OR vl_meta3 IS NOT NULL OR vl_meta4 IS NOT NULL THEN
+    DELETE t FROM Ppa_acao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+      AND (cd_acao IS NULL OR t.cd_acao = cd_acao)
+      AND (cd_funcao IS NULL OR t.cd_funcao = cd_funcao)
+      AND (cd_orgao IS NULL OR t.cd_orgao = cd_orgao)
+      AND (cd_programa IS NULL OR t.cd_programa = cd_programa)
+      AND (cd_subfuncao IS NULL OR t.cd_subfuncao = cd_subfuncao)
+      AND (cd_unidorcamentaria IS NULL OR t.cd_unidorcamentaria = cd_unidorcamentaria)
+      AND (fl_percentual IS NULL OR t.fl_percentual = ix_bit(fl_percentual))
+      AND (nm_acao IS NULL OR t.nm_acao = nm_acao)
+      AND (nm_produto IS NULL OR t.nm_produto = nm_produto)
+      AND (nu_percano1 IS NULL OR t.nu_percano1 = nu_percano1)
+      AND (nu_percano2 IS NULL OR t.nu_percano2 = nu_percano2)
+      AND (nu_percano3 IS NULL OR t.nu_percano3 = nu_percano3)
+      AND (qt_meta1 IS NULL OR t.qt_meta1 = qt_meta1)
+      AND (qt_meta2 IS NULL OR t.qt_meta2 = qt_meta2)
+      AND (qt_meta3 IS NULL OR t.qt_meta3 = qt_meta3)
+      AND (qt_meta4 IS NULL OR t.qt_meta4 = qt_meta4)
+      AND (sg_unidade IS NULL OR t.sg_unidade = sg_unidade)
+      AND (vl_meta1 IS NULL OR t.vl_meta1 = vl_meta1)
+      AND (vl_meta2 IS NULL OR t.vl_meta2 = vl_meta2)
+      AND (vl_meta3 IS NULL OR t.vl_meta3 = vl_meta3)
+      AND (vl_meta4 IS NULL OR t.vl_meta4 = vl_meta4);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Ppa_acao$$
+CREATE PROCEDURE pc_Ppa_acao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255), IN cd_acao VARCHAR(255), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN fl_percentual VARCHAR(255), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN nu_percano1 VARCHAR(255), IN nu_percano2 VARCHAR(255), IN nu_percano3 VARCHAR(255), IN qt_meta1 VARCHAR(255), IN qt_meta2 VARCHAR(255), IN qt_meta3 VARCHAR(255), IN qt_meta4 VARCHAR(255), IN sg_unidade VARCHAR(255), IN vl_meta1 VARCHAR(255), IN vl_meta2 VARCHAR(255), IN vl_meta3 VARCHAR(255), IN vl_meta4 VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Ppa_acao t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+    AND (cd_acao IS NULL OR t.cd_acao = cd_acao)
+    AND (cd_funcao IS NULL OR t.cd_funcao = cd_funcao)
+    AND (cd_orgao IS NULL OR t.cd_orgao = cd_orgao)
+    AND (cd_programa IS NULL OR t.cd_programa = cd_programa)
+    AND (cd_subfuncao IS NULL OR t.cd_subfuncao = cd_subfuncao)
+    AND (cd_unidorcamentaria IS NULL OR t.cd_unidorcamentaria = cd_unidorcamentaria)
+    AND (fl_percentual IS NULL OR t.fl_percentual = ix_bit(fl_percentual))
+    AND (nm_acao IS NULL OR t.nm_acao = nm_acao)
+    AND (nm_produto IS NULL OR t.nm_produto = nm_produto)
+    AND (nu_percano1 IS NULL OR t.nu_percano1 = nu_percano1)
+    AND (nu_percano2 IS NULL OR t.nu_percano2 = nu_percano2)
+    AND (nu_percano3 IS NULL OR t.nu_percano3 = nu_percano3)
+    AND (qt_meta1 IS NULL OR t.qt_meta1 = qt_meta1)
+    AND (qt_meta2 IS NULL OR t.qt_meta2 = qt_meta2)
+    AND (qt_meta3 IS NULL OR t.qt_meta3 = qt_meta3)
+    AND (qt_meta4 IS NULL OR t.qt_meta4 = qt_meta4)
+    AND (sg_unidade IS NULL OR t.sg_unidade = sg_unidade)
+    AND (vl_meta1 IS NULL OR t.vl_meta1 = vl_meta1)
+    AND (vl_meta2 IS NULL OR t.vl_meta2 = vl_meta2)
+    AND (vl_meta3 IS NULL OR t.vl_meta3 = vl_meta3)
+    AND (vl_meta4 IS NULL OR t.vl_meta4 = vl_meta4)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_acao, t.nm_acao, t.nm_produto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.dt_anoppa, t.cd_acao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Ppa_acao_Existe$$
+CREATE FUNCTION pc_Ppa_acao_Existe(nu_cnpj VARCHAR(255), dt_anoppa VARCHAR(255), cd_acao VARCHAR(255), cd_funcao VARCHAR(255), cd_orgao VARCHAR(255), cd_programa VARCHAR(255), cd_subfuncao VARCHAR(255), cd_unidorcamentaria VARCHAR(255), fl_percentual VARCHAR(255), nm_acao VARCHAR(255), nm_produto VARCHAR(255), nu_percano1 VARCHAR(255), nu_percano2 VARCHAR(255), nu_percano3 VARCHAR(255), qt_meta1 VARCHAR(255), qt_meta2 VARCHAR(255), qt_meta3 VARCHAR(255), qt_meta4 VARCHAR(255), sg_unidade VARCHAR(255), vl_meta1 VARCHAR(255), vl_meta2 VARCHAR(255), vl_meta3 VARCHAR(255), vl_meta4 VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Ppa_acao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+      AND (cd_acao IS NULL OR t.cd_acao = cd_acao)
+      AND (cd_funcao IS NULL OR t.cd_funcao = cd_funcao)
+      AND (cd_orgao IS NULL OR t.cd_orgao = cd_orgao)
+      AND (cd_programa IS NULL OR t.cd_programa = cd_programa)
+      AND (cd_subfuncao IS NULL OR t.cd_subfuncao = cd_subfuncao)
+      AND (cd_unidorcamentaria IS NULL OR t.cd_unidorcamentaria = cd_unidorcamentaria)
+      AND (fl_percentual IS NULL OR t.fl_percentual = ix_bit(fl_percentual))
+      AND (nm_acao IS NULL OR t.nm_acao = nm_acao)
+      AND (nm_produto IS NULL OR t.nm_produto = nm_produto)
+      AND (nu_percano1 IS NULL OR t.nu_percano1 = nu_percano1)
+      AND (nu_percano2 IS NULL OR t.nu_percano2 = nu_percano2)
+      AND (nu_percano3 IS NULL OR t.nu_percano3 = nu_percano3)
+      AND (qt_meta1 IS NULL OR t.qt_meta1 = qt_meta1)
+      AND (qt_meta2 IS NULL OR t.qt_meta2 = qt_meta2)
+      AND (qt_meta3 IS NULL OR t.qt_meta3 = qt_meta3)
+      AND (qt_meta4 IS NULL OR t.qt_meta4 = qt_meta4)
+      AND (sg_unidade IS NULL OR t.sg_unidade = sg_unidade)
+      AND (vl_meta1 IS NULL OR t.vl_meta1 = vl_meta1)
+      AND (vl_meta2 IS NULL OR t.vl_meta2 = vl_meta2)
+      AND (vl_meta3 IS NULL OR t.vl_meta3 = vl_meta3)
+      AND (vl_meta4 IS NULL OR t.vl_meta4 = vl_meta4));
+END$$
+
 DELIMITER ;
 -- </gerado>
+
+-- Dotação da ação (quadro de detalhamento da despesa): elemento e fonte de recurso, com o valor inicial do orçamento.
+CREATE TABLE IF NOT EXISTS Dotacao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  cd_acao VARCHAR(60) NOT NULL,
+  cd_itemdespesa VARCHAR(60) NOT NULL,
+  cd_fonterecurso VARCHAR(60) NOT NULL,
+  sg_uf VARCHAR(20) NULL,
+  vl_saldoinicial DECIMAL(18,2) NULL,
+  dt_anomes VARCHAR(20) NULL,
+  tp_fundeb VARCHAR(20) NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, cd_fonterecurso)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+-- Indicadores do programa do PPA (aba Indicadores de frmCadPPAPrograma).
+CREATE TABLE IF NOT EXISTS Ppa_programaindicador (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_anoppa VARCHAR(20) NOT NULL,
+  cd_programa VARCHAR(60) NOT NULL,
+  cd_indicador INT NOT NULL,
+  dt_anoref VARCHAR(20) NULL,
+  nu_indiceref DECIMAL(18,2) NULL,
+  nu_indiceatual DECIMAL(18,2) NULL,
+  PRIMARY KEY (nu_cnpj, dt_anoppa, cd_programa, cd_indicador)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+-- Metas do programa do PPA por objetivo e região (aba Região/Objetivo de frmCadPPAPrograma).
+CREATE TABLE IF NOT EXISTS Ppa_programaobjetivoregiao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_anoppa VARCHAR(20) NOT NULL,
+  cd_programa VARCHAR(60) NOT NULL,
+  cd_objetivo INT NOT NULL,
+  cd_regiao INT NOT NULL,
+  sg_unidade VARCHAR(60) NULL,
+  nu_quantidade DECIMAL(18,2) NULL,
+  PRIMARY KEY (nu_cnpj, dt_anoppa, cd_programa, cd_objetivo, cd_regiao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
 DELIMITER $$
 
@@ -258,17 +595,6 @@ CREATE FUNCTION ix_naLista(lista VARCHAR(4000), codigo VARCHAR(255)) RETURNS INT
 DETERMINISTIC
 BEGIN
   RETURN lista IS NULL OR lista = '' OR INSTR(CONCAT('|', lista), CONCAT('|', codigo, '|')) > 0;
-END$$
-
--- Parâmetros da unidade gestora no exercício (Parametros.Consultar: o mês de referência que as telas conferem).
-DROP PROCEDURE IF EXISTS pc_Parametros$$
-CREATE PROCEDURE pc_Parametros(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
-BEGIN
-  SELECT t.*
-    FROM Parametros t
-   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-   ORDER BY t.nu_cnpj, t.dt_ano;
 END$$
 
 -- ===================================================================================== estrutura do orçamento
@@ -378,6 +704,386 @@ BEGIN
   UPDATE Programa p SET p.cd_programa = novo_numero WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.cd_programa = cd_programa;
   UPDATE Acao a SET a.cd_programa = novo_numero WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_programa = cd_programa;
   RETURN 1;
+END$$
+
+-- ===================================================================================== elemento de despesa
+-- Elementos de despesa do exercício com o elemento do Tribunal de Contas a que correspondem (consulta de
+-- frmCadElementoDespesa e listas das telas; fl_acaoDotacao = 1: só os que recebem lançamento, os da dotação).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsItemDespesa$$
+CREATE PROCEDURE pd_Contabilidade_ConsItemDespesa(IN busca VARCHAR(255), IN fl_controleEventoPcasp TINYINT(1), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemDespesa VARCHAR(60), IN fl_acaoDotacao TINYINT(1))
+BEGIN
+  SELECT i.cd_itemdespesa AS cd_itemDespesa, i.nm_itemdespesa AS nm_itemDespesa, i.fl_recebelanc AS fl_recebeLanc,
+         i.cd_itemdespesatc AS cd_itemDespesaTC, tc.nm_itemdespesatc AS nm_itemDespesaTC, tc.fl_recebelanc AS fl_recebeLancTc,
+         i.nu_cnpj, i.dt_ano, i.sg_uf
+    FROM Item_despesa i
+    LEFT JOIN Item_despesa_tc tc ON tc.sg_uf = i.sg_uf AND tc.cd_itemdespesatc = i.cd_itemdespesatc
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+     AND (cd_itemDespesa IS NULL OR cd_itemDespesa = '' OR i.cd_itemdespesa = cd_itemDespesa)
+     AND (IFNULL(fl_acaoDotacao, 0) = 0 OR i.fl_recebelanc = 'S')
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', i.cd_itemdespesa, i.nm_itemdespesa) LIKE CONCAT('%', busca, '%'))
+   ORDER BY i.cd_itemdespesa;
+END$$
+
+-- Elementos de despesa do Tribunal de Contas do estado, ativos na data, da mesma categoria (primeiro dígito) do elemento.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsItemDespesaTc$$
+CREATE PROCEDURE pd_Contabilidade_ConsItemDespesaTc(IN busca VARCHAR(255), IN dt_desativacao VARCHAR(30), IN sg_uf VARCHAR(20), IN cd_itemdespesatc VARCHAR(60), IN cd_item VARCHAR(60))
+BEGIN
+  SELECT tc.cd_itemdespesatc, tc.nm_itemdespesatc, tc.fl_recebelanc
+    FROM Item_despesa_tc tc
+   WHERE tc.sg_uf = sg_uf
+     AND (cd_itemdespesatc IS NULL OR cd_itemdespesatc = '' OR tc.cd_itemdespesatc = cd_itemdespesatc)
+     AND (cd_item IS NULL OR cd_item = '' OR tc.cd_itemdespesatc LIKE CONCAT(cd_item, '%'))
+     AND (tc.dt_desativacao IS NULL OR dt_desativacao IS NULL OR tc.dt_desativacao > ix_data(dt_desativacao))
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', tc.cd_itemdespesatc, tc.nm_itemdespesatc) LIKE CONCAT('%', busca, '%'))
+   ORDER BY tc.cd_itemdespesatc;
+END$$
+
+-- Elementos do Tribunal de Contas que recebem a execução (analíticos), para a consulta de correspondência.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsItemDespesaExecucao$$
+CREATE PROCEDURE pd_Contabilidade_ConsItemDespesaExecucao(IN busca VARCHAR(255), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT tc.cd_itemdespesatc AS cd_itemdespesaExecucao, tc.nm_itemdespesatc AS nm_itemdespesaExecucao, tc.fl_recebelanc
+    FROM Item_despesa_tc tc
+   WHERE tc.sg_uf = sg_uf AND tc.fl_recebelanc = 'S' AND tc.dt_desativacao IS NULL
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', tc.cd_itemdespesatc, tc.nm_itemdespesatc) LIKE CONCAT('%', busca, '%'))
+   ORDER BY tc.cd_itemdespesatc;
+END$$
+
+-- O elemento incluído na unidade gestora vale também para os fundos dela (unidades que a têm por superior).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ReplicarItemDespesaParaFundos$$
+CREATE PROCEDURE pd_Contabilidade_ReplicarItemDespesaParaFundos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemDespesa VARCHAR(60))
+BEGIN
+  INSERT INTO Item_despesa (nu_cnpj, dt_ano, cd_itemdespesa, nm_itemdespesa, fl_recebelanc, sg_uf, cd_itemdespesatc)
+  SELECT ug.nu_cnpj, i.dt_ano, i.cd_itemdespesa, i.nm_itemdespesa, i.fl_recebelanc, i.sg_uf, i.cd_itemdespesatc
+    FROM Item_despesa i
+    JOIN Unid_gestora ug ON ug.nu_cnpjsuperior = i.nu_cnpj
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_itemdespesa = cd_itemDespesa
+     AND NOT EXISTS (SELECT 1 FROM Item_despesa f WHERE f.nu_cnpj = ug.nu_cnpj AND f.dt_ano = i.dt_ano AND f.cd_itemdespesa = i.cd_itemdespesa);
+END$$
+
+-- Exclusão do elemento de despesa do exercício: recusada se alguma dotação o usa.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ExcluirItemDespesa$$
+CREATE PROCEDURE pd_Contabilidade_ExcluirItemDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemdespesa VARCHAR(60))
+BEGIN
+  IF EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_itemdespesa = cd_itemdespesa) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Elemento de despesa utilizado em dotação. Não é possível excluir.';
+  END IF;
+  DELETE i FROM Item_despesa i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_itemdespesa = cd_itemdespesa;
+END$$
+
+
+-- ===================================================================================== ação e dotação
+-- Valor em texto no formato das telas ("1.234,56", "1234,56" ou "1234.56") para DECIMAL.
+DROP FUNCTION IF EXISTS ix_valor$$
+CREATE FUNCTION ix_valor(valor VARCHAR(255)) RETURNS DECIMAL(18,2)
+DETERMINISTIC
+BEGIN
+  SET valor = TRIM(REPLACE(REPLACE(valor, 'R$', ''), ' ', ''));
+  IF valor IS NULL OR valor = '' THEN
+    RETURN NULL;
+  END IF;
+  IF LOCATE(',', valor) > 0 THEN
+    SET valor = REPLACE(REPLACE(valor, '.', ''), ',', '.');
+  END IF;
+  RETURN CAST(valor AS DECIMAL(18,2));
+END$$
+
+-- Ação do exercício; a ação padronizada (da unidade superior) chega sem código e recebe o próximo do exercício.
+DROP PROCEDURE IF EXISTS pi_Acao$$
+CREATE PROCEDURE pi_Acao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), INOUT cd_acao VARCHAR(60), IN cd_acaosuperior VARCHAR(255), IN cd_funcao VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_programa VARCHAR(255), IN cd_subfuncao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN ds_objetivo TEXT, IN dt_anomes VARCHAR(20), IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN qt_meta INT, IN sg_unidade VARCHAR(255), IN tp_credito VARCHAR(255), IN tp_educacaoinfantil VARCHAR(255), IN tp_orcamento VARCHAR(255), IN vl_ppa DECIMAL(18,2))
+BEGIN
+  IF IFNULL(cd_acao, '') = '' THEN
+    SELECT LPAD(IFNULL(MAX(CAST(t.cd_acao AS UNSIGNED)), 0) + 1, 4, '0') INTO cd_acao FROM Acao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Acao (nu_cnpj, dt_ano, cd_acao, cd_acaosuperior, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, ds_objetivo, dt_anomes, nm_acao, nm_produto, qt_meta, sg_unidade, tp_credito, tp_educacaoinfantil, tp_orcamento, vl_ppa)
+  VALUES (nu_cnpj, dt_ano, cd_acao, cd_acaosuperior, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, ds_objetivo, dt_anomes, nm_acao, nm_produto, qt_meta, sg_unidade, tp_credito, tp_educacaoinfantil, tp_orcamento, vl_ppa);
+END$$
+
+-- Exclusão da ação com as suas dotações.
+DROP PROCEDURE IF EXISTS pe_Acao$$
+CREATE PROCEDURE pe_Acao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  DELETE d FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao;
+  DELETE a FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_acao = cd_acao;
+END$$
+
+-- Dotação da ação: uma linha da grade de frmCadAcaoDotacao (os nomes e a marcação da grade vêm junto e não se gravam).
+DROP PROCEDURE IF EXISTS pi_acao_dotacao$$
+CREATE PROCEDURE pi_acao_dotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN chkItem VARCHAR(20), IN sg_uf VARCHAR(20), IN cd_itemDespesa VARCHAR(60), IN nm_itemDespesa VARCHAR(255), IN cd_fonteRecurso VARCHAR(60), IN nm_fonteRecurso VARCHAR(255), IN vl_saldoInicial VARCHAR(60), IN dt_anoMes VARCHAR(20), IN tp_fundeb VARCHAR(20))
+BEGIN
+  INSERT INTO Dotacao (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, cd_fonterecurso, sg_uf, vl_saldoinicial, dt_anomes, tp_fundeb)
+  VALUES (nu_cnpj, dt_ano, cd_acao, cd_itemDespesa, cd_fonteRecurso, sg_uf, IFNULL(ix_valor(vl_saldoInicial), 0), dt_anoMes, NULLIF(tp_fundeb, ''));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_acao_dotacao$$
+CREATE PROCEDURE pe_acao_dotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  DELETE d FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao;
+END$$
+
+-- Alteração da ação: as dotações saem para entrar de novo as da grade (Acao.AtualizarDotacao).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_AtualizarDotacao$$
+CREATE PROCEDURE pd_Contabilidade_AtualizarDotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  DELETE d FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao;
+END$$
+
+-- Dotações da ação com os nomes do elemento e da fonte, nas colunas da grade de frmCadAcaoDotacao.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterDotacaoCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ObterDotacaoCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  SELECT d.sg_uf, d.cd_itemdespesa AS cd_itemDespesa, i.nm_itemdespesa AS nm_itemDespesa,
+         d.cd_fonterecurso AS cd_fonteRecurso, f.nm_fonterecurso AS nm_fonteRecurso,
+         d.vl_saldoinicial AS vl_saldoInicial, d.dt_anomes AS dt_anoMes, d.tp_fundeb
+    FROM Dotacao d
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = d.sg_uf AND f.cd_fonterecurso = d.cd_fonterecurso
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao
+   ORDER BY d.cd_itemdespesa, d.cd_fonterecurso;
+END$$
+
+-- Ações do exercício com os nomes da classificação e o total das dotações (consulta de frmCadAcaoDotacao).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsAcaoCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ConsAcaoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000))
+BEGIN
+  SELECT a.*, IFNULL(a.cd_acaosuperior, a.cd_acao) AS cd_acaoDsp, o.nm_orgao AS nm_Orgao, u.nm_unidorcamentaria AS nm_UnidOrcamentaria,
+         fu.nm_funcao AS nm_Funcao, sf.nm_subfuncao AS nm_Subfuncao, p.nm_programa AS nm_Programa, a.vl_ppa AS vl_PPA,
+         (SELECT IFNULL(SUM(d.vl_saldoinicial), 0) FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao) AS vl_TotalAcao
+    FROM Acao a
+    LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Funcao fu ON fu.cd_funcao = a.cd_funcao
+    LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
+    LEFT JOIN Programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.cd_programa = a.cd_programa
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+     AND (cd_acao IS NULL OR a.cd_acao = cd_acao)
+     AND ix_naLista(orgaos, a.cd_orgao) AND ix_naLista(unidOrcs, a.cd_unidorcamentaria)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.cd_acaosuperior, a.nm_acao) LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.cd_acao;
+END$$
+
+-- Lista de ações das telas (fl_semSuperior = 1: só as autônomas; cd_acaoSuperior: a ação padronizada).
+DROP PROCEDURE IF EXISTS pd_ConsAcao$$
+CREATE PROCEDURE pd_ConsAcao(IN dt_movimento VARCHAR(30), IN fl_semSuperior TINYINT(1), IN busca VARCHAR(255), IN dt_anomes VARCHAR(20), IN cd_acao VARCHAR(60), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000), IN cd_acaoSuperior VARCHAR(60))
+BEGIN
+  SELECT a.cd_acao, a.cd_acaosuperior AS cd_acaoSuperior, a.nm_acao, a.ds_objetivo, a.cd_funcao, a.cd_orgao, a.cd_unidorcamentaria,
+         a.cd_subfuncao, a.cd_programa, sf.nm_subfuncao AS nm_subFuncao, p.nm_programa, fu.nm_funcao,
+         u.nm_unidorcamentaria AS nm_unidOrcamentaria, o.nm_orgao, a.tp_credito, a.tp_orcamento, a.qt_meta, a.nm_produto,
+         a.sg_unidade, a.vl_ppa AS vl_PPA,
+         (SELECT IFNULL(SUM(d.vl_saldoinicial), 0) FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao) AS vl_totalAcao,
+         IFNULL(a.cd_acaosuperior, a.cd_acao) AS cd_acaoDsp, a.dt_anomes,
+         EXISTS (SELECT 1 FROM Acao x WHERE x.nu_cnpj = a.nu_cnpj AND x.dt_ano = a.dt_ano AND x.cd_acaosuperior = a.cd_acao) AS fl_existePadronizada
+    FROM Acao a
+    LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Funcao fu ON fu.cd_funcao = a.cd_funcao
+    LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
+    LEFT JOIN Programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.cd_programa = a.cd_programa
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+     AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
+     AND (cd_acaoSuperior IS NULL OR cd_acaoSuperior = '' OR a.cd_acaosuperior = cd_acaoSuperior)
+     AND (IFNULL(fl_semSuperior, 0) = 0 OR a.cd_acaosuperior IS NULL)
+     AND (dt_anomes IS NULL OR dt_anomes = '' OR a.dt_anomes <= dt_anomes)
+     AND ix_naLista(orgaos, a.cd_orgao) AND ix_naLista(unidOrcs, a.cd_unidorcamentaria)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.nm_acao) LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.cd_acao;
+END$$
+
+-- Troca do código da ação no exercício (a ação e suas dotações).
+DROP FUNCTION IF EXISTS pd_Contabilidade_AlterarCodigoAcao$$
+CREATE FUNCTION pd_Contabilidade_AlterarCodigoAcao(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_acao VARCHAR(60), novo_numero VARCHAR(60)) RETURNS INT
+MODIFIES SQL DATA
+BEGIN
+  IF EXISTS (SELECT 1 FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_acao = novo_numero) THEN
+    RETURN 0;
+  END IF;
+  UPDATE Acao a SET a.cd_acao = novo_numero WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_acao = cd_acao;
+  UPDATE Dotacao d SET d.cd_acao = novo_numero WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao;
+  RETURN 1;
+END$$
+
+-- Total da despesa fixada no orçamento do exercício (soma das dotações iniciais).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterTotalFixado$$
+CREATE PROCEDURE pd_Contabilidade_ObterTotalFixado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT IFNULL(SUM(d.vl_saldoinicial), 0) AS vl_totalFixado
+    FROM Dotacao d
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano;
+END$$
+
+-- Fontes de recurso do estado ativas na data (listas das telas; fl_protegido: só as não protegidas).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsFonteRecurso$$
+CREATE PROCEDURE pd_Contabilidade_ConsFonteRecurso(IN busca VARCHAR(255), IN fl_protegido TINYINT(1), IN sg_uf VARCHAR(20), IN cd_fonteRecurso VARCHAR(60), IN grupo_fonte VARCHAR(60), IN dt_desativacao VARCHAR(30), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT f.cd_fonterecurso AS cd_fonteRecurso, f.nm_fonterecurso AS nm_fonteRecurso, f.cd_fontereduzido AS cd_fonteReduzido,
+         f.cd_fonterecursotc, f.fl_protegido, f.fl_recursoordinario
+    FROM Fonte_recurso f
+   WHERE f.sg_uf = sg_uf
+     AND (cd_fonteRecurso IS NULL OR cd_fonteRecurso = '' OR f.cd_fonterecurso = cd_fonteRecurso OR f.cd_fontereduzido = cd_fonteRecurso)
+     AND (grupo_fonte IS NULL OR grupo_fonte = '' OR f.cd_fonterecurso LIKE CONCAT(grupo_fonte, '%'))
+     AND (fl_protegido IS NULL OR IFNULL(f.fl_protegido, 0) = fl_protegido)
+     AND (dt_desativacao IS NULL OR dt_desativacao = '' OR f.dt_desativacao IS NULL OR f.dt_desativacao > ix_data(dt_desativacao))
+     AND (ds_autoComplete IS NULL OR ds_autoComplete = '' OR f.cd_fonterecurso LIKE CONCAT(ds_autoComplete, '%'))
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', f.cd_fonterecurso, f.nm_fonterecurso) LIKE CONCAT('%', busca, '%'))
+   ORDER BY f.cd_fonterecurso;
+END$$
+
+-- Quadro de detalhamento da despesa (relQDD.frx): as dotações das ações do exercício com a classificação funcional-programática.
+DROP PROCEDURE IF EXISTS pd_RelQDD$$
+CREATE PROCEDURE pd_RelQDD(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN fl_orcamento VARCHAR(20))
+BEGIN
+  SELECT a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, u.nm_unidorcamentaria, a.cd_acao, a.nm_acao,
+         CONCAT_WS('.', a.cd_funcao, a.cd_subfuncao, a.cd_programa, a.cd_acao) AS ds_funcional,
+         d.cd_itemdespesa, i.nm_itemdespesa, d.cd_fonterecurso, f.nm_fonterecurso, d.vl_saldoinicial
+    FROM Acao a
+    JOIN Dotacao d ON d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao
+    LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = d.sg_uf AND f.cd_fonterecurso = d.cd_fonterecurso
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+     AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
+     AND (fl_orcamento IS NULL OR fl_orcamento <> '1' OR RIGHT(d.dt_anomes, 2) = '14' OR d.vl_saldoinicial <> 0)
+   ORDER BY a.cd_orgao, a.cd_unidorcamentaria, a.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso;
+END$$
+
+
+-- ===================================================================================== PPA: programa
+DROP PROCEDURE IF EXISTS pe_Ppa_programa$$
+CREATE PROCEDURE pe_Ppa_programa(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60))
+BEGIN
+  DELETE i FROM Ppa_programaindicador i WHERE i.nu_cnpj = nu_cnpj AND i.dt_anoppa = dt_anoppa AND i.cd_programa = cd_programa;
+  DELETE r FROM Ppa_programaobjetivoregiao r WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoppa AND r.cd_programa = cd_programa;
+  DELETE p FROM Ppa_programa p WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoppa = dt_anoppa AND p.cd_programa = cd_programa;
+END$$
+
+-- Linha da grade de indicadores (os nomes e a sigla vêm junto e não se gravam).
+DROP PROCEDURE IF EXISTS pi_ppa_programa_ppa_programaindicador$$
+CREATE PROCEDURE pi_ppa_programa_ppa_programaindicador(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60), IN cd_indicador VARCHAR(20), IN nm_indicador VARCHAR(255), IN sg_Unidade VARCHAR(60), IN dt_anoRef VARCHAR(20), IN nu_indiceRef VARCHAR(60), IN nu_indiceAtual VARCHAR(60))
+BEGIN
+  INSERT INTO Ppa_programaindicador (nu_cnpj, dt_anoppa, cd_programa, cd_indicador, dt_anoref, nu_indiceref, nu_indiceatual)
+  VALUES (nu_cnpj, dt_anoppa, cd_programa, cd_indicador, NULLIF(dt_anoRef, ''), ix_valor(nu_indiceRef), ix_valor(nu_indiceAtual));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_ppa_programa_ppa_programaindicador$$
+CREATE PROCEDURE pe_ppa_programa_ppa_programaindicador(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60))
+BEGIN
+  DELETE i FROM Ppa_programaindicador i WHERE i.nu_cnpj = nu_cnpj AND i.dt_anoppa = dt_anoppa AND i.cd_programa = cd_programa;
+END$$
+
+-- Linha da grade de metas por objetivo e região.
+DROP PROCEDURE IF EXISTS pi_ppa_programa_ppa_programaobjetivoregiao$$
+CREATE PROCEDURE pi_ppa_programa_ppa_programaobjetivoregiao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60), IN cd_regiao VARCHAR(20), IN nm_regiao VARCHAR(255), IN sg_unidade VARCHAR(60), IN nu_quantidade VARCHAR(60), IN cd_objetivo VARCHAR(20), IN nm_objetivo VARCHAR(255))
+BEGIN
+  INSERT INTO Ppa_programaobjetivoregiao (nu_cnpj, dt_anoppa, cd_programa, cd_objetivo, cd_regiao, sg_unidade, nu_quantidade)
+  VALUES (nu_cnpj, dt_anoppa, cd_programa, cd_objetivo, cd_regiao, sg_unidade, ix_valor(nu_quantidade));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_ppa_programa_ppa_programaobjetivoregiao$$
+CREATE PROCEDURE pe_ppa_programa_ppa_programaobjetivoregiao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60))
+BEGIN
+  DELETE r FROM Ppa_programaobjetivoregiao r WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoppa AND r.cd_programa = cd_programa;
+END$$
+
+-- Indicadores do programa, nas colunas da grade.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsultarProgramaIndicador$$
+CREATE PROCEDURE pd_Contabilidade_ConsultarProgramaIndicador(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60))
+BEGIN
+  SELECT pi.cd_indicador, i.nm_indicador, i.sg_unidade AS sg_Unidade, pi.dt_anoref AS dt_anoRef,
+         pi.nu_indiceref AS nu_indiceRef, pi.nu_indiceatual AS nu_indiceAtual
+    FROM Ppa_programaindicador pi
+    LEFT JOIN Indicador i ON i.nu_cnpj = pi.nu_cnpj AND i.cd_indicador = pi.cd_indicador
+   WHERE pi.nu_cnpj = nu_cnpj AND pi.dt_anoppa = dt_anoppa AND pi.cd_programa = cd_programa
+   ORDER BY pi.cd_indicador;
+END$$
+
+-- Metas do programa por objetivo e região, nas colunas da grade.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsultarProgramaObjetivoRegiao$$
+CREATE PROCEDURE pd_Contabilidade_ConsultarProgramaObjetivoRegiao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_programa VARCHAR(60))
+BEGIN
+  SELECT r.cd_regiao, g.nm_regiao, r.sg_unidade, r.nu_quantidade, r.cd_objetivo, o.nm_objetivo
+    FROM Ppa_programaobjetivoregiao r
+    LEFT JOIN Regiao g ON g.nu_cnpj = r.nu_cnpj AND g.cd_regiao = r.cd_regiao
+    LEFT JOIN Objetivo_estrategico o ON o.nu_cnpj = r.nu_cnpj AND o.dt_anoppa = r.dt_anoppa AND o.cd_objetivo = r.cd_objetivo
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoppa AND r.cd_programa = cd_programa
+   ORDER BY r.cd_objetivo, r.cd_regiao;
+END$$
+
+-- Programas do PPA com os nomes do PPA, macro ação, área temática e eixo (consulta de frmCadPPAPrograma).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsPpaProgramaCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ConsPpaProgramaCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20), IN cd_programa VARCHAR(60))
+BEGIN
+  SELECT p.*, p.dt_anoppa AS dt_anoPPA, a.nm_ppa AS nm_PPA, m.nm_macroacao AS nm_macroAcao, t.nm_areatematica AS nm_areaTematica,
+         e.nm_eixoestruturante AS nm_eixoEstruturante
+    FROM Ppa_programa p
+    LEFT JOIN Ppa a ON a.nu_cnpj = p.nu_cnpj AND a.dt_anoppa = p.dt_anoppa
+    LEFT JOIN Macro_acao m ON m.nu_cnpj = p.nu_cnpj AND m.cd_macroacao = p.cd_macroacao
+    LEFT JOIN Area_tematica t ON t.nu_cnpj = p.nu_cnpj AND t.cd_areatematica = p.cd_areatematica
+    LEFT JOIN Eixo_estruturante e ON e.nu_cnpj = p.nu_cnpj AND e.cd_eixoestruturante = p.cd_eixoestruturante
+   WHERE p.nu_cnpj = nu_cnpj
+     AND (dt_anoPpa IS NULL OR dt_anoPpa = '' OR p.dt_anoppa = dt_anoPpa)
+     AND (cd_programa IS NULL OR p.cd_programa = cd_programa)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', p.cd_programa, p.nm_programa, a.nm_ppa) LIKE CONCAT('%', busca, '%'))
+   ORDER BY p.dt_anoppa, p.cd_programa;
+END$$
+
+
+-- ===================================================================================== PPA: ação
+-- Ações do PPA com os nomes da classificação e os percentuais do PPA (consulta de frmCadPPAAcao).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsPpaAcaoCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ConsPpaAcaoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  SELECT a.*, a.dt_anoppa AS dt_anoPpa, p.nm_ppa AS nm_Ppa, o.nm_orgao AS nm_Orgao, u.nm_unidorcamentaria AS nm_UnidOrcamentaria,
+         fu.nm_funcao, sf.nm_subfuncao AS nm_Subfuncao, pr.nm_programa,
+         a.nu_percano1 AS nu_percAno1, a.nu_percano2 AS nu_percAno2, a.nu_percano3 AS nu_percAno3,
+         p.nu_percano1 AS nu_percAnoPpa1, p.nu_percano2 AS nu_percAnoPpa2, p.nu_percano3 AS nu_percAnoPpa3,
+         IFNULL(a.vl_meta1, 0) + IFNULL(a.vl_meta2, 0) + IFNULL(a.vl_meta3, 0) + IFNULL(a.vl_meta4, 0) AS vl_totalAcao
+    FROM Ppa_acao a
+    LEFT JOIN Ppa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_anoppa = a.dt_anoppa
+    LEFT JOIN Ppa_orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_anoppa = a.dt_anoppa AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Ppa_unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_anoppa = a.dt_anoppa AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Funcao fu ON fu.cd_funcao = a.cd_funcao
+    LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
+    LEFT JOIN Ppa_programa pr ON pr.nu_cnpj = a.nu_cnpj AND pr.dt_anoppa = a.dt_anoppa AND pr.cd_programa = a.cd_programa
+   WHERE a.nu_cnpj = nu_cnpj
+     AND (dt_anoPpa IS NULL OR dt_anoPpa = '' OR a.dt_anoppa = dt_anoPpa)
+     AND (cd_acao IS NULL OR a.cd_acao = cd_acao)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.nm_acao, p.nm_ppa) LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.dt_anoppa, a.cd_acao;
+END$$
+
+-- Detalhamento da despesa do PPA (relQDDPpa.frx): ações com as metas físicas e financeiras dos quatro anos.
+DROP PROCEDURE IF EXISTS pd_RelQDDPpa$$
+CREATE PROCEDURE pd_RelQDDPpa(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  SELECT a.dt_anoppa, a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, u.nm_unidorcamentaria, a.cd_programa, pr.nm_programa,
+         a.cd_acao, a.nm_acao, CONCAT_WS('.', a.cd_funcao, a.cd_subfuncao, a.cd_programa, a.cd_acao) AS ds_funcional,
+         a.nm_produto, a.sg_unidade, a.qt_meta1, a.qt_meta2, a.qt_meta3, a.qt_meta4,
+         a.vl_meta1, a.vl_meta2, a.vl_meta3, a.vl_meta4,
+         IFNULL(a.vl_meta1, 0) + IFNULL(a.vl_meta2, 0) + IFNULL(a.vl_meta3, 0) + IFNULL(a.vl_meta4, 0) AS vl_total
+    FROM Ppa_acao a
+    LEFT JOIN Ppa_orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_anoppa = a.dt_anoppa AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Ppa_unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_anoppa = a.dt_anoppa AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Ppa_programa pr ON pr.nu_cnpj = a.nu_cnpj AND pr.dt_anoppa = a.dt_anoppa AND pr.cd_programa = a.cd_programa
+   WHERE a.nu_cnpj = nu_cnpj
+     AND (dt_anoPpa IS NULL OR dt_anoPpa = '' OR a.dt_anoppa = dt_anoPpa)
+     AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
+   ORDER BY a.dt_anoppa, a.cd_orgao, a.cd_unidorcamentaria, a.cd_programa, a.cd_acao;
+END$$
+
+-- Comparativo da receita prevista com a despesa fixada de cada PPA (frmListPPACompReceitaDespesa e a lista das telas do PPA).
+DROP PROCEDURE IF EXISTS pd_PPAComparativo$$
+CREATE PROCEDURE pd_PPAComparativo(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT x.PPA, x.RECEITA, x.DESPESA, x.RECEITA - x.DESPESA AS DIFERENCA
+    FROM (SELECT p.dt_anoppa AS PPA,
+                 (SELECT IFNULL(SUM(IFNULL(r.vl_previsto1, 0) + IFNULL(r.vl_previsto2, 0) + IFNULL(r.vl_previsto3, 0) + IFNULL(r.vl_previsto4, 0)), 0)
+                    FROM Ppa_receita_orcamentaria r WHERE r.nu_cnpj = p.nu_cnpj AND r.dt_anoppa = p.dt_anoppa) AS RECEITA,
+                 (SELECT IFNULL(SUM(IFNULL(a.vl_meta1, 0) + IFNULL(a.vl_meta2, 0) + IFNULL(a.vl_meta3, 0) + IFNULL(a.vl_meta4, 0)), 0)
+                    FROM Ppa_acao a WHERE a.nu_cnpj = p.nu_cnpj AND a.dt_anoppa = p.dt_anoppa) AS DESPESA
+            FROM Ppa p
+           WHERE p.nu_cnpj = nu_cnpj) x
+   ORDER BY x.PPA;
 END$$
 
 DELIMITER ;
