@@ -205,6 +205,73 @@ namespace Contabilis.Tests
 
         #endregion
 
+        #region Frota
+
+        [Fact]
+        public void Veiculo_IncluidoComSetor_EncontradoNaConsulta()
+        {
+            EstruturaBasica();
+            Executar(@"DELETE FROM Setor_veiculo WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo IN (SELECT sq_veiculo FROM Veiculo WHERE nu_placa = 'QTE1A23');
+                       DELETE FROM Veiculo WHERE nu_cnpj = '" + CNPJ + @"' AND nu_placa = 'QTE1A23';
+                       INSERT IGNORE INTO Setor_orgao_unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES ('" + CNPJ + "', '" + ANO + @"', '090001', '090101', 910);
+                       INSERT IGNORE INTO Tipo_marca (tp_marca, nm_tipomarca) VALUES ('91', 'Fiat');
+                       INSERT IGNORE INTO Tipo_veiculo (tp_veiculo, nm_tipoveiculo) VALUES ('91', 'Utilitário');");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadVeiculo tela = Abrir(new frmCadVeiculo());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskPlaca", "QTE1A23");
+                    Texto(tela, "mskRenavam", "01234567890");
+                    Texto(tela, "mskChassi", "9BD17164G5A123456");
+                    Controle<ComboBox>(tela, "cbbTipoMarca").SelectedValue = "91";
+                    Controle<ComboBox>(tela, "cbbTipoVeiculo").SelectedValue = "91";
+                    Texto(tela, "mskModelo", "Strada Working");
+                    Texto(tela, "mskCor", "Branca");
+                    Texto(tela, "mskAnoFabricacao", "2020");
+                    Texto(tela, "mskAnoModelo", "2021");
+                    Controle<ComboBox>(tela, "cbbQtPortas").SelectedItem = "2";
+                    Controle<ComboBox>(tela, "cbbCombustivel").SelectedItem = "FLEX";
+                    Texto(tela, "txtDataAquisicao", "10/01/2022");
+                    Texto(tela, "mskKmInicial", "1500");
+                    Texto(tela, "dlOrgao", "090001");
+                    Texto(tela, "dlUnidOrc", "090101");
+                    Texto(tela, "dlSetor", "910010");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable veiculo = Consulta("SELECT * FROM Veiculo WHERE nu_cnpj = '" + CNPJ + "' AND nu_placa = 'QTE1A23'");
+                    Assert.True(veiculo.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("F", veiculo.Rows[0]["tp_combustivel"]);
+                    Assert.Equal("Strada Working", veiculo.Rows[0]["nm_modelo"]);
+                    Assert.Equal(1, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Setor_veiculo WHERE nu_cnpj = '" + CNPJ + "' AND sq_setor = 910 AND sq_veiculo = " + veiculo.Rows[0]["sq_veiculo"])));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "QTE1A23");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Strada Working" == Controle<MaskedTextBox>(tela, "mskModelo").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Almoxarifado Central", Controle<DataList>(tela, "dlSetor").SelectedText);
+
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Resumo - Veículo", relatorio);
+                    Assert.Contains("Placa: QTE1A23", relatorio);
+                    Assert.Contains("Modelo: Strada Working   Marca: Fiat", relatorio);
+                    Assert.Contains("Setor: Almoxarifado Central", relatorio);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        #endregion
+
         #region Almoxarifado
 
         [Fact]

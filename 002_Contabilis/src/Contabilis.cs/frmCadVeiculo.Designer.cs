@@ -528,6 +528,7 @@ namespace Contabilis
             this.tabCadastro.Padding = new System.Windows.Forms.Padding(3);
             this.tabCadastro.Text = "Cadastro";
             this.tabCadastro.UseVisualStyleBackColor = true;
+            this.tabCadastro.AutoScroll = true;
             // 
             // tabConsulta
             // 
@@ -537,6 +538,7 @@ namespace Contabilis
             this.tabConsulta.Padding = new System.Windows.Forms.Padding(3);
             this.tabConsulta.Text = "Consulta";
             this.tabConsulta.UseVisualStyleBackColor = true;
+            this.tabConsulta.AutoScroll = true;
             // 
             // panel1
             // 
@@ -935,7 +937,7 @@ namespace Contabilis
             this.dlSetor.DataListConfig.ParameterCollection.Add(storedProcedureParameter12);
             storedProcedureParameter13.DataType = "bit";
             storedProcedureParameter13.Name = "@fl_naoExibirSetorDesativado";
-            storedProcedureParameter13.Value = "1";
+            storedProcedureParameter13.Value = "True";
             this.dlSetor.DataListConfig.ParameterCollection.Add(storedProcedureParameter13);
             this.dlSetor.DataListConfig.StoredProcedure = "pd_Global_ObterSetorOrgaoUnidOrcamentaria";
             this.dlSetor.DataListConfig.ValueMember = "nu_setor";
@@ -1198,13 +1200,13 @@ namespace Contabilis
             this.dlAcessorio.DataListConfig.DataListFormSettings.Title = "Acessório";
             this.dlAcessorio.DataListConfig.DisplayMember = "nm_acessorio";
             storedProcedureParameter16.DataType = "varchar";
-            storedProcedureParameter16.Name = "@nu_cnpj";
-            storedProcedureParameter16.ValueByFrmPrincipal = "nu_cnpj";
+            storedProcedureParameter16.Name = "@busca";
             this.dlAcessorio.DataListConfig.ParameterCollection.Add(storedProcedureParameter16);
-            storedProcedureParameter17.DataType = "int";
-            storedProcedureParameter17.Name = "@sq_acessorio";
+            storedProcedureParameter17.DataType = "varchar";
+            storedProcedureParameter17.Name = "@nu_cnpj";
+            storedProcedureParameter17.ValueByFrmPrincipal = "nu_cnpj";
             this.dlAcessorio.DataListConfig.ParameterCollection.Add(storedProcedureParameter17);
-            this.dlAcessorio.DataListConfig.StoredProcedure = "pd_Patrimonio_ConsAcessorio";
+            this.dlAcessorio.DataListConfig.StoredProcedure = "pc_Acessorio";
             this.dlAcessorio.DataListConfig.ValueMember = "sq_acessorio";
             this.dlAcessorio.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Int;
             this.dlAcessorio.DataKeys = ((System.Collections.Generic.IDictionary<string, object>)(resources.GetObject("dlAcessorio.DataKeys")));
