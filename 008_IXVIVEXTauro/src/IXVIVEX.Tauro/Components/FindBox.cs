@@ -97,6 +97,14 @@ namespace _ixvivex.Tauro.Components
             set { txtBusca.Text = value; }
         }
 
+        /// <summary>
+        /// Texto que filtra a grade.
+        /// </summary>
+        public string TextSearch
+        {
+            get { return txtBusca.Text; }
+        }
+
         public void ClearText()
         {
             txtBusca.Text = string.Empty;
