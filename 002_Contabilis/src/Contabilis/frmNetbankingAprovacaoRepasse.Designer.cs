@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Collections;
 using DevComponents.DotNetBar.Controls;
+using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using DevComponents.DotNetBar.SuperGrid;
 using System.Data;
@@ -127,7 +128,7 @@ namespace Contabilis
         {
             _ixvivex.ContabilisBusinessRules.Netbanking netbanking = new _ixvivex.ContabilisBusinessRules.Netbanking();
 
-            if (base.Estado == Estados.Incluir)
+            if (Estado == Estados.Incluir)
             {
                 netbanking.NuCnpj = ((DataKeys)dlSolicitacao.DataKeys)["nu_cnpj"].ToString();
                 netbanking.DtAno = ((DataKeys)dlSolicitacao.DataKeys)["dt_ano"].ToString();
@@ -144,7 +145,7 @@ namespace Contabilis
 
             foreach (DataRow row in dtTemp.Rows)
             {
-                if (base.Estado == Estados.Incluir)
+                if (Estado == Estados.Incluir)
                 {
                     // Adicionando na grido itens
                     adicionarOrdemBancaria(row["nu_cnpj"].ToString()
