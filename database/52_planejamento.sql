@@ -658,6 +658,127 @@ BEGIN
       AND (nu_percexecucao IS NULL OR t.nu_percexecucao = nu_percexecucao));
 END$$
 
+DROP PROCEDURE IF EXISTS pi_Eixo_estruturante$$
+CREATE PROCEDURE pi_Eixo_estruturante(IN nu_cnpj VARCHAR(20), INOUT cd_eixoestruturante INT, IN nm_eixoestruturante VARCHAR(255))
+BEGIN
+  IF IFNULL(cd_eixoestruturante, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.cd_eixoestruturante), 0) + 1 INTO cd_eixoestruturante FROM Eixo_estruturante t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Eixo_estruturante (nu_cnpj, cd_eixoestruturante, nm_eixoestruturante)
+  VALUES (nu_cnpj, cd_eixoestruturante, nm_eixoestruturante);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Eixo_estruturante$$
+CREATE PROCEDURE pa_Eixo_estruturante(IN nu_cnpj VARCHAR(20), IN cd_eixoestruturante INT, IN nm_eixoestruturante VARCHAR(255))
+BEGIN
+  UPDATE Eixo_estruturante t SET
+    t.nm_eixoestruturante = nm_eixoestruturante
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_eixoestruturante = cd_eixoestruturante;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Eixo_estruturante$$
+CREATE PROCEDURE pe_Eixo_estruturante(IN nu_cnpj VARCHAR(255), IN cd_eixoestruturante VARCHAR(255), IN nm_eixoestruturante VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR cd_eixoestruturante IS NOT NULL OR nm_eixoestruturante IS NOT NULL THEN
+    DELETE t FROM Eixo_estruturante t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_eixoestruturante IS NULL OR t.cd_eixoestruturante = cd_eixoestruturante)
+      AND (nm_eixoestruturante IS NULL OR t.nm_eixoestruturante = nm_eixoestruturante);
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Eixo_estruturante_Existe$$
+CREATE FUNCTION pc_Eixo_estruturante_Existe(nu_cnpj VARCHAR(255), cd_eixoestruturante VARCHAR(255), nm_eixoestruturante VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Eixo_estruturante t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_eixoestruturante IS NULL OR t.cd_eixoestruturante = cd_eixoestruturante)
+      AND (nm_eixoestruturante IS NULL OR t.nm_eixoestruturante = nm_eixoestruturante));
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Objetivo_meta$$
+CREATE PROCEDURE pc_Objetivo_meta(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255), IN cd_objetivo VARCHAR(255), IN cd_meta VARCHAR(255), IN ds_meta VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Objetivo_meta t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+    AND (cd_objetivo IS NULL OR t.cd_objetivo = cd_objetivo)
+    AND (cd_meta IS NULL OR t.cd_meta = cd_meta)
+    AND (ds_meta IS NULL OR t.ds_meta = ds_meta)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_objetivo, t.cd_meta) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.dt_anoppa, t.cd_objetivo, t.cd_meta;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Objetivo_meta_Existe$$
+CREATE FUNCTION pc_Objetivo_meta_Existe(nu_cnpj VARCHAR(255), dt_anoppa VARCHAR(255), cd_objetivo VARCHAR(255), cd_meta VARCHAR(255), ds_meta VARCHAR(255), dt_desativacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Objetivo_meta t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+      AND (cd_objetivo IS NULL OR t.cd_objetivo = cd_objetivo)
+      AND (cd_meta IS NULL OR t.cd_meta = cd_meta)
+      AND (ds_meta IS NULL OR t.ds_meta = ds_meta)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao)));
+END$$
+
+DROP FUNCTION IF EXISTS pc_Indicador_Existe$$
+CREATE FUNCTION pc_Indicador_Existe(nu_cnpj VARCHAR(255), cd_indicador VARCHAR(255), nm_indicador VARCHAR(255), sg_unidade VARCHAR(255), dt_desativacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Indicador t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_indicador IS NULL OR t.cd_indicador = cd_indicador)
+      AND (nm_indicador IS NULL OR t.nm_indicador = nm_indicador)
+      AND (sg_unidade IS NULL OR t.sg_unidade = sg_unidade)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao)));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Meta$$
+CREATE PROCEDURE pi_Meta(IN nu_cnpj VARCHAR(20), INOUT cd_meta INT, IN ds_meta TEXT, IN dt_desativacao DATETIME)
+BEGIN
+  IF IFNULL(cd_meta, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.cd_meta), 0) + 1 INTO cd_meta FROM Meta t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Meta (nu_cnpj, cd_meta, ds_meta, dt_desativacao)
+  VALUES (nu_cnpj, cd_meta, ds_meta, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Meta$$
+CREATE PROCEDURE pa_Meta(IN nu_cnpj VARCHAR(20), IN cd_meta INT, IN ds_meta TEXT, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Meta t SET
+    t.ds_meta = ds_meta,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_meta = cd_meta;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Meta$$
+CREATE PROCEDURE pe_Meta(IN nu_cnpj VARCHAR(255), IN cd_meta VARCHAR(255), IN ds_meta VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR cd_meta IS NOT NULL OR ds_meta IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Meta t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_meta IS NULL OR t.cd_meta = cd_meta)
+      AND (ds_meta IS NULL OR t.ds_meta = ds_meta)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao));
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Meta_Existe$$
+CREATE FUNCTION pc_Meta_Existe(nu_cnpj VARCHAR(255), cd_meta VARCHAR(255), ds_meta VARCHAR(255), dt_desativacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Meta t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_meta IS NULL OR t.cd_meta = cd_meta)
+      AND (ds_meta IS NULL OR t.ds_meta = ds_meta)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao)));
+END$$
+
 DELIMITER ;
 -- </gerado>
 
@@ -1282,6 +1403,24 @@ BEGIN
     r.fl_percentual = fl_percentual, r.nu_percexecucao = nu_percExecucao
   WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoPpa AND r.cd_itemreceita = cd_itemreceita AND r.sg_uf = sg_uf
     AND r.cd_fonterecurso = IFNULL(NULLIF(cd_fonterecursoant, ''), cd_fonterecurso);
+END$$
+
+
+-- ===================================================================================== PPA: metas
+-- Metas dos objetivos estratégicos do PPA com os nomes do PPA e do objetivo (consulta de frmCadPPAMeta).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_PPA_ConsObjetivoMeta$$
+CREATE PROCEDURE pd_Contabilidade_PPA_ConsObjetivoMeta(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_objetivo VARCHAR(20), IN cd_meta VARCHAR(20))
+BEGIN
+  SELECT m.*, m.dt_anoppa AS dt_anoPpa, p.nm_ppa, o.nm_objetivo
+    FROM Objetivo_meta m
+    LEFT JOIN Ppa p ON p.nu_cnpj = m.nu_cnpj AND p.dt_anoppa = m.dt_anoppa
+    LEFT JOIN Objetivo_estrategico o ON o.nu_cnpj = m.nu_cnpj AND o.dt_anoppa = m.dt_anoppa AND o.cd_objetivo = m.cd_objetivo
+   WHERE m.nu_cnpj = nu_cnpj
+     AND (dt_anoppa IS NULL OR dt_anoppa = '' OR m.dt_anoppa = dt_anoppa)
+     AND (cd_objetivo IS NULL OR cd_objetivo = '' OR m.cd_objetivo = cd_objetivo)
+     AND (cd_meta IS NULL OR cd_meta = '' OR m.cd_meta = cd_meta)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', m.cd_meta, m.ds_meta, o.nm_objetivo) LIKE CONCAT('%', busca, '%'))
+   ORDER BY m.dt_anoppa, m.cd_objetivo, m.cd_meta;
 END$$
 
 DELIMITER ;

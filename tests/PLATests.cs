@@ -510,5 +510,67 @@ namespace Contabilis.Tests
                 Programa.Fechar(principal);
             }
         }
+
+        /// <summary>
+        /// PLA-04: o eixo estruturante e o indicador recebem o código do procedimento de inclusão; a meta é gravada
+        /// no objetivo estratégico do PPA; as consultas os devolvem e as listagens de indicador e meta os imprimem.
+        /// </summary>
+        [Fact]
+        public void PpaMetasIndicadoresEixos_GravadosComCodigoGeradoEAchados()
+        {
+            PrepararPpa();
+            Executar("DELETE FROM Eixo_estruturante WHERE nm_eixoestruturante = 'Desenvolvimento Sustentável';" +
+                     "DELETE FROM Indicador WHERE nm_indicador = 'Índice de Transparência';" +
+                     "DELETE FROM Objetivo_meta WHERE ds_meta = 'Reduzir o déficit em 10%'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAEixoEstruturante eixo = Abrir(new frmCadPPAEixoEstruturante());
+                Clicar(eixo, "btnIncluir");
+                Controle<TextBox>(eixo, "txtNome").Text = "Desenvolvimento Sustentável";
+                List<string> avisos = Clicar(eixo, "btnGravar");
+                DataTable gravado = Consultar("SELECT cd_eixoestruturante FROM Eixo_estruturante WHERE nu_cnpj = '" + CNPJ + "' AND nm_eixoestruturante = 'Desenvolvimento Sustentável'");
+                Assert.True(gravado.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.True(Convert.ToInt32(gravado.Rows[0][0]) > 0);
+                Buscar(eixo, "Sustentável");
+                Retornar(eixo);
+                Assert.Equal(gravado.Rows[0][0].ToString(), Controle<MaskedTextBox>(eixo, "mskCodigo").Text.Trim());
+                Fechar(eixo);
+
+                frmCadPPAIndicador indicador = Abrir(new frmCadPPAIndicador());
+                Clicar(indicador, "btnIncluir");
+                Controle<TextBox>(indicador, "txtNome").Text = "Índice de Transparência";
+                Controle<ComboBox>(indicador, "cbbUnidade").Text = "%";
+                avisos = Clicar(indicador, "btnGravar");
+                gravado = Consultar("SELECT cd_indicador, sg_unidade FROM Indicador WHERE nu_cnpj = '" + CNPJ + "' AND nm_indicador = 'Índice de Transparência'");
+                Assert.True(gravado.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("%", gravado.Rows[0]["sg_unidade"]);
+                Buscar(indicador, "Transparência");
+                Retornar(indicador);
+                Assert.Equal("Índice de Transparência", Controle<TextBox>(indicador, "txtNome").Text);
+                Clicar(indicador, "btnImprimir");
+                Assert.Contains("Índice de Transparência", Impresso());
+                Fechar(indicador);
+
+                frmCadPPAMeta meta = Abrir(new frmCadPPAMeta());
+                Clicar(meta, "btnIncluir");
+                Digitar(meta, "dlPPA", ANO);
+                Digitar(meta, "dlObjetivo", "75");
+                Controle<TextBox>(meta, "txtNome").Text = "Reduzir o déficit em 10%";
+                avisos = Clicar(meta, "btnGravar");
+                gravado = Consultar("SELECT cd_meta FROM Objetivo_meta WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_objetivo = 75 AND ds_meta = 'Reduzir o déficit em 10%'");
+                Assert.True(gravado.Rows.Count == 1, string.Join(" / ", avisos));
+                Buscar(meta, "déficit");
+                Retornar(meta);
+                Assert.Equal("Equilibrar as contas", Controle<DataList>(meta, "dlObjetivo").SelectedText);
+                Clicar(meta, "btnImprimir");
+                Assert.Contains("Equilibrar as contas", Impresso());
+                Fechar(meta);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
     }
 }
