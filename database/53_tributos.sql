@@ -1,6 +1,61 @@
 -- Tributos (TRI): the generic pi_/pa_/pe_/pc_/_Existe procedures that the tax screens reach and database/20_procs_*.sql
 -- lacks (same pattern), then the custom pd_ procedures of the tax jobs, worked out from their callers (what they pass in,
 -- what they read out).
+-- Imóvel (cadastro imobiliário, class Imovel of 003): the table its pi_Imovel fills, which 10_tables lacks.
+CREATE TABLE IF NOT EXISTS Imovel (
+  sq_imovel INT NOT NULL,
+  nu_cnpj VARCHAR(20) NOT NULL,
+  cd_municipio VARCHAR(255) NULL,
+  cd_pais INT NULL,
+  ds_bairrocorrespondencia VARCHAR(255) NULL,
+  ds_complemento VARCHAR(255) NULL,
+  ds_complementocorrespondencia VARCHAR(255) NULL,
+  ds_logradourocorrespondencia VARCHAR(255) NULL,
+  ds_observacao VARCHAR(255) NULL,
+  dt_alteracao DATETIME NULL,
+  dt_construcao DATETIME NULL,
+  dt_desmembramento DATETIME NULL,
+  dt_remembramento DATETIME NULL,
+  fl_incidenciaimovel VARCHAR(255) NULL,
+  gd_fotoimovel VARCHAR(255) NULL,
+  nu_cepcorrespondencia VARCHAR(255) NULL,
+  nu_escritura VARCHAR(255) NULL,
+  nu_folhalivroregistro INT NULL,
+  nu_livroregistro VARCHAR(255) NULL,
+  nu_logradouro VARCHAR(255) NULL,
+  nu_logradourocorrespondencia VARCHAR(255) NULL,
+  nu_lote INT NULL,
+  nu_lotelogradouro VARCHAR(255) NULL,
+  nu_medidoragua VARCHAR(255) NULL,
+  nu_medidorenergia VARCHAR(255) NULL,
+  nu_publico VARCHAR(255) NULL,
+  nu_publicoanterior VARCHAR(255) NULL,
+  nu_quadralogradouro VARCHAR(255) NULL,
+  nu_setorlogradouro VARCHAR(255) NULL,
+  nu_unidade INT NULL,
+  qt_arearural DOUBLE NULL,
+  sq_bairro INT NULL,
+  sq_cartorio INT NULL,
+  sq_condominio INT NULL,
+  sq_contribuinte INT NULL,
+  sq_contribuinteresponsavel INT NULL,
+  sq_distrito INT NULL,
+  sq_face INT NULL,
+  sq_logradouro INT NULL,
+  sq_loteamento INT NULL,
+  sq_quadra INT NULL,
+  sq_secao INT NULL,
+  sq_setor INT NULL,
+  sq_tipoimovel INT NULL,
+  tp_calculoarea VARCHAR(255) NULL,
+  vl_areaunidade DOUBLE NULL,
+  vl_imovelrural DOUBLE NULL,
+  dt_cadastro DATETIME NULL,
+  nu_latitude VARCHAR(255) NULL,
+  nu_longitude VARCHAR(255) NULL,
+  PRIMARY KEY (sq_imovel, nu_cnpj)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
 DELIMITER $$
 
 -- Generic procedures
@@ -1711,6 +1766,197 @@ BEGIN
       AND (sq_retorno IS NULL OR t.sq_retorno = sq_retorno));
 END$$
 
+DROP PROCEDURE IF EXISTS pi_Imovel$$
+CREATE PROCEDURE pi_Imovel(INOUT sq_imovel INT, IN nu_cnpj VARCHAR(20), IN cd_municipio VARCHAR(255), IN cd_pais INT, IN ds_bairrocorrespondencia VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_complementocorrespondencia VARCHAR(255), IN ds_logradourocorrespondencia VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_alteracao DATETIME, IN dt_construcao DATETIME, IN dt_desmembramento DATETIME, IN dt_remembramento DATETIME, IN fl_incidenciaimovel VARCHAR(255), IN gd_fotoimovel VARCHAR(255), IN nu_cepcorrespondencia VARCHAR(255), IN nu_escritura VARCHAR(255), IN nu_folhalivroregistro INT, IN nu_livroregistro VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_logradourocorrespondencia VARCHAR(255), IN nu_lote INT, IN nu_lotelogradouro VARCHAR(255), IN nu_medidoragua VARCHAR(255), IN nu_medidorenergia VARCHAR(255), IN nu_publico VARCHAR(255), IN nu_publicoanterior VARCHAR(255), IN nu_quadralogradouro VARCHAR(255), IN nu_setorlogradouro VARCHAR(255), IN nu_unidade INT, IN qt_arearural DOUBLE, IN sq_bairro INT, IN sq_cartorio INT, IN sq_condominio INT, IN sq_contribuinte INT, IN sq_contribuinteresponsavel INT, IN sq_distrito INT, IN sq_face INT, IN sq_logradouro INT, IN sq_loteamento INT, IN sq_quadra INT, IN sq_secao INT, IN sq_setor INT, IN sq_tipoimovel INT, IN tp_calculoarea VARCHAR(255), IN vl_areaunidade DOUBLE, IN vl_imovelrural DOUBLE, IN dt_cadastro DATETIME, IN nu_latitude VARCHAR(255), IN nu_longitude VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_imovel, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_imovel), 0) + 1 INTO sq_imovel FROM Imovel t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Imovel (sq_imovel, nu_cnpj, cd_municipio, cd_pais, ds_bairrocorrespondencia, ds_complemento, ds_complementocorrespondencia, ds_logradourocorrespondencia, ds_observacao, dt_alteracao, dt_construcao, dt_desmembramento, dt_remembramento, fl_incidenciaimovel, gd_fotoimovel, nu_cepcorrespondencia, nu_escritura, nu_folhalivroregistro, nu_livroregistro, nu_logradouro, nu_logradourocorrespondencia, nu_lote, nu_lotelogradouro, nu_medidoragua, nu_medidorenergia, nu_publico, nu_publicoanterior, nu_quadralogradouro, nu_setorlogradouro, nu_unidade, qt_arearural, sq_bairro, sq_cartorio, sq_condominio, sq_contribuinte, sq_contribuinteresponsavel, sq_distrito, sq_face, sq_logradouro, sq_loteamento, sq_quadra, sq_secao, sq_setor, sq_tipoimovel, tp_calculoarea, vl_areaunidade, vl_imovelrural, dt_cadastro, nu_latitude, nu_longitude)
+  VALUES (sq_imovel, nu_cnpj, cd_municipio, cd_pais, ds_bairrocorrespondencia, ds_complemento, ds_complementocorrespondencia, ds_logradourocorrespondencia, ds_observacao, dt_alteracao, dt_construcao, dt_desmembramento, dt_remembramento, fl_incidenciaimovel, gd_fotoimovel, nu_cepcorrespondencia, nu_escritura, nu_folhalivroregistro, nu_livroregistro, nu_logradouro, nu_logradourocorrespondencia, nu_lote, nu_lotelogradouro, nu_medidoragua, nu_medidorenergia, nu_publico, nu_publicoanterior, nu_quadralogradouro, nu_setorlogradouro, nu_unidade, qt_arearural, sq_bairro, sq_cartorio, sq_condominio, sq_contribuinte, sq_contribuinteresponsavel, sq_distrito, sq_face, sq_logradouro, sq_loteamento, sq_quadra, sq_secao, sq_setor, sq_tipoimovel, tp_calculoarea, vl_areaunidade, vl_imovelrural, dt_cadastro, nu_latitude, nu_longitude);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Imovel$$
+CREATE PROCEDURE pa_Imovel(IN sq_imovel INT, IN nu_cnpj VARCHAR(20), IN cd_municipio VARCHAR(255), IN cd_pais INT, IN ds_bairrocorrespondencia VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_complementocorrespondencia VARCHAR(255), IN ds_logradourocorrespondencia VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_alteracao DATETIME, IN dt_construcao DATETIME, IN dt_desmembramento DATETIME, IN dt_remembramento DATETIME, IN fl_incidenciaimovel VARCHAR(255), IN gd_fotoimovel VARCHAR(255), IN nu_cepcorrespondencia VARCHAR(255), IN nu_escritura VARCHAR(255), IN nu_folhalivroregistro INT, IN nu_livroregistro VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_logradourocorrespondencia VARCHAR(255), IN nu_lote INT, IN nu_lotelogradouro VARCHAR(255), IN nu_medidoragua VARCHAR(255), IN nu_medidorenergia VARCHAR(255), IN nu_publico VARCHAR(255), IN nu_publicoanterior VARCHAR(255), IN nu_quadralogradouro VARCHAR(255), IN nu_setorlogradouro VARCHAR(255), IN nu_unidade INT, IN qt_arearural DOUBLE, IN sq_bairro INT, IN sq_cartorio INT, IN sq_condominio INT, IN sq_contribuinte INT, IN sq_contribuinteresponsavel INT, IN sq_distrito INT, IN sq_face INT, IN sq_logradouro INT, IN sq_loteamento INT, IN sq_quadra INT, IN sq_secao INT, IN sq_setor INT, IN sq_tipoimovel INT, IN tp_calculoarea VARCHAR(255), IN vl_areaunidade DOUBLE, IN vl_imovelrural DOUBLE, IN dt_cadastro DATETIME, IN nu_latitude VARCHAR(255), IN nu_longitude VARCHAR(255))
+BEGIN
+  UPDATE Imovel t SET
+    t.cd_municipio = cd_municipio,
+    t.cd_pais = cd_pais,
+    t.ds_bairrocorrespondencia = ds_bairrocorrespondencia,
+    t.ds_complemento = ds_complemento,
+    t.ds_complementocorrespondencia = ds_complementocorrespondencia,
+    t.ds_logradourocorrespondencia = ds_logradourocorrespondencia,
+    t.ds_observacao = ds_observacao,
+    t.dt_alteracao = dt_alteracao,
+    t.dt_construcao = dt_construcao,
+    t.dt_desmembramento = dt_desmembramento,
+    t.dt_remembramento = dt_remembramento,
+    t.fl_incidenciaimovel = fl_incidenciaimovel,
+    t.gd_fotoimovel = gd_fotoimovel,
+    t.nu_cepcorrespondencia = nu_cepcorrespondencia,
+    t.nu_escritura = nu_escritura,
+    t.nu_folhalivroregistro = nu_folhalivroregistro,
+    t.nu_livroregistro = nu_livroregistro,
+    t.nu_logradouro = nu_logradouro,
+    t.nu_logradourocorrespondencia = nu_logradourocorrespondencia,
+    t.nu_lote = nu_lote,
+    t.nu_lotelogradouro = nu_lotelogradouro,
+    t.nu_medidoragua = nu_medidoragua,
+    t.nu_medidorenergia = nu_medidorenergia,
+    t.nu_publico = nu_publico,
+    t.nu_publicoanterior = nu_publicoanterior,
+    t.nu_quadralogradouro = nu_quadralogradouro,
+    t.nu_setorlogradouro = nu_setorlogradouro,
+    t.nu_unidade = nu_unidade,
+    t.qt_arearural = qt_arearural,
+    t.sq_bairro = sq_bairro,
+    t.sq_cartorio = sq_cartorio,
+    t.sq_condominio = sq_condominio,
+    t.sq_contribuinte = sq_contribuinte,
+    t.sq_contribuinteresponsavel = sq_contribuinteresponsavel,
+    t.sq_distrito = sq_distrito,
+    t.sq_face = sq_face,
+    t.sq_logradouro = sq_logradouro,
+    t.sq_loteamento = sq_loteamento,
+    t.sq_quadra = sq_quadra,
+    t.sq_secao = sq_secao,
+    t.sq_setor = sq_setor,
+    t.sq_tipoimovel = sq_tipoimovel,
+    t.tp_calculoarea = tp_calculoarea,
+    t.vl_areaunidade = vl_areaunidade,
+    t.vl_imovelrural = vl_imovelrural,
+    t.dt_cadastro = dt_cadastro,
+    t.nu_latitude = nu_latitude,
+    t.nu_longitude = nu_longitude
+  WHERE t.sq_imovel = sq_imovel AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Imovel$$
+CREATE PROCEDURE pe_Imovel(IN sq_imovel VARCHAR(255), IN nu_cnpj VARCHAR(255), IN cd_municipio VARCHAR(255), IN cd_pais VARCHAR(255), IN ds_bairrocorrespondencia VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_complementocorrespondencia VARCHAR(255), IN ds_logradourocorrespondencia VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_alteracao VARCHAR(255), IN dt_construcao VARCHAR(255), IN dt_desmembramento VARCHAR(255), IN dt_remembramento VARCHAR(255), IN fl_incidenciaimovel VARCHAR(255), IN gd_fotoimovel VARCHAR(255), IN nu_cepcorrespondencia VARCHAR(255), IN nu_escritura VARCHAR(255), IN nu_folhalivroregistro VARCHAR(255), IN nu_livroregistro VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_logradourocorrespondencia VARCHAR(255), IN nu_lote VARCHAR(255), IN nu_lotelogradouro VARCHAR(255), IN nu_medidoragua VARCHAR(255), IN nu_medidorenergia VARCHAR(255), IN nu_publico VARCHAR(255), IN nu_publicoanterior VARCHAR(255), IN nu_quadralogradouro VARCHAR(255), IN nu_setorlogradouro VARCHAR(255), IN nu_unidade VARCHAR(255), IN qt_arearural VARCHAR(255), IN sq_bairro VARCHAR(255), IN sq_cartorio VARCHAR(255), IN sq_condominio VARCHAR(255), IN sq_contribuinte VARCHAR(255), IN sq_contribuinteresponsavel VARCHAR(255), IN sq_distrito VARCHAR(255), IN sq_face VARCHAR(255), IN sq_logradouro VARCHAR(255), IN sq_loteamento VARCHAR(255), IN sq_quadra VARCHAR(255), IN sq_secao VARCHAR(255), IN sq_setor VARCHAR(255), IN sq_tipoimovel VARCHAR(255), IN tp_calculoarea VARCHAR(255), IN vl_areaunidade VARCHAR(255), IN vl_imovelrural VARCHAR(255), IN dt_cadastro VARCHAR(255), IN nu_latitude VARCHAR(255), IN nu_longitude VARCHAR(255))
+BEGIN
+  IF sq_imovel IS NOT NULL OR nu_cnpj IS NOT NULL OR cd_municipio IS NOT NULL OR cd_pais IS NOT NULL OR ds_bairrocorrespondencia IS NOT NULL OR ds_complemento IS NOT NULL OR ds_complementocorrespondencia IS NOT NULL OR ds_logradourocorrespondencia IS NOT NULL OR ds_observacao IS NOT NULL OR dt_alteracao IS NOT NULL OR dt_construcao IS NOT NULL OR dt_desmembramento IS NOT NULL OR dt_remembramento IS NOT NULL OR fl_incidenciaimovel IS NOT NULL OR gd_fotoimovel IS NOT NULL OR nu_cepcorrespondencia IS NOT NULL OR nu_escritura IS NOT NULL OR nu_folhalivroregistro IS NOT NULL OR nu_livroregistro IS NOT NULL OR nu_logradouro IS NOT NULL OR nu_logradourocorrespondencia IS NOT NULL OR nu_lote IS NOT NULL OR nu_lotelogradouro IS NOT NULL OR nu_medidoragua IS NOT NULL OR nu_medidorenergia IS NOT NULL OR nu_publico IS NOT NULL OR nu_publicoanterior IS NOT NULL OR nu_quadralogradouro IS NOT NULL OR nu_setorlogradouro IS NOT NULL OR nu_unidade IS NOT NULL OR qt_arearural IS NOT NULL OR sq_bairro IS NOT NULL OR sq_cartorio IS NOT NULL OR sq_condominio IS NOT NULL OR sq_contribuinte IS NOT NULL OR sq_contribuinteresponsavel IS NOT NULL OR sq_distrito IS NOT NULL OR sq_face IS NOT NULL OR sq_logradouro IS NOT NULL OR sq_loteamento IS NOT NULL OR sq_quadra IS NOT NULL OR sq_secao IS NOT NULL OR sq_setor IS NOT NULL OR sq_tipoimovel IS NOT NULL OR tp_calculoarea IS NOT NULL OR vl_areaunidade IS NOT NULL OR vl_imovelrural IS NOT NULL OR dt_cadastro IS NOT NULL OR nu_latitude IS NOT NULL OR nu_longitude IS NOT NULL THEN
+    DELETE t FROM Imovel t
+    WHERE (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+      AND (cd_pais IS NULL OR t.cd_pais = cd_pais)
+      AND (ds_bairrocorrespondencia IS NULL OR t.ds_bairrocorrespondencia = ds_bairrocorrespondencia)
+      AND (ds_complemento IS NULL OR t.ds_complemento = ds_complemento)
+      AND (ds_complementocorrespondencia IS NULL OR t.ds_complementocorrespondencia = ds_complementocorrespondencia)
+      AND (ds_logradourocorrespondencia IS NULL OR t.ds_logradourocorrespondencia = ds_logradourocorrespondencia)
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+      AND (dt_alteracao IS NULL OR t.dt_alteracao = ix_data(dt_alteracao))
+      AND (dt_construcao IS NULL OR t.dt_construcao = ix_data(dt_construcao))
+      AND (dt_desmembramento IS NULL OR t.dt_desmembramento = ix_data(dt_desmembramento))
+      AND (dt_remembramento IS NULL OR t.dt_remembramento = ix_data(dt_remembramento))
+      AND (fl_incidenciaimovel IS NULL OR t.fl_incidenciaimovel = fl_incidenciaimovel)
+      AND (gd_fotoimovel IS NULL OR t.gd_fotoimovel = gd_fotoimovel)
+      AND (nu_cepcorrespondencia IS NULL OR t.nu_cepcorrespondencia = nu_cepcorrespondencia)
+      AND (nu_escritura IS NULL OR t.nu_escritura = nu_escritura)
+      AND (nu_folhalivroregistro IS NULL OR t.nu_folhalivroregistro = nu_folhalivroregistro)
+      AND (nu_livroregistro IS NULL OR t.nu_livroregistro = nu_livroregistro)
+      AND (nu_logradouro IS NULL OR t.nu_logradouro = nu_logradouro)
+      AND (nu_logradourocorrespondencia IS NULL OR t.nu_logradourocorrespondencia = nu_logradourocorrespondencia)
+      AND (nu_lote IS NULL OR t.nu_lote = nu_lote)
+      AND (nu_lotelogradouro IS NULL OR t.nu_lotelogradouro = nu_lotelogradouro)
+      AND (nu_medidoragua IS NULL OR t.nu_medidoragua = nu_medidoragua)
+      AND (nu_medidorenergia IS NULL OR t.nu_medidorenergia = nu_medidorenergia)
+      AND (nu_publico IS NULL OR t.nu_publico = nu_publico)
+      AND (nu_publicoanterior IS NULL OR t.nu_publicoanterior = nu_publicoanterior)
+      AND (nu_quadralogradouro IS NULL OR t.nu_quadralogradouro = nu_quadralogradouro)
+      AND (nu_setorlogradouro IS NULL OR t.nu_setorlogradouro = nu_setorlogradouro)
+      AND (nu_unidade IS NULL OR t.nu_unidade = nu_unidade)
+      AND (qt_arearural IS NULL OR t.qt_arearural = qt_arearural)
+      AND (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
+      AND (sq_cartorio IS NULL OR t.sq_cartorio = sq_cartorio)
+      AND (sq_condominio IS NULL OR t.sq_condominio = sq_condominio)
+      AND (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+      AND (sq_contribuinteresponsavel IS NULL OR t.sq_contribuinteresponsavel = sq_contribuinteresponsavel)
+      AND (sq_distrito IS NULL OR t.sq_distrito = sq_distrito)
+      AND (sq_face IS NULL OR t.sq_face = sq_face)
+      AND (sq_logradouro IS NULL OR t.sq_logradouro = sq_logradouro)
+      AND (sq_loteamento IS NULL OR t.sq_loteamento = sq_loteamento)
+      AND (sq_quadra IS NULL OR t.sq_quadra = sq_quadra)
+      AND (sq_secao IS NULL OR t.sq_secao = sq_secao)
+      AND (sq_setor IS NULL OR t.sq_setor = sq_setor)
+      AND (sq_tipoimovel IS NULL OR t.sq_tipoimovel = sq_tipoimovel)
+      AND (tp_calculoarea IS NULL OR t.tp_calculoarea = tp_calculoarea)
+      AND (vl_areaunidade IS NULL OR t.vl_areaunidade = vl_areaunidade)
+      AND (vl_imovelrural IS NULL OR t.vl_imovelrural = vl_imovelrural)
+      AND (dt_cadastro IS NULL OR t.dt_cadastro = ix_data(dt_cadastro))
+      AND (nu_latitude IS NULL OR t.nu_latitude = nu_latitude)
+      AND (nu_longitude IS NULL OR t.nu_longitude = nu_longitude);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Imovel$$
+CREATE PROCEDURE pc_Imovel(IN busca VARCHAR(255), IN sq_imovel VARCHAR(255), IN nu_cnpj VARCHAR(255), IN cd_municipio VARCHAR(255), IN cd_pais VARCHAR(255), IN ds_bairrocorrespondencia VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_complementocorrespondencia VARCHAR(255), IN ds_logradourocorrespondencia VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_alteracao VARCHAR(255), IN dt_construcao VARCHAR(255), IN dt_desmembramento VARCHAR(255), IN dt_remembramento VARCHAR(255), IN fl_incidenciaimovel VARCHAR(255), IN gd_fotoimovel VARCHAR(255), IN nu_cepcorrespondencia VARCHAR(255), IN nu_escritura VARCHAR(255), IN nu_folhalivroregistro VARCHAR(255), IN nu_livroregistro VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_logradourocorrespondencia VARCHAR(255), IN nu_lote VARCHAR(255), IN nu_lotelogradouro VARCHAR(255), IN nu_medidoragua VARCHAR(255), IN nu_medidorenergia VARCHAR(255), IN nu_publico VARCHAR(255), IN nu_publicoanterior VARCHAR(255), IN nu_quadralogradouro VARCHAR(255), IN nu_setorlogradouro VARCHAR(255), IN nu_unidade VARCHAR(255), IN qt_arearural VARCHAR(255), IN sq_bairro VARCHAR(255), IN sq_cartorio VARCHAR(255), IN sq_condominio VARCHAR(255), IN sq_contribuinte VARCHAR(255), IN sq_contribuinteresponsavel VARCHAR(255), IN sq_distrito VARCHAR(255), IN sq_face VARCHAR(255), IN sq_logradouro VARCHAR(255), IN sq_loteamento VARCHAR(255), IN sq_quadra VARCHAR(255), IN sq_secao VARCHAR(255), IN sq_setor VARCHAR(255), IN sq_tipoimovel VARCHAR(255), IN tp_calculoarea VARCHAR(255), IN vl_areaunidade VARCHAR(255), IN vl_imovelrural VARCHAR(255), IN dt_cadastro VARCHAR(255), IN nu_latitude VARCHAR(255), IN nu_longitude VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Imovel t
+  WHERE (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+    AND (cd_pais IS NULL OR t.cd_pais = cd_pais)
+    AND (ds_bairrocorrespondencia IS NULL OR t.ds_bairrocorrespondencia = ds_bairrocorrespondencia)
+    AND (ds_complemento IS NULL OR t.ds_complemento = ds_complemento)
+    AND (ds_complementocorrespondencia IS NULL OR t.ds_complementocorrespondencia = ds_complementocorrespondencia)
+    AND (ds_logradourocorrespondencia IS NULL OR t.ds_logradourocorrespondencia = ds_logradourocorrespondencia)
+    AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+    AND (dt_alteracao IS NULL OR t.dt_alteracao = ix_data(dt_alteracao))
+    AND (dt_construcao IS NULL OR t.dt_construcao = ix_data(dt_construcao))
+    AND (dt_desmembramento IS NULL OR t.dt_desmembramento = ix_data(dt_desmembramento))
+    AND (dt_remembramento IS NULL OR t.dt_remembramento = ix_data(dt_remembramento))
+    AND (fl_incidenciaimovel IS NULL OR t.fl_incidenciaimovel = fl_incidenciaimovel)
+    AND (gd_fotoimovel IS NULL OR t.gd_fotoimovel = gd_fotoimovel)
+    AND (nu_cepcorrespondencia IS NULL OR t.nu_cepcorrespondencia = nu_cepcorrespondencia)
+    AND (nu_escritura IS NULL OR t.nu_escritura = nu_escritura)
+    AND (nu_folhalivroregistro IS NULL OR t.nu_folhalivroregistro = nu_folhalivroregistro)
+    AND (nu_livroregistro IS NULL OR t.nu_livroregistro = nu_livroregistro)
+    AND (nu_logradouro IS NULL OR t.nu_logradouro = nu_logradouro)
+    AND (nu_logradourocorrespondencia IS NULL OR t.nu_logradourocorrespondencia = nu_logradourocorrespondencia)
+    AND (nu_lote IS NULL OR t.nu_lote = nu_lote)
+    AND (nu_lotelogradouro IS NULL OR t.nu_lotelogradouro = nu_lotelogradouro)
+    AND (nu_medidoragua IS NULL OR t.nu_medidoragua = nu_medidoragua)
+    AND (nu_medidorenergia IS NULL OR t.nu_medidorenergia = nu_medidorenergia)
+    AND (nu_publico IS NULL OR t.nu_publico = nu_publico)
+    AND (nu_publicoanterior IS NULL OR t.nu_publicoanterior = nu_publicoanterior)
+    AND (nu_quadralogradouro IS NULL OR t.nu_quadralogradouro = nu_quadralogradouro)
+    AND (nu_setorlogradouro IS NULL OR t.nu_setorlogradouro = nu_setorlogradouro)
+    AND (nu_unidade IS NULL OR t.nu_unidade = nu_unidade)
+    AND (qt_arearural IS NULL OR t.qt_arearural = qt_arearural)
+    AND (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
+    AND (sq_cartorio IS NULL OR t.sq_cartorio = sq_cartorio)
+    AND (sq_condominio IS NULL OR t.sq_condominio = sq_condominio)
+    AND (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+    AND (sq_contribuinteresponsavel IS NULL OR t.sq_contribuinteresponsavel = sq_contribuinteresponsavel)
+    AND (sq_distrito IS NULL OR t.sq_distrito = sq_distrito)
+    AND (sq_face IS NULL OR t.sq_face = sq_face)
+    AND (sq_logradouro IS NULL OR t.sq_logradouro = sq_logradouro)
+    AND (sq_loteamento IS NULL OR t.sq_loteamento = sq_loteamento)
+    AND (sq_quadra IS NULL OR t.sq_quadra = sq_quadra)
+    AND (sq_secao IS NULL OR t.sq_secao = sq_secao)
+    AND (sq_setor IS NULL OR t.sq_setor = sq_setor)
+    AND (sq_tipoimovel IS NULL OR t.sq_tipoimovel = sq_tipoimovel)
+    AND (tp_calculoarea IS NULL OR t.tp_calculoarea = tp_calculoarea)
+    AND (vl_areaunidade IS NULL OR t.vl_areaunidade = vl_areaunidade)
+    AND (vl_imovelrural IS NULL OR t.vl_imovelrural = vl_imovelrural)
+    AND (dt_cadastro IS NULL OR t.dt_cadastro = ix_data(dt_cadastro))
+    AND (nu_latitude IS NULL OR t.nu_latitude = nu_latitude)
+    AND (nu_longitude IS NULL OR t.nu_longitude = nu_longitude)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_imovel, t.cd_municipio, t.ds_bairrocorrespondencia, t.ds_complemento, t.ds_complementocorrespondencia, t.ds_logradourocorrespondencia, t.ds_observacao, t.fl_incidenciaimovel, t.gd_fotoimovel, t.nu_cepcorrespondencia, t.nu_escritura, t.nu_livroregistro, t.nu_logradouro, t.nu_logradourocorrespondencia, t.nu_lotelogradouro, t.nu_medidoragua, t.nu_medidorenergia, t.nu_publico, t.nu_publicoanterior, t.nu_quadralogradouro, t.nu_setorlogradouro, t.tp_calculoarea, t.nu_latitude, t.nu_longitude) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_imovel, t.nu_cnpj;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Imovel_Existe$$
+CREATE FUNCTION pc_Imovel_Existe(sq_imovel VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Imovel t
+    WHERE (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
 -- Custom procedures
 
 -- Logradouro: the class (003) saves the street alone and its bairros in bairro_logradouro; the table's sq_bairro
@@ -1833,6 +2079,72 @@ DROP PROCEDURE IF EXISTS pd_Tributos_ObterFlagParametro$$
 CREATE PROCEDURE pd_Tributos_ObterFlagParametro(IN nu_cnpj VARCHAR(20), IN posicao INT)
 BEGIN
   SELECT IFNULL(SUBSTRING((SELECT t.fl_incidenciaparametro FROM Parametros_tributos t WHERE t.nu_cnpj = nu_cnpj LIMIT 1), posicao, 1), '') AS valor;
+END$$
+
+-- Listas (DataList) de contribuinte, imóvel e econômico das telas dos tributos: o que as colunas das listas mostram
+-- e as chaves (DataKeys) que as telas leem; a do contribuinte é também a consulta completa do cadastro
+-- (Contribuinte.ConsultarCompleto), com os nomes de país, município, bairro e logradouro.
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterContribuinte$$
+CREATE PROCEDURE pd_Tributos_ObterContribuinte(IN busca VARCHAR(255), IN sq_contribuinte INT, IN nu_cnpj VARCHAR(20), IN nu_cpfCnpjContribuinte VARCHAR(20), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT c.*, CONCAT(IFNULL(c.nu_cpfcnpjcontribuinte, ''), ' - ', IFNULL(c.nm_contribuinte, '')) AS cpfcnpjnome,
+         p.nm_pais, m.nm_municipio, m.sg_uf, b.nm_bairro, l.nm_logradouro
+  FROM Contribuinte c
+  LEFT JOIN Pais p ON p.cd_pais = c.cd_pais
+  LEFT JOIN Municipio m ON m.cd_municipio = c.cd_municipio
+  LEFT JOIN Bairro b ON b.nu_cnpj = c.nu_cnpj AND b.sq_bairro = c.sq_bairro
+  LEFT JOIN Logradouro l ON l.nu_cnpj = c.nu_cnpj AND l.sq_logradouro = c.sq_logradouro
+  WHERE c.nu_cnpj = nu_cnpj
+    AND (sq_contribuinte IS NULL OR c.sq_contribuinte = sq_contribuinte)
+    AND (nu_cpfCnpjContribuinte IS NULL OR c.nu_cpfcnpjcontribuinte = nu_cpfCnpjContribuinte)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte) LIKE CONCAT('%', busca, '%'))
+    AND (IFNULL(ds_autoComplete, '') = '' OR c.nm_contribuinte LIKE CONCAT(ds_autoComplete, '%'))
+  ORDER BY c.nm_contribuinte;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterImovel$$
+CREATE PROCEDURE pd_Tributos_ObterImovel(IN sq_imovel INT, IN sq_contribuinte INT, IN sq_logradouro INT, IN sq_bairro INT, IN sq_setor INT, IN sq_quadra INT,
+  IN situacao INT, IN imune INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_publico VARCHAR(255), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT i.sq_imovel, i.nu_publico, i.sq_contribuinte, c.nm_contribuinte, i.sq_bairro, b.nm_bairro, i.sq_logradouro, l.nm_logradouro,
+         TRIM(CONCAT_WS(', ', CONCAT_WS(' ', l.tp_logradouro, l.nm_logradouro), i.nu_logradouro, b.nm_bairro)) AS enderecoImovel,
+         (SELECT v.vl_imovel FROM Valor_imovel v WHERE v.nu_cnpj = i.nu_cnpj AND v.sq_imovel = i.sq_imovel ORDER BY v.dt_ano DESC LIMIT 1) AS valorVenal
+  FROM Imovel i
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = i.nu_cnpj AND c.sq_contribuinte = i.sq_contribuinte
+  LEFT JOIN Bairro b ON b.nu_cnpj = i.nu_cnpj AND b.sq_bairro = i.sq_bairro
+  LEFT JOIN Logradouro l ON l.nu_cnpj = i.nu_cnpj AND l.sq_logradouro = i.sq_logradouro
+  WHERE i.nu_cnpj = nu_cnpj
+    AND (sq_imovel IS NULL OR i.sq_imovel = sq_imovel)
+    AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
+    AND (sq_logradouro IS NULL OR i.sq_logradouro = sq_logradouro)
+    AND (sq_bairro IS NULL OR i.sq_bairro = sq_bairro)
+    AND (sq_setor IS NULL OR i.sq_setor = sq_setor)
+    AND (sq_quadra IS NULL OR i.sq_quadra = sq_quadra)
+    AND (nu_publico IS NULL OR i.nu_publico = nu_publico)
+    AND (situacao IS NULL OR SUBSTRING(IFNULL(i.fl_incidenciaimovel, '1'), 1, 1) = situacao)
+    AND (imune IS NULL OR SUBSTRING(IFNULL(i.fl_incidenciaimovel, '000'), 3, 1) = imune)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', i.sq_imovel, i.nu_publico, c.nm_contribuinte) LIKE CONCAT('%', busca, '%'))
+    AND (IFNULL(ds_autoComplete, '') = '' OR i.nu_publico LIKE CONCAT(ds_autoComplete, '%'))
+  ORDER BY i.nu_publico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterEconomico(IN busca VARCHAR(255), IN sq_economico INT, IN sq_contribuinte INT, IN sq_ramoAtividade INT, IN nu_cnpj VARCHAR(20),
+  IN ds_autoComplete VARCHAR(255), IN tlf CHAR(1), IN tff CHAR(1))
+BEGIN
+  SELECT e.sq_economico, e.nu_inscricaomunicipal, e.nm_fantasia, e.sq_contribuinte, c.nm_contribuinte, e.sq_ramoatividade, r.nm_ramoatividade AS nm_ramoAtividade,
+         e.tp_regimetributacao, TRIM(CONCAT_WS(', ', l.nm_logradouro, e.nu_logradouro, b.nm_bairro)) AS endereco
+  FROM Economico e
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Bairro b ON b.nu_cnpj = e.nu_cnpj AND b.sq_bairro = e.sq_bairro
+  LEFT JOIN Logradouro l ON l.nu_cnpj = e.nu_cnpj AND l.sq_logradouro = e.sq_logradouro
+  WHERE e.nu_cnpj = nu_cnpj
+    AND (sq_economico IS NULL OR e.sq_economico = sq_economico)
+    AND (sq_contribuinte IS NULL OR e.sq_contribuinte = sq_contribuinte)
+    AND (sq_ramoAtividade IS NULL OR e.sq_ramoatividade = sq_ramoAtividade)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', e.sq_economico, e.nu_inscricaomunicipal, e.nm_fantasia, c.nm_contribuinte) LIKE CONCAT('%', busca, '%'))
+  ORDER BY e.sq_economico;
 END$$
 
 DELIMITER ;

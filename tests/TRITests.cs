@@ -1,0 +1,402 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using _ixvivex.ContabilisBusinessRules;
+using _ixvivex.Dados;
+using _ixvivex.Tauro.Components;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// Tributos como o usuário os usa: a tela aberta como o botão da janela principal a abre
+    /// (frmPrincipal.formulario.Show), os campos preenchidos, os botões da barra clicados (as perguntas "Deseja
+    /// gravar?" respondidas com Sim), o registro procurado no banco e de novo na consulta da tela. A cultura é a que o
+    /// Program.Main põe (pt-BR: vírgula decimal, datas dd/MM/yyyy).
+    /// </summary>
+    public class TRITests : IDisposable
+    {
+        private readonly CultureInfo culturaAnterior = Thread.CurrentThread.CurrentCulture;
+
+        public TRITests()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+        }
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentCulture = culturaAnterior;
+        }
+
+        #region Meios
+
+        /// <summary>
+        /// Responde as caixas de mensagem que o código abrir (Sim, ou OK) e guarda o título e o texto de cada uma.
+        /// </summary>
+        private sealed class Mensagens : IDisposable
+        {
+            private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            public readonly List<string> Lidas = new List<string>();
+
+            public Mensagens()
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!f.GetType().Name.Contains("MessageBox") || !f.Visible) continue;
+                        FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        Lidas.Add(f.Text + ": " + (texto == null ? "" : texto.GetValue(f)));
+                        Button botao = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes")
+                            ?? f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "OK");
+                        if (botao != null) botao.PerformClick(); else f.Close();
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+
+        private static T Abrir<T>(T form) where T : Form
+        {
+            // os parâmetros ValueByFrmPrincipal dos DataList leem a janela principal do programa
+            typeof(DataList).GetField("telaPrincipal", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, typeof(frmPrincipal));
+            frmPrincipal.formulario.Show(form);
+            Processar(200);
+            return form;
+        }
+
+        private static void FecharTela(Form form)
+        {
+            typeof(DataList).GetField("telaPrincipal", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            form.Close();
+            form.Dispose();
+        }
+
+        private static void Clicar(Form form, string nome)
+        {
+            foreach (ToolStrip barra in Todos(form).OfType<ToolStrip>())
+            {
+                ToolStripItem item = barra.Items.Find(nome, true).FirstOrDefault();
+                if (item != null)
+                {
+                    Assert.True(item.Enabled, nome + " desabilitado");
+                    item.PerformClick();
+                    Processar(150);
+                    return;
+                }
+            }
+            Controle<Button>(form, nome).PerformClick();
+            Processar(150);
+        }
+
+        private static IEnumerable<Control> Todos(Control pai)
+        {
+            foreach (Control c in pai.Controls)
+            {
+                yield return c;
+                foreach (Control n in Todos(c)) yield return n;
+            }
+        }
+
+        private static DataTable Consulta(string sql)
+        {
+            clsAcessoDados dados = new clsAcessoDados();
+            dados.ComandoSql = true;
+            return dados._ixvivexGetDataTable(sql);
+        }
+
+        /// <summary>Consulta na aba Consulta da tela e volta o registro da linha com o texto procurado.</summary>
+        private static void ProcurarERetornar(Form tela, string busca)
+        {
+            Clicar(tela, "btnConsultar");
+            Controle<TextBox>(tela, "txtBuscar").Text = busca;
+            Clicar(tela, "btnBuscar");
+            DataGridView grade = Controle<DataGridView>(tela, "gridConsulta");
+            Assert.True(grade.Rows.Count > 0, "nada achado com '" + busca + "'");
+            grade.CurrentCell = grade.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Clicar(tela, "btnRetornar");
+        }
+
+        #endregion
+
+        [Fact]
+        public void Contribuinte_GravadoEAchadoNaConsulta()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadContribuinte tela = Abrir(new frmCadContribuinte());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<MaskedTextBox>(tela, "mskCnpjCpf").Text = "52998224725";
+                    Controle<TextBox>(tela, "txtNome").Text = "Maria Contribuinte";
+                    Controle<TextBox>(tela, "txtEmail").Text = "maria@exemplo.gov.br";
+                    Clicar(tela, "btnGravar");
+
+                    DataTable gravado = Consulta("SELECT nm_contribuinte, nu_cpfcnpjcontribuinte, ds_email FROM Contribuinte WHERE nu_cnpj = '" + CNPJ + "' AND nm_contribuinte = 'Maria Contribuinte'");
+                    Assert.Equal(1, gravado.Rows.Count);
+                    Assert.Equal("52998224725", gravado.Rows[0]["nu_cpfcnpjcontribuinte"].ToString());
+
+                    ProcurarERetornar(tela, "Maria Contribuinte");
+                    Assert.Equal("Maria Contribuinte", Controle<TextBox>(tela, "txtNome").Text);
+                    Assert.Equal("maria@exemplo.gov.br", Controle<TextBox>(tela, "txtEmail").Text);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void TipoBox_GravadoAlteradoEAchado()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadTipoBox tela = Abrir(new frmCadTipoBox());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<TextBox>(tela, "txtTipoBox").Text = "Box de esquina";
+                    Clicar(tela, "btnGravar");
+                    ProcurarERetornar(tela, "esquina");
+                    Controle<TextBox>(tela, "txtTipoBox").Text = "Box de esquina coberto";
+                    Clicar(tela, "btnGravar");
+
+                    DataTable gravado = Consulta("SELECT nm_tipo FROM Tipo_box WHERE nu_cnpj = '" + CNPJ + "' AND nm_tipo LIKE 'Box de esquina%'");
+                    Assert.Equal(new[] { "Box de esquina coberto" }, gravado.Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void Bairro_GravadoComSuaZonaEAchado()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Zona (sq_zona, nu_cnpj, nm_zona) VALUES (7, '" + CNPJ + "', 'Zona Norte')");
+                frmCadBairro tela = Abrir(new frmCadBairro());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<TextBox>(tela, "txtNome").Text = "Bairro Industrial";
+                    Controle<DataList>(tela, "dlZona").SelectedValue = "7";
+                    Clicar(tela, "btnGravar");
+
+                    DataTable gravado = Consulta("SELECT sq_bairro, sq_zona FROM Bairro WHERE nu_cnpj = '" + CNPJ + "' AND nm_bairro = 'Bairro Industrial'");
+                    Assert.Equal(1, gravado.Rows.Count);
+                    Assert.Equal("7", gravado.Rows[0]["sq_zona"].ToString());
+
+                    ProcurarERetornar(tela, "Industrial");
+                    Assert.Equal("Bairro Industrial", Controle<TextBox>(tela, "txtNome").Text);
+                    Assert.Equal("Zona Norte", Controle<DataList>(tela, "dlZona").SelectedText);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void Logradouro_GravadoNoBairroEscolhido()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Bairro (sq_bairro, nu_cnpj, nm_bairro) VALUES (3, '" + CNPJ + "', 'Centro')");
+                frmCadLogradouro tela = Abrir(new frmCadLogradouro());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<ComboBox>(tela, "cbbTipo").Text = "Avenida";
+                    Controle<TextBox>(tela, "txtNome").Text = "Beira Mar";
+                    Controle<DataList>(tela, "dlBairro").SelectedValue = "3";
+                    Clicar(tela, "btnGravar");
+
+                    DataTable gravado = Consulta("SELECT l.tp_logradouro, b.sq_bairro FROM Logradouro l JOIN Bairro_logradouro b ON b.nu_cnpj = l.nu_cnpj AND b.sq_logradouro = l.sq_logradouro WHERE l.nu_cnpj = '" + CNPJ + "' AND l.nm_logradouro = 'Beira Mar'");
+                    Assert.Equal(1, gravado.Rows.Count);
+                    Assert.Equal("Avenida", gravado.Rows[0]["tp_logradouro"].ToString());
+                    Assert.Equal("3", gravado.Rows[0]["sq_bairro"].ToString());
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void TipoFator_GravadoComSeusFatoresEAchado()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadTipoFator tela = Abrir(new frmCadTipoFator());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<TextBox>(tela, "txtNome").Text = "Padrão da construção";
+                    DataTable fatores = (DataTable)Controle<DataGridView>(tela, "gridFilho").DataSource;
+                    DataRow alto = fatores.NewRow(); alto["nm_fator"] = "Alto"; alto["nu_aliquota"] = 1.5; fatores.Rows.Add(alto);
+                    DataRow baixo = fatores.NewRow(); baixo["nm_fator"] = "Baixo"; baixo["nu_aliquota"] = 0.8; fatores.Rows.Add(baixo);
+                    Clicar(tela, "btnGravar");
+
+                    DataTable gravado = Consulta("SELECT f.nm_fator, f.nu_aliquota FROM Fator f JOIN Tipo_fator t ON t.nu_cnpj = f.nu_cnpj AND t.sq_tipofator = f.sq_tipofator WHERE t.nu_cnpj = '" + CNPJ + "' AND t.nm_tipofator = 'Padrão da construção' ORDER BY f.sq_fator");
+                    Assert.Equal(new[] { "Alto", "Baixo" }, gravado.Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
+                    Assert.Equal(1.5m, Convert.ToDecimal(gravado.Rows[0]["nu_aliquota"]));
+
+                    ProcurarERetornar(tela, "construção");
+                    Assert.Equal(2, ((DataTable)Controle<DataGridView>(tela, "gridFilho").DataSource).Rows.Count);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void ParametrosTributos_GravadosEAOpcaoLidaPelaPosicao()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmParametrosTributos tela = Abrir(new frmParametrosTributos());
+                try
+                {
+                    Controle<TextBox>(tela, "txtPercJuros").Text = "1,25";
+                    Controle<TextBox>(tela, "txtAnosPrescricao").Text = "5";
+                    Controle<CheckBox>(tela, "chkBloquearDividaAtiva").Checked = true;
+                    Controle<TextBox>(tela, "txtCartaCobranca").Text = "Consta débito em aberto.";
+                    Clicar(tela, "btnGravar");
+
+                    Assert.Equal("1", ParametrosTributos.RetornaValorFlagParametro((int)FlagParametros.BloquearDividaAtiva, CNPJ));
+                    Assert.Equal("0", ParametrosTributos.RetornaValorFlagParametro((int)FlagParametros.PermitirAlterarNumeroPublico, CNPJ));
+                    DataTable gravado = Consulta("SELECT vl_percjuros, qt_anosprescricao, ds_cartacobranca FROM Parametros_tributos WHERE nu_cnpj = '" + CNPJ + "'");
+                    Assert.Equal(1.25m, Convert.ToDecimal(gravado.Rows[0]["vl_percjuros"]));
+                    Assert.Equal("5", gravado.Rows[0]["qt_anosprescricao"].ToString());
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                }
+
+                // o fundamento da dívida ativa grava só o seu texto: o resto dos parâmetros fica como estava
+                frmCadFundamento fundamento = Abrir(new frmCadFundamento());
+                try
+                {
+                    Controle<TextBox>(fundamento, "txtFundamento").Text = "Lei Complementar municipal nº 1/2020.";
+                    Clicar(fundamento, "btnGravar");
+                    DataTable gravado = Consulta("SELECT vl_percjuros, ds_fundamentodividaativa FROM Parametros_tributos WHERE nu_cnpj = '" + CNPJ + "'");
+                    Assert.Equal("Lei Complementar municipal nº 1/2020.", gravado.Rows[0]["ds_fundamentodividaativa"].ToString());
+                    Assert.Equal(1.25m, Convert.ToDecimal(gravado.Rows[0]["vl_percjuros"]));
+                }
+                finally
+                {
+                    FecharTela(fundamento);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void RetornoBancario_PagamentosDoArquivoGuardados()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            string arquivo = Path.GetTempFileName();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                // arquivo FEBRABAN de arrecadação: cabeçalho A e dois pagamentos G (sem DAM identificado no campo livre)
+                string a = ("A2" + "CONVENIO123".PadRight(20) + "PREFEITURA".PadRight(20) + "001" + "BANCO DO BRASIL".PadRight(20) + "20240105" + "000001").PadRight(150);
+                string g1 = ("G" + "12345".PadRight(20) + "20240104" + "20240105" + "8".PadRight(44, '0') + "000000012345" + "0000150" + "00000001").PadRight(150);
+                string g2 = ("G" + "12345".PadRight(20) + "20240104" + "20240105" + "8".PadRight(44, '0') + "000000005000" + "0000150" + "00000002").PadRight(150);
+                File.WriteAllLines(arquivo, new[] { a, g1, g2 });
+
+                frmImportacaoTributos tela = Abrir(new frmImportacaoTributos());
+                try
+                {
+                    Controle<TextBox>(tela, "txtArquivo").Text = arquivo;
+                    DataTable lidos = (DataTable)tela.GetType().GetMethod("Ler", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { arquivo });
+                    Assert.Equal(2, lidos.Rows.Count);
+                    Assert.Equal(123.45, (double)lidos.Rows[0]["vl_recebido"], 2);
+                    Assert.Equal(new DateTime(2024, 1, 4), (DateTime)lidos.Rows[0]["dt_pagamento"]);
+
+                    tela.GetType().GetField("registros", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(tela, lidos);
+                    Controle<DataGridView>(tela, "gridRetorno").DataSource = lidos;
+                    Campo<ToolStripButton>(tela, "btnImportar").Enabled = true;
+                    Clicar(tela, "btnImportar");
+
+                    DataTable guardados = Consulta("SELECT cd_banco, vl_recebido, nu_registro FROM Retorno WHERE nu_cnpj = '" + CNPJ + "' ORDER BY nu_registro");
+                    Assert.Equal(2, guardados.Rows.Count);
+                    Assert.Equal("001", guardados.Rows[0]["cd_banco"].ToString());
+                    Assert.Equal(50m, Convert.ToDecimal(guardados.Rows[1]["vl_recebido"]));
+                    Assert.Equal("Importado sem DAM identificado", lidos.Rows[0]["situacao"].ToString());
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    File.Delete(arquivo);
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void Cadastro_SemCampoObrigatorio_NaoGrava()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                int zonas = Consulta("SELECT * FROM Zona WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count;
+                frmCadZona tela = Abrir(new frmCadZona());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Clicar(tela, "btnGravar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("Preencha o campo obrigatório: Nome"));
+                    Assert.Equal(zonas, Consulta("SELECT * FROM Zona WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+                    Assert.True(Campo<ToolStripButton>(tela, "btnGravar").Enabled, "a tela continua incluindo");
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+    }
+}
