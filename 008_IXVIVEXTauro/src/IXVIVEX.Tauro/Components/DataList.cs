@@ -315,15 +315,19 @@ namespace _ixvivex.Tauro.Components
                 Clear();
                 return;
             }
+            string semZeros = digitado;
             digitado = AutoCompleteWithZero.Completar(digitado, txtValor.MaxLength < 32767 ? txtValor.MaxLength : 0);
             try
             {
                 DataTable dt = Consultar(digitado);
+                // código numérico completado com zeros: a tabela guarda o número, sem os zeros
+                if (dt.Rows.Count == 0 && semZeros != digitado) dt = Consultar(semZeros);
                 string membro = DataListConfig.ValueMember;
                 DataRow[] linhas = string.IsNullOrEmpty(membro) || !dt.Columns.Contains(membro) ? dt.Select()
                     : dt.AsEnumerable().Where(r => string.Equals(Convert.ToString(r[membro]).Trim(), digitado, StringComparison.OrdinalIgnoreCase)).ToArray();
                 if (linhas.Length == 0 && !string.IsNullOrEmpty(membro) && dt.Columns.Contains(membro))
-                    linhas = dt.AsEnumerable().Where(r => _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(Convert.ToString(r[membro]).Trim()) == _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(digitado)).ToArray();
+                    linhas = dt.AsEnumerable().Where(r => _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(Convert.ToString(r[membro]).Trim()) == _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(digitado)
+                        || (semZeros != digitado && Convert.ToString(r[membro]).Trim().TrimStart('0') == digitado.TrimStart('0'))).ToArray();
                 if (linhas.Length >= 1)
                 {
                     Selecionar(new[] { linhas[0] });
@@ -503,6 +507,9 @@ namespace _ixvivex.Tauro.Components
         /// </summary>
         internal static Type TelaPrincipal()
         {
+            // a janela principal aberta é a do programa em execução
+            Form aberta = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "frmPrincipal");
+            if (aberta != null) return aberta.GetType();
             if (telaPrincipal != null) return telaPrincipal;
             Assembly entrada = Assembly.GetEntryAssembly();
             IEnumerable<Assembly> assemblies = new[] { entrada }.Concat(AppDomain.CurrentDomain.GetAssemblies()).Where(a => a != null);
