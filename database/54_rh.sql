@@ -1554,4 +1554,232 @@ BEGIN
   ORDER BY c.cd_cargo;
 END$$
 
+-- Funcionários para a lista de busca por CPF (chave: CPF e matrícula; o CPF escolhido carrega as matrículas dele)
+DROP PROCEDURE IF EXISTS pd_RH_ConsFuncionarioBasico$$
+CREATE PROCEDURE pd_RH_ConsFuncionarioBasico(IN fl_situacao VARCHAR(255), IN fl_folha VARCHAR(255), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20), IN ds_autocomplete VARCHAR(255), IN tp_pessoa VARCHAR(20))
+BEGIN
+  SELECT f.nu_cpffunc, f.nu_cpffunc AS nu_cpfFunc, f.nu_matricula, f.nm_funcionario, f.ds_apelido,
+         CONCAT(f.nu_cpffunc, f.nu_matricula) AS chave, f.nu_crc, IFNULL(f.fl_situacao, 1) = 1 AS fl_situacao,
+         IFNULL(f.fl_faltadia, 0) = 1 AS fl_faltaDia, f.dt_admissao, IFNULL(f.fl_gerarlancamento, 1) = 1 AS fl_gerarLancamento
+  FROM Funcionario f
+  WHERE f.nu_cnpj = nu_cnpj
+    AND (IFNULL(nu_cpffunc, '') = '' OR f.nu_cpffunc = nu_cpffunc)
+    AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula)
+    AND (IFNULL(fl_situacao, '') = '' OR ix_bit(fl_situacao) = 0 OR IFNULL(f.fl_situacao, 1) = 1)
+    AND (IFNULL(fl_folha, '') = '' OR ix_bit(fl_folha) = 0 OR IFNULL(f.fl_folha, 1) = 1)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, f.ds_apelido) LIKE CONCAT('%', busca, '%')
+         OR f.nu_cpffunc = REPLACE(REPLACE(REPLACE(busca, '.', ''), '-', ''), '/', ''))
+    AND (IFNULL(ds_autocomplete, '') = '' OR f.nm_funcionario LIKE CONCAT(ds_autocomplete, '%'))
+  ORDER BY f.nm_funcionario, f.nu_matricula;
+END$$
+
+-- Funcionários com o cargo, o nível e a função (Funcionario.ConsultarCompleto)
+DROP PROCEDURE IF EXISTS pd_RH_ConsultarCompleto$$
+CREATE PROCEDURE pd_RH_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20), IN dt_anomes VARCHAR(20), IN fl_situacao VARCHAR(255), IN fl_folha VARCHAR(255))
+BEGIN
+  SELECT f.*, f.nu_cpffunc AS nu_cpfFunc, IFNULL(f.fl_faltadia, 0) = 1 AS fl_faltaDia, IFNULL(f.fl_gerarlancamento, 1) = 1 AS fl_gerarLancamento,
+         f.tp_vinculoempregado AS tp_vinculoEmpregado, c.nm_cargo, n.nm_nivel, fc.nm_funcao
+  FROM Funcionario f
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Nivel n ON n.nu_cnpj = f.nu_cnpj AND n.cd_cargo = f.cd_cargo AND n.sq_nivel = f.sq_nivel
+  LEFT JOIN Funcao_cargo fc ON fc.nu_cnpj = f.nu_cnpj AND fc.sq_funcao = f.sq_funcao
+  WHERE f.nu_cnpj = nu_cnpj
+    AND (IFNULL(nu_cpffunc, '') = '' OR f.nu_cpffunc = nu_cpffunc)
+    AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula)
+    AND (IFNULL(fl_situacao, '') = '' OR ix_bit(fl_situacao) = 0 OR IFNULL(f.fl_situacao, 1) = 1)
+    AND (IFNULL(fl_folha, '') = '' OR ix_bit(fl_folha) = 0 OR IFNULL(f.fl_folha, 1) = 1)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, f.ds_apelido) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_funcionario, f.nu_matricula;
+END$$
+
+-- O cargo do funcionário com a jornada (horas mensais e diárias) e a escala
+DROP PROCEDURE IF EXISTS pd_RH_ObterCargoFuncionarioCompleto$$
+CREATE PROCEDURE pd_RH_ObterCargoFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN ano_mesreferencia VARCHAR(20))
+BEGIN
+  SELECT f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, c.cd_cargo, c.nm_cargo, f.sq_nivel, n.nm_nivel,
+         IFNULL(c.qt_horasmensal, 0) AS qt_horasMensal, IFNULL(c.qt_horasdia, 0) AS qt_horasDia, IFNULL(c.fl_escala, 0) = 1 AS fl_escala,
+         (SELECT s.vl_salario FROM Cargo_salario s WHERE s.nu_cnpj = f.nu_cnpj AND s.cd_cargo = f.cd_cargo AND s.sq_nivel = f.sq_nivel
+            AND (IFNULL(ano_mesreferencia, '') = '' OR DATE_FORMAT(s.dt_ajuste, '%Y%m') <= ano_mesreferencia)
+          ORDER BY s.dt_ajuste DESC, s.sq_cargosalario DESC LIMIT 1) AS vl_salario
+  FROM Funcionario f
+  JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Nivel n ON n.nu_cnpj = f.nu_cnpj AND n.cd_cargo = f.cd_cargo AND n.sq_nivel = f.sq_nivel
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+END$$
+
+-- Tempo de contribuição: funcionários que têm períodos em outros órgãos, e os períodos de um funcionário
+DROP PROCEDURE IF EXISTS pd_RH_ConsContribuicaoFuncionario$$
+CREATE PROCEDURE pd_RH_ConsContribuicaoFuncionario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT DISTINCT f.nu_cnpj, f.nu_cpffunc AS nu_cpfFunc, f.nu_matricula, f.nm_funcionario
+  FROM Tempo_contribuicao_funcionario t
+  JOIN Funcionario f ON f.nu_cnpj = t.nu_cnpj AND f.nu_cpffunc = t.nu_cpffunc AND f.nu_matricula = t.nu_matricula
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, t.nm_orgaoexterno) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_funcionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterContribuicaoFuncionarioCompleto$$
+CREATE PROCEDURE pd_RH_ObterContribuicaoFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT t.*, t.nm_orgaoexterno AS nm_orgaoExterno
+  FROM Tempo_contribuicao_funcionario t
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula
+  ORDER BY t.dt_inicio;
+END$$
+
+-- Entregas de EPI com o funcionário, e os itens de uma entrega com o equipamento
+DROP PROCEDURE IF EXISTS pd_RH_ObterEntregaEquipamento$$
+CREATE PROCEDURE pd_RH_ObterEntregaEquipamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_entregaequipamento VARCHAR(255))
+BEGIN
+  SELECT e.*, e.sq_entregaequipamento AS sq_entregaEquipamento, e.nu_cpffunc AS nu_cpfFunc, f.nm_funcionario, f.nm_funcionario AS nm_Funcionario
+  FROM Entrega_equipamento e
+  LEFT JOIN Funcionario f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cpffunc = e.nu_cpffunc AND f.nu_matricula = e.nu_matricula
+  WHERE e.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_entregaequipamento, '') = '' OR e.sq_entregaequipamento = sq_entregaequipamento)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', e.sq_entregaequipamento, e.nu_cpffunc, e.nu_matricula, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY e.dt_entrega DESC, e.sq_entregaequipamento DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterEntregaEquipamentoItemEntrega$$
+CREATE PROCEDURE pd_RH_ObterEntregaEquipamentoItemEntrega(IN nu_cnpj VARCHAR(20), IN sq_entregaequipamento INT)
+BEGIN
+  SELECT i.*, i.sq_equipamentoprotecao AS sq_equipamentoProtecao, p.ds_equipamento, p.nu_certificado, p.dt_validade
+  FROM Item_entrega_epi i
+  LEFT JOIN Equipamento_protecao p ON p.nu_cnpj = i.nu_cnpj AND p.sq_equipamentoprotecao = i.sq_equipamentoprotecao
+  WHERE i.nu_cnpj = nu_cnpj AND i.sq_entregaequipamento = sq_entregaequipamento
+  ORDER BY i.sq_itementregaepi;
+END$$
+
+-- Atos administrativos: funcionários com atos publicados, e os atos de um funcionário
+DROP PROCEDURE IF EXISTS pd_ConsAtoAdministrativo$$
+CREATE PROCEDURE pd_ConsAtoAdministrativo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT DISTINCT f.nu_cnpj, f.nu_cpffunc AS nu_cpfFunc, f.nu_matricula, f.nm_funcionario
+  FROM Ato_administrativo a
+  JOIN Funcionario f ON f.nu_cnpj = a.nu_cnpj AND f.nu_cpffunc = a.nu_cpffunc AND f.nu_matricula = a.nu_matricula
+  WHERE a.nu_cnpj = nu_cnpj
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, a.nu_ato) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_funcionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterAtoFuncionarioCompleto$$
+CREATE PROCEDURE pd_RH_ObterAtoFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT a.*, a.tp_atopessoal AS tp_atoPessoal, t.nm_atopessoal AS nm_atoPessoal, a.dt_anomes AS dt_anoMes,
+         CASE a.tp_publicacao WHEN 1 THEN 'Diário Oficial' WHEN 2 THEN 'Mural' WHEN 3 THEN 'Jornal' ELSE '' END AS nm_publicacao
+  FROM Ato_administrativo a
+  LEFT JOIN Tipo_ato_pessoal t ON t.tp_atopessoal = a.tp_atopessoal AND t.sg_uf = a.sg_uf
+  WHERE a.nu_cnpj = nu_cnpj AND a.nu_cpffunc = nu_cpffunc AND a.nu_matricula = nu_matricula
+  ORDER BY a.dt_publicacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ato_administrativo$$
+CREATE PROCEDURE pa_Ato_administrativo(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_publicacao DATETIME, IN nu_ato VARCHAR(255), IN tp_publicacao INT, IN ds_observacao TEXT, IN sg_uf VARCHAR(20), IN tp_atopessoal VARCHAR(255), IN dt_anomes VARCHAR(20), IN dt_iniciovigencia DATETIME, IN dt_ato DATETIME)
+BEGIN
+  UPDATE Ato_administrativo t SET
+    t.nu_ato = nu_ato,
+    t.tp_publicacao = tp_publicacao,
+    t.ds_observacao = ds_observacao,
+    t.sg_uf = sg_uf,
+    t.tp_atopessoal = tp_atopessoal,
+    t.dt_anomes = dt_anomes,
+    t.dt_iniciovigencia = dt_iniciovigencia,
+    t.dt_ato = dt_ato
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula AND t.dt_publicacao = dt_publicacao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Ato_administrativo_Existe$$
+CREATE FUNCTION pc_Ato_administrativo_Existe(nu_cnpj VARCHAR(255), nu_cpffunc VARCHAR(255), nu_matricula VARCHAR(255), dt_publicacao VARCHAR(255), nu_ato VARCHAR(255), tp_publicacao VARCHAR(255), ds_observacao VARCHAR(255), sg_uf VARCHAR(255), tp_atopessoal VARCHAR(255), dt_anomes VARCHAR(255), dt_iniciovigencia VARCHAR(255), dt_ato VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Ato_administrativo t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+      AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+      AND (dt_publicacao IS NULL OR t.dt_publicacao = ix_data(dt_publicacao))
+      AND (nu_ato IS NULL OR t.nu_ato = nu_ato)
+      AND (tp_publicacao IS NULL OR t.tp_publicacao = tp_publicacao)
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+      AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+      AND (tp_atopessoal IS NULL OR t.tp_atopessoal = tp_atopessoal)
+      AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+      AND (dt_iniciovigencia IS NULL OR t.dt_iniciovigencia = ix_data(dt_iniciovigencia))
+      AND (dt_ato IS NULL OR t.dt_ato = ix_data(dt_ato)));
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Tempo_contribuicao_funcionario$$
+CREATE PROCEDURE pa_Tempo_contribuicao_funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN nu_cnpjorgao VARCHAR(20), IN sq_orgao INT, IN nm_orgaoexterno VARCHAR(255), IN dt_inicio DATETIME, IN dt_fim DATETIME)
+BEGIN
+  UPDATE Tempo_contribuicao_funcionario t SET
+    t.nm_orgaoexterno = nm_orgaoexterno,
+    t.dt_inicio = dt_inicio,
+    t.dt_fim = dt_fim
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula AND t.nu_cnpjorgao = nu_cnpjorgao AND t.sq_orgao = sq_orgao;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tempo_contribuicao_funcionario$$
+CREATE PROCEDURE pc_Tempo_contribuicao_funcionario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN nu_cnpjorgao VARCHAR(255), IN sq_orgao VARCHAR(255), IN nm_orgaoexterno VARCHAR(255), IN dt_inicio VARCHAR(255), IN dt_fim VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tempo_contribuicao_funcionario t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+    AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+    AND (nu_cnpjorgao IS NULL OR t.nu_cnpjorgao = nu_cnpjorgao)
+    AND (sq_orgao IS NULL OR t.sq_orgao = sq_orgao)
+    AND (nm_orgaoexterno IS NULL OR t.nm_orgaoexterno = nm_orgaoexterno)
+    AND (dt_inicio IS NULL OR t.dt_inicio = ix_data(dt_inicio))
+    AND (dt_fim IS NULL OR t.dt_fim = ix_data(dt_fim))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cpffunc, t.nu_matricula, t.nu_cnpjorgao, t.sq_orgao, t.nm_orgaoexterno) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.nu_cpffunc, t.nu_matricula, t.nu_cnpjorgao, t.sq_orgao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Entrega_equipamento$$
+CREATE PROCEDURE pe_Entrega_equipamento(IN nu_cnpj VARCHAR(255), IN sq_entregaequipamento VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_entregaequipamento IS NOT NULL THEN
+    DELETE c FROM Item_entrega_epi c
+    WHERE EXISTS (SELECT 1 FROM Entrega_equipamento t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_entregaequipamento = t.sq_entregaequipamento
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_entregaequipamento IS NULL OR t.sq_entregaequipamento = sq_entregaequipamento));
+    DELETE t FROM Entrega_equipamento t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_entregaequipamento IS NULL OR t.sq_entregaequipamento = sq_entregaequipamento);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Entrega_equipamento_Item_entrega_epi$$
+CREATE PROCEDURE pc_Entrega_equipamento_Item_entrega_epi(IN nu_cnpj VARCHAR(255), IN sq_entregaequipamento VARCHAR(255), IN busca VARCHAR(255), IN sq_itementregaepi VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Item_entrega_epi t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_entregaequipamento IS NULL OR t.sq_entregaequipamento = sq_entregaequipamento)
+    AND (sq_itementregaepi IS NULL OR t.sq_itementregaepi = sq_itementregaepi)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_entregaequipamento, t.sq_itementregaepi) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_entregaequipamento, t.sq_itementregaepi;
+END$$
+
+-- Relatório da entrega de EPI (relEntregaEpi.frx e relItemEntregaEpi.frx)
+DROP PROCEDURE IF EXISTS pd_RH_RelEntregaEpi$$
+CREATE PROCEDURE pd_RH_RelEntregaEpi(IN nu_cnpj VARCHAR(20), IN sq_entregaEquipamento INT)
+BEGIN
+  SELECT e.sq_entregaequipamento, DATE_FORMAT(e.dt_entrega, '%d/%m/%Y') AS dt_entrega, e.nu_cpffunc, e.nu_matricula, f.nm_funcionario, c.nm_cargo
+  FROM Entrega_equipamento e
+  LEFT JOIN Funcionario f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cpffunc = e.nu_cpffunc AND f.nu_matricula = e.nu_matricula
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  WHERE e.nu_cnpj = nu_cnpj AND e.sq_entregaequipamento = sq_entregaEquipamento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_RelItemEntregaEpi$$
+CREATE PROCEDURE pd_RH_RelItemEntregaEpi(IN nu_cnpj VARCHAR(20), IN sq_entregaEquipamento INT)
+BEGIN
+  SELECT i.qt_entregue, p.ds_equipamento, p.nu_certificado, DATE_FORMAT(p.dt_validade, '%d/%m/%Y') AS dt_validade
+  FROM Item_entrega_epi i
+  LEFT JOIN Equipamento_protecao p ON p.nu_cnpj = i.nu_cnpj AND p.sq_equipamentoprotecao = i.sq_equipamentoprotecao
+  WHERE i.nu_cnpj = nu_cnpj AND i.sq_entregaequipamento = sq_entregaEquipamento
+  ORDER BY i.sq_itementregaepi;
+END$$
+
 DELIMITER ;

@@ -96,6 +96,22 @@ namespace Contabilis.Tests
             grid.CurrentCell = linha.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
         }
 
+        /// <summary>
+        /// O texto das páginas dos relatórios que a janela do visualizador mostra; fecha a janela.
+        /// </summary>
+        private static string TextoImpresso()
+        {
+            Form janela = Application.OpenForms.Cast<Form>().Single(f => f is _ixvivex.Report.frmRelatorio);
+            List<string> textos = new List<string>();
+            foreach (TabPage aba in Controle<System.Windows.Forms.TabControl>(janela, "tabRelatorios").TabPages)
+            {
+                _ixvivex.Report.Relatorio relatorio = (_ixvivex.Report.Relatorio)aba.Tag.GetType().GetField("Relatorio").GetValue(aba.Tag);
+                textos.AddRange(relatorio.ReportSource.PreparedPages.Select(p => p.Text));
+            }
+            janela.Close();
+            return string.Join("\n", textos);
+        }
+
         private static System.Globalization.CultureInfo cultura;
 
         /// <summary>
@@ -386,6 +402,158 @@ namespace Contabilis.Tests
                 Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "cd_escolaridade", "91");
                 Controle<Button>(tela, "btnRetornar").PerformClick();
                 Assert.Equal("Pós-graduação", Controle<TextBox>(tela, "txtNome").Text);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        private const string CPF_FUNCIONARIO = "52998224725";
+
+        /// <summary>
+        /// Um funcionário ativo da unidade (matrícula 1001), no cargo 9101 de 220 horas.
+        /// </summary>
+        private static void CriarFuncionario()
+        {
+            Executar("DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FUNCIONARIO + "'");
+            Executar("INSERT IGNORE INTO Cargo (nu_cnpj, cd_cargo, nm_cargo, qt_horasmensal, qt_horasdia, fl_escala, sg_uf) VALUES ('" + CNPJ + "', '9101', 'Auxiliar administrativo', 220, 8, 0, 'SE')");
+            Executar("INSERT INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, ds_apelido, dt_admissao, cd_cargo, sq_nivel) VALUES ('" + CNPJ + "', '" + CPF_FUNCIONARIO + "', '1001', 'Maria da Silva', 'Maria', '2020-03-02', '9101', 1)");
+        }
+
+        /// <summary>
+        /// O usuário digita o CPF na busca de funcionário e confirma: a lista carrega o funcionário e a matrícula.
+        /// </summary>
+        private static void EscolherFuncionario(Form tela)
+        {
+            _ixvivex.Tauro.Components.DataList dlFuncionario = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlFuncionario");
+            dlFuncionario.SelectedValue = "529.982.247-25";
+            dlFuncionario.AfterSelect();
+            Processar(50);
+        }
+
+        /// <summary>
+        /// RH-21: o tempo de contribuição do funcionário em outro órgão; a consulta acha o funcionário e traz o período.
+        /// </summary>
+        [Fact]
+        public void TempoContribuicao_PeriodoEmOutroOrgao()
+        {
+            CriarFuncionario();
+            Executar("DELETE FROM Tempo_contribuicao_funcionario WHERE nu_cnpj = '" + CNPJ + "'");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadTempoContribuicao tela = Abrir(principal, new frmCadTempoContribuicao());
+                Clicar(tela, "btnIncluir");
+                EscolherFuncionario(tela);
+                Assert.Equal("1001", Controle<MaskedTextBox>(tela, "mskMatricula").Text);
+                Controle<MaskedTextBox>(tela, "mskCnpj").Text = "13128798000101";
+                Controle<TextBox>(tela, "txtNomeOrgao").Text = "Governo do Estado";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "txtDataInicioContribuicao").Text = "01/02/2010";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "txtDataFimContribuicao").Text = "31/12/2015";
+                Controle<Button>(tela, "btnAddContribuicao").PerformClick();
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridContribuicao").Rows.Count);
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Maria";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "nu_matricula", "1001");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                DataGridView periodos = Controle<DataGridView>(tela, "gridContribuicao");
+                Assert.Equal(1, periodos.Rows.Count);
+                DataRowView periodo = (DataRowView)periodos.Rows[0].DataBoundItem;
+                Assert.Equal("Governo do Estado", periodo["nm_orgaoExterno"]);
+                Assert.Equal(new DateTime(2015, 12, 31), Convert.ToDateTime(periodo["dt_fim"]));
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-25: a entrega de EPI ao funcionário, achada de novo e impressa na ficha de entrega (relEntregaEpi).
+        /// </summary>
+        [Fact]
+        public void EntregaEpi_GravaConsultaEImprime()
+        {
+            CriarFuncionario();
+            Executar("DELETE FROM Item_entrega_epi WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Entrega_equipamento WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Equipamento_protecao WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("INSERT INTO Equipamento_protecao (nu_cnpj, sq_equipamentoprotecao, ds_equipamento, nu_certificado, dt_validade) VALUES ('" + CNPJ + "', 1, 'Luva de raspa', 'CA 12345', '2030-12-31')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadEntregaEquipamento tela = Abrir(principal, new frmCadEntregaEquipamento());
+                Clicar(tela, "btnIncluir");
+                EscolherFuncionario(tela);
+                Assert.Equal("1001", Controle<MaskedTextBox>(tela, "mskMatricula").Text);
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "txtDataEntregaEquipamento").Text = "10/03/2025";
+                _ixvivex.Tauro.Components.DataList dlEquipamento = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEquipamento");
+                dlEquipamento.SelectedValue = "1";
+                dlEquipamento.AfterSelect();
+                Assert.Equal("Luva de raspa", dlEquipamento.SelectedText);
+                Controle<MaskedTextBox>(tela, "txtQuant").Text = "2";
+                Controle<Button>(tela, "btnAddEntregaEquipamento").PerformClick();
+                // gravada a entrega, o termo de entrega é impresso
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 2 && avisos[1].Contains("Termo de Entrega"), string.Join(" | ", avisos));
+                Assert.Equal(2, Convert.ToInt32(Consultar("SELECT qt_entregue FROM Item_entrega_epi WHERE nu_cnpj = '" + CNPJ + "'").Rows[0][0]));
+                string pagina = TextoImpresso();
+                Assert.Contains("Funcionário: Maria da Silva", pagina);
+                Assert.Contains("2  Luva de raspa   C.A. CA 12345", pagina);
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Maria";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "nu_matricula", "1001");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Processar(500);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridEntregaEquipamento").Rows.Count);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-18: o ato administrativo publicado para o funcionário; a consulta o traz de volta com o tipo de ato.
+        /// </summary>
+        [Fact]
+        public void AtoAdministrativo_DoFuncionario()
+        {
+            CriarFuncionario();
+            Executar("DELETE FROM Ato_administrativo WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("INSERT IGNORE INTO Tipo_ato_pessoal (sg_uf, tp_atopessoal, nm_atopessoal) VALUES ('SE', '01', 'Nomeação')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadAtoAdministrativo tela = Abrir(principal, new frmCadAtoAdministrativo());
+                Clicar(tela, "btnIncluir");
+                EscolherFuncionario(tela);
+                Controle<MaskedTextBox>(tela, "mskNuAto").Text = "15";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "txtDataPublicacao").Text = "05/03/2020";
+                Controle<ComboBox>(tela, "cbbTipoPublicacao").SelectedIndex = 1;
+                _ixvivex.Tauro.Components.DataList dlTpAto = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlTpAto");
+                dlTpAto.SelectedValue = "01";
+                dlTpAto.AfterSelect();
+                Controle<Button>(tela, "btnAdicionar").PerformClick();
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridAto").Rows.Count);
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Maria";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "nu_matricula", "1001");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                DataGridView atos = Controle<DataGridView>(tela, "gridAto");
+                Assert.Equal(1, atos.Rows.Count);
+                Assert.Equal("Nomeação", ((DataRowView)atos.Rows[0].DataBoundItem)["nm_atoPessoal"]);
             }
             finally
             {

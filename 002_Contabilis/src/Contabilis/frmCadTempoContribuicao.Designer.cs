@@ -870,6 +870,7 @@ namespace Contabilis
             this.dlFuncionario.DataListConfig.Viewer = null;
             this.dlFuncionario.DataSource = null;
             this.dlFuncionario.DataType = _ixvivex.Tauro.Components.DataList.DataListType.StoredProcedure;
+            this.dlFuncionario.AfterLoadedValueMember += new _ixvivex.Tauro.Components.DataList.AfterLoadedValueMemberHandler(this.mskCpf_TextChanged);
             this.dlFuncionario.Location = new System.Drawing.Point(63, 16);
             this.dlFuncionario.LockSize = true;
             this.dlFuncionario.MaxLength = 14;

@@ -444,6 +444,7 @@ namespace Contabilis
                     Preparar((int)Modo.ALTERAR);
                     mskMatricula.Text = setCampoByGrid("nu_matricula");
                     dlFuncionario.SelectedValue = setCampoByGrid("nu_cpfFunc");
+                    mskCpf_TextChanged(null, null);
                 }
                 catch (Exception ex)
                 {
