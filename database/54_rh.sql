@@ -1782,4 +1782,128 @@ BEGIN
   ORDER BY i.sq_itementregaepi;
 END$$
 
+DROP PROCEDURE IF EXISTS pi_Afastamento_funcionario$$
+CREATE PROCEDURE pi_Afastamento_funcionario(INOUT sq_afastamento INT, IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN tp_afastamento INT, IN dt_inicio DATETIME, IN dt_fim DATETIME, IN fl_retornoautomatico TINYINT(1), IN cd_rais VARCHAR(255), IN ds_observacao TEXT, IN fl_calcular TINYINT(1), IN nm_medicoatendimento VARCHAR(255), IN cd_cidatendimento VARCHAR(255), IN nm_medicopericia VARCHAR(255), IN cd_cidpericia VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_afastamento, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_afastamento), 0) + 1 INTO sq_afastamento FROM Afastamento_funcionario t WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula;
+  END IF;
+  INSERT INTO Afastamento_funcionario (sq_afastamento, nu_cnpj, nu_cpffunc, nu_matricula, tp_afastamento, dt_inicio, dt_fim, fl_retornoautomatico, cd_rais, ds_observacao, fl_calcular, nm_medicoatendimento, cd_cidatendimento, nm_medicopericia, cd_cidpericia)
+  VALUES (sq_afastamento, nu_cnpj, nu_cpffunc, nu_matricula, tp_afastamento, dt_inicio, dt_fim, fl_retornoautomatico, cd_rais, ds_observacao, fl_calcular, nm_medicoatendimento, cd_cidatendimento, nm_medicopericia, cd_cidpericia);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Afastamento_funcionario$$
+CREATE PROCEDURE pa_Afastamento_funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN sq_afastamento INT, IN tp_afastamento INT, IN dt_inicio DATETIME, IN dt_fim DATETIME, IN fl_retornoautomatico TINYINT(1), IN cd_rais VARCHAR(255), IN ds_observacao TEXT, IN fl_calcular TINYINT(1), IN nm_medicoatendimento VARCHAR(255), IN cd_cidatendimento VARCHAR(255), IN nm_medicopericia VARCHAR(255), IN cd_cidpericia VARCHAR(255))
+BEGIN
+  UPDATE Afastamento_funcionario t SET
+    t.tp_afastamento = tp_afastamento,
+    t.dt_inicio = dt_inicio,
+    t.dt_fim = dt_fim,
+    t.fl_retornoautomatico = fl_retornoautomatico,
+    t.cd_rais = cd_rais,
+    t.ds_observacao = ds_observacao,
+    t.fl_calcular = fl_calcular,
+    t.nm_medicoatendimento = nm_medicoatendimento,
+    t.cd_cidatendimento = cd_cidatendimento,
+    t.nm_medicopericia = nm_medicopericia,
+    t.cd_cidpericia = cd_cidpericia
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula AND t.sq_afastamento = sq_afastamento;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Afastamento_funcionario$$
+CREATE PROCEDURE pe_Afastamento_funcionario(IN nu_cnpj VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN sq_afastamento VARCHAR(255), IN tp_afastamento VARCHAR(255), IN dt_inicio VARCHAR(255), IN dt_fim VARCHAR(255), IN fl_retornoautomatico VARCHAR(255), IN cd_rais VARCHAR(255), IN ds_observacao VARCHAR(255), IN fl_calcular VARCHAR(255), IN nm_medicoatendimento VARCHAR(255), IN cd_cidatendimento VARCHAR(255), IN nm_medicopericia VARCHAR(255), IN cd_cidpericia VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR nu_cpffunc IS NOT NULL OR nu_matricula IS NOT NULL OR sq_afastamento IS NOT NULL OR tp_afastamento IS NOT NULL OR dt_inicio IS NOT NULL OR dt_fim IS NOT NULL OR fl_retornoautomatico IS NOT NULL OR cd_rais IS NOT NULL OR ds_observacao IS NOT NULL OR fl_calcular IS NOT NULL OR nm_medicoatendimento IS NOT NULL OR cd_cidatendimento IS NOT NULL OR nm_medicopericia IS NOT NULL OR cd_cidpericia IS NOT NULL THEN
+    DELETE t FROM Afastamento_funcionario t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+      AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+      AND (sq_afastamento IS NULL OR t.sq_afastamento = sq_afastamento)
+      AND (tp_afastamento IS NULL OR t.tp_afastamento = tp_afastamento)
+      AND (dt_inicio IS NULL OR t.dt_inicio = ix_data(dt_inicio))
+      AND (dt_fim IS NULL OR t.dt_fim = ix_data(dt_fim))
+      AND (fl_retornoautomatico IS NULL OR t.fl_retornoautomatico = ix_bit(fl_retornoautomatico))
+      AND (cd_rais IS NULL OR t.cd_rais = cd_rais)
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+      AND (fl_calcular IS NULL OR t.fl_calcular = ix_bit(fl_calcular))
+      AND (nm_medicoatendimento IS NULL OR t.nm_medicoatendimento = nm_medicoatendimento)
+      AND (cd_cidatendimento IS NULL OR t.cd_cidatendimento = cd_cidatendimento)
+      AND (nm_medicopericia IS NULL OR t.nm_medicopericia = nm_medicopericia)
+      AND (cd_cidpericia IS NULL OR t.cd_cidpericia = cd_cidpericia);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Afastamento_funcionario$$
+CREATE PROCEDURE pc_Afastamento_funcionario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN sq_afastamento VARCHAR(255), IN tp_afastamento VARCHAR(255), IN dt_inicio VARCHAR(255), IN dt_fim VARCHAR(255), IN fl_retornoautomatico VARCHAR(255), IN cd_rais VARCHAR(255), IN ds_observacao VARCHAR(255), IN fl_calcular VARCHAR(255), IN nm_medicoatendimento VARCHAR(255), IN cd_cidatendimento VARCHAR(255), IN nm_medicopericia VARCHAR(255), IN cd_cidpericia VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Afastamento_funcionario t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+    AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+    AND (sq_afastamento IS NULL OR t.sq_afastamento = sq_afastamento)
+    AND (tp_afastamento IS NULL OR t.tp_afastamento = tp_afastamento)
+    AND (dt_inicio IS NULL OR t.dt_inicio = ix_data(dt_inicio))
+    AND (dt_fim IS NULL OR t.dt_fim = ix_data(dt_fim))
+    AND (fl_retornoautomatico IS NULL OR t.fl_retornoautomatico = ix_bit(fl_retornoautomatico))
+    AND (cd_rais IS NULL OR t.cd_rais = cd_rais)
+    AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+    AND (fl_calcular IS NULL OR t.fl_calcular = ix_bit(fl_calcular))
+    AND (nm_medicoatendimento IS NULL OR t.nm_medicoatendimento = nm_medicoatendimento)
+    AND (cd_cidatendimento IS NULL OR t.cd_cidatendimento = cd_cidatendimento)
+    AND (nm_medicopericia IS NULL OR t.nm_medicopericia = nm_medicopericia)
+    AND (cd_cidpericia IS NULL OR t.cd_cidpericia = cd_cidpericia)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cpffunc, t.nu_matricula, t.sq_afastamento, t.ds_observacao, t.nm_medicoatendimento, t.nm_medicopericia) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.nu_cpffunc, t.nu_matricula, t.sq_afastamento;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Afastamento_funcionario_Existe$$
+CREATE FUNCTION pc_Afastamento_funcionario_Existe(nu_cnpj VARCHAR(255), nu_cpffunc VARCHAR(255), nu_matricula VARCHAR(255), sq_afastamento VARCHAR(255), tp_afastamento VARCHAR(255), dt_inicio VARCHAR(255), dt_fim VARCHAR(255), fl_retornoautomatico VARCHAR(255), cd_rais VARCHAR(255), ds_observacao VARCHAR(255), fl_calcular VARCHAR(255), nm_medicoatendimento VARCHAR(255), cd_cidatendimento VARCHAR(255), nm_medicopericia VARCHAR(255), cd_cidpericia VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Afastamento_funcionario t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+      AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+      AND (sq_afastamento IS NULL OR t.sq_afastamento = sq_afastamento)
+      AND (tp_afastamento IS NULL OR t.tp_afastamento = tp_afastamento)
+      AND (dt_inicio IS NULL OR t.dt_inicio = ix_data(dt_inicio))
+      AND (dt_fim IS NULL OR t.dt_fim = ix_data(dt_fim))
+      AND (fl_retornoautomatico IS NULL OR t.fl_retornoautomatico = ix_bit(fl_retornoautomatico))
+      AND (cd_rais IS NULL OR t.cd_rais = cd_rais)
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+      AND (fl_calcular IS NULL OR t.fl_calcular = ix_bit(fl_calcular))
+      AND (nm_medicoatendimento IS NULL OR t.nm_medicoatendimento = nm_medicoatendimento)
+      AND (cd_cidatendimento IS NULL OR t.cd_cidatendimento = cd_cidatendimento)
+      AND (nm_medicopericia IS NULL OR t.nm_medicopericia = nm_medicopericia)
+      AND (cd_cidpericia IS NULL OR t.cd_cidpericia = cd_cidpericia));
+END$$
+
+
+-- Afastamentos dos funcionários com o nome e o tipo de afastamento
+DROP PROCEDURE IF EXISTS pd_ConsAfastamentoFuncionario$$
+CREATE PROCEDURE pd_ConsAfastamentoFuncionario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT a.*, f.nm_funcionario, t.ds_tipoafastamento
+  FROM Afastamento_funcionario a
+  JOIN Funcionario f ON f.nu_cnpj = a.nu_cnpj AND f.nu_cpffunc = a.nu_cpffunc AND f.nu_matricula = a.nu_matricula
+  LEFT JOIN Tipo_afastamento t ON t.nu_cnpj = a.nu_cnpj AND t.tp_afastamento = a.tp_afastamento
+  WHERE a.nu_cnpj = nu_cnpj
+    AND (IFNULL(nu_cpffunc, '') = '' OR a.nu_cpffunc = nu_cpffunc)
+    AND (IFNULL(nu_matricula, '') = '' OR a.nu_matricula = nu_matricula)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nm_funcionario, a.nu_matricula, t.ds_tipoafastamento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY a.dt_inicio DESC;
+END$$
+
+-- Afastamentos do funcionário que tocam o período (férias e licença prêmio não podem cair num afastamento)
+DROP PROCEDURE IF EXISTS pd_ConsAfastamentoFuncionario_Periodo$$
+CREATE PROCEDURE pd_ConsAfastamentoFuncionario_Periodo(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_inicio VARCHAR(255), IN dt_fim VARCHAR(255))
+BEGIN
+  SELECT a.*
+  FROM Afastamento_funcionario a
+  WHERE a.nu_cnpj = nu_cnpj AND a.nu_cpffunc = nu_cpffunc AND a.nu_matricula = nu_matricula
+    AND a.dt_inicio <= IFNULL(ix_data(dt_fim), a.dt_inicio)
+    AND IFNULL(a.dt_fim, '9999-12-31') >= IFNULL(ix_data(dt_inicio), a.dt_inicio);
+END$$
+
 DELIMITER ;
