@@ -134,6 +134,7 @@ namespace _ixvivex.ContabilisBusinessRules
                         A.Parametros.Clear();
                         A._ixvivexAddParametro("@sq_solicitacao", SqlDbType.Int, sqSolicitacao);
                         A._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+                        A._ixvivexAddParametro("@sq_documento", SqlDbType.Int, documentossolicitacaoprocesso.Rows[i]["sq_documento"]);
                         A._ixvivexAddParametro("@fl_obrigatorio", SqlDbType.Bit, documentossolicitacaoprocesso.Rows[i]["fl_obrigatorio"]);
 
                         A._ixvivexExecProcedure("dbo.pi_solicitacao_processo_documentos_solicitacao_processo");
@@ -231,6 +232,7 @@ namespace _ixvivex.ContabilisBusinessRules
                         A.Parametros.Clear();
                         A._ixvivexAddParametro("@sq_solicitacao", SqlDbType.Int, sqSolicitacao);
                         A._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+                        A._ixvivexAddParametro("@sq_documento", SqlDbType.Int, difftable.InsertedRows.Rows[i]["sq_documento"]);
                         A._ixvivexAddParametro("@fl_obrigatorio", SqlDbType.Bit, difftable.InsertedRows.Rows[i]["fl_obrigatorio"]);
 
                         A._ixvivexExecProcedure("dbo.pi_solicitacao_processo_documentos_solicitacao_processo");
