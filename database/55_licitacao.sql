@@ -297,6 +297,62 @@ BEGIN
   ORDER BY c.nu_convenio;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Processo/protocolo: solicitações de processo (tipo, roteiro de setores, documentos exigidos)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- O documento da solicitação é o escolhido (sq_documento); o procedimento de 20_procs_compras.sql numerava em sequência
+DROP PROCEDURE IF EXISTS pi_solicitacao_processo_documentos_solicitacao_processo$$
+CREATE PROCEDURE pi_solicitacao_processo_documentos_solicitacao_processo(IN sq_solicitacao INT, IN nu_cnpj VARCHAR(20), IN sq_documento INT, IN fl_obrigatorio TINYINT(1))
+BEGIN
+  IF IFNULL(sq_documento, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_documento), 0) + 1 INTO sq_documento FROM Documentos_solicitacao_processo t WHERE t.nu_cnpj = nu_cnpj AND t.sq_solicitacao = sq_solicitacao;
+  END IF;
+  INSERT INTO Documentos_solicitacao_processo (sq_solicitacao, nu_cnpj, fl_obrigatorio, sq_documento)
+  VALUES (sq_solicitacao, nu_cnpj, fl_obrigatorio, sq_documento);
+END$$
+
+-- Solicitações de processo com o tipo; fl_utilizado quando algum processo já foi aberto por ela
+DROP PROCEDURE IF EXISTS pd_Processo_Solicitacao_Processo$$
+CREATE PROCEDURE pd_Processo_Solicitacao_Processo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_solicitacao VARCHAR(255), IN sq_tiposolicitacao VARCHAR(255))
+BEGIN
+  SELECT s.nu_cnpj, s.sq_solicitacao, s.nm_solicitacao, s.sq_tiposolicitacao AS sq_tipoSolicitacao, t.nm_tiposolicitacao AS nm_tipoSolicitacao,
+         s.dt_desativacao,
+         CASE WHEN EXISTS (SELECT 1 FROM Processo p WHERE p.nu_cnpj = s.nu_cnpj AND p.sq_solicitacao = s.sq_solicitacao) THEN 1 ELSE 0 END AS fl_utilizado
+  FROM Solicitacao_processo s
+  LEFT JOIN Tipo_solicitacao t ON t.sq_tiposolicitacao = s.sq_tiposolicitacao
+  WHERE s.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_solicitacao, '') = '' OR s.sq_solicitacao = sq_solicitacao)
+    AND (IFNULL(sq_tiposolicitacao, '') = '' OR s.sq_tiposolicitacao = sq_tiposolicitacao)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', s.nm_solicitacao, t.nm_tiposolicitacao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY s.nm_solicitacao;
+END$$
+
+-- Roteiro da solicitação: os setores (no órgão e unidade do exercício) por onde o processo passa, na ordem
+DROP PROCEDURE IF EXISTS pd_Processo_ObterRoteiroSolicitacao$$
+CREATE PROCEDURE pd_Processo_ObterRoteiroSolicitacao(IN nu_cnpj VARCHAR(255), IN sq_solicitacao VARCHAR(255))
+BEGIN
+  SELECT r.nu_cnpj, r.sq_solicitacao, r.sq_roteiro, r.dt_ano, r.cd_orgao, o.nm_orgao, r.cd_unidorcamentaria AS cd_unidOrcamentaria,
+         u.nm_unidorcamentaria AS nm_unidOrcamentaria, r.sq_setor, st.nu_setor, st.nm_setor, r.nu_prazo, r.nu_ordem
+  FROM Roteiro_solicitacao_processo r
+  LEFT JOIN Orgao o ON o.nu_cnpj = r.nu_cnpj AND o.dt_ano = r.dt_ano AND o.cd_orgao = r.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = r.nu_cnpj AND u.dt_ano = r.dt_ano AND u.cd_unidorcamentaria = r.cd_unidorcamentaria
+  LEFT JOIN Setor st ON st.nu_cnpj = r.nu_cnpj AND st.sq_setor = r.sq_setor
+  WHERE r.nu_cnpj = nu_cnpj AND r.sq_solicitacao = sq_solicitacao
+  ORDER BY r.nu_ordem;
+END$$
+
+-- Documentos exigidos pela solicitação
+DROP PROCEDURE IF EXISTS pd_Processo_ObterDocumentosSolicitacao$$
+CREATE PROCEDURE pd_Processo_ObterDocumentosSolicitacao(IN nu_cnpj VARCHAR(255), IN sq_solicitacao VARCHAR(255))
+BEGIN
+  SELECT d.nu_cnpj, d.sq_solicitacao, d.sq_documento, e.ds_documento AS nm_documento, d.fl_obrigatorio
+  FROM Documentos_solicitacao_processo d
+  LEFT JOIN Documento_exigido e ON e.nu_cnpj = d.nu_cnpj AND e.sq_documento = d.sq_documento
+  WHERE d.nu_cnpj = nu_cnpj AND d.sq_solicitacao = sq_solicitacao
+  ORDER BY d.sq_documento;
+END$$
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------------------------
@@ -328,3 +384,5 @@ INSERT IGNORE INTO Tipo_convenio (tp_convenio, sg_uf, nm_tipoconvenio) VALUES
   ('1', 'SE', 'Convênio'), ('2', 'SE', 'Contrato de Repasse'), ('3', 'SE', 'Termo de Parceria'), ('4', 'SE', 'Termo de Cooperação Técnica');
 INSERT IGNORE INTO Tipo_participante_convenio (tp_participante, nm_tipoparticipante) VALUES
   (1, 'Concedente'), (2, 'Convenente'), (3, 'Interveniente'), (4, 'Executor');
+INSERT IGNORE INTO Tipo_solicitacao (sq_tiposolicitacao, nm_tiposolicitacao) VALUES
+  (1, 'Requerimento'), (2, 'Ofício'), (3, 'Memorando'), (4, 'Denúncia'), (5, 'Reclamação');

@@ -331,6 +331,72 @@ namespace Contabilis.Tests
             }
         }
 
+        /// <summary>
+        /// Estrutura da unidade no exercício: órgão 02, unidade 02001 e os setores 1 (Protocolo) e 2 (Secretaria de Obras).
+        /// </summary>
+        private static void CadastrarEstrutura()
+        {
+            Executar("DELETE FROM Orgao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "DELETE FROM Setor WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Setor_orgao_unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "INSERT INTO Orgao (nu_cnpj, dt_ano, cd_orgao, nm_orgao) VALUES ('" + CNPJ + "', '" + ANO + "', '02', 'Secretaria de Administração');" +
+                     "INSERT INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_unidorcamentaria, cd_orgao, nm_unidorcamentaria) VALUES ('" + CNPJ + "', '" + ANO + "', '02001', '02', 'Gabinete do Secretário');" +
+                     "INSERT INTO Setor (sq_setor, nu_cnpj, nu_setor, nm_setor) VALUES (1, '" + CNPJ + "', 1, 'Protocolo Geral'), (2, '" + CNPJ + "', 2, 'Secretaria de Obras');" +
+                     "INSERT INTO Setor_orgao_unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', '02', '02001', 1), ('" + CNPJ + "', '" + ANO + "', '02', '02001', 2);");
+        }
+
+        #endregion
+
+
+        #region Processo/protocolo (PRO-02, PRO-04, PRO-05)
+
+        [Fact]
+        public void SolicitacaoProcesso_ComRoteiroEDocumentoGravadaEAchada()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarEstrutura();
+                Executar("DELETE FROM Solicitacao_processo WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Roteiro_solicitacao_processo WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "DELETE FROM Documentos_solicitacao_processo WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Documento_exigido WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "INSERT INTO Documento_exigido (sq_documento, nu_cnpj, ds_documento) VALUES (7, '" + CNPJ + "', 'Cópia do RG')");
+                frmCadSolicitacaoProcesso tela = Abrir(new frmCadSolicitacaoProcesso());
+                Clicar(tela, "btnIncluir");
+                Escolher(tela, "dlTipoSolicitacao", "1");
+                Escrever(tela, "txtSolicitacao", "Pedido de alvará de construção");
+                foreach (string setor in new[] { "1", "2" })
+                {
+                    Escolher(tela, "dlOrgao", "02");
+                    Escolher(tela, "dlUnidOrc", "02001");
+                    Escolher(tela, "dlSetor", setor);
+                    ClicarBotao(tela, "btnAddRoteiro");
+                }
+                Escolher(tela, "dlDocumento", "7");
+                Controle<CheckBox>(tela, "chkObrigatorio").Checked = true;
+                ClicarBotao(tela, "btnAddDocumento");
+                Clicar(tela, "btnGravar");
+
+                DataTable solicitacao = Consultar("SELECT * FROM Solicitacao_processo WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(solicitacao.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal(1, solicitacao.Rows[0]["sq_tiposolicitacao"]);
+                DataTable roteiro = Consultar("SELECT sq_setor, nu_ordem FROM Roteiro_solicitacao_processo WHERE nu_cnpj = '" + CNPJ + "' ORDER BY nu_ordem");
+                Assert.Equal(new[] { 1, 2 }, roteiro.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["sq_setor"])).ToArray());
+                DataTable documento = Consultar("SELECT * FROM Documentos_solicitacao_processo WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.Equal(7, documento.Rows[0]["sq_documento"]);
+                Assert.Equal(true, documento.Rows[0]["fl_obrigatorio"]);
+
+                Assert.Equal(1, Buscar(tela, "alvará"));
+                Assert.Equal("Pedido de alvará de construção", Controle<Control>(tela, "txtSolicitacao").Text);
+                Assert.Equal(2, Controle<DataGridView>(tela, "gvRoteiro").Rows.Count);
+                Assert.Equal("Cópia do RG", Controle<DataGridView>(tela, "gvDocumento").Rows[0].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).First(v => v == "Cópia do RG"));
+                FecharTela(tela);
+            }
+            finally
+            {
+                Fechar(principal);
+            }
+        }
+
         #endregion
 
         #region Contratos (LIC-10, LIC-11, LIC-12)
