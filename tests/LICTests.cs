@@ -293,6 +293,7 @@ namespace Contabilis.Tests
             }
             finally
             {
+                LimparEstrutura();
                 Fechar(principal);
             }
         }
@@ -327,8 +328,19 @@ namespace Contabilis.Tests
             }
             finally
             {
+                LimparEstrutura();
                 Fechar(principal);
             }
+        }
+
+        /// <summary>
+        /// Tira os cadastros de outros módulos que os testes criaram (estrutura organizacional, fornecedor), que os testes deles contam.
+        /// </summary>
+        private static void LimparEstrutura()
+        {
+            Executar("DELETE FROM Orgao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "DELETE FROM Setor WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Setor_orgao_unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "DELETE FROM Fornecedor_credor WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor = '33444555000166'");
         }
 
         /// <summary>
@@ -336,9 +348,8 @@ namespace Contabilis.Tests
         /// </summary>
         private static void CadastrarEstrutura()
         {
-            Executar("DELETE FROM Orgao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "';" +
-                     "DELETE FROM Setor WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Setor_orgao_unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "';" +
-                     "INSERT INTO Orgao (nu_cnpj, dt_ano, cd_orgao, nm_orgao) VALUES ('" + CNPJ + "', '" + ANO + "', '02', 'Secretaria de Administração');" +
+            LimparEstrutura();
+            Executar("INSERT INTO Orgao (nu_cnpj, dt_ano, cd_orgao, nm_orgao) VALUES ('" + CNPJ + "', '" + ANO + "', '02', 'Secretaria de Administração');" +
                      "INSERT INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_unidorcamentaria, cd_orgao, nm_unidorcamentaria) VALUES ('" + CNPJ + "', '" + ANO + "', '02001', '02', 'Gabinete do Secretário');" +
                      "INSERT INTO Setor (sq_setor, nu_cnpj, nu_setor, nm_setor) VALUES (1, '" + CNPJ + "', 1, 'Protocolo Geral'), (2, '" + CNPJ + "', 2, 'Secretaria de Obras');" +
                      "INSERT INTO Setor_orgao_unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES " +
@@ -393,6 +404,7 @@ namespace Contabilis.Tests
             }
             finally
             {
+                LimparEstrutura();
                 Fechar(principal);
             }
         }
@@ -430,6 +442,7 @@ namespace Contabilis.Tests
             }
             finally
             {
+                LimparEstrutura();
                 Fechar(principal);
             }
         }
@@ -478,6 +491,7 @@ namespace Contabilis.Tests
             }
             finally
             {
+                LimparEstrutura();
                 Fechar(principal);
             }
         }
@@ -518,6 +532,7 @@ namespace Contabilis.Tests
             }
             finally
             {
+                LimparEstrutura();
                 Fechar(principal);
             }
         }
