@@ -324,6 +324,10 @@ namespace _ixvivex.Tauro.Components
                     : dt.AsEnumerable().Where(r => string.Equals(Convert.ToString(r[membro]).Trim(), digitado, StringComparison.OrdinalIgnoreCase)).ToArray();
                 if (linhas.Length == 0 && !string.IsNullOrEmpty(membro) && dt.Columns.Contains(membro))
                     linhas = dt.AsEnumerable().Where(r => _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(Convert.ToString(r[membro]).Trim()) == _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(digitado)).ToArray();
+                // código numérico completado com zeros à esquerda (009101) é o mesmo número do registro (9101)
+                long numero;
+                if (linhas.Length == 0 && !string.IsNullOrEmpty(membro) && dt.Columns.Contains(membro) && long.TryParse(digitado, out numero))
+                    linhas = dt.AsEnumerable().Where(r => { long n; return long.TryParse(Convert.ToString(r[membro]).Trim(), out n) && n == numero; }).ToArray();
                 if (linhas.Length >= 1)
                 {
                     Selecionar(new[] { linhas[0] });
@@ -541,6 +545,8 @@ namespace _ixvivex.Tauro.Components
             if (controle is CheckBox) return ((CheckBox)controle).Checked;
             if (controle is ComboBox && ((ComboBox)controle).SelectedValue != null) return ((ComboBox)controle).SelectedValue;
             if (controle is MaskDate) return ((MaskDate)controle).Text;
+            // o valor da máscara sem os literais e o prompt ("   -" vazio é vazio; "IPV-1234" é IPV1234, como o banco guarda)
+            if (controle is MaskedTextBox) return _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(controle.Text).Trim();
             return controle.Text;
         }
 
