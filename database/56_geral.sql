@@ -465,7 +465,8 @@ BEGIN
     AND (sq_veiculo IS NULL OR sq_veiculo = '' OR v.sq_veiculo = sq_veiculo)
     AND (nu_placa IS NULL OR nu_placa = '' OR v.nu_placa = nu_placa)
     AND (dt_desativacao IS NULL OR v.dt_desativacao IS NULL OR v.dt_desativacao > ix_data(dt_desativacao))
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', v.sq_veiculo, v.nu_placa, v.nm_modelo) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', v.sq_veiculo, v.nu_placa, v.nm_modelo) LIKE CONCAT('%', busca, '%')
+         OR (busca REGEXP '^[0-9]+$' AND v.sq_veiculo = CAST(busca AS UNSIGNED)))
   ORDER BY v.sq_veiculo;
 END$$
 
@@ -584,6 +585,38 @@ BEGIN
   LEFT JOIN Apolice_seguro a ON a.nu_cnpj = v.nu_cnpj AND a.sq_apolice = v.sq_apolice
   LEFT JOIN Seguradora g ON g.nu_cnpj = a.nu_cnpj AND g.nu_cnpjseguradora = a.nu_cnpjseguradora
   WHERE v.nu_cnpj = nu_cnpj AND v.sq_veiculo = sq_veiculo;
+END$$
+
+-- IPVA e licenciamento anual (frmCadIpvaVeiculo).
+DROP PROCEDURE IF EXISTS pc_Ipva$$
+CREATE PROCEDURE pc_Ipva(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_veiculo VARCHAR(255), IN vl_seguro VARCHAR(255), IN vl_ipva VARCHAR(255), IN dt_vencimento VARCHAR(255), IN dt_pagamento VARCHAR(255), IN vl_desconto VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Ipva t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (sq_veiculo IS NULL OR t.sq_veiculo = sq_veiculo)
+    AND (vl_seguro IS NULL OR t.vl_seguro = vl_seguro)
+    AND (vl_ipva IS NULL OR t.vl_ipva = vl_ipva)
+    AND (dt_vencimento IS NULL OR t.dt_vencimento = ix_data(dt_vencimento))
+    AND (dt_pagamento IS NULL OR t.dt_pagamento = ix_data(dt_pagamento))
+    AND (vl_desconto IS NULL OR t.vl_desconto = vl_desconto)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cnpj, t.sq_veiculo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.dt_ano, t.sq_veiculo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Frota_ConsIpva$$
+CREATE PROCEDURE pd_Frota_ConsIpva(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_veiculo VARCHAR(20))
+BEGIN
+  SELECT i.*, v.nm_modelo, v.nu_placa,
+         IFNULL(i.vl_ipva, 0) + IFNULL(i.vl_seguro, 0) - IFNULL(i.vl_desconto, 0) AS vl_total
+  FROM Ipva i
+  JOIN Veiculo v ON v.nu_cnpj = i.nu_cnpj AND v.sq_veiculo = i.sq_veiculo
+  WHERE i.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR i.dt_ano = dt_ano)
+    AND (sq_veiculo IS NULL OR i.sq_veiculo = sq_veiculo)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', v.sq_veiculo, v.nu_placa, v.nm_modelo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY i.dt_vencimento;
 END$$
 
 DELIMITER ;

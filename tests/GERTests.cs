@@ -18,8 +18,25 @@ namespace Contabilis.Tests
     /// principal a abre (frmPrincipal.formulario.Show), os campos preenchidos, os botões da barra clicados (as
     /// perguntas "Deseja gravar?" respondidas com Sim), o registro procurado no banco e de novo na consulta da tela.
     /// </summary>
-    public class GERTests
+    public class GERTests : IDisposable
     {
+        private readonly System.Globalization.CultureInfo culturaAnterior = System.Threading.Thread.CurrentThread.CurrentCulture;
+
+        /// <summary>
+        /// A cultura do programa (Program.cs): pt-BR, com vírgula decimal e datas dia/mês/ano.
+        /// </summary>
+        public GERTests()
+        {
+            System.Globalization.CultureInfo pr = new System.Globalization.CultureInfo("pt-BR");
+            pr.NumberFormat.CurrencySymbol = "R$";
+            System.Threading.Thread.CurrentThread.CurrentCulture = pr;
+        }
+
+        public void Dispose()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culturaAnterior;
+        }
+
         #region Meios
 
         /// <summary>
@@ -261,6 +278,54 @@ namespace Contabilis.Tests
                     Assert.Contains("Placa: QTE1A23", relatorio);
                     Assert.Contains("Modelo: Strada Working   Marca: Fiat", relatorio);
                     Assert.Contains("Setor: Almoxarifado Central", relatorio);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Um veículo da unidade gestora, gravado direto no banco, para as telas que o escolhem.
+        /// </summary>
+        private static void VeiculoBasico(int sqVeiculo, string placa, string modelo)
+        {
+            Executar("REPLACE INTO Veiculo (sq_veiculo, nu_cnpj, nu_placa, nm_modelo, km_inicial, tp_combustivel, qt_litros) VALUES (" + sqVeiculo + ", '" + CNPJ + "', '" + placa + "', '" + modelo + "', 1000, 'G', 50)");
+        }
+
+        [Fact]
+        public void Ipva_LancadoParaOVeiculo_TotalComSeguroMenosDesconto()
+        {
+            VeiculoBasico(9101, "IPV1234", "Uno Mille");
+            Executar("DELETE FROM Ipva WHERE nu_cnpj = '" + CNPJ + "' AND sq_veiculo = 9101");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadIpvaVeiculo tela = Abrir(new frmCadIpvaVeiculo());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlVeiculo", "9101");
+                    Assert.Equal("Uno Mille", Controle<DataList>(tela, "dlVeiculo").SelectedText);
+                    Texto(tela, "mskPlaca", "IPV1234");
+                    Texto(tela, "txtDataVencimento", "31/03/" + ANO);
+                    Texto(tela, "mskValorIpva", "850,00");
+                    Texto(tela, "mskValorSeguro", "120,00");
+                    Texto(tela, "mskValorDesconto", "70,00");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable ipva = Consulta("SELECT * FROM Ipva WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_veiculo = 9101");
+                    Assert.True(ipva.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(850m, Convert.ToDecimal(ipva.Rows[0]["vl_ipva"]));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "IPV1234");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal("900,00", Controle<Control>(tela, "mskValorTotalIpva").Text);
                 }
                 finally
                 {
