@@ -20,6 +20,12 @@ namespace Contabilis.Tests
     /// </summary>
     public class PLATests
     {
+        public PLATests()
+        {
+            // a cultura do programa (Program.cs): valores e datas das telas em pt-BR
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+        }
+
         #region Meios
 
         private static T Abrir<T>(T tela) where T : Form
@@ -91,9 +97,9 @@ namespace Contabilis.Tests
             Responder(() => Controle<Control>(tela, "btnBuscar").GetType().GetMethod("PerformClick").Invoke(Controle<Control>(tela, "btnBuscar"), null));
         }
 
-        private static void Retornar(Form tela)
+        private static List<string> Retornar(Form tela)
         {
-            Responder(() => Controle<Control>(tela, "btnRetornar").GetType().GetMethod("PerformClick").Invoke(Controle<Control>(tela, "btnRetornar"), null));
+            return Responder(() => Controle<Control>(tela, "btnRetornar").GetType().GetMethod("PerformClick").Invoke(Controle<Control>(tela, "btnRetornar"), null));
         }
 
         /// <summary>
@@ -106,6 +112,17 @@ namespace Contabilis.Tests
             Relatorio relatorio = (Relatorio)aba.Tag.GetType().GetField("Relatorio").GetValue(aba.Tag);
             janela.Close();
             return string.Join("\n", relatorio.ReportSource.PreparedPages.Select(p => p.Text).ToArray());
+        }
+
+        /// <summary>
+        /// O usuário digita o código no campo de lista e sai dele: a lista procura o código no procedimento dela.
+        /// </summary>
+        private static void Digitar(Form tela, string lista, string codigo)
+        {
+            DataList campo = Controle<DataList>(tela, lista);
+            campo.SelectedValue = codigo;
+            List<string> avisos = Responder(() => campo.AfterSelect());
+            Assert.True(avisos.Count == 0, lista + ": " + string.Join(" / ", avisos));
         }
 
         private static void Fechar(Form tela)
@@ -169,6 +186,324 @@ namespace Contabilis.Tests
                 Assert.Equal("7701", Controle<MaskedTextBox>(programa, "mskCodigo").Text);
                 Assert.Equal("Planejar as ações do município", Controle<TextBox>(programa, "txtObjetivo").Text);
                 Fechar(programa);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-08: o elemento de despesa analítico é gravado com o elemento do Tribunal de Contas escolhido na lista,
+        /// achado de novo e impresso; o elemento com código incompleto não é gravado.
+        /// </summary>
+        [Fact]
+        public void ElementoDespesa_GravadoComOElementoDoTribunalEAchado()
+        {
+            Executar("DELETE FROM Item_despesa WHERE cd_itemdespesa = '33903099'; DELETE FROM Item_despesa_tc WHERE cd_itemdespesatc = '33903099';" +
+                     "INSERT INTO Item_despesa_tc (sg_uf, cd_itemdespesatc, nm_itemdespesatc, fl_recebelanc) VALUES ('SE', '33903099', 'Outros Materiais de Consumo', 'S')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadElementoDespesa elemento = Abrir(new frmCadElementoDespesa());
+                Clicar(elemento, "btnIncluir");
+                Controle<MaskedTextBox>(elemento, "mskCodigo").Text = "339030";
+                Controle<TextBox>(elemento, "txtNome").Text = "Outros Materiais de Consumo";
+                Controle<ComboBox>(elemento, "cbbLancamento").SelectedIndex = 1;
+                Digitar(elemento, "dlCodigoTC", "33903099");
+                Assert.Equal("Outros Materiais de Consumo", Controle<DataList>(elemento, "dlCodigoTC").SelectedText);
+                List<string> avisos = Clicar(elemento, "btnGravar");
+                Assert.Contains(avisos, a => a.Contains("deve ter 8 digitos"));
+                Assert.Equal(0, Consultar("SELECT 1 FROM Item_despesa WHERE cd_itemdespesa LIKE '3390309%'").Rows.Count);
+
+                Controle<MaskedTextBox>(elemento, "mskCodigo").Text = "33903099";
+                Clicar(elemento, "btnGravar");
+                DataTable gravado = Consultar("SELECT nm_itemdespesa, fl_recebelanc, cd_itemdespesatc, sg_uf FROM Item_despesa WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemdespesa = '33903099'");
+                Assert.Equal("S", gravado.Rows[0]["fl_recebelanc"]);
+                Assert.Equal("33903099", gravado.Rows[0]["cd_itemdespesatc"]);
+                Assert.Equal("SE", gravado.Rows[0]["sg_uf"]);
+
+                Buscar(elemento, "Materiais de Consumo");
+                Retornar(elemento);
+                Assert.Equal("33903099", Controle<MaskedTextBox>(elemento, "mskCodigo").Text);
+                Assert.Equal("Outros Materiais de Consumo", Controle<DataList>(elemento, "dlCodigoTC").SelectedText);
+                Clicar(elemento, "btnImprimir");
+                Assert.Contains("33903099  Outros Materiais de Consumo", Impresso());
+                Fechar(elemento);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Classificação que a dotação usa: órgão, unidade, função, subfunção, programa, elemento e fonte.
+        /// </summary>
+        private static void PrepararClassificacao()
+        {
+            string ug = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Dotacao WHERE cd_acao IN ('2901', '2902'); DELETE FROM Acao WHERE cd_acao IN ('2901', '2902');" +
+                     "INSERT IGNORE INTO Orgao (nu_cnpj, dt_ano, cd_orgao, nm_orgao, dt_anomes) VALUES (" + ug + ", '29000', 'Secretaria de Finanças', '" + ANO + "01');" +
+                     "INSERT IGNORE INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_unidorcamentaria, nm_unidorcamentaria, dt_anomes) VALUES (" + ug + ", '290001', 'Gabinete do Secretário', '" + ANO + "01');" +
+                     "INSERT IGNORE INTO Programa (nu_cnpj, dt_ano, cd_programa, nm_programa, dt_anomes) VALUES (" + ug + ", '2900', 'Gestão Fiscal', '" + ANO + "01');" +
+                     "INSERT IGNORE INTO Funcao (cd_funcao, nm_funcao) VALUES ('04', 'Administração');" +
+                     "INSERT IGNORE INTO Subfuncao (cd_subfuncao, nm_subfuncao) VALUES ('123', 'Administração Financeira');" +
+                     "INSERT IGNORE INTO Item_despesa (nu_cnpj, dt_ano, cd_itemdespesa, nm_itemdespesa, fl_recebelanc, sg_uf) VALUES (" + ug + ", '33903900', 'Outros Serviços de Terceiros - PJ', 'S', 'SE');" +
+                     "INSERT IGNORE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso) VALUES ('SE', '1500000', 'Recursos não Vinculados de Impostos')");
+        }
+
+        /// <summary>
+        /// PLA-09: a ação é incluída com a classificação e uma dotação (elemento, fonte, valor) e gravada; a consulta
+        /// a devolve com a dotação, o total da ação soma a dotação e o QDD a imprime.
+        /// </summary>
+        [Fact]
+        public void AcaoDotacao_AcaoComDotacaoGravadaAchadaEImpressaNoQDD()
+        {
+            PrepararClassificacao();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadAcaoDotacao tela = Abrir(new frmCadAcaoDotacao());
+                Clicar(tela, "btnIncluir");
+                Controle<DataList>(tela, "dlAcao").SelectedValue = "2901";
+                Controle<TextBox>(tela, "txtNome").Text = "Manutenção da Secretaria de Finanças";
+                Digitar(tela, "dlOrgao", "29000");
+                Digitar(tela, "dlUnidOrc", "290001");
+                Digitar(tela, "dlFuncao", "04");
+                Digitar(tela, "dlSubFuncao", "123");
+                Digitar(tela, "dlPrograma", "2900");
+                Controle<ComboBox>(tela, "cbbCredito").SelectedIndex = 0;
+                Controle<ComboBox>(tela, "cbbTipoOrcamento").SelectedIndex = 1;
+                Digitar(tela, "dlElemento", "33903900");
+                Digitar(tela, "dlFonte", "1500000");
+                Controle<Control>(tela, "mskValorDotacao").Text = "12.345,67";
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                Assert.True(1 == Controle<DataGridView>(tela, "gridViewItem").Rows.Count, string.Join(" / ", avisos));
+                avisos = Clicar(tela, "btnGravar");
+                DataTable acao = Consultar("SELECT a.nm_acao, a.cd_orgao, a.cd_funcao, a.tp_credito, a.tp_orcamento, d.cd_itemdespesa, d.cd_fonterecurso, d.vl_saldoinicial " +
+                    "FROM Acao a JOIN Dotacao d ON d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao WHERE a.nu_cnpj = '" + CNPJ + "' AND a.dt_ano = '" + ANO + "' AND a.cd_acao = '2901'");
+                Assert.True(1 == acao.Rows.Count, string.Join(" / ", avisos));
+                Assert.Equal("29000", acao.Rows[0]["cd_orgao"]);
+                Assert.Equal("1", acao.Rows[0]["tp_credito"]);
+                Assert.Equal("10", acao.Rows[0]["tp_orcamento"]);
+                Assert.Equal(12345.67m, acao.Rows[0]["vl_saldoinicial"]);
+
+                Buscar(tela, "Finanças");
+                Retornar(tela);
+                Assert.Equal("2901", Controle<DataList>(tela, "dlAcao").SelectedValue);
+                Assert.Equal("12.345,67", Controle<Control>(tela, "mskTotalAcao").Text);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItem").Rows.Count);
+                Clicar(tela, "btnImprimir");
+                string qdd = Impresso();
+                Assert.Contains("2901 - Manutenção da Secretaria de Finanças", qdd);
+                Assert.Contains("33903900", qdd);
+                Assert.Contains("12.345,67", qdd);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// O PPA do quadriênio e as tabelas que o programa do PPA escolhe (macro ação, área temática, eixo, indicador,
+        /// objetivo estratégico e região).
+        /// </summary>
+        private static void PrepararPpa()
+        {
+            string c = "'" + CNPJ + "'";
+            Executar("INSERT IGNORE INTO Ppa (nu_cnpj, dt_anoppa, nm_ppa, dt_anofim, nu_percano1, nu_percano2, nu_percano3) VALUES (" + c + ", '" + ANO + "', 'PPA " + ANO + "-" + (int.Parse(ANO) + 3) + "', '" + (int.Parse(ANO) + 3) + "', 5, 5, 5);" +
+                     "INSERT IGNORE INTO Macro_acao (nu_cnpj, cd_macroacao, nm_macroacao) VALUES (" + c + ", 71, 'Modernização Administrativa');" +
+                     "INSERT IGNORE INTO Area_tematica (nu_cnpj, cd_areatematica, nm_areatematica) VALUES (" + c + ", 72, 'Gestão Pública');" +
+                     "INSERT IGNORE INTO Eixo_estruturante (nu_cnpj, cd_eixoestruturante, nm_eixoestruturante) VALUES (" + c + ", 73, 'Governança');" +
+                     "INSERT IGNORE INTO Indicador (nu_cnpj, cd_indicador, nm_indicador, sg_unidade) VALUES (" + c + ", 74, 'Taxa de execução orçamentária', '%');" +
+                     "INSERT IGNORE INTO Objetivo_estrategico (nu_cnpj, dt_anoppa, cd_objetivo, nm_objetivo) VALUES (" + c + ", '" + ANO + "', 75, 'Equilibrar as contas');" +
+                     "INSERT IGNORE INTO Regiao (nu_cnpj, cd_regiao, nm_regiao) VALUES (" + c + ", 76, 'Zona Rural')");
+        }
+
+        /// <summary>
+        /// PLA-01: o programa do PPA é gravado com um indicador e uma meta por objetivo e região; a consulta o devolve
+        /// com as duas grades e a listagem o imprime.
+        /// </summary>
+        [Fact]
+        public void PpaPrograma_ProgramaComIndicadorEMetaRegionalGravadoEAchado()
+        {
+            PrepararPpa();
+            Executar("DELETE FROM Ppa_programa WHERE cd_programa = '7101'; DELETE FROM Ppa_programaindicador WHERE cd_programa = '7101'; DELETE FROM Ppa_programaobjetivoregiao WHERE cd_programa = '7101'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAPrograma tela = Abrir(new frmCadPPAPrograma());
+                Clicar(tela, "btnIncluir");
+                Digitar(tela, "dlPPA", ANO);
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "7101";
+                Controle<TextBox>(tela, "txtNome").Text = "Gestão Fiscal Responsável";
+                Controle<TextBox>(tela, "txtEmenta").Text = "Equilíbrio das contas do município";
+                Controle<ComboBox>(tela, "cbbTipo").SelectedIndex = 0;
+                Digitar(tela, "dlMacroAcao", "71");
+                Digitar(tela, "dlAreaTematica", "72");
+                Digitar(tela, "dlEixoEstruturante", "73");
+                Controle<Control>(tela, "mskValorPrograma").Text = "250.000,00";
+
+                System.Windows.Forms.TabControl detalhe = Controle<System.Windows.Forms.TabControl>(tela, "Detalhe");
+                detalhe.SelectedTab = Controle<TabPage>(tela, "tabItens");
+                Digitar(tela, "dlIndicador", "74");
+                Controle<MaskedTextBox>(tela, "mskAnoRef").Text = ANO;
+                Controle<MaskedTextBox>(tela, "mskIndiceRef").Text = "80";
+                Controle<MaskedTextBox>(tela, "mskIndiceAtual").Text = "95";
+                Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                detalhe.SelectedTab = Controle<TabPage>(tela, "tabRegiaoObjetivo");
+                Digitar(tela, "dlObjetivo", "75");
+                Digitar(tela, "dlRegiao", "76");
+                Controle<ComboBox>(tela, "cbbUnidade").SelectedIndex = 1;
+                Controle<MaskedTextBox>(tela, "mskQuantidade").Text = "3";
+                Responder(() => Controle<Button>(tela, "btnAdicionarMeta").PerformClick());
+
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable programa = Consultar("SELECT p.nm_programa, p.cd_macroacao, p.vl_programa, i.cd_indicador, i.nu_indiceatual, r.cd_regiao, r.nu_quantidade FROM Ppa_programa p " +
+                    "JOIN Ppa_programaindicador i ON i.nu_cnpj = p.nu_cnpj AND i.dt_anoppa = p.dt_anoppa AND i.cd_programa = p.cd_programa " +
+                    "JOIN Ppa_programaobjetivoregiao r ON r.nu_cnpj = p.nu_cnpj AND r.dt_anoppa = p.dt_anoppa AND r.cd_programa = p.cd_programa " +
+                    "WHERE p.nu_cnpj = '" + CNPJ + "' AND p.dt_anoppa = '" + ANO + "' AND p.cd_programa = '7101'");
+                Assert.True(programa.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal(71, Convert.ToInt32(programa.Rows[0]["cd_macroacao"]));
+                Assert.Equal(250000m, programa.Rows[0]["vl_programa"]);
+                Assert.Equal(95m, programa.Rows[0]["nu_indiceatual"]);
+                Assert.Equal(3m, programa.Rows[0]["nu_quantidade"]);
+
+                Buscar(tela, "Responsável");
+                Retornar(tela);
+                Assert.Equal("Gestão Fiscal Responsável", Controle<TextBox>(tela, "txtNome").Text);
+                Assert.Equal("Modernização Administrativa", Controle<DataList>(tela, "dlMacroAcao").SelectedText);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItem").Rows.Count);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItemMetaRegiao").Rows.Count);
+                Clicar(tela, "btnImprimir");
+                Assert.Contains("7101  Gestão Fiscal Responsável", Impresso());
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-02: a ação do PPA é gravada com as metas físicas e financeiras dos quatro anos; a consulta a devolve e
+        /// o detalhamento da despesa do PPA a imprime com o total dos quatro anos.
+        /// </summary>
+        [Fact]
+        public void PpaAcao_AcaoComMetasDosQuatroAnosGravadaAchadaEImpressa()
+        {
+            PrepararPpa();
+            PrepararClassificacao();
+            string c = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Ppa_acao WHERE cd_acao = '2801';" +
+                     "INSERT IGNORE INTO Ppa_orgao (nu_cnpj, dt_anoppa, cd_orgao, nm_orgao) VALUES (" + c + ", '29000', 'Secretaria de Finanças');" +
+                     "INSERT IGNORE INTO Ppa_unid_orcamentaria (nu_cnpj, dt_anoppa, cd_unidorcamentaria, nm_unidorcamentaria) VALUES (" + c + ", '290001', 'Gabinete do Secretário');" +
+                     "INSERT IGNORE INTO Ppa_programa (nu_cnpj, dt_anoppa, cd_programa, nm_programa) VALUES (" + c + ", '2900', 'Gestão Fiscal')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAAcao tela = Abrir(new frmCadPPAAcao());
+                Clicar(tela, "btnIncluir");
+                Digitar(tela, "dlPPA", ANO);
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "2801";
+                Controle<TextBox>(tela, "txtNome").Text = "Modernização da Arrecadação";
+                Digitar(tela, "dlOrgao", "29000");
+                Digitar(tela, "dlUnidOrc", "290001");
+                Digitar(tela, "dlFuncao", "04");
+                Digitar(tela, "dlSubFuncao", "123");
+                Digitar(tela, "dlPrograma", "2900");
+                Controle<TextBox>(tela, "txtProduto").Text = "Sistema implantado";
+                Controle<ComboBox>(tela, "cbbUnidade").SelectedIndex = 1;
+                string[] fisicas = { "1", "2", "3", "4" };
+                string[] financeiras = { "100.000,00", "110.000,00", "120.000,00", "130.000,00" };
+                for (int i = 0; i < 4; i++)
+                {
+                    Controle<MaskedTextBox>(tela, "mskFisica" + (i + 1)).Text = fisicas[i];
+                    Controle<Control>(tela, "mskFinanceira" + (i + 1)).Text = financeiras[i];
+                }
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable acao = Consultar("SELECT nm_acao, cd_programa, qt_meta4, vl_meta1, vl_meta4 FROM Ppa_acao WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_acao = '2801'");
+                Assert.True(acao.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("2900", acao.Rows[0]["cd_programa"]);
+                Assert.Equal(4, Convert.ToInt32(acao.Rows[0]["qt_meta4"]));
+                Assert.Equal(100000m, acao.Rows[0]["vl_meta1"]);
+                Assert.Equal(130000m, acao.Rows[0]["vl_meta4"]);
+
+                Buscar(tela, "Arrecadação");
+                Retornar(tela);
+                Assert.Equal("Modernização da Arrecadação", Controle<TextBox>(tela, "txtNome").Text);
+                Assert.Equal("120.000,00", Controle<Control>(tela, "mskFinanceira3").Text);
+                Clicar(tela, "btnImprimir");
+                string qdd = Impresso();
+                Assert.Contains("2801 - Modernização da Arrecadação", qdd);
+                Assert.Contains("460.000,00", qdd);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-03: o elemento de receita do PPA é gravado com o elemento do Tribunal escolhido na lista; depois a previsão
+        /// desse elemento, por fonte de recurso, nos quatro anos; as consultas os devolvem e as listagens os imprimem.
+        /// </summary>
+        [Fact]
+        public void PpaReceita_ElementoEPrevisaoPorFonteGravadosAchadosEImpressos()
+        {
+            PrepararPpa();
+            PrepararClassificacao();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            Executar("DELETE FROM Ppa_item_receita WHERE cd_itemreceita = '11125001'; DELETE FROM Ppa_receita_orcamentaria WHERE cd_itemreceita = '11125001';" +
+                     "INSERT IGNORE INTO Item_receita_tc (sg_uf, cd_itemreceitatc, nu_versao, nm_itemreceitatc, fl_recebelanc) VALUES ('SE', '11125001', '" + frmPrincipal.VersaoEmentarioReceita + "', 'IPTU - Principal', 'S')");
+            try
+            {
+                frmCadPPAElementoReceita elemento = Abrir(new frmCadPPAElementoReceita());
+                Clicar(elemento, "btnIncluir");
+                Digitar(elemento, "dlPPA", ANO);
+                Controle<MaskedTextBox>(elemento, "mskCodigo").Text = "11125001";
+                Controle<TextBox>(elemento, "txtNome").Text = "Imposto Predial e Territorial Urbano";
+                Controle<ComboBox>(elemento, "cbbLancamento").SelectedIndex = 1;
+                Digitar(elemento, "dlCodigoTC", "11125001");
+                List<string> avisos = Clicar(elemento, "btnGravar");
+                DataTable item = Consultar("SELECT nm_itemreceita, fl_recebelanc, cd_itemreceitatc FROM Ppa_item_receita WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_itemreceita = '11125001'");
+                Assert.True(item.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("S", item.Rows[0]["fl_recebelanc"]);
+                Assert.Equal("11125001", item.Rows[0]["cd_itemreceitatc"]);
+                Buscar(elemento, "Territorial");
+                Retornar(elemento);
+                Assert.Equal("IPTU - Principal", Controle<DataList>(elemento, "dlCodigoTC").SelectedText);
+                Clicar(elemento, "btnImprimir");
+                Assert.Contains("11125001  Imposto Predial e Territorial Urbano", Impresso());
+                Fechar(elemento);
+
+                frmCadPPAPrevisaoReceita previsao = Abrir(new frmCadPPAPrevisaoReceita());
+                Clicar(previsao, "btnIncluir");
+                Digitar(previsao, "dlPpa", ANO);
+                Digitar(previsao, "dlItemReceita", "11125001");
+                Digitar(previsao, "dlFonteRecurso", "1500000");
+                string[] valores = { "1.000.000,00", "1.050.000,00", "1.100.000,00", "1.150.000,00" };
+                for (int i = 0; i < 4; i++) Controle<Control>(previsao, "txtValor" + (i + 1)).Text = valores[i];
+                avisos = Responder(() => Controle<Button>(previsao, "btnAdicionar").PerformClick());
+                Assert.True(Controle<DataGridView>(previsao, "gridViewItem").Rows.Count == 1, string.Join(" / ", avisos));
+                avisos = Clicar(previsao, "btnGravar");
+                DataTable receita = Consultar("SELECT cd_fonterecurso, vl_previsto1, vl_previsto4 FROM Ppa_receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_itemreceita = '11125001'");
+                Assert.True(receita.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("1500000", receita.Rows[0]["cd_fonterecurso"]);
+                Assert.Equal(1000000m, receita.Rows[0]["vl_previsto1"]);
+                Assert.Equal(1150000m, receita.Rows[0]["vl_previsto4"]);
+                Buscar(previsao, "Predial");
+                avisos = Retornar(previsao);
+                Assert.True(avisos.Count == 0, string.Join(" / ", avisos));
+                Assert.Equal("1.050.000,00", Controle<Control>(previsao, "txtValorTotal2").Text);
+                Assert.Equal(1, Controle<DataGridView>(previsao, "gridViewItem").Rows.Count);
+                Clicar(previsao, "btnImprimir");
+                Assert.Contains("1.150.000,00", Impresso());
+                Fechar(previsao);
             }
             finally
             {

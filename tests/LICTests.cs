@@ -1,0 +1,461 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using _ixvivex.Dados;
+using _ixvivex.Tauro.Components;
+using _ixvivex.ContabilisBusinessRules;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// Licitação e contratos (LIC) e Processo/protocolo (PRO): as telas abertas como os botões da janela principal as
+    /// abrem, preenchidas e gravadas pela barra de ferramentas, o que foi gravado lido no banco e achado de novo na consulta.
+    /// </summary>
+    public class LICTests
+    {
+        public LICTests()
+        {
+            // a cultura do programa (Program.cs): valores e datas das telas em pt-BR
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            Avisos.Clear();
+        }
+
+        #region Meios
+
+        /// <summary>
+        /// Textos de todas as caixas de mensagem que o teste viu, para a mensagem de falha.
+        /// </summary>
+        private static readonly List<string> Avisos = new List<string>();
+
+        private static readonly string ANO_ANTERIOR = (DateTime.Today.Year - 1).ToString();
+
+        private static T Abrir<T>(T tela) where T : Form
+        {
+            frmPrincipal.formulario.Show(tela);
+            Processar(100);
+            return tela;
+        }
+
+        /// <summary>
+        /// Executa a ação respondendo "Sim" às perguntas e fechando os avisos; devolve os textos das caixas.
+        /// </summary>
+        private static List<string> Responder(Action acao)
+        {
+            List<string> mensagens = Avisos;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form caixa in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", Textos(caixa).Where(t => !string.IsNullOrEmpty(t)).Distinct().ToArray()));
+                        Button sim = Botoes(caixa).FirstOrDefault(b => b.DialogResult == DialogResult.Yes || new[] { "Yes", "Sim" }.Contains(b.Text.Replace("&", "")));
+                        if (sim != null) sim.PerformClick(); else caixa.Close();
+                    }
+                };
+                timer.Start();
+                acao();
+                Processar(50);
+                timer.Stop();
+            }
+            return mensagens;
+        }
+
+        private static IEnumerable<Button> Botoes(Control controle)
+        {
+            foreach (Control filho in controle.Controls)
+            {
+                if (filho is Button) yield return (Button)filho;
+                foreach (Button b in Botoes(filho)) yield return b;
+            }
+        }
+
+        private static IEnumerable<string> Textos(Control controle)
+        {
+            yield return controle.Text;
+            foreach (System.Reflection.FieldInfo campo in controle.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+                if (campo.FieldType == typeof(string)) yield return (string)campo.GetValue(controle);
+            foreach (Control filho in controle.Controls)
+                foreach (string texto in Textos(filho)) yield return texto;
+        }
+
+        /// <summary>
+        /// Clica o botão da barra de ferramentas (Incluir, Gravar, Excluir, Consultar...) respondendo às caixas.
+        /// </summary>
+        private static List<string> Clicar(Form tela, string botao)
+        {
+            return Responder(() => Campo<ToolStripButton>(tela, botao).PerformClick());
+        }
+
+        /// <summary>
+        /// Clica o botão da tela, depois de mostrar a aba em que ele está (como o usuário faria).
+        /// </summary>
+        private static List<string> ClicarBotao(Form tela, string botao)
+        {
+            Button b = Controle<Button>(tela, botao);
+            MostrarAba(b);
+            return Responder(() => b.PerformClick());
+        }
+
+        /// <summary>
+        /// O usuário digita o código no campo de busca e sai dele: o registro é carregado.
+        /// </summary>
+        private static void Escolher(Form tela, string dataList, string valor)
+        {
+            DataList dl = Controle<DataList>(tela, dataList);
+            dl.SelectedValue = valor;
+            Responder(() => dl.AfterSelect());
+        }
+
+        /// <summary>
+        /// O usuário entra no campo (na aba em que ele está) e digita o texto.
+        /// </summary>
+        private static void Escrever(Form tela, string controle, string texto)
+        {
+            Control campo = Controle<Control>(tela, controle);
+            MostrarAba(campo);
+            // o foco vai à caixa de texto de dentro dos campos compostos (data, lista)
+            Control alvo = campo;
+            while (alvo is UserControl && alvo.Controls.Cast<Control>().Any(c => c.Visible && c.CanSelect))
+                alvo = alvo.Controls.Cast<Control>().First(c => c.Visible && c.CanSelect);
+            Responder(() => { alvo.Focus(); Processar(20); });
+            campo.Text = texto;
+        }
+
+        private static void MostrarAba(Control controle)
+        {
+            for (Control c = controle; c != null; c = c.Parent)
+            {
+                TabPage aba = c as TabPage;
+                if (aba != null && aba.Parent is TabControl) ((TabControl)aba.Parent).SelectedTab = aba;
+            }
+        }
+
+        private static DataTable Consultar(string sql)
+        {
+            clsAcessoDados dados = new clsAcessoDados();
+            dados.ComandoSql = true;
+            return dados._ixvivexGetDataTable(sql);
+        }
+
+        /// <summary>
+        /// Na aba de consulta: busca o texto e volta ao cadastro com a linha escolhida.
+        /// </summary>
+        private static int Buscar(Form tela, string texto, int linha = 0)
+        {
+            Clicar(tela, "btnConsultar");
+            Escrever(tela, "txtBuscar", texto);
+            ClicarBotao(tela, "btnBuscar");
+            DataGridView grid = Controle<DataGridView>(tela, "gridConsulta");
+            if (grid.Rows.Count > linha)
+            {
+                grid.CurrentCell = grid.Rows[linha].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                ClicarBotao(tela, "btnRetornar");
+            }
+            return grid.Rows.Count;
+        }
+
+        private static void FecharTela(Form tela)
+        {
+            tela.Tag = "Close";
+            Responder(() => tela.Close());
+        }
+
+        /// <summary>
+        /// Fornecedor e licitação (concorrência nº 10) que os contratos e as dispensas de teste usam.
+        /// </summary>
+        private static void CadastrarFornecedorELicitacao()
+        {
+            Executar("DELETE FROM Fornecedor_credor WHERE nu_cnpj = '" + CNPJ + "'; " +
+                     "INSERT INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor, fl_eppme) VALUES ('" + CNPJ + "', '33444555000166', 'Construtora Exemplo Ltda', 1);" +
+                     "DELETE FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Item_licitacao WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "INSERT INTO Licitacao (sq_licitacao, nu_cnpj, dt_ano, nu_licitacao, cd_baselegal, ds_objeto, tp_modalidade, dt_anomes) VALUES " +
+                     "(1, '" + CNPJ + "', '" + ANO + "', '10', '1', 'Reforma da escola municipal', '6', '" + ANO + "01')," +
+                     "(2, '" + CNPJ + "', '" + ANO + "', '3', '24', 'Compra emergencial de medicamentos', '2', '" + ANO + "01');" +
+                     "INSERT INTO Item_licitacao (nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nm_itemlicitacao, qt_itemlicitacao, vl_estimado, nu_ordem) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 1, 1, 'Reforma', 1, 150000, 1), ('" + CNPJ + "', '" + ANO + "', 2, 1, 'Medicamentos', 100, 25.5, 1);");
+        }
+
+        /// <summary>
+        /// Contrato nº 15 de ano anterior, como o cadastro de contratos de anos anteriores o grava.
+        /// </summary>
+        private static void CadastrarContratoAnterior(Form tela, string numero, string valor)
+        {
+            Clicar(tela, "btnIncluir");
+            Escrever(tela, "txtAnoContrato", ANO_ANTERIOR);
+            Escrever(tela, "txtNumero", numero);
+            Escrever(tela, "mskDtAssinatura", "10/03/" + ANO_ANTERIOR);
+            Escolher(tela, "dlTipoContrato", "3");
+            Escolher(tela, "dlModalidade", "1");
+            Escolher(tela, "dlBaseLegal", "1");
+            Escolher(tela, "dlProcesso", "10");
+            Escolher(tela, "dlFornecedor", "33444555000166");
+            Escrever(tela, "txtObjeto", "Reforma da escola municipal");
+            Escrever(tela, "mskValorTotal", valor);
+            Escrever(tela, "mskDataInicio", "15/03/" + ANO_ANTERIOR);
+            Escrever(tela, "mskDataFim", "15/03/" + ANO);
+            Clicar(tela, "btnGravar");
+        }
+
+
+        /// <summary>
+        /// Contrato nº 15 de ano anterior, valor 120.000,00, como o cadastro o grava (sq_contrato 1 do exercício).
+        /// </summary>
+        private static void LimparContratos()
+        {
+            CadastrarFornecedorELicitacao();
+            Executar("DELETE FROM Contrato WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Ajuste_contrato WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "DELETE FROM Cancelamento_contrato WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "'");
+        }
+
+        private static void InserirContrato()
+        {
+            LimparContratos();
+            Executar("INSERT INTO Contrato (sq_contrato, nu_cnpj, dt_ano, nu_contrato, dt_anomes, nu_cnpjcpffornecredor, ds_objeto, vl_total, tp_modalidade, nu_licitacaodispensa, " +
+                     "dt_assinatura, dt_inicio, dt_fim, tp_contrato, sg_uf, cd_baselegal, dt_anocontrato, tp_natureza) VALUES (1, '" + CNPJ + "', '" + ANO + "', '15', '" + ANO + "01', " +
+                     "'33444555000166', 'Reforma da escola municipal', 120000, '1', '10', '" + ANO_ANTERIOR + "-03-10', '" + ANO_ANTERIOR + "-03-15', '" + ANO + "-03-15', '3', 'SE', '1', '" + ANO_ANTERIOR + "', '3')");
+        }
+
+        /// <summary>
+        /// Na aba de publicações: data, veículo e descrição, e Adicionar.
+        /// </summary>
+        private static void AdicionarPublicacao(Form tela, string data, string descricao)
+        {
+            Escrever(tela, tela.Controls.Find("mskPublicacao", true).Length > 0 ? "mskPublicacao" : "mskDataPublicacao", data);
+            Escolher(tela, "dlVeiculacao", "03");
+            Escrever(tela, "txtPublicacao", descricao);
+            ClicarBotao(tela, "btnAdicionar");
+        }
+
+        /// <summary>
+        /// Executa a ação que abre uma tela de listagem (frmList*) e, nela, escolhe a linha e confirma.
+        /// </summary>
+        private static void EscolherNaLista(Action abrir, int linha)
+        {
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    _ixvivex.Tauro.FormBase lista = Application.OpenForms.OfType<_ixvivex.Tauro.FormBase>().FirstOrDefault(f => f.Visible);
+                    if (lista == null) return;
+                    timer.Stop();
+                    DataGridView grid = Controle<DataGridView>(lista, "gridConsulta");
+                    grid.CurrentCell = grid.Rows[linha].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    Controle<Button>(lista, "btnOk").PerformClick();
+                };
+                timer.Start();
+                Responder(abrir);
+                timer.Stop();
+            }
+        }
+
+        #endregion
+
+
+        #region Dispensas e convênios (LIC-07, LIC-14)
+
+        [Fact]
+        public void CancelamentoDispensa_EscolhidaNaListaGravadaEAchada()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarFornecedorELicitacao();
+                Executar("DELETE FROM Cancelamento_dispensa WHERE nu_cnpj = '" + CNPJ + "'");
+                frmCadCancelamentoDispensa tela = Abrir(new frmCadCancelamentoDispensa());
+                Clicar(tela, "btnIncluir");
+                // a lista de dispensas traz só a dispensa nº 3 (a concorrência nº 10 fica de fora)
+                EscolherNaLista(() => Controle<Button>(tela, "btnDispensa").PerformClick(), 0);
+                Assert.Equal("3", Controle<Control>(tela, "mskDispensa").Text.Trim());
+                Assert.Equal("2.550,00", Controle<Control>(tela, "mskValorTotal").Text);
+                Escrever(tela, "mskDataCancelamento", "20/02/" + ANO);
+                Escrever(tela, "txtMotivo", "Fornecedor não entregou a documentação");
+                Escrever(tela, "mskDataPublicacao", "22/02/" + ANO);
+                EscolherNaLista(() => ClicarBotao(tela, "btnPublicacao"), 2);
+                Assert.Equal("Diário Oficial do Município", Controle<Control>(tela, "lblPublicacao").Text);
+                Clicar(tela, "btnGravar");
+
+                DataTable cancelamento = Consultar("SELECT * FROM Cancelamento_dispensa WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(cancelamento.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal(2, cancelamento.Rows[0]["sq_dispensa"]);
+                Assert.Equal("2", cancelamento.Rows[0]["cd_modalidade"]);
+                Assert.Equal("03", cancelamento.Rows[0]["tp_publicacao"]);
+
+                Assert.Equal(1, Buscar(tela, "documentação"));
+                Assert.Equal("Fornecedor não entregou a documentação", Controle<Control>(tela, "txtMotivo").Text);
+                Assert.Equal("Dispensa", Controle<Control>(tela, "txtModalidade").Text);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Fechar(principal);
+            }
+        }
+
+        [Fact]
+        public void CancelamentoConvenio_GravadoEAchadoNaConsulta()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                Executar("DELETE FROM Convenio WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Cancelamento_convenio WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "INSERT INTO Convenio (sq_convenio, nu_cnpj, dt_ano, tp_convenio, sg_uf, nu_convenio, ds_objeto, vl_total, dt_convenio, dt_anomes) VALUES " +
+                         "(1, '" + CNPJ + "', '" + ANO + "', '1', 'SE', '2020', 'Pavimentação de ruas do bairro', 800000, '" + ANO + "-01-10', '" + ANO + "01')");
+                frmCadCancelamentoConvenio tela = Abrir(new frmCadCancelamentoConvenio());
+                Clicar(tela, "btnIncluir");
+                Escolher(tela, "dlConvenio", "2020");
+                Escrever(tela, "mskDataCancelamento", "01/03/" + ANO);
+                Escrever(tela, "txtMotivo", "Desistência do concedente");
+                Clicar(tela, "btnGravar");
+
+                DataTable cancelamento = Consultar("SELECT * FROM Cancelamento_convenio WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(cancelamento.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal("1", cancelamento.Rows[0]["tp_convenio"]);
+                Assert.Equal("Desistência do concedente", cancelamento.Rows[0]["ds_motivo"]);
+
+                Assert.Equal(1, Buscar(tela, "concedente"));
+                Assert.Equal("2020", Controle<DataList>(tela, "dlConvenio").SelectedValue);
+                Assert.Equal("Pavimentação de ruas do bairro", Controle<Control>(tela, "txtObjeto").Text);
+                // um convênio cancelado sai da lista dos ativos
+                Assert.Equal(0, Controle<DataList>(tela, "dlConvenio").Consultar("").Rows.Count);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Fechar(principal);
+            }
+        }
+
+        #endregion
+
+        #region Contratos (LIC-10, LIC-11, LIC-12)
+
+        [Fact]
+        public void ContratoAnterior_GravadoEAchadoNaConsulta()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                LimparContratos();
+                frmCadContratoAnterior tela = Abrir(new frmCadContratoAnterior());
+                CadastrarContratoAnterior(tela, "15", "120.000,00");
+
+                DataTable contrato = Consultar("SELECT * FROM Contrato WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(contrato.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal("15", contrato.Rows[0]["nu_contrato"]);
+                Assert.Equal(ANO_ANTERIOR, contrato.Rows[0]["dt_anocontrato"]);
+                Assert.Equal(ANO, contrato.Rows[0]["dt_ano"]);
+                Assert.Equal(120000m, contrato.Rows[0]["vl_total"]);
+                Assert.Equal("33444555000166", contrato.Rows[0]["nu_cnpjcpffornecredor"]);
+                Assert.Equal("10", contrato.Rows[0]["nu_licitacaodispensa"]);
+                Assert.Equal("3", contrato.Rows[0]["tp_natureza"]);
+
+                Assert.Equal(1, Buscar(tela, "escola"));
+                Assert.Equal("15", Controle<Control>(tela, "txtNumero").Text);
+                Assert.Equal(ANO_ANTERIOR, Controle<Control>(tela, "txtAnoContrato").Text);
+                Assert.Equal("Construtora Exemplo Ltda", Controle<DataList>(tela, "dlFornecedor").SelectedText);
+                Assert.Equal("120.000,00", Controle<Control>(tela, "mskSaldo").Text);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Fechar(principal);
+            }
+        }
+
+
+        [Fact]
+        public void AjusteContrato_AcrescimoGravadoSomaAoSaldoDoContrato()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                InserirContrato();
+                frmCadAjusteContrato tela = Abrir(new frmCadAjusteContrato());
+                Clicar(tela, "btnIncluir");
+                Escolher(tela, "dlContrato", "15");
+                Escrever(tela, "mskAnoAjuste", ANO);
+                Escrever(tela, "mskNumeroAjuste", "1");
+                Escolher(tela, "dlTipo", "1");
+                Escolher(tela, "dlNatureza", "1");
+                Escrever(tela, "txtObjetoAjuste", "Acréscimo de serviços na reforma");
+                Escrever(tela, "mskValorTotalAjuste", "30.000,00");
+                Escrever(tela, "mskDataAssinatura", "02/01/" + ANO);
+                Escrever(tela, "mskDataInicio", "02/01/" + ANO);
+                Escrever(tela, "mskDataFim", "15/06/" + ANO);
+                AdicionarPublicacao(tela, "05/01/" + ANO, "Extrato do primeiro termo aditivo");
+                Clicar(tela, "btnGravar");
+
+                DataTable ajuste = Consultar("SELECT * FROM Ajuste_contrato WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(ajuste.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal(30000m, ajuste.Rows[0]["vl_total"]);
+                Assert.Equal(ANO, ajuste.Rows[0]["dt_anocontrato"]);
+                Assert.Equal("1", ajuste.Rows[0]["tp_natureza"]);
+                Assert.Equal(1, Consultar("SELECT * FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_ajuste = " + ajuste.Rows[0]["sq_ajuste"]).Rows.Count);
+
+                Assert.Equal(1, Buscar(tela, "serviços"));
+                Assert.Equal("Acréscimo de serviços na reforma", Controle<Control>(tela, "txtObjetoAjuste").Text);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridPublicacoes").Rows.Count);
+                FecharTela(tela);
+
+                // o contrato mostra o acréscimo e o saldo com ele
+                frmCadContratoAnterior contrato = Abrir(new frmCadContratoAnterior());
+                Assert.Equal(1, Buscar(contrato, "escola"));
+                Assert.Equal("30.000,00", Controle<Control>(contrato, "mskValorAcrescimo").Text);
+                Assert.Equal("150.000,00", Controle<Control>(contrato, "mskSaldo").Text);
+                FecharTela(contrato);
+            }
+            finally
+            {
+                Fechar(principal);
+            }
+        }
+
+        [Fact]
+        public void CancelamentoContrato_GravadoMarcaOContratoCancelado()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                InserirContrato();
+                frmCadCancelamentoContrato tela = Abrir(new frmCadCancelamentoContrato());
+                Clicar(tela, "btnIncluir");
+                Escolher(tela, "dlContrato", "15");
+                Escrever(tela, "mskAnoCancelamento", ANO);
+                Escrever(tela, "mskDataCancelamento", "10/02/" + ANO);
+                Escrever(tela, "txtMotivo", "Abandono da obra pela contratada");
+                Escrever(tela, "mskValorMulta", "5.000,00");
+                AdicionarPublicacao(tela, "12/02/" + ANO, "Extrato da rescisão");
+                Clicar(tela, "btnGravar");
+
+                DataTable cancelamento = Consultar("SELECT * FROM Cancelamento_contrato WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(cancelamento.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal("Abandono da obra pela contratada", cancelamento.Rows[0]["ds_motivo"]);
+                Assert.Equal(5000m, cancelamento.Rows[0]["vl_multa"]);
+
+                Assert.Equal(1, Buscar(tela, "obra"));
+                Assert.Equal("15", Controle<DataList>(tela, "dlContrato").SelectedValue);
+                Assert.True(Campo<Control>(tela, "wbContratoCancelado").Visible);
+                FecharTela(tela);
+
+                // o contrato cancelado não aceita mais alteração
+                frmCadContratoAnterior contrato = Abrir(new frmCadContratoAnterior());
+                Assert.Equal(1, Buscar(contrato, "escola"));
+                Assert.True(Campo<Control>(contrato, "wboxContratoCancelado").Visible);
+                Assert.False(Controle<Control>(contrato, "txtObjeto").Enabled);
+                FecharTela(contrato);
+            }
+            finally
+            {
+                Fechar(principal);
+            }
+        }
+
+        #endregion
+    }
+}
