@@ -34,25 +34,6 @@ namespace Contabilis {
 			}
 		}
 
-		private void btnFechamentoDia_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				if (formulario.ShowDialog(new frmEncerramentoDia()) == DialogResult.OK) {
-					SetParametrosPrincipal();
-					AtualizarParametrosTela();
-				}
-			}
-		}
-
-		private void btnFechamentoMes_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				if (formulario.ShowDialog(new frmEncerramentoMes()) == DialogResult.OK) {
-					SetParametrosPrincipal();
-					AtualizarParametrosTela();
-					AlterarMesAposFechamento(2);
-				}
-			}
-		}
-
 		private void btnFechamentoExercicio_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				if (mesReferencia == "12" || AnoEncerrado) {
@@ -119,10 +100,6 @@ namespace Contabilis {
 			}
 		}
 
-		private void btnAtividadeEconomica_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadAtividadeEconomica());
-		}
-
 		private void btnUnidGestora_Click(object sender, EventArgs e) {
 			if (nm_Perfil == "Root") {
 				formulario.Show(new frmCadUnidGestora());
@@ -147,16 +124,8 @@ namespace Contabilis {
 			formulario.Show(new frmCadRespContabil());
 		}
 
-		private void btnOrdenador_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadOrdenador());
-		}
-
 		private void btnAgencia_Click(object sender, EventArgs e) {
 			formulario.Show(new frmCadAgencia());
-		}
-
-		private void btnContaBancaria_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadContaCorrenteBasica());
 		}
 
 		private void btnSetor_Click(object sender, EventArgs e) {
@@ -187,18 +156,6 @@ namespace Contabilis {
 			}
 		}
 
-		private void btnRelOrcamentario_Click(object sender, EventArgs e) {
-			formulario.Show(new frmRelatorioOrcamentario());
-		}
-
-		private void btnPrevisaoReceita_Click(object sender, EventArgs e) {
-			if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
-				formulario.Show(new frmCadPrevisaoReceita());
-			} else {
-				MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-			}
-		}
-
 		private void btnItemReceita_Click(object sender, EventArgs e) {
 			if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
 				formulario.Show(new frmCadElementoReceita());
@@ -221,72 +178,12 @@ namespace Contabilis {
 			}
 		}
 
-		private void btnUnidOrcamentaria_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadUnidOrcamentaria());
-		}
-
-		private void btnPrograma_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadPrograma());
-		}
-
-		private void btnItemDespesa_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadElementoDespesa());
-		}
-
-		private void btnAcaoDotacao_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadAcaoDotacao());
-		}
-
 		private void btnAnaliseDespesa_Click(object sender, EventArgs e) {
 			formulario.Show(new frmAnaliseQDDFixado());
 		}
 
 		private void btnPecaOrcamentaria_Click(object sender, EventArgs e) {
 			formulario.Show(new frmCadPecasOrcamentaria());
-		}
-
-		private void btnCheckListOrcamento_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadOrcamento(this));
-		}
-
-		private void btnGuiaRecolhimento_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
-					formulario.Show(new frmCadRecolhimento());
-				} else {
-					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-				}
-			}
-		}
-
-		private void btnRestituicao_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
-					formulario.Show(new frmCadRestituicaoReceita());
-				} else {
-					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-				}
-			}
-		}
-
-		private void btnAnulacaoReceita_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
-					formulario.Show(new frmCadAnulacaoRecolhimento());
-				} else {
-					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-				}
-			}
-		}
-
-		private void btnAnulacaoEmpenho_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				if (tp_UnidGestora != "005") {
-					formulario.Show(new frmCadAnulacaoEmpenho());
-				} else {
-					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-				}
-			}
 		}
 
 
@@ -300,40 +197,10 @@ namespace Contabilis {
 			}
 		}
 
-		private void btnAnulacaoLiquidacao_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				if (tp_UnidGestora != "005") {
-					formulario.Show(new frmCadAnulacaoLiquidacao());
-				} else {
-					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-				}
-			}
-		}
-
 		private void btnNotaPagamento_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				if (tp_UnidGestora != "005") {
 					formulario.Show(new frmCadNotaPagamento());
-				} else {
-					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-				}
-			}
-		}
-
-		private void btnAnulacaoPagamento_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				if (tp_UnidGestora != "005") {
-					formulario.Show(new frmCadAnulacaoPagamento());
-				} else {
-					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-				}
-			}
-		}
-
-		private void btnLeiAutorizativa_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				if (tp_UnidGestora != "005") {
-					formulario.Show(new frmCadLeiAutorizativa());
 				} else {
 					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
@@ -387,18 +254,6 @@ namespace Contabilis {
 			}
 		}
 
-		private void btnEmissaoCheque_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				formulario.Show(new frmEmissaoRecibo());
-			}
-		}
-
-		private void btnConciliacaoLanc_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				formulario.Show(new frmCadConciliacao());
-			}
-		}
-
 		private void btnCompensacao_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				formulario.Show(new frmCompensacao());
@@ -408,12 +263,6 @@ namespace Contabilis {
 		private void btnRelExecucao_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				formulario.Show(new frmRelatorioExecucao());
-			}
-		}
-
-		private void btnRelContabil_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				formulario.Show(new frmRelatorioContabil());
 			}
 		}
 

@@ -32,34 +32,9 @@ namespace Contabilis
 
         #region Cadastros de Recursos Humanos
 
-        private void btnIRRF_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadIrrf());
-        }
-
-        private void btnSalarioFamilia_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadSalarioFamilia());
-        }
-
         private void btnFeriado_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadFeriado());
-        }
-
-        private void btnEnio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadEnio());
-        }
-
-        private void btnParentesco_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadParentesco());
-        }
-
-        private void btnTipoAfastamento_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadTipoAfastamento());
         }
 
         #endregion
@@ -76,39 +51,14 @@ namespace Contabilis
             formulario.Show(new frmCadManutencaoVeiculo());
         }
 
-        private void btnInfracao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadInfracaoVeiculo());
-        }       
-
-        private void btnAbastecimento_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAbastecimentoVeiculo());
-        }
-
         #endregion
 
         #region Cadastros de Eventos Contábeis
-
-        private void btnEventoInterno_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadEventoInterno());
-        }
 
       
         #endregion
 
         #region Dispensa
-
-        private void btnCadCancelamentoDispensa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadCancelamentoDispensa());
-        }
-
-        private void btnSolicitarViagem_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadSolicitacaoViagem());
-        }
 
         #endregion
 
@@ -119,19 +69,9 @@ namespace Contabilis
             formulario.Show(new frmCadContrato());
         }
 
-        private void btnCadCancContrato_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadCancelamentoContrato());
-        }
-
         private void btnAtualizacaoLotacao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmAtualizacaoLotacao());
-        }
-
-        private void btnCadAjusteContrato_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAjusteContrato());
         }
 
         #endregion
@@ -141,11 +81,6 @@ namespace Contabilis
         private void btnConvenio_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadConvenio());
-        }
-
-        private void btnCancelamentoConvenio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadCancelamentoConvenio());
         }
 
         private void btnAjusteConvenio_Click(object sender, EventArgs e)
@@ -184,16 +119,6 @@ namespace Contabilis
             formulario.Show(new frmImportarConciliacao());
         }
 
-        private void btnAutorizarViagem_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAutorizarViagem());
-        }
-
-        private void buttonItem102_Click(object sender, EventArgs e)
-        {
-            formulario.ShowDialog(new frmCadProcurador());
-        }
-
         private void btnSeguro_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadApoliceSeguro());
@@ -202,11 +127,6 @@ namespace Contabilis
         private void btnRelatorioFrota_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioFrota());
-        }
-
-        private void btnRelatorioLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioLicitacao());
         }
 
         private void btnAlterarDigital_Click(object sender, EventArgs e)
@@ -233,16 +153,6 @@ namespace Contabilis
             formulario.Show(new frmCadAnulacaoMovimentacaoFinanceira());
         }
 
-        private void btnReforcoEmpenho_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-                formulario.Show(new frmCadReforcoEmpenho());
-        }
-
-        private void btnIPVA_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadIpvaVeiculo());
-        }
         #endregion
 
         private void btnRecalcular_Click_1(object sender, EventArgs e)
@@ -297,25 +207,11 @@ namespace Contabilis
             th.IsBackground = true;
             th.Start();
         }
-        private void btnConcurso_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadConcurso());
-        }
-
         private void btnAtualizaLotacao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmAtualizacaoLotacao());
         }
 
-        private void btnEstruturaOrganizacional_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadSetorOrgaoUnid());
-        }
-
-        private void btnRegistroPatrimonial_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadPatrimonio());
-        }
         private void btnRenumerarAcoes_Click(object sender, EventArgs e)
         {
             formulario.ShowDialog(new frmRenumerarAcoes());
@@ -339,16 +235,6 @@ namespace Contabilis
             formulario.Show(new frmCadFuncionarioRHCascata());
         }
 
-        private void btnAcessorio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAcessorio());
-        }
-
-        private void btnCondutores_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadMotorista());
-        }
-
         private void btnCadPesquisaMercado_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadPesquisa());
@@ -357,11 +243,6 @@ namespace Contabilis
         private void btnLotacaoUsuario_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadLotacaoFuncionario());
-        }
-
-        private void btnExportarLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmExportacaoLicitacao());
         }
 
         private void btnPregao_Click(object sender, EventArgs e)
@@ -379,11 +260,6 @@ namespace Contabilis
             formulario.Show(new frmCadLinhaTransporte());
         }
 
-        private void btnTempoContribuicao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadTempoContribuicao());
-        }
-
         private void btnFolhaPagamento_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmInformePagamento());
@@ -392,11 +268,6 @@ namespace Contabilis
         private void btnFolhaEmpenho_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmInformeFolhaEmpenho());
-        }
-
-        private void btnManutencaoRetorno_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadManutencaoVeiculoBaixa());
         }
 
         private void btnNotaSoliciDespesaLic_Click(object sender, EventArgs e)
@@ -413,16 +284,6 @@ namespace Contabilis
             {
                 formulario.Show(new frmCadAnulacaoSD());
             }
-        }
-
-        private void btnCadLotacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLotacaoSetor());
-        }
-
-        private void btnFeriasIndividual_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFerias());
         }
 
         private void buttonItem21_Click(object sender, EventArgs e)
@@ -448,24 +309,9 @@ namespace Contabilis
 
         #endregion
 
-        private void btnGrupoEvento_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadGrupoEventoFinanceiro());
-        }
-
-        private void btnTipoGrupoFolha_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadTipoFolha());
-        }
-
         private void btnAssinaturaRelatorio_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadAssinaturaRelatorio());
-        }
-
-        private void btnCadCargoRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadCargoRH());
         }
 
         private void btnPlanoCargoRH_Click(object sender, EventArgs e)
@@ -502,20 +348,6 @@ namespace Contabilis
         private void btnIntegracao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmIntegracaoItens());
-        }
-
-        private void btnImportarProposta_Click(object sender, EventArgs e)
-        {
-            formulario.ShowDialog(new frmImportarProposta());
-        }
-        private void btnSolFornecimento_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadSolicitacaoFornecimento());
-        }
-        private void btnRelatorioControleInterno_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-                formulario.Show(new frmRelatorioControleInterno());
         }
 
         private void btnBloqueioDotacao_Click(object sender, EventArgs e)
@@ -557,11 +389,6 @@ namespace Contabilis
             {
                 MessageBox.Show("Somente usuários alriRia tem permissão.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-        }
-
-        private void btnModeloPeticao_Click(object sender, EventArgs e)
-        {
-            formulario.ShowDialog(new frmCadModeloPeticao());
         }
 
         private void btnFuncProcesso_Click(object sender, EventArgs e)
@@ -636,18 +463,6 @@ namespace Contabilis
                 formulario.ShowDialog(new frmBloqueioEmpOrdinario());
         }
 
-        private void btnVersao_Click(object sender, EventArgs e)
-        {
-            formulario.VerificarPermissao = false;
-            formulario.Show(new frmVersao());
-            formulario.VerificarPermissao = true;
-        }
-
-        private void btnTipoDireito_Click(object sender, EventArgs e)
-        {
-            formulario.ShowDialog(new frmCadTipoDireito());
-        }
-
         public static void SetAssinaturaRelatorio(Relatorio relatorio, ref DataSet DsLocal, Hashtable keys)
         {
             AssinaturaRelatorio obj = new AssinaturaRelatorio();
@@ -675,11 +490,6 @@ namespace Contabilis
         {
             if (VerificarBaseEmExecucao())
                 formulario.Show(new frmCadPrestacaoContas());
-        }
-
-        private void btnPropostaOrcamentaria_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadPropostaOrcamentaria());
         }
 
         private void btnProgramacaoFinanceira_Click(object sender, EventArgs e)
@@ -718,11 +528,6 @@ namespace Contabilis
             }
         }
 
-        private void btnReceitaContabil_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadReceitaContabil());
-        }
-
         private void btnLancamentoContasApagar_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())
@@ -730,22 +535,9 @@ namespace Contabilis
                 formulario.Show(new frmCadContaAPagar());
             }
         }
-        private void btnContasApagarAnterior_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmCadContaApagarAnterior());
-            }
-        }
         private void btnComissaoPatrimonio_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadComissaoPatrimonio());
-        }
-
-        private void btnRelFinanceiro_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-                formulario.Show(new frmRelatorioFinanceiro());
         }
 
         #endregion
@@ -785,11 +577,6 @@ namespace Contabilis
             formulario.Show(new frmCadLDOPrograma());
         }
 
-        private void btnLdoAcao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLDOAcao());
-        }
-
         private void btnRiscoFiscal_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadLDORiscoFiscal());
@@ -812,34 +599,9 @@ namespace Contabilis
 
         #region Saúde Ocupacional
 
-        private void btnRelogioPonto_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRelogioPonto());
-        }
-
-        private void btnFuncaoCipa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFuncaoCipa());
-        }
-
         private void btnComissaoCipa_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadComissaoCipa());
-        }
-
-        private void btnCadastroEpi_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadEquipamentoProtecao());
-        }
-
-        private void btnEntregaEpi_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadEntregaEquipamento());
-        }
-
-        private void btnPpra_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadPlanoPrevencao());
         }
 
         #endregion

@@ -66,19 +66,9 @@ namespace Contabilis
             }
         }
 
-        private void btnAberturaSaldosContabeis_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmCadAberturaSaldos());
-        }
-
         private void btnContaContabil_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao()) formulario.Show(new frmCadContaContabil());
-        }
-
-        private void btnMovContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmCadMovContabil());
         }
 
         private void btnLancContabil_Click(object sender, EventArgs e)
@@ -108,11 +98,6 @@ namespace Contabilis
             formulario.Show(new frmCadInventario());
         }
 
-        private void btnProduto_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadProduto());
-        }
-
         private void btnRequisicao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadRequisicao());
@@ -121,16 +106,6 @@ namespace Contabilis
         private void btnBaixaRequisicao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadBaixaRequisicao());
-        }
-
-        private void btnAvaria_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAvaria());
-        }
-
-        private void btnRelAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioAlmoxarifado());
         }
 
         #endregion Botões Almoxarifado
@@ -147,24 +122,9 @@ namespace Contabilis
             formulario.Show(new frmCadApoliceSeguro());
         }
 
-        private void btnPatrimonio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadPatrimonio());
-        }
-
         private void btnTransferencia_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadTransferencia());
-        }
-
-        private void btnManutencao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadManutencao());
-        }
-
-        private void btnBaixaPatrimonio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadBaixaPatrimonio());
         }
 
         private void btnRelPatrimonio_Click(object sender, EventArgs e)
@@ -176,34 +136,14 @@ namespace Contabilis
 
         #region Botões RH
 
-        private void btnOrgao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadOrgao());
-        }
-
         private void btnEvento_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadEvento());
         }
 
-        private void btnAtoAdministrativo_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAtoAdministrativo());
-        }
-
-        private void btnFaltas_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFalta());
-        }
-
         private void btnDirf_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadDirf());
-        }
-
-        private void btnRais_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRais());
         }
 
         private void btnEventoManual_Click(object sender, EventArgs e)
@@ -221,11 +161,6 @@ namespace Contabilis
             formulario.Show(new frmCadLancamentoCascata());
         }
 
-        private void btnAfastamento_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAfastamento());
-        }
-
         private void btnFerias_Click(object sender, EventArgs e)
         {
         }
@@ -240,37 +175,13 @@ namespace Contabilis
             formulario.Show(new frmRelatorioRH());
         }
 
-        private void btnCadSindicato_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadSindicato());
-        }
-
         private void btnFuncaoCargo_Click(object sender, EventArgs e)
         {
-        }
-
-        private void btnAjusteSalarial_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAjusteSalarial());
-        }
-
-        private void btnEstornoBaixa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadEstornoBaixaRequisicao());
         }
 
         #endregion Botões RH
 
         #region Botões Geral
-
-        private void btnCbo_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadCbo());
-        }
-        private void btnEscolaridade_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadEscolaridade());
-        }
 
         private void btnFechamentoMesAlmoxarifado_Click(object sender, EventArgs e)
         {
@@ -280,11 +191,6 @@ namespace Contabilis
         private void btnEventoPcasp_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao()) formulario.Show(new frmCadEventoPCASP());
-        }
-
-        private void btnFechamentoMesPatrimonio_Click(object sender, EventArgs e)
-        {
-            if (formulario.ShowDialog(new frmEncerramentoMesPatrimonio()) == DialogResult.OK) { SetParametrosPrincipal(); AtualizarParametrosTela(); AlterarMesAposFechamento(8); }
         }
 
         private void btnFechamentoMesFrota_Click(object sender, EventArgs e)
@@ -302,27 +208,8 @@ namespace Contabilis
 
         #endregion Botões Geral
 
-        private void btnFuncaoFuncionario_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFuncaoCargo());
-        }
-
-        private void btnRegimeFuncao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadTipoRegimeFuncionario());
-        }
-
-        private void btnCheklist_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCheckList());
-        }
-
         #region Botões Frota
 
-        private void btnVeiculo_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadVeiculo());
-        }
         #endregion Botões Frota
 
         private void btnCadFuncionarioRH_Click(object sender, EventArgs e)
@@ -353,14 +240,6 @@ namespace Contabilis
         {
             if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
                 formulario.Show(new frmCadPPAOrgao());
-            else
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
-        private void btnPPAIndicador_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
-                formulario.Show(new frmCadPPAIndicador());
             else
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
@@ -398,47 +277,6 @@ namespace Contabilis
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void btnPpaPrograma_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
-                formulario.Show(new frmCadPPAPrograma());
-            else
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
-        private void btnPpaAcaoDotacao_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
-                formulario.Show(new frmCadPPAAcao());
-            else
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
-        private void btnRelPPA_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora == "001")
-                formulario.Show(new frmRelatorioPPA());
-            else
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
-        private void btnPpaItemReceita_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
-                formulario.Show(new frmCadPPAElementoReceita());
-            else
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-
-        }
-
-        private void btnPpaPrevisaoReceita_Click(object sender, EventArgs e)
-        {
-            if (listUnidGeraOrcamento.Contains(tp_UnidGestora))
-                formulario.Show(new frmCadPPAPrevisaoReceita());
-            else
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
         private void btnPpaRegiao_Click(object sender, EventArgs e)
         {
             if (listUnidGeraOrcamento.Contains(tp_UnidGestora))
@@ -463,14 +301,6 @@ namespace Contabilis
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void btnPpaEixoEstruturante_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
-                formulario.Show(new frmCadPPAEixoEstruturante());
-            else
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
         private void btnPpaAtualizacaoReceita_Click(object sender, EventArgs e)
         {
             if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
@@ -484,30 +314,9 @@ namespace Contabilis
             formulario.Show(new frmCadComissao());
         }
 
-        private void btnMeta_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
-                formulario.Show(new frmCadPPAMeta());
-            else
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
-        private void btnItemOrgaoExterno_Click(object sender, EventArgs e)
-        {
-            formulario.ShowDialog(new frmCadInteressado(false));
-        }
-
         private void btnItemRelatorioProtocolo_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioProtocolo());
-        }
-
-        private void btnGeraOrcamento_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
-                formulario.Show(new frmGerarOrcamentoPPA(this));
-            else
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void btnItemTipoProcesso_Click(object sender, EventArgs e)
@@ -545,11 +354,6 @@ namespace Contabilis
             formulario.Show(new frmRelatorioConfiguracao());
         }
 
-        private void btnRelDinamico_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioDinamico());
-        }
-
         private void btnAberturaExercicio_Click(object sender, EventArgs e)
         {
             if (formulario.ShowDialog(new frmAberturaExercicio()) == DialogResult.OK)
@@ -565,24 +369,6 @@ namespace Contabilis
         }
        
         #region Parâmetros
-        private void btnParametrosContabilidade_Click(object sender, EventArgs e)
-        {
-            if (formulario.ShowDialog(new frmParametrosContabilidade()) == DialogResult.OK)
-            {
-                SetParametrosPrincipal();
-                AtualizarParametrosTela();
-            }
-        }
-
-        private void btnParametrosRH_Click(object sender, EventArgs e)
-        {
-            if (formulario.ShowDialog(new frmParametrosRH()) == DialogResult.OK)
-            {
-                SetParametrosPrincipal();
-                AtualizarParametrosTela();
-            }
-        }
-
         private void btnParametrosPatrimonio_Click(object sender, EventArgs e)
         {
             if (formulario.ShowDialog(new frmParametrosPatrimonio()) == DialogResult.OK)
@@ -645,29 +431,10 @@ namespace Contabilis
             formulario.Show(new frmImportacaoContabilidade());
         }
 
-        private void btnExportacaoContabilidade_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmExportacao());
-        }
-
         private void btnExportacaoRH_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmExportacaoRH());
         }
 
-        private void btnExportacaoPatrimonio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmExportacaoPatrimonio());
-        }
-
-        private void btnINSS_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadInss());
-        }
-
-        private void btnRPPS_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRpps());
-        }
     }
 }

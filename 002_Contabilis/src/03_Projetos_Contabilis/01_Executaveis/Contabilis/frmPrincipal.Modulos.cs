@@ -1,0 +1,266 @@
+// Peça dos módulos: os tratadores dos botões da faixa de opções cujos formulários já compilam, movidos de
+// frmPrincipal.cs, que fica fora da compilação enquanto os formulários que os seus outros botões abrem não
+// compilam.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using System.Data;
+using _ixvivex.Dominus;
+using System.Threading;
+using _ixvivex.ContabilisBusinessRules;
+using _ixvivex.Report;
+using _ixvivex.Tauro;
+using ContabilisComponents.Processo;
+using System.Text;
+using System.Data.SqlClient;
+
+namespace Contabilis {
+    public partial class frmPrincipal : RibbonForm {
+        private void btnIRRF_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadIrrf());
+        }
+
+        private void btnSalarioFamilia_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadSalarioFamilia());
+        }
+
+        private void btnEnio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadEnio());
+        }
+
+        private void btnParentesco_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadParentesco());
+        }
+
+        private void btnTipoAfastamento_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadTipoAfastamento());
+        }
+
+        private void btnInfracao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadInfracaoVeiculo());
+        }       
+
+        private void btnAbastecimento_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAbastecimentoVeiculo());
+        }
+
+        private void btnEventoInterno_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadEventoInterno());
+        }
+
+        private void btnCadCancelamentoDispensa_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadCancelamentoDispensa());
+        }
+
+        private void btnSolicitarViagem_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadSolicitacaoViagem());
+        }
+
+        private void btnCadCancContrato_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadCancelamentoContrato());
+        }
+
+        private void btnCadAjusteContrato_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAjusteContrato());
+        }
+
+        private void btnCancelamentoConvenio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadCancelamentoConvenio());
+        }
+
+        private void btnAutorizarViagem_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAutorizarViagem());
+        }
+
+        private void buttonItem102_Click(object sender, EventArgs e)
+        {
+            formulario.ShowDialog(new frmCadProcurador());
+        }
+
+        private void btnRelatorioLicitacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioLicitacao());
+        }
+
+        private void btnReforcoEmpenho_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+                formulario.Show(new frmCadReforcoEmpenho());
+        }
+
+        private void btnIPVA_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadIpvaVeiculo());
+        }
+
+        private void btnConcurso_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadConcurso());
+        }
+
+        private void btnEstruturaOrganizacional_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadSetorOrgaoUnid());
+        }
+
+        private void btnRegistroPatrimonial_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadPatrimonio());
+        }
+
+        private void btnAcessorio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAcessorio());
+        }
+
+        private void btnCondutores_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadMotorista());
+        }
+
+        private void btnExportarLicitacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmExportacaoLicitacao());
+        }
+
+        private void btnTempoContribuicao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadTempoContribuicao());
+        }
+
+        private void btnManutencaoRetorno_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadManutencaoVeiculoBaixa());
+        }
+
+        private void btnCadLotacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLotacaoSetor());
+        }
+
+        private void btnFeriasIndividual_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFerias());
+        }
+
+        private void btnGrupoEvento_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadGrupoEventoFinanceiro());
+        }
+
+        private void btnTipoGrupoFolha_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadTipoFolha());
+        }
+
+        private void btnCadCargoRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadCargoRH());
+        }
+
+        private void btnImportarProposta_Click(object sender, EventArgs e)
+        {
+            formulario.ShowDialog(new frmImportarProposta());
+        }
+
+        private void btnSolFornecimento_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadSolicitacaoFornecimento());
+        }
+
+        private void btnRelatorioControleInterno_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+                formulario.Show(new frmRelatorioControleInterno());
+        }
+
+        private void btnModeloPeticao_Click(object sender, EventArgs e)
+        {
+            formulario.ShowDialog(new frmCadModeloPeticao());
+        }
+
+        private void btnVersao_Click(object sender, EventArgs e)
+        {
+            formulario.VerificarPermissao = false;
+            formulario.Show(new frmVersao());
+            formulario.VerificarPermissao = true;
+        }
+
+        private void btnTipoDireito_Click(object sender, EventArgs e)
+        {
+            formulario.ShowDialog(new frmCadTipoDireito());
+        }
+
+        private void btnPropostaOrcamentaria_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadPropostaOrcamentaria());
+        }
+
+        private void btnReceitaContabil_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadReceitaContabil());
+        }
+
+        private void btnContasApagarAnterior_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmCadContaApagarAnterior());
+            }
+        }
+
+        private void btnRelFinanceiro_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+                formulario.Show(new frmRelatorioFinanceiro());
+        }
+
+        private void btnLdoAcao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLDOAcao());
+        }
+
+        private void btnRelogioPonto_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRelogioPonto());
+        }
+
+        private void btnFuncaoCipa_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFuncaoCipa());
+        }
+
+        private void btnCadastroEpi_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadEquipamentoProtecao());
+        }
+
+        private void btnEntregaEpi_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadEntregaEquipamento());
+        }
+
+        private void btnPpra_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadPlanoPrevencao());
+        }
+    }
+}

@@ -1,0 +1,257 @@
+// Peça dos módulos: os tratadores dos botões da faixa de opções cujos formulários já compilam, movidos de
+// frmPrincipal.cs, que fica fora da compilação enquanto os formulários que os seus outros botões abrem não
+// compilam.
+using System;
+using System.Collections;
+using System.Data;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using DevComponents.DotNetBar;
+using Microsoft.Win32;
+using _ixvivex;
+using _ixvivex.Dados;
+using _ixvivex.Report;
+using _ixvivex.Store;
+using _ixvivex.Tauro;
+using _ixvivex.Web;
+using ContabilisComponents.Processo;
+
+namespace Contabilis {
+    public partial class frmPrincipal : RibbonForm {
+        private void btnAberturaSaldosContabeis_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao()) formulario.Show(new frmCadAberturaSaldos());
+        }
+
+        private void btnMovContabil_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao()) formulario.Show(new frmCadMovContabil());
+        }
+
+        private void btnProduto_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadProduto());
+        }
+
+        private void btnAvaria_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAvaria());
+        }
+
+        private void btnRelAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioAlmoxarifado());
+        }
+
+        private void btnPatrimonio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadPatrimonio());
+        }
+
+        private void btnManutencao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadManutencao());
+        }
+
+        private void btnBaixaPatrimonio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadBaixaPatrimonio());
+        }
+
+        private void btnOrgao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadOrgao());
+        }
+
+        private void btnAtoAdministrativo_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAtoAdministrativo());
+        }
+
+        private void btnFaltas_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFalta());
+        }
+
+        private void btnRais_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRais());
+        }
+
+        private void btnAfastamento_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAfastamento());
+        }
+
+        private void btnCadSindicato_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadSindicato());
+        }
+
+        private void btnAjusteSalarial_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAjusteSalarial());
+        }
+
+        private void btnEstornoBaixa_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadEstornoBaixaRequisicao());
+        }
+
+        private void btnCbo_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadCbo());
+        }
+
+        private void btnEscolaridade_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadEscolaridade());
+        }
+
+        private void btnFechamentoMesPatrimonio_Click(object sender, EventArgs e)
+        {
+            if (formulario.ShowDialog(new frmEncerramentoMesPatrimonio()) == DialogResult.OK) { SetParametrosPrincipal(); AtualizarParametrosTela(); AlterarMesAposFechamento(8); }
+        }
+
+        private void btnFuncaoFuncionario_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFuncaoCargo());
+        }
+
+        private void btnRegimeFuncao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadTipoRegimeFuncionario());
+        }
+
+        private void btnCheklist_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCheckList());
+        }
+
+        private void btnVeiculo_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadVeiculo());
+        }
+
+        private void btnPPAIndicador_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmCadPPAIndicador());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnPpaPrograma_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmCadPPAPrograma());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnPpaAcaoDotacao_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmCadPPAAcao());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnRelPPA_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001")
+                formulario.Show(new frmRelatorioPPA());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnPpaItemReceita_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmCadPPAElementoReceita());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+
+        }
+
+        private void btnPpaPrevisaoReceita_Click(object sender, EventArgs e)
+        {
+            if (listUnidGeraOrcamento.Contains(tp_UnidGestora))
+                formulario.Show(new frmCadPPAPrevisaoReceita());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnPpaEixoEstruturante_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmCadPPAEixoEstruturante());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnMeta_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmCadPPAMeta());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnItemOrgaoExterno_Click(object sender, EventArgs e)
+        {
+            formulario.ShowDialog(new frmCadInteressado(false));
+        }
+
+        private void btnGeraOrcamento_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmGerarOrcamentoPPA(this));
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnRelDinamico_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioDinamico());
+        }
+
+        private void btnParametrosContabilidade_Click(object sender, EventArgs e)
+        {
+            if (formulario.ShowDialog(new frmParametrosContabilidade()) == DialogResult.OK)
+            {
+                SetParametrosPrincipal();
+                AtualizarParametrosTela();
+            }
+        }
+
+        private void btnParametrosRH_Click(object sender, EventArgs e)
+        {
+            if (formulario.ShowDialog(new frmParametrosRH()) == DialogResult.OK)
+            {
+                SetParametrosPrincipal();
+                AtualizarParametrosTela();
+            }
+        }
+
+        private void btnExportacaoContabilidade_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmExportacao());
+        }
+
+        private void btnExportacaoPatrimonio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmExportacaoPatrimonio());
+        }
+
+        private void btnINSS_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadInss());
+        }
+
+        private void btnRPPS_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRpps());
+        }
+    }
+}

@@ -1,0 +1,172 @@
+// Peça dos módulos: os tratadores dos botões da faixa de opções cujos formulários já compilam, movidos de
+// frmPrincipal.2.cs, que fica fora da compilação enquanto os formulários que os seus outros botões abrem não
+// compilam.
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using System.IO;
+using System.Collections;
+using _ixvivex.Tauro;
+using _ixvivex.Dominus;
+using _ixvivex.ContabilisBusinessRules;
+using _ixvivex.Tauro.Components;
+using _ixvivex.Funcoes;
+
+namespace Contabilis {
+	public partial class frmPrincipal : RibbonForm {
+		private void btnFechamentoDia_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (formulario.ShowDialog(new frmEncerramentoDia()) == DialogResult.OK) {
+					SetParametrosPrincipal();
+					AtualizarParametrosTela();
+				}
+			}
+		}
+
+		private void btnFechamentoMes_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (formulario.ShowDialog(new frmEncerramentoMes()) == DialogResult.OK) {
+					SetParametrosPrincipal();
+					AtualizarParametrosTela();
+					AlterarMesAposFechamento(2);
+				}
+			}
+		}
+
+		private void btnAtividadeEconomica_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadAtividadeEconomica());
+		}
+
+		private void btnOrdenador_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadOrdenador());
+		}
+
+		private void btnContaBancaria_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadContaCorrenteBasica());
+		}
+
+		private void btnRelOrcamentario_Click(object sender, EventArgs e) {
+			formulario.Show(new frmRelatorioOrcamentario());
+		}
+
+		private void btnPrevisaoReceita_Click(object sender, EventArgs e) {
+			if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
+				formulario.Show(new frmCadPrevisaoReceita());
+			} else {
+				MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
+
+		private void btnUnidOrcamentaria_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadUnidOrcamentaria());
+		}
+
+		private void btnPrograma_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadPrograma());
+		}
+
+		private void btnItemDespesa_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadElementoDespesa());
+		}
+
+		private void btnAcaoDotacao_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadAcaoDotacao());
+		}
+
+		private void btnCheckListOrcamento_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadOrcamento(this));
+		}
+
+		private void btnGuiaRecolhimento_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
+					formulario.Show(new frmCadRecolhimento());
+				} else {
+					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				}
+			}
+		}
+
+		private void btnRestituicao_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
+					formulario.Show(new frmCadRestituicaoReceita());
+				} else {
+					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				}
+			}
+		}
+
+		private void btnAnulacaoReceita_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
+					formulario.Show(new frmCadAnulacaoRecolhimento());
+				} else {
+					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				}
+			}
+		}
+
+		private void btnAnulacaoEmpenho_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (tp_UnidGestora != "005") {
+					formulario.Show(new frmCadAnulacaoEmpenho());
+				} else {
+					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				}
+			}
+		}
+
+		private void btnAnulacaoLiquidacao_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (tp_UnidGestora != "005") {
+					formulario.Show(new frmCadAnulacaoLiquidacao());
+				} else {
+					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				}
+			}
+		}
+
+		private void btnAnulacaoPagamento_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (tp_UnidGestora != "005") {
+					formulario.Show(new frmCadAnulacaoPagamento());
+				} else {
+					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				}
+			}
+		}
+
+		private void btnLeiAutorizativa_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (tp_UnidGestora != "005") {
+					formulario.Show(new frmCadLeiAutorizativa());
+				} else {
+					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				}
+			}
+		}
+
+		private void btnEmissaoCheque_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				formulario.Show(new frmEmissaoRecibo());
+			}
+		}
+
+		private void btnConciliacaoLanc_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				formulario.Show(new frmCadConciliacao());
+			}
+		}
+
+		private void btnRelContabil_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				formulario.Show(new frmRelatorioContabil());
+			}
+		}
+	}
+}
