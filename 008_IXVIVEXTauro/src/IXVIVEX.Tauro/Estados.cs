@@ -59,3 +59,23 @@ namespace _ixvivex.Tauro
         CONSULTAR = 6
     }
 }
+
+namespace _ixvivex.Tauro.Utils
+{
+    /// <summary>
+    /// Estado da tela de cadastro com os nomes que algumas telas usam (mesmos valores de Estados); Clonando é a
+    /// inclusão de um registro a partir de outro.
+    /// </summary>
+    public static class TipoEstado
+    {
+        public const int Novo = Estados.Incluir, Incluir = Estados.Incluir;
+        public const int Alterar = Estados.Alterar;
+        public const int Clonando = 15;
+    }
+
+    public static class Tipo_Estado
+    {
+        public const int Adicionar = Estados.Incluir;
+        public const int Alterar = Estados.Alterar;
+    }
+}
