@@ -1,5 +1,6 @@
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
+using Validations = _ixvivex.Tauro.Validations;
 using DevComponents.DotNetBar.SuperGrid;
 using Ionic.Zip;
 using System;

@@ -198,7 +198,7 @@ namespace Contabilis
 
         private void mskValorRetencao_TextChanged(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(mskResumoPag.Text) || mskResumoPag.Text == "0.00") return;
+            if (string.IsNullOrEmpty(this.mskResumoPag.Text) || this.mskResumoPag.Text == "0.00") return;
 
             double mskValorRetencao = double.Parse(string.IsNullOrEmpty(this.mskValorRetencao.Text) ? "0.00" : this.mskValorRetencao.Text);
             double mskResumoPag = double.Parse(this.mskResumoPag.Text);

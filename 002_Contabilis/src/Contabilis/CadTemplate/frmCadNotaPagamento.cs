@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using _IXVIVEX.Database;
-using _IXVIVEX.TemplateTela;
-using _IXVIVEX.Funcoes;
 
 
 namespace Contabilis

@@ -10,7 +10,6 @@ using _ixvivex.Tauro.Validations;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using System.Globalization;
-using _ixvivex.Tauro.Misc.TaskRunner;
 
 namespace Contabilis
 {
