@@ -1,0 +1,110 @@
+-- Contabilidade (CTB): as pd_ que as tarefas da contabilidade chamam, as procedures genéricas que as telas usam e
+-- 20_procs_*.sql não tem, e as colunas que faltam nas tabelas, deduzidas dos chamadores (o que passam e o que leem).
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Encerramentos (frmEncerramentoDia, frmEncerramentoMes, frmEncerramentoAno13: Parametros.CheckList,
+-- EncerramentoDia, EncerramentoMes; relatório relDetalheCheckList.frx)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Itens que o encerramento verifica, com o status de cada um (acao, Status = 'OK' ou 'Falha'): tipo 'Dia' (o dia a
+-- fechar, seguinte ao último dia fechado), 'FechamentoMes' (o mês dt_anoMes), 'Ano13'/'Ano14' (o exercício) e 'Mes'
+-- (exportação do mês dt_anoMes). Os detalhes de cada falha vêm de pd_RelDetalheCheckList.
+DROP PROCEDURE IF EXISTS pd_CheckList$$
+CREATE PROCEDURE pd_CheckList(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tipo VARCHAR(30), IN dt_anoMes VARCHAR(20),
+  IN modulo INT, IN docExportacao VARCHAR(4000), IN sq_licitacao VARCHAR(30), IN nu_contrato VARCHAR(60), IN nu_licitacao VARCHAR(60))
+BEGIN
+  DECLARE v_mesref INT;
+  DECLARE v_fechado DATETIME;
+  DECLARE v_dia DATE;
+  DECLARE v_ini DATE;
+  DECLARE v_fim DATE;
+  SELECT CAST(p.dt_mesreferencia AS UNSIGNED), p.dt_fechamentodiario INTO v_mesref, v_fechado
+    FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+  IF tipo = 'Dia' THEN
+    SET v_dia = IFNULL(DATE(v_fechado) + INTERVAL 1 DAY, MAKEDATE(dt_ano, 1) + INTERVAL (IFNULL(v_mesref, 1) - 1) MONTH);
+    SET v_ini = v_dia; SET v_fim = v_dia;
+  ELSEIF tipo IN ('Ano13', 'Ano14') THEN
+    SET v_ini = MAKEDATE(dt_ano, 1); SET v_fim = MAKEDATE(dt_ano, 1) + INTERVAL 1 YEAR - INTERVAL 1 DAY;
+  ELSE
+    SET v_ini = MAKEDATE(LEFT(IFNULL(dt_anoMes, CONCAT(dt_ano, '01')), 4), 1) + INTERVAL (CAST(SUBSTRING(IFNULL(dt_anoMes, CONCAT(dt_ano, '01')), 5, 2) AS UNSIGNED) - 1) MONTH;
+    SET v_fim = LAST_DAY(v_ini);
+  END IF;
+  SELECT 'Meses anteriores encerrados' AS acao,
+         CASE WHEN tipo IN ('Ano13', 'Ano14') AND IFNULL(v_mesref, 1) < 12 THEN 'Falha'
+              WHEN tipo NOT IN ('Ano13', 'Ano14') AND MONTH(v_ini) > IFNULL(v_mesref, 1) AND YEAR(v_ini) = dt_ano THEN 'Falha'
+              ELSE 'OK' END AS Status
+  UNION ALL
+  SELECT 'Lançamentos contábeis com conta de débito e de crédito',
+         CASE WHEN EXISTS (SELECT 1 FROM Movimentacao_contabil m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano
+                             AND DATE(m.dt_movimentacao) BETWEEN v_ini AND v_fim
+                             AND (IFNULL(m.cd_contacontabildebitada, '') = '' OR IFNULL(m.cd_contacontabilcreditada, '') = ''))
+              THEN 'Falha' ELSE 'OK' END
+  UNION ALL
+  SELECT 'Lançamentos contábeis com valor',
+         CASE WHEN EXISTS (SELECT 1 FROM Movimentacao_contabil m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano
+                             AND DATE(m.dt_movimentacao) BETWEEN v_ini AND v_fim AND IFNULL(m.vl_movimentacao, 0) <= 0)
+              THEN 'Falha' ELSE 'OK' END
+  UNION ALL
+  SELECT 'Movimentos bancários com conta corrente',
+         CASE WHEN EXISTS (SELECT 1 FROM Movimentacao_bancaria b WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano
+                             AND DATE(b.dt_movimentacao) BETWEEN v_ini AND v_fim AND IFNULL(b.nu_contacorrente, '') = '')
+              THEN 'Falha' ELSE 'OK' END;
+END$$
+
+-- Detalhe da falha de um item do check list (acao), no período do mês dt_anoMes (ou do exercício).
+DROP PROCEDURE IF EXISTS pd_RelDetalheCheckList$$
+CREATE PROCEDURE pd_RelDetalheCheckList(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN acao VARCHAR(255))
+BEGIN
+  DECLARE v_ini DATE;
+  DECLARE v_fim DATE;
+  IF IFNULL(dt_anoMes, '') = '' THEN
+    SET v_ini = MAKEDATE(dt_ano, 1); SET v_fim = MAKEDATE(dt_ano, 1) + INTERVAL 1 YEAR - INTERVAL 1 DAY;
+  ELSE
+    SET v_ini = MAKEDATE(LEFT(dt_anoMes, 4), 1) + INTERVAL (CAST(SUBSTRING(dt_anoMes, 5, 2) AS UNSIGNED) - 1) MONTH;
+    SET v_fim = LAST_DAY(v_ini);
+  END IF;
+  IF acao LIKE 'Lançamentos contábeis%' THEN
+    SELECT acao AS ds_acao, m.sq_movimentacao AS nu_registro, m.dt_movimentacao AS dt_registro,
+           CONCAT('D ', IFNULL(m.cd_contacontabildebitada, '-'), ' / C ', IFNULL(m.cd_contacontabilcreditada, '-'), ' ', IFNULL(m.ds_movimentacao, '')) AS ds_registro,
+           m.vl_movimentacao AS vl_registro
+      FROM Movimentacao_contabil m
+     WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND DATE(m.dt_movimentacao) BETWEEN v_ini AND v_fim
+       AND (IFNULL(m.cd_contacontabildebitada, '') = '' OR IFNULL(m.cd_contacontabilcreditada, '') = '' OR IFNULL(m.vl_movimentacao, 0) <= 0)
+     ORDER BY m.dt_movimentacao, m.sq_movimentacao;
+  ELSEIF acao LIKE 'Movimentos bancários%' THEN
+    SELECT acao AS ds_acao, b.sq_movimentacao AS nu_registro, b.dt_movimentacao AS dt_registro,
+           IFNULL(b.ds_movimentacao, '') AS ds_registro, NULL AS vl_registro
+      FROM Movimentacao_bancaria b
+     WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND DATE(b.dt_movimentacao) BETWEEN v_ini AND v_fim
+       AND IFNULL(b.nu_contacorrente, '') = ''
+     ORDER BY b.dt_movimentacao, b.sq_movimentacao;
+  ELSE
+    SELECT acao AS ds_acao, NULL AS nu_registro, NULL AS dt_registro,
+           CONCAT('Mês de referência aberto: ', IFNULL(p.dt_mesreferencia, '01')) AS ds_registro, NULL AS vl_registro
+      FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+  END IF;
+END$$
+
+-- Fecha o dia seguinte ao último dia fechado (dt_fechamentodiario, o que a tela passa); sem dia fechado, o primeiro
+-- dia do mês de referência aberto.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_EncerramentoDia$$
+CREATE PROCEDURE pd_Contabilidade_EncerramentoDia(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_fechamentodiario DATETIME)
+BEGIN
+  UPDATE Parametros p
+     SET p.dt_fechamentodiario = IFNULL(DATE(dt_fechamentodiario) + INTERVAL 1 DAY,
+                                        MAKEDATE(p.dt_ano, 1) + INTERVAL (CAST(IFNULL(p.dt_mesreferencia, '01') AS UNSIGNED) - 1) MONTH)
+   WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+END$$
+
+-- Fecha o mês de referência da tela (dt_mesreferencia): o primeiro mês aberto passa a ser o seguinte (dezembro fica
+-- aberto até o encerramento do exercício).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_EncerramentoMes$$
+CREATE PROCEDURE pd_Contabilidade_EncerramentoMes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_mesreferencia VARCHAR(20), IN dt_mescompetencia VARCHAR(20))
+BEGIN
+  UPDATE Parametros p
+     SET p.dt_mesreferencia = LPAD(LEAST(CAST(dt_mesreferencia AS UNSIGNED) + 1, 12), 2, '0')
+   WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+END$$
+
+DELIMITER ;
