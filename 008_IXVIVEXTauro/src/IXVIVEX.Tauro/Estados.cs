@@ -40,6 +40,17 @@ namespace _ixvivex.Tauro
         public const int Editando = Estados.Alterar;
     }
 
+    /// <summary>
+    /// Estado da tela com os nomes de algumas telas (mesmos valores de Estados); Inicial é a tela sem registro, o estado
+    /// em que Cancelar a deixa.
+    /// </summary>
+    public static class EstadoSistema
+    {
+        public const int Inserir = Estados.Incluir;
+        public const int Alterar = Estados.Alterar;
+        public const int Inicial = (int)Modo.CANCELAR;
+    }
+
     public enum EstadoOperacao
     {
         INSERINDO = Estados.Incluir,

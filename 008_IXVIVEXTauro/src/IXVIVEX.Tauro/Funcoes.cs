@@ -242,7 +242,7 @@ namespace _ixvivex.Tauro
             return _ixvivex.Tauro.Validations.RequiredControls.IsValid(conteiner);
         }
 
-        public static void AdicionarTab(TabControl abas, params Control[] paginas)
+        public static void AdicionarTab(this TabControl abas, params Control[] paginas)
         {
             foreach (Control pagina in paginas)
             {
@@ -251,7 +251,7 @@ namespace _ixvivex.Tauro
             }
         }
 
-        public static void RemoverTab(TabControl abas, params Control[] paginas)
+        public static void RemoverTab(this TabControl abas, params Control[] paginas)
         {
             foreach (Control pagina in paginas)
             {
