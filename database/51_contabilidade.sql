@@ -107,4 +107,29 @@ BEGIN
    WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Folha de pagamento (frmListFolhaPagamento, aberta pela liquidação e pela conta a pagar: Lancamento.ConsultarFolhaFuncionarios)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Eventos da folha do exercício por mês (dt_anoMes), tipo de folha (tp_lancamento) e evento, com o valor lançado
+-- (vl_folha); do funcionário nu_cpfFunc quando informado.
+DROP PROCEDURE IF EXISTS pd_ConsFolhaFuncionario$$
+CREATE PROCEDURE pd_ConsFolhaFuncionario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20),
+  IN sq_empenho INT, IN fl_contasApagar INT, IN busca VARCHAR(255))
+BEGIN
+  SELECT l.dt_anomes AS dt_anoMes, l.tp_lancamento AS tp_folha, 0 AS sq_regimeFolha,
+         IF(IFNULL(nu_cpfFunc, '') = '', '', l.nu_cpffunc) AS nu_cpfFunc, i.sq_evento,
+         CONCAT('Folha ', SUBSTRING(l.dt_anomes, 5, 2), '/', LEFT(l.dt_anomes, 4), ' ', IFNULL(l.tp_lancamento, '')) AS ds_folha,
+         SUM(i.vl_itemlancamento) AS vl_folha, 0 AS vl_retencao, '' AS cd_contaContabil, '' AS nm_contaContabil,
+         '' AS eventosRetencao, '' AS eventosDesconto, 1 AS chkItem
+    FROM Lancamento l
+    JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+                          AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND IFNULL(l.dt_anomes, '') <> ''
+     AND (IFNULL(nu_cpfFunc, '') = '' OR l.nu_cpffunc = nu_cpfFunc)
+     AND (IFNULL(busca, '') = '' OR l.dt_anomes LIKE CONCAT('%', busca, '%') OR l.tp_lancamento LIKE CONCAT('%', busca, '%'))
+   GROUP BY l.dt_anomes, l.tp_lancamento, IF(IFNULL(nu_cpfFunc, '') = '', '', l.nu_cpffunc), i.sq_evento
+   ORDER BY l.dt_anomes, l.tp_lancamento, i.sq_evento;
+END$$
+
 DELIMITER ;

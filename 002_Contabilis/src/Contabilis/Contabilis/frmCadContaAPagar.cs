@@ -4,17 +4,14 @@ using System.Data;
 using System.Windows.Forms;
 
 using _ixvivex.Funcoes;
-using _ixvivex.Contabilis.Utils;
 using _ixvivex.Tauro.Components;
 using System.Data.SqlClient;
 using _ixvivex.Store;
 using FastReport;
 using _ixvivex.Web;
-using _ixvivex.FastReportNF.Repasse;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using _ixvivex.Dados;
-using _ixvivex.Tauro.BusinessRules.Dados;
 
 namespace Contabilis
 {
@@ -425,7 +422,6 @@ namespace Contabilis
 
         #endregion
 
-        public static System.Collections.ArrayList listBaseLegal;
 
         public frmCadContaAPagar()
         {

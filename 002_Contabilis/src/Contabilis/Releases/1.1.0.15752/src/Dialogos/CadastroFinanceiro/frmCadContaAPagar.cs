@@ -6,7 +6,6 @@ namespace Contabilis
 {
     public partial class frmCadContaAPagar : DevComponents.DotNetBar.Office2007Form
     {
-        public static System.Data.DataTable DtItensEventosNatureza;
 
         public void PreencherTabelaEventosNatureza()
         {
