@@ -132,4 +132,14 @@ BEGIN
    ORDER BY l.dt_anomes, l.tp_lancamento, i.sq_evento;
 END$$
 
+-- Contratos do exercício da unidade gestora que compra pelo Welrovia (WelroviaCompras.ConsultarContratos, no empenho).
+DROP PROCEDURE IF EXISTS pd_Welrovia_ConsContratos$$
+CREATE PROCEDURE pd_Welrovia_ConsContratos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_unidadeTC VARCHAR(60))
+BEGIN
+  SELECT c.sq_contrato, c.nu_contrato, c.dt_ano, c.nu_cnpjcpffornecredor, c.ds_objeto, c.vl_total, c.dt_inicio, c.dt_fim
+    FROM Contrato c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+   ORDER BY c.nu_contrato;
+END$$
+
 DELIMITER ;

@@ -8,9 +8,8 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Components.DataList;
+using static _ixvivex.Tauro.Components.DataList;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Tauro.Web.Util;
 using _ixvivex;
 using DevComponents.DotNetBar.SuperGrid;
 
@@ -523,7 +522,7 @@ namespace Contabilis
 				{
 						RemoverEvento();
 						this.Cursor = Cursors.WaitCursor;
-						frmListLicitacao.IsWelrovia = isWelrovia;
+						Contabilis.frmListLicitacao.IsWelrovia = isWelrovia;
 						frmListLicitacao frmListLicitacao = new frmListLicitacao();
                         frmListLicitacao.UnidadeTC = !string.IsNullOrEmpty(dlUnidTCLicitacao.SelectedValue) ? dlUnidTCLicitacao.SelectedValue : null;
 						frmListLicitacao.DtAno = mskAnoLicitacao.Text;
@@ -534,7 +533,7 @@ namespace Contabilis
 						frmListLicitacao.AnoMes = mskDataEmissao.AnoMes;
 						if (isWelrovia)
 						{
-							frmListLicitacao.TipoModalidade = modalidade;
+							frmListLicitacao.TipoModalidade = modalidade.ToString();
 						}
 						if (frmListLicitacao.ShowDialog() == DialogResult.OK)
 						{
@@ -572,7 +571,7 @@ namespace Contabilis
 				try
 				{
 					this.Cursor = Cursors.WaitCursor;
-					frmListLicitacao.IsWelrovia = isWelrovia;
+					Contabilis.frmListLicitacao.IsWelrovia = isWelrovia;
 					frmListLicitacao frmListLicitacao = new frmListLicitacao();
 					frmListLicitacao.UnidadeTC = !string.IsNullOrEmpty(dlUnidTCDispensa.SelectedValue) ? dlUnidTCDispensa.SelectedValue : null;
 					frmListLicitacao.DtAno = mskAnoDispensaInexigibilidade.Text;
@@ -585,7 +584,7 @@ namespace Contabilis
 					frmListLicitacao.AnoMes = mskDataEmissao.AnoMes;
 					if (isWelrovia)
 					{
-						frmListLicitacao.TipoModalidade = modalidade;
+						frmListLicitacao.TipoModalidade = modalidade.ToString();
 					}
 					if (frmListLicitacao.ShowDialog() == DialogResult.OK)
 					{

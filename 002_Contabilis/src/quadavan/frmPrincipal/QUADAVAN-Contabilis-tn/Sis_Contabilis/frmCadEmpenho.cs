@@ -388,7 +388,6 @@ namespace Contabilis
 
              }
         }
-        public static ArrayList listBaseLegal;
         private void ValoresIniciais()
         {
             #region CarregarBaseLegal
