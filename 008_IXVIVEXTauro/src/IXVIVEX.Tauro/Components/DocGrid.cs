@@ -297,4 +297,12 @@ namespace _ixvivex.Tauro.Components
             if (transacao != null) transacao.FecharConexao();
         }
     }
+
+    /// <summary>
+    /// Sistema (módulo) dono dos documentos que o DocGrid lê de outro registro (sqSistema): 2 o de processos.
+    /// </summary>
+    public enum TipoModulo
+    {
+        Processo = 2
+    }
 }
