@@ -5,9 +5,6 @@ using _ixvivex.Tauro;
 using _ixvivex.Tauro.Utils;
 using Contabilis;
 using ContabilisBusinessRules;
-using Modelo.Negocio;
-using Modelo.Negocio.Controle;
-using Modelo.Negocio.Dados;
 
 namespace Contabilis
 {

@@ -11,7 +11,6 @@ using DevComponents.DotNetBar;
 using System.Collections;
 using _ixvivex.Tauro.Utils;
 using DevComponents.DotNetBar.Controls;
-using _ixvivex_Contabilis.Anexos;
 using _ixvivex.Tauro.Components;
 
 namespace Contabilis
