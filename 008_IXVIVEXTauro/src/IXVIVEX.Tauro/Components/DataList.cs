@@ -31,7 +31,7 @@ namespace _ixvivex.Tauro.Components
             InformacoesFornecedorCredor = 0, CreditorPJSuggester = 0, CreditorPFSuggester = 0,
             Text = 1, String = 1, AlphaNumeric = 1,
             Numeric = 2, Number = 2, Integer = 2, Int = 2, CODIGO = 2, FindId = 2, DoubleCode = 2, AutoFormGridNumber = 2,
-            CPF = 2, Cpf = 2, Cnpj = 2, CNPJ = 2, CnpjCpf = 2, CpfCnpjReceita = 2, CpfCalculadora = 2, CpfNaoCalculadora = 2,
+            CPF = 2, Cpf = 2, Cnpj = 2, CNPJ = 2, CnpjCpf = 2, Pessoa_Fisica = 2, Pessoa_Juridica = 2, CpfCnpjReceita = 2, CpfCalculadora = 2, CpfNaoCalculadora = 2,
             Memory = 3, XmlMemory = 3, JSON = 3, Manual = 3, SourceDataList = 3, SingleGridFill = 3
         }
 
