@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using _ixvivex.Tauro;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Tauro.Components.DataList;
+using static _ixvivex.Tauro.Components.DataList;
 using DevComponents.DotNetBar.SuperGrid;
 using _ixvivex.Tauro.Utils;
 using System.Collections;

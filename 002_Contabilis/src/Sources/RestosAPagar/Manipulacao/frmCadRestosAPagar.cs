@@ -15,11 +15,6 @@ namespace Contabilis
 {
     public partial class frmCadRestosAPagar : Office2007Form
     {
-        enum Modo
-        {
-            INCLUIR, ALTERAR
-        }
-
         private void AdicionarItensDoc()
         {
             if (DtItensDoc == null)
