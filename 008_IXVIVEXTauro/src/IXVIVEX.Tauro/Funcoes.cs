@@ -633,6 +633,15 @@ namespace _ixvivex.Tauro
         }
 
         /// <summary>
+        /// Ativa ou desativa os campos do contêiner (this.AtivarCampo(true)); Funcoes.AtivarCampo é a mesma, chamada
+        /// também sem o nome da classe (using static).
+        /// </summary>
+        public static void AtivarCampo(this Control controle, bool ativo)
+        {
+            Funcoes.AtivarCampo(controle, ativo);
+        }
+
+        /// <summary>
         /// Mostra ao usuário a mensagem do erro (ex.TratarExcecao()); Funcoes.TratarExcecao é a mesma, chamada
         /// também sem o nome da classe (using static).
         /// </summary>
