@@ -142,4 +142,55 @@ BEGIN
    ORDER BY c.nu_contrato;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Consultas que as telas da contabilidade fazem ao abrir
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Movimento de abertura dos saldos do exercício (frmCadAberturaSaldos: o movimento bancário de operação 4 que a tela
+-- grava em 1º de janeiro).
+DROP PROCEDURE IF EXISTS pd_ConsMovimentacaoAbertura$$
+CREATE PROCEDURE pd_ConsMovimentacaoAbertura(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT m.sq_movimentacao, m.dt_movimentacao, m.ds_movimentacao
+    FROM Movimentacao_bancaria m
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.tp_operacao = '4'
+   ORDER BY m.sq_movimentacao
+   LIMIT 1;
+END$$
+
+-- Contas do elenco do TC da UF que são de dívida ativa (frmCadMovContabil compara o nu_sequencialTc das contas do
+-- lançamento com estas).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsConfigDividaAtiva$$
+CREATE PROCEDURE pd_Contabilidade_ConsConfigDividaAtiva(IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT e.nu_sequencialtc AS nu_sequencialTc, e.cd_contatc AS cd_contaTc, e.nm_contatc AS nm_contaTc
+    FROM Elenco_conta_tc e
+   WHERE e.sg_uf = sg_uf AND (e.nm_contatc LIKE '%dívida ativa%' OR e.nm_contatc LIKE '%divida ativa%');
+END$$
+
+-- Receitas do exercício que têm dedução (frmCadRecolhimento pede o valor da dedução quando o item recolhido começa
+-- por um destes códigos de 8 dígitos): as que têm no orçamento o item de dedução de mesmo código com a classe 9.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterReceitasComDeducao$$
+CREATE PROCEDURE pd_Contabilidade_ObterReceitasComDeducao(IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT DISTINCT LEFT(r.cd_itemreceita, 8) AS cd_itemReceita
+    FROM Item_receita r
+   WHERE r.dt_ano = dt_ano AND r.cd_itemreceita NOT LIKE '9%'
+     AND EXISTS (SELECT 1 FROM Item_receita d
+                  WHERE d.nu_cnpj = r.nu_cnpj AND d.dt_ano = r.dt_ano AND d.cd_itemreceita LIKE '9%'
+                    AND SUBSTRING(d.cd_itemreceita, 2, 7) = SUBSTRING(r.cd_itemreceita, 2, 7));
+END$$
+
+-- Tipos de lançamento da folha em uso (frmIncluirEvento e as telas do RH: TipoLancamento.ConsultarTipoLancamento).
+DROP PROCEDURE IF EXISTS pd_ConsTipolancamento$$
+CREATE PROCEDURE pd_ConsTipolancamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
+  IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT t.tp_lancamento AS tp_Lancamento, t.nm_tipolancamento AS nm_tipoLancamento, t.tp_lancamento AS tp_folha
+    FROM Tipo_lancamento t
+   WHERE t.dt_desativacao IS NULL
+     AND (IFNULL(busca, '') = '' OR t.nm_tipolancamento LIKE CONCAT('%', busca, '%') OR t.tp_lancamento = busca)
+   ORDER BY t.tp_lancamento;
+END$$
+
 DELIMITER ;
