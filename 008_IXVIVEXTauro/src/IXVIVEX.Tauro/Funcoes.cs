@@ -242,7 +242,7 @@ namespace _ixvivex.Tauro
             return _ixvivex.Tauro.Validations.RequiredControls.IsValid(conteiner);
         }
 
-        public static void AdicionarTab(TabControl abas, params Control[] paginas)
+        public static void AdicionarTab(this TabControl abas, params Control[] paginas)
         {
             foreach (Control pagina in paginas)
             {
@@ -251,7 +251,7 @@ namespace _ixvivex.Tauro
             }
         }
 
-        public static void RemoverTab(TabControl abas, params Control[] paginas)
+        public static void RemoverTab(this TabControl abas, params Control[] paginas)
         {
             foreach (Control pagina in paginas)
             {
@@ -630,6 +630,15 @@ namespace _ixvivex.Tauro
         public static void LimparCampo(this Control[] controles)
         {
             Funcoes.LimparCampo(controles);
+        }
+
+        /// <summary>
+        /// Ativa ou desativa os campos do contêiner (this.AtivarCampo(true)); Funcoes.AtivarCampo é a mesma, chamada
+        /// também sem o nome da classe (using static).
+        /// </summary>
+        public static void AtivarCampo(this Control controle, bool ativo)
+        {
+            Funcoes.AtivarCampo(controle, ativo);
         }
 
         /// <summary>
