@@ -619,4 +619,49 @@ BEGIN
   ORDER BY i.dt_vencimento;
 END$$
 
+-- Municípios (listas dlMunicipio): pela UF escolhida, pelo código ou pela busca no nome.
+DROP PROCEDURE IF EXISTS pd_ConsMunicipio$$
+CREATE PROCEDURE pd_ConsMunicipio(IN busca VARCHAR(255), IN cd_municipio VARCHAR(20), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT m.cd_municipio, m.nm_municipio, m.sg_uf
+  FROM Municipio m
+  WHERE (sg_uf IS NULL OR sg_uf = '' OR m.sg_uf = sg_uf)
+    AND (cd_municipio IS NULL OR cd_municipio = '' OR m.cd_municipio = cd_municipio)
+    AND (m.dt_desativacao IS NULL OR m.dt_desativacao > NOW())
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', m.cd_municipio, m.nm_municipio) LIKE CONCAT('%', busca, '%'))
+  ORDER BY m.nm_municipio;
+END$$
+
+-- Funcionários da unidade gestora (listas de condutor, solicitante, responsável): ativos, pelo CPF, matrícula ou nome.
+DROP PROCEDURE IF EXISTS pd_RH_ConsFuncionarioBasico$$
+CREATE PROCEDURE pd_RH_ConsFuncionarioBasico(IN fl_situacao VARCHAR(20), IN fl_folha VARCHAR(20), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20), IN tp_pessoa VARCHAR(20))
+BEGIN
+  SELECT f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, f.ds_apelido, f.cd_cargo, f.fl_situacao
+  FROM Funcionario f
+  WHERE f.nu_cnpj = nu_cnpj
+    AND (nu_cpffunc IS NULL OR nu_cpffunc = '' OR f.nu_cpffunc = nu_cpffunc)
+    AND (nu_matricula IS NULL OR nu_matricula = '' OR f.nu_matricula = nu_matricula)
+    AND (fl_situacao IS NULL OR fl_situacao = '' OR f.fl_situacao = (fl_situacao IN ('1', 'True')))
+    AND (fl_folha IS NULL OR fl_folha = '' OR f.fl_folha = (fl_folha IN ('1', 'True')))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_funcionario;
+END$$
+
+-- Infrações de trânsito (frmCadInfracaoVeiculo): com o veículo, o condutor, o tipo e o município.
+DROP PROCEDURE IF EXISTS pd_Frota_InfracaoCompleto$$
+CREATE PROCEDURE pd_Frota_InfracaoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_veiculo VARCHAR(20))
+BEGIN
+  SELECT i.*, i.nu_cpffunc AS nu_cpfFunc, v.nu_placa, v.nm_modelo, f.nm_funcionario AS nm_Funcionario, m.nm_municipio, t.nm_tipoinfracao AS nm_tipoInfracao
+  FROM Infracao i
+  JOIN Veiculo v ON v.nu_cnpj = i.nu_cnpj AND v.sq_veiculo = i.sq_veiculo
+  LEFT JOIN Funcionario f ON f.nu_cnpj = i.nu_cnpj AND f.nu_cpffunc = i.nu_cpffunc AND (i.nu_matricula IS NULL OR f.nu_matricula = i.nu_matricula)
+  LEFT JOIN Municipio m ON m.cd_municipio = i.cd_municipio
+  LEFT JOIN Tipo_infracao t ON t.tp_infracao = i.tp_infracao
+  WHERE i.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR i.dt_ano = dt_ano)
+    AND (sq_veiculo IS NULL OR i.sq_veiculo = sq_veiculo)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', i.sq_infracao, v.nu_placa, v.nm_modelo, f.nm_funcionario, i.nu_recurso) LIKE CONCAT('%', busca, '%'))
+  ORDER BY i.dt_infracao;
+END$$
+
 DELIMITER ;

@@ -335,6 +335,54 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void Infracao_DoCondutorComOVeiculo_EncontradaNaConsulta()
+        {
+            VeiculoBasico(9103, "INF1234", "Gol 1.0");
+            Executar(@"DELETE FROM Infracao WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo = 9103;
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '52998224725', '9001', 'José Condutor', 1);
+                       REPLACE INTO Tipo_infracao (tp_infracao, nm_tipoinfracao) VALUES ('91', 'Excesso de velocidade');");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadInfracaoVeiculo tela = Abrir(new frmCadInfracaoVeiculo());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlVeiculo", "9103");
+                    Texto(tela, "mskPlaca", "INF1234");
+                    Texto(tela, "dlCondutor", "52998224725");
+                    Assert.True("José Condutor" == Controle<DataList>(tela, "dlCondutor").SelectedText, string.Join(" | ", mensagens.Lidas));
+                    Controle<ComboBox>(tela, "cbbUf").Text = "SE";
+                    Texto(tela, "dlMunicipio", "2800308");
+                    Controle<ComboBox>(tela, "cbbTipoInfracao").SelectedValue = "91";
+                    Texto(tela, "mskDataInfracao", "05/02/" + ANO);
+                    Texto(tela, "mskDataVencimento", "05/03/" + ANO);
+                    Texto(tela, "mskValorInfracao", "195,23");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable infracao = Consulta("SELECT * FROM Infracao WHERE nu_cnpj = '" + CNPJ + "' AND sq_veiculo = 9103");
+                    Assert.True(infracao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("52998224725", infracao.Rows[0]["nu_cpffunc"]);
+                    Assert.Equal("9001", infracao.Rows[0]["nu_matricula"]);
+                    Assert.Equal(195.23m, Convert.ToDecimal(infracao.Rows[0]["vl_infracao"]));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "INF1234");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal("José Condutor", Controle<DataList>(tela, "dlCondutor").SelectedText);
+                    Assert.Equal("Aracaju", Controle<DataList>(tela, "dlMunicipio").SelectedText);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
         #endregion
 
         #region Almoxarifado
