@@ -634,7 +634,7 @@ END$$
 
 -- Funcionários da unidade gestora (listas de condutor, solicitante, responsável): ativos, pelo CPF, matrícula ou nome.
 DROP PROCEDURE IF EXISTS pd_RH_ConsFuncionarioBasico$$
-CREATE PROCEDURE pd_RH_ConsFuncionarioBasico(IN fl_situacao VARCHAR(20), IN fl_folha VARCHAR(20), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20), IN tp_pessoa VARCHAR(20))
+CREATE PROCEDURE pd_RH_ConsFuncionarioBasico(IN fl_situacao VARCHAR(20), IN fl_folha VARCHAR(20), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20), IN tp_pessoa VARCHAR(20), IN ds_autoComplete VARCHAR(255))
 BEGIN
   SELECT f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, f.ds_apelido, f.cd_cargo, f.fl_situacao
   FROM Funcionario f
@@ -644,6 +644,7 @@ BEGIN
     AND (fl_situacao IS NULL OR fl_situacao = '' OR f.fl_situacao = (fl_situacao IN ('1', 'True')))
     AND (fl_folha IS NULL OR fl_folha = '' OR f.fl_folha = (fl_folha IN ('1', 'True')))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+    AND (ds_autoComplete IS NULL OR ds_autoComplete = '' OR f.nm_funcionario LIKE CONCAT(ds_autoComplete, '%'))
   ORDER BY f.nm_funcionario;
 END$$
 
@@ -662,6 +663,22 @@ BEGIN
     AND (sq_veiculo IS NULL OR i.sq_veiculo = sq_veiculo)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', i.sq_infracao, v.nu_placa, v.nm_modelo, f.nm_funcionario, i.nu_recurso) LIKE CONCAT('%', busca, '%'))
   ORDER BY i.dt_infracao;
+END$$
+
+-- Solicitações de viagem (frmCadSolicitacaoViagem, frmCadAutorizarViagem): com o solicitante e a situação por extenso.
+DROP PROCEDURE IF EXISTS pd_Frota_SolicitacaoCompleto$$
+CREATE PROCEDURE pd_Frota_SolicitacaoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_solicitacao VARCHAR(20), IN tp_status VARCHAR(20))
+BEGIN
+  SELECT s.*, s.nu_cpffunc AS nu_cpfFunc, f.nm_funcionario AS nm_Funcionario,
+         CASE s.tp_status WHEN 'P' THEN 'PENDENTE' WHEN 'A' THEN 'AUTORIZADA' WHEN 'N' THEN 'NÃO AUTORIZADA' WHEN 'C' THEN 'CANCELADA' ELSE s.tp_status END AS tp_statusCompleto
+  FROM Solicitacao s
+  LEFT JOIN Funcionario f ON f.nu_cnpj = s.nu_cnpj AND f.nu_cpffunc = s.nu_cpffunc AND (s.nu_matricula IS NULL OR f.nu_matricula = s.nu_matricula)
+  WHERE s.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR s.dt_ano = dt_ano)
+    AND (sq_solicitacao IS NULL OR sq_solicitacao = '' OR s.sq_solicitacao = sq_solicitacao)
+    AND (tp_status IS NULL OR tp_status = '' OR s.tp_status = tp_status)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', s.sq_solicitacao, s.nm_destino, s.ds_motivo, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY s.dt_solicitacao, s.sq_solicitacao;
 END$$
 
 DELIMITER ;

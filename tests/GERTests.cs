@@ -383,6 +383,48 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void SolicitacaoViagem_PendenteDoSolicitante_EncontradaNaConsulta()
+        {
+            Executar(@"DELETE FROM Solicitacao WHERE nu_cnpj = '" + CNPJ + @"' AND nm_destino = 'Itabaiana (teste)';
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '11144477735', '9002', 'Maria Solicitante', 1);");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadSolicitacaoViagem tela = Abrir(new frmCadSolicitacaoViagem());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlSolicitante", "11144477735");
+                    Assert.True("Maria Solicitante" == Controle<DataList>(tela, "dlSolicitante").SelectedText, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "mskDataSolicitacao", "02/03/" + ANO);
+                    Texto(tela, "mskDataViagem", "10/03/" + ANO);
+                    Texto(tela, "txtHoraViagem", "08:30");
+                    Texto(tela, "txtDestino", "Itabaiana (teste)");
+                    Texto(tela, "txtMotivo", "Entrega de material escolar");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable solicitacao = Consulta("SELECT * FROM Solicitacao WHERE nu_cnpj = '" + CNPJ + "' AND nm_destino = 'Itabaiana (teste)'");
+                    Assert.True(solicitacao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("P", solicitacao.Rows[0]["tp_status"]);
+                    Assert.Equal(new DateTime(int.Parse(ANO), 3, 10, 8, 30, 0), Convert.ToDateTime(solicitacao.Rows[0]["dt_viagem"]));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Itabaiana");
+                    Clicar(tela, "btnBuscar");
+                    DataGridView grade = Controle<DataGridView>(tela, "gridConsulta");
+                    Assert.Equal(1, grade.Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal("Entrega de material escolar", Controle<Control>(tela, "txtMotivo").Text);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
         #endregion
 
         #region Almoxarifado
