@@ -670,7 +670,7 @@ DROP PROCEDURE IF EXISTS pd_Frota_SolicitacaoCompleto$$
 CREATE PROCEDURE pd_Frota_SolicitacaoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_solicitacao VARCHAR(20), IN tp_status VARCHAR(20))
 BEGIN
   SELECT s.*, s.nu_cpffunc AS nu_cpfFunc, f.nm_funcionario AS nm_Funcionario,
-         CASE s.tp_status WHEN 'P' THEN 'PENDENTE' WHEN 'A' THEN 'AUTORIZADA' WHEN 'N' THEN 'NÃO AUTORIZADA' WHEN 'C' THEN 'CANCELADA' ELSE s.tp_status END AS tp_statusCompleto
+         CASE s.tp_status WHEN 'P' THEN 'PENDENTE' WHEN 'A' THEN 'AUTORIZADA' WHEN 'I' THEN 'INDEFERIDA' WHEN 'F' THEN 'FINALIZADA' ELSE s.tp_status END AS tp_statusCompleto
   FROM Solicitacao s
   LEFT JOIN Funcionario f ON f.nu_cnpj = s.nu_cnpj AND f.nu_cpffunc = s.nu_cpffunc AND (s.nu_matricula IS NULL OR f.nu_matricula = s.nu_matricula)
   WHERE s.nu_cnpj = nu_cnpj
@@ -679,6 +679,104 @@ BEGIN
     AND (tp_status IS NULL OR tp_status = '' OR s.tp_status = tp_status)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', s.sq_solicitacao, s.nm_destino, s.ds_motivo, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
   ORDER BY s.dt_solicitacao, s.sq_solicitacao;
+END$$
+
+-- Solicitações para a autorização de saída (dlSolicitacao de frmCadAutorizarViagem): o solicitante, as datas por extenso e as chaves.
+DROP PROCEDURE IF EXISTS pd_Frota_ConsSolicitacoesViagens$$
+CREATE PROCEDURE pd_Frota_ConsSolicitacoesViagens(IN sq_solicitacao VARCHAR(20), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anomes VARCHAR(20), IN tp_status VARCHAR(20))
+BEGIN
+  SELECT s.sq_solicitacao, f.nm_funcionario AS nm_solicitante, DATE_FORMAT(s.dt_solicitacao, '%d/%m/%Y %H:%i') AS dt_solicitacao,
+         DATE_FORMAT(s.dt_viagem, '%d/%m/%Y %H:%i') AS dt_viagem, s.nm_destino, s.ds_motivo, s.nu_matricula AS nu_matriculaSolicitante,
+         s.tp_status, s.dt_ano, s.dt_anomes AS dt_anoMes, s.nu_cpffunc AS nu_cpfSolicitante
+  FROM Solicitacao s
+  LEFT JOIN Funcionario f ON f.nu_cnpj = s.nu_cnpj AND f.nu_cpffunc = s.nu_cpffunc AND (s.nu_matricula IS NULL OR f.nu_matricula = s.nu_matricula)
+  WHERE s.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR dt_ano = '' OR s.dt_ano = dt_ano)
+    AND (dt_anomes IS NULL OR dt_anomes = '' OR s.dt_anomes = dt_anomes)
+    AND (sq_solicitacao IS NULL OR sq_solicitacao = '' OR s.sq_solicitacao = sq_solicitacao)
+    AND (tp_status IS NULL OR tp_status = '' OR FIND_IN_SET(s.tp_status, REPLACE(tp_status, ';', ',')) > 0)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', s.sq_solicitacao, s.nm_destino, s.ds_motivo, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY s.sq_solicitacao;
+END$$
+
+-- Situação das solicitações: a solicitação dada; ou, pela viagem, as ligadas a ela (autorizadas) ou as que dela saíram (de volta a pendentes).
+DROP PROCEDURE IF EXISTS pd_Frota_AtualizaStatusSolicitacao$$
+CREATE PROCEDURE pd_Frota_AtualizaStatusSolicitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_viagem VARCHAR(20), IN tp_status VARCHAR(20), IN sq_solicitacao VARCHAR(20))
+BEGIN
+  IF sq_solicitacao IS NOT NULL AND sq_solicitacao <> '' THEN
+    UPDATE Solicitacao s SET s.tp_status = tp_status
+    WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.sq_solicitacao = sq_solicitacao;
+  ELSEIF tp_status = 'P' THEN
+    UPDATE Solicitacao s SET s.tp_status = 'P', s.sq_viagem = NULL
+    WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.sq_viagem = sq_viagem
+      AND NOT EXISTS (SELECT 1 FROM Solicitacao_viagem v WHERE v.nu_cnpj = s.nu_cnpj AND v.dt_ano = s.dt_ano AND v.sq_solicitacao = s.sq_solicitacao AND v.sq_viagem = sq_viagem);
+  ELSE
+    UPDATE Solicitacao s SET s.tp_status = tp_status, s.sq_viagem = sq_viagem
+    WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano
+      AND EXISTS (SELECT 1 FROM Solicitacao_viagem v WHERE v.nu_cnpj = s.nu_cnpj AND v.dt_ano = s.dt_ano AND v.sq_solicitacao = s.sq_solicitacao AND v.sq_viagem = sq_viagem);
+  END IF;
+END$$
+
+-- Viagens autorizadas (consulta de frmCadAutorizarViagem): o veículo, o condutor e a primeira solicitação; tp_status lista as situações das solicitações ('A;I').
+DROP PROCEDURE IF EXISTS pd_Frota_ConsViagem$$
+CREATE PROCEDURE pd_Frota_ConsViagem(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_status VARCHAR(20))
+BEGIN
+  SELECT v.sq_viagem, v.dt_ano, v.sq_veiculo, ve.nm_modelo, ve.nu_placa, v.km_saida, v.km_chegada, v.dt_saida, v.dt_chegada,
+         v.nu_cpffunc AS nu_cpfMotorista, v.nu_matricula AS nu_matriculaMotorista, f.nm_funcionario AS nm_condutor,
+         (SELECT MIN(sv.sq_solicitacao) FROM Solicitacao_viagem sv WHERE sv.nu_cnpj = v.nu_cnpj AND sv.dt_ano = v.dt_ano AND sv.sq_viagem = v.sq_viagem) AS sq_solicitacao
+  FROM Viagem v
+  LEFT JOIN Veiculo ve ON ve.nu_cnpj = v.nu_cnpj AND ve.sq_veiculo = v.sq_veiculo
+  LEFT JOIN Funcionario f ON f.nu_cnpj = v.nu_cnpj AND f.nu_cpffunc = v.nu_cpffunc AND (v.nu_matricula IS NULL OR f.nu_matricula = v.nu_matricula)
+  WHERE v.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR dt_ano = '' OR v.dt_ano = dt_ano)
+    AND (tp_status IS NULL OR tp_status = '' OR EXISTS (SELECT 1 FROM Solicitacao_viagem sv JOIN Solicitacao s ON s.nu_cnpj = sv.nu_cnpj AND s.dt_ano = sv.dt_ano AND s.sq_solicitacao = sv.sq_solicitacao
+                                                         WHERE sv.nu_cnpj = v.nu_cnpj AND sv.dt_ano = v.dt_ano AND sv.sq_viagem = v.sq_viagem
+                                                           AND FIND_IN_SET(s.tp_status, REPLACE(tp_status, ';', ',')) > 0))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', v.sq_viagem, ve.nu_placa, ve.nm_modelo, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY v.dt_saida, v.sq_viagem;
+END$$
+
+-- Solicitações de uma viagem (os itens de frmCadAutorizarViagem), nas colunas da tabela que a tela monta.
+DROP PROCEDURE IF EXISTS pd_Frota_ConsSolicitacaoViagem$$
+CREATE PROCEDURE pd_Frota_ConsSolicitacaoViagem(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_viagem VARCHAR(20))
+BEGIN
+  SELECT s.nu_cnpj, s.dt_ano, s.dt_anomes AS dt_anoMes, s.nu_cpffunc AS nu_cpfSolicitante, s.nu_matricula AS nu_matriculaSolicitante,
+         CAST(s.sq_solicitacao AS CHAR) AS sq_solicitacao, f.nm_funcionario AS nm_solicitante, s.nm_destino, s.ds_motivo,
+         DATE_FORMAT(s.dt_viagem, '%d/%m/%Y %H:%i') AS dt_viagem, DATE_FORMAT(s.dt_solicitacao, '%d/%m/%Y %H:%i') AS dt_solicitacao, s.tp_status
+  FROM Solicitacao_viagem sv
+  JOIN Solicitacao s ON s.nu_cnpj = sv.nu_cnpj AND s.dt_ano = sv.dt_ano AND s.sq_solicitacao = sv.sq_solicitacao
+  LEFT JOIN Funcionario f ON f.nu_cnpj = s.nu_cnpj AND f.nu_cpffunc = s.nu_cpffunc AND (s.nu_matricula IS NULL OR f.nu_matricula = s.nu_matricula)
+  WHERE sv.nu_cnpj = nu_cnpj AND sv.dt_ano = dt_ano AND sv.sq_viagem = sq_viagem
+  ORDER BY s.sq_solicitacao;
+END$$
+
+-- Exclui a viagem: as solicitações voltam a pendentes e saem da viagem.
+DROP PROCEDURE IF EXISTS pd_Frota_ExcluirSolicitacaoViagem$$
+CREATE PROCEDURE pd_Frota_ExcluirSolicitacaoViagem(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_viagem VARCHAR(20))
+BEGIN
+  UPDATE Solicitacao s SET s.tp_status = 'P', s.sq_viagem = NULL
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano
+    AND EXISTS (SELECT 1 FROM Solicitacao_viagem v WHERE v.nu_cnpj = s.nu_cnpj AND v.dt_ano = s.dt_ano AND v.sq_solicitacao = s.sq_solicitacao AND v.sq_viagem = sq_viagem);
+  DELETE sv FROM Solicitacao_viagem sv WHERE sv.nu_cnpj = nu_cnpj AND sv.dt_ano = dt_ano AND sv.sq_viagem = sq_viagem;
+  DELETE v FROM Viagem v WHERE v.nu_cnpj = nu_cnpj AND v.dt_ano = dt_ano AND v.sq_viagem = sq_viagem;
+  SELECT ROW_COUNT() AS nu_excluidos;
+END$$
+
+-- Termo de autorização de viagem (relTermoAutorizacaoViagem.frx): a viagem da solicitação com o veículo, o condutor e cada solicitação.
+DROP PROCEDURE IF EXISTS pd_Frota_RelTermoAutorizacaoViagem$$
+CREATE PROCEDURE pd_Frota_RelTermoAutorizacaoViagem(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_solicitacao VARCHAR(20))
+BEGIN
+  SELECT v.sq_viagem, v.dt_saida, v.km_saida, ve.nu_placa, ve.nm_modelo, fc.nm_funcionario AS nm_condutor,
+         s.sq_solicitacao, fs.nm_funcionario AS nm_solicitante, s.nm_destino, s.ds_motivo, s.dt_viagem
+  FROM Solicitacao x
+  JOIN Viagem v ON v.nu_cnpj = x.nu_cnpj AND v.dt_ano = x.dt_ano AND v.sq_viagem = x.sq_viagem
+  JOIN Solicitacao_viagem sv ON sv.nu_cnpj = v.nu_cnpj AND sv.dt_ano = v.dt_ano AND sv.sq_viagem = v.sq_viagem
+  JOIN Solicitacao s ON s.nu_cnpj = sv.nu_cnpj AND s.dt_ano = sv.dt_ano AND s.sq_solicitacao = sv.sq_solicitacao
+  LEFT JOIN Veiculo ve ON ve.nu_cnpj = v.nu_cnpj AND ve.sq_veiculo = v.sq_veiculo
+  LEFT JOIN Funcionario fc ON fc.nu_cnpj = v.nu_cnpj AND fc.nu_cpffunc = v.nu_cpffunc AND (v.nu_matricula IS NULL OR fc.nu_matricula = v.nu_matricula)
+  LEFT JOIN Funcionario fs ON fs.nu_cnpj = s.nu_cnpj AND fs.nu_cpffunc = s.nu_cpffunc AND (s.nu_matricula IS NULL OR fs.nu_matricula = s.nu_matricula)
+  WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = dt_ano AND x.sq_solicitacao = sq_solicitacao
+  ORDER BY s.sq_solicitacao;
 END$$
 
 DELIMITER ;

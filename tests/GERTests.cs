@@ -425,6 +425,63 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void AutorizacaoViagem_SolicitacaoPendenteNoVeiculo_AutorizadaEImpressa()
+        {
+            VeiculoBasico(9203, "QTE9C03", "Gol City");
+            Executar(@"DELETE FROM Solicitacao_viagem WHERE nu_cnpj = '" + CNPJ + @"' AND sq_solicitacao = 9203;
+                       DELETE FROM Viagem WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo = 9203;
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '52998224725', '9003', 'Jose Condutor', 1);
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '11144477735', '9002', 'Maria Solicitante', 1);
+                       REPLACE INTO Solicitacao (sq_solicitacao, nu_cnpj, dt_ano, dt_solicitacao, nm_destino, nu_cpffunc, nu_matricula, dt_viagem, ds_motivo, tp_status, dt_anomes)
+                         VALUES (9203, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-04-01', 'Lagarto (teste)', '11144477735', '9002', '" + ANO + "-04-20 07:00', 'Reunião regional', 'P', '" + ANO + "04');");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAutorizarViagem tela = Abrir(new frmCadAutorizarViagem());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlVeiculo", "9203");
+                    Texto(tela, "mskKmSaida", "1200");
+                    Texto(tela, "mskDataSaida", "15/04/" + ANO);
+                    Texto(tela, "mskHoraSaida", "07:30");
+                    Texto(tela, "dlCondutor", "52998224725");
+                    Texto(tela, "dlSolicitacao", "9203");
+                    Assert.True("Lagarto (teste)" == Controle<Control>(tela, "txtDestino").Text, string.Join(" | ", mensagens.Lidas));
+                    Clicar(tela, "btnAdicionar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                    Clicar(tela, "btnGravar");
+
+                    DataTable viagem = Consulta("SELECT * FROM Viagem WHERE nu_cnpj = '" + CNPJ + "' AND sq_veiculo = 9203");
+                    Assert.True(viagem.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("52998224725", viagem.Rows[0]["nu_cpffunc"]);
+                    Assert.Equal(new DateTime(int.Parse(ANO), 4, 15, 7, 30, 0), Convert.ToDateTime(viagem.Rows[0]["dt_saida"]));
+                    Assert.Equal("A", Valor("SELECT tp_status FROM Solicitacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_solicitacao = 9203"));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "QTE9C03");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Processar(500);
+                    Assert.True("Jose Condutor" == Controle<DataList>(tela, "dlCondutor").SelectedText, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Termo de Autorização de Viagem", relatorio);
+                    Assert.Contains("Condutor: Jose Condutor", relatorio);
+                    Assert.Contains("Solicitação nº 9203 de Maria Solicitante: Lagarto (teste)", relatorio);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
         #endregion
 
         #region Almoxarifado
