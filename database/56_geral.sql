@@ -779,4 +779,102 @@ BEGIN
   ORDER BY s.sq_solicitacao;
 END$$
 
+-- Fornecedores e credores (frmCadFornecedor, FornecedorCredor.*Completo): o cadastro com o nome do município; pela busca ou pelo CPF/CNPJ.
+DROP PROCEDURE IF EXISTS pd_ConsFornecedor_credor$$
+CREATE PROCEDURE pd_ConsFornecedor_credor(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cnpjCpfForneCredor VARCHAR(20))
+BEGIN
+  SELECT f.*, m.nm_municipio AS nm_cidade
+  FROM Fornecedor_credor f
+  LEFT JOIN Municipio m ON m.cd_municipio = f.cd_municipio
+  WHERE f.nu_cnpj = nu_cnpj
+    AND (nu_cnpjCpfForneCredor IS NULL OR nu_cnpjCpfForneCredor = '' OR f.nu_cnpjcpffornecredor = nu_cnpjCpfForneCredor)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', f.nu_cnpjcpffornecredor, f.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_fornecredor;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ConsCertidaoFornecedor$$
+CREATE PROCEDURE pd_ConsCertidaoFornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  SELECT c.*, t.nm_tipocertidao AS nm_tipoCertidao
+  FROM Certidao_fornecedor c
+  LEFT JOIN Tipo_certidao t ON t.tp_certidao = c.tp_certidao AND t.sg_uf = c.sg_uf
+  WHERE c.nu_cnpj = nu_cnpj AND c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor
+  ORDER BY c.sq_certidao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ConsCnaeFornecedor$$
+CREATE PROCEDURE pd_ConsCnaeFornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  SELECT c.nu_cnpj, c.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, c.cd_cnae, n.nm_cnae, c.dt_desativacao
+  FROM Cnae_fornecedor c
+  LEFT JOIN Cnae n ON n.cd_cnae = c.cd_cnae
+  WHERE c.nu_cnpj = nu_cnpj AND c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor
+  ORDER BY c.cd_cnae;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ListContaCorrenteFornecedor$$
+CREATE PROCEDURE pd_ListContaCorrenteFornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  SELECT c.*, b.nm_banco
+  FROM Conta_corrente_fornecedor c
+  LEFT JOIN Banco b ON b.cd_banco = c.cd_banco
+  WHERE c.nu_cnpj = nu_cnpj AND c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND c.dt_desativacao IS NULL
+  ORDER BY c.cd_banco, c.cd_agencia, c.nu_contacorrente;
+END$$
+
+-- Usuários do portal do fornecedor: o portal não guarda usuários neste banco; a lista vem vazia, nas colunas da grade.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsUsuariosPortalFornecedor$$
+CREATE PROCEDURE pd_Contabilidade_ConsUsuariosPortalFornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  SELECT f.nu_cpfresp AS nu_cpf, f.nm_responsavel AS nm_usuario, f.nu_telefone, f.ds_email, f.nu_rgresp AS nu_rg,
+         CAST(NULL AS DATETIME) AS dt_emissaoRG, f.sg_orgexped AS sg_orgExped, CAST(NULL AS CHAR) AS img, FALSE AS fl_ativo
+  FROM Fornecedor_credor f
+  WHERE 1 = 0 AND f.nu_cnpj = nu_cnpj AND f.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+END$$
+
+-- O fornecedor da unidade nos seus fundos (unidades de nu_cnpjsuperior = nu_cnpj), com as certidões, CNAEs e contas.
+DROP PROCEDURE IF EXISTS pd_SalvarFornecedorNosFundos$$
+CREATE PROCEDURE pd_SalvarFornecedorNosFundos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  DELETE f FROM Fornecedor_credor f JOIN Unid_gestora u ON u.nu_cnpj = f.nu_cnpj AND u.nu_cnpjsuperior = nu_cnpj WHERE f.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+  DELETE f FROM Certidao_fornecedor f JOIN Unid_gestora u ON u.nu_cnpj = f.nu_cnpj AND u.nu_cnpjsuperior = nu_cnpj WHERE f.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+  DELETE f FROM Cnae_fornecedor f JOIN Unid_gestora u ON u.nu_cnpj = f.nu_cnpj AND u.nu_cnpjsuperior = nu_cnpj WHERE f.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+  DELETE f FROM Conta_corrente_fornecedor f JOIN Unid_gestora u ON u.nu_cnpj = f.nu_cnpj AND u.nu_cnpjsuperior = nu_cnpj WHERE f.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+  INSERT INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor, nu_rg, ds_endereco, nu_endereco, ds_complemento, nm_bairro, sg_uf, cd_municipio, nu_cep, nu_telefone, nu_fax, ds_email, nu_ie, nu_im, cd_atividade, tp_servico, cd_banco, cd_agencia, nu_contacorrente, nm_responsavel, nu_cpfresp, nu_rgresp, fl_simples, cd_cnae1, cd_cnae2, cd_cnae3, cd_cnae4, fl_eppme, nu_pispasep, sg_orgexped, fl_oscipong, dt_desativacao, nu_tipooperacao)
+  SELECT u.nu_cnpj, t.nu_cnpjcpffornecredor, t.nm_fornecredor, t.nu_rg, t.ds_endereco, t.nu_endereco, t.ds_complemento, t.nm_bairro, t.sg_uf, t.cd_municipio, t.nu_cep, t.nu_telefone, t.nu_fax, t.ds_email, t.nu_ie, t.nu_im, t.cd_atividade, t.tp_servico, t.cd_banco, t.cd_agencia, t.nu_contacorrente, t.nm_responsavel, t.nu_cpfresp, t.nu_rgresp, t.fl_simples, t.cd_cnae1, t.cd_cnae2, t.cd_cnae3, t.cd_cnae4, t.fl_eppme, t.nu_pispasep, t.sg_orgexped, t.fl_oscipong, t.dt_desativacao, t.nu_tipooperacao
+  FROM Fornecedor_credor t JOIN Unid_gestora u ON u.nu_cnpjsuperior = t.nu_cnpj
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+  INSERT INTO Certidao_fornecedor (nu_cnpj, nu_cnpjcpffornecredor, nu_certidao, sg_uf, tp_certidao, dt_emissao, dt_validade, sq_certidao)
+  SELECT u.nu_cnpj, c.nu_cnpjcpffornecredor, c.nu_certidao, c.sg_uf, c.tp_certidao, c.dt_emissao, c.dt_validade, c.sq_certidao
+  FROM Certidao_fornecedor c JOIN Unid_gestora u ON u.nu_cnpjsuperior = c.nu_cnpj WHERE c.nu_cnpj = nu_cnpj AND c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+  INSERT INTO Cnae_fornecedor (nu_cnpj, nu_cnpjcpffornecredor, cd_cnae, dt_desativacao)
+  SELECT u.nu_cnpj, c.nu_cnpjcpffornecredor, c.cd_cnae, c.dt_desativacao
+  FROM Cnae_fornecedor c JOIN Unid_gestora u ON u.nu_cnpjsuperior = c.nu_cnpj WHERE c.nu_cnpj = nu_cnpj AND c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+  INSERT INTO Conta_corrente_fornecedor (nu_cnpj, cd_banco, cd_agencia, nu_contacorrente, nu_tipooperacao, nu_cnpjcpffornecredor, dt_desativacao)
+  SELECT u.nu_cnpj, c.cd_banco, c.cd_agencia, c.nu_contacorrente, c.nu_tipooperacao, c.nu_cnpjcpffornecredor, c.dt_desativacao
+  FROM Conta_corrente_fornecedor c JOIN Unid_gestora u ON u.nu_cnpjsuperior = c.nu_cnpj WHERE c.nu_cnpj = nu_cnpj AND c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+END$$
+
+-- Exclui o fornecedor com as certidões, CNAEs e contas, na unidade e nos seus fundos.
+DROP PROCEDURE IF EXISTS pd_ExcluirFornecedorCredor$$
+CREATE PROCEDURE pd_ExcluirFornecedorCredor(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  DELETE c FROM Certidao_fornecedor c WHERE c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND (c.nu_cnpj = nu_cnpj OR c.nu_cnpj IN (SELECT u.nu_cnpj FROM Unid_gestora u WHERE u.nu_cnpjsuperior = nu_cnpj));
+  DELETE c FROM Cnae_fornecedor c WHERE c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND (c.nu_cnpj = nu_cnpj OR c.nu_cnpj IN (SELECT u.nu_cnpj FROM Unid_gestora u WHERE u.nu_cnpjsuperior = nu_cnpj));
+  DELETE c FROM Conta_corrente_fornecedor c WHERE c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND (c.nu_cnpj = nu_cnpj OR c.nu_cnpj IN (SELECT u.nu_cnpj FROM Unid_gestora u WHERE u.nu_cnpjsuperior = nu_cnpj));
+  DELETE f FROM Fornecedor_credor f WHERE f.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND (f.nu_cnpj = nu_cnpj OR f.nu_cnpj IN (SELECT u.nu_cnpj FROM Unid_gestora u WHERE u.nu_cnpjsuperior = nu_cnpj));
+END$$
+
+-- Certificado de Registro Cadastral do fornecedor (relNotaFornecedor.frx): o cadastro com o município, a atividade e o serviço.
+DROP PROCEDURE IF EXISTS pd_RelNotaFornecedor$$
+CREATE PROCEDURE pd_RelNotaFornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  SELECT f.*, m.nm_municipio AS nm_cidade, a.nm_atividade, t.nm_tipoServico
+  FROM Fornecedor_credor f
+  LEFT JOIN Municipio m ON m.cd_municipio = f.cd_municipio
+  LEFT JOIN Atividade_economica a ON a.cd_atividade = f.cd_atividade
+  LEFT JOIN Tipo_servico t ON t.tp_servico = f.tp_servico
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+END$$
+
 DELIMITER ;

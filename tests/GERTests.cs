@@ -220,6 +220,55 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void Fornecedor_PessoaFisica_GravadoEncontradoEImpresso()
+        {
+            Executar("DELETE FROM Fornecedor_credor WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor = '39053344705'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadFornecedor tela = Abrir(new frmCadFornecedor());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<RadioButton>(tela, "rdFisica").Checked = true;
+                    Texto(tela, "mskCnpjCpf", "39053344705");
+                    Texto(tela, "txtRazao", "Antônio Prestador");
+                    Texto(tela, "txtEndereco", "Rua Itabaianinha");
+                    Texto(tela, "txtNumero", "120");
+                    Texto(tela, "txtBairro", "Centro");
+                    Controle<ComboBox>(tela, "cbbUf").Text = "SE";
+                    Texto(tela, "dlMunicipio", "2800308");
+                    Texto(tela, "mskCep", "49010000");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable fornecedor = Consulta("SELECT * FROM Fornecedor_credor WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor = '39053344705'");
+                    Assert.True(fornecedor.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Antônio Prestador", fornecedor.Rows[0]["nm_fornecredor"]);
+                    Assert.Equal("2800308", fornecedor.Rows[0]["cd_municipio"]);
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Prestador");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Rua Itabaianinha" == Controle<Control>(tela, "txtEndereco").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Aracaju", Controle<DataList>(tela, "dlMunicipio").SelectedText);
+
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Certificado de Registro Cadastral", relatorio);
+                    Assert.Contains("CPF/CNPJ: 39053344705   Nome: Antônio Prestador", relatorio);
+                    Assert.Contains("Município: Aracaju/SE", relatorio);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
         #endregion
 
         #region Frota

@@ -558,10 +558,10 @@ namespace Contabilis
 
         private void cbbAtividade_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if ((cbbAtividade.SelectedValue.ToString() == "02") 
-                || (cbbAtividade.SelectedValue.ToString() == "03")
-                || (cbbAtividade.SelectedValue.ToString() == "04")
-                || (cbbAtividade.SelectedValue.ToString() == "05")
+            if ((Convert.ToString(cbbAtividade.SelectedValue) == "02") 
+                || (Convert.ToString(cbbAtividade.SelectedValue) == "03")
+                || (Convert.ToString(cbbAtividade.SelectedValue) == "04")
+                || (Convert.ToString(cbbAtividade.SelectedValue) == "05")
                 )
             {
                 cbbServico.Visible = true;
