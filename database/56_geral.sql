@@ -877,4 +877,49 @@ BEGIN
   WHERE f.nu_cnpj = nu_cnpj AND f.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
 END$$
 
+-- Ordenadores e responsáveis da unidade no exercício (frmCadOrdenador, lista de ordenadores de FrmCadOrgao): com o nome, o tipo e as datas da gestão.
+DROP PROCEDURE IF EXISTS pd_ConsOrdenador$$
+CREATE PROCEDURE pd_ConsOrdenador(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20))
+BEGIN
+  SELECT o.nu_cnpj, o.dt_ano, o.nu_cpffunc AS nu_cpfFunc, o.nu_matricula, f.nm_funcionario, o.tp_responsavel, t.nm_tiporesponsavel AS nm_tipoResponsavel,
+         DATE_FORMAT(o.dt_iniciogestao, '%d/%m/%Y') AS dt_inicioGestao, DATE_FORMAT(o.dt_fimgestao, '%d/%m/%Y') AS dt_fimGestao,
+         IF(o.fl_responsavelsd, 'True', 'False') AS fl_ResponsavelSd, o.cd_orgaos, o.cd_unidorcamentarias AS cd_unidOrcamentarias,
+         o.im_assinatura AS im_assinaturaPrefeito
+  FROM Ordenador o
+  LEFT JOIN Funcionario f ON f.nu_cnpj = o.nu_cnpj AND f.nu_cpffunc = o.nu_cpffunc AND f.nu_matricula = o.nu_matricula
+  LEFT JOIN Tipo_responsavel t ON t.tp_responsavel = o.tp_responsavel
+  WHERE o.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR dt_ano = '' OR o.dt_ano = dt_ano)
+    AND (nu_cpfFunc IS NULL OR nu_cpfFunc = '' OR o.nu_cpffunc = nu_cpfFunc)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', o.nu_cpffunc, o.nu_matricula, f.nm_funcionario, t.nm_tiporesponsavel) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_funcionario;
+END$$
+
+-- Órgãos com as suas unidades orçamentárias no exercício (Orgao.ConsultarOrgaoUnidOrcamentaria: as listas de marcar de frmCadOrdenador).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsultarOrgaoUnidOrcamentaria$$
+CREATE PROCEDURE pd_Contabilidade_ConsultarOrgaoUnidOrcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT o.cd_orgao, o.nm_orgao, u.cd_unidorcamentaria AS cd_unidOrcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria
+  FROM Orgao o
+  JOIN Unid_orcamentaria u ON u.nu_cnpj = o.nu_cnpj AND u.dt_ano = o.dt_ano AND u.cd_orgao = o.cd_orgao
+  WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano
+  ORDER BY o.cd_orgao, u.cd_unidorcamentaria;
+END$$
+
+-- Consulta genérica do funcionário (Funcionario.Consultar: o nome e a matrícula pelo CPF em frmCadOrdenador e nas telas de responsáveis).
+DROP PROCEDURE IF EXISTS pc_Funcionario$$
+CREATE PROCEDURE pc_Funcionario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN nm_funcionario VARCHAR(255), IN cd_cargo VARCHAR(255), IN fl_situacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Funcionario t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+    AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+    AND (nm_funcionario IS NULL OR t.nm_funcionario = nm_funcionario)
+    AND (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
+    AND (fl_situacao IS NULL OR t.fl_situacao = ix_bit(fl_situacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cpffunc, t.nu_matricula, t.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.nu_cpffunc, t.nu_matricula;
+END$$
+
 DELIMITER ;

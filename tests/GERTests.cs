@@ -269,6 +269,54 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void Ordenador_DoFuncionarioNoExercicio_GravadoEncontradoEImpresso()
+        {
+            Executar(@"DELETE FROM Ordenador WHERE nu_cnpj = '" + CNPJ + @"' AND nu_cpffunc = '52998224725';
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '52998224725', '9003', 'Jose Ordenador', 1);
+                       REPLACE INTO Tipo_responsavel (tp_responsavel, nm_tiporesponsavel, nu_hierarquia) VALUES ('91', 'Ordenador de despesa (teste)', 1);");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadOrdenador tela = Abrir(new frmCadOrdenador());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskOrdenador", "52998224725");
+                    Assert.True("Jose Ordenador" == Controle<Control>(tela, "lblOrdenador").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("9003", Controle<Control>(tela, "mskMatricula").Text);
+                    Controle<ComboBox>(tela, "cbbTipo").SelectedValue = "91";
+                    Texto(tela, "mskInicioGestao", "01/01/" + ANO);
+                    Clicar(tela, "btnGravar");
+
+                    DataTable ordenador = Consulta("SELECT * FROM Ordenador WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cpffunc = '52998224725'");
+                    Assert.True(ordenador.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("91", ordenador.Rows[0]["tp_responsavel"]);
+                    Assert.Equal(new DateTime(int.Parse(ANO), 1, 1), Convert.ToDateTime(ordenador.Rows[0]["dt_iniciogestao"]));
+
+                    Assert.True(mensagens.Lidas.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Jose Ordenador");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("01/01/" + ANO == Controle<Control>(tela, "mskInicioGestao").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("91", Controle<ComboBox>(tela, "cbbTipo").SelectedValue);
+
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Listagem Ordenador", relatorio);
+                    Assert.Contains("Jose Ordenador", relatorio);
+                    Assert.Contains("Ordenador de despesa (teste)", relatorio);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
         #endregion
 
         #region Frota

@@ -795,6 +795,7 @@ namespace Contabilis
 
         private void cbbTipo_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (cbbTipo.SelectedIndex < 0) return;
             DataRowView item = (DataRowView)cbbTipo.Items[cbbTipo.SelectedIndex];
             var tp_responsavel = item["tp_responsavel"].ToString();
 
