@@ -297,6 +297,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_abastecimento", SqlDbType.Int, this.sqAbastecimento);
                 D._ixvivexAddParametro("@dt_abastecimento", SqlDbType.DateTime, dtAbastecimento);
+                D._ixvivexAddParametro("@sq_veiculo", SqlDbType.Int, this.sqVeiculo);
 
                 object resultado = D._ixvivexGetUnicoRegistro("dbo.pd_Frota_ObterProximaKmVeiculoAbastecimento");
                 return resultado == null || resultado == DBNull.Value ? default(int) : Convert.ToInt32(resultado);
@@ -316,6 +317,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_abastecimento", SqlDbType.Int, this.sqAbastecimento);
                 D._ixvivexAddParametro("@dt_abastecimento", SqlDbType.DateTime, dtAbastecimento);
+                D._ixvivexAddParametro("@sq_veiculo", SqlDbType.Int, this.sqVeiculo);
 
                 object resultado = D._ixvivexGetUnicoRegistro("dbo.pd_Frota_ObterUltimaKmVeiculoAbastecimento");
                 return resultado == null || resultado == DBNull.Value ? default(int) : Convert.ToInt32(resultado);
