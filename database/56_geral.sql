@@ -922,4 +922,46 @@ BEGIN
   ORDER BY t.nu_cnpj, t.nu_cpffunc, t.nu_matricula;
 END$$
 
+-- Km dos abastecimentos do veículo em volta de uma data (frmCadAbastecimentoVeiculo): a maior antes (ou a km inicial do veículo) e a menor depois, sem o próprio abastecimento.
+DROP PROCEDURE IF EXISTS pd_Frota_ObterUltimaKmVeiculoAbastecimento$$
+CREATE PROCEDURE pd_Frota_ObterUltimaKmVeiculoAbastecimento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_abastecimento INT, IN dt_abastecimento DATETIME, IN sq_veiculo INT)
+BEGIN
+  SELECT IFNULL((SELECT MAX(a.km_atual) FROM Abastecimento a
+                 WHERE a.nu_cnpj = nu_cnpj AND a.sq_veiculo = sq_veiculo AND a.dt_abastecimento <= dt_abastecimento
+                   AND (sq_abastecimento IS NULL OR sq_abastecimento = 0 OR a.sq_abastecimento <> sq_abastecimento)),
+                (SELECT v.km_inicial FROM Veiculo v WHERE v.nu_cnpj = nu_cnpj AND v.sq_veiculo = sq_veiculo)) AS km_ultima;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Frota_ObterProximaKmVeiculoAbastecimento$$
+CREATE PROCEDURE pd_Frota_ObterProximaKmVeiculoAbastecimento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_abastecimento INT, IN dt_abastecimento DATETIME, IN sq_veiculo INT)
+BEGIN
+  SELECT MIN(a.km_atual) AS km_proxima FROM Abastecimento a
+  WHERE a.nu_cnpj = nu_cnpj AND a.sq_veiculo = sq_veiculo AND a.dt_abastecimento > dt_abastecimento
+    AND (sq_abastecimento IS NULL OR sq_abastecimento = 0 OR a.sq_abastecimento <> sq_abastecimento);
+END$$
+
+-- Abastecimentos do exercício (consulta de frmCadAbastecimentoVeiculo): o veículo, o condutor, o posto, o centro de custo, o empenho e o valor
+-- (o número do empenho fica vazio enquanto o banco não tem a tabela Empenho).
+DROP PROCEDURE IF EXISTS pd_Frota_ConsultarCompleto$$
+CREATE PROCEDURE pd_Frota_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_abastecimento VARCHAR(20), IN sq_veiculo VARCHAR(20))
+BEGIN
+  SELECT a.sq_abastecimento, a.dt_ano, a.sq_veiculo, v.nm_modelo, v.nu_placa, v.tp_combustivel AS tp_combustivelVeiculo,
+         a.nu_cpffunc AS nu_cpfFunc, f.nm_funcionario, a.nu_matricula, IF(a.fl_completartanque, 'True', 'False') AS fl_completarTanque,
+         DATE_FORMAT(a.dt_abastecimento, '%d/%m/%Y') AS dt_abastecimento, a.km_atual, a.cd_centrocusto AS cd_centroCusto, c.nm_centrocusto,
+         a.dt_anoempenho AS dt_anoEmpenho, a.sq_empenho, CAST(NULL AS CHAR) AS nu_empenho, a.qt_abastecimento, a.tp_combustivel AS tp_combustivelAbastecimento,
+         a.vl_unitario, a.vl_ajuste, ROUND(IFNULL(a.qt_abastecimento, 0) * IFNULL(a.vl_unitario, 0) + IFNULL(a.vl_ajuste, 0), 2) AS vl_abastecimento,
+         a.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, fc.nm_fornecredor AS nm_forneCredor
+  FROM Abastecimento a
+  LEFT JOIN Veiculo v ON v.nu_cnpj = a.nu_cnpj AND v.sq_veiculo = a.sq_veiculo
+  LEFT JOIN Funcionario f ON f.nu_cnpj = a.nu_cnpj AND f.nu_cpffunc = a.nu_cpffunc AND (a.nu_matricula IS NULL OR a.nu_matricula = '' OR f.nu_matricula = a.nu_matricula)
+  LEFT JOIN Centro_custo c ON c.nu_cnpj = a.nu_cnpj AND c.cd_centrocusto = a.cd_centrocusto
+  LEFT JOIN Fornecedor_credor fc ON fc.nu_cnpj = a.nu_cnpj AND fc.nu_cnpjcpffornecredor = a.nu_cnpjcpffornecredor
+  WHERE a.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR dt_ano = '' OR a.dt_ano = dt_ano)
+    AND (sq_abastecimento IS NULL OR sq_abastecimento = '' OR a.sq_abastecimento = sq_abastecimento)
+    AND (sq_veiculo IS NULL OR sq_veiculo = '' OR a.sq_veiculo = sq_veiculo)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.sq_abastecimento, v.nu_placa, v.nm_modelo, f.nm_funcionario, fc.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY a.dt_abastecimento, a.sq_abastecimento;
+END$$
+
 DELIMITER ;

@@ -579,6 +579,69 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void Abastecimento_DoVeiculoNoPosto_GravadoComKmEOrdemImpressa()
+        {
+            VeiculoBasico(9204, "QTE9D04", "Uno Mille");
+            Executar(@"DELETE FROM Abastecimento WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo = 9204;
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '52998224725', '9003', 'Jose Condutor', 1);
+                       REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + @"', '11222333000181', 'Posto Central (teste)');");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAbastecimentoVeiculo tela = Abrir(new frmCadAbastecimentoVeiculo());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlVeiculo", "9204");
+                    Texto(tela, "dlCondutor", "52998224725");
+                    Texto(tela, "dlFornecedor", "11222333000181");
+                    Texto(tela, "mskDataAbastecimento", "10/05/" + ANO);
+                    Texto(tela, "mskKmVeiculo", "1500");
+                    Controle<ComboBox>(tela, "cbbCombustivel").SelectedItem = "Gasolina";
+                    Texto(tela, "mskQtdeLitros", "40");
+                    Texto(tela, "mskValorUnit", "5,50");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable abastecimento = Consulta("SELECT * FROM Abastecimento WHERE nu_cnpj = '" + CNPJ + "' AND sq_veiculo = 9204");
+                    Assert.True(abastecimento.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(1500, Convert.ToInt32(abastecimento.Rows[0]["km_atual"]));
+                    Assert.Equal("G", abastecimento.Rows[0]["tp_combustivel"]);
+                    Assert.Equal(220m, Convert.ToDecimal(abastecimento.Rows[0]["qt_abastecimento"]) * Convert.ToDecimal(abastecimento.Rows[0]["vl_unitario"]));
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Ordem de Serviço - Abastecimento", relatorio);
+                    Assert.Contains("Posto: Posto Central (teste)", relatorio);
+                    Assert.Contains("Total: 220", relatorio);
+
+                    // um segundo abastecimento com km menor que a do primeiro é recusado
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlVeiculo", "9204");
+                    Texto(tela, "dlCondutor", "52998224725");
+                    Texto(tela, "dlFornecedor", "11222333000181");
+                    Texto(tela, "mskDataAbastecimento", "20/05/" + ANO);
+                    Texto(tela, "mskKmVeiculo", "1400");
+                    Controle<ComboBox>(tela, "cbbCombustivel").SelectedItem = "Gasolina";
+                    Clicar(tela, "btnGravar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("superior a 1500 Km"));
+                    Assert.Equal(1, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Abastecimento WHERE nu_cnpj = '" + CNPJ + "' AND sq_veiculo = 9204")));
+                    Clicar(tela, "btnCancelar");
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "QTE9D04");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Posto Central (teste)" == Controle<DataList>(tela, "dlFornecedor").SelectedText, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("1500", Controle<Control>(tela, "mskKmVeiculo").Text);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
         #endregion
 
         #region Almoxarifado
