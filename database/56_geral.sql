@@ -619,4 +619,349 @@ BEGIN
   ORDER BY i.dt_vencimento;
 END$$
 
+-- Municípios (listas dlMunicipio): pela UF escolhida, pelo código ou pela busca no nome.
+DROP PROCEDURE IF EXISTS pd_ConsMunicipio$$
+CREATE PROCEDURE pd_ConsMunicipio(IN busca VARCHAR(255), IN cd_municipio VARCHAR(20), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT m.cd_municipio, m.nm_municipio, m.sg_uf
+  FROM Municipio m
+  WHERE (sg_uf IS NULL OR sg_uf = '' OR m.sg_uf = sg_uf)
+    AND (cd_municipio IS NULL OR cd_municipio = '' OR m.cd_municipio = cd_municipio)
+    AND (m.dt_desativacao IS NULL OR m.dt_desativacao > NOW())
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', m.cd_municipio, m.nm_municipio) LIKE CONCAT('%', busca, '%'))
+  ORDER BY m.nm_municipio;
+END$$
+
+-- Funcionários da unidade gestora (listas de condutor, solicitante, responsável): ativos, pelo CPF, matrícula ou nome.
+DROP PROCEDURE IF EXISTS pd_RH_ConsFuncionarioBasico$$
+CREATE PROCEDURE pd_RH_ConsFuncionarioBasico(IN fl_situacao VARCHAR(20), IN fl_folha VARCHAR(20), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20), IN tp_pessoa VARCHAR(20), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, f.ds_apelido, f.cd_cargo, f.fl_situacao
+  FROM Funcionario f
+  WHERE f.nu_cnpj = nu_cnpj
+    AND (nu_cpffunc IS NULL OR nu_cpffunc = '' OR f.nu_cpffunc = nu_cpffunc)
+    AND (nu_matricula IS NULL OR nu_matricula = '' OR f.nu_matricula = nu_matricula)
+    AND (fl_situacao IS NULL OR fl_situacao = '' OR f.fl_situacao = (fl_situacao IN ('1', 'True')))
+    AND (fl_folha IS NULL OR fl_folha = '' OR f.fl_folha = (fl_folha IN ('1', 'True')))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+    AND (ds_autoComplete IS NULL OR ds_autoComplete = '' OR f.nm_funcionario LIKE CONCAT(ds_autoComplete, '%'))
+  ORDER BY f.nm_funcionario;
+END$$
+
+-- Infrações de trânsito (frmCadInfracaoVeiculo): com o veículo, o condutor, o tipo e o município.
+DROP PROCEDURE IF EXISTS pd_Frota_InfracaoCompleto$$
+CREATE PROCEDURE pd_Frota_InfracaoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_veiculo VARCHAR(20))
+BEGIN
+  SELECT i.*, i.nu_cpffunc AS nu_cpfFunc, v.nu_placa, v.nm_modelo, f.nm_funcionario AS nm_Funcionario, m.nm_municipio, t.nm_tipoinfracao AS nm_tipoInfracao
+  FROM Infracao i
+  JOIN Veiculo v ON v.nu_cnpj = i.nu_cnpj AND v.sq_veiculo = i.sq_veiculo
+  LEFT JOIN Funcionario f ON f.nu_cnpj = i.nu_cnpj AND f.nu_cpffunc = i.nu_cpffunc AND (i.nu_matricula IS NULL OR f.nu_matricula = i.nu_matricula)
+  LEFT JOIN Municipio m ON m.cd_municipio = i.cd_municipio
+  LEFT JOIN Tipo_infracao t ON t.tp_infracao = i.tp_infracao
+  WHERE i.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR i.dt_ano = dt_ano)
+    AND (sq_veiculo IS NULL OR i.sq_veiculo = sq_veiculo)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', i.sq_infracao, v.nu_placa, v.nm_modelo, f.nm_funcionario, i.nu_recurso) LIKE CONCAT('%', busca, '%'))
+  ORDER BY i.dt_infracao;
+END$$
+
+-- Solicitações de viagem (frmCadSolicitacaoViagem, frmCadAutorizarViagem): com o solicitante e a situação por extenso.
+DROP PROCEDURE IF EXISTS pd_Frota_SolicitacaoCompleto$$
+CREATE PROCEDURE pd_Frota_SolicitacaoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_solicitacao VARCHAR(20), IN tp_status VARCHAR(20))
+BEGIN
+  SELECT s.*, s.nu_cpffunc AS nu_cpfFunc, f.nm_funcionario AS nm_Funcionario,
+         CASE s.tp_status WHEN 'P' THEN 'PENDENTE' WHEN 'A' THEN 'AUTORIZADA' WHEN 'I' THEN 'INDEFERIDA' WHEN 'F' THEN 'FINALIZADA' ELSE s.tp_status END AS tp_statusCompleto
+  FROM Solicitacao s
+  LEFT JOIN Funcionario f ON f.nu_cnpj = s.nu_cnpj AND f.nu_cpffunc = s.nu_cpffunc AND (s.nu_matricula IS NULL OR f.nu_matricula = s.nu_matricula)
+  WHERE s.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR s.dt_ano = dt_ano)
+    AND (sq_solicitacao IS NULL OR sq_solicitacao = '' OR s.sq_solicitacao = sq_solicitacao)
+    AND (tp_status IS NULL OR tp_status = '' OR s.tp_status = tp_status)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', s.sq_solicitacao, s.nm_destino, s.ds_motivo, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY s.dt_solicitacao, s.sq_solicitacao;
+END$$
+
+-- Solicitações para a autorização de saída (dlSolicitacao de frmCadAutorizarViagem): o solicitante, as datas por extenso e as chaves.
+DROP PROCEDURE IF EXISTS pd_Frota_ConsSolicitacoesViagens$$
+CREATE PROCEDURE pd_Frota_ConsSolicitacoesViagens(IN sq_solicitacao VARCHAR(20), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anomes VARCHAR(20), IN tp_status VARCHAR(20))
+BEGIN
+  SELECT s.sq_solicitacao, f.nm_funcionario AS nm_solicitante, DATE_FORMAT(s.dt_solicitacao, '%d/%m/%Y %H:%i') AS dt_solicitacao,
+         DATE_FORMAT(s.dt_viagem, '%d/%m/%Y %H:%i') AS dt_viagem, s.nm_destino, s.ds_motivo, s.nu_matricula AS nu_matriculaSolicitante,
+         s.tp_status, s.dt_ano, s.dt_anomes AS dt_anoMes, s.nu_cpffunc AS nu_cpfSolicitante
+  FROM Solicitacao s
+  LEFT JOIN Funcionario f ON f.nu_cnpj = s.nu_cnpj AND f.nu_cpffunc = s.nu_cpffunc AND (s.nu_matricula IS NULL OR f.nu_matricula = s.nu_matricula)
+  WHERE s.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR dt_ano = '' OR s.dt_ano = dt_ano)
+    AND (dt_anomes IS NULL OR dt_anomes = '' OR s.dt_anomes = dt_anomes)
+    AND (sq_solicitacao IS NULL OR sq_solicitacao = '' OR s.sq_solicitacao = sq_solicitacao)
+    AND (tp_status IS NULL OR tp_status = '' OR FIND_IN_SET(s.tp_status, REPLACE(tp_status, ';', ',')) > 0)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', s.sq_solicitacao, s.nm_destino, s.ds_motivo, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY s.sq_solicitacao;
+END$$
+
+-- Situação das solicitações: a solicitação dada; ou, pela viagem, as ligadas a ela (autorizadas) ou as que dela saíram (de volta a pendentes).
+DROP PROCEDURE IF EXISTS pd_Frota_AtualizaStatusSolicitacao$$
+CREATE PROCEDURE pd_Frota_AtualizaStatusSolicitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_viagem VARCHAR(20), IN tp_status VARCHAR(20), IN sq_solicitacao VARCHAR(20))
+BEGIN
+  IF sq_solicitacao IS NOT NULL AND sq_solicitacao <> '' THEN
+    UPDATE Solicitacao s SET s.tp_status = tp_status
+    WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.sq_solicitacao = sq_solicitacao;
+  ELSEIF tp_status = 'P' THEN
+    UPDATE Solicitacao s SET s.tp_status = 'P', s.sq_viagem = NULL
+    WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.sq_viagem = sq_viagem
+      AND NOT EXISTS (SELECT 1 FROM Solicitacao_viagem v WHERE v.nu_cnpj = s.nu_cnpj AND v.dt_ano = s.dt_ano AND v.sq_solicitacao = s.sq_solicitacao AND v.sq_viagem = sq_viagem);
+  ELSE
+    UPDATE Solicitacao s SET s.tp_status = tp_status, s.sq_viagem = sq_viagem
+    WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano
+      AND EXISTS (SELECT 1 FROM Solicitacao_viagem v WHERE v.nu_cnpj = s.nu_cnpj AND v.dt_ano = s.dt_ano AND v.sq_solicitacao = s.sq_solicitacao AND v.sq_viagem = sq_viagem);
+  END IF;
+END$$
+
+-- Viagens autorizadas (consulta de frmCadAutorizarViagem): o veículo, o condutor e a primeira solicitação; tp_status lista as situações das solicitações ('A;I').
+DROP PROCEDURE IF EXISTS pd_Frota_ConsViagem$$
+CREATE PROCEDURE pd_Frota_ConsViagem(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_status VARCHAR(20))
+BEGIN
+  SELECT v.sq_viagem, v.dt_ano, v.sq_veiculo, ve.nm_modelo, ve.nu_placa, v.km_saida, v.km_chegada, v.dt_saida, v.dt_chegada,
+         v.nu_cpffunc AS nu_cpfMotorista, v.nu_matricula AS nu_matriculaMotorista, f.nm_funcionario AS nm_condutor,
+         (SELECT MIN(sv.sq_solicitacao) FROM Solicitacao_viagem sv WHERE sv.nu_cnpj = v.nu_cnpj AND sv.dt_ano = v.dt_ano AND sv.sq_viagem = v.sq_viagem) AS sq_solicitacao
+  FROM Viagem v
+  LEFT JOIN Veiculo ve ON ve.nu_cnpj = v.nu_cnpj AND ve.sq_veiculo = v.sq_veiculo
+  LEFT JOIN Funcionario f ON f.nu_cnpj = v.nu_cnpj AND f.nu_cpffunc = v.nu_cpffunc AND (v.nu_matricula IS NULL OR f.nu_matricula = v.nu_matricula)
+  WHERE v.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR dt_ano = '' OR v.dt_ano = dt_ano)
+    AND (tp_status IS NULL OR tp_status = '' OR EXISTS (SELECT 1 FROM Solicitacao_viagem sv JOIN Solicitacao s ON s.nu_cnpj = sv.nu_cnpj AND s.dt_ano = sv.dt_ano AND s.sq_solicitacao = sv.sq_solicitacao
+                                                         WHERE sv.nu_cnpj = v.nu_cnpj AND sv.dt_ano = v.dt_ano AND sv.sq_viagem = v.sq_viagem
+                                                           AND FIND_IN_SET(s.tp_status, REPLACE(tp_status, ';', ',')) > 0))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', v.sq_viagem, ve.nu_placa, ve.nm_modelo, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY v.dt_saida, v.sq_viagem;
+END$$
+
+-- Solicitações de uma viagem (os itens de frmCadAutorizarViagem), nas colunas da tabela que a tela monta.
+DROP PROCEDURE IF EXISTS pd_Frota_ConsSolicitacaoViagem$$
+CREATE PROCEDURE pd_Frota_ConsSolicitacaoViagem(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_viagem VARCHAR(20))
+BEGIN
+  SELECT s.nu_cnpj, s.dt_ano, s.dt_anomes AS dt_anoMes, s.nu_cpffunc AS nu_cpfSolicitante, s.nu_matricula AS nu_matriculaSolicitante,
+         CAST(s.sq_solicitacao AS CHAR) AS sq_solicitacao, f.nm_funcionario AS nm_solicitante, s.nm_destino, s.ds_motivo,
+         DATE_FORMAT(s.dt_viagem, '%d/%m/%Y %H:%i') AS dt_viagem, DATE_FORMAT(s.dt_solicitacao, '%d/%m/%Y %H:%i') AS dt_solicitacao, s.tp_status
+  FROM Solicitacao_viagem sv
+  JOIN Solicitacao s ON s.nu_cnpj = sv.nu_cnpj AND s.dt_ano = sv.dt_ano AND s.sq_solicitacao = sv.sq_solicitacao
+  LEFT JOIN Funcionario f ON f.nu_cnpj = s.nu_cnpj AND f.nu_cpffunc = s.nu_cpffunc AND (s.nu_matricula IS NULL OR f.nu_matricula = s.nu_matricula)
+  WHERE sv.nu_cnpj = nu_cnpj AND sv.dt_ano = dt_ano AND sv.sq_viagem = sq_viagem
+  ORDER BY s.sq_solicitacao;
+END$$
+
+-- Exclui a viagem: as solicitações voltam a pendentes e saem da viagem.
+DROP PROCEDURE IF EXISTS pd_Frota_ExcluirSolicitacaoViagem$$
+CREATE PROCEDURE pd_Frota_ExcluirSolicitacaoViagem(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_viagem VARCHAR(20))
+BEGIN
+  UPDATE Solicitacao s SET s.tp_status = 'P', s.sq_viagem = NULL
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano
+    AND EXISTS (SELECT 1 FROM Solicitacao_viagem v WHERE v.nu_cnpj = s.nu_cnpj AND v.dt_ano = s.dt_ano AND v.sq_solicitacao = s.sq_solicitacao AND v.sq_viagem = sq_viagem);
+  DELETE sv FROM Solicitacao_viagem sv WHERE sv.nu_cnpj = nu_cnpj AND sv.dt_ano = dt_ano AND sv.sq_viagem = sq_viagem;
+  DELETE v FROM Viagem v WHERE v.nu_cnpj = nu_cnpj AND v.dt_ano = dt_ano AND v.sq_viagem = sq_viagem;
+  SELECT ROW_COUNT() AS nu_excluidos;
+END$$
+
+-- Termo de autorização de viagem (relTermoAutorizacaoViagem.frx): a viagem da solicitação com o veículo, o condutor e cada solicitação.
+DROP PROCEDURE IF EXISTS pd_Frota_RelTermoAutorizacaoViagem$$
+CREATE PROCEDURE pd_Frota_RelTermoAutorizacaoViagem(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_solicitacao VARCHAR(20))
+BEGIN
+  SELECT v.sq_viagem, v.dt_saida, v.km_saida, ve.nu_placa, ve.nm_modelo, fc.nm_funcionario AS nm_condutor,
+         s.sq_solicitacao, fs.nm_funcionario AS nm_solicitante, s.nm_destino, s.ds_motivo, s.dt_viagem
+  FROM Solicitacao x
+  JOIN Viagem v ON v.nu_cnpj = x.nu_cnpj AND v.dt_ano = x.dt_ano AND v.sq_viagem = x.sq_viagem
+  JOIN Solicitacao_viagem sv ON sv.nu_cnpj = v.nu_cnpj AND sv.dt_ano = v.dt_ano AND sv.sq_viagem = v.sq_viagem
+  JOIN Solicitacao s ON s.nu_cnpj = sv.nu_cnpj AND s.dt_ano = sv.dt_ano AND s.sq_solicitacao = sv.sq_solicitacao
+  LEFT JOIN Veiculo ve ON ve.nu_cnpj = v.nu_cnpj AND ve.sq_veiculo = v.sq_veiculo
+  LEFT JOIN Funcionario fc ON fc.nu_cnpj = v.nu_cnpj AND fc.nu_cpffunc = v.nu_cpffunc AND (v.nu_matricula IS NULL OR fc.nu_matricula = v.nu_matricula)
+  LEFT JOIN Funcionario fs ON fs.nu_cnpj = s.nu_cnpj AND fs.nu_cpffunc = s.nu_cpffunc AND (s.nu_matricula IS NULL OR fs.nu_matricula = s.nu_matricula)
+  WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = dt_ano AND x.sq_solicitacao = sq_solicitacao
+  ORDER BY s.sq_solicitacao;
+END$$
+
+-- Fornecedores e credores (frmCadFornecedor, FornecedorCredor.*Completo): o cadastro com o nome do município; pela busca ou pelo CPF/CNPJ.
+DROP PROCEDURE IF EXISTS pd_ConsFornecedor_credor$$
+CREATE PROCEDURE pd_ConsFornecedor_credor(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cnpjCpfForneCredor VARCHAR(20))
+BEGIN
+  SELECT f.*, m.nm_municipio AS nm_cidade
+  FROM Fornecedor_credor f
+  LEFT JOIN Municipio m ON m.cd_municipio = f.cd_municipio
+  WHERE f.nu_cnpj = nu_cnpj
+    AND (nu_cnpjCpfForneCredor IS NULL OR nu_cnpjCpfForneCredor = '' OR f.nu_cnpjcpffornecredor = nu_cnpjCpfForneCredor)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', f.nu_cnpjcpffornecredor, f.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_fornecredor;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ConsCertidaoFornecedor$$
+CREATE PROCEDURE pd_ConsCertidaoFornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  SELECT c.*, t.nm_tipocertidao AS nm_tipoCertidao
+  FROM Certidao_fornecedor c
+  LEFT JOIN Tipo_certidao t ON t.tp_certidao = c.tp_certidao AND t.sg_uf = c.sg_uf
+  WHERE c.nu_cnpj = nu_cnpj AND c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor
+  ORDER BY c.sq_certidao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ConsCnaeFornecedor$$
+CREATE PROCEDURE pd_ConsCnaeFornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  SELECT c.nu_cnpj, c.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, c.cd_cnae, n.nm_cnae, c.dt_desativacao
+  FROM Cnae_fornecedor c
+  LEFT JOIN Cnae n ON n.cd_cnae = c.cd_cnae
+  WHERE c.nu_cnpj = nu_cnpj AND c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor
+  ORDER BY c.cd_cnae;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ListContaCorrenteFornecedor$$
+CREATE PROCEDURE pd_ListContaCorrenteFornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  SELECT c.*, b.nm_banco
+  FROM Conta_corrente_fornecedor c
+  LEFT JOIN Banco b ON b.cd_banco = c.cd_banco
+  WHERE c.nu_cnpj = nu_cnpj AND c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND c.dt_desativacao IS NULL
+  ORDER BY c.cd_banco, c.cd_agencia, c.nu_contacorrente;
+END$$
+
+-- Usuários do portal do fornecedor: o portal não guarda usuários neste banco; a lista vem vazia, nas colunas da grade.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsUsuariosPortalFornecedor$$
+CREATE PROCEDURE pd_Contabilidade_ConsUsuariosPortalFornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  SELECT f.nu_cpfresp AS nu_cpf, f.nm_responsavel AS nm_usuario, f.nu_telefone, f.ds_email, f.nu_rgresp AS nu_rg,
+         CAST(NULL AS DATETIME) AS dt_emissaoRG, f.sg_orgexped AS sg_orgExped, CAST(NULL AS CHAR) AS img, FALSE AS fl_ativo
+  FROM Fornecedor_credor f
+  WHERE 1 = 0 AND f.nu_cnpj = nu_cnpj AND f.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+END$$
+
+-- O fornecedor da unidade nos seus fundos (unidades de nu_cnpjsuperior = nu_cnpj), com as certidões, CNAEs e contas.
+DROP PROCEDURE IF EXISTS pd_SalvarFornecedorNosFundos$$
+CREATE PROCEDURE pd_SalvarFornecedorNosFundos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  DELETE f FROM Fornecedor_credor f JOIN Unid_gestora u ON u.nu_cnpj = f.nu_cnpj AND u.nu_cnpjsuperior = nu_cnpj WHERE f.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+  DELETE f FROM Certidao_fornecedor f JOIN Unid_gestora u ON u.nu_cnpj = f.nu_cnpj AND u.nu_cnpjsuperior = nu_cnpj WHERE f.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+  DELETE f FROM Cnae_fornecedor f JOIN Unid_gestora u ON u.nu_cnpj = f.nu_cnpj AND u.nu_cnpjsuperior = nu_cnpj WHERE f.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+  DELETE f FROM Conta_corrente_fornecedor f JOIN Unid_gestora u ON u.nu_cnpj = f.nu_cnpj AND u.nu_cnpjsuperior = nu_cnpj WHERE f.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+  INSERT INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor, nu_rg, ds_endereco, nu_endereco, ds_complemento, nm_bairro, sg_uf, cd_municipio, nu_cep, nu_telefone, nu_fax, ds_email, nu_ie, nu_im, cd_atividade, tp_servico, cd_banco, cd_agencia, nu_contacorrente, nm_responsavel, nu_cpfresp, nu_rgresp, fl_simples, cd_cnae1, cd_cnae2, cd_cnae3, cd_cnae4, fl_eppme, nu_pispasep, sg_orgexped, fl_oscipong, dt_desativacao, nu_tipooperacao)
+  SELECT u.nu_cnpj, t.nu_cnpjcpffornecredor, t.nm_fornecredor, t.nu_rg, t.ds_endereco, t.nu_endereco, t.ds_complemento, t.nm_bairro, t.sg_uf, t.cd_municipio, t.nu_cep, t.nu_telefone, t.nu_fax, t.ds_email, t.nu_ie, t.nu_im, t.cd_atividade, t.tp_servico, t.cd_banco, t.cd_agencia, t.nu_contacorrente, t.nm_responsavel, t.nu_cpfresp, t.nu_rgresp, t.fl_simples, t.cd_cnae1, t.cd_cnae2, t.cd_cnae3, t.cd_cnae4, t.fl_eppme, t.nu_pispasep, t.sg_orgexped, t.fl_oscipong, t.dt_desativacao, t.nu_tipooperacao
+  FROM Fornecedor_credor t JOIN Unid_gestora u ON u.nu_cnpjsuperior = t.nu_cnpj
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+  INSERT INTO Certidao_fornecedor (nu_cnpj, nu_cnpjcpffornecredor, nu_certidao, sg_uf, tp_certidao, dt_emissao, dt_validade, sq_certidao)
+  SELECT u.nu_cnpj, c.nu_cnpjcpffornecredor, c.nu_certidao, c.sg_uf, c.tp_certidao, c.dt_emissao, c.dt_validade, c.sq_certidao
+  FROM Certidao_fornecedor c JOIN Unid_gestora u ON u.nu_cnpjsuperior = c.nu_cnpj WHERE c.nu_cnpj = nu_cnpj AND c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+  INSERT INTO Cnae_fornecedor (nu_cnpj, nu_cnpjcpffornecredor, cd_cnae, dt_desativacao)
+  SELECT u.nu_cnpj, c.nu_cnpjcpffornecredor, c.cd_cnae, c.dt_desativacao
+  FROM Cnae_fornecedor c JOIN Unid_gestora u ON u.nu_cnpjsuperior = c.nu_cnpj WHERE c.nu_cnpj = nu_cnpj AND c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+  INSERT INTO Conta_corrente_fornecedor (nu_cnpj, cd_banco, cd_agencia, nu_contacorrente, nu_tipooperacao, nu_cnpjcpffornecredor, dt_desativacao)
+  SELECT u.nu_cnpj, c.cd_banco, c.cd_agencia, c.nu_contacorrente, c.nu_tipooperacao, c.nu_cnpjcpffornecredor, c.dt_desativacao
+  FROM Conta_corrente_fornecedor c JOIN Unid_gestora u ON u.nu_cnpjsuperior = c.nu_cnpj WHERE c.nu_cnpj = nu_cnpj AND c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+END$$
+
+-- Exclui o fornecedor com as certidões, CNAEs e contas, na unidade e nos seus fundos.
+DROP PROCEDURE IF EXISTS pd_ExcluirFornecedorCredor$$
+CREATE PROCEDURE pd_ExcluirFornecedorCredor(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  DELETE c FROM Certidao_fornecedor c WHERE c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND (c.nu_cnpj = nu_cnpj OR c.nu_cnpj IN (SELECT u.nu_cnpj FROM Unid_gestora u WHERE u.nu_cnpjsuperior = nu_cnpj));
+  DELETE c FROM Cnae_fornecedor c WHERE c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND (c.nu_cnpj = nu_cnpj OR c.nu_cnpj IN (SELECT u.nu_cnpj FROM Unid_gestora u WHERE u.nu_cnpjsuperior = nu_cnpj));
+  DELETE c FROM Conta_corrente_fornecedor c WHERE c.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND (c.nu_cnpj = nu_cnpj OR c.nu_cnpj IN (SELECT u.nu_cnpj FROM Unid_gestora u WHERE u.nu_cnpjsuperior = nu_cnpj));
+  DELETE f FROM Fornecedor_credor f WHERE f.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND (f.nu_cnpj = nu_cnpj OR f.nu_cnpj IN (SELECT u.nu_cnpj FROM Unid_gestora u WHERE u.nu_cnpjsuperior = nu_cnpj));
+END$$
+
+-- Certificado de Registro Cadastral do fornecedor (relNotaFornecedor.frx): o cadastro com o município, a atividade e o serviço.
+DROP PROCEDURE IF EXISTS pd_RelNotaFornecedor$$
+CREATE PROCEDURE pd_RelNotaFornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  SELECT f.*, m.nm_municipio AS nm_cidade, a.nm_atividade, t.nm_tipoServico
+  FROM Fornecedor_credor f
+  LEFT JOIN Municipio m ON m.cd_municipio = f.cd_municipio
+  LEFT JOIN Atividade_economica a ON a.cd_atividade = f.cd_atividade
+  LEFT JOIN Tipo_servico t ON t.tp_servico = f.tp_servico
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor;
+END$$
+
+-- Ordenadores e responsáveis da unidade no exercício (frmCadOrdenador, lista de ordenadores de FrmCadOrgao): com o nome, o tipo e as datas da gestão.
+DROP PROCEDURE IF EXISTS pd_ConsOrdenador$$
+CREATE PROCEDURE pd_ConsOrdenador(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20))
+BEGIN
+  SELECT o.nu_cnpj, o.dt_ano, o.nu_cpffunc AS nu_cpfFunc, o.nu_matricula, f.nm_funcionario, o.tp_responsavel, t.nm_tiporesponsavel AS nm_tipoResponsavel,
+         DATE_FORMAT(o.dt_iniciogestao, '%d/%m/%Y') AS dt_inicioGestao, DATE_FORMAT(o.dt_fimgestao, '%d/%m/%Y') AS dt_fimGestao,
+         IF(o.fl_responsavelsd, 'True', 'False') AS fl_ResponsavelSd, o.cd_orgaos, o.cd_unidorcamentarias AS cd_unidOrcamentarias,
+         o.im_assinatura AS im_assinaturaPrefeito
+  FROM Ordenador o
+  LEFT JOIN Funcionario f ON f.nu_cnpj = o.nu_cnpj AND f.nu_cpffunc = o.nu_cpffunc AND f.nu_matricula = o.nu_matricula
+  LEFT JOIN Tipo_responsavel t ON t.tp_responsavel = o.tp_responsavel
+  WHERE o.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR dt_ano = '' OR o.dt_ano = dt_ano)
+    AND (nu_cpfFunc IS NULL OR nu_cpfFunc = '' OR o.nu_cpffunc = nu_cpfFunc)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', o.nu_cpffunc, o.nu_matricula, f.nm_funcionario, t.nm_tiporesponsavel) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_funcionario;
+END$$
+
+-- Órgãos com as suas unidades orçamentárias no exercício (Orgao.ConsultarOrgaoUnidOrcamentaria: as listas de marcar de frmCadOrdenador).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsultarOrgaoUnidOrcamentaria$$
+CREATE PROCEDURE pd_Contabilidade_ConsultarOrgaoUnidOrcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT o.cd_orgao, o.nm_orgao, u.cd_unidorcamentaria AS cd_unidOrcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria
+  FROM Orgao o
+  JOIN Unid_orcamentaria u ON u.nu_cnpj = o.nu_cnpj AND u.dt_ano = o.dt_ano AND u.cd_orgao = o.cd_orgao
+  WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano
+  ORDER BY o.cd_orgao, u.cd_unidorcamentaria;
+END$$
+
+-- Consulta genérica do funcionário (Funcionario.Consultar: o nome e a matrícula pelo CPF em frmCadOrdenador e nas telas de responsáveis).
+DROP PROCEDURE IF EXISTS pc_Funcionario$$
+CREATE PROCEDURE pc_Funcionario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN nm_funcionario VARCHAR(255), IN cd_cargo VARCHAR(255), IN fl_situacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Funcionario t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
+    AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+    AND (nm_funcionario IS NULL OR t.nm_funcionario = nm_funcionario)
+    AND (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
+    AND (fl_situacao IS NULL OR t.fl_situacao = ix_bit(fl_situacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cpffunc, t.nu_matricula, t.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.nu_cpffunc, t.nu_matricula;
+END$$
+
+-- Km dos abastecimentos do veículo em volta de uma data (frmCadAbastecimentoVeiculo): a maior antes (ou a km inicial do veículo) e a menor depois, sem o próprio abastecimento.
+DROP PROCEDURE IF EXISTS pd_Frota_ObterUltimaKmVeiculoAbastecimento$$
+CREATE PROCEDURE pd_Frota_ObterUltimaKmVeiculoAbastecimento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_abastecimento INT, IN dt_abastecimento DATETIME, IN sq_veiculo INT)
+BEGIN
+  SELECT IFNULL((SELECT MAX(a.km_atual) FROM Abastecimento a
+                 WHERE a.nu_cnpj = nu_cnpj AND a.sq_veiculo = sq_veiculo AND a.dt_abastecimento <= dt_abastecimento
+                   AND (sq_abastecimento IS NULL OR sq_abastecimento = 0 OR a.sq_abastecimento <> sq_abastecimento)),
+                (SELECT v.km_inicial FROM Veiculo v WHERE v.nu_cnpj = nu_cnpj AND v.sq_veiculo = sq_veiculo)) AS km_ultima;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Frota_ObterProximaKmVeiculoAbastecimento$$
+CREATE PROCEDURE pd_Frota_ObterProximaKmVeiculoAbastecimento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_abastecimento INT, IN dt_abastecimento DATETIME, IN sq_veiculo INT)
+BEGIN
+  SELECT MIN(a.km_atual) AS km_proxima FROM Abastecimento a
+  WHERE a.nu_cnpj = nu_cnpj AND a.sq_veiculo = sq_veiculo AND a.dt_abastecimento > dt_abastecimento
+    AND (sq_abastecimento IS NULL OR sq_abastecimento = 0 OR a.sq_abastecimento <> sq_abastecimento);
+END$$
+
+-- Abastecimentos do exercício (consulta de frmCadAbastecimentoVeiculo): o veículo, o condutor, o posto, o centro de custo, o empenho e o valor
+-- (o número do empenho fica vazio enquanto o banco não tem a tabela Empenho).
+DROP PROCEDURE IF EXISTS pd_Frota_ConsultarCompleto$$
+CREATE PROCEDURE pd_Frota_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_abastecimento VARCHAR(20), IN sq_veiculo VARCHAR(20))
+BEGIN
+  SELECT a.sq_abastecimento, a.dt_ano, a.sq_veiculo, v.nm_modelo, v.nu_placa, v.tp_combustivel AS tp_combustivelVeiculo,
+         a.nu_cpffunc AS nu_cpfFunc, f.nm_funcionario, a.nu_matricula, IF(a.fl_completartanque, 'True', 'False') AS fl_completarTanque,
+         DATE_FORMAT(a.dt_abastecimento, '%d/%m/%Y') AS dt_abastecimento, a.km_atual, a.cd_centrocusto AS cd_centroCusto, c.nm_centrocusto,
+         a.dt_anoempenho AS dt_anoEmpenho, a.sq_empenho, CAST(NULL AS CHAR) AS nu_empenho, a.qt_abastecimento, a.tp_combustivel AS tp_combustivelAbastecimento,
+         a.vl_unitario, a.vl_ajuste, ROUND(IFNULL(a.qt_abastecimento, 0) * IFNULL(a.vl_unitario, 0) + IFNULL(a.vl_ajuste, 0), 2) AS vl_abastecimento,
+         a.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, fc.nm_fornecredor AS nm_forneCredor
+  FROM Abastecimento a
+  LEFT JOIN Veiculo v ON v.nu_cnpj = a.nu_cnpj AND v.sq_veiculo = a.sq_veiculo
+  LEFT JOIN Funcionario f ON f.nu_cnpj = a.nu_cnpj AND f.nu_cpffunc = a.nu_cpffunc AND (a.nu_matricula IS NULL OR a.nu_matricula = '' OR f.nu_matricula = a.nu_matricula)
+  LEFT JOIN Centro_custo c ON c.nu_cnpj = a.nu_cnpj AND c.cd_centrocusto = a.cd_centrocusto
+  LEFT JOIN Fornecedor_credor fc ON fc.nu_cnpj = a.nu_cnpj AND fc.nu_cnpjcpffornecredor = a.nu_cnpjcpffornecredor
+  WHERE a.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR dt_ano = '' OR a.dt_ano = dt_ano)
+    AND (sq_abastecimento IS NULL OR sq_abastecimento = '' OR a.sq_abastecimento = sq_abastecimento)
+    AND (sq_veiculo IS NULL OR sq_veiculo = '' OR a.sq_veiculo = sq_veiculo)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.sq_abastecimento, v.nu_placa, v.nm_modelo, f.nm_funcionario, fc.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY a.dt_abastecimento, a.sq_abastecimento;
+END$$
+
 DELIMITER ;
