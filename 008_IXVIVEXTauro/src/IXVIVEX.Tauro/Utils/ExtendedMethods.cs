@@ -8,14 +8,14 @@ namespace _ixvivex.Tauro.Utils
     public static class ExtendedMethods
     {
         /// <summary>
-        /// Tira a máscara do texto (pontos, traços, barras, parênteses, dois-pontos, sublinhados e espaços).
+        /// Tira a máscara do texto (pontos, traços, barras, parênteses, dois-pontos e espaços).
         /// </summary>
         public static string RemoveMask(this string texto)
         {
             if (texto == null) return string.Empty;
             StringBuilder sb = new StringBuilder(texto.Length);
             foreach (char c in texto)
-                if (".-/()_: ".IndexOf(c) < 0) sb.Append(c);
+                if (".-/(): ".IndexOf(c) < 0) sb.Append(c);
             return sb.ToString();
         }
 
