@@ -1,5 +1,22 @@
 -- Licitação e contratos (LIC) e Processo/protocolo (PRO): procedimentos pd_ das telas, procedimentos genéricos que
 -- faltam em 20_procs_*.sql, colunas que faltam às tabelas e a carga das tabelas de apoio que os cadastros leem.
+-- Partes envolvidas (interessados) dos processos: um órgão e unidade, um fornecedor/credor ou um funcionário
+CREATE TABLE IF NOT EXISTS Interessado (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_interessado INT NOT NULL,
+  dt_ano VARCHAR(20) NULL,
+  cd_orgao VARCHAR(60) NULL,
+  cd_unidorcamentaria VARCHAR(60) NULL,
+  fl_orgao TINYINT(1) NULL,
+  nm_fornecredor VARCHAR(255) NULL,
+  nm_orgao VARCHAR(255) NULL,
+  nm_unidorcamentaria VARCHAR(255) NULL,
+  nu_cnpjcpffornecredor VARCHAR(20) NULL,
+  nu_cpffunc VARCHAR(30) NULL,
+  nu_matricula VARCHAR(255) NULL,
+  PRIMARY KEY (nu_cnpj, sq_interessado)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
 DELIMITER $$
 
 -- ---------------------------------------------------------------------------------------------------------------
@@ -351,6 +368,85 @@ BEGIN
   LEFT JOIN Documento_exigido e ON e.nu_cnpj = d.nu_cnpj AND e.sq_documento = d.sq_documento
   WHERE d.nu_cnpj = nu_cnpj AND d.sq_solicitacao = sq_solicitacao
   ORDER BY d.sq_documento;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Processo/protocolo: partes envolvidas
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pi_Interessado$$
+CREATE PROCEDURE pi_Interessado(INOUT sq_interessado INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_unidorcamentaria VARCHAR(60), IN fl_orgao TINYINT(1), IN nm_fornecredor VARCHAR(255), IN nm_orgao VARCHAR(255), IN nm_unidorcamentaria VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(20), IN nu_cpffunc VARCHAR(30), IN nu_matricula VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_interessado, 0) <= 0 THEN
+    SELECT IFNULL(MAX(t.sq_interessado), 0) + 1 INTO sq_interessado FROM Interessado t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Interessado (sq_interessado, nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, fl_orgao, nm_fornecredor, nm_orgao, nm_unidorcamentaria, nu_cnpjcpffornecredor, nu_cpffunc, nu_matricula)
+  VALUES (sq_interessado, nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, fl_orgao, nm_fornecredor, nm_orgao, nm_unidorcamentaria, nu_cnpjcpffornecredor, nu_cpffunc, nu_matricula);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Interessado$$
+CREATE PROCEDURE pa_Interessado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_interessado INT, IN cd_orgao VARCHAR(60), IN cd_unidorcamentaria VARCHAR(60), IN fl_orgao TINYINT(1), IN nm_fornecredor VARCHAR(255), IN nm_orgao VARCHAR(255), IN nm_unidorcamentaria VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(20), IN nu_cpffunc VARCHAR(30), IN nu_matricula VARCHAR(255))
+BEGIN
+  UPDATE Interessado t SET
+    t.dt_ano = dt_ano,
+    t.cd_orgao = cd_orgao,
+    t.cd_unidorcamentaria = cd_unidorcamentaria,
+    t.fl_orgao = fl_orgao,
+    t.nm_fornecredor = nm_fornecredor,
+    t.nm_orgao = nm_orgao,
+    t.nm_unidorcamentaria = nm_unidorcamentaria,
+    t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor,
+    t.nu_cpffunc = nu_cpffunc,
+    t.nu_matricula = nu_matricula
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_interessado = sq_interessado;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Interessado$$
+CREATE PROCEDURE pe_Interessado(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_interessado VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL AND sq_interessado IS NOT NULL THEN
+    DELETE t FROM Interessado t WHERE t.nu_cnpj = nu_cnpj AND t.sq_interessado = sq_interessado;
+  END IF;
+END$$
+
+-- Partes envolvidas com o nome (o do órgão, do fornecedor ou do funcionário, gravado com elas)
+DROP PROCEDURE IF EXISTS pd_Processo_ConsultarInteressados$$
+CREATE PROCEDURE pd_Processo_ConsultarInteressados(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_interessado VARCHAR(255), IN busca VARCHAR(255))
+BEGIN
+  SELECT i.nu_cnpj, i.sq_interessado, i.dt_ano, IFNULL(i.fl_orgao, 0) + 0 AS fl_orgao,
+         IFNULL(i.nu_cnpjcpffornecredor, i.nu_cpffunc) AS nu_cnpjcpffornecredor,
+         CASE WHEN i.fl_orgao = 1 THEN CONCAT_WS(' - ', i.nm_orgao, i.nm_unidorcamentaria) ELSE i.nm_fornecredor END AS nm_forneCredor,
+         i.cd_orgao, i.nm_orgao, i.cd_unidorcamentaria, i.nm_unidorcamentaria AS nm_unidOrcamentaria, i.nu_cpffunc, i.nu_matricula
+  FROM Interessado i
+  WHERE i.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_interessado, '') IN ('', '0', '-1') OR i.sq_interessado = sq_interessado)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', i.nu_cnpjcpffornecredor, i.nu_cpffunc, i.nm_fornecredor, i.nm_orgao, i.nm_unidorcamentaria) LIKE CONCAT('%', busca, '%'))
+  ORDER BY nm_forneCredor;
+END$$
+
+-- A parte (funcionário, fornecedor ou órgão e unidade) já está cadastrada
+DROP FUNCTION IF EXISTS pd_Processo_ExisteFornecedor$$
+CREATE FUNCTION pd_Processo_ExisteFornecedor(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_interessado VARCHAR(255), nu_cpfFunc VARCHAR(255), nu_matricula VARCHAR(255), nu_cnpjCpfForneCredor VARCHAR(255), cd_orgao VARCHAR(255), cd_unidOrcamentaria VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Interessado i
+                 WHERE i.nu_cnpj = nu_cnpj
+                   AND (IFNULL(sq_interessado, '') IN ('', '0', '-1') OR i.sq_interessado <> sq_interessado)
+                   AND (IFNULL(nu_cpfFunc, '') = '' OR (i.nu_cpffunc = nu_cpfFunc AND IFNULL(i.nu_matricula, '') = IFNULL(nu_matricula, '')))
+                   AND (IFNULL(nu_cnpjCpfForneCredor, '') = '' OR i.nu_cnpjcpffornecredor = nu_cnpjCpfForneCredor)
+                   AND (IFNULL(cd_orgao, '') = '' OR (i.cd_orgao = cd_orgao AND IFNULL(i.cd_unidorcamentaria, '') = IFNULL(cd_unidOrcamentaria, '')))
+                   AND (IFNULL(nu_cpfFunc, '') <> '' OR IFNULL(nu_cnpjCpfForneCredor, '') <> '' OR IFNULL(cd_orgao, '') <> ''));
+END$$
+
+-- Fornecedores e credores que podem ser parte envolvida
+DROP PROCEDURE IF EXISTS pd_processo_obterParteEnvolvida$$
+CREATE PROCEDURE pd_processo_obterParteEnvolvida(IN nu_cnpj VARCHAR(255), IN busca VARCHAR(255))
+BEGIN
+  SELECT f.nu_cnpjcpffornecredor, f.nm_fornecredor
+  FROM Fornecedor_credor f
+  WHERE f.nu_cnpj = nu_cnpj AND f.dt_desativacao IS NULL
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cnpjcpffornecredor, f.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_fornecredor;
 END$$
 
 DELIMITER ;

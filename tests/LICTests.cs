@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -400,6 +401,47 @@ namespace Contabilis.Tests
                 Assert.Equal("Pedido de alvará de construção", Controle<Control>(tela, "txtSolicitacao").Text);
                 Assert.Equal(2, Controle<DataGridView>(tela, "gvRoteiro").Rows.Count);
                 Assert.Equal("Cópia do RG", Controle<DataGridView>(tela, "gvDocumento").Rows[0].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).First(v => v == "Cópia do RG"));
+                FecharTela(tela);
+            }
+            finally
+            {
+                LimparEstrutura();
+                Fechar(principal);
+            }
+        }
+
+        [Fact]
+        public void ParteEnvolvida_FornecedorGravadoEAchadoENaoRepetido()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarFornecedorELicitacao();
+                Executar("DELETE FROM Interessado WHERE nu_cnpj = '" + CNPJ + "'");
+                // a janela principal abre o cadastro como diálogo (btnItemOrgaoExterno); aqui ele é mostrado para ser preenchido
+                frmCadInteressado tela = new frmCadInteressado(false);
+                tela.Show();
+                Processar(100);
+                Clicar(tela, "btnIncluir");
+                Controle<RadioButton>(tela, "rdFornecedor").Checked = true;
+                Escolher(tela, "dlFornecedor", "33444555000166");
+                Clicar(tela, "btnGravar");
+
+                DataTable parte = Consultar("SELECT * FROM Interessado WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(parte.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal("33444555000166", parte.Rows[0]["nu_cnpjcpffornecredor"]);
+                Assert.Equal("Construtora Exemplo Ltda", parte.Rows[0]["nm_fornecredor"]);
+                Assert.Equal(false, parte.Rows[0]["fl_orgao"]);
+
+                Assert.Equal(1, Buscar(tela, "Construtora"));
+                Assert.True(Controle<RadioButton>(tela, "rdFornecedor").Checked);
+                Assert.Equal("33444555000166", Controle<DataList>(tela, "dlFornecedor").SelectedValue);
+
+                // a mesma parte não é cadastrada duas vezes
+                Hashtable filtro = new Hashtable { { "nu_cnpj", CNPJ }, { "nu_cnpjCpfForneCredor", "33444555000166" } };
+                Assert.True(new Interessado { NuCnpj = CNPJ }.ExisteFornecedor(filtro));
+                filtro["nu_cnpjCpfForneCredor"] = "99888777000166";
+                Assert.False(new Interessado { NuCnpj = CNPJ }.ExisteFornecedor(filtro));
                 FecharTela(tela);
             }
             finally
