@@ -449,6 +449,66 @@ BEGIN
   ORDER BY f.nm_fornecredor;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Processo/protocolo: setores de atendimento (1 ao cidadão / e-SIC, 2 ao fornecedor)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Setor pelo número, com o órgão e a unidade da estrutura mais recente e o responsável
+DROP PROCEDURE IF EXISTS pd_Global_ObterSetor$$
+CREATE PROCEDURE pd_Global_ObterSetor(IN nu_setor VARCHAR(255), IN nu_cnpj VARCHAR(255), IN busca VARCHAR(255))
+BEGIN
+  SELECT s.sq_setor, s.nu_setor, s.nm_setor, e.cd_orgao, o.nm_orgao, e.cd_unidorcamentaria AS cd_unidOrcamentaria,
+         u.nm_unidorcamentaria AS nm_unidOrcamentaria, s.nu_cpffunc IS NOT NULL AS fl_responsavelSetor, s.nu_cpffunc, s.nu_matricula,
+         NULL AS nm_funcionario
+  FROM Setor s
+  LEFT JOIN Setor_orgao_unid_orcamentaria e ON e.nu_cnpj = s.nu_cnpj AND e.sq_setor = s.sq_setor
+        AND e.dt_ano = (SELECT MAX(x.dt_ano) FROM Setor_orgao_unid_orcamentaria x WHERE x.nu_cnpj = s.nu_cnpj AND x.sq_setor = s.sq_setor)
+  LEFT JOIN Orgao o ON o.nu_cnpj = e.nu_cnpj AND o.dt_ano = e.dt_ano AND o.cd_orgao = e.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = e.nu_cnpj AND u.dt_ano = e.dt_ano AND u.cd_unidorcamentaria = e.cd_unidorcamentaria
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_desativacao IS NULL
+    AND (IFNULL(nu_setor, '') = '' OR s.nu_setor = nu_setor)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', s.nu_setor, s.nm_setor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY s.nu_setor;
+END$$
+
+-- Os setores de atendimento da unidade gestora, com os dados do setor
+DROP PROCEDURE IF EXISTS pd_Global_ObterSetorAtendimento$$
+CREATE PROCEDURE pd_Global_ObterSetorAtendimento(IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT a.nu_cnpj, a.sq_tipoatendimento, a.sq_setor, s.nu_setor, s.nm_setor, e.cd_orgao, o.nm_orgao,
+         e.cd_unidorcamentaria AS cd_unidOrcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria, a.dt_desativacao
+  FROM Setor_atendimento a
+  JOIN Setor s ON s.nu_cnpj = a.nu_cnpj AND s.sq_setor = a.sq_setor
+  LEFT JOIN Setor_orgao_unid_orcamentaria e ON e.nu_cnpj = s.nu_cnpj AND e.sq_setor = s.sq_setor
+        AND e.dt_ano = (SELECT MAX(x.dt_ano) FROM Setor_orgao_unid_orcamentaria x WHERE x.nu_cnpj = s.nu_cnpj AND x.sq_setor = s.sq_setor)
+  LEFT JOIN Orgao o ON o.nu_cnpj = e.nu_cnpj AND o.dt_ano = e.dt_ano AND o.cd_orgao = e.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = e.nu_cnpj AND u.dt_ano = e.dt_ano AND u.cd_unidorcamentaria = e.cd_unidorcamentaria
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_desativacao IS NULL
+  ORDER BY a.sq_tipoatendimento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Global_ExcluirSetorAtendimento$$
+CREATE PROCEDURE pd_Global_ExcluirSetorAtendimento(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
+BEGIN
+  DELETE a FROM Setor_atendimento a WHERE a.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Global_InserirSetorAtendimento$$
+CREATE PROCEDURE pd_Global_InserirSetorAtendimento(IN nu_cnpj VARCHAR(255), IN sq_setor VARCHAR(255), IN sq_tipoatendimento VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  INSERT INTO Setor_atendimento (nu_cnpj, sq_setor, sq_tipoatendimento, dt_desativacao)
+  VALUES (nu_cnpj, sq_setor, sq_tipoatendimento, ix_data(dt_desativacao));
+END$$
+
+-- O setor tem responsável (uma linha quando tem)
+DROP PROCEDURE IF EXISTS pd_Global_ExisteResponsavel$$
+CREATE PROCEDURE pd_Global_ExisteResponsavel(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_setor VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_unidOrcamentaria VARCHAR(255))
+BEGIN
+  SELECT s.sq_setor, s.nu_cpffunc, s.nu_matricula
+  FROM Setor s
+  WHERE s.nu_cnpj = nu_cnpj AND s.sq_setor = sq_setor AND IFNULL(s.nu_cpffunc, '') <> '';
+END$$
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------------------------

@@ -451,6 +451,41 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void SetorAtendimento_SoSetorComResponsavelGravadoERelido()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarEstrutura();
+                Executar("UPDATE Setor SET nu_cpffunc = '00000000191' WHERE nu_cnpj = '" + CNPJ + "' AND sq_setor = 2; DELETE FROM Setor_atendimento WHERE nu_cnpj = '" + CNPJ + "'");
+                frmSetorAtendimento tela = Abrir(new frmSetorAtendimento());
+                // o setor 1 não tem responsável: a tela não grava
+                Escolher(tela, "dlSetorCidadao", "1");
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnOk").PerformClick());
+                Assert.Contains(avisos, a => a.Contains("Defina um responsável para o setor Protocolo Geral."));
+                Assert.Equal(0, Consultar("SELECT * FROM Setor_atendimento WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+
+                Escolher(tela, "dlSetorCidadao", "2");
+                Escolher(tela, "dlSetorFornecedor", "2");
+                Responder(() => Controle<Button>(tela, "btnOk").PerformClick());
+                DataTable atendimento = Consultar("SELECT sq_setor, sq_tipoatendimento FROM Setor_atendimento WHERE nu_cnpj = '" + CNPJ + "' ORDER BY sq_tipoatendimento");
+                Assert.Equal(new[] { "2-1", "2-2" }, atendimento.Rows.Cast<DataRow>().Select(r => r["sq_setor"] + "-" + r["sq_tipoatendimento"]).ToArray());
+                Assert.True(tela.IsDisposed || !tela.Visible);
+
+                frmSetorAtendimento relida = Abrir(new frmSetorAtendimento());
+                Assert.Equal("2", Controle<DataList>(relida, "dlSetorCidadao").SelectedValue);
+                Assert.Equal("Secretaria de Obras", Controle<DataList>(relida, "dlSetorFornecedor").SelectedText);
+                Assert.Equal("02", Controle<DataList>(relida, "dlOrgaoEsic").SelectedValue);
+                FecharTela(relida);
+            }
+            finally
+            {
+                LimparEstrutura();
+                Fechar(principal);
+            }
+        }
+
         #endregion
 
         #region Contratos (LIC-10, LIC-11, LIC-12)
