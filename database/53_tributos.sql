@@ -1,0 +1,2150 @@
+-- Tributos (TRI): the generic pi_/pa_/pe_/pc_/_Existe procedures that the tax screens reach and database/20_procs_*.sql
+-- lacks (same pattern), then the custom pd_ procedures of the tax jobs, worked out from their callers (what they pass in,
+-- what they read out).
+-- Imóvel (cadastro imobiliário, class Imovel of 003): the table its pi_Imovel fills, which 10_tables lacks.
+CREATE TABLE IF NOT EXISTS Imovel (
+  sq_imovel INT NOT NULL,
+  nu_cnpj VARCHAR(20) NOT NULL,
+  cd_municipio VARCHAR(255) NULL,
+  cd_pais INT NULL,
+  ds_bairrocorrespondencia VARCHAR(255) NULL,
+  ds_complemento VARCHAR(255) NULL,
+  ds_complementocorrespondencia VARCHAR(255) NULL,
+  ds_logradourocorrespondencia VARCHAR(255) NULL,
+  ds_observacao VARCHAR(255) NULL,
+  dt_alteracao DATETIME NULL,
+  dt_construcao DATETIME NULL,
+  dt_desmembramento DATETIME NULL,
+  dt_remembramento DATETIME NULL,
+  fl_incidenciaimovel VARCHAR(255) NULL,
+  gd_fotoimovel VARCHAR(255) NULL,
+  nu_cepcorrespondencia VARCHAR(255) NULL,
+  nu_escritura VARCHAR(255) NULL,
+  nu_folhalivroregistro INT NULL,
+  nu_livroregistro VARCHAR(255) NULL,
+  nu_logradouro VARCHAR(255) NULL,
+  nu_logradourocorrespondencia VARCHAR(255) NULL,
+  nu_lote INT NULL,
+  nu_lotelogradouro VARCHAR(255) NULL,
+  nu_medidoragua VARCHAR(255) NULL,
+  nu_medidorenergia VARCHAR(255) NULL,
+  nu_publico VARCHAR(255) NULL,
+  nu_publicoanterior VARCHAR(255) NULL,
+  nu_quadralogradouro VARCHAR(255) NULL,
+  nu_setorlogradouro VARCHAR(255) NULL,
+  nu_unidade INT NULL,
+  qt_arearural DOUBLE NULL,
+  sq_bairro INT NULL,
+  sq_cartorio INT NULL,
+  sq_condominio INT NULL,
+  sq_contribuinte INT NULL,
+  sq_contribuinteresponsavel INT NULL,
+  sq_distrito INT NULL,
+  sq_face INT NULL,
+  sq_logradouro INT NULL,
+  sq_loteamento INT NULL,
+  sq_quadra INT NULL,
+  sq_secao INT NULL,
+  sq_setor INT NULL,
+  sq_tipoimovel INT NULL,
+  tp_calculoarea VARCHAR(255) NULL,
+  vl_areaunidade DOUBLE NULL,
+  vl_imovelrural DOUBLE NULL,
+  dt_cadastro DATETIME NULL,
+  nu_latitude VARCHAR(255) NULL,
+  nu_longitude VARCHAR(255) NULL,
+  PRIMARY KEY (sq_imovel, nu_cnpj)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+DELIMITER $$
+
+-- Generic procedures
+
+DROP PROCEDURE IF EXISTS pi_Bairro$$
+CREATE PROCEDURE pi_Bairro(INOUT sq_bairro INT, IN nm_bairro VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_zona INT)
+BEGIN
+  IF IFNULL(sq_bairro, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_bairro), 0) + 1 INTO sq_bairro FROM Bairro t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Bairro (sq_bairro, nm_bairro, nu_cnpj, sq_zona)
+  VALUES (sq_bairro, nm_bairro, nu_cnpj, sq_zona);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Bairro$$
+CREATE PROCEDURE pa_Bairro(IN sq_bairro INT, IN nm_bairro VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_zona INT)
+BEGIN
+  UPDATE Bairro t SET
+    t.nm_bairro = nm_bairro,
+    t.sq_zona = sq_zona
+  WHERE t.sq_bairro = sq_bairro AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Bairro$$
+CREATE PROCEDURE pe_Bairro(IN sq_bairro VARCHAR(255), IN nm_bairro VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_zona VARCHAR(255))
+BEGIN
+  IF sq_bairro IS NOT NULL OR nm_bairro IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_zona IS NOT NULL THEN
+    DELETE t FROM Bairro t
+    WHERE (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
+      AND (nm_bairro IS NULL OR t.nm_bairro = nm_bairro)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_zona IS NULL OR t.sq_zona = sq_zona);
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Bairro_Existe$$
+CREATE FUNCTION pc_Bairro_Existe(sq_bairro VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Bairro t
+    WHERE (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Zona$$
+CREATE PROCEDURE pi_Zona(INOUT sq_zona INT, IN nu_cnpj VARCHAR(20), IN nm_zona VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_zona, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_zona), 0) + 1 INTO sq_zona FROM Zona t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Zona (sq_zona, nu_cnpj, nm_zona)
+  VALUES (sq_zona, nu_cnpj, nm_zona);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Zona$$
+CREATE PROCEDURE pa_Zona(IN sq_zona INT, IN nu_cnpj VARCHAR(20), IN nm_zona VARCHAR(255))
+BEGIN
+  UPDATE Zona t SET
+    t.nm_zona = nm_zona
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_zona = sq_zona;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Zona$$
+CREATE PROCEDURE pe_Zona(IN sq_zona VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_zona VARCHAR(255))
+BEGIN
+  IF sq_zona IS NOT NULL OR nu_cnpj IS NOT NULL OR nm_zona IS NOT NULL THEN
+    DELETE t FROM Zona t
+    WHERE (sq_zona IS NULL OR t.sq_zona = sq_zona)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nm_zona IS NULL OR t.nm_zona = nm_zona);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Zona$$
+CREATE PROCEDURE pc_Zona(IN busca VARCHAR(255), IN sq_zona VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_zona VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Zona t
+  WHERE (sq_zona IS NULL OR t.sq_zona = sq_zona)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_zona IS NULL OR t.nm_zona = nm_zona)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_zona, t.nm_zona) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_zona;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Zona_Existe$$
+CREATE FUNCTION pc_Zona_Existe(nu_cnpj VARCHAR(255), sq_zona VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Zona t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_zona IS NULL OR t.sq_zona = sq_zona));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Distrito$$
+CREATE PROCEDURE pi_Distrito(INOUT sq_distrito INT, IN nm_distrito VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  IF IFNULL(sq_distrito, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_distrito), 0) + 1 INTO sq_distrito FROM Distrito t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Distrito (sq_distrito, nm_distrito, nu_cnpj)
+  VALUES (sq_distrito, nm_distrito, nu_cnpj);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Distrito$$
+CREATE PROCEDURE pa_Distrito(IN sq_distrito INT, IN nm_distrito VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  UPDATE Distrito t SET
+    t.nm_distrito = nm_distrito
+  WHERE t.sq_distrito = sq_distrito AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Distrito$$
+CREATE PROCEDURE pe_Distrito(IN sq_distrito VARCHAR(255), IN nm_distrito VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF sq_distrito IS NOT NULL OR nm_distrito IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Distrito t
+    WHERE (sq_distrito IS NULL OR t.sq_distrito = sq_distrito)
+      AND (nm_distrito IS NULL OR t.nm_distrito = nm_distrito)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Distrito_Existe$$
+CREATE FUNCTION pc_Distrito_Existe(sq_distrito VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Distrito t
+    WHERE (sq_distrito IS NULL OR t.sq_distrito = sq_distrito)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Setor_municipio$$
+CREATE PROCEDURE pi_Setor_municipio(INOUT sq_setor INT, IN nm_setor VARCHAR(255), IN sq_distrito INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  IF IFNULL(sq_setor, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_setor), 0) + 1 INTO sq_setor FROM Setor_municipio t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Setor_municipio (sq_setor, nm_setor, sq_distrito, nu_cnpj)
+  VALUES (sq_setor, nm_setor, sq_distrito, nu_cnpj);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Setor_municipio$$
+CREATE PROCEDURE pa_Setor_municipio(IN sq_setor INT, IN nm_setor VARCHAR(255), IN sq_distrito INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  UPDATE Setor_municipio t SET
+    t.nm_setor = nm_setor,
+    t.sq_distrito = sq_distrito
+  WHERE t.sq_setor = sq_setor AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Setor_municipio$$
+CREATE PROCEDURE pe_Setor_municipio(IN sq_setor VARCHAR(255), IN nm_setor VARCHAR(255), IN sq_distrito VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF sq_setor IS NOT NULL OR nm_setor IS NOT NULL OR sq_distrito IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Setor_municipio t
+    WHERE (sq_setor IS NULL OR t.sq_setor = sq_setor)
+      AND (nm_setor IS NULL OR t.nm_setor = nm_setor)
+      AND (sq_distrito IS NULL OR t.sq_distrito = sq_distrito)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Setor_municipio_Existe$$
+CREATE FUNCTION pc_Setor_municipio_Existe(sq_setor VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Setor_municipio t
+    WHERE (sq_setor IS NULL OR t.sq_setor = sq_setor)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Quadra$$
+CREATE PROCEDURE pi_Quadra(INOUT sq_quadra INT, IN nm_quadra VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_quadra INT)
+BEGIN
+  IF IFNULL(sq_quadra, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_quadra), 0) + 1 INTO sq_quadra FROM Quadra t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Quadra (sq_quadra, nm_quadra, nu_cnpj, nu_quadra)
+  VALUES (sq_quadra, nm_quadra, nu_cnpj, nu_quadra);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Quadra$$
+CREATE PROCEDURE pa_Quadra(IN sq_quadra INT, IN nm_quadra VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_quadra INT)
+BEGIN
+  UPDATE Quadra t SET
+    t.nm_quadra = nm_quadra,
+    t.nu_quadra = nu_quadra
+  WHERE t.sq_quadra = sq_quadra AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Quadra$$
+CREATE PROCEDURE pe_Quadra(IN sq_quadra VARCHAR(255), IN nm_quadra VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_quadra VARCHAR(255))
+BEGIN
+  IF sq_quadra IS NOT NULL OR nm_quadra IS NOT NULL OR nu_cnpj IS NOT NULL OR nu_quadra IS NOT NULL THEN
+    DELETE t FROM Quadra t
+    WHERE (sq_quadra IS NULL OR t.sq_quadra = sq_quadra)
+      AND (nm_quadra IS NULL OR t.nm_quadra = nm_quadra)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_quadra IS NULL OR t.nu_quadra = nu_quadra);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Quadra$$
+CREATE PROCEDURE pc_Quadra(IN busca VARCHAR(255), IN sq_quadra VARCHAR(255), IN nm_quadra VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_quadra VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Quadra t
+  WHERE (sq_quadra IS NULL OR t.sq_quadra = sq_quadra)
+    AND (nm_quadra IS NULL OR t.nm_quadra = nm_quadra)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_quadra IS NULL OR t.nu_quadra = nu_quadra)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_quadra, t.nm_quadra) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_quadra, t.nu_cnpj;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Quadra_Existe$$
+CREATE FUNCTION pc_Quadra_Existe(sq_quadra VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Quadra t
+    WHERE (sq_quadra IS NULL OR t.sq_quadra = sq_quadra)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Secao$$
+CREATE PROCEDURE pi_Secao(INOUT sq_secao INT, IN nu_cnpj VARCHAR(20), IN nm_secao VARCHAR(255), IN nu_secao INT)
+BEGIN
+  IF IFNULL(sq_secao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_secao), 0) + 1 INTO sq_secao FROM Secao t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Secao (sq_secao, nu_cnpj, nm_secao, nu_secao)
+  VALUES (sq_secao, nu_cnpj, nm_secao, nu_secao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Secao$$
+CREATE PROCEDURE pa_Secao(IN sq_secao INT, IN nu_cnpj VARCHAR(20), IN nm_secao VARCHAR(255), IN nu_secao INT)
+BEGIN
+  UPDATE Secao t SET
+    t.nm_secao = nm_secao,
+    t.nu_secao = nu_secao
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_secao = sq_secao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Secao$$
+CREATE PROCEDURE pe_Secao(IN sq_secao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_secao VARCHAR(255), IN nu_secao VARCHAR(255))
+BEGIN
+  IF sq_secao IS NOT NULL OR nu_cnpj IS NOT NULL OR nm_secao IS NOT NULL OR nu_secao IS NOT NULL THEN
+    DELETE t FROM Secao t
+    WHERE (sq_secao IS NULL OR t.sq_secao = sq_secao)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nm_secao IS NULL OR t.nm_secao = nm_secao)
+      AND (nu_secao IS NULL OR t.nu_secao = nu_secao);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Secao$$
+CREATE PROCEDURE pc_Secao(IN busca VARCHAR(255), IN sq_secao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_secao VARCHAR(255), IN nu_secao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Secao t
+  WHERE (sq_secao IS NULL OR t.sq_secao = sq_secao)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_secao IS NULL OR t.nm_secao = nm_secao)
+    AND (nu_secao IS NULL OR t.nu_secao = nu_secao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_secao, t.nm_secao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_secao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Secao_Existe$$
+CREATE FUNCTION pc_Secao_Existe(nu_cnpj VARCHAR(255), sq_secao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Secao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_secao IS NULL OR t.sq_secao = sq_secao));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Condominio$$
+CREATE PROCEDURE pi_Condominio(INOUT sq_condominio INT, IN nu_cnpj VARCHAR(20), IN nu_logradouro VARCHAR(255), IN nm_condominio VARCHAR(255), IN qt_metroquadrado DECIMAL(18,4), IN sq_logradouro INT, IN sq_bairro INT, IN tp_condominio INT)
+BEGIN
+  IF IFNULL(sq_condominio, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_condominio), 0) + 1 INTO sq_condominio FROM Condominio t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Condominio (sq_condominio, nu_cnpj, nu_logradouro, nm_condominio, qt_metroquadrado, sq_logradouro, sq_bairro, tp_condominio)
+  VALUES (sq_condominio, nu_cnpj, nu_logradouro, nm_condominio, qt_metroquadrado, sq_logradouro, sq_bairro, tp_condominio);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Condominio$$
+CREATE PROCEDURE pa_Condominio(IN sq_condominio INT, IN nu_cnpj VARCHAR(20), IN nu_logradouro VARCHAR(255), IN nm_condominio VARCHAR(255), IN qt_metroquadrado DECIMAL(18,4), IN sq_logradouro INT, IN sq_bairro INT, IN tp_condominio INT)
+BEGIN
+  UPDATE Condominio t SET
+    t.nu_logradouro = nu_logradouro,
+    t.nm_condominio = nm_condominio,
+    t.qt_metroquadrado = qt_metroquadrado,
+    t.sq_logradouro = sq_logradouro,
+    t.sq_bairro = sq_bairro,
+    t.tp_condominio = tp_condominio
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_condominio = sq_condominio;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Condominio$$
+CREATE PROCEDURE pe_Condominio(IN sq_condominio VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nm_condominio VARCHAR(255), IN qt_metroquadrado VARCHAR(255), IN sq_logradouro VARCHAR(255), IN sq_bairro VARCHAR(255), IN tp_condominio VARCHAR(255))
+BEGIN
+  IF sq_condominio IS NOT NULL OR nu_cnpj IS NOT NULL OR nu_logradouro IS NOT NULL OR nm_condominio IS NOT NULL OR qt_metroquadrado IS NOT NULL OR sq_logradouro IS NOT NULL OR sq_bairro IS NOT NULL OR tp_condominio IS NOT NULL THEN
+    DELETE t FROM Condominio t
+    WHERE (sq_condominio IS NULL OR t.sq_condominio = sq_condominio)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_logradouro IS NULL OR t.nu_logradouro = nu_logradouro)
+      AND (nm_condominio IS NULL OR t.nm_condominio = nm_condominio)
+      AND (qt_metroquadrado IS NULL OR t.qt_metroquadrado = qt_metroquadrado)
+      AND (sq_logradouro IS NULL OR t.sq_logradouro = sq_logradouro)
+      AND (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
+      AND (tp_condominio IS NULL OR t.tp_condominio = tp_condominio);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Condominio$$
+CREATE PROCEDURE pc_Condominio(IN busca VARCHAR(255), IN sq_condominio VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nm_condominio VARCHAR(255), IN qt_metroquadrado VARCHAR(255), IN sq_logradouro VARCHAR(255), IN sq_bairro VARCHAR(255), IN tp_condominio VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Condominio t
+  WHERE (sq_condominio IS NULL OR t.sq_condominio = sq_condominio)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_logradouro IS NULL OR t.nu_logradouro = nu_logradouro)
+    AND (nm_condominio IS NULL OR t.nm_condominio = nm_condominio)
+    AND (qt_metroquadrado IS NULL OR t.qt_metroquadrado = qt_metroquadrado)
+    AND (sq_logradouro IS NULL OR t.sq_logradouro = sq_logradouro)
+    AND (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
+    AND (tp_condominio IS NULL OR t.tp_condominio = tp_condominio)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_condominio, t.nu_logradouro, t.nm_condominio) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_condominio;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Condominio_Existe$$
+CREATE FUNCTION pc_Condominio_Existe(nu_cnpj VARCHAR(255), sq_condominio VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Condominio t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_condominio IS NULL OR t.sq_condominio = sq_condominio));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Mercado$$
+CREATE PROCEDURE pi_Mercado(INOUT sq_mercado INT, IN nu_cnpj VARCHAR(20), IN nm_mercado VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_mercado, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_mercado), 0) + 1 INTO sq_mercado FROM Mercado t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Mercado (sq_mercado, nu_cnpj, nm_mercado)
+  VALUES (sq_mercado, nu_cnpj, nm_mercado);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Mercado$$
+CREATE PROCEDURE pa_Mercado(IN sq_mercado INT, IN nu_cnpj VARCHAR(20), IN nm_mercado VARCHAR(255))
+BEGIN
+  UPDATE Mercado t SET
+    t.nm_mercado = nm_mercado
+  WHERE t.sq_mercado = sq_mercado AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Mercado$$
+CREATE PROCEDURE pe_Mercado(IN sq_mercado VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_mercado VARCHAR(255))
+BEGIN
+  IF sq_mercado IS NOT NULL OR nu_cnpj IS NOT NULL OR nm_mercado IS NOT NULL THEN
+    DELETE t FROM Mercado t
+    WHERE (sq_mercado IS NULL OR t.sq_mercado = sq_mercado)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nm_mercado IS NULL OR t.nm_mercado = nm_mercado);
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Mercado_Existe$$
+CREATE FUNCTION pc_Mercado_Existe(sq_mercado VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Mercado t
+    WHERE (sq_mercado IS NULL OR t.sq_mercado = sq_mercado)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Cartorio$$
+CREATE PROCEDURE pi_Cartorio(INOUT sq_cartorio INT, IN nm_cartorio VARCHAR(255), IN nu_cnpjcartorio VARCHAR(30), IN ds_logradouro TEXT, IN ds_bairro TEXT, IN nu_logradouro VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_complemento TEXT, IN ds_email TEXT, IN nu_telefone VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  IF IFNULL(sq_cartorio, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_cartorio), 0) + 1 INTO sq_cartorio FROM Cartorio t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Cartorio (sq_cartorio, nm_cartorio, nu_cnpjcartorio, ds_logradouro, ds_bairro, nu_logradouro, nu_cep, ds_complemento, ds_email, nu_telefone, cd_municipio, nu_cnpj)
+  VALUES (sq_cartorio, nm_cartorio, nu_cnpjcartorio, ds_logradouro, ds_bairro, nu_logradouro, nu_cep, ds_complemento, ds_email, nu_telefone, cd_municipio, nu_cnpj);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Cartorio$$
+CREATE PROCEDURE pa_Cartorio(IN sq_cartorio INT, IN nm_cartorio VARCHAR(255), IN nu_cnpjcartorio VARCHAR(30), IN ds_logradouro TEXT, IN ds_bairro TEXT, IN nu_logradouro VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_complemento TEXT, IN ds_email TEXT, IN nu_telefone VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  UPDATE Cartorio t SET
+    t.nm_cartorio = nm_cartorio,
+    t.nu_cnpjcartorio = nu_cnpjcartorio,
+    t.ds_logradouro = ds_logradouro,
+    t.ds_bairro = ds_bairro,
+    t.nu_logradouro = nu_logradouro,
+    t.nu_cep = nu_cep,
+    t.ds_complemento = ds_complemento,
+    t.ds_email = ds_email,
+    t.nu_telefone = nu_telefone,
+    t.cd_municipio = cd_municipio
+  WHERE t.sq_cartorio = sq_cartorio AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Cartorio$$
+CREATE PROCEDURE pe_Cartorio(IN sq_cartorio VARCHAR(255), IN nm_cartorio VARCHAR(255), IN nu_cnpjcartorio VARCHAR(255), IN ds_logradouro VARCHAR(255), IN ds_bairro VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_email VARCHAR(255), IN nu_telefone VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF sq_cartorio IS NOT NULL OR nm_cartorio IS NOT NULL OR nu_cnpjcartorio IS NOT NULL OR ds_logradouro IS NOT NULL OR ds_bairro IS NOT NULL OR nu_logradouro IS NOT NULL OR nu_cep IS NOT NULL OR ds_complemento IS NOT NULL OR ds_email IS NOT NULL OR nu_telefone IS NOT NULL OR cd_municipio IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Cartorio t
+    WHERE (sq_cartorio IS NULL OR t.sq_cartorio = sq_cartorio)
+      AND (nm_cartorio IS NULL OR t.nm_cartorio = nm_cartorio)
+      AND (nu_cnpjcartorio IS NULL OR t.nu_cnpjcartorio = nu_cnpjcartorio)
+      AND (ds_logradouro IS NULL OR t.ds_logradouro = ds_logradouro)
+      AND (ds_bairro IS NULL OR t.ds_bairro = ds_bairro)
+      AND (nu_logradouro IS NULL OR t.nu_logradouro = nu_logradouro)
+      AND (nu_cep IS NULL OR t.nu_cep = nu_cep)
+      AND (ds_complemento IS NULL OR t.ds_complemento = ds_complemento)
+      AND (ds_email IS NULL OR t.ds_email = ds_email)
+      AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+      AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Cartorio_Existe$$
+CREATE FUNCTION pc_Cartorio_Existe(sq_cartorio VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Cartorio t
+    WHERE (sq_cartorio IS NULL OR t.sq_cartorio = sq_cartorio)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Contador_municipio$$
+CREATE PROCEDURE pi_Contador_municipio(INOUT sq_contador INT, IN nm_contador VARCHAR(255), IN nu_cpfcnpjcontador VARCHAR(30), IN ds_logradouro TEXT, IN ds_bairro TEXT, IN nu_logradouro VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_complemento TEXT, IN ds_email TEXT, IN nu_telefone VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_crc VARCHAR(255), IN uf_crc VARCHAR(20))
+BEGIN
+  IF IFNULL(sq_contador, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_contador), 0) + 1 INTO sq_contador FROM Contador_municipio t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Contador_municipio (sq_contador, nm_contador, nu_cpfcnpjcontador, ds_logradouro, ds_bairro, nu_logradouro, nu_cep, ds_complemento, ds_email, nu_telefone, cd_municipio, nu_cnpj, nu_crc, uf_crc)
+  VALUES (sq_contador, nm_contador, nu_cpfcnpjcontador, ds_logradouro, ds_bairro, nu_logradouro, nu_cep, ds_complemento, ds_email, nu_telefone, cd_municipio, nu_cnpj, nu_crc, uf_crc);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Contador_municipio$$
+CREATE PROCEDURE pa_Contador_municipio(IN sq_contador INT, IN nm_contador VARCHAR(255), IN nu_cpfcnpjcontador VARCHAR(30), IN ds_logradouro TEXT, IN ds_bairro TEXT, IN nu_logradouro VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_complemento TEXT, IN ds_email TEXT, IN nu_telefone VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_crc VARCHAR(255), IN uf_crc VARCHAR(20))
+BEGIN
+  UPDATE Contador_municipio t SET
+    t.nm_contador = nm_contador,
+    t.nu_cpfcnpjcontador = nu_cpfcnpjcontador,
+    t.ds_logradouro = ds_logradouro,
+    t.ds_bairro = ds_bairro,
+    t.nu_logradouro = nu_logradouro,
+    t.nu_cep = nu_cep,
+    t.ds_complemento = ds_complemento,
+    t.ds_email = ds_email,
+    t.nu_telefone = nu_telefone,
+    t.cd_municipio = cd_municipio,
+    t.nu_crc = nu_crc,
+    t.uf_crc = uf_crc
+  WHERE t.sq_contador = sq_contador AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Contador_municipio$$
+CREATE PROCEDURE pe_Contador_municipio(IN sq_contador VARCHAR(255), IN nm_contador VARCHAR(255), IN nu_cpfcnpjcontador VARCHAR(255), IN ds_logradouro VARCHAR(255), IN ds_bairro VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_email VARCHAR(255), IN nu_telefone VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_crc VARCHAR(255), IN uf_crc VARCHAR(255))
+BEGIN
+  IF sq_contador IS NOT NULL OR nm_contador IS NOT NULL OR nu_cpfcnpjcontador IS NOT NULL OR ds_logradouro IS NOT NULL OR ds_bairro IS NOT NULL OR nu_logradouro IS NOT NULL OR nu_cep IS NOT NULL OR ds_complemento IS NOT NULL OR ds_email IS NOT NULL OR nu_telefone IS NOT NULL OR cd_municipio IS NOT NULL OR nu_cnpj IS NOT NULL OR nu_crc IS NOT NULL OR uf_crc IS NOT NULL THEN
+    DELETE t FROM Contador_municipio t
+    WHERE (sq_contador IS NULL OR t.sq_contador = sq_contador)
+      AND (nm_contador IS NULL OR t.nm_contador = nm_contador)
+      AND (nu_cpfcnpjcontador IS NULL OR t.nu_cpfcnpjcontador = nu_cpfcnpjcontador)
+      AND (ds_logradouro IS NULL OR t.ds_logradouro = ds_logradouro)
+      AND (ds_bairro IS NULL OR t.ds_bairro = ds_bairro)
+      AND (nu_logradouro IS NULL OR t.nu_logradouro = nu_logradouro)
+      AND (nu_cep IS NULL OR t.nu_cep = nu_cep)
+      AND (ds_complemento IS NULL OR t.ds_complemento = ds_complemento)
+      AND (ds_email IS NULL OR t.ds_email = ds_email)
+      AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+      AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nu_crc IS NULL OR t.nu_crc = nu_crc)
+      AND (uf_crc IS NULL OR t.uf_crc = uf_crc);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Contador_municipio$$
+CREATE PROCEDURE pc_Contador_municipio(IN busca VARCHAR(255), IN sq_contador VARCHAR(255), IN nm_contador VARCHAR(255), IN nu_cpfcnpjcontador VARCHAR(255), IN ds_logradouro VARCHAR(255), IN ds_bairro VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_email VARCHAR(255), IN nu_telefone VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_crc VARCHAR(255), IN uf_crc VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Contador_municipio t
+  WHERE (sq_contador IS NULL OR t.sq_contador = sq_contador)
+    AND (nm_contador IS NULL OR t.nm_contador = nm_contador)
+    AND (nu_cpfcnpjcontador IS NULL OR t.nu_cpfcnpjcontador = nu_cpfcnpjcontador)
+    AND (ds_logradouro IS NULL OR t.ds_logradouro = ds_logradouro)
+    AND (ds_bairro IS NULL OR t.ds_bairro = ds_bairro)
+    AND (nu_logradouro IS NULL OR t.nu_logradouro = nu_logradouro)
+    AND (nu_cep IS NULL OR t.nu_cep = nu_cep)
+    AND (ds_complemento IS NULL OR t.ds_complemento = ds_complemento)
+    AND (ds_email IS NULL OR t.ds_email = ds_email)
+    AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+    AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_crc IS NULL OR t.nu_crc = nu_crc)
+    AND (uf_crc IS NULL OR t.uf_crc = uf_crc)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_contador, t.nm_contador, t.nu_cpfcnpjcontador, t.ds_logradouro, t.ds_bairro, t.nu_logradouro, t.nu_cep, t.ds_complemento, t.ds_email, t.nu_telefone, t.cd_municipio, t.nu_crc, t.uf_crc) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_contador, t.nu_cnpj;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Contador_municipio_Existe$$
+CREATE FUNCTION pc_Contador_municipio_Existe(sq_contador VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Contador_municipio t
+    WHERE (sq_contador IS NULL OR t.sq_contador = sq_contador)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Grafica$$
+CREATE PROCEDURE pi_Grafica(INOUT sq_grafica INT, IN nu_cnpj VARCHAR(20), IN nm_grafica VARCHAR(255), IN nu_cnpjgrafica VARCHAR(30), IN nu_endereco VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_endereco TEXT, IN ds_bairro TEXT, IN cd_municipio VARCHAR(255), IN nu_telefone VARCHAR(255), IN fl_ativo TINYINT(1))
+BEGIN
+  IF IFNULL(sq_grafica, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_grafica), 0) + 1 INTO sq_grafica FROM Grafica t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Grafica (sq_grafica, nu_cnpj, nm_grafica, nu_cnpjgrafica, nu_endereco, nu_cep, ds_endereco, ds_bairro, cd_municipio, nu_telefone, fl_ativo)
+  VALUES (sq_grafica, nu_cnpj, nm_grafica, nu_cnpjgrafica, nu_endereco, nu_cep, ds_endereco, ds_bairro, cd_municipio, nu_telefone, fl_ativo);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Grafica$$
+CREATE PROCEDURE pa_Grafica(IN sq_grafica INT, IN nu_cnpj VARCHAR(20), IN nm_grafica VARCHAR(255), IN nu_cnpjgrafica VARCHAR(30), IN nu_endereco VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_endereco TEXT, IN ds_bairro TEXT, IN cd_municipio VARCHAR(255), IN nu_telefone VARCHAR(255), IN fl_ativo TINYINT(1))
+BEGIN
+  UPDATE Grafica t SET
+    t.nm_grafica = nm_grafica,
+    t.nu_cnpjgrafica = nu_cnpjgrafica,
+    t.nu_endereco = nu_endereco,
+    t.nu_cep = nu_cep,
+    t.ds_endereco = ds_endereco,
+    t.ds_bairro = ds_bairro,
+    t.cd_municipio = cd_municipio,
+    t.nu_telefone = nu_telefone,
+    t.fl_ativo = fl_ativo
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_grafica = sq_grafica;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Grafica$$
+CREATE PROCEDURE pe_Grafica(IN sq_grafica VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_grafica VARCHAR(255), IN nu_cnpjgrafica VARCHAR(255), IN nu_endereco VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_endereco VARCHAR(255), IN ds_bairro VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_telefone VARCHAR(255), IN fl_ativo VARCHAR(255))
+BEGIN
+  IF sq_grafica IS NOT NULL OR nu_cnpj IS NOT NULL OR nm_grafica IS NOT NULL OR nu_cnpjgrafica IS NOT NULL OR nu_endereco IS NOT NULL OR nu_cep IS NOT NULL OR ds_endereco IS NOT NULL OR ds_bairro IS NOT NULL OR cd_municipio IS NOT NULL OR nu_telefone IS NOT NULL OR fl_ativo IS NOT NULL THEN
+    DELETE t FROM Grafica t
+    WHERE (sq_grafica IS NULL OR t.sq_grafica = sq_grafica)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nm_grafica IS NULL OR t.nm_grafica = nm_grafica)
+      AND (nu_cnpjgrafica IS NULL OR t.nu_cnpjgrafica = nu_cnpjgrafica)
+      AND (nu_endereco IS NULL OR t.nu_endereco = nu_endereco)
+      AND (nu_cep IS NULL OR t.nu_cep = nu_cep)
+      AND (ds_endereco IS NULL OR t.ds_endereco = ds_endereco)
+      AND (ds_bairro IS NULL OR t.ds_bairro = ds_bairro)
+      AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+      AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+      AND (fl_ativo IS NULL OR t.fl_ativo = ix_bit(fl_ativo));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Grafica$$
+CREATE PROCEDURE pc_Grafica(IN busca VARCHAR(255), IN sq_grafica VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_grafica VARCHAR(255), IN nu_cnpjgrafica VARCHAR(255), IN nu_endereco VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_endereco VARCHAR(255), IN ds_bairro VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_telefone VARCHAR(255), IN fl_ativo VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Grafica t
+  WHERE (sq_grafica IS NULL OR t.sq_grafica = sq_grafica)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_grafica IS NULL OR t.nm_grafica = nm_grafica)
+    AND (nu_cnpjgrafica IS NULL OR t.nu_cnpjgrafica = nu_cnpjgrafica)
+    AND (nu_endereco IS NULL OR t.nu_endereco = nu_endereco)
+    AND (nu_cep IS NULL OR t.nu_cep = nu_cep)
+    AND (ds_endereco IS NULL OR t.ds_endereco = ds_endereco)
+    AND (ds_bairro IS NULL OR t.ds_bairro = ds_bairro)
+    AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+    AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+    AND (fl_ativo IS NULL OR t.fl_ativo = ix_bit(fl_ativo))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_grafica, t.nm_grafica, t.nu_cnpjgrafica, t.nu_endereco, t.nu_cep, t.ds_endereco, t.ds_bairro, t.cd_municipio, t.nu_telefone) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_grafica;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Grafica_Existe$$
+CREATE FUNCTION pc_Grafica_Existe(nu_cnpj VARCHAR(255), sq_grafica VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Grafica t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_grafica IS NULL OR t.sq_grafica = sq_grafica));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Horario_funcionamento$$
+CREATE PROCEDURE pi_Horario_funcionamento(INOUT sq_horariofuncionamento INT, IN ds_horario TEXT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  IF IFNULL(sq_horariofuncionamento, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_horariofuncionamento), 0) + 1 INTO sq_horariofuncionamento FROM Horario_funcionamento t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Horario_funcionamento (sq_horariofuncionamento, ds_horario, nu_cnpj)
+  VALUES (sq_horariofuncionamento, ds_horario, nu_cnpj);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Horario_funcionamento$$
+CREATE PROCEDURE pa_Horario_funcionamento(IN sq_horariofuncionamento INT, IN ds_horario TEXT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  UPDATE Horario_funcionamento t SET
+    t.ds_horario = ds_horario
+  WHERE t.sq_horariofuncionamento = sq_horariofuncionamento AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Horario_funcionamento$$
+CREATE PROCEDURE pe_Horario_funcionamento(IN sq_horariofuncionamento VARCHAR(255), IN ds_horario VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF sq_horariofuncionamento IS NOT NULL OR ds_horario IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Horario_funcionamento t
+    WHERE (sq_horariofuncionamento IS NULL OR t.sq_horariofuncionamento = sq_horariofuncionamento)
+      AND (ds_horario IS NULL OR t.ds_horario = ds_horario)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Horario_funcionamento$$
+CREATE PROCEDURE pc_Horario_funcionamento(IN busca VARCHAR(255), IN sq_horariofuncionamento VARCHAR(255), IN ds_horario VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Horario_funcionamento t
+  WHERE (sq_horariofuncionamento IS NULL OR t.sq_horariofuncionamento = sq_horariofuncionamento)
+    AND (ds_horario IS NULL OR t.ds_horario = ds_horario)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_horariofuncionamento, t.ds_horario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_horariofuncionamento, t.nu_cnpj;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Horario_funcionamento_Existe$$
+CREATE FUNCTION pc_Horario_funcionamento_Existe(sq_horariofuncionamento VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Horario_funcionamento t
+    WHERE (sq_horariofuncionamento IS NULL OR t.sq_horariofuncionamento = sq_horariofuncionamento)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Documento_fiscal$$
+CREATE PROCEDURE pi_Documento_fiscal(INOUT sq_documento INT, IN nu_cnpj VARCHAR(20), IN nm_documento VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_documento, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_documento), 0) + 1 INTO sq_documento FROM Documento_fiscal t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Documento_fiscal (sq_documento, nu_cnpj, nm_documento)
+  VALUES (sq_documento, nu_cnpj, nm_documento);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Documento_fiscal$$
+CREATE PROCEDURE pa_Documento_fiscal(IN sq_documento INT, IN nu_cnpj VARCHAR(20), IN nm_documento VARCHAR(255))
+BEGIN
+  UPDATE Documento_fiscal t SET
+    t.nm_documento = nm_documento
+  WHERE t.sq_documento = sq_documento AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Documento_fiscal$$
+CREATE PROCEDURE pe_Documento_fiscal(IN sq_documento VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_documento VARCHAR(255))
+BEGIN
+  IF sq_documento IS NOT NULL OR nu_cnpj IS NOT NULL OR nm_documento IS NOT NULL THEN
+    DELETE t FROM Documento_fiscal t
+    WHERE (sq_documento IS NULL OR t.sq_documento = sq_documento)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nm_documento IS NULL OR t.nm_documento = nm_documento);
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Documento_fiscal_Existe$$
+CREATE FUNCTION pc_Documento_fiscal_Existe(sq_documento VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Documento_fiscal t
+    WHERE (sq_documento IS NULL OR t.sq_documento = sq_documento)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Motivo_isencao$$
+CREATE PROCEDURE pi_Motivo_isencao(INOUT sq_motivoisencao INT, IN nm_motivo VARCHAR(255), IN nu_cnpj VARCHAR(20), IN qt_tempodeferimento INT)
+BEGIN
+  IF IFNULL(sq_motivoisencao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_motivoisencao), 0) + 1 INTO sq_motivoisencao FROM Motivo_isencao t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Motivo_isencao (sq_motivoisencao, nm_motivo, nu_cnpj, qt_tempodeferimento)
+  VALUES (sq_motivoisencao, nm_motivo, nu_cnpj, qt_tempodeferimento);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Motivo_isencao$$
+CREATE PROCEDURE pa_Motivo_isencao(IN sq_motivoisencao INT, IN nm_motivo VARCHAR(255), IN nu_cnpj VARCHAR(20), IN qt_tempodeferimento INT)
+BEGIN
+  UPDATE Motivo_isencao t SET
+    t.nm_motivo = nm_motivo,
+    t.qt_tempodeferimento = qt_tempodeferimento
+  WHERE t.sq_motivoisencao = sq_motivoisencao AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Motivo_isencao$$
+CREATE PROCEDURE pe_Motivo_isencao(IN sq_motivoisencao VARCHAR(255), IN nm_motivo VARCHAR(255), IN nu_cnpj VARCHAR(255), IN qt_tempodeferimento VARCHAR(255))
+BEGIN
+  IF sq_motivoisencao IS NOT NULL OR nm_motivo IS NOT NULL OR nu_cnpj IS NOT NULL OR qt_tempodeferimento IS NOT NULL THEN
+    DELETE t FROM Motivo_isencao t
+    WHERE (sq_motivoisencao IS NULL OR t.sq_motivoisencao = sq_motivoisencao)
+      AND (nm_motivo IS NULL OR t.nm_motivo = nm_motivo)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (qt_tempodeferimento IS NULL OR t.qt_tempodeferimento = qt_tempodeferimento);
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Motivo_isencao_Existe$$
+CREATE FUNCTION pc_Motivo_isencao_Existe(sq_motivoisencao VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Motivo_isencao t
+    WHERE (sq_motivoisencao IS NULL OR t.sq_motivoisencao = sq_motivoisencao)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Agente_fiscal$$
+CREATE PROCEDURE pi_Agente_fiscal(INOUT sq_agentefiscal INT, IN nu_cnpj VARCHAR(20), IN nm_agentefiscal VARCHAR(255), IN nu_cpf VARCHAR(30), IN nu_matricula VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_agentefiscal, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_agentefiscal), 0) + 1 INTO sq_agentefiscal FROM Agente_fiscal t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Agente_fiscal (sq_agentefiscal, nu_cnpj, nm_agentefiscal, nu_cpf, nu_matricula)
+  VALUES (sq_agentefiscal, nu_cnpj, nm_agentefiscal, nu_cpf, nu_matricula);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Agente_fiscal$$
+CREATE PROCEDURE pa_Agente_fiscal(IN sq_agentefiscal INT, IN nu_cnpj VARCHAR(20), IN nm_agentefiscal VARCHAR(255), IN nu_cpf VARCHAR(30), IN nu_matricula VARCHAR(255))
+BEGIN
+  UPDATE Agente_fiscal t SET
+    t.nm_agentefiscal = nm_agentefiscal,
+    t.nu_cpf = nu_cpf,
+    t.nu_matricula = nu_matricula
+  WHERE t.sq_agentefiscal = sq_agentefiscal AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Agente_fiscal$$
+CREATE PROCEDURE pe_Agente_fiscal(IN sq_agentefiscal VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_agentefiscal VARCHAR(255), IN nu_cpf VARCHAR(255), IN nu_matricula VARCHAR(255))
+BEGIN
+  IF sq_agentefiscal IS NOT NULL OR nu_cnpj IS NOT NULL OR nm_agentefiscal IS NOT NULL OR nu_cpf IS NOT NULL OR nu_matricula IS NOT NULL THEN
+    DELETE t FROM Agente_fiscal t
+    WHERE (sq_agentefiscal IS NULL OR t.sq_agentefiscal = sq_agentefiscal)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nm_agentefiscal IS NULL OR t.nm_agentefiscal = nm_agentefiscal)
+      AND (nu_cpf IS NULL OR t.nu_cpf = nu_cpf)
+      AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula);
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Agente_fiscal_Existe$$
+CREATE FUNCTION pc_Agente_fiscal_Existe(sq_agentefiscal VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Agente_fiscal t
+    WHERE (sq_agentefiscal IS NULL OR t.sq_agentefiscal = sq_agentefiscal)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Agente_imobiliario$$
+CREATE PROCEDURE pi_Agente_imobiliario(INOUT sq_agenteimobiliario INT, IN nm_agenteimobiliario VARCHAR(255), IN nu_cpf VARCHAR(30), IN nu_matricula VARCHAR(255), IN nu_telefone VARCHAR(255), IN fl_ativo TINYINT(1), IN ds_senha TEXT, IN nu_cnpj VARCHAR(20), IN ds_email TEXT)
+BEGIN
+  IF IFNULL(sq_agenteimobiliario, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_agenteimobiliario), 0) + 1 INTO sq_agenteimobiliario FROM Agente_imobiliario t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Agente_imobiliario (sq_agenteimobiliario, nm_agenteimobiliario, nu_cpf, nu_matricula, nu_telefone, fl_ativo, ds_senha, nu_cnpj, ds_email)
+  VALUES (sq_agenteimobiliario, nm_agenteimobiliario, nu_cpf, nu_matricula, nu_telefone, fl_ativo, ds_senha, nu_cnpj, ds_email);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Agente_imobiliario$$
+CREATE PROCEDURE pa_Agente_imobiliario(IN sq_agenteimobiliario INT, IN nm_agenteimobiliario VARCHAR(255), IN nu_cpf VARCHAR(30), IN nu_matricula VARCHAR(255), IN nu_telefone VARCHAR(255), IN fl_ativo TINYINT(1), IN ds_senha TEXT, IN nu_cnpj VARCHAR(20), IN ds_email TEXT)
+BEGIN
+  UPDATE Agente_imobiliario t SET
+    t.nm_agenteimobiliario = nm_agenteimobiliario,
+    t.nu_cpf = nu_cpf,
+    t.nu_matricula = nu_matricula,
+    t.nu_telefone = nu_telefone,
+    t.fl_ativo = fl_ativo,
+    t.ds_senha = ds_senha,
+    t.ds_email = ds_email
+  WHERE t.sq_agenteimobiliario = sq_agenteimobiliario AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Agente_imobiliario$$
+CREATE PROCEDURE pe_Agente_imobiliario(IN sq_agenteimobiliario VARCHAR(255), IN nm_agenteimobiliario VARCHAR(255), IN nu_cpf VARCHAR(255), IN nu_matricula VARCHAR(255), IN nu_telefone VARCHAR(255), IN fl_ativo VARCHAR(255), IN ds_senha VARCHAR(255), IN nu_cnpj VARCHAR(255), IN ds_email VARCHAR(255))
+BEGIN
+  IF sq_agenteimobiliario IS NOT NULL OR nm_agenteimobiliario IS NOT NULL OR nu_cpf IS NOT NULL OR nu_matricula IS NOT NULL OR nu_telefone IS NOT NULL OR fl_ativo IS NOT NULL OR ds_senha IS NOT NULL OR nu_cnpj IS NOT NULL OR ds_email IS NOT NULL THEN
+    DELETE t FROM Agente_imobiliario t
+    WHERE (sq_agenteimobiliario IS NULL OR t.sq_agenteimobiliario = sq_agenteimobiliario)
+      AND (nm_agenteimobiliario IS NULL OR t.nm_agenteimobiliario = nm_agenteimobiliario)
+      AND (nu_cpf IS NULL OR t.nu_cpf = nu_cpf)
+      AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
+      AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+      AND (fl_ativo IS NULL OR t.fl_ativo = ix_bit(fl_ativo))
+      AND (ds_senha IS NULL OR t.ds_senha = ds_senha)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (ds_email IS NULL OR t.ds_email = ds_email);
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Agente_imobiliario_Existe$$
+CREATE FUNCTION pc_Agente_imobiliario_Existe(sq_agenteimobiliario VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Agente_imobiliario t
+    WHERE (sq_agenteimobiliario IS NULL OR t.sq_agenteimobiliario = sq_agenteimobiliario)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Atividade_economica$$
+CREATE PROCEDURE pi_Atividade_economica(IN cd_atividade VARCHAR(60), IN nm_atividade VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Atividade_economica (cd_atividade, nm_atividade, dt_desativacao)
+  VALUES (cd_atividade, nm_atividade, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Atividade_economica$$
+CREATE PROCEDURE pa_Atividade_economica(IN cd_atividade VARCHAR(60), IN nm_atividade VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Atividade_economica t SET
+    t.nm_atividade = nm_atividade,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.cd_atividade = cd_atividade;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Atividade_economica$$
+CREATE PROCEDURE pe_Atividade_economica(IN cd_atividade VARCHAR(255), IN nm_atividade VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF cd_atividade IS NOT NULL OR nm_atividade IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Atividade_economica t
+    WHERE (cd_atividade IS NULL OR t.cd_atividade = cd_atividade)
+      AND (nm_atividade IS NULL OR t.nm_atividade = nm_atividade)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao));
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Atividade_economica_Existe$$
+CREATE FUNCTION pc_Atividade_economica_Existe(cd_atividade VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Atividade_economica t
+    WHERE (cd_atividade IS NULL OR t.cd_atividade = cd_atividade));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Ramo_atividade$$
+CREATE PROCEDURE pi_Ramo_atividade(INOUT sq_ramoatividade INT, IN nm_ramoatividade VARCHAR(255), IN nu_cnpj VARCHAR(20), IN qt_ufmtlf DECIMAL(18,4), IN qt_ufmtff DECIMAL(18,4), IN nu_percdescontomei DECIMAL(18,6), IN nu_percdescontome DECIMAL(18,6), IN nu_percdescontoepp DECIMAL(18,6), IN sq_tributotlf INT)
+BEGIN
+  IF IFNULL(sq_ramoatividade, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_ramoatividade), 0) + 1 INTO sq_ramoatividade FROM Ramo_atividade t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Ramo_atividade (sq_ramoatividade, nm_ramoatividade, nu_cnpj, qt_ufmtlf, qt_ufmtff, nu_percdescontomei, nu_percdescontome, nu_percdescontoepp, sq_tributotlf)
+  VALUES (sq_ramoatividade, nm_ramoatividade, nu_cnpj, qt_ufmtlf, qt_ufmtff, nu_percdescontomei, nu_percdescontome, nu_percdescontoepp, sq_tributotlf);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ramo_atividade$$
+CREATE PROCEDURE pa_Ramo_atividade(IN sq_ramoatividade INT, IN nm_ramoatividade VARCHAR(255), IN nu_cnpj VARCHAR(20), IN qt_ufmtlf DECIMAL(18,4), IN qt_ufmtff DECIMAL(18,4), IN nu_percdescontomei DECIMAL(18,6), IN nu_percdescontome DECIMAL(18,6), IN nu_percdescontoepp DECIMAL(18,6), IN sq_tributotlf INT)
+BEGIN
+  UPDATE Ramo_atividade t SET
+    t.nm_ramoatividade = nm_ramoatividade,
+    t.qt_ufmtlf = qt_ufmtlf,
+    t.qt_ufmtff = qt_ufmtff,
+    t.nu_percdescontomei = nu_percdescontomei,
+    t.nu_percdescontome = nu_percdescontome,
+    t.nu_percdescontoepp = nu_percdescontoepp,
+    t.sq_tributotlf = sq_tributotlf
+  WHERE t.sq_ramoatividade = sq_ramoatividade AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ramo_atividade$$
+CREATE PROCEDURE pe_Ramo_atividade(IN sq_ramoatividade VARCHAR(255), IN nm_ramoatividade VARCHAR(255), IN nu_cnpj VARCHAR(255), IN qt_ufmtlf VARCHAR(255), IN qt_ufmtff VARCHAR(255), IN nu_percdescontomei VARCHAR(255), IN nu_percdescontome VARCHAR(255), IN nu_percdescontoepp VARCHAR(255), IN sq_tributotlf VARCHAR(255))
+BEGIN
+  IF sq_ramoatividade IS NOT NULL OR nm_ramoatividade IS NOT NULL OR nu_cnpj IS NOT NULL OR qt_ufmtlf IS NOT NULL OR qt_ufmtff IS NOT NULL OR nu_percdescontomei IS NOT NULL OR nu_percdescontome IS NOT NULL OR nu_percdescontoepp IS NOT NULL OR sq_tributotlf IS NOT NULL THEN
+    DELETE t FROM Ramo_atividade t
+    WHERE (sq_ramoatividade IS NULL OR t.sq_ramoatividade = sq_ramoatividade)
+      AND (nm_ramoatividade IS NULL OR t.nm_ramoatividade = nm_ramoatividade)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (qt_ufmtlf IS NULL OR t.qt_ufmtlf = qt_ufmtlf)
+      AND (qt_ufmtff IS NULL OR t.qt_ufmtff = qt_ufmtff)
+      AND (nu_percdescontomei IS NULL OR t.nu_percdescontomei = nu_percdescontomei)
+      AND (nu_percdescontome IS NULL OR t.nu_percdescontome = nu_percdescontome)
+      AND (nu_percdescontoepp IS NULL OR t.nu_percdescontoepp = nu_percdescontoepp)
+      AND (sq_tributotlf IS NULL OR t.sq_tributotlf = sq_tributotlf);
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Ramo_atividade_Existe$$
+CREATE FUNCTION pc_Ramo_atividade_Existe(sq_ramoatividade VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Ramo_atividade t
+    WHERE (sq_ramoatividade IS NULL OR t.sq_ramoatividade = sq_ramoatividade)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Tipo_requerimento$$
+CREATE PROCEDURE pi_Tipo_requerimento(INOUT sq_tiporequerimento INT, IN nu_cnpj VARCHAR(20), IN nm_tiporequerimento VARCHAR(255), IN qt_temporetorno INT, IN ds_documento TEXT)
+BEGIN
+  IF IFNULL(sq_tiporequerimento, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_tiporequerimento), 0) + 1 INTO sq_tiporequerimento FROM Tipo_requerimento t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Tipo_requerimento (sq_tiporequerimento, nu_cnpj, nm_tiporequerimento, qt_temporetorno, ds_documento)
+  VALUES (sq_tiporequerimento, nu_cnpj, nm_tiporequerimento, qt_temporetorno, ds_documento);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Tipo_requerimento$$
+CREATE PROCEDURE pa_Tipo_requerimento(IN sq_tiporequerimento INT, IN nu_cnpj VARCHAR(20), IN nm_tiporequerimento VARCHAR(255), IN qt_temporetorno INT, IN ds_documento TEXT)
+BEGIN
+  UPDATE Tipo_requerimento t SET
+    t.nm_tiporequerimento = nm_tiporequerimento,
+    t.qt_temporetorno = qt_temporetorno,
+    t.ds_documento = ds_documento
+  WHERE t.sq_tiporequerimento = sq_tiporequerimento AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Tipo_requerimento$$
+CREATE PROCEDURE pe_Tipo_requerimento(IN sq_tiporequerimento VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_tiporequerimento VARCHAR(255), IN qt_temporetorno VARCHAR(255), IN ds_documento VARCHAR(255))
+BEGIN
+  IF sq_tiporequerimento IS NOT NULL OR nu_cnpj IS NOT NULL OR nm_tiporequerimento IS NOT NULL OR qt_temporetorno IS NOT NULL OR ds_documento IS NOT NULL THEN
+    DELETE t FROM Tipo_requerimento t
+    WHERE (sq_tiporequerimento IS NULL OR t.sq_tiporequerimento = sq_tiporequerimento)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nm_tiporequerimento IS NULL OR t.nm_tiporequerimento = nm_tiporequerimento)
+      AND (qt_temporetorno IS NULL OR t.qt_temporetorno = qt_temporetorno)
+      AND (ds_documento IS NULL OR t.ds_documento = ds_documento);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_requerimento$$
+CREATE PROCEDURE pc_Tipo_requerimento(IN busca VARCHAR(255), IN sq_tiporequerimento VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_tiporequerimento VARCHAR(255), IN qt_temporetorno VARCHAR(255), IN ds_documento VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_requerimento t
+  WHERE (sq_tiporequerimento IS NULL OR t.sq_tiporequerimento = sq_tiporequerimento)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_tiporequerimento IS NULL OR t.nm_tiporequerimento = nm_tiporequerimento)
+    AND (qt_temporetorno IS NULL OR t.qt_temporetorno = qt_temporetorno)
+    AND (ds_documento IS NULL OR t.ds_documento = ds_documento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tiporequerimento, t.nm_tiporequerimento, t.ds_documento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_tiporequerimento, t.nu_cnpj;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Tipo_requerimento_Existe$$
+CREATE FUNCTION pc_Tipo_requerimento_Existe(sq_tiporequerimento VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Tipo_requerimento t
+    WHERE (sq_tiporequerimento IS NULL OR t.sq_tiporequerimento = sq_tiporequerimento)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Tomador$$
+CREATE PROCEDURE pi_Tomador(INOUT sq_tomador INT, IN nm_tomador VARCHAR(255), IN nu_cpfcnpjtomador VARCHAR(30), IN ds_logradouro TEXT, IN ds_bairro TEXT, IN nu_logradouro VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_complemento TEXT, IN ds_email TEXT, IN nu_telefone VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN cd_pais INT, IN nu_inscmunicipaltomador VARCHAR(255), IN nu_inscestadualtomador VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_tomador, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_tomador), 0) + 1 INTO sq_tomador FROM Tomador t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Tomador (sq_tomador, nm_tomador, nu_cpfcnpjtomador, ds_logradouro, ds_bairro, nu_logradouro, nu_cep, ds_complemento, ds_email, nu_telefone, cd_municipio, nu_cnpj, sq_contribuinte, cd_pais, nu_inscmunicipaltomador, nu_inscestadualtomador)
+  VALUES (sq_tomador, nm_tomador, nu_cpfcnpjtomador, ds_logradouro, ds_bairro, nu_logradouro, nu_cep, ds_complemento, ds_email, nu_telefone, cd_municipio, nu_cnpj, sq_contribuinte, cd_pais, nu_inscmunicipaltomador, nu_inscestadualtomador);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Tomador$$
+CREATE PROCEDURE pa_Tomador(IN sq_tomador INT, IN nm_tomador VARCHAR(255), IN nu_cpfcnpjtomador VARCHAR(30), IN ds_logradouro TEXT, IN ds_bairro TEXT, IN nu_logradouro VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_complemento TEXT, IN ds_email TEXT, IN nu_telefone VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN cd_pais INT, IN nu_inscmunicipaltomador VARCHAR(255), IN nu_inscestadualtomador VARCHAR(255))
+BEGIN
+  UPDATE Tomador t SET
+    t.nm_tomador = nm_tomador,
+    t.nu_cpfcnpjtomador = nu_cpfcnpjtomador,
+    t.ds_logradouro = ds_logradouro,
+    t.ds_bairro = ds_bairro,
+    t.nu_logradouro = nu_logradouro,
+    t.nu_cep = nu_cep,
+    t.ds_complemento = ds_complemento,
+    t.ds_email = ds_email,
+    t.nu_telefone = nu_telefone,
+    t.cd_municipio = cd_municipio,
+    t.sq_contribuinte = sq_contribuinte,
+    t.cd_pais = cd_pais,
+    t.nu_inscmunicipaltomador = nu_inscmunicipaltomador,
+    t.nu_inscestadualtomador = nu_inscestadualtomador
+  WHERE t.sq_tomador = sq_tomador AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Tomador$$
+CREATE PROCEDURE pe_Tomador(IN sq_tomador VARCHAR(255), IN nm_tomador VARCHAR(255), IN nu_cpfcnpjtomador VARCHAR(255), IN ds_logradouro VARCHAR(255), IN ds_bairro VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_email VARCHAR(255), IN nu_telefone VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_contribuinte VARCHAR(255), IN cd_pais VARCHAR(255), IN nu_inscmunicipaltomador VARCHAR(255), IN nu_inscestadualtomador VARCHAR(255))
+BEGIN
+  IF sq_tomador IS NOT NULL OR nm_tomador IS NOT NULL OR nu_cpfcnpjtomador IS NOT NULL OR ds_logradouro IS NOT NULL OR ds_bairro IS NOT NULL OR nu_logradouro IS NOT NULL OR nu_cep IS NOT NULL OR ds_complemento IS NOT NULL OR ds_email IS NOT NULL OR nu_telefone IS NOT NULL OR cd_municipio IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_contribuinte IS NOT NULL OR cd_pais IS NOT NULL OR nu_inscmunicipaltomador IS NOT NULL OR nu_inscestadualtomador IS NOT NULL THEN
+    DELETE t FROM Tomador t
+    WHERE (sq_tomador IS NULL OR t.sq_tomador = sq_tomador)
+      AND (nm_tomador IS NULL OR t.nm_tomador = nm_tomador)
+      AND (nu_cpfcnpjtomador IS NULL OR t.nu_cpfcnpjtomador = nu_cpfcnpjtomador)
+      AND (ds_logradouro IS NULL OR t.ds_logradouro = ds_logradouro)
+      AND (ds_bairro IS NULL OR t.ds_bairro = ds_bairro)
+      AND (nu_logradouro IS NULL OR t.nu_logradouro = nu_logradouro)
+      AND (nu_cep IS NULL OR t.nu_cep = nu_cep)
+      AND (ds_complemento IS NULL OR t.ds_complemento = ds_complemento)
+      AND (ds_email IS NULL OR t.ds_email = ds_email)
+      AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+      AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+      AND (cd_pais IS NULL OR t.cd_pais = cd_pais)
+      AND (nu_inscmunicipaltomador IS NULL OR t.nu_inscmunicipaltomador = nu_inscmunicipaltomador)
+      AND (nu_inscestadualtomador IS NULL OR t.nu_inscestadualtomador = nu_inscestadualtomador);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tomador$$
+CREATE PROCEDURE pc_Tomador(IN busca VARCHAR(255), IN sq_tomador VARCHAR(255), IN nm_tomador VARCHAR(255), IN nu_cpfcnpjtomador VARCHAR(255), IN ds_logradouro VARCHAR(255), IN ds_bairro VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_cep VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_email VARCHAR(255), IN nu_telefone VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_contribuinte VARCHAR(255), IN cd_pais VARCHAR(255), IN nu_inscmunicipaltomador VARCHAR(255), IN nu_inscestadualtomador VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tomador t
+  WHERE (sq_tomador IS NULL OR t.sq_tomador = sq_tomador)
+    AND (nm_tomador IS NULL OR t.nm_tomador = nm_tomador)
+    AND (nu_cpfcnpjtomador IS NULL OR t.nu_cpfcnpjtomador = nu_cpfcnpjtomador)
+    AND (ds_logradouro IS NULL OR t.ds_logradouro = ds_logradouro)
+    AND (ds_bairro IS NULL OR t.ds_bairro = ds_bairro)
+    AND (nu_logradouro IS NULL OR t.nu_logradouro = nu_logradouro)
+    AND (nu_cep IS NULL OR t.nu_cep = nu_cep)
+    AND (ds_complemento IS NULL OR t.ds_complemento = ds_complemento)
+    AND (ds_email IS NULL OR t.ds_email = ds_email)
+    AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+    AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+    AND (cd_pais IS NULL OR t.cd_pais = cd_pais)
+    AND (nu_inscmunicipaltomador IS NULL OR t.nu_inscmunicipaltomador = nu_inscmunicipaltomador)
+    AND (nu_inscestadualtomador IS NULL OR t.nu_inscestadualtomador = nu_inscestadualtomador)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tomador, t.nm_tomador, t.nu_cpfcnpjtomador, t.ds_logradouro, t.ds_bairro, t.nu_logradouro, t.nu_cep, t.ds_complemento, t.ds_email, t.nu_telefone, t.cd_municipio, t.nu_inscmunicipaltomador, t.nu_inscestadualtomador) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_tomador, t.nu_cnpj;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Tomador_Existe$$
+CREATE FUNCTION pc_Tomador_Existe(sq_tomador VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Tomador t
+    WHERE (sq_tomador IS NULL OR t.sq_tomador = sq_tomador)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Tipo_fator$$
+CREATE PROCEDURE pi_Tipo_fator(INOUT sq_tipofator INT, IN nu_cnpj VARCHAR(20), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(20))
+BEGIN
+  IF IFNULL(sq_tipofator, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_tipofator), 0) + 1 INTO sq_tipofator FROM Tipo_fator t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Tipo_fator (sq_tipofator, nu_cnpj, nm_tipofator, fl_incidenciatipofator)
+  VALUES (sq_tipofator, nu_cnpj, nm_tipofator, fl_incidenciatipofator);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Tipo_fator$$
+CREATE PROCEDURE pa_Tipo_fator(IN sq_tipofator INT, IN nu_cnpj VARCHAR(20), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(20))
+BEGIN
+  UPDATE Tipo_fator t SET
+    t.nm_tipofator = nm_tipofator,
+    t.fl_incidenciatipofator = fl_incidenciatipofator
+  WHERE t.sq_tipofator = sq_tipofator AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Tipo_fator$$
+CREATE PROCEDURE pe_Tipo_fator(IN sq_tipofator VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(255))
+BEGIN
+  IF sq_tipofator IS NOT NULL OR nu_cnpj IS NOT NULL OR nm_tipofator IS NOT NULL OR fl_incidenciatipofator IS NOT NULL THEN
+    DELETE t FROM Tipo_fator t
+    WHERE (sq_tipofator IS NULL OR t.sq_tipofator = sq_tipofator)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nm_tipofator IS NULL OR t.nm_tipofator = nm_tipofator)
+      AND (fl_incidenciatipofator IS NULL OR t.fl_incidenciatipofator = fl_incidenciatipofator);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_fator$$
+CREATE PROCEDURE pc_Tipo_fator(IN busca VARCHAR(255), IN sq_tipofator VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_fator t
+  WHERE (sq_tipofator IS NULL OR t.sq_tipofator = sq_tipofator)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_tipofator IS NULL OR t.nm_tipofator = nm_tipofator)
+    AND (fl_incidenciatipofator IS NULL OR t.fl_incidenciatipofator = fl_incidenciatipofator)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tipofator, t.nm_tipofator, t.fl_incidenciatipofator) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_tipofator, t.nu_cnpj;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Tipo_fator_Existe$$
+CREATE FUNCTION pc_Tipo_fator_Existe(sq_tipofator VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Tipo_fator t
+    WHERE (sq_tipofator IS NULL OR t.sq_tipofator = sq_tipofator)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_tipo_fator_fator$$
+CREATE PROCEDURE pi_tipo_fator_fator(IN sq_tipofator INT, IN nu_cnpj VARCHAR(20), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(20), IN nm_fator VARCHAR(255), IN nu_aliquota DECIMAL(18,6), IN sq_tipoimovel INT, IN dt_desativacao DATETIME, INOUT sq_fator INT)
+BEGIN
+  IF IFNULL(sq_fator, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_fator), 0) + 1 INTO sq_fator FROM Fator t WHERE t.nu_cnpj = nu_cnpj AND t.sq_tipofator = sq_tipofator;
+  END IF;
+  INSERT INTO Fator (sq_tipofator, nu_cnpj, nm_tipofator, fl_incidenciatipofator, nm_fator, nu_aliquota, sq_tipoimovel, dt_desativacao, sq_fator)
+  VALUES (sq_tipofator, nu_cnpj, nm_tipofator, fl_incidenciatipofator, nm_fator, nu_aliquota, sq_tipoimovel, dt_desativacao, sq_fator);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_tipo_fator_fator$$
+CREATE PROCEDURE pa_tipo_fator_fator(IN sq_tipofator INT, IN nu_cnpj VARCHAR(20), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(20), IN nm_fator VARCHAR(255), IN nu_aliquota DECIMAL(18,6), IN sq_tipoimovel INT, IN dt_desativacao DATETIME, IN sq_fator INT)
+BEGIN
+  UPDATE Fator t SET
+    t.nm_tipofator = nm_tipofator,
+    t.fl_incidenciatipofator = fl_incidenciatipofator,
+    t.nm_fator = nm_fator,
+    t.nu_aliquota = nu_aliquota,
+    t.sq_tipoimovel = sq_tipoimovel,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.sq_fator = sq_fator AND t.nu_cnpj = nu_cnpj AND t.sq_tipofator = sq_tipofator;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_tipo_fator_fator$$
+CREATE PROCEDURE pe_tipo_fator_fator(IN sq_tipofator VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(255), IN nm_fator VARCHAR(255), IN nu_aliquota VARCHAR(255), IN sq_tipoimovel VARCHAR(255), IN dt_desativacao VARCHAR(255), IN sq_fator VARCHAR(255))
+BEGIN
+  IF sq_tipofator IS NOT NULL OR nu_cnpj IS NOT NULL OR nm_tipofator IS NOT NULL OR fl_incidenciatipofator IS NOT NULL OR nm_fator IS NOT NULL OR nu_aliquota IS NOT NULL OR sq_tipoimovel IS NOT NULL OR dt_desativacao IS NOT NULL OR sq_fator IS NOT NULL THEN
+    DELETE t FROM Fator t
+    WHERE (sq_tipofator IS NULL OR t.sq_tipofator = sq_tipofator)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (nm_tipofator IS NULL OR t.nm_tipofator = nm_tipofator)
+      AND (fl_incidenciatipofator IS NULL OR t.fl_incidenciatipofator = fl_incidenciatipofator)
+      AND (nm_fator IS NULL OR t.nm_fator = nm_fator)
+      AND (nu_aliquota IS NULL OR t.nu_aliquota = nu_aliquota)
+      AND (sq_tipoimovel IS NULL OR t.sq_tipoimovel = sq_tipoimovel)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao))
+      AND (sq_fator IS NULL OR t.sq_fator = sq_fator);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_fator_Fator$$
+CREATE PROCEDURE pc_Tipo_fator_Fator(IN busca VARCHAR(255), IN sq_tipofator VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_tipofator VARCHAR(255), IN fl_incidenciatipofator VARCHAR(255), IN nm_fator VARCHAR(255), IN nu_aliquota VARCHAR(255), IN sq_tipoimovel VARCHAR(255), IN dt_desativacao VARCHAR(255), IN sq_fator VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Fator t
+  WHERE (sq_tipofator IS NULL OR t.sq_tipofator = sq_tipofator)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nm_tipofator IS NULL OR t.nm_tipofator = nm_tipofator)
+    AND (fl_incidenciatipofator IS NULL OR t.fl_incidenciatipofator = fl_incidenciatipofator)
+    AND (nm_fator IS NULL OR t.nm_fator = nm_fator)
+    AND (nu_aliquota IS NULL OR t.nu_aliquota = nu_aliquota)
+    AND (sq_tipoimovel IS NULL OR t.sq_tipoimovel = sq_tipoimovel)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao))
+    AND (sq_fator IS NULL OR t.sq_fator = sq_fator)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tipofator, t.nm_tipofator, t.fl_incidenciatipofator, t.nm_fator, t.sq_fator) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_fator, t.nu_cnpj, t.sq_tipofator;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Notificacao$$
+CREATE PROCEDURE pi_Notificacao(INOUT sq_notificacao INT, IN nu_cnpj VARCHAR(20), IN dt_limiteresposta DATETIME, IN dt_notificacao DATETIME, IN ds_notificacao TEXT, IN ds_respostacontribuinte TEXT, IN dt_resposta DATETIME, IN sq_termo INT, IN vl_valor DECIMAL(18,2))
+BEGIN
+  IF IFNULL(sq_notificacao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_notificacao), 0) + 1 INTO sq_notificacao FROM Notificacao t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Notificacao (sq_notificacao, nu_cnpj, dt_limiteresposta, dt_notificacao, ds_notificacao, ds_respostacontribuinte, dt_resposta, sq_termo, vl_valor)
+  VALUES (sq_notificacao, nu_cnpj, dt_limiteresposta, dt_notificacao, ds_notificacao, ds_respostacontribuinte, dt_resposta, sq_termo, vl_valor);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Notificacao$$
+CREATE PROCEDURE pa_Notificacao(IN sq_notificacao INT, IN nu_cnpj VARCHAR(20), IN dt_limiteresposta DATETIME, IN dt_notificacao DATETIME, IN ds_notificacao TEXT, IN ds_respostacontribuinte TEXT, IN dt_resposta DATETIME, IN sq_termo INT, IN vl_valor DECIMAL(18,2))
+BEGIN
+  UPDATE Notificacao t SET
+    t.dt_limiteresposta = dt_limiteresposta,
+    t.dt_notificacao = dt_notificacao,
+    t.ds_notificacao = ds_notificacao,
+    t.ds_respostacontribuinte = ds_respostacontribuinte,
+    t.dt_resposta = dt_resposta,
+    t.sq_termo = sq_termo,
+    t.vl_valor = vl_valor
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_notificacao = sq_notificacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Notificacao$$
+CREATE PROCEDURE pe_Notificacao(IN sq_notificacao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_limiteresposta VARCHAR(255), IN dt_notificacao VARCHAR(255), IN ds_notificacao VARCHAR(255), IN ds_respostacontribuinte VARCHAR(255), IN dt_resposta VARCHAR(255), IN sq_termo VARCHAR(255), IN vl_valor VARCHAR(255))
+BEGIN
+  IF sq_notificacao IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_limiteresposta IS NOT NULL OR dt_notificacao IS NOT NULL OR ds_notificacao IS NOT NULL OR ds_respostacontribuinte IS NOT NULL OR dt_resposta IS NOT NULL OR sq_termo IS NOT NULL OR vl_valor IS NOT NULL THEN
+    DELETE t FROM Notificacao t
+    WHERE (sq_notificacao IS NULL OR t.sq_notificacao = sq_notificacao)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_limiteresposta IS NULL OR t.dt_limiteresposta = ix_data(dt_limiteresposta))
+      AND (dt_notificacao IS NULL OR t.dt_notificacao = ix_data(dt_notificacao))
+      AND (ds_notificacao IS NULL OR t.ds_notificacao = ds_notificacao)
+      AND (ds_respostacontribuinte IS NULL OR t.ds_respostacontribuinte = ds_respostacontribuinte)
+      AND (dt_resposta IS NULL OR t.dt_resposta = ix_data(dt_resposta))
+      AND (sq_termo IS NULL OR t.sq_termo = sq_termo)
+      AND (vl_valor IS NULL OR t.vl_valor = vl_valor);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Notificacao$$
+CREATE PROCEDURE pc_Notificacao(IN busca VARCHAR(255), IN sq_notificacao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_limiteresposta VARCHAR(255), IN dt_notificacao VARCHAR(255), IN ds_notificacao VARCHAR(255), IN ds_respostacontribuinte VARCHAR(255), IN dt_resposta VARCHAR(255), IN sq_termo VARCHAR(255), IN vl_valor VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Notificacao t
+  WHERE (sq_notificacao IS NULL OR t.sq_notificacao = sq_notificacao)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_limiteresposta IS NULL OR t.dt_limiteresposta = ix_data(dt_limiteresposta))
+    AND (dt_notificacao IS NULL OR t.dt_notificacao = ix_data(dt_notificacao))
+    AND (ds_notificacao IS NULL OR t.ds_notificacao = ds_notificacao)
+    AND (ds_respostacontribuinte IS NULL OR t.ds_respostacontribuinte = ds_respostacontribuinte)
+    AND (dt_resposta IS NULL OR t.dt_resposta = ix_data(dt_resposta))
+    AND (sq_termo IS NULL OR t.sq_termo = sq_termo)
+    AND (vl_valor IS NULL OR t.vl_valor = vl_valor)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_notificacao, t.ds_notificacao, t.ds_respostacontribuinte) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_notificacao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Notificacao_Existe$$
+CREATE FUNCTION pc_Notificacao_Existe(nu_cnpj VARCHAR(255), sq_notificacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Notificacao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_notificacao IS NULL OR t.sq_notificacao = sq_notificacao));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Auto_infracao$$
+CREATE PROCEDURE pi_Auto_infracao(INOUT sq_autoinfracao INT, IN nu_cnpj VARCHAR(20), IN sq_notificacao INT, IN dt_autoinfracao DATETIME, IN vl_total DECIMAL(18,2), IN vl_juros DECIMAL(18,6), IN vl_multa DECIMAL(18,2), IN vl_correcaomonetaria DECIMAL(18,2), IN ds_observacao TEXT, IN dt_vencimento DATETIME, IN vl_multainfracao DECIMAL(18,2), IN ds_multaaplicada TEXT, IN ds_infrigencia TEXT, IN ds_penalidade TEXT, IN vl_corrigido DECIMAL(18,2))
+BEGIN
+  IF IFNULL(sq_autoinfracao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_autoinfracao), 0) + 1 INTO sq_autoinfracao FROM Auto_infracao t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Auto_infracao (sq_autoinfracao, nu_cnpj, sq_notificacao, dt_autoinfracao, vl_total, vl_juros, vl_multa, vl_correcaomonetaria, ds_observacao, dt_vencimento, vl_multainfracao, ds_multaaplicada, ds_infrigencia, ds_penalidade, vl_corrigido)
+  VALUES (sq_autoinfracao, nu_cnpj, sq_notificacao, dt_autoinfracao, vl_total, vl_juros, vl_multa, vl_correcaomonetaria, ds_observacao, dt_vencimento, vl_multainfracao, ds_multaaplicada, ds_infrigencia, ds_penalidade, vl_corrigido);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Auto_infracao$$
+CREATE PROCEDURE pa_Auto_infracao(IN sq_autoinfracao INT, IN nu_cnpj VARCHAR(20), IN sq_notificacao INT, IN dt_autoinfracao DATETIME, IN vl_total DECIMAL(18,2), IN vl_juros DECIMAL(18,6), IN vl_multa DECIMAL(18,2), IN vl_correcaomonetaria DECIMAL(18,2), IN ds_observacao TEXT, IN dt_vencimento DATETIME, IN vl_multainfracao DECIMAL(18,2), IN ds_multaaplicada TEXT, IN ds_infrigencia TEXT, IN ds_penalidade TEXT, IN vl_corrigido DECIMAL(18,2))
+BEGIN
+  UPDATE Auto_infracao t SET
+    t.sq_notificacao = sq_notificacao,
+    t.dt_autoinfracao = dt_autoinfracao,
+    t.vl_total = vl_total,
+    t.vl_juros = vl_juros,
+    t.vl_multa = vl_multa,
+    t.vl_correcaomonetaria = vl_correcaomonetaria,
+    t.ds_observacao = ds_observacao,
+    t.dt_vencimento = dt_vencimento,
+    t.vl_multainfracao = vl_multainfracao,
+    t.ds_multaaplicada = ds_multaaplicada,
+    t.ds_infrigencia = ds_infrigencia,
+    t.ds_penalidade = ds_penalidade,
+    t.vl_corrigido = vl_corrigido
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_autoinfracao = sq_autoinfracao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Auto_infracao$$
+CREATE PROCEDURE pe_Auto_infracao(IN sq_autoinfracao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_notificacao VARCHAR(255), IN dt_autoinfracao VARCHAR(255), IN vl_total VARCHAR(255), IN vl_juros VARCHAR(255), IN vl_multa VARCHAR(255), IN vl_correcaomonetaria VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_vencimento VARCHAR(255), IN vl_multainfracao VARCHAR(255), IN ds_multaaplicada VARCHAR(255), IN ds_infrigencia VARCHAR(255), IN ds_penalidade VARCHAR(255), IN vl_corrigido VARCHAR(255))
+BEGIN
+  IF sq_autoinfracao IS NOT NULL OR nu_cnpj IS NOT NULL OR sq_notificacao IS NOT NULL OR dt_autoinfracao IS NOT NULL OR vl_total IS NOT NULL OR vl_juros IS NOT NULL OR vl_multa IS NOT NULL OR vl_correcaomonetaria IS NOT NULL OR ds_observacao IS NOT NULL OR dt_vencimento IS NOT NULL OR vl_multainfracao IS NOT NULL OR ds_multaaplicada IS NOT NULL OR ds_infrigencia IS NOT NULL OR ds_penalidade IS NOT NULL OR vl_corrigido IS NOT NULL THEN
+    DELETE t FROM Auto_infracao t
+    WHERE (sq_autoinfracao IS NULL OR t.sq_autoinfracao = sq_autoinfracao)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_notificacao IS NULL OR t.sq_notificacao = sq_notificacao)
+      AND (dt_autoinfracao IS NULL OR t.dt_autoinfracao = ix_data(dt_autoinfracao))
+      AND (vl_total IS NULL OR t.vl_total = vl_total)
+      AND (vl_juros IS NULL OR t.vl_juros = vl_juros)
+      AND (vl_multa IS NULL OR t.vl_multa = vl_multa)
+      AND (vl_correcaomonetaria IS NULL OR t.vl_correcaomonetaria = vl_correcaomonetaria)
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+      AND (dt_vencimento IS NULL OR t.dt_vencimento = ix_data(dt_vencimento))
+      AND (vl_multainfracao IS NULL OR t.vl_multainfracao = vl_multainfracao)
+      AND (ds_multaaplicada IS NULL OR t.ds_multaaplicada = ds_multaaplicada)
+      AND (ds_infrigencia IS NULL OR t.ds_infrigencia = ds_infrigencia)
+      AND (ds_penalidade IS NULL OR t.ds_penalidade = ds_penalidade)
+      AND (vl_corrigido IS NULL OR t.vl_corrigido = vl_corrigido);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Auto_infracao$$
+CREATE PROCEDURE pc_Auto_infracao(IN busca VARCHAR(255), IN sq_autoinfracao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_notificacao VARCHAR(255), IN dt_autoinfracao VARCHAR(255), IN vl_total VARCHAR(255), IN vl_juros VARCHAR(255), IN vl_multa VARCHAR(255), IN vl_correcaomonetaria VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_vencimento VARCHAR(255), IN vl_multainfracao VARCHAR(255), IN ds_multaaplicada VARCHAR(255), IN ds_infrigencia VARCHAR(255), IN ds_penalidade VARCHAR(255), IN vl_corrigido VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Auto_infracao t
+  WHERE (sq_autoinfracao IS NULL OR t.sq_autoinfracao = sq_autoinfracao)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_notificacao IS NULL OR t.sq_notificacao = sq_notificacao)
+    AND (dt_autoinfracao IS NULL OR t.dt_autoinfracao = ix_data(dt_autoinfracao))
+    AND (vl_total IS NULL OR t.vl_total = vl_total)
+    AND (vl_juros IS NULL OR t.vl_juros = vl_juros)
+    AND (vl_multa IS NULL OR t.vl_multa = vl_multa)
+    AND (vl_correcaomonetaria IS NULL OR t.vl_correcaomonetaria = vl_correcaomonetaria)
+    AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+    AND (dt_vencimento IS NULL OR t.dt_vencimento = ix_data(dt_vencimento))
+    AND (vl_multainfracao IS NULL OR t.vl_multainfracao = vl_multainfracao)
+    AND (ds_multaaplicada IS NULL OR t.ds_multaaplicada = ds_multaaplicada)
+    AND (ds_infrigencia IS NULL OR t.ds_infrigencia = ds_infrigencia)
+    AND (ds_penalidade IS NULL OR t.ds_penalidade = ds_penalidade)
+    AND (vl_corrigido IS NULL OR t.vl_corrigido = vl_corrigido)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_autoinfracao, t.ds_observacao, t.ds_multaaplicada, t.ds_infrigencia, t.ds_penalidade) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_autoinfracao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Auto_infracao_Existe$$
+CREATE FUNCTION pc_Auto_infracao_Existe(nu_cnpj VARCHAR(255), sq_autoinfracao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Auto_infracao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_autoinfracao IS NULL OR t.sq_autoinfracao = sq_autoinfracao));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Requerimento$$
+CREATE PROCEDURE pi_Requerimento(INOUT sq_requerimento INT, IN nu_cnpj VARCHAR(20), IN dt_requerimento DATETIME, IN dt_retorno DATETIME, IN dt_finalizacao DATETIME, IN ds_requerimento TEXT, IN ds_retorno TEXT, IN nm_requerente VARCHAR(255), IN nu_telefone VARCHAR(255), IN ds_email TEXT, IN nu_cpfcnpj VARCHAR(30), IN nm_contato VARCHAR(255), IN sq_tiporequerimento INT, IN nu_autenticacao VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_requerimento, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_requerimento), 0) + 1 INTO sq_requerimento FROM Requerimento t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Requerimento (sq_requerimento, nu_cnpj, dt_requerimento, dt_retorno, dt_finalizacao, ds_requerimento, ds_retorno, nm_requerente, nu_telefone, ds_email, nu_cpfcnpj, nm_contato, sq_tiporequerimento, nu_autenticacao)
+  VALUES (sq_requerimento, nu_cnpj, dt_requerimento, dt_retorno, dt_finalizacao, ds_requerimento, ds_retorno, nm_requerente, nu_telefone, ds_email, nu_cpfcnpj, nm_contato, sq_tiporequerimento, nu_autenticacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Requerimento$$
+CREATE PROCEDURE pa_Requerimento(IN sq_requerimento INT, IN nu_cnpj VARCHAR(20), IN dt_requerimento DATETIME, IN dt_retorno DATETIME, IN dt_finalizacao DATETIME, IN ds_requerimento TEXT, IN ds_retorno TEXT, IN nm_requerente VARCHAR(255), IN nu_telefone VARCHAR(255), IN ds_email TEXT, IN nu_cpfcnpj VARCHAR(30), IN nm_contato VARCHAR(255), IN sq_tiporequerimento INT, IN nu_autenticacao VARCHAR(255))
+BEGIN
+  UPDATE Requerimento t SET
+    t.dt_requerimento = dt_requerimento,
+    t.dt_retorno = dt_retorno,
+    t.dt_finalizacao = dt_finalizacao,
+    t.ds_requerimento = ds_requerimento,
+    t.ds_retorno = ds_retorno,
+    t.nm_requerente = nm_requerente,
+    t.nu_telefone = nu_telefone,
+    t.ds_email = ds_email,
+    t.nu_cpfcnpj = nu_cpfcnpj,
+    t.nm_contato = nm_contato,
+    t.sq_tiporequerimento = sq_tiporequerimento,
+    t.nu_autenticacao = nu_autenticacao
+  WHERE t.sq_requerimento = sq_requerimento AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Requerimento$$
+CREATE PROCEDURE pe_Requerimento(IN sq_requerimento VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_requerimento VARCHAR(255), IN dt_retorno VARCHAR(255), IN dt_finalizacao VARCHAR(255), IN ds_requerimento VARCHAR(255), IN ds_retorno VARCHAR(255), IN nm_requerente VARCHAR(255), IN nu_telefone VARCHAR(255), IN ds_email VARCHAR(255), IN nu_cpfcnpj VARCHAR(255), IN nm_contato VARCHAR(255), IN sq_tiporequerimento VARCHAR(255), IN nu_autenticacao VARCHAR(255))
+BEGIN
+  IF sq_requerimento IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_requerimento IS NOT NULL OR dt_retorno IS NOT NULL OR dt_finalizacao IS NOT NULL OR ds_requerimento IS NOT NULL OR ds_retorno IS NOT NULL OR nm_requerente IS NOT NULL OR nu_telefone IS NOT NULL OR ds_email IS NOT NULL OR nu_cpfcnpj IS NOT NULL OR nm_contato IS NOT NULL OR sq_tiporequerimento IS NOT NULL OR nu_autenticacao IS NOT NULL THEN
+    DELETE t FROM Requerimento t
+    WHERE (sq_requerimento IS NULL OR t.sq_requerimento = sq_requerimento)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_requerimento IS NULL OR t.dt_requerimento = ix_data(dt_requerimento))
+      AND (dt_retorno IS NULL OR t.dt_retorno = ix_data(dt_retorno))
+      AND (dt_finalizacao IS NULL OR t.dt_finalizacao = ix_data(dt_finalizacao))
+      AND (ds_requerimento IS NULL OR t.ds_requerimento = ds_requerimento)
+      AND (ds_retorno IS NULL OR t.ds_retorno = ds_retorno)
+      AND (nm_requerente IS NULL OR t.nm_requerente = nm_requerente)
+      AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+      AND (ds_email IS NULL OR t.ds_email = ds_email)
+      AND (nu_cpfcnpj IS NULL OR t.nu_cpfcnpj = nu_cpfcnpj)
+      AND (nm_contato IS NULL OR t.nm_contato = nm_contato)
+      AND (sq_tiporequerimento IS NULL OR t.sq_tiporequerimento = sq_tiporequerimento)
+      AND (nu_autenticacao IS NULL OR t.nu_autenticacao = nu_autenticacao);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Requerimento$$
+CREATE PROCEDURE pc_Requerimento(IN busca VARCHAR(255), IN sq_requerimento VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_requerimento VARCHAR(255), IN dt_retorno VARCHAR(255), IN dt_finalizacao VARCHAR(255), IN ds_requerimento VARCHAR(255), IN ds_retorno VARCHAR(255), IN nm_requerente VARCHAR(255), IN nu_telefone VARCHAR(255), IN ds_email VARCHAR(255), IN nu_cpfcnpj VARCHAR(255), IN nm_contato VARCHAR(255), IN sq_tiporequerimento VARCHAR(255), IN nu_autenticacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Requerimento t
+  WHERE (sq_requerimento IS NULL OR t.sq_requerimento = sq_requerimento)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_requerimento IS NULL OR t.dt_requerimento = ix_data(dt_requerimento))
+    AND (dt_retorno IS NULL OR t.dt_retorno = ix_data(dt_retorno))
+    AND (dt_finalizacao IS NULL OR t.dt_finalizacao = ix_data(dt_finalizacao))
+    AND (ds_requerimento IS NULL OR t.ds_requerimento = ds_requerimento)
+    AND (ds_retorno IS NULL OR t.ds_retorno = ds_retorno)
+    AND (nm_requerente IS NULL OR t.nm_requerente = nm_requerente)
+    AND (nu_telefone IS NULL OR t.nu_telefone = nu_telefone)
+    AND (ds_email IS NULL OR t.ds_email = ds_email)
+    AND (nu_cpfcnpj IS NULL OR t.nu_cpfcnpj = nu_cpfcnpj)
+    AND (nm_contato IS NULL OR t.nm_contato = nm_contato)
+    AND (sq_tiporequerimento IS NULL OR t.sq_tiporequerimento = sq_tiporequerimento)
+    AND (nu_autenticacao IS NULL OR t.nu_autenticacao = nu_autenticacao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_requerimento, t.ds_requerimento, t.ds_retorno, t.nm_requerente, t.nu_telefone, t.ds_email, t.nu_cpfcnpj, t.nm_contato, t.nu_autenticacao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_requerimento, t.nu_cnpj;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Requerimento_Existe$$
+CREATE FUNCTION pc_Requerimento_Existe(sq_requerimento VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Requerimento t
+    WHERE (sq_requerimento IS NULL OR t.sq_requerimento = sq_requerimento)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Iptu_progressivo$$
+CREATE PROCEDURE pi_Iptu_progressivo(INOUT sq_iptuprogressivo INT, IN sq_imovel INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_notificacao DATETIME, IN dt_inicioprogressao DATETIME, IN dt_cancelamento DATETIME, IN ds_motivocancelamento TEXT, IN ds_motivoprogressao TEXT)
+BEGIN
+  IF IFNULL(sq_iptuprogressivo, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_iptuprogressivo), 0) + 1 INTO sq_iptuprogressivo FROM Iptu_progressivo t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Iptu_progressivo (sq_iptuprogressivo, sq_imovel, nu_cnpj, dt_ano, dt_notificacao, dt_inicioprogressao, dt_cancelamento, ds_motivocancelamento, ds_motivoprogressao)
+  VALUES (sq_iptuprogressivo, sq_imovel, nu_cnpj, dt_ano, dt_notificacao, dt_inicioprogressao, dt_cancelamento, ds_motivocancelamento, ds_motivoprogressao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Iptu_progressivo$$
+CREATE PROCEDURE pa_Iptu_progressivo(IN sq_iptuprogressivo INT, IN sq_imovel INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_notificacao DATETIME, IN dt_inicioprogressao DATETIME, IN dt_cancelamento DATETIME, IN ds_motivocancelamento TEXT, IN ds_motivoprogressao TEXT)
+BEGIN
+  UPDATE Iptu_progressivo t SET
+    t.sq_imovel = sq_imovel,
+    t.dt_notificacao = dt_notificacao,
+    t.dt_inicioprogressao = dt_inicioprogressao,
+    t.dt_cancelamento = dt_cancelamento,
+    t.ds_motivocancelamento = ds_motivocancelamento,
+    t.ds_motivoprogressao = ds_motivoprogressao
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_iptuprogressivo = sq_iptuprogressivo;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Iptu_progressivo$$
+CREATE PROCEDURE pe_Iptu_progressivo(IN sq_iptuprogressivo VARCHAR(255), IN sq_imovel VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_notificacao VARCHAR(255), IN dt_inicioprogressao VARCHAR(255), IN dt_cancelamento VARCHAR(255), IN ds_motivocancelamento VARCHAR(255), IN ds_motivoprogressao VARCHAR(255))
+BEGIN
+  IF sq_iptuprogressivo IS NOT NULL OR sq_imovel IS NOT NULL OR nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR dt_notificacao IS NOT NULL OR dt_inicioprogressao IS NOT NULL OR dt_cancelamento IS NOT NULL OR ds_motivocancelamento IS NOT NULL OR ds_motivoprogressao IS NOT NULL THEN
+    DELETE t FROM Iptu_progressivo t
+    WHERE (sq_iptuprogressivo IS NULL OR t.sq_iptuprogressivo = sq_iptuprogressivo)
+      AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (dt_notificacao IS NULL OR t.dt_notificacao = ix_data(dt_notificacao))
+      AND (dt_inicioprogressao IS NULL OR t.dt_inicioprogressao = ix_data(dt_inicioprogressao))
+      AND (dt_cancelamento IS NULL OR t.dt_cancelamento = ix_data(dt_cancelamento))
+      AND (ds_motivocancelamento IS NULL OR t.ds_motivocancelamento = ds_motivocancelamento)
+      AND (ds_motivoprogressao IS NULL OR t.ds_motivoprogressao = ds_motivoprogressao);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Iptu_progressivo$$
+CREATE PROCEDURE pc_Iptu_progressivo(IN busca VARCHAR(255), IN sq_iptuprogressivo VARCHAR(255), IN sq_imovel VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_notificacao VARCHAR(255), IN dt_inicioprogressao VARCHAR(255), IN dt_cancelamento VARCHAR(255), IN ds_motivocancelamento VARCHAR(255), IN ds_motivoprogressao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Iptu_progressivo t
+  WHERE (sq_iptuprogressivo IS NULL OR t.sq_iptuprogressivo = sq_iptuprogressivo)
+    AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (dt_notificacao IS NULL OR t.dt_notificacao = ix_data(dt_notificacao))
+    AND (dt_inicioprogressao IS NULL OR t.dt_inicioprogressao = ix_data(dt_inicioprogressao))
+    AND (dt_cancelamento IS NULL OR t.dt_cancelamento = ix_data(dt_cancelamento))
+    AND (ds_motivocancelamento IS NULL OR t.ds_motivocancelamento = ds_motivocancelamento)
+    AND (ds_motivoprogressao IS NULL OR t.ds_motivoprogressao = ds_motivoprogressao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_iptuprogressivo, t.dt_ano, t.ds_motivocancelamento, t.ds_motivoprogressao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.dt_ano, t.sq_iptuprogressivo;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Iptu_progressivo_Existe$$
+CREATE FUNCTION pc_Iptu_progressivo_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_iptuprogressivo VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Iptu_progressivo t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_iptuprogressivo IS NULL OR t.sq_iptuprogressivo = sq_iptuprogressivo));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Transferencia_imovel$$
+CREATE PROCEDURE pi_Transferencia_imovel(INOUT sq_transferencia INT, IN dt_transferencia DATETIME, IN sq_contribuintecomprador INT, IN sq_imovel INT, IN sq_contribuintevendedor INT, IN vl_venda DECIMAL(18,2), IN vl_financiado DECIMAL(18,2), IN vl_impostovenda DECIMAL(18,2), IN sq_tipotransferencia INT, IN vl_impostofinanciado DECIMAL(18,2), IN nu_cnpj VARCHAR(20), IN vl_aliquotavenda DECIMAL(18,6), IN vl_aliquotafinanciado DECIMAL(18,6), IN ds_observacao TEXT, IN dt_ano VARCHAR(20), IN vl_aliquotaoutros DECIMAL(18,6), IN vl_impostooutros DECIMAL(18,2), IN nu_autenticacao VARCHAR(255), IN vl_outros DECIMAL(18,2))
+BEGIN
+  IF IFNULL(sq_transferencia, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_transferencia), 0) + 1 INTO sq_transferencia FROM Transferencia_imovel t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Transferencia_imovel (sq_transferencia, dt_transferencia, sq_contribuintecomprador, sq_imovel, sq_contribuintevendedor, vl_venda, vl_financiado, vl_impostovenda, sq_tipotransferencia, vl_impostofinanciado, nu_cnpj, vl_aliquotavenda, vl_aliquotafinanciado, ds_observacao, dt_ano, vl_aliquotaoutros, vl_impostooutros, nu_autenticacao, vl_outros)
+  VALUES (sq_transferencia, dt_transferencia, sq_contribuintecomprador, sq_imovel, sq_contribuintevendedor, vl_venda, vl_financiado, vl_impostovenda, sq_tipotransferencia, vl_impostofinanciado, nu_cnpj, vl_aliquotavenda, vl_aliquotafinanciado, ds_observacao, dt_ano, vl_aliquotaoutros, vl_impostooutros, nu_autenticacao, vl_outros);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Transferencia_imovel$$
+CREATE PROCEDURE pa_Transferencia_imovel(IN sq_transferencia INT, IN dt_transferencia DATETIME, IN sq_contribuintecomprador INT, IN sq_imovel INT, IN sq_contribuintevendedor INT, IN vl_venda DECIMAL(18,2), IN vl_financiado DECIMAL(18,2), IN vl_impostovenda DECIMAL(18,2), IN sq_tipotransferencia INT, IN vl_impostofinanciado DECIMAL(18,2), IN nu_cnpj VARCHAR(20), IN vl_aliquotavenda DECIMAL(18,6), IN vl_aliquotafinanciado DECIMAL(18,6), IN ds_observacao TEXT, IN dt_ano VARCHAR(20), IN vl_aliquotaoutros DECIMAL(18,6), IN vl_impostooutros DECIMAL(18,2), IN nu_autenticacao VARCHAR(255), IN vl_outros DECIMAL(18,2))
+BEGIN
+  UPDATE Transferencia_imovel t SET
+    t.dt_transferencia = dt_transferencia,
+    t.sq_contribuintecomprador = sq_contribuintecomprador,
+    t.sq_imovel = sq_imovel,
+    t.sq_contribuintevendedor = sq_contribuintevendedor,
+    t.vl_venda = vl_venda,
+    t.vl_financiado = vl_financiado,
+    t.vl_impostovenda = vl_impostovenda,
+    t.sq_tipotransferencia = sq_tipotransferencia,
+    t.vl_impostofinanciado = vl_impostofinanciado,
+    t.vl_aliquotavenda = vl_aliquotavenda,
+    t.vl_aliquotafinanciado = vl_aliquotafinanciado,
+    t.ds_observacao = ds_observacao,
+    t.vl_aliquotaoutros = vl_aliquotaoutros,
+    t.vl_impostooutros = vl_impostooutros,
+    t.nu_autenticacao = nu_autenticacao,
+    t.vl_outros = vl_outros
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_transferencia = sq_transferencia AND t.dt_ano = dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Transferencia_imovel$$
+CREATE PROCEDURE pe_Transferencia_imovel(IN sq_transferencia VARCHAR(255), IN dt_transferencia VARCHAR(255), IN sq_contribuintecomprador VARCHAR(255), IN sq_imovel VARCHAR(255), IN sq_contribuintevendedor VARCHAR(255), IN vl_venda VARCHAR(255), IN vl_financiado VARCHAR(255), IN vl_impostovenda VARCHAR(255), IN sq_tipotransferencia VARCHAR(255), IN vl_impostofinanciado VARCHAR(255), IN nu_cnpj VARCHAR(255), IN vl_aliquotavenda VARCHAR(255), IN vl_aliquotafinanciado VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_ano VARCHAR(255), IN vl_aliquotaoutros VARCHAR(255), IN vl_impostooutros VARCHAR(255), IN nu_autenticacao VARCHAR(255), IN vl_outros VARCHAR(255))
+BEGIN
+  IF sq_transferencia IS NOT NULL OR dt_transferencia IS NOT NULL OR sq_contribuintecomprador IS NOT NULL OR sq_imovel IS NOT NULL OR sq_contribuintevendedor IS NOT NULL OR vl_venda IS NOT NULL OR vl_financiado IS NOT NULL OR vl_impostovenda IS NOT NULL OR sq_tipotransferencia IS NOT NULL OR vl_impostofinanciado IS NOT NULL OR nu_cnpj IS NOT NULL OR vl_aliquotavenda IS NOT NULL OR vl_aliquotafinanciado IS NOT NULL OR ds_observacao IS NOT NULL OR dt_ano IS NOT NULL OR vl_aliquotaoutros IS NOT NULL OR vl_impostooutros IS NOT NULL OR nu_autenticacao IS NOT NULL OR vl_outros IS NOT NULL THEN
+    DELETE t FROM Transferencia_imovel t
+    WHERE (sq_transferencia IS NULL OR t.sq_transferencia = sq_transferencia)
+      AND (dt_transferencia IS NULL OR t.dt_transferencia = ix_data(dt_transferencia))
+      AND (sq_contribuintecomprador IS NULL OR t.sq_contribuintecomprador = sq_contribuintecomprador)
+      AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+      AND (sq_contribuintevendedor IS NULL OR t.sq_contribuintevendedor = sq_contribuintevendedor)
+      AND (vl_venda IS NULL OR t.vl_venda = vl_venda)
+      AND (vl_financiado IS NULL OR t.vl_financiado = vl_financiado)
+      AND (vl_impostovenda IS NULL OR t.vl_impostovenda = vl_impostovenda)
+      AND (sq_tipotransferencia IS NULL OR t.sq_tipotransferencia = sq_tipotransferencia)
+      AND (vl_impostofinanciado IS NULL OR t.vl_impostofinanciado = vl_impostofinanciado)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (vl_aliquotavenda IS NULL OR t.vl_aliquotavenda = vl_aliquotavenda)
+      AND (vl_aliquotafinanciado IS NULL OR t.vl_aliquotafinanciado = vl_aliquotafinanciado)
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (vl_aliquotaoutros IS NULL OR t.vl_aliquotaoutros = vl_aliquotaoutros)
+      AND (vl_impostooutros IS NULL OR t.vl_impostooutros = vl_impostooutros)
+      AND (nu_autenticacao IS NULL OR t.nu_autenticacao = nu_autenticacao)
+      AND (vl_outros IS NULL OR t.vl_outros = vl_outros);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Transferencia_imovel$$
+CREATE PROCEDURE pc_Transferencia_imovel(IN busca VARCHAR(255), IN sq_transferencia VARCHAR(255), IN dt_transferencia VARCHAR(255), IN sq_contribuintecomprador VARCHAR(255), IN sq_imovel VARCHAR(255), IN sq_contribuintevendedor VARCHAR(255), IN vl_venda VARCHAR(255), IN vl_financiado VARCHAR(255), IN vl_impostovenda VARCHAR(255), IN sq_tipotransferencia VARCHAR(255), IN vl_impostofinanciado VARCHAR(255), IN nu_cnpj VARCHAR(255), IN vl_aliquotavenda VARCHAR(255), IN vl_aliquotafinanciado VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_ano VARCHAR(255), IN vl_aliquotaoutros VARCHAR(255), IN vl_impostooutros VARCHAR(255), IN nu_autenticacao VARCHAR(255), IN vl_outros VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Transferencia_imovel t
+  WHERE (sq_transferencia IS NULL OR t.sq_transferencia = sq_transferencia)
+    AND (dt_transferencia IS NULL OR t.dt_transferencia = ix_data(dt_transferencia))
+    AND (sq_contribuintecomprador IS NULL OR t.sq_contribuintecomprador = sq_contribuintecomprador)
+    AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+    AND (sq_contribuintevendedor IS NULL OR t.sq_contribuintevendedor = sq_contribuintevendedor)
+    AND (vl_venda IS NULL OR t.vl_venda = vl_venda)
+    AND (vl_financiado IS NULL OR t.vl_financiado = vl_financiado)
+    AND (vl_impostovenda IS NULL OR t.vl_impostovenda = vl_impostovenda)
+    AND (sq_tipotransferencia IS NULL OR t.sq_tipotransferencia = sq_tipotransferencia)
+    AND (vl_impostofinanciado IS NULL OR t.vl_impostofinanciado = vl_impostofinanciado)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (vl_aliquotavenda IS NULL OR t.vl_aliquotavenda = vl_aliquotavenda)
+    AND (vl_aliquotafinanciado IS NULL OR t.vl_aliquotafinanciado = vl_aliquotafinanciado)
+    AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (vl_aliquotaoutros IS NULL OR t.vl_aliquotaoutros = vl_aliquotaoutros)
+    AND (vl_impostooutros IS NULL OR t.vl_impostooutros = vl_impostooutros)
+    AND (nu_autenticacao IS NULL OR t.nu_autenticacao = nu_autenticacao)
+    AND (vl_outros IS NULL OR t.vl_outros = vl_outros)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_transferencia, t.ds_observacao, t.dt_ano, t.nu_autenticacao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_transferencia, t.dt_ano;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Transferencia_imovel_Existe$$
+CREATE FUNCTION pc_Transferencia_imovel_Existe(nu_cnpj VARCHAR(255), sq_transferencia VARCHAR(255), dt_ano VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Transferencia_imovel t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_transferencia IS NULL OR t.sq_transferencia = sq_transferencia)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano));
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Termo$$
+CREATE PROCEDURE pc_Termo(IN busca VARCHAR(255), IN sq_termo VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_ordemservico VARCHAR(255), IN dt_abertura VARCHAR(255), IN dt_encerramento VARCHAR(255), IN ds_abertura VARCHAR(255), IN ds_encerramento VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Termo t
+  WHERE (sq_termo IS NULL OR t.sq_termo = sq_termo)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_ordemservico IS NULL OR t.sq_ordemservico = sq_ordemservico)
+    AND (dt_abertura IS NULL OR t.dt_abertura = ix_data(dt_abertura))
+    AND (dt_encerramento IS NULL OR t.dt_encerramento = ix_data(dt_encerramento))
+    AND (ds_abertura IS NULL OR t.ds_abertura = ds_abertura)
+    AND (ds_encerramento IS NULL OR t.ds_encerramento = ds_encerramento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_termo, t.ds_abertura, t.ds_encerramento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_termo;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Modelo_peticao$$
+CREATE PROCEDURE pi_Modelo_peticao(IN cd_modelopeticao VARCHAR(60), IN nm_modelopeticao VARCHAR(255), IN tx_modelopeticao LONGBLOB, IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Modelo_peticao (cd_modelopeticao, nm_modelopeticao, tx_modelopeticao, dt_desativacao)
+  VALUES (cd_modelopeticao, nm_modelopeticao, tx_modelopeticao, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Modelo_peticao$$
+CREATE PROCEDURE pa_Modelo_peticao(IN cd_modelopeticao VARCHAR(60), IN nm_modelopeticao VARCHAR(255), IN tx_modelopeticao LONGBLOB, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Modelo_peticao t SET
+    t.nm_modelopeticao = nm_modelopeticao,
+    t.tx_modelopeticao = tx_modelopeticao,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.cd_modelopeticao = cd_modelopeticao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Modelo_peticao$$
+CREATE PROCEDURE pe_Modelo_peticao(IN cd_modelopeticao VARCHAR(255), IN nm_modelopeticao VARCHAR(255), IN tx_modelopeticao VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF cd_modelopeticao IS NOT NULL OR nm_modelopeticao IS NOT NULL OR tx_modelopeticao IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Modelo_peticao t
+    WHERE (cd_modelopeticao IS NULL OR t.cd_modelopeticao = cd_modelopeticao)
+      AND (nm_modelopeticao IS NULL OR t.nm_modelopeticao = nm_modelopeticao)
+      AND (tx_modelopeticao IS NULL OR t.tx_modelopeticao = tx_modelopeticao)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Modelo_peticao$$
+CREATE PROCEDURE pc_Modelo_peticao(IN busca VARCHAR(255), IN cd_modelopeticao VARCHAR(255), IN nm_modelopeticao VARCHAR(255), IN tx_modelopeticao VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Modelo_peticao t
+  WHERE (cd_modelopeticao IS NULL OR t.cd_modelopeticao = cd_modelopeticao)
+    AND (nm_modelopeticao IS NULL OR t.nm_modelopeticao = nm_modelopeticao)
+    AND (tx_modelopeticao IS NULL OR t.tx_modelopeticao = tx_modelopeticao)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_modelopeticao, t.nm_modelopeticao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.cd_modelopeticao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Modelo_peticao_Existe$$
+CREATE FUNCTION pc_Modelo_peticao_Existe(cd_modelopeticao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Modelo_peticao t
+    WHERE (cd_modelopeticao IS NULL OR t.cd_modelopeticao = cd_modelopeticao));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Retorno$$
+CREATE PROCEDURE pi_Retorno(INOUT sq_retorno INT, IN nu_cnpj VARCHAR(20), IN cd_banco VARCHAR(255), IN nu_agencia VARCHAR(255), IN nu_conta VARCHAR(255), IN nu_arquivo VARCHAR(255), IN dt_leitura DATETIME, IN dt_credito DATETIME, IN dt_pagamento DATETIME, IN nu_codigobarra VARCHAR(255), IN vl_recebido DECIMAL(18,2), IN vl_tarifa DECIMAL(18,2), IN nu_registro INT, IN nu_autenticacao VARCHAR(255), IN nm_arquivo VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_retorno, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_retorno), 0) + 1 INTO sq_retorno FROM Retorno t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Retorno (sq_retorno, nu_cnpj, cd_banco, nu_agencia, nu_conta, nu_arquivo, dt_leitura, dt_credito, dt_pagamento, nu_codigobarra, vl_recebido, vl_tarifa, nu_registro, nu_autenticacao, nm_arquivo)
+  VALUES (sq_retorno, nu_cnpj, cd_banco, nu_agencia, nu_conta, nu_arquivo, dt_leitura, dt_credito, dt_pagamento, nu_codigobarra, vl_recebido, vl_tarifa, nu_registro, nu_autenticacao, nm_arquivo);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Retorno$$
+CREATE PROCEDURE pa_Retorno(IN sq_retorno INT, IN nu_cnpj VARCHAR(20), IN cd_banco VARCHAR(255), IN nu_agencia VARCHAR(255), IN nu_conta VARCHAR(255), IN nu_arquivo VARCHAR(255), IN dt_leitura DATETIME, IN dt_credito DATETIME, IN dt_pagamento DATETIME, IN nu_codigobarra VARCHAR(255), IN vl_recebido DECIMAL(18,2), IN vl_tarifa DECIMAL(18,2), IN nu_registro INT, IN nu_autenticacao VARCHAR(255), IN nm_arquivo VARCHAR(255))
+BEGIN
+  UPDATE Retorno t SET
+    t.cd_banco = cd_banco,
+    t.nu_agencia = nu_agencia,
+    t.nu_conta = nu_conta,
+    t.nu_arquivo = nu_arquivo,
+    t.dt_leitura = dt_leitura,
+    t.dt_credito = dt_credito,
+    t.dt_pagamento = dt_pagamento,
+    t.nu_codigobarra = nu_codigobarra,
+    t.vl_recebido = vl_recebido,
+    t.vl_tarifa = vl_tarifa,
+    t.nu_registro = nu_registro,
+    t.nu_autenticacao = nu_autenticacao,
+    t.nm_arquivo = nm_arquivo
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_retorno = sq_retorno;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Retorno$$
+CREATE PROCEDURE pe_Retorno(IN sq_retorno VARCHAR(255), IN nu_cnpj VARCHAR(255), IN cd_banco VARCHAR(255), IN nu_agencia VARCHAR(255), IN nu_conta VARCHAR(255), IN nu_arquivo VARCHAR(255), IN dt_leitura VARCHAR(255), IN dt_credito VARCHAR(255), IN dt_pagamento VARCHAR(255), IN nu_codigobarra VARCHAR(255), IN vl_recebido VARCHAR(255), IN vl_tarifa VARCHAR(255), IN nu_registro VARCHAR(255), IN nu_autenticacao VARCHAR(255), IN nm_arquivo VARCHAR(255))
+BEGIN
+  IF sq_retorno IS NOT NULL OR nu_cnpj IS NOT NULL OR cd_banco IS NOT NULL OR nu_agencia IS NOT NULL OR nu_conta IS NOT NULL OR nu_arquivo IS NOT NULL OR dt_leitura IS NOT NULL OR dt_credito IS NOT NULL OR dt_pagamento IS NOT NULL OR nu_codigobarra IS NOT NULL OR vl_recebido IS NOT NULL OR vl_tarifa IS NOT NULL OR nu_registro IS NOT NULL OR nu_autenticacao IS NOT NULL OR nm_arquivo IS NOT NULL THEN
+    DELETE t FROM Retorno t
+    WHERE (sq_retorno IS NULL OR t.sq_retorno = sq_retorno)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
+      AND (nu_agencia IS NULL OR t.nu_agencia = nu_agencia)
+      AND (nu_conta IS NULL OR t.nu_conta = nu_conta)
+      AND (nu_arquivo IS NULL OR t.nu_arquivo = nu_arquivo)
+      AND (dt_leitura IS NULL OR t.dt_leitura = ix_data(dt_leitura))
+      AND (dt_credito IS NULL OR t.dt_credito = ix_data(dt_credito))
+      AND (dt_pagamento IS NULL OR t.dt_pagamento = ix_data(dt_pagamento))
+      AND (nu_codigobarra IS NULL OR t.nu_codigobarra = nu_codigobarra)
+      AND (vl_recebido IS NULL OR t.vl_recebido = vl_recebido)
+      AND (vl_tarifa IS NULL OR t.vl_tarifa = vl_tarifa)
+      AND (nu_registro IS NULL OR t.nu_registro = nu_registro)
+      AND (nu_autenticacao IS NULL OR t.nu_autenticacao = nu_autenticacao)
+      AND (nm_arquivo IS NULL OR t.nm_arquivo = nm_arquivo);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Retorno$$
+CREATE PROCEDURE pc_Retorno(IN busca VARCHAR(255), IN sq_retorno VARCHAR(255), IN nu_cnpj VARCHAR(255), IN cd_banco VARCHAR(255), IN nu_agencia VARCHAR(255), IN nu_conta VARCHAR(255), IN nu_arquivo VARCHAR(255), IN dt_leitura VARCHAR(255), IN dt_credito VARCHAR(255), IN dt_pagamento VARCHAR(255), IN nu_codigobarra VARCHAR(255), IN vl_recebido VARCHAR(255), IN vl_tarifa VARCHAR(255), IN nu_registro VARCHAR(255), IN nu_autenticacao VARCHAR(255), IN nm_arquivo VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Retorno t
+  WHERE (sq_retorno IS NULL OR t.sq_retorno = sq_retorno)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
+    AND (nu_agencia IS NULL OR t.nu_agencia = nu_agencia)
+    AND (nu_conta IS NULL OR t.nu_conta = nu_conta)
+    AND (nu_arquivo IS NULL OR t.nu_arquivo = nu_arquivo)
+    AND (dt_leitura IS NULL OR t.dt_leitura = ix_data(dt_leitura))
+    AND (dt_credito IS NULL OR t.dt_credito = ix_data(dt_credito))
+    AND (dt_pagamento IS NULL OR t.dt_pagamento = ix_data(dt_pagamento))
+    AND (nu_codigobarra IS NULL OR t.nu_codigobarra = nu_codigobarra)
+    AND (vl_recebido IS NULL OR t.vl_recebido = vl_recebido)
+    AND (vl_tarifa IS NULL OR t.vl_tarifa = vl_tarifa)
+    AND (nu_registro IS NULL OR t.nu_registro = nu_registro)
+    AND (nu_autenticacao IS NULL OR t.nu_autenticacao = nu_autenticacao)
+    AND (nm_arquivo IS NULL OR t.nm_arquivo = nm_arquivo)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_retorno, t.cd_banco, t.nu_agencia, t.nu_conta, t.nu_arquivo, t.nu_codigobarra, t.nu_autenticacao, t.nm_arquivo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_retorno;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Retorno_Existe$$
+CREATE FUNCTION pc_Retorno_Existe(nu_cnpj VARCHAR(255), sq_retorno VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Retorno t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_retorno IS NULL OR t.sq_retorno = sq_retorno));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Imovel$$
+CREATE PROCEDURE pi_Imovel(INOUT sq_imovel INT, IN nu_cnpj VARCHAR(20), IN cd_municipio VARCHAR(255), IN cd_pais INT, IN ds_bairrocorrespondencia VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_complementocorrespondencia VARCHAR(255), IN ds_logradourocorrespondencia VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_alteracao DATETIME, IN dt_construcao DATETIME, IN dt_desmembramento DATETIME, IN dt_remembramento DATETIME, IN fl_incidenciaimovel VARCHAR(255), IN gd_fotoimovel VARCHAR(255), IN nu_cepcorrespondencia VARCHAR(255), IN nu_escritura VARCHAR(255), IN nu_folhalivroregistro INT, IN nu_livroregistro VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_logradourocorrespondencia VARCHAR(255), IN nu_lote INT, IN nu_lotelogradouro VARCHAR(255), IN nu_medidoragua VARCHAR(255), IN nu_medidorenergia VARCHAR(255), IN nu_publico VARCHAR(255), IN nu_publicoanterior VARCHAR(255), IN nu_quadralogradouro VARCHAR(255), IN nu_setorlogradouro VARCHAR(255), IN nu_unidade INT, IN qt_arearural DOUBLE, IN sq_bairro INT, IN sq_cartorio INT, IN sq_condominio INT, IN sq_contribuinte INT, IN sq_contribuinteresponsavel INT, IN sq_distrito INT, IN sq_face INT, IN sq_logradouro INT, IN sq_loteamento INT, IN sq_quadra INT, IN sq_secao INT, IN sq_setor INT, IN sq_tipoimovel INT, IN tp_calculoarea VARCHAR(255), IN vl_areaunidade DOUBLE, IN vl_imovelrural DOUBLE, IN dt_cadastro DATETIME, IN nu_latitude VARCHAR(255), IN nu_longitude VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_imovel, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_imovel), 0) + 1 INTO sq_imovel FROM Imovel t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Imovel (sq_imovel, nu_cnpj, cd_municipio, cd_pais, ds_bairrocorrespondencia, ds_complemento, ds_complementocorrespondencia, ds_logradourocorrespondencia, ds_observacao, dt_alteracao, dt_construcao, dt_desmembramento, dt_remembramento, fl_incidenciaimovel, gd_fotoimovel, nu_cepcorrespondencia, nu_escritura, nu_folhalivroregistro, nu_livroregistro, nu_logradouro, nu_logradourocorrespondencia, nu_lote, nu_lotelogradouro, nu_medidoragua, nu_medidorenergia, nu_publico, nu_publicoanterior, nu_quadralogradouro, nu_setorlogradouro, nu_unidade, qt_arearural, sq_bairro, sq_cartorio, sq_condominio, sq_contribuinte, sq_contribuinteresponsavel, sq_distrito, sq_face, sq_logradouro, sq_loteamento, sq_quadra, sq_secao, sq_setor, sq_tipoimovel, tp_calculoarea, vl_areaunidade, vl_imovelrural, dt_cadastro, nu_latitude, nu_longitude)
+  VALUES (sq_imovel, nu_cnpj, cd_municipio, cd_pais, ds_bairrocorrespondencia, ds_complemento, ds_complementocorrespondencia, ds_logradourocorrespondencia, ds_observacao, dt_alteracao, dt_construcao, dt_desmembramento, dt_remembramento, fl_incidenciaimovel, gd_fotoimovel, nu_cepcorrespondencia, nu_escritura, nu_folhalivroregistro, nu_livroregistro, nu_logradouro, nu_logradourocorrespondencia, nu_lote, nu_lotelogradouro, nu_medidoragua, nu_medidorenergia, nu_publico, nu_publicoanterior, nu_quadralogradouro, nu_setorlogradouro, nu_unidade, qt_arearural, sq_bairro, sq_cartorio, sq_condominio, sq_contribuinte, sq_contribuinteresponsavel, sq_distrito, sq_face, sq_logradouro, sq_loteamento, sq_quadra, sq_secao, sq_setor, sq_tipoimovel, tp_calculoarea, vl_areaunidade, vl_imovelrural, dt_cadastro, nu_latitude, nu_longitude);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Imovel$$
+CREATE PROCEDURE pa_Imovel(IN sq_imovel INT, IN nu_cnpj VARCHAR(20), IN cd_municipio VARCHAR(255), IN cd_pais INT, IN ds_bairrocorrespondencia VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_complementocorrespondencia VARCHAR(255), IN ds_logradourocorrespondencia VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_alteracao DATETIME, IN dt_construcao DATETIME, IN dt_desmembramento DATETIME, IN dt_remembramento DATETIME, IN fl_incidenciaimovel VARCHAR(255), IN gd_fotoimovel VARCHAR(255), IN nu_cepcorrespondencia VARCHAR(255), IN nu_escritura VARCHAR(255), IN nu_folhalivroregistro INT, IN nu_livroregistro VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_logradourocorrespondencia VARCHAR(255), IN nu_lote INT, IN nu_lotelogradouro VARCHAR(255), IN nu_medidoragua VARCHAR(255), IN nu_medidorenergia VARCHAR(255), IN nu_publico VARCHAR(255), IN nu_publicoanterior VARCHAR(255), IN nu_quadralogradouro VARCHAR(255), IN nu_setorlogradouro VARCHAR(255), IN nu_unidade INT, IN qt_arearural DOUBLE, IN sq_bairro INT, IN sq_cartorio INT, IN sq_condominio INT, IN sq_contribuinte INT, IN sq_contribuinteresponsavel INT, IN sq_distrito INT, IN sq_face INT, IN sq_logradouro INT, IN sq_loteamento INT, IN sq_quadra INT, IN sq_secao INT, IN sq_setor INT, IN sq_tipoimovel INT, IN tp_calculoarea VARCHAR(255), IN vl_areaunidade DOUBLE, IN vl_imovelrural DOUBLE, IN dt_cadastro DATETIME, IN nu_latitude VARCHAR(255), IN nu_longitude VARCHAR(255))
+BEGIN
+  UPDATE Imovel t SET
+    t.cd_municipio = cd_municipio,
+    t.cd_pais = cd_pais,
+    t.ds_bairrocorrespondencia = ds_bairrocorrespondencia,
+    t.ds_complemento = ds_complemento,
+    t.ds_complementocorrespondencia = ds_complementocorrespondencia,
+    t.ds_logradourocorrespondencia = ds_logradourocorrespondencia,
+    t.ds_observacao = ds_observacao,
+    t.dt_alteracao = dt_alteracao,
+    t.dt_construcao = dt_construcao,
+    t.dt_desmembramento = dt_desmembramento,
+    t.dt_remembramento = dt_remembramento,
+    t.fl_incidenciaimovel = fl_incidenciaimovel,
+    t.gd_fotoimovel = gd_fotoimovel,
+    t.nu_cepcorrespondencia = nu_cepcorrespondencia,
+    t.nu_escritura = nu_escritura,
+    t.nu_folhalivroregistro = nu_folhalivroregistro,
+    t.nu_livroregistro = nu_livroregistro,
+    t.nu_logradouro = nu_logradouro,
+    t.nu_logradourocorrespondencia = nu_logradourocorrespondencia,
+    t.nu_lote = nu_lote,
+    t.nu_lotelogradouro = nu_lotelogradouro,
+    t.nu_medidoragua = nu_medidoragua,
+    t.nu_medidorenergia = nu_medidorenergia,
+    t.nu_publico = nu_publico,
+    t.nu_publicoanterior = nu_publicoanterior,
+    t.nu_quadralogradouro = nu_quadralogradouro,
+    t.nu_setorlogradouro = nu_setorlogradouro,
+    t.nu_unidade = nu_unidade,
+    t.qt_arearural = qt_arearural,
+    t.sq_bairro = sq_bairro,
+    t.sq_cartorio = sq_cartorio,
+    t.sq_condominio = sq_condominio,
+    t.sq_contribuinte = sq_contribuinte,
+    t.sq_contribuinteresponsavel = sq_contribuinteresponsavel,
+    t.sq_distrito = sq_distrito,
+    t.sq_face = sq_face,
+    t.sq_logradouro = sq_logradouro,
+    t.sq_loteamento = sq_loteamento,
+    t.sq_quadra = sq_quadra,
+    t.sq_secao = sq_secao,
+    t.sq_setor = sq_setor,
+    t.sq_tipoimovel = sq_tipoimovel,
+    t.tp_calculoarea = tp_calculoarea,
+    t.vl_areaunidade = vl_areaunidade,
+    t.vl_imovelrural = vl_imovelrural,
+    t.dt_cadastro = dt_cadastro,
+    t.nu_latitude = nu_latitude,
+    t.nu_longitude = nu_longitude
+  WHERE t.sq_imovel = sq_imovel AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Imovel$$
+CREATE PROCEDURE pe_Imovel(IN sq_imovel VARCHAR(255), IN nu_cnpj VARCHAR(255), IN cd_municipio VARCHAR(255), IN cd_pais VARCHAR(255), IN ds_bairrocorrespondencia VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_complementocorrespondencia VARCHAR(255), IN ds_logradourocorrespondencia VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_alteracao VARCHAR(255), IN dt_construcao VARCHAR(255), IN dt_desmembramento VARCHAR(255), IN dt_remembramento VARCHAR(255), IN fl_incidenciaimovel VARCHAR(255), IN gd_fotoimovel VARCHAR(255), IN nu_cepcorrespondencia VARCHAR(255), IN nu_escritura VARCHAR(255), IN nu_folhalivroregistro VARCHAR(255), IN nu_livroregistro VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_logradourocorrespondencia VARCHAR(255), IN nu_lote VARCHAR(255), IN nu_lotelogradouro VARCHAR(255), IN nu_medidoragua VARCHAR(255), IN nu_medidorenergia VARCHAR(255), IN nu_publico VARCHAR(255), IN nu_publicoanterior VARCHAR(255), IN nu_quadralogradouro VARCHAR(255), IN nu_setorlogradouro VARCHAR(255), IN nu_unidade VARCHAR(255), IN qt_arearural VARCHAR(255), IN sq_bairro VARCHAR(255), IN sq_cartorio VARCHAR(255), IN sq_condominio VARCHAR(255), IN sq_contribuinte VARCHAR(255), IN sq_contribuinteresponsavel VARCHAR(255), IN sq_distrito VARCHAR(255), IN sq_face VARCHAR(255), IN sq_logradouro VARCHAR(255), IN sq_loteamento VARCHAR(255), IN sq_quadra VARCHAR(255), IN sq_secao VARCHAR(255), IN sq_setor VARCHAR(255), IN sq_tipoimovel VARCHAR(255), IN tp_calculoarea VARCHAR(255), IN vl_areaunidade VARCHAR(255), IN vl_imovelrural VARCHAR(255), IN dt_cadastro VARCHAR(255), IN nu_latitude VARCHAR(255), IN nu_longitude VARCHAR(255))
+BEGIN
+  IF sq_imovel IS NOT NULL OR nu_cnpj IS NOT NULL OR cd_municipio IS NOT NULL OR cd_pais IS NOT NULL OR ds_bairrocorrespondencia IS NOT NULL OR ds_complemento IS NOT NULL OR ds_complementocorrespondencia IS NOT NULL OR ds_logradourocorrespondencia IS NOT NULL OR ds_observacao IS NOT NULL OR dt_alteracao IS NOT NULL OR dt_construcao IS NOT NULL OR dt_desmembramento IS NOT NULL OR dt_remembramento IS NOT NULL OR fl_incidenciaimovel IS NOT NULL OR gd_fotoimovel IS NOT NULL OR nu_cepcorrespondencia IS NOT NULL OR nu_escritura IS NOT NULL OR nu_folhalivroregistro IS NOT NULL OR nu_livroregistro IS NOT NULL OR nu_logradouro IS NOT NULL OR nu_logradourocorrespondencia IS NOT NULL OR nu_lote IS NOT NULL OR nu_lotelogradouro IS NOT NULL OR nu_medidoragua IS NOT NULL OR nu_medidorenergia IS NOT NULL OR nu_publico IS NOT NULL OR nu_publicoanterior IS NOT NULL OR nu_quadralogradouro IS NOT NULL OR nu_setorlogradouro IS NOT NULL OR nu_unidade IS NOT NULL OR qt_arearural IS NOT NULL OR sq_bairro IS NOT NULL OR sq_cartorio IS NOT NULL OR sq_condominio IS NOT NULL OR sq_contribuinte IS NOT NULL OR sq_contribuinteresponsavel IS NOT NULL OR sq_distrito IS NOT NULL OR sq_face IS NOT NULL OR sq_logradouro IS NOT NULL OR sq_loteamento IS NOT NULL OR sq_quadra IS NOT NULL OR sq_secao IS NOT NULL OR sq_setor IS NOT NULL OR sq_tipoimovel IS NOT NULL OR tp_calculoarea IS NOT NULL OR vl_areaunidade IS NOT NULL OR vl_imovelrural IS NOT NULL OR dt_cadastro IS NOT NULL OR nu_latitude IS NOT NULL OR nu_longitude IS NOT NULL THEN
+    DELETE t FROM Imovel t
+    WHERE (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+      AND (cd_pais IS NULL OR t.cd_pais = cd_pais)
+      AND (ds_bairrocorrespondencia IS NULL OR t.ds_bairrocorrespondencia = ds_bairrocorrespondencia)
+      AND (ds_complemento IS NULL OR t.ds_complemento = ds_complemento)
+      AND (ds_complementocorrespondencia IS NULL OR t.ds_complementocorrespondencia = ds_complementocorrespondencia)
+      AND (ds_logradourocorrespondencia IS NULL OR t.ds_logradourocorrespondencia = ds_logradourocorrespondencia)
+      AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+      AND (dt_alteracao IS NULL OR t.dt_alteracao = ix_data(dt_alteracao))
+      AND (dt_construcao IS NULL OR t.dt_construcao = ix_data(dt_construcao))
+      AND (dt_desmembramento IS NULL OR t.dt_desmembramento = ix_data(dt_desmembramento))
+      AND (dt_remembramento IS NULL OR t.dt_remembramento = ix_data(dt_remembramento))
+      AND (fl_incidenciaimovel IS NULL OR t.fl_incidenciaimovel = fl_incidenciaimovel)
+      AND (gd_fotoimovel IS NULL OR t.gd_fotoimovel = gd_fotoimovel)
+      AND (nu_cepcorrespondencia IS NULL OR t.nu_cepcorrespondencia = nu_cepcorrespondencia)
+      AND (nu_escritura IS NULL OR t.nu_escritura = nu_escritura)
+      AND (nu_folhalivroregistro IS NULL OR t.nu_folhalivroregistro = nu_folhalivroregistro)
+      AND (nu_livroregistro IS NULL OR t.nu_livroregistro = nu_livroregistro)
+      AND (nu_logradouro IS NULL OR t.nu_logradouro = nu_logradouro)
+      AND (nu_logradourocorrespondencia IS NULL OR t.nu_logradourocorrespondencia = nu_logradourocorrespondencia)
+      AND (nu_lote IS NULL OR t.nu_lote = nu_lote)
+      AND (nu_lotelogradouro IS NULL OR t.nu_lotelogradouro = nu_lotelogradouro)
+      AND (nu_medidoragua IS NULL OR t.nu_medidoragua = nu_medidoragua)
+      AND (nu_medidorenergia IS NULL OR t.nu_medidorenergia = nu_medidorenergia)
+      AND (nu_publico IS NULL OR t.nu_publico = nu_publico)
+      AND (nu_publicoanterior IS NULL OR t.nu_publicoanterior = nu_publicoanterior)
+      AND (nu_quadralogradouro IS NULL OR t.nu_quadralogradouro = nu_quadralogradouro)
+      AND (nu_setorlogradouro IS NULL OR t.nu_setorlogradouro = nu_setorlogradouro)
+      AND (nu_unidade IS NULL OR t.nu_unidade = nu_unidade)
+      AND (qt_arearural IS NULL OR t.qt_arearural = qt_arearural)
+      AND (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
+      AND (sq_cartorio IS NULL OR t.sq_cartorio = sq_cartorio)
+      AND (sq_condominio IS NULL OR t.sq_condominio = sq_condominio)
+      AND (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+      AND (sq_contribuinteresponsavel IS NULL OR t.sq_contribuinteresponsavel = sq_contribuinteresponsavel)
+      AND (sq_distrito IS NULL OR t.sq_distrito = sq_distrito)
+      AND (sq_face IS NULL OR t.sq_face = sq_face)
+      AND (sq_logradouro IS NULL OR t.sq_logradouro = sq_logradouro)
+      AND (sq_loteamento IS NULL OR t.sq_loteamento = sq_loteamento)
+      AND (sq_quadra IS NULL OR t.sq_quadra = sq_quadra)
+      AND (sq_secao IS NULL OR t.sq_secao = sq_secao)
+      AND (sq_setor IS NULL OR t.sq_setor = sq_setor)
+      AND (sq_tipoimovel IS NULL OR t.sq_tipoimovel = sq_tipoimovel)
+      AND (tp_calculoarea IS NULL OR t.tp_calculoarea = tp_calculoarea)
+      AND (vl_areaunidade IS NULL OR t.vl_areaunidade = vl_areaunidade)
+      AND (vl_imovelrural IS NULL OR t.vl_imovelrural = vl_imovelrural)
+      AND (dt_cadastro IS NULL OR t.dt_cadastro = ix_data(dt_cadastro))
+      AND (nu_latitude IS NULL OR t.nu_latitude = nu_latitude)
+      AND (nu_longitude IS NULL OR t.nu_longitude = nu_longitude);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Imovel$$
+CREATE PROCEDURE pc_Imovel(IN busca VARCHAR(255), IN sq_imovel VARCHAR(255), IN nu_cnpj VARCHAR(255), IN cd_municipio VARCHAR(255), IN cd_pais VARCHAR(255), IN ds_bairrocorrespondencia VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_complementocorrespondencia VARCHAR(255), IN ds_logradourocorrespondencia VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_alteracao VARCHAR(255), IN dt_construcao VARCHAR(255), IN dt_desmembramento VARCHAR(255), IN dt_remembramento VARCHAR(255), IN fl_incidenciaimovel VARCHAR(255), IN gd_fotoimovel VARCHAR(255), IN nu_cepcorrespondencia VARCHAR(255), IN nu_escritura VARCHAR(255), IN nu_folhalivroregistro VARCHAR(255), IN nu_livroregistro VARCHAR(255), IN nu_logradouro VARCHAR(255), IN nu_logradourocorrespondencia VARCHAR(255), IN nu_lote VARCHAR(255), IN nu_lotelogradouro VARCHAR(255), IN nu_medidoragua VARCHAR(255), IN nu_medidorenergia VARCHAR(255), IN nu_publico VARCHAR(255), IN nu_publicoanterior VARCHAR(255), IN nu_quadralogradouro VARCHAR(255), IN nu_setorlogradouro VARCHAR(255), IN nu_unidade VARCHAR(255), IN qt_arearural VARCHAR(255), IN sq_bairro VARCHAR(255), IN sq_cartorio VARCHAR(255), IN sq_condominio VARCHAR(255), IN sq_contribuinte VARCHAR(255), IN sq_contribuinteresponsavel VARCHAR(255), IN sq_distrito VARCHAR(255), IN sq_face VARCHAR(255), IN sq_logradouro VARCHAR(255), IN sq_loteamento VARCHAR(255), IN sq_quadra VARCHAR(255), IN sq_secao VARCHAR(255), IN sq_setor VARCHAR(255), IN sq_tipoimovel VARCHAR(255), IN tp_calculoarea VARCHAR(255), IN vl_areaunidade VARCHAR(255), IN vl_imovelrural VARCHAR(255), IN dt_cadastro VARCHAR(255), IN nu_latitude VARCHAR(255), IN nu_longitude VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Imovel t
+  WHERE (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (cd_municipio IS NULL OR t.cd_municipio = cd_municipio)
+    AND (cd_pais IS NULL OR t.cd_pais = cd_pais)
+    AND (ds_bairrocorrespondencia IS NULL OR t.ds_bairrocorrespondencia = ds_bairrocorrespondencia)
+    AND (ds_complemento IS NULL OR t.ds_complemento = ds_complemento)
+    AND (ds_complementocorrespondencia IS NULL OR t.ds_complementocorrespondencia = ds_complementocorrespondencia)
+    AND (ds_logradourocorrespondencia IS NULL OR t.ds_logradourocorrespondencia = ds_logradourocorrespondencia)
+    AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+    AND (dt_alteracao IS NULL OR t.dt_alteracao = ix_data(dt_alteracao))
+    AND (dt_construcao IS NULL OR t.dt_construcao = ix_data(dt_construcao))
+    AND (dt_desmembramento IS NULL OR t.dt_desmembramento = ix_data(dt_desmembramento))
+    AND (dt_remembramento IS NULL OR t.dt_remembramento = ix_data(dt_remembramento))
+    AND (fl_incidenciaimovel IS NULL OR t.fl_incidenciaimovel = fl_incidenciaimovel)
+    AND (gd_fotoimovel IS NULL OR t.gd_fotoimovel = gd_fotoimovel)
+    AND (nu_cepcorrespondencia IS NULL OR t.nu_cepcorrespondencia = nu_cepcorrespondencia)
+    AND (nu_escritura IS NULL OR t.nu_escritura = nu_escritura)
+    AND (nu_folhalivroregistro IS NULL OR t.nu_folhalivroregistro = nu_folhalivroregistro)
+    AND (nu_livroregistro IS NULL OR t.nu_livroregistro = nu_livroregistro)
+    AND (nu_logradouro IS NULL OR t.nu_logradouro = nu_logradouro)
+    AND (nu_logradourocorrespondencia IS NULL OR t.nu_logradourocorrespondencia = nu_logradourocorrespondencia)
+    AND (nu_lote IS NULL OR t.nu_lote = nu_lote)
+    AND (nu_lotelogradouro IS NULL OR t.nu_lotelogradouro = nu_lotelogradouro)
+    AND (nu_medidoragua IS NULL OR t.nu_medidoragua = nu_medidoragua)
+    AND (nu_medidorenergia IS NULL OR t.nu_medidorenergia = nu_medidorenergia)
+    AND (nu_publico IS NULL OR t.nu_publico = nu_publico)
+    AND (nu_publicoanterior IS NULL OR t.nu_publicoanterior = nu_publicoanterior)
+    AND (nu_quadralogradouro IS NULL OR t.nu_quadralogradouro = nu_quadralogradouro)
+    AND (nu_setorlogradouro IS NULL OR t.nu_setorlogradouro = nu_setorlogradouro)
+    AND (nu_unidade IS NULL OR t.nu_unidade = nu_unidade)
+    AND (qt_arearural IS NULL OR t.qt_arearural = qt_arearural)
+    AND (sq_bairro IS NULL OR t.sq_bairro = sq_bairro)
+    AND (sq_cartorio IS NULL OR t.sq_cartorio = sq_cartorio)
+    AND (sq_condominio IS NULL OR t.sq_condominio = sq_condominio)
+    AND (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+    AND (sq_contribuinteresponsavel IS NULL OR t.sq_contribuinteresponsavel = sq_contribuinteresponsavel)
+    AND (sq_distrito IS NULL OR t.sq_distrito = sq_distrito)
+    AND (sq_face IS NULL OR t.sq_face = sq_face)
+    AND (sq_logradouro IS NULL OR t.sq_logradouro = sq_logradouro)
+    AND (sq_loteamento IS NULL OR t.sq_loteamento = sq_loteamento)
+    AND (sq_quadra IS NULL OR t.sq_quadra = sq_quadra)
+    AND (sq_secao IS NULL OR t.sq_secao = sq_secao)
+    AND (sq_setor IS NULL OR t.sq_setor = sq_setor)
+    AND (sq_tipoimovel IS NULL OR t.sq_tipoimovel = sq_tipoimovel)
+    AND (tp_calculoarea IS NULL OR t.tp_calculoarea = tp_calculoarea)
+    AND (vl_areaunidade IS NULL OR t.vl_areaunidade = vl_areaunidade)
+    AND (vl_imovelrural IS NULL OR t.vl_imovelrural = vl_imovelrural)
+    AND (dt_cadastro IS NULL OR t.dt_cadastro = ix_data(dt_cadastro))
+    AND (nu_latitude IS NULL OR t.nu_latitude = nu_latitude)
+    AND (nu_longitude IS NULL OR t.nu_longitude = nu_longitude)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_imovel, t.cd_municipio, t.ds_bairrocorrespondencia, t.ds_complemento, t.ds_complementocorrespondencia, t.ds_logradourocorrespondencia, t.ds_observacao, t.fl_incidenciaimovel, t.gd_fotoimovel, t.nu_cepcorrespondencia, t.nu_escritura, t.nu_livroregistro, t.nu_logradouro, t.nu_logradourocorrespondencia, t.nu_lotelogradouro, t.nu_medidoragua, t.nu_medidorenergia, t.nu_publico, t.nu_publicoanterior, t.nu_quadralogradouro, t.nu_setorlogradouro, t.tp_calculoarea, t.nu_latitude, t.nu_longitude) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_imovel, t.nu_cnpj;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Imovel_Existe$$
+CREATE FUNCTION pc_Imovel_Existe(sq_imovel VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Imovel t
+    WHERE (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+-- Custom procedures
+
+-- Logradouro: the class (003) saves the street alone and its bairros in bairro_logradouro; the table's sq_bairro
+-- (part of its key) is then the street's own 0, and the street is found, changed and removed by its code.
+DROP PROCEDURE IF EXISTS pi_Logradouro$$
+CREATE PROCEDURE pi_Logradouro(INOUT sq_logradouro INT, IN nm_logradouro VARCHAR(255), IN nu_cnpj VARCHAR(20), IN tp_logradouro VARCHAR(255), IN nu_lei VARCHAR(255), IN nm_logradouroanterior VARCHAR(255), IN sq_bairro INT)
+BEGIN
+  IF IFNULL(sq_logradouro, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_logradouro), 0) + 1 INTO sq_logradouro FROM Logradouro t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Logradouro (sq_logradouro, nm_logradouro, nu_cnpj, tp_logradouro, nu_lei, nm_logradouroanterior, sq_bairro)
+  VALUES (sq_logradouro, nm_logradouro, nu_cnpj, tp_logradouro, nu_lei, nm_logradouroanterior, IFNULL(sq_bairro, 0));
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Logradouro$$
+CREATE PROCEDURE pa_Logradouro(IN sq_logradouro INT, IN nm_logradouro VARCHAR(255), IN nu_cnpj VARCHAR(20), IN tp_logradouro VARCHAR(255), IN nu_lei VARCHAR(255), IN nm_logradouroanterior VARCHAR(255), IN sq_bairro INT)
+BEGIN
+  UPDATE Logradouro t SET
+    t.nm_logradouro = nm_logradouro,
+    t.tp_logradouro = tp_logradouro,
+    t.nu_lei = nu_lei,
+    t.nm_logradouroanterior = nm_logradouroanterior
+  WHERE t.sq_logradouro = sq_logradouro AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Logradouro$$
+CREATE PROCEDURE pe_Logradouro(IN sq_logradouro VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_bairro VARCHAR(255))
+BEGIN
+  IF sq_logradouro IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Bairro_logradouro t WHERE t.sq_logradouro = sq_logradouro AND t.nu_cnpj = nu_cnpj;
+    DELETE t FROM Logradouro t WHERE t.sq_logradouro = sq_logradouro AND t.nu_cnpj = nu_cnpj;
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_logradouro_bairro_logradouro$$
+CREATE PROCEDURE pi_logradouro_bairro_logradouro(IN sq_bairro INT, IN sq_logradouro INT, IN nu_cnpj VARCHAR(20), IN nu_cep VARCHAR(255), IN vl_metroconstruido DOUBLE, IN vl_metroterreno DOUBLE)
+BEGIN
+  INSERT INTO Bairro_logradouro (sq_bairro, sq_logradouro, nu_cnpj, nu_cep, vl_metroconstruido, vl_metroterreno)
+  VALUES (sq_bairro, sq_logradouro, nu_cnpj, nu_cep, vl_metroconstruido, vl_metroterreno);
+END$$
+
+-- Parâmetros dos tributos da unidade (ParametrosTributos.InserirParametro): grava o registro inteiro, inclui se não houver;
+-- o ramo de atividade padrão (sq_ramoAtividade) que a classe passa não tinha coluna.
+DELIMITER ;
+ALTER TABLE Parametros_tributos ADD COLUMN IF NOT EXISTS sq_ramoatividade INT NULL;
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirParametroTributo$$
+CREATE PROCEDURE pd_Tributos_InserirParametroTributo(IN nu_cnpj VARCHAR(20), IN sq_tributodesif INT, IN sq_tributoissretido INT, IN sq_tributotransferencia INT, IN sq_tributocertidao INT, IN sq_tributonfse INT, IN sq_tributonfs INT, IN sq_tributoalvara INT, IN sq_tributoconcessao INT, IN sq_tributoautoinfracao INT, IN nm_departamento VARCHAR(255), IN fl_incidenciaparametro VARCHAR(20), IN cd_bancorefiscontribuinte VARCHAR(255), IN cd_bancorefiseconomico VARCHAR(255), IN cd_bancorefisimovel VARCHAR(255), IN cd_agenciarefiscontribuinte VARCHAR(255), IN cd_agenciarefiseconomico VARCHAR(255), IN cd_agenciarefisimovel VARCHAR(255), IN nu_contarefiscontribuinte VARCHAR(255), IN nu_contarefiseconomico VARCHAR(255), IN nu_contarefisimovel VARCHAR(255), IN qt_diasvenccertidaotributo INT, IN qt_diasvenccertidaoecomonica INT, IN qt_diasvenccertidaoimovel INT, IN qt_diasvenccertidaocontribuinte INT, IN ds_formulanumpublico TEXT, IN ds_formulainscmunicipal TEXT, IN qt_anosprescricao INT, IN vl_percjuros DECIMAL(18,6), IN ds_formulaiptu TEXT, IN ds_formulabaseiptu TEXT, IN sq_tributoiptu INT, IN sq_tributotlf INT, IN sq_tributotff INT, IN ds_linkalvara TEXT, IN ds_linkissbanco TEXT, IN ds_linkissretido TEXT, IN ds_linknfse TEXT, IN ds_linkcertidao TEXT, IN vl_taxaexpedienterefis DECIMAL(18,6), IN ds_linkrequerimento TEXT, IN ds_linkaidf TEXT, IN qt_diascancelamentonfse INT, IN dt_dialimitedesif INT, IN ds_formulaterreno TEXT, IN ds_formulaconstrucao TEXT, IN vl_tarefa DECIMAL(18,2), IN vl_hectare DECIMAL(18,2), IN sq_tipofatorocupacao INT, IN sq_tipofatorestado INT, IN sq_tipofatoredificacao INT, IN sq_tipofatorutilizacao INT, IN sq_tipofatorpadraoconstrucao INT, IN ds_cartacobranca TEXT, IN ds_codigotributario TEXT, IN ds_certidaodividaativa TEXT, IN ds_fundamentodividaativa TEXT, IN ds_termoconfissao TEXT, IN vl_honorariodividaexecutada DECIMAL(18,2), IN vl_honorariodividagerada DECIMAL(18,2), IN ds_iniciopeticao TEXT, IN ds_finalpeticao TEXT, IN ds_linkitbi TEXT, IN sq_ramoatividade INT)
+BEGIN
+  INSERT INTO Parametros_tributos (nu_cnpj, sq_tributodesif, sq_tributoissretido, sq_tributotransferencia, sq_tributocertidao, sq_tributonfse, sq_tributonfs, sq_tributoalvara, sq_tributoconcessao, sq_tributoautoinfracao, nm_departamento, fl_incidenciaparametro, cd_bancorefiscontribuinte, cd_bancorefiseconomico, cd_bancorefisimovel, cd_agenciarefiscontribuinte, cd_agenciarefiseconomico, cd_agenciarefisimovel, nu_contarefiscontribuinte, nu_contarefiseconomico, nu_contarefisimovel, qt_diasvenccertidaotributo, qt_diasvenccertidaoecomonica, qt_diasvenccertidaoimovel, qt_diasvenccertidaocontribuinte, ds_formulanumpublico, ds_formulainscmunicipal, qt_anosprescricao, vl_percjuros, ds_formulaiptu, ds_formulabaseiptu, sq_tributoiptu, sq_tributotlf, sq_tributotff, ds_linkalvara, ds_linkissbanco, ds_linkissretido, ds_linknfse, ds_linkcertidao, vl_taxaexpedienterefis, ds_linkrequerimento, ds_linkaidf, qt_diascancelamentonfse, dt_dialimitedesif, ds_formulaterreno, ds_formulaconstrucao, vl_tarefa, vl_hectare, sq_tipofatorocupacao, sq_tipofatorestado, sq_tipofatoredificacao, sq_tipofatorutilizacao, sq_tipofatorpadraoconstrucao, ds_cartacobranca, ds_codigotributario, ds_certidaodividaativa, ds_fundamentodividaativa, ds_termoconfissao, vl_honorariodividaexecutada, vl_honorariodividagerada, ds_iniciopeticao, ds_finalpeticao, ds_linkitbi, sq_ramoatividade)
+  VALUES (nu_cnpj, sq_tributodesif, sq_tributoissretido, sq_tributotransferencia, sq_tributocertidao, sq_tributonfse, sq_tributonfs, sq_tributoalvara, sq_tributoconcessao, sq_tributoautoinfracao, nm_departamento, fl_incidenciaparametro, cd_bancorefiscontribuinte, cd_bancorefiseconomico, cd_bancorefisimovel, cd_agenciarefiscontribuinte, cd_agenciarefiseconomico, cd_agenciarefisimovel, nu_contarefiscontribuinte, nu_contarefiseconomico, nu_contarefisimovel, qt_diasvenccertidaotributo, qt_diasvenccertidaoecomonica, qt_diasvenccertidaoimovel, qt_diasvenccertidaocontribuinte, ds_formulanumpublico, ds_formulainscmunicipal, qt_anosprescricao, vl_percjuros, ds_formulaiptu, ds_formulabaseiptu, sq_tributoiptu, sq_tributotlf, sq_tributotff, ds_linkalvara, ds_linkissbanco, ds_linkissretido, ds_linknfse, ds_linkcertidao, vl_taxaexpedienterefis, ds_linkrequerimento, ds_linkaidf, qt_diascancelamentonfse, dt_dialimitedesif, ds_formulaterreno, ds_formulaconstrucao, vl_tarefa, vl_hectare, sq_tipofatorocupacao, sq_tipofatorestado, sq_tipofatoredificacao, sq_tipofatorutilizacao, sq_tipofatorpadraoconstrucao, ds_cartacobranca, ds_codigotributario, ds_certidaodividaativa, ds_fundamentodividaativa, ds_termoconfissao, vl_honorariodividaexecutada, vl_honorariodividagerada, ds_iniciopeticao, ds_finalpeticao, ds_linkitbi, sq_ramoatividade)
+  ON DUPLICATE KEY UPDATE
+    sq_tributodesif = VALUES(sq_tributodesif),
+    sq_tributoissretido = VALUES(sq_tributoissretido),
+    sq_tributotransferencia = VALUES(sq_tributotransferencia),
+    sq_tributocertidao = VALUES(sq_tributocertidao),
+    sq_tributonfse = VALUES(sq_tributonfse),
+    sq_tributonfs = VALUES(sq_tributonfs),
+    sq_tributoalvara = VALUES(sq_tributoalvara),
+    sq_tributoconcessao = VALUES(sq_tributoconcessao),
+    sq_tributoautoinfracao = VALUES(sq_tributoautoinfracao),
+    nm_departamento = VALUES(nm_departamento),
+    fl_incidenciaparametro = VALUES(fl_incidenciaparametro),
+    cd_bancorefiscontribuinte = VALUES(cd_bancorefiscontribuinte),
+    cd_bancorefiseconomico = VALUES(cd_bancorefiseconomico),
+    cd_bancorefisimovel = VALUES(cd_bancorefisimovel),
+    cd_agenciarefiscontribuinte = VALUES(cd_agenciarefiscontribuinte),
+    cd_agenciarefiseconomico = VALUES(cd_agenciarefiseconomico),
+    cd_agenciarefisimovel = VALUES(cd_agenciarefisimovel),
+    nu_contarefiscontribuinte = VALUES(nu_contarefiscontribuinte),
+    nu_contarefiseconomico = VALUES(nu_contarefiseconomico),
+    nu_contarefisimovel = VALUES(nu_contarefisimovel),
+    qt_diasvenccertidaotributo = VALUES(qt_diasvenccertidaotributo),
+    qt_diasvenccertidaoecomonica = VALUES(qt_diasvenccertidaoecomonica),
+    qt_diasvenccertidaoimovel = VALUES(qt_diasvenccertidaoimovel),
+    qt_diasvenccertidaocontribuinte = VALUES(qt_diasvenccertidaocontribuinte),
+    ds_formulanumpublico = VALUES(ds_formulanumpublico),
+    ds_formulainscmunicipal = VALUES(ds_formulainscmunicipal),
+    qt_anosprescricao = VALUES(qt_anosprescricao),
+    vl_percjuros = VALUES(vl_percjuros),
+    ds_formulaiptu = VALUES(ds_formulaiptu),
+    ds_formulabaseiptu = VALUES(ds_formulabaseiptu),
+    sq_tributoiptu = VALUES(sq_tributoiptu),
+    sq_tributotlf = VALUES(sq_tributotlf),
+    sq_tributotff = VALUES(sq_tributotff),
+    ds_linkalvara = VALUES(ds_linkalvara),
+    ds_linkissbanco = VALUES(ds_linkissbanco),
+    ds_linkissretido = VALUES(ds_linkissretido),
+    ds_linknfse = VALUES(ds_linknfse),
+    ds_linkcertidao = VALUES(ds_linkcertidao),
+    vl_taxaexpedienterefis = VALUES(vl_taxaexpedienterefis),
+    ds_linkrequerimento = VALUES(ds_linkrequerimento),
+    ds_linkaidf = VALUES(ds_linkaidf),
+    qt_diascancelamentonfse = VALUES(qt_diascancelamentonfse),
+    dt_dialimitedesif = VALUES(dt_dialimitedesif),
+    ds_formulaterreno = VALUES(ds_formulaterreno),
+    ds_formulaconstrucao = VALUES(ds_formulaconstrucao),
+    vl_tarefa = VALUES(vl_tarefa),
+    vl_hectare = VALUES(vl_hectare),
+    sq_tipofatorocupacao = VALUES(sq_tipofatorocupacao),
+    sq_tipofatorestado = VALUES(sq_tipofatorestado),
+    sq_tipofatoredificacao = VALUES(sq_tipofatoredificacao),
+    sq_tipofatorutilizacao = VALUES(sq_tipofatorutilizacao),
+    sq_tipofatorpadraoconstrucao = VALUES(sq_tipofatorpadraoconstrucao),
+    ds_cartacobranca = VALUES(ds_cartacobranca),
+    ds_codigotributario = VALUES(ds_codigotributario),
+    ds_certidaodividaativa = VALUES(ds_certidaodividaativa),
+    ds_fundamentodividaativa = VALUES(ds_fundamentodividaativa),
+    ds_termoconfissao = VALUES(ds_termoconfissao),
+    vl_honorariodividaexecutada = VALUES(vl_honorariodividaexecutada),
+    vl_honorariodividagerada = VALUES(vl_honorariodividagerada),
+    ds_iniciopeticao = VALUES(ds_iniciopeticao),
+    ds_finalpeticao = VALUES(ds_finalpeticao),
+    ds_linkitbi = VALUES(ds_linkitbi),
+    sq_ramoatividade = VALUES(sq_ramoatividade);
+END$$
+
+-- A opção da posição (a partir de 1) em fl_incidenciaparametro ('' quando não há parâmetros ou a posição não foi gravada).
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterFlagParametro$$
+CREATE PROCEDURE pd_Tributos_ObterFlagParametro(IN nu_cnpj VARCHAR(20), IN posicao INT)
+BEGIN
+  SELECT IFNULL(SUBSTRING((SELECT t.fl_incidenciaparametro FROM Parametros_tributos t WHERE t.nu_cnpj = nu_cnpj LIMIT 1), posicao, 1), '') AS valor;
+END$$
+
+-- Listas (DataList) de contribuinte, imóvel e econômico das telas dos tributos: o que as colunas das listas mostram
+-- e as chaves (DataKeys) que as telas leem; a do contribuinte é também a consulta completa do cadastro
+-- (Contribuinte.ConsultarCompleto), com os nomes de país, município, bairro e logradouro.
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterContribuinte$$
+CREATE PROCEDURE pd_Tributos_ObterContribuinte(IN busca VARCHAR(255), IN sq_contribuinte INT, IN nu_cnpj VARCHAR(20), IN nu_cpfCnpjContribuinte VARCHAR(20), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT c.*, CONCAT(IFNULL(c.nu_cpfcnpjcontribuinte, ''), ' - ', IFNULL(c.nm_contribuinte, '')) AS cpfcnpjnome,
+         p.nm_pais, m.nm_municipio, m.sg_uf, b.nm_bairro, l.nm_logradouro
+  FROM Contribuinte c
+  LEFT JOIN Pais p ON p.cd_pais = c.cd_pais
+  LEFT JOIN Municipio m ON m.cd_municipio = c.cd_municipio
+  LEFT JOIN Bairro b ON b.nu_cnpj = c.nu_cnpj AND b.sq_bairro = c.sq_bairro
+  LEFT JOIN Logradouro l ON l.nu_cnpj = c.nu_cnpj AND l.sq_logradouro = c.sq_logradouro
+  WHERE c.nu_cnpj = nu_cnpj
+    AND (sq_contribuinte IS NULL OR c.sq_contribuinte = sq_contribuinte)
+    AND (nu_cpfCnpjContribuinte IS NULL OR c.nu_cpfcnpjcontribuinte = nu_cpfCnpjContribuinte)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte) LIKE CONCAT('%', busca, '%'))
+    AND (IFNULL(ds_autoComplete, '') = '' OR c.nm_contribuinte LIKE CONCAT(ds_autoComplete, '%'))
+  ORDER BY c.nm_contribuinte;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterImovel$$
+CREATE PROCEDURE pd_Tributos_ObterImovel(IN sq_imovel INT, IN sq_contribuinte INT, IN sq_logradouro INT, IN sq_bairro INT, IN sq_setor INT, IN sq_quadra INT,
+  IN situacao INT, IN imune INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_publico VARCHAR(255), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT i.sq_imovel, i.nu_publico, i.sq_contribuinte, c.nm_contribuinte, i.sq_bairro, b.nm_bairro, i.sq_logradouro, l.nm_logradouro,
+         TRIM(CONCAT_WS(', ', CONCAT_WS(' ', l.tp_logradouro, l.nm_logradouro), i.nu_logradouro, b.nm_bairro)) AS enderecoImovel,
+         (SELECT v.vl_imovel FROM Valor_imovel v WHERE v.nu_cnpj = i.nu_cnpj AND v.sq_imovel = i.sq_imovel ORDER BY v.dt_ano DESC LIMIT 1) AS valorVenal
+  FROM Imovel i
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = i.nu_cnpj AND c.sq_contribuinte = i.sq_contribuinte
+  LEFT JOIN Bairro b ON b.nu_cnpj = i.nu_cnpj AND b.sq_bairro = i.sq_bairro
+  LEFT JOIN Logradouro l ON l.nu_cnpj = i.nu_cnpj AND l.sq_logradouro = i.sq_logradouro
+  WHERE i.nu_cnpj = nu_cnpj
+    AND (sq_imovel IS NULL OR i.sq_imovel = sq_imovel)
+    AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
+    AND (sq_logradouro IS NULL OR i.sq_logradouro = sq_logradouro)
+    AND (sq_bairro IS NULL OR i.sq_bairro = sq_bairro)
+    AND (sq_setor IS NULL OR i.sq_setor = sq_setor)
+    AND (sq_quadra IS NULL OR i.sq_quadra = sq_quadra)
+    AND (nu_publico IS NULL OR i.nu_publico = nu_publico)
+    AND (situacao IS NULL OR SUBSTRING(IFNULL(i.fl_incidenciaimovel, '1'), 1, 1) = situacao)
+    AND (imune IS NULL OR SUBSTRING(IFNULL(i.fl_incidenciaimovel, '000'), 3, 1) = imune)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', i.sq_imovel, i.nu_publico, c.nm_contribuinte) LIKE CONCAT('%', busca, '%'))
+    AND (IFNULL(ds_autoComplete, '') = '' OR i.nu_publico LIKE CONCAT(ds_autoComplete, '%'))
+  ORDER BY i.nu_publico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterEconomico(IN busca VARCHAR(255), IN sq_economico INT, IN sq_contribuinte INT, IN sq_ramoAtividade INT, IN nu_cnpj VARCHAR(20),
+  IN ds_autoComplete VARCHAR(255), IN tlf CHAR(1), IN tff CHAR(1))
+BEGIN
+  SELECT e.sq_economico, e.nu_inscricaomunicipal, e.nm_fantasia, e.sq_contribuinte, c.nm_contribuinte, e.sq_ramoatividade, r.nm_ramoatividade AS nm_ramoAtividade,
+         e.tp_regimetributacao, TRIM(CONCAT_WS(', ', l.nm_logradouro, e.nu_logradouro, b.nm_bairro)) AS endereco
+  FROM Economico e
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Bairro b ON b.nu_cnpj = e.nu_cnpj AND b.sq_bairro = e.sq_bairro
+  LEFT JOIN Logradouro l ON l.nu_cnpj = e.nu_cnpj AND l.sq_logradouro = e.sq_logradouro
+  WHERE e.nu_cnpj = nu_cnpj
+    AND (sq_economico IS NULL OR e.sq_economico = sq_economico)
+    AND (sq_contribuinte IS NULL OR e.sq_contribuinte = sq_contribuinte)
+    AND (sq_ramoAtividade IS NULL OR e.sq_ramoatividade = sq_ramoAtividade)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', e.sq_economico, e.nu_inscricaomunicipal, e.nm_fantasia, c.nm_contribuinte) LIKE CONCAT('%', busca, '%'))
+  ORDER BY e.sq_economico;
+END$$
+
+DELIMITER ;
