@@ -509,6 +509,100 @@ BEGIN
   WHERE s.nu_cnpj = nu_cnpj AND s.sq_setor = sq_setor AND IFNULL(s.nu_cpffunc, '') <> '';
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Relatórios de licitação, contratos e convênios (frmRelatorioLicitacao; dt_anoMes: o mês escolhido na tela)
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pd_RelResumoContrato$$
+CREATE PROCEDURE pd_RelResumoContrato(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+BEGIN
+  SELECT c.nu_contrato, c.dt_anocontrato AS dt_anoContrato, f.nm_fornecredor AS nm_forneCredor, c.ds_objeto,
+         DATE_FORMAT(c.dt_inicio, '%d/%m/%Y') AS dt_inicio, DATE_FORMAT(c.dt_fim, '%d/%m/%Y') AS dt_fim,
+         c.vl_total, IFNULL(a.vl_acrescimo, 0) AS vl_acrescimo, IFNULL(a.vl_supressao, 0) AS vl_supressao,
+         c.vl_total + IFNULL(a.vl_acrescimo, 0) - IFNULL(a.vl_supressao, 0) AS vl_saldo,
+         CASE WHEN k.dt_cancelamento IS NOT NULL THEN 'Cancelado' WHEN c.dt_fim < CURDATE() THEN 'Encerrado' ELSE 'Vigente' END AS ds_situacao
+  FROM Contrato c
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = c.nu_cnpj AND f.nu_cnpjcpffornecredor = c.nu_cnpjcpffornecredor
+  LEFT JOIN (SELECT x.nu_cnpj, x.dt_anocontrato, x.sq_contrato,
+                    SUM(CASE WHEN x.tp_natureza = '1' THEN x.vl_total ELSE 0 END) AS vl_acrescimo,
+                    SUM(CASE WHEN x.tp_natureza = '2' THEN x.vl_total ELSE 0 END) AS vl_supressao
+             FROM Ajuste_contrato x
+             WHERE x.dt_ano <= dt_ano AND (IFNULL(dt_anoMes, '') = '' OR DATE_FORMAT(x.dt_assinatura, '%Y%m') <= dt_anoMes)
+             GROUP BY x.nu_cnpj, x.dt_anocontrato, x.sq_contrato) a
+         ON a.nu_cnpj = c.nu_cnpj AND a.dt_anocontrato = c.dt_ano AND a.sq_contrato = c.sq_contrato
+  LEFT JOIN Cancelamento_contrato k ON k.nu_cnpj = c.nu_cnpj AND k.dt_anocontrato = c.dt_ano AND k.sq_contrato = c.sq_contrato
+        AND (IFNULL(dt_anoMes, '') = '' OR DATE_FORMAT(k.dt_cancelamento, '%Y%m') <= dt_anoMes)
+  WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+    AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(c.dt_anomes, '') <= dt_anoMes)
+  ORDER BY c.dt_anocontrato, c.nu_contrato;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelResumoConvenio$$
+CREATE PROCEDURE pd_RelResumoConvenio(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+BEGIN
+  SELECT c.nu_convenio, t.nm_tipoconvenio AS nm_tipoConvenio, c.ds_objeto, DATE_FORMAT(c.dt_inicio, '%d/%m/%Y') AS dt_inicio,
+         DATE_FORMAT(c.dt_fim, '%d/%m/%Y') AS dt_fim, c.vl_total, DATE_FORMAT(k.dt_cancelamento, '%d/%m/%Y') AS dt_cancelamento, k.ds_motivo
+  FROM Convenio c
+  LEFT JOIN Tipo_convenio t ON t.tp_convenio = c.tp_convenio AND t.sg_uf = c.sg_uf
+  LEFT JOIN Cancelamento_convenio k ON k.nu_cnpj = c.nu_cnpj AND k.dt_ano = c.dt_ano AND k.tp_convenio = c.tp_convenio AND k.sg_uf = c.sg_uf AND k.sq_convenio = c.sq_convenio
+  WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+    AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(c.dt_anomes, '') <= dt_anoMes)
+  ORDER BY c.nu_convenio;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelResumoConvenioSintetico$$
+CREATE PROCEDURE pd_RelResumoConvenioSintetico(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+BEGIN
+  SELECT t.nm_tipoconvenio AS nm_tipoConvenio, COUNT(*) AS qt_convenio, COUNT(k.sq_convenio) AS qt_cancelado, SUM(c.vl_total) AS vl_total
+  FROM Convenio c
+  LEFT JOIN Tipo_convenio t ON t.tp_convenio = c.tp_convenio AND t.sg_uf = c.sg_uf
+  LEFT JOIN Cancelamento_convenio k ON k.nu_cnpj = c.nu_cnpj AND k.dt_ano = c.dt_ano AND k.tp_convenio = c.tp_convenio AND k.sg_uf = c.sg_uf AND k.sq_convenio = c.sq_convenio
+  WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+    AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(c.dt_anomes, '') <= dt_anoMes)
+  GROUP BY t.nm_tipoconvenio
+  ORDER BY t.nm_tipoconvenio;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelResumoDispensa$$
+CREATE PROCEDURE pd_RelResumoDispensa(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+BEGIN
+  SELECT l.nu_licitacao AS nu_dispensa, m.nm_modalidade, bl.nm_baselegal AS nm_baseLegal, l.ds_objeto,
+         IFNULL((SELECT SUM(IFNULL(i.qt_itemlicitacao, 0) * IFNULL(i.vl_estimado, 0)) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 0) AS vl_total,
+         DATE_FORMAT(k.dt_cancelamento, '%d/%m/%Y') AS dt_cancelamento
+  FROM Licitacao l
+  LEFT JOIN Modalidade_licitacao m ON m.sg_uf = 'SE' AND m.cd_modalidade = l.tp_modalidade
+  LEFT JOIN Base_legal bl ON bl.cd_baselegal = l.cd_baselegal
+  LEFT JOIN Cancelamento_dispensa k ON k.nu_cnpj = l.nu_cnpj AND k.dt_ano = l.dt_ano AND k.cd_modalidade = l.tp_modalidade AND k.sq_dispensa = l.sq_licitacao
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.tp_modalidade IN ('2', '3')
+    AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(l.dt_anomes, '') <= dt_anoMes)
+  ORDER BY l.nu_licitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelResumoLicitacao$$
+CREATE PROCEDURE pd_RelResumoLicitacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+BEGIN
+  SELECT l.nu_licitacao, m.nm_modalidade, l.ds_objeto, DATE_FORMAT(l.dt_abertura, '%d/%m/%Y') AS dt_abertura,
+         DATE_FORMAT(l.dt_homologacao, '%d/%m/%Y') AS dt_homologacao,
+         IFNULL((SELECT SUM(IFNULL(i.qt_itemlicitacao, 0) * IFNULL(i.vl_estimado, 0)) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 0) AS vl_total
+  FROM Licitacao l
+  LEFT JOIN Modalidade_licitacao m ON m.sg_uf = 'SE' AND m.cd_modalidade = l.tp_modalidade
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND IFNULL(l.tp_modalidade, '') NOT IN ('2', '3')
+    AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(l.dt_anomes, '') <= dt_anoMes)
+  ORDER BY l.nu_licitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelItensLicitacao$$
+CREATE PROCEDURE pd_RelItensLicitacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_licitacao VARCHAR(255))
+BEGIN
+  SELECT l.nu_licitacao, i.nu_ordem, i.nm_itemlicitacao AS nm_itemLicitacao, i.sg_unidade, i.qt_itemlicitacao AS qt_itemLicitacao,
+         i.vl_estimado, IFNULL(i.qt_itemlicitacao, 0) * IFNULL(i.vl_estimado, 0) AS vl_total
+  FROM Item_licitacao i
+  JOIN Licitacao l ON l.nu_cnpj = i.nu_cnpj AND l.dt_ano = i.dt_ano AND l.sq_licitacao = i.sq_licitacao
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+    AND (IFNULL(sq_licitacao, '') = '' OR i.sq_licitacao = sq_licitacao)
+  ORDER BY l.nu_licitacao, i.nu_ordem;
+END$$
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------------------------

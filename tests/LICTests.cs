@@ -335,6 +335,19 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Texto das páginas do último relatório mostrado no visualizador, que é fechado.
+        /// </summary>
+        private static string Impresso()
+        {
+            for (int i = 0; i < 100 && !Application.OpenForms.Cast<Form>().Any(f => f is _ixvivex.Report.frmRelatorio); i++) Processar(100);
+            Form janela = Application.OpenForms.Cast<Form>().Last(f => f is _ixvivex.Report.frmRelatorio);
+            TabPage aba = Controle<TabControl>(janela, "tabRelatorios").SelectedTab;
+            _ixvivex.Report.Relatorio relatorio = (_ixvivex.Report.Relatorio)aba.Tag.GetType().GetField("Relatorio").GetValue(aba.Tag);
+            janela.Close();
+            return string.Join("\n", relatorio.ReportSource.PreparedPages.Select(p => p.Text).ToArray());
+        }
+
+        /// <summary>
         /// Tira os cadastros de outros módulos que os testes criaram (estrutura organizacional, fornecedor), que os testes deles contam.
         /// </summary>
         private static void LimparEstrutura()
@@ -606,6 +619,37 @@ namespace Contabilis.Tests
                 Assert.True(Campo<Control>(contrato, "wboxContratoCancelado").Visible);
                 Assert.False(Controle<Control>(contrato, "txtObjeto").Enabled);
                 FecharTela(contrato);
+            }
+            finally
+            {
+                LimparEstrutura();
+                Fechar(principal);
+            }
+        }
+
+        [Fact]
+        public void RelatorioLicitacao_ResumoDosContratosComAjusteECancelamento()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                InserirContrato();
+                Executar("INSERT INTO Ajuste_contrato (sq_ajuste, tp_ajuste, tp_natureza, ds_objeto, dt_assinatura, nu_ajuste, vl_total, sq_contrato, nu_cnpj, dt_anocontrato, dt_ano, dt_anoajuste) " +
+                         "VALUES (1, '1', '1', 'Aditivo', '" + ANO + "-01-02', '1', 30000, 1, '" + CNPJ + "', '" + ANO + "', '" + ANO + "', '" + ANO + "');" +
+                         "INSERT INTO Cancelamento_contrato (sq_cancelamento, dt_cancelamento, ds_motivo, dt_anocontrato, dt_ano, sq_contrato, nu_cnpj) " +
+                         "VALUES (1, '" + ANO + "-01-20', 'Rescisão', '" + ANO + "', '" + ANO + "', 1, '" + CNPJ + "')");
+                frmRelatorioLicitacao tela = Abrir(new frmRelatorioLicitacao());
+                TabControl abas = Controle<TabControl>(tela, "tabRelatorios");
+                abas.SelectedTab = Controle<TabPage>(tela, "tabContratoConvenio");
+                Controle<RadioButton>(tela, "radioButton1").Checked = true;
+                Responder(() => Controle<Button>(tela, "btnImprimir").PerformClick());
+                string texto = Impresso();
+                Assert.Contains("Resumo Contrato - Analítico", texto);
+                Assert.Contains("15/" + ANO_ANTERIOR, texto);
+                Assert.Contains("Construtora Exemplo Ltda", texto);
+                Assert.Contains("150.000,00", texto);
+                Assert.Contains("Cancelado", texto);
+                FecharTela(tela);
             }
             finally
             {
