@@ -1423,4 +1423,133 @@ BEGIN
    ORDER BY m.dt_anoppa, m.cd_objetivo, m.cd_meta;
 END$$
 
+
+-- ===================================================================================== orçamento do exercício
+-- Verificações antes de gerar: tipo "Orcamento" (abertura da execução do orçamento do exercício) e "PPA" (geração
+-- do orçamento ou da LDO a partir do PPA, dt_ano = ano do PPA). Cada linha: a verificação (acao) e o resultado
+-- (status: Ok, Analisar ou Falha). Um tipo sem verificações aqui não devolve linhas.
+DROP PROCEDURE IF EXISTS pd_CheckList$$
+CREATE PROCEDURE pd_CheckList(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tipo VARCHAR(60), IN modulo INT, IN dt_anoMes VARCHAR(20))
+BEGIN
+  DECLARE receita DECIMAL(18,2);
+  DECLARE despesa DECIMAL(18,2);
+  IF tipo = 'Orcamento' THEN
+    SELECT IFNULL(SUM(r.vl_previsto), 0) INTO receita FROM Receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano;
+    SELECT IFNULL(SUM(d.vl_saldoinicial), 0) INTO despesa FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano;
+    SELECT 'Receita prevista cadastrada' AS acao, IF(receita > 0, 'Ok', 'Falha') AS status
+    UNION ALL SELECT 'Despesa fixada cadastrada', IF(despesa > 0, 'Ok', 'Falha')
+    UNION ALL SELECT 'Equilíbrio entre receita prevista e despesa fixada', IF(receita = despesa, 'Ok', 'Analisar')
+    UNION ALL SELECT 'Ações sem dotação', IF(EXISTS (SELECT 1 FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+           AND NOT EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao)), 'Analisar', 'Ok');
+  ELSEIF tipo = 'PPA' THEN
+    SELECT 'PPA cadastrado' AS acao, IF(EXISTS (SELECT 1 FROM Ppa p WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoppa = dt_ano), 'Ok', 'Falha') AS status
+    UNION ALL SELECT 'Ações do PPA cadastradas', IF(EXISTS (SELECT 1 FROM Ppa_acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_anoppa = dt_ano), 'Ok', 'Falha')
+    UNION ALL SELECT 'Receita do PPA cadastrada', IF(EXISTS (SELECT 1 FROM Ppa_receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_ano), 'Ok', 'Analisar')
+    UNION ALL SELECT 'Ações do PPA sem programa cadastrado', IF(EXISTS (SELECT 1 FROM Ppa_acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_anoppa = dt_ano
+           AND NOT EXISTS (SELECT 1 FROM Ppa_programa p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_anoppa = a.dt_anoppa AND p.cd_programa = a.cd_programa)), 'Falha', 'Ok');
+  ELSE
+    SELECT CAST(NULL AS CHAR) AS acao, CAST(NULL AS CHAR) AS status FROM DUAL WHERE 1 = 0;
+  END IF;
+END$$
+
+-- Detalhe de uma verificação do CheckList (relDetalheCheckList.frx): os registros que a fazem falhar.
+DROP PROCEDURE IF EXISTS pd_DetalheCheckList$$
+CREATE PROCEDURE pd_DetalheCheckList(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN acao VARCHAR(255))
+BEGIN
+  IF acao = 'Ações sem dotação' THEN
+    SELECT CONCAT(a.cd_acao, ' - ', a.nm_acao) AS ds_item
+      FROM Acao a
+     WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+       AND NOT EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao)
+     ORDER BY a.cd_acao;
+  ELSEIF acao = 'Ações do PPA sem programa cadastrado' THEN
+    SELECT CONCAT(a.dt_anoppa, ' - ', a.cd_acao, ' - ', a.nm_acao, ' (programa ', IFNULL(a.cd_programa, ''), ')') AS ds_item
+      FROM Ppa_acao a
+     WHERE a.nu_cnpj = nu_cnpj
+       AND NOT EXISTS (SELECT 1 FROM Ppa_programa p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_anoppa = a.dt_anoppa AND p.cd_programa = a.cd_programa)
+     ORDER BY a.dt_anoppa, a.cd_acao;
+  ELSEIF acao = 'Equilíbrio entre receita prevista e despesa fixada' THEN
+    SELECT CONCAT('Receita prevista: ', FORMAT((SELECT IFNULL(SUM(r.vl_previsto), 0) FROM Receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano), 2, 'pt_BR'),
+                  '   Despesa fixada: ', FORMAT((SELECT IFNULL(SUM(d.vl_saldoinicial), 0) FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano), 2, 'pt_BR')) AS ds_item;
+  ELSE
+    SELECT CONCAT(acao, ': não cadastrado no exercício ', dt_ano) AS ds_item;
+  END IF;
+END$$
+
+-- Parâmetros do orçamento do exercício (limites de crédito, LOA e decreto do QDD, metas fiscais). Com fl_gerarLei,
+-- a LOA fica também como lei autorizativa do exercício, com os limites de anulação, superávit, excesso e operação
+-- de crédito (a de número nu_loaAnt, se houver, é trocada).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_GravarOrcamento$$
+CREATE PROCEDURE pd_Contabilidade_GravarOrcamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_perclimitesupl DECIMAL(18,6), IN nu_perclimiteopercred DECIMAL(18,6), IN nu_decretoqdd VARCHAR(255), IN dt_pubdecretoqdd DATETIME, IN nu_loa VARCHAR(255), IN dt_publoa DATETIME, IN vl_anulacao DECIMAL(18,2), IN vl_superavit DECIMAL(18,2), IN vl_excessoarrec DECIMAL(18,2), IN nu_loaAnt VARCHAR(255), IN vl_metaResultadoNominal DECIMAL(18,2), IN vl_metaResultadoPrimario DECIMAL(18,2), IN fl_gerarLei TINYINT(1), IN fl_projeto TINYINT(1), IN fl_decretoFinanceiro TINYINT(1), IN fl_remanejamento TINYINT(1), IN fl_limiteUnico TINYINT(1))
+BEGIN
+  DECLARE tipo VARCHAR(60);
+  DECLARE uf VARCHAR(20);
+  DECLARE fixado DECIMAL(18,2);
+  INSERT INTO Orcamento (nu_cnpj, dt_ano, nu_perclimitesupl, nu_perclimiteopercred, nu_decretoqdd, dt_pubdecretoqdd, fl_decretofinanceiro, vl_superavit, vl_excessoarrec, vl_metaresultadonominal, vl_metaresultadoprimario, fl_projeto, nu_loa, dt_publoa, fl_remanejamento, vl_anulacao, fl_limiteunico)
+  VALUES (nu_cnpj, dt_ano, nu_perclimitesupl, nu_perclimiteopercred, nu_decretoqdd, dt_pubdecretoqdd, fl_decretoFinanceiro, vl_superavit, vl_excessoarrec, vl_metaResultadoNominal, vl_metaResultadoPrimario, fl_projeto, nu_loa, dt_publoa, fl_remanejamento, vl_anulacao, fl_limiteUnico)
+  ON DUPLICATE KEY UPDATE nu_perclimitesupl = VALUES(nu_perclimitesupl), nu_perclimiteopercred = VALUES(nu_perclimiteopercred),
+    nu_decretoqdd = VALUES(nu_decretoqdd), dt_pubdecretoqdd = VALUES(dt_pubdecretoqdd), fl_decretofinanceiro = VALUES(fl_decretofinanceiro),
+    vl_superavit = VALUES(vl_superavit), vl_excessoarrec = VALUES(vl_excessoarrec), vl_metaresultadonominal = VALUES(vl_metaresultadonominal),
+    vl_metaresultadoprimario = VALUES(vl_metaresultadoprimario), fl_projeto = VALUES(fl_projeto), nu_loa = VALUES(nu_loa), dt_publoa = VALUES(dt_publoa),
+    fl_remanejamento = VALUES(fl_remanejamento), vl_anulacao = VALUES(vl_anulacao), fl_limiteunico = VALUES(fl_limiteunico);
+
+  IF fl_gerarLei = 1 AND nu_loa REGEXP '^[0-9]+$' THEN
+    SELECT ug.sg_uf INTO uf FROM Unid_gestora ug WHERE ug.nu_cnpj = nu_cnpj;
+    SELECT MIN(t.tp_creditofundamento) INTO tipo FROM Tipo_credito_fundamento t WHERE t.sg_uf = uf AND t.dt_desativacao IS NULL;
+    SELECT IFNULL(SUM(d.vl_saldoinicial), 0) INTO fixado FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano;
+    IF tipo IS NOT NULL THEN
+      DELETE l FROM Lei_autorizativa l
+       WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sg_uf = uf AND l.tp_creditofundamento = tipo AND l.dt_anolei = dt_ano
+         AND l.nu_leiautorizativa IN (CAST(nu_loa AS UNSIGNED), CAST(IF(nu_loaAnt REGEXP '^[0-9]+$', nu_loaAnt, '0') AS UNSIGNED));
+      INSERT INTO Lei_autorizativa (nu_cnpj, dt_ano, sg_uf, tp_creditofundamento, dt_anolei, nu_leiautorizativa, nm_leiautorizativa, dt_publicacao, vl_autanulacao, vl_autsuperavit, vl_autexcessoarrec, vl_autoperacaocredito)
+      VALUES (nu_cnpj, dt_ano, uf, tipo, dt_ano, CAST(nu_loa AS UNSIGNED), CONCAT('Lei Orçamentária Anual ', dt_ano), dt_publoa,
+              ROUND(fixado * IFNULL(nu_perclimitesupl, 0) / 100, 2), vl_superavit, vl_excessoarrec, ROUND(fixado * IFNULL(nu_perclimiteopercred, 0) / 100, 2));
+    END IF;
+  END IF;
+END$$
+
+-- Abertura da execução do orçamento do exercício: o exercício deixa a elaboração (mês 14) e começa em janeiro.
+DROP PROCEDURE IF EXISTS pd_GerarOrcamento$$
+CREATE PROCEDURE pd_GerarOrcamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  UPDATE Parametros p SET p.dt_mesreferencia = '01', p.dt_mescompetencia = '01'
+   WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+END$$
+
+-- Orçamento do exercício gerado do PPA (tp_exportacao: 1 receita e despesa, 2 receita, 3 despesa): órgãos, unidades,
+-- programas e ações do PPA com a meta do ano, e elementos e previsão da receita do ano; o exercício fica em elaboração
+-- (mês 14).
+DROP PROCEDURE IF EXISTS pd_GerarOrcamentoPPA$$
+CREATE PROCEDURE pd_GerarOrcamentoPPA(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoPPA VARCHAR(20), IN tp_exportacao VARCHAR(20))
+BEGIN
+  DECLARE n INT DEFAULT CAST(dt_ano AS SIGNED) - CAST(dt_anoPPA AS SIGNED) + 1;
+  DECLARE anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, '14');
+  IF n < 1 OR n > 4 THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O exercício não está no período do PPA.';
+  END IF;
+  IF tp_exportacao IN ('1', '3') THEN
+    INSERT IGNORE INTO Orgao (nu_cnpj, dt_ano, cd_orgao, nm_orgao, dt_anomes)
+    SELECT o.nu_cnpj, dt_ano, o.cd_orgao, o.nm_orgao, anomes FROM Ppa_orgao o WHERE o.nu_cnpj = nu_cnpj AND o.dt_anoppa = dt_anoPPA;
+    INSERT IGNORE INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_unidorcamentaria, nm_unidorcamentaria, dt_anomes)
+    SELECT u.nu_cnpj, dt_ano, u.cd_unidorcamentaria, u.nm_unidorcamentaria, anomes FROM Ppa_unid_orcamentaria u WHERE u.nu_cnpj = nu_cnpj AND u.dt_anoppa = dt_anoPPA;
+    INSERT IGNORE INTO Programa (nu_cnpj, dt_ano, cd_programa, nm_programa, ds_objetivo, dt_anomes)
+    SELECT p.nu_cnpj, dt_ano, p.cd_programa, p.nm_programa, p.ds_ementa, anomes FROM Ppa_programa p WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoppa = dt_anoPPA;
+    INSERT IGNORE INTO Acao (nu_cnpj, dt_ano, cd_acao, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, dt_anomes, nm_acao, nm_produto, qt_meta, sg_unidade, tp_credito, tp_orcamento, vl_ppa)
+    SELECT a.nu_cnpj, dt_ano, a.cd_acao, a.cd_funcao, a.cd_orgao, a.cd_programa, a.cd_subfuncao, a.cd_unidorcamentaria, anomes, a.nm_acao, a.nm_produto,
+           ELT(n, a.qt_meta1, a.qt_meta2, a.qt_meta3, a.qt_meta4), a.sg_unidade, '1', '10', ELT(n, a.vl_meta1, a.vl_meta2, a.vl_meta3, a.vl_meta4)
+      FROM Ppa_acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_anoppa = dt_anoPPA;
+  END IF;
+  IF tp_exportacao IN ('1', '2') THEN
+    INSERT IGNORE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc, nu_versao)
+    SELECT i.nu_cnpj, dt_ano, i.cd_itemreceita, i.nm_itemreceita, i.fl_recebelanc, i.sg_uf, i.cd_itemreceitatc, i.nu_versao
+      FROM Ppa_item_receita i WHERE i.nu_cnpj = nu_cnpj AND i.dt_anoppa = dt_anoPPA;
+    INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, nu_percexecucao, dt_anomes)
+    SELECT r.nu_cnpj, dt_ano, r.cd_itemreceita, r.sg_uf, r.cd_fonterecurso, ELT(n, r.vl_previsto1, r.vl_previsto2, r.vl_previsto3, r.vl_previsto4), r.nu_percexecucao, anomes
+      FROM Ppa_receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoPPA
+    ON DUPLICATE KEY UPDATE vl_previsto = VALUES(vl_previsto), nu_percexecucao = VALUES(nu_percexecucao);
+  END IF;
+  UPDATE Parametros p SET p.dt_mesreferencia = '14', p.dt_mescompetencia = '14'
+   WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+END$$
+
 DELIMITER ;

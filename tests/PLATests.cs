@@ -572,5 +572,118 @@ namespace Contabilis.Tests
                 Programa.Fechar(principal);
             }
         }
+
+        /// <summary>
+        /// Executa o teste e devolve ao exercício os meses de referência e competência que tinha (a geração do orçamento
+        /// os muda).
+        /// </summary>
+        private static void PreservandoMeses(Action teste)
+        {
+            DataTable meses = Consultar("SELECT dt_mesreferencia, dt_mescompetencia FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+            try
+            {
+                teste();
+            }
+            finally
+            {
+                Executar("UPDATE Parametros SET dt_mesreferencia = '" + meses.Rows[0][0] + "', dt_mescompetencia = '" + meses.Rows[0][1] + "' WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+            }
+        }
+
+        /// <summary>
+        /// PLA-12: o CheckList do orçamento aponta a falta de receita prevista; com a receita e a despesa fixada iguais,
+        /// a abertura da execução grava os parâmetros do orçamento, a LOA como lei autorizativa com o limite de
+        /// suplementação e põe o exercício em janeiro.
+        /// </summary>
+        [Fact]
+        public void Orcamento_CheckListEAberturaDaExecucaoDoExercicio()
+        {
+            PrepararClassificacao();
+            string ug = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; DELETE FROM Dotacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "DELETE FROM Orcamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; DELETE FROM Lei_autorizativa WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "INSERT IGNORE INTO Tipo_credito_fundamento (sg_uf, tp_creditofundamento, nm_tipocreditofundamento) VALUES ('SE', '1', 'Lei Orçamentária');" +
+                     "INSERT INTO Acao (nu_cnpj, dt_ano, cd_acao, nm_acao, cd_orgao, cd_unidorcamentaria) VALUES (" + ug + ", '2902', 'Encargos Gerais', '29000', '290001');" +
+                     "INSERT INTO Dotacao (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, cd_fonterecurso, sg_uf, vl_saldoinicial, dt_anomes) VALUES (" + ug + ", '2902', '33903900', '1500000', 'SE', 800000, '" + ANO + "14')");
+            PreservandoMeses(() =>
+            {
+                Executar("UPDATE Parametros SET dt_mesreferencia = '14', dt_mescompetencia = '14' WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+                frmPrincipal principal = AbrirJanelaPrincipal();
+                try
+                {
+                    frmCadOrcamento tela = Abrir(new frmCadOrcamento(principal));
+                    Responder(() => Controle<Button>(tela, "btnCheckList").PerformClick());
+                    DataGridView checklist = Controle<DataGridView>(tela, "gridCheckList");
+                    Assert.Contains(checklist.Rows.Cast<DataGridViewRow>(), r => r.Cells["acao"].Value.ToString() == "Receita prevista cadastrada" && r.Cells["status"].Value.ToString() == "Falha");
+
+                    Executar("INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, dt_anomes) VALUES (" + ug + ", '11125001', 'SE', '1500000', 800000, '" + ANO + "14')");
+                    Controle<NumericUpDown>(tela, "nudAbertura").Value = 20;
+                    Controle<MaskedTextBox>(tela, "mskNuLoa").Text = "321";
+                    Controle<Control>(tela, "mskDataPublicacaoLoa").Text = "15/12/" + (int.Parse(ANO) - 1);
+                    Controle<MaskedTextBox>(tela, "mskDecretoQdd").Text = "5";
+                    Controle<Control>(tela, "mskDataPublicacaoQdd").Text = "02/01/" + ANO;
+                    Responder(() => Controle<Button>(tela, "btnCheckList").PerformClick());
+                    Assert.All(checklist.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("Ok", r.Cells["status"].Value.ToString()));
+                    List<string> avisos = Responder(() => Controle<Button>(tela, "btnGerar").PerformClick());
+
+                    DataTable orcamento = Consultar("SELECT nu_loa, nu_perclimitesupl FROM Orcamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+                    Assert.True(orcamento.Rows.Count == 1, string.Join(" / ", avisos));
+                    Assert.Equal("321", orcamento.Rows[0]["nu_loa"].ToString().Trim());
+                    Assert.Equal(20m, orcamento.Rows[0]["nu_perclimitesupl"]);
+                    Assert.Equal(160000m, Consultar("SELECT vl_autanulacao FROM Lei_autorizativa WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_leiautorizativa = 321").Rows[0][0]);
+                    Assert.Equal("01", Consultar("SELECT dt_mesreferencia FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'").Rows[0][0]);
+                    Assert.Equal("01", frmPrincipal.mesReferencia);
+                    Fechar(tela);
+                }
+                finally
+                {
+                    Programa.Fechar(principal);
+                }
+            });
+        }
+
+        /// <summary>
+        /// PLA-05: o orçamento do exercício é gerado do PPA: o CheckList do PPA passa, e a ação do PPA chega ao
+        /// exercício com a meta financeira do ano e a previsão da receita com o valor do ano; o exercício fica em
+        /// elaboração (mês 14).
+        /// </summary>
+        [Fact]
+        public void GerarOrcamentoPPA_AcoesEReceitaDoPpaChegamAoExercicio()
+        {
+            PrepararPpa();
+            string c = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Acao WHERE cd_acao = '2803'; DELETE FROM Receita_orcamentaria WHERE cd_itemreceita = '17180101' AND nu_cnpj = '" + CNPJ + "';" +
+                     "INSERT IGNORE INTO Ppa_programa (nu_cnpj, dt_anoppa, cd_programa, nm_programa) VALUES (" + c + ", '2900', 'Gestão Fiscal');" +
+                     "REPLACE INTO Ppa_acao (nu_cnpj, dt_anoppa, cd_acao, nm_acao, cd_programa, cd_orgao, cd_unidorcamentaria, qt_meta1, vl_meta1, vl_meta2) VALUES (" + c + ", '2803', 'Capacitação de Servidores', '2900', '29000', '290001', 10, 45000, 47000);" +
+                     "REPLACE INTO Ppa_item_receita (nu_cnpj, dt_anoppa, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES (" + c + ", '17180101', 'Cota-Parte do FPM', 'S', 'SE');" +
+                     "REPLACE INTO Ppa_receita_orcamentaria (nu_cnpj, dt_anoppa, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto1, vl_previsto2) VALUES (" + c + ", '17180101', 'SE', '1500000', 900000, 950000)");
+            PreservandoMeses(() =>
+            {
+                frmPrincipal principal = AbrirJanelaPrincipal();
+                try
+                {
+                    frmGerarOrcamentoPPA tela = Abrir(new frmGerarOrcamentoPPA(principal));
+                    Digitar(tela, "dlPPA", ANO);
+                    Controle<RadioButton>(tela, "rbReceitaDespesa").Checked = true;
+                    Responder(() => Controle<Button>(tela, "btnCheckList").PerformClick());
+                    DataGridView checklist = Controle<DataGridView>(tela, "gridCheckList");
+                    Assert.NotEmpty(checklist.Rows.Cast<DataGridViewRow>());
+                    Assert.DoesNotContain(checklist.Rows.Cast<DataGridViewRow>(), r => r.Cells["status"].Value.ToString() == "Falha");
+                    List<string> avisos = Responder(() => Controle<Button>(tela, "btnGerar").PerformClick());
+
+                    DataTable acao = Consultar("SELECT nm_acao, vl_ppa, qt_meta FROM Acao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_acao = '2803'");
+                    Assert.True(acao.Rows.Count == 1, string.Join(" / ", avisos));
+                    Assert.Equal(45000m, acao.Rows[0]["vl_ppa"]);
+                    Assert.Equal(10, Convert.ToInt32(acao.Rows[0]["qt_meta"]));
+                    Assert.Equal(900000m, Consultar("SELECT vl_previsto FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemreceita = '17180101'").Rows[0][0]);
+                    Assert.Equal("14", Consultar("SELECT dt_mesreferencia FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'").Rows[0][0]);
+                    Fechar(tela);
+                }
+                finally
+                {
+                    Programa.Fechar(principal);
+                }
+            });
+        }
     }
 }
