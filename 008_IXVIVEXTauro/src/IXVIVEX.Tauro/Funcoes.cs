@@ -289,13 +289,14 @@ namespace _ixvivex.Tauro
         private static readonly string[] meses = { "Janeiro", "Fevereiro", "Março", "Abril", "Maio", "Junho", "Julho", "Agosto", "Setembro", "Outubro", "Novembro", "Dezembro" };
 
         /// <summary>
-        /// Nome do mês ("01" ou "1" -> "Janeiro").
+        /// Nome do mês ("01" ou "1" -> "Janeiro"); o mês 13 é o do ano encerrado ("ENCERRADO") e o 14 o da elaboração do
+        /// orçamento ("ORÇAMENTO"), como a janela principal e os parâmetros os mostram.
         /// </summary>
         public static string MesExtenso(this string mes)
         {
             int numero;
-            if (mes == null || !int.TryParse(mes.Trim(), out numero) || numero < 1 || numero > 12) return string.Empty;
-            return meses[numero - 1];
+            if (mes == null || !int.TryParse(mes.Trim(), out numero) || numero < 1 || numero > 14) return string.Empty;
+            return numero == 14 ? "ORÇAMENTO" : numero == 13 ? "ENCERRADO" : meses[numero - 1];
         }
 
         public static string MesExtenso(this DateTime data)
@@ -304,7 +305,8 @@ namespace _ixvivex.Tauro
         }
 
         /// <summary>
-        /// Número do mês com dois dígitos ("Março" ou "MARCO" -> "03").
+        /// Número do mês com dois dígitos ("Março" ou "MARCO" -> "03"); "0" para o que não é nome de mês ("ORÇAMENTO",
+        /// "ENCERRADO"), que a janela principal traduz em 14 ou 13.
         /// </summary>
         public static string MesNumerico(string mes)
         {
@@ -314,7 +316,7 @@ namespace _ixvivex.Tauro
             string nome = NoAccents(mes.Trim()).ToUpperInvariant();
             for (int i = 0; i < meses.Length; i++)
                 if (NoAccents(meses[i]).ToUpperInvariant() == nome) return (i + 1).ToString("00");
-            return string.Empty;
+            return "0";
         }
 
         /// <summary>
