@@ -1552,4 +1552,132 @@ BEGIN
    WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
 END$$
 
+
+-- ===================================================================================== LOA: previsão da receita
+-- Elementos de receita do exercício (lista de frmCadPrevisaoReceita e das telas da receita).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsItemReceita$$
+CREATE PROCEDURE pd_Contabilidade_ConsItemReceita(IN busca VARCHAR(255), IN fl_controleEventoPcasp TINYINT(1), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemreceita VARCHAR(60))
+BEGIN
+  SELECT i.cd_itemreceita, i.nm_itemreceita, i.fl_recebelanc, i.cd_itemreceitatc, i.sg_uf
+    FROM Item_receita i
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+     AND (cd_itemreceita IS NULL OR cd_itemreceita = '' OR i.cd_itemreceita = cd_itemreceita)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', i.cd_itemreceita, i.nm_itemreceita) LIKE CONCAT('%', busca, '%'))
+   ORDER BY i.cd_itemreceita;
+END$$
+
+-- Previsão do elemento por fonte de recurso (itens da grade de frmCadPrevisaoReceita).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsReceitaOrcamentaria$$
+CREATE PROCEDURE pd_Contabilidade_ConsReceitaOrcamentaria(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemReceita VARCHAR(60), IN cd_fonteRecurso VARCHAR(60))
+BEGIN
+  SELECT r.sg_uf, r.cd_itemreceita AS cd_itemReceita, i.nm_itemreceita AS nm_itemReceita, r.cd_fonterecurso AS cd_fonteRecurso,
+         f.nm_fonterecurso AS nm_fonteRecurso, r.vl_previsto, r.nu_percexecucao AS nu_percExecucao, r.dt_anomes AS dt_anoMes
+    FROM Receita_orcamentaria r
+    LEFT JOIN Item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.cd_itemreceita = r.cd_itemreceita
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = r.sg_uf AND f.cd_fonterecurso = r.cd_fonterecurso
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+     AND (cd_itemReceita IS NULL OR cd_itemReceita = '' OR r.cd_itemreceita = cd_itemReceita)
+     AND (cd_fonteRecurso IS NULL OR cd_fonteRecurso = '' OR r.cd_fonterecurso = cd_fonteRecurso)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', r.cd_itemreceita, i.nm_itemreceita, r.cd_fonterecurso) LIKE CONCAT('%', busca, '%'))
+   ORDER BY r.cd_itemreceita, r.cd_fonterecurso;
+END$$
+
+-- Previsão por elemento (as fontes somadas): a consulta de frmCadPrevisaoReceita.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsReceitaOrcamentariaSemFonte$$
+CREATE PROCEDURE pd_Contabilidade_ConsReceitaOrcamentariaSemFonte(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemReceita VARCHAR(60))
+BEGIN
+  SELECT r.cd_itemreceita AS cd_itemReceita, i.nm_itemreceita AS nm_itemReceita, SUM(IFNULL(r.vl_previsto, 0)) AS vl_previsto,
+         SUM(IFNULL(r.nu_percexecucao, 0)) AS nu_percExecucao
+    FROM Receita_orcamentaria r
+    LEFT JOIN Item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.cd_itemreceita = r.cd_itemreceita
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+     AND (cd_itemReceita IS NULL OR cd_itemReceita = '' OR r.cd_itemreceita = cd_itemReceita)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', r.cd_itemreceita, i.nm_itemreceita) LIKE CONCAT('%', busca, '%'))
+   GROUP BY r.cd_itemreceita, i.nm_itemreceita
+   ORDER BY r.cd_itemreceita;
+END$$
+
+-- Exclusão da previsão: de uma fonte, ou de todas as fontes do elemento (sem sg_uf e fonte); o cronograma vai junto.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ExcluirReceitaOrcamentaria$$
+CREATE PROCEDURE pd_Contabilidade_ExcluirReceitaOrcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60))
+BEGIN
+  DELETE c FROM Receita_orcamentaria_cronograma c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_itemreceita = cd_itemreceita
+     AND (sg_uf IS NULL OR c.sg_uf = sg_uf) AND (cd_fonterecurso IS NULL OR c.cd_fonterecurso = cd_fonterecurso);
+  DELETE r FROM Receita_orcamentaria r
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.cd_itemreceita = cd_itemreceita
+     AND (sg_uf IS NULL OR r.sg_uf = sg_uf) AND (cd_fonterecurso IS NULL OR r.cd_fonterecurso = cd_fonterecurso);
+END$$
+
+-- Alteração de uma fonte da previsão (a fonte pode ter sido trocada: cd_fonterecursoAnt é a gravada).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_AlterarReceitaOrcamentaria$$
+CREATE PROCEDURE pd_Contabilidade_AlterarReceitaOrcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60), IN cd_fonterecursoAnt VARCHAR(60), IN nu_percExecucao DECIMAL(18,6), IN vl_previsto DECIMAL(18,2), IN dt_anomes VARCHAR(20))
+BEGIN
+  DECLARE anterior VARCHAR(60) DEFAULT IFNULL(NULLIF(cd_fonterecursoAnt, ''), cd_fonterecurso);
+  IF anterior <> cd_fonterecurso THEN
+    DELETE c FROM Receita_orcamentaria_cronograma c
+     WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_itemreceita = cd_itemreceita AND c.sg_uf = sg_uf AND c.cd_fonterecurso = anterior;
+  END IF;
+  UPDATE Receita_orcamentaria r SET r.cd_fonterecurso = cd_fonterecurso, r.nu_percexecucao = nu_percExecucao, r.vl_previsto = vl_previsto,
+         r.dt_anomes = IFNULL(dt_anomes, r.dt_anomes)
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.cd_itemreceita = cd_itemreceita AND r.sg_uf = sg_uf AND r.cd_fonterecurso = anterior;
+END$$
+
+-- Cronograma mensal da previsão do elemento: as fontes sem cronograma recebem a previsão em doze partes
+-- (a diferença do arredondamento em dezembro); o das fontes que saíram da previsão é apagado.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RegeraReceitaPorFonte$$
+CREATE PROCEDURE pd_Contabilidade_RegeraReceitaPorFonte(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemReceita VARCHAR(60))
+BEGIN
+  DELETE c FROM Receita_orcamentaria_cronograma c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_itemreceita = cd_itemReceita
+     AND NOT EXISTS (SELECT 1 FROM Receita_orcamentaria r WHERE r.nu_cnpj = c.nu_cnpj AND r.dt_ano = c.dt_ano AND r.cd_itemreceita = c.cd_itemreceita
+                       AND r.sg_uf = c.sg_uf AND r.cd_fonterecurso = c.cd_fonterecurso);
+  INSERT INTO Receita_orcamentaria_cronograma (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, dt_anomes, vl_previsto, nu_percprevisto)
+  SELECT r.nu_cnpj, r.dt_ano, r.cd_itemreceita, r.sg_uf, r.cd_fonterecurso, CONCAT(r.dt_ano, LPAD(m.mes, 2, '0')),
+         IF(m.mes = 12, IFNULL(r.vl_previsto, 0) - 11 * ROUND(IFNULL(r.vl_previsto, 0) / 12, 2), ROUND(IFNULL(r.vl_previsto, 0) / 12, 2)),
+         ROUND(100 / 12, 6)
+    FROM Receita_orcamentaria r
+    JOIN (SELECT 1 AS mes UNION ALL SELECT 2 UNION ALL SELECT 3 UNION ALL SELECT 4 UNION ALL SELECT 5 UNION ALL SELECT 6
+          UNION ALL SELECT 7 UNION ALL SELECT 8 UNION ALL SELECT 9 UNION ALL SELECT 10 UNION ALL SELECT 11 UNION ALL SELECT 12) m
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.cd_itemreceita = cd_itemReceita
+     AND NOT EXISTS (SELECT 1 FROM Receita_orcamentaria_cronograma c WHERE c.nu_cnpj = r.nu_cnpj AND c.dt_ano = r.dt_ano
+                       AND c.cd_itemreceita = r.cd_itemreceita AND c.sg_uf = r.sg_uf AND c.cd_fonterecurso = r.cd_fonterecurso);
+END$$
+
+-- O elemento de receita da unidade gestora vale também para os fundos dela (unidades que a têm por superior).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ReplicarEventoContabilParaFundos$$
+CREATE PROCEDURE pd_Contabilidade_ReplicarEventoContabilParaFundos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemReceita VARCHAR(60))
+BEGIN
+  INSERT INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc, nu_versao)
+  SELECT ug.nu_cnpj, i.dt_ano, i.cd_itemreceita, i.nm_itemreceita, i.fl_recebelanc, i.sg_uf, i.cd_itemreceitatc, i.nu_versao
+    FROM Item_receita i
+    JOIN Unid_gestora ug ON ug.nu_cnpjsuperior = i.nu_cnpj
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_itemreceita = cd_itemReceita
+     AND NOT EXISTS (SELECT 1 FROM Item_receita f WHERE f.nu_cnpj = ug.nu_cnpj AND f.dt_ano = i.dt_ano AND f.cd_itemreceita = i.cd_itemreceita);
+END$$
+
+-- A receita do elemento (e da fonte, se informada) já foi arrecadada no exercício.
+DROP FUNCTION IF EXISTS pd_Contabilidade_ReceitaOrcamentariaUtilizada$$
+CREATE FUNCTION pd_Contabilidade_ReceitaOrcamentariaUtilizada(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_itemReceita VARCHAR(60), cd_fonteRecurso VARCHAR(60)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Item_movimentacao_bancaria m
+                  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.cd_itemreceita = cd_itemReceita
+                    AND (cd_fonteRecurso IS NULL OR m.cd_fonterecurso = cd_fonteRecurso));
+END$$
+
+
+-- A previsão da LOA do elemento passa à LDO do mesmo exercício (coluna do ano da LDO: vl_previsto2).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_Ldo_RecalcularReceitaPelaLoa$$
+CREATE PROCEDURE pd_Contabilidade_Ldo_RecalcularReceitaPelaLoa(IN nu_cnpj VARCHAR(20), IN dt_anoLdo VARCHAR(20), IN cd_itemReceita VARCHAR(60))
+BEGIN
+  IF EXISTS (SELECT 1 FROM Ldo l WHERE l.nu_cnpj = nu_cnpj AND l.dt_anoldo = dt_anoLdo) THEN
+    INSERT INTO Ldo_receita_orcamentaria (nu_cnpj, dt_anoldo, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto2)
+    SELECT r.nu_cnpj, r.dt_ano, r.cd_itemreceita, r.sg_uf, r.cd_fonterecurso, r.vl_previsto
+      FROM Receita_orcamentaria r
+     WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_anoLdo AND r.cd_itemreceita = cd_itemReceita
+    ON DUPLICATE KEY UPDATE vl_previsto2 = VALUES(vl_previsto2);
+  END IF;
+END$$
+
 DELIMITER ;

@@ -685,5 +685,53 @@ namespace Contabilis.Tests
                 }
             });
         }
+
+        /// <summary>
+        /// PLA-10: na elaboração do orçamento (mês 14), a previsão da receita do elemento é gravada por fonte de recurso,
+        /// com o cronograma mensal gerado; a
+        /// consulta soma as fontes do elemento e a listagem a imprime.
+        /// </summary>
+        [Fact]
+        public void PrevisaoReceita_PrevisaoPorFonteComCronogramaGravadaAchadaEImpressa()
+        {
+            PrepararClassificacao();
+            string ug = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Receita_orcamentaria WHERE cd_itemreceita = '11130311'; DELETE FROM Receita_orcamentaria_cronograma WHERE cd_itemreceita = '11130311';" +
+                     "INSERT IGNORE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES (" + ug + ", '11130311', 'ISS - Principal', 'S', 'SE')");
+            PreservandoMeses(() =>
+            {
+                Executar("UPDATE Parametros SET dt_mesreferencia = '14', dt_mescompetencia = '14' WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+                frmPrincipal principal = AbrirJanelaPrincipal();
+                try
+                {
+                    frmCadPrevisaoReceita tela = Abrir(new frmCadPrevisaoReceita());
+                    Clicar(tela, "btnIncluir");
+                    Digitar(tela, "dlElemento", "11130311");
+                    Digitar(tela, "dlFonte", "1500000");
+                    Controle<Control>(tela, "mskValorFonte").Text = "240.000,00";
+                    List<string> avisos = Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                    Assert.True(Controle<DataGridView>(tela, "gridViewItem").Rows.Count == 1, string.Join(" / ", avisos));
+                    avisos = Clicar(tela, "btnGravar");
+                    DataTable receita = Consultar("SELECT vl_previsto FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemreceita = '11130311' AND cd_fonterecurso = '1500000'");
+                    Assert.True(receita.Rows.Count == 1, string.Join(" / ", avisos));
+                    Assert.Equal(240000m, receita.Rows[0][0]);
+                    DataTable cronograma = Consultar("SELECT COUNT(*), SUM(vl_previsto) FROM Receita_orcamentaria_cronograma WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemreceita = '11130311'");
+                    Assert.Equal(12L, Convert.ToInt64(cronograma.Rows[0][0]));
+                    Assert.Equal(240000m, cronograma.Rows[0][1]);
+
+                    Buscar(tela, "ISS");
+                    Retornar(tela);
+                    Assert.Equal("240.000,00", Controle<Control>(tela, "txtValor").Text);
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItem").Rows.Count);
+                    Clicar(tela, "btnImprimir");
+                    Assert.Contains("11130311  ISS - Principal  240.000,00", Impresso());
+                    Fechar(tela);
+                }
+                finally
+                {
+                    Programa.Fechar(principal);
+                }
+            });
+        }
     }
 }

@@ -361,7 +361,7 @@ namespace Contabilis
             dataListColumn3.HeaderText = "Lanç.";
             dataListColumn3.Name = "fl_recebelanc";
             dataListColumn3.ReturnIf.CellValue = "S";
-            dataListColumn3.ReturnIf.CellValueCondition = _ixvivex.Tauro.Components.ReturnIf.Condition.Equal;
+            dataListColumn3.ReturnIf.CellValueCondition = _ixvivex.Tauro.Components.ReturnIf.Condition.NotEqual;
             dataListColumn3.ReturnIf.ExceptionMessage = "O item selecionado não Recebe Lançamento.";
             dataListColumn3.TargetControl = null;
             dataListColumn3.TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.None;
