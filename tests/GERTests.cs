@@ -18,8 +18,25 @@ namespace Contabilis.Tests
     /// principal a abre (frmPrincipal.formulario.Show), os campos preenchidos, os botões da barra clicados (as
     /// perguntas "Deseja gravar?" respondidas com Sim), o registro procurado no banco e de novo na consulta da tela.
     /// </summary>
-    public class GERTests
+    public class GERTests : IDisposable
     {
+        private readonly System.Globalization.CultureInfo culturaAnterior = System.Threading.Thread.CurrentThread.CurrentCulture;
+
+        /// <summary>
+        /// A cultura do programa (Program.cs): pt-BR, com vírgula decimal e datas dia/mês/ano.
+        /// </summary>
+        public GERTests()
+        {
+            System.Globalization.CultureInfo pr = new System.Globalization.CultureInfo("pt-BR");
+            pr.NumberFormat.CurrencySymbol = "R$";
+            System.Threading.Thread.CurrentThread.CurrentCulture = pr;
+        }
+
+        public void Dispose()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culturaAnterior;
+        }
+
         #region Meios
 
         /// <summary>
@@ -194,6 +211,121 @@ namespace Contabilis.Tests
                     Processar(800);
                     DataGridView grade = Controle<DataGridView>(tela, "gvItem");
                     Assert.Contains(grade.Rows.Cast<DataGridViewRow>(), r => r.Cells["nm_setor"].Value.ToString() == "Almoxarifado Central");
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        #endregion
+
+        #region Frota
+
+        [Fact]
+        public void Veiculo_IncluidoComSetor_EncontradoNaConsulta()
+        {
+            EstruturaBasica();
+            Executar(@"DELETE FROM Setor_veiculo WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo IN (SELECT sq_veiculo FROM Veiculo WHERE nu_placa = 'QTE1A23');
+                       DELETE FROM Veiculo WHERE nu_cnpj = '" + CNPJ + @"' AND nu_placa = 'QTE1A23';
+                       INSERT IGNORE INTO Setor_orgao_unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES ('" + CNPJ + "', '" + ANO + @"', '090001', '090101', 910);
+                       INSERT IGNORE INTO Tipo_marca (tp_marca, nm_tipomarca) VALUES ('91', 'Fiat');
+                       INSERT IGNORE INTO Tipo_veiculo (tp_veiculo, nm_tipoveiculo) VALUES ('91', 'Utilitário');");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadVeiculo tela = Abrir(new frmCadVeiculo());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskPlaca", "QTE1A23");
+                    Texto(tela, "mskRenavam", "01234567890");
+                    Texto(tela, "mskChassi", "9BD17164G5A123456");
+                    Controle<ComboBox>(tela, "cbbTipoMarca").SelectedValue = "91";
+                    Controle<ComboBox>(tela, "cbbTipoVeiculo").SelectedValue = "91";
+                    Texto(tela, "mskModelo", "Strada Working");
+                    Texto(tela, "mskCor", "Branca");
+                    Texto(tela, "mskAnoFabricacao", "2020");
+                    Texto(tela, "mskAnoModelo", "2021");
+                    Controle<ComboBox>(tela, "cbbQtPortas").SelectedItem = "2";
+                    Controle<ComboBox>(tela, "cbbCombustivel").SelectedItem = "FLEX";
+                    Texto(tela, "txtDataAquisicao", "10/01/2022");
+                    Texto(tela, "mskKmInicial", "1500");
+                    Texto(tela, "dlOrgao", "090001");
+                    Texto(tela, "dlUnidOrc", "090101");
+                    Texto(tela, "dlSetor", "910010");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable veiculo = Consulta("SELECT * FROM Veiculo WHERE nu_cnpj = '" + CNPJ + "' AND nu_placa = 'QTE1A23'");
+                    Assert.True(veiculo.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("F", veiculo.Rows[0]["tp_combustivel"]);
+                    Assert.Equal("Strada Working", veiculo.Rows[0]["nm_modelo"]);
+                    Assert.Equal(1, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Setor_veiculo WHERE nu_cnpj = '" + CNPJ + "' AND sq_setor = 910 AND sq_veiculo = " + veiculo.Rows[0]["sq_veiculo"])));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "QTE1A23");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Strada Working" == Controle<MaskedTextBox>(tela, "mskModelo").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Almoxarifado Central", Controle<DataList>(tela, "dlSetor").SelectedText);
+
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Resumo - Veículo", relatorio);
+                    Assert.Contains("Placa: QTE1A23", relatorio);
+                    Assert.Contains("Modelo: Strada Working   Marca: Fiat", relatorio);
+                    Assert.Contains("Setor: Almoxarifado Central", relatorio);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Um veículo da unidade gestora, gravado direto no banco, para as telas que o escolhem.
+        /// </summary>
+        private static void VeiculoBasico(int sqVeiculo, string placa, string modelo)
+        {
+            Executar("REPLACE INTO Veiculo (sq_veiculo, nu_cnpj, nu_placa, nm_modelo, km_inicial, tp_combustivel, qt_litros) VALUES (" + sqVeiculo + ", '" + CNPJ + "', '" + placa + "', '" + modelo + "', 1000, 'G', 50)");
+        }
+
+        [Fact]
+        public void Ipva_LancadoParaOVeiculo_TotalComSeguroMenosDesconto()
+        {
+            VeiculoBasico(9101, "IPV1234", "Uno Mille");
+            Executar("DELETE FROM Ipva WHERE nu_cnpj = '" + CNPJ + "' AND sq_veiculo = 9101");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadIpvaVeiculo tela = Abrir(new frmCadIpvaVeiculo());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlVeiculo", "9101");
+                    Assert.Equal("Uno Mille", Controle<DataList>(tela, "dlVeiculo").SelectedText);
+                    Texto(tela, "mskPlaca", "IPV1234");
+                    Texto(tela, "txtDataVencimento", "31/03/" + ANO);
+                    Texto(tela, "mskValorIpva", "850,00");
+                    Texto(tela, "mskValorSeguro", "120,00");
+                    Texto(tela, "mskValorDesconto", "70,00");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable ipva = Consulta("SELECT * FROM Ipva WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_veiculo = 9101");
+                    Assert.True(ipva.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(850m, Convert.ToDecimal(ipva.Rows[0]["vl_ipva"]));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "IPV1234");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal("900,00", Controle<Control>(tela, "mskValorTotalIpva").Text);
                 }
                 finally
                 {
