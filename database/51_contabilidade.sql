@@ -9,16 +9,21 @@ DELIMITER $$
 
 -- Itens que o encerramento verifica, com o status de cada um (acao, Status = 'OK' ou 'Falha'): tipo 'Dia' (o dia a
 -- fechar, seguinte ao último dia fechado), 'FechamentoMes' (o mês dt_anoMes), 'Ano13'/'Ano14' (o exercício) e 'Mes'
--- (exportação do mês dt_anoMes). Os detalhes de cada falha vêm de pd_RelDetalheCheckList.
+-- (exportação do mês dt_anoMes); 'Orcamento' e 'PPA' vêm de pd_CheckListOrcamento (52). Os detalhes de cada falha
+-- vêm de pd_RelDetalheCheckList.
 DROP PROCEDURE IF EXISTS pd_CheckList$$
 CREATE PROCEDURE pd_CheckList(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tipo VARCHAR(30), IN dt_anoMes VARCHAR(20),
   IN modulo INT, IN docExportacao VARCHAR(4000), IN sq_licitacao VARCHAR(30), IN nu_contrato VARCHAR(60), IN nu_licitacao VARCHAR(60))
-BEGIN
+proc: BEGIN
   DECLARE v_mesref INT;
   DECLARE v_fechado DATETIME;
   DECLARE v_dia DATE;
   DECLARE v_ini DATE;
   DECLARE v_fim DATE;
+  IF tipo IN ('Orcamento', 'PPA') THEN
+    CALL pd_CheckListOrcamento(nu_cnpj, dt_ano, tipo);
+    LEAVE proc;
+  END IF;
   SELECT CAST(p.dt_mesreferencia AS UNSIGNED), p.dt_fechamentodiario INTO v_mesref, v_fechado
     FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
   IF tipo = 'Dia' THEN
@@ -79,6 +84,8 @@ BEGIN
      WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND DATE(b.dt_movimentacao) BETWEEN v_ini AND v_fim
        AND IFNULL(b.nu_contacorrente, '') = ''
      ORDER BY b.dt_movimentacao, b.sq_movimentacao;
+  ELSEIF acao NOT LIKE 'Mês%' THEN
+    CALL pd_DetalheCheckList(nu_cnpj, dt_ano, dt_anoMes, acao);
   ELSE
     SELECT acao AS ds_acao, NULL AS nu_registro, NULL AS dt_registro,
            CONCAT('Mês de referência aberto: ', IFNULL(p.dt_mesreferencia, '01')) AS ds_registro, NULL AS vl_registro
