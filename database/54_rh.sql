@@ -1554,13 +1554,15 @@ BEGIN
   ORDER BY c.cd_cargo;
 END$$
 
--- Funcionários para a lista de busca por CPF (chave: CPF e matrícula; o CPF escolhido carrega as matrículas dele)
+-- Funcionários para a lista de busca por CPF (chave: CPF e matrícula; o CPF escolhido carrega as matrículas dele);
+-- também as listas de condutor, solicitante e responsável da frota e do almoxarifado (com o cargo)
 DROP PROCEDURE IF EXISTS pd_RH_ConsFuncionarioBasico$$
 CREATE PROCEDURE pd_RH_ConsFuncionarioBasico(IN fl_situacao VARCHAR(255), IN fl_folha VARCHAR(255), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20), IN ds_autocomplete VARCHAR(255), IN tp_pessoa VARCHAR(20))
 BEGIN
   SELECT f.nu_cpffunc, f.nu_cpffunc AS nu_cpfFunc, f.nu_matricula, f.nm_funcionario, f.ds_apelido,
          CONCAT(f.nu_cpffunc, f.nu_matricula) AS chave, f.nu_crc, IFNULL(f.fl_situacao, 1) = 1 AS fl_situacao,
-         IFNULL(f.fl_faltadia, 0) = 1 AS fl_faltaDia, f.dt_admissao, IFNULL(f.fl_gerarlancamento, 1) = 1 AS fl_gerarLancamento
+         IFNULL(f.fl_faltadia, 0) = 1 AS fl_faltaDia, f.dt_admissao, IFNULL(f.fl_gerarlancamento, 1) = 1 AS fl_gerarLancamento,
+         f.cd_cargo
   FROM Funcionario f
   WHERE f.nu_cnpj = nu_cnpj
     AND (IFNULL(nu_cpffunc, '') = '' OR f.nu_cpffunc = nu_cpffunc)

@@ -632,21 +632,7 @@ BEGIN
   ORDER BY m.nm_municipio;
 END$$
 
--- Funcionários da unidade gestora (listas de condutor, solicitante, responsável): ativos, pelo CPF, matrícula ou nome.
-DROP PROCEDURE IF EXISTS pd_RH_ConsFuncionarioBasico$$
-CREATE PROCEDURE pd_RH_ConsFuncionarioBasico(IN fl_situacao VARCHAR(20), IN fl_folha VARCHAR(20), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20), IN tp_pessoa VARCHAR(20), IN ds_autoComplete VARCHAR(255))
-BEGIN
-  SELECT f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, f.ds_apelido, f.cd_cargo, f.fl_situacao
-  FROM Funcionario f
-  WHERE f.nu_cnpj = nu_cnpj
-    AND (nu_cpffunc IS NULL OR nu_cpffunc = '' OR f.nu_cpffunc = nu_cpffunc)
-    AND (nu_matricula IS NULL OR nu_matricula = '' OR f.nu_matricula = nu_matricula)
-    AND (fl_situacao IS NULL OR fl_situacao = '' OR f.fl_situacao = (fl_situacao IN ('1', 'True')))
-    AND (fl_folha IS NULL OR fl_folha = '' OR f.fl_folha = (fl_folha IN ('1', 'True')))
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
-    AND (ds_autoComplete IS NULL OR ds_autoComplete = '' OR f.nm_funcionario LIKE CONCAT(ds_autoComplete, '%'))
-  ORDER BY f.nm_funcionario;
-END$$
+-- Funcionários da unidade gestora (listas de condutor, solicitante, responsável): pd_RH_ConsFuncionarioBasico, em 54_rh.sql.
 
 -- Infrações de trânsito (frmCadInfracaoVeiculo): com o veículo, o condutor, o tipo e o município.
 DROP PROCEDURE IF EXISTS pd_Frota_InfracaoCompleto$$

@@ -135,5 +135,67 @@ namespace Contabilis.Tests
                 Fechar(principal);
             }
         }
+
+        [Fact]
+        public void FaixaDeOpcoes_CadaBotaoDosModulosAbreOSeuFormulario()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            List<string> falhas = new List<string>();
+            int botoes = 0;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                // fecha as caixas de mensagem e os diálogos modais que os formulários abrirem
+                List<string> mensagens = new List<string>();
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != principal && (f.Modal || f.GetType().Name.Contains("MessageBox"))).ToList())
+                    {
+                        mensagens.Add(f.Text);
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                string botaoAtual = null;
+                System.Threading.ThreadExceptionEventHandler erro = (o, ev) => falhas.Add(botaoAtual + ": " + ev.Exception.Message);
+                Application.ThreadException += erro;
+                try
+                {
+                    RibbonControl ribbon = Controle<RibbonControl>(principal, "ribbonControlPrincipal");
+                    MethodInfo clicar = typeof(BaseItem).GetMethod("RaiseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                    foreach (RibbonTabItem aba in ribbon.Items.OfType<RibbonTabItem>())
+                    {
+                        ribbon.SelectedRibbonTabItem = aba;
+                        foreach (BaseItem botao in aba.Panel.Controls.OfType<RibbonBar>().SelectMany(b => b.Items.Cast<BaseItem>()).SelectMany(c => c.SubItems.Cast<BaseItem>()))
+                        {
+                            botoes++;
+                            botaoAtual = botao.Name;
+                            int antes = principal.MdiChildren.Length;
+                            mensagens.Clear();
+                            try
+                            {
+                                clicar.Invoke(botao, null);
+                                Processar(30);
+                            }
+                            catch (TargetInvocationException ex)
+                            {
+                                falhas.Add(botao.Name + ": " + ex.InnerException.GetType().Name + " " + ex.InnerException.Message);
+                            }
+                            if (principal.MdiChildren.Length == antes && mensagens.Count == 0)
+                                falhas.Add(botao.Name + ": nenhum formulário aberto");
+                            foreach (Form f in principal.MdiChildren.Where(f => !(f is frmGraficoBackground)))
+                                f.Dispose();
+                        }
+                    }
+                }
+                finally
+                {
+                    Application.ThreadException -= erro;
+                    timer.Stop();
+                    Fechar(principal);
+                }
+            }
+            Assert.True(botoes > 100);
+            Assert.True(falhas.Count == 0, string.Join("\n", falhas));
+        }
     }
 }

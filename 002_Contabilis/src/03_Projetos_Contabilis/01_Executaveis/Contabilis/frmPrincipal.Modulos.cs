@@ -262,5 +262,48 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadPlanoPrevencao());
         }
+    
+        private void btnPagamentoRP_Click(object sender, EventArgs e)
+        {
+            if(tp_UnidGestora!="005")
+            {
+                formulario.Show(new frmCadPagamentoRestosAPagar());
+            }
+            else
+            {
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        private void btnLancamentoLiqRP_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora != "005")
+            {
+                formulario.Show(new frmCadLiqRestosAPagar());
+            }
+            else
+            {
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        private void btnCreditoAreceber_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadCreditoAreceber());
+        }
+
+        private void btnLancCreditosAReceber_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+                formulario.Show(new frmCadCreditoAreceber());
+        }
+
+        private void btnLancamentoContasApagar_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmCadContaAPagar());
+            }
+        }
     }
 }

@@ -218,18 +218,6 @@ namespace Contabilis
 
         }
 
-        private void btnPagamentoRP_Click(object sender, EventArgs e)
-        {
-            if(tp_UnidGestora!="005")
-            {
-                formulario.Show(new frmCadPagamentoRestosAPagar());
-            }
-            else
-            {
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
         private void buttonItem7_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadFuncionarioRHCascata());
@@ -423,18 +411,6 @@ namespace Contabilis
             formulario.Show(new frmProposta());
         }
 
-        private void btnLancamentoLiqRP_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora != "005")
-            {
-                formulario.Show(new frmCadLiqRestosAPagar());
-            }
-            else
-            {
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
         private void btnAnulacaoLiqRP_Click(object sender, EventArgs e)
         {
             if (tp_UnidGestora != "005")
@@ -451,11 +427,6 @@ namespace Contabilis
         {
             formulario.Show(new frmCatalogoProduto());
         }  
-
-        private void btnCreditoAreceber_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadCreditoAreceber());
-        }
 
         private void btnBloqueioEmpOrdinario_Click(object sender, EventArgs e)
         {
@@ -507,12 +478,6 @@ namespace Contabilis
 
         }
 
-        private void btnLancCreditosAReceber_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-                formulario.Show(new frmCadCreditoAreceber());
-        }
-
         private void btnBaixaCreditosAReceber_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())
@@ -528,13 +493,6 @@ namespace Contabilis
             }
         }
 
-        private void btnLancamentoContasApagar_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmCadContaAPagar());
-            }
-        }
         private void btnComissaoPatrimonio_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadComissaoPatrimonio());

@@ -521,5 +521,10 @@ namespace Contabilis {
 
             return true;
         }
+    
+        private void btnSolicitacaoDiaria_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadSolicitacaoDiaria());
+        }
     }
 }

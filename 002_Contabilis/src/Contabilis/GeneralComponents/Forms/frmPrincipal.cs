@@ -183,11 +183,6 @@ namespace Contabilis
             formulario.Show(new frmCronogramaDespesa(frmCronogramaDespesa.TipoCronogramaDespesa.Financeiro), "DespesaFin");
         }
 
-        private void btnSolicitacaoDiaria_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadSolicitacaoDiaria());
-        }
-
         private void btnRemanejamentoCronograma_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadRemanejamentoCronograma());
