@@ -623,7 +623,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@qt_unidadesaida", System.Data.SqlDbType.Float, qtUnidadesaida);
                 D._ixvivexAddParametro("@tp_financiamento", System.Data.SqlDbType.Char, tpFinanciamento);
                 D._ixvivexAddParametro("@cd_catmat", System.Data.SqlDbType.VarChar, cdCatmat);
-                D._ixvivexExecProcedure("dbo.pa_Produto_almoxarifado");
+                D._ixvivexExecProcedure("dbo.pi_Produto_almoxarifado");
 
                 if (DepoisDeInserir != null) DepoisDeInserir(D, this);
 
