@@ -632,22 +632,6 @@ BEGIN
   ORDER BY m.nm_municipio;
 END$$
 
--- Funcionários da unidade gestora (listas de condutor, solicitante, responsável): ativos, pelo CPF, matrícula ou nome.
-DROP PROCEDURE IF EXISTS pd_RH_ConsFuncionarioBasico$$
-CREATE PROCEDURE pd_RH_ConsFuncionarioBasico(IN fl_situacao VARCHAR(20), IN fl_folha VARCHAR(20), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20), IN tp_pessoa VARCHAR(20), IN ds_autoComplete VARCHAR(255))
-BEGIN
-  SELECT f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, f.ds_apelido, f.cd_cargo, f.fl_situacao
-  FROM Funcionario f
-  WHERE f.nu_cnpj = nu_cnpj
-    AND (nu_cpffunc IS NULL OR nu_cpffunc = '' OR f.nu_cpffunc = nu_cpffunc)
-    AND (nu_matricula IS NULL OR nu_matricula = '' OR f.nu_matricula = nu_matricula)
-    AND (fl_situacao IS NULL OR fl_situacao = '' OR f.fl_situacao = (fl_situacao IN ('1', 'True')))
-    AND (fl_folha IS NULL OR fl_folha = '' OR f.fl_folha = (fl_folha IN ('1', 'True')))
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
-    AND (ds_autoComplete IS NULL OR ds_autoComplete = '' OR f.nm_funcionario LIKE CONCAT(ds_autoComplete, '%'))
-  ORDER BY f.nm_funcionario;
-END$$
-
 -- Infrações de trânsito (frmCadInfracaoVeiculo): com o veículo, o condutor, o tipo e o município.
 DROP PROCEDURE IF EXISTS pd_Frota_InfracaoCompleto$$
 CREATE PROCEDURE pd_Frota_InfracaoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_veiculo VARCHAR(20))
@@ -962,6 +946,73 @@ BEGIN
     AND (sq_veiculo IS NULL OR sq_veiculo = '' OR a.sq_veiculo = sq_veiculo)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.sq_abastecimento, v.nu_placa, v.nm_modelo, f.nm_funcionario, fc.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
   ORDER BY a.dt_abastecimento, a.sq_abastecimento;
+END$$
+
+-- Contas correntes da unidade (frmCadContaCorrenteBasica, ContaCorrente.ConsultarCompleto): com o banco, a agência e a unidade do convênio; pela busca ou pela chave.
+DROP PROCEDURE IF EXISTS pd_ConsConta_corrente$$
+CREATE PROCEDURE pd_ConsConta_corrente(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20), IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60), IN nu_contaCorrente VARCHAR(60))
+BEGIN
+  SELECT c.nu_cnpj, c.cd_banco, b.nm_banco, c.cd_agencia, a.nm_agencia, c.nu_contacorrente AS nu_contaCorrente, c.nm_conta, c.tp_conta,
+         t.nm_tipoconta AS nm_tipoConta, c.nu_convenio, c.nu_seqfebraban AS nu_seqFebraban, c.nu_cnpjconvenio AS nu_cnpjConvenio, u.nm_unidgestora AS nm_unidGestora,
+         DATE_FORMAT(c.dt_desativacao, '%d/%m/%Y') AS dt_desativacao, c.tp_compromisso, CAST(NULL AS CHAR) AS nm_baseContaInferior
+  FROM Conta_corrente c
+  LEFT JOIN Banco b ON b.cd_banco = c.cd_banco
+  LEFT JOIN Agencia a ON a.nu_cnpj = c.nu_cnpj AND a.cd_banco = c.cd_banco AND a.cd_agencia = c.cd_agencia
+  LEFT JOIN Tipo_conta t ON t.tp_conta = c.tp_conta
+  LEFT JOIN Unid_gestora u ON u.nu_cnpj = c.nu_cnpjconvenio
+  WHERE c.nu_cnpj = nu_cnpj
+    AND (cd_banco IS NULL OR cd_banco = '' OR c.cd_banco = cd_banco)
+    AND (cd_agencia IS NULL OR cd_agencia = '' OR c.cd_agencia = cd_agencia)
+    AND (nu_contaCorrente IS NULL OR nu_contaCorrente = '' OR c.nu_contacorrente = nu_contaCorrente)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', c.cd_banco, b.nm_banco, c.cd_agencia, a.nm_agencia, c.nu_contacorrente, c.nm_conta) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.cd_banco, c.cd_agencia, c.nu_contacorrente;
+END$$
+
+-- Produtos do almoxarifado (frmCadProdutoAlmoxarifado e as listas de produto de avaria e inventário): o produto com os dados de almoxarifado,
+-- as unidades de entrada e de saída e o estoque (o saldo do último movimento de cada lote no exercício); cd_grupo lista os prefixos de grupo ('30;32').
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsProdutoAlmoxarifado$$
+CREATE PROCEDURE pd_Almoxarifado_ConsProdutoAlmoxarifado(IN busca VARCHAR(255), IN sq_produto VARCHAR(20), IN sq_almoxarifado VARCHAR(20), IN sq_empenho VARCHAR(20), IN fl_estoque VARCHAR(20),
+  IN fl_catalogo VARCHAR(20), IN fl_ativo VARCHAR(20), IN fl_comSaldo VARCHAR(20), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN nu_lote VARCHAR(60), IN cd_grupo VARCHAR(255),
+  IN dt_estoque VARCHAR(40), IN ds_autoComplete VARCHAR(255), IN nu_cnpjEmpenho VARCHAR(20), IN dt_anoEmpenho VARCHAR(20), IN fl_produtoAlmoxarifado VARCHAR(20), IN fl_integracaoEmpenho VARCHAR(20))
+BEGIN
+  SELECT x.* FROM (
+    SELECT p.sq_produto AS sq_Produto, p.nm_produto AS nm_Produto, p.ds_produto, p.cd_grupo, g.nm_grupo, p.sq_unidade, u.nm_unidade, u.sg_unidade,
+           IF(u.fl_divisivel, 'True', 'False') AS fl_divisivel, p.dt_desativacao,
+           a.sq_unidade AS sq_unidadeSaida, us.nm_unidade AS nm_unidadeSaida, IFNULL(a.qt_unidadesaida, 1) AS qt_unidadeSaida,
+           a.nu_codbarras AS nu_codBarras, a.nu_prateleira, a.tp_financiamento, a.cd_catmat, a.fl_perecivel, a.fl_enviaralerta AS fl_enviarAlerta,
+           a.qt_minima, a.nu_diasantesvencimento AS nu_diasAntesVencimento, a.qt_pesobruto AS qt_pesoBruto, a.qt_pesoliquido AS qt_pesoLiquido,
+           IF(a.sq_produto IS NULL, '0', '1') AS fl_produtoAlmoxarifado,
+           (SELECT IFNULL(SUM(m.qt_estoque), 0) FROM Movimentacao_produto m
+            WHERE m.nu_cnpj = p.nu_cnpj AND m.sq_produto = p.sq_produto AND (dt_ano IS NULL OR dt_ano = '' OR m.dt_ano = dt_ano)
+              AND (sq_almoxarifado IS NULL OR sq_almoxarifado = '' OR m.sq_almoxarifado = sq_almoxarifado)
+              AND m.dt_movimentacao = (SELECT MAX(m2.dt_movimentacao) FROM Movimentacao_produto m2
+                                       WHERE m2.nu_cnpj = m.nu_cnpj AND m2.dt_ano = m.dt_ano AND m2.sq_almoxarifado = m.sq_almoxarifado AND m2.nu_lote = m.nu_lote AND m2.sq_produto = m.sq_produto)) AS qt_estoque
+    FROM Produto p
+    LEFT JOIN Produto_almoxarifado a ON a.nu_cnpj = nu_cnpj AND a.sq_produto = p.sq_produto
+    LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo
+    LEFT JOIN Unidade_medida u ON u.sq_unidade = p.sq_unidade
+    LEFT JOIN Unidade_medida us ON us.sq_unidade = a.sq_unidade
+    WHERE p.nu_cnpj = nu_cnpj
+      AND (sq_produto IS NULL OR sq_produto = '' OR p.sq_produto = sq_produto)
+      AND (cd_grupo IS NULL OR cd_grupo = '' OR FIND_IN_SET(LEFT(p.cd_grupo, 2), REPLACE(cd_grupo, ';', ',')) > 0)
+      AND (fl_ativo IS NULL OR fl_ativo = '' OR fl_ativo IN ('0', 'False') OR p.dt_desativacao IS NULL)
+      AND (ds_autoComplete IS NULL OR ds_autoComplete = '' OR p.nm_produto LIKE CONCAT(ds_autoComplete, '%'))
+      AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', p.sq_produto, p.nm_produto, a.nu_codbarras) LIKE CONCAT('%', busca, '%'))
+  ) x
+  WHERE (fl_comSaldo IS NULL OR fl_comSaldo = '' OR fl_comSaldo IN ('0', 'False') OR x.qt_estoque > 0)
+  ORDER BY x.nm_Produto;
+END$$
+
+-- Exclui o produto do almoxarifado da unidade e, se nenhuma outra unidade o usa como produto de almoxarifado, o produto do catálogo (na unidade e nos fundos).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ExcluirProduto$$
+CREATE PROCEDURE pd_Almoxarifado_ExcluirProduto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_produto INT)
+BEGIN
+  DELETE a FROM Produto_almoxarifado a WHERE a.nu_cnpj = nu_cnpj AND a.sq_produto = sq_produto;
+  IF NOT EXISTS (SELECT 1 FROM Produto_almoxarifado a WHERE a.sq_produto = sq_produto) THEN
+    DELETE p FROM Produto p
+    WHERE p.sq_produto = sq_produto
+      AND (p.nu_cnpj = nu_cnpj OR p.nu_cnpj IN (SELECT u.nu_cnpj FROM Unid_gestora u WHERE u.nu_cnpjsuperior = nu_cnpj));
+  END IF;
 END$$
 
 DELIMITER ;

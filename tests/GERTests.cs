@@ -272,8 +272,8 @@ namespace Contabilis.Tests
         [Fact]
         public void Ordenador_DoFuncionarioNoExercicio_GravadoEncontradoEImpresso()
         {
-            Executar(@"DELETE FROM Ordenador WHERE nu_cnpj = '" + CNPJ + @"' AND nu_cpffunc = '52998224725';
-                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '52998224725', '9003', 'Jose Ordenador', 1);
+            Executar(@"DELETE FROM Ordenador WHERE nu_cnpj = '" + CNPJ + @"' AND nu_cpffunc = '45612378955';
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '45612378955', '9003', 'Jose Ordenador', 1);
                        REPLACE INTO Tipo_responsavel (tp_responsavel, nm_tiporesponsavel, nu_hierarquia) VALUES ('91', 'Ordenador de despesa (teste)', 1);");
             frmPrincipal principal = AbrirJanelaPrincipal();
             using (Mensagens mensagens = new Mensagens())
@@ -282,14 +282,14 @@ namespace Contabilis.Tests
                 try
                 {
                     Clicar(tela, "btnIncluir");
-                    Texto(tela, "mskOrdenador", "52998224725");
+                    Texto(tela, "mskOrdenador", "45612378955");
                     Assert.True("Jose Ordenador" == Controle<Control>(tela, "lblOrdenador").Text, string.Join(" | ", mensagens.Lidas));
                     Assert.Equal("9003", Controle<Control>(tela, "mskMatricula").Text);
                     Controle<ComboBox>(tela, "cbbTipo").SelectedValue = "91";
                     Texto(tela, "mskInicioGestao", "01/01/" + ANO);
                     Clicar(tela, "btnGravar");
 
-                    DataTable ordenador = Consulta("SELECT * FROM Ordenador WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cpffunc = '52998224725'");
+                    DataTable ordenador = Consulta("SELECT * FROM Ordenador WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cpffunc = '45612378955'");
                     Assert.True(ordenador.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
                     Assert.Equal("91", ordenador.Rows[0]["tp_responsavel"]);
                     Assert.Equal(new DateTime(int.Parse(ANO), 1, 1), Convert.ToDateTime(ordenador.Rows[0]["dt_iniciogestao"]));
@@ -308,6 +308,55 @@ namespace Contabilis.Tests
                     Assert.Contains("Listagem Ordenador", relatorio);
                     Assert.Contains("Jose Ordenador", relatorio);
                     Assert.Contains("Ordenador de despesa (teste)", relatorio);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void ContaCorrente_DoBancoEAgencia_GravadaEncontradaEListada()
+        {
+            Executar(@"DELETE FROM Conta_corrente WHERE nu_cnpj = '" + CNPJ + @"' AND cd_banco = '991';
+                       REPLACE INTO Banco (cd_banco, nm_banco) VALUES ('991', 'Banco do Teste');
+                       REPLACE INTO Agencia (nu_cnpj, cd_banco, cd_agencia, nm_agencia) VALUES ('" + CNPJ + @"', '991', '0001', 'Agência Centro');
+                       REPLACE INTO Tipo_conta (tp_conta, nm_tipoconta) VALUES ('91', 'Movimento (teste)');");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadContaCorrenteBasica tela = Abrir(new frmCadContaCorrenteBasica());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlBanco", "991");
+                    Texto(tela, "dlAgencia", "0001");
+                    Assert.True("Agência Centro" == Controle<DataList>(tela, "dlAgencia").SelectedText, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "mskConta", "12345");
+                    Texto(tela, "txtNome", "Conta Movimento (teste)");
+                    Controle<ComboBox>(tela, "cbbTipo").SelectedValue = "91";
+                    Clicar(tela, "btnGravar");
+
+                    DataTable conta = Consulta("SELECT * FROM Conta_corrente WHERE nu_cnpj = '" + CNPJ + "' AND cd_banco = '991'");
+                    Assert.True(conta.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("0001", conta.Rows[0]["cd_agencia"]);
+                    Assert.Equal("12345", conta.Rows[0]["nu_contacorrente"]);
+                    Assert.Equal("91", conta.Rows[0]["tp_conta"]);
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Movimento (teste)");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Conta Movimento (teste)" == Controle<Control>(tela, "txtNome").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Agência Centro", Controle<DataList>(tela, "dlAgencia").SelectedText);
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Listagem Conta Corrente", relatorio);
+                    Assert.Contains("991 Banco do Teste", relatorio);
+                    Assert.Contains("Conta Movimento (teste)", relatorio);
                 }
                 finally
                 {
@@ -437,7 +486,7 @@ namespace Contabilis.Tests
         {
             VeiculoBasico(9103, "INF1234", "Gol 1.0");
             Executar(@"DELETE FROM Infracao WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo = 9103;
-                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '52998224725', '9001', 'José Condutor', 1);
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '45612378955', '9001', 'José Condutor', 1);
                        REPLACE INTO Tipo_infracao (tp_infracao, nm_tipoinfracao) VALUES ('91', 'Excesso de velocidade');");
             frmPrincipal principal = AbrirJanelaPrincipal();
             using (Mensagens mensagens = new Mensagens())
@@ -448,7 +497,7 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnIncluir");
                     Texto(tela, "dlVeiculo", "9103");
                     Texto(tela, "mskPlaca", "INF1234");
-                    Texto(tela, "dlCondutor", "52998224725");
+                    Texto(tela, "dlCondutor", "45612378955");
                     Assert.True("José Condutor" == Controle<DataList>(tela, "dlCondutor").SelectedText, string.Join(" | ", mensagens.Lidas));
                     Controle<ComboBox>(tela, "cbbUf").Text = "SE";
                     Texto(tela, "dlMunicipio", "2800308");
@@ -460,7 +509,7 @@ namespace Contabilis.Tests
 
                     DataTable infracao = Consulta("SELECT * FROM Infracao WHERE nu_cnpj = '" + CNPJ + "' AND sq_veiculo = 9103");
                     Assert.True(infracao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
-                    Assert.Equal("52998224725", infracao.Rows[0]["nu_cpffunc"]);
+                    Assert.Equal("45612378955", infracao.Rows[0]["nu_cpffunc"]);
                     Assert.Equal("9001", infracao.Rows[0]["nu_matricula"]);
                     Assert.Equal(195.23m, Convert.ToDecimal(infracao.Rows[0]["vl_infracao"]));
 
@@ -528,7 +577,7 @@ namespace Contabilis.Tests
             VeiculoBasico(9203, "QTE9C03", "Gol City");
             Executar(@"DELETE FROM Solicitacao_viagem WHERE nu_cnpj = '" + CNPJ + @"' AND sq_solicitacao = 9203;
                        DELETE FROM Viagem WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo = 9203;
-                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '52998224725', '9003', 'Jose Condutor', 1);
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '45612378955', '9003', 'Jose Condutor', 1);
                        REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '11144477735', '9002', 'Maria Solicitante', 1);
                        REPLACE INTO Solicitacao (sq_solicitacao, nu_cnpj, dt_ano, dt_solicitacao, nm_destino, nu_cpffunc, nu_matricula, dt_viagem, ds_motivo, tp_status, dt_anomes)
                          VALUES (9203, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-04-01', 'Lagarto (teste)', '11144477735', '9002', '" + ANO + "-04-20 07:00', 'Reunião regional', 'P', '" + ANO + "04');");
@@ -543,16 +592,16 @@ namespace Contabilis.Tests
                     Texto(tela, "mskKmSaida", "1200");
                     Texto(tela, "mskDataSaida", "15/04/" + ANO);
                     Texto(tela, "mskHoraSaida", "07:30");
-                    Texto(tela, "dlCondutor", "52998224725");
+                    Texto(tela, "dlCondutor", "45612378955");
                     Texto(tela, "dlSolicitacao", "9203");
                     Assert.True("Lagarto (teste)" == Controle<Control>(tela, "txtDestino").Text, string.Join(" | ", mensagens.Lidas));
                     Clicar(tela, "btnAdicionar");
                     Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
-                    Clicar(tela, "btnGravar");
+                                        Clicar(tela, "btnGravar");
 
-                    DataTable viagem = Consulta("SELECT * FROM Viagem WHERE nu_cnpj = '" + CNPJ + "' AND sq_veiculo = 9203");
+                                        DataTable viagem = Consulta("SELECT * FROM Viagem WHERE nu_cnpj = '" + CNPJ + "' AND sq_veiculo = 9203");
                     Assert.True(viagem.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
-                    Assert.Equal("52998224725", viagem.Rows[0]["nu_cpffunc"]);
+                    Assert.Equal("45612378955", viagem.Rows[0]["nu_cpffunc"]);
                     Assert.Equal(new DateTime(int.Parse(ANO), 4, 15, 7, 30, 0), Convert.ToDateTime(viagem.Rows[0]["dt_saida"]));
                     Assert.Equal("A", Valor("SELECT tp_status FROM Solicitacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_solicitacao = 9203"));
 
@@ -561,8 +610,9 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnBuscar");
                     Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
                     Clicar(tela, "btnRetornar");
-                    Processar(500);
-                    Assert.True("Jose Condutor" == Controle<DataList>(tela, "dlCondutor").SelectedText, string.Join(" | ", mensagens.Lidas));
+                    // as solicitações da viagem chegam por uma tarefa em paralelo
+                    for (int i = 0; i < 50 && Controle<DataGridView>(tela, "gvItem").Rows.Count == 0; i++) Processar(100);
+                    Assert.Equal("Jose Condutor", Controle<DataList>(tela, "dlCondutor").SelectedText);
                     Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
 
                     Clicar(tela, "btnImprimir");
@@ -584,7 +634,7 @@ namespace Contabilis.Tests
         {
             VeiculoBasico(9204, "QTE9D04", "Uno Mille");
             Executar(@"DELETE FROM Abastecimento WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo = 9204;
-                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '52998224725', '9003', 'Jose Condutor', 1);
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '45612378955', '9003', 'Jose Condutor', 1);
                        REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + @"', '11222333000181', 'Posto Central (teste)');");
             frmPrincipal principal = AbrirJanelaPrincipal();
             using (Mensagens mensagens = new Mensagens())
@@ -594,7 +644,7 @@ namespace Contabilis.Tests
                 {
                     Clicar(tela, "btnIncluir");
                     Texto(tela, "dlVeiculo", "9204");
-                    Texto(tela, "dlCondutor", "52998224725");
+                    Texto(tela, "dlCondutor", "45612378955");
                     Texto(tela, "dlFornecedor", "11222333000181");
                     Texto(tela, "mskDataAbastecimento", "10/05/" + ANO);
                     Texto(tela, "mskKmVeiculo", "1500");
@@ -616,7 +666,7 @@ namespace Contabilis.Tests
                     // um segundo abastecimento com km menor que a do primeiro é recusado
                     Clicar(tela, "btnIncluir");
                     Texto(tela, "dlVeiculo", "9204");
-                    Texto(tela, "dlCondutor", "52998224725");
+                    Texto(tela, "dlCondutor", "45612378955");
                     Texto(tela, "dlFornecedor", "11222333000181");
                     Texto(tela, "mskDataAbastecimento", "20/05/" + ANO);
                     Texto(tela, "mskKmVeiculo", "1400");
@@ -687,6 +737,55 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ProdutoAlmoxarifado_NovoComUnidadeDeSaida_GravadoEncontradoERelido()
+        {
+            Executar(@"DELETE a FROM Produto_almoxarifado a JOIN Produto p ON p.nu_cnpj = a.nu_cnpj AND p.sq_produto = a.sq_produto WHERE p.nm_produto = 'Caneta azul teste';
+                       DELETE FROM Produto WHERE nm_produto = 'Caneta azul teste';
+                       INSERT IGNORE INTO Grupo (cd_grupo, nm_grupo) VALUES ('3016', 'Material de Expediente');
+                       REPLACE INTO Unidade_medida (sq_unidade, nm_unidade, sg_unidade, fl_divisivel) VALUES (902, 'Caixa', 'CX', 1);
+                       REPLACE INTO Unidade_medida (sq_unidade, nm_unidade, sg_unidade, fl_divisivel) VALUES (903, 'Unidade', 'UN', 0);");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadProdutoAlmoxarifado tela = Abrir(new frmCadProdutoAlmoxarifado());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "txtNome", "Caneta azul teste");
+                    Texto(tela, "dlUnidade", "902");
+                    Texto(tela, "dlUnidadeSaida", "903");
+                    Controle<NumericUpDown>(tela, "nudQtUnidadeCorresp").Value = 50;
+                    Texto(tela, "mskGrupo", "3016");
+                    Texto(tela, "txtPrateleira", "A-12");
+                    Texto(tela, "txtDescricao", "Caneta esferográfica azul, caixa com 50");
+                    Controle<NumericUpDown>(tela, "nudQtMinima").Value = 10;
+                    Clicar(tela, "btnGravar");
+
+                    DataTable produto = Consulta("SELECT p.sq_produto, a.* FROM Produto p LEFT JOIN Produto_almoxarifado a ON a.nu_cnpj = p.nu_cnpj AND a.sq_produto = p.sq_produto WHERE p.nu_cnpj = '" + CNPJ + "' AND p.nm_produto = 'Caneta azul teste'");
+                    Assert.True(produto.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("A-12", produto.Rows[0]["nu_prateleira"]);
+                    Assert.Equal(903, Convert.ToInt32(produto.Rows[0]["sq_unidade"]));
+                    Assert.Equal(50m, Convert.ToDecimal(produto.Rows[0]["qt_unidadesaida"]));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Caneta azul teste");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("A-12" == Controle<Control>(tela, "txtPrateleira").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Unidade", Controle<DataList>(tela, "dlUnidadeSaida").SelectedText);
+                    Assert.Equal(50, Controle<NumericUpDown>(tela, "nudQtUnidadeCorresp").Value);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
 
         #endregion
     }
