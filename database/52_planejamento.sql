@@ -1423,4 +1423,262 @@ BEGIN
    ORDER BY m.dt_anoppa, m.cd_objetivo, m.cd_meta;
 END$$
 
+
+-- ===================================================================================== orçamento do exercício
+-- Verificações antes de gerar: tipo "Orcamento" (abertura da execução do orçamento do exercício) e "PPA" (geração
+-- do orçamento ou da LDO a partir do PPA, dt_ano = ano do PPA). Cada linha: a verificação (acao) e o resultado
+-- (status: Ok, Analisar ou Falha). Um tipo sem verificações aqui não devolve linhas. pd_CheckList (51) a chama
+-- para esses dois tipos.
+DROP PROCEDURE IF EXISTS pd_CheckListOrcamento$$
+CREATE PROCEDURE pd_CheckListOrcamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tipo VARCHAR(60))
+BEGIN
+  DECLARE receita DECIMAL(18,2);
+  DECLARE despesa DECIMAL(18,2);
+  IF tipo = 'Orcamento' THEN
+    SELECT IFNULL(SUM(r.vl_previsto), 0) INTO receita FROM Receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano;
+    SELECT IFNULL(SUM(d.vl_saldoinicial), 0) INTO despesa FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano;
+    SELECT 'Receita prevista cadastrada' AS acao, IF(receita > 0, 'Ok', 'Falha') AS status
+    UNION ALL SELECT 'Despesa fixada cadastrada', IF(despesa > 0, 'Ok', 'Falha')
+    UNION ALL SELECT 'Equilíbrio entre receita prevista e despesa fixada', IF(receita = despesa, 'Ok', 'Analisar')
+    UNION ALL SELECT 'Ações sem dotação', IF(EXISTS (SELECT 1 FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+           AND NOT EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao)), 'Analisar', 'Ok');
+  ELSEIF tipo = 'PPA' THEN
+    SELECT 'PPA cadastrado' AS acao, IF(EXISTS (SELECT 1 FROM Ppa p WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoppa = dt_ano), 'Ok', 'Falha') AS status
+    UNION ALL SELECT 'Ações do PPA cadastradas', IF(EXISTS (SELECT 1 FROM Ppa_acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_anoppa = dt_ano), 'Ok', 'Falha')
+    UNION ALL SELECT 'Receita do PPA cadastrada', IF(EXISTS (SELECT 1 FROM Ppa_receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_ano), 'Ok', 'Analisar')
+    UNION ALL SELECT 'Ações do PPA sem programa cadastrado', IF(EXISTS (SELECT 1 FROM Ppa_acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_anoppa = dt_ano
+           AND NOT EXISTS (SELECT 1 FROM Ppa_programa p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_anoppa = a.dt_anoppa AND p.cd_programa = a.cd_programa)), 'Falha', 'Ok');
+  ELSE
+    SELECT CAST(NULL AS CHAR) AS acao, CAST(NULL AS CHAR) AS status FROM DUAL WHERE 1 = 0;
+  END IF;
+END$$
+
+-- Detalhe de uma verificação do CheckList (relDetalheCheckList.frx): os registros que a fazem falhar.
+DROP PROCEDURE IF EXISTS pd_DetalheCheckList$$
+CREATE PROCEDURE pd_DetalheCheckList(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN acao VARCHAR(255))
+BEGIN
+  IF acao = 'Ações sem dotação' THEN
+    SELECT acao AS ds_acao, NULL AS nu_registro, NULL AS dt_registro, CONCAT(a.cd_acao, ' - ', a.nm_acao) AS ds_registro, NULL AS vl_registro
+      FROM Acao a
+     WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+       AND NOT EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao)
+     ORDER BY a.cd_acao;
+  ELSEIF acao = 'Ações do PPA sem programa cadastrado' THEN
+    SELECT acao AS ds_acao, NULL AS nu_registro, NULL AS dt_registro, CONCAT(a.dt_anoppa, ' - ', a.cd_acao, ' - ', a.nm_acao, ' (programa ', IFNULL(a.cd_programa, ''), ')') AS ds_registro, NULL AS vl_registro
+      FROM Ppa_acao a
+     WHERE a.nu_cnpj = nu_cnpj
+       AND NOT EXISTS (SELECT 1 FROM Ppa_programa p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_anoppa = a.dt_anoppa AND p.cd_programa = a.cd_programa)
+     ORDER BY a.dt_anoppa, a.cd_acao;
+  ELSEIF acao = 'Equilíbrio entre receita prevista e despesa fixada' THEN
+    SELECT acao AS ds_acao, NULL AS nu_registro, NULL AS dt_registro, CONCAT('Receita prevista: ', FORMAT((SELECT IFNULL(SUM(r.vl_previsto), 0) FROM Receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano), 2, 'pt_BR'),
+                  '   Despesa fixada: ', FORMAT((SELECT IFNULL(SUM(d.vl_saldoinicial), 0) FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano), 2, 'pt_BR')) AS ds_registro, NULL AS vl_registro;
+  ELSE
+    SELECT acao AS ds_acao, NULL AS nu_registro, NULL AS dt_registro, CONCAT(acao, ': não cadastrado no exercício ', dt_ano) AS ds_registro, NULL AS vl_registro;
+  END IF;
+END$$
+
+-- Parâmetros do orçamento do exercício (limites de crédito, LOA e decreto do QDD, metas fiscais). Com fl_gerarLei,
+-- a LOA fica também como lei autorizativa do exercício, com os limites de anulação, superávit, excesso e operação
+-- de crédito (a de número nu_loaAnt, se houver, é trocada).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_GravarOrcamento$$
+CREATE PROCEDURE pd_Contabilidade_GravarOrcamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_perclimitesupl DECIMAL(18,6), IN nu_perclimiteopercred DECIMAL(18,6), IN nu_decretoqdd VARCHAR(255), IN dt_pubdecretoqdd DATETIME, IN nu_loa VARCHAR(255), IN dt_publoa DATETIME, IN vl_anulacao DECIMAL(18,2), IN vl_superavit DECIMAL(18,2), IN vl_excessoarrec DECIMAL(18,2), IN nu_loaAnt VARCHAR(255), IN vl_metaResultadoNominal DECIMAL(18,2), IN vl_metaResultadoPrimario DECIMAL(18,2), IN fl_gerarLei TINYINT(1), IN fl_projeto TINYINT(1), IN fl_decretoFinanceiro TINYINT(1), IN fl_remanejamento TINYINT(1), IN fl_limiteUnico TINYINT(1))
+BEGIN
+  DECLARE tipo VARCHAR(60);
+  DECLARE uf VARCHAR(20);
+  DECLARE fixado DECIMAL(18,2);
+  INSERT INTO Orcamento (nu_cnpj, dt_ano, nu_perclimitesupl, nu_perclimiteopercred, nu_decretoqdd, dt_pubdecretoqdd, fl_decretofinanceiro, vl_superavit, vl_excessoarrec, vl_metaresultadonominal, vl_metaresultadoprimario, fl_projeto, nu_loa, dt_publoa, fl_remanejamento, vl_anulacao, fl_limiteunico)
+  VALUES (nu_cnpj, dt_ano, nu_perclimitesupl, nu_perclimiteopercred, nu_decretoqdd, dt_pubdecretoqdd, fl_decretoFinanceiro, vl_superavit, vl_excessoarrec, vl_metaResultadoNominal, vl_metaResultadoPrimario, fl_projeto, nu_loa, dt_publoa, fl_remanejamento, vl_anulacao, fl_limiteUnico)
+  ON DUPLICATE KEY UPDATE nu_perclimitesupl = VALUES(nu_perclimitesupl), nu_perclimiteopercred = VALUES(nu_perclimiteopercred),
+    nu_decretoqdd = VALUES(nu_decretoqdd), dt_pubdecretoqdd = VALUES(dt_pubdecretoqdd), fl_decretofinanceiro = VALUES(fl_decretofinanceiro),
+    vl_superavit = VALUES(vl_superavit), vl_excessoarrec = VALUES(vl_excessoarrec), vl_metaresultadonominal = VALUES(vl_metaresultadonominal),
+    vl_metaresultadoprimario = VALUES(vl_metaresultadoprimario), fl_projeto = VALUES(fl_projeto), nu_loa = VALUES(nu_loa), dt_publoa = VALUES(dt_publoa),
+    fl_remanejamento = VALUES(fl_remanejamento), vl_anulacao = VALUES(vl_anulacao), fl_limiteunico = VALUES(fl_limiteunico);
+
+  IF fl_gerarLei = 1 AND nu_loa REGEXP '^[0-9]+$' THEN
+    SELECT ug.sg_uf INTO uf FROM Unid_gestora ug WHERE ug.nu_cnpj = nu_cnpj;
+    SELECT MIN(t.tp_creditofundamento) INTO tipo FROM Tipo_credito_fundamento t WHERE t.sg_uf = uf AND t.dt_desativacao IS NULL;
+    SELECT IFNULL(SUM(d.vl_saldoinicial), 0) INTO fixado FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano;
+    IF tipo IS NOT NULL THEN
+      DELETE l FROM Lei_autorizativa l
+       WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sg_uf = uf AND l.tp_creditofundamento = tipo AND l.dt_anolei = dt_ano
+         AND l.nu_leiautorizativa IN (CAST(nu_loa AS UNSIGNED), CAST(IF(nu_loaAnt REGEXP '^[0-9]+$', nu_loaAnt, '0') AS UNSIGNED));
+      INSERT INTO Lei_autorizativa (nu_cnpj, dt_ano, sg_uf, tp_creditofundamento, dt_anolei, nu_leiautorizativa, nm_leiautorizativa, dt_publicacao, vl_autanulacao, vl_autsuperavit, vl_autexcessoarrec, vl_autoperacaocredito)
+      VALUES (nu_cnpj, dt_ano, uf, tipo, dt_ano, CAST(nu_loa AS UNSIGNED), CONCAT('Lei Orçamentária Anual ', dt_ano), dt_publoa,
+              ROUND(fixado * IFNULL(nu_perclimitesupl, 0) / 100, 2), vl_superavit, vl_excessoarrec, ROUND(fixado * IFNULL(nu_perclimiteopercred, 0) / 100, 2));
+    END IF;
+  END IF;
+END$$
+
+-- Abertura da execução do orçamento do exercício: o exercício deixa a elaboração (mês 14) e começa em janeiro.
+DROP PROCEDURE IF EXISTS pd_GerarOrcamento$$
+CREATE PROCEDURE pd_GerarOrcamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  UPDATE Parametros p SET p.dt_mesreferencia = '01', p.dt_mescompetencia = '01'
+   WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+END$$
+
+-- Orçamento do exercício gerado do PPA (tp_exportacao: 1 receita e despesa, 2 receita, 3 despesa): órgãos, unidades,
+-- programas e ações do PPA com a meta do ano, e elementos e previsão da receita do ano; o exercício fica em elaboração
+-- (mês 14).
+DROP PROCEDURE IF EXISTS pd_GerarOrcamentoPPA$$
+CREATE PROCEDURE pd_GerarOrcamentoPPA(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoPPA VARCHAR(20), IN tp_exportacao VARCHAR(20))
+BEGIN
+  DECLARE n INT DEFAULT CAST(dt_ano AS SIGNED) - CAST(dt_anoPPA AS SIGNED) + 1;
+  DECLARE anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, '14');
+  IF n < 1 OR n > 4 THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O exercício não está no período do PPA.';
+  END IF;
+  IF tp_exportacao IN ('1', '3') THEN
+    INSERT IGNORE INTO Orgao (nu_cnpj, dt_ano, cd_orgao, nm_orgao, dt_anomes)
+    SELECT o.nu_cnpj, dt_ano, o.cd_orgao, o.nm_orgao, anomes FROM Ppa_orgao o WHERE o.nu_cnpj = nu_cnpj AND o.dt_anoppa = dt_anoPPA;
+    INSERT IGNORE INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_unidorcamentaria, nm_unidorcamentaria, dt_anomes)
+    SELECT u.nu_cnpj, dt_ano, u.cd_unidorcamentaria, u.nm_unidorcamentaria, anomes FROM Ppa_unid_orcamentaria u WHERE u.nu_cnpj = nu_cnpj AND u.dt_anoppa = dt_anoPPA;
+    INSERT IGNORE INTO Programa (nu_cnpj, dt_ano, cd_programa, nm_programa, ds_objetivo, dt_anomes)
+    SELECT p.nu_cnpj, dt_ano, p.cd_programa, p.nm_programa, p.ds_ementa, anomes FROM Ppa_programa p WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoppa = dt_anoPPA;
+    INSERT IGNORE INTO Acao (nu_cnpj, dt_ano, cd_acao, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, dt_anomes, nm_acao, nm_produto, qt_meta, sg_unidade, tp_credito, tp_orcamento, vl_ppa)
+    SELECT a.nu_cnpj, dt_ano, a.cd_acao, a.cd_funcao, a.cd_orgao, a.cd_programa, a.cd_subfuncao, a.cd_unidorcamentaria, anomes, a.nm_acao, a.nm_produto,
+           ELT(n, a.qt_meta1, a.qt_meta2, a.qt_meta3, a.qt_meta4), a.sg_unidade, '1', '10', ELT(n, a.vl_meta1, a.vl_meta2, a.vl_meta3, a.vl_meta4)
+      FROM Ppa_acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_anoppa = dt_anoPPA;
+  END IF;
+  IF tp_exportacao IN ('1', '2') THEN
+    INSERT IGNORE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc, nu_versao)
+    SELECT i.nu_cnpj, dt_ano, i.cd_itemreceita, i.nm_itemreceita, i.fl_recebelanc, i.sg_uf, i.cd_itemreceitatc, i.nu_versao
+      FROM Ppa_item_receita i WHERE i.nu_cnpj = nu_cnpj AND i.dt_anoppa = dt_anoPPA;
+    INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, nu_percexecucao, dt_anomes)
+    SELECT r.nu_cnpj, dt_ano, r.cd_itemreceita, r.sg_uf, r.cd_fonterecurso, ELT(n, r.vl_previsto1, r.vl_previsto2, r.vl_previsto3, r.vl_previsto4), r.nu_percexecucao, anomes
+      FROM Ppa_receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoPPA
+    ON DUPLICATE KEY UPDATE vl_previsto = VALUES(vl_previsto), nu_percexecucao = VALUES(nu_percexecucao);
+  END IF;
+  UPDATE Parametros p SET p.dt_mesreferencia = '14', p.dt_mescompetencia = '14'
+   WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+END$$
+
+
+-- ===================================================================================== LOA: previsão da receita
+-- Elementos de receita do exercício (lista de frmCadPrevisaoReceita e das telas da receita).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsItemReceita$$
+CREATE PROCEDURE pd_Contabilidade_ConsItemReceita(IN busca VARCHAR(255), IN fl_controleEventoPcasp TINYINT(1), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemreceita VARCHAR(60))
+BEGIN
+  SELECT i.cd_itemreceita, i.nm_itemreceita, i.fl_recebelanc, i.cd_itemreceitatc, i.sg_uf
+    FROM Item_receita i
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+     AND (cd_itemreceita IS NULL OR cd_itemreceita = '' OR i.cd_itemreceita = cd_itemreceita)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', i.cd_itemreceita, i.nm_itemreceita) LIKE CONCAT('%', busca, '%'))
+   ORDER BY i.cd_itemreceita;
+END$$
+
+-- Previsão do elemento por fonte de recurso (itens da grade de frmCadPrevisaoReceita).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsReceitaOrcamentaria$$
+CREATE PROCEDURE pd_Contabilidade_ConsReceitaOrcamentaria(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemReceita VARCHAR(60), IN cd_fonteRecurso VARCHAR(60))
+BEGIN
+  SELECT r.sg_uf, r.cd_itemreceita AS cd_itemReceita, i.nm_itemreceita AS nm_itemReceita, r.cd_fonterecurso AS cd_fonteRecurso,
+         f.nm_fonterecurso AS nm_fonteRecurso, r.vl_previsto, r.nu_percexecucao AS nu_percExecucao, r.dt_anomes AS dt_anoMes
+    FROM Receita_orcamentaria r
+    LEFT JOIN Item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.cd_itemreceita = r.cd_itemreceita
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = r.sg_uf AND f.cd_fonterecurso = r.cd_fonterecurso
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+     AND (cd_itemReceita IS NULL OR cd_itemReceita = '' OR r.cd_itemreceita = cd_itemReceita)
+     AND (cd_fonteRecurso IS NULL OR cd_fonteRecurso = '' OR r.cd_fonterecurso = cd_fonteRecurso)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', r.cd_itemreceita, i.nm_itemreceita, r.cd_fonterecurso) LIKE CONCAT('%', busca, '%'))
+   ORDER BY r.cd_itemreceita, r.cd_fonterecurso;
+END$$
+
+-- Previsão por elemento (as fontes somadas): a consulta de frmCadPrevisaoReceita.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsReceitaOrcamentariaSemFonte$$
+CREATE PROCEDURE pd_Contabilidade_ConsReceitaOrcamentariaSemFonte(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemReceita VARCHAR(60))
+BEGIN
+  SELECT r.cd_itemreceita AS cd_itemReceita, i.nm_itemreceita AS nm_itemReceita, SUM(IFNULL(r.vl_previsto, 0)) AS vl_previsto,
+         SUM(IFNULL(r.nu_percexecucao, 0)) AS nu_percExecucao
+    FROM Receita_orcamentaria r
+    LEFT JOIN Item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.cd_itemreceita = r.cd_itemreceita
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+     AND (cd_itemReceita IS NULL OR cd_itemReceita = '' OR r.cd_itemreceita = cd_itemReceita)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', r.cd_itemreceita, i.nm_itemreceita) LIKE CONCAT('%', busca, '%'))
+   GROUP BY r.cd_itemreceita, i.nm_itemreceita
+   ORDER BY r.cd_itemreceita;
+END$$
+
+-- Exclusão da previsão: de uma fonte, ou de todas as fontes do elemento (sem sg_uf e fonte); o cronograma vai junto.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ExcluirReceitaOrcamentaria$$
+CREATE PROCEDURE pd_Contabilidade_ExcluirReceitaOrcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60))
+BEGIN
+  DELETE c FROM Receita_orcamentaria_cronograma c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_itemreceita = cd_itemreceita
+     AND (sg_uf IS NULL OR c.sg_uf = sg_uf) AND (cd_fonterecurso IS NULL OR c.cd_fonterecurso = cd_fonterecurso);
+  DELETE r FROM Receita_orcamentaria r
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.cd_itemreceita = cd_itemreceita
+     AND (sg_uf IS NULL OR r.sg_uf = sg_uf) AND (cd_fonterecurso IS NULL OR r.cd_fonterecurso = cd_fonterecurso);
+END$$
+
+-- Alteração de uma fonte da previsão (a fonte pode ter sido trocada: cd_fonterecursoAnt é a gravada).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_AlterarReceitaOrcamentaria$$
+CREATE PROCEDURE pd_Contabilidade_AlterarReceitaOrcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60), IN cd_fonterecursoAnt VARCHAR(60), IN nu_percExecucao DECIMAL(18,6), IN vl_previsto DECIMAL(18,2), IN dt_anomes VARCHAR(20))
+BEGIN
+  DECLARE anterior VARCHAR(60) DEFAULT IFNULL(NULLIF(cd_fonterecursoAnt, ''), cd_fonterecurso);
+  IF anterior <> cd_fonterecurso THEN
+    DELETE c FROM Receita_orcamentaria_cronograma c
+     WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_itemreceita = cd_itemreceita AND c.sg_uf = sg_uf AND c.cd_fonterecurso = anterior;
+  END IF;
+  UPDATE Receita_orcamentaria r SET r.cd_fonterecurso = cd_fonterecurso, r.nu_percexecucao = nu_percExecucao, r.vl_previsto = vl_previsto,
+         r.dt_anomes = IFNULL(dt_anomes, r.dt_anomes)
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.cd_itemreceita = cd_itemreceita AND r.sg_uf = sg_uf AND r.cd_fonterecurso = anterior;
+END$$
+
+-- Cronograma mensal da previsão do elemento: as fontes sem cronograma recebem a previsão em doze partes
+-- (a diferença do arredondamento em dezembro); o das fontes que saíram da previsão é apagado.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RegeraReceitaPorFonte$$
+CREATE PROCEDURE pd_Contabilidade_RegeraReceitaPorFonte(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemReceita VARCHAR(60))
+BEGIN
+  DELETE c FROM Receita_orcamentaria_cronograma c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_itemreceita = cd_itemReceita
+     AND NOT EXISTS (SELECT 1 FROM Receita_orcamentaria r WHERE r.nu_cnpj = c.nu_cnpj AND r.dt_ano = c.dt_ano AND r.cd_itemreceita = c.cd_itemreceita
+                       AND r.sg_uf = c.sg_uf AND r.cd_fonterecurso = c.cd_fonterecurso);
+  INSERT INTO Receita_orcamentaria_cronograma (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, dt_anomes, vl_previsto, nu_percprevisto)
+  SELECT r.nu_cnpj, r.dt_ano, r.cd_itemreceita, r.sg_uf, r.cd_fonterecurso, CONCAT(r.dt_ano, LPAD(m.mes, 2, '0')),
+         IF(m.mes = 12, IFNULL(r.vl_previsto, 0) - 11 * ROUND(IFNULL(r.vl_previsto, 0) / 12, 2), ROUND(IFNULL(r.vl_previsto, 0) / 12, 2)),
+         ROUND(100 / 12, 6)
+    FROM Receita_orcamentaria r
+    JOIN (SELECT 1 AS mes UNION ALL SELECT 2 UNION ALL SELECT 3 UNION ALL SELECT 4 UNION ALL SELECT 5 UNION ALL SELECT 6
+          UNION ALL SELECT 7 UNION ALL SELECT 8 UNION ALL SELECT 9 UNION ALL SELECT 10 UNION ALL SELECT 11 UNION ALL SELECT 12) m
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.cd_itemreceita = cd_itemReceita
+     AND NOT EXISTS (SELECT 1 FROM Receita_orcamentaria_cronograma c WHERE c.nu_cnpj = r.nu_cnpj AND c.dt_ano = r.dt_ano
+                       AND c.cd_itemreceita = r.cd_itemreceita AND c.sg_uf = r.sg_uf AND c.cd_fonterecurso = r.cd_fonterecurso);
+END$$
+
+-- O elemento de receita da unidade gestora vale também para os fundos dela (unidades que a têm por superior).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ReplicarEventoContabilParaFundos$$
+CREATE PROCEDURE pd_Contabilidade_ReplicarEventoContabilParaFundos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemReceita VARCHAR(60))
+BEGIN
+  INSERT INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc, nu_versao)
+  SELECT ug.nu_cnpj, i.dt_ano, i.cd_itemreceita, i.nm_itemreceita, i.fl_recebelanc, i.sg_uf, i.cd_itemreceitatc, i.nu_versao
+    FROM Item_receita i
+    JOIN Unid_gestora ug ON ug.nu_cnpjsuperior = i.nu_cnpj
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_itemreceita = cd_itemReceita
+     AND NOT EXISTS (SELECT 1 FROM Item_receita f WHERE f.nu_cnpj = ug.nu_cnpj AND f.dt_ano = i.dt_ano AND f.cd_itemreceita = i.cd_itemreceita);
+END$$
+
+-- A receita do elemento (e da fonte, se informada) já foi arrecadada no exercício.
+DROP FUNCTION IF EXISTS pd_Contabilidade_ReceitaOrcamentariaUtilizada$$
+CREATE FUNCTION pd_Contabilidade_ReceitaOrcamentariaUtilizada(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_itemReceita VARCHAR(60), cd_fonteRecurso VARCHAR(60)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Item_movimentacao_bancaria m
+                  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.cd_itemreceita = cd_itemReceita
+                    AND (cd_fonteRecurso IS NULL OR m.cd_fonterecurso = cd_fonteRecurso));
+END$$
+
+
+-- A previsão da LOA do elemento passa à LDO do mesmo exercício (coluna do ano da LDO: vl_previsto2).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_Ldo_RecalcularReceitaPelaLoa$$
+CREATE PROCEDURE pd_Contabilidade_Ldo_RecalcularReceitaPelaLoa(IN nu_cnpj VARCHAR(20), IN dt_anoLdo VARCHAR(20), IN cd_itemReceita VARCHAR(60))
+BEGIN
+  IF EXISTS (SELECT 1 FROM Ldo l WHERE l.nu_cnpj = nu_cnpj AND l.dt_anoldo = dt_anoLdo) THEN
+    INSERT INTO Ldo_receita_orcamentaria (nu_cnpj, dt_anoldo, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto2)
+    SELECT r.nu_cnpj, r.dt_ano, r.cd_itemreceita, r.sg_uf, r.cd_fonterecurso, r.vl_previsto
+      FROM Receita_orcamentaria r
+     WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_anoLdo AND r.cd_itemreceita = cd_itemReceita
+    ON DUPLICATE KEY UPDATE vl_previsto2 = VALUES(vl_previsto2);
+  END IF;
+END$$
+
 DELIMITER ;
