@@ -273,6 +273,7 @@ namespace Contabilis.Tests
         public void Ordenador_DoFuncionarioNoExercicio_GravadoEncontradoEImpresso()
         {
             Executar(@"DELETE FROM Ordenador WHERE nu_cnpj = '" + CNPJ + @"' AND nu_cpffunc = '45612378955';
+                       DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + @"' AND nu_cpffunc = '45612378955';
                        REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '45612378955', '9003', 'Jose Ordenador', 1);
                        REPLACE INTO Tipo_responsavel (tp_responsavel, nm_tiporesponsavel, nu_hierarquia) VALUES ('91', 'Ordenador de despesa (teste)', 1);");
             frmPrincipal principal = AbrirJanelaPrincipal();
@@ -360,6 +361,34 @@ namespace Contabilis.Tests
                 }
                 finally
                 {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void CheckList_LancamentoSemContaDeCredito_ApontadoComoFalha()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            string anoMes = frmPrincipal.anoMesReferencia;
+            Executar(@"DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + @"' AND sq_movimentacao = 99101;
+                       INSERT INTO Movimentacao_contabil (sq_movimentacao, nu_cnpj, dt_ano, dt_movimentacao, cd_contacontabildebitada, cd_contacontabilcreditada, vl_movimentacao, dt_anomes)
+                         VALUES (99101, '" + CNPJ + "', '" + anoMes.Substring(0, 4) + "', '" + anoMes.Substring(0, 4) + "-" + anoMes.Substring(4, 2) + @"-05', '111110100', NULL, 10, '" + anoMes + "');");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCheckList tela = Abrir(new frmCheckList());
+                try
+                {
+                    Clicar(tela, "btnCheckList");
+                    DataGridView grade = Controle<DataGridView>(tela, "gridCheckList");
+                    Assert.True(grade.Rows.Count > 0, string.Join(" | ", mensagens.Lidas));
+                    DataGridViewRow falha = grade.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["acao"].Value.ToString().StartsWith("Lançamentos contábeis com conta de débito e de crédito"));
+                    Assert.Equal("Falha", falha.Cells["Status"].Value);
+                }
+                finally
+                {
+                    Executar("DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND sq_movimentacao = 99101");
                     Fechar(tela);
                     Programa.Fechar(principal);
                 }
@@ -486,6 +515,7 @@ namespace Contabilis.Tests
         {
             VeiculoBasico(9103, "INF1234", "Gol 1.0");
             Executar(@"DELETE FROM Infracao WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo = 9103;
+                       DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + @"' AND nu_cpffunc = '45612378955';
                        REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '45612378955', '9001', 'José Condutor', 1);
                        REPLACE INTO Tipo_infracao (tp_infracao, nm_tipoinfracao) VALUES ('91', 'Excesso de velocidade');");
             frmPrincipal principal = AbrirJanelaPrincipal();
@@ -577,6 +607,7 @@ namespace Contabilis.Tests
             VeiculoBasico(9203, "QTE9C03", "Gol City");
             Executar(@"DELETE FROM Solicitacao_viagem WHERE nu_cnpj = '" + CNPJ + @"' AND sq_solicitacao = 9203;
                        DELETE FROM Viagem WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo = 9203;
+                       DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + @"' AND nu_cpffunc = '45612378955';
                        REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '45612378955', '9003', 'Jose Condutor', 1);
                        REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '11144477735', '9002', 'Maria Solicitante', 1);
                        REPLACE INTO Solicitacao (sq_solicitacao, nu_cnpj, dt_ano, dt_solicitacao, nm_destino, nu_cpffunc, nu_matricula, dt_viagem, ds_motivo, tp_status, dt_anomes)
@@ -634,6 +665,7 @@ namespace Contabilis.Tests
         {
             VeiculoBasico(9204, "QTE9D04", "Uno Mille");
             Executar(@"DELETE FROM Abastecimento WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo = 9204;
+                       DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + @"' AND nu_cpffunc = '45612378955';
                        REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '45612378955', '9003', 'Jose Condutor', 1);
                        REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + @"', '11222333000181', 'Posto Central (teste)');");
             frmPrincipal principal = AbrirJanelaPrincipal();
