@@ -1015,4 +1015,63 @@ BEGIN
   END IF;
 END$$
 
+-- Banco (frmCadBanco): as procedures genéricas de inclusão, alteração e exclusão que 20_procs_financeiro.sql não tem.
+DROP PROCEDURE IF EXISTS pi_Banco$$
+CREATE PROCEDURE pi_Banco(IN cd_banco VARCHAR(60), IN nm_banco VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Banco (cd_banco, nm_banco, dt_desativacao)
+  VALUES (cd_banco, nm_banco, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Banco$$
+CREATE PROCEDURE pa_Banco(IN cd_banco VARCHAR(60), IN nm_banco VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Banco t SET
+    t.nm_banco = nm_banco,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.cd_banco = cd_banco;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Banco$$
+CREATE PROCEDURE pe_Banco(IN cd_banco VARCHAR(255))
+BEGIN
+  IF cd_banco IS NOT NULL THEN
+    DELETE t FROM Banco t
+    WHERE t.cd_banco = cd_banco;
+  END IF;
+END$$
+
+-- Agência bancária da unidade (frmCadAgencia): as procedures genéricas de inclusão, alteração e exclusão que 20_procs_financeiro.sql não tem.
+DROP PROCEDURE IF EXISTS pi_Agencia$$
+CREATE PROCEDURE pi_Agencia(IN nu_cnpj VARCHAR(20), IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60), IN nm_agencia VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_fax VARCHAR(255), IN ds_email TEXT, IN nm_pessoacontato VARCHAR(255), IN dt_anomes VARCHAR(20), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Agencia (nu_cnpj, cd_banco, cd_agencia, nm_agencia, nu_telefone, nu_fax, ds_email, nm_pessoacontato, dt_anomes, dt_desativacao)
+  VALUES (nu_cnpj, cd_banco, cd_agencia, nm_agencia, nu_telefone, nu_fax, ds_email, nm_pessoacontato, dt_anomes, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Agencia$$
+CREATE PROCEDURE pa_Agencia(IN nu_cnpj VARCHAR(20), IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60), IN nm_agencia VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_fax VARCHAR(255), IN ds_email TEXT, IN nm_pessoacontato VARCHAR(255), IN dt_anomes VARCHAR(20), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Agencia t SET
+    t.nm_agencia = nm_agencia,
+    t.nu_telefone = nu_telefone,
+    t.nu_fax = nu_fax,
+    t.ds_email = ds_email,
+    t.nm_pessoacontato = nm_pessoacontato,
+    t.dt_anomes = dt_anomes,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_banco = cd_banco AND t.cd_agencia = cd_agencia;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Agencia$$
+CREATE PROCEDURE pe_Agencia(IN nu_cnpj VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR cd_banco IS NOT NULL OR cd_agencia IS NOT NULL THEN
+    DELETE t FROM Agencia t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
+      AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia);
+  END IF;
+END$$
+
 DELIMITER ;

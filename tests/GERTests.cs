@@ -395,6 +395,77 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void Banco_IncluidoEncontradoEAlterado()
+        {
+            Executar("DELETE FROM Banco WHERE cd_banco = '992'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadBanco tela = Abrir(new frmCadBanco());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskCodigo", "992");
+                    Texto(tela, "txtNome", "Banco Regional (teste)");
+                    Clicar(tela, "btnGravar");
+                    Assert.True("Banco Regional (teste)" == (string)Valor("SELECT nm_banco FROM Banco WHERE cd_banco = '992'"), string.Join(" | ", mensagens.Lidas));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Regional (teste)");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal("992", Controle<Control>(tela, "mskCodigo").Text);
+                    Texto(tela, "txtNome", "Banco Regional do Estado (teste)");
+                    Clicar(tela, "btnGravar");
+                    Assert.Equal("Banco Regional do Estado (teste)", Valor("SELECT nm_banco FROM Banco WHERE cd_banco = '992'"));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void Agencia_DoBancoNaUnidade_IncluidaEEncontrada()
+        {
+            Executar(@"DELETE FROM Agencia WHERE nu_cnpj = '" + CNPJ + @"' AND cd_banco = '993';
+                       REPLACE INTO Banco (cd_banco, nm_banco) VALUES ('993', 'Banco da Agência (teste)');");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAgencia tela = Abrir(new frmCadAgencia());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<ComboBox>(tela, "cbbBanco").SelectedValue = "993";
+                    Texto(tela, "mskCodigo", "3301");
+                    Texto(tela, "txtNome", "Agência Praça (teste)");
+                    Texto(tela, "txtTelefone", "7932110000");
+                    Clicar(tela, "btnGravar");
+                    DataTable agencia = Consulta("SELECT * FROM Agencia WHERE nu_cnpj = '" + CNPJ + "' AND cd_banco = '993'");
+                    Assert.True(agencia.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("3301", agencia.Rows[0]["cd_agencia"]);
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Praça (teste)");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal("993", Controle<ComboBox>(tela, "cbbBanco").SelectedValue);
+                    Assert.Equal("7932110000", Controle<Control>(tela, "txtTelefone").Text);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
         #endregion
 
         #region Frota
