@@ -1074,4 +1074,32 @@ BEGIN
   END IF;
 END$$
 
+-- Centro de custo da unidade (frmCadCentroCusto): as procedures genéricas de inclusão, alteração e exclusão que 20_procs_contabilidade.sql não tem.
+DROP PROCEDURE IF EXISTS pi_Centro_custo$$
+CREATE PROCEDURE pi_Centro_custo(IN nu_cnpj VARCHAR(20), IN cd_centrocusto INT, IN cd_centrocustosuperior INT, IN nm_centrocusto VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Centro_custo (nu_cnpj, cd_centrocusto, cd_centrocustosuperior, nm_centrocusto, dt_desativacao)
+  VALUES (nu_cnpj, cd_centrocusto, cd_centrocustosuperior, nm_centrocusto, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Centro_custo$$
+CREATE PROCEDURE pa_Centro_custo(IN nu_cnpj VARCHAR(20), IN cd_centrocusto INT, IN cd_centrocustosuperior INT, IN nm_centrocusto VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Centro_custo t SET
+    t.cd_centrocustosuperior = cd_centrocustosuperior,
+    t.nm_centrocusto = nm_centrocusto,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_centrocusto = cd_centrocusto;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Centro_custo$$
+CREATE PROCEDURE pe_Centro_custo(IN nu_cnpj VARCHAR(255), IN cd_centrocusto VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR cd_centrocusto IS NOT NULL THEN
+    DELETE t FROM Centro_custo t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_centrocusto IS NULL OR t.cd_centrocusto = cd_centrocusto);
+  END IF;
+END$$
+
 DELIMITER ;

@@ -466,6 +466,39 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void CentroCusto_IncluidoEncontradoEExcluido()
+        {
+            Executar("DELETE FROM Centro_custo WHERE nu_cnpj = '" + CNPJ + "' AND cd_centrocusto = 991");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadCentroCusto tela = Abrir(new frmCadCentroCusto());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskCodigo", "991");
+                    Texto(tela, "txtNome", "Frota municipal (teste)");
+                    Clicar(tela, "btnGravar");
+                    Assert.True("Frota municipal (teste)" == (string)Valor("SELECT nm_centrocusto FROM Centro_custo WHERE nu_cnpj = '" + CNPJ + "' AND cd_centrocusto = 991"), string.Join(" | ", mensagens.Lidas));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Frota municipal (teste)");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal("991", Controle<Control>(tela, "mskCodigo").Text.Trim());
+                    Clicar(tela, "btnExcluir");
+                    Assert.Null(Valor("SELECT nm_centrocusto FROM Centro_custo WHERE nu_cnpj = '" + CNPJ + "' AND cd_centrocusto = 991"));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
         #endregion
 
         #region Frota
