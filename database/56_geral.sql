@@ -632,8 +632,6 @@ BEGIN
   ORDER BY m.nm_municipio;
 END$$
 
--- Funcionários da unidade gestora (listas de condutor, solicitante, responsável): pd_RH_ConsFuncionarioBasico, em 54_rh.sql.
-
 -- Infrações de trânsito (frmCadInfracaoVeiculo): com o veículo, o condutor, o tipo e o município.
 DROP PROCEDURE IF EXISTS pd_Frota_InfracaoCompleto$$
 CREATE PROCEDURE pd_Frota_InfracaoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_veiculo VARCHAR(20))
@@ -948,6 +946,160 @@ BEGIN
     AND (sq_veiculo IS NULL OR sq_veiculo = '' OR a.sq_veiculo = sq_veiculo)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.sq_abastecimento, v.nu_placa, v.nm_modelo, f.nm_funcionario, fc.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
   ORDER BY a.dt_abastecimento, a.sq_abastecimento;
+END$$
+
+-- Contas correntes da unidade (frmCadContaCorrenteBasica, ContaCorrente.ConsultarCompleto): com o banco, a agência e a unidade do convênio; pela busca ou pela chave.
+DROP PROCEDURE IF EXISTS pd_ConsConta_corrente$$
+CREATE PROCEDURE pd_ConsConta_corrente(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20), IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60), IN nu_contaCorrente VARCHAR(60))
+BEGIN
+  SELECT c.nu_cnpj, c.cd_banco, b.nm_banco, c.cd_agencia, a.nm_agencia, c.nu_contacorrente AS nu_contaCorrente, c.nm_conta, c.tp_conta,
+         t.nm_tipoconta AS nm_tipoConta, c.nu_convenio, c.nu_seqfebraban AS nu_seqFebraban, c.nu_cnpjconvenio AS nu_cnpjConvenio, u.nm_unidgestora AS nm_unidGestora,
+         DATE_FORMAT(c.dt_desativacao, '%d/%m/%Y') AS dt_desativacao, c.tp_compromisso, CAST(NULL AS CHAR) AS nm_baseContaInferior
+  FROM Conta_corrente c
+  LEFT JOIN Banco b ON b.cd_banco = c.cd_banco
+  LEFT JOIN Agencia a ON a.nu_cnpj = c.nu_cnpj AND a.cd_banco = c.cd_banco AND a.cd_agencia = c.cd_agencia
+  LEFT JOIN Tipo_conta t ON t.tp_conta = c.tp_conta
+  LEFT JOIN Unid_gestora u ON u.nu_cnpj = c.nu_cnpjconvenio
+  WHERE c.nu_cnpj = nu_cnpj
+    AND (cd_banco IS NULL OR cd_banco = '' OR c.cd_banco = cd_banco)
+    AND (cd_agencia IS NULL OR cd_agencia = '' OR c.cd_agencia = cd_agencia)
+    AND (nu_contaCorrente IS NULL OR nu_contaCorrente = '' OR c.nu_contacorrente = nu_contaCorrente)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', c.cd_banco, b.nm_banco, c.cd_agencia, a.nm_agencia, c.nu_contacorrente, c.nm_conta) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.cd_banco, c.cd_agencia, c.nu_contacorrente;
+END$$
+
+-- Produtos do almoxarifado (frmCadProdutoAlmoxarifado e as listas de produto de avaria e inventário): o produto com os dados de almoxarifado,
+-- as unidades de entrada e de saída e o estoque (o saldo do último movimento de cada lote no exercício); cd_grupo lista os prefixos de grupo ('30;32').
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsProdutoAlmoxarifado$$
+CREATE PROCEDURE pd_Almoxarifado_ConsProdutoAlmoxarifado(IN busca VARCHAR(255), IN sq_produto VARCHAR(20), IN sq_almoxarifado VARCHAR(20), IN sq_empenho VARCHAR(20), IN fl_estoque VARCHAR(20),
+  IN fl_catalogo VARCHAR(20), IN fl_ativo VARCHAR(20), IN fl_comSaldo VARCHAR(20), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN nu_lote VARCHAR(60), IN cd_grupo VARCHAR(255),
+  IN dt_estoque VARCHAR(40), IN ds_autoComplete VARCHAR(255), IN nu_cnpjEmpenho VARCHAR(20), IN dt_anoEmpenho VARCHAR(20), IN fl_produtoAlmoxarifado VARCHAR(20), IN fl_integracaoEmpenho VARCHAR(20))
+BEGIN
+  SELECT x.* FROM (
+    SELECT p.sq_produto AS sq_Produto, p.nm_produto AS nm_Produto, p.ds_produto, p.cd_grupo, g.nm_grupo, p.sq_unidade, u.nm_unidade, u.sg_unidade,
+           IF(u.fl_divisivel, 'True', 'False') AS fl_divisivel, p.dt_desativacao,
+           a.sq_unidade AS sq_unidadeSaida, us.nm_unidade AS nm_unidadeSaida, IFNULL(a.qt_unidadesaida, 1) AS qt_unidadeSaida,
+           a.nu_codbarras AS nu_codBarras, a.nu_prateleira, a.tp_financiamento, a.cd_catmat, a.fl_perecivel, a.fl_enviaralerta AS fl_enviarAlerta,
+           a.qt_minima, a.nu_diasantesvencimento AS nu_diasAntesVencimento, a.qt_pesobruto AS qt_pesoBruto, a.qt_pesoliquido AS qt_pesoLiquido,
+           IF(a.sq_produto IS NULL, '0', '1') AS fl_produtoAlmoxarifado,
+           (SELECT IFNULL(SUM(m.qt_estoque), 0) FROM Movimentacao_produto m
+            WHERE m.nu_cnpj = p.nu_cnpj AND m.sq_produto = p.sq_produto AND (dt_ano IS NULL OR dt_ano = '' OR m.dt_ano = dt_ano)
+              AND (sq_almoxarifado IS NULL OR sq_almoxarifado = '' OR m.sq_almoxarifado = sq_almoxarifado)
+              AND m.dt_movimentacao = (SELECT MAX(m2.dt_movimentacao) FROM Movimentacao_produto m2
+                                       WHERE m2.nu_cnpj = m.nu_cnpj AND m2.dt_ano = m.dt_ano AND m2.sq_almoxarifado = m.sq_almoxarifado AND m2.nu_lote = m.nu_lote AND m2.sq_produto = m.sq_produto)) AS qt_estoque
+    FROM Produto p
+    LEFT JOIN Produto_almoxarifado a ON a.nu_cnpj = nu_cnpj AND a.sq_produto = p.sq_produto
+    LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo
+    LEFT JOIN Unidade_medida u ON u.sq_unidade = p.sq_unidade
+    LEFT JOIN Unidade_medida us ON us.sq_unidade = a.sq_unidade
+    WHERE p.nu_cnpj = nu_cnpj
+      AND (sq_produto IS NULL OR sq_produto = '' OR p.sq_produto = sq_produto)
+      AND (cd_grupo IS NULL OR cd_grupo = '' OR FIND_IN_SET(LEFT(p.cd_grupo, 2), REPLACE(cd_grupo, ';', ',')) > 0)
+      AND (fl_ativo IS NULL OR fl_ativo = '' OR fl_ativo IN ('0', 'False') OR p.dt_desativacao IS NULL)
+      AND (ds_autoComplete IS NULL OR ds_autoComplete = '' OR p.nm_produto LIKE CONCAT(ds_autoComplete, '%'))
+      AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', p.sq_produto, p.nm_produto, a.nu_codbarras) LIKE CONCAT('%', busca, '%'))
+  ) x
+  WHERE (fl_comSaldo IS NULL OR fl_comSaldo = '' OR fl_comSaldo IN ('0', 'False') OR x.qt_estoque > 0)
+  ORDER BY x.nm_Produto;
+END$$
+
+-- Exclui o produto do almoxarifado da unidade e, se nenhuma outra unidade o usa como produto de almoxarifado, o produto do catálogo (na unidade e nos fundos).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ExcluirProduto$$
+CREATE PROCEDURE pd_Almoxarifado_ExcluirProduto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_produto INT)
+BEGIN
+  DELETE a FROM Produto_almoxarifado a WHERE a.nu_cnpj = nu_cnpj AND a.sq_produto = sq_produto;
+  IF NOT EXISTS (SELECT 1 FROM Produto_almoxarifado a WHERE a.sq_produto = sq_produto) THEN
+    DELETE p FROM Produto p
+    WHERE p.sq_produto = sq_produto
+      AND (p.nu_cnpj = nu_cnpj OR p.nu_cnpj IN (SELECT u.nu_cnpj FROM Unid_gestora u WHERE u.nu_cnpjsuperior = nu_cnpj));
+  END IF;
+END$$
+
+-- Banco (frmCadBanco): as procedures genéricas de inclusão, alteração e exclusão que 20_procs_financeiro.sql não tem.
+DROP PROCEDURE IF EXISTS pi_Banco$$
+CREATE PROCEDURE pi_Banco(IN cd_banco VARCHAR(60), IN nm_banco VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Banco (cd_banco, nm_banco, dt_desativacao)
+  VALUES (cd_banco, nm_banco, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Banco$$
+CREATE PROCEDURE pa_Banco(IN cd_banco VARCHAR(60), IN nm_banco VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Banco t SET
+    t.nm_banco = nm_banco,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.cd_banco = cd_banco;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Banco$$
+CREATE PROCEDURE pe_Banco(IN cd_banco VARCHAR(255))
+BEGIN
+  IF cd_banco IS NOT NULL THEN
+    DELETE t FROM Banco t
+    WHERE t.cd_banco = cd_banco;
+  END IF;
+END$$
+
+-- Agência bancária da unidade (frmCadAgencia): as procedures genéricas de inclusão, alteração e exclusão que 20_procs_financeiro.sql não tem.
+DROP PROCEDURE IF EXISTS pi_Agencia$$
+CREATE PROCEDURE pi_Agencia(IN nu_cnpj VARCHAR(20), IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60), IN nm_agencia VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_fax VARCHAR(255), IN ds_email TEXT, IN nm_pessoacontato VARCHAR(255), IN dt_anomes VARCHAR(20), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Agencia (nu_cnpj, cd_banco, cd_agencia, nm_agencia, nu_telefone, nu_fax, ds_email, nm_pessoacontato, dt_anomes, dt_desativacao)
+  VALUES (nu_cnpj, cd_banco, cd_agencia, nm_agencia, nu_telefone, nu_fax, ds_email, nm_pessoacontato, dt_anomes, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Agencia$$
+CREATE PROCEDURE pa_Agencia(IN nu_cnpj VARCHAR(20), IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60), IN nm_agencia VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_fax VARCHAR(255), IN ds_email TEXT, IN nm_pessoacontato VARCHAR(255), IN dt_anomes VARCHAR(20), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Agencia t SET
+    t.nm_agencia = nm_agencia,
+    t.nu_telefone = nu_telefone,
+    t.nu_fax = nu_fax,
+    t.ds_email = ds_email,
+    t.nm_pessoacontato = nm_pessoacontato,
+    t.dt_anomes = dt_anomes,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_banco = cd_banco AND t.cd_agencia = cd_agencia;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Agencia$$
+CREATE PROCEDURE pe_Agencia(IN nu_cnpj VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR cd_banco IS NOT NULL OR cd_agencia IS NOT NULL THEN
+    DELETE t FROM Agencia t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
+      AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia);
+  END IF;
+END$$
+
+-- Centro de custo da unidade (frmCadCentroCusto): as procedures genéricas de inclusão, alteração e exclusão que 20_procs_contabilidade.sql não tem.
+DROP PROCEDURE IF EXISTS pi_Centro_custo$$
+CREATE PROCEDURE pi_Centro_custo(IN nu_cnpj VARCHAR(20), IN cd_centrocusto INT, IN cd_centrocustosuperior INT, IN nm_centrocusto VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Centro_custo (nu_cnpj, cd_centrocusto, cd_centrocustosuperior, nm_centrocusto, dt_desativacao)
+  VALUES (nu_cnpj, cd_centrocusto, cd_centrocustosuperior, nm_centrocusto, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Centro_custo$$
+CREATE PROCEDURE pa_Centro_custo(IN nu_cnpj VARCHAR(20), IN cd_centrocusto INT, IN cd_centrocustosuperior INT, IN nm_centrocusto VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Centro_custo t SET
+    t.cd_centrocustosuperior = cd_centrocustosuperior,
+    t.nm_centrocusto = nm_centrocusto,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_centrocusto = cd_centrocusto;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Centro_custo$$
+CREATE PROCEDURE pe_Centro_custo(IN nu_cnpj VARCHAR(255), IN cd_centrocusto VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR cd_centrocusto IS NOT NULL THEN
+    DELETE t FROM Centro_custo t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_centrocusto IS NULL OR t.cd_centrocusto = cd_centrocusto);
+  END IF;
 END$$
 
 DELIMITER ;
