@@ -679,6 +679,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
                         if (parametrosRh != null)
                         {
+                            D.Parametros.Clear();
                             parametrosRh.AcessoDados = D;
                             parametrosRh.Atualizar();
                         }
