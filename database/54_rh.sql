@@ -81,6 +81,14 @@ CREATE TABLE IF NOT EXISTS Siope_situacao (
   PRIMARY KEY (id_siopesituacao)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
+CREATE TABLE IF NOT EXISTS Local_trabalho (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  cd_localtrabalho VARCHAR(60) NOT NULL,
+  nm_localtrabalho VARCHAR(255) NULL,
+  dt_desativacao DATETIME NULL,
+  PRIMARY KEY (nu_cnpj, cd_localtrabalho)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
 DELIMITER $$
 
 DROP PROCEDURE IF EXISTS pa_Parentesco$$
@@ -1904,6 +1912,232 @@ BEGIN
   WHERE a.nu_cnpj = nu_cnpj AND a.nu_cpffunc = nu_cpffunc AND a.nu_matricula = nu_matricula
     AND a.dt_inicio <= IFNULL(ix_data(dt_fim), a.dt_inicio)
     AND IFNULL(a.dt_fim, '9999-12-31') >= IFNULL(ix_data(dt_inicio), a.dt_inicio);
+END$$
+
+-- Locais de trabalho (LocalTrabalho)
+DROP PROCEDURE IF EXISTS pi_Local_trabalho$$
+CREATE PROCEDURE pi_Local_trabalho(IN nu_cnpj VARCHAR(20), IN cd_localtrabalho VARCHAR(60), IN nm_localtrabalho VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Local_trabalho (nu_cnpj, cd_localtrabalho, nm_localtrabalho, dt_desativacao)
+  VALUES (nu_cnpj, cd_localtrabalho, nm_localtrabalho, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Local_trabalho$$
+CREATE PROCEDURE pa_Local_trabalho(IN nu_cnpj VARCHAR(20), IN cd_localtrabalho VARCHAR(60), IN nm_localtrabalho VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Local_trabalho t SET t.nm_localtrabalho = nm_localtrabalho, t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_localtrabalho = cd_localtrabalho;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Local_trabalho$$
+CREATE PROCEDURE pe_Local_trabalho(IN nu_cnpj VARCHAR(20), IN cd_localtrabalho VARCHAR(60))
+BEGIN
+  DELETE t FROM Local_trabalho t WHERE t.nu_cnpj = nu_cnpj AND t.cd_localtrabalho = cd_localtrabalho;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Local_trabalho$$
+CREATE PROCEDURE pc_Local_trabalho(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN cd_localtrabalho VARCHAR(60), IN sg_uf VARCHAR(20), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Local_trabalho t
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (IFNULL(cd_localtrabalho, '') = '' OR t.cd_localtrabalho = cd_localtrabalho)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.cd_localtrabalho, t.nm_localtrabalho) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.cd_localtrabalho;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Comissao_cipa$$
+CREATE PROCEDURE pi_Comissao_cipa(INOUT sq_comissaocipa INT, IN nu_cnpj VARCHAR(20), IN ds_anotacao TEXT, IN dt_iniciomandato DATETIME, IN dt_fimmandato DATETIME)
+BEGIN
+  IF IFNULL(sq_comissaocipa, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_comissaocipa), 0) + 1 INTO sq_comissaocipa FROM Comissao_cipa t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Comissao_cipa (sq_comissaocipa, nu_cnpj, ds_anotacao, dt_iniciomandato, dt_fimmandato)
+  VALUES (sq_comissaocipa, nu_cnpj, ds_anotacao, dt_iniciomandato, dt_fimmandato);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Comissao_cipa$$
+CREATE PROCEDURE pa_Comissao_cipa(IN nu_cnpj VARCHAR(20), IN sq_comissaocipa INT, IN ds_anotacao TEXT, IN dt_iniciomandato DATETIME, IN dt_fimmandato DATETIME)
+BEGIN
+  UPDATE Comissao_cipa t SET
+    t.ds_anotacao = ds_anotacao,
+    t.dt_iniciomandato = dt_iniciomandato,
+    t.dt_fimmandato = dt_fimmandato
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_comissaocipa = sq_comissaocipa;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Comissao_cipa$$
+CREATE PROCEDURE pe_Comissao_cipa(IN nu_cnpj VARCHAR(255), IN sq_comissaocipa VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_comissaocipa IS NOT NULL THEN
+    DELETE c FROM Atividade_cipa c
+    WHERE EXISTS (SELECT 1 FROM Comissao_cipa t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_comissaocipa = t.sq_comissaocipa
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_comissaocipa IS NULL OR t.sq_comissaocipa = sq_comissaocipa));
+    DELETE c FROM Candidato_cipa c
+    WHERE EXISTS (SELECT 1 FROM Comissao_cipa t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_comissaocipa = t.sq_comissaocipa
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_comissaocipa IS NULL OR t.sq_comissaocipa = sq_comissaocipa));
+    DELETE t FROM Comissao_cipa t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_comissaocipa IS NULL OR t.sq_comissaocipa = sq_comissaocipa);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Comissao_cipa$$
+CREATE PROCEDURE pc_Comissao_cipa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_comissaocipa VARCHAR(255), IN ds_anotacao VARCHAR(255), IN dt_iniciomandato VARCHAR(255), IN dt_fimmandato VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Comissao_cipa t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_comissaocipa IS NULL OR t.sq_comissaocipa = sq_comissaocipa)
+    AND (ds_anotacao IS NULL OR t.ds_anotacao = ds_anotacao)
+    AND (dt_iniciomandato IS NULL OR t.dt_iniciomandato = ix_data(dt_iniciomandato))
+    AND (dt_fimmandato IS NULL OR t.dt_fimmandato = ix_data(dt_fimmandato))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_comissaocipa, t.ds_anotacao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_comissaocipa;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Comissao_cipa_Existe$$
+CREATE FUNCTION pc_Comissao_cipa_Existe(nu_cnpj VARCHAR(255), sq_comissaocipa VARCHAR(255), ds_anotacao VARCHAR(255), dt_iniciomandato VARCHAR(255), dt_fimmandato VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Comissao_cipa t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_comissaocipa IS NULL OR t.sq_comissaocipa = sq_comissaocipa)
+      AND (ds_anotacao IS NULL OR t.ds_anotacao = ds_anotacao)
+      AND (dt_iniciomandato IS NULL OR t.dt_iniciomandato = ix_data(dt_iniciomandato))
+      AND (dt_fimmandato IS NULL OR t.dt_fimmandato = ix_data(dt_fimmandato)));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Plano_cargo$$
+CREATE PROCEDURE pi_Plano_cargo(INOUT sq_planocargo INT, IN nu_cnpj VARCHAR(20), IN cd_cargo VARCHAR(255), IN sq_nivel INT, IN tp_sexo VARCHAR(255), IN nu_idade INT, IN qt_anosservicomasculino INT, IN cd_escolaridade VARCHAR(255), IN cd_cargopara VARCHAR(255), IN sq_nivelpara INT, IN qt_anosservicofeminino INT)
+BEGIN
+  IF IFNULL(sq_planocargo, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_planocargo), 0) + 1 INTO sq_planocargo FROM Plano_cargo t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Plano_cargo (sq_planocargo, nu_cnpj, cd_cargo, sq_nivel, tp_sexo, nu_idade, qt_anosservicomasculino, cd_escolaridade, cd_cargopara, sq_nivelpara, qt_anosservicofeminino)
+  VALUES (sq_planocargo, nu_cnpj, cd_cargo, sq_nivel, tp_sexo, nu_idade, qt_anosservicomasculino, cd_escolaridade, cd_cargopara, sq_nivelpara, qt_anosservicofeminino);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Plano_cargo$$
+CREATE PROCEDURE pa_Plano_cargo(IN nu_cnpj VARCHAR(20), IN sq_planocargo INT, IN cd_cargo VARCHAR(255), IN sq_nivel INT, IN tp_sexo VARCHAR(255), IN nu_idade INT, IN qt_anosservicomasculino INT, IN cd_escolaridade VARCHAR(255), IN cd_cargopara VARCHAR(255), IN sq_nivelpara INT, IN qt_anosservicofeminino INT)
+BEGIN
+  UPDATE Plano_cargo t SET
+    t.cd_cargo = cd_cargo,
+    t.sq_nivel = sq_nivel,
+    t.tp_sexo = tp_sexo,
+    t.nu_idade = nu_idade,
+    t.qt_anosservicomasculino = qt_anosservicomasculino,
+    t.cd_escolaridade = cd_escolaridade,
+    t.cd_cargopara = cd_cargopara,
+    t.sq_nivelpara = sq_nivelpara,
+    t.qt_anosservicofeminino = qt_anosservicofeminino
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_planocargo = sq_planocargo;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Plano_cargo$$
+CREATE PROCEDURE pe_Plano_cargo(IN nu_cnpj VARCHAR(255), IN sq_planocargo VARCHAR(255), IN cd_cargo VARCHAR(255), IN sq_nivel VARCHAR(255), IN tp_sexo VARCHAR(255), IN nu_idade VARCHAR(255), IN qt_anosservicomasculino VARCHAR(255), IN cd_escolaridade VARCHAR(255), IN cd_cargopara VARCHAR(255), IN sq_nivelpara VARCHAR(255), IN qt_anosservicofeminino VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_planocargo IS NOT NULL OR cd_cargo IS NOT NULL OR sq_nivel IS NOT NULL OR tp_sexo IS NOT NULL OR nu_idade IS NOT NULL OR qt_anosservicomasculino IS NOT NULL OR cd_escolaridade IS NOT NULL OR cd_cargopara IS NOT NULL OR sq_nivelpara IS NOT NULL OR qt_anosservicofeminino IS NOT NULL THEN
+    DELETE t FROM Plano_cargo t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_planocargo IS NULL OR t.sq_planocargo = sq_planocargo)
+      AND (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
+      AND (sq_nivel IS NULL OR t.sq_nivel = sq_nivel)
+      AND (tp_sexo IS NULL OR t.tp_sexo = tp_sexo)
+      AND (nu_idade IS NULL OR t.nu_idade = nu_idade)
+      AND (qt_anosservicomasculino IS NULL OR t.qt_anosservicomasculino = qt_anosservicomasculino)
+      AND (cd_escolaridade IS NULL OR t.cd_escolaridade = cd_escolaridade)
+      AND (cd_cargopara IS NULL OR t.cd_cargopara = cd_cargopara)
+      AND (sq_nivelpara IS NULL OR t.sq_nivelpara = sq_nivelpara)
+      AND (qt_anosservicofeminino IS NULL OR t.qt_anosservicofeminino = qt_anosservicofeminino);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Plano_cargo$$
+CREATE PROCEDURE pc_Plano_cargo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_planocargo VARCHAR(255), IN cd_cargo VARCHAR(255), IN sq_nivel VARCHAR(255), IN tp_sexo VARCHAR(255), IN nu_idade VARCHAR(255), IN qt_anosservicomasculino VARCHAR(255), IN cd_escolaridade VARCHAR(255), IN cd_cargopara VARCHAR(255), IN sq_nivelpara VARCHAR(255), IN qt_anosservicofeminino VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Plano_cargo t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_planocargo IS NULL OR t.sq_planocargo = sq_planocargo)
+    AND (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
+    AND (sq_nivel IS NULL OR t.sq_nivel = sq_nivel)
+    AND (tp_sexo IS NULL OR t.tp_sexo = tp_sexo)
+    AND (nu_idade IS NULL OR t.nu_idade = nu_idade)
+    AND (qt_anosservicomasculino IS NULL OR t.qt_anosservicomasculino = qt_anosservicomasculino)
+    AND (cd_escolaridade IS NULL OR t.cd_escolaridade = cd_escolaridade)
+    AND (cd_cargopara IS NULL OR t.cd_cargopara = cd_cargopara)
+    AND (sq_nivelpara IS NULL OR t.sq_nivelpara = sq_nivelpara)
+    AND (qt_anosservicofeminino IS NULL OR t.qt_anosservicofeminino = qt_anosservicofeminino)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_planocargo, t.nu_idade) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_planocargo;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Plano_cargo_Existe$$
+CREATE FUNCTION pc_Plano_cargo_Existe(nu_cnpj VARCHAR(255), sq_planocargo VARCHAR(255), cd_cargo VARCHAR(255), sq_nivel VARCHAR(255), tp_sexo VARCHAR(255), nu_idade VARCHAR(255), qt_anosservicomasculino VARCHAR(255), cd_escolaridade VARCHAR(255), cd_cargopara VARCHAR(255), sq_nivelpara VARCHAR(255), qt_anosservicofeminino VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Plano_cargo t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_planocargo IS NULL OR t.sq_planocargo = sq_planocargo)
+      AND (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
+      AND (sq_nivel IS NULL OR t.sq_nivel = sq_nivel)
+      AND (tp_sexo IS NULL OR t.tp_sexo = tp_sexo)
+      AND (nu_idade IS NULL OR t.nu_idade = nu_idade)
+      AND (qt_anosservicomasculino IS NULL OR t.qt_anosservicomasculino = qt_anosservicomasculino)
+      AND (cd_escolaridade IS NULL OR t.cd_escolaridade = cd_escolaridade)
+      AND (cd_cargopara IS NULL OR t.cd_cargopara = cd_cargopara)
+      AND (sq_nivelpara IS NULL OR t.sq_nivelpara = sq_nivelpara)
+      AND (qt_anosservicofeminino IS NULL OR t.qt_anosservicofeminino = qt_anosservicofeminino));
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Parametros_rh$$
+CREATE PROCEDURE pa_Parametros_rh(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_databaseplanocargointegral TINYINT(1), IN ds_colunasexcecaoportal TEXT, IN fl_calcularmargempormatricula TINYINT(1), IN nu_avosparacalculomedia13 INT, IN fl_calcularmediasalariobase13 TINYINT(1), IN fl_pagaravo13pormes TINYINT(1), IN fl_exibirdatapagamentorelatorio TINYINT(1), IN fl_calcularabonoferiassobreferiaseterco TINYINT(1), IN fl_aplicarpercentualnamargem TINYINT(1), IN fl_trabalharferiasclt TINYINT(1), IN fl_pagar13commediadoseventos TINYINT(1))
+BEGIN
+  UPDATE Parametros_rh t SET
+    t.fl_databaseplanocargointegral = fl_databaseplanocargointegral,
+    t.ds_colunasexcecaoportal = ds_colunasexcecaoportal,
+    t.fl_calcularmargempormatricula = fl_calcularmargempormatricula,
+    t.nu_avosparacalculomedia13 = nu_avosparacalculomedia13,
+    t.fl_calcularmediasalariobase13 = fl_calcularmediasalariobase13,
+    t.fl_pagaravo13pormes = fl_pagaravo13pormes,
+    t.fl_exibirdatapagamentorelatorio = fl_exibirdatapagamentorelatorio,
+    t.fl_calcularabonoferiassobreferiaseterco = fl_calcularabonoferiassobreferiaseterco,
+    t.fl_aplicarpercentualnamargem = fl_aplicarpercentualnamargem,
+    t.fl_trabalharferiasclt = fl_trabalharferiasclt,
+    t.fl_pagar13commediadoseventos = fl_pagar13commediadoseventos
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+END$$
+
+
+-- Parâmetros do RH da unidade no ano (Parametros.AlterarParamentros(CADASTRO_RH))
+DROP PROCEDURE IF EXISTS pd_RH_AlterarParametros$$
+CREATE PROCEDURE pd_RH_AlterarParametros(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_mescompetencia VARCHAR(20), IN ds_regimeproprio TEXT,
+  IN fl_abonoferias TINYINT(1), IN fl_agrupareventos13 TINYINT(1), IN fl_agrupareventosparcelafinal13 TINYINT(1), IN fl_anteciparferias TINYINT(1),
+  IN fl_apenastercoferias TINYINT(1), IN fl_assinaturaprefeitorh TINYINT(1), IN fl_calcularenioafastamento TINYINT(1), IN fl_descontarfaltadsrferiado TINYINT(1),
+  IN fl_eniocargoefetivo TINYINT(1), IN fl_exibirafastamentofolha TINYINT(1), IN fl_faltadia TINYINT(1), IN fl_fecharmesrhnaoverificaatoadm TINYINT(1),
+  IN fl_feriasmesposterioraogozo TINYINT(1), IN fl_fgts TINYINT(1), IN fl_horaextrasobrerem TINYINT(1), IN fl_insalubridadesobrebase TINYINT(1),
+  IN fl_matriculaautomatica TINYINT(1), IN fl_mediaferias13seismeses TINYINT(1), IN fl_mediaprimeiraparcela13 TINYINT(1), IN fl_mescontabilferiasigualmesreferencia TINYINT(1),
+  IN fl_pagar13mesaniversario TINYINT(1), IN fl_pagar13mesestrab TINYINT(1), IN fl_pagarmediaferias13aut TINYINT(1), IN fl_pagcontribuicasindbase TINYINT(1),
+  IN fl_periculosidadesobrebase TINYINT(1), IN fl_tercoferias TINYINT(1), IN fl_tercoferiasmesdegozo TINYINT(1), IN fl_trabalhapagamentorh TINYINT(1),
+  IN nu_percprimeiraparcela13 DECIMAL(18,6), IN qt_mesesprimeiraparcela13 INT)
+BEGIN
+  UPDATE Parametros p SET
+    p.ds_regimeproprio = ds_regimeproprio, p.fl_abonoferias = fl_abonoferias, p.fl_agrupareventos13 = fl_agrupareventos13,
+    p.fl_agrupareventosparcelafinal13 = fl_agrupareventosparcelafinal13, p.fl_anteciparferias = fl_anteciparferias, p.fl_apenastercoferias = fl_apenastercoferias,
+    p.fl_assinaturaprefeitorh = fl_assinaturaprefeitorh, p.fl_calcularenioafastamento = fl_calcularenioafastamento, p.fl_descontarfaltadsrferiado = fl_descontarfaltadsrferiado,
+    p.fl_eniocargoefetivo = fl_eniocargoefetivo, p.fl_exibirafastamentofolha = fl_exibirafastamentofolha, p.fl_faltadia = fl_faltadia,
+    p.fl_fecharmesrhnaoverificaatoadm = fl_fecharmesrhnaoverificaatoadm, p.fl_feriasmesposterioraogozo = fl_feriasmesposterioraogozo, p.fl_fgts = fl_fgts,
+    p.fl_horaextrasobrerem = fl_horaextrasobrerem, p.fl_insalubridadesobrebase = fl_insalubridadesobrebase, p.fl_matriculaautomatica = fl_matriculaautomatica,
+    p.fl_mediaferias13seismeses = fl_mediaferias13seismeses, p.fl_mediaprimeiraparcela13 = fl_mediaprimeiraparcela13,
+    p.fl_mescontabilferiasigualmesreferencia = fl_mescontabilferiasigualmesreferencia, p.fl_pagar13mesaniversario = fl_pagar13mesaniversario,
+    p.fl_pagar13mesestrab = fl_pagar13mesestrab, p.fl_pagarmediaferias13aut = fl_pagarmediaferias13aut, p.fl_pagcontribuicasindbase = fl_pagcontribuicasindbase,
+    p.fl_periculosidadesobrebase = fl_periculosidadesobrebase, p.fl_tercoferias = fl_tercoferias, p.fl_tercoferiasmesdegozo = fl_tercoferiasmesdegozo,
+    p.fl_trabalhapagamentorh = fl_trabalhapagamentorh, p.nu_percprimeiraparcela13 = nu_percprimeiraparcela13, p.qt_mesesprimeiraparcela13 = qt_mesesprimeiraparcela13
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
 END$$
 
 DELIMITER ;

@@ -560,5 +560,75 @@ namespace Contabilis.Tests
                 Terminar(principal);
             }
         }
+
+        /// <summary>
+        /// Cada tela de RH abre como o botão dela a abre, carrega as listas e fica pronta para incluir, sem mensagem de erro.
+        /// </summary>
+        [Fact]
+        public void TelasDoRH_AbremSemErro()
+        {
+            Executar("INSERT IGNORE INTO Parametros_rh (nu_cnpj, dt_ano) VALUES ('" + CNPJ + "', '" + ANO + "')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                Form[] telas =
+                {
+                    new frmCadAreaConhecimento(), new frmCadAjusteSalarial(), new frmCadAtoAdministrativo(), new frmCadEnio(),
+                    new frmCadEntregaEquipamento(), new frmCadFalta(), new frmCadFerias(), new frmCadLicencaPremio(),
+                    new frmCadPlanoPrevencao(), new frmCadRpps(), new frmCadTempoContribuicao(), new frmCadTipoAfastamento(),
+                    new frmCadTreinamento(), new frmParametrosRH(), new frmCadEscolaridade(), new frmCadFuncaoCargo(), new frmCadCargoRH(),
+                    new frmCadParentesco(), new frmCadReligiao(), new frmCadIdioma(), new frmCadCbo(), new frmCadTipoFolha(),
+                    new frmCadFuncaoCipa(), new frmCadEquipamentoProtecao(), new frmCadGrupoEventoFinanceiro(), new frmCadTipoDireito(),
+                    new frmCadTipoRegimeFuncionario(), new frmCadTipoTreinamento(), new frmCadRelogioPonto(), new frmCadInss(),
+                    new frmCadIrrf(), new frmCadSalarioFamilia(), new frmCadRatFapSefip(), new frmCadRais(), new frmCadConcurso(),
+                    new frmCadSindicato(), new frmCadTreinamentoFornecedorCredor(), new frmCadEventoInterno(), new frmCadCargoGlobal(),
+                    new frmCadAfastamento(), new frmCadLocalTrabalho(), new frmCadComissaoCipa(), new frmPlanoCargos()
+                };
+                foreach (Form tela in telas)
+                {
+                    List<string> avisos = Responder(() => Abrir(principal, tela));
+                    Assert.True(avisos.Count == 0, tela.Name + ": " + string.Join(" | ", avisos));
+                    Assert.True(tela.Visible, tela.Name);
+                    tela.Tag = "Close";
+                    tela.Close();
+                }
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-27: os parâmetros do RH da unidade no ano, gravados nos parâmetros gerais e nos do RH e lidos de volta pela tela.
+        /// </summary>
+        [Fact]
+        public void ParametrosRH_GravaELe()
+        {
+            Executar("INSERT IGNORE INTO Parametros_rh (nu_cnpj, dt_ano) VALUES ('" + CNPJ + "', '" + ANO + "')");
+            Executar("UPDATE Parametros SET fl_faltadia = 0 WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+            Executar("UPDATE Parametros_rh SET fl_pagaravo13pormes = 0 WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmParametrosRH tela = Abrir(principal, new frmParametrosRH());
+                Assert.Equal("NÃO", Controle<ComboBox>(tela, "cbbFaltaDia").Text);
+                Controle<ComboBox>(tela, "cbbFaltaDia").Text = "SIM";
+                Controle<ComboBox>(tela, "cbbPagarAvo13PorMes").Text = "SIM";
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnOk").PerformClick());
+                Assert.True(avisos.Count == 1 && avisos[0].Contains(_ixvivex.Tauro.Constante.MSG_CONFIRMACAO), string.Join(" | ", avisos));
+                Assert.Equal(1, Convert.ToInt32(Consultar("SELECT fl_faltadia FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'").Rows[0][0]));
+                Assert.Equal(1, Convert.ToInt32(Consultar("SELECT fl_pagaravo13pormes FROM Parametros_rh WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'").Rows[0][0]));
+
+                frmParametrosRH outra = Abrir(principal, new frmParametrosRH());
+                Assert.Equal("SIM", Controle<ComboBox>(outra, "cbbFaltaDia").Text);
+                Assert.Equal("SIM", Controle<ComboBox>(outra, "cbbPagarAvo13PorMes").Text);
+            }
+            finally
+            {
+                Executar("UPDATE Parametros SET fl_faltadia = 0 WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+                Terminar(principal);
+            }
+        }
     }
 }
