@@ -18,8 +18,25 @@ namespace Contabilis.Tests
     /// principal a abre (frmPrincipal.formulario.Show), os campos preenchidos, os botões da barra clicados (as
     /// perguntas "Deseja gravar?" respondidas com Sim), o registro procurado no banco e de novo na consulta da tela.
     /// </summary>
-    public class GERTests
+    public class GERTests : IDisposable
     {
+        private readonly System.Globalization.CultureInfo culturaAnterior = System.Threading.Thread.CurrentThread.CurrentCulture;
+
+        /// <summary>
+        /// A cultura do programa (Program.cs): pt-BR, com vírgula decimal e datas dia/mês/ano.
+        /// </summary>
+        public GERTests()
+        {
+            System.Globalization.CultureInfo pr = new System.Globalization.CultureInfo("pt-BR");
+            pr.NumberFormat.CurrencySymbol = "R$";
+            System.Threading.Thread.CurrentThread.CurrentCulture = pr;
+        }
+
+        public void Dispose()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culturaAnterior;
+        }
+
         #region Meios
 
         /// <summary>
@@ -61,6 +78,9 @@ namespace Contabilis.Tests
         /// </summary>
         private static T Abrir<T>(T form) where T : Form
         {
+            // os parâmetros ValueByFrmPrincipal dos DataList leem a janela principal do programa (e não a classe
+            // frmPrincipal de mentira que os testes do Tauro declaram no mesmo processo)
+            typeof(DataList).GetField("telaPrincipal", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, typeof(frmPrincipal));
             frmPrincipal.formulario.Show(form);
             Processar(200);
             return form;
@@ -68,6 +88,7 @@ namespace Contabilis.Tests
 
         private static void Fechar(Form form)
         {
+            typeof(DataList).GetField("telaPrincipal", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             form.Tag = "Close";
             form.Close();
             form.Dispose();
@@ -106,7 +127,7 @@ namespace Contabilis.Tests
         private static void Texto(Form form, string nome, string valor)
         {
             Control c = form.Controls.Find(nome, true)[0];
-            if (c is DataList) ((DataList)c).Text = valor;
+            if (c is DataList) { ((DataList)c).SelectedValue = valor; ((DataList)c).AfterSelect(); }
             else c.Text = valor;
             Processar(50);
         }
@@ -142,6 +163,175 @@ namespace Contabilis.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is frmRelatorio).ToList())
                     f.Close();
+            }
+        }
+
+        #endregion
+
+        #region Cadastros gerais
+
+        /// <summary>
+        /// Órgão 090001, unidade 090101 e o setor 910010 (Almoxarifado Central) da unidade gestora no exercício.
+        /// </summary>
+        private static void EstruturaBasica()
+        {
+            Executar(@"INSERT IGNORE INTO Orgao (nu_cnpj, dt_ano, cd_orgao, nm_orgao) VALUES ('" + CNPJ + "', '" + ANO + @"', '090001', 'Secretaria de Administração');
+                       INSERT IGNORE INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, nm_unidorcamentaria)
+                         VALUES ('" + CNPJ + "', '" + ANO + @"', '090001', '090101', 'Departamento de Material');
+                       REPLACE INTO Setor (sq_setor, nu_cnpj, nu_setor, nm_setor) VALUES (910, '" + CNPJ + "', 910010, 'Almoxarifado Central');");
+        }
+
+        [Fact]
+        public void EstruturaOrganizacional_SetorNoOrgaoEUnidade_GravadoERelido()
+        {
+            EstruturaBasica();
+            Executar("DELETE FROM Setor_orgao_unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND sq_setor = 910");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadSetorOrgaoUnid tela = Abrir(new frmCadSetorOrgaoUnid());
+                try
+                {
+                    Processar(500);
+                    Texto(tela, "dlOrgao", "090001");
+                    Assert.True("Secretaria de Administração" == Controle<DataList>(tela, "dlOrgao").SelectedText, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "dlUnidOrc", "090101");
+                    Texto(tela, "dlSetor", "910010");
+                    Assert.Equal("Almoxarifado Central", Controle<DataList>(tela, "dlSetor").SelectedText);
+                    Clicar(tela, "btnAddItem");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                    Clicar(tela, "btnGravar");
+                    Processar(500);
+
+                    Assert.True(1 == Convert.ToInt32(Valor("SELECT COUNT(*) FROM Setor_orgao_unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_orgao = '090001' AND cd_unidorcamentaria = '090101' AND sq_setor = 910")), string.Join(" | ", mensagens.Lidas));
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("Estrutura gravada com sucesso!"));
+                    // a estrutura relida ao abrir de novo
+                    Fechar(tela);
+                    tela = Abrir(new frmCadSetorOrgaoUnid());
+                    Processar(800);
+                    DataGridView grade = Controle<DataGridView>(tela, "gvItem");
+                    Assert.Contains(grade.Rows.Cast<DataGridViewRow>(), r => r.Cells["nm_setor"].Value.ToString() == "Almoxarifado Central");
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        #endregion
+
+        #region Frota
+
+        [Fact]
+        public void Veiculo_IncluidoComSetor_EncontradoNaConsulta()
+        {
+            EstruturaBasica();
+            Executar(@"DELETE FROM Setor_veiculo WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo IN (SELECT sq_veiculo FROM Veiculo WHERE nu_placa = 'QTE1A23');
+                       DELETE FROM Veiculo WHERE nu_cnpj = '" + CNPJ + @"' AND nu_placa = 'QTE1A23';
+                       INSERT IGNORE INTO Setor_orgao_unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES ('" + CNPJ + "', '" + ANO + @"', '090001', '090101', 910);
+                       INSERT IGNORE INTO Tipo_marca (tp_marca, nm_tipomarca) VALUES ('91', 'Fiat');
+                       INSERT IGNORE INTO Tipo_veiculo (tp_veiculo, nm_tipoveiculo) VALUES ('91', 'Utilitário');");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadVeiculo tela = Abrir(new frmCadVeiculo());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskPlaca", "QTE1A23");
+                    Texto(tela, "mskRenavam", "01234567890");
+                    Texto(tela, "mskChassi", "9BD17164G5A123456");
+                    Controle<ComboBox>(tela, "cbbTipoMarca").SelectedValue = "91";
+                    Controle<ComboBox>(tela, "cbbTipoVeiculo").SelectedValue = "91";
+                    Texto(tela, "mskModelo", "Strada Working");
+                    Texto(tela, "mskCor", "Branca");
+                    Texto(tela, "mskAnoFabricacao", "2020");
+                    Texto(tela, "mskAnoModelo", "2021");
+                    Controle<ComboBox>(tela, "cbbQtPortas").SelectedItem = "2";
+                    Controle<ComboBox>(tela, "cbbCombustivel").SelectedItem = "FLEX";
+                    Texto(tela, "txtDataAquisicao", "10/01/2022");
+                    Texto(tela, "mskKmInicial", "1500");
+                    Texto(tela, "dlOrgao", "090001");
+                    Texto(tela, "dlUnidOrc", "090101");
+                    Texto(tela, "dlSetor", "910010");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable veiculo = Consulta("SELECT * FROM Veiculo WHERE nu_cnpj = '" + CNPJ + "' AND nu_placa = 'QTE1A23'");
+                    Assert.True(veiculo.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("F", veiculo.Rows[0]["tp_combustivel"]);
+                    Assert.Equal("Strada Working", veiculo.Rows[0]["nm_modelo"]);
+                    Assert.Equal(1, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Setor_veiculo WHERE nu_cnpj = '" + CNPJ + "' AND sq_setor = 910 AND sq_veiculo = " + veiculo.Rows[0]["sq_veiculo"])));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "QTE1A23");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Strada Working" == Controle<MaskedTextBox>(tela, "mskModelo").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Almoxarifado Central", Controle<DataList>(tela, "dlSetor").SelectedText);
+
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Resumo - Veículo", relatorio);
+                    Assert.Contains("Placa: QTE1A23", relatorio);
+                    Assert.Contains("Modelo: Strada Working   Marca: Fiat", relatorio);
+                    Assert.Contains("Setor: Almoxarifado Central", relatorio);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Um veículo da unidade gestora, gravado direto no banco, para as telas que o escolhem.
+        /// </summary>
+        private static void VeiculoBasico(int sqVeiculo, string placa, string modelo)
+        {
+            Executar("REPLACE INTO Veiculo (sq_veiculo, nu_cnpj, nu_placa, nm_modelo, km_inicial, tp_combustivel, qt_litros) VALUES (" + sqVeiculo + ", '" + CNPJ + "', '" + placa + "', '" + modelo + "', 1000, 'G', 50)");
+        }
+
+        [Fact]
+        public void Ipva_LancadoParaOVeiculo_TotalComSeguroMenosDesconto()
+        {
+            VeiculoBasico(9101, "IPV1234", "Uno Mille");
+            Executar("DELETE FROM Ipva WHERE nu_cnpj = '" + CNPJ + "' AND sq_veiculo = 9101");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadIpvaVeiculo tela = Abrir(new frmCadIpvaVeiculo());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlVeiculo", "9101");
+                    Assert.Equal("Uno Mille", Controle<DataList>(tela, "dlVeiculo").SelectedText);
+                    Texto(tela, "mskPlaca", "IPV1234");
+                    Texto(tela, "txtDataVencimento", "31/03/" + ANO);
+                    Texto(tela, "mskValorIpva", "850,00");
+                    Texto(tela, "mskValorSeguro", "120,00");
+                    Texto(tela, "mskValorDesconto", "70,00");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable ipva = Consulta("SELECT * FROM Ipva WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_veiculo = 9101");
+                    Assert.True(ipva.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(850m, Convert.ToDecimal(ipva.Rows[0]["vl_ipva"]));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "IPV1234");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal("900,00", Controle<Control>(tela, "mskValorTotalIpva").Text);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
             }
         }
 

@@ -97,9 +97,9 @@ namespace Contabilis.Tests
             Responder(() => Controle<Control>(tela, "btnBuscar").GetType().GetMethod("PerformClick").Invoke(Controle<Control>(tela, "btnBuscar"), null));
         }
 
-        private static void Retornar(Form tela)
+        private static List<string> Retornar(Form tela)
         {
-            Responder(() => Controle<Control>(tela, "btnRetornar").GetType().GetMethod("PerformClick").Invoke(Controle<Control>(tela, "btnRetornar"), null));
+            return Responder(() => Controle<Control>(tela, "btnRetornar").GetType().GetMethod("PerformClick").Invoke(Controle<Control>(tela, "btnRetornar"), null));
         }
 
         /// <summary>
@@ -300,6 +300,272 @@ namespace Contabilis.Tests
                 Assert.Contains("33903900", qdd);
                 Assert.Contains("12.345,67", qdd);
                 Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// O PPA do quadriênio e as tabelas que o programa do PPA escolhe (macro ação, área temática, eixo, indicador,
+        /// objetivo estratégico e região).
+        /// </summary>
+        private static void PrepararPpa()
+        {
+            string c = "'" + CNPJ + "'";
+            Executar("INSERT IGNORE INTO Ppa (nu_cnpj, dt_anoppa, nm_ppa, dt_anofim, nu_percano1, nu_percano2, nu_percano3) VALUES (" + c + ", '" + ANO + "', 'PPA " + ANO + "-" + (int.Parse(ANO) + 3) + "', '" + (int.Parse(ANO) + 3) + "', 5, 5, 5);" +
+                     "INSERT IGNORE INTO Macro_acao (nu_cnpj, cd_macroacao, nm_macroacao) VALUES (" + c + ", 71, 'Modernização Administrativa');" +
+                     "INSERT IGNORE INTO Area_tematica (nu_cnpj, cd_areatematica, nm_areatematica) VALUES (" + c + ", 72, 'Gestão Pública');" +
+                     "INSERT IGNORE INTO Eixo_estruturante (nu_cnpj, cd_eixoestruturante, nm_eixoestruturante) VALUES (" + c + ", 73, 'Governança');" +
+                     "INSERT IGNORE INTO Indicador (nu_cnpj, cd_indicador, nm_indicador, sg_unidade) VALUES (" + c + ", 74, 'Taxa de execução orçamentária', '%');" +
+                     "INSERT IGNORE INTO Objetivo_estrategico (nu_cnpj, dt_anoppa, cd_objetivo, nm_objetivo) VALUES (" + c + ", '" + ANO + "', 75, 'Equilibrar as contas');" +
+                     "INSERT IGNORE INTO Regiao (nu_cnpj, cd_regiao, nm_regiao) VALUES (" + c + ", 76, 'Zona Rural')");
+        }
+
+        /// <summary>
+        /// PLA-01: o programa do PPA é gravado com um indicador e uma meta por objetivo e região; a consulta o devolve
+        /// com as duas grades e a listagem o imprime.
+        /// </summary>
+        [Fact]
+        public void PpaPrograma_ProgramaComIndicadorEMetaRegionalGravadoEAchado()
+        {
+            PrepararPpa();
+            Executar("DELETE FROM Ppa_programa WHERE cd_programa = '7101'; DELETE FROM Ppa_programaindicador WHERE cd_programa = '7101'; DELETE FROM Ppa_programaobjetivoregiao WHERE cd_programa = '7101'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAPrograma tela = Abrir(new frmCadPPAPrograma());
+                Clicar(tela, "btnIncluir");
+                Digitar(tela, "dlPPA", ANO);
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "7101";
+                Controle<TextBox>(tela, "txtNome").Text = "Gestão Fiscal Responsável";
+                Controle<TextBox>(tela, "txtEmenta").Text = "Equilíbrio das contas do município";
+                Controle<ComboBox>(tela, "cbbTipo").SelectedIndex = 0;
+                Digitar(tela, "dlMacroAcao", "71");
+                Digitar(tela, "dlAreaTematica", "72");
+                Digitar(tela, "dlEixoEstruturante", "73");
+                Controle<Control>(tela, "mskValorPrograma").Text = "250.000,00";
+
+                System.Windows.Forms.TabControl detalhe = Controle<System.Windows.Forms.TabControl>(tela, "Detalhe");
+                detalhe.SelectedTab = Controle<TabPage>(tela, "tabItens");
+                Digitar(tela, "dlIndicador", "74");
+                Controle<MaskedTextBox>(tela, "mskAnoRef").Text = ANO;
+                Controle<MaskedTextBox>(tela, "mskIndiceRef").Text = "80";
+                Controle<MaskedTextBox>(tela, "mskIndiceAtual").Text = "95";
+                Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                detalhe.SelectedTab = Controle<TabPage>(tela, "tabRegiaoObjetivo");
+                Digitar(tela, "dlObjetivo", "75");
+                Digitar(tela, "dlRegiao", "76");
+                Controle<ComboBox>(tela, "cbbUnidade").SelectedIndex = 1;
+                Controle<MaskedTextBox>(tela, "mskQuantidade").Text = "3";
+                Responder(() => Controle<Button>(tela, "btnAdicionarMeta").PerformClick());
+
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable programa = Consultar("SELECT p.nm_programa, p.cd_macroacao, p.vl_programa, i.cd_indicador, i.nu_indiceatual, r.cd_regiao, r.nu_quantidade FROM Ppa_programa p " +
+                    "JOIN Ppa_programaindicador i ON i.nu_cnpj = p.nu_cnpj AND i.dt_anoppa = p.dt_anoppa AND i.cd_programa = p.cd_programa " +
+                    "JOIN Ppa_programaobjetivoregiao r ON r.nu_cnpj = p.nu_cnpj AND r.dt_anoppa = p.dt_anoppa AND r.cd_programa = p.cd_programa " +
+                    "WHERE p.nu_cnpj = '" + CNPJ + "' AND p.dt_anoppa = '" + ANO + "' AND p.cd_programa = '7101'");
+                Assert.True(programa.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal(71, Convert.ToInt32(programa.Rows[0]["cd_macroacao"]));
+                Assert.Equal(250000m, programa.Rows[0]["vl_programa"]);
+                Assert.Equal(95m, programa.Rows[0]["nu_indiceatual"]);
+                Assert.Equal(3m, programa.Rows[0]["nu_quantidade"]);
+
+                Buscar(tela, "Responsável");
+                Retornar(tela);
+                Assert.Equal("Gestão Fiscal Responsável", Controle<TextBox>(tela, "txtNome").Text);
+                Assert.Equal("Modernização Administrativa", Controle<DataList>(tela, "dlMacroAcao").SelectedText);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItem").Rows.Count);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItemMetaRegiao").Rows.Count);
+                Clicar(tela, "btnImprimir");
+                Assert.Contains("7101  Gestão Fiscal Responsável", Impresso());
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-02: a ação do PPA é gravada com as metas físicas e financeiras dos quatro anos; a consulta a devolve e
+        /// o detalhamento da despesa do PPA a imprime com o total dos quatro anos.
+        /// </summary>
+        [Fact]
+        public void PpaAcao_AcaoComMetasDosQuatroAnosGravadaAchadaEImpressa()
+        {
+            PrepararPpa();
+            PrepararClassificacao();
+            string c = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Ppa_acao WHERE cd_acao = '2801';" +
+                     "INSERT IGNORE INTO Ppa_orgao (nu_cnpj, dt_anoppa, cd_orgao, nm_orgao) VALUES (" + c + ", '29000', 'Secretaria de Finanças');" +
+                     "INSERT IGNORE INTO Ppa_unid_orcamentaria (nu_cnpj, dt_anoppa, cd_unidorcamentaria, nm_unidorcamentaria) VALUES (" + c + ", '290001', 'Gabinete do Secretário');" +
+                     "INSERT IGNORE INTO Ppa_programa (nu_cnpj, dt_anoppa, cd_programa, nm_programa) VALUES (" + c + ", '2900', 'Gestão Fiscal')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAAcao tela = Abrir(new frmCadPPAAcao());
+                Clicar(tela, "btnIncluir");
+                Digitar(tela, "dlPPA", ANO);
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "2801";
+                Controle<TextBox>(tela, "txtNome").Text = "Modernização da Arrecadação";
+                Digitar(tela, "dlOrgao", "29000");
+                Digitar(tela, "dlUnidOrc", "290001");
+                Digitar(tela, "dlFuncao", "04");
+                Digitar(tela, "dlSubFuncao", "123");
+                Digitar(tela, "dlPrograma", "2900");
+                Controle<TextBox>(tela, "txtProduto").Text = "Sistema implantado";
+                Controle<ComboBox>(tela, "cbbUnidade").SelectedIndex = 1;
+                string[] fisicas = { "1", "2", "3", "4" };
+                string[] financeiras = { "100.000,00", "110.000,00", "120.000,00", "130.000,00" };
+                for (int i = 0; i < 4; i++)
+                {
+                    Controle<MaskedTextBox>(tela, "mskFisica" + (i + 1)).Text = fisicas[i];
+                    Controle<Control>(tela, "mskFinanceira" + (i + 1)).Text = financeiras[i];
+                }
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable acao = Consultar("SELECT nm_acao, cd_programa, qt_meta4, vl_meta1, vl_meta4 FROM Ppa_acao WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_acao = '2801'");
+                Assert.True(acao.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("2900", acao.Rows[0]["cd_programa"]);
+                Assert.Equal(4, Convert.ToInt32(acao.Rows[0]["qt_meta4"]));
+                Assert.Equal(100000m, acao.Rows[0]["vl_meta1"]);
+                Assert.Equal(130000m, acao.Rows[0]["vl_meta4"]);
+
+                Buscar(tela, "Arrecadação");
+                Retornar(tela);
+                Assert.Equal("Modernização da Arrecadação", Controle<TextBox>(tela, "txtNome").Text);
+                Assert.Equal("120.000,00", Controle<Control>(tela, "mskFinanceira3").Text);
+                Clicar(tela, "btnImprimir");
+                string qdd = Impresso();
+                Assert.Contains("2801 - Modernização da Arrecadação", qdd);
+                Assert.Contains("460.000,00", qdd);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-03: o elemento de receita do PPA é gravado com o elemento do Tribunal escolhido na lista; depois a previsão
+        /// desse elemento, por fonte de recurso, nos quatro anos; as consultas os devolvem e as listagens os imprimem.
+        /// </summary>
+        [Fact]
+        public void PpaReceita_ElementoEPrevisaoPorFonteGravadosAchadosEImpressos()
+        {
+            PrepararPpa();
+            PrepararClassificacao();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            Executar("DELETE FROM Ppa_item_receita WHERE cd_itemreceita = '11125001'; DELETE FROM Ppa_receita_orcamentaria WHERE cd_itemreceita = '11125001';" +
+                     "INSERT IGNORE INTO Item_receita_tc (sg_uf, cd_itemreceitatc, nu_versao, nm_itemreceitatc, fl_recebelanc) VALUES ('SE', '11125001', '" + frmPrincipal.VersaoEmentarioReceita + "', 'IPTU - Principal', 'S')");
+            try
+            {
+                frmCadPPAElementoReceita elemento = Abrir(new frmCadPPAElementoReceita());
+                Clicar(elemento, "btnIncluir");
+                Digitar(elemento, "dlPPA", ANO);
+                Controle<MaskedTextBox>(elemento, "mskCodigo").Text = "11125001";
+                Controle<TextBox>(elemento, "txtNome").Text = "Imposto Predial e Territorial Urbano";
+                Controle<ComboBox>(elemento, "cbbLancamento").SelectedIndex = 1;
+                Digitar(elemento, "dlCodigoTC", "11125001");
+                List<string> avisos = Clicar(elemento, "btnGravar");
+                DataTable item = Consultar("SELECT nm_itemreceita, fl_recebelanc, cd_itemreceitatc FROM Ppa_item_receita WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_itemreceita = '11125001'");
+                Assert.True(item.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("S", item.Rows[0]["fl_recebelanc"]);
+                Assert.Equal("11125001", item.Rows[0]["cd_itemreceitatc"]);
+                Buscar(elemento, "Territorial");
+                Retornar(elemento);
+                Assert.Equal("IPTU - Principal", Controle<DataList>(elemento, "dlCodigoTC").SelectedText);
+                Clicar(elemento, "btnImprimir");
+                Assert.Contains("11125001  Imposto Predial e Territorial Urbano", Impresso());
+                Fechar(elemento);
+
+                frmCadPPAPrevisaoReceita previsao = Abrir(new frmCadPPAPrevisaoReceita());
+                Clicar(previsao, "btnIncluir");
+                Digitar(previsao, "dlPpa", ANO);
+                Digitar(previsao, "dlItemReceita", "11125001");
+                Digitar(previsao, "dlFonteRecurso", "1500000");
+                string[] valores = { "1.000.000,00", "1.050.000,00", "1.100.000,00", "1.150.000,00" };
+                for (int i = 0; i < 4; i++) Controle<Control>(previsao, "txtValor" + (i + 1)).Text = valores[i];
+                avisos = Responder(() => Controle<Button>(previsao, "btnAdicionar").PerformClick());
+                Assert.True(Controle<DataGridView>(previsao, "gridViewItem").Rows.Count == 1, string.Join(" / ", avisos));
+                avisos = Clicar(previsao, "btnGravar");
+                DataTable receita = Consultar("SELECT cd_fonterecurso, vl_previsto1, vl_previsto4 FROM Ppa_receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_itemreceita = '11125001'");
+                Assert.True(receita.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("1500000", receita.Rows[0]["cd_fonterecurso"]);
+                Assert.Equal(1000000m, receita.Rows[0]["vl_previsto1"]);
+                Assert.Equal(1150000m, receita.Rows[0]["vl_previsto4"]);
+                Buscar(previsao, "Predial");
+                avisos = Retornar(previsao);
+                Assert.True(avisos.Count == 0, string.Join(" / ", avisos));
+                Assert.Equal("1.050.000,00", Controle<Control>(previsao, "txtValorTotal2").Text);
+                Assert.Equal(1, Controle<DataGridView>(previsao, "gridViewItem").Rows.Count);
+                Clicar(previsao, "btnImprimir");
+                Assert.Contains("1.150.000,00", Impresso());
+                Fechar(previsao);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-04: o eixo estruturante e o indicador recebem o código do procedimento de inclusão; a meta é gravada
+        /// no objetivo estratégico do PPA; as consultas os devolvem e as listagens de indicador e meta os imprimem.
+        /// </summary>
+        [Fact]
+        public void PpaMetasIndicadoresEixos_GravadosComCodigoGeradoEAchados()
+        {
+            PrepararPpa();
+            Executar("DELETE FROM Eixo_estruturante WHERE nm_eixoestruturante = 'Desenvolvimento Sustentável';" +
+                     "DELETE FROM Indicador WHERE nm_indicador = 'Índice de Transparência';" +
+                     "DELETE FROM Objetivo_meta WHERE ds_meta = 'Reduzir o déficit em 10%'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAEixoEstruturante eixo = Abrir(new frmCadPPAEixoEstruturante());
+                Clicar(eixo, "btnIncluir");
+                Controle<TextBox>(eixo, "txtNome").Text = "Desenvolvimento Sustentável";
+                List<string> avisos = Clicar(eixo, "btnGravar");
+                DataTable gravado = Consultar("SELECT cd_eixoestruturante FROM Eixo_estruturante WHERE nu_cnpj = '" + CNPJ + "' AND nm_eixoestruturante = 'Desenvolvimento Sustentável'");
+                Assert.True(gravado.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.True(Convert.ToInt32(gravado.Rows[0][0]) > 0);
+                Buscar(eixo, "Sustentável");
+                Retornar(eixo);
+                Assert.Equal(gravado.Rows[0][0].ToString(), Controle<MaskedTextBox>(eixo, "mskCodigo").Text.Trim());
+                Fechar(eixo);
+
+                frmCadPPAIndicador indicador = Abrir(new frmCadPPAIndicador());
+                Clicar(indicador, "btnIncluir");
+                Controle<TextBox>(indicador, "txtNome").Text = "Índice de Transparência";
+                Controle<ComboBox>(indicador, "cbbUnidade").Text = "%";
+                avisos = Clicar(indicador, "btnGravar");
+                gravado = Consultar("SELECT cd_indicador, sg_unidade FROM Indicador WHERE nu_cnpj = '" + CNPJ + "' AND nm_indicador = 'Índice de Transparência'");
+                Assert.True(gravado.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("%", gravado.Rows[0]["sg_unidade"]);
+                Buscar(indicador, "Transparência");
+                Retornar(indicador);
+                Assert.Equal("Índice de Transparência", Controle<TextBox>(indicador, "txtNome").Text);
+                Clicar(indicador, "btnImprimir");
+                Assert.Contains("Índice de Transparência", Impresso());
+                Fechar(indicador);
+
+                frmCadPPAMeta meta = Abrir(new frmCadPPAMeta());
+                Clicar(meta, "btnIncluir");
+                Digitar(meta, "dlPPA", ANO);
+                Digitar(meta, "dlObjetivo", "75");
+                Controle<TextBox>(meta, "txtNome").Text = "Reduzir o déficit em 10%";
+                avisos = Clicar(meta, "btnGravar");
+                gravado = Consultar("SELECT cd_meta FROM Objetivo_meta WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_objetivo = 75 AND ds_meta = 'Reduzir o déficit em 10%'");
+                Assert.True(gravado.Rows.Count == 1, string.Join(" / ", avisos));
+                Buscar(meta, "déficit");
+                Retornar(meta);
+                Assert.Equal("Equilibrar as contas", Controle<DataList>(meta, "dlObjetivo").SelectedText);
+                Clicar(meta, "btnImprimir");
+                Assert.Contains("Equilibrar as contas", Impresso());
+                Fechar(meta);
             }
             finally
             {

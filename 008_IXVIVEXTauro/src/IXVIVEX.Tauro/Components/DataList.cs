@@ -55,7 +55,7 @@ namespace _ixvivex.Tauro.Components
         private readonly Button btnLista = new Button();
         private readonly TextBox txtTexto = new TextBox();
         private readonly Timer timer = new Timer();
-        private IDictionary<string, object> dataKeys = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        private IDictionary<string, object> dataKeys = new DataKeys();
         private DataRow dataRow;
         private DataTable returnTable = new DataTable();
         private bool readOnlyAll;
@@ -106,7 +106,7 @@ namespace _ixvivex.Tauro.Components
         public IDictionary<string, object> DataKeys
         {
             get { return dataKeys; }
-            set { dataKeys = value == null ? new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) : new Dictionary<string, object>(value, StringComparer.OrdinalIgnoreCase); }
+            set { dataKeys = value == null ? new DataKeys() : new DataKeys(value); }
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -315,19 +315,19 @@ namespace _ixvivex.Tauro.Components
                 Clear();
                 return;
             }
-            string semZeros = digitado;
             digitado = AutoCompleteWithZero.Completar(digitado, txtValor.MaxLength < 32767 ? txtValor.MaxLength : 0);
             try
             {
                 DataTable dt = Consultar(digitado);
-                // código numérico completado com zeros: a tabela guarda o número, sem os zeros
-                if (dt.Rows.Count == 0 && semZeros != digitado) dt = Consultar(semZeros);
                 string membro = DataListConfig.ValueMember;
                 DataRow[] linhas = string.IsNullOrEmpty(membro) || !dt.Columns.Contains(membro) ? dt.Select()
                     : dt.AsEnumerable().Where(r => string.Equals(Convert.ToString(r[membro]).Trim(), digitado, StringComparison.OrdinalIgnoreCase)).ToArray();
                 if (linhas.Length == 0 && !string.IsNullOrEmpty(membro) && dt.Columns.Contains(membro))
-                    linhas = dt.AsEnumerable().Where(r => _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(Convert.ToString(r[membro]).Trim()) == _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(digitado)
-                        || (semZeros != digitado && Convert.ToString(r[membro]).Trim().TrimStart('0') == digitado.TrimStart('0'))).ToArray();
+                    linhas = dt.AsEnumerable().Where(r => _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(Convert.ToString(r[membro]).Trim()) == _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(digitado)).ToArray();
+                // código numérico completado com zeros à esquerda (009101) é o mesmo número do registro (9101)
+                long numero;
+                if (linhas.Length == 0 && !string.IsNullOrEmpty(membro) && dt.Columns.Contains(membro) && long.TryParse(digitado, out numero))
+                    linhas = dt.AsEnumerable().Where(r => { long n; return long.TryParse(Convert.ToString(r[membro]).Trim(), out n) && n == numero; }).ToArray();
                 if (linhas.Length >= 1)
                 {
                     Selecionar(new[] { linhas[0] });
@@ -507,7 +507,7 @@ namespace _ixvivex.Tauro.Components
         /// </summary>
         internal static Type TelaPrincipal()
         {
-            // a janela principal aberta é a do programa em execução
+            // a janela principal aberta vale antes de outra classe de mesmo nome carregada no processo
             Form aberta = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "frmPrincipal");
             if (aberta != null) return aberta.GetType();
             if (telaPrincipal != null) return telaPrincipal;
@@ -548,6 +548,8 @@ namespace _ixvivex.Tauro.Components
             if (controle is CheckBox) return ((CheckBox)controle).Checked;
             if (controle is ComboBox && ((ComboBox)controle).SelectedValue != null) return ((ComboBox)controle).SelectedValue;
             if (controle is MaskDate) return ((MaskDate)controle).Text;
+            // o valor da máscara sem os literais e o prompt ("   -" vazio é vazio; "IPV-1234" é IPV1234, como o banco guarda)
+            if (controle is MaskedTextBox) return _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(controle.Text).Trim();
             return controle.Text;
         }
 
@@ -610,7 +612,7 @@ namespace _ixvivex.Tauro.Components
             foreach (DataRow row in linhas) returnTable.ImportRow(row);
             dataRow = returnTable.Rows[0];
 
-            dataKeys = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            dataKeys = new DataKeys();
             foreach (DataColumn c in returnTable.Columns) dataKeys[c.ColumnName] = dataRow[c];
 
             string membro = DataListConfig.ValueMember;
@@ -737,7 +739,7 @@ namespace _ixvivex.Tauro.Components
             txtTexto.ForeColor = SystemColors.WindowText;
             dataRow = null;
             returnTable = new DataTable();
-            dataKeys = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            dataKeys = new DataKeys();
             foreach (DataListColumn coluna in DataListConfig.DataListColumnCollection) coluna.Value = null;
         }
 
@@ -764,5 +766,14 @@ namespace _ixvivex.Tauro.Components
             if (disposing) timer.Dispose();
             base.Dispose(disposing);
         }
+    }
+
+    /// <summary>
+    /// Colunas da linha escolhida no DataList, por nome (sem distinção de maiúsculas).
+    /// </summary>
+    public class DataKeys : Dictionary<string, object>
+    {
+        public DataKeys() : base(StringComparer.OrdinalIgnoreCase) { }
+        public DataKeys(IDictionary<string, object> valores) : base(valores, StringComparer.OrdinalIgnoreCase) { }
     }
 }
