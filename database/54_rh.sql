@@ -2140,4 +2140,137 @@ BEGIN
   WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
 END$$
 
+
+-- Ocorrências médicas (frmCadOcorrenciaFuncionario): a consulta com o funcionário e os municípios, e o comunicado de acidente (CAT)
+DROP PROCEDURE IF EXISTS pd_ConsMunicipio$$
+CREATE PROCEDURE pd_ConsMunicipio(IN busca VARCHAR(255), IN cd_municipio VARCHAR(60), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT m.cd_municipio, m.nm_municipio, m.dt_desativacao, m.sg_uf
+  FROM Municipio m
+  WHERE (IFNULL(cd_municipio, '') = '' OR m.cd_municipio = cd_municipio)
+    AND (IFNULL(sg_uf, '') = '' OR m.sg_uf = sg_uf)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', m.cd_municipio, m.nm_municipio) LIKE CONCAT('%', busca, '%'))
+  ORDER BY m.nm_municipio;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterOcorrenciaFuncionario$$
+CREATE PROCEDURE pd_RH_ObterOcorrenciaFuncionario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT o.sq_ocorrencia, o.nu_cnpj, o.nu_cpffunc AS nu_cpfFunc, o.nu_matricula, f.nm_funcionario AS nm_Funcionario, o.nu_cat,
+    o.tp_ocorrencia, DATE_FORMAT(o.dt_ocorrencia, '%d/%m/%Y') AS dt_ocorrencia, o.qt_horas, o.fl_afastado + 0 AS fl_afastado,
+    DATE_FORMAT(o.dt_ultimodiatrabalhado, '%d/%m/%Y') AS dt_ultimodiatrabalhado, o.tp_local, o.ds_local, o.sg_uf, o.cd_municipio, m.nm_municipio,
+    o.ds_partesatingidas AS ds_partesAtingidas, o.ds_agentecausador AS ds_agenteCausador, o.ds_situacaogeradora AS ds_situacaoGeradora,
+    o.fl_registropolicial + 0 AS fl_registroPolicial, o.fl_morte + 0 AS fl_morte,
+    o.nm_testemunha1, o.ds_enderecotestemunha1 AS ds_enderecoTestemunha1, o.ds_bairrotestemunha1 AS ds_bairroTestemunha1,
+    o.cd_municipiotestemunha1 AS cd_municipioTestemunha1, m1.nm_municipio AS nmMunicipioTestemunha1, m1.sg_uf AS sg_ufTestemunha1,
+    o.nu_ceptestemunha1 AS nu_cepTestemunha1, o.nu_telefonetestemunha1 AS nu_telefoneTestemunha1,
+    o.nm_testemunha2, o.ds_enderecotestemunha2 AS ds_enderecoTestemunha2, o.ds_bairrotestemunha2 AS ds_bairroTestemunha2,
+    o.cd_municipiotestemunha2 AS cd_municipioTestemunha2, m2.nm_municipio AS nmMunicipioTestemunha2, m2.sg_uf AS sg_ufTestemunha2,
+    o.nu_ceptestemunha2 AS nu_cepTestemunha2, o.nu_telefonetestemunha2 AS nu_telefoneTestemunha2,
+    o.nm_unidadeatendimento AS nm_unidadeAtendimento, DATE_FORMAT(o.dt_atendimento, '%d/%m/%Y') AS dt_atendimento,
+    o.fl_internacao + 0 AS fl_internacao, o.ds_duracaotratamento AS ds_duracaoTratamento, o.fl_afastamento + 0 AS fl_afastamento,
+    o.ds_lesao, o.ds_diagnostico, o.nu_cid, o.ds_observacao
+  FROM Ocorrencia_funcionario o
+  LEFT JOIN Funcionario f ON f.nu_cnpj = o.nu_cnpj AND f.nu_cpffunc = o.nu_cpffunc AND f.nu_matricula = o.nu_matricula
+  LEFT JOIN Municipio m ON m.cd_municipio = o.cd_municipio
+  LEFT JOIN Municipio m1 ON m1.cd_municipio = o.cd_municipiotestemunha1
+  LEFT JOIN Municipio m2 ON m2.cd_municipio = o.cd_municipiotestemunha2
+  WHERE o.nu_cnpj = nu_cnpj
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', o.sq_ocorrencia, o.nu_cat, o.nu_cpffunc, o.nu_matricula, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY o.dt_ocorrencia DESC, o.sq_ocorrencia DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_RelComunicadoAcidente$$
+CREATE PROCEDURE pd_RH_RelComunicadoAcidente(IN nu_cnpj VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN sq_ocorrencia INT)
+BEGIN
+  SELECT o.sq_ocorrencia, o.nu_cat, o.nu_cpffunc, o.nu_matricula, f.nm_funcionario, c.nm_cargo,
+    CASE o.tp_ocorrencia WHEN '1' THEN 'Típico' WHEN '2' THEN 'Doença ocupacional' WHEN '3' THEN 'Trajeto' ELSE '' END AS ds_tipoocorrencia,
+    DATE_FORMAT(o.dt_ocorrencia, '%d/%m/%Y') AS dt_ocorrencia, o.qt_horas,
+    IF(o.fl_afastado, 'SIM', 'NÃO') AS ds_afastado, DATE_FORMAT(o.dt_ultimodiatrabalhado, '%d/%m/%Y') AS dt_ultimodiatrabalhado,
+    o.ds_local, m.nm_municipio, o.sg_uf, o.ds_partesatingidas, o.ds_agentecausador, o.ds_situacaogeradora,
+    IF(o.fl_registropolicial, 'SIM', 'NÃO') AS ds_registropolicial, IF(o.fl_morte, 'SIM', 'NÃO') AS ds_morte,
+    o.nm_testemunha1, o.ds_enderecotestemunha1, o.nu_telefonetestemunha1, o.nm_testemunha2, o.ds_enderecotestemunha2, o.nu_telefonetestemunha2,
+    o.nm_unidadeatendimento, DATE_FORMAT(o.dt_atendimento, '%d/%m/%Y') AS dt_atendimento, IF(o.fl_internacao, 'SIM', 'NÃO') AS ds_internacao,
+    o.ds_duracaotratamento, IF(o.fl_afastamento, 'SIM', 'NÃO') AS ds_afastamento, o.ds_lesao, o.ds_diagnostico, o.nu_cid, o.ds_observacao
+  FROM Ocorrencia_funcionario o
+  LEFT JOIN Funcionario f ON f.nu_cnpj = o.nu_cnpj AND f.nu_cpffunc = o.nu_cpffunc AND f.nu_matricula = o.nu_matricula
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Municipio m ON m.cd_municipio = o.cd_municipio
+  WHERE o.nu_cnpj = nu_cnpj AND o.nu_cpffunc = nu_cpfFunc AND o.nu_matricula = nu_matricula AND o.sq_ocorrencia = sq_ocorrencia;
+END$$
+
+-- Candidatos do concurso (frmCadCandidatos, Candidato)
+DROP PROCEDURE IF EXISTS pi_Candidato$$
+CREATE PROCEDURE pi_Candidato(INOUT sq_candidato INT, IN nu_cnpj VARCHAR(20), IN nu_cpf VARCHAR(20), IN nu_inscricao VARCHAR(255), IN nm_candidato VARCHAR(255), IN gd_foto VARCHAR(255), IN dt_nascimento DATETIME, IN tp_sexo VARCHAR(255), IN nu_rg VARCHAR(255), IN sg_orgexped VARCHAR(20), IN dt_emissaorg DATETIME, IN tp_estadocivil VARCHAR(255), IN nu_titulo VARCHAR(255), IN cd_zona VARCHAR(255), IN cd_secao VARCHAR(255), IN nm_pai VARCHAR(255), IN nm_mae VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_celular VARCHAR(255), IN ds_email TEXT, IN tp_racacor VARCHAR(255), IN tp_deficiencia VARCHAR(255), IN sg_uf VARCHAR(20), IN nu_cep VARCHAR(255), IN ds_endereco TEXT, IN nu_endereco VARCHAR(255), IN ds_complemento TEXT, IN cd_municipio VARCHAR(255), IN sg_ufnascimento VARCHAR(20), IN cd_municipionascimento VARCHAR(255), IN nm_bairro VARCHAR(255), IN fl_brasileiro TINYINT(1), IN cd_escolaridade VARCHAR(255), IN sq_religiao INT, IN dt_inscricao DATETIME)
+BEGIN
+  IF IFNULL(sq_candidato, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_candidato), 0) + 1 INTO sq_candidato FROM Candidato t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Candidato (sq_candidato, nu_cnpj, nu_cpf, nu_inscricao, nm_candidato, gd_foto, dt_nascimento, tp_sexo, nu_rg, sg_orgexped, dt_emissaorg, tp_estadocivil, nu_titulo, cd_zona, cd_secao, nm_pai, nm_mae, nu_telefone, nu_celular, ds_email, tp_racacor, tp_deficiencia, sg_uf, nu_cep, ds_endereco, nu_endereco, ds_complemento, cd_municipio, sg_ufnascimento, cd_municipionascimento, nm_bairro, fl_brasileiro, cd_escolaridade, sq_religiao, dt_inscricao)
+  VALUES (sq_candidato, nu_cnpj, nu_cpf, nu_inscricao, nm_candidato, gd_foto, dt_nascimento, tp_sexo, nu_rg, sg_orgexped, dt_emissaorg, tp_estadocivil, nu_titulo, cd_zona, cd_secao, nm_pai, nm_mae, nu_telefone, nu_celular, ds_email, tp_racacor, tp_deficiencia, sg_uf, nu_cep, ds_endereco, nu_endereco, ds_complemento, cd_municipio, sg_ufnascimento, cd_municipionascimento, nm_bairro, fl_brasileiro, cd_escolaridade, sq_religiao, dt_inscricao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Candidato$$
+CREATE PROCEDURE pa_Candidato(IN sq_candidato INT, IN nu_cnpj VARCHAR(20), IN nu_cpf VARCHAR(20), IN nu_inscricao VARCHAR(255), IN nm_candidato VARCHAR(255), IN gd_foto VARCHAR(255), IN dt_nascimento DATETIME, IN tp_sexo VARCHAR(255), IN nu_rg VARCHAR(255), IN sg_orgexped VARCHAR(20), IN dt_emissaorg DATETIME, IN tp_estadocivil VARCHAR(255), IN nu_titulo VARCHAR(255), IN cd_zona VARCHAR(255), IN cd_secao VARCHAR(255), IN nm_pai VARCHAR(255), IN nm_mae VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_celular VARCHAR(255), IN ds_email TEXT, IN tp_racacor VARCHAR(255), IN tp_deficiencia VARCHAR(255), IN sg_uf VARCHAR(20), IN nu_cep VARCHAR(255), IN ds_endereco TEXT, IN nu_endereco VARCHAR(255), IN ds_complemento TEXT, IN cd_municipio VARCHAR(255), IN sg_ufnascimento VARCHAR(20), IN cd_municipionascimento VARCHAR(255), IN nm_bairro VARCHAR(255), IN fl_brasileiro TINYINT(1), IN cd_escolaridade VARCHAR(255), IN sq_religiao INT, IN dt_inscricao DATETIME)
+BEGIN
+  UPDATE Candidato t SET
+    t.nu_inscricao = nu_inscricao,
+    t.nm_candidato = nm_candidato,
+    t.gd_foto = gd_foto,
+    t.dt_nascimento = dt_nascimento,
+    t.tp_sexo = tp_sexo,
+    t.nu_rg = nu_rg,
+    t.sg_orgexped = sg_orgexped,
+    t.dt_emissaorg = dt_emissaorg,
+    t.tp_estadocivil = tp_estadocivil,
+    t.nu_titulo = nu_titulo,
+    t.cd_zona = cd_zona,
+    t.cd_secao = cd_secao,
+    t.nm_pai = nm_pai,
+    t.nm_mae = nm_mae,
+    t.nu_telefone = nu_telefone,
+    t.nu_celular = nu_celular,
+    t.ds_email = ds_email,
+    t.tp_racacor = tp_racacor,
+    t.tp_deficiencia = tp_deficiencia,
+    t.sg_uf = sg_uf,
+    t.nu_cep = nu_cep,
+    t.ds_endereco = ds_endereco,
+    t.nu_endereco = nu_endereco,
+    t.ds_complemento = ds_complemento,
+    t.cd_municipio = cd_municipio,
+    t.sg_ufnascimento = sg_ufnascimento,
+    t.cd_municipionascimento = cd_municipionascimento,
+    t.nm_bairro = nm_bairro,
+    t.fl_brasileiro = fl_brasileiro,
+    t.cd_escolaridade = cd_escolaridade,
+    t.sq_religiao = sq_religiao,
+    t.dt_inscricao = dt_inscricao
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpf = nu_cpf AND t.sq_candidato = sq_candidato;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Candidato$$
+CREATE PROCEDURE pe_Candidato(IN nu_cnpj VARCHAR(20), IN nu_cpf VARCHAR(20), IN sq_candidato INT)
+BEGIN
+  DELETE c FROM Candidato_certificacao c WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpf = nu_cpf AND c.sq_candidato = sq_candidato;
+  DELETE c FROM Candidato_curso c WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpf = nu_cpf AND c.sq_candidato = sq_candidato;
+  DELETE c FROM Candidato_experiencia c WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpf = nu_cpf AND c.sq_candidato = sq_candidato;
+  DELETE c FROM Candidato_idioma c WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpf = nu_cpf AND c.sq_candidato = sq_candidato;
+  DELETE t FROM Candidato t WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpf = nu_cpf AND t.sq_candidato = sq_candidato;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Candidato$$
+CREATE PROCEDURE pc_Candidato(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cpf VARCHAR(255), IN sq_candidato VARCHAR(255), IN nu_inscricao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Candidato t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_cpf IS NULL OR t.nu_cpf = nu_cpf)
+    AND (sq_candidato IS NULL OR t.sq_candidato = sq_candidato)
+    AND (nu_inscricao IS NULL OR t.nu_inscricao = nu_inscricao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_inscricao, t.nu_cpf, t.nm_candidato) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nm_candidato;
+END$$
+
+
 DELIMITER ;

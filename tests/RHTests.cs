@@ -521,6 +521,102 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// RH-17: a ocorrência (acidente de trabalho) do funcionário, impressa no comunicado (relComunicadoAcidente) ao gravar
+        /// e achada de novo pela consulta com o tipo, a data e a CAT.
+        /// </summary>
+        [Fact]
+        public void OcorrenciaMedica_GravaImprimeEConsulta()
+        {
+            CriarFuncionario();
+            Executar("DELETE FROM Ocorrencia_funcionario WHERE nu_cnpj = '" + CNPJ + "'");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadOcorrenciaFuncionario tela = Abrir(principal, new frmCadOcorrenciaFuncionario());
+                Clicar(tela, "btnIncluir");
+                EscolherFuncionario(tela);
+                Assert.Equal("1001", Controle<MaskedTextBox>(tela, "mskMatricula").Text);
+                Controle<MaskedTextBox>(tela, "txtNumCat").Text = "15";
+                Controle<ComboBox>(tela, "cbbTipoOcorrencia").SelectedIndex = 1;
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDtAcidente").Text = "05/05/2025";
+                Controle<TextBox>(tela, "txtQtHoras").Text = "3";
+                Controle<TextBox>(tela, "txtLesao").Text = "Corte na mão";
+                // gravada a ocorrência, o comunicado de acidente é impresso
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 2 && avisos[1].Contains("Comunicado de Acidente"), string.Join(" | ", avisos));
+                Assert.Equal("1", Consultar("SELECT tp_ocorrencia FROM Ocorrencia_funcionario WHERE nu_cnpj = '" + CNPJ + "' AND nu_cat = 15").Rows[0][0]);
+                string pagina = TextoImpresso();
+                Assert.Contains("Funcionário: Maria da Silva", pagina);
+                Assert.Contains("Acidente: Típico   em 05/05/2025", pagina);
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Maria";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "nu_matricula", "1001");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("15", Controle<MaskedTextBox>(tela, "txtNumCat").Text.Trim());
+                Assert.Equal(1, Controle<ComboBox>(tela, "cbbTipoOcorrencia").SelectedIndex);
+                Assert.Equal("05/05/2025", Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDtAcidente").Text);
+                Assert.Equal("Corte na mão", Controle<TextBox>(tela, "txtLesao").Text);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-23: o candidato inscrito no concurso, achado de novo pela consulta com o estado civil e a escolaridade; alterado e excluído.
+        /// </summary>
+        [Fact]
+        public void Candidato_InscreveAlteraEExclui()
+        {
+            Executar("DELETE FROM Candidato WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("INSERT IGNORE INTO Escolaridade (cd_escolaridade, nm_escolaridade) VALUES ('07', 'Médio completo')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadCandidatos tela = Abrir(principal, new frmCadCandidatos());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtInscricao").Text = "2025-0042";
+                Controle<MaskedTextBox>(tela, "mskCpf").Text = "52998224725";
+                Controle<TextBox>(tela, "txtNome").Text = "João Pereira";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDataNascimento").Text = "14/07/1995";
+                Controle<ComboBox>(tela, "cbbEstadoCivil").Text = "Casado";
+                Controle<ComboBox>(tela, "cbbEscolaridade").SelectedValue = "07";
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+                DataRow gravado = Consultar("SELECT * FROM Candidato WHERE nu_cnpj = '" + CNPJ + "'").Rows[0];
+                Assert.Equal("JOÃO PEREIRA", gravado["nm_candidato"]);
+                Assert.Equal("C", gravado["tp_estadocivil"]);
+                Assert.Equal("07", gravado["cd_escolaridade"]);
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "2025-0042";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "nu_cpf", "52998224725");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("Casado", Controle<ComboBox>(tela, "cbbEstadoCivil").Text);
+                Assert.Equal("14/07/1995", Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDataNascimento").Text);
+                Assert.Equal("07", Controle<ComboBox>(tela, "cbbEscolaridade").SelectedValue);
+                Controle<TextBox>(tela, "txtNomeMae").Text = "Ana Pereira";
+                Responder(() => Clicar(tela, "btnGravar"));
+                Assert.Equal("ANA PEREIRA", Consultar("SELECT nm_mae FROM Candidato WHERE nu_cnpj = '" + CNPJ + "'").Rows[0][0]);
+
+                Clicar(tela, "btnConsultar");
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "nu_cpf", "52998224725");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Responder(() => Clicar(tela, "btnExcluir"));
+                Assert.Equal(0, Consultar("SELECT * FROM Candidato WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
         /// RH-18: o ato administrativo publicado para o funcionário; a consulta o traz de volta com o tipo de ato.
         /// </summary>
         [Fact]
@@ -582,7 +678,8 @@ namespace Contabilis.Tests
                     new frmCadTipoRegimeFuncionario(), new frmCadTipoTreinamento(), new frmCadRelogioPonto(), new frmCadInss(),
                     new frmCadIrrf(), new frmCadSalarioFamilia(), new frmCadRatFapSefip(), new frmCadRais(), new frmCadConcurso(),
                     new frmCadSindicato(), new frmCadTreinamentoFornecedorCredor(), new frmCadEventoInterno(), new frmCadCargoGlobal(),
-                    new frmCadAfastamento(), new frmCadLocalTrabalho(), new frmCadComissaoCipa(), new frmPlanoCargos()
+                    new frmCadAfastamento(), new frmCadLocalTrabalho(), new frmCadComissaoCipa(), new frmPlanoCargos(),
+                    new frmCadOcorrenciaFuncionario(), new frmCadCandidatos()
                 };
                 foreach (Form tela in telas)
                 {

@@ -9,7 +9,6 @@ using _ixvivex.Tauro.Utils;
 using DevComponents.DotNetBar;
 using _ixvivex.ContabilisBusinessRules;
 using System.Xml.Serialization;
-using _ixvivex.store.business;
 using _ixvivex.Report;
 
 namespace Contabilis
@@ -62,13 +61,13 @@ namespace Contabilis
         {
             if (DtConsulta.Rows.Count == 0)
             {
-                Preparar((int)EnumOperacao.NaoSelecionada);               
+                Preparar((int)Modo.CANCELAR);               
             }
             else
             {                
                 try
                 {
-                    Preparar((int)EnumOperacao.Alterar);
+                    Preparar((int)Modo.ALTERAR);
                                     
                     RemoverEvento();
 
@@ -241,7 +240,7 @@ namespace Contabilis
                 catch (Exception excecao)
                 {
                     Funcoes.TratarExcecao(excecao);
-                    Preparar((int)EnumOperacao.NaoSelecionada);
+                    Preparar((int)Modo.CANCELAR);
                 }
                 finally
                 {

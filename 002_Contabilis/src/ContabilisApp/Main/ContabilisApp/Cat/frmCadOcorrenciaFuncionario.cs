@@ -498,15 +498,15 @@ namespace Contabilis
             ocorrenciaFuncionario.NmUnidadeatendimento = txtUnidadeAtendimento.Text.Trim();
             ocorrenciaFuncionario.NuCid = txtCid.Text.Trim();
 
-            if (cbbTipoOcorrencia.SelectedValue != null && cbbTipoOcorrencia.SelectedIndex > 0)
+            if (cbbTipoOcorrencia.SelectedItem != null && cbbTipoOcorrencia.SelectedIndex > 0)
             {
                 ocorrenciaFuncionario.TpOcorrencia = cbbTipoOcorrencia.SelectedIndex.ToString();
             }
-            if (cbbLocalAcidente.SelectedValue != null && cbbLocalAcidente.SelectedIndex > 0)
+            if (cbbLocalAcidente.SelectedItem != null && cbbLocalAcidente.SelectedIndex > 0)
             {
                 ocorrenciaFuncionario.TpLocal = cbbLocalAcidente.SelectedIndex.ToString();
             }
-            if (cbbAfastamentoTratamento.SelectedValue != null && cbbAfastamentoTratamento.SelectedIndex == 1)
+            if (cbbAfastamentoTratamento.SelectedItem != null && cbbAfastamentoTratamento.SelectedIndex == 1)
             {
                 ocorrenciaFuncionario.FlAfastamento = true;
             }
@@ -514,7 +514,7 @@ namespace Contabilis
             {
                 ocorrenciaFuncionario.FlAfastamento = false;
             }
-            if (cbbHouveAfastamento.SelectedValue != null && cbbHouveAfastamento.SelectedIndex == 1)
+            if (cbbHouveAfastamento.SelectedItem != null && cbbHouveAfastamento.SelectedIndex == 1)
             {
                 ocorrenciaFuncionario.FlAfastado = true;
             }
@@ -522,7 +522,7 @@ namespace Contabilis
             {
                 ocorrenciaFuncionario.FlAfastado = false;
             }
-            if (cbbHouveInternacao.SelectedValue != null && cbbHouveInternacao.SelectedIndex == 1)
+            if (cbbHouveInternacao.SelectedItem != null && cbbHouveInternacao.SelectedIndex == 1)
             {
                 ocorrenciaFuncionario.FlInternacao = true;
             }
@@ -530,7 +530,7 @@ namespace Contabilis
             {
                 ocorrenciaFuncionario.FlInternacao = false;
             }
-            if (cbbHouveMorte.SelectedValue != null && cbbHouveMorte.SelectedIndex == 1)
+            if (cbbHouveMorte.SelectedItem != null && cbbHouveMorte.SelectedIndex == 1)
             {
                 ocorrenciaFuncionario.FlMorte = true;
             }
@@ -538,7 +538,7 @@ namespace Contabilis
             {
                 ocorrenciaFuncionario.FlMorte = false;
             }
-            if (cbbRegPolicial.SelectedValue != null && cbbRegPolicial.SelectedIndex == 1)
+            if (cbbRegPolicial.SelectedItem != null && cbbRegPolicial.SelectedIndex == 1)
             {
                 ocorrenciaFuncionario.FlRegistropolicial = true;
             }
