@@ -89,6 +89,40 @@ CREATE TABLE IF NOT EXISTS Local_trabalho (
   PRIMARY KEY (nu_cnpj, cd_localtrabalho)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
+CREATE TABLE IF NOT EXISTS Plano_prevencao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_planoprevencao INT NOT NULL,
+  ds_preliminar TEXT NULL,
+  ds_laudotecnico TEXT NULL,
+  ds_objetivo TEXT NULL,
+  ds_observacao TEXT NULL,
+  dt_inicio DATETIME NULL,
+  dt_termino DATETIME NULL,
+  PRIMARY KEY (nu_cnpj, sq_planoprevencao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Analise_risco (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_planoprevencao INT NOT NULL,
+  sq_analiserisco INT NOT NULL,
+  sq_setor INT NULL,
+  ds_analise TEXT NULL,
+  PRIMARY KEY (nu_cnpj, sq_planoprevencao, sq_analiserisco)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Acao_planoprevencao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_planoprevencao INT NOT NULL,
+  sq_acaoplanoprevencao INT NOT NULL,
+  ds_acao TEXT NULL,
+  ds_material TEXT NULL,
+  dt_previsao DATETIME NULL,
+  dt_realizacao DATETIME NULL,
+  sq_setor INT NULL,
+  cd_cargo VARCHAR(60) NULL,
+  PRIMARY KEY (nu_cnpj, sq_planoprevencao, sq_acaoplanoprevencao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
 DELIMITER $$
 
 DROP PROCEDURE IF EXISTS pa_Parentesco$$
@@ -2272,5 +2306,112 @@ BEGIN
   ORDER BY t.nm_candidato;
 END$$
 
+
+-- Programa de prevenção de riscos ambientais (frmCadPlanoPrevencao, PlanoPrevencao): o plano, as análises de risco por setor e as ações
+-- (as linhas das listas chegam com todas as colunas da tela: o número e os nomes de setor e cargo são recebidos e não gravados)
+DROP PROCEDURE IF EXISTS pi_Plano_prevencao$$
+CREATE PROCEDURE pi_Plano_prevencao(INOUT sq_planoprevencao INT, IN nu_cnpj VARCHAR(20), IN ds_laudotecnico TEXT, IN ds_objetivo TEXT, IN ds_observacao TEXT, IN ds_preliminar TEXT, IN dt_inicio DATETIME, IN dt_termino DATETIME)
+BEGIN
+  IF IFNULL(sq_planoprevencao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_planoprevencao), 0) + 1 INTO sq_planoprevencao FROM Plano_prevencao t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Plano_prevencao (nu_cnpj, sq_planoprevencao, ds_laudotecnico, ds_objetivo, ds_observacao, ds_preliminar, dt_inicio, dt_termino)
+  VALUES (nu_cnpj, sq_planoprevencao, ds_laudotecnico, ds_objetivo, ds_observacao, ds_preliminar, dt_inicio, dt_termino);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Plano_prevencao$$
+CREATE PROCEDURE pa_Plano_prevencao(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT, IN ds_laudotecnico TEXT, IN ds_objetivo TEXT, IN ds_observacao TEXT, IN ds_preliminar TEXT, IN dt_inicio DATETIME, IN dt_termino DATETIME)
+BEGIN
+  UPDATE Plano_prevencao t SET
+    t.ds_laudotecnico = ds_laudotecnico,
+    t.ds_objetivo = ds_objetivo,
+    t.ds_observacao = ds_observacao,
+    t.ds_preliminar = ds_preliminar,
+    t.dt_inicio = dt_inicio,
+    t.dt_termino = dt_termino
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_planoprevencao = sq_planoprevencao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Plano_prevencao$$
+CREATE PROCEDURE pe_Plano_prevencao(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT)
+BEGIN
+  DELETE a FROM Analise_risco a WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao;
+  DELETE a FROM Acao_planoprevencao a WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao;
+  DELETE t FROM Plano_prevencao t WHERE t.nu_cnpj = nu_cnpj AND t.sq_planoprevencao = sq_planoprevencao;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Plano_prevencao$$
+CREATE PROCEDURE pc_Plano_prevencao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_planoprevencao VARCHAR(255))
+BEGIN
+  SELECT t.nu_cnpj, t.sq_planoprevencao AS sq_planoPrevencao, t.ds_preliminar, t.ds_laudotecnico AS ds_laudoTecnico, t.ds_objetivo, t.ds_observacao,
+    DATE_FORMAT(t.dt_inicio, '%d/%m/%Y') AS dt_inicio, DATE_FORMAT(t.dt_termino, '%d/%m/%Y') AS dt_termino
+  FROM Plano_prevencao t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_planoprevencao IS NULL OR t.sq_planoprevencao = sq_planoprevencao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_planoprevencao, t.ds_objetivo, t.ds_preliminar) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_planoprevencao;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_plano_prevencao_analise_risco$$
+CREATE PROCEDURE pi_plano_prevencao_analise_risco(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT, IN sq_analiserisco INT, IN sq_setor VARCHAR(20), IN nm_setor VARCHAR(255), IN ds_analise TEXT)
+BEGIN
+  INSERT INTO Analise_risco (nu_cnpj, sq_planoprevencao, sq_analiserisco, sq_setor, ds_analise)
+  SELECT nu_cnpj, sq_planoprevencao, IFNULL(MAX(a.sq_analiserisco), 0) + 1, NULLIF(sq_setor, ''), ds_analise
+  FROM Analise_risco a WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_plano_prevencao_analise_risco$$
+CREATE PROCEDURE pe_plano_prevencao_analise_risco(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT)
+BEGIN
+  DELETE a FROM Analise_risco a WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_plano_prevencao_acao_planoprevencao$$
+CREATE PROCEDURE pi_plano_prevencao_acao_planoprevencao(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT, IN sq_acaoplanoprevencao INT, IN ds_acao TEXT, IN ds_material TEXT, IN dt_previsao VARCHAR(30), IN dt_realizacao VARCHAR(30), IN sq_setor VARCHAR(20), IN nm_setor VARCHAR(255), IN cd_cargo VARCHAR(60), IN nm_cargo VARCHAR(255))
+BEGIN
+  INSERT INTO Acao_planoprevencao (nu_cnpj, sq_planoprevencao, sq_acaoplanoprevencao, ds_acao, ds_material, dt_previsao, dt_realizacao, sq_setor, cd_cargo)
+  SELECT nu_cnpj, sq_planoprevencao, IFNULL(MAX(a.sq_acaoplanoprevencao), 0) + 1, ds_acao, ds_material, ix_data(dt_previsao), ix_data(REPLACE(dt_realizacao, ' ', '')),
+    NULLIF(sq_setor, ''), NULLIF(cd_cargo, '')
+  FROM Acao_planoprevencao a WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_plano_prevencao_acao_planoprevencao$$
+CREATE PROCEDURE pe_plano_prevencao_acao_planoprevencao(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT)
+BEGIN
+  DELETE a FROM Acao_planoprevencao a WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterAnaliseRiscoCompleto$$
+CREATE PROCEDURE pd_RH_ObterAnaliseRiscoCompleto(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT)
+BEGIN
+  SELECT a.sq_analiserisco AS sq_analiseRisco, CAST(a.sq_setor AS CHAR) AS sq_setor, s.nm_setor, a.ds_analise
+  FROM Analise_risco a
+  LEFT JOIN Setor s ON s.nu_cnpj = a.nu_cnpj AND s.sq_setor = a.sq_setor
+  WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao
+  ORDER BY a.sq_analiserisco;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterAcaoPlanoPrevencaoCompleto$$
+CREATE PROCEDURE pd_RH_ObterAcaoPlanoPrevencaoCompleto(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT)
+BEGIN
+  SELECT a.sq_acaoplanoprevencao AS sq_acaoPlanoPrevencao, a.ds_acao, a.ds_material,
+    DATE_FORMAT(a.dt_previsao, '%d/%m/%Y') AS dt_previsao, IFNULL(DATE_FORMAT(a.dt_realizacao, '%d/%m/%Y'), '') AS dt_realizacao,
+    CAST(a.sq_setor AS CHAR) AS sq_setor, s.nm_setor, a.cd_cargo, c.nm_cargo
+  FROM Acao_planoprevencao a
+  LEFT JOIN Setor s ON s.nu_cnpj = a.nu_cnpj AND s.sq_setor = a.sq_setor
+  LEFT JOIN Cargo c ON c.nu_cnpj = a.nu_cnpj AND c.cd_cargo = a.cd_cargo
+  WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao
+  ORDER BY a.sq_acaoplanoprevencao;
+END$$
+
+-- O PPRA impresso (relPlanoPrevencaoAcidente com PlanoPrevencaoAnaliseRisco e PlanoPrevencaoAcao)
+DROP PROCEDURE IF EXISTS pd_RH_RelPlanoPrevencao$$
+CREATE PROCEDURE pd_RH_RelPlanoPrevencao(IN nu_cnpj VARCHAR(20), IN sq_planoPrevencao INT)
+BEGIN
+  SELECT t.sq_planoprevencao, t.ds_preliminar, t.ds_laudotecnico, t.ds_objetivo, t.ds_observacao,
+    DATE_FORMAT(t.dt_inicio, '%d/%m/%Y') AS dt_inicio, DATE_FORMAT(t.dt_termino, '%d/%m/%Y') AS dt_termino
+  FROM Plano_prevencao t
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_planoprevencao = sq_planoPrevencao;
+END$$
 
 DELIMITER ;

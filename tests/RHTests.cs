@@ -617,6 +617,63 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// RH-26: o PPRA com a análise de risco do setor e a ação prevista, impresso ao gravar (relPlanoPrevencaoAcidente com as
+        /// análises e as ações) e achado de novo pela consulta com as duas listas.
+        /// </summary>
+        [Fact]
+        public void PlanoPrevencao_GravaImprimeEConsulta()
+        {
+            Executar("DELETE FROM Plano_prevencao WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Analise_risco WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Acao_planoprevencao WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("INSERT IGNORE INTO Setor (sq_setor, nu_cnpj, nm_setor) VALUES (71, '" + CNPJ + "', 'Almoxarifado central')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadPlanoPrevencao tela = Abrir(principal, new frmCadPlanoPrevencao());
+                Clicar(tela, "btnIncluir");
+                Processar(200);
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskInicio").Text = "01/03/2025";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskTermino").Text = "28/02/2026";
+                Controle<TextBox>(tela, "txtObjetivo").Text = "Prevenir a perda auditiva";
+                _ixvivex.Tauro.Components.DataList dlSetorAnalise = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlSetorAnalise");
+                dlSetorAnalise.SelectedValue = "71";
+                dlSetorAnalise.AfterSelect();
+                Assert.Equal("Almoxarifado central", dlSetorAnalise.SelectedText);
+                Controle<TextBox>(tela, "txtDescRisco").Text = "Ruído acima de 85 dB";
+                Controle<Button>(tela, "btnAdicionar").PerformClick();
+                TabPage tabAcao = Controle<TabPage>(tela, "tabAcao");
+                ((System.Windows.Forms.TabControl)tabAcao.Parent).SelectedTab = tabAcao;
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDtPrevisao").Text = "15/04/2025";
+                Controle<TextBox>(tela, "txtAcao").Text = "Protetor auricular";
+                Controle<TextBox>(tela, "txtMaterial").Text = "Plug de silicone";
+                Controle<Button>(tela, "btnAdicionarAtividade").PerformClick();
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridAtividades").Rows.Count);
+                // gravado o plano, o PPRA é impresso
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 2 && avisos[1].Contains("Programa de Prevenção"), string.Join(" | ", avisos));
+                Assert.Equal(new DateTime(2025, 4, 15), Convert.ToDateTime(Consultar("SELECT dt_previsao FROM Acao_planoprevencao WHERE nu_cnpj = '" + CNPJ + "'").Rows[0][0]));
+                string pagina = TextoImpresso();
+                Assert.Contains("vigência de 01/03/2025 a 28/02/2026", pagina);
+                Assert.Contains("Risco no setor Almoxarifado central: Ruído acima de 85 dB", pagina);
+                Assert.Contains("Ação: Protetor auricular", pagina);
+
+                Clicar(tela, "btnConsultar");
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "ds_objetivo", "Prevenir a perda auditiva");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Processar(500);
+                Assert.Equal("01/03/2025", Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskInicio").Text);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItem").Rows.Count);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridAtividades").Rows.Count);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
         /// RH-18: o ato administrativo publicado para o funcionário; a consulta o traz de volta com o tipo de ato.
         /// </summary>
         [Fact]

@@ -537,7 +537,7 @@ namespace Contabilis
             this.cbbEscolaridade.FormattingEnabled = true;
             this.cbbEscolaridade.Location = new System.Drawing.Point(490, 155);
             this.cbbEscolaridade.Name = "cbbEscolaridade";
-            this.cbbEscolaridade.Size = new System.Drawing.Size(230, 20);
+            this.cbbEscolaridade.Size = new System.Drawing.Size(210, 20);
             this.cbbEscolaridade.TabIndex = 10;
             this.cbbEscolaridade.Tag = "";
             // 
@@ -708,7 +708,7 @@ namespace Contabilis
             // 
             this.txtComplemento.Location = new System.Drawing.Point(490, 323);
             this.txtComplemento.Name = "txtComplemento";
-            this.txtComplemento.Size = new System.Drawing.Size(230, 20);
+            this.txtComplemento.Size = new System.Drawing.Size(210, 20);
             this.txtComplemento.TabIndex = 19;
             this.txtComplemento.MaxLength = 60;
             this.txtComplemento.Tag = "";
