@@ -40,6 +40,17 @@ namespace _ixvivex.Tauro
         public const int Editando = Estados.Alterar;
     }
 
+    /// <summary>
+    /// Estado da tela com os nomes de algumas telas (mesmos valores de Estados); Inicial é a tela sem registro, o estado
+    /// em que Cancelar a deixa.
+    /// </summary>
+    public static class EstadoSistema
+    {
+        public const int Inserir = Estados.Incluir;
+        public const int Alterar = Estados.Alterar;
+        public const int Inicial = (int)Modo.CANCELAR;
+    }
+
     public enum EstadoOperacao
     {
         INSERINDO = Estados.Incluir,
@@ -57,5 +68,25 @@ namespace _ixvivex.Tauro
         CANCELAR = 4,
         GRAVAR = 5,
         CONSULTAR = 6
+    }
+}
+
+namespace _ixvivex.Tauro.Utils
+{
+    /// <summary>
+    /// Estado da tela de cadastro com os nomes que algumas telas usam (mesmos valores de Estados); Clonando é a
+    /// inclusão de um registro a partir de outro.
+    /// </summary>
+    public static class TipoEstado
+    {
+        public const int Novo = Estados.Incluir, Incluir = Estados.Incluir;
+        public const int Alterar = Estados.Alterar;
+        public const int Clonando = 15;
+    }
+
+    public static class Tipo_Estado
+    {
+        public const int Adicionar = Estados.Incluir;
+        public const int Alterar = Estados.Alterar;
     }
 }
