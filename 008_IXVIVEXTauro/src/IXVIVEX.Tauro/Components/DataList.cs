@@ -319,6 +319,9 @@ namespace _ixvivex.Tauro.Components
             try
             {
                 DataTable dt = Consultar(digitado);
+                // código digitado com a máscara (529.982.247-25) que o procedimento não acha: procurado sem ela
+                string semMascara = _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(digitado);
+                if (dt.Rows.Count == 0 && semMascara.Length > 0 && semMascara != digitado) dt = Consultar(semMascara);
                 string membro = DataListConfig.ValueMember;
                 DataRow[] linhas = string.IsNullOrEmpty(membro) || !dt.Columns.Contains(membro) ? dt.Select()
                     : dt.AsEnumerable().Where(r => string.Equals(Convert.ToString(r[membro]).Trim(), digitado, StringComparison.OrdinalIgnoreCase)).ToArray();
