@@ -2414,4 +2414,60 @@ BEGIN
   WHERE t.nu_cnpj = nu_cnpj AND t.sq_planoprevencao = sq_planoPrevencao;
 END$$
 
+-- Regime próprio de previdência (frmCadRpps, Rpps): um regime com o evento e as contribuições patronal, suplementar e administrativa,
+-- e as faixas de alíquota, gravadas por mês de referência
+DROP PROCEDURE IF EXISTS pd_InserirRpps$$
+CREATE PROCEDURE pd_InserirRpps(IN nu_cnpj VARCHAR(20), IN nu_percrpps DECIMAL(18,6), IN dt_anomes VARCHAR(20), IN vl_faixainicial DECIMAL(18,2), IN vl_faixafinal DECIMAL(18,2), IN vl_base DECIMAL(18,2), IN nu_perccontribuicao DECIMAL(18,6), IN nu_percsuplementar DECIMAL(18,6), IN nu_percadministrativa DECIMAL(18,6), INOUT sq_regime INT, IN ds_regime TEXT, IN sq_evento INT, IN vl_isento DECIMAL(18,2))
+BEGIN
+  IF IFNULL(sq_regime, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_regime), 0) + 1 INTO sq_regime FROM Rpps t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Rpps (nu_cnpj, nu_percrpps, dt_anomes, vl_faixainicial, vl_faixafinal, vl_base, nu_perccontribuicao, sq_regime, ds_regime, sq_evento, nu_percsuplementar, nu_percadministrativa, vl_isento)
+  VALUES (nu_cnpj, nu_percrpps, dt_anomes, vl_faixainicial, vl_faixafinal, vl_base, nu_perccontribuicao, sq_regime, ds_regime, sq_evento, nu_percsuplementar, nu_percadministrativa, vl_isento);
+END$$
+
+-- Os regimes do mês de referência (o último mês gravado até ele), um por regime, com o evento
+DROP PROCEDURE IF EXISTS pd_ConsRpps$$
+CREATE PROCEDURE pd_ConsRpps(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT r.sq_regime, MAX(r.ds_regime) AS ds_regime, MAX(r.sq_evento) AS sq_evento, MAX(e.nm_evento) AS nm_evento,
+    MAX(r.nu_perccontribuicao) AS nu_percContribuicao, MAX(r.nu_percsuplementar) AS nu_percSuplementar,
+    MAX(r.nu_percadministrativa) AS nu_percAdministrativa, r.dt_anomes
+  FROM Rpps r
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = r.nu_cnpj AND e.sq_evento = r.sq_evento
+  WHERE r.nu_cnpj = nu_cnpj
+    AND r.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Rpps x WHERE x.nu_cnpj = r.nu_cnpj AND x.sq_regime = r.sq_regime
+                       AND (IFNULL(dt_anoMes, '') = '' OR x.dt_anomes <= dt_anoMes))
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', r.sq_regime, r.ds_regime, e.nm_evento) LIKE CONCAT('%', busca, '%'))
+  GROUP BY r.sq_regime, r.dt_anomes
+  ORDER BY r.sq_regime;
+END$$
+
+-- As faixas do regime no mês de referência (as do último mês gravado até ele)
+DROP PROCEDURE IF EXISTS pd_ConsRppsFaixas$$
+CREATE PROCEDURE pd_ConsRppsFaixas(IN nu_cnpj VARCHAR(20), IN dt_anomes VARCHAR(20), IN sq_regime INT)
+BEGIN
+  SELECT r.nu_percrpps, r.vl_base, r.vl_faixainicial, r.vl_faixafinal, r.vl_isento
+  FROM Rpps r
+  WHERE r.nu_cnpj = nu_cnpj AND r.sq_regime = sq_regime
+    AND r.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Rpps x WHERE x.nu_cnpj = nu_cnpj AND x.sq_regime = sq_regime AND x.dt_anomes <= dt_anomes)
+  ORDER BY r.vl_faixainicial;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ExcluirRpps$$
+CREATE PROCEDURE pd_RH_ExcluirRpps(IN nu_cnpj VARCHAR(20), IN dt_anomes VARCHAR(20), IN sq_regime INT)
+BEGIN
+  DELETE r FROM Rpps r WHERE r.nu_cnpj = nu_cnpj AND r.dt_anomes = dt_anomes AND r.sq_regime = sq_regime;
+END$$
+
+-- Quantas vezes o evento já entrou em folha de mês anterior ao de referência (folha fechada)
+DROP PROCEDURE IF EXISTS pd_ConsVinculosEventosAnteriores$$
+CREATE PROCEDURE pd_ConsVinculosEventosAnteriores(IN nu_cnpj VARCHAR(20), IN dt_anoMes VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_evento VARCHAR(20))
+BEGIN
+  SELECT COUNT(*) AS qt_vinculos
+  FROM Item_folha i
+  JOIN Folha f ON f.nu_cnpj = i.nu_cnpj AND f.dt_ano = i.dt_ano AND f.nu_cpffunc = i.nu_cpffunc AND f.nu_matricula = i.nu_matricula AND f.sq_lancamento = i.sq_lancamento
+  WHERE i.nu_cnpj = nu_cnpj AND i.sq_evento = sq_evento AND IFNULL(sq_evento, '') <> '' AND f.dt_anomes < dt_anoMes;
+END$$
+
 DELIMITER ;

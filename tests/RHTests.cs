@@ -412,13 +412,13 @@ namespace Contabilis.Tests
         private const string CPF_FUNCIONARIO = "52998224725";
 
         /// <summary>
-        /// Um funcionário ativo da unidade (matrícula 1001), no cargo 9101 de 220 horas.
+        /// Um funcionário ativo e na folha da unidade (matrícula 1001), no cargo 9101 de 220 horas.
         /// </summary>
         private static void CriarFuncionario()
         {
             Executar("DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FUNCIONARIO + "'");
             Executar("INSERT IGNORE INTO Cargo (nu_cnpj, cd_cargo, nm_cargo, qt_horasmensal, qt_horasdia, fl_escala, sg_uf) VALUES ('" + CNPJ + "', '9101', 'Auxiliar administrativo', 220, 8, 0, 'SE')");
-            Executar("INSERT INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, ds_apelido, dt_admissao, cd_cargo, sq_nivel) VALUES ('" + CNPJ + "', '" + CPF_FUNCIONARIO + "', '1001', 'Maria da Silva', 'Maria', '2020-03-02', '9101', 1)");
+            Executar("INSERT INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, ds_apelido, dt_admissao, cd_cargo, sq_nivel, fl_situacao, fl_folha) VALUES ('" + CNPJ + "', '" + CPF_FUNCIONARIO + "', '1001', 'Maria da Silva', 'Maria', '2020-03-02', '9101', 1, 1, 1)");
         }
 
         /// <summary>
@@ -666,6 +666,57 @@ namespace Contabilis.Tests
                 Assert.Equal("01/03/2025", Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskInicio").Text);
                 Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItem").Rows.Count);
                 Assert.Equal(1, Controle<DataGridView>(tela, "gridAtividades").Rows.Count);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-20: o regime próprio com o evento de desconto, as contribuições e uma faixa de alíquota, gravado no mês de referência
+        /// e achado de novo pela consulta com a faixa.
+        /// </summary>
+        [Fact]
+        public void Rpps_ComFaixaDeAliquota()
+        {
+            Executar("DELETE FROM Rpps WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("INSERT IGNORE INTO Evento_financeiro (sq_evento, nu_cnpj, nm_evento, tp_evento) VALUES (9501, '" + CNPJ + "', 'Contribuição ao instituto', 'D')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadRpps tela = Abrir(principal, new frmCadRpps());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtDescRegime").Text = "Instituto de Previdência";
+                _ixvivex.Tauro.Components.DataList dlEvento = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEvento");
+                dlEvento.SelectedValue = "9501";
+                dlEvento.AfterSelect();
+                Assert.Equal("Contribuição ao instituto", dlEvento.SelectedText);
+                Controle<NumericUpDown>(tela, "nudPercContribuicaoPatronal").Value = 22;
+                Controle<NumericUpDown>(tela, "nudPercContribuicaoSuplementar").Value = 3;
+                Controle<NumericUpDown>(tela, "nudPercContribuicaoAdmin").Value = 2;
+                Controle<NumericUpDown>(tela, "nudPercRpps").Value = 14;
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtValorBase").Text = "0,00";
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtValorFaixaInicial").Text = "0,00";
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtValorFaixaFinal").Text = "8.157,41";
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtValorIsento").Text = "0,00";
+                Controle<Button>(tela, "btnAdicionar").PerformClick();
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvFaixas").Rows.Count);
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+                DataRow faixa = Consultar("SELECT * FROM Rpps WHERE nu_cnpj = '" + CNPJ + "'").Rows[0];
+                Assert.Equal(14m, Convert.ToDecimal(faixa["nu_percrpps"]));
+                Assert.Equal(8157.41m, Convert.ToDecimal(faixa["vl_faixafinal"]));
+                Assert.Equal(22m, Convert.ToDecimal(faixa["nu_perccontribuicao"]));
+                Assert.Equal(9501, Convert.ToInt32(faixa["sq_evento"]));
+
+                Clicar(tela, "btnConsultar");
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "ds_regime", "Instituto de Previdência");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Processar(500);
+                Assert.Equal(22m, Controle<NumericUpDown>(tela, "nudPercContribuicaoPatronal").Value);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvFaixas").Rows.Count);
             }
             finally
             {
