@@ -2470,4 +2470,29 @@ BEGIN
   WHERE i.nu_cnpj = nu_cnpj AND i.sq_evento = sq_evento AND IFNULL(sq_evento, '') <> '' AND f.dt_anomes < dt_anoMes;
 END$$
 
+-- Eventos especiais de ÊNIO (frmCadEnio, Enio): o evento com o percentual, os limites e os eventos sobre os quais incide
+DROP PROCEDURE IF EXISTS pd_ConsEnio$$
+CREATE PROCEDURE pd_ConsEnio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_evento VARCHAR(20))
+BEGIN
+  SELECT n.nu_cnpj, n.sq_evento, e.nm_evento AS nm_enio, n.nu_percenio AS nu_percEnio, n.vl_maxenio AS vl_maxEnio, n.qt_maxenio AS qt_maxEnio,
+    n.nu_anoajuste AS nu_anoAjuste, n.qt_anosminimo AS qt_anosMinimo, n.qt_carencia, DATE_FORMAT(n.dt_lancamento, '%d/%m/%Y') AS dt_lancamento,
+    DATE_FORMAT(n.dt_fim, '%d/%m/%Y') AS dt_fim, n.fl_ignorardatacontribuicao AS fl_ignorarDataContribuicao
+  FROM Enio n
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = n.nu_cnpj AND e.sq_evento = n.sq_evento
+  WHERE n.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_evento, '') = '' OR n.sq_evento = sq_evento)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', n.sq_evento, e.nm_evento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY n.sq_evento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Enio_Enio_evento_financeiro$$
+CREATE PROCEDURE pd_Enio_Enio_evento_financeiro(IN nu_cnpj VARCHAR(20), IN sq_evento INT)
+BEGIN
+  SELECT x.nu_cnpj, x.sq_eventofinanceiro, e.nm_evento, x.dt_desativacao, x.sq_evento
+  FROM Enio_evento_financeiro x
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = x.nu_cnpj AND e.sq_evento = x.sq_eventofinanceiro
+  WHERE x.nu_cnpj = nu_cnpj AND x.sq_evento = sq_evento
+  ORDER BY x.sq_eventofinanceiro;
+END$$
+
 DELIMITER ;

@@ -409,7 +409,7 @@ namespace Contabilis.Tests
             }
         }
 
-        private const string CPF_FUNCIONARIO = "52998224725";
+        private const string CPF_FUNCIONARIO = "86288366757";
 
         /// <summary>
         /// Um funcionário ativo e na folha da unidade (matrícula 1001), no cargo 9101 de 220 horas.
@@ -427,7 +427,7 @@ namespace Contabilis.Tests
         private static void EscolherFuncionario(Form tela)
         {
             _ixvivex.Tauro.Components.DataList dlFuncionario = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlFuncionario");
-            dlFuncionario.SelectedValue = "529.982.247-25";
+            dlFuncionario.SelectedValue = "862.883.667-57";
             dlFuncionario.AfterSelect();
             Processar(50);
         }
@@ -717,6 +717,58 @@ namespace Contabilis.Tests
                 Processar(500);
                 Assert.Equal(22m, Controle<NumericUpDown>(tela, "nudPercContribuicaoPatronal").Value);
                 Assert.Equal(1, Controle<DataGridView>(tela, "gvFaixas").Rows.Count);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-12: o ÊNIO sobre o evento, com o percentual, os limites e o evento sobre o qual incide; o evento fica protegido e o
+        /// ÊNIO é achado de novo pela consulta com a lista de eventos.
+        /// </summary>
+        [Fact]
+        public void Enio_ComEventoDeIncidencia()
+        {
+            Executar("DELETE FROM Enio_evento_financeiro WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Enio WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Evento_financeiro WHERE nu_cnpj = '" + CNPJ + "' AND sq_evento IN (9601, 9602)");
+            Executar("INSERT INTO Evento_financeiro (sq_evento, nu_cnpj, nm_evento, tp_evento, fl_protegido) VALUES (9601, '" + CNPJ + "', 'Anuênio', 'P', 0), (9602, '" + CNPJ + "', 'Vencimento base', 'P', 0)");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadEnio tela = Abrir(principal, new frmCadEnio());
+                Clicar(tela, "btnIncluir");
+                _ixvivex.Tauro.Components.DataList dlEvento = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEvento");
+                dlEvento.SelectedValue = "9601";
+                dlEvento.AfterSelect();
+                Assert.Equal("Anuênio", dlEvento.SelectedText);
+                Controle<NumericUpDown>(tela, "nudPercEnio").Value = 1;
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtValorMaximo").Text = "500,00";
+                Controle<NumericUpDown>(tela, "nudQtdMaxima").Value = 35;
+                TabPage tabItens = Controle<TabPage>(tela, "tabItens");
+                ((System.Windows.Forms.TabControl)tabItens.Parent).SelectedTab = tabItens;
+                _ixvivex.Tauro.Components.DataList dlEventoFinanceiro = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEventoFinanceiro");
+                dlEventoFinanceiro.SelectedValue = "9602";
+                dlEventoFinanceiro.AfterSelect();
+                Controle<Button>(tela, "btnAdicionar").PerformClick();
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvEventos").Rows.Count);
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+                DataRow enio = Consultar("SELECT * FROM Enio WHERE nu_cnpj = '" + CNPJ + "'").Rows[0];
+                Assert.Equal(0.01m, Convert.ToDecimal(enio["nu_percenio"]));
+                Assert.Equal(35, Convert.ToInt32(enio["qt_maxenio"]));
+                Assert.Equal(9602, Convert.ToInt32(Consultar("SELECT sq_eventofinanceiro FROM Enio_evento_financeiro WHERE nu_cnpj = '" + CNPJ + "'").Rows[0][0]));
+                Assert.Equal(1, Convert.ToInt32(Consultar("SELECT fl_protegido FROM Evento_financeiro WHERE nu_cnpj = '" + CNPJ + "' AND sq_evento = 9601").Rows[0][0]));
+
+                Clicar(tela, "btnConsultar");
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "sq_evento", "9601");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Processar(300);
+                Assert.Equal(1m, Controle<NumericUpDown>(tela, "nudPercEnio").Value);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvEventos").Rows.Count);
             }
             finally
             {
