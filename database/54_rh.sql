@@ -81,6 +81,48 @@ CREATE TABLE IF NOT EXISTS Siope_situacao (
   PRIMARY KEY (id_siopesituacao)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
+CREATE TABLE IF NOT EXISTS Local_trabalho (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  cd_localtrabalho VARCHAR(60) NOT NULL,
+  nm_localtrabalho VARCHAR(255) NULL,
+  dt_desativacao DATETIME NULL,
+  PRIMARY KEY (nu_cnpj, cd_localtrabalho)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Plano_prevencao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_planoprevencao INT NOT NULL,
+  ds_preliminar TEXT NULL,
+  ds_laudotecnico TEXT NULL,
+  ds_objetivo TEXT NULL,
+  ds_observacao TEXT NULL,
+  dt_inicio DATETIME NULL,
+  dt_termino DATETIME NULL,
+  PRIMARY KEY (nu_cnpj, sq_planoprevencao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Analise_risco (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_planoprevencao INT NOT NULL,
+  sq_analiserisco INT NOT NULL,
+  sq_setor INT NULL,
+  ds_analise TEXT NULL,
+  PRIMARY KEY (nu_cnpj, sq_planoprevencao, sq_analiserisco)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Acao_planoprevencao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_planoprevencao INT NOT NULL,
+  sq_acaoplanoprevencao INT NOT NULL,
+  ds_acao TEXT NULL,
+  ds_material TEXT NULL,
+  dt_previsao DATETIME NULL,
+  dt_realizacao DATETIME NULL,
+  sq_setor INT NULL,
+  cd_cargo VARCHAR(60) NULL,
+  PRIMARY KEY (nu_cnpj, sq_planoprevencao, sq_acaoplanoprevencao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
 DELIMITER $$
 
 DROP PROCEDURE IF EXISTS pa_Parentesco$$
@@ -1906,6 +1948,553 @@ BEGIN
   WHERE a.nu_cnpj = nu_cnpj AND a.nu_cpffunc = nu_cpffunc AND a.nu_matricula = nu_matricula
     AND a.dt_inicio <= IFNULL(ix_data(dt_fim), a.dt_inicio)
     AND IFNULL(a.dt_fim, '9999-12-31') >= IFNULL(ix_data(dt_inicio), a.dt_inicio);
+END$$
+
+-- Locais de trabalho (LocalTrabalho)
+DROP PROCEDURE IF EXISTS pi_Local_trabalho$$
+CREATE PROCEDURE pi_Local_trabalho(IN nu_cnpj VARCHAR(20), IN cd_localtrabalho VARCHAR(60), IN nm_localtrabalho VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Local_trabalho (nu_cnpj, cd_localtrabalho, nm_localtrabalho, dt_desativacao)
+  VALUES (nu_cnpj, cd_localtrabalho, nm_localtrabalho, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Local_trabalho$$
+CREATE PROCEDURE pa_Local_trabalho(IN nu_cnpj VARCHAR(20), IN cd_localtrabalho VARCHAR(60), IN nm_localtrabalho VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Local_trabalho t SET t.nm_localtrabalho = nm_localtrabalho, t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_localtrabalho = cd_localtrabalho;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Local_trabalho$$
+CREATE PROCEDURE pe_Local_trabalho(IN nu_cnpj VARCHAR(20), IN cd_localtrabalho VARCHAR(60))
+BEGIN
+  DELETE t FROM Local_trabalho t WHERE t.nu_cnpj = nu_cnpj AND t.cd_localtrabalho = cd_localtrabalho;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Local_trabalho$$
+CREATE PROCEDURE pc_Local_trabalho(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN cd_localtrabalho VARCHAR(60), IN sg_uf VARCHAR(20), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Local_trabalho t
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (IFNULL(cd_localtrabalho, '') = '' OR t.cd_localtrabalho = cd_localtrabalho)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.cd_localtrabalho, t.nm_localtrabalho) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.cd_localtrabalho;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Comissao_cipa$$
+CREATE PROCEDURE pi_Comissao_cipa(INOUT sq_comissaocipa INT, IN nu_cnpj VARCHAR(20), IN ds_anotacao TEXT, IN dt_iniciomandato DATETIME, IN dt_fimmandato DATETIME)
+BEGIN
+  IF IFNULL(sq_comissaocipa, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_comissaocipa), 0) + 1 INTO sq_comissaocipa FROM Comissao_cipa t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Comissao_cipa (sq_comissaocipa, nu_cnpj, ds_anotacao, dt_iniciomandato, dt_fimmandato)
+  VALUES (sq_comissaocipa, nu_cnpj, ds_anotacao, dt_iniciomandato, dt_fimmandato);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Comissao_cipa$$
+CREATE PROCEDURE pa_Comissao_cipa(IN nu_cnpj VARCHAR(20), IN sq_comissaocipa INT, IN ds_anotacao TEXT, IN dt_iniciomandato DATETIME, IN dt_fimmandato DATETIME)
+BEGIN
+  UPDATE Comissao_cipa t SET
+    t.ds_anotacao = ds_anotacao,
+    t.dt_iniciomandato = dt_iniciomandato,
+    t.dt_fimmandato = dt_fimmandato
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_comissaocipa = sq_comissaocipa;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Comissao_cipa$$
+CREATE PROCEDURE pe_Comissao_cipa(IN nu_cnpj VARCHAR(255), IN sq_comissaocipa VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_comissaocipa IS NOT NULL THEN
+    DELETE c FROM Atividade_cipa c
+    WHERE EXISTS (SELECT 1 FROM Comissao_cipa t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_comissaocipa = t.sq_comissaocipa
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_comissaocipa IS NULL OR t.sq_comissaocipa = sq_comissaocipa));
+    DELETE c FROM Candidato_cipa c
+    WHERE EXISTS (SELECT 1 FROM Comissao_cipa t WHERE c.nu_cnpj = t.nu_cnpj AND c.sq_comissaocipa = t.sq_comissaocipa
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_comissaocipa IS NULL OR t.sq_comissaocipa = sq_comissaocipa));
+    DELETE t FROM Comissao_cipa t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_comissaocipa IS NULL OR t.sq_comissaocipa = sq_comissaocipa);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Comissao_cipa$$
+CREATE PROCEDURE pc_Comissao_cipa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_comissaocipa VARCHAR(255), IN ds_anotacao VARCHAR(255), IN dt_iniciomandato VARCHAR(255), IN dt_fimmandato VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Comissao_cipa t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_comissaocipa IS NULL OR t.sq_comissaocipa = sq_comissaocipa)
+    AND (ds_anotacao IS NULL OR t.ds_anotacao = ds_anotacao)
+    AND (dt_iniciomandato IS NULL OR t.dt_iniciomandato = ix_data(dt_iniciomandato))
+    AND (dt_fimmandato IS NULL OR t.dt_fimmandato = ix_data(dt_fimmandato))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_comissaocipa, t.ds_anotacao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_comissaocipa;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Comissao_cipa_Existe$$
+CREATE FUNCTION pc_Comissao_cipa_Existe(nu_cnpj VARCHAR(255), sq_comissaocipa VARCHAR(255), ds_anotacao VARCHAR(255), dt_iniciomandato VARCHAR(255), dt_fimmandato VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Comissao_cipa t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_comissaocipa IS NULL OR t.sq_comissaocipa = sq_comissaocipa)
+      AND (ds_anotacao IS NULL OR t.ds_anotacao = ds_anotacao)
+      AND (dt_iniciomandato IS NULL OR t.dt_iniciomandato = ix_data(dt_iniciomandato))
+      AND (dt_fimmandato IS NULL OR t.dt_fimmandato = ix_data(dt_fimmandato)));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Plano_cargo$$
+CREATE PROCEDURE pi_Plano_cargo(INOUT sq_planocargo INT, IN nu_cnpj VARCHAR(20), IN cd_cargo VARCHAR(255), IN sq_nivel INT, IN tp_sexo VARCHAR(255), IN nu_idade INT, IN qt_anosservicomasculino INT, IN cd_escolaridade VARCHAR(255), IN cd_cargopara VARCHAR(255), IN sq_nivelpara INT, IN qt_anosservicofeminino INT)
+BEGIN
+  IF IFNULL(sq_planocargo, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_planocargo), 0) + 1 INTO sq_planocargo FROM Plano_cargo t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Plano_cargo (sq_planocargo, nu_cnpj, cd_cargo, sq_nivel, tp_sexo, nu_idade, qt_anosservicomasculino, cd_escolaridade, cd_cargopara, sq_nivelpara, qt_anosservicofeminino)
+  VALUES (sq_planocargo, nu_cnpj, cd_cargo, sq_nivel, tp_sexo, nu_idade, qt_anosservicomasculino, cd_escolaridade, cd_cargopara, sq_nivelpara, qt_anosservicofeminino);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Plano_cargo$$
+CREATE PROCEDURE pa_Plano_cargo(IN nu_cnpj VARCHAR(20), IN sq_planocargo INT, IN cd_cargo VARCHAR(255), IN sq_nivel INT, IN tp_sexo VARCHAR(255), IN nu_idade INT, IN qt_anosservicomasculino INT, IN cd_escolaridade VARCHAR(255), IN cd_cargopara VARCHAR(255), IN sq_nivelpara INT, IN qt_anosservicofeminino INT)
+BEGIN
+  UPDATE Plano_cargo t SET
+    t.cd_cargo = cd_cargo,
+    t.sq_nivel = sq_nivel,
+    t.tp_sexo = tp_sexo,
+    t.nu_idade = nu_idade,
+    t.qt_anosservicomasculino = qt_anosservicomasculino,
+    t.cd_escolaridade = cd_escolaridade,
+    t.cd_cargopara = cd_cargopara,
+    t.sq_nivelpara = sq_nivelpara,
+    t.qt_anosservicofeminino = qt_anosservicofeminino
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_planocargo = sq_planocargo;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Plano_cargo$$
+CREATE PROCEDURE pe_Plano_cargo(IN nu_cnpj VARCHAR(255), IN sq_planocargo VARCHAR(255), IN cd_cargo VARCHAR(255), IN sq_nivel VARCHAR(255), IN tp_sexo VARCHAR(255), IN nu_idade VARCHAR(255), IN qt_anosservicomasculino VARCHAR(255), IN cd_escolaridade VARCHAR(255), IN cd_cargopara VARCHAR(255), IN sq_nivelpara VARCHAR(255), IN qt_anosservicofeminino VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_planocargo IS NOT NULL OR cd_cargo IS NOT NULL OR sq_nivel IS NOT NULL OR tp_sexo IS NOT NULL OR nu_idade IS NOT NULL OR qt_anosservicomasculino IS NOT NULL OR cd_escolaridade IS NOT NULL OR cd_cargopara IS NOT NULL OR sq_nivelpara IS NOT NULL OR qt_anosservicofeminino IS NOT NULL THEN
+    DELETE t FROM Plano_cargo t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_planocargo IS NULL OR t.sq_planocargo = sq_planocargo)
+      AND (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
+      AND (sq_nivel IS NULL OR t.sq_nivel = sq_nivel)
+      AND (tp_sexo IS NULL OR t.tp_sexo = tp_sexo)
+      AND (nu_idade IS NULL OR t.nu_idade = nu_idade)
+      AND (qt_anosservicomasculino IS NULL OR t.qt_anosservicomasculino = qt_anosservicomasculino)
+      AND (cd_escolaridade IS NULL OR t.cd_escolaridade = cd_escolaridade)
+      AND (cd_cargopara IS NULL OR t.cd_cargopara = cd_cargopara)
+      AND (sq_nivelpara IS NULL OR t.sq_nivelpara = sq_nivelpara)
+      AND (qt_anosservicofeminino IS NULL OR t.qt_anosservicofeminino = qt_anosservicofeminino);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Plano_cargo$$
+CREATE PROCEDURE pc_Plano_cargo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_planocargo VARCHAR(255), IN cd_cargo VARCHAR(255), IN sq_nivel VARCHAR(255), IN tp_sexo VARCHAR(255), IN nu_idade VARCHAR(255), IN qt_anosservicomasculino VARCHAR(255), IN cd_escolaridade VARCHAR(255), IN cd_cargopara VARCHAR(255), IN sq_nivelpara VARCHAR(255), IN qt_anosservicofeminino VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Plano_cargo t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_planocargo IS NULL OR t.sq_planocargo = sq_planocargo)
+    AND (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
+    AND (sq_nivel IS NULL OR t.sq_nivel = sq_nivel)
+    AND (tp_sexo IS NULL OR t.tp_sexo = tp_sexo)
+    AND (nu_idade IS NULL OR t.nu_idade = nu_idade)
+    AND (qt_anosservicomasculino IS NULL OR t.qt_anosservicomasculino = qt_anosservicomasculino)
+    AND (cd_escolaridade IS NULL OR t.cd_escolaridade = cd_escolaridade)
+    AND (cd_cargopara IS NULL OR t.cd_cargopara = cd_cargopara)
+    AND (sq_nivelpara IS NULL OR t.sq_nivelpara = sq_nivelpara)
+    AND (qt_anosservicofeminino IS NULL OR t.qt_anosservicofeminino = qt_anosservicofeminino)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_planocargo, t.nu_idade) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_planocargo;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Plano_cargo_Existe$$
+CREATE FUNCTION pc_Plano_cargo_Existe(nu_cnpj VARCHAR(255), sq_planocargo VARCHAR(255), cd_cargo VARCHAR(255), sq_nivel VARCHAR(255), tp_sexo VARCHAR(255), nu_idade VARCHAR(255), qt_anosservicomasculino VARCHAR(255), cd_escolaridade VARCHAR(255), cd_cargopara VARCHAR(255), sq_nivelpara VARCHAR(255), qt_anosservicofeminino VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Plano_cargo t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_planocargo IS NULL OR t.sq_planocargo = sq_planocargo)
+      AND (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
+      AND (sq_nivel IS NULL OR t.sq_nivel = sq_nivel)
+      AND (tp_sexo IS NULL OR t.tp_sexo = tp_sexo)
+      AND (nu_idade IS NULL OR t.nu_idade = nu_idade)
+      AND (qt_anosservicomasculino IS NULL OR t.qt_anosservicomasculino = qt_anosservicomasculino)
+      AND (cd_escolaridade IS NULL OR t.cd_escolaridade = cd_escolaridade)
+      AND (cd_cargopara IS NULL OR t.cd_cargopara = cd_cargopara)
+      AND (sq_nivelpara IS NULL OR t.sq_nivelpara = sq_nivelpara)
+      AND (qt_anosservicofeminino IS NULL OR t.qt_anosservicofeminino = qt_anosservicofeminino));
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Parametros_rh$$
+CREATE PROCEDURE pa_Parametros_rh(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_databaseplanocargointegral TINYINT(1), IN ds_colunasexcecaoportal TEXT, IN fl_calcularmargempormatricula TINYINT(1), IN nu_avosparacalculomedia13 INT, IN fl_calcularmediasalariobase13 TINYINT(1), IN fl_pagaravo13pormes TINYINT(1), IN fl_exibirdatapagamentorelatorio TINYINT(1), IN fl_calcularabonoferiassobreferiaseterco TINYINT(1), IN fl_aplicarpercentualnamargem TINYINT(1), IN fl_trabalharferiasclt TINYINT(1), IN fl_pagar13commediadoseventos TINYINT(1))
+BEGIN
+  UPDATE Parametros_rh t SET
+    t.fl_databaseplanocargointegral = fl_databaseplanocargointegral,
+    t.ds_colunasexcecaoportal = ds_colunasexcecaoportal,
+    t.fl_calcularmargempormatricula = fl_calcularmargempormatricula,
+    t.nu_avosparacalculomedia13 = nu_avosparacalculomedia13,
+    t.fl_calcularmediasalariobase13 = fl_calcularmediasalariobase13,
+    t.fl_pagaravo13pormes = fl_pagaravo13pormes,
+    t.fl_exibirdatapagamentorelatorio = fl_exibirdatapagamentorelatorio,
+    t.fl_calcularabonoferiassobreferiaseterco = fl_calcularabonoferiassobreferiaseterco,
+    t.fl_aplicarpercentualnamargem = fl_aplicarpercentualnamargem,
+    t.fl_trabalharferiasclt = fl_trabalharferiasclt,
+    t.fl_pagar13commediadoseventos = fl_pagar13commediadoseventos
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+END$$
+
+
+-- Parâmetros do RH da unidade no ano (Parametros.AlterarParamentros(CADASTRO_RH))
+DROP PROCEDURE IF EXISTS pd_RH_AlterarParametros$$
+CREATE PROCEDURE pd_RH_AlterarParametros(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_mescompetencia VARCHAR(20), IN ds_regimeproprio TEXT,
+  IN fl_abonoferias TINYINT(1), IN fl_agrupareventos13 TINYINT(1), IN fl_agrupareventosparcelafinal13 TINYINT(1), IN fl_anteciparferias TINYINT(1),
+  IN fl_apenastercoferias TINYINT(1), IN fl_assinaturaprefeitorh TINYINT(1), IN fl_calcularenioafastamento TINYINT(1), IN fl_descontarfaltadsrferiado TINYINT(1),
+  IN fl_eniocargoefetivo TINYINT(1), IN fl_exibirafastamentofolha TINYINT(1), IN fl_faltadia TINYINT(1), IN fl_fecharmesrhnaoverificaatoadm TINYINT(1),
+  IN fl_feriasmesposterioraogozo TINYINT(1), IN fl_fgts TINYINT(1), IN fl_horaextrasobrerem TINYINT(1), IN fl_insalubridadesobrebase TINYINT(1),
+  IN fl_matriculaautomatica TINYINT(1), IN fl_mediaferias13seismeses TINYINT(1), IN fl_mediaprimeiraparcela13 TINYINT(1), IN fl_mescontabilferiasigualmesreferencia TINYINT(1),
+  IN fl_pagar13mesaniversario TINYINT(1), IN fl_pagar13mesestrab TINYINT(1), IN fl_pagarmediaferias13aut TINYINT(1), IN fl_pagcontribuicasindbase TINYINT(1),
+  IN fl_periculosidadesobrebase TINYINT(1), IN fl_tercoferias TINYINT(1), IN fl_tercoferiasmesdegozo TINYINT(1), IN fl_trabalhapagamentorh TINYINT(1),
+  IN nu_percprimeiraparcela13 DECIMAL(18,6), IN qt_mesesprimeiraparcela13 INT)
+BEGIN
+  UPDATE Parametros p SET
+    p.ds_regimeproprio = ds_regimeproprio, p.fl_abonoferias = fl_abonoferias, p.fl_agrupareventos13 = fl_agrupareventos13,
+    p.fl_agrupareventosparcelafinal13 = fl_agrupareventosparcelafinal13, p.fl_anteciparferias = fl_anteciparferias, p.fl_apenastercoferias = fl_apenastercoferias,
+    p.fl_assinaturaprefeitorh = fl_assinaturaprefeitorh, p.fl_calcularenioafastamento = fl_calcularenioafastamento, p.fl_descontarfaltadsrferiado = fl_descontarfaltadsrferiado,
+    p.fl_eniocargoefetivo = fl_eniocargoefetivo, p.fl_exibirafastamentofolha = fl_exibirafastamentofolha, p.fl_faltadia = fl_faltadia,
+    p.fl_fecharmesrhnaoverificaatoadm = fl_fecharmesrhnaoverificaatoadm, p.fl_feriasmesposterioraogozo = fl_feriasmesposterioraogozo, p.fl_fgts = fl_fgts,
+    p.fl_horaextrasobrerem = fl_horaextrasobrerem, p.fl_insalubridadesobrebase = fl_insalubridadesobrebase, p.fl_matriculaautomatica = fl_matriculaautomatica,
+    p.fl_mediaferias13seismeses = fl_mediaferias13seismeses, p.fl_mediaprimeiraparcela13 = fl_mediaprimeiraparcela13,
+    p.fl_mescontabilferiasigualmesreferencia = fl_mescontabilferiasigualmesreferencia, p.fl_pagar13mesaniversario = fl_pagar13mesaniversario,
+    p.fl_pagar13mesestrab = fl_pagar13mesestrab, p.fl_pagarmediaferias13aut = fl_pagarmediaferias13aut, p.fl_pagcontribuicasindbase = fl_pagcontribuicasindbase,
+    p.fl_periculosidadesobrebase = fl_periculosidadesobrebase, p.fl_tercoferias = fl_tercoferias, p.fl_tercoferiasmesdegozo = fl_tercoferiasmesdegozo,
+    p.fl_trabalhapagamentorh = fl_trabalhapagamentorh, p.nu_percprimeiraparcela13 = nu_percprimeiraparcela13, p.qt_mesesprimeiraparcela13 = qt_mesesprimeiraparcela13
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+END$$
+
+
+-- Ocorrências médicas (frmCadOcorrenciaFuncionario): a consulta com o funcionário e os municípios, e o comunicado de acidente (CAT)
+DROP PROCEDURE IF EXISTS pd_ConsMunicipio$$
+CREATE PROCEDURE pd_ConsMunicipio(IN busca VARCHAR(255), IN cd_municipio VARCHAR(60), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT m.cd_municipio, m.nm_municipio, m.dt_desativacao, m.sg_uf
+  FROM Municipio m
+  WHERE (IFNULL(cd_municipio, '') = '' OR m.cd_municipio = cd_municipio)
+    AND (IFNULL(sg_uf, '') = '' OR m.sg_uf = sg_uf)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', m.cd_municipio, m.nm_municipio) LIKE CONCAT('%', busca, '%'))
+  ORDER BY m.nm_municipio;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterOcorrenciaFuncionario$$
+CREATE PROCEDURE pd_RH_ObterOcorrenciaFuncionario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT o.sq_ocorrencia, o.nu_cnpj, o.nu_cpffunc AS nu_cpfFunc, o.nu_matricula, f.nm_funcionario AS nm_Funcionario, o.nu_cat,
+    o.tp_ocorrencia, DATE_FORMAT(o.dt_ocorrencia, '%d/%m/%Y') AS dt_ocorrencia, o.qt_horas, o.fl_afastado + 0 AS fl_afastado,
+    DATE_FORMAT(o.dt_ultimodiatrabalhado, '%d/%m/%Y') AS dt_ultimodiatrabalhado, o.tp_local, o.ds_local, o.sg_uf, o.cd_municipio, m.nm_municipio,
+    o.ds_partesatingidas AS ds_partesAtingidas, o.ds_agentecausador AS ds_agenteCausador, o.ds_situacaogeradora AS ds_situacaoGeradora,
+    o.fl_registropolicial + 0 AS fl_registroPolicial, o.fl_morte + 0 AS fl_morte,
+    o.nm_testemunha1, o.ds_enderecotestemunha1 AS ds_enderecoTestemunha1, o.ds_bairrotestemunha1 AS ds_bairroTestemunha1,
+    o.cd_municipiotestemunha1 AS cd_municipioTestemunha1, m1.nm_municipio AS nmMunicipioTestemunha1, m1.sg_uf AS sg_ufTestemunha1,
+    o.nu_ceptestemunha1 AS nu_cepTestemunha1, o.nu_telefonetestemunha1 AS nu_telefoneTestemunha1,
+    o.nm_testemunha2, o.ds_enderecotestemunha2 AS ds_enderecoTestemunha2, o.ds_bairrotestemunha2 AS ds_bairroTestemunha2,
+    o.cd_municipiotestemunha2 AS cd_municipioTestemunha2, m2.nm_municipio AS nmMunicipioTestemunha2, m2.sg_uf AS sg_ufTestemunha2,
+    o.nu_ceptestemunha2 AS nu_cepTestemunha2, o.nu_telefonetestemunha2 AS nu_telefoneTestemunha2,
+    o.nm_unidadeatendimento AS nm_unidadeAtendimento, DATE_FORMAT(o.dt_atendimento, '%d/%m/%Y') AS dt_atendimento,
+    o.fl_internacao + 0 AS fl_internacao, o.ds_duracaotratamento AS ds_duracaoTratamento, o.fl_afastamento + 0 AS fl_afastamento,
+    o.ds_lesao, o.ds_diagnostico, o.nu_cid, o.ds_observacao
+  FROM Ocorrencia_funcionario o
+  LEFT JOIN Funcionario f ON f.nu_cnpj = o.nu_cnpj AND f.nu_cpffunc = o.nu_cpffunc AND f.nu_matricula = o.nu_matricula
+  LEFT JOIN Municipio m ON m.cd_municipio = o.cd_municipio
+  LEFT JOIN Municipio m1 ON m1.cd_municipio = o.cd_municipiotestemunha1
+  LEFT JOIN Municipio m2 ON m2.cd_municipio = o.cd_municipiotestemunha2
+  WHERE o.nu_cnpj = nu_cnpj
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', o.sq_ocorrencia, o.nu_cat, o.nu_cpffunc, o.nu_matricula, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY o.dt_ocorrencia DESC, o.sq_ocorrencia DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_RelComunicadoAcidente$$
+CREATE PROCEDURE pd_RH_RelComunicadoAcidente(IN nu_cnpj VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN sq_ocorrencia INT)
+BEGIN
+  SELECT o.sq_ocorrencia, o.nu_cat, o.nu_cpffunc, o.nu_matricula, f.nm_funcionario, c.nm_cargo,
+    CASE o.tp_ocorrencia WHEN '1' THEN 'Típico' WHEN '2' THEN 'Doença ocupacional' WHEN '3' THEN 'Trajeto' ELSE '' END AS ds_tipoocorrencia,
+    DATE_FORMAT(o.dt_ocorrencia, '%d/%m/%Y') AS dt_ocorrencia, o.qt_horas,
+    IF(o.fl_afastado, 'SIM', 'NÃO') AS ds_afastado, DATE_FORMAT(o.dt_ultimodiatrabalhado, '%d/%m/%Y') AS dt_ultimodiatrabalhado,
+    o.ds_local, m.nm_municipio, o.sg_uf, o.ds_partesatingidas, o.ds_agentecausador, o.ds_situacaogeradora,
+    IF(o.fl_registropolicial, 'SIM', 'NÃO') AS ds_registropolicial, IF(o.fl_morte, 'SIM', 'NÃO') AS ds_morte,
+    o.nm_testemunha1, o.ds_enderecotestemunha1, o.nu_telefonetestemunha1, o.nm_testemunha2, o.ds_enderecotestemunha2, o.nu_telefonetestemunha2,
+    o.nm_unidadeatendimento, DATE_FORMAT(o.dt_atendimento, '%d/%m/%Y') AS dt_atendimento, IF(o.fl_internacao, 'SIM', 'NÃO') AS ds_internacao,
+    o.ds_duracaotratamento, IF(o.fl_afastamento, 'SIM', 'NÃO') AS ds_afastamento, o.ds_lesao, o.ds_diagnostico, o.nu_cid, o.ds_observacao
+  FROM Ocorrencia_funcionario o
+  LEFT JOIN Funcionario f ON f.nu_cnpj = o.nu_cnpj AND f.nu_cpffunc = o.nu_cpffunc AND f.nu_matricula = o.nu_matricula
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Municipio m ON m.cd_municipio = o.cd_municipio
+  WHERE o.nu_cnpj = nu_cnpj AND o.nu_cpffunc = nu_cpfFunc AND o.nu_matricula = nu_matricula AND o.sq_ocorrencia = sq_ocorrencia;
+END$$
+
+-- Candidatos do concurso (frmCadCandidatos, Candidato)
+DROP PROCEDURE IF EXISTS pi_Candidato$$
+CREATE PROCEDURE pi_Candidato(INOUT sq_candidato INT, IN nu_cnpj VARCHAR(20), IN nu_cpf VARCHAR(20), IN nu_inscricao VARCHAR(255), IN nm_candidato VARCHAR(255), IN gd_foto VARCHAR(255), IN dt_nascimento DATETIME, IN tp_sexo VARCHAR(255), IN nu_rg VARCHAR(255), IN sg_orgexped VARCHAR(20), IN dt_emissaorg DATETIME, IN tp_estadocivil VARCHAR(255), IN nu_titulo VARCHAR(255), IN cd_zona VARCHAR(255), IN cd_secao VARCHAR(255), IN nm_pai VARCHAR(255), IN nm_mae VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_celular VARCHAR(255), IN ds_email TEXT, IN tp_racacor VARCHAR(255), IN tp_deficiencia VARCHAR(255), IN sg_uf VARCHAR(20), IN nu_cep VARCHAR(255), IN ds_endereco TEXT, IN nu_endereco VARCHAR(255), IN ds_complemento TEXT, IN cd_municipio VARCHAR(255), IN sg_ufnascimento VARCHAR(20), IN cd_municipionascimento VARCHAR(255), IN nm_bairro VARCHAR(255), IN fl_brasileiro TINYINT(1), IN cd_escolaridade VARCHAR(255), IN sq_religiao INT, IN dt_inscricao DATETIME)
+BEGIN
+  IF IFNULL(sq_candidato, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_candidato), 0) + 1 INTO sq_candidato FROM Candidato t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Candidato (sq_candidato, nu_cnpj, nu_cpf, nu_inscricao, nm_candidato, gd_foto, dt_nascimento, tp_sexo, nu_rg, sg_orgexped, dt_emissaorg, tp_estadocivil, nu_titulo, cd_zona, cd_secao, nm_pai, nm_mae, nu_telefone, nu_celular, ds_email, tp_racacor, tp_deficiencia, sg_uf, nu_cep, ds_endereco, nu_endereco, ds_complemento, cd_municipio, sg_ufnascimento, cd_municipionascimento, nm_bairro, fl_brasileiro, cd_escolaridade, sq_religiao, dt_inscricao)
+  VALUES (sq_candidato, nu_cnpj, nu_cpf, nu_inscricao, nm_candidato, gd_foto, dt_nascimento, tp_sexo, nu_rg, sg_orgexped, dt_emissaorg, tp_estadocivil, nu_titulo, cd_zona, cd_secao, nm_pai, nm_mae, nu_telefone, nu_celular, ds_email, tp_racacor, tp_deficiencia, sg_uf, nu_cep, ds_endereco, nu_endereco, ds_complemento, cd_municipio, sg_ufnascimento, cd_municipionascimento, nm_bairro, fl_brasileiro, cd_escolaridade, sq_religiao, dt_inscricao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Candidato$$
+CREATE PROCEDURE pa_Candidato(IN sq_candidato INT, IN nu_cnpj VARCHAR(20), IN nu_cpf VARCHAR(20), IN nu_inscricao VARCHAR(255), IN nm_candidato VARCHAR(255), IN gd_foto VARCHAR(255), IN dt_nascimento DATETIME, IN tp_sexo VARCHAR(255), IN nu_rg VARCHAR(255), IN sg_orgexped VARCHAR(20), IN dt_emissaorg DATETIME, IN tp_estadocivil VARCHAR(255), IN nu_titulo VARCHAR(255), IN cd_zona VARCHAR(255), IN cd_secao VARCHAR(255), IN nm_pai VARCHAR(255), IN nm_mae VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_celular VARCHAR(255), IN ds_email TEXT, IN tp_racacor VARCHAR(255), IN tp_deficiencia VARCHAR(255), IN sg_uf VARCHAR(20), IN nu_cep VARCHAR(255), IN ds_endereco TEXT, IN nu_endereco VARCHAR(255), IN ds_complemento TEXT, IN cd_municipio VARCHAR(255), IN sg_ufnascimento VARCHAR(20), IN cd_municipionascimento VARCHAR(255), IN nm_bairro VARCHAR(255), IN fl_brasileiro TINYINT(1), IN cd_escolaridade VARCHAR(255), IN sq_religiao INT, IN dt_inscricao DATETIME)
+BEGIN
+  UPDATE Candidato t SET
+    t.nu_inscricao = nu_inscricao,
+    t.nm_candidato = nm_candidato,
+    t.gd_foto = gd_foto,
+    t.dt_nascimento = dt_nascimento,
+    t.tp_sexo = tp_sexo,
+    t.nu_rg = nu_rg,
+    t.sg_orgexped = sg_orgexped,
+    t.dt_emissaorg = dt_emissaorg,
+    t.tp_estadocivil = tp_estadocivil,
+    t.nu_titulo = nu_titulo,
+    t.cd_zona = cd_zona,
+    t.cd_secao = cd_secao,
+    t.nm_pai = nm_pai,
+    t.nm_mae = nm_mae,
+    t.nu_telefone = nu_telefone,
+    t.nu_celular = nu_celular,
+    t.ds_email = ds_email,
+    t.tp_racacor = tp_racacor,
+    t.tp_deficiencia = tp_deficiencia,
+    t.sg_uf = sg_uf,
+    t.nu_cep = nu_cep,
+    t.ds_endereco = ds_endereco,
+    t.nu_endereco = nu_endereco,
+    t.ds_complemento = ds_complemento,
+    t.cd_municipio = cd_municipio,
+    t.sg_ufnascimento = sg_ufnascimento,
+    t.cd_municipionascimento = cd_municipionascimento,
+    t.nm_bairro = nm_bairro,
+    t.fl_brasileiro = fl_brasileiro,
+    t.cd_escolaridade = cd_escolaridade,
+    t.sq_religiao = sq_religiao,
+    t.dt_inscricao = dt_inscricao
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpf = nu_cpf AND t.sq_candidato = sq_candidato;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Candidato$$
+CREATE PROCEDURE pe_Candidato(IN nu_cnpj VARCHAR(20), IN nu_cpf VARCHAR(20), IN sq_candidato INT)
+BEGIN
+  DELETE c FROM Candidato_certificacao c WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpf = nu_cpf AND c.sq_candidato = sq_candidato;
+  DELETE c FROM Candidato_curso c WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpf = nu_cpf AND c.sq_candidato = sq_candidato;
+  DELETE c FROM Candidato_experiencia c WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpf = nu_cpf AND c.sq_candidato = sq_candidato;
+  DELETE c FROM Candidato_idioma c WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpf = nu_cpf AND c.sq_candidato = sq_candidato;
+  DELETE t FROM Candidato t WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpf = nu_cpf AND t.sq_candidato = sq_candidato;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Candidato$$
+CREATE PROCEDURE pc_Candidato(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cpf VARCHAR(255), IN sq_candidato VARCHAR(255), IN nu_inscricao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Candidato t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_cpf IS NULL OR t.nu_cpf = nu_cpf)
+    AND (sq_candidato IS NULL OR t.sq_candidato = sq_candidato)
+    AND (nu_inscricao IS NULL OR t.nu_inscricao = nu_inscricao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_inscricao, t.nu_cpf, t.nm_candidato) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nm_candidato;
+END$$
+
+
+-- Programa de prevenção de riscos ambientais (frmCadPlanoPrevencao, PlanoPrevencao): o plano, as análises de risco por setor e as ações
+-- (as linhas das listas chegam com todas as colunas da tela: o número e os nomes de setor e cargo são recebidos e não gravados)
+DROP PROCEDURE IF EXISTS pi_Plano_prevencao$$
+CREATE PROCEDURE pi_Plano_prevencao(INOUT sq_planoprevencao INT, IN nu_cnpj VARCHAR(20), IN ds_laudotecnico TEXT, IN ds_objetivo TEXT, IN ds_observacao TEXT, IN ds_preliminar TEXT, IN dt_inicio DATETIME, IN dt_termino DATETIME)
+BEGIN
+  IF IFNULL(sq_planoprevencao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_planoprevencao), 0) + 1 INTO sq_planoprevencao FROM Plano_prevencao t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Plano_prevencao (nu_cnpj, sq_planoprevencao, ds_laudotecnico, ds_objetivo, ds_observacao, ds_preliminar, dt_inicio, dt_termino)
+  VALUES (nu_cnpj, sq_planoprevencao, ds_laudotecnico, ds_objetivo, ds_observacao, ds_preliminar, dt_inicio, dt_termino);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Plano_prevencao$$
+CREATE PROCEDURE pa_Plano_prevencao(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT, IN ds_laudotecnico TEXT, IN ds_objetivo TEXT, IN ds_observacao TEXT, IN ds_preliminar TEXT, IN dt_inicio DATETIME, IN dt_termino DATETIME)
+BEGIN
+  UPDATE Plano_prevencao t SET
+    t.ds_laudotecnico = ds_laudotecnico,
+    t.ds_objetivo = ds_objetivo,
+    t.ds_observacao = ds_observacao,
+    t.ds_preliminar = ds_preliminar,
+    t.dt_inicio = dt_inicio,
+    t.dt_termino = dt_termino
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_planoprevencao = sq_planoprevencao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Plano_prevencao$$
+CREATE PROCEDURE pe_Plano_prevencao(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT)
+BEGIN
+  DELETE a FROM Analise_risco a WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao;
+  DELETE a FROM Acao_planoprevencao a WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao;
+  DELETE t FROM Plano_prevencao t WHERE t.nu_cnpj = nu_cnpj AND t.sq_planoprevencao = sq_planoprevencao;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Plano_prevencao$$
+CREATE PROCEDURE pc_Plano_prevencao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_planoprevencao VARCHAR(255))
+BEGIN
+  SELECT t.nu_cnpj, t.sq_planoprevencao AS sq_planoPrevencao, t.ds_preliminar, t.ds_laudotecnico AS ds_laudoTecnico, t.ds_objetivo, t.ds_observacao,
+    DATE_FORMAT(t.dt_inicio, '%d/%m/%Y') AS dt_inicio, DATE_FORMAT(t.dt_termino, '%d/%m/%Y') AS dt_termino
+  FROM Plano_prevencao t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_planoprevencao IS NULL OR t.sq_planoprevencao = sq_planoprevencao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_planoprevencao, t.ds_objetivo, t.ds_preliminar) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_planoprevencao;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_plano_prevencao_analise_risco$$
+CREATE PROCEDURE pi_plano_prevencao_analise_risco(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT, IN sq_analiserisco INT, IN sq_setor VARCHAR(20), IN nm_setor VARCHAR(255), IN ds_analise TEXT)
+BEGIN
+  INSERT INTO Analise_risco (nu_cnpj, sq_planoprevencao, sq_analiserisco, sq_setor, ds_analise)
+  SELECT nu_cnpj, sq_planoprevencao, IFNULL(MAX(a.sq_analiserisco), 0) + 1, NULLIF(sq_setor, ''), ds_analise
+  FROM Analise_risco a WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_plano_prevencao_analise_risco$$
+CREATE PROCEDURE pe_plano_prevencao_analise_risco(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT)
+BEGIN
+  DELETE a FROM Analise_risco a WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_plano_prevencao_acao_planoprevencao$$
+CREATE PROCEDURE pi_plano_prevencao_acao_planoprevencao(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT, IN sq_acaoplanoprevencao INT, IN ds_acao TEXT, IN ds_material TEXT, IN dt_previsao VARCHAR(30), IN dt_realizacao VARCHAR(30), IN sq_setor VARCHAR(20), IN nm_setor VARCHAR(255), IN cd_cargo VARCHAR(60), IN nm_cargo VARCHAR(255))
+BEGIN
+  INSERT INTO Acao_planoprevencao (nu_cnpj, sq_planoprevencao, sq_acaoplanoprevencao, ds_acao, ds_material, dt_previsao, dt_realizacao, sq_setor, cd_cargo)
+  SELECT nu_cnpj, sq_planoprevencao, IFNULL(MAX(a.sq_acaoplanoprevencao), 0) + 1, ds_acao, ds_material, ix_data(dt_previsao), ix_data(REPLACE(dt_realizacao, ' ', '')),
+    NULLIF(sq_setor, ''), NULLIF(cd_cargo, '')
+  FROM Acao_planoprevencao a WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_plano_prevencao_acao_planoprevencao$$
+CREATE PROCEDURE pe_plano_prevencao_acao_planoprevencao(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT)
+BEGIN
+  DELETE a FROM Acao_planoprevencao a WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterAnaliseRiscoCompleto$$
+CREATE PROCEDURE pd_RH_ObterAnaliseRiscoCompleto(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT)
+BEGIN
+  SELECT a.sq_analiserisco AS sq_analiseRisco, CAST(a.sq_setor AS CHAR) AS sq_setor, s.nm_setor, a.ds_analise
+  FROM Analise_risco a
+  LEFT JOIN Setor s ON s.nu_cnpj = a.nu_cnpj AND s.sq_setor = a.sq_setor
+  WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao
+  ORDER BY a.sq_analiserisco;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterAcaoPlanoPrevencaoCompleto$$
+CREATE PROCEDURE pd_RH_ObterAcaoPlanoPrevencaoCompleto(IN nu_cnpj VARCHAR(20), IN sq_planoprevencao INT)
+BEGIN
+  SELECT a.sq_acaoplanoprevencao AS sq_acaoPlanoPrevencao, a.ds_acao, a.ds_material,
+    DATE_FORMAT(a.dt_previsao, '%d/%m/%Y') AS dt_previsao, IFNULL(DATE_FORMAT(a.dt_realizacao, '%d/%m/%Y'), '') AS dt_realizacao,
+    CAST(a.sq_setor AS CHAR) AS sq_setor, s.nm_setor, a.cd_cargo, c.nm_cargo
+  FROM Acao_planoprevencao a
+  LEFT JOIN Setor s ON s.nu_cnpj = a.nu_cnpj AND s.sq_setor = a.sq_setor
+  LEFT JOIN Cargo c ON c.nu_cnpj = a.nu_cnpj AND c.cd_cargo = a.cd_cargo
+  WHERE a.nu_cnpj = nu_cnpj AND a.sq_planoprevencao = sq_planoprevencao
+  ORDER BY a.sq_acaoplanoprevencao;
+END$$
+
+-- O PPRA impresso (relPlanoPrevencaoAcidente com PlanoPrevencaoAnaliseRisco e PlanoPrevencaoAcao)
+DROP PROCEDURE IF EXISTS pd_RH_RelPlanoPrevencao$$
+CREATE PROCEDURE pd_RH_RelPlanoPrevencao(IN nu_cnpj VARCHAR(20), IN sq_planoPrevencao INT)
+BEGIN
+  SELECT t.sq_planoprevencao, t.ds_preliminar, t.ds_laudotecnico, t.ds_objetivo, t.ds_observacao,
+    DATE_FORMAT(t.dt_inicio, '%d/%m/%Y') AS dt_inicio, DATE_FORMAT(t.dt_termino, '%d/%m/%Y') AS dt_termino
+  FROM Plano_prevencao t
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_planoprevencao = sq_planoPrevencao;
+END$$
+
+-- Regime próprio de previdência (frmCadRpps, Rpps): um regime com o evento e as contribuições patronal, suplementar e administrativa,
+-- e as faixas de alíquota, gravadas por mês de referência
+DROP PROCEDURE IF EXISTS pd_InserirRpps$$
+CREATE PROCEDURE pd_InserirRpps(IN nu_cnpj VARCHAR(20), IN nu_percrpps DECIMAL(18,6), IN dt_anomes VARCHAR(20), IN vl_faixainicial DECIMAL(18,2), IN vl_faixafinal DECIMAL(18,2), IN vl_base DECIMAL(18,2), IN nu_perccontribuicao DECIMAL(18,6), IN nu_percsuplementar DECIMAL(18,6), IN nu_percadministrativa DECIMAL(18,6), INOUT sq_regime INT, IN ds_regime TEXT, IN sq_evento INT, IN vl_isento DECIMAL(18,2))
+BEGIN
+  IF IFNULL(sq_regime, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_regime), 0) + 1 INTO sq_regime FROM Rpps t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Rpps (nu_cnpj, nu_percrpps, dt_anomes, vl_faixainicial, vl_faixafinal, vl_base, nu_perccontribuicao, sq_regime, ds_regime, sq_evento, nu_percsuplementar, nu_percadministrativa, vl_isento)
+  VALUES (nu_cnpj, nu_percrpps, dt_anomes, vl_faixainicial, vl_faixafinal, vl_base, nu_perccontribuicao, sq_regime, ds_regime, sq_evento, nu_percsuplementar, nu_percadministrativa, vl_isento);
+END$$
+
+-- Os regimes do mês de referência (o último mês gravado até ele), um por regime, com o evento
+DROP PROCEDURE IF EXISTS pd_ConsRpps$$
+CREATE PROCEDURE pd_ConsRpps(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT r.sq_regime, MAX(r.ds_regime) AS ds_regime, MAX(r.sq_evento) AS sq_evento, MAX(e.nm_evento) AS nm_evento,
+    MAX(r.nu_perccontribuicao) AS nu_percContribuicao, MAX(r.nu_percsuplementar) AS nu_percSuplementar,
+    MAX(r.nu_percadministrativa) AS nu_percAdministrativa, r.dt_anomes
+  FROM Rpps r
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = r.nu_cnpj AND e.sq_evento = r.sq_evento
+  WHERE r.nu_cnpj = nu_cnpj
+    AND r.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Rpps x WHERE x.nu_cnpj = r.nu_cnpj AND x.sq_regime = r.sq_regime
+                       AND (IFNULL(dt_anoMes, '') = '' OR x.dt_anomes <= dt_anoMes))
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', r.sq_regime, r.ds_regime, e.nm_evento) LIKE CONCAT('%', busca, '%'))
+  GROUP BY r.sq_regime, r.dt_anomes
+  ORDER BY r.sq_regime;
+END$$
+
+-- As faixas do regime no mês de referência (as do último mês gravado até ele)
+DROP PROCEDURE IF EXISTS pd_ConsRppsFaixas$$
+CREATE PROCEDURE pd_ConsRppsFaixas(IN nu_cnpj VARCHAR(20), IN dt_anomes VARCHAR(20), IN sq_regime INT)
+BEGIN
+  SELECT r.nu_percrpps, r.vl_base, r.vl_faixainicial, r.vl_faixafinal, r.vl_isento
+  FROM Rpps r
+  WHERE r.nu_cnpj = nu_cnpj AND r.sq_regime = sq_regime
+    AND r.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Rpps x WHERE x.nu_cnpj = nu_cnpj AND x.sq_regime = sq_regime AND x.dt_anomes <= dt_anomes)
+  ORDER BY r.vl_faixainicial;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ExcluirRpps$$
+CREATE PROCEDURE pd_RH_ExcluirRpps(IN nu_cnpj VARCHAR(20), IN dt_anomes VARCHAR(20), IN sq_regime INT)
+BEGIN
+  DELETE r FROM Rpps r WHERE r.nu_cnpj = nu_cnpj AND r.dt_anomes = dt_anomes AND r.sq_regime = sq_regime;
+END$$
+
+-- Quantas vezes o evento já entrou em folha de mês anterior ao de referência (folha fechada)
+DROP PROCEDURE IF EXISTS pd_ConsVinculosEventosAnteriores$$
+CREATE PROCEDURE pd_ConsVinculosEventosAnteriores(IN nu_cnpj VARCHAR(20), IN dt_anoMes VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_evento VARCHAR(20))
+BEGIN
+  SELECT COUNT(*) AS qt_vinculos
+  FROM Item_folha i
+  JOIN Folha f ON f.nu_cnpj = i.nu_cnpj AND f.dt_ano = i.dt_ano AND f.nu_cpffunc = i.nu_cpffunc AND f.nu_matricula = i.nu_matricula AND f.sq_lancamento = i.sq_lancamento
+  WHERE i.nu_cnpj = nu_cnpj AND i.sq_evento = sq_evento AND IFNULL(sq_evento, '') <> '' AND f.dt_anomes < dt_anoMes;
+END$$
+
+-- Eventos especiais de ÊNIO (frmCadEnio, Enio): o evento com o percentual, os limites e os eventos sobre os quais incide
+DROP PROCEDURE IF EXISTS pd_ConsEnio$$
+CREATE PROCEDURE pd_ConsEnio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_evento VARCHAR(20))
+BEGIN
+  SELECT n.nu_cnpj, n.sq_evento, e.nm_evento AS nm_enio, n.nu_percenio AS nu_percEnio, n.vl_maxenio AS vl_maxEnio, n.qt_maxenio AS qt_maxEnio,
+    n.nu_anoajuste AS nu_anoAjuste, n.qt_anosminimo AS qt_anosMinimo, n.qt_carencia, DATE_FORMAT(n.dt_lancamento, '%d/%m/%Y') AS dt_lancamento,
+    DATE_FORMAT(n.dt_fim, '%d/%m/%Y') AS dt_fim, n.fl_ignorardatacontribuicao AS fl_ignorarDataContribuicao
+  FROM Enio n
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = n.nu_cnpj AND e.sq_evento = n.sq_evento
+  WHERE n.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_evento, '') = '' OR n.sq_evento = sq_evento)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', n.sq_evento, e.nm_evento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY n.sq_evento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Enio_Enio_evento_financeiro$$
+CREATE PROCEDURE pd_Enio_Enio_evento_financeiro(IN nu_cnpj VARCHAR(20), IN sq_evento INT)
+BEGIN
+  SELECT x.nu_cnpj, x.sq_eventofinanceiro, e.nm_evento, x.dt_desativacao, x.sq_evento
+  FROM Enio_evento_financeiro x
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = x.nu_cnpj AND e.sq_evento = x.sq_eventofinanceiro
+  WHERE x.nu_cnpj = nu_cnpj AND x.sq_evento = sq_evento
+  ORDER BY x.sq_eventofinanceiro;
 END$$
 
 DELIMITER ;

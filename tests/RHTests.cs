@@ -409,16 +409,16 @@ namespace Contabilis.Tests
             }
         }
 
-        private const string CPF_FUNCIONARIO = "52998224725";
+        private const string CPF_FUNCIONARIO = "86288366757";
 
         /// <summary>
-        /// Um funcionário ativo da unidade (matrícula 1001), no cargo 9101 de 220 horas.
+        /// Um funcionário ativo e na folha da unidade (matrícula 1001), no cargo 9101 de 220 horas.
         /// </summary>
         private static void CriarFuncionario()
         {
             Executar("DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FUNCIONARIO + "'");
             Executar("INSERT IGNORE INTO Cargo (nu_cnpj, cd_cargo, nm_cargo, qt_horasmensal, qt_horasdia, fl_escala, sg_uf) VALUES ('" + CNPJ + "', '9101', 'Auxiliar administrativo', 220, 8, 0, 'SE')");
-            Executar("INSERT INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, ds_apelido, dt_admissao, cd_cargo, sq_nivel) VALUES ('" + CNPJ + "', '" + CPF_FUNCIONARIO + "', '1001', 'Maria da Silva', 'Maria', '2020-03-02', '9101', 1)");
+            Executar("INSERT INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, ds_apelido, dt_admissao, cd_cargo, sq_nivel, fl_situacao, fl_folha) VALUES ('" + CNPJ + "', '" + CPF_FUNCIONARIO + "', '1001', 'Maria da Silva', 'Maria', '2020-03-02', '9101', 1, 1, 1)");
         }
 
         /// <summary>
@@ -427,7 +427,7 @@ namespace Contabilis.Tests
         private static void EscolherFuncionario(Form tela)
         {
             _ixvivex.Tauro.Components.DataList dlFuncionario = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlFuncionario");
-            dlFuncionario.SelectedValue = "529.982.247-25";
+            dlFuncionario.SelectedValue = "862.883.667-57";
             dlFuncionario.AfterSelect();
             Processar(50);
         }
@@ -521,6 +521,262 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// RH-17: a ocorrência (acidente de trabalho) do funcionário, impressa no comunicado (relComunicadoAcidente) ao gravar
+        /// e achada de novo pela consulta com o tipo, a data e a CAT.
+        /// </summary>
+        [Fact]
+        public void OcorrenciaMedica_GravaImprimeEConsulta()
+        {
+            CriarFuncionario();
+            Executar("DELETE FROM Ocorrencia_funcionario WHERE nu_cnpj = '" + CNPJ + "'");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadOcorrenciaFuncionario tela = Abrir(principal, new frmCadOcorrenciaFuncionario());
+                Clicar(tela, "btnIncluir");
+                EscolherFuncionario(tela);
+                Assert.Equal("1001", Controle<MaskedTextBox>(tela, "mskMatricula").Text);
+                Controle<MaskedTextBox>(tela, "txtNumCat").Text = "15";
+                Controle<ComboBox>(tela, "cbbTipoOcorrencia").SelectedIndex = 1;
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDtAcidente").Text = "05/05/2025";
+                Controle<TextBox>(tela, "txtQtHoras").Text = "3";
+                Controle<TextBox>(tela, "txtLesao").Text = "Corte na mão";
+                // gravada a ocorrência, o comunicado de acidente é impresso
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 2 && avisos[1].Contains("Comunicado de Acidente"), string.Join(" | ", avisos));
+                Assert.Equal("1", Consultar("SELECT tp_ocorrencia FROM Ocorrencia_funcionario WHERE nu_cnpj = '" + CNPJ + "' AND nu_cat = 15").Rows[0][0]);
+                string pagina = TextoImpresso();
+                Assert.Contains("Funcionário: Maria da Silva", pagina);
+                Assert.Contains("Acidente: Típico   em 05/05/2025", pagina);
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Maria";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "nu_matricula", "1001");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("15", Controle<MaskedTextBox>(tela, "txtNumCat").Text.Trim());
+                Assert.Equal(1, Controle<ComboBox>(tela, "cbbTipoOcorrencia").SelectedIndex);
+                Assert.Equal("05/05/2025", Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDtAcidente").Text);
+                Assert.Equal("Corte na mão", Controle<TextBox>(tela, "txtLesao").Text);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-23: o candidato inscrito no concurso, achado de novo pela consulta com o estado civil e a escolaridade; alterado e excluído.
+        /// </summary>
+        [Fact]
+        public void Candidato_InscreveAlteraEExclui()
+        {
+            Executar("DELETE FROM Candidato WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("INSERT IGNORE INTO Escolaridade (cd_escolaridade, nm_escolaridade) VALUES ('07', 'Médio completo')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadCandidatos tela = Abrir(principal, new frmCadCandidatos());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtInscricao").Text = "2025-0042";
+                Controle<MaskedTextBox>(tela, "mskCpf").Text = "52998224725";
+                Controle<TextBox>(tela, "txtNome").Text = "João Pereira";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDataNascimento").Text = "14/07/1995";
+                Controle<ComboBox>(tela, "cbbEstadoCivil").Text = "Casado";
+                Controle<ComboBox>(tela, "cbbEscolaridade").SelectedValue = "07";
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+                DataRow gravado = Consultar("SELECT * FROM Candidato WHERE nu_cnpj = '" + CNPJ + "'").Rows[0];
+                Assert.Equal("JOÃO PEREIRA", gravado["nm_candidato"]);
+                Assert.Equal("C", gravado["tp_estadocivil"]);
+                Assert.Equal("07", gravado["cd_escolaridade"]);
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "2025-0042";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "nu_cpf", "52998224725");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("Casado", Controle<ComboBox>(tela, "cbbEstadoCivil").Text);
+                Assert.Equal("14/07/1995", Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDataNascimento").Text);
+                Assert.Equal("07", Controle<ComboBox>(tela, "cbbEscolaridade").SelectedValue);
+                Controle<TextBox>(tela, "txtNomeMae").Text = "Ana Pereira";
+                Responder(() => Clicar(tela, "btnGravar"));
+                Assert.Equal("ANA PEREIRA", Consultar("SELECT nm_mae FROM Candidato WHERE nu_cnpj = '" + CNPJ + "'").Rows[0][0]);
+
+                Clicar(tela, "btnConsultar");
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "nu_cpf", "52998224725");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Responder(() => Clicar(tela, "btnExcluir"));
+                Assert.Equal(0, Consultar("SELECT * FROM Candidato WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-26: o PPRA com a análise de risco do setor e a ação prevista, impresso ao gravar (relPlanoPrevencaoAcidente com as
+        /// análises e as ações) e achado de novo pela consulta com as duas listas.
+        /// </summary>
+        [Fact]
+        public void PlanoPrevencao_GravaImprimeEConsulta()
+        {
+            Executar("DELETE FROM Plano_prevencao WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Analise_risco WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Acao_planoprevencao WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("INSERT IGNORE INTO Setor (sq_setor, nu_cnpj, nm_setor) VALUES (71, '" + CNPJ + "', 'Almoxarifado central')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadPlanoPrevencao tela = Abrir(principal, new frmCadPlanoPrevencao());
+                Clicar(tela, "btnIncluir");
+                Processar(200);
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskInicio").Text = "01/03/2025";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskTermino").Text = "28/02/2026";
+                Controle<TextBox>(tela, "txtObjetivo").Text = "Prevenir a perda auditiva";
+                _ixvivex.Tauro.Components.DataList dlSetorAnalise = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlSetorAnalise");
+                dlSetorAnalise.SelectedValue = "71";
+                dlSetorAnalise.AfterSelect();
+                Assert.Equal("Almoxarifado central", dlSetorAnalise.SelectedText);
+                Controle<TextBox>(tela, "txtDescRisco").Text = "Ruído acima de 85 dB";
+                Controle<Button>(tela, "btnAdicionar").PerformClick();
+                TabPage tabAcao = Controle<TabPage>(tela, "tabAcao");
+                ((System.Windows.Forms.TabControl)tabAcao.Parent).SelectedTab = tabAcao;
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDtPrevisao").Text = "15/04/2025";
+                Controle<TextBox>(tela, "txtAcao").Text = "Protetor auricular";
+                Controle<TextBox>(tela, "txtMaterial").Text = "Plug de silicone";
+                Controle<Button>(tela, "btnAdicionarAtividade").PerformClick();
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridAtividades").Rows.Count);
+                // gravado o plano, o PPRA é impresso
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 2 && avisos[1].Contains("Programa de Prevenção"), string.Join(" | ", avisos));
+                Assert.Equal(new DateTime(2025, 4, 15), Convert.ToDateTime(Consultar("SELECT dt_previsao FROM Acao_planoprevencao WHERE nu_cnpj = '" + CNPJ + "'").Rows[0][0]));
+                string pagina = TextoImpresso();
+                Assert.Contains("vigência de 01/03/2025 a 28/02/2026", pagina);
+                Assert.Contains("Risco no setor Almoxarifado central: Ruído acima de 85 dB", pagina);
+                Assert.Contains("Ação: Protetor auricular", pagina);
+
+                Clicar(tela, "btnConsultar");
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "ds_objetivo", "Prevenir a perda auditiva");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Processar(500);
+                Assert.Equal("01/03/2025", Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskInicio").Text);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItem").Rows.Count);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridAtividades").Rows.Count);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-20: o regime próprio com o evento de desconto, as contribuições e uma faixa de alíquota, gravado no mês de referência
+        /// e achado de novo pela consulta com a faixa.
+        /// </summary>
+        [Fact]
+        public void Rpps_ComFaixaDeAliquota()
+        {
+            Executar("DELETE FROM Rpps WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("INSERT IGNORE INTO Evento_financeiro (sq_evento, nu_cnpj, nm_evento, tp_evento) VALUES (9501, '" + CNPJ + "', 'Contribuição ao instituto', 'D')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadRpps tela = Abrir(principal, new frmCadRpps());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtDescRegime").Text = "Instituto de Previdência";
+                _ixvivex.Tauro.Components.DataList dlEvento = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEvento");
+                dlEvento.SelectedValue = "9501";
+                dlEvento.AfterSelect();
+                Assert.Equal("Contribuição ao instituto", dlEvento.SelectedText);
+                Controle<NumericUpDown>(tela, "nudPercContribuicaoPatronal").Value = 22;
+                Controle<NumericUpDown>(tela, "nudPercContribuicaoSuplementar").Value = 3;
+                Controle<NumericUpDown>(tela, "nudPercContribuicaoAdmin").Value = 2;
+                Controle<NumericUpDown>(tela, "nudPercRpps").Value = 14;
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtValorBase").Text = "0,00";
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtValorFaixaInicial").Text = "0,00";
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtValorFaixaFinal").Text = "8.157,41";
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtValorIsento").Text = "0,00";
+                Controle<Button>(tela, "btnAdicionar").PerformClick();
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvFaixas").Rows.Count);
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+                DataRow faixa = Consultar("SELECT * FROM Rpps WHERE nu_cnpj = '" + CNPJ + "'").Rows[0];
+                Assert.Equal(14m, Convert.ToDecimal(faixa["nu_percrpps"]));
+                Assert.Equal(8157.41m, Convert.ToDecimal(faixa["vl_faixafinal"]));
+                Assert.Equal(22m, Convert.ToDecimal(faixa["nu_perccontribuicao"]));
+                Assert.Equal(9501, Convert.ToInt32(faixa["sq_evento"]));
+
+                Clicar(tela, "btnConsultar");
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "ds_regime", "Instituto de Previdência");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Processar(500);
+                Assert.Equal(22m, Controle<NumericUpDown>(tela, "nudPercContribuicaoPatronal").Value);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvFaixas").Rows.Count);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-12: o ÊNIO sobre o evento, com o percentual, os limites e o evento sobre o qual incide; o evento fica protegido e o
+        /// ÊNIO é achado de novo pela consulta com a lista de eventos.
+        /// </summary>
+        [Fact]
+        public void Enio_ComEventoDeIncidencia()
+        {
+            Executar("DELETE FROM Enio_evento_financeiro WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Enio WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Evento_financeiro WHERE nu_cnpj = '" + CNPJ + "' AND sq_evento IN (9601, 9602)");
+            Executar("INSERT INTO Evento_financeiro (sq_evento, nu_cnpj, nm_evento, tp_evento, fl_protegido) VALUES (9601, '" + CNPJ + "', 'Anuênio', 'P', 0), (9602, '" + CNPJ + "', 'Vencimento base', 'P', 0)");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadEnio tela = Abrir(principal, new frmCadEnio());
+                Clicar(tela, "btnIncluir");
+                _ixvivex.Tauro.Components.DataList dlEvento = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEvento");
+                dlEvento.SelectedValue = "9601";
+                dlEvento.AfterSelect();
+                Assert.Equal("Anuênio", dlEvento.SelectedText);
+                Controle<NumericUpDown>(tela, "nudPercEnio").Value = 1;
+                Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtValorMaximo").Text = "500,00";
+                Controle<NumericUpDown>(tela, "nudQtdMaxima").Value = 35;
+                TabPage tabItens = Controle<TabPage>(tela, "tabItens");
+                ((System.Windows.Forms.TabControl)tabItens.Parent).SelectedTab = tabItens;
+                _ixvivex.Tauro.Components.DataList dlEventoFinanceiro = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEventoFinanceiro");
+                dlEventoFinanceiro.SelectedValue = "9602";
+                dlEventoFinanceiro.AfterSelect();
+                Controle<Button>(tela, "btnAdicionar").PerformClick();
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvEventos").Rows.Count);
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+                DataRow enio = Consultar("SELECT * FROM Enio WHERE nu_cnpj = '" + CNPJ + "'").Rows[0];
+                Assert.Equal(0.01m, Convert.ToDecimal(enio["nu_percenio"]));
+                Assert.Equal(35, Convert.ToInt32(enio["qt_maxenio"]));
+                Assert.Equal(9602, Convert.ToInt32(Consultar("SELECT sq_eventofinanceiro FROM Enio_evento_financeiro WHERE nu_cnpj = '" + CNPJ + "'").Rows[0][0]));
+                Assert.Equal(1, Convert.ToInt32(Consultar("SELECT fl_protegido FROM Evento_financeiro WHERE nu_cnpj = '" + CNPJ + "' AND sq_evento = 9601").Rows[0][0]));
+
+                Clicar(tela, "btnConsultar");
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "sq_evento", "9601");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Processar(300);
+                Assert.Equal(1m, Controle<NumericUpDown>(tela, "nudPercEnio").Value);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvEventos").Rows.Count);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
         /// RH-18: o ato administrativo publicado para o funcionário; a consulta o traz de volta com o tipo de ato.
         /// </summary>
         [Fact]
@@ -557,6 +813,77 @@ namespace Contabilis.Tests
             }
             finally
             {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Cada tela de RH abre como o botão dela a abre, carrega as listas e fica pronta para incluir, sem mensagem de erro.
+        /// </summary>
+        [Fact]
+        public void TelasDoRH_AbremSemErro()
+        {
+            Executar("INSERT IGNORE INTO Parametros_rh (nu_cnpj, dt_ano) VALUES ('" + CNPJ + "', '" + ANO + "')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                Form[] telas =
+                {
+                    new frmCadAreaConhecimento(), new frmCadAjusteSalarial(), new frmCadAtoAdministrativo(), new frmCadEnio(),
+                    new frmCadEntregaEquipamento(), new frmCadFalta(), new frmCadFerias(), new frmCadLicencaPremio(),
+                    new frmCadPlanoPrevencao(), new frmCadRpps(), new frmCadTempoContribuicao(), new frmCadTipoAfastamento(),
+                    new frmCadTreinamento(), new frmParametrosRH(), new frmCadEscolaridade(), new frmCadFuncaoCargo(), new frmCadCargoRH(),
+                    new frmCadParentesco(), new frmCadReligiao(), new frmCadIdioma(), new frmCadCbo(), new frmCadTipoFolha(),
+                    new frmCadFuncaoCipa(), new frmCadEquipamentoProtecao(), new frmCadGrupoEventoFinanceiro(), new frmCadTipoDireito(),
+                    new frmCadTipoRegimeFuncionario(), new frmCadTipoTreinamento(), new frmCadRelogioPonto(), new frmCadInss(),
+                    new frmCadIrrf(), new frmCadSalarioFamilia(), new frmCadRatFapSefip(), new frmCadRais(), new frmCadConcurso(),
+                    new frmCadSindicato(), new frmCadTreinamentoFornecedorCredor(), new frmCadEventoInterno(), new frmCadCargoGlobal(),
+                    new frmCadAfastamento(), new frmCadLocalTrabalho(), new frmCadComissaoCipa(), new frmPlanoCargos(),
+                    new frmCadOcorrenciaFuncionario(), new frmCadCandidatos()
+                };
+                foreach (Form tela in telas)
+                {
+                    List<string> avisos = Responder(() => Abrir(principal, tela));
+                    Assert.True(avisos.Count == 0, tela.Name + ": " + string.Join(" | ", avisos));
+                    Assert.True(tela.Visible, tela.Name);
+                    tela.Tag = "Close";
+                    tela.Close();
+                }
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// RH-27: os parâmetros do RH da unidade no ano, gravados nos parâmetros gerais e nos do RH e lidos de volta pela tela.
+        /// </summary>
+        [Fact]
+        public void ParametrosRH_GravaELe()
+        {
+            Executar("INSERT IGNORE INTO Parametros_rh (nu_cnpj, dt_ano) VALUES ('" + CNPJ + "', '" + ANO + "')");
+            Executar("UPDATE Parametros SET fl_faltadia = 0 WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+            Executar("UPDATE Parametros_rh SET fl_pagaravo13pormes = 0 WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmParametrosRH tela = Abrir(principal, new frmParametrosRH());
+                Assert.Equal("NÃO", Controle<ComboBox>(tela, "cbbFaltaDia").Text);
+                Controle<ComboBox>(tela, "cbbFaltaDia").Text = "SIM";
+                Controle<ComboBox>(tela, "cbbPagarAvo13PorMes").Text = "SIM";
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnOk").PerformClick());
+                Assert.True(avisos.Count == 1 && avisos[0].Contains(_ixvivex.Tauro.Constante.MSG_CONFIRMACAO), string.Join(" | ", avisos));
+                Assert.Equal(1, Convert.ToInt32(Consultar("SELECT fl_faltadia FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'").Rows[0][0]));
+                Assert.Equal(1, Convert.ToInt32(Consultar("SELECT fl_pagaravo13pormes FROM Parametros_rh WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'").Rows[0][0]));
+
+                frmParametrosRH outra = Abrir(principal, new frmParametrosRH());
+                Assert.Equal("SIM", Controle<ComboBox>(outra, "cbbFaltaDia").Text);
+                Assert.Equal("SIM", Controle<ComboBox>(outra, "cbbPagarAvo13PorMes").Text);
+            }
+            finally
+            {
+                Executar("UPDATE Parametros SET fl_faltadia = 0 WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
                 Terminar(principal);
             }
         }
