@@ -603,6 +603,45 @@ BEGIN
   ORDER BY l.nu_licitacao, i.nu_ordem;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Importação da proposta do fornecedor (frmImportarProposta: arquivo do fornecedor, Proposta.Importar)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- O fornecedor do arquivo: cadastrado, ou com os dados do arquivo se já havia
+DROP PROCEDURE IF EXISTS pd_ImportarFornecedor$$
+CREATE PROCEDURE pd_ImportarFornecedor(IN nu_cnpj VARCHAR(255), IN nu_cnpjCpfForneCredor VARCHAR(255), IN nm_forneCredor VARCHAR(255), IN ds_endereco TEXT,
+  IN nu_endereco VARCHAR(255), IN ds_complemento TEXT, IN nm_bairro VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cep VARCHAR(255),
+  IN nu_telefone VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_ie VARCHAR(255), IN nu_im VARCHAR(255), IN nm_responsavel VARCHAR(255), IN nu_cpfResp VARCHAR(255),
+  IN fl_simples VARCHAR(255), IN fl_eppMe VARCHAR(255))
+BEGIN
+  INSERT INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor, ds_endereco, nu_endereco, ds_complemento, nm_bairro, sg_uf, cd_municipio,
+                                 nu_cep, nu_telefone, nu_fax, nu_ie, nu_im, nm_responsavel, nu_cpfresp, fl_simples, fl_eppme)
+  VALUES (nu_cnpj, nu_cnpjCpfForneCredor, nm_forneCredor, ds_endereco, nu_endereco, ds_complemento, nm_bairro, sg_uf, cd_municipio,
+          nu_cep, nu_telefone, nu_fax, nu_ie, nu_im, nm_responsavel, nu_cpfResp, ix_bit(fl_simples), ix_bit(fl_eppMe))
+  ON DUPLICATE KEY UPDATE nm_fornecredor = VALUES(nm_fornecredor), ds_endereco = VALUES(ds_endereco), nu_endereco = VALUES(nu_endereco),
+    ds_complemento = VALUES(ds_complemento), nm_bairro = VALUES(nm_bairro), sg_uf = VALUES(sg_uf), cd_municipio = VALUES(cd_municipio), nu_cep = VALUES(nu_cep),
+    nu_telefone = VALUES(nu_telefone), nu_fax = VALUES(nu_fax), nu_ie = VALUES(nu_ie), nu_im = VALUES(nu_im), nm_responsavel = VALUES(nm_responsavel),
+    nu_cpfresp = VALUES(nu_cpfresp), fl_simples = VALUES(fl_simples), fl_eppme = VALUES(fl_eppme);
+END$$
+
+-- A proposta do fornecedor para os itens da licitação com o produto (na cota reservada a EPP/ME ou na ampla);
+-- importada de novo, a proposta anterior do fornecedor para o item é substituída
+DROP PROCEDURE IF EXISTS pd_ImportarProposta$$
+CREATE PROCEDURE pd_ImportarProposta(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_licitacao VARCHAR(255), IN sq_produto VARCHAR(255),
+  IN nu_cnpjCpfForneCredor VARCHAR(255), IN fl_reservadoeppme VARCHAR(255), IN vl_unitario VARCHAR(255), IN ds_marca TEXT)
+BEGIN
+  DELETE p FROM Proposta p
+  JOIN Item_licitacao i ON i.nu_cnpj = p.nu_cnpj AND i.dt_ano = p.dt_ano AND i.sq_licitacao = p.sq_licitacao AND i.sq_itemlicitacao = p.sq_itemlicitacao
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_licitacao = sq_licitacao AND i.sq_produto = sq_produto
+    AND p.nu_cnpjcpffornecredor = nu_cnpjCpfForneCredor AND p.fl_reservadoeppme = IFNULL(ix_bit(fl_reservadoeppme), 0);
+  INSERT INTO Proposta (sq_proposta, nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nu_cnpjcpffornecredor, vl_unitario, dt_proposta, ds_marca, fl_reservadoeppme)
+  SELECT IFNULL((SELECT MAX(x.sq_proposta) FROM Proposta x WHERE x.nu_cnpj = i.nu_cnpj AND x.dt_ano = i.dt_ano AND x.sq_licitacao = i.sq_licitacao AND x.sq_itemlicitacao = i.sq_itemlicitacao), 0) + 1,
+         i.nu_cnpj, i.dt_ano, i.sq_licitacao, i.sq_itemlicitacao, nu_cnpjCpfForneCredor, CAST(REPLACE(vl_unitario, ',', '.') AS DECIMAL(18,6)), NOW(), ds_marca,
+         IFNULL(ix_bit(fl_reservadoeppme), 0)
+  FROM Item_licitacao i
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_licitacao = sq_licitacao AND i.sq_produto = sq_produto;
+END$$
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------------------------

@@ -659,5 +659,130 @@ namespace Contabilis.Tests
         }
 
         #endregion
+
+        #region Pregão (LIC-09)
+
+        /// <summary>
+        /// Arquivo de proposta que o fornecedor entrega: zip com o XML CredenciamentoFile.licitari (fornecedor e itens).
+        /// </summary>
+        private static string ArquivoProposta(string valorCaneta, string valorPapel)
+        {
+            string item = "<ItensProposta><nu_cnpj>" + CNPJ + "</nu_cnpj><dt_ano>" + ANO + "</dt_ano><sq_licitacao>3</sq_licitacao><sq_produto>{0}</sq_produto>" +
+                          "<nu_cnpjCpfForneCredor>33444555000166</nu_cnpjCpfForneCredor><fl_reservadoeppme>false</fl_reservadoeppme><vl_unitario>{1}</vl_unitario><ds_marca>{2}</ds_marca></ItensProposta>";
+            string xml = "<?xml version=\"1.0\" encoding=\"iso-8859-1\"?><Proposta><Fornecedor><nu_cnpjCpfForneCredor>33444555000166</nu_cnpjCpfForneCredor>" +
+                         "<nm_forneCredor>Papelaria Exemplo Ltda</nm_forneCredor><ds_endereco>Rua A</ds_endereco><nu_endereco>10</nu_endereco><ds_complemento></ds_complemento>" +
+                         "<nm_bairro>Centro</nm_bairro><sg_uf>SE</sg_uf><cd_municipio>2800308</cd_municipio><nu_cep>49000000</nu_cep><nu_telefone>7932110000</nu_telefone>" +
+                         "<nu_fax></nu_fax><nu_ie>271234567</nu_ie><nu_im></nu_im><nm_responsavel>Maria Souza</nm_responsavel><nu_cpfResp>12345678909</nu_cpfResp>" +
+                         "<fl_simples>true</fl_simples><fl_eppMe>true</fl_eppMe></Fornecedor>" +
+                         string.Format(item, 501, valorCaneta, "Bic") + string.Format(item, 502, valorPapel, "Chamex") + "</Proposta>";
+            string arquivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "propostaLIC.zip");
+            System.IO.File.Delete(arquivo);
+            using (Ionic.Zip.ZipFile zip = new Ionic.Zip.ZipFile())
+            {
+                zip.AddEntry("CredenciamentoFile.licitari", System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(xml));
+                zip.Save(arquivo);
+            }
+            return arquivo;
+        }
+
+        /// <summary>
+        /// Executa a ação que abre a caixa de abrir arquivo e, nela, digita o nome do arquivo e clica Abrir
+        /// (a caixa é procurada de outra linha de execução e preenchida na fila de mensagens dela).
+        /// </summary>
+        private static void EscolherArquivo(Form tela, Action abrir, string arquivo)
+        {
+            System.Threading.Thread procura = new System.Threading.Thread(() =>
+            {
+                for (int i = 0; i < 200; i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                    Form caixa = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != tela && f.Modal && f.Visible && Botoes(f).Any(b => b.Text.Replace("&", "") == "Open"));
+                    if (caixa == null) continue;
+                    caixa.BeginInvoke((Action)delegate
+                    {
+                        Combos(caixa).First(c => c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown).Text = arquivo;
+                        Botoes(caixa).First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                    });
+                    return;
+                }
+            });
+            procura.Start();
+            abrir();
+            procura.Join();
+        }
+
+        private static IEnumerable<ComboBox> Combos(Control controle)
+        {
+            foreach (Control filho in controle.Controls)
+            {
+                if (filho is ComboBox) yield return (ComboBox)filho;
+                foreach (ComboBox c in Combos(filho)) yield return c;
+            }
+        }
+
+        [Fact]
+        public void ImportarProposta_ItensDoArquivoGravadosComOFornecedor()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                LimparEstrutura();
+                Executar("DELETE FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Item_licitacao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Proposta WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "DELETE FROM Lance WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "INSERT INTO Licitacao (sq_licitacao, nu_cnpj, dt_ano, nu_licitacao, cd_baselegal, ds_objeto, tp_modalidade, dt_abertura, dt_anomes) VALUES " +
+                         "(3, '" + CNPJ + "', '" + ANO + "', '7', '2', 'Material de expediente', '7', '" + ANO + "-04-10 09:00', '" + ANO + "01');" +
+                         "INSERT INTO Item_licitacao (nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nm_itemlicitacao, qt_itemlicitacao, vl_estimado, sq_produto, nu_ordem) VALUES " +
+                         "('" + CNPJ + "', '" + ANO + "', 3, 1, 'Caneta', 500, 1.5, 501, 1), ('" + CNPJ + "', '" + ANO + "', 3, 2, 'Papel A4', 100, 25, 502, 2)");
+                frmImportarProposta tela = new frmImportarProposta();
+                frmPrincipal.formulario.Show(tela);
+                Processar(100);
+                Escolher(tela, "dlLicitacao", "7");
+                Assert.Equal("10/04/" + ANO + " 09:00", Controle<Control>(tela, "txtAbertura").Text);
+                EscolherArquivo(tela, () => Controle<Button>(tela, "btnArquivo").PerformClick(), ArquivoProposta("1.20", "22.90"));
+                Assert.Equal("Papelaria Exemplo Ltda", Controle<Control>(tela, "txtFornecedor").Text);
+                Assert.Equal("Arquivo no formato válido.", Controle<Control>(tela, "lblMensagem").Text);
+                Responder(() =>
+                {
+                    Controle<Button>(tela, "btnOK").PerformClick();
+                    for (int i = 0; i < 100 && !Avisos.Any(a => a.Contains("Proposta importada com sucesso")); i++) Processar(100);
+                });
+                Assert.True(Avisos.Any(a => a.Contains("Proposta importada com sucesso")), string.Join(" | ", Avisos));
+
+                DataTable proposta = Consultar("SELECT * FROM Proposta WHERE nu_cnpj = '" + CNPJ + "' ORDER BY sq_itemlicitacao");
+                Assert.Equal(2, proposta.Rows.Count);
+                Assert.Equal(1.2m, (decimal)proposta.Rows[0]["vl_unitario"]);
+                Assert.Equal("Chamex", proposta.Rows[1]["ds_marca"]);
+                Assert.Equal("Papelaria Exemplo Ltda", Consultar("SELECT nm_fornecredor FROM Fornecedor_credor WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor = '33444555000166'").Rows[0][0]);
+
+                // importada de novo, a proposta do fornecedor é substituída, não repetida
+                EscolherArquivo(tela, () => Controle<Button>(tela, "btnArquivo").PerformClick(), ArquivoProposta("1.10", "22.90"));
+                Avisos.Clear();
+                Responder(() =>
+                {
+                    Controle<Button>(tela, "btnOK").PerformClick();
+                    for (int i = 0; i < 100 && !Avisos.Any(a => a.Contains("Proposta importada com sucesso")); i++) Processar(100);
+                });
+                proposta = Consultar("SELECT * FROM Proposta WHERE nu_cnpj = '" + CNPJ + "' ORDER BY sq_itemlicitacao");
+                Assert.Equal(2, proposta.Rows.Count);
+                Assert.Equal(1.1m, (decimal)proposta.Rows[0]["vl_unitario"]);
+
+                // começada a rodada de lances, a licitação não recebe mais propostas
+                Executar("INSERT INTO Lance (nu_cnpj, dt_ano, sq_licitacao, nu_cnpjcpffornecredor, sq_lance, sq_itemlicitacao, vl_unitario, nu_rodada, fl_reservadoeppme) " +
+                         "VALUES ('" + CNPJ + "', '" + ANO + "', 3, '33444555000166', 1, 1, 1.05, 1, 0)");
+                Avisos.Clear();
+                Escolher(tela, "dlLicitacao", "7");
+                Assert.Contains(Avisos, a => a.Contains("A Rodada de Lances do Pregão já foi iniciada"));
+                Assert.False(Controle<Button>(tela, "btnOK").Enabled);
+                tela.Close();
+            }
+            finally
+            {
+                Executar("DELETE FROM Proposta WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Lance WHERE nu_cnpj = '" + CNPJ + "'");
+                LimparEstrutura();
+                Fechar(principal);
+            }
+        }
+
+        #endregion
     }
 }
