@@ -642,6 +642,43 @@ BEGIN
   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_licitacao = sq_licitacao AND i.sq_produto = sq_produto;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Exportação dos itens da licitação homologada para o SAGRES (frmExportacaoLicitacao, Exportacao.ExportarXlSX)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Licitações homologadas do exercício que a exportação oferece
+DROP PROCEDURE IF EXISTS pd_Exportacao_ObterLicitacaoComHomologacao$$
+CREATE PROCEDURE pd_Exportacao_ObterLicitacaoComHomologacao(IN cd_baselegal VARCHAR(255), IN fl_noAnoMes VARCHAR(255), IN fl_entregaParcelada VARCHAR(255),
+  IN fl_possuiPendenciaEntrega VARCHAR(255), IN fl_dispensaInexigibilidade VARCHAR(255), IN fl_outraEntidade VARCHAR(255), IN fl_possuiProposta VARCHAR(255),
+  IN fl_possuiItemEppMe VARCHAR(255), IN busca VARCHAR(255), IN dt_anomes VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sg_uf VARCHAR(255),
+  IN nu_licitacao VARCHAR(255), IN cd_grupo VARCHAR(255), IN tp_modalidade VARCHAR(255), IN cd_modalidade VARCHAR(255))
+BEGIN
+  SELECT l.nu_licitacao, l.dt_ano, IFNULL(m.nm_modalidade, '') AS nm_modalidade, IFNULL(m.nm_modalidade, '') AS ds_tipoLicitacao,
+         tj.nm_tipojulgamento AS ds_classificacao, l.ds_objeto, l.sq_licitacao, l.dt_abertura, l.dt_homologacao
+  FROM Licitacao l
+  LEFT JOIN Modalidade_licitacao m ON m.sg_uf = IFNULL(sg_uf, 'SE') AND m.cd_modalidade = l.tp_modalidade
+  LEFT JOIN Tipo_julgamento tj ON tj.tp_julgamento = l.tp_julgamento
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_homologacao IS NOT NULL
+    AND (IFNULL(nu_licitacao, '') = '' OR l.nu_licitacao = nu_licitacao)
+    AND (IFNULL(tp_modalidade, '') = '' OR l.tp_modalidade = tp_modalidade)
+    AND (IFNULL(cd_baselegal, '') = '' OR l.cd_baselegal = cd_baselegal)
+    AND (ix_bit(fl_noAnoMes) IS NULL OR ix_bit(fl_noAnoMes) = 0 OR l.dt_anomes <= dt_anomes)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.nu_licitacao, l.ds_objeto, m.nm_modalidade) LIKE CONCAT('%', busca, '%'))
+  ORDER BY l.nu_licitacao;
+END$$
+
+-- Itens da licitação para a planilha do SAGRES
+DROP PROCEDURE IF EXISTS pr_ExportacaoItensLicitacaoSagres$$
+CREATE PROCEDURE pr_ExportacaoItensLicitacaoSagres(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN nu_licitacao VARCHAR(255))
+BEGIN
+  SELECT l.nu_licitacao, l.dt_ano, IFNULL(i.nu_ordem, i.sq_itemlicitacao) AS nu_item, i.nm_itemlicitacao AS ds_item, i.sg_unidade,
+         i.qt_itemlicitacao AS qt_item, i.vl_estimado AS vl_unitario, IFNULL(i.qt_itemlicitacao, 0) * IFNULL(i.vl_estimado, 0) AS vl_total
+  FROM Licitacao l
+  JOIN Item_licitacao i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_licitacao = nu_licitacao
+  ORDER BY nu_item;
+END$$
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------------------------

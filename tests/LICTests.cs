@@ -689,19 +689,19 @@ namespace Contabilis.Tests
         /// Executa a ação que abre a caixa de abrir arquivo e, nela, digita o nome do arquivo e clica Abrir
         /// (a caixa é procurada de outra linha de execução e preenchida na fila de mensagens dela).
         /// </summary>
-        private static void EscolherArquivo(Form tela, Action abrir, string arquivo)
+        private static void EscolherArquivo(Form tela, Action abrir, string arquivo, string botao = "Open")
         {
             System.Threading.Thread procura = new System.Threading.Thread(() =>
             {
                 for (int i = 0; i < 200; i++)
                 {
                     System.Threading.Thread.Sleep(100);
-                    Form caixa = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != tela && f.Modal && f.Visible && Botoes(f).Any(b => b.Text.Replace("&", "") == "Open"));
+                    Form caixa = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != tela && f.Modal && f.Visible && Botoes(f).Any(b => b.Text.Replace("&", "") == botao));
                     if (caixa == null) continue;
                     caixa.BeginInvoke((Action)delegate
                     {
-                        Combos(caixa).First(c => c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown).Text = arquivo;
-                        Botoes(caixa).First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                        if (arquivo != null) Combos(caixa).First(c => c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown).Text = arquivo;
+                        Botoes(caixa).First(b => b.Text.Replace("&", "") == botao).PerformClick();
                     });
                     return;
                 }
@@ -779,6 +779,71 @@ namespace Contabilis.Tests
             {
                 Executar("DELETE FROM Proposta WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Lance WHERE nu_cnpj = '" + CNPJ + "'");
                 LimparEstrutura();
+                Fechar(principal);
+            }
+        }
+
+
+        [Fact]
+        public void ExportacaoLicitacao_PlanilhaDosItensDaLicitacaoHomologada()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            string destino = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "exportacaoLIC");
+            try
+            {
+                if (System.IO.Directory.Exists(destino)) System.IO.Directory.Delete(destino, true);
+                System.IO.Directory.CreateDirectory(destino);
+                Executar("DELETE FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Item_licitacao WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "INSERT INTO Licitacao (sq_licitacao, nu_cnpj, dt_ano, nu_licitacao, cd_baselegal, ds_objeto, tp_modalidade, dt_abertura, dt_homologacao, dt_anomes) VALUES " +
+                         "(3, '" + CNPJ + "', '" + ANO + "', '7', '2', 'Material de expediente', '7', '" + ANO + "-01-10 09:00', '" + ANO + "-01-20', '" + ANO + "01')," +
+                         "(4, '" + CNPJ + "', '" + ANO + "', '8', '2', 'Merenda escolar', '7', '" + ANO + "-01-12 09:00', NULL, '" + ANO + "01');" +
+                         "INSERT INTO Item_licitacao (nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nm_itemlicitacao, sg_unidade, qt_itemlicitacao, vl_estimado, nu_ordem) VALUES " +
+                         "('" + CNPJ + "', '" + ANO + "', 3, 1, 'Caneta esferográfica', 'UN', 500, 1.5, 1), ('" + CNPJ + "', '" + ANO + "', 3, 2, 'Papel A4', 'CX', 100, 25, 2)");
+                frmExportacaoLicitacao tela = Abrir(new frmExportacaoLicitacao());
+                DataList licitacao = Controle<DataList>(tela, "dlLicitacao");
+                // só a licitação homologada é oferecida
+                Assert.Equal(new[] { "7" }, licitacao.Consultar("").Rows.Cast<DataRow>().Select(r => r["nu_licitacao"].ToString()).ToArray());
+                Escolher(tela, "dlLicitacao", "7");
+                // o mês de janeiro, o da licitação (os meses anteriores a ele estão encerrados)
+                Controle<ComboBox>(tela, "cbbMes").SelectedIndex = 0;
+                Responder(() => Controle<Button>(tela, "btnCheckList").PerformClick());
+                DataGridView checkList = Controle<DataGridView>(tela, "gridCheckList");
+                Assert.True(checkList.Rows.Count > 0, string.Join(" | ", Avisos));
+                Assert.DoesNotContain(checkList.Rows.Cast<DataGridViewRow>(), r => r.Cells["status"].Value.ToString() == "Falha");
+                // a pasta de destino escolhida na caixa de pastas
+                Campo<FolderBrowserDialog>(tela, "fbdDestino").SelectedPath = destino;
+                EscolherArquivo(tela, () => Controle<Button>(tela, "btnDestino").PerformClick(), null, "OK");
+                Assert.Equal(destino, Controle<Control>(tela, "txtDestino").Text);
+                // a exportação lê o modelo da planilha na pasta Reports do executável (Application.StartupPath): aqui, o do executor dos testes
+                string reports = System.IO.Path.Combine(Application.StartupPath, "Reports");
+                bool criada = !System.IO.Directory.Exists(reports);
+                string modelo = System.IO.Path.Combine(reports, "relExportacaoItensLicitacaoSagres.frx");
+                System.IO.Directory.CreateDirectory(reports);
+                System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports", "relExportacaoItensLicitacaoSagres.frx"), modelo, true);
+                try
+                {
+                    Responder(() => Controle<Button>(tela, "btnExportar").PerformClick());
+                }
+                finally
+                {
+                    if (modelo != System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports", "relExportacaoItensLicitacaoSagres.frx")) System.IO.File.Delete(modelo);
+                    if (criada) System.IO.Directory.Delete(reports);
+                }
+
+                string planilha = System.IO.Path.Combine(destino, "Sagres_Exportacao_Itens_LC-7_" + ANO + ".xlsx");
+                Assert.True(System.IO.File.Exists(planilha), string.Join(" | ", Avisos));
+                string conteudo = "";
+                using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(planilha))
+                    foreach (Ionic.Zip.ZipEntry parte in zip.Where(z => z.FileName.EndsWith(".xml")))
+                        using (System.IO.StreamReader leitor = new System.IO.StreamReader(parte.OpenReader()))
+                            conteudo += leitor.ReadToEnd();
+                Assert.Contains("Caneta esferográfica", conteudo);
+                Assert.Contains("Papel A4", conteudo);
+                Assert.DoesNotContain("Merenda", conteudo);
+                tela.Close();
+            }
+            finally
+            {
                 Fechar(principal);
             }
         }
