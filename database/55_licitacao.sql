@@ -679,6 +679,41 @@ BEGIN
   ORDER BY nu_item;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Documentos exigidos (frmCadDocumentoExigido: DocumentoExigido), no padrão dos genéricos de 20_procs_compras
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pi_Documento_exigido$$
+CREATE PROCEDURE pi_Documento_exigido(INOUT sq_documento INT, IN nu_cnpj VARCHAR(20), IN ds_documento TEXT, IN dt_desativacao DATETIME)
+BEGIN
+  IF IFNULL(sq_documento, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_documento), 0) + 1 INTO sq_documento FROM Documento_exigido t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Documento_exigido (sq_documento, nu_cnpj, ds_documento, dt_desativacao)
+  VALUES (sq_documento, nu_cnpj, ds_documento, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Documento_exigido$$
+CREATE PROCEDURE pa_Documento_exigido(IN nu_cnpj VARCHAR(20), IN sq_documento INT, IN ds_documento TEXT, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Documento_exigido t SET
+    t.ds_documento = ds_documento,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_documento = sq_documento;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Documento_exigido$$
+CREATE PROCEDURE pe_Documento_exigido(IN nu_cnpj VARCHAR(255), IN sq_documento VARCHAR(255), IN ds_documento VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_documento IS NOT NULL OR ds_documento IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Documento_exigido t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_documento IS NULL OR t.sq_documento = sq_documento)
+      AND (ds_documento IS NULL OR t.ds_documento = ds_documento)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao));
+  END IF;
+END$$
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------------------------

@@ -849,5 +849,53 @@ namespace Contabilis.Tests
         }
 
         #endregion
+
+        #region Documentos exigidos
+
+        [Fact]
+        public void DocumentoExigido_GravadoAchadoDesativadoEExcluido()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                Executar("DELETE FROM Documento_exigido WHERE nu_cnpj = '" + CNPJ + "'");
+                frmCadDocumentoExigido tela = Abrir(new frmCadDocumentoExigido());
+                Clicar(tela, "btnIncluir");
+                Escrever(tela, "txtNome", "Certidão Negativa de Débitos Municipais");
+                Clicar(tela, "btnGravar");
+                DataTable documento = Consultar("SELECT * FROM Documento_exigido WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(documento.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal(1, documento.Rows[0]["sq_documento"]);
+                Assert.Equal(DBNull.Value, documento.Rows[0]["dt_desativacao"]);
+
+                // achado na consulta, desativado numa data
+                Assert.Equal(1, Buscar(tela, "Municipais"));
+                Assert.Equal("Certidão Negativa de Débitos Municipais", Controle<Control>(tela, "txtNome").Text);
+                Escrever(tela, "mskDesativacao", "30/06/" + ANO);
+                Clicar(tela, "btnGravar");
+                documento = Consultar("SELECT * FROM Documento_exigido WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.Equal(1, documento.Rows.Count);
+                Assert.Equal(new DateTime(int.Parse(ANO), 6, 30), documento.Rows[0]["dt_desativacao"]);
+
+                // um documento sem nome não é gravado
+                Clicar(tela, "btnIncluir");
+                Avisos.Clear();
+                Assert.Contains(Clicar(tela, "btnGravar"), a => a.Contains("Preencha o campo obrigatório: Documento"));
+                Assert.Equal(1, Consultar("SELECT * FROM Documento_exigido WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+                Clicar(tela, "btnCancelar");
+
+                Assert.Equal(1, Buscar(tela, "Certidão"));
+                Assert.Equal("30/06/" + ANO, Controle<Control>(tela, "mskDesativacao").Text);
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT * FROM Documento_exigido WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Fechar(principal);
+            }
+        }
+
+        #endregion
     }
 }
