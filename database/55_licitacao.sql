@@ -714,6 +714,52 @@ BEGIN
   END IF;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Tipos de processo (frmCadTipoProcesso: TipoProcesso), no padrão dos genéricos de 20_procs_protocolo
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pi_Tipo_processo$$
+CREATE PROCEDURE pi_Tipo_processo(INOUT sq_tipoprocesso INT, IN ds_tipoprocesso TEXT, IN dt_desativacao DATETIME)
+BEGIN
+  IF IFNULL(sq_tipoprocesso, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_tipoprocesso), 0) + 1 INTO sq_tipoprocesso FROM Tipo_processo t;
+  END IF;
+  INSERT INTO Tipo_processo (sq_tipoprocesso, ds_tipoprocesso, dt_desativacao)
+  VALUES (sq_tipoprocesso, ds_tipoprocesso, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Tipo_processo$$
+CREATE PROCEDURE pa_Tipo_processo(IN sq_tipoprocesso INT, IN ds_tipoprocesso TEXT, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Tipo_processo t SET
+    t.ds_tipoprocesso = ds_tipoprocesso,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.sq_tipoprocesso = sq_tipoprocesso;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Tipo_processo$$
+CREATE PROCEDURE pe_Tipo_processo(IN sq_tipoprocesso VARCHAR(255), IN ds_tipoprocesso VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF sq_tipoprocesso IS NOT NULL OR ds_tipoprocesso IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Tipo_processo t
+    WHERE (sq_tipoprocesso IS NULL OR t.sq_tipoprocesso = sq_tipoprocesso)
+      AND (ds_tipoprocesso IS NULL OR t.ds_tipoprocesso = ds_tipoprocesso)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_processo$$
+CREATE PROCEDURE pc_Tipo_processo(IN busca VARCHAR(255), IN sq_tipoprocesso VARCHAR(255), IN ds_tipoprocesso VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_processo t
+  WHERE (sq_tipoprocesso IS NULL OR t.sq_tipoprocesso = sq_tipoprocesso)
+    AND (ds_tipoprocesso IS NULL OR t.ds_tipoprocesso = ds_tipoprocesso)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tipoprocesso, t.ds_tipoprocesso) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_tipoprocesso;
+END$$
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------------------------

@@ -896,6 +896,42 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void TipoProcesso_GravadoAchadoAlteradoEExcluido()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                Executar("DELETE FROM Tipo_processo");
+                frmCadTipoProcesso tela = Abrir(new frmCadTipoProcesso());
+                Clicar(tela, "btnIncluir");
+                Escrever(tela, "txtNome", "Licença ambiental");
+                Clicar(tela, "btnGravar");
+                Clicar(tela, "btnIncluir");
+                Escrever(tela, "txtNome", "Alvará de construção");
+                Clicar(tela, "btnGravar");
+                DataTable tipos = Consultar("SELECT * FROM Tipo_processo ORDER BY sq_tipoprocesso");
+                Assert.True(tipos.Rows.Count == 2, string.Join(" | ", Avisos));
+                Assert.Equal("Alvará de construção", tipos.Rows[1]["ds_tipoprocesso"]);
+                Assert.Equal(2, tipos.Rows[1]["sq_tipoprocesso"]);
+
+                Assert.Equal(1, Buscar(tela, "ambiental"));
+                Escrever(tela, "txtNome", "Licença ambiental de operação");
+                Clicar(tela, "btnGravar");
+                Assert.Equal("Licença ambiental de operação", Consultar("SELECT ds_tipoprocesso FROM Tipo_processo WHERE sq_tipoprocesso = 1").Rows[0][0]);
+
+                Assert.Equal(1, Buscar(tela, "Alvará"));
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(1, Consultar("SELECT * FROM Tipo_processo").Rows.Count);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Executar("DELETE FROM Tipo_processo");
+                Fechar(principal);
+            }
+        }
+
         #endregion
     }
 }
