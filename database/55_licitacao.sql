@@ -760,6 +760,19 @@ BEGIN
   ORDER BY t.sq_tipoprocesso;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Parâmetros do protocolo (frmParametrosProcesso: ParametrosProcesso.AlterarParametros)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Os parâmetros da unidade gestora no exercício, gravados ou alterados (o número inicial e o fim de semana ficam como estão)
+DROP PROCEDURE IF EXISTS pd_Processo_AlterarParametros$$
+CREATE PROCEDURE pd_Processo_AlterarParametros(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_dataHora VARCHAR(10), IN fl_roteiro VARCHAR(10), IN fl_numeracaoDiaria VARCHAR(10))
+BEGIN
+  INSERT INTO Parametros_processo (nu_cnpj, dt_ano, fl_datahora, fl_roteiro, fl_numeracaodiaria)
+  VALUES (nu_cnpj, dt_ano, ix_bit(fl_dataHora), ix_bit(fl_roteiro), ix_bit(fl_numeracaoDiaria))
+  ON DUPLICATE KEY UPDATE fl_datahora = VALUES(fl_datahora), fl_roteiro = VALUES(fl_roteiro), fl_numeracaodiaria = VALUES(fl_numeracaodiaria);
+END$$
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------------------------

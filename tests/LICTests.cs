@@ -696,7 +696,9 @@ namespace Contabilis.Tests
                 for (int i = 0; i < 200; i++)
                 {
                     System.Threading.Thread.Sleep(100);
-                    Form caixa = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != tela && f.Modal && f.Visible && Botoes(f).Any(b => b.Text.Replace("&", "") == botao));
+                    Form caixa;
+                    try { caixa = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != tela && f.Modal && f.Visible && Botoes(f).Any(b => b.Text.Replace("&", "") == botao)); }
+                    catch (InvalidOperationException) { continue; } // a lista de janelas mudou enquanto era lida
                     if (caixa == null) continue;
                     caixa.BeginInvoke((Action)delegate
                     {
@@ -928,6 +930,81 @@ namespace Contabilis.Tests
             finally
             {
                 Executar("DELETE FROM Tipo_processo");
+                Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Executa a ação que abre a janela modal T e, nela, faz o que o usuário faria (na fila de mensagens da janela).
+        /// </summary>
+        private static void NaJanela<T>(Action abrir, Action<T> agir) where T : Form
+        {
+            System.Threading.Thread procura = new System.Threading.Thread(() =>
+            {
+                for (int i = 0; i < 200; i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                    T janela;
+                    try { janela = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible); }
+                    catch (InvalidOperationException) { continue; } // a lista de janelas mudou enquanto era lida
+                    if (janela == null) continue;
+                    janela.BeginInvoke((Action)(() => agir(janela)));
+                    return;
+                }
+            });
+            procura.Start();
+            Responder(abrir);
+            procura.Join();
+        }
+
+        [Fact]
+        public void ParametrosProcesso_GravadosValemParaAJanelaPrincipal()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                Executar("DELETE FROM Parametros_processo WHERE nu_cnpj = '" + CNPJ + "'");
+                frmPrincipal.fl_Roteiro = false;
+                frmPrincipal.fl_numeracaoDiariaProcesso = false;
+                frmPrincipal.fl_DataHoraProcesso = false;
+                NaJanela<frmParametrosProcesso>(() => frmPrincipal.formulario.ShowDialog(new frmParametrosProcesso()), janela =>
+                {
+                    Controle<CheckBox>(janela, "chkRoteiro").Checked = true;
+                    Controle<CheckBox>(janela, "chkNumeracaoDiaria").Checked = true;
+                    Controle<Button>(janela, "btnOK").PerformClick();
+                });
+                DataTable parametros = Consultar("SELECT * FROM Parametros_processo WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+                Assert.True(parametros.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal(true, parametros.Rows[0]["fl_roteiro"]);
+                Assert.Equal(true, parametros.Rows[0]["fl_numeracaodiaria"]);
+                Assert.Equal(false, parametros.Rows[0]["fl_datahora"]);
+
+                // a janela principal os lê de novo ao escolher a unidade
+                Fechar(principal);
+                frmPrincipal.fl_Roteiro = false;
+                frmPrincipal.fl_numeracaoDiariaProcesso = false;
+                principal = AbrirJanelaPrincipal();
+                Assert.True(frmPrincipal.fl_Roteiro);
+                Assert.True(frmPrincipal.fl_numeracaoDiariaProcesso);
+                Assert.False(frmPrincipal.fl_DataHoraProcesso);
+
+                // reaberta, a janela mostra os parâmetros gravados; desmarcado, o roteiro deixa de valer
+                bool mostrado = false;
+                NaJanela<frmParametrosProcesso>(() => frmPrincipal.formulario.ShowDialog(new frmParametrosProcesso()), janela =>
+                {
+                    mostrado = Controle<CheckBox>(janela, "chkRoteiro").Checked;
+                    Controle<CheckBox>(janela, "chkRoteiro").Checked = false;
+                    Controle<Button>(janela, "btnOK").PerformClick();
+                });
+                Assert.True(mostrado);
+                Assert.Equal(false, Consultar("SELECT fl_roteiro FROM Parametros_processo WHERE nu_cnpj = '" + CNPJ + "'").Rows[0][0]);
+                Assert.False(frmPrincipal.fl_Roteiro);
+            }
+            finally
+            {
+                Executar("DELETE FROM Parametros_processo WHERE nu_cnpj = '" + CNPJ + "'");
+                frmPrincipal.fl_Roteiro = false;
+                frmPrincipal.fl_numeracaoDiariaProcesso = false;
                 Fechar(principal);
             }
         }
