@@ -603,6 +603,176 @@ BEGIN
   ORDER BY l.nu_licitacao, i.nu_ordem;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Importação da proposta do fornecedor (frmImportarProposta: arquivo do fornecedor, Proposta.Importar)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- O fornecedor do arquivo: cadastrado, ou com os dados do arquivo se já havia
+DROP PROCEDURE IF EXISTS pd_ImportarFornecedor$$
+CREATE PROCEDURE pd_ImportarFornecedor(IN nu_cnpj VARCHAR(255), IN nu_cnpjCpfForneCredor VARCHAR(255), IN nm_forneCredor VARCHAR(255), IN ds_endereco TEXT,
+  IN nu_endereco VARCHAR(255), IN ds_complemento TEXT, IN nm_bairro VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_municipio VARCHAR(255), IN nu_cep VARCHAR(255),
+  IN nu_telefone VARCHAR(255), IN nu_fax VARCHAR(255), IN nu_ie VARCHAR(255), IN nu_im VARCHAR(255), IN nm_responsavel VARCHAR(255), IN nu_cpfResp VARCHAR(255),
+  IN fl_simples VARCHAR(255), IN fl_eppMe VARCHAR(255))
+BEGIN
+  INSERT INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor, ds_endereco, nu_endereco, ds_complemento, nm_bairro, sg_uf, cd_municipio,
+                                 nu_cep, nu_telefone, nu_fax, nu_ie, nu_im, nm_responsavel, nu_cpfresp, fl_simples, fl_eppme)
+  VALUES (nu_cnpj, nu_cnpjCpfForneCredor, nm_forneCredor, ds_endereco, nu_endereco, ds_complemento, nm_bairro, sg_uf, cd_municipio,
+          nu_cep, nu_telefone, nu_fax, nu_ie, nu_im, nm_responsavel, nu_cpfResp, ix_bit(fl_simples), ix_bit(fl_eppMe))
+  ON DUPLICATE KEY UPDATE nm_fornecredor = VALUES(nm_fornecredor), ds_endereco = VALUES(ds_endereco), nu_endereco = VALUES(nu_endereco),
+    ds_complemento = VALUES(ds_complemento), nm_bairro = VALUES(nm_bairro), sg_uf = VALUES(sg_uf), cd_municipio = VALUES(cd_municipio), nu_cep = VALUES(nu_cep),
+    nu_telefone = VALUES(nu_telefone), nu_fax = VALUES(nu_fax), nu_ie = VALUES(nu_ie), nu_im = VALUES(nu_im), nm_responsavel = VALUES(nm_responsavel),
+    nu_cpfresp = VALUES(nu_cpfresp), fl_simples = VALUES(fl_simples), fl_eppme = VALUES(fl_eppme);
+END$$
+
+-- A proposta do fornecedor para os itens da licitação com o produto (na cota reservada a EPP/ME ou na ampla);
+-- importada de novo, a proposta anterior do fornecedor para o item é substituída
+DROP PROCEDURE IF EXISTS pd_ImportarProposta$$
+CREATE PROCEDURE pd_ImportarProposta(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_licitacao VARCHAR(255), IN sq_produto VARCHAR(255),
+  IN nu_cnpjCpfForneCredor VARCHAR(255), IN fl_reservadoeppme VARCHAR(255), IN vl_unitario VARCHAR(255), IN ds_marca TEXT)
+BEGIN
+  DELETE p FROM Proposta p
+  JOIN Item_licitacao i ON i.nu_cnpj = p.nu_cnpj AND i.dt_ano = p.dt_ano AND i.sq_licitacao = p.sq_licitacao AND i.sq_itemlicitacao = p.sq_itemlicitacao
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_licitacao = sq_licitacao AND i.sq_produto = sq_produto
+    AND p.nu_cnpjcpffornecredor = nu_cnpjCpfForneCredor AND p.fl_reservadoeppme = IFNULL(ix_bit(fl_reservadoeppme), 0);
+  INSERT INTO Proposta (sq_proposta, nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nu_cnpjcpffornecredor, vl_unitario, dt_proposta, ds_marca, fl_reservadoeppme)
+  SELECT IFNULL((SELECT MAX(x.sq_proposta) FROM Proposta x WHERE x.nu_cnpj = i.nu_cnpj AND x.dt_ano = i.dt_ano AND x.sq_licitacao = i.sq_licitacao AND x.sq_itemlicitacao = i.sq_itemlicitacao), 0) + 1,
+         i.nu_cnpj, i.dt_ano, i.sq_licitacao, i.sq_itemlicitacao, nu_cnpjCpfForneCredor, CAST(REPLACE(vl_unitario, ',', '.') AS DECIMAL(18,6)), NOW(), ds_marca,
+         IFNULL(ix_bit(fl_reservadoeppme), 0)
+  FROM Item_licitacao i
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_licitacao = sq_licitacao AND i.sq_produto = sq_produto;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Exportação dos itens da licitação homologada para o SAGRES (frmExportacaoLicitacao, Exportacao.ExportarXlSX)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Licitações homologadas do exercício que a exportação oferece
+DROP PROCEDURE IF EXISTS pd_Exportacao_ObterLicitacaoComHomologacao$$
+CREATE PROCEDURE pd_Exportacao_ObterLicitacaoComHomologacao(IN cd_baselegal VARCHAR(255), IN fl_noAnoMes VARCHAR(255), IN fl_entregaParcelada VARCHAR(255),
+  IN fl_possuiPendenciaEntrega VARCHAR(255), IN fl_dispensaInexigibilidade VARCHAR(255), IN fl_outraEntidade VARCHAR(255), IN fl_possuiProposta VARCHAR(255),
+  IN fl_possuiItemEppMe VARCHAR(255), IN busca VARCHAR(255), IN dt_anomes VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sg_uf VARCHAR(255),
+  IN nu_licitacao VARCHAR(255), IN cd_grupo VARCHAR(255), IN tp_modalidade VARCHAR(255), IN cd_modalidade VARCHAR(255))
+BEGIN
+  SELECT l.nu_licitacao, l.dt_ano, IFNULL(m.nm_modalidade, '') AS nm_modalidade, IFNULL(m.nm_modalidade, '') AS ds_tipoLicitacao,
+         tj.nm_tipojulgamento AS ds_classificacao, l.ds_objeto, l.sq_licitacao, l.dt_abertura, l.dt_homologacao
+  FROM Licitacao l
+  LEFT JOIN Modalidade_licitacao m ON m.sg_uf = IFNULL(sg_uf, 'SE') AND m.cd_modalidade = l.tp_modalidade
+  LEFT JOIN Tipo_julgamento tj ON tj.tp_julgamento = l.tp_julgamento
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_homologacao IS NOT NULL
+    AND (IFNULL(nu_licitacao, '') = '' OR l.nu_licitacao = nu_licitacao)
+    AND (IFNULL(tp_modalidade, '') = '' OR l.tp_modalidade = tp_modalidade)
+    AND (IFNULL(cd_baselegal, '') = '' OR l.cd_baselegal = cd_baselegal)
+    AND (ix_bit(fl_noAnoMes) IS NULL OR ix_bit(fl_noAnoMes) = 0 OR l.dt_anomes <= dt_anomes)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.nu_licitacao, l.ds_objeto, m.nm_modalidade) LIKE CONCAT('%', busca, '%'))
+  ORDER BY l.nu_licitacao;
+END$$
+
+-- Itens da licitação para a planilha do SAGRES
+DROP PROCEDURE IF EXISTS pr_ExportacaoItensLicitacaoSagres$$
+CREATE PROCEDURE pr_ExportacaoItensLicitacaoSagres(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN nu_licitacao VARCHAR(255))
+BEGIN
+  SELECT l.nu_licitacao, l.dt_ano, IFNULL(i.nu_ordem, i.sq_itemlicitacao) AS nu_item, i.nm_itemlicitacao AS ds_item, i.sg_unidade,
+         i.qt_itemlicitacao AS qt_item, i.vl_estimado AS vl_unitario, IFNULL(i.qt_itemlicitacao, 0) * IFNULL(i.vl_estimado, 0) AS vl_total
+  FROM Licitacao l
+  JOIN Item_licitacao i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_licitacao = nu_licitacao
+  ORDER BY nu_item;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Documentos exigidos (frmCadDocumentoExigido: DocumentoExigido), no padrão dos genéricos de 20_procs_compras
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pi_Documento_exigido$$
+CREATE PROCEDURE pi_Documento_exigido(INOUT sq_documento INT, IN nu_cnpj VARCHAR(20), IN ds_documento TEXT, IN dt_desativacao DATETIME)
+BEGIN
+  IF IFNULL(sq_documento, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_documento), 0) + 1 INTO sq_documento FROM Documento_exigido t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Documento_exigido (sq_documento, nu_cnpj, ds_documento, dt_desativacao)
+  VALUES (sq_documento, nu_cnpj, ds_documento, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Documento_exigido$$
+CREATE PROCEDURE pa_Documento_exigido(IN nu_cnpj VARCHAR(20), IN sq_documento INT, IN ds_documento TEXT, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Documento_exigido t SET
+    t.ds_documento = ds_documento,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_documento = sq_documento;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Documento_exigido$$
+CREATE PROCEDURE pe_Documento_exigido(IN nu_cnpj VARCHAR(255), IN sq_documento VARCHAR(255), IN ds_documento VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR sq_documento IS NOT NULL OR ds_documento IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Documento_exigido t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (sq_documento IS NULL OR t.sq_documento = sq_documento)
+      AND (ds_documento IS NULL OR t.ds_documento = ds_documento)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao));
+  END IF;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Tipos de processo (frmCadTipoProcesso: TipoProcesso), no padrão dos genéricos de 20_procs_protocolo
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pi_Tipo_processo$$
+CREATE PROCEDURE pi_Tipo_processo(INOUT sq_tipoprocesso INT, IN ds_tipoprocesso TEXT, IN dt_desativacao DATETIME)
+BEGIN
+  IF IFNULL(sq_tipoprocesso, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_tipoprocesso), 0) + 1 INTO sq_tipoprocesso FROM Tipo_processo t;
+  END IF;
+  INSERT INTO Tipo_processo (sq_tipoprocesso, ds_tipoprocesso, dt_desativacao)
+  VALUES (sq_tipoprocesso, ds_tipoprocesso, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Tipo_processo$$
+CREATE PROCEDURE pa_Tipo_processo(IN sq_tipoprocesso INT, IN ds_tipoprocesso TEXT, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Tipo_processo t SET
+    t.ds_tipoprocesso = ds_tipoprocesso,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.sq_tipoprocesso = sq_tipoprocesso;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Tipo_processo$$
+CREATE PROCEDURE pe_Tipo_processo(IN sq_tipoprocesso VARCHAR(255), IN ds_tipoprocesso VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF sq_tipoprocesso IS NOT NULL OR ds_tipoprocesso IS NOT NULL OR dt_desativacao IS NOT NULL THEN
+    DELETE t FROM Tipo_processo t
+    WHERE (sq_tipoprocesso IS NULL OR t.sq_tipoprocesso = sq_tipoprocesso)
+      AND (ds_tipoprocesso IS NULL OR t.ds_tipoprocesso = ds_tipoprocesso)
+      AND (dt_desativacao IS NULL OR t.dt_desativacao = ix_data(dt_desativacao));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Tipo_processo$$
+CREATE PROCEDURE pc_Tipo_processo(IN busca VARCHAR(255), IN sq_tipoprocesso VARCHAR(255), IN ds_tipoprocesso VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Tipo_processo t
+  WHERE (sq_tipoprocesso IS NULL OR t.sq_tipoprocesso = sq_tipoprocesso)
+    AND (ds_tipoprocesso IS NULL OR t.ds_tipoprocesso = ds_tipoprocesso)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_tipoprocesso, t.ds_tipoprocesso) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_tipoprocesso;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Parâmetros do protocolo (frmParametrosProcesso: ParametrosProcesso.AlterarParametros)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Os parâmetros da unidade gestora no exercício, gravados ou alterados (o número inicial e o fim de semana ficam como estão)
+DROP PROCEDURE IF EXISTS pd_Processo_AlterarParametros$$
+CREATE PROCEDURE pd_Processo_AlterarParametros(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_dataHora VARCHAR(10), IN fl_roteiro VARCHAR(10), IN fl_numeracaoDiaria VARCHAR(10))
+BEGIN
+  INSERT INTO Parametros_processo (nu_cnpj, dt_ano, fl_datahora, fl_roteiro, fl_numeracaodiaria)
+  VALUES (nu_cnpj, dt_ano, ix_bit(fl_dataHora), ix_bit(fl_roteiro), ix_bit(fl_numeracaoDiaria))
+  ON DUPLICATE KEY UPDATE fl_datahora = VALUES(fl_datahora), fl_roteiro = VALUES(fl_roteiro), fl_numeracaodiaria = VALUES(fl_numeracaodiaria);
+END$$
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------------------------

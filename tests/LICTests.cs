@@ -659,5 +659,356 @@ namespace Contabilis.Tests
         }
 
         #endregion
+
+        #region Pregão (LIC-09)
+
+        /// <summary>
+        /// Arquivo de proposta que o fornecedor entrega: zip com o XML CredenciamentoFile.licitari (fornecedor e itens).
+        /// </summary>
+        private static string ArquivoProposta(string valorCaneta, string valorPapel)
+        {
+            string item = "<ItensProposta><nu_cnpj>" + CNPJ + "</nu_cnpj><dt_ano>" + ANO + "</dt_ano><sq_licitacao>3</sq_licitacao><sq_produto>{0}</sq_produto>" +
+                          "<nu_cnpjCpfForneCredor>33444555000166</nu_cnpjCpfForneCredor><fl_reservadoeppme>false</fl_reservadoeppme><vl_unitario>{1}</vl_unitario><ds_marca>{2}</ds_marca></ItensProposta>";
+            string xml = "<?xml version=\"1.0\" encoding=\"iso-8859-1\"?><Proposta><Fornecedor><nu_cnpjCpfForneCredor>33444555000166</nu_cnpjCpfForneCredor>" +
+                         "<nm_forneCredor>Papelaria Exemplo Ltda</nm_forneCredor><ds_endereco>Rua A</ds_endereco><nu_endereco>10</nu_endereco><ds_complemento></ds_complemento>" +
+                         "<nm_bairro>Centro</nm_bairro><sg_uf>SE</sg_uf><cd_municipio>2800308</cd_municipio><nu_cep>49000000</nu_cep><nu_telefone>7932110000</nu_telefone>" +
+                         "<nu_fax></nu_fax><nu_ie>271234567</nu_ie><nu_im></nu_im><nm_responsavel>Maria Souza</nm_responsavel><nu_cpfResp>12345678909</nu_cpfResp>" +
+                         "<fl_simples>true</fl_simples><fl_eppMe>true</fl_eppMe></Fornecedor>" +
+                         string.Format(item, 501, valorCaneta, "Bic") + string.Format(item, 502, valorPapel, "Chamex") + "</Proposta>";
+            string arquivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "propostaLIC.zip");
+            System.IO.File.Delete(arquivo);
+            using (Ionic.Zip.ZipFile zip = new Ionic.Zip.ZipFile())
+            {
+                zip.AddEntry("CredenciamentoFile.licitari", System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(xml));
+                zip.Save(arquivo);
+            }
+            return arquivo;
+        }
+
+        /// <summary>
+        /// Executa a ação que abre a caixa de abrir arquivo e, nela, digita o nome do arquivo e clica Abrir
+        /// (a caixa é procurada de outra linha de execução e preenchida na fila de mensagens dela).
+        /// </summary>
+        private static void EscolherArquivo(Form tela, Action abrir, string arquivo, string botao = "Open")
+        {
+            System.Threading.Thread procura = new System.Threading.Thread(() =>
+            {
+                for (int i = 0; i < 200; i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                    Form caixa;
+                    try { caixa = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != tela && f.Modal && f.Visible && Botoes(f).Any(b => b.Text.Replace("&", "") == botao)); }
+                    catch (InvalidOperationException) { continue; } // a lista de janelas mudou enquanto era lida
+                    if (caixa == null) continue;
+                    caixa.BeginInvoke((Action)delegate
+                    {
+                        if (arquivo != null) Combos(caixa).First(c => c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown).Text = arquivo;
+                        Botoes(caixa).First(b => b.Text.Replace("&", "") == botao).PerformClick();
+                    });
+                    return;
+                }
+            });
+            procura.Start();
+            abrir();
+            procura.Join();
+        }
+
+        private static IEnumerable<ComboBox> Combos(Control controle)
+        {
+            foreach (Control filho in controle.Controls)
+            {
+                if (filho is ComboBox) yield return (ComboBox)filho;
+                foreach (ComboBox c in Combos(filho)) yield return c;
+            }
+        }
+
+        [Fact]
+        public void ImportarProposta_ItensDoArquivoGravadosComOFornecedor()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                LimparEstrutura();
+                Executar("DELETE FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Item_licitacao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Proposta WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "DELETE FROM Lance WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "INSERT INTO Licitacao (sq_licitacao, nu_cnpj, dt_ano, nu_licitacao, cd_baselegal, ds_objeto, tp_modalidade, dt_abertura, dt_anomes) VALUES " +
+                         "(3, '" + CNPJ + "', '" + ANO + "', '7', '2', 'Material de expediente', '7', '" + ANO + "-04-10 09:00', '" + ANO + "01');" +
+                         "INSERT INTO Item_licitacao (nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nm_itemlicitacao, qt_itemlicitacao, vl_estimado, sq_produto, nu_ordem) VALUES " +
+                         "('" + CNPJ + "', '" + ANO + "', 3, 1, 'Caneta', 500, 1.5, 501, 1), ('" + CNPJ + "', '" + ANO + "', 3, 2, 'Papel A4', 100, 25, 502, 2)");
+                frmImportarProposta tela = new frmImportarProposta();
+                frmPrincipal.formulario.Show(tela);
+                Processar(100);
+                Escolher(tela, "dlLicitacao", "7");
+                Assert.Equal("10/04/" + ANO + " 09:00", Controle<Control>(tela, "txtAbertura").Text);
+                EscolherArquivo(tela, () => Controle<Button>(tela, "btnArquivo").PerformClick(), ArquivoProposta("1.20", "22.90"));
+                Assert.Equal("Papelaria Exemplo Ltda", Controle<Control>(tela, "txtFornecedor").Text);
+                Assert.Equal("Arquivo no formato válido.", Controle<Control>(tela, "lblMensagem").Text);
+                Responder(() =>
+                {
+                    Controle<Button>(tela, "btnOK").PerformClick();
+                    for (int i = 0; i < 100 && !Avisos.Any(a => a.Contains("Proposta importada com sucesso")); i++) Processar(100);
+                });
+                Assert.True(Avisos.Any(a => a.Contains("Proposta importada com sucesso")), string.Join(" | ", Avisos));
+
+                DataTable proposta = Consultar("SELECT * FROM Proposta WHERE nu_cnpj = '" + CNPJ + "' ORDER BY sq_itemlicitacao");
+                Assert.Equal(2, proposta.Rows.Count);
+                Assert.Equal(1.2m, (decimal)proposta.Rows[0]["vl_unitario"]);
+                Assert.Equal("Chamex", proposta.Rows[1]["ds_marca"]);
+                Assert.Equal("Papelaria Exemplo Ltda", Consultar("SELECT nm_fornecredor FROM Fornecedor_credor WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor = '33444555000166'").Rows[0][0]);
+
+                // importada de novo, a proposta do fornecedor é substituída, não repetida
+                EscolherArquivo(tela, () => Controle<Button>(tela, "btnArquivo").PerformClick(), ArquivoProposta("1.10", "22.90"));
+                Avisos.Clear();
+                Responder(() =>
+                {
+                    Controle<Button>(tela, "btnOK").PerformClick();
+                    for (int i = 0; i < 100 && !Avisos.Any(a => a.Contains("Proposta importada com sucesso")); i++) Processar(100);
+                });
+                proposta = Consultar("SELECT * FROM Proposta WHERE nu_cnpj = '" + CNPJ + "' ORDER BY sq_itemlicitacao");
+                Assert.Equal(2, proposta.Rows.Count);
+                Assert.Equal(1.1m, (decimal)proposta.Rows[0]["vl_unitario"]);
+
+                // começada a rodada de lances, a licitação não recebe mais propostas
+                Executar("INSERT INTO Lance (nu_cnpj, dt_ano, sq_licitacao, nu_cnpjcpffornecredor, sq_lance, sq_itemlicitacao, vl_unitario, nu_rodada, fl_reservadoeppme) " +
+                         "VALUES ('" + CNPJ + "', '" + ANO + "', 3, '33444555000166', 1, 1, 1.05, 1, 0)");
+                Avisos.Clear();
+                Escolher(tela, "dlLicitacao", "7");
+                Assert.Contains(Avisos, a => a.Contains("A Rodada de Lances do Pregão já foi iniciada"));
+                Assert.False(Controle<Button>(tela, "btnOK").Enabled);
+                tela.Close();
+            }
+            finally
+            {
+                Executar("DELETE FROM Proposta WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Lance WHERE nu_cnpj = '" + CNPJ + "'");
+                LimparEstrutura();
+                Fechar(principal);
+            }
+        }
+
+
+        [Fact]
+        public void ExportacaoLicitacao_PlanilhaDosItensDaLicitacaoHomologada()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            string destino = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "exportacaoLIC");
+            try
+            {
+                if (System.IO.Directory.Exists(destino)) System.IO.Directory.Delete(destino, true);
+                System.IO.Directory.CreateDirectory(destino);
+                Executar("DELETE FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Item_licitacao WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "INSERT INTO Licitacao (sq_licitacao, nu_cnpj, dt_ano, nu_licitacao, cd_baselegal, ds_objeto, tp_modalidade, dt_abertura, dt_homologacao, dt_anomes) VALUES " +
+                         "(3, '" + CNPJ + "', '" + ANO + "', '7', '2', 'Material de expediente', '7', '" + ANO + "-01-10 09:00', '" + ANO + "-01-20', '" + ANO + "01')," +
+                         "(4, '" + CNPJ + "', '" + ANO + "', '8', '2', 'Merenda escolar', '7', '" + ANO + "-01-12 09:00', NULL, '" + ANO + "01');" +
+                         "INSERT INTO Item_licitacao (nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nm_itemlicitacao, sg_unidade, qt_itemlicitacao, vl_estimado, nu_ordem) VALUES " +
+                         "('" + CNPJ + "', '" + ANO + "', 3, 1, 'Caneta esferográfica', 'UN', 500, 1.5, 1), ('" + CNPJ + "', '" + ANO + "', 3, 2, 'Papel A4', 'CX', 100, 25, 2)");
+                frmExportacaoLicitacao tela = Abrir(new frmExportacaoLicitacao());
+                DataList licitacao = Controle<DataList>(tela, "dlLicitacao");
+                // só a licitação homologada é oferecida
+                Assert.Equal(new[] { "7" }, licitacao.Consultar("").Rows.Cast<DataRow>().Select(r => r["nu_licitacao"].ToString()).ToArray());
+                Escolher(tela, "dlLicitacao", "7");
+                // o mês de janeiro, o da licitação (os meses anteriores a ele estão encerrados)
+                Controle<ComboBox>(tela, "cbbMes").SelectedIndex = 0;
+                Responder(() => Controle<Button>(tela, "btnCheckList").PerformClick());
+                DataGridView checkList = Controle<DataGridView>(tela, "gridCheckList");
+                Assert.True(checkList.Rows.Count > 0, string.Join(" | ", Avisos));
+                Assert.DoesNotContain(checkList.Rows.Cast<DataGridViewRow>(), r => r.Cells["status"].Value.ToString() == "Falha");
+                // a pasta de destino escolhida na caixa de pastas
+                Campo<FolderBrowserDialog>(tela, "fbdDestino").SelectedPath = destino;
+                EscolherArquivo(tela, () => Controle<Button>(tela, "btnDestino").PerformClick(), null, "OK");
+                Assert.Equal(destino, Controle<Control>(tela, "txtDestino").Text);
+                // a exportação lê o modelo da planilha na pasta Reports do executável (Application.StartupPath): aqui, o do executor dos testes
+                string reports = System.IO.Path.Combine(Application.StartupPath, "Reports");
+                bool criada = !System.IO.Directory.Exists(reports);
+                string modelo = System.IO.Path.Combine(reports, "relExportacaoItensLicitacaoSagres.frx");
+                System.IO.Directory.CreateDirectory(reports);
+                System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports", "relExportacaoItensLicitacaoSagres.frx"), modelo, true);
+                try
+                {
+                    Responder(() => Controle<Button>(tela, "btnExportar").PerformClick());
+                }
+                finally
+                {
+                    if (modelo != System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports", "relExportacaoItensLicitacaoSagres.frx")) System.IO.File.Delete(modelo);
+                    if (criada) System.IO.Directory.Delete(reports);
+                }
+
+                string planilha = System.IO.Path.Combine(destino, "Sagres_Exportacao_Itens_LC-7_" + ANO + ".xlsx");
+                Assert.True(System.IO.File.Exists(planilha), string.Join(" | ", Avisos));
+                string conteudo = "";
+                using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(planilha))
+                    foreach (Ionic.Zip.ZipEntry parte in zip.Where(z => z.FileName.EndsWith(".xml")))
+                        using (System.IO.StreamReader leitor = new System.IO.StreamReader(parte.OpenReader()))
+                            conteudo += leitor.ReadToEnd();
+                Assert.Contains("Caneta esferográfica", conteudo);
+                Assert.Contains("Papel A4", conteudo);
+                Assert.DoesNotContain("Merenda", conteudo);
+                tela.Close();
+            }
+            finally
+            {
+                Fechar(principal);
+            }
+        }
+
+        #endregion
+
+        #region Documentos exigidos
+
+        [Fact]
+        public void DocumentoExigido_GravadoAchadoDesativadoEExcluido()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                Executar("DELETE FROM Documento_exigido WHERE nu_cnpj = '" + CNPJ + "'");
+                frmCadDocumentoExigido tela = Abrir(new frmCadDocumentoExigido());
+                Clicar(tela, "btnIncluir");
+                Escrever(tela, "txtNome", "Certidão Negativa de Débitos Municipais");
+                Clicar(tela, "btnGravar");
+                DataTable documento = Consultar("SELECT * FROM Documento_exigido WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(documento.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal(1, documento.Rows[0]["sq_documento"]);
+                Assert.Equal(DBNull.Value, documento.Rows[0]["dt_desativacao"]);
+
+                // achado na consulta, desativado numa data
+                Assert.Equal(1, Buscar(tela, "Municipais"));
+                Assert.Equal("Certidão Negativa de Débitos Municipais", Controle<Control>(tela, "txtNome").Text);
+                Escrever(tela, "mskDesativacao", "30/06/" + ANO);
+                Clicar(tela, "btnGravar");
+                documento = Consultar("SELECT * FROM Documento_exigido WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.Equal(1, documento.Rows.Count);
+                Assert.Equal(new DateTime(int.Parse(ANO), 6, 30), documento.Rows[0]["dt_desativacao"]);
+
+                // um documento sem nome não é gravado
+                Clicar(tela, "btnIncluir");
+                Avisos.Clear();
+                Assert.Contains(Clicar(tela, "btnGravar"), a => a.Contains("Preencha o campo obrigatório: Documento"));
+                Assert.Equal(1, Consultar("SELECT * FROM Documento_exigido WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+                Clicar(tela, "btnCancelar");
+
+                Assert.Equal(1, Buscar(tela, "Certidão"));
+                Assert.Equal("30/06/" + ANO, Controle<Control>(tela, "mskDesativacao").Text);
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT * FROM Documento_exigido WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Fechar(principal);
+            }
+        }
+
+        [Fact]
+        public void TipoProcesso_GravadoAchadoAlteradoEExcluido()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                Executar("DELETE FROM Tipo_processo");
+                frmCadTipoProcesso tela = Abrir(new frmCadTipoProcesso());
+                Clicar(tela, "btnIncluir");
+                Escrever(tela, "txtNome", "Licença ambiental");
+                Clicar(tela, "btnGravar");
+                Clicar(tela, "btnIncluir");
+                Escrever(tela, "txtNome", "Alvará de construção");
+                Clicar(tela, "btnGravar");
+                DataTable tipos = Consultar("SELECT * FROM Tipo_processo ORDER BY sq_tipoprocesso");
+                Assert.True(tipos.Rows.Count == 2, string.Join(" | ", Avisos));
+                Assert.Equal("Alvará de construção", tipos.Rows[1]["ds_tipoprocesso"]);
+                Assert.Equal(2, tipos.Rows[1]["sq_tipoprocesso"]);
+
+                Assert.Equal(1, Buscar(tela, "ambiental"));
+                Escrever(tela, "txtNome", "Licença ambiental de operação");
+                Clicar(tela, "btnGravar");
+                Assert.Equal("Licença ambiental de operação", Consultar("SELECT ds_tipoprocesso FROM Tipo_processo WHERE sq_tipoprocesso = 1").Rows[0][0]);
+
+                Assert.Equal(1, Buscar(tela, "Alvará"));
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(1, Consultar("SELECT * FROM Tipo_processo").Rows.Count);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Executar("DELETE FROM Tipo_processo");
+                Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Executa a ação que abre a janela modal T e, nela, faz o que o usuário faria (na fila de mensagens da janela).
+        /// </summary>
+        private static void NaJanela<T>(Action abrir, Action<T> agir) where T : Form
+        {
+            System.Threading.Thread procura = new System.Threading.Thread(() =>
+            {
+                for (int i = 0; i < 200; i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                    T janela;
+                    try { janela = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible); }
+                    catch (InvalidOperationException) { continue; } // a lista de janelas mudou enquanto era lida
+                    if (janela == null) continue;
+                    janela.BeginInvoke((Action)(() => agir(janela)));
+                    return;
+                }
+            });
+            procura.Start();
+            Responder(abrir);
+            procura.Join();
+        }
+
+        [Fact]
+        public void ParametrosProcesso_GravadosValemParaAJanelaPrincipal()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                Executar("DELETE FROM Parametros_processo WHERE nu_cnpj = '" + CNPJ + "'");
+                frmPrincipal.fl_Roteiro = false;
+                frmPrincipal.fl_numeracaoDiariaProcesso = false;
+                frmPrincipal.fl_DataHoraProcesso = false;
+                NaJanela<frmParametrosProcesso>(() => frmPrincipal.formulario.ShowDialog(new frmParametrosProcesso()), janela =>
+                {
+                    Controle<CheckBox>(janela, "chkRoteiro").Checked = true;
+                    Controle<CheckBox>(janela, "chkNumeracaoDiaria").Checked = true;
+                    Controle<Button>(janela, "btnOK").PerformClick();
+                });
+                DataTable parametros = Consultar("SELECT * FROM Parametros_processo WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+                Assert.True(parametros.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal(true, parametros.Rows[0]["fl_roteiro"]);
+                Assert.Equal(true, parametros.Rows[0]["fl_numeracaodiaria"]);
+                Assert.Equal(false, parametros.Rows[0]["fl_datahora"]);
+
+                // a janela principal os lê de novo ao escolher a unidade
+                Fechar(principal);
+                frmPrincipal.fl_Roteiro = false;
+                frmPrincipal.fl_numeracaoDiariaProcesso = false;
+                principal = AbrirJanelaPrincipal();
+                Assert.True(frmPrincipal.fl_Roteiro);
+                Assert.True(frmPrincipal.fl_numeracaoDiariaProcesso);
+                Assert.False(frmPrincipal.fl_DataHoraProcesso);
+
+                // reaberta, a janela mostra os parâmetros gravados; desmarcado, o roteiro deixa de valer
+                bool mostrado = false;
+                NaJanela<frmParametrosProcesso>(() => frmPrincipal.formulario.ShowDialog(new frmParametrosProcesso()), janela =>
+                {
+                    mostrado = Controle<CheckBox>(janela, "chkRoteiro").Checked;
+                    Controle<CheckBox>(janela, "chkRoteiro").Checked = false;
+                    Controle<Button>(janela, "btnOK").PerformClick();
+                });
+                Assert.True(mostrado);
+                Assert.Equal(false, Consultar("SELECT fl_roteiro FROM Parametros_processo WHERE nu_cnpj = '" + CNPJ + "'").Rows[0][0]);
+                Assert.False(frmPrincipal.fl_Roteiro);
+            }
+            finally
+            {
+                Executar("DELETE FROM Parametros_processo WHERE nu_cnpj = '" + CNPJ + "'");
+                frmPrincipal.fl_Roteiro = false;
+                frmPrincipal.fl_numeracaoDiariaProcesso = false;
+                Fechar(principal);
+            }
+        }
+
+        #endregion
     }
 }
