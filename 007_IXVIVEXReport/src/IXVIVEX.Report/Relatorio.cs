@@ -80,11 +80,14 @@ namespace _ixvivex.Report
         }
 
         /// <summary>
-        /// Caminho do modelo: pasta Reports ao lado do programa.
+        /// Caminho do modelo: pasta Reports ao lado do programa. O nome vale sem distinção de maiúsculas, como no
+        /// Windows (relQdd.frx e relQDD.frx são o mesmo modelo).
         /// </summary>
         private static string getCaminho(string nomeRelatorio)
         {
-            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports", nomeRelatorio);
+            string caminho = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports", nomeRelatorio);
+            if (File.Exists(caminho) || !Directory.Exists(Path.GetDirectoryName(caminho))) return caminho;
+            return Directory.GetFiles(Path.GetDirectoryName(caminho)).FirstOrDefault(f => string.Equals(Path.GetFileName(f), Path.GetFileName(caminho), StringComparison.OrdinalIgnoreCase)) ?? caminho;
         }
 
         /// <summary>
