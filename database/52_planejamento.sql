@@ -1680,4 +1680,368 @@ BEGIN
   END IF;
 END$$
 
+-- ===================================================================================== leis autorizativas
+-- Leis autorizativas do exercício com o autorizado e o já utilizado pelos créditos adicionais (anulação: os itens
+-- anulados dos créditos; superávit, excesso de arrecadação e operação de crédito: os recursos dos créditos);
+-- fl_leiOrcamentaria marca a LOA do exercício (parâmetros do orçamento).
+DROP PROCEDURE IF EXISTS pd_ConsLei_autorizativa$$
+CREATE PROCEDURE pd_ConsLei_autorizativa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20), IN tp_creditoFundamento VARCHAR(60), IN nu_leiAutorizativa VARCHAR(20))
+BEGIN
+  SELECT x.*, x.vl_autAnulacao + x.vl_autSuperavit + x.vl_autExcessoArrec + x.vl_autOperacaoCredito AS vl_totalAutorizado,
+         x.vl_UtilAnulacao + x.vl_UtilSuperavit + x.vl_utilExcessoArrec + x.vl_utilOperacaoCredito AS vl_totalUtilizado
+    FROM (SELECT l.sg_uf, l.tp_creditofundamento AS tp_creditoFundamento, t.nm_tipocreditofundamento AS nm_tipoCreditoFundamento,
+                 l.dt_anolei AS dt_anoLei, l.nu_leiautorizativa AS nu_leiAutorizativa, l.nm_leiautorizativa AS nm_leiAutorizativa,
+                 DATE_FORMAT(l.dt_publicacao, '%d/%m/%Y') AS dt_publicacao,
+                 IFNULL(l.vl_autanulacao, 0) AS vl_autAnulacao, IFNULL(l.vl_autsuperavit, 0) AS vl_autSuperavit,
+                 IFNULL(l.vl_autexcessoarrec, 0) AS vl_autExcessoArrec, IFNULL(l.vl_autoperacaocredito, 0) AS vl_autOperacaoCredito,
+                 (SELECT IFNULL(SUM(i.vl_alteracao), 0) FROM Credito_adicional c
+                    JOIN Item_credito_adicional i ON i.nu_cnpj = c.nu_cnpj AND i.dt_ano = c.dt_ano AND i.tp_fundamento = c.tp_fundamento AND i.sq_credito = c.sq_credito
+                   WHERE c.nu_cnpj = l.nu_cnpj AND c.dt_ano = l.dt_ano AND c.tp_creditofundamento = l.tp_creditofundamento
+                     AND c.dt_anolei = l.dt_anolei AND c.nu_leiautorizativa = l.nu_leiautorizativa AND i.tp_alteracao = '2') AS vl_UtilAnulacao,
+                 (SELECT IFNULL(SUM(c.vl_superavit), 0) FROM Credito_adicional c WHERE c.nu_cnpj = l.nu_cnpj AND c.dt_ano = l.dt_ano
+                     AND c.tp_creditofundamento = l.tp_creditofundamento AND c.dt_anolei = l.dt_anolei AND c.nu_leiautorizativa = l.nu_leiautorizativa) AS vl_UtilSuperavit,
+                 (SELECT IFNULL(SUM(c.vl_excessoarrec), 0) FROM Credito_adicional c WHERE c.nu_cnpj = l.nu_cnpj AND c.dt_ano = l.dt_ano
+                     AND c.tp_creditofundamento = l.tp_creditofundamento AND c.dt_anolei = l.dt_anolei AND c.nu_leiautorizativa = l.nu_leiautorizativa) AS vl_utilExcessoArrec,
+                 (SELECT IFNULL(SUM(c.vl_operacaocredito), 0) FROM Credito_adicional c WHERE c.nu_cnpj = l.nu_cnpj AND c.dt_ano = l.dt_ano
+                     AND c.tp_creditofundamento = l.tp_creditofundamento AND c.dt_anolei = l.dt_anolei AND c.nu_leiautorizativa = l.nu_leiautorizativa) AS vl_utilOperacaoCredito,
+                 IF(EXISTS (SELECT 1 FROM Orcamento o WHERE o.nu_cnpj = l.nu_cnpj AND o.dt_ano = l.dt_ano AND l.dt_anolei = l.dt_ano
+                             AND o.nu_loa = CAST(l.nu_leiautorizativa AS CHAR)), 1, 0) AS fl_leiOrcamentaria
+            FROM Lei_autorizativa l
+            LEFT JOIN Tipo_credito_fundamento t ON t.sg_uf = l.sg_uf AND t.tp_creditofundamento = l.tp_creditofundamento
+           WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano
+             AND (sg_uf IS NULL OR sg_uf = '' OR l.sg_uf = sg_uf)
+             AND (tp_creditoFundamento IS NULL OR tp_creditoFundamento = '' OR l.tp_creditofundamento = tp_creditoFundamento)
+             AND (nu_leiAutorizativa IS NULL OR nu_leiAutorizativa = '' OR l.nu_leiautorizativa = CAST(nu_leiAutorizativa AS UNSIGNED))
+             AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', l.nu_leiautorizativa, l.nm_leiautorizativa, l.dt_anolei) LIKE CONCAT('%', busca, '%'))) x
+   ORDER BY x.dt_anoLei, x.nu_leiAutorizativa;
+END$$
+
+-- Gravação da lei autorizativa (inclusão ou alteração) na unidade gestora e nos seus fundos. O ano da lei é o da
+-- publicação (a tela o tira da data); dt_anoLeiAnterior é o ano com que ela foi gravada, e os créditos que a citam
+-- passam ao ano novo.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_GravarLeiAutorizativa$$
+CREATE PROCEDURE pd_Contabilidade_GravarLeiAutorizativa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20), IN tp_creditofundamento VARCHAR(60), IN nu_leiautorizativa INT, IN nm_leiautorizativa VARCHAR(255), IN dt_anoLeiAnterior VARCHAR(20), IN dt_publicacao DATETIME, IN vl_autanulacao DECIMAL(18,2), IN vl_autsuperavit DECIMAL(18,2), IN vl_autexcessoarrec DECIMAL(18,2), IN vl_autoperacaocredito DECIMAL(18,2))
+BEGIN
+  DECLARE anoLei VARCHAR(20) DEFAULT IFNULL(CAST(YEAR(dt_publicacao) AS CHAR), dt_anoLeiAnterior);
+  DECLARE anterior VARCHAR(20) DEFAULT IFNULL(NULLIF(dt_anoLeiAnterior, ''), anoLei);
+  UPDATE Lei_autorizativa l JOIN Unid_gestora ug ON ug.nu_cnpj = l.nu_cnpj
+     SET l.dt_anolei = anoLei, l.nm_leiautorizativa = nm_leiautorizativa, l.dt_publicacao = dt_publicacao, l.vl_autanulacao = vl_autanulacao,
+         l.vl_autsuperavit = vl_autsuperavit, l.vl_autexcessoarrec = vl_autexcessoarrec, l.vl_autoperacaocredito = vl_autoperacaocredito
+   WHERE (ug.nu_cnpj = nu_cnpj OR ug.nu_cnpjsuperior = nu_cnpj) AND l.dt_ano = dt_ano AND l.sg_uf = sg_uf
+     AND l.tp_creditofundamento = tp_creditofundamento AND l.dt_anolei = anterior AND l.nu_leiautorizativa = nu_leiautorizativa;
+  UPDATE Credito_adicional c JOIN Unid_gestora ug ON ug.nu_cnpj = c.nu_cnpj SET c.dt_anolei = anoLei
+   WHERE (ug.nu_cnpj = nu_cnpj OR ug.nu_cnpjsuperior = nu_cnpj) AND c.dt_ano = dt_ano AND c.tp_creditofundamento = tp_creditofundamento
+     AND c.dt_anolei = anterior AND c.nu_leiautorizativa = nu_leiautorizativa;
+  INSERT INTO Lei_autorizativa (nu_cnpj, dt_ano, sg_uf, tp_creditofundamento, dt_anolei, nu_leiautorizativa, nm_leiautorizativa, dt_publicacao,
+                                vl_autanulacao, vl_autsuperavit, vl_autexcessoarrec, vl_autoperacaocredito)
+  SELECT ug.nu_cnpj, dt_ano, sg_uf, tp_creditofundamento, anoLei, nu_leiautorizativa, nm_leiautorizativa, dt_publicacao,
+         vl_autanulacao, vl_autsuperavit, vl_autexcessoarrec, vl_autoperacaocredito
+    FROM Unid_gestora ug
+   WHERE (ug.nu_cnpj = nu_cnpj OR ug.nu_cnpjsuperior = nu_cnpj)
+     AND NOT EXISTS (SELECT 1 FROM Lei_autorizativa l WHERE l.nu_cnpj = ug.nu_cnpj AND l.dt_ano = dt_ano AND l.sg_uf = sg_uf
+                       AND l.tp_creditofundamento = tp_creditofundamento AND l.dt_anolei = anoLei AND l.nu_leiautorizativa = nu_leiautorizativa);
+END$$
+
+-- Exclusão da lei autorizativa (na unidade gestora e nos seus fundos); a lei citada por um crédito adicional fica.
+DROP PROCEDURE IF EXISTS pd_ExcluirLeiAutorizativa$$
+CREATE PROCEDURE pd_ExcluirLeiAutorizativa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20), IN tp_creditofundamento VARCHAR(60), IN nu_leiautorizativa INT, IN dt_anoLei VARCHAR(20))
+BEGIN
+  IF EXISTS (SELECT 1 FROM Credito_adicional c JOIN Unid_gestora ug ON ug.nu_cnpj = c.nu_cnpj
+              WHERE (ug.nu_cnpj = nu_cnpj OR ug.nu_cnpjsuperior = nu_cnpj) AND c.dt_ano = dt_ano AND c.tp_creditofundamento = tp_creditofundamento
+                AND c.dt_anolei = dt_anoLei AND c.nu_leiautorizativa = nu_leiautorizativa) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'A lei autorizativa está em uso por crédito adicional e não pode ser excluída.';
+  END IF;
+  DELETE l FROM Lei_autorizativa l JOIN Unid_gestora ug ON ug.nu_cnpj = l.nu_cnpj
+   WHERE (ug.nu_cnpj = nu_cnpj OR ug.nu_cnpjsuperior = nu_cnpj) AND l.dt_ano = dt_ano AND l.sg_uf = sg_uf
+     AND l.tp_creditofundamento = tp_creditofundamento AND l.dt_anolei = dt_anoLei AND l.nu_leiautorizativa = nu_leiautorizativa;
+END$$
+
+-- ===================================================================================== LDO: ações
+DELIMITER ;
+
+CREATE TABLE IF NOT EXISTS Ldo_acao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_anoldo VARCHAR(20) NOT NULL,
+  cd_acao VARCHAR(60) NOT NULL,
+  nm_acao VARCHAR(255) NULL,
+  cd_orgao VARCHAR(60) NULL,
+  cd_unidorcamentaria VARCHAR(60) NULL,
+  cd_funcao VARCHAR(60) NULL,
+  cd_subfuncao VARCHAR(60) NULL,
+  cd_programa VARCHAR(60) NULL,
+  nm_produto VARCHAR(255) NULL,
+  sg_unidade VARCHAR(60) NULL,
+  qt_previsto2 INT NULL,
+  vl_previsto2 DECIMAL(18,2) NULL,
+  ds_objetivo TEXT NULL,
+  PRIMARY KEY (nu_cnpj, dt_anoldo, cd_acao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Ldo_acao$$
+CREATE PROCEDURE pi_Ldo_acao(IN nu_cnpj VARCHAR(20), IN dt_anoldo VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_funcao VARCHAR(60), IN cd_orgao VARCHAR(60), IN cd_programa VARCHAR(60), IN cd_subfuncao VARCHAR(60), IN cd_unidorcamentaria VARCHAR(60), IN ds_objetivo TEXT, IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN qt_previsto2 INT, IN sg_unidade VARCHAR(60), IN vl_previsto2 DECIMAL(18,2))
+BEGIN
+  INSERT INTO Ldo_acao (nu_cnpj, dt_anoldo, cd_acao, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, ds_objetivo, nm_acao, nm_produto, qt_previsto2, sg_unidade, vl_previsto2)
+  VALUES (nu_cnpj, dt_anoldo, cd_acao, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, ds_objetivo, nm_acao, nm_produto, qt_previsto2, sg_unidade, vl_previsto2);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ldo_acao$$
+CREATE PROCEDURE pa_Ldo_acao(IN nu_cnpj VARCHAR(20), IN dt_anoldo VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_funcao VARCHAR(60), IN cd_orgao VARCHAR(60), IN cd_programa VARCHAR(60), IN cd_subfuncao VARCHAR(60), IN cd_unidorcamentaria VARCHAR(60), IN ds_objetivo TEXT, IN nm_acao VARCHAR(255), IN nm_produto VARCHAR(255), IN qt_previsto2 INT, IN sg_unidade VARCHAR(60), IN vl_previsto2 DECIMAL(18,2))
+BEGIN
+  UPDATE Ldo_acao t SET
+    t.cd_funcao = cd_funcao,
+    t.cd_orgao = cd_orgao,
+    t.cd_programa = cd_programa,
+    t.cd_subfuncao = cd_subfuncao,
+    t.cd_unidorcamentaria = cd_unidorcamentaria,
+    t.ds_objetivo = ds_objetivo,
+    t.nm_acao = nm_acao,
+    t.nm_produto = nm_produto,
+    t.qt_previsto2 = qt_previsto2,
+    t.sg_unidade = sg_unidade,
+    t.vl_previsto2 = vl_previsto2
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoldo = dt_anoldo AND t.cd_acao = cd_acao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ldo_acao$$
+CREATE PROCEDURE pe_Ldo_acao(IN nu_cnpj VARCHAR(255), IN dt_anoldo VARCHAR(255), IN cd_acao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_anoldo IS NOT NULL OR cd_acao IS NOT NULL THEN
+    DELETE t FROM Ldo_acao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoldo IS NULL OR t.dt_anoldo = dt_anoldo)
+      AND (cd_acao IS NULL OR t.cd_acao = cd_acao);
+  END IF;
+END$$
+
+-- Ações da LDO com a LDO e os nomes da classificação (órgão, unidade e programa da LDO; função e subfunção).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsLdoAcaoCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ConsLdoAcaoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_anoLdo VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  SELECT a.nu_cnpj, a.dt_anoldo AS dt_anoLdo, l.nm_ldo AS nm_Ldo, a.cd_acao, a.nm_acao, a.cd_orgao AS cd_Orgao, o.nm_orgao AS nm_Orgao,
+         a.cd_unidorcamentaria AS cd_UnidOrcamentaria, u.nm_unidorcamentaria AS nm_UnidOrcamentaria, a.cd_funcao, f.nm_funcao,
+         a.cd_subfuncao AS cd_Subfuncao, s.nm_subfuncao AS nm_Subfuncao, a.cd_programa, p.nm_programa, a.nm_produto, a.ds_objetivo,
+         a.sg_unidade, a.qt_previsto2, a.vl_previsto2
+    FROM Ldo_acao a
+    LEFT JOIN Ldo l ON l.nu_cnpj = a.nu_cnpj AND l.dt_anoldo = a.dt_anoldo
+    LEFT JOIN Ldo_orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_anoldo = a.dt_anoldo AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Ldo_unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_anoldo = a.dt_anoldo AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Ldo_programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_anoldo = a.dt_anoldo AND p.cd_programa = a.cd_programa
+    LEFT JOIN Funcao f ON f.cd_funcao = a.cd_funcao
+    LEFT JOIN Subfuncao s ON s.cd_subfuncao = a.cd_subfuncao
+   WHERE a.nu_cnpj = nu_cnpj
+     AND (dt_anoLdo IS NULL OR dt_anoLdo = '' OR a.dt_anoldo = dt_anoLdo)
+     AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.nm_acao, a.nm_produto) LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.dt_anoldo, a.cd_acao;
+END$$
+
+-- ===================================================================================== proposta orçamentária
+DELIMITER ;
+
+CREATE TABLE IF NOT EXISTS Proposta_acao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  cd_acao VARCHAR(60) NOT NULL,
+  nm_acao VARCHAR(255) NULL,
+  cd_orgao VARCHAR(60) NULL,
+  cd_unidorcamentaria VARCHAR(60) NULL,
+  cd_funcao VARCHAR(60) NULL,
+  cd_subfuncao VARCHAR(60) NULL,
+  cd_programa VARCHAR(60) NULL,
+  ds_objetivo TEXT NULL,
+  fl_importado TINYINT(1) NOT NULL DEFAULT 0,
+  PRIMARY KEY (nu_cnpj, dt_ano, cd_acao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Proposta_dotacao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  cd_acao VARCHAR(60) NOT NULL,
+  cd_itemdespesa VARCHAR(60) NOT NULL,
+  sg_uf VARCHAR(20) NOT NULL,
+  cd_fonterecurso VARCHAR(60) NOT NULL,
+  vl_saldoinicial DECIMAL(18,2) NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Proposta_acao$$
+CREATE PROCEDURE pi_Proposta_acao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_funcao VARCHAR(60), IN cd_orgao VARCHAR(60), IN cd_programa VARCHAR(60), IN cd_subfuncao VARCHAR(60), IN cd_unidorcamentaria VARCHAR(60), IN ds_objetivo TEXT, IN fl_importado TINYINT(1), IN nm_acao VARCHAR(255))
+BEGIN
+  INSERT INTO Proposta_acao (nu_cnpj, dt_ano, cd_acao, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, ds_objetivo, fl_importado, nm_acao)
+  VALUES (nu_cnpj, dt_ano, cd_acao, cd_funcao, cd_orgao, cd_programa, cd_subfuncao, cd_unidorcamentaria, ds_objetivo, IFNULL(fl_importado, 0), nm_acao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Proposta_acao$$
+CREATE PROCEDURE pa_Proposta_acao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_funcao VARCHAR(60), IN cd_orgao VARCHAR(60), IN cd_programa VARCHAR(60), IN cd_subfuncao VARCHAR(60), IN cd_unidorcamentaria VARCHAR(60), IN ds_objetivo TEXT, IN fl_importado TINYINT(1), IN nm_acao VARCHAR(255))
+BEGIN
+  UPDATE Proposta_acao t SET
+    t.cd_funcao = cd_funcao,
+    t.cd_orgao = cd_orgao,
+    t.cd_programa = cd_programa,
+    t.cd_subfuncao = cd_subfuncao,
+    t.cd_unidorcamentaria = cd_unidorcamentaria,
+    t.ds_objetivo = ds_objetivo,
+    t.fl_importado = IFNULL(fl_importado, 0),
+    t.nm_acao = nm_acao
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_acao = cd_acao;
+END$$
+
+-- A ação da proposta sai com as suas dotações.
+DROP PROCEDURE IF EXISTS pe_Proposta_acao$$
+CREATE PROCEDURE pe_Proposta_acao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  DELETE d FROM Proposta_dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao;
+  DELETE a FROM Proposta_acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_acao = cd_acao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_proposta_acao_proposta_dotacao$$
+CREATE PROCEDURE pe_proposta_acao_proposta_dotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  DELETE d FROM Proposta_dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao;
+END$$
+
+-- Linha da grade de dotações da proposta (os nomes do elemento e da fonte vêm junto e não se gravam; o valor vem
+-- como a grade o mostra, "75.000,00", ou como o banco o deu, "75000.00").
+DROP PROCEDURE IF EXISTS pi_proposta_acao_proposta_dotacao$$
+CREATE PROCEDURE pi_proposta_acao_proposta_dotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN chkItem VARCHAR(20), IN sg_uf VARCHAR(20), IN cd_itemDespesa VARCHAR(60), IN nm_itemDespesa VARCHAR(255), IN cd_fonteRecurso VARCHAR(60), IN nm_fonteRecurso VARCHAR(255), IN vl_saldoInicial VARCHAR(60))
+BEGIN
+  INSERT INTO Proposta_dotacao (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso, vl_saldoinicial)
+  VALUES (nu_cnpj, dt_ano, cd_acao, cd_itemDespesa, sg_uf, cd_fonteRecurso,
+          CAST(IF(vl_saldoInicial LIKE '%,%', REPLACE(REPLACE(vl_saldoInicial, '.', ''), ',', '.'), vl_saldoInicial) AS DECIMAL(18,2)));
+END$$
+
+-- Ações da proposta com os nomes da classificação do exercício.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsPropostaAcaoCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ConsPropostaAcaoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  SELECT a.nu_cnpj, a.dt_ano, a.cd_acao, a.nm_acao, a.cd_orgao AS cd_Orgao, o.nm_orgao AS nm_Orgao,
+         a.cd_unidorcamentaria AS cd_UnidOrcamentaria, u.nm_unidorcamentaria AS nm_UnidOrcamentaria, a.cd_funcao, f.nm_funcao,
+         a.cd_subfuncao AS cd_Subfuncao, s.nm_subfuncao AS nm_Subfuncao, a.cd_programa, p.nm_programa, a.ds_objetivo AS ds_Objetivo,
+         a.fl_importado,
+         (SELECT IFNULL(SUM(d.vl_saldoinicial), 0) FROM Proposta_dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao) AS vl_acao
+    FROM Proposta_acao a
+    LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.cd_programa = a.cd_programa
+    LEFT JOIN Funcao f ON f.cd_funcao = a.cd_funcao
+    LEFT JOIN Subfuncao s ON s.cd_subfuncao = a.cd_subfuncao
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+     AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.nm_acao, a.ds_objetivo) LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.cd_acao;
+END$$
+
+-- Dotações da ação da proposta (a grade da tela).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterPropostaDotacaoCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ObterPropostaDotacaoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  SELECT d.nu_cnpj, d.dt_ano, d.sg_uf, d.cd_itemdespesa AS cd_itemDespesa, i.nm_itemdespesa AS nm_itemDespesa,
+         d.cd_fonterecurso AS cd_fonteRecurso, f.nm_fonterecurso AS nm_fonteRecurso, d.vl_saldoinicial AS vl_saldoInicial
+    FROM Proposta_dotacao d
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = d.sg_uf AND f.cd_fonterecurso = d.cd_fonterecurso
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', d.cd_itemdespesa, i.nm_itemdespesa, d.cd_fonterecurso) LIKE CONCAT('%', busca, '%'))
+   ORDER BY d.cd_itemdespesa, d.cd_fonterecurso;
+END$$
+
+-- A ação já existe no orçamento do exercício informado (a proposta é do orçamento seguinte).
+DROP FUNCTION IF EXISTS pd_Contabilidade_ExisteAcao$$
+CREATE FUNCTION pd_Contabilidade_ExisteAcao(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_acao VARCHAR(60)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_acao = cd_acao);
+END$$
+
+-- QDD da proposta: as dotações das ações da proposta por órgão, unidade e ação.
+DROP PROCEDURE IF EXISTS pd_RelQddProposta$$
+CREATE PROCEDURE pd_RelQddProposta(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60))
+BEGIN
+  SELECT a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, u.nm_unidorcamentaria, a.cd_acao, a.nm_acao,
+         CONCAT_WS('.', a.cd_funcao, a.cd_subfuncao, a.cd_programa, a.cd_acao) AS ds_funcional,
+         d.cd_itemdespesa, i.nm_itemdespesa, d.cd_fonterecurso, f.nm_fonterecurso, d.vl_saldoinicial
+    FROM Proposta_acao a
+    JOIN Proposta_dotacao d ON d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao
+    LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = d.sg_uf AND f.cd_fonterecurso = d.cd_fonterecurso
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+     AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
+   ORDER BY a.cd_orgao, a.cd_unidorcamentaria, a.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso;
+END$$
+
+-- ===================================================================================== relatórios do orçamento
+-- Receita prevista do exercício por fonte de recurso e elemento (relReceitaPrevistaPorFonte).
+DROP PROCEDURE IF EXISTS pd_RelReceitaPrevistaPorFonte$$
+CREATE PROCEDURE pd_RelReceitaPrevistaPorFonte(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT r.cd_fonterecurso, f.nm_fonterecurso, r.cd_itemreceita, i.nm_itemreceita, SUM(IFNULL(r.vl_previsto, 0)) AS vl_previsto
+    FROM Receita_orcamentaria r
+    LEFT JOIN Item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.cd_itemreceita = r.cd_itemreceita
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = r.sg_uf AND f.cd_fonterecurso = r.cd_fonterecurso
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+   GROUP BY r.cd_fonterecurso, f.nm_fonterecurso, r.cd_itemreceita, i.nm_itemreceita
+   ORDER BY r.cd_fonterecurso, r.cd_itemreceita;
+END$$
+
+-- Despesa fixada do exercício por fonte de recurso, ação e elemento (relDespesaFixadaPorFonte).
+DROP PROCEDURE IF EXISTS pd_RelDespesaFixadaPorFonte$$
+CREATE PROCEDURE pd_RelDespesaFixadaPorFonte(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT d.cd_fonterecurso, f.nm_fonterecurso, d.cd_acao, a.nm_acao, d.cd_itemdespesa, i.nm_itemdespesa, SUM(IFNULL(d.vl_saldoinicial, 0)) AS vl_fixado
+    FROM Dotacao d
+    LEFT JOIN Acao a ON a.nu_cnpj = d.nu_cnpj AND a.dt_ano = d.dt_ano AND a.cd_acao = d.cd_acao
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = d.sg_uf AND f.cd_fonterecurso = d.cd_fonterecurso
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
+   GROUP BY d.cd_fonterecurso, f.nm_fonterecurso, d.cd_acao, a.nm_acao, d.cd_itemdespesa, i.nm_itemdespesa
+   ORDER BY d.cd_fonterecurso, d.cd_acao, d.cd_itemdespesa;
+END$$
+
+-- Receita prevista do PPA por fonte de recurso e elemento, nos quatro anos (relPpaReceitaPrevistaPorFonte).
+DROP PROCEDURE IF EXISTS pd_RelPpaReceitaPrevistaPorFonte$$
+CREATE PROCEDURE pd_RelPpaReceitaPrevistaPorFonte(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20))
+BEGIN
+  SELECT r.dt_anoppa, r.cd_fonterecurso, f.nm_fonterecurso, r.cd_itemreceita, i.nm_itemreceita,
+         SUM(IFNULL(r.vl_previsto1, 0)) AS vl_previsto1, SUM(IFNULL(r.vl_previsto2, 0)) AS vl_previsto2,
+         SUM(IFNULL(r.vl_previsto3, 0)) AS vl_previsto3, SUM(IFNULL(r.vl_previsto4, 0)) AS vl_previsto4,
+         SUM(IFNULL(r.vl_previsto1, 0) + IFNULL(r.vl_previsto2, 0) + IFNULL(r.vl_previsto3, 0) + IFNULL(r.vl_previsto4, 0)) AS vl_total
+    FROM Ppa_receita_orcamentaria r
+    LEFT JOIN Ppa_item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_anoppa = r.dt_anoppa AND i.cd_itemreceita = r.cd_itemreceita
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = r.sg_uf AND f.cd_fonterecurso = r.cd_fonterecurso
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoPpa
+   GROUP BY r.dt_anoppa, r.cd_fonterecurso, f.nm_fonterecurso, r.cd_itemreceita, i.nm_itemreceita
+   ORDER BY r.cd_fonterecurso, r.cd_itemreceita;
+END$$
+
+-- Cronograma mensal da receita prevista do exercício por elemento (relCronogramaFinanceiroReceitaMensal).
+DROP PROCEDURE IF EXISTS pd_RelCronogramaFinanceiroReceitaMensal$$
+CREATE PROCEDURE pd_RelCronogramaFinanceiroReceitaMensal(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT c.cd_itemreceita, i.nm_itemreceita,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '01', IFNULL(c.vl_previsto, 0), 0)) AS vl_mes01,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '02', IFNULL(c.vl_previsto, 0), 0)) AS vl_mes02,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '03', IFNULL(c.vl_previsto, 0), 0)) AS vl_mes03,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '04', IFNULL(c.vl_previsto, 0), 0)) AS vl_mes04,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '05', IFNULL(c.vl_previsto, 0), 0)) AS vl_mes05,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '06', IFNULL(c.vl_previsto, 0), 0)) AS vl_mes06,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '07', IFNULL(c.vl_previsto, 0), 0)) AS vl_mes07,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '08', IFNULL(c.vl_previsto, 0), 0)) AS vl_mes08,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '09', IFNULL(c.vl_previsto, 0), 0)) AS vl_mes09,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '10', IFNULL(c.vl_previsto, 0), 0)) AS vl_mes10,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '11', IFNULL(c.vl_previsto, 0), 0)) AS vl_mes11,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '12', IFNULL(c.vl_previsto, 0), 0)) AS vl_mes12,
+         SUM(IFNULL(c.vl_previsto, 0)) AS vl_total
+    FROM Receita_orcamentaria_cronograma c
+    LEFT JOIN Item_receita i ON i.nu_cnpj = c.nu_cnpj AND i.dt_ano = c.dt_ano AND i.cd_itemreceita = c.cd_itemreceita
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+   GROUP BY c.cd_itemreceita, i.nm_itemreceita
+   ORDER BY c.cd_itemreceita;
+END$$
+
 DELIMITER ;

@@ -619,7 +619,7 @@ namespace Contabilis.Tests
                     Executar("INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, dt_anomes) VALUES (" + ug + ", '11125001', 'SE', '1500000', 800000, '" + ANO + "14')");
                     Controle<NumericUpDown>(tela, "nudAbertura").Value = 20;
                     Controle<MaskedTextBox>(tela, "mskNuLoa").Text = "321";
-                    Controle<Control>(tela, "mskDataPublicacaoLoa").Text = "15/12/" + (int.Parse(ANO) - 1);
+                    Controle<Control>(tela, "mskDataPublicacaoLoa").Text = "02/01/" + ANO;
                     Controle<MaskedTextBox>(tela, "mskDecretoQdd").Text = "5";
                     Controle<Control>(tela, "mskDataPublicacaoQdd").Text = "02/01/" + ANO;
                     Responder(() => Controle<Button>(tela, "btnCheckList").PerformClick());
@@ -732,6 +732,276 @@ namespace Contabilis.Tests
                     Programa.Fechar(principal);
                 }
             });
+        }
+
+        /// <summary>
+        /// PLA-13: a lei autorizativa é incluída com os valores autorizados (o ano da lei é o da publicação), gravada
+        /// achada de novo com o já utilizado pelos créditos adicionais e o total autorizado; a lei que um crédito cita
+        /// não é excluída.
+        /// </summary>
+        [Fact]
+        public void LeiAutorizativa_GravadaAchadaComOUtilizadoEProtegidaDaExclusao()
+        {
+            string ug = "'" + CNPJ + "', '" + ANO + "'";
+            string anoLei = ANO;
+            Executar("DELETE FROM Lei_autorizativa WHERE nu_cnpj = '" + CNPJ + "' AND nu_leiautorizativa = 4512; DELETE FROM Credito_adicional WHERE nu_cnpj = '" + CNPJ + "' AND sq_credito = 4512;" +
+                     "INSERT IGNORE INTO Tipo_credito_fundamento (sg_uf, tp_creditofundamento, nm_tipocreditofundamento) VALUES ('SE', '1', 'Lei Orçamentária')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadLeiAutorizativa tela = Abrir(new frmCadLeiAutorizativa());
+                Clicar(tela, "btnIncluir");
+                Controle<ComboBox>(tela, "cbbTipoOperacao").SelectedValue = "1";
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "4512";
+                Controle<TextBox>(tela, "txtNome").Text = "Autoriza créditos suplementares";
+                Controle<Control>(tela, "mskPublicacao").Text = "15/01/" + anoLei;
+                Controle<MaskedTextBox>(tela, "mskAnoLei").Text = anoLei;
+                Controle<Control>(tela, "mskVlAutAnulacao").Text = "100.000,00";
+                Controle<Control>(tela, "mskVlAutSuperavit").Text = "50.000,00";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable lei = Consultar("SELECT dt_anolei, vl_autanulacao, vl_autsuperavit FROM Lei_autorizativa WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_leiautorizativa = 4512");
+                Assert.True(lei.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal(anoLei, lei.Rows[0]["dt_anolei"]);
+                Assert.Equal(100000m, lei.Rows[0]["vl_autanulacao"]);
+
+                Executar("INSERT INTO Credito_adicional (sq_credito, nu_cnpj, dt_ano, tp_fundamento, nu_credito, sg_uf, tp_creditofundamento, dt_anolei, nu_leiautorizativa, vl_superavit) " +
+                         "VALUES (4512, " + ug + ", '01', 4512, 'SE', '1', '" + anoLei + "', 4512, 20000)");
+                Buscar(tela, "créditos suplementares");
+                Retornar(tela);
+                Assert.Equal("4512", Controle<MaskedTextBox>(tela, "mskCodigo").Text);
+                Assert.Equal("20.000,00", Controle<Control>(tela, "mskVlUtilSuperavit").Text);
+                Assert.Equal("150.000,00", Controle<Control>(tela, "mskVlAutTotal").Text);
+
+                avisos = Clicar(tela, "btnExcluir");
+                Assert.Contains(avisos, a => a.Contains("em uso por crédito adicional"));
+                Assert.Equal(1, Consultar("SELECT 1 FROM Lei_autorizativa WHERE nu_cnpj = '" + CNPJ + "' AND nu_leiautorizativa = 4512").Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-06: a ação da LDO do exercício é incluída com a classificação das listas da LDO e a meta do ano,
+        /// gravada, achada de novo pela consulta e impressa na listagem.
+        /// </summary>
+        [Fact]
+        public void LdoAcao_AcaoComMetaGravadaAchadaEImpressa()
+        {
+            PrepararClassificacao();
+            string ldo = "'" + CNPJ + "', '" + frmPrincipal.anoCompetencia + "'";
+            Executar("DELETE FROM Ldo_acao WHERE cd_acao = '2801';" +
+                     "INSERT IGNORE INTO Ldo (nu_cnpj, dt_anoldo, nm_ldo) VALUES (" + ldo + ", 'LDO de teste');" +
+                     "INSERT IGNORE INTO Ldo_orgao (nu_cnpj, dt_anoldo, cd_orgao, nm_orgao) VALUES (" + ldo + ", '29000', 'Secretaria de Finanças');" +
+                     "INSERT IGNORE INTO Ldo_unid_orcamentaria (nu_cnpj, dt_anoldo, cd_unidorcamentaria, nm_unidorcamentaria) VALUES (" + ldo + ", '290001', 'Gabinete do Secretário');" +
+                     "INSERT IGNORE INTO Ldo_programa (nu_cnpj, dt_anoldo, cd_programa, nm_programa) VALUES (" + ldo + ", '2900', 'Gestão Fiscal')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadLDOAcao tela = Abrir(new frmCadLDOAcao());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "2801";
+                Controle<TextBox>(tela, "txtNome").Text = "Modernização da Arrecadação";
+                Digitar(tela, "dlOrgao", "29000");
+                Digitar(tela, "dlUnidOrc", "290001");
+                Digitar(tela, "dlFuncao", "04");
+                Digitar(tela, "dlSubFuncao", "123");
+                Digitar(tela, "dlPrograma", "2900");
+                Controle<TextBox>(tela, "txtProduto").Text = "Sistema implantado";
+                Controle<ComboBox>(tela, "cbbUnidade").SelectedItem = "%";
+                Controle<MaskedTextBox>(tela, "mskFisica1").Text = "100";
+                Controle<Control>(tela, "txtMetaFinanceira").Text = "30.000,00";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable acao = Consultar("SELECT cd_orgao, cd_programa, qt_previsto2, vl_previsto2 FROM Ldo_acao WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoldo = '" + frmPrincipal.anoCompetencia + "' AND cd_acao = '2801'");
+                Assert.True(acao.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("2900", acao.Rows[0]["cd_programa"]);
+                Assert.Equal(30000m, acao.Rows[0]["vl_previsto2"]);
+
+                Buscar(tela, "Arrecadação");
+                Retornar(tela);
+                Assert.Equal("Secretaria de Finanças", Controle<DataList>(tela, "dlOrgao").SelectedText);
+                Assert.Equal("30.000,00", Controle<Control>(tela, "txtMetaFinanceira").Text);
+                Clicar(tela, "btnImprimir");
+                Assert.Contains("2801  Modernização da Arrecadação", Impresso());
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-11: a ação da proposta orçamentária é incluída com uma dotação (elemento, fonte, valor), gravada, achada
+        /// de novo com a dotação e impressa no QDD da proposta; o código de uma ação do orçamento seguinte não é aceito.
+        /// </summary>
+        [Fact]
+        public void PropostaOrcamentaria_AcaoComDotacaoGravadaAchadaEImpressa()
+        {
+            PrepararClassificacao();
+            Executar("DELETE FROM Proposta_dotacao WHERE cd_acao IN ('2905', '2906'); DELETE FROM Proposta_acao WHERE cd_acao IN ('2905', '2906');" +
+                     "DELETE FROM Acao WHERE cd_acao = '2906';");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                Executar("INSERT INTO Acao (nu_cnpj, dt_ano, cd_acao, nm_acao) VALUES ('" + frmPrincipal.nu_cnpjReferencia + "', '" + (int.Parse(frmPrincipal.anoCompetencia) + 1) + "', '2906', 'Já no orçamento')");
+                frmCadPropostaOrcamentaria tela = Abrir(new frmCadPropostaOrcamentaria());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "2906";
+                Controle<TextBox>(tela, "txtNome").Text = "Ação repetida";
+                Digitar(tela, "dlOrgao", "29000");
+                Digitar(tela, "dlUnidOrc", "290001");
+                Digitar(tela, "dlFuncao", "04");
+                Digitar(tela, "dlSubFuncao", "123");
+                Digitar(tela, "dlPrograma", "2900");
+                List<string> avisos = Clicar(tela, "btnGravar");
+                Assert.Contains(avisos, a => a.Contains("Já existe uma Ação cadastrada para o Orçamento"));
+                Assert.Equal(0, Consultar("SELECT 1 FROM Proposta_acao WHERE cd_acao = '2906'").Rows.Count);
+
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "2905";
+                Controle<TextBox>(tela, "txtNome").Text = "Reforma do Prédio da Secretaria";
+                Digitar(tela, "dlElemento", "33903900");
+                Digitar(tela, "dlFonte", "1500000");
+                Controle<Control>(tela, "mskValorDotacao").Text = "75.000,00";
+                avisos = Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                Assert.True(1 == Controle<DataGridView>(tela, "gvPropostaDotacao").Rows.Count, string.Join(" / ", avisos));
+                avisos = Clicar(tela, "btnGravar");
+                DataTable proposta = Consultar("SELECT a.cd_programa, d.cd_itemdespesa, d.vl_saldoinicial FROM Proposta_acao a JOIN Proposta_dotacao d ON d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao " +
+                    "WHERE a.nu_cnpj = '" + CNPJ + "' AND a.dt_ano = '" + ANO + "' AND a.cd_acao = '2905'");
+                Assert.True(1 == proposta.Rows.Count, string.Join(" / ", avisos));
+                Assert.Equal(75000m, proposta.Rows[0]["vl_saldoinicial"]);
+
+                Buscar(tela, "Reforma");
+                Retornar(tela);
+                Assert.Equal("Reforma do Prédio da Secretaria", Controle<TextBox>(tela, "txtNome").Text);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvPropostaDotacao").Rows.Count);
+                Clicar(tela, "btnImprimir");
+                string qdd = Impresso();
+                Assert.Contains("2905 - Reforma do Prédio da Secretaria", qdd);
+                Assert.Contains("75.000,00", qdd);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-17: nos relatórios do orçamento, o usuário escolhe o relatório e o exercício e imprime: a receita prevista
+        /// e a despesa fixada saem por fonte de recurso.
+        /// </summary>
+        [Fact]
+        public void RelatorioOrcamentario_ReceitaEDespesaPorFonteImpressas()
+        {
+            PrepararClassificacao();
+            string ug = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "INSERT IGNORE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES (" + ug + ", '11125001', 'IPTU - Principal', 'S', 'SE');" +
+                     "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, dt_anomes) VALUES (" + ug + ", '11125001', 'SE', '1500000', 420000, '" + ANO + "14');" +
+                     "INSERT INTO Acao (nu_cnpj, dt_ano, cd_acao, nm_acao, cd_orgao, cd_unidorcamentaria) VALUES (" + ug + ", '2902', 'Encargos Gerais', '29000', '290001');" +
+                     "INSERT INTO Dotacao (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, cd_fonterecurso, sg_uf, vl_saldoinicial, dt_anomes) VALUES (" + ug + ", '2902', '33903900', '1500000', 'SE', 380000, '" + ANO + "14')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmRelatorioOrcamentario tela = Abrir(new frmRelatorioOrcamentario());
+                Assert.Equal(ANO, Controle<ComboBox>(tela, "cbbAno").SelectedValue.ToString());
+                Assert.Contains("1500000 - Recursos não Vinculados de Impostos  11125001  IPTU - Principal  420.000,00", Imprimir(tela, "relReceitaPrevistaPorFonte.frx"));
+                Assert.Contains("2902 - Encargos Gerais  33903900 - Outros Serviços de Terceiros - PJ  380.000,00", Imprimir(tela, "relDespesaFixadaPorFonte.frx"));
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Marca o relatório de etiqueta modelo na tela de relatórios, imprime (em segundo plano) e devolve o texto impresso.
+        /// </summary>
+        private static string Imprimir(Form tela, string modelo)
+        {
+            RadioButton opcao = Todos<RadioButton>(tela).First(r => modelo.Equals(r.Tag));
+            opcao.Checked = true;
+            List<string> avisos = Responder(() =>
+            {
+                Controle<Button>(tela, "btnImprimir").PerformClick();
+                for (int i = 0; i < 300 && !Application.OpenForms.Cast<Form>().Any(f => f is frmRelatorio); i++) Processar(50);
+            });
+            Assert.True(Application.OpenForms.Cast<Form>().Any(f => f is frmRelatorio), string.Join(" / ", avisos));
+            return Impresso();
+        }
+
+        private static IEnumerable<T> Todos<T>(Control controle) where T : Control
+        {
+            foreach (Control filho in controle.Controls)
+            {
+                if (filho is T) yield return (T)filho;
+                foreach (T neto in Todos<T>(filho)) yield return neto;
+            }
+        }
+
+        /// <summary>
+        /// PLA-16: nos relatórios do PPA, o usuário escolhe o PPA e o relatório e imprime: o QDD do PPA (o modelo
+        /// relQddPpa.frx que a tela pede é o relQDDPpa.frx da tela das ações) e a receita prevista por fonte nos quatro anos.
+        /// </summary>
+        [Fact]
+        public void RelatorioPPA_QddEReceitaPorFonteImpressos()
+        {
+            PrepararPpa();
+            string c = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("INSERT IGNORE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso) VALUES ('SE', '1500000', 'Recursos não Vinculados de Impostos');" +
+                     "REPLACE INTO Ppa_acao (nu_cnpj, dt_anoppa, cd_acao, nm_acao, nm_produto, qt_meta1, vl_meta1) VALUES (" + c + ", '2811', 'Atualização da Planta de Valores', 'Planta atualizada', 1, 60000);" +
+                     "REPLACE INTO Ppa_item_receita (nu_cnpj, dt_anoppa, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES (" + c + ", '11125011', 'IPTU - Multas', 'S', 'SE');" +
+                     "REPLACE INTO Ppa_receita_orcamentaria (nu_cnpj, dt_anoppa, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto1, vl_previsto2, vl_previsto3, vl_previsto4) VALUES (" + c + ", '11125011', 'SE', '1500000', 1000, 2000, 3000, 4000)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmRelatorioPPA tela = Abrir(new frmRelatorioPPA());
+                ComboBox ppa = Controle<ComboBox>(tela, "cbbAno");
+                ppa.SelectedIndex = ppa.Items.Cast<DataRowView>().ToList().FindIndex(r => r["dt_anoppa"].ToString() == ANO);
+                Assert.Contains("2811 - Atualização da Planta de Valores", Imprimir(tela, "relQddPpa.frx"));
+                string receita = Imprimir(tela, "relPpaReceitaPrevistaPorFonte.frx");
+                Assert.Contains("1500000 - Recursos não Vinculados de Impostos / 11125011 - IPTU - Multas", receita);
+                Assert.Contains("10.000,00", receita);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                // a ação e a receita deste PPA saem: o CheckList do PPA (PLA-05) as cobraria
+                Executar("DELETE FROM Ppa_acao WHERE cd_acao = '2811'; DELETE FROM Ppa_receita_orcamentaria WHERE cd_itemreceita = '11125011'; DELETE FROM Ppa_item_receita WHERE cd_itemreceita = '11125011'");
+            }
+        }
+
+        /// <summary>
+        /// PLA-18: nos relatórios do cronograma, o cronograma mensal da receita prevista sai por elemento, com os doze
+        /// meses que a previsão gerou e o total do ano.
+        /// </summary>
+        [Fact]
+        public void RelatorioCronograma_ReceitaMensalImpressa()
+        {
+            string ug = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; DELETE FROM Receita_orcamentaria_cronograma WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "INSERT IGNORE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES (" + ug + ", '11125001', 'IPTU - Principal', 'S', 'SE');" +
+                     "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, dt_anomes) VALUES (" + ug + ", '11125001', 'SE', '1500000', 120000, '" + ANO + "14');" +
+                     "CALL pd_Contabilidade_RegeraReceitaPorFonte(" + ug + ", '11125001')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmRelatorioCronograma tela = Abrir(new frmRelatorioCronograma());
+                string cronograma = Imprimir(tela, "relCronogramaFinanceiroReceitaMensal.frx");
+                Assert.Contains("11125001  IPTU - Principal  120.000,00", cronograma);
+                Assert.Contains("Jan: 10.000,00", cronograma);
+                Assert.Contains("Dez: 10.000,00", cronograma);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
         }
     }
 }
