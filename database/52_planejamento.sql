@@ -1427,9 +1427,10 @@ END$$
 -- ===================================================================================== orçamento do exercício
 -- Verificações antes de gerar: tipo "Orcamento" (abertura da execução do orçamento do exercício) e "PPA" (geração
 -- do orçamento ou da LDO a partir do PPA, dt_ano = ano do PPA). Cada linha: a verificação (acao) e o resultado
--- (status: Ok, Analisar ou Falha). Um tipo sem verificações aqui não devolve linhas.
-DROP PROCEDURE IF EXISTS pd_CheckList$$
-CREATE PROCEDURE pd_CheckList(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tipo VARCHAR(60), IN modulo INT, IN dt_anoMes VARCHAR(20))
+-- (status: Ok, Analisar ou Falha). Um tipo sem verificações aqui não devolve linhas. pd_CheckList (51) a chama
+-- para esses dois tipos.
+DROP PROCEDURE IF EXISTS pd_CheckListOrcamento$$
+CREATE PROCEDURE pd_CheckListOrcamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tipo VARCHAR(60))
 BEGIN
   DECLARE receita DECIMAL(18,2);
   DECLARE despesa DECIMAL(18,2);
@@ -1457,22 +1458,22 @@ DROP PROCEDURE IF EXISTS pd_DetalheCheckList$$
 CREATE PROCEDURE pd_DetalheCheckList(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN acao VARCHAR(255))
 BEGIN
   IF acao = 'Ações sem dotação' THEN
-    SELECT CONCAT(a.cd_acao, ' - ', a.nm_acao) AS ds_item
+    SELECT acao AS ds_acao, NULL AS nu_registro, NULL AS dt_registro, CONCAT(a.cd_acao, ' - ', a.nm_acao) AS ds_registro, NULL AS vl_registro
       FROM Acao a
      WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
        AND NOT EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao)
      ORDER BY a.cd_acao;
   ELSEIF acao = 'Ações do PPA sem programa cadastrado' THEN
-    SELECT CONCAT(a.dt_anoppa, ' - ', a.cd_acao, ' - ', a.nm_acao, ' (programa ', IFNULL(a.cd_programa, ''), ')') AS ds_item
+    SELECT acao AS ds_acao, NULL AS nu_registro, NULL AS dt_registro, CONCAT(a.dt_anoppa, ' - ', a.cd_acao, ' - ', a.nm_acao, ' (programa ', IFNULL(a.cd_programa, ''), ')') AS ds_registro, NULL AS vl_registro
       FROM Ppa_acao a
      WHERE a.nu_cnpj = nu_cnpj
        AND NOT EXISTS (SELECT 1 FROM Ppa_programa p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_anoppa = a.dt_anoppa AND p.cd_programa = a.cd_programa)
      ORDER BY a.dt_anoppa, a.cd_acao;
   ELSEIF acao = 'Equilíbrio entre receita prevista e despesa fixada' THEN
-    SELECT CONCAT('Receita prevista: ', FORMAT((SELECT IFNULL(SUM(r.vl_previsto), 0) FROM Receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano), 2, 'pt_BR'),
-                  '   Despesa fixada: ', FORMAT((SELECT IFNULL(SUM(d.vl_saldoinicial), 0) FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano), 2, 'pt_BR')) AS ds_item;
+    SELECT acao AS ds_acao, NULL AS nu_registro, NULL AS dt_registro, CONCAT('Receita prevista: ', FORMAT((SELECT IFNULL(SUM(r.vl_previsto), 0) FROM Receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano), 2, 'pt_BR'),
+                  '   Despesa fixada: ', FORMAT((SELECT IFNULL(SUM(d.vl_saldoinicial), 0) FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano), 2, 'pt_BR')) AS ds_registro, NULL AS vl_registro;
   ELSE
-    SELECT CONCAT(acao, ': não cadastrado no exercício ', dt_ano) AS ds_item;
+    SELECT acao AS ds_acao, NULL AS nu_registro, NULL AS dt_registro, CONCAT(acao, ': não cadastrado no exercício ', dt_ano) AS ds_registro, NULL AS vl_registro;
   END IF;
 END$$
 

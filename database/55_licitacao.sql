@@ -1,5 +1,22 @@
 -- Licitação e contratos (LIC) e Processo/protocolo (PRO): procedimentos pd_ das telas, procedimentos genéricos que
 -- faltam em 20_procs_*.sql, colunas que faltam às tabelas e a carga das tabelas de apoio que os cadastros leem.
+-- Partes envolvidas (interessados) dos processos: um órgão e unidade, um fornecedor/credor ou um funcionário
+CREATE TABLE IF NOT EXISTS Interessado (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_interessado INT NOT NULL,
+  dt_ano VARCHAR(20) NULL,
+  cd_orgao VARCHAR(60) NULL,
+  cd_unidorcamentaria VARCHAR(60) NULL,
+  fl_orgao TINYINT(1) NULL,
+  nm_fornecredor VARCHAR(255) NULL,
+  nm_orgao VARCHAR(255) NULL,
+  nm_unidorcamentaria VARCHAR(255) NULL,
+  nu_cnpjcpffornecredor VARCHAR(20) NULL,
+  nu_cpffunc VARCHAR(30) NULL,
+  nu_matricula VARCHAR(255) NULL,
+  PRIMARY KEY (nu_cnpj, sq_interessado)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
 DELIMITER $$
 
 -- ---------------------------------------------------------------------------------------------------------------
@@ -351,6 +368,239 @@ BEGIN
   LEFT JOIN Documento_exigido e ON e.nu_cnpj = d.nu_cnpj AND e.sq_documento = d.sq_documento
   WHERE d.nu_cnpj = nu_cnpj AND d.sq_solicitacao = sq_solicitacao
   ORDER BY d.sq_documento;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Processo/protocolo: partes envolvidas
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pi_Interessado$$
+CREATE PROCEDURE pi_Interessado(INOUT sq_interessado INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_unidorcamentaria VARCHAR(60), IN fl_orgao TINYINT(1), IN nm_fornecredor VARCHAR(255), IN nm_orgao VARCHAR(255), IN nm_unidorcamentaria VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(20), IN nu_cpffunc VARCHAR(30), IN nu_matricula VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_interessado, 0) <= 0 THEN
+    SELECT IFNULL(MAX(t.sq_interessado), 0) + 1 INTO sq_interessado FROM Interessado t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Interessado (sq_interessado, nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, fl_orgao, nm_fornecredor, nm_orgao, nm_unidorcamentaria, nu_cnpjcpffornecredor, nu_cpffunc, nu_matricula)
+  VALUES (sq_interessado, nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, fl_orgao, nm_fornecredor, nm_orgao, nm_unidorcamentaria, nu_cnpjcpffornecredor, nu_cpffunc, nu_matricula);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Interessado$$
+CREATE PROCEDURE pa_Interessado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_interessado INT, IN cd_orgao VARCHAR(60), IN cd_unidorcamentaria VARCHAR(60), IN fl_orgao TINYINT(1), IN nm_fornecredor VARCHAR(255), IN nm_orgao VARCHAR(255), IN nm_unidorcamentaria VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(20), IN nu_cpffunc VARCHAR(30), IN nu_matricula VARCHAR(255))
+BEGIN
+  UPDATE Interessado t SET
+    t.dt_ano = dt_ano,
+    t.cd_orgao = cd_orgao,
+    t.cd_unidorcamentaria = cd_unidorcamentaria,
+    t.fl_orgao = fl_orgao,
+    t.nm_fornecredor = nm_fornecredor,
+    t.nm_orgao = nm_orgao,
+    t.nm_unidorcamentaria = nm_unidorcamentaria,
+    t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor,
+    t.nu_cpffunc = nu_cpffunc,
+    t.nu_matricula = nu_matricula
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_interessado = sq_interessado;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Interessado$$
+CREATE PROCEDURE pe_Interessado(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_interessado VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL AND sq_interessado IS NOT NULL THEN
+    DELETE t FROM Interessado t WHERE t.nu_cnpj = nu_cnpj AND t.sq_interessado = sq_interessado;
+  END IF;
+END$$
+
+-- Partes envolvidas com o nome (o do órgão, do fornecedor ou do funcionário, gravado com elas)
+DROP PROCEDURE IF EXISTS pd_Processo_ConsultarInteressados$$
+CREATE PROCEDURE pd_Processo_ConsultarInteressados(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_interessado VARCHAR(255), IN busca VARCHAR(255))
+BEGIN
+  SELECT i.nu_cnpj, i.sq_interessado, i.dt_ano, IFNULL(i.fl_orgao, 0) + 0 AS fl_orgao,
+         IFNULL(i.nu_cnpjcpffornecredor, i.nu_cpffunc) AS nu_cnpjcpffornecredor,
+         CASE WHEN i.fl_orgao = 1 THEN CONCAT_WS(' - ', i.nm_orgao, i.nm_unidorcamentaria) ELSE i.nm_fornecredor END AS nm_forneCredor,
+         i.cd_orgao, i.nm_orgao, i.cd_unidorcamentaria, i.nm_unidorcamentaria AS nm_unidOrcamentaria, i.nu_cpffunc, i.nu_matricula
+  FROM Interessado i
+  WHERE i.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_interessado, '') IN ('', '0', '-1') OR i.sq_interessado = sq_interessado)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', i.nu_cnpjcpffornecredor, i.nu_cpffunc, i.nm_fornecredor, i.nm_orgao, i.nm_unidorcamentaria) LIKE CONCAT('%', busca, '%'))
+  ORDER BY nm_forneCredor;
+END$$
+
+-- A parte (funcionário, fornecedor ou órgão e unidade) já está cadastrada
+DROP FUNCTION IF EXISTS pd_Processo_ExisteFornecedor$$
+CREATE FUNCTION pd_Processo_ExisteFornecedor(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_interessado VARCHAR(255), nu_cpfFunc VARCHAR(255), nu_matricula VARCHAR(255), nu_cnpjCpfForneCredor VARCHAR(255), cd_orgao VARCHAR(255), cd_unidOrcamentaria VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Interessado i
+                 WHERE i.nu_cnpj = nu_cnpj
+                   AND (IFNULL(sq_interessado, '') IN ('', '0', '-1') OR i.sq_interessado <> sq_interessado)
+                   AND (IFNULL(nu_cpfFunc, '') = '' OR (i.nu_cpffunc = nu_cpfFunc AND IFNULL(i.nu_matricula, '') = IFNULL(nu_matricula, '')))
+                   AND (IFNULL(nu_cnpjCpfForneCredor, '') = '' OR i.nu_cnpjcpffornecredor = nu_cnpjCpfForneCredor)
+                   AND (IFNULL(cd_orgao, '') = '' OR (i.cd_orgao = cd_orgao AND IFNULL(i.cd_unidorcamentaria, '') = IFNULL(cd_unidOrcamentaria, '')))
+                   AND (IFNULL(nu_cpfFunc, '') <> '' OR IFNULL(nu_cnpjCpfForneCredor, '') <> '' OR IFNULL(cd_orgao, '') <> ''));
+END$$
+
+-- Fornecedores e credores que podem ser parte envolvida
+DROP PROCEDURE IF EXISTS pd_processo_obterParteEnvolvida$$
+CREATE PROCEDURE pd_processo_obterParteEnvolvida(IN nu_cnpj VARCHAR(255), IN busca VARCHAR(255))
+BEGIN
+  SELECT f.nu_cnpjcpffornecredor, f.nm_fornecredor
+  FROM Fornecedor_credor f
+  WHERE f.nu_cnpj = nu_cnpj AND f.dt_desativacao IS NULL
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cnpjcpffornecredor, f.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_fornecredor;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Processo/protocolo: setores de atendimento (1 ao cidadão / e-SIC, 2 ao fornecedor)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Setor pelo número, com o órgão e a unidade da estrutura mais recente e o responsável
+DROP PROCEDURE IF EXISTS pd_Global_ObterSetor$$
+CREATE PROCEDURE pd_Global_ObterSetor(IN nu_setor VARCHAR(255), IN nu_cnpj VARCHAR(255), IN busca VARCHAR(255))
+BEGIN
+  SELECT s.sq_setor, s.nu_setor, s.nm_setor, e.cd_orgao, o.nm_orgao, e.cd_unidorcamentaria AS cd_unidOrcamentaria,
+         u.nm_unidorcamentaria AS nm_unidOrcamentaria, s.nu_cpffunc IS NOT NULL AS fl_responsavelSetor, s.nu_cpffunc, s.nu_matricula,
+         NULL AS nm_funcionario
+  FROM Setor s
+  LEFT JOIN Setor_orgao_unid_orcamentaria e ON e.nu_cnpj = s.nu_cnpj AND e.sq_setor = s.sq_setor
+        AND e.dt_ano = (SELECT MAX(x.dt_ano) FROM Setor_orgao_unid_orcamentaria x WHERE x.nu_cnpj = s.nu_cnpj AND x.sq_setor = s.sq_setor)
+  LEFT JOIN Orgao o ON o.nu_cnpj = e.nu_cnpj AND o.dt_ano = e.dt_ano AND o.cd_orgao = e.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = e.nu_cnpj AND u.dt_ano = e.dt_ano AND u.cd_unidorcamentaria = e.cd_unidorcamentaria
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_desativacao IS NULL
+    AND (IFNULL(nu_setor, '') = '' OR s.nu_setor = nu_setor)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', s.nu_setor, s.nm_setor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY s.nu_setor;
+END$$
+
+-- Os setores de atendimento da unidade gestora, com os dados do setor
+DROP PROCEDURE IF EXISTS pd_Global_ObterSetorAtendimento$$
+CREATE PROCEDURE pd_Global_ObterSetorAtendimento(IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT a.nu_cnpj, a.sq_tipoatendimento, a.sq_setor, s.nu_setor, s.nm_setor, e.cd_orgao, o.nm_orgao,
+         e.cd_unidorcamentaria AS cd_unidOrcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria, a.dt_desativacao
+  FROM Setor_atendimento a
+  JOIN Setor s ON s.nu_cnpj = a.nu_cnpj AND s.sq_setor = a.sq_setor
+  LEFT JOIN Setor_orgao_unid_orcamentaria e ON e.nu_cnpj = s.nu_cnpj AND e.sq_setor = s.sq_setor
+        AND e.dt_ano = (SELECT MAX(x.dt_ano) FROM Setor_orgao_unid_orcamentaria x WHERE x.nu_cnpj = s.nu_cnpj AND x.sq_setor = s.sq_setor)
+  LEFT JOIN Orgao o ON o.nu_cnpj = e.nu_cnpj AND o.dt_ano = e.dt_ano AND o.cd_orgao = e.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = e.nu_cnpj AND u.dt_ano = e.dt_ano AND u.cd_unidorcamentaria = e.cd_unidorcamentaria
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_desativacao IS NULL
+  ORDER BY a.sq_tipoatendimento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Global_ExcluirSetorAtendimento$$
+CREATE PROCEDURE pd_Global_ExcluirSetorAtendimento(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
+BEGIN
+  DELETE a FROM Setor_atendimento a WHERE a.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Global_InserirSetorAtendimento$$
+CREATE PROCEDURE pd_Global_InserirSetorAtendimento(IN nu_cnpj VARCHAR(255), IN sq_setor VARCHAR(255), IN sq_tipoatendimento VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  INSERT INTO Setor_atendimento (nu_cnpj, sq_setor, sq_tipoatendimento, dt_desativacao)
+  VALUES (nu_cnpj, sq_setor, sq_tipoatendimento, ix_data(dt_desativacao));
+END$$
+
+-- O setor tem responsável (uma linha quando tem)
+DROP PROCEDURE IF EXISTS pd_Global_ExisteResponsavel$$
+CREATE PROCEDURE pd_Global_ExisteResponsavel(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_setor VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_unidOrcamentaria VARCHAR(255))
+BEGIN
+  SELECT s.sq_setor, s.nu_cpffunc, s.nu_matricula
+  FROM Setor s
+  WHERE s.nu_cnpj = nu_cnpj AND s.sq_setor = sq_setor AND IFNULL(s.nu_cpffunc, '') <> '';
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Relatórios de licitação, contratos e convênios (frmRelatorioLicitacao; dt_anoMes: o mês escolhido na tela)
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pd_RelResumoContrato$$
+CREATE PROCEDURE pd_RelResumoContrato(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+BEGIN
+  SELECT c.nu_contrato, c.dt_anocontrato AS dt_anoContrato, f.nm_fornecredor AS nm_forneCredor, c.ds_objeto,
+         DATE_FORMAT(c.dt_inicio, '%d/%m/%Y') AS dt_inicio, DATE_FORMAT(c.dt_fim, '%d/%m/%Y') AS dt_fim,
+         c.vl_total, IFNULL(a.vl_acrescimo, 0) AS vl_acrescimo, IFNULL(a.vl_supressao, 0) AS vl_supressao,
+         c.vl_total + IFNULL(a.vl_acrescimo, 0) - IFNULL(a.vl_supressao, 0) AS vl_saldo,
+         CASE WHEN k.dt_cancelamento IS NOT NULL THEN 'Cancelado' WHEN c.dt_fim < CURDATE() THEN 'Encerrado' ELSE 'Vigente' END AS ds_situacao
+  FROM Contrato c
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = c.nu_cnpj AND f.nu_cnpjcpffornecredor = c.nu_cnpjcpffornecredor
+  LEFT JOIN (SELECT x.nu_cnpj, x.dt_anocontrato, x.sq_contrato,
+                    SUM(CASE WHEN x.tp_natureza = '1' THEN x.vl_total ELSE 0 END) AS vl_acrescimo,
+                    SUM(CASE WHEN x.tp_natureza = '2' THEN x.vl_total ELSE 0 END) AS vl_supressao
+             FROM Ajuste_contrato x
+             WHERE x.dt_ano <= dt_ano AND (IFNULL(dt_anoMes, '') = '' OR DATE_FORMAT(x.dt_assinatura, '%Y%m') <= dt_anoMes)
+             GROUP BY x.nu_cnpj, x.dt_anocontrato, x.sq_contrato) a
+         ON a.nu_cnpj = c.nu_cnpj AND a.dt_anocontrato = c.dt_ano AND a.sq_contrato = c.sq_contrato
+  LEFT JOIN Cancelamento_contrato k ON k.nu_cnpj = c.nu_cnpj AND k.dt_anocontrato = c.dt_ano AND k.sq_contrato = c.sq_contrato
+        AND (IFNULL(dt_anoMes, '') = '' OR DATE_FORMAT(k.dt_cancelamento, '%Y%m') <= dt_anoMes)
+  WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+    AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(c.dt_anomes, '') <= dt_anoMes)
+  ORDER BY c.dt_anocontrato, c.nu_contrato;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelResumoConvenio$$
+CREATE PROCEDURE pd_RelResumoConvenio(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+BEGIN
+  SELECT c.nu_convenio, t.nm_tipoconvenio AS nm_tipoConvenio, c.ds_objeto, DATE_FORMAT(c.dt_inicio, '%d/%m/%Y') AS dt_inicio,
+         DATE_FORMAT(c.dt_fim, '%d/%m/%Y') AS dt_fim, c.vl_total, DATE_FORMAT(k.dt_cancelamento, '%d/%m/%Y') AS dt_cancelamento, k.ds_motivo
+  FROM Convenio c
+  LEFT JOIN Tipo_convenio t ON t.tp_convenio = c.tp_convenio AND t.sg_uf = c.sg_uf
+  LEFT JOIN Cancelamento_convenio k ON k.nu_cnpj = c.nu_cnpj AND k.dt_ano = c.dt_ano AND k.tp_convenio = c.tp_convenio AND k.sg_uf = c.sg_uf AND k.sq_convenio = c.sq_convenio
+  WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+    AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(c.dt_anomes, '') <= dt_anoMes)
+  ORDER BY c.nu_convenio;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelResumoConvenioSintetico$$
+CREATE PROCEDURE pd_RelResumoConvenioSintetico(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+BEGIN
+  SELECT t.nm_tipoconvenio AS nm_tipoConvenio, COUNT(*) AS qt_convenio, COUNT(k.sq_convenio) AS qt_cancelado, SUM(c.vl_total) AS vl_total
+  FROM Convenio c
+  LEFT JOIN Tipo_convenio t ON t.tp_convenio = c.tp_convenio AND t.sg_uf = c.sg_uf
+  LEFT JOIN Cancelamento_convenio k ON k.nu_cnpj = c.nu_cnpj AND k.dt_ano = c.dt_ano AND k.tp_convenio = c.tp_convenio AND k.sg_uf = c.sg_uf AND k.sq_convenio = c.sq_convenio
+  WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+    AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(c.dt_anomes, '') <= dt_anoMes)
+  GROUP BY t.nm_tipoconvenio
+  ORDER BY t.nm_tipoconvenio;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelResumoDispensa$$
+CREATE PROCEDURE pd_RelResumoDispensa(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+BEGIN
+  SELECT l.nu_licitacao AS nu_dispensa, m.nm_modalidade, bl.nm_baselegal AS nm_baseLegal, l.ds_objeto,
+         IFNULL((SELECT SUM(IFNULL(i.qt_itemlicitacao, 0) * IFNULL(i.vl_estimado, 0)) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 0) AS vl_total,
+         DATE_FORMAT(k.dt_cancelamento, '%d/%m/%Y') AS dt_cancelamento
+  FROM Licitacao l
+  LEFT JOIN Modalidade_licitacao m ON m.sg_uf = 'SE' AND m.cd_modalidade = l.tp_modalidade
+  LEFT JOIN Base_legal bl ON bl.cd_baselegal = l.cd_baselegal
+  LEFT JOIN Cancelamento_dispensa k ON k.nu_cnpj = l.nu_cnpj AND k.dt_ano = l.dt_ano AND k.cd_modalidade = l.tp_modalidade AND k.sq_dispensa = l.sq_licitacao
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.tp_modalidade IN ('2', '3')
+    AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(l.dt_anomes, '') <= dt_anoMes)
+  ORDER BY l.nu_licitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelResumoLicitacao$$
+CREATE PROCEDURE pd_RelResumoLicitacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+BEGIN
+  SELECT l.nu_licitacao, m.nm_modalidade, l.ds_objeto, DATE_FORMAT(l.dt_abertura, '%d/%m/%Y') AS dt_abertura,
+         DATE_FORMAT(l.dt_homologacao, '%d/%m/%Y') AS dt_homologacao,
+         IFNULL((SELECT SUM(IFNULL(i.qt_itemlicitacao, 0) * IFNULL(i.vl_estimado, 0)) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 0) AS vl_total
+  FROM Licitacao l
+  LEFT JOIN Modalidade_licitacao m ON m.sg_uf = 'SE' AND m.cd_modalidade = l.tp_modalidade
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND IFNULL(l.tp_modalidade, '') NOT IN ('2', '3')
+    AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(l.dt_anomes, '') <= dt_anoMes)
+  ORDER BY l.nu_licitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelItensLicitacao$$
+CREATE PROCEDURE pd_RelItensLicitacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_licitacao VARCHAR(255))
+BEGIN
+  SELECT l.nu_licitacao, i.nu_ordem, i.nm_itemlicitacao AS nm_itemLicitacao, i.sg_unidade, i.qt_itemlicitacao AS qt_itemLicitacao,
+         i.vl_estimado, IFNULL(i.qt_itemlicitacao, 0) * IFNULL(i.vl_estimado, 0) AS vl_total
+  FROM Item_licitacao i
+  JOIN Licitacao l ON l.nu_cnpj = i.nu_cnpj AND l.dt_ano = i.dt_ano AND l.sq_licitacao = i.sq_licitacao
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+    AND (IFNULL(sq_licitacao, '') = '' OR i.sq_licitacao = sq_licitacao)
+  ORDER BY l.nu_licitacao, i.nu_ordem;
 END$$
 
 DELIMITER ;
