@@ -1154,7 +1154,7 @@ DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsFonteRecurso$$
 CREATE PROCEDURE pd_Contabilidade_ConsFonteRecurso(IN busca VARCHAR(255), IN fl_protegido TINYINT(1), IN sg_uf VARCHAR(20), IN cd_fonteRecurso VARCHAR(60), IN grupo_fonte VARCHAR(60), IN dt_desativacao VARCHAR(30), IN ds_autoComplete VARCHAR(255))
 BEGIN
   SELECT f.cd_fonterecurso AS cd_fonteRecurso, f.nm_fonterecurso AS nm_fonteRecurso, f.cd_fontereduzido AS cd_fonteReduzido,
-         f.cd_fonterecursotc, f.fl_protegido, f.fl_recursoordinario
+         f.cd_fonterecursotc, f.fl_protegido, f.fl_recursoordinario, f.dt_desativacao
     FROM Fonte_recurso f
    WHERE f.sg_uf = sg_uf
      AND (cd_fonteRecurso IS NULL OR cd_fonteRecurso = '' OR f.cd_fonterecurso = cd_fonteRecurso OR f.cd_fontereduzido = cd_fonteRecurso)
@@ -2043,6 +2043,37 @@ BEGIN
    WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
    GROUP BY c.cd_itemreceita, i.nm_itemreceita
    ORDER BY c.cd_itemreceita;
+END$$
+
+-- ===================================================================================== fonte de recurso
+DROP PROCEDURE IF EXISTS pi_Fonte_recurso$$
+CREATE PROCEDURE pi_Fonte_recurso(IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60), IN nm_fonterecurso VARCHAR(255), IN cd_fonterecursotc VARCHAR(255), IN fl_protegido TINYINT(1), IN dt_desativacao DATETIME, IN cd_fontereduzido VARCHAR(255), IN fl_recursoordinario TINYINT(1))
+BEGIN
+  INSERT INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso, cd_fonterecursotc, fl_protegido, dt_desativacao, cd_fontereduzido, fl_recursoordinario)
+  VALUES (sg_uf, cd_fonterecurso, nm_fonterecurso, cd_fonterecursotc, fl_protegido, dt_desativacao, cd_fontereduzido, fl_recursoordinario);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Fonte_recurso$$
+CREATE PROCEDURE pa_Fonte_recurso(IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60), IN nm_fonterecurso VARCHAR(255), IN cd_fonterecursotc VARCHAR(255), IN fl_protegido TINYINT(1), IN dt_desativacao DATETIME, IN cd_fontereduzido VARCHAR(255), IN fl_recursoordinario TINYINT(1))
+BEGIN
+  UPDATE Fonte_recurso t SET
+    t.nm_fonterecurso = nm_fonterecurso,
+    t.cd_fonterecursotc = cd_fonterecursotc,
+    t.fl_protegido = fl_protegido,
+    t.dt_desativacao = dt_desativacao,
+    t.cd_fontereduzido = cd_fontereduzido,
+    t.fl_recursoordinario = fl_recursoordinario
+  WHERE t.sg_uf = sg_uf AND t.cd_fonterecurso = cd_fonterecurso;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Fonte_recurso$$
+CREATE PROCEDURE pe_Fonte_recurso(IN sg_uf VARCHAR(255), IN cd_fonterecurso VARCHAR(255))
+BEGIN
+  IF sg_uf IS NOT NULL OR cd_fonterecurso IS NOT NULL THEN
+    DELETE t FROM Fonte_recurso t
+    WHERE (sg_uf IS NULL OR t.sg_uf = sg_uf)
+      AND (cd_fonterecurso IS NULL OR t.cd_fonterecurso = cd_fonterecurso);
+  END IF;
 END$$
 
 DELIMITER ;

@@ -1003,5 +1003,44 @@ namespace Contabilis.Tests
                 Programa.Fechar(principal);
             }
         }
+
+        /// <summary>
+        /// Fonte de recurso (tela escrita: frmCadFonteRecurso, aberta pelo Root): a fonte é incluída, gravada, achada de
+        /// novo, impressa na listagem e excluída.
+        /// </summary>
+        [Fact]
+        public void FonteRecurso_IncluidaAchadaImpressaEExcluida()
+        {
+            Executar("DELETE FROM Fonte_recurso WHERE cd_fonterecurso = '1759000'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadFonteRecurso tela = Abrir(new frmCadFonteRecurso());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "1759000";
+                Controle<TextBox>(tela, "txtNome").Text = "Recursos Vinculados a Fundos";
+                Controle<TextBox>(tela, "txtCodigoTC").Text = "759";
+                Controle<CheckBox>(tela, "chkRecursoOrdinario").Checked = true;
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable fonte = Consultar("SELECT nm_fonterecurso, cd_fonterecursotc, fl_recursoordinario FROM Fonte_recurso WHERE sg_uf = 'SE' AND cd_fonterecurso = '1759000'");
+                Assert.True(fonte.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("759", fonte.Rows[0]["cd_fonterecursotc"]);
+                Assert.Equal("True", fonte.Rows[0]["fl_recursoordinario"].ToString());
+
+                Buscar(tela, "Vinculados a Fundos");
+                Retornar(tela);
+                Assert.Equal("1759000", Controle<MaskedTextBox>(tela, "mskCodigo").Text);
+                Assert.True(Controle<CheckBox>(tela, "chkRecursoOrdinario").Checked);
+                Clicar(tela, "btnImprimir");
+                Assert.Contains("1759000  Recursos Vinculados a Fundos  759", Impresso());
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT 1 FROM Fonte_recurso WHERE cd_fonterecurso = '1759000'").Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
     }
 }
