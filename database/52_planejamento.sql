@@ -2076,4 +2076,26 @@ BEGIN
   END IF;
 END$$
 
+-- ===================================================================================== limite da base legal
+-- Limites das bases legais por UF e tipo de unidade gestora (consulta de frmCadLimiteBaseLegal).
+DROP PROCEDURE IF EXISTS pd_Base_legal_limite$$
+CREATE PROCEDURE pd_Base_legal_limite(IN busca VARCHAR(255))
+BEGIN
+  SELECT l.sg_uf, l.tp_unidgestora AS tp_unidGestora, l.tp_unidgestora AS ds_tipoUnidGestora, l.cd_baselegal,
+         b.nm_baselegal AS nm_baseLegal, l.vl_limite
+    FROM Base_legal_limite l
+    LEFT JOIN Base_legal b ON b.cd_baselegal = l.cd_baselegal
+   WHERE (busca IS NULL OR busca = '' OR CONCAT_WS(' ', l.sg_uf, l.tp_unidgestora, l.cd_baselegal, b.nm_baselegal) LIKE CONCAT('%', busca, '%'))
+   ORDER BY l.sg_uf, l.tp_unidgestora, l.cd_baselegal;
+END$$
+
+-- O limite já cadastrado da base legal na UF e tipo de unidade gestora (0 se não há).
+DROP FUNCTION IF EXISTS pd_Base_legal_limite_Existe$$
+CREATE FUNCTION pd_Base_legal_limite_Existe(sg_uf VARCHAR(20), tp_unidGestora VARCHAR(60), cd_baseLegal VARCHAR(60)) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  RETURN IFNULL((SELECT l.vl_limite FROM Base_legal_limite l
+                  WHERE l.sg_uf = sg_uf AND l.tp_unidgestora = tp_unidGestora AND l.cd_baselegal = cd_baseLegal), 0);
+END$$
+
 DELIMITER ;

@@ -1042,5 +1042,34 @@ namespace Contabilis.Tests
                 Programa.Fechar(principal);
             }
         }
+
+        /// <summary>
+        /// PLA-13 (limites): o limite da base legal da UF e do tipo de unidade gestora é achado pela consulta, alterado e
+        /// gravado.
+        /// </summary>
+        [Fact]
+        public void LimiteBaseLegal_AchadoAlteradoEGravado()
+        {
+            Executar("DELETE FROM Base_legal_limite WHERE cd_baselegal = '77';" +
+                     "INSERT IGNORE INTO Base_legal (cd_baselegal, nm_baselegal) VALUES ('77', 'Lei 14.133/21, art. 75, I');" +
+                     "INSERT INTO Base_legal_limite (sg_uf, tp_unidgestora, cd_baselegal, vl_limite) VALUES ('SE', '001', '77', 100000)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadLimiteBaseLegal tela = Abrir(new frmCadLimiteBaseLegal());
+                Buscar(tela, "14.133");
+                List<string> avisos = Retornar(tela);
+                Assert.True("100.000,00" == Controle<Control>(tela, "mskValorLimite").Text.Trim(), string.Join(" / ", avisos));
+                Assert.Equal("Lei 14.133/21, art. 75, I", Controle<DataList>(tela, "dlBaseLegal").SelectedText);
+                Controle<Control>(tela, "mskValorLimite").Text = "120.000,00";
+                avisos = Clicar(tela, "btnGravar");
+                Assert.True(120000m == (decimal)Consultar("SELECT vl_limite FROM Base_legal_limite WHERE sg_uf = 'SE' AND tp_unidgestora = '001' AND cd_baselegal = '77'").Rows[0][0], string.Join(" / ", avisos));
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
     }
 }
