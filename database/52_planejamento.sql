@@ -2098,4 +2098,52 @@ BEGIN
                   WHERE l.sg_uf = sg_uf AND l.tp_unidgestora = tp_unidGestora AND l.cd_baselegal = cd_baseLegal), 0);
 END$$
 
+-- ===================================================================================== LDO (frmCadLDO)
+DROP PROCEDURE IF EXISTS pi_Ldo$$
+CREATE PROCEDURE pi_Ldo(IN nu_cnpj VARCHAR(20), IN dt_anoldo VARCHAR(20), IN nm_ldo VARCHAR(255), IN nu_lei VARCHAR(255), IN dt_publicacao DATETIME)
+BEGIN
+  INSERT INTO Ldo (nu_cnpj, dt_anoldo, nm_ldo, nu_lei, dt_publicacao)
+  VALUES (nu_cnpj, dt_anoldo, nm_ldo, nu_lei, dt_publicacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ldo$$
+CREATE PROCEDURE pa_Ldo(IN nu_cnpj VARCHAR(20), IN dt_anoldo VARCHAR(20), IN nm_ldo VARCHAR(255), IN nu_lei VARCHAR(255), IN dt_publicacao DATETIME)
+BEGIN
+  UPDATE Ldo t SET
+    t.nm_ldo = nm_ldo,
+    t.nu_lei = nu_lei,
+    t.dt_publicacao = dt_publicacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoldo = dt_anoldo;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ldo$$
+CREATE PROCEDURE pe_Ldo(IN nu_cnpj VARCHAR(255), IN dt_anoldo VARCHAR(255), IN nm_ldo VARCHAR(255), IN nu_lei VARCHAR(255), IN dt_publicacao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_anoldo IS NOT NULL THEN
+    DELETE t FROM Ldo_indices t WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoldo = dt_anoldo;
+    DELETE t FROM Ldo_parametros t WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoldo = dt_anoldo;
+    DELETE t FROM Ldo t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoldo IS NULL OR t.dt_anoldo = dt_anoldo);
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Ldo_Existe$$
+CREATE FUNCTION pc_Ldo_Existe(nu_cnpj VARCHAR(255), dt_anoldo VARCHAR(255), nm_ldo VARCHAR(255), nu_lei VARCHAR(255), dt_publicacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Ldo t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoldo IS NULL OR t.dt_anoldo = dt_anoldo)
+      AND (nm_ldo IS NULL OR t.nm_ldo = nm_ldo)
+      AND (nu_lei IS NULL OR t.nu_lei = nu_lei));
+END$$
+
 DELIMITER ;
+
+-- Fundamentos dos créditos adicionais (lista do tipo de operação na lei autorizativa e no decreto).
+INSERT IGNORE INTO Tipo_credito_fundamento (sg_uf, tp_creditofundamento, nm_tipocreditofundamento, dt_desativacao) VALUES
+  ('SE', '1', 'Lei Orçamentária', NULL),
+  ('SE', '2', 'Lei Específica', NULL),
+  ('SE', '3', 'Medida Provisória', NULL),
+  ('SE', '4', 'Decreto (crédito extraordinário)', NULL);

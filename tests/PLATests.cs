@@ -1044,6 +1044,57 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// LDO (tela escrita: frmCadLDO): a LDO do ano é incluída, gravada, achada de novo, impressa e, na evolução do
+        /// patrimônio, o ano digitado a traz e dá os anos dos rótulos (realizados ano-4..ano-2); por fim é excluída.
+        /// </summary>
+        [Fact]
+        public void Ldo_IncluidaAchadaUsadaNaEvolucaoEExcluida()
+        {
+            Executar("DELETE FROM Ldo WHERE nu_cnpj = '11222333000181' AND dt_anoldo = '2031'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadLDO tela = Abrir(new frmCadLDO());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskAno").Text = "2031";
+                Controle<TextBox>(tela, "txtNome").Text = "LDO 2031";
+                Controle<TextBox>(tela, "txtLei").Text = "1.234/2030";
+                Controle<Control>(tela, "mskPublicacao").Text = "15/07/2030";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable ldo = Consultar("SELECT nm_ldo, nu_lei, dt_publicacao FROM Ldo WHERE nu_cnpj = '11222333000181' AND dt_anoldo = '2031'");
+                Assert.True(ldo.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("1.234/2030", ldo.Rows[0]["nu_lei"]);
+                Assert.Equal(new DateTime(2030, 7, 15), (DateTime)ldo.Rows[0]["dt_publicacao"]);
+
+                Buscar(tela, "LDO 2031");
+                Retornar(tela);
+                Assert.Equal("2031", Controle<MaskedTextBox>(tela, "mskAno").Text);
+                Assert.Equal("1.234/2030", Controle<TextBox>(tela, "txtLei").Text);
+                Clicar(tela, "btnImprimir");
+                Assert.Contains("2031  LDO 2031  1.234/2030", Impresso());
+                Clicar(tela, "btnCancelar");
+
+                frmCadLDOEvolucaoPatrimonial evolucao = Abrir(new frmCadLDOEvolucaoPatrimonial());
+                Clicar(evolucao, "btnIncluir");
+                Controle<MaskedTextBox>(evolucao, "mskLDO").Text = "2031";
+                Assert.Equal("LDO 2031", Controle<Label>(evolucao, "lblLDO").Text);
+                Assert.Equal("2027", Controle<Label>(evolucao, "label30").Text);
+                Assert.Equal("2029", Controle<Label>(evolucao, "label25").Text);
+                Fechar(evolucao);
+
+                Buscar(tela, "LDO 2031");
+                Retornar(tela);
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT 1 FROM Ldo WHERE dt_anoldo = '2031'").Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
         /// PLA-13 (limites): o limite da base legal da UF e do tipo de unidade gestora é achado pela consulta, alterado e
         /// gravado.
         /// </summary>

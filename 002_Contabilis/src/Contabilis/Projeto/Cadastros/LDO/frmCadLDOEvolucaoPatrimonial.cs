@@ -473,7 +473,7 @@ namespace Contabilis
                     {
                         lblLDO.Text = dt.Rows[0]["nm_LDO"].ToString();
                         frmCadLDO.AplicarAno(gbPatrimonio, int.Parse(mskLDO.Text));
-                        Funcoes.MensagemInexistente(lblLDO);
+                        Funcoes.MensagemInexistente(lblLDO, Funcoes.tipoExistente.Existente);
                     }
                     else
                     {
