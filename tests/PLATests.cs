@@ -1095,6 +1095,49 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// PPA (tela escrita: frmCadPPA): o PPA dos quatro anos é incluído, gravado, achado de novo, alterado, impresso e
+        /// excluído.
+        /// </summary>
+        [Fact]
+        public void Ppa_IncluidoAchadoAlteradoEExcluido()
+        {
+            Executar("DELETE FROM Ppa WHERE nu_cnpj = '11222333000181' AND dt_anoppa = '2034'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPA tela = Abrir(new frmCadPPA());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskAno").Text = "2034";
+                Controle<MaskedTextBox>(tela, "mskAnoFim").Text = "2037";
+                Controle<TextBox>(tela, "txtNome").Text = "PPA 2034-2037";
+                Controle<TextBox>(tela, "txtLei").Text = "2.001/2033";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable ppa = Consultar("SELECT dt_anofim, nu_lei FROM Ppa WHERE nu_cnpj = '11222333000181' AND dt_anoppa = '2034'");
+                Assert.True(ppa.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("2037", ppa.Rows[0]["dt_anofim"]);
+
+                Buscar(tela, "2034-2037");
+                Retornar(tela);
+                Assert.Equal("2037", Controle<MaskedTextBox>(tela, "mskAnoFim").Text);
+                Controle<TextBox>(tela, "txtLei").Text = "2.002/2033";
+                avisos = Clicar(tela, "btnGravar");
+                Assert.True("2.002/2033" == Consultar("SELECT nu_lei FROM Ppa WHERE dt_anoppa = '2034'").Rows[0][0].ToString(), string.Join(" / ", avisos));
+
+                Buscar(tela, "2034-2037");
+                Retornar(tela);
+                Clicar(tela, "btnImprimir");
+                Assert.Contains("2034  PPA 2034-2037  2.002/2033", Impresso());
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT 1 FROM Ppa WHERE dt_anoppa = '2034'").Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
         /// PLA-13 (limites): o limite da base legal da UF e do tipo de unidade gestora é achado pela consulta, alterado e
         /// gravado.
         /// </summary>
