@@ -2139,6 +2139,56 @@ BEGIN
       AND (nu_lei IS NULL OR t.nu_lei = nu_lei));
 END$$
 
+-- ===================================================================================== Funcao (frmCadFuncao)
+DROP PROCEDURE IF EXISTS pi_Funcao$$
+CREATE PROCEDURE pi_Funcao(IN cd_funcao VARCHAR(60), IN nm_funcao VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Funcao (cd_funcao, nm_funcao, dt_desativacao)
+  VALUES (cd_funcao, nm_funcao, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Funcao$$
+CREATE PROCEDURE pa_Funcao(IN cd_funcao VARCHAR(60), IN nm_funcao VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Funcao t SET
+    t.nm_funcao = nm_funcao,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.cd_funcao = cd_funcao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Funcao$$
+CREATE PROCEDURE pe_Funcao(IN cd_funcao VARCHAR(255), IN nm_funcao VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF cd_funcao IS NOT NULL THEN
+    DELETE t FROM Funcao t WHERE t.cd_funcao = cd_funcao;
+  END IF;
+END$$
+
+-- ===================================================================================== Subfuncao (frmCadSubFuncao)
+DROP PROCEDURE IF EXISTS pi_Subfuncao$$
+CREATE PROCEDURE pi_Subfuncao(IN cd_subfuncao VARCHAR(60), IN nm_subfuncao VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Subfuncao (cd_subfuncao, nm_subfuncao, dt_desativacao)
+  VALUES (cd_subfuncao, nm_subfuncao, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Subfuncao$$
+CREATE PROCEDURE pa_Subfuncao(IN cd_subfuncao VARCHAR(60), IN nm_subfuncao VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Subfuncao t SET
+    t.nm_subfuncao = nm_subfuncao,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.cd_subfuncao = cd_subfuncao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Subfuncao$$
+CREATE PROCEDURE pe_Subfuncao(IN cd_subfuncao VARCHAR(255), IN nm_subfuncao VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF cd_subfuncao IS NOT NULL THEN
+    DELETE t FROM Subfuncao t WHERE t.cd_subfuncao = cd_subfuncao;
+  END IF;
+END$$
+
 DELIMITER ;
 
 -- Fundamentos dos créditos adicionais (lista do tipo de operação na lei autorizativa e no decreto).

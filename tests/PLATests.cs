@@ -1138,6 +1138,73 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Função de governo (tela escrita: frmCadFuncao): a função é incluída, achada de novo, impressa e excluída.
+        /// </summary>
+        [Fact]
+        public void Funcao_IncluidaAchadaImpressaEExcluida()
+        {
+            Executar("DELETE FROM Funcao WHERE cd_funcao = '97'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadFuncao tela = Abrir(new frmCadFuncao());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "97";
+                Controle<TextBox>(tela, "txtNome").Text = "Função de Teste";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                Assert.True(Consultar("SELECT 1 FROM Funcao WHERE cd_funcao = '97' AND nm_funcao = 'Função de Teste'").Rows.Count == 1, string.Join(" / ", avisos));
+
+                Buscar(tela, "de Teste");
+                Retornar(tela);
+                Assert.Equal("97", Controle<MaskedTextBox>(tela, "mskCodigo").Text);
+                Clicar(tela, "btnImprimir");
+                Assert.Contains("97  Função de Teste", Impresso());
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT 1 FROM Funcao WHERE cd_funcao = '97'").Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Subfunção de governo (tela escrita: frmCadSubFuncao): a subfunção é incluída e, trazida pelo código na
+        /// inclusão, desativada numa data.
+        /// </summary>
+        [Fact]
+        public void SubFuncao_IncluidaEDesativada()
+        {
+            Executar("DELETE FROM Subfuncao WHERE cd_subfuncao = '997'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadSubFuncao tela = Abrir(new frmCadSubFuncao());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "997";
+                Controle<TextBox>(tela, "txtNome").Text = "Subfunção de Teste";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                Assert.True(Consultar("SELECT 1 FROM Subfuncao WHERE cd_subfuncao = '997' AND dt_desativacao IS NULL").Rows.Count == 1, string.Join(" / ", avisos));
+
+                Clicar(tela, "btnIncluir");
+                MaskedTextBox codigo = Controle<MaskedTextBox>(tela, "mskCodigo");
+                codigo.Text = "997";
+                tela.GetType().GetMethod("mskCodigo_Leave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tela, new object[] { codigo, EventArgs.Empty });
+                Assert.Equal("Subfunção de Teste", Controle<TextBox>(tela, "txtNome").Text);
+                Controle<Control>(tela, "mskDesativacao").Text = "31/12/2030";
+                avisos = Clicar(tela, "btnGravar");
+                Assert.True(new DateTime(2030, 12, 31) == (DateTime)Consultar("SELECT dt_desativacao FROM Subfuncao WHERE cd_subfuncao = '997'").Rows[0][0], string.Join(" / ", avisos));
+                Executar("DELETE FROM Subfuncao WHERE cd_subfuncao = '997'");
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
         /// PLA-13 (limites): o limite da base legal da UF e do tipo de unidade gestora é achado pela consulta, alterado e
         /// gravado.
         /// </summary>
