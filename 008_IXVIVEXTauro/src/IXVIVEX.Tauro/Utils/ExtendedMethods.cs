@@ -8,14 +8,15 @@ namespace _ixvivex.Tauro.Utils
     public static class ExtendedMethods
     {
         /// <summary>
-        /// Tira a máscara do texto (pontos, traços, barras, parênteses, dois-pontos, sublinhados e espaços).
+        /// Tira a máscara do texto (pontos, traços, barras, parênteses, dois-pontos e espaços); o sublinhado fica: as telas
+        /// também passam por aqui nomes de coluna ("cd_contaContabil".RemoveMask()).
         /// </summary>
         public static string RemoveMask(this string texto)
         {
             if (texto == null) return string.Empty;
             StringBuilder sb = new StringBuilder(texto.Length);
             foreach (char c in texto)
-                if (".-/()_: ".IndexOf(c) < 0) sb.Append(c);
+                if (".-/(): ".IndexOf(c) < 0) sb.Append(c);
             return sb.ToString();
         }
 
