@@ -193,4 +193,115 @@ BEGIN
    ORDER BY t.tp_lancamento;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Plano de contas (frmCadReceitaContabil, listas de contas: ContaContabil, ElencoContaTc)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Contas contábeis do exercício (a conta cd_contacontabil, ou as que a busca acha pelo código ou nome), ativas na data
+-- dt_desativacao quando informada, com a fonte cd_fonteRecurso quando informada.
+DROP PROCEDURE IF EXISTS pd_ListContaContabil$$
+CREATE PROCEDURE pd_ListContaContabil(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20),
+  IN cd_contacontabil VARCHAR(60), IN cd_fonteRecurso VARCHAR(60), IN tipo VARCHAR(30), IN tipoIncorporacao VARCHAR(30),
+  IN dt_desativacao VARCHAR(30))
+BEGIN
+  SELECT c.cd_contacontabil AS cd_ContaContabil, c.nm_contacontabil AS nm_ContaContabil, c.fl_recebelanc AS fl_recebeLanc,
+         c.cd_contasuperior AS cd_contaSuperior, c.nu_sequencialtc AS nu_sequencialTc, c.cd_banco, c.cd_agencia,
+         c.nu_contacorrente AS nu_contaCorrente, c.cd_fonterecurso AS cd_fonteRecurso, c.fl_natureza
+    FROM Conta_contabil c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+     AND (IFNULL(cd_contacontabil, '') = '' OR c.cd_contacontabil = cd_contacontabil)
+     AND (IFNULL(cd_fonteRecurso, '') = '' OR c.cd_fonterecurso = cd_fonteRecurso)
+     AND (IFNULL(busca, '') = '' OR c.cd_contacontabil LIKE CONCAT(busca, '%') OR c.nm_contacontabil LIKE CONCAT('%', busca, '%'))
+     AND (IFNULL(dt_desativacao, '') = '' OR c.dt_desativacao IS NULL OR c.dt_desativacao > STR_TO_DATE(dt_desativacao, '%d/%m/%Y'))
+   ORDER BY c.cd_contacontabil;
+END$$
+
+-- Contas do elenco do TC da UF (a de nu_sequencialtc, ou as que a busca acha), ativas na data dt_desativacao.
+DROP PROCEDURE IF EXISTS pd_ConsElenco_conta_tc$$
+CREATE PROCEDURE pd_ConsElenco_conta_tc(IN busca VARCHAR(255), IN sg_uf VARCHAR(20), IN nu_sequencialtc VARCHAR(60),
+  IN fl_planoSTN VARCHAR(20), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contaContabil VARCHAR(60),
+  IN dt_desativacao VARCHAR(30), IN tp_conta VARCHAR(20), IN cd_contaSuperior VARCHAR(60))
+BEGIN
+  SELECT e.nu_sequencialtc AS nu_sequencialTc, e.cd_contatc AS cd_contaTC, e.nm_contatc AS nm_contaTC,
+         e.fl_recebelanc AS fl_recebeLanc, e.fl_natureza
+    FROM Elenco_conta_tc e
+   WHERE e.sg_uf = sg_uf
+     AND (IFNULL(nu_sequencialtc, '') = '' OR e.nu_sequencialtc = nu_sequencialtc)
+     AND (IFNULL(busca, '') = '' OR e.cd_contatc LIKE CONCAT(busca, '%') OR e.nm_contatc LIKE CONCAT('%', busca, '%'))
+     AND (IFNULL(dt_desativacao, '') = '' OR e.dt_desativacao IS NULL OR e.dt_desativacao > STR_TO_DATE(dt_desativacao, '%d/%m/%Y'))
+   ORDER BY e.cd_contatc;
+END$$
+
+-- Grava a conta de receita: na inclusão (cd_contacontabil vazio) o código é o da próxima filha da conta superior (o
+-- código da superior sem os zeros finais mais dois dígitos, completado com zeros até o tamanho dela) e volta em
+-- cd_contacontabil; na alteração grava nome e código TC da conta dada.
+DROP PROCEDURE IF EXISTS pd_GeraReceitaContabil$$
+CREATE PROCEDURE pd_GeraReceitaContabil(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nm_contacontabil VARCHAR(255),
+  IN cd_contasuperior VARCHAR(60), IN nu_sequencialtc VARCHAR(60), IN sg_uf VARCHAR(20), INOUT cd_contacontabil VARCHAR(140))
+BEGIN
+  DECLARE v_prefixo VARCHAR(60);
+  DECLARE v_proximo INT;
+  IF IFNULL(cd_contacontabil, '') = '' THEN
+    SET v_prefixo = TRIM(TRAILING '0' FROM cd_contasuperior);
+    SELECT IFNULL(MAX(CAST(SUBSTRING(c.cd_contacontabil, CHAR_LENGTH(v_prefixo) + 1, 2) AS UNSIGNED)), 0) + 1 INTO v_proximo
+      FROM Conta_contabil c
+     WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contasuperior = cd_contasuperior
+       AND c.cd_contacontabil LIKE CONCAT(v_prefixo, '%');
+    SET cd_contacontabil = RPAD(CONCAT(v_prefixo, LPAD(v_proximo, 2, '0')), CHAR_LENGTH(cd_contasuperior), '0');
+    INSERT INTO Conta_contabil (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, cd_contasuperior, nu_sequencialtc, sg_uf, fl_recebelanc, dt_anomes)
+    VALUES (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, cd_contasuperior, nu_sequencialtc, sg_uf, 'S', CONCAT(dt_ano, '01'));
+    UPDATE Conta_contabil s SET s.fl_recebelanc = 'N'
+     WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.cd_contacontabil = cd_contasuperior;
+  ELSE
+    UPDATE Conta_contabil c SET c.nm_contacontabil = nm_contacontabil, c.nu_sequencialtc = nu_sequencialtc
+     WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = cd_contacontabil;
+  END IF;
+END$$
+
+-- Contas de receita do exercício (as filhas de outra conta, com o código TC), com o nome da superior e do TC.
+DROP PROCEDURE IF EXISTS pd_ObterReceitaContabil$$
+CREATE PROCEDURE pd_ObterReceitaContabil(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT c.cd_contacontabil AS cd_ContaContabil, c.nm_contacontabil AS nm_ContaContabil, c.cd_contasuperior AS cd_contaSuperior,
+         c.nu_sequencialtc AS nu_sequencialTC, s.nm_contacontabil AS nm_contaSupeior, e.nm_contatc AS nm_contaTC
+    FROM Conta_contabil c
+    LEFT JOIN Conta_contabil s ON s.nu_cnpj = c.nu_cnpj AND s.dt_ano = c.dt_ano AND s.cd_contacontabil = c.cd_contasuperior
+    LEFT JOIN Elenco_conta_tc e ON e.sg_uf = c.sg_uf AND e.nu_sequencialtc = c.nu_sequencialtc
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND IFNULL(c.cd_contasuperior, '') <> '' AND IFNULL(c.nu_sequencialtc, '') <> ''
+     AND (IFNULL(busca, '') = '' OR c.cd_contacontabil LIKE CONCAT(busca, '%') OR c.nm_contacontabil LIKE CONCAT('%', busca, '%'))
+   ORDER BY c.cd_contacontabil;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Movimentação contábil (frmCadMovContabil: MovimentacaoContabil.ConsultarCompleto; relCadMovContabil.frx)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Lançamentos contábeis do exercício (os que a busca acha pelo número, documento, descrição ou conta), com os nomes
+-- das contas, fontes, receita e centro de custo e o código TC de cada conta.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsMovimentacaoContabil$$
+CREATE PROCEDURE pd_Contabilidade_ConsMovimentacaoContabil(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT m.sq_movimentacao, m.nu_documento, m.tp_lancamento, m.dt_movimentacao, m.dt_anomes, m.vl_movimentacao, m.ds_movimentacao,
+         m.cd_contacontabildebitada AS cd_contaContabilDebitada, d.nm_contacontabil AS nm_contaContabilDebitada,
+         d.nu_sequencialtc AS nu_sequencialTcDebitada,
+         m.cd_contacontabilcreditada AS cd_contaContabilCreditada, c.nm_contacontabil AS nm_contaContabilCreditada,
+         c.nu_sequencialtc AS nu_sequencialTcCreditada,
+         m.cd_fonterecursodebito AS cd_fonteRecursoDebito, fd.nm_fonterecurso AS nm_fonteRecursoDebito,
+         m.cd_fonterecursocredito AS cd_fonteRecursoCredito, fc.nm_fonterecurso AS nm_fonteRecursoCredito,
+         m.cd_itemreceita AS cd_itemReceita, r.nm_itemreceita AS nm_itemReceita,
+         m.cd_centrocusto AS cd_centroCusto, cc.nm_centrocusto AS nm_centroCusto
+    FROM Movimentacao_contabil m
+    LEFT JOIN Conta_contabil d ON d.nu_cnpj = m.nu_cnpj AND d.dt_ano = m.dt_ano AND d.cd_contacontabil = m.cd_contacontabildebitada
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = m.nu_cnpj AND c.dt_ano = m.dt_ano AND c.cd_contacontabil = m.cd_contacontabilcreditada
+    LEFT JOIN Fonte_recurso fd ON fd.sg_uf = m.sg_uf AND fd.cd_fonterecurso = m.cd_fonterecursodebito
+    LEFT JOIN Fonte_recurso fc ON fc.sg_uf = m.sg_uf AND fc.cd_fonterecurso = m.cd_fonterecursocredito
+    LEFT JOIN Item_receita r ON r.nu_cnpj = m.nu_cnpj AND r.dt_ano = m.dt_ano AND r.cd_itemreceita = m.cd_itemreceita
+    LEFT JOIN Centro_custo cc ON cc.nu_cnpj = m.nu_cnpj AND cc.cd_centrocusto = m.cd_centrocusto
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano
+     AND (IFNULL(busca, '') = '' OR CAST(m.sq_movimentacao AS CHAR) = busca OR m.nu_documento LIKE CONCAT('%', busca, '%')
+          OR m.ds_movimentacao LIKE CONCAT('%', busca, '%') OR m.cd_contacontabildebitada LIKE CONCAT(busca, '%')
+          OR m.cd_contacontabilcreditada LIKE CONCAT(busca, '%'))
+   ORDER BY m.dt_movimentacao, m.sq_movimentacao;
+END$$
+
 DELIMITER ;

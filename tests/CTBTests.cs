@@ -169,6 +169,136 @@ namespace Contabilis.Tests
             frmPrincipal.anoMesReferencia = ANO + mes.ToString("00");
         }
 
+        private static void Texto(Form form, string nome, string valor)
+        {
+            Control c = form.Controls.Find(nome, true)[0];
+            if (c is DataList) { ((DataList)c).SelectedValue = valor; ((DataList)c).AfterSelect(); }
+            else c.Text = valor;
+            Processar(50);
+        }
+
+        /// <summary>
+        /// Clica o botão da janela principal (o handler da aba) e devolve a tela que ele abriu.
+        /// </summary>
+        private T AbrirPeloBotao<T>(string handler) where T : Form
+        {
+            typeof(DataList).GetField("telaPrincipal", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, typeof(frmPrincipal));
+            principal.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(principal, new object[] { null, EventArgs.Empty });
+            Processar(200);
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
+        /// <summary>
+        /// Contas contábeis do exercício gravadas direto no banco, para as telas que as escolhem (código, nome, código TC).
+        /// </summary>
+        private static void Contas(params string[] contas)
+        {
+            foreach (string conta in contas)
+            {
+                string[] c = conta.Split('|');
+                Executar("REPLACE INTO Conta_contabil (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, nu_sequencialtc, fl_recebelanc, sg_uf) VALUES ('" +
+                         c[0] + "', '" + CNPJ + "', '" + ANO + "', '" + c[1] + "', '" + c[2] + "', 'S', '" + frmPrincipal.sg_uf + "')");
+            }
+        }
+
+        #endregion
+
+        #region Plano de contas
+
+        [Fact]
+        public void ReceitaContabil_IncluidaSobASuperior_GanhaOProximoCodigoEEEncontradaNaConsulta()
+        {
+            string uf = frmPrincipal.sg_uf;
+            Executar("DELETE FROM Conta_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_contacontabil LIKE '4119%'; " +
+                     "INSERT INTO Conta_contabil (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, cd_contasuperior, nu_sequencialtc, fl_recebelanc, sg_uf) VALUES " +
+                     "('411900000', '" + CNPJ + "', '" + ANO + "', 'Outras Receitas Tributárias', '411000000', NULL, 'S', '" + uf + "'), " +
+                     "('411901000', '" + CNPJ + "', '" + ANO + "', 'Taxa de Expediente', '411900000', '91234', 'S', '" + uf + "'); " +
+                     "REPLACE INTO Elenco_conta_tc (sg_uf, nu_sequencialtc, cd_contatc, nm_contatc, fl_recebelanc) VALUES ('" + uf + "', '91234', '4119', 'Taxas pelo Poder de Polícia', 'S')");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadReceitaContabil tela = AbrirPeloBotao<frmCadReceitaContabil>("btnReceitaContabil_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "txtNome", "Taxa de Licença Sanitária");
+                    Texto(tela, "mskContaSuperior", "411900000");
+                    Assert.Equal("Outras Receitas Tributárias", Controle<Label>(tela, "lblContaSuperior").Text);
+                    Texto(tela, "mskCodigoTC", "91234");
+                    Assert.Equal("Taxas pelo Poder de Polícia", Controle<Label>(tela, "lbCodigoTC").Text);
+                    Clicar(tela, "btnGravar");
+
+                    DataTable conta = Consulta("SELECT * FROM Conta_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_contasuperior = '411900000' ORDER BY cd_contacontabil");
+                    Assert.True(conta.Rows.Count == 2, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("411902000", conta.Rows[1]["cd_contacontabil"]);
+                    Assert.Equal("Taxa de Licença Sanitária", conta.Rows[1]["nm_contacontabil"]);
+                    Assert.Equal("91234", conta.Rows[1]["nu_sequencialtc"]);
+                    Assert.Equal("N", Valor("SELECT fl_recebelanc FROM Conta_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_contacontabil = '411900000'"));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "41190");
+                    Clicar(tela, "btnBuscar");
+                    DataGridView grade = Controle<DataGridView>(tela, "gridConsulta");
+                    Assert.Equal(2, grade.Rows.Count);
+                    grade.CurrentCell = grade.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem is DataRowView && ((DataRowView)r.DataBoundItem)["cd_ContaContabil"].ToString() == "411902000").Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Taxa de Licença Sanitária" == Controle<TextBox>(tela, "txtNome").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Taxas pelo Poder de Polícia", Controle<Label>(tela, "lbCodigoTC").Text);
+                }
+                finally { Fechar(tela); }
+            }
+        }
+
+        #endregion
+
+        #region Movimentação contábil
+
+        [Fact]
+        public void MovimentacaoContabil_LancamentoGravado_EncontradoNaConsultaENaListagem()
+        {
+            MesAberto(3);
+            Contas("111110199|Caixa Geral|91001", "218810101|Consignações a Pagar|91002");
+            Executar("DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_documento = '3150017'");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadMovContabil tela = AbrirPeloBotao<frmCadMovContabil>("btnMovContabil_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskData", "15/03/" + ANO);
+                    Texto(tela, "dlContaDebito", "111110199");
+                    Assert.Equal("Caixa Geral", Controle<DataList>(tela, "dlContaDebito").SelectedText);
+                    Texto(tela, "dlContaCredito", "218810101");
+                    Texto(tela, "mskDocumento", "3150017");
+                    Texto(tela, "mskValor", "1.250,40");
+                    Texto(tela, "txtDescricao", "Ajuste de consignação retida a maior");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable lancamento = Consulta("SELECT * FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_documento = '3150017'");
+                    Assert.True(lancamento.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("111110199", lancamento.Rows[0]["cd_contacontabildebitada"]);
+                    Assert.Equal("218810101", lancamento.Rows[0]["cd_contacontabilcreditada"]);
+                    Assert.Equal(1250.40m, lancamento.Rows[0]["vl_movimentacao"]);
+                    Assert.Equal(ANO + "03", lancamento.Rows[0]["dt_anomes"]);
+                    Assert.Equal("2", lancamento.Rows[0]["tp_lancamento"]);
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "3150017");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Ajuste de consignação retida a maior" == Controle<TextBox>(tela, "txtDescricao").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Consignações a Pagar", Controle<DataList>(tela, "dlContaCredito").SelectedText);
+
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Listagem Movimentação Contábil", relatorio);
+                    Assert.Contains("D 111110199 Caixa Geral   C 218810101 Consignações a Pagar", relatorio);
+                    Assert.Contains("Ajuste de consignação retida a maior", relatorio);
+                }
+                finally { Fechar(tela); }
+            }
+        }
+
         #endregion
 
         #region Encerramentos
