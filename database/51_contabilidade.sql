@@ -304,4 +304,44 @@ BEGIN
    ORDER BY m.dt_movimentacao, m.sq_movimentacao;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Diárias (frmCadSolicitacaoDiaria: SolicitacaoDiaria.ConsultarCompleto; relSolicitacaoDiaria.frx)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Solicitações de viagem do exercício (a de sq_solicitacao, ou as que a busca acha pelo número, solicitante ou destino),
+-- com o nome do solicitante.
+DROP PROCEDURE IF EXISTS pd_Frota_ConsSolicitacoesViagens$$
+CREATE PROCEDURE pd_Frota_ConsSolicitacoesViagens(IN sq_solicitacao VARCHAR(30), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20),
+  IN dt_ano VARCHAR(20), IN dt_anomes VARCHAR(20), IN tp_status VARCHAR(30))
+BEGIN
+  SELECT s.sq_solicitacao, f.nm_funcionario AS nm_solicitante, s.dt_solicitacao, s.dt_viagem, s.nm_destino, s.ds_motivo,
+         s.nu_cpffunc, s.nu_matricula, s.tp_status
+    FROM Solicitacao s
+    LEFT JOIN Funcionario f ON f.nu_cnpj = s.nu_cnpj AND f.nu_cpffunc = s.nu_cpffunc AND f.nu_matricula = s.nu_matricula
+   WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano
+     AND (IFNULL(sq_solicitacao, '') = '' OR s.sq_solicitacao = sq_solicitacao)
+     AND (IFNULL(tp_status, '') = '' OR s.tp_status = tp_status)
+     AND (IFNULL(busca, '') = '' OR CAST(s.sq_solicitacao AS CHAR) = busca OR f.nm_funcionario LIKE CONCAT('%', busca, '%')
+          OR s.nm_destino LIKE CONCAT('%', busca, '%'))
+   ORDER BY s.sq_solicitacao;
+END$$
+
+-- Diárias do exercício (a da solicitação sq_solicitacao, ou as que a busca acha), com a viagem e o solicitante.
+DROP PROCEDURE IF EXISTS pd_Frota_ConsSolicitacaoDiaria$$
+CREATE PROCEDURE pd_Frota_ConsSolicitacaoDiaria(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
+  IN dt_anomes VARCHAR(20), IN sq_solicitacao VARCHAR(30))
+BEGIN
+  SELECT d.sq_solicitacao, f.nm_funcionario AS nm_solicitante, s.nm_destino, s.ds_motivo, s.dt_solicitacao,
+         IFNULL(d.dt_saida, s.dt_viagem) AS dt_saida, d.dt_retorno, d.qt_diaria, d.vl_diaria,
+         ROUND(d.qt_diaria * d.vl_diaria, 2) AS vl_total
+    FROM Solicitacao_diaria d
+    JOIN Solicitacao s ON s.nu_cnpj = d.nu_cnpj AND s.dt_ano = d.dt_ano AND s.sq_solicitacao = d.sq_solicitacao
+    LEFT JOIN Funcionario f ON f.nu_cnpj = s.nu_cnpj AND f.nu_cpffunc = s.nu_cpffunc AND f.nu_matricula = s.nu_matricula
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
+     AND (IFNULL(sq_solicitacao, '') = '' OR d.sq_solicitacao = sq_solicitacao)
+     AND (IFNULL(busca, '') = '' OR CAST(d.sq_solicitacao AS CHAR) = busca OR f.nm_funcionario LIKE CONCAT('%', busca, '%')
+          OR s.nm_destino LIKE CONCAT('%', busca, '%'))
+   ORDER BY d.sq_solicitacao;
+END$$
+
 DELIMITER ;

@@ -301,6 +301,84 @@ namespace Contabilis.Tests
 
         #endregion
 
+        #region Diárias
+
+        [Fact]
+        public void Diaria_DaSolicitacaoDeViagem_GravadaEncontradaEImpressaNoTermo()
+        {
+            MesAberto(3);
+            Executar("DELETE FROM Solicitacao_diaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_solicitacao = 9301; " +
+                     "REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario) VALUES ('" + CNPJ + "', '52998224725', '9301', 'Marta Siqueira Lobo'); " +
+                     "REPLACE INTO Solicitacao (sq_solicitacao, nu_cnpj, dt_ano, dt_solicitacao, nm_destino, nu_cpffunc, nu_matricula, dt_viagem, ds_motivo, tp_status) VALUES " +
+                     "(9301, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-03-02', 'Aracaju', '52998224725', '9301', '" + ANO + "-03-10', 'Curso de contabilidade pública', '1')");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadSolicitacaoDiaria tela = Abrir(new frmCadSolicitacaoDiaria());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlSolicitacao", "9301");
+                    Assert.Equal("Marta Siqueira Lobo", Controle<DataList>(tela, "dlSolicitacao").SelectedText);
+                    Texto(tela, "mskDataRetorno", "12/03/" + ANO);
+                    Controle<NumericUpDown>(tela, "nudQtd").Value = 2.5m;
+                    Texto(tela, "mskValorDiaria", "180,00");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable diaria = Consulta("SELECT * FROM Solicitacao_diaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_solicitacao = 9301");
+                    Assert.True(diaria.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(2.5m, diaria.Rows[0]["qt_diaria"]);
+                    Assert.Equal(180m, diaria.Rows[0]["vl_diaria"]);
+                    Assert.Equal(new DateTime(int.Parse(ANO), 3, 12), diaria.Rows[0]["dt_retorno"]);
+
+                    string termo = RelatorioAberto();
+                    Assert.Contains("Solicitação Nº 9301   Solicitante: Marta Siqueira Lobo", termo);
+                    Assert.Contains("Destino: Aracaju", termo);
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Marta");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Aracaju" == Controle<TextBox>(tela, "txtDestino").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(2.5m, Controle<NumericUpDown>(tela, "nudQtd").Value);
+                }
+                finally { Fechar(tela); }
+            }
+        }
+
+        [Fact]
+        public void Diaria_ComRetornoEmMesFechadoDaFrota_NaoEGravada()
+        {
+            MesAberto(3);
+            Executar("UPDATE Parametros SET dt_mesfrota = '02' WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+            frmPrincipal.SetParametrosPrincipal();
+            Executar("DELETE FROM Solicitacao_diaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_solicitacao = 9302; " +
+                     "REPLACE INTO Solicitacao (sq_solicitacao, nu_cnpj, dt_ano, dt_solicitacao, nm_destino, dt_viagem, tp_status) VALUES " +
+                     "(9302, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-01-20', 'Lagarto', '" + ANO + "-02-01', '1')");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadSolicitacaoDiaria tela = Abrir(new frmCadSolicitacaoDiaria());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlSolicitacao", "9302");
+                    Texto(tela, "mskDataRetorno", "03/02/" + ANO);
+                    Texto(tela, "mskValorDiaria", "150,00");
+                    Clicar(tela, "btnGravar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("O Mês do Retorno está fechado!"));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Executar("UPDATE Parametros SET dt_mesfrota = NULL WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+                    frmPrincipal.SetParametrosPrincipal();
+                }
+            }
+            Assert.Equal(0, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Solicitacao_diaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_solicitacao = 9302")));
+        }
+
+        #endregion
+
         #region Encerramentos
 
         [Fact]
