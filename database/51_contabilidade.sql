@@ -344,4 +344,42 @@ BEGIN
    ORDER BY d.sq_solicitacao;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Contas a pagar de exercícios anteriores (frmCadContaApagarAnterior: ContasApagarAnterior.ConsultarCompleto)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Contas bancárias do fornecedor/credor, ativas.
+DROP PROCEDURE IF EXISTS pd_ListContaCorrenteFornecedor$$
+CREATE PROCEDURE pd_ListContaCorrenteFornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(30), IN busca VARCHAR(255))
+BEGIN
+  SELECT c.cd_banco, c.cd_agencia, c.nu_tipooperacao, c.nu_contacorrente AS nu_contaCorrente
+    FROM Conta_corrente_fornecedor c
+   WHERE c.nu_cnpj = nu_cnpj AND c.nu_cnpjcpffornecredor = REPLACE(REPLACE(REPLACE(nu_cnpjcpffornecredor, '.', ''), '-', ''), '/', '')
+     AND c.dt_desativacao IS NULL
+     AND (IFNULL(busca, '') = '' OR c.nu_contacorrente LIKE CONCAT(busca, '%'))
+   ORDER BY c.cd_banco, c.cd_agencia, c.nu_contacorrente;
+END$$
+
+-- Contas a pagar anteriores do exercício (as que a busca acha pelo número, credor, conta ou histórico), com o valor
+-- já pago pelas ordens bancárias que as pagaram e o saldo a pagar.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterContasApagarAnterior$$
+CREATE PROCEDURE pd_Contabilidade_ObterContasApagarAnterior(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT a.sq_contasapagar AS sq_contasApagar, a.dt_emissao, a.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor,
+         f.nm_fornecredor AS nm_forneCredor, a.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil,
+         a.ds_historico, a.vl_contasapagar AS vl_contasApagar, a.cd_banco, a.cd_agencia, a.nu_contacorrente, a.nu_tipooperacao,
+         IFNULL(p.vl_pago, 0) AS vl_pago, a.vl_contasapagar - IFNULL(p.vl_pago, 0) AS vl_apagar
+    FROM Contas_apagar_anterior a
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = a.nu_cnpj AND f.nu_cnpjcpffornecredor = a.nu_cnpjcpffornecredor
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = a.nu_cnpj AND c.dt_ano = a.dt_ano AND c.cd_contacontabil = a.cd_contacontabil
+    LEFT JOIN (SELECT i.nu_cnpj, i.dt_anocontasapagaranterior, i.sq_contasapagaranterior, SUM(i.vl_pagamento) AS vl_pago
+                 FROM Item_netbanking i WHERE i.sq_contasapagaranterior IS NOT NULL
+                GROUP BY i.nu_cnpj, i.dt_anocontasapagaranterior, i.sq_contasapagaranterior) p
+           ON p.nu_cnpj = a.nu_cnpj AND p.dt_anocontasapagaranterior = a.dt_ano AND p.sq_contasapagaranterior = a.sq_contasapagar
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+     AND (IFNULL(busca, '') = '' OR CAST(a.sq_contasapagar AS CHAR) = busca OR f.nm_fornecredor LIKE CONCAT('%', busca, '%')
+          OR a.nu_cnpjcpffornecredor LIKE CONCAT(busca, '%') OR a.ds_historico LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.sq_contasapagar;
+END$$
+
 DELIMITER ;

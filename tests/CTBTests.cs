@@ -379,6 +379,88 @@ namespace Contabilis.Tests
 
         #endregion
 
+        #region Contas a pagar
+
+        /// <summary>
+        /// O credor das contas a pagar, com a sua conta bancária, e a conta contábil das contas anteriores (sem contas
+        /// anteriores gravadas).
+        /// </summary>
+        private static void CredorComConta()
+        {
+            Contas("211110101|Fornecedores Nacionais de Exercícios Anteriores|91003");
+            Executar("DELETE FROM Contas_apagar_anterior WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor = '45997418000153'; " +
+                     "REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '45997418000153', 'Papelaria Serigy Ltda'); " +
+                     "REPLACE INTO Conta_corrente_fornecedor (nu_cnpj, cd_banco, cd_agencia, nu_contacorrente, nu_tipooperacao, nu_cnpjcpffornecredor) VALUES " +
+                     "('" + CNPJ + "', '001', '3001', '77123', '000', '45997418000153')");
+        }
+
+        [Fact]
+        public void ContaApagarAnterior_DoCredorNaSuaConta_GravadaEEncontradaComOSaldoAPagar()
+        {
+            MesAberto(3);
+            CredorComConta();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadContaApagarAnterior tela = AbrirPeloBotao<frmCadContaApagarAnterior>("btnContasApagarAnterior_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlCredor", "45997418000153");
+                    Assert.Equal("Papelaria Serigy Ltda", Controle<DataList>(tela, "dlCredor").SelectedText);
+                    Texto(tela, "dlContaCorrente", "77123");
+                    Assert.Equal("001", Controle<Control>(tela, "mskBanco").Text);
+                    Texto(tela, "dlContaContabil", "211110101");
+                    Texto(tela, "mskEmissao", "20/11/" + (int.Parse(ANO) - 1));
+                    Texto(tela, "txtValor", "3.480,00");
+                    Texto(tela, "txtHistorico", "Material de expediente entregue em novembro");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable conta = Consulta("SELECT * FROM Contas_apagar_anterior WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor = '45997418000153'");
+                    Assert.True(conta.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(3480m, conta.Rows[0]["vl_contasapagar"]);
+                    Assert.Equal("211110101", conta.Rows[0]["cd_contacontabil"]);
+                    Assert.Equal("3001", conta.Rows[0]["cd_agencia"]);
+                    Assert.Equal("77123", conta.Rows[0]["nu_contacorrente"]);
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Serigy");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Material de expediente entregue em novembro" == Controle<TextBox>(tela, "txtHistorico").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Contains("3.480,00", Controle<Control>(tela, "txtValorAPagar").Text);
+                }
+                finally { Fechar(tela); }
+            }
+        }
+
+        [Fact]
+        public void ContaApagarAnterior_EmitidaNoExercicioAtual_NaoEGravada()
+        {
+            MesAberto(3);
+            CredorComConta();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadContaApagarAnterior tela = AbrirPeloBotao<frmCadContaApagarAnterior>("btnContasApagarAnterior_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlCredor", "45997418000153");
+                    Texto(tela, "dlContaCorrente", "77123");
+                    Texto(tela, "dlContaContabil", "211110101");
+                    Texto(tela, "mskEmissao", "05/01/" + ANO);
+                    Texto(tela, "txtValor", "100,00");
+                    Texto(tela, "txtHistorico", "Emitida no exercício");
+                    Clicar(tela, "btnGravar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("A data de emissão deve ser anterior ao ano atual."));
+                }
+                finally { Fechar(tela); }
+            }
+            Assert.Equal(0, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Contas_apagar_anterior WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor = '45997418000153'")));
+        }
+
+        #endregion
+
         #region Encerramentos
 
         [Fact]
