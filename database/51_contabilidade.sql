@@ -9,16 +9,21 @@ DELIMITER $$
 
 -- Itens que o encerramento verifica, com o status de cada um (acao, Status = 'OK' ou 'Falha'): tipo 'Dia' (o dia a
 -- fechar, seguinte ao último dia fechado), 'FechamentoMes' (o mês dt_anoMes), 'Ano13'/'Ano14' (o exercício) e 'Mes'
--- (exportação do mês dt_anoMes). Os detalhes de cada falha vêm de pd_RelDetalheCheckList.
+-- (exportação do mês dt_anoMes); 'Orcamento' e 'PPA' vêm de pd_CheckListOrcamento (52). Os detalhes de cada falha
+-- vêm de pd_RelDetalheCheckList.
 DROP PROCEDURE IF EXISTS pd_CheckList$$
 CREATE PROCEDURE pd_CheckList(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tipo VARCHAR(30), IN dt_anoMes VARCHAR(20),
   IN modulo INT, IN docExportacao VARCHAR(4000), IN sq_licitacao VARCHAR(30), IN nu_contrato VARCHAR(60), IN nu_licitacao VARCHAR(60))
-BEGIN
+proc: BEGIN
   DECLARE v_mesref INT;
   DECLARE v_fechado DATETIME;
   DECLARE v_dia DATE;
   DECLARE v_ini DATE;
   DECLARE v_fim DATE;
+  IF tipo IN ('Orcamento', 'PPA') THEN
+    CALL pd_CheckListOrcamento(nu_cnpj, dt_ano, tipo);
+    LEAVE proc;
+  END IF;
   SELECT CAST(p.dt_mesreferencia AS UNSIGNED), p.dt_fechamentodiario INTO v_mesref, v_fechado
     FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
   IF tipo = 'Dia' THEN
@@ -79,6 +84,8 @@ BEGIN
      WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND DATE(b.dt_movimentacao) BETWEEN v_ini AND v_fim
        AND IFNULL(b.nu_contacorrente, '') = ''
      ORDER BY b.dt_movimentacao, b.sq_movimentacao;
+  ELSEIF acao NOT LIKE 'Mês%' THEN
+    CALL pd_DetalheCheckList(nu_cnpj, dt_ano, dt_anoMes, acao);
   ELSE
     SELECT acao AS ds_acao, NULL AS nu_registro, NULL AS dt_registro,
            CONCAT('Mês de referência aberto: ', IFNULL(p.dt_mesreferencia, '01')) AS ds_registro, NULL AS vl_registro
@@ -308,24 +315,6 @@ END$$
 -- Diárias (frmCadSolicitacaoDiaria: SolicitacaoDiaria.ConsultarCompleto; relSolicitacaoDiaria.frx)
 -- ---------------------------------------------------------------------------------------------------------------
 
--- Solicitações de viagem do exercício (a de sq_solicitacao, ou as que a busca acha pelo número, solicitante ou destino),
--- com o nome do solicitante.
-DROP PROCEDURE IF EXISTS pd_Frota_ConsSolicitacoesViagens$$
-CREATE PROCEDURE pd_Frota_ConsSolicitacoesViagens(IN sq_solicitacao VARCHAR(30), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20),
-  IN dt_ano VARCHAR(20), IN dt_anomes VARCHAR(20), IN tp_status VARCHAR(30))
-BEGIN
-  SELECT s.sq_solicitacao, f.nm_funcionario AS nm_solicitante, s.dt_solicitacao, s.dt_viagem, s.nm_destino, s.ds_motivo,
-         s.nu_cpffunc, s.nu_matricula, s.tp_status
-    FROM Solicitacao s
-    LEFT JOIN Funcionario f ON f.nu_cnpj = s.nu_cnpj AND f.nu_cpffunc = s.nu_cpffunc AND f.nu_matricula = s.nu_matricula
-   WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano
-     AND (IFNULL(sq_solicitacao, '') = '' OR s.sq_solicitacao = sq_solicitacao)
-     AND (IFNULL(tp_status, '') = '' OR s.tp_status = tp_status)
-     AND (IFNULL(busca, '') = '' OR CAST(s.sq_solicitacao AS CHAR) = busca OR f.nm_funcionario LIKE CONCAT('%', busca, '%')
-          OR s.nm_destino LIKE CONCAT('%', busca, '%'))
-   ORDER BY s.sq_solicitacao;
-END$$
-
 -- Diárias do exercício (a da solicitação sq_solicitacao, ou as que a busca acha), com a viagem e o solicitante.
 DROP PROCEDURE IF EXISTS pd_Frota_ConsSolicitacaoDiaria$$
 CREATE PROCEDURE pd_Frota_ConsSolicitacaoDiaria(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
@@ -347,18 +336,6 @@ END$$
 -- ---------------------------------------------------------------------------------------------------------------
 -- Contas a pagar de exercícios anteriores (frmCadContaApagarAnterior: ContasApagarAnterior.ConsultarCompleto)
 -- ---------------------------------------------------------------------------------------------------------------
-
--- Contas bancárias do fornecedor/credor, ativas.
-DROP PROCEDURE IF EXISTS pd_ListContaCorrenteFornecedor$$
-CREATE PROCEDURE pd_ListContaCorrenteFornecedor(IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(30), IN busca VARCHAR(255))
-BEGIN
-  SELECT c.cd_banco, c.cd_agencia, c.nu_tipooperacao, c.nu_contacorrente AS nu_contaCorrente
-    FROM Conta_corrente_fornecedor c
-   WHERE c.nu_cnpj = nu_cnpj AND c.nu_cnpjcpffornecredor = REPLACE(REPLACE(REPLACE(nu_cnpjcpffornecredor, '.', ''), '-', ''), '/', '')
-     AND c.dt_desativacao IS NULL
-     AND (IFNULL(busca, '') = '' OR c.nu_contacorrente LIKE CONCAT(busca, '%'))
-   ORDER BY c.cd_banco, c.cd_agencia, c.nu_contacorrente;
-END$$
 
 -- Contas a pagar anteriores do exercício (as que a busca acha pelo número, credor, conta ou histórico), com o valor
 -- já pago pelas ordens bancárias que as pagaram e o saldo a pagar.

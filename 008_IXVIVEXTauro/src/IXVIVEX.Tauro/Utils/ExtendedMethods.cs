@@ -8,8 +8,7 @@ namespace _ixvivex.Tauro.Utils
     public static class ExtendedMethods
     {
         /// <summary>
-        /// Tira a máscara do texto (pontos, traços, barras, parênteses, dois-pontos e espaços); o sublinhado fica: as telas
-        /// também passam por aqui nomes de coluna ("cd_contaContabil".RemoveMask()).
+        /// Tira a máscara do texto (pontos, traços, barras, parênteses, dois-pontos e espaços).
         /// </summary>
         public static string RemoveMask(this string texto)
         {
