@@ -359,4 +359,34 @@ BEGIN
    ORDER BY a.sq_contasapagar;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Relatórios contábeis (frmRelatorioContabil: relPlanoContas.frx, relLivroDiario.frx)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Plano de contas do exercício: cada conta com a superior, o código TC e se recebe lançamento.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelPlanoContas$$
+CREATE PROCEDURE pd_Contabilidade_RelPlanoContas(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT c.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil, c.cd_contasuperior AS cd_contaSuperior,
+         c.nu_sequencialtc AS nu_sequencialTc, IF(c.fl_recebelanc = 'S', 'Sim', 'Não') AS ds_recebeLanc
+    FROM Conta_contabil c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.dt_desativacao IS NULL
+   ORDER BY c.cd_contacontabil;
+END$$
+
+-- Livro diário do mês (dt_anoMes): os lançamentos contábeis do mês em ordem de data, com as contas debitada e creditada.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelLivroDiario$$
+CREATE PROCEDURE pd_Contabilidade_RelLivroDiario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT m.sq_movimentacao, DATE_FORMAT(m.dt_movimentacao, '%d/%m/%Y') AS dt_movimentacao, m.nu_documento,
+         m.cd_contacontabildebitada AS cd_contaDebitada, d.nm_contacontabil AS nm_contaDebitada,
+         m.cd_contacontabilcreditada AS cd_contaCreditada, c.nm_contacontabil AS nm_contaCreditada,
+         m.vl_movimentacao, m.ds_movimentacao
+    FROM Movimentacao_contabil m
+    LEFT JOIN Conta_contabil d ON d.nu_cnpj = m.nu_cnpj AND d.dt_ano = m.dt_ano AND d.cd_contacontabil = m.cd_contacontabildebitada
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = m.nu_cnpj AND c.dt_ano = m.dt_ano AND c.cd_contacontabil = m.cd_contacontabilcreditada
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_anomes = dt_anoMes AND IFNULL(m.fl_cancelamento, 0) = 0
+   ORDER BY m.dt_movimentacao, m.sq_movimentacao;
+END$$
+
 DELIMITER ;

@@ -158,6 +158,16 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Espera o relatório que a tela monta em segundo plano abrir no visualizador e devolve o seu texto.
+        /// </summary>
+        private static string RelatorioAbertoEmSegundoPlano()
+        {
+            for (int i = 0; i < 100 && !Application.OpenForms.Cast<Form>().Any(f => f is frmRelatorio); i++)
+                Processar(100);
+            return RelatorioAberto();
+        }
+
+        /// <summary>
         /// A contabilidade aberta a partir do mês dado (meses anteriores fechados), sem dia fechado, e a tela
         /// trabalhando nesse mês.
         /// </summary>
@@ -457,6 +467,48 @@ namespace Contabilis.Tests
                 finally { Fechar(tela); }
             }
             Assert.Equal(0, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Contas_apagar_anterior WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor = '45997418000153'")));
+        }
+
+        #endregion
+
+        #region Relatórios contábeis
+
+        [Fact]
+        public void RelatoriosContabeis_PlanoDeContasELivroDiarioDoMes()
+        {
+            MesAberto(3);
+            Contas("111110199|Caixa Geral|91001", "218810101|Consignações a Pagar|91002");
+            Executar("DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_documento IN ('8801', '8802'); " +
+                     "INSERT INTO Movimentacao_contabil (sq_movimentacao, nu_cnpj, dt_ano, dt_movimentacao, cd_contacontabildebitada, cd_contacontabilcreditada, vl_movimentacao, nu_documento, ds_movimentacao, tp_lancamento, dt_anomes) VALUES " +
+                     "(98801, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-03-04', '111110199', '218810101', 310.25, '8801', 'Retenção de março', '2', '" + ANO + "03'), " +
+                     "(98802, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-04-02', '218810101', '111110199', 99.00, '8802', 'Estorno de abril', '2', '" + ANO + "04')");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                string competencia = frmPrincipal.mesCompetencia;
+                frmPrincipal.mesCompetencia = "03";
+                frmRelatorioContabil tela = AbrirPeloBotao<frmRelatorioContabil>("btnRelContabil_Click");
+                frmPrincipal.mesCompetencia = competencia;
+                try
+                {
+                    ComboBox mes = Controle<ComboBox>(tela, "cbbMes");
+                    mes.SelectedIndex = mes.Items.IndexOf(_ixvivex.Tauro.Funcoes.MesExtenso("03"));
+                    Assert.True(mes.SelectedIndex >= 0, string.Join(", ", mes.Items.Cast<object>()) + " | " + string.Join(" | ", mensagens.Lidas));
+                    Controle<RadioButton>(tela, "radioButton6").Checked = true;
+                    Clicar(tela, "btnImprimir");
+                    string plano = RelatorioAbertoEmSegundoPlano();
+                    Assert.Contains("Plano de Contas", plano);
+                    Assert.Contains("111110199   Caixa Geral", plano);
+
+                    Controle<RadioButton>(tela, "radioButton3").Checked = true;
+                    Clicar(tela, "btnImprimir");
+                    string diario = RelatorioAbertoEmSegundoPlano();
+                    Assert.Contains("Livro Diário", diario);
+                    Assert.Contains("D 111110199 Caixa Geral   C 218810101 Consignações a Pagar", diario);
+                    Assert.Contains("Retenção de março", diario);
+                    Assert.DoesNotContain("Estorno de abril", diario);
+                }
+                finally { Fechar(tela); }
+            }
         }
 
         #endregion
