@@ -2147,4 +2147,44 @@ BEGIN
   ORDER BY e.sq_economico;
 END$$
 
+-- Carta de cobrança (CartaCobranca.gerarCartaCobranca): registra a carta (Carta_cobranca, com a mensagem) e devolve os
+-- débitos vencidos até dt_vencidasAte e não pagos, cancelados ou suspensos dos contribuintes e imóveis das listas (JSON de
+-- linhas {"sq_contribuinte": n} e {"sq_imovel": n}; listas vazias = todos), um por linha, para a carta de cada contribuinte.
+-- Os débitos já inscritos em dívida ativa só entram com gerarDividaAtiva; a inscrição se faz no livro da dívida ativa.
+DELIMITER ;
+CREATE TABLE IF NOT EXISTS Carta_cobranca (
+  sq_cartacobranca INT NOT NULL,
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_cartacobranca DATETIME NULL,
+  ds_observacao TEXT NULL,
+  PRIMARY KEY (sq_cartacobranca, nu_cnpj)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_GerarCartaCobranca$$
+CREATE PROCEDURE pd_Tributos_GerarCartaCobranca(IN dt_ano VARCHAR(20), IN nu_cnpj VARCHAR(20), IN listaContribuinte LONGTEXT, IN listaImovel LONGTEXT,
+  IN dt_vencimento DATETIME, IN dt_vencidasAte DATETIME, IN mensagem TEXT, IN gerarDividaAtiva TINYINT(1))
+BEGIN
+  DECLARE carta INT;
+  SELECT IFNULL(MAX(c.sq_cartacobranca), 0) + 1 INTO carta FROM Carta_cobranca c WHERE c.nu_cnpj = nu_cnpj;
+  INSERT INTO Carta_cobranca (sq_cartacobranca, nu_cnpj, dt_cartacobranca, ds_observacao) VALUES (carta, nu_cnpj, NOW(), mensagem);
+  SELECT carta AS sq_cartacobranca, a.sq_contribuinte, co.nm_contribuinte, co.nu_cpfcnpjcontribuinte,
+         TRIM(CONCAT_WS(', ', co.ds_logradouro, co.nu_logradouro, co.ds_bairro)) AS ds_endereco,
+         a.sq_imovel, i.nu_publico, a.sq_arrecadacao, a.dt_ano, t.nm_tributo, a.dt_vencimento, a.vl_total,
+         dt_vencimento AS dt_pagarate, mensagem AS ds_mensagem
+  FROM Arrecadacao a
+  LEFT JOIN Contribuinte co ON co.nu_cnpj = a.nu_cnpj AND co.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Imovel i ON i.nu_cnpj = a.nu_cnpj AND i.sq_imovel = a.sq_imovel
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE a.nu_cnpj = nu_cnpj
+    AND a.dt_vencimento <= dt_vencidasAte
+    AND a.dt_cancelamento IS NULL
+    AND IFNULL(a.tp_situacao, 'P') NOT IN ('A', 'C', 'I', 'U')
+    AND (JSON_LENGTH(IFNULL(listaContribuinte, '[]')) = 0
+         OR a.sq_contribuinte IN (SELECT j.sq_contribuinte FROM JSON_TABLE(listaContribuinte, '$[*]' COLUMNS (sq_contribuinte INT PATH '$.sq_contribuinte')) j))
+    AND (JSON_LENGTH(IFNULL(listaImovel, '[]')) = 0
+         OR a.sq_imovel IN (SELECT j.sq_imovel FROM JSON_TABLE(listaImovel, '$[*]' COLUMNS (sq_imovel INT PATH '$.sq_imovel')) j))
+    AND (gerarDividaAtiva OR NOT EXISTS (SELECT 1 FROM Item_livro_divida_ativa d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.sq_arrecadacao = a.sq_arrecadacao))
+  ORDER BY co.nm_contribuinte, a.dt_vencimento;
+END$$
+
 DELIMITER ;

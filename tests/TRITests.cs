@@ -376,6 +376,44 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void CartaCobranca_GeradaComOsDebitosVencidosEImpressa()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (901, '" + CNPJ + "', 'Devedor Exemplo', '11144477735')");
+                Executar("INSERT INTO Tributo (sq_tributo, nu_cnpj, nm_tributo) VALUES (901, '" + CNPJ + "', 'IPTU')");
+                // vencida e pendente (entra), paga (não entra) e a vencer (não entra)
+                Executar("INSERT INTO Arrecadacao (sq_arrecadacao, nu_cnpj, dt_ano, sq_contribuinte, sq_tributo, dt_vencimento, vl_total, tp_situacao) VALUES " +
+                         "(9001, '" + CNPJ + "', '2023', 901, 901, '2023-03-10', 250.00, 'P'), (9002, '" + CNPJ + "', '2023', 901, 901, '2023-04-10', 250.00, 'A'), " +
+                         "(9003, '" + CNPJ + "', '2023', 901, 901, '2099-04-10', 250.00, 'P')");
+                frmGerarCartaCobranca tela = Abrir(new frmGerarCartaCobranca());
+                try
+                {
+                    Controle<DataList>(tela, "dlContribuinte").SelectedValue = "901";
+                    Controle<TextBox>(tela, "txtMensagem").Text = "Regularize seus débitos.";
+                    Clicar(tela, "btnGerar");
+
+                    DataTable cartas = (DataTable)Controle<DataGridView>(tela, "gridCartas").DataSource;
+                    Assert.Equal(new[] { "9001" }, cartas.Rows.Cast<DataRow>().Select(r => r["sq_arrecadacao"].ToString()).ToArray());
+                    Assert.Equal("Devedor Exemplo", cartas.Rows[0]["nm_contribuinte"].ToString());
+                    Assert.Equal("Regularize seus débitos.", Consulta("SELECT ds_observacao FROM Carta_cobranca WHERE nu_cnpj = '" + CNPJ + "' ORDER BY sq_cartacobranca DESC").Rows[0][0].ToString());
+
+                    Clicar(tela, "btnImprimir");
+                    Form janela = Application.OpenForms.Cast<Form>().Single(f => f is _ixvivex.Report.frmRelatorio);
+                    Assert.True(janela.Visible);
+                    janela.Close();
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
         public void Cadastro_SemCampoObrigatorio_NaoGrava()
         {
             frmPrincipal principal = AbrirJanelaPrincipal();
