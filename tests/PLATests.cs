@@ -97,9 +97,9 @@ namespace Contabilis.Tests
             Responder(() => Controle<Control>(tela, "btnBuscar").GetType().GetMethod("PerformClick").Invoke(Controle<Control>(tela, "btnBuscar"), null));
         }
 
-        private static void Retornar(Form tela)
+        private static List<string> Retornar(Form tela)
         {
-            Responder(() => Controle<Control>(tela, "btnRetornar").GetType().GetMethod("PerformClick").Invoke(Controle<Control>(tela, "btnRetornar"), null));
+            return Responder(() => Controle<Control>(tela, "btnRetornar").GetType().GetMethod("PerformClick").Invoke(Controle<Control>(tela, "btnRetornar"), null));
         }
 
         /// <summary>
@@ -441,6 +441,131 @@ namespace Contabilis.Tests
                 Assert.Contains("2801 - Modernização da Arrecadação", qdd);
                 Assert.Contains("460.000,00", qdd);
                 Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-03: o elemento de receita do PPA é gravado com o elemento do Tribunal escolhido na lista; depois a previsão
+        /// desse elemento, por fonte de recurso, nos quatro anos; as consultas os devolvem e as listagens os imprimem.
+        /// </summary>
+        [Fact]
+        public void PpaReceita_ElementoEPrevisaoPorFonteGravadosAchadosEImpressos()
+        {
+            PrepararPpa();
+            PrepararClassificacao();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            Executar("DELETE FROM Ppa_item_receita WHERE cd_itemreceita = '11125001'; DELETE FROM Ppa_receita_orcamentaria WHERE cd_itemreceita = '11125001';" +
+                     "INSERT IGNORE INTO Item_receita_tc (sg_uf, cd_itemreceitatc, nu_versao, nm_itemreceitatc, fl_recebelanc) VALUES ('SE', '11125001', '" + frmPrincipal.VersaoEmentarioReceita + "', 'IPTU - Principal', 'S')");
+            try
+            {
+                frmCadPPAElementoReceita elemento = Abrir(new frmCadPPAElementoReceita());
+                Clicar(elemento, "btnIncluir");
+                Digitar(elemento, "dlPPA", ANO);
+                Controle<MaskedTextBox>(elemento, "mskCodigo").Text = "11125001";
+                Controle<TextBox>(elemento, "txtNome").Text = "Imposto Predial e Territorial Urbano";
+                Controle<ComboBox>(elemento, "cbbLancamento").SelectedIndex = 1;
+                Digitar(elemento, "dlCodigoTC", "11125001");
+                List<string> avisos = Clicar(elemento, "btnGravar");
+                DataTable item = Consultar("SELECT nm_itemreceita, fl_recebelanc, cd_itemreceitatc FROM Ppa_item_receita WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_itemreceita = '11125001'");
+                Assert.True(item.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("S", item.Rows[0]["fl_recebelanc"]);
+                Assert.Equal("11125001", item.Rows[0]["cd_itemreceitatc"]);
+                Buscar(elemento, "Territorial");
+                Retornar(elemento);
+                Assert.Equal("IPTU - Principal", Controle<DataList>(elemento, "dlCodigoTC").SelectedText);
+                Clicar(elemento, "btnImprimir");
+                Assert.Contains("11125001  Imposto Predial e Territorial Urbano", Impresso());
+                Fechar(elemento);
+
+                frmCadPPAPrevisaoReceita previsao = Abrir(new frmCadPPAPrevisaoReceita());
+                Clicar(previsao, "btnIncluir");
+                Digitar(previsao, "dlPpa", ANO);
+                Digitar(previsao, "dlItemReceita", "11125001");
+                Digitar(previsao, "dlFonteRecurso", "1500000");
+                string[] valores = { "1.000.000,00", "1.050.000,00", "1.100.000,00", "1.150.000,00" };
+                for (int i = 0; i < 4; i++) Controle<Control>(previsao, "txtValor" + (i + 1)).Text = valores[i];
+                avisos = Responder(() => Controle<Button>(previsao, "btnAdicionar").PerformClick());
+                Assert.True(Controle<DataGridView>(previsao, "gridViewItem").Rows.Count == 1, string.Join(" / ", avisos));
+                avisos = Clicar(previsao, "btnGravar");
+                DataTable receita = Consultar("SELECT cd_fonterecurso, vl_previsto1, vl_previsto4 FROM Ppa_receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_itemreceita = '11125001'");
+                Assert.True(receita.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("1500000", receita.Rows[0]["cd_fonterecurso"]);
+                Assert.Equal(1000000m, receita.Rows[0]["vl_previsto1"]);
+                Assert.Equal(1150000m, receita.Rows[0]["vl_previsto4"]);
+                Buscar(previsao, "Predial");
+                avisos = Retornar(previsao);
+                Assert.True(avisos.Count == 0, string.Join(" / ", avisos));
+                Assert.Equal("1.050.000,00", Controle<Control>(previsao, "txtValorTotal2").Text);
+                Assert.Equal(1, Controle<DataGridView>(previsao, "gridViewItem").Rows.Count);
+                Clicar(previsao, "btnImprimir");
+                Assert.Contains("1.150.000,00", Impresso());
+                Fechar(previsao);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// PLA-04: o eixo estruturante e o indicador recebem o código do procedimento de inclusão; a meta é gravada
+        /// no objetivo estratégico do PPA; as consultas os devolvem e as listagens de indicador e meta os imprimem.
+        /// </summary>
+        [Fact]
+        public void PpaMetasIndicadoresEixos_GravadosComCodigoGeradoEAchados()
+        {
+            PrepararPpa();
+            Executar("DELETE FROM Eixo_estruturante WHERE nm_eixoestruturante = 'Desenvolvimento Sustentável';" +
+                     "DELETE FROM Indicador WHERE nm_indicador = 'Índice de Transparência';" +
+                     "DELETE FROM Objetivo_meta WHERE ds_meta = 'Reduzir o déficit em 10%'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAEixoEstruturante eixo = Abrir(new frmCadPPAEixoEstruturante());
+                Clicar(eixo, "btnIncluir");
+                Controle<TextBox>(eixo, "txtNome").Text = "Desenvolvimento Sustentável";
+                List<string> avisos = Clicar(eixo, "btnGravar");
+                DataTable gravado = Consultar("SELECT cd_eixoestruturante FROM Eixo_estruturante WHERE nu_cnpj = '" + CNPJ + "' AND nm_eixoestruturante = 'Desenvolvimento Sustentável'");
+                Assert.True(gravado.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.True(Convert.ToInt32(gravado.Rows[0][0]) > 0);
+                Buscar(eixo, "Sustentável");
+                Retornar(eixo);
+                Assert.Equal(gravado.Rows[0][0].ToString(), Controle<MaskedTextBox>(eixo, "mskCodigo").Text.Trim());
+                Fechar(eixo);
+
+                frmCadPPAIndicador indicador = Abrir(new frmCadPPAIndicador());
+                Clicar(indicador, "btnIncluir");
+                Controle<TextBox>(indicador, "txtNome").Text = "Índice de Transparência";
+                Controle<ComboBox>(indicador, "cbbUnidade").Text = "%";
+                avisos = Clicar(indicador, "btnGravar");
+                gravado = Consultar("SELECT cd_indicador, sg_unidade FROM Indicador WHERE nu_cnpj = '" + CNPJ + "' AND nm_indicador = 'Índice de Transparência'");
+                Assert.True(gravado.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("%", gravado.Rows[0]["sg_unidade"]);
+                Buscar(indicador, "Transparência");
+                Retornar(indicador);
+                Assert.Equal("Índice de Transparência", Controle<TextBox>(indicador, "txtNome").Text);
+                Clicar(indicador, "btnImprimir");
+                Assert.Contains("Índice de Transparência", Impresso());
+                Fechar(indicador);
+
+                frmCadPPAMeta meta = Abrir(new frmCadPPAMeta());
+                Clicar(meta, "btnIncluir");
+                Digitar(meta, "dlPPA", ANO);
+                Digitar(meta, "dlObjetivo", "75");
+                Controle<TextBox>(meta, "txtNome").Text = "Reduzir o déficit em 10%";
+                avisos = Clicar(meta, "btnGravar");
+                gravado = Consultar("SELECT cd_meta FROM Objetivo_meta WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_objetivo = 75 AND ds_meta = 'Reduzir o déficit em 10%'");
+                Assert.True(gravado.Rows.Count == 1, string.Join(" / ", avisos));
+                Buscar(meta, "déficit");
+                Retornar(meta);
+                Assert.Equal("Equilibrar as contas", Controle<DataList>(meta, "dlObjetivo").SelectedText);
+                Clicar(meta, "btnImprimir");
+                Assert.Contains("Equilibrar as contas", Impresso());
+                Fechar(meta);
             }
             finally
             {
