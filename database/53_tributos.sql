@@ -56,6 +56,23 @@ CREATE TABLE IF NOT EXISTS Imovel (
   PRIMARY KEY (sq_imovel, nu_cnpj)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
+-- Proprietários e taxas adicionais do imóvel (Imovel.Proprietario, Imovel.TaxaAdicional), que 10_tables não tem.
+CREATE TABLE IF NOT EXISTS Proprietario (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_imovel INT NOT NULL,
+  sq_contribuinte INT NOT NULL,
+  nu_percentualquota DECIMAL(18,6) NULL,
+  PRIMARY KEY (nu_cnpj, sq_imovel, sq_contribuinte)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Taxa_adicional (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_imovel INT NOT NULL,
+  sq_tributo INT NOT NULL,
+  ds_formula TEXT NULL,
+  PRIMARY KEY (nu_cnpj, sq_imovel, sq_tributo)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
 DELIMITER $$
 
 -- Generic procedures
@@ -2151,15 +2168,6 @@ END$$
 -- débitos vencidos até dt_vencidasAte e não pagos, cancelados ou suspensos dos contribuintes e imóveis das listas (JSON de
 -- linhas {"sq_contribuinte": n} e {"sq_imovel": n}; listas vazias = todos), um por linha, para a carta de cada contribuinte.
 -- Os débitos já inscritos em dívida ativa só entram com gerarDividaAtiva; a inscrição se faz no livro da dívida ativa.
-DELIMITER ;
-CREATE TABLE IF NOT EXISTS Carta_cobranca (
-  sq_cartacobranca INT NOT NULL,
-  nu_cnpj VARCHAR(20) NOT NULL,
-  dt_cartacobranca DATETIME NULL,
-  ds_observacao TEXT NULL,
-  PRIMARY KEY (sq_cartacobranca, nu_cnpj)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
-DELIMITER $$
 DROP PROCEDURE IF EXISTS pd_Tributos_GerarCartaCobranca$$
 CREATE PROCEDURE pd_Tributos_GerarCartaCobranca(IN dt_ano VARCHAR(20), IN nu_cnpj VARCHAR(20), IN listaContribuinte LONGTEXT, IN listaImovel LONGTEXT,
   IN dt_vencimento DATETIME, IN dt_vencidasAte DATETIME, IN mensagem TEXT, IN gerarDividaAtiva TINYINT(1))
@@ -2185,6 +2193,158 @@ BEGIN
          OR a.sq_imovel IN (SELECT j.sq_imovel FROM JSON_TABLE(listaImovel, '$[*]' COLUMNS (sq_imovel INT PATH '$.sq_imovel')) j))
     AND (gerarDividaAtiva OR NOT EXISTS (SELECT 1 FROM Item_livro_divida_ativa d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.sq_arrecadacao = a.sq_arrecadacao))
   ORDER BY co.nm_contribuinte, a.dt_vencimento;
+END$$
+
+-- Imóvel: a consulta completa do cadastro (Imovel.ConsultarCompleto: as colunas do imóvel e os nomes que a tela mostra)
+-- e os itens do imóvel (áreas, fatores, proprietários, taxas adicionais, valores venais) que a tela lê e grava; os pi_
+-- recebem as colunas das grades da tela (as que a tabela não guarda, como os nomes, são só lidas).
+DROP PROCEDURE IF EXISTS pd_Tributos_ConsultarCompleto$$
+CREATE PROCEDURE pd_Tributos_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN nu_publico VARCHAR(255))
+BEGIN
+  SELECT i.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, r.nm_contribuinte AS nm_contribuinteResponsavel, d.nm_distrito, s.nm_setor, q.nm_quadra,
+         b.nm_bairro, l.nm_logradouro, l.tp_logradouro, m.nm_municipio, m.sg_uf, p.nm_pais, ti.nm_tipoimovel AS nm_tipoImovel, ti.fl_rural
+  FROM Imovel i
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = i.nu_cnpj AND c.sq_contribuinte = i.sq_contribuinte
+  LEFT JOIN Contribuinte r ON r.nu_cnpj = i.nu_cnpj AND r.sq_contribuinte = i.sq_contribuinteresponsavel
+  LEFT JOIN Distrito d ON d.nu_cnpj = i.nu_cnpj AND d.sq_distrito = i.sq_distrito
+  LEFT JOIN Setor_municipio s ON s.nu_cnpj = i.nu_cnpj AND s.sq_setor = i.sq_setor
+  LEFT JOIN Quadra q ON q.nu_cnpj = i.nu_cnpj AND q.sq_quadra = i.sq_quadra
+  LEFT JOIN Bairro b ON b.nu_cnpj = i.nu_cnpj AND b.sq_bairro = i.sq_bairro
+  LEFT JOIN Logradouro l ON l.nu_cnpj = i.nu_cnpj AND l.sq_logradouro = i.sq_logradouro
+  LEFT JOIN Municipio m ON m.cd_municipio = i.cd_municipio
+  LEFT JOIN Pais p ON p.cd_pais = i.cd_pais
+  LEFT JOIN Tipo_imovel ti ON ti.nu_cnpj = i.nu_cnpj AND ti.sq_tipoimovel = i.sq_tipoimovel
+  WHERE i.nu_cnpj = nu_cnpj
+    AND (sq_imovel IS NULL OR i.sq_imovel = sq_imovel)
+    AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
+    AND (nu_publico IS NULL OR i.nu_publico = nu_publico)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', i.sq_imovel, i.nu_publico, c.nm_contribuinte, l.nm_logradouro) LIKE CONCAT('%', busca, '%'))
+  ORDER BY i.nu_publico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterAreaImovelCompleto$$
+CREATE PROCEDURE pd_Tributos_ObterAreaImovelCompleto(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  SELECT a.nm_areaimovel AS nm_areaImovel, a.vl_frenteterreno AS vl_frenteTerreno, a.vl_fundoterreno AS vl_fundoTerreno,
+         a.vl_ladodireitoterreno AS vl_ladoDireitoTerreno, a.vl_ladoesquerdoterreno AS vl_ladoEsquerdoTerreno,
+         a.vl_frenteconstrucao AS vl_frenteConstrucao, a.vl_fundoconstrucao AS vl_fundoConstrucao,
+         a.vl_ladodireitoconstrucao AS vl_ladoDireitoConstrucao, a.vl_ladoesquerdoconstrucao AS vl_ladoEsquerdoConstrucao,
+         (a.vl_frenteterreno + a.vl_fundoterreno) / 2 * (a.vl_ladodireitoterreno + a.vl_ladoesquerdoterreno) / 2 AS vl_totalTerreno,
+         (a.vl_frenteconstrucao + a.vl_fundoconstrucao) / 2 * (a.vl_ladodireitoconstrucao + a.vl_ladoesquerdoconstrucao) / 2 AS vl_totalConstruido,
+         0 AS fl_irregular
+  FROM Area_imovel a WHERE a.nu_cnpj = nu_cnpj AND a.sq_imovel = sq_imovel ORDER BY a.sq_areaimovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_imovel_area_imovel$$
+CREATE PROCEDURE pi_imovel_area_imovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN vl_imovelrural DOUBLE, IN nm_areaImovel VARCHAR(255),
+  IN vl_frenteTerreno DOUBLE, IN vl_fundoTerreno DOUBLE, IN vl_ladoDireitoTerreno DOUBLE, IN vl_ladoEsquerdoTerreno DOUBLE,
+  IN vl_frenteConstrucao DOUBLE, IN vl_fundoConstrucao DOUBLE, IN vl_ladoDireitoConstrucao DOUBLE, IN vl_ladoEsquerdoConstrucao DOUBLE,
+  IN vl_totalTerreno DOUBLE, IN vl_totalConstruido DOUBLE, IN fl_irregular VARCHAR(5))
+BEGIN
+  INSERT INTO Area_imovel (nu_cnpj, sq_imovel, sq_areaimovel, nm_areaimovel, vl_frenteterreno, vl_fundoterreno, vl_ladodireitoterreno, vl_ladoesquerdoterreno,
+                           vl_frenteconstrucao, vl_fundoconstrucao, vl_ladodireitoconstrucao, vl_ladoesquerdoconstrucao)
+  SELECT nu_cnpj, sq_imovel, IFNULL(MAX(a.sq_areaimovel), 0) + 1, nm_areaImovel, vl_frenteTerreno, vl_fundoTerreno, vl_ladoDireitoTerreno, vl_ladoEsquerdoTerreno,
+         vl_frenteConstrucao, vl_fundoConstrucao, vl_ladoDireitoConstrucao, vl_ladoEsquerdoConstrucao
+  FROM Area_imovel a WHERE a.nu_cnpj = nu_cnpj AND a.sq_imovel = sq_imovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_imovel_area_imovel$$
+CREATE PROCEDURE pe_imovel_area_imovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  DELETE t FROM Area_imovel t WHERE t.nu_cnpj = nu_cnpj AND t.sq_imovel = sq_imovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterFatorImovel$$
+CREATE PROCEDURE pd_Tributos_ObterFatorImovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT f.sq_tipofator AS sq_tipoFator, f.sq_fator, f.sq_imovel, f.nu_cnpj, f.dt_desativacao, dt_ano AS dt_ano
+  FROM Fator_imovel f WHERE f.nu_cnpj = nu_cnpj AND f.sq_imovel = sq_imovel AND f.dt_desativacao IS NULL;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_imovel_fator_imovel$$
+CREATE PROCEDURE pi_imovel_fator_imovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_tipoFator INT, IN sq_fator INT, IN dt_desativacao DATETIME, IN dt_ano VARCHAR(20))
+BEGIN
+  INSERT INTO Fator_imovel (nu_cnpj, sq_imovel, sq_tipofator, sq_fator, dt_desativacao) VALUES (nu_cnpj, sq_imovel, sq_tipoFator, sq_fator, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_imovel_fator_imovel$$
+CREATE PROCEDURE pe_imovel_fator_imovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  DELETE t FROM Fator_imovel t WHERE t.nu_cnpj = nu_cnpj AND t.sq_imovel = sq_imovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterProprietarioCompleto$$
+CREATE PROCEDURE pd_Tributos_ObterProprietarioCompleto(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  SELECT p.sq_contribuinte, c.nm_contribuinte, p.nu_percentualquota AS nu_percentualQuota, c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte
+  FROM Proprietario p LEFT JOIN Contribuinte c ON c.nu_cnpj = p.nu_cnpj AND c.sq_contribuinte = p.sq_contribuinte
+  WHERE p.nu_cnpj = nu_cnpj AND p.sq_imovel = sq_imovel ORDER BY c.nm_contribuinte;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_imovel_proprietario$$
+CREATE PROCEDURE pi_imovel_proprietario(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN nm_contribuinte VARCHAR(255),
+  IN nu_percentualQuota DOUBLE, IN nu_cpfCnpjContribuinte VARCHAR(20))
+BEGIN
+  INSERT INTO Proprietario (nu_cnpj, sq_imovel, sq_contribuinte, nu_percentualquota) VALUES (nu_cnpj, sq_imovel, sq_contribuinte, nu_percentualQuota);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_imovel_proprietario$$
+CREATE PROCEDURE pe_imovel_proprietario(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  DELETE t FROM Proprietario t WHERE t.nu_cnpj = nu_cnpj AND t.sq_imovel = sq_imovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTaxaAdicionalCompleto$$
+CREATE PROCEDURE pd_Tributos_ObterTaxaAdicionalCompleto(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  SELECT t.sq_tributo, tr.nm_tributo, t.ds_formula
+  FROM Taxa_adicional t LEFT JOIN Tributo tr ON tr.nu_cnpj = t.nu_cnpj AND tr.sq_tributo = t.sq_tributo
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_imovel = sq_imovel ORDER BY tr.nm_tributo;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_imovel_taxa_adicional$$
+CREATE PROCEDURE pi_imovel_taxa_adicional(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_tributo INT, IN nm_tributo VARCHAR(255), IN ds_formula TEXT)
+BEGIN
+  INSERT INTO Taxa_adicional (nu_cnpj, sq_imovel, sq_tributo, ds_formula) VALUES (nu_cnpj, sq_imovel, sq_tributo, ds_formula);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_imovel_taxa_adicional$$
+CREATE PROCEDURE pe_imovel_taxa_adicional(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  DELETE t FROM Taxa_adicional t WHERE t.nu_cnpj = nu_cnpj AND t.sq_imovel = sq_imovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterValorImovel$$
+CREATE PROCEDURE pd_Tributos_ObterValorImovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT v.dt_ano, v.nu_percentualatualizacao AS nu_percentualAtualizacao, v.vl_imovel, v.vl_terreno, v.vl_construcao
+  FROM Valor_imovel v WHERE v.nu_cnpj = nu_cnpj AND v.sq_imovel = sq_imovel ORDER BY v.dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_imovel_valor_imovel$$
+CREATE PROCEDURE pi_imovel_valor_imovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN dt_ano VARCHAR(20), IN nu_percentualAtualizacao DOUBLE,
+  IN vl_imovel DOUBLE, IN vl_terreno DOUBLE, IN vl_construcao DOUBLE)
+BEGIN
+  INSERT INTO Valor_imovel (nu_cnpj, sq_imovel, dt_ano, nu_percentualatualizacao, vl_imovel, vl_terreno, vl_construcao)
+  VALUES (nu_cnpj, sq_imovel, dt_ano, nu_percentualAtualizacao, vl_imovel, vl_terreno, vl_construcao);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_imovel_valor_imovel$$
+CREATE PROCEDURE pe_imovel_valor_imovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  DELETE t FROM Valor_imovel t WHERE t.nu_cnpj = nu_cnpj AND t.sq_imovel = sq_imovel;
+END$$
+
+-- Parâmetros dos tributos da unidade com os nomes dos tributos de cada lançamento (ParametrosTributos.ConsultarCompleta).
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterParametroTributo$$
+CREATE PROCEDURE pd_Tributos_ObterParametroTributo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT p.*, ti.nm_tributo AS nm_tributoiptu, tl.nm_tributo AS nm_tributotlf, tf.nm_tributo AS nm_tributotff
+  FROM Parametros_tributos p
+  LEFT JOIN Tributo ti ON ti.nu_cnpj = p.nu_cnpj AND ti.sq_tributo = p.sq_tributoiptu
+  LEFT JOIN Tributo tl ON tl.nu_cnpj = p.nu_cnpj AND tl.sq_tributo = p.sq_tributotlf
+  LEFT JOIN Tributo tf ON tf.nu_cnpj = p.nu_cnpj AND tf.sq_tributo = p.sq_tributotff
+  WHERE p.nu_cnpj = nu_cnpj;
 END$$
 
 DELIMITER ;

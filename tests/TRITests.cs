@@ -131,6 +131,14 @@ namespace Contabilis.Tests
             Clicar(tela, "btnRetornar");
         }
 
+        /// <summary>O código digitado na lista e a lista deixada (carrega o registro e as chaves dele, como o usuário faz).</summary>
+        private static void Digitar(DataList lista, string codigo)
+        {
+            lista.SelectedValue = codigo;
+            typeof(DataList).GetMethod("CarregarDigitado", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, null);
+            Processar(100);
+        }
+
         #endregion
 
         [Fact]
@@ -404,6 +412,43 @@ namespace Contabilis.Tests
                     Assert.True(janela.Visible);
                     janela.Close();
                     Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void Imovel_GravadoEAchadoComSeuContribuinte()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Tipo_imovel (sq_tipoimovel, nu_cnpj, nm_tipoimovel, fl_rural) VALUES (41, '" + CNPJ + "', 'Residencial', '0')");
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (941, '" + CNPJ + "', 'Dona do Imóvel', '11144477735')");
+                frmCadImovel tela = Abrir(new frmCadImovel());
+                try
+                {
+                    Processar(500);
+                    Clicar(tela, "btnIncluir");
+                    Controle<TextBox>(tela, "txtNumPublico").Text = "07.001.0041";
+                    Digitar(Controle<DataList>(tela, "dlTipoImovel"), "41");
+                    Digitar(Controle<DataList>(tela, "dlContribuinte"), "941");
+                    Controle<ComboBox>(tela, "cbbCartorio").SelectedIndex = 0;
+                    Controle<TextBox>(tela, "txtObservacao").Text = "Esquina";
+                    Clicar(tela, "btnGravar");
+
+                    DataTable gravado = Consulta("SELECT sq_contribuinte, sq_tipoimovel, ds_observacao FROM Imovel WHERE nu_cnpj = '" + CNPJ + "' AND nu_publico = '07.001.0041'");
+                    Assert.Equal(1, gravado.Rows.Count);
+                    Assert.Equal("941", gravado.Rows[0]["sq_contribuinte"].ToString());
+                    Assert.Equal("Esquina", gravado.Rows[0]["ds_observacao"].ToString());
+
+                    ProcurarERetornar(tela, "07.001.0041");
+                    Assert.Equal("07.001.0041", Controle<TextBox>(tela, "txtNumPublico").Text);
+                    Assert.Contains("Dona do Imóvel", Controle<DataList>(tela, "dlContribuinte").SelectedText);
                 }
                 finally
                 {

@@ -2683,6 +2683,8 @@ namespace Contabilis
             this.cbbCartorio.FormattingEnabled = true;
             this.cbbCartorio.Location = new System.Drawing.Point(105, 10);
             this.cbbCartorio.Size = new System.Drawing.Size(300, 21);
+            this.cbbCartorio.DisplayMember = "nm_cartorio";
+            this.cbbCartorio.ValueMember = "sq_cartorio";
             this.cbbCartorio.Name = "cbbCartorio";
             // 
             // label191
