@@ -2197,7 +2197,8 @@ END$$
 
 -- Imóvel: a consulta completa do cadastro (Imovel.ConsultarCompleto: as colunas do imóvel e os nomes que a tela mostra)
 -- e os itens do imóvel (áreas, fatores, proprietários, taxas adicionais, valores venais) que a tela lê e grava; os pi_
--- recebem as colunas das grades da tela (as que a tabela não guarda, como os nomes, são só lidas).
+-- recebem as colunas das grades da tela (as que a tabela não guarda, como os nomes e os totais, são só lidas); os
+-- pi_/pe_ de áreas e fatores tomam o lugar dos genéricos de 20_procs_tributos_1.sql, que recusariam essas colunas.
 DROP PROCEDURE IF EXISTS pd_Tributos_ConsultarCompleto$$
 CREATE PROCEDURE pd_Tributos_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN nu_publico VARCHAR(255))
 BEGIN
