@@ -2348,4 +2348,74 @@ BEGIN
   WHERE p.nu_cnpj = nu_cnpj;
 END$$
 
+
+-- Isenção (frmCadIsencao): o pedido gravado e alterado (pd_Tributos_AlterarIsencao: as colunas que a tela edita, com a
+-- situação Aguardando/Deferido/Indeferido), a consulta completa com os nomes que a tela mostra e o endereço do imóvel.
+DROP PROCEDURE IF EXISTS pa_Isencao$$
+CREATE PROCEDURE pa_Isencao(IN sq_isencao INT, IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN sq_economico INT, IN sq_tributo INT, IN ds_observacao TEXT, IN dt_pedido DATETIME, IN dt_resposta DATETIME, IN dt_inicial DATETIME, IN dt_termino DATETIME, IN fl_situacao VARCHAR(20), IN sq_motivoisencao INT)
+BEGIN
+  UPDATE Isencao t SET
+    t.sq_imovel = sq_imovel,
+    t.sq_contribuinte = sq_contribuinte,
+    t.sq_economico = sq_economico,
+    t.sq_tributo = sq_tributo,
+    t.ds_observacao = ds_observacao,
+    t.dt_pedido = dt_pedido,
+    t.dt_resposta = dt_resposta,
+    t.dt_inicial = dt_inicial,
+    t.dt_termino = dt_termino,
+    t.fl_situacao = fl_situacao,
+    t.sq_motivoisencao = sq_motivoisencao
+  WHERE t.sq_isencao = sq_isencao AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Isencao$$
+CREATE PROCEDURE pc_Isencao(IN busca VARCHAR(255), IN sq_isencao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_imovel VARCHAR(255), IN sq_contribuinte VARCHAR(255), IN sq_economico VARCHAR(255), IN sq_tributo VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_pedido VARCHAR(255), IN dt_resposta VARCHAR(255), IN dt_inicial VARCHAR(255), IN dt_termino VARCHAR(255), IN fl_situacao VARCHAR(255), IN sq_motivoisencao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Isencao t
+  WHERE (sq_isencao IS NULL OR t.sq_isencao = sq_isencao)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+    AND (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+    AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+    AND (sq_tributo IS NULL OR t.sq_tributo = sq_tributo)
+    AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+    AND (dt_pedido IS NULL OR t.dt_pedido = dt_pedido)
+    AND (dt_resposta IS NULL OR t.dt_resposta = dt_resposta)
+    AND (dt_inicial IS NULL OR t.dt_inicial = dt_inicial)
+    AND (dt_termino IS NULL OR t.dt_termino = dt_termino)
+    AND (fl_situacao IS NULL OR t.fl_situacao = fl_situacao)
+    AND (sq_motivoisencao IS NULL OR t.sq_motivoisencao = sq_motivoisencao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_isencao, t.sq_imovel, t.sq_contribuinte, t.sq_economico, t.sq_tributo, t.ds_observacao, t.sq_motivoisencao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_isencao, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_AlterarIsencao$$
+CREATE PROCEDURE pd_Tributos_AlterarIsencao(IN sq_isencao INT, IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN sq_economico INT, IN sq_tributo INT, IN ds_observacao TEXT, IN dt_pedido DATETIME, IN dt_resposta DATETIME, IN dt_inicial DATETIME, IN dt_termino DATETIME, IN fl_situacao VARCHAR(20), IN sq_motivoisencao INT)
+BEGIN
+  CALL pa_Isencao(sq_isencao, nu_cnpj, sq_imovel, sq_contribuinte, sq_economico, sq_tributo, ds_observacao, dt_pedido, dt_resposta, dt_inicial, dt_termino, fl_situacao, sq_motivoisencao);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterIsencao$$
+CREATE PROCEDURE pd_Tributos_ObterIsencao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_isencao INT, IN sq_contribuinte INT, IN sq_imovel INT)
+BEGIN
+  SELECT i.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte, im.nu_publico, t.nm_tributo, m.nm_motivo,
+         m.qt_tempodeferimento, l.nm_logradouro, im.nu_logradouro, b.nm_bairro, ci.nm_contribuinte AS nm_contribuinteImovel,
+         CONCAT_WS(' ', l.nm_logradouro, im.nu_logradouro, b.nm_bairro) AS enderecoImovel
+  FROM Isencao i
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = i.nu_cnpj AND c.sq_contribuinte = i.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = i.nu_cnpj AND im.sq_imovel = i.sq_imovel
+  LEFT JOIN Contribuinte ci ON ci.nu_cnpj = im.nu_cnpj AND ci.sq_contribuinte = im.sq_contribuinte
+  LEFT JOIN Logradouro l ON l.nu_cnpj = im.nu_cnpj AND l.sq_logradouro = im.sq_logradouro
+  LEFT JOIN Bairro b ON b.nu_cnpj = im.nu_cnpj AND b.sq_bairro = im.sq_bairro
+  LEFT JOIN Tributo t ON t.nu_cnpj = i.nu_cnpj AND t.sq_tributo = i.sq_tributo
+  LEFT JOIN Motivo_isencao m ON m.nu_cnpj = i.nu_cnpj AND m.sq_motivoisencao = i.sq_motivoisencao
+  WHERE i.nu_cnpj = nu_cnpj
+    AND (sq_isencao IS NULL OR i.sq_isencao = sq_isencao)
+    AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR i.sq_imovel = sq_imovel)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', i.sq_isencao, c.nm_contribuinte, im.nu_publico, t.nm_tributo, m.nm_motivo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY i.sq_isencao;
+END$$
 DELIMITER ;

@@ -459,6 +459,51 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void Isencao_PedidoGravadoImpressoEDeferido()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (951, '" + CNPJ + "', 'Aposentado Isento', '11144477735')");
+                Executar("INSERT INTO Tributo (sq_tributo, nu_cnpj, nm_tributo) VALUES (951, '" + CNPJ + "', 'IPTU Isenção')");
+                Executar("INSERT INTO Motivo_isencao (sq_motivoisencao, nu_cnpj, nm_motivo, qt_tempodeferimento) VALUES (951, '" + CNPJ + "', 'Aposentadoria', 30)");
+                frmCadIsencao tela = Abrir(new frmCadIsencao());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Digitar(Controle<DataList>(tela, "dlContribuinte"), "951");
+                    Digitar(Controle<DataList>(tela, "dlTributo"), "951");
+                    Digitar(Controle<DataList>(tela, "dlMotivo"), "951");
+                    Controle<MaskDate>(tela, "mskInicial").Text = "01/01/2024";
+                    Controle<MaskDate>(tela, "mskFinal").Text = "31/12/2024";
+                    Clicar(tela, "btnGravar");
+
+                    // gravou, perguntou se imprime (Sim) e abriu o pedido impresso
+                    Form janela = Application.OpenForms.Cast<Form>().Single(f => f is _ixvivex.Report.frmRelatorio);
+                    janela.Close();
+                    DataTable gravado = Consulta("SELECT sq_tributo, sq_motivoisencao, fl_situacao, dt_termino FROM Isencao WHERE nu_cnpj = '" + CNPJ + "' AND sq_contribuinte = 951");
+                    Assert.Equal(1, gravado.Rows.Count);
+                    Assert.Equal("A", gravado.Rows[0]["fl_situacao"].ToString());
+                    Assert.Equal(new DateTime(2024, 12, 31), (DateTime)gravado.Rows[0]["dt_termino"]);
+
+                    ProcurarERetornar(tela, "Aposentado Isento");
+                    Assert.Equal("Aposentadoria", Controle<DataList>(tela, "dlMotivo").SelectedText);
+                    Controle<RadioButton>(tela, "rdDeferido").Checked = true;
+                    Controle<MaskDate>(tela, "mskRetorno").Text = "15/01/2024";
+                    Clicar(tela, "btnGravar");
+                    Application.OpenForms.Cast<Form>().Where(f => f is _ixvivex.Report.frmRelatorio).ToList().ForEach(f => f.Close());
+                    Assert.Equal("D", Consulta("SELECT fl_situacao FROM Isencao WHERE nu_cnpj = '" + CNPJ + "' AND sq_contribuinte = 951").Rows[0][0].ToString());
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
         public void Cadastro_SemCampoObrigatorio_NaoGrava()
         {
             frmPrincipal principal = AbrirJanelaPrincipal();
