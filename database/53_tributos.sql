@@ -73,6 +73,18 @@ CREATE TABLE IF NOT EXISTS Taxa_adicional (
   PRIMARY KEY (nu_cnpj, sq_imovel, sq_tributo)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
+-- Valores venais do imóvel por ano (Imovel.ValorImovel; o último é o valor venal que as listas de imóveis mostram).
+CREATE TABLE IF NOT EXISTS Valor_imovel (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_imovel INT NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  nu_percentualatualizacao DOUBLE NULL,
+  vl_imovel DOUBLE NULL,
+  vl_terreno DOUBLE NULL,
+  vl_construcao DOUBLE NULL,
+  PRIMARY KEY (nu_cnpj, sq_imovel, dt_ano)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
 DELIMITER $$
 
 -- Generic procedures
@@ -2417,5 +2429,197 @@ BEGIN
     AND (sq_imovel IS NULL OR i.sq_imovel = sq_imovel)
     AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', i.sq_isencao, c.nm_contribuinte, im.nu_publico, t.nm_tributo, m.nm_motivo) LIKE CONCAT('%', busca, '%'))
   ORDER BY i.sq_isencao;
+END$$
+
+-- Ordem de serviço de fiscalização (frmCadOrdemServico) e termo de fiscalização (frmCadTermo): as consultas completas com os
+-- nomes que as telas mostram (também fontes dos modelos OrdemServicoFiscalizacao*.frx e TermoFiscalizacao*.frx), os agentes
+-- da ordem e os documentos solicitados no termo.
+DROP PROCEDURE IF EXISTS pc_Ordem_servico$$
+CREATE PROCEDURE pc_Ordem_servico(IN busca VARCHAR(255), IN sq_ordemservico VARCHAR(255), IN nu_cnpj VARCHAR(255), IN qt_diastermino VARCHAR(255), IN ds_observacao VARCHAR(255), IN ds_motivoabertura VARCHAR(255), IN dt_ordemservico VARCHAR(255), IN dt_encerramento VARCHAR(255), IN sq_fatomotivador VARCHAR(255), IN fl_situacao VARCHAR(255), IN sq_imovel VARCHAR(255), IN sq_contribuinte VARCHAR(255), IN sq_economico VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Ordem_servico t
+  WHERE (sq_ordemservico IS NULL OR t.sq_ordemservico = sq_ordemservico)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (qt_diastermino IS NULL OR t.qt_diastermino = qt_diastermino)
+    AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+    AND (ds_motivoabertura IS NULL OR t.ds_motivoabertura = ds_motivoabertura)
+    AND (dt_ordemservico IS NULL OR t.dt_ordemservico = dt_ordemservico)
+    AND (dt_encerramento IS NULL OR t.dt_encerramento = dt_encerramento)
+    AND (sq_fatomotivador IS NULL OR t.sq_fatomotivador = sq_fatomotivador)
+    AND (fl_situacao IS NULL OR t.fl_situacao = fl_situacao)
+    AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+    AND (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+    AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_ordemservico, t.ds_observacao, t.ds_motivoabertura, t.sq_fatomotivador, t.sq_imovel, t.sq_contribuinte, t.sq_economico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_ordemservico, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Ordem_servico_Agente_ordem$$
+CREATE PROCEDURE pc_Ordem_servico_Agente_ordem(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_agentefiscal VARCHAR(255), IN sq_ordemservico VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Agente_ordem t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_agentefiscal IS NULL OR t.sq_agentefiscal = sq_agentefiscal)
+    AND (sq_ordemservico IS NULL OR t.sq_ordemservico = sq_ordemservico)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao = dt_desativacao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_agentefiscal, t.sq_ordemservico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_agentefiscal, t.sq_ordemservico, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Termo_Documento_solicitado$$
+CREATE PROCEDURE pc_Termo_Documento_solicitado(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_termo VARCHAR(255), IN sq_documento VARCHAR(255), IN ds_periodo VARCHAR(255), IN dt_recebimento VARCHAR(255), IN dt_devolucao VARCHAR(255), IN dt_limiteentrega VARCHAR(255), IN sq_documentosolicitado VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Documento_solicitado t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_termo IS NULL OR t.sq_termo = sq_termo)
+    AND (sq_documento IS NULL OR t.sq_documento = sq_documento)
+    AND (ds_periodo IS NULL OR t.ds_periodo = ds_periodo)
+    AND (dt_recebimento IS NULL OR t.dt_recebimento = dt_recebimento)
+    AND (dt_devolucao IS NULL OR t.dt_devolucao = dt_devolucao)
+    AND (dt_limiteentrega IS NULL OR t.dt_limiteentrega = dt_limiteentrega)
+    AND (sq_documentosolicitado IS NULL OR t.sq_documentosolicitado = sq_documentosolicitado)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_termo, t.sq_documento, t.ds_periodo, t.sq_documentosolicitado) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_termo, t.sq_documentosolicitado;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterOrdemServico$$
+CREATE PROCEDURE pd_Tributos_ObterOrdemServico(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_ordemservico INT, IN sq_contribuinte INT, IN sq_imovel INT, IN fl_situacao VARCHAR(20))
+BEGIN
+  SELECT o.*, f.nm_fatomotivador AS nm_fatoMotivador, f.qt_dias, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte,
+         im.nu_publico, l.nm_logradouro, im.nu_logradouro, b.nm_bairro, ci.nm_contribuinte AS nm_contribuinteImovel,
+         ci.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinteImovel, CONCAT_WS(' ', l.nm_logradouro, im.nu_logradouro, b.nm_bairro) AS enderecoImovel
+  FROM Ordem_servico o
+  LEFT JOIN Fato_motivador f ON f.nu_cnpj = o.nu_cnpj AND f.sq_fatomotivador = o.sq_fatomotivador
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = o.nu_cnpj AND c.sq_contribuinte = o.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = o.nu_cnpj AND im.sq_imovel = o.sq_imovel
+  LEFT JOIN Contribuinte ci ON ci.nu_cnpj = im.nu_cnpj AND ci.sq_contribuinte = im.sq_contribuinte
+  LEFT JOIN Logradouro l ON l.nu_cnpj = im.nu_cnpj AND l.sq_logradouro = im.sq_logradouro
+  LEFT JOIN Bairro b ON b.nu_cnpj = im.nu_cnpj AND b.sq_bairro = im.sq_bairro
+  WHERE o.nu_cnpj = nu_cnpj
+    AND (sq_ordemservico IS NULL OR o.sq_ordemservico = sq_ordemservico)
+    AND (sq_contribuinte IS NULL OR o.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR o.sq_imovel = sq_imovel)
+    AND (fl_situacao IS NULL OR o.fl_situacao = fl_situacao)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', o.sq_ordemservico, f.nm_fatomotivador, c.nm_contribuinte, im.nu_publico, o.ds_motivoabertura) LIKE CONCAT('%', busca, '%'))
+  ORDER BY o.sq_ordemservico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterOrdemServicoAgenteOrdem$$
+CREATE PROCEDURE pd_Tributos_ObterOrdemServicoAgenteOrdem(IN nu_cnpj VARCHAR(20), IN sq_ordemservico INT)
+BEGIN
+  SELECT a.nu_cnpj, a.sq_ordemservico, a.sq_agentefiscal AS sq_agenteFiscal, g.nm_agentefiscal AS nm_agenteFiscal, g.nu_cpf, g.nu_matricula, a.dt_desativacao
+  FROM Agente_ordem a
+  JOIN Agente_fiscal g ON g.nu_cnpj = a.nu_cnpj AND g.sq_agentefiscal = a.sq_agentefiscal
+  WHERE a.nu_cnpj = nu_cnpj AND a.sq_ordemservico = sq_ordemservico
+  ORDER BY g.nm_agentefiscal;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTermo$$
+CREATE PROCEDURE pd_Tributos_ObterTermo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_termo INT, IN sq_ordemservico INT)
+BEGIN
+  SELECT t.*, o.ds_motivoabertura AS ds_motivoAbertura, o.ds_observacao, o.dt_ordemservico, o.qt_diastermino, o.sq_fatomotivador,
+         f.nm_fatomotivador AS nm_fatoMotivador, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte, im.nu_publico,
+         l.nm_logradouro, im.nu_logradouro, b.nm_bairro, ci.nm_contribuinte AS nm_contribuinteImovel,
+         ci.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinteImovel
+  FROM Termo t
+  LEFT JOIN Ordem_servico o ON o.nu_cnpj = t.nu_cnpj AND o.sq_ordemservico = t.sq_ordemservico
+  LEFT JOIN Fato_motivador f ON f.nu_cnpj = o.nu_cnpj AND f.sq_fatomotivador = o.sq_fatomotivador
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = o.nu_cnpj AND c.sq_contribuinte = o.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = o.nu_cnpj AND im.sq_imovel = o.sq_imovel
+  LEFT JOIN Contribuinte ci ON ci.nu_cnpj = im.nu_cnpj AND ci.sq_contribuinte = im.sq_contribuinte
+  LEFT JOIN Logradouro l ON l.nu_cnpj = im.nu_cnpj AND l.sq_logradouro = im.sq_logradouro
+  LEFT JOIN Bairro b ON b.nu_cnpj = im.nu_cnpj AND b.sq_bairro = im.sq_bairro
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (sq_termo IS NULL OR t.sq_termo = sq_termo)
+    AND (sq_ordemservico IS NULL OR t.sq_ordemservico = sq_ordemservico)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_termo, t.sq_ordemservico, c.nm_contribuinte, f.nm_fatomotivador) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_termo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTermoDocumentoSolicitado$$
+CREATE PROCEDURE pd_Tributos_ObterTermoDocumentoSolicitado(IN nu_cnpj VARCHAR(20), IN sq_termo INT)
+BEGIN
+  SELECT d.nu_cnpj, d.sq_termo, d.sq_documentosolicitado, d.sq_documento, f.nm_documento, d.ds_periodo,
+         d.dt_limiteentrega AS dt_limiteEntrega, d.dt_recebimento, d.dt_devolucao
+  FROM Documento_solicitado d
+  LEFT JOIN Documento_fiscal f ON f.nu_cnpj = d.nu_cnpj AND f.sq_documento = d.sq_documento
+  WHERE d.nu_cnpj = nu_cnpj AND d.sq_termo = sq_termo
+  ORDER BY d.sq_documentosolicitado;
+END$$
+
+-- Certidão narrativa (frmCadCertidaoNarrativa): a certidão do imóvel ou do econômico, numerada no ano da emissão, a consulta
+-- completa (também fonte de relCertidaoNarrativa.frx) e os veículos do econômico (relCertidaoNarrativaVeiculo.frx).
+DROP PROCEDURE IF EXISTS pi_Certidao_narrativa$$
+CREATE PROCEDURE pi_Certidao_narrativa(INOUT sq_certidaonarrativa INT, IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN dt_emissao DATETIME, IN dt_validade DATETIME, IN ds_observacao TEXT, IN nu_certidao INT, IN sq_economico INT)
+BEGIN
+  IF IFNULL(sq_certidaonarrativa, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_certidaonarrativa), 0) + 1 INTO sq_certidaonarrativa FROM Certidao_narrativa t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Certidao_narrativa (sq_certidaonarrativa, nu_cnpj, sq_imovel, dt_emissao, dt_validade, ds_observacao, nu_certidao, sq_economico)
+  VALUES (sq_certidaonarrativa, nu_cnpj, sq_imovel, dt_emissao, dt_validade, ds_observacao, nu_certidao, sq_economico);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Certidao_narrativa$$
+CREATE PROCEDURE pc_Certidao_narrativa(IN busca VARCHAR(255), IN sq_certidaonarrativa VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_imovel VARCHAR(255), IN dt_emissao VARCHAR(255), IN dt_validade VARCHAR(255), IN ds_observacao VARCHAR(255), IN nu_certidao VARCHAR(255), IN sq_economico VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Certidao_narrativa t
+  WHERE (sq_certidaonarrativa IS NULL OR t.sq_certidaonarrativa = sq_certidaonarrativa)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+    AND (dt_emissao IS NULL OR t.dt_emissao = dt_emissao)
+    AND (dt_validade IS NULL OR t.dt_validade = dt_validade)
+    AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+    AND (nu_certidao IS NULL OR t.nu_certidao = nu_certidao)
+    AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_certidaonarrativa, t.sq_imovel, t.ds_observacao, t.nu_certidao, t.sq_economico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_certidaonarrativa;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirCertidaoNarrativa$$
+CREATE PROCEDURE pd_Tributos_InserirCertidaoNarrativa(OUT sq_certidaonarrativa INT, IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN dt_emissao DATETIME, IN dt_validade DATETIME, IN ds_observacao TEXT, IN nu_certidao INT, IN sq_economico INT)
+BEGIN
+  IF IFNULL(nu_certidao, 0) = 0 THEN
+    SELECT IFNULL(MAX(c.nu_certidao), 0) + 1 INTO nu_certidao FROM Certidao_narrativa c
+    WHERE c.nu_cnpj = nu_cnpj AND YEAR(c.dt_emissao) = YEAR(dt_emissao);
+  END IF;
+  SET sq_certidaonarrativa = 0;
+  CALL pi_Certidao_narrativa(sq_certidaonarrativa, nu_cnpj, sq_imovel, dt_emissao, dt_validade, ds_observacao, nu_certidao, sq_economico);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterCertidaoNarrativa$$
+CREATE PROCEDURE pd_Tributos_ObterCertidaoNarrativa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN economico INT, IN sq_certidaonarrativa INT)
+BEGIN
+  SELECT cn.*, cn.sq_certidaonarrativa AS sq_certidaoNarrativa, c.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte,
+         CONCAT_WS(' - ', c.nu_cpfcnpjcontribuinte, c.nm_contribuinte) AS cpfcnpjnome, im.nu_publico,
+         l.nm_logradouro, IFNULL(im.nu_logradouro, e.nu_logradouro) AS nu_logradouro, b.nm_bairro,
+         CONCAT_WS(' ', l.nm_logradouro, IFNULL(im.nu_logradouro, e.nu_logradouro), b.nm_bairro) AS enderecoImovel,
+         CONCAT_WS(' ', l.nm_logradouro, IFNULL(im.nu_logradouro, e.nu_logradouro), b.nm_bairro) AS endereco,
+         e.nm_fantasia, e.nu_inscricaomunicipal, e.tp_regimetributacao, r.nm_ramoatividade AS nm_ramoAtividade
+  FROM Certidao_narrativa cn
+  LEFT JOIN Imovel im ON im.nu_cnpj = cn.nu_cnpj AND im.sq_imovel = cn.sq_imovel
+  LEFT JOIN Economico e ON e.nu_cnpj = cn.nu_cnpj AND e.sq_economico = cn.sq_economico
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = cn.nu_cnpj AND c.sq_contribuinte = IFNULL(e.sq_contribuinte, im.sq_contribuinte)
+  LEFT JOIN Logradouro l ON l.nu_cnpj = cn.nu_cnpj AND l.sq_logradouro = IFNULL(im.sq_logradouro, e.sq_logradouro)
+  LEFT JOIN Bairro b ON b.nu_cnpj = cn.nu_cnpj AND b.sq_bairro = IFNULL(im.sq_bairro, e.sq_bairro)
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  WHERE cn.nu_cnpj = nu_cnpj
+    AND (sq_certidaonarrativa IS NULL OR cn.sq_certidaonarrativa = sq_certidaonarrativa)
+    AND (economico IS NULL OR (economico = 1) = (cn.sq_economico IS NOT NULL))
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', cn.nu_certidao, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico, e.nm_fantasia, cn.ds_observacao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY cn.sq_certidaonarrativa;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterCertidaoNarrativaVeiculo$$
+CREATE PROCEDURE pd_Tributos_ObterCertidaoNarrativaVeiculo(IN nu_cnpj VARCHAR(20), IN sq_certidaonarrativa INT)
+BEGIN
+  SELECT v.*
+  FROM Certidao_narrativa cn
+  JOIN Veiculo_economico v ON v.nu_cnpj = cn.nu_cnpj AND v.sq_economico = cn.sq_economico
+  WHERE cn.nu_cnpj = nu_cnpj AND cn.sq_certidaonarrativa = sq_certidaonarrativa
+  ORDER BY v.sq_veiculo;
 END$$
 DELIMITER ;

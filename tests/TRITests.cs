@@ -99,7 +99,12 @@ namespace Contabilis.Tests
                     return;
                 }
             }
-            Controle<Button>(form, nome).PerformClick();
+            // o botão de uma aba só clica com a aba à vista (como o usuário a abre)
+            Button botao = Controle<Button>(form, nome);
+            for (Control c = botao; c != null; c = c.Parent)
+                if (c is TabPage && c.Parent is TabControl) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            Processar(50);
+            botao.PerformClick();
             Processar(150);
         }
 
@@ -137,6 +142,14 @@ namespace Contabilis.Tests
             lista.SelectedValue = codigo;
             typeof(DataList).GetMethod("CarregarDigitado", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, null);
             Processar(100);
+        }
+
+        /// <summary>A janela do relatório aberta pela tela (a falha diz as mensagens que a tela mostrou).</summary>
+        private static Form Relatorio(Mensagens mensagens)
+        {
+            Form janela = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is _ixvivex.Report.frmRelatorio);
+            Assert.True(janela != null, "relatório não aberto; mensagens: " + string.Join(" | ", mensagens.Lidas));
+            return janela;
         }
 
         #endregion
@@ -479,8 +492,7 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnGravar");
 
                     // gravou, perguntou se imprime (Sim) e abriu o pedido impresso
-                    Form janela = Application.OpenForms.Cast<Form>().Single(f => f is _ixvivex.Report.frmRelatorio);
-                    janela.Close();
+                    Relatorio(mensagens).Close();
                     DataTable gravado = Consulta("SELECT sq_tributo, sq_motivoisencao, fl_situacao, dt_termino FROM Isencao WHERE nu_cnpj = '" + CNPJ + "' AND sq_contribuinte = 951");
                     Assert.Equal(1, gravado.Rows.Count);
                     Assert.Equal("A", gravado.Rows[0]["fl_situacao"].ToString());
@@ -493,6 +505,126 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnGravar");
                     Application.OpenForms.Cast<Form>().Where(f => f is _ixvivex.Report.frmRelatorio).ToList().ForEach(f => f.Close());
                     Assert.Equal("D", Consulta("SELECT fl_situacao FROM Isencao WHERE nu_cnpj = '" + CNPJ + "' AND sq_contribuinte = 951").Rows[0][0].ToString());
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void OrdemServico_GravadaComSeuAgenteImpressaEAchada()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (961, '" + CNPJ + "', 'Comércio Fiscalizado', '11222333000181')");
+                Executar("INSERT INTO Fato_motivador (sq_fatomotivador, nu_cnpj, nm_fatomotivador, qt_dias) VALUES (961, '" + CNPJ + "', 'Denúncia', 15)");
+                Executar("INSERT INTO Agente_fiscal (sq_agentefiscal, nu_cnpj, nm_agentefiscal, nu_cpf, nu_matricula) VALUES (961, '" + CNPJ + "', 'Fiscal Souza', '52998224725', '7788')");
+                frmCadOrdemServico tela = Abrir(new frmCadOrdemServico());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Digitar(Controle<DataList>(tela, "dlContribuinte"), "961");
+                    Digitar(Controle<DataList>(tela, "dlFatoMotivador"), "961");
+                    Controle<TextBox>(tela, "txtMotivo").Text = "Funcionamento sem alvará";
+                    Digitar(Controle<DataList>(tela, "dlAgente"), "961");
+                    Clicar(tela, "btnAdicionarAgente");
+                    Clicar(tela, "btnGravar");
+
+                    // gravou, perguntou se imprime (Sim) e abriu a ordem impressa
+                    Relatorio(mensagens).Close();
+                    DataTable gravado = Consulta("SELECT o.sq_ordemservico, o.qt_diastermino, o.fl_situacao, a.sq_agentefiscal FROM Ordem_servico o JOIN Agente_ordem a ON a.nu_cnpj = o.nu_cnpj AND a.sq_ordemservico = o.sq_ordemservico WHERE o.nu_cnpj = '" + CNPJ + "' AND o.sq_contribuinte = 961");
+                    Assert.Equal(1, gravado.Rows.Count);
+                    Assert.Equal("15", gravado.Rows[0]["qt_diastermino"].ToString());
+                    Assert.Equal(OrdemServico.PENDENTE, gravado.Rows[0]["fl_situacao"].ToString());
+                    Assert.Equal("961", gravado.Rows[0]["sq_agentefiscal"].ToString());
+
+                    ProcurarERetornar(tela, "Comércio Fiscalizado");
+                    Assert.Equal("Funcionamento sem alvará", Controle<TextBox>(tela, "txtMotivo").Text);
+                    Processar(500);
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridViewAgente").Rows.Count);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void TermoFiscalizacao_GravadoComDocumentosDaOrdemEImpresso()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (971, '" + CNPJ + "', 'Empresa do Termo', '11222333000181')");
+                Executar("INSERT INTO Fato_motivador (sq_fatomotivador, nu_cnpj, nm_fatomotivador, qt_dias) VALUES (971, '" + CNPJ + "', 'Rotina', 30)");
+                Executar("INSERT INTO Ordem_servico (sq_ordemservico, nu_cnpj, sq_contribuinte, sq_fatomotivador, dt_ordemservico, qt_diastermino, fl_situacao) VALUES (971, '" + CNPJ + "', 971, 971, '2024-02-01', 30, '1')");
+                Executar("INSERT INTO Documento_fiscal (sq_documento, nu_cnpj, nm_documento) VALUES (971, '" + CNPJ + "', 'Livro de ISS')");
+                frmCadTermo tela = Abrir(new frmCadTermo());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Digitar(Controle<DataList>(tela, "dlOrdemServico"), "971");
+                    Assert.Equal("01/02/2024", Controle<MaskDate>(tela, "mskDtOrdem").Text);
+                    Controle<MaskDate>(tela, "mskDtAbertura").Text = "05/02/2024";
+                    Controle<TextBox>(tela, "txtAbertura").Text = "Iniciada a fiscalização do ISS.";
+                    Digitar(Controle<DataList>(tela, "dlDocumento"), "971");
+                    Controle<TextBox>(tela, "txtPeriodo").Text = "2023";
+                    Clicar(tela, "btnAdicionar");
+                    Clicar(tela, "btnGravar");
+
+                    Relatorio(mensagens).Close();
+                    DataTable gravado = Consulta("SELECT t.ds_abertura, d.sq_documento, d.ds_periodo FROM Termo t JOIN Documento_solicitado d ON d.nu_cnpj = t.nu_cnpj AND d.sq_termo = t.sq_termo WHERE t.nu_cnpj = '" + CNPJ + "' AND t.sq_ordemservico = 971");
+                    Assert.Equal(1, gravado.Rows.Count);
+                    Assert.Equal("971", gravado.Rows[0]["sq_documento"].ToString());
+                    Assert.Equal("2023", gravado.Rows[0]["ds_periodo"].ToString());
+
+                    ProcurarERetornar(tela, "Empresa do Termo");
+                    Assert.Equal("Iniciada a fiscalização do ISS.", Controle<TextBox>(tela, "txtAbertura").Text);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void CertidaoNarrativa_DoImovelNumeradaAchadaEImpressa()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (981, '" + CNPJ + "', 'Dono Narrado', '11144477735')");
+                Executar("INSERT INTO Imovel (sq_imovel, nu_cnpj, nu_publico, sq_contribuinte) VALUES (981, '" + CNPJ + "', '09.981.0001', 981)");
+                Executar("INSERT INTO Certidao_narrativa (sq_certidaonarrativa, nu_cnpj, sq_imovel, dt_emissao, nu_certidao) VALUES (980, '" + CNPJ + "', 981, '" + DateTime.Today.ToString("yyyy-MM-dd") + "', 4)");
+                frmCadCertidaoNarrativa tela = Abrir(new frmCadCertidaoNarrativa());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Digitar(Controle<DataList>(tela, "dlImovel"), "981");
+                    Controle<TextBox>(tela, "txtObservacao").Text = "Imóvel residencial com área construída de 120 m².";
+                    Clicar(tela, "btnGravar");
+
+                    // numerada depois da última do ano
+                    DataTable gravado = Consulta("SELECT nu_certidao, dt_validade FROM Certidao_narrativa WHERE nu_cnpj = '" + CNPJ + "' AND sq_imovel = 981 AND sq_certidaonarrativa <> 980");
+                    Assert.True(gravado.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("5", gravado.Rows[0]["nu_certidao"].ToString());
+                    Assert.Equal(DateTime.Today.AddDays(30), (DateTime)gravado.Rows[0]["dt_validade"]);
+
+                    ProcurarERetornar(tela, "área construída");
+                    Assert.Equal("Imóvel residencial com área construída de 120 m².", Controle<TextBox>(tela, "txtObservacao").Text);
+                    Clicar(tela, "btnImprimir");
+                    Relatorio(mensagens).Close();
                     Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
                 }
                 finally
