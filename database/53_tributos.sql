@@ -2622,4 +2622,211 @@ BEGIN
   WHERE cn.nu_cnpj = nu_cnpj AND cn.sq_certidaonarrativa = sq_certidaonarrativa
   ORDER BY v.sq_veiculo;
 END$$
+
+-- Arrecadação (frmCadArrecadacao): o lançamento com as suas parcelas (pd_Tributos_InserirArrecadacao divide o total em
+-- qt_parcelas parcelas mensais a partir do vencimento, a última com o resto dos centavos), a consulta completa com o que a
+-- tela mostra (total de parcelas, valor pago), os DAMs (parcelas) e os itens da arrecadação, os tributos e itens de tributo
+-- das listas da tela, o DAM impresso (relBloqueto.frx: uma guia por parcela, com o banco do item do tributo e o código de
+-- barras de arrecadação que a importação do retorno lê: ano nas posições 20-23, arrecadação em 24-31, parcela em 32-34) e a
+-- baixa de uma parcela paga (pd_Tributos_BaixarArrecadacao, que a importação do retorno e a baixa manual chamam).
+ALTER TABLE Parcela_arrecadacao
+  ADD COLUMN IF NOT EXISTS dt_pagamento DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS dt_baixa DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS vl_pago DOUBLE NULL,
+  ADD COLUMN IF NOT EXISTS vl_juros DOUBLE NULL,
+  ADD COLUMN IF NOT EXISTS vl_multa DOUBLE NULL,
+  ADD COLUMN IF NOT EXISTS vl_correcaomonetaria DOUBLE NULL,
+  ADD COLUMN IF NOT EXISTS vl_desconto DOUBLE NULL,
+  ADD COLUMN IF NOT EXISTS ds_observacaobaixa TEXT NULL$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTributoArrecadacao$$
+CREATE PROCEDURE pd_Tributos_ObterTributoArrecadacao(IN sq_tributo INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT t.sq_tributo, t.nm_tributo, t.ds_sigla, t.tp_tributo,
+         (SELECT i.nu_aliquota FROM Tributo_item i WHERE i.nu_cnpj = t.nu_cnpj AND i.sq_tributo = t.sq_tributo AND (dt_ano IS NULL OR i.dt_ano = dt_ano) ORDER BY i.sq_tributoitem LIMIT 1) AS nu_aliquota,
+         (SELECT i.qt_diasvencimentodam FROM Tributo_item i WHERE i.nu_cnpj = t.nu_cnpj AND i.sq_tributo = t.sq_tributo AND (dt_ano IS NULL OR i.dt_ano = dt_ano) ORDER BY i.sq_tributoitem LIMIT 1) AS qt_diasvencimentodam
+  FROM Tributo t
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (sq_tributo IS NULL OR t.sq_tributo = sq_tributo)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_tributo, t.nm_tributo, t.ds_sigla) LIKE CONCAT('%', busca, '%'))
+    AND (IFNULL(ds_autoComplete, '') = '' OR t.nm_tributo LIKE CONCAT(ds_autoComplete, '%'))
+  ORDER BY t.nm_tributo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTributoItem$$
+CREATE PROCEDURE pd_Tributos_ObterTributoItem(IN sq_tributo INT, IN sq_tributoItem INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT i.*, i.sq_tributoitem AS sq_tributoItem, t.nm_tributo
+  FROM Tributo_item i
+  JOIN Tributo t ON t.nu_cnpj = i.nu_cnpj AND t.sq_tributo = i.sq_tributo
+  WHERE i.nu_cnpj = nu_cnpj
+    AND (sq_tributo IS NULL OR i.sq_tributo = sq_tributo)
+    AND (sq_tributoItem IS NULL OR i.sq_tributoitem = sq_tributoItem)
+    AND (dt_ano IS NULL OR i.dt_ano = dt_ano)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', i.sq_tributoitem, i.nm_item) LIKE CONCAT('%', busca, '%'))
+    AND (IFNULL(ds_autoComplete, '') = '' OR i.nm_item LIKE CONCAT(ds_autoComplete, '%'))
+  ORDER BY i.nm_item;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirArrecadacao$$
+CREATE PROCEDURE pd_Tributos_InserirArrecadacao(OUT sq_arrecadacao INT, IN sq_alvara INT, IN sq_transferencia INT, IN sq_notafiscal INT, IN sq_certidao INT,
+  IN sq_economico INT, IN sq_tributo INT, IN nu_cnpj VARCHAR(20), IN dt_emissao DATETIME, IN dt_vencimento DATETIME, IN vl_total DOUBLE, IN nu_aliquota DOUBLE,
+  IN ds_referencia VARCHAR(255), IN ds_observacao TEXT, IN sq_imovel INT, IN sq_autoinfracao INT, IN sq_desif INT, IN sq_concessao INT, IN dt_cancelamento DATETIME,
+  IN ds_cancelamento TEXT, IN vl_basecalculo DOUBLE, IN tp_situacao VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_contribuinte INT, IN qt_parcelas INT)
+BEGIN
+  DECLARE i INT DEFAULT 1;
+  DECLARE n INT DEFAULT GREATEST(IFNULL(qt_parcelas, 1), 1);
+  DECLARE vl_parcela DOUBLE DEFAULT ROUND(IFNULL(vl_total, 0) / n, 2);
+  SELECT IFNULL(MAX(a.sq_arrecadacao), 0) + 1 INTO sq_arrecadacao FROM Arrecadacao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano;
+  INSERT INTO Arrecadacao (sq_arrecadacao, sq_alvara, sq_transferencia, sq_notafiscal, sq_certidao, sq_economico, sq_tributo, nu_cnpj, dt_emissao, dt_vencimento,
+    vl_total, nu_aliquota, ds_referencia, ds_observacao, sq_imovel, sq_autoinfracao, sq_desif, sq_concessao, dt_cancelamento, ds_cancelamento, vl_basecalculo,
+    tp_situacao, dt_ano, sq_contribuinte)
+  VALUES (sq_arrecadacao, sq_alvara, sq_transferencia, sq_notafiscal, sq_certidao, sq_economico, sq_tributo, nu_cnpj, dt_emissao, dt_vencimento,
+    vl_total, nu_aliquota, ds_referencia, ds_observacao, sq_imovel, sq_autoinfracao, sq_desif, sq_concessao, dt_cancelamento, ds_cancelamento, vl_basecalculo,
+    tp_situacao, dt_ano, sq_contribuinte);
+  WHILE i <= n DO
+    INSERT INTO Parcela_arrecadacao (nu_cnpj, sq_arrecadacao, dt_ano, nu_parcela, dt_emissao, dt_vencimento, vl_total, tp_situacaoparcela, sq_parcelaarrecadacao)
+    VALUES (nu_cnpj, sq_arrecadacao, dt_ano, i, dt_emissao, DATE_ADD(dt_vencimento, INTERVAL i - 1 MONTH),
+      IF(i = n, ROUND(IFNULL(vl_total, 0) - vl_parcela * (n - 1), 2), vl_parcela), 'P', i);
+    SET i = i + 1;
+  END WHILE;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterArrecadacao$$
+CREATE PROCEDURE pd_Tributos_ObterArrecadacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_arrecadacao INT, IN sq_contribuinte INT,
+  IN sq_imovel INT, IN sq_economico INT, IN sq_tributo INT, IN tp_situacao VARCHAR(20))
+BEGIN
+  SELECT a.*, a.vl_basecalculo AS vl_baseCalculo, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico, t.nm_tributo, t.ds_sigla,
+         r.nm_ramoatividade AS nm_ramoAtividade, e.tp_regimetributacao,
+         (SELECT COUNT(*) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao) AS total_parcelas,
+         IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) AS vl_pago
+  FROM Arrecadacao a
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+  LEFT JOIN Economico e ON e.nu_cnpj = a.nu_cnpj AND e.sq_economico = a.sq_economico
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE a.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR a.dt_ano = dt_ano)
+    AND (sq_arrecadacao IS NULL OR a.sq_arrecadacao = sq_arrecadacao)
+    AND (sq_contribuinte IS NULL OR a.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR a.sq_imovel = sq_imovel)
+    AND (sq_economico IS NULL OR a.sq_economico = sq_economico)
+    AND (sq_tributo IS NULL OR a.sq_tributo = sq_tributo)
+    AND (tp_situacao IS NULL OR a.tp_situacao = tp_situacao)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', a.sq_arrecadacao, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico, t.nm_tributo, a.ds_referencia) LIKE CONCAT('%', busca, '%'))
+  ORDER BY a.dt_ano DESC, a.sq_arrecadacao DESC
+  LIMIT 2000;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterArrecadacaoDam$$
+CREATE PROCEDURE pd_Tributos_ObterArrecadacaoDam(IN sq_arrecadacao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT p.*, p.sq_parcelaarrecadacao AS sq_parcelaArrecadacao, IFNULL(p.vl_pago, 0) AS vl_pago, IFNULL(p.vl_juros, 0) AS vl_juros,
+         IFNULL(p.vl_multa, 0) AS vl_multa, IFNULL(p.vl_correcaomonetaria, 0) AS vl_correcaoMonetaria, IFNULL(p.vl_desconto, 0) AS vl_desconto,
+         p.vl_total + IFNULL(p.vl_juros, 0) + IFNULL(p.vl_multa, 0) + IFNULL(p.vl_correcaomonetaria, 0) AS vl_corrigido,
+         IF(p.dt_cancelamento IS NOT NULL, 'C', IF(IFNULL(p.vl_pago, 0) > 0, 'A', 'P')) AS tp_situacao
+  FROM Parcela_arrecadacao p
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.sq_arrecadacao = sq_arrecadacao
+  ORDER BY p.nu_parcela;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterArrecadacaoItem$$
+CREATE PROCEDURE pd_Tributos_ObterArrecadacaoItem(IN sq_arrecadacao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT a.*, a.sq_tributoitem AS sq_tributoItem, a.vl_segundoitem AS vl_segundoItem, a.vl_totalitem AS vl_totalItem,
+         i.nm_item, i.nm_unidade, i.nm_segundaunidade AS nm_segundaUnidade, i.ds_formula
+  FROM Arrecadacao_item a
+  LEFT JOIN Tributo_item i ON i.nu_cnpj = a.nu_cnpj AND i.sq_tributo = a.sq_tributo AND i.sq_tributoitem = a.sq_tributoitem
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = sq_arrecadacao
+  ORDER BY a.sq_arrecadacaoitem;
+END$$
+
+-- O DAM (relBloqueto.frx): uma guia por parcela não cancelada e não paga, com o código de barras de arrecadação (produto 8,
+-- segmento 1 prefeituras, valor efetivo 6, dígito módulo 10, valor em centavos, os 4 primeiros dígitos do CNPJ do órgão, ano,
+-- arrecadação, parcela) e a linha digitável (os 4 blocos de 11 dígitos com os seus dígitos módulo 10).
+DROP FUNCTION IF EXISTS fn_Tributos_Modulo10$$
+CREATE FUNCTION fn_Tributos_Modulo10(numero VARCHAR(64)) RETURNS CHAR(1) DETERMINISTIC
+BEGIN
+  DECLARE soma INT DEFAULT 0;
+  DECLARE peso INT DEFAULT 2;
+  DECLARE i INT DEFAULT CHAR_LENGTH(numero);
+  DECLARE p INT;
+  WHILE i > 0 DO
+    SET p = CAST(SUBSTRING(numero, i, 1) AS UNSIGNED) * peso;
+    SET soma = soma + (p DIV 10) + (p MOD 10);
+    SET peso = 3 - peso;
+    SET i = i - 1;
+  END WHILE;
+  RETURN CAST((10 - soma MOD 10) MOD 10 AS CHAR);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelBloqueto$$
+CREATE PROCEDURE pd_Tributos_RelBloqueto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_arrecadacao INT)
+BEGIN
+  SELECT g.*, CONCAT(SUBSTRING(g.cb, 1, 3), fn_Tributos_Modulo10(CONCAT(SUBSTRING(g.cb, 1, 3), SUBSTRING(g.cb, 5))), SUBSTRING(g.cb, 4)) AS nu_codigobarra
+  FROM (
+    SELECT a.sq_arrecadacao, a.dt_ano, a.dt_emissao, a.ds_referencia, a.ds_observacao, p.nu_parcela, p.sq_parcelaarrecadacao, p.dt_vencimento,
+           p.vl_total, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico, t.nm_tributo, t.ds_sigla,
+           i.cd_banco, i.cd_agencia, i.nu_contacorrente, i.ds_instrucaopagamento, i.ds_localpagamento,
+           CONCAT('816', LPAD(ROUND(p.vl_total * 100), 11, '0'), LPAD(LEFT(a.nu_cnpj, 4), 4, '0'), LPAD(a.dt_ano, 4, '0'),
+                  LPAD(a.sq_arrecadacao, 8, '0'), LPAD(p.sq_parcelaarrecadacao, 3, '0'), REPEAT('0', 10)) AS cb
+    FROM Arrecadacao a
+    JOIN Parcela_arrecadacao p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao
+    LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+    LEFT JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+    LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+    LEFT JOIN Tributo_item i ON i.nu_cnpj = a.nu_cnpj AND i.sq_tributo = a.sq_tributo AND i.dt_ano = a.dt_ano
+      AND i.sq_tributoitem = (SELECT MIN(x.sq_tributoitem) FROM Tributo_item x WHERE x.nu_cnpj = a.nu_cnpj AND x.sq_tributo = a.sq_tributo AND x.dt_ano = a.dt_ano)
+    WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = sq_arrecadacao
+      AND p.dt_cancelamento IS NULL AND IFNULL(p.vl_pago, 0) = 0
+  ) g
+  ORDER BY g.nu_parcela;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_BaixarArrecadacao$$
+CREATE PROCEDURE pd_Tributos_BaixarArrecadacao(IN dt_ano VARCHAR(20), IN nu_cnpj VARCHAR(20), IN sq_arrecadacao INT, IN sq_parcelaArrecadacao INT, IN sq_refis INT,
+  IN sq_parcelaRefis INT, IN dt_pagamento DATETIME, IN dt_baixa DATETIME, IN vl_pago DOUBLE, IN vl_juros DOUBLE, IN vl_multa DOUBLE, IN vl_correcaoMonetaria DOUBLE,
+  IN vl_desconto DOUBLE, IN ds_observacaoBaixa TEXT)
+BEGIN
+  UPDATE Parcela_arrecadacao p SET
+    p.dt_pagamento = IFNULL(dt_pagamento, CURDATE()),
+    p.dt_baixa = IFNULL(dt_baixa, CURDATE()),
+    p.vl_pago = IFNULL(vl_pago, p.vl_total),
+    p.vl_juros = vl_juros, p.vl_multa = vl_multa, p.vl_correcaomonetaria = vl_correcaoMonetaria, p.vl_desconto = vl_desconto,
+    p.ds_observacaobaixa = ds_observacaoBaixa,
+    p.tp_situacaoparcela = 'A'
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.sq_arrecadacao = sq_arrecadacao
+    AND (sq_parcelaArrecadacao IS NULL OR p.sq_parcelaarrecadacao = sq_parcelaArrecadacao)
+    AND p.dt_cancelamento IS NULL;
+END$$
+
+-- Procurador (frmCadProcurador): o procurador (funcionário da unidade com a sua OAB) e os tipos de direito em que atua; a
+-- consulta básica também diz à tela de arrecadação se o usuário é procurador.
+CREATE TABLE IF NOT EXISTS Procurador (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(255) NOT NULL,
+  ds_email VARCHAR(255) NULL,
+  dt_iniciogestao DATETIME NULL,
+  dt_fimgestao DATETIME NULL,
+  dt_oab DATETIME NULL,
+  im_assinatura LONGBLOB NULL,
+  nu_oab VARCHAR(255) NULL,
+  sg_oab VARCHAR(20) NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci$$
+
+DROP PROCEDURE IF EXISTS pd_Processo_ConsultarBasico$$
+CREATE PROCEDURE pd_Processo_ConsultarBasico(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(255))
+BEGIN
+  SELECT p.*, p.dt_iniciogestao AS dt_inicioGestao, p.dt_fimgestao AS dt_fimGestao, f.nm_funcionario AS nm_Funcionario
+  FROM Procurador p
+  LEFT JOIN Funcionario f ON f.nu_cnpj = p.nu_cnpj AND f.nu_cpffunc = p.nu_cpffunc AND f.nu_matricula = p.nu_matricula
+  WHERE p.nu_cnpj = nu_cnpj
+    AND (nu_cpfFunc IS NULL OR p.nu_cpffunc = nu_cpfFunc)
+    AND (nu_matricula IS NULL OR p.nu_matricula = nu_matricula)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nm_funcionario, p.nu_cpffunc, p.nu_oab) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_funcionario;
+END$$
 DELIMITER ;

@@ -636,6 +636,48 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void Arrecadacao_LancadaEmParcelasComDamImpressoEAchada()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (991, '" + CNPJ + "', 'Contribuinte Lançado', '11144477735')");
+                Executar("INSERT INTO Tributo (sq_tributo, nu_cnpj, nm_tributo, ds_sigla) VALUES (991, '" + CNPJ + "', 'Taxa de Licença', 'TL')");
+                Executar("INSERT INTO Tributo_item (nu_cnpj, sq_tributo, sq_tributoitem, nm_item, dt_ano, cd_banco, qt_diasvencimentodam, nu_aliquota) VALUES ('" + CNPJ + "', 991, 1, 'Licença', '" + ANO + "', '001', 10, 0)");
+                frmCadArrecadacao tela = Abrir(new frmCadArrecadacao());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Digitar(Controle<DataList>(tela, "dlContribuinte"), "991");
+                    Digitar(Controle<DataList>(tela, "dlTributo"), "991");
+                    Assert.Equal(DateTime.Today.AddDays(10).ToShortDateString(), Controle<MaskDate>(tela, "mskVencimento").Text);
+                    Controle<MaskDate>(tela, "mskVencimento").Text = "10/03/" + ANO;
+                    Controle<Control>(tela, "txtValor").Text = "100,01";
+                    Controle<ComboBox>(tela, "cbbParcelas").Text = "03";
+                    Clicar(tela, "btnGravar");
+
+                    // gravou, perguntou se imprime o DAM (Sim): uma guia por parcela
+                    Form janela = Relatorio(mensagens);
+                    janela.Close();
+                    DataTable parcelas = Consulta("SELECT p.vl_total, p.dt_vencimento FROM Parcela_arrecadacao p JOIN Arrecadacao a ON a.nu_cnpj = p.nu_cnpj AND a.dt_ano = p.dt_ano AND a.sq_arrecadacao = p.sq_arrecadacao WHERE a.nu_cnpj = '" + CNPJ + "' AND a.sq_contribuinte = 991 ORDER BY p.nu_parcela");
+                    Assert.Equal(new[] { 33.34m, 33.34m, 33.33m }, parcelas.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray());
+                    Assert.Equal(new DateTime(int.Parse(ANO), 5, 10), (DateTime)parcelas.Rows[2]["dt_vencimento"]);
+
+                    ProcurarERetornar(tela, "Contribuinte Lançado");
+                    Processar(500);
+                    Assert.Equal("Taxa de Licença", Controle<DataList>(tela, "dlTributo").SelectedText);
+                    Assert.Equal(3, Controle<DataGridView>(tela, "gridDam").Rows.Count);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
         public void Cadastro_SemCampoObrigatorio_NaoGrava()
         {
             frmPrincipal principal = AbrirJanelaPrincipal();
