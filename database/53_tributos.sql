@@ -2177,7 +2177,7 @@ BEGIN
 END$$
 
 -- Carta de cobrança (CartaCobranca.gerarCartaCobranca): registra a carta (Carta_cobranca, com a mensagem) e devolve os
--- débitos vencidos até dt_vencidasAte e não pagos, cancelados ou suspensos dos contribuintes e imóveis das listas (JSON de
+-- débitos vencidos até dt_vencidasAte e não pagos (parcelas pagas somando menos que o total), nem cancelados, isentos ou suspensos, dos contribuintes e imóveis das listas (JSON de
 -- linhas {"sq_contribuinte": n} e {"sq_imovel": n}; listas vazias = todos), um por linha, para a carta de cada contribuinte.
 -- Os débitos já inscritos em dívida ativa só entram com gerarDividaAtiva; a inscrição se faz no livro da dívida ativa.
 DROP PROCEDURE IF EXISTS pd_Tributos_GerarCartaCobranca$$
@@ -2198,7 +2198,8 @@ BEGIN
   WHERE a.nu_cnpj = nu_cnpj
     AND a.dt_vencimento <= dt_vencidasAte
     AND a.dt_cancelamento IS NULL
-    AND IFNULL(a.tp_situacao, 'P') NOT IN ('A', 'C', 'I', 'U')
+    AND IFNULL(a.tp_situacao, 'A') NOT IN ('C', 'I', 'U', 'S')
+    AND IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) < a.vl_total
     AND (JSON_LENGTH(IFNULL(listaContribuinte, '[]')) = 0
          OR a.sq_contribuinte IN (SELECT j.sq_contribuinte FROM JSON_TABLE(listaContribuinte, '$[*]' COLUMNS (sq_contribuinte INT PATH '$.sq_contribuinte')) j))
     AND (JSON_LENGTH(IFNULL(listaImovel, '[]')) = 0

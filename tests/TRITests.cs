@@ -354,16 +354,20 @@ namespace Contabilis.Tests
         }
 
         [Fact]
-        public void RetornoBancario_PagamentosDoArquivoGuardados()
+        public void RetornoBancario_PagamentosDoArquivoGuardadosEDamBaixado()
         {
             frmPrincipal principal = AbrirJanelaPrincipal();
             string arquivo = Path.GetTempFileName();
             using (Mensagens mensagens = new Mensagens())
             {
-                // arquivo FEBRABAN de arrecadação: cabeçalho A e dois pagamentos G (sem DAM identificado no campo livre)
+                // um DAM em aberto: o código de barras que a guia impressa leva
+                Executar("INSERT INTO Arrecadacao (sq_arrecadacao, nu_cnpj, dt_ano, vl_total, tp_situacao) VALUES (77, '" + CNPJ + "', '2024', 50.00, 'A')");
+                Executar("INSERT INTO Parcela_arrecadacao (nu_cnpj, sq_arrecadacao, dt_ano, nu_parcela, sq_parcelaarrecadacao, vl_total) VALUES ('" + CNPJ + "', 77, '2024', 1, 1, 50.00)");
+                string dam = Consulta("CALL pd_Tributos_RelBloqueto('" + CNPJ + "', '2024', 77)").Rows[0]["nu_codigobarra"].ToString();
+                // arquivo FEBRABAN de arrecadação: cabeçalho A e dois pagamentos G (o primeiro sem DAM identificado, o segundo o DAM)
                 string a = ("A2" + "CONVENIO123".PadRight(20) + "PREFEITURA".PadRight(20) + "001" + "BANCO DO BRASIL".PadRight(20) + "20240105" + "000001").PadRight(150);
                 string g1 = ("G" + "12345".PadRight(20) + "20240104" + "20240105" + "8".PadRight(44, '0') + "000000012345" + "0000150" + "00000001").PadRight(150);
-                string g2 = ("G" + "12345".PadRight(20) + "20240104" + "20240105" + "8".PadRight(44, '0') + "000000005000" + "0000150" + "00000002").PadRight(150);
+                string g2 = ("G" + "12345".PadRight(20) + "20240104" + "20240105" + dam + "000000005000" + "0000150" + "00000002").PadRight(150);
                 File.WriteAllLines(arquivo, new[] { a, g1, g2 });
 
                 frmImportacaoTributos tela = Abrir(new frmImportacaoTributos());
@@ -385,6 +389,10 @@ namespace Contabilis.Tests
                     Assert.Equal("001", guardados.Rows[0]["cd_banco"].ToString());
                     Assert.Equal(50m, Convert.ToDecimal(guardados.Rows[1]["vl_recebido"]));
                     Assert.Equal("Importado sem DAM identificado", lidos.Rows[0]["situacao"].ToString());
+                    Assert.Equal("Baixado: arrecadação 77/2024", lidos.Rows[1]["situacao"].ToString());
+                    DataTable baixada = Consulta("SELECT vl_pago, dt_pagamento FROM Parcela_arrecadacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '2024' AND sq_arrecadacao = 77");
+                    Assert.Equal(50m, Convert.ToDecimal(baixada.Rows[0]["vl_pago"]));
+                    Assert.Equal(new DateTime(2024, 1, 4), (DateTime)baixada.Rows[0]["dt_pagamento"]);
                     Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
                 }
                 finally
@@ -406,8 +414,9 @@ namespace Contabilis.Tests
                 Executar("INSERT INTO Tributo (sq_tributo, nu_cnpj, nm_tributo) VALUES (901, '" + CNPJ + "', 'IPTU')");
                 // vencida e pendente (entra), paga (não entra) e a vencer (não entra)
                 Executar("INSERT INTO Arrecadacao (sq_arrecadacao, nu_cnpj, dt_ano, sq_contribuinte, sq_tributo, dt_vencimento, vl_total, tp_situacao) VALUES " +
-                         "(9001, '" + CNPJ + "', '2023', 901, 901, '2023-03-10', 250.00, 'P'), (9002, '" + CNPJ + "', '2023', 901, 901, '2023-04-10', 250.00, 'A'), " +
-                         "(9003, '" + CNPJ + "', '2023', 901, 901, '2099-04-10', 250.00, 'P')");
+                         "(9001, '" + CNPJ + "', '2023', 901, 901, '2023-03-10', 250.00, 'A'), (9002, '" + CNPJ + "', '2023', 901, 901, '2023-04-10', 250.00, 'A'), " +
+                         "(9003, '" + CNPJ + "', '2023', 901, 901, '2099-04-10', 250.00, 'A')");
+                Executar("INSERT INTO Parcela_arrecadacao (nu_cnpj, sq_arrecadacao, dt_ano, nu_parcela, sq_parcelaarrecadacao, vl_total, vl_pago) VALUES ('" + CNPJ + "', 9002, '2023', 1, 1, 250.00, 250.00)");
                 frmGerarCartaCobranca tela = Abrir(new frmGerarCartaCobranca());
                 try
                 {
