@@ -2177,7 +2177,7 @@ BEGIN
 END$$
 
 -- Carta de cobrança (CartaCobranca.gerarCartaCobranca): registra a carta (Carta_cobranca, com a mensagem) e devolve os
--- débitos vencidos até dt_vencidasAte e não pagos (parcelas pagas somando menos que o total), nem cancelados, isentos ou suspensos, dos contribuintes e imóveis das listas (JSON de
+-- débitos vencidos até dt_vencidasAte e não pagos (parcelas pagas somando menos que o total), nem cancelados, isentos, suspensos (U) ou prescritos (P), dos contribuintes e imóveis das listas (JSON de
 -- linhas {"sq_contribuinte": n} e {"sq_imovel": n}; listas vazias = todos), um por linha, para a carta de cada contribuinte.
 -- Os débitos já inscritos em dívida ativa só entram com gerarDividaAtiva; a inscrição se faz no livro da dívida ativa.
 DROP PROCEDURE IF EXISTS pd_Tributos_GerarCartaCobranca$$
@@ -2198,7 +2198,7 @@ BEGIN
   WHERE a.nu_cnpj = nu_cnpj
     AND a.dt_vencimento <= dt_vencidasAte
     AND a.dt_cancelamento IS NULL
-    AND IFNULL(a.tp_situacao, 'A') NOT IN ('C', 'I', 'U', 'S')
+    AND IFNULL(a.tp_situacao, 'A') NOT IN ('C', 'I', 'U', 'P')
     AND IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) < a.vl_total
     AND (JSON_LENGTH(IFNULL(listaContribuinte, '[]')) = 0
          OR a.sq_contribuinte IN (SELECT j.sq_contribuinte FROM JSON_TABLE(listaContribuinte, '$[*]' COLUMNS (sq_contribuinte INT PATH '$.sq_contribuinte')) j))
@@ -2829,5 +2829,115 @@ BEGIN
     AND (nu_matricula IS NULL OR p.nu_matricula = nu_matricula)
     AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nm_funcionario, p.nu_cpffunc, p.nu_oab) LIKE CONCAT('%', busca, '%'))
   ORDER BY f.nm_funcionario;
+END$$
+
+-- Ficha financeira (frmCadFichaFinanceira): as arrecadações do contribuinte, imóvel ou econômico com a situação que o filtro
+-- escolhe (C canceladas, I isentas, A pagas, P pendentes: nem pagas, nem canceladas ou isentas), o pago e o desconto das
+-- parcelas, o refis e a inscrição em dívida ativa de cada uma; os tributos, refis e certidões do contribuinte; e o que a ficha
+-- faz numa arrecadação: suspender (U) e desfazer a suspensão, prescrever (P), cancelar (C).
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterArrecadacaoPorTributoContribuinte$$
+CREATE PROCEDURE pd_Tributos_ObterArrecadacaoPorTributoContribuinte(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN sq_imovel INT,
+  IN sq_economico INT, IN tp_situacao VARCHAR(20))
+BEGIN
+  SELECT x.* FROM (
+    SELECT a.*, t.nm_tributo, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico,
+           (SELECT COUNT(*) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao) AS total_parcelas,
+           IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) AS vl_pago,
+           IFNULL((SELECT SUM(p.vl_desconto) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) AS vl_desconto,
+           (SELECT MAX(p.dt_pagamento) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao) AS dt_pagamento,
+           (SELECT MAX(r.sq_refis) FROM Item_refis r WHERE r.nu_cnpj = a.nu_cnpj AND r.dt_anoarrecadacao = a.dt_ano AND r.sq_arrecadacao = a.sq_arrecadacao) AS codigoRefis,
+           (SELECT MAX(d.nu_inscricao) FROM Item_livro_divida_ativa d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.sq_arrecadacao = a.sq_arrecadacao) AS inscDividaAtiva
+    FROM Arrecadacao a
+    LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+    LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+    LEFT JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+    WHERE a.nu_cnpj = nu_cnpj
+      AND (sq_contribuinte IS NULL OR a.sq_contribuinte = sq_contribuinte)
+      AND (sq_imovel IS NULL OR a.sq_imovel = sq_imovel)
+      AND (sq_economico IS NULL OR a.sq_economico = sq_economico)
+      AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', a.sq_arrecadacao, t.nm_tributo, a.ds_referencia) LIKE CONCAT('%', busca, '%'))
+  ) x
+  WHERE tp_situacao IS NULL
+     OR (tp_situacao = 'C' AND (x.dt_cancelamento IS NOT NULL OR x.tp_situacao = 'C'))
+     OR (tp_situacao = 'I' AND x.tp_situacao = 'I')
+     OR (tp_situacao = 'A' AND x.vl_pago > 0 AND x.vl_pago + x.vl_desconto >= x.vl_total)
+     OR (tp_situacao = 'P' AND x.dt_cancelamento IS NULL AND IFNULL(x.tp_situacao, 'A') NOT IN ('C', 'I') AND x.vl_pago + x.vl_desconto < x.vl_total)
+  ORDER BY x.dt_ano DESC, x.sq_arrecadacao DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTributoPorContribuinte$$
+CREATE PROCEDURE pd_Tributos_ObterTributoPorContribuinte(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT)
+BEGIN
+  SELECT t.sq_tributo, t.nm_tributo, t.ds_sigla, COUNT(*) AS qt_arrecadacao, SUM(a.vl_total) AS vl_total
+  FROM Arrecadacao a
+  JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE a.nu_cnpj = nu_cnpj AND (sq_contribuinte IS NULL OR a.sq_contribuinte = sq_contribuinte)
+    AND (IFNULL(busca, '') = '' OR t.nm_tributo LIKE CONCAT('%', busca, '%'))
+  GROUP BY t.sq_tributo, t.nm_tributo, t.ds_sigla
+  ORDER BY t.nm_tributo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterCertidao$$
+CREATE PROCEDURE pd_Tributos_ObterCertidao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN sq_imovel INT, IN sq_certidao INT, IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT ce.*, tc.nm_tipocertidao AS nm_tipoCertidao, t.ds_sigla, im.nu_publico, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte
+  FROM Certidao ce
+  LEFT JOIN Tipo_certidao tc ON tc.tp_certidao = ce.tp_certidao
+  LEFT JOIN Tributo t ON t.nu_cnpj = ce.nu_cnpj AND t.sq_tributo = ce.sq_tributo
+  LEFT JOIN Imovel im ON im.nu_cnpj = ce.nu_cnpj AND im.sq_imovel = ce.sq_imovel
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = ce.nu_cnpj AND c.sq_contribuinte = ce.sq_contribuinte
+  WHERE ce.nu_cnpj = nu_cnpj
+    AND (sq_contribuinte IS NULL OR ce.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR ce.sq_imovel = sq_imovel)
+    AND (sq_certidao IS NULL OR ce.sq_certidao = sq_certidao)
+    AND (dt_ano IS NULL OR ce.dt_ano = dt_ano)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', ce.sq_certidao, c.nm_contribuinte, im.nu_publico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY ce.dt_ano DESC, ce.sq_certidao DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterRefis$$
+CREATE PROCEDURE pd_Tributos_ObterRefis(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN sq_imovel INT, IN sq_refis INT, IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT r.*, tr.nm_tiporefis AS nm_tipoRefis,
+         (SELECT COUNT(*) FROM Parcela_refis p WHERE p.nu_cnpj = r.nu_cnpj AND p.dt_ano = r.dt_ano AND p.sq_refis = r.sq_refis) AS qt_parcelas,
+         0 AS vl_pago
+  FROM Refis r
+  LEFT JOIN Tipo_refis tr ON tr.nu_cnpj = r.nu_cnpj AND tr.sq_tiporefis = r.sq_tiporefis
+  WHERE r.nu_cnpj = nu_cnpj
+    AND (sq_contribuinte IS NULL OR r.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR r.sq_imovel = sq_imovel)
+    AND (sq_refis IS NULL OR r.sq_refis = sq_refis)
+    AND (dt_ano IS NULL OR r.dt_ano = dt_ano)
+  ORDER BY r.dt_ano DESC, r.sq_refis DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_SuspenderArrecadacao$$
+CREATE PROCEDURE pd_Tributos_SuspenderArrecadacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_arrecadacao INT, IN dt_processosuspensao DATETIME, IN nu_processosuspensao VARCHAR(255))
+BEGIN
+  UPDATE Arrecadacao a SET a.tp_situacao = 'U', a.dt_processosuspensao = dt_processosuspensao, a.nu_processosuspensao = nu_processosuspensao
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = sq_arrecadacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_DesfazerSuspensaoArrecadacao$$
+CREATE PROCEDURE pd_Tributos_DesfazerSuspensaoArrecadacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_arrecadacao INT)
+BEGIN
+  UPDATE Arrecadacao a SET a.tp_situacao = 'A', a.dt_processosuspensao = NULL, a.nu_processosuspensao = NULL
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = sq_arrecadacao AND a.tp_situacao = 'U';
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_PrescreverArrecadacaoIndividual$$
+CREATE PROCEDURE pd_Tributos_PrescreverArrecadacaoIndividual(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_arrecadacao INT, IN dt_processoprescricao DATETIME, IN nu_processoprescricao VARCHAR(255))
+BEGIN
+  UPDATE Arrecadacao a SET a.tp_situacao = 'P', a.dt_processoprescricao = dt_processoprescricao, a.nu_processoprescricao = nu_processoprescricao
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = sq_arrecadacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_CancelarArrecadacao$$
+CREATE PROCEDURE pd_Tributos_CancelarArrecadacao(IN sq_arrecadacao INT, IN nu_cnpj VARCHAR(20), IN dt_cancelamento DATETIME, IN ds_cancelamento TEXT, IN dt_ano VARCHAR(20), IN tp_situacao VARCHAR(20))
+BEGIN
+  UPDATE Arrecadacao a SET a.dt_cancelamento = IFNULL(dt_cancelamento, CURDATE()), a.ds_cancelamento = ds_cancelamento, a.tp_situacao = IFNULL(tp_situacao, 'C')
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = sq_arrecadacao;
+  UPDATE Parcela_arrecadacao p SET p.dt_cancelamento = IFNULL(dt_cancelamento, CURDATE()), p.ds_cancelamento = ds_cancelamento
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.sq_arrecadacao = sq_arrecadacao AND IFNULL(p.vl_pago, 0) = 0;
 END$$
 DELIMITER ;

@@ -152,6 +152,30 @@ namespace Contabilis.Tests
             return janela;
         }
 
+        /// <summary>Quando a janela modal do tipo T abrir, faz nela o que o usuário faz (uma vez).</summary>
+        private sealed class NoDialogo<T> : IDisposable where T : Form
+        {
+            private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+
+            public NoDialogo(Action<T> acao)
+            {
+                timer.Tick += delegate
+                {
+                    T janela = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    if (janela == null) return;
+                    timer.Stop();
+                    acao(janela);
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+
         #endregion
 
         [Fact]
@@ -676,6 +700,59 @@ namespace Contabilis.Tests
                     Processar(500);
                     Assert.Equal("Taxa de Licença", Controle<DataList>(tela, "dlTributo").SelectedText);
                     Assert.Equal(3, Controle<DataGridView>(tela, "gridDam").Rows.Count);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void FichaFinanceira_ListaAsArrecadacoesESuspendeUma()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (1001, '" + CNPJ + "', 'Devedor da Ficha', '11144477735')");
+                Executar("INSERT INTO Tributo (sq_tributo, nu_cnpj, nm_tributo) VALUES (1001, '" + CNPJ + "', 'ISS')");
+                Executar("INSERT INTO Arrecadacao (sq_arrecadacao, nu_cnpj, dt_ano, sq_contribuinte, sq_tributo, dt_emissao, dt_vencimento, vl_total, nu_aliquota, vl_basecalculo, tp_situacao) VALUES " +
+                         "(1001, '" + CNPJ + "', '" + ANO + "', 1001, 1001, '" + ANO + "-01-10', '" + ANO + "-02-10', 80.00, 2, 4000, 'A'), (1002, '" + CNPJ + "', '" + ANO + "', 1001, 1001, '" + ANO + "-01-10', '" + ANO + "-03-10', 40.00, 2, 2000, 'A')");
+                Executar("INSERT INTO Parcela_arrecadacao (nu_cnpj, sq_arrecadacao, dt_ano, nu_parcela, sq_parcelaarrecadacao, vl_total, vl_pago) VALUES ('" + CNPJ + "', 1002, '" + ANO + "', 1, 1, 40.00, 40.00)");
+                frmCadFichaFinanceira tela = Abrir(new frmCadFichaFinanceira());
+                try
+                {
+                    Digitar(Controle<DataList>(tela, "dlContribuinte"), "1001");
+                    Processar(800);
+                    DevComponents.DotNetBar.SuperGrid.SuperGridControl grade = Controle<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(tela, "gridDam");
+                    DataTable damas = (DataTable)grade.PrimaryGrid.DataSource;
+                    Assert.True(damas != null, "arrecadações não listadas; mensagens: " + string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(new[] { "1002", "1001" }, damas.Rows.Cast<DataRow>().Select(r => r["sq_arrecadacao"].ToString()).ToArray());
+
+                    // só as pendentes: a paga sai da lista
+                    Controle<RadioButton>(tela, "rbtSituacaoPendente").Checked = true;
+                    Processar(800);
+                    damas = (DataTable)grade.PrimaryGrid.DataSource;
+                    Assert.Equal(new[] { "1001" }, damas.Rows.Cast<DataRow>().Select(r => r["sq_arrecadacao"].ToString()).ToArray());
+
+                    // a pendente suspensa pelo processo informado na janela de suspensão
+                    grade.PrimaryGrid.SetActiveRow(grade.PrimaryGrid.Rows[0] as DevComponents.DotNetBar.SuperGrid.GridRow);
+                    using (new NoDialogo<frmCadSuspenderArrecadacao>(d =>
+                    {
+                        Assert.Equal("Devedor da Ficha", Controle<Label>(d, "lblContribuinte").Text);
+                        Controle<TextBox>(d, "txtProcesso").Text = "2024/0099";
+                        Controle<MaskDate>(d, "mskDtProcesso").Text = "15/04/" + ANO;
+                        Clicar(d, "btnConfirmar");
+                    }))
+                    {
+                        Campo<ToolStripMenuItem>(tela, "btnSuspender").PerformClick();   // Operações > Suspender
+                        Processar(500);
+                    }
+                    DataTable suspensa = Consulta("SELECT tp_situacao, nu_processosuspensao FROM Arrecadacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_arrecadacao = 1001");
+                    Assert.Equal("U", suspensa.Rows[0]["tp_situacao"].ToString());
+                    Assert.Equal("2024/0099", suspensa.Rows[0]["nu_processosuspensao"].ToString());
                     Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
                 }
                 finally

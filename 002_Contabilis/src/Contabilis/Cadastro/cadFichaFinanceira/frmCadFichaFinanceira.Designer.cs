@@ -63,6 +63,7 @@ namespace Contabilis
             this.dt_pedidoProtecaoCredito = new DevComponents.DotNetBar.SuperGrid.GridColumn();
             this.sq_contribuinte = new DevComponents.DotNetBar.SuperGrid.GridColumn();
             this.colDamSqTributo = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.colDamNmContribuinte = new DevComponents.DotNetBar.SuperGrid.GridColumn();
             this.toolStripDam = new System.Windows.Forms.ToolStrip();
             this.btnNovoDam = new System.Windows.Forms.ToolStripButton();
             this.tracoBtnNovoDam = new System.Windows.Forms.ToolStripSeparator();
@@ -587,6 +588,7 @@ namespace Contabilis
             this.gridDam.PrimaryGrid.Columns.Add(this.dt_pedidoProtecaoCredito);
             this.gridDam.PrimaryGrid.Columns.Add(this.sq_contribuinte);
             this.gridDam.PrimaryGrid.Columns.Add(this.colDamSqTributo);
+            this.gridDam.PrimaryGrid.Columns.Add(this.colDamNmContribuinte);
             this.gridDam.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridDam.Location = new System.Drawing.Point(0, 25);
             this.gridDam.Size = new System.Drawing.Size(752, 350);
@@ -623,7 +625,7 @@ namespace Contabilis
             // 
             // colDamNmTributo
             // 
-            this.colDamNmTributo.Name = "nm_tributo";
+            this.colDamNmTributo.Name = "nm_tribut";
             this.colDamNmTributo.DataPropertyName = "nm_tributo";
             this.colDamNmTributo.HeaderText = "Tributo";
             // 
@@ -729,15 +731,22 @@ namespace Contabilis
             // 
             this.sq_contribuinte.HeaderText = "Contribuinte";
             this.sq_contribuinte.Visible = false;
-            this.sq_contribuinte.Name = "sq_contribuinte";
+            this.sq_contribuinte.Name = "sq_contribuint";
             this.sq_contribuinte.DataPropertyName = "sq_contribuinte";
             // 
             // colDamSqTributo
             // 
-            this.colDamSqTributo.Name = "sq_tributo";
+            this.colDamSqTributo.Name = "sq_tribut";
             this.colDamSqTributo.DataPropertyName = "sq_tributo";
             this.colDamSqTributo.HeaderText = "Cód. Tributo";
             this.colDamSqTributo.Visible = false;
+            // 
+            // colDamNmContribuinte
+            // 
+            this.colDamNmContribuinte.Name = "nm_contribuint";
+            this.colDamNmContribuinte.DataPropertyName = "nm_contribuinte";
+            this.colDamNmContribuinte.HeaderText = "Contribuinte";
+            this.colDamNmContribuinte.Visible = false;
             // 
             // toolStripDam
             // 
@@ -1338,6 +1347,7 @@ namespace Contabilis
         private DevComponents.DotNetBar.SuperGrid.GridColumn dt_ano;
         private DevComponents.DotNetBar.SuperGrid.GridColumn sq_arrecadacao;
         private DevComponents.DotNetBar.SuperGrid.GridColumn colDamNmTributo;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn colDamNmContribuinte;
         private DevComponents.DotNetBar.SuperGrid.GridColumn ds_referencia;
         private DevComponents.DotNetBar.SuperGrid.GridColumn dt_vencimento;
         private DevComponents.DotNetBar.SuperGrid.GridColumn vl_total;
