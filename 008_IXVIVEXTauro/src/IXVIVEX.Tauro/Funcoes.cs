@@ -275,7 +275,7 @@ namespace _ixvivex.Tauro
         public static void TratarExcecao(string mensagem, Exception excecao)
         {
             Exception interna = excecao;
-            while (interna != null && interna.InnerException != null && (interna is TargetInvocationException || string.IsNullOrEmpty(interna.Message)))
+            while (interna != null && interna.InnerException != null && (interna is TargetInvocationException || interna is AggregateException || string.IsNullOrEmpty(interna.Message)))
                 interna = interna.InnerException;
             string texto = string.IsNullOrEmpty(mensagem) ? (interna == null ? string.Empty : interna.Message)
                 : mensagem + (interna == null ? string.Empty : Environment.NewLine + Environment.NewLine + interna.Message);
