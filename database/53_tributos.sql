@@ -2940,4 +2940,93 @@ BEGIN
   UPDATE Parcela_arrecadacao p SET p.dt_cancelamento = IFNULL(dt_cancelamento, CURDATE()), p.ds_cancelamento = ds_cancelamento
   WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.sq_arrecadacao = sq_arrecadacao AND IFNULL(p.vl_pago, 0) = 0;
 END$$
+
+-- Procurador (frmCadProcurador): gravado, alterado e excluído com os tipos de direito em que atua (Procurador_direito; a
+-- tela manda as colunas da sua grade, chk e nm_tipoDireito só de leitura), a consulta completa com a assinatura e os tipos.
+CREATE TABLE IF NOT EXISTS Procurador_direito (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(255) NOT NULL,
+  tp_direito VARCHAR(60) NOT NULL,
+  dt_desativacao DATETIME NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula, tp_direito)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci$$
+
+DROP PROCEDURE IF EXISTS pi_Procurador$$
+CREATE PROCEDURE pi_Procurador(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(255), IN ds_email VARCHAR(255), IN dt_iniciogestao DATETIME,
+  IN dt_fimgestao DATETIME, IN dt_oab DATETIME, IN im_assinatura LONGBLOB, IN nu_oab VARCHAR(255), IN sg_oab VARCHAR(20))
+BEGIN
+  INSERT INTO Procurador (nu_cnpj, nu_cpffunc, nu_matricula, ds_email, dt_iniciogestao, dt_fimgestao, dt_oab, im_assinatura, nu_oab, sg_oab)
+  VALUES (nu_cnpj, nu_cpffunc, nu_matricula, ds_email, dt_iniciogestao, dt_fimgestao, dt_oab, im_assinatura, nu_oab, sg_oab);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Procurador$$
+CREATE PROCEDURE pa_Procurador(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(255), IN ds_email VARCHAR(255), IN dt_iniciogestao DATETIME,
+  IN dt_fimgestao DATETIME, IN dt_oab DATETIME, IN im_assinatura LONGBLOB, IN nu_oab VARCHAR(255), IN sg_oab VARCHAR(20))
+BEGIN
+  UPDATE Procurador t SET
+    t.ds_email = ds_email,
+    t.dt_iniciogestao = dt_iniciogestao,
+    t.dt_fimgestao = dt_fimgestao,
+    t.dt_oab = dt_oab,
+    t.im_assinatura = im_assinatura,
+    t.nu_oab = nu_oab,
+    t.sg_oab = sg_oab
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Procurador$$
+CREATE PROCEDURE pe_Procurador(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(255))
+BEGIN
+  DELETE t FROM Procurador_direito t WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula;
+  DELETE t FROM Procurador t WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_procurador_procurador_direito$$
+CREATE PROCEDURE pi_procurador_procurador_direito(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(255), IN tp_direito VARCHAR(60),
+  IN dt_desativacao DATETIME, IN chk VARCHAR(20), IN nm_tipoDireito VARCHAR(255))
+BEGIN
+  INSERT INTO Procurador_direito (nu_cnpj, nu_cpffunc, nu_matricula, tp_direito, dt_desativacao)
+  VALUES (nu_cnpj, nu_cpffunc, nu_matricula, tp_direito, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_procurador_procurador_direito$$
+CREATE PROCEDURE pe_procurador_procurador_direito(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(255))
+BEGIN
+  DELETE t FROM Procurador_direito t WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Processo_ConsultarCompleto$$
+CREATE PROCEDURE pd_Processo_ConsultarCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(255))
+BEGIN
+  SELECT p.*, f.nm_funcionario AS nm_Funcionario
+  FROM Procurador p
+  LEFT JOIN Funcionario f ON f.nu_cnpj = p.nu_cnpj AND f.nu_cpffunc = p.nu_cpffunc AND f.nu_matricula = p.nu_matricula
+  WHERE p.nu_cnpj = nu_cnpj AND p.nu_cpffunc = nu_cpffunc AND p.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Processo_ConsultarTiposDireito$$
+CREATE PROCEDURE pd_Processo_ConsultarTiposDireito(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(255))
+BEGIN
+  SELECT FALSE AS chk, d.tp_direito, t.nm_tipodireito AS nm_tipoDireito, d.nu_cnpj, d.nu_cpffunc AS nu_cpfFunc, d.nu_matricula, d.dt_desativacao
+  FROM Procurador_direito d
+  LEFT JOIN Tipo_direito t ON t.tp_direito = d.tp_direito
+  WHERE d.nu_cnpj = nu_cnpj AND d.nu_cpffunc = nu_cpffunc AND d.nu_matricula = nu_matricula
+  ORDER BY t.nm_tipodireito;
+END$$
+
+-- Fatores do tipo de imóvel (TipoFator.ConsultarTipofatorFator: a árvore de fatores das telas do imóvel e do recadastramento):
+-- os fatores ativos de cada tipo de fator que valem para o tipo de imóvel (os sem tipo de imóvel valem para todos).
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTipofatorFator$$
+CREATE PROCEDURE pd_Tributos_ObterTipofatorFator(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_tipoImovel INT)
+BEGIN
+  SELECT t.sq_tipofator AS sq_tipoFator, t.nm_tipofator AS nm_tipoFator, f.sq_fator, f.nm_fator, f.nu_aliquota
+  FROM Tipo_fator t
+  JOIN Fator f ON f.nu_cnpj = t.nu_cnpj AND f.sq_tipofator = t.sq_tipofator
+  WHERE t.nu_cnpj = nu_cnpj
+    AND f.dt_desativacao IS NULL
+    AND (sq_tipoImovel IS NULL OR f.sq_tipoimovel IS NULL OR f.sq_tipoimovel = sq_tipoImovel)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.nm_tipofator, f.nm_fator) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nm_tipofator, f.nm_fator;
+END$$
 DELIMITER ;

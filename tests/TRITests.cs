@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
@@ -176,6 +177,15 @@ namespace Contabilis.Tests
             }
         }
 
+        /// <summary>Espera a ficha financeira recarregar as arrecadações (a tela recarrega numa tarefa depois do diálogo).</summary>
+        private static void EsperarRecarga(frmCadFichaFinanceira tela, object anterior)
+        {
+            DevComponents.DotNetBar.SuperGrid.SuperGridControl grade = Controle<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(tela, "gridDam");
+            for (int i = 0; i < 60 && ReferenceEquals(grade.PrimaryGrid.DataSource, anterior); i++)
+                Processar(50);
+            Assert.False(ReferenceEquals(grade.PrimaryGrid.DataSource, anterior), "a ficha não recarregou as arrecadações");
+        }
+
         #endregion
 
         [Fact]
@@ -343,15 +353,17 @@ namespace Contabilis.Tests
                 {
                     Controle<TextBox>(tela, "txtPercJuros").Text = "1,25";
                     Controle<TextBox>(tela, "txtAnosPrescricao").Text = "5";
+                    Controle<TextBox>(tela, "txtDiaLimiteDesif").Text = "10";
                     Controle<CheckBox>(tela, "chkBloquearDividaAtiva").Checked = true;
                     Controle<TextBox>(tela, "txtCartaCobranca").Text = "Consta débito em aberto.";
                     Clicar(tela, "btnGravar");
 
                     Assert.Equal("1", ParametrosTributos.RetornaValorFlagParametro((int)FlagParametros.BloquearDividaAtiva, CNPJ));
                     Assert.Equal("0", ParametrosTributos.RetornaValorFlagParametro((int)FlagParametros.PermitirAlterarNumeroPublico, CNPJ));
-                    DataTable gravado = Consulta("SELECT vl_percjuros, qt_anosprescricao, ds_cartacobranca FROM Parametros_tributos WHERE nu_cnpj = '" + CNPJ + "'");
+                    DataTable gravado = Consulta("SELECT vl_percjuros, qt_anosprescricao, dt_dialimitedesif, ds_cartacobranca FROM Parametros_tributos WHERE nu_cnpj = '" + CNPJ + "'");
                     Assert.Equal(1.25m, Convert.ToDecimal(gravado.Rows[0]["vl_percjuros"]));
                     Assert.Equal("5", gravado.Rows[0]["qt_anosprescricao"].ToString());
+                    Assert.Equal("10", gravado.Rows[0]["dt_dialimitedesif"].ToString());
                     Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
                 }
                 finally
@@ -475,6 +487,8 @@ namespace Contabilis.Tests
             {
                 Executar("INSERT INTO Tipo_imovel (sq_tipoimovel, nu_cnpj, nm_tipoimovel, fl_rural) VALUES (41, '" + CNPJ + "', 'Residencial', '0')");
                 Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (941, '" + CNPJ + "', 'Dona do Imóvel', '11144477735')");
+                Executar("INSERT INTO Tipo_fator (sq_tipofator, nu_cnpj, nm_tipofator) VALUES (41, '" + CNPJ + "', 'Topografia')");
+                Executar("INSERT INTO Fator (sq_fator, nu_cnpj, sq_tipofator, sq_tipoimovel, nm_fator, nu_aliquota) VALUES (1, '" + CNPJ + "', 41, 41, 'Plano', 1), (2, '" + CNPJ + "', 41, 41, 'Aclive', 0.9)");
                 frmCadImovel tela = Abrir(new frmCadImovel());
                 try
                 {
@@ -482,6 +496,10 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnIncluir");
                     Controle<TextBox>(tela, "txtNumPublico").Text = "07.001.0041";
                     Digitar(Controle<DataList>(tela, "dlTipoImovel"), "41");
+                    Processar(500);
+                    // a árvore de fatores mostra os fatores do tipo de imóvel
+                    DevComponents.AdvTree.AdvTree fatores = Controle<DevComponents.AdvTree.AdvTree>(tela, "tvFator");
+                    Assert.Equal(2, fatores.Nodes.Cast<DevComponents.AdvTree.Node>().Single(n => n.Text == "Topografia").Nodes.Count);
                     Digitar(Controle<DataList>(tela, "dlContribuinte"), "941");
                     Controle<ComboBox>(tela, "cbbCartorio").SelectedIndex = 0;
                     Controle<TextBox>(tela, "txtObservacao").Text = "Esquina";
@@ -747,12 +765,151 @@ namespace Contabilis.Tests
                         Clicar(d, "btnConfirmar");
                     }))
                     {
+                        object antes = grade.PrimaryGrid.DataSource;
                         Campo<ToolStripMenuItem>(tela, "btnSuspender").PerformClick();   // Operações > Suspender
-                        Processar(500);
+                        EsperarRecarga(tela, antes);
                     }
                     DataTable suspensa = Consulta("SELECT tp_situacao, nu_processosuspensao FROM Arrecadacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_arrecadacao = 1001");
                     Assert.Equal("U", suspensa.Rows[0]["tp_situacao"].ToString());
                     Assert.Equal("2024/0099", suspensa.Rows[0]["nu_processosuspensao"].ToString());
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        /// <summary>A ficha financeira aberta com as arrecadações do contribuinte e a primeira delas escolhida na grade.</summary>
+        private static frmCadFichaFinanceira FichaComArrecadacaoEscolhida(int contribuinte)
+        {
+            frmCadFichaFinanceira tela = Abrir(new frmCadFichaFinanceira());
+            Digitar(Controle<DataList>(tela, "dlContribuinte"), contribuinte.ToString());
+            Processar(800);
+            DevComponents.DotNetBar.SuperGrid.SuperGridControl grade = Controle<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(tela, "gridDam");
+            grade.PrimaryGrid.SetActiveRow(grade.PrimaryGrid.Rows[0] as DevComponents.DotNetBar.SuperGrid.GridRow);
+            Processar(100);
+            return tela;
+        }
+
+        private static void ArrecadacaoDoContribuinte(int numero, decimal valor)
+        {
+            Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (" + numero + ", '" + CNPJ + "', 'Contribuinte " + numero + "', '11144477735')");
+            Executar("INSERT INTO Tributo (sq_tributo, nu_cnpj, nm_tributo) VALUES (" + numero + ", '" + CNPJ + "', 'Tributo " + numero + "')");
+            Executar("INSERT INTO Arrecadacao (sq_arrecadacao, nu_cnpj, dt_ano, sq_contribuinte, sq_tributo, dt_emissao, dt_vencimento, vl_total, nu_aliquota, vl_basecalculo, tp_situacao) VALUES " +
+                     "(" + numero + ", '" + CNPJ + "', '2015', " + numero + ", " + numero + ", '2015-01-10', '2015-02-10', " + valor.ToString(CultureInfo.InvariantCulture) + ", 0, 0, 'A')");
+            Executar("INSERT INTO Parcela_arrecadacao (nu_cnpj, sq_arrecadacao, dt_ano, nu_parcela, sq_parcelaarrecadacao, vl_total) VALUES ('" + CNPJ + "', " + numero + ", '2015', 1, 1, " + valor.ToString(CultureInfo.InvariantCulture) + ")");
+        }
+
+        [Fact]
+        public void FichaFinanceira_ArrecadacaoPrescritaPeloProcesso()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                ArrecadacaoDoContribuinte(1011, 90m);
+                frmCadFichaFinanceira tela = FichaComArrecadacaoEscolhida(1011);
+                try
+                {
+                    using (new NoDialogo<frmCadPrescreverIndividual>(d =>
+                    {
+                        Controle<TextBox>(d, "txtProcesso").Text = "PRESC-7/2020";
+                        Controle<MaskDate>(d, "mskDtProcesso").Text = "02/03/2020";
+                        Clicar(d, "btnConfirmar");
+                    }))
+                    {
+                        object antes = Controle<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(tela, "gridDam").PrimaryGrid.DataSource;
+                        Campo<ToolStripMenuItem>(tela, "btnPrescrever").PerformClick();   // Operações > Prescrever
+                        EsperarRecarga(tela, antes);
+                    }
+                    DataTable prescrita = Consulta("SELECT tp_situacao, nu_processoprescricao, dt_processoprescricao FROM Arrecadacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '2015' AND sq_arrecadacao = 1011");
+                    Assert.Equal("P", prescrita.Rows[0]["tp_situacao"].ToString());
+                    Assert.Equal("PRESC-7/2020", prescrita.Rows[0]["nu_processoprescricao"].ToString());
+                    Assert.Equal(new DateTime(2020, 3, 2), (DateTime)prescrita.Rows[0]["dt_processoprescricao"]);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void FichaFinanceira_ArrecadacaoCanceladaComMotivoENaoMaisPendente()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                ArrecadacaoDoContribuinte(1021, 70m);
+                frmCadFichaFinanceira tela = FichaComArrecadacaoEscolhida(1021);
+                try
+                {
+                    using (new NoDialogo<frmCadCancelar>(d =>
+                    {
+                        Controle<TextBox>(d, "txtMotivo").Text = "Lançado em duplicidade";
+                        Clicar(d, "btnGravar");
+                        d.Close();
+                    }))
+                    {
+                        Campo<ToolStripButton>(tela, "btnCancelar").PerformClick();
+                        Processar(500);
+                    }
+                    DataTable cancelada = Consulta("SELECT a.tp_situacao, a.ds_cancelamento, p.dt_cancelamento FROM Arrecadacao a JOIN Parcela_arrecadacao p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao WHERE a.nu_cnpj = '" + CNPJ + "' AND a.dt_ano = '2015' AND a.sq_arrecadacao = 1021");
+                    Assert.Equal("C", cancelada.Rows[0]["tp_situacao"].ToString());
+                    Assert.Equal("Lançado em duplicidade", cancelada.Rows[0]["ds_cancelamento"].ToString());
+                    Assert.Equal(DateTime.Today, (DateTime)cancelada.Rows[0]["dt_cancelamento"]);
+
+                    // a cancelada não aparece mais entre as pendentes, só entre as canceladas
+                    Hashtable pendentes = new Hashtable { { "nu_cnpj", CNPJ }, { "sq_contribuinte", "1021" }, { "tp_situacao", "P" } };
+                    Assert.Equal(0, Arrecadacao.ConsultarPorTributoContribuinte(null, pendentes).Rows.Count);
+                    pendentes["tp_situacao"] = "C";
+                    Assert.Equal(1, Arrecadacao.ConsultarPorTributoContribuinte(null, pendentes).Rows.Count);
+
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void Procurador_GravadoComSuaEspecialidadeEAchado()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario) VALUES ('" + CNPJ + "', '39053344705', '4455', 'Procuradora Lima')");
+                Executar("INSERT INTO Tipo_direito (tp_direito, nm_tipodireito) VALUES ('TRX', 'Direito Tributário')");
+                frmCadProcurador tela = Abrir(new frmCadProcurador());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Digitar(Controle<DataList>(tela, "dlFuncionario"), "39053344705");
+                    Assert.Equal("4455", Controle<MaskedTextBox>(tela, "mskMatricula").Text.Trim());
+                    Controle<MaskDate>(tela, "mskInicioGestao").Text = "01/02/2021";
+                    Controle<TextBox>(tela, "mskOAB").Text = "12345";
+                    Controle<TextBox>(tela, "txtEmail").Text = "lima@procuradoria.gov.br";
+                    Controle<ComboBox>(tela, "cbbUf").SelectedIndex = 0;
+                    Digitar(Controle<DataList>(tela, "dlTipoDireito"), "TRX");
+                    Clicar(tela, "btnAdicionar");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable gravado = Consulta("SELECT p.nu_oab, p.dt_iniciogestao, d.tp_direito FROM Procurador p JOIN Procurador_direito d ON d.nu_cnpj = p.nu_cnpj AND d.nu_cpffunc = p.nu_cpffunc AND d.nu_matricula = p.nu_matricula WHERE p.nu_cpffunc = '39053344705'");
+                    Assert.True(gravado.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("12345", gravado.Rows[0]["nu_oab"].ToString());
+                    Assert.Equal("TRX", gravado.Rows[0]["tp_direito"].ToString());
+
+                    ProcurarERetornar(tela, "Procuradora Lima");
+                    Processar(500);
+                    Assert.Equal("12345", Controle<TextBox>(tela, "mskOAB").Text);
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridTipoDireito").Rows.Count);
                     Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
                 }
                 finally

@@ -54,6 +54,8 @@ namespace Contabilis
             this.txtPercJuros = new _ixvivex.Tauro.Components.MaskMoney();
             this.lblTxtAnosPrescricao = new System.Windows.Forms.Label();
             this.txtAnosPrescricao = new System.Windows.Forms.TextBox();
+            this.lblTxtDiaLimiteDesif = new System.Windows.Forms.Label();
+            this.txtDiaLimiteDesif = new System.Windows.Forms.TextBox();
             this.lblTxtTaxaExpediente = new System.Windows.Forms.Label();
             this.txtTaxaExpediente = new _ixvivex.Tauro.Components.MaskMoney();
             this.lblTxtDepartamento = new System.Windows.Forms.Label();
@@ -728,6 +730,8 @@ namespace Contabilis
             this.tabValores.Controls.Add(this.txtHonorarioExecutada);
             this.tabValores.Controls.Add(this.lblTxtHonorarioGerada);
             this.tabValores.Controls.Add(this.txtHonorarioGerada);
+            this.tabValores.Controls.Add(this.lblTxtDiaLimiteDesif);
+            this.tabValores.Controls.Add(this.txtDiaLimiteDesif);
             this.tabValores.Controls.Add(this.chkAlterarNumeroPublico);
             this.tabValores.Controls.Add(this.chkAlterarInscricao);
             this.tabValores.Controls.Add(this.chkAlterarContribuinte);
@@ -763,6 +767,19 @@ namespace Contabilis
             this.txtAnosPrescricao.Location = new System.Drawing.Point(414, 12);
             this.txtAnosPrescricao.Size = new System.Drawing.Size(50, 20);
             this.txtAnosPrescricao.Name = "txtAnosPrescricao";
+            // 
+            // lblTxtDiaLimiteDesif
+            // 
+            this.lblTxtDiaLimiteDesif.AutoSize = true;
+            this.lblTxtDiaLimiteDesif.Location = new System.Drawing.Point(12, 119);
+            this.lblTxtDiaLimiteDesif.Text = "Dia limite DESIF/ISS";
+            this.lblTxtDiaLimiteDesif.Name = "lblTxtDiaLimiteDesif";
+            // 
+            // txtDiaLimiteDesif
+            // 
+            this.txtDiaLimiteDesif.Location = new System.Drawing.Point(162, 116);
+            this.txtDiaLimiteDesif.Size = new System.Drawing.Size(50, 20);
+            this.txtDiaLimiteDesif.Name = "txtDiaLimiteDesif";
             // 
             // lblTxtTaxaExpediente
             // 
@@ -1278,6 +1295,8 @@ namespace Contabilis
         private _ixvivex.Tauro.Components.MaskMoney txtPercJuros;
         private System.Windows.Forms.Label lblTxtAnosPrescricao;
         private System.Windows.Forms.TextBox txtAnosPrescricao;
+        private System.Windows.Forms.Label lblTxtDiaLimiteDesif;
+        private System.Windows.Forms.TextBox txtDiaLimiteDesif;
         private System.Windows.Forms.Label lblTxtTaxaExpediente;
         private _ixvivex.Tauro.Components.MaskMoney txtTaxaExpediente;
         private System.Windows.Forms.Label lblTxtDepartamento;

@@ -60,6 +60,7 @@ namespace Contabilis
             Lista(dlTributoAutoInfracao, parametros.SqTributoautoinfracao);
             txtPercJuros.Text = Texto(parametros.VlPercjuros);
             txtAnosPrescricao.Text = parametros.QtAnosprescricao.ToString();
+            txtDiaLimiteDesif.Text = parametros.DtDialimitedesif.ToString();
             txtTaxaExpediente.Text = Texto(parametros.VlTaxaexpedienterefis);
             txtDepartamento.Text = parametros.NmDepartamento;
             txtTarefa.Text = Texto(parametros.VlTarefa);
@@ -112,6 +113,7 @@ namespace Contabilis
                 parametros.SqTributoautoinfracao = Inteiro(dlTributoAutoInfracao.SelectedValue);
                 parametros.VlPercjuros = Numero(txtPercJuros.Text);
                 parametros.QtAnosprescricao = Inteiro(txtAnosPrescricao.Text) ?? 0;
+                parametros.DtDialimitedesif = Inteiro(txtDiaLimiteDesif.Text);
                 parametros.VlTaxaexpedienterefis = Numero(txtTaxaExpediente.Text);
                 parametros.NmDepartamento = txtDepartamento.Text;
                 parametros.VlTarefa = Numero(txtTarefa.Text);
