@@ -2157,15 +2157,22 @@ BEGIN
   ORDER BY i.nu_publico;
 END$$
 
+-- Econômicos (lista das telas e consulta completa do cadastro econômico): as colunas do econômico com os nomes que as telas
+-- mostram e a situação, a da última ocorrência do econômico (1 ativo quando não há nenhuma).
 DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomico$$
 CREATE PROCEDURE pd_Tributos_ObterEconomico(IN busca VARCHAR(255), IN sq_economico INT, IN sq_contribuinte INT, IN sq_ramoAtividade INT, IN nu_cnpj VARCHAR(20),
   IN ds_autoComplete VARCHAR(255), IN tlf CHAR(1), IN tff CHAR(1))
 BEGIN
-  SELECT e.sq_economico, e.nu_inscricaomunicipal, e.nm_fantasia, e.sq_contribuinte, c.nm_contribuinte, e.sq_ramoatividade, r.nm_ramoatividade AS nm_ramoAtividade,
-         e.tp_regimetributacao, TRIM(CONCAT_WS(', ', l.nm_logradouro, e.nu_logradouro, b.nm_bairro)) AS endereco
+  SELECT e.*, c.nm_contribuinte, c.nm_contribuinte AS nm_economico, c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjEconomico,
+         r.nm_ramoatividade AS nm_ramoAtividade, r.nm_ramoatividade AS nm_ramoAtiv, h.ds_horario, l.nm_logradouro, b.nm_bairro, im.nu_publico,
+         IFNULL((SELECT o.tp_ocorrencia FROM Ocorrencia_economico o WHERE o.nu_cnpj = e.nu_cnpj AND o.sq_economico = e.sq_economico
+                 ORDER BY o.dt_ocorrencia DESC, o.sq_ocorrencia DESC LIMIT 1), '1') AS situacao,
+         TRIM(CONCAT_WS(', ', l.nm_logradouro, e.nu_logradouro, b.nm_bairro)) AS endereco
   FROM Economico e
   LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
   LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Horario_funcionamento h ON h.nu_cnpj = e.nu_cnpj AND h.sq_horariofuncionamento = e.sq_horariofuncionamento
+  LEFT JOIN Imovel im ON im.nu_cnpj = e.nu_cnpj AND im.sq_imovel = e.sq_imovel
   LEFT JOIN Bairro b ON b.nu_cnpj = e.nu_cnpj AND b.sq_bairro = e.sq_bairro
   LEFT JOIN Logradouro l ON l.nu_cnpj = e.nu_cnpj AND l.sq_logradouro = e.sq_logradouro
   WHERE e.nu_cnpj = nu_cnpj
@@ -2790,16 +2797,25 @@ CREATE PROCEDURE pd_Tributos_BaixarArrecadacao(IN dt_ano VARCHAR(20), IN nu_cnpj
   IN sq_parcelaRefis INT, IN dt_pagamento DATETIME, IN dt_baixa DATETIME, IN vl_pago DOUBLE, IN vl_juros DOUBLE, IN vl_multa DOUBLE, IN vl_correcaoMonetaria DOUBLE,
   IN vl_desconto DOUBLE, IN ds_observacaoBaixa TEXT)
 BEGIN
+  -- a baixa da arrecadação inteira (sem parcela) reparte os valores entre as parcelas em aberto, na proporção de cada uma
+  DECLARE total DOUBLE;
+  SELECT SUM(p.vl_total) INTO total FROM Parcela_arrecadacao p
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.sq_arrecadacao = sq_arrecadacao
+    AND (sq_parcelaArrecadacao IS NULL OR p.sq_parcelaarrecadacao = sq_parcelaArrecadacao)
+    AND p.dt_cancelamento IS NULL AND IFNULL(p.vl_pago, 0) = 0;
   UPDATE Parcela_arrecadacao p SET
     p.dt_pagamento = IFNULL(dt_pagamento, CURDATE()),
     p.dt_baixa = IFNULL(dt_baixa, CURDATE()),
-    p.vl_pago = IFNULL(vl_pago, p.vl_total),
-    p.vl_juros = vl_juros, p.vl_multa = vl_multa, p.vl_correcaomonetaria = vl_correcaoMonetaria, p.vl_desconto = vl_desconto,
+    p.vl_pago = ROUND(IFNULL(vl_pago, total) * p.vl_total / total, 2),
+    p.vl_juros = ROUND(IFNULL(vl_juros, 0) * p.vl_total / total, 2),
+    p.vl_multa = ROUND(IFNULL(vl_multa, 0) * p.vl_total / total, 2),
+    p.vl_correcaomonetaria = ROUND(IFNULL(vl_correcaoMonetaria, 0) * p.vl_total / total, 2),
+    p.vl_desconto = ROUND(IFNULL(vl_desconto, 0) * p.vl_total / total, 2),
     p.ds_observacaobaixa = ds_observacaoBaixa,
     p.tp_situacaoparcela = 'A'
   WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.sq_arrecadacao = sq_arrecadacao
     AND (sq_parcelaArrecadacao IS NULL OR p.sq_parcelaarrecadacao = sq_parcelaArrecadacao)
-    AND p.dt_cancelamento IS NULL;
+    AND p.dt_cancelamento IS NULL AND IFNULL(p.vl_pago, 0) = 0 AND total > 0;
 END$$
 
 -- Procurador (frmCadProcurador): o procurador (funcionário da unidade com a sua OAB) e os tipos de direito em que atua; a
@@ -2840,7 +2856,14 @@ CREATE PROCEDURE pd_Tributos_ObterArrecadacaoPorTributoContribuinte(IN busca VAR
   IN sq_economico INT, IN tp_situacao VARCHAR(20))
 BEGIN
   SELECT x.* FROM (
-    SELECT a.*, t.nm_tributo, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico,
+    SELECT a.sq_arrecadacao, a.dt_ano, a.nu_cnpj, a.sq_contribuinte, a.sq_tributo, a.sq_imovel, a.sq_economico, a.sq_alvara, a.sq_concessao,
+           a.sq_notafiscal, a.sq_certidao, a.sq_transferencia, a.sq_autoinfracao, a.dt_emissao, a.dt_vencimento, a.vl_total, a.nu_aliquota,
+           a.vl_basecalculo, a.ds_referencia, a.ds_observacao, a.dt_cancelamento, a.ds_cancelamento, a.tp_situacao, a.ds_memoriacalculo,
+           IFNULL(a.vl_taxaadicional, 0) AS vl_taxaAdicional, IFNULL(a.vl_honorario, 0) AS vl_honorario, a.dt_processoprescricao,
+           a.nu_processoprescricao, a.dt_processosuspensao, a.nu_processosuspensao, a.dt_pedidoprotecaocredito AS dt_pedidoProtecaoCredito,
+           a.dt_cancelamentoprotecaocredito, 0 AS vl_juros, 0 AS vl_multa, 0 AS vl_correcaoMonetaria, a.vl_total AS vl_corrigido,
+           IFNULL((SELECT i.vl_taxaexpediente FROM Tributo_item i WHERE i.nu_cnpj = a.nu_cnpj AND i.sq_tributo = a.sq_tributo AND i.dt_ano = a.dt_ano ORDER BY i.sq_tributoitem LIMIT 1), 0) AS vl_taxaExpediente,
+           t.nm_tributo, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico,
            (SELECT COUNT(*) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao) AS total_parcelas,
            IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) AS vl_pago,
            IFNULL((SELECT SUM(p.vl_desconto) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) AS vl_desconto,
@@ -3028,5 +3051,124 @@ BEGIN
     AND (sq_tipoImovel IS NULL OR f.sq_tipoimovel IS NULL OR f.sq_tipoimovel = sq_tipoImovel)
     AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.nm_tipofator, f.nm_fator) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nm_tipofator, f.nm_fator;
+END$$
+
+-- Econômico (frmCadEconomico): os itens do cadastro econômico que a tela lê ao voltar um registro da consulta (sócios, CNAEs,
+-- contadores, ocorrências, veículos, documentos fiscais autorizados, serviços (pelo código da lista de serviços, que o banco não
+-- descreve, com a sua alíquota) e áreas utilizadas), com os nomes que as grades mostram.
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoSocio$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoSocio(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT s.*, s.nu_percentualquota AS nu_percentualQuota, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte
+  FROM Socio s LEFT JOIN Contribuinte c ON c.nu_cnpj = s.nu_cnpj AND c.sq_contribuinte = s.sq_contribuinte
+  WHERE s.nu_cnpj = nu_cnpj AND s.sq_economico = sq_economico ORDER BY s.sq_socio;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoCnaeEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoCnaeEconomico(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT e.*, c.nm_cnae FROM Cnae_economico e LEFT JOIN Cnae c ON c.cd_cnae = e.cd_cnae
+  WHERE e.nu_cnpj = nu_cnpj AND e.sq_economico = sq_economico ORDER BY e.fl_principal DESC, e.sq_cnaeeconomico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoContadorEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoContadorEconomico(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT e.*, e.dt_inicioassessoria AS dt_inicioAssessoria, e.dt_terminoassessoria AS dt_terminoAssessoria, c.nm_contador
+  FROM Contador_economico e LEFT JOIN Contador_municipio c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contador = e.sq_contador
+  WHERE e.nu_cnpj = nu_cnpj AND e.sq_economico = sq_economico ORDER BY e.sq_contadoreconomico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoOcorrenciaEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoOcorrenciaEconomico(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT o.* FROM Ocorrencia_economico o WHERE o.nu_cnpj = nu_cnpj AND o.sq_economico = sq_economico ORDER BY o.dt_ocorrencia, o.sq_ocorrencia;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterVeiculoEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterVeiculoEconomico(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT v.*, v.dt_anofabricacao AS dt_anoFabricacao, v.dt_anomodelo AS dt_anoModelo, v.nu_autorizacaodetran AS nu_autorizacaoDetran,
+         v.nu_autorizacaomunicipio AS nu_autorizacaoMunicipio, v.nu_cnpjcooperativa AS nu_cnpjCooperativa,
+         v.sq_contribuintecondutoraux AS sq_contribuinteCondutorAux, c.nm_contribuinte AS nm_contribuinteCondutorAux
+  FROM Veiculo_economico v LEFT JOIN Contribuinte c ON c.nu_cnpj = v.nu_cnpj AND c.sq_contribuinte = v.sq_contribuintecondutoraux
+  WHERE v.nu_cnpj = nu_cnpj AND v.sq_economico = sq_economico ORDER BY v.sq_veiculo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoControleDocumento$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoControleDocumento(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT d.*, d.dt_controledocumento AS dt_controleDocumento, d.qt_folhabloco AS qt_folhaBloco, d.tp_controledocumento AS tp_controleDocumento, g.nm_grafica
+  FROM Controle_documento d LEFT JOIN Grafica g ON g.nu_cnpj = d.nu_cnpj AND g.sq_grafica = d.sq_grafica
+  WHERE d.nu_cnpj = nu_cnpj AND d.sq_economico = sq_economico ORDER BY d.sq_controledocumento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoServicoEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoServicoEconomico(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT s.*, s.cd_servico AS nm_servico, (SELECT a.vl_aliquota FROM Servico_aliquota a WHERE a.nu_cnpj = s.nu_cnpj AND a.cd_servico = s.cd_servico LIMIT 1) AS vl_aliquota
+  FROM Servico_economico s WHERE s.nu_cnpj = nu_cnpj AND s.sq_economico = sq_economico ORDER BY s.sq_servicoeconomico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoAreaUtilizadaEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoAreaUtilizadaEconomico(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT a.*, a.nm_areautilizada AS nm_areaUtilizada,
+         (a.vl_frentecoberta + a.vl_fundocoberta) / 2 * (a.vl_ladoesquerdocoberta + a.vl_ladodireitocoberta) / 2 AS vl_totalCoberto,
+         (a.vl_frentedescoberta + a.vl_fundodescoberta) / 2 * (a.vl_ladoesquerdodescoberta + a.vl_ladodireitodescoberta) / 2 AS vl_totalDescoberto
+  FROM Area_utilizada a WHERE a.nu_cnpj = nu_cnpj AND a.sq_economico = sq_economico ORDER BY a.sq_areautilizada;
+END$$
+
+-- Inscrição municipal do econômico recém-gravado (Economico.InserirCompleto): a digitada fica; sem ela, a próxima da unidade
+-- (a maior inscrição numérica mais um, com 7 dígitos), gravada no econômico; e a autenticação das AIDFs do econômico, que leva
+-- a inscrição e o número da autorização.
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterInscricaoMunicipal$$
+CREATE PROCEDURE pd_Tributos_ObterInscricaoMunicipal(IN nu_cnpj VARCHAR(20), IN economico VARCHAR(20), IN ramo VARCHAR(20))
+BEGIN
+  DECLARE inscricao VARCHAR(255);
+  SELECT NULLIF(TRIM(e.nu_inscricaomunicipal), '') INTO inscricao FROM Economico e WHERE e.nu_cnpj = nu_cnpj AND e.sq_economico = economico;
+  IF inscricao IS NULL THEN
+    SELECT LPAD(IFNULL(MAX(CAST(e.nu_inscricaomunicipal AS UNSIGNED)), 0) + 1, 7, '0') INTO inscricao
+    FROM Economico e WHERE e.nu_cnpj = nu_cnpj AND e.nu_inscricaomunicipal REGEXP '^[0-9]+$';
+    UPDATE Economico e SET e.nu_inscricaomunicipal = inscricao WHERE e.nu_cnpj = nu_cnpj AND e.sq_economico = economico;
+  END IF;
+  SELECT inscricao AS inscMunicipal;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_AtualizaAutenticidadeAIDF$$
+CREATE PROCEDURE pd_Tributos_AtualizaAutenticidadeAIDF(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN nu_inscricaoMunicipal VARCHAR(255))
+BEGIN
+  UPDATE Controle_documento d SET d.nu_autenticacao = CONCAT(nu_inscricaoMunicipal, '.', IFNULL(d.nu_autorizacao, d.sq_controledocumento))
+  WHERE d.nu_cnpj = nu_cnpj AND d.sq_economico = sq_economico AND d.nu_autenticacao IS NULL;
+END$$
+
+-- Encargos do débito pago em atraso (Arrecadacao.CalculaJuros/CalculaMulta/CalculaCorrecaoMonetaria, a baixa e o novo DAM):
+-- juros de vl_percjuros dos parâmetros dos tributos por mês inteiro de atraso; correção pelos índices mensais de
+-- Indice_correcao dos meses entre o vencimento e o pagamento; multa não há parâmetro que a defina, e é zero.
+DROP FUNCTION IF EXISTS fn_Tributos_ObterJuros$$
+CREATE FUNCTION fn_Tributos_ObterJuros(valor DOUBLE, nu_cnpj VARCHAR(20), dt_pagamento DATETIME, dt_vencimento DATETIME) RETURNS DOUBLE READS SQL DATA
+BEGIN
+  DECLARE perc DOUBLE;
+  IF dt_pagamento IS NULL OR dt_vencimento IS NULL OR dt_pagamento <= dt_vencimento THEN RETURN 0; END IF;
+  SELECT IFNULL(MAX(p.vl_percjuros), 0) INTO perc FROM Parametros_tributos p WHERE p.nu_cnpj = nu_cnpj;
+  RETURN ROUND(IFNULL(valor, 0) * perc / 100 * TIMESTAMPDIFF(MONTH, dt_vencimento, dt_pagamento), 2);
+END$$
+
+DROP FUNCTION IF EXISTS fn_Tributos_ObterMulta$$
+CREATE FUNCTION fn_Tributos_ObterMulta(valor DOUBLE, nu_cnpj VARCHAR(20), dt_pagamento DATETIME, dt_vencimento DATETIME) RETURNS DOUBLE DETERMINISTIC
+BEGIN
+  RETURN 0;
+END$$
+
+DROP FUNCTION IF EXISTS fn_Tributos_ObterCorrecaoMonetaria$$
+CREATE FUNCTION fn_Tributos_ObterCorrecaoMonetaria(valor DOUBLE, nu_cnpj VARCHAR(20), dt_pagamento DATETIME, dt_vencimento DATETIME) RETURNS DOUBLE READS SQL DATA
+BEGIN
+  DECLARE fator DOUBLE;
+  IF dt_pagamento IS NULL OR dt_vencimento IS NULL OR dt_pagamento <= dt_vencimento THEN RETURN 0; END IF;
+  SELECT IFNULL(EXP(SUM(LN(1 + i.nu_percindicecorrecao / 100))), 1) INTO fator FROM Indice_correcao i
+  WHERE i.nu_cnpj = nu_cnpj AND i.nu_percindicecorrecao > -100
+    AND i.nu_anoreferencia * 100 + i.nu_mesreferencia > YEAR(dt_vencimento) * 100 + MONTH(dt_vencimento)
+    AND i.nu_anoreferencia * 100 + i.nu_mesreferencia <= YEAR(dt_pagamento) * 100 + MONTH(dt_pagamento);
+  RETURN ROUND(IFNULL(valor, 0) * (fator - 1), 2);
 END$$
 DELIMITER ;

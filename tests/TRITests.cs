@@ -82,6 +82,7 @@ namespace Contabilis.Tests
 
         private static void FecharTela(Form form)
         {
+
             typeof(DataList).GetField("telaPrincipal", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             form.Close();
             form.Dispose();
@@ -910,6 +911,97 @@ namespace Contabilis.Tests
                     Processar(500);
                     Assert.Equal("12345", Controle<TextBox>(tela, "mskOAB").Text);
                     Assert.Equal(1, Controle<DataGridView>(tela, "gridTipoDireito").Rows.Count);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void FichaFinanceira_ArrecadacaoBaixadaPeloValorPago()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                ArrecadacaoDoContribuinte(1031, 120m);
+                frmCadFichaFinanceira tela = FichaComArrecadacaoEscolhida(1031);
+                try
+                {
+                    // pago a menos: recusado, nada baixado
+                    using (new NoDialogo<frmCadBaixar>(d =>
+                    {
+                        Controle<Control>(d, "txtVlPago").Text = "100,00";
+                        Clicar(d, "btnConfirmar");
+                        d.Close();
+                    }))
+                    {
+                        Campo<ToolStripButton>(tela, "btnBaixar").PerformClick();
+                        Processar(300);
+                    }
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("Valor Pago não pode ser menor"));
+                    Assert.Equal(DBNull.Value, Consulta("SELECT vl_pago FROM Parcela_arrecadacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '2015' AND sq_arrecadacao = 1031").Rows[0][0]);
+
+                    using (new NoDialogo<frmCadBaixar>(d =>
+                    {
+                        Assert.Equal("Contribuinte 1031", Controle<TextBox>(d, "lblContribuinte").Text);
+                        Controle<Control>(d, "txtVlPago").Text = "120,00";
+                        Clicar(d, "btnConfirmar");
+                    }))
+                    {
+                        object antes = Controle<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(tela, "gridDam").PrimaryGrid.DataSource;
+                        Campo<ToolStripButton>(tela, "btnBaixar").PerformClick();
+                        EsperarRecarga(tela, antes);
+                    }
+                    DataTable baixada = Consulta("SELECT vl_pago, dt_baixa FROM Parcela_arrecadacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '2015' AND sq_arrecadacao = 1031");
+                    Assert.Equal(120m, Convert.ToDecimal(baixada.Rows[0]["vl_pago"]));
+                    Assert.Equal(DateTime.Today, (DateTime)baixada.Rows[0]["dt_baixa"]);
+                    Hashtable pagas = new Hashtable { { "nu_cnpj", CNPJ }, { "sq_contribuinte", "1031" }, { "tp_situacao", "A" } };
+                    Assert.Equal(1, Arrecadacao.ConsultarPorTributoContribuinte(null, pagas).Rows.Count);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void Economico_GravadoEAchadoComSeusSocios()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (1041, '" + CNPJ + "', 'Padaria Pão Quente Ltda', '11222333000181'), (1042, '" + CNPJ + "', 'Sócio Padeiro', '11144477735')");
+                Executar("INSERT INTO Ramo_atividade (sq_ramoatividade, nu_cnpj, nm_ramoatividade) VALUES (1041, '" + CNPJ + "', 'Panificação')");
+                frmCadEconomico tela = Abrir(new frmCadEconomico());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Digitar(Controle<DataList>(tela, "dlContribuinte"), "1041");
+                    Digitar(Controle<DataList>(tela, "dlRamoAtividade"), "1041");
+                    Controle<ComboBox>(tela, "cbbRegime").SelectedIndex = 1;
+                    Controle<TextBox>(tela, "txtNomeFantasia").Text = "Pão Quente";
+                    Clicar(tela, "btnGravar");
+
+                    // sem inscrição digitada, a próxima da unidade
+                    DataTable gravado = Consulta("SELECT sq_economico, sq_ramoatividade, nu_inscricaomunicipal FROM Economico WHERE nu_cnpj = '" + CNPJ + "' AND sq_contribuinte = 1041");
+                    Assert.True(gravado.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("1041", gravado.Rows[0]["sq_ramoatividade"].ToString());
+                    Assert.Matches("^[0-9]{7}$", gravado.Rows[0]["nu_inscricaomunicipal"].ToString());
+                    string economico = gravado.Rows[0]["sq_economico"].ToString();
+                    Executar("INSERT INTO Socio (sq_socio, nu_cnpj, sq_economico, sq_contribuinte, nu_percentualquota) VALUES (1, '" + CNPJ + "', " + economico + ", 1042, 100)");
+
+                    ProcurarERetornar(tela, "Pão Quente");
+                    Processar(800);
+                    Assert.True("Pão Quente" == Controle<TextBox>(tela, "txtNomeFantasia").Text, string.Join(" | ", mensagens.Lidas));
+                    DataTable socios = (DataTable)tela.GetType().GetField("DtSocio", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                    Assert.Equal("Sócio Padeiro", socios.Rows[0]["nm_contribuinte"].ToString());
                     Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
                 }
                 finally
