@@ -3171,4 +3171,86 @@ BEGIN
     AND i.nu_anoreferencia * 100 + i.nu_mesreferencia <= YEAR(dt_pagamento) * 100 + MONTH(dt_pagamento);
   RETURN ROUND(IFNULL(valor, 0) * (fator - 1), 2);
 END$$
+
+-- Concessão de box de mercado (frmCadConcessao): os boxes do mercado, o valor da concessão pela fórmula do tipo do box
+-- ({A} a UFM do ano, dos índices dos tributos de sigla UFM; {C} e {D} os metros quadrados coberto e descoberto do box; {B} o
+-- valor do metro quadrado do terreno da quadra, que o banco não guarda, zero) e a consulta completa (também fonte de
+-- Concessao.frx), com o contribuinte do econômico e o box.
+DROP PROCEDURE IF EXISTS pd_Tributos_CalcularValorConcessao$$
+CREATE PROCEDURE pd_Tributos_CalcularValorConcessao(IN nu_cnpj VARCHAR(20), IN sq_box INT, IN dt_ano VARCHAR(20), OUT valor DOUBLE)
+BEGIN
+  DECLARE formula TEXT;
+  DECLARE coberto DOUBLE;
+  DECLARE descoberto DOUBLE;
+  DECLARE ufm DOUBLE;
+  SELECT t.ds_formula, IFNULL(b.qt_metroquadrado, 0), IFNULL(b.qt_metrodescoberto, 0) INTO formula, coberto, descoberto
+  FROM Box b LEFT JOIN Tipo_box t ON t.nu_cnpj = b.nu_cnpj AND t.sq_tipobox = b.sq_tipobox
+  WHERE b.nu_cnpj = nu_cnpj AND b.sq_box = sq_box;
+  SELECT IFNULL(MAX(x.vl_indice), 0) INTO ufm FROM Indice_tributos i JOIN Indice_tributos_item x ON x.nu_cnpj = i.nu_cnpj AND x.sq_indice = i.sq_indice
+  WHERE i.nu_cnpj = nu_cnpj AND i.ds_sigla = 'UFM' AND x.dt_ano = dt_ano;
+  SET @valorConcessao = 0;
+  IF TRIM(IFNULL(formula, '')) <> '' THEN
+    SET @calculoConcessao = CONCAT('SELECT ', REPLACE(REPLACE(REPLACE(REPLACE(formula, '{A}', ufm), '{B}', 0), '{C}', coberto), '{D}', descoberto), ' INTO @valorConcessao');
+    PREPARE calculo FROM @calculoConcessao;
+    EXECUTE calculo;
+    DEALLOCATE PREPARE calculo;
+  END IF;
+  SET valor = ROUND(IFNULL(@valorConcessao, 0), 2);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterValorConcessao$$
+CREATE PROCEDURE pd_Tributos_ObterValorConcessao(IN nu_cnpj VARCHAR(20), IN sq_box INT, IN dt_ano VARCHAR(20))
+BEGIN
+  DECLARE valor DOUBLE;
+  CALL pd_Tributos_CalcularValorConcessao(nu_cnpj, sq_box, IFNULL(dt_ano, YEAR(CURDATE())), valor);
+  SELECT valor;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterBox$$
+CREATE PROCEDURE pd_Tributos_ObterBox(IN sq_box INT, IN sq_mercado INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  DECLARE fim INT DEFAULT 0;
+  DECLARE box INT;
+  DECLARE valor DOUBLE;
+  DECLARE boxes CURSOR FOR SELECT t.sq_box FROM tmp_box t;
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET fim = 1;
+  DROP TEMPORARY TABLE IF EXISTS tmp_box;
+  CREATE TEMPORARY TABLE tmp_box AS
+  SELECT b.*, m.nm_mercado, v.nm_via, t.nm_tipo, CAST(NULL AS DOUBLE) AS vlConcessao
+  FROM Box b
+  LEFT JOIN Mercado m ON m.nu_cnpj = b.nu_cnpj AND m.sq_mercado = b.sq_mercado
+  LEFT JOIN Via v ON v.nu_cnpj = b.nu_cnpj AND v.sq_via = b.sq_via
+  LEFT JOIN Tipo_box t ON t.nu_cnpj = b.nu_cnpj AND t.sq_tipobox = b.sq_tipobox
+  WHERE b.nu_cnpj = nu_cnpj
+    AND (sq_box IS NULL OR b.sq_box = sq_box)
+    AND (sq_mercado IS NULL OR b.sq_mercado = sq_mercado)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', b.sq_box, b.nu_box, v.nm_via) LIKE CONCAT('%', busca, '%'));
+  OPEN boxes;
+  ler: LOOP
+    FETCH boxes INTO box;
+    IF fim = 1 THEN LEAVE ler; END IF;
+    CALL pd_Tributos_CalcularValorConcessao(nu_cnpj, box, YEAR(CURDATE()), valor);
+    UPDATE tmp_box t SET t.vlConcessao = valor WHERE t.sq_box = box;
+  END LOOP;
+  CLOSE boxes;
+  SELECT * FROM tmp_box ORDER BY nu_box;
+  DROP TEMPORARY TABLE tmp_box;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterConcessao$$
+CREATE PROCEDURE pd_Tributos_ObterConcessao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_concessao INT, IN sq_economico INT)
+BEGIN
+  SELECT c.*, e.sq_contribuinte, co.nm_contribuinte, co.nu_cpfcnpjcontribuinte, e.nm_fantasia, b.nu_box, b.sq_mercado, m.nm_mercado, v.nm_via
+  FROM Concessao c
+  LEFT JOIN Economico e ON e.nu_cnpj = c.nu_cnpj AND e.sq_economico = c.sq_economico
+  LEFT JOIN Contribuinte co ON co.nu_cnpj = e.nu_cnpj AND co.sq_contribuinte = e.sq_contribuinte
+  LEFT JOIN Box b ON b.nu_cnpj = c.nu_cnpj AND b.sq_box = c.sq_box
+  LEFT JOIN Mercado m ON m.nu_cnpj = b.nu_cnpj AND m.sq_mercado = b.sq_mercado
+  LEFT JOIN Via v ON v.nu_cnpj = b.nu_cnpj AND v.sq_via = b.sq_via
+  WHERE c.nu_cnpj = nu_cnpj
+    AND (sq_concessao IS NULL OR c.sq_concessao = sq_concessao)
+    AND (sq_economico IS NULL OR c.sq_economico = sq_economico)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.sq_concessao, co.nm_contribuinte, e.nm_fantasia, b.nu_box, m.nm_mercado) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.sq_concessao;
+END$$
 DELIMITER ;

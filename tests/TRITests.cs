@@ -1013,6 +1013,53 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void Concessao_BoxConcedidoPeloValorDaFormulaEImpresso()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (1051, '" + CNPJ + "', 'Feirante Souza', '11144477735')");
+                Executar("INSERT INTO Economico (sq_economico, nu_cnpj, sq_contribuinte, nm_fantasia, nu_inscricaomunicipal) VALUES (1051, '" + CNPJ + "', 1051, 'Banca do Souza', '0001051')");
+                Executar("INSERT INTO Mercado (sq_mercado, nu_cnpj, nm_mercado) VALUES (1051, '" + CNPJ + "', 'Mercado Central')");
+                Executar("INSERT INTO Tipo_box (sq_tipobox, nu_cnpj, nm_tipo, ds_formula) VALUES (1051, '" + CNPJ + "', 'Box coberto', '{C}*{A}+{D}')");
+                Executar("INSERT INTO Box (sq_box, nu_cnpj, nu_box, sq_tipobox, sq_mercado, qt_metroquadrado, qt_metrodescoberto) VALUES (1051, '" + CNPJ + "', 12, 1051, 1051, 10, 2)");
+                Executar("INSERT INTO Indice_tributos (sq_indice, nu_cnpj, ds_sigla, ds_indice) VALUES (1051, '" + CNPJ + "', 'UFM', 'Unidade Fiscal do Município')");
+                Executar("INSERT INTO Indice_tributos_item (dt_ano, nu_cnpj, sq_indice, vl_indice) VALUES ('" + ANO + "', '" + CNPJ + "', 1051, 3.5)");
+                frmCadConcessao tela = Abrir(new frmCadConcessao());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Digitar(Controle<DataList>(tela, "dlContribuinte"), "1051");
+                    Processar(300);
+                    Controle<ComboBox>(tela, "cbbEconomico").SelectedValue = 1051;
+                    Digitar(Controle<DataList>(tela, "dlMercado"), "1051");
+                    Digitar(Controle<DataList>(tela, "dlBox"), "1051");
+                    // 10 m² cobertos × 3,5 UFM + 2 m² descobertos
+                    Assert.Equal("37,00", Controle<Control>(tela, "txtValorConcessao").Text.Trim());
+                    Controle<MaskDate>(tela, "mskInicio").Text = "01/01/" + ANO;
+                    Controle<MaskDate>(tela, "mskTermino").Text = "31/12/" + ANO;
+                    Clicar(tela, "btnGravar");
+
+                    // gravou e, com o Sim à pergunta, imprimiu a concessão
+                    Relatorio(mensagens).Close();
+                    DataTable gravado = Consulta("SELECT sq_box, sq_economico, vl_concessao FROM Concessao WHERE nu_cnpj = '" + CNPJ + "' AND sq_box = 1051");
+                    Assert.Equal(1, gravado.Rows.Count);
+                    Assert.Equal("1051", gravado.Rows[0]["sq_economico"].ToString());
+                    Assert.Equal(37m, Convert.ToDecimal(gravado.Rows[0]["vl_concessao"]));
+
+                    ProcurarERetornar(tela, "Feirante Souza");
+                    Assert.Equal("Feirante Souza", Controle<DataList>(tela, "dlContribuinte").SelectedText);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
         public void Cadastro_SemCampoObrigatorio_NaoGrava()
         {
             frmPrincipal principal = AbrirJanelaPrincipal();
