@@ -2750,7 +2750,7 @@ BEGIN
   ORDER BY a.sq_arrecadacaoitem;
 END$$
 
--- O DAM (relBloqueto.frx): uma guia por parcela não cancelada e não paga, com o código de barras de arrecadação (produto 8,
+-- O DAM (relBloqueto.frx): uma guia por parcela não cancelada e não paga da arrecadação (ou das do alvará, ou da nota fiscal), com o código de barras de arrecadação (produto 8,
 -- segmento 1 prefeituras, valor efetivo 6, dígito módulo 10, valor em centavos, os 4 primeiros dígitos do CNPJ do órgão, ano,
 -- arrecadação, parcela) e a linha digitável (os 4 blocos de 11 dígitos com os seus dígitos módulo 10).
 DROP FUNCTION IF EXISTS fn_Tributos_Modulo10$$
@@ -2770,7 +2770,7 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pd_Tributos_RelBloqueto$$
-CREATE PROCEDURE pd_Tributos_RelBloqueto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_arrecadacao INT)
+CREATE PROCEDURE pd_Tributos_RelBloqueto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_arrecadacao INT, IN sq_alvara INT, IN sq_notaFiscal INT)
 BEGIN
   SELECT g.*, CONCAT(SUBSTRING(g.cb, 1, 3), fn_Tributos_Modulo10(CONCAT(SUBSTRING(g.cb, 1, 3), SUBSTRING(g.cb, 5))), SUBSTRING(g.cb, 4)) AS nu_codigobarra
   FROM (
@@ -2786,7 +2786,11 @@ BEGIN
     LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
     LEFT JOIN Tributo_item i ON i.nu_cnpj = a.nu_cnpj AND i.sq_tributo = a.sq_tributo AND i.dt_ano = a.dt_ano
       AND i.sq_tributoitem = (SELECT MIN(x.sq_tributoitem) FROM Tributo_item x WHERE x.nu_cnpj = a.nu_cnpj AND x.sq_tributo = a.sq_tributo AND x.dt_ano = a.dt_ano)
-    WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = sq_arrecadacao
+    WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+      AND (sq_arrecadacao IS NOT NULL OR sq_alvara IS NOT NULL OR sq_notaFiscal IS NOT NULL)
+      AND (sq_arrecadacao IS NULL OR a.sq_arrecadacao = sq_arrecadacao)
+      AND (sq_alvara IS NULL OR a.sq_alvara = sq_alvara)
+      AND (sq_notaFiscal IS NULL OR a.sq_notafiscal = sq_notaFiscal)
       AND p.dt_cancelamento IS NULL AND IFNULL(p.vl_pago, 0) = 0
   ) g
   ORDER BY g.nu_parcela;
@@ -3086,13 +3090,15 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pd_Tributos_ObterVeiculoEconomico$$
-CREATE PROCEDURE pd_Tributos_ObterVeiculoEconomico(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+CREATE PROCEDURE pd_Tributos_ObterVeiculoEconomico(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN busca VARCHAR(255))
 BEGIN
   SELECT v.*, v.dt_anofabricacao AS dt_anoFabricacao, v.dt_anomodelo AS dt_anoModelo, v.nu_autorizacaodetran AS nu_autorizacaoDetran,
          v.nu_autorizacaomunicipio AS nu_autorizacaoMunicipio, v.nu_cnpjcooperativa AS nu_cnpjCooperativa,
          v.sq_contribuintecondutoraux AS sq_contribuinteCondutorAux, c.nm_contribuinte AS nm_contribuinteCondutorAux
   FROM Veiculo_economico v LEFT JOIN Contribuinte c ON c.nu_cnpj = v.nu_cnpj AND c.sq_contribuinte = v.sq_contribuintecondutoraux
-  WHERE v.nu_cnpj = nu_cnpj AND v.sq_economico = sq_economico ORDER BY v.sq_veiculo;
+  WHERE v.nu_cnpj = nu_cnpj AND v.sq_economico = sq_economico
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', v.nu_placa, v.ds_veiculo, v.nm_modelo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY v.sq_veiculo;
 END$$
 
 DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoControleDocumento$$
@@ -3252,5 +3258,93 @@ BEGIN
     AND (sq_economico IS NULL OR c.sq_economico = sq_economico)
     AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.sq_concessao, co.nm_contribuinte, e.nm_fantasia, b.nu_box, m.nm_mercado) LIKE CONCAT('%', busca, '%'))
   ORDER BY c.sq_concessao;
+END$$
+
+-- Alvará (frmCadAlvara): o alvará gravado com o número seguinte do ano e, quando tem valor e o tipo tem o seu tributo, a
+-- arrecadação que o cobra (uma parcela, vencendo nos dias do tipo); a consulta completa, o habite-se e a construção do alvará
+-- e a situação de pagamento (pago quando a arrecadação do alvará está paga ou quando ele não tem o que pagar).
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirAlvara$$
+CREATE PROCEDURE pd_Tributos_InserirAlvara(OUT sq_alvara INT, IN sq_tipoalvara INT, IN dt_emissao DATETIME, IN dt_iniciovalidade DATETIME,
+  IN dt_terminovalidade DATETIME, IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN sq_economico INT, IN sq_imovel INT, IN sq_veiculo INT,
+  IN dt_ano VARCHAR(20), IN nu_autenticacao VARCHAR(255), IN dt_cancelamento DATETIME, IN ds_observacao TEXT, IN vl_alvara DOUBLE,
+  IN sq_arrecadacao INT, IN nu_processo VARCHAR(255), IN dt_anoprocesso VARCHAR(20))
+BEGIN
+  DECLARE numero INT;
+  DECLARE tributo INT;
+  DECLARE dias INT;
+  DECLARE arrecadacao INT;
+  SELECT IFNULL(MAX(a.sq_alvara), 0) + 1, IFNULL(MAX(a.nu_alvara), 0) + 1 INTO sq_alvara, numero FROM Alvara a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano;
+  INSERT INTO Alvara (sq_alvara, sq_tipoalvara, dt_emissao, dt_iniciovalidade, dt_terminovalidade, nu_cnpj, sq_contribuinte, sq_economico, sq_imovel, sq_veiculo,
+    dt_ano, nu_autenticacao, dt_cancelamento, ds_observacao, vl_alvara, nu_alvara, nu_processo, dt_anoprocesso)
+  VALUES (sq_alvara, sq_tipoalvara, IFNULL(dt_emissao, CURDATE()), dt_iniciovalidade, dt_terminovalidade, nu_cnpj, sq_contribuinte, sq_economico, sq_imovel,
+    sq_veiculo, dt_ano, nu_autenticacao, dt_cancelamento, ds_observacao, vl_alvara, numero, nu_processo, dt_anoprocesso);
+  SELECT t.sq_tributoalvara, IFNULL(t.qt_diasvencimento, 0) INTO tributo, dias FROM Tipo_alvara t WHERE t.nu_cnpj = nu_cnpj AND t.sq_tipoalvara = sq_tipoalvara;
+  IF IFNULL(vl_alvara, 0) > 0 AND tributo IS NOT NULL AND sq_arrecadacao IS NULL THEN
+    CALL pd_Tributos_InserirArrecadacao(arrecadacao, sq_alvara, NULL, NULL, NULL, sq_economico, tributo, nu_cnpj, IFNULL(dt_emissao, CURDATE()),
+      DATE_ADD(IFNULL(dt_emissao, CURDATE()), INTERVAL dias DAY), vl_alvara, NULL, CONCAT('Alvará ', numero, '/', dt_ano), NULL, sq_imovel, NULL, NULL, NULL, NULL,
+      NULL, vl_alvara, 'A', dt_ano, sq_contribuinte, 1);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterAlvara$$
+CREATE PROCEDURE pd_Tributos_ObterAlvara(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_alvara INT, IN sq_contribuinte INT, IN sq_economico INT)
+BEGIN
+  SELECT al.*, t.nm_tipoalvara AS nm_tipoAlvara, t.fl_incidenciaalvara, t.ds_formulacalculo, t.ds_relatorio, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte,
+         e.nm_fantasia, e.nu_inscricaomunicipal, r.nm_ramoatividade AS nm_ramoAtividade, im.nu_publico, ci.nm_contribuinte AS nm_contribuinteImovel,
+         l.nm_logradouro, IFNULL(im.nu_logradouro, e.nu_logradouro) AS nu_logradouro, b.nm_bairro,
+         TRIM(CONCAT_WS(', ', l.nm_logradouro, IFNULL(im.nu_logradouro, e.nu_logradouro), b.nm_bairro)) AS enderecoImovel
+  FROM Alvara al
+  LEFT JOIN Tipo_alvara t ON t.nu_cnpj = al.nu_cnpj AND t.sq_tipoalvara = al.sq_tipoalvara
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = al.nu_cnpj AND c.sq_contribuinte = al.sq_contribuinte
+  LEFT JOIN Economico e ON e.nu_cnpj = al.nu_cnpj AND e.sq_economico = al.sq_economico
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Imovel im ON im.nu_cnpj = al.nu_cnpj AND im.sq_imovel = al.sq_imovel
+  LEFT JOIN Contribuinte ci ON ci.nu_cnpj = im.nu_cnpj AND ci.sq_contribuinte = im.sq_contribuinte
+  LEFT JOIN Logradouro l ON l.nu_cnpj = al.nu_cnpj AND l.sq_logradouro = IFNULL(im.sq_logradouro, e.sq_logradouro)
+  LEFT JOIN Bairro b ON b.nu_cnpj = al.nu_cnpj AND b.sq_bairro = IFNULL(im.sq_bairro, e.sq_bairro)
+  WHERE al.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR al.dt_ano = dt_ano)
+    AND (sq_alvara IS NULL OR al.sq_alvara = sq_alvara)
+    AND (sq_contribuinte IS NULL OR al.sq_contribuinte = sq_contribuinte)
+    AND (sq_economico IS NULL OR al.sq_economico = sq_economico)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', al.nu_alvara, c.nm_contribuinte, e.nm_fantasia, t.nm_tipoalvara, im.nu_publico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY al.dt_ano DESC, al.sq_alvara DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterAlvaraHabitese$$
+CREATE PROCEDURE pd_Tributos_ObterAlvaraHabitese(IN sq_alvara INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT h.*, h.sq_contribuintetecnico AS sq_contribuinteTecnico, h.qt_irregularidadehabitese AS qt_irregularidadeHabitese, c.nm_contribuinte AS nm_contribuinteTecnico
+  FROM Habitese h LEFT JOIN Contribuinte c ON c.nu_cnpj = h.nu_cnpj AND c.sq_contribuinte = h.sq_contribuintetecnico
+  WHERE h.nu_cnpj = nu_cnpj AND h.dt_ano = dt_ano AND h.sq_alvara = sq_alvara ORDER BY h.sq_habitese;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterAlvaraConstrucao$$
+CREATE PROCEDURE pd_Tributos_ObterAlvaraConstrucao(IN sq_alvara INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT k.*, c.nm_contribuinte AS nm_contribuinteConstrutora, t.nm_contribuinte AS nm_contribuinteTecnico
+  FROM Construcao k
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = k.nu_cnpj AND c.sq_contribuinte = k.sq_contribuinteconstrutora
+  LEFT JOIN Contribuinte t ON t.nu_cnpj = k.nu_cnpj AND t.sq_contribuinte = k.sq_contribuintetecnico
+  WHERE k.nu_cnpj = nu_cnpj AND k.dt_ano = dt_ano AND k.sq_alvara = sq_alvara ORDER BY k.sq_construcao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterSituacaoPagamentoAlvara$$
+CREATE PROCEDURE pd_Tributos_ObterSituacaoPagamentoAlvara(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_alvara INT)
+BEGIN
+  SELECT IF(EXISTS (SELECT 1 FROM Arrecadacao a JOIN Parcela_arrecadacao p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao
+                    WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_alvara = sq_alvara AND a.dt_cancelamento IS NULL
+                      AND p.dt_cancelamento IS NULL AND IFNULL(p.vl_pago, 0) = 0), 'False', 'True') AS valor;
+END$$
+
+-- A TLF do econômico no ano (Arrecadacao.getDamTLF, que a tela do alvará oferece para vincular): as arrecadações do tributo
+-- TLF dos parâmetros, não canceladas e ainda sem alvará; e os veículos do econômico (VeiculoEconomico.ConsultarPorEconomico).
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterArrecadacaoDamTLF$$
+CREATE PROCEDURE pd_Tributos_ObterArrecadacaoDamTLF(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT a.* FROM Arrecadacao a
+  JOIN Parametros_tributos p ON p.nu_cnpj = a.nu_cnpj AND p.sq_tributotlf = a.sq_tributo
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_economico = sq_economico AND a.dt_cancelamento IS NULL AND a.sq_alvara IS NULL
+  ORDER BY a.sq_arrecadacao;
 END$$
 DELIMITER ;

@@ -66,7 +66,7 @@ namespace Contabilis.Tests
 
             public void Dispose()
             {
-                timer.Stop();
+                if (timer.Enabled) timer.Stop();
                 timer.Dispose();
             }
         }
@@ -173,7 +173,7 @@ namespace Contabilis.Tests
 
             public void Dispose()
             {
-                timer.Stop();
+                if (timer.Enabled) timer.Stop();
                 timer.Dispose();
             }
         }
@@ -400,7 +400,7 @@ namespace Contabilis.Tests
                 // um DAM em aberto: o código de barras que a guia impressa leva
                 Executar("INSERT INTO Arrecadacao (sq_arrecadacao, nu_cnpj, dt_ano, vl_total, tp_situacao) VALUES (77, '" + CNPJ + "', '2024', 50.00, 'A')");
                 Executar("INSERT INTO Parcela_arrecadacao (nu_cnpj, sq_arrecadacao, dt_ano, nu_parcela, sq_parcelaarrecadacao, vl_total) VALUES ('" + CNPJ + "', 77, '2024', 1, 1, 50.00)");
-                string dam = Consulta("CALL pd_Tributos_RelBloqueto('" + CNPJ + "', '2024', 77)").Rows[0]["nu_codigobarra"].ToString();
+                string dam = Consulta("CALL pd_Tributos_RelBloqueto('" + CNPJ + "', '2024', 77, NULL, NULL)").Rows[0]["nu_codigobarra"].ToString();
                 // arquivo FEBRABAN de arrecadação: cabeçalho A e dois pagamentos G (o primeiro sem DAM identificado, o segundo o DAM)
                 string a = ("A2" + "CONVENIO123".PadRight(20) + "PREFEITURA".PadRight(20) + "001" + "BANCO DO BRASIL".PadRight(20) + "20240105" + "000001").PadRight(150);
                 string g1 = ("G" + "12345".PadRight(20) + "20240104" + "20240105" + "8".PadRight(44, '0') + "000000012345" + "0000150" + "00000001").PadRight(150);
@@ -1049,6 +1049,49 @@ namespace Contabilis.Tests
 
                     ProcurarERetornar(tela, "Feirante Souza");
                     Assert.Equal("Feirante Souza", Controle<DataList>(tela, "dlContribuinte").SelectedText);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void Alvara_EmitidoComSuaArrecadacaoDamImpressoEAchado()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (1061, '" + CNPJ + "', 'Oficina Alvarenga', '11222333000181')");
+                Executar("INSERT INTO Economico (sq_economico, nu_cnpj, sq_contribuinte, nm_fantasia, nu_inscricaomunicipal) VALUES (1061, '" + CNPJ + "', 1061, 'Oficina do Alvarenga', '0001061')");
+                Executar("INSERT INTO Tributo (sq_tributo, nu_cnpj, nm_tributo) VALUES (1061, '" + CNPJ + "', 'Taxa de Alvará')");
+                Executar("INSERT INTO Tipo_alvara (sq_tipoalvara, nu_cnpj, nm_tipoalvara, fl_incidenciaalvara, qt_diasvencimento, sq_tributoalvara) VALUES (1061, '" + CNPJ + "', 'Alvará de Funcionamento', '00000100', 15, 1061)");
+                frmCadAlvara tela = Abrir(new frmCadAlvara());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Digitar(Controle<DataList>(tela, "dlTipo"), "1061");
+                    Digitar(Controle<DataList>(tela, "dlContribuinte"), "1061");
+                    Digitar(Controle<DataList>(tela, "dlEconomico"), "1061");
+                    Processar(300);
+                    Controle<MaskDate>(tela, "mskInicio").Text = DateTime.Today.ToShortDateString();
+                    Controle<Control>(tela, "txtValor").Text = "150,00";
+                    Clicar(tela, "btnGravar");
+
+                    // gravou com o número do ano e, com o Sim, imprimiu o DAM da arrecadação que o cobra
+                    Relatorio(mensagens).Close();
+                    DataTable gravado = Consulta("SELECT al.nu_alvara, a.vl_total, a.sq_tributo, a.dt_vencimento FROM Alvara al JOIN Arrecadacao a ON a.nu_cnpj = al.nu_cnpj AND a.dt_ano = al.dt_ano AND a.sq_alvara = al.sq_alvara WHERE al.nu_cnpj = '" + CNPJ + "' AND al.sq_economico = 1061");
+                    Assert.True(gravado.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(150m, Convert.ToDecimal(gravado.Rows[0]["vl_total"]));
+                    Assert.Equal("1061", gravado.Rows[0]["sq_tributo"].ToString());
+                    Assert.Equal(DateTime.Today.AddDays(15), (DateTime)gravado.Rows[0]["dt_vencimento"]);
+
+                    ProcurarERetornar(tela, "Oficina Alvarenga");
+                    Processar(500);
+                    Assert.Equal(gravado.Rows[0]["nu_alvara"].ToString(), Controle<TextBox>(tela, "txtNumAlvara").Text);
                     Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
                 }
                 finally
