@@ -3347,4 +3347,47 @@ BEGIN
   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_economico = sq_economico AND a.dt_cancelamento IS NULL AND a.sq_alvara IS NULL
   ORDER BY a.sq_arrecadacao;
 END$$
+
+-- Certidão de débitos (frmCadCertidao, aberta da ficha financeira): o tipo que a situação do contribuinte (do imóvel, do
+-- econômico, do tributo) dá — 01 negativa sem débito em aberto, 02 positiva com débito vencido e não pago (nem suspenso,
+-- cancelado, isento ou prescrito), 03 positiva com efeito de negativa quando o que está em aberto ainda não venceu ou está
+-- suspenso —, a certidão gravada com o número do ano e a sua autenticação, e os tributos da lista da tela.
+DROP FUNCTION IF EXISTS fn_Tributos_ObterTipoCertidao$$
+CREATE FUNCTION fn_Tributos_ObterTipoCertidao(nu_cnpj VARCHAR(20), sq_contribuinte INT, sq_imovel INT, sq_economico INT, sq_tributo INT) RETURNS VARCHAR(60) READS SQL DATA
+BEGIN
+  DECLARE vencidos INT;
+  DECLARE abertos INT;
+  SELECT SUM(a.dt_vencimento < CURDATE() AND IFNULL(a.tp_situacao, 'A') NOT IN ('U')), COUNT(*) INTO vencidos, abertos
+  FROM Arrecadacao a
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_cancelamento IS NULL AND IFNULL(a.tp_situacao, 'A') NOT IN ('C', 'I', 'P')
+    AND (sq_contribuinte IS NULL OR a.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR a.sq_imovel = sq_imovel)
+    AND (sq_economico IS NULL OR a.sq_economico = sq_economico)
+    AND (sq_tributo IS NULL OR a.sq_tributo = sq_tributo)
+    AND IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) < a.vl_total;
+  RETURN IF(IFNULL(vencidos, 0) > 0, '02 - CERTIDÃO POSITIVA DE DÉBITOS',
+         IF(IFNULL(abertos, 0) > 0, '03 - CERTIDÃO POSITIVA COM EFEITO DE NEGATIVA', '01 - CERTIDÃO NEGATIVA DE DÉBITOS'));
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirCertidao$$
+CREATE PROCEDURE pd_Tributos_InserirCertidao(OUT sq_certidao INT, IN dt_emissao DATETIME, IN dt_validade DATETIME, IN tp_certidao INT, IN sq_tributo INT,
+  IN sq_contribuinte INT, IN sq_imovel INT, IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_cancelamento DATETIME, IN ds_observacaocertidao TEXT)
+BEGIN
+  SELECT IFNULL(MAX(c.sq_certidao), 0) + 1 INTO sq_certidao FROM Certidao c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano;
+  INSERT INTO Certidao (sq_certidao, dt_emissao, dt_validade, tp_certidao, sq_tributo, sq_contribuinte, sq_imovel, sq_economico, nu_cnpj, dt_ano,
+    nu_autenticacao, dt_cancelamento, ds_observacaocertidao)
+  VALUES (sq_certidao, IFNULL(dt_emissao, CURDATE()), dt_validade, tp_certidao, sq_tributo, sq_contribuinte, sq_imovel, sq_economico, nu_cnpj, dt_ano,
+    UPPER(CONCAT(dt_ano, LPAD(sq_certidao, 6, '0'), '.', LEFT(MD5(CONCAT_WS('|', nu_cnpj, dt_ano, sq_certidao, sq_contribuinte, NOW(6))), 8))),
+    dt_cancelamento, ds_observacaocertidao);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTributo$$
+CREATE PROCEDURE pd_Tributos_ObterTributo(IN sq_tributo INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT t.* FROM Tributo t
+  WHERE t.nu_cnpj = nu_cnpj AND (sq_tributo IS NULL OR t.sq_tributo = sq_tributo)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_tributo, t.nm_tributo, t.ds_sigla) LIKE CONCAT('%', busca, '%'))
+    AND (IFNULL(ds_autoComplete, '') = '' OR t.nm_tributo LIKE CONCAT(ds_autoComplete, '%'))
+  ORDER BY t.nm_tributo;
+END$$
 DELIMITER ;

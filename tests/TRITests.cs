@@ -1103,6 +1103,51 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void Certidao_PositivaComDebitoVencidoEmitidaDaFicha()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                if (Consulta("SELECT * FROM Parametros_tributos WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count == 0)
+                    Executar("INSERT INTO Parametros_tributos (nu_cnpj, qt_diasvenccertidaocontribuinte) VALUES ('" + CNPJ + "', 30)");
+                ArrecadacaoDoContribuinte(1071, 55m);   // vencida em 2015 e não paga
+                frmCadFichaFinanceira tela = FichaComArrecadacaoEscolhida(1071);
+                try
+                {
+                    string tipo = null;
+                    using (new NoDialogo<frmCadCertidao>(d =>
+                    {
+                        // o tipo vem da situação do contribuinte, lida quando a janela carrega
+                        for (int i = 0; i < 100 && Controle<TextBox>(d, "txtTipoCertidao").Text == ""; i++) Processar(50);
+                        tipo = Controle<TextBox>(d, "txtTipoCertidao").Text;
+                        Clicar(d, "btnConfirmar");
+                        if (d.Visible) d.Close();
+                    }))
+                    {
+                        Campo<ToolStripButton>(tela, "btnNovaCertidao").PerformClick();
+                        Processar(500);
+                    }
+                    Assert.True("02 - CERTIDÃO POSITIVA DE DÉBITOS" == tipo, tipo + " ; " + string.Join(" | ", mensagens.Lidas));
+                    DataTable emitida = Consulta("SELECT tp_certidao, nu_autenticacao, dt_ano FROM Certidao WHERE nu_cnpj = '" + CNPJ + "' AND sq_contribuinte = 1071");
+                    Assert.True(emitida.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("2", emitida.Rows[0]["tp_certidao"].ToString());
+                    Assert.StartsWith(emitida.Rows[0]["dt_ano"].ToString(), emitida.Rows[0]["nu_autenticacao"].ToString());
+
+                    // paga a dívida, a certidão do contribuinte passa a negativa
+                    Executar("UPDATE Parcela_arrecadacao SET vl_pago = 55 WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '2015' AND sq_arrecadacao = 1071");
+                    Hashtable chaves = new Hashtable { { "nu_cnpj", CNPJ }, { "sq_contribuinte", "1071" } };
+                    Assert.Equal("01 - CERTIDÃO NEGATIVA DE DÉBITOS", new Certidao().ConsultarTipoCertidao(chaves));
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
         public void Cadastro_SemCampoObrigatorio_NaoGrava()
         {
             frmPrincipal principal = AbrirJanelaPrincipal();
