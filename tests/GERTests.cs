@@ -220,6 +220,103 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void Fornecedor_PessoaFisica_GravadoEncontradoEImpresso()
+        {
+            Executar("DELETE FROM Fornecedor_credor WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor = '39053344705'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadFornecedor tela = Abrir(new frmCadFornecedor());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<RadioButton>(tela, "rdFisica").Checked = true;
+                    Texto(tela, "mskCnpjCpf", "39053344705");
+                    Texto(tela, "txtRazao", "Antônio Prestador");
+                    Texto(tela, "txtEndereco", "Rua Itabaianinha");
+                    Texto(tela, "txtNumero", "120");
+                    Texto(tela, "txtBairro", "Centro");
+                    Controle<ComboBox>(tela, "cbbUf").Text = "SE";
+                    Texto(tela, "dlMunicipio", "2800308");
+                    Texto(tela, "mskCep", "49010000");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable fornecedor = Consulta("SELECT * FROM Fornecedor_credor WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor = '39053344705'");
+                    Assert.True(fornecedor.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Antônio Prestador", fornecedor.Rows[0]["nm_fornecredor"]);
+                    Assert.Equal("2800308", fornecedor.Rows[0]["cd_municipio"]);
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Prestador");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Rua Itabaianinha" == Controle<Control>(tela, "txtEndereco").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Aracaju", Controle<DataList>(tela, "dlMunicipio").SelectedText);
+
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Certificado de Registro Cadastral", relatorio);
+                    Assert.Contains("CPF/CNPJ: 39053344705   Nome: Antônio Prestador", relatorio);
+                    Assert.Contains("Município: Aracaju/SE", relatorio);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void Ordenador_DoFuncionarioNoExercicio_GravadoEncontradoEImpresso()
+        {
+            Executar(@"DELETE FROM Ordenador WHERE nu_cnpj = '" + CNPJ + @"' AND nu_cpffunc = '52998224725';
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '52998224725', '9003', 'Jose Ordenador', 1);
+                       REPLACE INTO Tipo_responsavel (tp_responsavel, nm_tiporesponsavel, nu_hierarquia) VALUES ('91', 'Ordenador de despesa (teste)', 1);");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadOrdenador tela = Abrir(new frmCadOrdenador());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskOrdenador", "52998224725");
+                    Assert.True("Jose Ordenador" == Controle<Control>(tela, "lblOrdenador").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("9003", Controle<Control>(tela, "mskMatricula").Text);
+                    Controle<ComboBox>(tela, "cbbTipo").SelectedValue = "91";
+                    Texto(tela, "mskInicioGestao", "01/01/" + ANO);
+                    Clicar(tela, "btnGravar");
+
+                    DataTable ordenador = Consulta("SELECT * FROM Ordenador WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cpffunc = '52998224725'");
+                    Assert.True(ordenador.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("91", ordenador.Rows[0]["tp_responsavel"]);
+                    Assert.Equal(new DateTime(int.Parse(ANO), 1, 1), Convert.ToDateTime(ordenador.Rows[0]["dt_iniciogestao"]));
+
+                    Assert.True(mensagens.Lidas.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Jose Ordenador");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("01/01/" + ANO == Controle<Control>(tela, "mskInicioGestao").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("91", Controle<ComboBox>(tela, "cbbTipo").SelectedValue);
+
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Listagem Ordenador", relatorio);
+                    Assert.Contains("Jose Ordenador", relatorio);
+                    Assert.Contains("Ordenador de despesa (teste)", relatorio);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
         #endregion
 
         #region Frota
@@ -326,6 +423,216 @@ namespace Contabilis.Tests
                     Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
                     Clicar(tela, "btnRetornar");
                     Assert.Equal("900,00", Controle<Control>(tela, "mskValorTotalIpva").Text);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void Infracao_DoCondutorComOVeiculo_EncontradaNaConsulta()
+        {
+            VeiculoBasico(9103, "INF1234", "Gol 1.0");
+            Executar(@"DELETE FROM Infracao WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo = 9103;
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '52998224725', '9001', 'José Condutor', 1);
+                       REPLACE INTO Tipo_infracao (tp_infracao, nm_tipoinfracao) VALUES ('91', 'Excesso de velocidade');");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadInfracaoVeiculo tela = Abrir(new frmCadInfracaoVeiculo());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlVeiculo", "9103");
+                    Texto(tela, "mskPlaca", "INF1234");
+                    Texto(tela, "dlCondutor", "52998224725");
+                    Assert.True("José Condutor" == Controle<DataList>(tela, "dlCondutor").SelectedText, string.Join(" | ", mensagens.Lidas));
+                    Controle<ComboBox>(tela, "cbbUf").Text = "SE";
+                    Texto(tela, "dlMunicipio", "2800308");
+                    Controle<ComboBox>(tela, "cbbTipoInfracao").SelectedValue = "91";
+                    Texto(tela, "mskDataInfracao", "05/02/" + ANO);
+                    Texto(tela, "mskDataVencimento", "05/03/" + ANO);
+                    Texto(tela, "mskValorInfracao", "195,23");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable infracao = Consulta("SELECT * FROM Infracao WHERE nu_cnpj = '" + CNPJ + "' AND sq_veiculo = 9103");
+                    Assert.True(infracao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("52998224725", infracao.Rows[0]["nu_cpffunc"]);
+                    Assert.Equal("9001", infracao.Rows[0]["nu_matricula"]);
+                    Assert.Equal(195.23m, Convert.ToDecimal(infracao.Rows[0]["vl_infracao"]));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "INF1234");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal("José Condutor", Controle<DataList>(tela, "dlCondutor").SelectedText);
+                    Assert.Equal("Aracaju", Controle<DataList>(tela, "dlMunicipio").SelectedText);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void SolicitacaoViagem_PendenteDoSolicitante_EncontradaNaConsulta()
+        {
+            Executar(@"DELETE FROM Solicitacao WHERE nu_cnpj = '" + CNPJ + @"' AND nm_destino = 'Itabaiana (teste)';
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '11144477735', '9002', 'Maria Solicitante', 1);");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadSolicitacaoViagem tela = Abrir(new frmCadSolicitacaoViagem());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlSolicitante", "11144477735");
+                    Assert.True("Maria Solicitante" == Controle<DataList>(tela, "dlSolicitante").SelectedText, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "mskDataSolicitacao", "02/03/" + ANO);
+                    Texto(tela, "mskDataViagem", "10/03/" + ANO);
+                    Texto(tela, "txtHoraViagem", "08:30");
+                    Texto(tela, "txtDestino", "Itabaiana (teste)");
+                    Texto(tela, "txtMotivo", "Entrega de material escolar");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable solicitacao = Consulta("SELECT * FROM Solicitacao WHERE nu_cnpj = '" + CNPJ + "' AND nm_destino = 'Itabaiana (teste)'");
+                    Assert.True(solicitacao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("P", solicitacao.Rows[0]["tp_status"]);
+                    Assert.Equal(new DateTime(int.Parse(ANO), 3, 10, 8, 30, 0), Convert.ToDateTime(solicitacao.Rows[0]["dt_viagem"]));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Itabaiana");
+                    Clicar(tela, "btnBuscar");
+                    DataGridView grade = Controle<DataGridView>(tela, "gridConsulta");
+                    Assert.Equal(1, grade.Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal("Entrega de material escolar", Controle<Control>(tela, "txtMotivo").Text);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void AutorizacaoViagem_SolicitacaoPendenteNoVeiculo_AutorizadaEImpressa()
+        {
+            VeiculoBasico(9203, "QTE9C03", "Gol City");
+            Executar(@"DELETE FROM Solicitacao_viagem WHERE nu_cnpj = '" + CNPJ + @"' AND sq_solicitacao = 9203;
+                       DELETE FROM Viagem WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo = 9203;
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '52998224725', '9003', 'Jose Condutor', 1);
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '11144477735', '9002', 'Maria Solicitante', 1);
+                       REPLACE INTO Solicitacao (sq_solicitacao, nu_cnpj, dt_ano, dt_solicitacao, nm_destino, nu_cpffunc, nu_matricula, dt_viagem, ds_motivo, tp_status, dt_anomes)
+                         VALUES (9203, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-04-01', 'Lagarto (teste)', '11144477735', '9002', '" + ANO + "-04-20 07:00', 'Reunião regional', 'P', '" + ANO + "04');");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAutorizarViagem tela = Abrir(new frmCadAutorizarViagem());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlVeiculo", "9203");
+                    Texto(tela, "mskKmSaida", "1200");
+                    Texto(tela, "mskDataSaida", "15/04/" + ANO);
+                    Texto(tela, "mskHoraSaida", "07:30");
+                    Texto(tela, "dlCondutor", "52998224725");
+                    Texto(tela, "dlSolicitacao", "9203");
+                    Assert.True("Lagarto (teste)" == Controle<Control>(tela, "txtDestino").Text, string.Join(" | ", mensagens.Lidas));
+                    Clicar(tela, "btnAdicionar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                    Clicar(tela, "btnGravar");
+
+                    DataTable viagem = Consulta("SELECT * FROM Viagem WHERE nu_cnpj = '" + CNPJ + "' AND sq_veiculo = 9203");
+                    Assert.True(viagem.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("52998224725", viagem.Rows[0]["nu_cpffunc"]);
+                    Assert.Equal(new DateTime(int.Parse(ANO), 4, 15, 7, 30, 0), Convert.ToDateTime(viagem.Rows[0]["dt_saida"]));
+                    Assert.Equal("A", Valor("SELECT tp_status FROM Solicitacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_solicitacao = 9203"));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "QTE9C03");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Processar(500);
+                    Assert.True("Jose Condutor" == Controle<DataList>(tela, "dlCondutor").SelectedText, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Termo de Autorização de Viagem", relatorio);
+                    Assert.Contains("Condutor: Jose Condutor", relatorio);
+                    Assert.Contains("Solicitação nº 9203 de Maria Solicitante: Lagarto (teste)", relatorio);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void Abastecimento_DoVeiculoNoPosto_GravadoComKmEOrdemImpressa()
+        {
+            VeiculoBasico(9204, "QTE9D04", "Uno Mille");
+            Executar(@"DELETE FROM Abastecimento WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo = 9204;
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '52998224725', '9003', 'Jose Condutor', 1);
+                       REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + @"', '11222333000181', 'Posto Central (teste)');");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAbastecimentoVeiculo tela = Abrir(new frmCadAbastecimentoVeiculo());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlVeiculo", "9204");
+                    Texto(tela, "dlCondutor", "52998224725");
+                    Texto(tela, "dlFornecedor", "11222333000181");
+                    Texto(tela, "mskDataAbastecimento", "10/05/" + ANO);
+                    Texto(tela, "mskKmVeiculo", "1500");
+                    Controle<ComboBox>(tela, "cbbCombustivel").SelectedItem = "Gasolina";
+                    Texto(tela, "mskQtdeLitros", "40");
+                    Texto(tela, "mskValorUnit", "5,50");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable abastecimento = Consulta("SELECT * FROM Abastecimento WHERE nu_cnpj = '" + CNPJ + "' AND sq_veiculo = 9204");
+                    Assert.True(abastecimento.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(1500, Convert.ToInt32(abastecimento.Rows[0]["km_atual"]));
+                    Assert.Equal("G", abastecimento.Rows[0]["tp_combustivel"]);
+                    Assert.Equal(220m, Convert.ToDecimal(abastecimento.Rows[0]["qt_abastecimento"]) * Convert.ToDecimal(abastecimento.Rows[0]["vl_unitario"]));
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Ordem de Serviço - Abastecimento", relatorio);
+                    Assert.Contains("Posto: Posto Central (teste)", relatorio);
+                    Assert.Contains("Total: 220", relatorio);
+
+                    // um segundo abastecimento com km menor que a do primeiro é recusado
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlVeiculo", "9204");
+                    Texto(tela, "dlCondutor", "52998224725");
+                    Texto(tela, "dlFornecedor", "11222333000181");
+                    Texto(tela, "mskDataAbastecimento", "20/05/" + ANO);
+                    Texto(tela, "mskKmVeiculo", "1400");
+                    Controle<ComboBox>(tela, "cbbCombustivel").SelectedItem = "Gasolina";
+                    Clicar(tela, "btnGravar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("superior a 1500 Km"));
+                    Assert.Equal(1, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Abastecimento WHERE nu_cnpj = '" + CNPJ + "' AND sq_veiculo = 9204")));
+                    Clicar(tela, "btnCancelar");
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "QTE9D04");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Posto Central (teste)" == Controle<DataList>(tela, "dlFornecedor").SelectedText, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("1500", Controle<Control>(tela, "mskKmVeiculo").Text);
                 }
                 finally
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -334,6 +335,19 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Texto das páginas do último relatório mostrado no visualizador, que é fechado.
+        /// </summary>
+        private static string Impresso()
+        {
+            for (int i = 0; i < 100 && !Application.OpenForms.Cast<Form>().Any(f => f is _ixvivex.Report.frmRelatorio); i++) Processar(100);
+            Form janela = Application.OpenForms.Cast<Form>().Last(f => f is _ixvivex.Report.frmRelatorio);
+            TabPage aba = Controle<TabControl>(janela, "tabRelatorios").SelectedTab;
+            _ixvivex.Report.Relatorio relatorio = (_ixvivex.Report.Relatorio)aba.Tag.GetType().GetField("Relatorio").GetValue(aba.Tag);
+            janela.Close();
+            return string.Join("\n", relatorio.ReportSource.PreparedPages.Select(p => p.Text).ToArray());
+        }
+
+        /// <summary>
         /// Tira os cadastros de outros módulos que os testes criaram (estrutura organizacional, fornecedor), que os testes deles contam.
         /// </summary>
         private static void LimparEstrutura()
@@ -401,6 +415,82 @@ namespace Contabilis.Tests
                 Assert.Equal(2, Controle<DataGridView>(tela, "gvRoteiro").Rows.Count);
                 Assert.Equal("Cópia do RG", Controle<DataGridView>(tela, "gvDocumento").Rows[0].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).First(v => v == "Cópia do RG"));
                 FecharTela(tela);
+            }
+            finally
+            {
+                LimparEstrutura();
+                Fechar(principal);
+            }
+        }
+
+        [Fact]
+        public void ParteEnvolvida_FornecedorGravadoEAchadoENaoRepetido()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarFornecedorELicitacao();
+                Executar("DELETE FROM Interessado WHERE nu_cnpj = '" + CNPJ + "'");
+                // a janela principal abre o cadastro como diálogo (btnItemOrgaoExterno); aqui ele é mostrado para ser preenchido
+                frmCadInteressado tela = new frmCadInteressado(false);
+                tela.Show();
+                Processar(100);
+                Clicar(tela, "btnIncluir");
+                Controle<RadioButton>(tela, "rdFornecedor").Checked = true;
+                Escolher(tela, "dlFornecedor", "33444555000166");
+                Clicar(tela, "btnGravar");
+
+                DataTable parte = Consultar("SELECT * FROM Interessado WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(parte.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal("33444555000166", parte.Rows[0]["nu_cnpjcpffornecredor"]);
+                Assert.Equal("Construtora Exemplo Ltda", parte.Rows[0]["nm_fornecredor"]);
+                Assert.Equal(false, parte.Rows[0]["fl_orgao"]);
+
+                Assert.Equal(1, Buscar(tela, "Construtora"));
+                Assert.True(Controle<RadioButton>(tela, "rdFornecedor").Checked);
+                Assert.Equal("33444555000166", Controle<DataList>(tela, "dlFornecedor").SelectedValue);
+
+                // a mesma parte não é cadastrada duas vezes
+                Hashtable filtro = new Hashtable { { "nu_cnpj", CNPJ }, { "nu_cnpjCpfForneCredor", "33444555000166" } };
+                Assert.True(new Interessado { NuCnpj = CNPJ }.ExisteFornecedor(filtro));
+                filtro["nu_cnpjCpfForneCredor"] = "99888777000166";
+                Assert.False(new Interessado { NuCnpj = CNPJ }.ExisteFornecedor(filtro));
+                FecharTela(tela);
+            }
+            finally
+            {
+                LimparEstrutura();
+                Fechar(principal);
+            }
+        }
+
+        [Fact]
+        public void SetorAtendimento_SoSetorComResponsavelGravadoERelido()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarEstrutura();
+                Executar("UPDATE Setor SET nu_cpffunc = '00000000191' WHERE nu_cnpj = '" + CNPJ + "' AND sq_setor = 2; DELETE FROM Setor_atendimento WHERE nu_cnpj = '" + CNPJ + "'");
+                frmSetorAtendimento tela = Abrir(new frmSetorAtendimento());
+                // o setor 1 não tem responsável: a tela não grava
+                Escolher(tela, "dlSetorCidadao", "1");
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnOk").PerformClick());
+                Assert.Contains(avisos, a => a.Contains("Defina um responsável para o setor Protocolo Geral."));
+                Assert.Equal(0, Consultar("SELECT * FROM Setor_atendimento WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+
+                Escolher(tela, "dlSetorCidadao", "2");
+                Escolher(tela, "dlSetorFornecedor", "2");
+                Responder(() => Controle<Button>(tela, "btnOk").PerformClick());
+                DataTable atendimento = Consultar("SELECT sq_setor, sq_tipoatendimento FROM Setor_atendimento WHERE nu_cnpj = '" + CNPJ + "' ORDER BY sq_tipoatendimento");
+                Assert.Equal(new[] { "2-1", "2-2" }, atendimento.Rows.Cast<DataRow>().Select(r => r["sq_setor"] + "-" + r["sq_tipoatendimento"]).ToArray());
+                Assert.True(tela.IsDisposed || !tela.Visible);
+
+                frmSetorAtendimento relida = Abrir(new frmSetorAtendimento());
+                Assert.Equal("2", Controle<DataList>(relida, "dlSetorCidadao").SelectedValue);
+                Assert.Equal("Secretaria de Obras", Controle<DataList>(relida, "dlSetorFornecedor").SelectedText);
+                Assert.Equal("02", Controle<DataList>(relida, "dlOrgaoEsic").SelectedValue);
+                FecharTela(relida);
             }
             finally
             {
@@ -529,6 +619,37 @@ namespace Contabilis.Tests
                 Assert.True(Campo<Control>(contrato, "wboxContratoCancelado").Visible);
                 Assert.False(Controle<Control>(contrato, "txtObjeto").Enabled);
                 FecharTela(contrato);
+            }
+            finally
+            {
+                LimparEstrutura();
+                Fechar(principal);
+            }
+        }
+
+        [Fact]
+        public void RelatorioLicitacao_ResumoDosContratosComAjusteECancelamento()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                InserirContrato();
+                Executar("INSERT INTO Ajuste_contrato (sq_ajuste, tp_ajuste, tp_natureza, ds_objeto, dt_assinatura, nu_ajuste, vl_total, sq_contrato, nu_cnpj, dt_anocontrato, dt_ano, dt_anoajuste) " +
+                         "VALUES (1, '1', '1', 'Aditivo', '" + ANO + "-01-02', '1', 30000, 1, '" + CNPJ + "', '" + ANO + "', '" + ANO + "', '" + ANO + "');" +
+                         "INSERT INTO Cancelamento_contrato (sq_cancelamento, dt_cancelamento, ds_motivo, dt_anocontrato, dt_ano, sq_contrato, nu_cnpj) " +
+                         "VALUES (1, '" + ANO + "-01-20', 'Rescisão', '" + ANO + "', '" + ANO + "', 1, '" + CNPJ + "')");
+                frmRelatorioLicitacao tela = Abrir(new frmRelatorioLicitacao());
+                TabControl abas = Controle<TabControl>(tela, "tabRelatorios");
+                abas.SelectedTab = Controle<TabPage>(tela, "tabContratoConvenio");
+                Controle<RadioButton>(tela, "radioButton1").Checked = true;
+                Responder(() => Controle<Button>(tela, "btnImprimir").PerformClick());
+                string texto = Impresso();
+                Assert.Contains("Resumo Contrato - Analítico", texto);
+                Assert.Contains("15/" + ANO_ANTERIOR, texto);
+                Assert.Contains("Construtora Exemplo Ltda", texto);
+                Assert.Contains("150.000,00", texto);
+                Assert.Contains("Cancelado", texto);
+                FecharTela(tela);
             }
             finally
             {
