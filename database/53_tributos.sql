@@ -56,6 +56,35 @@ CREATE TABLE IF NOT EXISTS Imovel (
   PRIMARY KEY (sq_imovel, nu_cnpj)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
+-- Proprietários e taxas adicionais do imóvel (Imovel.Proprietario, Imovel.TaxaAdicional), que 10_tables não tem.
+CREATE TABLE IF NOT EXISTS Proprietario (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_imovel INT NOT NULL,
+  sq_contribuinte INT NOT NULL,
+  nu_percentualquota DECIMAL(18,6) NULL,
+  PRIMARY KEY (nu_cnpj, sq_imovel, sq_contribuinte)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Taxa_adicional (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_imovel INT NOT NULL,
+  sq_tributo INT NOT NULL,
+  ds_formula TEXT NULL,
+  PRIMARY KEY (nu_cnpj, sq_imovel, sq_tributo)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+-- Valores venais do imóvel por ano (Imovel.ValorImovel; o último é o valor venal que as listas de imóveis mostram).
+CREATE TABLE IF NOT EXISTS Valor_imovel (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_imovel INT NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  nu_percentualatualizacao DOUBLE NULL,
+  vl_imovel DOUBLE NULL,
+  vl_terreno DOUBLE NULL,
+  vl_construcao DOUBLE NULL,
+  PRIMARY KEY (nu_cnpj, sq_imovel, dt_ano)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
 DELIMITER $$
 
 -- Generic procedures
@@ -2128,15 +2157,22 @@ BEGIN
   ORDER BY i.nu_publico;
 END$$
 
+-- Econômicos (lista das telas e consulta completa do cadastro econômico): as colunas do econômico com os nomes que as telas
+-- mostram e a situação, a da última ocorrência do econômico (1 ativo quando não há nenhuma).
 DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomico$$
 CREATE PROCEDURE pd_Tributos_ObterEconomico(IN busca VARCHAR(255), IN sq_economico INT, IN sq_contribuinte INT, IN sq_ramoAtividade INT, IN nu_cnpj VARCHAR(20),
   IN ds_autoComplete VARCHAR(255), IN tlf CHAR(1), IN tff CHAR(1))
 BEGIN
-  SELECT e.sq_economico, e.nu_inscricaomunicipal, e.nm_fantasia, e.sq_contribuinte, c.nm_contribuinte, e.sq_ramoatividade, r.nm_ramoatividade AS nm_ramoAtividade,
-         e.tp_regimetributacao, TRIM(CONCAT_WS(', ', l.nm_logradouro, e.nu_logradouro, b.nm_bairro)) AS endereco
+  SELECT e.*, c.nm_contribuinte, c.nm_contribuinte AS nm_economico, c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjEconomico,
+         r.nm_ramoatividade AS nm_ramoAtividade, r.nm_ramoatividade AS nm_ramoAtiv, h.ds_horario, l.nm_logradouro, b.nm_bairro, im.nu_publico,
+         IFNULL((SELECT o.tp_ocorrencia FROM Ocorrencia_economico o WHERE o.nu_cnpj = e.nu_cnpj AND o.sq_economico = e.sq_economico
+                 ORDER BY o.dt_ocorrencia DESC, o.sq_ocorrencia DESC LIMIT 1), '1') AS situacao,
+         TRIM(CONCAT_WS(', ', l.nm_logradouro, e.nu_logradouro, b.nm_bairro)) AS endereco
   FROM Economico e
   LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
   LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Horario_funcionamento h ON h.nu_cnpj = e.nu_cnpj AND h.sq_horariofuncionamento = e.sq_horariofuncionamento
+  LEFT JOIN Imovel im ON im.nu_cnpj = e.nu_cnpj AND im.sq_imovel = e.sq_imovel
   LEFT JOIN Bairro b ON b.nu_cnpj = e.nu_cnpj AND b.sq_bairro = e.sq_bairro
   LEFT JOIN Logradouro l ON l.nu_cnpj = e.nu_cnpj AND l.sq_logradouro = e.sq_logradouro
   WHERE e.nu_cnpj = nu_cnpj
@@ -2147,4 +2183,1211 @@ BEGIN
   ORDER BY e.sq_economico;
 END$$
 
+-- Carta de cobrança (CartaCobranca.gerarCartaCobranca): registra a carta (Carta_cobranca, com a mensagem) e devolve os
+-- débitos vencidos até dt_vencidasAte e não pagos (parcelas pagas somando menos que o total), nem cancelados, isentos, suspensos (U) ou prescritos (P), dos contribuintes e imóveis das listas (JSON de
+-- linhas {"sq_contribuinte": n} e {"sq_imovel": n}; listas vazias = todos), um por linha, para a carta de cada contribuinte.
+-- Os débitos já inscritos em dívida ativa só entram com gerarDividaAtiva; a inscrição se faz no livro da dívida ativa.
+DROP PROCEDURE IF EXISTS pd_Tributos_GerarCartaCobranca$$
+CREATE PROCEDURE pd_Tributos_GerarCartaCobranca(IN dt_ano VARCHAR(20), IN nu_cnpj VARCHAR(20), IN listaContribuinte LONGTEXT, IN listaImovel LONGTEXT,
+  IN dt_vencimento DATETIME, IN dt_vencidasAte DATETIME, IN mensagem TEXT, IN gerarDividaAtiva TINYINT(1))
+BEGIN
+  DECLARE carta INT;
+  SELECT IFNULL(MAX(c.sq_cartacobranca), 0) + 1 INTO carta FROM Carta_cobranca c WHERE c.nu_cnpj = nu_cnpj;
+  INSERT INTO Carta_cobranca (sq_cartacobranca, nu_cnpj, dt_cartacobranca, ds_observacao) VALUES (carta, nu_cnpj, NOW(), mensagem);
+  SELECT carta AS sq_cartacobranca, a.sq_contribuinte, co.nm_contribuinte, co.nu_cpfcnpjcontribuinte,
+         TRIM(CONCAT_WS(', ', co.ds_logradouro, co.nu_logradouro, co.ds_bairro)) AS ds_endereco,
+         a.sq_imovel, i.nu_publico, a.sq_arrecadacao, a.dt_ano, t.nm_tributo, a.dt_vencimento, a.vl_total,
+         dt_vencimento AS dt_pagarate, mensagem AS ds_mensagem
+  FROM Arrecadacao a
+  LEFT JOIN Contribuinte co ON co.nu_cnpj = a.nu_cnpj AND co.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Imovel i ON i.nu_cnpj = a.nu_cnpj AND i.sq_imovel = a.sq_imovel
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE a.nu_cnpj = nu_cnpj
+    AND a.dt_vencimento <= dt_vencidasAte
+    AND a.dt_cancelamento IS NULL
+    AND IFNULL(a.tp_situacao, 'A') NOT IN ('C', 'I', 'U', 'P')
+    AND IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) < a.vl_total
+    AND (JSON_LENGTH(IFNULL(listaContribuinte, '[]')) = 0
+         OR a.sq_contribuinte IN (SELECT j.sq_contribuinte FROM JSON_TABLE(listaContribuinte, '$[*]' COLUMNS (sq_contribuinte INT PATH '$.sq_contribuinte')) j))
+    AND (JSON_LENGTH(IFNULL(listaImovel, '[]')) = 0
+         OR a.sq_imovel IN (SELECT j.sq_imovel FROM JSON_TABLE(listaImovel, '$[*]' COLUMNS (sq_imovel INT PATH '$.sq_imovel')) j))
+    AND (gerarDividaAtiva OR NOT EXISTS (SELECT 1 FROM Item_livro_divida_ativa d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.sq_arrecadacao = a.sq_arrecadacao))
+  ORDER BY co.nm_contribuinte, a.dt_vencimento;
+END$$
+
+-- Imóvel: a consulta completa do cadastro (Imovel.ConsultarCompleto: as colunas do imóvel e os nomes que a tela mostra)
+-- e os itens do imóvel (áreas, fatores, proprietários, taxas adicionais, valores venais) que a tela lê e grava; os pi_
+-- recebem as colunas das grades da tela (as que a tabela não guarda, como os nomes e os totais, são só lidas); os
+-- pi_/pe_ de áreas e fatores tomam o lugar dos genéricos de 20_procs_tributos_1.sql, que recusariam essas colunas.
+DROP PROCEDURE IF EXISTS pd_Tributos_ConsultarCompleto$$
+CREATE PROCEDURE pd_Tributos_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN nu_publico VARCHAR(255))
+BEGIN
+  SELECT i.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, r.nm_contribuinte AS nm_contribuinteResponsavel, d.nm_distrito, s.nm_setor, q.nm_quadra,
+         b.nm_bairro, l.nm_logradouro, l.tp_logradouro, m.nm_municipio, m.sg_uf, p.nm_pais, ti.nm_tipoimovel AS nm_tipoImovel, ti.fl_rural
+  FROM Imovel i
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = i.nu_cnpj AND c.sq_contribuinte = i.sq_contribuinte
+  LEFT JOIN Contribuinte r ON r.nu_cnpj = i.nu_cnpj AND r.sq_contribuinte = i.sq_contribuinteresponsavel
+  LEFT JOIN Distrito d ON d.nu_cnpj = i.nu_cnpj AND d.sq_distrito = i.sq_distrito
+  LEFT JOIN Setor_municipio s ON s.nu_cnpj = i.nu_cnpj AND s.sq_setor = i.sq_setor
+  LEFT JOIN Quadra q ON q.nu_cnpj = i.nu_cnpj AND q.sq_quadra = i.sq_quadra
+  LEFT JOIN Bairro b ON b.nu_cnpj = i.nu_cnpj AND b.sq_bairro = i.sq_bairro
+  LEFT JOIN Logradouro l ON l.nu_cnpj = i.nu_cnpj AND l.sq_logradouro = i.sq_logradouro
+  LEFT JOIN Municipio m ON m.cd_municipio = i.cd_municipio
+  LEFT JOIN Pais p ON p.cd_pais = i.cd_pais
+  LEFT JOIN Tipo_imovel ti ON ti.nu_cnpj = i.nu_cnpj AND ti.sq_tipoimovel = i.sq_tipoimovel
+  WHERE i.nu_cnpj = nu_cnpj
+    AND (sq_imovel IS NULL OR i.sq_imovel = sq_imovel)
+    AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
+    AND (nu_publico IS NULL OR i.nu_publico = nu_publico)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', i.sq_imovel, i.nu_publico, c.nm_contribuinte, l.nm_logradouro) LIKE CONCAT('%', busca, '%'))
+  ORDER BY i.nu_publico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterAreaImovelCompleto$$
+CREATE PROCEDURE pd_Tributos_ObterAreaImovelCompleto(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  SELECT a.nm_areaimovel AS nm_areaImovel, a.vl_frenteterreno AS vl_frenteTerreno, a.vl_fundoterreno AS vl_fundoTerreno,
+         a.vl_ladodireitoterreno AS vl_ladoDireitoTerreno, a.vl_ladoesquerdoterreno AS vl_ladoEsquerdoTerreno,
+         a.vl_frenteconstrucao AS vl_frenteConstrucao, a.vl_fundoconstrucao AS vl_fundoConstrucao,
+         a.vl_ladodireitoconstrucao AS vl_ladoDireitoConstrucao, a.vl_ladoesquerdoconstrucao AS vl_ladoEsquerdoConstrucao,
+         (a.vl_frenteterreno + a.vl_fundoterreno) / 2 * (a.vl_ladodireitoterreno + a.vl_ladoesquerdoterreno) / 2 AS vl_totalTerreno,
+         (a.vl_frenteconstrucao + a.vl_fundoconstrucao) / 2 * (a.vl_ladodireitoconstrucao + a.vl_ladoesquerdoconstrucao) / 2 AS vl_totalConstruido,
+         0 AS fl_irregular
+  FROM Area_imovel a WHERE a.nu_cnpj = nu_cnpj AND a.sq_imovel = sq_imovel ORDER BY a.sq_areaimovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_imovel_area_imovel$$
+CREATE PROCEDURE pi_imovel_area_imovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN vl_imovelrural DOUBLE, IN nm_areaImovel VARCHAR(255),
+  IN vl_frenteTerreno DOUBLE, IN vl_fundoTerreno DOUBLE, IN vl_ladoDireitoTerreno DOUBLE, IN vl_ladoEsquerdoTerreno DOUBLE,
+  IN vl_frenteConstrucao DOUBLE, IN vl_fundoConstrucao DOUBLE, IN vl_ladoDireitoConstrucao DOUBLE, IN vl_ladoEsquerdoConstrucao DOUBLE,
+  IN vl_totalTerreno DOUBLE, IN vl_totalConstruido DOUBLE, IN fl_irregular VARCHAR(5))
+BEGIN
+  INSERT INTO Area_imovel (nu_cnpj, sq_imovel, sq_areaimovel, nm_areaimovel, vl_frenteterreno, vl_fundoterreno, vl_ladodireitoterreno, vl_ladoesquerdoterreno,
+                           vl_frenteconstrucao, vl_fundoconstrucao, vl_ladodireitoconstrucao, vl_ladoesquerdoconstrucao)
+  SELECT nu_cnpj, sq_imovel, IFNULL(MAX(a.sq_areaimovel), 0) + 1, nm_areaImovel, vl_frenteTerreno, vl_fundoTerreno, vl_ladoDireitoTerreno, vl_ladoEsquerdoTerreno,
+         vl_frenteConstrucao, vl_fundoConstrucao, vl_ladoDireitoConstrucao, vl_ladoEsquerdoConstrucao
+  FROM Area_imovel a WHERE a.nu_cnpj = nu_cnpj AND a.sq_imovel = sq_imovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_imovel_area_imovel$$
+CREATE PROCEDURE pe_imovel_area_imovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  DELETE t FROM Area_imovel t WHERE t.nu_cnpj = nu_cnpj AND t.sq_imovel = sq_imovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterFatorImovel$$
+CREATE PROCEDURE pd_Tributos_ObterFatorImovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT f.sq_tipofator AS sq_tipoFator, f.sq_fator, f.sq_imovel, f.nu_cnpj, f.dt_desativacao, dt_ano AS dt_ano
+  FROM Fator_imovel f WHERE f.nu_cnpj = nu_cnpj AND f.sq_imovel = sq_imovel AND f.dt_desativacao IS NULL;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_imovel_fator_imovel$$
+CREATE PROCEDURE pi_imovel_fator_imovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_tipoFator INT, IN sq_fator INT, IN dt_desativacao DATETIME, IN dt_ano VARCHAR(20))
+BEGIN
+  INSERT INTO Fator_imovel (nu_cnpj, sq_imovel, sq_tipofator, sq_fator, dt_desativacao) VALUES (nu_cnpj, sq_imovel, sq_tipoFator, sq_fator, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_imovel_fator_imovel$$
+CREATE PROCEDURE pe_imovel_fator_imovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  DELETE t FROM Fator_imovel t WHERE t.nu_cnpj = nu_cnpj AND t.sq_imovel = sq_imovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterProprietarioCompleto$$
+CREATE PROCEDURE pd_Tributos_ObterProprietarioCompleto(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  SELECT p.sq_contribuinte, c.nm_contribuinte, p.nu_percentualquota AS nu_percentualQuota, c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte
+  FROM Proprietario p LEFT JOIN Contribuinte c ON c.nu_cnpj = p.nu_cnpj AND c.sq_contribuinte = p.sq_contribuinte
+  WHERE p.nu_cnpj = nu_cnpj AND p.sq_imovel = sq_imovel ORDER BY c.nm_contribuinte;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_imovel_proprietario$$
+CREATE PROCEDURE pi_imovel_proprietario(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN nm_contribuinte VARCHAR(255),
+  IN nu_percentualQuota DOUBLE, IN nu_cpfCnpjContribuinte VARCHAR(20))
+BEGIN
+  INSERT INTO Proprietario (nu_cnpj, sq_imovel, sq_contribuinte, nu_percentualquota) VALUES (nu_cnpj, sq_imovel, sq_contribuinte, nu_percentualQuota);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_imovel_proprietario$$
+CREATE PROCEDURE pe_imovel_proprietario(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  DELETE t FROM Proprietario t WHERE t.nu_cnpj = nu_cnpj AND t.sq_imovel = sq_imovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTaxaAdicionalCompleto$$
+CREATE PROCEDURE pd_Tributos_ObterTaxaAdicionalCompleto(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  SELECT t.sq_tributo, tr.nm_tributo, t.ds_formula
+  FROM Taxa_adicional t LEFT JOIN Tributo tr ON tr.nu_cnpj = t.nu_cnpj AND tr.sq_tributo = t.sq_tributo
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_imovel = sq_imovel ORDER BY tr.nm_tributo;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_imovel_taxa_adicional$$
+CREATE PROCEDURE pi_imovel_taxa_adicional(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_tributo INT, IN nm_tributo VARCHAR(255), IN ds_formula TEXT)
+BEGIN
+  INSERT INTO Taxa_adicional (nu_cnpj, sq_imovel, sq_tributo, ds_formula) VALUES (nu_cnpj, sq_imovel, sq_tributo, ds_formula);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_imovel_taxa_adicional$$
+CREATE PROCEDURE pe_imovel_taxa_adicional(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  DELETE t FROM Taxa_adicional t WHERE t.nu_cnpj = nu_cnpj AND t.sq_imovel = sq_imovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterValorImovel$$
+CREATE PROCEDURE pd_Tributos_ObterValorImovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT v.dt_ano, v.nu_percentualatualizacao AS nu_percentualAtualizacao, v.vl_imovel, v.vl_terreno, v.vl_construcao
+  FROM Valor_imovel v WHERE v.nu_cnpj = nu_cnpj AND v.sq_imovel = sq_imovel ORDER BY v.dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_imovel_valor_imovel$$
+CREATE PROCEDURE pi_imovel_valor_imovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN dt_ano VARCHAR(20), IN nu_percentualAtualizacao DOUBLE,
+  IN vl_imovel DOUBLE, IN vl_terreno DOUBLE, IN vl_construcao DOUBLE)
+BEGIN
+  INSERT INTO Valor_imovel (nu_cnpj, sq_imovel, dt_ano, nu_percentualatualizacao, vl_imovel, vl_terreno, vl_construcao)
+  VALUES (nu_cnpj, sq_imovel, dt_ano, nu_percentualAtualizacao, vl_imovel, vl_terreno, vl_construcao);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_imovel_valor_imovel$$
+CREATE PROCEDURE pe_imovel_valor_imovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  DELETE t FROM Valor_imovel t WHERE t.nu_cnpj = nu_cnpj AND t.sq_imovel = sq_imovel;
+END$$
+
+-- Parâmetros dos tributos da unidade com os nomes dos tributos de cada lançamento (ParametrosTributos.ConsultarCompleta).
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterParametroTributo$$
+CREATE PROCEDURE pd_Tributos_ObterParametroTributo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT p.*, ti.nm_tributo AS nm_tributoiptu, tl.nm_tributo AS nm_tributotlf, tf.nm_tributo AS nm_tributotff
+  FROM Parametros_tributos p
+  LEFT JOIN Tributo ti ON ti.nu_cnpj = p.nu_cnpj AND ti.sq_tributo = p.sq_tributoiptu
+  LEFT JOIN Tributo tl ON tl.nu_cnpj = p.nu_cnpj AND tl.sq_tributo = p.sq_tributotlf
+  LEFT JOIN Tributo tf ON tf.nu_cnpj = p.nu_cnpj AND tf.sq_tributo = p.sq_tributotff
+  WHERE p.nu_cnpj = nu_cnpj;
+END$$
+
+
+-- Isenção (frmCadIsencao): o pedido gravado e alterado (pd_Tributos_AlterarIsencao: as colunas que a tela edita, com a
+-- situação Aguardando/Deferido/Indeferido), a consulta completa com os nomes que a tela mostra e o endereço do imóvel.
+DROP PROCEDURE IF EXISTS pa_Isencao$$
+CREATE PROCEDURE pa_Isencao(IN sq_isencao INT, IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN sq_economico INT, IN sq_tributo INT, IN ds_observacao TEXT, IN dt_pedido DATETIME, IN dt_resposta DATETIME, IN dt_inicial DATETIME, IN dt_termino DATETIME, IN fl_situacao VARCHAR(20), IN sq_motivoisencao INT)
+BEGIN
+  UPDATE Isencao t SET
+    t.sq_imovel = sq_imovel,
+    t.sq_contribuinte = sq_contribuinte,
+    t.sq_economico = sq_economico,
+    t.sq_tributo = sq_tributo,
+    t.ds_observacao = ds_observacao,
+    t.dt_pedido = dt_pedido,
+    t.dt_resposta = dt_resposta,
+    t.dt_inicial = dt_inicial,
+    t.dt_termino = dt_termino,
+    t.fl_situacao = fl_situacao,
+    t.sq_motivoisencao = sq_motivoisencao
+  WHERE t.sq_isencao = sq_isencao AND t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Isencao$$
+CREATE PROCEDURE pc_Isencao(IN busca VARCHAR(255), IN sq_isencao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_imovel VARCHAR(255), IN sq_contribuinte VARCHAR(255), IN sq_economico VARCHAR(255), IN sq_tributo VARCHAR(255), IN ds_observacao VARCHAR(255), IN dt_pedido VARCHAR(255), IN dt_resposta VARCHAR(255), IN dt_inicial VARCHAR(255), IN dt_termino VARCHAR(255), IN fl_situacao VARCHAR(255), IN sq_motivoisencao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Isencao t
+  WHERE (sq_isencao IS NULL OR t.sq_isencao = sq_isencao)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+    AND (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+    AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+    AND (sq_tributo IS NULL OR t.sq_tributo = sq_tributo)
+    AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+    AND (dt_pedido IS NULL OR t.dt_pedido = dt_pedido)
+    AND (dt_resposta IS NULL OR t.dt_resposta = dt_resposta)
+    AND (dt_inicial IS NULL OR t.dt_inicial = dt_inicial)
+    AND (dt_termino IS NULL OR t.dt_termino = dt_termino)
+    AND (fl_situacao IS NULL OR t.fl_situacao = fl_situacao)
+    AND (sq_motivoisencao IS NULL OR t.sq_motivoisencao = sq_motivoisencao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_isencao, t.sq_imovel, t.sq_contribuinte, t.sq_economico, t.sq_tributo, t.ds_observacao, t.sq_motivoisencao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_isencao, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_AlterarIsencao$$
+CREATE PROCEDURE pd_Tributos_AlterarIsencao(IN sq_isencao INT, IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN sq_economico INT, IN sq_tributo INT, IN ds_observacao TEXT, IN dt_pedido DATETIME, IN dt_resposta DATETIME, IN dt_inicial DATETIME, IN dt_termino DATETIME, IN fl_situacao VARCHAR(20), IN sq_motivoisencao INT)
+BEGIN
+  CALL pa_Isencao(sq_isencao, nu_cnpj, sq_imovel, sq_contribuinte, sq_economico, sq_tributo, ds_observacao, dt_pedido, dt_resposta, dt_inicial, dt_termino, fl_situacao, sq_motivoisencao);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterIsencao$$
+CREATE PROCEDURE pd_Tributos_ObterIsencao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_isencao INT, IN sq_contribuinte INT, IN sq_imovel INT)
+BEGIN
+  SELECT i.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte, im.nu_publico, t.nm_tributo, m.nm_motivo,
+         m.qt_tempodeferimento, l.nm_logradouro, im.nu_logradouro, b.nm_bairro, ci.nm_contribuinte AS nm_contribuinteImovel,
+         CONCAT_WS(' ', l.nm_logradouro, im.nu_logradouro, b.nm_bairro) AS enderecoImovel
+  FROM Isencao i
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = i.nu_cnpj AND c.sq_contribuinte = i.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = i.nu_cnpj AND im.sq_imovel = i.sq_imovel
+  LEFT JOIN Contribuinte ci ON ci.nu_cnpj = im.nu_cnpj AND ci.sq_contribuinte = im.sq_contribuinte
+  LEFT JOIN Logradouro l ON l.nu_cnpj = im.nu_cnpj AND l.sq_logradouro = im.sq_logradouro
+  LEFT JOIN Bairro b ON b.nu_cnpj = im.nu_cnpj AND b.sq_bairro = im.sq_bairro
+  LEFT JOIN Tributo t ON t.nu_cnpj = i.nu_cnpj AND t.sq_tributo = i.sq_tributo
+  LEFT JOIN Motivo_isencao m ON m.nu_cnpj = i.nu_cnpj AND m.sq_motivoisencao = i.sq_motivoisencao
+  WHERE i.nu_cnpj = nu_cnpj
+    AND (sq_isencao IS NULL OR i.sq_isencao = sq_isencao)
+    AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR i.sq_imovel = sq_imovel)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', i.sq_isencao, c.nm_contribuinte, im.nu_publico, t.nm_tributo, m.nm_motivo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY i.sq_isencao;
+END$$
+
+-- Ordem de serviço de fiscalização (frmCadOrdemServico) e termo de fiscalização (frmCadTermo): as consultas completas com os
+-- nomes que as telas mostram (também fontes dos modelos OrdemServicoFiscalizacao*.frx e TermoFiscalizacao*.frx), os agentes
+-- da ordem e os documentos solicitados no termo.
+DROP PROCEDURE IF EXISTS pc_Ordem_servico$$
+CREATE PROCEDURE pc_Ordem_servico(IN busca VARCHAR(255), IN sq_ordemservico VARCHAR(255), IN nu_cnpj VARCHAR(255), IN qt_diastermino VARCHAR(255), IN ds_observacao VARCHAR(255), IN ds_motivoabertura VARCHAR(255), IN dt_ordemservico VARCHAR(255), IN dt_encerramento VARCHAR(255), IN sq_fatomotivador VARCHAR(255), IN fl_situacao VARCHAR(255), IN sq_imovel VARCHAR(255), IN sq_contribuinte VARCHAR(255), IN sq_economico VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Ordem_servico t
+  WHERE (sq_ordemservico IS NULL OR t.sq_ordemservico = sq_ordemservico)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (qt_diastermino IS NULL OR t.qt_diastermino = qt_diastermino)
+    AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+    AND (ds_motivoabertura IS NULL OR t.ds_motivoabertura = ds_motivoabertura)
+    AND (dt_ordemservico IS NULL OR t.dt_ordemservico = dt_ordemservico)
+    AND (dt_encerramento IS NULL OR t.dt_encerramento = dt_encerramento)
+    AND (sq_fatomotivador IS NULL OR t.sq_fatomotivador = sq_fatomotivador)
+    AND (fl_situacao IS NULL OR t.fl_situacao = fl_situacao)
+    AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+    AND (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+    AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_ordemservico, t.ds_observacao, t.ds_motivoabertura, t.sq_fatomotivador, t.sq_imovel, t.sq_contribuinte, t.sq_economico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_ordemservico, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Ordem_servico_Agente_ordem$$
+CREATE PROCEDURE pc_Ordem_servico_Agente_ordem(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_agentefiscal VARCHAR(255), IN sq_ordemservico VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Agente_ordem t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_agentefiscal IS NULL OR t.sq_agentefiscal = sq_agentefiscal)
+    AND (sq_ordemservico IS NULL OR t.sq_ordemservico = sq_ordemservico)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao = dt_desativacao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_agentefiscal, t.sq_ordemservico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_agentefiscal, t.sq_ordemservico, t.nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Termo_Documento_solicitado$$
+CREATE PROCEDURE pc_Termo_Documento_solicitado(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_termo VARCHAR(255), IN sq_documento VARCHAR(255), IN ds_periodo VARCHAR(255), IN dt_recebimento VARCHAR(255), IN dt_devolucao VARCHAR(255), IN dt_limiteentrega VARCHAR(255), IN sq_documentosolicitado VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Documento_solicitado t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_termo IS NULL OR t.sq_termo = sq_termo)
+    AND (sq_documento IS NULL OR t.sq_documento = sq_documento)
+    AND (ds_periodo IS NULL OR t.ds_periodo = ds_periodo)
+    AND (dt_recebimento IS NULL OR t.dt_recebimento = dt_recebimento)
+    AND (dt_devolucao IS NULL OR t.dt_devolucao = dt_devolucao)
+    AND (dt_limiteentrega IS NULL OR t.dt_limiteentrega = dt_limiteentrega)
+    AND (sq_documentosolicitado IS NULL OR t.sq_documentosolicitado = sq_documentosolicitado)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_termo, t.sq_documento, t.ds_periodo, t.sq_documentosolicitado) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_termo, t.sq_documentosolicitado;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterOrdemServico$$
+CREATE PROCEDURE pd_Tributos_ObterOrdemServico(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_ordemservico INT, IN sq_contribuinte INT, IN sq_imovel INT, IN fl_situacao VARCHAR(20))
+BEGIN
+  SELECT o.*, f.nm_fatomotivador AS nm_fatoMotivador, f.qt_dias, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte,
+         im.nu_publico, l.nm_logradouro, im.nu_logradouro, b.nm_bairro, ci.nm_contribuinte AS nm_contribuinteImovel,
+         ci.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinteImovel, CONCAT_WS(' ', l.nm_logradouro, im.nu_logradouro, b.nm_bairro) AS enderecoImovel
+  FROM Ordem_servico o
+  LEFT JOIN Fato_motivador f ON f.nu_cnpj = o.nu_cnpj AND f.sq_fatomotivador = o.sq_fatomotivador
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = o.nu_cnpj AND c.sq_contribuinte = o.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = o.nu_cnpj AND im.sq_imovel = o.sq_imovel
+  LEFT JOIN Contribuinte ci ON ci.nu_cnpj = im.nu_cnpj AND ci.sq_contribuinte = im.sq_contribuinte
+  LEFT JOIN Logradouro l ON l.nu_cnpj = im.nu_cnpj AND l.sq_logradouro = im.sq_logradouro
+  LEFT JOIN Bairro b ON b.nu_cnpj = im.nu_cnpj AND b.sq_bairro = im.sq_bairro
+  WHERE o.nu_cnpj = nu_cnpj
+    AND (sq_ordemservico IS NULL OR o.sq_ordemservico = sq_ordemservico)
+    AND (sq_contribuinte IS NULL OR o.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR o.sq_imovel = sq_imovel)
+    AND (fl_situacao IS NULL OR o.fl_situacao = fl_situacao)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', o.sq_ordemservico, f.nm_fatomotivador, c.nm_contribuinte, im.nu_publico, o.ds_motivoabertura) LIKE CONCAT('%', busca, '%'))
+  ORDER BY o.sq_ordemservico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterOrdemServicoAgenteOrdem$$
+CREATE PROCEDURE pd_Tributos_ObterOrdemServicoAgenteOrdem(IN nu_cnpj VARCHAR(20), IN sq_ordemservico INT)
+BEGIN
+  SELECT a.nu_cnpj, a.sq_ordemservico, a.sq_agentefiscal AS sq_agenteFiscal, g.nm_agentefiscal AS nm_agenteFiscal, g.nu_cpf, g.nu_matricula, a.dt_desativacao
+  FROM Agente_ordem a
+  JOIN Agente_fiscal g ON g.nu_cnpj = a.nu_cnpj AND g.sq_agentefiscal = a.sq_agentefiscal
+  WHERE a.nu_cnpj = nu_cnpj AND a.sq_ordemservico = sq_ordemservico
+  ORDER BY g.nm_agentefiscal;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTermo$$
+CREATE PROCEDURE pd_Tributos_ObterTermo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_termo INT, IN sq_ordemservico INT)
+BEGIN
+  SELECT t.*, o.ds_motivoabertura AS ds_motivoAbertura, o.ds_observacao, o.dt_ordemservico, o.qt_diastermino, o.sq_fatomotivador,
+         f.nm_fatomotivador AS nm_fatoMotivador, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte, im.nu_publico,
+         l.nm_logradouro, im.nu_logradouro, b.nm_bairro, ci.nm_contribuinte AS nm_contribuinteImovel,
+         ci.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinteImovel
+  FROM Termo t
+  LEFT JOIN Ordem_servico o ON o.nu_cnpj = t.nu_cnpj AND o.sq_ordemservico = t.sq_ordemservico
+  LEFT JOIN Fato_motivador f ON f.nu_cnpj = o.nu_cnpj AND f.sq_fatomotivador = o.sq_fatomotivador
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = o.nu_cnpj AND c.sq_contribuinte = o.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = o.nu_cnpj AND im.sq_imovel = o.sq_imovel
+  LEFT JOIN Contribuinte ci ON ci.nu_cnpj = im.nu_cnpj AND ci.sq_contribuinte = im.sq_contribuinte
+  LEFT JOIN Logradouro l ON l.nu_cnpj = im.nu_cnpj AND l.sq_logradouro = im.sq_logradouro
+  LEFT JOIN Bairro b ON b.nu_cnpj = im.nu_cnpj AND b.sq_bairro = im.sq_bairro
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (sq_termo IS NULL OR t.sq_termo = sq_termo)
+    AND (sq_ordemservico IS NULL OR t.sq_ordemservico = sq_ordemservico)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_termo, t.sq_ordemservico, c.nm_contribuinte, f.nm_fatomotivador) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_termo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTermoDocumentoSolicitado$$
+CREATE PROCEDURE pd_Tributos_ObterTermoDocumentoSolicitado(IN nu_cnpj VARCHAR(20), IN sq_termo INT)
+BEGIN
+  SELECT d.nu_cnpj, d.sq_termo, d.sq_documentosolicitado, d.sq_documento, f.nm_documento, d.ds_periodo,
+         d.dt_limiteentrega AS dt_limiteEntrega, d.dt_recebimento, d.dt_devolucao
+  FROM Documento_solicitado d
+  LEFT JOIN Documento_fiscal f ON f.nu_cnpj = d.nu_cnpj AND f.sq_documento = d.sq_documento
+  WHERE d.nu_cnpj = nu_cnpj AND d.sq_termo = sq_termo
+  ORDER BY d.sq_documentosolicitado;
+END$$
+
+-- Certidão narrativa (frmCadCertidaoNarrativa): a certidão do imóvel ou do econômico, numerada no ano da emissão, a consulta
+-- completa (também fonte de relCertidaoNarrativa.frx) e os veículos do econômico (relCertidaoNarrativaVeiculo.frx).
+DROP PROCEDURE IF EXISTS pi_Certidao_narrativa$$
+CREATE PROCEDURE pi_Certidao_narrativa(INOUT sq_certidaonarrativa INT, IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN dt_emissao DATETIME, IN dt_validade DATETIME, IN ds_observacao TEXT, IN nu_certidao INT, IN sq_economico INT)
+BEGIN
+  IF IFNULL(sq_certidaonarrativa, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_certidaonarrativa), 0) + 1 INTO sq_certidaonarrativa FROM Certidao_narrativa t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Certidao_narrativa (sq_certidaonarrativa, nu_cnpj, sq_imovel, dt_emissao, dt_validade, ds_observacao, nu_certidao, sq_economico)
+  VALUES (sq_certidaonarrativa, nu_cnpj, sq_imovel, dt_emissao, dt_validade, ds_observacao, nu_certidao, sq_economico);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Certidao_narrativa$$
+CREATE PROCEDURE pc_Certidao_narrativa(IN busca VARCHAR(255), IN sq_certidaonarrativa VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_imovel VARCHAR(255), IN dt_emissao VARCHAR(255), IN dt_validade VARCHAR(255), IN ds_observacao VARCHAR(255), IN nu_certidao VARCHAR(255), IN sq_economico VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Certidao_narrativa t
+  WHERE (sq_certidaonarrativa IS NULL OR t.sq_certidaonarrativa = sq_certidaonarrativa)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+    AND (dt_emissao IS NULL OR t.dt_emissao = dt_emissao)
+    AND (dt_validade IS NULL OR t.dt_validade = dt_validade)
+    AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao)
+    AND (nu_certidao IS NULL OR t.nu_certidao = nu_certidao)
+    AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_certidaonarrativa, t.sq_imovel, t.ds_observacao, t.nu_certidao, t.sq_economico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_certidaonarrativa;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirCertidaoNarrativa$$
+CREATE PROCEDURE pd_Tributos_InserirCertidaoNarrativa(OUT sq_certidaonarrativa INT, IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN dt_emissao DATETIME, IN dt_validade DATETIME, IN ds_observacao TEXT, IN nu_certidao INT, IN sq_economico INT)
+BEGIN
+  IF IFNULL(nu_certidao, 0) = 0 THEN
+    SELECT IFNULL(MAX(c.nu_certidao), 0) + 1 INTO nu_certidao FROM Certidao_narrativa c
+    WHERE c.nu_cnpj = nu_cnpj AND YEAR(c.dt_emissao) = YEAR(dt_emissao);
+  END IF;
+  SET sq_certidaonarrativa = 0;
+  CALL pi_Certidao_narrativa(sq_certidaonarrativa, nu_cnpj, sq_imovel, dt_emissao, dt_validade, ds_observacao, nu_certidao, sq_economico);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterCertidaoNarrativa$$
+CREATE PROCEDURE pd_Tributos_ObterCertidaoNarrativa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN economico INT, IN sq_certidaonarrativa INT)
+BEGIN
+  SELECT cn.*, cn.sq_certidaonarrativa AS sq_certidaoNarrativa, c.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte,
+         CONCAT_WS(' - ', c.nu_cpfcnpjcontribuinte, c.nm_contribuinte) AS cpfcnpjnome, im.nu_publico,
+         l.nm_logradouro, IFNULL(im.nu_logradouro, e.nu_logradouro) AS nu_logradouro, b.nm_bairro,
+         CONCAT_WS(' ', l.nm_logradouro, IFNULL(im.nu_logradouro, e.nu_logradouro), b.nm_bairro) AS enderecoImovel,
+         CONCAT_WS(' ', l.nm_logradouro, IFNULL(im.nu_logradouro, e.nu_logradouro), b.nm_bairro) AS endereco,
+         e.nm_fantasia, e.nu_inscricaomunicipal, e.tp_regimetributacao, r.nm_ramoatividade AS nm_ramoAtividade
+  FROM Certidao_narrativa cn
+  LEFT JOIN Imovel im ON im.nu_cnpj = cn.nu_cnpj AND im.sq_imovel = cn.sq_imovel
+  LEFT JOIN Economico e ON e.nu_cnpj = cn.nu_cnpj AND e.sq_economico = cn.sq_economico
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = cn.nu_cnpj AND c.sq_contribuinte = IFNULL(e.sq_contribuinte, im.sq_contribuinte)
+  LEFT JOIN Logradouro l ON l.nu_cnpj = cn.nu_cnpj AND l.sq_logradouro = IFNULL(im.sq_logradouro, e.sq_logradouro)
+  LEFT JOIN Bairro b ON b.nu_cnpj = cn.nu_cnpj AND b.sq_bairro = IFNULL(im.sq_bairro, e.sq_bairro)
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  WHERE cn.nu_cnpj = nu_cnpj
+    AND (sq_certidaonarrativa IS NULL OR cn.sq_certidaonarrativa = sq_certidaonarrativa)
+    AND (economico IS NULL OR (economico = 1) = (cn.sq_economico IS NOT NULL))
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', cn.nu_certidao, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico, e.nm_fantasia, cn.ds_observacao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY cn.sq_certidaonarrativa;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterCertidaoNarrativaVeiculo$$
+CREATE PROCEDURE pd_Tributos_ObterCertidaoNarrativaVeiculo(IN nu_cnpj VARCHAR(20), IN sq_certidaonarrativa INT)
+BEGIN
+  SELECT v.*
+  FROM Certidao_narrativa cn
+  JOIN Veiculo_economico v ON v.nu_cnpj = cn.nu_cnpj AND v.sq_economico = cn.sq_economico
+  WHERE cn.nu_cnpj = nu_cnpj AND cn.sq_certidaonarrativa = sq_certidaonarrativa
+  ORDER BY v.sq_veiculo;
+END$$
+
+-- Arrecadação (frmCadArrecadacao): o lançamento com as suas parcelas (pd_Tributos_InserirArrecadacao divide o total em
+-- qt_parcelas parcelas mensais a partir do vencimento, a última com o resto dos centavos), a consulta completa com o que a
+-- tela mostra (total de parcelas, valor pago), os DAMs (parcelas) e os itens da arrecadação, os tributos e itens de tributo
+-- das listas da tela, o DAM impresso (relBloqueto.frx: uma guia por parcela, com o banco do item do tributo e o código de
+-- barras de arrecadação que a importação do retorno lê: ano nas posições 20-23, arrecadação em 24-31, parcela em 32-34) e a
+-- baixa de uma parcela paga (pd_Tributos_BaixarArrecadacao, que a importação do retorno e a baixa manual chamam).
+ALTER TABLE Parcela_arrecadacao
+  ADD COLUMN IF NOT EXISTS dt_pagamento DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS dt_baixa DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS vl_pago DOUBLE NULL,
+  ADD COLUMN IF NOT EXISTS vl_juros DOUBLE NULL,
+  ADD COLUMN IF NOT EXISTS vl_multa DOUBLE NULL,
+  ADD COLUMN IF NOT EXISTS vl_correcaomonetaria DOUBLE NULL,
+  ADD COLUMN IF NOT EXISTS vl_desconto DOUBLE NULL,
+  ADD COLUMN IF NOT EXISTS ds_observacaobaixa TEXT NULL$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTributoArrecadacao$$
+CREATE PROCEDURE pd_Tributos_ObterTributoArrecadacao(IN sq_tributo INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT t.sq_tributo, t.nm_tributo, t.ds_sigla, t.tp_tributo,
+         (SELECT i.nu_aliquota FROM Tributo_item i WHERE i.nu_cnpj = t.nu_cnpj AND i.sq_tributo = t.sq_tributo AND (dt_ano IS NULL OR i.dt_ano = dt_ano) ORDER BY i.sq_tributoitem LIMIT 1) AS nu_aliquota,
+         (SELECT i.qt_diasvencimentodam FROM Tributo_item i WHERE i.nu_cnpj = t.nu_cnpj AND i.sq_tributo = t.sq_tributo AND (dt_ano IS NULL OR i.dt_ano = dt_ano) ORDER BY i.sq_tributoitem LIMIT 1) AS qt_diasvencimentodam
+  FROM Tributo t
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (sq_tributo IS NULL OR t.sq_tributo = sq_tributo)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_tributo, t.nm_tributo, t.ds_sigla) LIKE CONCAT('%', busca, '%'))
+    AND (IFNULL(ds_autoComplete, '') = '' OR t.nm_tributo LIKE CONCAT(ds_autoComplete, '%'))
+  ORDER BY t.nm_tributo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTributoItem$$
+CREATE PROCEDURE pd_Tributos_ObterTributoItem(IN sq_tributo INT, IN sq_tributoItem INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT i.*, i.sq_tributoitem AS sq_tributoItem, t.nm_tributo
+  FROM Tributo_item i
+  JOIN Tributo t ON t.nu_cnpj = i.nu_cnpj AND t.sq_tributo = i.sq_tributo
+  WHERE i.nu_cnpj = nu_cnpj
+    AND (sq_tributo IS NULL OR i.sq_tributo = sq_tributo)
+    AND (sq_tributoItem IS NULL OR i.sq_tributoitem = sq_tributoItem)
+    AND (dt_ano IS NULL OR i.dt_ano = dt_ano)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', i.sq_tributoitem, i.nm_item) LIKE CONCAT('%', busca, '%'))
+    AND (IFNULL(ds_autoComplete, '') = '' OR i.nm_item LIKE CONCAT(ds_autoComplete, '%'))
+  ORDER BY i.nm_item;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirArrecadacao$$
+CREATE PROCEDURE pd_Tributos_InserirArrecadacao(OUT sq_arrecadacao INT, IN sq_alvara INT, IN sq_transferencia INT, IN sq_notafiscal INT, IN sq_certidao INT,
+  IN sq_economico INT, IN sq_tributo INT, IN nu_cnpj VARCHAR(20), IN dt_emissao DATETIME, IN dt_vencimento DATETIME, IN vl_total DOUBLE, IN nu_aliquota DOUBLE,
+  IN ds_referencia VARCHAR(255), IN ds_observacao TEXT, IN sq_imovel INT, IN sq_autoinfracao INT, IN sq_desif INT, IN sq_concessao INT, IN dt_cancelamento DATETIME,
+  IN ds_cancelamento TEXT, IN vl_basecalculo DOUBLE, IN tp_situacao VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_contribuinte INT, IN qt_parcelas INT)
+BEGIN
+  DECLARE i INT DEFAULT 1;
+  DECLARE n INT DEFAULT GREATEST(IFNULL(qt_parcelas, 1), 1);
+  DECLARE vl_parcela DOUBLE DEFAULT ROUND(IFNULL(vl_total, 0) / n, 2);
+  SELECT IFNULL(MAX(a.sq_arrecadacao), 0) + 1 INTO sq_arrecadacao FROM Arrecadacao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano;
+  INSERT INTO Arrecadacao (sq_arrecadacao, sq_alvara, sq_transferencia, sq_notafiscal, sq_certidao, sq_economico, sq_tributo, nu_cnpj, dt_emissao, dt_vencimento,
+    vl_total, nu_aliquota, ds_referencia, ds_observacao, sq_imovel, sq_autoinfracao, sq_desif, sq_concessao, dt_cancelamento, ds_cancelamento, vl_basecalculo,
+    tp_situacao, dt_ano, sq_contribuinte)
+  VALUES (sq_arrecadacao, sq_alvara, sq_transferencia, sq_notafiscal, sq_certidao, sq_economico, sq_tributo, nu_cnpj, dt_emissao, dt_vencimento,
+    vl_total, nu_aliquota, ds_referencia, ds_observacao, sq_imovel, sq_autoinfracao, sq_desif, sq_concessao, dt_cancelamento, ds_cancelamento, vl_basecalculo,
+    tp_situacao, dt_ano, sq_contribuinte);
+  WHILE i <= n DO
+    INSERT INTO Parcela_arrecadacao (nu_cnpj, sq_arrecadacao, dt_ano, nu_parcela, dt_emissao, dt_vencimento, vl_total, tp_situacaoparcela, sq_parcelaarrecadacao)
+    VALUES (nu_cnpj, sq_arrecadacao, dt_ano, i, dt_emissao, DATE_ADD(dt_vencimento, INTERVAL i - 1 MONTH),
+      IF(i = n, ROUND(IFNULL(vl_total, 0) - vl_parcela * (n - 1), 2), vl_parcela), 'P', i);
+    SET i = i + 1;
+  END WHILE;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterArrecadacao$$
+CREATE PROCEDURE pd_Tributos_ObterArrecadacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_arrecadacao INT, IN sq_contribuinte INT,
+  IN sq_imovel INT, IN sq_economico INT, IN sq_tributo INT, IN tp_situacao VARCHAR(20))
+BEGIN
+  SELECT a.*, a.vl_basecalculo AS vl_baseCalculo, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico, t.nm_tributo, t.ds_sigla,
+         r.nm_ramoatividade AS nm_ramoAtividade, e.tp_regimetributacao,
+         (SELECT COUNT(*) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao) AS total_parcelas,
+         IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) AS vl_pago
+  FROM Arrecadacao a
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+  LEFT JOIN Economico e ON e.nu_cnpj = a.nu_cnpj AND e.sq_economico = a.sq_economico
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE a.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR a.dt_ano = dt_ano)
+    AND (sq_arrecadacao IS NULL OR a.sq_arrecadacao = sq_arrecadacao)
+    AND (sq_contribuinte IS NULL OR a.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR a.sq_imovel = sq_imovel)
+    AND (sq_economico IS NULL OR a.sq_economico = sq_economico)
+    AND (sq_tributo IS NULL OR a.sq_tributo = sq_tributo)
+    AND (tp_situacao IS NULL OR a.tp_situacao = tp_situacao)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', a.sq_arrecadacao, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico, t.nm_tributo, a.ds_referencia) LIKE CONCAT('%', busca, '%'))
+  ORDER BY a.dt_ano DESC, a.sq_arrecadacao DESC
+  LIMIT 2000;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterArrecadacaoDam$$
+CREATE PROCEDURE pd_Tributos_ObterArrecadacaoDam(IN sq_arrecadacao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT p.*, p.sq_parcelaarrecadacao AS sq_parcelaArrecadacao, IFNULL(p.vl_pago, 0) AS vl_pago, IFNULL(p.vl_juros, 0) AS vl_juros,
+         IFNULL(p.vl_multa, 0) AS vl_multa, IFNULL(p.vl_correcaomonetaria, 0) AS vl_correcaoMonetaria, IFNULL(p.vl_desconto, 0) AS vl_desconto,
+         p.vl_total + IFNULL(p.vl_juros, 0) + IFNULL(p.vl_multa, 0) + IFNULL(p.vl_correcaomonetaria, 0) AS vl_corrigido,
+         IF(p.dt_cancelamento IS NOT NULL, 'C', IF(IFNULL(p.vl_pago, 0) > 0, 'A', 'P')) AS tp_situacao
+  FROM Parcela_arrecadacao p
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.sq_arrecadacao = sq_arrecadacao
+  ORDER BY p.nu_parcela;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterArrecadacaoItem$$
+CREATE PROCEDURE pd_Tributos_ObterArrecadacaoItem(IN sq_arrecadacao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT a.*, a.sq_tributoitem AS sq_tributoItem, a.vl_segundoitem AS vl_segundoItem, a.vl_totalitem AS vl_totalItem,
+         i.nm_item, i.nm_unidade, i.nm_segundaunidade AS nm_segundaUnidade, i.ds_formula
+  FROM Arrecadacao_item a
+  LEFT JOIN Tributo_item i ON i.nu_cnpj = a.nu_cnpj AND i.sq_tributo = a.sq_tributo AND i.sq_tributoitem = a.sq_tributoitem
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = sq_arrecadacao
+  ORDER BY a.sq_arrecadacaoitem;
+END$$
+
+-- O DAM (relBloqueto.frx): uma guia por parcela não cancelada e não paga da arrecadação (ou das do alvará, ou da nota fiscal), com o código de barras de arrecadação (produto 8,
+-- segmento 1 prefeituras, valor efetivo 6, dígito módulo 10, valor em centavos, os 4 primeiros dígitos do CNPJ do órgão, ano,
+-- arrecadação, parcela) e a linha digitável (os 4 blocos de 11 dígitos com os seus dígitos módulo 10).
+DROP FUNCTION IF EXISTS fn_Tributos_Modulo10$$
+CREATE FUNCTION fn_Tributos_Modulo10(numero VARCHAR(64)) RETURNS CHAR(1) DETERMINISTIC
+BEGIN
+  DECLARE soma INT DEFAULT 0;
+  DECLARE peso INT DEFAULT 2;
+  DECLARE i INT DEFAULT CHAR_LENGTH(numero);
+  DECLARE p INT;
+  WHILE i > 0 DO
+    SET p = CAST(SUBSTRING(numero, i, 1) AS UNSIGNED) * peso;
+    SET soma = soma + (p DIV 10) + (p MOD 10);
+    SET peso = 3 - peso;
+    SET i = i - 1;
+  END WHILE;
+  RETURN CAST((10 - soma MOD 10) MOD 10 AS CHAR);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelBloqueto$$
+CREATE PROCEDURE pd_Tributos_RelBloqueto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_arrecadacao INT, IN sq_alvara INT, IN sq_notaFiscal INT)
+BEGIN
+  SELECT g.*, CONCAT(SUBSTRING(g.cb, 1, 3), fn_Tributos_Modulo10(CONCAT(SUBSTRING(g.cb, 1, 3), SUBSTRING(g.cb, 5))), SUBSTRING(g.cb, 4)) AS nu_codigobarra
+  FROM (
+    SELECT a.sq_arrecadacao, a.dt_ano, a.dt_emissao, a.ds_referencia, a.ds_observacao, p.nu_parcela, p.sq_parcelaarrecadacao, p.dt_vencimento,
+           p.vl_total, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico, t.nm_tributo, t.ds_sigla,
+           i.cd_banco, i.cd_agencia, i.nu_contacorrente, i.ds_instrucaopagamento, i.ds_localpagamento,
+           CONCAT('816', LPAD(ROUND(p.vl_total * 100), 11, '0'), LPAD(LEFT(a.nu_cnpj, 4), 4, '0'), LPAD(a.dt_ano, 4, '0'),
+                  LPAD(a.sq_arrecadacao, 8, '0'), LPAD(p.sq_parcelaarrecadacao, 3, '0'), REPEAT('0', 10)) AS cb
+    FROM Arrecadacao a
+    JOIN Parcela_arrecadacao p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao
+    LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+    LEFT JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+    LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+    LEFT JOIN Tributo_item i ON i.nu_cnpj = a.nu_cnpj AND i.sq_tributo = a.sq_tributo AND i.dt_ano = a.dt_ano
+      AND i.sq_tributoitem = (SELECT MIN(x.sq_tributoitem) FROM Tributo_item x WHERE x.nu_cnpj = a.nu_cnpj AND x.sq_tributo = a.sq_tributo AND x.dt_ano = a.dt_ano)
+    WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+      AND (sq_arrecadacao IS NOT NULL OR sq_alvara IS NOT NULL OR sq_notaFiscal IS NOT NULL)
+      AND (sq_arrecadacao IS NULL OR a.sq_arrecadacao = sq_arrecadacao)
+      AND (sq_alvara IS NULL OR a.sq_alvara = sq_alvara)
+      AND (sq_notaFiscal IS NULL OR a.sq_notafiscal = sq_notaFiscal)
+      AND p.dt_cancelamento IS NULL AND IFNULL(p.vl_pago, 0) = 0
+  ) g
+  ORDER BY g.nu_parcela;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_BaixarArrecadacao$$
+CREATE PROCEDURE pd_Tributos_BaixarArrecadacao(IN dt_ano VARCHAR(20), IN nu_cnpj VARCHAR(20), IN sq_arrecadacao INT, IN sq_parcelaArrecadacao INT, IN sq_refis INT,
+  IN sq_parcelaRefis INT, IN dt_pagamento DATETIME, IN dt_baixa DATETIME, IN vl_pago DOUBLE, IN vl_juros DOUBLE, IN vl_multa DOUBLE, IN vl_correcaoMonetaria DOUBLE,
+  IN vl_desconto DOUBLE, IN ds_observacaoBaixa TEXT)
+BEGIN
+  -- a baixa da arrecadação inteira (sem parcela) reparte os valores entre as parcelas em aberto, na proporção de cada uma
+  DECLARE total DOUBLE;
+  SELECT SUM(p.vl_total) INTO total FROM Parcela_arrecadacao p
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.sq_arrecadacao = sq_arrecadacao
+    AND (sq_parcelaArrecadacao IS NULL OR p.sq_parcelaarrecadacao = sq_parcelaArrecadacao)
+    AND p.dt_cancelamento IS NULL AND IFNULL(p.vl_pago, 0) = 0;
+  UPDATE Parcela_arrecadacao p SET
+    p.dt_pagamento = IFNULL(dt_pagamento, CURDATE()),
+    p.dt_baixa = IFNULL(dt_baixa, CURDATE()),
+    p.vl_pago = ROUND(IFNULL(vl_pago, total) * p.vl_total / total, 2),
+    p.vl_juros = ROUND(IFNULL(vl_juros, 0) * p.vl_total / total, 2),
+    p.vl_multa = ROUND(IFNULL(vl_multa, 0) * p.vl_total / total, 2),
+    p.vl_correcaomonetaria = ROUND(IFNULL(vl_correcaoMonetaria, 0) * p.vl_total / total, 2),
+    p.vl_desconto = ROUND(IFNULL(vl_desconto, 0) * p.vl_total / total, 2),
+    p.ds_observacaobaixa = ds_observacaoBaixa,
+    p.tp_situacaoparcela = 'A'
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.sq_arrecadacao = sq_arrecadacao
+    AND (sq_parcelaArrecadacao IS NULL OR p.sq_parcelaarrecadacao = sq_parcelaArrecadacao)
+    AND p.dt_cancelamento IS NULL AND IFNULL(p.vl_pago, 0) = 0 AND total > 0;
+END$$
+
+-- Procurador (frmCadProcurador): o procurador (funcionário da unidade com a sua OAB) e os tipos de direito em que atua; a
+-- consulta básica também diz à tela de arrecadação se o usuário é procurador.
+CREATE TABLE IF NOT EXISTS Procurador (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(255) NOT NULL,
+  ds_email VARCHAR(255) NULL,
+  dt_iniciogestao DATETIME NULL,
+  dt_fimgestao DATETIME NULL,
+  dt_oab DATETIME NULL,
+  im_assinatura LONGBLOB NULL,
+  nu_oab VARCHAR(255) NULL,
+  sg_oab VARCHAR(20) NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci$$
+
+DROP PROCEDURE IF EXISTS pd_Processo_ConsultarBasico$$
+CREATE PROCEDURE pd_Processo_ConsultarBasico(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(255))
+BEGIN
+  SELECT p.*, p.dt_iniciogestao AS dt_inicioGestao, p.dt_fimgestao AS dt_fimGestao, f.nm_funcionario AS nm_Funcionario
+  FROM Procurador p
+  LEFT JOIN Funcionario f ON f.nu_cnpj = p.nu_cnpj AND f.nu_cpffunc = p.nu_cpffunc AND f.nu_matricula = p.nu_matricula
+  WHERE p.nu_cnpj = nu_cnpj
+    AND (nu_cpfFunc IS NULL OR p.nu_cpffunc = nu_cpfFunc)
+    AND (nu_matricula IS NULL OR p.nu_matricula = nu_matricula)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nm_funcionario, p.nu_cpffunc, p.nu_oab) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_funcionario;
+END$$
+
+-- Ficha financeira (frmCadFichaFinanceira): as arrecadações do contribuinte, imóvel ou econômico com a situação que o filtro
+-- escolhe (C canceladas, I isentas, A pagas, P pendentes: nem pagas, nem canceladas ou isentas), o pago e o desconto das
+-- parcelas, o refis e a inscrição em dívida ativa de cada uma; os tributos, refis e certidões do contribuinte; e o que a ficha
+-- faz numa arrecadação: suspender (U) e desfazer a suspensão, prescrever (P), cancelar (C).
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterArrecadacaoPorTributoContribuinte$$
+CREATE PROCEDURE pd_Tributos_ObterArrecadacaoPorTributoContribuinte(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN sq_imovel INT,
+  IN sq_economico INT, IN tp_situacao VARCHAR(20))
+BEGIN
+  SELECT x.* FROM (
+    SELECT a.sq_arrecadacao, a.dt_ano, a.nu_cnpj, a.sq_contribuinte, a.sq_tributo, a.sq_imovel, a.sq_economico, a.sq_alvara, a.sq_concessao,
+           a.sq_notafiscal, a.sq_certidao, a.sq_transferencia, a.sq_autoinfracao, a.dt_emissao, a.dt_vencimento, a.vl_total, a.nu_aliquota,
+           a.vl_basecalculo, a.ds_referencia, a.ds_observacao, a.dt_cancelamento, a.ds_cancelamento, a.tp_situacao, a.ds_memoriacalculo,
+           IFNULL(a.vl_taxaadicional, 0) AS vl_taxaAdicional, IFNULL(a.vl_honorario, 0) AS vl_honorario, a.dt_processoprescricao,
+           a.nu_processoprescricao, a.dt_processosuspensao, a.nu_processosuspensao, a.dt_pedidoprotecaocredito AS dt_pedidoProtecaoCredito,
+           a.dt_cancelamentoprotecaocredito, 0 AS vl_juros, 0 AS vl_multa, 0 AS vl_correcaoMonetaria, a.vl_total AS vl_corrigido,
+           IFNULL((SELECT i.vl_taxaexpediente FROM Tributo_item i WHERE i.nu_cnpj = a.nu_cnpj AND i.sq_tributo = a.sq_tributo AND i.dt_ano = a.dt_ano ORDER BY i.sq_tributoitem LIMIT 1), 0) AS vl_taxaExpediente,
+           t.nm_tributo, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico,
+           (SELECT COUNT(*) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao) AS total_parcelas,
+           IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) AS vl_pago,
+           IFNULL((SELECT SUM(p.vl_desconto) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) AS vl_desconto,
+           (SELECT MAX(p.dt_pagamento) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao) AS dt_pagamento,
+           (SELECT MAX(r.sq_refis) FROM Item_refis r WHERE r.nu_cnpj = a.nu_cnpj AND r.dt_anoarrecadacao = a.dt_ano AND r.sq_arrecadacao = a.sq_arrecadacao) AS codigoRefis,
+           (SELECT MAX(d.nu_inscricao) FROM Item_livro_divida_ativa d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.sq_arrecadacao = a.sq_arrecadacao) AS inscDividaAtiva
+    FROM Arrecadacao a
+    LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+    LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+    LEFT JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+    WHERE a.nu_cnpj = nu_cnpj
+      AND (sq_contribuinte IS NULL OR a.sq_contribuinte = sq_contribuinte)
+      AND (sq_imovel IS NULL OR a.sq_imovel = sq_imovel)
+      AND (sq_economico IS NULL OR a.sq_economico = sq_economico)
+      AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', a.sq_arrecadacao, t.nm_tributo, a.ds_referencia) LIKE CONCAT('%', busca, '%'))
+  ) x
+  WHERE tp_situacao IS NULL
+     OR (tp_situacao = 'C' AND (x.dt_cancelamento IS NOT NULL OR x.tp_situacao = 'C'))
+     OR (tp_situacao = 'I' AND x.tp_situacao = 'I')
+     OR (tp_situacao = 'A' AND x.vl_pago > 0 AND x.vl_pago + x.vl_desconto >= x.vl_total)
+     OR (tp_situacao = 'P' AND x.dt_cancelamento IS NULL AND IFNULL(x.tp_situacao, 'A') NOT IN ('C', 'I') AND x.vl_pago + x.vl_desconto < x.vl_total)
+  ORDER BY x.dt_ano DESC, x.sq_arrecadacao DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTributoPorContribuinte$$
+CREATE PROCEDURE pd_Tributos_ObterTributoPorContribuinte(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT)
+BEGIN
+  SELECT t.sq_tributo, t.nm_tributo, t.ds_sigla, COUNT(*) AS qt_arrecadacao, SUM(a.vl_total) AS vl_total
+  FROM Arrecadacao a
+  JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE a.nu_cnpj = nu_cnpj AND (sq_contribuinte IS NULL OR a.sq_contribuinte = sq_contribuinte)
+    AND (IFNULL(busca, '') = '' OR t.nm_tributo LIKE CONCAT('%', busca, '%'))
+  GROUP BY t.sq_tributo, t.nm_tributo, t.ds_sigla
+  ORDER BY t.nm_tributo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterCertidao$$
+CREATE PROCEDURE pd_Tributos_ObterCertidao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN sq_imovel INT, IN sq_certidao INT, IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT ce.*, tc.nm_tipocertidao AS nm_tipoCertidao, t.ds_sigla, im.nu_publico, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte
+  FROM Certidao ce
+  LEFT JOIN Tipo_certidao tc ON tc.tp_certidao = ce.tp_certidao
+  LEFT JOIN Tributo t ON t.nu_cnpj = ce.nu_cnpj AND t.sq_tributo = ce.sq_tributo
+  LEFT JOIN Imovel im ON im.nu_cnpj = ce.nu_cnpj AND im.sq_imovel = ce.sq_imovel
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = ce.nu_cnpj AND c.sq_contribuinte = ce.sq_contribuinte
+  WHERE ce.nu_cnpj = nu_cnpj
+    AND (sq_contribuinte IS NULL OR ce.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR ce.sq_imovel = sq_imovel)
+    AND (sq_certidao IS NULL OR ce.sq_certidao = sq_certidao)
+    AND (dt_ano IS NULL OR ce.dt_ano = dt_ano)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', ce.sq_certidao, c.nm_contribuinte, im.nu_publico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY ce.dt_ano DESC, ce.sq_certidao DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterRefis$$
+CREATE PROCEDURE pd_Tributos_ObterRefis(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN sq_imovel INT, IN sq_refis INT, IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT r.*, tr.nm_tiporefis AS nm_tipoRefis,
+         (SELECT COUNT(*) FROM Parcela_refis p WHERE p.nu_cnpj = r.nu_cnpj AND p.dt_ano = r.dt_ano AND p.sq_refis = r.sq_refis) AS qt_parcelas,
+         0 AS vl_pago
+  FROM Refis r
+  LEFT JOIN Tipo_refis tr ON tr.nu_cnpj = r.nu_cnpj AND tr.sq_tiporefis = r.sq_tiporefis
+  WHERE r.nu_cnpj = nu_cnpj
+    AND (sq_contribuinte IS NULL OR r.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR r.sq_imovel = sq_imovel)
+    AND (sq_refis IS NULL OR r.sq_refis = sq_refis)
+    AND (dt_ano IS NULL OR r.dt_ano = dt_ano)
+  ORDER BY r.dt_ano DESC, r.sq_refis DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_SuspenderArrecadacao$$
+CREATE PROCEDURE pd_Tributos_SuspenderArrecadacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_arrecadacao INT, IN dt_processosuspensao DATETIME, IN nu_processosuspensao VARCHAR(255))
+BEGIN
+  UPDATE Arrecadacao a SET a.tp_situacao = 'U', a.dt_processosuspensao = dt_processosuspensao, a.nu_processosuspensao = nu_processosuspensao
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = sq_arrecadacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_DesfazerSuspensaoArrecadacao$$
+CREATE PROCEDURE pd_Tributos_DesfazerSuspensaoArrecadacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_arrecadacao INT)
+BEGIN
+  UPDATE Arrecadacao a SET a.tp_situacao = 'A', a.dt_processosuspensao = NULL, a.nu_processosuspensao = NULL
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = sq_arrecadacao AND a.tp_situacao = 'U';
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_PrescreverArrecadacaoIndividual$$
+CREATE PROCEDURE pd_Tributos_PrescreverArrecadacaoIndividual(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_arrecadacao INT, IN dt_processoprescricao DATETIME, IN nu_processoprescricao VARCHAR(255))
+BEGIN
+  UPDATE Arrecadacao a SET a.tp_situacao = 'P', a.dt_processoprescricao = dt_processoprescricao, a.nu_processoprescricao = nu_processoprescricao
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = sq_arrecadacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_CancelarArrecadacao$$
+CREATE PROCEDURE pd_Tributos_CancelarArrecadacao(IN sq_arrecadacao INT, IN nu_cnpj VARCHAR(20), IN dt_cancelamento DATETIME, IN ds_cancelamento TEXT, IN dt_ano VARCHAR(20), IN tp_situacao VARCHAR(20))
+BEGIN
+  UPDATE Arrecadacao a SET a.dt_cancelamento = IFNULL(dt_cancelamento, CURDATE()), a.ds_cancelamento = ds_cancelamento, a.tp_situacao = IFNULL(tp_situacao, 'C')
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = sq_arrecadacao;
+  UPDATE Parcela_arrecadacao p SET p.dt_cancelamento = IFNULL(dt_cancelamento, CURDATE()), p.ds_cancelamento = ds_cancelamento
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.sq_arrecadacao = sq_arrecadacao AND IFNULL(p.vl_pago, 0) = 0;
+END$$
+
+-- Procurador (frmCadProcurador): gravado, alterado e excluído com os tipos de direito em que atua (Procurador_direito; a
+-- tela manda as colunas da sua grade, chk e nm_tipoDireito só de leitura), a consulta completa com a assinatura e os tipos.
+CREATE TABLE IF NOT EXISTS Procurador_direito (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(255) NOT NULL,
+  tp_direito VARCHAR(60) NOT NULL,
+  dt_desativacao DATETIME NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula, tp_direito)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci$$
+
+DROP PROCEDURE IF EXISTS pi_Procurador$$
+CREATE PROCEDURE pi_Procurador(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(255), IN ds_email VARCHAR(255), IN dt_iniciogestao DATETIME,
+  IN dt_fimgestao DATETIME, IN dt_oab DATETIME, IN im_assinatura LONGBLOB, IN nu_oab VARCHAR(255), IN sg_oab VARCHAR(20))
+BEGIN
+  INSERT INTO Procurador (nu_cnpj, nu_cpffunc, nu_matricula, ds_email, dt_iniciogestao, dt_fimgestao, dt_oab, im_assinatura, nu_oab, sg_oab)
+  VALUES (nu_cnpj, nu_cpffunc, nu_matricula, ds_email, dt_iniciogestao, dt_fimgestao, dt_oab, im_assinatura, nu_oab, sg_oab);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Procurador$$
+CREATE PROCEDURE pa_Procurador(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(255), IN ds_email VARCHAR(255), IN dt_iniciogestao DATETIME,
+  IN dt_fimgestao DATETIME, IN dt_oab DATETIME, IN im_assinatura LONGBLOB, IN nu_oab VARCHAR(255), IN sg_oab VARCHAR(20))
+BEGIN
+  UPDATE Procurador t SET
+    t.ds_email = ds_email,
+    t.dt_iniciogestao = dt_iniciogestao,
+    t.dt_fimgestao = dt_fimgestao,
+    t.dt_oab = dt_oab,
+    t.im_assinatura = im_assinatura,
+    t.nu_oab = nu_oab,
+    t.sg_oab = sg_oab
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Procurador$$
+CREATE PROCEDURE pe_Procurador(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(255))
+BEGIN
+  DELETE t FROM Procurador_direito t WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula;
+  DELETE t FROM Procurador t WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_procurador_procurador_direito$$
+CREATE PROCEDURE pi_procurador_procurador_direito(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(255), IN tp_direito VARCHAR(60),
+  IN dt_desativacao DATETIME, IN chk VARCHAR(20), IN nm_tipoDireito VARCHAR(255))
+BEGIN
+  INSERT INTO Procurador_direito (nu_cnpj, nu_cpffunc, nu_matricula, tp_direito, dt_desativacao)
+  VALUES (nu_cnpj, nu_cpffunc, nu_matricula, tp_direito, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_procurador_procurador_direito$$
+CREATE PROCEDURE pe_procurador_procurador_direito(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(255))
+BEGIN
+  DELETE t FROM Procurador_direito t WHERE t.nu_cnpj = nu_cnpj AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Processo_ConsultarCompleto$$
+CREATE PROCEDURE pd_Processo_ConsultarCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(255))
+BEGIN
+  SELECT p.*, f.nm_funcionario AS nm_Funcionario
+  FROM Procurador p
+  LEFT JOIN Funcionario f ON f.nu_cnpj = p.nu_cnpj AND f.nu_cpffunc = p.nu_cpffunc AND f.nu_matricula = p.nu_matricula
+  WHERE p.nu_cnpj = nu_cnpj AND p.nu_cpffunc = nu_cpffunc AND p.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Processo_ConsultarTiposDireito$$
+CREATE PROCEDURE pd_Processo_ConsultarTiposDireito(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(255))
+BEGIN
+  SELECT FALSE AS chk, d.tp_direito, t.nm_tipodireito AS nm_tipoDireito, d.nu_cnpj, d.nu_cpffunc AS nu_cpfFunc, d.nu_matricula, d.dt_desativacao
+  FROM Procurador_direito d
+  LEFT JOIN Tipo_direito t ON t.tp_direito = d.tp_direito
+  WHERE d.nu_cnpj = nu_cnpj AND d.nu_cpffunc = nu_cpffunc AND d.nu_matricula = nu_matricula
+  ORDER BY t.nm_tipodireito;
+END$$
+
+-- Fatores do tipo de imóvel (TipoFator.ConsultarTipofatorFator: a árvore de fatores das telas do imóvel e do recadastramento):
+-- os fatores ativos de cada tipo de fator que valem para o tipo de imóvel (os sem tipo de imóvel valem para todos).
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTipofatorFator$$
+CREATE PROCEDURE pd_Tributos_ObterTipofatorFator(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_tipoImovel INT)
+BEGIN
+  SELECT t.sq_tipofator AS sq_tipoFator, t.nm_tipofator AS nm_tipoFator, f.sq_fator, f.nm_fator, f.nu_aliquota
+  FROM Tipo_fator t
+  JOIN Fator f ON f.nu_cnpj = t.nu_cnpj AND f.sq_tipofator = t.sq_tipofator
+  WHERE t.nu_cnpj = nu_cnpj
+    AND f.dt_desativacao IS NULL
+    AND (sq_tipoImovel IS NULL OR f.sq_tipoimovel IS NULL OR f.sq_tipoimovel = sq_tipoImovel)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.nm_tipofator, f.nm_fator) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nm_tipofator, f.nm_fator;
+END$$
+
+-- Econômico (frmCadEconomico): os itens do cadastro econômico que a tela lê ao voltar um registro da consulta (sócios, CNAEs,
+-- contadores, ocorrências, veículos, documentos fiscais autorizados, serviços (pelo código da lista de serviços, que o banco não
+-- descreve, com a sua alíquota) e áreas utilizadas), com os nomes que as grades mostram.
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoSocio$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoSocio(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT s.*, s.nu_percentualquota AS nu_percentualQuota, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte
+  FROM Socio s LEFT JOIN Contribuinte c ON c.nu_cnpj = s.nu_cnpj AND c.sq_contribuinte = s.sq_contribuinte
+  WHERE s.nu_cnpj = nu_cnpj AND s.sq_economico = sq_economico ORDER BY s.sq_socio;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoCnaeEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoCnaeEconomico(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT e.*, c.nm_cnae FROM Cnae_economico e LEFT JOIN Cnae c ON c.cd_cnae = e.cd_cnae
+  WHERE e.nu_cnpj = nu_cnpj AND e.sq_economico = sq_economico ORDER BY e.fl_principal DESC, e.sq_cnaeeconomico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoContadorEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoContadorEconomico(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT e.*, e.dt_inicioassessoria AS dt_inicioAssessoria, e.dt_terminoassessoria AS dt_terminoAssessoria, c.nm_contador
+  FROM Contador_economico e LEFT JOIN Contador_municipio c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contador = e.sq_contador
+  WHERE e.nu_cnpj = nu_cnpj AND e.sq_economico = sq_economico ORDER BY e.sq_contadoreconomico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoOcorrenciaEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoOcorrenciaEconomico(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT o.* FROM Ocorrencia_economico o WHERE o.nu_cnpj = nu_cnpj AND o.sq_economico = sq_economico ORDER BY o.dt_ocorrencia, o.sq_ocorrencia;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterVeiculoEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterVeiculoEconomico(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN busca VARCHAR(255))
+BEGIN
+  SELECT v.*, v.dt_anofabricacao AS dt_anoFabricacao, v.dt_anomodelo AS dt_anoModelo, v.nu_autorizacaodetran AS nu_autorizacaoDetran,
+         v.nu_autorizacaomunicipio AS nu_autorizacaoMunicipio, v.nu_cnpjcooperativa AS nu_cnpjCooperativa,
+         v.sq_contribuintecondutoraux AS sq_contribuinteCondutorAux, c.nm_contribuinte AS nm_contribuinteCondutorAux
+  FROM Veiculo_economico v LEFT JOIN Contribuinte c ON c.nu_cnpj = v.nu_cnpj AND c.sq_contribuinte = v.sq_contribuintecondutoraux
+  WHERE v.nu_cnpj = nu_cnpj AND v.sq_economico = sq_economico
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', v.nu_placa, v.ds_veiculo, v.nm_modelo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY v.sq_veiculo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoControleDocumento$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoControleDocumento(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT d.*, d.dt_controledocumento AS dt_controleDocumento, d.qt_folhabloco AS qt_folhaBloco, d.tp_controledocumento AS tp_controleDocumento, g.nm_grafica
+  FROM Controle_documento d LEFT JOIN Grafica g ON g.nu_cnpj = d.nu_cnpj AND g.sq_grafica = d.sq_grafica
+  WHERE d.nu_cnpj = nu_cnpj AND d.sq_economico = sq_economico ORDER BY d.sq_controledocumento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoServicoEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoServicoEconomico(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT s.*, s.cd_servico AS nm_servico, (SELECT a.vl_aliquota FROM Servico_aliquota a WHERE a.nu_cnpj = s.nu_cnpj AND a.cd_servico = s.cd_servico LIMIT 1) AS vl_aliquota
+  FROM Servico_economico s WHERE s.nu_cnpj = nu_cnpj AND s.sq_economico = sq_economico ORDER BY s.sq_servicoeconomico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoAreaUtilizadaEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoAreaUtilizadaEconomico(IN sq_economico INT, IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT a.*, a.nm_areautilizada AS nm_areaUtilizada,
+         (a.vl_frentecoberta + a.vl_fundocoberta) / 2 * (a.vl_ladoesquerdocoberta + a.vl_ladodireitocoberta) / 2 AS vl_totalCoberto,
+         (a.vl_frentedescoberta + a.vl_fundodescoberta) / 2 * (a.vl_ladoesquerdodescoberta + a.vl_ladodireitodescoberta) / 2 AS vl_totalDescoberto
+  FROM Area_utilizada a WHERE a.nu_cnpj = nu_cnpj AND a.sq_economico = sq_economico ORDER BY a.sq_areautilizada;
+END$$
+
+-- Inscrição municipal do econômico recém-gravado (Economico.InserirCompleto): a digitada fica; sem ela, a próxima da unidade
+-- (a maior inscrição numérica mais um, com 7 dígitos), gravada no econômico; e a autenticação das AIDFs do econômico, que leva
+-- a inscrição e o número da autorização.
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterInscricaoMunicipal$$
+CREATE PROCEDURE pd_Tributos_ObterInscricaoMunicipal(IN nu_cnpj VARCHAR(20), IN economico VARCHAR(20), IN ramo VARCHAR(20))
+BEGIN
+  DECLARE inscricao VARCHAR(255);
+  SELECT NULLIF(TRIM(e.nu_inscricaomunicipal), '') INTO inscricao FROM Economico e WHERE e.nu_cnpj = nu_cnpj AND e.sq_economico = economico;
+  IF inscricao IS NULL THEN
+    SELECT LPAD(IFNULL(MAX(CAST(e.nu_inscricaomunicipal AS UNSIGNED)), 0) + 1, 7, '0') INTO inscricao
+    FROM Economico e WHERE e.nu_cnpj = nu_cnpj AND e.nu_inscricaomunicipal REGEXP '^[0-9]+$';
+    UPDATE Economico e SET e.nu_inscricaomunicipal = inscricao WHERE e.nu_cnpj = nu_cnpj AND e.sq_economico = economico;
+  END IF;
+  SELECT inscricao AS inscMunicipal;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_AtualizaAutenticidadeAIDF$$
+CREATE PROCEDURE pd_Tributos_AtualizaAutenticidadeAIDF(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN nu_inscricaoMunicipal VARCHAR(255))
+BEGIN
+  UPDATE Controle_documento d SET d.nu_autenticacao = CONCAT(nu_inscricaoMunicipal, '.', IFNULL(d.nu_autorizacao, d.sq_controledocumento))
+  WHERE d.nu_cnpj = nu_cnpj AND d.sq_economico = sq_economico AND d.nu_autenticacao IS NULL;
+END$$
+
+-- Encargos do débito pago em atraso (Arrecadacao.CalculaJuros/CalculaMulta/CalculaCorrecaoMonetaria, a baixa e o novo DAM):
+-- juros de vl_percjuros dos parâmetros dos tributos por mês inteiro de atraso; correção pelos índices mensais de
+-- Indice_correcao dos meses entre o vencimento e o pagamento; multa não há parâmetro que a defina, e é zero.
+DROP FUNCTION IF EXISTS fn_Tributos_ObterJuros$$
+CREATE FUNCTION fn_Tributos_ObterJuros(valor DOUBLE, nu_cnpj VARCHAR(20), dt_pagamento DATETIME, dt_vencimento DATETIME) RETURNS DOUBLE READS SQL DATA
+BEGIN
+  DECLARE perc DOUBLE;
+  IF dt_pagamento IS NULL OR dt_vencimento IS NULL OR dt_pagamento <= dt_vencimento THEN RETURN 0; END IF;
+  SELECT IFNULL(MAX(p.vl_percjuros), 0) INTO perc FROM Parametros_tributos p WHERE p.nu_cnpj = nu_cnpj;
+  RETURN ROUND(IFNULL(valor, 0) * perc / 100 * TIMESTAMPDIFF(MONTH, dt_vencimento, dt_pagamento), 2);
+END$$
+
+DROP FUNCTION IF EXISTS fn_Tributos_ObterMulta$$
+CREATE FUNCTION fn_Tributos_ObterMulta(valor DOUBLE, nu_cnpj VARCHAR(20), dt_pagamento DATETIME, dt_vencimento DATETIME) RETURNS DOUBLE DETERMINISTIC
+BEGIN
+  RETURN 0;
+END$$
+
+DROP FUNCTION IF EXISTS fn_Tributos_ObterCorrecaoMonetaria$$
+CREATE FUNCTION fn_Tributos_ObterCorrecaoMonetaria(valor DOUBLE, nu_cnpj VARCHAR(20), dt_pagamento DATETIME, dt_vencimento DATETIME) RETURNS DOUBLE READS SQL DATA
+BEGIN
+  DECLARE fator DOUBLE;
+  IF dt_pagamento IS NULL OR dt_vencimento IS NULL OR dt_pagamento <= dt_vencimento THEN RETURN 0; END IF;
+  SELECT IFNULL(EXP(SUM(LN(1 + i.nu_percindicecorrecao / 100))), 1) INTO fator FROM Indice_correcao i
+  WHERE i.nu_cnpj = nu_cnpj AND i.nu_percindicecorrecao > -100
+    AND i.nu_anoreferencia * 100 + i.nu_mesreferencia > YEAR(dt_vencimento) * 100 + MONTH(dt_vencimento)
+    AND i.nu_anoreferencia * 100 + i.nu_mesreferencia <= YEAR(dt_pagamento) * 100 + MONTH(dt_pagamento);
+  RETURN ROUND(IFNULL(valor, 0) * (fator - 1), 2);
+END$$
+
+-- Concessão de box de mercado (frmCadConcessao): os boxes do mercado, o valor da concessão pela fórmula do tipo do box
+-- ({A} a UFM do ano, dos índices dos tributos de sigla UFM; {C} e {D} os metros quadrados coberto e descoberto do box; {B} o
+-- valor do metro quadrado do terreno da quadra, que o banco não guarda, zero) e a consulta completa (também fonte de
+-- Concessao.frx), com o contribuinte do econômico e o box.
+DROP PROCEDURE IF EXISTS pd_Tributos_CalcularValorConcessao$$
+CREATE PROCEDURE pd_Tributos_CalcularValorConcessao(IN nu_cnpj VARCHAR(20), IN sq_box INT, IN dt_ano VARCHAR(20), OUT valor DOUBLE)
+BEGIN
+  DECLARE formula TEXT;
+  DECLARE coberto DOUBLE;
+  DECLARE descoberto DOUBLE;
+  DECLARE ufm DOUBLE;
+  SELECT t.ds_formula, IFNULL(b.qt_metroquadrado, 0), IFNULL(b.qt_metrodescoberto, 0) INTO formula, coberto, descoberto
+  FROM Box b LEFT JOIN Tipo_box t ON t.nu_cnpj = b.nu_cnpj AND t.sq_tipobox = b.sq_tipobox
+  WHERE b.nu_cnpj = nu_cnpj AND b.sq_box = sq_box;
+  SELECT IFNULL(MAX(x.vl_indice), 0) INTO ufm FROM Indice_tributos i JOIN Indice_tributos_item x ON x.nu_cnpj = i.nu_cnpj AND x.sq_indice = i.sq_indice
+  WHERE i.nu_cnpj = nu_cnpj AND i.ds_sigla = 'UFM' AND x.dt_ano = dt_ano;
+  SET @valorConcessao = 0;
+  IF TRIM(IFNULL(formula, '')) <> '' THEN
+    SET @calculoConcessao = CONCAT('SELECT ', REPLACE(REPLACE(REPLACE(REPLACE(formula, '{A}', ufm), '{B}', 0), '{C}', coberto), '{D}', descoberto), ' INTO @valorConcessao');
+    PREPARE calculo FROM @calculoConcessao;
+    EXECUTE calculo;
+    DEALLOCATE PREPARE calculo;
+  END IF;
+  SET valor = ROUND(IFNULL(@valorConcessao, 0), 2);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterValorConcessao$$
+CREATE PROCEDURE pd_Tributos_ObterValorConcessao(IN nu_cnpj VARCHAR(20), IN sq_box INT, IN dt_ano VARCHAR(20))
+BEGIN
+  DECLARE valor DOUBLE;
+  CALL pd_Tributos_CalcularValorConcessao(nu_cnpj, sq_box, IFNULL(dt_ano, YEAR(CURDATE())), valor);
+  SELECT valor;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterBox$$
+CREATE PROCEDURE pd_Tributos_ObterBox(IN sq_box INT, IN sq_mercado INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  DECLARE fim INT DEFAULT 0;
+  DECLARE box INT;
+  DECLARE valor DOUBLE;
+  DECLARE boxes CURSOR FOR SELECT t.sq_box FROM tmp_box t;
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET fim = 1;
+  DROP TEMPORARY TABLE IF EXISTS tmp_box;
+  CREATE TEMPORARY TABLE tmp_box AS
+  SELECT b.*, m.nm_mercado, v.nm_via, t.nm_tipo, CAST(NULL AS DOUBLE) AS vlConcessao
+  FROM Box b
+  LEFT JOIN Mercado m ON m.nu_cnpj = b.nu_cnpj AND m.sq_mercado = b.sq_mercado
+  LEFT JOIN Via v ON v.nu_cnpj = b.nu_cnpj AND v.sq_via = b.sq_via
+  LEFT JOIN Tipo_box t ON t.nu_cnpj = b.nu_cnpj AND t.sq_tipobox = b.sq_tipobox
+  WHERE b.nu_cnpj = nu_cnpj
+    AND (sq_box IS NULL OR b.sq_box = sq_box)
+    AND (sq_mercado IS NULL OR b.sq_mercado = sq_mercado)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', b.sq_box, b.nu_box, v.nm_via) LIKE CONCAT('%', busca, '%'));
+  OPEN boxes;
+  ler: LOOP
+    FETCH boxes INTO box;
+    IF fim = 1 THEN LEAVE ler; END IF;
+    CALL pd_Tributos_CalcularValorConcessao(nu_cnpj, box, YEAR(CURDATE()), valor);
+    UPDATE tmp_box t SET t.vlConcessao = valor WHERE t.sq_box = box;
+  END LOOP;
+  CLOSE boxes;
+  SELECT * FROM tmp_box ORDER BY nu_box;
+  DROP TEMPORARY TABLE tmp_box;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterConcessao$$
+CREATE PROCEDURE pd_Tributos_ObterConcessao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_concessao INT, IN sq_economico INT)
+BEGIN
+  SELECT c.*, e.sq_contribuinte, co.nm_contribuinte, co.nu_cpfcnpjcontribuinte, e.nm_fantasia, b.nu_box, b.sq_mercado, m.nm_mercado, v.nm_via
+  FROM Concessao c
+  LEFT JOIN Economico e ON e.nu_cnpj = c.nu_cnpj AND e.sq_economico = c.sq_economico
+  LEFT JOIN Contribuinte co ON co.nu_cnpj = e.nu_cnpj AND co.sq_contribuinte = e.sq_contribuinte
+  LEFT JOIN Box b ON b.nu_cnpj = c.nu_cnpj AND b.sq_box = c.sq_box
+  LEFT JOIN Mercado m ON m.nu_cnpj = b.nu_cnpj AND m.sq_mercado = b.sq_mercado
+  LEFT JOIN Via v ON v.nu_cnpj = b.nu_cnpj AND v.sq_via = b.sq_via
+  WHERE c.nu_cnpj = nu_cnpj
+    AND (sq_concessao IS NULL OR c.sq_concessao = sq_concessao)
+    AND (sq_economico IS NULL OR c.sq_economico = sq_economico)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.sq_concessao, co.nm_contribuinte, e.nm_fantasia, b.nu_box, m.nm_mercado) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.sq_concessao;
+END$$
+
+-- Alvará (frmCadAlvara): o alvará gravado com o número seguinte do ano e, quando tem valor e o tipo tem o seu tributo, a
+-- arrecadação que o cobra (uma parcela, vencendo nos dias do tipo); a consulta completa, o habite-se e a construção do alvará
+-- e a situação de pagamento (pago quando a arrecadação do alvará está paga ou quando ele não tem o que pagar).
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirAlvara$$
+CREATE PROCEDURE pd_Tributos_InserirAlvara(OUT sq_alvara INT, IN sq_tipoalvara INT, IN dt_emissao DATETIME, IN dt_iniciovalidade DATETIME,
+  IN dt_terminovalidade DATETIME, IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN sq_economico INT, IN sq_imovel INT, IN sq_veiculo INT,
+  IN dt_ano VARCHAR(20), IN nu_autenticacao VARCHAR(255), IN dt_cancelamento DATETIME, IN ds_observacao TEXT, IN vl_alvara DOUBLE,
+  IN sq_arrecadacao INT, IN nu_processo VARCHAR(255), IN dt_anoprocesso VARCHAR(20))
+BEGIN
+  DECLARE numero INT;
+  DECLARE tributo INT;
+  DECLARE dias INT;
+  DECLARE arrecadacao INT;
+  SELECT IFNULL(MAX(a.sq_alvara), 0) + 1, IFNULL(MAX(a.nu_alvara), 0) + 1 INTO sq_alvara, numero FROM Alvara a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano;
+  INSERT INTO Alvara (sq_alvara, sq_tipoalvara, dt_emissao, dt_iniciovalidade, dt_terminovalidade, nu_cnpj, sq_contribuinte, sq_economico, sq_imovel, sq_veiculo,
+    dt_ano, nu_autenticacao, dt_cancelamento, ds_observacao, vl_alvara, nu_alvara, nu_processo, dt_anoprocesso)
+  VALUES (sq_alvara, sq_tipoalvara, IFNULL(dt_emissao, CURDATE()), dt_iniciovalidade, dt_terminovalidade, nu_cnpj, sq_contribuinte, sq_economico, sq_imovel,
+    sq_veiculo, dt_ano, nu_autenticacao, dt_cancelamento, ds_observacao, vl_alvara, numero, nu_processo, dt_anoprocesso);
+  SELECT t.sq_tributoalvara, IFNULL(t.qt_diasvencimento, 0) INTO tributo, dias FROM Tipo_alvara t WHERE t.nu_cnpj = nu_cnpj AND t.sq_tipoalvara = sq_tipoalvara;
+  IF IFNULL(vl_alvara, 0) > 0 AND tributo IS NOT NULL AND sq_arrecadacao IS NULL THEN
+    CALL pd_Tributos_InserirArrecadacao(arrecadacao, sq_alvara, NULL, NULL, NULL, sq_economico, tributo, nu_cnpj, IFNULL(dt_emissao, CURDATE()),
+      DATE_ADD(IFNULL(dt_emissao, CURDATE()), INTERVAL dias DAY), vl_alvara, NULL, CONCAT('Alvará ', numero, '/', dt_ano), NULL, sq_imovel, NULL, NULL, NULL, NULL,
+      NULL, vl_alvara, 'A', dt_ano, sq_contribuinte, 1);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterAlvara$$
+CREATE PROCEDURE pd_Tributos_ObterAlvara(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_alvara INT, IN sq_contribuinte INT, IN sq_economico INT)
+BEGIN
+  SELECT al.*, t.nm_tipoalvara AS nm_tipoAlvara, t.fl_incidenciaalvara, t.ds_formulacalculo, t.ds_relatorio, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte,
+         e.nm_fantasia, e.nu_inscricaomunicipal, r.nm_ramoatividade AS nm_ramoAtividade, im.nu_publico, ci.nm_contribuinte AS nm_contribuinteImovel,
+         l.nm_logradouro, IFNULL(im.nu_logradouro, e.nu_logradouro) AS nu_logradouro, b.nm_bairro,
+         TRIM(CONCAT_WS(', ', l.nm_logradouro, IFNULL(im.nu_logradouro, e.nu_logradouro), b.nm_bairro)) AS enderecoImovel
+  FROM Alvara al
+  LEFT JOIN Tipo_alvara t ON t.nu_cnpj = al.nu_cnpj AND t.sq_tipoalvara = al.sq_tipoalvara
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = al.nu_cnpj AND c.sq_contribuinte = al.sq_contribuinte
+  LEFT JOIN Economico e ON e.nu_cnpj = al.nu_cnpj AND e.sq_economico = al.sq_economico
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Imovel im ON im.nu_cnpj = al.nu_cnpj AND im.sq_imovel = al.sq_imovel
+  LEFT JOIN Contribuinte ci ON ci.nu_cnpj = im.nu_cnpj AND ci.sq_contribuinte = im.sq_contribuinte
+  LEFT JOIN Logradouro l ON l.nu_cnpj = al.nu_cnpj AND l.sq_logradouro = IFNULL(im.sq_logradouro, e.sq_logradouro)
+  LEFT JOIN Bairro b ON b.nu_cnpj = al.nu_cnpj AND b.sq_bairro = IFNULL(im.sq_bairro, e.sq_bairro)
+  WHERE al.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR al.dt_ano = dt_ano)
+    AND (sq_alvara IS NULL OR al.sq_alvara = sq_alvara)
+    AND (sq_contribuinte IS NULL OR al.sq_contribuinte = sq_contribuinte)
+    AND (sq_economico IS NULL OR al.sq_economico = sq_economico)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', al.nu_alvara, c.nm_contribuinte, e.nm_fantasia, t.nm_tipoalvara, im.nu_publico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY al.dt_ano DESC, al.sq_alvara DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterAlvaraHabitese$$
+CREATE PROCEDURE pd_Tributos_ObterAlvaraHabitese(IN sq_alvara INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT h.*, h.sq_contribuintetecnico AS sq_contribuinteTecnico, h.qt_irregularidadehabitese AS qt_irregularidadeHabitese, c.nm_contribuinte AS nm_contribuinteTecnico
+  FROM Habitese h LEFT JOIN Contribuinte c ON c.nu_cnpj = h.nu_cnpj AND c.sq_contribuinte = h.sq_contribuintetecnico
+  WHERE h.nu_cnpj = nu_cnpj AND h.dt_ano = dt_ano AND h.sq_alvara = sq_alvara ORDER BY h.sq_habitese;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterAlvaraConstrucao$$
+CREATE PROCEDURE pd_Tributos_ObterAlvaraConstrucao(IN sq_alvara INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT k.*, c.nm_contribuinte AS nm_contribuinteConstrutora, t.nm_contribuinte AS nm_contribuinteTecnico
+  FROM Construcao k
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = k.nu_cnpj AND c.sq_contribuinte = k.sq_contribuinteconstrutora
+  LEFT JOIN Contribuinte t ON t.nu_cnpj = k.nu_cnpj AND t.sq_contribuinte = k.sq_contribuintetecnico
+  WHERE k.nu_cnpj = nu_cnpj AND k.dt_ano = dt_ano AND k.sq_alvara = sq_alvara ORDER BY k.sq_construcao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterSituacaoPagamentoAlvara$$
+CREATE PROCEDURE pd_Tributos_ObterSituacaoPagamentoAlvara(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_alvara INT)
+BEGIN
+  SELECT IF(EXISTS (SELECT 1 FROM Arrecadacao a JOIN Parcela_arrecadacao p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao
+                    WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_alvara = sq_alvara AND a.dt_cancelamento IS NULL
+                      AND p.dt_cancelamento IS NULL AND IFNULL(p.vl_pago, 0) = 0), 'False', 'True') AS valor;
+END$$
+
+-- A TLF do econômico no ano (Arrecadacao.getDamTLF, que a tela do alvará oferece para vincular): as arrecadações do tributo
+-- TLF dos parâmetros, não canceladas e ainda sem alvará; e os veículos do econômico (VeiculoEconomico.ConsultarPorEconomico).
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterArrecadacaoDamTLF$$
+CREATE PROCEDURE pd_Tributos_ObterArrecadacaoDamTLF(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT a.* FROM Arrecadacao a
+  JOIN Parametros_tributos p ON p.nu_cnpj = a.nu_cnpj AND p.sq_tributotlf = a.sq_tributo
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_economico = sq_economico AND a.dt_cancelamento IS NULL AND a.sq_alvara IS NULL
+  ORDER BY a.sq_arrecadacao;
+END$$
+
+-- Certidão de débitos (frmCadCertidao, aberta da ficha financeira): o tipo que a situação do contribuinte (do imóvel, do
+-- econômico, do tributo) dá — 01 negativa sem débito em aberto, 02 positiva com débito vencido e não pago (nem suspenso,
+-- cancelado, isento ou prescrito), 03 positiva com efeito de negativa quando o que está em aberto ainda não venceu ou está
+-- suspenso —, a certidão gravada com o número do ano e a sua autenticação, e os tributos da lista da tela.
+DROP FUNCTION IF EXISTS fn_Tributos_ObterTipoCertidao$$
+CREATE FUNCTION fn_Tributos_ObterTipoCertidao(nu_cnpj VARCHAR(20), sq_contribuinte INT, sq_imovel INT, sq_economico INT, sq_tributo INT) RETURNS VARCHAR(60) READS SQL DATA
+BEGIN
+  DECLARE vencidos INT;
+  DECLARE abertos INT;
+  SELECT SUM(a.dt_vencimento < CURDATE() AND IFNULL(a.tp_situacao, 'A') NOT IN ('U')), COUNT(*) INTO vencidos, abertos
+  FROM Arrecadacao a
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_cancelamento IS NULL AND IFNULL(a.tp_situacao, 'A') NOT IN ('C', 'I', 'P')
+    AND (sq_contribuinte IS NULL OR a.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR a.sq_imovel = sq_imovel)
+    AND (sq_economico IS NULL OR a.sq_economico = sq_economico)
+    AND (sq_tributo IS NULL OR a.sq_tributo = sq_tributo)
+    AND IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) < a.vl_total;
+  RETURN IF(IFNULL(vencidos, 0) > 0, '02 - CERTIDÃO POSITIVA DE DÉBITOS',
+         IF(IFNULL(abertos, 0) > 0, '03 - CERTIDÃO POSITIVA COM EFEITO DE NEGATIVA', '01 - CERTIDÃO NEGATIVA DE DÉBITOS'));
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirCertidao$$
+CREATE PROCEDURE pd_Tributos_InserirCertidao(OUT sq_certidao INT, IN dt_emissao DATETIME, IN dt_validade DATETIME, IN tp_certidao INT, IN sq_tributo INT,
+  IN sq_contribuinte INT, IN sq_imovel INT, IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_cancelamento DATETIME, IN ds_observacaocertidao TEXT)
+BEGIN
+  SELECT IFNULL(MAX(c.sq_certidao), 0) + 1 INTO sq_certidao FROM Certidao c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano;
+  INSERT INTO Certidao (sq_certidao, dt_emissao, dt_validade, tp_certidao, sq_tributo, sq_contribuinte, sq_imovel, sq_economico, nu_cnpj, dt_ano,
+    nu_autenticacao, dt_cancelamento, ds_observacaocertidao)
+  VALUES (sq_certidao, IFNULL(dt_emissao, CURDATE()), dt_validade, tp_certidao, sq_tributo, sq_contribuinte, sq_imovel, sq_economico, nu_cnpj, dt_ano,
+    UPPER(CONCAT(dt_ano, LPAD(sq_certidao, 6, '0'), '.', LEFT(MD5(CONCAT_WS('|', nu_cnpj, dt_ano, sq_certidao, sq_contribuinte, NOW(6))), 8))),
+    dt_cancelamento, ds_observacaocertidao);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTributo$$
+CREATE PROCEDURE pd_Tributos_ObterTributo(IN sq_tributo INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT t.* FROM Tributo t
+  WHERE t.nu_cnpj = nu_cnpj AND (sq_tributo IS NULL OR t.sq_tributo = sq_tributo)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_tributo, t.nm_tributo, t.ds_sigla) LIKE CONCAT('%', busca, '%'))
+    AND (IFNULL(ds_autoComplete, '') = '' OR t.nm_tributo LIKE CONCAT(ds_autoComplete, '%'))
+  ORDER BY t.nm_tributo;
+END$$
 DELIMITER ;
