@@ -2178,16 +2178,7 @@ END$$
 
 
 -- Ocorrências médicas (frmCadOcorrenciaFuncionario): a consulta com o funcionário e os municípios, e o comunicado de acidente (CAT)
-DROP PROCEDURE IF EXISTS pd_ConsMunicipio$$
-CREATE PROCEDURE pd_ConsMunicipio(IN busca VARCHAR(255), IN cd_municipio VARCHAR(60), IN sg_uf VARCHAR(20))
-BEGIN
-  SELECT m.cd_municipio, m.nm_municipio, m.dt_desativacao, m.sg_uf
-  FROM Municipio m
-  WHERE (IFNULL(cd_municipio, '') = '' OR m.cd_municipio = cd_municipio)
-    AND (IFNULL(sg_uf, '') = '' OR m.sg_uf = sg_uf)
-    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', m.cd_municipio, m.nm_municipio) LIKE CONCAT('%', busca, '%'))
-  ORDER BY m.nm_municipio;
-END$$
+-- (municípios: pd_ConsMunicipio, em 56_geral.sql)
 
 DROP PROCEDURE IF EXISTS pd_RH_ObterOcorrenciaFuncionario$$
 CREATE PROCEDURE pd_RH_ObterOcorrenciaFuncionario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))

@@ -623,7 +623,7 @@ END$$
 DROP PROCEDURE IF EXISTS pd_ConsMunicipio$$
 CREATE PROCEDURE pd_ConsMunicipio(IN busca VARCHAR(255), IN cd_municipio VARCHAR(20), IN sg_uf VARCHAR(20))
 BEGIN
-  SELECT m.cd_municipio, m.nm_municipio, m.sg_uf
+  SELECT m.cd_municipio, m.nm_municipio, m.sg_uf, m.dt_desativacao
   FROM Municipio m
   WHERE (sg_uf IS NULL OR sg_uf = '' OR m.sg_uf = sg_uf)
     AND (cd_municipio IS NULL OR cd_municipio = '' OR m.cd_municipio = cd_municipio)

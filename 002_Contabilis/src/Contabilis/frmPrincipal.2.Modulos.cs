@@ -208,5 +208,53 @@ namespace Contabilis {
 				}
 			}
 		}
+	
+		private void btnFonteRecurso_Click(object sender, EventArgs e) {
+			if (nm_Perfil == "Root") {
+				formulario.Show(new frmCadFonteRecurso());
+			} else {
+				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
+
+		private void btnFuncao_Click(object sender, EventArgs e) {
+			if (nm_Perfil == "Root") {
+				formulario.Show(new frmCadFuncao());
+			} else {
+				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
+
+		private void btnSubFuncao_Click(object sender, EventArgs e) {
+			if (nm_Perfil == "Root") {
+				formulario.Show(new frmCadSubFuncao());
+			} else {
+				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
+
+		private void btnAgencia_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadAgencia());
+		}
+	
+		private void btnBanco_Click(object sender, EventArgs e) {
+			if (nm_Perfil == "Root") {
+				formulario.Show(new frmCadBanco());
+			} else {
+				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
+
+		private void btnCargo_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadCargoGlobal());
+		}
+
+		private void btnFornecedor_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadFornecedor());
+		}
+
+		private void btnCentroCusto_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadCentroCusto());
+		}
 	}
 }

@@ -60,38 +60,6 @@ namespace Contabilis {
 			formulario.Show(new frmImportarRestosApagar());
 		}
 
-		private void btnFonteRecurso_Click(object sender, EventArgs e) {
-			if (nm_Perfil == "Root") {
-				formulario.Show(new frmCadFonteRecurso());
-			} else {
-				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-			}
-		}
-
-		private void btnFuncao_Click(object sender, EventArgs e) {
-			if (nm_Perfil == "Root") {
-				formulario.Show(new frmCadFuncao());
-			} else {
-				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-			}
-		}
-
-		private void btnSubFuncao_Click(object sender, EventArgs e) {
-			if (nm_Perfil == "Root") {
-				formulario.Show(new frmCadSubFuncao());
-			} else {
-				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-			}
-		}
-
-		private void btnBanco_Click(object sender, EventArgs e) {
-			if (nm_Perfil == "Root") {
-				formulario.Show(new frmCadBanco());
-			} else {
-				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-			}
-		}
-
 		private void btnBaseLegal_Click(object sender, EventArgs e) {
 			if (nm_Perfil == "Root") {
 				formulario.Show(new frmCadBaseLegal());
@@ -108,24 +76,12 @@ namespace Contabilis {
 			}
 		}
 
-		private void btnCargo_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadCargoGlobal());
-		}
-
 		private void btnFuncionario_Click(object sender, EventArgs e) {
 			formulario.Show(new frmCadFuncionarioGlobal());
 		}
 
-		private void btnFornecedor_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadFornecedor());
-		}
-
 		private void btnRespContabil_Click(object sender, EventArgs e) {
 			formulario.Show(new frmCadRespContabil());
-		}
-
-		private void btnAgencia_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadAgencia());
 		}
 
 		private void btnSetor_Click(object sender, EventArgs e) {
@@ -138,10 +94,6 @@ namespace Contabilis {
 			} else {
 				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
-		}
-
-		private void btnCentroCusto_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadCentroCusto());
 		}
 
 

@@ -305,5 +305,40 @@ namespace Contabilis {
                 formulario.Show(new frmCadContaAPagar());
             }
         }
+    
+        private void btnDocumentoExigido_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadDocumentoExigido());
+        }
+
+        private void btnPlanoCargoRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmPlanoCargos());
+        }
+
+        private void btnInscricaoLdo_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLDO());
+        }
+
+        private void btnLdoPrevisaoReceita_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLDOPrevisaoReceita());
+        }
+
+        private void brnEvolucaoPatrimonio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLDOEvolucaoPatrimonial());
+        }
+
+        private void btnCadCandidato_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadCandidatos());
+        }
+
+        private void btnComissaoCipa_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadComissaoCipa());
+        }
     }
 }

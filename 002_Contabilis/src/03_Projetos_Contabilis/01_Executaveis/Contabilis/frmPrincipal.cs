@@ -238,11 +238,6 @@ namespace Contabilis
             formulario.Show(new frmPregao());
         }
 
-        private void btnDocumentoExigido_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadDocumentoExigido());
-        }
-
         private void btnLinhaTransporte_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadLinhaTransporte());
@@ -300,11 +295,6 @@ namespace Contabilis
         private void btnAssinaturaRelatorio_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadAssinaturaRelatorio());
-        }
-
-        private void btnPlanoCargoRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmPlanoCargos());
         }
 
         private void btnInventarioAlmoxarifado_Click(object sender, EventArgs e)
@@ -505,19 +495,9 @@ namespace Contabilis
             formulario.Show(new frmPainelControle());
         }
 
-        private void btnInscricaoLdo_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLDO());
-        }
-
         private void btnLdoItemReceita_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadLDOElementoReceita());
-        }
-
-        private void btnLdoPrevisaoReceita_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLDOPrevisaoReceita());
         }
 
         private void btnLdoOrgao_Click(object sender, EventArgs e)
@@ -540,27 +520,12 @@ namespace Contabilis
             formulario.Show(new frmCadLDORiscoFiscal());
         }
 
-        private void brnEvolucaoPatrimonio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLDOEvolucaoPatrimonial());
-        }
-
         private void btnRelatorioLDO_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioLDO());
         }
 
-        private void btnCadCandidato_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadCandidatos());
-        }
-
         #region Saúde Ocupacional
-
-        private void btnComissaoCipa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadComissaoCipa());
-        }
 
         #endregion
     }

@@ -253,5 +253,31 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadRpps());
         }
+    
+        private void btnLocalTrabalho_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLocalTrabalho());
+        }
+
+        private void btnPpaInscricao_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmCadPPA());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnItemTipoProcesso_Click(object sender, EventArgs e)
+        {
+            formulario.ShowDialog(new frmCadTipoProcesso());
+        }
+
+        private void btnParametrosProcesso_Click(object sender, EventArgs e)
+        {
+            if (formulario.ShowDialog(new frmParametrosProcesso()) == DialogResult.OK)
+            {
+                SetParametrosPrincipal();
+            }
+        }
     }
 }

@@ -197,11 +197,6 @@ namespace Contabilis
         {
         }
 
-        private void btnLocalTrabalho_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLocalTrabalho());
-        }
-
         private void ribbonControlPrincipal_TabIndexChanged(object sender, EventArgs e)
         {
         }
@@ -261,14 +256,6 @@ namespace Contabilis
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void btnPpaInscricao_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
-                formulario.Show(new frmCadPPA());
-            else
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
         private void btnPpaUnidOrcamentaria_Click(object sender, EventArgs e)
         {
             if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
@@ -317,11 +304,6 @@ namespace Contabilis
         private void btnItemRelatorioProtocolo_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioProtocolo());
-        }
-
-        private void btnItemTipoProcesso_Click(object sender, EventArgs e)
-        {
-            formulario.ShowDialog(new frmCadTipoProcesso());
         }
 
         private void btnCadLicitacao_Click(object sender, EventArgs e)
@@ -384,14 +366,6 @@ namespace Contabilis
             {
                 SetParametrosPrincipal();
                 AtualizarParametrosTela();
-            }
-        }
-
-        private void btnParametrosProcesso_Click(object sender, EventArgs e)
-        {
-            if (formulario.ShowDialog(new frmParametrosProcesso()) == DialogResult.OK)
-            {
-                SetParametrosPrincipal();
             }
         }
 

@@ -526,5 +526,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadSolicitacaoDiaria());
         }
+    
+        private void btnOcorrenciaMedica_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadOcorrenciaFuncionario());
+        }
     }
 }

@@ -30,11 +30,6 @@ namespace Contabilis
     {
         #region Botões
 
-        private void btnOcorrenciaMedica_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadOcorrenciaFuncionario());
-        }
-
         private void btnFatoMotivador_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadFatoMotivador());
