@@ -1103,3 +1103,259 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- Patrimônio (PAT-01): o bem tombado (Patrimonio) e as tabelas filhas que a classe Patrimonio de 003 grava
+-- (componente, lotacao_patrimonio, reavaliacao_patrimonio), com as colunas que a classe passa aos pi_/pa_ e que
+-- frmCadPatrimonio lê das grades (nm_componente, nu_serie, vl_componente; sq_setor, cd_orgao, cd_unidorcamentaria,
+-- dt_desativacao; dt_reavaliacao, vl_mercado, vl_reavaliacao, vl_reducaorecuperavel, sq_comissao, nm_responsavel).
+CREATE TABLE IF NOT EXISTS Patrimonio (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_patrimonio INT NOT NULL,
+  cd_centrocusto INT NULL,
+  ds_complemento TEXT NULL,
+  ds_localfisico VARCHAR(255) NULL,
+  ds_marca VARCHAR(255) NULL,
+  ds_modelo VARCHAR(255) NULL,
+  ds_serie VARCHAR(255) NULL,
+  dt_ano VARCHAR(20) NULL,
+  dt_anoatual VARCHAR(20) NULL,
+  dt_anoempenho VARCHAR(20) NULL,
+  dt_emissao DATETIME NULL,
+  dt_empenho DATETIME NULL,
+  dt_entrega DATETIME NULL,
+  dt_tombo DATETIME NULL,
+  fl_doacao TINYINT(1) NULL,
+  gd_foto VARCHAR(255) NULL,
+  nu_cnpjcpffornecredor VARCHAR(30) NULL,
+  nu_cnpjempenho VARCHAR(30) NULL,
+  nu_cnpjseguradora VARCHAR(30) NULL,
+  nu_empenho INT NULL,
+  nu_empenhoexterior VARCHAR(255) NULL,
+  nu_notafiscal VARCHAR(255) NULL,
+  nu_patrimonio VARCHAR(255) NULL,
+  nu_serie VARCHAR(255) NULL,
+  sg_uf VARCHAR(20) NULL,
+  sq_apolice INT NULL,
+  sq_comissao INT NULL,
+  sq_empenho INT NULL,
+  sq_produto INT NULL,
+  tp_bem VARCHAR(20) NULL,
+  tp_entrada VARCHAR(20) NULL,
+  tp_estado VARCHAR(20) NULL,
+  tp_restosapagar VARCHAR(20) NULL,
+  tp_situacao VARCHAR(20) NULL,
+  vl_patrimonio DECIMAL(18,2) NULL,
+  PRIMARY KEY (nu_cnpj, sq_patrimonio)
+);
+
+CREATE TABLE IF NOT EXISTS Componente (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_patrimonio INT NOT NULL,
+  sq_componente INT NOT NULL,
+  nm_componente VARCHAR(255) NULL,
+  nu_serie VARCHAR(255) NULL,
+  vl_componente DECIMAL(18,2) NULL,
+  PRIMARY KEY (nu_cnpj, sq_patrimonio, sq_componente)
+);
+
+CREATE TABLE IF NOT EXISTS Lotacao_patrimonio (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_patrimonio INT NOT NULL,
+  sq_lotacao INT NOT NULL,
+  dt_ano VARCHAR(20) NULL,
+  cd_orgao VARCHAR(20) NULL,
+  cd_unidorcamentaria VARCHAR(20) NULL,
+  sq_setor INT NULL,
+  dt_lotacao DATETIME NULL,
+  dt_desativacao DATETIME NULL,
+  PRIMARY KEY (nu_cnpj, sq_patrimonio, sq_lotacao)
+);
+
+CREATE TABLE IF NOT EXISTS Reavaliacao_patrimonio (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  sq_patrimonio INT NOT NULL,
+  sq_reavaliacao INT NOT NULL,
+  dt_ano VARCHAR(20) NULL,
+  dt_reavaliacao DATETIME NULL,
+  vl_mercado DECIMAL(18,2) NULL,
+  vl_reavaliacao DECIMAL(18,2) NULL,
+  vl_reducaorecuperavel DECIMAL(18,2) NULL,
+  sq_comissao INT NULL,
+  nm_responsavel VARCHAR(255) NULL,
+  PRIMARY KEY (nu_cnpj, sq_patrimonio, sq_reavaliacao)
+);
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Patrimonio$$
+CREATE PROCEDURE pi_Patrimonio(INOUT sq_patrimonio INT, IN nu_cnpj VARCHAR(20), IN cd_centrocusto INT, IN ds_complemento TEXT, IN ds_localfisico VARCHAR(255), IN ds_marca VARCHAR(255), IN ds_modelo VARCHAR(255), IN ds_serie VARCHAR(255), IN dt_ano VARCHAR(20), IN dt_anoatual VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN dt_emissao DATETIME, IN dt_empenho DATETIME, IN dt_entrega DATETIME, IN dt_tombo DATETIME, IN fl_doacao TINYINT(1), IN gd_foto VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(30), IN nu_cnpjempenho VARCHAR(30), IN nu_cnpjseguradora VARCHAR(30), IN nu_empenho INT, IN nu_empenhoexterior VARCHAR(255), IN nu_notafiscal VARCHAR(255), IN nu_patrimonio VARCHAR(255), IN nu_serie VARCHAR(255), IN sg_uf VARCHAR(20), IN sq_apolice INT, IN sq_comissao INT, IN sq_empenho INT, IN sq_produto INT, IN tp_bem VARCHAR(20), IN tp_entrada VARCHAR(20), IN tp_estado VARCHAR(20), IN tp_restosapagar VARCHAR(20), IN tp_situacao VARCHAR(20), IN vl_patrimonio DECIMAL(18,2))
+BEGIN
+  IF IFNULL(sq_patrimonio, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_patrimonio), 0) + 1 INTO sq_patrimonio FROM Patrimonio t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Patrimonio (sq_patrimonio, nu_cnpj, cd_centrocusto, ds_complemento, ds_localfisico, ds_marca, ds_modelo, ds_serie, dt_ano, dt_anoatual, dt_anoempenho, dt_emissao, dt_empenho, dt_entrega, dt_tombo, fl_doacao, gd_foto, nu_cnpjcpffornecredor, nu_cnpjempenho, nu_cnpjseguradora, nu_empenho, nu_empenhoexterior, nu_notafiscal, nu_patrimonio, nu_serie, sg_uf, sq_apolice, sq_comissao, sq_empenho, sq_produto, tp_bem, tp_entrada, tp_estado, tp_restosapagar, tp_situacao, vl_patrimonio)
+  VALUES (sq_patrimonio, nu_cnpj, cd_centrocusto, ds_complemento, ds_localfisico, ds_marca, ds_modelo, ds_serie, dt_ano, dt_anoatual, dt_anoempenho, dt_emissao, dt_empenho, dt_entrega, dt_tombo, fl_doacao, gd_foto, nu_cnpjcpffornecredor, nu_cnpjempenho, nu_cnpjseguradora, nu_empenho, nu_empenhoexterior, nu_notafiscal, nu_patrimonio, nu_serie, sg_uf, sq_apolice, sq_comissao, sq_empenho, sq_produto, tp_bem, tp_entrada, tp_estado, tp_restosapagar, tp_situacao, vl_patrimonio);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Patrimonio$$
+CREATE PROCEDURE pa_Patrimonio(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT, IN cd_centrocusto INT, IN ds_complemento TEXT, IN ds_localfisico VARCHAR(255), IN ds_marca VARCHAR(255), IN ds_modelo VARCHAR(255), IN ds_serie VARCHAR(255), IN dt_ano VARCHAR(20), IN dt_anoatual VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN dt_emissao DATETIME, IN dt_empenho DATETIME, IN dt_entrega DATETIME, IN dt_tombo DATETIME, IN fl_doacao TINYINT(1), IN gd_foto VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(30), IN nu_cnpjempenho VARCHAR(30), IN nu_cnpjseguradora VARCHAR(30), IN nu_empenho INT, IN nu_empenhoexterior VARCHAR(255), IN nu_notafiscal VARCHAR(255), IN nu_patrimonio VARCHAR(255), IN nu_serie VARCHAR(255), IN sg_uf VARCHAR(20), IN sq_apolice INT, IN sq_comissao INT, IN sq_empenho INT, IN sq_produto INT, IN tp_bem VARCHAR(20), IN tp_entrada VARCHAR(20), IN tp_estado VARCHAR(20), IN tp_restosapagar VARCHAR(20), IN tp_situacao VARCHAR(20), IN vl_patrimonio DECIMAL(18,2))
+BEGIN
+  UPDATE Patrimonio t SET
+    t.cd_centrocusto = cd_centrocusto, t.ds_complemento = ds_complemento, t.ds_localfisico = ds_localfisico,
+    t.ds_marca = ds_marca, t.ds_modelo = ds_modelo, t.ds_serie = ds_serie, t.dt_ano = dt_ano, t.dt_anoatual = dt_anoatual,
+    t.dt_anoempenho = dt_anoempenho, t.dt_emissao = dt_emissao, t.dt_empenho = dt_empenho, t.dt_entrega = dt_entrega,
+    t.dt_tombo = dt_tombo, t.fl_doacao = fl_doacao, t.gd_foto = gd_foto, t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor,
+    t.nu_cnpjempenho = nu_cnpjempenho, t.nu_cnpjseguradora = nu_cnpjseguradora, t.nu_empenho = nu_empenho,
+    t.nu_empenhoexterior = nu_empenhoexterior, t.nu_notafiscal = nu_notafiscal, t.nu_patrimonio = nu_patrimonio,
+    t.nu_serie = nu_serie, t.sg_uf = sg_uf, t.sq_apolice = sq_apolice, t.sq_comissao = sq_comissao, t.sq_empenho = sq_empenho,
+    t.sq_produto = sq_produto, t.tp_bem = tp_bem, t.tp_entrada = tp_entrada, t.tp_estado = tp_estado,
+    t.tp_restosapagar = tp_restosapagar, t.tp_situacao = tp_situacao, t.vl_patrimonio = vl_patrimonio
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Patrimonio$$
+CREATE PROCEDURE pe_Patrimonio(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT)
+BEGIN
+  DELETE t FROM Componente t WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio;
+  DELETE t FROM Lotacao_patrimonio t WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio;
+  DELETE t FROM Reavaliacao_patrimonio t WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio;
+  DELETE t FROM Patrimonio t WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Patrimonio$$
+CREATE PROCEDURE pc_Patrimonio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_patrimonio VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Patrimonio t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (sq_patrimonio IS NULL OR t.sq_patrimonio = sq_patrimonio)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_patrimonio, t.ds_complemento, t.ds_marca, t.ds_modelo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.sq_patrimonio;
+END$$
+
+DROP FUNCTION IF EXISTS Patrimonio_Existe$$
+CREATE FUNCTION Patrimonio_Existe(nu_cnpj VARCHAR(20), sq_patrimonio INT) RETURNS TINYINT(1)
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Patrimonio t WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio);
+END$$
+
+-- Filhas: a classe passa nu_cnpj, sq_patrimonio e as colunas da DataTable que não são chave; a sequência da filha
+-- é dada aqui (MAX + 1 no bem) quando a linha não a traz.
+DROP PROCEDURE IF EXISTS pi_patrimonio_componente$$
+CREATE PROCEDURE pi_patrimonio_componente(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT, IN sq_componente INT, IN nm_componente VARCHAR(255), IN nu_serie VARCHAR(255), IN vl_componente DECIMAL(18,2))
+BEGIN
+  IF IFNULL(sq_componente, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_componente), 0) + 1 INTO sq_componente FROM Componente t WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio;
+  END IF;
+  INSERT INTO Componente (nu_cnpj, sq_patrimonio, sq_componente, nm_componente, nu_serie, vl_componente)
+  VALUES (nu_cnpj, sq_patrimonio, sq_componente, nm_componente, nu_serie, vl_componente);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_patrimonio_componente$$
+CREATE PROCEDURE pe_patrimonio_componente(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT)
+BEGIN
+  DELETE t FROM Componente t WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_patrimonio_lotacao_patrimonio$$
+CREATE PROCEDURE pi_patrimonio_lotacao_patrimonio(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT, IN sq_lotacao INT, IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(20), IN cd_unidorcamentaria VARCHAR(20), IN sq_setor INT, IN dt_lotacao DATETIME, IN dt_desativacao DATETIME)
+BEGIN
+  IF IFNULL(sq_lotacao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_lotacao), 0) + 1 INTO sq_lotacao FROM Lotacao_patrimonio t WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio;
+  END IF;
+  INSERT INTO Lotacao_patrimonio (nu_cnpj, sq_patrimonio, sq_lotacao, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor, dt_lotacao, dt_desativacao)
+  VALUES (nu_cnpj, sq_patrimonio, sq_lotacao, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor, dt_lotacao, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_patrimonio_lotacao_patrimonio$$
+CREATE PROCEDURE pe_patrimonio_lotacao_patrimonio(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT)
+BEGIN
+  DELETE t FROM Lotacao_patrimonio t WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_patrimonio_reavaliacao_patrimonio$$
+CREATE PROCEDURE pi_patrimonio_reavaliacao_patrimonio(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT, IN sq_reavaliacao INT, IN dt_ano VARCHAR(20), IN dt_reavaliacao DATETIME, IN vl_mercado DECIMAL(18,2), IN vl_reavaliacao DECIMAL(18,2), IN vl_reducaorecuperavel DECIMAL(18,2), IN sq_comissao INT, IN nm_responsavel VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_reavaliacao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_reavaliacao), 0) + 1 INTO sq_reavaliacao FROM Reavaliacao_patrimonio t WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio;
+  END IF;
+  INSERT INTO Reavaliacao_patrimonio (nu_cnpj, sq_patrimonio, sq_reavaliacao, dt_ano, dt_reavaliacao, vl_mercado, vl_reavaliacao, vl_reducaorecuperavel, sq_comissao, nm_responsavel)
+  VALUES (nu_cnpj, sq_patrimonio, sq_reavaliacao, dt_ano, dt_reavaliacao, vl_mercado, vl_reavaliacao, vl_reducaorecuperavel, sq_comissao, nm_responsavel);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_patrimonio_reavaliacao_patrimonio$$
+CREATE PROCEDURE pe_patrimonio_reavaliacao_patrimonio(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT)
+BEGIN
+  DELETE t FROM Reavaliacao_patrimonio t WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio;
+END$$
+
+-- O primeiro ano dos parâmetros da unidade (frmCadPatrimonio e frmCadObraMedicao, ao abrir: Rows[0]["dt_ano"]).
+DROP PROCEDURE IF EXISTS pd_ObterMenorAnoParametros$$
+CREATE PROCEDURE pd_ObterMenorAnoParametros(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT MIN(t.dt_ano) AS dt_ano FROM Parametros t WHERE t.nu_cnpj = nu_cnpj;
+END$$
+
+-- O número de tombo já usado na unidade (por outro bem, quando sq_patrimonio vem): 1, senão 0.
+DROP FUNCTION IF EXISTS pd_Patrimonio_ExisteNuPatrimonio$$
+CREATE FUNCTION pd_Patrimonio_ExisteNuPatrimonio(nu_cnpj VARCHAR(20), nu_patrimonio VARCHAR(255), sq_patrimonio INT) RETURNS TINYINT(1)
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Patrimonio t WHERE t.nu_cnpj = nu_cnpj AND t.nu_patrimonio = nu_patrimonio
+                 AND (sq_patrimonio IS NULL OR t.sq_patrimonio <> sq_patrimonio));
+END$$
+
+-- O maior tombo numérico da unidade (o próximo sugerido é ele + 1).
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsultarNumUltPat$$
+CREATE PROCEDURE pd_Patrimonio_ConsultarNumUltPat(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(CAST(t.nu_patrimonio AS UNSIGNED)), 0) AS nu_patrimonio FROM Patrimonio t WHERE t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Patrimonio_GerarNumeroPatrimonio$$
+CREATE PROCEDURE pd_Patrimonio_GerarNumeroPatrimonio(IN nu_cnpjorigem VARCHAR(20))
+BEGIN
+  SELECT CAST(IFNULL(MAX(CAST(t.nu_patrimonio AS UNSIGNED)), 0) + 1 AS CHAR) AS nu_patrimonio FROM Patrimonio t WHERE t.nu_cnpj = nu_cnpjorigem;
+END$$
+
+-- A consulta da tela (aba Consulta): os bens da unidade (ou tombados pela UG superior para esta, nu_cnpjempenho),
+-- pela busca no tombo, na descrição, na marca ou no modelo. cd_orgao/cd_unidorcamentaria/fl_depreciapatrimonio/dt_ano
+-- vêm da tela e não restringem aqui (a lotação fica na tabela filha).
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsultarBasico$$
+CREATE PROCEDURE pd_Patrimonio_ConsultarBasico(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(4000), IN cd_unidorcamentaria VARCHAR(4000), IN fl_depreciapatrimonio TINYINT(1), IN nu_cnpjempenho VARCHAR(30))
+BEGIN
+  SELECT t.sq_patrimonio, t.nu_patrimonio, t.ds_complemento, t.ds_marca, t.ds_modelo, t.dt_tombo, t.vl_patrimonio, t.tp_situacao, t.nu_cnpj
+  FROM Patrimonio t
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (nu_cnpjempenho IS NULL OR t.nu_cnpjempenho = nu_cnpjempenho)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_patrimonio, t.ds_complemento, t.ds_marca, t.ds_modelo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_patrimonio;
+END$$
+
+-- Um bem inteiro para a tela (ao achar): todas as colunas do bem.
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsultarCompleto$$
+CREATE PROCEDURE pd_Patrimonio_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT, IN ano_mesreferencia VARCHAR(20), IN dt_anomes VARCHAR(20), IN fl_depreciapatrimonio TINYINT(1))
+BEGIN
+  SELECT t.*
+  FROM Patrimonio t
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (sq_patrimonio IS NULL OR t.sq_patrimonio = sq_patrimonio)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_patrimonio, t.ds_complemento) LIKE CONCAT('%', busca, '%'));
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ObterComponente$$
+CREATE PROCEDURE pd_Patrimonio_ObterComponente(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT)
+BEGIN
+  SELECT t.sq_componente, t.nm_componente, t.nu_serie, t.vl_componente
+  FROM Componente t WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio ORDER BY t.sq_componente;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ObterReavaliacaoPatrimonioCompleto$$
+CREATE PROCEDURE pd_Patrimonio_ObterReavaliacaoPatrimonioCompleto(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT)
+BEGIN
+  SELECT t.sq_reavaliacao, t.dt_ano, t.dt_reavaliacao, t.vl_mercado, t.vl_reavaliacao, t.vl_reducaorecuperavel, t.sq_comissao, t.nm_responsavel
+  FROM Reavaliacao_patrimonio t WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio ORDER BY t.dt_reavaliacao;
+END$$
+
+DELIMITER ;

@@ -924,5 +924,57 @@ namespace Contabilis.Tests
 
 
         #endregion
+        #region Patrimônio
+
+        /// <summary>
+        /// PAT-01 na regra de negócio (frmCadPatrimonio ainda fora do build: falta a peça de layout): o bem tombado
+        /// gravado pela classe Patrimonio (pi_Patrimonio e a filha pi_patrimonio_componente na mesma transação),
+        /// achado de novo pela consulta da tela (pd_Patrimonio_ConsultarBasico), o tombo dado como já usado
+        /// (pd_Patrimonio_ExisteNuPatrimonio, menos para o próprio bem) e o primeiro ano dos parâmetros da unidade.
+        /// </summary>
+        [Fact]
+        public void Patrimonio_BemTombadoComComponente_GravadoEAchadoETomboRepetidoRecusado()
+        {
+            Executar("DELETE FROM Componente WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND nu_patrimonio = '990077'");
+
+            DataTable componentes = new DataTable();
+            componentes.Columns.Add("nm_componente");
+            componentes.Columns.Add("nu_serie");
+            componentes.Columns.Add("vl_componente", typeof(decimal));
+            componentes.Rows.Add("Monitor 24 polegadas", "SN-1", 850.00m);
+
+            _ixvivex.ContabilisBusinessRules.Patrimonio bem = new _ixvivex.ContabilisBusinessRules.Patrimonio();
+            bem.NuCnpj = CNPJ;
+            bem.DtAno = ANO;
+            bem.NuPatrimonio = "990077";
+            bem.DsComplemento = "Computador de mesa";
+            bem.DtTombo = new DateTime(int.Parse(ANO), 1, 5);
+            bem.VlPatrimonio = 3200.50;
+            bem.Componente = componentes;
+            bem.InserirCompleto();
+
+            Assert.True(bem.SqPatrimonio > 0);
+            Assert.Equal("850.00", Convert.ToDecimal(Valor("SELECT vl_componente FROM Componente WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = " + bem.SqPatrimonio)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+
+            System.Collections.Hashtable chaves = new System.Collections.Hashtable();
+            chaves["nu_cnpj"] = CNPJ;
+            chaves["dt_ano"] = ANO;
+            DataTable achados = _ixvivex.ContabilisBusinessRules.Patrimonio.ConsultarBasico("Computador", chaves);
+            Assert.Contains(achados.Rows.Cast<DataRow>(), r => r["nu_patrimonio"].ToString() == "990077");
+
+            System.Collections.Hashtable tombo = new System.Collections.Hashtable();
+            tombo["nu_cnpj"] = CNPJ;
+            tombo["nu_patrimonio"] = "990077";
+            Assert.True(_ixvivex.ContabilisBusinessRules.Patrimonio.ExisteNuPatrimonio(tombo));
+            tombo["sq_patrimonio"] = bem.SqPatrimonio;
+            Assert.False(_ixvivex.ContabilisBusinessRules.Patrimonio.ExisteNuPatrimonio(tombo));
+
+            System.Collections.Hashtable unidade = new System.Collections.Hashtable();
+            unidade["nu_cnpj"] = CNPJ;
+            Assert.Equal(Valor("SELECT MIN(dt_ano) FROM Parametros WHERE nu_cnpj = '" + CNPJ + "'").ToString(),
+                _ixvivex.ContabilisBusinessRules.Parametros.ObterMenorAnoParametros(unidade).Rows[0]["dt_ano"].ToString());
+        }
+
+        #endregion
     }
 }
