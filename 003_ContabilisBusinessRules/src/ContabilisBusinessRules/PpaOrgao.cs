@@ -1,0 +1,176 @@
+using System;
+using System.Collections;
+using System.Data;
+using _ixvivex.Dados;
+using _ixvivex.Dominus;
+
+namespace _ixvivex.ContabilisBusinessRules
+{
+    /// <summary>
+    /// Órgão do PPA (código e nome por ano inicial do PPA), cadastrado pela tela frmCadPPAOrgao.
+    /// </summary>
+    public class PpaOrgao
+    {
+        private clsAcessoDados acessoDados;
+        private string nuCnpj;
+        private string dtAnoppa;
+        private string cdOrgao;
+        private string nmOrgao;
+
+        public clsAcessoDados AcessoDados
+        {
+            get { return acessoDados; }
+            set { acessoDados = value; }
+        }
+
+        [PrimaryKey]
+        public string NuCnpj
+        {
+            get { return nuCnpj; }
+            set { nuCnpj = string.IsNullOrEmpty(value) ? null : value.Trim(); }
+        }
+
+        [PrimaryKey]
+        public string DtAnoppa
+        {
+            get { return dtAnoppa; }
+            set { dtAnoppa = string.IsNullOrEmpty(value) ? null : value.Trim(); }
+        }
+
+        [PrimaryKey]
+        public string CdOrgao
+        {
+            get { return cdOrgao; }
+            set { cdOrgao = string.IsNullOrEmpty(value) ? null : value.Trim(); }
+        }
+
+        public string NmOrgao
+        {
+            get { return nmOrgao; }
+            set { nmOrgao = string.IsNullOrEmpty(value) ? null : value.Trim(); }
+        }
+
+        private void Executar(string procedure, bool completo)
+        {
+            clsAcessoDados _dados = acessoDados != null ? acessoDados : new clsAcessoDados();
+            _dados.Parametros.Clear();
+            _dados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+            _dados._ixvivexAddParametro("@dt_anoppa", SqlDbType.VarChar, dtAnoppa);
+            _dados._ixvivexAddParametro("@cd_orgao", SqlDbType.VarChar, cdOrgao);
+            if (completo)
+                _dados._ixvivexAddParametro("@nm_orgao", SqlDbType.VarChar, nmOrgao);
+            _dados._ixvivexExecProcedure(procedure);
+        }
+
+        public void Inserir()
+        {
+            Executar("dbo.pi_Ppa_orgao", true);
+            new Log(this).Gravar(Evento.Inclusao);
+        }
+
+        public void Atualizar()
+        {
+            Executar("dbo.pa_Ppa_orgao", true);
+            new Log(this).Gravar(Evento.Alteracao);
+        }
+
+        public void Excluir()
+        {
+            Executar("dbo.pe_Ppa_orgao", false);
+            new Log(this).Gravar(Evento.Exclusao);
+        }
+
+        public static DataTable Consultar(string busca, Hashtable keys)
+        {
+            clsAcessoDados _dados = new clsAcessoDados();
+            _dados._ixvivexAddParametro("@busca", SqlDbType.VarChar, busca);
+            foreach (object key in keys.Keys)
+                _dados._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
+            return _dados._ixvivexGetDataTable("dbo.pc_Ppa_orgao");
+        }
+    }
+
+    /// <summary>
+    /// Unidade orçamentária do PPA (código e nome por ano inicial do PPA), cadastrada pela tela frmCadPPAUnidOrcamentaria.
+    /// </summary>
+    public class PpaUnidOrcamentaria
+    {
+        private clsAcessoDados acessoDados;
+        private string nuCnpj;
+        private string dtAnoppa;
+        private string cdUnidorcamentaria;
+        private string nmUnidorcamentaria;
+
+        public clsAcessoDados AcessoDados
+        {
+            get { return acessoDados; }
+            set { acessoDados = value; }
+        }
+
+        [PrimaryKey]
+        public string NuCnpj
+        {
+            get { return nuCnpj; }
+            set { nuCnpj = string.IsNullOrEmpty(value) ? null : value.Trim(); }
+        }
+
+        [PrimaryKey]
+        public string DtAnoppa
+        {
+            get { return dtAnoppa; }
+            set { dtAnoppa = string.IsNullOrEmpty(value) ? null : value.Trim(); }
+        }
+
+        [PrimaryKey]
+        public string CdUnidorcamentaria
+        {
+            get { return cdUnidorcamentaria; }
+            set { cdUnidorcamentaria = string.IsNullOrEmpty(value) ? null : value.Trim(); }
+        }
+
+        public string NmUnidorcamentaria
+        {
+            get { return nmUnidorcamentaria; }
+            set { nmUnidorcamentaria = string.IsNullOrEmpty(value) ? null : value.Trim(); }
+        }
+
+        private void Executar(string procedure, bool completo)
+        {
+            clsAcessoDados _dados = acessoDados != null ? acessoDados : new clsAcessoDados();
+            _dados.Parametros.Clear();
+            _dados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+            _dados._ixvivexAddParametro("@dt_anoppa", SqlDbType.VarChar, dtAnoppa);
+            _dados._ixvivexAddParametro("@cd_unidorcamentaria", SqlDbType.VarChar, cdUnidorcamentaria);
+            if (completo)
+                _dados._ixvivexAddParametro("@nm_unidorcamentaria", SqlDbType.VarChar, nmUnidorcamentaria);
+            _dados._ixvivexExecProcedure(procedure);
+        }
+
+        public void Inserir()
+        {
+            Executar("dbo.pi_Ppa_unid_orcamentaria", true);
+            new Log(this).Gravar(Evento.Inclusao);
+        }
+
+        public void Atualizar()
+        {
+            Executar("dbo.pa_Ppa_unid_orcamentaria", true);
+            new Log(this).Gravar(Evento.Alteracao);
+        }
+
+        public void Excluir()
+        {
+            Executar("dbo.pe_Ppa_unid_orcamentaria", false);
+            new Log(this).Gravar(Evento.Exclusao);
+        }
+
+        public static DataTable Consultar(string busca, Hashtable keys)
+        {
+            clsAcessoDados _dados = new clsAcessoDados();
+            _dados._ixvivexAddParametro("@busca", SqlDbType.VarChar, busca);
+            foreach (object key in keys.Keys)
+                _dados._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
+            return _dados._ixvivexGetDataTable("dbo.pc_Ppa_unid_orcamentaria");
+        }
+    }
+}
