@@ -2189,6 +2189,274 @@ BEGIN
   END IF;
 END$$
 
+-- ===================================================================================== Ppa_orgao (frmCadPPAOrgao)
+DROP PROCEDURE IF EXISTS pi_Ppa_orgao$$
+CREATE PROCEDURE pi_Ppa_orgao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_orgao VARCHAR(60), IN nm_orgao VARCHAR(255))
+BEGIN
+  INSERT INTO Ppa_orgao (nu_cnpj, dt_anoppa, cd_orgao, nm_orgao)
+  VALUES (nu_cnpj, dt_anoppa, cd_orgao, nm_orgao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ppa_orgao$$
+CREATE PROCEDURE pa_Ppa_orgao(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_orgao VARCHAR(60), IN nm_orgao VARCHAR(255))
+BEGIN
+  UPDATE Ppa_orgao t SET
+    t.nm_orgao = nm_orgao
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoppa = dt_anoppa AND t.cd_orgao = cd_orgao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ppa_orgao$$
+CREATE PROCEDURE pe_Ppa_orgao(IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255), IN cd_orgao VARCHAR(255), IN nm_orgao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_anoppa IS NOT NULL OR cd_orgao IS NOT NULL THEN
+    DELETE t FROM Ppa_orgao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+      AND (cd_orgao IS NULL OR t.cd_orgao = cd_orgao);
+  END IF;
+END$$
+
+-- ===================================================================================== Ppa_unid_orcamentaria (frmCadPPAUnidOrcamentaria)
+DROP PROCEDURE IF EXISTS pi_Ppa_unid_orcamentaria$$
+CREATE PROCEDURE pi_Ppa_unid_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60), IN nm_unidorcamentaria VARCHAR(255))
+BEGIN
+  INSERT INTO Ppa_unid_orcamentaria (nu_cnpj, dt_anoppa, cd_unidorcamentaria, nm_unidorcamentaria)
+  VALUES (nu_cnpj, dt_anoppa, cd_unidorcamentaria, nm_unidorcamentaria);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ppa_unid_orcamentaria$$
+CREATE PROCEDURE pa_Ppa_unid_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60), IN nm_unidorcamentaria VARCHAR(255))
+BEGIN
+  UPDATE Ppa_unid_orcamentaria t SET
+    t.nm_unidorcamentaria = nm_unidorcamentaria
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoppa = dt_anoppa AND t.cd_unidorcamentaria = cd_unidorcamentaria;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ppa_unid_orcamentaria$$
+CREATE PROCEDURE pe_Ppa_unid_orcamentaria(IN nu_cnpj VARCHAR(255), IN dt_anoppa VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN nm_unidorcamentaria VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_anoppa IS NOT NULL OR cd_unidorcamentaria IS NOT NULL THEN
+    DELETE t FROM Ppa_unid_orcamentaria t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoppa IS NULL OR t.dt_anoppa = dt_anoppa)
+      AND (cd_unidorcamentaria IS NULL OR t.cd_unidorcamentaria = cd_unidorcamentaria);
+  END IF;
+END$$
+
+-- ===================================================================================== Ldo_orgao (frmCadLDOOrgao)
+DROP PROCEDURE IF EXISTS pi_Ldo_orgao$$
+CREATE PROCEDURE pi_Ldo_orgao(IN nu_cnpj VARCHAR(20), IN dt_anoldo VARCHAR(20), IN cd_orgao VARCHAR(60), IN nm_orgao VARCHAR(255))
+BEGIN
+  INSERT INTO Ldo_orgao (nu_cnpj, dt_anoldo, cd_orgao, nm_orgao)
+  VALUES (nu_cnpj, dt_anoldo, cd_orgao, nm_orgao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ldo_orgao$$
+CREATE PROCEDURE pa_Ldo_orgao(IN nu_cnpj VARCHAR(20), IN dt_anoldo VARCHAR(20), IN cd_orgao VARCHAR(60), IN nm_orgao VARCHAR(255))
+BEGIN
+  UPDATE Ldo_orgao t SET
+    t.nm_orgao = nm_orgao
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoldo = dt_anoldo AND t.cd_orgao = cd_orgao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ldo_orgao$$
+CREATE PROCEDURE pe_Ldo_orgao(IN nu_cnpj VARCHAR(255), IN dt_anoldo VARCHAR(255), IN cd_orgao VARCHAR(255), IN nm_orgao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_anoldo IS NOT NULL OR cd_orgao IS NOT NULL THEN
+    DELETE t FROM Ldo_orgao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoldo IS NULL OR t.dt_anoldo = dt_anoldo)
+      AND (cd_orgao IS NULL OR t.cd_orgao = cd_orgao);
+  END IF;
+END$$
+
+-- ===================================================================================== Ldo_unid_orcamentaria (frmCadLDOUnidOrcamentaria)
+DROP PROCEDURE IF EXISTS pi_Ldo_unid_orcamentaria$$
+CREATE PROCEDURE pi_Ldo_unid_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_anoldo VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60), IN nm_unidorcamentaria VARCHAR(255))
+BEGIN
+  INSERT INTO Ldo_unid_orcamentaria (nu_cnpj, dt_anoldo, cd_unidorcamentaria, nm_unidorcamentaria)
+  VALUES (nu_cnpj, dt_anoldo, cd_unidorcamentaria, nm_unidorcamentaria);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ldo_unid_orcamentaria$$
+CREATE PROCEDURE pa_Ldo_unid_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_anoldo VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60), IN nm_unidorcamentaria VARCHAR(255))
+BEGIN
+  UPDATE Ldo_unid_orcamentaria t SET
+    t.nm_unidorcamentaria = nm_unidorcamentaria
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoldo = dt_anoldo AND t.cd_unidorcamentaria = cd_unidorcamentaria;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ldo_unid_orcamentaria$$
+CREATE PROCEDURE pe_Ldo_unid_orcamentaria(IN nu_cnpj VARCHAR(255), IN dt_anoldo VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN nm_unidorcamentaria VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_anoldo IS NOT NULL OR cd_unidorcamentaria IS NOT NULL THEN
+    DELETE t FROM Ldo_unid_orcamentaria t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoldo IS NULL OR t.dt_anoldo = dt_anoldo)
+      AND (cd_unidorcamentaria IS NULL OR t.cd_unidorcamentaria = cd_unidorcamentaria);
+  END IF;
+END$$
+
+-- ===================================================================================== Ldo_programa (frmCadLDOPrograma)
+DROP PROCEDURE IF EXISTS pi_Ldo_programa$$
+CREATE PROCEDURE pi_Ldo_programa(IN nu_cnpj VARCHAR(20), IN dt_anoldo VARCHAR(20), IN cd_programa VARCHAR(60), IN nm_programa VARCHAR(255))
+BEGIN
+  INSERT INTO Ldo_programa (nu_cnpj, dt_anoldo, cd_programa, nm_programa)
+  VALUES (nu_cnpj, dt_anoldo, cd_programa, nm_programa);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ldo_programa$$
+CREATE PROCEDURE pa_Ldo_programa(IN nu_cnpj VARCHAR(20), IN dt_anoldo VARCHAR(20), IN cd_programa VARCHAR(60), IN nm_programa VARCHAR(255))
+BEGIN
+  UPDATE Ldo_programa t SET
+    t.nm_programa = nm_programa
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoldo = dt_anoldo AND t.cd_programa = cd_programa;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ldo_programa$$
+CREATE PROCEDURE pe_Ldo_programa(IN nu_cnpj VARCHAR(255), IN dt_anoldo VARCHAR(255), IN cd_programa VARCHAR(255), IN nm_programa VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_anoldo IS NOT NULL OR cd_programa IS NOT NULL THEN
+    DELETE t FROM Ldo_programa t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoldo IS NULL OR t.dt_anoldo = dt_anoldo)
+      AND (cd_programa IS NULL OR t.cd_programa = cd_programa);
+  END IF;
+END$$
+
+-- ===================================================================================== Macro_acao (frmCadPPAMacroAcao): o código é o seguinte da unidade gestora
+DROP PROCEDURE IF EXISTS pi_Macro_acao$$
+CREATE PROCEDURE pi_Macro_acao(IN nu_cnpj VARCHAR(20), INOUT cd_macroacao INT, IN nm_macroacao VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  IF IFNULL(cd_macroacao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.cd_macroacao), 0) + 1 INTO cd_macroacao FROM Macro_acao t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Macro_acao (nu_cnpj, cd_macroacao, nm_macroacao, dt_desativacao)
+  VALUES (nu_cnpj, cd_macroacao, nm_macroacao, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Macro_acao$$
+CREATE PROCEDURE pa_Macro_acao(IN nu_cnpj VARCHAR(20), IN cd_macroacao INT, IN nm_macroacao VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Macro_acao t SET
+    t.nm_macroacao = nm_macroacao,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_macroacao = cd_macroacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Macro_acao$$
+CREATE PROCEDURE pe_Macro_acao(IN nu_cnpj VARCHAR(255), IN cd_macroacao VARCHAR(255), IN nm_macroacao VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR cd_macroacao IS NOT NULL THEN
+    DELETE t FROM Macro_acao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_macroacao IS NULL OR t.cd_macroacao = cd_macroacao);
+  END IF;
+END$$
+
+-- ===================================================================================== Regiao (frmCadPPARegiao): o código é o seguinte da unidade gestora
+DROP PROCEDURE IF EXISTS pi_Regiao$$
+CREATE PROCEDURE pi_Regiao(IN nu_cnpj VARCHAR(20), INOUT cd_regiao INT, IN nm_regiao VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  IF IFNULL(cd_regiao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.cd_regiao), 0) + 1 INTO cd_regiao FROM Regiao t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Regiao (nu_cnpj, cd_regiao, nm_regiao, dt_desativacao)
+  VALUES (nu_cnpj, cd_regiao, nm_regiao, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Regiao$$
+CREATE PROCEDURE pa_Regiao(IN nu_cnpj VARCHAR(20), IN cd_regiao INT, IN nm_regiao VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Regiao t SET
+    t.nm_regiao = nm_regiao,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_regiao = cd_regiao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Regiao$$
+CREATE PROCEDURE pe_Regiao(IN nu_cnpj VARCHAR(255), IN cd_regiao VARCHAR(255), IN nm_regiao VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR cd_regiao IS NOT NULL THEN
+    DELETE t FROM Regiao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_regiao IS NULL OR t.cd_regiao = cd_regiao);
+  END IF;
+END$$
+
+-- ===================================================================================== Area_tematica (frmCadPPAAreaTematica): o código é o seguinte da unidade gestora
+DROP PROCEDURE IF EXISTS pi_Area_tematica$$
+CREATE PROCEDURE pi_Area_tematica(IN nu_cnpj VARCHAR(20), INOUT cd_areatematica INT, IN nm_areatematica VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  IF IFNULL(cd_areatematica, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.cd_areatematica), 0) + 1 INTO cd_areatematica FROM Area_tematica t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Area_tematica (nu_cnpj, cd_areatematica, nm_areatematica, dt_desativacao)
+  VALUES (nu_cnpj, cd_areatematica, nm_areatematica, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Area_tematica$$
+CREATE PROCEDURE pa_Area_tematica(IN nu_cnpj VARCHAR(20), IN cd_areatematica INT, IN nm_areatematica VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Area_tematica t SET
+    t.nm_areatematica = nm_areatematica,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_areatematica = cd_areatematica;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Area_tematica$$
+CREATE PROCEDURE pe_Area_tematica(IN nu_cnpj VARCHAR(255), IN cd_areatematica VARCHAR(255), IN nm_areatematica VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR cd_areatematica IS NOT NULL THEN
+    DELETE t FROM Area_tematica t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_areatematica IS NULL OR t.cd_areatematica = cd_areatematica);
+  END IF;
+END$$
+
+-- ===================================================================================== Iniciativa (frmCadPPAIniciativa): o código é o seguinte da unidade gestora
+DROP PROCEDURE IF EXISTS pi_Iniciativa$$
+CREATE PROCEDURE pi_Iniciativa(IN nu_cnpj VARCHAR(20), INOUT cd_iniciativa INT, IN nm_iniciativa VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  IF IFNULL(cd_iniciativa, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.cd_iniciativa), 0) + 1 INTO cd_iniciativa FROM Iniciativa t WHERE t.nu_cnpj = nu_cnpj;
+  END IF;
+  INSERT INTO Iniciativa (nu_cnpj, cd_iniciativa, nm_iniciativa, dt_desativacao)
+  VALUES (nu_cnpj, cd_iniciativa, nm_iniciativa, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Iniciativa$$
+CREATE PROCEDURE pa_Iniciativa(IN nu_cnpj VARCHAR(20), IN cd_iniciativa INT, IN nm_iniciativa VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Iniciativa t SET
+    t.nm_iniciativa = nm_iniciativa,
+    t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.cd_iniciativa = cd_iniciativa;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Iniciativa$$
+CREATE PROCEDURE pe_Iniciativa(IN nu_cnpj VARCHAR(255), IN cd_iniciativa VARCHAR(255), IN nm_iniciativa VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR cd_iniciativa IS NOT NULL THEN
+    DELETE t FROM Iniciativa t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_iniciativa IS NULL OR t.cd_iniciativa = cd_iniciativa);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Iniciativa$$
+CREATE PROCEDURE pc_Iniciativa(IN busca VARCHAR(255), IN cd_iniciativa VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_desativacao VARCHAR(255), IN nm_iniciativa VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Iniciativa t
+  WHERE (cd_iniciativa IS NULL OR t.cd_iniciativa = cd_iniciativa)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+    AND (nm_iniciativa IS NULL OR t.nm_iniciativa = nm_iniciativa)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_iniciativa, t.nm_iniciativa) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.cd_iniciativa;
+END$$
+
 DELIMITER ;
 
 -- Fundamentos dos créditos adicionais (lista do tipo de operação na lei autorizativa e no decreto).

@@ -1205,6 +1205,311 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Órgão do PPA (tela escrita: frmCadPPAOrgao): o órgão é incluído no PPA, achado de novo, impresso e excluído.
+        /// </summary>
+        [Fact]
+        public void PpaOrgao_IncluidoAchadoImpressoEExcluido()
+        {
+            Executar("DELETE FROM Ppa_orgao WHERE nu_cnpj = '11222333000181' AND dt_anoppa = '2034'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAOrgao tela = Abrir(new frmCadPPAOrgao());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskPpa").Text = "2034";
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "07";
+                Controle<TextBox>(tela, "txtNome").Text = "Secretaria de Planejamento";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                Assert.True(Consultar("SELECT 1 FROM Ppa_orgao WHERE dt_anoppa = '2034' AND cd_orgao = '07' AND nm_orgao = 'Secretaria de Planejamento'").Rows.Count == 1, string.Join(" / ", avisos));
+
+                Buscar(tela, "Secretaria de Planejamento");
+                Retornar(tela);
+                Assert.Equal("2034", Controle<MaskedTextBox>(tela, "mskPpa").Text);
+                Clicar(tela, "btnImprimir");
+                Assert.Contains("07  Secretaria de Planejamento  2034", Impresso());
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT 1 FROM Ppa_orgao WHERE dt_anoppa = '2034'").Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Unidade orçamentária do PPA (tela escrita: frmCadPPAUnidOrcamentaria): a unidade é incluída no PPA, achada de
+        /// novo, renomeada e gravada.
+        /// </summary>
+        [Fact]
+        public void PpaUnidOrcamentaria_IncluidaAchadaERenomeada()
+        {
+            Executar("DELETE FROM Ppa_unid_orcamentaria WHERE nu_cnpj = '11222333000181' AND dt_anoppa = '2034'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAUnidOrcamentaria tela = Abrir(new frmCadPPAUnidOrcamentaria());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskPpa").Text = "2034";
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "07001";
+                Controle<TextBox>(tela, "txtNome").Text = "Fundo de Planejamento";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                Assert.True(Consultar("SELECT 1 FROM Ppa_unid_orcamentaria WHERE dt_anoppa = '2034' AND cd_unidorcamentaria = '07001'").Rows.Count == 1, string.Join(" / ", avisos));
+
+                Buscar(tela, "Fundo de Planejamento");
+                Retornar(tela);
+                Controle<TextBox>(tela, "txtNome").Text = "Fundo Municipal de Planejamento";
+                avisos = Clicar(tela, "btnGravar");
+                Assert.True("Fundo Municipal de Planejamento" == Consultar("SELECT nm_unidorcamentaria FROM Ppa_unid_orcamentaria WHERE dt_anoppa = '2034' AND cd_unidorcamentaria = '07001'").Rows[0][0].ToString(), string.Join(" / ", avisos));
+                Executar("DELETE FROM Ppa_unid_orcamentaria WHERE dt_anoppa = '2034'");
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Órgão da LDO (tela escrita: frmCadLDOOrgao): o órgão é incluído na LDO, achado de novo, impresso e excluído.
+        /// </summary>
+        [Fact]
+        public void LdoOrgao_IncluidoAchadoImpressoEExcluido()
+        {
+            Executar("DELETE FROM Ldo_orgao WHERE nu_cnpj = '11222333000181' AND dt_anoldo = '2033'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadLDOOrgao tela = Abrir(new frmCadLDOOrgao());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskLdo").Text = "2033";
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "07";
+                Controle<TextBox>(tela, "txtNome").Text = "Secretaria de Planejamento";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                Assert.True(Consultar("SELECT 1 FROM Ldo_orgao WHERE dt_anoldo = '2033' AND cd_orgao = '07' AND nm_orgao = 'Secretaria de Planejamento'").Rows.Count == 1, string.Join(" / ", avisos));
+
+                Buscar(tela, "Secretaria de Planejamento");
+                Retornar(tela);
+                Assert.Equal("2033", Controle<MaskedTextBox>(tela, "mskLdo").Text);
+                Clicar(tela, "btnImprimir");
+                Assert.Contains("07  Secretaria de Planejamento  2033", Impresso());
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT 1 FROM Ldo_orgao WHERE dt_anoldo = '2033'").Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Unidade orçamentária da LDO (tela escrita: frmCadLDOUnidOrcamentaria): a unidade é incluída na LDO, achada de
+        /// novo, renomeada e gravada.
+        /// </summary>
+        [Fact]
+        public void LdoUnidOrcamentaria_IncluidaAchadaERenomeada()
+        {
+            Executar("DELETE FROM Ldo_unid_orcamentaria WHERE nu_cnpj = '11222333000181' AND dt_anoldo = '2033'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadLDOUnidOrcamentaria tela = Abrir(new frmCadLDOUnidOrcamentaria());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskLdo").Text = "2033";
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "07001";
+                Controle<TextBox>(tela, "txtNome").Text = "Fundo de Planejamento";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                Assert.True(Consultar("SELECT 1 FROM Ldo_unid_orcamentaria WHERE dt_anoldo = '2033' AND cd_unidorcamentaria = '07001'").Rows.Count == 1, string.Join(" / ", avisos));
+
+                Buscar(tela, "Fundo de Planejamento");
+                Retornar(tela);
+                Controle<TextBox>(tela, "txtNome").Text = "Fundo Municipal de Planejamento";
+                avisos = Clicar(tela, "btnGravar");
+                Assert.True("Fundo Municipal de Planejamento" == Consultar("SELECT nm_unidorcamentaria FROM Ldo_unid_orcamentaria WHERE dt_anoldo = '2033' AND cd_unidorcamentaria = '07001'").Rows[0][0].ToString(), string.Join(" / ", avisos));
+                Executar("DELETE FROM Ldo_unid_orcamentaria WHERE dt_anoldo = '2033'");
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Programa da LDO (tela escrita: frmCadLDOPrograma): o programa é incluído na LDO, achado de novo, impresso e excluído.
+        /// </summary>
+        [Fact]
+        public void LdoPrograma_IncluidoAchadoImpressoEExcluido()
+        {
+            Executar("DELETE FROM Ldo_programa WHERE nu_cnpj = '11222333000181' AND dt_anoldo = '2033'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadLDOPrograma tela = Abrir(new frmCadLDOPrograma());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskLdo").Text = "2033";
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "0015";
+                Controle<TextBox>(tela, "txtNome").Text = "Gestão Fiscal de Teste";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                Assert.True(Consultar("SELECT 1 FROM Ldo_programa WHERE dt_anoldo = '2033' AND cd_programa = '0015' AND nm_programa = 'Gestão Fiscal de Teste'").Rows.Count == 1, string.Join(" / ", avisos));
+
+                Buscar(tela, "Gestão Fiscal de Teste");
+                Retornar(tela);
+                Assert.Equal("2033", Controle<MaskedTextBox>(tela, "mskLdo").Text);
+                Clicar(tela, "btnImprimir");
+                Assert.Contains("0015  Gestão Fiscal de Teste  2033", Impresso());
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT 1 FROM Ldo_programa WHERE dt_anoldo = '2033'").Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Macro ação do PPA (tela escrita: frmCadPPAMacroAcao): a macro ação é incluída com o código seguinte da unidade
+        /// gestora, achada de novo e excluída.
+        /// </summary>
+        [Fact]
+        public void PpaMacroAcao_IncluidaComCodigoSeguinteEExcluida()
+        {
+            Executar("DELETE FROM Macro_acao WHERE nu_cnpj = '11222333000181' AND nm_macroacao = 'Infraestrutura Urbana'");
+            int seguinte = Convert.ToInt32(Consultar("SELECT IFNULL(MAX(cd_macroacao), 0) + 1 FROM Macro_acao WHERE nu_cnpj = '11222333000181'").Rows[0][0]);
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAMacroAcao tela = Abrir(new frmCadPPAMacroAcao());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtNome").Text = "Infraestrutura Urbana";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable linha = Consultar("SELECT cd_macroacao FROM Macro_acao WHERE nu_cnpj = '11222333000181' AND nm_macroacao = 'Infraestrutura Urbana'");
+                Assert.True(linha.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal(seguinte, Convert.ToInt32(linha.Rows[0][0]));
+
+                Buscar(tela, "Infraestrutura Urbana");
+                Retornar(tela);
+                Assert.Equal(seguinte.ToString(), Controle<MaskedTextBox>(tela, "mskCodigo").Text.Trim());
+                Clicar(tela, "btnImprimir");
+                Assert.Contains(seguinte + "  Infraestrutura Urbana", Impresso());
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT 1 FROM Macro_acao WHERE nu_cnpj = '11222333000181' AND nm_macroacao = 'Infraestrutura Urbana'").Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Região do PPA (tela escrita: frmCadPPARegiao): a região é incluída com o código seguinte da unidade gestora,
+        /// achada de novo, impressa e excluída.
+        /// </summary>
+        [Fact]
+        public void PpaRegiao_IncluidaComCodigoSeguinteEExcluida()
+        {
+            Executar("DELETE FROM Regiao WHERE nu_cnpj = '11222333000181' AND nm_regiao = 'Região Norte de Teste'");
+            int seguinte = Convert.ToInt32(Consultar("SELECT IFNULL(MAX(cd_regiao), 0) + 1 FROM Regiao WHERE nu_cnpj = '11222333000181'").Rows[0][0]);
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPARegiao tela = Abrir(new frmCadPPARegiao());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtNome").Text = "Região Norte de Teste";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable linha = Consultar("SELECT cd_regiao FROM Regiao WHERE nu_cnpj = '11222333000181' AND nm_regiao = 'Região Norte de Teste'");
+                Assert.True(linha.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal(seguinte, Convert.ToInt32(linha.Rows[0][0]));
+
+                Buscar(tela, "Região Norte de Teste");
+                Retornar(tela);
+                Assert.Equal(seguinte.ToString(), Controle<MaskedTextBox>(tela, "mskCodigo").Text.Trim());
+                Clicar(tela, "btnImprimir");
+                Assert.Contains(seguinte + "  Região Norte de Teste", Impresso());
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT 1 FROM Regiao WHERE nu_cnpj = '11222333000181' AND nm_regiao = 'Região Norte de Teste'").Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Área Temática do PPA (tela escrita: frmCadPPAAreaTematica): a área temática é incluída com o código seguinte da unidade
+        /// gestora, achada de novo e excluída.
+        /// </summary>
+        [Fact]
+        public void PpaAreaTematica_IncluidaComCodigoSeguinteEExcluida()
+        {
+            Executar("DELETE FROM Area_tematica WHERE nu_cnpj = '11222333000181' AND nm_areatematica = 'Área Temática de Teste'");
+            int seguinte = Convert.ToInt32(Consultar("SELECT IFNULL(MAX(cd_areatematica), 0) + 1 FROM Area_tematica WHERE nu_cnpj = '11222333000181'").Rows[0][0]);
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAAreaTematica tela = Abrir(new frmCadPPAAreaTematica());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtNome").Text = "Área Temática de Teste";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable linha = Consultar("SELECT cd_areatematica FROM Area_tematica WHERE nu_cnpj = '11222333000181' AND nm_areatematica = 'Área Temática de Teste'");
+                Assert.True(linha.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal(seguinte, Convert.ToInt32(linha.Rows[0][0]));
+
+                Buscar(tela, "Área Temática de Teste");
+                Retornar(tela);
+                Assert.Equal(seguinte.ToString(), Controle<MaskedTextBox>(tela, "mskCodigo").Text.Trim());
+                Clicar(tela, "btnImprimir");
+                Assert.Contains(seguinte + "  Área Temática de Teste", Impresso());
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT 1 FROM Area_tematica WHERE nu_cnpj = '11222333000181' AND nm_areatematica = 'Área Temática de Teste'").Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Iniciativa do PPA (tela escrita: frmCadPPAIniciativa): a iniciativa é incluída com o código seguinte da unidade
+        /// gestora, achada de novo e excluída.
+        /// </summary>
+        [Fact]
+        public void PpaIniciativa_IncluidaComCodigoSeguinteEExcluida()
+        {
+            Executar("DELETE FROM Iniciativa WHERE nu_cnpj = '11222333000181' AND nm_iniciativa = 'Iniciativa de Teste'");
+            int seguinte = Convert.ToInt32(Consultar("SELECT IFNULL(MAX(cd_iniciativa), 0) + 1 FROM Iniciativa WHERE nu_cnpj = '11222333000181'").Rows[0][0]);
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAIniciativa tela = Abrir(new frmCadPPAIniciativa());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtNome").Text = "Iniciativa de Teste";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable linha = Consultar("SELECT cd_iniciativa FROM Iniciativa WHERE nu_cnpj = '11222333000181' AND nm_iniciativa = 'Iniciativa de Teste'");
+                Assert.True(linha.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal(seguinte, Convert.ToInt32(linha.Rows[0][0]));
+
+                Buscar(tela, "Iniciativa de Teste");
+                Retornar(tela);
+                Assert.Equal(seguinte.ToString(), Controle<MaskedTextBox>(tela, "mskCodigo").Text.Trim());
+                Clicar(tela, "btnImprimir");
+                Assert.Contains(seguinte + "  Iniciativa de Teste", Impresso());
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT 1 FROM Iniciativa WHERE nu_cnpj = '11222333000181' AND nm_iniciativa = 'Iniciativa de Teste'").Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
         /// PLA-13 (limites): o limite da base legal da UF e do tipo de unidade gestora é achado pela consulta, alterado e
         /// gravado.
         /// </summary>
