@@ -2457,6 +2457,42 @@ BEGIN
   ORDER BY t.nu_cnpj, t.cd_iniciativa;
 END$$
 
+-- ===================================================================================== Ldo_item_receita (frmCadLDOElementoReceita)
+DROP PROCEDURE IF EXISTS pi_Ldo_item_receita$$
+CREATE PROCEDURE pi_Ldo_item_receita(IN nu_cnpj VARCHAR(20), IN dt_anoldo VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN cd_itemreceitatc VARCHAR(255), IN fl_recebelanc VARCHAR(255), IN nm_itemreceita VARCHAR(255), IN nu_versao VARCHAR(255), IN sg_uf VARCHAR(255))
+BEGIN
+  INSERT INTO Ldo_item_receita (nu_cnpj, dt_anoldo, cd_itemreceita, cd_itemreceitatc, fl_recebelanc, nm_itemreceita, nu_versao, sg_uf)
+  VALUES (nu_cnpj, dt_anoldo, cd_itemreceita, cd_itemreceitatc, fl_recebelanc, nm_itemreceita, nu_versao, sg_uf);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ldo_item_receita$$
+CREATE PROCEDURE pa_Ldo_item_receita(IN nu_cnpj VARCHAR(20), IN dt_anoldo VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN cd_itemreceitatc VARCHAR(255), IN fl_recebelanc VARCHAR(255), IN nm_itemreceita VARCHAR(255), IN nu_versao VARCHAR(255), IN sg_uf VARCHAR(255))
+BEGIN
+  UPDATE Ldo_item_receita t SET
+    t.cd_itemreceitatc = cd_itemreceitatc,
+    t.fl_recebelanc = fl_recebelanc,
+    t.nm_itemreceita = nm_itemreceita,
+    t.nu_versao = nu_versao,
+    t.sg_uf = sg_uf
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoldo = dt_anoldo AND t.cd_itemreceita = cd_itemreceita;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ldo_item_receita$$
+CREATE PROCEDURE pe_Ldo_item_receita(IN nu_cnpj VARCHAR(255), IN dt_anoldo VARCHAR(255), IN cd_itemreceita VARCHAR(255), IN cd_itemreceitatc VARCHAR(255), IN fl_recebelanc VARCHAR(255), IN nm_itemreceita VARCHAR(255), IN nu_versao VARCHAR(255), IN sg_uf VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_anoldo IS NOT NULL OR cd_itemreceita IS NOT NULL OR cd_itemreceitatc IS NOT NULL OR fl_recebelanc IS NOT NULL OR nm_itemreceita IS NOT NULL OR nu_versao IS NOT NULL OR sg_uf IS NOT NULL THEN
+    DELETE t FROM Ldo_item_receita t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_anoldo IS NULL OR t.dt_anoldo = dt_anoldo)
+      AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita)
+      AND (cd_itemreceitatc IS NULL OR t.cd_itemreceitatc = cd_itemreceitatc)
+      AND (fl_recebelanc IS NULL OR t.fl_recebelanc = fl_recebelanc)
+      AND (nm_itemreceita IS NULL OR t.nm_itemreceita = nm_itemreceita)
+      AND (nu_versao IS NULL OR t.nu_versao = nu_versao)
+      AND (sg_uf IS NULL OR t.sg_uf = sg_uf);
+  END IF;
+END$$
+
 DELIMITER ;
 
 -- Fundamentos dos créditos adicionais (lista do tipo de operação na lei autorizativa e no decreto).

@@ -1510,6 +1510,46 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Receita da LDO (tela escrita: frmCadLDOElementoReceita): a receita é incluída na LDO (recebe lançamento), achada
+        /// de novo, impressa e excluída.
+        /// </summary>
+        [Fact]
+        public void LdoElementoReceita_IncluidaAchadaImpressaEExcluida()
+        {
+            Executar("DELETE FROM Ldo_item_receita WHERE nu_cnpj = '11222333000181' AND dt_anoldo = '2033'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadLDOElementoReceita tela = Abrir(new frmCadLDOElementoReceita());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskLdo").Text = "2033";
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "11125001";
+                Controle<TextBox>(tela, "txtNome").Text = "IPTU de Teste";
+                Controle<TextBox>(tela, "txtCodigoTC").Text = "1112500100";
+                Controle<CheckBox>(tela, "chkRecebeLanc").Checked = true;
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable item = Consultar("SELECT fl_recebelanc, sg_uf, cd_itemreceitatc FROM Ldo_item_receita WHERE dt_anoldo = '2033' AND cd_itemreceita = '11125001'");
+                Assert.True(item.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("S", item.Rows[0]["fl_recebelanc"]);
+                Assert.Equal("SE", item.Rows[0]["sg_uf"]);
+
+                Buscar(tela, "IPTU de Teste");
+                Retornar(tela);
+                Assert.Equal("2033", Controle<MaskedTextBox>(tela, "mskLdo").Text);
+                Assert.True(Controle<CheckBox>(tela, "chkRecebeLanc").Checked);
+                Clicar(tela, "btnImprimir");
+                Assert.Contains("11125001  IPTU de Teste  2033", Impresso());
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT 1 FROM Ldo_item_receita WHERE dt_anoldo = '2033' AND cd_itemreceita = '11125001'").Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
         /// PLA-13 (limites): o limite da base legal da UF e do tipo de unidade gestora é achado pela consulta, alterado e
         /// gravado.
         /// </summary>
