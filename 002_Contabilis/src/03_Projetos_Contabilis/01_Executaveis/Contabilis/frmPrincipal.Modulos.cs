@@ -340,5 +340,25 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadComissaoCipa());
         }
+    
+        private void btnLdoItemReceita_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLDOElementoReceita());
+        }
+
+        private void btnLdoOrgao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLDOOrgao());
+        }
+
+        private void btnLdoUnidOrcamentaria_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLDOUnidOrcamentaria());
+        }
+
+        private void btnLdoPrograma_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLDOPrograma());
+        }
     }
 }

@@ -495,26 +495,6 @@ namespace Contabilis
             formulario.Show(new frmPainelControle());
         }
 
-        private void btnLdoItemReceita_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLDOElementoReceita());
-        }
-
-        private void btnLdoOrgao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLDOOrgao());
-        }
-
-        private void btnLdoUnidOrcamentaria_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLDOUnidOrcamentaria());
-        }
-
-        private void btnLdoPrograma_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLDOPrograma());
-        }
-
         private void btnRiscoFiscal_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadLDORiscoFiscal());

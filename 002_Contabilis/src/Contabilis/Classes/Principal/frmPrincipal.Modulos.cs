@@ -279,5 +279,54 @@ namespace Contabilis {
                 SetParametrosPrincipal();
             }
         }
+    
+        private void btnPpaOrgao_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmCadPPAOrgao());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnPpaMacroAcao_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmCadPPAMacroAcao());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+
+        }
+
+        private void btnPpaUnidOrcamentaria_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmCadPPAUnidOrcamentaria());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnPpaRegiao_Click(object sender, EventArgs e)
+        {
+            if (listUnidGeraOrcamento.Contains(tp_UnidGestora))
+                formulario.Show(new frmCadPPARegiao());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnPpaIniciativa_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmCadPPAIniciativa());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnPpaAreaTematica_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmCadPPAAreaTematica());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
     }
 }
