@@ -149,6 +149,7 @@ namespace _ixvivex.Tauro.Components
             {
                 if (janela != null && !janela.IsDisposed) janela.Close();
                 janela = null;
+                style = ValueType.Blocks;
             });
         }
 
