@@ -17,7 +17,7 @@ namespace Contabilis.Tests
     /// Licitação e contratos (LIC) e Processo/protocolo (PRO): as telas abertas como os botões da janela principal as
     /// abrem, preenchidas e gravadas pela barra de ferramentas, o que foi gravado lido no banco e achado de novo na consulta.
     /// </summary>
-    public class LICTests
+    public partial class LICTests
     {
         public LICTests()
         {

@@ -18,7 +18,7 @@ namespace Contabilis.Tests
     /// Planejamento (PPA, LDO, LOA e orçamento): as telas abertas como os botões da janela principal as abrem,
     /// preenchidas e gravadas pela barra de ferramentas; o que foi gravado é lido no banco e achado de novo na consulta.
     /// </summary>
-    public class PLATests
+    public partial class PLATests
     {
         public PLATests()
         {

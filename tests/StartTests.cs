@@ -19,7 +19,7 @@ namespace Contabilis.Tests
     /// parâmetros da unidade (SetParametrosPrincipal); depois as regras do mês de referência e do módulo contratado.
     /// Carga inicial: usuário 000.000.001-91 / "contabilis"; unidade gestora 11222333000181 no ano corrente.
     /// </summary>
-    public class StartTests
+    public partial class StartTests
     {
         [Fact]
         public void Login_SenhaErradaRecusadaComAMensagemDoPrograma()
