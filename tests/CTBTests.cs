@@ -19,7 +19,7 @@ namespace Contabilis.Tests
     /// (frmPrincipal.formulario.Show), os campos preenchidos, os botões clicados (as perguntas respondidas com Sim), o
     /// registro procurado no banco, na consulta da tela e no relatório.
     /// </summary>
-    public partial class CTBTests : IDisposable
+    public partial class CTBTests : IClassFixture<JanelaPrincipal>, IDisposable
     {
         private readonly System.Globalization.CultureInfo culturaAnterior = System.Threading.Thread.CurrentThread.CurrentCulture;
         private readonly frmPrincipal principal;

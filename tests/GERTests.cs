@@ -18,7 +18,7 @@ namespace Contabilis.Tests
     /// principal a abre (frmPrincipal.formulario.Show), os campos preenchidos, os botões da barra clicados (as
     /// perguntas "Deseja gravar?" respondidas com Sim), o registro procurado no banco e de novo na consulta da tela.
     /// </summary>
-    public partial class GERTests : IDisposable
+    public partial class GERTests : IClassFixture<JanelaPrincipal>, IDisposable
     {
         private readonly System.Globalization.CultureInfo culturaAnterior = System.Threading.Thread.CurrentThread.CurrentCulture;
 

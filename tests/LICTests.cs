@@ -17,7 +17,7 @@ namespace Contabilis.Tests
     /// Licitação e contratos (LIC) e Processo/protocolo (PRO): as telas abertas como os botões da janela principal as
     /// abrem, preenchidas e gravadas pela barra de ferramentas, o que foi gravado lido no banco e achado de novo na consulta.
     /// </summary>
-    public partial class LICTests
+    public partial class LICTests : IClassFixture<JanelaPrincipal>
     {
         public LICTests()
         {
@@ -979,8 +979,8 @@ namespace Contabilis.Tests
                 Assert.Equal(true, parametros.Rows[0]["fl_numeracaodiaria"]);
                 Assert.Equal(false, parametros.Rows[0]["fl_datahora"]);
 
-                // a janela principal os lê de novo ao escolher a unidade
-                Fechar(principal);
+                // a janela principal os lê de novo ao escolher a unidade (fechada e aberta de novo)
+                new JanelaPrincipal().Dispose();
                 frmPrincipal.fl_Roteiro = false;
                 frmPrincipal.fl_numeracaoDiariaProcesso = false;
                 principal = AbrirJanelaPrincipal();

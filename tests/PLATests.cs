@@ -18,7 +18,7 @@ namespace Contabilis.Tests
     /// Planejamento (PPA, LDO, LOA e orçamento): as telas abertas como os botões da janela principal as abrem,
     /// preenchidas e gravadas pela barra de ferramentas; o que foi gravado é lido no banco e achado de novo na consulta.
     /// </summary>
-    public partial class PLATests
+    public partial class PLATests : IClassFixture<JanelaPrincipal>
     {
         public PLATests()
         {
@@ -587,6 +587,7 @@ namespace Contabilis.Tests
             finally
             {
                 Executar("UPDATE Parametros SET dt_mesreferencia = '" + meses.Rows[0][0] + "', dt_mescompetencia = '" + meses.Rows[0][1] + "' WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+                frmPrincipal.SetParametrosPrincipal();
             }
         }
 

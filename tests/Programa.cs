@@ -62,11 +62,17 @@ namespace Contabilis.Tests
         /// </summary>
         internal static frmPrincipal AbrirJanelaPrincipal()
         {
-            Login lg = Entrar("contabilis");
-            Assert.Equal(DialogResult.OK, lg.DialogResult);
-            lg.Close();
-
-            frmPrincipal principal = new frmPrincipal(lg.Usuario);
+            // aberta para um teste anterior da classe: a unidade gestora é escolhida de novo (o botão Unidade Gestora),
+            // e a janela relê os parâmetros da unidade como na partida
+            bool aberta = janelaAberta != null && !janelaAberta.IsDisposed;
+            frmPrincipal principal = janelaAberta;
+            if (!aberta)
+            {
+                Login lg = Entrar("contabilis");
+                Assert.Equal(DialogResult.OK, lg.DialogResult);
+                lg.Close();
+                principal = new frmPrincipal(lg.Usuario);
+            }
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
@@ -78,16 +84,32 @@ namespace Contabilis.Tests
                 Controle<Button>(ugBox, "btnOk").PerformClick();
             };
             timer.Start();
-            principal.Show();
+            if (aberta)
+                principal.GetType().GetMethod("btnSelecionarUG_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(principal, new object[] { null, EventArgs.Empty });
+            else
+                principal.Show();
             Processar(500);
             timer.Stop();
+            if (!aberta) telasDaJanela = Application.OpenForms.Cast<Form>().ToList();
+            janelaAberta = principal;
             return principal;
         }
 
+        internal static frmPrincipal janelaAberta;
+        private static List<Form> telasDaJanela;
+
+        /// <summary>
+        /// Fecha as telas que o teste abriu; a janela principal fica aberta para os outros testes da classe, como o
+        /// usuário a mantém, e JanelaPrincipal a fecha no fim da classe.
+        /// </summary>
         internal static void Fechar(frmPrincipal principal)
         {
-            principal.Hide();
-            principal.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().Except(telasDaJanela).ToList())
+            {
+                f.Tag = "Close";
+                f.Close();
+                f.Dispose();
+            }
         }
 
         /// <summary>
@@ -113,6 +135,20 @@ namespace Contabilis.Tests
             clsAcessoDados dados = new clsAcessoDados();
             dados.ComandoSql = true;
             dados._ixvivexExecProcedure(sql);
+        }
+    }
+
+    /// <summary>
+    /// A janela principal aberta uma vez para os testes de uma classe (IClassFixture) e fechada no fim dela.
+    /// </summary>
+    public sealed class JanelaPrincipal : IDisposable
+    {
+        public void Dispose()
+        {
+            if (Programa.janelaAberta == null) return;
+            Programa.janelaAberta.Hide();
+            Programa.janelaAberta.Dispose();
+            Programa.janelaAberta = null;
         }
     }
 }

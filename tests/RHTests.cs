@@ -17,7 +17,7 @@ namespace Contabilis.Tests
     /// campos preenchidos e os botões da barra clicados como o usuário faria; o que foi gravado é lido de volta pela
     /// própria tela (Consultar, Buscar, Retornar) e pelas regras de negócio.
     /// </summary>
-    public partial class RHTests
+    public partial class RHTests : IClassFixture<JanelaPrincipal>
     {
         #region Meios
 

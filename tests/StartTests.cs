@@ -19,7 +19,7 @@ namespace Contabilis.Tests
     /// parâmetros da unidade (SetParametrosPrincipal); depois as regras do mês de referência e do módulo contratado.
     /// Carga inicial: usuário 000.000.001-91 / "contabilis"; unidade gestora 11222333000181 no ano corrente.
     /// </summary>
-    public partial class StartTests
+    public partial class StartTests : IClassFixture<JanelaPrincipal>
     {
         [Fact]
         public void Login_SenhaErradaRecusadaComAMensagemDoPrograma()
@@ -103,6 +103,7 @@ namespace Contabilis.Tests
             finally
             {
                 Executar("UPDATE Parametros SET dt_mesreferencia = '01', dt_mesrh = '00' WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+                frmPrincipal.SetParametrosPrincipal();
                 Fechar(principal);
             }
         }
@@ -132,6 +133,7 @@ namespace Contabilis.Tests
             }
             finally
             {
+                UGBoxState.Instance.SqSistemas.Add(8);
                 Fechar(principal);
             }
         }

@@ -23,7 +23,7 @@ namespace Contabilis.Tests
     /// gravar?" respondidas com Sim), o registro procurado no banco e de novo na consulta da tela. A cultura é a que o
     /// Program.Main põe (pt-BR: vírgula decimal, datas dd/MM/yyyy).
     /// </summary>
-    public partial class TRITests : IDisposable
+    public partial class TRITests : IClassFixture<JanelaPrincipal>, IDisposable
     {
         private readonly CultureInfo culturaAnterior = Thread.CurrentThread.CurrentCulture;
 
