@@ -618,6 +618,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@vl_liquidado", SqlDbType.Float, this.vlLiquidado);
                 D._ixvivexExecProcedure("dbo.pi_Empenho");
                 this.sqEmpenho = Convert.ToInt32(D.Parametros["@sq_empenho"].Value.ToString());
+                this.nuEmpenho = D.Parametros["@nu_empenho"].Value.ToString();
 
                 if (this.itemempenho != null)
                 {
