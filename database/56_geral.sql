@@ -986,7 +986,10 @@ BEGIN
             WHERE m.nu_cnpj = p.nu_cnpj AND m.sq_produto = p.sq_produto AND (dt_ano IS NULL OR dt_ano = '' OR m.dt_ano = dt_ano)
               AND (sq_almoxarifado IS NULL OR sq_almoxarifado = '' OR m.sq_almoxarifado = sq_almoxarifado)
               AND m.dt_movimentacao = (SELECT MAX(m2.dt_movimentacao) FROM Movimentacao_produto m2
-                                       WHERE m2.nu_cnpj = m.nu_cnpj AND m2.dt_ano = m.dt_ano AND m2.sq_almoxarifado = m.sq_almoxarifado AND m2.nu_lote = m.nu_lote AND m2.sq_produto = m.sq_produto)) AS qt_estoque
+                                       WHERE m2.nu_cnpj = m.nu_cnpj AND m2.dt_ano = m.dt_ano AND m2.sq_almoxarifado = m.sq_almoxarifado AND m2.nu_lote = m.nu_lote AND m2.sq_produto = m.sq_produto)) AS qt_estoque,
+           -- o valor unitário que o empenho e a solicitação de despesa propõem: o do último empenho do produto
+           IFNULL((SELECT ie.vl_itemempenho FROM Item_empenho ie WHERE ie.nu_cnpj = nu_cnpj AND ie.sq_produto = p.sq_produto
+                    ORDER BY ie.dt_ano DESC, ie.sq_empenho DESC LIMIT 1), 0) AS vl_itemPesquisa
     FROM Produto p
     LEFT JOIN Produto_almoxarifado a ON a.nu_cnpj = nu_cnpj AND a.sq_produto = p.sq_produto
     LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo

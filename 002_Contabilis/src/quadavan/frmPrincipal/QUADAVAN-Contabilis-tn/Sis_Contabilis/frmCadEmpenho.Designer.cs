@@ -295,6 +295,8 @@ namespace Contabilis
             // 
             this.tsMovimentacao.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.btnEmpenhoCopia});
             this.tsMovimentacao.Name = "tsMovimentacao";
+            this.tsMovimentacao.Dock = System.Windows.Forms.DockStyle.None;
+            this.tsMovimentacao.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             // 
             // contextMenuStrip
             // 
@@ -389,11 +391,11 @@ namespace Contabilis
             this.Detalhe.Controls.Add(this.tabComplemento);
             this.Detalhe.Controls.Add(this.tabItens);
             this.Detalhe.Controls.Add(this.tabResumo);
-            this.Detalhe.Controls.Add(this.tabLicitacao);
-            this.Detalhe.Controls.Add(this.tabDispensa);
+            this.tabLicitacao_Dispensa.Controls.Add(this.tabLicitacao);
+            this.tabLicitacao_Dispensa.Controls.Add(this.tabDispensa);
             this.Detalhe.Controls.Add(this.tabAnexos);
-            this.Detalhe.Controls.Add(this.tabPage2);
-            this.Detalhe.Controls.Add(this.tabCotaCronograma);
+            this.tabResumoEmpenhoCota.Controls.Add(this.tabPage2);
+            this.tabResumoEmpenhoCota.Controls.Add(this.tabCotaCronograma);
             this.Detalhe.Controls.Add(this.tabContaCorrente);
             this.Detalhe.Name = "Detalhe";
             // 
@@ -416,6 +418,13 @@ namespace Contabilis
             this.tabCadastro.Name = "tabCadastro";
             this.tabCadastro.Text = "Cadastro";
             this.tabCadastro.AutoScroll = true;
+            // 
+            // pnCadastro
+            // 
+            this.pnCadastro.Location = new System.Drawing.Point(0, 0);
+            this.pnCadastro.Name = "pnCadastro";
+            this.pnCadastro.Size = new System.Drawing.Size(960, 236);
+            this.tabCadastro.Controls.Add(this.pnCadastro);
             this.tabCadastro.UseVisualStyleBackColor = true;
             // 
             // tabDotacao
@@ -676,526 +685,530 @@ namespace Contabilis
             // 
             // mskEmpenho
             // 
-            this.mskEmpenho.Location = new System.Drawing.Point(128, 10);
+            this.mskEmpenho.Location = new System.Drawing.Point(126, 8);
             this.mskEmpenho.Name = "mskEmpenho";
             this.mskEmpenho.Size = new System.Drawing.Size(220, 20);
             this.mskEmpenho.TabIndex = 0;
-            this.tabCadastro.Controls.Add(this.mskEmpenho);
+            this.pnCadastro.Controls.Add(this.mskEmpenho);
             // 
             // cbbTipo
             // 
-            this.cbbTipo.Location = new System.Drawing.Point(628, 10);
+            this.cbbTipo.Location = new System.Drawing.Point(606, 8);
             this.cbbTipo.Name = "cbbTipo";
             this.cbbTipo.Size = new System.Drawing.Size(220, 20);
             this.cbbTipo.TabIndex = 1;
-            this.tabCadastro.Controls.Add(this.cbbTipo);
+            this.cbbTipo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbbTipo.Items.AddRange(new object[] { "Ordinário", "Estimativo", "Global" });
+            this.pnCadastro.Controls.Add(this.cbbTipo);
             // 
             // txtHistorico
             // 
-            this.txtHistorico.Location = new System.Drawing.Point(128, 36);
+            this.txtHistorico.Location = new System.Drawing.Point(6, 210);
             this.txtHistorico.Name = "txtHistorico";
-            this.txtHistorico.Size = new System.Drawing.Size(220, 20);
+            this.txtHistorico.Size = new System.Drawing.Size(948, 20);
             this.txtHistorico.TabIndex = 2;
-            this.tabCadastro.Controls.Add(this.txtHistorico);
+            this.pnCadastro.Controls.Add(this.txtHistorico);
             // 
             // cbbNatureza
             // 
-            this.cbbNatureza.Location = new System.Drawing.Point(628, 36);
+            this.cbbNatureza.Location = new System.Drawing.Point(606, 34);
             this.cbbNatureza.Name = "cbbNatureza";
             this.cbbNatureza.Size = new System.Drawing.Size(220, 20);
             this.cbbNatureza.TabIndex = 3;
-            this.tabCadastro.Controls.Add(this.cbbNatureza);
+            this.cbbNatureza.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbbNatureza.Items.AddRange(new object[] { "Normal", "Adiantamento" });
+            this.pnCadastro.Controls.Add(this.cbbNatureza);
             // 
             // cbbCategoria
             // 
-            this.cbbCategoria.Location = new System.Drawing.Point(128, 62);
+            this.cbbCategoria.Location = new System.Drawing.Point(126, 60);
             this.cbbCategoria.Name = "cbbCategoria";
             this.cbbCategoria.Size = new System.Drawing.Size(220, 20);
             this.cbbCategoria.TabIndex = 4;
-            this.tabCadastro.Controls.Add(this.cbbCategoria);
+            this.pnCadastro.Controls.Add(this.cbbCategoria);
             // 
             // mskAnoLicitacao
             // 
-            this.mskAnoLicitacao.Location = new System.Drawing.Point(628, 62);
+            this.mskAnoLicitacao.Location = new System.Drawing.Point(126, 34);
             this.mskAnoLicitacao.Name = "mskAnoLicitacao";
             this.mskAnoLicitacao.Size = new System.Drawing.Size(220, 20);
             this.mskAnoLicitacao.TabIndex = 5;
-            this.tabCadastro.Controls.Add(this.mskAnoLicitacao);
+            this.tabLicitacao.Controls.Add(this.mskAnoLicitacao);
             // 
             // lbAnoLicitacao
             // 
-            this.lbAnoLicitacao.Location = new System.Drawing.Point(852, 62);
+            this.lbAnoLicitacao.Location = new System.Drawing.Point(350, 34);
             this.lbAnoLicitacao.Name = "lbAnoLicitacao";
             this.lbAnoLicitacao.Size = new System.Drawing.Size(220, 20);
             this.lbAnoLicitacao.TabIndex = 6;
-            this.tabCadastro.Controls.Add(this.lbAnoLicitacao);
+            this.tabLicitacao.Controls.Add(this.lbAnoLicitacao);
             // 
             // lblAnoLicitacaoObrigatorio
             // 
-            this.lblAnoLicitacaoObrigatorio.Location = new System.Drawing.Point(1076, 62);
+            this.lblAnoLicitacaoObrigatorio.Location = new System.Drawing.Point(574, 34);
             this.lblAnoLicitacaoObrigatorio.Name = "lblAnoLicitacaoObrigatorio";
             this.lblAnoLicitacaoObrigatorio.Size = new System.Drawing.Size(220, 20);
             this.lblAnoLicitacaoObrigatorio.TabIndex = 7;
             this.lblAnoLicitacaoObrigatorio.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblAnoLicitacaoObrigatorio);
+            this.tabLicitacao.Controls.Add(this.lblAnoLicitacaoObrigatorio);
             // 
             // mskLicitacao
             // 
-            this.mskLicitacao.Location = new System.Drawing.Point(128, 88);
+            this.mskLicitacao.Location = new System.Drawing.Point(126, 8);
             this.mskLicitacao.Name = "mskLicitacao";
             this.mskLicitacao.Size = new System.Drawing.Size(220, 20);
             this.mskLicitacao.TabIndex = 8;
-            this.tabCadastro.Controls.Add(this.mskLicitacao);
+            this.tabLicitacao.Controls.Add(this.mskLicitacao);
             // 
             // lbLicitacao
             // 
-            this.lbLicitacao.Location = new System.Drawing.Point(352, 88);
+            this.lbLicitacao.Location = new System.Drawing.Point(350, 8);
             this.lbLicitacao.Name = "lbLicitacao";
             this.lbLicitacao.Size = new System.Drawing.Size(220, 20);
             this.lbLicitacao.TabIndex = 9;
-            this.tabCadastro.Controls.Add(this.lbLicitacao);
+            this.tabLicitacao.Controls.Add(this.lbLicitacao);
             // 
             // lblLicitacaoObrigatoria
             // 
-            this.lblLicitacaoObrigatoria.Location = new System.Drawing.Point(576, 88);
+            this.lblLicitacaoObrigatoria.Location = new System.Drawing.Point(574, 8);
             this.lblLicitacaoObrigatoria.Name = "lblLicitacaoObrigatoria";
             this.lblLicitacaoObrigatoria.Size = new System.Drawing.Size(220, 20);
             this.lblLicitacaoObrigatoria.TabIndex = 10;
             this.lblLicitacaoObrigatoria.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblLicitacaoObrigatoria);
+            this.tabLicitacao.Controls.Add(this.lblLicitacaoObrigatoria);
             // 
             // lblLicitacaoDispensa
             // 
-            this.lblLicitacaoDispensa.Location = new System.Drawing.Point(800, 88);
+            this.lblLicitacaoDispensa.Location = new System.Drawing.Point(601, 242);
             this.lblLicitacaoDispensa.Name = "lblLicitacaoDispensa";
             this.lblLicitacaoDispensa.Size = new System.Drawing.Size(220, 20);
             this.lblLicitacaoDispensa.TabIndex = 11;
             this.lblLicitacaoDispensa.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblLicitacaoDispensa);
+            this.tabComplemento.Controls.Add(this.lblLicitacaoDispensa);
             // 
             // mskDispensaInexigibilidade
             // 
-            this.mskDispensaInexigibilidade.Location = new System.Drawing.Point(628, 88);
+            this.mskDispensaInexigibilidade.Location = new System.Drawing.Point(126, 8);
             this.mskDispensaInexigibilidade.Name = "mskDispensaInexigibilidade";
             this.mskDispensaInexigibilidade.Size = new System.Drawing.Size(220, 20);
             this.mskDispensaInexigibilidade.TabIndex = 12;
-            this.tabCadastro.Controls.Add(this.mskDispensaInexigibilidade);
+            this.tabDispensa.Controls.Add(this.mskDispensaInexigibilidade);
             // 
             // lbDispensa
             // 
-            this.lbDispensa.Location = new System.Drawing.Point(852, 88);
+            this.lbDispensa.Location = new System.Drawing.Point(350, 8);
             this.lbDispensa.Name = "lbDispensa";
             this.lbDispensa.Size = new System.Drawing.Size(220, 20);
             this.lbDispensa.TabIndex = 13;
-            this.tabCadastro.Controls.Add(this.lbDispensa);
+            this.tabDispensa.Controls.Add(this.lbDispensa);
             // 
             // btnRemover
             // 
-            this.btnRemover.Location = new System.Drawing.Point(12, 114);
+            this.btnRemover.Location = new System.Drawing.Point(220, 138);
             this.btnRemover.Name = "btnRemover";
             this.btnRemover.Size = new System.Drawing.Size(90, 23);
             this.btnRemover.TabIndex = 14;
             this.btnRemover.Text = "Remover";
-            this.tabCadastro.Controls.Add(this.btnRemover);
+            this.tabItens.Controls.Add(this.btnRemover);
             // 
             // btnAdicionar
             // 
-            this.btnAdicionar.Location = new System.Drawing.Point(512, 114);
+            this.btnAdicionar.Location = new System.Drawing.Point(126, 138);
             this.btnAdicionar.Name = "btnAdicionar";
             this.btnAdicionar.Size = new System.Drawing.Size(90, 23);
             this.btnAdicionar.TabIndex = 15;
             this.btnAdicionar.Text = "Adicionar";
-            this.tabCadastro.Controls.Add(this.btnAdicionar);
+            this.tabItens.Controls.Add(this.btnAdicionar);
             // 
             // mskAnoConvenio
             // 
-            this.mskAnoConvenio.Location = new System.Drawing.Point(128, 140);
+            this.mskAnoConvenio.Location = new System.Drawing.Point(601, 60);
             this.mskAnoConvenio.Name = "mskAnoConvenio";
             this.mskAnoConvenio.Size = new System.Drawing.Size(220, 20);
             this.mskAnoConvenio.TabIndex = 16;
-            this.tabCadastro.Controls.Add(this.mskAnoConvenio);
+            this.tabComplemento.Controls.Add(this.mskAnoConvenio);
             // 
             // mskAnoContrato
             // 
-            this.mskAnoContrato.Location = new System.Drawing.Point(628, 140);
+            this.mskAnoContrato.Location = new System.Drawing.Point(601, 34);
             this.mskAnoContrato.Name = "mskAnoContrato";
             this.mskAnoContrato.Size = new System.Drawing.Size(220, 20);
             this.mskAnoContrato.TabIndex = 17;
-            this.tabCadastro.Controls.Add(this.mskAnoContrato);
+            this.tabComplemento.Controls.Add(this.mskAnoContrato);
             // 
             // mskAnoObra
             // 
-            this.mskAnoObra.Location = new System.Drawing.Point(128, 166);
+            this.mskAnoObra.Location = new System.Drawing.Point(601, 86);
             this.mskAnoObra.Name = "mskAnoObra";
             this.mskAnoObra.Size = new System.Drawing.Size(220, 20);
             this.mskAnoObra.TabIndex = 18;
-            this.tabCadastro.Controls.Add(this.mskAnoObra);
+            this.tabComplemento.Controls.Add(this.mskAnoObra);
             // 
             // mskObra
             // 
-            this.mskObra.Location = new System.Drawing.Point(628, 166);
+            this.mskObra.Location = new System.Drawing.Point(126, 86);
             this.mskObra.Name = "mskObra";
             this.mskObra.Size = new System.Drawing.Size(220, 20);
             this.mskObra.TabIndex = 19;
-            this.tabCadastro.Controls.Add(this.mskObra);
+            this.tabComplemento.Controls.Add(this.mskObra);
             // 
             // txtValorItem
             // 
-            this.txtValorItem.Location = new System.Drawing.Point(128, 192);
+            this.txtValorItem.Location = new System.Drawing.Point(601, 60);
             this.txtValorItem.Name = "txtValorItem";
             this.txtValorItem.Size = new System.Drawing.Size(220, 20);
             this.txtValorItem.TabIndex = 20;
-            this.tabCadastro.Controls.Add(this.txtValorItem);
+            this.tabItens.Controls.Add(this.txtValorItem);
             // 
             // mskSubFuncao
             // 
-            this.mskSubFuncao.Location = new System.Drawing.Point(628, 192);
+            this.mskSubFuncao.Location = new System.Drawing.Point(126, 112);
             this.mskSubFuncao.Name = "mskSubFuncao";
             this.mskSubFuncao.Size = new System.Drawing.Size(220, 20);
             this.mskSubFuncao.TabIndex = 21;
-            this.tabCadastro.Controls.Add(this.mskSubFuncao);
+            this.tabDotacao.Controls.Add(this.mskSubFuncao);
             // 
             // lblSubFuncao
             // 
-            this.lblSubFuncao.Location = new System.Drawing.Point(852, 192);
+            this.lblSubFuncao.Location = new System.Drawing.Point(350, 112);
             this.lblSubFuncao.Name = "lblSubFuncao";
             this.lblSubFuncao.Size = new System.Drawing.Size(220, 20);
             this.lblSubFuncao.TabIndex = 22;
             this.lblSubFuncao.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblSubFuncao);
+            this.tabDotacao.Controls.Add(this.lblSubFuncao);
             // 
             // mskFuncao
             // 
-            this.mskFuncao.Location = new System.Drawing.Point(128, 218);
+            this.mskFuncao.Location = new System.Drawing.Point(126, 86);
             this.mskFuncao.Name = "mskFuncao";
             this.mskFuncao.Size = new System.Drawing.Size(220, 20);
             this.mskFuncao.TabIndex = 23;
-            this.tabCadastro.Controls.Add(this.mskFuncao);
+            this.tabDotacao.Controls.Add(this.mskFuncao);
             // 
             // lblFuncao
             // 
-            this.lblFuncao.Location = new System.Drawing.Point(352, 218);
+            this.lblFuncao.Location = new System.Drawing.Point(350, 86);
             this.lblFuncao.Name = "lblFuncao";
             this.lblFuncao.Size = new System.Drawing.Size(220, 20);
             this.lblFuncao.TabIndex = 24;
             this.lblFuncao.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblFuncao);
+            this.tabDotacao.Controls.Add(this.lblFuncao);
             // 
             // mskPrograma
             // 
-            this.mskPrograma.Location = new System.Drawing.Point(628, 218);
+            this.mskPrograma.Location = new System.Drawing.Point(126, 138);
             this.mskPrograma.Name = "mskPrograma";
             this.mskPrograma.Size = new System.Drawing.Size(220, 20);
             this.mskPrograma.TabIndex = 25;
-            this.tabCadastro.Controls.Add(this.mskPrograma);
+            this.tabDotacao.Controls.Add(this.mskPrograma);
             // 
             // lblPrograma
             // 
-            this.lblPrograma.Location = new System.Drawing.Point(852, 218);
+            this.lblPrograma.Location = new System.Drawing.Point(350, 138);
             this.lblPrograma.Name = "lblPrograma";
             this.lblPrograma.Size = new System.Drawing.Size(220, 20);
             this.lblPrograma.TabIndex = 26;
             this.lblPrograma.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblPrograma);
+            this.tabDotacao.Controls.Add(this.lblPrograma);
             // 
             // mskOrgao
             // 
-            this.mskOrgao.Location = new System.Drawing.Point(128, 244);
+            this.mskOrgao.Location = new System.Drawing.Point(126, 34);
             this.mskOrgao.Name = "mskOrgao";
             this.mskOrgao.Size = new System.Drawing.Size(220, 20);
             this.mskOrgao.TabIndex = 27;
-            this.tabCadastro.Controls.Add(this.mskOrgao);
+            this.tabDotacao.Controls.Add(this.mskOrgao);
             // 
             // lblOrgao
             // 
-            this.lblOrgao.Location = new System.Drawing.Point(352, 244);
+            this.lblOrgao.Location = new System.Drawing.Point(350, 34);
             this.lblOrgao.Name = "lblOrgao";
             this.lblOrgao.Size = new System.Drawing.Size(220, 20);
             this.lblOrgao.TabIndex = 28;
             this.lblOrgao.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblOrgao);
+            this.tabDotacao.Controls.Add(this.lblOrgao);
             // 
             // mskUnidOrc
             // 
-            this.mskUnidOrc.Location = new System.Drawing.Point(628, 244);
+            this.mskUnidOrc.Location = new System.Drawing.Point(126, 60);
             this.mskUnidOrc.Name = "mskUnidOrc";
             this.mskUnidOrc.Size = new System.Drawing.Size(220, 20);
             this.mskUnidOrc.TabIndex = 29;
-            this.tabCadastro.Controls.Add(this.mskUnidOrc);
+            this.tabDotacao.Controls.Add(this.mskUnidOrc);
             // 
             // lblUnidOrc
             // 
-            this.lblUnidOrc.Location = new System.Drawing.Point(852, 244);
+            this.lblUnidOrc.Location = new System.Drawing.Point(350, 60);
             this.lblUnidOrc.Name = "lblUnidOrc";
             this.lblUnidOrc.Size = new System.Drawing.Size(220, 20);
             this.lblUnidOrc.TabIndex = 30;
             this.lblUnidOrc.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblUnidOrc);
+            this.tabDotacao.Controls.Add(this.lblUnidOrc);
             // 
             // mskDataEmissao
             // 
-            this.mskDataEmissao.Location = new System.Drawing.Point(128, 270);
+            this.mskDataEmissao.Location = new System.Drawing.Point(126, 34);
             this.mskDataEmissao.Name = "mskDataEmissao";
             this.mskDataEmissao.Size = new System.Drawing.Size(220, 20);
             this.mskDataEmissao.TabIndex = 31;
-            this.tabCadastro.Controls.Add(this.mskDataEmissao);
+            this.pnCadastro.Controls.Add(this.mskDataEmissao);
             // 
             // mskDisponivel
             // 
-            this.mskDisponivel.Location = new System.Drawing.Point(628, 270);
+            this.mskDisponivel.Location = new System.Drawing.Point(126, 60);
             this.mskDisponivel.Name = "mskDisponivel";
             this.mskDisponivel.Size = new System.Drawing.Size(220, 20);
             this.mskDisponivel.TabIndex = 32;
-            this.tabCadastro.Controls.Add(this.mskDisponivel);
+            this.tabPage2.Controls.Add(this.mskDisponivel);
             // 
             // mskValorEmpenho
             // 
-            this.mskValorEmpenho.Location = new System.Drawing.Point(128, 296);
+            this.mskValorEmpenho.Location = new System.Drawing.Point(591, 34);
             this.mskValorEmpenho.Name = "mskValorEmpenho";
             this.mskValorEmpenho.Size = new System.Drawing.Size(220, 20);
             this.mskValorEmpenho.TabIndex = 33;
-            this.tabCadastro.Controls.Add(this.mskValorEmpenho);
+            this.tabPage2.Controls.Add(this.mskValorEmpenho);
             // 
             // mskSaldoAnterior
             // 
-            this.mskSaldoAnterior.Location = new System.Drawing.Point(628, 296);
+            this.mskSaldoAnterior.Location = new System.Drawing.Point(126, 8);
             this.mskSaldoAnterior.Name = "mskSaldoAnterior";
             this.mskSaldoAnterior.Size = new System.Drawing.Size(220, 20);
             this.mskSaldoAnterior.TabIndex = 34;
-            this.tabCadastro.Controls.Add(this.mskSaldoAnterior);
+            this.tabPage2.Controls.Add(this.mskSaldoAnterior);
             // 
             // mskValorAnulado
             // 
-            this.mskValorAnulado.Location = new System.Drawing.Point(128, 322);
+            this.mskValorAnulado.Location = new System.Drawing.Point(591, 8);
             this.mskValorAnulado.Name = "mskValorAnulado";
             this.mskValorAnulado.Size = new System.Drawing.Size(220, 20);
             this.mskValorAnulado.TabIndex = 35;
-            this.tabCadastro.Controls.Add(this.mskValorAnulado);
+            this.tabPage2.Controls.Add(this.mskValorAnulado);
             // 
             // btnCancelarEdicao
             // 
-            this.btnCancelarEdicao.Location = new System.Drawing.Point(512, 322);
+            this.btnCancelarEdicao.Location = new System.Drawing.Point(314, 138);
             this.btnCancelarEdicao.Name = "btnCancelarEdicao";
             this.btnCancelarEdicao.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarEdicao.TabIndex = 36;
             this.btnCancelarEdicao.Text = "Cancelar edicao";
-            this.tabCadastro.Controls.Add(this.btnCancelarEdicao);
+            this.tabItens.Controls.Add(this.btnCancelarEdicao);
             // 
             // mskCentroCusto
             // 
-            this.mskCentroCusto.Location = new System.Drawing.Point(128, 348);
+            this.mskCentroCusto.Location = new System.Drawing.Point(126, 112);
             this.mskCentroCusto.Name = "mskCentroCusto";
             this.mskCentroCusto.Size = new System.Drawing.Size(220, 20);
             this.mskCentroCusto.TabIndex = 37;
-            this.tabCadastro.Controls.Add(this.mskCentroCusto);
+            this.tabComplemento.Controls.Add(this.mskCentroCusto);
             // 
             // lblCentroCusto
             // 
-            this.lblCentroCusto.Location = new System.Drawing.Point(352, 348);
+            this.lblCentroCusto.Location = new System.Drawing.Point(350, 112);
             this.lblCentroCusto.Name = "lblCentroCusto";
             this.lblCentroCusto.Size = new System.Drawing.Size(220, 20);
             this.lblCentroCusto.TabIndex = 38;
             this.lblCentroCusto.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblCentroCusto);
+            this.tabComplemento.Controls.Add(this.lblCentroCusto);
             // 
             // btnCentroCusto
             // 
-            this.btnCentroCusto.Location = new System.Drawing.Point(576, 348);
+            this.btnCentroCusto.Location = new System.Drawing.Point(574, 112);
             this.btnCentroCusto.Name = "btnCentroCusto";
             this.btnCentroCusto.Size = new System.Drawing.Size(28, 23);
             this.btnCentroCusto.TabIndex = 39;
             this.btnCentroCusto.Text = "...";
-            this.tabCadastro.Controls.Add(this.btnCentroCusto);
+            this.tabComplemento.Controls.Add(this.btnCentroCusto);
             // 
             // nudCasasDecimais
             // 
-            this.nudCasasDecimais.Location = new System.Drawing.Point(628, 348);
+            this.nudCasasDecimais.Location = new System.Drawing.Point(601, 86);
             this.nudCasasDecimais.Name = "nudCasasDecimais";
             this.nudCasasDecimais.Size = new System.Drawing.Size(220, 20);
             this.nudCasasDecimais.TabIndex = 40;
-            this.tabCadastro.Controls.Add(this.nudCasasDecimais);
+            this.tabItens.Controls.Add(this.nudCasasDecimais);
             // 
             // mskTotalLiquidado
             // 
-            this.mskTotalLiquidado.Location = new System.Drawing.Point(128, 374);
+            this.mskTotalLiquidado.Location = new System.Drawing.Point(126, 8);
             this.mskTotalLiquidado.Name = "mskTotalLiquidado";
             this.mskTotalLiquidado.Size = new System.Drawing.Size(220, 20);
             this.mskTotalLiquidado.TabIndex = 41;
-            this.tabCadastro.Controls.Add(this.mskTotalLiquidado);
+            this.tabResumo.Controls.Add(this.mskTotalLiquidado);
             // 
             // mskTotalPago
             // 
-            this.mskTotalPago.Location = new System.Drawing.Point(628, 374);
+            this.mskTotalPago.Location = new System.Drawing.Point(601, 8);
             this.mskTotalPago.Name = "mskTotalPago";
             this.mskTotalPago.Size = new System.Drawing.Size(220, 20);
             this.mskTotalPago.TabIndex = 42;
-            this.tabCadastro.Controls.Add(this.mskTotalPago);
+            this.tabResumo.Controls.Add(this.mskTotalPago);
             // 
             // mskTotalaLiquidar
             // 
-            this.mskTotalaLiquidar.Location = new System.Drawing.Point(128, 400);
+            this.mskTotalaLiquidar.Location = new System.Drawing.Point(126, 34);
             this.mskTotalaLiquidar.Name = "mskTotalaLiquidar";
             this.mskTotalaLiquidar.Size = new System.Drawing.Size(220, 20);
             this.mskTotalaLiquidar.TabIndex = 43;
-            this.tabCadastro.Controls.Add(this.mskTotalaLiquidar);
+            this.tabResumo.Controls.Add(this.mskTotalaLiquidar);
             // 
             // mskTotalPagar
             // 
-            this.mskTotalPagar.Location = new System.Drawing.Point(628, 400);
+            this.mskTotalPagar.Location = new System.Drawing.Point(601, 34);
             this.mskTotalPagar.Name = "mskTotalPagar";
             this.mskTotalPagar.Size = new System.Drawing.Size(220, 20);
             this.mskTotalPagar.TabIndex = 44;
-            this.tabCadastro.Controls.Add(this.mskTotalPagar);
+            this.tabResumo.Controls.Add(this.mskTotalPagar);
             // 
             // btnAlterarProcesso
             // 
-            this.btnAlterarProcesso.Location = new System.Drawing.Point(12, 426);
+            this.btnAlterarProcesso.Location = new System.Drawing.Point(1454, 164);
             this.btnAlterarProcesso.Name = "btnAlterarProcesso";
             this.btnAlterarProcesso.Size = new System.Drawing.Size(90, 23);
             this.btnAlterarProcesso.TabIndex = 45;
             this.btnAlterarProcesso.Text = "Alterar processo";
-            this.tabCadastro.Controls.Add(this.btnAlterarProcesso);
+            this.pnCadastro.Controls.Add(this.btnAlterarProcesso);
             // 
             // mskValorReforcado
             // 
-            this.mskValorReforcado.Location = new System.Drawing.Point(628, 426);
+            this.mskValorReforcado.Location = new System.Drawing.Point(126, 34);
             this.mskValorReforcado.Name = "mskValorReforcado";
             this.mskValorReforcado.Size = new System.Drawing.Size(220, 20);
             this.mskValorReforcado.TabIndex = 46;
-            this.tabCadastro.Controls.Add(this.mskValorReforcado);
+            this.tabPage2.Controls.Add(this.mskValorReforcado);
             // 
             // btnListLicitacao
             // 
-            this.btnListLicitacao.Location = new System.Drawing.Point(12, 452);
+            this.btnListLicitacao.Location = new System.Drawing.Point(798, 34);
             this.btnListLicitacao.Name = "btnListLicitacao";
             this.btnListLicitacao.Size = new System.Drawing.Size(90, 23);
             this.btnListLicitacao.TabIndex = 47;
             this.btnListLicitacao.Text = "List licitacao";
-            this.tabCadastro.Controls.Add(this.btnListLicitacao);
+            this.tabLicitacao.Controls.Add(this.btnListLicitacao);
             // 
             // btnListDispensa
             // 
-            this.btnListDispensa.Location = new System.Drawing.Point(512, 452);
+            this.btnListDispensa.Location = new System.Drawing.Point(798, 34);
             this.btnListDispensa.Name = "btnListDispensa";
             this.btnListDispensa.Size = new System.Drawing.Size(90, 23);
             this.btnListDispensa.TabIndex = 48;
             this.btnListDispensa.Text = "List dispensa";
-            this.tabCadastro.Controls.Add(this.btnListDispensa);
+            this.tabDispensa.Controls.Add(this.btnListDispensa);
             // 
             // lblAnoDispensaObrigatorio
             // 
-            this.lblAnoDispensaObrigatorio.Location = new System.Drawing.Point(128, 478);
+            this.lblAnoDispensaObrigatorio.Location = new System.Drawing.Point(574, 34);
             this.lblAnoDispensaObrigatorio.Name = "lblAnoDispensaObrigatorio";
             this.lblAnoDispensaObrigatorio.Size = new System.Drawing.Size(220, 20);
             this.lblAnoDispensaObrigatorio.TabIndex = 49;
             this.lblAnoDispensaObrigatorio.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblAnoDispensaObrigatorio);
+            this.tabDispensa.Controls.Add(this.lblAnoDispensaObrigatorio);
             // 
             // lblDispensaObrigatorio
             // 
-            this.lblDispensaObrigatorio.Location = new System.Drawing.Point(628, 478);
+            this.lblDispensaObrigatorio.Location = new System.Drawing.Point(574, 8);
             this.lblDispensaObrigatorio.Name = "lblDispensaObrigatorio";
             this.lblDispensaObrigatorio.Size = new System.Drawing.Size(220, 20);
             this.lblDispensaObrigatorio.TabIndex = 50;
             this.lblDispensaObrigatorio.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblDispensaObrigatorio);
+            this.tabDispensa.Controls.Add(this.lblDispensaObrigatorio);
             // 
             // mskDataSd
             // 
-            this.mskDataSd.Location = new System.Drawing.Point(128, 504);
+            this.mskDataSd.Location = new System.Drawing.Point(606, 60);
             this.mskDataSd.Name = "mskDataSd";
             this.mskDataSd.Size = new System.Drawing.Size(220, 20);
             this.mskDataSd.TabIndex = 51;
-            this.tabCadastro.Controls.Add(this.mskDataSd);
+            this.pnCadastro.Controls.Add(this.mskDataSd);
             // 
             // txtUnidade
             // 
-            this.txtUnidade.Location = new System.Drawing.Point(628, 504);
+            this.txtUnidade.Location = new System.Drawing.Point(126, 34);
             this.txtUnidade.Name = "txtUnidade";
             this.txtUnidade.Size = new System.Drawing.Size(220, 20);
             this.txtUnidade.TabIndex = 52;
-            this.tabCadastro.Controls.Add(this.txtUnidade);
+            this.tabItens.Controls.Add(this.txtUnidade);
             // 
             // btnAddProduto
             // 
-            this.btnAddProduto.Location = new System.Drawing.Point(12, 530);
+            this.btnAddProduto.Location = new System.Drawing.Point(714, 8);
             this.btnAddProduto.Name = "btnAddProduto";
             this.btnAddProduto.Size = new System.Drawing.Size(90, 23);
             this.btnAddProduto.TabIndex = 53;
             this.btnAddProduto.Text = "Add produto";
-            this.tabCadastro.Controls.Add(this.btnAddProduto);
+            this.tabItens.Controls.Add(this.btnAddProduto);
             // 
             // lblEspecificacao
             // 
-            this.lblEspecificacao.Location = new System.Drawing.Point(628, 530);
+            this.lblEspecificacao.Location = new System.Drawing.Point(350, 34);
             this.lblEspecificacao.Name = "lblEspecificacao";
             this.lblEspecificacao.Size = new System.Drawing.Size(220, 20);
             this.lblEspecificacao.TabIndex = 54;
             this.lblEspecificacao.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblEspecificacao);
+            this.tabItens.Controls.Add(this.lblEspecificacao);
             // 
             // nudCasasDecimaisQtd
             // 
-            this.nudCasasDecimaisQtd.Location = new System.Drawing.Point(128, 556);
+            this.nudCasasDecimaisQtd.Location = new System.Drawing.Point(126, 112);
             this.nudCasasDecimaisQtd.Name = "nudCasasDecimaisQtd";
             this.nudCasasDecimaisQtd.Size = new System.Drawing.Size(220, 20);
             this.nudCasasDecimaisQtd.TabIndex = 55;
-            this.tabCadastro.Controls.Add(this.nudCasasDecimaisQtd);
+            this.tabItens.Controls.Add(this.nudCasasDecimaisQtd);
             // 
             // mskQtdItem
             // 
-            this.mskQtdItem.Location = new System.Drawing.Point(628, 556);
+            this.mskQtdItem.Location = new System.Drawing.Point(126, 60);
             this.mskQtdItem.Name = "mskQtdItem";
             this.mskQtdItem.Size = new System.Drawing.Size(220, 20);
             this.mskQtdItem.TabIndex = 56;
-            this.tabCadastro.Controls.Add(this.mskQtdItem);
+            this.tabItens.Controls.Add(this.mskQtdItem);
             // 
             // chkTodosItens
             // 
-            this.chkTodosItens.Location = new System.Drawing.Point(12, 582);
+            this.chkTodosItens.Location = new System.Drawing.Point(408, 138);
             this.chkTodosItens.Name = "chkTodosItens";
             this.chkTodosItens.Size = new System.Drawing.Size(200, 20);
             this.chkTodosItens.TabIndex = 57;
             this.chkTodosItens.Text = "Todos itens";
-            this.tabCadastro.Controls.Add(this.chkTodosItens);
+            this.tabItens.Controls.Add(this.chkTodosItens);
             // 
             // lblTotalRegistros
             // 
-            this.lblTotalRegistros.Location = new System.Drawing.Point(628, 582);
+            this.lblTotalRegistros.Location = new System.Drawing.Point(612, 138);
             this.lblTotalRegistros.Name = "lblTotalRegistros";
             this.lblTotalRegistros.Size = new System.Drawing.Size(220, 20);
             this.lblTotalRegistros.TabIndex = 58;
             this.lblTotalRegistros.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblTotalRegistros);
+            this.tabItens.Controls.Add(this.lblTotalRegistros);
             // 
             // btnUpDown
             // 
-            this.btnUpDown.Location = new System.Drawing.Point(12, 608);
+            this.btnUpDown.Location = new System.Drawing.Point(930, 212);
             this.btnUpDown.Name = "btnUpDown";
-            this.btnUpDown.Size = new System.Drawing.Size(90, 23);
+            this.btnUpDown.Size = new System.Drawing.Size(24, 23);
             this.btnUpDown.TabIndex = 59;
             this.btnUpDown.Text = "Up down";
             this.tabCadastro.Controls.Add(this.btnUpDown);
             // 
             // mskAnoDispensaInexigibilidade
             // 
-            this.mskAnoDispensaInexigibilidade.Location = new System.Drawing.Point(628, 608);
+            this.mskAnoDispensaInexigibilidade.Location = new System.Drawing.Point(126, 34);
             this.mskAnoDispensaInexigibilidade.Name = "mskAnoDispensaInexigibilidade";
             this.mskAnoDispensaInexigibilidade.Size = new System.Drawing.Size(220, 20);
             this.mskAnoDispensaInexigibilidade.TabIndex = 60;
-            this.tabCadastro.Controls.Add(this.mskAnoDispensaInexigibilidade);
+            this.tabDispensa.Controls.Add(this.mskAnoDispensaInexigibilidade);
             // 
             // lbAnoDispensa
             // 
-            this.lbAnoDispensa.Location = new System.Drawing.Point(852, 608);
+            this.lbAnoDispensa.Location = new System.Drawing.Point(350, 34);
             this.lbAnoDispensa.Name = "lbAnoDispensa";
             this.lbAnoDispensa.Size = new System.Drawing.Size(220, 20);
             this.lbAnoDispensa.TabIndex = 61;
-            this.tabCadastro.Controls.Add(this.lbAnoDispensa);
+            this.tabDispensa.Controls.Add(this.lbAnoDispensa);
             // 
             // dlAcao
             // 
-            this.dlAcao.Location = new System.Drawing.Point(128, 634);
+            this.dlAcao.Location = new System.Drawing.Point(126, 8);
             this.dlAcao.Name = "dlAcao";
             this.dlAcao.Size = new System.Drawing.Size(360, 20);
             this.dlAcao.TabIndex = 62;
@@ -1508,11 +1521,11 @@ namespace Contabilis
             this.dlAcao.SelectedText = "";
             this.dlAcao.SelectedValue = "";
             this.dlAcao.WidthValue = 56;
-            this.tabCadastro.Controls.Add(this.dlAcao);
+            this.tabDotacao.Controls.Add(this.dlAcao);
             // 
             // dlElemento
             // 
-            this.dlElemento.Location = new System.Drawing.Point(628, 634);
+            this.dlElemento.Location = new System.Drawing.Point(126, 164);
             this.dlElemento.Name = "dlElemento";
             this.dlElemento.Size = new System.Drawing.Size(360, 20);
             this.dlElemento.TabIndex = 63;
@@ -1553,7 +1566,7 @@ namespace Contabilis
             dlElemento_dataListColumn5.HeaderText = "Lanç.";
             dlElemento_dataListColumn5.Name = "fl_recebelanc";
             dlElemento_dataListColumn5.ReturnIf.CellValue = "S";
-            dlElemento_dataListColumn5.ReturnIf.CellValueCondition = _ixvivex.Tauro.Components.ReturnIf.Condition.Igual;
+            dlElemento_dataListColumn5.ReturnIf.CellValueCondition = _ixvivex.Tauro.Components.ReturnIf.Condition.Different;
             dlElemento_dataListColumn5.ReturnIf.ExceptionMessage = "O item selecionado não Recebe Lançamento.";
             dlElemento_dataListColumn5.TargetControl = null;
             dlElemento_dataListColumn5.TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.intoControl;
@@ -1650,20 +1663,20 @@ namespace Contabilis
             this.dlElemento.SelectedText = "";
             this.dlElemento.SelectedValue = "";
             this.dlElemento.WidthValue = 56;
-            this.tabCadastro.Controls.Add(this.dlElemento);
+            this.tabDotacao.Controls.Add(this.dlElemento);
             // 
             // lblElementoExecucao
             // 
-            this.lblElementoExecucao.Location = new System.Drawing.Point(992, 634);
+            this.lblElementoExecucao.Location = new System.Drawing.Point(490, 190);
             this.lblElementoExecucao.Name = "lblElementoExecucao";
             this.lblElementoExecucao.Size = new System.Drawing.Size(220, 20);
             this.lblElementoExecucao.TabIndex = 64;
             this.lblElementoExecucao.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblElementoExecucao);
+            this.tabDotacao.Controls.Add(this.lblElementoExecucao);
             // 
             // dlFonteRecurso
             // 
-            this.dlFonteRecurso.Location = new System.Drawing.Point(128, 660);
+            this.dlFonteRecurso.Location = new System.Drawing.Point(126, 216);
             this.dlFonteRecurso.Name = "dlFonteRecurso";
             this.dlFonteRecurso.Size = new System.Drawing.Size(360, 20);
             this.dlFonteRecurso.TabIndex = 65;
@@ -1767,19 +1780,46 @@ namespace Contabilis
             this.dlFonteRecurso.SelectedText = "";
             this.dlFonteRecurso.SelectedValue = "";
             this.dlFonteRecurso.WidthValue = 85;
-            this.tabCadastro.Controls.Add(this.dlFonteRecurso);
+            this.tabDotacao.Controls.Add(this.dlFonteRecurso);
             // 
             // dlSubElemento
             // 
-            this.dlSubElemento.Location = new System.Drawing.Point(628, 660);
+            this.dlSubElemento.Location = new System.Drawing.Point(126, 190);
             this.dlSubElemento.Name = "dlSubElemento";
             this.dlSubElemento.Size = new System.Drawing.Size(360, 20);
             this.dlSubElemento.TabIndex = 66;
-            this.tabCadastro.Controls.Add(this.dlSubElemento);
+            // subelementos do Tribunal de Contas (Item_despesa_tc) do estado da unidade gestora
+            _ixvivex.Tauro.Components.DataListColumn dlSubElemento_dataListColumn1 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlSubElemento_dataListColumn1.DataPropertyName = "cd_itemdespesatc";
+            dlSubElemento_dataListColumn1.HeaderText = "Código";
+            dlSubElemento_dataListColumn1.Name = "cd_itemdespesatc";
+            dlSubElemento_dataListColumn1.Visible = true;
+            dlSubElemento_dataListColumn1.Width = 20;
+            _ixvivex.Tauro.Components.DataListColumn dlSubElemento_dataListColumn2 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlSubElemento_dataListColumn2.DataPropertyName = "nm_itemdespesatc";
+            dlSubElemento_dataListColumn2.HeaderText = "Subelemento";
+            dlSubElemento_dataListColumn2.Name = "nm_itemdespesatc";
+            dlSubElemento_dataListColumn2.Visible = true;
+            dlSubElemento_dataListColumn2.Width = 80;
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlSubElemento_storedProcedureParameter1 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlSubElemento_storedProcedureParameter1.DataType = "varchar";
+            dlSubElemento_storedProcedureParameter1.Name = "@busca";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlSubElemento_storedProcedureParameter2 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlSubElemento_storedProcedureParameter2.DataType = "varchar";
+            dlSubElemento_storedProcedureParameter2.Name = "@sg_uf";
+            dlSubElemento_storedProcedureParameter2.ValueByFrmPrincipal = "sg_uf";
+            this.dlSubElemento.DataListConfig.DataListColumnCollection.AddRange(new _ixvivex.Tauro.Components.DataListColumn[] { dlSubElemento_dataListColumn1, dlSubElemento_dataListColumn2 });
+            this.dlSubElemento.DataListConfig.DataListFormSettings.Title = "Listagem de Subelemento";
+            this.dlSubElemento.DataListConfig.DisplayMember = "nm_itemdespesatc";
+            this.dlSubElemento.DataListConfig.ParameterCollection.AddRange(new _ixvivex.Tauro.Components.StoredProcedureParameter[] { dlSubElemento_storedProcedureParameter1, dlSubElemento_storedProcedureParameter2 });
+            this.dlSubElemento.DataListConfig.StoredProcedure = "pd_Contabilidade_ConsItemDespesaTc";
+            this.dlSubElemento.DataListConfig.ValueMember = "cd_itemdespesatc";
+            this.dlSubElemento.RequiredText = "Subelemento";
+            this.tabDotacao.Controls.Add(this.dlSubElemento);
             // 
             // dlCredor
             // 
-            this.dlCredor.Location = new System.Drawing.Point(128, 686);
+            this.dlCredor.Location = new System.Drawing.Point(126, 138);
             this.dlCredor.Name = "dlCredor";
             this.dlCredor.Size = new System.Drawing.Size(360, 20);
             this.dlCredor.TabIndex = 67;
@@ -1919,11 +1959,11 @@ namespace Contabilis
             this.dlCredor.SelectedText = "";
             this.dlCredor.SelectedValue = "";
             this.dlCredor.WidthValue = 145;
-            this.tabCadastro.Controls.Add(this.dlCredor);
+            this.pnCadastro.Controls.Add(this.dlCredor);
             // 
             // dlBaseLegal
             // 
-            this.dlBaseLegal.Location = new System.Drawing.Point(628, 686);
+            this.dlBaseLegal.Location = new System.Drawing.Point(126, 8);
             this.dlBaseLegal.Name = "dlBaseLegal";
             this.dlBaseLegal.Size = new System.Drawing.Size(360, 20);
             this.dlBaseLegal.TabIndex = 68;
@@ -2033,19 +2073,19 @@ namespace Contabilis
             this.dlBaseLegal.SelectedText = "";
             this.dlBaseLegal.SelectedValue = "";
             this.dlBaseLegal.WidthValue = 72;
-            this.tabCadastro.Controls.Add(this.dlBaseLegal);
+            this.tabComplemento.Controls.Add(this.dlBaseLegal);
             // 
             // dlModalidade
             // 
-            this.dlModalidade.Location = new System.Drawing.Point(128, 712);
+            this.dlModalidade.Location = new System.Drawing.Point(601, 8);
             this.dlModalidade.Name = "dlModalidade";
             this.dlModalidade.Size = new System.Drawing.Size(360, 20);
             this.dlModalidade.TabIndex = 69;
-            this.tabCadastro.Controls.Add(this.dlModalidade);
+            this.tabComplemento.Controls.Add(this.dlModalidade);
             // 
             // dlConvenio
             // 
-            this.dlConvenio.Location = new System.Drawing.Point(628, 712);
+            this.dlConvenio.Location = new System.Drawing.Point(126, 60);
             this.dlConvenio.Name = "dlConvenio";
             this.dlConvenio.Size = new System.Drawing.Size(360, 20);
             this.dlConvenio.TabIndex = 70;
@@ -2242,16 +2282,16 @@ namespace Contabilis
             this.dlConvenio.Offline = false;
             this.dlConvenio.ReadOnlyAll = false;
             this.dlConvenio.ReadOnlyValue = false;
-            this.dlConvenio.Required = true;
+            this.dlConvenio.Required = false;
             this.dlConvenio.RequiredText = "Nº Convêncio";
             this.dlConvenio.SelectedText = "";
             this.dlConvenio.SelectedValue = "";
             this.dlConvenio.WidthValue = 45;
-            this.tabCadastro.Controls.Add(this.dlConvenio);
+            this.tabComplemento.Controls.Add(this.dlConvenio);
             // 
             // dlContrato
             // 
-            this.dlContrato.Location = new System.Drawing.Point(128, 738);
+            this.dlContrato.Location = new System.Drawing.Point(126, 34);
             this.dlContrato.Name = "dlContrato";
             this.dlContrato.Size = new System.Drawing.Size(360, 20);
             this.dlContrato.TabIndex = 71;
@@ -2560,68 +2600,68 @@ namespace Contabilis
             this.dlContrato.SelectedValue = "";
             this.dlContrato.Visible = false;
             this.dlContrato.WidthValue = 0;
-            this.tabCadastro.Controls.Add(this.dlContrato);
+            this.tabComplemento.Controls.Add(this.dlContrato);
             // 
             // dlUnidTCDispensa
             // 
-            this.dlUnidTCDispensa.Location = new System.Drawing.Point(628, 738);
+            this.dlUnidTCDispensa.Location = new System.Drawing.Point(601, 216);
             this.dlUnidTCDispensa.Name = "dlUnidTCDispensa";
             this.dlUnidTCDispensa.Size = new System.Drawing.Size(360, 20);
             this.dlUnidTCDispensa.TabIndex = 72;
-            this.tabCadastro.Controls.Add(this.dlUnidTCDispensa);
+            this.tabComplemento.Controls.Add(this.dlUnidTCDispensa);
             // 
             // dlOrigem
             // 
-            this.dlOrigem.Location = new System.Drawing.Point(128, 764);
+            this.dlOrigem.Location = new System.Drawing.Point(126, 164);
             this.dlOrigem.Name = "dlOrigem";
             this.dlOrigem.Size = new System.Drawing.Size(360, 20);
             this.dlOrigem.TabIndex = 73;
-            this.tabCadastro.Controls.Add(this.dlOrigem);
+            this.tabComplemento.Controls.Add(this.dlOrigem);
             // 
             // lblOrigem
             // 
-            this.lblOrigem.Location = new System.Drawing.Point(492, 764);
+            this.lblOrigem.Location = new System.Drawing.Point(490, 164);
             this.lblOrigem.Name = "lblOrigem";
             this.lblOrigem.Size = new System.Drawing.Size(220, 20);
             this.lblOrigem.TabIndex = 74;
             this.lblOrigem.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblOrigem);
+            this.tabComplemento.Controls.Add(this.lblOrigem);
             // 
             // dlUnidTCLicitacao
             // 
-            this.dlUnidTCLicitacao.Location = new System.Drawing.Point(628, 764);
+            this.dlUnidTCLicitacao.Location = new System.Drawing.Point(126, 216);
             this.dlUnidTCLicitacao.Name = "dlUnidTCLicitacao";
             this.dlUnidTCLicitacao.Size = new System.Drawing.Size(360, 20);
             this.dlUnidTCLicitacao.TabIndex = 75;
-            this.tabCadastro.Controls.Add(this.dlUnidTCLicitacao);
+            this.tabComplemento.Controls.Add(this.dlUnidTCLicitacao);
             // 
             // dlUnidTCObra
             // 
-            this.dlUnidTCObra.Location = new System.Drawing.Point(128, 790);
+            this.dlUnidTCObra.Location = new System.Drawing.Point(126, 242);
             this.dlUnidTCObra.Name = "dlUnidTCObra";
             this.dlUnidTCObra.Size = new System.Drawing.Size(360, 20);
             this.dlUnidTCObra.TabIndex = 76;
-            this.tabCadastro.Controls.Add(this.dlUnidTCObra);
+            this.tabComplemento.Controls.Add(this.dlUnidTCObra);
             // 
             // dlUnidTCContrato
             // 
-            this.dlUnidTCContrato.Location = new System.Drawing.Point(628, 790);
+            this.dlUnidTCContrato.Location = new System.Drawing.Point(126, 190);
             this.dlUnidTCContrato.Name = "dlUnidTCContrato";
             this.dlUnidTCContrato.Size = new System.Drawing.Size(360, 20);
             this.dlUnidTCContrato.TabIndex = 77;
-            this.tabCadastro.Controls.Add(this.dlUnidTCContrato);
+            this.tabComplemento.Controls.Add(this.dlUnidTCContrato);
             // 
             // dlUnidTCConvenio
             // 
-            this.dlUnidTCConvenio.Location = new System.Drawing.Point(128, 816);
+            this.dlUnidTCConvenio.Location = new System.Drawing.Point(601, 190);
             this.dlUnidTCConvenio.Name = "dlUnidTCConvenio";
             this.dlUnidTCConvenio.Size = new System.Drawing.Size(360, 20);
             this.dlUnidTCConvenio.TabIndex = 78;
-            this.tabCadastro.Controls.Add(this.dlUnidTCConvenio);
+            this.tabComplemento.Controls.Add(this.dlUnidTCConvenio);
             // 
             // dlProduto
             // 
-            this.dlProduto.Location = new System.Drawing.Point(628, 816);
+            this.dlProduto.Location = new System.Drawing.Point(126, 8);
             this.dlProduto.Name = "dlProduto";
             this.dlProduto.Size = new System.Drawing.Size(360, 20);
             this.dlProduto.TabIndex = 79;
@@ -2856,109 +2896,109 @@ namespace Contabilis
             this.dlProduto.SelectedText = "";
             this.dlProduto.SelectedValue = "";
             this.dlProduto.WidthValue = 69;
-            this.tabCadastro.Controls.Add(this.dlProduto);
+            this.tabItens.Controls.Add(this.dlProduto);
             // 
             // lblProduto
             // 
-            this.lblProduto.Location = new System.Drawing.Point(992, 816);
+            this.lblProduto.Location = new System.Drawing.Point(490, 8);
             this.lblProduto.Name = "lblProduto";
             this.lblProduto.Size = new System.Drawing.Size(220, 20);
             this.lblProduto.TabIndex = 80;
             this.lblProduto.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblProduto);
+            this.tabItens.Controls.Add(this.lblProduto);
             // 
             // dlResolucao
             // 
-            this.dlResolucao.Location = new System.Drawing.Point(128, 842);
+            this.dlResolucao.Location = new System.Drawing.Point(126, 112);
             this.dlResolucao.Name = "dlResolucao";
             this.dlResolucao.Size = new System.Drawing.Size(360, 20);
             this.dlResolucao.TabIndex = 81;
-            this.tabCadastro.Controls.Add(this.dlResolucao);
+            this.pnCadastro.Controls.Add(this.dlResolucao);
             // 
             // lblResolucao
             // 
-            this.lblResolucao.Location = new System.Drawing.Point(492, 842);
+            this.lblResolucao.Location = new System.Drawing.Point(490, 112);
             this.lblResolucao.Name = "lblResolucao";
             this.lblResolucao.Size = new System.Drawing.Size(220, 20);
             this.lblResolucao.TabIndex = 82;
             this.lblResolucao.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblResolucao);
+            this.pnCadastro.Controls.Add(this.lblResolucao);
             // 
             // dlEmpenhoACopiar
             // 
-            this.dlEmpenhoACopiar.Location = new System.Drawing.Point(628, 842);
+            this.dlEmpenhoACopiar.Location = new System.Drawing.Point(126, 164);
             this.dlEmpenhoACopiar.Name = "dlEmpenhoACopiar";
             this.dlEmpenhoACopiar.Size = new System.Drawing.Size(360, 20);
             this.dlEmpenhoACopiar.TabIndex = 83;
-            this.tabCadastro.Controls.Add(this.dlEmpenhoACopiar);
+            this.pnCadastro.Controls.Add(this.dlEmpenhoACopiar);
             // 
             // mskVlSaldoAnteriorCota
             // 
-            this.mskVlSaldoAnteriorCota.Location = new System.Drawing.Point(128, 868);
+            this.mskVlSaldoAnteriorCota.Location = new System.Drawing.Point(126, 8);
             this.mskVlSaldoAnteriorCota.Name = "mskVlSaldoAnteriorCota";
             this.mskVlSaldoAnteriorCota.Size = new System.Drawing.Size(220, 20);
             this.mskVlSaldoAnteriorCota.TabIndex = 84;
-            this.tabCadastro.Controls.Add(this.mskVlSaldoAnteriorCota);
+            this.tabCotaCronograma.Controls.Add(this.mskVlSaldoAnteriorCota);
             // 
             // mskVlEmpenhoCota
             // 
-            this.mskVlEmpenhoCota.Location = new System.Drawing.Point(628, 868);
+            this.mskVlEmpenhoCota.Location = new System.Drawing.Point(591, 8);
             this.mskVlEmpenhoCota.Name = "mskVlEmpenhoCota";
             this.mskVlEmpenhoCota.Size = new System.Drawing.Size(220, 20);
             this.mskVlEmpenhoCota.TabIndex = 85;
-            this.tabCadastro.Controls.Add(this.mskVlEmpenhoCota);
+            this.tabCotaCronograma.Controls.Add(this.mskVlEmpenhoCota);
             // 
             // mskVlDisponivelCota
             // 
-            this.mskVlDisponivelCota.Location = new System.Drawing.Point(128, 894);
+            this.mskVlDisponivelCota.Location = new System.Drawing.Point(126, 34);
             this.mskVlDisponivelCota.Name = "mskVlDisponivelCota";
             this.mskVlDisponivelCota.Size = new System.Drawing.Size(220, 20);
             this.mskVlDisponivelCota.TabIndex = 86;
-            this.tabCadastro.Controls.Add(this.mskVlDisponivelCota);
+            this.tabCotaCronograma.Controls.Add(this.mskVlDisponivelCota);
             // 
             // mskAnoProcessoAdm
             // 
-            this.mskAnoProcessoAdm.Location = new System.Drawing.Point(628, 894);
+            this.mskAnoProcessoAdm.Location = new System.Drawing.Point(126, 138);
             this.mskAnoProcessoAdm.Name = "mskAnoProcessoAdm";
             this.mskAnoProcessoAdm.Size = new System.Drawing.Size(220, 20);
             this.mskAnoProcessoAdm.TabIndex = 87;
-            this.tabCadastro.Controls.Add(this.mskAnoProcessoAdm);
+            this.tabComplemento.Controls.Add(this.mskAnoProcessoAdm);
             // 
             // dlProcessoAdm
             // 
-            this.dlProcessoAdm.Location = new System.Drawing.Point(128, 920);
+            this.dlProcessoAdm.Location = new System.Drawing.Point(601, 138);
             this.dlProcessoAdm.Name = "dlProcessoAdm";
             this.dlProcessoAdm.Size = new System.Drawing.Size(360, 20);
             this.dlProcessoAdm.TabIndex = 88;
-            this.tabCadastro.Controls.Add(this.dlProcessoAdm);
+            this.tabComplemento.Controls.Add(this.dlProcessoAdm);
             // 
             // mskOperacao
             // 
-            this.mskOperacao.Location = new System.Drawing.Point(628, 920);
+            this.mskOperacao.Location = new System.Drawing.Point(601, 34);
             this.mskOperacao.Name = "mskOperacao";
             this.mskOperacao.Size = new System.Drawing.Size(220, 20);
             this.mskOperacao.TabIndex = 89;
-            this.tabCadastro.Controls.Add(this.mskOperacao);
+            this.tabContaCorrente.Controls.Add(this.mskOperacao);
             // 
             // mskBanco
             // 
-            this.mskBanco.Location = new System.Drawing.Point(128, 946);
+            this.mskBanco.Location = new System.Drawing.Point(126, 8);
             this.mskBanco.Name = "mskBanco";
             this.mskBanco.Size = new System.Drawing.Size(220, 20);
             this.mskBanco.TabIndex = 90;
-            this.tabCadastro.Controls.Add(this.mskBanco);
+            this.tabContaCorrente.Controls.Add(this.mskBanco);
             // 
             // mskAgencia
             // 
-            this.mskAgencia.Location = new System.Drawing.Point(628, 946);
+            this.mskAgencia.Location = new System.Drawing.Point(601, 8);
             this.mskAgencia.Name = "mskAgencia";
             this.mskAgencia.Size = new System.Drawing.Size(220, 20);
             this.mskAgencia.TabIndex = 91;
-            this.tabCadastro.Controls.Add(this.mskAgencia);
+            this.tabContaCorrente.Controls.Add(this.mskAgencia);
             // 
             // dlContaCorrente
             // 
-            this.dlContaCorrente.Location = new System.Drawing.Point(128, 972);
+            this.dlContaCorrente.Location = new System.Drawing.Point(126, 34);
             this.dlContaCorrente.Name = "dlContaCorrente";
             this.dlContaCorrente.Size = new System.Drawing.Size(360, 20);
             this.dlContaCorrente.TabIndex = 92;
@@ -3168,340 +3208,340 @@ namespace Contabilis
             this.dlContaCorrente.Offline = false;
             this.dlContaCorrente.ReadOnlyAll = false;
             this.dlContaCorrente.ReadOnlyValue = false;
-            this.dlContaCorrente.Required = true;
+            this.dlContaCorrente.Required = false;
             this.dlContaCorrente.RequiredText = "Conta Corrente";
             this.dlContaCorrente.SelectedText = "";
             this.dlContaCorrente.SelectedValue = "";
             this.dlContaCorrente.WidthValue = 77;
-            this.tabCadastro.Controls.Add(this.dlContaCorrente);
+            this.tabContaCorrente.Controls.Add(this.dlContaCorrente);
             // 
             // dlSolicitacaoDespesa
             // 
-            this.dlSolicitacaoDespesa.Location = new System.Drawing.Point(628, 972);
+            this.dlSolicitacaoDespesa.Location = new System.Drawing.Point(126, 86);
             this.dlSolicitacaoDespesa.Name = "dlSolicitacaoDespesa";
             this.dlSolicitacaoDespesa.Size = new System.Drawing.Size(360, 20);
             this.dlSolicitacaoDespesa.TabIndex = 93;
-            this.tabCadastro.Controls.Add(this.dlSolicitacaoDespesa);
+            this.pnCadastro.Controls.Add(this.dlSolicitacaoDespesa);
             // 
             // mskVlTotalItem
             // 
-            this.mskVlTotalItem.Location = new System.Drawing.Point(128, 998);
+            this.mskVlTotalItem.Location = new System.Drawing.Point(126, 86);
             this.mskVlTotalItem.Name = "mskVlTotalItem";
             this.mskVlTotalItem.Size = new System.Drawing.Size(220, 20);
             this.mskVlTotalItem.TabIndex = 94;
-            this.tabCadastro.Controls.Add(this.mskVlTotalItem);
+            this.tabItens.Controls.Add(this.mskVlTotalItem);
             // 
             // Detalhe
             // 
-            this.Detalhe.Location = new System.Drawing.Point(8, 1030);
+            this.Detalhe.Location = new System.Drawing.Point(0, 238);
             this.Detalhe.Name = "Detalhe";
-            this.Detalhe.Size = new System.Drawing.Size(960, 200);
+            this.Detalhe.Size = new System.Drawing.Size(960, 470);
             this.Detalhe.TabIndex = 95;
             this.tabCadastro.Controls.Add(this.Detalhe);
             // 
             // tabLicitacao_Dispensa
             // 
-            this.tabLicitacao_Dispensa.Location = new System.Drawing.Point(8, 1236);
+            this.tabLicitacao_Dispensa.Location = new System.Drawing.Point(6, 268);
             this.tabLicitacao_Dispensa.Name = "tabLicitacao_Dispensa";
-            this.tabLicitacao_Dispensa.Size = new System.Drawing.Size(960, 200);
+            this.tabLicitacao_Dispensa.Size = new System.Drawing.Size(930, 100);
             this.tabLicitacao_Dispensa.TabIndex = 96;
-            this.tabCadastro.Controls.Add(this.tabLicitacao_Dispensa);
+            this.tabComplemento.Controls.Add(this.tabLicitacao_Dispensa);
             // 
             // tabResumoEmpenhoCota
             // 
-            this.tabResumoEmpenhoCota.Location = new System.Drawing.Point(8, 1442);
+            this.tabResumoEmpenhoCota.Location = new System.Drawing.Point(6, 242);
             this.tabResumoEmpenhoCota.Name = "tabResumoEmpenhoCota";
-            this.tabResumoEmpenhoCota.Size = new System.Drawing.Size(960, 200);
+            this.tabResumoEmpenhoCota.Size = new System.Drawing.Size(930, 170);
             this.tabResumoEmpenhoCota.TabIndex = 97;
-            this.tabCadastro.Controls.Add(this.tabResumoEmpenhoCota);
+            this.tabDotacao.Controls.Add(this.tabResumoEmpenhoCota);
             // 
             // gridViewItem
             // 
-            this.gridViewItem.Location = new System.Drawing.Point(8, 1648);
+            this.gridViewItem.Location = new System.Drawing.Point(6, 164);
             this.gridViewItem.Name = "gridViewItem";
-            this.gridViewItem.Size = new System.Drawing.Size(960, 160);
+            this.gridViewItem.Size = new System.Drawing.Size(930, 200);
             this.gridViewItem.TabIndex = 98;
-            this.tabCadastro.Controls.Add(this.gridViewItem);
+            this.tabItens.Controls.Add(this.gridViewItem);
             // 
             // gridViewResumo
             // 
-            this.gridViewResumo.Location = new System.Drawing.Point(8, 1814);
+            this.gridViewResumo.Location = new System.Drawing.Point(6, 60);
             this.gridViewResumo.Name = "gridViewResumo";
-            this.gridViewResumo.Size = new System.Drawing.Size(960, 160);
+            this.gridViewResumo.Size = new System.Drawing.Size(930, 230);
             this.gridViewResumo.TabIndex = 99;
-            this.tabCadastro.Controls.Add(this.gridViewResumo);
+            this.tabResumo.Controls.Add(this.gridViewResumo);
             // 
             // txtPesquisarItemEmpenho
             // 
-            this.txtPesquisarItemEmpenho.Location = new System.Drawing.Point(8, 1980);
+            this.txtPesquisarItemEmpenho.Location = new System.Drawing.Point(6, 330);
             this.txtPesquisarItemEmpenho.Name = "txtPesquisarItemEmpenho";
-            this.txtPesquisarItemEmpenho.Size = new System.Drawing.Size(960, 24);
+            this.txtPesquisarItemEmpenho.Size = new System.Drawing.Size(938, 24);
             this.txtPesquisarItemEmpenho.TabIndex = 100;
-            this.tabCadastro.Controls.Add(this.txtPesquisarItemEmpenho);
+            this.tabItens.Controls.Add(this.txtPesquisarItemEmpenho);
             // 
             // txtPesquisarResumo
             // 
-            this.txtPesquisarResumo.Location = new System.Drawing.Point(8, 2010);
+            this.txtPesquisarResumo.Location = new System.Drawing.Point(6, 226);
             this.txtPesquisarResumo.Name = "txtPesquisarResumo";
-            this.txtPesquisarResumo.Size = new System.Drawing.Size(960, 24);
+            this.txtPesquisarResumo.Size = new System.Drawing.Size(938, 24);
             this.txtPesquisarResumo.TabIndex = 101;
-            this.tabCadastro.Controls.Add(this.txtPesquisarResumo);
+            this.tabResumo.Controls.Add(this.txtPesquisarResumo);
             // 
             // dgAnexos
             // 
-            this.dgAnexos.Location = new System.Drawing.Point(8, 2040);
+            this.dgAnexos.Location = new System.Drawing.Point(6, 8);
             this.dgAnexos.Name = "dgAnexos";
-            this.dgAnexos.Size = new System.Drawing.Size(960, 120);
+            this.dgAnexos.Size = new System.Drawing.Size(930, 380);
             this.dgAnexos.TabIndex = 102;
-            this.tabCadastro.Controls.Add(this.dgAnexos);
+            this.tabAnexos.Controls.Add(this.dgAnexos);
             // 
             // tsMovimentacao
             // 
-            this.tsMovimentacao.Location = new System.Drawing.Point(8, 2166);
+            this.tsMovimentacao.Location = new System.Drawing.Point(490, 164);
             this.tsMovimentacao.Name = "tsMovimentacao";
-            this.tsMovimentacao.Size = new System.Drawing.Size(960, 25);
+            this.tsMovimentacao.Size = new System.Drawing.Size(120, 25);
             this.tsMovimentacao.TabIndex = 103;
-            this.tabCadastro.Controls.Add(this.tsMovimentacao);
+            this.pnCadastro.Controls.Add(this.tsMovimentacao);
             // 
             // label6
             // 
-            this.label6.Location = new System.Drawing.Point(8, 13);
+            this.label6.Location = new System.Drawing.Point(6, 11);
             this.label6.Size = new System.Drawing.Size(116, 16);
             this.label6.Text = "Empenho:";
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label6);
+            this.pnCadastro.Controls.Add(this.label6);
             // 
             // label7
             // 
-            this.label7.Location = new System.Drawing.Point(508, 13);
+            this.label7.Location = new System.Drawing.Point(486, 11);
             this.label7.Size = new System.Drawing.Size(116, 16);
             this.label7.Text = "Tipo:";
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label7);
+            this.pnCadastro.Controls.Add(this.label7);
             // 
             // label2
             // 
-            this.label2.Location = new System.Drawing.Point(8, 39);
+            this.label2.Location = new System.Drawing.Point(6, 193);
             this.label2.Size = new System.Drawing.Size(116, 16);
             this.label2.Text = "Historico:";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label2);
+            this.pnCadastro.Controls.Add(this.label2);
             // 
             // label11
             // 
-            this.label11.Location = new System.Drawing.Point(508, 39);
+            this.label11.Location = new System.Drawing.Point(486, 37);
             this.label11.Size = new System.Drawing.Size(116, 16);
             this.label11.Text = "Natureza:";
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label11);
+            this.pnCadastro.Controls.Add(this.label11);
             // 
             // label12
             // 
-            this.label12.Location = new System.Drawing.Point(8, 65);
+            this.label12.Location = new System.Drawing.Point(6, 63);
             this.label12.Size = new System.Drawing.Size(116, 16);
             this.label12.Text = "Categoria:";
             this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label12);
+            this.pnCadastro.Controls.Add(this.label12);
             // 
             // label14
             // 
-            this.label14.Location = new System.Drawing.Point(508, 65);
+            this.label14.Location = new System.Drawing.Point(6, 37);
             this.label14.Size = new System.Drawing.Size(116, 16);
             this.label14.Text = "Ano licitacao:";
             this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label14);
+            this.tabLicitacao.Controls.Add(this.label14);
             // 
             // label13
             // 
-            this.label13.Location = new System.Drawing.Point(8, 91);
+            this.label13.Location = new System.Drawing.Point(6, 11);
             this.label13.Size = new System.Drawing.Size(116, 16);
             this.label13.Text = "Licitacao:";
             this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label13);
+            this.tabLicitacao.Controls.Add(this.label13);
             // 
             // label25
             // 
-            this.label25.Location = new System.Drawing.Point(508, 91);
+            this.label25.Location = new System.Drawing.Point(6, 11);
             this.label25.Size = new System.Drawing.Size(116, 16);
             this.label25.Text = "Dispensa inexigibilidade:";
             this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label25);
+            this.tabDispensa.Controls.Add(this.label25);
             // 
             // label24
             // 
-            this.label24.Location = new System.Drawing.Point(8, 143);
+            this.label24.Location = new System.Drawing.Point(481, 63);
             this.label24.Size = new System.Drawing.Size(116, 16);
             this.label24.Text = "Ano convenio:";
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label24);
+            this.tabComplemento.Controls.Add(this.label24);
             // 
             // label9
             // 
-            this.label9.Location = new System.Drawing.Point(508, 143);
+            this.label9.Location = new System.Drawing.Point(481, 37);
             this.label9.Size = new System.Drawing.Size(116, 16);
             this.label9.Text = "Ano contrato:";
             this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label9);
+            this.tabComplemento.Controls.Add(this.label9);
             // 
             // label8
             // 
-            this.label8.Location = new System.Drawing.Point(8, 169);
+            this.label8.Location = new System.Drawing.Point(481, 89);
             this.label8.Size = new System.Drawing.Size(116, 16);
             this.label8.Text = "Ano obra:";
             this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label8);
+            this.tabComplemento.Controls.Add(this.label8);
             // 
             // label26
             // 
-            this.label26.Location = new System.Drawing.Point(508, 169);
+            this.label26.Location = new System.Drawing.Point(6, 89);
             this.label26.Size = new System.Drawing.Size(116, 16);
             this.label26.Text = "Obra:";
             this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label26);
+            this.tabComplemento.Controls.Add(this.label26);
             // 
             // label27
             // 
-            this.label27.Location = new System.Drawing.Point(8, 195);
+            this.label27.Location = new System.Drawing.Point(481, 63);
             this.label27.Size = new System.Drawing.Size(116, 16);
             this.label27.Text = "Valor item:";
             this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label27);
+            this.tabItens.Controls.Add(this.label27);
             // 
             // label3
             // 
-            this.label3.Location = new System.Drawing.Point(508, 195);
+            this.label3.Location = new System.Drawing.Point(6, 115);
             this.label3.Size = new System.Drawing.Size(116, 16);
             this.label3.Text = "Sub funcao:";
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label3);
+            this.tabDotacao.Controls.Add(this.label3);
             // 
             // label1
             // 
-            this.label1.Location = new System.Drawing.Point(8, 221);
+            this.label1.Location = new System.Drawing.Point(6, 89);
             this.label1.Size = new System.Drawing.Size(116, 16);
             this.label1.Text = "Funcao:";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label1);
+            this.tabDotacao.Controls.Add(this.label1);
             // 
             // label38
             // 
-            this.label38.Location = new System.Drawing.Point(508, 221);
+            this.label38.Location = new System.Drawing.Point(6, 141);
             this.label38.Size = new System.Drawing.Size(116, 16);
             this.label38.Text = "Programa:";
             this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label38);
+            this.tabDotacao.Controls.Add(this.label38);
             // 
             // label43
             // 
-            this.label43.Location = new System.Drawing.Point(8, 247);
+            this.label43.Location = new System.Drawing.Point(6, 37);
             this.label43.Size = new System.Drawing.Size(116, 16);
             this.label43.Text = "Orgao:";
             this.label43.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label43);
+            this.tabDotacao.Controls.Add(this.label43);
             // 
             // label57
             // 
-            this.label57.Location = new System.Drawing.Point(508, 247);
+            this.label57.Location = new System.Drawing.Point(6, 63);
             this.label57.Size = new System.Drawing.Size(116, 16);
             this.label57.Text = "Unid orc:";
             this.label57.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label57);
+            this.tabDotacao.Controls.Add(this.label57);
             // 
             // label56
             // 
-            this.label56.Location = new System.Drawing.Point(8, 273);
+            this.label56.Location = new System.Drawing.Point(6, 37);
             this.label56.Size = new System.Drawing.Size(116, 16);
             this.label56.Text = "Data emissao:";
             this.label56.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label56);
+            this.pnCadastro.Controls.Add(this.label56);
             // 
             // label47
             // 
-            this.label47.Location = new System.Drawing.Point(508, 273);
+            this.label47.Location = new System.Drawing.Point(6, 63);
             this.label47.Size = new System.Drawing.Size(116, 16);
             this.label47.Text = "Disponivel:";
             this.label47.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label47);
+            this.tabPage2.Controls.Add(this.label47);
             // 
             // label48
             // 
-            this.label48.Location = new System.Drawing.Point(8, 299);
+            this.label48.Location = new System.Drawing.Point(471, 37);
             this.label48.Size = new System.Drawing.Size(116, 16);
             this.label48.Text = "Valor empenho:";
             this.label48.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label48);
+            this.tabPage2.Controls.Add(this.label48);
             // 
             // label49
             // 
-            this.label49.Location = new System.Drawing.Point(508, 299);
+            this.label49.Location = new System.Drawing.Point(6, 11);
             this.label49.Size = new System.Drawing.Size(116, 16);
             this.label49.Text = "Saldo anterior:";
             this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label49);
+            this.tabPage2.Controls.Add(this.label49);
             // 
             // label50
             // 
-            this.label50.Location = new System.Drawing.Point(8, 325);
+            this.label50.Location = new System.Drawing.Point(471, 11);
             this.label50.Size = new System.Drawing.Size(116, 16);
             this.label50.Text = "Valor anulado:";
             this.label50.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label50);
+            this.tabPage2.Controls.Add(this.label50);
             // 
             // label46
             // 
-            this.label46.Location = new System.Drawing.Point(8, 351);
+            this.label46.Location = new System.Drawing.Point(6, 115);
             this.label46.Size = new System.Drawing.Size(116, 16);
             this.label46.Text = "Centro custo:";
             this.label46.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label46);
+            this.tabComplemento.Controls.Add(this.label46);
             // 
             // label45
             // 
-            this.label45.Location = new System.Drawing.Point(508, 351);
+            this.label45.Location = new System.Drawing.Point(481, 89);
             this.label45.Size = new System.Drawing.Size(116, 16);
             this.label45.Text = "Nud casas decimais:";
             this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label45);
+            this.tabItens.Controls.Add(this.label45);
             // 
             // label15
             // 
-            this.label15.Location = new System.Drawing.Point(8, 377);
+            this.label15.Location = new System.Drawing.Point(6, 11);
             this.label15.Size = new System.Drawing.Size(116, 16);
             this.label15.Text = "Total liquidado:";
             this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label15);
+            this.tabResumo.Controls.Add(this.label15);
             // 
             // label58
             // 
-            this.label58.Location = new System.Drawing.Point(508, 377);
+            this.label58.Location = new System.Drawing.Point(481, 11);
             this.label58.Size = new System.Drawing.Size(116, 16);
             this.label58.Text = "Total pago:";
             this.label58.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label58);
+            this.tabResumo.Controls.Add(this.label58);
             // 
             // label59
             // 
-            this.label59.Location = new System.Drawing.Point(8, 403);
+            this.label59.Location = new System.Drawing.Point(6, 37);
             this.label59.Size = new System.Drawing.Size(116, 16);
             this.label59.Text = "Totala liquidar:";
             this.label59.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label59);
+            this.tabResumo.Controls.Add(this.label59);
             // 
             // label17
             // 
-            this.label17.Location = new System.Drawing.Point(508, 403);
+            this.label17.Location = new System.Drawing.Point(481, 37);
             this.label17.Size = new System.Drawing.Size(116, 16);
             this.label17.Text = "Total pagar:";
             this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label17);
+            this.tabResumo.Controls.Add(this.label17);
             // 
             // label4
             // 
-            this.label4.Location = new System.Drawing.Point(508, 429);
+            this.label4.Location = new System.Drawing.Point(6, 37);
             this.label4.Size = new System.Drawing.Size(116, 16);
             this.label4.Text = "Valor reforcado:";
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label4);
+            this.tabPage2.Controls.Add(this.label4);
             // 
             // label19
             // 
@@ -3521,19 +3561,19 @@ namespace Contabilis
             // 
             // label22
             // 
-            this.label22.Location = new System.Drawing.Point(8, 507);
+            this.label22.Location = new System.Drawing.Point(486, 63);
             this.label22.Size = new System.Drawing.Size(116, 16);
             this.label22.Text = "Data sd:";
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label22);
+            this.pnCadastro.Controls.Add(this.label22);
             // 
             // label32
             // 
-            this.label32.Location = new System.Drawing.Point(508, 507);
+            this.label32.Location = new System.Drawing.Point(6, 37);
             this.label32.Size = new System.Drawing.Size(116, 16);
             this.label32.Text = "Unidade:";
             this.label32.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label32);
+            this.tabItens.Controls.Add(this.label32);
             // 
             // label33
             // 
@@ -3545,19 +3585,19 @@ namespace Contabilis
             // 
             // label20
             // 
-            this.label20.Location = new System.Drawing.Point(8, 559);
+            this.label20.Location = new System.Drawing.Point(6, 115);
             this.label20.Size = new System.Drawing.Size(116, 16);
             this.label20.Text = "Nud casas decimais qtd:";
             this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label20);
+            this.tabItens.Controls.Add(this.label20);
             // 
             // label23
             // 
-            this.label23.Location = new System.Drawing.Point(508, 559);
+            this.label23.Location = new System.Drawing.Point(6, 63);
             this.label23.Size = new System.Drawing.Size(116, 16);
             this.label23.Text = "Qtd item:";
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label23);
+            this.tabItens.Controls.Add(this.label23);
             // 
             // label28
             // 
@@ -3569,243 +3609,243 @@ namespace Contabilis
             // 
             // label29
             // 
-            this.label29.Location = new System.Drawing.Point(508, 611);
+            this.label29.Location = new System.Drawing.Point(6, 37);
             this.label29.Size = new System.Drawing.Size(116, 16);
             this.label29.Text = "Ano dispensa inexigibilidade:";
             this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label29);
+            this.tabDispensa.Controls.Add(this.label29);
             // 
             // label36
             // 
-            this.label36.Location = new System.Drawing.Point(8, 637);
+            this.label36.Location = new System.Drawing.Point(6, 11);
             this.label36.Size = new System.Drawing.Size(116, 16);
             this.label36.Text = "Acao:";
             this.label36.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label36);
+            this.tabDotacao.Controls.Add(this.label36);
             // 
             // label10
             // 
-            this.label10.Location = new System.Drawing.Point(508, 637);
+            this.label10.Location = new System.Drawing.Point(6, 167);
             this.label10.Size = new System.Drawing.Size(116, 16);
             this.label10.Text = "Elemento:";
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label10);
+            this.tabDotacao.Controls.Add(this.label10);
             // 
             // label40
             // 
-            this.label40.Location = new System.Drawing.Point(8, 663);
+            this.label40.Location = new System.Drawing.Point(6, 219);
             this.label40.Size = new System.Drawing.Size(116, 16);
             this.label40.Text = "Fonte recurso:";
             this.label40.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label40);
+            this.tabDotacao.Controls.Add(this.label40);
             // 
             // label39
             // 
-            this.label39.Location = new System.Drawing.Point(508, 663);
+            this.label39.Location = new System.Drawing.Point(6, 193);
             this.label39.Size = new System.Drawing.Size(116, 16);
             this.label39.Text = "Sub elemento:";
             this.label39.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label39);
+            this.tabDotacao.Controls.Add(this.label39);
             // 
             // label41
             // 
-            this.label41.Location = new System.Drawing.Point(8, 689);
+            this.label41.Location = new System.Drawing.Point(6, 141);
             this.label41.Size = new System.Drawing.Size(116, 16);
             this.label41.Text = "Credor:";
             this.label41.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label41);
+            this.pnCadastro.Controls.Add(this.label41);
             // 
             // label42
             // 
-            this.label42.Location = new System.Drawing.Point(508, 689);
+            this.label42.Location = new System.Drawing.Point(6, 11);
             this.label42.Size = new System.Drawing.Size(116, 16);
             this.label42.Text = "Base legal:";
             this.label42.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label42);
+            this.tabComplemento.Controls.Add(this.label42);
             // 
             // label44
             // 
-            this.label44.Location = new System.Drawing.Point(8, 715);
+            this.label44.Location = new System.Drawing.Point(481, 11);
             this.label44.Size = new System.Drawing.Size(116, 16);
             this.label44.Text = "Modalidade:";
             this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label44);
+            this.tabComplemento.Controls.Add(this.label44);
             // 
             // label35
             // 
-            this.label35.Location = new System.Drawing.Point(508, 715);
+            this.label35.Location = new System.Drawing.Point(6, 63);
             this.label35.Size = new System.Drawing.Size(116, 16);
             this.label35.Text = "Convenio:";
             this.label35.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label35);
+            this.tabComplemento.Controls.Add(this.label35);
             // 
             // label21
             // 
-            this.label21.Location = new System.Drawing.Point(8, 741);
+            this.label21.Location = new System.Drawing.Point(6, 37);
             this.label21.Size = new System.Drawing.Size(116, 16);
             this.label21.Text = "Contrato:";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label21);
+            this.tabComplemento.Controls.Add(this.label21);
             // 
             // label52
             // 
-            this.label52.Location = new System.Drawing.Point(508, 741);
+            this.label52.Location = new System.Drawing.Point(481, 219);
             this.label52.Size = new System.Drawing.Size(116, 16);
             this.label52.Text = "Unid tcdispensa:";
             this.label52.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label52);
+            this.tabComplemento.Controls.Add(this.label52);
             // 
             // label53
             // 
-            this.label53.Location = new System.Drawing.Point(8, 767);
+            this.label53.Location = new System.Drawing.Point(6, 167);
             this.label53.Size = new System.Drawing.Size(116, 16);
             this.label53.Text = "Origem:";
             this.label53.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label53);
+            this.tabComplemento.Controls.Add(this.label53);
             // 
             // label51
             // 
-            this.label51.Location = new System.Drawing.Point(508, 767);
+            this.label51.Location = new System.Drawing.Point(6, 219);
             this.label51.Size = new System.Drawing.Size(116, 16);
             this.label51.Text = "Unid tclicitacao:";
             this.label51.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label51);
+            this.tabComplemento.Controls.Add(this.label51);
             // 
             // label5
             // 
-            this.label5.Location = new System.Drawing.Point(8, 793);
+            this.label5.Location = new System.Drawing.Point(6, 245);
             this.label5.Size = new System.Drawing.Size(116, 16);
             this.label5.Text = "Unid tcobra:";
             this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label5);
+            this.tabComplemento.Controls.Add(this.label5);
             // 
             // label54
             // 
-            this.label54.Location = new System.Drawing.Point(508, 793);
+            this.label54.Location = new System.Drawing.Point(6, 193);
             this.label54.Size = new System.Drawing.Size(116, 16);
             this.label54.Text = "Unid tccontrato:";
             this.label54.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label54);
+            this.tabComplemento.Controls.Add(this.label54);
             // 
             // label55
             // 
-            this.label55.Location = new System.Drawing.Point(8, 819);
+            this.label55.Location = new System.Drawing.Point(481, 193);
             this.label55.Size = new System.Drawing.Size(116, 16);
             this.label55.Text = "Unid tcconvenio:";
             this.label55.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label55);
+            this.tabComplemento.Controls.Add(this.label55);
             // 
             // label60
             // 
-            this.label60.Location = new System.Drawing.Point(508, 819);
+            this.label60.Location = new System.Drawing.Point(6, 11);
             this.label60.Size = new System.Drawing.Size(116, 16);
             this.label60.Text = "Produto:";
             this.label60.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label60);
+            this.tabItens.Controls.Add(this.label60);
             // 
             // label62
             // 
-            this.label62.Location = new System.Drawing.Point(8, 845);
+            this.label62.Location = new System.Drawing.Point(6, 115);
             this.label62.Size = new System.Drawing.Size(116, 16);
             this.label62.Text = "Resolucao:";
             this.label62.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label62);
+            this.pnCadastro.Controls.Add(this.label62);
             // 
             // label63
             // 
-            this.label63.Location = new System.Drawing.Point(508, 845);
+            this.label63.Location = new System.Drawing.Point(6, 167);
             this.label63.Size = new System.Drawing.Size(116, 16);
             this.label63.Text = "Empenho acopiar:";
             this.label63.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label63);
+            this.pnCadastro.Controls.Add(this.label63);
             // 
             // label68
             // 
-            this.label68.Location = new System.Drawing.Point(8, 871);
+            this.label68.Location = new System.Drawing.Point(6, 11);
             this.label68.Size = new System.Drawing.Size(116, 16);
             this.label68.Text = "Vl saldo anterior cota:";
             this.label68.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label68);
+            this.tabCotaCronograma.Controls.Add(this.label68);
             // 
             // label67
             // 
-            this.label67.Location = new System.Drawing.Point(508, 871);
+            this.label67.Location = new System.Drawing.Point(471, 11);
             this.label67.Size = new System.Drawing.Size(116, 16);
             this.label67.Text = "Vl empenho cota:";
             this.label67.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label67);
+            this.tabCotaCronograma.Controls.Add(this.label67);
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(8, 897);
+            this.label16.Location = new System.Drawing.Point(6, 37);
             this.label16.Size = new System.Drawing.Size(116, 16);
             this.label16.Text = "Vl disponivel cota:";
             this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label16);
+            this.tabCotaCronograma.Controls.Add(this.label16);
             // 
             // label31
             // 
-            this.label31.Location = new System.Drawing.Point(508, 897);
+            this.label31.Location = new System.Drawing.Point(6, 141);
             this.label31.Size = new System.Drawing.Size(116, 16);
             this.label31.Text = "Ano processo adm:";
             this.label31.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label31);
+            this.tabComplemento.Controls.Add(this.label31);
             // 
             // label37
             // 
-            this.label37.Location = new System.Drawing.Point(8, 923);
+            this.label37.Location = new System.Drawing.Point(481, 141);
             this.label37.Size = new System.Drawing.Size(116, 16);
             this.label37.Text = "Processo adm:";
             this.label37.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label37);
+            this.tabComplemento.Controls.Add(this.label37);
             // 
             // label61
             // 
-            this.label61.Location = new System.Drawing.Point(508, 923);
+            this.label61.Location = new System.Drawing.Point(481, 37);
             this.label61.Size = new System.Drawing.Size(116, 16);
             this.label61.Text = "Operacao:";
             this.label61.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label61);
+            this.tabContaCorrente.Controls.Add(this.label61);
             // 
             // label30
             // 
-            this.label30.Location = new System.Drawing.Point(8, 949);
+            this.label30.Location = new System.Drawing.Point(6, 11);
             this.label30.Size = new System.Drawing.Size(116, 16);
             this.label30.Text = "Banco:";
             this.label30.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label30);
+            this.tabContaCorrente.Controls.Add(this.label30);
             // 
             // label34
             // 
-            this.label34.Location = new System.Drawing.Point(508, 949);
+            this.label34.Location = new System.Drawing.Point(481, 11);
             this.label34.Size = new System.Drawing.Size(116, 16);
             this.label34.Text = "Agencia:";
             this.label34.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label34);
+            this.tabContaCorrente.Controls.Add(this.label34);
             // 
             // label65
             // 
-            this.label65.Location = new System.Drawing.Point(8, 975);
+            this.label65.Location = new System.Drawing.Point(6, 37);
             this.label65.Size = new System.Drawing.Size(116, 16);
             this.label65.Text = "Conta corrente:";
             this.label65.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label65);
+            this.tabContaCorrente.Controls.Add(this.label65);
             // 
             // label70
             // 
-            this.label70.Location = new System.Drawing.Point(508, 975);
+            this.label70.Location = new System.Drawing.Point(6, 89);
             this.label70.Size = new System.Drawing.Size(116, 16);
             this.label70.Text = "Solicitacao despesa:";
             this.label70.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label70);
+            this.pnCadastro.Controls.Add(this.label70);
             // 
             // label71
             // 
-            this.label71.Location = new System.Drawing.Point(8, 1001);
+            this.label71.Location = new System.Drawing.Point(6, 89);
             this.label71.Size = new System.Drawing.Size(116, 16);
             this.label71.Text = "Vl total item:";
             this.label71.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label71);
+            this.tabItens.Controls.Add(this.label71);
             // 
             // bgwActivate
             // 
@@ -3880,7 +3920,7 @@ namespace Contabilis
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(984, 520);
+            this.ClientSize = new System.Drawing.Size(984, 760);
             this.Controls.Add(this.paginas);
             this.Controls.Add(this.toolStrip);
             this.Controls.Add(this.pnTopo);
