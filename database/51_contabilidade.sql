@@ -390,3 +390,98 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Elementos de receita (frmCadElementoReceita, frmListElementoReceita): as procedures genéricas de Item_receita e
+-- a consulta genérica de Item_despesa (frmListElementoDespesa), que 20_procs_*.sql não tem.
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pi_Item_receita$$
+CREATE PROCEDURE pi_Item_receita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN nm_itemreceita VARCHAR(255),
+  IN fl_recebelanc VARCHAR(20), IN sg_uf VARCHAR(20), IN cd_itemreceitatc VARCHAR(255), IN nu_versao VARCHAR(255),
+  IN cd_itemreceitasiops VARCHAR(255), IN dt_anocriacaosiops VARCHAR(20))
+BEGIN
+  INSERT INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc, nu_versao, cd_itemreceitasiops, dt_anocriacaosiops)
+  VALUES (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc, nu_versao, cd_itemreceitasiops, dt_anocriacaosiops);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Item_receita$$
+CREATE PROCEDURE pa_Item_receita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN nm_itemreceita VARCHAR(255),
+  IN fl_recebelanc VARCHAR(20), IN sg_uf VARCHAR(20), IN cd_itemreceitatc VARCHAR(255), IN nu_versao VARCHAR(255),
+  IN cd_itemreceitasiops VARCHAR(255), IN dt_anocriacaosiops VARCHAR(20))
+BEGIN
+  UPDATE Item_receita t SET t.nm_itemreceita = nm_itemreceita, t.fl_recebelanc = fl_recebelanc, t.sg_uf = sg_uf,
+         t.cd_itemreceitatc = cd_itemreceitatc, t.nu_versao = nu_versao, t.cd_itemreceitasiops = cd_itemreceitasiops,
+         t.dt_anocriacaosiops = IFNULL(dt_anocriacaosiops, t.dt_anocriacaosiops)
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_itemreceita = cd_itemreceita;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Item_receita$$
+CREATE PROCEDURE pe_Item_receita(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_itemreceita VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR cd_itemreceita IS NOT NULL THEN
+    DELETE t FROM Item_receita t
+     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+       AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Item_receita$$
+CREATE PROCEDURE pc_Item_receita(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_itemreceita VARCHAR(255),
+  IN nm_itemreceita VARCHAR(255), IN fl_recebelanc VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_itemreceitatc VARCHAR(255), IN nu_versao VARCHAR(255))
+BEGIN
+  SELECT t.*
+    FROM Item_receita t
+   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+     AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita) AND (nm_itemreceita IS NULL OR t.nm_itemreceita = nm_itemreceita)
+     AND (fl_recebelanc IS NULL OR t.fl_recebelanc = fl_recebelanc) AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+     AND (cd_itemreceitatc IS NULL OR t.cd_itemreceitatc = cd_itemreceitatc) AND (nu_versao IS NULL OR t.nu_versao = nu_versao)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_itemreceita, t.nm_itemreceita) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.nu_cnpj, t.dt_ano, t.cd_itemreceita;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Item_receita_Existe$$
+CREATE FUNCTION pc_Item_receita_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_itemreceita VARCHAR(60)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Item_receita t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_itemreceita = cd_itemreceita);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Item_despesa$$
+CREATE PROCEDURE pc_Item_despesa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_itemdespesa VARCHAR(255),
+  IN nm_itemdespesa VARCHAR(255), IN fl_recebelanc VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_itemdespesatc VARCHAR(255))
+BEGIN
+  SELECT t.*
+    FROM Item_despesa t
+   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+     AND (cd_itemdespesa IS NULL OR t.cd_itemdespesa = cd_itemdespesa) AND (nm_itemdespesa IS NULL OR t.nm_itemdespesa = nm_itemdespesa)
+     AND (fl_recebelanc IS NULL OR t.fl_recebelanc = fl_recebelanc) AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+     AND (cd_itemdespesatc IS NULL OR t.cd_itemdespesatc = cd_itemdespesatc)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_itemdespesa, t.nm_itemdespesa) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.nu_cnpj, t.dt_ano, t.cd_itemdespesa;
+END$$
+
+-- Elementos de receita que estão na previsão do orçamento do exercício (a lista das retenções, ConsOrcamento, e a
+-- de frmParametrizacaoTributos): fl_ISSouIRRF restringe aos do ISS e do imposto de renda retido na fonte.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsReceitaNoOrcamento$$
+CREATE PROCEDURE pd_Contabilidade_ConsReceitaNoOrcamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
+  IN sg_uf VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN cd_fonteRecurso VARCHAR(60), IN fl_restituicao TINYINT(1), IN fl_ISSouIRRF TINYINT(1))
+BEGIN
+  SELECT i.cd_itemreceita AS cd_itemReceita, i.nm_itemreceita AS nm_itemReceita, i.fl_recebelanc AS fl_recebeLanc,
+         i.cd_itemreceitatc AS cd_itemReceitaTc, SUM(IFNULL(r.vl_previsto, 0)) AS vl_previsto
+    FROM Item_receita i
+    JOIN Receita_orcamentaria r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.cd_itemreceita = i.cd_itemreceita
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+     AND (IFNULL(sg_uf, '') = '' OR r.sg_uf = sg_uf)
+     AND (IFNULL(cd_itemreceita, '') = '' OR i.cd_itemreceita = cd_itemreceita)
+     AND (IFNULL(cd_fonteRecurso, '') = '' OR r.cd_fonterecurso = cd_fonteRecurso)
+     AND (IFNULL(fl_ISSouIRRF, 0) = 0 OR i.nm_itemreceita LIKE '%ISS%' OR i.nm_itemreceita LIKE '%Serviços%'
+          OR i.nm_itemreceita LIKE '%IRRF%' OR i.nm_itemreceita LIKE '%Retido%')
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', i.cd_itemreceita, i.nm_itemreceita) LIKE CONCAT('%', busca, '%'))
+   GROUP BY i.cd_itemreceita, i.nm_itemreceita, i.fl_recebelanc, i.cd_itemreceitatc
+   ORDER BY i.cd_itemreceita;
+END$$
+
+DELIMITER ;

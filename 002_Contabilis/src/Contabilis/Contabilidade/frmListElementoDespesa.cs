@@ -24,7 +24,7 @@ namespace Contabilis
             keys["dt_ano"] = frmPrincipal.anoReferencia;
             DataTable dt = ItemDespesa.Consultar(busca, keys);
             if (ControleEventoPcasp)
-                dt.DefaultView.RowFilter = "cd_itemDespesa LIKE '__000000%' OR cd_itemDespesa LIKE '____0000%'";
+                dt.DefaultView.RowFilter = "SUBSTRING(cd_itemDespesa, 3, 6) = '000000' OR SUBSTRING(cd_itemDespesa, 5, 4) = '0000'";
             return dt;
         }
     }
