@@ -485,3 +485,153 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Plano de contas (frmCadContaContabil: ContaContabil.Inserir/Atualizar/Excluir/ConsultarCompleto/InserirContaSuperior)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Conta superior de uma conta do plano: os níveis do código são os dígitos 1 a 5 e, depois, cada par (máscara
+-- x.x.x.x.x.xx.xx de ContaContabil.MascaraPlanoSTN); a superior é a conta com o último nível significativo zerado.
+DROP FUNCTION IF EXISTS ix_contaSuperior$$
+CREATE FUNCTION ix_contaSuperior(cd VARCHAR(60)) RETURNS VARCHAR(60)
+DETERMINISTIC
+BEGIN
+  DECLARE tamanho INT DEFAULT CHAR_LENGTH(cd);
+  DECLARE s INT DEFAULT CHAR_LENGTH(TRIM(TRAILING '0' FROM IFNULL(cd, '')));
+  DECLARE anterior INT;
+  IF s <= 1 THEN RETURN NULL; END IF;
+  IF s <= 5 THEN
+    SET anterior = s - 1;
+  ELSE
+    SET anterior = 5 + 2 * CEIL((s - 5) / 2) - 2;
+  END IF;
+  RETURN CONCAT(LEFT(cd, anterior), REPEAT('0', tamanho - anterior));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Conta_contabil$$
+CREATE PROCEDURE pi_Conta_contabil(IN cd_contacontabil VARCHAR(60), IN fl_natureza VARCHAR(20), IN nu_contacorrente VARCHAR(255),
+  IN cd_fonterecurso2 VARCHAR(255), IN dt_anomes VARCHAR(20), IN dt_desativacao DATETIME, IN cd_bancoretencao VARCHAR(255),
+  IN fl_dividafundadainterna TINYINT(1), IN fl_dividafundadaexterna TINYINT(1), IN fl_dividaflutuante TINYINT(1),
+  IN nm_contacontabil VARCHAR(255), IN cd_contasuperior VARCHAR(255), IN fl_recebelanc VARCHAR(20), IN fl_incorporar TINYINT(1),
+  IN cd_agencia VARCHAR(255), IN sg_uf VARCHAR(20), IN cd_agenciaretencao VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(30),
+  IN fl_retencao TINYINT(1), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_superavit VARCHAR(255), IN nu_sequencialtc VARCHAR(255),
+  IN cd_banco VARCHAR(255), IN cd_fonterecurso VARCHAR(255), IN nu_contacorrenteretencao VARCHAR(255), IN nu_cnpjretencao VARCHAR(30),
+  IN cd_itemreceita VARCHAR(255), IN nu_sequencialtc2 VARCHAR(255), IN nu_sequencialrfb INT)
+BEGIN
+  INSERT INTO Conta_contabil (cd_contacontabil, fl_natureza, nu_contacorrente, cd_fonterecurso2, dt_anomes, dt_desativacao, cd_bancoretencao,
+    fl_dividafundadainterna, fl_dividafundadaexterna, fl_dividaflutuante, nm_contacontabil, cd_contasuperior, fl_recebelanc, fl_incorporar,
+    cd_agencia, sg_uf, cd_agenciaretencao, nu_cnpjcpffornecredor, fl_retencao, nu_cnpj, dt_ano, tp_superavit, nu_sequencialtc, cd_banco,
+    cd_fonterecurso, nu_contacorrenteretencao, nu_cnpjretencao, cd_itemreceita, nu_sequencialtc2, nu_sequencialrfb)
+  VALUES (cd_contacontabil, fl_natureza, nu_contacorrente, cd_fonterecurso2, dt_anomes, dt_desativacao, cd_bancoretencao,
+    fl_dividafundadainterna, fl_dividafundadaexterna, fl_dividaflutuante, nm_contacontabil, IFNULL(NULLIF(cd_contasuperior, ''), ix_contaSuperior(cd_contacontabil)),
+    fl_recebelanc, fl_incorporar, cd_agencia, sg_uf, cd_agenciaretencao, nu_cnpjcpffornecredor, fl_retencao, nu_cnpj, dt_ano, tp_superavit,
+    nu_sequencialtc, cd_banco, cd_fonterecurso, nu_contacorrenteretencao, nu_cnpjretencao, cd_itemreceita, nu_sequencialtc2, nu_sequencialrfb);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Conta_contabil$$
+CREATE PROCEDURE pa_Conta_contabil(IN cd_contacontabil VARCHAR(60), IN fl_natureza VARCHAR(20), IN nu_contacorrente VARCHAR(255),
+  IN cd_fonterecurso2 VARCHAR(255), IN dt_anomes VARCHAR(20), IN dt_desativacao DATETIME, IN cd_bancoretencao VARCHAR(255),
+  IN fl_dividafundadainterna TINYINT(1), IN fl_dividafundadaexterna TINYINT(1), IN fl_dividaflutuante TINYINT(1),
+  IN nm_contacontabil VARCHAR(255), IN cd_contasuperior VARCHAR(255), IN fl_recebelanc VARCHAR(20), IN fl_incorporar TINYINT(1),
+  IN cd_agencia VARCHAR(255), IN sg_uf VARCHAR(20), IN cd_agenciaretencao VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(30),
+  IN fl_retencao TINYINT(1), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_superavit VARCHAR(255), IN nu_sequencialtc VARCHAR(255),
+  IN cd_banco VARCHAR(255), IN cd_fonterecurso VARCHAR(255), IN nu_contacorrenteretencao VARCHAR(255), IN nu_cnpjretencao VARCHAR(30),
+  IN cd_itemreceita VARCHAR(255), IN nu_sequencialtc2 VARCHAR(255), IN nu_sequencialrfb INT)
+BEGIN
+  UPDATE Conta_contabil t SET t.fl_natureza = fl_natureza, t.nu_contacorrente = nu_contacorrente, t.cd_fonterecurso2 = cd_fonterecurso2,
+         t.dt_anomes = dt_anomes, t.dt_desativacao = dt_desativacao, t.cd_bancoretencao = cd_bancoretencao,
+         t.fl_dividafundadainterna = fl_dividafundadainterna, t.fl_dividafundadaexterna = fl_dividafundadaexterna,
+         t.fl_dividaflutuante = fl_dividaflutuante, t.nm_contacontabil = nm_contacontabil,
+         t.cd_contasuperior = IFNULL(NULLIF(cd_contasuperior, ''), t.cd_contasuperior), t.fl_recebelanc = fl_recebelanc,
+         t.fl_incorporar = fl_incorporar, t.cd_agencia = cd_agencia, t.sg_uf = sg_uf, t.cd_agenciaretencao = cd_agenciaretencao,
+         t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor, t.fl_retencao = fl_retencao, t.tp_superavit = tp_superavit,
+         t.nu_sequencialtc = nu_sequencialtc, t.cd_banco = cd_banco, t.cd_fonterecurso = cd_fonterecurso,
+         t.nu_contacorrenteretencao = nu_contacorrenteretencao, t.nu_cnpjretencao = nu_cnpjretencao, t.cd_itemreceita = cd_itemreceita,
+         t.nu_sequencialtc2 = nu_sequencialtc2, t.nu_sequencialrfb = nu_sequencialrfb
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_contacontabil = cd_contacontabil;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Conta_contabil$$
+CREATE PROCEDURE pe_Conta_contabil(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contacontabil VARCHAR(60))
+BEGIN
+  DELETE e FROM Evento_contabil e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.cd_contacontabil = cd_contacontabil;
+  DELETE t FROM Conta_contabil t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_contacontabil = cd_contacontabil;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Conta_contabil_Existe$$
+CREATE FUNCTION pc_Conta_contabil_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_contaContabil VARCHAR(60)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Conta_contabil t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_contacontabil = cd_contaContabil);
+END$$
+
+-- A conta tem lançamento contábil no exercício (não pode ser excluída).
+DROP FUNCTION IF EXISTS pd_ContaContabilEmUso$$
+CREATE FUNCTION pd_ContaContabilEmUso(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_contacontabil VARCHAR(60)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Movimentacao_contabil m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano
+                    AND (m.cd_contacontabildebitada = cd_contacontabil OR m.cd_contacontabilcreditada = cd_contacontabil));
+END$$
+
+-- Contas do plano do exercício com o nome da superior e o da conta TC (consulta de frmCadContaContabil e das telas
+-- que procuram a conta de uma conta bancária: cd_banco, cd_agencia, nu_contaCorrente).
+DROP PROCEDURE IF EXISTS pd_ConsConta_contabil$$
+CREATE PROCEDURE pd_ConsConta_contabil(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_banco VARCHAR(20),
+  IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN tp_conta VARCHAR(20))
+BEGIN
+  SELECT c.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil, c.cd_contasuperior AS cd_contaSuperior,
+         s.nm_contacontabil AS nm_contaSuperior, c.fl_recebelanc AS fl_recebeLanc, c.fl_natureza, c.tp_superavit, c.fl_incorporar,
+         c.nu_sequencialtc AS nu_sequencialTC, e.nm_contatc AS nm_contaTC, c.nu_sequencialtc2 AS nu_sequencialTC2,
+         c.nu_sequencialrfb AS nu_sequencialRFB, c.cd_banco, c.cd_agencia, c.nu_contacorrente AS nu_contaCorrente,
+         c.fl_dividafundadainterna AS fl_dividaFundadaInterna, c.fl_dividafundadaexterna AS fl_dividaFundadaExterna, c.sg_uf
+    FROM Conta_contabil c
+    LEFT JOIN Conta_contabil s ON s.nu_cnpj = c.nu_cnpj AND s.dt_ano = c.dt_ano AND s.cd_contacontabil = c.cd_contasuperior
+    LEFT JOIN Elenco_conta_tc e ON e.sg_uf = c.sg_uf AND e.nu_sequencialtc = c.nu_sequencialtc
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+     AND (IFNULL(cd_banco, '') = '' OR c.cd_banco = cd_banco)
+     AND (IFNULL(cd_agencia, '') = '' OR c.cd_agencia = cd_agencia)
+     AND (IFNULL(nu_contaCorrente, '') = '' OR c.nu_contacorrente = nu_contaCorrente)
+     AND (IFNULL(busca, '') = '' OR c.cd_contacontabil LIKE CONCAT(busca, '%') OR c.nm_contacontabil LIKE CONCAT('%', busca, '%'))
+   ORDER BY c.cd_contacontabil;
+END$$
+
+-- A superior da conta: a gravada no plano, ou a do código.
+DROP PROCEDURE IF EXISTS pd_ObterContaSuperior$$
+CREATE PROCEDURE pd_ObterContaSuperior(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contaContabil VARCHAR(60))
+BEGIN
+  SELECT IFNULL((SELECT c.cd_contasuperior FROM Conta_contabil c
+                  WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = cd_contaContabil), ix_contaSuperior(cd_contaContabil)) AS cd_contaSuperior;
+END$$
+
+-- Cria no plano do exercício as contas superiores da conta que ainda não existem (nome e código TC da conta do elenco
+-- do TC de mesmo código, sem receber lançamento), marca as que existem como sintéticas (não recebem lançamento) e
+-- devolve a superior imediata.
+DROP PROCEDURE IF EXISTS pd_InserirContaSuperior$$
+CREATE PROCEDURE pd_InserirContaSuperior(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contaContabil VARCHAR(60))
+BEGIN
+  DECLARE v_uf VARCHAR(20);
+  DECLARE v_conta VARCHAR(60) DEFAULT ix_contaSuperior(cd_contaContabil);
+  DECLARE v_imediata VARCHAR(60) DEFAULT v_conta;
+  SELECT u.sg_uf INTO v_uf FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj;
+  WHILE v_conta IS NOT NULL DO
+    IF EXISTS (SELECT 1 FROM Conta_contabil c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = v_conta) THEN
+      UPDATE Conta_contabil c SET c.fl_recebelanc = 'N' WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = v_conta;
+    ELSE
+      INSERT INTO Conta_contabil (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, cd_contasuperior, fl_recebelanc, sg_uf, nu_sequencialtc, dt_anomes)
+      SELECT v_conta, nu_cnpj, dt_ano,
+             IFNULL((SELECT e.nm_contatc FROM Elenco_conta_tc e WHERE e.sg_uf = v_uf
+                        AND TRIM(TRAILING '0' FROM REPLACE(e.cd_contatc, '.', '')) = TRIM(TRAILING '0' FROM v_conta) LIMIT 1), CONCAT('Conta ', v_conta)),
+             ix_contaSuperior(v_conta), 'N', v_uf,
+             (SELECT e.nu_sequencialtc FROM Elenco_conta_tc e WHERE e.sg_uf = v_uf
+                 AND TRIM(TRAILING '0' FROM REPLACE(e.cd_contatc, '.', '')) = TRIM(TRAILING '0' FROM v_conta) LIMIT 1),
+             CONCAT(dt_ano, '01');
+    END IF;
+    SET v_conta = ix_contaSuperior(v_conta);
+  END WHILE;
+  SELECT v_imediata AS cd_contaSuperior;
+END$$
+
+DELIMITER ;

@@ -32,6 +32,107 @@ namespace Contabilis.Tests
             }
         }
 
+        /// <summary>
+        /// Muda uma propriedade na grade de propriedades da tela (o que o usuário digita ou escolhe na célula).
+        /// </summary>
+        private static void Propriedade(PropertyGrid grade, string nome, object valor)
+        {
+            System.ComponentModel.PropertyDescriptor p = System.ComponentModel.TypeDescriptor.GetProperties(grade.SelectedObject)[nome];
+            Assert.NotNull(p);
+            p.SetValue(grade.SelectedObject, valor);
+            grade.Refresh();
+            Processar(20);
+        }
+
+        private static object Propriedade(PropertyGrid grade, string nome)
+        {
+            return System.ComponentModel.TypeDescriptor.GetProperties(grade.SelectedObject)[nome].GetValue(grade.SelectedObject);
+        }
+
+        /// <summary>
+        /// Lê ou muda uma propriedade de um objeto da grade (as classes das propriedades são internas do programa).
+        /// </summary>
+        private static object Sub(object objeto, string nome)
+        {
+            return objeto.GetType().GetProperty(nome).GetValue(objeto, null);
+        }
+
+        private static void Sub(object objeto, string nome, object valor)
+        {
+            objeto.GetType().GetProperty(nome).SetValue(objeto, valor, null);
+        }
+
+        #region Plano de contas
+
+        [Fact]
+        public void ContaContabil_IncluidaComAsSuperioresQueFaltam_EncontradaAlteradaEImpressa()
+        {
+            string uf = frmPrincipal.sg_uf;
+            Executar("DELETE FROM Conta_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_contacontabil LIKE '113%'; " +
+                     "INSERT INTO Conta_contabil (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, fl_recebelanc, sg_uf) VALUES ('110000000', '" + CNPJ + "', '" + ANO + "', 'Ativo Circulante', 'N', '" + uf + "') " +
+                     "ON DUPLICATE KEY UPDATE nm_contacontabil = 'Ativo Circulante'; " +
+                     "REPLACE INTO Elenco_conta_tc (sg_uf, nu_sequencialtc, cd_contatc, nm_contatc, fl_recebelanc) VALUES ('" + uf + "', '93810', '1138', 'Outros Créditos a Receber', 'N'), " +
+                     "('" + uf + "', '93811', '113810199', 'Outros Créditos - Adiantamentos', 'S')");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadContaContabil tela = AbrirPeloBotao<frmCadContaContabil>("btnContaContabil_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    PropertyGrid grade = Controle<PropertyGrid>(tela, "pgConta");
+                    Propriedade(grade, "Conta", "1.1.3.8.1.01.99");
+                    Propriedade(grade, "Nome", "Adiantamentos a Servidores");
+                    Propriedade(grade, "Natureza", "Devedora");
+                    Propriedade(grade, "Superávit", "Financeiro");
+                    Sub(Propriedade(grade, "ContaTC"), "Sequencial", "93811");
+                    Assert.Equal("Outros Créditos - Adiantamentos", Sub(Propriedade(grade, "ContaTC"), "Descrição"));
+                    Clicar(tela, "btnGravar");
+
+                    DataTable contas = Consulta("SELECT * FROM Conta_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_contacontabil LIKE '113%' ORDER BY cd_contacontabil");
+                    Assert.True(contas.Rows.Count == 5, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(new[] { "113000000", "113800000", "113810000", "113810100", "113810199" }, contas.Rows.Cast<DataRow>().Select(r => r["cd_contacontabil"].ToString()));
+                    DataRow conta = contas.Rows[4];
+                    Assert.Equal("Adiantamentos a Servidores", conta["nm_contacontabil"]);
+                    Assert.Equal("113810100", conta["cd_contasuperior"]);
+                    Assert.Equal("S", conta["fl_recebelanc"]);
+                    Assert.Equal("D", conta["fl_natureza"]);
+                    Assert.Equal("F", conta["tp_superavit"]);
+                    Assert.Equal("93811", conta["nu_sequencialtc"]);
+                    Assert.Equal("Outros Créditos a Receber", contas.Rows[1]["nm_contacontabil"]);
+                    Assert.All(contas.Rows.Cast<DataRow>().Take(4), r => Assert.Equal("N", r["fl_recebelanc"]));
+                    Assert.Equal("110000000", contas.Rows[0]["cd_contasuperior"]);
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "1138101");
+                    Clicar(tela, "btnBuscar");
+                    DataGridView grid = Controle<DataGridView>(tela, "gridConsulta");
+                    Assert.Equal(2, grid.Rows.Count);
+                    grid.CurrentCell = grid.Rows[1].Cells[0];
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Adiantamentos a Servidores" == (string)Propriedade(grade, "Nome"), string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Outros Créditos - Adiantamentos", Sub(Propriedade(grade, "ContaTC"), "Descrição"));
+                    Assert.Contains("113810100", Controle<Label>(tela, "lblContaSuperior").Text);
+
+                    Propriedade(grade, "Nome", "Adiantamentos de Diárias a Servidores");
+                    Clicar(tela, "btnGravar");
+                    Assert.Equal("Adiantamentos de Diárias a Servidores", Valor("SELECT nm_contacontabil FROM Conta_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_contacontabil = '113810199'"));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "113810199");
+                    Clicar(tela, "btnBuscar");
+                    Clicar(tela, "btnRetornar");
+                    Clicar(tela, "btnImprimir");
+                    string plano = RelatorioAberto();
+                    Assert.Contains("113810199   Adiantamentos de Diárias a Servidores", plano);
+                    Clicar(tela, "btnExcluir");
+                    Assert.Equal(0, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Conta_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_contacontabil = '113810199'")));
+                }
+                finally { Fechar(tela); }
+            }
+        }
+
+        #endregion
+
         #region Elementos de receita
 
         [Fact]

@@ -66,11 +66,6 @@ namespace Contabilis
             }
         }
 
-        private void btnContaContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmCadContaContabil());
-        }
-
         private void btnLancContabil_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao()) formulario.Show(new frmLancamento());
