@@ -635,3 +635,156 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Eventos do PCASP (frmCadEventoPCASP: EventoPcasp e ItemEventoPcasp; relEventosPcasp.frx; a lista de sub-eventos de
+-- frmCadMovContabil)
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pi_Evento_pcasp$$
+CREATE PROCEDURE pi_Evento_pcasp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_eventopcasp INT, IN cd_subeventopcasp INT,
+  IN nm_eventopcasp VARCHAR(255), IN nm_subeventopcasp VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Evento_pcasp (nu_cnpj, dt_ano, cd_eventopcasp, cd_subeventopcasp, nm_eventopcasp, nm_subeventopcasp, dt_desativacao)
+  VALUES (nu_cnpj, dt_ano, cd_eventopcasp, cd_subeventopcasp, nm_eventopcasp, nm_subeventopcasp, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Evento_pcasp$$
+CREATE PROCEDURE pa_Evento_pcasp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_eventopcasp INT, IN cd_subeventopcasp INT,
+  IN nm_eventopcasp VARCHAR(255), IN nm_subeventopcasp VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Evento_pcasp t SET t.nm_eventopcasp = nm_eventopcasp, t.nm_subeventopcasp = nm_subeventopcasp, t.dt_desativacao = dt_desativacao
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_eventopcasp = cd_eventopcasp AND t.cd_subeventopcasp = cd_subeventopcasp;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Evento_pcasp$$
+CREATE PROCEDURE pe_Evento_pcasp(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_eventopcasp VARCHAR(255), IN cd_subeventopcasp VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR cd_eventopcasp IS NOT NULL OR cd_subeventopcasp IS NOT NULL THEN
+    DELETE t FROM Evento_pcasp t
+     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+       AND (cd_eventopcasp IS NULL OR t.cd_eventopcasp = cd_eventopcasp) AND (cd_subeventopcasp IS NULL OR t.cd_subeventopcasp = cd_subeventopcasp);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Evento_pcasp$$
+CREATE PROCEDURE pc_Evento_pcasp(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_eventopcasp VARCHAR(255),
+  IN cd_subeventopcasp VARCHAR(255), IN nm_eventopcasp VARCHAR(255), IN nm_subeventopcasp VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+    FROM Evento_pcasp t
+   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+     AND (cd_eventopcasp IS NULL OR t.cd_eventopcasp = cd_eventopcasp) AND (cd_subeventopcasp IS NULL OR t.cd_subeventopcasp = cd_subeventopcasp)
+     AND (nm_eventopcasp IS NULL OR t.nm_eventopcasp = nm_eventopcasp) AND (nm_subeventopcasp IS NULL OR t.nm_subeventopcasp = nm_subeventopcasp)
+     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_eventopcasp, t.nm_eventopcasp, t.cd_subeventopcasp, t.nm_subeventopcasp) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.nu_cnpj, t.dt_ano, t.cd_eventopcasp, t.cd_subeventopcasp;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Evento_pcasp_Existe$$
+CREATE FUNCTION pc_Evento_pcasp_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_eventopcasp INT, cd_subeventopcasp INT) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Evento_pcasp t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+                    AND t.cd_eventopcasp = cd_eventopcasp AND t.cd_subeventopcasp = cd_subeventopcasp);
+END$$
+
+-- Eventos e sub-eventos do exercício (consulta de frmCadEventoPCASP).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsEventoPcasp$$
+CREATE PROCEDURE pd_Contabilidade_ConsEventoPcasp(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_eventopcasp VARCHAR(20))
+BEGIN
+  SELECT e.cd_eventopcasp AS cd_eventoPcasp, e.nm_eventopcasp AS nm_eventoPcasp, e.cd_subeventopcasp AS cd_subEventoPcasp,
+         e.nm_subeventopcasp AS nm_subEventoPcasp, e.dt_desativacao,
+         (SELECT COUNT(*) FROM Item_evento_pcasp i WHERE i.nu_cnpj = e.nu_cnpj AND i.dt_ano = e.dt_ano
+             AND i.cd_eventopcasp = e.cd_eventopcasp AND i.cd_subeventopcasp = e.cd_subeventopcasp) AS qt_itens
+    FROM Evento_pcasp e
+   WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano
+     AND (IFNULL(cd_eventopcasp, '') = '' OR e.cd_eventopcasp = cd_eventopcasp)
+     AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', e.cd_eventopcasp, e.nm_eventopcasp, e.nm_subeventopcasp) LIKE CONCAT('%', busca, '%'))
+   ORDER BY e.cd_eventopcasp, e.cd_subeventopcasp;
+END$$
+
+-- Sub-eventos ativos do evento (lista dlSubEventoPcasp de frmCadMovContabil e EventoPcasp.ConsultarSubevento):
+-- listSubEvento restringe a uma lista de códigos separados por vírgula ou ponto e vírgula.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsSubEventoPcasp$$
+CREATE PROCEDURE pd_Contabilidade_ConsSubEventoPcasp(IN cd_subeventopcasp INT, IN fl_listagem TINYINT(1), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
+  IN cd_eventopcasp VARCHAR(20), IN listSubEvento VARCHAR(1000), IN nu_cpfcnpjForneCredor VARCHAR(30), IN cd_categoria VARCHAR(20), IN cd_natureza VARCHAR(20))
+BEGIN
+  SELECT e.cd_subeventopcasp, e.nm_subeventopcasp, e.cd_eventopcasp, e.nm_eventopcasp
+    FROM Evento_pcasp e
+   WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.dt_desativacao IS NULL
+     AND (IFNULL(cd_eventopcasp, '') = '' OR e.cd_eventopcasp = cd_eventopcasp)
+     AND (cd_subeventopcasp IS NULL OR e.cd_subeventopcasp = cd_subeventopcasp)
+     AND (IFNULL(listSubEvento, '') = '' OR FIND_IN_SET(e.cd_subeventopcasp, REPLACE(listSubEvento, ';', ',')) > 0)
+   ORDER BY e.cd_eventopcasp, e.cd_subeventopcasp;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Item_evento_pcasp$$
+CREATE PROCEDURE pi_Item_evento_pcasp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_eventopcasp INT, IN cd_contadebitada VARCHAR(60),
+  IN cd_contacreditada VARCHAR(60), IN cd_subeventopcasp INT, IN nu_controle VARCHAR(255), IN nu_controle2 VARCHAR(255), IN nu_controle3 VARCHAR(255),
+  IN nu_controlereduzido VARCHAR(255), IN nu_controlereduzido2 VARCHAR(255), IN nu_controlereduzido3 VARCHAR(255))
+BEGIN
+  INSERT INTO Item_evento_pcasp (nu_cnpj, dt_ano, cd_eventopcasp, cd_contadebitada, cd_contacreditada, cd_subeventopcasp, nu_controle, nu_controle2,
+    nu_controle3, nu_controlereduzido, nu_controlereduzido2, nu_controlereduzido3)
+  VALUES (nu_cnpj, dt_ano, cd_eventopcasp, cd_contadebitada, cd_contacreditada, cd_subeventopcasp, NULLIF(nu_controle, ''), NULLIF(nu_controle2, ''),
+    NULLIF(nu_controle3, ''), NULLIF(nu_controlereduzido, ''), NULLIF(nu_controlereduzido2, ''), NULLIF(nu_controlereduzido3, ''));
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Item_evento_pcasp$$
+CREATE PROCEDURE pa_Item_evento_pcasp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_eventopcasp INT, IN cd_contadebitada VARCHAR(60),
+  IN cd_contacreditada VARCHAR(60), IN cd_subeventopcasp INT, IN nu_controle VARCHAR(255), IN nu_controle2 VARCHAR(255), IN nu_controle3 VARCHAR(255),
+  IN nu_controlereduzido VARCHAR(255), IN nu_controlereduzido2 VARCHAR(255), IN nu_controlereduzido3 VARCHAR(255))
+BEGIN
+  UPDATE Item_evento_pcasp t SET t.nu_controle = nu_controle, t.nu_controle2 = nu_controle2, t.nu_controle3 = nu_controle3,
+         t.nu_controlereduzido = nu_controlereduzido, t.nu_controlereduzido2 = nu_controlereduzido2, t.nu_controlereduzido3 = nu_controlereduzido3
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_eventopcasp = cd_eventopcasp AND t.cd_subeventopcasp = cd_subeventopcasp
+     AND t.cd_contadebitada = cd_contadebitada AND t.cd_contacreditada = cd_contacreditada;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Item_evento_pcasp$$
+CREATE PROCEDURE pe_Item_evento_pcasp(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_eventopcasp VARCHAR(255), IN cd_contadebitada VARCHAR(255),
+  IN cd_contacreditada VARCHAR(255), IN cd_subeventopcasp VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR cd_eventopcasp IS NOT NULL OR cd_subeventopcasp IS NOT NULL THEN
+    DELETE t FROM Item_evento_pcasp t
+     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+       AND (cd_eventopcasp IS NULL OR t.cd_eventopcasp = cd_eventopcasp) AND (cd_subeventopcasp IS NULL OR t.cd_subeventopcasp = cd_subeventopcasp)
+       AND (cd_contadebitada IS NULL OR t.cd_contadebitada = cd_contadebitada) AND (cd_contacreditada IS NULL OR t.cd_contacreditada = cd_contacreditada);
+  END IF;
+END$$
+
+-- Itens do evento com os nomes das contas (ItemEventoPcasp.Consultar: frmCadEventoPCASP, frmListItemSubEventoPcasp).
+DROP PROCEDURE IF EXISTS pc_Item_evento_pcasp$$
+CREATE PROCEDURE pc_Item_evento_pcasp(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_eventopcasp VARCHAR(255),
+  IN cd_contadebitada VARCHAR(255), IN cd_contacreditada VARCHAR(255), IN cd_subeventopcasp VARCHAR(255), IN nu_controle VARCHAR(255))
+BEGIN
+  SELECT t.*, d.nm_contacontabil AS nm_contadebitada, c.nm_contacontabil AS nm_contacreditada
+    FROM Item_evento_pcasp t
+    LEFT JOIN Conta_contabil d ON d.nu_cnpj = t.nu_cnpj AND d.dt_ano = t.dt_ano AND d.cd_contacontabil = t.cd_contadebitada
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.cd_contacontabil = t.cd_contacreditada
+   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+     AND (cd_eventopcasp IS NULL OR t.cd_eventopcasp = cd_eventopcasp) AND (cd_subeventopcasp IS NULL OR t.cd_subeventopcasp = cd_subeventopcasp)
+     AND (cd_contadebitada IS NULL OR t.cd_contadebitada = cd_contadebitada) AND (cd_contacreditada IS NULL OR t.cd_contacreditada = cd_contacreditada)
+     AND (nu_controle IS NULL OR t.nu_controle = nu_controle)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_contadebitada, t.cd_contacreditada, d.nm_contacontabil, c.nm_contacontabil) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.cd_eventopcasp, t.cd_subeventopcasp, t.cd_contadebitada, t.cd_contacreditada;
+END$$
+
+-- Relação dos eventos do PCASP com os seus itens (relEventosPcasp.frx: frmCadEventoPCASP e frmRelatorioContabil).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelEventosPcasp$$
+CREATE PROCEDURE pd_Contabilidade_RelEventosPcasp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT e.cd_eventopcasp AS cd_eventoPcasp, e.nm_eventopcasp AS nm_eventoPcasp, e.cd_subeventopcasp AS cd_subEventoPcasp,
+         e.nm_subeventopcasp AS nm_subEventoPcasp, i.cd_contadebitada AS cd_contaDebitada, d.nm_contacontabil AS nm_contaDebitada,
+         i.cd_contacreditada AS cd_contaCreditada, c.nm_contacontabil AS nm_contaCreditada, i.nu_controle AS nu_controle
+    FROM Evento_pcasp e
+    LEFT JOIN Item_evento_pcasp i ON i.nu_cnpj = e.nu_cnpj AND i.dt_ano = e.dt_ano AND i.cd_eventopcasp = e.cd_eventopcasp AND i.cd_subeventopcasp = e.cd_subeventopcasp
+    LEFT JOIN Conta_contabil d ON d.nu_cnpj = i.nu_cnpj AND d.dt_ano = i.dt_ano AND d.cd_contacontabil = i.cd_contadebitada
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = i.nu_cnpj AND c.dt_ano = i.dt_ano AND c.cd_contacontabil = i.cd_contacreditada
+   WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano
+   ORDER BY e.cd_eventopcasp, e.cd_subeventopcasp, i.cd_contadebitada, i.cd_contacreditada;
+END$$
+
+DELIMITER ;

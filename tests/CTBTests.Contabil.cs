@@ -133,6 +133,68 @@ namespace Contabilis.Tests
 
         #endregion
 
+        #region Eventos do PCASP
+
+        [Fact]
+        public void EventoPcasp_ComOsSeusItens_GravadoEncontradoImpressoEExcluido()
+        {
+            Contas("621200000|Receita Realizada|91010", "621100000|Receita a Realizar|91011", "111110199|Caixa Geral|91001", "411200000|Impostos|91012");
+            Executar("DELETE FROM Item_evento_pcasp WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_eventopcasp = 1 AND cd_subeventopcasp = 77; " +
+                     "DELETE FROM Evento_pcasp WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_eventopcasp = 1 AND cd_subeventopcasp = 77");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadEventoPCASP tela = AbrirPeloBotao<frmCadEventoPCASP>("btnEventoPcasp_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskEvento", "001");
+                    Texto(tela, "txtNomeEvento", "Arrecadação de Receita");
+                    Texto(tela, "mskSubEvento", "077");
+                    Texto(tela, "txtNomeSubEvento", "Receita de Impostos");
+                    PropertyGrid grade = Controle<PropertyGrid>(tela, "pgItem");
+                    Clicar(tela, "btnAdicionarItem");
+                    Assert.Equal("1 - Arrecadação de Receita", Propriedade(grade, "Evento"));
+                    Sub(Propriedade(grade, "ContaDebito"), "Conta", "621100000");
+                    Sub(Propriedade(grade, "ContaCredito"), "Conta", "621200000");
+                    Sub(Propriedade(grade, "Controle"), "Código", "11");
+                    Clicar(tela, "btnAdicionarItem");
+                    Sub(Propriedade(grade, "ContaDebito"), "Conta", "111110199");
+                    Sub(Propriedade(grade, "ContaCredito"), "Conta", "411200000");
+                    Assert.Equal(2, Controle<DataGridView>(tela, "gridItens").Rows.Count);
+                    Clicar(tela, "btnGravar");
+
+                    Assert.True(Valor("SELECT nm_subeventopcasp FROM Evento_pcasp WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_eventopcasp = 1 AND cd_subeventopcasp = 77") as string == "Receita de Impostos",
+                                string.Join(" | ", mensagens.Lidas));
+                    DataTable itens = Consulta("SELECT * FROM Item_evento_pcasp WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_eventopcasp = 1 AND cd_subeventopcasp = 77 ORDER BY cd_contadebitada");
+                    Assert.Equal(2, itens.Rows.Count);
+                    Assert.Equal("411200000", itens.Rows[0]["cd_contacreditada"]);
+                    Assert.Equal("621200000", itens.Rows[1]["cd_contacreditada"]);
+                    Assert.Equal("11", itens.Rows[1]["nu_controle"]);
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Receita de Impostos");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Arrecadação de Receita" == Controle<TextBox>(tela, "txtNomeEvento").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(2, Controle<DataGridView>(tela, "gridItens").Rows.Count);
+                    Assert.Equal("Caixa Geral", Sub(Propriedade(grade, "ContaDebito"), "Descrição"));
+
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("1 - Arrecadação de Receita / 77 - Receita de Impostos", relatorio);
+                    Assert.Contains("D 621100000 Receita a Realizar   C 621200000 Receita Realizada   11", relatorio);
+
+                    Clicar(tela, "btnExcluir");
+                    Assert.Equal(0, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Item_evento_pcasp WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_eventopcasp = 1 AND cd_subeventopcasp = 77")));
+                    Assert.Equal(0, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Evento_pcasp WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_eventopcasp = 1 AND cd_subeventopcasp = 77")));
+                }
+                finally { Fechar(tela); }
+            }
+        }
+
+        #endregion
+
         #region Elementos de receita
 
         [Fact]

@@ -333,5 +333,10 @@ namespace Contabilis {
         {
             if (VerificarBaseEmExecucao()) formulario.Show(new frmCadContaContabil());
         }
+
+        private void btnEventoPcasp_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao()) formulario.Show(new frmCadEventoPCASP());
+        }
     }
 }

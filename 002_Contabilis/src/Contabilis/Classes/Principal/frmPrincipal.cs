@@ -183,11 +183,6 @@ namespace Contabilis
             if (formulario.ShowDialog(new frmEncerramentoMesAlmoxarifado()) == DialogResult.OK) { SetParametrosPrincipal(); AtualizarParametrosTela(); AlterarMesAposFechamento(3); }
         }
 
-        private void btnEventoPcasp_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmCadEventoPCASP());
-        }
-
         private void btnFechamentoMesFrota_Click(object sender, EventArgs e)
         {
         }
