@@ -788,3 +788,74 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Parametrização contábil (frmParametrizacaoContabil: eventos contábeis, conta x elemento de receita/despesa) e do
+-- plano com o elenco do TC (frmParametrizacaoTC)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Eventos contábeis do exercício: cada conta com o elemento de receita ou de despesa a que está ligada.
+DROP PROCEDURE IF EXISTS pd_ConsEventoContabil$$
+CREATE PROCEDURE pd_ConsEventoContabil(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contacontabil VARCHAR(60))
+BEGIN
+  SELECT e.nu_cnpj, e.dt_ano, e.cd_contacontabil, c.nm_contacontabil, e.cd_itemreceita, e.cd_itemdespesa, e.sq_eventocontabil
+    FROM Evento_contabil e
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = e.nu_cnpj AND c.dt_ano = e.dt_ano AND c.cd_contacontabil = e.cd_contacontabil
+   WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND (IFNULL(cd_contacontabil, '') = '' OR e.cd_contacontabil = cd_contacontabil)
+   ORDER BY e.cd_contacontabil, e.sq_eventocontabil;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ExcluirEventoContabil$$
+CREATE PROCEDURE pd_ExcluirEventoContabil(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DELETE e FROM Evento_contabil e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano;
+END$$
+
+-- Liga a conta ao elemento (o sequencial é o próximo da conta).
+DROP PROCEDURE IF EXISTS pd_InsContaContabilEventoContabil$$
+CREATE PROCEDURE pd_InsContaContabilEventoContabil(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contacontabil VARCHAR(60),
+  IN cd_itemdespesa VARCHAR(60), IN cd_itemreceita VARCHAR(60))
+BEGIN
+  INSERT INTO Evento_contabil (nu_cnpj, dt_ano, cd_contacontabil, cd_itemreceita, cd_itemdespesa, sq_eventocontabil)
+  SELECT nu_cnpj, dt_ano, cd_contacontabil, NULLIF(cd_itemreceita, ''), NULLIF(cd_itemdespesa, ''), IFNULL(MAX(e.sq_eventocontabil), 0) + 1
+    FROM Evento_contabil e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.cd_contacontabil = cd_contacontabil;
+END$$
+
+-- Contas do plano que recebem lançamento com a conta do TC a que estão ligadas (todas, ou as sem conta do TC).
+DROP PROCEDURE IF EXISTS pd_ConsPlanoContaVinculado$$
+CREATE PROCEDURE pd_ConsPlanoContaVinculado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT c.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil, c.nu_sequencialtc AS nu_sequencialTC, e.nm_contatc AS nm_contaTC
+    FROM Conta_contabil c
+    LEFT JOIN Elenco_conta_tc e ON e.sg_uf = IFNULL(sg_uf, c.sg_uf) AND e.nu_sequencialtc = c.nu_sequencialtc
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.dt_desativacao IS NULL
+   ORDER BY c.cd_contacontabil;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ConsPlanoContaNaoVinculado$$
+CREATE PROCEDURE pd_ConsPlanoContaNaoVinculado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT c.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil, c.nu_sequencialtc AS nu_sequencialTC, CAST(NULL AS CHAR(255)) AS nm_contaTC
+    FROM Conta_contabil c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.dt_desativacao IS NULL AND IFNULL(c.nu_sequencialtc, '') = ''
+   ORDER BY c.cd_contacontabil;
+END$$
+
+-- Desfaz a ligação com o TC das contas da lista (as da grade), antes de gravar as ligações de novo.
+DROP PROCEDURE IF EXISTS pd_ExcPlanoContaVinculado$$
+CREATE PROCEDURE pd_ExcPlanoContaVinculado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN listContas TEXT)
+BEGIN
+  UPDATE Conta_contabil c SET c.nu_sequencialtc = NULL
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND (listContas IS NULL OR FIND_IN_SET(c.cd_contacontabil, listContas) > 0);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_InsPlanoContaVinculado$$
+CREATE PROCEDURE pd_InsPlanoContaVinculado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contaContabil VARCHAR(60), IN nu_sequencialTC VARCHAR(60), IN sg_uf VARCHAR(20))
+BEGIN
+  UPDATE Conta_contabil c SET c.nu_sequencialtc = nu_sequencialTC, c.sg_uf = IFNULL(sg_uf, c.sg_uf)
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = cd_contaContabil;
+END$$
+
+DELIMITER ;

@@ -195,6 +195,71 @@ namespace Contabilis.Tests
 
         #endregion
 
+        #region Parametrização
+
+        [Fact]
+        public void ParametrizacaoContabil_ContasLigadasAosElementos_GravadasERelidas_ContaInexistenteNaoGrava()
+        {
+            Contas("621200000|Receita Realizada|91010", "622130000|Crédito Empenhado a Liquidar|91013");
+            Executar("DELETE FROM Evento_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmParametrizacaoContabil tela = AbrirPeloBotao<frmParametrizacaoContabil>("btnParametrizacaoContabil_Click");
+                try
+                {
+                    DataGridView grade = Controle<DataGridView>(tela, "gridEventos");
+                    DataTable eventos = (DataTable)grade.DataSource;
+                    DataRow linha = eventos.NewRow(); linha["cd_contacontabil"] = "621200000"; linha["cd_itemreceita"] = "11130311"; eventos.Rows.Add(linha);
+                    linha = eventos.NewRow(); linha["cd_contacontabil"] = "622130000"; linha["cd_itemdespesa"] = "31901100"; eventos.Rows.Add(linha);
+                    Clicar(tela, "btnGravar");
+                    DataTable gravados = Consulta("SELECT * FROM Evento_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' ORDER BY cd_contacontabil");
+                    Assert.True(gravados.Rows.Count == 2, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("11130311", gravados.Rows[0]["cd_itemreceita"]);
+                    Assert.Equal("31901100", gravados.Rows[1]["cd_itemdespesa"]);
+                    Assert.Equal("Crédito Empenhado a Liquidar", ((DataTable)grade.DataSource).Rows[1]["nm_contacontabil"]);
+
+                    eventos = (DataTable)grade.DataSource;
+                    linha = eventos.NewRow(); linha["cd_contacontabil"] = "699999999"; linha["cd_itemreceita"] = "11130311"; eventos.Rows.Add(linha);
+                    Clicar(tela, "btnGravar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("699999999 não existe"));
+                }
+                finally { Fechar(tela); }
+            }
+            Assert.Equal(2, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Evento_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'")));
+        }
+
+        [Fact]
+        public void ParametrizacaoTC_ContaLigadaAoElencoDoTC()
+        {
+            string uf = frmPrincipal.sg_uf;
+            Contas("621300000|Receita a Classificar|");
+            Executar("UPDATE Conta_contabil SET nu_sequencialtc = NULL WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_contacontabil = '621300000'; " +
+                     "REPLACE INTO Elenco_conta_tc (sg_uf, nu_sequencialtc, cd_contatc, nm_contatc, fl_recebelanc) VALUES ('" + uf + "', '96213', '6213', 'Receita a Classificar TC', 'S')");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmParametrizacaoTC tela = AbrirPeloBotao<frmParametrizacaoTC>("btnParametrizacaoTC_Click");
+                try
+                {
+                    Controle<CheckBox>(tela, "chkNaoVinculadas").Checked = true;
+                    Processar(50);
+                    DataGridView grade = Controle<DataGridView>(tela, "gridContas");
+                    DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["cd_contaContabil"].ToString() == "621300000");
+                    DataGridViewCell celula = linha.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "nu_sequencialTC");
+                    grade.CurrentCell = celula;
+                    grade.BeginEdit(true);
+                    grade.EditingControl.Text = "96213";
+                    grade.EndEdit();
+                    Assert.Equal("Receita a Classificar TC", ((DataRowView)linha.DataBoundItem)["nm_contaTC"]);
+                    Clicar(tela, "btnGravar");
+                }
+                finally { Fechar(tela); }
+                Assert.True("96213" == Valor("SELECT nu_sequencialtc FROM Conta_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_contacontabil = '621300000'") as string,
+                            string.Join(" | ", mensagens.Lidas));
+            }
+        }
+
+        #endregion
+
         #region Elementos de receita
 
         [Fact]

@@ -338,5 +338,15 @@ namespace Contabilis {
         {
             if (VerificarBaseEmExecucao()) formulario.Show(new frmCadEventoPCASP());
         }
+
+        private void btnParametrizacaoContabil_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao()) formulario.Show(new frmParametrizacaoContabil());
+        }
+
+        private void btnParametrizacaoTC_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao()) formulario.Show(new frmParametrizacaoTC());
+        }
     }
 }

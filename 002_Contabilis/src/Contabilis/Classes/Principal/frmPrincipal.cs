@@ -71,16 +71,6 @@ namespace Contabilis
             if (VerificarBaseEmExecucao()) formulario.Show(new frmLancamento());
         }
 
-        private void btnParametrizacaoTC_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmParametrizacaoTC());
-        }
-
-        private void btnParametrizacaoContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmParametrizacaoContabil());
-        }
-
         #region Botões Almoxarifado
 
         private void btnIndices_Click(object sender, EventArgs e)
