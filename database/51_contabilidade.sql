@@ -859,3 +859,51 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Recalcular lançamentos (frmRecalcularLancamentos: as liquidações do mês e LiquidacaoEmpenho.RecalcularEventosLiquidacao)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Consulta genérica das liquidações (LiquidacaoEmpenho.Consultar).
+DROP PROCEDURE IF EXISTS pc_Liquidacao_empenho$$
+CREATE PROCEDURE pc_Liquidacao_empenho(IN busca VARCHAR(255), IN sq_liquidacao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255),
+  IN nu_processo VARCHAR(255), IN tp_documento VARCHAR(255), IN dt_liquidacao VARCHAR(255), IN sq_empenho VARCHAR(255), IN ds_observacao VARCHAR(255),
+  IN cd_incorporacaodebito VARCHAR(255), IN cd_incorporacaocredito VARCHAR(255), IN cd_eventopcasp VARCHAR(255), IN cd_subeventopcasp VARCHAR(255),
+  IN dt_anomes VARCHAR(255), IN nu_cnpjfila VARCHAR(255), IN sq_processo VARCHAR(255), IN sq_filapagamento VARCHAR(255), IN vl_liquidacao VARCHAR(255),
+  IN vl_retido VARCHAR(255), IN ds_justificativa VARCHAR(255), IN sq_contasapagar VARCHAR(255), IN dt_anocontasapagar VARCHAR(255))
+BEGIN
+  SELECT t.*
+    FROM Liquidacao_empenho t
+   WHERE (sq_liquidacao IS NULL OR t.sq_liquidacao = sq_liquidacao) AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+     AND (nu_processo IS NULL OR t.nu_processo = nu_processo) AND (tp_documento IS NULL OR t.tp_documento = tp_documento)
+     AND (dt_liquidacao IS NULL OR t.dt_liquidacao = ix_data(dt_liquidacao)) AND (sq_empenho IS NULL OR t.sq_empenho = sq_empenho)
+     AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao) AND (cd_incorporacaodebito IS NULL OR t.cd_incorporacaodebito = cd_incorporacaodebito)
+     AND (cd_incorporacaocredito IS NULL OR t.cd_incorporacaocredito = cd_incorporacaocredito) AND (cd_eventopcasp IS NULL OR t.cd_eventopcasp = cd_eventopcasp)
+     AND (cd_subeventopcasp IS NULL OR t.cd_subeventopcasp = cd_subeventopcasp) AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+     AND (nu_cnpjfila IS NULL OR t.nu_cnpjfila = nu_cnpjfila) AND (sq_processo IS NULL OR t.sq_processo = sq_processo)
+     AND (sq_filapagamento IS NULL OR t.sq_filapagamento = sq_filapagamento) AND (vl_liquidacao IS NULL OR t.vl_liquidacao = vl_liquidacao)
+     AND (vl_retido IS NULL OR t.vl_retido = vl_retido) AND (ds_justificativa IS NULL OR t.ds_justificativa = ds_justificativa)
+     AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar) AND (dt_anocontasapagar IS NULL OR t.dt_anocontasapagar = dt_anocontasapagar)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_liquidacao, t.nu_processo, t.ds_observacao) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.nu_cnpj, t.dt_ano, t.sq_liquidacao;
+END$$
+
+-- Gera de novo os eventos contábeis da liquidação: um para cada item (débito/crédito) do seu evento do PCASP, no
+-- valor da liquidação.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RecalcularEventosLiquidacao$$
+CREATE PROCEDURE pd_Contabilidade_RecalcularEventosLiquidacao(IN sq_liquidacao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DELETE e FROM Evento_liquidacao e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.sq_liquidacao = sq_liquidacao;
+  SET @ctb2_sq = 0;
+  INSERT INTO Evento_liquidacao (nu_cnpj, dt_ano, sq_liquidacao, cd_eventopcasp, cd_subeventopcasp, cd_contadebitada, cd_contacreditada, vl_evento, sq_eventoliq)
+  SELECT l.nu_cnpj, l.dt_ano, l.sq_liquidacao, i.cd_eventopcasp, i.cd_subeventopcasp, i.cd_contadebitada, i.cd_contacreditada, l.vl_liquidacao,
+         (@ctb2_sq := @ctb2_sq + 1)
+    FROM Liquidacao_empenho l
+    JOIN Item_evento_pcasp i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.cd_eventopcasp = l.cd_eventopcasp AND i.cd_subeventopcasp = l.cd_subeventopcasp
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_liquidacao = sq_liquidacao
+   ORDER BY i.cd_contadebitada, i.cd_contacreditada;
+END$$
+
+DELIMITER ;

@@ -260,6 +260,121 @@ namespace Contabilis.Tests
 
         #endregion
 
+        #region Lançamentos
+
+        /// <summary>
+        /// O evento 2.41 (empenho de despesa) com dois itens, direto no banco.
+        /// </summary>
+        private static void EventoDeDoisItens()
+        {
+            Contas("522910000|Empenhos a Emitir|91020", "622910000|Empenhos a Liquidar|91021", "622110000|Crédito Disponível|91022", "622130000|Crédito Empenhado a Liquidar|91013");
+            Executar("DELETE FROM Item_evento_pcasp WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_eventopcasp = 2; " +
+                     "REPLACE INTO Evento_pcasp (nu_cnpj, dt_ano, cd_eventopcasp, cd_subeventopcasp, nm_eventopcasp, nm_subeventopcasp) VALUES ('" + CNPJ + "', '" + ANO + "', 2, 41, 'Empenho', 'Empenho Ordinário'); " +
+                     "INSERT INTO Item_evento_pcasp (nu_cnpj, dt_ano, cd_eventopcasp, cd_subeventopcasp, cd_contadebitada, cd_contacreditada) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 2, 41, '522910000', '622910000'), ('" + CNPJ + "', '" + ANO + "', 2, 41, '622110000', '622130000')");
+        }
+
+        [Fact]
+        public void Lancamento_PeloEvento_GeraUmLancamentoPorItemEncontradoEImpresso()
+        {
+            MesAberto(3);
+            EventoDeDoisItens();
+            Executar("DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_documento = 'LC-0315'");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmLancamento tela = AbrirPeloBotao<frmLancamento>("btnLancContabil_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskData", "15/03/" + ANO);
+                    Texto(tela, "mskDocumento", "LC-0315");
+                    ComboBox evento = Controle<ComboBox>(tela, "cbEvento");
+                    evento.SelectedIndex = evento.FindStringExact("2.41 - Empenho / Empenho Ordinário");
+                    Processar(50);
+                    Assert.Equal(2, Controle<DataGridView>(tela, "gridItens").Rows.Count);
+                    Texto(tela, "txtValor", "2.500,00");
+                    Texto(tela, "txtHistorico", "Empenho da merenda escolar");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable lancamentos = Consulta("SELECT * FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_documento = 'LC-0315' ORDER BY cd_contacontabildebitada");
+                    Assert.True(lancamentos.Rows.Count == 2, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("522910000", lancamentos.Rows[0]["cd_contacontabildebitada"]);
+                    Assert.Equal("622910000", lancamentos.Rows[0]["cd_contacontabilcreditada"]);
+                    Assert.Equal("622130000", lancamentos.Rows[1]["cd_contacontabilcreditada"]);
+                    Assert.All(lancamentos.Rows.Cast<DataRow>(), r => Assert.Equal(2500m, r["vl_movimentacao"]));
+                    Assert.Equal(ANO + "03", lancamentos.Rows[0]["dt_anomes"]);
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "LC-0315");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(2, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Empenho da merenda escolar" == Controle<TextBox>(tela, "txtHistorico").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("2.41 - Empenho / Empenho Ordinário", evento.Text);
+
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("D 622110000 Crédito Disponível   C 622130000 Crédito Empenhado a Liquidar", relatorio);
+                    Clicar(tela, "btnExcluir");
+                }
+                finally { Fechar(tela); }
+            }
+            Assert.Equal(0, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_documento = 'LC-0315'")));
+        }
+
+        [Fact]
+        public void Lancamento_EmMesFechado_NaoEGravado()
+        {
+            MesAberto(4);
+            EventoDeDoisItens();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmLancamento tela = AbrirPeloBotao<frmLancamento>("btnLancContabil_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskData", "20/03/" + ANO);
+                    Texto(tela, "mskDocumento", "LC-0320");
+                    ComboBox evento = Controle<ComboBox>(tela, "cbEvento");
+                    evento.SelectedIndex = evento.FindStringExact("2.41 - Empenho / Empenho Ordinário");
+                    Texto(tela, "txtValor", "10,00");
+                    Clicar(tela, "btnGravar");
+                }
+                finally { Fechar(tela); }
+                Assert.Equal(0, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_documento = 'LC-0320'")));
+                Assert.NotEmpty(mensagens.Lidas.Where(m => !m.StartsWith("Gravação")));
+            }
+        }
+
+        [Fact]
+        public void RecalcularLancamentos_EventosDaLiquidacaoRefeitosPelosItensDoEvento()
+        {
+            MesAberto(3);
+            EventoDeDoisItens();
+            Executar("DELETE FROM Evento_liquidacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_liquidacao = 9501; " +
+                     "REPLACE INTO Liquidacao_empenho (sq_liquidacao, nu_cnpj, dt_ano, dt_liquidacao, cd_eventopcasp, cd_subeventopcasp, dt_anomes, vl_liquidacao) VALUES " +
+                     "(9501, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-03-10', 2, 41, '" + ANO + "03', 730.50); " +
+                     "INSERT INTO Evento_liquidacao (nu_cnpj, dt_ano, sq_liquidacao, cd_eventopcasp, cd_subeventopcasp, cd_contadebitada, cd_contacreditada, vl_evento, sq_eventoliq) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 9501, 2, 41, '999999999', '888888888', 1, 1)");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmRecalcularLancamentos tela = AbrirPeloBotao<frmRecalcularLancamentos>("btnRecalcular_Click_1");
+                try
+                {
+                    Assert.Contains(Controle<DataGridView>(tela, "gridLiquidacoes").Rows.Cast<DataGridViewRow>(), r => ((DataRowView)r.DataBoundItem)["sq_liquidacao"].ToString() == "9501");
+                    Clicar(tela, "btnRecalcular");
+                }
+                finally { Fechar(tela); }
+                DataTable eventos = Consulta("SELECT * FROM Evento_liquidacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_liquidacao = 9501 ORDER BY cd_contadebitada");
+                Assert.True(eventos.Rows.Count == 2, string.Join(" | ", mensagens.Lidas));
+                Assert.Equal("522910000", eventos.Rows[0]["cd_contadebitada"]);
+                Assert.Equal("622130000", eventos.Rows[1]["cd_contacreditada"]);
+                Assert.All(eventos.Rows.Cast<DataRow>(), r => Assert.Equal(730.50m, r["vl_evento"]));
+            }
+        }
+
+        #endregion
+
         #region Elementos de receita
 
         [Fact]

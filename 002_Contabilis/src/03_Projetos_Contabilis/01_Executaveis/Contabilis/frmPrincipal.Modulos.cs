@@ -360,5 +360,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadLDOPrograma());
         }
+
+        private void btnRecalcular_Click_1(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRecalcularLancamentos());
+        }
     }
 }

@@ -155,11 +155,6 @@ namespace Contabilis
 
         #endregion
 
-        private void btnRecalcular_Click_1(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRecalcularLancamentos());
-        }
-
         private void btnReforcoSolicDespesa_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadReforcoSolicitacaoDespesa());

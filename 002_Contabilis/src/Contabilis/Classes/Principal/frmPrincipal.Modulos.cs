@@ -348,5 +348,10 @@ namespace Contabilis {
         {
             if (VerificarBaseEmExecucao()) formulario.Show(new frmParametrizacaoTC());
         }
+
+        private void btnLancContabil_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao()) formulario.Show(new frmLancamento());
+        }
     }
 }

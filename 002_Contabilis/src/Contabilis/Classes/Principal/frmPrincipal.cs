@@ -66,11 +66,6 @@ namespace Contabilis
             }
         }
 
-        private void btnLancContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmLancamento());
-        }
-
         #region Botões Almoxarifado
 
         private void btnIndices_Click(object sender, EventArgs e)
