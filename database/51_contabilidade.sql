@@ -29,15 +29,15 @@ proc: BEGIN
   IF tipo = 'Dia' THEN
     SET v_dia = IFNULL(DATE(v_fechado) + INTERVAL 1 DAY, MAKEDATE(dt_ano, 1) + INTERVAL (IFNULL(v_mesref, 1) - 1) MONTH);
     SET v_ini = v_dia; SET v_fim = v_dia;
-  ELSEIF tipo IN ('Ano13', 'Ano14') THEN
+  ELSEIF tipo IN ('Ano', 'Ano13', 'Ano14') THEN
     SET v_ini = MAKEDATE(dt_ano, 1); SET v_fim = MAKEDATE(dt_ano, 1) + INTERVAL 1 YEAR - INTERVAL 1 DAY;
   ELSE
     SET v_ini = MAKEDATE(LEFT(IFNULL(dt_anoMes, CONCAT(dt_ano, '01')), 4), 1) + INTERVAL (CAST(SUBSTRING(IFNULL(dt_anoMes, CONCAT(dt_ano, '01')), 5, 2) AS UNSIGNED) - 1) MONTH;
     SET v_fim = LAST_DAY(v_ini);
   END IF;
   SELECT 'Meses anteriores encerrados' AS acao,
-         CASE WHEN tipo IN ('Ano13', 'Ano14') AND IFNULL(v_mesref, 1) < 12 THEN 'Falha'
-              WHEN tipo NOT IN ('Ano13', 'Ano14') AND MONTH(v_ini) > IFNULL(v_mesref, 1) AND YEAR(v_ini) = dt_ano THEN 'Falha'
+         CASE WHEN tipo IN ('Ano', 'Ano13', 'Ano14') AND IFNULL(v_mesref, 1) < 12 THEN 'Falha'
+              WHEN tipo NOT IN ('Ano', 'Ano13', 'Ano14') AND MONTH(v_ini) > IFNULL(v_mesref, 1) AND YEAR(v_ini) = dt_ano THEN 'Falha'
               ELSE 'OK' END AS Status
   UNION ALL
   SELECT 'Lançamentos contábeis com conta de débito e de crédito',
@@ -54,7 +54,12 @@ proc: BEGIN
   SELECT 'Movimentos bancários com conta corrente',
          CASE WHEN EXISTS (SELECT 1 FROM Movimentacao_bancaria b WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano
                              AND DATE(b.dt_movimentacao) BETWEEN v_ini AND v_fim AND IFNULL(b.nu_contacorrente, '') = '')
-              THEN 'Falha' ELSE 'OK' END;
+              THEN 'Falha' ELSE 'OK' END
+  UNION ALL
+  SELECT 'Conta de resultado do exercício (2.3.7.1.1) no plano de contas',
+         CASE WHEN EXISTS (SELECT 1 FROM Conta_contabil c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+                             AND c.cd_contacontabil LIKE '23711%' AND c.fl_recebelanc = 'S') THEN 'OK' ELSE 'Falha' END
+    FROM DUAL WHERE tipo = 'Ano';
 END$$
 
 -- Detalhe da falha de um item do check list (acao), no período do mês dt_anoMes (ou do exercício).
@@ -904,6 +909,154 @@ BEGIN
     JOIN Item_evento_pcasp i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.cd_eventopcasp = l.cd_eventopcasp AND i.cd_subeventopcasp = l.cd_subeventopcasp
    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_liquidacao = sq_liquidacao
    ORDER BY i.cd_contadebitada, i.cd_contacreditada;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Encerramento do exercício (frmEncerramentoAno: MovimentacaoContabil.GerarLancEncerramento/CheckLancEncerramento) e
+-- abertura do seguinte (frmImportarSaldos: MovimentacaoBancaria.ImportarSaldos)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Saldo de cada conta no exercício (devedor positivo): a abertura (movimento bancário de operação 4) mais os
+-- lançamentos contábeis não cancelados. Deixa o resultado na tabela temporária ctb2_saldo.
+DROP PROCEDURE IF EXISTS ix_SaldoContas$$
+CREATE PROCEDURE ix_SaldoContas(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20))
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS ctb2_saldo;
+  CREATE TEMPORARY TABLE ctb2_saldo (cd_contacontabil VARCHAR(60) PRIMARY KEY, vl_saldo DECIMAL(18,2));
+  INSERT INTO ctb2_saldo (cd_contacontabil, vl_saldo)
+  SELECT x.conta, SUM(x.valor)
+    FROM (SELECT m.cd_contacontabildebitada AS conta, m.vl_movimentacao AS valor FROM Movimentacao_contabil m
+           WHERE m.nu_cnpj = p_cnpj AND m.dt_ano = p_ano AND IFNULL(m.fl_cancelamento, 0) = 0
+          UNION ALL
+          SELECT m.cd_contacontabilcreditada, -m.vl_movimentacao FROM Movimentacao_contabil m
+           WHERE m.nu_cnpj = p_cnpj AND m.dt_ano = p_ano AND IFNULL(m.fl_cancelamento, 0) = 0
+          UNION ALL
+          SELECT i.cd_contacontabil, IF(i.fl_natureza = 'C', -i.vl_movimentacao, i.vl_movimentacao)
+            FROM Item_movimentacao_bancaria i
+            JOIN Movimentacao_bancaria b ON b.nu_cnpj = i.nu_cnpj AND b.dt_ano = i.dt_ano AND b.sq_movimentacao = i.sq_movimentacao
+           WHERE b.nu_cnpj = p_cnpj AND b.dt_ano = p_ano AND b.tp_operacao = '4') x
+   WHERE x.conta IS NOT NULL
+   GROUP BY x.conta;
+END$$
+
+-- Lançamentos de encerramento (tipo 4, documento ENC<ano>, em 31/12): o saldo de cada conta das variações
+-- patrimoniais (classes 3 e 4) vai para a conta de resultado do exercício (2.3.7.1.1); o exercício fica encerrado.
+DROP PROCEDURE IF EXISTS pd_GerarLancEncerramento$$
+CREATE PROCEDURE pd_GerarLancEncerramento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DECLARE v_resultado VARCHAR(60);
+  DECLARE v_seq INT;
+  DECLARE v_uf VARCHAR(20);
+  SELECT c.cd_contacontabil INTO v_resultado FROM Conta_contabil c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil LIKE '23711%' AND c.fl_recebelanc = 'S'
+   ORDER BY c.cd_contacontabil LIMIT 1;
+  IF v_resultado IS NULL THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'A conta de resultado do exercício (2.3.7.1.1) não está no plano de contas.';
+  END IF;
+  SELECT u.sg_uf INTO v_uf FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj;
+  DELETE m FROM Movimentacao_contabil m
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.tp_lancamento = '4' AND m.nu_documento = CONCAT('ENC', dt_ano);
+  CALL ix_SaldoContas(nu_cnpj, dt_ano);
+  SELECT IFNULL(MAX(m.sq_movimentacao), 0) INTO v_seq FROM Movimentacao_contabil m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano;
+  SET @ctb2_seq = v_seq;
+  INSERT INTO Movimentacao_contabil (sq_movimentacao, nu_cnpj, dt_ano, dt_movimentacao, cd_contacontabildebitada, cd_contacontabilcreditada,
+    vl_movimentacao, nu_documento, ds_movimentacao, fl_cancelamento, tp_lancamento, dt_anomes, sg_uf)
+  SELECT (@ctb2_seq := @ctb2_seq + 1), nu_cnpj, dt_ano, CONCAT(dt_ano, '-12-31'),
+         IF(s.vl_saldo > 0, v_resultado, s.cd_contacontabil), IF(s.vl_saldo > 0, s.cd_contacontabil, v_resultado),
+         ABS(s.vl_saldo), CONCAT('ENC', dt_ano), CONCAT('Encerramento do exercício: ', c.nm_contacontabil), 0, '4', CONCAT(dt_ano, '12'), v_uf
+    FROM ctb2_saldo s
+    JOIN Conta_contabil c ON c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = s.cd_contacontabil
+   WHERE LEFT(s.cd_contacontabil, 1) IN ('3', '4') AND s.vl_saldo <> 0
+   ORDER BY s.cd_contacontabil;
+  UPDATE Parametros p SET p.fl_anoencerrado = 1 WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_saldo;
+END$$
+
+-- Os lançamentos de encerramento do exercício, para conferência.
+DROP PROCEDURE IF EXISTS pd_CheckLancEncerramento$$
+CREATE PROCEDURE pd_CheckLancEncerramento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT m.sq_movimentacao AS Sequencial, m.cd_contacontabildebitada AS Debito, d.nm_contacontabil AS NomeDebito,
+         m.cd_contacontabilcreditada AS Credito, c.nm_contacontabil AS NomeCredito, m.vl_movimentacao AS Valor
+    FROM Movimentacao_contabil m
+    LEFT JOIN Conta_contabil d ON d.nu_cnpj = m.nu_cnpj AND d.dt_ano = m.dt_ano AND d.cd_contacontabil = m.cd_contacontabildebitada
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = m.nu_cnpj AND c.dt_ano = m.dt_ano AND c.cd_contacontabil = m.cd_contacontabilcreditada
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.tp_lancamento = '4' AND m.nu_documento = CONCAT('ENC', dt_ano)
+   ORDER BY m.sq_movimentacao;
+END$$
+
+-- Abertura do exercício com os saldos do anterior (encerrado): o plano de contas do anterior é trazido (as contas
+-- que faltam) e o movimento de abertura (operação 4, em 1º de janeiro) é refeito com o saldo de cada conta
+-- patrimonial (classes 1 e 2), devedor (D) ou credor (C).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ImportarSaldos$$
+CREATE PROCEDURE pd_Contabilidade_ImportarSaldos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DECLARE v_anterior VARCHAR(20) DEFAULT CAST(CAST(dt_ano AS UNSIGNED) - 1 AS CHAR);
+  DECLARE v_seq INT;
+  DECLARE v_uf VARCHAR(20);
+  IF NOT EXISTS (SELECT 1 FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = v_anterior AND IFNULL(p.fl_anoencerrado, 0) = 1) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O exercício anterior não está encerrado.';
+  END IF;
+  SELECT u.sg_uf INTO v_uf FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj;
+  INSERT INTO Conta_contabil (cd_contacontabil, fl_natureza, nu_contacorrente, cd_fonterecurso2, dt_anomes, dt_desativacao, cd_bancoretencao,
+    fl_dividafundadainterna, fl_dividafundadaexterna, fl_dividaflutuante, nm_contacontabil, cd_contasuperior, fl_recebelanc, fl_incorporar,
+    cd_agencia, sg_uf, cd_agenciaretencao, nu_cnpjcpffornecredor, fl_retencao, nu_cnpj, dt_ano, tp_superavit, nu_sequencialtc, cd_banco,
+    cd_fonterecurso, nu_contacorrenteretencao, nu_cnpjretencao, cd_itemreceita, nu_sequencialtc2, nu_sequencialrfb)
+  SELECT a.cd_contacontabil, a.fl_natureza, a.nu_contacorrente, a.cd_fonterecurso2, CONCAT(dt_ano, '01'), a.dt_desativacao, a.cd_bancoretencao,
+         a.fl_dividafundadainterna, a.fl_dividafundadaexterna, a.fl_dividaflutuante, a.nm_contacontabil, a.cd_contasuperior, a.fl_recebelanc, a.fl_incorporar,
+         a.cd_agencia, a.sg_uf, a.cd_agenciaretencao, a.nu_cnpjcpffornecredor, a.fl_retencao, a.nu_cnpj, dt_ano, a.tp_superavit, a.nu_sequencialtc, a.cd_banco,
+         a.cd_fonterecurso, a.nu_contacorrenteretencao, a.nu_cnpjretencao, a.cd_itemreceita, a.nu_sequencialtc2, a.nu_sequencialrfb
+    FROM Conta_contabil a
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = v_anterior AND a.dt_desativacao IS NULL
+     AND NOT EXISTS (SELECT 1 FROM Conta_contabil c WHERE c.nu_cnpj = a.nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = a.cd_contacontabil);
+  DELETE i FROM Item_movimentacao_bancaria i
+    JOIN Movimentacao_bancaria b ON b.nu_cnpj = i.nu_cnpj AND b.dt_ano = i.dt_ano AND b.sq_movimentacao = i.sq_movimentacao
+   WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND b.tp_operacao = '4';
+  DELETE b FROM Movimentacao_bancaria b WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND b.tp_operacao = '4';
+  SELECT IFNULL(MAX(b.sq_movimentacao), 0) + 1 INTO v_seq FROM Movimentacao_bancaria b WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano;
+  INSERT INTO Movimentacao_bancaria (sq_movimentacao, nu_cnpj, dt_ano, dt_movimentacao, tp_operacao, ds_movimentacao, dt_anomes)
+  VALUES (v_seq, nu_cnpj, dt_ano, CONCAT(dt_ano, '-01-01'), '4', 'Abertura dos Saldos Contábeis do Exercício Anterior', CONCAT(dt_ano, '01'));
+  CALL ix_SaldoContas(nu_cnpj, v_anterior);
+  SET @ctb2_item = 0;
+  INSERT INTO Item_movimentacao_bancaria (nu_cnpj, dt_ano, sq_movimentacao, fl_natureza, vl_movimentacao, sg_uf, cd_contacontabil, sq_itemmovimentacao)
+  SELECT nu_cnpj, dt_ano, v_seq, IF(s.vl_saldo > 0, 'D', 'C'), ABS(s.vl_saldo), v_uf, s.cd_contacontabil, (@ctb2_item := @ctb2_item + 1)
+    FROM ctb2_saldo s
+   WHERE LEFT(s.cd_contacontabil, 1) IN ('1', '2') AND s.vl_saldo <> 0
+   ORDER BY s.cd_contacontabil;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_saldo;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Importação da conciliação bancária do exercício anterior (frmImportarConciliacao: Conciliacao.ImportarConciliacoes):
+-- a conciliação de dezembro de cada conta passa para janeiro deste exercício com os seus documentos pendentes (as
+-- contas que já têm a conciliação de janeiro ficam como estão).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ImportarConciliacao$$
+CREATE PROCEDURE pd_Contabilidade_ImportarConciliacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DECLARE v_anterior VARCHAR(20) DEFAULT CAST(CAST(dt_ano AS UNSIGNED) - 1 AS CHAR);
+  DROP TEMPORARY TABLE IF EXISTS ctb2_conciliacao;
+  CREATE TEMPORARY TABLE ctb2_conciliacao AS
+    SELECT c.cd_contacontabil FROM Conciliacao c
+     WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = v_anterior AND c.dt_mesreferencia = '12'
+       AND NOT EXISTS (SELECT 1 FROM Conciliacao j WHERE j.nu_cnpj = c.nu_cnpj AND j.dt_ano = dt_ano
+                         AND j.cd_contacontabil = c.cd_contacontabil AND j.dt_mesreferencia = '01');
+  INSERT INTO Conciliacao (nu_cnpj, dt_ano, cd_contacontabil, dt_mesreferencia, dt_saldoextrato, dt_anomes)
+  SELECT nu_cnpj, dt_ano, t.cd_contacontabil, '01', CONCAT(dt_ano, '-01-31'), CONCAT(dt_ano, '01') FROM ctb2_conciliacao t;
+  INSERT INTO Item_conciliacao (nu_cnpj, dt_ano, cd_contacontabil, dt_mesreferencia, tp_docpagamento, nu_documento, ds_documento,
+    dt_documento, tp_conciliacao, vl_documento, sq_itemconciliacao)
+  SELECT nu_cnpj, dt_ano, i.cd_contacontabil, '01', i.tp_docpagamento, i.nu_documento, i.ds_documento, i.dt_documento, i.tp_conciliacao,
+         i.vl_documento, i.sq_itemconciliacao
+    FROM Item_conciliacao i
+    JOIN ctb2_conciliacao t ON t.cd_contacontabil = i.cd_contacontabil
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = v_anterior AND i.dt_mesreferencia = '12';
+  DROP TEMPORARY TABLE IF EXISTS ctb2_conciliacao;
 END$$
 
 DELIMITER ;

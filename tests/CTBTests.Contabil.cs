@@ -375,6 +375,204 @@ namespace Contabilis.Tests
 
         #endregion
 
+        #region Encerramento e abertura do exercício
+
+        /// <summary>
+        /// O botão abre frmEncerramentoAno fora de Sergipe (lá, desde 2017, abre o encerramento em movimentos 13 e 14).
+        /// </summary>
+        private frmEncerramentoAno AbrirEncerramentoAno()
+        {
+            string uf = frmPrincipal.sg_uf;
+            frmPrincipal.sg_uf = "BA";
+            try { return AbrirPeloBotao<frmEncerramentoAno>("btnFechamentoExercicio_Click"); }
+            finally { frmPrincipal.sg_uf = uf; }
+        }
+
+        [Fact]
+        public void EncerramentoDoExercicio_VariacoesPatrimoniaisEncerradasContraOResultado()
+        {
+            MesAberto(12);
+            Contas("237110100|Superávits ou Déficits do Exercício|92371", "311110100|Vencimentos e Salários|93111", "421110100|Impostos sobre o Patrimônio|94211", "111110199|Caixa Geral|91001");
+            Executar("DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; " +
+                     "INSERT INTO Movimentacao_contabil (sq_movimentacao, nu_cnpj, dt_ano, dt_movimentacao, cd_contacontabildebitada, cd_contacontabilcreditada, vl_movimentacao, nu_documento, tp_lancamento, dt_anomes) VALUES " +
+                     "(1, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-06-10', '311110100', '111110199', 1000, 'FP06', '2', '" + ANO + "06'), " +
+                     "(2, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-07-10', '111110199', '421110100', 1500, 'IPTU', '2', '" + ANO + "07')");
+            try
+            {
+                using (Mensagens mensagens = new Mensagens())
+                {
+                    frmEncerramentoAno tela = AbrirEncerramentoAno();
+                    try
+                    {
+                        Clicar(tela, "btnCheckList");
+                        Assert.All(Controle<DataGridView>(tela, "gridCheckList").Rows.Cast<DataGridViewRow>(), r => Assert.Equal("OK", r.Cells["status"].Value));
+                        Clicar(tela, "btnGerar");
+                        Assert.True(Controle<DataGridView>(tela, "gridLancamentos").Rows.Count == 2, string.Join(" | ", mensagens.Lidas));
+                    }
+                    finally { Fechar(tela); }
+                }
+                DataTable encerramento = Consulta("SELECT * FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND tp_lancamento = '4' ORDER BY cd_contacontabildebitada");
+                Assert.Equal(2, encerramento.Rows.Count);
+                Assert.Equal("237110100", encerramento.Rows[0]["cd_contacontabildebitada"]);
+                Assert.Equal("311110100", encerramento.Rows[0]["cd_contacontabilcreditada"]);
+                Assert.Equal(1000m, encerramento.Rows[0]["vl_movimentacao"]);
+                Assert.Equal("421110100", encerramento.Rows[1]["cd_contacontabildebitada"]);
+                Assert.Equal("237110100", encerramento.Rows[1]["cd_contacontabilcreditada"]);
+                Assert.Equal(1500m, encerramento.Rows[1]["vl_movimentacao"]);
+                Assert.Equal(1, Convert.ToInt32(Valor("SELECT fl_anoencerrado FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'")));
+            }
+            finally
+            {
+                Executar("UPDATE Parametros SET fl_anoencerrado = 0 WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; " +
+                         "DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_documento IN ('FP06', 'IPTU', 'ENC" + ANO + "')");
+                frmPrincipal.AnoEncerrado = false;
+            }
+        }
+
+        [Fact]
+        public void EncerramentoDoExercicio_SemContaDeResultado_FalhaNoCheckListENaoGera()
+        {
+            MesAberto(12);
+            Executar("UPDATE Conta_contabil SET fl_recebelanc = 'N' WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_contacontabil LIKE '23711%'");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmEncerramentoAno tela = AbrirEncerramentoAno();
+                try
+                {
+                    Clicar(tela, "btnGerar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("inconsistência"));
+                }
+                finally { Fechar(tela); }
+            }
+            Assert.NotEqual(1, Convert.ToInt32(Valor("SELECT IFNULL(fl_anoencerrado, 0) FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'")));
+        }
+
+        /// <summary>
+        /// O exercício anterior com o caixa (saldo devedor 800), as consignações (credor 300) e uma despesa (classe 3).
+        /// </summary>
+        private static string ExercicioAnterior(bool encerrado)
+        {
+            string anterior = (int.Parse(ANO) - 1).ToString();
+            Executar("DELETE FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + anterior + "'; " +
+                     "INSERT INTO Parametros (nu_cnpj, dt_ano, dt_mesreferencia, dt_mescompetencia, fl_anoencerrado) VALUES ('" + CNPJ + "', '" + anterior + "', '12', '12', " + (encerrado ? 1 : 0) + "); " +
+                     "DELETE FROM Conta_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + anterior + "'; " +
+                     "INSERT INTO Conta_contabil (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, fl_recebelanc, sg_uf) VALUES " +
+                     "('111110199', '" + CNPJ + "', '" + anterior + "', 'Caixa Geral', 'S', 'SE'), ('218810101', '" + CNPJ + "', '" + anterior + "', 'Consignações a Pagar', 'S', 'SE'), " +
+                     "('311110100', '" + CNPJ + "', '" + anterior + "', 'Vencimentos e Salários', 'S', 'SE'), ('118110199', '" + CNPJ + "', '" + anterior + "', 'Depósitos Restituíveis Antigos', 'S', 'SE'); " +
+                     "DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + anterior + "'; " +
+                     "INSERT INTO Movimentacao_contabil (sq_movimentacao, nu_cnpj, dt_ano, dt_movimentacao, cd_contacontabildebitada, cd_contacontabilcreditada, vl_movimentacao, tp_lancamento) VALUES " +
+                     "(1, '" + CNPJ + "', '" + anterior + "', '" + anterior + "-03-01', '111110199', '218810101', 300, '2'), " +
+                     "(2, '" + CNPJ + "', '" + anterior + "', '" + anterior + "-04-01', '111110199', '311110100', 500, '2'); " +
+                     "DELETE FROM Conta_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_contacontabil = '118110199'; " +
+                     "DELETE i FROM Item_movimentacao_bancaria i JOIN Movimentacao_bancaria b ON b.nu_cnpj = i.nu_cnpj AND b.dt_ano = i.dt_ano AND b.sq_movimentacao = i.sq_movimentacao " +
+                     "WHERE b.nu_cnpj = '" + CNPJ + "' AND b.dt_ano = '" + ANO + "' AND b.tp_operacao = '4'; " +
+                     "DELETE FROM Movimentacao_bancaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND tp_operacao = '4'");
+            return anterior;
+        }
+
+        [Fact]
+        public void AberturaDoExercicio_SaldosPatrimoniaisDoAnteriorEncerradoNoMovimentoDeAbertura()
+        {
+            ExercicioAnterior(true);
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmImportarSaldos tela = AbrirPeloBotao<frmImportarSaldos>("btnImportarSaldosExercicioAnterior_Click");
+                try
+                {
+                    Clicar(tela, "btnImportar");
+                }
+                finally { Fechar(tela); }
+                DataTable itens = Consulta("SELECT i.* FROM Item_movimentacao_bancaria i JOIN Movimentacao_bancaria b ON b.nu_cnpj = i.nu_cnpj AND b.dt_ano = i.dt_ano AND b.sq_movimentacao = i.sq_movimentacao " +
+                                           "WHERE b.nu_cnpj = '" + CNPJ + "' AND b.dt_ano = '" + ANO + "' AND b.tp_operacao = '4' ORDER BY i.cd_contacontabil");
+                Assert.True(itens.Rows.Count == 2, string.Join(" | ", mensagens.Lidas));
+                Assert.Equal("111110199", itens.Rows[0]["cd_contacontabil"]);
+                Assert.Equal("D", itens.Rows[0]["fl_natureza"]);
+                Assert.Equal(800m, itens.Rows[0]["vl_movimentacao"]);
+                Assert.Equal("218810101", itens.Rows[1]["cd_contacontabil"]);
+                Assert.Equal("C", itens.Rows[1]["fl_natureza"]);
+                Assert.Equal(300m, itens.Rows[1]["vl_movimentacao"]);
+                Assert.Equal("Depósitos Restituíveis Antigos", Valor("SELECT nm_contacontabil FROM Conta_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_contacontabil = '118110199'"));
+            }
+        }
+
+        [Fact]
+        public void AberturaDoExercicio_ComOAnteriorAberto_NaoImporta()
+        {
+            ExercicioAnterior(false);
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmImportarSaldos tela = AbrirPeloBotao<frmImportarSaldos>("btnImportarSaldosExercicioAnterior_Click");
+                try
+                {
+                    Clicar(tela, "btnImportar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("não está encerrado"));
+                }
+                finally { Fechar(tela); }
+            }
+            Assert.Equal(0, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Movimentacao_bancaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND tp_operacao = '4'")));
+        }
+
+        #endregion
+
+        #region Importações
+
+        [Fact]
+        public void ImportarConciliacao_PendenciasDeDezembroPassamParaJaneiro()
+        {
+            string anterior = (int.Parse(ANO) - 1).ToString();
+            Executar("DELETE FROM Item_conciliacao WHERE nu_cnpj = '" + CNPJ + "' AND cd_contacontabil = '111120101'; DELETE FROM Conciliacao WHERE nu_cnpj = '" + CNPJ + "' AND cd_contacontabil = '111120101'; " +
+                     "INSERT INTO Conciliacao (nu_cnpj, dt_ano, cd_contacontabil, dt_mesreferencia, dt_saldoextrato, dt_anomes) VALUES ('" + CNPJ + "', '" + anterior + "', '111120101', '12', '" + anterior + "-12-31', '" + anterior + "12'); " +
+                     "INSERT INTO Item_conciliacao (nu_cnpj, dt_ano, cd_contacontabil, dt_mesreferencia, tp_docpagamento, nu_documento, ds_documento, dt_documento, tp_conciliacao, vl_documento, sq_itemconciliacao) VALUES " +
+                     "('" + CNPJ + "', '" + anterior + "', '111120101', '12', 'CH', '850011', 'Cheque não compensado', '" + anterior + "-12-28', '1', 420.00, 1), " +
+                     "('" + CNPJ + "', '" + anterior + "', '111120101', '12', 'DP', '77', 'Depósito não creditado', '" + anterior + "-12-30', '2', 95.10, 2)");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmImportarConciliacao tela = AbrirPeloBotao<frmImportarConciliacao>("btnImportarConciliacao_Click");
+                try { Clicar(tela, "btnImportar"); }
+                finally { Fechar(tela); }
+                DataTable itens = Consulta("SELECT * FROM Item_conciliacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_contacontabil = '111120101' AND dt_mesreferencia = '01' ORDER BY sq_itemconciliacao");
+                Assert.True(itens.Rows.Count == 2, string.Join(" | ", mensagens.Lidas));
+                Assert.Equal("850011", itens.Rows[0]["nu_documento"]);
+                Assert.Equal(95.10m, itens.Rows[1]["vl_documento"]);
+            }
+        }
+
+        [Fact]
+        public void ImportacaoContabilidade_DoArquivo_ConfereAsLinhasEGravaOsLancamentos()
+        {
+            MesAberto(3);
+            Contas("111110199|Caixa Geral|91001", "218810101|Consignações a Pagar|91002");
+            Executar("DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_documento LIKE 'IMP-%'");
+            string arquivo = Path.Combine(Path.GetTempPath(), "ctb2_lancamentos.txt");
+            File.WriteAllText(arquivo, "10/03/" + ANO + ";111110199;218810101;1.234,56;IMP-1;Consignação de março\n" +
+                                       "11/03/" + ANO + ";218810101;999999999;10,00;IMP-2;Conta errada\n");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmImportacaoContabilidade tela = AbrirPeloBotao<frmImportacaoContabilidade>("btnImportacaoContabilidade_Click");
+                try
+                {
+                    tela.LerArquivo(arquivo);
+                    DataGridView grade = Controle<DataGridView>(tela, "gridLancamentos");
+                    Assert.Equal("Conta inexistente no plano", grade.Rows[1].Cells["Situação"].Value);
+                    Clicar(tela, "btnImportar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("linhas com problema"));
+                    Assert.Equal(0, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_documento LIKE 'IMP-%'")));
+
+                    File.WriteAllText(arquivo, "10/03/" + ANO + ";111110199;218810101;1.234,56;IMP-1;Consignação de março\n");
+                    tela.LerArquivo(arquivo);
+                    Clicar(tela, "btnImportar");
+                }
+                finally { Fechar(tela); File.Delete(arquivo); }
+                DataTable lancamento = Consulta("SELECT * FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_documento = 'IMP-1'");
+                Assert.True(lancamento.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                Assert.Equal(1234.56m, lancamento.Rows[0]["vl_movimentacao"]);
+                Assert.Equal("218810101", lancamento.Rows[0]["cd_contacontabilcreditada"]);
+                Assert.Equal(ANO + "03", lancamento.Rows[0]["dt_anomes"]);
+            }
+        }
+
+        #endregion
+
         #region Elementos de receita
 
         [Fact]

@@ -256,5 +256,16 @@ namespace Contabilis {
 		private void btnCentroCusto_Click(object sender, EventArgs e) {
 			formulario.Show(new frmCadCentroCusto());
 		}
+
+		private void btnFechamentoExercicio_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (mesReferencia == "12" || AnoEncerrado) {
+					if(!(int.Parse(anoCompetencia) >= 2017 && sg_uf == "SE") || tp_UnidGestora.Equals("005")) formulario.Show(new frmEncerramentoAno());
+					else formulario.Show(new frmEncerramentoAno13());
+				} else {
+					MessageBox.Show("A tela apenas será visualizada no Mês de Dezembro.", "Acesso Restrito", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				}
+			}
+		}
 	}
 }

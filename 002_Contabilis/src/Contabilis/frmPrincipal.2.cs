@@ -34,17 +34,6 @@ namespace Contabilis {
 			}
 		}
 
-		private void btnFechamentoExercicio_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				if (mesReferencia == "12" || AnoEncerrado) {
-					if(!(int.Parse(anoCompetencia) >= 2017 && sg_uf == "SE") || tp_UnidGestora.Equals("005")) formulario.Show(new frmEncerramentoAno());
-					else formulario.Show(new frmEncerramentoAno13());
-				} else {
-					MessageBox.Show("A tela apenas será visualizada no Mês de Dezembro.", "Acesso Restrito", MessageBoxButtons.OK, MessageBoxIcon.Information);
-				}
-			}
-		}
-
 		private void btnFechamentoFolha_Click(object sender, EventArgs e) {
 			if (formulario.ShowDialog(new frmEncerramentoMesRH()) == DialogResult.OK) {
 				SetParametrosPrincipal();

@@ -365,5 +365,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmRecalcularLancamentos());
         }
+
+        private void btnImportarConciliacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmImportarConciliacao());
+        }
     }
 }

@@ -114,11 +114,6 @@ namespace Contabilis
             }
         }
 
-        private void btnImportarConciliacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportarConciliacao());
-        }
-
         private void btnSeguro_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadApoliceSeguro());

@@ -353,5 +353,15 @@ namespace Contabilis {
         {
             if (VerificarBaseEmExecucao()) formulario.Show(new frmLancamento());
         }
+
+        private void btnImportarSaldosExercicioAnterior_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmImportarSaldos());
+        }
+
+        private void btnImportacaoContabilidade_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmImportacaoContabilidade());
+        }
     }
 }

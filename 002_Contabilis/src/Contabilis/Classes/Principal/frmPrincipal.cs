@@ -316,19 +316,9 @@ namespace Contabilis
             formulario.Show(new frmImportarRestosApagar());
         }
 
-        private void btnImportarSaldosExercicioAnterior_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportarSaldos());
-        }
-
         private void btnImportacaoRH_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmImportacaoRH());
-        }
-
-        private void btnImportacaoContabilidade_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportacaoContabilidade());
         }
 
         private void btnExportacaoRH_Click(object sender, EventArgs e)
