@@ -1060,3 +1060,142 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Relatórios fiscais, da execução, do balanço anual e das provisões (frmRelatorioFiscal, frmRelatorioExecucao,
+-- frmRelatorioBalancoAnual, frmRelatorioProvisoes; relBalanceteVerificacao e relanexoXIIBalancoOrcamentario também
+-- em frmRelatorioContabil)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Movimento de cada conta até o mês dt_anoMes (saldo devedor positivo): o saldo anterior ao mês (abertura e meses
+-- anteriores), os débitos e os créditos do mês. Deixa o resultado na tabela temporária ctb2_movimento.
+-- fl_semEncerramento deixa de fora os lançamentos de encerramento do exercício.
+DROP PROCEDURE IF EXISTS ix_MovimentoContas$$
+CREATE PROCEDURE ix_MovimentoContas(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_anomes VARCHAR(20), IN p_semEncerramento TINYINT(1))
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS ctb2_movimento;
+  CREATE TEMPORARY TABLE ctb2_movimento (cd_contacontabil VARCHAR(60) PRIMARY KEY, vl_anterior DECIMAL(18,2), vl_debito DECIMAL(18,2), vl_credito DECIMAL(18,2));
+  INSERT INTO ctb2_movimento (cd_contacontabil, vl_anterior, vl_debito, vl_credito)
+  SELECT x.conta, SUM(IF(x.anomes < p_anomes, x.debito - x.credito, 0)), SUM(IF(x.anomes = p_anomes, x.debito, 0)), SUM(IF(x.anomes = p_anomes, x.credito, 0))
+    FROM (SELECT m.cd_contacontabildebitada AS conta, m.dt_anomes AS anomes, m.vl_movimentacao AS debito, 0 AS credito FROM Movimentacao_contabil m
+           WHERE m.nu_cnpj = p_cnpj AND m.dt_ano = p_ano AND IFNULL(m.fl_cancelamento, 0) = 0 AND m.dt_anomes <= p_anomes
+             AND NOT (IFNULL(p_semEncerramento, 0) = 1 AND m.tp_lancamento = '4' AND m.nu_documento = CONCAT('ENC', p_ano))
+          UNION ALL
+          SELECT m.cd_contacontabilcreditada, m.dt_anomes, 0, m.vl_movimentacao FROM Movimentacao_contabil m
+           WHERE m.nu_cnpj = p_cnpj AND m.dt_ano = p_ano AND IFNULL(m.fl_cancelamento, 0) = 0 AND m.dt_anomes <= p_anomes
+             AND NOT (IFNULL(p_semEncerramento, 0) = 1 AND m.tp_lancamento = '4' AND m.nu_documento = CONCAT('ENC', p_ano))
+          UNION ALL
+          SELECT i.cd_contacontabil, '000000', IF(i.fl_natureza = 'C', 0, i.vl_movimentacao), IF(i.fl_natureza = 'C', i.vl_movimentacao, 0)
+            FROM Item_movimentacao_bancaria i
+            JOIN Movimentacao_bancaria b ON b.nu_cnpj = i.nu_cnpj AND b.dt_ano = i.dt_ano AND b.sq_movimentacao = i.sq_movimentacao
+           WHERE b.nu_cnpj = p_cnpj AND b.dt_ano = p_ano AND b.tp_operacao = '4') x
+   WHERE x.conta IS NOT NULL
+   GROUP BY x.conta;
+END$$
+
+-- Balancete de verificação do mês: saldo anterior, débitos, créditos e saldo atual de cada conta com movimento
+-- (fl_sintetico: somados nas contas de até cinco dígitos significativos).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelBalanceteVerificacao$$
+CREATE PROCEDURE pd_Contabilidade_RelBalanceteVerificacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN fl_sintetico TINYINT(1))
+BEGIN
+  CALL ix_MovimentoContas(nu_cnpj, dt_ano, dt_anoMes, 0);
+  SELECT IF(IFNULL(fl_sintetico, 0) = 1, RPAD(LEFT(m.cd_contacontabil, 5), 9, '0'), m.cd_contacontabil) AS cd_contaContabil,
+         IFNULL(c.nm_contacontabil, '') AS nm_contaContabil,
+         SUM(m.vl_anterior) AS vl_saldoAnterior, SUM(m.vl_debito) AS vl_debito, SUM(m.vl_credito) AS vl_credito,
+         SUM(m.vl_anterior + m.vl_debito - m.vl_credito) AS vl_saldoAtual
+    FROM ctb2_movimento m
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+         AND c.cd_contacontabil = IF(IFNULL(fl_sintetico, 0) = 1, RPAD(LEFT(m.cd_contacontabil, 5), 9, '0'), m.cd_contacontabil)
+   GROUP BY 1, 2
+   ORDER BY 1;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_movimento;
+END$$
+
+-- Provisões do mês: o movimento das contas de provisões do passivo (2.1.7 a curto e 2.2.7 a longo prazo).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelProvisoes$$
+CREATE PROCEDURE pd_Contabilidade_RelProvisoes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL ix_MovimentoContas(nu_cnpj, dt_ano, dt_anoMes, 0);
+  SELECT m.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil, IF(LEFT(m.cd_contacontabil, 2) = '21', 'Curto Prazo', 'Longo Prazo') AS ds_prazo,
+         -m.vl_anterior AS vl_saldoAnterior, m.vl_credito AS vl_constituicao, m.vl_debito AS vl_reversao,
+         -(m.vl_anterior + m.vl_debito - m.vl_credito) AS vl_saldoAtual
+    FROM ctb2_movimento m
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = m.cd_contacontabil
+   WHERE LEFT(m.cd_contacontabil, 3) IN ('217', '227')
+   ORDER BY m.cd_contacontabil;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_movimento;
+END$$
+
+-- Balanço patrimonial no fim do mês (no balanço anual, dezembro): o saldo das contas do ativo (1) e do passivo e
+-- patrimônio líquido (2).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelBalancoPatrimonial$$
+CREATE PROCEDURE pd_Contabilidade_RelBalancoPatrimonial(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL ix_MovimentoContas(nu_cnpj, dt_ano, dt_anoMes, 0);
+  SELECT IF(LEFT(m.cd_contacontabil, 1) = '1', 'Ativo', 'Passivo e Patrimônio Líquido') AS ds_grupo, m.cd_contacontabil AS cd_contaContabil,
+         c.nm_contacontabil AS nm_contaContabil,
+         IF(LEFT(m.cd_contacontabil, 1) = '1', 1, -1) * (m.vl_anterior + m.vl_debito - m.vl_credito) AS vl_saldo
+    FROM ctb2_movimento m
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = m.cd_contacontabil
+   WHERE LEFT(m.cd_contacontabil, 1) IN ('1', '2') AND (m.vl_anterior + m.vl_debito - m.vl_credito) <> 0
+   ORDER BY m.cd_contacontabil;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_movimento;
+END$$
+
+-- Demonstração das variações patrimoniais do exercício até o mês: as variações diminutivas (3) e aumentativas (4)
+-- antes do encerramento, e o resultado.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelVariacoesPatrimoniais$$
+CREATE PROCEDURE pd_Contabilidade_RelVariacoesPatrimoniais(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL ix_MovimentoContas(nu_cnpj, dt_ano, dt_anoMes, 1);
+  SELECT IF(LEFT(m.cd_contacontabil, 1) = '4', 'Variações Patrimoniais Aumentativas', 'Variações Patrimoniais Diminutivas') AS ds_grupo,
+         m.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil,
+         ABS(m.vl_anterior + m.vl_debito - m.vl_credito) AS vl_variacao,
+         (SELECT SUM(-(t.vl_anterior + t.vl_debito - t.vl_credito)) FROM ctb2_movimento t WHERE LEFT(t.cd_contacontabil, 1) IN ('3', '4')) AS vl_resultado
+    FROM ctb2_movimento m
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = m.cd_contacontabil
+   WHERE LEFT(m.cd_contacontabil, 1) IN ('3', '4') AND (m.vl_anterior + m.vl_debito - m.vl_credito) <> 0
+   ORDER BY LEFT(m.cd_contacontabil, 1) DESC, m.cd_contacontabil;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_movimento;
+END$$
+
+-- Execução da receita até o mês por elemento: a previsão do orçamento, o arrecadado no mês e até o mês (itens de
+-- receita dos movimentos bancários, sem a abertura) e o que falta arrecadar. É também o balanço orçamentário da
+-- receita (relanexoXIIBalancoOrcamentario, RREO anexo I: fl_balanco).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelExecucaoReceita$$
+CREATE PROCEDURE pd_Contabilidade_RelExecucaoReceita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN fl_balanco TINYINT(1))
+BEGIN
+  SELECT x.cd_itemreceita AS cd_itemReceita, i.nm_itemreceita AS nm_itemReceita, SUM(x.previsto) AS vl_previsto,
+         SUM(x.mes) AS vl_arrecadadoMes, SUM(x.acumulado) AS vl_arrecadado, SUM(x.previsto) - SUM(x.acumulado) AS vl_aArrecadar
+    FROM (SELECT r.cd_itemreceita, r.vl_previsto AS previsto, 0 AS mes, 0 AS acumulado FROM Receita_orcamentaria r
+           WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+          UNION ALL
+          SELECT im.cd_itemreceita, 0, IF(b.dt_anomes = dt_anoMes, im.vl_movimentacao, 0), im.vl_movimentacao
+            FROM Item_movimentacao_bancaria im
+            JOIN Movimentacao_bancaria b ON b.nu_cnpj = im.nu_cnpj AND b.dt_ano = im.dt_ano AND b.sq_movimentacao = im.sq_movimentacao
+           WHERE im.nu_cnpj = nu_cnpj AND im.dt_ano = dt_ano AND IFNULL(im.cd_itemreceita, '') <> '' AND b.tp_operacao <> '4' AND b.dt_anomes <= dt_anoMes) x
+    LEFT JOIN Item_receita i ON i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_itemreceita = x.cd_itemreceita
+   GROUP BY x.cd_itemreceita, i.nm_itemreceita
+   ORDER BY x.cd_itemreceita;
+END$$
+
+-- Receita corrente líquida dos doze meses até o mês: o arrecadado em cada mês nas receitas correntes (categoria 1)
+-- menos as deduções (categoria 9).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelReceitaCorrenteLiquida$$
+CREATE PROCEDURE pd_Contabilidade_RelReceitaCorrenteLiquida(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT b.dt_anomes AS dt_anoMes,
+         SUM(IF(LEFT(im.cd_itemreceita, 1) = '1', im.vl_movimentacao, 0)) AS vl_receitaCorrente,
+         SUM(IF(LEFT(im.cd_itemreceita, 1) = '9', im.vl_movimentacao, 0)) AS vl_deducoes,
+         SUM(IF(LEFT(im.cd_itemreceita, 1) = '1', im.vl_movimentacao, 0)) - SUM(IF(LEFT(im.cd_itemreceita, 1) = '9', im.vl_movimentacao, 0)) AS vl_rcl
+    FROM Item_movimentacao_bancaria im
+    JOIN Movimentacao_bancaria b ON b.nu_cnpj = im.nu_cnpj AND b.dt_ano = im.dt_ano AND b.sq_movimentacao = im.sq_movimentacao
+   WHERE im.nu_cnpj = nu_cnpj AND b.tp_operacao <> '4' AND IFNULL(im.cd_itemreceita, '') <> ''
+     AND b.dt_anomes <= dt_anoMes AND b.dt_anomes > DATE_FORMAT(STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d') - INTERVAL 12 MONTH, '%Y%m')
+   GROUP BY b.dt_anomes
+   ORDER BY b.dt_anomes;
+END$$
+
+DELIMITER ;

@@ -573,6 +573,109 @@ namespace Contabilis.Tests
 
         #endregion
 
+        #region Relatórios fiscais, da execução, do balanço anual e das provisões
+
+        /// <summary>
+        /// Março com lançamentos (caixa, provisão de férias, despesa e receita) e a receita do IPTU prevista e arrecadada.
+        /// </summary>
+        private static void MovimentoDeMarco()
+        {
+            MesAberto(3);
+            Contas("111110199|Caixa Geral|91001", "217110100|Provisão de Férias|92171", "311110100|Vencimentos e Salários|93111", "421110100|Impostos sobre o Patrimônio|94211");
+            ElementosReceita("11180111|Imposto sobre a Propriedade Predial e Territorial Urbana|S");
+            Executar("DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; " +
+                     "INSERT INTO Movimentacao_contabil (sq_movimentacao, nu_cnpj, dt_ano, dt_movimentacao, cd_contacontabildebitada, cd_contacontabilcreditada, vl_movimentacao, nu_documento, tp_lancamento, dt_anomes) VALUES " +
+                     "(1, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-02-10', '111110199', '421110100', 5000, 'R1', '2', '" + ANO + "02'), " +
+                     "(2, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-03-10', '311110100', '217110100', 700, 'PF', '2', '" + ANO + "03'), " +
+                     "(3, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-03-20', '311110100', '111110199', 1200, 'FP', '2', '" + ANO + "03'); " +
+                     "DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; " +
+                     "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto) VALUES ('" + CNPJ + "', '" + ANO + "', '11180111', 'SE', '1001', 80000); " +
+                     "DELETE FROM Item_movimentacao_bancaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; DELETE FROM Movimentacao_bancaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; " +
+                     "INSERT INTO Movimentacao_bancaria (sq_movimentacao, nu_cnpj, dt_ano, dt_movimentacao, tp_operacao, dt_anomes) VALUES " +
+                     "(1, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-02-10', '1', '" + ANO + "02'), (2, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-03-15', '1', '" + ANO + "03'); " +
+                     "INSERT INTO Item_movimentacao_bancaria (nu_cnpj, dt_ano, sq_movimentacao, cd_itemreceita, vl_movimentacao, sq_itemmovimentacao) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 1, '11180111', 5000, 1), ('" + CNPJ + "', '" + ANO + "', 2, '11180111', 2500, 1)");
+        }
+
+        /// <summary>
+        /// Escolhe o relatório e o mês de março na tela de relatório e devolve o texto do relatório impresso.
+        /// </summary>
+        private static string Imprimir(Form tela, string radio)
+        {
+            Controle<RadioButton>(tela, radio).Checked = true;
+            ComboBox mes = Controle<ComboBox>(tela, "cbbMes");
+            mes.SelectedIndex = mes.Items.IndexOf(_ixvivex.Tauro.Funcoes.MesExtenso("03"));
+            Clicar(tela, "btnImprimir");
+            return RelatorioAberto();
+        }
+
+        [Fact]
+        public void RelatoriosDaExecucao_ReceitaDoMesEBalancete()
+        {
+            MovimentoDeMarco();
+            frmRelatorioExecucao tela = AbrirPeloBotao<frmRelatorioExecucao>("btnRelExecucao_Click");
+            try
+            {
+                string receita = Imprimir(tela, "rbExecucaoReceita");
+                Assert.Contains("Execução da Receita", receita);
+                Assert.Contains("11180111   Imposto sobre a Propriedade Predial e Territorial Urbana   80.000,00   2.500,00   7.500,00   72.500,00", receita);
+                string balancete = Imprimir(tela, "rbBalanceteVerificacao");
+                Assert.Contains("111110199   Caixa Geral   5.000,00   0,00   1.200,00   3.800,00", balancete);
+                Assert.Contains("311110100   Vencimentos e Salários   0,00   1.900,00   0,00   1.900,00", balancete);
+            }
+            finally { Fechar(tela); }
+        }
+
+        [Fact]
+        public void RelatoriosFiscais_BalancoOrcamentarioEReceitaCorrenteLiquida()
+        {
+            MovimentoDeMarco();
+            frmRelatorioFiscal tela = AbrirPeloBotao<frmRelatorioFiscal>("btnRelFiscal_Click");
+            try
+            {
+                string balanco = Imprimir(tela, "rbBalancoOrcamentario");
+                Assert.Contains("RREO - Anexo I - Balanço Orçamentário", balanco);
+                Assert.Contains("11180111   Imposto sobre a Propriedade Predial e Territorial Urbana   80.000,00   7.500,00   72.500,00", balanco);
+                string rcl = Imprimir(tela, "rbReceitaCorrenteLiquida");
+                Assert.Contains(ANO + "02   5.000,00   0,00   5.000,00", rcl);
+                Assert.Contains(ANO + "03   2.500,00   0,00   2.500,00", rcl);
+            }
+            finally { Fechar(tela); }
+        }
+
+        [Fact]
+        public void BalancoAnual_PatrimonialEVariacoesPatrimoniais()
+        {
+            MovimentoDeMarco();
+            frmRelatorioBalancoAnual tela = AbrirPeloBotao<frmRelatorioBalancoAnual>("btnRelBalancoAnual_Click");
+            try
+            {
+                string patrimonial = Imprimir(tela, "rbBalancoPatrimonial");
+                Assert.Contains("Ativo   111110199   Caixa Geral   3.800,00", patrimonial);
+                Assert.Contains("Passivo e Patrimônio Líquido   217110100   Provisão de Férias   700,00", patrimonial);
+                string variacoes = Imprimir(tela, "rbVariacoesPatrimoniais");
+                Assert.Contains("Variações Patrimoniais Aumentativas   421110100   Impostos sobre o Patrimônio   5.000,00", variacoes);
+                Assert.Contains("Variações Patrimoniais Diminutivas   311110100   Vencimentos e Salários   1.900,00", variacoes);
+                Assert.Contains("Resultado Patrimonial do Período: 3.100,00", variacoes);
+            }
+            finally { Fechar(tela); }
+        }
+
+        [Fact]
+        public void RelatorioDeProvisoes_ConstituicaoDoMes()
+        {
+            MovimentoDeMarco();
+            frmRelatorioProvisoes tela = AbrirPeloBotao<frmRelatorioProvisoes>("btnProvisoes_Click");
+            try
+            {
+                string provisoes = Imprimir(tela, "rbProvisoes");
+                Assert.Contains("217110100   Provisão de Férias   Curto Prazo   0,00   700,00   0,00   700,00", provisoes);
+            }
+            finally { Fechar(tela); }
+        }
+
+        #endregion
+
         #region Elementos de receita
 
         [Fact]

@@ -267,5 +267,27 @@ namespace Contabilis {
 				}
 			}
 		}
+
+		private void btnRelFiscal_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (tp_UnidGestora != "005") {
+					formulario.Show(new frmRelatorioFiscal());
+				} else {
+					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				}
+			}
+		}
+
+		private void btnRelExecucao_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				formulario.Show(new frmRelatorioExecucao());
+			}
+		}
+
+		private void btnRelBalancoAnual_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				formulario.Show(new frmRelatorioBalancoAnual());
+			}
+		}
 	}
 }

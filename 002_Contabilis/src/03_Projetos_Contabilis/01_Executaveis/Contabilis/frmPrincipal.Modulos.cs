@@ -370,5 +370,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmImportarConciliacao());
         }
+
+        private void btnProvisoes_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioProvisoes());
+        }
     }
 }

@@ -448,11 +448,6 @@ namespace Contabilis
             formulario.Show(new frmCadProgramacaoFinanceira());
         }
 
-        private void btnProvisoes_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioProvisoes());
-        }
-
         private void buttonItem11_Click(object sender, EventArgs e)
         {
 

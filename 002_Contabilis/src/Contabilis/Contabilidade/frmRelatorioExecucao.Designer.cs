@@ -1,0 +1,152 @@
+namespace Contabilis
+{
+    partial class frmRelatorioExecucao
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Código gerado pelo Windows Form Designer
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmRelatorioExecucao));
+            this.pnTopo = new System.Windows.Forms.Panel();
+            this.lblTitulo = new System.Windows.Forms.Label();
+            this.gbRelatorios = new System.Windows.Forms.GroupBox();
+            this.rbExecucaoReceita = new System.Windows.Forms.RadioButton();
+            this.rbBalanceteVerificacao = new System.Windows.Forms.RadioButton();
+            this.lblMes = new System.Windows.Forms.Label();
+            this.cbbMes = new System.Windows.Forms.ComboBox();
+            this.btnImprimir = new System.Windows.Forms.Button();
+            this.btnFechar = new System.Windows.Forms.Button();
+            this.pnTopo.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnTopo
+            // 
+            this.pnTopo.BackColor = System.Drawing.Color.White;
+            this.pnTopo.Controls.Add(this.lblTitulo);
+            this.pnTopo.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnTopo.Location = new System.Drawing.Point(0, 0);
+            this.pnTopo.Name = "pnTopo";
+            this.pnTopo.Size = new System.Drawing.Size(460, 39);
+            this.pnTopo.TabIndex = 0;
+            this.lblTitulo.AutoSize = true;
+            this.lblTitulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitulo.Location = new System.Drawing.Point(12, 11);
+            this.lblTitulo.Name = "lblTitulo";
+            this.lblTitulo.Text = "Relatórios da Execução";
+            // 
+            // gbRelatorios
+            // 
+            this.gbRelatorios.Text = "Relatórios";
+            this.gbRelatorios.Location = new System.Drawing.Point(12, 48);
+            this.gbRelatorios.Name = "gbRelatorios";
+            this.gbRelatorios.Size = new System.Drawing.Size(436, 88);
+            this.gbRelatorios.TabIndex = 1;
+            // 
+            // rbExecucaoReceita
+            // 
+            this.gbRelatorios.Controls.Add(this.rbExecucaoReceita);
+            this.rbExecucaoReceita.Text = "Execução da Receita";
+            this.rbExecucaoReceita.AutoSize = true;
+            this.rbExecucaoReceita.UseVisualStyleBackColor = true;
+            this.rbExecucaoReceita.Tag = "relExecucaoReceita.frx";
+            this.rbExecucaoReceita.Checked = true;
+            this.rbExecucaoReceita.Location = new System.Drawing.Point(14, 22);
+            this.rbExecucaoReceita.Name = "rbExecucaoReceita";
+            this.rbExecucaoReceita.TabIndex = 2;
+            // 
+            // rbBalanceteVerificacao
+            // 
+            this.gbRelatorios.Controls.Add(this.rbBalanceteVerificacao);
+            this.rbBalanceteVerificacao.Text = "Balancete de Verificação";
+            this.rbBalanceteVerificacao.AutoSize = true;
+            this.rbBalanceteVerificacao.UseVisualStyleBackColor = true;
+            this.rbBalanceteVerificacao.Tag = "relBalanceteVerificacao.frx";
+            this.rbBalanceteVerificacao.Location = new System.Drawing.Point(14, 46);
+            this.rbBalanceteVerificacao.Name = "rbBalanceteVerificacao";
+            this.rbBalanceteVerificacao.TabIndex = 3;
+            // 
+            // lblMes
+            // 
+            this.lblMes.Text = "Mês";
+            this.lblMes.AutoSize = true;
+            this.lblMes.Location = new System.Drawing.Point(12, 152);
+            this.lblMes.Name = "lblMes";
+            // 
+            // cbbMes
+            // 
+            this.cbbMes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbbMes.Location = new System.Drawing.Point(50, 148);
+            this.cbbMes.Name = "cbbMes";
+            this.cbbMes.Size = new System.Drawing.Size(130, 21);
+            this.cbbMes.TabIndex = 4;
+            // 
+            // btnImprimir
+            // 
+            this.btnImprimir.Text = "Imprimir";
+            this.btnImprimir.UseVisualStyleBackColor = true;
+            this.btnImprimir.Click += new System.EventHandler(this.btnImprimir_Click);
+            this.btnImprimir.Location = new System.Drawing.Point(292, 148);
+            this.btnImprimir.Name = "btnImprimir";
+            this.btnImprimir.Size = new System.Drawing.Size(75, 26);
+            this.btnImprimir.TabIndex = 5;
+            // 
+            // btnFechar
+            // 
+            this.btnFechar.Text = "Fechar";
+            this.btnFechar.UseVisualStyleBackColor = true;
+            this.btnFechar.Click += new System.EventHandler(this.btnFechar_Click);
+            this.btnFechar.Location = new System.Drawing.Point(373, 148);
+            this.btnFechar.Name = "btnFechar";
+            this.btnFechar.Size = new System.Drawing.Size(75, 26);
+            this.btnFechar.TabIndex = 6;
+            // 
+            // frmRelatorioExecucao
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(194)))), ((int)(((byte)(217)))), ((int)(((byte)(247)))));
+            this.ClientSize = new System.Drawing.Size(460, 188);
+            this.Controls.Add(this.btnFechar);
+            this.Controls.Add(this.btnImprimir);
+            this.Controls.Add(this.cbbMes);
+            this.Controls.Add(this.lblMes);
+            this.Controls.Add(this.gbRelatorios);
+            this.Controls.Add(this.pnTopo);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.Name = "frmRelatorioExecucao";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Relatórios da Execução";
+            this.Load += new System.EventHandler(this.frmRelatorioExecucao_Load);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmRelatorioExecucao_KeyUp);
+            this.pnTopo.ResumeLayout(false);
+            this.pnTopo.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel pnTopo;
+        private System.Windows.Forms.Label lblTitulo;
+        private System.Windows.Forms.GroupBox gbRelatorios;
+        private System.Windows.Forms.RadioButton rbExecucaoReceita;
+        private System.Windows.Forms.RadioButton rbBalanceteVerificacao;
+        private System.Windows.Forms.Label lblMes;
+        private System.Windows.Forms.ComboBox cbbMes;
+        private System.Windows.Forms.Button btnImprimir;
+        private System.Windows.Forms.Button btnFechar;
+    }
+}
