@@ -29,15 +29,15 @@ proc: BEGIN
   IF tipo = 'Dia' THEN
     SET v_dia = IFNULL(DATE(v_fechado) + INTERVAL 1 DAY, MAKEDATE(dt_ano, 1) + INTERVAL (IFNULL(v_mesref, 1) - 1) MONTH);
     SET v_ini = v_dia; SET v_fim = v_dia;
-  ELSEIF tipo IN ('Ano13', 'Ano14') THEN
+  ELSEIF tipo IN ('Ano', 'Ano13', 'Ano14') THEN
     SET v_ini = MAKEDATE(dt_ano, 1); SET v_fim = MAKEDATE(dt_ano, 1) + INTERVAL 1 YEAR - INTERVAL 1 DAY;
   ELSE
     SET v_ini = MAKEDATE(LEFT(IFNULL(dt_anoMes, CONCAT(dt_ano, '01')), 4), 1) + INTERVAL (CAST(SUBSTRING(IFNULL(dt_anoMes, CONCAT(dt_ano, '01')), 5, 2) AS UNSIGNED) - 1) MONTH;
     SET v_fim = LAST_DAY(v_ini);
   END IF;
   SELECT 'Meses anteriores encerrados' AS acao,
-         CASE WHEN tipo IN ('Ano13', 'Ano14') AND IFNULL(v_mesref, 1) < 12 THEN 'Falha'
-              WHEN tipo NOT IN ('Ano13', 'Ano14') AND MONTH(v_ini) > IFNULL(v_mesref, 1) AND YEAR(v_ini) = dt_ano THEN 'Falha'
+         CASE WHEN tipo IN ('Ano', 'Ano13', 'Ano14') AND IFNULL(v_mesref, 1) < 12 THEN 'Falha'
+              WHEN tipo NOT IN ('Ano', 'Ano13', 'Ano14') AND MONTH(v_ini) > IFNULL(v_mesref, 1) AND YEAR(v_ini) = dt_ano THEN 'Falha'
               ELSE 'OK' END AS Status
   UNION ALL
   SELECT 'Lançamentos contábeis com conta de débito e de crédito',
@@ -54,7 +54,12 @@ proc: BEGIN
   SELECT 'Movimentos bancários com conta corrente',
          CASE WHEN EXISTS (SELECT 1 FROM Movimentacao_bancaria b WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano
                              AND DATE(b.dt_movimentacao) BETWEEN v_ini AND v_fim AND IFNULL(b.nu_contacorrente, '') = '')
-              THEN 'Falha' ELSE 'OK' END;
+              THEN 'Falha' ELSE 'OK' END
+  UNION ALL
+  SELECT 'Conta de resultado do exercício (2.3.7.1.1) no plano de contas',
+         CASE WHEN EXISTS (SELECT 1 FROM Conta_contabil c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+                             AND c.cd_contacontabil LIKE '23711%' AND c.fl_recebelanc = 'S') THEN 'OK' ELSE 'Falha' END
+    FROM DUAL WHERE tipo = 'Ano';
 END$$
 
 -- Detalhe da falha de um item do check list (acao), no período do mês dt_anoMes (ou do exercício).
@@ -387,6 +392,810 @@ BEGIN
     LEFT JOIN Conta_contabil c ON c.nu_cnpj = m.nu_cnpj AND c.dt_ano = m.dt_ano AND c.cd_contacontabil = m.cd_contacontabilcreditada
    WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_anomes = dt_anoMes AND IFNULL(m.fl_cancelamento, 0) = 0
    ORDER BY m.dt_movimentacao, m.sq_movimentacao;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Elementos de receita (frmCadElementoReceita, frmListElementoReceita): as procedures genéricas de Item_receita e
+-- a consulta genérica de Item_despesa (frmListElementoDespesa), que 20_procs_*.sql não tem.
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pi_Item_receita$$
+CREATE PROCEDURE pi_Item_receita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN nm_itemreceita VARCHAR(255),
+  IN fl_recebelanc VARCHAR(20), IN sg_uf VARCHAR(20), IN cd_itemreceitatc VARCHAR(255), IN nu_versao VARCHAR(255),
+  IN cd_itemreceitasiops VARCHAR(255), IN dt_anocriacaosiops VARCHAR(20))
+BEGIN
+  INSERT INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc, nu_versao, cd_itemreceitasiops, dt_anocriacaosiops)
+  VALUES (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc, nu_versao, cd_itemreceitasiops, dt_anocriacaosiops);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Item_receita$$
+CREATE PROCEDURE pa_Item_receita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN nm_itemreceita VARCHAR(255),
+  IN fl_recebelanc VARCHAR(20), IN sg_uf VARCHAR(20), IN cd_itemreceitatc VARCHAR(255), IN nu_versao VARCHAR(255),
+  IN cd_itemreceitasiops VARCHAR(255), IN dt_anocriacaosiops VARCHAR(20))
+BEGIN
+  UPDATE Item_receita t SET t.nm_itemreceita = nm_itemreceita, t.fl_recebelanc = fl_recebelanc, t.sg_uf = sg_uf,
+         t.cd_itemreceitatc = cd_itemreceitatc, t.nu_versao = nu_versao, t.cd_itemreceitasiops = cd_itemreceitasiops,
+         t.dt_anocriacaosiops = IFNULL(dt_anocriacaosiops, t.dt_anocriacaosiops)
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_itemreceita = cd_itemreceita;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Item_receita$$
+CREATE PROCEDURE pe_Item_receita(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_itemreceita VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR cd_itemreceita IS NOT NULL THEN
+    DELETE t FROM Item_receita t
+     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+       AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Item_receita$$
+CREATE PROCEDURE pc_Item_receita(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_itemreceita VARCHAR(255),
+  IN nm_itemreceita VARCHAR(255), IN fl_recebelanc VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_itemreceitatc VARCHAR(255), IN nu_versao VARCHAR(255))
+BEGIN
+  SELECT t.*
+    FROM Item_receita t
+   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+     AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita) AND (nm_itemreceita IS NULL OR t.nm_itemreceita = nm_itemreceita)
+     AND (fl_recebelanc IS NULL OR t.fl_recebelanc = fl_recebelanc) AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+     AND (cd_itemreceitatc IS NULL OR t.cd_itemreceitatc = cd_itemreceitatc) AND (nu_versao IS NULL OR t.nu_versao = nu_versao)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_itemreceita, t.nm_itemreceita) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.nu_cnpj, t.dt_ano, t.cd_itemreceita;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Item_receita_Existe$$
+CREATE FUNCTION pc_Item_receita_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_itemreceita VARCHAR(60)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Item_receita t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_itemreceita = cd_itemreceita);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Item_despesa$$
+CREATE PROCEDURE pc_Item_despesa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_itemdespesa VARCHAR(255),
+  IN nm_itemdespesa VARCHAR(255), IN fl_recebelanc VARCHAR(255), IN sg_uf VARCHAR(255), IN cd_itemdespesatc VARCHAR(255))
+BEGIN
+  SELECT t.*
+    FROM Item_despesa t
+   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+     AND (cd_itemdespesa IS NULL OR t.cd_itemdespesa = cd_itemdespesa) AND (nm_itemdespesa IS NULL OR t.nm_itemdespesa = nm_itemdespesa)
+     AND (fl_recebelanc IS NULL OR t.fl_recebelanc = fl_recebelanc) AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+     AND (cd_itemdespesatc IS NULL OR t.cd_itemdespesatc = cd_itemdespesatc)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_itemdespesa, t.nm_itemdespesa) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.nu_cnpj, t.dt_ano, t.cd_itemdespesa;
+END$$
+
+-- Elementos de receita que estão na previsão do orçamento do exercício (a lista das retenções, ConsOrcamento, e a
+-- de frmParametrizacaoTributos): fl_ISSouIRRF restringe aos do ISS e do imposto de renda retido na fonte.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsReceitaNoOrcamento$$
+CREATE PROCEDURE pd_Contabilidade_ConsReceitaNoOrcamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
+  IN sg_uf VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN cd_fonteRecurso VARCHAR(60), IN fl_restituicao TINYINT(1), IN fl_ISSouIRRF TINYINT(1))
+BEGIN
+  SELECT i.cd_itemreceita AS cd_itemReceita, i.nm_itemreceita AS nm_itemReceita, i.fl_recebelanc AS fl_recebeLanc,
+         i.cd_itemreceitatc AS cd_itemReceitaTc, SUM(IFNULL(r.vl_previsto, 0)) AS vl_previsto
+    FROM Item_receita i
+    JOIN Receita_orcamentaria r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.cd_itemreceita = i.cd_itemreceita
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+     AND (IFNULL(sg_uf, '') = '' OR r.sg_uf = sg_uf)
+     AND (IFNULL(cd_itemreceita, '') = '' OR i.cd_itemreceita = cd_itemreceita)
+     AND (IFNULL(cd_fonteRecurso, '') = '' OR r.cd_fonterecurso = cd_fonteRecurso)
+     AND (IFNULL(fl_ISSouIRRF, 0) = 0 OR i.nm_itemreceita LIKE '%ISS%' OR i.nm_itemreceita LIKE '%Serviços%'
+          OR i.nm_itemreceita LIKE '%IRRF%' OR i.nm_itemreceita LIKE '%Retido%')
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', i.cd_itemreceita, i.nm_itemreceita) LIKE CONCAT('%', busca, '%'))
+   GROUP BY i.cd_itemreceita, i.nm_itemreceita, i.fl_recebelanc, i.cd_itemreceitatc
+   ORDER BY i.cd_itemreceita;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Plano de contas (frmCadContaContabil: ContaContabil.Inserir/Atualizar/Excluir/ConsultarCompleto/InserirContaSuperior)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Conta superior de uma conta do plano: os níveis do código são os dígitos 1 a 5 e, depois, cada par (máscara
+-- x.x.x.x.x.xx.xx de ContaContabil.MascaraPlanoSTN); a superior é a conta com o último nível significativo zerado.
+DROP FUNCTION IF EXISTS ix_contaSuperior$$
+CREATE FUNCTION ix_contaSuperior(cd VARCHAR(60)) RETURNS VARCHAR(60)
+DETERMINISTIC
+BEGIN
+  DECLARE tamanho INT DEFAULT CHAR_LENGTH(cd);
+  DECLARE s INT DEFAULT CHAR_LENGTH(TRIM(TRAILING '0' FROM IFNULL(cd, '')));
+  DECLARE anterior INT;
+  IF s <= 1 THEN RETURN NULL; END IF;
+  IF s <= 5 THEN
+    SET anterior = s - 1;
+  ELSE
+    SET anterior = 5 + 2 * CEIL((s - 5) / 2) - 2;
+  END IF;
+  RETURN CONCAT(LEFT(cd, anterior), REPEAT('0', tamanho - anterior));
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Conta_contabil$$
+CREATE PROCEDURE pi_Conta_contabil(IN cd_contacontabil VARCHAR(60), IN fl_natureza VARCHAR(20), IN nu_contacorrente VARCHAR(255),
+  IN cd_fonterecurso2 VARCHAR(255), IN dt_anomes VARCHAR(20), IN dt_desativacao DATETIME, IN cd_bancoretencao VARCHAR(255),
+  IN fl_dividafundadainterna TINYINT(1), IN fl_dividafundadaexterna TINYINT(1), IN fl_dividaflutuante TINYINT(1),
+  IN nm_contacontabil VARCHAR(255), IN cd_contasuperior VARCHAR(255), IN fl_recebelanc VARCHAR(20), IN fl_incorporar TINYINT(1),
+  IN cd_agencia VARCHAR(255), IN sg_uf VARCHAR(20), IN cd_agenciaretencao VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(30),
+  IN fl_retencao TINYINT(1), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_superavit VARCHAR(255), IN nu_sequencialtc VARCHAR(255),
+  IN cd_banco VARCHAR(255), IN cd_fonterecurso VARCHAR(255), IN nu_contacorrenteretencao VARCHAR(255), IN nu_cnpjretencao VARCHAR(30),
+  IN cd_itemreceita VARCHAR(255), IN nu_sequencialtc2 VARCHAR(255), IN nu_sequencialrfb INT)
+BEGIN
+  INSERT INTO Conta_contabil (cd_contacontabil, fl_natureza, nu_contacorrente, cd_fonterecurso2, dt_anomes, dt_desativacao, cd_bancoretencao,
+    fl_dividafundadainterna, fl_dividafundadaexterna, fl_dividaflutuante, nm_contacontabil, cd_contasuperior, fl_recebelanc, fl_incorporar,
+    cd_agencia, sg_uf, cd_agenciaretencao, nu_cnpjcpffornecredor, fl_retencao, nu_cnpj, dt_ano, tp_superavit, nu_sequencialtc, cd_banco,
+    cd_fonterecurso, nu_contacorrenteretencao, nu_cnpjretencao, cd_itemreceita, nu_sequencialtc2, nu_sequencialrfb)
+  VALUES (cd_contacontabil, fl_natureza, nu_contacorrente, cd_fonterecurso2, dt_anomes, dt_desativacao, cd_bancoretencao,
+    fl_dividafundadainterna, fl_dividafundadaexterna, fl_dividaflutuante, nm_contacontabil, IFNULL(NULLIF(cd_contasuperior, ''), ix_contaSuperior(cd_contacontabil)),
+    fl_recebelanc, fl_incorporar, cd_agencia, sg_uf, cd_agenciaretencao, nu_cnpjcpffornecredor, fl_retencao, nu_cnpj, dt_ano, tp_superavit,
+    nu_sequencialtc, cd_banco, cd_fonterecurso, nu_contacorrenteretencao, nu_cnpjretencao, cd_itemreceita, nu_sequencialtc2, nu_sequencialrfb);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Conta_contabil$$
+CREATE PROCEDURE pa_Conta_contabil(IN cd_contacontabil VARCHAR(60), IN fl_natureza VARCHAR(20), IN nu_contacorrente VARCHAR(255),
+  IN cd_fonterecurso2 VARCHAR(255), IN dt_anomes VARCHAR(20), IN dt_desativacao DATETIME, IN cd_bancoretencao VARCHAR(255),
+  IN fl_dividafundadainterna TINYINT(1), IN fl_dividafundadaexterna TINYINT(1), IN fl_dividaflutuante TINYINT(1),
+  IN nm_contacontabil VARCHAR(255), IN cd_contasuperior VARCHAR(255), IN fl_recebelanc VARCHAR(20), IN fl_incorporar TINYINT(1),
+  IN cd_agencia VARCHAR(255), IN sg_uf VARCHAR(20), IN cd_agenciaretencao VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(30),
+  IN fl_retencao TINYINT(1), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_superavit VARCHAR(255), IN nu_sequencialtc VARCHAR(255),
+  IN cd_banco VARCHAR(255), IN cd_fonterecurso VARCHAR(255), IN nu_contacorrenteretencao VARCHAR(255), IN nu_cnpjretencao VARCHAR(30),
+  IN cd_itemreceita VARCHAR(255), IN nu_sequencialtc2 VARCHAR(255), IN nu_sequencialrfb INT)
+BEGIN
+  UPDATE Conta_contabil t SET t.fl_natureza = fl_natureza, t.nu_contacorrente = nu_contacorrente, t.cd_fonterecurso2 = cd_fonterecurso2,
+         t.dt_anomes = dt_anomes, t.dt_desativacao = dt_desativacao, t.cd_bancoretencao = cd_bancoretencao,
+         t.fl_dividafundadainterna = fl_dividafundadainterna, t.fl_dividafundadaexterna = fl_dividafundadaexterna,
+         t.fl_dividaflutuante = fl_dividaflutuante, t.nm_contacontabil = nm_contacontabil,
+         t.cd_contasuperior = IFNULL(NULLIF(cd_contasuperior, ''), t.cd_contasuperior), t.fl_recebelanc = fl_recebelanc,
+         t.fl_incorporar = fl_incorporar, t.cd_agencia = cd_agencia, t.sg_uf = sg_uf, t.cd_agenciaretencao = cd_agenciaretencao,
+         t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor, t.fl_retencao = fl_retencao, t.tp_superavit = tp_superavit,
+         t.nu_sequencialtc = nu_sequencialtc, t.cd_banco = cd_banco, t.cd_fonterecurso = cd_fonterecurso,
+         t.nu_contacorrenteretencao = nu_contacorrenteretencao, t.nu_cnpjretencao = nu_cnpjretencao, t.cd_itemreceita = cd_itemreceita,
+         t.nu_sequencialtc2 = nu_sequencialtc2, t.nu_sequencialrfb = nu_sequencialrfb
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_contacontabil = cd_contacontabil;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Conta_contabil$$
+CREATE PROCEDURE pe_Conta_contabil(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contacontabil VARCHAR(60))
+BEGIN
+  DELETE e FROM Evento_contabil e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.cd_contacontabil = cd_contacontabil;
+  DELETE t FROM Conta_contabil t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_contacontabil = cd_contacontabil;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Conta_contabil_Existe$$
+CREATE FUNCTION pc_Conta_contabil_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_contaContabil VARCHAR(60)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Conta_contabil t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_contacontabil = cd_contaContabil);
+END$$
+
+-- A conta tem lançamento contábil no exercício (não pode ser excluída).
+DROP FUNCTION IF EXISTS pd_ContaContabilEmUso$$
+CREATE FUNCTION pd_ContaContabilEmUso(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_contacontabil VARCHAR(60)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Movimentacao_contabil m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano
+                    AND (m.cd_contacontabildebitada = cd_contacontabil OR m.cd_contacontabilcreditada = cd_contacontabil));
+END$$
+
+-- Contas do plano do exercício com o nome da superior e o da conta TC (consulta de frmCadContaContabil e das telas
+-- que procuram a conta de uma conta bancária: cd_banco, cd_agencia, nu_contaCorrente).
+DROP PROCEDURE IF EXISTS pd_ConsConta_contabil$$
+CREATE PROCEDURE pd_ConsConta_contabil(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_banco VARCHAR(20),
+  IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN tp_conta VARCHAR(20))
+BEGIN
+  SELECT c.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil, c.cd_contasuperior AS cd_contaSuperior,
+         s.nm_contacontabil AS nm_contaSuperior, c.fl_recebelanc AS fl_recebeLanc, c.fl_natureza, c.tp_superavit, c.fl_incorporar,
+         c.nu_sequencialtc AS nu_sequencialTC, e.nm_contatc AS nm_contaTC, c.nu_sequencialtc2 AS nu_sequencialTC2,
+         c.nu_sequencialrfb AS nu_sequencialRFB, c.cd_banco, c.cd_agencia, c.nu_contacorrente AS nu_contaCorrente,
+         c.fl_dividafundadainterna AS fl_dividaFundadaInterna, c.fl_dividafundadaexterna AS fl_dividaFundadaExterna, c.sg_uf
+    FROM Conta_contabil c
+    LEFT JOIN Conta_contabil s ON s.nu_cnpj = c.nu_cnpj AND s.dt_ano = c.dt_ano AND s.cd_contacontabil = c.cd_contasuperior
+    LEFT JOIN Elenco_conta_tc e ON e.sg_uf = c.sg_uf AND e.nu_sequencialtc = c.nu_sequencialtc
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+     AND (IFNULL(cd_banco, '') = '' OR c.cd_banco = cd_banco)
+     AND (IFNULL(cd_agencia, '') = '' OR c.cd_agencia = cd_agencia)
+     AND (IFNULL(nu_contaCorrente, '') = '' OR c.nu_contacorrente = nu_contaCorrente)
+     AND (IFNULL(busca, '') = '' OR c.cd_contacontabil LIKE CONCAT(busca, '%') OR c.nm_contacontabil LIKE CONCAT('%', busca, '%'))
+   ORDER BY c.cd_contacontabil;
+END$$
+
+-- A superior da conta: a gravada no plano, ou a do código.
+DROP PROCEDURE IF EXISTS pd_ObterContaSuperior$$
+CREATE PROCEDURE pd_ObterContaSuperior(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contaContabil VARCHAR(60))
+BEGIN
+  SELECT IFNULL((SELECT c.cd_contasuperior FROM Conta_contabil c
+                  WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = cd_contaContabil), ix_contaSuperior(cd_contaContabil)) AS cd_contaSuperior;
+END$$
+
+-- Cria no plano do exercício as contas superiores da conta que ainda não existem (nome e código TC da conta do elenco
+-- do TC de mesmo código, sem receber lançamento), marca as que existem como sintéticas (não recebem lançamento) e
+-- devolve a superior imediata.
+DROP PROCEDURE IF EXISTS pd_InserirContaSuperior$$
+CREATE PROCEDURE pd_InserirContaSuperior(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contaContabil VARCHAR(60))
+BEGIN
+  DECLARE v_uf VARCHAR(20);
+  DECLARE v_conta VARCHAR(60) DEFAULT ix_contaSuperior(cd_contaContabil);
+  DECLARE v_imediata VARCHAR(60) DEFAULT v_conta;
+  SELECT u.sg_uf INTO v_uf FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj;
+  WHILE v_conta IS NOT NULL DO
+    IF EXISTS (SELECT 1 FROM Conta_contabil c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = v_conta) THEN
+      UPDATE Conta_contabil c SET c.fl_recebelanc = 'N' WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = v_conta;
+    ELSE
+      INSERT INTO Conta_contabil (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, cd_contasuperior, fl_recebelanc, sg_uf, nu_sequencialtc, dt_anomes)
+      SELECT v_conta, nu_cnpj, dt_ano,
+             IFNULL((SELECT e.nm_contatc FROM Elenco_conta_tc e WHERE e.sg_uf = v_uf
+                        AND TRIM(TRAILING '0' FROM REPLACE(e.cd_contatc, '.', '')) = TRIM(TRAILING '0' FROM v_conta) LIMIT 1), CONCAT('Conta ', v_conta)),
+             ix_contaSuperior(v_conta), 'N', v_uf,
+             (SELECT e.nu_sequencialtc FROM Elenco_conta_tc e WHERE e.sg_uf = v_uf
+                 AND TRIM(TRAILING '0' FROM REPLACE(e.cd_contatc, '.', '')) = TRIM(TRAILING '0' FROM v_conta) LIMIT 1),
+             CONCAT(dt_ano, '01');
+    END IF;
+    SET v_conta = ix_contaSuperior(v_conta);
+  END WHILE;
+  SELECT v_imediata AS cd_contaSuperior;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Eventos do PCASP (frmCadEventoPCASP: EventoPcasp e ItemEventoPcasp; relEventosPcasp.frx; a lista de sub-eventos de
+-- frmCadMovContabil)
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pi_Evento_pcasp$$
+CREATE PROCEDURE pi_Evento_pcasp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_eventopcasp INT, IN cd_subeventopcasp INT,
+  IN nm_eventopcasp VARCHAR(255), IN nm_subeventopcasp VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Evento_pcasp (nu_cnpj, dt_ano, cd_eventopcasp, cd_subeventopcasp, nm_eventopcasp, nm_subeventopcasp, dt_desativacao)
+  VALUES (nu_cnpj, dt_ano, cd_eventopcasp, cd_subeventopcasp, nm_eventopcasp, nm_subeventopcasp, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Evento_pcasp$$
+CREATE PROCEDURE pa_Evento_pcasp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_eventopcasp INT, IN cd_subeventopcasp INT,
+  IN nm_eventopcasp VARCHAR(255), IN nm_subeventopcasp VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Evento_pcasp t SET t.nm_eventopcasp = nm_eventopcasp, t.nm_subeventopcasp = nm_subeventopcasp, t.dt_desativacao = dt_desativacao
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_eventopcasp = cd_eventopcasp AND t.cd_subeventopcasp = cd_subeventopcasp;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Evento_pcasp$$
+CREATE PROCEDURE pe_Evento_pcasp(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_eventopcasp VARCHAR(255), IN cd_subeventopcasp VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR cd_eventopcasp IS NOT NULL OR cd_subeventopcasp IS NOT NULL THEN
+    DELETE t FROM Evento_pcasp t
+     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+       AND (cd_eventopcasp IS NULL OR t.cd_eventopcasp = cd_eventopcasp) AND (cd_subeventopcasp IS NULL OR t.cd_subeventopcasp = cd_subeventopcasp);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Evento_pcasp$$
+CREATE PROCEDURE pc_Evento_pcasp(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_eventopcasp VARCHAR(255),
+  IN cd_subeventopcasp VARCHAR(255), IN nm_eventopcasp VARCHAR(255), IN nm_subeventopcasp VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+    FROM Evento_pcasp t
+   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+     AND (cd_eventopcasp IS NULL OR t.cd_eventopcasp = cd_eventopcasp) AND (cd_subeventopcasp IS NULL OR t.cd_subeventopcasp = cd_subeventopcasp)
+     AND (nm_eventopcasp IS NULL OR t.nm_eventopcasp = nm_eventopcasp) AND (nm_subeventopcasp IS NULL OR t.nm_subeventopcasp = nm_subeventopcasp)
+     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_eventopcasp, t.nm_eventopcasp, t.cd_subeventopcasp, t.nm_subeventopcasp) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.nu_cnpj, t.dt_ano, t.cd_eventopcasp, t.cd_subeventopcasp;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Evento_pcasp_Existe$$
+CREATE FUNCTION pc_Evento_pcasp_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_eventopcasp INT, cd_subeventopcasp INT) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Evento_pcasp t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+                    AND t.cd_eventopcasp = cd_eventopcasp AND t.cd_subeventopcasp = cd_subeventopcasp);
+END$$
+
+-- Eventos e sub-eventos do exercício (consulta de frmCadEventoPCASP).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsEventoPcasp$$
+CREATE PROCEDURE pd_Contabilidade_ConsEventoPcasp(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_eventopcasp VARCHAR(20))
+BEGIN
+  SELECT e.cd_eventopcasp AS cd_eventoPcasp, e.nm_eventopcasp AS nm_eventoPcasp, e.cd_subeventopcasp AS cd_subEventoPcasp,
+         e.nm_subeventopcasp AS nm_subEventoPcasp, e.dt_desativacao,
+         (SELECT COUNT(*) FROM Item_evento_pcasp i WHERE i.nu_cnpj = e.nu_cnpj AND i.dt_ano = e.dt_ano
+             AND i.cd_eventopcasp = e.cd_eventopcasp AND i.cd_subeventopcasp = e.cd_subeventopcasp) AS qt_itens
+    FROM Evento_pcasp e
+   WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano
+     AND (IFNULL(cd_eventopcasp, '') = '' OR e.cd_eventopcasp = cd_eventopcasp)
+     AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', e.cd_eventopcasp, e.nm_eventopcasp, e.nm_subeventopcasp) LIKE CONCAT('%', busca, '%'))
+   ORDER BY e.cd_eventopcasp, e.cd_subeventopcasp;
+END$$
+
+-- Sub-eventos ativos do evento (lista dlSubEventoPcasp de frmCadMovContabil e EventoPcasp.ConsultarSubevento):
+-- listSubEvento restringe a uma lista de códigos separados por vírgula ou ponto e vírgula.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsSubEventoPcasp$$
+CREATE PROCEDURE pd_Contabilidade_ConsSubEventoPcasp(IN cd_subeventopcasp INT, IN fl_listagem TINYINT(1), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
+  IN cd_eventopcasp VARCHAR(20), IN listSubEvento VARCHAR(1000), IN nu_cpfcnpjForneCredor VARCHAR(30), IN cd_categoria VARCHAR(20), IN cd_natureza VARCHAR(20))
+BEGIN
+  SELECT e.cd_subeventopcasp, e.nm_subeventopcasp, e.cd_eventopcasp, e.nm_eventopcasp
+    FROM Evento_pcasp e
+   WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.dt_desativacao IS NULL
+     AND (IFNULL(cd_eventopcasp, '') = '' OR e.cd_eventopcasp = cd_eventopcasp)
+     AND (cd_subeventopcasp IS NULL OR e.cd_subeventopcasp = cd_subeventopcasp)
+     AND (IFNULL(listSubEvento, '') = '' OR FIND_IN_SET(e.cd_subeventopcasp, REPLACE(listSubEvento, ';', ',')) > 0)
+   ORDER BY e.cd_eventopcasp, e.cd_subeventopcasp;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Item_evento_pcasp$$
+CREATE PROCEDURE pi_Item_evento_pcasp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_eventopcasp INT, IN cd_contadebitada VARCHAR(60),
+  IN cd_contacreditada VARCHAR(60), IN cd_subeventopcasp INT, IN nu_controle VARCHAR(255), IN nu_controle2 VARCHAR(255), IN nu_controle3 VARCHAR(255),
+  IN nu_controlereduzido VARCHAR(255), IN nu_controlereduzido2 VARCHAR(255), IN nu_controlereduzido3 VARCHAR(255))
+BEGIN
+  INSERT INTO Item_evento_pcasp (nu_cnpj, dt_ano, cd_eventopcasp, cd_contadebitada, cd_contacreditada, cd_subeventopcasp, nu_controle, nu_controle2,
+    nu_controle3, nu_controlereduzido, nu_controlereduzido2, nu_controlereduzido3)
+  VALUES (nu_cnpj, dt_ano, cd_eventopcasp, cd_contadebitada, cd_contacreditada, cd_subeventopcasp, NULLIF(nu_controle, ''), NULLIF(nu_controle2, ''),
+    NULLIF(nu_controle3, ''), NULLIF(nu_controlereduzido, ''), NULLIF(nu_controlereduzido2, ''), NULLIF(nu_controlereduzido3, ''));
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Item_evento_pcasp$$
+CREATE PROCEDURE pa_Item_evento_pcasp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_eventopcasp INT, IN cd_contadebitada VARCHAR(60),
+  IN cd_contacreditada VARCHAR(60), IN cd_subeventopcasp INT, IN nu_controle VARCHAR(255), IN nu_controle2 VARCHAR(255), IN nu_controle3 VARCHAR(255),
+  IN nu_controlereduzido VARCHAR(255), IN nu_controlereduzido2 VARCHAR(255), IN nu_controlereduzido3 VARCHAR(255))
+BEGIN
+  UPDATE Item_evento_pcasp t SET t.nu_controle = nu_controle, t.nu_controle2 = nu_controle2, t.nu_controle3 = nu_controle3,
+         t.nu_controlereduzido = nu_controlereduzido, t.nu_controlereduzido2 = nu_controlereduzido2, t.nu_controlereduzido3 = nu_controlereduzido3
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_eventopcasp = cd_eventopcasp AND t.cd_subeventopcasp = cd_subeventopcasp
+     AND t.cd_contadebitada = cd_contadebitada AND t.cd_contacreditada = cd_contacreditada;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Item_evento_pcasp$$
+CREATE PROCEDURE pe_Item_evento_pcasp(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_eventopcasp VARCHAR(255), IN cd_contadebitada VARCHAR(255),
+  IN cd_contacreditada VARCHAR(255), IN cd_subeventopcasp VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR cd_eventopcasp IS NOT NULL OR cd_subeventopcasp IS NOT NULL THEN
+    DELETE t FROM Item_evento_pcasp t
+     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+       AND (cd_eventopcasp IS NULL OR t.cd_eventopcasp = cd_eventopcasp) AND (cd_subeventopcasp IS NULL OR t.cd_subeventopcasp = cd_subeventopcasp)
+       AND (cd_contadebitada IS NULL OR t.cd_contadebitada = cd_contadebitada) AND (cd_contacreditada IS NULL OR t.cd_contacreditada = cd_contacreditada);
+  END IF;
+END$$
+
+-- Itens do evento com os nomes das contas (ItemEventoPcasp.Consultar: frmCadEventoPCASP, frmListItemSubEventoPcasp).
+DROP PROCEDURE IF EXISTS pc_Item_evento_pcasp$$
+CREATE PROCEDURE pc_Item_evento_pcasp(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_eventopcasp VARCHAR(255),
+  IN cd_contadebitada VARCHAR(255), IN cd_contacreditada VARCHAR(255), IN cd_subeventopcasp VARCHAR(255), IN nu_controle VARCHAR(255))
+BEGIN
+  SELECT t.*, d.nm_contacontabil AS nm_contadebitada, c.nm_contacontabil AS nm_contacreditada
+    FROM Item_evento_pcasp t
+    LEFT JOIN Conta_contabil d ON d.nu_cnpj = t.nu_cnpj AND d.dt_ano = t.dt_ano AND d.cd_contacontabil = t.cd_contadebitada
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.cd_contacontabil = t.cd_contacreditada
+   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+     AND (cd_eventopcasp IS NULL OR t.cd_eventopcasp = cd_eventopcasp) AND (cd_subeventopcasp IS NULL OR t.cd_subeventopcasp = cd_subeventopcasp)
+     AND (cd_contadebitada IS NULL OR t.cd_contadebitada = cd_contadebitada) AND (cd_contacreditada IS NULL OR t.cd_contacreditada = cd_contacreditada)
+     AND (nu_controle IS NULL OR t.nu_controle = nu_controle)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_contadebitada, t.cd_contacreditada, d.nm_contacontabil, c.nm_contacontabil) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.cd_eventopcasp, t.cd_subeventopcasp, t.cd_contadebitada, t.cd_contacreditada;
+END$$
+
+-- Relação dos eventos do PCASP com os seus itens (relEventosPcasp.frx: frmCadEventoPCASP e frmRelatorioContabil).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelEventosPcasp$$
+CREATE PROCEDURE pd_Contabilidade_RelEventosPcasp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT e.cd_eventopcasp AS cd_eventoPcasp, e.nm_eventopcasp AS nm_eventoPcasp, e.cd_subeventopcasp AS cd_subEventoPcasp,
+         e.nm_subeventopcasp AS nm_subEventoPcasp, i.cd_contadebitada AS cd_contaDebitada, d.nm_contacontabil AS nm_contaDebitada,
+         i.cd_contacreditada AS cd_contaCreditada, c.nm_contacontabil AS nm_contaCreditada, i.nu_controle AS nu_controle
+    FROM Evento_pcasp e
+    LEFT JOIN Item_evento_pcasp i ON i.nu_cnpj = e.nu_cnpj AND i.dt_ano = e.dt_ano AND i.cd_eventopcasp = e.cd_eventopcasp AND i.cd_subeventopcasp = e.cd_subeventopcasp
+    LEFT JOIN Conta_contabil d ON d.nu_cnpj = i.nu_cnpj AND d.dt_ano = i.dt_ano AND d.cd_contacontabil = i.cd_contadebitada
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = i.nu_cnpj AND c.dt_ano = i.dt_ano AND c.cd_contacontabil = i.cd_contacreditada
+   WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano
+   ORDER BY e.cd_eventopcasp, e.cd_subeventopcasp, i.cd_contadebitada, i.cd_contacreditada;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Parametrização contábil (frmParametrizacaoContabil: eventos contábeis, conta x elemento de receita/despesa) e do
+-- plano com o elenco do TC (frmParametrizacaoTC)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Eventos contábeis do exercício: cada conta com o elemento de receita ou de despesa a que está ligada.
+DROP PROCEDURE IF EXISTS pd_ConsEventoContabil$$
+CREATE PROCEDURE pd_ConsEventoContabil(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contacontabil VARCHAR(60))
+BEGIN
+  SELECT e.nu_cnpj, e.dt_ano, e.cd_contacontabil, c.nm_contacontabil, e.cd_itemreceita, e.cd_itemdespesa, e.sq_eventocontabil
+    FROM Evento_contabil e
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = e.nu_cnpj AND c.dt_ano = e.dt_ano AND c.cd_contacontabil = e.cd_contacontabil
+   WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND (IFNULL(cd_contacontabil, '') = '' OR e.cd_contacontabil = cd_contacontabil)
+   ORDER BY e.cd_contacontabil, e.sq_eventocontabil;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ExcluirEventoContabil$$
+CREATE PROCEDURE pd_ExcluirEventoContabil(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DELETE e FROM Evento_contabil e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano;
+END$$
+
+-- Liga a conta ao elemento (o sequencial é o próximo da conta).
+DROP PROCEDURE IF EXISTS pd_InsContaContabilEventoContabil$$
+CREATE PROCEDURE pd_InsContaContabilEventoContabil(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contacontabil VARCHAR(60),
+  IN cd_itemdespesa VARCHAR(60), IN cd_itemreceita VARCHAR(60))
+BEGIN
+  INSERT INTO Evento_contabil (nu_cnpj, dt_ano, cd_contacontabil, cd_itemreceita, cd_itemdespesa, sq_eventocontabil)
+  SELECT nu_cnpj, dt_ano, cd_contacontabil, NULLIF(cd_itemreceita, ''), NULLIF(cd_itemdespesa, ''), IFNULL(MAX(e.sq_eventocontabil), 0) + 1
+    FROM Evento_contabil e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.cd_contacontabil = cd_contacontabil;
+END$$
+
+-- Contas do plano que recebem lançamento com a conta do TC a que estão ligadas (todas, ou as sem conta do TC).
+DROP PROCEDURE IF EXISTS pd_ConsPlanoContaVinculado$$
+CREATE PROCEDURE pd_ConsPlanoContaVinculado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT c.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil, c.nu_sequencialtc AS nu_sequencialTC, e.nm_contatc AS nm_contaTC
+    FROM Conta_contabil c
+    LEFT JOIN Elenco_conta_tc e ON e.sg_uf = IFNULL(sg_uf, c.sg_uf) AND e.nu_sequencialtc = c.nu_sequencialtc
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.dt_desativacao IS NULL
+   ORDER BY c.cd_contacontabil;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ConsPlanoContaNaoVinculado$$
+CREATE PROCEDURE pd_ConsPlanoContaNaoVinculado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT c.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil, c.nu_sequencialtc AS nu_sequencialTC, CAST(NULL AS CHAR(255)) AS nm_contaTC
+    FROM Conta_contabil c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.dt_desativacao IS NULL AND IFNULL(c.nu_sequencialtc, '') = ''
+   ORDER BY c.cd_contacontabil;
+END$$
+
+-- Desfaz a ligação com o TC das contas da lista (as da grade), antes de gravar as ligações de novo.
+DROP PROCEDURE IF EXISTS pd_ExcPlanoContaVinculado$$
+CREATE PROCEDURE pd_ExcPlanoContaVinculado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN listContas TEXT)
+BEGIN
+  UPDATE Conta_contabil c SET c.nu_sequencialtc = NULL
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND (listContas IS NULL OR FIND_IN_SET(c.cd_contacontabil, listContas) > 0);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_InsPlanoContaVinculado$$
+CREATE PROCEDURE pd_InsPlanoContaVinculado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contaContabil VARCHAR(60), IN nu_sequencialTC VARCHAR(60), IN sg_uf VARCHAR(20))
+BEGIN
+  UPDATE Conta_contabil c SET c.nu_sequencialtc = nu_sequencialTC, c.sg_uf = IFNULL(sg_uf, c.sg_uf)
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = cd_contaContabil;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Recalcular lançamentos (frmRecalcularLancamentos: as liquidações do mês e LiquidacaoEmpenho.RecalcularEventosLiquidacao)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Consulta genérica das liquidações (LiquidacaoEmpenho.Consultar).
+DROP PROCEDURE IF EXISTS pc_Liquidacao_empenho$$
+CREATE PROCEDURE pc_Liquidacao_empenho(IN busca VARCHAR(255), IN sq_liquidacao VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255),
+  IN nu_processo VARCHAR(255), IN tp_documento VARCHAR(255), IN dt_liquidacao VARCHAR(255), IN sq_empenho VARCHAR(255), IN ds_observacao VARCHAR(255),
+  IN cd_incorporacaodebito VARCHAR(255), IN cd_incorporacaocredito VARCHAR(255), IN cd_eventopcasp VARCHAR(255), IN cd_subeventopcasp VARCHAR(255),
+  IN dt_anomes VARCHAR(255), IN nu_cnpjfila VARCHAR(255), IN sq_processo VARCHAR(255), IN sq_filapagamento VARCHAR(255), IN vl_liquidacao VARCHAR(255),
+  IN vl_retido VARCHAR(255), IN ds_justificativa VARCHAR(255), IN sq_contasapagar VARCHAR(255), IN dt_anocontasapagar VARCHAR(255))
+BEGIN
+  SELECT t.*
+    FROM Liquidacao_empenho t
+   WHERE (sq_liquidacao IS NULL OR t.sq_liquidacao = sq_liquidacao) AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+     AND (nu_processo IS NULL OR t.nu_processo = nu_processo) AND (tp_documento IS NULL OR t.tp_documento = tp_documento)
+     AND (dt_liquidacao IS NULL OR t.dt_liquidacao = ix_data(dt_liquidacao)) AND (sq_empenho IS NULL OR t.sq_empenho = sq_empenho)
+     AND (ds_observacao IS NULL OR t.ds_observacao = ds_observacao) AND (cd_incorporacaodebito IS NULL OR t.cd_incorporacaodebito = cd_incorporacaodebito)
+     AND (cd_incorporacaocredito IS NULL OR t.cd_incorporacaocredito = cd_incorporacaocredito) AND (cd_eventopcasp IS NULL OR t.cd_eventopcasp = cd_eventopcasp)
+     AND (cd_subeventopcasp IS NULL OR t.cd_subeventopcasp = cd_subeventopcasp) AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes)
+     AND (nu_cnpjfila IS NULL OR t.nu_cnpjfila = nu_cnpjfila) AND (sq_processo IS NULL OR t.sq_processo = sq_processo)
+     AND (sq_filapagamento IS NULL OR t.sq_filapagamento = sq_filapagamento) AND (vl_liquidacao IS NULL OR t.vl_liquidacao = vl_liquidacao)
+     AND (vl_retido IS NULL OR t.vl_retido = vl_retido) AND (ds_justificativa IS NULL OR t.ds_justificativa = ds_justificativa)
+     AND (sq_contasapagar IS NULL OR t.sq_contasapagar = sq_contasapagar) AND (dt_anocontasapagar IS NULL OR t.dt_anocontasapagar = dt_anocontasapagar)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_liquidacao, t.nu_processo, t.ds_observacao) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.nu_cnpj, t.dt_ano, t.sq_liquidacao;
+END$$
+
+-- Gera de novo os eventos contábeis da liquidação: um para cada item (débito/crédito) do seu evento do PCASP, no
+-- valor da liquidação.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RecalcularEventosLiquidacao$$
+CREATE PROCEDURE pd_Contabilidade_RecalcularEventosLiquidacao(IN sq_liquidacao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DELETE e FROM Evento_liquidacao e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.sq_liquidacao = sq_liquidacao;
+  SET @ctb2_sq = 0;
+  INSERT INTO Evento_liquidacao (nu_cnpj, dt_ano, sq_liquidacao, cd_eventopcasp, cd_subeventopcasp, cd_contadebitada, cd_contacreditada, vl_evento, sq_eventoliq)
+  SELECT l.nu_cnpj, l.dt_ano, l.sq_liquidacao, i.cd_eventopcasp, i.cd_subeventopcasp, i.cd_contadebitada, i.cd_contacreditada, l.vl_liquidacao,
+         (@ctb2_sq := @ctb2_sq + 1)
+    FROM Liquidacao_empenho l
+    JOIN Item_evento_pcasp i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.cd_eventopcasp = l.cd_eventopcasp AND i.cd_subeventopcasp = l.cd_subeventopcasp
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_liquidacao = sq_liquidacao
+   ORDER BY i.cd_contadebitada, i.cd_contacreditada;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Encerramento do exercício (frmEncerramentoAno: MovimentacaoContabil.GerarLancEncerramento/CheckLancEncerramento) e
+-- abertura do seguinte (frmImportarSaldos: MovimentacaoBancaria.ImportarSaldos)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Saldo de cada conta no exercício (devedor positivo): a abertura (movimento bancário de operação 4) mais os
+-- lançamentos contábeis não cancelados. Deixa o resultado na tabela temporária ctb2_saldo.
+DROP PROCEDURE IF EXISTS ix_SaldoContas$$
+CREATE PROCEDURE ix_SaldoContas(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20))
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS ctb2_saldo;
+  CREATE TEMPORARY TABLE ctb2_saldo (cd_contacontabil VARCHAR(60) PRIMARY KEY, vl_saldo DECIMAL(18,2));
+  INSERT INTO ctb2_saldo (cd_contacontabil, vl_saldo)
+  SELECT x.conta, SUM(x.valor)
+    FROM (SELECT m.cd_contacontabildebitada AS conta, m.vl_movimentacao AS valor FROM Movimentacao_contabil m
+           WHERE m.nu_cnpj = p_cnpj AND m.dt_ano = p_ano AND IFNULL(m.fl_cancelamento, 0) = 0
+          UNION ALL
+          SELECT m.cd_contacontabilcreditada, -m.vl_movimentacao FROM Movimentacao_contabil m
+           WHERE m.nu_cnpj = p_cnpj AND m.dt_ano = p_ano AND IFNULL(m.fl_cancelamento, 0) = 0
+          UNION ALL
+          SELECT i.cd_contacontabil, IF(i.fl_natureza = 'C', -i.vl_movimentacao, i.vl_movimentacao)
+            FROM Item_movimentacao_bancaria i
+            JOIN Movimentacao_bancaria b ON b.nu_cnpj = i.nu_cnpj AND b.dt_ano = i.dt_ano AND b.sq_movimentacao = i.sq_movimentacao
+           WHERE b.nu_cnpj = p_cnpj AND b.dt_ano = p_ano AND b.tp_operacao = '4') x
+   WHERE x.conta IS NOT NULL
+   GROUP BY x.conta;
+END$$
+
+-- Lançamentos de encerramento (tipo 4, documento ENC<ano>, em 31/12): o saldo de cada conta das variações
+-- patrimoniais (classes 3 e 4) vai para a conta de resultado do exercício (2.3.7.1.1); o exercício fica encerrado.
+DROP PROCEDURE IF EXISTS pd_GerarLancEncerramento$$
+CREATE PROCEDURE pd_GerarLancEncerramento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DECLARE v_resultado VARCHAR(60);
+  DECLARE v_seq INT;
+  DECLARE v_uf VARCHAR(20);
+  SELECT c.cd_contacontabil INTO v_resultado FROM Conta_contabil c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil LIKE '23711%' AND c.fl_recebelanc = 'S'
+   ORDER BY c.cd_contacontabil LIMIT 1;
+  IF v_resultado IS NULL THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'A conta de resultado do exercício (2.3.7.1.1) não está no plano de contas.';
+  END IF;
+  SELECT u.sg_uf INTO v_uf FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj;
+  DELETE m FROM Movimentacao_contabil m
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.tp_lancamento = '4' AND m.nu_documento = CONCAT('ENC', dt_ano);
+  CALL ix_SaldoContas(nu_cnpj, dt_ano);
+  SELECT IFNULL(MAX(m.sq_movimentacao), 0) INTO v_seq FROM Movimentacao_contabil m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano;
+  SET @ctb2_seq = v_seq;
+  INSERT INTO Movimentacao_contabil (sq_movimentacao, nu_cnpj, dt_ano, dt_movimentacao, cd_contacontabildebitada, cd_contacontabilcreditada,
+    vl_movimentacao, nu_documento, ds_movimentacao, fl_cancelamento, tp_lancamento, dt_anomes, sg_uf)
+  SELECT (@ctb2_seq := @ctb2_seq + 1), nu_cnpj, dt_ano, CONCAT(dt_ano, '-12-31'),
+         IF(s.vl_saldo > 0, v_resultado, s.cd_contacontabil), IF(s.vl_saldo > 0, s.cd_contacontabil, v_resultado),
+         ABS(s.vl_saldo), CONCAT('ENC', dt_ano), CONCAT('Encerramento do exercício: ', c.nm_contacontabil), 0, '4', CONCAT(dt_ano, '12'), v_uf
+    FROM ctb2_saldo s
+    JOIN Conta_contabil c ON c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = s.cd_contacontabil
+   WHERE LEFT(s.cd_contacontabil, 1) IN ('3', '4') AND s.vl_saldo <> 0
+   ORDER BY s.cd_contacontabil;
+  UPDATE Parametros p SET p.fl_anoencerrado = 1 WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_saldo;
+END$$
+
+-- Os lançamentos de encerramento do exercício, para conferência.
+DROP PROCEDURE IF EXISTS pd_CheckLancEncerramento$$
+CREATE PROCEDURE pd_CheckLancEncerramento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT m.sq_movimentacao AS Sequencial, m.cd_contacontabildebitada AS Debito, d.nm_contacontabil AS NomeDebito,
+         m.cd_contacontabilcreditada AS Credito, c.nm_contacontabil AS NomeCredito, m.vl_movimentacao AS Valor
+    FROM Movimentacao_contabil m
+    LEFT JOIN Conta_contabil d ON d.nu_cnpj = m.nu_cnpj AND d.dt_ano = m.dt_ano AND d.cd_contacontabil = m.cd_contacontabildebitada
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = m.nu_cnpj AND c.dt_ano = m.dt_ano AND c.cd_contacontabil = m.cd_contacontabilcreditada
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.tp_lancamento = '4' AND m.nu_documento = CONCAT('ENC', dt_ano)
+   ORDER BY m.sq_movimentacao;
+END$$
+
+-- Abertura do exercício com os saldos do anterior (encerrado): o plano de contas do anterior é trazido (as contas
+-- que faltam) e o movimento de abertura (operação 4, em 1º de janeiro) é refeito com o saldo de cada conta
+-- patrimonial (classes 1 e 2), devedor (D) ou credor (C).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ImportarSaldos$$
+CREATE PROCEDURE pd_Contabilidade_ImportarSaldos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DECLARE v_anterior VARCHAR(20) DEFAULT CAST(CAST(dt_ano AS UNSIGNED) - 1 AS CHAR);
+  DECLARE v_seq INT;
+  DECLARE v_uf VARCHAR(20);
+  IF NOT EXISTS (SELECT 1 FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = v_anterior AND IFNULL(p.fl_anoencerrado, 0) = 1) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O exercício anterior não está encerrado.';
+  END IF;
+  SELECT u.sg_uf INTO v_uf FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj;
+  INSERT INTO Conta_contabil (cd_contacontabil, fl_natureza, nu_contacorrente, cd_fonterecurso2, dt_anomes, dt_desativacao, cd_bancoretencao,
+    fl_dividafundadainterna, fl_dividafundadaexterna, fl_dividaflutuante, nm_contacontabil, cd_contasuperior, fl_recebelanc, fl_incorporar,
+    cd_agencia, sg_uf, cd_agenciaretencao, nu_cnpjcpffornecredor, fl_retencao, nu_cnpj, dt_ano, tp_superavit, nu_sequencialtc, cd_banco,
+    cd_fonterecurso, nu_contacorrenteretencao, nu_cnpjretencao, cd_itemreceita, nu_sequencialtc2, nu_sequencialrfb)
+  SELECT a.cd_contacontabil, a.fl_natureza, a.nu_contacorrente, a.cd_fonterecurso2, CONCAT(dt_ano, '01'), a.dt_desativacao, a.cd_bancoretencao,
+         a.fl_dividafundadainterna, a.fl_dividafundadaexterna, a.fl_dividaflutuante, a.nm_contacontabil, a.cd_contasuperior, a.fl_recebelanc, a.fl_incorporar,
+         a.cd_agencia, a.sg_uf, a.cd_agenciaretencao, a.nu_cnpjcpffornecredor, a.fl_retencao, a.nu_cnpj, dt_ano, a.tp_superavit, a.nu_sequencialtc, a.cd_banco,
+         a.cd_fonterecurso, a.nu_contacorrenteretencao, a.nu_cnpjretencao, a.cd_itemreceita, a.nu_sequencialtc2, a.nu_sequencialrfb
+    FROM Conta_contabil a
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = v_anterior AND a.dt_desativacao IS NULL
+     AND NOT EXISTS (SELECT 1 FROM Conta_contabil c WHERE c.nu_cnpj = a.nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = a.cd_contacontabil);
+  DELETE i FROM Item_movimentacao_bancaria i
+    JOIN Movimentacao_bancaria b ON b.nu_cnpj = i.nu_cnpj AND b.dt_ano = i.dt_ano AND b.sq_movimentacao = i.sq_movimentacao
+   WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND b.tp_operacao = '4';
+  DELETE b FROM Movimentacao_bancaria b WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND b.tp_operacao = '4';
+  SELECT IFNULL(MAX(b.sq_movimentacao), 0) + 1 INTO v_seq FROM Movimentacao_bancaria b WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano;
+  INSERT INTO Movimentacao_bancaria (sq_movimentacao, nu_cnpj, dt_ano, dt_movimentacao, tp_operacao, ds_movimentacao, dt_anomes)
+  VALUES (v_seq, nu_cnpj, dt_ano, CONCAT(dt_ano, '-01-01'), '4', 'Abertura dos Saldos Contábeis do Exercício Anterior', CONCAT(dt_ano, '01'));
+  CALL ix_SaldoContas(nu_cnpj, v_anterior);
+  SET @ctb2_item = 0;
+  INSERT INTO Item_movimentacao_bancaria (nu_cnpj, dt_ano, sq_movimentacao, fl_natureza, vl_movimentacao, sg_uf, cd_contacontabil, sq_itemmovimentacao)
+  SELECT nu_cnpj, dt_ano, v_seq, IF(s.vl_saldo > 0, 'D', 'C'), ABS(s.vl_saldo), v_uf, s.cd_contacontabil, (@ctb2_item := @ctb2_item + 1)
+    FROM ctb2_saldo s
+   WHERE LEFT(s.cd_contacontabil, 1) IN ('1', '2') AND s.vl_saldo <> 0
+   ORDER BY s.cd_contacontabil;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_saldo;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Importação da conciliação bancária do exercício anterior (frmImportarConciliacao: Conciliacao.ImportarConciliacoes):
+-- a conciliação de dezembro de cada conta passa para janeiro deste exercício com os seus documentos pendentes (as
+-- contas que já têm a conciliação de janeiro ficam como estão).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ImportarConciliacao$$
+CREATE PROCEDURE pd_Contabilidade_ImportarConciliacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DECLARE v_anterior VARCHAR(20) DEFAULT CAST(CAST(dt_ano AS UNSIGNED) - 1 AS CHAR);
+  DROP TEMPORARY TABLE IF EXISTS ctb2_conciliacao;
+  CREATE TEMPORARY TABLE ctb2_conciliacao AS
+    SELECT c.cd_contacontabil FROM Conciliacao c
+     WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = v_anterior AND c.dt_mesreferencia = '12'
+       AND NOT EXISTS (SELECT 1 FROM Conciliacao j WHERE j.nu_cnpj = c.nu_cnpj AND j.dt_ano = dt_ano
+                         AND j.cd_contacontabil = c.cd_contacontabil AND j.dt_mesreferencia = '01');
+  INSERT INTO Conciliacao (nu_cnpj, dt_ano, cd_contacontabil, dt_mesreferencia, dt_saldoextrato, dt_anomes)
+  SELECT nu_cnpj, dt_ano, t.cd_contacontabil, '01', CONCAT(dt_ano, '-01-31'), CONCAT(dt_ano, '01') FROM ctb2_conciliacao t;
+  INSERT INTO Item_conciliacao (nu_cnpj, dt_ano, cd_contacontabil, dt_mesreferencia, tp_docpagamento, nu_documento, ds_documento,
+    dt_documento, tp_conciliacao, vl_documento, sq_itemconciliacao)
+  SELECT nu_cnpj, dt_ano, i.cd_contacontabil, '01', i.tp_docpagamento, i.nu_documento, i.ds_documento, i.dt_documento, i.tp_conciliacao,
+         i.vl_documento, i.sq_itemconciliacao
+    FROM Item_conciliacao i
+    JOIN ctb2_conciliacao t ON t.cd_contacontabil = i.cd_contacontabil
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = v_anterior AND i.dt_mesreferencia = '12';
+  DROP TEMPORARY TABLE IF EXISTS ctb2_conciliacao;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Relatórios fiscais, da execução, do balanço anual e das provisões (frmRelatorioFiscal, frmRelatorioExecucao,
+-- frmRelatorioBalancoAnual, frmRelatorioProvisoes; relBalanceteVerificacao e relanexoXIIBalancoOrcamentario também
+-- em frmRelatorioContabil)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Movimento de cada conta até o mês dt_anoMes (saldo devedor positivo): o saldo anterior ao mês (abertura e meses
+-- anteriores), os débitos e os créditos do mês. Deixa o resultado na tabela temporária ctb2_movimento.
+-- fl_semEncerramento deixa de fora os lançamentos de encerramento do exercício.
+DROP PROCEDURE IF EXISTS ix_MovimentoContas$$
+CREATE PROCEDURE ix_MovimentoContas(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_anomes VARCHAR(20), IN p_semEncerramento TINYINT(1))
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS ctb2_movimento;
+  CREATE TEMPORARY TABLE ctb2_movimento (cd_contacontabil VARCHAR(60) PRIMARY KEY, vl_anterior DECIMAL(18,2), vl_debito DECIMAL(18,2), vl_credito DECIMAL(18,2));
+  INSERT INTO ctb2_movimento (cd_contacontabil, vl_anterior, vl_debito, vl_credito)
+  SELECT x.conta, SUM(IF(x.anomes < p_anomes, x.debito - x.credito, 0)), SUM(IF(x.anomes = p_anomes, x.debito, 0)), SUM(IF(x.anomes = p_anomes, x.credito, 0))
+    FROM (SELECT m.cd_contacontabildebitada AS conta, m.dt_anomes AS anomes, m.vl_movimentacao AS debito, 0 AS credito FROM Movimentacao_contabil m
+           WHERE m.nu_cnpj = p_cnpj AND m.dt_ano = p_ano AND IFNULL(m.fl_cancelamento, 0) = 0 AND m.dt_anomes <= p_anomes
+             AND NOT (IFNULL(p_semEncerramento, 0) = 1 AND m.tp_lancamento = '4' AND m.nu_documento = CONCAT('ENC', p_ano))
+          UNION ALL
+          SELECT m.cd_contacontabilcreditada, m.dt_anomes, 0, m.vl_movimentacao FROM Movimentacao_contabil m
+           WHERE m.nu_cnpj = p_cnpj AND m.dt_ano = p_ano AND IFNULL(m.fl_cancelamento, 0) = 0 AND m.dt_anomes <= p_anomes
+             AND NOT (IFNULL(p_semEncerramento, 0) = 1 AND m.tp_lancamento = '4' AND m.nu_documento = CONCAT('ENC', p_ano))
+          UNION ALL
+          SELECT i.cd_contacontabil, '000000', IF(i.fl_natureza = 'C', 0, i.vl_movimentacao), IF(i.fl_natureza = 'C', i.vl_movimentacao, 0)
+            FROM Item_movimentacao_bancaria i
+            JOIN Movimentacao_bancaria b ON b.nu_cnpj = i.nu_cnpj AND b.dt_ano = i.dt_ano AND b.sq_movimentacao = i.sq_movimentacao
+           WHERE b.nu_cnpj = p_cnpj AND b.dt_ano = p_ano AND b.tp_operacao = '4') x
+   WHERE x.conta IS NOT NULL
+   GROUP BY x.conta;
+END$$
+
+-- Balancete de verificação do mês: saldo anterior, débitos, créditos e saldo atual de cada conta com movimento
+-- (fl_sintetico: somados nas contas de até cinco dígitos significativos).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelBalanceteVerificacao$$
+CREATE PROCEDURE pd_Contabilidade_RelBalanceteVerificacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN fl_sintetico TINYINT(1))
+BEGIN
+  CALL ix_MovimentoContas(nu_cnpj, dt_ano, dt_anoMes, 0);
+  SELECT IF(IFNULL(fl_sintetico, 0) = 1, RPAD(LEFT(m.cd_contacontabil, 5), 9, '0'), m.cd_contacontabil) AS cd_contaContabil,
+         IFNULL(c.nm_contacontabil, '') AS nm_contaContabil,
+         SUM(m.vl_anterior) AS vl_saldoAnterior, SUM(m.vl_debito) AS vl_debito, SUM(m.vl_credito) AS vl_credito,
+         SUM(m.vl_anterior + m.vl_debito - m.vl_credito) AS vl_saldoAtual
+    FROM ctb2_movimento m
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+         AND c.cd_contacontabil = IF(IFNULL(fl_sintetico, 0) = 1, RPAD(LEFT(m.cd_contacontabil, 5), 9, '0'), m.cd_contacontabil)
+   GROUP BY 1, 2
+   ORDER BY 1;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_movimento;
+END$$
+
+-- Provisões do mês: o movimento das contas de provisões do passivo (2.1.7 a curto e 2.2.7 a longo prazo).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelProvisoes$$
+CREATE PROCEDURE pd_Contabilidade_RelProvisoes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL ix_MovimentoContas(nu_cnpj, dt_ano, dt_anoMes, 0);
+  SELECT m.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil, IF(LEFT(m.cd_contacontabil, 2) = '21', 'Curto Prazo', 'Longo Prazo') AS ds_prazo,
+         -m.vl_anterior AS vl_saldoAnterior, m.vl_credito AS vl_constituicao, m.vl_debito AS vl_reversao,
+         -(m.vl_anterior + m.vl_debito - m.vl_credito) AS vl_saldoAtual
+    FROM ctb2_movimento m
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = m.cd_contacontabil
+   WHERE LEFT(m.cd_contacontabil, 3) IN ('217', '227')
+   ORDER BY m.cd_contacontabil;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_movimento;
+END$$
+
+-- Balanço patrimonial no fim do mês (no balanço anual, dezembro): o saldo das contas do ativo (1) e do passivo e
+-- patrimônio líquido (2).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelBalancoPatrimonial$$
+CREATE PROCEDURE pd_Contabilidade_RelBalancoPatrimonial(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL ix_MovimentoContas(nu_cnpj, dt_ano, dt_anoMes, 0);
+  SELECT IF(LEFT(m.cd_contacontabil, 1) = '1', 'Ativo', 'Passivo e Patrimônio Líquido') AS ds_grupo, m.cd_contacontabil AS cd_contaContabil,
+         c.nm_contacontabil AS nm_contaContabil,
+         IF(LEFT(m.cd_contacontabil, 1) = '1', 1, -1) * (m.vl_anterior + m.vl_debito - m.vl_credito) AS vl_saldo
+    FROM ctb2_movimento m
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = m.cd_contacontabil
+   WHERE LEFT(m.cd_contacontabil, 1) IN ('1', '2') AND (m.vl_anterior + m.vl_debito - m.vl_credito) <> 0
+   ORDER BY m.cd_contacontabil;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_movimento;
+END$$
+
+-- Demonstração das variações patrimoniais do exercício até o mês: as variações diminutivas (3) e aumentativas (4)
+-- antes do encerramento, e o resultado.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelVariacoesPatrimoniais$$
+CREATE PROCEDURE pd_Contabilidade_RelVariacoesPatrimoniais(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL ix_MovimentoContas(nu_cnpj, dt_ano, dt_anoMes, 1);
+  SELECT IF(LEFT(m.cd_contacontabil, 1) = '4', 'Variações Patrimoniais Aumentativas', 'Variações Patrimoniais Diminutivas') AS ds_grupo,
+         m.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil,
+         ABS(m.vl_anterior + m.vl_debito - m.vl_credito) AS vl_variacao,
+         (SELECT SUM(-(t.vl_anterior + t.vl_debito - t.vl_credito)) FROM ctb2_movimento t WHERE LEFT(t.cd_contacontabil, 1) IN ('3', '4')) AS vl_resultado
+    FROM ctb2_movimento m
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = m.cd_contacontabil
+   WHERE LEFT(m.cd_contacontabil, 1) IN ('3', '4') AND (m.vl_anterior + m.vl_debito - m.vl_credito) <> 0
+   ORDER BY LEFT(m.cd_contacontabil, 1) DESC, m.cd_contacontabil;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_movimento;
+END$$
+
+-- Execução da receita até o mês por elemento: a previsão do orçamento, o arrecadado no mês e até o mês (itens de
+-- receita dos movimentos bancários, sem a abertura) e o que falta arrecadar. É também o balanço orçamentário da
+-- receita (relanexoXIIBalancoOrcamentario, RREO anexo I: fl_balanco).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelExecucaoReceita$$
+CREATE PROCEDURE pd_Contabilidade_RelExecucaoReceita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN fl_balanco TINYINT(1))
+BEGIN
+  SELECT x.cd_itemreceita AS cd_itemReceita, i.nm_itemreceita AS nm_itemReceita, SUM(x.previsto) AS vl_previsto,
+         SUM(x.mes) AS vl_arrecadadoMes, SUM(x.acumulado) AS vl_arrecadado, SUM(x.previsto) - SUM(x.acumulado) AS vl_aArrecadar
+    FROM (SELECT r.cd_itemreceita, r.vl_previsto AS previsto, 0 AS mes, 0 AS acumulado FROM Receita_orcamentaria r
+           WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+          UNION ALL
+          SELECT im.cd_itemreceita, 0, IF(b.dt_anomes = dt_anoMes, im.vl_movimentacao, 0), im.vl_movimentacao
+            FROM Item_movimentacao_bancaria im
+            JOIN Movimentacao_bancaria b ON b.nu_cnpj = im.nu_cnpj AND b.dt_ano = im.dt_ano AND b.sq_movimentacao = im.sq_movimentacao
+           WHERE im.nu_cnpj = nu_cnpj AND im.dt_ano = dt_ano AND IFNULL(im.cd_itemreceita, '') <> '' AND b.tp_operacao <> '4' AND b.dt_anomes <= dt_anoMes) x
+    LEFT JOIN Item_receita i ON i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_itemreceita = x.cd_itemreceita
+   GROUP BY x.cd_itemreceita, i.nm_itemreceita
+   ORDER BY x.cd_itemreceita;
+END$$
+
+-- Receita corrente líquida dos doze meses até o mês: o arrecadado em cada mês nas receitas correntes (categoria 1)
+-- menos as deduções (categoria 9).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelReceitaCorrenteLiquida$$
+CREATE PROCEDURE pd_Contabilidade_RelReceitaCorrenteLiquida(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT b.dt_anomes AS dt_anoMes,
+         SUM(IF(LEFT(im.cd_itemreceita, 1) = '1', im.vl_movimentacao, 0)) AS vl_receitaCorrente,
+         SUM(IF(LEFT(im.cd_itemreceita, 1) = '9', im.vl_movimentacao, 0)) AS vl_deducoes,
+         SUM(IF(LEFT(im.cd_itemreceita, 1) = '1', im.vl_movimentacao, 0)) - SUM(IF(LEFT(im.cd_itemreceita, 1) = '9', im.vl_movimentacao, 0)) AS vl_rcl
+    FROM Item_movimentacao_bancaria im
+    JOIN Movimentacao_bancaria b ON b.nu_cnpj = im.nu_cnpj AND b.dt_ano = im.dt_ano AND b.sq_movimentacao = im.sq_movimentacao
+   WHERE im.nu_cnpj = nu_cnpj AND b.tp_operacao <> '4' AND IFNULL(im.cd_itemreceita, '') <> ''
+     AND b.dt_anomes <= dt_anoMes AND b.dt_anomes > DATE_FORMAT(STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d') - INTERVAL 12 MONTH, '%Y%m')
+   GROUP BY b.dt_anomes
+   ORDER BY b.dt_anomes;
 END$$
 
 DELIMITER ;

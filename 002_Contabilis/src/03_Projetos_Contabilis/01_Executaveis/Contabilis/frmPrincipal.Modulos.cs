@@ -360,5 +360,20 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadLDOPrograma());
         }
+
+        private void btnRecalcular_Click_1(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRecalcularLancamentos());
+        }
+
+        private void btnImportarConciliacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmImportarConciliacao());
+        }
+
+        private void btnProvisoes_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioProvisoes());
+        }
     }
 }

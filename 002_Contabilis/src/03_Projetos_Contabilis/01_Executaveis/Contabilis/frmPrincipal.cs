@@ -114,11 +114,6 @@ namespace Contabilis
             }
         }
 
-        private void btnImportarConciliacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportarConciliacao());
-        }
-
         private void btnSeguro_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadApoliceSeguro());
@@ -154,11 +149,6 @@ namespace Contabilis
         }
 
         #endregion
-
-        private void btnRecalcular_Click_1(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRecalcularLancamentos());
-        }
 
         private void btnReforcoSolicDespesa_Click(object sender, EventArgs e)
         {
@@ -456,11 +446,6 @@ namespace Contabilis
         private void btnProgramacaoFinanceira_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadProgramacaoFinanceira());
-        }
-
-        private void btnProvisoes_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioProvisoes());
         }
 
         private void buttonItem11_Click(object sender, EventArgs e)

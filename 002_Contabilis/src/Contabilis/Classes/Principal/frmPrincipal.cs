@@ -66,26 +66,6 @@ namespace Contabilis
             }
         }
 
-        private void btnContaContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmCadContaContabil());
-        }
-
-        private void btnLancContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmLancamento());
-        }
-
-        private void btnParametrizacaoTC_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmParametrizacaoTC());
-        }
-
-        private void btnParametrizacaoContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmParametrizacaoContabil());
-        }
-
         #region Botões Almoxarifado
 
         private void btnIndices_Click(object sender, EventArgs e)
@@ -186,11 +166,6 @@ namespace Contabilis
         private void btnFechamentoMesAlmoxarifado_Click(object sender, EventArgs e)
         {
             if (formulario.ShowDialog(new frmEncerramentoMesAlmoxarifado()) == DialogResult.OK) { SetParametrosPrincipal(); AtualizarParametrosTela(); AlterarMesAposFechamento(3); }
-        }
-
-        private void btnEventoPcasp_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmCadEventoPCASP());
         }
 
         private void btnFechamentoMesFrota_Click(object sender, EventArgs e)
@@ -341,19 +316,9 @@ namespace Contabilis
             formulario.Show(new frmImportarRestosApagar());
         }
 
-        private void btnImportarSaldosExercicioAnterior_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportarSaldos());
-        }
-
         private void btnImportacaoRH_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmImportacaoRH());
-        }
-
-        private void btnImportacaoContabilidade_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportacaoContabilidade());
         }
 
         private void btnExportacaoRH_Click(object sender, EventArgs e)
