@@ -434,6 +434,7 @@ namespace Contabilis
                 executarCheckListConsolidado(parteGerada["nu_cnpj"].ToString(), frmPrincipal.anoReferencia, parteGerada["nm_unidgestora"].ToString());
             }
 
+            gridCheckList.DataSource = null; // a tabela ganhou as colunas depois de ligada à grade: liga de novo
             gridCheckList.DataSource = dtCheckList;
         }
         #endregion

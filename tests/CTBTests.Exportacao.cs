@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using _ixvivex.ContabilisBusinessRules;
+using _ixvivex.Tauro.Components;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// Exportações ao Tribunal de Contas pela tela frmExportacao (botão Exportação da aba Contabilidade): os dados
+    /// gravados pelas classes de negócio, a exportação feita pela tela e os arquivos lidos na pasta de destino.
+    /// </summary>
+    public partial class CTBTests
+    {
+        #region Meios das exportações
+
+        /// <summary>
+        /// Pasta de destino vazia (terminada pela barra: a tela acrescenta a ela o caminho do Windows da exportação).
+        /// </summary>
+        private static string PastaExportacao(string nome)
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), nome);
+            if (Directory.Exists(pasta)) Directory.Delete(pasta, true);
+            Directory.CreateDirectory(pasta);
+            return pasta + Path.DirectorySeparatorChar;
+        }
+
+        /// <summary>
+        /// As linhas do arquivo gerado (nome curto) em qualquer ponto da pasta de destino.
+        /// </summary>
+        private static string[] Arquivo(string pasta, string nome)
+        {
+            string[] achados = Directory.GetFiles(pasta, "*", SearchOption.AllDirectories)
+                .Where(f => f.Replace('\\', '/').EndsWith("/" + nome)).ToArray();
+            Assert.True(achados.Length == 1, nome + " gerado " + achados.Length + " vez(es): " +
+                        string.Join(", ", Directory.GetFiles(pasta, "*", SearchOption.AllDirectories)));
+            return File.ReadAllLines(achados[0]);
+        }
+
+        /// <summary>
+        /// Escolhe todas as linhas da lista que a tela abrir (frmDataList) e confirma.
+        /// </summary>
+        private sealed class EscolhaNaLista : IDisposable
+        {
+            private readonly Timer timer = new Timer { Interval = 50 };
+            public int Abertas;
+
+            public EscolhaNaLista()
+            {
+                timer.Tick += delegate
+                {
+                    Form lista = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "frmDataList" && f.Visible);
+                    if (lista == null) return;
+                    Abertas++;
+                    DataGridView grade = Todos(lista).OfType<DataGridView>().Single();
+                    grade.SelectAll();
+                    Todos(lista).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Marca na lista de arquivos da tela só os grupos dados.
+        /// </summary>
+        private static void Marcar(Form tela, params string[] grupos)
+        {
+            CheckedListBox lista = Controle<CheckedListBox>(tela, "chkListEstagio");
+            for (int i = 0; i < lista.Items.Count; i++)
+                lista.SetItemChecked(i, grupos.Contains(lista.Items[i].ToString()));
+            Assert.Equal(grupos.Length, lista.CheckedItems.Count);
+        }
+
+        /// <summary>
+        /// O orçamento da unidade gravado pelas classes de negócio: órgão 02, unidade 02001, programa 0010, a ação 2001
+        /// com uma dotação e a receita prevista.
+        /// </summary>
+        private static void OrcamentoExportado()
+        {
+            Executar("DELETE FROM Dotacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; DELETE FROM Acao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "DELETE FROM Programa WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; DELETE FROM Unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "DELETE FROM Orgao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "DELETE FROM Orcamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "REPLACE INTO Item_despesa (nu_cnpj, dt_ano, cd_itemdespesa, nm_itemdespesa, fl_recebelanc, sg_uf, cd_itemdespesatc) VALUES ('" + CNPJ + "', '" + ANO + "', '33903000', 'Material de Consumo', 'S', 'SE', '339030');" +
+                     "REPLACE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc) VALUES ('" + CNPJ + "', '" + ANO + "', '11125001', 'Imposto sobre a Propriedade Predial', 'S', 'SE', '1112500100');" +
+                     "REPLACE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso, cd_fonterecursotc) VALUES ('SE', '1500000', 'Recursos não Vinculados de Impostos', '001');" +
+                     "INSERT INTO Orcamento (nu_cnpj, dt_ano, nu_loa, dt_publoa, nu_perclimitesupl) VALUES ('" + CNPJ + "', '" + ANO + "', '1234', '" + ANO + "-01-02', 20);" +
+                     "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, dt_anomes) VALUES ('" + CNPJ + "', '" + ANO + "', '11125001', 'SE', '1500000', 950000, '" + ANO + "14')");
+            new Orgao { NuCnpj = CNPJ, DtAno = ANO, CdOrgao = "02", NmOrgao = "Secretaria de Educação", TpPoder = "E" }.Inserir();
+            new UnidOrcamentaria { NuCnpj = CNPJ, DtAno = ANO, CdOrgao = "02", CdUnidorcamentaria = "02001", NmUnidorcamentaria = "Fundo Municipal de Educação" }.Inserir();
+            new _ixvivex.ContabilisBusinessRules.Programa { NuCnpj = CNPJ, DtAno = ANO, CdPrograma = "0010", NmPrograma = "Educação de Qualidade", DsObjetivo = "Ampliar o ensino fundamental" }.Inserir();
+            DataTable dotacao = new DataTable("dotacao");
+            dotacao.Columns.Add("cd_itemdespesa"); dotacao.Columns.Add("cd_fonterecurso"); dotacao.Columns.Add("sg_uf");
+            dotacao.Columns.Add("vl_saldoinicial", typeof(double)); dotacao.Columns.Add("dt_anomes");
+            dotacao.Rows.Add("33903000", "1500000", "SE", 800000.0, ANO + "14");
+            new Acao
+            {
+                NuCnpj = CNPJ, DtAno = ANO, CdAcao = "2001", NmAcao = "Manutenção do Ensino Fundamental", CdOrgao = "02", CdUnidorcamentaria = "02001",
+                CdFuncao = "12", CdSubfuncao = "361", CdPrograma = "0010", NmProduto = "Aluno atendido", SgUnidade = "UN", QtMeta = 1500, Dotacao = dotacao
+            }.InserirCompleto();
+        }
+
+        #endregion
+
+        #region SISAP (TCE-SE)
+
+        [Fact]
+        public void ExportacaoSisap_OrcamentoDaUnidadeGravadoNosArquivosDoTribunal()
+        {
+            OrcamentoExportado();
+            string pasta = PastaExportacao("exportacao_sisap_orcamento");
+            using (Mensagens mensagens = new Mensagens())
+            using (EscolhaNaLista lista = new EscolhaNaLista())
+            {
+                frmExportacao tela = AbrirPeloBotao<frmExportacao>("btnExportacaoContabilidade_Click");
+                try
+                {
+                    Assert.True(Controle<RadioButton>(tela, "rdbOrcamento").Checked);
+                    Assert.Equal(new[] { "Orçamento", "Receita Prevista", "Orgão", "Unid. Orçamentária", "Programa", "Ação", "Dotação" },
+                                 Controle<CheckedListBox>(tela, "chkListEstagio").Items.Cast<object>().Select(o => o.ToString()).ToArray());
+                    Texto(tela, "txtDestino", pasta);
+                    Clicar(tela, "btnExportar");
+                    Assert.True(lista.Abertas == 1, string.Join(" | ", mensagens.Lidas));
+                }
+                finally { Fechar(tela); }
+                Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+            }
+
+            // a pasta do SISAP, da unidade (sigla e cidade) e do período 14 (orçamento)
+            string arquivo = Directory.GetFiles(pasta, "*", SearchOption.AllDirectories).First(f => f.EndsWith("Orcmto.txt")).Replace('\\', '/');
+            Assert.Contains("/SISAP/PME Aracaju/" + ANO + "14/Orcmto.txt", arquivo);
+            Assert.Equal(new[] { ANO + "1234      " + "0201" + ANO + "0000000095000000" + "0000000080000000" + "02000" }, Arquivo(pasta, "Orcmto.txt"));
+            Assert.Equal(new[] { "1112500100          " + "Imposto sobre a Propriedade Predial".PadRight(100) + "001       0000000095000000" }, Arquivo(pasta, "PrevRec.txt"));
+            Assert.Equal(new[] { "02        " + "Secretaria de Educacao".PadRight(100) + "E" }, Arquivo(pasta, "Orgao.txt"));
+            Assert.Equal(new[] { "02        02001     " + "Fundo Municipal de Educacao".PadRight(100) }, Arquivo(pasta, "UnidOrc.txt"));
+            Assert.StartsWith("0010      Educacao de Qualidade", Arquivo(pasta, "Programa.txt").Single());
+            Assert.Equal(new[] { "02        02001     12 361 0010      2001      " + "Manutencao do Ensino Fundamental".PadRight(100) + "Aluno atendido".PadRight(60) + "UN        00001500" },
+                         Arquivo(pasta, "ProjAtiv.txt"));
+            Assert.Equal(new[] { "02        02001     12 361 0010      2001      339030    001       0000000080000000" }, Arquivo(pasta, "Dotacao.txt"));
+        }
+
+        #endregion
+    }
+}
