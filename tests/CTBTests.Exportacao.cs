@@ -151,6 +151,68 @@ namespace Contabilis.Tests
             Assert.Equal(new[] { "02        02001     12 361 0010      2001      339030    001       0000000080000000" }, Arquivo(pasta, "Dotacao.txt"));
         }
 
+        [Fact]
+        public void ExportacaoSisap_InformeMensalLevaSoOQueFoiFeitoNoMes()
+        {
+            MesAberto(3);
+            Contas("111110199|Caixa Geral|91001", "218810101|Consignações a Pagar|91002");
+            Executar("DELETE FROM Guia_recolhimento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; DELETE FROM Item_guia_recolhimento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "DELETE FROM Fornecedor_credor WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor IN ('12345678000190', '12345678909');" +
+                     "INSERT INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor, ds_endereco, nu_endereco, nm_bairro, sg_uf, cd_municipio, nu_cep) VALUES " +
+                     "('" + CNPJ + "', '12345678000190', 'Papelaria Central Ltda', 'Rua Itabaiana', '120', 'Centro', 'SE', '2800308', '49010-000'), " +
+                     "('" + CNPJ + "', '12345678909', 'José da Silva', NULL, NULL, NULL, 'SE', '2800308', NULL);" +
+                     "REPLACE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc) VALUES ('" + CNPJ + "', '" + ANO + "', '11125001', 'Imposto sobre a Propriedade Predial', 'S', 'SE', '1112500100');" +
+                     "REPLACE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso, cd_fonterecursotc) VALUES ('SE', '1500000', 'Recursos não Vinculados de Impostos', '001')");
+            foreach (int mes in new[] { 2, 3 })
+            {
+                DataTable itens = new DataTable("item_guia_recolhimento");
+                itens.Columns.Add("cd_itemreceita"); itens.Columns.Add("sg_uf"); itens.Columns.Add("cd_fonterecurso"); itens.Columns.Add("vl_recolhimento", typeof(double));
+                itens.Rows.Add("11125001", "SE", "1500000", mes * 750.0);
+                new GuiaRecolhimento
+                {
+                    NuCnpj = CNPJ, DtAno = ANO, DtEmissao = new DateTime(int.Parse(ANO), mes, 10), CdItemreceita = "11125001", VlGuia = mes * 750.0,
+                    CdBanco = "001", CdAgencia = "3344", NuContacorrente = "12345-6", DtAnomes = ANO + mes.ToString("00"), ItemGuiaRecolhimento = itens
+                }.Inserir();
+                new MovimentacaoContabil
+                {
+                    NuCnpj = CNPJ, DtAno = ANO, DtMovimentacao = new DateTime(int.Parse(ANO), mes + 1, 5), CdContacontabildebitada = "111110199",
+                    CdContacontabilcreditada = "218810101", VlMovimentacao = mes * 100.25, NuDocumento = "77" + mes, DsMovimentacao = "Consignação retida",
+                    TpLancamento = "2", DtAnomes = ANO + (mes + 1).ToString("00")
+                }.Inserir();
+            }
+            string pasta = PastaExportacao("exportacao_sisap_mensal");
+            using (Mensagens mensagens = new Mensagens())
+            using (EscolhaNaLista lista = new EscolhaNaLista())
+            {
+                frmExportacao tela = AbrirPeloBotao<frmExportacao>("btnExportacaoContabilidade_Click");
+                try
+                {
+                    Controle<RadioButton>(tela, "rdbInformeMensal").Checked = true;
+                    Assert.Equal("Março", Controle<ComboBox>(tela, "cbbMes").SelectedItem);
+                    Marcar(tela, "Plano de Contas", "Fornecedor / Credor", "Receita Arrecadada", "Movimentação Contábil");
+                    Texto(tela, "txtDestino", pasta);
+                    Clicar(tela, "btnExportar");
+                }
+                finally { Fechar(tela); }
+                Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+            }
+
+            Assert.Contains("/" + ANO + "03/", Directory.GetFiles(pasta, "*", SearchOption.AllDirectories).First(f => f.EndsWith("ArrecRec.txt")).Replace('\\', '/'));
+            string guia = Valor("SELECT sq_guiarecolhimento FROM Guia_recolhimento WHERE nu_cnpj = '" + CNPJ + "' AND dt_anomes = '" + ANO + "03'").ToString();
+            // a guia de março (a de fevereiro fica no informe de fevereiro)
+            Assert.Equal(new[] { guia.PadLeft(10, '0') + "1003" + ANO + "1112500100          001       0000000000225000" + "001" + "3344  " + "12345-6        " }, Arquivo(pasta, "ArrecRec.txt"));
+            // o lançamento de março (o de abril fica para abril)
+            string[] movimento = Arquivo(pasta, "MovCont.txt");
+            Assert.Single(movimento);
+            Assert.Equal("0503" + ANO + "111110199           91001     218810101           91002     0000000000020050772            Consignacao retida",
+                         movimento[0].Substring(10).TrimEnd());
+            Assert.Contains(Arquivo(pasta, "Conta.txt"), l => l.StartsWith("111110199           91001     Caixa Geral"));
+            string[] credores = Arquivo(pasta, "CadPart.txt");
+            Assert.Contains("J12345678000190Papelaria Central Ltda".PadRight(115) + "Rua Itabaiana, 120".PadRight(100) + "Centro".PadRight(50) + "2800308SE49010000", credores);
+            Assert.Contains(credores, l => l.StartsWith("F00012345678909Jose da Silva "));
+        }
+
         #endregion
     }
 }
