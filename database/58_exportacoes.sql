@@ -889,3 +889,766 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- SIGA (TCM-BA): ExportacaoSiga, pela tela frmExportacao (Tribunal de Contas) de unidade gestora da Bahia e pelas
+-- telas de exportação do patrimônio, da frota, da licitação e do RH. Os arquivos de mesmo conteúdo que os do SISAP
+-- seguem o mesmo leiaute.
+-- ---------------------------------------------------------------------------------------------------------------
+
+DELIMITER $$
+
+-- ProgramaPPA.txt: os programas do PPA que cobre o exercício (código, nome, tipo, valor, público-alvo).
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_ProgramaPPA$$
+CREATE PROCEDURE pd_Siga_Exportar_ProgramaPPA(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpN(p.dt_anoppa, 4), fn_ExpT(g.cd_programa, 10), fn_ExpT(g.nm_programa, 100), fn_ExpT(g.tp_programa, 2),
+                fn_ExpV(g.vl_programa, 16), fn_ExpT(g.ds_publicoalvo, 255)) AS registro
+    FROM Ppa p
+    JOIN Ppa_programa g ON g.nu_cnpj = p.nu_cnpj AND g.dt_anoppa = p.dt_anoppa
+   WHERE p.nu_cnpj = nu_cnpj AND dt_ano BETWEEN p.dt_anoppa AND IFNULL(p.dt_anofim, p.dt_anoppa + 3)
+   ORDER BY g.cd_programa;
+END$$
+
+-- IndProg.txt: os indicadores dos programas do PPA (índice de referência e o atual).
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Indicador$$
+CREATE PROCEDURE pd_Siga_Exportar_Indicador(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpN(p.dt_anoppa, 4), fn_ExpT(i.cd_programa, 10), fn_ExpN(i.cd_indicador, 6), fn_ExpT(d.nm_indicador, 100),
+                fn_ExpT(d.sg_unidade, 10), fn_ExpN(i.dt_anoref, 4), fn_ExpV(i.nu_indiceref, 14), fn_ExpV(i.nu_indiceatual, 14)) AS registro
+    FROM Ppa p
+    JOIN Ppa_programaindicador i ON i.nu_cnpj = p.nu_cnpj AND i.dt_anoppa = p.dt_anoppa
+    LEFT JOIN Indicador d ON d.nu_cnpj = i.nu_cnpj AND d.cd_indicador = i.cd_indicador
+   WHERE p.nu_cnpj = nu_cnpj AND dt_ano BETWEEN p.dt_anoppa AND IFNULL(p.dt_anofim, p.dt_anoppa + 3)
+   ORDER BY i.cd_programa, i.cd_indicador;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Orgao$$
+CREATE PROCEDURE pd_Siga_Exportar_Orgao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_Orgao(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_UnidOrcamentaria$$
+CREATE PROCEDURE pd_Siga_Exportar_UnidOrcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_UnidOrcamentaria(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Programa$$
+CREATE PROCEDURE pd_Siga_Exportar_Programa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_Programa(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_ProjetoAtividade$$
+CREATE PROCEDURE pd_Siga_Exportar_ProjetoAtividade(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_Acao(nu_cnpj, dt_ano, mes)$$
+
+-- EspRec.txt: os itens de receita do exercício (código do TC, nome, se recebe lançamento).
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_ItemReceita$$
+CREATE PROCEDURE pd_Siga_Exportar_ItemReceita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(IFNULL(NULLIF(i.cd_itemreceitatc, ''), i.cd_itemreceita), 20), fn_ExpT(i.cd_itemreceita, 20),
+                fn_ExpT(i.nm_itemreceita, 100), fn_ExpT(IF(i.fl_recebelanc = 'S', 'S', 'N'), 1)) AS registro
+    FROM Item_receita i
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+   ORDER BY i.cd_itemreceita;
+END$$
+
+-- EspRec.txt do informe mensal: os itens de receita arrecadados no mês.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_ItemReceitaExecucao$$
+CREATE PROCEDURE pd_Siga_Exportar_ItemReceitaExecucao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(IFNULL(NULLIF(i.cd_itemreceitatc, ''), i.cd_itemreceita), 20), fn_ExpT(i.cd_itemreceita, 20),
+                fn_ExpT(i.nm_itemreceita, 100), fn_ExpT(IF(i.fl_recebelanc = 'S', 'S', 'N'), 1)) AS registro
+    FROM Item_receita i
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+     AND EXISTS (SELECT 1 FROM Guia_recolhimento g JOIN Item_guia_recolhimento x ON x.nu_cnpj = g.nu_cnpj AND x.dt_ano = g.dt_ano AND x.sq_guiarecolhimento = g.sq_guiarecolhimento
+                  WHERE g.nu_cnpj = i.nu_cnpj AND g.dt_ano = i.dt_ano AND g.dt_anomes = fn_ExpAnoMes(dt_ano, mes) AND x.cd_itemreceita = i.cd_itemreceita)
+   ORDER BY i.cd_itemreceita;
+END$$
+
+-- EspDesp.txt: os elementos de despesa do exercício (código do TC, nome, se recebe lançamento).
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_ItemDespesa$$
+CREATE PROCEDURE pd_Siga_Exportar_ItemDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(IFNULL(NULLIF(i.cd_itemdespesatc, ''), i.cd_itemdespesa), 10), fn_ExpT(i.cd_itemdespesa, 20),
+                fn_ExpT(i.nm_itemdespesa, 100), fn_ExpT(IF(i.fl_recebelanc = 'S', 'S', 'N'), 1)) AS registro
+    FROM Item_despesa i
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+   ORDER BY i.cd_itemdespesa;
+END$$
+
+-- Fonte.txt: as fontes de recurso da UF da unidade gestora em uso no exercício.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_FonteRecurso$$
+CREATE PROCEDURE pd_Siga_Exportar_FonteRecurso(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(IFNULL(NULLIF(f.cd_fonterecursotc, ''), f.cd_fonterecurso), 10), fn_ExpT(f.cd_fonterecurso, 10),
+                fn_ExpT(f.nm_fonterecurso, 150)) AS registro
+    FROM Fonte_recurso f
+    JOIN Unid_gestora u ON u.nu_cnpj = nu_cnpj AND u.sg_uf = f.sg_uf
+   WHERE f.dt_desativacao IS NULL OR YEAR(f.dt_desativacao) >= dt_ano
+   ORDER BY f.cd_fonterecurso;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_PrevisaoReceita$$
+CREATE PROCEDURE pd_Siga_Exportar_PrevisaoReceita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_ReceitaOrcamentaria(nu_cnpj, dt_ano, mes)$$
+
+-- MetasArrecada.txt: as metas mensais de arrecadação (cronograma da receita prevista).
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_MetasArrecadacao$$
+CREATE PROCEDURE pd_Siga_Exportar_MetasArrecadacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(IFNULL(NULLIF(i.cd_itemreceitatc, ''), c.cd_itemreceita), 20),
+                fn_ExpT(IFNULL(NULLIF(f.cd_fonterecursotc, ''), c.cd_fonterecurso), 10), fn_ExpN(RIGHT(c.dt_anomes, 2), 2),
+                fn_ExpV(c.vl_previsto, 16)) AS registro
+    FROM Receita_orcamentaria_cronograma c
+    LEFT JOIN Item_receita i ON i.nu_cnpj = c.nu_cnpj AND i.dt_ano = c.dt_ano AND i.cd_itemreceita = c.cd_itemreceita
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = c.sg_uf AND f.cd_fonterecurso = c.cd_fonterecurso
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+   ORDER BY c.cd_itemreceita, c.cd_fonterecurso, c.dt_anomes;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_DotacaoOrcamentaria$$
+CREATE PROCEDURE pd_Siga_Exportar_DotacaoOrcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_Dotacao(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_DotacaoOrcamentariaExecucao$$
+CREATE PROCEDURE pd_Siga_Exportar_DotacaoOrcamentariaExecucao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_Dotacao(nu_cnpj, dt_ano, mes)$$
+
+-- Processo_LDO.txt: a LDO do exercício (lei, publicação, nome).
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_ProcessoLDO$$
+CREATE PROCEDURE pd_Siga_Exportar_ProcessoLDO(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpN(l.dt_anoldo, 4), fn_ExpT(l.nu_lei, 10), fn_ExpD(l.dt_publicacao), fn_ExpT(l.nm_ldo, 100)) AS registro
+    FROM Ldo l
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_anoldo = dt_ano;
+END$$
+
+-- LimiteCred.txt: os limites da LOA para créditos suplementares e operações de crédito (percentuais).
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_LimiteCredito$$
+CREATE PROCEDURE pd_Siga_Exportar_LimiteCredito(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpN(o.dt_ano, 4), fn_ExpT(o.nu_loa, 10), fn_ExpV(o.nu_perclimitesupl, 5), fn_ExpV(o.nu_perclimiteopercred, 5)) AS registro
+    FROM Orcamento o
+   WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano;
+END$$
+
+-- CronogramaDesembolso.txt: a programação financeira (percentual de cada mês por tipo de programação).
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_CronogramaDesembolso$$
+CREATE PROCEDURE pd_Siga_Exportar_CronogramaDesembolso(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(p.tp_programacao, 2), fn_ExpV(p.nu_percmes01, 5), fn_ExpV(p.nu_percmes02, 5), fn_ExpV(p.nu_percmes03, 5),
+                fn_ExpV(p.nu_percmes04, 5), fn_ExpV(p.nu_percmes05, 5), fn_ExpV(p.nu_percmes06, 5), fn_ExpV(p.nu_percmes07, 5),
+                fn_ExpV(p.nu_percmes08, 5), fn_ExpV(p.nu_percmes09, 5), fn_ExpV(p.nu_percmes10, 5), fn_ExpV(p.nu_percmes11, 5),
+                fn_ExpV(p.nu_percmes12, 5)) AS registro
+    FROM Programacao_financeira p
+   WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano
+   ORDER BY p.tp_programacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_ContaContabil$$
+CREATE PROCEDURE pd_Siga_Exportar_ContaContabil(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_ContaContabil(nu_cnpj, dt_ano, mes)$$
+
+-- AltOrc.txt: as dotações alteradas pelos créditos adicionais do mês, com a data de publicação.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_AlteracaoOrcamentaria$$
+CREATE PROCEDURE pd_Siga_Exportar_AlteracaoOrcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpN(c.nu_credito, 8), fn_ExpD(c.dt_pubcredito), fn_ExpT(c.tp_fundamento, 2), fn_ExpN(c.nu_leiautorizativa, 8),
+                fn_ExpT(a.cd_orgao, 10), fn_ExpT(a.cd_unidorcamentaria, 10), fn_ExpT(i.cd_acao, 10),
+                fn_ExpT(IFNULL(NULLIF(d.cd_itemdespesatc, ''), i.cd_itemdespesa), 10),
+                fn_ExpT(IFNULL(NULLIF(f.cd_fonterecursotc, ''), i.cd_fonterecurso), 10), fn_ExpT(i.tp_alteracao, 1), fn_ExpV(i.vl_alteracao, 16)) AS registro
+    FROM Credito_adicional c
+    JOIN Item_credito_adicional i ON i.nu_cnpj = c.nu_cnpj AND i.dt_ano = c.dt_ano AND i.tp_fundamento = c.tp_fundamento AND i.sq_credito = c.sq_credito
+    LEFT JOIN Acao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_ano AND a.cd_acao = i.cd_acao
+    LEFT JOIN Item_despesa d ON d.nu_cnpj = i.nu_cnpj AND d.dt_ano = i.dt_ano AND d.cd_itemdespesa = i.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = i.sg_uf AND f.cd_fonterecurso = i.cd_fonterecurso
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY c.dt_pubcredito, c.nu_credito, i.tp_alteracao DESC, i.cd_acao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_ReceitaArrecadada$$
+CREATE PROCEDURE pd_Siga_Exportar_ReceitaArrecadada(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_GuiaRecolhimento(nu_cnpj, dt_ano, mes)$$
+
+-- EstorRec.txt: as anulações de receita do mês (guia anulada, item de receita, fonte, valor).
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_ReceitaArrecadadaEstorno$$
+CREATE PROCEDURE pd_Siga_Exportar_ReceitaArrecadadaEstorno(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpN(a.sq_guiarecolhimento, 10), fn_ExpN(a.sq_anulacaorec, 10), fn_ExpD(a.dt_anulacao),
+                fn_ExpT(IFNULL(NULLIF(r.cd_itemreceitatc, ''), i.cd_itemreceita), 20),
+                fn_ExpT(IFNULL(NULLIF(f.cd_fonterecursotc, ''), i.cd_fonterecurso), 10), fn_ExpV(i.vl_anulacao, 16), fn_ExpT(a.ds_motivo, 255)) AS registro
+    FROM Anulacao_receita a
+    JOIN Item_anulacao_receita i ON i.nu_cnpj = a.nu_cnpj AND i.dt_ano = a.dt_ano AND i.sq_anulacaorec = a.sq_anulacaorec
+    LEFT JOIN Item_receita r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.cd_itemreceita = i.cd_itemreceita
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = i.sg_uf AND f.cd_fonterecurso = i.cd_fonterecurso
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY a.dt_anulacao, a.sq_anulacaorec, i.cd_itemreceita;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_MovimentoContabil$$
+CREATE PROCEDURE pd_Siga_Exportar_MovimentoContabil(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_MovimentacaoContabil(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_ConciliacaoBancaria$$
+CREATE PROCEDURE pd_Siga_Exportar_ConciliacaoBancaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_Conciliacao(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Regularizacao$$
+CREATE PROCEDURE pd_Siga_Exportar_Regularizacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_ItemConciliacao(nu_cnpj, dt_ano, mes)$$
+
+-- MovBancaria.txt: os movimentos financeiros do mês (número, data, operação, conta, valor dos itens, histórico).
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_MovimentacaoBancaria$$
+CREATE PROCEDURE pd_Siga_Exportar_MovimentacaoBancaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpN(m.sq_movimentacao, 10), fn_ExpD(m.dt_movimentacao), fn_ExpT(m.tp_operacao, 2), fn_ExpN(m.cd_banco, 3),
+                fn_ExpT(m.cd_agencia, 6), fn_ExpT(m.nu_contacorrente, 15),
+                fn_ExpV((SELECT SUM(i.vl_movimentacao) FROM Item_movimentacao_bancaria i WHERE i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao), 16),
+                fn_ExpT(m.ds_movimentacao, 255)) AS registro
+    FROM Movimentacao_bancaria m
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY m.dt_movimentacao, m.sq_movimentacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Empenho$$
+CREATE PROCEDURE pd_Siga_Exportar_Empenho(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_Empenho(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_MovimentacaoEmpenho$$
+CREATE PROCEDURE pd_Siga_Exportar_MovimentacaoEmpenho(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_ReforcoEmpenho(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_EstornoEmpenho$$
+CREATE PROCEDURE pd_Siga_Exportar_EstornoEmpenho(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_AnulacaoEmpenho(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_LiquidacaoEmpenho$$
+CREATE PROCEDURE pd_Siga_Exportar_LiquidacaoEmpenho(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_LiquidacaoEmpenho(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_NotaFiscal$$
+CREATE PROCEDURE pd_Siga_Exportar_NotaFiscal(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_NotaFiscal(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_FolhaPagamento$$
+CREATE PROCEDURE pd_Siga_Exportar_FolhaPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_FolhaPag(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Diaria$$
+CREATE PROCEDURE pd_Siga_Exportar_Diaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_Diaria(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_DocDiverso$$
+CREATE PROCEDURE pd_Siga_Exportar_DocDiverso(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_DocDiverso(nu_cnpj, dt_ano, mes)$$
+
+-- PagEmp2.txt: os pagamentos de empenho do mês, um por liquidação paga, com a conta pagadora.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_PagamentoEmpenho$$
+CREATE PROCEDURE pd_Siga_Exportar_PagamentoEmpenho(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpN(n.sq_notapag, 10), fn_ExpD(n.dt_pagamento), fn_ExpN(e.nu_empenho, 10), fn_ExpN(p.sq_liquidacao, 10),
+                fn_ExpN(IFNULL(n.nu_cnpjcpffornecredor, e.nu_cnpjcpffornecredor), 14), fn_ExpN(n.cd_banco, 3), fn_ExpT(n.cd_agencia, 6),
+                fn_ExpT(n.nu_contacorrente, 15), fn_ExpV(SUM(p.vl_pagoliq), 16)) AS registro
+    FROM Nota_pagamento n
+    JOIN Item_pagamento_liquidacao p ON p.nu_cnpj = n.nu_cnpj AND p.dt_ano = n.dt_ano AND p.sq_notapag = n.sq_notapag
+    LEFT JOIN Empenho e ON e.nu_cnpj = n.nu_cnpj AND e.dt_ano = n.dt_ano AND e.sq_empenho = n.sq_empenho
+   WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   GROUP BY n.sq_notapag, n.dt_pagamento, e.nu_empenho, p.sq_liquidacao, n.nu_cnpjcpffornecredor, e.nu_cnpjcpffornecredor,
+            n.cd_banco, n.cd_agencia, n.nu_contacorrente
+   ORDER BY n.sq_notapag, p.sq_liquidacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_RetencaoPagamento$$
+CREATE PROCEDURE pd_Siga_Exportar_RetencaoPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_RetencaoPagamento(nu_cnpj, dt_ano, mes)$$
+
+-- Movimentos extra-orçamentários do mês: itens de movimento financeiro numa conta contábil (C ingresso, D desembolso).
+-- tp_conta: R as contas de retenção, O as demais, T todas.
+DROP PROCEDURE IF EXISTS pd_Siga_ExtraOrcamentario$$
+CREATE PROCEDURE pd_Siga_ExtraOrcamentario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20), IN fl_natureza CHAR(1), IN tp_conta CHAR(1))
+BEGIN
+  SELECT CONCAT(fn_ExpN(m.sq_movimentacao, 10), fn_ExpD(m.dt_movimentacao), fn_ExpT(i.cd_contacontabil, 20), fn_ExpT(k.nu_sequencialtc, 10),
+                fn_ExpT(IFNULL(NULLIF(f.cd_fonterecursotc, ''), i.cd_fonterecurso), 10), fn_ExpN(m.nu_cnpjcpffornecredor, 14),
+                fn_ExpN(m.cd_banco, 3), fn_ExpT(m.cd_agencia, 6), fn_ExpT(m.nu_contacorrente, 15), fn_ExpT(i.tp_docpagamento, 2),
+                fn_ExpT(i.nu_documento, 15), fn_ExpV(i.vl_movimentacao, 16), fn_ExpT(m.ds_movimentacao, 255)) AS registro
+    FROM Movimentacao_bancaria m
+    JOIN Item_movimentacao_bancaria i ON i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao
+    LEFT JOIN Conta_contabil k ON k.nu_cnpj = i.nu_cnpj AND k.dt_ano = i.dt_ano AND k.cd_contacontabil = i.cd_contacontabil
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = i.sg_uf AND f.cd_fonterecurso = i.cd_fonterecurso
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+     AND i.fl_natureza = fl_natureza AND IFNULL(i.cd_contacontabil, '') <> ''
+     AND (tp_conta = 'T' OR (tp_conta = 'R') = (IFNULL(k.fl_retencao, 0) = 1))
+   ORDER BY m.dt_movimentacao, m.sq_movimentacao, i.sq_itemmovimentacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_PagamentoRetencao$$
+CREATE PROCEDURE pd_Siga_Exportar_PagamentoRetencao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Siga_ExtraOrcamentario(nu_cnpj, dt_ano, mes, 'D', 'R')$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_PagamentoExtraOrcamentario$$
+CREATE PROCEDURE pd_Siga_Exportar_PagamentoExtraOrcamentario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Siga_ExtraOrcamentario(nu_cnpj, dt_ano, mes, 'D', 'O')$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_IngressoExtOrc$$
+CREATE PROCEDURE pd_Siga_Exportar_IngressoExtOrc(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Siga_ExtraOrcamentario(nu_cnpj, dt_ano, mes, 'C', 'T')$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_DesembExtOrc$$
+CREATE PROCEDURE pd_Siga_Exportar_DesembExtOrc(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Siga_ExtraOrcamentario(nu_cnpj, dt_ano, mes, 'D', 'T')$$
+
+-- LancExtraOrc.txt: as retenções lançadas nas liquidações do mês (o lançamento extra-orçamentário da consignação).
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_LancamentoExtraOrc$$
+CREATE PROCEDURE pd_Siga_Exportar_LancamentoExtraOrc(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpN(l.sq_liquidacao, 10), fn_ExpD(l.dt_liquidacao), fn_ExpT(r.cd_contacontabil, 20), fn_ExpT(k.nu_sequencialtc, 10),
+                fn_ExpV(r.vl_retencao, 16)) AS registro
+    FROM Liquidacao_empenho l
+    JOIN Retencao_liquidacao r ON r.nu_cnpj = l.nu_cnpj AND r.dt_ano = l.dt_ano AND r.sq_liquidacao = l.sq_liquidacao
+    LEFT JOIN Conta_contabil k ON k.nu_cnpj = r.nu_cnpj AND k.dt_ano = r.dt_ano AND k.cd_contacontabil = r.cd_contacontabil
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY l.sq_liquidacao, r.sq_retencaoliq;
+END$$
+
+-- EstLancExtraOrc.txt: as retenções estornadas com as anulações de liquidação do mês.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_EstornoLancamentoExtraOrc$$
+CREATE PROCEDURE pd_Siga_Exportar_EstornoLancamentoExtraOrc(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpN(a.sq_liquidacao, 10), fn_ExpN(a.sq_anulacaoliq, 10), fn_ExpD(a.dt_anulacao), fn_ExpT(r.cd_contacontabil, 20),
+                fn_ExpT(k.nu_sequencialtc, 10), fn_ExpV(r.vl_retencao, 16)) AS registro
+    FROM Anulacao_liquidacao a
+    JOIN Retencao_liquidacao r ON r.nu_cnpj = a.nu_cnpj AND r.dt_ano = a.dt_ano AND r.sq_liquidacao = a.sq_liquidacao
+    LEFT JOIN Conta_contabil k ON k.nu_cnpj = r.nu_cnpj AND k.dt_ano = r.dt_ano AND k.cd_contacontabil = r.cd_contacontabil
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY a.sq_anulacaoliq, r.sq_retencaoliq;
+END$$
+
+-- Consolidados da entidade superior: a unidade e as que ela consolida (nu_cnpjsuperior), no mês.
+-- ConsContRazao.txt: débitos e créditos do mês por conta contábil.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_ConsolidadoContasRazao$$
+CREATE PROCEDURE pd_Siga_Exportar_ConsolidadoContasRazao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(x.cd_conta, 20), fn_ExpT(MAX(k.nu_sequencialtc), 10), fn_ExpV(SUM(x.vl_debito), 16), fn_ExpV(SUM(x.vl_credito), 16)) AS registro
+    FROM (SELECT m.nu_cnpj, m.cd_contacontabildebitada AS cd_conta, m.vl_movimentacao AS vl_debito, 0 AS vl_credito
+            FROM Movimentacao_contabil m JOIN Unid_gestora u ON u.nu_cnpj = m.nu_cnpj AND (u.nu_cnpj = nu_cnpj OR u.nu_cnpjsuperior = nu_cnpj)
+           WHERE m.dt_ano = dt_ano AND m.dt_anomes = fn_ExpAnoMes(dt_ano, mes) AND IFNULL(m.fl_cancelamento, 0) = 0
+          UNION ALL
+          SELECT m.nu_cnpj, m.cd_contacontabilcreditada, 0, m.vl_movimentacao
+            FROM Movimentacao_contabil m JOIN Unid_gestora u ON u.nu_cnpj = m.nu_cnpj AND (u.nu_cnpj = nu_cnpj OR u.nu_cnpjsuperior = nu_cnpj)
+           WHERE m.dt_ano = dt_ano AND m.dt_anomes = fn_ExpAnoMes(dt_ano, mes) AND IFNULL(m.fl_cancelamento, 0) = 0) x
+    LEFT JOIN Conta_contabil k ON k.nu_cnpj = x.nu_cnpj AND k.dt_ano = dt_ano AND k.cd_contacontabil = x.cd_conta
+   GROUP BY x.cd_conta
+   ORDER BY x.cd_conta;
+END$$
+
+-- ConsDesExtOrc.txt e ConsIngExtOrc.txt: desembolsos e ingressos extra-orçamentários do mês por conta contábil.
+DROP PROCEDURE IF EXISTS pd_Siga_ConsolidadoExtra$$
+CREATE PROCEDURE pd_Siga_ConsolidadoExtra(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20), IN fl_natureza CHAR(1))
+BEGIN
+  SELECT CONCAT(fn_ExpT(i.cd_contacontabil, 20), fn_ExpT(MAX(k.nu_sequencialtc), 10), fn_ExpV(SUM(i.vl_movimentacao), 16)) AS registro
+    FROM Movimentacao_bancaria m
+    JOIN Unid_gestora u ON u.nu_cnpj = m.nu_cnpj AND (u.nu_cnpj = nu_cnpj OR u.nu_cnpjsuperior = nu_cnpj)
+    JOIN Item_movimentacao_bancaria i ON i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao
+    LEFT JOIN Conta_contabil k ON k.nu_cnpj = i.nu_cnpj AND k.dt_ano = i.dt_ano AND k.cd_contacontabil = i.cd_contacontabil
+   WHERE m.dt_ano = dt_ano AND m.dt_anomes = fn_ExpAnoMes(dt_ano, mes) AND i.fl_natureza = fl_natureza AND IFNULL(i.cd_contacontabil, '') <> ''
+   GROUP BY i.cd_contacontabil
+   ORDER BY i.cd_contacontabil;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_ConsolidadoDesembolsoExtra$$
+CREATE PROCEDURE pd_Siga_Exportar_ConsolidadoDesembolsoExtra(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Siga_ConsolidadoExtra(nu_cnpj, dt_ano, mes, 'D')$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_ConsolidadoIngressoExtra$$
+CREATE PROCEDURE pd_Siga_Exportar_ConsolidadoIngressoExtra(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Siga_ConsolidadoExtra(nu_cnpj, dt_ano, mes, 'C')$$
+
+-- ConsRecOrc.txt: a receita arrecadada no mês por item de receita do TC e fonte, menos as anulações.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_ConsolidadoReceitaOrcamentaria$$
+CREATE PROCEDURE pd_Siga_Exportar_ConsolidadoReceitaOrcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(x.cd_item, 20), fn_ExpT(x.cd_fonte, 10), fn_ExpV(SUM(x.vl_arrecadado), 16), fn_ExpV(SUM(x.vl_anulado), 16)) AS registro
+    FROM (SELECT IFNULL(NULLIF(r.cd_itemreceitatc, ''), i.cd_itemreceita) AS cd_item, IFNULL(NULLIF(f.cd_fonterecursotc, ''), i.cd_fonterecurso) AS cd_fonte,
+                 i.vl_recolhimento AS vl_arrecadado, 0 AS vl_anulado
+            FROM Guia_recolhimento g
+            JOIN Unid_gestora u ON u.nu_cnpj = g.nu_cnpj AND (u.nu_cnpj = nu_cnpj OR u.nu_cnpjsuperior = nu_cnpj)
+            JOIN Item_guia_recolhimento i ON i.nu_cnpj = g.nu_cnpj AND i.dt_ano = g.dt_ano AND i.sq_guiarecolhimento = g.sq_guiarecolhimento
+            LEFT JOIN Item_receita r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.cd_itemreceita = i.cd_itemreceita
+            LEFT JOIN Fonte_recurso f ON f.sg_uf = i.sg_uf AND f.cd_fonterecurso = i.cd_fonterecurso
+           WHERE g.dt_ano = dt_ano AND g.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+          UNION ALL
+          SELECT IFNULL(NULLIF(r.cd_itemreceitatc, ''), i.cd_itemreceita), IFNULL(NULLIF(f.cd_fonterecursotc, ''), i.cd_fonterecurso), 0, i.vl_anulacao
+            FROM Anulacao_receita a
+            JOIN Unid_gestora u ON u.nu_cnpj = a.nu_cnpj AND (u.nu_cnpj = nu_cnpj OR u.nu_cnpjsuperior = nu_cnpj)
+            JOIN Item_anulacao_receita i ON i.nu_cnpj = a.nu_cnpj AND i.dt_ano = a.dt_ano AND i.sq_anulacaorec = a.sq_anulacaorec
+            LEFT JOIN Item_receita r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.cd_itemreceita = i.cd_itemreceita
+            LEFT JOIN Fonte_recurso f ON f.sg_uf = i.sg_uf AND f.cd_fonterecurso = i.cd_fonterecurso
+           WHERE a.dt_ano = dt_ano AND a.dt_anomes = fn_ExpAnoMes(dt_ano, mes)) x
+   GROUP BY x.cd_item, x.cd_fonte
+   ORDER BY x.cd_item, x.cd_fonte;
+END$$
+
+-- ConsDespOrc.txt: a despesa do mês por elemento do TC e fonte: empenhada, liquidada e paga.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_ConsolidadoDespesaOrcamentaria$$
+CREATE PROCEDURE pd_Siga_Exportar_ConsolidadoDespesaOrcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(x.cd_item, 10), fn_ExpT(x.cd_fonte, 10), fn_ExpV(SUM(x.vl_empenhado), 16), fn_ExpV(SUM(x.vl_liquidado), 16),
+                fn_ExpV(SUM(x.vl_pago), 16)) AS registro
+    FROM (SELECT IFNULL(NULLIF(d.cd_itemdespesatc, ''), e.cd_itemdespesa) AS cd_item, IFNULL(NULLIF(f.cd_fonterecursotc, ''), e.cd_fonterecurso) AS cd_fonte,
+                 CASE WHEN e.dt_anomes = fn_ExpAnoMes(dt_ano, mes) THEN e.vl_empenho ELSE 0 END AS vl_empenhado,
+                 (SELECT IFNULL(SUM(l.vl_liquidacao), 0) FROM Liquidacao_empenho l WHERE l.nu_cnpj = e.nu_cnpj AND l.dt_ano = e.dt_ano
+                     AND l.sq_empenho = e.sq_empenho AND l.dt_anomes = fn_ExpAnoMes(dt_ano, mes)) AS vl_liquidado,
+                 (SELECT IFNULL(SUM(p.vl_pagoliq), 0) FROM Nota_pagamento n JOIN Item_pagamento_liquidacao p ON p.nu_cnpj = n.nu_cnpj AND p.dt_ano = n.dt_ano AND p.sq_notapag = n.sq_notapag
+                   WHERE n.nu_cnpj = e.nu_cnpj AND n.dt_ano = e.dt_ano AND n.sq_empenho = e.sq_empenho AND n.dt_anomes = fn_ExpAnoMes(dt_ano, mes)) AS vl_pago
+            FROM Empenho e
+            JOIN Unid_gestora u ON u.nu_cnpj = e.nu_cnpj AND (u.nu_cnpj = nu_cnpj OR u.nu_cnpjsuperior = nu_cnpj)
+            LEFT JOIN Item_despesa d ON d.nu_cnpj = e.nu_cnpj AND d.dt_ano = e.dt_ano AND d.cd_itemdespesa = e.cd_itemdespesa
+            LEFT JOIN Fonte_recurso f ON f.sg_uf = e.sg_uf AND f.cd_fonterecurso = e.cd_fonterecurso
+           WHERE e.dt_ano = dt_ano) x
+   GROUP BY x.cd_item, x.cd_fonte
+  HAVING SUM(x.vl_empenhado) + SUM(x.vl_liquidado) + SUM(x.vl_pago) > 0
+   ORDER BY x.cd_item, x.cd_fonte;
+END$$
+
+-- Pagamentos das empresas (unidade gestora de tipo 016 ou 005).
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_PagamentoEmpresa$$
+CREATE PROCEDURE pd_Siga_Exportar_PagamentoEmpresa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_Despesa_Empresa(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_RetencaoPagamentoEmpresa$$
+CREATE PROCEDURE pd_Siga_Exportar_RetencaoPagamentoEmpresa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_RetencaoPagamentoEmpresa(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_PagamentoRetencaoEmpresa$$
+CREATE PROCEDURE pd_Siga_Exportar_PagamentoRetencaoEmpresa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Siga_ExtraOrcamentario(nu_cnpj, dt_ano, mes, 'D', 'R')$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_NotaFiscalEmpresa$$
+CREATE PROCEDURE pd_Siga_Exportar_NotaFiscalEmpresa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_NotaFiscalEmpresa(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_FolhaPagamentoEmpresa$$
+CREATE PROCEDURE pd_Siga_Exportar_FolhaPagamentoEmpresa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_FolhaPagEmpresa(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_DiariaEmpresa$$
+CREATE PROCEDURE pd_Siga_Exportar_DiariaEmpresa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_DiariaEmpresa(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_DocDiversoEmpresa$$
+CREATE PROCEDURE pd_Siga_Exportar_DocDiversoEmpresa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sisap_Exportar_DocDiversoEmpresa(nu_cnpj, dt_ano, mes)$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- SIGA do patrimônio (frmExportacaoPatrimonio): Patrimonio.txt os bens tombados no mês.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Patrimonio$$
+CREATE PROCEDURE pd_Siga_Exportar_Patrimonio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(p.nu_patrimonio, 15), fn_ExpT(IFNULL(d.nm_produto, p.ds_complemento), 100), fn_ExpT(p.ds_marca, 30), fn_ExpT(p.ds_modelo, 30),
+                fn_ExpT(p.tp_bem, 2), fn_ExpT(p.tp_entrada, 2), fn_ExpT(p.tp_estado, 2), fn_ExpT(p.tp_situacao, 2), fn_ExpD(p.dt_tombo),
+                fn_ExpV(p.vl_patrimonio, 16), fn_ExpN(p.nu_cnpjcpffornecredor, 14), fn_ExpN(p.nu_empenho, 10), fn_ExpN(p.dt_anoempenho, 4),
+                fn_ExpT(p.nu_notafiscal, 15)) AS registro
+    FROM Patrimonio p
+    LEFT JOIN Produto d ON d.nu_cnpj = p.nu_cnpj AND d.sq_produto = p.sq_produto
+   WHERE p.nu_cnpj = nu_cnpj AND DATE_FORMAT(p.dt_tombo, '%Y%m') = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY p.nu_patrimonio;
+END$$
+
+-- ObraMedicao.txt: as medições de obra do mês (as liquidações de empenhos de contratos de execução de obra).
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Medicao_Obra$$
+CREATE PROCEDURE pd_Siga_Exportar_Medicao_Obra(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(c.nu_contrato, 15), fn_ExpN(c.dt_anocontrato, 4), fn_ExpT(c.tp_obra, 2), fn_ExpN(l.sq_liquidacao, 10),
+                fn_ExpD(l.dt_liquidacao), fn_ExpN(e.nu_empenho, 10), fn_ExpV(l.vl_liquidacao, 16), fn_ExpT(c.ds_objeto, 255)) AS registro
+    FROM Liquidacao_empenho l
+    JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+    JOIN Contrato c ON c.nu_cnpj = e.nu_cnpj AND c.nu_contrato = e.nu_contrato AND IFNULL(c.dt_anocontrato, c.dt_ano) = IFNULL(e.dt_anocontrato, c.dt_ano)
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = fn_ExpAnoMes(dt_ano, mes) AND IFNULL(c.fl_execucaoobra, 0) = 1
+   ORDER BY c.nu_contrato, l.sq_liquidacao;
+END$$
+
+-- SIGA da frota (frmExportacaoFrota): Frota.txt os veículos em uso; Combustivel.txt os abastecimentos do mês.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Frota$$
+CREATE PROCEDURE pd_Siga_Exportar_Frota(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(v.nu_placa, 8), fn_ExpT(v.nu_renavam, 11), fn_ExpT(v.nu_chassi, 17), fn_ExpT(v.nm_modelo, 50), fn_ExpT(m.nm_tipomarca, 30),
+                fn_ExpN(v.dt_anofabricacao, 4), fn_ExpN(v.dt_anomodelo, 4), fn_ExpT(v.tp_combustivel, 2), fn_ExpT(v.tp_veiculo, 2),
+                fn_ExpT(IF(IFNULL(v.fl_locado, 0) = 1, 'L', 'P'), 1), fn_ExpD(v.dt_aquisicao), fn_ExpV(v.vl_aquisicao, 16)) AS registro
+    FROM Veiculo v
+    LEFT JOIN Tipo_marca m ON m.tp_marca = v.tp_marca
+   WHERE v.nu_cnpj = nu_cnpj AND (v.dt_desativacao IS NULL OR v.dt_desativacao >= MAKEDATE(dt_ano, 1))
+   ORDER BY v.nu_placa;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Combustivel$$
+CREATE PROCEDURE pd_Siga_Exportar_Combustivel(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(v.nu_placa, 8), fn_ExpD(a.dt_abastecimento), fn_ExpT(a.tp_combustivel, 2), fn_ExpV(a.qt_abastecimento, 12),
+                fn_ExpV(a.vl_unitario, 12), fn_ExpV(a.qt_abastecimento * a.vl_unitario + IFNULL(a.vl_ajuste, 0), 16), fn_ExpN(a.km_atual, 8),
+                fn_ExpN(a.nu_cnpjcpffornecredor, 14)) AS registro
+    FROM Abastecimento a
+    JOIN Veiculo v ON v.nu_cnpj = a.nu_cnpj AND v.sq_veiculo = a.sq_veiculo
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY a.dt_abastecimento, a.sq_abastecimento;
+END$$
+
+-- SIGA da licitação (frmExportacaoLicitacao): as licitações (modalidades que não são dispensa 2 nem inexigibilidade 3)
+-- e dispensas cadastradas no mês, os contratos e convênios do mês e o que lhes pertence.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Licitacao$$
+CREATE PROCEDURE pd_Siga_Exportar_Licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(l.nu_licitacao, 15), fn_ExpN(l.dt_ano, 4), fn_ExpT(l.tp_modalidade, 2), fn_ExpT(l.cd_baselegal, 10),
+                fn_ExpD(l.dt_abertura), fn_ExpD(l.dt_julgamento), fn_ExpD(l.dt_homologacao), fn_ExpT(l.tp_julgamento, 2),
+                fn_ExpT(IF(IFNULL(l.fl_obra, 0) = 1, 'S', 'N'), 1), fn_ExpT(IF(IFNULL(l.fl_registropreco, 0) = 1, 'S', 'N'), 1),
+                fn_ExpV((SELECT SUM(i.qt_itemlicitacao * i.vl_estimado) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 16),
+                fn_ExpT(l.ds_objeto, 255)) AS registro
+    FROM Licitacao l
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = fn_ExpAnoMes(dt_ano, mes) AND IFNULL(l.tp_modalidade, '') NOT IN ('2', '3')
+   ORDER BY l.nu_licitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Licitacao_Convidado$$
+CREATE PROCEDURE pd_Siga_Exportar_Licitacao_Convidado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(l.nu_licitacao, 15), fn_ExpPessoa(p.nu_cnpjcpffornecredor), fn_ExpN(p.nu_cnpjcpffornecredor, 14), fn_ExpT(f.nm_fornecredor, 100)) AS registro
+    FROM Licitacao l
+    JOIN Participante p ON p.nu_cnpj = l.nu_cnpj AND p.dt_ano = l.dt_ano AND p.sq_licitacao = l.sq_licitacao
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = p.nu_cnpj AND f.nu_cnpjcpffornecredor = p.nu_cnpjcpffornecredor
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = fn_ExpAnoMes(dt_ano, mes) AND IFNULL(l.tp_modalidade, '') NOT IN ('2', '3')
+   ORDER BY l.nu_licitacao, p.nu_cnpjcpffornecredor;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Licitacao_Publicacao$$
+CREATE PROCEDURE pd_Siga_Exportar_Licitacao_Publicacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(l.nu_licitacao, 15), fn_ExpD(p.dt_publicacao), fn_ExpT(p.tp_publicacao, 2)) AS registro
+    FROM Licitacao l
+    JOIN Publicacao p ON p.nu_cnpj = l.nu_cnpj AND p.dt_ano = l.dt_ano AND p.sq_licitacao = l.sq_licitacao
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY l.nu_licitacao, p.dt_publicacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Licitacao_Item$$
+CREATE PROCEDURE pd_Siga_Exportar_Licitacao_Item(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(l.nu_licitacao, 15), fn_ExpN(IFNULL(i.nu_ordem, i.sq_itemlicitacao), 5), fn_ExpN(i.nu_lote, 3), fn_ExpT(i.nm_itemlicitacao, 150),
+                fn_ExpT(i.sg_unidade, 10), fn_ExpV(i.qt_itemlicitacao, 14), fn_ExpV(i.vl_estimado, 16)) AS registro
+    FROM Licitacao l
+    JOIN Item_licitacao i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY l.nu_licitacao, i.nu_ordem, i.sq_itemlicitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Licitacao_CertPart$$
+CREATE PROCEDURE pd_Siga_Exportar_Licitacao_CertPart(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(l.nu_licitacao, 15), fn_ExpN(c.nu_cnpjcpffornecredor, 14), fn_ExpT(c.tp_certidao, 2), fn_ExpT(c.nu_certidao, 30),
+                fn_ExpD(c.dt_emissao), fn_ExpD(c.dt_validade)) AS registro
+    FROM Licitacao l
+    JOIN Certidao_licitacao c ON c.nu_cnpj = l.nu_cnpj AND c.dt_ano = l.dt_ano AND c.sq_licitacao = l.sq_licitacao
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY l.nu_licitacao, c.nu_cnpjcpffornecredor, c.sq_certidao;
+END$$
+
+-- Cotacao.txt: as propostas de preço de cada participante por item.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Licitacao_Cotacao$$
+CREATE PROCEDURE pd_Siga_Exportar_Licitacao_Cotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(l.nu_licitacao, 15), fn_ExpN(IFNULL(i.nu_ordem, p.sq_itemlicitacao), 5), fn_ExpN(p.nu_cnpjcpffornecredor, 14),
+                fn_ExpV(p.vl_unitario, 16), fn_ExpT(p.tp_situacao, 2), fn_ExpT(p.ds_marca, 50)) AS registro
+    FROM Licitacao l
+    JOIN Proposta p ON p.nu_cnpj = l.nu_cnpj AND p.dt_ano = l.dt_ano AND p.sq_licitacao = l.sq_licitacao
+    LEFT JOIN Item_licitacao i ON i.nu_cnpj = p.nu_cnpj AND i.dt_ano = p.dt_ano AND i.sq_licitacao = p.sq_licitacao AND i.sq_itemlicitacao = p.sq_itemlicitacao
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY l.nu_licitacao, i.nu_ordem, p.nu_cnpjcpffornecredor;
+END$$
+
+-- Participante.txt: os participantes com o responsável e o total das suas propostas.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Licitacao_Participante$$
+CREATE PROCEDURE pd_Siga_Exportar_Licitacao_Participante(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(l.nu_licitacao, 15), fn_ExpN(p.nu_cnpjcpffornecredor, 14), fn_ExpN(p.nu_cpfresponsavel, 11), fn_ExpT(p.nm_responsavel, 100),
+                fn_ExpV((SELECT SUM(o.vl_unitario * IFNULL(i.qt_itemlicitacao, 1)) FROM Proposta o
+                          LEFT JOIN Item_licitacao i ON i.nu_cnpj = o.nu_cnpj AND i.dt_ano = o.dt_ano AND i.sq_licitacao = o.sq_licitacao AND i.sq_itemlicitacao = o.sq_itemlicitacao
+                          WHERE o.nu_cnpj = p.nu_cnpj AND o.dt_ano = p.dt_ano AND o.sq_licitacao = p.sq_licitacao AND o.nu_cnpjcpffornecredor = p.nu_cnpjcpffornecredor), 16)) AS registro
+    FROM Licitacao l
+    JOIN Participante p ON p.nu_cnpj = l.nu_cnpj AND p.dt_ano = l.dt_ano AND p.sq_licitacao = l.sq_licitacao
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY l.nu_licitacao, p.nu_cnpjcpffornecredor;
+END$$
+
+-- Dispensa.txt: as dispensas (2) e inexigibilidades (3) do mês.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_DispensasInexibilidades$$
+CREATE PROCEDURE pd_Siga_Exportar_DispensasInexibilidades(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(l.nu_licitacao, 15), fn_ExpN(l.dt_ano, 4), fn_ExpT(l.tp_modalidade, 2), fn_ExpT(l.cd_baselegal, 10),
+                fn_ExpD(IFNULL(l.dt_autorizacao, l.dt_abertura)), fn_ExpD(l.dt_homologacao),
+                fn_ExpV((SELECT SUM(i.qt_itemlicitacao * i.vl_estimado) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 16),
+                fn_ExpT(l.ds_objeto, 255)) AS registro
+    FROM Licitacao l
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = fn_ExpAnoMes(dt_ano, mes) AND l.tp_modalidade IN ('2', '3')
+   ORDER BY l.nu_licitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Contrato$$
+CREATE PROCEDURE pd_Siga_Exportar_Contrato(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(c.nu_contrato, 15), fn_ExpN(IFNULL(c.dt_anocontrato, c.dt_ano), 4), fn_ExpPessoa(c.nu_cnpjcpffornecredor),
+                fn_ExpN(c.nu_cnpjcpffornecredor, 14), fn_ExpT(c.tp_modalidade, 2), fn_ExpT(c.nu_licitacaodispensa, 15), fn_ExpT(c.tp_contrato, 2),
+                fn_ExpD(c.dt_assinatura), fn_ExpD(c.dt_inicio), fn_ExpD(c.dt_fim), fn_ExpV(c.vl_total, 16), fn_ExpT(c.ds_objeto, 255)) AS registro
+    FROM Contrato c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY c.nu_contrato;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Contrato_Aditivo$$
+CREATE PROCEDURE pd_Siga_Exportar_Contrato_Aditivo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(c.nu_contrato, 15), fn_ExpN(IFNULL(c.dt_anocontrato, c.dt_ano), 4), fn_ExpT(a.nu_ajuste, 10), fn_ExpT(a.tp_ajuste, 2),
+                fn_ExpT(a.tp_natureza, 2), fn_ExpD(a.dt_assinatura), fn_ExpD(a.dt_inicio), fn_ExpD(a.dt_fim), fn_ExpV(a.vl_total, 16),
+                fn_ExpT(a.ds_objeto, 255)) AS registro
+    FROM Ajuste_contrato a
+    JOIN Contrato c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contrato = a.sq_contrato AND c.dt_ano = IFNULL(a.dt_anocontrato, a.dt_ano)
+   WHERE a.nu_cnpj = nu_cnpj AND DATE_FORMAT(a.dt_assinatura, '%Y%m') = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY c.nu_contrato, a.nu_ajuste;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Contrato_Certidao$$
+CREATE PROCEDURE pd_Siga_Exportar_Contrato_Certidao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(c.nu_contrato, 15), fn_ExpN(IFNULL(c.dt_anocontrato, c.dt_ano), 4), fn_ExpT(x.tp_certidao, 2), fn_ExpT(x.nu_certidao, 30),
+                fn_ExpT(x.sg_uf, 2), fn_ExpD(x.dt_emissao), fn_ExpD(x.dt_validade)) AS registro
+    FROM Contrato c
+    JOIN Certidao_contrato x ON x.nu_cnpj = c.nu_cnpj AND x.dt_ano = c.dt_ano AND x.sq_contrato = c.sq_contrato
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY c.nu_contrato, x.sq_certidao;
+END$$
+
+-- CertAditivo.txt: as certidões do contratado válidas na assinatura de cada aditivo do mês.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Contrato_Certidao_Ajuste$$
+CREATE PROCEDURE pd_Siga_Exportar_Contrato_Certidao_Ajuste(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(c.nu_contrato, 15), fn_ExpT(a.nu_ajuste, 10), fn_ExpT(x.tp_certidao, 2), fn_ExpT(x.nu_certidao, 30), fn_ExpT(x.sg_uf, 2),
+                fn_ExpD(x.dt_emissao), fn_ExpD(x.dt_validade)) AS registro
+    FROM Ajuste_contrato a
+    JOIN Contrato c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contrato = a.sq_contrato AND c.dt_ano = IFNULL(a.dt_anocontrato, a.dt_ano)
+    JOIN Certidao_fornecedor x ON x.nu_cnpj = c.nu_cnpj AND x.nu_cnpjcpffornecredor = c.nu_cnpjcpffornecredor
+                              AND DATE(a.dt_assinatura) BETWEEN DATE(x.dt_emissao) AND DATE(IFNULL(x.dt_validade, a.dt_assinatura))
+   WHERE a.nu_cnpj = nu_cnpj AND DATE_FORMAT(a.dt_assinatura, '%Y%m') = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY c.nu_contrato, a.nu_ajuste, x.tp_certidao;
+END$$
+
+-- DotCont.txt e DotConv.txt: as dotações que os empenhos do contrato (ou do convênio) do mês usam.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Contrato_Dotacao$$
+CREATE PROCEDURE pd_Siga_Exportar_Contrato_Dotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT DISTINCT CONCAT(fn_ExpT(c.nu_contrato, 15), fn_ExpN(IFNULL(c.dt_anocontrato, c.dt_ano), 4), fn_ExpT(a.cd_orgao, 10),
+                fn_ExpT(a.cd_unidorcamentaria, 10), fn_ExpT(e.cd_acao, 10), fn_ExpT(IFNULL(NULLIF(d.cd_itemdespesatc, ''), e.cd_itemdespesa), 10),
+                fn_ExpT(IFNULL(NULLIF(f.cd_fonterecursotc, ''), e.cd_fonterecurso), 10)) AS registro
+    FROM Contrato c
+    JOIN Empenho e ON e.nu_cnpj = c.nu_cnpj AND e.nu_contrato = c.nu_contrato AND IFNULL(e.dt_anocontrato, c.dt_ano) = IFNULL(c.dt_anocontrato, c.dt_ano)
+    LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
+    LEFT JOIN Item_despesa d ON d.nu_cnpj = e.nu_cnpj AND d.dt_ano = e.dt_ano AND d.cd_itemdespesa = e.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = e.sg_uf AND f.cd_fonterecurso = e.cd_fonterecurso
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.dt_anomes = fn_ExpAnoMes(dt_ano, mes);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Convenio$$
+CREATE PROCEDURE pd_Siga_Exportar_Convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(c.nu_convenio, 15), fn_ExpN(c.dt_ano, 4), fn_ExpT(c.tp_convenio, 2), fn_ExpD(c.dt_convenio), fn_ExpD(c.dt_inicio),
+                fn_ExpD(c.dt_fim), fn_ExpD(c.dt_publicacao), fn_ExpV(c.vl_total, 16), fn_ExpN(c.cd_banco, 3), fn_ExpT(c.cd_agencia, 6),
+                fn_ExpT(c.nu_contacorrente, 15), fn_ExpT(c.ds_objeto, 255)) AS registro
+    FROM Convenio c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY c.nu_convenio;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Convenio_Aditivo$$
+CREATE PROCEDURE pd_Siga_Exportar_Convenio_Aditivo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(c.nu_convenio, 15), fn_ExpN(c.dt_ano, 4), fn_ExpT(a.nu_ajuste, 10), fn_ExpT(a.tp_ajuste, 2), fn_ExpT(a.tp_natureza, 2),
+                fn_ExpD(a.dt_ajuste), fn_ExpD(a.dt_inicio), fn_ExpD(a.dt_fim), fn_ExpV(a.vl_total, 16), fn_ExpT(a.ds_objeto, 255)) AS registro
+    FROM Ajuste_convenio a
+    JOIN Convenio c ON c.nu_cnpj = a.nu_cnpj AND c.dt_ano = a.dt_ano AND c.tp_convenio = a.tp_convenio AND c.sg_uf = a.sg_uf AND c.sq_convenio = a.sq_convenio
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY c.nu_convenio, a.nu_ajuste;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Convenio_Dotacao$$
+CREATE PROCEDURE pd_Siga_Exportar_Convenio_Dotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT DISTINCT CONCAT(fn_ExpT(c.nu_convenio, 15), fn_ExpN(c.dt_ano, 4), fn_ExpT(a.cd_orgao, 10), fn_ExpT(a.cd_unidorcamentaria, 10),
+                fn_ExpT(e.cd_acao, 10), fn_ExpT(IFNULL(NULLIF(d.cd_itemdespesatc, ''), e.cd_itemdespesa), 10),
+                fn_ExpT(IFNULL(NULLIF(f.cd_fonterecursotc, ''), e.cd_fonterecurso), 10)) AS registro
+    FROM Convenio c
+    JOIN Empenho e ON e.nu_cnpj = c.nu_cnpj AND e.nu_convenio = c.nu_convenio AND IFNULL(e.dt_anoconvenio, c.dt_ano) = c.dt_ano
+    LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
+    LEFT JOIN Item_despesa d ON d.nu_cnpj = e.nu_cnpj AND d.dt_ano = e.dt_ano AND d.cd_itemdespesa = e.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = e.sg_uf AND f.cd_fonterecurso = e.cd_fonterecurso
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.dt_anomes = fn_ExpAnoMes(dt_ano, mes);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Convenio_Participante$$
+CREATE PROCEDURE pd_Siga_Exportar_Convenio_Participante(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(c.nu_convenio, 15), fn_ExpN(c.dt_ano, 4), fn_ExpPessoa(p.nu_cnpjcpffornecredor), fn_ExpN(p.nu_cnpjcpffornecredor, 14),
+                fn_ExpT(f.nm_fornecredor, 100), fn_ExpN(p.tp_participante, 2), fn_ExpV(p.vl_participacao, 16)) AS registro
+    FROM Convenio c
+    JOIN Participante_convenio p ON p.nu_cnpj = c.nu_cnpj AND p.dt_ano = c.dt_ano AND p.tp_convenio = c.tp_convenio AND p.sg_uf = c.sg_uf AND p.sq_convenio = c.sq_convenio
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = p.nu_cnpj AND f.nu_cnpjcpffornecredor = p.nu_cnpjcpffornecredor
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   ORDER BY c.nu_convenio, p.nu_cnpjcpffornecredor;
+END$$
+
+-- SIGA do RH (frmExportacaoRH): Pessoal.txt os servidores com vínculo no mês, Salario2.txt a folha do mês de cada um,
+-- Cargo.txt os cargos, Concurso2.txt os concursos.
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Pessoal$$
+CREATE PROCEDURE pd_Siga_Exportar_Pessoal(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpN(f.nu_cpffunc, 11), fn_ExpT(f.nu_matricula, 15), fn_ExpT(f.nm_funcionario, 100), fn_ExpT(f.tp_sexo, 1),
+                fn_ExpD(f.dt_nascimento), fn_ExpD(f.dt_admissao), fn_ExpD(f.dt_rescisao), fn_ExpT(f.cd_cargo, 10), fn_ExpT(c.cd_cargotc, 10),
+                fn_ExpT(f.tp_vinculoempregado, 2), fn_ExpN(f.nu_pispasep, 11), fn_ExpT(f.nu_concurso, 15)) AS registro
+    FROM Funcionario f
+    LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+   WHERE f.nu_cnpj = nu_cnpj AND (f.dt_admissao IS NULL OR f.dt_admissao <= LAST_DAY(MAKEDATE(dt_ano, 1) + INTERVAL (CAST(mes AS UNSIGNED) - 1) MONTH))
+     AND (f.dt_rescisao IS NULL OR f.dt_rescisao >= MAKEDATE(dt_ano, 1) + INTERVAL (CAST(mes AS UNSIGNED) - 1) MONTH)
+   ORDER BY f.nm_funcionario, f.nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Salario$$
+CREATE PROCEDURE pd_Siga_Exportar_Salario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpN(i.nu_cpffunc, 11), fn_ExpT(i.nu_matricula, 15), fn_ExpN(dt_ano, 4), fn_ExpN(mes, 2),
+                fn_ExpV(SUM(IF(e.tp_evento = 'P', i.vl_itemlancamento, 0)), 16), fn_ExpV(SUM(IF(e.tp_evento = 'D', i.vl_itemlancamento, 0)), 16),
+                fn_ExpV(SUM(IF(e.tp_evento = 'P', i.vl_itemlancamento, 0)) - SUM(IF(e.tp_evento = 'D', i.vl_itemlancamento, 0)), 16)) AS registro
+    FROM Folha o
+    JOIN Item_folha i ON i.nu_cnpj = o.nu_cnpj AND i.dt_ano = o.dt_ano AND i.nu_cpffunc = o.nu_cpffunc AND i.nu_matricula = o.nu_matricula AND i.sq_lancamento = o.sq_lancamento
+    LEFT JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+   WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano AND o.dt_anomes = fn_ExpAnoMes(dt_ano, mes)
+   GROUP BY i.nu_cpffunc, i.nu_matricula
+   ORDER BY i.nu_cpffunc, i.nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Cargo$$
+CREATE PROCEDURE pd_Siga_Exportar_Cargo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(c.cd_cargo, 10), fn_ExpT(c.cd_cargotc, 10), fn_ExpT(c.nm_cargo, 100), fn_ExpN(c.tp_cargo, 2), fn_ExpN(c.qt_vagas, 5),
+                fn_ExpT(c.nu_leiautorizativa, 10), fn_ExpD(c.dt_publicacao), fn_ExpN(c.qt_horassemanal, 3), fn_ExpT(c.cd_cbo, 6)) AS registro
+    FROM Cargo c
+   WHERE c.nu_cnpj = nu_cnpj AND (c.dt_desativacao IS NULL OR YEAR(c.dt_desativacao) >= dt_ano)
+   ORDER BY c.cd_cargo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siga_Exportar_Concurso$$
+CREATE PROCEDURE pd_Siga_Exportar_Concurso(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT CONCAT(fn_ExpT(c.nu_concurso, 15), fn_ExpT(c.tp_concurso, 2), fn_ExpD(c.dt_publicacao), fn_ExpD(c.dt_validade), fn_ExpD(c.dt_prorrogacao),
+                fn_ExpT(c.nu_processotcm, 20), fn_ExpT(c.ds_localpublicacao, 100)) AS registro
+    FROM Concurso c
+   WHERE c.nu_cnpj = nu_cnpj AND (c.dt_validade IS NULL OR YEAR(IFNULL(c.dt_prorrogacao, c.dt_validade)) >= dt_ano)
+   ORDER BY c.nu_concurso;
+END$$
+
+DELIMITER ;

@@ -34,10 +34,10 @@ namespace Contabilis.Tests
         /// <summary>
         /// As linhas do arquivo gerado (nome curto) em qualquer ponto da pasta de destino.
         /// </summary>
-        private static string[] Arquivo(string pasta, string nome)
+        private static string[] Arquivo(string pasta, string nome, string unidade = "")
         {
             string[] achados = Directory.GetFiles(pasta, "*", SearchOption.AllDirectories)
-                .Where(f => f.Replace('\\', '/').EndsWith("/" + nome)).ToArray();
+                .Where(f => f.Replace('\\', '/').EndsWith("/" + nome) && f.Replace('\\', '/').Contains("/" + unidade)).ToArray();
             Assert.True(achados.Length == 1, nome + " gerado " + achados.Length + " vez(es): " +
                         string.Join(", ", Directory.GetFiles(pasta, "*", SearchOption.AllDirectories)));
             return File.ReadAllLines(achados[0]);
@@ -211,6 +211,80 @@ namespace Contabilis.Tests
             string[] credores = Arquivo(pasta, "CadPart.txt");
             Assert.Contains("J12345678000190Papelaria Central Ltda".PadRight(115) + "Rua Itabaiana, 120".PadRight(100) + "Centro".PadRight(50) + "2800308SE49010000", credores);
             Assert.Contains(credores, l => l.StartsWith("F00012345678909Jose da Silva "));
+        }
+
+        #endregion
+
+        #region SIGA (TCM-BA)
+
+        /// <summary>
+        /// Uma guia de receita do mês, gravada pela classe de negócio na unidade dada.
+        /// </summary>
+        private static void Guia(string cnpj, int mes, double valor)
+        {
+            DataTable itens = new DataTable("item_guia_recolhimento");
+            itens.Columns.Add("cd_itemreceita"); itens.Columns.Add("sg_uf"); itens.Columns.Add("cd_fonterecurso"); itens.Columns.Add("vl_recolhimento", typeof(double));
+            itens.Rows.Add("11125001", "BA", "1500000", valor);
+            new GuiaRecolhimento
+            {
+                NuCnpj = cnpj, DtAno = ANO, DtEmissao = new DateTime(int.Parse(ANO), mes, 12), CdItemreceita = "11125001", VlGuia = valor,
+                CdBanco = "001", CdAgencia = "3344", NuContacorrente = "12345-6", DtAnomes = ANO + mes.ToString("00"), ItemGuiaRecolhimento = itens
+            }.Inserir();
+        }
+
+        [Fact]
+        public void ExportacaoSiga_ReceitaDoMesPorUnidadeEConsolidadaComAsUnidadesVinculadas()
+        {
+            const string FUNDO = "11222333000262";
+            MesAberto(3);
+            string uf = frmPrincipal.sg_uf;
+            Executar("DELETE FROM Guia_recolhimento WHERE dt_ano = '" + ANO + "'; DELETE FROM Item_guia_recolhimento WHERE dt_ano = '" + ANO + "';" +
+                     "DELETE FROM Unid_gestora WHERE nu_cnpj = '" + FUNDO + "'; DELETE FROM Parametros WHERE nu_cnpj = '" + FUNDO + "';" +
+                     "INSERT INTO Unid_gestora (nu_cnpj, nm_unidgestora, sg_unidgestora, tp_unidgestora, sg_uf, cd_municipio, nu_cnpjsuperior) VALUES " +
+                     "('" + FUNDO + "', 'Fundo Municipal de Saúde', 'FMS', '003', 'SE', '2800308', '" + CNPJ + "');" +
+                     "INSERT INTO Parametros (nu_cnpj, dt_ano, dt_mesreferencia) VALUES ('" + FUNDO + "', '" + ANO + "', '03');" +
+                     "REPLACE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', '11125001', 'Imposto sobre a Propriedade Predial', 'S', 'BA', '1112500100'), " +
+                     "('" + FUNDO + "', '" + ANO + "', '11125001', 'Imposto sobre a Propriedade Predial', 'S', 'BA', '1112500100');" +
+                     "REPLACE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso, cd_fonterecursotc) VALUES ('BA', '1500000', 'Recursos não Vinculados de Impostos', '0100')");
+            Guia(CNPJ, 3, 1000);
+            Guia(CNPJ, 2, 40);
+            Guia(FUNDO, 3, 300);
+            string pasta = PastaExportacao("exportacao_siga_mensal");
+            try
+            {
+                frmPrincipal.sg_uf = "BA";
+                using (Mensagens mensagens = new Mensagens())
+                using (EscolhaNaLista lista = new EscolhaNaLista())
+                {
+                    frmExportacao tela = AbrirPeloBotao<frmExportacao>("btnExportacaoContabilidade_Click");
+                    try
+                    {
+                        Controle<RadioButton>(tela, "rdbInformeMensal").Checked = true;
+                        Marcar(tela, "Receita Arrecadada", "Receita Orçamentária - Consolidado");
+                        Texto(tela, "txtDestino", pasta);
+                        Clicar(tela, "btnExportar");
+                    }
+                    finally { Fechar(tela); }
+                    Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+                }
+            }
+            finally
+            {
+                frmPrincipal.sg_uf = uf;
+                Executar("DELETE FROM Unid_gestora WHERE nu_cnpj = '" + FUNDO + "'; DELETE FROM Parametros WHERE nu_cnpj = '" + FUNDO + "'");
+            }
+
+            // cada unidade escolhida na lista na sua pasta do SIGA, com a sua receita do mês
+            string linha = "1112500100          0100      ";
+            Assert.Single(Arquivo(pasta, "RecArrec.txt", "SIGA/PME Aracaju/" + ANO + "03"), l => l.Substring(18).StartsWith(linha + "0000000000100000"));
+            Assert.Single(Arquivo(pasta, "RecArrec.txt", "SIGA/FMS Aracaju/" + ANO + "03"), l => l.Substring(18).StartsWith(linha + "0000000000030000"));
+            Assert.Equal(new[] { "1112500100          " + "11125001            " + "Imposto sobre a Propriedade Predial".PadRight(100) + "S" },
+                         Arquivo(pasta, "EspRec.txt", "SIGA/PME Aracaju/"));
+            Assert.Empty(Arquivo(pasta, "EstorRec.txt", "SIGA/PME Aracaju/"));
+            // o consolidado da prefeitura soma a receita do fundo; o do fundo, só a dele
+            Assert.Equal(new[] { linha + "0000000000130000" + "0000000000000000" }, Arquivo(pasta, "ConsRecOrc.txt", "SIGA/PME Aracaju/"));
+            Assert.Equal(new[] { linha + "0000000000030000" + "0000000000000000" }, Arquivo(pasta, "ConsRecOrc.txt", "SIGA/FMS Aracaju/"));
         }
 
         #endregion
