@@ -287,6 +287,53 @@ namespace Contabilis.Tests
             Assert.Equal(new[] { linha + "0000000000030000" + "0000000000000000" }, Arquivo(pasta, "ConsRecOrc.txt", "SIGA/FMS Aracaju/"));
         }
 
+        [Fact]
+        public void ExportacaoSiga_FrotaEAbastecimentosDoMesPelaTelaDaFrota()
+        {
+            MesAberto(3);
+            string uf = frmPrincipal.sg_uf;
+            Executar("DELETE FROM Abastecimento WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Veiculo WHERE nu_cnpj = '" + CNPJ + "' AND nu_placa = 'QOX1B23'");
+            Veiculo veiculo = new Veiculo
+            {
+                NuCnpj = CNPJ, NuPlaca = "QOX1B23", NuRenavam = "01234567890", NuChassi = "9BWZZZ377VT004251", NmModelo = "Gol 1.0", TpCombustivel = "1",
+                DtAnofabricacao = "2020", DtAnomodelo = "2021", DtAquisicao = new DateTime(2021, 2, 1), VlAquisicao = 55000, TpVeiculo = "1"
+            };
+            veiculo.Inserir();
+            int sqVeiculo = Convert.ToInt32(Valor("SELECT sq_veiculo FROM Veiculo WHERE nu_cnpj = '" + CNPJ + "' AND nu_placa = 'QOX1B23'"));
+            foreach (int mes in new[] { 2, 3 })
+                new Abastecimento
+                {
+                    NuCnpj = CNPJ, DtAno = ANO, SqVeiculo = sqVeiculo, DtAbastecimento = new DateTime(int.Parse(ANO), mes, 8), DtAnomes = ANO + mes.ToString("00"),
+                    TpCombustivel = "1", QtAbastecimento = 40, VlUnitario = 5.899, KmAtual = 10000 * mes, NuCnpjcpffornecredor = "12345678000190"
+                }.Inserir();
+            string pasta = PastaExportacao("exportacao_siga_frota");
+            try
+            {
+                frmPrincipal.sg_uf = "BA";
+                using (Mensagens mensagens = new Mensagens())
+                {
+                    frmExportacaoFrota tela = AbrirPeloBotao<frmExportacaoFrota>("btnExportacaoFrota_Click");
+                    try
+                    {
+                        Assert.Equal(new[] { "Frota", "Combustível" }, Controle<CheckedListBox>(tela, "chkListEstagio").Items.Cast<object>().Select(o => o.ToString()).ToArray());
+                        Assert.Equal("Março", Controle<ComboBox>(tela, "cbbMes").SelectedItem);
+                        Marcar(tela, "Frota", "Combustível");
+                        Clicar(tela, "btnCheckList");
+                        Texto(tela, "txtDestino", pasta);
+                        Clicar(tela, "btnExportar");
+                    }
+                    finally { Fechar(tela); }
+                    Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+                }
+            }
+            finally { frmPrincipal.sg_uf = uf; }
+
+            Assert.Equal(new[] { "QOX1B23 01234567890" + "9BWZZZ377VT004251" + "Gol 1.0".PadRight(50) + "".PadRight(30) + "20202021" + "1 1 P01022021" + "0000000005500000" },
+                         Arquivo(pasta, "Frota.txt"));
+            // só o abastecimento de março: 40 litros a 5,899 = 235,96
+            Assert.Equal(new[] { "QOX1B23 0803" + ANO + "1 000000004000000000000590" + "0000000000023596" + "00030000" + "12345678000190" }, Arquivo(pasta, "Combustivel.txt"));
+        }
+
         #endregion
     }
 }

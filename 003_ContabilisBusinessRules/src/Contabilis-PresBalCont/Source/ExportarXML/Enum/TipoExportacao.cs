@@ -34,7 +34,7 @@ namespace _ixvivex.ContabilisBusinessRules {
         ContraCheque = CONTRACHEQUE, Siprev = SIPREV, Margem = MARGEMCONSIGNAVEL, ESocial = ESOCIAL, OnyxPrev = ONYXPREV,
         Fasitec = FASITEC, ConsigUp = CONSIGUP, Zetra = ZETRA, Siope = SIOPE, ExportacaoSIOPS = SIOPS, Alianca = ALIANCA,
         ExportacaoSICONFI = SICONFI,
-        TermoFrota = 26,
+        TermoFrota = INFORME_MENSAL,
         Licitacao = 27
     } 
 }
