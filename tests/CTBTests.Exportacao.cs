@@ -77,7 +77,7 @@ namespace Contabilis.Tests
         /// </summary>
         private static void Marcar(Form tela, params string[] grupos)
         {
-            CheckedListBox lista = Controle<CheckedListBox>(tela, "chkListEstagio");
+            CheckedListBox lista = Todos(tela).OfType<CheckedListBox>().Single();
             for (int i = 0; i < lista.Items.Count; i++)
                 lista.SetItemChecked(i, grupos.Contains(lista.Items[i].ToString()));
             Assert.Equal(grupos.Length, lista.CheckedItems.Count);
@@ -332,6 +332,69 @@ namespace Contabilis.Tests
                          Arquivo(pasta, "Frota.txt"));
             // só o abastecimento de março: 40 litros a 5,899 = 235,96
             Assert.Equal(new[] { "QOX1B23 0803" + ANO + "1 000000004000000000000590" + "0000000000023596" + "00030000" + "12345678000190" }, Arquivo(pasta, "Combustivel.txt"));
+        }
+
+        [Fact]
+        public void ExportacaoSiga_LicitacoesDispensasEContratosDoMesPelaTelaDaLicitacao()
+        {
+            MesAberto(3);
+            string uf = frmPrincipal.sg_uf;
+            Executar("DELETE FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Item_licitacao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Proposta WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "DELETE FROM Contrato WHERE nu_cnpj = '" + CNPJ + "'");
+            int mes = 2;
+            foreach (string numero in new[] { "3", "5", "6" })
+            {
+                Licitacao licitacao = new Licitacao
+                {
+                    NuCnpj = CNPJ, DtAno = ANO, NuLicitacao = numero, TpModalidade = numero == "6" ? "2" : "4", CdBaselegal = "1",
+                    DsObjeto = numero == "6" ? "Conserto emergencial de bomba" : "Material de limpeza", DtAbertura = new DateTime(int.Parse(ANO), mes, 10),
+                    DtHomologacao = new DateTime(int.Parse(ANO), mes, 20), DtAnomes = ANO + mes.ToString("00")
+                };
+                licitacao.Inserir();
+                mes = 3;
+            }
+            string sq = Valor("SELECT sq_licitacao FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "' AND nu_licitacao = '5'").ToString();
+            Executar("INSERT INTO Item_licitacao (nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nm_itemlicitacao, sg_unidade, qt_itemlicitacao, vl_estimado, nu_ordem) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', " + sq + ", 1, 'Água sanitária 1 L', 'UN', 200, 3.5, 1), ('" + CNPJ + "', '" + ANO + "', " + sq + ", 2, 'Detergente 500 ml', 'UN', 100, 2.25, 2);" +
+                     "INSERT INTO Proposta (sq_proposta, nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nu_cnpjcpffornecredor, vl_unitario, tp_situacao, fl_reservadoeppme) VALUES " +
+                     "(1, '" + CNPJ + "', '" + ANO + "', " + sq + ", 1, '12345678000190', 3.4, '1', 0)");
+            new Contrato
+            {
+                NuCnpj = CNPJ, DtAno = ANO, NuContrato = "12", DtAnocontrato = ANO, DtAnomes = ANO + "03", NuCnpjcpffornecredor = "12345678000190",
+                DsObjeto = "Fornecimento de material de limpeza", VlTotal = 905, TpModalidade = "1", NuLicitacaodispensa = "5", TpContrato = "1",
+                DtAssinatura = new DateTime(int.Parse(ANO), 3, 25), DtInicio = new DateTime(int.Parse(ANO), 3, 25), DtFim = new DateTime(int.Parse(ANO), 12, 31)
+            }.Inserir();
+            string pasta = PastaExportacao("exportacao_siga_licitacao");
+            try
+            {
+                frmPrincipal.sg_uf = "BA";
+                using (Mensagens mensagens = new Mensagens())
+                {
+                    frmExportacaoLicitacao tela = AbrirPeloBotao<frmExportacaoLicitacao>("btnExportarLicitacao_Click");
+                    try
+                    {
+                        Assert.Equal(17, Controle<CheckedListBox>(tela, "chkList").Items.Count);
+                        Assert.Equal("Março", Controle<ComboBox>(tela, "cbbMes").SelectedItem);
+                        Marcar(tela, "Licitação", "Itens", "Cotação", "Dispensa", "Contrato");
+                        Clicar(tela, "btnCheckList");
+                        Texto(tela, "txtDestino", pasta);
+                        Clicar(tela, "btnExportar");
+                    }
+                    finally { Fechar(tela); }
+                    Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+                }
+            }
+            finally { frmPrincipal.sg_uf = uf; }
+
+            // o pregão 5 de março (o 3, de fevereiro, foi no informe de fevereiro), com o valor estimado dos itens: 200 x 3,50 + 100 x 2,25
+            Assert.Equal(new[] { "5".PadRight(15) + ANO + "4 1         1003" + ANO + "00000000" + "2003" + ANO + "  NN" + "0000000000092500" + "Material de limpeza" },
+                         Arquivo(pasta, "Licitaca.txt").Select(l => l.TrimEnd()).ToArray());
+            Assert.Equal(new[] { "5".PadRight(15) + "00001000" + "Agua sanitaria 1 L".PadRight(150) + "UN        " + "00000000020000" + "0000000000000350",
+                                 "5".PadRight(15) + "00002000" + "Detergente 500 ml".PadRight(150) + "UN        " + "00000000010000" + "0000000000000225" }, Arquivo(pasta, "ItemLic.txt"));
+            Assert.Equal(new[] { "5".PadRight(15) + "00001" + "12345678000190" + "0000000000000340" + "1" }, Arquivo(pasta, "Cotacao.txt").Select(l => l.TrimEnd()).ToArray());
+            Assert.StartsWith("6".PadRight(15) + ANO + "2 1         1003" + ANO + "2003" + ANO, Arquivo(pasta, "Dispensa.txt").Single());
+            Assert.Equal(new[] { "12".PadRight(15) + ANO + "J12345678000190" + "1 " + "5".PadRight(15) + "1 " + "2503" + ANO + "2503" + ANO + "3112" + ANO + "0000000000090500" + "Fornecimento de material de limpeza" },
+                         Arquivo(pasta, "Contrato2.txt").Select(l => l.TrimEnd()).ToArray());
         }
 
         #endregion
