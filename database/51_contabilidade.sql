@@ -32,7 +32,7 @@ proc: BEGIN
   ELSEIF tipo IN ('Ano13', 'Ano14') THEN
     SET v_ini = MAKEDATE(dt_ano, 1); SET v_fim = MAKEDATE(dt_ano, 1) + INTERVAL 1 YEAR - INTERVAL 1 DAY;
   ELSE
-    SET v_ini = MAKEDATE(LEFT(IFNULL(dt_anoMes, CONCAT(dt_ano, '01')), 4), 1) + INTERVAL (CAST(SUBSTRING(IFNULL(dt_anoMes, CONCAT(dt_ano, '01')), 5, 2) AS UNSIGNED) - 1) MONTH;
+    SET v_ini = MAKEDATE(LEFT(IFNULL(dt_anoMes, CONCAT(dt_ano, '01')), 4), 1) + INTERVAL (CAST(SUBSTRING(IFNULL(dt_anoMes, CONCAT(dt_ano, '01')), 5, 2) AS SIGNED) - 1) MONTH;
     SET v_fim = LAST_DAY(v_ini);
   END IF;
   SELECT 'Meses anteriores encerrados' AS acao,
@@ -66,7 +66,7 @@ BEGIN
   IF IFNULL(dt_anoMes, '') = '' THEN
     SET v_ini = MAKEDATE(dt_ano, 1); SET v_fim = MAKEDATE(dt_ano, 1) + INTERVAL 1 YEAR - INTERVAL 1 DAY;
   ELSE
-    SET v_ini = MAKEDATE(LEFT(dt_anoMes, 4), 1) + INTERVAL (CAST(SUBSTRING(dt_anoMes, 5, 2) AS UNSIGNED) - 1) MONTH;
+    SET v_ini = MAKEDATE(LEFT(dt_anoMes, 4), 1) + INTERVAL (CAST(SUBSTRING(dt_anoMes, 5, 2) AS SIGNED) - 1) MONTH;
     SET v_fim = LAST_DAY(v_ini);
   END IF;
   IF acao LIKE 'Lançamentos contábeis%' THEN

@@ -1652,3 +1652,733 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- SICAP (TCE-AL): ExportacaoSicap, em XML (Exportacao grava a tabela que o procedimento devolve: cada coluna é um
+-- elemento do registro). mes é o bimestre (fn_ExpNoBimestre); datas em aaaa-mm-dd, valores com ponto decimal.
+-- ---------------------------------------------------------------------------------------------------------------
+
+DELIMITER $$
+
+-- InfoRemessa.xml: a identificação da remessa (unidade, exercício, bimestre, data de geração).
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_InfoRemessa$$
+CREATE PROCEDURE pd_Sicap_Exportar_InfoRemessa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT u.cd_unidadetc AS codigoUnidadeGestora, u.nu_cnpj AS cnpj, u.nm_unidgestora AS nomeUnidadeGestora, u.cd_municipio AS codigoMunicipio,
+         dt_ano AS exercicio, CAST(IFNULL(mes, '0') AS UNSIGNED) AS bimestre,
+         CASE WHEN CAST(IFNULL(mes, '0') AS UNSIGNED) = 0 THEN 'ORCAMENTO' WHEN CAST(mes AS UNSIGNED) > 6 THEN 'PRESTACAO_CONTAS' ELSE 'INFORME_MENSAL' END AS tipoRemessa,
+         DATE_FORMAT(CURDATE(), '%Y-%m-%d') AS dataGeracao
+    FROM Unid_gestora u
+   WHERE u.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_InfoRemessa_Exigibilidades$$
+CREATE PROCEDURE pd_Sicap_Exportar_InfoRemessa_Exigibilidades(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT u.cd_unidadetc AS codigoUnidadeGestora, u.nu_cnpj AS cnpj, u.nm_unidgestora AS nomeUnidadeGestora, dt_ano AS exercicio,
+         CAST(IFNULL(mes, '1') AS UNSIGNED) AS semestre, 'EXIGIBILIDADES' AS tipoRemessa, DATE_FORMAT(CURDATE(), '%Y-%m-%d') AS dataGeracao
+    FROM Unid_gestora u
+   WHERE u.nu_cnpj = nu_cnpj;
+END$$
+
+-- RelExigibilidades.xml: o que o credor tem a receber no fim do semestre (liquidado e não pago) por empenho.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Exigibilidades$$
+CREATE PROCEDURE pd_Sicap_Exportar_Exigibilidades(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  DECLARE v_fim DATE DEFAULT LAST_DAY(MAKEDATE(dt_ano, 1) + INTERVAL (IF(CAST(IFNULL(mes, '1') AS UNSIGNED) = 1, 6, 12) - 1) MONTH);
+  SELECT x.numeroEmpenho, x.dataEmpenho, x.cpfCnpjCredor, x.valorLiquidado, x.valorPago, x.valorLiquidado - x.valorPago AS valorExigivel
+    FROM (SELECT e.nu_empenho AS numeroEmpenho, DATE_FORMAT(e.dt_emissao, '%Y-%m-%d') AS dataEmpenho, e.nu_cnpjcpffornecredor AS cpfCnpjCredor,
+                 (SELECT IFNULL(SUM(l.vl_liquidacao), 0) FROM Liquidacao_empenho l WHERE l.nu_cnpj = e.nu_cnpj AND l.dt_ano = e.dt_ano
+                     AND l.sq_empenho = e.sq_empenho AND DATE(l.dt_liquidacao) <= v_fim) AS valorLiquidado,
+                 (SELECT IFNULL(SUM(p.vl_pagoliq), 0) FROM Nota_pagamento n JOIN Item_pagamento_liquidacao p ON p.nu_cnpj = n.nu_cnpj AND p.dt_ano = n.dt_ano AND p.sq_notapag = n.sq_notapag
+                   WHERE n.nu_cnpj = e.nu_cnpj AND n.dt_ano = e.dt_ano AND n.sq_empenho = e.sq_empenho AND DATE(n.dt_pagamento) <= v_fim) AS valorPago
+            FROM Empenho e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano) x
+   WHERE x.valorLiquidado > x.valorPago
+   ORDER BY x.numeroEmpenho;
+END$$
+
+-- LdoMetasFiscaisAnexoI.xml: as metas fiscais da LDO do exercício (parâmetro, realizado e previsto).
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_LdoMetasFiscaisAnexoI$$
+CREATE PROCEDURE pd_Sicap_Exportar_LdoMetasFiscaisAnexoI(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT p.tp_parametro AS tipoMeta, p.vl_realizado1 AS valorRealizado1, p.vl_realizado2 AS valorRealizado2, p.vl_realizado3 AS valorRealizado3,
+         p.vl_previsto1 AS valorPrevisto1, p.vl_previsto2 AS valorPrevisto2, p.vl_previsto3 AS valorPrevisto3, p.vl_previsto4 AS valorPrevisto4
+    FROM Ldo_parametros p
+   WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoldo = dt_ano
+   ORDER BY p.tp_parametro;
+END$$
+
+-- LoaDespesa.xml: a despesa fixada por dotação.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_LoaDespesa$$
+CREATE PROCEDURE pd_Sicap_Exportar_LoaDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT a.cd_orgao AS codigoOrgao, a.cd_unidorcamentaria AS codigoUnidadeOrcamentaria, a.cd_funcao AS codigoFuncao, a.cd_subfuncao AS codigoSubFuncao,
+         a.cd_programa AS codigoPrograma, d.cd_acao AS codigoProjetoAtividade, IFNULL(NULLIF(i.cd_itemdespesatc, ''), d.cd_itemdespesa) AS codigoRubricaDespesa,
+         IFNULL(NULLIF(f.cd_fonterecursotc, ''), d.cd_fonterecurso) AS codigoRecursoVinculado, d.vl_saldoinicial AS valorFixado
+    FROM Dotacao d
+    LEFT JOIN Acao a ON a.nu_cnpj = d.nu_cnpj AND a.dt_ano = d.dt_ano AND a.cd_acao = d.cd_acao
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = d.sg_uf AND f.cd_fonterecurso = d.cd_fonterecurso
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.dt_anomes = CONCAT(dt_ano, '14')
+   ORDER BY d.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso;
+END$$
+
+-- LoaReceita.xml: a receita prevista por rubrica e recurso.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_LoaReceita$$
+CREATE PROCEDURE pd_Sicap_Exportar_LoaReceita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(NULLIF(i.cd_itemreceitatc, ''), r.cd_itemreceita) AS codigoRubricaReceita, i.nm_itemreceita AS descricao,
+         IFNULL(NULLIF(f.cd_fonterecursotc, ''), r.cd_fonterecurso) AS codigoRecursoVinculado, r.vl_previsto AS valorPrevisto
+    FROM Receita_orcamentaria r
+    LEFT JOIN Item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.cd_itemreceita = r.cd_itemreceita
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = r.sg_uf AND f.cd_fonterecurso = r.cd_fonterecurso
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+   ORDER BY r.cd_itemreceita, r.cd_fonterecurso;
+END$$
+
+-- Ppa.xml: as ações do PPA que cobre o exercício, com as metas e os valores dos quatro anos.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_PPA$$
+CREATE PROCEDURE pd_Sicap_Exportar_PPA(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT p.dt_anoppa AS anoInicial, IFNULL(p.dt_anofim, p.dt_anoppa + 3) AS anoFinal, a.cd_programa AS codigoPrograma, a.cd_acao AS codigoAcao,
+         a.nm_acao AS nomeAcao, a.nm_produto AS produto, a.sg_unidade AS unidadeMedida,
+         a.qt_meta1 AS metaAno1, a.qt_meta2 AS metaAno2, a.qt_meta3 AS metaAno3, a.qt_meta4 AS metaAno4,
+         a.vl_meta1 AS valorAno1, a.vl_meta2 AS valorAno2, a.vl_meta3 AS valorAno3, a.vl_meta4 AS valorAno4
+    FROM Ppa p
+    JOIN Ppa_acao a ON a.nu_cnpj = p.nu_cnpj AND a.dt_anoppa = p.dt_anoppa
+   WHERE p.nu_cnpj = nu_cnpj AND dt_ano BETWEEN p.dt_anoppa AND IFNULL(p.dt_anofim, p.dt_anoppa + 3)
+   ORDER BY a.cd_programa, a.cd_acao;
+END$$
+
+-- LeisOrcamentarias.xml: as leis do PPA, da LDO e da LOA do exercício.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_LeisOrcamentaria$$
+CREATE PROCEDURE pd_Sicap_Exportar_LeisOrcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT 'PPA' AS tipoLei, p.nu_lei AS numeroLei, DATE_FORMAT(p.dt_publicacao, '%Y-%m-%d') AS dataPublicacao
+    FROM Ppa p WHERE p.nu_cnpj = nu_cnpj AND dt_ano BETWEEN p.dt_anoppa AND IFNULL(p.dt_anofim, p.dt_anoppa + 3)
+  UNION ALL
+  SELECT 'LDO', l.nu_lei, DATE_FORMAT(l.dt_publicacao, '%Y-%m-%d') FROM Ldo l WHERE l.nu_cnpj = nu_cnpj AND l.dt_anoldo = dt_ano
+  UNION ALL
+  SELECT 'LOA', o.nu_loa, DATE_FORMAT(o.dt_publoa, '%Y-%m-%d') FROM Orcamento o WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano;
+END$$
+
+-- AlteracoesLeis.xml: as leis autorizativas de créditos publicadas no bimestre.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_AlteracoesLeis$$
+CREATE PROCEDURE pd_Sicap_Exportar_AlteracoesLeis(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT l.nu_leiautorizativa AS numeroLei, l.dt_anolei AS anoLei, l.nm_leiautorizativa AS ementa, l.tp_creditofundamento AS tipoCredito,
+         DATE_FORMAT(l.dt_publicacao, '%Y-%m-%d') AS dataPublicacao, l.vl_autsuperavit AS valorSuperavit, l.vl_autexcessoarrec AS valorExcessoArrecadacao,
+         l.vl_autoperacaocredito AS valorOperacaoCredito, l.vl_autanulacao AS valorAnulacao
+    FROM Lei_autorizativa l
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND fn_ExpNoBimestre(DATE_FORMAT(l.dt_publicacao, '%Y%m'), dt_ano, mes)
+   ORDER BY l.dt_publicacao, l.nu_leiautorizativa;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Orgao$$
+CREATE PROCEDURE pd_Sicap_Exportar_Orgao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT o.cd_orgao AS codigoOrgao, o.nm_orgao AS nomeOrgao, o.tp_poder AS poder
+    FROM Orgao o WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano ORDER BY o.cd_orgao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_UndOrcamentaria$$
+CREATE PROCEDURE pd_Sicap_Exportar_UndOrcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT u.cd_orgao AS codigoOrgao, IFNULL(NULLIF(u.cd_unidorcamentariatc, ''), u.cd_unidorcamentaria) AS codigoUnidadeOrcamentaria,
+         u.nm_unidorcamentaria AS nomeUnidadeOrcamentaria
+    FROM Unid_orcamentaria u WHERE u.nu_cnpj = nu_cnpj AND u.dt_ano = dt_ano ORDER BY u.cd_orgao, u.cd_unidorcamentaria;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Programa$$
+CREATE PROCEDURE pd_Sicap_Exportar_Programa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT p.cd_programa AS codigoPrograma, p.nm_programa AS nomePrograma, p.ds_objetivo AS objetivo
+    FROM Programa p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano ORDER BY p.cd_programa;
+END$$
+
+-- Funcao.xml e SubFuncao.xml: as funções e subfunções usadas nas ações do exercício.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Funcao$$
+CREATE PROCEDURE pd_Sicap_Exportar_Funcao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT f.cd_funcao AS codigoFuncao, f.nm_funcao AS nomeFuncao
+    FROM Funcao f
+   WHERE EXISTS (SELECT 1 FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_funcao = f.cd_funcao)
+   ORDER BY f.cd_funcao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_SubFuncao$$
+CREATE PROCEDURE pd_Sicap_Exportar_SubFuncao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT s.cd_subfuncao AS codigoSubFuncao, s.nm_subfuncao AS nomeSubFuncao
+    FROM Subfuncao s
+   WHERE EXISTS (SELECT 1 FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_subfuncao = s.cd_subfuncao)
+   ORDER BY s.cd_subfuncao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_ProjetoAtividade$$
+CREATE PROCEDURE pd_Sicap_Exportar_ProjetoAtividade(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT a.cd_orgao AS codigoOrgao, a.cd_unidorcamentaria AS codigoUnidadeOrcamentaria, a.cd_funcao AS codigoFuncao, a.cd_subfuncao AS codigoSubFuncao,
+         a.cd_programa AS codigoPrograma, a.cd_acao AS codigoProjetoAtividade, a.nm_acao AS nomeProjetoAtividade, a.nm_produto AS produto,
+         a.sg_unidade AS unidadeMedida, a.qt_meta AS meta
+    FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano ORDER BY a.cd_acao;
+END$$
+
+-- RubricasRecDesp.xml: as rubricas de receita (R) e de despesa (D) do exercício.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_RubricasRecDesp$$
+CREATE PROCEDURE pd_Sicap_Exportar_RubricasRecDesp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT 'R' AS tipoRubrica, IFNULL(NULLIF(r.cd_itemreceitatc, ''), r.cd_itemreceita) AS codigoRubrica, r.nm_itemreceita AS descricao,
+         IF(r.fl_recebelanc = 'S', 'S', 'N') AS analitica
+    FROM Item_receita r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+  UNION ALL
+  SELECT 'D', IFNULL(NULLIF(d.cd_itemdespesatc, ''), d.cd_itemdespesa), d.nm_itemdespesa, IF(d.fl_recebelanc = 'S', 'S', 'N')
+    FROM Item_despesa d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano;
+END$$
+
+-- RecursoVinculado.xml: as fontes de recurso da UF da unidade.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_RecursoVinculado$$
+CREATE PROCEDURE pd_Sicap_Exportar_RecursoVinculado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(NULLIF(f.cd_fonterecursotc, ''), f.cd_fonterecurso) AS codigoRecursoVinculado, f.nm_fonterecurso AS descricao
+    FROM Fonte_recurso f
+    JOIN Unid_gestora u ON u.nu_cnpj = nu_cnpj AND u.sg_uf = f.sg_uf
+   WHERE f.dt_desativacao IS NULL OR YEAR(f.dt_desativacao) >= dt_ano
+   ORDER BY f.cd_fonterecurso;
+END$$
+
+-- Empenho.xml: os empenhos do bimestre.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Empenho$$
+CREATE PROCEDURE pd_Sicap_Exportar_Empenho(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT e.nu_empenho AS numeroEmpenho, DATE_FORMAT(e.dt_emissao, '%Y-%m-%d') AS dataEmpenho, e.tp_empenho AS tipoEmpenho,
+         a.cd_orgao AS codigoOrgao, a.cd_unidorcamentaria AS codigoUnidadeOrcamentaria, a.cd_funcao AS codigoFuncao, a.cd_subfuncao AS codigoSubFuncao,
+         a.cd_programa AS codigoPrograma, e.cd_acao AS codigoProjetoAtividade, IFNULL(NULLIF(d.cd_itemdespesatc, ''), e.cd_itemdespesa) AS codigoRubricaDespesa,
+         IFNULL(NULLIF(f.cd_fonterecursotc, ''), e.cd_fonterecurso) AS codigoRecursoVinculado, e.nu_cnpjcpffornecredor AS cpfCnpjCredor,
+         e.cd_modalidade AS modalidadeLicitacao, e.nu_proclicit AS numeroProcessoLicitatorio, e.nu_contrato AS numeroContrato,
+         e.vl_empenho AS valorEmpenho, e.ds_empenho AS historico
+    FROM Empenho e
+    LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
+    LEFT JOIN Item_despesa d ON d.nu_cnpj = e.nu_cnpj AND d.dt_ano = e.dt_ano AND d.cd_itemdespesa = e.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = e.sg_uf AND f.cd_fonterecurso = e.cd_fonterecurso
+   WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND fn_ExpNoBimestre(e.dt_anomes, dt_ano, mes)
+   ORDER BY e.nu_empenho;
+END$$
+
+-- LancamentosEmpenho.xml: os reforços (R) e anulações (A) de empenho do bimestre.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_LancamentosEmpenho$$
+CREATE PROCEDURE pd_Sicap_Exportar_LancamentosEmpenho(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT e.nu_empenho AS numeroEmpenho, 'R' AS tipoLancamento, DATE_FORMAT(r.dt_reforco, '%Y-%m-%d') AS dataLancamento, r.vl_reforco AS valor, r.ds_motivo AS motivo
+    FROM Reforco_empenho r JOIN Empenho e ON e.nu_cnpj = r.nu_cnpj AND e.dt_ano = r.dt_ano AND e.sq_empenho = r.sq_empenho
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND fn_ExpNoBimestre(r.dt_anomes, dt_ano, mes)
+  UNION ALL
+  SELECT e.nu_empenho, 'A', DATE_FORMAT(a.dt_anulacao, '%Y-%m-%d'), a.vl_anulacao, a.ds_motivo
+    FROM Anulacao_empenho a JOIN Empenho e ON e.nu_cnpj = a.nu_cnpj AND e.dt_ano = a.dt_ano AND e.sq_empenho = a.sq_empenho
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND fn_ExpNoBimestre(a.dt_anomes, dt_ano, mes);
+END$$
+
+-- Liquidacao.xml: as liquidações do bimestre.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Liquidacao$$
+CREATE PROCEDURE pd_Sicap_Exportar_Liquidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT l.sq_liquidacao AS numeroLiquidacao, e.nu_empenho AS numeroEmpenho, DATE_FORMAT(l.dt_liquidacao, '%Y-%m-%d') AS dataLiquidacao,
+         l.vl_liquidacao AS valorLiquidado, l.vl_retido AS valorRetido, l.ds_observacao AS historico
+    FROM Liquidacao_empenho l
+    LEFT JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND fn_ExpNoBimestre(l.dt_anomes, dt_ano, mes)
+   ORDER BY l.sq_liquidacao;
+END$$
+
+-- ComprovanteLiquidacao.xml: os documentos das liquidações do bimestre (nota fiscal, recibo, folha, diária, outros).
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_ComprovanteLiquidacao$$
+CREATE PROCEDURE pd_Sicap_Exportar_ComprovanteLiquidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT x.numeroLiquidacao, x.tipoComprovante, x.numeroComprovante, x.dataEmissao, x.valor
+    FROM (SELECT n.sq_liquidacao AS numeroLiquidacao, 'NOTA_FISCAL' AS tipoComprovante, n.nu_notafiscal AS numeroComprovante,
+                 DATE_FORMAT(n.dt_emissao, '%Y-%m-%d') AS dataEmissao, n.vl_notafiscal AS valor, n.nu_cnpj, n.dt_ano
+            FROM Nota_fiscal n
+          UNION ALL
+          SELECT r.sq_liquidacao, 'RECIBO', r.nu_recibo, DATE_FORMAT(r.dt_emissao, '%Y-%m-%d'), r.vl_recibo, r.nu_cnpj, r.dt_ano FROM Recibo r
+          UNION ALL
+          SELECT f.sq_liquidacao, 'FOLHA', CONCAT(f.dt_anoreferencia, f.dt_mesreferencia), NULL, f.vl_folha, f.nu_cnpj, f.dt_ano FROM Folha_pag f
+          UNION ALL
+          SELECT d.sq_liquidacao, 'DIARIA', d.nu_cpffunc, DATE_FORMAT(d.dt_saida, '%Y-%m-%d'), d.vl_diaria, d.nu_cnpj, d.dt_ano FROM Diaria d
+          UNION ALL
+          SELECT o.sq_liquidacao, 'OUTROS', o.nu_documento, DATE_FORMAT(o.dt_emissao, '%Y-%m-%d'), o.vl_documento, o.nu_cnpj, o.dt_ano FROM Doc_diverso o) x
+    JOIN Liquidacao_empenho l ON l.nu_cnpj = x.nu_cnpj AND l.dt_ano = x.dt_ano AND l.sq_liquidacao = x.numeroLiquidacao
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND fn_ExpNoBimestre(l.dt_anomes, dt_ano, mes)
+   ORDER BY x.numeroLiquidacao, x.tipoComprovante;
+END$$
+
+-- Pagamento.xml: os pagamentos do bimestre (valor pago das liquidações).
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Pagamento$$
+CREATE PROCEDURE pd_Sicap_Exportar_Pagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT n.sq_notapag AS numeroPagamento, e.nu_empenho AS numeroEmpenho, DATE_FORMAT(n.dt_pagamento, '%Y-%m-%d') AS dataPagamento,
+         IFNULL(n.nu_cnpjcpffornecredor, e.nu_cnpjcpffornecredor) AS cpfCnpjCredor,
+         (SELECT SUM(p.vl_pagoliq) FROM Item_pagamento_liquidacao p WHERE p.nu_cnpj = n.nu_cnpj AND p.dt_ano = n.dt_ano AND p.sq_notapag = n.sq_notapag) AS valorPago,
+         n.ds_observacao AS historico
+    FROM Nota_pagamento n
+    LEFT JOIN Empenho e ON e.nu_cnpj = n.nu_cnpj AND e.dt_ano = n.dt_ano AND e.sq_empenho = n.sq_empenho
+   WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND fn_ExpNoBimestre(n.dt_anomes, dt_ano, mes)
+   ORDER BY n.sq_notapag;
+END$$
+
+-- PagamentoFinanceiro.xml: os documentos e contas pagadoras dos pagamentos do bimestre.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_PagamentoFinanceiro$$
+CREATE PROCEDURE pd_Sicap_Exportar_PagamentoFinanceiro(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT n.sq_notapag AS numeroPagamento, i.tp_docpagamento AS tipoDocumento, i.nu_documento AS numeroDocumento, i.cd_banco AS banco,
+         i.cd_agencia AS agencia, i.nu_contacorrente AS contaCorrente, i.vl_documento AS valor
+    FROM Nota_pagamento n
+    JOIN Item_nota_pagamento i ON i.nu_cnpj = n.nu_cnpj AND i.dt_ano = n.dt_ano AND i.sq_notapag = n.sq_notapag
+   WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND fn_ExpNoBimestre(n.dt_anomes, dt_ano, mes)
+   ORDER BY n.sq_notapag, i.sq_itemnotapag;
+END$$
+
+-- DepositoPagamento.xml: a conta do credor em que cada pagamento do bimestre foi depositado.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_DepositoPagamento$$
+CREATE PROCEDURE pd_Sicap_Exportar_DepositoPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT n.sq_notapag AS numeroPagamento, n.nu_cnpjcpffornecredor AS cpfCnpjCredor, n.cd_banco AS banco, n.cd_agencia AS agencia,
+         n.nu_contacorrente AS contaCorrente, n.nu_tipooperacao AS operacao
+    FROM Nota_pagamento n
+   WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND fn_ExpNoBimestre(n.dt_anomes, dt_ano, mes) AND IFNULL(n.nu_contacorrente, '') <> ''
+   ORDER BY n.sq_notapag;
+END$$
+
+-- ReceitaArrecadada.xml: a arrecadação do bimestre por guia, rubrica e recurso.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_ReceitaArrecadada$$
+CREATE PROCEDURE pd_Sicap_Exportar_ReceitaArrecadada(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT g.sq_guiarecolhimento AS numeroGuia, DATE_FORMAT(g.dt_emissao, '%Y-%m-%d') AS dataArrecadacao,
+         IFNULL(NULLIF(r.cd_itemreceitatc, ''), i.cd_itemreceita) AS codigoRubricaReceita, IFNULL(NULLIF(f.cd_fonterecursotc, ''), i.cd_fonterecurso) AS codigoRecursoVinculado,
+         i.vl_recolhimento AS valorArrecadado, g.cd_banco AS banco, g.cd_agencia AS agencia, g.nu_contacorrente AS contaCorrente
+    FROM Guia_recolhimento g
+    JOIN Item_guia_recolhimento i ON i.nu_cnpj = g.nu_cnpj AND i.dt_ano = g.dt_ano AND i.sq_guiarecolhimento = g.sq_guiarecolhimento
+    LEFT JOIN Item_receita r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.cd_itemreceita = i.cd_itemreceita
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = i.sg_uf AND f.cd_fonterecurso = i.cd_fonterecurso
+   WHERE g.nu_cnpj = nu_cnpj AND g.dt_ano = dt_ano AND fn_ExpNoBimestre(g.dt_anomes, dt_ano, mes)
+   ORDER BY g.dt_emissao, g.sq_guiarecolhimento, i.cd_itemreceita;
+END$$
+
+-- Receita.xml: a previsão atualizada da receita até o fim do bimestre.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Receita$$
+CREATE PROCEDURE pd_Sicap_Exportar_Receita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(NULLIF(i.cd_itemreceitatc, ''), r.cd_itemreceita) AS codigoRubricaReceita, IFNULL(NULLIF(f.cd_fonterecursotc, ''), r.cd_fonterecurso) AS codigoRecursoVinculado,
+         r.vl_previsto AS valorPrevisto,
+         r.vl_previsto + IFNULL((SELECT SUM(a.vl_atualizado) FROM Receita_atualizada a WHERE a.nu_cnpj = r.nu_cnpj AND a.dt_ano = r.dt_ano
+                                   AND a.cd_itemreceita = r.cd_itemreceita AND a.cd_fonterecurso = r.cd_fonterecurso
+                                   AND CAST(RIGHT(a.dt_anomes, 2) AS UNSIGNED) <= fn_ExpMesFimBimestre(mes)), 0) AS valorAtualizado
+    FROM Receita_orcamentaria r
+    LEFT JOIN Item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.cd_itemreceita = r.cd_itemreceita
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = r.sg_uf AND f.cd_fonterecurso = r.cd_fonterecurso
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+   ORDER BY r.cd_itemreceita, r.cd_fonterecurso;
+END$$
+
+-- AlteracaoOrcamentaria.xml: as dotações alteradas pelos créditos do bimestre.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_AlteracaoOrcamentaria$$
+CREATE PROCEDURE pd_Sicap_Exportar_AlteracaoOrcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT c.nu_credito AS numeroCredito, c.tp_fundamento AS tipoCredito, DATE_FORMAT(c.dt_pubcredito, '%Y-%m-%d') AS dataPublicacao,
+         c.nu_leiautorizativa AS numeroLei, i.cd_acao AS codigoProjetoAtividade, IFNULL(NULLIF(d.cd_itemdespesatc, ''), i.cd_itemdespesa) AS codigoRubricaDespesa,
+         IFNULL(NULLIF(f.cd_fonterecursotc, ''), i.cd_fonterecurso) AS codigoRecursoVinculado, i.tp_alteracao AS tipoAlteracao, i.vl_alteracao AS valor
+    FROM Credito_adicional c
+    JOIN Item_credito_adicional i ON i.nu_cnpj = c.nu_cnpj AND i.dt_ano = c.dt_ano AND i.tp_fundamento = c.tp_fundamento AND i.sq_credito = c.sq_credito
+    LEFT JOIN Item_despesa d ON d.nu_cnpj = i.nu_cnpj AND d.dt_ano = i.dt_ano AND d.cd_itemdespesa = i.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = i.sg_uf AND f.cd_fonterecurso = i.cd_fonterecurso
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND fn_ExpNoBimestre(c.dt_anomes, dt_ano, mes)
+   ORDER BY c.dt_pubcredito, c.nu_credito, i.tp_alteracao DESC;
+END$$
+
+-- BalanceteVerificacao.xml: por conta contábil, o saldo anterior ao bimestre, os débitos e créditos do bimestre e o
+-- saldo no fim (devedor positivo), dos lançamentos contábeis.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_BalanceteVerificacao$$
+CREATE PROCEDURE pd_Sicap_Exportar_BalanceteVerificacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  DECLARE v_fim INT DEFAULT fn_ExpMesFimBimestre(mes);
+  DECLARE v_ini INT DEFAULT IF(CAST(IFNULL(mes, '0') AS UNSIGNED) BETWEEN 1 AND 6, v_fim - 1, 1);
+  SELECT x.cd_conta AS codigoContaContabil, MAX(k.nu_sequencialtc) AS codigoContaTC, MAX(k.nm_contacontabil) AS nomeConta,
+         SUM(IF(x.nu_mes < v_ini, x.vl_debito - x.vl_credito, 0)) AS saldoAnterior,
+         SUM(IF(x.nu_mes >= v_ini, x.vl_debito, 0)) AS valorDebito, SUM(IF(x.nu_mes >= v_ini, x.vl_credito, 0)) AS valorCredito,
+         SUM(x.vl_debito - x.vl_credito) AS saldoAtual
+    FROM (SELECT m.cd_contacontabildebitada AS cd_conta, CAST(RIGHT(m.dt_anomes, 2) AS UNSIGNED) AS nu_mes, m.vl_movimentacao AS vl_debito, 0 AS vl_credito
+            FROM Movimentacao_contabil m
+           WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND IFNULL(m.fl_cancelamento, 0) = 0 AND CAST(RIGHT(m.dt_anomes, 2) AS UNSIGNED) <= v_fim
+          UNION ALL
+          SELECT m.cd_contacontabilcreditada, CAST(RIGHT(m.dt_anomes, 2) AS UNSIGNED), 0, m.vl_movimentacao
+            FROM Movimentacao_contabil m
+           WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND IFNULL(m.fl_cancelamento, 0) = 0 AND CAST(RIGHT(m.dt_anomes, 2) AS UNSIGNED) <= v_fim) x
+    LEFT JOIN Conta_contabil k ON k.nu_cnpj = nu_cnpj AND k.dt_ano = dt_ano AND k.cd_contacontabil = x.cd_conta
+   GROUP BY x.cd_conta
+   ORDER BY x.cd_conta;
+END$$
+
+-- BalanceteDespesa.xml: por dotação, o fixado, as alterações e o empenhado, liquidado e pago até o fim do bimestre.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_BalanceteDespesa$$
+CREATE PROCEDURE pd_Sicap_Exportar_BalanceteDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  DECLARE v_fim VARCHAR(6) DEFAULT CONCAT(dt_ano, LPAD(fn_ExpMesFimBimestre(mes), 2, '0'));
+  SELECT d.cd_acao AS codigoProjetoAtividade, IFNULL(NULLIF(i.cd_itemdespesatc, ''), d.cd_itemdespesa) AS codigoRubricaDespesa,
+         IFNULL(NULLIF(f.cd_fonterecursotc, ''), d.cd_fonterecurso) AS codigoRecursoVinculado,
+         SUM(IF(d.dt_anomes = CONCAT(dt_ano, '14'), d.vl_saldoinicial, 0)) AS valorFixado,
+         IFNULL((SELECT SUM(IF(c.tp_alteracao = 'A', -c.vl_alteracao, c.vl_alteracao)) FROM Item_credito_adicional c
+                   JOIN Credito_adicional k ON k.nu_cnpj = c.nu_cnpj AND k.dt_ano = c.dt_ano AND k.tp_fundamento = c.tp_fundamento AND k.sq_credito = c.sq_credito
+                  WHERE c.nu_cnpj = d.nu_cnpj AND c.dt_ano = d.dt_ano AND c.cd_acao = d.cd_acao AND c.cd_itemdespesa = d.cd_itemdespesa
+                    AND c.cd_fonterecurso = d.cd_fonterecurso AND k.dt_anomes <= v_fim), 0) AS valorAlteracoes,
+         IFNULL((SELECT SUM(e.vl_empenho) FROM Empenho e WHERE e.nu_cnpj = d.nu_cnpj AND e.dt_ano = d.dt_ano AND e.cd_acao = d.cd_acao
+                    AND e.cd_itemdespesa = d.cd_itemdespesa AND e.cd_fonterecurso = d.cd_fonterecurso AND e.dt_anomes <= v_fim), 0) AS valorEmpenhado,
+         IFNULL((SELECT SUM(l.vl_liquidacao) FROM Liquidacao_empenho l JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+                  WHERE e.nu_cnpj = d.nu_cnpj AND e.dt_ano = d.dt_ano AND e.cd_acao = d.cd_acao AND e.cd_itemdespesa = d.cd_itemdespesa
+                    AND e.cd_fonterecurso = d.cd_fonterecurso AND l.dt_anomes <= v_fim), 0) AS valorLiquidado,
+         IFNULL((SELECT SUM(p.vl_pagoliq) FROM Nota_pagamento n JOIN Item_pagamento_liquidacao p ON p.nu_cnpj = n.nu_cnpj AND p.dt_ano = n.dt_ano AND p.sq_notapag = n.sq_notapag
+                   JOIN Empenho e ON e.nu_cnpj = n.nu_cnpj AND e.dt_ano = n.dt_ano AND e.sq_empenho = n.sq_empenho
+                  WHERE e.nu_cnpj = d.nu_cnpj AND e.dt_ano = d.dt_ano AND e.cd_acao = d.cd_acao AND e.cd_itemdespesa = d.cd_itemdespesa
+                    AND e.cd_fonterecurso = d.cd_fonterecurso AND n.dt_anomes <= v_fim), 0) AS valorPago
+    FROM Dotacao d
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = d.sg_uf AND f.cd_fonterecurso = d.cd_fonterecurso
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
+   GROUP BY d.nu_cnpj, d.dt_ano, d.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso, i.cd_itemdespesatc, f.cd_fonterecursotc
+   ORDER BY d.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso;
+END$$
+
+-- BalanceteReceita.xml: por rubrica e recurso, o previsto e o arrecadado (menos as anulações) até o fim do bimestre.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_BalanceteReceita$$
+CREATE PROCEDURE pd_Sicap_Exportar_BalanceteReceita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  DECLARE v_fim VARCHAR(6) DEFAULT CONCAT(dt_ano, LPAD(fn_ExpMesFimBimestre(mes), 2, '0'));
+  SELECT x.codigoRubricaReceita, x.codigoRecursoVinculado, SUM(x.vl_previsto) AS valorPrevisto, SUM(x.vl_arrecadado) AS valorArrecadado
+    FROM (SELECT IFNULL(NULLIF(i.cd_itemreceitatc, ''), r.cd_itemreceita) AS codigoRubricaReceita, IFNULL(NULLIF(f.cd_fonterecursotc, ''), r.cd_fonterecurso) AS codigoRecursoVinculado,
+                 r.vl_previsto, 0 AS vl_arrecadado
+            FROM Receita_orcamentaria r
+            LEFT JOIN Item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.cd_itemreceita = r.cd_itemreceita
+            LEFT JOIN Fonte_recurso f ON f.sg_uf = r.sg_uf AND f.cd_fonterecurso = r.cd_fonterecurso
+           WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+          UNION ALL
+          SELECT IFNULL(NULLIF(i.cd_itemreceitatc, ''), g.cd_itemreceita), IFNULL(NULLIF(f.cd_fonterecursotc, ''), g.cd_fonterecurso), 0, g.vl_recolhimento
+            FROM Guia_recolhimento h
+            JOIN Item_guia_recolhimento g ON g.nu_cnpj = h.nu_cnpj AND g.dt_ano = h.dt_ano AND g.sq_guiarecolhimento = h.sq_guiarecolhimento
+            LEFT JOIN Item_receita i ON i.nu_cnpj = g.nu_cnpj AND i.dt_ano = g.dt_ano AND i.cd_itemreceita = g.cd_itemreceita
+            LEFT JOIN Fonte_recurso f ON f.sg_uf = g.sg_uf AND f.cd_fonterecurso = g.cd_fonterecurso
+           WHERE h.nu_cnpj = nu_cnpj AND h.dt_ano = dt_ano AND h.dt_anomes <= v_fim
+          UNION ALL
+          SELECT IFNULL(NULLIF(i.cd_itemreceitatc, ''), g.cd_itemreceita), IFNULL(NULLIF(f.cd_fonterecursotc, ''), g.cd_fonterecurso), 0, -g.vl_anulacao
+            FROM Anulacao_receita h
+            JOIN Item_anulacao_receita g ON g.nu_cnpj = h.nu_cnpj AND g.dt_ano = h.dt_ano AND g.sq_anulacaorec = h.sq_anulacaorec
+            LEFT JOIN Item_receita i ON i.nu_cnpj = g.nu_cnpj AND i.dt_ano = g.dt_ano AND i.cd_itemreceita = g.cd_itemreceita
+            LEFT JOIN Fonte_recurso f ON f.sg_uf = g.sg_uf AND f.cd_fonterecurso = g.cd_fonterecurso
+           WHERE h.nu_cnpj = nu_cnpj AND h.dt_ano = dt_ano AND h.dt_anomes <= v_fim) x
+   GROUP BY x.codigoRubricaReceita, x.codigoRecursoVinculado
+   ORDER BY x.codigoRubricaReceita, x.codigoRecursoVinculado;
+END$$
+
+-- Transferencias.xml: os repasses financeiros do bimestre (movimento financeiro de operação 6) com o valor dos itens.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Transferencias$$
+CREATE PROCEDURE pd_Sicap_Exportar_Transferencias(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT m.sq_movimentacao AS numeroTransferencia, DATE_FORMAT(m.dt_movimentacao, '%Y-%m-%d') AS dataTransferencia, m.nu_cnpjcpffornecredor AS cnpjBeneficiario,
+         m.cd_banco AS banco, m.cd_agencia AS agencia, m.nu_contacorrente AS contaCorrente,
+         (SELECT SUM(i.vl_movimentacao) FROM Item_movimentacao_bancaria i WHERE i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao) AS valor,
+         m.ds_movimentacao AS historico
+    FROM Movimentacao_bancaria m
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.tp_operacao = '6' AND fn_ExpNoBimestre(m.dt_anomes, dt_ano, mes)
+   ORDER BY m.dt_movimentacao, m.sq_movimentacao;
+END$$
+
+-- ContaDisponibilidade.xml: as contas bancárias da unidade e a conta contábil que as registra.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_ContaDisponibilidade$$
+CREATE PROCEDURE pd_Sicap_Exportar_ContaDisponibilidade(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT c.cd_banco AS banco, c.cd_agencia AS agencia, c.nu_contacorrente AS contaCorrente, c.nm_conta AS nomeConta, c.tp_conta AS tipoConta,
+         (SELECT MIN(k.cd_contacontabil) FROM Conta_contabil k WHERE k.nu_cnpj = c.nu_cnpj AND k.dt_ano = dt_ano AND k.cd_banco = c.cd_banco
+             AND k.cd_agencia = c.cd_agencia AND k.nu_contacorrente = c.nu_contacorrente) AS codigoContaContabil
+    FROM Conta_corrente c
+   WHERE c.nu_cnpj = nu_cnpj AND (c.dt_desativacao IS NULL OR YEAR(c.dt_desativacao) >= dt_ano)
+   ORDER BY c.cd_banco, c.cd_agencia, c.nu_contacorrente;
+END$$
+
+-- RecDespExtraOrcamentarias.xml: as receitas (C) e despesas (D) extra-orçamentárias do bimestre.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_RecDespExtraOrcamentarias$$
+CREATE PROCEDURE pd_Sicap_Exportar_RecDespExtraOrcamentarias(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT m.sq_movimentacao AS numeroMovimento, DATE_FORMAT(m.dt_movimentacao, '%Y-%m-%d') AS dataMovimento,
+         IF(i.fl_natureza = 'C', 'RECEITA', 'DESPESA') AS tipo, i.cd_contacontabil AS codigoContaContabil, k.nu_sequencialtc AS codigoContaTC,
+         i.vl_movimentacao AS valor, m.ds_movimentacao AS historico
+    FROM Movimentacao_bancaria m
+    JOIN Item_movimentacao_bancaria i ON i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao
+    LEFT JOIN Conta_contabil k ON k.nu_cnpj = i.nu_cnpj AND k.dt_ano = i.dt_ano AND k.cd_contacontabil = i.cd_contacontabil
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND fn_ExpNoBimestre(m.dt_anomes, dt_ano, mes) AND IFNULL(i.cd_contacontabil, '') <> ''
+   ORDER BY m.dt_movimentacao, m.sq_movimentacao, i.sq_itemmovimentacao;
+END$$
+
+-- OcorrenciasFuncionais.xml: os afastamentos de servidores iniciados no bimestre.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_OcorrenciasFuncionais$$
+CREATE PROCEDURE pd_Sicap_Exportar_OcorrenciasFuncionais(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT a.nu_cpffunc AS cpf, a.nu_matricula AS matricula, a.tp_afastamento AS tipoOcorrencia, t.ds_tipoafastamento AS descricao,
+         DATE_FORMAT(a.dt_inicio, '%Y-%m-%d') AS dataInicio, DATE_FORMAT(a.dt_fim, '%Y-%m-%d') AS dataFim
+    FROM Afastamento_funcionario a
+    LEFT JOIN Tipo_afastamento t ON t.nu_cnpj = a.nu_cnpj AND t.tp_afastamento = a.tp_afastamento
+   WHERE a.nu_cnpj = nu_cnpj AND fn_ExpNoBimestre(DATE_FORMAT(a.dt_inicio, '%Y%m'), dt_ano, mes)
+   ORDER BY a.dt_inicio, a.nu_cpffunc;
+END$$
+
+-- EventosContabeis.xml: os eventos contábeis do exercício; RelEventosContabeis.xml: as contas de cada evento.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_EventosContabeis$$
+CREATE PROCEDURE pd_Sicap_Exportar_EventosContabeis(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT e.cd_eventopcasp AS codigoEvento, e.cd_subeventopcasp AS codigoSubEvento, e.nm_eventopcasp AS nomeEvento, e.nm_subeventopcasp AS nomeSubEvento
+    FROM Evento_pcasp e
+   WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.dt_desativacao IS NULL
+   ORDER BY e.cd_eventopcasp, e.cd_subeventopcasp;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_RelEventosContabeis$$
+CREATE PROCEDURE pd_Sicap_Exportar_RelEventosContabeis(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT i.cd_eventopcasp AS codigoEvento, i.cd_subeventopcasp AS codigoSubEvento, i.cd_contadebitada AS contaDebito, i.cd_contacreditada AS contaCredito
+    FROM Item_evento_pcasp i
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+   ORDER BY i.cd_eventopcasp, i.cd_subeventopcasp, i.cd_contadebitada;
+END$$
+
+-- AtribContContabeis.xml: os atributos das contas contábeis (natureza, superávit financeiro ou permanente, se recebe lançamento).
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_AtribContContabeis$$
+CREATE PROCEDURE pd_Sicap_Exportar_AtribContContabeis(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT c.cd_contacontabil AS codigoContaContabil, c.nu_sequencialtc AS codigoContaTC, c.nm_contacontabil AS nomeConta, c.fl_natureza AS natureza,
+         c.tp_superavit AS indicadorSuperavit, IF(c.fl_recebelanc = 'S', 'S', 'N') AS analitica, c.cd_contasuperior AS contaSuperior
+    FROM Conta_contabil c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.dt_desativacao IS NULL
+   ORDER BY c.cd_contacontabil;
+END$$
+
+-- Credor.xml: os credores dos empenhos e pagamentos do bimestre.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Credor$$
+CREATE PROCEDURE pd_Sicap_Exportar_Credor(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT f.nu_cnpjcpffornecredor AS cpfCnpj, fn_ExpPessoa(f.nu_cnpjcpffornecredor) AS tipoPessoa, f.nm_fornecredor AS nome,
+         f.ds_endereco AS endereco, f.nm_bairro AS bairro, f.cd_municipio AS codigoMunicipio, f.sg_uf AS uf, f.nu_cep AS cep
+    FROM Fornecedor_credor f
+   WHERE f.nu_cnpj = nu_cnpj
+     AND (EXISTS (SELECT 1 FROM Empenho e WHERE e.nu_cnpj = f.nu_cnpj AND e.dt_ano = dt_ano AND e.nu_cnpjcpffornecredor = f.nu_cnpjcpffornecredor
+                     AND fn_ExpNoBimestre(e.dt_anomes, dt_ano, mes))
+          OR EXISTS (SELECT 1 FROM Nota_pagamento n WHERE n.nu_cnpj = f.nu_cnpj AND n.dt_ano = dt_ano AND n.nu_cnpjcpffornecredor = f.nu_cnpjcpffornecredor
+                     AND fn_ExpNoBimestre(n.dt_anomes, dt_ano, mes)))
+   ORDER BY f.nu_cnpjcpffornecredor;
+END$$
+
+-- DeclaracaoPublicacaoRGF.xml e DeclaracaoPublicacaoRREO.xml: a publicação dos relatórios fiscais do período.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_DeclaracaoPublicacaoRGF$$
+CREATE PROCEDURE pd_Sicap_Exportar_DeclaracaoPublicacaoRGF(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT 'RGF' AS relatorio, dt_ano AS exercicio, IF(IFNULL(p.fl_relatoriosfiscaissemestrais, 0) = 1, 'SEMESTRE', 'QUADRIMESTRE') AS periodicidade,
+         DATE_FORMAT(p.dt_iniciopublicacao, '%Y-%m-%d') AS dataPublicacao, p.ds_linkportal AS veiculoPublicacao
+    FROM Parametros p
+   WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_DeclaracaoPublicacaoRREO$$
+CREATE PROCEDURE pd_Sicap_Exportar_DeclaracaoPublicacaoRREO(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT 'RREO' AS relatorio, dt_ano AS exercicio, CAST(IFNULL(mes, '0') AS UNSIGNED) AS bimestre,
+         DATE_FORMAT(p.dt_iniciopublicacao, '%Y-%m-%d') AS dataPublicacao, p.ds_linkportal AS veiculoPublicacao
+    FROM Parametros p
+   WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+END$$
+
+-- AtivoPermanente.xml: os bens do patrimônio tombados até o fim do bimestre e não baixados.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_AtivoPermanente$$
+CREATE PROCEDURE pd_Sicap_Exportar_AtivoPermanente(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  DECLARE v_fim DATE DEFAULT LAST_DAY(MAKEDATE(dt_ano, 1) + INTERVAL (fn_ExpMesFimBimestre(mes) - 1) MONTH);
+  SELECT p.nu_patrimonio AS numeroTombamento, IFNULL(d.nm_produto, p.ds_complemento) AS descricao, p.tp_bem AS tipoBem, p.tp_estado AS estado,
+         DATE_FORMAT(p.dt_tombo, '%Y-%m-%d') AS dataTombamento, p.vl_patrimonio AS valor, p.ds_localfisico AS localizacao
+    FROM Patrimonio p
+    LEFT JOIN Produto d ON d.nu_cnpj = p.nu_cnpj AND d.sq_produto = p.sq_produto
+   WHERE p.nu_cnpj = nu_cnpj AND DATE(p.dt_tombo) <= v_fim
+     AND NOT EXISTS (SELECT 1 FROM Item_baixa_patrimonio i JOIN Baixa_patrimonio b ON b.nu_cnpj = i.nu_cnpj AND b.dt_ano = i.dt_ano AND b.sq_baixa = i.sq_baixa
+                      WHERE i.nu_cnpj = p.nu_cnpj AND i.sq_patrimonio = p.sq_patrimonio AND DATE(b.dt_baixa) <= v_fim)
+   ORDER BY p.nu_patrimonio;
+END$$
+
+-- AlteracoesAtivoPermanente.xml: as entradas (I), baixas (B) e reavaliações (R) de bens no bimestre.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_AlteracoesAtivoPermanente$$
+CREATE PROCEDURE pd_Sicap_Exportar_AlteracoesAtivoPermanente(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT p.nu_patrimonio AS numeroTombamento, 'I' AS tipoAlteracao, DATE_FORMAT(p.dt_tombo, '%Y-%m-%d') AS dataAlteracao, p.vl_patrimonio AS valor
+    FROM Patrimonio p
+   WHERE p.nu_cnpj = nu_cnpj AND fn_ExpNoBimestre(DATE_FORMAT(p.dt_tombo, '%Y%m'), dt_ano, mes)
+  UNION ALL
+  SELECT p.nu_patrimonio, 'B', DATE_FORMAT(b.dt_baixa, '%Y-%m-%d'), p.vl_patrimonio
+    FROM Baixa_patrimonio b
+    JOIN Item_baixa_patrimonio i ON i.nu_cnpj = b.nu_cnpj AND i.dt_ano = b.dt_ano AND i.sq_baixa = b.sq_baixa
+    JOIN Patrimonio p ON p.nu_cnpj = i.nu_cnpj AND p.sq_patrimonio = i.sq_patrimonio
+   WHERE b.nu_cnpj = nu_cnpj AND fn_ExpNoBimestre(DATE_FORMAT(b.dt_baixa, '%Y%m'), dt_ano, mes)
+  UNION ALL
+  SELECT p.nu_patrimonio, 'R', DATE_FORMAT(r.dt_reavaliacao, '%Y-%m-%d'), r.vl_reavaliacao
+    FROM Reavaliacao_patrimonio r
+    JOIN Patrimonio p ON p.nu_cnpj = r.nu_cnpj AND p.sq_patrimonio = r.sq_patrimonio
+   WHERE r.nu_cnpj = nu_cnpj AND fn_ExpNoBimestre(DATE_FORMAT(r.dt_reavaliacao, '%Y%m'), dt_ano, mes);
+END$$
+
+-- BemVinculado.xml: os bens tombados no bimestre com o empenho que os adquiriu.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_BemVinculado$$
+CREATE PROCEDURE pd_Sicap_Exportar_BemVinculado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT p.nu_patrimonio AS numeroTombamento, p.nu_empenho AS numeroEmpenho, p.dt_anoempenho AS anoEmpenho, p.nu_notafiscal AS numeroNotaFiscal,
+         p.nu_cnpjcpffornecredor AS cpfCnpjFornecedor, p.vl_patrimonio AS valor
+    FROM Patrimonio p
+   WHERE p.nu_cnpj = nu_cnpj AND fn_ExpNoBimestre(DATE_FORMAT(p.dt_tombo, '%Y%m'), dt_ano, mes) AND p.nu_empenho IS NOT NULL
+   ORDER BY p.nu_patrimonio;
+END$$
+
+-- RH: os servidores com vínculo no fim do bimestre, os cargos, as funções, as lotações, as rubricas da folha e o
+-- detalhamento da remuneração das folhas do bimestre.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Servidores$$
+CREATE PROCEDURE pd_Sicap_Exportar_Servidores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  DECLARE v_fim DATE DEFAULT LAST_DAY(MAKEDATE(dt_ano, 1) + INTERVAL (fn_ExpMesFimBimestre(mes) - 1) MONTH);
+  SELECT f.nu_cpffunc AS cpf, f.nu_matricula AS matricula, f.nm_funcionario AS nome, f.tp_sexo AS sexo, DATE_FORMAT(f.dt_nascimento, '%Y-%m-%d') AS dataNascimento,
+         DATE_FORMAT(f.dt_admissao, '%Y-%m-%d') AS dataAdmissao, DATE_FORMAT(f.dt_rescisao, '%Y-%m-%d') AS dataDesligamento, f.cd_cargo AS codigoCargo,
+         f.tp_vinculoempregado AS tipoVinculo, f.nu_pispasep AS pisPasep
+    FROM Funcionario f
+   WHERE f.nu_cnpj = nu_cnpj AND (f.dt_admissao IS NULL OR DATE(f.dt_admissao) <= v_fim)
+     AND (f.dt_rescisao IS NULL OR YEAR(f.dt_rescisao) >= dt_ano)
+   ORDER BY f.nm_funcionario, f.nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_CargosServidores$$
+CREATE PROCEDURE pd_Sicap_Exportar_CargosServidores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT c.cd_cargo AS codigoCargo, IFNULL(NULLIF(c.cd_cargotc, ''), c.cd_cargo) AS codigoCargoTC, c.nm_cargo AS nomeCargo, c.tp_cargo AS tipoCargo,
+         c.qt_vagas AS quantidadeVagas, c.nu_leiautorizativa AS leiCriacao, c.qt_horassemanal AS cargaHorariaSemanal, c.cd_cbo AS cbo
+    FROM Cargo c
+   WHERE c.nu_cnpj = nu_cnpj AND (c.dt_desativacao IS NULL OR YEAR(c.dt_desativacao) >= dt_ano)
+   ORDER BY c.cd_cargo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_FuncoesServidores$$
+CREATE PROCEDURE pd_Sicap_Exportar_FuncoesServidores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT f.sq_funcao AS codigoFuncao, f.nm_funcao AS nomeFuncao, f.cd_cbo AS cbo
+    FROM Funcao_cargo f
+   WHERE f.nu_cnpj = nu_cnpj AND (f.dt_desativacao IS NULL OR YEAR(f.dt_desativacao) >= dt_ano)
+   ORDER BY f.sq_funcao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_LotacoesServidores$$
+CREATE PROCEDURE pd_Sicap_Exportar_LotacoesServidores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT l.nu_cpffunc AS cpf, l.nu_matricula AS matricula, l.cd_orgao AS codigoOrgao, l.cd_unidorcamentaria AS codigoUnidadeOrcamentaria,
+         DATE_FORMAT(l.dt_iniciolotacao, '%Y-%m-%d') AS dataInicio, DATE_FORMAT(l.dt_fimlotacao, '%Y-%m-%d') AS dataFim
+    FROM Lotacao l
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano
+   ORDER BY l.nu_cpffunc, l.dt_iniciolotacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_RubricasFolhaServidores$$
+CREATE PROCEDURE pd_Sicap_Exportar_RubricasFolhaServidores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT e.sq_evento AS codigoRubrica, e.nm_evento AS nomeRubrica, e.tp_evento AS tipoRubrica, e.tp_natureza AS natureza
+    FROM Evento_financeiro e
+   WHERE e.nu_cnpj = nu_cnpj
+   ORDER BY e.sq_evento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_DetalhamentoRemuneracaoServidores$$
+CREATE PROCEDURE pd_Sicap_Exportar_DetalhamentoRemuneracaoServidores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT o.dt_anomes AS competencia, i.nu_cpffunc AS cpf, i.nu_matricula AS matricula, i.sq_evento AS codigoRubrica, e.tp_evento AS tipoRubrica,
+         i.vl_itemlancamento AS valor
+    FROM Folha o
+    JOIN Item_folha i ON i.nu_cnpj = o.nu_cnpj AND i.dt_ano = o.dt_ano AND i.nu_cpffunc = o.nu_cpffunc AND i.nu_matricula = o.nu_matricula AND i.sq_lancamento = o.sq_lancamento
+    LEFT JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+   WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano AND fn_ExpNoBimestre(o.dt_anomes, dt_ano, mes)
+   ORDER BY o.dt_anomes, i.nu_cpffunc, i.sq_evento;
+END$$
+
+-- Licitação: os procedimentos licitatórios (e dispensas) do bimestre, os lotes, os contratos, os convênios e os aditivos.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Licitacao$$
+CREATE PROCEDURE pd_Sicap_Exportar_Licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT l.nu_licitacao AS numeroProcesso, l.dt_ano AS anoProcesso, l.tp_modalidade AS modalidade, l.cd_baselegal AS baseLegal, l.ds_objeto AS objeto,
+         DATE_FORMAT(l.dt_abertura, '%Y-%m-%d') AS dataAbertura, DATE_FORMAT(l.dt_homologacao, '%Y-%m-%d') AS dataHomologacao,
+         l.tp_julgamento AS criterioJulgamento, IF(IFNULL(l.fl_registropreco, 0) = 1, 'S', 'N') AS registroPreco,
+         (SELECT SUM(i.qt_itemlicitacao * i.vl_estimado) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao) AS valorEstimado
+    FROM Licitacao l
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND fn_ExpNoBimestre(l.dt_anomes, dt_ano, mes)
+   ORDER BY l.nu_licitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_ProcedimentoLicitatorio$$
+CREATE PROCEDURE pd_Sicap_Exportar_ProcedimentoLicitatorio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sicap_Exportar_Licitacao(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_LotesLicitacao$$
+CREATE PROCEDURE pd_Sicap_Exportar_LotesLicitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT l.nu_licitacao AS numeroProcesso, IFNULL(i.nu_lote, 1) AS numeroLote, COUNT(*) AS quantidadeItens,
+         SUM(i.qt_itemlicitacao * i.vl_estimado) AS valorEstimado
+    FROM Licitacao l
+    JOIN Item_licitacao i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND fn_ExpNoBimestre(l.dt_anomes, dt_ano, mes)
+   GROUP BY l.sq_licitacao, l.nu_licitacao, IFNULL(i.nu_lote, 1)
+   ORDER BY l.nu_licitacao, numeroLote;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Contrato$$
+CREATE PROCEDURE pd_Sicap_Exportar_Contrato(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT c.nu_contrato AS numeroContrato, IFNULL(c.dt_anocontrato, c.dt_ano) AS anoContrato, c.nu_cnpjcpffornecredor AS cpfCnpjContratado,
+         c.tp_modalidade AS modalidade, c.nu_licitacaodispensa AS numeroProcesso, c.ds_objeto AS objeto, DATE_FORMAT(c.dt_assinatura, '%Y-%m-%d') AS dataAssinatura,
+         DATE_FORMAT(c.dt_inicio, '%Y-%m-%d') AS dataInicioVigencia, DATE_FORMAT(c.dt_fim, '%Y-%m-%d') AS dataFimVigencia, c.vl_total AS valor
+    FROM Contrato c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND fn_ExpNoBimestre(c.dt_anomes, dt_ano, mes)
+   ORDER BY c.nu_contrato;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Contratos$$
+CREATE PROCEDURE pd_Sicap_Exportar_Contratos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sicap_Exportar_Contrato(nu_cnpj, dt_ano, mes)$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Convenio$$
+CREATE PROCEDURE pd_Sicap_Exportar_Convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT c.nu_convenio AS numeroConvenio, c.dt_ano AS anoConvenio, c.tp_convenio AS tipoConvenio, c.ds_objeto AS objeto,
+         DATE_FORMAT(c.dt_convenio, '%Y-%m-%d') AS dataAssinatura, DATE_FORMAT(c.dt_inicio, '%Y-%m-%d') AS dataInicioVigencia,
+         DATE_FORMAT(c.dt_fim, '%Y-%m-%d') AS dataFimVigencia, c.vl_total AS valor
+    FROM Convenio c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND fn_ExpNoBimestre(c.dt_anomes, dt_ano, mes)
+   ORDER BY c.nu_convenio;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Convenios$$
+CREATE PROCEDURE pd_Sicap_Exportar_Convenios(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sicap_Exportar_Convenio(nu_cnpj, dt_ano, mes)$$
+
+-- Aditivos.xml: os aditivos de contrato (C) e de convênio (V) do bimestre.
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_AditivoContratoConvenio$$
+CREATE PROCEDURE pd_Sicap_Exportar_AditivoContratoConvenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  SELECT 'C' AS tipoInstrumento, c.nu_contrato AS numeroInstrumento, a.nu_ajuste AS numeroAditivo, a.tp_ajuste AS tipoAditivo,
+         DATE_FORMAT(a.dt_assinatura, '%Y-%m-%d') AS dataAssinatura, DATE_FORMAT(a.dt_fim, '%Y-%m-%d') AS dataFimVigencia, a.vl_total AS valor, a.ds_objeto AS objeto
+    FROM Ajuste_contrato a
+    JOIN Contrato c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contrato = a.sq_contrato AND c.dt_ano = IFNULL(a.dt_anocontrato, a.dt_ano)
+   WHERE a.nu_cnpj = nu_cnpj AND fn_ExpNoBimestre(DATE_FORMAT(a.dt_assinatura, '%Y%m'), dt_ano, mes)
+  UNION ALL
+  SELECT 'V', c.nu_convenio, a.nu_ajuste, a.tp_ajuste, DATE_FORMAT(a.dt_ajuste, '%Y-%m-%d'), DATE_FORMAT(a.dt_fim, '%Y-%m-%d'), a.vl_total, a.ds_objeto
+    FROM Ajuste_convenio a
+    JOIN Convenio c ON c.nu_cnpj = a.nu_cnpj AND c.dt_ano = a.dt_ano AND c.tp_convenio = a.tp_convenio AND c.sg_uf = a.sg_uf AND c.sq_convenio = a.sq_convenio
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND fn_ExpNoBimestre(a.dt_anomes, dt_ano, mes);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Aditivos$$
+CREATE PROCEDURE pd_Sicap_Exportar_Aditivos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Sicap_Exportar_AditivoContratoConvenio(nu_cnpj, dt_ano, mes)$$
+
+DELIMITER ;

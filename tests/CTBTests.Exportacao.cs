@@ -220,11 +220,11 @@ namespace Contabilis.Tests
         /// <summary>
         /// Uma guia de receita do mês, gravada pela classe de negócio na unidade dada.
         /// </summary>
-        private static void Guia(string cnpj, int mes, double valor)
+        private static void Guia(string cnpj, int mes, double valor, string uf = "BA")
         {
             DataTable itens = new DataTable("item_guia_recolhimento");
             itens.Columns.Add("cd_itemreceita"); itens.Columns.Add("sg_uf"); itens.Columns.Add("cd_fonterecurso"); itens.Columns.Add("vl_recolhimento", typeof(double));
-            itens.Rows.Add("11125001", "BA", "1500000", valor);
+            itens.Rows.Add("11125001", uf, "1500000", valor);
             new GuiaRecolhimento
             {
                 NuCnpj = cnpj, DtAno = ANO, DtEmissao = new DateTime(int.Parse(ANO), mes, 12), CdItemreceita = "11125001", VlGuia = valor,
@@ -395,6 +395,65 @@ namespace Contabilis.Tests
             Assert.StartsWith("6".PadRight(15) + ANO + "2 1         1003" + ANO + "2003" + ANO, Arquivo(pasta, "Dispensa.txt").Single());
             Assert.Equal(new[] { "12".PadRight(15) + ANO + "J12345678000190" + "1 " + "5".PadRight(15) + "1 " + "2503" + ANO + "2503" + ANO + "3112" + ANO + "0000000000090500" + "Fornecimento de material de limpeza" },
                          Arquivo(pasta, "Contrato2.txt").Select(l => l.TrimEnd()).ToArray());
+        }
+
+        #endregion
+
+        #region SICAP (TCE-AL)
+
+        [Fact]
+        public void ExportacaoSicap_XmlDoBimestreComOBalanceteAcumuladoAteOFimDele()
+        {
+            string uf = frmPrincipal.sg_uf;
+            Executar("DELETE FROM Guia_recolhimento WHERE dt_ano = '" + ANO + "'; DELETE FROM Item_guia_recolhimento WHERE dt_ano = '" + ANO + "';" +
+                     "DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, dt_anomes) VALUES ('" + CNPJ + "', '" + ANO + "', '11125001', 'AL', '1500000', 9000, '" + ANO + "14');" +
+                     "REPLACE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc) VALUES ('" + CNPJ + "', '" + ANO + "', '11125001', 'IPTU', 'S', 'AL', '11125001');" +
+                     "REPLACE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso, cd_fonterecursotc) VALUES ('AL', '1500000', 'Recursos Ordinários', '100')");
+            Guia(CNPJ, 2, 40, "AL");
+            Guia(CNPJ, 3, 1000, "AL");
+            Guia(CNPJ, 4, 300, "AL");
+            string pasta = PastaExportacao("exportacao_sicap_bimestre");
+            try
+            {
+                frmPrincipal.sg_uf = "AL";
+                using (Mensagens mensagens = new Mensagens())
+                using (EscolhaNaLista lista = new EscolhaNaLista())
+                {
+                    frmExportacao tela = AbrirPeloBotao<frmExportacao>("btnExportacaoContabilidade_Click");
+                    try
+                    {
+                        Controle<RadioButton>(tela, "rdbInformeMensal").Checked = true;
+                        Controle<ComboBox>(tela, "cbbMes").SelectedItem = "MARÇO-ABRIL";
+                        Marcar(tela, "Informe Remersa", "Receita Arrecadada", "Balancete da Receita Orcamentaria");
+                        Texto(tela, "txtDestino", pasta);
+                        Clicar(tela, "btnExportar");
+                    }
+                    finally { Fechar(tela); }
+                    Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+                }
+            }
+            finally { frmPrincipal.sg_uf = uf; }
+
+            Func<string, System.Xml.Linq.XElement[]> registros = nome =>
+            {
+                string arquivo = Directory.GetFiles(pasta, "*", SearchOption.AllDirectories).Single(f => f.EndsWith(nome + ".xml"));
+                Assert.Contains("/SICAP/PME Aracaju/" + ANO + "02/", arquivo.Replace('\\', '/'));
+                System.Xml.Linq.XDocument xml;
+                using (Stream leitura = File.OpenRead(arquivo)) xml = System.Xml.Linq.XDocument.Load(leitura);
+                Assert.Equal("Sicap", xml.Root.Name.LocalName);
+                return xml.Root.Elements(nome).ToArray();
+            };
+            Assert.Equal("2", registros("InfoRemessa").Single().Element("bimestre").Value);
+            // as guias de março e abril (a de fevereiro é do primeiro bimestre)
+            Assert.Equal(new[] { "1000.00", "300.00" }, registros("ReceitaArrecadada").Select(r => r.Element("valorArrecadado").Value).ToArray());
+            Assert.Equal(ANO + "-03-12", registros("ReceitaArrecadada")[0].Element("dataArrecadacao").Value);
+            // o balancete acumula o arrecadado desde janeiro
+            System.Xml.Linq.XElement balancete = registros("BalanceteReceita").Single();
+            Assert.Equal("11125001", balancete.Element("codigoRubricaReceita").Value);
+            Assert.Equal("100", balancete.Element("codigoRecursoVinculado").Value);
+            Assert.Equal("9000.00", balancete.Element("valorPrevisto").Value);
+            Assert.Equal("1340.00", balancete.Element("valorArrecadado").Value);
         }
 
         #endregion

@@ -409,6 +409,7 @@ namespace Contabilis
         #region validarCheckList()
         private void validarCheckList(DataTable dtUnidades)
         {
+            gridCheckList.DataSource = null; // a tabela ganha colunas e linhas desligada da grade e é ligada de novo no fim
             if (!dtCheckList.Columns.Contains("acao"))
             {
                 dtCheckList.Columns.Add("acao");
@@ -434,7 +435,6 @@ namespace Contabilis
                 executarCheckListConsolidado(parteGerada["nu_cnpj"].ToString(), frmPrincipal.anoReferencia, parteGerada["nm_unidgestora"].ToString());
             }
 
-            gridCheckList.DataSource = null; // a tabela ganhou as colunas depois de ligada à grade: liga de novo
             gridCheckList.DataSource = dtCheckList;
         }
         #endregion
