@@ -2501,3 +2501,163 @@ INSERT IGNORE INTO Tipo_credito_fundamento (sg_uf, tp_creditofundamento, nm_tipo
   ('SE', '2', 'Lei Específica', NULL),
   ('SE', '3', 'Medida Provisória', NULL),
   ('SE', '4', 'Decreto (crédito extraordinário)', NULL);
+
+-- ============================================================================================================
+-- Créditos adicionais (frmCadCreditoAdicional): o decreto em cada entidade (Credito_adicional) com os itens de
+-- suplementação (tp_alteracao 1) e de anulação (tp_alteracao 2) das dotações; a anulação de crédito adicional
+-- (frmCadAnulacaoCreditoAdicional) desfaz suplementações de um decreto. O saldo da dotação é a dotação inicial
+-- mais as suplementações, menos as anulações e as anulações de crédito, até a data pedida.
+-- ============================================================================================================
+DELIMITER $$
+
+DROP FUNCTION IF EXISTS ix_saldoDotacao$$
+CREATE FUNCTION ix_saldoDotacao(p_cnpj VARCHAR(20), p_ano VARCHAR(20), p_acao VARCHAR(60), p_item VARCHAR(60), p_fonte VARCHAR(60), p_data DATETIME, p_anomes VARCHAR(20)) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  DECLARE v_inicial DECIMAL(18,2) DEFAULT 0;
+  DECLARE v_credito DECIMAL(18,2) DEFAULT 0;
+  DECLARE v_anulacao DECIMAL(18,2) DEFAULT 0;
+  SELECT IFNULL(SUM(d.vl_saldoinicial), 0) INTO v_inicial FROM Dotacao d
+   WHERE d.nu_cnpj = p_cnpj AND d.dt_ano = p_ano AND d.cd_acao = p_acao AND d.cd_itemdespesa = p_item AND d.cd_fonterecurso = p_fonte;
+  SELECT IFNULL(SUM(IF(i.tp_alteracao = '1', i.vl_alteracao, -i.vl_alteracao)), 0) INTO v_credito
+    FROM Item_credito_adicional i
+    JOIN Credito_adicional c ON c.nu_cnpj = i.nu_cnpj AND c.dt_ano = i.dt_ano AND c.tp_fundamento = i.tp_fundamento AND c.sq_credito = i.sq_credito
+   WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.cd_acao = p_acao AND i.cd_itemdespesa = p_item AND i.cd_fonterecurso = p_fonte
+     AND (p_data IS NULL OR c.dt_pubcredito <= p_data)
+     AND (p_anomes IS NULL OR p_anomes = '' OR c.dt_anomes <= p_anomes);
+  SELECT IFNULL(SUM(IF(i.tp_alteracao = '1', i.vl_alteracao, -i.vl_alteracao)), 0) INTO v_anulacao
+    FROM Item_anulacao_credito_adicional i
+    JOIN Anulacao_credito_adicional a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_ano AND a.tp_fundamento = i.tp_fundamento
+                                     AND a.sq_credito = i.sq_credito AND a.sq_anulacao = i.sq_anulacao
+   WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.cd_acao = p_acao AND i.cd_itemdespesa = p_item AND i.cd_fonterecurso = p_fonte
+     AND (p_data IS NULL OR a.dt_anulacao <= p_data)
+     AND (p_anomes IS NULL OR p_anomes = '' OR a.dt_anomes <= p_anomes);
+  RETURN v_inicial + v_credito - v_anulacao;
+END$$
+
+-- Saldo da dotação (ação, elemento e fonte) da entidade: até a data do documento (dt_dotacao) ou até o fim do mês dt_anoMes.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterResumoDotacao$$
+CREATE PROCEDURE pd_Contabilidade_ObterResumoDotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN cd_acao VARCHAR(60), IN sg_uf VARCHAR(20),
+  IN cd_fonteRecurso VARCHAR(60), IN cd_itemDespesa VARCHAR(60), IN dt_dotacao VARCHAR(30))
+BEGIN
+  SELECT ix_saldoDotacao(nu_cnpj, dt_ano, cd_acao, cd_itemDespesa, cd_fonteRecurso, ix_data(dt_dotacao),
+                         IF(dt_dotacao IS NULL OR dt_dotacao = '', dt_anoMes, NULL)) AS vl_saldo;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Credito_adicional$$
+CREATE PROCEDURE pi_Credito_adicional(INOUT sq_credito INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN nu_credito INT,
+  IN dt_pubcredito DATETIME, IN sg_uf VARCHAR(20), IN tp_creditofundamento VARCHAR(255), IN dt_anolei VARCHAR(20), IN nu_leiautorizativa INT,
+  IN ds_observacao TEXT, IN vl_superavit DECIMAL(18,2), IN vl_excessoarrec DECIMAL(18,2), IN vl_operacaocredito DECIMAL(18,2), IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_credito), 0) + 1 INTO sq_credito FROM Credito_adicional t
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_fundamento = tp_fundamento;
+  INSERT INTO Credito_adicional (sq_credito, nu_cnpj, dt_ano, tp_fundamento, nu_credito, dt_pubcredito, sg_uf, tp_creditofundamento, dt_anolei,
+                                 nu_leiautorizativa, ds_observacao, vl_superavit, vl_excessoarrec, vl_operacaocredito, dt_anomes)
+  VALUES (sq_credito, nu_cnpj, dt_ano, tp_fundamento, nu_credito, dt_pubcredito, sg_uf, tp_creditofundamento, dt_anolei,
+          nu_leiautorizativa, ds_observacao, vl_superavit, vl_excessoarrec, vl_operacaocredito, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Credito_adicional$$
+CREATE PROCEDURE pa_Credito_adicional(IN sq_credito INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN nu_credito INT,
+  IN dt_pubcredito DATETIME, IN sg_uf VARCHAR(20), IN tp_creditofundamento VARCHAR(255), IN dt_anolei VARCHAR(20), IN nu_leiautorizativa INT,
+  IN ds_observacao TEXT, IN vl_superavit DECIMAL(18,2), IN vl_excessoarrec DECIMAL(18,2), IN vl_operacaocredito DECIMAL(18,2), IN dt_anomes VARCHAR(20))
+BEGIN
+  UPDATE Credito_adicional t SET
+    t.nu_credito = nu_credito, t.dt_pubcredito = dt_pubcredito, t.sg_uf = sg_uf, t.tp_creditofundamento = tp_creditofundamento,
+    t.dt_anolei = dt_anolei, t.nu_leiautorizativa = nu_leiautorizativa, t.ds_observacao = ds_observacao, t.vl_superavit = vl_superavit,
+    t.vl_excessoarrec = vl_excessoarrec, t.vl_operacaocredito = vl_operacaocredito, t.dt_anomes = dt_anomes
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_fundamento = tp_fundamento AND t.sq_credito = sq_credito;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_credito_adicional_item_credito_adicional$$
+CREATE PROCEDURE pi_credito_adicional_item_credito_adicional(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN sq_credito INT,
+  IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60), IN tp_alteracao VARCHAR(60), IN vl_alteracao DECIMAL(18,2))
+BEGIN
+  INSERT INTO Item_credito_adicional (nu_cnpj, dt_ano, tp_fundamento, sq_credito, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso, tp_alteracao, vl_alteracao)
+  VALUES (nu_cnpj, dt_ano, tp_fundamento, sq_credito, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso, tp_alteracao, vl_alteracao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_credito_adicional_item_credito_adicional$$
+CREATE PROCEDURE pa_credito_adicional_item_credito_adicional(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN sq_credito INT,
+  IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60), IN tp_alteracao VARCHAR(60), IN vl_alteracao DECIMAL(18,2))
+BEGIN
+  UPDATE Item_credito_adicional t SET t.vl_alteracao = vl_alteracao
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_fundamento = tp_fundamento AND t.sq_credito = sq_credito AND t.cd_acao = cd_acao
+     AND t.cd_itemdespesa = cd_itemdespesa AND t.sg_uf = sg_uf AND t.cd_fonterecurso = cd_fonterecurso AND t.tp_alteracao = tp_alteracao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_credito_adicional_item_credito_adicional$$
+CREATE PROCEDURE pe_credito_adicional_item_credito_adicional(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN sq_credito INT,
+  IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60), IN tp_alteracao VARCHAR(60))
+BEGIN
+  DELETE t FROM Item_credito_adicional t
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_fundamento = tp_fundamento AND t.sq_credito = sq_credito AND t.cd_acao = cd_acao
+     AND t.cd_itemdespesa = cd_itemdespesa AND t.sg_uf = sg_uf AND t.cd_fonterecurso = cd_fonterecurso AND t.tp_alteracao = tp_alteracao;
+END$$
+
+-- Decretos de crédito adicional da unidade gestora e das que lhe são inferiores (um decreto por número), com a lei
+-- autorizativa, os recursos e os totais de adições e anulações.
+DROP PROCEDURE IF EXISTS pd_ConsCredito_adicional$$
+CREATE PROCEDURE pd_ConsCredito_adicional(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN nu_credito VARCHAR(20),
+  IN fl_consolidado VARCHAR(10), IN sq_credito VARCHAR(20))
+BEGIN
+  SELECT c.nu_credito, DATE_FORMAT(MIN(c.dt_pubcredito), '%d/%m/%Y') AS dt_pubCredito, MAX(c.ds_observacao) AS ds_observacao,
+         MAX(c.tp_creditofundamento) AS tp_creditoFundamento, MAX(t.nm_tipocreditofundamento) AS nm_tipoCreditoFundamento,
+         MAX(c.nu_leiautorizativa) AS nu_leiAutorizativa, MAX(l.nm_leiautorizativa) AS nm_leiAutorizativa, MAX(c.dt_anolei) AS dt_anoLei,
+         DATE_FORMAT(MAX(l.dt_publicacao), '%d/%m/%Y') AS dt_pubLeiAutorizativa,
+         SUM(IFNULL(c.vl_superavit, 0)) AS vl_superavit, SUM(IFNULL(c.vl_excessoarrec, 0)) AS vl_excessoArrec,
+         SUM(IFNULL(c.vl_operacaocredito, 0)) AS vl_OperacaoCredito, MAX(c.dt_anomes) AS dt_anoMes,
+         (SELECT IFNULL(SUM(i.vl_alteracao), 0) FROM Item_credito_adicional i JOIN Credito_adicional x ON x.nu_cnpj = i.nu_cnpj AND x.dt_ano = i.dt_ano
+             AND x.tp_fundamento = i.tp_fundamento AND x.sq_credito = i.sq_credito JOIN Unid_gestora ux ON ux.nu_cnpj = x.nu_cnpj
+           WHERE x.dt_ano = c.dt_ano AND x.nu_credito = c.nu_credito AND (x.nu_cnpj = nu_cnpj OR ux.nu_cnpjsuperior = nu_cnpj) AND i.tp_alteracao = '1') AS vl_adicao,
+         (SELECT IFNULL(SUM(i.vl_alteracao), 0) FROM Item_credito_adicional i JOIN Credito_adicional x ON x.nu_cnpj = i.nu_cnpj AND x.dt_ano = i.dt_ano
+             AND x.tp_fundamento = i.tp_fundamento AND x.sq_credito = i.sq_credito JOIN Unid_gestora ux ON ux.nu_cnpj = x.nu_cnpj
+           WHERE x.dt_ano = c.dt_ano AND x.nu_credito = c.nu_credito AND (x.nu_cnpj = nu_cnpj OR ux.nu_cnpjsuperior = nu_cnpj) AND i.tp_alteracao = '2') AS vl_anulacao
+    FROM Credito_adicional c
+    JOIN Unid_gestora ug ON ug.nu_cnpj = c.nu_cnpj
+    LEFT JOIN Tipo_credito_fundamento t ON t.sg_uf = c.sg_uf AND t.tp_creditofundamento = c.tp_creditofundamento
+    LEFT JOIN Lei_autorizativa l ON l.nu_cnpj = c.nu_cnpj AND l.dt_ano = c.dt_ano AND l.sg_uf = c.sg_uf AND l.tp_creditofundamento = c.tp_creditofundamento
+                                AND l.dt_anolei = c.dt_anolei AND l.nu_leiautorizativa = c.nu_leiautorizativa
+   WHERE (c.nu_cnpj = nu_cnpj OR ug.nu_cnpjsuperior = nu_cnpj) AND c.dt_ano = dt_ano
+     AND (tp_fundamento IS NULL OR tp_fundamento = '' OR c.tp_fundamento = tp_fundamento)
+     AND (nu_credito IS NULL OR nu_credito = '' OR c.nu_credito = CAST(nu_credito AS SIGNED))
+     AND (sq_credito IS NULL OR sq_credito = '' OR c.sq_credito = CAST(sq_credito AS SIGNED))
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', c.nu_credito, c.ds_observacao, l.nm_leiautorizativa, DATE_FORMAT(c.dt_pubcredito, '%d/%m/%Y')) LIKE CONCAT('%', busca, '%'))
+   GROUP BY c.dt_ano, c.nu_credito
+   ORDER BY c.nu_credito;
+END$$
+
+-- Itens do decreto (todas as entidades quando se dá o número; o crédito de uma entidade quando se dá sq_credito) com a
+-- classificação da ação e os saldos da dotação no dia do decreto (vl_saldoDia) e hoje (vl_saldoAtual).
+DROP PROCEDURE IF EXISTS pd_ConsItemCreditoAdicional$$
+CREATE PROCEDURE pd_ConsItemCreditoAdicional(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN sq_credito VARCHAR(20),
+  IN nu_credito VARCHAR(20), IN sg_uf VARCHAR(20), IN fl_comSaldo VARCHAR(10))
+BEGIN
+  SELECT i.nu_cnpj, i.dt_ano, i.tp_fundamento, i.sq_credito, i.cd_acao, i.cd_itemdespesa AS cd_itemDespesa, i.sg_uf, i.cd_fonterecurso AS cd_fonteRecurso,
+         i.tp_alteracao, i.vl_alteracao, ug.nm_unidgestora AS nm_unidGestora, CONCAT(ug.nu_cnpj, ' - ', ug.nm_unidgestora) AS ds_entidade,
+         i.cd_acao AS cd_acaoDsp, a.nm_acao, d.nm_itemdespesa AS nm_itemDespesa, f.nm_fonterecurso AS nm_fonteRecurso,
+         a.cd_programa, p.nm_programa, a.cd_unidorcamentaria AS cd_unidOrcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria,
+         a.cd_orgao, o.nm_orgao, a.cd_funcao, fu.nm_funcao, a.cd_subfuncao AS cd_subFuncao, sf.nm_subfuncao AS nm_subFuncao,
+         CONCAT(i.cd_acao, '.', i.cd_itemdespesa, '-', i.cd_fonterecurso, '-', IF(i.tp_alteracao = '1', 'S', 'A')) AS dotacao,
+         CONCAT(i.cd_acao, '.', i.cd_itemdespesa, '-', i.cd_fonterecurso) AS dotacaoDsp,
+         ix_saldoDotacao(i.nu_cnpj, i.dt_ano, i.cd_acao, i.cd_itemdespesa, i.cd_fonterecurso, c.dt_pubcredito, NULL) AS vl_saldoDia,
+         ix_saldoDotacao(i.nu_cnpj, i.dt_ano, i.cd_acao, i.cd_itemdespesa, i.cd_fonterecurso, NULL, NULL) AS vl_saldoAtual
+    FROM Item_credito_adicional i
+    JOIN Credito_adicional c ON c.nu_cnpj = i.nu_cnpj AND c.dt_ano = i.dt_ano AND c.tp_fundamento = i.tp_fundamento AND c.sq_credito = i.sq_credito
+    JOIN Unid_gestora ug ON ug.nu_cnpj = i.nu_cnpj
+    LEFT JOIN Acao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_ano AND a.cd_acao = i.cd_acao
+    LEFT JOIN Item_despesa d ON d.nu_cnpj = i.nu_cnpj AND d.dt_ano = i.dt_ano AND d.cd_itemdespesa = i.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = i.sg_uf AND f.cd_fonterecurso = i.cd_fonterecurso
+    LEFT JOIN Programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.cd_programa = a.cd_programa
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Funcao fu ON fu.cd_funcao = a.cd_funcao
+    LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
+   WHERE i.dt_ano = dt_ano
+     AND (tp_fundamento IS NULL OR tp_fundamento = '' OR i.tp_fundamento = tp_fundamento)
+     AND ((sq_credito IS NOT NULL AND sq_credito <> '' AND i.nu_cnpj = nu_cnpj AND i.sq_credito = CAST(sq_credito AS SIGNED))
+          OR ((sq_credito IS NULL OR sq_credito = '') AND c.nu_credito = CAST(nu_credito AS SIGNED) AND (i.nu_cnpj = nu_cnpj OR ug.nu_cnpjsuperior = nu_cnpj)))
+   ORDER BY i.nu_cnpj, i.tp_alteracao, i.cd_acao, i.cd_itemdespesa, i.cd_fonterecurso;
+END$$
+
+DELIMITER ;

@@ -256,5 +256,15 @@ namespace Contabilis {
 		private void btnCentroCusto_Click(object sender, EventArgs e) {
 			formulario.Show(new frmCadCentroCusto());
 		}
+
+		private void btnCreditoAdicional_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (tp_UnidGestora != "005") {
+					formulario.Show(new frmCadCreditoAdicional());
+				} else {
+					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				}
+			}
+		}
 	}
 }

@@ -129,16 +129,6 @@ namespace Contabilis {
 		}
 
 
-		private void btnCreditoAdicional_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				if (tp_UnidGestora != "005") {
-					formulario.Show(new frmCadCreditoAdicional());
-				} else {
-					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-				}
-			}
-		}
-
 		private void btnRPCancelamento_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				if (tp_UnidGestora != "005") {
