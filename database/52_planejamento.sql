@@ -2661,3 +2661,195 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- Listas de dotação do orçamento (anulação de crédito adicional; com sq_credito, só as dotações suplementadas por
+-- aquele crédito): ações, elementos e fontes com dotação na entidade.
+DROP PROCEDURE IF EXISTS pd_ConsAcaoNoOrcamento$$
+CREATE PROCEDURE pd_ConsAcaoNoOrcamento(IN sq_credito VARCHAR(20), IN telaEmpenho VARCHAR(10), IN fl_semSuperior VARCHAR(10), IN busca VARCHAR(255),
+  IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_acaoDsp VARCHAR(60), IN cd_orgao VARCHAR(60), IN dt_movimento VARCHAR(30),
+  IN cd_unidOrcamentaria VARCHAR(60), IN listaOrgao VARCHAR(4000), IN listaUnidOrcamentaria VARCHAR(4000), IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000),
+  IN cd_acaoSuperior VARCHAR(60))
+BEGIN
+  SELECT a.cd_acao, IFNULL(a.cd_acaosuperior, a.cd_acao) AS cd_acaoDsp, a.nm_acao, a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, u.nm_unidorcamentaria,
+         a.cd_funcao, fu.nm_funcao, a.cd_subfuncao, sf.nm_subfuncao, a.cd_programa, p.nm_programa
+    FROM Acao a
+    LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Funcao fu ON fu.cd_funcao = a.cd_funcao
+    LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
+    LEFT JOIN Programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.cd_programa = a.cd_programa
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+     AND (EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao)
+          OR EXISTS (SELECT 1 FROM Item_credito_adicional i WHERE i.nu_cnpj = a.nu_cnpj AND i.dt_ano = a.dt_ano AND i.cd_acao = a.cd_acao))
+     AND (sq_credito IS NULL OR sq_credito = '' OR sq_credito = '0' OR EXISTS (SELECT 1 FROM Item_credito_adicional i WHERE i.nu_cnpj = a.nu_cnpj
+          AND i.dt_ano = a.dt_ano AND i.cd_acao = a.cd_acao AND i.sq_credito = CAST(sq_credito AS SIGNED) AND i.tp_alteracao = '1'))
+     AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
+     AND (cd_orgao IS NULL OR cd_orgao = '' OR a.cd_orgao = cd_orgao)
+     AND (cd_unidOrcamentaria IS NULL OR cd_unidOrcamentaria = '' OR a.cd_unidorcamentaria = cd_unidOrcamentaria)
+     AND ix_naLista(orgaos, a.cd_orgao) AND ix_naLista(unidOrcs, a.cd_unidorcamentaria)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.nm_acao) LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.cd_acao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsDespesaNoOrcamento$$
+CREATE PROCEDURE pd_Contabilidade_ConsDespesaNoOrcamento(IN sq_credito VARCHAR(20), IN fl_solicitacaoDespesa VARCHAR(10), IN fl_empenhoSemSd VARCHAR(10),
+  IN fl_trabalhaSD VARCHAR(10), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60))
+BEGIN
+  SELECT x.cd_itemdespesa, d.nm_itemdespesa, IFNULL(d.fl_recebelanc, 'S') AS fl_recebelanc
+    FROM (SELECT t.cd_itemdespesa FROM Dotacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_acao = cd_acao
+           UNION SELECT i.cd_itemdespesa FROM Item_credito_adicional i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_acao = cd_acao AND i.tp_alteracao = '1') x
+    LEFT JOIN Item_despesa d ON d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_itemdespesa = x.cd_itemdespesa
+   WHERE (sq_credito IS NULL OR sq_credito = '' OR sq_credito = '0' OR EXISTS (SELECT 1 FROM Item_credito_adicional i WHERE i.nu_cnpj = nu_cnpj
+          AND i.dt_ano = dt_ano AND i.cd_acao = cd_acao AND i.cd_itemdespesa = x.cd_itemdespesa AND i.sq_credito = CAST(sq_credito AS SIGNED) AND i.tp_alteracao = '1'))
+     AND (cd_itemdespesa IS NULL OR cd_itemdespesa = '' OR x.cd_itemdespesa = cd_itemdespesa)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', x.cd_itemdespesa, d.nm_itemdespesa) LIKE CONCAT('%', busca, '%'))
+   ORDER BY x.cd_itemdespesa;
+END$$
+
+-- Fontes com dotação na ação e elemento; sem ação, as fontes do estado (só as da lista fontesRecurso, "a|b|", quando dada).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsFonteNoOrcamento$$
+CREATE PROCEDURE pd_Contabilidade_ConsFonteNoOrcamento(IN sq_credito VARCHAR(20), IN fl_restosApagar VARCHAR(10), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20),
+  IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_ItemDespesa VARCHAR(60), IN cd_fonterecurso VARCHAR(60), IN fontesRecurso VARCHAR(4000))
+BEGIN
+  SELECT f.cd_fonterecurso, f.nm_fonterecurso
+    FROM Fonte_recurso f
+   WHERE f.sg_uf = IFNULL(sg_uf, f.sg_uf)
+     AND ((cd_acao IS NULL OR cd_acao = '')
+          OR EXISTS (SELECT 1 FROM Dotacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_acao = cd_acao AND t.cd_itemdespesa = cd_ItemDespesa AND t.cd_fonterecurso = f.cd_fonterecurso)
+          OR EXISTS (SELECT 1 FROM Item_credito_adicional i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_acao = cd_acao AND i.cd_itemdespesa = cd_ItemDespesa
+                        AND i.cd_fonterecurso = f.cd_fonterecurso AND i.tp_alteracao = '1'))
+     AND (sq_credito IS NULL OR sq_credito = '' OR sq_credito = '0' OR EXISTS (SELECT 1 FROM Item_credito_adicional i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+          AND i.cd_acao = cd_acao AND i.cd_itemdespesa = cd_ItemDespesa AND i.cd_fonterecurso = f.cd_fonterecurso AND i.sq_credito = CAST(sq_credito AS SIGNED) AND i.tp_alteracao = '1'))
+     AND ix_naLista(fontesRecurso, f.cd_fonterecurso)
+     AND (cd_fonterecurso IS NULL OR cd_fonterecurso = '' OR f.cd_fonterecurso = cd_fonterecurso)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', f.cd_fonterecurso, f.nm_fonterecurso) LIKE CONCAT('%', busca, '%'))
+   ORDER BY f.cd_fonterecurso;
+END$$
+
+-- Anulação de crédito adicional: desfaz (no todo ou em parte) as suplementações de um decreto da entidade.
+DROP PROCEDURE IF EXISTS pi_Anulacao_credito_adicional$$
+CREATE PROCEDURE pi_Anulacao_credito_adicional(INOUT sq_anulacao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN sq_credito INT,
+  IN nu_credito INT, IN dt_anulacao DATETIME, IN ds_observacao TEXT, IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_anulacao), 0) + 1 INTO sq_anulacao FROM Anulacao_credito_adicional t
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_fundamento = tp_fundamento AND t.sq_credito = sq_credito;
+  INSERT INTO Anulacao_credito_adicional (sq_anulacao, nu_cnpj, dt_ano, tp_fundamento, sq_credito, nu_credito, dt_anulacao, ds_observacao, dt_anomes)
+  VALUES (sq_anulacao, nu_cnpj, dt_ano, tp_fundamento, sq_credito, nu_credito, dt_anulacao, ds_observacao, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Anulacao_credito_adicional$$
+CREATE PROCEDURE pa_Anulacao_credito_adicional(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN sq_credito INT, IN sq_anulacao INT,
+  IN nu_credito INT, IN dt_anulacao DATETIME, IN ds_observacao TEXT, IN dt_anomes VARCHAR(20))
+BEGIN
+  UPDATE Anulacao_credito_adicional t SET t.nu_credito = nu_credito, t.dt_anulacao = dt_anulacao, t.ds_observacao = ds_observacao, t.dt_anomes = dt_anomes
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_fundamento = tp_fundamento AND t.sq_credito = sq_credito AND t.sq_anulacao = sq_anulacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Anulacao_credito_adicional$$
+CREATE PROCEDURE pe_Anulacao_credito_adicional(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN sq_credito INT, IN sq_anulacao INT)
+BEGIN
+  DELETE i FROM Item_anulacao_credito_adicional i
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.tp_fundamento = tp_fundamento AND i.sq_credito = sq_credito AND i.sq_anulacao = sq_anulacao;
+  DELETE t FROM Anulacao_credito_adicional t
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_fundamento = tp_fundamento AND t.sq_credito = sq_credito AND t.sq_anulacao = sq_anulacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_anulacao_credito_adicional_item_anulacao_credito_adicional$$
+CREATE PROCEDURE pi_anulacao_credito_adicional_item_anulacao_credito_adicional(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN sq_credito INT,
+  IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60), IN sq_anulacao INT, IN tp_alteracao VARCHAR(60), IN vl_alteracao DECIMAL(18,2))
+BEGIN
+  INSERT INTO Item_anulacao_credito_adicional (nu_cnpj, dt_ano, tp_fundamento, sq_credito, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso, sq_anulacao, tp_alteracao, vl_alteracao)
+  VALUES (nu_cnpj, dt_ano, tp_fundamento, sq_credito, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso, sq_anulacao, tp_alteracao, vl_alteracao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_anulacao_credito_adicional_item_anulacao_credito_adicional$$
+CREATE PROCEDURE pa_anulacao_credito_adicional_item_anulacao_credito_adicional(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN sq_credito INT,
+  IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60), IN sq_anulacao INT, IN tp_alteracao VARCHAR(60), IN vl_alteracao DECIMAL(18,2))
+BEGIN
+  UPDATE Item_anulacao_credito_adicional t SET t.vl_alteracao = vl_alteracao
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_fundamento = tp_fundamento AND t.sq_credito = sq_credito AND t.cd_acao = cd_acao
+     AND t.cd_itemdespesa = cd_itemdespesa AND t.sg_uf = sg_uf AND t.cd_fonterecurso = cd_fonterecurso AND t.sq_anulacao = sq_anulacao AND t.tp_alteracao = tp_alteracao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_anulacao_credito_adicional_item_anulacao_credito_adicional$$
+CREATE PROCEDURE pe_anulacao_credito_adicional_item_anulacao_credito_adicional(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN sq_credito INT,
+  IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60), IN sq_anulacao INT, IN tp_alteracao VARCHAR(60))
+BEGIN
+  DELETE t FROM Item_anulacao_credito_adicional t
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_fundamento = tp_fundamento AND t.sq_credito = sq_credito AND t.cd_acao = cd_acao
+     AND t.cd_itemdespesa = cd_itemdespesa AND t.sg_uf = sg_uf AND t.cd_fonterecurso = cd_fonterecurso AND t.sq_anulacao = sq_anulacao AND t.tp_alteracao = tp_alteracao;
+END$$
+
+-- Créditos da entidade que ainda têm suplementação a anular (frmListCreditoAdicionalAAnular): o decreto, a lei e o valor
+-- suplementado menos o já anulado.
+DROP PROCEDURE IF EXISTS pd_ConsCredito_adicionalAAnular$$
+CREATE PROCEDURE pd_ConsCredito_adicionalAAnular(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN sq_credito VARCHAR(20))
+BEGIN
+  SELECT x.* FROM (
+    SELECT c.sq_credito, c.nu_credito, DATE_FORMAT(c.dt_pubcredito, '%d/%m/%Y') AS dt_pubCredito, c.tp_fundamento,
+           c.tp_creditofundamento AS tp_creditoFundamento, t.nm_tipocreditofundamento AS nm_tipoCreditoFundamento,
+           c.nu_leiautorizativa AS nu_leiAutorizativa, l.nm_leiautorizativa AS nm_leiAutorizativa, DATE_FORMAT(l.dt_publicacao, '%d/%m/%Y') AS dt_pubLeiAutorizativa,
+           (SELECT IFNULL(SUM(i.vl_alteracao), 0) FROM Item_credito_adicional i WHERE i.nu_cnpj = c.nu_cnpj AND i.dt_ano = c.dt_ano
+               AND i.tp_fundamento = c.tp_fundamento AND i.sq_credito = c.sq_credito AND i.tp_alteracao = '1')
+         - (SELECT IFNULL(SUM(n.vl_alteracao), 0) FROM Item_anulacao_credito_adicional n WHERE n.nu_cnpj = c.nu_cnpj AND n.dt_ano = c.dt_ano
+               AND n.tp_fundamento = c.tp_fundamento AND n.sq_credito = c.sq_credito AND n.tp_alteracao = '1') AS vl_recurso
+      FROM Credito_adicional c
+      LEFT JOIN Tipo_credito_fundamento t ON t.sg_uf = c.sg_uf AND t.tp_creditofundamento = c.tp_creditofundamento
+      LEFT JOIN Lei_autorizativa l ON l.nu_cnpj = c.nu_cnpj AND l.dt_ano = c.dt_ano AND l.sg_uf = c.sg_uf AND l.tp_creditofundamento = c.tp_creditofundamento
+                                  AND l.dt_anolei = c.dt_anolei AND l.nu_leiautorizativa = c.nu_leiautorizativa
+     WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+       AND (tp_fundamento IS NULL OR tp_fundamento = '' OR c.tp_fundamento = tp_fundamento)
+       AND (sq_credito IS NULL OR sq_credito = '' OR c.sq_credito = CAST(sq_credito AS SIGNED))
+       AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', c.nu_credito, l.nm_leiautorizativa, DATE_FORMAT(c.dt_pubcredito, '%d/%m/%Y')) LIKE CONCAT('%', busca, '%'))) x
+   WHERE x.vl_recurso > 0
+   ORDER BY x.nu_credito;
+END$$
+
+-- Anulações de crédito adicional da entidade, com o decreto anulado e a sua lei.
+DROP PROCEDURE IF EXISTS pd_ConsAnulacaoCreditoAdicional$$
+CREATE PROCEDURE pd_ConsAnulacaoCreditoAdicional(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN sq_credito VARCHAR(20), IN sq_anulacao VARCHAR(20))
+BEGIN
+  SELECT a.sq_credito, a.sq_anulacao, a.tp_fundamento, a.nu_credito, c.nu_credito AS nu_creditoRef, DATE_FORMAT(c.dt_pubcredito, '%d/%m/%Y') AS dt_pubCredito,
+         DATE_FORMAT(a.dt_anulacao, '%d/%m/%Y') AS dt_anulacao, a.ds_observacao, c.tp_creditofundamento AS tp_creditoFundamento,
+         t.nm_tipocreditofundamento AS nm_tipoCreditoFundamento, c.nu_leiautorizativa AS nu_leiAutorizativa, l.nm_leiautorizativa AS nm_leiAutorizativa,
+         DATE_FORMAT(l.dt_publicacao, '%d/%m/%Y') AS dt_pubLeiAutorizativa, a.dt_anomes AS dt_anoMes,
+         (SELECT IFNULL(SUM(i.vl_alteracao), 0) FROM Item_anulacao_credito_adicional i WHERE i.nu_cnpj = a.nu_cnpj AND i.dt_ano = a.dt_ano
+             AND i.tp_fundamento = a.tp_fundamento AND i.sq_credito = a.sq_credito AND i.sq_anulacao = a.sq_anulacao) AS vl_anulacao
+    FROM Anulacao_credito_adicional a
+    JOIN Credito_adicional c ON c.nu_cnpj = a.nu_cnpj AND c.dt_ano = a.dt_ano AND c.tp_fundamento = a.tp_fundamento AND c.sq_credito = a.sq_credito
+    LEFT JOIN Tipo_credito_fundamento t ON t.sg_uf = c.sg_uf AND t.tp_creditofundamento = c.tp_creditofundamento
+    LEFT JOIN Lei_autorizativa l ON l.nu_cnpj = c.nu_cnpj AND l.dt_ano = c.dt_ano AND l.sg_uf = c.sg_uf AND l.tp_creditofundamento = c.tp_creditofundamento
+                                AND l.dt_anolei = c.dt_anolei AND l.nu_leiautorizativa = c.nu_leiautorizativa
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+     AND (tp_fundamento IS NULL OR tp_fundamento = '' OR a.tp_fundamento = tp_fundamento)
+     AND (sq_credito IS NULL OR sq_credito = '' OR a.sq_credito = CAST(sq_credito AS SIGNED))
+     AND (sq_anulacao IS NULL OR sq_anulacao = '' OR a.sq_anulacao = CAST(sq_anulacao AS SIGNED))
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.nu_credito, c.nu_credito, a.ds_observacao, DATE_FORMAT(a.dt_anulacao, '%d/%m/%Y')) LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.sq_credito, a.sq_anulacao;
+END$$
+
+-- Itens de uma anulação com a classificação da ação, o elemento e a fonte.
+DROP PROCEDURE IF EXISTS pd_ConsItemAnulacaoCreditoAdicional$$
+CREATE PROCEDURE pd_ConsItemAnulacaoCreditoAdicional(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(60), IN sq_credito INT, IN sq_anulacao INT)
+BEGIN
+  SELECT i.nu_cnpj, i.dt_ano, i.tp_fundamento, i.sq_credito, i.sq_anulacao, i.tp_alteracao, i.cd_acao, a.nm_acao, a.cd_programa, p.nm_programa,
+         a.cd_unidorcamentaria AS cd_unidOrcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria, a.cd_orgao, o.nm_orgao,
+         a.cd_funcao, fu.nm_funcao, a.cd_subfuncao AS cd_subFuncao, sf.nm_subfuncao AS nm_subFuncao,
+         i.cd_fonterecurso AS cd_fonteRecurso, f.nm_fonterecurso AS nm_fonteRecurso, i.cd_itemdespesa AS cd_itemDespesa, d.nm_itemdespesa AS nm_itemDespesa,
+         i.sg_uf, i.vl_alteracao
+    FROM Item_anulacao_credito_adicional i
+    LEFT JOIN Acao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_ano AND a.cd_acao = i.cd_acao
+    LEFT JOIN Item_despesa d ON d.nu_cnpj = i.nu_cnpj AND d.dt_ano = i.dt_ano AND d.cd_itemdespesa = i.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = i.sg_uf AND f.cd_fonterecurso = i.cd_fonterecurso
+    LEFT JOIN Programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.cd_programa = a.cd_programa
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Funcao fu ON fu.cd_funcao = a.cd_funcao
+    LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.tp_fundamento = tp_fundamento AND i.sq_credito = sq_credito AND i.sq_anulacao = sq_anulacao
+   ORDER BY i.cd_acao, i.cd_itemdespesa, i.cd_fonterecurso;
+END$$
+
+DELIMITER ;

@@ -360,5 +360,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadLDOPrograma());
         }
+
+        private void btnAnulacaoCredito_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAnulacaoCreditoAdicional());
+        }
     }
 }

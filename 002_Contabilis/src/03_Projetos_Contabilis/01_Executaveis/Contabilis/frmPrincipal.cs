@@ -285,10 +285,6 @@ namespace Contabilis
         }
 
         #region Créditos
-        private void btnAnulacaoCredito_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAnulacaoCreditoAdicional());
-        }
 
         #endregion
 
