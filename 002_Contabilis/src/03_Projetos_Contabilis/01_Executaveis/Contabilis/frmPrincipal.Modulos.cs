@@ -375,5 +375,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmRelatorioProvisoes());
         }
+
+        private void btnAnulacaoCredito_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAnulacaoCreditoAdicional());
+        }
     }
 }
