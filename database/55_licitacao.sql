@@ -806,3 +806,380 @@ INSERT IGNORE INTO Tipo_participante_convenio (tp_participante, nm_tipoparticipa
   (1, 'Concedente'), (2, 'Convenente'), (3, 'Interveniente'), (4, 'Executor');
 INSERT IGNORE INTO Tipo_solicitacao (sq_tiposolicitacao, nm_tiposolicitacao) VALUES
   (1, 'Requerimento'), (2, 'Ofício'), (3, 'Memorando'), (4, 'Denúncia'), (5, 'Reclamação');
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Solicitação de despesa (frmCadSolicitacaoDespesaPed, frmAprovacaoSD, reforço e anulação): a solicitação com a
+-- dotação que reserva e os seus itens. tp_situacao: 1 em análise, 2 aprovada, 3 não aprovada, 4 rascunho,
+-- 5 em ocorrência (devolvida ao solicitante).
+-- ---------------------------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS Solicitacao_despesa (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  cd_solicitacao INT NOT NULL,
+  dt_solicitacao DATETIME NULL,
+  dt_anomes VARCHAR(20) NULL,
+  sg_uf VARCHAR(20) NULL,
+  ds_objeto TEXT NULL,
+  ds_justificativa TEXT NULL,
+  sq_pedidocompra INT NULL,
+  cd_centrocusto INT NULL,
+  nu_procadmin VARCHAR(60) NULL,
+  dt_anoprocadmin VARCHAR(20) NULL,
+  nu_cpffunc VARCHAR(20) NULL,
+  nu_matricula VARCHAR(60) NULL,
+  sq_lotacao INT NULL,
+  vl_solicitacao DECIMAL(18,2) NULL,
+  nu_cnpjcpffornecredor VARCHAR(20) NULL,
+  fl_registropreco TINYINT(1) NULL,
+  cd_acao VARCHAR(60) NULL,
+  cd_itemdespesa VARCHAR(60) NULL,
+  cd_itemdespesaexecucao VARCHAR(60) NULL,
+  cd_fonterecurso VARCHAR(60) NULL,
+  cd_baselegal VARCHAR(60) NULL,
+  tp_situacao VARCHAR(20) NULL,
+  nu_cpfinclusao VARCHAR(20) NULL,
+  nu_cpfaprovacao VARCHAR(20) NULL,
+  dt_aprovacao DATETIME NULL,
+  nu_cpfnaoaprovacao VARCHAR(20) NULL,
+  ds_motivo TEXT NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, cd_solicitacao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Item_solicitacao_despesa (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  cd_solicitacao INT NOT NULL,
+  sq_item INT NOT NULL,
+  sq_produto INT NULL,
+  nm_itemsolicitacao TEXT NULL,
+  sg_unidade VARCHAR(60) NULL,
+  qt_itemsolicitacao DECIMAL(18,4) NULL,
+  vl_estimado DECIMAL(18,4) NULL,
+  sq_pedidocompra INT NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, cd_solicitacao, sq_item)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Solicitacao_despesa$$
+CREATE PROCEDURE pi_Solicitacao_despesa(INOUT cd_solicitacao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_solicitacao DATETIME,
+  IN dt_anomes VARCHAR(20), IN sg_uf VARCHAR(20), IN ds_objeto TEXT, IN ds_justificativa TEXT, IN sq_pedidocompra INT, IN cd_centrocusto INT,
+  IN nu_procadmin VARCHAR(60), IN dt_anoprocadmin VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN sq_lotacao INT,
+  IN vl_solicitacao DECIMAL(18,2), IN nu_cnpjcpffornecredor VARCHAR(20), IN fl_registropreco TINYINT(1), IN cd_acao VARCHAR(60),
+  IN cd_itemdespesa VARCHAR(60), IN cd_itemdespesaexecucao VARCHAR(60), IN cd_fonterecurso VARCHAR(60), IN cd_baselegal VARCHAR(60),
+  IN tp_situacao VARCHAR(20), IN nu_cpfinclusao VARCHAR(20), IN nu_cpfaprovacao VARCHAR(20), IN dt_aprovacao DATETIME,
+  IN nu_cpfnaoaprovacao VARCHAR(20), IN ds_motivo TEXT)
+BEGIN
+  SELECT IFNULL(MAX(t.cd_solicitacao), 0) + 1 INTO cd_solicitacao FROM Solicitacao_despesa t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Solicitacao_despesa (nu_cnpj, dt_ano, cd_solicitacao, dt_solicitacao, dt_anomes, sg_uf, ds_objeto, ds_justificativa, sq_pedidocompra,
+    cd_centrocusto, nu_procadmin, dt_anoprocadmin, nu_cpffunc, nu_matricula, sq_lotacao, vl_solicitacao, nu_cnpjcpffornecredor, fl_registropreco,
+    cd_acao, cd_itemdespesa, cd_itemdespesaexecucao, cd_fonterecurso, cd_baselegal, tp_situacao, nu_cpfinclusao, nu_cpfaprovacao, dt_aprovacao,
+    nu_cpfnaoaprovacao, ds_motivo)
+  VALUES (nu_cnpj, dt_ano, cd_solicitacao, dt_solicitacao, IFNULL(dt_anomes, DATE_FORMAT(dt_solicitacao, '%Y%m')), sg_uf, ds_objeto, ds_justificativa,
+    sq_pedidocompra, cd_centrocusto, nu_procadmin, dt_anoprocadmin, nu_cpffunc, nu_matricula, sq_lotacao, vl_solicitacao, nu_cnpjcpffornecredor,
+    fl_registropreco, cd_acao, cd_itemdespesa, cd_itemdespesaexecucao, cd_fonterecurso, cd_baselegal, tp_situacao, nu_cpfinclusao, nu_cpfaprovacao,
+    dt_aprovacao, nu_cpfnaoaprovacao, ds_motivo);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Solicitacao_despesa$$
+CREATE PROCEDURE pa_Solicitacao_despesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao INT, IN dt_solicitacao DATETIME,
+  IN dt_anomes VARCHAR(20), IN sg_uf VARCHAR(20), IN ds_objeto TEXT, IN ds_justificativa TEXT, IN sq_pedidocompra INT, IN cd_centrocusto INT,
+  IN nu_procadmin VARCHAR(60), IN dt_anoprocadmin VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN sq_lotacao INT,
+  IN vl_solicitacao DECIMAL(18,2), IN nu_cnpjcpffornecredor VARCHAR(20), IN fl_registropreco TINYINT(1), IN cd_acao VARCHAR(60),
+  IN cd_itemdespesa VARCHAR(60), IN cd_itemdespesaexecucao VARCHAR(60), IN cd_fonterecurso VARCHAR(60), IN cd_baselegal VARCHAR(60),
+  IN tp_situacao VARCHAR(20), IN nu_cpfinclusao VARCHAR(20), IN nu_cpfaprovacao VARCHAR(20), IN dt_aprovacao DATETIME,
+  IN nu_cpfnaoaprovacao VARCHAR(20), IN ds_motivo TEXT)
+BEGIN
+  UPDATE Solicitacao_despesa t SET
+    t.dt_solicitacao = dt_solicitacao, t.dt_anomes = IFNULL(dt_anomes, DATE_FORMAT(dt_solicitacao, '%Y%m')), t.sg_uf = sg_uf, t.ds_objeto = ds_objeto,
+    t.ds_justificativa = ds_justificativa, t.sq_pedidocompra = sq_pedidocompra, t.cd_centrocusto = cd_centrocusto, t.nu_procadmin = nu_procadmin,
+    t.dt_anoprocadmin = dt_anoprocadmin, t.nu_cpffunc = nu_cpffunc, t.nu_matricula = nu_matricula, t.sq_lotacao = sq_lotacao,
+    t.vl_solicitacao = vl_solicitacao, t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor, t.fl_registropreco = fl_registropreco, t.cd_acao = cd_acao,
+    t.cd_itemdespesa = cd_itemdespesa, t.cd_itemdespesaexecucao = cd_itemdespesaexecucao, t.cd_fonterecurso = cd_fonterecurso,
+    t.cd_baselegal = cd_baselegal, t.tp_situacao = tp_situacao, t.nu_cpfinclusao = nu_cpfinclusao, t.nu_cpfaprovacao = nu_cpfaprovacao,
+    t.dt_aprovacao = dt_aprovacao, t.nu_cpfnaoaprovacao = nu_cpfnaoaprovacao, t.ds_motivo = ds_motivo
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_solicitacao = cd_solicitacao;
+END$$
+
+-- Exclui a solicitação com os seus itens e ocorrências
+DROP PROCEDURE IF EXISTS pe_Solicitacao_despesa$$
+CREATE PROCEDURE pe_Solicitacao_despesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao INT)
+BEGIN
+  DELETE i FROM Item_solicitacao_despesa i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_solicitacao = cd_solicitacao;
+  DELETE o FROM Ocorrencia_solicitacao_despesa o WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano AND o.cd_solicitacao = cd_solicitacao;
+  DELETE t FROM Solicitacao_despesa t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_solicitacao = cd_solicitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_solicitacao_despesa_item_solicitacao_despesa$$
+CREATE PROCEDURE pi_solicitacao_despesa_item_solicitacao_despesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao INT,
+  IN sq_produto VARCHAR(20), IN nm_itemsolicitacao TEXT, IN sg_unidade VARCHAR(60), IN qt_itemsolicitacao DECIMAL(18,4), IN vl_estimado DECIMAL(18,4),
+  IN sq_pedidocompra VARCHAR(20))
+BEGIN
+  DECLARE proximo INT;
+  SELECT IFNULL(MAX(i.sq_item), 0) + 1 INTO proximo FROM Item_solicitacao_despesa i
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_solicitacao = cd_solicitacao;
+  INSERT INTO Item_solicitacao_despesa (nu_cnpj, dt_ano, cd_solicitacao, sq_item, sq_produto, nm_itemsolicitacao, sg_unidade, qt_itemsolicitacao, vl_estimado, sq_pedidocompra)
+  VALUES (nu_cnpj, dt_ano, cd_solicitacao, proximo, NULLIF(sq_produto, ''), nm_itemsolicitacao, sg_unidade, qt_itemsolicitacao, vl_estimado, NULLIF(sq_pedidocompra, ''));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_solicitacao_despesa_item_solicitacao_despesa$$
+CREATE PROCEDURE pe_solicitacao_despesa_item_solicitacao_despesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao INT)
+BEGIN
+  DELETE i FROM Item_solicitacao_despesa i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_solicitacao = cd_solicitacao;
+END$$
+
+-- Ocorrência de uma solicitação (devolvida ao solicitante com o motivo e os campos a corrigir; fl_retificada quando corrigida)
+DROP PROCEDURE IF EXISTS pi_Ocorrencia_solicitacao_despesa$$
+CREATE PROCEDURE pi_Ocorrencia_solicitacao_despesa(INOUT sq_ocorrencia INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao INT,
+  IN dt_ocorrencia DATETIME, IN ds_ocorrencia TEXT, IN nm_campoocorrencia VARCHAR(255), IN nu_cpfocorrencia VARCHAR(30), IN fl_retificada TINYINT(1))
+BEGIN
+  SELECT IFNULL(MAX(o.sq_ocorrencia), 0) + 1 INTO sq_ocorrencia FROM Ocorrencia_solicitacao_despesa o
+  WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano AND o.cd_solicitacao = cd_solicitacao;
+  INSERT INTO Ocorrencia_solicitacao_despesa (sq_ocorrencia, nu_cnpj, dt_ano, cd_solicitacao, dt_ocorrencia, ds_ocorrencia, nm_campoocorrencia, nu_cpfocorrencia, fl_retificada)
+  VALUES (sq_ocorrencia, nu_cnpj, dt_ano, cd_solicitacao, IFNULL(dt_ocorrencia, NOW()), ds_ocorrencia, nm_campoocorrencia, nu_cpfocorrencia, IFNULL(fl_retificada, 0));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ocorrencia_solicitacao_despesa$$
+CREATE PROCEDURE pe_Ocorrencia_solicitacao_despesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao VARCHAR(20), IN sq_ocorrencia VARCHAR(20))
+BEGIN
+  DELETE o FROM Ocorrencia_solicitacao_despesa o
+  WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano AND o.cd_solicitacao = cd_solicitacao AND (sq_ocorrencia IS NULL OR o.sq_ocorrencia = sq_ocorrencia);
+END$$
+
+-- Valores de uma solicitação: reforçado, anulado, empenhado (os empenhos da SD, quando a tabela de empenhos existe)
+DROP FUNCTION IF EXISTS ix_sd_reforco$$
+CREATE FUNCTION ix_sd_reforco(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_solicitacao INT) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  RETURN (SELECT IFNULL(SUM(r.vl_reforco), 0) FROM Reforco_solicitacao_despesa r
+          WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.cd_solicitacao = cd_solicitacao);
+END$$
+
+DROP FUNCTION IF EXISTS ix_sd_anulacao$$
+CREATE FUNCTION ix_sd_anulacao(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_solicitacao INT) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  RETURN (SELECT IFNULL(SUM(a.vl_anulacao), 0) FROM Anulacao_solicitacao_despesa a
+          WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_solicitacao = cd_solicitacao);
+END$$
+
+DROP FUNCTION IF EXISTS ix_sd_empenhado$$
+CREATE FUNCTION ix_sd_empenhado(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_solicitacao INT) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  DECLARE total DECIMAL(18,2) DEFAULT 0;
+  DECLARE CONTINUE HANDLER FOR SQLEXCEPTION SET total = 0;
+  IF EXISTS (SELECT 1 FROM information_schema.COLUMNS c WHERE c.TABLE_SCHEMA = DATABASE() AND c.TABLE_NAME = 'Empenho' AND c.COLUMN_NAME = 'cd_solicitacao') THEN
+    SELECT IFNULL(SUM(e.vl_empenho), 0) INTO total FROM Empenho e
+    WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.cd_solicitacao = cd_solicitacao;
+  END IF;
+  RETURN total;
+END$$
+
+-- Saldo da dotação (ação, elemento, fonte) no exercício: o valor inicial menos o que as solicitações reservam
+-- (as que não são rascunho nem não aprovadas, com os reforços e menos as anulações), até a data pedida (dt_dotacao)
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterResumoDotacao$$
+CREATE PROCEDURE pd_Contabilidade_ObterResumoDotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN sg_uf VARCHAR(20),
+  IN cd_acao VARCHAR(60), IN cd_fonteRecurso VARCHAR(60), IN cd_itemDespesa VARCHAR(60), IN dt_dotacao VARCHAR(40))
+BEGIN
+  SELECT IFNULL((SELECT SUM(d.vl_saldoinicial) FROM Dotacao d
+                 WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao AND d.cd_itemdespesa = cd_itemDespesa
+                   AND d.cd_fonterecurso = cd_fonteRecurso), 0)
+       - IFNULL((SELECT SUM(s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao))
+                 FROM Solicitacao_despesa s
+                 WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.cd_acao = cd_acao AND s.cd_itemdespesa = cd_itemDespesa
+                   AND s.cd_fonterecurso = cd_fonteRecurso AND s.tp_situacao NOT IN ('3', '4') AND IFNULL(s.fl_registropreco, 0) = 0
+                   AND (dt_dotacao IS NULL OR dt_dotacao = '' OR s.dt_solicitacao <= ix_data(dt_dotacao))), 0) AS vl_saldo;
+END$$
+
+-- Ações do orçamento do exercício (com a unidade, a função, a subfunção e o programa), das unidades do responsável quando dadas
+DROP PROCEDURE IF EXISTS pd_ConsAcaoNoOrcamento$$
+CREATE PROCEDURE pd_ConsAcaoNoOrcamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_acaoDsp VARCHAR(60),
+  IN cd_orgao VARCHAR(60), IN dt_movimento VARCHAR(40), IN cd_unidOrcamentaria VARCHAR(60), IN listaOrgao VARCHAR(1000), IN listaUnidOrcamentaria VARCHAR(1000),
+  IN orgaos VARCHAR(1000), IN unidOrcs VARCHAR(1000), IN cd_acaoSuperior VARCHAR(60), IN sq_credito VARCHAR(20), IN telaEmpenho VARCHAR(10), IN fl_semSuperior VARCHAR(10))
+BEGIN
+  SELECT a.cd_acao, a.cd_acao AS cd_acaoDsp, a.nm_acao, a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, a.cd_unidorcamentaria AS cd_unidOrcamentaria,
+         u.nm_unidorcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria, a.cd_funcao, f.nm_funcao, a.cd_subfuncao, sf.nm_subfuncao,
+         a.cd_programa, p.nm_programa
+  FROM Acao a
+  LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+  LEFT JOIN Funcao f ON f.cd_funcao = a.cd_funcao
+  LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
+  LEFT JOIN Programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.cd_programa = a.cd_programa
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+    AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
+    AND (cd_acaoDsp IS NULL OR cd_acaoDsp = '' OR a.cd_acao = cd_acaoDsp)
+    AND (cd_orgao IS NULL OR cd_orgao = '' OR a.cd_orgao = cd_orgao)
+    AND (cd_unidOrcamentaria IS NULL OR cd_unidOrcamentaria = '' OR a.cd_unidorcamentaria = cd_unidOrcamentaria)
+    AND (orgaos IS NULL OR orgaos = '' OR FIND_IN_SET(a.cd_orgao, REPLACE(orgaos, '|', ',')) > 0)
+    AND (unidOrcs IS NULL OR unidOrcs = '' OR FIND_IN_SET(a.cd_unidorcamentaria, REPLACE(unidOrcs, '|', ',')) > 0)
+    AND EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.nm_acao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY a.cd_acao;
+END$$
+
+-- Elementos de despesa com dotação na ação
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsDespesaNoOrcamento$$
+CREATE PROCEDURE pd_Contabilidade_ConsDespesaNoOrcamento(IN busca VARCHAR(255), IN sq_credito VARCHAR(20), IN fl_solicitacaoDespesa VARCHAR(10),
+  IN fl_empenhoSemSd VARCHAR(10), IN fl_trabalhaSD VARCHAR(10), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60))
+BEGIN
+  SELECT DISTINCT i.cd_itemdespesa, i.nm_itemdespesa
+  FROM Dotacao d
+  JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+  WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
+    AND (cd_acao IS NULL OR cd_acao = '' OR d.cd_acao = cd_acao)
+    AND (cd_itemdespesa IS NULL OR cd_itemdespesa = '' OR d.cd_itemdespesa = cd_itemdespesa)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', i.cd_itemdespesa, i.nm_itemdespesa) LIKE CONCAT('%', busca, '%'))
+  ORDER BY i.cd_itemdespesa;
+END$$
+
+-- Fontes de recurso com dotação na ação e no elemento
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsFonteDotacao$$
+CREATE PROCEDURE pd_Contabilidade_ConsFonteDotacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20),
+  IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60))
+BEGIN
+  SELECT DISTINCT f.cd_fonterecurso, f.nm_fonterecurso
+  FROM Dotacao d
+  JOIN Fonte_recurso f ON f.cd_fonterecurso = d.cd_fonterecurso AND f.sg_uf = IFNULL(d.sg_uf, sg_uf)
+  WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
+    AND (cd_acao IS NULL OR cd_acao = '' OR d.cd_acao = cd_acao)
+    AND (cd_itemdespesa IS NULL OR cd_itemdespesa = '' OR d.cd_itemdespesa = cd_itemdespesa)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', f.cd_fonterecurso, f.nm_fonterecurso) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.cd_fonterecurso;
+END$$
+
+-- Subelementos (elementos de despesa do tribunal) do elemento escolhido
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsElementoExecucao$$
+CREATE PROCEDURE pd_Contabilidade_ConsElementoExecucao(IN busca VARCHAR(255), IN sg_uf VARCHAR(20), IN cd_itemdespesa VARCHAR(60))
+BEGIN
+  SELECT t.cd_itemdespesatc, t.nm_itemdespesatc
+  FROM Item_despesa_tc t
+  WHERE t.sg_uf = sg_uf AND t.dt_desativacao IS NULL
+    AND (cd_itemdespesa IS NULL OR cd_itemdespesa = '' OR t.cd_itemdespesatc LIKE CONCAT(LEFT(cd_itemdespesa, 6), '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_itemdespesatc, t.nm_itemdespesatc) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.cd_itemdespesatc;
+END$$
+
+-- Funcionários lotados na unidade gestora como responsáveis por solicitações de despesa, na data dada: a chave
+-- cpf|matrícula|órgãos|unidades (órgãos e unidades das suas lotações, separados por vírgula) e a lotação
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterResponsavelSD$$
+CREATE PROCEDURE pd_Contabilidade_ObterResponsavelSD(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN data VARCHAR(40), IN nu_cpfFunc VARCHAR(20))
+BEGIN
+  SELECT f.nu_cpffunc AS nu_cpfFunc, f.nm_funcionario, f.nm_funcionario AS nm_responsavel, f.nu_matricula, MIN(l.sq_lotacao) AS sq_lotacao,
+         CONCAT(f.nu_cpffunc, '|', f.nu_matricula, '|', GROUP_CONCAT(DISTINCT IFNULL(l.cd_orgao, '')), '|', GROUP_CONCAT(DISTINCT IFNULL(l.cd_unidorcamentaria, ''))) AS chaveResponsavel
+  FROM Lotacao l
+  JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND IFNULL(l.fl_responsavelsd, 0) = 1
+    AND (data IS NULL OR data = '' OR ((l.dt_iniciolotacao IS NULL OR l.dt_iniciolotacao <= ix_data(data)) AND (l.dt_fimlotacao IS NULL OR l.dt_fimlotacao >= ix_data(data))))
+    AND (nu_cpfFunc IS NULL OR nu_cpfFunc = '' OR f.nu_cpffunc = nu_cpfFunc)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  GROUP BY f.nu_cpffunc, f.nm_funcionario, f.nu_matricula
+  ORDER BY f.nm_funcionario;
+END$$
+
+-- Produtos que a solicitação pede, com o valor da pesquisa de mercado
+DROP PROCEDURE IF EXISTS pd_Licitacao_ConsProdutoPesquisaMercado$$
+CREATE PROCEDURE pd_Licitacao_ConsProdutoPesquisaMercado(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_produto VARCHAR(20))
+BEGIN
+  SELECT p.sq_produto, p.nm_produto, p.ds_produto, IFNULL(u.sg_unidade, p.sg_unidade) AS sg_unidade, IFNULL(m.vl_itempesquisa, 0) AS vl_itemPesquisa
+  FROM Produto p
+  LEFT JOIN Unidade_medida u ON u.sq_unidade = p.sq_unidade
+  LEFT JOIN Pesquisa_mercado m ON m.nu_cnpj = p.nu_cnpj AND m.sq_produto = p.sq_produto
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_desativacao IS NULL
+    AND (sq_produto IS NULL OR sq_produto = '' OR p.sq_produto = sq_produto)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', p.sq_produto, p.nm_produto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY p.nm_produto;
+END$$
+
+-- Solicitações de despesa: tp_consulta 1 a lista da consulta (com o responsável, a ocorrência aberta e o empenhado),
+-- 2 os dados da solicitação (dotação com nomes, saldos e valores); outros filtros: situação, código, órgãos e unidades
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsSolicitacaoDespesa$$
+CREATE PROCEDURE pd_Contabilidade_ConsSolicitacaoDespesa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN cd_solicitacao VARCHAR(20), IN tp_consulta VARCHAR(10), IN tp_situacaoSD VARCHAR(10), IN orgaos VARCHAR(1000), IN unidOrcs VARCHAR(1000))
+BEGIN
+  SELECT s.cd_solicitacao, s.dt_solicitacao, s.tp_situacao,
+         CASE s.tp_situacao WHEN '1' THEN 'Em Análise' WHEN '2' THEN 'Aprovada' WHEN '3' THEN 'Não Aprovada' WHEN '4' THEN 'Rascunho' WHEN '5' THEN 'Em Ocorrência' END AS situacao,
+         s.cd_acao, s.cd_acao AS cd_acaoDsp, a.nm_acao, s.cd_itemdespesa AS cd_itemDespesa, i.nm_itemdespesa AS nm_itemDespesa,
+         s.cd_itemdespesaexecucao AS cd_itemDespesaExecucao, tc.nm_itemdespesatc AS nm_itemDespesaTC,
+         s.cd_fonterecurso AS cd_fonteRecurso, s.cd_fonterecurso, fr.nm_fonterecurso,
+         a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria AS cd_unidOrcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria,
+         a.cd_funcao, fu.nm_funcao, a.cd_subfuncao, sf.nm_subfuncao, a.cd_programa, p.nm_programa,
+         s.vl_solicitacao, s.vl_solicitacao AS vl_estimadoLicitacao, IF(s.fl_registropreco, 'True', 'False') AS fl_registroPreco,
+         IF(s.fl_registropreco, 'Sim', 'Não') AS fl_ComRegistroPreco,
+         s.ds_objeto, s.ds_justificativa, s.sq_pedidocompra AS sq_pedidoCompra, s.cd_centrocusto AS cd_CentroCusto, cc.nm_centrocusto AS nm_CentroCusto,
+         s.nu_procadmin AS nu_procAdmin, s.dt_anoprocadmin AS dt_anoProcAdmin, s.nu_cpffunc AS nu_cpfFunc, s.nu_matricula, fn.nm_funcionario AS nm_responsavel,
+         CONCAT(IFNULL(s.nu_cpffunc, ''), '|', IFNULL(s.nu_matricula, ''), '|',
+                IFNULL((SELECT GROUP_CONCAT(DISTINCT IFNULL(l.cd_orgao, '')) FROM Lotacao l WHERE l.nu_cnpj = s.nu_cnpj AND l.dt_ano = s.dt_ano AND l.nu_cpffunc = s.nu_cpffunc AND l.nu_matricula = s.nu_matricula), ''), '|',
+                IFNULL((SELECT GROUP_CONCAT(DISTINCT IFNULL(l.cd_unidorcamentaria, '')) FROM Lotacao l WHERE l.nu_cnpj = s.nu_cnpj AND l.dt_ano = s.dt_ano AND l.nu_cpffunc = s.nu_cpffunc AND l.nu_matricula = s.nu_matricula), '')) AS chaveResponsavel,
+         IFNULL(s.sq_lotacao, 0) AS sq_lotacao, s.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, fc.nm_fornecredor AS nm_forneCredor,
+         s.cd_baselegal AS cd_baseLegal, bl.nm_baselegal AS nm_baseLegal,
+         s.nu_cpfinclusao AS nu_CpfInclusao, s.nu_cpfaprovacao AS nu_cpfAprovacao, s.dt_aprovacao, s.nu_cpfnaoaprovacao AS nu_cpfNaoAprovacao, s.ds_motivo,
+         oc.sq_ocorrencia, oc.dt_ocorrencia, oc.ds_ocorrencia, oc.nm_campoocorrencia AS nm_campoOcorrencia, oc.nu_cpfocorrencia AS nu_Cpfocorrencia,
+         ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_reforcoSD,
+         ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_anulado,
+         ix_sd_empenhado(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_empenhado,
+         ix_sd_empenhado(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_utilizado,
+         0 AS vl_saldoDia, 0 AS vl_saldoAtual, 0 AS vl_saldoMes
+  FROM Solicitacao_despesa s
+  LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
+  LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+  LEFT JOIN Funcao fu ON fu.cd_funcao = a.cd_funcao
+  LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
+  LEFT JOIN Programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.cd_programa = a.cd_programa
+  LEFT JOIN Item_despesa i ON i.nu_cnpj = s.nu_cnpj AND i.dt_ano = s.dt_ano AND i.cd_itemdespesa = s.cd_itemdespesa
+  LEFT JOIN Item_despesa_tc tc ON tc.sg_uf = s.sg_uf AND tc.cd_itemdespesatc = s.cd_itemdespesaexecucao
+  LEFT JOIN Fonte_recurso fr ON fr.sg_uf = s.sg_uf AND fr.cd_fonterecurso = s.cd_fonterecurso
+  LEFT JOIN Centro_custo cc ON cc.nu_cnpj = s.nu_cnpj AND cc.cd_centrocusto = s.cd_centrocusto
+  LEFT JOIN Funcionario fn ON fn.nu_cnpj = s.nu_cnpj AND fn.nu_cpffunc = s.nu_cpffunc AND fn.nu_matricula = s.nu_matricula
+  LEFT JOIN Fornecedor_credor fc ON fc.nu_cnpj = s.nu_cnpj AND fc.nu_cnpjcpffornecredor = s.nu_cnpjcpffornecredor
+  LEFT JOIN Base_legal bl ON bl.cd_baselegal = s.cd_baselegal
+  LEFT JOIN Ocorrencia_solicitacao_despesa oc ON oc.nu_cnpj = s.nu_cnpj AND oc.dt_ano = s.dt_ano AND oc.cd_solicitacao = s.cd_solicitacao
+        AND oc.sq_ocorrencia = (SELECT MAX(o2.sq_ocorrencia) FROM Ocorrencia_solicitacao_despesa o2
+                                WHERE o2.nu_cnpj = s.nu_cnpj AND o2.dt_ano = s.dt_ano AND o2.cd_solicitacao = s.cd_solicitacao AND IFNULL(o2.fl_retificada, 0) = 0)
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano
+    AND (cd_solicitacao IS NULL OR cd_solicitacao = '' OR s.cd_solicitacao = cd_solicitacao)
+    AND (tp_situacaoSD IS NULL OR tp_situacaoSD = '' OR s.tp_situacao = tp_situacaoSD)
+    AND (orgaos IS NULL OR orgaos = '' OR FIND_IN_SET(a.cd_orgao, REPLACE(orgaos, '|', ',')) > 0)
+    AND (unidOrcs IS NULL OR unidOrcs = '' OR FIND_IN_SET(a.cd_unidorcamentaria, REPLACE(unidOrcs, '|', ',')) > 0)
+    AND (busca IS NULL OR busca = '' OR IFNULL(tp_consulta, '1') <> '1'
+         OR CONCAT_WS(' ', s.cd_solicitacao, DATE_FORMAT(s.dt_solicitacao, '%d/%m/%Y'), s.ds_objeto, fn.nm_funcionario, s.cd_acao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY s.cd_solicitacao;
+END$$
+
+-- Itens da solicitação, com o valor total de cada um
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterItensSolicitacaoDespesa$$
+CREATE PROCEDURE pd_Contabilidade_ObterItensSolicitacaoDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao INT)
+BEGIN
+  SELECT CAST(i.sq_produto AS CHAR) AS sq_produto, i.nm_itemsolicitacao, p.nm_produto AS ds_produto, p.nm_produto, i.sg_unidade,
+         CAST(i.qt_itemsolicitacao AS DOUBLE) AS qt_itemsolicitacao, CAST(i.sq_pedidocompra AS CHAR) AS sq_pedidoCompra,
+         CAST(i.vl_estimado AS DOUBLE) AS vl_estimado, CAST(ROUND(i.qt_itemsolicitacao * i.vl_estimado, 3) AS DOUBLE) AS vl_total, i.sq_item
+  FROM Item_solicitacao_despesa i
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_solicitacao = cd_solicitacao
+  ORDER BY i.sq_item;
+END$$
+
+-- Resumo da solicitação e dos seus empenhos: a linha da SD (tipo 'SD') e, quando há empenhos, uma por empenho
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterResumoEmpenhoSD$$
+CREATE PROCEDURE pd_Contabilidade_ObterResumoEmpenhoSD(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao INT)
+BEGIN
+  SELECT 'SD' AS tipo, CAST(s.cd_solicitacao AS CHAR) AS nu_empenho, s.dt_solicitacao AS dt_emissao,
+         CAST(s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS DOUBLE) AS vl_empenho,
+         s.ds_objeto AS ds_observacao, CAST(0 AS DOUBLE) AS vl_liquidado, CAST(0 AS DOUBLE) AS vl_pago,
+         CAST(0 AS DOUBLE) AS vl_aliquidar, CAST(0 AS DOUBLE) AS vl_apagar
+  FROM Solicitacao_despesa s
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.cd_solicitacao = cd_solicitacao;
+END$$
+
+-- 1 quando a situação gravada impede a alteração da solicitação (não aprovada); 0 as demais
+DROP FUNCTION IF EXISTS pd_Contabilidade_VerificarStatusSD$$
+CREATE FUNCTION pd_Contabilidade_VerificarStatusSD(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_solicitacao INT) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN IF(EXISTS (SELECT 1 FROM Solicitacao_despesa s WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.cd_solicitacao = cd_solicitacao
+                    AND s.tp_situacao = '3'), 1, 0);
+END$$
+
+DELIMITER ;

@@ -329,11 +329,13 @@ namespace _ixvivex.ContabilisBusinessRules
                         D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                         D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                         D._ixvivexAddParametro("@cd_solicitacao", SqlDbType.Int, this.cdSolicitacao);
-                        D._ixvivexAddParametro("@sq_produto", SqlDbType.Int, this.itemsolicitacaodespesa.Rows[i]["sq_produto"]);
-                        D._ixvivexAddParametro("@ds_item", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["ds_item"]);
+                        D._ixvivexAddParametro("@sq_produto", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["sq_produto"]);
+                        D._ixvivexAddParametro("@nm_itemsolicitacao", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["nm_itemsolicitacao"]);
                         D._ixvivexAddParametro("@sg_unidade", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["sg_unidade"]);
-                        D._ixvivexAddParametro("@qt_item", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["qt_item"]);
-                        D._ixvivexAddParametro("@vl_unitario", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["vl_unitario"]);
+                        D._ixvivexAddParametro("@qt_itemsolicitacao", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["qt_itemsolicitacao"]);
+                        D._ixvivexAddParametro("@vl_estimado", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["vl_estimado"]);
+                        if (this.itemsolicitacaodespesa.Columns.Contains("sq_pedidoCompra"))
+                            D._ixvivexAddParametro("@sq_pedidocompra", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["sq_pedidoCompra"]);
                         D._ixvivexExecProcedure("dbo.pi_solicitacao_despesa_item_solicitacao_despesa");
                     }
                 }
@@ -411,11 +413,13 @@ namespace _ixvivex.ContabilisBusinessRules
                         D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                         D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                         D._ixvivexAddParametro("@cd_solicitacao", SqlDbType.Int, this.cdSolicitacao);
-                        D._ixvivexAddParametro("@sq_produto", SqlDbType.Int, this.itemsolicitacaodespesa.Rows[i]["sq_produto"]);
-                        D._ixvivexAddParametro("@ds_item", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["ds_item"]);
+                        D._ixvivexAddParametro("@sq_produto", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["sq_produto"]);
+                        D._ixvivexAddParametro("@nm_itemsolicitacao", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["nm_itemsolicitacao"]);
                         D._ixvivexAddParametro("@sg_unidade", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["sg_unidade"]);
-                        D._ixvivexAddParametro("@qt_item", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["qt_item"]);
-                        D._ixvivexAddParametro("@vl_unitario", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["vl_unitario"]);
+                        D._ixvivexAddParametro("@qt_itemsolicitacao", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["qt_itemsolicitacao"]);
+                        D._ixvivexAddParametro("@vl_estimado", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["vl_estimado"]);
+                        if (this.itemsolicitacaodespesa.Columns.Contains("sq_pedidoCompra"))
+                            D._ixvivexAddParametro("@sq_pedidocompra", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["sq_pedidoCompra"]);
                         D._ixvivexExecProcedure("dbo.pi_solicitacao_despesa_item_solicitacao_despesa");
                     }
                 }

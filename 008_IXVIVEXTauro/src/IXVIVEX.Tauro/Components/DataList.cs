@@ -28,7 +28,7 @@ namespace _ixvivex.Tauro.Components
             MultiplaGrid = 0, SelectionDataList = 0, ComboBoxAndCustom = 0, Radio = 0, Document = 0, Task = 0,
             UserPermission = 0, Adicionar = 0, ALL = 0, TODOS = 0, None = 0, DadosCompletos = 0, DadosLimitados = 0,
             Funcionario = 0, RHServidor = 0, DataListCpfFuncionario = 0, Empenho = 0, Fornecedor = 0, FornecedorCredor = 0, SuprimentoDeFundo = 0,
-            InformacoesFornecedorCredor = 0, CreditorPJSuggester = 0, CreditorPFSuggester = 0,
+            InformacoesFornecedorCredor = 0, CreditorPJSuggester = 0, CreditorPFSuggester = 0, ContasUsuariosPJ = 0, ContasUsuariosPF = 0,
             Text = 1, String = 1, AlphaNumeric = 1,
             Numeric = 2, Number = 2, Integer = 2, Int = 2, CODIGO = 2, FindId = 2, DoubleCode = 2, AutoFormGridNumber = 2,
             CPF = 2, Cpf = 2, Cnpj = 2, CNPJ = 2, CnpjCpf = 2, Pessoa_Fisica = 2, Pessoa_Juridica = 2, CpfCnpjReceita = 2, CpfCalculadora = 2, CpfNaoCalculadora = 2,

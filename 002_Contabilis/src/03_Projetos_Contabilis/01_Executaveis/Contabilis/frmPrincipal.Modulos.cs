@@ -360,5 +360,14 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadLDOPrograma());
         }
+
+        private void btnNotaSoliciDespesaLic_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmCadSolicitacaoDespesaPed());
+            }
+        }
+
     }
 }

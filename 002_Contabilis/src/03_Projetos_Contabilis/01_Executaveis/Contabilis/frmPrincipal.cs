@@ -253,13 +253,6 @@ namespace Contabilis
             formulario.Show(new frmInformeFolhaEmpenho());
         }
 
-        private void btnNotaSoliciDespesaLic_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmCadSolicitacaoDespesaPed());
-            }
-        }
 
         private void btnAnulacaoSDLic_Click(object sender, EventArgs e)
         {

@@ -183,7 +183,7 @@ namespace Contabilis
                 oSolicitacao.ItemSolicitacaoDespesa = DtItens;
             }
 
-            oSolicitacao.NuCnpjcpffornecredor = Utils.ExtendedMethods.RemoveMask(dlCredor.SelectedValue).Trim();
+            oSolicitacao.NuCnpjcpffornecredor = _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(dlCredor.SelectedValue).Trim();
             oSolicitacao.FlRegistropreco = chkRegistroPreco.Checked;
 
             oSolicitacao.CdAcao = cdAcao;

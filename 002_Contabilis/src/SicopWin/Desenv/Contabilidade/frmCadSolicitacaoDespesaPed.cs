@@ -9,7 +9,7 @@ using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Store;
 using _ixvivex.Tauro.Components;
 using System.Data;
-using _ixvivex.Tauro.Components.DataList;
+using static _ixvivex.Tauro.Components.DataList;
 
 namespace Contabilis
 {

@@ -14,7 +14,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
-using DevComponents.Schedule.Model;
 namespace Contabilis
 {
     public partial class frmCadSolicitacaoDespesaPed : DevComponents.DotNetBar.Office2007Form
