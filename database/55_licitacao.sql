@@ -976,20 +976,28 @@ BEGIN
   RETURN total;
 END$$
 
+-- Saldo da dotação (ação, elemento, fonte) no exercício, até a data dada (nula: todas as solicitações)
+DROP FUNCTION IF EXISTS ix_saldo_dotacao$$
+CREATE FUNCTION ix_saldo_dotacao(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_acao VARCHAR(60), cd_itemdespesa VARCHAR(60), cd_fonterecurso VARCHAR(60), ate DATETIME) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  RETURN IFNULL((SELECT SUM(d.vl_saldoinicial) FROM Dotacao d
+                 WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao AND d.cd_itemdespesa = cd_itemdespesa
+                   AND d.cd_fonterecurso = cd_fonterecurso), 0)
+       - IFNULL((SELECT SUM(s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao))
+                 FROM Solicitacao_despesa s
+                 WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.cd_acao = cd_acao AND s.cd_itemdespesa = cd_itemdespesa
+                   AND s.cd_fonterecurso = cd_fonterecurso AND s.tp_situacao NOT IN ('3', '4') AND IFNULL(s.fl_registropreco, 0) = 0
+                   AND (ate IS NULL OR s.dt_solicitacao <= ate)), 0);
+END$$
+
 -- Saldo da dotação (ação, elemento, fonte) no exercício: o valor inicial menos o que as solicitações reservam
 -- (as que não são rascunho nem não aprovadas, com os reforços e menos as anulações), até a data pedida (dt_dotacao)
 DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterResumoDotacao$$
 CREATE PROCEDURE pd_Contabilidade_ObterResumoDotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN sg_uf VARCHAR(20),
   IN cd_acao VARCHAR(60), IN cd_fonteRecurso VARCHAR(60), IN cd_itemDespesa VARCHAR(60), IN dt_dotacao VARCHAR(40))
 BEGIN
-  SELECT IFNULL((SELECT SUM(d.vl_saldoinicial) FROM Dotacao d
-                 WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao AND d.cd_itemdespesa = cd_itemDespesa
-                   AND d.cd_fonterecurso = cd_fonteRecurso), 0)
-       - IFNULL((SELECT SUM(s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao))
-                 FROM Solicitacao_despesa s
-                 WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.cd_acao = cd_acao AND s.cd_itemdespesa = cd_itemDespesa
-                   AND s.cd_fonterecurso = cd_fonteRecurso AND s.tp_situacao NOT IN ('3', '4') AND IFNULL(s.fl_registropreco, 0) = 0
-                   AND (dt_dotacao IS NULL OR dt_dotacao = '' OR s.dt_solicitacao <= ix_data(dt_dotacao))), 0) AS vl_saldo;
+  SELECT ix_saldo_dotacao(nu_cnpj, dt_ano, cd_acao, cd_itemDespesa, cd_fonteRecurso, IF(dt_dotacao IS NULL OR dt_dotacao = '', NULL, ix_data(dt_dotacao))) AS vl_saldo;
 END$$
 
 -- Ações do orçamento do exercício (com a unidade, a função, a subfunção e o programa), das unidades do responsável quando dadas
@@ -1096,9 +1104,9 @@ END$$
 -- 2 os dados da solicitação (dotação com nomes, saldos e valores); outros filtros: situação, código, órgãos e unidades
 DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsSolicitacaoDespesa$$
 CREATE PROCEDURE pd_Contabilidade_ConsSolicitacaoDespesa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
-  IN cd_solicitacao VARCHAR(20), IN tp_consulta VARCHAR(10), IN tp_situacaoSD VARCHAR(10), IN orgaos VARCHAR(1000), IN unidOrcs VARCHAR(1000))
+  IN cd_solicitacao VARCHAR(1000), IN tp_consulta VARCHAR(10), IN tp_situacaoSD VARCHAR(10), IN orgaos VARCHAR(1000), IN unidOrcs VARCHAR(1000))
 BEGIN
-  SELECT s.cd_solicitacao, s.dt_solicitacao, s.tp_situacao,
+  SELECT s.nu_cnpj, s.dt_ano, s.cd_solicitacao, s.dt_solicitacao, s.tp_situacao,
          CASE s.tp_situacao WHEN '1' THEN 'Em Análise' WHEN '2' THEN 'Aprovada' WHEN '3' THEN 'Não Aprovada' WHEN '4' THEN 'Rascunho' WHEN '5' THEN 'Em Ocorrência' END AS situacao,
          s.cd_acao, s.cd_acao AS cd_acaoDsp, a.nm_acao, s.cd_itemdespesa AS cd_itemDespesa, i.nm_itemdespesa AS nm_itemDespesa,
          s.cd_itemdespesaexecucao AS cd_itemDespesaExecucao, tc.nm_itemdespesatc AS nm_itemDespesaTC,
@@ -1116,6 +1124,8 @@ BEGIN
          s.cd_baselegal AS cd_baseLegal, bl.nm_baselegal AS nm_baseLegal,
          s.nu_cpfinclusao AS nu_CpfInclusao, s.nu_cpfaprovacao AS nu_cpfAprovacao, s.dt_aprovacao, s.nu_cpfnaoaprovacao AS nu_cpfNaoAprovacao, s.ds_motivo,
          oc.sq_ocorrencia, oc.dt_ocorrencia, oc.ds_ocorrencia, oc.nm_campoocorrencia AS nm_campoOcorrencia, oc.nu_cpfocorrencia AS nu_Cpfocorrencia,
+         IF(EXISTS (SELECT 1 FROM Ocorrencia_solicitacao_despesa o3 WHERE o3.nu_cnpj = s.nu_cnpj AND o3.dt_ano = s.dt_ano AND o3.cd_solicitacao = s.cd_solicitacao
+                    AND o3.fl_retificada = 1 AND o3.sq_ocorrencia > IFNULL(oc.sq_ocorrencia, 0)), 'True', 'False') AS fl_retificada,
          ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_reforcoSD,
          ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_anulado,
          ix_sd_empenhado(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_empenhado,
@@ -1139,7 +1149,7 @@ BEGIN
         AND oc.sq_ocorrencia = (SELECT MAX(o2.sq_ocorrencia) FROM Ocorrencia_solicitacao_despesa o2
                                 WHERE o2.nu_cnpj = s.nu_cnpj AND o2.dt_ano = s.dt_ano AND o2.cd_solicitacao = s.cd_solicitacao AND IFNULL(o2.fl_retificada, 0) = 0)
   WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano
-    AND (cd_solicitacao IS NULL OR cd_solicitacao = '' OR s.cd_solicitacao = cd_solicitacao)
+    AND (cd_solicitacao IS NULL OR cd_solicitacao = '' OR FIND_IN_SET(s.cd_solicitacao, REPLACE(cd_solicitacao, ';', ',')) > 0)
     AND (tp_situacaoSD IS NULL OR tp_situacaoSD = '' OR s.tp_situacao = tp_situacaoSD)
     AND (orgaos IS NULL OR orgaos = '' OR FIND_IN_SET(a.cd_orgao, REPLACE(orgaos, '|', ',')) > 0)
     AND (unidOrcs IS NULL OR unidOrcs = '' OR FIND_IN_SET(a.cd_unidorcamentaria, REPLACE(unidOrcs, '|', ',')) > 0)
@@ -1148,17 +1158,17 @@ BEGIN
   ORDER BY s.cd_solicitacao;
 END$$
 
--- Itens da solicitação, com o valor total de cada um
+-- Itens da solicitação (ou das solicitações da lista separada por ';'), com o valor total de cada um
 DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterItensSolicitacaoDespesa$$
-CREATE PROCEDURE pd_Contabilidade_ObterItensSolicitacaoDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao INT)
+CREATE PROCEDURE pd_Contabilidade_ObterItensSolicitacaoDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao VARCHAR(1000))
 BEGIN
-  SELECT CAST(i.sq_produto AS CHAR) AS sq_produto, i.nm_itemsolicitacao, p.nm_produto AS ds_produto, p.nm_produto, i.sg_unidade,
+  SELECT i.cd_solicitacao, CAST(i.sq_produto AS CHAR) AS sq_produto, i.nm_itemsolicitacao, p.nm_produto AS ds_produto, p.nm_produto, i.sg_unidade,
          CAST(i.qt_itemsolicitacao AS DOUBLE) AS qt_itemsolicitacao, CAST(i.sq_pedidocompra AS CHAR) AS sq_pedidoCompra,
          CAST(i.vl_estimado AS DOUBLE) AS vl_estimado, CAST(ROUND(i.qt_itemsolicitacao * i.vl_estimado, 3) AS DOUBLE) AS vl_total, i.sq_item
   FROM Item_solicitacao_despesa i
   LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
-  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_solicitacao = cd_solicitacao
-  ORDER BY i.sq_item;
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND FIND_IN_SET(i.cd_solicitacao, REPLACE(cd_solicitacao, ';', ',')) > 0
+  ORDER BY i.cd_solicitacao, i.sq_item;
 END$$
 
 -- Resumo da solicitação e dos seus empenhos: a linha da SD (tipo 'SD') e, quando há empenhos, uma por empenho
@@ -1180,6 +1190,89 @@ READS SQL DATA
 BEGIN
   RETURN IF(EXISTS (SELECT 1 FROM Solicitacao_despesa s WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.cd_solicitacao = cd_solicitacao
                     AND s.tp_situacao = '3'), 1, 0);
+END$$
+
+-- Nova situação da solicitação (frmAprovacaoSD): aprovada (quem e quando), não aprovada (quem e o motivo), em análise
+-- (sem aprovação e sem as ocorrências abertas) ou em ocorrência
+DROP PROCEDURE IF EXISTS pd_Contabilidade_AlterarSituacaoSD$$
+CREATE PROCEDURE pd_Contabilidade_AlterarSituacaoSD(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao INT, IN tp_situacao VARCHAR(20),
+  IN nu_cpfaprovacao VARCHAR(20), IN dt_aprovacao DATETIME, IN nu_cpfnaoaprovacao VARCHAR(20), IN ds_motivo TEXT)
+BEGIN
+  UPDATE Solicitacao_despesa s SET
+    s.tp_situacao = tp_situacao,
+    s.nu_cpfaprovacao = IF(tp_situacao = '2', nu_cpfaprovacao, NULL),
+    s.dt_aprovacao = IF(tp_situacao = '2', IFNULL(dt_aprovacao, NOW()), NULL),
+    s.nu_cpfnaoaprovacao = IF(tp_situacao = '3', nu_cpfnaoaprovacao, NULL),
+    s.ds_motivo = IF(tp_situacao IN ('2', '3'), ds_motivo, s.ds_motivo)
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.cd_solicitacao = cd_solicitacao;
+  IF tp_situacao = '1' THEN
+    DELETE o FROM Ocorrencia_solicitacao_despesa o WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano AND o.cd_solicitacao = cd_solicitacao;
+  END IF;
+END$$
+
+-- Reforços e anulações de uma solicitação
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ExisteReforcoAnulacaoSD$$
+CREATE PROCEDURE pd_Contabilidade_ExisteReforcoAnulacaoSD(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao INT)
+BEGIN
+  SELECT ix_sd_reforco(nu_cnpj, dt_ano, cd_solicitacao) AS vl_reforcoSD, ix_sd_anulacao(nu_cnpj, dt_ano, cd_solicitacao) AS vl_anulado;
+END$$
+
+-- Empenhos das solicitações (da dada ou de todas da unidade), quando a tabela de empenhos existe
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterEmpenhosSD$$
+CREATE PROCEDURE pd_Contabilidade_ObterEmpenhosSD(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao VARCHAR(20))
+BEGIN
+  IF EXISTS (SELECT 1 FROM information_schema.COLUMNS c WHERE c.TABLE_SCHEMA = DATABASE() AND c.TABLE_NAME = 'Empenho' AND c.COLUMN_NAME = 'cd_solicitacao') THEN
+    SELECT CAST(e.cd_solicitacao AS CHAR) AS cd_solicitacao, CAST(e.nu_empenho AS CHAR) AS nu_empenho, e.dt_emissao,
+           CONCAT_WS(' / ', e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao, e.tp_empenho, f.nm_fornecredor AS nm_forneCredor, e.vl_empenho AS vl_Empenhado
+    FROM Empenho e
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+    WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.cd_solicitacao IS NOT NULL
+      AND (cd_solicitacao IS NULL OR cd_solicitacao = '' OR e.cd_solicitacao = cd_solicitacao)
+    ORDER BY e.cd_solicitacao, e.nu_empenho;
+  ELSE
+    SELECT CAST(NULL AS CHAR) AS cd_solicitacao, CAST(NULL AS CHAR) AS nu_empenho, CAST(NULL AS DATETIME) AS dt_emissao, CAST(NULL AS CHAR) AS dotacao,
+           CAST(NULL AS CHAR) AS tp_empenho, CAST(NULL AS CHAR) AS nm_forneCredor, CAST(NULL AS DECIMAL(18,2)) AS vl_Empenhado FROM DUAL WHERE 1 = 0;
+  END IF;
+END$$
+
+-- Solicitações aprovadas com o seu saldo (valor + reforços - anulações - empenhado), para o reforço, a anulação e as listas
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ListSD$$
+CREATE PROCEDURE pd_Contabilidade_ListSD(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao VARCHAR(20),
+  IN fl_anulacao VARCHAR(10), IN fl_reforco VARCHAR(10), IN dt_anomes VARCHAR(20), IN tp_situacaoSD VARCHAR(10))
+BEGIN
+  SELECT x.*, x.vl_solicitacao + x.vl_reforcoSD - x.vl_anulado - x.vl_empenhado AS vl_saldo,
+         x.vl_solicitacao + x.vl_reforcoSD - x.vl_anulado - x.vl_empenhado AS vl_aAnular
+  FROM (
+    SELECT s.cd_solicitacao, s.dt_solicitacao, s.ds_objeto, s.vl_solicitacao, s.cd_acao, s.cd_itemdespesa AS cd_itemDespesa, s.cd_fonterecurso AS cd_fonteRecurso,
+           CONCAT_WS(' / ', s.cd_acao, s.cd_itemdespesa, s.cd_fonterecurso) AS dotacao, s.tp_situacao, IF(s.fl_registropreco, 'True', 'False') AS fl_registroPreco,
+           fn.nm_funcionario AS nm_responsavel,
+           ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_reforcoSD, ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_reforcado,
+           ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_anulado, ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_anuladoGeral,
+           ix_sd_empenhado(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_empenhado, CAST(0 AS DECIMAL(18,2)) AS vl_licitado
+    FROM Solicitacao_despesa s
+    LEFT JOIN Funcionario fn ON fn.nu_cnpj = s.nu_cnpj AND fn.nu_cpffunc = s.nu_cpffunc AND fn.nu_matricula = s.nu_matricula
+    WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.tp_situacao = IFNULL(NULLIF(tp_situacaoSD, ''), '2')
+      AND (cd_solicitacao IS NULL OR cd_solicitacao = '' OR s.cd_solicitacao = cd_solicitacao)
+      AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', s.cd_solicitacao, s.ds_objeto) LIKE CONCAT('%', busca, '%'))
+  ) x
+  ORDER BY x.cd_solicitacao;
+END$$
+
+-- Declaração sobre a estimativa do impacto orçamentário e financeiro das solicitações aprovadas (lista separada por ';'):
+-- a dotação de cada uma, o valor fixado, o que ela compromete e o saldo que resta
+DROP PROCEDURE IF EXISTS pd_RelDeclaracaoOrcamentoImpacto$$
+CREATE PROCEDURE pd_RelDeclaracaoOrcamentoImpacto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao VARCHAR(1000))
+BEGIN
+  SELECT s.cd_solicitacao, s.dt_solicitacao, s.ds_objeto, s.cd_acao, a.nm_acao, s.cd_itemdespesa AS cd_itemDespesa, i.nm_itemdespesa AS nm_itemDespesa,
+         s.cd_fonterecurso AS cd_fonteRecurso, s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_solicitacao,
+         IFNULL((SELECT SUM(d.vl_saldoinicial) FROM Dotacao d WHERE d.nu_cnpj = s.nu_cnpj AND d.dt_ano = s.dt_ano AND d.cd_acao = s.cd_acao
+                 AND d.cd_itemdespesa = s.cd_itemdespesa AND d.cd_fonterecurso = s.cd_fonterecurso), 0) AS vl_dotacao,
+         ix_saldo_dotacao(s.nu_cnpj, s.dt_ano, s.cd_acao, s.cd_itemdespesa, s.cd_fonterecurso, NULL) AS vl_saldo
+  FROM Solicitacao_despesa s
+  LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
+  LEFT JOIN Item_despesa i ON i.nu_cnpj = s.nu_cnpj AND i.dt_ano = s.dt_ano AND i.cd_itemdespesa = s.cd_itemdespesa
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND FIND_IN_SET(s.cd_solicitacao, REPLACE(cd_solicitacao, ';', ',')) > 0
+  ORDER BY s.cd_solicitacao;
 END$$
 
 DELIMITER ;

@@ -107,5 +107,126 @@ namespace Contabilis.Tests
                 Fechar(principal);
             }
         }
+
+        /// <summary>
+        /// Executa a ação respondendo Sim/OK às caixas de mensagem e tratando, com trata, cada diálogo do tipo T que ela abrir.
+        /// </summary>
+        private static List<string> ConfirmarCom<T>(Action acao, Action<T> trata) where T : Form
+        {
+            List<string> mensagens = Avisos;
+            HashSet<Form> tratados = new HashSet<Form>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form caixa in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        mensagens.Add(string.Join(" ", Textos(caixa).Where(t => !string.IsNullOrEmpty(t)).Distinct().ToArray()));
+                        Button sim = Botoes(caixa).FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK
+                                                                     || new[] { "Yes", "Sim", "OK" }.Contains(b.Text.Replace("&", "")));
+                        if (sim != null) sim.PerformClick(); else caixa.Close();
+                    }
+                    foreach (T dialogo in Application.OpenForms.OfType<T>().Where(f => f.Visible && !tratados.Contains(f)).ToList())
+                    {
+                        tratados.Add(dialogo);
+                        trata(dialogo);
+                    }
+                };
+                timer.Start();
+                acao();
+                Processar(50);
+                timer.Stop();
+            }
+            return mensagens;
+        }
+
+        /// <summary>
+        /// Marca, na grade da aba, a linha da solicitação.
+        /// </summary>
+        private static void Marcar(Form tela, string grade, int cdSolicitacao)
+        {
+            DataGridView gv = Controle<DataGridView>(tela, grade);
+            DataGridViewRow linha = gv.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[1].Value) == cdSolicitacao.ToString());
+            linha.Cells[0].Value = true;
+            // o usuário sai da caixa marcada: a marcação vai para a linha da tabela
+            gv.EndEdit();
+            gv.BindingContext[gv.DataSource].EndCurrentEdit();
+        }
+
+        /// <summary>
+        /// Duas solicitações em análise (nº 1 de 255,00 e nº 2 de 90.000,00) na dotação de teste.
+        /// </summary>
+        private static void InserirSolicitacoesEmAnalise()
+        {
+            Executar("INSERT INTO Solicitacao_despesa (nu_cnpj, dt_ano, cd_solicitacao, dt_solicitacao, sg_uf, ds_objeto, ds_justificativa, nu_cpffunc, nu_matricula, sq_lotacao, " +
+                     "vl_solicitacao, fl_registropreco, cd_acao, cd_itemdespesa, cd_fonterecurso, tp_situacao, nu_cpfinclusao) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 1, '" + ANO + "-02-10', 'SE', 'Papel para o expediente', 'Consumo', '" + CPF_SOLICITANTE + "', '3030', 7, 255, 0, '2001', '33903000', '1500000', '1', '00000000191')," +
+                     "('" + CNPJ + "', '" + ANO + "', 2, '" + ANO + "-02-11', 'SE', 'Material de limpeza', 'Consumo', '" + CPF_SOLICITANTE + "', '3030', 7, 90000, 0, '2001', '33903000', '1500000', '1', '00000000191');" +
+                     "INSERT INTO Item_solicitacao_despesa (nu_cnpj, dt_ano, cd_solicitacao, sq_item, sq_produto, nm_itemsolicitacao, sg_unidade, qt_itemsolicitacao, vl_estimado) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 1, 1, 1, 'Papel A4', 'RESMA', 10, 25.5), ('" + CNPJ + "', '" + ANO + "', 2, 1, 1, 'Detergente', 'UN', 1000, 90)");
+        }
+
+        private static frmAprovacaoSD AbrirAprovacao()
+        {
+            frmAprovacaoSD tela = Abrir(new frmAprovacaoSD());
+            for (int i = 0; i < 100 && Controle<Control>(tela, "pnProgress").Visible; i++) Processar(100);
+            Processar(200);
+            return tela;
+        }
+
+        [Fact]
+        public void AprovacaoSD_UmaAprovadaEOutraDevolvidaComOcorrencia()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarDotacaoESolicitante();
+                InserirSolicitacoesEmAnalise();
+                frmAprovacaoSD tela = AbrirAprovacao();
+                Assert.Equal(2, Controle<DataGridView>(tela, "gvEmAnalise").Rows.Count);
+
+                // a SD 1 aprovada com a data de hoje
+                Marcar(tela, "gvEmAnalise", 1);
+                ConfirmarCom<frmAprovacaoSDAprovacao>(() => Controle<Button>(tela, "btnAprovar").PerformClick(),
+                    d => Controle<Button>(d, "btnOK").PerformClick());
+                DataRow sd1 = Consultar("SELECT * FROM Solicitacao_despesa WHERE nu_cnpj = '" + CNPJ + "' AND cd_solicitacao = 1").Rows[0];
+                Assert.True("2" == sd1["tp_situacao"].ToString(), string.Join(" | ", Avisos));
+                Assert.Equal("00000000191", sd1["nu_cpfaprovacao"]);
+                Assert.Equal(DateTime.Today, Convert.ToDateTime(sd1["dt_aprovacao"]).Date);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvAprovada").Rows.Count);
+
+                // a SD 2 devolvida ao solicitante para corrigir o objeto
+                Marcar(tela, "gvEmAnalise", 2);
+                ConfirmarCom<LicitacaoContrato.frmAprovacaoSDEmOcorrencia>(() => Controle<Button>(tela, "btnEmOcorrenciaTabAnalise").PerformClick(), d =>
+                {
+                    Controle<TextBox>(d, "txtDescricao").Text = "Descrever o material de limpeza";
+                    Controle<CheckedListBox>(d, "clbCampos").SetItemChecked(5, true);
+                    Controle<Button>(d, "btnOK").PerformClick();
+                });
+                Assert.Equal("5", Consultar("SELECT tp_situacao FROM Solicitacao_despesa WHERE nu_cnpj = '" + CNPJ + "' AND cd_solicitacao = 2").Rows[0][0]);
+                DataTable ocorrencia = Consultar("SELECT * FROM Ocorrencia_solicitacao_despesa WHERE nu_cnpj = '" + CNPJ + "' AND cd_solicitacao = 2");
+                Assert.Equal("txtObjeto", ocorrencia.Rows[0]["nm_campoocorrencia"]);
+                Assert.Equal("Descrever o material de limpeza", ocorrencia.Rows[0]["ds_ocorrencia"]);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvEmOcorrencia").Rows.Count);
+                FecharTela(tela);
+
+                // na solicitação, só o objeto fica aberto à correção; corrigido, a ocorrência fica retificada
+                frmCadSolicitacaoDespesaPed sd = Abrir(new frmCadSolicitacaoDespesaPed());
+                Assert.Equal(1, Buscar(sd, "limpeza"));
+                Assert.False(Controle<TextBox>(sd, "txtObjeto").ReadOnly);
+                Assert.True(Controle<TextBox>(sd, "txtJustificativa").ReadOnly);
+                Assert.Contains("Descrever o material de limpeza", Controle<Control>(sd, "wbEmOcorrencia").Text);
+                Escrever(sd, "txtObjeto", "Material de limpeza: detergente neutro 500 ml");
+                Clicar(sd, "btnGravar");
+                Assert.Equal("Material de limpeza: detergente neutro 500 ml", Consultar("SELECT ds_objeto FROM Solicitacao_despesa WHERE nu_cnpj = '" + CNPJ + "' AND cd_solicitacao = 2").Rows[0][0]);
+                Assert.Equal(1, Consultar("SELECT * FROM Ocorrencia_solicitacao_despesa WHERE nu_cnpj = '" + CNPJ + "' AND cd_solicitacao = 2 AND fl_retificada = 1").Rows.Count);
+                FecharTela(sd);
+            }
+            finally
+            {
+                LimparDotacaoESolicitante();
+                Fechar(principal);
+            }
+        }
     }
 }

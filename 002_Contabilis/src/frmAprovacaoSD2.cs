@@ -16,7 +16,6 @@ using _ixvivex.Web;
 using System.Data.SqlClient;
 using System.Drawing;
 using Ionic.Zip;
-using Comp4Craques.FilteredPropertyGrid;
 using System.Xml.Serialization;
 using _ixvivex.Dominus;
 

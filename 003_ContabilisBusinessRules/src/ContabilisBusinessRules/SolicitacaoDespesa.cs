@@ -248,6 +248,70 @@ namespace _ixvivex.ContabilisBusinessRules
             set { vlSolicitacaoAtual = value; }
         }
 
+        private double vlSaldoDotacao;
+        /// <summary>
+        /// Saldo da dotação (ou do cronograma) encontrado na aprovação, quando não basta para a solicitação.
+        /// </summary>
+        public double VlSaldoDotacao
+        {
+            get { return vlSaldoDotacao; }
+            set { vlSaldoDotacao = value; }
+        }
+
+        private bool flDotacaoSemSaldoPosterior;
+        /// <summary>
+        /// O saldo que falta está comprometido em data posterior à da solicitação.
+        /// </summary>
+        public bool FlDotacaoSemSaldoPosterior
+        {
+            get { return flDotacaoSemSaldoPosterior; }
+            set { flDotacaoSemSaldoPosterior = value; }
+        }
+
+        /// <summary>
+        /// Grava a nova situação da solicitação (aprovada, não aprovada, em análise ou em ocorrência) com a data, o
+        /// motivo e quem aprovou ou não aprovou; com a ocorrência, grava-a para a solicitação (em análise, as
+        /// ocorrências abertas são excluídas).
+        /// </summary>
+        public void AlterarSituacao(OcorrenciaSolicitacaoDespesa ocorrencia)
+        {
+            clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
+            try
+            {
+                D.IniciarTransacao();
+                D.Parametros.Clear();
+                D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
+                D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
+                D._ixvivexAddParametro("@cd_solicitacao", SqlDbType.Int, this.cdSolicitacao);
+                D._ixvivexAddParametro("@tp_situacao", SqlDbType.VarChar, this.tpSituacao);
+                D._ixvivexAddParametro("@nu_cpfaprovacao", SqlDbType.VarChar, this.nuCpfaprovacao);
+                D._ixvivexAddParametro("@dt_aprovacao", SqlDbType.DateTime, this.dtAprovacao);
+                D._ixvivexAddParametro("@nu_cpfnaoaprovacao", SqlDbType.VarChar, this.nuCpfnaoaprovacao);
+                D._ixvivexAddParametro("@ds_motivo", SqlDbType.VarChar, this.dsMotivo);
+                D._ixvivexExecProcedure("dbo.pd_Contabilidade_AlterarSituacaoSD");
+
+                if (ocorrencia != null)
+                {
+                    ocorrencia.AcessoDados = D;
+                    ocorrencia.NuCnpj = this.nuCnpj;
+                    ocorrencia.DtAno = this.dtAno;
+                    ocorrencia.CdSolicitacao = this.cdSolicitacao;
+                    ocorrencia.Inserir();
+                }
+
+                D.FinalizarTransacao();
+                GravarLogEvento(Evento.Atualizar);
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+            finally
+            {
+                D.FecharConexao();
+            }
+        }
+
         private void GravarLogEvento(Evento evento)
         {
             Log l = new Log(this);

@@ -369,5 +369,9 @@ namespace Contabilis {
             }
         }
 
+        private void btnAprovarDespesa_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmAprovacaoSD());
+        }
     }
 }

@@ -267,11 +267,6 @@ namespace Contabilis
             formulario.Show(new frmCadFeriasCascata());
         }
 
-        private void btnAprovarDespesa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAprovacaoSD());
-        }
-
         private void btnPesquisaMercado_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadPesquisa());
