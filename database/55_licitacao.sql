@@ -1241,10 +1241,11 @@ CREATE PROCEDURE pd_Contabilidade_ListSD(IN busca VARCHAR(255), IN nu_cnpj VARCH
   IN fl_anulacao VARCHAR(10), IN fl_reforco VARCHAR(10), IN dt_anomes VARCHAR(20), IN tp_situacaoSD VARCHAR(10))
 BEGIN
   SELECT x.*, x.vl_solicitacao + x.vl_reforcoSD - x.vl_anulado - x.vl_empenhado AS vl_saldo,
+         IF(x.vl_anulado > 0 AND x.vl_anulado >= x.vl_solicitacao + x.vl_reforcoSD, '1', '0') AS fl_anulada,
          x.vl_solicitacao + x.vl_reforcoSD - x.vl_anulado - x.vl_empenhado AS vl_aAnular
   FROM (
     SELECT s.cd_solicitacao, s.dt_solicitacao, s.ds_objeto, s.vl_solicitacao, s.cd_acao, s.cd_itemdespesa AS cd_itemDespesa, s.cd_fonterecurso AS cd_fonteRecurso,
-           CONCAT_WS(' / ', s.cd_acao, s.cd_itemdespesa, s.cd_fonterecurso) AS dotacao, s.tp_situacao, IF(s.fl_registropreco, 'True', 'False') AS fl_registroPreco,
+           CONCAT(s.cd_acao, '/', s.cd_itemdespesa, '-', s.cd_fonterecurso) AS dotacao, s.tp_situacao, IF(s.fl_registropreco, 'True', 'False') AS fl_registroPreco,
            fn.nm_funcionario AS nm_responsavel,
            ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_reforcoSD, ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_reforcado,
            ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_anulado, ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_anuladoGeral,
@@ -1273,6 +1274,132 @@ BEGIN
   LEFT JOIN Item_despesa i ON i.nu_cnpj = s.nu_cnpj AND i.dt_ano = s.dt_ano AND i.cd_itemdespesa = s.cd_itemdespesa
   WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND FIND_IN_SET(s.cd_solicitacao, REPLACE(cd_solicitacao, ';', ',')) > 0
   ORDER BY s.cd_solicitacao;
+END$$
+
+-- Solicitações aprovadas para o reforço e a anulação (a lista dlSD): a dotação (ação/elemento-fonte), os valores e o saldo
+DROP PROCEDURE IF EXISTS pd_Licitacao_ConsSolicitacaoDespesa$$
+CREATE PROCEDURE pd_Licitacao_ConsSolicitacaoDespesa(IN cd_solicitacao VARCHAR(20), IN fl_anulacao VARCHAR(10), IN fl_reforco VARCHAR(10), IN nu_cnpj VARCHAR(20),
+  IN dt_ano VARCHAR(20), IN dt_anomes VARCHAR(20), IN orgaos VARCHAR(1000), IN unidOrcs VARCHAR(1000), IN tp_situacaoSD VARCHAR(10))
+BEGIN
+  SELECT x.*, x.vl_solicitacao + x.vl_reforcado - x.vl_anulado - x.vl_empenhado AS vl_saldoSolicitacao,
+         x.vl_solicitacao + x.vl_reforcado - x.vl_anulado - x.vl_empenhado AS vl_aAnular, x.vl_anulado AS vl_anuladoGeral
+  FROM (
+    SELECT s.cd_solicitacao, s.dt_solicitacao, s.cd_acao AS cd_acaoDsp, s.cd_acao, s.cd_itemdespesa, s.cd_fonterecurso, s.nu_procadmin AS nu_procAdmin,
+           s.vl_solicitacao, s.ds_justificativa, CONCAT(s.cd_acao, '/', s.cd_itemdespesa, '-', s.cd_fonterecurso) AS dotacao, s.ds_objeto,
+           ix_sd_empenhado(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_empenhado, ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_anulado,
+           ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_reforcado, CAST(0 AS DECIMAL(18,2)) AS vl_licitado
+    FROM Solicitacao_despesa s
+    LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
+    WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.tp_situacao = IFNULL(NULLIF(tp_situacaoSD, ''), '2')
+      AND IFNULL(s.fl_registropreco, 0) = 0
+      AND (cd_solicitacao IS NULL OR cd_solicitacao = '' OR s.cd_solicitacao = cd_solicitacao)
+      AND (orgaos IS NULL OR orgaos = '' OR FIND_IN_SET(a.cd_orgao, REPLACE(orgaos, '|', ',')) > 0)
+      AND (unidOrcs IS NULL OR unidOrcs = '' OR FIND_IN_SET(a.cd_unidorcamentaria, REPLACE(unidOrcs, '|', ',')) > 0)
+  ) x
+  ORDER BY x.cd_solicitacao;
+END$$
+
+-- Reforços das solicitações, com a solicitação e os seus valores
+DROP PROCEDURE IF EXISTS pd_ConsReforco_solicitacao_despesa$$
+CREATE PROCEDURE pd_ConsReforco_solicitacao_despesa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao VARCHAR(20),
+  IN fl_anulacao VARCHAR(10), IN tp_SituacaoSD VARCHAR(10), IN sq_reforco VARCHAR(20))
+BEGIN
+  SELECT r.sq_reforco, r.nu_processo, r.cd_solicitacao, r.dt_reforco, r.vl_reforco, r.ds_motivo, s.cd_acao,
+         CONCAT(s.cd_acao, '/', s.cd_itemdespesa, '-', s.cd_fonterecurso) AS dotacao, s.dt_solicitacao, s.ds_objeto, s.vl_solicitacao,
+         ix_sd_empenhado(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_empenhado, ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_anulado,
+         ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_reforcado
+  FROM Reforco_solicitacao_despesa r
+  JOIN Solicitacao_despesa s ON s.nu_cnpj = r.nu_cnpj AND s.dt_ano = r.dt_ano AND s.cd_solicitacao = r.cd_solicitacao
+  WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+    AND (cd_solicitacao IS NULL OR cd_solicitacao = '' OR r.cd_solicitacao = cd_solicitacao)
+    AND (sq_reforco IS NULL OR sq_reforco = '' OR r.sq_reforco = sq_reforco)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', r.nu_processo, r.cd_solicitacao, r.ds_motivo, s.ds_objeto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY r.nu_processo;
+END$$
+
+-- Anulações das solicitações (tp_consulta 2: a anulação dada, com o quanto a solicitação ainda pode anular sem ela)
+DROP PROCEDURE IF EXISTS pd_ConsAnulacao_solicitacao_despesa$$
+CREATE PROCEDURE pd_ConsAnulacao_solicitacao_despesa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_consulta VARCHAR(10),
+  IN sq_anulacao VARCHAR(20), IN cd_solicitacao VARCHAR(20))
+BEGIN
+  SELECT a.sq_anulacao, a.nu_processo, a.cd_solicitacao, a.dt_anulacao, a.vl_anulacao, a.ds_motivo, s.cd_acao, s.tp_situacao,
+         CONCAT(s.cd_acao, '/', s.cd_itemdespesa, '-', s.cd_fonterecurso) AS dotacao, s.dt_solicitacao, s.ds_objeto, s.vl_solicitacao,
+         ix_sd_empenhado(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_empenhado,
+         s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao)
+           - ix_sd_empenhado(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) + a.vl_anulacao AS vl_aAnular,
+         ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_anuladoGeral, CAST(0 AS DECIMAL(18,2)) AS vl_licitado
+  FROM Anulacao_solicitacao_despesa a
+  JOIN Solicitacao_despesa s ON s.nu_cnpj = a.nu_cnpj AND s.dt_ano = a.dt_ano AND s.cd_solicitacao = a.cd_solicitacao
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+    AND (sq_anulacao IS NULL OR sq_anulacao = '' OR a.sq_anulacao = sq_anulacao)
+    AND (cd_solicitacao IS NULL OR cd_solicitacao = '' OR a.cd_solicitacao = cd_solicitacao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.nu_processo, a.cd_solicitacao, a.ds_motivo, s.ds_objeto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY a.nu_processo;
+END$$
+
+-- Próximo número de processo dos reforços e das anulações de solicitação no exercício
+DROP PROCEDURE IF EXISTS pd_geraNumeroProcessoReforcoSolicDespesa$$
+CREATE PROCEDURE pd_geraNumeroProcessoReforcoSolicDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(r.nu_processo), 0) + 1 FROM Reforco_solicitacao_despesa r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_geraNumeroProcessoAnulSolicDespesa$$
+CREATE PROCEDURE pd_geraNumeroProcessoAnulSolicDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(a.nu_processo), 0) + 1 FROM Anulacao_solicitacao_despesa a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_excluirAnulacoesSdBySd$$
+CREATE PROCEDURE pd_excluirAnulacoesSdBySd(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao INT)
+BEGIN
+  DELETE a FROM Anulacao_solicitacao_despesa a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_solicitacao = cd_solicitacao;
+END$$
+
+-- Troca o número de processo de um registro (o sequencial vem em sq_empenho), se o novo número não está em uso no
+-- exercício; tp_processo diz a tabela: aqui os da solicitação de despesa (ReforcoSD, AnulacaoSD) — os demais tipos
+-- que as classes passam (empenho, liquidação, pagamento...) entram como novos ramos
+DROP PROCEDURE IF EXISTS pd_AlterarProcesso$$
+CREATE PROCEDURE pd_AlterarProcesso(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_empenho INT, OUT fl_alterado TINYINT(1),
+  IN nu_processoAnterior VARCHAR(20), IN nu_processoNovo VARCHAR(20), IN tp_processo VARCHAR(40), IN nu_sequencialProcesso VARCHAR(20))
+BEGIN
+  SET fl_alterado = 0;
+  IF tp_processo = 'ReforcoSD' AND NOT EXISTS (SELECT 1 FROM Reforco_solicitacao_despesa r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.nu_processo = nu_processoNovo) THEN
+    UPDATE Reforco_solicitacao_despesa r SET r.nu_processo = nu_processoNovo WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_reforco = sq_empenho;
+    SET fl_alterado = 1;
+  ELSEIF tp_processo = 'AnulacaoSD' AND NOT EXISTS (SELECT 1 FROM Anulacao_solicitacao_despesa a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processoNovo) THEN
+    UPDATE Anulacao_solicitacao_despesa a SET a.nu_processo = nu_processoNovo WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_anulacao = sq_empenho;
+    SET fl_alterado = 1;
+  END IF;
+END$$
+
+-- Nota de reforço de solicitação de despesa: o reforço (processo) com a solicitação e a dotação
+DROP PROCEDURE IF EXISTS pd_RelNotaReforcoSolicitacaoDespesa$$
+CREATE PROCEDURE pd_RelNotaReforcoSolicitacaoDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_solicitacao VARCHAR(20), IN nu_processo VARCHAR(20))
+BEGIN
+  SELECT r.nu_processo, r.dt_reforco, r.vl_reforco, r.ds_motivo, s.cd_solicitacao, s.dt_solicitacao, s.ds_objeto, s.vl_solicitacao,
+         s.cd_acao, a.nm_acao, s.cd_itemdespesa AS cd_itemDespesa, i.nm_itemdespesa AS nm_itemDespesa, s.cd_fonterecurso AS cd_fonteRecurso,
+         ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_reforcado, ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_anulado
+  FROM Reforco_solicitacao_despesa r
+  JOIN Solicitacao_despesa s ON s.nu_cnpj = r.nu_cnpj AND s.dt_ano = r.dt_ano AND s.cd_solicitacao = r.cd_solicitacao
+  LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
+  LEFT JOIN Item_despesa i ON i.nu_cnpj = s.nu_cnpj AND i.dt_ano = s.dt_ano AND i.cd_itemdespesa = s.cd_itemdespesa
+  WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.nu_processo = nu_processo
+    AND (cd_solicitacao IS NULL OR cd_solicitacao = '' OR r.cd_solicitacao = cd_solicitacao);
+END$$
+
+-- Nota de anulação de solicitação de despesa: a anulação (processo) com a solicitação e a dotação
+DROP PROCEDURE IF EXISTS pd_RelNotaAnulacaoSD$$
+CREATE PROCEDURE pd_RelNotaAnulacaoSD(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(20))
+BEGIN
+  SELECT n.nu_processo, n.dt_anulacao, n.vl_anulacao, n.ds_motivo, s.cd_solicitacao, s.dt_solicitacao, s.ds_objeto, s.vl_solicitacao,
+         s.cd_acao, a.nm_acao, s.cd_itemdespesa AS cd_itemDespesa, i.nm_itemdespesa AS nm_itemDespesa, s.cd_fonterecurso AS cd_fonteRecurso,
+         ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_reforcado, ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_anulado
+  FROM Anulacao_solicitacao_despesa n
+  JOIN Solicitacao_despesa s ON s.nu_cnpj = n.nu_cnpj AND s.dt_ano = n.dt_ano AND s.cd_solicitacao = n.cd_solicitacao
+  LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
+  LEFT JOIN Item_despesa i ON i.nu_cnpj = s.nu_cnpj AND i.dt_ano = s.dt_ano AND i.cd_itemdespesa = s.cd_itemdespesa
+  WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.nu_processo = nu_processo;
 END$$
 
 DELIMITER ;

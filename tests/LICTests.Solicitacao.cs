@@ -228,5 +228,85 @@ namespace Contabilis.Tests
                 Fechar(principal);
             }
         }
+
+        [Fact]
+        public void ReforcoSD_GravadoSomaASolicitacaoEImpresso()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarDotacaoESolicitante();
+                InserirSolicitacoesEmAnalise();
+                Executar("UPDATE Solicitacao_despesa SET tp_situacao = '2' WHERE nu_cnpj = '" + CNPJ + "' AND cd_solicitacao = 1");
+                frmCadReforcoSolicitacaoDespesa tela = Abrir(new frmCadReforcoSolicitacaoDespesa());
+                Clicar(tela, "btnIncluir");
+                Escolher(tela, "dlSD", "1");
+                Assert.Equal("2001/33903000-1500000", Controle<Control>(tela, "txtDotacao").Text);
+                // saldo da dotação: 100.000,00 menos as duas solicitações (255,00 e 90.000,00)
+                Assert.Equal("9.745,00", Controle<Control>(tela, "mskSaldoAtual").Text);
+                Escrever(tela, "mskDataReforco", DateTime.Today.ToString("dd/MM/yyyy"));
+                Escrever(tela, "mskValor", "100,00");
+                Escrever(tela, "txtMotivo", "Aumento do consumo");
+                Clicar(tela, "btnGravar");
+
+                DataTable reforco = Consultar("SELECT * FROM Reforco_solicitacao_despesa WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(reforco.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal(1, reforco.Rows[0]["cd_solicitacao"]);
+                Assert.Equal(100m, reforco.Rows[0]["vl_reforco"]);
+                Assert.Equal(1, reforco.Rows[0]["nu_processo"]);
+
+                Assert.Equal(1, Buscar(tela, "consumo"));
+                Assert.Equal("100,00", Controle<Control>(tela, "mskValor").Text);
+                Clicar(tela, "btnImprimir");
+                string nota = Impresso();
+                Assert.Contains("Processo nº 1", nota);
+                Assert.Contains("Aumento do consumo", nota);
+                FecharTela(tela);
+            }
+            finally
+            {
+                LimparDotacaoESolicitante();
+                Fechar(principal);
+            }
+        }
+
+        [Fact]
+        public void AnulacaoSD_GravadaNaoPassaDoSaldoEImpressa()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarDotacaoESolicitante();
+                InserirSolicitacoesEmAnalise();
+                Executar("UPDATE Solicitacao_despesa SET tp_situacao = '2' WHERE nu_cnpj = '" + CNPJ + "' AND cd_solicitacao = 1");
+                frmCadAnulacaoSD tela = Abrir(new frmCadAnulacaoSD());
+                Clicar(tela, "btnIncluir");
+                Escolher(tela, "dlSD", "1");
+                Escrever(tela, "mskDataAnulacao", DateTime.Today.ToString("dd/MM/yyyy"));
+                // mais que o solicitado não se anula
+                Escrever(tela, "mskValor", "300,00");
+                Escrever(tela, "txtMotivo", "Compra cancelada em parte");
+                List<string> avisos = Clicar(tela, "btnGravar");
+                Assert.Contains(avisos, a => a.Contains("não pode ultrapassar o Valor a Anular"));
+                Escrever(tela, "mskValor", "55,00");
+                Clicar(tela, "btnGravar");
+
+                DataTable anulacao = Consultar("SELECT * FROM Anulacao_solicitacao_despesa WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(anulacao.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal(55m, anulacao.Rows[0]["vl_anulacao"]);
+                Assert.Equal(1, anulacao.Rows[0]["nu_processo"]);
+
+                Assert.Equal(1, Buscar(tela, "cancelada"));
+                Assert.Equal("55,00", Controle<Control>(tela, "mskValor").Text);
+                Clicar(tela, "btnImprimir");
+                Assert.Contains("Valor anulado: 55", Impresso());
+                FecharTela(tela);
+            }
+            finally
+            {
+                LimparDotacaoESolicitante();
+                Fechar(principal);
+            }
+        }
     }
 }

@@ -373,5 +373,23 @@ namespace Contabilis {
         {
             formulario.Show(new frmAprovacaoSD());
         }
+
+        private void btnReforcoSolicDespesa_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadReforcoSolicitacaoDespesa());
+        }
+
+        private void btnAnulacaoSDLic_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmCadAnulacaoSD());
+            }
+        }
+
+        private void buttonItem7_Click_1(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadReforcoSolicitacaoDespesa());
+        }
     }
 }

@@ -160,11 +160,6 @@ namespace Contabilis
             formulario.Show(new frmRecalcularLancamentos());
         }
 
-        private void btnReforcoSolicDespesa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadReforcoSolicitacaoDespesa());
-        }
-
         private void btnRetencao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadRetencao());
@@ -254,14 +249,6 @@ namespace Contabilis
         }
 
 
-        private void btnAnulacaoSDLic_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmCadAnulacaoSD());
-            }
-        }
-
         private void buttonItem21_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadFeriasCascata());
@@ -288,11 +275,6 @@ namespace Contabilis
         private void btnInventarioAlmoxarifado_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmImportarSaldosAlmoxarifado());
-        }
-
-        private void buttonItem7_Click_1(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadReforcoSolicitacaoDespesa());
         }
 
         private void btnNetBank_Click(object sender, EventArgs e)
