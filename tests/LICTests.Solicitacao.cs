@@ -44,6 +44,9 @@ namespace Contabilis.Tests
 
         private static void LimparDotacaoESolicitante()
         {
+            Executar("DELETE FROM Solicitacao_despesa WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Item_solicitacao_despesa WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "DELETE FROM Ocorrencia_solicitacao_despesa WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Reforco_solicitacao_despesa WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "DELETE FROM Anulacao_solicitacao_despesa WHERE nu_cnpj = '" + CNPJ + "'");
             Executar("DELETE FROM Lotacao WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_SOLICITANTE + "';" +
                      "DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_SOLICITANTE + "';" +
                      "DELETE FROM Acao WHERE nu_cnpj = '" + CNPJ + "' AND cd_acao = '2001'; DELETE FROM Dotacao WHERE nu_cnpj = '" + CNPJ + "' AND cd_acao = '2001';" +

@@ -228,6 +228,7 @@ namespace Contabilis
             this.pnTopo.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnTopo.Location = new System.Drawing.Point(0, 0);
             this.pnTopo.Size = new System.Drawing.Size(900, 30);
+            this.pnTopo.TabIndex = 0;
             this.pnTopo.BackColor = System.Drawing.Color.White;
             this.pnTopo.Name = "pnTopo";
             // 
@@ -236,6 +237,7 @@ namespace Contabilis
             this.label6.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.label6.Location = new System.Drawing.Point(640, 4);
             this.label6.AutoSize = true;
+            this.label6.TabIndex = 0;
             this.label6.Text = "Solicitação de Despesa";
             this.label6.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label6.BackColor = System.Drawing.Color.Transparent;
@@ -258,6 +260,7 @@ namespace Contabilis
             this.toolStrip.Dock = System.Windows.Forms.DockStyle.Top;
             this.toolStrip.Location = new System.Drawing.Point(0, 30);
             this.toolStrip.Size = new System.Drawing.Size(900, 25);
+            this.toolStrip.TabIndex = 1;
             this.toolStrip.Name = "toolStrip";
             // 
             // btnIncluir
@@ -356,7 +359,8 @@ namespace Contabilis
             this.paginas.Controls.Add(this.tabConsulta);
             this.paginas.Dock = System.Windows.Forms.DockStyle.Fill;
             this.paginas.Location = new System.Drawing.Point(0, 55);
-            this.paginas.Size = new System.Drawing.Size(900, 563);
+            this.paginas.Size = new System.Drawing.Size(900, 503);
+            this.paginas.TabIndex = 2;
             this.paginas.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
             this.paginas.TabStop = false;
             this.paginas.Name = "paginas";
@@ -364,11 +368,12 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.pnCadastro);
-            this.tabCadastro.Controls.Add(this.wbEmOcorrencia);
             this.tabCadastro.Controls.Add(this.Detalhe);
+            this.tabCadastro.Controls.Add(this.wbEmOcorrencia);
+            this.tabCadastro.Controls.Add(this.pnCadastro);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
-            this.tabCadastro.Size = new System.Drawing.Size(892, 534);
+            this.tabCadastro.Size = new System.Drawing.Size(892, 474);
+            this.tabCadastro.TabIndex = 0;
             this.tabCadastro.Text = "Cadastro";
             this.tabCadastro.UseVisualStyleBackColor = true;
             this.tabCadastro.Padding = new System.Windows.Forms.Padding(3);
@@ -379,7 +384,8 @@ namespace Contabilis
             this.tabConsulta.Controls.Add(this.gridConsulta);
             this.tabConsulta.Controls.Add(this.panel1);
             this.tabConsulta.Location = new System.Drawing.Point(4, 25);
-            this.tabConsulta.Size = new System.Drawing.Size(892, 534);
+            this.tabConsulta.Size = new System.Drawing.Size(892, 474);
+            this.tabConsulta.TabIndex = 1;
             this.tabConsulta.Text = "Consulta";
             this.tabConsulta.UseVisualStyleBackColor = true;
             this.tabConsulta.Padding = new System.Windows.Forms.Padding(3);
@@ -400,6 +406,7 @@ namespace Contabilis
             this.TargetException,
             this.tp_situacao});
             this.gridConsulta.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridConsulta.TabIndex = 0;
             this.gridConsulta.ReadOnly = true;
             this.gridConsulta.AutoGenerateColumns = false;
             this.gridConsulta.ContextMenuStrip = this.contextMenuStrip;
@@ -515,12 +522,14 @@ namespace Contabilis
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(3, 3);
             this.panel1.Size = new System.Drawing.Size(886, 30);
+            this.panel1.TabIndex = 1;
             this.panel1.Name = "panel1";
             // 
             // label7
             // 
             this.label7.Location = new System.Drawing.Point(3, 8);
             this.label7.AutoSize = true;
+            this.label7.TabIndex = 0;
             this.label7.Text = "Buscar";
             this.label7.Name = "label7";
             // 
@@ -529,6 +538,7 @@ namespace Contabilis
             this.txtBuscar.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.txtBuscar.Location = new System.Drawing.Point(47, 5);
             this.txtBuscar.Size = new System.Drawing.Size(650, 20);
+            this.txtBuscar.TabIndex = 1;
             this.txtBuscar.Name = "txtBuscar";
             this.txtBuscar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBuscar_KeyDown);
             // 
@@ -537,6 +547,7 @@ namespace Contabilis
             this.btnBuscar.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnBuscar.Location = new System.Drawing.Point(704, 4);
             this.btnBuscar.Size = new System.Drawing.Size(75, 23);
+            this.btnBuscar.TabIndex = 2;
             this.btnBuscar.Text = "&Buscar";
             this.btnBuscar.UseVisualStyleBackColor = true;
             this.btnBuscar.Name = "btnBuscar";
@@ -547,6 +558,7 @@ namespace Contabilis
             this.btnRetornar.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnRetornar.Location = new System.Drawing.Point(784, 4);
             this.btnRetornar.Size = new System.Drawing.Size(75, 23);
+            this.btnRetornar.TabIndex = 3;
             this.btnRetornar.Text = "&Retornar";
             this.btnRetornar.UseVisualStyleBackColor = true;
             this.btnRetornar.Name = "btnRetornar";
@@ -557,8 +569,9 @@ namespace Contabilis
             this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsMensagem,
             this.tsContador});
-            this.statusStrip.Location = new System.Drawing.Point(0, 618);
+            this.statusStrip.Location = new System.Drawing.Point(0, 558);
             this.statusStrip.Size = new System.Drawing.Size(900, 22);
+            this.statusStrip.TabIndex = 3;
             this.statusStrip.BackColor = System.Drawing.SystemColors.Control;
             this.statusStrip.Name = "statusStrip";
             // 
@@ -617,12 +630,14 @@ namespace Contabilis
             this.pnCadastro.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnCadastro.Location = new System.Drawing.Point(3, 3);
             this.pnCadastro.Size = new System.Drawing.Size(886, 196);
+            this.pnCadastro.TabIndex = 0;
             this.pnCadastro.Name = "pnCadastro";
             // 
             // label26
             // 
             this.label26.Location = new System.Drawing.Point(8, 9);
             this.label26.AutoSize = true;
+            this.label26.TabIndex = 0;
             this.label26.Text = "Nº SD";
             this.label26.Name = "label26";
             // 
@@ -630,6 +645,7 @@ namespace Contabilis
             // 
             this.mskSolicitacao.Location = new System.Drawing.Point(95, 6);
             this.mskSolicitacao.Size = new System.Drawing.Size(70, 20);
+            this.mskSolicitacao.TabIndex = 1;
             this.mskSolicitacao.ReadOnly = true;
             this.mskSolicitacao.TabStop = false;
             this.mskSolicitacao.Name = "mskSolicitacao";
@@ -638,6 +654,7 @@ namespace Contabilis
             // 
             this.label27.Location = new System.Drawing.Point(180, 9);
             this.label27.AutoSize = true;
+            this.label27.TabIndex = 2;
             this.label27.Text = "Data *";
             this.label27.Name = "label27";
             // 
@@ -645,6 +662,7 @@ namespace Contabilis
             // 
             this.mskData.Location = new System.Drawing.Point(225, 5);
             this.mskData.Size = new System.Drawing.Size(94, 21);
+            this.mskData.TabIndex = 3;
             this.mskData.Required = true;
             this.mskData.Tag = "Data da Solicitação";
             this.mskData.BackColor = System.Drawing.Color.Transparent;
@@ -658,6 +676,7 @@ namespace Contabilis
             this.pnSituacao.Controls.Add(this.lblSituacao);
             this.pnSituacao.Location = new System.Drawing.Point(330, 3);
             this.pnSituacao.Size = new System.Drawing.Size(190, 26);
+            this.pnSituacao.TabIndex = 4;
             this.pnSituacao.Visible = false;
             this.pnSituacao.Name = "pnSituacao";
             // 
@@ -665,6 +684,7 @@ namespace Contabilis
             // 
             this.pbSituacao.Location = new System.Drawing.Point(2, 2);
             this.pbSituacao.Size = new System.Drawing.Size(22, 22);
+            this.pbSituacao.TabIndex = 0;
             this.pbSituacao.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbSituacao.Name = "pbSituacao";
             // 
@@ -672,6 +692,7 @@ namespace Contabilis
             // 
             this.lblSituacao.Location = new System.Drawing.Point(28, 6);
             this.lblSituacao.AutoSize = true;
+            this.lblSituacao.TabIndex = 1;
             this.lblSituacao.Text = "Situação";
             this.lblSituacao.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.lblSituacao.Name = "lblSituacao";
@@ -680,6 +701,7 @@ namespace Contabilis
             // 
             this.chkRegistroPreco.Location = new System.Drawing.Point(540, 7);
             this.chkRegistroPreco.AutoSize = true;
+            this.chkRegistroPreco.TabIndex = 5;
             this.chkRegistroPreco.Text = "Registro de Preço";
             this.chkRegistroPreco.Name = "chkRegistroPreco";
             this.chkRegistroPreco.CheckedChanged += new System.EventHandler(this.chkRegistroPreco_CheckedChanged);
@@ -688,6 +710,7 @@ namespace Contabilis
             // 
             this.label13.Location = new System.Drawing.Point(8, 35);
             this.label13.AutoSize = true;
+            this.label13.TabIndex = 6;
             this.label13.Text = "Responsável *";
             this.label13.Name = "label13";
             // 
@@ -770,6 +793,7 @@ namespace Contabilis
             this.dlResponsavel.DataListConfig.ValueMember = "nu_cpfFunc";
             this.dlResponsavel.Location = new System.Drawing.Point(95, 32);
             this.dlResponsavel.Size = new System.Drawing.Size(440, 20);
+            this.dlResponsavel.TabIndex = 7;
             this.dlResponsavel.WidthValue = 100;
             this.dlResponsavel.Required = true;
             this.dlResponsavel.RequiredText = "Responsável";
@@ -780,6 +804,7 @@ namespace Contabilis
             // 
             this.label36.Location = new System.Drawing.Point(8, 60);
             this.label36.AutoSize = true;
+            this.label36.TabIndex = 8;
             this.label36.Text = "Centro de Custo";
             this.label36.Name = "label36";
             // 
@@ -787,6 +812,7 @@ namespace Contabilis
             // 
             this.mskCentroCusto.Location = new System.Drawing.Point(95, 57);
             this.mskCentroCusto.Size = new System.Drawing.Size(50, 20);
+            this.mskCentroCusto.TabIndex = 9;
             this.mskCentroCusto.Mask = "99999";
             this.mskCentroCusto.Name = "mskCentroCusto";
             this.mskCentroCusto.TextChanged += new System.EventHandler(this.mskCentroCusto_TextChanged);
@@ -795,6 +821,7 @@ namespace Contabilis
             // 
             this.btnCentroCusto.Location = new System.Drawing.Point(148, 56);
             this.btnCentroCusto.Size = new System.Drawing.Size(24, 22);
+            this.btnCentroCusto.TabIndex = 10;
             this.btnCentroCusto.Text = "...";
             this.btnCentroCusto.UseVisualStyleBackColor = true;
             this.btnCentroCusto.Name = "btnCentroCusto";
@@ -804,6 +831,7 @@ namespace Contabilis
             // 
             this.lblCentroCusto.Location = new System.Drawing.Point(178, 60);
             this.lblCentroCusto.AutoSize = true;
+            this.lblCentroCusto.TabIndex = 11;
             this.lblCentroCusto.Text = "";
             this.lblCentroCusto.Name = "lblCentroCusto";
             // 
@@ -815,6 +843,7 @@ namespace Contabilis
             this.gbProcessoAdministrativo.Controls.Add(this.mskAnoProcAdmin);
             this.gbProcessoAdministrativo.Location = new System.Drawing.Point(560, 30);
             this.gbProcessoAdministrativo.Size = new System.Drawing.Size(300, 50);
+            this.gbProcessoAdministrativo.TabIndex = 12;
             this.gbProcessoAdministrativo.Text = "Processo Administrativo";
             this.gbProcessoAdministrativo.Name = "gbProcessoAdministrativo";
             // 
@@ -822,6 +851,7 @@ namespace Contabilis
             // 
             this.label47.Location = new System.Drawing.Point(10, 22);
             this.label47.AutoSize = true;
+            this.label47.TabIndex = 0;
             this.label47.Text = "Nº";
             this.label47.Name = "label47";
             // 
@@ -829,12 +859,14 @@ namespace Contabilis
             // 
             this.mskProcAdmin.Location = new System.Drawing.Point(35, 19);
             this.mskProcAdmin.Size = new System.Drawing.Size(90, 20);
+            this.mskProcAdmin.TabIndex = 1;
             this.mskProcAdmin.Name = "mskProcAdmin";
             // 
             // label48
             // 
             this.label48.Location = new System.Drawing.Point(150, 22);
             this.label48.AutoSize = true;
+            this.label48.TabIndex = 2;
             this.label48.Text = "Ano";
             this.label48.Name = "label48";
             // 
@@ -842,6 +874,7 @@ namespace Contabilis
             // 
             this.mskAnoProcAdmin.Location = new System.Drawing.Point(180, 19);
             this.mskAnoProcAdmin.Size = new System.Drawing.Size(45, 20);
+            this.mskAnoProcAdmin.TabIndex = 3;
             this.mskAnoProcAdmin.Mask = "9999";
             this.mskAnoProcAdmin.Name = "mskAnoProcAdmin";
             // 
@@ -849,6 +882,7 @@ namespace Contabilis
             // 
             this.label14.Location = new System.Drawing.Point(8, 87);
             this.label14.AutoSize = true;
+            this.label14.TabIndex = 13;
             this.label14.Text = "Objeto *";
             this.label14.Name = "label14";
             // 
@@ -856,6 +890,7 @@ namespace Contabilis
             // 
             this.txtObjeto.Location = new System.Drawing.Point(95, 84);
             this.txtObjeto.Size = new System.Drawing.Size(765, 36);
+            this.txtObjeto.TabIndex = 14;
             this.txtObjeto.Multiline = true;
             this.txtObjeto.MaxLength = 4000;
             this.txtObjeto.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -865,6 +900,7 @@ namespace Contabilis
             // 
             this.label9.Location = new System.Drawing.Point(8, 127);
             this.label9.AutoSize = true;
+            this.label9.TabIndex = 15;
             this.label9.Text = "Justificativa *";
             this.label9.Name = "label9";
             // 
@@ -872,6 +908,7 @@ namespace Contabilis
             // 
             this.txtJustificativa.Location = new System.Drawing.Point(95, 124);
             this.txtJustificativa.Size = new System.Drawing.Size(765, 36);
+            this.txtJustificativa.TabIndex = 16;
             this.txtJustificativa.Multiline = true;
             this.txtJustificativa.MaxLength = 4000;
             this.txtJustificativa.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -881,6 +918,7 @@ namespace Contabilis
             // 
             this.lbCredor.Location = new System.Drawing.Point(8, 170);
             this.lbCredor.AutoSize = true;
+            this.lbCredor.TabIndex = 17;
             this.lbCredor.Text = "Credor";
             this.lbCredor.Name = "lbCredor";
             // 
@@ -926,6 +964,7 @@ namespace Contabilis
             this.dlCredor.DataListConfig.ValueMember = "nu_cnpjcpffornecredor";
             this.dlCredor.Location = new System.Drawing.Point(95, 167);
             this.dlCredor.Size = new System.Drawing.Size(440, 20);
+            this.dlCredor.TabIndex = 18;
             this.dlCredor.WidthValue = 120;
             this.dlCredor.Name = "dlCredor";
             // 
@@ -933,6 +972,7 @@ namespace Contabilis
             // 
             this.label38.Location = new System.Drawing.Point(560, 170);
             this.label38.AutoSize = true;
+            this.label38.TabIndex = 19;
             this.label38.Text = "Base Legal";
             this.label38.Name = "label38";
             // 
@@ -978,6 +1018,7 @@ namespace Contabilis
             this.dlBaseLegal.DataListConfig.ValueMember = "cd_baselegal";
             this.dlBaseLegal.Location = new System.Drawing.Point(625, 167);
             this.dlBaseLegal.Size = new System.Drawing.Size(235, 20);
+            this.dlBaseLegal.TabIndex = 20;
             this.dlBaseLegal.WidthValue = 40;
             this.dlBaseLegal.Name = "dlBaseLegal";
             // 
@@ -986,6 +1027,7 @@ namespace Contabilis
             this.wbEmOcorrencia.Dock = System.Windows.Forms.DockStyle.Top;
             this.wbEmOcorrencia.Location = new System.Drawing.Point(3, 199);
             this.wbEmOcorrencia.Size = new System.Drawing.Size(886, 28);
+            this.wbEmOcorrencia.TabIndex = 1;
             this.wbEmOcorrencia.Visible = false;
             this.wbEmOcorrencia.Name = "wbEmOcorrencia";
             this.wbEmOcorrencia.MarkupLinkClick += new DevComponents.DotNetBar.Controls.MarkupLinkClickEventHandler(this.wbEmOcorrencia_MarkupLinkClick);
@@ -999,11 +1041,11 @@ namespace Contabilis
             this.Detalhe.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Detalhe.Location = new System.Drawing.Point(3, 227);
             this.Detalhe.Size = new System.Drawing.Size(886, 290);
+            this.Detalhe.TabIndex = 2;
             this.Detalhe.Name = "Detalhe";
             // 
             // tabDotacao
             // 
-            this.tabDotacao.Controls.Add(this.panel2);
             this.tabDotacao.Controls.Add(this.label1);
             this.tabDotacao.Controls.Add(this.dlAcao);
             this.tabDotacao.Controls.Add(this.label18);
@@ -1029,20 +1071,25 @@ namespace Contabilis
             this.tabDotacao.Controls.Add(this.dlFonteRecurso);
             this.tabDotacao.Controls.Add(this.lblFonteObrigatorio);
             this.tabDotacao.Controls.Add(this.label33);
+            this.tabDotacao.Controls.Add(this.panel2);
             this.tabDotacao.Location = new System.Drawing.Point(4, 22);
             this.tabDotacao.Size = new System.Drawing.Size(878, 264);
+            this.tabDotacao.TabIndex = 0;
             this.tabDotacao.Text = "Dotação";
+            this.tabDotacao.AutoScroll = true;
             this.tabDotacao.UseVisualStyleBackColor = true;
             this.tabDotacao.Padding = new System.Windows.Forms.Padding(3);
             this.tabDotacao.Name = "tabDotacao";
             // 
             // tabItensSolicitacao
             // 
-            this.tabItensSolicitacao.Controls.Add(this.tsSolicitacaoDispesa);
             this.tabItensSolicitacao.Controls.Add(this.splContainer);
+            this.tabItensSolicitacao.Controls.Add(this.tsSolicitacaoDispesa);
             this.tabItensSolicitacao.Location = new System.Drawing.Point(4, 22);
             this.tabItensSolicitacao.Size = new System.Drawing.Size(878, 264);
+            this.tabItensSolicitacao.TabIndex = 1;
             this.tabItensSolicitacao.Text = "Itens";
+            this.tabItensSolicitacao.AutoScroll = true;
             this.tabItensSolicitacao.UseVisualStyleBackColor = true;
             this.tabItensSolicitacao.Padding = new System.Windows.Forms.Padding(3);
             this.tabItensSolicitacao.Name = "tabItensSolicitacao";
@@ -1053,7 +1100,9 @@ namespace Contabilis
             this.tabResumeEmp.Controls.Add(this.pnResumoEmpenho);
             this.tabResumeEmp.Location = new System.Drawing.Point(4, 22);
             this.tabResumeEmp.Size = new System.Drawing.Size(878, 264);
+            this.tabResumeEmp.TabIndex = 2;
             this.tabResumeEmp.Text = "Resumo de Empenhos";
+            this.tabResumeEmp.AutoScroll = true;
             this.tabResumeEmp.UseVisualStyleBackColor = true;
             this.tabResumeEmp.Padding = new System.Windows.Forms.Padding(3);
             this.tabResumeEmp.Name = "tabResumeEmp";
@@ -1063,7 +1112,9 @@ namespace Contabilis
             this.tabAnexos.Controls.Add(this.dgAnexos);
             this.tabAnexos.Location = new System.Drawing.Point(4, 22);
             this.tabAnexos.Size = new System.Drawing.Size(878, 264);
+            this.tabAnexos.TabIndex = 3;
             this.tabAnexos.Text = "Anexos";
+            this.tabAnexos.AutoScroll = true;
             this.tabAnexos.UseVisualStyleBackColor = true;
             this.tabAnexos.Padding = new System.Windows.Forms.Padding(3);
             this.tabAnexos.Name = "tabAnexos";
@@ -1075,15 +1126,18 @@ namespace Contabilis
             this.panel2.Dock = System.Windows.Forms.DockStyle.Right;
             this.panel2.Location = new System.Drawing.Point(600, 3);
             this.panel2.Size = new System.Drawing.Size(270, 258);
+            this.panel2.TabIndex = 0;
             this.panel2.Name = "panel2";
             // 
             // groupPanel1
             // 
-            this.groupPanel1.Controls.Add(this.panel4);
             this.groupPanel1.Controls.Add(this.pnlSaldoCronograma);
+            this.groupPanel1.Controls.Add(this.panel4);
             this.groupPanel1.Location = new System.Drawing.Point(5, 3);
             this.groupPanel1.Size = new System.Drawing.Size(260, 100);
+            this.groupPanel1.TabIndex = 0;
             this.groupPanel1.Text = "Saldo da Dotação";
+            this.groupPanel1.Padding = new System.Windows.Forms.Padding(0, 18, 0, 0);
             this.groupPanel1.Name = "groupPanel1";
             // 
             // panel4
@@ -1095,12 +1149,15 @@ namespace Contabilis
             this.panel4.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel4.Location = new System.Drawing.Point(0, 0);
             this.panel4.Size = new System.Drawing.Size(254, 52);
+            this.panel4.TabIndex = 0;
+            this.panel4.Padding = new System.Windows.Forms.Padding(0, 16, 0, 0);
             this.panel4.Name = "panel4";
             // 
             // label20
             // 
             this.label20.Location = new System.Drawing.Point(6, 6);
             this.label20.AutoSize = true;
+            this.label20.TabIndex = 0;
             this.label20.Text = "Saldo do Dia";
             this.label20.Name = "label20";
             // 
@@ -1108,6 +1165,7 @@ namespace Contabilis
             // 
             this.mskSaldoDia.Location = new System.Drawing.Point(120, 3);
             this.mskSaldoDia.Size = new System.Drawing.Size(120, 20);
+            this.mskSaldoDia.TabIndex = 1;
             this.mskSaldoDia.ReadOnly = true;
             this.mskSaldoDia.TabStop = false;
             this.mskSaldoDia.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1117,6 +1175,7 @@ namespace Contabilis
             // 
             this.label28.Location = new System.Drawing.Point(6, 30);
             this.label28.AutoSize = true;
+            this.label28.TabIndex = 2;
             this.label28.Text = "Saldo Atual";
             this.label28.Name = "label28";
             // 
@@ -1124,6 +1183,7 @@ namespace Contabilis
             // 
             this.mskSaldoAtual.Location = new System.Drawing.Point(120, 27);
             this.mskSaldoAtual.Size = new System.Drawing.Size(120, 20);
+            this.mskSaldoAtual.TabIndex = 3;
             this.mskSaldoAtual.ReadOnly = true;
             this.mskSaldoAtual.TabStop = false;
             this.mskSaldoAtual.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1136,12 +1196,14 @@ namespace Contabilis
             this.pnlSaldoCronograma.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlSaldoCronograma.Location = new System.Drawing.Point(0, 52);
             this.pnlSaldoCronograma.Size = new System.Drawing.Size(254, 26);
+            this.pnlSaldoCronograma.TabIndex = 1;
             this.pnlSaldoCronograma.Name = "pnlSaldoCronograma";
             // 
             // label12
             // 
             this.label12.Location = new System.Drawing.Point(6, 6);
             this.label12.AutoSize = true;
+            this.label12.TabIndex = 0;
             this.label12.Text = "Saldo Cronograma";
             this.label12.Name = "label12";
             // 
@@ -1149,6 +1211,7 @@ namespace Contabilis
             // 
             this.mskSaldoCronograma.Location = new System.Drawing.Point(120, 3);
             this.mskSaldoCronograma.Size = new System.Drawing.Size(120, 20);
+            this.mskSaldoCronograma.TabIndex = 1;
             this.mskSaldoCronograma.ReadOnly = true;
             this.mskSaldoCronograma.TabStop = false;
             this.mskSaldoCronograma.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1167,21 +1230,24 @@ namespace Contabilis
             this.groupPanel2.Controls.Add(this.label24);
             this.groupPanel2.Controls.Add(this.mskValorSaldo);
             this.groupPanel2.Location = new System.Drawing.Point(5, 108);
-            this.groupPanel2.Size = new System.Drawing.Size(260, 145);
+            this.groupPanel2.Size = new System.Drawing.Size(260, 150);
+            this.groupPanel2.TabIndex = 1;
             this.groupPanel2.Text = "Valores da Solicitação";
             this.groupPanel2.Name = "groupPanel2";
             // 
             // label11
             // 
-            this.label11.Location = new System.Drawing.Point(6, 6);
+            this.label11.Location = new System.Drawing.Point(6, 22);
             this.label11.AutoSize = true;
+            this.label11.TabIndex = 0;
             this.label11.Text = "Estimado";
             this.label11.Name = "label11";
             // 
             // mskValorEstimado
             // 
-            this.mskValorEstimado.Location = new System.Drawing.Point(120, 3);
+            this.mskValorEstimado.Location = new System.Drawing.Point(120, 19);
             this.mskValorEstimado.Size = new System.Drawing.Size(120, 20);
+            this.mskValorEstimado.TabIndex = 1;
             this.mskValorEstimado.ReadOnly = true;
             this.mskValorEstimado.TabStop = false;
             this.mskValorEstimado.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1189,15 +1255,17 @@ namespace Contabilis
             // 
             // label21
             // 
-            this.label21.Location = new System.Drawing.Point(6, 30);
+            this.label21.Location = new System.Drawing.Point(6, 46);
             this.label21.AutoSize = true;
+            this.label21.TabIndex = 2;
             this.label21.Text = "Reforçado";
             this.label21.Name = "label21";
             // 
             // mskValorReforcado
             // 
-            this.mskValorReforcado.Location = new System.Drawing.Point(120, 27);
+            this.mskValorReforcado.Location = new System.Drawing.Point(120, 43);
             this.mskValorReforcado.Size = new System.Drawing.Size(120, 20);
+            this.mskValorReforcado.TabIndex = 3;
             this.mskValorReforcado.ReadOnly = true;
             this.mskValorReforcado.TabStop = false;
             this.mskValorReforcado.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1205,15 +1273,17 @@ namespace Contabilis
             // 
             // label23
             // 
-            this.label23.Location = new System.Drawing.Point(6, 54);
+            this.label23.Location = new System.Drawing.Point(6, 70);
             this.label23.AutoSize = true;
+            this.label23.TabIndex = 4;
             this.label23.Text = "Anulado";
             this.label23.Name = "label23";
             // 
             // mskValorAnulado
             // 
-            this.mskValorAnulado.Location = new System.Drawing.Point(120, 51);
+            this.mskValorAnulado.Location = new System.Drawing.Point(120, 67);
             this.mskValorAnulado.Size = new System.Drawing.Size(120, 20);
+            this.mskValorAnulado.TabIndex = 5;
             this.mskValorAnulado.ReadOnly = true;
             this.mskValorAnulado.TabStop = false;
             this.mskValorAnulado.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1221,15 +1291,17 @@ namespace Contabilis
             // 
             // label44
             // 
-            this.label44.Location = new System.Drawing.Point(6, 78);
+            this.label44.Location = new System.Drawing.Point(6, 94);
             this.label44.AutoSize = true;
+            this.label44.TabIndex = 6;
             this.label44.Text = "Empenhado";
             this.label44.Name = "label44";
             // 
             // mskValorResumoEmpenhado
             // 
-            this.mskValorResumoEmpenhado.Location = new System.Drawing.Point(120, 75);
+            this.mskValorResumoEmpenhado.Location = new System.Drawing.Point(120, 91);
             this.mskValorResumoEmpenhado.Size = new System.Drawing.Size(120, 20);
+            this.mskValorResumoEmpenhado.TabIndex = 7;
             this.mskValorResumoEmpenhado.ReadOnly = true;
             this.mskValorResumoEmpenhado.TabStop = false;
             this.mskValorResumoEmpenhado.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1237,15 +1309,17 @@ namespace Contabilis
             // 
             // label24
             // 
-            this.label24.Location = new System.Drawing.Point(6, 102);
+            this.label24.Location = new System.Drawing.Point(6, 118);
             this.label24.AutoSize = true;
+            this.label24.TabIndex = 8;
             this.label24.Text = "Saldo";
             this.label24.Name = "label24";
             // 
             // mskValorSaldo
             // 
-            this.mskValorSaldo.Location = new System.Drawing.Point(120, 99);
+            this.mskValorSaldo.Location = new System.Drawing.Point(120, 115);
             this.mskValorSaldo.Size = new System.Drawing.Size(120, 20);
+            this.mskValorSaldo.TabIndex = 9;
             this.mskValorSaldo.ReadOnly = true;
             this.mskValorSaldo.TabStop = false;
             this.mskValorSaldo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1255,6 +1329,7 @@ namespace Contabilis
             // 
             this.label1.Location = new System.Drawing.Point(8, 12);
             this.label1.AutoSize = true;
+            this.label1.TabIndex = 1;
             this.label1.Text = "Ação *";
             this.label1.Name = "label1";
             // 
@@ -1410,6 +1485,7 @@ namespace Contabilis
             this.dlAcao.DataListConfig.ValueMember = "cd_acaoDsp";
             this.dlAcao.Location = new System.Drawing.Point(90, 9);
             this.dlAcao.Size = new System.Drawing.Size(480, 20);
+            this.dlAcao.TabIndex = 2;
             this.dlAcao.WidthValue = 70;
             this.dlAcao.Required = true;
             this.dlAcao.RequiredText = "Ação";
@@ -1420,6 +1496,7 @@ namespace Contabilis
             // 
             this.label18.Location = new System.Drawing.Point(8, 39);
             this.label18.AutoSize = true;
+            this.label18.TabIndex = 3;
             this.label18.Text = "Órgão";
             this.label18.Name = "label18";
             // 
@@ -1427,6 +1504,7 @@ namespace Contabilis
             // 
             this.mskOrgao.Location = new System.Drawing.Point(90, 36);
             this.mskOrgao.Size = new System.Drawing.Size(40, 20);
+            this.mskOrgao.TabIndex = 4;
             this.mskOrgao.ReadOnly = true;
             this.mskOrgao.TabStop = false;
             this.mskOrgao.Name = "mskOrgao";
@@ -1435,6 +1513,7 @@ namespace Contabilis
             // 
             this.lblOrgao.Location = new System.Drawing.Point(135, 39);
             this.lblOrgao.AutoSize = true;
+            this.lblOrgao.TabIndex = 5;
             this.lblOrgao.Text = "";
             this.lblOrgao.Name = "lblOrgao";
             // 
@@ -1442,6 +1521,7 @@ namespace Contabilis
             // 
             this.label22.Location = new System.Drawing.Point(8, 63);
             this.label22.AutoSize = true;
+            this.label22.TabIndex = 6;
             this.label22.Text = "Unidade";
             this.label22.Name = "label22";
             // 
@@ -1449,6 +1529,7 @@ namespace Contabilis
             // 
             this.mskUnidOrc.Location = new System.Drawing.Point(90, 60);
             this.mskUnidOrc.Size = new System.Drawing.Size(60, 20);
+            this.mskUnidOrc.TabIndex = 7;
             this.mskUnidOrc.ReadOnly = true;
             this.mskUnidOrc.TabStop = false;
             this.mskUnidOrc.Name = "mskUnidOrc";
@@ -1457,6 +1538,7 @@ namespace Contabilis
             // 
             this.lblUnidOrc.Location = new System.Drawing.Point(155, 63);
             this.lblUnidOrc.AutoSize = true;
+            this.lblUnidOrc.TabIndex = 8;
             this.lblUnidOrc.Text = "";
             this.lblUnidOrc.Name = "lblUnidOrc";
             // 
@@ -1464,6 +1546,7 @@ namespace Contabilis
             // 
             this.label17.Location = new System.Drawing.Point(8, 87);
             this.label17.AutoSize = true;
+            this.label17.TabIndex = 9;
             this.label17.Text = "Função";
             this.label17.Name = "label17";
             // 
@@ -1471,6 +1554,7 @@ namespace Contabilis
             // 
             this.mskFuncao.Location = new System.Drawing.Point(90, 84);
             this.mskFuncao.Size = new System.Drawing.Size(30, 20);
+            this.mskFuncao.TabIndex = 10;
             this.mskFuncao.ReadOnly = true;
             this.mskFuncao.TabStop = false;
             this.mskFuncao.Name = "mskFuncao";
@@ -1479,6 +1563,7 @@ namespace Contabilis
             // 
             this.lblFuncao.Location = new System.Drawing.Point(125, 87);
             this.lblFuncao.AutoSize = true;
+            this.lblFuncao.TabIndex = 11;
             this.lblFuncao.Text = "";
             this.lblFuncao.Name = "lblFuncao";
             // 
@@ -1486,6 +1571,7 @@ namespace Contabilis
             // 
             this.label4.Location = new System.Drawing.Point(8, 111);
             this.label4.AutoSize = true;
+            this.label4.TabIndex = 12;
             this.label4.Text = "Subfunção";
             this.label4.Name = "label4";
             // 
@@ -1493,6 +1579,7 @@ namespace Contabilis
             // 
             this.mskSubFuncao.Location = new System.Drawing.Point(90, 108);
             this.mskSubFuncao.Size = new System.Drawing.Size(40, 20);
+            this.mskSubFuncao.TabIndex = 13;
             this.mskSubFuncao.ReadOnly = true;
             this.mskSubFuncao.TabStop = false;
             this.mskSubFuncao.Name = "mskSubFuncao";
@@ -1501,6 +1588,7 @@ namespace Contabilis
             // 
             this.lblSubFuncao.Location = new System.Drawing.Point(135, 111);
             this.lblSubFuncao.AutoSize = true;
+            this.lblSubFuncao.TabIndex = 14;
             this.lblSubFuncao.Text = "";
             this.lblSubFuncao.Name = "lblSubFuncao";
             // 
@@ -1508,6 +1596,7 @@ namespace Contabilis
             // 
             this.label19.Location = new System.Drawing.Point(8, 135);
             this.label19.AutoSize = true;
+            this.label19.TabIndex = 15;
             this.label19.Text = "Programa";
             this.label19.Name = "label19";
             // 
@@ -1515,6 +1604,7 @@ namespace Contabilis
             // 
             this.mskPrograma.Location = new System.Drawing.Point(90, 132);
             this.mskPrograma.Size = new System.Drawing.Size(50, 20);
+            this.mskPrograma.TabIndex = 16;
             this.mskPrograma.ReadOnly = true;
             this.mskPrograma.TabStop = false;
             this.mskPrograma.Name = "mskPrograma";
@@ -1523,6 +1613,7 @@ namespace Contabilis
             // 
             this.lblPrograma.Location = new System.Drawing.Point(145, 135);
             this.lblPrograma.AutoSize = true;
+            this.lblPrograma.TabIndex = 17;
             this.lblPrograma.Text = "";
             this.lblPrograma.Name = "lblPrograma";
             // 
@@ -1530,6 +1621,7 @@ namespace Contabilis
             // 
             this.label3.Location = new System.Drawing.Point(8, 159);
             this.label3.AutoSize = true;
+            this.label3.TabIndex = 18;
             this.label3.Text = "Elemento *";
             this.label3.Name = "label3";
             // 
@@ -1585,6 +1677,7 @@ namespace Contabilis
             this.dlElemento.DataListConfig.ValueMember = "cd_itemdespesa";
             this.dlElemento.Location = new System.Drawing.Point(90, 156);
             this.dlElemento.Size = new System.Drawing.Size(480, 20);
+            this.dlElemento.TabIndex = 19;
             this.dlElemento.WidthValue = 90;
             this.dlElemento.Required = true;
             this.dlElemento.RequiredText = "Elemento";
@@ -1594,6 +1687,7 @@ namespace Contabilis
             // 
             this.lblElementoExecucao.Location = new System.Drawing.Point(8, 183);
             this.lblElementoExecucao.AutoSize = true;
+            this.lblElementoExecucao.TabIndex = 20;
             this.lblElementoExecucao.Text = "Subelemento";
             this.lblElementoExecucao.Name = "lblElementoExecucao";
             // 
@@ -1640,6 +1734,7 @@ namespace Contabilis
             this.dlSubElemento.DataListConfig.ValueMember = "cd_itemdespesatc";
             this.dlSubElemento.Location = new System.Drawing.Point(90, 180);
             this.dlSubElemento.Size = new System.Drawing.Size(480, 20);
+            this.dlSubElemento.TabIndex = 21;
             this.dlSubElemento.WidthValue = 90;
             this.dlSubElemento.Name = "dlSubElemento";
             // 
@@ -1647,6 +1742,7 @@ namespace Contabilis
             // 
             this.label32.Location = new System.Drawing.Point(8, 207);
             this.label32.AutoSize = true;
+            this.label32.TabIndex = 22;
             this.label32.Text = "Fonte *";
             this.label32.Name = "label32";
             // 
@@ -1708,6 +1804,7 @@ namespace Contabilis
             this.dlFonteRecurso.DataListConfig.ValueMember = "cd_fonterecurso";
             this.dlFonteRecurso.Location = new System.Drawing.Point(90, 204);
             this.dlFonteRecurso.Size = new System.Drawing.Size(480, 20);
+            this.dlFonteRecurso.TabIndex = 23;
             this.dlFonteRecurso.WidthValue = 90;
             this.dlFonteRecurso.Required = true;
             this.dlFonteRecurso.RequiredText = "Fonte de Recurso";
@@ -1717,6 +1814,7 @@ namespace Contabilis
             // 
             this.lblFonteObrigatorio.Location = new System.Drawing.Point(575, 207);
             this.lblFonteObrigatorio.AutoSize = true;
+            this.lblFonteObrigatorio.TabIndex = 24;
             this.lblFonteObrigatorio.Text = "";
             this.lblFonteObrigatorio.ForeColor = System.Drawing.Color.Red;
             this.lblFonteObrigatorio.Name = "lblFonteObrigatorio";
@@ -1725,6 +1823,7 @@ namespace Contabilis
             // 
             this.label33.Location = new System.Drawing.Point(8, 236);
             this.label33.AutoSize = true;
+            this.label33.TabIndex = 25;
             this.label33.Text = "(*) Campos obrigatórios";
             this.label33.ForeColor = System.Drawing.Color.Navy;
             this.label33.Name = "label33";
@@ -1736,6 +1835,7 @@ namespace Contabilis
             this.toolStripSeparator3,
             this.btnAnosAnteriores});
             this.tsSolicitacaoDispesa.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tsSolicitacaoDispesa.TabIndex = 0;
             this.tsSolicitacaoDispesa.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.tsSolicitacaoDispesa.Name = "tsSolicitacaoDispesa";
             // 
@@ -1759,6 +1859,7 @@ namespace Contabilis
             // 
             // splContainer
             // 
+            this.splContainer.Panel2.Controls.Add(this.gridViewItem);
             this.splContainer.Panel1.Controls.Add(this.label8);
             this.splContainer.Panel1.Controls.Add(this.dlPedidoCompra);
             this.splContainer.Panel1.Controls.Add(this.lblItem);
@@ -1775,10 +1876,10 @@ namespace Contabilis
             this.splContainer.Panel1.Controls.Add(this.btnRemPedido);
             this.splContainer.Panel1.Controls.Add(this.btnCancelarItens);
             this.splContainer.Panel1.Controls.Add(this.btnUpDown);
-            this.splContainer.Panel2.Controls.Add(this.panelEx3);
-            this.splContainer.Panel2.Controls.Add(this.gridViewItem);
             this.splContainer.Panel2.Controls.Add(this.panel5);
+            this.splContainer.Panel2.Controls.Add(this.panelEx3);
             this.splContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splContainer.TabIndex = 1;
             this.splContainer.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splContainer.SplitterDistance = 84;
             this.splContainer.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
@@ -1788,6 +1889,7 @@ namespace Contabilis
             // 
             this.label8.Location = new System.Drawing.Point(6, 8);
             this.label8.AutoSize = true;
+            this.label8.TabIndex = 0;
             this.label8.Text = "Pedido de Compra";
             this.label8.Name = "label8";
             // 
@@ -1847,6 +1949,7 @@ namespace Contabilis
             this.dlPedidoCompra.DataListConfig.ValueMember = "sq_pedidocompra";
             this.dlPedidoCompra.Location = new System.Drawing.Point(105, 5);
             this.dlPedidoCompra.Size = new System.Drawing.Size(330, 20);
+            this.dlPedidoCompra.TabIndex = 1;
             this.dlPedidoCompra.WidthValue = 60;
             this.dlPedidoCompra.Name = "dlPedidoCompra";
             this.dlPedidoCompra.AfterLoadedValueMember += new _ixvivex.Tauro.Components.DataList.AfterLoadedValueMemberHandler(this.dlPedidoCompra_AfterLoadedValueMember);
@@ -1857,6 +1960,7 @@ namespace Contabilis
             // 
             this.lblItem.Location = new System.Drawing.Point(6, 33);
             this.lblItem.AutoSize = true;
+            this.lblItem.TabIndex = 2;
             this.lblItem.Text = "Item";
             this.lblItem.Name = "lblItem";
             // 
@@ -1920,6 +2024,7 @@ namespace Contabilis
             this.dlProduto.DataListConfig.ValueMember = "sq_produto";
             this.dlProduto.Location = new System.Drawing.Point(105, 30);
             this.dlProduto.Size = new System.Drawing.Size(450, 20);
+            this.dlProduto.TabIndex = 3;
             this.dlProduto.WidthValue = 60;
             this.dlProduto.DataListConfig.DataListFormSettings.MultiSelect = true;
             this.dlProduto.Name = "dlProduto";
@@ -1929,6 +2034,7 @@ namespace Contabilis
             // 
             this.label56.Location = new System.Drawing.Point(565, 33);
             this.label56.AutoSize = true;
+            this.label56.TabIndex = 4;
             this.label56.Text = "Unid.";
             this.label56.Name = "label56";
             // 
@@ -1936,6 +2042,7 @@ namespace Contabilis
             // 
             this.txtUnidade.Location = new System.Drawing.Point(600, 30);
             this.txtUnidade.Size = new System.Drawing.Size(50, 20);
+            this.txtUnidade.TabIndex = 5;
             this.txtUnidade.ReadOnly = true;
             this.txtUnidade.TabStop = false;
             this.txtUnidade.Name = "txtUnidade";
@@ -1944,6 +2051,7 @@ namespace Contabilis
             // 
             this.label57.Location = new System.Drawing.Point(6, 59);
             this.label57.AutoSize = true;
+            this.label57.TabIndex = 6;
             this.label57.Text = "Quantidade";
             this.label57.Name = "label57";
             // 
@@ -1951,6 +2059,7 @@ namespace Contabilis
             // 
             this.mskQtdItem.Location = new System.Drawing.Point(105, 56);
             this.mskQtdItem.Size = new System.Drawing.Size(90, 20);
+            this.mskQtdItem.TabIndex = 7;
             this.mskQtdItem.CasasDecimais = 2;
             this.mskQtdItem.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.mskQtdItem.Name = "mskQtdItem";
@@ -1959,6 +2068,7 @@ namespace Contabilis
             // 
             this.nudCasasDecimaisQtd.Location = new System.Drawing.Point(198, 56);
             this.nudCasasDecimaisQtd.Size = new System.Drawing.Size(38, 20);
+            this.nudCasasDecimaisQtd.TabIndex = 8;
             this.nudCasasDecimaisQtd.Minimum = 0;
             this.nudCasasDecimaisQtd.Maximum = 4;
             this.nudCasasDecimaisQtd.Value = 2;
@@ -1969,6 +2079,7 @@ namespace Contabilis
             // 
             this.label15.Location = new System.Drawing.Point(250, 59);
             this.label15.AutoSize = true;
+            this.label15.TabIndex = 9;
             this.label15.Text = "Valor Unitário";
             this.label15.Name = "label15";
             // 
@@ -1976,6 +2087,7 @@ namespace Contabilis
             // 
             this.mskValorItemEstimado.Location = new System.Drawing.Point(330, 56);
             this.mskValorItemEstimado.Size = new System.Drawing.Size(100, 20);
+            this.mskValorItemEstimado.TabIndex = 10;
             this.mskValorItemEstimado.CasasDecimais = 2;
             this.mskValorItemEstimado.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.mskValorItemEstimado.Name = "mskValorItemEstimado";
@@ -1984,6 +2096,7 @@ namespace Contabilis
             // 
             this.nudCasasDecimais.Location = new System.Drawing.Point(433, 56);
             this.nudCasasDecimais.Size = new System.Drawing.Size(38, 20);
+            this.nudCasasDecimais.TabIndex = 11;
             this.nudCasasDecimais.Minimum = 0;
             this.nudCasasDecimais.Maximum = 4;
             this.nudCasasDecimais.Value = 2;
@@ -1994,6 +2107,7 @@ namespace Contabilis
             // 
             this.btnAddPedido.Location = new System.Drawing.Point(490, 54);
             this.btnAddPedido.Size = new System.Drawing.Size(80, 23);
+            this.btnAddPedido.TabIndex = 12;
             this.btnAddPedido.Text = "Adicionar";
             this.btnAddPedido.UseVisualStyleBackColor = true;
             this.btnAddPedido.Name = "btnAddPedido";
@@ -2003,6 +2117,7 @@ namespace Contabilis
             // 
             this.btnRemPedido.Location = new System.Drawing.Point(575, 54);
             this.btnRemPedido.Size = new System.Drawing.Size(80, 23);
+            this.btnRemPedido.TabIndex = 13;
             this.btnRemPedido.Text = "Remover";
             this.btnRemPedido.UseVisualStyleBackColor = true;
             this.btnRemPedido.Name = "btnRemPedido";
@@ -2012,6 +2127,7 @@ namespace Contabilis
             // 
             this.btnCancelarItens.Location = new System.Drawing.Point(660, 54);
             this.btnCancelarItens.Size = new System.Drawing.Size(80, 23);
+            this.btnCancelarItens.TabIndex = 14;
             this.btnCancelarItens.Text = "Cancelar";
             this.btnCancelarItens.Visible = false;
             this.btnCancelarItens.UseVisualStyleBackColor = true;
@@ -2023,6 +2139,7 @@ namespace Contabilis
             this.btnUpDown.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.btnUpDown.Location = new System.Drawing.Point(840, 5);
             this.btnUpDown.Size = new System.Drawing.Size(24, 22);
+            this.btnUpDown.TabIndex = 15;
             this.btnUpDown.Text = "^";
             this.btnUpDown.UseVisualStyleBackColor = true;
             this.btnUpDown.Name = "btnUpDown";
@@ -2032,6 +2149,7 @@ namespace Contabilis
             this.panelEx3.Controls.Add(this.chkTodosItens);
             this.panelEx3.Controls.Add(this.txtPesquisarProdutos);
             this.panelEx3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelEx3.TabIndex = 16;
             this.panelEx3.Size = new System.Drawing.Size(860, 26);
             this.panelEx3.Name = "panelEx3";
             // 
@@ -2039,6 +2157,7 @@ namespace Contabilis
             // 
             this.chkTodosItens.Location = new System.Drawing.Point(6, 5);
             this.chkTodosItens.AutoSize = true;
+            this.chkTodosItens.TabIndex = 0;
             this.chkTodosItens.Text = "Todos";
             this.chkTodosItens.Name = "chkTodosItens";
             // 
@@ -2046,6 +2165,7 @@ namespace Contabilis
             // 
             this.txtPesquisarProdutos.Location = new System.Drawing.Point(80, 2);
             this.txtPesquisarProdutos.Size = new System.Drawing.Size(300, 21);
+            this.txtPesquisarProdutos.TabIndex = 1;
             this.txtPesquisarProdutos.GridViewSource = this.gridViewItem;
             this.txtPesquisarProdutos.Name = "txtPesquisarProdutos";
             // 
@@ -2061,6 +2181,7 @@ namespace Contabilis
             this.vl_estimado,
             this.vl_total});
             this.gridViewItem.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridViewItem.TabIndex = 17;
             this.gridViewItem.AutoGenerateColumns = false;
             this.gridViewItem.AllowUserToAddRows = false;
             this.gridViewItem.AllowUserToDeleteRows = false;
@@ -2155,6 +2276,7 @@ namespace Contabilis
             // 
             this.panel5.Controls.Add(this.lblTotalRegistros);
             this.panel5.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel5.TabIndex = 18;
             this.panel5.Size = new System.Drawing.Size(860, 22);
             this.panel5.Name = "panel5";
             // 
@@ -2162,6 +2284,7 @@ namespace Contabilis
             // 
             this.lblTotalRegistros.Location = new System.Drawing.Point(6, 4);
             this.lblTotalRegistros.AutoSize = true;
+            this.lblTotalRegistros.TabIndex = 0;
             this.lblTotalRegistros.Text = "Registros: 0";
             this.lblTotalRegistros.Name = "lblTotalRegistros";
             // 
@@ -2174,6 +2297,7 @@ namespace Contabilis
             this.vlEmpenho,
             this.obsEmpenho});
             this.gridViewResumo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridViewResumo.TabIndex = 0;
             this.gridViewResumo.ReadOnly = true;
             this.gridViewResumo.AutoGenerateColumns = false;
             this.gridViewResumo.AllowUserToAddRows = false;
@@ -2243,6 +2367,7 @@ namespace Contabilis
             this.pnResumoEmpenho.Controls.Add(this.label42);
             this.pnResumoEmpenho.Controls.Add(this.mskTotalPagar);
             this.pnResumoEmpenho.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnResumoEmpenho.TabIndex = 1;
             this.pnResumoEmpenho.Size = new System.Drawing.Size(860, 54);
             this.pnResumoEmpenho.Name = "pnResumoEmpenho";
             // 
@@ -2250,6 +2375,7 @@ namespace Contabilis
             // 
             this.label37.Location = new System.Drawing.Point(6, 6);
             this.label37.AutoSize = true;
+            this.label37.TabIndex = 0;
             this.label37.Text = "Totais dos empenhos da solicitação";
             this.label37.Name = "label37";
             // 
@@ -2257,6 +2383,7 @@ namespace Contabilis
             // 
             this.label16.Location = new System.Drawing.Point(6, 28);
             this.label16.AutoSize = true;
+            this.label16.TabIndex = 1;
             this.label16.Text = "Empenhado";
             this.label16.Name = "label16";
             // 
@@ -2264,6 +2391,7 @@ namespace Contabilis
             // 
             this.mskValorEmpenhado.Location = new System.Drawing.Point(70, 25);
             this.mskValorEmpenhado.Size = new System.Drawing.Size(95, 20);
+            this.mskValorEmpenhado.TabIndex = 2;
             this.mskValorEmpenhado.ReadOnly = true;
             this.mskValorEmpenhado.TabStop = false;
             this.mskValorEmpenhado.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -2273,6 +2401,7 @@ namespace Contabilis
             // 
             this.label39.Location = new System.Drawing.Point(176, 28);
             this.label39.AutoSize = true;
+            this.label39.TabIndex = 3;
             this.label39.Text = "Liquidado";
             this.label39.Name = "label39";
             // 
@@ -2280,6 +2409,7 @@ namespace Contabilis
             // 
             this.mskTotalLiquidado.Location = new System.Drawing.Point(240, 25);
             this.mskTotalLiquidado.Size = new System.Drawing.Size(95, 20);
+            this.mskTotalLiquidado.TabIndex = 4;
             this.mskTotalLiquidado.ReadOnly = true;
             this.mskTotalLiquidado.TabStop = false;
             this.mskTotalLiquidado.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -2289,6 +2419,7 @@ namespace Contabilis
             // 
             this.label40.Location = new System.Drawing.Point(346, 28);
             this.label40.AutoSize = true;
+            this.label40.TabIndex = 5;
             this.label40.Text = "Pago";
             this.label40.Name = "label40";
             // 
@@ -2296,6 +2427,7 @@ namespace Contabilis
             // 
             this.mskTotalPago.Location = new System.Drawing.Point(410, 25);
             this.mskTotalPago.Size = new System.Drawing.Size(95, 20);
+            this.mskTotalPago.TabIndex = 6;
             this.mskTotalPago.ReadOnly = true;
             this.mskTotalPago.TabStop = false;
             this.mskTotalPago.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -2305,6 +2437,7 @@ namespace Contabilis
             // 
             this.label41.Location = new System.Drawing.Point(516, 28);
             this.label41.AutoSize = true;
+            this.label41.TabIndex = 7;
             this.label41.Text = "A Liquidar";
             this.label41.Name = "label41";
             // 
@@ -2312,6 +2445,7 @@ namespace Contabilis
             // 
             this.mskTotalaLiquidar.Location = new System.Drawing.Point(580, 25);
             this.mskTotalaLiquidar.Size = new System.Drawing.Size(95, 20);
+            this.mskTotalaLiquidar.TabIndex = 8;
             this.mskTotalaLiquidar.ReadOnly = true;
             this.mskTotalaLiquidar.TabStop = false;
             this.mskTotalaLiquidar.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -2321,6 +2455,7 @@ namespace Contabilis
             // 
             this.label42.Location = new System.Drawing.Point(686, 28);
             this.label42.AutoSize = true;
+            this.label42.TabIndex = 9;
             this.label42.Text = "A Pagar";
             this.label42.Name = "label42";
             // 
@@ -2328,6 +2463,7 @@ namespace Contabilis
             // 
             this.mskTotalPagar.Location = new System.Drawing.Point(750, 25);
             this.mskTotalPagar.Size = new System.Drawing.Size(95, 20);
+            this.mskTotalPagar.TabIndex = 10;
             this.mskTotalPagar.ReadOnly = true;
             this.mskTotalPagar.TabStop = false;
             this.mskTotalPagar.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -2336,6 +2472,7 @@ namespace Contabilis
             // dgAnexos
             // 
             this.dgAnexos.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgAnexos.TabIndex = 0;
             this.dgAnexos.ParentFormName = "frmCadSolicitacaoDespesaPed";
             this.dgAnexos.Name = "dgAnexos";
             // 
@@ -2357,7 +2494,7 @@ namespace Contabilis
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(900, 640);
+            this.ClientSize = new System.Drawing.Size(900, 580);
             this.Controls.Add(this.paginas);
             this.Controls.Add(this.statusStrip);
             this.Controls.Add(this.toolStrip);
@@ -2365,7 +2502,7 @@ namespace Contabilis
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.KeyPreview = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.MinimumSize = new System.Drawing.Size(900, 640);
+            this.MinimumSize = new System.Drawing.Size(900, 580);
             this.Name = "frmCadSolicitacaoDespesaPed";
             this.Text = "Solicitação de Despesa";
             this.Load += new System.EventHandler(this.frmCadastro_Load);

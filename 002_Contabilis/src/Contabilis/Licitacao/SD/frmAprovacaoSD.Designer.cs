@@ -183,6 +183,7 @@ namespace Contabilis
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Size = new System.Drawing.Size(1000, 40);
+            this.panel1.TabIndex = 0;
             this.panel1.BackColor = System.Drawing.Color.White;
             this.panel1.Name = "panel1";
             this.panel1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panel1_MouseMove);
@@ -191,6 +192,7 @@ namespace Contabilis
             // 
             this.label1.Location = new System.Drawing.Point(8, 13);
             this.label1.AutoSize = true;
+            this.label1.TabIndex = 0;
             this.label1.Text = "Unidade Gestora";
             this.label1.Name = "label1";
             // 
@@ -237,6 +239,7 @@ namespace Contabilis
             this.dlUnidadeGestora.DataListConfig.ValueMember = "nu_cnpj";
             this.dlUnidadeGestora.Location = new System.Drawing.Point(100, 10);
             this.dlUnidadeGestora.Size = new System.Drawing.Size(520, 20);
+            this.dlUnidadeGestora.TabIndex = 1;
             this.dlUnidadeGestora.WidthValue = 120;
             this.dlUnidadeGestora.Name = "dlUnidadeGestora";
             this.dlUnidadeGestora.AfterLoadedValueMember += new _ixvivex.Tauro.Components.DataList.AfterLoadedValueMemberHandler(this.dlUnidadeGestora_AfterLoadedValueMember);
@@ -247,6 +250,7 @@ namespace Contabilis
             this.lblTitulo.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.lblTitulo.Location = new System.Drawing.Point(670, 9);
             this.lblTitulo.AutoSize = true;
+            this.lblTitulo.TabIndex = 2;
             this.lblTitulo.Text = "Aprovação de Solicitação de Despesa";
             this.lblTitulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular);
             this.lblTitulo.Name = "lblTitulo";
@@ -258,6 +262,7 @@ namespace Contabilis
             this.pnProgress.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnProgress.Location = new System.Drawing.Point(0, 40);
             this.pnProgress.Size = new System.Drawing.Size(1000, 26);
+            this.pnProgress.TabIndex = 1;
             this.pnProgress.Visible = false;
             this.pnProgress.Name = "pnProgress";
             // 
@@ -265,6 +270,7 @@ namespace Contabilis
             // 
             this.lblProgress.Location = new System.Drawing.Point(8, 6);
             this.lblProgress.AutoSize = true;
+            this.lblProgress.TabIndex = 0;
             this.lblProgress.Text = "Carregando as solicitações de despesa...";
             this.lblProgress.Name = "lblProgress";
             // 
@@ -272,6 +278,7 @@ namespace Contabilis
             // 
             this.pbCarregando.Location = new System.Drawing.Point(250, 4);
             this.pbCarregando.Size = new System.Drawing.Size(300, 18);
+            this.pbCarregando.TabIndex = 1;
             this.pbCarregando.Style = System.Windows.Forms.ProgressBarStyle.Marquee;
             this.pbCarregando.Name = "pbCarregando";
             // 
@@ -282,16 +289,18 @@ namespace Contabilis
             this.tabSD.Controls.Add(this.tabAprovada);
             this.tabSD.Controls.Add(this.tabNaoAprovada);
             this.tabSD.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabSD.TabIndex = 2;
             this.tabSD.Name = "tabSD";
             this.tabSD.SelectedIndexChanged += new System.EventHandler(this.tabSD_SelectedIndexChanged);
             this.tabSD.Click += new System.EventHandler(this.tabSD_Click);
             // 
             // tabEmAnalise
             // 
-            this.tabEmAnalise.Controls.Add(this.pnBotoesEmAnalise);
             this.tabEmAnalise.Controls.Add(this.splitContainer1);
+            this.tabEmAnalise.Controls.Add(this.pnBotoesEmAnalise);
             this.tabEmAnalise.Location = new System.Drawing.Point(4, 22);
             this.tabEmAnalise.Size = new System.Drawing.Size(992, 530);
+            this.tabEmAnalise.TabIndex = 0;
             this.tabEmAnalise.Text = "Em Análise";
             this.tabEmAnalise.UseVisualStyleBackColor = true;
             this.tabEmAnalise.Padding = new System.Windows.Forms.Padding(3);
@@ -305,6 +314,7 @@ namespace Contabilis
             this.pnBotoesEmAnalise.Controls.Add(this.chkTodosEmAnalise);
             this.pnBotoesEmAnalise.Controls.Add(this.txtPesquisarEmAnalise);
             this.pnBotoesEmAnalise.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnBotoesEmAnalise.TabIndex = 0;
             this.pnBotoesEmAnalise.Size = new System.Drawing.Size(986, 32);
             this.pnBotoesEmAnalise.Name = "pnBotoesEmAnalise";
             // 
@@ -312,6 +322,7 @@ namespace Contabilis
             // 
             this.btnAprovar.Location = new System.Drawing.Point(6, 4);
             this.btnAprovar.Size = new System.Drawing.Size(110, 24);
+            this.btnAprovar.TabIndex = 0;
             this.btnAprovar.Text = "Aprovar";
             this.btnAprovar.UseVisualStyleBackColor = true;
             this.btnAprovar.Name = "btnAprovar";
@@ -321,6 +332,7 @@ namespace Contabilis
             // 
             this.btnNaoAprovar.Location = new System.Drawing.Point(121, 4);
             this.btnNaoAprovar.Size = new System.Drawing.Size(110, 24);
+            this.btnNaoAprovar.TabIndex = 1;
             this.btnNaoAprovar.Text = "Não Aprovar";
             this.btnNaoAprovar.UseVisualStyleBackColor = true;
             this.btnNaoAprovar.Name = "btnNaoAprovar";
@@ -330,6 +342,7 @@ namespace Contabilis
             // 
             this.btnEmOcorrenciaTabAnalise.Location = new System.Drawing.Point(236, 4);
             this.btnEmOcorrenciaTabAnalise.Size = new System.Drawing.Size(110, 24);
+            this.btnEmOcorrenciaTabAnalise.TabIndex = 2;
             this.btnEmOcorrenciaTabAnalise.Text = "Em Ocorrência";
             this.btnEmOcorrenciaTabAnalise.UseVisualStyleBackColor = true;
             this.btnEmOcorrenciaTabAnalise.Name = "btnEmOcorrenciaTabAnalise";
@@ -339,6 +352,7 @@ namespace Contabilis
             // 
             this.chkTodosEmAnalise.Location = new System.Drawing.Point(361, 8);
             this.chkTodosEmAnalise.AutoSize = true;
+            this.chkTodosEmAnalise.TabIndex = 3;
             this.chkTodosEmAnalise.Text = "Marcar todas";
             this.chkTodosEmAnalise.Name = "chkTodosEmAnalise";
             this.chkTodosEmAnalise.CheckedChanged += new System.EventHandler(this.chkTodosEmAnalise_CheckedChanged);
@@ -347,16 +361,18 @@ namespace Contabilis
             // 
             this.txtPesquisarEmAnalise.Location = new System.Drawing.Point(471, 5);
             this.txtPesquisarEmAnalise.Size = new System.Drawing.Size(280, 21);
+            this.txtPesquisarEmAnalise.TabIndex = 4;
             this.txtPesquisarEmAnalise.Name = "txtPesquisarEmAnalise";
             this.txtPesquisarEmAnalise.RowFiltered += new _ixvivex.Tauro.RowFilteredEventHandler(this.txtPesquisarEmAnalise_RowFiltered);
             // 
             // splitContainer1
             // 
             this.splitContainer1.Panel1.Controls.Add(this.gvEmAnalise);
-            this.splitContainer1.Panel1.Controls.Add(this.lblTotalEmAnalise);
             this.splitContainer1.Panel2.Controls.Add(this.gvItemEmAnalise);
             this.splitContainer1.Panel2.Controls.Add(this.lblTotalItemEmAnalise);
+            this.splitContainer1.Panel1.Controls.Add(this.lblTotalEmAnalise);
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.TabIndex = 1;
             this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitContainer1.SplitterDistance = 300;
             this.splitContainer1.Name = "splitContainer1";
@@ -383,6 +399,7 @@ namespace Contabilis
             this.situacaoEmAnalise,
             this.fl_registroPrecoEmAnalise});
             this.gvEmAnalise.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gvEmAnalise.TabIndex = 0;
             this.gvEmAnalise.AllowUserToAddRows = false;
             this.gvEmAnalise.AllowUserToDeleteRows = false;
             this.gvEmAnalise.BackgroundColor = System.Drawing.SystemColors.Window;
@@ -559,6 +576,7 @@ namespace Contabilis
             // lblTotalEmAnalise
             // 
             this.lblTotalEmAnalise.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lblTotalEmAnalise.TabIndex = 1;
             this.lblTotalEmAnalise.Text = "Total: 0";
             this.lblTotalEmAnalise.AutoSize = false;
             this.lblTotalEmAnalise.Size = new System.Drawing.Size(986, 18);
@@ -567,11 +585,13 @@ namespace Contabilis
             // gvItemEmAnalise
             // 
             this.gvItemEmAnalise.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gvItemEmAnalise.TabIndex = 2;
             this.gvItemEmAnalise.Name = "gvItemEmAnalise";
             // 
             // lblTotalItemEmAnalise
             // 
             this.lblTotalItemEmAnalise.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lblTotalItemEmAnalise.TabIndex = 3;
             this.lblTotalItemEmAnalise.Text = "Total: 0";
             this.lblTotalItemEmAnalise.AutoSize = false;
             this.lblTotalItemEmAnalise.Size = new System.Drawing.Size(986, 18);
@@ -579,10 +599,11 @@ namespace Contabilis
             // 
             // tabOcorrencia
             // 
-            this.tabOcorrencia.Controls.Add(this.pnBotoesOcorrencia);
             this.tabOcorrencia.Controls.Add(this.splitContainer2);
+            this.tabOcorrencia.Controls.Add(this.pnBotoesOcorrencia);
             this.tabOcorrencia.Location = new System.Drawing.Point(4, 22);
             this.tabOcorrencia.Size = new System.Drawing.Size(992, 530);
+            this.tabOcorrencia.TabIndex = 1;
             this.tabOcorrencia.Text = "Em Ocorrência";
             this.tabOcorrencia.UseVisualStyleBackColor = true;
             this.tabOcorrencia.Padding = new System.Windows.Forms.Padding(3);
@@ -593,6 +614,7 @@ namespace Contabilis
             this.pnBotoesOcorrencia.Controls.Add(this.btnEmAnaliseTabOcorrencia);
             this.pnBotoesOcorrencia.Controls.Add(this.chkTodosOcorrencia);
             this.pnBotoesOcorrencia.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnBotoesOcorrencia.TabIndex = 0;
             this.pnBotoesOcorrencia.Size = new System.Drawing.Size(986, 32);
             this.pnBotoesOcorrencia.Name = "pnBotoesOcorrencia";
             // 
@@ -600,6 +622,7 @@ namespace Contabilis
             // 
             this.btnEmAnaliseTabOcorrencia.Location = new System.Drawing.Point(6, 4);
             this.btnEmAnaliseTabOcorrencia.Size = new System.Drawing.Size(110, 24);
+            this.btnEmAnaliseTabOcorrencia.TabIndex = 0;
             this.btnEmAnaliseTabOcorrencia.Text = "Em Análise";
             this.btnEmAnaliseTabOcorrencia.UseVisualStyleBackColor = true;
             this.btnEmAnaliseTabOcorrencia.Name = "btnEmAnaliseTabOcorrencia";
@@ -609,6 +632,7 @@ namespace Contabilis
             // 
             this.chkTodosOcorrencia.Location = new System.Drawing.Point(131, 8);
             this.chkTodosOcorrencia.AutoSize = true;
+            this.chkTodosOcorrencia.TabIndex = 1;
             this.chkTodosOcorrencia.Text = "Marcar todas";
             this.chkTodosOcorrencia.Name = "chkTodosOcorrencia";
             this.chkTodosOcorrencia.CheckedChanged += new System.EventHandler(this.chkTodosEmOcorrencia_CheckedChanged);
@@ -616,10 +640,11 @@ namespace Contabilis
             // splitContainer2
             // 
             this.splitContainer2.Panel1.Controls.Add(this.gvEmOcorrencia);
-            this.splitContainer2.Panel1.Controls.Add(this.lblTotalEmOcorrencia);
             this.splitContainer2.Panel2.Controls.Add(this.gvItemEmOcorrencia);
             this.splitContainer2.Panel2.Controls.Add(this.lblTotalItemEmOcorrencia);
+            this.splitContainer2.Panel1.Controls.Add(this.lblTotalEmOcorrencia);
             this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer2.TabIndex = 1;
             this.splitContainer2.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitContainer2.SplitterDistance = 300;
             this.splitContainer2.Name = "splitContainer2";
@@ -647,6 +672,7 @@ namespace Contabilis
             this.fl_registroPrecoOcorrencia,
             this.im_statusOcorrencia});
             this.gvEmOcorrencia.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gvEmOcorrencia.TabIndex = 0;
             this.gvEmOcorrencia.AllowUserToAddRows = false;
             this.gvEmOcorrencia.AllowUserToDeleteRows = false;
             this.gvEmOcorrencia.BackgroundColor = System.Drawing.SystemColors.Window;
@@ -830,6 +856,7 @@ namespace Contabilis
             // lblTotalEmOcorrencia
             // 
             this.lblTotalEmOcorrencia.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lblTotalEmOcorrencia.TabIndex = 1;
             this.lblTotalEmOcorrencia.Text = "Total: 0";
             this.lblTotalEmOcorrencia.AutoSize = false;
             this.lblTotalEmOcorrencia.Size = new System.Drawing.Size(986, 18);
@@ -838,11 +865,13 @@ namespace Contabilis
             // gvItemEmOcorrencia
             // 
             this.gvItemEmOcorrencia.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gvItemEmOcorrencia.TabIndex = 2;
             this.gvItemEmOcorrencia.Name = "gvItemEmOcorrencia";
             // 
             // lblTotalItemEmOcorrencia
             // 
             this.lblTotalItemEmOcorrencia.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lblTotalItemEmOcorrencia.TabIndex = 3;
             this.lblTotalItemEmOcorrencia.Text = "Total: 0";
             this.lblTotalItemEmOcorrencia.AutoSize = false;
             this.lblTotalItemEmOcorrencia.Size = new System.Drawing.Size(986, 18);
@@ -850,10 +879,11 @@ namespace Contabilis
             // 
             // tabAprovada
             // 
-            this.tabAprovada.Controls.Add(this.pnBotoesAprovada);
             this.tabAprovada.Controls.Add(this.splitContainer3);
+            this.tabAprovada.Controls.Add(this.pnBotoesAprovada);
             this.tabAprovada.Location = new System.Drawing.Point(4, 22);
             this.tabAprovada.Size = new System.Drawing.Size(992, 530);
+            this.tabAprovada.TabIndex = 2;
             this.tabAprovada.Text = "Aprovadas";
             this.tabAprovada.UseVisualStyleBackColor = true;
             this.tabAprovada.Padding = new System.Windows.Forms.Padding(3);
@@ -865,6 +895,7 @@ namespace Contabilis
             this.pnBotoesAprovada.Controls.Add(this.btnNaoAprovar2);
             this.pnBotoesAprovada.Controls.Add(this.chkTodosAprovada);
             this.pnBotoesAprovada.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnBotoesAprovada.TabIndex = 0;
             this.pnBotoesAprovada.Size = new System.Drawing.Size(986, 32);
             this.pnBotoesAprovada.Name = "pnBotoesAprovada";
             // 
@@ -872,6 +903,7 @@ namespace Contabilis
             // 
             this.btnEmAnalise.Location = new System.Drawing.Point(6, 4);
             this.btnEmAnalise.Size = new System.Drawing.Size(110, 24);
+            this.btnEmAnalise.TabIndex = 0;
             this.btnEmAnalise.Text = "Em Análise";
             this.btnEmAnalise.UseVisualStyleBackColor = true;
             this.btnEmAnalise.Name = "btnEmAnalise";
@@ -881,6 +913,7 @@ namespace Contabilis
             // 
             this.btnNaoAprovar2.Location = new System.Drawing.Point(121, 4);
             this.btnNaoAprovar2.Size = new System.Drawing.Size(110, 24);
+            this.btnNaoAprovar2.TabIndex = 1;
             this.btnNaoAprovar2.Text = "Não Aprovar";
             this.btnNaoAprovar2.UseVisualStyleBackColor = true;
             this.btnNaoAprovar2.Name = "btnNaoAprovar2";
@@ -890,6 +923,7 @@ namespace Contabilis
             // 
             this.chkTodosAprovada.Location = new System.Drawing.Point(246, 8);
             this.chkTodosAprovada.AutoSize = true;
+            this.chkTodosAprovada.TabIndex = 2;
             this.chkTodosAprovada.Text = "Marcar todas";
             this.chkTodosAprovada.Name = "chkTodosAprovada";
             this.chkTodosAprovada.CheckedChanged += new System.EventHandler(this.chkTodosAprovadas_CheckedChanged);
@@ -897,11 +931,12 @@ namespace Contabilis
             // splitContainer3
             // 
             this.splitContainer3.Panel1.Controls.Add(this.gvAprovada);
-            this.splitContainer3.Panel1.Controls.Add(this.lblTotalAprovada);
             this.splitContainer3.Panel2.Controls.Add(this.gvItemAprovada);
-            this.splitContainer3.Panel2.Controls.Add(this.lblTotalItemAprovada);
             this.splitContainer3.Panel2.Controls.Add(this.gvEmpenho);
+            this.splitContainer3.Panel2.Controls.Add(this.lblTotalItemAprovada);
+            this.splitContainer3.Panel1.Controls.Add(this.lblTotalAprovada);
             this.splitContainer3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer3.TabIndex = 1;
             this.splitContainer3.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitContainer3.SplitterDistance = 300;
             this.splitContainer3.Name = "splitContainer3";
@@ -928,6 +963,7 @@ namespace Contabilis
             this.situacaoAprovada,
             this.fl_registroPrecoAprovada});
             this.gvAprovada.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gvAprovada.TabIndex = 0;
             this.gvAprovada.AllowUserToAddRows = false;
             this.gvAprovada.AllowUserToDeleteRows = false;
             this.gvAprovada.BackgroundColor = System.Drawing.SystemColors.Window;
@@ -1103,6 +1139,7 @@ namespace Contabilis
             // lblTotalAprovada
             // 
             this.lblTotalAprovada.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lblTotalAprovada.TabIndex = 1;
             this.lblTotalAprovada.Text = "Total: 0";
             this.lblTotalAprovada.AutoSize = false;
             this.lblTotalAprovada.Size = new System.Drawing.Size(986, 18);
@@ -1111,11 +1148,13 @@ namespace Contabilis
             // gvItemAprovada
             // 
             this.gvItemAprovada.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gvItemAprovada.TabIndex = 2;
             this.gvItemAprovada.Name = "gvItemAprovada";
             // 
             // lblTotalItemAprovada
             // 
             this.lblTotalItemAprovada.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lblTotalItemAprovada.TabIndex = 3;
             this.lblTotalItemAprovada.Text = "Total: 0";
             this.lblTotalItemAprovada.AutoSize = false;
             this.lblTotalItemAprovada.Size = new System.Drawing.Size(986, 18);
@@ -1124,15 +1163,17 @@ namespace Contabilis
             // gvEmpenho
             // 
             this.gvEmpenho.Dock = System.Windows.Forms.DockStyle.Right;
+            this.gvEmpenho.TabIndex = 4;
             this.gvEmpenho.Size = new System.Drawing.Size(420, 120);
             this.gvEmpenho.Name = "gvEmpenho";
             // 
             // tabNaoAprovada
             // 
-            this.tabNaoAprovada.Controls.Add(this.pnBotoesNaoAprovada);
             this.tabNaoAprovada.Controls.Add(this.splitContainer5);
+            this.tabNaoAprovada.Controls.Add(this.pnBotoesNaoAprovada);
             this.tabNaoAprovada.Location = new System.Drawing.Point(4, 22);
             this.tabNaoAprovada.Size = new System.Drawing.Size(992, 530);
+            this.tabNaoAprovada.TabIndex = 3;
             this.tabNaoAprovada.Text = "Não Aprovadas";
             this.tabNaoAprovada.UseVisualStyleBackColor = true;
             this.tabNaoAprovada.Padding = new System.Windows.Forms.Padding(3);
@@ -1144,6 +1185,7 @@ namespace Contabilis
             this.pnBotoesNaoAprovada.Controls.Add(this.btnEmAnalise2);
             this.pnBotoesNaoAprovada.Controls.Add(this.chkTodosNaoAprovada);
             this.pnBotoesNaoAprovada.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnBotoesNaoAprovada.TabIndex = 0;
             this.pnBotoesNaoAprovada.Size = new System.Drawing.Size(986, 32);
             this.pnBotoesNaoAprovada.Name = "pnBotoesNaoAprovada";
             // 
@@ -1151,6 +1193,7 @@ namespace Contabilis
             // 
             this.btnAprovar2.Location = new System.Drawing.Point(6, 4);
             this.btnAprovar2.Size = new System.Drawing.Size(110, 24);
+            this.btnAprovar2.TabIndex = 0;
             this.btnAprovar2.Text = "Aprovar";
             this.btnAprovar2.UseVisualStyleBackColor = true;
             this.btnAprovar2.Name = "btnAprovar2";
@@ -1160,6 +1203,7 @@ namespace Contabilis
             // 
             this.btnEmAnalise2.Location = new System.Drawing.Point(121, 4);
             this.btnEmAnalise2.Size = new System.Drawing.Size(110, 24);
+            this.btnEmAnalise2.TabIndex = 1;
             this.btnEmAnalise2.Text = "Em Análise";
             this.btnEmAnalise2.UseVisualStyleBackColor = true;
             this.btnEmAnalise2.Name = "btnEmAnalise2";
@@ -1169,6 +1213,7 @@ namespace Contabilis
             // 
             this.chkTodosNaoAprovada.Location = new System.Drawing.Point(246, 8);
             this.chkTodosNaoAprovada.AutoSize = true;
+            this.chkTodosNaoAprovada.TabIndex = 2;
             this.chkTodosNaoAprovada.Text = "Marcar todas";
             this.chkTodosNaoAprovada.Name = "chkTodosNaoAprovada";
             this.chkTodosNaoAprovada.CheckedChanged += new System.EventHandler(this.chkTodosNaoAprovadas_CheckedChanged);
@@ -1176,10 +1221,11 @@ namespace Contabilis
             // splitContainer5
             // 
             this.splitContainer5.Panel1.Controls.Add(this.gvNaoAprovada);
-            this.splitContainer5.Panel1.Controls.Add(this.lblTotalNaoAprovada);
             this.splitContainer5.Panel2.Controls.Add(this.gvItemNaoAprovada);
             this.splitContainer5.Panel2.Controls.Add(this.lblTotalItemNaoAprovada);
+            this.splitContainer5.Panel1.Controls.Add(this.lblTotalNaoAprovada);
             this.splitContainer5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer5.TabIndex = 1;
             this.splitContainer5.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitContainer5.SplitterDistance = 300;
             this.splitContainer5.Name = "splitContainer5";
@@ -1206,6 +1252,7 @@ namespace Contabilis
             this.situacaoNaoAprovada,
             this.fl_registroPrecoNaoAprovada});
             this.gvNaoAprovada.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gvNaoAprovada.TabIndex = 0;
             this.gvNaoAprovada.AllowUserToAddRows = false;
             this.gvNaoAprovada.AllowUserToDeleteRows = false;
             this.gvNaoAprovada.BackgroundColor = System.Drawing.SystemColors.Window;
@@ -1381,6 +1428,7 @@ namespace Contabilis
             // lblTotalNaoAprovada
             // 
             this.lblTotalNaoAprovada.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lblTotalNaoAprovada.TabIndex = 1;
             this.lblTotalNaoAprovada.Text = "Total: 0";
             this.lblTotalNaoAprovada.AutoSize = false;
             this.lblTotalNaoAprovada.Size = new System.Drawing.Size(986, 18);
@@ -1389,11 +1437,13 @@ namespace Contabilis
             // gvItemNaoAprovada
             // 
             this.gvItemNaoAprovada.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gvItemNaoAprovada.TabIndex = 2;
             this.gvItemNaoAprovada.Name = "gvItemNaoAprovada";
             // 
             // lblTotalItemNaoAprovada
             // 
             this.lblTotalItemNaoAprovada.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lblTotalItemNaoAprovada.TabIndex = 3;
             this.lblTotalItemNaoAprovada.Text = "Total: 0";
             this.lblTotalItemNaoAprovada.AutoSize = false;
             this.lblTotalItemNaoAprovada.Size = new System.Drawing.Size(986, 18);

@@ -44,6 +44,7 @@ namespace Contabilis
             this.panel1.Controls.Add(this.lblDescricao);
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Size = new System.Drawing.Size(420, 54);
+            this.panel1.TabIndex = 0;
             this.panel1.BackColor = System.Drawing.Color.White;
             this.panel1.Name = "panel1";
             // 
@@ -51,6 +52,7 @@ namespace Contabilis
             // 
             this.lblTitulo.Location = new System.Drawing.Point(10, 7);
             this.lblTitulo.AutoSize = true;
+            this.lblTitulo.TabIndex = 0;
             this.lblTitulo.Text = "Aprovação";
             this.lblTitulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
             this.lblTitulo.Name = "lblTitulo";
@@ -59,6 +61,7 @@ namespace Contabilis
             // 
             this.lblDescricao.Location = new System.Drawing.Point(12, 30);
             this.lblDescricao.Size = new System.Drawing.Size(396, 20);
+            this.lblDescricao.TabIndex = 1;
             this.lblDescricao.Text = "";
             this.lblDescricao.AutoSize = false;
             this.lblDescricao.Name = "lblDescricao";
@@ -67,6 +70,7 @@ namespace Contabilis
             // 
             this.panel3.Location = new System.Drawing.Point(0, 53);
             this.panel3.Size = new System.Drawing.Size(420, 1);
+            this.panel3.TabIndex = 1;
             this.panel3.BackColor = System.Drawing.Color.Silver;
             this.panel3.Name = "panel3";
             // 
@@ -74,6 +78,7 @@ namespace Contabilis
             // 
             this.panel2.Location = new System.Drawing.Point(0, 169);
             this.panel2.Size = new System.Drawing.Size(420, 1);
+            this.panel2.TabIndex = 2;
             this.panel2.BackColor = System.Drawing.Color.Silver;
             this.panel2.Name = "panel2";
             // 
@@ -81,6 +86,7 @@ namespace Contabilis
             // 
             this.btnOK.Location = new System.Drawing.Point(250, 178);
             this.btnOK.Size = new System.Drawing.Size(75, 23);
+            this.btnOK.TabIndex = 3;
             this.btnOK.Text = "OK";
             this.btnOK.UseVisualStyleBackColor = true;
             this.btnOK.Name = "btnOK";
@@ -90,6 +96,7 @@ namespace Contabilis
             // 
             this.btnCancelar.Location = new System.Drawing.Point(332, 178);
             this.btnCancelar.Size = new System.Drawing.Size(75, 23);
+            this.btnCancelar.TabIndex = 4;
             this.btnCancelar.Text = "Cancelar";
             this.btnCancelar.UseVisualStyleBackColor = true;
             this.btnCancelar.Name = "btnCancelar";
@@ -99,6 +106,7 @@ namespace Contabilis
             // 
             this.lblData.Location = new System.Drawing.Point(12, 68);
             this.lblData.AutoSize = true;
+            this.lblData.TabIndex = 5;
             this.lblData.Text = "Data da Aprovação";
             this.lblData.Name = "lblData";
             // 
@@ -106,6 +114,7 @@ namespace Contabilis
             // 
             this.mskDataAprovacao.Location = new System.Drawing.Point(120, 64);
             this.mskDataAprovacao.Size = new System.Drawing.Size(94, 21);
+            this.mskDataAprovacao.TabIndex = 6;
             this.mskDataAprovacao.BackColor = System.Drawing.Color.Transparent;
             this.mskDataAprovacao.ValidaFeriado = false;
             this.mskDataAprovacao.ValidaMesOuDiaFechado = false;
@@ -115,6 +124,7 @@ namespace Contabilis
             // 
             this.label10.Location = new System.Drawing.Point(12, 94);
             this.label10.AutoSize = true;
+            this.label10.TabIndex = 7;
             this.label10.Text = "Motivo";
             this.label10.Name = "label10";
             // 
@@ -122,6 +132,7 @@ namespace Contabilis
             // 
             this.txtMotivo.Location = new System.Drawing.Point(12, 110);
             this.txtMotivo.Size = new System.Drawing.Size(394, 50);
+            this.txtMotivo.TabIndex = 8;
             this.txtMotivo.Multiline = true;
             this.txtMotivo.MaxLength = 1000;
             this.txtMotivo.Name = "txtMotivo";
@@ -131,15 +142,15 @@ namespace Contabilis
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(420, 210);
-            this.Controls.Add(this.txtMotivo);
-            this.Controls.Add(this.label10);
-            this.Controls.Add(this.mskDataAprovacao);
-            this.Controls.Add(this.lblData);
-            this.Controls.Add(this.btnCancelar);
-            this.Controls.Add(this.btnOK);
-            this.Controls.Add(this.panel2);
-            this.Controls.Add(this.panel3);
             this.Controls.Add(this.panel1);
+            this.Controls.Add(this.panel3);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.btnCancelar);
+            this.Controls.Add(this.lblData);
+            this.Controls.Add(this.mskDataAprovacao);
+            this.Controls.Add(this.label10);
+            this.Controls.Add(this.txtMotivo);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;

@@ -45,6 +45,7 @@ namespace Contabilis.LicitacaoContrato
             this.panel1.Controls.Add(this.lblDescricao);
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Size = new System.Drawing.Size(460, 54);
+            this.panel1.TabIndex = 0;
             this.panel1.BackColor = System.Drawing.Color.White;
             this.panel1.Name = "panel1";
             // 
@@ -52,6 +53,7 @@ namespace Contabilis.LicitacaoContrato
             // 
             this.lblTitulo.Location = new System.Drawing.Point(10, 7);
             this.lblTitulo.AutoSize = true;
+            this.lblTitulo.TabIndex = 0;
             this.lblTitulo.Text = "Em Ocorrência";
             this.lblTitulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
             this.lblTitulo.Name = "lblTitulo";
@@ -60,6 +62,7 @@ namespace Contabilis.LicitacaoContrato
             // 
             this.lblDescricao.Location = new System.Drawing.Point(12, 30);
             this.lblDescricao.Size = new System.Drawing.Size(436, 20);
+            this.lblDescricao.TabIndex = 1;
             this.lblDescricao.Text = "A solicitação volta ao solicitante para corrigir os campos marcados.";
             this.lblDescricao.AutoSize = false;
             this.lblDescricao.Name = "lblDescricao";
@@ -68,6 +71,7 @@ namespace Contabilis.LicitacaoContrato
             // 
             this.panel3.Location = new System.Drawing.Point(0, 53);
             this.panel3.Size = new System.Drawing.Size(460, 1);
+            this.panel3.TabIndex = 1;
             this.panel3.BackColor = System.Drawing.Color.Silver;
             this.panel3.Name = "panel3";
             // 
@@ -75,6 +79,7 @@ namespace Contabilis.LicitacaoContrato
             // 
             this.panel2.Location = new System.Drawing.Point(0, 359);
             this.panel2.Size = new System.Drawing.Size(460, 1);
+            this.panel2.TabIndex = 2;
             this.panel2.BackColor = System.Drawing.Color.Silver;
             this.panel2.Name = "panel2";
             // 
@@ -82,6 +87,7 @@ namespace Contabilis.LicitacaoContrato
             // 
             this.btnOK.Location = new System.Drawing.Point(290, 368);
             this.btnOK.Size = new System.Drawing.Size(75, 23);
+            this.btnOK.TabIndex = 3;
             this.btnOK.Text = "OK";
             this.btnOK.UseVisualStyleBackColor = true;
             this.btnOK.Name = "btnOK";
@@ -91,6 +97,7 @@ namespace Contabilis.LicitacaoContrato
             // 
             this.btnCancelar.Location = new System.Drawing.Point(372, 368);
             this.btnCancelar.Size = new System.Drawing.Size(75, 23);
+            this.btnCancelar.TabIndex = 4;
             this.btnCancelar.Text = "Cancelar";
             this.btnCancelar.UseVisualStyleBackColor = true;
             this.btnCancelar.Name = "btnCancelar";
@@ -100,6 +107,7 @@ namespace Contabilis.LicitacaoContrato
             // 
             this.lblVarias.Location = new System.Drawing.Point(12, 62);
             this.lblVarias.AutoSize = true;
+            this.lblVarias.TabIndex = 5;
             this.lblVarias.Text = "A mesma ocorrência vale para todas as solicitações marcadas.";
             this.lblVarias.ForeColor = System.Drawing.Color.Navy;
             this.lblVarias.Name = "lblVarias";
@@ -108,6 +116,7 @@ namespace Contabilis.LicitacaoContrato
             // 
             this.label10.Location = new System.Drawing.Point(12, 82);
             this.label10.AutoSize = true;
+            this.label10.TabIndex = 6;
             this.label10.Text = "Descrição da ocorrência";
             this.label10.Name = "label10";
             // 
@@ -115,6 +124,7 @@ namespace Contabilis.LicitacaoContrato
             // 
             this.txtDescricao.Location = new System.Drawing.Point(12, 98);
             this.txtDescricao.Size = new System.Drawing.Size(434, 60);
+            this.txtDescricao.TabIndex = 7;
             this.txtDescricao.Multiline = true;
             this.txtDescricao.MaxLength = 1000;
             this.txtDescricao.Name = "txtDescricao";
@@ -123,6 +133,7 @@ namespace Contabilis.LicitacaoContrato
             // 
             this.label11.Location = new System.Drawing.Point(12, 166);
             this.label11.AutoSize = true;
+            this.label11.TabIndex = 8;
             this.label11.Text = "Campos que o solicitante poderá corrigir";
             this.label11.Name = "label11";
             // 
@@ -130,6 +141,7 @@ namespace Contabilis.LicitacaoContrato
             // 
             this.clbCampos.Location = new System.Drawing.Point(12, 182);
             this.clbCampos.Size = new System.Drawing.Size(434, 168);
+            this.clbCampos.TabIndex = 9;
             this.clbCampos.CheckOnClick = true;
             this.clbCampos.MultiColumn = true;
             this.clbCampos.ColumnWidth = 210;
@@ -140,16 +152,16 @@ namespace Contabilis.LicitacaoContrato
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(460, 400);
-            this.Controls.Add(this.clbCampos);
-            this.Controls.Add(this.label11);
-            this.Controls.Add(this.txtDescricao);
-            this.Controls.Add(this.label10);
-            this.Controls.Add(this.lblVarias);
-            this.Controls.Add(this.btnCancelar);
-            this.Controls.Add(this.btnOK);
-            this.Controls.Add(this.panel2);
-            this.Controls.Add(this.panel3);
             this.Controls.Add(this.panel1);
+            this.Controls.Add(this.panel3);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.btnCancelar);
+            this.Controls.Add(this.lblVarias);
+            this.Controls.Add(this.label10);
+            this.Controls.Add(this.txtDescricao);
+            this.Controls.Add(this.label11);
+            this.Controls.Add(this.clbCampos);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;

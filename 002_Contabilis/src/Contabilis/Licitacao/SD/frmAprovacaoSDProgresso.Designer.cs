@@ -30,6 +30,7 @@ namespace Contabilis
             // 
             this.lblSolicitacao.Location = new System.Drawing.Point(12, 14);
             this.lblSolicitacao.AutoSize = true;
+            this.lblSolicitacao.TabIndex = 0;
             this.lblSolicitacao.Text = "Solicitação";
             this.lblSolicitacao.Name = "lblSolicitacao";
             // 
@@ -37,6 +38,7 @@ namespace Contabilis
             // 
             this.progressBar.Location = new System.Drawing.Point(12, 40);
             this.progressBar.Size = new System.Drawing.Size(354, 22);
+            this.progressBar.TabIndex = 1;
             this.progressBar.Minimum = 0;
             this.progressBar.Name = "progressBar";
             // 
@@ -45,8 +47,8 @@ namespace Contabilis
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(380, 90);
-            this.Controls.Add(this.progressBar);
             this.Controls.Add(this.lblSolicitacao);
+            this.Controls.Add(this.progressBar);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
