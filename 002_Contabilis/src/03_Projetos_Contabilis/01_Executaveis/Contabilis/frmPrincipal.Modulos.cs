@@ -380,5 +380,36 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadAnulacaoCreditoAdicional());
         }
+
+        private void btnNotaSoliciDespesaLic_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmCadSolicitacaoDespesaPed());
+            }
+        }
+
+        private void btnAprovarDespesa_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmAprovacaoSD());
+        }
+
+        private void btnReforcoSolicDespesa_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadReforcoSolicitacaoDespesa());
+        }
+
+        private void btnAnulacaoSDLic_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmCadAnulacaoSD());
+            }
+        }
+
+        private void buttonItem7_Click_1(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadReforcoSolicitacaoDespesa());
+        }
     }
 }

@@ -150,11 +150,6 @@ namespace Contabilis
 
         #endregion
 
-        private void btnReforcoSolicDespesa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadReforcoSolicitacaoDespesa());
-        }
-
         private void btnRetencao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadRetencao());
@@ -243,30 +238,10 @@ namespace Contabilis
             formulario.Show(new frmInformeFolhaEmpenho());
         }
 
-        private void btnNotaSoliciDespesaLic_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmCadSolicitacaoDespesaPed());
-            }
-        }
-
-        private void btnAnulacaoSDLic_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmCadAnulacaoSD());
-            }
-        }
 
         private void buttonItem21_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadFeriasCascata());
-        }
-
-        private void btnAprovarDespesa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAprovacaoSD());
         }
 
         private void btnPesquisaMercado_Click(object sender, EventArgs e)
@@ -286,11 +261,6 @@ namespace Contabilis
         private void btnInventarioAlmoxarifado_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmImportarSaldosAlmoxarifado());
-        }
-
-        private void buttonItem7_Click_1(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadReforcoSolicitacaoDespesa());
         }
 
         private void btnNetBank_Click(object sender, EventArgs e)
