@@ -51,6 +51,60 @@ CREATE TABLE IF NOT EXISTS Funcionario (
   tp_cnh VARCHAR(20) NULL,
   dt_validadecnh DATETIME NULL,
   ds_eventoespecial TEXT NULL,
+  sg_orgexped VARCHAR(255) NULL,
+  nu_rg VARCHAR(30) NULL,
+  dt_emissaorg DATETIME NULL,
+  cd_nacionalidade VARCHAR(255) NULL,
+  nm_pai VARCHAR(255) NULL,
+  nm_mae VARCHAR(255) NULL,
+  tp_sanguineo VARCHAR(255) NULL,
+  tp_estadocivil VARCHAR(20) NULL,
+  tp_racacor VARCHAR(20) NULL,
+  tp_deficiencia VARCHAR(20) NULL,
+  cd_escolaridade VARCHAR(60) NULL,
+  sg_ufnascimento VARCHAR(20) NULL,
+  cd_municipionascimento VARCHAR(255) NULL,
+  ds_email VARCHAR(255) NULL,
+  nu_celular VARCHAR(255) NULL,
+  fl_celularwhatsapp TINYINT(1) NULL,
+  nu_ctps VARCHAR(255) NULL,
+  nu_seriectps VARCHAR(255) NULL,
+  sg_ufctps VARCHAR(20) NULL,
+  nu_titulo VARCHAR(255) NULL,
+  cd_zona VARCHAR(255) NULL,
+  cd_secao VARCHAR(255) NULL,
+  sq_conselho VARCHAR(20) NULL,
+  nu_conselho VARCHAR(255) NULL,
+  fl_pagamentocheque TINYINT(1) NULL,
+  tp_admissao VARCHAR(20) NULL,
+  tp_regimepessoal VARCHAR(20) NULL,
+  dt_opcaofgts DATETIME NULL,
+  dt_terminocontrato DATETIME NULL,
+  dt_recadastramento DATETIME NULL,
+  nu_protocolotcm VARCHAR(255) NULL,
+  ds_vinculomatricula TEXT NULL,
+  gd_foto VARCHAR(255) NULL,
+  qt_feriasgozadaimp VARCHAR(255) NULL,
+  fl_lancamentozerado TINYINT(1) NULL,
+  fl_primeirolancamentomesposterior TINYINT(1) NULL,
+  fl_gerarmargemconsignavel TINYINT(1) NULL,
+  fl_menoraprendiz TINYINT(1) NULL,
+  fl_nepotismo TINYINT(1) NULL,
+  fl_pagar13mesestrab TINYINT(1) NULL,
+  nu_percprimeiraparcela13 DECIMAL(18,2) NULL,
+  sq_regime INT NULL,
+  fl_valetransporte TINYINT(1) NULL,
+  sq_linhatransporte INT NULL,
+  vl_isentoirrf DECIMAL(18,2) NULL,
+  vl_remuneracaoexterna DECIMAL(18,2) NULL,
+  qt_maxenio INT NULL,
+  dt_limitetrienio DATETIME NULL,
+  dt_basecontribuicao DATETIME NULL,
+  tp_modalidadesefip VARCHAR(20) NULL,
+  vl_contrivinculos DECIMAL(18,2) NULL,
+  ds_senha VARCHAR(255) NULL,
+  dt_anomescessadoajusteenio VARCHAR(255) NULL,
+  fl_alterarsenha TINYINT(1) NULL,
   PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
@@ -2486,6 +2540,636 @@ BEGIN
   LEFT JOIN Evento_financeiro e ON e.nu_cnpj = x.nu_cnpj AND e.sq_evento = x.sq_eventofinanceiro
   WHERE x.nu_cnpj = nu_cnpj AND x.sq_evento = sq_evento
   ORDER BY x.sq_eventofinanceiro;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Cadastro do funcionário (frmCadFuncionarioRH): as tabelas filhas que a tela grava com o funcionário (cargos,
+-- lotações por mês, dependentes, pensionistas e anotações), as listas da tela e os procedimentos de leitura.
+-- O cargo atual, o nível, a função e a admissão do funcionário ficam também em Funcionario (cd_cargo, sq_nivel,
+-- sq_funcao, dt_admissao), que as outras telas do RH leem: o último cargo gravado os acerta.
+-- ---------------------------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS Cargo_funcionario (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(60) NOT NULL,
+  sq_cargofuncionario INT NOT NULL,
+  cd_cargo VARCHAR(60) NULL,
+  sq_nivel INT NULL,
+  sq_funcao INT NULL,
+  nu_cnpjsindicato VARCHAR(20) NULL,
+  dt_admissao DATETIME NULL,
+  vl_salario DECIMAL(18,2) NULL,
+  qt_horasmensal DECIMAL(18,2) NULL,
+  ds_simbolo VARCHAR(60) NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula, sq_cargofuncionario)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Lotacao_funcionario (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(60) NOT NULL,
+  dt_anomes VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NULL,
+  cd_mes VARCHAR(20) NULL,
+  cd_orgao INT NULL,
+  cd_unidorcamentaria VARCHAR(60) NULL,
+  cd_localtrabalho VARCHAR(60) NULL,
+  sq_tipo INT NULL,
+  cd_centrocusto VARCHAR(60) NULL,
+  sq_tiposiope INT NULL,
+  tp_aplicacaosiope VARCHAR(20) NULL,
+  id_siopesituacao INT NULL,
+  nu_substituicao VARCHAR(20) NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula, dt_anomes)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Dependente (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(60) NOT NULL,
+  sq_dependente INT NOT NULL,
+  nm_dependente VARCHAR(255) NULL,
+  nu_cpf VARCHAR(20) NULL,
+  nu_rg VARCHAR(30) NULL,
+  cd_parentesco VARCHAR(60) NULL,
+  fl_sexo VARCHAR(20) NULL,
+  dt_nascimento DATETIME NULL,
+  nm_mae VARCHAR(255) NULL,
+  fl_deficiente TINYINT(1) NULL,
+  fl_estudante TINYINT(1) NULL,
+  fl_irrf TINYINT(1) NULL,
+  fl_auxiliocreche TINYINT(1) NULL,
+  fl_salariofamilia TINYINT(1) NULL,
+  nu_certidaonascimento VARCHAR(60) NULL,
+  tp_estadocivil VARCHAR(20) NULL,
+  nu_cartaosus VARCHAR(60) NULL,
+  ds_motivodependencia VARCHAR(255) NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula, sq_dependente)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Funcionario_pensionista (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(60) NOT NULL,
+  nu_cpfpensionista VARCHAR(20) NOT NULL,
+  nu_matriculapensionista VARCHAR(60) NULL,
+  sq_evento INT NULL,
+  sq_eventopensao INT NULL,
+  dt_anomes VARCHAR(20) NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula, nu_cpfpensionista)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Anotacao_funcionario (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(60) NOT NULL,
+  sq_anotacao INT NOT NULL,
+  dt_anotacao DATETIME NULL,
+  tp_anotacao VARCHAR(20) NULL,
+  ds_anotacao TEXT NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula, sq_anotacao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+-- Listas do cadastro: ocorrências e categorias da SEFIP, vínculos da RAIS e conselhos de classe (as tabelas oficiais).
+CREATE TABLE IF NOT EXISTS Ocorrencia_sefip (
+  tp_ocorrencia VARCHAR(20) NOT NULL,
+  nm_ocorrencia VARCHAR(255) NULL,
+  PRIMARY KEY (tp_ocorrencia)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Categoria_sefip (
+  tp_categoria VARCHAR(20) NOT NULL,
+  nm_categoria VARCHAR(255) NULL,
+  PRIMARY KEY (tp_categoria)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Vinculo_rais (
+  tp_vinculorais VARCHAR(20) NOT NULL,
+  nm_vinculorais VARCHAR(255) NULL,
+  PRIMARY KEY (tp_vinculorais)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Conselho_classe (
+  sq_conselho INT NOT NULL,
+  nm_conselho VARCHAR(255) NULL,
+  PRIMARY KEY (sq_conselho)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+INSERT IGNORE INTO Ocorrencia_sefip (tp_ocorrencia, nm_ocorrencia) VALUES
+  ('00', 'Sem exposição a agente nocivo'), ('01', 'Não exposto no momento'), ('02', 'Exposição (aposentadoria aos 15 anos)'),
+  ('03', 'Exposição (aposentadoria aos 20 anos)'), ('04', 'Exposição (aposentadoria aos 25 anos)'),
+  ('05', 'Mais de um vínculo - não exposição'), ('06', 'Mais de um vínculo - exposição 15 anos'),
+  ('07', 'Mais de um vínculo - exposição 20 anos'), ('08', 'Mais de um vínculo - exposição 25 anos');
+INSERT IGNORE INTO Categoria_sefip (tp_categoria, nm_categoria) VALUES
+  ('01', 'Empregado'), ('04', 'Menor aprendiz'), ('05', 'Contribuinte individual - diretor não empregado com FGTS'),
+  ('11', 'Contribuinte individual - diretor não empregado sem FGTS'), ('12', 'Demais agentes públicos'),
+  ('13', 'Contribuinte individual - trabalhador autônomo'), ('19', 'Agente político'),
+  ('20', 'Servidor público ocupante exclusivamente de cargo em comissão'), ('21', 'Servidor público titular de cargo efetivo');
+INSERT IGNORE INTO Vinculo_rais (tp_vinculorais, nm_vinculorais) VALUES
+  ('10', 'Trabalhador urbano (CLT) por prazo indeterminado'), ('30', 'Servidor regido pelo regime jurídico único'),
+  ('31', 'Servidor regido pelo regime jurídico único (RPPS)'), ('35', 'Servidor público não efetivo'),
+  ('40', 'Trabalhador avulso'), ('50', 'Trabalhador temporário'), ('60', 'Contrato por prazo determinado'),
+  ('80', 'Diretor sem vínculo empregatício'), ('90', 'Contrato de trabalho por tempo determinado (Lei 8.745)');
+INSERT IGNORE INTO Conselho_classe (sq_conselho, nm_conselho) VALUES
+  (1, 'CRC - Conselho Regional de Contabilidade'), (2, 'CRM - Conselho Regional de Medicina'),
+  (3, 'COREN - Conselho Regional de Enfermagem'), (4, 'CREA - Conselho Regional de Engenharia e Agronomia'),
+  (5, 'OAB - Ordem dos Advogados do Brasil'), (6, 'CRO - Conselho Regional de Odontologia');
+
+DELIMITER $$
+
+-- Valor lógico (TINYINT(1)): a tela lê as colunas fl_ como verdadeiro/falso.
+DROP FUNCTION IF EXISTS rh_logico$$
+CREATE FUNCTION rh_logico(valor INT) RETURNS TINYINT(1) DETERMINISTIC
+RETURN IFNULL(valor, 0) <> 0$$
+
+-- O funcionário gravado pela tela do cadastro (Funcionario.Inserir/Atualizar): todas as colunas que a tela edita.
+DROP PROCEDURE IF EXISTS pi_Funcionario$$
+CREATE PROCEDURE pi_Funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN cd_agencia VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_municipio VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_endereco VARCHAR(255), IN ds_eventoespecial VARCHAR(255), IN ds_senha VARCHAR(255), IN dt_anomescessadoajusteenio VARCHAR(255), IN dt_validadecnh DATETIME, IN fl_adiantamentoquinzenal TINYINT(1), IN fl_alterarsenha TINYINT(1), IN fl_anuenio TINYINT(1), IN fl_bienio TINYINT(1), IN fl_contrachequeonline TINYINT(1), IN fl_declararais TINYINT(1), IN fl_declarasefip TINYINT(1), IN fl_folha TINYINT(1), IN fl_gerarlancamento TINYINT(1), IN fl_quadrienio TINYINT(1), IN fl_quinquenio TINYINT(1), IN fl_trienio TINYINT(1), IN nm_bairro VARCHAR(255), IN nm_funcionario VARCHAR(255), IN nu_cep VARCHAR(255), IN nu_cnh VARCHAR(255), IN nu_concurso VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_tipooperacao VARCHAR(255), IN sg_uf VARCHAR(255), IN tp_categoria VARCHAR(255), IN tp_cnh VARCHAR(255), IN tp_ocorrencia VARCHAR(255), IN tp_sexo VARCHAR(255), IN tp_vinculorais VARCHAR(255), IN ds_apelido VARCHAR(255), IN dt_nascimento DATETIME, IN sg_orgexped VARCHAR(255), IN nu_rg VARCHAR(255), IN dt_emissaorg DATETIME, IN cd_nacionalidade VARCHAR(255), IN nm_pai VARCHAR(255), IN nm_mae VARCHAR(255), IN tp_sanguineo VARCHAR(255), IN tp_estadocivil VARCHAR(255), IN tp_racacor VARCHAR(255), IN tp_deficiencia VARCHAR(255), IN cd_escolaridade VARCHAR(255), IN sg_ufnascimento VARCHAR(255), IN cd_municipionascimento VARCHAR(255), IN ds_email VARCHAR(255), IN nu_celular VARCHAR(255), IN fl_celularwhatsapp TINYINT(1), IN nu_ctps VARCHAR(255), IN nu_seriectps VARCHAR(255), IN sg_ufctps VARCHAR(255), IN nu_pispasep VARCHAR(255), IN nu_titulo VARCHAR(255), IN cd_zona VARCHAR(255), IN cd_secao VARCHAR(255), IN sq_conselho VARCHAR(255), IN nu_conselho VARCHAR(255), IN nu_contacorrente VARCHAR(255), IN fl_pagamentocheque TINYINT(1), IN tp_admissao VARCHAR(255), IN tp_regimepessoal VARCHAR(255), IN dt_opcaofgts DATETIME, IN dt_terminocontrato DATETIME, IN dt_recadastramento DATETIME, IN nu_protocolotcm VARCHAR(255), IN tp_vinculoempregado VARCHAR(255), IN fl_situacao TINYINT(1), IN ds_vinculomatricula VARCHAR(255), IN gd_foto VARCHAR(255), IN qt_feriasgozadaimp VARCHAR(255), IN fl_faltadia TINYINT(1), IN fl_lancamentozerado TINYINT(1), IN fl_primeirolancamentomesposterior TINYINT(1), IN fl_gerarmargemconsignavel TINYINT(1), IN fl_menoraprendiz TINYINT(1), IN fl_nepotismo TINYINT(1), IN fl_pagar13mesestrab TINYINT(1), IN nu_percprimeiraparcela13 DECIMAL(18,2), IN fl_regimeproprio TINYINT(1), IN sq_regime INT, IN fl_valetransporte TINYINT(1), IN sq_linhatransporte INT, IN vl_isentoirrf DECIMAL(18,2), IN vl_remuneracaoexterna DECIMAL(18,2), IN qt_maxenio INT, IN dt_limitetrienio DATETIME, IN dt_basecontribuicao DATETIME, IN tp_modalidadesefip VARCHAR(255), IN vl_contrivinculos DECIMAL(18,2))
+BEGIN
+  INSERT INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, cd_agencia, cd_banco, cd_municipio, ds_complemento, ds_endereco, ds_eventoespecial, ds_senha, dt_anomescessadoajusteenio, dt_validadecnh, fl_adiantamentoquinzenal, fl_alterarsenha, fl_anuenio, fl_bienio, fl_contrachequeonline, fl_declararais, fl_declarasefip, fl_folha, fl_gerarlancamento, fl_quadrienio, fl_quinquenio, fl_trienio, nm_bairro, nm_funcionario, nu_cep, nu_cnh, nu_concurso, nu_telefone, nu_tipooperacao, sg_uf, tp_categoria, tp_cnh, tp_ocorrencia, tp_sexo, tp_vinculorais, ds_apelido, dt_nascimento, sg_orgexped, nu_rg, dt_emissaorg, cd_nacionalidade, nm_pai, nm_mae, tp_sanguineo, tp_estadocivil, tp_racacor, tp_deficiencia, cd_escolaridade, sg_ufnascimento, cd_municipionascimento, ds_email, nu_celular, fl_celularwhatsapp, nu_ctps, nu_seriectps, sg_ufctps, nu_pispasep, nu_titulo, cd_zona, cd_secao, sq_conselho, nu_conselho, nu_contacorrente, fl_pagamentocheque, tp_admissao, tp_regimepessoal, dt_opcaofgts, dt_terminocontrato, dt_recadastramento, nu_protocolotcm, tp_vinculoempregado, fl_situacao, ds_vinculomatricula, gd_foto, qt_feriasgozadaimp, fl_faltadia, fl_lancamentozerado, fl_primeirolancamentomesposterior, fl_gerarmargemconsignavel, fl_menoraprendiz, fl_nepotismo, fl_pagar13mesestrab, nu_percprimeiraparcela13, fl_regimeproprio, sq_regime, fl_valetransporte, sq_linhatransporte, vl_isentoirrf, vl_remuneracaoexterna, qt_maxenio, dt_limitetrienio, dt_basecontribuicao, tp_modalidadesefip, vl_contrivinculos)
+  VALUES (nu_cnpj, nu_cpffunc, nu_matricula, cd_agencia, cd_banco, cd_municipio, ds_complemento, ds_endereco, ds_eventoespecial, ds_senha, dt_anomescessadoajusteenio, dt_validadecnh, fl_adiantamentoquinzenal, fl_alterarsenha, fl_anuenio, fl_bienio, fl_contrachequeonline, fl_declararais, fl_declarasefip, fl_folha, fl_gerarlancamento, fl_quadrienio, fl_quinquenio, fl_trienio, nm_bairro, nm_funcionario, nu_cep, nu_cnh, nu_concurso, nu_telefone, nu_tipooperacao, sg_uf, tp_categoria, tp_cnh, tp_ocorrencia, tp_sexo, tp_vinculorais, ds_apelido, dt_nascimento, sg_orgexped, nu_rg, dt_emissaorg, cd_nacionalidade, nm_pai, nm_mae, tp_sanguineo, tp_estadocivil, tp_racacor, tp_deficiencia, cd_escolaridade, sg_ufnascimento, cd_municipionascimento, ds_email, nu_celular, fl_celularwhatsapp, nu_ctps, nu_seriectps, sg_ufctps, nu_pispasep, nu_titulo, cd_zona, cd_secao, sq_conselho, nu_conselho, nu_contacorrente, fl_pagamentocheque, tp_admissao, tp_regimepessoal, dt_opcaofgts, dt_terminocontrato, dt_recadastramento, nu_protocolotcm, tp_vinculoempregado, fl_situacao, ds_vinculomatricula, gd_foto, qt_feriasgozadaimp, fl_faltadia, fl_lancamentozerado, fl_primeirolancamentomesposterior, fl_gerarmargemconsignavel, fl_menoraprendiz, fl_nepotismo, fl_pagar13mesestrab, nu_percprimeiraparcela13, fl_regimeproprio, sq_regime, fl_valetransporte, sq_linhatransporte, vl_isentoirrf, vl_remuneracaoexterna, qt_maxenio, dt_limitetrienio, dt_basecontribuicao, tp_modalidadesefip, vl_contrivinculos);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Funcionario$$
+CREATE PROCEDURE pa_Funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN cd_agencia VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_municipio VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_endereco VARCHAR(255), IN ds_eventoespecial VARCHAR(255), IN ds_senha VARCHAR(255), IN dt_anomescessadoajusteenio VARCHAR(255), IN dt_validadecnh DATETIME, IN fl_adiantamentoquinzenal TINYINT(1), IN fl_alterarsenha TINYINT(1), IN fl_anuenio TINYINT(1), IN fl_bienio TINYINT(1), IN fl_contrachequeonline TINYINT(1), IN fl_declararais TINYINT(1), IN fl_declarasefip TINYINT(1), IN fl_folha TINYINT(1), IN fl_gerarlancamento TINYINT(1), IN fl_quadrienio TINYINT(1), IN fl_quinquenio TINYINT(1), IN fl_trienio TINYINT(1), IN nm_bairro VARCHAR(255), IN nm_funcionario VARCHAR(255), IN nu_cep VARCHAR(255), IN nu_cnh VARCHAR(255), IN nu_concurso VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_tipooperacao VARCHAR(255), IN sg_uf VARCHAR(255), IN tp_categoria VARCHAR(255), IN tp_cnh VARCHAR(255), IN tp_ocorrencia VARCHAR(255), IN tp_sexo VARCHAR(255), IN tp_vinculorais VARCHAR(255), IN ds_apelido VARCHAR(255), IN dt_nascimento DATETIME, IN sg_orgexped VARCHAR(255), IN nu_rg VARCHAR(255), IN dt_emissaorg DATETIME, IN cd_nacionalidade VARCHAR(255), IN nm_pai VARCHAR(255), IN nm_mae VARCHAR(255), IN tp_sanguineo VARCHAR(255), IN tp_estadocivil VARCHAR(255), IN tp_racacor VARCHAR(255), IN tp_deficiencia VARCHAR(255), IN cd_escolaridade VARCHAR(255), IN sg_ufnascimento VARCHAR(255), IN cd_municipionascimento VARCHAR(255), IN ds_email VARCHAR(255), IN nu_celular VARCHAR(255), IN fl_celularwhatsapp TINYINT(1), IN nu_ctps VARCHAR(255), IN nu_seriectps VARCHAR(255), IN sg_ufctps VARCHAR(255), IN nu_pispasep VARCHAR(255), IN nu_titulo VARCHAR(255), IN cd_zona VARCHAR(255), IN cd_secao VARCHAR(255), IN sq_conselho VARCHAR(255), IN nu_conselho VARCHAR(255), IN nu_contacorrente VARCHAR(255), IN fl_pagamentocheque TINYINT(1), IN tp_admissao VARCHAR(255), IN tp_regimepessoal VARCHAR(255), IN dt_opcaofgts DATETIME, IN dt_terminocontrato DATETIME, IN dt_recadastramento DATETIME, IN nu_protocolotcm VARCHAR(255), IN tp_vinculoempregado VARCHAR(255), IN fl_situacao TINYINT(1), IN ds_vinculomatricula VARCHAR(255), IN gd_foto VARCHAR(255), IN qt_feriasgozadaimp VARCHAR(255), IN fl_faltadia TINYINT(1), IN fl_lancamentozerado TINYINT(1), IN fl_primeirolancamentomesposterior TINYINT(1), IN fl_gerarmargemconsignavel TINYINT(1), IN fl_menoraprendiz TINYINT(1), IN fl_nepotismo TINYINT(1), IN fl_pagar13mesestrab TINYINT(1), IN nu_percprimeiraparcela13 DECIMAL(18,2), IN fl_regimeproprio TINYINT(1), IN sq_regime INT, IN fl_valetransporte TINYINT(1), IN sq_linhatransporte INT, IN vl_isentoirrf DECIMAL(18,2), IN vl_remuneracaoexterna DECIMAL(18,2), IN qt_maxenio INT, IN dt_limitetrienio DATETIME, IN dt_basecontribuicao DATETIME, IN tp_modalidadesefip VARCHAR(255), IN vl_contrivinculos DECIMAL(18,2))
+BEGIN
+  UPDATE Funcionario f SET
+    f.cd_agencia = cd_agencia,
+    f.cd_banco = cd_banco,
+    f.cd_municipio = cd_municipio,
+    f.ds_complemento = ds_complemento,
+    f.ds_endereco = ds_endereco,
+    f.ds_eventoespecial = ds_eventoespecial,
+    f.ds_senha = ds_senha,
+    f.dt_anomescessadoajusteenio = dt_anomescessadoajusteenio,
+    f.dt_validadecnh = dt_validadecnh,
+    f.fl_adiantamentoquinzenal = fl_adiantamentoquinzenal,
+    f.fl_alterarsenha = fl_alterarsenha,
+    f.fl_anuenio = fl_anuenio,
+    f.fl_bienio = fl_bienio,
+    f.fl_contrachequeonline = fl_contrachequeonline,
+    f.fl_declararais = fl_declararais,
+    f.fl_declarasefip = fl_declarasefip,
+    f.fl_folha = fl_folha,
+    f.fl_gerarlancamento = fl_gerarlancamento,
+    f.fl_quadrienio = fl_quadrienio,
+    f.fl_quinquenio = fl_quinquenio,
+    f.fl_trienio = fl_trienio,
+    f.nm_bairro = nm_bairro,
+    f.nm_funcionario = nm_funcionario,
+    f.nu_cep = nu_cep,
+    f.nu_cnh = nu_cnh,
+    f.nu_concurso = nu_concurso,
+    f.nu_telefone = nu_telefone,
+    f.nu_tipooperacao = nu_tipooperacao,
+    f.sg_uf = sg_uf,
+    f.tp_categoria = tp_categoria,
+    f.tp_cnh = tp_cnh,
+    f.tp_ocorrencia = tp_ocorrencia,
+    f.tp_sexo = tp_sexo,
+    f.tp_vinculorais = tp_vinculorais,
+    f.ds_apelido = ds_apelido,
+    f.dt_nascimento = dt_nascimento,
+    f.sg_orgexped = sg_orgexped,
+    f.nu_rg = nu_rg,
+    f.dt_emissaorg = dt_emissaorg,
+    f.cd_nacionalidade = cd_nacionalidade,
+    f.nm_pai = nm_pai,
+    f.nm_mae = nm_mae,
+    f.tp_sanguineo = tp_sanguineo,
+    f.tp_estadocivil = tp_estadocivil,
+    f.tp_racacor = tp_racacor,
+    f.tp_deficiencia = tp_deficiencia,
+    f.cd_escolaridade = cd_escolaridade,
+    f.sg_ufnascimento = sg_ufnascimento,
+    f.cd_municipionascimento = cd_municipionascimento,
+    f.ds_email = ds_email,
+    f.nu_celular = nu_celular,
+    f.fl_celularwhatsapp = fl_celularwhatsapp,
+    f.nu_ctps = nu_ctps,
+    f.nu_seriectps = nu_seriectps,
+    f.sg_ufctps = sg_ufctps,
+    f.nu_pispasep = nu_pispasep,
+    f.nu_titulo = nu_titulo,
+    f.cd_zona = cd_zona,
+    f.cd_secao = cd_secao,
+    f.sq_conselho = sq_conselho,
+    f.nu_conselho = nu_conselho,
+    f.nu_contacorrente = nu_contacorrente,
+    f.fl_pagamentocheque = fl_pagamentocheque,
+    f.tp_admissao = tp_admissao,
+    f.tp_regimepessoal = tp_regimepessoal,
+    f.dt_opcaofgts = dt_opcaofgts,
+    f.dt_terminocontrato = dt_terminocontrato,
+    f.dt_recadastramento = dt_recadastramento,
+    f.nu_protocolotcm = nu_protocolotcm,
+    f.tp_vinculoempregado = tp_vinculoempregado,
+    f.fl_situacao = fl_situacao,
+    f.ds_vinculomatricula = ds_vinculomatricula,
+    f.gd_foto = gd_foto,
+    f.qt_feriasgozadaimp = qt_feriasgozadaimp,
+    f.fl_faltadia = fl_faltadia,
+    f.fl_lancamentozerado = fl_lancamentozerado,
+    f.fl_primeirolancamentomesposterior = fl_primeirolancamentomesposterior,
+    f.fl_gerarmargemconsignavel = fl_gerarmargemconsignavel,
+    f.fl_menoraprendiz = fl_menoraprendiz,
+    f.fl_nepotismo = fl_nepotismo,
+    f.fl_pagar13mesestrab = fl_pagar13mesestrab,
+    f.nu_percprimeiraparcela13 = nu_percprimeiraparcela13,
+    f.fl_regimeproprio = fl_regimeproprio,
+    f.sq_regime = sq_regime,
+    f.fl_valetransporte = fl_valetransporte,
+    f.sq_linhatransporte = sq_linhatransporte,
+    f.vl_isentoirrf = vl_isentoirrf,
+    f.vl_remuneracaoexterna = vl_remuneracaoexterna,
+    f.qt_maxenio = qt_maxenio,
+    f.dt_limitetrienio = dt_limitetrienio,
+    f.dt_basecontribuicao = dt_basecontribuicao,
+    f.tp_modalidadesefip = tp_modalidadesefip,
+    f.vl_contrivinculos = vl_contrivinculos
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Funcionario_Existe$$
+CREATE FUNCTION pc_Funcionario_Existe(nu_cnpj VARCHAR(20), nu_cpffunc VARCHAR(20), nu_matricula VARCHAR(60)) RETURNS INT
+RETURN EXISTS(SELECT 1 FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj
+               AND (nu_cpffunc IS NULL OR f.nu_cpffunc = nu_cpffunc)
+               AND (nu_matricula IS NULL OR f.nu_matricula = nu_matricula))$$
+
+-- A próxima matrícula numérica da unidade gestora (matrícula automática).
+DROP PROCEDURE IF EXISTS pd_RH_ObterProximaMatricula$$
+CREATE PROCEDURE pd_RH_ObterProximaMatricula(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT CAST(IFNULL(MAX(CAST(f.nu_matricula AS UNSIGNED)), 0) + 1 AS CHAR) AS nu_matricula
+  FROM Funcionario f
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_matricula REGEXP '^[0-9]+$';
+END$$
+
+-- Tabelas filhas do funcionário: a tela manda a lista inteira; as linhas antigas saem e as da tela entram.
+DROP PROCEDURE IF EXISTS pe_funcionario_cargo_funcionario$$
+CREATE PROCEDURE pe_funcionario_cargo_funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  DELETE c FROM Cargo_funcionario c WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpffunc = nu_cpffunc AND c.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_funcionario_cargo_funcionario$$
+CREATE PROCEDURE pi_funcionario_cargo_funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN cd_cargo VARCHAR(60), IN sq_nivel INT, IN sq_funcao INT, IN nu_cnpjsindicato VARCHAR(20), IN dt_admissao DATETIME,
+  IN vl_salario DECIMAL(18,2), IN qt_horasmensal DECIMAL(18,2), IN ds_simbolo VARCHAR(60))
+BEGIN
+  INSERT INTO Cargo_funcionario (nu_cnpj, nu_cpffunc, nu_matricula, sq_cargofuncionario, cd_cargo, sq_nivel, sq_funcao,
+    nu_cnpjsindicato, dt_admissao, vl_salario, qt_horasmensal, ds_simbolo)
+  SELECT nu_cnpj, nu_cpffunc, nu_matricula, IFNULL(MAX(c.sq_cargofuncionario), 0) + 1, cd_cargo, sq_nivel, sq_funcao,
+    nu_cnpjsindicato, dt_admissao, vl_salario, qt_horasmensal, ds_simbolo
+  FROM Cargo_funcionario c WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpffunc = nu_cpffunc AND c.nu_matricula = nu_matricula;
+
+  -- o cargo atual é o da última admissão; a admissão do funcionário, a primeira
+  UPDATE Funcionario f
+  JOIN (SELECT c.cd_cargo, c.sq_nivel, c.sq_funcao FROM Cargo_funcionario c
+        WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpffunc = nu_cpffunc AND c.nu_matricula = nu_matricula
+        ORDER BY c.dt_admissao DESC, c.sq_cargofuncionario DESC LIMIT 1) a
+  SET f.cd_cargo = a.cd_cargo, f.sq_nivel = a.sq_nivel, f.sq_funcao = a.sq_funcao,
+      f.dt_admissao = (SELECT MIN(c.dt_admissao) FROM Cargo_funcionario c
+                       WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpffunc = nu_cpffunc AND c.nu_matricula = nu_matricula)
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_funcionario_lotacao_funcionario$$
+CREATE PROCEDURE pe_funcionario_lotacao_funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  DELETE l FROM Lotacao_funcionario l WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_funcionario_lotacao_funcionario$$
+CREATE PROCEDURE pi_funcionario_lotacao_funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_ano VARCHAR(20), IN cd_mes VARCHAR(20), IN dt_anomes VARCHAR(20), IN cd_orgao INT, IN cd_unidorcamentaria VARCHAR(60),
+  IN cd_localtrabalho VARCHAR(60), IN sq_tipo INT, IN cd_centrocusto VARCHAR(60), IN sq_tiposiope INT, IN tp_aplicacaosiope VARCHAR(20),
+  IN id_siopesituacao INT, IN nu_substituicao VARCHAR(20))
+BEGIN
+  INSERT INTO Lotacao_funcionario (nu_cnpj, nu_cpffunc, nu_matricula, dt_anomes, dt_ano, cd_mes, cd_orgao, cd_unidorcamentaria,
+    cd_localtrabalho, sq_tipo, cd_centrocusto, sq_tiposiope, tp_aplicacaosiope, id_siopesituacao, nu_substituicao)
+  VALUES (nu_cnpj, nu_cpffunc, nu_matricula, IFNULL(dt_anomes, CONCAT(dt_ano, LPAD(cd_mes, 2, '0'))), dt_ano, cd_mes, cd_orgao,
+    cd_unidorcamentaria, cd_localtrabalho, sq_tipo, cd_centrocusto, sq_tiposiope, tp_aplicacaosiope, id_siopesituacao,
+    IFNULL(nu_substituicao, '0'));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_funcionario_dependente$$
+CREATE PROCEDURE pe_funcionario_dependente(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  DELETE d FROM Dependente d WHERE d.nu_cnpj = nu_cnpj AND d.nu_cpffunc = nu_cpffunc AND d.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_funcionario_dependente$$
+CREATE PROCEDURE pi_funcionario_dependente(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN nm_dependente VARCHAR(255), IN nu_cpf VARCHAR(20), IN nu_rg VARCHAR(30), IN cd_parentesco VARCHAR(60), IN fl_sexo VARCHAR(20),
+  IN dt_nascimento DATETIME, IN nm_mae VARCHAR(255), IN fl_deficiente TINYINT(1), IN fl_estudante TINYINT(1), IN fl_irrf TINYINT(1),
+  IN fl_auxiliocreche TINYINT(1), IN fl_salariofamilia TINYINT(1), IN nu_certidaonascimento VARCHAR(60), IN tp_estadocivil VARCHAR(20),
+  IN nu_cartaosus VARCHAR(60), IN ds_motivodependencia VARCHAR(255))
+BEGIN
+  INSERT INTO Dependente (nu_cnpj, nu_cpffunc, nu_matricula, sq_dependente, nm_dependente, nu_cpf, nu_rg, cd_parentesco, fl_sexo,
+    dt_nascimento, nm_mae, fl_deficiente, fl_estudante, fl_irrf, fl_auxiliocreche, fl_salariofamilia, nu_certidaonascimento,
+    tp_estadocivil, nu_cartaosus, ds_motivodependencia)
+  SELECT nu_cnpj, nu_cpffunc, nu_matricula, IFNULL(MAX(d.sq_dependente), 0) + 1, nm_dependente, nu_cpf, nu_rg, cd_parentesco, fl_sexo,
+    dt_nascimento, nm_mae, fl_deficiente, fl_estudante, fl_irrf, fl_auxiliocreche, fl_salariofamilia, nu_certidaonascimento,
+    tp_estadocivil, nu_cartaosus, ds_motivodependencia
+  FROM Dependente d WHERE d.nu_cnpj = nu_cnpj AND d.nu_cpffunc = nu_cpffunc AND d.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_funcionario_funcionario_pensionista$$
+CREATE PROCEDURE pe_funcionario_funcionario_pensionista(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  DELETE p FROM Funcionario_pensionista p WHERE p.nu_cnpj = nu_cnpj AND p.nu_cpffunc = nu_cpffunc AND p.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_funcionario_funcionario_pensionista$$
+CREATE PROCEDURE pi_funcionario_funcionario_pensionista(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN nu_cpfpensionista VARCHAR(20), IN nu_matriculapensionista VARCHAR(60), IN sq_evento INT, IN sq_eventopensao INT, IN dt_anomes VARCHAR(20))
+BEGIN
+  INSERT INTO Funcionario_pensionista (nu_cnpj, nu_cpffunc, nu_matricula, nu_cpfpensionista, nu_matriculapensionista, sq_evento,
+    sq_eventopensao, dt_anomes)
+  VALUES (nu_cnpj, nu_cpffunc, nu_matricula, nu_cpfpensionista, nu_matriculapensionista, sq_evento, sq_eventopensao, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_funcionario_anotacao_funcionario$$
+CREATE PROCEDURE pe_funcionario_anotacao_funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  DELETE a FROM Anotacao_funcionario a WHERE a.nu_cnpj = nu_cnpj AND a.nu_cpffunc = nu_cpffunc AND a.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_funcionario_anotacao_funcionario$$
+CREATE PROCEDURE pi_funcionario_anotacao_funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anotacao DATETIME, IN tp_anotacao VARCHAR(20), IN ds_anotacao TEXT)
+BEGIN
+  INSERT INTO Anotacao_funcionario (nu_cnpj, nu_cpffunc, nu_matricula, sq_anotacao, dt_anotacao, tp_anotacao, ds_anotacao)
+  SELECT nu_cnpj, nu_cpffunc, nu_matricula, IFNULL(MAX(a.sq_anotacao), 0) + 1, dt_anotacao, tp_anotacao, ds_anotacao
+  FROM Anotacao_funcionario a WHERE a.nu_cnpj = nu_cnpj AND a.nu_cpffunc = nu_cpffunc AND a.nu_matricula = nu_matricula;
+END$$
+
+-- Exclusão do funcionário com tudo o que é dele.
+DROP PROCEDURE IF EXISTS pd_RH_ExcluirCompletoNosFundos$$
+CREATE PROCEDURE pd_RH_ExcluirCompletoNosFundos(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.nu_cpffunc = nu_cpffunc AND i.nu_matricula = nu_matricula;
+  DELETE l FROM Lancamento l WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula;
+  CALL pe_funcionario_cargo_funcionario(nu_cnpj, nu_cpffunc, nu_matricula);
+  CALL pe_funcionario_lotacao_funcionario(nu_cnpj, nu_cpffunc, nu_matricula);
+  CALL pe_funcionario_dependente(nu_cnpj, nu_cpffunc, nu_matricula);
+  CALL pe_funcionario_funcionario_pensionista(nu_cnpj, nu_cpffunc, nu_matricula);
+  CALL pe_funcionario_anotacao_funcionario(nu_cnpj, nu_cpffunc, nu_matricula);
+  DELETE f FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+END$$
+
+-- Troca a matrícula (e o CPF) do funcionário em todo o histórico.
+DROP PROCEDURE IF EXISTS pd_RH_AjustarFuncionario$$
+CREATE PROCEDURE pd_RH_AjustarFuncionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN nu_cpffuncnovo VARCHAR(20), IN nu_matriculanova VARCHAR(60))
+BEGIN
+  UPDATE Funcionario f SET f.nu_cpffunc = nu_cpffuncnovo, f.nu_matricula = nu_matriculanova
+    WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+  UPDATE Cargo_funcionario x SET x.nu_cpffunc = nu_cpffuncnovo, x.nu_matricula = nu_matriculanova
+    WHERE x.nu_cnpj = nu_cnpj AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula;
+  UPDATE Lotacao_funcionario x SET x.nu_cpffunc = nu_cpffuncnovo, x.nu_matricula = nu_matriculanova
+    WHERE x.nu_cnpj = nu_cnpj AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula;
+  UPDATE Dependente x SET x.nu_cpffunc = nu_cpffuncnovo, x.nu_matricula = nu_matriculanova
+    WHERE x.nu_cnpj = nu_cnpj AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula;
+  UPDATE Funcionario_pensionista x SET x.nu_cpffunc = nu_cpffuncnovo, x.nu_matricula = nu_matriculanova
+    WHERE x.nu_cnpj = nu_cnpj AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula;
+  UPDATE Anotacao_funcionario x SET x.nu_cpffunc = nu_cpffuncnovo, x.nu_matricula = nu_matriculanova
+    WHERE x.nu_cnpj = nu_cnpj AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula;
+  UPDATE Lancamento x SET x.nu_cpffunc = nu_cpffuncnovo, x.nu_matricula = nu_matriculanova
+    WHERE x.nu_cnpj = nu_cnpj AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula;
+  UPDATE Item_lancamento x SET x.nu_cpffunc = nu_cpffuncnovo, x.nu_matricula = nu_matriculanova
+    WHERE x.nu_cnpj = nu_cnpj AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula;
+END$$
+
+-- Todos os dados do funcionário, com os nomes das listas (a tela lê as colunas fl_ como verdadeiro/falso).
+DROP PROCEDURE IF EXISTS pd_RH_ObterDadosFuncionario$$
+CREATE PROCEDURE pd_RH_ObterDadosFuncionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN ano_mesreferencia VARCHAR(20))
+BEGIN
+  SELECT f.nu_cnpj, f.nu_cpffunc AS nu_cpfFunc, f.nu_matricula, f.nm_funcionario, f.ds_apelido, f.tp_sexo,
+    DATE_FORMAT(f.dt_nascimento, '%d/%m/%Y') AS dt_nascimento, DATE_FORMAT(f.dt_admissao, '%d/%m/%Y') AS dt_admissao,
+    f.sg_orgexped AS sg_orgExped, f.nu_rg, DATE_FORMAT(f.dt_emissaorg, '%d/%m/%Y') AS dt_emissaoRg, f.cd_nacionalidade,
+    p.nm_pais AS nm_nacionalidade, f.nm_pai, f.nm_mae, f.tp_sanguineo, f.tp_estadocivil AS tp_estadoCivil, f.tp_racacor AS tp_racaCor,
+    f.tp_deficiencia, f.cd_escolaridade, f.sg_ufnascimento AS sg_ufNascimento, f.cd_municipionascimento AS cd_municipioNascimento,
+    mn.nm_municipio AS nm_munNascimento, f.ds_endereco, f.ds_complemento, f.nm_bairro, f.sg_uf, f.cd_municipio, m.nm_municipio,
+    f.nu_cep, f.nu_telefone, f.nu_celular, rh_logico(f.fl_celularwhatsapp) AS fl_celularWhatsapp, f.ds_email,
+    f.nu_ctps, f.nu_seriectps AS nu_serieCtps, f.sg_ufctps AS sg_ufCTPS, f.nu_pispasep AS nu_pisPasep, f.nu_titulo, f.cd_zona,
+    f.cd_secao, f.nu_cnh, f.tp_cnh, DATE_FORMAT(f.dt_validadecnh, '%d/%m/%Y') AS dt_validadeCnh, f.sq_conselho, cc.nm_conselho,
+    f.nu_conselho, f.cd_banco, b.nm_banco, f.cd_agencia, f.nu_contacorrente AS nu_contaCorrente, f.nu_tipooperacao AS nu_tipoOperacao,
+    rh_logico(f.fl_pagamentocheque) AS fl_pagamentoCheque, f.nu_concurso, f.tp_admissao, f.tp_regimepessoal AS tp_regimePessoal,
+    DATE_FORMAT(f.dt_opcaofgts, '%d/%m/%Y') AS dt_opcaoFgts, DATE_FORMAT(f.dt_terminocontrato, '%d/%m/%Y') AS dt_terminoContrato,
+    DATE_FORMAT(f.dt_recadastramento, '%d/%m/%Y') AS dt_recadastramento, f.nu_protocolotcm,
+    IFNULL(f.tp_vinculoempregado, '1') AS tp_vinculoEmpregado, rh_logico(IFNULL(f.fl_situacao, 1)) AS fl_situacao,
+    rh_logico(EXISTS(SELECT 1 FROM Afastamento_funcionario a WHERE a.nu_cnpj = f.nu_cnpj AND a.nu_cpffunc = f.nu_cpffunc
+                     AND a.nu_matricula = f.nu_matricula AND a.dt_inicio <= CURDATE() AND (a.dt_fim IS NULL OR a.dt_fim >= CURDATE()))) AS fl_funcAfastado,
+    rh_logico(IFNULL(f.fl_folha, 1)) AS fl_funcFolha,
+    f.ds_vinculomatricula AS ds_vinculoMatricula, f.gd_foto, f.qt_feriasgozadaimp AS qt_feriasGozadaimp,
+    rh_logico(f.fl_gerarlancamento) AS fl_gerarLancamento, rh_logico(f.fl_adiantamentoquinzenal) AS fl_adiantamentoQuinzenal,
+    rh_logico(f.fl_faltadia) AS fl_faltaDia, rh_logico(f.fl_lancamentozerado) AS fl_lancamentoZerado,
+    rh_logico(f.fl_primeirolancamentomesposterior) AS fl_primeiroLancamentoMesPosterior,
+    rh_logico(f.fl_gerarmargemconsignavel) AS fl_gerarMargemConsignavel, rh_logico(f.fl_menoraprendiz) AS fl_menorAprendiz,
+    rh_logico(f.fl_nepotismo) AS fl_nepotismo, rh_logico(f.fl_pagar13mesestrab) AS fl_pagar13MesesTrab,
+    f.nu_percprimeiraparcela13 AS nu_percPrimeiraParcela13, rh_logico(f.fl_regimeproprio) AS fl_regimeProprio,
+    IFNULL(f.sq_regime, 0) AS sq_regime, rh_logico(f.fl_valetransporte) AS fl_valeTransporte,
+    f.sq_linhatransporte AS sq_linhaTransporte, lt.nm_linha, f.vl_isentoirrf AS vl_isentoIRRF,
+    f.vl_remuneracaoexterna AS vl_remuneracaoExterna, rh_logico(f.fl_anuenio) AS fl_anuenio, rh_logico(f.fl_bienio) AS fl_bienio,
+    rh_logico(f.fl_trienio) AS fl_trienio, rh_logico(f.fl_quadrienio) AS fl_quadrienio, rh_logico(f.fl_quinquenio) AS fl_quinquenio,
+    f.ds_eventoespecial AS ds_eventoEspecial, f.dt_anomescessadoajusteenio AS dt_anoMesCessadoAjusteEnio, f.qt_maxenio AS qt_maxEnio,
+    DATE_FORMAT(f.dt_limitetrienio, '%d/%m/%Y') AS dt_limitetrienio, DATE_FORMAT(f.dt_basecontribuicao, '%d/%m/%Y') AS dt_baseContribuicao,
+    rh_logico(f.fl_contrachequeonline) AS fl_contraChequeOnline, rh_logico(f.fl_alterarsenha) AS fl_alterarSenha, f.ds_senha,
+    rh_logico(f.fl_declararais) AS fl_declaraRais, f.tp_vinculorais AS tp_vinculoRais, vr.nm_vinculorais AS nm_tpVinculoRais,
+    rh_logico(f.fl_declarasefip) AS fl_declaraSefip, f.tp_ocorrencia, os.nm_ocorrencia AS nm_tpOcorrencia, f.tp_categoria,
+    cs.nm_categoria AS nm_tpCategoria, f.tp_modalidadesefip AS tp_modalidadeSefip, f.vl_contrivinculos AS vl_contriVinculos,
+    f.cd_cargo, f.sq_nivel, f.sq_funcao
+  FROM Funcionario f
+  LEFT JOIN Municipio m ON m.cd_municipio = f.cd_municipio
+  LEFT JOIN Municipio mn ON mn.cd_municipio = f.cd_municipionascimento
+  LEFT JOIN Pais p ON CAST(p.cd_pais AS CHAR) = f.cd_nacionalidade
+  LEFT JOIN Banco b ON b.cd_banco = f.cd_banco
+  LEFT JOIN Linha_transporte lt ON lt.nu_cnpj = f.nu_cnpj AND lt.sq_linhatransporte = f.sq_linhatransporte
+  LEFT JOIN Conselho_classe cc ON CAST(cc.sq_conselho AS CHAR) = f.sq_conselho
+  LEFT JOIN Vinculo_rais vr ON vr.tp_vinculorais = f.tp_vinculorais
+  LEFT JOIN Ocorrencia_sefip os ON os.tp_ocorrencia = f.tp_ocorrencia
+  LEFT JOIN Categoria_sefip cs ON cs.tp_categoria = f.tp_categoria
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula);
+END$$
+
+-- Os cargos do funcionário (histórico de admissões), com o evento do salário do cargo e a jornada.
+DROP PROCEDURE IF EXISTS pd_RH_ObterCargoFuncionarioCompleto$$
+CREATE PROCEDURE pd_RH_ObterCargoFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN ano_mesreferencia VARCHAR(20))
+BEGIN
+  SELECT cf.cd_cargo, c.nm_cargo, cf.vl_salario, cf.sq_funcao, fc.nm_funcao, cf.nu_cnpjsindicato AS nu_cnpjSindicato, s.nm_sindicato,
+    cf.dt_admissao, n.nm_nivel, cf.sq_nivel, cf.qt_horasmensal AS qt_horasMensal, cf.ds_simbolo,
+    cf.nu_cnpj, cf.nu_cpffunc, cf.nu_matricula, c.sq_evento, IFNULL(c.qt_horasdia, 0) AS qt_horasDia, rh_logico(c.fl_escala) AS fl_escala
+  FROM Cargo_funcionario cf
+  LEFT JOIN Cargo c ON c.nu_cnpj = cf.nu_cnpj AND c.cd_cargo = cf.cd_cargo
+  LEFT JOIN Nivel n ON n.nu_cnpj = cf.nu_cnpj AND n.cd_cargo = cf.cd_cargo AND n.sq_nivel = cf.sq_nivel
+  LEFT JOIN Funcao_cargo fc ON fc.nu_cnpj = cf.nu_cnpj AND fc.sq_funcao = cf.sq_funcao
+  LEFT JOIN Sindicato s ON s.nu_cnpj = cf.nu_cnpj AND s.nu_cnpjsindicato = cf.nu_cnpjsindicato
+  WHERE cf.nu_cnpj = nu_cnpj AND cf.nu_cpffunc = nu_cpffunc AND cf.nu_matricula = nu_matricula
+    AND (IFNULL(ano_mesreferencia, '') = '' OR DATE_FORMAT(cf.dt_admissao, '%Y%m') <= ano_mesreferencia)
+  ORDER BY cf.dt_admissao, cf.sq_cargofuncionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterDependenteCompleto$$
+CREATE PROCEDURE pd_RH_ObterDependenteCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT d.nm_dependente, d.nu_cpf, d.nu_rg, d.cd_parentesco, p.nm_parentesco, d.fl_sexo, d.dt_nascimento, d.nm_mae,
+    rh_logico(d.fl_deficiente) AS fl_deficiente, rh_logico(d.fl_estudante) AS fl_estudante, rh_logico(d.fl_irrf) AS fl_irrf,
+    rh_logico(d.fl_auxiliocreche) AS fl_auxilioCreche, rh_logico(d.fl_salariofamilia) AS fl_salarioFamilia,
+    d.nu_certidaonascimento, d.tp_estadocivil, d.nu_cartaosus, d.ds_motivodependencia
+  FROM Dependente d
+  LEFT JOIN Parentesco p ON p.cd_parentesco = d.cd_parentesco
+  WHERE d.nu_cnpj = nu_cnpj AND d.nu_cpffunc = nu_cpffunc AND d.nu_matricula = nu_matricula
+  ORDER BY d.sq_dependente;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterFuncionarioPensionistaCompleto$$
+CREATE PROCEDURE pd_RH_ObterFuncionarioPensionistaCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT f.nm_funcionario AS nm_Pensionista, p.nu_cpfpensionista AS nu_cpfPensionista, p.nu_matriculapensionista AS nu_matriculaPensionista,
+    p.sq_evento, p.sq_eventopensao AS sq_eventoPensao, e.nm_evento, ep.nm_evento AS nm_eventoPensao, p.dt_anomes AS dt_anoMes
+  FROM Funcionario_pensionista p
+  LEFT JOIN Funcionario f ON f.nu_cnpj = p.nu_cnpj AND f.nu_cpffunc = p.nu_cpfpensionista AND f.nu_matricula = p.nu_matriculapensionista
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = p.nu_cnpj AND e.sq_evento = p.sq_evento
+  LEFT JOIN Evento_financeiro ep ON ep.nu_cnpj = p.nu_cnpj AND ep.sq_evento = p.sq_eventopensao
+  WHERE p.nu_cnpj = nu_cnpj AND p.nu_cpffunc = nu_cpffunc AND p.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterAnotacaoCompleta$$
+CREATE PROCEDURE pd_RH_ObterAnotacaoCompleta(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT a.dt_anotacao, a.tp_anotacao,
+    CASE a.tp_anotacao WHEN '1' THEN 'Elogio' WHEN '2' THEN 'Advertência' WHEN '3' THEN 'Suspensão' ELSE 'Outros' END AS nm_tipoAnotacao,
+    a.ds_anotacao
+  FROM Anotacao_funcionario a
+  WHERE a.nu_cnpj = nu_cnpj AND a.nu_cpffunc = nu_cpffunc AND a.nu_matricula = nu_matricula
+  ORDER BY a.dt_anotacao, a.sq_anotacao;
+END$$
+
+-- As lotações do funcionário por mês, com os nomes (o mês vem como texto e o órgão como número, como a tela os compara).
+DROP PROCEDURE IF EXISTS pd_RH_ObterLotacaoFuncionarioCompleto$$
+CREATE PROCEDURE pd_RH_ObterLotacaoFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT l.dt_ano, CAST(CAST(l.cd_mes AS UNSIGNED) AS CHAR) AS cd_mes, l.dt_anomes,
+    ELT(CAST(l.cd_mes AS UNSIGNED), 'Janeiro', 'Fevereiro', 'Março', 'Abril', 'Maio', 'Junho', 'Julho', 'Agosto', 'Setembro',
+        'Outubro', 'Novembro', 'Dezembro') AS nm_mes,
+    l.cd_orgao, o.nm_orgao, l.cd_unidorcamentaria, u.nm_unidorcamentaria, l.cd_localtrabalho, lt.nm_localtrabalho,
+    l.sq_tipo, r.nm_tiporegime, l.cd_centrocusto, c.nm_centrocusto, c.cd_centrocustosuperior AS cd_centrocustoSuperior,
+    cs.nm_centrocusto AS nm_centrocustoSuperior, l.sq_tiposiope AS sq_tipoSIOPE, l.tp_aplicacaosiope AS tp_aplicacaoSIOPE,
+    CASE l.tp_aplicacaosiope WHEN '1' THEN 'Aplicação direta 60% do Fundeb' WHEN '3' THEN 'Aplicação direta 40% do Fundeb'
+      WHEN '5' THEN 'Pago com recurso próprio - MDE' END AS nm_aplicacaoSIOPE,
+    ts.cd_categoria, ts.nm_categoria, ts.tp_categoria, ts.nm_tipocategoria AS nm_tipoCategoria, l.id_siopesituacao AS id_siopeSituacao,
+    ss.cd_siopesituacao AS cd_siopeSituacao, ss.nm_siopesituacao, IFNULL(l.nu_substituicao, '0') AS nu_substituicao
+  FROM Lotacao_funcionario l
+  LEFT JOIN Orgao o ON o.nu_cnpj = l.nu_cnpj AND o.dt_ano = l.dt_ano AND o.cd_orgao = l.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = l.nu_cnpj AND u.dt_ano = l.dt_ano AND u.cd_orgao = l.cd_orgao AND u.cd_unidorcamentaria = l.cd_unidorcamentaria
+  LEFT JOIN Local_trabalho lt ON lt.nu_cnpj = l.nu_cnpj AND lt.cd_localtrabalho = l.cd_localtrabalho
+  LEFT JOIN Tipo_regime_funcionario r ON r.nu_cnpj = l.nu_cnpj AND r.sq_tipo = l.sq_tipo
+  LEFT JOIN Centro_custo c ON c.nu_cnpj = l.nu_cnpj AND CAST(c.cd_centrocusto AS CHAR) = l.cd_centrocusto
+  LEFT JOIN Centro_custo cs ON cs.nu_cnpj = c.nu_cnpj AND cs.cd_centrocusto = c.cd_centrocustosuperior
+  LEFT JOIN Tipo_siope ts ON ts.sq_tiposiope = l.sq_tiposiope
+  LEFT JOIN Siope_situacao ss ON ss.id_siopesituacao = l.id_siopesituacao
+  WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula
+  ORDER BY l.dt_anomes;
+END$$
+
+-- As lotações, com as colunas que a alteração em grupo completa.
+DROP PROCEDURE IF EXISTS pd_RH_ObterLotacaoFuncionario$$
+CREATE PROCEDURE pd_RH_ObterLotacaoFuncionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT l.dt_ano, l.cd_mes, l.dt_anomes AS dt_anoMes, l.cd_orgao, l.cd_unidorcamentaria, l.cd_localtrabalho, l.cd_centrocusto,
+    l.sq_tipo, l.sq_tiposiope AS sq_tipoSiope, l.tp_aplicacaosiope AS tp_aplicacaoSIOPE, l.id_siopesituacao AS id_siopeSituacao,
+    l.nu_substituicao
+  FROM Lotacao_funcionario l
+  WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula
+  ORDER BY l.dt_anomes;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterFeriasFuncionarioCompleto$$
+CREATE PROCEDURE pd_RH_ObterFeriasFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT f.sq_ferias, f.dt_ano, f.sq_lancamento, f.dt_inicioaquisicao AS dt_inicioaquisitivo, f.dt_fimaquisicao AS dt_fimaquisitivo,
+    IFNULL(f.dt_iniciogozo, f.dt_inicio) AS dt_inicio, IFNULL(f.dt_fimgozo, f.dt_fim) AS dt_fim,
+    IFNULL(f.qt_diasgozo, f.qt_diasdireito) AS qt_dias, rh_logico(f.fl_descfaltas) AS fl_descFaltas, f.tp_periodo, f.tp_situacao
+  FROM ferias f
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula
+  ORDER BY f.dt_inicioaquisicao, f.sq_ferias;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterAfastamentoFuncionarioCompleto$$
+CREATE PROCEDURE pd_RH_ObterAfastamentoFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT a.sq_afastamento, a.tp_afastamento, t.ds_tipoafastamento AS nm_tipoafastamento, a.dt_inicio, a.dt_fim,
+    rh_logico(a.fl_retornoautomatico) AS fl_retornoAutomatico, a.ds_observacao
+  FROM Afastamento_funcionario a
+  LEFT JOIN Tipo_afastamento t ON t.nu_cnpj = a.nu_cnpj AND t.tp_afastamento = a.tp_afastamento
+  WHERE a.nu_cnpj = nu_cnpj AND a.nu_cpffunc = nu_cpffunc AND a.nu_matricula = nu_matricula
+  ORDER BY a.dt_inicio;
+END$$
+
+-- Vagas do cargo ainda livres (vagas do cargo menos os funcionários ativos que o ocupam).
+DROP PROCEDURE IF EXISTS pd_ConsCargo_QtdeVagaDisponivel$$
+CREATE PROCEDURE pd_ConsCargo_QtdeVagaDisponivel(IN nu_cnpj VARCHAR(20), IN cd_cargo VARCHAR(60))
+BEGIN
+  SELECT IFNULL(c.qt_vagas, 0) - (SELECT COUNT(*) FROM Funcionario f WHERE f.nu_cnpj = c.nu_cnpj AND f.cd_cargo = c.cd_cargo
+                                   AND IFNULL(f.fl_situacao, 1) = 1) AS qt_vagas
+  FROM Cargo c WHERE c.nu_cnpj = nu_cnpj AND c.cd_cargo = cd_cargo;
+END$$
+
+-- Regimes próprios de previdência vigentes no mês (lista do cadastro do funcionário).
+DROP PROCEDURE IF EXISTS pd_ConsRppsCompleto$$
+CREATE PROCEDURE pd_ConsRppsCompleto(IN nu_cnpj VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT r.sq_regime, MAX(r.ds_regime) AS ds_regime
+  FROM Rpps r
+  WHERE r.nu_cnpj = nu_cnpj AND (IFNULL(dt_anoMes, '') = '' OR r.dt_anomes <= dt_anoMes)
+  GROUP BY r.sq_regime
+  ORDER BY r.sq_regime;
+END$$
+
+-- Listas do cadastro do funcionário.
+DROP PROCEDURE IF EXISTS pd_RH_ConsOcorrenciaSefip$$
+CREATE PROCEDURE pd_RH_ConsOcorrenciaSefip(IN busca VARCHAR(255))
+BEGIN
+  SELECT o.tp_ocorrencia, o.nm_ocorrencia AS nm_tpOcorrencia FROM Ocorrencia_sefip o
+  WHERE IFNULL(busca, '') = '' OR CONCAT_WS(' ', o.tp_ocorrencia, o.nm_ocorrencia) LIKE CONCAT('%', busca, '%')
+  ORDER BY o.tp_ocorrencia;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsCategoriaSefip$$
+CREATE PROCEDURE pd_RH_ConsCategoriaSefip(IN busca VARCHAR(255))
+BEGIN
+  SELECT c.tp_categoria, c.nm_categoria AS nm_tpCategoria FROM Categoria_sefip c
+  WHERE IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.tp_categoria, c.nm_categoria) LIKE CONCAT('%', busca, '%')
+  ORDER BY c.tp_categoria;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsVinculoRais$$
+CREATE PROCEDURE pd_RH_ConsVinculoRais(IN busca VARCHAR(255))
+BEGIN
+  SELECT v.tp_vinculorais AS tp_vinculoRais, v.nm_vinculorais AS nm_tpVinculoRais FROM Vinculo_rais v
+  WHERE IFNULL(busca, '') = '' OR CONCAT_WS(' ', v.tp_vinculorais, v.nm_vinculorais) LIKE CONCAT('%', busca, '%')
+  ORDER BY v.tp_vinculorais;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsConselho$$
+CREATE PROCEDURE pd_RH_ConsConselho(IN busca VARCHAR(255))
+BEGIN
+  SELECT c.sq_conselho, c.nm_conselho FROM Conselho_classe c
+  WHERE IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.sq_conselho, c.nm_conselho) LIKE CONCAT('%', busca, '%')
+  ORDER BY c.sq_conselho;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsLinhaTransporte$$
+CREATE PROCEDURE pd_RH_ConsLinhaTransporte(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT l.sq_linhatransporte AS sq_linhaTransporte, l.nm_linha, l.vl_tarifa FROM Linha_transporte l
+  WHERE l.nu_cnpj = nu_cnpj AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.sq_linhatransporte, l.nm_linha) LIKE CONCAT('%', busca, '%'))
+  ORDER BY l.sq_linhatransporte;
 END$$
 
 DELIMITER ;

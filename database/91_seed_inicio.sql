@@ -26,3 +26,6 @@ VALUES ('11222333000181', 0, 0, 0, 0);
 INSERT INTO Parametros_patrimonio (nu_cnpj, fl_depreciapatrimonio, fl_residualdepreciacao, fl_tomboautomatico,
   fl_tombougsuperior, fl_dataentrada, fl_datatombo)
 VALUES ('11222333000181', 0, 0, 0, 0, 0, 0);
+
+INSERT INTO Parametros_rh (nu_cnpj, dt_ano, fl_trabalharferiasclt, fl_calcularmargempormatricula, fl_pagaravo13pormes)
+VALUES ('11222333000181', CAST(YEAR(CURDATE()) AS CHAR), 0, 0, 0);

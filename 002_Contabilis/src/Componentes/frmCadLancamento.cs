@@ -17,7 +17,6 @@ namespace Contabilis
     {
         #region Propriedades
 
-        private bool flGerarAdiantamento;
         #endregion Propriedades
 
         #region Métodos

@@ -9,7 +9,7 @@ using _ixvivex.Tauro;
 
 namespace _ixvivex.ContabilisBusinessRules
 {
-    public class Funcionario
+    public partial class Funcionario
     {
         private string[] keysName = { "nu_cnpj", "nu_cpffunc", "nu_matricula" };
 

@@ -43,6 +43,13 @@ namespace _ixvivex.Tauro
 
         public enum Modo { Inclusao = 1, Alteracao = 2 }
 
+        /// <summary>
+        /// Funções especiais (a tela de lançamentos da folha dá a elas um nome curto).
+        /// </summary>
+        public static class SpecialFunctions
+        {
+        }
+
         public enum tipoEstado { estadoIncluir = 1, estadoEditar = 2 }
 
         /// <summary>
@@ -173,7 +180,7 @@ namespace _ixvivex.Tauro
         /// <summary>
         /// Põe o foco no campo, trazendo à frente a aba que o contém.
         /// </summary>
-        public static void FocarCampo(Control controle)
+        public static void FocarCampo(this Control controle)
         {
             if (controle == null) return;
             for (Control pai = controle.Parent; pai != null; pai = pai.Parent)

@@ -11,7 +11,7 @@ using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Funcoes;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Components.DataList;
+using DataList = _ixvivex.Tauro.Components.DataList;
 using _ixvivex.Tauro.Utils;
 
 

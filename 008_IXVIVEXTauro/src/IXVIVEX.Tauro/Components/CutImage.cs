@@ -45,8 +45,13 @@ namespace _ixvivex.Tauro.Components
         public Image ImageCrop
         {
             get { return imagem; }
-            set { imagem = value; quadro.Image = value; }
+            set { imagem = value; quadro.Image = value; ImageChanged = false; }
         }
+
+        /// <summary>
+        /// O usuário escolheu outra imagem depois da última carga.
+        /// </summary>
+        public bool ImageChanged { get; private set; }
 
         private void Carregar()
         {
@@ -56,6 +61,7 @@ namespace _ixvivex.Tauro.Components
                 if (dialogo.ShowDialog(this.FindForm()) != DialogResult.OK) return;
                 using (Image original = Image.FromFile(dialogo.FileName))
                     ImageCrop = Recortar(original, AreaCropImage, ResizedImage);
+                ImageChanged = true;
             }
         }
 

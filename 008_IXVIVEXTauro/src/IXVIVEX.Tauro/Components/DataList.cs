@@ -121,7 +121,7 @@ namespace _ixvivex.Tauro.Components
         /// <summary>
         /// Tabela ou visão usada no lugar do procedimento (DataListType.Memory ou Offline).
         /// </summary>
-        public object DataSource { get; set; }
+        public DataTable DataSource { get; set; }
 
         public DataListType DataType { get; set; }
 

@@ -105,6 +105,11 @@ namespace _ixvivex.Tauro.Components
             get { return txtBusca.Text; }
         }
 
+        /// <summary>
+        /// Filtro que a grade guarda em toda pesquisa (somado ao do texto digitado).
+        /// </summary>
+        public string PersistRowFilter { get; set; }
+
         public void ClearText()
         {
             txtBusca.Text = string.Empty;
@@ -160,8 +165,11 @@ namespace _ixvivex.Tauro.Components
                 string busca = texto.Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]");
                 IEnumerable<DataColumn> colunas = visao.Table.Columns.Cast<DataColumn>()
                     .Where(c => (ExceptionColumns == null || !ExceptionColumns.Contains(c.ColumnName)) && c.DataType != typeof(byte[]));
-                visao.RowFilter = busca.Length == 0 ? string.Empty
+                string filtro = busca.Length == 0 ? string.Empty
                     : string.Join(" OR ", colunas.Select(c => "CONVERT([" + c.ColumnName + "], 'System.String') LIKE '%" + busca + "%'").ToArray());
+                if (!string.IsNullOrEmpty(PersistRowFilter))
+                    filtro = filtro.Length == 0 ? PersistRowFilter : "(" + PersistRowFilter + ") AND (" + filtro + ")";
+                visao.RowFilter = filtro;
             }
             else
             {

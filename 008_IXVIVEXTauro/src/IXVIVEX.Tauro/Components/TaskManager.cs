@@ -32,6 +32,11 @@ namespace _ixvivex.Tauro.Components
         /// </summary>
         public string Tittle { get; set; }
 
+        /// <summary>
+        /// Depois que as tarefas do lote terminam (com o erro da que falhou).
+        /// </summary>
+        public event AsyncCompletedEventHandler RunWorkCompleted;
+
         public void Push(Action tarefa)
         {
             Push(tarefa, null);
@@ -58,6 +63,7 @@ namespace _ixvivex.Tauro.Components
             ProgressBox progresso = ProgressBox.Instance;
             if (ShowProgressBox) progresso.Show(string.IsNullOrEmpty(Tittle) ? "Carregando" : Tittle, 0, lote.Count);
             int concluidas = 0;
+            Exception erro = null;
             try
             {
                 Task[] execucao = lote.Select(t => Task.Factory.StartNew(() =>
@@ -74,12 +80,14 @@ namespace _ixvivex.Tauro.Components
             }
             catch (AggregateException ex)
             {
-                Funcoes.TratarExcecao(ex.InnerExceptions.First());
+                erro = ex.InnerExceptions.First();
+                Funcoes.TratarExcecao(erro);
                 return false;
             }
             finally
             {
                 if (ShowProgressBox) progresso.Close();
+                if (RunWorkCompleted != null) RunWorkCompleted(this, new AsyncCompletedEventArgs(erro, false, null));
             }
         }
     }

@@ -328,5 +328,15 @@ namespace Contabilis {
             else
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+
+        private void btnCadFuncionarioRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFuncionarioRH());
+        }
+
+        private void btnLancamentoNormal_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLancamento());
+        }
     }
 }

@@ -151,11 +151,6 @@ namespace Contabilis
             formulario.Show(new frmGerarDadosIniciais());
         }
 
-        private void btnLancamentoNormal_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLancamento());
-        }
-
         private void btnLancamentoCascata_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadLancamentoCascata());
@@ -206,11 +201,6 @@ namespace Contabilis
         #region Botões Frota
 
         #endregion Botões Frota
-
-        private void btnCadFuncionarioRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFuncionarioRH());
-        }
 
         #region Help Desck
 

@@ -64,7 +64,9 @@ namespace Contabilis
             Atualizando,
             Deletando,
             Consultando,
-            Nulo
+            Nulo,
+            NORMAL,
+            MANUAL
         }
 
         /// <summary>
