@@ -111,7 +111,7 @@ CREATE TABLE IF NOT EXISTS Item_lancamento (
   nu_matricula VARCHAR(60) NOT NULL,
   sq_lancamento INT NOT NULL,
   sq_evento INT NULL,
-  vl_referencia DECIMAL(18,2) NULL,
+  vl_referencia VARCHAR(60) NULL,
   vl_itemlancamento DECIMAL(18,2) NULL,
   dt_vigencia DATETIME NULL,
   qt_parcela INT NULL,

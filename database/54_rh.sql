@@ -3173,3 +3173,492 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Folha de pagamento: os tipos de lançamento, as tabelas do INSS e do IRRF vigentes, os lançamentos do funcionário
+-- (um por mês e tipo, com os itens = eventos) e o cálculo do mês (pd_GerarLancamentoFixo): salário do cargo pelos dias
+-- trabalhados, eventos fixos do mês anterior, eventos de fórmula e, por fim, INSS (ou RPPS) e IRRF pelas incidências.
+-- ---------------------------------------------------------------------------------------------------------------
+INSERT IGNORE INTO Tipo_lancamento (tp_lancamento, nm_tipolancamento) VALUES
+  ('01', 'Mensal'), ('02', 'Férias'), ('03', 'Adiantamento 13º'), ('04', '13º Salário'), ('05', '13º Salário Proporcional'),
+  ('06', 'Adiantamento Salarial'), ('07', 'Rescisão de Contrato');
+
+INSERT IGNORE INTO Inss (nu_percinss, dt_anomes, vl_faixainicial, vl_faixafinal, vl_base) VALUES
+  (7.5, '202501', 0.00, 1518.00, 1518.00), (9, '202501', 1518.01, 2793.88, 2793.88),
+  (12, '202501', 2793.89, 4190.83, 4190.83), (14, '202501', 4190.84, 8157.41, 8157.41);
+
+INSERT IGNORE INTO Irrf (nu_percirrf, dt_anomes, vl_faixainicial, vl_faixafinal, vl_deducao, vl_deducaodependente) VALUES
+  (0, '202505', 0.00, 2428.80, 0.00, 189.59), (7.5, '202505', 2428.81, 2826.65, 182.16, 189.59),
+  (15, '202505', 2826.66, 3751.05, 394.16, 189.59), (22.5, '202505', 3751.06, 4664.68, 675.49, 189.59),
+  (27.5, '202505', 4664.69, 99999999.99, 908.73, 189.59);
+
+DELIMITER $$
+
+-- INSS progressivo: cada faixa da tabela vigente no mês sobre a parte da base que cai nela (até o teto).
+DROP FUNCTION IF EXISTS rh_ValorInss$$
+CREATE FUNCTION rh_ValorInss(base DECIMAL(18,2), anomes VARCHAR(20)) RETURNS DECIMAL(18,2) READS SQL DATA
+BEGIN
+  DECLARE vigencia VARCHAR(20);
+  SELECT MAX(i.dt_anomes) INTO vigencia FROM Inss i WHERE i.dt_anomes <= anomes;
+  RETURN IFNULL((SELECT ROUND(SUM(GREATEST(LEAST(base, i.vl_faixafinal) - GREATEST(i.vl_faixainicial - 0.01, 0), 0) * i.nu_percinss / 100), 2)
+                 FROM Inss i WHERE i.dt_anomes = vigencia), 0);
+END$$
+
+DROP FUNCTION IF EXISTS rh_PercInss$$
+CREATE FUNCTION rh_PercInss(base DECIMAL(18,2), anomes VARCHAR(20)) RETURNS DECIMAL(18,6) READS SQL DATA
+BEGIN
+  DECLARE vigencia VARCHAR(20);
+  SELECT MAX(i.dt_anomes) INTO vigencia FROM Inss i WHERE i.dt_anomes <= anomes;
+  RETURN IFNULL((SELECT i.nu_percinss FROM Inss i WHERE i.dt_anomes = vigencia AND i.vl_faixainicial <= base
+                 ORDER BY i.vl_faixainicial DESC LIMIT 1), 0);
+END$$
+
+-- IRRF da faixa da base (já deduzidos INSS e dependentes) na tabela vigente, menos a dedução da faixa.
+DROP FUNCTION IF EXISTS rh_ValorIrrf$$
+CREATE FUNCTION rh_ValorIrrf(base DECIMAL(18,2), anomes VARCHAR(20)) RETURNS DECIMAL(18,2) READS SQL DATA
+BEGIN
+  DECLARE vigencia VARCHAR(20);
+  SELECT MAX(i.dt_anomes) INTO vigencia FROM Irrf i WHERE i.dt_anomes <= anomes;
+  RETURN IFNULL((SELECT GREATEST(ROUND(base * i.nu_percirrf / 100 - IFNULL(i.vl_deducao, 0), 2), 0) FROM Irrf i
+                 WHERE i.dt_anomes = vigencia AND i.vl_faixainicial <= base ORDER BY i.vl_faixainicial DESC LIMIT 1), 0);
+END$$
+
+DROP FUNCTION IF EXISTS rh_PercIrrf$$
+CREATE FUNCTION rh_PercIrrf(base DECIMAL(18,2), anomes VARCHAR(20)) RETURNS DECIMAL(18,6) READS SQL DATA
+BEGIN
+  DECLARE vigencia VARCHAR(20);
+  SELECT MAX(i.dt_anomes) INTO vigencia FROM Irrf i WHERE i.dt_anomes <= anomes;
+  RETURN IFNULL((SELECT i.nu_percirrf FROM Irrf i WHERE i.dt_anomes = vigencia AND i.vl_faixainicial <= base
+                 ORDER BY i.vl_faixainicial DESC LIMIT 1), 0);
+END$$
+
+-- Dedução dos dependentes de IRRF do funcionário no mês.
+DROP FUNCTION IF EXISTS rh_DeducaoDependentes$$
+CREATE FUNCTION rh_DeducaoDependentes(nu_cnpj VARCHAR(20), nu_cpffunc VARCHAR(20), nu_matricula VARCHAR(60), anomes VARCHAR(20))
+  RETURNS DECIMAL(18,2) READS SQL DATA
+BEGIN
+  DECLARE vigencia VARCHAR(20);
+  SELECT MAX(i.dt_anomes) INTO vigencia FROM Irrf i WHERE i.dt_anomes <= anomes;
+  RETURN (SELECT COUNT(*) FROM Dependente d WHERE d.nu_cnpj = nu_cnpj AND d.nu_cpffunc = nu_cpffunc AND d.nu_matricula = nu_matricula
+          AND IFNULL(d.fl_irrf, 0) = 1)
+       * IFNULL((SELECT MAX(i.vl_deducaodependente) FROM Irrf i WHERE i.dt_anomes = vigencia), 0);
+END$$
+
+-- A alíquota e o valor de um imposto sobre a base informada (tp_aliquota 1 = RPPS, 2 = INSS, 3 = IRRF; no IRRF, a base
+-- chega já sem o INSS e aqui se deduzem os dependentes): a tela de lançamentos calcula com ela os descontos do mês.
+DROP PROCEDURE IF EXISTS pd_ConsAliquota$$
+CREATE PROCEDURE pd_ConsAliquota(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN vl_lacamento VARCHAR(60),
+  IN dt_anoMes VARCHAR(20), IN tp_aliquota VARCHAR(20))
+BEGIN
+  DECLARE base DECIMAL(18,2) DEFAULT CAST(IFNULL(vl_lacamento, '0') AS DECIMAL(18,2));
+  IF tp_aliquota = '1' THEN
+    SELECT ROUND(base * r.nu_percrpps / 100, 2) AS vl_itemlancamento, r.nu_percrpps AS nu_perc, r.sq_evento, e.nm_evento,
+      0 AS vl_isentoIRRF, base AS vl_base
+    FROM Funcionario f
+    JOIN Rpps r ON r.nu_cnpj = f.nu_cnpj AND r.sq_regime = f.sq_regime
+    LEFT JOIN Evento_financeiro e ON e.nu_cnpj = r.nu_cnpj AND e.sq_evento = r.sq_evento
+    WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula
+      AND r.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Rpps x WHERE x.nu_cnpj = r.nu_cnpj AND x.sq_regime = r.sq_regime AND x.dt_anomes <= dt_anoMes)
+      AND IFNULL(r.vl_faixainicial, 0) <= base
+    ORDER BY r.vl_faixainicial DESC LIMIT 1;
+  ELSEIF tp_aliquota = '3' THEN
+    SET base = GREATEST(base - rh_DeducaoDependentes(nu_cnpj, nu_cpffunc, nu_matricula, dt_anoMes), 0);
+    SELECT rh_ValorIrrf(base, dt_anoMes) AS vl_itemlancamento, rh_PercIrrf(base, dt_anoMes) AS nu_perc, 3 AS sq_evento,
+      IFNULL((SELECT e.nm_evento FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = 3), 'I.R.R.F.') AS nm_evento,
+      IFNULL((SELECT f.vl_isentoirrf FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula), 0) AS vl_isentoIRRF,
+      base AS vl_base;
+  ELSE
+    SELECT rh_ValorInss(base, dt_anoMes) AS vl_itemlancamento, rh_PercInss(base, dt_anoMes) AS nu_perc, 2 AS sq_evento,
+      IFNULL((SELECT e.nm_evento FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = 2), 'I.N.S.S.') AS nm_evento,
+      0 AS vl_isentoIRRF, base AS vl_base;
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ObterAliquotaIRRF$$
+CREATE PROCEDURE pd_ObterAliquotaIRRF(IN dt_anoMes VARCHAR(20), IN vl_base VARCHAR(60))
+BEGIN
+  SELECT i.* FROM Irrf i
+  WHERE i.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Irrf x WHERE x.dt_anomes <= dt_anoMes)
+    AND (IFNULL(vl_base, '') = '' OR CAST(vl_base AS DECIMAL(18,2)) BETWEEN i.vl_faixainicial AND i.vl_faixafinal)
+  ORDER BY i.vl_faixainicial;
+END$$
+
+-- Avalia as fórmulas dos eventos do lançamento: {n} é o valor do evento n no lançamento, {1} o salário (eventos que
+-- substituem o salário e o do cargo), {0} os proventos e {-1} o líquido (sem os eventos de exceção e o próprio),
+-- {D} os dias trabalhados, {M} o salário mínimo, {R} a referência do item, {CH} a jornada mensal e {VH} o valor da hora.
+DROP PROCEDURE IF EXISTS rh_CalcularFormulas$$
+CREATE PROCEDURE rh_CalcularFormulas(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_cpf VARCHAR(20), IN p_mat VARCHAR(60), IN p_sq INT)
+BEGIN
+  DECLARE fim INT DEFAULT 0;
+  DECLARE v_item INT;
+  DECLARE v_evento INT;
+  DECLARE v_formula TEXT;
+  DECLARE v_excecao TEXT;
+  DECLARE v_ref VARCHAR(60);
+  DECLARE v_anomes VARCHAR(20);
+  DECLARE v_dias INT;
+  DECLARE v_salario DECIMAL(18,2);
+  DECLARE v_horas DECIMAL(18,2);
+  DECLARE v_minimo DECIMAL(18,2);
+  DECLARE v_evsalario INT;
+  DECLARE v_n INT;
+  DECLARE cur CURSOR FOR
+    SELECT i.sq_itemlancamento, i.sq_evento, e.ds_formula, IFNULL(e.ds_eventoexcecao, ''), IFNULL(i.vl_referencia, '0')
+    FROM Item_lancamento i JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+    WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq
+      AND IFNULL(e.ds_formula, '') <> ''
+    ORDER BY IFNULL(e.sq_ordem, 999999), i.sq_evento;
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET fim = 1;
+
+  SELECT l.dt_anomes, IFNULL(l.qt_diastrabalhados, 30) INTO v_anomes, v_dias FROM Lancamento l
+  WHERE l.nu_cnpj = p_cnpj AND l.dt_ano = p_ano AND l.nu_cpffunc = p_cpf AND l.nu_matricula = p_mat AND l.sq_lancamento = p_sq;
+  SELECT c.sq_evento, IFNULL(c.qt_horasmensal, 0) INTO v_evsalario, v_horas FROM Funcionario f
+    LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  WHERE f.nu_cnpj = p_cnpj AND f.nu_cpffunc = p_cpf AND f.nu_matricula = p_mat;
+  SELECT IFNULL((SELECT s.vl_salariominimo FROM Salario_minimo s WHERE s.dt_anomes <= v_anomes ORDER BY s.dt_anomes DESC LIMIT 1), 0) INTO v_minimo;
+
+  OPEN cur;
+  ler: LOOP
+    FETCH cur INTO v_item, v_evento, v_formula, v_excecao, v_ref;
+    IF fim = 1 THEN LEAVE ler; END IF;
+    SELECT IFNULL(SUM(i.vl_itemlancamento), 0) INTO v_salario FROM Item_lancamento i
+      JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+    WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq
+      AND (i.sq_evento = v_evsalario OR IFNULL(e.fl_substituirsalario, 0) = 1);
+    SET v_formula = REPLACE(v_formula, ' ', '');
+    SET v_formula = REPLACE(v_formula, '{1}', CONCAT('(', v_salario, ')'));
+    SET v_formula = REPLACE(v_formula, '{0}', CONCAT('(', (SELECT IFNULL(SUM(i.vl_itemlancamento), 0) FROM Item_lancamento i
+      JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+      WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq
+        AND e.tp_evento = 'P' AND i.sq_evento <> v_evento AND FIND_IN_SET(i.sq_evento, REPLACE(v_excecao, '|', ',')) = 0), ')'));
+    SET v_formula = REPLACE(v_formula, '{-1}', CONCAT('(', (SELECT IFNULL(SUM(CASE e.tp_evento WHEN 'P' THEN i.vl_itemlancamento WHEN 'D' THEN -i.vl_itemlancamento ELSE 0 END), 0)
+      FROM Item_lancamento i JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+      WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq
+        AND i.sq_evento <> v_evento AND FIND_IN_SET(i.sq_evento, REPLACE(v_excecao, '|', ',')) = 0), ')'));
+    SET v_formula = REPLACE(v_formula, '{D}', CONCAT('(', v_dias, ')'));
+    SET v_formula = REPLACE(v_formula, '{M}', CONCAT('(', v_minimo, ')'));
+    SET v_formula = REPLACE(v_formula, '{R}', CONCAT('(', REPLACE(v_ref, ',', '.'), ')'));
+    SET v_formula = REPLACE(v_formula, '{CH}', CONCAT('(', v_horas, ')'));
+    SET v_formula = REPLACE(v_formula, '{VH}', CONCAT('(', IF(v_horas > 0, v_salario / v_horas, 0), ')'));
+    -- {n}: o valor do evento n no lançamento (0 se não houver)
+    WHILE v_formula REGEXP '\\{[0-9]+\\}' DO
+      SET v_n = CAST(REGEXP_SUBSTR(REGEXP_SUBSTR(v_formula, '\\{[0-9]+\\}'), '[0-9]+') AS UNSIGNED);
+      SET v_formula = REPLACE(v_formula, CONCAT('{', v_n, '}'), CONCAT('(', (SELECT IFNULL(SUM(i.vl_itemlancamento), 0) FROM Item_lancamento i
+        WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq
+          AND i.sq_evento = v_n), ')'));
+    END WHILE;
+    SET v_formula = REPLACE(REPLACE(v_formula, '%', '/100'), ',', '.');
+    IF v_formula REGEXP '^[-+*/(). 0-9]+$' THEN
+      SET @rh_formula = CONCAT('SELECT ROUND(', v_formula, ', 2) INTO @rh_valor');
+      PREPARE cmd FROM @rh_formula;
+      EXECUTE cmd;
+      DEALLOCATE PREPARE cmd;
+      UPDATE Item_lancamento i SET i.vl_itemlancamento = GREATEST(IFNULL(@rh_valor, 0), 0)
+      WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq
+        AND i.sq_itemlancamento = v_item;
+    END IF;
+  END LOOP;
+  CLOSE cur;
+END$$
+
+-- INSS (ou o regime próprio do funcionário) e IRRF do lançamento, pelas incidências dos eventos: os itens dos
+-- impostos são refeitos (protegidos, calculados pelo sistema).
+DROP PROCEDURE IF EXISTS rh_CalcularImpostos$$
+CREATE PROCEDURE rh_CalcularImpostos(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_cpf VARCHAR(20), IN p_mat VARCHAR(60), IN p_sq INT)
+BEGIN
+  DECLARE v_anomes VARCHAR(20);
+  DECLARE v_rpps INT DEFAULT 0;
+  DECLARE v_regime INT;
+  DECLARE v_evprev INT DEFAULT 2;
+  DECLARE v_percprev DECIMAL(18,6) DEFAULT 0;
+  DECLARE v_baseprev DECIMAL(18,2);
+  DECLARE v_baseirrf DECIMAL(18,2);
+  DECLARE v_prev DECIMAL(18,2) DEFAULT 0;
+  DECLARE v_irrf DECIMAL(18,2) DEFAULT 0;
+  DECLARE v_isento DECIMAL(18,2);
+
+  SELECT l.dt_anomes INTO v_anomes FROM Lancamento l
+  WHERE l.nu_cnpj = p_cnpj AND l.dt_ano = p_ano AND l.nu_cpffunc = p_cpf AND l.nu_matricula = p_mat AND l.sq_lancamento = p_sq;
+  SELECT IFNULL(f.fl_regimeproprio, 0), f.sq_regime, IFNULL(f.vl_isentoirrf, 0) INTO v_rpps, v_regime, v_isento FROM Funcionario f
+  WHERE f.nu_cnpj = p_cnpj AND f.nu_cpffunc = p_cpf AND f.nu_matricula = p_mat;
+
+  -- os impostos saem antes do cálculo das bases
+  DELETE i FROM Item_lancamento i
+  WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq
+    AND (i.sq_evento IN (2, 3) OR i.sq_evento IN (SELECT r.sq_evento FROM Rpps r WHERE r.nu_cnpj = p_cnpj AND r.sq_evento IS NOT NULL));
+
+  SELECT IFNULL(SUM(CASE UPPER(IF(v_rpps = 1, e.tp_incrpps, e.tp_incinss)) WHEN 'P' THEN i.vl_itemlancamento WHEN 'N' THEN -i.vl_itemlancamento ELSE 0 END), 0),
+         IFNULL(SUM(CASE UPPER(e.tp_incirrf) WHEN 'P' THEN i.vl_itemlancamento WHEN 'N' THEN -i.vl_itemlancamento ELSE 0 END), 0)
+    INTO v_baseprev, v_baseirrf
+  FROM Item_lancamento i JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+  WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq;
+
+  IF v_rpps = 1 THEN
+    SELECT ROUND(v_baseprev * r.nu_percrpps / 100, 2), r.nu_percrpps, IFNULL(r.sq_evento, 2) INTO v_prev, v_percprev, v_evprev
+    FROM Rpps r
+    WHERE r.nu_cnpj = p_cnpj AND r.sq_regime = v_regime
+      AND r.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Rpps x WHERE x.nu_cnpj = r.nu_cnpj AND x.sq_regime = r.sq_regime AND x.dt_anomes <= v_anomes)
+      AND IFNULL(r.vl_faixainicial, 0) <= v_baseprev
+    ORDER BY r.vl_faixainicial DESC LIMIT 1;
+  ELSE
+    SET v_prev = rh_ValorInss(v_baseprev, v_anomes);
+    SET v_percprev = rh_PercInss(v_baseprev, v_anomes);
+  END IF;
+
+  IF v_prev > 0 AND EXISTS(SELECT 1 FROM Evento_financeiro e WHERE e.nu_cnpj = p_cnpj AND e.sq_evento = v_evprev) THEN
+    CALL pi_lancamento_item_lancamento(p_cnpj, p_ano, p_cpf, p_mat, p_sq, v_evprev, CAST(v_percprev + 0 AS CHAR), v_prev, NULL, 1, 1, 0);
+  END IF;
+
+  SET v_baseirrf = GREATEST(v_baseirrf - v_prev - rh_DeducaoDependentes(p_cnpj, p_cpf, p_mat, v_anomes), 0);
+  SET v_irrf = rh_ValorIrrf(v_baseirrf, v_anomes);
+  IF v_irrf > 10 AND v_irrf > v_isento AND EXISTS(SELECT 1 FROM Evento_financeiro e WHERE e.nu_cnpj = p_cnpj AND e.sq_evento = 3) THEN
+    CALL pi_lancamento_item_lancamento(p_cnpj, p_ano, p_cpf, p_mat, p_sq, 3, CAST(rh_PercIrrf(v_baseirrf, v_anomes) + 0 AS CHAR), v_irrf, NULL, 1, 1, 0);
+  END IF;
+END$$
+
+-- Itens do lançamento (os eventos gravados): a tela de lançamentos os regrava todos de uma vez.
+DROP PROCEDURE IF EXISTS pi_lancamento_item_lancamento$$
+CREATE PROCEDURE pi_lancamento_item_lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN sq_lancamento INT, IN sq_evento INT, IN vl_referencia VARCHAR(60), IN vl_itemlancamento DECIMAL(18,2), IN dt_vigencia DATETIME,
+  IN qt_parcela INT, IN nu_parcelaatual INT, IN fl_fixo TINYINT(1))
+BEGIN
+  DECLARE v_sq INT;
+  SELECT IFNULL(MAX(t.sq_itemlancamento), 0) + 1 INTO v_sq FROM Item_lancamento t
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula AND t.sq_lancamento = sq_lancamento;
+  INSERT INTO Item_lancamento (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, vl_itemlancamento,
+    dt_vigencia, qt_parcela, nu_parcelaatual, fl_fixo, sq_itemlancamento)
+  VALUES (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, IFNULL(vl_itemlancamento, 0),
+    dt_vigencia, qt_parcela, nu_parcelaatual, IFNULL(fl_fixo, 0), v_sq);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_lancamento_item_lancamento$$
+CREATE PROCEDURE pa_lancamento_item_lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN sq_lancamento INT, IN sq_itemlancamento INT, IN sq_evento INT, IN vl_referencia VARCHAR(60), IN vl_itemlancamento DECIMAL(18,2),
+  IN dt_vigencia DATETIME, IN qt_parcela INT, IN nu_parcelaatual INT, IN fl_fixo TINYINT(1))
+BEGIN
+  UPDATE Item_lancamento t SET t.sq_evento = sq_evento, t.vl_referencia = vl_referencia, t.vl_itemlancamento = vl_itemlancamento,
+    t.dt_vigencia = dt_vigencia, t.qt_parcela = qt_parcela, t.nu_parcelaatual = nu_parcelaatual, t.fl_fixo = fl_fixo
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula
+    AND t.sq_lancamento = sq_lancamento AND t.sq_itemlancamento = sq_itemlancamento;
+END$$
+
+-- Gera (ou refaz) o lançamento do mês de cada funcionário ativo que gera lançamentos (ou do informado): o salário do
+-- cargo pelos dias trabalhados, os eventos fixos do lançamento do mês anterior que ainda valem, as fórmulas e os impostos.
+-- Os eventos lançados no mês pela tela ficam como estão.
+DROP PROCEDURE IF EXISTS pd_GerarLancamentoFixo$$
+CREATE PROCEDURE pd_GerarLancamentoFixo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anoMes VARCHAR(20), IN dt_anoMesContabil VARCHAR(20), IN fl_encerramentoMes VARCHAR(20), IN tp_lancamento VARCHAR(20),
+  IN dt_inicio VARCHAR(30), IN dt_fim VARCHAR(30), IN sq_lancamento INT)
+BEGIN
+  DECLARE fim INT DEFAULT 0;
+  DECLARE v_cpf VARCHAR(20);
+  DECLARE v_mat VARCHAR(60);
+  DECLARE v_admissao DATETIME;
+  DECLARE v_rescisao DATETIME;
+  DECLARE v_cargo VARCHAR(60);
+  DECLARE v_nivel INT;
+  DECLARE v_anomes VARCHAR(20) DEFAULT IFNULL(NULLIF(dt_anoMes, ''), CONCAT(dt_ano, '01'));
+  DECLARE v_ano VARCHAR(20);
+  DECLARE v_tp VARCHAR(20) DEFAULT IFNULL(NULLIF(tp_lancamento, ''), '01');
+  DECLARE v_primeiro DATE;
+  DECLARE v_ultimo DATE;
+  DECLARE v_inicio DATE;
+  DECLARE v_fim DATE;
+  DECLARE v_dias INT;
+  DECLARE v_sq INT;
+  DECLARE v_ant INT;
+  DECLARE v_evento INT;
+  DECLARE v_salario DECIMAL(18,2);
+  DECLARE cur CURSOR FOR
+    SELECT f.nu_cpffunc, f.nu_matricula, f.dt_admissao, f.dt_rescisao, f.cd_cargo, f.sq_nivel FROM Funcionario f
+    WHERE f.nu_cnpj = nu_cnpj
+      AND (IFNULL(nu_cpffunc, '') = '' OR f.nu_cpffunc = nu_cpffunc)
+      AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula)
+      AND IFNULL(f.fl_situacao, 1) = 1 AND IFNULL(f.fl_gerarlancamento, 1) = 1 AND IFNULL(f.fl_folha, 1) = 1;
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET fim = 1;
+
+  SET v_ano = LEFT(v_anomes, 4);
+  SET v_primeiro = STR_TO_DATE(CONCAT(v_anomes, '01'), '%Y%m%d');
+  SET v_ultimo = LAST_DAY(v_primeiro);
+
+  OPEN cur;
+  ler: LOOP
+    FETCH cur INTO v_cpf, v_mat, v_admissao, v_rescisao, v_cargo, v_nivel;
+    IF fim = 1 THEN LEAVE ler; END IF;
+    IF v_admissao IS NOT NULL AND v_admissao > v_ultimo THEN ITERATE ler; END IF;
+    IF v_rescisao IS NOT NULL AND v_rescisao < v_primeiro THEN ITERATE ler; END IF;
+
+    -- o período do mês (a admissão ou a rescisão no mês o encurtam; a tela pode informá-lo)
+    SET v_inicio = IFNULL(DATE(ix_data(dt_inicio)), GREATEST(v_primeiro, IFNULL(DATE(v_admissao), v_primeiro)));
+    SET v_fim = IFNULL(DATE(ix_data(dt_fim)), LEAST(v_ultimo, IFNULL(DATE(v_rescisao), v_ultimo)));
+    SET v_dias = IF(v_inicio = v_primeiro AND v_fim = v_ultimo, 30, LEAST(DATEDIFF(v_fim, v_inicio) + 1, 30));
+
+    -- o lançamento do mês e tipo (criado se ainda não existe)
+    SET v_sq = NULL;
+    SELECT l.sq_lancamento INTO v_sq FROM Lancamento l
+    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = v_ano AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat
+      AND l.dt_anomes = v_anomes AND l.tp_lancamento = v_tp
+    ORDER BY l.sq_lancamento LIMIT 1;
+    SET fim = 0;
+    IF v_sq IS NULL THEN
+      SELECT IFNULL(MAX(l.sq_lancamento), 0) + 1 INTO v_sq FROM Lancamento l
+      WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = v_ano AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat;
+      INSERT INTO Lancamento (sq_lancamento, nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, tp_lancamento, qt_diastrabalhados, dt_inicio, dt_fim,
+        dt_anomes, dt_anomessefip, dt_anomescontabil, fl_simulacao, fl_pronta)
+      VALUES (v_sq, nu_cnpj, v_ano, v_cpf, v_mat, v_tp, v_dias, v_inicio, v_fim, v_anomes, v_anomes, IFNULL(NULLIF(dt_anoMesContabil, ''), v_anomes), 0, 0);
+    ELSE
+      UPDATE Lancamento l SET l.qt_diastrabalhados = v_dias, l.dt_inicio = v_inicio, l.dt_fim = v_fim
+      WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = v_ano AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat AND l.sq_lancamento = v_sq;
+    END IF;
+
+    IF v_tp = '01' THEN
+      -- salário do cargo (o do último cargo do funcionário; sem ele, o do nível na tabela do cargo) pelos dias
+      SET v_evento = NULL;
+      SELECT c.sq_evento INTO v_evento FROM Cargo c WHERE c.nu_cnpj = nu_cnpj AND c.cd_cargo = v_cargo;
+      SET fim = 0;
+      SET v_salario = (SELECT cf.vl_salario FROM Cargo_funcionario cf WHERE cf.nu_cnpj = nu_cnpj AND cf.nu_cpffunc = v_cpf
+                       AND cf.nu_matricula = v_mat AND cf.dt_admissao <= v_ultimo ORDER BY cf.dt_admissao DESC, cf.sq_cargofuncionario DESC LIMIT 1);
+      IF v_salario IS NULL THEN
+        SET v_salario = (SELECT s.vl_salario FROM Cargo_salario s WHERE s.nu_cnpj = nu_cnpj AND s.cd_cargo = v_cargo AND s.sq_nivel = v_nivel
+                         AND DATE_FORMAT(s.dt_ajuste, '%Y%m') <= v_anomes ORDER BY s.dt_ajuste DESC, s.sq_cargosalario DESC LIMIT 1);
+      END IF;
+      IF v_evento IS NOT NULL AND v_salario IS NOT NULL THEN
+        DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = v_ano AND i.nu_cpffunc = v_cpf
+          AND i.nu_matricula = v_mat AND i.sq_lancamento = v_sq AND i.sq_evento = v_evento;
+        CALL pi_lancamento_item_lancamento(nu_cnpj, v_ano, v_cpf, v_mat, v_sq, v_evento, CAST(v_dias AS CHAR), ROUND(v_salario * v_dias / 30, 2), NULL, NULL, NULL, 1);
+      END IF;
+
+      -- eventos fixos do mês anterior que ainda valem (a parcela segue; a vigência vencida não vem)
+      SET v_ant = NULL;
+      SELECT l.sq_lancamento INTO v_ant FROM Lancamento l
+      WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat AND l.tp_lancamento = v_tp
+        AND l.dt_anomes = DATE_FORMAT(DATE_SUB(v_primeiro, INTERVAL 1 MONTH), '%Y%m')
+      ORDER BY l.sq_lancamento LIMIT 1;
+      SET fim = 0;
+      IF v_ant IS NOT NULL THEN
+        INSERT INTO Item_lancamento (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, vl_itemlancamento,
+          dt_vigencia, qt_parcela, nu_parcelaatual, fl_fixo, sq_itemlancamento)
+        SELECT nu_cnpj, v_ano, v_cpf, v_mat, v_sq, a.sq_evento, a.vl_referencia, a.vl_itemlancamento, a.dt_vigencia, a.qt_parcela,
+          IF(IFNULL(a.qt_parcela, 0) > 1, IFNULL(a.nu_parcelaatual, 1) + 1, a.nu_parcelaatual), 1,
+          (SELECT IFNULL(MAX(x.sq_itemlancamento), 0) FROM Item_lancamento x WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = v_ano
+             AND x.nu_cpffunc = v_cpf AND x.nu_matricula = v_mat AND x.sq_lancamento = v_sq)
+          + ROW_NUMBER() OVER (ORDER BY a.sq_itemlancamento)
+        FROM Item_lancamento a
+        JOIN Evento_financeiro e ON e.nu_cnpj = a.nu_cnpj AND e.sq_evento = a.sq_evento
+        WHERE a.nu_cnpj = nu_cnpj AND a.nu_cpffunc = v_cpf AND a.nu_matricula = v_mat AND a.sq_lancamento = v_ant
+          AND a.dt_ano = DATE_FORMAT(DATE_SUB(v_primeiro, INTERVAL 1 MONTH), '%Y')
+          AND IFNULL(a.fl_fixo, 0) = 1 AND IFNULL(e.fl_protegido, 0) = 0 AND a.sq_evento <> IFNULL(v_evento, -1)
+          AND (a.dt_vigencia IS NULL OR a.dt_vigencia >= v_primeiro)
+          AND (IFNULL(a.qt_parcela, 0) <= 1 OR IFNULL(a.nu_parcelaatual, 1) < a.qt_parcela)
+          AND NOT EXISTS (SELECT 1 FROM Item_lancamento x WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = v_ano AND x.nu_cpffunc = v_cpf
+                          AND x.nu_matricula = v_mat AND x.sq_lancamento = v_sq AND x.sq_evento = a.sq_evento);
+      END IF;
+    END IF;
+
+    CALL rh_CalcularFormulas(nu_cnpj, v_ano, v_cpf, v_mat, v_sq);
+    CALL rh_CalcularImpostos(nu_cnpj, v_ano, v_cpf, v_mat, v_sq);
+  END LOOP;
+  CLOSE cur;
+END$$
+
+-- Refaz as fórmulas e os impostos do lançamento gravado pela tela.
+DROP PROCEDURE IF EXISTS pd_RecalcularEventosFormula$$
+CREATE PROCEDURE pd_RecalcularEventosFormula(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anoMes VARCHAR(20), IN dt_anomesContabil VARCHAR(20), IN tp_lancamento VARCHAR(20), IN sq_lancamento INT)
+BEGIN
+  CALL rh_CalcularFormulas(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+  CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Lançamentos da folha: os do mês (ou do ano, ou do funcionário), com o funcionário, a lotação e os dados que a tela
+-- de lançamentos mostra para férias, 13º, adiantamentos e rescisão.
+DROP PROCEDURE IF EXISTS pd_ConsLancamento$$
+CREATE PROCEDURE pd_ConsLancamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN sq_lancamento INT, IN tp_lancamento VARCHAR(20))
+BEGIN
+  SELECT l.sq_lancamento, l.nu_cpffunc AS nu_cpfFunc, l.nu_matricula, f.nm_funcionario, f.ds_apelido, l.tp_lancamento,
+    t.nm_tipolancamento AS nm_tipoLancamento, l.dt_ano, l.dt_anomes AS dt_anoMes, l.dt_anomescontabil AS dt_anoMesContabil,
+    l.dt_anomesadiantamento AS dt_anoMesAdiantamento, DATE_FORMAT(l.dt_inicio, '%d/%m/%Y') AS dt_inicio,
+    DATE_FORMAT(l.dt_fim, '%d/%m/%Y') AS dt_fim, DATE_FORMAT(l.dt_pagamento, '%d/%m/%Y') AS dt_pagamento,
+    DATE_FORMAT(f.dt_admissao, '%d/%m/%Y') AS dt_admissao, l.ds_observacao, l.qt_diastrabalhados AS qt_diasTrabalhados,
+    rh_logico(f.fl_adiantamentoquinzenal) AS fl_gerarAdiantamento, rh_logico(f.fl_regimeproprio) AS fl_regimeProprio,
+    c.tp_cargo, lf.cd_centrocusto AS cd_centroCusto, lf.cd_orgao, lf.cd_unidorcamentaria AS cd_unidOrcamentaria,
+    lf.cd_localtrabalho AS cd_localTrabalho, IFNULL(l.vl_remuneracaolicencamaternidade, 0) AS vl_remuneracaoLicencaMaternidade,
+    DATE_FORMAT(fe.dt_iniciogozo, '%d/%m/%Y') AS dt_inicioFerias, DATE_FORMAT(fe.dt_fimgozo, '%d/%m/%Y') AS dt_fimFerias,
+    fe.qt_diasabono AS qt_diasAbono, fe.qt_diasdireito AS qt_diasDireito, fe.qt_diasgozo AS qt_diasGozo, f.qt_feriasgozadaimp AS qt_feriasGozadaImp,
+    rh_logico(l.fl_calcularimpproporcionais) AS fl_calcularImpProporcionais, l.sq_tiporescisao AS sq_tipoRescisao,
+    tr.ds_tiporescisao AS ds_tipoRescisao, l.qt_faltasperaquisitivo AS qt_faltasPerAquisitivo, l.qt_faltaspervencido AS qt_faltasPerVencido,
+    l.vl_remuneracaorescisao AS vl_remuneracaoRescisao, f.ds_eventoespecial AS ds_eventoExcecao,
+    (SELECT IFNULL(SUM(CASE e.tp_evento WHEN 'P' THEN i.vl_itemlancamento WHEN 'D' THEN -i.vl_itemlancamento ELSE 0 END), 0)
+     FROM Item_lancamento i JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+     WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc AND i.nu_matricula = l.nu_matricula
+       AND i.sq_lancamento = l.sq_lancamento) AS vl_liquido
+  FROM Lancamento l
+  JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+  LEFT JOIN Tipo_lancamento t ON t.tp_lancamento = l.tp_lancamento
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Lotacao_funcionario lf ON lf.nu_cnpj = l.nu_cnpj AND lf.nu_cpffunc = l.nu_cpffunc AND lf.nu_matricula = l.nu_matricula
+    AND lf.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Lotacao_funcionario x WHERE x.nu_cnpj = l.nu_cnpj AND x.nu_cpffunc = l.nu_cpffunc
+                        AND x.nu_matricula = l.nu_matricula AND x.dt_anomes <= l.dt_anomes)
+  LEFT JOIN ferias fe ON fe.nu_cnpj = l.nu_cnpj AND fe.nu_cpffunc = l.nu_cpffunc AND fe.nu_matricula = l.nu_matricula
+    AND fe.dt_ano = l.dt_ano AND fe.sq_lancamento = l.sq_lancamento
+  LEFT JOIN Tipo_rescisao tr ON tr.sq_tiporescisao = l.sq_tiporescisao
+  WHERE l.nu_cnpj = nu_cnpj
+    AND (IFNULL(dt_ano, '') = '' OR l.dt_ano = dt_ano)
+    AND (IFNULL(dt_anoMes, '') = '' OR l.dt_anomes = dt_anoMes)
+    AND (IFNULL(nu_cpfFunc, '') = '' OR l.nu_cpffunc = nu_cpfFunc)
+    AND (IFNULL(nu_matricula, '') = '' OR l.nu_matricula = nu_matricula)
+    AND (sq_lancamento IS NULL OR l.sq_lancamento = sq_lancamento)
+    AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.nu_cpffunc, l.nu_matricula, f.nm_funcionario, f.ds_apelido, t.nm_tipolancamento)
+         LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_funcionario, l.dt_anomes, l.tp_lancamento, l.sq_lancamento;
+END$$
+
+-- Os itens (eventos) do lançamento, com as marcas do evento que a grade usa; tp_consulta 1: os de todos os
+-- lançamentos do funcionário no mês.
+DROP PROCEDURE IF EXISTS pd_ConsLancamento_Item_lancamento$$
+CREATE PROCEDURE pd_ConsLancamento_Item_lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20),
+  IN nu_matricula VARCHAR(60), IN sq_lancamento INT, IN dt_anoMes VARCHAR(20), IN tp_consulta VARCHAR(20))
+BEGIN
+  SELECT i.nu_cnpj, i.dt_ano, i.nu_cpffunc, i.nu_matricula, i.sq_lancamento, i.sq_itemlancamento, i.sq_evento, e.nm_evento, e.tp_evento,
+    i.vl_referencia, i.vl_itemlancamento AS vl_itemLancamento, i.dt_vigencia, i.qt_parcela, i.nu_parcelaatual AS nu_parcelaAtual,
+    IF(IFNULL(i.qt_parcela, 0) > 1, CONCAT(IFNULL(i.nu_parcelaatual, 1), '/', i.qt_parcela), '') AS ds_parcela,
+    rh_logico(i.fl_fixo) AS fl_fixo, rh_logico(e.fl_fixo) AS fl_eventoFixo, rh_logico(e.fl_protegido) AS fl_protegido,
+    e.tp_calculo, e.tp_natureza, IFNULL(e.ds_formula, '') AS ds_formula, e.cd_vinculo, rh_logico(e.fl_substituirsalario) AS fl_substituirSalario,
+    IFNULL(e.ds_eventoexcecao, '') AS ds_eventoExcecao, e.sq_ordem, e.tp_incinss AS tp_incInss, e.tp_incirrf AS tp_incIrrf,
+    e.tp_incrpps AS tp_incRpps
+  FROM Item_lancamento i
+  JOIN Lancamento l ON l.nu_cnpj = i.nu_cnpj AND l.dt_ano = i.dt_ano AND l.nu_cpffunc = i.nu_cpffunc AND l.nu_matricula = i.nu_matricula
+    AND l.sq_lancamento = i.sq_lancamento
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+  WHERE i.nu_cnpj = nu_cnpj AND i.nu_cpffunc = nu_cpffunc AND i.nu_matricula = nu_matricula
+    AND (IFNULL(dt_ano, '') = '' OR i.dt_ano = dt_ano)
+    AND ((IFNULL(tp_consulta, '') = '1' AND l.dt_anomes = dt_anoMes) OR (IFNULL(tp_consulta, '') <> '1' AND i.sq_lancamento = sq_lancamento))
+  ORDER BY e.tp_evento DESC, i.sq_evento;
+END$$
+
+DROP FUNCTION IF EXISTS pd_Lancamento_Existe$$
+CREATE FUNCTION pd_Lancamento_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), nu_cpffunc VARCHAR(20), nu_matricula VARCHAR(60),
+  dt_anoMes VARCHAR(20), tp_lancamento VARCHAR(20)) RETURNS INT
+RETURN EXISTS(SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR l.dt_ano = dt_ano)
+              AND (nu_cpffunc IS NULL OR l.nu_cpffunc = nu_cpffunc) AND (nu_matricula IS NULL OR l.nu_matricula = nu_matricula)
+              AND (dt_anoMes IS NULL OR l.dt_anomes = dt_anoMes) AND (tp_lancamento IS NULL OR l.tp_lancamento = tp_lancamento))$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsTipoRescisao$$
+CREATE PROCEDURE pd_RH_ConsTipoRescisao(IN busca VARCHAR(255))
+BEGIN
+  SELECT t.sq_tiporescisao, t.ds_tiporescisao, t.cd_tiporescisao FROM Tipo_rescisao t
+  WHERE IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_tiporescisao, t.cd_tiporescisao, t.ds_tiporescisao) LIKE CONCAT('%', busca, '%')
+  ORDER BY t.sq_tiporescisao;
+END$$
+
+DELIMITER ;

@@ -29,3 +29,10 @@ VALUES ('11222333000181', 0, 0, 0, 0, 0, 0);
 
 INSERT INTO Parametros_rh (nu_cnpj, dt_ano, fl_trabalharferiasclt, fl_calcularmargempormatricula, fl_pagaravo13pormes)
 VALUES ('11222333000181', CAST(YEAR(CURDATE()) AS CHAR), 0, 0, 0);
+
+-- Eventos da folha que o cálculo do mês usa: o vencimento (salário dos cargos), o INSS e o IRRF (calculados pelo sistema).
+INSERT INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento, fl_fixo, fl_protegido, fl_base, tp_incinss, tp_incirrf,
+  tp_incfgts, tp_incrais, tp_inc13, tp_incferias, tp_incrpps, tp_natureza, tp_calculo, fl_rendimento, sq_ordem)
+VALUES ('11222333000181', 1, 'VENCIMENTO', 'P', 1, 0, 1, 'P', 'P', 'P', 'P', 'P', 'P', 'P', 'R', 'VL', 1, 1),
+  ('11222333000181', 2, 'I.N.S.S.', 'D', 0, 1, 0, '', '', '', '', '', '', '', 'D', 'VL', 0, 900),
+  ('11222333000181', 3, 'I.R.R.F.', 'D', 0, 1, 0, '', '', '', '', '', '', '', 'D', 'VL', 0, 901);

@@ -866,6 +866,7 @@ namespace Contabilis
             // mskCpf
             // 
             this.mskCpf.Mask = "000,000,000-00";
+            this.mskCpf.PromptChar = ' ';
             this.mskCpf.Tag = "CPF";
             this.mskCpf.Location = new System.Drawing.Point(60, 8);
             this.mskCpf.Name = "mskCpf";
@@ -1625,6 +1626,7 @@ namespace Contabilis
             // mskCep
             // 
             this.mskCep.Mask = "00000-000";
+            this.mskCep.PromptChar = ' ';
             this.mskCep.Location = new System.Drawing.Point(742, 151);
             this.mskCep.Name = "mskCep";
             this.mskCep.Size = new System.Drawing.Size(80, 20);
@@ -1641,6 +1643,7 @@ namespace Contabilis
             // mskTelefone
             // 
             this.mskTelefone.Mask = "(00) 0000-0000";
+            this.mskTelefone.PromptChar = ' ';
             this.mskTelefone.Location = new System.Drawing.Point(66, 180);
             this.mskTelefone.Name = "mskTelefone";
             this.mskTelefone.Size = new System.Drawing.Size(100, 20);
@@ -1657,6 +1660,7 @@ namespace Contabilis
             // mskCelular
             // 
             this.mskCelular.Mask = "(00) 00000-0000";
+            this.mskCelular.PromptChar = ' ';
             this.mskCelular.Location = new System.Drawing.Point(228, 180);
             this.mskCelular.Name = "mskCelular";
             this.mskCelular.Size = new System.Drawing.Size(110, 20);
@@ -1873,6 +1877,8 @@ namespace Contabilis
             // mskPisPasep
             // 
             this.mskPisPasep.Mask = "000,00000,00-0";
+            this.mskPisPasep.PromptChar = ' ';
+            this.mskPisPasep.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
             this.mskPisPasep.Location = new System.Drawing.Point(438, 36);
             this.mskPisPasep.Name = "mskPisPasep";
             this.mskPisPasep.Size = new System.Drawing.Size(110, 20);
@@ -2144,6 +2150,7 @@ namespace Contabilis
             // mskTipoOperacao
             // 
             this.mskTipoOperacao.Mask = "999";
+            this.mskTipoOperacao.PromptChar = ' ';
             this.mskTipoOperacao.Location = new System.Drawing.Point(692, 18);
             this.mskTipoOperacao.Name = "mskTipoOperacao";
             this.mskTipoOperacao.Size = new System.Drawing.Size(40, 20);
@@ -3229,6 +3236,8 @@ namespace Contabilis
             // mskCpfDependente
             // 
             this.mskCpfDependente.Mask = "000,000,000-00";
+            this.mskCpfDependente.PromptChar = ' ';
+            this.mskCpfDependente.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
             this.mskCpfDependente.Location = new System.Drawing.Point(418, 8);
             this.mskCpfDependente.Name = "mskCpfDependente";
             this.mskCpfDependente.Size = new System.Drawing.Size(100, 20);
@@ -3289,8 +3298,8 @@ namespace Contabilis
             this.lbl_cbbSexoDependente.AutoSize = true;
             this.lbl_cbbSexoDependente.Location = new System.Drawing.Point(468, 39);
             this.lbl_cbbSexoDependente.Name = "lbl_cbbSexoDependente";
-            this.lbl_cbbSexoDependente.Size = new System.Drawing.Size(36, 13);
-            this.lbl_cbbSexoDependente.Text = "Sexo";
+            this.lbl_cbbSexoDependente.Size = new System.Drawing.Size(52, 13);
+            this.lbl_cbbSexoDependente.Text = "Sexo (*)";
             // 
             // cbbSexoDependente
             // 
@@ -3300,7 +3309,8 @@ namespace Contabilis
             "",
             "Masculino",
             "Feminino"});
-            this.cbbSexoDependente.Location = new System.Drawing.Point(508, 36);
+            this.cbbSexoDependente.Tag = "Sexo do Dependente";
+            this.cbbSexoDependente.Location = new System.Drawing.Point(524, 36);
             this.cbbSexoDependente.Name = "cbbSexoDependente";
             this.cbbSexoDependente.Size = new System.Drawing.Size(100, 21);
             this.cbbSexoDependente.TabIndex = 107;
@@ -3308,7 +3318,7 @@ namespace Contabilis
             // lbl_cbEstadoCivilDep
             // 
             this.lbl_cbEstadoCivilDep.AutoSize = true;
-            this.lbl_cbEstadoCivilDep.Location = new System.Drawing.Point(620, 39);
+            this.lbl_cbEstadoCivilDep.Location = new System.Drawing.Point(636, 39);
             this.lbl_cbEstadoCivilDep.Name = "lbl_cbEstadoCivilDep";
             this.lbl_cbEstadoCivilDep.Size = new System.Drawing.Size(76, 13);
             this.lbl_cbEstadoCivilDep.Text = "Estado Civil";
@@ -3325,7 +3335,7 @@ namespace Contabilis
             "Separado",
             "Divorciado",
             "Outros"});
-            this.cbEstadoCivilDep.Location = new System.Drawing.Point(700, 36);
+            this.cbEstadoCivilDep.Location = new System.Drawing.Point(716, 36);
             this.cbEstadoCivilDep.Name = "cbEstadoCivilDep";
             this.cbEstadoCivilDep.Size = new System.Drawing.Size(110, 21);
             this.cbEstadoCivilDep.TabIndex = 108;
@@ -4429,6 +4439,7 @@ namespace Contabilis
             // mskAnoMesAjusteEnio
             // 
             this.mskAnoMesAjusteEnio.Mask = "000000";
+            this.mskAnoMesAjusteEnio.PromptChar = ' ';
             this.mskAnoMesAjusteEnio.Visible = false;
             this.mskAnoMesAjusteEnio.Location = new System.Drawing.Point(238, 105);
             this.mskAnoMesAjusteEnio.Name = "mskAnoMesAjusteEnio";

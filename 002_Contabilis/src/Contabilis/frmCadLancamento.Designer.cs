@@ -1702,6 +1702,7 @@ namespace Contabilis
             // mskQtAvosAPagar
             // 
             this.mskQtAvosAPagar.Mask = "00";
+            this.mskQtAvosAPagar.PromptChar = ' ';
             this.mskQtAvosAPagar.Location = new System.Drawing.Point(386, 18);
             this.mskQtAvosAPagar.Name = "mskQtAvosAPagar";
             this.mskQtAvosAPagar.Size = new System.Drawing.Size(40, 20);
@@ -1863,9 +1864,9 @@ namespace Contabilis
             dataListColumn_dlRescisao_0.Width = 60;
             this.dlRescisao.DataListConfig.DataListColumnCollection.Add(dataListColumn_dlRescisao_0);
             _ixvivex.Tauro.Components.DataListColumn dataListColumn_dlRescisao_1 = new _ixvivex.Tauro.Components.DataListColumn();
-            dataListColumn_dlRescisao_1.DataPropertyName = "nm_tiporescisao";
+            dataListColumn_dlRescisao_1.DataPropertyName = "ds_tiporescisao";
             dataListColumn_dlRescisao_1.HeaderText = "Tipo";
-            dataListColumn_dlRescisao_1.Name = "nm_tiporescisao";
+            dataListColumn_dlRescisao_1.Name = "ds_tiporescisao";
             dataListColumn_dlRescisao_1.Visible = true;
             dataListColumn_dlRescisao_1.Width = 300;
             this.dlRescisao.DataListConfig.DataListColumnCollection.Add(dataListColumn_dlRescisao_1);
@@ -1873,7 +1874,7 @@ namespace Contabilis
             this.dlRescisao.DataListConfig.DataListFormSettings.MultiSelect = false;
             this.dlRescisao.DataListConfig.DataListFormSettings.Size = new System.Drawing.Size(520, 420);
             this.dlRescisao.DataListConfig.DataListFormSettings.Title = "Tipos de Rescisão";
-            this.dlRescisao.DataListConfig.DisplayMember = "nm_tiporescisao";
+            this.dlRescisao.DataListConfig.DisplayMember = "ds_tiporescisao";
             _ixvivex.Tauro.Components.StoredProcedureParameter storedProcedureParameter_dlRescisao_0 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
             storedProcedureParameter_dlRescisao_0.DataType = "varchar";
             storedProcedureParameter_dlRescisao_0.Name = "@busca";
@@ -2426,7 +2427,7 @@ namespace Contabilis
             // 
             // chkItem
             // 
-            this.chkItem.DataPropertyName = "";
+            this.chkItem.DataPropertyName = "chkItem";
             this.chkItem.HeaderText = "";
             this.chkItem.Name = "chkItem";
             this.chkItem.Width = 30;

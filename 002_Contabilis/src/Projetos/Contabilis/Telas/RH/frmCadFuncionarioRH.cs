@@ -253,8 +253,8 @@ namespace Contabilis
 
         private void vinculoFuncionarioObrigatório()
         {
-            dlOrgao.Required = cbbVinculoEmpregado.SelectedItem.ToString() == "Funcionário";
-            dlUnidOrc.Required = cbbVinculoEmpregado.SelectedItem.ToString() == "Funcionário";
+            dlOrgao.Required = Convert.ToString(cbbVinculoEmpregado.SelectedItem) == "Funcionário";
+            dlUnidOrc.Required = Convert.ToString(cbbVinculoEmpregado.SelectedItem) == "Funcionário";
         }
 
         private void tabCadastro_Click(object sender, EventArgs e)

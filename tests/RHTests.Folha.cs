@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using _ixvivex.Tauro.Components;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// Funcionário, eventos, lançamentos e a folha do mês: as telas abertas como os botões da aba RH as abrem.
+    /// </summary>
+    public partial class RHTests
+    {
+        private const string CPF_FOLHA = "24681357928";
+        private const string MATRICULA_FOLHA = "9301";
+
+        /// <summary>
+        /// O cargo, o órgão e a unidade orçamentária do ano, o parentesco e o funcionário admitido antes do mês, com o
+        /// salário do cargo (os dados das telas de cadastro que a folha usa).
+        /// </summary>
+        private static void PrepararFolha(bool comFuncionario)
+        {
+            Executar("DELETE FROM Item_lancamento WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
+            Executar("DELETE FROM Lancamento WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
+            foreach (string tabela in new[] { "Cargo_funcionario", "Lotacao_funcionario", "Dependente", "Funcionario" })
+                Executar("DELETE FROM " + tabela + " WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
+            Executar("INSERT IGNORE INTO Cargo (nu_cnpj, cd_cargo, nm_cargo, qt_vagas, sq_evento, qt_horasmensal) VALUES ('" + CNPJ + "', '9301', 'Agente Administrativo', 5, 1, 200)");
+            Executar("INSERT IGNORE INTO Nivel (nu_cnpj, cd_cargo, sq_nivel, nm_nivel) VALUES ('" + CNPJ + "', '9301', 1, 'Nível I')");
+            Executar("INSERT IGNORE INTO Orgao (nu_cnpj, dt_ano, cd_orgao, nm_orgao) VALUES ('" + CNPJ + "', '" + ANO + "', '93', 'Secretaria de Administração')");
+            Executar("INSERT IGNORE INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_unidorcamentaria, cd_orgao, nm_unidorcamentaria) VALUES ('" + CNPJ + "', '" + ANO + "', '93001', '93', 'Gabinete')");
+            Executar("INSERT IGNORE INTO Parentesco (cd_parentesco, nm_parentesco) VALUES ('93', 'Filho(a)')");
+            if (comFuncionario)
+            {
+                Executar("INSERT INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, tp_sexo, tp_vinculoempregado, fl_situacao, fl_folha, fl_gerarlancamento, fl_pagamentocheque) VALUES ('" + CNPJ + "', '" + CPF_FOLHA + "', '" + MATRICULA_FOLHA + "', 'MARIA DA FOLHA', 'F', '1', 1, 1, 1, 1)");
+                Executar("CALL pi_funcionario_cargo_funcionario('" + CNPJ + "', '" + CPF_FOLHA + "', '" + MATRICULA_FOLHA + "', '9301', 1, NULL, NULL, '" + ANO + "-01-01', 3000, 200, NULL)");
+            }
+        }
+
+        /// <summary>
+        /// Mostra a aba da tela, como o usuário clica nela.
+        /// </summary>
+        private static void Aba(Form tela, string nome)
+        {
+            TabPage aba = Controle<TabPage>(tela, nome);
+            ((TabControl)aba.Parent).SelectedTab = aba;
+            Processar(50);
+        }
+
+        /// <summary>
+        /// RH-01: o funcionário admitido com o cargo e o salário, a lotação do mês e um dependente de IRRF; gravado, é achado
+        /// de novo na consulta com os dados, e o lançamento do mês sai com o salário do cargo.
+        /// </summary>
+        [Fact]
+        public void Funcionario_AdmitidoComLotacaoDependenteECargo()
+        {
+            PrepararFolha(false);
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadFuncionarioRH tela = Abrir(principal, new frmCadFuncionarioRH());
+                Processar(500);
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskCpf").Text = CPF_FOLHA;
+                Controle<MaskedTextBox>(tela, "mskMatricula").Text = MATRICULA_FOLHA;
+                Controle<TextBox>(tela, "txtNome").Text = "Maria da Folha";
+                Controle<MaskDate>(tela, "txtDataNascimento").Text = "10/05/1985";
+                Controle<ComboBox>(tela, "cbbSexoFun").SelectedIndex = 2;
+                Controle<CheckBox>(tela, "chkNaoPossuiConta").Checked = true;
+
+                // cargo e salário
+                Aba(tela, "tabFuncional");
+                Controle<DataList>(tela, "dlCargo").SelectedValue = "9301";
+                Controle<DataList>(tela, "dlCargo").SelectedText = "Agente Administrativo";
+                Controle<MaskDate>(tela, "txtDataAdmissao").Text = "01/01/" + ANO;
+                Controle<MaskedTextBox>(tela, "mskNivel").Text = "1";
+                Controle<MaskMoney>(tela, "txtSalario").Text = "3.000,00";
+                Controle<TextBox>(tela, "txtHorasMensal").Text = "200";
+                List<string> avisosCargo = Responder(() => Controle<Button>(tela, "btnAddCargo").PerformClick());
+                Assert.True(Controle<DataGridView>(tela, "gridCargos").Rows.Count == 1, string.Join(" | ", avisosCargo));
+
+                // lotação do mês
+                Aba(tela, "tabLotacao");
+                Controle<ComboBox>(tela, "cbbMeses").SelectedIndex = DateTime.Today.Month;
+                Controle<DataList>(tela, "dlOrgao").SelectedValue = "93";
+                Controle<DataList>(tela, "dlUnidOrc").SelectedValue = "93001";
+                List<string> avisosLotacao = Responder(() => Controle<Button>(tela, "btnLotacaoAdicionar").PerformClick());
+                Assert.True(Controle<DataGridView>(tela, "gridLotacaoFuncionario").Rows.Count == 1, string.Join(" | ", avisosLotacao));
+
+                // dependente de IRRF
+                Aba(tela, "tabDependente");
+                Controle<TextBox>(tela, "txtNomeDependente").Text = "João da Folha";
+                Controle<MaskDate>(tela, "txtDataNasctoDependente").Text = "02/03/2015";
+                Controle<ComboBox>(tela, "cbbParentesco").SelectedValue = "93";
+                Controle<ComboBox>(tela, "cbbSexoDependente").SelectedIndex = 1;
+                Controle<CheckBox>(tela, "chkIRRF").Checked = true;
+                List<string> avisosDependente = Responder(() => Controle<Button>(tela, "btnAddDependente").PerformClick());
+                Assert.True(Controle<DataGridView>(tela, "gridDependentes").Rows.Count == 1, string.Join(" | ", avisosDependente));
+
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", mensagens));
+                DataTable gravado = Consultar("SELECT f.nm_funcionario, f.cd_cargo, f.dt_admissao, (SELECT COUNT(*) FROM Dependente d WHERE d.nu_cpffunc = f.nu_cpffunc) AS qt_dependentes, (SELECT l.cd_unidorcamentaria FROM Lotacao_funcionario l WHERE l.nu_cpffunc = f.nu_cpffunc) AS cd_unidade FROM Funcionario f WHERE f.nu_cnpj = '" + CNPJ + "' AND f.nu_cpffunc = '" + CPF_FOLHA + "'");
+                Assert.Equal("MARIA DA FOLHA", gravado.Rows[0]["nm_funcionario"]);
+                Assert.Equal("9301", gravado.Rows[0]["cd_cargo"]);
+                Assert.Equal(1, Convert.ToInt32(gravado.Rows[0]["qt_dependentes"]));
+                Assert.Equal("93001", gravado.Rows[0]["cd_unidade"]);
+
+                // o lançamento do mês com o salário do cargo
+                DataTable folha = Consultar("SELECT i.sq_evento, i.vl_itemlancamento FROM Item_lancamento i JOIN Lancamento l ON l.nu_cnpj = i.nu_cnpj AND l.dt_ano = i.dt_ano AND l.nu_cpffunc = i.nu_cpffunc AND l.nu_matricula = i.nu_matricula AND l.sq_lancamento = i.sq_lancamento WHERE i.nu_cnpj = '" + CNPJ + "' AND i.nu_cpffunc = '" + CPF_FOLHA + "' AND l.tp_lancamento = '01' ORDER BY i.sq_evento");
+                Assert.Equal(3000m, Convert.ToDecimal(folha.Select("sq_evento = 1")[0]["vl_itemlancamento"]));
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Maria da Folha";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "nu_matricula", MATRICULA_FOLHA);
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Processar(300);
+                Assert.Equal("MARIA DA FOLHA", Controle<TextBox>(tela, "txtNome").Text);
+                Assert.Equal(2, Controle<ComboBox>(tela, "cbbSexoFun").SelectedIndex);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridCargos").Rows.Count);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridDependentes").Rows.Count);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridLotacaoFuncionario").Rows.Count);
+                tela.Tag = "Close";
+                tela.Close();
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+    }
+}
