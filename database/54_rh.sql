@@ -3662,3 +3662,143 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Eventos da folha (frmCadEvento): o evento com a fórmula e as incidências, as exceções, a ordem de cálculo, a cópia
+-- de um evento e a consulta completa (com os nomes das listas da tela).
+-- ---------------------------------------------------------------------------------------------------------------
+-- Evento novo: o código é o seguinte da unidade gestora; sem ordem de cálculo, vai para o fim.
+DROP PROCEDURE IF EXISTS pd_InsEvento_financeiro$$
+CREATE PROCEDURE pd_InsEvento_financeiro(OUT sq_evento INT, IN nu_cnpj VARCHAR(20), IN nm_evento VARCHAR(255), IN tp_evento VARCHAR(20), IN fl_fixo TINYINT(1), IN fl_protegido TINYINT(1), IN dt_desativacao DATETIME, IN fl_base TINYINT(1), IN tp_incinss VARCHAR(20), IN tp_incirrf VARCHAR(20), IN tp_incfgts VARCHAR(20), IN tp_incrais VARCHAR(20), IN tp_incsalariofamilia VARCHAR(20), IN tp_inccaged VARCHAR(20), IN tp_natureza VARCHAR(20), IN ds_formula TEXT, IN nu_percsb DECIMAL(18,6), IN nu_percrem DECIMAL(18,6), IN nu_percliquido DECIMAL(18,6), IN tp_calculo VARCHAR(20), IN tp_incpis VARCHAR(20), IN vl_fixo DECIMAL(18,2), IN cd_banco VARCHAR(20), IN tp_inc13 VARCHAR(20), IN tp_incferias VARCHAR(20), IN tp_incrpps VARCHAR(20), IN tp_incmediaferias VARCHAR(20), IN tp_incmedia13 VARCHAR(20), IN fl_rendimento TINYINT(1), IN cd_vinculo VARCHAR(60), IN fl_sumarizar TINYINT(1), IN ds_eventoexcecao TEXT, IN tp_incfalta VARCHAR(20), IN sq_ordem INT, IN fl_substituirsalario TINYINT(1), IN sq_eventomedia13 INT, IN sq_eventomediaferias INT, IN sq_grupoevento INT, IN fl_geradsr TINYINT(1), IN tp_incmargemconsignavel VARCHAR(20), IN fl_exibirnocontracheque TINYINT(1), IN sq_eventoferiasvinculado INT, IN tp_interno VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(e.sq_evento), 0) + 1 INTO sq_evento FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento < 99000;
+  INSERT INTO Evento_financeiro (sq_evento, nu_cnpj, nm_evento, tp_evento, fl_fixo, fl_protegido, dt_desativacao, fl_base, tp_incinss, tp_incirrf, tp_incfgts, tp_incrais, tp_incsalariofamilia, tp_inccaged, tp_natureza, ds_formula, nu_percsb, nu_percrem, nu_percliquido, tp_calculo, tp_incpis, vl_fixo, cd_banco, tp_inc13, tp_incferias, tp_incrpps, tp_incmediaferias, tp_incmedia13, fl_rendimento, cd_vinculo, fl_sumarizar, ds_eventoexcecao, tp_incfalta, sq_ordem, fl_substituirsalario, sq_eventomedia13, sq_eventomediaferias, sq_grupoevento, fl_geradsr, tp_incmargemconsignavel, fl_exibirnocontracheque, sq_eventoferiasvinculado, tp_interno)
+  VALUES (sq_evento, nu_cnpj, nm_evento, tp_evento, fl_fixo, fl_protegido, dt_desativacao, fl_base, tp_incinss, tp_incirrf, tp_incfgts, tp_incrais, tp_incsalariofamilia, tp_inccaged, tp_natureza, ds_formula, nu_percsb, nu_percrem, nu_percliquido, tp_calculo, tp_incpis, vl_fixo, cd_banco, tp_inc13, tp_incferias, tp_incrpps, tp_incmediaferias, tp_incmedia13, fl_rendimento, cd_vinculo, fl_sumarizar, ds_eventoexcecao, tp_incfalta, IFNULL(sq_ordem, (SELECT IFNULL(MAX(x.sq_ordem), 0) + 1 FROM Evento_financeiro x WHERE x.nu_cnpj = nu_cnpj)), fl_substituirsalario, sq_eventomedia13, sq_eventomediaferias, sq_grupoevento, fl_geradsr, tp_incmargemconsignavel, fl_exibirnocontracheque, sq_eventoferiasvinculado, tp_interno);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_AtualizarEventoFinanceiro$$
+CREATE PROCEDURE pd_AtualizarEventoFinanceiro(IN nu_cnpj VARCHAR(20), IN sq_evento INT, IN nm_evento VARCHAR(255), IN tp_evento VARCHAR(20), IN fl_fixo TINYINT(1), IN fl_protegido TINYINT(1), IN dt_desativacao DATETIME, IN fl_base TINYINT(1), IN tp_incinss VARCHAR(20), IN tp_incirrf VARCHAR(20), IN tp_incfgts VARCHAR(20), IN tp_incrais VARCHAR(20), IN tp_incsalariofamilia VARCHAR(20), IN tp_inccaged VARCHAR(20), IN tp_natureza VARCHAR(20), IN ds_formula TEXT, IN nu_percsb DECIMAL(18,6), IN nu_percrem DECIMAL(18,6), IN nu_percliquido DECIMAL(18,6), IN tp_calculo VARCHAR(20), IN tp_incpis VARCHAR(20), IN vl_fixo DECIMAL(18,2), IN cd_banco VARCHAR(20), IN tp_inc13 VARCHAR(20), IN tp_incferias VARCHAR(20), IN tp_incrpps VARCHAR(20), IN tp_incmediaferias VARCHAR(20), IN tp_incmedia13 VARCHAR(20), IN fl_rendimento TINYINT(1), IN cd_vinculo VARCHAR(60), IN fl_sumarizar TINYINT(1), IN ds_eventoexcecao TEXT, IN tp_incfalta VARCHAR(20), IN sq_ordem INT, IN fl_substituirsalario TINYINT(1), IN sq_eventomedia13 INT, IN sq_eventomediaferias INT, IN sq_grupoevento INT, IN fl_geradsr TINYINT(1), IN tp_incmargemconsignavel VARCHAR(20), IN fl_exibirnocontracheque TINYINT(1), IN sq_eventoferiasvinculado INT, IN tp_interno VARCHAR(20))
+BEGIN
+  UPDATE Evento_financeiro e SET
+    e.nm_evento = nm_evento,
+    e.tp_evento = tp_evento,
+    e.fl_fixo = fl_fixo,
+    e.fl_protegido = fl_protegido,
+    e.dt_desativacao = dt_desativacao,
+    e.fl_base = fl_base,
+    e.tp_incinss = tp_incinss,
+    e.tp_incirrf = tp_incirrf,
+    e.tp_incfgts = tp_incfgts,
+    e.tp_incrais = tp_incrais,
+    e.tp_incsalariofamilia = tp_incsalariofamilia,
+    e.tp_inccaged = tp_inccaged,
+    e.tp_natureza = tp_natureza,
+    e.ds_formula = ds_formula,
+    e.nu_percsb = nu_percsb,
+    e.nu_percrem = nu_percrem,
+    e.nu_percliquido = nu_percliquido,
+    e.tp_calculo = tp_calculo,
+    e.tp_incpis = tp_incpis,
+    e.vl_fixo = vl_fixo,
+    e.cd_banco = cd_banco,
+    e.tp_inc13 = tp_inc13,
+    e.tp_incferias = tp_incferias,
+    e.tp_incrpps = tp_incrpps,
+    e.tp_incmediaferias = tp_incmediaferias,
+    e.tp_incmedia13 = tp_incmedia13,
+    e.fl_rendimento = fl_rendimento,
+    e.cd_vinculo = cd_vinculo,
+    e.fl_sumarizar = fl_sumarizar,
+    e.ds_eventoexcecao = ds_eventoexcecao,
+    e.tp_incfalta = tp_incfalta,
+    e.sq_ordem = IFNULL(sq_ordem, e.sq_ordem),
+    e.fl_substituirsalario = fl_substituirsalario,
+    e.sq_eventomedia13 = sq_eventomedia13,
+    e.sq_eventomediaferias = sq_eventomediaferias,
+    e.sq_grupoevento = sq_grupoevento,
+    e.fl_geradsr = fl_geradsr,
+    e.tp_incmargemconsignavel = tp_incmargemconsignavel,
+    e.fl_exibirnocontracheque = fl_exibirnocontracheque,
+    e.sq_eventoferiasvinculado = sq_eventoferiasvinculado,
+    e.tp_interno = tp_interno
+  WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_evento;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Evento_financeiro$$
+CREATE PROCEDURE pi_Evento_financeiro(INOUT sq_evento INT, IN nu_cnpj VARCHAR(20), IN nm_evento VARCHAR(255), IN tp_evento VARCHAR(20), IN fl_fixo TINYINT(1), IN fl_protegido TINYINT(1), IN dt_desativacao DATETIME, IN fl_base TINYINT(1), IN tp_incinss VARCHAR(20), IN tp_incirrf VARCHAR(20), IN tp_incfgts VARCHAR(20), IN tp_incrais VARCHAR(20), IN tp_incsalariofamilia VARCHAR(20), IN tp_inccaged VARCHAR(20), IN tp_natureza VARCHAR(20), IN ds_formula TEXT, IN nu_percsb DECIMAL(18,6), IN nu_percrem DECIMAL(18,6), IN nu_percliquido DECIMAL(18,6), IN tp_calculo VARCHAR(20), IN tp_incpis VARCHAR(20), IN vl_fixo DECIMAL(18,2), IN cd_banco VARCHAR(20), IN tp_inc13 VARCHAR(20), IN tp_incferias VARCHAR(20), IN tp_incrpps VARCHAR(20), IN tp_incmediaferias VARCHAR(20), IN tp_incmedia13 VARCHAR(20), IN fl_rendimento TINYINT(1), IN cd_vinculo VARCHAR(60), IN fl_sumarizar TINYINT(1), IN ds_eventoexcecao TEXT, IN tp_incfalta VARCHAR(20), IN sq_ordem INT, IN fl_substituirsalario TINYINT(1), IN sq_eventomedia13 INT, IN sq_eventomediaferias INT, IN sq_grupoevento INT, IN fl_geradsr TINYINT(1), IN tp_incmargemconsignavel VARCHAR(20), IN fl_exibirnocontracheque TINYINT(1), IN sq_eventoferiasvinculado INT, IN tp_interno VARCHAR(20))
+BEGIN
+  CALL pd_InsEvento_financeiro(sq_evento, nu_cnpj, nm_evento, tp_evento, fl_fixo, fl_protegido, dt_desativacao, fl_base, tp_incinss, tp_incirrf, tp_incfgts, tp_incrais, tp_incsalariofamilia, tp_inccaged, tp_natureza, ds_formula, nu_percsb, nu_percrem, nu_percliquido, tp_calculo, tp_incpis, vl_fixo, cd_banco, tp_inc13, tp_incferias, tp_incrpps, tp_incmediaferias, tp_incmedia13, fl_rendimento, cd_vinculo, fl_sumarizar, ds_eventoexcecao, tp_incfalta, sq_ordem, fl_substituirsalario, sq_eventomedia13, sq_eventomediaferias, sq_grupoevento, fl_geradsr, tp_incmargemconsignavel, fl_exibirnocontracheque, sq_eventoferiasvinculado, tp_interno);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Evento_financeiro$$
+CREATE PROCEDURE pa_Evento_financeiro(IN nu_cnpj VARCHAR(20), IN sq_evento INT, IN nm_evento VARCHAR(255), IN tp_evento VARCHAR(20), IN fl_fixo TINYINT(1), IN fl_protegido TINYINT(1), IN dt_desativacao DATETIME, IN fl_base TINYINT(1), IN tp_incinss VARCHAR(20), IN tp_incirrf VARCHAR(20), IN tp_incfgts VARCHAR(20), IN tp_incrais VARCHAR(20), IN tp_incsalariofamilia VARCHAR(20), IN tp_inccaged VARCHAR(20), IN tp_natureza VARCHAR(20), IN ds_formula TEXT, IN nu_percsb DECIMAL(18,6), IN nu_percrem DECIMAL(18,6), IN nu_percliquido DECIMAL(18,6), IN tp_calculo VARCHAR(20), IN tp_incpis VARCHAR(20), IN vl_fixo DECIMAL(18,2), IN cd_banco VARCHAR(20), IN tp_inc13 VARCHAR(20), IN tp_incferias VARCHAR(20), IN tp_incrpps VARCHAR(20), IN tp_incmediaferias VARCHAR(20), IN tp_incmedia13 VARCHAR(20), IN fl_rendimento TINYINT(1), IN cd_vinculo VARCHAR(60), IN fl_sumarizar TINYINT(1), IN ds_eventoexcecao TEXT, IN tp_incfalta VARCHAR(20), IN sq_ordem INT, IN fl_substituirsalario TINYINT(1), IN sq_eventomedia13 INT, IN sq_eventomediaferias INT, IN sq_grupoevento INT, IN fl_geradsr TINYINT(1), IN tp_incmargemconsignavel VARCHAR(20), IN fl_exibirnocontracheque TINYINT(1), IN sq_eventoferiasvinculado INT, IN tp_interno VARCHAR(20))
+BEGIN
+  CALL pd_AtualizarEventoFinanceiro(nu_cnpj, sq_evento, nm_evento, tp_evento, fl_fixo, fl_protegido, dt_desativacao, fl_base, tp_incinss, tp_incirrf, tp_incfgts, tp_incrais, tp_incsalariofamilia, tp_inccaged, tp_natureza, ds_formula, nu_percsb, nu_percrem, nu_percliquido, tp_calculo, tp_incpis, vl_fixo, cd_banco, tp_inc13, tp_incferias, tp_incrpps, tp_incmediaferias, tp_incmedia13, fl_rendimento, cd_vinculo, fl_sumarizar, ds_eventoexcecao, tp_incfalta, sq_ordem, fl_substituirsalario, sq_eventomedia13, sq_eventomediaferias, sq_grupoevento, fl_geradsr, tp_incmargemconsignavel, fl_exibirnocontracheque, sq_eventoferiasvinculado, tp_interno);
+END$$
+
+DROP FUNCTION IF EXISTS pc_Evento_financeiro_Existe$$
+CREATE FUNCTION pc_Evento_financeiro_Existe(nu_cnpj VARCHAR(20), sq_evento VARCHAR(20)) RETURNS INT
+RETURN EXISTS(SELECT 1 FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND (sq_evento IS NULL OR e.sq_evento = sq_evento))$$
+
+-- A ordem de cálculo que a aba Ordem grava, evento a evento.
+DROP PROCEDURE IF EXISTS pd_AlterarOrdemEvento_financeiro$$
+CREATE PROCEDURE pd_AlterarOrdemEvento_financeiro(IN nu_cnpj VARCHAR(20), IN sq_evento INT, IN sq_ordem INT)
+BEGIN
+  UPDATE Evento_financeiro e SET e.sq_ordem = sq_ordem WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_evento;
+END$$
+
+-- Copia o evento com um código novo (devolvido em sq_eventoGerado).
+DROP PROCEDURE IF EXISTS pd_ClonarEventoFinanceiro$$
+CREATE PROCEDURE pd_ClonarEventoFinanceiro(IN nu_cnpj VARCHAR(20), IN sq_evento INT, OUT sq_eventoGerado INT)
+BEGIN
+  SELECT IFNULL(MAX(e.sq_evento), 0) + 1 INTO sq_eventoGerado FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento < 99000;
+  INSERT INTO Evento_financeiro (sq_evento, nu_cnpj, nm_evento, tp_evento, fl_fixo, fl_protegido, dt_desativacao, fl_base, tp_incinss, tp_incirrf, tp_incfgts, tp_incrais, tp_incsalariofamilia, tp_inccaged, tp_natureza, ds_formula, nu_percsb, nu_percrem, nu_percliquido, tp_calculo, tp_incpis, vl_fixo, cd_banco, tp_inc13, tp_incferias, tp_incrpps, tp_incmediaferias, tp_incmedia13, fl_rendimento, cd_vinculo, fl_sumarizar, ds_eventoexcecao, tp_incfalta, sq_ordem, fl_substituirsalario, sq_eventomedia13, sq_eventomediaferias, sq_grupoevento, fl_geradsr, tp_incmargemconsignavel, fl_exibirnocontracheque, sq_eventoferiasvinculado, tp_interno)
+  SELECT sq_eventoGerado, e.nu_cnpj, e.nm_evento, e.tp_evento, e.fl_fixo, e.fl_protegido, e.dt_desativacao, e.fl_base, e.tp_incinss, e.tp_incirrf, e.tp_incfgts, e.tp_incrais, e.tp_incsalariofamilia, e.tp_inccaged, e.tp_natureza, e.ds_formula, e.nu_percsb, e.nu_percrem, e.nu_percliquido, e.tp_calculo, e.tp_incpis, e.vl_fixo, e.cd_banco, e.tp_inc13, e.tp_incferias, e.tp_incrpps, e.tp_incmediaferias, e.tp_incmedia13, e.fl_rendimento, e.cd_vinculo, e.fl_sumarizar, e.ds_eventoexcecao, e.tp_incfalta, e.sq_ordem, e.fl_substituirsalario, e.sq_eventomedia13, e.sq_eventomediaferias, e.sq_grupoevento, e.fl_geradsr, e.tp_incmargemconsignavel, e.fl_exibirnocontracheque, e.sq_eventoferiasvinculado, e.tp_interno
+  FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_evento;
+  UPDATE Evento_financeiro e SET e.nm_evento = CONCAT(e.nm_evento, ' (CÓPIA)'),
+    e.sq_ordem = (SELECT IFNULL(MAX(x.sq_ordem), 0) + 1 FROM Evento_financeiro x WHERE x.nu_cnpj = nu_cnpj)
+  WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_eventoGerado;
+END$$
+
+-- Os eventos da unidade (ou o informado), com os nomes das listas da tela e as marcas como verdadeiro/falso.
+DROP PROCEDURE IF EXISTS pd_ConsEvento_financeiro$$
+CREATE PROCEDURE pd_ConsEvento_financeiro(IN busca VARCHAR(255), IN sq_evento VARCHAR(255), IN fl_protegido VARCHAR(255), IN fl_base VARCHAR(255),
+  IN fl_rendimento VARCHAR(255), IN fl_ativo VARCHAR(255), IN fl_especial VARCHAR(255), IN nu_cnpj VARCHAR(20), IN tp_interno VARCHAR(255),
+  IN tp_evento VARCHAR(255))
+BEGIN
+  SELECT t.nu_cnpj, t.sq_evento, t.nm_evento, t.tp_evento, rh_logico(t.fl_fixo) AS fl_fixo, rh_logico(t.fl_protegido) AS fl_protegido, t.dt_desativacao, rh_logico(t.fl_base) AS fl_base, t.tp_incinss, t.tp_incirrf, t.tp_incfgts, t.tp_incrais, t.tp_incsalariofamilia, t.tp_inccaged, t.tp_natureza, t.ds_formula, t.nu_percsb, t.nu_percrem, t.nu_percliquido, t.tp_calculo, t.tp_incpis, t.vl_fixo, t.cd_banco, t.tp_inc13, t.tp_incferias, t.tp_incrpps, t.tp_incmediaferias, t.tp_incmedia13, rh_logico(t.fl_rendimento) AS fl_rendimento, t.cd_vinculo, rh_logico(t.fl_sumarizar) AS fl_sumarizar, t.ds_eventoexcecao, t.tp_incfalta, t.sq_ordem, rh_logico(t.fl_substituirsalario) AS fl_substituirsalario, t.sq_eventomedia13, t.sq_eventomediaferias, t.sq_grupoevento, rh_logico(t.fl_geradsr) AS fl_geradsr, t.tp_incmargemconsignavel, rh_logico(t.fl_exibirnocontracheque) AS fl_exibirnocontracheque, t.sq_eventoferiasvinculado, t.tp_interno,
+         CASE t.tp_evento WHEN 'P' THEN 'Provento' WHEN 'D' THEN 'Desconto' ELSE 'Informativo' END AS ds_tpEvento,
+         b.nm_banco, v.nm_vinculo, g.nm_grupoevento AS nm_grupoEvento, m13.nm_evento AS nm_eventoMedia13,
+         mf.nm_evento AS nm_eventoMediaferias, fv.nm_evento AS nm_eventoferiasvinculado, ti.nm_eventointerno AS nm_eventoInterno
+  FROM Evento_financeiro t
+  LEFT JOIN Banco b ON b.cd_banco = t.cd_banco
+  LEFT JOIN Vinculo_evento v ON v.cd_vinculo = t.cd_vinculo
+  LEFT JOIN Grupo_evento_financeiro g ON g.nu_cnpj = t.nu_cnpj AND g.sq_grupoevento = t.sq_grupoevento
+  LEFT JOIN Evento_financeiro m13 ON m13.nu_cnpj = t.nu_cnpj AND m13.sq_evento = t.sq_eventomedia13
+  LEFT JOIN Evento_financeiro mf ON mf.nu_cnpj = t.nu_cnpj AND mf.sq_evento = t.sq_eventomediaferias
+  LEFT JOIN Evento_financeiro fv ON fv.nu_cnpj = t.nu_cnpj AND fv.sq_evento = t.sq_eventoferiasvinculado
+  LEFT JOIN Tipo_evento_interno ti ON ti.tp_interno = t.tp_interno
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_evento, '') = '' OR t.sq_evento = sq_evento)
+    AND (IFNULL(fl_protegido, '') = '' OR IFNULL(t.fl_protegido, 0) = ix_bit(fl_protegido))
+    AND (IFNULL(fl_base, '') = '' OR IFNULL(t.fl_base, 0) = ix_bit(fl_base))
+    AND (IFNULL(fl_rendimento, '') = '' OR IFNULL(t.fl_rendimento, 0) = ix_bit(fl_rendimento))
+    AND (IFNULL(fl_ativo, '') = '' OR ix_bit(fl_ativo) = 0 OR t.dt_desativacao IS NULL OR t.dt_desativacao > NOW())
+    AND (IFNULL(tp_interno, '') = '' OR t.tp_interno = tp_interno)
+    AND (IFNULL(tp_evento, '') = '' OR t.tp_evento = tp_evento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_evento, t.nm_evento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_ordem, t.sq_evento;
+END$$
+
+-- Vínculos do evento com o Tribunal de Contas (lista da tela de eventos).
+DROP PROCEDURE IF EXISTS pd_RH_ConsVinculoEvento$$
+CREATE PROCEDURE pd_RH_ConsVinculoEvento(IN busca VARCHAR(255))
+BEGIN
+  SELECT v.cd_vinculo, v.nm_vinculo FROM Vinculo_evento v
+  WHERE v.dt_desativacao IS NULL AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', v.cd_vinculo, v.nm_vinculo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY v.cd_vinculo;
+END$$
+
+DELIMITER ;

@@ -131,5 +131,60 @@ namespace Contabilis.Tests
                 Terminar(principal);
             }
         }
+
+        /// <summary>
+        /// RH-11: o evento de fórmula (20% do salário) com incidência no INSS e no IRRF; gravado, é achado na consulta, e no
+        /// lançamento do mês da funcionária vale 20% do salário e entra na base do INSS.
+        /// </summary>
+        [Fact]
+        public void Evento_ComFormulaEIncidencias()
+        {
+            PrepararFolha(true);
+            Executar("DELETE FROM Evento_financeiro WHERE nu_cnpj = '" + CNPJ + "' AND nm_evento = 'GRATIFICAÇÃO DE FUNÇÃO'");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadEvento tela = Abrir(principal, new frmCadEvento());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtNome").Text = "Gratificação de função";
+                Controle<ComboBox>(tela, "cbbTipoEvento").SelectedIndex = 1;
+                Controle<RadioButton>(tela, "rbtFormula").Checked = true;
+                Controle<RichTextBox>(tela, "rtxtFormula").Text = "{1}*20%";
+                Controle<Button>(tela, "btnInss").PerformClick();
+                Controle<Button>(tela, "btnIrrf").PerformClick();
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                DataTable evento = Consultar("SELECT sq_evento, tp_calculo, ds_formula, tp_incinss, tp_incirrf, tp_incfgts FROM Evento_financeiro WHERE nu_cnpj = '" + CNPJ + "' AND nm_evento = 'GRATIFICAÇÃO DE FUNÇÃO'");
+                Assert.True(evento.Rows.Count == 1, string.Join(" | ", avisos));
+                Assert.Equal("FO", evento.Rows[0]["tp_calculo"]);
+                Assert.Equal("P", evento.Rows[0]["tp_incinss"]);
+                Assert.Equal("P", evento.Rows[0]["tp_incirrf"]);
+                string codigo = evento.Rows[0]["sq_evento"].ToString();
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Gratificação";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "sq_evento", codigo);
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("GRATIFICAÇÃO DE FUNÇÃO", Controle<TextBox>(tela, "txtNome").Text);
+                Assert.True(Controle<RadioButton>(tela, "rbtFormula").Checked);
+                Assert.Equal("P", Controle<Button>(tela, "btnInss").Tag);
+                tela.Tag = "Close";
+                tela.Close();
+
+                // o evento no lançamento do mês: a fórmula dá 20% do salário, que entra na base do INSS
+                string anoMes = ANO + DateTime.Today.Month.ToString("00");
+                Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL)");
+                Executar("CALL pi_lancamento_item_lancamento('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', '" + MATRICULA_FOLHA + "', 1, " + codigo + ", NULL, 0, NULL, NULL, NULL, 0)");
+                Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL)");
+                DataTable itens = Consultar("SELECT sq_evento, vl_itemlancamento FROM Item_lancamento WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
+                Assert.Equal(600m, Convert.ToDecimal(itens.Select("sq_evento = " + codigo)[0]["vl_itemlancamento"]));
+                // INSS 2025 sobre 3.600,00: 1.518,00 x 7,5% + 1.275,88 x 9% + 806,12 x 12%
+                Assert.Equal(325.41m, Convert.ToDecimal(itens.Select("sq_evento = 2")[0]["vl_itemlancamento"]));
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
     }
 }

@@ -338,5 +338,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadLancamento());
         }
+
+        private void btnEvento_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadEvento());
+        }
     }
 }

@@ -136,11 +136,6 @@ namespace Contabilis
 
         #region Botões RH
 
-        private void btnEvento_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadEvento());
-        }
-
         private void btnDirf_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadDirf());
