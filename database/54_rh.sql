@@ -2999,7 +2999,8 @@ END$$
 
 -- Os cargos do funcionário (histórico de admissões), com o evento do salário do cargo e a jornada.
 DROP PROCEDURE IF EXISTS pd_RH_ObterCargoFuncionarioCompleto$$
-CREATE PROCEDURE pd_RH_ObterCargoFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN ano_mesreferencia VARCHAR(20))
+CREATE PROCEDURE pd_RH_ObterCargoFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN ano_mesreferencia VARCHAR(20),
+  IN dt_anoMes VARCHAR(20))
 BEGIN
   SELECT cf.cd_cargo, c.nm_cargo, cf.vl_salario, cf.sq_funcao, fc.nm_funcao, cf.nu_cnpjsindicato AS nu_cnpjSindicato, s.nm_sindicato,
     cf.dt_admissao, n.nm_nivel, cf.sq_nivel, cf.qt_horasmensal AS qt_horasMensal, cf.ds_simbolo,
@@ -3010,7 +3011,7 @@ BEGIN
   LEFT JOIN Funcao_cargo fc ON fc.nu_cnpj = cf.nu_cnpj AND fc.sq_funcao = cf.sq_funcao
   LEFT JOIN Sindicato s ON s.nu_cnpj = cf.nu_cnpj AND s.nu_cnpjsindicato = cf.nu_cnpjsindicato
   WHERE cf.nu_cnpj = nu_cnpj AND cf.nu_cpffunc = nu_cpffunc AND cf.nu_matricula = nu_matricula
-    AND (IFNULL(ano_mesreferencia, '') = '' OR DATE_FORMAT(cf.dt_admissao, '%Y%m') <= ano_mesreferencia)
+    AND (IFNULL(COALESCE(ano_mesreferencia, dt_anoMes), '') = '' OR DATE_FORMAT(cf.dt_admissao, '%Y%m') <= COALESCE(ano_mesreferencia, dt_anoMes))
   ORDER BY cf.dt_admissao, cf.sq_cargofuncionario;
 END$$
 
@@ -3275,12 +3276,19 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pd_ObterAliquotaIRRF$$
-CREATE PROCEDURE pd_ObterAliquotaIRRF(IN dt_anoMes VARCHAR(20), IN vl_base VARCHAR(60))
+CREATE PROCEDURE pd_ObterAliquotaIRRF(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN vl_remuneracao VARCHAR(60),
+  IN dt_anoMes VARCHAR(20))
 BEGIN
-  SELECT i.* FROM Irrf i
+  DECLARE base DECIMAL(18,2) DEFAULT CAST(IFNULL(vl_remuneracao, '0') AS DECIMAL(18,2));
+  DECLARE dependentes INT DEFAULT (SELECT COUNT(*) FROM Dependente d WHERE d.nu_cnpj = nu_cnpj AND d.nu_cpffunc = nu_cpffunc
+                                   AND d.nu_matricula = nu_matricula AND IFNULL(d.fl_irrf, 0) = 1);
+  SET base = GREATEST(base - rh_DeducaoDependentes(nu_cnpj, nu_cpffunc, nu_matricula, dt_anoMes), 0);
+  SELECT dependentes AS qt_dependente, i.nu_percirrf AS nu_percIrrf, i.vl_faixainicial AS vl_faixaInicial, i.vl_faixafinal AS vl_faixaFinal,
+    i.vl_deducao, i.vl_deducaodependente AS vl_deducaoDependente
+  FROM Irrf i
   WHERE i.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Irrf x WHERE x.dt_anomes <= dt_anoMes)
-    AND (IFNULL(vl_base, '') = '' OR CAST(vl_base AS DECIMAL(18,2)) BETWEEN i.vl_faixainicial AND i.vl_faixafinal)
-  ORDER BY i.vl_faixainicial;
+    AND i.vl_faixainicial <= base
+  ORDER BY i.vl_faixainicial DESC LIMIT 1;
 END$$
 
 -- Avalia as fórmulas dos eventos do lançamento: {n} é o valor do evento n no lançamento, {1} o salário (eventos que
@@ -3799,6 +3807,116 @@ BEGIN
   SELECT v.cd_vinculo, v.nm_vinculo FROM Vinculo_evento v
   WHERE v.dt_desativacao IS NULL AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', v.cd_vinculo, v.nm_vinculo) LIKE CONCAT('%', busca, '%'))
   ORDER BY v.cd_vinculo;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- O funcionário (Funcionario.Consultar): as colunas da tabela, para as telas que leem o regime e os valores dele.
+DROP PROCEDURE IF EXISTS pc_Funcionario$$
+CREATE PROCEDURE pc_Funcionario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT f.*, f.nu_cpffunc AS nu_cpfFunc FROM Funcionario f
+  WHERE (IFNULL(nu_cnpj, '') = '' OR f.nu_cnpj = nu_cnpj)
+    AND (IFNULL(nu_cpffunc, '') = '' OR f.nu_cpffunc = nu_cpffunc)
+    AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_funcionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Consultar$$
+CREATE PROCEDURE pd_RH_Consultar(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20),
+  IN dt_anoMes VARCHAR(20), IN fl_situacao VARCHAR(20))
+BEGIN
+  SELECT f.*, f.nu_cpffunc AS nu_cpfFunc, c.nm_cargo FROM Funcionario f
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  WHERE f.nu_cnpj = nu_cnpj
+    AND (IFNULL(nu_cpffunc, '') = '' OR f.nu_cpffunc = nu_cpffunc)
+    AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula)
+    AND (IFNULL(fl_situacao, '') = '' OR IFNULL(f.fl_situacao, 1) = ix_bit(fl_situacao))
+  ORDER BY f.nm_funcionario;
+END$$
+
+-- As férias gravadas do funcionário cujo lançamento cai no mês (a tela de lançamentos mostra então o botão de excluí-las).
+DROP PROCEDURE IF EXISTS pd_ConsultarFeriasVinculada$$
+CREATE PROCEDURE pd_ConsultarFeriasVinculada(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT f.*, l.dt_anomes AS dt_anoMes FROM ferias f
+  JOIN Lancamento l ON l.nu_cnpj = f.nu_cnpj AND l.dt_ano = f.dt_ano AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+    AND l.sq_lancamento = f.sq_lancamento
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula AND l.dt_anomes = dt_anoMes;
+END$$
+
+-- Quantos lançamentos do tipo o funcionário tem no mês.
+DROP PROCEDURE IF EXISTS pd_ConsLancamentoDiversos$$
+CREATE PROCEDURE pd_ConsLancamentoDiversos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anomes VARCHAR(20), IN tp_lancamento VARCHAR(20))
+BEGIN
+  SELECT COUNT(*) FROM Lancamento l
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND l.nu_matricula = nu_matricula
+    AND l.dt_anomes = dt_anomes AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento);
+END$$
+
+-- Os itens do lançamento (a cópia que a gravação compara com a tela).
+DROP PROCEDURE IF EXISTS pc_Lancamento_Item_lancamento$$
+CREATE PROCEDURE pc_Lancamento_Item_lancamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20),
+  IN nu_matricula VARCHAR(60), IN sq_lancamento INT)
+BEGIN
+  SELECT i.* FROM Item_lancamento i
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc AND i.nu_matricula = nu_matricula AND i.sq_lancamento = sq_lancamento
+  ORDER BY i.sq_itemlancamento;
+END$$
+
+-- Os lançamentos do funcionário (tipo, mês e líquido).
+DROP PROCEDURE IF EXISTS pd_ConsLancamentoFuncionario$$
+CREATE PROCEDURE pd_ConsLancamentoFuncionario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL pd_ConsLancamento(NULL, nu_cnpj, dt_ano, dt_anoMes, nu_cpffunc, nu_matricula, NULL, NULL);
+END$$
+
+-- Acrescenta um evento ao lançamento do funcionário no mês (ou o troca, se já houver), e refaz as fórmulas e os impostos.
+DROP PROCEDURE IF EXISTS pd_Adicionar_item_lancamento$$
+CREATE PROCEDURE pd_Adicionar_item_lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN sq_lancamento INT, IN sq_evento INT, IN vl_referencia VARCHAR(60), IN vl_itemlancamento DECIMAL(18,2), IN dt_vigencia DATETIME,
+  IN qt_parcela INT, IN nu_parcelaatual INT, IN fl_fixo TINYINT(1))
+BEGIN
+  DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc
+    AND i.nu_matricula = nu_matricula AND i.sq_lancamento = sq_lancamento AND i.sq_evento = sq_evento;
+  CALL pi_lancamento_item_lancamento(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, vl_itemlancamento,
+    dt_vigencia, qt_parcela, nu_parcelaatual, fl_fixo);
+  CALL rh_CalcularFormulas(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+  CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Remover_item_lancamento$$
+CREATE PROCEDURE pd_RH_Remover_item_lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN sq_lancamento INT, IN sq_evento INT)
+BEGIN
+  DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc
+    AND i.nu_matricula = nu_matricula AND i.sq_lancamento = sq_lancamento AND i.sq_evento = sq_evento;
+  CALL rh_CalcularFormulas(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+  CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+END$$
+
+-- A observação do contracheque no lançamento.
+DROP PROCEDURE IF EXISTS pd_Adicionar_obsContraCheque$$
+CREATE PROCEDURE pd_Adicionar_obsContraCheque(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN sq_lancamento INT, IN ds_observacao TEXT)
+BEGIN
+  UPDATE Lancamento l SET l.ds_observacao = ds_observacao
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula AND l.sq_lancamento = sq_lancamento;
+END$$
+
+-- Refaz o lançamento informado (fórmulas e impostos).
+DROP PROCEDURE IF EXISTS pd_RH_GerarLancamento$$
+CREATE PROCEDURE pd_RH_GerarLancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anoMes VARCHAR(20), IN sq_lancamento INT, IN tp_lancamento VARCHAR(20))
+BEGIN
+  CALL rh_CalcularFormulas(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+  CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
 END$$
 
 DELIMITER ;

@@ -186,5 +186,47 @@ namespace Contabilis.Tests
                 Terminar(principal);
             }
         }
+
+        /// <summary>
+        /// RH-06: o lançamento do mês da funcionária achado na consulta; um evento de valor acrescentado e gravado fica no
+        /// lançamento, que tem os impostos refeitos.
+        /// </summary>
+        [Fact]
+        public void Lancamento_EventoAcrescentadoNoMes()
+        {
+            PrepararFolha(true);
+            Executar("INSERT IGNORE INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento, fl_fixo, fl_protegido, tp_incinss, tp_incirrf, tp_calculo, tp_natureza, vl_fixo) VALUES ('" + CNPJ + "', 9711, 'HORAS EXTRAS', 'P', 0, 0, 'P', 'P', 'VL', 'V', 100)");
+            string anoMes = ANO + DateTime.Today.Month.ToString("00");
+            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL)");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadLancamento tela = Abrir(principal, new frmCadLancamento());
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Maria da Folha";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                DataGridView consulta = Controle<DataGridView>(tela, "gridConsulta");
+                Assert.Equal(1, consulta.Rows.Count);
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnRetornar").PerformClick());
+                Assert.True(Controle<DataGridView>(tela, "gridEventos").Rows.Count > 0, string.Join(" | ", avisos));
+
+                DataList evento = Controle<DataList>(tela, "dlEvento");
+                evento.SelectedValue = "9711";
+                evento.AfterSelect();
+                Controle<MaskMoney>(tela, "txtValor").Text = "450,00";
+                avisos = Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                avisos.AddRange(Responder(() => Clicar(tela, "btnGravar")));
+                DataTable itens = Consultar("SELECT sq_evento, vl_itemlancamento FROM Item_lancamento WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
+                Assert.True(itens.Select("sq_evento = 9711").Length == 1, string.Join(" | ", avisos));
+                Assert.Equal(450m, Convert.ToDecimal(itens.Select("sq_evento = 9711")[0]["vl_itemlancamento"]));
+                Assert.Equal(3000m, Convert.ToDecimal(itens.Select("sq_evento = 1")[0]["vl_itemlancamento"]));
+                // INSS sobre 3.450,00
+                Assert.Equal(307.41m, Convert.ToDecimal(itens.Select("sq_evento = 2")[0]["vl_itemlancamento"]));
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
     }
 }
