@@ -363,5 +363,20 @@ namespace Contabilis {
         {
             formulario.Show(new frmImportacaoContabilidade());
         }
+
+        private void btnCadFuncionarioRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFuncionarioRH());
+        }
+
+        private void btnLancamentoNormal_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLancamento());
+        }
+
+        private void btnEvento_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadEvento());
+        }
     }
 }

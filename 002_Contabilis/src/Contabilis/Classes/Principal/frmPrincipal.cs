@@ -116,11 +116,6 @@ namespace Contabilis
 
         #region Botões RH
 
-        private void btnEvento_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadEvento());
-        }
-
         private void btnDirf_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadDirf());
@@ -129,11 +124,6 @@ namespace Contabilis
         private void btnEventoManual_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmGerarDadosIniciais());
-        }
-
-        private void btnLancamentoNormal_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLancamento());
         }
 
         private void btnLancamentoCascata_Click(object sender, EventArgs e)
@@ -181,11 +171,6 @@ namespace Contabilis
         #region Botões Frota
 
         #endregion Botões Frota
-
-        private void btnCadFuncionarioRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFuncionarioRH());
-        }
 
         #region Help Desck
 
