@@ -360,5 +360,25 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadLDOPrograma());
         }
+
+        private void btnAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAlmoxarifado());
+        }
+
+        private void btnLinhaTransporte_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLinhaTransporte());
+        }
+
+        private void btnPneu_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadPneu());
+        }
+
+        private void btnSeguro_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadApoliceSeguro());
+        }
     }
 }

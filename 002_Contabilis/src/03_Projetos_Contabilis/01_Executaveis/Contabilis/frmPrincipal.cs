@@ -41,10 +41,6 @@ namespace Contabilis
 
         #region Cdastros da Frota
 
-        private void btnPneu_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadPneu());
-        }
 
         private void btnManutencaoVeiculo_Click(object sender, EventArgs e)
         {
@@ -119,10 +115,6 @@ namespace Contabilis
             formulario.Show(new frmImportarConciliacao());
         }
 
-        private void btnSeguro_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadApoliceSeguro());
-        }
 
         private void btnRelatorioFrota_Click(object sender, EventArgs e)
         {
@@ -238,10 +230,6 @@ namespace Contabilis
             formulario.Show(new frmPregao());
         }
 
-        private void btnLinhaTransporte_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLinhaTransporte());
-        }
 
         private void btnFolhaPagamento_Click(object sender, EventArgs e)
         {
@@ -386,10 +374,6 @@ namespace Contabilis
             }
         }
 
-        private void btnAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAlmoxarifado());
-        }
 
         private void btnMapaEstoque_Click(object sender, EventArgs e)
         {

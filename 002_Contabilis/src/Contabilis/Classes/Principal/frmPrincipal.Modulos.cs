@@ -328,5 +328,15 @@ namespace Contabilis {
             else
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+
+        private void btnSeguradora_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadSeguradora());
+        }
+
+        private void btnApoliceSeguro_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadApoliceSeguro());
+        }
     }
 }

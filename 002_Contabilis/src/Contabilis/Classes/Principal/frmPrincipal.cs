@@ -112,15 +112,7 @@ namespace Contabilis
 
         #region Botões Patrimônio
 
-        private void btnSeguradora_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadSeguradora());
-        }
 
-        private void btnApoliceSeguro_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadApoliceSeguro());
-        }
 
         private void btnTransferencia_Click(object sender, EventArgs e)
         {

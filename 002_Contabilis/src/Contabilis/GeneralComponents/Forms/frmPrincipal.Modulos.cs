@@ -531,5 +531,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadOcorrenciaFuncionario());
         }
+
+        private void btnTipoTransferencia_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadTipoTransferencia());
+        }
     }
 }

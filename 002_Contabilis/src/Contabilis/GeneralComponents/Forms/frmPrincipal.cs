@@ -40,10 +40,6 @@ namespace Contabilis
             formulario.Show(new frmCadBox());
         }
 
-        private void btnTipoTransferencia_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadTipoTransferencia());
-        }
 
         
         private void btnProcessarArquivoRetorno_Click(object sender, EventArgs e)
