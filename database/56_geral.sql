@@ -535,11 +535,26 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pd_Frota_ManutencaoVeiculoCompleto$$
-CREATE PROCEDURE pd_Frota_ManutencaoVeiculoCompleto(IN nu_cnpj VARCHAR(20), IN sq_veiculo INT)
+CREATE PROCEDURE pd_Frota_ManutencaoVeiculoCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_veiculo VARCHAR(20), IN sq_manutencao VARCHAR(20),
+                                                    IN bit_dtRetorno VARCHAR(5), IN sg_uf VARCHAR(20), IN nu_placa VARCHAR(20))
 BEGIN
-  SELECT m.nu_cnpj, m.dt_ano, m.sq_manutencao, m.sq_veiculo, m.dt_saida, m.dt_retorno, m.ds_motivo, m.tp_manutencao,
-         IFNULL(m.vl_notafiscal, 0) AS vl_notaFiscal
-  FROM Manutencao_veiculo m WHERE m.nu_cnpj = nu_cnpj AND m.sq_veiculo = sq_veiculo ORDER BY m.dt_saida;
+  -- bit_dtRetorno: 0 as que não retornaram (a baixa as escolhe), 1 as já retornadas
+  SELECT m.nu_cnpj, m.dt_ano, m.sq_manutencao, m.sq_veiculo, v.nu_placa, v.nm_modelo, m.dt_saida, m.dt_entrega, m.dt_retorno, m.ds_motivo,
+         m.tp_manutencao, CASE m.tp_manutencao WHEN 'C' THEN 'Corretiva' WHEN 'P' THEN 'Preventiva' END AS ds_manutencao, m.vl_orcado,
+         m.nu_cnpjcpffornecredor, f.nm_fornecredor, m.nu_notafiscal AS nu_notaFiscal, m.nu_serie, m.dt_emissao, m.sg_uf, m.dt_validade,
+         IFNULL(m.vl_notafiscal, 0) AS vl_notaFiscal, m.sq_empenho, m.dt_anoempenho, m.nu_cnpjempenho, m.dt_empenho, m.cd_centrocusto, m.dt_anomes
+  FROM Manutencao_veiculo m
+  LEFT JOIN Veiculo v ON v.nu_cnpj = m.nu_cnpj AND v.sq_veiculo = m.sq_veiculo
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = m.nu_cnpj AND f.nu_cnpjcpffornecredor = m.nu_cnpjcpffornecredor
+  WHERE m.nu_cnpj = nu_cnpj
+    AND (dt_ano IS NULL OR dt_ano = '' OR m.dt_ano = dt_ano)
+    AND (sq_veiculo IS NULL OR sq_veiculo = '' OR m.sq_veiculo = sq_veiculo)
+    AND (sq_manutencao IS NULL OR sq_manutencao = '' OR m.sq_manutencao = sq_manutencao)
+    AND (bit_dtRetorno IS NULL OR bit_dtRetorno = '' OR (bit_dtRetorno IN ('1', 'True') AND m.dt_retorno IS NOT NULL) OR (bit_dtRetorno IN ('0', 'False') AND m.dt_retorno IS NULL))
+    AND (sg_uf IS NULL OR sg_uf = '' OR m.sg_uf = sg_uf)
+    AND (nu_placa IS NULL OR nu_placa = '' OR v.nu_placa = nu_placa)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', m.sq_manutencao, v.nu_placa, v.nm_modelo, m.ds_motivo, f.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY m.dt_saida, m.sq_manutencao;
 END$$
 
 DROP PROCEDURE IF EXISTS pd_Frota_InfracaoVeiculoCompleto$$
@@ -705,7 +720,7 @@ END$$
 DROP PROCEDURE IF EXISTS pd_Frota_ConsViagem$$
 CREATE PROCEDURE pd_Frota_ConsViagem(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_status VARCHAR(20))
 BEGIN
-  SELECT v.sq_viagem, v.dt_ano, v.sq_veiculo, ve.nm_modelo, ve.nu_placa, v.km_saida, v.km_chegada, v.dt_saida, v.dt_chegada,
+  SELECT v.sq_viagem, v.dt_ano, v.sq_veiculo, ve.nm_modelo, ve.nu_placa, v.km_saida, v.km_chegada, v.dt_saida, v.dt_chegada, v.ds_observacao,
          v.nu_cpffunc AS nu_cpfMotorista, v.nu_matricula AS nu_matriculaMotorista, f.nm_funcionario AS nm_condutor,
          (SELECT MIN(sv.sq_solicitacao) FROM Solicitacao_viagem sv WHERE sv.nu_cnpj = v.nu_cnpj AND sv.dt_ano = v.dt_ano AND sv.sq_viagem = v.sq_viagem) AS sq_solicitacao
   FROM Viagem v

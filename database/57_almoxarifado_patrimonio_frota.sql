@@ -369,4 +369,80 @@ BEGIN
   ORDER BY v.nu_placa, p.dt_compra;
 END$$
 
+-- ===================================================================================== Manutenção de veículo (frmCadManutencaoVeiculo)
+DROP PROCEDURE IF EXISTS pi_Manutencao_veiculo$$
+CREATE PROCEDURE pi_Manutencao_veiculo(INOUT sq_manutencao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_veiculo INT, IN dt_saida DATETIME, IN ds_motivo TEXT, IN dt_entrega DATETIME, IN vl_orcado DECIMAL(18,2), IN dt_retorno DATETIME, IN nu_notafiscal VARCHAR(255), IN nu_serie VARCHAR(255), IN dt_emissao DATETIME, IN vl_notafiscal DECIMAL(18,2), IN im_notafiscal LONGBLOB, IN sg_extensao VARCHAR(20), IN dt_anomes VARCHAR(20), IN sg_uf VARCHAR(20), IN dt_validade DATETIME, IN sq_empenho INT, IN dt_anoempenho VARCHAR(20), IN nu_cnpjempenho VARCHAR(30), IN dt_empenho DATETIME, IN cd_centrocusto INT, IN nu_cnpjcpffornecredor VARCHAR(30), IN tp_manutencao VARCHAR(255))
+BEGIN
+  IF IFNULL(sq_manutencao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_manutencao), 0) + 1 INTO sq_manutencao FROM Manutencao_veiculo t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Manutencao_veiculo (sq_manutencao, nu_cnpj, dt_ano, sq_veiculo, dt_saida, ds_motivo, dt_entrega, vl_orcado, dt_retorno, nu_notafiscal, nu_serie, dt_emissao, vl_notafiscal, im_notafiscal, sg_extensao, dt_anomes, sg_uf, dt_validade, sq_empenho, dt_anoempenho, nu_cnpjempenho, dt_empenho, cd_centrocusto, nu_cnpjcpffornecredor, tp_manutencao)
+  VALUES (sq_manutencao, nu_cnpj, dt_ano, sq_veiculo, dt_saida, ds_motivo, dt_entrega, vl_orcado, dt_retorno, nu_notafiscal, nu_serie, dt_emissao, vl_notafiscal, im_notafiscal, sg_extensao, dt_anomes, sg_uf, dt_validade, sq_empenho, dt_anoempenho, nu_cnpjempenho, dt_empenho, cd_centrocusto, nu_cnpjcpffornecredor, tp_manutencao);
+END$$
+
+DROP FUNCTION IF EXISTS pc_Manutencao_veiculo_Existe$$
+CREATE FUNCTION pc_Manutencao_veiculo_Existe(sq_manutencao VARCHAR(255), nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_veiculo VARCHAR(255), dt_saida VARCHAR(255), ds_motivo VARCHAR(255), dt_entrega VARCHAR(255), vl_orcado VARCHAR(255), dt_retorno VARCHAR(255), nu_notafiscal VARCHAR(255), nu_serie VARCHAR(255), dt_emissao VARCHAR(255), vl_notafiscal VARCHAR(255), im_notafiscal VARCHAR(255), sg_extensao VARCHAR(255), dt_anomes VARCHAR(255), sg_uf VARCHAR(255), dt_validade VARCHAR(255), sq_empenho VARCHAR(255), dt_anoempenho VARCHAR(255), nu_cnpjempenho VARCHAR(255), dt_empenho VARCHAR(255), cd_centrocusto VARCHAR(255), nu_cnpjcpffornecredor VARCHAR(255), tp_manutencao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS(SELECT 1 FROM Manutencao_veiculo t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_manutencao IS NULL OR t.sq_manutencao = sq_manutencao)
+      AND (sq_veiculo IS NULL OR t.sq_veiculo = sq_veiculo));
+END$$
+
+-- ===================================================================================== Depreciação por grupo (frmCadDepreciacaoGrupo)
+DROP PROCEDURE IF EXISTS pi_Grupo_depreciacao_unid_gestora$$
+CREATE PROCEDURE pi_Grupo_depreciacao_unid_gestora(IN cd_grupo VARCHAR(60), IN nu_cnpj VARCHAR(20), IN nu_percdepreciacao DECIMAL(18,6), IN nu_percvalorresidual DECIMAL(18,6), IN nu_anosvidautileconomica INT)
+BEGIN
+  INSERT INTO Grupo_depreciacao_unid_gestora (cd_grupo, nu_cnpj, nu_percdepreciacao, nu_percvalorresidual, nu_anosvidautileconomica)
+  VALUES (cd_grupo, nu_cnpj, nu_percdepreciacao, nu_percvalorresidual, nu_anosvidautileconomica);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Grupo_depreciacao_unid_gestora$$
+CREATE PROCEDURE pe_Grupo_depreciacao_unid_gestora(IN cd_grupo VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_percdepreciacao VARCHAR(255), IN nu_percvalorresidual VARCHAR(255), IN nu_anosvidautileconomica VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR cd_grupo IS NOT NULL THEN
+    DELETE t FROM Grupo_depreciacao_unid_gestora t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_grupo IS NULL OR t.cd_grupo = cd_grupo);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Grupo_depreciacao_unid_gestora$$
+CREATE PROCEDURE pc_Grupo_depreciacao_unid_gestora(IN busca VARCHAR(255), IN cd_grupo VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_percdepreciacao VARCHAR(255), IN nu_percvalorresidual VARCHAR(255), IN nu_anosvidautileconomica VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Grupo_depreciacao_unid_gestora t
+  WHERE (cd_grupo IS NULL OR t.cd_grupo = cd_grupo)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (nu_percdepreciacao IS NULL OR t.nu_percdepreciacao = nu_percdepreciacao)
+    AND (nu_percvalorresidual IS NULL OR t.nu_percvalorresidual = nu_percvalorresidual)
+    AND (nu_anosvidautileconomica IS NULL OR t.nu_anosvidautileconomica = nu_anosvidautileconomica)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_grupo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.cd_grupo;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Grupo_depreciacao_unid_gestora_Existe$$
+CREATE FUNCTION pc_Grupo_depreciacao_unid_gestora_Existe(cd_grupo VARCHAR(255), nu_cnpj VARCHAR(255), nu_percdepreciacao VARCHAR(255), nu_percvalorresidual VARCHAR(255), nu_anosvidautileconomica VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS(SELECT 1 FROM Grupo_depreciacao_unid_gestora t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (cd_grupo IS NULL OR t.cd_grupo = cd_grupo));
+END$$
+
+-- A depreciação dos grupos da unidade gestora com o nome do grupo (GrupoDepreciacaoUnidGestora.ConsultarCompleto).
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsGrupoDepreciacaoUnidGestora$$
+CREATE PROCEDURE pd_Patrimonio_ConsGrupoDepreciacaoUnidGestora(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN cd_grupo VARCHAR(60))
+BEGIN
+  SELECT d.*, g.nm_grupo
+  FROM Grupo_depreciacao_unid_gestora d
+  LEFT JOIN Grupo g ON g.cd_grupo = d.cd_grupo
+  WHERE d.nu_cnpj = nu_cnpj
+    AND (cd_grupo IS NULL OR cd_grupo = '' OR d.cd_grupo = cd_grupo)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', d.cd_grupo, g.nm_grupo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY d.cd_grupo;
+END$$
+
 DELIMITER ;

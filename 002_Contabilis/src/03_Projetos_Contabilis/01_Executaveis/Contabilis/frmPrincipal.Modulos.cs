@@ -380,5 +380,15 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadApoliceSeguro());
         }
+
+        private void btnManutencaoVeiculo_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadManutencaoVeiculo());
+        }
+
+        private void btnRetornoVeiculo_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRetornoViagem());
+        }
     }
 }

@@ -42,10 +42,6 @@ namespace Contabilis
         #region Cdastros da Frota
 
 
-        private void btnManutencaoVeiculo_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadManutencaoVeiculo());
-        }
 
         #endregion
 
@@ -135,10 +131,6 @@ namespace Contabilis
 
         }
         #region Ribbon Menu Veículos
-        private void btnRetornoVeiculo_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRetornoViagem());
-        }
 
         private void btnAnulacaoMovFinanceira_Click(object sender, EventArgs e)
         {

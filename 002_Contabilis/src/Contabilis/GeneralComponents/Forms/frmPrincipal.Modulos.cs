@@ -536,5 +536,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadTipoTransferencia());
         }
+
+        private void btnDepreciacaoGrupo_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadDepreciacaoGrupo());
+        }
     }
 }

@@ -228,10 +228,6 @@ namespace Contabilis
             formulario.Show(new frmCadConsolidacaoPedidoCompra());
         }
 
-        private void btnDepreciacaoGrupo_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadDepreciacaoGrupo());
-        }
 
         #region Métodos Auxiliares
         #endregion Métodos Auxiliares

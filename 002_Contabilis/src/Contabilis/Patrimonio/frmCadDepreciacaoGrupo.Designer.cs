@@ -1,0 +1,586 @@
+namespace Contabilis
+{
+    partial class frmCadDepreciacaoGrupo
+    {
+        /// <summary>
+        /// Variável de designer necessária.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Limpar os recursos que estão sendo usados.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Código gerado pelo Windows Form Designer
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCadDepreciacaoGrupo));
+            this.pnTopo = new System.Windows.Forms.Panel();
+            this.lblTitulo = new System.Windows.Forms.Label();
+            this.toolStrip = new System.Windows.Forms.ToolStrip();
+            this.btnIncluir = new System.Windows.Forms.ToolStripButton();
+            this.btnGravar = new System.Windows.Forms.ToolStripButton();
+            this.btnCancelar = new System.Windows.Forms.ToolStripButton();
+            this.btnExcluir = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.btnConsultar = new System.Windows.Forms.ToolStripButton();
+            this.btnImprimir = new System.Windows.Forms.ToolStripButton();
+            this.btnAutoInsert = new System.Windows.Forms.ToolStripButton();
+            this.statusStrip = new System.Windows.Forms.StatusStrip();
+            this.tsMensagem = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tsContador = new System.Windows.Forms.ToolStripStatusLabel();
+            this.paginas = new System.Windows.Forms.TabControl();
+            this.tabCadastro = new System.Windows.Forms.TabPage();
+            this.tabConsulta = new System.Windows.Forms.TabPage();
+            this.gridConsulta = new System.Windows.Forms.DataGridView();
+            this.pnBusca = new System.Windows.Forms.Panel();
+            this.lblBuscar = new System.Windows.Forms.Label();
+            this.btnRetornar = new System.Windows.Forms.Button();
+            this.btnBuscar = new System.Windows.Forms.Button();
+            this.txtBuscar = new System.Windows.Forms.TextBox();
+            this.lblObrigatorio = new System.Windows.Forms.Label();
+            this.dlGrupo = new _ixvivex.Tauro.Components.DataList();
+            this.lblrupo = new System.Windows.Forms.Label();
+            _ixvivex.Tauro.Components.DataListColumn dataListColumn1 = new _ixvivex.Tauro.Components.DataListColumn();
+            _ixvivex.Tauro.Components.DataListColumn dataListColumn2 = new _ixvivex.Tauro.Components.DataListColumn();
+            _ixvivex.Tauro.Components.StoredProcedureParameter storedProcedureParameter3 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            this.lblObrrupo = new System.Windows.Forms.Label();
+            this.mskPercDepreciacao = new _ixvivex.Tauro.Components.MaskMoney();
+            this.lblPercDepreciacao = new System.Windows.Forms.Label();
+            this.lblObrPercDepreciacao = new System.Windows.Forms.Label();
+            this.mskPercResidual = new _ixvivex.Tauro.Components.MaskMoney();
+            this.lblPercResidual = new System.Windows.Forms.Label();
+            this.nudVidaUtil = new System.Windows.Forms.NumericUpDown();
+            this.lblVidaUtil = new System.Windows.Forms.Label();
+            this.lblObrVidaUtil = new System.Windows.Forms.Label();
+            this.col_nm_grupo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.col_cd_grupo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.col_nu_percdepreciacao = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.col_nu_percvalorresidual = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.col_nu_anosvidautileconomica = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.pnTopo.SuspendLayout();
+            this.toolStrip.SuspendLayout();
+            this.statusStrip.SuspendLayout();
+            this.paginas.SuspendLayout();
+            this.tabCadastro.SuspendLayout();
+            this.tabConsulta.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridConsulta)).BeginInit();
+            this.pnBusca.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnTopo
+            // 
+            this.pnTopo.BackColor = System.Drawing.Color.White;
+            this.pnTopo.Controls.Add(this.lblTitulo);
+            this.pnTopo.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnTopo.Location = new System.Drawing.Point(0, 0);
+            this.pnTopo.Name = "pnTopo";
+            this.pnTopo.Size = new System.Drawing.Size(640, 30);
+            this.pnTopo.TabIndex = 0;
+            // 
+            // lblTitulo
+            // 
+            this.lblTitulo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblTitulo.BackColor = System.Drawing.Color.Transparent;
+            this.lblTitulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitulo.Location = new System.Drawing.Point(280, 5);
+            this.lblTitulo.Name = "lblTitulo";
+            this.lblTitulo.Size = new System.Drawing.Size(350, 20);
+            this.lblTitulo.TabIndex = 1;
+            this.lblTitulo.Text = "Depreciação por Grupo";
+            this.lblTitulo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // toolStrip
+            // 
+            this.toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.btnIncluir,
+            this.btnGravar,
+            this.btnCancelar,
+            this.btnExcluir,
+            this.toolStripSeparator1,
+            this.btnConsultar,
+            this.btnImprimir,
+            this.btnAutoInsert});
+            this.toolStrip.Location = new System.Drawing.Point(0, 30);
+            this.toolStrip.Name = "toolStrip";
+            this.toolStrip.Size = new System.Drawing.Size(640, 25);
+            this.toolStrip.TabIndex = 1;
+
+            // 
+            // btnIncluir
+            // 
+            this.btnIncluir.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.btnIncluir.Image = global::Contabilis.Properties.Resources.btnIncluir;
+            this.btnIncluir.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnIncluir.Name = "btnIncluir";
+            this.btnIncluir.Size = new System.Drawing.Size(23, 22);
+            this.btnIncluir.Text = "&Incluir";
+            this.btnIncluir.Click += new System.EventHandler(this.btnIncluir_Click);
+            // 
+            // btnGravar
+            // 
+            this.btnGravar.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.btnGravar.Image = global::Contabilis.Properties.Resources.btnGravar;
+            this.btnGravar.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnGravar.Name = "btnGravar";
+            this.btnGravar.Size = new System.Drawing.Size(23, 22);
+            this.btnGravar.Text = "Gravar";
+            this.btnGravar.Click += new System.EventHandler(this.btnGravar_Click);
+            // 
+            // btnCancelar
+            // 
+            this.btnCancelar.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.btnCancelar.Image = global::Contabilis.Properties.Resources.btnCancelar;
+            this.btnCancelar.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnCancelar.Name = "btnCancelar";
+            this.btnCancelar.Size = new System.Drawing.Size(23, 22);
+            this.btnCancelar.Text = "Cancelar";
+            this.btnCancelar.Click += new System.EventHandler(this.btnCancelar_Click);
+            // 
+            // btnExcluir
+            // 
+            this.btnExcluir.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.btnExcluir.Image = global::Contabilis.Properties.Resources.btnExcluir;
+            this.btnExcluir.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnExcluir.Name = "btnExcluir";
+            this.btnExcluir.Size = new System.Drawing.Size(23, 22);
+            this.btnExcluir.Text = "Excluir";
+            this.btnExcluir.Click += new System.EventHandler(this.btnExcluir_Click);
+            // 
+            // btnConsultar
+            // 
+            this.btnConsultar.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.btnConsultar.Image = global::Contabilis.Properties.Resources.btnConsultar;
+            this.btnConsultar.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnConsultar.Name = "btnConsultar";
+            this.btnConsultar.Size = new System.Drawing.Size(23, 22);
+            this.btnConsultar.Text = "Consultar";
+            this.btnConsultar.Click += new System.EventHandler(this.btnConsultar_Click);
+            // 
+            // btnImprimir
+            // 
+            this.btnImprimir.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.btnImprimir.Image = global::Contabilis.Properties.Resources.btnImprimir;
+            this.btnImprimir.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnImprimir.Name = "btnImprimir";
+            this.btnImprimir.Size = new System.Drawing.Size(23, 22);
+            this.btnImprimir.Text = "Imprimir";
+            this.btnImprimir.Click += new System.EventHandler(this.btnImprimir_Click);
+            // 
+            // btnAutoInsert
+            // 
+            this.btnAutoInsert.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.btnAutoInsert.Image = global::Contabilis.Properties.Resources.btnAutoInsert;
+            this.btnAutoInsert.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnAutoInsert.Name = "btnAutoInsert";
+            this.btnAutoInsert.Size = new System.Drawing.Size(23, 22);
+            this.btnAutoInsert.Text = "Auto Inserção";
+            this.btnAutoInsert.CheckOnClick = true;
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 25);
+            // 
+            // statusStrip
+            // 
+            this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsMensagem,
+            this.tsContador});
+            this.statusStrip.Location = new System.Drawing.Point(0, 250);
+            this.statusStrip.Name = "statusStrip";
+            this.statusStrip.Size = new System.Drawing.Size(640, 24);
+            this.statusStrip.TabIndex = 2;
+            // 
+            // tsMensagem
+            // 
+            this.tsMensagem.BorderStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+            this.tsMensagem.Name = "tsMensagem";
+            this.tsMensagem.Spring = true;
+            this.tsMensagem.Text = "Mensagem";
+            // 
+            // tsContador
+            // 
+            this.tsContador.BorderStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+            this.tsContador.Name = "tsContador";
+            this.tsContador.Text = "Registro(s)";
+            // 
+            // paginas
+            // 
+            this.paginas.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            this.paginas.Controls.Add(this.tabCadastro);
+            this.paginas.Controls.Add(this.tabConsulta);
+            this.paginas.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.paginas.Location = new System.Drawing.Point(0, 55);
+            this.paginas.Name = "paginas";
+            this.paginas.SelectedIndex = 0;
+            this.paginas.Size = new System.Drawing.Size(640, 195);
+            this.paginas.TabIndex = 3;
+            this.paginas.TabStop = false;
+            this.paginas.SelectedIndexChanged += new System.EventHandler(this.paginas_SelectedIndexChanged);
+            // 
+            // tabCadastro
+            // 
+            this.tabCadastro.Controls.Add(this.lblrupo);
+            this.tabCadastro.Controls.Add(this.dlGrupo);
+            this.tabCadastro.Controls.Add(this.lblObrrupo);
+            this.tabCadastro.Controls.Add(this.lblPercDepreciacao);
+            this.tabCadastro.Controls.Add(this.mskPercDepreciacao);
+            this.tabCadastro.Controls.Add(this.lblObrPercDepreciacao);
+            this.tabCadastro.Controls.Add(this.lblPercResidual);
+            this.tabCadastro.Controls.Add(this.mskPercResidual);
+            this.tabCadastro.Controls.Add(this.lblVidaUtil);
+            this.tabCadastro.Controls.Add(this.nudVidaUtil);
+            this.tabCadastro.Controls.Add(this.lblObrVidaUtil);
+            this.tabCadastro.Controls.Add(this.lblObrigatorio);
+            this.tabCadastro.Location = new System.Drawing.Point(4, 25);
+            this.tabCadastro.Name = "tabCadastro";
+            this.tabCadastro.Padding = new System.Windows.Forms.Padding(3);
+            this.tabCadastro.Size = new System.Drawing.Size(632, 166);
+            this.tabCadastro.TabIndex = 0;
+            this.tabCadastro.Text = "Cadastro";
+            this.tabCadastro.UseVisualStyleBackColor = true;
+            // 
+            // lblObrigatorio
+            // 
+            this.lblObrigatorio.AutoSize = true;
+            this.lblObrigatorio.ForeColor = System.Drawing.Color.Navy;
+            this.lblObrigatorio.Location = new System.Drawing.Point(460, 146);
+            this.lblObrigatorio.Name = "lblObrigatorio";
+            this.lblObrigatorio.Text = "(*) Para campos obrigatórios";
+            // 
+            // lblrupo
+            // 
+            this.lblrupo.Location = new System.Drawing.Point(5, 23);
+            this.lblrupo.Name = "lblrupo";
+            this.lblrupo.Size = new System.Drawing.Size(120, 13);
+            this.lblrupo.Text = "Grupo";
+            this.lblrupo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // dlGrupo
+            // 
+            this.dlGrupo.Location = new System.Drawing.Point(130, 20);
+            this.dlGrupo.Name = "dlGrupo";
+            this.dlGrupo.Size = new System.Drawing.Size(420, 20);
+            this.dlGrupo.TabIndex = 0;
+            this.dlGrupo.Tag = "Grupo";
+            this.dlGrupo.AutoCompleteSearch = false;
+            this.dlGrupo.BackColor = System.Drawing.Color.Transparent;
+            this.dlGrupo.WidthValue = 80;
+            this.dlGrupo.Required = true;
+            dataListColumn1.DataPropertyName = "cd_grupo";
+            dataListColumn1.HeaderText = "Grupo";
+            dataListColumn1.Name = "cd_grupo";
+            dataListColumn1.Visible = true;
+            dataListColumn1.Width = 12;
+            this.dlGrupo.DataListConfig.DataListColumnCollection.Add(dataListColumn1);
+            dataListColumn2.DataPropertyName = "nm_grupo";
+            dataListColumn2.HeaderText = "Nome";
+            dataListColumn2.Name = "nm_grupo";
+            dataListColumn2.Visible = true;
+            dataListColumn2.Width = 50;
+            this.dlGrupo.DataListConfig.DataListColumnCollection.Add(dataListColumn2);
+            this.dlGrupo.DataListConfig.DataListFormSettings.Size = new System.Drawing.Size(600, 400);
+            this.dlGrupo.DataListConfig.DataListFormSettings.Title = "Grupos";
+            this.dlGrupo.DataListConfig.DisplayMember = "nm_grupo";
+            this.dlGrupo.DataListConfig.ValueMember = "cd_grupo";
+            this.dlGrupo.DataListConfig.StoredProcedure = "pd_Almoxarifado_ConsultarCompleto";
+            storedProcedureParameter3.DataType = "varchar";
+            storedProcedureParameter3.Name = "@busca";
+            this.dlGrupo.DataListConfig.ParameterCollection.Add(storedProcedureParameter3);
+            // 
+            // lblObrrupo
+            // 
+            this.lblObrrupo.AutoSize = true;
+            this.lblObrrupo.ForeColor = System.Drawing.Color.Navy;
+            this.lblObrrupo.Location = new System.Drawing.Point(554, 23);
+            this.lblObrrupo.Name = "lblObrrupo";
+            this.lblObrrupo.Text = "(*)";
+            // 
+            // lblPercDepreciacao
+            // 
+            this.lblPercDepreciacao.Location = new System.Drawing.Point(5, 53);
+            this.lblPercDepreciacao.Name = "lblPercDepreciacao";
+            this.lblPercDepreciacao.Size = new System.Drawing.Size(120, 13);
+            this.lblPercDepreciacao.Text = "Depreciação Anual (%)";
+            this.lblPercDepreciacao.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // mskPercDepreciacao
+            // 
+            this.mskPercDepreciacao.Location = new System.Drawing.Point(130, 50);
+            this.mskPercDepreciacao.Name = "mskPercDepreciacao";
+            this.mskPercDepreciacao.Size = new System.Drawing.Size(90, 20);
+            this.mskPercDepreciacao.TabIndex = 1;
+            this.mskPercDepreciacao.Tag = "Depreciação Anual (%)";
+            this.mskPercDepreciacao.CasasDecimais = 2;
+            this.mskPercDepreciacao.PermitirNegativo = false;
+            this.mskPercDepreciacao.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // lblObrPercDepreciacao
+            // 
+            this.lblObrPercDepreciacao.AutoSize = true;
+            this.lblObrPercDepreciacao.ForeColor = System.Drawing.Color.Navy;
+            this.lblObrPercDepreciacao.Location = new System.Drawing.Point(224, 53);
+            this.lblObrPercDepreciacao.Name = "lblObrPercDepreciacao";
+            this.lblObrPercDepreciacao.Text = "(*)";
+            // 
+            // lblPercResidual
+            // 
+            this.lblPercResidual.Location = new System.Drawing.Point(5, 83);
+            this.lblPercResidual.Name = "lblPercResidual";
+            this.lblPercResidual.Size = new System.Drawing.Size(120, 13);
+            this.lblPercResidual.Text = "Valor Residual (%)";
+            this.lblPercResidual.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // mskPercResidual
+            // 
+            this.mskPercResidual.Location = new System.Drawing.Point(130, 80);
+            this.mskPercResidual.Name = "mskPercResidual";
+            this.mskPercResidual.Size = new System.Drawing.Size(90, 20);
+            this.mskPercResidual.TabIndex = 2;
+            this.mskPercResidual.Tag = "Valor Residual (%)";
+            this.mskPercResidual.CasasDecimais = 2;
+            this.mskPercResidual.PermitirNegativo = false;
+            this.mskPercResidual.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // lblVidaUtil
+            // 
+            this.lblVidaUtil.Location = new System.Drawing.Point(5, 113);
+            this.lblVidaUtil.Name = "lblVidaUtil";
+            this.lblVidaUtil.Size = new System.Drawing.Size(120, 13);
+            this.lblVidaUtil.Text = "Vida Útil (anos)";
+            this.lblVidaUtil.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // nudVidaUtil
+            // 
+            this.nudVidaUtil.Location = new System.Drawing.Point(130, 110);
+            this.nudVidaUtil.Name = "nudVidaUtil";
+            this.nudVidaUtil.Size = new System.Drawing.Size(70, 20);
+            this.nudVidaUtil.TabIndex = 3;
+            this.nudVidaUtil.Tag = "Vida Útil (anos)";
+            this.nudVidaUtil.Maximum = new decimal(new int[] { 999999999, 0, 0, 0 });
+            this.nudVidaUtil.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // lblObrVidaUtil
+            // 
+            this.lblObrVidaUtil.AutoSize = true;
+            this.lblObrVidaUtil.ForeColor = System.Drawing.Color.Navy;
+            this.lblObrVidaUtil.Location = new System.Drawing.Point(204, 113);
+            this.lblObrVidaUtil.Name = "lblObrVidaUtil";
+            this.lblObrVidaUtil.Text = "(*)";
+            // 
+            // col_nm_grupo
+            // 
+            this.col_nm_grupo.DataPropertyName = "nm_grupo";
+            this.col_nm_grupo.FillWeight = 200F;
+            this.col_nm_grupo.HeaderText = "Nome do Grupo";
+            this.col_nm_grupo.Name = "col_nm_grupo";
+            this.col_nm_grupo.ReadOnly = true;
+            // 
+            // col_cd_grupo
+            // 
+            this.col_cd_grupo.DataPropertyName = "cd_grupo";
+            this.col_cd_grupo.FillWeight = 50F;
+            this.col_cd_grupo.HeaderText = "Grupo";
+            this.col_cd_grupo.Name = "col_cd_grupo";
+            this.col_cd_grupo.ReadOnly = true;
+            // 
+            // col_nu_percdepreciacao
+            // 
+            this.col_nu_percdepreciacao.DataPropertyName = "nu_percdepreciacao";
+            this.col_nu_percdepreciacao.FillWeight = 60F;
+            this.col_nu_percdepreciacao.HeaderText = "Depreciação (%)";
+            this.col_nu_percdepreciacao.Name = "col_nu_percdepreciacao";
+            this.col_nu_percdepreciacao.ReadOnly = true;
+            // 
+            // col_nu_percvalorresidual
+            // 
+            this.col_nu_percvalorresidual.DataPropertyName = "nu_percvalorresidual";
+            this.col_nu_percvalorresidual.FillWeight = 60F;
+            this.col_nu_percvalorresidual.HeaderText = "Residual (%)";
+            this.col_nu_percvalorresidual.Name = "col_nu_percvalorresidual";
+            this.col_nu_percvalorresidual.ReadOnly = true;
+            // 
+            // col_nu_anosvidautileconomica
+            // 
+            this.col_nu_anosvidautileconomica.DataPropertyName = "nu_anosvidautileconomica";
+            this.col_nu_anosvidautileconomica.FillWeight = 50F;
+            this.col_nu_anosvidautileconomica.HeaderText = "Vida Útil";
+            this.col_nu_anosvidautileconomica.Name = "col_nu_anosvidautileconomica";
+            this.col_nu_anosvidautileconomica.ReadOnly = true;
+            // 
+            // tabConsulta
+            // 
+            this.tabConsulta.Controls.Add(this.gridConsulta);
+            this.tabConsulta.Controls.Add(this.pnBusca);
+            this.tabConsulta.Location = new System.Drawing.Point(4, 25);
+            this.tabConsulta.Name = "tabConsulta";
+            this.tabConsulta.Padding = new System.Windows.Forms.Padding(3);
+            this.tabConsulta.Size = new System.Drawing.Size(632, 166);
+            this.tabConsulta.TabIndex = 1;
+            this.tabConsulta.Text = "Consulta";
+            this.tabConsulta.UseVisualStyleBackColor = true;
+            // 
+            // gridConsulta
+            // 
+            this.gridConsulta.AllowUserToAddRows = false;
+            this.gridConsulta.AllowUserToDeleteRows = false;
+            this.gridConsulta.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.gridConsulta.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.col_nm_grupo,
+            this.col_cd_grupo,
+            this.col_nu_percdepreciacao,
+            this.col_nu_percvalorresidual,
+            this.col_nu_anosvidautileconomica});
+            this.gridConsulta.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridConsulta.Location = new System.Drawing.Point(3, 46);
+            this.gridConsulta.MultiSelect = false;
+            this.gridConsulta.Name = "gridConsulta";
+            this.gridConsulta.ReadOnly = true;
+            this.gridConsulta.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.gridConsulta.TabIndex = 1;
+            this.gridConsulta.DoubleClick += new System.EventHandler(this.btnRetornar_Click);
+            this.gridConsulta.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gridConsulta_KeyDown);
+            // 
+            // pnBusca
+            // 
+            this.pnBusca.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnBusca.Controls.Add(this.lblBuscar);
+            this.pnBusca.Controls.Add(this.btnRetornar);
+            this.pnBusca.Controls.Add(this.btnBuscar);
+            this.pnBusca.Controls.Add(this.txtBuscar);
+            this.pnBusca.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnBusca.Location = new System.Drawing.Point(3, 3);
+            this.pnBusca.Name = "pnBusca";
+            this.pnBusca.Size = new System.Drawing.Size(626, 43);
+            this.pnBusca.TabIndex = 0;
+            // 
+            // lblBuscar
+            // 
+            this.lblBuscar.AutoSize = true;
+            this.lblBuscar.Location = new System.Drawing.Point(85, 14);
+            this.lblBuscar.Name = "lblBuscar";
+            this.lblBuscar.Text = "Buscar";
+            // 
+            // txtBuscar
+            // 
+            this.txtBuscar.Location = new System.Drawing.Point(132, 11);
+            this.txtBuscar.Name = "txtBuscar";
+            this.txtBuscar.Size = new System.Drawing.Size(252, 20);
+            this.txtBuscar.TabIndex = 3;
+            this.txtBuscar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBuscar_KeyDown);
+            // 
+            // btnBuscar
+            // 
+            this.btnBuscar.Image = global::Contabilis.Properties.Resources.btnBuscar;
+            this.btnBuscar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBuscar.Location = new System.Drawing.Point(388, 7);
+            this.btnBuscar.Name = "btnBuscar";
+            this.btnBuscar.Size = new System.Drawing.Size(75, 26);
+            this.btnBuscar.TabIndex = 4;
+            this.btnBuscar.Text = "Buscar";
+            this.btnBuscar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnBuscar.UseVisualStyleBackColor = true;
+            this.btnBuscar.Click += new System.EventHandler(this.btnBuscar_Click);
+            // 
+            // btnRetornar
+            // 
+            this.btnRetornar.Image = global::Contabilis.Properties.Resources.btnRetornar;
+            this.btnRetornar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnRetornar.Location = new System.Drawing.Point(468, 7);
+            this.btnRetornar.Name = "btnRetornar";
+            this.btnRetornar.Size = new System.Drawing.Size(75, 26);
+            this.btnRetornar.TabIndex = 5;
+            this.btnRetornar.Text = "Retornar";
+            this.btnRetornar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnRetornar.UseVisualStyleBackColor = true;
+            this.btnRetornar.Click += new System.EventHandler(this.btnRetornar_Click);
+            // 
+            // frmCadDepreciacaoGrupo
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(640, 274);
+            this.Controls.Add(this.paginas);
+            this.Controls.Add(this.statusStrip);
+            this.Controls.Add(this.toolStrip);
+            this.Controls.Add(this.pnTopo);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.Name = "frmCadDepreciacaoGrupo";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Depreciação por Grupo";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCadastro_FormClosing);
+            this.Load += new System.EventHandler(this.frmCadastro_Load);
+            this.pnTopo.ResumeLayout(false);
+            this.toolStrip.ResumeLayout(false);
+            this.toolStrip.PerformLayout();
+            this.statusStrip.ResumeLayout(false);
+            this.statusStrip.PerformLayout();
+            this.paginas.ResumeLayout(false);
+            this.tabCadastro.ResumeLayout(false);
+            this.tabCadastro.PerformLayout();
+            this.tabConsulta.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridConsulta)).EndInit();
+            this.pnBusca.ResumeLayout(false);
+            this.pnBusca.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+
+        private System.Windows.Forms.Panel pnTopo;
+        private System.Windows.Forms.Label lblTitulo;
+        private System.Windows.Forms.ToolStrip toolStrip;
+        private System.Windows.Forms.ToolStripButton btnIncluir;
+        private System.Windows.Forms.ToolStripButton btnGravar;
+        private System.Windows.Forms.ToolStripButton btnCancelar;
+        private System.Windows.Forms.ToolStripButton btnExcluir;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripButton btnConsultar;
+        private System.Windows.Forms.ToolStripButton btnImprimir;
+        private System.Windows.Forms.ToolStripButton btnAutoInsert;
+        private System.Windows.Forms.StatusStrip statusStrip;
+        private System.Windows.Forms.ToolStripStatusLabel tsMensagem;
+        private System.Windows.Forms.ToolStripStatusLabel tsContador;
+        private System.Windows.Forms.TabControl paginas;
+        private System.Windows.Forms.TabPage tabCadastro;
+        private System.Windows.Forms.TabPage tabConsulta;
+        private System.Windows.Forms.DataGridView gridConsulta;
+        private System.Windows.Forms.Panel pnBusca;
+        private System.Windows.Forms.Label lblBuscar;
+        private System.Windows.Forms.Button btnRetornar;
+        private System.Windows.Forms.Button btnBuscar;
+        private System.Windows.Forms.TextBox txtBuscar;
+        private System.Windows.Forms.Label lblObrigatorio;
+        private _ixvivex.Tauro.Components.DataList dlGrupo;
+        private System.Windows.Forms.Label lblrupo;
+        private System.Windows.Forms.Label lblObrrupo;
+        private _ixvivex.Tauro.Components.MaskMoney mskPercDepreciacao;
+        private System.Windows.Forms.Label lblPercDepreciacao;
+        private System.Windows.Forms.Label lblObrPercDepreciacao;
+        private _ixvivex.Tauro.Components.MaskMoney mskPercResidual;
+        private System.Windows.Forms.Label lblPercResidual;
+        private System.Windows.Forms.NumericUpDown nudVidaUtil;
+        private System.Windows.Forms.Label lblVidaUtil;
+        private System.Windows.Forms.Label lblObrVidaUtil;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_nm_grupo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_cd_grupo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_nu_percdepreciacao;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_nu_percvalorresidual;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_nu_anosvidautileconomica;
+    }
+}
