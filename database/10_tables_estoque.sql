@@ -164,6 +164,8 @@ CREATE TABLE IF NOT EXISTS Movimentacao_produto (
   vl_anulacaoentradadireta DECIMAL(18,2) NULL,
   vl_ajustesistemaaquisicao DECIMAL(18,2) NULL,
   vl_ajustesistemaentradadireta DECIMAL(18,2) NULL,
+  qt_transferenciaentrada DECIMAL(18,4) NULL,
+  qt_transferenciasaida DECIMAL(18,4) NULL,
   PRIMARY KEY (nu_cnpj, dt_ano, sq_almoxarifado, nu_lote, sq_produto, dt_movimentacao)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
@@ -243,4 +245,38 @@ CREATE TABLE IF NOT EXISTS Unidade_medida (
   sg_unidade VARCHAR(20) NULL,
   fl_divisivel TINYINT(1) NULL,
   PRIMARY KEY (sq_unidade)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+-- Requisição de material (Requisicao, [PrimaryKey] nu_cnpj, dt_ano, sq_requisicao) e os seus itens (item_requisicao).
+CREATE TABLE IF NOT EXISTS Requisicao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  sq_requisicao INT NOT NULL,
+  dt_requisicao DATETIME NULL,
+  dt_anomes VARCHAR(20) NULL,
+  nu_cpffunc VARCHAR(30) NULL,
+  nu_matricula VARCHAR(60) NULL,
+  cd_orgao VARCHAR(60) NULL,
+  cd_unidorcamentaria VARCHAR(60) NULL,
+  sq_setor INT NULL,
+  sq_almoxarifado INT NULL,
+  ds_observacao TEXT NULL,
+  tp_situacao VARCHAR(5) NULL,
+  fl_baixaautomatica TINYINT(1) NULL,
+  sq_requisicaoreferencia INT NULL,
+  nu_cpfusuariocriacao VARCHAR(30) NULL,
+  sq_grupoempresacriacao INT NULL,
+  nu_cpfusuariobaixa VARCHAR(30) NULL,
+  sq_grupoempresabaixa INT NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, sq_requisicao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Item_requisicao (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  sq_requisicao INT NOT NULL,
+  sq_produto INT NOT NULL,
+  qt_produto DECIMAL(18,4) NULL,
+  qt_aprovado DECIMAL(18,4) NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, sq_requisicao, sq_produto)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;

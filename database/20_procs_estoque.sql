@@ -71,6 +71,9 @@ CREATE PROCEDURE pi_baixa_requisicao_baixa_item_requisicao(IN nu_cnpj VARCHAR(20
 BEGIN
   INSERT INTO Baixa_item_requisicao (nu_cnpj, dt_ano, sq_requisicao, sq_almoxarifado, nu_lote, sq_produto, qt_atendida)
   VALUES (nu_cnpj, dt_ano, sq_requisicao, sq_almoxarifado, nu_lote, sq_produto, qt_atendida);
+  -- a saída do estoque na data da baixa
+  CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, sq_produto, (SELECT b.dt_baixa FROM Baixa_requisicao b WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano
+        AND b.sq_requisicao = sq_requisicao AND b.sq_almoxarifado = sq_almoxarifado), qt_atendida, NULL, 'Requisicao', sq_almoxarifado, nu_lote, @sq_movimentacao);
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Estorno_baixa_item_requisicao$$
@@ -96,6 +99,8 @@ CREATE PROCEDURE pi_Estorno_baixa_item_requisicao(IN nu_cnpj VARCHAR(20), IN dt_
 BEGIN
   INSERT INTO Estorno_baixa_item_requisicao (nu_cnpj, dt_ano, sq_requisicao, sq_almoxarifado, nu_lote, sq_produto, dt_estorno, ds_motivo, dt_anomes, qt_estorno)
   VALUES (nu_cnpj, dt_ano, sq_requisicao, sq_almoxarifado, nu_lote, sq_produto, dt_estorno, ds_motivo, dt_anomes, qt_estorno);
+  -- o que volta ao estoque na data do estorno
+  CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, sq_produto, dt_estorno, qt_estorno, NULL, 'Estorno', sq_almoxarifado, nu_lote, @sq_movimentacao);
 END$$
 
 DROP PROCEDURE IF EXISTS pa_avaria_item_avaria$$

@@ -993,7 +993,7 @@ BEGIN
   SELECT x.* FROM (
     SELECT p.sq_produto AS sq_Produto, p.nm_produto AS nm_Produto, p.ds_produto, p.cd_grupo, g.nm_grupo, p.sq_unidade, u.nm_unidade, u.sg_unidade,
            IF(u.fl_divisivel, 'True', 'False') AS fl_divisivel, p.dt_desativacao,
-           a.sq_unidade AS sq_unidadeSaida, us.nm_unidade AS nm_unidadeSaida, IFNULL(a.qt_unidadesaida, 1) AS qt_unidadeSaida,
+           a.sq_unidade AS sq_unidadeSaida, us.nm_unidade AS nm_unidadeSaida, IFNULL(us.sg_unidade, u.sg_unidade) AS sg_unidadeSaida, IFNULL(a.qt_unidadesaida, 1) AS qt_unidadeSaida,
            a.nu_codbarras AS nu_codBarras, a.nu_prateleira, a.tp_financiamento, a.cd_catmat, a.fl_perecivel, a.fl_enviaralerta AS fl_enviarAlerta,
            a.qt_minima, a.nu_diasantesvencimento AS nu_diasAntesVencimento, a.qt_pesobruto AS qt_pesoBruto, a.qt_pesoliquido AS qt_pesoLiquido,
            IF(a.sq_produto IS NULL, '0', '1') AS fl_produtoAlmoxarifado,

@@ -445,4 +445,317 @@ BEGIN
   ORDER BY d.cd_grupo;
 END$$
 
+-- ===================================================================================== Estoque: a movimentação dos produtos
+-- Movimentacao_produto guarda, por almoxarifado, lote, produto e dia, as quantidades e valores de cada tipo de
+-- movimento e o estoque ao fim do dia (qt_estoque) com o custo médio (vl_medio). Cada entrada ou saída grava o dia e
+-- soma a diferença ao estoque dos dias seguintes. tp_movimentacao: Inventario, Aquisicao, EntradaDireta, Doacao
+-- (entradas), Requisicao, Avaria (saídas), Estorno (volta de uma saída), TransferenciaEntrada, TransferenciaSaida.
+-- sq_subalmoxarifado é o almoxarifado (MovimentacaoProduto.Gravar passa o do inventário nele).
+DROP PROCEDURE IF EXISTS pd_GravarMovimentacaoProduto$$
+CREATE PROCEDURE pd_GravarMovimentacaoProduto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_produto INT, IN dt_movimentacao DATETIME,
+                                              IN qt_produto DECIMAL(18,4), IN vl_unitario DECIMAL(18,6), IN tp_movimentacao VARCHAR(30),
+                                              IN sq_subalmoxarifado INT, IN nu_lote VARCHAR(60), INOUT sq_movimentacao INT)
+BEGIN
+  DECLARE v_dia DATETIME DEFAULT DATE(IFNULL(dt_movimentacao, NOW()));
+  DECLARE v_lote VARCHAR(60) DEFAULT IFNULL(NULLIF(TRIM(nu_lote), ''), '0');
+  DECLARE v_saldo DECIMAL(18,4) DEFAULT 0;
+  DECLARE v_medio DECIMAL(18,6) DEFAULT 0;
+  DECLARE v_sinal INT DEFAULT IF(tp_movimentacao IN ('Requisicao', 'Avaria', 'TransferenciaSaida'), -1, 1);
+  DECLARE v_qt DECIMAL(18,4) DEFAULT IFNULL(qt_produto, 0);
+  DECLARE v_vl DECIMAL(18,2);
+  -- o estoque e o custo médio ao fim do dia anterior (ou do próprio dia, já movimentado)
+  SELECT IFNULL(m.qt_estoque, 0), IFNULL(m.vl_medio, 0) INTO v_saldo, v_medio
+  FROM Movimentacao_produto m
+  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_almoxarifado = sq_subalmoxarifado AND m.nu_lote = v_lote AND m.sq_produto = sq_produto
+    AND m.dt_movimentacao <= v_dia
+  ORDER BY m.dt_movimentacao DESC LIMIT 1;
+  IF v_sinal = 1 AND tp_movimentacao <> 'Estorno' AND v_saldo + v_qt > 0 THEN
+    SET v_medio = (GREATEST(v_saldo, 0) * v_medio + v_qt * IFNULL(vl_unitario, v_medio)) / (GREATEST(v_saldo, 0) + v_qt);
+  END IF;
+  SET v_vl = ROUND(v_qt * IF(v_sinal = 1 AND tp_movimentacao <> 'Estorno', IFNULL(vl_unitario, v_medio), v_medio), 2);
+  INSERT INTO Movimentacao_produto (nu_cnpj, dt_ano, sq_almoxarifado, nu_lote, sq_produto, dt_movimentacao, qt_estoque, vl_medio,
+         qt_inventario, vl_inventario, qt_aquisicao, vl_aquisicao, qt_entradadireta, vl_entradadireta, qt_doacao, vl_doacao,
+         qt_requisicao, vl_requisicao, qt_estorno, vl_estorno, qt_avaria, vl_avaria, qt_transferenciaentrada, qt_transferenciasaida)
+  SELECT nu_cnpj, dt_ano, sq_subalmoxarifado, v_lote, sq_produto, v_dia, v_saldo + v_sinal * v_qt, v_medio,
+         IF(tp_movimentacao = 'Inventario', v_qt, 0), IF(tp_movimentacao = 'Inventario', v_vl, 0),
+         IF(tp_movimentacao = 'Aquisicao', v_qt, 0), IF(tp_movimentacao = 'Aquisicao', v_vl, 0),
+         IF(tp_movimentacao = 'EntradaDireta', v_qt, 0), IF(tp_movimentacao = 'EntradaDireta', v_vl, 0),
+         IF(tp_movimentacao = 'Doacao', v_qt, 0), IF(tp_movimentacao = 'Doacao', v_vl, 0),
+         IF(tp_movimentacao = 'Requisicao', v_qt, 0), IF(tp_movimentacao = 'Requisicao', v_vl, 0),
+         IF(tp_movimentacao = 'Estorno', v_qt, 0), IF(tp_movimentacao = 'Estorno', v_vl, 0),
+         IF(tp_movimentacao = 'Avaria', v_qt, 0), IF(tp_movimentacao = 'Avaria', v_vl, 0),
+         IF(tp_movimentacao = 'TransferenciaEntrada', v_qt, 0), IF(tp_movimentacao = 'TransferenciaSaida', v_qt, 0)
+  ON DUPLICATE KEY UPDATE
+         qt_estoque = IFNULL(Movimentacao_produto.qt_estoque, 0) + v_sinal * v_qt, vl_medio = v_medio,
+         qt_inventario = IFNULL(Movimentacao_produto.qt_inventario, 0) + VALUES(qt_inventario), vl_inventario = IFNULL(Movimentacao_produto.vl_inventario, 0) + VALUES(vl_inventario),
+         qt_aquisicao = IFNULL(Movimentacao_produto.qt_aquisicao, 0) + VALUES(qt_aquisicao), vl_aquisicao = IFNULL(Movimentacao_produto.vl_aquisicao, 0) + VALUES(vl_aquisicao),
+         qt_entradadireta = IFNULL(Movimentacao_produto.qt_entradadireta, 0) + VALUES(qt_entradadireta), vl_entradadireta = IFNULL(Movimentacao_produto.vl_entradadireta, 0) + VALUES(vl_entradadireta),
+         qt_doacao = IFNULL(Movimentacao_produto.qt_doacao, 0) + VALUES(qt_doacao), vl_doacao = IFNULL(Movimentacao_produto.vl_doacao, 0) + VALUES(vl_doacao),
+         qt_requisicao = IFNULL(Movimentacao_produto.qt_requisicao, 0) + VALUES(qt_requisicao), vl_requisicao = IFNULL(Movimentacao_produto.vl_requisicao, 0) + VALUES(vl_requisicao),
+         qt_estorno = IFNULL(Movimentacao_produto.qt_estorno, 0) + VALUES(qt_estorno), vl_estorno = IFNULL(Movimentacao_produto.vl_estorno, 0) + VALUES(vl_estorno),
+         qt_avaria = IFNULL(Movimentacao_produto.qt_avaria, 0) + VALUES(qt_avaria), vl_avaria = IFNULL(Movimentacao_produto.vl_avaria, 0) + VALUES(vl_avaria),
+         qt_transferenciaentrada = IFNULL(Movimentacao_produto.qt_transferenciaentrada, 0) + VALUES(qt_transferenciaentrada),
+         qt_transferenciasaida = IFNULL(Movimentacao_produto.qt_transferenciasaida, 0) + VALUES(qt_transferenciasaida);
+  -- os dias seguintes já movimentados levam a diferença
+  UPDATE Movimentacao_produto m SET m.qt_estoque = IFNULL(m.qt_estoque, 0) + v_sinal * v_qt
+  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_almoxarifado = sq_subalmoxarifado AND m.nu_lote = v_lote AND m.sq_produto = sq_produto
+    AND m.dt_movimentacao > v_dia;
+  SET sq_movimentacao = sq_produto;
+END$$
+
+-- O estoque de um produto num almoxarifado (todos os lotes) até uma data; NULL: até hoje.
+DROP FUNCTION IF EXISTS ix_estoque_produto$$
+CREATE FUNCTION ix_estoque_produto(p_cnpj VARCHAR(20), p_ano VARCHAR(20), p_almoxarifado INT, p_produto INT, p_data DATETIME) RETURNS DECIMAL(18,4)
+READS SQL DATA
+BEGIN
+  RETURN (SELECT IFNULL(SUM(m.qt_estoque), 0) FROM Movimentacao_produto m
+          WHERE m.nu_cnpj = p_cnpj AND m.dt_ano = p_ano AND (p_almoxarifado IS NULL OR m.sq_almoxarifado = p_almoxarifado) AND m.sq_produto = p_produto
+            AND m.dt_movimentacao = (SELECT MAX(m2.dt_movimentacao) FROM Movimentacao_produto m2
+                                     WHERE m2.nu_cnpj = m.nu_cnpj AND m2.dt_ano = m.dt_ano AND m2.sq_almoxarifado = m.sq_almoxarifado AND m2.nu_lote = m.nu_lote
+                                       AND m2.sq_produto = m.sq_produto AND m2.dt_movimentacao <= IFNULL(p_data, NOW())));
+END$$
+
+-- Os lotes do produto com estoque no almoxarifado (a lista de lotes das telas de requisição, baixa e avaria; Produto.ConsultarLotes).
+DROP PROCEDURE IF EXISTS pd_Global_ConsLotesProduto$$
+CREATE PROCEDURE pd_Global_ConsLotesProduto(IN sq_produto VARCHAR(20), IN sq_almoxarifado VARCHAR(20), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
+                                            IN dt_movimentacao VARCHAR(40), IN nu_lote VARCHAR(60), IN busca VARCHAR(255))
+BEGIN
+  SELECT m.nu_lote, IF(m.nu_lote = '0', '(SEM LOTE)', m.nu_lote) AS nu_loteExibicao, IF(m.nu_lote = '0', '(SEM LOTE)', m.nu_lote) AS nu_loteBaixa,
+         m.sq_almoxarifado, m.sq_produto, m.qt_estoque, m.vl_medio,
+         (SELECT MAX(i.dt_validade) FROM Item_inventario i WHERE i.nu_cnpj = m.nu_cnpj AND i.sq_almoxarifado = m.sq_almoxarifado AND i.nu_lote = m.nu_lote AND i.sq_produto = m.sq_produto) AS dt_validade
+  FROM Movimentacao_produto m
+  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_produto = sq_produto
+    AND (sq_almoxarifado IS NULL OR sq_almoxarifado = '' OR m.sq_almoxarifado = sq_almoxarifado)
+    AND (nu_lote IS NULL OR nu_lote = '' OR m.nu_lote = nu_lote)
+    AND m.dt_movimentacao = (SELECT MAX(m2.dt_movimentacao) FROM Movimentacao_produto m2
+                             WHERE m2.nu_cnpj = m.nu_cnpj AND m2.dt_ano = m.dt_ano AND m2.sq_almoxarifado = m.sq_almoxarifado AND m2.nu_lote = m.nu_lote
+                               AND m2.sq_produto = m.sq_produto AND m2.dt_movimentacao <= IFNULL(ix_data(dt_movimentacao), NOW()))
+    AND m.qt_estoque > 0
+  ORDER BY dt_validade, m.nu_lote;
+END$$
+
+-- ===================================================================================== Requisição (frmCadRequisicao, frmAprovacaoRequisicao, frmCadBaixaRequisicao)
+DROP PROCEDURE IF EXISTS pi_Requisicao$$
+CREATE PROCEDURE pi_Requisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), INOUT sq_requisicao INT, IN dt_requisicao DATETIME, IN dt_anomes VARCHAR(20), IN nu_cpffunc VARCHAR(30), IN nu_matricula VARCHAR(60), IN cd_orgao VARCHAR(60), IN cd_unidorcamentaria VARCHAR(60), IN sq_setor INT, IN sq_almoxarifado INT, IN ds_observacao TEXT, IN tp_situacao VARCHAR(5), IN fl_baixaautomatica TINYINT(1), IN sq_requisicaoreferencia INT, IN nu_cpfusuariocriacao VARCHAR(30), IN sq_grupoempresacriacao INT, IN nu_cpfusuariobaixa VARCHAR(30), IN sq_grupoempresabaixa INT)
+BEGIN
+  IF IFNULL(sq_requisicao, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_requisicao), 0) + 1 INTO sq_requisicao FROM Requisicao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Requisicao (nu_cnpj, dt_ano, sq_requisicao, dt_requisicao, dt_anomes, nu_cpffunc, nu_matricula, cd_orgao, cd_unidorcamentaria, sq_setor, sq_almoxarifado, ds_observacao, tp_situacao, fl_baixaautomatica, sq_requisicaoreferencia, nu_cpfusuariocriacao, sq_grupoempresacriacao, nu_cpfusuariobaixa, sq_grupoempresabaixa)
+  VALUES (nu_cnpj, dt_ano, sq_requisicao, dt_requisicao, dt_anomes, nu_cpffunc, nu_matricula, cd_orgao, cd_unidorcamentaria, sq_setor, sq_almoxarifado, ds_observacao, tp_situacao, fl_baixaautomatica, sq_requisicaoreferencia, nu_cpfusuariocriacao, sq_grupoempresacriacao, nu_cpfusuariobaixa, sq_grupoempresabaixa);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Requisicao$$
+CREATE PROCEDURE pa_Requisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao INT, IN dt_requisicao DATETIME, IN dt_anomes VARCHAR(20), IN nu_cpffunc VARCHAR(30), IN nu_matricula VARCHAR(60), IN cd_orgao VARCHAR(60), IN cd_unidorcamentaria VARCHAR(60), IN sq_setor INT, IN sq_almoxarifado INT, IN ds_observacao TEXT, IN tp_situacao VARCHAR(5), IN fl_baixaautomatica TINYINT(1), IN sq_requisicaoreferencia INT, IN nu_cpfusuariocriacao VARCHAR(30), IN sq_grupoempresacriacao INT, IN nu_cpfusuariobaixa VARCHAR(30), IN sq_grupoempresabaixa INT)
+BEGIN
+  UPDATE Requisicao t SET
+    t.dt_requisicao = dt_requisicao,
+    t.dt_anomes = dt_anomes,
+    t.nu_cpffunc = nu_cpffunc,
+    t.nu_matricula = nu_matricula,
+    t.cd_orgao = cd_orgao,
+    t.cd_unidorcamentaria = cd_unidorcamentaria,
+    t.sq_setor = sq_setor,
+    t.sq_almoxarifado = sq_almoxarifado,
+    t.ds_observacao = ds_observacao,
+    t.tp_situacao = tp_situacao,
+    t.fl_baixaautomatica = fl_baixaautomatica,
+    t.sq_requisicaoreferencia = sq_requisicaoreferencia,
+    t.nu_cpfusuariobaixa = nu_cpfusuariobaixa,
+    t.sq_grupoempresabaixa = sq_grupoempresabaixa
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_requisicao = sq_requisicao;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_requisicao_item_requisicao$$
+CREATE PROCEDURE pi_requisicao_item_requisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao INT, IN sq_produto INT, IN qt_produto DECIMAL(18,4), IN qt_aprovado DECIMAL(18,4))
+BEGIN
+  INSERT INTO Item_requisicao (nu_cnpj, dt_ano, sq_requisicao, sq_produto, qt_produto, qt_aprovado)
+  VALUES (nu_cnpj, dt_ano, sq_requisicao, sq_produto, qt_produto, qt_aprovado);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_requisicao_item_requisicao$$
+CREATE PROCEDURE pe_requisicao_item_requisicao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_requisicao VARCHAR(255), IN sq_produto VARCHAR(255), IN qt_produto VARCHAR(255), IN qt_aprovado VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_requisicao IS NOT NULL OR sq_produto IS NOT NULL THEN
+    DELETE t FROM Item_requisicao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_requisicao IS NULL OR t.sq_requisicao = sq_requisicao)
+      AND (sq_produto IS NULL OR t.sq_produto = sq_produto);
+  END IF;
+END$$
+
+-- A requisição excluída leva os seus itens (a tela só exclui a que não foi baixada nem autorizada).
+DROP PROCEDURE IF EXISTS pe_Requisicao$$
+CREATE PROCEDURE pe_Requisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao INT)
+BEGIN
+  DELETE t FROM Item_requisicao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_requisicao = sq_requisicao;
+  DELETE t FROM Requisicao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_requisicao = sq_requisicao;
+END$$
+
+-- As requisições do exercício com solicitante, estrutura, almoxarifado e situação (consulta das telas da requisição).
+-- cd_orgao, cd_unidOrcamentaria e sq_setor podem vir como listas separadas por ';' (o perfil Requisitante só vê as suas);
+-- tp_situacao também (ex.: '1;2').
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsRequisicao$$
+CREATE PROCEDURE pd_Almoxarifado_ConsRequisicao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao VARCHAR(20),
+                                                IN cd_orgao VARCHAR(4000), IN cd_unidOrcamentaria VARCHAR(4000), IN sq_setor VARCHAR(4000),
+                                                IN tp_situacao VARCHAR(60), IN sq_almoxarifado VARCHAR(20), IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT r.nu_cnpj, r.dt_ano, r.sq_requisicao, DATE_FORMAT(r.dt_requisicao, '%d/%m/%Y') AS dt_requisicao, r.dt_anomes,
+         r.cd_orgao, o.nm_orgao, r.cd_unidorcamentaria AS cd_unidOrcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria,
+         r.sq_setor, s.nu_setor, s.nm_setor, r.nu_cpffunc AS nu_cpffuncSolic, r.nu_matricula, f.nm_funcionario AS nm_funcSolicitante,
+         r.sq_almoxarifado, a.nm_almoxarifado, r.tp_situacao,
+         CASE r.tp_situacao WHEN '1' THEN 'Pendente' WHEN '2' THEN 'Autorizada' WHEN '3' THEN 'Não Aprovada' WHEN '4' THEN 'Rascunho' WHEN '5' THEN 'Baixada' END AS ds_situacao,
+         IF(IFNULL(r.fl_baixaautomatica, 0) = 1, 'True', 'False') AS fl_baixaAutomatica, r.sq_requisicaoreferencia AS sq_requisicaoReferencia,
+         IF(IFNULL(rr.fl_baixaautomatica, 0) = 1, 'True', 'False') AS fl_baixaAutomaticaRequisicaoReferencia, r.ds_observacao,
+         (SELECT COUNT(*) FROM Item_requisicao i WHERE i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.sq_requisicao = r.sq_requisicao) AS qt_itens
+  FROM Requisicao r
+  LEFT JOIN Requisicao rr ON rr.nu_cnpj = r.nu_cnpj AND rr.dt_ano = r.dt_ano AND rr.sq_requisicao = r.sq_requisicaoreferencia
+  LEFT JOIN Orgao o ON o.nu_cnpj = r.nu_cnpj AND o.dt_ano = r.dt_ano AND o.cd_orgao = r.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = r.nu_cnpj AND u.dt_ano = r.dt_ano AND u.cd_unidorcamentaria = r.cd_unidorcamentaria
+  LEFT JOIN Setor s ON s.nu_cnpj = r.nu_cnpj AND s.sq_setor = r.sq_setor
+  LEFT JOIN Funcionario f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cpffunc = r.nu_cpffunc AND (r.nu_matricula IS NULL OR r.nu_matricula = '' OR f.nu_matricula = r.nu_matricula)
+  LEFT JOIN Almoxarifado a ON a.nu_cnpj = r.nu_cnpj AND a.sq_almoxarifado = r.sq_almoxarifado
+  WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+    AND (sq_requisicao IS NULL OR sq_requisicao = '' OR sq_requisicao = '0' OR r.sq_requisicao = sq_requisicao)
+    AND (cd_orgao IS NULL OR cd_orgao = '' OR FIND_IN_SET(r.cd_orgao, REPLACE(cd_orgao, ';', ',')) > 0)
+    AND (cd_unidOrcamentaria IS NULL OR cd_unidOrcamentaria = '' OR FIND_IN_SET(r.cd_unidorcamentaria, REPLACE(cd_unidOrcamentaria, ';', ',')) > 0)
+    AND (sq_setor IS NULL OR sq_setor = '' OR FIND_IN_SET(r.sq_setor, REPLACE(sq_setor, ';', ',')) > 0)
+    AND (tp_situacao IS NULL OR tp_situacao = '' OR FIND_IN_SET(r.tp_situacao, REPLACE(tp_situacao, ';', ',')) > 0)
+    AND (sq_almoxarifado IS NULL OR sq_almoxarifado = '' OR r.sq_almoxarifado = sq_almoxarifado)
+    AND (dt_anomes IS NULL OR dt_anomes = '' OR r.dt_anomes <= dt_anomes)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', r.sq_requisicao, f.nm_funcionario, s.nm_setor, a.nm_almoxarifado) LIKE CONCAT('%', busca, '%'))
+  ORDER BY r.sq_requisicao DESC;
+END$$
+
+-- O que a consulta da requisição não traz: a observação e o almoxarifado (sugerido pelo solicitante).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsRequisicaoCompleto$$
+CREATE PROCEDURE pd_Almoxarifado_ConsRequisicaoCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao INT)
+BEGIN
+  SELECT r.*, a.nm_almoxarifado, r.sq_almoxarifado AS sq_almoxarifadoSugerido, a.nm_almoxarifado AS nm_almoxarifadoSugerido
+  FROM Requisicao r
+  LEFT JOIN Almoxarifado a ON a.nu_cnpj = r.nu_cnpj AND a.sq_almoxarifado = r.sq_almoxarifado
+  WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_requisicao = sq_requisicao;
+END$$
+
+-- Os itens da requisição, nas colunas de texto que a tela agrupa (sq_produto, sq_requisicao e dt_requisicao como texto,
+-- nu_lote como número), com o estoque de cada produto no almoxarifado da requisição.
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsItemRequisicao$$
+CREATE PROCEDURE pd_Almoxarifado_ConsItemRequisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao INT, IN fl_baixaautomatica VARCHAR(5))
+BEGIN
+  SELECT CAST(i.sq_produto AS CHAR) AS sq_produto, p.nm_produto, IFNULL(us.sg_unidade, u.sg_unidade) AS sg_unidade, p.cd_grupo,
+         0 AS nu_lote, '(SEM LOTE)' AS nu_loteExibicao, i.qt_produto, i.qt_aprovado,
+         CAST(r.sq_requisicao AS CHAR) AS sq_requisicao, DATE_FORMAT(r.dt_requisicao, '%d/%m/%Y') AS dt_requisicao,
+         ix_estoque_produto(r.nu_cnpj, r.dt_ano, r.sq_almoxarifado, i.sq_produto, NULL) AS qt_estoque
+  FROM Item_requisicao i
+  JOIN Requisicao r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.sq_requisicao = i.sq_requisicao
+  JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Produto_almoxarifado pa ON pa.nu_cnpj = p.nu_cnpj AND pa.sq_produto = p.sq_produto
+  LEFT JOIN Unidade_medida u ON u.sq_unidade = p.sq_unidade
+  LEFT JOIN Unidade_medida us ON us.sq_unidade = pa.sq_unidade
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_requisicao = sq_requisicao
+  ORDER BY p.nm_produto;
+END$$
+
+-- Os administradores do almoxarifado (avisados de cada requisição): os CPFs da lista JSON dos parâmetros do almoxarifado.
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ObterAdminAlmoxarifado$$
+CREATE PROCEDURE pd_Almoxarifado_ObterAdminAlmoxarifado(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT j.nu_cpf
+  FROM Parametros_almoxarifado p,
+       JSON_TABLE(IF(JSON_VALID(p.ds_jsonadministradores), p.ds_jsonadministradores, '[]'), '$[*]' COLUMNS (nu_cpf VARCHAR(20) PATH '$.nu_cpf')) j
+  WHERE p.nu_cnpj = nu_cnpj AND j.nu_cpf IS NOT NULL;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_AtualizarSituacaoRequisicao$$
+CREATE PROCEDURE pd_Almoxarifado_AtualizarSituacaoRequisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao INT, IN tp_situacao VARCHAR(5))
+BEGIN
+  UPDATE Requisicao r SET r.tp_situacao = tp_situacao
+  WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_requisicao = sq_requisicao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_AtualizarQtAprovadoItemRequisicao$$
+CREATE PROCEDURE pd_Almoxarifado_AtualizarQtAprovadoItemRequisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao INT, IN sq_produto INT, IN qt_aprovado DECIMAL(18,4))
+BEGIN
+  UPDATE Item_requisicao i SET i.qt_aprovado = qt_aprovado
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_requisicao = sq_requisicao AND i.sq_produto = sq_produto;
+END$$
+
+-- Uma requisição nova com os dados e os itens de outra, na data informada, pendente (ou autorizada, quando a unidade não
+-- aprova requisições: a mesma regra da tela, pela situação da requisição de origem) e sem baixa.
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ClonarRequisicao$$
+CREATE PROCEDURE pd_Almoxarifado_ClonarRequisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao INT, IN dt_requisicao DATETIME, IN nu_cpfusuariocriacao VARCHAR(30))
+BEGIN
+  DECLARE v_nova INT;
+  SELECT IFNULL(MAX(r.sq_requisicao), 0) + 1 INTO v_nova FROM Requisicao r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano;
+  INSERT INTO Requisicao (nu_cnpj, dt_ano, sq_requisicao, dt_requisicao, dt_anomes, nu_cpffunc, nu_matricula, cd_orgao, cd_unidorcamentaria, sq_setor,
+                          sq_almoxarifado, ds_observacao, tp_situacao, fl_baixaautomatica, sq_requisicaoreferencia, nu_cpfusuariocriacao, sq_grupoempresacriacao)
+  SELECT r.nu_cnpj, r.dt_ano, v_nova, dt_requisicao, DATE_FORMAT(dt_requisicao, '%Y%m'), r.nu_cpffunc, r.nu_matricula, r.cd_orgao, r.cd_unidorcamentaria, r.sq_setor,
+         r.sq_almoxarifado, r.ds_observacao, IF(r.tp_situacao IN ('1', '3', '4'), '1', '2'), 0, r.sq_requisicao, nu_cpfusuariocriacao, r.sq_grupoempresacriacao
+  FROM Requisicao r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_requisicao = sq_requisicao;
+  INSERT INTO Item_requisicao (nu_cnpj, dt_ano, sq_requisicao, sq_produto, qt_produto, qt_aprovado)
+  SELECT i.nu_cnpj, i.dt_ano, v_nova, i.sq_produto, i.qt_produto, IF(r.tp_situacao IN ('1', '3', '4'), 0, i.qt_produto)
+  FROM Item_requisicao i JOIN Requisicao r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.sq_requisicao = i.sq_requisicao
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_requisicao = sq_requisicao;
+END$$
+
+-- ===================================================================================== Baixa da requisição
+-- O cabeçalho da baixa de cada almoxarifado (um por requisição e almoxarifado: os itens do mesmo almoxarifado o repetem).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_InserirBaixaRequisicao$$
+CREATE PROCEDURE pd_Almoxarifado_InserirBaixaRequisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao INT, IN sq_almoxarifado INT, IN dt_baixa DATETIME,
+                                                        IN ds_observacao TEXT, IN nu_cpfusuariobaixa VARCHAR(30), IN sq_grupoempresabaixa INT, IN dt_anomes VARCHAR(20))
+BEGIN
+  INSERT IGNORE INTO Baixa_requisicao (nu_cnpj, dt_ano, sq_requisicao, sq_almoxarifado, dt_baixa, ds_observacao, nu_cpfusuariobaixa, sq_grupoempresabaixa, dt_anomes)
+  VALUES (nu_cnpj, dt_ano, sq_requisicao, sq_almoxarifado, dt_baixa, ds_observacao, nu_cpfusuariobaixa, sq_grupoempresabaixa, dt_anomes);
+END$$
+
+-- As baixas de uma requisição com os itens atendidos (BaixaRequisicao.ConsultarBaixaRequisicao).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsBaixaRequisicao$$
+CREATE PROCEDURE pd_Almoxarifado_ConsBaixaRequisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao VARCHAR(20), IN sq_almoxarifado VARCHAR(20))
+BEGIN
+  SELECT b.nu_cnpj, b.dt_ano, b.sq_requisicao, b.sq_almoxarifado, a.nm_almoxarifado, b.dt_baixa, i.nu_lote, i.sq_produto, p.nm_produto, i.qt_atendida
+  FROM Baixa_requisicao b
+  JOIN Baixa_item_requisicao i ON i.nu_cnpj = b.nu_cnpj AND i.dt_ano = b.dt_ano AND i.sq_requisicao = b.sq_requisicao AND i.sq_almoxarifado = b.sq_almoxarifado
+  LEFT JOIN Almoxarifado a ON a.nu_cnpj = b.nu_cnpj AND a.sq_almoxarifado = b.sq_almoxarifado
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano
+    AND (sq_requisicao IS NULL OR sq_requisicao = '' OR b.sq_requisicao = sq_requisicao)
+    AND (sq_almoxarifado IS NULL OR sq_almoxarifado = '' OR b.sq_almoxarifado = sq_almoxarifado)
+  ORDER BY b.sq_requisicao, p.nm_produto;
+END$$
+
+-- Termos da requisição (relTermoSolicitacaoMaterial, relTermoSeparacaoMaterial, relTermoRecebimentoReq, relGuiaRemessaMerendaEscolar):
+-- o cabeçalho e os itens com as quantidades pedida, aprovada e atendida.
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_RelRequisicao$$
+CREATE PROCEDURE pd_Almoxarifado_RelRequisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao VARCHAR(4000))
+BEGIN
+  SELECT r.sq_requisicao, DATE_FORMAT(r.dt_requisicao, '%d/%m/%Y') AS dt_requisicao, f.nm_funcionario AS nm_funcSolicitante, s.nu_setor, s.nm_setor,
+         o.nm_orgao, u.nm_unidorcamentaria, a.nm_almoxarifado, r.ds_observacao,
+         CASE r.tp_situacao WHEN '1' THEN 'Pendente' WHEN '2' THEN 'Autorizada' WHEN '3' THEN 'Não Aprovada' WHEN '4' THEN 'Rascunho' WHEN '5' THEN 'Baixada' END AS ds_situacao,
+         (SELECT DATE_FORMAT(MAX(b.dt_baixa), '%d/%m/%Y') FROM Baixa_requisicao b WHERE b.nu_cnpj = r.nu_cnpj AND b.dt_ano = r.dt_ano AND b.sq_requisicao = r.sq_requisicao) AS dt_baixa
+  FROM Requisicao r
+  LEFT JOIN Funcionario f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cpffunc = r.nu_cpffunc AND (r.nu_matricula IS NULL OR r.nu_matricula = '' OR f.nu_matricula = r.nu_matricula)
+  LEFT JOIN Setor s ON s.nu_cnpj = r.nu_cnpj AND s.sq_setor = r.sq_setor
+  LEFT JOIN Orgao o ON o.nu_cnpj = r.nu_cnpj AND o.dt_ano = r.dt_ano AND o.cd_orgao = r.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = r.nu_cnpj AND u.dt_ano = r.dt_ano AND u.cd_unidorcamentaria = r.cd_unidorcamentaria
+  LEFT JOIN Almoxarifado a ON a.nu_cnpj = r.nu_cnpj AND a.sq_almoxarifado = r.sq_almoxarifado
+  WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND FIND_IN_SET(r.sq_requisicao, REPLACE(REPLACE(sq_requisicao, ' ', ''), ';', ',')) > 0
+  ORDER BY r.sq_requisicao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_RelItemRequisicao$$
+CREATE PROCEDURE pd_Almoxarifado_RelItemRequisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao VARCHAR(4000))
+BEGIN
+  SELECT i.sq_requisicao, i.sq_produto, p.nm_produto, IFNULL(us.sg_unidade, un.sg_unidade) AS sg_unidade, i.qt_produto, i.qt_aprovado,
+         (SELECT IFNULL(SUM(b.qt_atendida), 0) FROM Baixa_item_requisicao b WHERE b.nu_cnpj = i.nu_cnpj AND b.dt_ano = i.dt_ano AND b.sq_requisicao = i.sq_requisicao AND b.sq_produto = i.sq_produto)
+         - (SELECT IFNULL(SUM(e.qt_estorno), 0) FROM Estorno_baixa_item_requisicao e WHERE e.nu_cnpj = i.nu_cnpj AND e.dt_ano = i.dt_ano AND e.sq_requisicao = i.sq_requisicao AND e.sq_produto = i.sq_produto) AS qt_atendida
+  FROM Item_requisicao i
+  JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Produto_almoxarifado pa ON pa.nu_cnpj = p.nu_cnpj AND pa.sq_produto = p.sq_produto
+  LEFT JOIN Unidade_medida un ON un.sq_unidade = p.sq_unidade
+  LEFT JOIN Unidade_medida us ON us.sq_unidade = pa.sq_unidade
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND FIND_IN_SET(i.sq_requisicao, REPLACE(REPLACE(sq_requisicao, ' ', ''), ';', ',')) > 0
+  ORDER BY i.sq_requisicao, p.nm_produto;
+END$$
+
 DELIMITER ;

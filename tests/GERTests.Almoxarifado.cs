@@ -64,5 +64,86 @@ namespace Contabilis.Tests
                 }
             }
         }
+            /// <summary>
+        /// Almoxarifado 9501 (Central) e 9502 (Anexo), o produto 9501 (Resma de papel, do almoxarifado) e a funcionária que
+        /// requisita, lotada no setor 910010 do órgão 090001.
+        /// </summary>
+        private static void AlmoxarifadoBasico()
+        {
+            EstruturaBasica();
+            Executar(@"REPLACE INTO Almoxarifado (nu_cnpj, sq_almoxarifado, nm_almoxarifado) VALUES ('" + CNPJ + @"', 9501, 'Almoxarifado Central (teste)');
+                       REPLACE INTO Almoxarifado (nu_cnpj, sq_almoxarifado, nm_almoxarifado) VALUES ('" + CNPJ + @"', 9502, 'Almoxarifado Anexo (teste)');
+                       INSERT IGNORE INTO Setor_orgao_unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES ('" + CNPJ + "', '" + ANO + @"', '090001', '090101', 910);
+                       INSERT IGNORE INTO Grupo (cd_grupo, nm_grupo) VALUES ('3016', 'Material de Expediente');
+                       REPLACE INTO Unidade_medida (sq_unidade, nm_unidade, sg_unidade, fl_divisivel) VALUES (901, 'Resma', 'RS', 0);
+                       REPLACE INTO Produto (nu_cnpj, sq_produto, nm_produto, cd_grupo, sq_unidade) VALUES ('" + CNPJ + @"', 9501, 'Resma de papel (teste)', '3016', 901);
+                       REPLACE INTO Produto_almoxarifado (nu_cnpj, sq_produto, sq_unidade, qt_unidadesaida) VALUES ('" + CNPJ + @"', 9501, 901, 1);
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '11144477735', '9002', 'Maria Solicitante', 1);");
+        }
+
+        private static void LimparRequisicoes()
+        {
+            Executar(@"DELETE FROM Item_requisicao WHERE nu_cnpj = '" + CNPJ + @"';
+                       DELETE FROM Requisicao WHERE nu_cnpj = '" + CNPJ + @"';
+                       DELETE FROM Baixa_item_requisicao WHERE nu_cnpj = '" + CNPJ + @"';
+                       DELETE FROM Baixa_requisicao WHERE nu_cnpj = '" + CNPJ + @"';
+                       DELETE FROM Estorno_baixa_item_requisicao WHERE nu_cnpj = '" + CNPJ + @"';
+                       DELETE FROM Movimentacao_produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_produto = 9501;");
+        }
+
+        [Fact]
+        public void Requisicao_FeitaPelaSolicitante_GravadaAchadaEImpressa()
+        {
+            AlmoxarifadoBasico();
+            LimparRequisicoes();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadRequisicao tela = Abrir(new frmCadRequisicao());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlCpfFuncionarios", "11144477735");
+                    Assert.True("Maria Solicitante" == Controle<DataList>(tela, "dlCpfFuncionarios").SelectedText, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "dlSetor", "910010");
+                    Assert.Equal("Secretaria de Administração", Controle<DataList>(tela, "dlOrgao").SelectedText);
+                    Texto(tela, "dlAlmoxarifado", "9501");
+                    Texto(tela, "txtObservacao", "Material para o protocolo");
+                    Texto(tela, "dlProduto", "9501");
+                    Assert.Equal("RS", Controle<MaskedTextBox>(tela, "mskUnidade").Text);
+                    Controle<NumericUpDown>(tela, "nuQtdProd").Value = 12;
+                    Clicar(tela, "btnAdicionar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                    Clicar(tela, "btnGravar");
+
+                    DataTable requisicao = Consulta("SELECT * FROM Requisicao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+                    Assert.True(requisicao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(910, Convert.ToInt32(requisicao.Rows[0]["sq_setor"]));
+                    Assert.Equal("090101", requisicao.Rows[0]["cd_unidorcamentaria"]);
+                    Assert.Equal(9501, Convert.ToInt32(requisicao.Rows[0]["sq_almoxarifado"]));
+                    Assert.Equal(12m, Convert.ToDecimal(Valor("SELECT qt_produto FROM Item_requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_produto = 9501")));
+                    // impresso ao gravar (a pergunta respondida com Sim)
+                    string termo = RelatorioAberto();
+                    Assert.Contains("Termo de Solicitação de Material", termo);
+                    Assert.Contains("Resma de papel (teste)", termo);
+                    Assert.Contains("Maria Solicitante", termo);
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Maria");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    for (int i = 0; i < 50 && Controle<DataGridView>(tela, "gvItem").Rows.Count == 0; i++) Processar(100);
+                    Assert.Equal("Maria Solicitante", Controle<DataList>(tela, "dlCpfFuncionarios").SelectedText);
+                    Assert.Equal("Material para o protocolo", Controle<Control>(tela, "txtObservacao").Text);
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
     }
 }

@@ -173,7 +173,7 @@ namespace _ixvivex.Tauro
         /// <summary>
         /// Põe o foco no campo, trazendo à frente a aba que o contém.
         /// </summary>
-        public static void FocarCampo(Control controle)
+        public static void FocarCampo(this Control controle)
         {
             if (controle == null) return;
             for (Control pai = controle.Parent; pai != null; pai = pai.Parent)

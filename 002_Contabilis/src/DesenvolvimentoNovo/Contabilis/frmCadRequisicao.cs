@@ -10,7 +10,6 @@ using _ixvivex.Tauro.Utils;
 using DevComponents.DotNetBar;
 using Ionic.Zip;
 using DevComponents.DotNetBar.Controls;
-using _ixvivex.Suggestion.CCustoOrgao;
 using System.Linq;
 
 namespace Contabilis
@@ -397,7 +396,7 @@ namespace Contabilis
                 (
                  row => 
                  row.Cells["sq_produto"].Value.Equals(dlProduto.SelectedValue) && 
-                 row.Cells["sg_unidade"].Value.Equals(mskUnidade.UnmaskedText) && 
+                 row.Cells["sg_unidade"].Value.Equals(mskUnidade.Text) && 
                  row.Cells["nu_lote"].Value.Equals(nuLote.Value.ToString())
                  ).Count();
             }
@@ -406,7 +405,7 @@ namespace Contabilis
                 count = gvItem.Rows.Cast<DataGridViewRow>().Where
                 (
                     row => row.Cells["sq_produto"].Value.Equals(dlProduto.SelectedValue) && 
-                    row.Cells["sg_unidade"].Value.Equals(mskUnidade.UnmaskedText)
+                    row.Cells["sg_unidade"].Value.Equals(mskUnidade.Text)
                 ).Count();
             }
             if (count > 0 && !btnCancelarEdicao.Visible)

@@ -338,5 +338,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadApoliceSeguro());
         }
+
+        private void btnRequisicao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRequisicao());
+        }
     }
 }

@@ -98,10 +98,6 @@ namespace Contabilis
             formulario.Show(new frmCadInventario());
         }
 
-        private void btnRequisicao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRequisicao());
-        }
 
         private void btnBaixaRequisicao_Click(object sender, EventArgs e)
         {
