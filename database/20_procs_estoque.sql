@@ -79,7 +79,25 @@ END$$
 DROP PROCEDURE IF EXISTS pe_Estorno_baixa_item_requisicao$$
 CREATE PROCEDURE pe_Estorno_baixa_item_requisicao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_requisicao VARCHAR(255), IN sq_almoxarifado VARCHAR(255), IN nu_lote VARCHAR(255), IN sq_produto VARCHAR(255), IN dt_estorno VARCHAR(255), IN ds_motivo VARCHAR(255), IN dt_anomes VARCHAR(255), IN qt_estorno VARCHAR(255))
 BEGIN
+  DECLARE v_fim INT DEFAULT 0;
+  DECLARE v_cnpj, v_ano, v_lote VARCHAR(60);
+  DECLARE v_req, v_almox, v_prod INT;
+  DECLARE v_data DATETIME;
+  DECLARE v_qt DECIMAL(18,4);
+  DECLARE c CURSOR FOR SELECT t.nu_cnpj, t.dt_ano, t.sq_requisicao, t.sq_almoxarifado, t.nu_lote, t.sq_produto, t.dt_estorno, t.qt_estorno
+    FROM Estorno_baixa_item_requisicao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano) AND (sq_requisicao IS NULL OR t.sq_requisicao = sq_requisicao)
+      AND (sq_almoxarifado IS NULL OR t.sq_almoxarifado = sq_almoxarifado) AND (nu_lote IS NULL OR t.nu_lote = nu_lote) AND (sq_produto IS NULL OR t.sq_produto = sq_produto);
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET v_fim = 1;
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_requisicao IS NOT NULL OR sq_almoxarifado IS NOT NULL OR nu_lote IS NOT NULL OR sq_produto IS NOT NULL OR dt_estorno IS NOT NULL OR ds_motivo IS NOT NULL OR dt_anomes IS NOT NULL OR qt_estorno IS NOT NULL THEN
+    -- o estorno desfeito tira do estoque o que tinha voltado
+    OPEN c;
+    estornos: LOOP
+      FETCH c INTO v_cnpj, v_ano, v_req, v_almox, v_lote, v_prod, v_data, v_qt;
+      IF v_fim = 1 THEN LEAVE estornos; END IF;
+      CALL pd_GravarMovimentacaoProduto(v_cnpj, v_ano, v_prod, v_data, -v_qt, NULL, 'Estorno', v_almox, v_lote, @sq_movimentacao);
+    END LOOP;
+    CLOSE c;
     DELETE t FROM Estorno_baixa_item_requisicao t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)

@@ -520,7 +520,7 @@ DROP PROCEDURE IF EXISTS pd_Global_ConsLotesProduto$$
 CREATE PROCEDURE pd_Global_ConsLotesProduto(IN sq_produto VARCHAR(20), IN sq_almoxarifado VARCHAR(20), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
                                             IN dt_movimentacao VARCHAR(40), IN nu_lote VARCHAR(60), IN busca VARCHAR(255))
 BEGIN
-  SELECT m.nu_lote, IF(m.nu_lote = '0', '(SEM LOTE)', m.nu_lote) AS nu_loteExibicao, IF(m.nu_lote = '0', '(SEM LOTE)', m.nu_lote) AS nu_loteBaixa,
+  SELECT m.nu_cnpj, m.dt_ano, m.nu_lote, IF(m.nu_lote = '0', '(SEM LOTE)', m.nu_lote) AS nu_loteExibicao, IF(m.nu_lote = '0', '(SEM LOTE)', m.nu_lote) AS nu_loteBaixa,
          m.sq_almoxarifado, m.sq_produto, m.qt_estoque, m.vl_medio,
          (SELECT MAX(i.dt_validade) FROM Item_inventario i WHERE i.nu_cnpj = m.nu_cnpj AND i.sq_almoxarifado = m.sq_almoxarifado AND i.nu_lote = m.nu_lote AND i.sq_produto = m.sq_produto) AS dt_validade
   FROM Movimentacao_produto m
@@ -713,11 +713,14 @@ END$$
 DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsBaixaRequisicao$$
 CREATE PROCEDURE pd_Almoxarifado_ConsBaixaRequisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao VARCHAR(20), IN sq_almoxarifado VARCHAR(20))
 BEGIN
-  SELECT b.nu_cnpj, b.dt_ano, b.sq_requisicao, b.sq_almoxarifado, a.nm_almoxarifado, b.dt_baixa, i.nu_lote, i.sq_produto, p.nm_produto, i.qt_atendida
+  SELECT b.nu_cnpj, b.dt_ano, b.sq_requisicao, b.sq_almoxarifado, a.nm_almoxarifado, b.dt_baixa, i.nu_lote, i.sq_produto, p.nm_produto, un.sg_unidade,
+         ir.qt_aprovado, i.qt_atendida
   FROM Baixa_requisicao b
   JOIN Baixa_item_requisicao i ON i.nu_cnpj = b.nu_cnpj AND i.dt_ano = b.dt_ano AND i.sq_requisicao = b.sq_requisicao AND i.sq_almoxarifado = b.sq_almoxarifado
   LEFT JOIN Almoxarifado a ON a.nu_cnpj = b.nu_cnpj AND a.sq_almoxarifado = b.sq_almoxarifado
   LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Unidade_medida un ON un.sq_unidade = p.sq_unidade
+  LEFT JOIN Item_requisicao ir ON ir.nu_cnpj = i.nu_cnpj AND ir.dt_ano = i.dt_ano AND ir.sq_requisicao = i.sq_requisicao AND ir.sq_produto = i.sq_produto
   WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano
     AND (sq_requisicao IS NULL OR sq_requisicao = '' OR b.sq_requisicao = sq_requisicao)
     AND (sq_almoxarifado IS NULL OR sq_almoxarifado = '' OR b.sq_almoxarifado = sq_almoxarifado)
@@ -756,6 +759,119 @@ BEGIN
   LEFT JOIN Unidade_medida us ON us.sq_unidade = pa.sq_unidade
   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND FIND_IN_SET(i.sq_requisicao, REPLACE(REPLACE(sq_requisicao, ' ', ''), ';', ',')) > 0
   ORDER BY i.sq_requisicao, p.nm_produto;
+END$$
+
+-- Os itens aprovados da requisição que faltam atender, com o estoque no almoxarifado da baixa (os itens a atender de frmCadBaixaRequisicao).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsItemRequisicaoAtender$$
+CREATE PROCEDURE pd_Almoxarifado_ConsItemRequisicaoAtender(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao INT, IN sq_almoxarifado INT)
+BEGIN
+  SELECT x.*, x.qt_aprovado - x.qt_jaatendida AS qt_restante
+  FROM (
+    SELECT i.nu_cnpj, i.dt_ano, i.sq_requisicao, DATE_FORMAT(r.dt_requisicao, '%d/%m/%Y') AS dt_requisicao, s.nm_setor, f.nm_funcionario AS nm_funcSolicitante,
+           i.sq_produto, p.nm_produto, IFNULL(us.sg_unidade, un.sg_unidade) AS sg_unidade, i.qt_produto, i.qt_aprovado, i.qt_aprovado AS qt_liberada,
+           0 AS qt_atendida, '' AS nu_lote, ix_estoque_produto(i.nu_cnpj, i.dt_ano, sq_almoxarifado, i.sq_produto, NULL) AS qt_estoque,
+           (SELECT IFNULL(SUM(b.qt_atendida), 0) FROM Baixa_item_requisicao b WHERE b.nu_cnpj = i.nu_cnpj AND b.dt_ano = i.dt_ano AND b.sq_requisicao = i.sq_requisicao AND b.sq_produto = i.sq_produto)
+           - (SELECT IFNULL(SUM(e.qt_estorno), 0) FROM Estorno_baixa_item_requisicao e WHERE e.nu_cnpj = i.nu_cnpj AND e.dt_ano = i.dt_ano AND e.sq_requisicao = i.sq_requisicao AND e.sq_produto = i.sq_produto) AS qt_jaatendida
+    FROM Item_requisicao i
+    JOIN Requisicao r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.sq_requisicao = i.sq_requisicao
+    JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+    LEFT JOIN Produto_almoxarifado pa ON pa.nu_cnpj = p.nu_cnpj AND pa.sq_produto = p.sq_produto
+    LEFT JOIN Unidade_medida un ON un.sq_unidade = p.sq_unidade
+    LEFT JOIN Unidade_medida us ON us.sq_unidade = pa.sq_unidade
+    LEFT JOIN Setor s ON s.nu_cnpj = r.nu_cnpj AND s.sq_setor = r.sq_setor
+    LEFT JOIN Funcionario f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cpffunc = r.nu_cpffunc AND (r.nu_matricula IS NULL OR r.nu_matricula = '' OR f.nu_matricula = r.nu_matricula)
+    WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_requisicao = sq_requisicao
+  ) x
+  WHERE x.qt_aprovado - x.qt_jaatendida > 0
+  ORDER BY x.nm_produto;
+END$$
+
+-- ===================================================================================== Estorno da baixa (frmCadEstornoBaixaRequisicao)
+-- As requisições baixadas (a lista da tela do estorno), uma linha por almoxarifado da baixa.
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsRequisicaoBaixada$$
+CREATE PROCEDURE pd_Almoxarifado_ConsRequisicaoBaixada(IN sq_requisicao VARCHAR(20), IN sq_almoxarifado VARCHAR(20), IN sq_setor VARCHAR(20), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20),
+                                                       IN dt_ano VARCHAR(20), IN dt_anomes VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_unidorcamentaria VARCHAR(60))
+BEGIN
+  SELECT r.sq_requisicao, s.nm_setor, DATE_FORMAT(r.dt_requisicao, '%d/%m/%Y') AS dt_requisicao, a.nm_almoxarifado, r.sq_setor, r.cd_orgao, r.cd_unidorcamentaria, s.nu_setor,
+         r.ds_observacao, DATE_FORMAT(b.dt_baixa, '%d/%m/%Y') AS dt_baixa, r.nu_cpffunc AS nu_cpf, f.nm_funcionario AS nm_funcsolicitante, b.sq_almoxarifado
+  FROM Baixa_requisicao b
+  JOIN Requisicao r ON r.nu_cnpj = b.nu_cnpj AND r.dt_ano = b.dt_ano AND r.sq_requisicao = b.sq_requisicao
+  LEFT JOIN Almoxarifado a ON a.nu_cnpj = b.nu_cnpj AND a.sq_almoxarifado = b.sq_almoxarifado
+  LEFT JOIN Setor s ON s.nu_cnpj = r.nu_cnpj AND s.sq_setor = r.sq_setor
+  LEFT JOIN Funcionario f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cpffunc = r.nu_cpffunc AND (r.nu_matricula IS NULL OR r.nu_matricula = '' OR f.nu_matricula = r.nu_matricula)
+  WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano
+    AND (sq_requisicao IS NULL OR sq_requisicao = '' OR b.sq_requisicao = sq_requisicao)
+    AND (sq_almoxarifado IS NULL OR sq_almoxarifado = '' OR b.sq_almoxarifado = sq_almoxarifado)
+    AND (sq_setor IS NULL OR sq_setor = '' OR r.sq_setor = sq_setor)
+    AND (cd_orgao IS NULL OR cd_orgao = '' OR r.cd_orgao = cd_orgao)
+    AND (cd_unidorcamentaria IS NULL OR cd_unidorcamentaria = '' OR r.cd_unidorcamentaria = cd_unidorcamentaria)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', r.sq_requisicao, s.nm_setor, f.nm_funcionario, a.nm_almoxarifado) LIKE CONCAT('%', busca, '%'))
+  ORDER BY r.sq_requisicao DESC;
+END$$
+
+-- Os itens baixados da requisição no almoxarifado, com o que já foi estornado (os itens da tela do estorno; qt_estorno editável).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsItemRequisicaoBaixada$$
+CREATE PROCEDURE pd_Almoxarifado_ConsItemRequisicaoBaixada(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao VARCHAR(20), IN sq_almoxarifado VARCHAR(20))
+BEGIN
+  SELECT CONCAT(b.sq_produto, '-', b.nu_lote) AS sq_itemrequisicao, IF(e.qt_estorno > 0, 'True', 'False') AS fl_estornado,
+         b.sq_produto AS sq_Produto, p.nm_produto AS nm_Produto, p.cd_grupo, un.sg_unidade, IF(b.nu_lote = '0', '', b.nu_lote) AS nu_lote, b.sq_almoxarifado,
+         ix_estoque_produto(b.nu_cnpj, b.dt_ano, b.sq_almoxarifado, b.sq_produto, NULL) AS qt_estoque, i.qt_produto, b.qt_atendida AS qt_atendido,
+         CAST(IFNULL(e.qt_estorno, 0) AS CHAR) AS qt_estorno, m.vl_medio AS vl_unitario
+  FROM Baixa_item_requisicao b
+  LEFT JOIN Item_requisicao i ON i.nu_cnpj = b.nu_cnpj AND i.dt_ano = b.dt_ano AND i.sq_requisicao = b.sq_requisicao AND i.sq_produto = b.sq_produto
+  LEFT JOIN Estorno_baixa_item_requisicao e ON e.nu_cnpj = b.nu_cnpj AND e.dt_ano = b.dt_ano AND e.sq_requisicao = b.sq_requisicao
+        AND e.sq_almoxarifado = b.sq_almoxarifado AND e.nu_lote = b.nu_lote AND e.sq_produto = b.sq_produto
+  JOIN Produto p ON p.nu_cnpj = b.nu_cnpj AND p.sq_produto = b.sq_produto
+  LEFT JOIN Unidade_medida un ON un.sq_unidade = p.sq_unidade
+  LEFT JOIN Movimentacao_produto m ON m.nu_cnpj = b.nu_cnpj AND m.dt_ano = b.dt_ano AND m.sq_almoxarifado = b.sq_almoxarifado AND m.nu_lote = b.nu_lote AND m.sq_produto = b.sq_produto
+        AND m.dt_movimentacao = (SELECT MAX(m2.dt_movimentacao) FROM Movimentacao_produto m2 WHERE m2.nu_cnpj = m.nu_cnpj AND m2.dt_ano = m.dt_ano
+                                 AND m2.sq_almoxarifado = m.sq_almoxarifado AND m2.nu_lote = m.nu_lote AND m2.sq_produto = m.sq_produto)
+  WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND b.sq_requisicao = sq_requisicao
+    AND (sq_almoxarifado IS NULL OR sq_almoxarifado = '' OR b.sq_almoxarifado = sq_almoxarifado)
+  ORDER BY p.nm_produto;
+END$$
+
+-- Os mesmos itens, para a tela que reabre um estorno gravado (EstornoBaixaItemRequisicao.ConsItemBaixaRequisicao).
+DROP PROCEDURE IF EXISTS pd_ConsItem_Estorno_Baixa_Requisicao$$
+CREATE PROCEDURE pd_ConsItem_Estorno_Baixa_Requisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao VARCHAR(20), IN sq_almoxarifado VARCHAR(20))
+BEGIN
+  CALL pd_Almoxarifado_ConsItemRequisicaoBaixada(nu_cnpj, dt_ano, sq_requisicao, sq_almoxarifado);
+END$$
+
+-- Os estornos gravados, um por requisição e almoxarifado (a consulta da tela do estorno).
+DROP PROCEDURE IF EXISTS pd_ConsEstorno_Baixa_Item_Requisicao$$
+CREATE PROCEDURE pd_ConsEstorno_Baixa_Item_Requisicao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT e.sq_requisicao, o.nm_orgao AS orgao, u.nm_unidorcamentaria AS unidOrc, s.nm_setor, DATE_FORMAT(MAX(e.dt_estorno), '%d/%m/%Y') AS dt_estorno,
+         a.nm_almoxarifado, e.sq_almoxarifado, MAX(e.ds_motivo) AS ds_motivo, DATE_FORMAT(r.dt_requisicao, '%d/%m/%Y') AS dt_requisicao, r.ds_observacao,
+         f.nm_funcionario AS nm_funcSolic, DATE_FORMAT(MAX(b.dt_baixa), '%d/%m/%Y') AS dt_baixa
+  FROM Estorno_baixa_item_requisicao e
+  JOIN Requisicao r ON r.nu_cnpj = e.nu_cnpj AND r.dt_ano = e.dt_ano AND r.sq_requisicao = e.sq_requisicao
+  LEFT JOIN Baixa_requisicao b ON b.nu_cnpj = e.nu_cnpj AND b.dt_ano = e.dt_ano AND b.sq_requisicao = e.sq_requisicao AND b.sq_almoxarifado = e.sq_almoxarifado
+  LEFT JOIN Orgao o ON o.nu_cnpj = r.nu_cnpj AND o.dt_ano = r.dt_ano AND o.cd_orgao = r.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = r.nu_cnpj AND u.dt_ano = r.dt_ano AND u.cd_unidorcamentaria = r.cd_unidorcamentaria
+  LEFT JOIN Setor s ON s.nu_cnpj = r.nu_cnpj AND s.sq_setor = r.sq_setor
+  LEFT JOIN Almoxarifado a ON a.nu_cnpj = e.nu_cnpj AND a.sq_almoxarifado = e.sq_almoxarifado
+  LEFT JOIN Funcionario f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cpffunc = r.nu_cpffunc AND (r.nu_matricula IS NULL OR r.nu_matricula = '' OR f.nu_matricula = r.nu_matricula)
+  WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', e.sq_requisicao, s.nm_setor, a.nm_almoxarifado) LIKE CONCAT('%', busca, '%'))
+  GROUP BY e.sq_requisicao, e.sq_almoxarifado
+  ORDER BY e.sq_requisicao DESC;
+END$$
+
+-- O estoque de toda a movimentação da unidade refeito dia a dia, a partir das entradas e saídas gravadas.
+DROP PROCEDURE IF EXISTS pd_AtualizarEstoqueMovimentacaoProdutoUnidadeGestora$$
+CREATE PROCEDURE pd_AtualizarEstoqueMovimentacaoProdutoUnidadeGestora(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  UPDATE Movimentacao_produto m
+  JOIN (SELECT x.nu_cnpj, x.dt_ano, x.sq_almoxarifado, x.nu_lote, x.sq_produto, x.dt_movimentacao,
+               SUM(IFNULL(x.qt_inventario, 0) + IFNULL(x.qt_aquisicao, 0) + IFNULL(x.qt_entradadireta, 0) + IFNULL(x.qt_doacao, 0) + IFNULL(x.qt_estorno, 0)
+                   + IFNULL(x.qt_transferenciaentrada, 0) - IFNULL(x.qt_requisicao, 0) - IFNULL(x.qt_avaria, 0) - IFNULL(x.qt_transferenciasaida, 0)
+                   - IFNULL(x.qt_anulacaoaquisicao, 0) - IFNULL(x.qt_anulacaoentradadireta, 0))
+               OVER (PARTITION BY x.nu_cnpj, x.dt_ano, x.sq_almoxarifado, x.nu_lote, x.sq_produto ORDER BY x.dt_movimentacao) AS qt_saldo
+        FROM Movimentacao_produto x WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = dt_ano) s
+    ON s.nu_cnpj = m.nu_cnpj AND s.dt_ano = m.dt_ano AND s.sq_almoxarifado = m.sq_almoxarifado AND s.nu_lote = m.nu_lote AND s.sq_produto = m.sq_produto AND s.dt_movimentacao = m.dt_movimentacao
+  SET m.qt_estoque = s.qt_saldo;
 END$$
 
 DELIMITER ;

@@ -145,5 +145,97 @@ namespace Contabilis.Tests
                 }
             }
         }
+            /// <summary>
+        /// A requisição 9601 da Maria, autorizada, de 12 resmas do almoxarifado 9501, que tem 50 no estoque (inventário).
+        /// </summary>
+        private static void RequisicaoAutorizada()
+        {
+            AlmoxarifadoBasico();
+            LimparRequisicoes();
+            string hoje = DateTime.Today.ToString("yyyy-MM-dd");
+            Executar(@"INSERT INTO Requisicao (nu_cnpj, dt_ano, sq_requisicao, dt_requisicao, dt_anomes, nu_cpffunc, nu_matricula, cd_orgao, cd_unidorcamentaria, sq_setor, sq_almoxarifado, tp_situacao, fl_baixaautomatica)
+                         VALUES ('" + CNPJ + "', '" + ANO + "', 9601, '" + hoje + "', '" + DateTime.Today.ToString("yyyyMM") + @"', '11144477735', '9002', '090001', '090101', 910, 9501, '2', 0);
+                       INSERT INTO Item_requisicao (nu_cnpj, dt_ano, sq_requisicao, sq_produto, qt_produto, qt_aprovado) VALUES ('" + CNPJ + "', '" + ANO + @"', 9601, 9501, 12, 12);
+                       INSERT INTO Movimentacao_produto (nu_cnpj, dt_ano, sq_almoxarifado, nu_lote, sq_produto, dt_movimentacao, qt_inventario, vl_inventario, qt_estoque, vl_medio)
+                         VALUES ('" + CNPJ + "', '" + ANO + "', 9501, '0', 9501, '" + ANO + "-01-01', 50, 1025, 50, 20.5);");
+        }
+
+        private static decimal Estoque()
+        {
+            return Convert.ToDecimal(Valor("SELECT ix_estoque_produto('" + CNPJ + "', '" + ANO + "', 9501, 9501, NULL)"));
+        }
+
+        [Fact]
+        public void BaixaRequisicao_ItensConferidosComEstoque_BaixadosEImpressos()
+        {
+            RequisicaoAutorizada();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadBaixaRequisicao tela = Abrir(new frmCadBaixaRequisicao());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlRequisicao", "9601");
+                    Assert.True("Maria Solicitante" == Controle<Control>(tela, "txtSolicitante").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Almoxarifado Central (teste)", Controle<DataList>(tela, "dlAlmoxarifado").SelectedText);
+                    Clicar(tela, "btnConferir");
+                    Clicar(tela, "btnGravar");
+
+                    Assert.True(Valor("SELECT tp_situacao FROM Requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601").ToString() == "5", string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(12m, Convert.ToDecimal(Valor("SELECT qt_atendida FROM Baixa_item_requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601 AND sq_produto = 9501")));
+                    Assert.Equal(38m, Estoque());
+                    string termo = RelatorioAberto();
+                    Assert.Contains("Termo de Recebimento de Material", termo);
+                    Assert.Contains("Resma de papel (teste)", termo);
+
+                    // a requisição baixada sai da lista das que faltam atender e é achada na consulta das baixas
+                    Assert.DoesNotContain(Controle<DataList>(tela, "dlRequisicao").Consultar("").Rows.Cast<DataRow>(), r => r["sq_requisicao"].ToString() == "9601");
+                    Clicar(tela, "btnConsultar");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void EstornoBaixa_ItensDaRequisicaoBaixada_VoltamAoEstoque()
+        {
+            RequisicaoAutorizada();
+            string hoje = DateTime.Today.ToString("yyyy-MM-dd");
+            Executar(@"CALL pd_Almoxarifado_InserirBaixaRequisicao('" + CNPJ + "', '" + ANO + "', 9601, 9501, '" + hoje + "', NULL, NULL, NULL, '" + DateTime.Today.ToString("yyyyMM") + @"');
+                       CALL pi_baixa_requisicao_baixa_item_requisicao('" + CNPJ + "', '" + ANO + @"', 9601, 9501, '0', 9501, 12);
+                       UPDATE Requisicao SET tp_situacao = '5' WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601;");
+            Assert.Equal(38m, Estoque());
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadEstornoBaixaRequisicao tela = Abrir(new frmCadEstornoBaixaRequisicao());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlRequisicaoBaixada", "9601");
+                    Assert.True(1 == Controle<DataGridView>(tela, "gvItem").Rows.Count, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "mskData", DateTime.Today.ToString("dd/MM/yyyy"));
+                    Texto(tela, "txtMotivo", "Material devolvido");
+                    Clicar(tela, "btnEstornar");
+                    Clicar(tela, "btnGravar");
+
+                    Assert.True(Convert.ToInt32(Valor("SELECT COUNT(*) FROM Estorno_baixa_item_requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601")) == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(12m, Convert.ToDecimal(Valor("SELECT qt_estorno FROM Estorno_baixa_item_requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601")));
+                    Assert.Equal(50m, Estoque());
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
     }
 }

@@ -140,6 +140,17 @@ namespace DevComponents.DotNetBar.SuperGrid
 
         public GridRow GridRow { get; }
 
+        /// <summary>Linha e coluna da célula na grade.</summary>
+        public int RowIndex
+        {
+            get { return celula.RowIndex; }
+        }
+
+        public int ColumnIndex
+        {
+            get { return celula.ColumnIndex; }
+        }
+
         /// <summary>Valor da célula (DBNull onde a fonte de dados não tem valor); mudá-lo grava na linha da fonte.</summary>
         public object Value
         {
@@ -428,6 +439,19 @@ namespace DevComponents.DotNetBar.SuperGrid
         public GridCell GridCell { get; }
     }
 
+    public class GridCellDoubleClickEventArgs : EventArgs
+    {
+        public GridCellDoubleClickEventArgs(GridPanel gridPanel, GridCell gridCell)
+        {
+            GridPanel = gridPanel;
+            GridCell = gridCell;
+        }
+
+        public GridPanel GridPanel { get; }
+
+        public GridCell GridCell { get; }
+    }
+
     /// <summary>Grade com o painel principal (PrimaryGrid).</summary>
     public class SuperGridControl : Control
     {
@@ -455,6 +479,12 @@ namespace DevComponents.DotNetBar.SuperGrid
                     celula = new GridCell(PrimaryGrid.Linha(Grade.Rows[e.RowIndex]), Grade.Rows[e.RowIndex].Cells[e.ColumnIndex]);
                 OnCellMouseUp(new GridCellMouseEventArgs(PrimaryGrid, celula, e));
             };
+            Grade.CellDoubleClick += (s, e) =>
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                GridCell celula = new GridCell(PrimaryGrid.Linha(Grade.Rows[e.RowIndex]), Grade.Rows[e.RowIndex].Cells[e.ColumnIndex]);
+                CellDoubleClick?.Invoke(this, new GridCellDoubleClickEventArgs(PrimaryGrid, celula));
+            };
             Size = new Size(300, 150);
         }
 
@@ -466,6 +496,19 @@ namespace DevComponents.DotNetBar.SuperGrid
         public event EventHandler<GridDataBindingCompleteEventArgs> DataBindingComplete;
 
         public event EventHandler<GridCellMouseEventArgs> CellMouseUp;
+
+        /// <summary>Duplo clique numa célula.</summary>
+        public event EventHandler<GridCellDoubleClickEventArgs> CellDoubleClick;
+
+        /// <summary>A célula atual da grade (null quando não há linhas).</summary>
+        public GridCell ActiveCell
+        {
+            get
+            {
+                DataGridViewCell atual = Grade.CurrentCell;
+                return atual == null ? null : new GridCell(PrimaryGrid.Linha(Grade.Rows[atual.RowIndex]), atual);
+            }
+        }
 
         protected virtual void OnDataBindingComplete(GridDataBindingCompleteEventArgs e)
         {

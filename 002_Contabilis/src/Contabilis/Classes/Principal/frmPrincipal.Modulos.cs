@@ -343,5 +343,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadRequisicao());
         }
+
+        private void btnBaixaRequisicao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadBaixaRequisicao());
+        }
     }
 }

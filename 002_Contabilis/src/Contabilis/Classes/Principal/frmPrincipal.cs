@@ -99,10 +99,6 @@ namespace Contabilis
         }
 
 
-        private void btnBaixaRequisicao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadBaixaRequisicao());
-        }
 
         #endregion Botões Almoxarifado
 

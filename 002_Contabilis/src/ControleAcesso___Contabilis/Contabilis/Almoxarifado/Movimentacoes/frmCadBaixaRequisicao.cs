@@ -1,14 +1,10 @@
-using _ixvivex.Tauro.Report.Class;
 using _ixvivex.Tauro.Components;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using _ixvivex.Tauro.Class.ExpressionBuilder;
-using _ixvivex.Tauro.Class.Exception;
 using ContabilisBusinessRules;
 using ContabilisComponents;
 using System.Linq.Expressions;
 using _ixvivex.Funcoes;
-using _ixvivex.Funcoes.Class.Plugins;
 
 namespace Contabilis
 {
