@@ -411,5 +411,35 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadReforcoSolicitacaoDespesa());
         }
+
+        private void btnAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAlmoxarifado());
+        }
+
+        private void btnLinhaTransporte_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLinhaTransporte());
+        }
+
+        private void btnPneu_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadPneu());
+        }
+
+        private void btnSeguro_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadApoliceSeguro());
+        }
+
+        private void btnManutencaoVeiculo_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadManutencaoVeiculo());
+        }
+
+        private void btnRetornoVeiculo_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRetornoViagem());
+        }
     }
 }

@@ -41,15 +41,7 @@ namespace Contabilis
 
         #region Cdastros da Frota
 
-        private void btnPneu_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadPneu());
-        }
 
-        private void btnManutencaoVeiculo_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadManutencaoVeiculo());
-        }
 
         #endregion
 
@@ -114,10 +106,6 @@ namespace Contabilis
             }
         }
 
-        private void btnSeguro_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadApoliceSeguro());
-        }
 
         private void btnRelatorioFrota_Click(object sender, EventArgs e)
         {
@@ -138,10 +126,6 @@ namespace Contabilis
 
         }
         #region Ribbon Menu Veículos
-        private void btnRetornoVeiculo_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRetornoViagem());
-        }
 
         private void btnAnulacaoMovFinanceira_Click(object sender, EventArgs e)
         {
@@ -223,10 +207,6 @@ namespace Contabilis
             formulario.Show(new frmPregao());
         }
 
-        private void btnLinhaTransporte_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLinhaTransporte());
-        }
 
         private void btnFolhaPagamento_Click(object sender, EventArgs e)
         {
@@ -342,10 +322,6 @@ namespace Contabilis
             }
         }
 
-        private void btnAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAlmoxarifado());
-        }
 
         private void btnMapaEstoque_Click(object sender, EventArgs e)
         {

@@ -378,5 +378,25 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadEvento());
         }
+
+        private void btnSeguradora_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadSeguradora());
+        }
+
+        private void btnApoliceSeguro_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadApoliceSeguro());
+        }
+
+        private void btnRequisicao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRequisicao());
+        }
+
+        private void btnBaixaRequisicao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadBaixaRequisicao());
+        }
     }
 }

@@ -78,29 +78,13 @@ namespace Contabilis
             formulario.Show(new frmCadInventario());
         }
 
-        private void btnRequisicao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRequisicao());
-        }
 
-        private void btnBaixaRequisicao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadBaixaRequisicao());
-        }
 
         #endregion Botões Almoxarifado
 
         #region Botões Patrimônio
 
-        private void btnSeguradora_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadSeguradora());
-        }
 
-        private void btnApoliceSeguro_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadApoliceSeguro());
-        }
 
         private void btnTransferencia_Click(object sender, EventArgs e)
         {

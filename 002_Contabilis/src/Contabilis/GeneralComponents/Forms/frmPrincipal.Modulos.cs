@@ -531,5 +531,15 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadOcorrenciaFuncionario());
         }
+
+        private void btnTipoTransferencia_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadTipoTransferencia());
+        }
+
+        private void btnDepreciacaoGrupo_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadDepreciacaoGrupo());
+        }
     }
 }
