@@ -520,6 +520,7 @@ CREATE TABLE IF NOT EXISTS Declaracao_iss (
   nu_cnpj VARCHAR(20) NOT NULL,
   nu_mesdeclaracao INT NOT NULL,
   nu_anodeclaracao INT NOT NULL,
+  dt_cadastro DATETIME NULL DEFAULT CURRENT_TIMESTAMP,
   PRIMARY KEY (nu_cnpj, sq_economico, nu_mesdeclaracao, nu_anodeclaracao)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 

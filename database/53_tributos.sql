@@ -3391,3 +3391,60 @@ BEGIN
   ORDER BY t.nm_tributo;
 END$$
 DELIMITER ;
+
+-- Declaração de não movimentação de ISS (frmCadDeclaracaoISS, classe DeclaracaoIss): o econômico declara o mês e o
+-- ano sem movimento; a data da declaração (dt_cadastro, a emissão que a tela mostra) é a da gravação.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pi_Declaracao_iss$$
+CREATE PROCEDURE pi_Declaracao_iss(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN nu_mesdeclaracao INT, IN nu_anodeclaracao INT)
+BEGIN
+  INSERT INTO Declaracao_iss (sq_economico, nu_cnpj, nu_mesdeclaracao, nu_anodeclaracao, dt_cadastro)
+  VALUES (sq_economico, nu_cnpj, nu_mesdeclaracao, nu_anodeclaracao, NOW());
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Declaracao_iss$$
+CREATE PROCEDURE pa_Declaracao_iss(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN nu_mesdeclaracao INT, IN nu_anodeclaracao INT)
+BEGIN
+  -- todas as colunas são chave: a alteração só confirma que a declaração existe
+  UPDATE Declaracao_iss t SET t.dt_cadastro = IFNULL(t.dt_cadastro, NOW())
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_economico = sq_economico AND t.nu_mesdeclaracao = nu_mesdeclaracao
+    AND t.nu_anodeclaracao = nu_anodeclaracao;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Declaracao_iss$$
+CREATE PROCEDURE pc_Declaracao_iss(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_economico INT)
+BEGIN
+  SELECT t.* FROM Declaracao_iss t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_economico, t.nu_mesdeclaracao, t.nu_anodeclaracao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_anodeclaracao, t.nu_mesdeclaracao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Declaracao_iss_Existe$$
+CREATE FUNCTION pc_Declaracao_iss_Existe(nu_cnpj VARCHAR(255), sq_economico VARCHAR(255), nu_mesDeclaracao VARCHAR(255), nu_anoDeclaracao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Declaracao_iss t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+      AND (nu_mesDeclaracao IS NULL OR t.nu_mesdeclaracao = nu_mesDeclaracao)
+      AND (nu_anoDeclaracao IS NULL OR t.nu_anodeclaracao = nu_anoDeclaracao));
+END$$
+
+-- A consulta da tela: a declaração com o econômico (ramo de atividade) e o seu contribuinte; a busca acha pelo
+-- contribuinte, CPF/CNPJ, ramo de atividade, mês ou ano.
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterDeclaracaoIss$$
+CREATE PROCEDURE pd_Tributos_ObterDeclaracaoIss(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT d.nu_cnpj, d.sq_economico, d.nu_mesdeclaracao AS nu_mesDeclaracao, d.nu_anodeclaracao AS nu_anoDeclaracao,
+         DATE_FORMAT(d.dt_cadastro, '%d/%m/%Y') AS dt_cadastro, c.sq_contribuinte, c.nm_contribuinte,
+         c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte, r.nm_ramoatividade AS nm_ramoAtividade
+  FROM Declaracao_iss d
+  LEFT JOIN Economico e ON e.nu_cnpj = d.nu_cnpj AND e.sq_economico = d.sq_economico
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  WHERE d.nu_cnpj = nu_cnpj
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, r.nm_ramoatividade,
+         LPAD(d.nu_mesdeclaracao, 2, '0'), d.nu_anodeclaracao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY d.nu_anodeclaracao DESC, d.nu_mesdeclaracao DESC, c.nm_contribuinte;
+END$$
+DELIMITER ;

@@ -251,6 +251,15 @@ namespace Contabilis
 
         private void Gravar()
         {
+            DeclaracaoIss declaracao = new DeclaracaoIss();
+            declaracao.NuCnpj = frmPrincipal.nu_cnpj;
+            declaracao.NuAnodeclaracao = Int32.Parse(this.txtAno.Text);
+            declaracao.NuMesdeclaracao = Int32.Parse(this.txtMes.Text);
+            declaracao.SqEconomico = Int32.Parse(this.dlEconomico.SelectedValue);
+            if (Estado == (int)Modo.INCLUIR)
+                declaracao.Inserir();
+            else
+                declaracao.Atualizar();
         }
 
         private void Excluir()

@@ -531,5 +531,11 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadOcorrenciaFuncionario());
         }
+
+        // a declaração de ISS sem movimento não tinha botão em nenhuma peça: a entrada fica na Movimentação de Tributos
+        private void btnDeclaracaoISS_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadDeclaracaoISS());
+        }
     }
 }
