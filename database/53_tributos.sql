@@ -2220,7 +2220,8 @@ END$$
 -- recebem as colunas das grades da tela (as que a tabela não guarda, como os nomes e os totais, são só lidas); os
 -- pi_/pe_ de áreas e fatores tomam o lugar dos genéricos de 20_procs_tributos_1.sql, que recusariam essas colunas.
 DROP PROCEDURE IF EXISTS pd_Tributos_ConsultarCompleto$$
-CREATE PROCEDURE pd_Tributos_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN nu_publico VARCHAR(255))
+CREATE PROCEDURE pd_Tributos_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN nu_publico VARCHAR(255),
+  IN situacao INT, IN imune INT)
 BEGIN
   SELECT i.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, r.nm_contribuinte AS nm_contribuinteResponsavel, d.nm_distrito, s.nm_setor, q.nm_quadra,
          b.nm_bairro, l.nm_logradouro, l.tp_logradouro, m.nm_municipio, m.sg_uf, p.nm_pais, ti.nm_tipoimovel AS nm_tipoImovel, ti.fl_rural
@@ -2239,6 +2240,9 @@ BEGIN
     AND (sq_imovel IS NULL OR i.sq_imovel = sq_imovel)
     AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
     AND (nu_publico IS NULL OR i.nu_publico = nu_publico)
+    -- os imóveis ativos (situacao 1) e não imunes (imune 0) que a geração do IPTU lista
+    AND (situacao IS NULL OR SUBSTRING(IFNULL(i.fl_incidenciaimovel, '1'), 1, 1) = situacao)
+    AND (imune IS NULL OR SUBSTRING(IFNULL(i.fl_incidenciaimovel, '000'), 3, 1) = imune)
     AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', i.sq_imovel, i.nu_publico, c.nm_contribuinte, l.nm_logradouro) LIKE CONCAT('%', busca, '%'))
   ORDER BY i.nu_publico;
 END$$
@@ -3446,5 +3450,156 @@ BEGIN
     AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, r.nm_ramoatividade,
          LPAD(d.nu_mesdeclaracao, 2, '0'), d.nu_anodeclaracao) LIKE CONCAT('%', busca, '%'))
   ORDER BY d.nu_anodeclaracao DESC, d.nu_mesdeclaracao DESC, c.nm_contribuinte;
+END$$
+DELIMITER ;
+
+-- IPTU do ano (frmGerarIPTU, Imovel.gerarIptu/simularIptu), um imóvel por chamada. Base de cálculo: o valor venal do imóvel
+-- no ano (Valor_imovel; o do último ano anterior se o ano não tiver o seu). Alíquota: a do tipo do imóvel (em %). O imposto
+-- não fica abaixo do valor mínimo; o desconto é o da faixa de desconto (ds_desconto "centavos até=percentual;") em que o
+-- imposto cabe, ou o percentual dado. As parcelas são as da faixa de parcelamento (ds_parcelamento "parcelas=valor até;") em
+-- que o total cabe, ou qt_parcela. tp_operacao 'S' só simula; 'A' lança a arrecadação do tributo do IPTU (Parametros_tributos)
+-- com as parcelas mensais a partir de dt_vencimento, se o imóvel ainda não tiver o IPTU do ano.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_GerarIptu$$
+CREATE PROCEDURE pd_Tributos_GerarIptu(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN dt_ano VARCHAR(20), IN dt_vencimento DATETIME, IN qt_parcela INT,
+  IN vl_minimo DOUBLE, IN nu_percdesconto DOUBLE, IN nu_percdescontoadimplente DOUBLE, IN ds_mensagem TEXT, IN ds_parcelamento TEXT,
+  IN ds_desconto TEXT, IN tp_operacao CHAR(1))
+BEGIN
+  DECLARE base DOUBLE DEFAULT 0;
+  DECLARE aliquota DOUBLE DEFAULT 0;
+  DECLARE imposto DOUBLE;
+  DECLARE perc DOUBLE DEFAULT IFNULL(nu_percdesconto, 0);
+  DECLARE desconto DOUBLE;
+  DECLARE parcelas INT DEFAULT GREATEST(IFNULL(qt_parcela, 1), 1);
+  DECLARE tributo INT;
+  DECLARE contribuinte INT;
+  DECLARE existente INT;
+  DECLARE arrecadacao INT;
+  DECLARE faixa VARCHAR(100);
+  DECLARE resto TEXT;
+  DECLARE situacao VARCHAR(20) DEFAULT 'SIMULADO';
+
+  SELECT IFNULL(v.vl_imovel, 0) INTO base FROM Valor_imovel v
+  WHERE v.nu_cnpj = nu_cnpj AND v.sq_imovel = sq_imovel AND v.dt_ano <= dt_ano ORDER BY v.dt_ano DESC LIMIT 1;
+  SELECT IFNULL(ti.nu_aliquota, 0), im.sq_contribuinte INTO aliquota, contribuinte FROM Imovel im
+  LEFT JOIN Tipo_imovel ti ON ti.nu_cnpj = im.nu_cnpj AND ti.sq_tipoimovel = im.sq_tipoimovel
+  WHERE im.nu_cnpj = nu_cnpj AND im.sq_imovel = sq_imovel;
+  SET imposto = GREATEST(ROUND(base * aliquota / 100, 2), IFNULL(vl_minimo, 0));
+
+  SET resto = IFNULL(ds_desconto, '');
+  desconto_faixa: WHILE resto <> '' DO
+    SET faixa = SUBSTRING_INDEX(resto, ';', 1);
+    SET resto = IF(LOCATE(';', resto) > 0, SUBSTRING(resto, LOCATE(';', resto) + 1), '');
+    IF faixa <> '' AND imposto * 100 <= CAST(SUBSTRING_INDEX(faixa, '=', 1) AS DECIMAL(18,2)) THEN
+      SET perc = CAST(SUBSTRING_INDEX(faixa, '=', -1) AS DECIMAL(18,6));
+      LEAVE desconto_faixa;
+    END IF;
+  END WHILE;
+  SET desconto = ROUND(imposto * perc / 100, 2);
+
+  SET resto = IFNULL(ds_parcelamento, '');
+  parcela_faixa: WHILE resto <> '' DO
+    SET faixa = SUBSTRING_INDEX(resto, ';', 1);
+    SET resto = IF(LOCATE(';', resto) > 0, SUBSTRING(resto, LOCATE(';', resto) + 1), '');
+    IF faixa <> '' AND imposto - desconto <= CAST(SUBSTRING_INDEX(faixa, '=', -1) AS DECIMAL(18,2)) THEN
+      SET parcelas = GREATEST(CAST(SUBSTRING_INDEX(faixa, '=', 1) AS UNSIGNED), 1);
+      LEAVE parcela_faixa;
+    END IF;
+  END WHILE;
+
+  IF tp_operacao = 'A' THEN
+    SELECT p.sq_tributoiptu INTO tributo FROM Parametros_tributos p WHERE p.nu_cnpj = nu_cnpj LIMIT 1;
+    SELECT MIN(a.sq_arrecadacao) INTO existente FROM Arrecadacao a
+    WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_imovel = sq_imovel AND a.dt_cancelamento IS NULL
+      AND a.ds_referencia = CONCAT('IPTU ', dt_ano);
+    IF existente IS NULL THEN
+      CALL pd_Tributos_InserirArrecadacao(arrecadacao, NULL, NULL, NULL, NULL, NULL, tributo, nu_cnpj, CURDATE(), dt_vencimento,
+        imposto - desconto, aliquota, CONCAT('IPTU ', dt_ano), ds_mensagem, sq_imovel, NULL, NULL, NULL, NULL, NULL, base, 'P', dt_ano,
+        contribuinte, parcelas);
+      UPDATE Arrecadacao a SET a.ds_memoriacalculo = CONCAT(FORMAT(base, 2, 'pt_BR'), ' x ', FORMAT(aliquota, 2, 'pt_BR'), '% - desconto ',
+        FORMAT(perc, 2, 'pt_BR'), '%')
+      WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = arrecadacao;
+      SET situacao = 'GERADO';
+    ELSE
+      SET arrecadacao = existente;
+      SET situacao = 'JÁ LANÇADO';
+    END IF;
+  END IF;
+
+  SELECT im.sq_imovel, im.nu_publico, c.nm_contribuinte, situacao, base AS vl_baseCalculo, desconto AS vl_desconto,
+         imposto - desconto AS vl_total, parcelas AS qt_parcela, arrecadacao AS sq_arrecadacao,
+         CONCAT('Alíquota ', FORMAT(aliquota, 2, 'pt_BR'), '%', IFNULL(CONCAT(' (', ti.nm_tipoimovel, ')'), ''), '; desconto ',
+           FORMAT(perc, 2, 'pt_BR'), '%; ', parcelas, ' parcela(s)') AS formula_indice,
+         CONCAT(FORMAT(base, 2, 'pt_BR'), ' x ', FORMAT(aliquota, 2, 'pt_BR'), '% = ', FORMAT(imposto, 2, 'pt_BR'),
+           ' - ', FORMAT(desconto, 2, 'pt_BR'), ' = ', FORMAT(imposto - desconto, 2, 'pt_BR')) AS formula
+  FROM Imovel im
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = im.nu_cnpj AND c.sq_contribuinte = im.sq_contribuinte
+  LEFT JOIN Tipo_imovel ti ON ti.nu_cnpj = im.nu_cnpj AND ti.sq_tipoimovel = im.sq_tipoimovel
+  WHERE im.nu_cnpj = nu_cnpj AND im.sq_imovel = sq_imovel;
+END$$
+
+-- O DAM do IPTU (relDamIptu.frx com DamIptu, DamIptuParcela, DamIptuTaxa e BciAreaIptu): os IPTU do ano dos imóveis da lista
+-- ("-1,3,7": os códigos dos imóveis), a guia de cada parcela em aberto (com o banco, a linha digitável e o código de barras
+-- como o do DAM comum), as taxas lançadas com o imposto e as áreas do imóvel.
+DROP PROCEDURE IF EXISTS pd_Tributos_RelDamIptu$$
+CREATE PROCEDURE pd_Tributos_RelDamIptu(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN listaImovel TEXT)
+BEGIN
+  SELECT a.sq_arrecadacao, a.dt_ano, a.dt_emissao, a.dt_vencimento, a.vl_total, a.vl_basecalculo AS vl_baseCalculo, a.nu_aliquota,
+         a.ds_referencia, a.ds_observacao, a.ds_memoriacalculo, im.sq_imovel, im.nu_publico, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte,
+         TRIM(CONCAT_WS(', ', l.nm_logradouro, im.nu_logradouro, b.nm_bairro)) AS ds_endereco, ti.nm_tipoimovel, t.nm_tributo
+  FROM Arrecadacao a
+  JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Logradouro l ON l.nu_cnpj = im.nu_cnpj AND l.sq_logradouro = im.sq_logradouro
+  LEFT JOIN Bairro b ON b.nu_cnpj = im.nu_cnpj AND b.sq_bairro = im.sq_bairro
+  LEFT JOIN Tipo_imovel ti ON ti.nu_cnpj = im.nu_cnpj AND ti.sq_tipoimovel = im.sq_tipoimovel
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.ds_referencia = CONCAT('IPTU ', dt_ano) AND a.dt_cancelamento IS NULL
+    AND FIND_IN_SET(a.sq_imovel, REPLACE(IFNULL(listaImovel, ''), ' ', '')) > 0
+  ORDER BY im.sq_imovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelDamIptuParcela$$
+CREATE PROCEDURE pd_Tributos_RelDamIptuParcela(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN listaImovel TEXT)
+BEGIN
+  SELECT g.*, CONCAT(SUBSTRING(g.cb, 1, 3), fn_Tributos_Modulo10(CONCAT(SUBSTRING(g.cb, 1, 3), SUBSTRING(g.cb, 5))), SUBSTRING(g.cb, 4)) AS nu_codigobarra
+  FROM (
+    SELECT a.sq_arrecadacao, a.sq_imovel, im.nu_publico, p.nu_parcela, p.sq_parcelaarrecadacao, p.dt_vencimento, p.vl_total,
+           i.cd_banco, i.cd_agencia, i.nu_contacorrente, i.ds_instrucaopagamento, i.ds_localpagamento,
+           CONCAT('816', LPAD(ROUND(p.vl_total * 100), 11, '0'), LPAD(LEFT(a.nu_cnpj, 4), 4, '0'), LPAD(a.dt_ano, 4, '0'),
+                  LPAD(a.sq_arrecadacao, 8, '0'), LPAD(p.sq_parcelaarrecadacao, 3, '0'), REPEAT('0', 10)) AS cb
+    FROM Arrecadacao a
+    JOIN Parcela_arrecadacao p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao
+    JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+    LEFT JOIN Tributo_item i ON i.nu_cnpj = a.nu_cnpj AND i.sq_tributo = a.sq_tributo AND i.dt_ano = a.dt_ano
+      AND i.sq_tributoitem = (SELECT MIN(x.sq_tributoitem) FROM Tributo_item x WHERE x.nu_cnpj = a.nu_cnpj AND x.sq_tributo = a.sq_tributo AND x.dt_ano = a.dt_ano)
+    WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.ds_referencia = CONCAT('IPTU ', dt_ano) AND a.dt_cancelamento IS NULL
+      AND FIND_IN_SET(a.sq_imovel, REPLACE(IFNULL(listaImovel, ''), ' ', '')) > 0
+      AND p.dt_cancelamento IS NULL AND IFNULL(p.vl_pago, 0) = 0
+  ) g
+  ORDER BY g.sq_imovel, g.nu_parcela;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelDamIptuTaxa$$
+CREATE PROCEDURE pd_Tributos_RelDamIptuTaxa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN listaImovel TEXT)
+BEGIN
+  SELECT a.sq_arrecadacao, a.sq_imovel, ti.nm_item, it.vl_item, it.vl_totalitem AS vl_totalItem
+  FROM Arrecadacao a
+  JOIN Arrecadacao_item it ON it.nu_cnpj = a.nu_cnpj AND it.dt_ano = a.dt_ano AND it.sq_arrecadacao = a.sq_arrecadacao
+  LEFT JOIN Tributo_item ti ON ti.nu_cnpj = it.nu_cnpj AND ti.sq_tributo = it.sq_tributo AND ti.sq_tributoitem = it.sq_tributoitem
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.ds_referencia = CONCAT('IPTU ', dt_ano) AND a.dt_cancelamento IS NULL
+    AND FIND_IN_SET(a.sq_imovel, REPLACE(IFNULL(listaImovel, ''), ' ', '')) > 0
+  ORDER BY a.sq_imovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelBciAreaIptu$$
+CREATE PROCEDURE pd_Tributos_RelBciAreaIptu(IN nu_cnpj VARCHAR(20), IN listaImovel TEXT)
+BEGIN
+  SELECT a.sq_imovel, a.sq_areaimovel, a.nm_areaimovel AS nm_areaImovel,
+         (a.vl_frenteterreno + a.vl_fundoterreno) / 2 * (a.vl_ladodireitoterreno + a.vl_ladoesquerdoterreno) / 2 AS vl_totalTerreno,
+         (a.vl_frenteconstrucao + a.vl_fundoconstrucao) / 2 * (a.vl_ladodireitoconstrucao + a.vl_ladoesquerdoconstrucao) / 2 AS vl_totalConstruido
+  FROM Area_imovel a
+  WHERE a.nu_cnpj = nu_cnpj AND FIND_IN_SET(a.sq_imovel, REPLACE(IFNULL(listaImovel, ''), ' ', '')) > 0
+  ORDER BY a.sq_imovel, a.sq_areaimovel;
 END$$
 DELIMITER ;

@@ -954,7 +954,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 {
                     D.Parametros.Clear();
                     D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
-                    D._ixvivexAddParametro("@sq_imovel", SqlDbType.Int, imovel["sq_imovel"]);
+                    D._ixvivexAddParametro("@sq_imovel", SqlDbType.Int, imovel["id"]);
                     D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                     D._ixvivexAddParametro("@dt_vencimento", SqlDbType.DateTime, dtVencimento);
                     D._ixvivexAddParametro("@qt_parcela", SqlDbType.Int, qtParcela);
@@ -970,6 +970,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     lancamentos.Merge(dt);
                 }
                 D.FinalizarTransacao();
+                // a tabela do resultado é a fonte "rel" do resumo impresso (relSimulacaoIptu.frx)
+                if (lancamentos != null) lancamentos.TableName = "rel";
                 return lancamentos ?? new DataTable();
             }
             catch (Exception ex)
