@@ -3603,3 +3603,151 @@ BEGIN
   ORDER BY a.sq_imovel, a.sq_areaimovel;
 END$$
 DELIMITER ;
+
+-- TLF/TFF do ano (frmGerarTLFTFF, Economico.simularTaxa/gerarTaxa). Os econômicos do ramo que pagam a taxa (a TLF ou a TFF
+-- marcada na incidência, ou com quantidade de UFM no econômico ou no ramo); a taxa é a quantidade de UFM da taxa (a do
+-- econômico, senão a do ramo) vezes a UFM do ano (índice de sigla UFM), não abaixo do mínimo, menos o desconto (%).
+-- A geração ('A') lança a arrecadação do tributo da taxa (Parametros_tributos) com as parcelas da faixa de parcelamento
+-- (listaOpcaoParcela: {"id": parcelas, "valor": até}) em que a taxa cabe, ou qt_parcela, se o econômico ainda não a tiver no ano.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoTlfTff$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoTlfTff(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_ramoAtividade INT, IN tlf CHAR(1), IN tff CHAR(1))
+BEGIN
+  SELECT e.sq_economico, e.nu_inscricaomunicipal, e.sq_contribuinte, IFNULL(e.nm_fantasia, c.nm_contribuinte) AS nm_economico,
+         c.nm_contribuinte, r.sq_ramoatividade AS sq_ramoAtividade, r.nm_ramoatividade AS nm_ramoAtividade,
+         IFNULL(e.qt_ufmtlf, r.qt_ufmtlf) AS qt_ufmtlf, IFNULL(e.qt_ufmtff, r.qt_ufmtff) AS qt_ufmtff
+  FROM Economico e
+  JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  WHERE e.nu_cnpj = nu_cnpj AND (sq_ramoAtividade IS NULL OR e.sq_ramoatividade = sq_ramoAtividade)
+    AND (IFNULL(tlf, '') <> '1' OR IFNULL(e.qt_ufmtlf, r.qt_ufmtlf) > 0)
+    AND (IFNULL(tff, '') <> '1' OR IFNULL(e.qt_ufmtff, r.qt_ufmtff) > 0)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', e.sq_economico, e.nm_fantasia, c.nm_contribuinte) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.nm_contribuinte;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_CalcularTaxa$$
+CREATE PROCEDURE pd_Tributos_CalcularTaxa(IN dt_ano VARCHAR(20), IN nu_cnpj VARCHAR(20), IN listaOpcaoParcela LONGTEXT, IN listaEconomico LONGTEXT,
+  IN dt_vencimento DATETIME, IN qt_parcela INT, IN vl_minimo DOUBLE, IN percDesconto DOUBLE, IN mensagem TEXT, IN operacao CHAR(1), IN nmTaxa VARCHAR(10))
+BEGIN
+  DECLARE ufm DOUBLE;
+  DECLARE tributo INT;
+  DECLARE fim INT DEFAULT 0;
+  DECLARE v_economico INT;
+  DECLARE v_contribuinte INT;
+  DECLARE v_qt DOUBLE;
+  DECLARE v_taxa DOUBLE;
+  DECLARE v_desconto DOUBLE;
+  DECLARE v_parcelas INT;
+  DECLARE v_arrecadacao INT;
+  DECLARE v_existente INT;
+  DECLARE itens CURSOR FOR
+    SELECT e.sq_economico, e.sq_contribuinte, IF(nmTaxa = 'TFF', IFNULL(e.qt_ufmtff, r.qt_ufmtff), IFNULL(e.qt_ufmtlf, r.qt_ufmtlf))
+    FROM Economico e LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+    WHERE e.nu_cnpj = nu_cnpj AND e.sq_economico IN (SELECT j.id FROM JSON_TABLE(listaEconomico, '$[*]' COLUMNS (id INT PATH '$.id')) j);
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET fim = 1;
+
+  SELECT IFNULL(MAX(x.vl_indice), 0) INTO ufm FROM Indice_tributos i JOIN Indice_tributos_item x ON x.nu_cnpj = i.nu_cnpj AND x.sq_indice = i.sq_indice
+  WHERE i.nu_cnpj = nu_cnpj AND i.ds_sigla = 'UFM' AND x.dt_ano = dt_ano;
+  SELECT IF(nmTaxa = 'TFF', p.sq_tributotff, p.sq_tributotlf) INTO tributo FROM Parametros_tributos p WHERE p.nu_cnpj = nu_cnpj LIMIT 1;
+
+  DROP TEMPORARY TABLE IF EXISTS tmp_taxa;
+  CREATE TEMPORARY TABLE tmp_taxa (sq_economico INT, sq_contribuinte INT, qt_ufm DOUBLE, vl_ufm DOUBLE, vl_taxa DOUBLE, vl_desconto DOUBLE,
+    vl_total DOUBLE, qt_parcela INT, sq_arrecadacao INT, situacao VARCHAR(20));
+  OPEN itens;
+  ler: LOOP
+    FETCH itens INTO v_economico, v_contribuinte, v_qt;
+    IF fim = 1 THEN LEAVE ler; END IF;
+    SET v_taxa = GREATEST(ROUND(IFNULL(v_qt, 0) * ufm, 2), IFNULL(vl_minimo, 0));
+    SET v_desconto = ROUND(v_taxa * IFNULL(percDesconto, 0) / 100, 2);
+    SET v_parcelas = NULL;
+    SELECT MIN(j.id) INTO v_parcelas FROM JSON_TABLE(IFNULL(listaOpcaoParcela, '[]'), '$[*]' COLUMNS (id INT PATH '$.id', valor DOUBLE PATH '$.valor')) j
+    WHERE v_taxa - v_desconto <= j.valor;
+    SET v_parcelas = GREATEST(IFNULL(v_parcelas, IFNULL(qt_parcela, 1)), 1);
+    SET v_arrecadacao = NULL;
+    IF operacao = 'A' THEN
+      SET v_existente = NULL;
+      SELECT MIN(a.sq_arrecadacao) INTO v_existente FROM Arrecadacao a
+      WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_economico = v_economico AND a.dt_cancelamento IS NULL
+        AND a.ds_referencia = CONCAT(nmTaxa, ' ', dt_ano);
+      IF v_existente IS NULL THEN
+        CALL pd_Tributos_InserirArrecadacao(v_arrecadacao, NULL, NULL, NULL, NULL, v_economico, tributo, nu_cnpj, CURDATE(), dt_vencimento,
+          v_taxa - v_desconto, NULL, CONCAT(nmTaxa, ' ', dt_ano), mensagem, NULL, NULL, NULL, NULL, NULL, NULL, v_taxa, 'P', dt_ano, v_contribuinte, v_parcelas);
+        INSERT INTO tmp_taxa VALUES (v_economico, v_contribuinte, v_qt, ufm, v_taxa, v_desconto, v_taxa - v_desconto, v_parcelas, v_arrecadacao, 'GERADO');
+      ELSE
+        INSERT INTO tmp_taxa VALUES (v_economico, v_contribuinte, v_qt, ufm, v_taxa, v_desconto, v_taxa - v_desconto, v_parcelas, v_existente, 'JÁ LANÇADO');
+      END IF;
+    ELSE
+      INSERT INTO tmp_taxa VALUES (v_economico, v_contribuinte, v_qt, ufm, v_taxa, v_desconto, v_taxa - v_desconto, v_parcelas, NULL, 'SIMULADO');
+    END IF;
+  END LOOP;
+  CLOSE itens;
+
+  SELECT t.sq_economico, t.sq_contribuinte, c.nm_contribuinte, r.nm_ramoatividade AS nm_ramoAtividade, t.situacao, t.qt_ufm, t.vl_ufm,
+         t.vl_taxa AS vl_baseCalculo, t.vl_desconto, t.vl_total, t.qt_parcela, t.sq_arrecadacao, nmTaxa AS nm_taxa
+  FROM tmp_taxa t
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = nu_cnpj AND c.sq_contribuinte = t.sq_contribuinte
+  LEFT JOIN Economico e ON e.nu_cnpj = nu_cnpj AND e.sq_economico = t.sq_economico
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  ORDER BY c.nm_contribuinte;
+  DROP TEMPORARY TABLE IF EXISTS tmp_taxa;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_SimularTaxa$$
+CREATE PROCEDURE pd_Tributos_SimularTaxa(IN dt_ano VARCHAR(20), IN nu_cnpj VARCHAR(20), IN listaEconomico LONGTEXT, IN vl_minimo DOUBLE,
+  IN nmTaxa VARCHAR(10), IN percDesconto DOUBLE)
+BEGIN
+  CALL pd_Tributos_CalcularTaxa(dt_ano, nu_cnpj, NULL, listaEconomico, NULL, 1, vl_minimo, percDesconto, NULL, 'S', nmTaxa);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_GerarTaxa$$
+CREATE PROCEDURE pd_Tributos_GerarTaxa(IN dt_ano VARCHAR(20), IN nu_cnpj VARCHAR(20), IN listaOpcaoParcela LONGTEXT, IN listaEconomico LONGTEXT,
+  IN dt_vencimento DATETIME, IN qt_parcela INT, IN vl_minimo DOUBLE, IN percDesconto DOUBLE, IN mensagem TEXT, IN situacao VARCHAR(10), IN nmTaxa VARCHAR(10))
+BEGIN
+  CALL pd_Tributos_CalcularTaxa(dt_ano, nu_cnpj, listaOpcaoParcela, listaEconomico, dt_vencimento, qt_parcela, vl_minimo, percDesconto, mensagem,
+    IFNULL(situacao, 'A'), nmTaxa);
+END$$
+
+-- O DAM da taxa (relDamTaxa.frx com DamTaxa e DamTaxaParcela): as arrecadações do tributo da taxa no ano dos contribuintes
+-- (listContribuinte) ou dos econômicos (listEconomico) da lista, e a guia de cada parcela em aberto.
+DROP PROCEDURE IF EXISTS pd_Tributos_RelDamTaxa$$
+CREATE PROCEDURE pd_Tributos_RelDamTaxa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_tributo INT, IN listContribuinte TEXT, IN listEconomico TEXT,
+  IN dt_emissao VARCHAR(20))
+BEGIN
+  SELECT a.sq_arrecadacao, a.dt_ano, a.dt_emissao, a.dt_vencimento, a.vl_total, a.vl_basecalculo AS vl_baseCalculo, a.ds_referencia, a.ds_observacao,
+         e.sq_economico, e.nu_inscricaomunicipal, IFNULL(e.nm_fantasia, c.nm_contribuinte) AS nm_economico, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte,
+         r.nm_ramoatividade AS nm_ramoAtividade, t.nm_tributo
+  FROM Arrecadacao a
+  LEFT JOIN Economico e ON e.nu_cnpj = a.nu_cnpj AND e.sq_economico = a.sq_economico
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.dt_cancelamento IS NULL AND (sq_tributo IS NULL OR a.sq_tributo = sq_tributo)
+    AND (FIND_IN_SET(a.sq_contribuinte, REPLACE(IFNULL(listContribuinte, ''), ' ', '')) > 0
+         OR FIND_IN_SET(a.sq_economico, REPLACE(IFNULL(listEconomico, ''), ' ', '')) > 0)
+  ORDER BY c.nm_contribuinte, a.sq_arrecadacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelDamTaxaParcela$$
+CREATE PROCEDURE pd_Tributos_RelDamTaxaParcela(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_tributo INT, IN listContribuinte TEXT, IN listEconomico TEXT)
+BEGIN
+  SELECT g.*, CONCAT(SUBSTRING(g.cb, 1, 3), fn_Tributos_Modulo10(CONCAT(SUBSTRING(g.cb, 1, 3), SUBSTRING(g.cb, 5))), SUBSTRING(g.cb, 4)) AS nu_codigobarra
+  FROM (
+    SELECT a.sq_arrecadacao, a.sq_economico, c.nm_contribuinte, p.nu_parcela, p.sq_parcelaarrecadacao, p.dt_vencimento, p.vl_total,
+           i.cd_banco, i.cd_agencia, i.nu_contacorrente, i.ds_instrucaopagamento, i.ds_localpagamento,
+           CONCAT('816', LPAD(ROUND(p.vl_total * 100), 11, '0'), LPAD(LEFT(a.nu_cnpj, 4), 4, '0'), LPAD(a.dt_ano, 4, '0'),
+                  LPAD(a.sq_arrecadacao, 8, '0'), LPAD(p.sq_parcelaarrecadacao, 3, '0'), REPEAT('0', 10)) AS cb
+    FROM Arrecadacao a
+    JOIN Parcela_arrecadacao p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao
+    LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+    LEFT JOIN Tributo_item i ON i.nu_cnpj = a.nu_cnpj AND i.sq_tributo = a.sq_tributo AND i.dt_ano = a.dt_ano
+      AND i.sq_tributoitem = (SELECT MIN(x.sq_tributoitem) FROM Tributo_item x WHERE x.nu_cnpj = a.nu_cnpj AND x.sq_tributo = a.sq_tributo AND x.dt_ano = a.dt_ano)
+    WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.dt_cancelamento IS NULL
+      AND (sq_tributo IS NULL OR a.sq_tributo = sq_tributo)
+      AND (FIND_IN_SET(a.sq_contribuinte, REPLACE(IFNULL(listContribuinte, ''), ' ', '')) > 0
+           OR FIND_IN_SET(a.sq_economico, REPLACE(IFNULL(listEconomico, ''), ' ', '')) > 0)
+      AND p.dt_cancelamento IS NULL AND IFNULL(p.vl_pago, 0) = 0
+  ) g
+  ORDER BY g.nm_contribuinte, g.sq_arrecadacao, g.nu_parcela;
+END$$
+DELIMITER ;
