@@ -3751,3 +3751,277 @@ BEGIN
   ORDER BY g.nm_contribuinte, g.sq_arrecadacao, g.nu_parcela;
 END$$
 DELIMITER ;
+
+-- Dívida ativa. O livro (frmCadLivroDividaAtiva, LivroDividaAtiva.InserirCompleto) é numerado em seguida aos da unidade e
+-- inscreve as arrecadações dos tributos da lista (listaTributoLivro: {"id": tributo, "dtInicial", "dtFinal"}) vencidas no
+-- período e antes da emissão do livro, não canceladas, não pagas por inteiro e ainda fora de qualquer livro: uma inscrição
+-- (e uma folha) por arrecadação, com o saldo devedor, os juros do percentual mensal dos parâmetros (vl_percjuros) por mês
+-- de atraso e o valor corrigido. A inscrição individual (frmCadDividaAtivaIndividual) põe uma arrecadação num livro aberto.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_InscreverDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_InscreverDividaAtiva(IN nu_cnpj VARCHAR(20), IN sq_livrodividaativa INT, IN dt_ano VARCHAR(20), IN sq_arrecadacao INT)
+BEGIN
+  DECLARE emissao DATETIME;
+  DECLARE juros DOUBLE;
+  DECLARE inscricao INT;
+  DECLARE item INT;
+  DECLARE saldo DOUBLE;
+  DECLARE meses INT;
+  SELECT IFNULL(l.dt_emissao, CURDATE()) INTO emissao FROM Livro_divida_ativa l WHERE l.nu_cnpj = nu_cnpj AND l.sq_livrodividaativa = sq_livrodividaativa;
+  SELECT IFNULL(MAX(p.vl_percjuros), 0) INTO juros FROM Parametros_tributos p WHERE p.nu_cnpj = nu_cnpj;
+  SELECT a.vl_total - IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano
+           AND p.sq_arrecadacao = a.sq_arrecadacao), 0), GREATEST(TIMESTAMPDIFF(MONTH, a.dt_vencimento, emissao), 0)
+    INTO saldo, meses
+  FROM Arrecadacao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = sq_arrecadacao;
+  IF saldo IS NOT NULL AND NOT EXISTS (SELECT 1 FROM Item_livro_divida_ativa i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_arrecadacao = sq_arrecadacao) THEN
+    SELECT IFNULL(MAX(i.nu_inscricao), 0) + 1 INTO inscricao FROM Item_livro_divida_ativa i WHERE i.nu_cnpj = nu_cnpj AND i.sq_livrodividaativa = sq_livrodividaativa;
+    SELECT IFNULL(MAX(i.sq_itemlivrodividaativa), 0) + 1 INTO item FROM Item_livro_divida_ativa i WHERE i.nu_cnpj = nu_cnpj;
+    INSERT INTO Item_livro_divida_ativa (nu_cnpj, sq_livrodividaativa, sq_arrecadacao, dt_ano, vl_arrecadacao, vl_juros, vl_multa, vl_correcaomonetaria,
+      nu_folha, nu_inscricao, vl_corrigido, sq_itemlivrodividaativa)
+    VALUES (nu_cnpj, sq_livrodividaativa, sq_arrecadacao, dt_ano, saldo, ROUND(saldo * juros / 100 * meses, 2), 0, 0, inscricao, inscricao,
+      saldo + ROUND(saldo * juros / 100 * meses, 2), item);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirLivroDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_InserirLivroDividaAtiva(OUT sq_livrodividaativa INT, IN nu_cnpj VARCHAR(20), IN dt_emissao DATETIME, IN listaTributoLivro LONGTEXT)
+BEGIN
+  DECLARE fim INT DEFAULT 0;
+  DECLARE v_ano VARCHAR(20);
+  DECLARE v_arrecadacao INT;
+  DECLARE arrecadacoes CURSOR FOR
+    SELECT a.dt_ano, a.sq_arrecadacao FROM Arrecadacao a
+    JOIN JSON_TABLE(listaTributoLivro, '$[*]' COLUMNS (id INT PATH '$.id', dtInicial DATETIME PATH '$.dtInicial', dtFinal DATETIME PATH '$.dtFinal')) j
+      ON a.sq_tributo = j.id AND a.dt_vencimento BETWEEN j.dtInicial AND j.dtFinal
+    WHERE a.nu_cnpj = nu_cnpj AND a.dt_cancelamento IS NULL AND a.dt_vencimento < IFNULL(dt_emissao, CURDATE())
+      AND IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) < a.vl_total
+    ORDER BY a.dt_vencimento, a.dt_ano, a.sq_arrecadacao;
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET fim = 1;
+  SELECT IFNULL(MAX(l.sq_livrodividaativa), 0) + 1 INTO sq_livrodividaativa FROM Livro_divida_ativa l WHERE l.nu_cnpj = nu_cnpj;
+  INSERT INTO Livro_divida_ativa (sq_livrodividaativa, nu_cnpj, nu_livro, dt_emissao)
+  SELECT sq_livrodividaativa, nu_cnpj, IFNULL(MAX(l.nu_livro), 0) + 1, IFNULL(dt_emissao, CURDATE()) FROM Livro_divida_ativa l WHERE l.nu_cnpj = nu_cnpj;
+  INSERT INTO Tributo_livro (nu_cnpj, sq_livrodividaativa, sq_tributo, dt_inicio, dt_final, sq_tributolivro)
+  SELECT nu_cnpj, sq_livrodividaativa, j.id, j.dtInicial, j.dtFinal, j.n
+  FROM JSON_TABLE(listaTributoLivro, '$[*]' COLUMNS (n FOR ORDINALITY, id INT PATH '$.id', dtInicial DATETIME PATH '$.dtInicial', dtFinal DATETIME PATH '$.dtFinal')) j;
+  OPEN arrecadacoes;
+  ler: LOOP
+    FETCH arrecadacoes INTO v_ano, v_arrecadacao;
+    IF fim = 1 THEN LEAVE ler; END IF;
+    CALL pd_Tributos_InscreverDividaAtiva(nu_cnpj, sq_livrodividaativa, v_ano, v_arrecadacao);
+  END LOOP;
+  CLOSE arrecadacoes;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirArrecadacaoLivroDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_InserirArrecadacaoLivroDividaAtiva(IN sq_livrodividaativa INT, IN nu_cnpj VARCHAR(20), IN sq_arrecadacao INT, IN dt_ano VARCHAR(20))
+BEGIN
+  CALL pd_Tributos_InscreverDividaAtiva(nu_cnpj, sq_livrodividaativa, dt_ano, sq_arrecadacao);
+END$$
+
+-- Os livros (consulta da tela e lista das telas de inscrição): número, emissão, tributos, inscrições e total corrigido.
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterLivroDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_ObterLivroDividaAtiva(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_livrodividaativa INT)
+BEGIN
+  SELECT l.sq_livrodividaativa AS sq_livroDividaAtiva, l.nu_cnpj, l.nu_livro, DATE_FORMAT(l.dt_emissao, '%d/%m/%Y') AS dt_emissao,
+         DATE_FORMAT(l.dt_cancelamento, '%d/%m/%Y') AS dt_cancelamento,
+         (SELECT GROUP_CONCAT(t.nm_tributo ORDER BY t.nm_tributo SEPARATOR ', ') FROM Tributo_livro tl JOIN Tributo t ON t.nu_cnpj = tl.nu_cnpj AND t.sq_tributo = tl.sq_tributo
+           WHERE tl.nu_cnpj = l.nu_cnpj AND tl.sq_livrodividaativa = l.sq_livrodividaativa) AS nm_tributoLivro,
+         (SELECT COUNT(*) FROM Item_livro_divida_ativa i WHERE i.nu_cnpj = l.nu_cnpj AND i.sq_livrodividaativa = l.sq_livrodividaativa) AS qt_inscricao,
+         (SELECT SUM(i.vl_corrigido) FROM Item_livro_divida_ativa i WHERE i.nu_cnpj = l.nu_cnpj AND i.sq_livrodividaativa = l.sq_livrodividaativa) AS vl_corrigido
+  FROM Livro_divida_ativa l
+  WHERE l.nu_cnpj = nu_cnpj AND (sq_livrodividaativa IS NULL OR l.sq_livrodividaativa = sq_livrodividaativa)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.nu_livro, DATE_FORMAT(l.dt_emissao, '%d/%m/%Y')) LIKE CONCAT('%', busca, '%'))
+  ORDER BY l.nu_livro DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterLivroDividaAtivaTributoLivro$$
+CREATE PROCEDURE pd_Tributos_ObterLivroDividaAtivaTributoLivro(IN nu_cnpj VARCHAR(20), IN sq_livrodividaativa INT)
+BEGIN
+  SELECT tl.*, t.nm_tributo FROM Tributo_livro tl
+  LEFT JOIN Tributo t ON t.nu_cnpj = tl.nu_cnpj AND t.sq_tributo = tl.sq_tributo
+  WHERE tl.nu_cnpj = nu_cnpj AND tl.sq_livrodividaativa = sq_livrodividaativa ORDER BY tl.sq_tributolivro;
+END$$
+
+-- O livro e o termo de inscrição impressos (relLivroDividaAtiva com relTributoLivro; relTermoInscricaoDividaAtiva com o item;
+-- os de imóvel só com as inscrições de imóveis): sem livro, todos os livros da unidade.
+DROP PROCEDURE IF EXISTS pd_Tributos_RelLivroDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_RelLivroDividaAtiva(IN nu_cnpj VARCHAR(20), IN sq_livroDividaAtiva INT, IN fl_imovel INT)
+BEGIN
+  SELECT l.nu_livro, l.dt_emissao, i.nu_folha, i.nu_inscricao, i.sq_arrecadacao, i.dt_ano, a.dt_vencimento, a.ds_referencia, t.nm_tributo,
+         c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico, i.vl_arrecadacao, i.vl_juros, i.vl_multa, i.vl_correcaomonetaria, i.vl_corrigido
+  FROM Livro_divida_ativa l
+  JOIN Item_livro_divida_ativa i ON i.nu_cnpj = l.nu_cnpj AND i.sq_livrodividaativa = l.sq_livrodividaativa
+  JOIN Arrecadacao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_ano AND a.sq_arrecadacao = i.sq_arrecadacao
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+  WHERE l.nu_cnpj = nu_cnpj AND (sq_livroDividaAtiva IS NULL OR l.sq_livrodividaativa = sq_livroDividaAtiva)
+    AND (IFNULL(fl_imovel, 0) = 0 OR a.sq_imovel IS NOT NULL)
+  ORDER BY l.nu_livro, i.nu_inscricao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelTributoLivro$$
+CREATE PROCEDURE pd_Tributos_RelTributoLivro(IN nu_cnpj VARCHAR(20), IN sq_livroDividaAtiva INT)
+BEGIN
+  SELECT l.nu_livro, t.nm_tributo, tl.dt_inicio, tl.dt_final FROM Tributo_livro tl
+  JOIN Livro_divida_ativa l ON l.nu_cnpj = tl.nu_cnpj AND l.sq_livrodividaativa = tl.sq_livrodividaativa
+  LEFT JOIN Tributo t ON t.nu_cnpj = tl.nu_cnpj AND t.sq_tributo = tl.sq_tributo
+  WHERE tl.nu_cnpj = nu_cnpj AND (sq_livroDividaAtiva IS NULL OR tl.sq_livrodividaativa = sq_livroDividaAtiva)
+  ORDER BY l.nu_livro, tl.sq_tributolivro;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelTermoInscricaoDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_RelTermoInscricaoDividaAtiva(IN nu_cnpj VARCHAR(20), IN sq_livroDividaAtiva INT, IN fl_imovel INT)
+BEGIN
+  SELECT l.nu_livro, l.dt_emissao, i.nu_folha, i.nu_inscricao, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte,
+         TRIM(CONCAT_WS(', ', c.ds_logradouro, c.nu_logradouro, c.ds_bairro)) AS ds_endereco, im.nu_publico, t.nm_tributo,
+         i.sq_arrecadacao, i.dt_ano, a.ds_referencia, a.dt_vencimento, i.vl_arrecadacao, i.vl_juros, i.vl_corrigido, p.ds_fundamentodividaativa
+  FROM Livro_divida_ativa l
+  JOIN Item_livro_divida_ativa i ON i.nu_cnpj = l.nu_cnpj AND i.sq_livrodividaativa = l.sq_livrodividaativa
+  JOIN Arrecadacao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_ano AND a.sq_arrecadacao = i.sq_arrecadacao
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+  LEFT JOIN Parametros_tributos p ON p.nu_cnpj = l.nu_cnpj
+  WHERE l.nu_cnpj = nu_cnpj AND (sq_livroDividaAtiva IS NULL OR l.sq_livrodividaativa = sq_livroDividaAtiva)
+    AND (IFNULL(fl_imovel, 0) = 0 OR a.sq_imovel IS NOT NULL)
+  ORDER BY l.nu_livro, i.nu_inscricao;
+END$$
+
+-- Certidão de dívida ativa (frmCadCertidaoDividaAtiva, CertidaoDividaAtiva): as arrecadações inscritas do contribuinte (ou do
+-- imóvel) que a certidão pode levar, com o valor corrigido da inscrição e os honorários; os itens da certidão; a consulta.
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterArrecadacaoCertidaoDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_ObterArrecadacaoCertidaoDividaAtiva(IN sq_contribuinte INT, IN sq_imovel INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT a.*, a.vl_taxaadicional AS vl_taxaAdicional, 0 AS vl_taxaExpediente, i.vl_correcaomonetaria AS vl_correcaoMonetaria, i.vl_multa, i.vl_juros,
+         i.vl_corrigido, IFNULL(a.vl_honorario, 0) AS vl_honorario, t.nm_tributo, t.ds_sigla, c.nm_contribuinte, im.nu_publico
+  FROM Item_livro_divida_ativa i
+  JOIN Arrecadacao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_ano AND a.sq_arrecadacao = i.sq_arrecadacao
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+  WHERE i.nu_cnpj = nu_cnpj AND a.dt_cancelamento IS NULL
+    AND (sq_contribuinte IS NULL OR a.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR a.sq_imovel = sq_imovel)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', a.sq_arrecadacao, t.nm_tributo, a.ds_referencia) LIKE CONCAT('%', busca, '%'))
+  ORDER BY a.dt_ano, a.sq_arrecadacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirCertidaoDividaAtivaItem$$
+CREATE PROCEDURE pd_Tributos_InserirCertidaoDividaAtivaItem(IN sq_certidaodividaativa INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
+  IN dt_anoarrecadacao VARCHAR(20), IN sq_arrecadacao INT, IN vl_honorario DOUBLE)
+BEGIN
+  DECLARE item INT;
+  SELECT IFNULL(MAX(i.sq_itemcertidao), 0) + 1 INTO item FROM Item_certidao_divida_ativa i
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_certidaodividaativa = sq_certidaodividaativa;
+  INSERT INTO Item_certidao_divida_ativa (sq_certidaodividaativa, nu_cnpj, dt_ano, dt_anoarrecadacao, sq_arrecadacao, sq_itemcertidao)
+  VALUES (sq_certidaodividaativa, nu_cnpj, dt_ano, dt_anoarrecadacao, sq_arrecadacao, item);
+  UPDATE Arrecadacao a SET a.vl_honorario = vl_honorario
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_anoarrecadacao AND a.sq_arrecadacao = sq_arrecadacao AND vl_honorario IS NOT NULL;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_AtualizaCertidaoDividaAtivaItem$$
+CREATE PROCEDURE pd_Tributos_AtualizaCertidaoDividaAtivaItem(IN sq_certidaodividaativa INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
+  IN dt_anoarrecadacao VARCHAR(20), IN sq_itemcertidao INT, IN sq_arrecadacao INT, IN vl_honorario DOUBLE)
+BEGIN
+  UPDATE Item_certidao_divida_ativa i SET i.dt_anoarrecadacao = dt_anoarrecadacao, i.sq_arrecadacao = sq_arrecadacao
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_certidaodividaativa = sq_certidaodividaativa AND i.sq_itemcertidao = sq_itemcertidao;
+  UPDATE Arrecadacao a SET a.vl_honorario = vl_honorario
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_anoarrecadacao AND a.sq_arrecadacao = sq_arrecadacao AND vl_honorario IS NOT NULL;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterCertidaoDividaAtivaItem$$
+CREATE PROCEDURE pd_Tributos_ObterCertidaoDividaAtivaItem(IN sq_certidaodividaativa INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT i.sq_certidaodividaativa, i.nu_cnpj, i.dt_ano, i.sq_itemcertidao, i.sq_arrecadacao, i.dt_anoarrecadacao AS dt_anoArrecadacao,
+         t.nm_tributo, DATE_FORMAT(a.dt_emissao, '%d/%m/%Y') AS dt_emissao, a.sq_imovel, l.vl_corrigido, IFNULL(a.vl_honorario, 0) AS vl_honorario,
+         a.vl_total
+  FROM Item_certidao_divida_ativa i
+  JOIN Arrecadacao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_anoarrecadacao AND a.sq_arrecadacao = i.sq_arrecadacao
+  LEFT JOIN Item_livro_divida_ativa l ON l.nu_cnpj = a.nu_cnpj AND l.dt_ano = a.dt_ano AND l.sq_arrecadacao = a.sq_arrecadacao
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_certidaodividaativa = sq_certidaodividaativa
+  ORDER BY i.sq_itemcertidao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterCertidaoDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_ObterCertidaoDividaAtiva(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT d.sq_certidaodividaativa AS sq_CertidaoDividaAtiva, d.nu_cnpj, d.dt_ano, d.nu_processo, d.dt_anoprocesso AS dt_anoProcesso, d.ds_observacao,
+         DATE_FORMAT(d.dt_certidao, '%d/%m/%Y') AS dt_certidao, d.sq_contribuinte, c.nm_contribuinte, d.sq_fundamento, f.ds_fundamento,
+         d.sq_imovel AS sq_imovelCertidao, im.nu_publico
+  FROM Certidao_divida_ativa d
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = d.nu_cnpj AND c.sq_contribuinte = d.sq_contribuinte
+  LEFT JOIN Fundamento_certidao_divida_ativa f ON f.nu_cnpj = d.nu_cnpj AND f.sq_fundamento = d.sq_fundamento
+  LEFT JOIN Imovel im ON im.nu_cnpj = d.nu_cnpj AND im.sq_imovel = d.sq_imovel
+  WHERE d.nu_cnpj = nu_cnpj
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', d.sq_certidaodividaativa, c.nm_contribuinte, d.nu_processo, im.nu_publico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY d.dt_ano DESC, d.sq_certidaodividaativa DESC;
+END$$
+
+-- A certidão impressa (relCertidaoDividaAtiva com CertidaoDividaAtiva, o item e os sócios; relCertidaoDividaAtivaConsolidada
+-- com o item consolidado; a petição): sem certidão, todas as certidões da unidade.
+DROP PROCEDURE IF EXISTS pd_Tributos_RelCertidaoDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_RelCertidaoDividaAtiva(IN nu_cnpj VARCHAR(20), IN sq_certidaoDividaAtiva INT, IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT d.sq_certidaodividaativa, d.dt_ano, d.dt_certidao, d.nu_processo, d.dt_anoprocesso, d.ds_observacao, c.nm_contribuinte,
+         c.nu_cpfcnpjcontribuinte, TRIM(CONCAT_WS(', ', c.ds_logradouro, c.nu_logradouro, c.ds_bairro)) AS ds_endereco, im.nu_publico,
+         f.ds_fundamento, f.ds_certidao, f.ds_calculo,
+         (SELECT SUM(l.vl_corrigido + IFNULL(a.vl_honorario, 0)) FROM Item_certidao_divida_ativa i
+            JOIN Arrecadacao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_anoarrecadacao AND a.sq_arrecadacao = i.sq_arrecadacao
+            LEFT JOIN Item_livro_divida_ativa l ON l.nu_cnpj = a.nu_cnpj AND l.dt_ano = a.dt_ano AND l.sq_arrecadacao = a.sq_arrecadacao
+           WHERE i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.sq_certidaodividaativa = d.sq_certidaodividaativa) AS vl_totalCertidao
+  FROM Certidao_divida_ativa d
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = d.nu_cnpj AND c.sq_contribuinte = d.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = d.nu_cnpj AND im.sq_imovel = d.sq_imovel
+  LEFT JOIN Fundamento_certidao_divida_ativa f ON f.nu_cnpj = d.nu_cnpj AND f.sq_fundamento = d.sq_fundamento
+  WHERE d.nu_cnpj = nu_cnpj AND (sq_certidaoDividaAtiva IS NULL OR d.sq_certidaodividaativa = sq_certidaoDividaAtiva)
+    AND (dt_ano IS NULL OR d.dt_ano = dt_ano)
+  ORDER BY d.dt_ano, d.sq_certidaodividaativa;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelCertidaoDividaAtivaItem$$
+CREATE PROCEDURE pd_Tributos_RelCertidaoDividaAtivaItem(IN nu_cnpj VARCHAR(20), IN sq_certidaoDividaAtiva INT, IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT i.sq_certidaodividaativa, i.sq_itemcertidao, i.sq_arrecadacao, i.dt_anoarrecadacao, t.nm_tributo, a.ds_referencia, a.dt_vencimento,
+         lv.nu_livro, l.nu_folha, l.nu_inscricao, l.vl_arrecadacao, l.vl_juros, l.vl_multa, l.vl_corrigido, IFNULL(a.vl_honorario, 0) AS vl_honorario,
+         l.vl_corrigido + IFNULL(a.vl_honorario, 0) AS vl_total
+  FROM Item_certidao_divida_ativa i
+  JOIN Arrecadacao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_anoarrecadacao AND a.sq_arrecadacao = i.sq_arrecadacao
+  LEFT JOIN Item_livro_divida_ativa l ON l.nu_cnpj = a.nu_cnpj AND l.dt_ano = a.dt_ano AND l.sq_arrecadacao = a.sq_arrecadacao
+  LEFT JOIN Livro_divida_ativa lv ON lv.nu_cnpj = l.nu_cnpj AND lv.sq_livrodividaativa = l.sq_livrodividaativa
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE i.nu_cnpj = nu_cnpj AND (sq_certidaoDividaAtiva IS NULL OR i.sq_certidaodividaativa = sq_certidaoDividaAtiva)
+    AND (dt_ano IS NULL OR i.dt_ano = dt_ano)
+  ORDER BY i.dt_ano, i.sq_certidaodividaativa, i.sq_itemcertidao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelCertidaoDividaAtivaSocios$$
+CREATE PROCEDURE pd_Tributos_RelCertidaoDividaAtivaSocios(IN nu_cnpj VARCHAR(20), IN sq_certidaoDividaAtiva INT, IN dt_ano VARCHAR(20))
+BEGIN
+  -- os sócios dos econômicos do contribuinte da certidão, corresponsáveis pela dívida
+  SELECT DISTINCT d.sq_certidaodividaativa, e.sq_economico, sc.nm_contribuinte AS nm_socio, sc.nu_cpfcnpjcontribuinte AS nu_cpfcnpjSocio, s.nu_percentualquota
+  FROM Certidao_divida_ativa d
+  JOIN Economico e ON e.nu_cnpj = d.nu_cnpj AND e.sq_contribuinte = d.sq_contribuinte
+  JOIN Socio s ON s.nu_cnpj = e.nu_cnpj AND s.sq_economico = e.sq_economico
+  LEFT JOIN Contribuinte sc ON sc.nu_cnpj = s.nu_cnpj AND sc.sq_contribuinte = s.sq_contribuinte
+  WHERE d.nu_cnpj = nu_cnpj AND (sq_certidaoDividaAtiva IS NULL OR d.sq_certidaodividaativa = sq_certidaoDividaAtiva)
+    AND (dt_ano IS NULL OR d.dt_ano = dt_ano)
+  ORDER BY d.sq_certidaodividaativa, sc.nm_contribuinte;
+END$$
+DELIMITER ;
+
+-- O termo de inscrição dos débitos de imóveis: o termo e os itens só com as inscrições de imóveis.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_RelTermoInscricaoDividaAtivaImovel$$
+CREATE PROCEDURE pd_Tributos_RelTermoInscricaoDividaAtivaImovel(IN nu_cnpj VARCHAR(20), IN sq_livroDividaAtiva INT)
+BEGIN
+  CALL pd_Tributos_RelTermoInscricaoDividaAtiva(nu_cnpj, sq_livroDividaAtiva, 1);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelLivroDividaAtivaImovel$$
+CREATE PROCEDURE pd_Tributos_RelLivroDividaAtivaImovel(IN nu_cnpj VARCHAR(20), IN sq_livroDividaAtiva INT)
+BEGIN
+  CALL pd_Tributos_RelLivroDividaAtiva(nu_cnpj, sq_livroDividaAtiva, 1);
+END$$
+DELIMITER ;

@@ -81,10 +81,13 @@ namespace _ixvivex.Report
 
         /// <summary>
         /// Caminho do modelo: pasta Reports ao lado do programa. O nome vale sem distinção de maiúsculas, como no
-        /// Windows (relQdd.frx e relQDD.frx são o mesmo modelo).
+        /// Windows (relQdd.frx e relQDD.frx são o mesmo modelo); um nome sem extensão é o do modelo .frx
+        /// (getSource(keys, "relTributoLivro")).
         /// </summary>
         private static string getCaminho(string nomeRelatorio)
         {
+            if (!string.IsNullOrEmpty(nomeRelatorio) && !Path.HasExtension(nomeRelatorio))
+                nomeRelatorio += ".frx";
             string caminho = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports", nomeRelatorio);
             if (File.Exists(caminho) || !Directory.Exists(Path.GetDirectoryName(caminho))) return caminho;
             return Directory.GetFiles(Path.GetDirectoryName(caminho)).FirstOrDefault(f => string.Equals(Path.GetFileName(f), Path.GetFileName(caminho), StringComparison.OrdinalIgnoreCase)) ?? caminho;
