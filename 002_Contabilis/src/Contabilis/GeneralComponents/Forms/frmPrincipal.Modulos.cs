@@ -541,5 +541,11 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadDepreciacaoGrupo());
         }
+
+        // a declaração de ISS sem movimento não tinha botão em nenhuma peça: a entrada fica na Movimentação de Tributos
+        private void btnDeclaracaoISS_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadDeclaracaoISS());
+        }
     }
 }
