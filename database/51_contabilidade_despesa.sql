@@ -280,31 +280,6 @@ BEGIN
          - ix_empenhoValor(nu_cnpj, dt_ano, sq_empenho, 'ANU', dt_anomes);
 END$$
 
--- Saldo disponível da dotação (ação, elemento, fonte) até o mês dt_anomes: o valor inicial, mais as suplementações e
--- menos as reduções dos créditos adicionais, menos o empenhado (emitido + reforçado - anulado).
-DROP FUNCTION IF EXISTS ix_dotacaoDisponivel$$
-CREATE FUNCTION ix_dotacaoDisponivel(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_acao VARCHAR(60), cd_itemdespesa VARCHAR(60),
-  cd_fonterecurso VARCHAR(60), dt_anomes VARCHAR(20)) RETURNS DECIMAL(18,2)
-READS SQL DATA
-BEGIN
-  DECLARE v_inicial DECIMAL(18,2) DEFAULT 0;
-  DECLARE v_credito DECIMAL(18,2) DEFAULT 0;
-  DECLARE v_empenhado DECIMAL(18,2) DEFAULT 0;
-  IF dt_anomes = '' THEN SET dt_anomes = NULL; END IF;
-  SELECT IFNULL(SUM(d.vl_saldoinicial), 0) INTO v_inicial FROM Dotacao d
-   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao AND d.cd_itemdespesa = cd_itemdespesa AND d.cd_fonterecurso = cd_fonterecurso;
-  SELECT IFNULL(SUM(CASE WHEN i.tp_alteracao = '2' THEN -i.vl_alteracao ELSE i.vl_alteracao END), 0) INTO v_credito
-    FROM Item_credito_adicional i
-    JOIN Credito_adicional c ON c.nu_cnpj = i.nu_cnpj AND c.dt_ano = i.dt_ano AND c.tp_fundamento = i.tp_fundamento AND c.sq_credito = i.sq_credito
-   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_acao = cd_acao AND i.cd_itemdespesa = cd_itemdespesa AND i.cd_fonterecurso = cd_fonterecurso
-     AND (dt_anomes IS NULL OR c.dt_anomes <= dt_anomes);
-  SELECT IFNULL(SUM(ix_empenhoLiquido(e.nu_cnpj, e.dt_ano, e.sq_empenho, dt_anomes)), 0) INTO v_empenhado
-    FROM Empenho e
-   WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.cd_acao = cd_acao AND e.cd_itemdespesa = cd_itemdespesa AND e.cd_fonterecurso = cd_fonterecurso
-     AND (dt_anomes IS NULL OR e.dt_anomes <= dt_anomes);
-  RETURN v_inicial + v_credito - v_empenhado;
-END$$
-
 -- Saldo da conta corrente até a data (NULL: hoje): as entradas (natureza 'D', débito na conta do banco) menos as
 -- saídas ('C') da movimentação bancária, menos o pago pelas notas de pagamento na conta.
 DROP FUNCTION IF EXISTS ix_saldoContaCorrente$$
@@ -340,59 +315,9 @@ BEGIN
   RETURN IFNULL(v, CONCAT_WS('.', cd_acao, cd_itemdespesa, cd_fonterecurso));
 END$$
 
--- Saldo disponível da dotação (frmCadEmpenho: o disponível no mês da emissão e, com dt_anoMes = ano + '12', no exercício).
-DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterResumoDotacao$$
-CREATE PROCEDURE pd_Contabilidade_ObterResumoDotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN sg_uf VARCHAR(20),
-  IN cd_acao VARCHAR(60), IN cd_fonteRecurso VARCHAR(60), IN cd_itemDespesa VARCHAR(60), IN dt_dotacao VARCHAR(40))
-BEGIN
-  SELECT ix_dotacaoDisponivel(nu_cnpj, dt_ano, cd_acao, cd_itemDespesa, cd_fonteRecurso, dt_anoMes) AS vl_disponivel;
-END$$
-
 -- ---------------------------------------------------------------------------------------------------------------
 -- Listas da tela de empenho (dotação, elemento, contas correntes)
 -- ---------------------------------------------------------------------------------------------------------------
-
--- Ações que têm dotação no orçamento do exercício, com a classificação (órgão, unidade, função, subfunção, programa).
-DROP PROCEDURE IF EXISTS pd_ConsAcaoNoOrcamento$$
-CREATE PROCEDURE pd_ConsAcaoNoOrcamento(IN sq_credito INT, IN telaEmpenho TINYINT, IN fl_semSuperior TINYINT, IN busca VARCHAR(255),
-  IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_acaoDsp VARCHAR(60), IN cd_orgao VARCHAR(60),
-  IN dt_movimento VARCHAR(40), IN cd_unidOrcamentaria VARCHAR(60), IN listaOrgao VARCHAR(4000), IN listaUnidOrcamentaria VARCHAR(4000),
-  IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000), IN cd_acaoSuperior VARCHAR(60))
-BEGIN
-  SELECT a.cd_acao, a.cd_acao AS cd_acaoDsp, a.nm_acao, a.cd_orgao, a.cd_unidorcamentaria, a.cd_funcao, a.cd_subfuncao, a.cd_programa,
-         o.nm_orgao, u.nm_unidorcamentaria, f.nm_funcao, sf.nm_subfuncao, p.nm_programa
-    FROM Acao a
-    LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
-    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
-    LEFT JOIN Funcao f ON f.cd_funcao = a.cd_funcao
-    LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
-    LEFT JOIN Programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.cd_programa = a.cd_programa
-   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
-     AND EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao)
-     AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
-     AND (cd_acaoDsp IS NULL OR cd_acaoDsp = '' OR a.cd_acao = cd_acaoDsp)
-     AND (cd_orgao IS NULL OR cd_orgao = '' OR a.cd_orgao = cd_orgao)
-     AND (cd_unidOrcamentaria IS NULL OR cd_unidOrcamentaria = '' OR a.cd_unidorcamentaria = cd_unidOrcamentaria)
-     AND ix_naLista(listaOrgao, a.cd_orgao) AND ix_naLista(listaUnidOrcamentaria, a.cd_unidorcamentaria)
-     AND ix_naLista(orgaos, a.cd_orgao) AND ix_naLista(unidOrcs, a.cd_unidorcamentaria)
-     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.nm_acao) LIKE CONCAT('%', busca, '%'))
-   ORDER BY a.cd_acao;
-END$$
-
--- Elementos de despesa com dotação na ação (fl_empenhoSemSd: '1', o elemento dispensa a solicitação de despesa).
-DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsDespesaNoOrcamento$$
-CREATE PROCEDURE pd_Contabilidade_ConsDespesaNoOrcamento(IN busca VARCHAR(255), IN sq_credito INT, IN fl_solicitacaoDespesa TINYINT,
-  IN fl_empenhoSemSd TINYINT, IN fl_trabalhaSD TINYINT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60))
-BEGIN
-  SELECT DISTINCT i.cd_itemdespesa, i.nm_itemdespesa, IFNULL(i.fl_recebelanc, 'S') AS fl_recebelanc, '1' AS fl_empenhoSemSd
-    FROM Dotacao d
-    JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
-   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
-     AND (cd_acao IS NULL OR cd_acao = '' OR d.cd_acao = cd_acao)
-     AND (cd_itemdespesa IS NULL OR cd_itemdespesa = '' OR d.cd_itemdespesa = cd_itemdespesa)
-     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', i.cd_itemdespesa, i.nm_itemdespesa) LIKE CONCAT('%', busca, '%'))
-   ORDER BY i.cd_itemdespesa;
-END$$
 
 -- Contas correntes da unidade gestora (com o banco e a agência), ativas na data de desativação dada; todasContas traz
 -- também as desativadas.
@@ -467,8 +392,8 @@ BEGIN
          ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'ANU', NULL) AS vl_anulado,
          ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'REF', NULL) AS vl_reforcado,
          ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'LIQ', NULL) AS vl_liquidado,
-         ix_dotacaoDisponivel(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso, e.dt_anomes) AS vl_disponivel,
-         ix_dotacaoDisponivel(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso, e.dt_anomes)
+         ix_saldoDotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso, NULL, e.dt_anomes) AS vl_disponivel,
+         ix_saldoDotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso, NULL, e.dt_anomes)
            + ix_empenhoLiquido(e.nu_cnpj, e.dt_ano, e.sq_empenho, e.dt_anomes) AS vl_saldoAnt,
          CAST(NULL AS SIGNED) AS sq_empenhoComp,
          NULLIF(e.cd_solicitacao, 0) AS cd_solicitacao, e.dt_anosolicitacao AS dt_anoSolicitacao, CAST(NULL AS DATETIME) AS dt_solicitacao,

@@ -2506,7 +2506,9 @@ INSERT IGNORE INTO Tipo_credito_fundamento (sg_uf, tp_creditofundamento, nm_tipo
 -- Créditos adicionais (frmCadCreditoAdicional): o decreto em cada entidade (Credito_adicional) com os itens de
 -- suplementação (tp_alteracao 1) e de anulação (tp_alteracao 2) das dotações; a anulação de crédito adicional
 -- (frmCadAnulacaoCreditoAdicional) desfaz suplementações de um decreto. O saldo da dotação é a dotação inicial
--- mais as suplementações, menos as anulações e as anulações de crédito, até a data pedida.
+-- mais as suplementações, menos as anulações e as anulações de crédito, menos o empenhado (emitido + reforçado -
+-- anulado, 51_contabilidade_despesa) e o que as solicitações de despesa ainda não empenhadas reservam (55_licitacao),
+-- até a data ou o mês pedidos.
 -- ============================================================================================================
 DELIMITER $$
 
@@ -2517,6 +2519,8 @@ BEGIN
   DECLARE v_inicial DECIMAL(18,2) DEFAULT 0;
   DECLARE v_credito DECIMAL(18,2) DEFAULT 0;
   DECLARE v_anulacao DECIMAL(18,2) DEFAULT 0;
+  DECLARE v_empenhado DECIMAL(18,2) DEFAULT 0;
+  DECLARE v_reservado DECIMAL(18,2) DEFAULT 0;
   SELECT IFNULL(SUM(d.vl_saldoinicial), 0) INTO v_inicial FROM Dotacao d
    WHERE d.nu_cnpj = p_cnpj AND d.dt_ano = p_ano AND d.cd_acao = p_acao AND d.cd_itemdespesa = p_item AND d.cd_fonterecurso = p_fonte;
   SELECT IFNULL(SUM(IF(i.tp_alteracao = '1', i.vl_alteracao, -i.vl_alteracao)), 0) INTO v_credito
@@ -2532,7 +2536,19 @@ BEGIN
    WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.cd_acao = p_acao AND i.cd_itemdespesa = p_item AND i.cd_fonterecurso = p_fonte
      AND (p_data IS NULL OR a.dt_anulacao <= p_data)
      AND (p_anomes IS NULL OR p_anomes = '' OR a.dt_anomes <= p_anomes);
-  RETURN v_inicial + v_credito - v_anulacao;
+  SELECT IFNULL(SUM(ix_empenhoLiquido(e.nu_cnpj, e.dt_ano, e.sq_empenho, NULLIF(p_anomes, ''))), 0) INTO v_empenhado
+    FROM Empenho e
+   WHERE e.nu_cnpj = p_cnpj AND e.dt_ano = p_ano AND e.cd_acao = p_acao AND e.cd_itemdespesa = p_item AND e.cd_fonterecurso = p_fonte
+     AND (p_data IS NULL OR e.dt_emissao <= p_data)
+     AND (p_anomes IS NULL OR p_anomes = '' OR e.dt_anomes <= p_anomes);
+  SELECT IFNULL(SUM(s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao)), 0)
+    INTO v_reservado
+    FROM Solicitacao_despesa s
+   WHERE s.nu_cnpj = p_cnpj AND s.dt_ano = p_ano AND s.cd_acao = p_acao AND s.cd_itemdespesa = p_item AND s.cd_fonterecurso = p_fonte
+     AND s.tp_situacao NOT IN ('3', '4') AND IFNULL(s.fl_registropreco, 0) = 0
+     AND (p_data IS NULL OR s.dt_solicitacao <= p_data)
+     AND NOT EXISTS (SELECT 1 FROM Empenho e WHERE e.nu_cnpj = s.nu_cnpj AND e.dt_anosolicitacao = s.dt_ano AND e.cd_solicitacao = s.cd_solicitacao);
+  RETURN v_inicial + v_credito - v_anulacao - v_empenhado - v_reservado;
 END$$
 
 -- Saldo da dotação (ação, elemento e fonte) da entidade: até a data do documento (dt_dotacao) ou até o fim do mês dt_anoMes.
@@ -2673,7 +2689,7 @@ CREATE PROCEDURE pd_ConsAcaoNoOrcamento(IN sq_credito VARCHAR(20), IN telaEmpenh
   IN cd_acaoSuperior VARCHAR(60))
 BEGIN
   SELECT a.cd_acao, IFNULL(a.cd_acaosuperior, a.cd_acao) AS cd_acaoDsp, a.nm_acao, a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, u.nm_unidorcamentaria,
-         a.cd_funcao, fu.nm_funcao, a.cd_subfuncao, sf.nm_subfuncao, a.cd_programa, p.nm_programa
+         a.cd_unidorcamentaria AS cd_unidOrcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria, a.cd_funcao, fu.nm_funcao, a.cd_subfuncao, sf.nm_subfuncao, a.cd_programa, p.nm_programa
     FROM Acao a
     LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
     LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
@@ -2686,8 +2702,10 @@ BEGIN
      AND (sq_credito IS NULL OR sq_credito = '' OR sq_credito = '0' OR EXISTS (SELECT 1 FROM Item_credito_adicional i WHERE i.nu_cnpj = a.nu_cnpj
           AND i.dt_ano = a.dt_ano AND i.cd_acao = a.cd_acao AND i.sq_credito = CAST(sq_credito AS SIGNED) AND i.tp_alteracao = '1'))
      AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
+     AND (cd_acaoDsp IS NULL OR cd_acaoDsp = '' OR a.cd_acao = cd_acaoDsp)
      AND (cd_orgao IS NULL OR cd_orgao = '' OR a.cd_orgao = cd_orgao)
      AND (cd_unidOrcamentaria IS NULL OR cd_unidOrcamentaria = '' OR a.cd_unidorcamentaria = cd_unidOrcamentaria)
+     AND ix_naLista(listaOrgao, a.cd_orgao) AND ix_naLista(listaUnidOrcamentaria, a.cd_unidorcamentaria)
      AND ix_naLista(orgaos, a.cd_orgao) AND ix_naLista(unidOrcs, a.cd_unidorcamentaria)
      AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.nm_acao) LIKE CONCAT('%', busca, '%'))
    ORDER BY a.cd_acao;
@@ -2697,9 +2715,9 @@ DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsDespesaNoOrcamento$$
 CREATE PROCEDURE pd_Contabilidade_ConsDespesaNoOrcamento(IN sq_credito VARCHAR(20), IN fl_solicitacaoDespesa VARCHAR(10), IN fl_empenhoSemSd VARCHAR(10),
   IN fl_trabalhaSD VARCHAR(10), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60))
 BEGIN
-  SELECT x.cd_itemdespesa, d.nm_itemdespesa, IFNULL(d.fl_recebelanc, 'S') AS fl_recebelanc
-    FROM (SELECT t.cd_itemdespesa FROM Dotacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_acao = cd_acao
-           UNION SELECT i.cd_itemdespesa FROM Item_credito_adicional i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_acao = cd_acao AND i.tp_alteracao = '1') x
+  SELECT x.cd_itemdespesa, d.nm_itemdespesa, IFNULL(d.fl_recebelanc, 'S') AS fl_recebelanc, '1' AS fl_empenhoSemSd
+    FROM (SELECT t.cd_itemdespesa FROM Dotacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND (cd_acao IS NULL OR cd_acao = '' OR t.cd_acao = cd_acao)
+           UNION SELECT i.cd_itemdespesa FROM Item_credito_adicional i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND (cd_acao IS NULL OR cd_acao = '' OR i.cd_acao = cd_acao) AND i.tp_alteracao = '1') x
     LEFT JOIN Item_despesa d ON d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_itemdespesa = x.cd_itemdespesa
    WHERE (sq_credito IS NULL OR sq_credito = '' OR sq_credito = '0' OR EXISTS (SELECT 1 FROM Item_credito_adicional i WHERE i.nu_cnpj = nu_cnpj
           AND i.dt_ano = dt_ano AND i.cd_acao = cd_acao AND i.cd_itemdespesa = x.cd_itemdespesa AND i.sq_credito = CAST(sq_credito AS SIGNED) AND i.tp_alteracao = '1'))

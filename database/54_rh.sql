@@ -3165,14 +3165,6 @@ BEGIN
   ORDER BY c.sq_conselho;
 END$$
 
-DROP PROCEDURE IF EXISTS pd_RH_ConsLinhaTransporte$$
-CREATE PROCEDURE pd_RH_ConsLinhaTransporte(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
-BEGIN
-  SELECT l.sq_linhatransporte AS sq_linhaTransporte, l.nm_linha, l.vl_tarifa FROM Linha_transporte l
-  WHERE l.nu_cnpj = nu_cnpj AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.sq_linhatransporte, l.nm_linha) LIKE CONCAT('%', busca, '%'))
-  ORDER BY l.sq_linhatransporte;
-END$$
-
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------------------------
@@ -3812,18 +3804,6 @@ END$$
 DELIMITER ;
 
 DELIMITER $$
-
--- O funcionário (Funcionario.Consultar): as colunas da tabela, para as telas que leem o regime e os valores dele.
-DROP PROCEDURE IF EXISTS pc_Funcionario$$
-CREATE PROCEDURE pc_Funcionario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
-BEGIN
-  SELECT f.*, f.nu_cpffunc AS nu_cpfFunc FROM Funcionario f
-  WHERE (IFNULL(nu_cnpj, '') = '' OR f.nu_cnpj = nu_cnpj)
-    AND (IFNULL(nu_cpffunc, '') = '' OR f.nu_cpffunc = nu_cpffunc)
-    AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula)
-    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
-  ORDER BY f.nm_funcionario;
-END$$
 
 DROP PROCEDURE IF EXISTS pd_RH_Consultar$$
 CREATE PROCEDURE pd_RH_Consultar(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20),

@@ -976,72 +976,6 @@ BEGIN
   RETURN total;
 END$$
 
--- Saldo da dotação (ação, elemento, fonte) no exercício, até a data dada (nula: todas as solicitações)
-DROP FUNCTION IF EXISTS ix_saldo_dotacao$$
-CREATE FUNCTION ix_saldo_dotacao(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_acao VARCHAR(60), cd_itemdespesa VARCHAR(60), cd_fonterecurso VARCHAR(60), ate DATETIME) RETURNS DECIMAL(18,2)
-READS SQL DATA
-BEGIN
-  RETURN IFNULL((SELECT SUM(d.vl_saldoinicial) FROM Dotacao d
-                 WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao AND d.cd_itemdespesa = cd_itemdespesa
-                   AND d.cd_fonterecurso = cd_fonterecurso), 0)
-       - IFNULL((SELECT SUM(s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao))
-                 FROM Solicitacao_despesa s
-                 WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.cd_acao = cd_acao AND s.cd_itemdespesa = cd_itemdespesa
-                   AND s.cd_fonterecurso = cd_fonterecurso AND s.tp_situacao NOT IN ('3', '4') AND IFNULL(s.fl_registropreco, 0) = 0
-                   AND (ate IS NULL OR s.dt_solicitacao <= ate)), 0);
-END$$
-
--- Saldo da dotação (ação, elemento, fonte) no exercício: o valor inicial menos o que as solicitações reservam
--- (as que não são rascunho nem não aprovadas, com os reforços e menos as anulações), até a data pedida (dt_dotacao)
-DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterResumoDotacao$$
-CREATE PROCEDURE pd_Contabilidade_ObterResumoDotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN sg_uf VARCHAR(20),
-  IN cd_acao VARCHAR(60), IN cd_fonteRecurso VARCHAR(60), IN cd_itemDespesa VARCHAR(60), IN dt_dotacao VARCHAR(40))
-BEGIN
-  SELECT ix_saldo_dotacao(nu_cnpj, dt_ano, cd_acao, cd_itemDespesa, cd_fonteRecurso, IF(dt_dotacao IS NULL OR dt_dotacao = '', NULL, ix_data(dt_dotacao))) AS vl_saldo;
-END$$
-
--- Ações do orçamento do exercício (com a unidade, a função, a subfunção e o programa), das unidades do responsável quando dadas
-DROP PROCEDURE IF EXISTS pd_ConsAcaoNoOrcamento$$
-CREATE PROCEDURE pd_ConsAcaoNoOrcamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_acaoDsp VARCHAR(60),
-  IN cd_orgao VARCHAR(60), IN dt_movimento VARCHAR(40), IN cd_unidOrcamentaria VARCHAR(60), IN listaOrgao VARCHAR(1000), IN listaUnidOrcamentaria VARCHAR(1000),
-  IN orgaos VARCHAR(1000), IN unidOrcs VARCHAR(1000), IN cd_acaoSuperior VARCHAR(60), IN sq_credito VARCHAR(20), IN telaEmpenho VARCHAR(10), IN fl_semSuperior VARCHAR(10))
-BEGIN
-  SELECT a.cd_acao, a.cd_acao AS cd_acaoDsp, a.nm_acao, a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, a.cd_unidorcamentaria AS cd_unidOrcamentaria,
-         u.nm_unidorcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria, a.cd_funcao, f.nm_funcao, a.cd_subfuncao, sf.nm_subfuncao,
-         a.cd_programa, p.nm_programa
-  FROM Acao a
-  LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
-  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
-  LEFT JOIN Funcao f ON f.cd_funcao = a.cd_funcao
-  LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
-  LEFT JOIN Programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.cd_programa = a.cd_programa
-  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
-    AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
-    AND (cd_acaoDsp IS NULL OR cd_acaoDsp = '' OR a.cd_acao = cd_acaoDsp)
-    AND (cd_orgao IS NULL OR cd_orgao = '' OR a.cd_orgao = cd_orgao)
-    AND (cd_unidOrcamentaria IS NULL OR cd_unidOrcamentaria = '' OR a.cd_unidorcamentaria = cd_unidOrcamentaria)
-    AND (orgaos IS NULL OR orgaos = '' OR FIND_IN_SET(a.cd_orgao, REPLACE(orgaos, '|', ',')) > 0)
-    AND (unidOrcs IS NULL OR unidOrcs = '' OR FIND_IN_SET(a.cd_unidorcamentaria, REPLACE(unidOrcs, '|', ',')) > 0)
-    AND EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.nm_acao) LIKE CONCAT('%', busca, '%'))
-  ORDER BY a.cd_acao;
-END$$
-
--- Elementos de despesa com dotação na ação
-DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsDespesaNoOrcamento$$
-CREATE PROCEDURE pd_Contabilidade_ConsDespesaNoOrcamento(IN busca VARCHAR(255), IN sq_credito VARCHAR(20), IN fl_solicitacaoDespesa VARCHAR(10),
-  IN fl_empenhoSemSd VARCHAR(10), IN fl_trabalhaSD VARCHAR(10), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60))
-BEGIN
-  SELECT DISTINCT i.cd_itemdespesa, i.nm_itemdespesa
-  FROM Dotacao d
-  JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
-  WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
-    AND (cd_acao IS NULL OR cd_acao = '' OR d.cd_acao = cd_acao)
-    AND (cd_itemdespesa IS NULL OR cd_itemdespesa = '' OR d.cd_itemdespesa = cd_itemdespesa)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', i.cd_itemdespesa, i.nm_itemdespesa) LIKE CONCAT('%', busca, '%'))
-  ORDER BY i.cd_itemdespesa;
-END$$
-
 -- Fontes de recurso com dotação na ação e no elemento
 DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsFonteDotacao$$
 CREATE PROCEDURE pd_Contabilidade_ConsFonteDotacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20),
@@ -1268,7 +1202,7 @@ BEGIN
          s.cd_fonterecurso AS cd_fonteRecurso, s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_solicitacao,
          IFNULL((SELECT SUM(d.vl_saldoinicial) FROM Dotacao d WHERE d.nu_cnpj = s.nu_cnpj AND d.dt_ano = s.dt_ano AND d.cd_acao = s.cd_acao
                  AND d.cd_itemdespesa = s.cd_itemdespesa AND d.cd_fonterecurso = s.cd_fonterecurso), 0) AS vl_dotacao,
-         ix_saldo_dotacao(s.nu_cnpj, s.dt_ano, s.cd_acao, s.cd_itemdespesa, s.cd_fonterecurso, NULL) AS vl_saldo
+         ix_saldoDotacao(s.nu_cnpj, s.dt_ano, s.cd_acao, s.cd_itemdespesa, s.cd_fonterecurso, NULL, NULL) AS vl_saldo
   FROM Solicitacao_despesa s
   LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
   LEFT JOIN Item_despesa i ON i.nu_cnpj = s.nu_cnpj AND i.dt_ano = s.dt_ano AND i.cd_itemdespesa = s.cd_itemdespesa

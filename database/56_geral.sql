@@ -909,14 +909,14 @@ END$$
 DROP PROCEDURE IF EXISTS pc_Funcionario$$
 CREATE PROCEDURE pc_Funcionario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cpffunc VARCHAR(255), IN nu_matricula VARCHAR(255), IN nm_funcionario VARCHAR(255), IN cd_cargo VARCHAR(255), IN fl_situacao VARCHAR(255))
 BEGIN
-  SELECT t.*
+  SELECT t.*, t.nu_cpffunc AS nu_cpfFunc
   FROM Funcionario t
-  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-    AND (nu_cpffunc IS NULL OR t.nu_cpffunc = nu_cpffunc)
-    AND (nu_matricula IS NULL OR t.nu_matricula = nu_matricula)
-    AND (nm_funcionario IS NULL OR t.nm_funcionario = nm_funcionario)
-    AND (cd_cargo IS NULL OR t.cd_cargo = cd_cargo)
-    AND (fl_situacao IS NULL OR t.fl_situacao = ix_bit(fl_situacao))
+  WHERE (IFNULL(nu_cnpj, '') = '' OR t.nu_cnpj = nu_cnpj)
+    AND (IFNULL(nu_cpffunc, '') = '' OR t.nu_cpffunc = nu_cpffunc)
+    AND (IFNULL(nu_matricula, '') = '' OR t.nu_matricula = nu_matricula)
+    AND (IFNULL(nm_funcionario, '') = '' OR t.nm_funcionario = nm_funcionario)
+    AND (IFNULL(cd_cargo, '') = '' OR t.cd_cargo = cd_cargo)
+    AND (IFNULL(fl_situacao, '') = '' OR t.fl_situacao = ix_bit(fl_situacao))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cpffunc, t.nu_matricula, t.nm_funcionario) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.nu_cpffunc, t.nu_matricula;
 END$$

@@ -283,7 +283,7 @@ END$$
 DROP PROCEDURE IF EXISTS pd_RH_ConsLinhaTransporte$$
 CREATE PROCEDURE pd_RH_ConsLinhaTransporte(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_linhatransporte VARCHAR(20), IN tp_transporte VARCHAR(5))
 BEGIN
-  SELECT l.*, f.nm_fornecredor
+  SELECT l.*, l.sq_linhatransporte AS sq_linhaTransporte, f.nm_fornecredor
   FROM Linha_transporte l
   LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cnpjcpffornecredor = l.nu_cnpjcpffornecredor
   WHERE l.nu_cnpj = nu_cnpj

@@ -156,7 +156,7 @@ namespace Contabilis.Tests
                     Assert.Contains("Comercial Atalaia Ltda", nota);
                     Assert.Contains("Resma de papel ofício", nota);
                     Assert.Contains("255,00", nota);
-                    Assert.Equal(9745m, Convert.ToDecimal(Valor("SELECT ix_dotacaoDisponivel('" + CNPJ + "', '" + ANO + "', '2981', '33903000', '1500000', NULL)")));
+                    Assert.Equal(9745m, Convert.ToDecimal(Valor("SELECT ix_saldoDotacao('" + CNPJ + "', '" + ANO + "', '2981', '33903000', '1500000', NULL, NULL)")));
 
                     Clicar(tela, "btnConsultar");
                     Texto(tela, "txtBuscar", "Atalaia");
