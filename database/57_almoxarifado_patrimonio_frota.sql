@@ -606,6 +606,8 @@ BEGIN
          r.sq_setor, s.nu_setor, s.nm_setor, r.nu_cpffunc AS nu_cpffuncSolic, r.nu_matricula, f.nm_funcionario AS nm_funcSolicitante,
          r.sq_almoxarifado, a.nm_almoxarifado, r.tp_situacao,
          CASE r.tp_situacao WHEN '1' THEN 'Pendente' WHEN '2' THEN 'Autorizada' WHEN '3' THEN 'Não Aprovada' WHEN '4' THEN 'Rascunho' WHEN '5' THEN 'Baixada' END AS ds_situacao,
+         CASE r.tp_situacao WHEN '1' THEN 'Em Análise' WHEN '2' THEN 'Aprovado' WHEN '3' THEN 'Não Aprovado' WHEN '4' THEN 'Rascunho' WHEN '5' THEN 'Baixado' END AS status_requisicao,
+         r.nu_cpfusuariocriacao AS nu_cpfUsuarioCriacao,
          IF(IFNULL(r.fl_baixaautomatica, 0) = 1, 'True', 'False') AS fl_baixaAutomatica, r.sq_requisicaoreferencia AS sq_requisicaoReferencia,
          IF(IFNULL(rr.fl_baixaautomatica, 0) = 1, 'True', 'False') AS fl_baixaAutomaticaRequisicaoReferencia, r.ds_observacao,
          (SELECT COUNT(*) FROM Item_requisicao i WHERE i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.sq_requisicao = r.sq_requisicao) AS qt_itens
@@ -872,6 +874,22 @@ BEGIN
         FROM Movimentacao_produto x WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = dt_ano) s
     ON s.nu_cnpj = m.nu_cnpj AND s.dt_ano = m.dt_ano AND s.sq_almoxarifado = m.sq_almoxarifado AND s.nu_lote = m.nu_lote AND s.sq_produto = m.sq_produto AND s.dt_movimentacao = m.dt_movimentacao
   SET m.qt_estoque = s.qt_saldo;
+END$$
+
+-- Os itens das requisições do exercício nas situações dadas ('1;2'), com o estoque no almoxarifado de cada requisição (os itens da aprovação).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsItensRequisicaoSituacao$$
+CREATE PROCEDURE pd_Almoxarifado_ConsItensRequisicaoSituacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_situacao VARCHAR(60))
+BEGIN
+  SELECT i.nu_cnpj, i.dt_ano, i.sq_requisicao, i.sq_produto, p.nm_produto, IFNULL(us.sg_unidade, un.sg_unidade) AS sg_unidade, i.qt_produto, i.qt_aprovado,
+         ix_estoque_produto(r.nu_cnpj, r.dt_ano, r.sq_almoxarifado, i.sq_produto, NULL) AS qt_estoque
+  FROM Item_requisicao i
+  JOIN Requisicao r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.sq_requisicao = i.sq_requisicao
+  JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Produto_almoxarifado pa ON pa.nu_cnpj = p.nu_cnpj AND pa.sq_produto = p.sq_produto
+  LEFT JOIN Unidade_medida un ON un.sq_unidade = p.sq_unidade
+  LEFT JOIN Unidade_medida us ON us.sq_unidade = pa.sq_unidade
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND FIND_IN_SET(r.tp_situacao, REPLACE(tp_situacao, ';', ',')) > 0
+  ORDER BY i.sq_requisicao, p.nm_produto;
 END$$
 
 DELIMITER ;

@@ -153,8 +153,8 @@ namespace Contabilis.Tests
             AlmoxarifadoBasico();
             LimparRequisicoes();
             string hoje = DateTime.Today.ToString("yyyy-MM-dd");
-            Executar(@"INSERT INTO Requisicao (nu_cnpj, dt_ano, sq_requisicao, dt_requisicao, dt_anomes, nu_cpffunc, nu_matricula, cd_orgao, cd_unidorcamentaria, sq_setor, sq_almoxarifado, tp_situacao, fl_baixaautomatica)
-                         VALUES ('" + CNPJ + "', '" + ANO + "', 9601, '" + hoje + "', '" + DateTime.Today.ToString("yyyyMM") + @"', '11144477735', '9002', '090001', '090101', 910, 9501, '2', 0);
+            Executar(@"INSERT INTO Requisicao (nu_cnpj, dt_ano, sq_requisicao, dt_requisicao, dt_anomes, nu_cpffunc, nu_matricula, cd_orgao, cd_unidorcamentaria, sq_setor, sq_almoxarifado, tp_situacao, fl_baixaautomatica, nu_cpfusuariocriacao)
+                         VALUES ('" + CNPJ + "', '" + ANO + "', 9601, '" + hoje + "', '" + DateTime.Today.ToString("yyyyMM") + @"', '11144477735', '9002', '090001', '090101', 910, 9501, '2', 0, '00000000191');
                        INSERT INTO Item_requisicao (nu_cnpj, dt_ano, sq_requisicao, sq_produto, qt_produto, qt_aprovado) VALUES ('" + CNPJ + "', '" + ANO + @"', 9601, 9501, 12, 12);
                        INSERT INTO Movimentacao_produto (nu_cnpj, dt_ano, sq_almoxarifado, nu_lote, sq_produto, dt_movimentacao, qt_inventario, vl_inventario, qt_estoque, vl_medio)
                          VALUES ('" + CNPJ + "', '" + ANO + "', 9501, '0', 9501, '" + ANO + "-01-01', 50, 1025, 50, 20.5);");
@@ -229,6 +229,49 @@ namespace Contabilis.Tests
                     Assert.True(Convert.ToInt32(Valor("SELECT COUNT(*) FROM Estorno_baixa_item_requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601")) == 1, string.Join(" | ", mensagens.Lidas));
                     Assert.Equal(12m, Convert.ToDecimal(Valor("SELECT qt_estorno FROM Estorno_baixa_item_requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601")));
                     Assert.Equal(50m, Estoque());
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+            [Fact]
+        public void AprovacaoRequisicao_PendenteAprovadaComOPedido_TermoDeSeparacaoImpresso()
+        {
+            RequisicaoAutorizada();
+            Executar("UPDATE Requisicao SET tp_situacao = '1' WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601; UPDATE Item_requisicao SET qt_aprovado = 0 WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601;");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmAprovacaoRequisicao tela = Abrir(new frmAprovacaoRequisicao());
+                try
+                {
+                    Assert.True(1 == Controle<DataGridView>(tela, "gvEmAnalise").Rows.Count, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItensEmAnalise").Rows.Count);
+                    // sem quantidade aprovada a requisição não é aprovada
+                    Controle<CheckBox>(tela, "chkTodosEmAnalise").Checked = true;
+                    Clicar(tela, "btnAprovar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("possui quantidade aprovada maior que zero"));
+                    Assert.Equal("1", Valor("SELECT tp_situacao FROM Requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601").ToString());
+
+                    Clicar(tela, "btnPermitirTodos");
+                    Clicar(tela, "btnAprovar");
+                    Assert.Equal("2", Valor("SELECT tp_situacao FROM Requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601").ToString());
+                    Assert.Equal(12m, Convert.ToDecimal(Valor("SELECT qt_aprovado FROM Item_requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601")));
+                    Processar(100);
+                    Assert.True(0 == Controle<DataGridView>(tela, "gvEmAnalise").Rows.Count, string.Join(" | ", mensagens.Lidas));
+
+                    TabControl abas = Controle<TabControl>(tela, "tabAprovReq");
+                    abas.SelectedTab = Controle<TabPage>(tela, "tabAprovada");
+                    Processar(100);
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvAprovada").Rows.Count);
+                    Controle<CheckBox>(tela, "chkTodosAprovada").Checked = true;
+                    Clicar(tela, "btnImprimirSD");
+                    string termo = RelatorioAberto();
+                    Assert.Contains("Termo de Separação de Material", termo);
+                    Assert.Contains("Resma de papel (teste)", termo);
                 }
                 finally
                 {

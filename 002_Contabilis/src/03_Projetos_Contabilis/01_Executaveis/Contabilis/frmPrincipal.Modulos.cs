@@ -390,5 +390,17 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadRetornoViagem());
         }
+
+        private void btnAprovaReq_Click(object sender, EventArgs e)
+        {
+            if (fl_autorizaRequisicao)
+            {
+                formulario.Show(new frmAprovacaoRequisicao());
+            }
+            else
+            {
+                MessageBox.Show("A Unidade Gestora selecionada não trabalha com Aprovação de Requisição!", "Autorização de Requisição", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
     }
 }

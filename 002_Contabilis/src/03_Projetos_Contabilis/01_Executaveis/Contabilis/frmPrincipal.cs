@@ -354,17 +354,6 @@ namespace Contabilis
             Processo.Instance.ShowFuncionario();
         }
 
-        private void btnAprovaReq_Click(object sender, EventArgs e)
-        {
-            if (fl_autorizaRequisicao)
-            {
-                formulario.Show(new frmAprovacaoRequisicao());
-            }
-            else
-            {
-                MessageBox.Show("A Unidade Gestora selecionada não trabalha com Aprovação de Requisição!", "Autorização de Requisição", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
 
 
         private void btnMapaEstoque_Click(object sender, EventArgs e)
