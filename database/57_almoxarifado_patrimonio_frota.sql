@@ -892,4 +892,99 @@ BEGIN
   ORDER BY i.sq_requisicao, p.nm_produto;
 END$$
 
+-- ===================================================================================== Transferência entre almoxarifados (frmCadTransferenciaAlmoxarifado)
+DROP PROCEDURE IF EXISTS pi_Transferencia_almoxarifado$$
+CREATE PROCEDURE pi_Transferencia_almoxarifado(INOUT sq_transferencia INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_transferencia DATETIME, IN ds_motivo TEXT)
+BEGIN
+  IF IFNULL(sq_transferencia, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_transferencia), 0) + 1 INTO sq_transferencia FROM Transferencia_almoxarifado t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Transferencia_almoxarifado (sq_transferencia, nu_cnpj, dt_ano, dt_transferencia, ds_motivo)
+  VALUES (sq_transferencia, nu_cnpj, dt_ano, dt_transferencia, ds_motivo);
+END$$
+
+DROP FUNCTION IF EXISTS pc_Transferencia_almoxarifado_Existe$$
+CREATE FUNCTION pc_Transferencia_almoxarifado_Existe(sq_transferencia VARCHAR(255), nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), dt_transferencia VARCHAR(255), ds_motivo VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS(SELECT 1 FROM Transferencia_almoxarifado t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_transferencia IS NULL OR t.sq_transferencia = sq_transferencia));
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Transferencia_almoxarifado$$
+CREATE PROCEDURE pc_Transferencia_almoxarifado(IN busca VARCHAR(255), IN sq_transferencia VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_transferencia VARCHAR(255), IN ds_motivo VARCHAR(255))
+BEGIN
+  SELECT t.*, (SELECT COUNT(*) FROM Item_transferencia_almoxarifado i WHERE i.nu_cnpj = t.nu_cnpj AND i.dt_ano = t.dt_ano AND i.sq_transferencia = t.sq_transferencia) AS qt_itens
+  FROM Transferencia_almoxarifado t
+  WHERE (sq_transferencia IS NULL OR t.sq_transferencia = sq_transferencia)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (dt_transferencia IS NULL OR t.dt_transferencia = ix_data(dt_transferencia))
+    AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_transferencia, t.ds_motivo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.dt_ano, t.sq_transferencia;
+END$$
+
+-- Cada item sai do estoque do almoxarifado de origem e entra no de destino, na data da transferência.
+DROP PROCEDURE IF EXISTS pi_transferencia_almoxarifado_item_transferencia_almoxarifado$$
+CREATE PROCEDURE pi_transferencia_almoxarifado_item_transferencia_almoxarifado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia INT, IN sq_almoxarifadoorigem INT,
+                                                                                IN sq_almoxarifadodestino INT, IN sq_produto INT, IN qt_transferencia DECIMAL(18,4), IN nu_lote VARCHAR(255))
+BEGIN
+  DECLARE v_item INT;
+  DECLARE v_data DATETIME;
+  DECLARE v_medio DECIMAL(18,6);
+  SELECT IFNULL(MAX(i.sq_itemtransferencia), 0) + 1 INTO v_item FROM Item_transferencia_almoxarifado i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia;
+  SELECT t.dt_transferencia INTO v_data FROM Transferencia_almoxarifado t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_transferencia = sq_transferencia;
+  INSERT INTO Item_transferencia_almoxarifado (nu_cnpj, dt_ano, sq_transferencia, sq_almoxarifadoorigem, sq_almoxarifadodestino, sq_produto, qt_transferencia, nu_lote, sq_itemtransferencia)
+  VALUES (nu_cnpj, dt_ano, sq_transferencia, sq_almoxarifadoorigem, sq_almoxarifadodestino, sq_produto, qt_transferencia, IFNULL(NULLIF(nu_lote, ''), '0'), v_item);
+  -- o custo médio da origem acompanha o produto
+  SELECT m.vl_medio INTO v_medio FROM Movimentacao_produto m
+  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_almoxarifado = sq_almoxarifadoorigem AND m.nu_lote = IFNULL(NULLIF(nu_lote, ''), '0') AND m.sq_produto = sq_produto
+    AND m.dt_movimentacao <= IFNULL(v_data, NOW()) ORDER BY m.dt_movimentacao DESC LIMIT 1;
+  CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, sq_produto, v_data, qt_transferencia, v_medio, 'TransferenciaSaida', sq_almoxarifadoorigem, nu_lote, @sq_movimentacao);
+  CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, sq_produto, v_data, qt_transferencia, v_medio, 'TransferenciaEntrada', sq_almoxarifadodestino, nu_lote, @sq_movimentacao);
+END$$
+
+-- A transferência excluída desfaz os movimentos dos seus itens.
+DROP PROCEDURE IF EXISTS pe_Transferencia_almoxarifado$$
+CREATE PROCEDURE pe_Transferencia_almoxarifado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia INT)
+BEGIN
+  DECLARE v_fim INT DEFAULT 0;
+  DECLARE v_origem, v_destino, v_produto INT;
+  DECLARE v_lote VARCHAR(255);
+  DECLARE v_qt DECIMAL(18,4);
+  DECLARE v_data DATETIME;
+  DECLARE c CURSOR FOR SELECT i.sq_almoxarifadoorigem, i.sq_almoxarifadodestino, i.sq_produto, i.nu_lote, i.qt_transferencia
+    FROM Item_transferencia_almoxarifado i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia;
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET v_fim = 1;
+  SELECT t.dt_transferencia INTO v_data FROM Transferencia_almoxarifado t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_transferencia = sq_transferencia;
+  SET v_fim = 0;
+  OPEN c;
+  itens: LOOP
+    FETCH c INTO v_origem, v_destino, v_produto, v_lote, v_qt;
+    IF v_fim = 1 THEN LEAVE itens; END IF;
+    CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, v_produto, v_data, -v_qt, NULL, 'TransferenciaSaida', v_origem, v_lote, @sq_movimentacao);
+    CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, v_produto, v_data, -v_qt, NULL, 'TransferenciaEntrada', v_destino, v_lote, @sq_movimentacao);
+  END LOOP;
+  CLOSE c;
+  DELETE i FROM Item_transferencia_almoxarifado i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia;
+  DELETE t FROM Transferencia_almoxarifado t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_transferencia = sq_transferencia;
+END$$
+
+-- Os itens da transferência com os nomes (getItemTransferenciaAlmoxarifadoCompleto).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsItemTransferenciaAlmoxarifado$$
+CREATE PROCEDURE pd_Almoxarifado_ConsItemTransferenciaAlmoxarifado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia INT)
+BEGIN
+  SELECT i.*, ao.nm_almoxarifado AS nm_almoxarifadoorigem, ad.nm_almoxarifado AS nm_almoxarifadodestino, p.nm_produto,
+         IF(i.nu_lote = '0', '(SEM LOTE)', i.nu_lote) AS nu_loteExibicao
+  FROM Item_transferencia_almoxarifado i
+  LEFT JOIN Almoxarifado ao ON ao.nu_cnpj = i.nu_cnpj AND ao.sq_almoxarifado = i.sq_almoxarifadoorigem
+  LEFT JOIN Almoxarifado ad ON ad.nu_cnpj = i.nu_cnpj AND ad.sq_almoxarifado = i.sq_almoxarifadodestino
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia
+  ORDER BY i.sq_itemtransferencia;
+END$$
+
 DELIMITER ;

@@ -160,9 +160,9 @@ namespace Contabilis.Tests
                          VALUES ('" + CNPJ + "', '" + ANO + "', 9501, '0', 9501, '" + ANO + "-01-01', 50, 1025, 50, 20.5);");
         }
 
-        private static decimal Estoque()
+        private static decimal Estoque(int almoxarifado = 9501)
         {
-            return Convert.ToDecimal(Valor("SELECT ix_estoque_produto('" + CNPJ + "', '" + ANO + "', 9501, 9501, NULL)"));
+            return Convert.ToDecimal(Valor("SELECT ix_estoque_produto('" + CNPJ + "', '" + ANO + "', " + almoxarifado + ", 9501, NULL)"));
         }
 
         [Fact]
@@ -272,6 +272,51 @@ namespace Contabilis.Tests
                     string termo = RelatorioAberto();
                     Assert.Contains("Termo de Separação de Material", termo);
                     Assert.Contains("Resma de papel (teste)", termo);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+            [Fact]
+        public void TransferenciaAlmoxarifado_DaOrigemParaODestino_MoveOEstoqueEExcluidaDesfaz()
+        {
+            RequisicaoAutorizada();
+            Executar("DELETE FROM Item_transferencia_almoxarifado WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Transferencia_almoxarifado WHERE nu_cnpj = '" + CNPJ + "';");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadTransferenciaAlmoxarifado tela = Abrir(new frmCadTransferenciaAlmoxarifado());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "txtMotivo", "Abastecer o anexo");
+                    Texto(tela, "dlAlmoxarifadoOrigem", "9501");
+                    Texto(tela, "dlAlmoxarifadoDestino", "9502");
+                    Texto(tela, "dlProduto", "9501");
+                    Assert.True("Resma de papel (teste)" == Controle<DataList>(tela, "dlProduto").SelectedText, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "mskQuantidade", "60");
+                    Clicar(tela, "btnAdicionar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("maior que o estoque do lote"));
+                    Texto(tela, "mskQuantidade", "20");
+                    Clicar(tela, "btnAdicionar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                    Clicar(tela, "btnGravar");
+                    Assert.True(30m == Estoque(9501), string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(20m, Estoque(9502));
+
+                    Clicar(tela, "btnConsultar");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                    Clicar(tela, "btnImprimir");
+                    Assert.Contains("Almoxarifado Anexo (teste)", RelatorioAberto());
+                    Clicar(tela, "btnExcluir");
+                    Assert.Equal(50m, Estoque(9501));
+                    Assert.Equal(0m, Estoque(9502));
                 }
                 finally
                 {

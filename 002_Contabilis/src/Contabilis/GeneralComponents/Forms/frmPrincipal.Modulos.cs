@@ -541,5 +541,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadDepreciacaoGrupo());
         }
+
+        private void btnTransferenciaAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadTransferenciaAlmoxarifado());
+        }
     }
 }

@@ -213,10 +213,6 @@ namespace Contabilis
             formulario.Show(new frmLiberarSetor());
         }
 
-        private void btnTransferenciaAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadTransferenciaAlmoxarifado());
-        }
 
         private void btnIntencaoCompra_Click(object sender, EventArgs e)
         {
