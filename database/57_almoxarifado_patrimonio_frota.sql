@@ -987,4 +987,114 @@ BEGIN
   ORDER BY i.sq_itemtransferencia;
 END$$
 
+-- ===================================================================================== Inventário do almoxarifado (frmCadInventario, frmCadItemInventario)
+DROP PROCEDURE IF EXISTS pi_Inventario$$
+CREATE PROCEDURE pi_Inventario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_almoxarifado INT, IN dt_inventario DATETIME, INOUT sq_inventario INT)
+BEGIN
+  IF IFNULL(sq_inventario, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_inventario), 0) + 1 INTO sq_inventario FROM Inventario t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Inventario (nu_cnpj, dt_ano, sq_almoxarifado, dt_inventario, sq_inventario)
+  VALUES (nu_cnpj, dt_ano, sq_almoxarifado, dt_inventario, sq_inventario);
+END$$
+
+DROP FUNCTION IF EXISTS pc_Inventario_Existe$$
+CREATE FUNCTION pc_Inventario_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_almoxarifado VARCHAR(255), dt_inventario VARCHAR(255), sq_inventario VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS(SELECT 1 FROM Inventario t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_almoxarifado IS NULL OR t.sq_almoxarifado = sq_almoxarifado));
+END$$
+
+-- Os inventários do exercício com o almoxarifado, os itens e o valor (Inventario.Consultar).
+DROP PROCEDURE IF EXISTS pc_Inventario$$
+CREATE PROCEDURE pc_Inventario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_almoxarifado VARCHAR(255), IN dt_inventario VARCHAR(255), IN sq_inventario VARCHAR(255))
+BEGIN
+  SELECT t.*, a.nm_almoxarifado,
+         (SELECT COUNT(*) FROM Item_inventario i WHERE i.nu_cnpj = t.nu_cnpj AND i.dt_ano = t.dt_ano AND i.sq_almoxarifado = t.sq_almoxarifado) AS qt_itens,
+         (SELECT IFNULL(SUM(i.qt_estoque * i.vl_unitario + IFNULL(i.vl_ajuste, 0)), 0) FROM Item_inventario i WHERE i.nu_cnpj = t.nu_cnpj AND i.dt_ano = t.dt_ano AND i.sq_almoxarifado = t.sq_almoxarifado) AS vl_total
+  FROM Inventario t
+  LEFT JOIN Almoxarifado a ON a.nu_cnpj = t.nu_cnpj AND a.sq_almoxarifado = t.sq_almoxarifado
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (sq_almoxarifado IS NULL OR t.sq_almoxarifado = sq_almoxarifado)
+    AND (sq_inventario IS NULL OR t.sq_inventario = sq_inventario)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_almoxarifado, a.nm_almoxarifado) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_almoxarifado;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Inventario_Existe$$
+CREATE FUNCTION pc_Inventario_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_almoxarifado VARCHAR(255), dt_inventario VARCHAR(255), sq_inventario VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS(SELECT 1 FROM Inventario t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_almoxarifado = sq_almoxarifado);
+END$$
+
+-- O item contado entra no estoque do almoxarifado na data do inventário (o cabeçalho do exercício, criado pela tela).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_InserirItemInventario$$
+CREATE PROCEDURE pd_Almoxarifado_InserirItemInventario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_almoxarifado INT, IN nu_lote VARCHAR(60), IN sq_produto INT,
+                                                       IN qt_estoque DECIMAL(18,4), IN vl_unitario DECIMAL(18,6), IN vl_ajuste DECIMAL(18,2), IN dt_validade DATETIME)
+BEGIN
+  DECLARE v_data DATETIME;
+  DECLARE v_lote VARCHAR(60) DEFAULT IFNULL(NULLIF(TRIM(nu_lote), ''), '0');
+  SELECT t.dt_inventario INTO v_data FROM Inventario t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_almoxarifado = sq_almoxarifado;
+  IF v_data IS NULL THEN
+    SET v_data = STR_TO_DATE(CONCAT(dt_ano, '-01-01'), '%Y-%m-%d');
+    INSERT IGNORE INTO Inventario (nu_cnpj, dt_ano, sq_almoxarifado, dt_inventario, sq_inventario)
+    SELECT nu_cnpj, dt_ano, sq_almoxarifado, v_data, IFNULL(MAX(x.sq_inventario), 0) + 1 FROM Inventario x WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Item_inventario (nu_cnpj, dt_ano, sq_almoxarifado, nu_lote, sq_produto, qt_estoque, vl_unitario, vl_ajuste, dt_validade)
+  VALUES (nu_cnpj, dt_ano, sq_almoxarifado, v_lote, sq_produto, qt_estoque, vl_unitario, vl_ajuste, dt_validade);
+  CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, sq_produto, v_data, qt_estoque, vl_unitario, 'Inventario', sq_almoxarifado, v_lote, @sq_movimentacao);
+END$$
+
+-- O item alterado: o estoque leva a diferença da quantidade contada.
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_AlterarItemInventario$$
+CREATE PROCEDURE pd_Almoxarifado_AlterarItemInventario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_almoxarifado INT, IN nu_lote VARCHAR(60), IN sq_produto INT,
+                                                       IN qt_estoque DECIMAL(18,4), IN vl_unitario DECIMAL(18,6), IN vl_ajuste DECIMAL(18,2), IN dt_validade DATETIME)
+BEGIN
+  DECLARE v_data DATETIME;
+  DECLARE v_anterior DECIMAL(18,4) DEFAULT 0;
+  DECLARE v_lote VARCHAR(60) DEFAULT IFNULL(NULLIF(TRIM(nu_lote), ''), '0');
+  SELECT t.dt_inventario INTO v_data FROM Inventario t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_almoxarifado = sq_almoxarifado;
+  SELECT IFNULL(i.qt_estoque, 0) INTO v_anterior FROM Item_inventario i
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_almoxarifado = sq_almoxarifado AND i.nu_lote = v_lote AND i.sq_produto = sq_produto;
+  UPDATE Item_inventario i SET i.qt_estoque = qt_estoque, i.vl_unitario = vl_unitario, i.vl_ajuste = vl_ajuste, i.dt_validade = dt_validade
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_almoxarifado = sq_almoxarifado AND i.nu_lote = v_lote AND i.sq_produto = sq_produto;
+  CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, sq_produto, v_data, qt_estoque - v_anterior, vl_unitario, 'Inventario', sq_almoxarifado, v_lote, @sq_movimentacao);
+END$$
+
+-- O item removido sai do estoque.
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ExcluirItemInventario$$
+CREATE PROCEDURE pd_Almoxarifado_ExcluirItemInventario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_almoxarifado INT, IN sq_produto INT, IN nu_lote VARCHAR(60))
+BEGIN
+  DECLARE v_data DATETIME;
+  DECLARE v_qt DECIMAL(18,4) DEFAULT 0;
+  DECLARE v_lote VARCHAR(60) DEFAULT IFNULL(NULLIF(TRIM(nu_lote), ''), '0');
+  SELECT t.dt_inventario INTO v_data FROM Inventario t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_almoxarifado = sq_almoxarifado;
+  SELECT IFNULL(i.qt_estoque, 0) INTO v_qt FROM Item_inventario i
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_almoxarifado = sq_almoxarifado AND i.nu_lote = v_lote AND i.sq_produto = sq_produto;
+  DELETE i FROM Item_inventario i
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_almoxarifado = sq_almoxarifado AND i.nu_lote = v_lote AND i.sq_produto = sq_produto;
+  CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, sq_produto, v_data, -v_qt, NULL, 'Inventario', sq_almoxarifado, v_lote, @sq_movimentacao);
+END$$
+
+-- Os itens do inventário do almoxarifado com o produto (Inventario.ConsultarInventario).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsInventarioCompleto$$
+CREATE PROCEDURE pd_Almoxarifado_ConsInventarioCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_almoxarifado VARCHAR(20))
+BEGIN
+  SELECT i.nu_cnpj, i.dt_ano, i.sq_almoxarifado, t.dt_inventario, i.sq_produto, p.nm_produto, p.ds_produto, p.cd_grupo, g.nm_grupo, un.sg_unidade,
+         i.nu_lote, IF(i.nu_lote = '0', '(SEM LOTE)', i.nu_lote) AS nu_loteExibicao, i.dt_validade, i.qt_estoque, i.vl_unitario, i.vl_ajuste,
+         ROUND(i.qt_estoque * i.vl_unitario + IFNULL(i.vl_ajuste, 0), 2) AS vl_total
+  FROM Item_inventario i
+  JOIN Inventario t ON t.nu_cnpj = i.nu_cnpj AND t.dt_ano = i.dt_ano AND t.sq_almoxarifado = i.sq_almoxarifado
+  JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo
+  LEFT JOIN Unidade_medida un ON un.sq_unidade = p.sq_unidade
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND (sq_almoxarifado IS NULL OR sq_almoxarifado = '' OR i.sq_almoxarifado = sq_almoxarifado)
+  ORDER BY p.nm_produto, i.nu_lote;
+END$$
+
 DELIMITER ;

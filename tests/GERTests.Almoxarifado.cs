@@ -325,5 +325,57 @@ namespace Contabilis.Tests
                 }
             }
         }
+            /// <summary>
+        /// A entrada do estoque pelo inventário: a tela do item (frmCadItemInventario, aberta em diálogo) preenchida e
+        /// confirmada, o item listado e o estoque do almoxarifado com a quantidade contada; removido, o estoque volta.
+        /// </summary>
+        [Fact]
+        public void Inventario_ItemContado_EntraNoEstoqueERemovidoSai()
+        {
+            AlmoxarifadoBasico();
+            LimparRequisicoes();
+            Executar("DELETE FROM Item_inventario WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Inventario WHERE nu_cnpj = '" + CNPJ + "';");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            using (Timer dialogo = new Timer { Interval = 100 })
+            {
+                dialogo.Tick += delegate
+                {
+                    Form item = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is frmCadItemInventario && f.Visible);
+                    if (item == null) return;
+                    dialogo.Stop();
+                    DataList produto = Controle<DataList>(item, "dlProduto");
+                    produto.SelectedValue = "9501";
+                    produto.AfterSelect();
+                    Controle<Control>(item, "txtQtd").Text = "30";
+                    Controle<Control>(item, "mskValorUnit").Text = "4,50";
+                    Controle<Button>(item, "btnConfirmar").PerformClick();
+                };
+                frmCadInventario tela = Abrir(new frmCadInventario());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlAlmoxarifado", "9502");
+                    Texto(tela, "mskDataInventario", "02/01/" + ANO);
+                    dialogo.Start();
+                    Clicar(tela, "btnAdicionarItem");
+                    Assert.True(1 == Controle<DataGridView>(tela, "gvItem").Rows.Count, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(30m, Estoque(9502));
+                    Assert.Equal(new DateTime(int.Parse(ANO), 1, 2), Convert.ToDateTime(Valor("SELECT dt_inventario FROM Inventario WHERE nu_cnpj = '" + CNPJ + "' AND sq_almoxarifado = 9502")));
+                    Assert.Equal(4.5m, Convert.ToDecimal(Valor("SELECT vl_medio FROM Movimentacao_produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_almoxarifado = 9502 AND sq_produto = 9501")));
+
+                    Clicar(tela, "btnImprimir");
+                    Assert.Contains("Resma de papel (teste)", RelatorioAberto());
+                    Clicar(tela, "btnRemoverItem");
+                    Assert.Equal(0, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                    Assert.Equal(0m, Estoque(9502));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
     }
 }

@@ -348,5 +348,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadBaixaRequisicao());
         }
+
+        private void btnInventario_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadInventario());
+        }
     }
 }

@@ -93,10 +93,6 @@ namespace Contabilis
             if (VerificarBaseEmExecucao()) formulario.Show(new frmAnaliseIndice());
         }
 
-        private void btnInventario_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadInventario());
-        }
 
 
 
