@@ -1097,4 +1097,66 @@ BEGIN
   ORDER BY p.nm_produto, i.nu_lote;
 END$$
 
+-- ===================================================================================== Encerramento do mês e mapa do estoque (frmEncerramentoMesAlmoxarifado, frmMapaEstoque)
+-- O mapa do mês dt_anoMes: por almoxarifado e produto, o saldo no fim do mês anterior, as entradas e saídas do mês, o
+-- saldo no fim do mês, o custo médio e o valor.
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_MapaEstoque$$
+CREATE PROCEDURE pd_Almoxarifado_MapaEstoque(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN sq_almoxarifado VARCHAR(20))
+BEGIN
+  DECLARE v_ini DATETIME DEFAULT STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d');
+  DECLARE v_fim DATETIME DEFAULT LAST_DAY(STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d'));
+  SELECT x.sq_almoxarifado, a.nm_almoxarifado, x.sq_produto, p.nm_produto, un.sg_unidade,
+         x.qt_anterior, x.qt_entrada, x.qt_saida, x.qt_anterior + x.qt_entrada - x.qt_saida AS qt_estoque, x.vl_medio,
+         ROUND((x.qt_anterior + x.qt_entrada - x.qt_saida) * IFNULL(x.vl_medio, 0), 2) AS vl_estoque
+  FROM (
+    SELECT m.sq_almoxarifado, m.sq_produto,
+           SUM(CASE WHEN m.dt_movimentacao < v_ini THEN IFNULL(m.qt_inventario, 0) + IFNULL(m.qt_aquisicao, 0) + IFNULL(m.qt_entradadireta, 0) + IFNULL(m.qt_doacao, 0)
+                    + IFNULL(m.qt_estorno, 0) + IFNULL(m.qt_transferenciaentrada, 0) - IFNULL(m.qt_requisicao, 0) - IFNULL(m.qt_avaria, 0) - IFNULL(m.qt_transferenciasaida, 0)
+                    - IFNULL(m.qt_anulacaoaquisicao, 0) - IFNULL(m.qt_anulacaoentradadireta, 0) ELSE 0 END) AS qt_anterior,
+           SUM(CASE WHEN m.dt_movimentacao BETWEEN v_ini AND v_fim THEN IFNULL(m.qt_inventario, 0) + IFNULL(m.qt_aquisicao, 0) + IFNULL(m.qt_entradadireta, 0)
+                    + IFNULL(m.qt_doacao, 0) + IFNULL(m.qt_estorno, 0) + IFNULL(m.qt_transferenciaentrada, 0) ELSE 0 END) AS qt_entrada,
+           SUM(CASE WHEN m.dt_movimentacao BETWEEN v_ini AND v_fim THEN IFNULL(m.qt_requisicao, 0) + IFNULL(m.qt_avaria, 0) + IFNULL(m.qt_transferenciasaida, 0)
+                    + IFNULL(m.qt_anulacaoaquisicao, 0) + IFNULL(m.qt_anulacaoentradadireta, 0) ELSE 0 END) AS qt_saida,
+           (SELECT m2.vl_medio FROM Movimentacao_produto m2 WHERE m2.nu_cnpj = m.nu_cnpj AND m2.dt_ano = m.dt_ano AND m2.sq_almoxarifado = m.sq_almoxarifado
+              AND m2.sq_produto = m.sq_produto AND m2.dt_movimentacao <= v_fim ORDER BY m2.dt_movimentacao DESC LIMIT 1) AS vl_medio
+    FROM Movimentacao_produto m
+    WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao <= v_fim
+      AND (sq_almoxarifado IS NULL OR sq_almoxarifado = '' OR m.sq_almoxarifado = sq_almoxarifado)
+    GROUP BY m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto
+  ) x
+  LEFT JOIN Almoxarifado a ON a.nu_cnpj = nu_cnpj AND a.sq_almoxarifado = x.sq_almoxarifado
+  LEFT JOIN Produto p ON p.nu_cnpj = nu_cnpj AND p.sq_produto = x.sq_produto
+  LEFT JOIN Unidade_medida un ON un.sq_unidade = p.sq_unidade
+  ORDER BY a.nm_almoxarifado, p.nm_produto;
+END$$
+
+-- O que o encerramento do mês do almoxarifado verifica (acao, Status 'OK', 'Analisar' ou 'Falha').
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_CheckListEncerramentoMes$$
+CREATE PROCEDURE pd_Almoxarifado_CheckListEncerramentoMes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  DECLARE v_fechado INT;
+  DECLARE v_ini DATETIME DEFAULT STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d');
+  DECLARE v_fim DATETIME DEFAULT LAST_DAY(STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d'));
+  SELECT CAST(IFNULL(NULLIF(p.dt_mesalmoxarifado, ''), '0') AS UNSIGNED) INTO v_fechado FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+  SELECT 'Meses anteriores do almoxarifado encerrados' AS acao,
+         IF(CAST(RIGHT(dt_anoMes, 2) AS UNSIGNED) = IFNULL(v_fechado, 0) + 1, 'OK', 'Falha') AS Status
+  UNION ALL
+  SELECT 'Produtos sem estoque negativo no fim do mês',
+         IF(EXISTS (SELECT 1 FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao <= v_fim AND m.qt_estoque < 0
+                      AND m.dt_movimentacao = (SELECT MAX(m2.dt_movimentacao) FROM Movimentacao_produto m2 WHERE m2.nu_cnpj = m.nu_cnpj AND m2.dt_ano = m.dt_ano
+                                               AND m2.sq_almoxarifado = m.sq_almoxarifado AND m2.nu_lote = m.nu_lote AND m2.sq_produto = m.sq_produto AND m2.dt_movimentacao <= v_fim)),
+            'Falha', 'OK')
+  UNION ALL
+  SELECT 'Requisições autorizadas do mês atendidas',
+         IF(EXISTS (SELECT 1 FROM Requisicao r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.tp_situacao IN ('1', '2') AND r.dt_requisicao BETWEEN v_ini AND v_fim + INTERVAL 1 DAY - INTERVAL 1 SECOND),
+            'Analisar', 'OK');
+END$$
+
+-- O mês encerrado do almoxarifado nos parâmetros da unidade (os lançamentos do almoxarifado não entram mais nele).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_EncerramentoMes$$
+CREATE PROCEDURE pd_Almoxarifado_EncerramentoMes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_mesreferencia VARCHAR(20))
+BEGIN
+  UPDATE Parametros p SET p.dt_mesalmoxarifado = dt_mesreferencia WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+END$$
+
 DELIMITER ;

@@ -377,5 +377,62 @@ namespace Contabilis.Tests
                 }
             }
         }
+            /// <summary>
+        /// O fechamento do mês do almoxarifado: o mapa do estoque do mês (o saldo do inventário menos a baixa) e o
+        /// check list; o estoque negativo impede o encerramento; sem ele, o mês fica encerrado nos parâmetros.
+        /// </summary>
+        [Fact]
+        public void EncerramentoMes_ComOMapaDoEstoque_MesEncerradoSemEstoqueNegativo()
+        {
+            RequisicaoAutorizada();
+            string mes = DateTime.Today.ToString("MM"), anterior = (DateTime.Today.Month - 1).ToString("00");
+            Executar(@"CALL pd_Almoxarifado_InserirBaixaRequisicao('" + CNPJ + "', '" + ANO + "', 9601, 9501, '" + DateTime.Today.ToString("yyyy-MM-dd") + "', NULL, NULL, NULL, '" + ANO + mes + @"');
+                       CALL pi_baixa_requisicao_baixa_item_requisicao('" + CNPJ + "', '" + ANO + @"', 9601, 9501, '0', 9501, 12);
+                       UPDATE Requisicao SET tp_situacao = '5' WHERE nu_cnpj = '" + CNPJ + @"' AND sq_requisicao = 9601;
+                       UPDATE Parametros SET dt_mesalmoxarifado = '" + anterior + "' WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmMapaEstoque mapa = Abrir(new frmMapaEstoque());
+                try
+                {
+                    Texto(mapa, "dlAlmoxarifado", "9501");
+                    Clicar(mapa, "btnGerar");
+                    DataTable linhas = Campo<DataTable>(mapa, "dtMapa");
+                    DataRow resma = linhas.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["sq_produto"]) == 9501);
+                    Assert.Equal(DateTime.Today.Month == 1 ? 0m : 50m, Convert.ToDecimal(resma["qt_anterior"]));
+                    Assert.Equal(12m, Convert.ToDecimal(resma["qt_saida"]));
+                    Assert.Equal(38m, Convert.ToDecimal(resma["qt_estoque"]));
+                    Assert.Equal(779m, Convert.ToDecimal(resma["vl_estoque"]));
+                    Clicar(mapa, "btnImprimir");
+                    Assert.Contains("Mapa do Estoque", RelatorioAberto());
+                }
+                finally
+                {
+                    Fechar(mapa);
+                }
+
+                // um estoque negativo (saída sem estoque no almoxarifado anexo) impede o encerramento
+                Executar("INSERT INTO Movimentacao_produto (nu_cnpj, dt_ano, sq_almoxarifado, nu_lote, sq_produto, dt_movimentacao, qt_requisicao, qt_estoque) VALUES ('" + CNPJ + "', '" + ANO + "', 9502, '0', 9501, '" + DateTime.Today.ToString("yyyy-MM-dd") + "', 5, -5)");
+                frmEncerramentoMesAlmoxarifado fechamento = Abrir(new frmEncerramentoMesAlmoxarifado());
+                try
+                {
+                    Clicar(fechamento, "btnCheckList");
+                    Clicar(fechamento, "btnConfirmar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("inconsistência para o encerramento"));
+                    Assert.Equal(anterior, Valor("SELECT dt_mesalmoxarifado FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'"));
+                    Executar("DELETE FROM Movimentacao_produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_almoxarifado = 9502");
+                    Clicar(fechamento, "btnCheckList");
+                    Clicar(fechamento, "btnConfirmar");
+                    Assert.True(mes == (string)Valor("SELECT dt_mesalmoxarifado FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'"), string.Join(" | ", mensagens.Lidas));
+                }
+                finally
+                {
+                    Executar("UPDATE Parametros SET dt_mesalmoxarifado = '00' WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';");
+                    if (!fechamento.IsDisposed) Fechar(fechamento);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
     }
 }

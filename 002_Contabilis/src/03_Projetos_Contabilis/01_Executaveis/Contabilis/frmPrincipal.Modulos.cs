@@ -402,5 +402,10 @@ namespace Contabilis {
                 MessageBox.Show("A Unidade Gestora selecionada não trabalha com Aprovação de Requisição!", "Autorização de Requisição", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
+
+        private void btnMapaEstoque_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmMapaEstoque());
+        }
     }
 }

@@ -356,10 +356,6 @@ namespace Contabilis
 
 
 
-        private void btnMapaEstoque_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmMapaEstoque());
-        }
 
         private void btnGerenciamentoProposta_Click(object sender, EventArgs e)
         {

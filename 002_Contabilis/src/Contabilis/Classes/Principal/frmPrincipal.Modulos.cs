@@ -353,5 +353,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadInventario());
         }
+
+        private void btnFechamentoMesAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            if (formulario.ShowDialog(new frmEncerramentoMesAlmoxarifado()) == DialogResult.OK) { SetParametrosPrincipal(); AtualizarParametrosTela(); AlterarMesAposFechamento(3); }
+        }
     }
 }

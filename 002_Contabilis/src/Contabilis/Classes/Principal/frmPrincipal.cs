@@ -163,10 +163,6 @@ namespace Contabilis
 
         #region Botões Geral
 
-        private void btnFechamentoMesAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            if (formulario.ShowDialog(new frmEncerramentoMesAlmoxarifado()) == DialogResult.OK) { SetParametrosPrincipal(); AtualizarParametrosTela(); AlterarMesAposFechamento(3); }
-        }
 
         private void btnEventoPcasp_Click(object sender, EventArgs e)
         {
