@@ -409,6 +409,7 @@ namespace Contabilis
         #region validarCheckList()
         private void validarCheckList(DataTable dtUnidades)
         {
+            gridCheckList.DataSource = null; // a tabela ganha colunas e linhas desligada da grade e é ligada de novo no fim
             if (!dtCheckList.Columns.Contains("acao"))
             {
                 dtCheckList.Columns.Add("acao");

@@ -106,11 +106,6 @@ namespace Contabilis
             }
         }
 
-        private void btnImportarConciliacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportarConciliacao());
-        }
-
 
         private void btnRelatorioFrota_Click(object sender, EventArgs e)
         {
@@ -138,16 +133,6 @@ namespace Contabilis
         }
 
         #endregion
-
-        private void btnRecalcular_Click_1(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRecalcularLancamentos());
-        }
-
-        private void btnReforcoSolicDespesa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadReforcoSolicitacaoDespesa());
-        }
 
         private void btnRetencao_Click(object sender, EventArgs e)
         {
@@ -233,30 +218,10 @@ namespace Contabilis
             formulario.Show(new frmInformeFolhaEmpenho());
         }
 
-        private void btnNotaSoliciDespesaLic_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmCadSolicitacaoDespesaPed());
-            }
-        }
-
-        private void btnAnulacaoSDLic_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmCadAnulacaoSD());
-            }
-        }
 
         private void buttonItem21_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadFeriasCascata());
-        }
-
-        private void btnAprovarDespesa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAprovacaoSD());
         }
 
         private void btnPesquisaMercado_Click(object sender, EventArgs e)
@@ -265,10 +230,6 @@ namespace Contabilis
         }
 
         #region Créditos
-        private void btnAnulacaoCredito_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAnulacaoCreditoAdicional());
-        }
 
         #endregion
 
@@ -280,11 +241,6 @@ namespace Contabilis
         private void btnInventarioAlmoxarifado_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmImportarSaldosAlmoxarifado());
-        }
-
-        private void buttonItem7_Click_1(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadReforcoSolicitacaoDespesa());
         }
 
         private void btnNetBank_Click(object sender, EventArgs e)
@@ -417,11 +373,6 @@ namespace Contabilis
         private void btnProgramacaoFinanceira_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadProgramacaoFinanceira());
-        }
-
-        private void btnProvisoes_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioProvisoes());
         }
 
         private void buttonItem11_Click(object sender, EventArgs e)

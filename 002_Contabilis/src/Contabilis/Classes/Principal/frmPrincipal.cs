@@ -66,26 +66,6 @@ namespace Contabilis
             }
         }
 
-        private void btnContaContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmCadContaContabil());
-        }
-
-        private void btnLancContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmLancamento());
-        }
-
-        private void btnParametrizacaoTC_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmParametrizacaoTC());
-        }
-
-        private void btnParametrizacaoContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmParametrizacaoContabil());
-        }
-
         #region Botões Almoxarifado
 
         private void btnIndices_Click(object sender, EventArgs e)
@@ -116,11 +96,6 @@ namespace Contabilis
 
         #region Botões RH
 
-        private void btnEvento_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadEvento());
-        }
-
         private void btnDirf_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadDirf());
@@ -129,11 +104,6 @@ namespace Contabilis
         private void btnEventoManual_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmGerarDadosIniciais());
-        }
-
-        private void btnLancamentoNormal_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLancamento());
         }
 
         private void btnLancamentoCascata_Click(object sender, EventArgs e)
@@ -164,11 +134,6 @@ namespace Contabilis
         #region Botões Geral
 
 
-        private void btnEventoPcasp_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmCadEventoPCASP());
-        }
-
         private void btnFechamentoMesFrota_Click(object sender, EventArgs e)
         {
         }
@@ -182,11 +147,6 @@ namespace Contabilis
         #region Botões Frota
 
         #endregion Botões Frota
-
-        private void btnCadFuncionarioRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFuncionarioRH());
-        }
 
         #region Help Desck
 
@@ -317,19 +277,9 @@ namespace Contabilis
             formulario.Show(new frmImportarRestosApagar());
         }
 
-        private void btnImportarSaldosExercicioAnterior_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportarSaldos());
-        }
-
         private void btnImportacaoRH_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmImportacaoRH());
-        }
-
-        private void btnImportacaoContabilidade_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportacaoContabilidade());
         }
 
         private void btnExportacaoRH_Click(object sender, EventArgs e)
