@@ -1159,4 +1159,136 @@ BEGIN
   UPDATE Parametros p SET p.dt_mesalmoxarifado = dt_mesreferencia WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
 END$$
 
+-- ===================================================================================== Bens do patrimônio: listas e transferência (frmCadTransferencia)
+-- Os bens da unidade com o nome (o produto e o complemento), a situação, o estado e o setor em que estão lotados
+-- (a lista dos bens das telas do patrimônio). cd_orgao e cd_unidorcamentaria podem vir como listas ('|' ou ';').
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsultarBem$$
+CREATE PROCEDURE pd_Patrimonio_ConsultarBem(IN sq_patrimonio VARCHAR(20), IN nu_cnpj VARCHAR(20), IN cd_orgao VARCHAR(4000), IN cd_unidorcamentaria VARCHAR(4000), IN nu_patrimonio VARCHAR(60),
+                                            IN ds_autoComplete VARCHAR(255), IN nu_cnpjempenho VARCHAR(30), IN tp_situacao VARCHAR(5), IN tp_bem VARCHAR(5), IN cd_grupo VARCHAR(60),
+                                            IN busca VARCHAR(255), IN sq_setor VARCHAR(20))
+BEGIN
+  SELECT t.sq_patrimonio, t.nu_patrimonio, TRIM(CONCAT_WS(' ', p.nm_produto, t.ds_complemento)) AS nm_patrimonio,
+         CASE t.tp_situacao WHEN 'A' THEN 'Ativo' WHEN 'B' THEN 'Baixado' ELSE t.tp_situacao END AS ds_situacao,
+         CASE t.tp_estado WHEN '0' THEN 'Novo' WHEN '1' THEN 'Bom' WHEN '2' THEN 'Regular' WHEN '3' THEN 'Ruim' ELSE t.tp_estado END AS ds_estado,
+         l.sq_setor, s.nu_setor, s.nm_setor, l.cd_orgao, l.cd_unidorcamentaria, p.cd_grupo, g.nm_grupo, t.vl_patrimonio, t.nu_notafiscal AS nu_notaFiscal
+  FROM Patrimonio t
+  LEFT JOIN Produto p ON p.nu_cnpj = t.nu_cnpj AND p.sq_produto = t.sq_produto
+  LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo
+  LEFT JOIN Lotacao_patrimonio l ON l.nu_cnpj = t.nu_cnpj AND l.sq_patrimonio = t.sq_patrimonio AND l.dt_desativacao IS NULL
+  LEFT JOIN Setor s ON s.nu_cnpj = t.nu_cnpj AND s.sq_setor = l.sq_setor
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (sq_patrimonio IS NULL OR sq_patrimonio = '' OR t.sq_patrimonio = sq_patrimonio)
+    AND (nu_patrimonio IS NULL OR nu_patrimonio = '' OR t.nu_patrimonio = nu_patrimonio)
+    AND (cd_orgao IS NULL OR cd_orgao = '' OR FIND_IN_SET(l.cd_orgao, REPLACE(REPLACE(cd_orgao, '|', ','), ';', ',')) > 0)
+    AND (cd_unidorcamentaria IS NULL OR cd_unidorcamentaria = '' OR FIND_IN_SET(l.cd_unidorcamentaria, REPLACE(REPLACE(cd_unidorcamentaria, '|', ','), ';', ',')) > 0)
+    AND (nu_cnpjempenho IS NULL OR nu_cnpjempenho = '' OR t.nu_cnpjempenho = nu_cnpjempenho)
+    AND (tp_situacao IS NULL OR tp_situacao = '' OR IFNULL(t.tp_situacao, 'A') = tp_situacao)
+    AND (tp_bem IS NULL OR tp_bem = '' OR t.tp_bem = tp_bem)
+    AND (cd_grupo IS NULL OR cd_grupo = '' OR p.cd_grupo LIKE CONCAT(cd_grupo, '%'))
+    AND (sq_setor IS NULL OR sq_setor = '' OR l.sq_setor = sq_setor)
+    AND (ds_autoComplete IS NULL OR ds_autoComplete = '' OR CONCAT_WS(' ', t.nu_patrimonio, p.nm_produto, t.ds_complemento) LIKE CONCAT('%', ds_autoComplete, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_patrimonio, p.nm_produto, t.ds_complemento, s.nm_setor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_patrimonio;
+END$$
+
+-- Os bens das unidades gestoras subordinadas (obras e medições): os mesmos bens, com nota fiscal quando pedido.
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsultarBemUGInferior$$
+CREATE PROCEDURE pd_Patrimonio_ConsultarBemUGInferior(IN sq_patrimonio VARCHAR(20), IN fl_ComNotaFiscal VARCHAR(5), IN nu_cnpj VARCHAR(20), IN cd_grupo VARCHAR(60), IN cd_orgao VARCHAR(4000),
+                                                     IN cd_unidorcamentaria VARCHAR(4000), IN nu_patrimonio VARCHAR(60), IN ds_autoComplete VARCHAR(255), IN nu_cnpjempenho VARCHAR(30),
+                                                     IN tp_situacao VARCHAR(5), IN tp_bem VARCHAR(5), IN busca VARCHAR(255))
+BEGIN
+  SELECT t.sq_patrimonio, t.nu_patrimonio, TRIM(CONCAT_WS(' ', p.nm_produto, t.ds_complemento)) AS nm_patrimonio,
+         CASE t.tp_situacao WHEN 'A' THEN 'Ativo' WHEN 'B' THEN 'Baixado' ELSE t.tp_situacao END AS ds_situacao,
+         CASE t.tp_estado WHEN '0' THEN 'Novo' WHEN '1' THEN 'Bom' WHEN '2' THEN 'Regular' WHEN '3' THEN 'Ruim' ELSE t.tp_estado END AS ds_estado,
+         t.nu_notafiscal AS nu_notaFiscal, t.nu_cnpj, t.vl_patrimonio
+  FROM Patrimonio t
+  LEFT JOIN Produto p ON p.nu_cnpj = t.nu_cnpj AND p.sq_produto = t.sq_produto
+  LEFT JOIN Unid_gestora u ON u.nu_cnpj = t.nu_cnpj
+  WHERE (t.nu_cnpj = nu_cnpj OR u.nu_cnpjsuperior = nu_cnpj)
+    AND (sq_patrimonio IS NULL OR sq_patrimonio = '' OR t.sq_patrimonio = sq_patrimonio)
+    AND (IFNULL(fl_ComNotaFiscal, '') NOT IN ('1', 'True') OR IFNULL(t.nu_notafiscal, '') <> '')
+    AND (nu_patrimonio IS NULL OR nu_patrimonio = '' OR t.nu_patrimonio = nu_patrimonio)
+    AND (tp_situacao IS NULL OR tp_situacao = '' OR IFNULL(t.tp_situacao, 'A') = tp_situacao)
+    AND (tp_bem IS NULL OR tp_bem = '' OR t.tp_bem = tp_bem)
+    AND (cd_grupo IS NULL OR cd_grupo = '' OR p.cd_grupo LIKE CONCAT(cd_grupo, '%'))
+    AND (ds_autoComplete IS NULL OR ds_autoComplete = '' OR CONCAT_WS(' ', t.nu_patrimonio, p.nm_produto, t.ds_complemento) LIKE CONCAT('%', ds_autoComplete, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_patrimonio, p.nm_produto, t.ds_complemento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_patrimonio;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Transferencia$$
+CREATE PROCEDURE pi_Transferencia(INOUT sq_transferencia INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_transferencia INT, IN dt_transferencia DATETIME, IN ds_motivo TEXT, IN cd_orgaoorigem VARCHAR(255), IN cd_unidorcamentariaorigem VARCHAR(255), IN sq_setororigem INT, IN sq_setordestino INT, IN cd_orgaodestino VARCHAR(255), IN cd_unidorcamentariadestino VARCHAR(255), IN dt_anomes VARCHAR(20), IN tp_transferencia VARCHAR(255), IN nu_cnpjdestino VARCHAR(30))
+BEGIN
+  IF IFNULL(sq_transferencia, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_transferencia), 0) + 1 INTO sq_transferencia FROM Transferencia t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Transferencia (sq_transferencia, nu_cnpj, dt_ano, nu_transferencia, dt_transferencia, ds_motivo, cd_orgaoorigem, cd_unidorcamentariaorigem, sq_setororigem, sq_setordestino, cd_orgaodestino, cd_unidorcamentariadestino, dt_anomes, tp_transferencia, nu_cnpjdestino)
+  VALUES (sq_transferencia, nu_cnpj, dt_ano, nu_transferencia, dt_transferencia, ds_motivo, cd_orgaoorigem, cd_unidorcamentariaorigem, sq_setororigem, sq_setordestino, cd_orgaodestino, cd_unidorcamentariadestino, dt_anomes, tp_transferencia, nu_cnpjdestino);
+END$$
+
+-- O bem transferido: o item da transferência, a lotação atual encerrada na data e a nova no setor de destino.
+DROP PROCEDURE IF EXISTS pd_Patrimonio_InserirItemTransferencia$$
+CREATE PROCEDURE pd_Patrimonio_InserirItemTransferencia(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia INT, IN sq_patrimonio INT, IN dt_transferencia DATETIME)
+BEGIN
+  DECLARE v_item INT;
+  DECLARE v_lotacao INT;
+  SELECT IFNULL(MAX(i.sq_itemtransferencia), 0) + 1 INTO v_item FROM Item_transferencia i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia;
+  INSERT INTO Item_transferencia (nu_cnpj, dt_ano, sq_transferencia, sq_patrimonio, sq_itemtransferencia) VALUES (nu_cnpj, dt_ano, sq_transferencia, sq_patrimonio, v_item);
+  UPDATE Lotacao_patrimonio l SET l.dt_desativacao = dt_transferencia WHERE l.nu_cnpj = nu_cnpj AND l.sq_patrimonio = sq_patrimonio AND l.dt_desativacao IS NULL;
+  SELECT IFNULL(MAX(l.sq_lotacao), 0) + 1 INTO v_lotacao FROM Lotacao_patrimonio l WHERE l.nu_cnpj = nu_cnpj AND l.sq_patrimonio = sq_patrimonio;
+  INSERT INTO Lotacao_patrimonio (nu_cnpj, sq_patrimonio, sq_lotacao, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor, dt_lotacao)
+  SELECT t.nu_cnpj, sq_patrimonio, v_lotacao, t.dt_ano, t.cd_orgaodestino, t.cd_unidorcamentariadestino, t.sq_setordestino, dt_transferencia
+  FROM Transferencia t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_transferencia = sq_transferencia;
+END$$
+
+-- A transferência excluída: os bens voltam à lotação que tinham antes dela.
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ExcluirTransferencia$$
+CREATE PROCEDURE pd_Patrimonio_ExcluirTransferencia(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia INT)
+BEGIN
+  DECLARE v_data DATETIME;
+  SELECT t.dt_transferencia INTO v_data FROM Transferencia t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_transferencia = sq_transferencia;
+  DELETE l FROM Lotacao_patrimonio l JOIN Item_transferencia i ON i.nu_cnpj = l.nu_cnpj AND i.sq_patrimonio = l.sq_patrimonio
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia AND l.dt_desativacao IS NULL AND l.dt_lotacao = v_data;
+  UPDATE Lotacao_patrimonio l JOIN Item_transferencia i ON i.nu_cnpj = l.nu_cnpj AND i.sq_patrimonio = l.sq_patrimonio
+  SET l.dt_desativacao = NULL
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia AND l.dt_desativacao = v_data;
+  DELETE i FROM Item_transferencia i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia;
+  DELETE t FROM Transferencia t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_transferencia = sq_transferencia;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsNumUltTransferencia$$
+CREATE PROCEDURE pd_Patrimonio_ConsNumUltTransferencia(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), OUT retorno VARCHAR(20))
+BEGIN
+  SELECT CAST(IFNULL(MAX(t.nu_transferencia), 0) AS CHAR) INTO retorno FROM Transferencia t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+END$$
+
+-- As transferências do exercício com os setores (Transferencia.ConsultarCompleto).
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsTransferencia$$
+CREATE PROCEDURE pd_Patrimonio_ConsTransferencia(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia VARCHAR(20))
+BEGIN
+  SELECT t.*, so.nu_setor AS nu_setororigem, so.nm_setor AS nm_setororigem, sd.nu_setor AS nu_setordestino, sd.nm_setor AS nm_setordestino,
+         (SELECT COUNT(*) FROM Item_transferencia i WHERE i.nu_cnpj = t.nu_cnpj AND i.dt_ano = t.dt_ano AND i.sq_transferencia = t.sq_transferencia) AS qt_itens
+  FROM Transferencia t
+  LEFT JOIN Setor so ON so.nu_cnpj = t.nu_cnpj AND so.sq_setor = t.sq_setororigem
+  LEFT JOIN Setor sd ON sd.nu_cnpj = t.nu_cnpj AND sd.sq_setor = t.sq_setordestino
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    AND (sq_transferencia IS NULL OR sq_transferencia = '' OR t.sq_transferencia = sq_transferencia)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_transferencia, t.ds_motivo, so.nm_setor, sd.nm_setor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_transferencia;
+END$$
+
+-- Os bens da transferência (getItemTransferenciaCompleto).
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsItemTransferencia$$
+CREATE PROCEDURE pd_Patrimonio_ConsItemTransferencia(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia INT)
+BEGIN
+  SELECT i.sq_itemtransferencia, i.sq_patrimonio, t.nu_patrimonio, TRIM(CONCAT_WS(' ', p.nm_produto, t.ds_complemento)) AS nm_patrimonio, s.nm_setor
+  FROM Item_transferencia i
+  JOIN Patrimonio t ON t.nu_cnpj = i.nu_cnpj AND t.sq_patrimonio = i.sq_patrimonio
+  LEFT JOIN Produto p ON p.nu_cnpj = t.nu_cnpj AND p.sq_produto = t.sq_produto
+  LEFT JOIN Lotacao_patrimonio l ON l.nu_cnpj = t.nu_cnpj AND l.sq_patrimonio = t.sq_patrimonio AND l.dt_desativacao IS NULL
+  LEFT JOIN Setor s ON s.nu_cnpj = t.nu_cnpj AND s.sq_setor = l.sq_setor
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia
+  ORDER BY t.nu_patrimonio;
+END$$
+
 DELIMITER ;

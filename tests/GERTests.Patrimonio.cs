@@ -80,5 +80,69 @@ namespace Contabilis.Tests
                 }
             }
         }
+            /// <summary>
+        /// O bem 990501 (computador) lotado no setor 910010 (Almoxarifado Central) e o setor 920010 (Gabinete) na mesma
+        /// estrutura.
+        /// </summary>
+        private static void BemLotado()
+        {
+            EstruturaBasica();
+            Executar(@"REPLACE INTO Setor (sq_setor, nu_cnpj, nu_setor, nm_setor) VALUES (920, '" + CNPJ + @"', 920010, 'Gabinete (teste)');
+                       INSERT IGNORE INTO Setor_orgao_unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES ('" + CNPJ + "', '" + ANO + @"', '090001', '090101', 910);
+                       INSERT IGNORE INTO Setor_orgao_unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES ('" + CNPJ + "', '" + ANO + @"', '090001', '090101', 920);
+                       REPLACE INTO Produto (nu_cnpj, sq_produto, nm_produto, cd_grupo) VALUES ('" + CNPJ + @"', 9701, 'Computador de mesa (teste)', '3016');
+                       DELETE FROM Lotacao_patrimonio WHERE nu_cnpj = '" + CNPJ + @"' AND sq_patrimonio = 9701;
+                       DELETE FROM Item_transferencia WHERE nu_cnpj = '" + CNPJ + @"';
+                       DELETE FROM Transferencia WHERE nu_cnpj = '" + CNPJ + @"';
+                       REPLACE INTO Patrimonio (nu_cnpj, sq_patrimonio, dt_ano, nu_patrimonio, sq_produto, ds_complemento, tp_situacao, dt_tombo, vl_patrimonio)
+                         VALUES ('" + CNPJ + "', 9701, '" + ANO + "', '990501', 9701, 'i5 8GB', 'A', '" + ANO + @"-01-10', 3500);
+                       INSERT INTO Lotacao_patrimonio (nu_cnpj, sq_patrimonio, sq_lotacao, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor, dt_lotacao)
+                         VALUES ('" + CNPJ + "', 9701, 1, '" + ANO + "', '090001', '090101', 910, '" + ANO + "-01-10');");
+        }
+
+        [Fact]
+        public void TransferenciaBem_DoSetorDeOrigemParaODestino_LotacaoMudaEExcluidaVolta()
+        {
+            BemLotado();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadTransferencia tela = Abrir(new frmCadTransferencia());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Assert.Equal("1", Controle<Control>(tela, "mskNumero").Text);
+                    Texto(tela, "mskData", DateTime.Today.ToString("dd/MM/yyyy"));
+                    Texto(tela, "txtMotivo", "Reorganização do gabinete");
+                    Texto(tela, "dlSetorOrigem", "910010");
+                    Assert.True("Secretaria de Administração" == Controle<Control>(tela, "txtOrgaoOrigem").Text, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "dlSetorDestino", "920010");
+                    Texto(tela, "dlPatrimonio", "990501");
+                    Assert.Equal("Computador de mesa (teste) i5 8GB", Controle<DataList>(tela, "dlPatrimonio").SelectedText);
+                    Clicar(tela, "btnAdicionar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                    Clicar(tela, "btnGravar");
+                    Assert.True(920 == Convert.ToInt32(Valor("SELECT sq_setor FROM Lotacao_patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 9701 AND dt_desativacao IS NULL")), string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(2, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Lotacao_patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 9701")));
+
+                    Clicar(tela, "btnConsultar");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal("Gabinete (teste)", Controle<DataList>(tela, "dlSetorDestino").SelectedText);
+                    Clicar(tela, "btnImprimir");
+                    string termo = RelatorioAberto();
+                    Assert.Contains("Termo de Transferência de Bens nº 1", termo);
+                    Assert.Contains("990501", termo);
+                    Clicar(tela, "btnExcluir");
+                    Assert.Equal(910, Convert.ToInt32(Valor("SELECT sq_setor FROM Lotacao_patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 9701 AND dt_desativacao IS NULL")));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
     }
 }

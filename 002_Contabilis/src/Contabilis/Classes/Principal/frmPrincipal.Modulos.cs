@@ -408,5 +408,10 @@ namespace Contabilis {
         {
             if (formulario.ShowDialog(new frmEncerramentoMesAlmoxarifado()) == DialogResult.OK) { SetParametrosPrincipal(); AtualizarParametrosTela(); AlterarMesAposFechamento(3); }
         }
+
+        private void btnTransferencia_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadTransferencia());
+        }
     }
 }

@@ -82,10 +82,6 @@ namespace Contabilis
 
 
 
-        private void btnTransferencia_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadTransferencia());
-        }
 
         private void btnRelPatrimonio_Click(object sender, EventArgs e)
         {
