@@ -1291,4 +1291,33 @@ BEGIN
   ORDER BY t.nu_patrimonio;
 END$$
 
+-- ===================================================================================== Frota: termos impressos
+-- Termo da solicitação de viagem (frmCadSolicitacaoViagem): o solicitante, o destino, a data e o motivo.
+DROP PROCEDURE IF EXISTS pd_Frota_RelTermoSolicitacaoViagem$$
+CREATE PROCEDURE pd_Frota_RelTermoSolicitacaoViagem(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_solicitacao VARCHAR(20))
+BEGIN
+  SELECT s.sq_solicitacao, DATE_FORMAT(s.dt_solicitacao, '%d/%m/%Y') AS dt_solicitacao, DATE_FORMAT(s.dt_viagem, '%d/%m/%Y %H:%i') AS dt_viagem,
+         s.nm_destino, s.ds_motivo, s.nu_cpffunc, s.nu_matricula, f.nm_funcionario AS nm_solicitante,
+         CASE s.tp_status WHEN 'P' THEN 'Pendente' WHEN 'A' THEN 'Autorizada' WHEN 'F' THEN 'Finalizada' ELSE s.tp_status END AS ds_status
+  FROM Solicitacao s
+  LEFT JOIN Funcionario f ON f.nu_cnpj = s.nu_cnpj AND f.nu_cpffunc = s.nu_cpffunc AND (s.nu_matricula IS NULL OR s.nu_matricula = '' OR f.nu_matricula = s.nu_matricula)
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.sq_solicitacao = sq_solicitacao;
+END$$
+
+-- Nota da manutenção do veículo (frmCadManutencaoVeiculoBaixa): a saída, o retorno, a oficina, o orçado e a nota fiscal.
+DROP PROCEDURE IF EXISTS pd_Frota_RelNotaManutencaoVeiculo$$
+CREATE PROCEDURE pd_Frota_RelNotaManutencaoVeiculo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_manutencao VARCHAR(20), IN sq_veiculo VARCHAR(4000), IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT m.sq_manutencao, v.nu_placa, v.nm_modelo, CASE m.tp_manutencao WHEN 'C' THEN 'Corretiva' WHEN 'P' THEN 'Preventiva' END AS ds_manutencao,
+         DATE_FORMAT(m.dt_saida, '%d/%m/%Y') AS dt_saida, DATE_FORMAT(m.dt_retorno, '%d/%m/%Y') AS dt_retorno, m.ds_motivo, f.nm_fornecredor,
+         m.vl_orcado, m.nu_notafiscal, m.nu_serie, DATE_FORMAT(m.dt_emissao, '%d/%m/%Y') AS dt_emissao, m.vl_notafiscal
+  FROM Manutencao_veiculo m
+  LEFT JOIN Veiculo v ON v.nu_cnpj = m.nu_cnpj AND v.sq_veiculo = m.sq_veiculo
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = m.nu_cnpj AND f.nu_cnpjcpffornecredor = m.nu_cnpjcpffornecredor
+  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano
+    AND (sq_manutencao IS NULL OR sq_manutencao = '' OR m.sq_manutencao = sq_manutencao)
+    AND (sq_veiculo IS NULL OR sq_veiculo = '' OR FIND_IN_SET(m.sq_veiculo, REPLACE(sq_veiculo, ';', ',')) > 0)
+  ORDER BY m.dt_saida;
+END$$
+
 DELIMITER ;
