@@ -606,6 +606,8 @@ BEGIN
          r.sq_setor, s.nu_setor, s.nm_setor, r.nu_cpffunc AS nu_cpffuncSolic, r.nu_matricula, f.nm_funcionario AS nm_funcSolicitante,
          r.sq_almoxarifado, a.nm_almoxarifado, r.tp_situacao,
          CASE r.tp_situacao WHEN '1' THEN 'Pendente' WHEN '2' THEN 'Autorizada' WHEN '3' THEN 'Não Aprovada' WHEN '4' THEN 'Rascunho' WHEN '5' THEN 'Baixada' END AS ds_situacao,
+         CASE r.tp_situacao WHEN '1' THEN 'Em Análise' WHEN '2' THEN 'Aprovado' WHEN '3' THEN 'Não Aprovado' WHEN '4' THEN 'Rascunho' WHEN '5' THEN 'Baixado' END AS status_requisicao,
+         r.nu_cpfusuariocriacao AS nu_cpfUsuarioCriacao,
          IF(IFNULL(r.fl_baixaautomatica, 0) = 1, 'True', 'False') AS fl_baixaAutomatica, r.sq_requisicaoreferencia AS sq_requisicaoReferencia,
          IF(IFNULL(rr.fl_baixaautomatica, 0) = 1, 'True', 'False') AS fl_baixaAutomaticaRequisicaoReferencia, r.ds_observacao,
          (SELECT COUNT(*) FROM Item_requisicao i WHERE i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.sq_requisicao = r.sq_requisicao) AS qt_itens
@@ -872,6 +874,450 @@ BEGIN
         FROM Movimentacao_produto x WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = dt_ano) s
     ON s.nu_cnpj = m.nu_cnpj AND s.dt_ano = m.dt_ano AND s.sq_almoxarifado = m.sq_almoxarifado AND s.nu_lote = m.nu_lote AND s.sq_produto = m.sq_produto AND s.dt_movimentacao = m.dt_movimentacao
   SET m.qt_estoque = s.qt_saldo;
+END$$
+
+-- Os itens das requisições do exercício nas situações dadas ('1;2'), com o estoque no almoxarifado de cada requisição (os itens da aprovação).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsItensRequisicaoSituacao$$
+CREATE PROCEDURE pd_Almoxarifado_ConsItensRequisicaoSituacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_situacao VARCHAR(60))
+BEGIN
+  SELECT i.nu_cnpj, i.dt_ano, i.sq_requisicao, i.sq_produto, p.nm_produto, IFNULL(us.sg_unidade, un.sg_unidade) AS sg_unidade, i.qt_produto, i.qt_aprovado,
+         ix_estoque_produto(r.nu_cnpj, r.dt_ano, r.sq_almoxarifado, i.sq_produto, NULL) AS qt_estoque
+  FROM Item_requisicao i
+  JOIN Requisicao r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.sq_requisicao = i.sq_requisicao
+  JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Produto_almoxarifado pa ON pa.nu_cnpj = p.nu_cnpj AND pa.sq_produto = p.sq_produto
+  LEFT JOIN Unidade_medida un ON un.sq_unidade = p.sq_unidade
+  LEFT JOIN Unidade_medida us ON us.sq_unidade = pa.sq_unidade
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND FIND_IN_SET(r.tp_situacao, REPLACE(tp_situacao, ';', ',')) > 0
+  ORDER BY i.sq_requisicao, p.nm_produto;
+END$$
+
+-- ===================================================================================== Transferência entre almoxarifados (frmCadTransferenciaAlmoxarifado)
+DROP PROCEDURE IF EXISTS pi_Transferencia_almoxarifado$$
+CREATE PROCEDURE pi_Transferencia_almoxarifado(INOUT sq_transferencia INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_transferencia DATETIME, IN ds_motivo TEXT)
+BEGIN
+  IF IFNULL(sq_transferencia, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_transferencia), 0) + 1 INTO sq_transferencia FROM Transferencia_almoxarifado t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Transferencia_almoxarifado (sq_transferencia, nu_cnpj, dt_ano, dt_transferencia, ds_motivo)
+  VALUES (sq_transferencia, nu_cnpj, dt_ano, dt_transferencia, ds_motivo);
+END$$
+
+DROP FUNCTION IF EXISTS pc_Transferencia_almoxarifado_Existe$$
+CREATE FUNCTION pc_Transferencia_almoxarifado_Existe(sq_transferencia VARCHAR(255), nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), dt_transferencia VARCHAR(255), ds_motivo VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS(SELECT 1 FROM Transferencia_almoxarifado t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_transferencia IS NULL OR t.sq_transferencia = sq_transferencia));
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Transferencia_almoxarifado$$
+CREATE PROCEDURE pc_Transferencia_almoxarifado(IN busca VARCHAR(255), IN sq_transferencia VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_transferencia VARCHAR(255), IN ds_motivo VARCHAR(255))
+BEGIN
+  SELECT t.*, (SELECT COUNT(*) FROM Item_transferencia_almoxarifado i WHERE i.nu_cnpj = t.nu_cnpj AND i.dt_ano = t.dt_ano AND i.sq_transferencia = t.sq_transferencia) AS qt_itens
+  FROM Transferencia_almoxarifado t
+  WHERE (sq_transferencia IS NULL OR t.sq_transferencia = sq_transferencia)
+    AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (dt_transferencia IS NULL OR t.dt_transferencia = ix_data(dt_transferencia))
+    AND (ds_motivo IS NULL OR t.ds_motivo = ds_motivo)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_transferencia, t.ds_motivo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_cnpj, t.dt_ano, t.sq_transferencia;
+END$$
+
+-- Cada item sai do estoque do almoxarifado de origem e entra no de destino, na data da transferência.
+DROP PROCEDURE IF EXISTS pi_transferencia_almoxarifado_item_transferencia_almoxarifado$$
+CREATE PROCEDURE pi_transferencia_almoxarifado_item_transferencia_almoxarifado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia INT, IN sq_almoxarifadoorigem INT,
+                                                                                IN sq_almoxarifadodestino INT, IN sq_produto INT, IN qt_transferencia DECIMAL(18,4), IN nu_lote VARCHAR(255))
+BEGIN
+  DECLARE v_item INT;
+  DECLARE v_data DATETIME;
+  DECLARE v_medio DECIMAL(18,6);
+  SELECT IFNULL(MAX(i.sq_itemtransferencia), 0) + 1 INTO v_item FROM Item_transferencia_almoxarifado i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia;
+  SELECT t.dt_transferencia INTO v_data FROM Transferencia_almoxarifado t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_transferencia = sq_transferencia;
+  INSERT INTO Item_transferencia_almoxarifado (nu_cnpj, dt_ano, sq_transferencia, sq_almoxarifadoorigem, sq_almoxarifadodestino, sq_produto, qt_transferencia, nu_lote, sq_itemtransferencia)
+  VALUES (nu_cnpj, dt_ano, sq_transferencia, sq_almoxarifadoorigem, sq_almoxarifadodestino, sq_produto, qt_transferencia, IFNULL(NULLIF(nu_lote, ''), '0'), v_item);
+  -- o custo médio da origem acompanha o produto
+  SELECT m.vl_medio INTO v_medio FROM Movimentacao_produto m
+  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_almoxarifado = sq_almoxarifadoorigem AND m.nu_lote = IFNULL(NULLIF(nu_lote, ''), '0') AND m.sq_produto = sq_produto
+    AND m.dt_movimentacao <= IFNULL(v_data, NOW()) ORDER BY m.dt_movimentacao DESC LIMIT 1;
+  CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, sq_produto, v_data, qt_transferencia, v_medio, 'TransferenciaSaida', sq_almoxarifadoorigem, nu_lote, @sq_movimentacao);
+  CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, sq_produto, v_data, qt_transferencia, v_medio, 'TransferenciaEntrada', sq_almoxarifadodestino, nu_lote, @sq_movimentacao);
+END$$
+
+-- A transferência excluída desfaz os movimentos dos seus itens.
+DROP PROCEDURE IF EXISTS pe_Transferencia_almoxarifado$$
+CREATE PROCEDURE pe_Transferencia_almoxarifado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia INT)
+BEGIN
+  DECLARE v_fim INT DEFAULT 0;
+  DECLARE v_origem, v_destino, v_produto INT;
+  DECLARE v_lote VARCHAR(255);
+  DECLARE v_qt DECIMAL(18,4);
+  DECLARE v_data DATETIME;
+  DECLARE c CURSOR FOR SELECT i.sq_almoxarifadoorigem, i.sq_almoxarifadodestino, i.sq_produto, i.nu_lote, i.qt_transferencia
+    FROM Item_transferencia_almoxarifado i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia;
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET v_fim = 1;
+  SELECT t.dt_transferencia INTO v_data FROM Transferencia_almoxarifado t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_transferencia = sq_transferencia;
+  SET v_fim = 0;
+  OPEN c;
+  itens: LOOP
+    FETCH c INTO v_origem, v_destino, v_produto, v_lote, v_qt;
+    IF v_fim = 1 THEN LEAVE itens; END IF;
+    CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, v_produto, v_data, -v_qt, NULL, 'TransferenciaSaida', v_origem, v_lote, @sq_movimentacao);
+    CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, v_produto, v_data, -v_qt, NULL, 'TransferenciaEntrada', v_destino, v_lote, @sq_movimentacao);
+  END LOOP;
+  CLOSE c;
+  DELETE i FROM Item_transferencia_almoxarifado i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia;
+  DELETE t FROM Transferencia_almoxarifado t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_transferencia = sq_transferencia;
+END$$
+
+-- Os itens da transferência com os nomes (getItemTransferenciaAlmoxarifadoCompleto).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsItemTransferenciaAlmoxarifado$$
+CREATE PROCEDURE pd_Almoxarifado_ConsItemTransferenciaAlmoxarifado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia INT)
+BEGIN
+  SELECT i.*, ao.nm_almoxarifado AS nm_almoxarifadoorigem, ad.nm_almoxarifado AS nm_almoxarifadodestino, p.nm_produto,
+         IF(i.nu_lote = '0', '(SEM LOTE)', i.nu_lote) AS nu_loteExibicao
+  FROM Item_transferencia_almoxarifado i
+  LEFT JOIN Almoxarifado ao ON ao.nu_cnpj = i.nu_cnpj AND ao.sq_almoxarifado = i.sq_almoxarifadoorigem
+  LEFT JOIN Almoxarifado ad ON ad.nu_cnpj = i.nu_cnpj AND ad.sq_almoxarifado = i.sq_almoxarifadodestino
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia
+  ORDER BY i.sq_itemtransferencia;
+END$$
+
+-- ===================================================================================== Inventário do almoxarifado (frmCadInventario, frmCadItemInventario)
+DROP PROCEDURE IF EXISTS pi_Inventario$$
+CREATE PROCEDURE pi_Inventario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_almoxarifado INT, IN dt_inventario DATETIME, INOUT sq_inventario INT)
+BEGIN
+  IF IFNULL(sq_inventario, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_inventario), 0) + 1 INTO sq_inventario FROM Inventario t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Inventario (nu_cnpj, dt_ano, sq_almoxarifado, dt_inventario, sq_inventario)
+  VALUES (nu_cnpj, dt_ano, sq_almoxarifado, dt_inventario, sq_inventario);
+END$$
+
+DROP FUNCTION IF EXISTS pc_Inventario_Existe$$
+CREATE FUNCTION pc_Inventario_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_almoxarifado VARCHAR(255), dt_inventario VARCHAR(255), sq_inventario VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS(SELECT 1 FROM Inventario t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_almoxarifado IS NULL OR t.sq_almoxarifado = sq_almoxarifado));
+END$$
+
+-- Os inventários do exercício com o almoxarifado, os itens e o valor (Inventario.Consultar).
+DROP PROCEDURE IF EXISTS pc_Inventario$$
+CREATE PROCEDURE pc_Inventario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_almoxarifado VARCHAR(255), IN dt_inventario VARCHAR(255), IN sq_inventario VARCHAR(255))
+BEGIN
+  SELECT t.*, a.nm_almoxarifado,
+         (SELECT COUNT(*) FROM Item_inventario i WHERE i.nu_cnpj = t.nu_cnpj AND i.dt_ano = t.dt_ano AND i.sq_almoxarifado = t.sq_almoxarifado) AS qt_itens,
+         (SELECT IFNULL(SUM(i.qt_estoque * i.vl_unitario + IFNULL(i.vl_ajuste, 0)), 0) FROM Item_inventario i WHERE i.nu_cnpj = t.nu_cnpj AND i.dt_ano = t.dt_ano AND i.sq_almoxarifado = t.sq_almoxarifado) AS vl_total
+  FROM Inventario t
+  LEFT JOIN Almoxarifado a ON a.nu_cnpj = t.nu_cnpj AND a.sq_almoxarifado = t.sq_almoxarifado
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (sq_almoxarifado IS NULL OR t.sq_almoxarifado = sq_almoxarifado)
+    AND (sq_inventario IS NULL OR t.sq_inventario = sq_inventario)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_almoxarifado, a.nm_almoxarifado) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_almoxarifado;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Inventario_Existe$$
+CREATE FUNCTION pc_Inventario_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_almoxarifado VARCHAR(255), dt_inventario VARCHAR(255), sq_inventario VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS(SELECT 1 FROM Inventario t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_almoxarifado = sq_almoxarifado);
+END$$
+
+-- O item contado entra no estoque do almoxarifado na data do inventário (o cabeçalho do exercício, criado pela tela).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_InserirItemInventario$$
+CREATE PROCEDURE pd_Almoxarifado_InserirItemInventario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_almoxarifado INT, IN nu_lote VARCHAR(60), IN sq_produto INT,
+                                                       IN qt_estoque DECIMAL(18,4), IN vl_unitario DECIMAL(18,6), IN vl_ajuste DECIMAL(18,2), IN dt_validade DATETIME)
+BEGIN
+  DECLARE v_data DATETIME;
+  DECLARE v_lote VARCHAR(60) DEFAULT IFNULL(NULLIF(TRIM(nu_lote), ''), '0');
+  SELECT t.dt_inventario INTO v_data FROM Inventario t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_almoxarifado = sq_almoxarifado;
+  IF v_data IS NULL THEN
+    SET v_data = STR_TO_DATE(CONCAT(dt_ano, '-01-01'), '%Y-%m-%d');
+    INSERT IGNORE INTO Inventario (nu_cnpj, dt_ano, sq_almoxarifado, dt_inventario, sq_inventario)
+    SELECT nu_cnpj, dt_ano, sq_almoxarifado, v_data, IFNULL(MAX(x.sq_inventario), 0) + 1 FROM Inventario x WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Item_inventario (nu_cnpj, dt_ano, sq_almoxarifado, nu_lote, sq_produto, qt_estoque, vl_unitario, vl_ajuste, dt_validade)
+  VALUES (nu_cnpj, dt_ano, sq_almoxarifado, v_lote, sq_produto, qt_estoque, vl_unitario, vl_ajuste, dt_validade);
+  CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, sq_produto, v_data, qt_estoque, vl_unitario, 'Inventario', sq_almoxarifado, v_lote, @sq_movimentacao);
+END$$
+
+-- O item alterado: o estoque leva a diferença da quantidade contada.
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_AlterarItemInventario$$
+CREATE PROCEDURE pd_Almoxarifado_AlterarItemInventario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_almoxarifado INT, IN nu_lote VARCHAR(60), IN sq_produto INT,
+                                                       IN qt_estoque DECIMAL(18,4), IN vl_unitario DECIMAL(18,6), IN vl_ajuste DECIMAL(18,2), IN dt_validade DATETIME)
+BEGIN
+  DECLARE v_data DATETIME;
+  DECLARE v_anterior DECIMAL(18,4) DEFAULT 0;
+  DECLARE v_lote VARCHAR(60) DEFAULT IFNULL(NULLIF(TRIM(nu_lote), ''), '0');
+  SELECT t.dt_inventario INTO v_data FROM Inventario t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_almoxarifado = sq_almoxarifado;
+  SELECT IFNULL(i.qt_estoque, 0) INTO v_anterior FROM Item_inventario i
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_almoxarifado = sq_almoxarifado AND i.nu_lote = v_lote AND i.sq_produto = sq_produto;
+  UPDATE Item_inventario i SET i.qt_estoque = qt_estoque, i.vl_unitario = vl_unitario, i.vl_ajuste = vl_ajuste, i.dt_validade = dt_validade
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_almoxarifado = sq_almoxarifado AND i.nu_lote = v_lote AND i.sq_produto = sq_produto;
+  CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, sq_produto, v_data, qt_estoque - v_anterior, vl_unitario, 'Inventario', sq_almoxarifado, v_lote, @sq_movimentacao);
+END$$
+
+-- O item removido sai do estoque.
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ExcluirItemInventario$$
+CREATE PROCEDURE pd_Almoxarifado_ExcluirItemInventario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_almoxarifado INT, IN sq_produto INT, IN nu_lote VARCHAR(60))
+BEGIN
+  DECLARE v_data DATETIME;
+  DECLARE v_qt DECIMAL(18,4) DEFAULT 0;
+  DECLARE v_lote VARCHAR(60) DEFAULT IFNULL(NULLIF(TRIM(nu_lote), ''), '0');
+  SELECT t.dt_inventario INTO v_data FROM Inventario t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_almoxarifado = sq_almoxarifado;
+  SELECT IFNULL(i.qt_estoque, 0) INTO v_qt FROM Item_inventario i
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_almoxarifado = sq_almoxarifado AND i.nu_lote = v_lote AND i.sq_produto = sq_produto;
+  DELETE i FROM Item_inventario i
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_almoxarifado = sq_almoxarifado AND i.nu_lote = v_lote AND i.sq_produto = sq_produto;
+  CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, sq_produto, v_data, -v_qt, NULL, 'Inventario', sq_almoxarifado, v_lote, @sq_movimentacao);
+END$$
+
+-- Os itens do inventário do almoxarifado com o produto (Inventario.ConsultarInventario).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsInventarioCompleto$$
+CREATE PROCEDURE pd_Almoxarifado_ConsInventarioCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_almoxarifado VARCHAR(20))
+BEGIN
+  SELECT i.nu_cnpj, i.dt_ano, i.sq_almoxarifado, t.dt_inventario, i.sq_produto, p.nm_produto, p.ds_produto, p.cd_grupo, g.nm_grupo, un.sg_unidade,
+         i.nu_lote, IF(i.nu_lote = '0', '(SEM LOTE)', i.nu_lote) AS nu_loteExibicao, i.dt_validade, i.qt_estoque, i.vl_unitario, i.vl_ajuste,
+         ROUND(i.qt_estoque * i.vl_unitario + IFNULL(i.vl_ajuste, 0), 2) AS vl_total
+  FROM Item_inventario i
+  JOIN Inventario t ON t.nu_cnpj = i.nu_cnpj AND t.dt_ano = i.dt_ano AND t.sq_almoxarifado = i.sq_almoxarifado
+  JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo
+  LEFT JOIN Unidade_medida un ON un.sq_unidade = p.sq_unidade
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND (sq_almoxarifado IS NULL OR sq_almoxarifado = '' OR i.sq_almoxarifado = sq_almoxarifado)
+  ORDER BY p.nm_produto, i.nu_lote;
+END$$
+
+-- ===================================================================================== Encerramento do mês e mapa do estoque (frmEncerramentoMesAlmoxarifado, frmMapaEstoque)
+-- O mapa do mês dt_anoMes: por almoxarifado e produto, o saldo no fim do mês anterior, as entradas e saídas do mês, o
+-- saldo no fim do mês, o custo médio e o valor.
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_MapaEstoque$$
+CREATE PROCEDURE pd_Almoxarifado_MapaEstoque(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN sq_almoxarifado VARCHAR(20))
+BEGIN
+  DECLARE v_ini DATETIME DEFAULT STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d');
+  DECLARE v_fim DATETIME DEFAULT LAST_DAY(STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d'));
+  SELECT x.sq_almoxarifado, a.nm_almoxarifado, x.sq_produto, p.nm_produto, un.sg_unidade,
+         x.qt_anterior, x.qt_entrada, x.qt_saida, x.qt_anterior + x.qt_entrada - x.qt_saida AS qt_estoque, x.vl_medio,
+         ROUND((x.qt_anterior + x.qt_entrada - x.qt_saida) * IFNULL(x.vl_medio, 0), 2) AS vl_estoque
+  FROM (
+    SELECT m.sq_almoxarifado, m.sq_produto,
+           SUM(CASE WHEN m.dt_movimentacao < v_ini THEN IFNULL(m.qt_inventario, 0) + IFNULL(m.qt_aquisicao, 0) + IFNULL(m.qt_entradadireta, 0) + IFNULL(m.qt_doacao, 0)
+                    + IFNULL(m.qt_estorno, 0) + IFNULL(m.qt_transferenciaentrada, 0) - IFNULL(m.qt_requisicao, 0) - IFNULL(m.qt_avaria, 0) - IFNULL(m.qt_transferenciasaida, 0)
+                    - IFNULL(m.qt_anulacaoaquisicao, 0) - IFNULL(m.qt_anulacaoentradadireta, 0) ELSE 0 END) AS qt_anterior,
+           SUM(CASE WHEN m.dt_movimentacao BETWEEN v_ini AND v_fim THEN IFNULL(m.qt_inventario, 0) + IFNULL(m.qt_aquisicao, 0) + IFNULL(m.qt_entradadireta, 0)
+                    + IFNULL(m.qt_doacao, 0) + IFNULL(m.qt_estorno, 0) + IFNULL(m.qt_transferenciaentrada, 0) ELSE 0 END) AS qt_entrada,
+           SUM(CASE WHEN m.dt_movimentacao BETWEEN v_ini AND v_fim THEN IFNULL(m.qt_requisicao, 0) + IFNULL(m.qt_avaria, 0) + IFNULL(m.qt_transferenciasaida, 0)
+                    + IFNULL(m.qt_anulacaoaquisicao, 0) + IFNULL(m.qt_anulacaoentradadireta, 0) ELSE 0 END) AS qt_saida,
+           (SELECT m2.vl_medio FROM Movimentacao_produto m2 WHERE m2.nu_cnpj = m.nu_cnpj AND m2.dt_ano = m.dt_ano AND m2.sq_almoxarifado = m.sq_almoxarifado
+              AND m2.sq_produto = m.sq_produto AND m2.dt_movimentacao <= v_fim ORDER BY m2.dt_movimentacao DESC LIMIT 1) AS vl_medio
+    FROM Movimentacao_produto m
+    WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao <= v_fim
+      AND (sq_almoxarifado IS NULL OR sq_almoxarifado = '' OR m.sq_almoxarifado = sq_almoxarifado)
+    GROUP BY m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto
+  ) x
+  LEFT JOIN Almoxarifado a ON a.nu_cnpj = nu_cnpj AND a.sq_almoxarifado = x.sq_almoxarifado
+  LEFT JOIN Produto p ON p.nu_cnpj = nu_cnpj AND p.sq_produto = x.sq_produto
+  LEFT JOIN Unidade_medida un ON un.sq_unidade = p.sq_unidade
+  ORDER BY a.nm_almoxarifado, p.nm_produto;
+END$$
+
+-- O que o encerramento do mês do almoxarifado verifica (acao, Status 'OK', 'Analisar' ou 'Falha').
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_CheckListEncerramentoMes$$
+CREATE PROCEDURE pd_Almoxarifado_CheckListEncerramentoMes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  DECLARE v_fechado INT;
+  DECLARE v_ini DATETIME DEFAULT STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d');
+  DECLARE v_fim DATETIME DEFAULT LAST_DAY(STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d'));
+  SELECT CAST(IFNULL(NULLIF(p.dt_mesalmoxarifado, ''), '0') AS UNSIGNED) INTO v_fechado FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+  SELECT 'Meses anteriores do almoxarifado encerrados' AS acao,
+         IF(CAST(RIGHT(dt_anoMes, 2) AS UNSIGNED) = IFNULL(v_fechado, 0) + 1, 'OK', 'Falha') AS Status
+  UNION ALL
+  SELECT 'Produtos sem estoque negativo no fim do mês',
+         IF(EXISTS (SELECT 1 FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao <= v_fim AND m.qt_estoque < 0
+                      AND m.dt_movimentacao = (SELECT MAX(m2.dt_movimentacao) FROM Movimentacao_produto m2 WHERE m2.nu_cnpj = m.nu_cnpj AND m2.dt_ano = m.dt_ano
+                                               AND m2.sq_almoxarifado = m.sq_almoxarifado AND m2.nu_lote = m.nu_lote AND m2.sq_produto = m.sq_produto AND m2.dt_movimentacao <= v_fim)),
+            'Falha', 'OK')
+  UNION ALL
+  SELECT 'Requisições autorizadas do mês atendidas',
+         IF(EXISTS (SELECT 1 FROM Requisicao r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.tp_situacao IN ('1', '2') AND r.dt_requisicao BETWEEN v_ini AND v_fim + INTERVAL 1 DAY - INTERVAL 1 SECOND),
+            'Analisar', 'OK');
+END$$
+
+-- O mês encerrado do almoxarifado nos parâmetros da unidade (os lançamentos do almoxarifado não entram mais nele).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_EncerramentoMes$$
+CREATE PROCEDURE pd_Almoxarifado_EncerramentoMes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_mesreferencia VARCHAR(20))
+BEGIN
+  UPDATE Parametros p SET p.dt_mesalmoxarifado = dt_mesreferencia WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+END$$
+
+-- ===================================================================================== Bens do patrimônio: listas e transferência (frmCadTransferencia)
+-- Os bens da unidade com o nome (o produto e o complemento), a situação, o estado e o setor em que estão lotados
+-- (a lista dos bens das telas do patrimônio). cd_orgao e cd_unidorcamentaria podem vir como listas ('|' ou ';').
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsultarBem$$
+CREATE PROCEDURE pd_Patrimonio_ConsultarBem(IN sq_patrimonio VARCHAR(20), IN nu_cnpj VARCHAR(20), IN cd_orgao VARCHAR(4000), IN cd_unidorcamentaria VARCHAR(4000), IN nu_patrimonio VARCHAR(60),
+                                            IN ds_autoComplete VARCHAR(255), IN nu_cnpjempenho VARCHAR(30), IN tp_situacao VARCHAR(5), IN tp_bem VARCHAR(5), IN cd_grupo VARCHAR(60),
+                                            IN busca VARCHAR(255), IN sq_setor VARCHAR(20))
+BEGIN
+  SELECT t.sq_patrimonio, t.nu_patrimonio, TRIM(CONCAT_WS(' ', p.nm_produto, t.ds_complemento)) AS nm_patrimonio,
+         CASE t.tp_situacao WHEN 'A' THEN 'Ativo' WHEN 'B' THEN 'Baixado' ELSE t.tp_situacao END AS ds_situacao,
+         CASE t.tp_estado WHEN '0' THEN 'Novo' WHEN '1' THEN 'Bom' WHEN '2' THEN 'Regular' WHEN '3' THEN 'Ruim' ELSE t.tp_estado END AS ds_estado,
+         l.sq_setor, s.nu_setor, s.nm_setor, l.cd_orgao, l.cd_unidorcamentaria, p.cd_grupo, g.nm_grupo, t.vl_patrimonio, t.nu_notafiscal AS nu_notaFiscal
+  FROM Patrimonio t
+  LEFT JOIN Produto p ON p.nu_cnpj = t.nu_cnpj AND p.sq_produto = t.sq_produto
+  LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo
+  LEFT JOIN Lotacao_patrimonio l ON l.nu_cnpj = t.nu_cnpj AND l.sq_patrimonio = t.sq_patrimonio AND l.dt_desativacao IS NULL
+  LEFT JOIN Setor s ON s.nu_cnpj = t.nu_cnpj AND s.sq_setor = l.sq_setor
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (sq_patrimonio IS NULL OR sq_patrimonio = '' OR t.sq_patrimonio = sq_patrimonio)
+    AND (nu_patrimonio IS NULL OR nu_patrimonio = '' OR t.nu_patrimonio = nu_patrimonio)
+    AND (cd_orgao IS NULL OR cd_orgao = '' OR FIND_IN_SET(l.cd_orgao, REPLACE(REPLACE(cd_orgao, '|', ','), ';', ',')) > 0)
+    AND (cd_unidorcamentaria IS NULL OR cd_unidorcamentaria = '' OR FIND_IN_SET(l.cd_unidorcamentaria, REPLACE(REPLACE(cd_unidorcamentaria, '|', ','), ';', ',')) > 0)
+    AND (nu_cnpjempenho IS NULL OR nu_cnpjempenho = '' OR t.nu_cnpjempenho = nu_cnpjempenho)
+    AND (tp_situacao IS NULL OR tp_situacao = '' OR IFNULL(t.tp_situacao, 'A') = tp_situacao)
+    AND (tp_bem IS NULL OR tp_bem = '' OR t.tp_bem = tp_bem)
+    AND (cd_grupo IS NULL OR cd_grupo = '' OR p.cd_grupo LIKE CONCAT(cd_grupo, '%'))
+    AND (sq_setor IS NULL OR sq_setor = '' OR l.sq_setor = sq_setor)
+    AND (ds_autoComplete IS NULL OR ds_autoComplete = '' OR CONCAT_WS(' ', t.nu_patrimonio, p.nm_produto, t.ds_complemento) LIKE CONCAT('%', ds_autoComplete, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_patrimonio, p.nm_produto, t.ds_complemento, s.nm_setor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_patrimonio;
+END$$
+
+-- Os bens das unidades gestoras subordinadas (obras e medições): os mesmos bens, com nota fiscal quando pedido.
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsultarBemUGInferior$$
+CREATE PROCEDURE pd_Patrimonio_ConsultarBemUGInferior(IN sq_patrimonio VARCHAR(20), IN fl_ComNotaFiscal VARCHAR(5), IN nu_cnpj VARCHAR(20), IN cd_grupo VARCHAR(60), IN cd_orgao VARCHAR(4000),
+                                                     IN cd_unidorcamentaria VARCHAR(4000), IN nu_patrimonio VARCHAR(60), IN ds_autoComplete VARCHAR(255), IN nu_cnpjempenho VARCHAR(30),
+                                                     IN tp_situacao VARCHAR(5), IN tp_bem VARCHAR(5), IN busca VARCHAR(255))
+BEGIN
+  SELECT t.sq_patrimonio, t.nu_patrimonio, TRIM(CONCAT_WS(' ', p.nm_produto, t.ds_complemento)) AS nm_patrimonio,
+         CASE t.tp_situacao WHEN 'A' THEN 'Ativo' WHEN 'B' THEN 'Baixado' ELSE t.tp_situacao END AS ds_situacao,
+         CASE t.tp_estado WHEN '0' THEN 'Novo' WHEN '1' THEN 'Bom' WHEN '2' THEN 'Regular' WHEN '3' THEN 'Ruim' ELSE t.tp_estado END AS ds_estado,
+         t.nu_notafiscal AS nu_notaFiscal, t.nu_cnpj, t.vl_patrimonio
+  FROM Patrimonio t
+  LEFT JOIN Produto p ON p.nu_cnpj = t.nu_cnpj AND p.sq_produto = t.sq_produto
+  LEFT JOIN Unid_gestora u ON u.nu_cnpj = t.nu_cnpj
+  WHERE (t.nu_cnpj = nu_cnpj OR u.nu_cnpjsuperior = nu_cnpj)
+    AND (sq_patrimonio IS NULL OR sq_patrimonio = '' OR t.sq_patrimonio = sq_patrimonio)
+    AND (IFNULL(fl_ComNotaFiscal, '') NOT IN ('1', 'True') OR IFNULL(t.nu_notafiscal, '') <> '')
+    AND (nu_patrimonio IS NULL OR nu_patrimonio = '' OR t.nu_patrimonio = nu_patrimonio)
+    AND (tp_situacao IS NULL OR tp_situacao = '' OR IFNULL(t.tp_situacao, 'A') = tp_situacao)
+    AND (tp_bem IS NULL OR tp_bem = '' OR t.tp_bem = tp_bem)
+    AND (cd_grupo IS NULL OR cd_grupo = '' OR p.cd_grupo LIKE CONCAT(cd_grupo, '%'))
+    AND (ds_autoComplete IS NULL OR ds_autoComplete = '' OR CONCAT_WS(' ', t.nu_patrimonio, p.nm_produto, t.ds_complemento) LIKE CONCAT('%', ds_autoComplete, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_patrimonio, p.nm_produto, t.ds_complemento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_patrimonio;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Transferencia$$
+CREATE PROCEDURE pi_Transferencia(INOUT sq_transferencia INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_transferencia INT, IN dt_transferencia DATETIME, IN ds_motivo TEXT, IN cd_orgaoorigem VARCHAR(255), IN cd_unidorcamentariaorigem VARCHAR(255), IN sq_setororigem INT, IN sq_setordestino INT, IN cd_orgaodestino VARCHAR(255), IN cd_unidorcamentariadestino VARCHAR(255), IN dt_anomes VARCHAR(20), IN tp_transferencia VARCHAR(255), IN nu_cnpjdestino VARCHAR(30))
+BEGIN
+  IF IFNULL(sq_transferencia, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_transferencia), 0) + 1 INTO sq_transferencia FROM Transferencia t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  END IF;
+  INSERT INTO Transferencia (sq_transferencia, nu_cnpj, dt_ano, nu_transferencia, dt_transferencia, ds_motivo, cd_orgaoorigem, cd_unidorcamentariaorigem, sq_setororigem, sq_setordestino, cd_orgaodestino, cd_unidorcamentariadestino, dt_anomes, tp_transferencia, nu_cnpjdestino)
+  VALUES (sq_transferencia, nu_cnpj, dt_ano, nu_transferencia, dt_transferencia, ds_motivo, cd_orgaoorigem, cd_unidorcamentariaorigem, sq_setororigem, sq_setordestino, cd_orgaodestino, cd_unidorcamentariadestino, dt_anomes, tp_transferencia, nu_cnpjdestino);
+END$$
+
+-- O bem transferido: o item da transferência, a lotação atual encerrada na data e a nova no setor de destino.
+DROP PROCEDURE IF EXISTS pd_Patrimonio_InserirItemTransferencia$$
+CREATE PROCEDURE pd_Patrimonio_InserirItemTransferencia(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia INT, IN sq_patrimonio INT, IN dt_transferencia DATETIME)
+BEGIN
+  DECLARE v_item INT;
+  DECLARE v_lotacao INT;
+  SELECT IFNULL(MAX(i.sq_itemtransferencia), 0) + 1 INTO v_item FROM Item_transferencia i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia;
+  INSERT INTO Item_transferencia (nu_cnpj, dt_ano, sq_transferencia, sq_patrimonio, sq_itemtransferencia) VALUES (nu_cnpj, dt_ano, sq_transferencia, sq_patrimonio, v_item);
+  UPDATE Lotacao_patrimonio l SET l.dt_desativacao = dt_transferencia WHERE l.nu_cnpj = nu_cnpj AND l.sq_patrimonio = sq_patrimonio AND l.dt_desativacao IS NULL;
+  SELECT IFNULL(MAX(l.sq_lotacao), 0) + 1 INTO v_lotacao FROM Lotacao_patrimonio l WHERE l.nu_cnpj = nu_cnpj AND l.sq_patrimonio = sq_patrimonio;
+  INSERT INTO Lotacao_patrimonio (nu_cnpj, sq_patrimonio, sq_lotacao, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor, dt_lotacao)
+  SELECT t.nu_cnpj, sq_patrimonio, v_lotacao, t.dt_ano, t.cd_orgaodestino, t.cd_unidorcamentariadestino, t.sq_setordestino, dt_transferencia
+  FROM Transferencia t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_transferencia = sq_transferencia;
+END$$
+
+-- A transferência excluída: os bens voltam à lotação que tinham antes dela.
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ExcluirTransferencia$$
+CREATE PROCEDURE pd_Patrimonio_ExcluirTransferencia(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia INT)
+BEGIN
+  DECLARE v_data DATETIME;
+  SELECT t.dt_transferencia INTO v_data FROM Transferencia t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_transferencia = sq_transferencia;
+  DELETE l FROM Lotacao_patrimonio l JOIN Item_transferencia i ON i.nu_cnpj = l.nu_cnpj AND i.sq_patrimonio = l.sq_patrimonio
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia AND l.dt_desativacao IS NULL AND l.dt_lotacao = v_data;
+  UPDATE Lotacao_patrimonio l JOIN Item_transferencia i ON i.nu_cnpj = l.nu_cnpj AND i.sq_patrimonio = l.sq_patrimonio
+  SET l.dt_desativacao = NULL
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia AND l.dt_desativacao = v_data;
+  DELETE i FROM Item_transferencia i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia;
+  DELETE t FROM Transferencia t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_transferencia = sq_transferencia;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsNumUltTransferencia$$
+CREATE PROCEDURE pd_Patrimonio_ConsNumUltTransferencia(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), OUT retorno VARCHAR(20))
+BEGIN
+  SELECT CAST(IFNULL(MAX(t.nu_transferencia), 0) AS CHAR) INTO retorno FROM Transferencia t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+END$$
+
+-- As transferências do exercício com os setores (Transferencia.ConsultarCompleto).
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsTransferencia$$
+CREATE PROCEDURE pd_Patrimonio_ConsTransferencia(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia VARCHAR(20))
+BEGIN
+  SELECT t.*, so.nu_setor AS nu_setororigem, so.nm_setor AS nm_setororigem, sd.nu_setor AS nu_setordestino, sd.nm_setor AS nm_setordestino,
+         (SELECT COUNT(*) FROM Item_transferencia i WHERE i.nu_cnpj = t.nu_cnpj AND i.dt_ano = t.dt_ano AND i.sq_transferencia = t.sq_transferencia) AS qt_itens
+  FROM Transferencia t
+  LEFT JOIN Setor so ON so.nu_cnpj = t.nu_cnpj AND so.sq_setor = t.sq_setororigem
+  LEFT JOIN Setor sd ON sd.nu_cnpj = t.nu_cnpj AND sd.sq_setor = t.sq_setordestino
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    AND (sq_transferencia IS NULL OR sq_transferencia = '' OR t.sq_transferencia = sq_transferencia)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_transferencia, t.ds_motivo, so.nm_setor, sd.nm_setor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_transferencia;
+END$$
+
+-- Os bens da transferência (getItemTransferenciaCompleto).
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsItemTransferencia$$
+CREATE PROCEDURE pd_Patrimonio_ConsItemTransferencia(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia INT)
+BEGIN
+  SELECT i.sq_itemtransferencia, i.sq_patrimonio, t.nu_patrimonio, TRIM(CONCAT_WS(' ', p.nm_produto, t.ds_complemento)) AS nm_patrimonio, s.nm_setor
+  FROM Item_transferencia i
+  JOIN Patrimonio t ON t.nu_cnpj = i.nu_cnpj AND t.sq_patrimonio = i.sq_patrimonio
+  LEFT JOIN Produto p ON p.nu_cnpj = t.nu_cnpj AND p.sq_produto = t.sq_produto
+  LEFT JOIN Lotacao_patrimonio l ON l.nu_cnpj = t.nu_cnpj AND l.sq_patrimonio = t.sq_patrimonio AND l.dt_desativacao IS NULL
+  LEFT JOIN Setor s ON s.nu_cnpj = t.nu_cnpj AND s.sq_setor = l.sq_setor
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_transferencia = sq_transferencia
+  ORDER BY t.nu_patrimonio;
+END$$
+
+-- ===================================================================================== Frota: termos impressos
+-- Termo da solicitação de viagem (frmCadSolicitacaoViagem): o solicitante, o destino, a data e o motivo.
+DROP PROCEDURE IF EXISTS pd_Frota_RelTermoSolicitacaoViagem$$
+CREATE PROCEDURE pd_Frota_RelTermoSolicitacaoViagem(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_solicitacao VARCHAR(20))
+BEGIN
+  SELECT s.sq_solicitacao, DATE_FORMAT(s.dt_solicitacao, '%d/%m/%Y') AS dt_solicitacao, DATE_FORMAT(s.dt_viagem, '%d/%m/%Y %H:%i') AS dt_viagem,
+         s.nm_destino, s.ds_motivo, s.nu_cpffunc, s.nu_matricula, f.nm_funcionario AS nm_solicitante,
+         CASE s.tp_status WHEN 'P' THEN 'Pendente' WHEN 'A' THEN 'Autorizada' WHEN 'F' THEN 'Finalizada' ELSE s.tp_status END AS ds_status
+  FROM Solicitacao s
+  LEFT JOIN Funcionario f ON f.nu_cnpj = s.nu_cnpj AND f.nu_cpffunc = s.nu_cpffunc AND (s.nu_matricula IS NULL OR s.nu_matricula = '' OR f.nu_matricula = s.nu_matricula)
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.sq_solicitacao = sq_solicitacao;
+END$$
+
+-- Nota da manutenção do veículo (frmCadManutencaoVeiculoBaixa): a saída, o retorno, a oficina, o orçado e a nota fiscal.
+DROP PROCEDURE IF EXISTS pd_Frota_RelNotaManutencaoVeiculo$$
+CREATE PROCEDURE pd_Frota_RelNotaManutencaoVeiculo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_manutencao VARCHAR(20), IN sq_veiculo VARCHAR(4000), IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT m.sq_manutencao, v.nu_placa, v.nm_modelo, CASE m.tp_manutencao WHEN 'C' THEN 'Corretiva' WHEN 'P' THEN 'Preventiva' END AS ds_manutencao,
+         DATE_FORMAT(m.dt_saida, '%d/%m/%Y') AS dt_saida, DATE_FORMAT(m.dt_retorno, '%d/%m/%Y') AS dt_retorno, m.ds_motivo, f.nm_fornecredor,
+         m.vl_orcado, m.nu_notafiscal, m.nu_serie, DATE_FORMAT(m.dt_emissao, '%d/%m/%Y') AS dt_emissao, m.vl_notafiscal
+  FROM Manutencao_veiculo m
+  LEFT JOIN Veiculo v ON v.nu_cnpj = m.nu_cnpj AND v.sq_veiculo = m.sq_veiculo
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = m.nu_cnpj AND f.nu_cnpjcpffornecredor = m.nu_cnpjcpffornecredor
+  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano
+    AND (sq_manutencao IS NULL OR sq_manutencao = '' OR m.sq_manutencao = sq_manutencao)
+    AND (sq_veiculo IS NULL OR sq_veiculo = '' OR FIND_IN_SET(m.sq_veiculo, REPLACE(sq_veiculo, ';', ',')) > 0)
+  ORDER BY m.dt_saida;
 END$$
 
 DELIMITER ;

@@ -310,23 +310,8 @@ namespace Contabilis
             Processo.Instance.ShowFuncionario();
         }
 
-        private void btnAprovaReq_Click(object sender, EventArgs e)
-        {
-            if (fl_autorizaRequisicao)
-            {
-                formulario.Show(new frmAprovacaoRequisicao());
-            }
-            else
-            {
-                MessageBox.Show("A Unidade Gestora selecionada não trabalha com Aprovação de Requisição!", "Autorização de Requisição", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
 
 
-        private void btnMapaEstoque_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmMapaEstoque());
-        }
 
         private void btnGerenciamentoProposta_Click(object sender, EventArgs e)
         {

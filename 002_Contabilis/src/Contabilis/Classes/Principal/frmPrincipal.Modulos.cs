@@ -398,5 +398,20 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadBaixaRequisicao());
         }
+
+        private void btnInventario_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadInventario());
+        }
+
+        private void btnFechamentoMesAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            if (formulario.ShowDialog(new frmEncerramentoMesAlmoxarifado()) == DialogResult.OK) { SetParametrosPrincipal(); AtualizarParametrosTela(); AlterarMesAposFechamento(3); }
+        }
+
+        private void btnTransferencia_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadTransferencia());
+        }
     }
 }

@@ -73,10 +73,6 @@ namespace Contabilis
             if (VerificarBaseEmExecucao()) formulario.Show(new frmAnaliseIndice());
         }
 
-        private void btnInventario_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadInventario());
-        }
 
 
 
@@ -86,10 +82,6 @@ namespace Contabilis
 
 
 
-        private void btnTransferencia_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadTransferencia());
-        }
 
         private void btnRelPatrimonio_Click(object sender, EventArgs e)
         {
@@ -137,10 +129,6 @@ namespace Contabilis
 
         #region Botões Geral
 
-        private void btnFechamentoMesAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            if (formulario.ShowDialog(new frmEncerramentoMesAlmoxarifado()) == DialogResult.OK) { SetParametrosPrincipal(); AtualizarParametrosTela(); AlterarMesAposFechamento(3); }
-        }
 
         private void btnFechamentoMesFrota_Click(object sender, EventArgs e)
         {
