@@ -4025,3 +4025,186 @@ BEGIN
   CALL pd_Tributos_RelLivroDividaAtiva(nu_cnpj, sq_livroDividaAtiva, 1);
 END$$
 DELIMITER ;
+
+-- Nota fiscal de serviço (frmCadNotaFiscalServico, NotaFiscalServico). Os serviços do econômico prestador com a alíquota do
+-- serviço e o percentual da base; os tomadores (o município e a UF do tomador); a nota grava como rascunho (pi_), é emitida
+-- (finalizada: número seguinte do ano na unidade, autenticação, e a arrecadação do ISS da nota no tributo da NFS dos
+-- parâmetros, vencendo no dia 10 do mês seguinte) e cancelada (a nota e a arrecadação do ISS ainda não paga).
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterServicoEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterServicoEconomico(IN cd_servico INT, IN sq_economico INT, IN fl_ativo INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT s.cd_servico, CAST(s.cd_servico AS CHAR) AS nm_servico, s.sq_servicoeconomico AS sq_servicoEconomico, s.sq_economico,
+         IFNULL(a.vl_aliquota, 0) AS vl_aliquota, IFNULL(a.vl_percbasecalculo, 100) AS vl_percBaseCalculo, a.fl_issretido
+  FROM Servico_economico s
+  LEFT JOIN Servico_aliquota a ON a.nu_cnpj = s.nu_cnpj AND a.cd_servico = s.cd_servico
+  WHERE s.nu_cnpj = nu_cnpj AND (sq_economico IS NULL OR s.sq_economico = sq_economico) AND (cd_servico IS NULL OR s.cd_servico = cd_servico)
+    AND (fl_ativo IS NULL OR IFNULL(s.fl_ativo, 1) = fl_ativo)
+    AND (IFNULL(busca, '') = '' OR CAST(s.cd_servico AS CHAR) LIKE CONCAT('%', busca, '%'))
+  ORDER BY s.cd_servico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTomador$$
+CREATE PROCEDURE pd_Tributos_ObterTomador(IN sq_tomador INT, IN sq_contribuinte INT, IN avulsos INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20),
+  IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT t.*, m.sg_uf, m.nm_municipio AS nm_cidade, 0 AS substitutoTributario
+  FROM Tomador t LEFT JOIN Municipio m ON m.cd_municipio = t.cd_municipio
+  WHERE t.nu_cnpj = nu_cnpj AND (sq_tomador IS NULL OR t.sq_tomador = sq_tomador)
+    AND (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_tomador, t.nm_tomador, t.nu_cpfcnpjtomador) LIKE CONCAT('%', busca, '%'))
+    AND (IFNULL(ds_autoComplete, '') = '' OR t.nm_tomador LIKE CONCAT(ds_autoComplete, '%'))
+  ORDER BY t.nm_tomador;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterNotaFiscalServico$$
+CREATE PROCEDURE pd_Tributos_ObterNotaFiscalServico(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_notaFiscal INT,
+  IN sq_economico INT, IN tipo INT)
+BEGIN
+  SELECT n.*, n.sq_notafiscal AS sq_notaFiscal, n.nu_aliquotaiss AS nu_aliquotaIss, n.nu_aliquotainss AS nu_aliquotaInss,
+         n.nu_aliquotairrf AS nu_aliquotaIrrf, n.nu_anocompetencia AS nu_anoCompetencia, n.nu_mescompetencia AS nu_mesCompetencia,
+         n.nu_artobra AS nu_artObra, n.nu_serierps AS nu_serieRps, n.fl_incidencianotafiscal AS fl_incidenciaNotaFiscal,
+         n.sq_economicointermediario AS sq_economicoIntermediario, n.sq_servicoeconomico AS sq_servicoEconomico, n.tp_naturezanota AS tp_naturezaNota,
+         n.vl_descontocondicionado AS vl_descontoCondicionado, n.vl_descontoincondicionado AS vl_descontoIncondicionado,
+         n.vl_inssdescontado AS vl_inssDescontado, n.vl_issretido AS vl_issRetido, n.vl_liquidonota AS vl_liquidoNota,
+         DATE_FORMAT(n.dt_emissao, '%d/%m/%Y') AS dt_emissao, c.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte,
+         c.cd_municipio AS cd_municipio_contribuinte, e.gd_logomarca, r.nm_ramoatividade AS nm_ramoAtividade,
+         t.nm_tomador, t.cd_municipio AS cd_municipio_tomador, mt.sg_uf AS sg_uf_tomador, mt.nm_municipio AS nm_cidade_tomador,
+         m.nm_municipio AS nm_cidade, m.sg_uf, ei.sq_contribuinte AS sq_contribuinteIntermediario, ci.nm_contribuinte AS nm_contribuinteIntermediario,
+         s.cd_servico, CAST(s.cd_servico AS CHAR) AS nm_servico, IFNULL(sa.vl_percbasecalculo, 100) AS vl_percBaseCalculo,
+         IF(n.dt_cancelamento IS NOT NULL, 'Cancelada', IF(n.dt_finalizacao IS NOT NULL, 'Finalizada', 'Rascunho')) AS status
+  FROM Nota_fiscal_servico n
+  LEFT JOIN Economico e ON e.nu_cnpj = n.nu_cnpj AND e.sq_economico = n.sq_economico
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Tomador t ON t.nu_cnpj = n.nu_cnpj AND t.sq_tomador = n.sq_tomador
+  LEFT JOIN Municipio mt ON mt.cd_municipio = t.cd_municipio
+  LEFT JOIN Municipio m ON m.cd_municipio = n.cd_municipio
+  LEFT JOIN Economico ei ON ei.nu_cnpj = n.nu_cnpj AND ei.sq_economico = n.sq_economicointermediario
+  LEFT JOIN Contribuinte ci ON ci.nu_cnpj = ei.nu_cnpj AND ci.sq_contribuinte = ei.sq_contribuinte
+  LEFT JOIN Servico_economico s ON s.nu_cnpj = n.nu_cnpj AND s.sq_economico = n.sq_economico AND s.sq_servicoeconomico = n.sq_servicoeconomico
+  LEFT JOIN Servico_aliquota sa ON sa.nu_cnpj = s.nu_cnpj AND sa.cd_servico = s.cd_servico
+  WHERE n.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR n.dt_ano = dt_ano) AND (sq_notaFiscal IS NULL OR n.sq_notafiscal = sq_notaFiscal)
+    AND (sq_economico IS NULL OR n.sq_economico = sq_economico)
+    -- o tipo da tela (0 avulsa, 1 eletrônica, 2 RPS, 3 RANFS) é o primeiro caractere da incidência da nota (1 eletrônica, 3 RANFS, 0 as outras)
+    AND (tipo IS NULL OR LEFT(IFNULL(n.fl_incidencianotafiscal, '0'), 1) = CASE tipo WHEN 1 THEN '1' WHEN 3 THEN '3' ELSE '0' END)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', n.sq_notafiscal, n.nu_nota_fiscal, c.nm_contribuinte, t.nm_tomador, n.ds_servico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY n.dt_ano DESC, n.sq_notafiscal DESC
+  LIMIT 2000;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_FinalizaNotaFiscalServico$$
+CREATE PROCEDURE pd_Tributos_FinalizaNotaFiscalServico(IN sq_tomador INT, IN sq_notafiscal INT, IN dt_emissao DATETIME, IN dt_finalizacao DATETIME,
+  IN ds_servico TEXT, IN vl_servico DOUBLE, IN nu_aliquotaiss DOUBLE, IN nu_cnpj VARCHAR(20), IN vl_iss DOUBLE, IN vl_inss DOUBLE, IN vl_irrf DOUBLE,
+  IN vl_pis DOUBLE, IN vl_cofins DOUBLE, IN vl_csll DOUBLE, IN vl_outro DOUBLE, IN nu_aliquotainss DOUBLE, IN nu_aliquotairrf DOUBLE,
+  IN vl_inssdescontado DOUBLE, IN nu_nota_fiscal INT, IN fl_incidencianotafiscal VARCHAR(20), IN id_simplesnacional INT, IN tp_naturezanota INT,
+  IN sq_economico INT, IN sq_economicointermediario INT, IN vl_issretido DOUBLE, IN vl_descontocondicionado DOUBLE, IN vl_descontoincondicionado DOUBLE,
+  IN vl_liquidonota DOUBLE, IN vl_tributavel DOUBLE, IN dt_cancelamento DATETIME, IN nu_obra VARCHAR(255), IN nu_artobra VARCHAR(255),
+  IN cd_municipio VARCHAR(255), IN nu_rps INT, IN nu_serierps VARCHAR(255), IN dt_rps DATETIME, IN tp_rps INT, IN dt_ano VARCHAR(20),
+  IN dt_emissaorps DATETIME, IN dt_finalizacaorps DATETIME, IN dt_cancelamentorps DATETIME, IN nu_rpssubstituto INT, IN nu_serierpssubstituto VARCHAR(255),
+  IN nu_autenticacao VARCHAR(255), IN sq_servicoeconomico INT, IN nu_mescompetencia INT, IN nu_anocompetencia INT)
+BEGIN
+  DECLARE numero INT;
+  DECLARE tributo INT;
+  DECLARE contribuinte INT;
+  DECLARE arrecadacao INT;
+  SELECT IFNULL(MAX(n.nu_nota_fiscal), 0) + 1 INTO numero FROM Nota_fiscal_servico n WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano;
+  SELECT e.sq_contribuinte INTO contribuinte FROM Economico e WHERE e.nu_cnpj = nu_cnpj AND e.sq_economico = sq_economico;
+  UPDATE Nota_fiscal_servico n SET n.sq_tomador = sq_tomador, n.dt_emissao = IFNULL(dt_emissao, n.dt_emissao), n.dt_finalizacao = IFNULL(dt_finalizacao, NOW()),
+    n.ds_servico = ds_servico, n.vl_servico = vl_servico, n.nu_aliquotaiss = nu_aliquotaiss, n.vl_iss = vl_iss, n.vl_inss = vl_inss, n.vl_irrf = vl_irrf,
+    n.vl_pis = vl_pis, n.vl_cofins = vl_cofins, n.vl_csll = vl_csll, n.vl_outro = vl_outro, n.nu_aliquotainss = nu_aliquotainss,
+    n.nu_aliquotairrf = nu_aliquotairrf, n.vl_inssdescontado = vl_inssdescontado, n.nu_nota_fiscal = IFNULL(n.nu_nota_fiscal, numero),
+    n.fl_incidencianotafiscal = fl_incidencianotafiscal, n.id_simplesnacional = id_simplesnacional, n.tp_naturezanota = tp_naturezanota,
+    n.sq_economico = sq_economico, n.sq_economicointermediario = sq_economicointermediario, n.vl_issretido = vl_issretido,
+    n.vl_descontocondicionado = vl_descontocondicionado, n.vl_descontoincondicionado = vl_descontoincondicionado, n.vl_liquidonota = vl_liquidonota,
+    n.vl_tributavel = vl_tributavel, n.nu_obra = nu_obra, n.nu_artobra = nu_artobra, n.cd_municipio = cd_municipio, n.nu_rps = nu_rps,
+    n.nu_serierps = nu_serierps, n.dt_rps = dt_rps, n.tp_rps = tp_rps, n.sq_servicoeconomico = sq_servicoeconomico,
+    n.nu_mescompetencia = nu_mescompetencia, n.nu_anocompetencia = nu_anocompetencia,
+    n.nu_autenticacao = IFNULL(NULLIF(nu_autenticacao, ''), UPPER(CONCAT(LPAD(IFNULL(n.nu_nota_fiscal, numero), 8, '0'), '-',
+      LEFT(MD5(CONCAT_WS('|', n.nu_cnpj, n.dt_ano, n.sq_notafiscal, vl_servico, NOW(6))), 12))))
+  WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.sq_notafiscal = sq_notafiscal;
+  IF IFNULL(vl_iss, 0) > 0 AND NOT EXISTS (SELECT 1 FROM Arrecadacao a WHERE a.nu_cnpj = nu_cnpj AND a.sq_notafiscal = sq_notafiscal AND a.dt_ano = dt_ano) THEN
+    SELECT IFNULL(p.sq_tributonfs, p.sq_tributonfse) INTO tributo FROM Parametros_tributos p WHERE p.nu_cnpj = nu_cnpj LIMIT 1;
+    CALL pd_Tributos_InserirArrecadacao(arrecadacao, NULL, NULL, sq_notafiscal, NULL, sq_economico, tributo, nu_cnpj, CURDATE(),
+      DATE_ADD(LAST_DAY(IFNULL(dt_emissao, CURDATE())), INTERVAL 10 DAY), vl_iss, nu_aliquotaiss,
+      CONCAT('ISS da nota fiscal ', (SELECT n.nu_nota_fiscal FROM Nota_fiscal_servico n WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.sq_notafiscal = sq_notafiscal)),
+      NULL, NULL, NULL, NULL, NULL, NULL, NULL, vl_tributavel, 'P', dt_ano, contribuinte, 1);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_CancelarNotaFiscalServico$$
+CREATE PROCEDURE pd_Tributos_CancelarNotaFiscalServico(IN sq_notafiscal INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN ds_cancelamentoPedido TEXT,
+  IN ds_cancelamentoResposta TEXT, IN cd_cancelamento INT)
+BEGIN
+  UPDATE Nota_fiscal_servico n SET n.dt_cancelamento = NOW(), n.ds_cancelamentopedido = ds_cancelamentoPedido,
+    n.ds_cancelamentoresposta = ds_cancelamentoResposta, n.cd_cancelamento = cd_cancelamento
+  WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.sq_notafiscal = sq_notafiscal;
+  UPDATE Arrecadacao a SET a.dt_cancelamento = NOW(), a.ds_cancelamento = CONCAT('Nota fiscal cancelada: ', IFNULL(ds_cancelamentoPedido, ''))
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_notafiscal = sq_notafiscal AND a.dt_cancelamento IS NULL
+    AND IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) = 0;
+  UPDATE Parcela_arrecadacao p JOIN Arrecadacao a ON a.nu_cnpj = p.nu_cnpj AND a.dt_ano = p.dt_ano AND a.sq_arrecadacao = p.sq_arrecadacao
+  SET p.dt_cancelamento = a.dt_cancelamento
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_notafiscal = sq_notafiscal AND a.dt_cancelamento IS NOT NULL AND p.dt_cancelamento IS NULL;
+END$$
+
+-- Pago: a arrecadação do ISS da nota paga por inteiro (ou nota sem ISS a pagar).
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterSituacaoPagamentoNota$$
+CREATE PROCEDURE pd_Tributos_ObterSituacaoPagamentoNota(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_notaFiscal INT)
+BEGIN
+  SELECT IF(NOT EXISTS (SELECT 1 FROM Arrecadacao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_notafiscal = sq_notaFiscal
+                          AND a.dt_cancelamento IS NULL
+                          AND IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano
+                                 AND p.sq_arrecadacao = a.sq_arrecadacao), 0) < a.vl_total), 'True', 'False') AS valor;
+END$$
+
+-- INSS e IRRF das notas (cálculo da tela): o teto de desconto do INSS, o INSS já retido do prestador no mês e o IRRF da base.
+DROP PROCEDURE IF EXISTS pd_tributos_ObterValorTetoINSS$$
+CREATE PROCEDURE pd_tributos_ObterValorTetoINSS()
+BEGIN
+  -- o teto do desconto do INSS do ano: índice de sigla TETOINSS
+  SELECT IFNULL(MAX(x.vl_indice), 0) AS vl_inss FROM Indice_tributos i JOIN Indice_tributos_item x ON x.nu_cnpj = i.nu_cnpj AND x.sq_indice = i.sq_indice
+  WHERE i.ds_sigla = 'TETOINSS' AND x.dt_ano = YEAR(CURDATE());
+END$$
+
+DROP PROCEDURE IF EXISTS pd_tributos_ObterINSSRetidoNotaFiscalServico$$
+CREATE PROCEDURE pd_tributos_ObterINSSRetidoNotaFiscalServico(IN nu_cnpj VARCHAR(20), IN nu_cpfcnpjcontribuinte VARCHAR(30))
+BEGIN
+  -- o INSS já retido no mês nas notas não canceladas do prestador pessoa física
+  SELECT IFNULL(SUM(n.vl_inss), 0) AS vl_inss FROM Nota_fiscal_servico n
+  JOIN Economico e ON e.nu_cnpj = n.nu_cnpj AND e.sq_economico = n.sq_economico
+  JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  WHERE n.nu_cnpj = nu_cnpj AND c.nu_cpfcnpjcontribuinte = nu_cpfcnpjcontribuinte AND n.dt_cancelamento IS NULL
+    AND YEAR(n.dt_emissao) = YEAR(CURDATE()) AND MONTH(n.dt_emissao) = MONTH(CURDATE());
+END$$
+
+DROP PROCEDURE IF EXISTS pd_tributos_ObterIRRFNotaFiscalServico$$
+CREATE PROCEDURE pd_tributos_ObterIRRFNotaFiscalServico(IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN vl_previdenciaRetido DOUBLE,
+  IN vl_previdencia DOUBLE, IN vl_servico DOUBLE)
+BEGIN
+  -- IRRF do prestador pessoa física pela tabela progressiva mensal, sobre o serviço menos o INSS da nota
+  DECLARE base DOUBLE DEFAULT GREATEST(IFNULL(vl_servico, 0) - IFNULL(vl_previdencia, 0), 0);
+  SELECT f.nu_percIrrf, GREATEST(ROUND(base * f.nu_percIrrf / 100 - f.vl_deducao, 2), 0) AS vl_irrf, base AS vl_base
+  FROM (SELECT CASE WHEN base <= 2259.20 THEN 0 WHEN base <= 2826.65 THEN 7.5 WHEN base <= 3751.05 THEN 15 WHEN base <= 4664.68 THEN 22.5 ELSE 27.5 END AS nu_percIrrf,
+               CASE WHEN base <= 2259.20 THEN 0 WHEN base <= 2826.65 THEN 169.44 WHEN base <= 3751.05 THEN 381.44 WHEN base <= 4664.68 THEN 662.77 ELSE 896.00 END AS vl_deducao) f;
+END$$
+
+-- A nota impressa (relNotaFiscalServico) e a guia do INSS retido da nota (relGuiaInssNota).
+DROP PROCEDURE IF EXISTS pd_Tributos_RelNotaFiscalServico$$
+CREATE PROCEDURE pd_Tributos_RelNotaFiscalServico(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_notaFiscal INT)
+BEGIN
+  SELECT n.sq_notafiscal, n.nu_nota_fiscal, n.dt_ano, n.dt_emissao, n.dt_finalizacao, n.dt_cancelamento, n.nu_autenticacao, n.ds_servico, n.vl_servico,
+         n.nu_aliquotaiss, n.vl_tributavel, n.vl_iss, n.vl_issretido, n.vl_inss, n.vl_irrf, n.vl_pis, n.vl_cofins, n.vl_csll, n.vl_outro, n.vl_liquidonota,
+         c.nm_contribuinte AS nm_prestador, c.nu_cpfcnpjcontribuinte AS nu_cpfcnpjPrestador, e.nu_inscricaomunicipal,
+         t.nm_tomador, t.nu_cpfcnpjtomador, TRIM(CONCAT_WS(', ', t.ds_logradouro, t.nu_logradouro, t.ds_bairro)) AS ds_enderecoTomador,
+         m.nm_municipio AS nm_municipioPrestacao, s.cd_servico,
+         IF(n.dt_cancelamento IS NOT NULL, 'CANCELADA', IF(n.dt_finalizacao IS NOT NULL, 'EMITIDA', 'RASCUNHO')) AS ds_situacao
+  FROM Nota_fiscal_servico n
+  LEFT JOIN Economico e ON e.nu_cnpj = n.nu_cnpj AND e.sq_economico = n.sq_economico
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  LEFT JOIN Tomador t ON t.nu_cnpj = n.nu_cnpj AND t.sq_tomador = n.sq_tomador
+  LEFT JOIN Municipio m ON m.cd_municipio = n.cd_municipio
+  LEFT JOIN Servico_economico s ON s.nu_cnpj = n.nu_cnpj AND s.sq_economico = n.sq_economico AND s.sq_servicoeconomico = n.sq_servicoeconomico
+  WHERE n.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR n.dt_ano = dt_ano) AND (sq_notaFiscal IS NULL OR n.sq_notafiscal = sq_notaFiscal)
+  ORDER BY n.dt_ano, n.sq_notafiscal;
+END$$
+DELIMITER ;
