@@ -499,6 +499,10 @@ CREATE TABLE IF NOT EXISTS Contribuinte_recadastramento (
   cd_pais INT NULL,
   sq_contribuinte INT NULL,
   sq_agenterecadastramento INT NOT NULL,
+  dt_aprovacao DATETIME NULL,
+  dt_reprovacao DATETIME NULL,
+  nu_cpfresponsavel VARCHAR(20) NULL,
+  sq_grupoempresaresponsavel INT NULL,
   PRIMARY KEY (nu_cnpj, sq_contribuinterecadastramento, sq_agenterecadastramento)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 

@@ -4208,3 +4208,91 @@ BEGIN
   ORDER BY n.dt_ano, n.sq_notafiscal;
 END$$
 DELIMITER ;
+
+-- Recadastramento de contribuintes (frmCadContribuinteRecadastramento, ContribuinteRecadastramento): os dados que o agente
+-- de recadastramento colheu, comparados com os do cadastro (as colunas diferentes, com os nomes que os campos da tela levam
+-- em AccessibleName), aprovados (o cadastro do contribuinte passa a ter os dados colhidos; um CPF/CNPJ novo vira
+-- contribuinte) ou reprovados, com a data e o responsável.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterContribuinteRecadastramento$$
+CREATE PROCEDURE pd_Tributos_ObterContribuinteRecadastramento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_contribuinteRecadastramento INT)
+BEGIN
+  SELECT r.*, r.sq_contribuinterecadastramento AS sq_contribuinteRecadastramento, r.sq_agenterecadastramento AS sq_agenteRecadastramento,
+         r.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte, IFNULL(r.sq_contribuinte, c.sq_contribuinte) AS sq_contribuinte,
+         a.nm_agenteimobiliario AS nm_agenteImobiliario, p.nm_pais, m.nm_municipio, m.sg_uf, b.nm_bairro, l.nm_logradouro,
+         IF(r.nu_cpfresponsavel IS NULL, NULL, CONCAT(r.nu_cpfresponsavel, ' - ', IFNULL(u.nm_usuario, ''))) AS nm_responsavel,
+         DATE_FORMAT(r.dt_aprovacao, '%d/%m/%Y %H:%i') AS dt_aprovacao, DATE_FORMAT(r.dt_reprovacao, '%d/%m/%Y %H:%i') AS dt_reprovacao,
+         IFNULL(r.dt_aprovacao, r.dt_reprovacao) AS dt_aprovacaoReprovacao, c.sq_bairro AS sq_bairroAtual, c.sq_logradouro AS sq_logradouroAtual
+  FROM Contribuinte_recadastramento r
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = r.nu_cnpj AND c.nu_cpfcnpjcontribuinte = r.nu_cpfcnpjcontribuinte
+  LEFT JOIN Agente_imobiliario a ON a.nu_cnpj = r.nu_cnpj AND a.sq_agenteimobiliario = r.sq_agenterecadastramento
+  LEFT JOIN Pais p ON p.cd_pais = r.cd_pais
+  LEFT JOIN Municipio m ON m.cd_municipio = r.cd_municipio
+  LEFT JOIN Bairro b ON b.nu_cnpj = r.nu_cnpj AND b.sq_bairro = r.sq_bairro
+  LEFT JOIN Logradouro l ON l.nu_cnpj = r.nu_cnpj AND l.sq_logradouro = r.sq_logradouro
+  LEFT JOIN Usuario u ON u.nu_cpf = r.nu_cpfresponsavel
+  WHERE r.nu_cnpj = nu_cnpj AND (sq_contribuinteRecadastramento IS NULL OR r.sq_contribuinterecadastramento = sq_contribuinteRecadastramento)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', r.sq_contribuinterecadastramento, r.nm_contribuinte, r.nu_cpfcnpjcontribuinte) LIKE CONCAT('%', busca, '%'))
+  ORDER BY r.dt_aprovacao IS NOT NULL OR r.dt_reprovacao IS NOT NULL, r.sq_contribuinterecadastramento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterColunasDiferentesRecadastramentoContribuinte$$
+CREATE PROCEDURE pd_Tributos_ObterColunasDiferentesRecadastramentoContribuinte(IN nu_cnpj VARCHAR(20), IN nu_cpfCnpjContribuinte VARCHAR(30),
+  IN sq_agenteRecadastramento INT, IN sq_contribuinteRecadastramento INT)
+BEGIN
+  SELECT x.nm_coluna FROM Contribuinte_recadastramento r
+  JOIN Contribuinte c ON c.nu_cnpj = r.nu_cnpj AND c.nu_cpfcnpjcontribuinte = r.nu_cpfcnpjcontribuinte
+  JOIN (SELECT 'nm_contribuinte' AS nm_coluna UNION ALL SELECT 'ds_logradouro' UNION ALL SELECT 'ds_bairro' UNION ALL SELECT 'nu_logradouro'
+        UNION ALL SELECT 'ds_complemento' UNION ALL SELECT 'ds_email' UNION ALL SELECT 'nu_cep' UNION ALL SELECT 'nu_telefone'
+        UNION ALL SELECT 'nu_celular' UNION ALL SELECT 'cd_municipio' UNION ALL SELECT 'sq_logradouro' UNION ALL SELECT 'sq_bairro'
+        UNION ALL SELECT 'cd_pais') x
+  WHERE r.nu_cnpj = nu_cnpj AND r.sq_contribuinterecadastramento = sq_contribuinteRecadastramento
+    AND (sq_agenteRecadastramento IS NULL OR r.sq_agenterecadastramento = sq_agenteRecadastramento)
+    AND NOT (CASE x.nm_coluna
+      WHEN 'nm_contribuinte' THEN IFNULL(r.nm_contribuinte, '') <=> IFNULL(c.nm_contribuinte, '')
+      WHEN 'ds_logradouro' THEN IFNULL(r.ds_logradouro, '') <=> IFNULL(c.ds_logradouro, '')
+      WHEN 'ds_bairro' THEN IFNULL(r.ds_bairro, '') <=> IFNULL(c.ds_bairro, '')
+      WHEN 'nu_logradouro' THEN IFNULL(r.nu_logradouro, '') <=> IFNULL(c.nu_logradouro, '')
+      WHEN 'ds_complemento' THEN IFNULL(r.ds_complemento, '') <=> IFNULL(c.ds_complemento, '')
+      WHEN 'ds_email' THEN IFNULL(r.ds_email, '') <=> IFNULL(c.ds_email, '')
+      WHEN 'nu_cep' THEN IFNULL(r.nu_cep, '') <=> IFNULL(c.nu_cep, '')
+      WHEN 'nu_telefone' THEN IFNULL(r.nu_telefone, '') <=> IFNULL(c.nu_telefone, '')
+      WHEN 'nu_celular' THEN IFNULL(r.nu_celular, '') <=> IFNULL(c.nu_celular, '')
+      WHEN 'cd_municipio' THEN IFNULL(r.cd_municipio, '') <=> IFNULL(c.cd_municipio, '')
+      WHEN 'sq_logradouro' THEN IFNULL(r.sq_logradouro, 0) <=> IFNULL(c.sq_logradouro, 0)
+      WHEN 'sq_bairro' THEN IFNULL(r.sq_bairro, 0) <=> IFNULL(c.sq_bairro, 0)
+      ELSE IFNULL(r.cd_pais, 0) <=> IFNULL(c.cd_pais, 0) END);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_Contribuinte_Recadastramento_AprovarReprovar$$
+CREATE PROCEDURE pd_Tributos_Contribuinte_Recadastramento_AprovarReprovar(IN sq_contribuinterecadastramento INT, IN sq_agenteimobiliario INT,
+  IN nm_contribuinte VARCHAR(255), IN nu_cpfcnpjcontribuinte VARCHAR(30), IN ds_logradouro TEXT, IN ds_bairro TEXT, IN nu_logradouro VARCHAR(255),
+  IN ds_complemento TEXT, IN ds_email TEXT, IN nu_cep VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_celular VARCHAR(255), IN cd_municipio VARCHAR(255),
+  IN nu_cnpj VARCHAR(20), IN sq_logradouro INT, IN sq_bairro INT, IN cd_pais INT, IN sq_contribuinte INT, IN nu_cpfResponsavel VARCHAR(20),
+  IN sq_grupoempresaresponsavel INT, IN fl_aprovacao TINYINT(1), OUT dt_aprovacaoReprocao DATETIME)
+BEGIN
+  DECLARE codigo INT;
+  SET dt_aprovacaoReprocao = NOW();
+  IF fl_aprovacao THEN
+    SELECT MIN(c.sq_contribuinte) INTO codigo FROM Contribuinte c
+    WHERE c.nu_cnpj = nu_cnpj AND (c.sq_contribuinte = sq_contribuinte OR c.nu_cpfcnpjcontribuinte = nu_cpfcnpjcontribuinte);
+    IF codigo IS NULL THEN
+      SELECT IFNULL(MAX(c.sq_contribuinte), 0) + 1 INTO codigo FROM Contribuinte c WHERE c.nu_cnpj = nu_cnpj;
+      INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (codigo, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte);
+    END IF;
+    UPDATE Contribuinte c SET c.nm_contribuinte = nm_contribuinte, c.nu_cpfcnpjcontribuinte = nu_cpfcnpjcontribuinte, c.ds_logradouro = ds_logradouro,
+      c.ds_bairro = ds_bairro, c.nu_logradouro = nu_logradouro, c.ds_complemento = ds_complemento, c.ds_email = ds_email, c.nu_cep = nu_cep,
+      c.nu_telefone = nu_telefone, c.nu_celular = nu_celular, c.cd_municipio = cd_municipio, c.sq_logradouro = sq_logradouro, c.sq_bairro = sq_bairro,
+      c.cd_pais = cd_pais
+    WHERE c.nu_cnpj = nu_cnpj AND c.sq_contribuinte = codigo;
+  END IF;
+  UPDATE Contribuinte_recadastramento r SET r.nm_contribuinte = nm_contribuinte, r.nu_cpfcnpjcontribuinte = nu_cpfcnpjcontribuinte,
+    r.ds_logradouro = ds_logradouro, r.ds_bairro = ds_bairro, r.nu_logradouro = nu_logradouro, r.ds_complemento = ds_complemento, r.ds_email = ds_email,
+    r.nu_cep = nu_cep, r.nu_telefone = nu_telefone, r.nu_celular = nu_celular, r.cd_municipio = cd_municipio, r.sq_logradouro = sq_logradouro,
+    r.sq_bairro = sq_bairro, r.cd_pais = cd_pais, r.sq_contribuinte = IFNULL(codigo, r.sq_contribuinte),
+    r.dt_aprovacao = IF(fl_aprovacao, dt_aprovacaoReprocao, NULL), r.dt_reprovacao = IF(fl_aprovacao, NULL, dt_aprovacaoReprocao),
+    r.nu_cpfresponsavel = nu_cpfResponsavel, r.sq_grupoempresaresponsavel = sq_grupoempresaresponsavel
+  WHERE r.nu_cnpj = nu_cnpj AND r.sq_contribuinterecadastramento = sq_contribuinterecadastramento
+    AND (sq_agenteimobiliario IS NULL OR r.sq_agenterecadastramento = sq_agenteimobiliario);
+END$$
+DELIMITER ;
