@@ -4296,3 +4296,87 @@ BEGIN
     AND (sq_agenteimobiliario IS NULL OR r.sq_agenterecadastramento = sq_agenteimobiliario);
 END$$
 DELIMITER ;
+
+-- Box dos mercados (frmCadBox, classe Box) e as vias do mercado; fato motivador da fiscalização (frmCadFatoMotivador,
+-- classe FatoMotivador; tabela de 10_tables_compras): os genéricos pi/pa/pe/pc/_Existe que as telas alcançam.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pi_Box$$
+CREATE PROCEDURE pi_Box(OUT sq_box INT, IN nu_cnpj VARCHAR(20), IN nu_box INT, IN sq_via INT, IN sq_tipobox INT, IN qt_metroquadrado DOUBLE,
+  IN sq_mercado INT, IN fl_incidenciabox VARCHAR(20), IN qt_metrodescoberto DOUBLE)
+BEGIN
+  SELECT IFNULL(MAX(t.sq_box), 0) + 1 INTO sq_box FROM Box t WHERE t.nu_cnpj = nu_cnpj;
+  INSERT INTO Box (sq_box, nu_cnpj, nu_box, sq_via, sq_tipobox, qt_metroquadrado, sq_mercado, fl_incidenciabox, qt_metrodescoberto)
+  VALUES (sq_box, nu_cnpj, nu_box, NULLIF(sq_via, 0), sq_tipobox, qt_metroquadrado, sq_mercado, fl_incidenciabox, qt_metrodescoberto);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Box$$
+CREATE PROCEDURE pa_Box(IN nu_cnpj VARCHAR(20), IN sq_box INT, IN nu_box INT, IN sq_via INT, IN sq_tipobox INT, IN qt_metroquadrado DOUBLE,
+  IN sq_mercado INT, IN fl_incidenciabox VARCHAR(20), IN qt_metrodescoberto DOUBLE)
+BEGIN
+  UPDATE Box t SET t.nu_box = nu_box, t.sq_via = NULLIF(sq_via, 0), t.sq_tipobox = sq_tipobox, t.qt_metroquadrado = qt_metroquadrado,
+    t.sq_mercado = sq_mercado, t.fl_incidenciabox = fl_incidenciabox, t.qt_metrodescoberto = qt_metrodescoberto
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_box = sq_box;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Box$$
+CREATE PROCEDURE pe_Box(IN sq_box VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF sq_box IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Box t WHERE (sq_box IS NULL OR t.sq_box = sq_box) AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Box$$
+CREATE PROCEDURE pc_Box(IN busca VARCHAR(255), IN sq_box VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_mercado VARCHAR(255))
+BEGIN
+  SELECT t.* FROM Box t
+  WHERE (sq_box IS NULL OR t.sq_box = sq_box) AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (sq_mercado IS NULL OR t.sq_mercado = sq_mercado)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_box, t.nu_box) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_mercado, t.nu_box;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Box_Existe$$
+CREATE FUNCTION pc_Box_Existe(sq_box VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Box t WHERE (sq_box IS NULL OR t.sq_box = sq_box) AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Via$$
+CREATE PROCEDURE pc_Via(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_mercado VARCHAR(255), IN sq_via VARCHAR(255))
+BEGIN
+  SELECT t.* FROM Via t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (sq_mercado IS NULL OR t.sq_mercado = sq_mercado) AND (sq_via IS NULL OR t.sq_via = sq_via)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_via, t.nm_via) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nm_via;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Fato_motivador$$
+CREATE PROCEDURE pi_Fato_motivador(OUT sq_fatomotivador INT, IN nm_fatomotivador VARCHAR(255), IN nu_cnpj VARCHAR(20), IN qt_dias INT)
+BEGIN
+  SELECT IFNULL(MAX(t.sq_fatomotivador), 0) + 1 INTO sq_fatomotivador FROM Fato_motivador t WHERE t.nu_cnpj = nu_cnpj;
+  INSERT INTO Fato_motivador (sq_fatomotivador, nm_fatomotivador, nu_cnpj, qt_dias) VALUES (sq_fatomotivador, nm_fatomotivador, nu_cnpj, qt_dias);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Fato_motivador$$
+CREATE PROCEDURE pa_Fato_motivador(IN sq_fatomotivador INT, IN nm_fatomotivador VARCHAR(255), IN nu_cnpj VARCHAR(20), IN qt_dias INT)
+BEGIN
+  UPDATE Fato_motivador t SET t.nm_fatomotivador = nm_fatomotivador, t.qt_dias = qt_dias
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_fatomotivador = sq_fatomotivador;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Fato_motivador$$
+CREATE PROCEDURE pe_Fato_motivador(IN sq_fatomotivador VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF sq_fatomotivador IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Fato_motivador t WHERE (sq_fatomotivador IS NULL OR t.sq_fatomotivador = sq_fatomotivador) AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Fato_motivador_Existe$$
+CREATE FUNCTION pc_Fato_motivador_Existe(sq_fatoMotivador VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Fato_motivador t WHERE (sq_fatoMotivador IS NULL OR t.sq_fatomotivador = sq_fatoMotivador) AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+DELIMITER ;

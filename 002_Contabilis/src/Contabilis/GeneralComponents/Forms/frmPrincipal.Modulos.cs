@@ -537,5 +537,15 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadDeclaracaoISS());
         }
+
+        private void btnFatoMotivador_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFatoMotivador());
+        }
+
+        private void btnBox_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadBox());
+        }
     }
 }

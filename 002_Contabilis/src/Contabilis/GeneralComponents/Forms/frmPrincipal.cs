@@ -30,16 +30,6 @@ namespace Contabilis
     {
         #region Botões
 
-        private void btnFatoMotivador_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFatoMotivador());
-        }
-
-        private void btnBox_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadBox());
-        }
-
         private void btnTipoTransferencia_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadTipoTransferencia());
