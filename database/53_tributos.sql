@@ -4380,3 +4380,70 @@ BEGIN
   RETURN EXISTS (SELECT 1 FROM Fato_motivador t WHERE (sq_fatoMotivador IS NULL OR t.sq_fatomotivador = sq_fatoMotivador) AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
 END$$
 DELIMITER ;
+
+-- Compensação de documentos bancários (frmCompensacao, DocumentoCompensado): o documento da conta (cheque, ordem bancária)
+-- com a data em que o banco o compensou; pd_DocumentoCompensado grava a compensação do documento (inclui ou atualiza).
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_DocumentoCompensado$$
+CREATE PROCEDURE pd_DocumentoCompensado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60),
+  IN nu_contacorrente VARCHAR(60), IN tp_docPagamento VARCHAR(60), IN nu_documento VARCHAR(60), IN dt_documento DATETIME, IN vl_documento DOUBLE,
+  IN dt_compensacao DATETIME)
+BEGIN
+  INSERT INTO Documento_compensado (nu_cnpj, dt_ano, cd_banco, cd_agencia, nu_contacorrente, tp_docpagamento, nu_documento, dt_documento, vl_documento, dt_compensacao)
+  VALUES (nu_cnpj, dt_ano, cd_banco, cd_agencia, nu_contacorrente, tp_docPagamento, nu_documento, dt_documento, vl_documento, dt_compensacao)
+  ON DUPLICATE KEY UPDATE dt_compensacao = VALUES(dt_compensacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Documento_compensado$$
+CREATE PROCEDURE pi_Documento_compensado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60),
+  IN nu_contacorrente VARCHAR(60), IN tp_docpagamento VARCHAR(60), IN nu_documento VARCHAR(60), IN dt_documento DATETIME, IN vl_documento DOUBLE,
+  IN dt_compensacao DATETIME)
+BEGIN
+  INSERT INTO Documento_compensado (nu_cnpj, dt_ano, cd_banco, cd_agencia, nu_contacorrente, tp_docpagamento, nu_documento, dt_documento, vl_documento, dt_compensacao)
+  VALUES (nu_cnpj, dt_ano, cd_banco, cd_agencia, nu_contacorrente, tp_docpagamento, nu_documento, dt_documento, vl_documento, dt_compensacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Documento_compensado$$
+CREATE PROCEDURE pa_Documento_compensado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60),
+  IN nu_contacorrente VARCHAR(60), IN tp_docpagamento VARCHAR(60), IN nu_documento VARCHAR(60), IN dt_documento DATETIME, IN vl_documento DOUBLE,
+  IN dt_compensacao DATETIME)
+BEGIN
+  UPDATE Documento_compensado t SET t.dt_compensacao = dt_compensacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_banco = cd_banco AND t.cd_agencia = cd_agencia AND t.nu_contacorrente = nu_contacorrente
+    AND t.tp_docpagamento = tp_docpagamento AND t.nu_documento = nu_documento AND t.dt_documento = dt_documento AND t.vl_documento = vl_documento;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Documento_compensado$$
+CREATE PROCEDURE pe_Documento_compensado(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255),
+  IN nu_contacorrente VARCHAR(255), IN tp_docpagamento VARCHAR(255), IN nu_documento VARCHAR(255), IN dt_documento DATETIME, IN vl_documento DOUBLE,
+  IN dt_compensacao DATETIME)
+BEGIN
+  IF nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Documento_compensado t
+    WHERE t.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR t.dt_ano = dt_ano) AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
+      AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia) AND (nu_contacorrente IS NULL OR t.nu_contacorrente = nu_contacorrente)
+      AND (tp_docpagamento IS NULL OR t.tp_docpagamento = tp_docpagamento) AND (nu_documento IS NULL OR t.nu_documento = nu_documento)
+      AND (dt_documento IS NULL OR t.dt_documento = dt_documento) AND (vl_documento IS NULL OR t.vl_documento = vl_documento);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Documento_compensado$$
+CREATE PROCEDURE pc_Documento_compensado(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
+BEGIN
+  SELECT t.* FROM Documento_compensado t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.cd_banco, t.cd_agencia, t.nu_contacorrente, t.tp_docpagamento, t.nu_documento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.dt_documento, t.nu_documento;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Documento_compensado_Existe$$
+CREATE FUNCTION pc_Documento_compensado_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), cd_banco VARCHAR(255), cd_agencia VARCHAR(255),
+  nu_contaCorrente VARCHAR(255), tp_docPagamento VARCHAR(255), nu_documento VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Documento_compensado t WHERE t.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (cd_banco IS NULL OR t.cd_banco = cd_banco) AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia)
+    AND (nu_contaCorrente IS NULL OR t.nu_contacorrente = nu_contaCorrente) AND (tp_docPagamento IS NULL OR t.tp_docpagamento = tp_docPagamento)
+    AND (nu_documento IS NULL OR t.nu_documento = nu_documento));
+END$$
+DELIMITER ;

@@ -256,5 +256,11 @@ namespace Contabilis {
 		private void btnCentroCusto_Click(object sender, EventArgs e) {
 			formulario.Show(new frmCadCentroCusto());
 		}
+
+		private void btnCompensacao_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				formulario.Show(new frmCompensacao());
+			}
+		}
 	}
 }

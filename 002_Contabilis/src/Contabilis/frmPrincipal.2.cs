@@ -96,8 +96,6 @@ namespace Contabilis {
 			}
 		}
 
-
-
 		private void btnItemReceita_Click(object sender, EventArgs e) {
 			if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
 				formulario.Show(new frmCadElementoReceita());
@@ -127,7 +125,6 @@ namespace Contabilis {
 		private void btnPecaOrcamentaria_Click(object sender, EventArgs e) {
 			formulario.Show(new frmCadPecasOrcamentaria());
 		}
-
 
 		private void btnCreditoAdicional_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
@@ -163,12 +160,6 @@ namespace Contabilis {
 		private void btnMovFinanceira_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				formulario.Show(new frmCadMovFinanceira());
-			}
-		}
-
-		private void btnCompensacao_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				formulario.Show(new frmCompensacao());
 			}
 		}
 
