@@ -4447,3 +4447,416 @@ BEGIN
     AND (nu_documento IS NULL OR t.nu_documento = nu_documento));
 END$$
 DELIMITER ;
+
+-- Relatórios de tributos (frmRelatorioTributos e os relatórios das telas de tributos): as fontes dos modelos. A tela passa
+-- nu_cnpj e os filtros que o usuário escolheu; o filtro que não vem é NULL e não restringe.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_RelArrecadacao$$
+CREATE PROCEDURE pd_Tributos_RelArrecadacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_contribuinte INT, IN sq_imovel INT, IN sq_economico INT,
+  IN sq_tributo INT, IN qt_anos INT)
+BEGIN
+  -- as arrecadações com o pago, o saldo e a situação (em aberto, paga, cancelada, inscrita em dívida ativa); qt_anos: só as
+  -- vencidas há qt_anos anos ou mais e em aberto (alerta de prescrição)
+  SELECT a.sq_arrecadacao, a.dt_ano, a.dt_emissao, a.dt_vencimento, a.ds_referencia, a.vl_total, a.vl_basecalculo, t.sq_tributo, t.nm_tributo, t.ds_sigla,
+         c.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico, e.nu_inscricaomunicipal, e.nm_fantasia,
+         IFNULL(p.vl_pago, 0) AS vl_pago, a.vl_total - IFNULL(p.vl_pago, 0) AS vl_saldo, p.dt_pagamento,
+         CASE WHEN a.dt_cancelamento IS NOT NULL THEN 'Cancelada' WHEN IFNULL(p.vl_pago, 0) >= a.vl_total THEN 'Paga'
+              WHEN l.sq_arrecadacao IS NOT NULL THEN 'Dívida ativa' WHEN a.dt_vencimento < CURDATE() THEN 'Vencida' ELSE 'A vencer' END AS ds_situacao,
+         l.nu_inscricao, l.vl_corrigido
+  FROM Arrecadacao a
+  LEFT JOIN (SELECT x.nu_cnpj, x.dt_ano, x.sq_arrecadacao, SUM(x.vl_pago) AS vl_pago, MAX(x.dt_pagamento) AS dt_pagamento FROM Parcela_arrecadacao x
+             GROUP BY x.nu_cnpj, x.dt_ano, x.sq_arrecadacao) p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao
+  LEFT JOIN Item_livro_divida_ativa l ON l.nu_cnpj = a.nu_cnpj AND l.dt_ano = a.dt_ano AND l.sq_arrecadacao = a.sq_arrecadacao
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+  LEFT JOIN Economico e ON e.nu_cnpj = a.nu_cnpj AND e.sq_economico = a.sq_economico
+  WHERE a.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR a.dt_ano = dt_ano) AND (sq_contribuinte IS NULL OR a.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR a.sq_imovel = sq_imovel) AND (sq_economico IS NULL OR a.sq_economico = sq_economico)
+    AND (sq_tributo IS NULL OR a.sq_tributo = sq_tributo)
+    AND (qt_anos IS NULL OR (a.dt_vencimento <= DATE_SUB(CURDATE(), INTERVAL qt_anos YEAR) AND a.dt_cancelamento IS NULL AND IFNULL(p.vl_pago, 0) < a.vl_total))
+  ORDER BY c.nm_contribuinte, a.dt_ano, a.sq_arrecadacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelDevedores$$
+CREATE PROCEDURE pd_Tributos_RelDevedores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_tributo INT)
+BEGIN
+  -- os maiores devedores: o saldo em aberto (não cancelado) de cada contribuinte, por tributo, do maior para o menor
+  SELECT c.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, t.nm_tributo, COUNT(*) AS qt_arrecadacao,
+         SUM(a.vl_total - IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano
+               AND p.sq_arrecadacao = a.sq_arrecadacao), 0)) AS vl_devido
+  FROM Arrecadacao a
+  JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_cancelamento IS NULL AND (dt_ano IS NULL OR a.dt_ano = dt_ano) AND (sq_tributo IS NULL OR a.sq_tributo = sq_tributo)
+  GROUP BY c.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, t.nm_tributo
+  HAVING vl_devido > 0
+  ORDER BY vl_devido DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelReceitaTributo$$
+CREATE PROCEDURE pd_Tributos_RelReceitaTributo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_tributo INT)
+BEGIN
+  -- a receita de cada tributo: lançado, arrecadado (pago) e a receber, com a receita contábil do tributo
+  SELECT t.sq_tributo, t.nm_tributo, t.ds_sigla, ti.cd_itemreceita, COUNT(a.sq_arrecadacao) AS qt_arrecadacao, IFNULL(SUM(a.vl_total), 0) AS vl_lancado,
+         IFNULL(SUM((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao)), 0) AS vl_arrecadado
+  FROM Tributo t
+  LEFT JOIN Arrecadacao a ON a.nu_cnpj = t.nu_cnpj AND a.sq_tributo = t.sq_tributo AND a.dt_cancelamento IS NULL AND (dt_ano IS NULL OR a.dt_ano = dt_ano)
+  LEFT JOIN Tributo_item ti ON ti.nu_cnpj = t.nu_cnpj AND ti.sq_tributo = t.sq_tributo
+    AND ti.sq_tributoitem = (SELECT MIN(x.sq_tributoitem) FROM Tributo_item x WHERE x.nu_cnpj = t.nu_cnpj AND x.sq_tributo = t.sq_tributo)
+  WHERE t.nu_cnpj = nu_cnpj AND (sq_tributo IS NULL OR t.sq_tributo = sq_tributo)
+  GROUP BY t.sq_tributo, t.nm_tributo, t.ds_sigla, ti.cd_itemreceita
+  ORDER BY t.nm_tributo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelContribuinte$$
+CREATE PROCEDURE pd_Tributos_RelContribuinte(IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT)
+BEGIN
+  SELECT c.*, TRIM(CONCAT_WS(', ', c.ds_logradouro, c.nu_logradouro, c.ds_complemento, c.ds_bairro)) AS ds_endereco, m.nm_municipio, m.sg_uf,
+         (SELECT COUNT(*) FROM Imovel i WHERE i.nu_cnpj = c.nu_cnpj AND i.sq_contribuinte = c.sq_contribuinte) AS qt_imovel,
+         (SELECT COUNT(*) FROM Economico e WHERE e.nu_cnpj = c.nu_cnpj AND e.sq_contribuinte = c.sq_contribuinte) AS qt_economico
+  FROM Contribuinte c LEFT JOIN Municipio m ON m.cd_municipio = c.cd_municipio
+  WHERE c.nu_cnpj = nu_cnpj AND (sq_contribuinte IS NULL OR c.sq_contribuinte = sq_contribuinte)
+  ORDER BY c.nm_contribuinte;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelContribuinteVinculo$$
+CREATE PROCEDURE pd_Tributos_RelContribuinteVinculo(IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT)
+BEGIN
+  -- o que o contribuinte tem no cadastro: os imóveis de que é proprietário e os econômicos que exerce
+  SELECT i.sq_contribuinte, 'Imóvel' AS ds_tipo, i.nu_publico AS ds_identificacao, TRIM(CONCAT_WS(', ', l.nm_logradouro, i.nu_logradouro, b.nm_bairro)) AS ds_descricao
+  FROM Imovel i LEFT JOIN Logradouro l ON l.nu_cnpj = i.nu_cnpj AND l.sq_logradouro = i.sq_logradouro LEFT JOIN Bairro b ON b.nu_cnpj = i.nu_cnpj AND b.sq_bairro = i.sq_bairro
+  WHERE i.nu_cnpj = nu_cnpj AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
+  UNION ALL
+  SELECT e.sq_contribuinte, 'Econômico', IFNULL(e.nu_inscricaomunicipal, e.sq_economico), IFNULL(e.nm_fantasia, r.nm_ramoatividade)
+  FROM Economico e LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  WHERE e.nu_cnpj = nu_cnpj AND (sq_contribuinte IS NULL OR e.sq_contribuinte = sq_contribuinte);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelImovel$$
+CREATE PROCEDURE pd_Tributos_RelImovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT)
+BEGIN
+  SELECT i.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, ti.nm_tipoimovel, l.nm_logradouro, b.nm_bairro, s.nm_setor, q.nm_quadra,
+         TRIM(CONCAT_WS(', ', CONCAT_WS(' ', l.tp_logradouro, l.nm_logradouro), i.nu_logradouro, b.nm_bairro)) AS ds_endereco,
+         (SELECT v.vl_imovel FROM Valor_imovel v WHERE v.nu_cnpj = i.nu_cnpj AND v.sq_imovel = i.sq_imovel ORDER BY v.dt_ano DESC LIMIT 1) AS vl_venal,
+         (SELECT v.vl_terreno FROM Valor_imovel v WHERE v.nu_cnpj = i.nu_cnpj AND v.sq_imovel = i.sq_imovel ORDER BY v.dt_ano DESC LIMIT 1) AS vl_venalTerreno,
+         (SELECT v.vl_construcao FROM Valor_imovel v WHERE v.nu_cnpj = i.nu_cnpj AND v.sq_imovel = i.sq_imovel ORDER BY v.dt_ano DESC LIMIT 1) AS vl_venalConstrucao,
+         p.dt_notificacao AS dt_notificacaoProgressivo, p.dt_inicioprogressao, p.ds_motivoprogressao
+  FROM Imovel i
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = i.nu_cnpj AND c.sq_contribuinte = i.sq_contribuinte
+  LEFT JOIN Tipo_imovel ti ON ti.nu_cnpj = i.nu_cnpj AND ti.sq_tipoimovel = i.sq_tipoimovel
+  LEFT JOIN Logradouro l ON l.nu_cnpj = i.nu_cnpj AND l.sq_logradouro = i.sq_logradouro
+  LEFT JOIN Bairro b ON b.nu_cnpj = i.nu_cnpj AND b.sq_bairro = i.sq_bairro
+  LEFT JOIN Setor_municipio s ON s.nu_cnpj = i.nu_cnpj AND s.sq_setor = i.sq_setor
+  LEFT JOIN Quadra q ON q.nu_cnpj = i.nu_cnpj AND q.sq_quadra = i.sq_quadra
+  LEFT JOIN Iptu_progressivo p ON p.nu_cnpj = i.nu_cnpj AND p.sq_imovel = i.sq_imovel AND p.dt_cancelamento IS NULL
+  WHERE i.nu_cnpj = nu_cnpj AND (sq_imovel IS NULL OR i.sq_imovel = sq_imovel) AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
+  ORDER BY i.nu_publico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelIptuProgressivo$$
+CREATE PROCEDURE pd_Tributos_RelIptuProgressivo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT p.*, i.nu_publico, c.nm_contribuinte FROM Iptu_progressivo p
+  JOIN Imovel i ON i.nu_cnpj = p.nu_cnpj AND i.sq_imovel = p.sq_imovel LEFT JOIN Contribuinte c ON c.nu_cnpj = i.nu_cnpj AND c.sq_contribuinte = i.sq_contribuinte
+  WHERE p.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR p.dt_ano = dt_ano) ORDER BY i.nu_publico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelImovelArea$$
+CREATE PROCEDURE pd_Tributos_RelImovelArea(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  SELECT a.sq_imovel, a.nm_areaimovel AS nm_areaImovel,
+         (a.vl_frenteterreno + a.vl_fundoterreno) / 2 * (a.vl_ladodireitoterreno + a.vl_ladoesquerdoterreno) / 2 AS vl_totalTerreno,
+         (a.vl_frenteconstrucao + a.vl_fundoconstrucao) / 2 * (a.vl_ladodireitoconstrucao + a.vl_ladoesquerdoconstrucao) / 2 AS vl_totalConstruido
+  FROM Area_imovel a WHERE a.nu_cnpj = nu_cnpj AND (sq_imovel IS NULL OR a.sq_imovel = sq_imovel) ORDER BY a.sq_imovel, a.sq_areaimovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelImovelFator$$
+CREATE PROCEDURE pd_Tributos_RelImovelFator(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  SELECT fi.sq_imovel, tf.nm_tipofator, f.nm_fator, f.nu_aliquota
+  FROM Fator_imovel fi
+  LEFT JOIN Tipo_fator tf ON tf.nu_cnpj = fi.nu_cnpj AND tf.sq_tipofator = fi.sq_tipofator
+  LEFT JOIN Fator f ON f.nu_cnpj = fi.nu_cnpj AND f.sq_tipofator = fi.sq_tipofator AND f.sq_fator = fi.sq_fator
+  WHERE fi.nu_cnpj = nu_cnpj AND (sq_imovel IS NULL OR fi.sq_imovel = sq_imovel) AND fi.dt_desativacao IS NULL
+  ORDER BY fi.sq_imovel, tf.nm_tipofator;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelEconomico$$
+CREATE PROCEDURE pd_Tributos_RelEconomico(IN nu_cnpj VARCHAR(20), IN sq_Economico INT, IN sq_contribuinte INT)
+BEGIN
+  SELECT e.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, c.ds_email, c.nu_telefone, c.nu_celular, r.nm_ramoatividade AS nm_ramoAtividade,
+         TRIM(CONCAT_WS(', ', l.nm_logradouro, e.nu_logradouro, b.nm_bairro)) AS ds_endereco, h.ds_horario
+  FROM Economico e
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Logradouro l ON l.nu_cnpj = e.nu_cnpj AND l.sq_logradouro = e.sq_logradouro
+  LEFT JOIN Bairro b ON b.nu_cnpj = e.nu_cnpj AND b.sq_bairro = e.sq_bairro
+  LEFT JOIN Horario_funcionamento h ON h.nu_cnpj = e.nu_cnpj AND h.sq_horariofuncionamento = e.sq_horariofuncionamento
+  WHERE e.nu_cnpj = nu_cnpj AND (sq_Economico IS NULL OR e.sq_economico = sq_Economico) AND (sq_contribuinte IS NULL OR e.sq_contribuinte = sq_contribuinte)
+  ORDER BY c.nm_contribuinte;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelEconomicoDetalhe$$
+CREATE PROCEDURE pd_Tributos_RelEconomicoDetalhe(IN nu_cnpj VARCHAR(20), IN sq_Economico INT, IN tp_detalhe VARCHAR(20))
+BEGIN
+  -- os sócios, os CNAE, os contadores e os veículos do econômico
+  IF tp_detalhe = 'SOCIO' THEN
+    SELECT s.sq_economico, c.nm_contribuinte AS ds_nome, c.nu_cpfcnpjcontribuinte AS ds_documento, s.nu_percentualquota AS ds_complemento
+    FROM Socio s LEFT JOIN Contribuinte c ON c.nu_cnpj = s.nu_cnpj AND c.sq_contribuinte = s.sq_contribuinte
+    WHERE s.nu_cnpj = nu_cnpj AND s.sq_economico = sq_Economico;
+  ELSEIF tp_detalhe = 'CNAE' THEN
+    SELECT x.sq_economico, x.cd_cnae AS ds_nome, n.nm_cnae AS ds_documento, IF(x.fl_principal, 'Principal', '') AS ds_complemento
+    FROM Cnae_economico x LEFT JOIN Cnae n ON n.cd_cnae = x.cd_cnae
+    WHERE x.nu_cnpj = nu_cnpj AND x.sq_economico = sq_Economico AND x.dt_desativacao IS NULL;
+  ELSEIF tp_detalhe = 'CONTADOR' THEN
+    SELECT x.sq_economico, IFNULL(ct.nm_contador, x.sq_contador) AS ds_nome, x.dt_inicioassessoria AS ds_documento, x.dt_terminoassessoria AS ds_complemento
+    FROM Contador_economico x LEFT JOIN Contador_municipio ct ON ct.nu_cnpj = x.nu_cnpj AND ct.sq_contador = x.sq_contador
+    WHERE x.nu_cnpj = nu_cnpj AND x.sq_economico = sq_Economico;
+  ELSE
+    SELECT x.sq_economico, x.nu_placa AS ds_nome, x.nm_modelo AS ds_documento, x.nu_renavam AS ds_complemento
+    FROM Veiculo_economico x WHERE x.nu_cnpj = nu_cnpj AND x.sq_economico = sq_Economico;
+  END IF;
+END$$
+DELIMITER ;
+
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_RelEconomicoSocio$$
+CREATE PROCEDURE pd_Tributos_RelEconomicoSocio(IN nu_cnpj VARCHAR(20), IN sq_Economico INT)
+BEGIN
+  CALL pd_Tributos_RelEconomicoDetalhe(nu_cnpj, sq_Economico, 'SOCIO');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelEconomicoCnae$$
+CREATE PROCEDURE pd_Tributos_RelEconomicoCnae(IN nu_cnpj VARCHAR(20), IN sq_Economico INT)
+BEGIN
+  CALL pd_Tributos_RelEconomicoDetalhe(nu_cnpj, sq_Economico, 'CNAE');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelEconomicoContador$$
+CREATE PROCEDURE pd_Tributos_RelEconomicoContador(IN nu_cnpj VARCHAR(20), IN sq_Economico INT)
+BEGIN
+  CALL pd_Tributos_RelEconomicoDetalhe(nu_cnpj, sq_Economico, 'CONTADOR');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelEconomicoVeiculo$$
+CREATE PROCEDURE pd_Tributos_RelEconomicoVeiculo(IN nu_cnpj VARCHAR(20), IN sq_Economico INT)
+BEGIN
+  CALL pd_Tributos_RelEconomicoDetalhe(nu_cnpj, sq_Economico, 'VEICULO');
+END$$
+
+-- Baixa do econômico (certidão de baixa): os econômicos com ocorrência de baixa (tp_ocorrencia 2 ou 3) e a última ocorrência.
+DROP PROCEDURE IF EXISTS pd_Tributos_RelCertidaoBaixa$$
+CREATE PROCEDURE pd_Tributos_RelCertidaoBaixa(IN nu_cnpj VARCHAR(20), IN sq_Economico INT)
+BEGIN
+  SELECT e.sq_economico, e.nu_inscricaomunicipal, IFNULL(e.nm_fantasia, c.nm_contribuinte) AS nm_economico, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte,
+         o.dt_ocorrencia, o.nu_processo, o.dt_processo
+  FROM Economico e
+  JOIN Ocorrencia_economico o ON o.nu_cnpj = e.nu_cnpj AND o.sq_economico = e.sq_economico AND o.tp_ocorrencia IN (2, 3)
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  WHERE e.nu_cnpj = nu_cnpj AND (sq_Economico IS NULL OR e.sq_economico = sq_Economico)
+  ORDER BY o.dt_ocorrencia DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelAutorizacaoGrafica$$
+CREATE PROCEDURE pd_Tributos_RelAutorizacaoGrafica(IN nu_cnpj VARCHAR(20), IN sq_Economico INT)
+BEGIN
+  SELECT d.*, g.nm_grafica, IFNULL(e.nm_fantasia, c.nm_contribuinte) AS nm_economico, c.nu_cpfcnpjcontribuinte, e.nu_inscricaomunicipal
+  FROM Controle_documento d
+  LEFT JOIN Grafica g ON g.nu_cnpj = d.nu_cnpj AND g.sq_grafica = d.sq_grafica
+  LEFT JOIN Economico e ON e.nu_cnpj = d.nu_cnpj AND e.sq_economico = d.sq_economico
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  WHERE d.nu_cnpj = nu_cnpj AND (sq_Economico IS NULL OR d.sq_economico = sq_Economico)
+  ORDER BY d.dt_controledocumento DESC;
+END$$
+
+-- Alvarás (relAlvara com Alvara e AlvaraCnae; relação de alvarás; CNAE do alvará).
+DROP PROCEDURE IF EXISTS pd_Tributos_RelAlvara$$
+CREATE PROCEDURE pd_Tributos_RelAlvara(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_alvara INT)
+BEGIN
+  SELECT al.*, ta.nm_tipoalvara, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, IFNULL(e.nm_fantasia, c.nm_contribuinte) AS nm_economico,
+         e.nu_inscricaomunicipal, r.nm_ramoatividade AS nm_ramoAtividade, im.nu_publico,
+         TRIM(CONCAT_WS(', ', l.nm_logradouro, e.nu_logradouro, b.nm_bairro)) AS ds_endereco
+  FROM Alvara al
+  LEFT JOIN Tipo_alvara ta ON ta.nu_cnpj = al.nu_cnpj AND ta.sq_tipoalvara = al.sq_tipoalvara
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = al.nu_cnpj AND c.sq_contribuinte = al.sq_contribuinte
+  LEFT JOIN Economico e ON e.nu_cnpj = al.nu_cnpj AND e.sq_economico = al.sq_economico
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Logradouro l ON l.nu_cnpj = e.nu_cnpj AND l.sq_logradouro = e.sq_logradouro
+  LEFT JOIN Bairro b ON b.nu_cnpj = e.nu_cnpj AND b.sq_bairro = e.sq_bairro
+  LEFT JOIN Imovel im ON im.nu_cnpj = al.nu_cnpj AND im.sq_imovel = al.sq_imovel
+  WHERE al.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR al.dt_ano = dt_ano) AND (sq_alvara IS NULL OR al.sq_alvara = sq_alvara)
+  ORDER BY al.dt_ano, al.nu_alvara;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelAlvaraCnae$$
+CREATE PROCEDURE pd_Tributos_RelAlvaraCnae(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_alvara INT)
+BEGIN
+  SELECT al.sq_alvara, al.nu_alvara, x.cd_cnae, n.nm_cnae, x.fl_principal
+  FROM Alvara al
+  JOIN Cnae_economico x ON x.nu_cnpj = al.nu_cnpj AND x.sq_economico = al.sq_economico AND x.dt_desativacao IS NULL
+  LEFT JOIN Cnae n ON n.cd_cnae = x.cd_cnae
+  WHERE al.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR al.dt_ano = dt_ano) AND (sq_alvara IS NULL OR al.sq_alvara = sq_alvara)
+  ORDER BY al.sq_alvara, x.fl_principal DESC, x.cd_cnae;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelIsencao$$
+CREATE PROCEDURE pd_Tributos_RelIsencao(IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT)
+BEGIN
+  SELECT i.*, c.nm_contribuinte, t.nm_tributo, m.nm_motivo, im.nu_publico
+  FROM Isencao i
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = i.nu_cnpj AND c.sq_contribuinte = i.sq_contribuinte
+  LEFT JOIN Tributo t ON t.nu_cnpj = i.nu_cnpj AND t.sq_tributo = i.sq_tributo
+  LEFT JOIN Motivo_isencao m ON m.nu_cnpj = i.nu_cnpj AND m.sq_motivoisencao = i.sq_motivoisencao
+  LEFT JOIN Imovel im ON im.nu_cnpj = i.nu_cnpj AND im.sq_imovel = i.sq_imovel
+  WHERE i.nu_cnpj = nu_cnpj AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
+  ORDER BY i.dt_pedido DESC;
+END$$
+
+-- Refis: os parcelamentos, as guias das parcelas em aberto e os débitos parcelados.
+DROP PROCEDURE IF EXISTS pd_Tributos_RelRefis$$
+CREATE PROCEDURE pd_Tributos_RelRefis(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_refis INT, IN sq_contribuinte INT)
+BEGIN
+  SELECT r.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, tr.nm_tiporefis, im.nu_publico,
+         (SELECT COUNT(*) FROM Parcela_refis p WHERE p.nu_cnpj = r.nu_cnpj AND p.dt_ano = r.dt_ano AND p.sq_refis = r.sq_refis) AS qt_parcela
+  FROM Refis r
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = r.nu_cnpj AND c.sq_contribuinte = r.sq_contribuinte
+  LEFT JOIN Tipo_refis tr ON tr.nu_cnpj = r.nu_cnpj AND tr.sq_tiporefis = r.sq_tiporefis
+  LEFT JOIN Imovel im ON im.nu_cnpj = r.nu_cnpj AND im.sq_imovel = r.sq_imovel
+  WHERE r.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR r.dt_ano = dt_ano) AND (sq_refis IS NULL OR r.sq_refis = sq_refis)
+    AND (sq_contribuinte IS NULL OR r.sq_contribuinte = sq_contribuinte)
+  ORDER BY r.dt_ano, r.sq_refis;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelRefisParcela$$
+CREATE PROCEDURE pd_Tributos_RelRefisParcela(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_refis INT, IN sq_contribuinte INT)
+BEGIN
+  SELECT g.*, CONCAT(SUBSTRING(g.cb, 1, 3), fn_Tributos_Modulo10(CONCAT(SUBSTRING(g.cb, 1, 3), SUBSTRING(g.cb, 5))), SUBSTRING(g.cb, 4)) AS nu_codigobarra
+  FROM (
+    SELECT p.sq_refis, p.dt_ano, p.nu_parcela, p.dt_vencimento, p.vl_parcela, c.nm_contribuinte, pt.cd_bancorefiscontribuinte AS cd_banco,
+           CONCAT('816', LPAD(ROUND(p.vl_parcela * 100), 11, '0'), LPAD(LEFT(p.nu_cnpj, 4), 4, '0'), LPAD(p.dt_ano, 4, '0'), LPAD(p.sq_refis, 8, '0'),
+                  LPAD(p.nu_parcela, 3, '0'), REPEAT('1', 10)) AS cb
+    FROM Parcela_refis p
+    JOIN Refis r ON r.nu_cnpj = p.nu_cnpj AND r.dt_ano = p.dt_ano AND r.sq_refis = p.sq_refis
+    LEFT JOIN Contribuinte c ON c.nu_cnpj = r.nu_cnpj AND c.sq_contribuinte = r.sq_contribuinte
+    LEFT JOIN Parametros_tributos pt ON pt.nu_cnpj = p.nu_cnpj
+    WHERE p.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR p.dt_ano = dt_ano) AND (sq_refis IS NULL OR p.sq_refis = sq_refis)
+      AND (sq_contribuinte IS NULL OR r.sq_contribuinte = sq_contribuinte) AND p.dt_cancelamento IS NULL
+  ) g ORDER BY g.sq_refis, g.nu_parcela;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelRefisItem$$
+CREATE PROCEDURE pd_Tributos_RelRefisItem(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_refis INT, IN sq_contribuinte INT)
+BEGIN
+  SELECT i.*, t.nm_tributo, a.ds_referencia, a.dt_vencimento
+  FROM Item_refis i
+  JOIN Refis r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.sq_refis = i.sq_refis
+  LEFT JOIN Arrecadacao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_anoarrecadacao AND a.sq_arrecadacao = i.sq_arrecadacao
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE i.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR i.dt_ano = dt_ano) AND (sq_refis IS NULL OR i.sq_refis = sq_refis)
+    AND (sq_contribuinte IS NULL OR r.sq_contribuinte = sq_contribuinte)
+  ORDER BY i.sq_refis, i.sq_itemrefis;
+END$$
+
+-- Fiscalização: ordens de serviço, autos de infração, notificações e termos.
+DROP PROCEDURE IF EXISTS pd_Tributos_RelFiscalizacao$$
+CREATE PROCEDURE pd_Tributos_RelFiscalizacao(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT o.sq_ordemservico, o.dt_ordemservico, o.dt_encerramento, o.ds_motivoabertura, f.nm_fatomotivador, c.nm_contribuinte,
+         IFNULL(e.nm_fantasia, c.nm_contribuinte) AS nm_economico, im.nu_publico,
+         (SELECT COUNT(*) FROM Termo t WHERE t.nu_cnpj = o.nu_cnpj AND t.sq_ordemservico = o.sq_ordemservico) AS qt_termo
+  FROM Ordem_servico o
+  LEFT JOIN Fato_motivador f ON f.nu_cnpj = o.nu_cnpj AND f.sq_fatomotivador = o.sq_fatomotivador
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = o.nu_cnpj AND c.sq_contribuinte = o.sq_contribuinte
+  LEFT JOIN Economico e ON e.nu_cnpj = o.nu_cnpj AND e.sq_economico = o.sq_economico
+  LEFT JOIN Imovel im ON im.nu_cnpj = o.nu_cnpj AND im.sq_imovel = o.sq_imovel
+  WHERE o.nu_cnpj = nu_cnpj ORDER BY o.dt_ordemservico DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelAutoInfracao$$
+CREATE PROCEDURE pd_Tributos_RelAutoInfracao(IN nu_cnpj VARCHAR(20), IN sq_autoInfracao INT)
+BEGIN
+  SELECT a.*, n.ds_notificacao, n.dt_notificacao FROM Auto_infracao a
+  LEFT JOIN Notificacao n ON n.nu_cnpj = a.nu_cnpj AND n.sq_notificacao = a.sq_notificacao
+  WHERE a.nu_cnpj = nu_cnpj AND (sq_autoInfracao IS NULL OR a.sq_autoinfracao = sq_autoInfracao) ORDER BY a.dt_autoinfracao DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelNotificacao$$
+CREATE PROCEDURE pd_Tributos_RelNotificacao(IN nu_cnpj VARCHAR(20), IN sq_notificacao INT)
+BEGIN
+  SELECT n.*, t.sq_ordemservico, t.dt_abertura FROM Notificacao n
+  LEFT JOIN Termo t ON t.nu_cnpj = n.nu_cnpj AND t.sq_termo = n.sq_termo
+  WHERE n.nu_cnpj = nu_cnpj AND (sq_notificacao IS NULL OR n.sq_notificacao = sq_notificacao) ORDER BY n.dt_notificacao DESC;
+END$$
+
+-- Transferências de imóvel (relTransferenciaImovel com a área; relação; cadeia sucessória: os donos do imóvel em ordem).
+DROP PROCEDURE IF EXISTS pd_Tributos_RelTransferenciaImovel$$
+CREATE PROCEDURE pd_Tributos_RelTransferenciaImovel(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia INT, IN sq_imovel INT)
+BEGIN
+  SELECT t.*, im.nu_publico, cv.nm_contribuinte AS nm_vendedor, cv.nu_cpfcnpjcontribuinte AS nu_cpfcnpjVendedor,
+         cc.nm_contribuinte AS nm_comprador, cc.nu_cpfcnpjcontribuinte AS nu_cpfcnpjComprador, tt.nm_tipotransferencia
+  FROM Transferencia_imovel t
+  LEFT JOIN Imovel im ON im.nu_cnpj = t.nu_cnpj AND im.sq_imovel = t.sq_imovel
+  LEFT JOIN Contribuinte cv ON cv.nu_cnpj = t.nu_cnpj AND cv.sq_contribuinte = t.sq_contribuintevendedor
+  LEFT JOIN Contribuinte cc ON cc.nu_cnpj = t.nu_cnpj AND cc.sq_contribuinte = t.sq_contribuintecomprador
+  LEFT JOIN Tipo_transferencia tt ON tt.nu_cnpj = t.nu_cnpj AND tt.sq_tipotransferencia = t.sq_tipotransferencia
+  WHERE t.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR t.dt_ano = dt_ano) AND (sq_transferencia IS NULL OR t.sq_transferencia = sq_transferencia)
+    AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+  ORDER BY t.sq_imovel, t.dt_transferencia;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelRequerimento$$
+CREATE PROCEDURE pd_Tributos_RelRequerimento(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT r.*, t.nm_tiporequerimento FROM Requerimento r
+  LEFT JOIN Tipo_requerimento t ON t.nu_cnpj = r.nu_cnpj AND t.sq_tiporequerimento = r.sq_tiporequerimento
+  WHERE r.nu_cnpj = nu_cnpj ORDER BY r.dt_requerimento DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelCertidao$$
+CREATE PROCEDURE pd_Tributos_RelCertidao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_certidao INT, IN sq_contribuinte INT)
+BEGIN
+  SELECT ce.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico, IFNULL(e.nm_fantasia, '') AS nm_economico, t.nm_tributo,
+         CASE ce.tp_certidao WHEN 1 THEN 'CERTIDÃO NEGATIVA DE DÉBITOS' WHEN 2 THEN 'CERTIDÃO POSITIVA DE DÉBITOS'
+              ELSE 'CERTIDÃO POSITIVA COM EFEITO DE NEGATIVA' END AS ds_tipoCertidao
+  FROM Certidao ce
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = ce.nu_cnpj AND c.sq_contribuinte = ce.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = ce.nu_cnpj AND im.sq_imovel = ce.sq_imovel
+  LEFT JOIN Economico e ON e.nu_cnpj = ce.nu_cnpj AND e.sq_economico = ce.sq_economico
+  LEFT JOIN Tributo t ON t.nu_cnpj = ce.nu_cnpj AND t.sq_tributo = ce.sq_tributo
+  WHERE ce.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR ce.dt_ano = dt_ano) AND (sq_certidao IS NULL OR ce.sq_certidao = sq_certidao)
+    AND (sq_contribuinte IS NULL OR ce.sq_contribuinte = sq_contribuinte)
+  ORDER BY ce.dt_ano, ce.sq_certidao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelCartaCobrancaItem$$
+CREATE PROCEDURE pd_Tributos_RelCartaCobrancaItem(IN nu_cnpj VARCHAR(20), IN sq_cartaCobranca INT)
+BEGIN
+  -- os débitos vencidos e em aberto dos contribuintes (a carta os cobra)
+  CALL pd_Tributos_RelArrecadacao(nu_cnpj, NULL, NULL, NULL, NULL, NULL, 0);
+END$$
+DELIMITER ;
+
+-- Atualização dos valores venais (frmAtualizarVenal): a prévia dos novos valores de cada imóvel no ano. tp_atualizacao 1: o
+-- valor do ano anterior repetido; 2: mais o percentual nu_aliquotaValor; 3: mais o valor nu_aliquotaValor; 4: a área
+-- construída e do terreno vezes o valor do metro nu_aliquotaValor.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_SimularValorVenal$$
+CREATE PROCEDURE pd_Tributos_SimularValorVenal(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_atualizacao INT, IN nu_aliquotaValor DOUBLE)
+BEGIN
+  SELECT g.*, CASE tp_atualizacao WHEN 2 THEN ROUND(g.vl_atual * (1 + IFNULL(nu_aliquotaValor, 0) / 100), 2)
+                                  WHEN 3 THEN ROUND(g.vl_atual + IFNULL(nu_aliquotaValor, 0), 2)
+                                  WHEN 4 THEN ROUND((g.qt_areaTerreno + g.qt_areaConstruida) * IFNULL(nu_aliquotaValor, 0), 2)
+                                  ELSE g.vl_atual END AS vl_novo
+  FROM (
+    SELECT i.sq_imovel, i.nu_publico, c.nm_contribuinte,
+           IFNULL((SELECT v.vl_imovel FROM Valor_imovel v WHERE v.nu_cnpj = i.nu_cnpj AND v.sq_imovel = i.sq_imovel AND v.dt_ano < dt_ano ORDER BY v.dt_ano DESC LIMIT 1), 0) AS vl_atual,
+           IFNULL((SELECT SUM((a.vl_frenteterreno + a.vl_fundoterreno) / 2 * (a.vl_ladodireitoterreno + a.vl_ladoesquerdoterreno) / 2) FROM Area_imovel a
+                   WHERE a.nu_cnpj = i.nu_cnpj AND a.sq_imovel = i.sq_imovel), 0) AS qt_areaTerreno,
+           IFNULL((SELECT SUM((a.vl_frenteconstrucao + a.vl_fundoconstrucao) / 2 * (a.vl_ladodireitoconstrucao + a.vl_ladoesquerdoconstrucao) / 2) FROM Area_imovel a
+                   WHERE a.nu_cnpj = i.nu_cnpj AND a.sq_imovel = i.sq_imovel), 0) AS qt_areaConstruida
+    FROM Imovel i LEFT JOIN Contribuinte c ON c.nu_cnpj = i.nu_cnpj AND c.sq_contribuinte = i.sq_contribuinte
+    WHERE i.nu_cnpj = nu_cnpj
+  ) g ORDER BY g.nu_publico;
+END$$
+DELIMITER ;
