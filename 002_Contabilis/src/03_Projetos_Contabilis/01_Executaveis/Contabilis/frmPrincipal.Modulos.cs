@@ -360,5 +360,86 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadLDOPrograma());
         }
+
+        private void btnRecalcular_Click_1(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRecalcularLancamentos());
+        }
+
+        private void btnImportarConciliacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmImportarConciliacao());
+        }
+
+        private void btnProvisoes_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioProvisoes());
+        }
+
+        private void btnAnulacaoCredito_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAnulacaoCreditoAdicional());
+        }
+
+        private void btnNotaSoliciDespesaLic_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmCadSolicitacaoDespesaPed());
+            }
+        }
+
+        private void btnAprovarDespesa_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmAprovacaoSD());
+        }
+
+        private void btnReforcoSolicDespesa_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadReforcoSolicitacaoDespesa());
+        }
+
+        private void btnAnulacaoSDLic_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmCadAnulacaoSD());
+            }
+        }
+
+        private void buttonItem7_Click_1(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadReforcoSolicitacaoDespesa());
+        }
+
+        private void btnAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAlmoxarifado());
+        }
+
+        private void btnLinhaTransporte_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLinhaTransporte());
+        }
+
+        private void btnPneu_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadPneu());
+        }
+
+        private void btnSeguro_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadApoliceSeguro());
+        }
+
+        private void btnManutencaoVeiculo_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadManutencaoVeiculo());
+        }
+
+        private void btnRetornoVeiculo_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRetornoViagem());
+        }
     }
 }

@@ -66,26 +66,6 @@ namespace Contabilis
             }
         }
 
-        private void btnContaContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmCadContaContabil());
-        }
-
-        private void btnLancContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmLancamento());
-        }
-
-        private void btnParametrizacaoTC_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmParametrizacaoTC());
-        }
-
-        private void btnParametrizacaoContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmParametrizacaoContabil());
-        }
-
         #region Botões Almoxarifado
 
         private void btnIndices_Click(object sender, EventArgs e)
@@ -98,29 +78,13 @@ namespace Contabilis
             formulario.Show(new frmCadInventario());
         }
 
-        private void btnRequisicao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRequisicao());
-        }
 
-        private void btnBaixaRequisicao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadBaixaRequisicao());
-        }
 
         #endregion Botões Almoxarifado
 
         #region Botões Patrimônio
 
-        private void btnSeguradora_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadSeguradora());
-        }
 
-        private void btnApoliceSeguro_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadApoliceSeguro());
-        }
 
         private void btnTransferencia_Click(object sender, EventArgs e)
         {
@@ -136,11 +100,6 @@ namespace Contabilis
 
         #region Botões RH
 
-        private void btnEvento_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadEvento());
-        }
-
         private void btnDirf_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadDirf());
@@ -149,11 +108,6 @@ namespace Contabilis
         private void btnEventoManual_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmGerarDadosIniciais());
-        }
-
-        private void btnLancamentoNormal_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLancamento());
         }
 
         private void btnLancamentoCascata_Click(object sender, EventArgs e)
@@ -188,11 +142,6 @@ namespace Contabilis
             if (formulario.ShowDialog(new frmEncerramentoMesAlmoxarifado()) == DialogResult.OK) { SetParametrosPrincipal(); AtualizarParametrosTela(); AlterarMesAposFechamento(3); }
         }
 
-        private void btnEventoPcasp_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmCadEventoPCASP());
-        }
-
         private void btnFechamentoMesFrota_Click(object sender, EventArgs e)
         {
         }
@@ -206,11 +155,6 @@ namespace Contabilis
         #region Botões Frota
 
         #endregion Botões Frota
-
-        private void btnCadFuncionarioRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFuncionarioRH());
-        }
 
         #region Help Desck
 
@@ -341,19 +285,9 @@ namespace Contabilis
             formulario.Show(new frmImportarRestosApagar());
         }
 
-        private void btnImportarSaldosExercicioAnterior_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportarSaldos());
-        }
-
         private void btnImportacaoRH_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmImportacaoRH());
-        }
-
-        private void btnImportacaoContabilidade_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportacaoContabilidade());
         }
 
         private void btnExportacaoRH_Click(object sender, EventArgs e)

@@ -30,10 +30,6 @@ namespace Contabilis
     {
         #region Botões
 
-        private void btnTipoTransferencia_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadTipoTransferencia());
-        }
 
         
         private void btnProcessarArquivoRetorno_Click(object sender, EventArgs e)
@@ -222,10 +218,6 @@ namespace Contabilis
             formulario.Show(new frmCadConsolidacaoPedidoCompra());
         }
 
-        private void btnDepreciacaoGrupo_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadDepreciacaoGrupo());
-        }
 
         #region Métodos Auxiliares
         #endregion Métodos Auxiliares
