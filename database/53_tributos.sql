@@ -4860,3 +4860,125 @@ BEGIN
   ) g ORDER BY g.nu_publico;
 END$$
 DELIMITER ;
+
+-- Baixa de créditos a receber (frmBaixaCreditoAReceber, BaixaCreditoAreceber): o recebimento de um crédito a receber (ou de
+-- uma parcela dele); a lista dos créditos do ano com o contrato, o devedor e o que falta receber.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pc_Credito_areceber$$
+CREATE PROCEDURE pc_Credito_areceber(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_creditoareceber VARCHAR(255))
+BEGIN
+  SELECT t.*, CONCAT_WS(' - ', t.nu_contrato, t.nu_cnpjcpffornecredor, t.ds_historico) AS ds_credito,
+         t.vl_contrato - IFNULL((SELECT SUM(b.vl_baixa) FROM Baixa_credito_areceber b WHERE b.nu_cnpj = t.nu_cnpj AND b.dt_anocreditoareceber = t.dt_ano
+           AND b.sq_creditoareceber = t.sq_creditoareceber), 0) AS vl_aReceber
+  FROM Credito_areceber t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (sq_creditoareceber IS NULL OR t.sq_creditoareceber = sq_creditoareceber)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_creditoareceber, t.nu_contrato, t.nu_cnpjcpffornecredor, t.ds_historico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_creditoareceber;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Baixa_credito_areceber$$
+CREATE PROCEDURE pi_Baixa_credito_areceber(OUT sq_baixacredito INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anocreditoareceber VARCHAR(20),
+  IN sq_creditoareceber INT, IN sq_itemcreditoareceber INT, IN vl_multa DOUBLE, IN vl_juros DOUBLE, IN vl_desconto DOUBLE, IN dt_recebimento DATETIME,
+  IN tp_docpagamento VARCHAR(255), IN ds_historico TEXT, IN vl_baixa DOUBLE, IN nu_documento VARCHAR(255), IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_baixacredito), 0) + 1 INTO sq_baixacredito FROM Baixa_credito_areceber t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Baixa_credito_areceber (sq_baixacredito, nu_cnpj, dt_ano, dt_anocreditoareceber, sq_creditoareceber, sq_itemcreditoareceber, vl_multa, vl_juros,
+    vl_desconto, dt_recebimento, tp_docpagamento, ds_historico, vl_baixa, nu_documento, dt_anomes)
+  VALUES (sq_baixacredito, nu_cnpj, dt_ano, dt_anocreditoareceber, sq_creditoareceber, sq_itemcreditoareceber, vl_multa, vl_juros,
+    vl_desconto, dt_recebimento, tp_docpagamento, ds_historico, vl_baixa, nu_documento, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Baixa_credito_areceber$$
+CREATE PROCEDURE pa_Baixa_credito_areceber(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_baixacredito INT, IN dt_anocreditoareceber VARCHAR(20),
+  IN sq_creditoareceber INT, IN sq_itemcreditoareceber INT, IN vl_multa DOUBLE, IN vl_juros DOUBLE, IN vl_desconto DOUBLE, IN dt_recebimento DATETIME,
+  IN tp_docpagamento VARCHAR(255), IN ds_historico TEXT, IN vl_baixa DOUBLE, IN nu_documento VARCHAR(255), IN dt_anomes VARCHAR(20))
+BEGIN
+  UPDATE Baixa_credito_areceber t SET t.dt_anocreditoareceber = dt_anocreditoareceber, t.sq_creditoareceber = sq_creditoareceber,
+    t.sq_itemcreditoareceber = sq_itemcreditoareceber, t.vl_multa = vl_multa, t.vl_juros = vl_juros, t.vl_desconto = vl_desconto,
+    t.dt_recebimento = dt_recebimento, t.tp_docpagamento = tp_docpagamento, t.ds_historico = ds_historico, t.vl_baixa = vl_baixa,
+    t.nu_documento = nu_documento, t.dt_anomes = dt_anomes
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_baixacredito = sq_baixacredito;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Baixa_credito_areceber$$
+CREATE PROCEDURE pe_Baixa_credito_areceber(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_baixacredito VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Baixa_credito_areceber t
+    WHERE t.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR t.dt_ano = dt_ano) AND (sq_baixacredito IS NULL OR t.sq_baixacredito = sq_baixacredito);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Baixa_credito_areceber$$
+CREATE PROCEDURE pc_Baixa_credito_areceber(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_creditoareceber VARCHAR(255))
+BEGIN
+  SELECT t.* FROM Baixa_credito_areceber t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (sq_creditoareceber IS NULL OR t.sq_creditoareceber = sq_creditoareceber)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_baixacredito, t.sq_creditoareceber, t.nu_documento, t.ds_historico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.dt_recebimento, t.sq_baixacredito;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Baixa_credito_areceber_Existe$$
+CREATE FUNCTION pc_Baixa_credito_areceber_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_baixaCredito VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Baixa_credito_areceber t WHERE t.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (sq_baixaCredito IS NULL OR t.sq_baixacredito = sq_baixaCredito));
+END$$
+DELIMITER ;
+
+-- Listas das telas de tributos que faltavam: os tributos internos (Tributo) ou externos (Tributo_externo) da parametrização
+-- contábil; as contas correntes da exportação; os contribuintes de CPF/CNPJ repetido (unificação).
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_ConsultarTributoInterExterno$$
+CREATE PROCEDURE pd_Tributos_ConsultarTributoInterExterno(IN sq_tributo INT, IN fl_interno TINYINT(1), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT g.* FROM (
+    SELECT t.sq_tributo, t.nm_tributo, t.ds_sigla, 1 AS fl_interno FROM Tributo t WHERE t.nu_cnpj = nu_cnpj AND IFNULL(fl_interno, 1) = 1
+    UNION ALL
+    SELECT x.sq_tributoexterno, x.nm_tributoexterno, NULL, 0 FROM Tributo_externo x WHERE x.nu_cnpj = nu_cnpj AND IFNULL(fl_interno, 0) = 0
+  ) g
+  WHERE (sq_tributo IS NULL OR g.sq_tributo = sq_tributo)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', g.sq_tributo, g.nm_tributo, g.ds_sigla) LIKE CONCAT('%', busca, '%'))
+  ORDER BY g.nm_tributo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterContaCorrenteExportacao$$
+CREATE PROCEDURE pd_Tributos_ObterContaCorrenteExportacao(IN todasContas TINYINT(1), IN conveniada TINYINT(1), IN fl_comFonteRecurso TINYINT(1),
+  IN fl_consultaSaldo TINYINT(1), IN fl_comContaContabil TINYINT(1), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_contacorrente VARCHAR(60),
+  IN cd_agencia VARCHAR(60), IN cd_banco VARCHAR(60), IN cd_fonteRecurso VARCHAR(60), IN dt_desativacao VARCHAR(20), IN dt_anomes VARCHAR(20))
+BEGIN
+  -- as contas ativas da unidade; só as conveniadas (com convênio de arrecadação) a não ser que todasContas
+  SELECT c.cd_banco, c.cd_agencia, c.nu_contacorrente AS nu_contaCorrente, c.nm_conta, c.nu_convenio, b.nm_banco, a.nm_agencia, c.nu_seqfebraban
+  FROM Conta_corrente c
+  LEFT JOIN Banco b ON b.cd_banco = c.cd_banco
+  LEFT JOIN Agencia a ON a.cd_banco = c.cd_banco AND a.cd_agencia = c.cd_agencia
+  WHERE c.nu_cnpj = nu_cnpj AND c.dt_desativacao IS NULL
+    AND (IFNULL(todasContas, 0) = 1 OR IFNULL(c.nu_convenio, '') <> '')
+    AND (nu_contacorrente IS NULL OR c.nu_contacorrente = nu_contacorrente) AND (cd_agencia IS NULL OR c.cd_agencia = cd_agencia)
+    AND (cd_banco IS NULL OR c.cd_banco = cd_banco)
+  ORDER BY c.cd_banco, c.cd_agencia, c.nu_contacorrente;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterContribuinteDuplicado$$
+CREATE PROCEDURE pd_Tributos_ObterContribuinteDuplicado(IN sq_contribuinte INT, IN sq_contribuinteExcecao INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20),
+  IN nu_cpfCnpjContribuinte VARCHAR(30), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  -- os contribuintes cujo CPF/CNPJ outro contribuinte da unidade também tem (menos o da exceção, o que fica)
+  SELECT c.*, p.nm_pais, m.nm_municipio, m.sg_uf, b.nm_bairro, l.nm_logradouro, CONCAT(IFNULL(c.nu_cpfcnpjcontribuinte, ''), ' - ', c.nm_contribuinte) AS cpfcnpjnome
+  FROM Contribuinte c
+  LEFT JOIN Pais p ON p.cd_pais = c.cd_pais
+  LEFT JOIN Municipio m ON m.cd_municipio = c.cd_municipio
+  LEFT JOIN Bairro b ON b.nu_cnpj = c.nu_cnpj AND b.sq_bairro = c.sq_bairro
+  LEFT JOIN Logradouro l ON l.nu_cnpj = c.nu_cnpj AND l.sq_logradouro = c.sq_logradouro
+  WHERE c.nu_cnpj = nu_cnpj AND (sq_contribuinte IS NULL OR c.sq_contribuinte = sq_contribuinte)
+    AND (sq_contribuinteExcecao IS NULL OR c.sq_contribuinte <> sq_contribuinteExcecao)
+    AND (nu_cpfCnpjContribuinte IS NULL OR c.nu_cpfcnpjcontribuinte = nu_cpfCnpjContribuinte)
+    AND EXISTS (SELECT 1 FROM Contribuinte d WHERE d.nu_cnpj = c.nu_cnpj AND d.nu_cpfcnpjcontribuinte = c.nu_cpfcnpjcontribuinte AND d.sq_contribuinte <> c.sq_contribuinte)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte) LIKE CONCAT('%', busca, '%'))
+    AND (IFNULL(ds_autoComplete, '') = '' OR c.nm_contribuinte LIKE CONCAT(ds_autoComplete, '%'))
+  ORDER BY c.nu_cpfcnpjcontribuinte, c.sq_contribuinte;
+END$$
+DELIMITER ;

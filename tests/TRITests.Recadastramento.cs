@@ -24,11 +24,12 @@ namespace Contabilis.Tests
                 try
                 {
                     ProcurarERetornar(tela, "Joana Recadastrada");
-                    Processar(300);
+                    Processar(700); // a tela acerta o logradouro num temporizador de meio segundo depois de retornar
                     Assert.True("nova@exemplo.gov.br" == Controle<TextBox>(tela, "txtEmail").Text, string.Join(" | ", mensagens.Lidas));
                     ToolStripButton aprovar = (ToolStripButton)Todos(tela).OfType<ToolStrip>().SelectMany(b => b.Items.Find("btnAprovar", true)).First();
                     aprovar.Checked = true;
                     Clicar(tela, "btnGravar");
+                    Processar(700);
 
                     DataTable contribuinte = Consulta("SELECT nm_contribuinte, ds_email, cd_municipio FROM Contribuinte WHERE nu_cnpj = '" + CNPJ + "' AND sq_contribuinte = 1851");
                     Assert.True("Joana Recadastrada" == contribuinte.Rows[0]["nm_contribuinte"].ToString(), string.Join(" | ", mensagens.Lidas));

@@ -441,5 +441,20 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadRetornoViagem());
         }
+
+        private void btnBaixaCreditosAReceber_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                if (tp_UnidGestora == "005")
+                {
+                    formulario.Show(new frmBaixaCreditoAReceber());
+                }
+                else
+                {
+                    MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+        }
     }
 }

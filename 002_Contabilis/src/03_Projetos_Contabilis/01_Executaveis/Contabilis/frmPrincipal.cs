@@ -41,8 +41,6 @@ namespace Contabilis
 
         #region Cdastros da Frota
 
-
-
         #endregion
 
         #region Cadastros de Eventos Contábeis
@@ -106,7 +104,6 @@ namespace Contabilis
             }
         }
 
-
         private void btnRelatorioFrota_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioFrota());
@@ -149,7 +146,6 @@ namespace Contabilis
                 string anoMesTemp = anoMesReferencia;
 
                 SetParametrosPrincipal();
-
 
                 if(mesReferencia == "14" && ribbonControlPrincipal.SelectedRibbonTabItem != ribbonTabPlanejamento && ribbonControlPrincipal.SelectedRibbonTabItem != ribbonTabContabilidade)
                 {
@@ -207,7 +203,6 @@ namespace Contabilis
             formulario.Show(new frmPregao());
         }
 
-
         private void btnFolhaPagamento_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmInformePagamento());
@@ -217,7 +212,6 @@ namespace Contabilis
         {
             formulario.Show(new frmInformeFolhaEmpenho());
         }
-
 
         private void buttonItem21_Click(object sender, EventArgs e)
         {
@@ -322,7 +316,6 @@ namespace Contabilis
             }
         }
 
-
         private void btnMapaEstoque_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmMapaEstoque());
@@ -393,21 +386,6 @@ namespace Contabilis
         private void buttonItem11_Click(object sender, EventArgs e)
         {
 
-        }
-
-        private void btnBaixaCreditosAReceber_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                if (tp_UnidGestora == "005")
-                {
-                    formulario.Show(new frmBaixaCreditoAReceber());
-                }
-                else
-                {
-                    MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
         }
 
         private void btnComissaoPatrimonio_Click(object sender, EventArgs e)
