@@ -4224,7 +4224,9 @@ BEGIN
          DATE_FORMAT(r.dt_aprovacao, '%d/%m/%Y %H:%i') AS dt_aprovacao, DATE_FORMAT(r.dt_reprovacao, '%d/%m/%Y %H:%i') AS dt_reprovacao,
          IFNULL(r.dt_aprovacao, r.dt_reprovacao) AS dt_aprovacaoReprovacao, c.sq_bairro AS sq_bairroAtual, c.sq_logradouro AS sq_logradouroAtual
   FROM Contribuinte_recadastramento r
-  LEFT JOIN Contribuinte c ON c.nu_cnpj = r.nu_cnpj AND c.nu_cpfcnpjcontribuinte = r.nu_cpfcnpjcontribuinte
+  -- o contribuinte do cadastro: o ligado ao recadastramento, senão o primeiro do mesmo CPF/CNPJ
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = r.nu_cnpj AND c.sq_contribuinte = IFNULL(r.sq_contribuinte,
+    (SELECT MIN(x.sq_contribuinte) FROM Contribuinte x WHERE x.nu_cnpj = r.nu_cnpj AND x.nu_cpfcnpjcontribuinte = r.nu_cpfcnpjcontribuinte))
   LEFT JOIN Agente_imobiliario a ON a.nu_cnpj = r.nu_cnpj AND a.sq_agenteimobiliario = r.sq_agenterecadastramento
   LEFT JOIN Pais p ON p.cd_pais = r.cd_pais
   LEFT JOIN Municipio m ON m.cd_municipio = r.cd_municipio
@@ -4241,7 +4243,8 @@ CREATE PROCEDURE pd_Tributos_ObterColunasDiferentesRecadastramentoContribuinte(I
   IN sq_agenteRecadastramento INT, IN sq_contribuinteRecadastramento INT)
 BEGIN
   SELECT x.nm_coluna FROM Contribuinte_recadastramento r
-  JOIN Contribuinte c ON c.nu_cnpj = r.nu_cnpj AND c.nu_cpfcnpjcontribuinte = r.nu_cpfcnpjcontribuinte
+  JOIN Contribuinte c ON c.nu_cnpj = r.nu_cnpj AND c.sq_contribuinte = IFNULL(r.sq_contribuinte,
+    (SELECT MIN(y.sq_contribuinte) FROM Contribuinte y WHERE y.nu_cnpj = r.nu_cnpj AND y.nu_cpfcnpjcontribuinte = r.nu_cpfcnpjcontribuinte))
   JOIN (SELECT 'nm_contribuinte' AS nm_coluna UNION ALL SELECT 'ds_logradouro' UNION ALL SELECT 'ds_bairro' UNION ALL SELECT 'nu_logradouro'
         UNION ALL SELECT 'ds_complemento' UNION ALL SELECT 'ds_email' UNION ALL SELECT 'nu_cep' UNION ALL SELECT 'nu_telefone'
         UNION ALL SELECT 'nu_celular' UNION ALL SELECT 'cd_municipio' UNION ALL SELECT 'sq_logradouro' UNION ALL SELECT 'sq_bairro'
@@ -4274,8 +4277,15 @@ BEGIN
   DECLARE codigo INT;
   SET dt_aprovacaoReprocao = NOW();
   IF fl_aprovacao THEN
-    SELECT MIN(c.sq_contribuinte) INTO codigo FROM Contribuinte c
-    WHERE c.nu_cnpj = nu_cnpj AND (c.sq_contribuinte = sq_contribuinte OR c.nu_cpfcnpjcontribuinte = nu_cpfcnpjcontribuinte);
+    -- o contribuinte ligado ao recadastramento; sem ele, o dado, e então o do mesmo CPF/CNPJ
+    SELECT c.sq_contribuinte INTO codigo FROM Contribuinte c
+    WHERE c.nu_cnpj = nu_cnpj AND (c.sq_contribuinte = sq_contribuinte OR c.nu_cpfcnpjcontribuinte = nu_cpfcnpjcontribuinte
+      OR c.sq_contribuinte = (SELECT r.sq_contribuinte FROM Contribuinte_recadastramento r WHERE r.nu_cnpj = nu_cnpj
+                                AND r.sq_contribuinterecadastramento = sq_contribuinterecadastramento LIMIT 1))
+    ORDER BY c.sq_contribuinte = (SELECT r.sq_contribuinte FROM Contribuinte_recadastramento r WHERE r.nu_cnpj = nu_cnpj
+               AND r.sq_contribuinterecadastramento = sq_contribuinterecadastramento LIMIT 1) DESC,
+             c.sq_contribuinte = IFNULL(sq_contribuinte, 0) DESC, c.sq_contribuinte
+    LIMIT 1;
     IF codigo IS NULL THEN
       SELECT IFNULL(MAX(c.sq_contribuinte), 0) + 1 INTO codigo FROM Contribuinte c WHERE c.nu_cnpj = nu_cnpj;
       INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (codigo, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte);

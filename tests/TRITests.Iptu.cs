@@ -75,7 +75,9 @@ namespace Contabilis.Tests
                     Assert.Equal(1200m, Convert.ToDecimal(resultado.Rows[0].Cells["vl_total"].Value));
                     Assert.Equal(0, Consulta("SELECT 1 FROM Arrecadacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_imovel = 1811").Rows.Count);
 
-                    // confirmada, a geração lança o IPTU em 3 parcelas mensais
+                    // confirmada, a geração lança o IPTU em 3 parcelas mensais (depois do trabalho em segundo plano da simulação)
+                    System.ComponentModel.BackgroundWorker bgw = Campo<System.ComponentModel.BackgroundWorker>(tela, "bgw");
+                    for (int i = 0; i < 100 && bgw.IsBusy; i++) Processar(100);
                     Avancar(tela);
                     Assert.Equal("GERADO", resultado.Rows[0].Cells["situacao"].Value.ToString());
                     DataTable parcelas = Consulta("SELECT p.vl_total, p.dt_vencimento, a.sq_tributo FROM Arrecadacao a JOIN Parcela_arrecadacao p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao WHERE a.nu_cnpj = '" + CNPJ + "' AND a.sq_imovel = 1811 AND a.dt_ano = '" + ANO + "' ORDER BY p.nu_parcela");

@@ -17,9 +17,9 @@ namespace Contabilis.Tests
             frmPrincipal principal = AbrirJanelaPrincipal();
             using (Mensagens mensagens = new Mensagens())
             {
-                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte, ds_email, cd_pais) VALUES (1851, '" + CNPJ + "', 'Joana Antiga', '11144477735', 'antigo@exemplo.gov.br', 1058)");
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte, ds_email, cd_pais) VALUES (1851, '" + CNPJ + "', 'Joana Antiga', '39053344705', 'antigo@exemplo.gov.br', 1058)");
                 Executar("INSERT INTO Agente_imobiliario (sq_agenteimobiliario, nu_cnpj, nm_agenteimobiliario) VALUES (1851, '" + CNPJ + "', 'Agente do Censo')");
-                Executar("INSERT INTO Contribuinte_recadastramento (sq_contribuinterecadastramento, nu_cnpj, sq_agenterecadastramento, nm_contribuinte, nu_cpfcnpjcontribuinte, ds_email, cd_pais, cd_municipio) VALUES (1851, '" + CNPJ + "', 1851, 'Joana Recadastrada', '11144477735', 'nova@exemplo.gov.br', 1058, '2800308')");
+                Executar("INSERT INTO Contribuinte_recadastramento (sq_contribuinterecadastramento, nu_cnpj, sq_agenterecadastramento, sq_contribuinte, nm_contribuinte, nu_cpfcnpjcontribuinte, ds_email, cd_pais, cd_municipio) VALUES (1851, '" + CNPJ + "', 1851, 1851, 'Joana Recadastrada', '39053344705', 'nova@exemplo.gov.br', 1058, '2800308')");
                 frmCadContribuinteRecadastramento tela = Abrir(new frmCadContribuinteRecadastramento());
                 try
                 {
