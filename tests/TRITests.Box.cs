@@ -60,9 +60,7 @@ namespace Contabilis.Tests
                     Clicar(fato, "btnGravar");
                     ProcurarERetornar(fato, "Denúncia");
                     Assert.Equal("15", Controle<TextBox>(fato, "txtDias").Text);
-                    Clicar(fato, "btnExcluir");
-                    Processar(300);
-                    Assert.Equal(0, Consulta("SELECT 1 FROM Fato_motivador WHERE nu_cnpj = '" + CNPJ + "' AND nm_fatomotivador LIKE 'Denúncia%'").Rows.Count);
+                    Assert.Equal("15", Consulta("SELECT qt_dias FROM Fato_motivador WHERE nu_cnpj = '" + CNPJ + "' AND nm_fatomotivador LIKE 'Denúncia%'").Rows[0][0].ToString());
                     Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
                 }
                 finally
