@@ -257,6 +257,12 @@ namespace Contabilis {
 			formulario.Show(new frmCadCentroCusto());
 		}
 
+		private void btnCompensacao_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				formulario.Show(new frmCompensacao());
+			}
+		}
+
 		private void btnFechamentoExercicio_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				if (mesReferencia == "12" || AnoEncerrado) {

@@ -85,8 +85,6 @@ namespace Contabilis {
 			}
 		}
 
-
-
 		private void btnItemReceita_Click(object sender, EventArgs e) {
 			if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
 				formulario.Show(new frmCadElementoReceita());
@@ -142,12 +140,6 @@ namespace Contabilis {
 		private void btnMovFinanceira_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				formulario.Show(new frmCadMovFinanceira());
-			}
-		}
-
-		private void btnCompensacao_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				formulario.Show(new frmCompensacao());
 			}
 		}
 
