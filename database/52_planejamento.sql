@@ -2853,3 +2853,564 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- ============================================================================================================
+-- Relatórios do orçamento, do PPA, da LDO e dos cronogramas (frmRelatorioOrcamentario, frmRelatorioPPA,
+-- frmRelatorioCronograma): um procedimento por modelo, sobre duas visões da despesa fixada (as dotações com a
+-- classificação da ação) e da receita prevista (com categoria e origem).
+-- ============================================================================================================
+CREATE OR REPLACE VIEW ix_dotacao AS
+SELECT d.nu_cnpj, d.dt_ano, ug.nu_cnpjsuperior, a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, u.nm_unidorcamentaria,
+       a.cd_funcao, fu.nm_funcao, a.cd_subfuncao, sf.nm_subfuncao, a.cd_programa, p.nm_programa, a.cd_acao, a.nm_acao,
+       a.nm_produto, a.sg_unidade, a.qt_meta,
+       CASE WHEN LEFT(a.cd_acao, 1) = '0' THEN 'Operação Especial' WHEN LEFT(a.cd_acao, 1) IN ('1', '3', '5', '7') THEN 'Projeto' ELSE 'Atividade' END AS ds_tipoAcao,
+       CONCAT_WS('.', a.cd_funcao, a.cd_subfuncao, a.cd_programa, a.cd_acao) AS ds_funcional,
+       d.cd_itemdespesa, i.nm_itemdespesa, LEFT(d.cd_itemdespesa, 1) AS cd_categoria,
+       CASE LEFT(d.cd_itemdespesa, 1) WHEN '3' THEN 'Despesas Correntes' WHEN '4' THEN 'Despesas de Capital' ELSE 'Reserva de Contingência' END AS nm_categoria,
+       LEFT(d.cd_itemdespesa, 2) AS cd_grupo, d.cd_fonterecurso, f.nm_fonterecurso, IFNULL(f.fl_recursoordinario, 0) AS fl_recursoOrdinario,
+       IFNULL(d.vl_saldoinicial, 0) AS vl_fixado
+  FROM Dotacao d
+  JOIN Acao a ON a.nu_cnpj = d.nu_cnpj AND a.dt_ano = d.dt_ano AND a.cd_acao = d.cd_acao
+  LEFT JOIN Unid_gestora ug ON ug.nu_cnpj = d.nu_cnpj
+  LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+  LEFT JOIN Funcao fu ON fu.cd_funcao = a.cd_funcao
+  LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
+  LEFT JOIN Programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.cd_programa = a.cd_programa
+  LEFT JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+  LEFT JOIN Fonte_recurso f ON f.sg_uf = IFNULL(d.sg_uf, ug.sg_uf) AND f.cd_fonterecurso = d.cd_fonterecurso;
+
+CREATE OR REPLACE VIEW ix_receita AS
+SELECT r.nu_cnpj, r.dt_ano, ug.nu_cnpjsuperior, r.cd_itemreceita, i.nm_itemreceita, LEFT(r.cd_itemreceita, 1) AS cd_categoria,
+       CASE LEFT(r.cd_itemreceita, 1) WHEN '1' THEN 'Receitas Correntes' WHEN '2' THEN 'Receitas de Capital' WHEN '7' THEN 'Receitas Correntes Intra-Orçamentárias'
+            WHEN '8' THEN 'Receitas de Capital Intra-Orçamentárias' WHEN '9' THEN 'Deduções da Receita' ELSE 'Outras Receitas' END AS nm_categoria,
+       LEFT(r.cd_itemreceita, 2) AS cd_origem,
+       (SELECT o.nm_itemreceita FROM Item_receita o WHERE o.nu_cnpj = r.nu_cnpj AND o.dt_ano = r.dt_ano AND o.cd_itemreceita = RPAD(LEFT(r.cd_itemreceita, 2), LENGTH(r.cd_itemreceita), '0') LIMIT 1) AS nm_origem,
+       r.cd_fonterecurso, f.nm_fonterecurso, IFNULL(r.vl_previsto, 0) AS vl_previsto
+  FROM Receita_orcamentaria r
+  LEFT JOIN Unid_gestora ug ON ug.nu_cnpj = r.nu_cnpj
+  LEFT JOIN Item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.cd_itemreceita = r.cd_itemreceita
+  LEFT JOIN Fonte_recurso f ON f.sg_uf = r.sg_uf AND f.cd_fonterecurso = r.cd_fonterecurso;
+
+-- Cronograma de desembolso da despesa (orçamentário "O" e financeiro "F"): o valor de cada dotação por mês.
+CREATE TABLE IF NOT EXISTS Dotacao_cronograma (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  cd_acao VARCHAR(60) NOT NULL,
+  cd_itemdespesa VARCHAR(60) NOT NULL,
+  sg_uf VARCHAR(20) NOT NULL,
+  cd_fonterecurso VARCHAR(60) NOT NULL,
+  tp_cronograma VARCHAR(10) NOT NULL,
+  dt_anomes VARCHAR(20) NOT NULL,
+  vl_cronograma DECIMAL(18,2) NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso, tp_cronograma, dt_anomes)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------- receita
+DROP PROCEDURE IF EXISTS pd_RelAnexoIIResumoReceita$$
+CREATE PROCEDURE pd_RelAnexoIIResumoReceita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_Orcamento VARCHAR(10))
+BEGIN
+  SELECT r.cd_categoria, r.nm_categoria, r.cd_itemreceita, r.nm_itemreceita, SUM(r.vl_previsto) AS vl_previsto
+    FROM ix_receita r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+   GROUP BY r.cd_categoria, r.nm_categoria, r.cd_itemreceita, r.nm_itemreceita ORDER BY r.cd_itemreceita;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelQdr$$
+CREATE PROCEDURE pd_RelQdr(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT r.cd_itemreceita, r.nm_itemreceita, r.cd_fonterecurso, r.nm_fonterecurso, r.vl_previsto
+    FROM ix_receita r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano ORDER BY r.cd_itemreceita, r.cd_fonterecurso;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelReceitaSegundoOrigem$$
+CREATE PROCEDURE pd_RelReceitaSegundoOrigem(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT r.cd_categoria, r.nm_categoria, r.cd_origem, IFNULL(MAX(r.nm_origem), CONCAT('Origem ', r.cd_origem)) AS nm_origem, SUM(r.vl_previsto) AS vl_previsto
+    FROM ix_receita r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+   GROUP BY r.cd_categoria, r.nm_categoria, r.cd_origem ORDER BY r.cd_origem;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelAnexoICatEconomica$$
+CREATE PROCEDURE pd_RelAnexoICatEconomica(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_Orcamento VARCHAR(10))
+BEGIN
+  SELECT 'Receita' AS ds_tipo, r.nm_categoria, SUM(r.vl_previsto) AS vl_total FROM ix_receita r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano GROUP BY r.cd_categoria, r.nm_categoria
+  UNION ALL
+  SELECT 'Despesa', d.nm_categoria, SUM(d.vl_fixado) FROM ix_dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano GROUP BY d.cd_categoria, d.nm_categoria;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelReceitaDespesaPrevistaPorFonte$$
+CREATE PROCEDURE pd_RelReceitaDespesaPrevistaPorFonte(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT x.cd_fonterecurso, MAX(x.nm_fonterecurso) AS nm_fonterecurso, SUM(x.vl_receita) AS vl_receita, SUM(x.vl_despesa) AS vl_despesa,
+         SUM(x.vl_receita) - SUM(x.vl_despesa) AS vl_diferenca
+    FROM (SELECT r.cd_fonterecurso, r.nm_fonterecurso, r.vl_previsto AS vl_receita, 0 AS vl_despesa FROM ix_receita r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+          UNION ALL SELECT d.cd_fonterecurso, d.nm_fonterecurso, 0, d.vl_fixado FROM ix_dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano) x
+   GROUP BY x.cd_fonterecurso ORDER BY x.cd_fonterecurso;
+END$$
+
+-- Sumário geral: a receita por fonte (rel); a despesa por função vem do modelo relAnexoIXDespesaOrgaoFuncao (rel2).
+DROP PROCEDURE IF EXISTS pd_RelSumarioGeral$$
+CREATE PROCEDURE pd_RelSumarioGeral(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT r.cd_fonterecurso, MAX(r.nm_fonterecurso) AS nm_fonterecurso, SUM(r.vl_previsto) AS vl_previsto
+    FROM ix_receita r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano GROUP BY r.cd_fonterecurso ORDER BY r.cd_fonterecurso;
+END$$
+
+-- ---------------------------------------------------------------- despesa por natureza (Anexo 2)
+DROP PROCEDURE IF EXISTS pd_RelDespesaNatureza$$
+CREATE PROCEDURE pd_RelDespesaNatureza(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_consolidado INT, IN p_recurso INT)
+BEGIN
+  SELECT IF(p_recurso = 1, d.cd_fonterecurso, '') AS cd_fonterecurso, IF(p_recurso = 1, MAX(d.nm_fonterecurso), '') AS nm_fonterecurso,
+         d.cd_categoria, d.nm_categoria, d.cd_itemdespesa, MAX(d.nm_itemdespesa) AS nm_itemdespesa, SUM(d.vl_fixado) AS vl_fixado
+    FROM ix_dotacao d
+   WHERE d.dt_ano = p_ano AND (d.nu_cnpj = p_cnpj OR (p_consolidado = 1 AND d.nu_cnpjsuperior = p_cnpj))
+   GROUP BY IF(p_recurso = 1, d.cd_fonterecurso, ''), d.cd_categoria, d.nm_categoria, d.cd_itemdespesa
+   ORDER BY 1, d.cd_itemdespesa;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelAnexoIINatDespesa$$
+CREATE PROCEDURE pd_RelAnexoIINatDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_Orcamento VARCHAR(10))
+BEGIN CALL pd_RelDespesaNatureza(nu_cnpj, dt_ano, 0, 0); END$$
+DROP PROCEDURE IF EXISTS pd_RelAnexoIINatDespesaConsolidacao$$
+CREATE PROCEDURE pd_RelAnexoIINatDespesaConsolidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_Orcamento VARCHAR(10))
+BEGIN CALL pd_RelDespesaNatureza(nu_cnpj, dt_ano, 1, 0); END$$
+DROP PROCEDURE IF EXISTS pd_RelAnexoIINatDespesaRecurso$$
+CREATE PROCEDURE pd_RelAnexoIINatDespesaRecurso(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_Orcamento VARCHAR(10))
+BEGIN CALL pd_RelDespesaNatureza(nu_cnpj, dt_ano, 0, 1); END$$
+DROP PROCEDURE IF EXISTS pd_RelAnexoIINatDespesaRecursoConsolidacao$$
+CREATE PROCEDURE pd_RelAnexoIINatDespesaRecursoConsolidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_Orcamento VARCHAR(10))
+BEGIN CALL pd_RelDespesaNatureza(nu_cnpj, dt_ano, 1, 1); END$$
+
+DROP PROCEDURE IF EXISTS pd_RelAnexoIVEspecificacaoDespesa$$
+CREATE PROCEDURE pd_RelAnexoIVEspecificacaoDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT d.cd_orgao, MAX(d.nm_orgao) AS nm_orgao, d.cd_unidorcamentaria, MAX(d.nm_unidorcamentaria) AS nm_unidorcamentaria,
+         d.cd_itemdespesa, MAX(d.nm_itemdespesa) AS nm_itemdespesa, SUM(d.vl_fixado) AS vl_fixado
+    FROM ix_dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
+   GROUP BY d.cd_orgao, d.cd_unidorcamentaria, d.cd_itemdespesa ORDER BY d.cd_orgao, d.cd_unidorcamentaria, d.cd_itemdespesa;
+END$$
+
+-- ---------------------------------------------------------------- programa de trabalho (Anexos 6 e 7)
+DROP PROCEDURE IF EXISTS pd_RelAnexoVIProgramaTrabalho$$
+CREATE PROCEDURE pd_RelAnexoVIProgramaTrabalho(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_Orcamento VARCHAR(10), IN tp_anexo VARCHAR(10))
+BEGIN
+  SELECT d.cd_orgao, MAX(d.nm_orgao) AS nm_orgao, d.cd_unidorcamentaria, MAX(d.nm_unidorcamentaria) AS nm_unidorcamentaria, d.ds_funcional,
+         d.cd_acao, MAX(d.nm_acao) AS nm_acao, MAX(d.ds_tipoAcao) AS ds_tipoAcao,
+         SUM(IF(d.cd_categoria = '3', d.vl_fixado, 0)) AS vl_corrente, SUM(IF(d.cd_categoria = '4', d.vl_fixado, 0)) AS vl_capital, SUM(d.vl_fixado) AS vl_total
+    FROM ix_dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
+   GROUP BY d.cd_orgao, d.cd_unidorcamentaria, d.ds_funcional, d.cd_acao ORDER BY d.cd_orgao, d.cd_unidorcamentaria, d.ds_funcional;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelAnexoVIProgramaTrabalhoCategoria$$
+CREATE PROCEDURE pd_RelAnexoVIProgramaTrabalhoCategoria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_Orcamento VARCHAR(10))
+BEGIN CALL pd_RelAnexoVIProgramaTrabalho(nu_cnpj, dt_ano, fl_Orcamento, NULL); END$$
+
+DROP PROCEDURE IF EXISTS pd_RelAnexoVIIProgTrabConsolidacao$$
+CREATE PROCEDURE pd_RelAnexoVIIProgTrabConsolidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_Orcamento VARCHAR(10))
+BEGIN
+  SELECT d.cd_funcao, MAX(d.nm_funcao) AS nm_funcao, d.cd_subfuncao, MAX(d.nm_subfuncao) AS nm_subfuncao, d.cd_programa, MAX(d.nm_programa) AS nm_programa,
+         SUM(IF(d.ds_tipoAcao = 'Projeto', d.vl_fixado, 0)) AS vl_projeto, SUM(IF(d.ds_tipoAcao = 'Atividade', d.vl_fixado, 0)) AS vl_atividade,
+         SUM(IF(d.ds_tipoAcao = 'Operação Especial', d.vl_fixado, 0)) AS vl_operacao, SUM(d.vl_fixado) AS vl_total
+    FROM ix_dotacao d WHERE d.dt_ano = dt_ano AND (d.nu_cnpj = nu_cnpj OR d.nu_cnpjsuperior = nu_cnpj)
+   GROUP BY d.cd_funcao, d.cd_subfuncao, d.cd_programa ORDER BY d.cd_funcao, d.cd_subfuncao, d.cd_programa;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelAnexoVIIIVinculoRecursos$$
+CREATE PROCEDURE pd_RelAnexoVIIIVinculoRecursos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_Orcamento VARCHAR(10))
+BEGIN
+  SELECT d.cd_funcao, MAX(d.nm_funcao) AS nm_funcao, d.cd_subfuncao, MAX(d.nm_subfuncao) AS nm_subfuncao, d.cd_programa, MAX(d.nm_programa) AS nm_programa,
+         SUM(IF(d.fl_recursoOrdinario = 1, d.vl_fixado, 0)) AS vl_ordinario, SUM(IF(d.fl_recursoOrdinario = 1, 0, d.vl_fixado)) AS vl_vinculado, SUM(d.vl_fixado) AS vl_total
+    FROM ix_dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
+   GROUP BY d.cd_funcao, d.cd_subfuncao, d.cd_programa ORDER BY d.cd_funcao, d.cd_subfuncao, d.cd_programa;
+END$$
+
+-- ---------------------------------------------------------------- despesa por órgão, função e fonte (Anexo 9 e outros)
+DROP PROCEDURE IF EXISTS pd_RelAnexoIXDespesa$$
+CREATE PROCEDURE pd_RelAnexoIXDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_Orcamento VARCHAR(10))
+BEGIN
+  SELECT d.cd_orgao, MAX(d.nm_orgao) AS nm_orgao, d.cd_funcao, MAX(d.nm_funcao) AS nm_funcao, SUM(d.vl_fixado) AS vl_fixado
+    FROM ix_dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
+   GROUP BY d.cd_orgao, d.cd_funcao ORDER BY d.cd_orgao, d.cd_funcao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelAnexoIXDespesaOrgaoFuncao$$
+CREATE PROCEDURE pd_RelAnexoIXDespesaOrgaoFuncao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_Orcamento VARCHAR(10))
+BEGIN
+  SELECT d.cd_funcao, MAX(d.nm_funcao) AS nm_funcao, d.cd_orgao, MAX(d.nm_orgao) AS nm_orgao, SUM(d.vl_fixado) AS vl_fixado
+    FROM ix_dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
+   GROUP BY d.cd_funcao, d.cd_orgao ORDER BY d.cd_funcao, d.cd_orgao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelAnexoDespesaFuncaoFonteRecurso$$
+CREATE PROCEDURE pd_RelAnexoDespesaFuncaoFonteRecurso(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT d.cd_funcao, MAX(d.nm_funcao) AS nm_funcao, d.cd_fonterecurso, MAX(d.nm_fonterecurso) AS nm_fonterecurso, SUM(d.vl_fixado) AS vl_fixado
+    FROM ix_dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
+   GROUP BY d.cd_funcao, d.cd_fonterecurso ORDER BY d.cd_funcao, d.cd_fonterecurso;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelDespesaPorFonte$$
+CREATE PROCEDURE pd_RelDespesaPorFonte(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_Orcamento VARCHAR(10))
+BEGIN
+  SELECT d.cd_fonterecurso, MAX(d.nm_fonterecurso) AS nm_fonterecurso, d.cd_categoria, d.nm_categoria, SUM(d.vl_fixado) AS vl_fixado
+    FROM ix_dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
+   GROUP BY d.cd_fonterecurso, d.cd_categoria, d.nm_categoria ORDER BY d.cd_fonterecurso, d.cd_categoria;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelResumoAcoes$$
+CREATE PROCEDURE pd_RelResumoAcoes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT d.cd_acao, MAX(d.nm_acao) AS nm_acao, MAX(d.ds_tipoAcao) AS ds_tipoAcao, MAX(d.ds_funcional) AS ds_funcional, SUM(d.vl_fixado) AS vl_fixado,
+         SUM(ix_saldoDotacao(d.nu_cnpj, d.dt_ano, d.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso, NULL, NULL)) AS vl_atualizado
+    FROM ix_dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano GROUP BY d.cd_acao ORDER BY d.cd_acao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelQuadroMetasRecursosPrograma$$
+CREATE PROCEDURE pd_RelQuadroMetasRecursosPrograma(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT d.cd_programa, MAX(d.nm_programa) AS nm_programa, d.cd_acao, MAX(d.nm_acao) AS nm_acao, MAX(d.nm_produto) AS nm_produto,
+         MAX(d.sg_unidade) AS sg_unidade, MAX(d.qt_meta) AS qt_meta, SUM(d.vl_fixado) AS vl_fixado
+    FROM ix_dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano GROUP BY d.cd_programa, d.cd_acao ORDER BY d.cd_programa, d.cd_acao;
+END$$
+
+-- LOA: a despesa por órgão e unidade (rel); a receita por origem vem do modelo relReceitaSegundoOrigem (rel2).
+DROP PROCEDURE IF EXISTS pd_RelLOA$$
+CREATE PROCEDURE pd_RelLOA(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT d.cd_orgao, MAX(d.nm_orgao) AS nm_orgao, d.cd_unidorcamentaria, MAX(d.nm_unidorcamentaria) AS nm_unidorcamentaria, SUM(d.vl_fixado) AS vl_fixado
+    FROM ix_dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano GROUP BY d.cd_orgao, d.cd_unidorcamentaria ORDER BY d.cd_orgao, d.cd_unidorcamentaria;
+END$$
+
+-- Demonstrativos de aplicação: a despesa fixada da função (educação 12, saúde 10), da subfunção do magistério (361)
+-- ou dos elementos de pessoal (319...), por ação e elemento.
+DROP PROCEDURE IF EXISTS pd_RelDemonstrativoAplicacao$$
+CREATE PROCEDURE pd_RelDemonstrativoAplicacao(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_funcao VARCHAR(10), IN p_subfuncao VARCHAR(10), IN p_elemento VARCHAR(10))
+BEGIN
+  SELECT d.ds_funcional, d.cd_acao, MAX(d.nm_acao) AS nm_acao, d.cd_itemdespesa, MAX(d.nm_itemdespesa) AS nm_itemdespesa, SUM(d.vl_fixado) AS vl_fixado
+    FROM ix_dotacao d
+   WHERE d.nu_cnpj = p_cnpj AND d.dt_ano = p_ano
+     AND (p_funcao IS NULL OR d.cd_funcao = p_funcao) AND (p_subfuncao IS NULL OR d.cd_subfuncao = p_subfuncao)
+     AND (p_elemento IS NULL OR d.cd_itemdespesa LIKE CONCAT(p_elemento, '%'))
+   GROUP BY d.ds_funcional, d.cd_acao, d.cd_itemdespesa ORDER BY d.ds_funcional, d.cd_itemdespesa;
+END$$
+DROP PROCEDURE IF EXISTS pd_RelDemonstrativoAplicacaoRecursosEnsinoBasico$$
+CREATE PROCEDURE pd_RelDemonstrativoAplicacaoRecursosEnsinoBasico(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN CALL pd_RelDemonstrativoAplicacao(nu_cnpj, dt_ano, '12', NULL, NULL); END$$
+DROP PROCEDURE IF EXISTS pd_RelDemonstrativoRecursosFundebProfissionaisMde$$
+CREATE PROCEDURE pd_RelDemonstrativoRecursosFundebProfissionaisMde(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN CALL pd_RelDemonstrativoAplicacao(nu_cnpj, dt_ano, '12', '361', '31'); END$$
+DROP PROCEDURE IF EXISTS pd_RelDemonstrativoAplicacaoRecursosSaude$$
+CREATE PROCEDURE pd_RelDemonstrativoAplicacaoRecursosSaude(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN CALL pd_RelDemonstrativoAplicacao(nu_cnpj, dt_ano, '10', NULL, NULL); END$$
+DROP PROCEDURE IF EXISTS pd_RelDemonstrativoDespesaPessoal$$
+CREATE PROCEDURE pd_RelDemonstrativoDespesaPessoal(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN CALL pd_RelDemonstrativoAplicacao(nu_cnpj, dt_ano, NULL, NULL, '31'); END$$
+
+-- QDD com o decreto do crédito: a dotação inicial e a atualizada pelos créditos adicionais.
+DROP PROCEDURE IF EXISTS pd_RelQddComDecreto$$
+CREATE PROCEDURE pd_RelQddComDecreto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_Orcamento VARCHAR(10), IN fl_gerarDecreto VARCHAR(10))
+BEGIN
+  SELECT d.cd_orgao, d.nm_orgao, d.cd_unidorcamentaria, d.nm_unidorcamentaria, d.cd_acao, d.nm_acao, d.ds_funcional, d.cd_itemdespesa, d.cd_fonterecurso,
+         d.vl_fixado, ix_saldoDotacao(d.nu_cnpj, d.dt_ano, d.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso, NULL, NULL) AS vl_atualizado
+    FROM ix_dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano ORDER BY d.cd_orgao, d.cd_unidorcamentaria, d.cd_acao, d.cd_itemdespesa;
+END$$
+
+-- ---------------------------------------------------------------- LDO
+DROP PROCEDURE IF EXISTS pd_RelLdoMemoriaCalculoReceita$$
+CREATE PROCEDURE pd_RelLdoMemoriaCalculoReceita(IN nu_cnpj VARCHAR(20), IN dt_anoLdo VARCHAR(20), IN fl_porFonte VARCHAR(10))
+BEGIN
+  SELECT r.cd_itemreceita, i.nm_itemreceita, IF(IFNULL(fl_porFonte, '0') IN ('1', 'True', 'true'), r.cd_fonterecurso, '') AS cd_fonterecurso,
+         SUM(IFNULL(r.vl_realizado1, 0)) AS vl_realizado1, SUM(IFNULL(r.vl_realizado2, 0)) AS vl_realizado2, SUM(IFNULL(r.vl_realizado3, 0)) AS vl_realizado3,
+         SUM(IFNULL(r.vl_previsto1, 0)) AS vl_previsto1, SUM(IFNULL(r.vl_previsto2, 0)) AS vl_previsto2, SUM(IFNULL(r.vl_previsto3, 0)) AS vl_previsto3
+    FROM Ldo_receita_orcamentaria r
+    LEFT JOIN Ldo_item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_anoldo = r.dt_anoldo AND i.cd_itemreceita = r.cd_itemreceita
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoldo = dt_anoLdo
+   GROUP BY r.cd_itemreceita, i.nm_itemreceita, 3 ORDER BY r.cd_itemreceita;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelLdoDemonstrativoEvolucaoReceitaDespesa$$
+CREATE PROCEDURE pd_RelLdoDemonstrativoEvolucaoReceitaDespesa(IN nu_cnpj VARCHAR(20), IN dt_anoLdo VARCHAR(20))
+BEGIN
+  SELECT 'Receita' AS ds_tipo,
+         CASE LEFT(r.cd_itemreceita, 1) WHEN '1' THEN 'Receitas Correntes' WHEN '2' THEN 'Receitas de Capital' ELSE 'Outras Receitas' END AS nm_categoria,
+         SUM(IFNULL(r.vl_realizado1, 0)) AS vl_realizado1, SUM(IFNULL(r.vl_realizado2, 0)) AS vl_realizado2, SUM(IFNULL(r.vl_realizado3, 0)) AS vl_realizado3,
+         SUM(IFNULL(r.vl_previsto1, 0)) AS vl_previsto1, SUM(IFNULL(r.vl_previsto2, 0)) AS vl_previsto2
+    FROM Ldo_receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoldo = dt_anoLdo GROUP BY 2
+  UNION ALL
+  SELECT 'Despesa', 'Despesas das Ações da LDO', 0, 0, 0, SUM(IFNULL(a.vl_previsto2, 0)), 0
+    FROM Ldo_acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_anoldo = dt_anoLdo;
+END$$
+
+-- ---------------------------------------------------------------- PPA
+DROP PROCEDURE IF EXISTS pd_RelPpaPrograma$$
+CREATE PROCEDURE pd_RelPpaPrograma(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20), IN tp_programa VARCHAR(10), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT p.cd_programa, p.nm_programa, p.ds_publicoalvo, a.cd_acao, a.nm_acao, a.nm_produto, a.sg_unidade,
+         IFNULL(a.vl_meta1, 0) AS vl_meta1, IFNULL(a.vl_meta2, 0) AS vl_meta2, IFNULL(a.vl_meta3, 0) AS vl_meta3, IFNULL(a.vl_meta4, 0) AS vl_meta4,
+         IFNULL(a.vl_meta1, 0) + IFNULL(a.vl_meta2, 0) + IFNULL(a.vl_meta3, 0) + IFNULL(a.vl_meta4, 0) AS vl_total
+    FROM Ppa_programa p
+    LEFT JOIN Ppa_acao a ON a.nu_cnpj = p.nu_cnpj AND a.dt_anoppa = p.dt_anoppa AND a.cd_programa = p.cd_programa
+   WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoppa = IFNULL(dt_anoPpa, (SELECT MAX(x.dt_anoppa) FROM Ppa x WHERE x.nu_cnpj = nu_cnpj AND x.dt_anoppa <= dt_ano))
+     AND (tp_programa IS NULL OR tp_programa = '' OR p.tp_programa = tp_programa)
+   ORDER BY p.cd_programa, a.cd_acao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelPpaAcaoOrgao$$
+CREATE PROCEDURE pd_RelPpaAcaoOrgao(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20))
+BEGIN
+  SELECT a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, u.nm_unidorcamentaria, a.cd_programa, p.nm_programa, a.cd_acao, a.nm_acao,
+         IFNULL(a.vl_meta1, 0) + IFNULL(a.vl_meta2, 0) + IFNULL(a.vl_meta3, 0) + IFNULL(a.vl_meta4, 0) AS vl_total
+    FROM Ppa_acao a
+    LEFT JOIN Ppa_orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_anoppa = a.dt_anoppa AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Ppa_unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_anoppa = a.dt_anoppa AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Ppa_programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_anoppa = a.dt_anoppa AND p.cd_programa = a.cd_programa
+   WHERE a.nu_cnpj = p_cnpj AND a.dt_anoppa = p_ano
+   ORDER BY a.cd_orgao, a.cd_unidorcamentaria, a.cd_programa, a.cd_acao;
+END$$
+DROP PROCEDURE IF EXISTS pd_RelPPAOrgaoResponsavelProgramaAcao$$
+CREATE PROCEDURE pd_RelPPAOrgaoResponsavelProgramaAcao(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20))
+BEGIN CALL pd_RelPpaAcaoOrgao(nu_cnpj, dt_anoPpa); END$$
+DROP PROCEDURE IF EXISTS pd_RelPPAOrgaoUnidResponsavelProgramaAcao$$
+CREATE PROCEDURE pd_RelPPAOrgaoUnidResponsavelProgramaAcao(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20))
+BEGIN CALL pd_RelPpaAcaoOrgao(nu_cnpj, dt_anoPpa); END$$
+
+DROP PROCEDURE IF EXISTS pd_RelPPADespesaOrgaoUnidOrcFonte$$
+CREATE PROCEDURE pd_RelPPADespesaOrgaoUnidOrcFonte(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20))
+BEGIN
+  SELECT a.cd_orgao, MAX(o.nm_orgao) AS nm_orgao, a.cd_unidorcamentaria, MAX(u.nm_unidorcamentaria) AS nm_unidorcamentaria,
+         SUM(IFNULL(a.vl_meta1, 0)) AS vl_ano1, SUM(IFNULL(a.vl_meta2, 0)) AS vl_ano2, SUM(IFNULL(a.vl_meta3, 0)) AS vl_ano3, SUM(IFNULL(a.vl_meta4, 0)) AS vl_ano4
+    FROM Ppa_acao a
+    LEFT JOIN Ppa_orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_anoppa = a.dt_anoppa AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Ppa_unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_anoppa = a.dt_anoppa AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_anoppa = dt_anoPpa
+   GROUP BY a.cd_orgao, a.cd_unidorcamentaria ORDER BY a.cd_orgao, a.cd_unidorcamentaria;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelPpaQuadroSinteticoDescritivo$$
+CREATE PROCEDURE pd_RelPpaQuadroSinteticoDescritivo(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20))
+BEGIN
+  SELECT p.cd_programa, p.nm_programa, p.ds_ementa, p.ds_publicoalvo,
+         (SELECT IFNULL(SUM(IFNULL(a.vl_meta1, 0) + IFNULL(a.vl_meta2, 0) + IFNULL(a.vl_meta3, 0) + IFNULL(a.vl_meta4, 0)), 0) FROM Ppa_acao a
+           WHERE a.nu_cnpj = p.nu_cnpj AND a.dt_anoppa = p.dt_anoppa AND a.cd_programa = p.cd_programa) AS vl_total
+    FROM Ppa_programa p WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoppa = dt_anoPpa ORDER BY p.cd_programa;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelPpaMetasRegionalizadas$$
+CREATE PROCEDURE pd_RelPpaMetasRegionalizadas(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20))
+BEGIN
+  SELECT r.nm_regiao, m.cd_programa, p.nm_programa, e.nm_objetivo, m.sg_unidade, m.nu_quantidade
+    FROM Ppa_programaobjetivoregiao m
+    LEFT JOIN Regiao r ON r.nu_cnpj = m.nu_cnpj AND r.cd_regiao = m.cd_regiao
+    LEFT JOIN Objetivo_estrategico e ON e.nu_cnpj = m.nu_cnpj AND e.dt_anoppa = m.dt_anoppa AND e.cd_objetivo = m.cd_objetivo
+    LEFT JOIN Ppa_programa p ON p.nu_cnpj = m.nu_cnpj AND p.dt_anoppa = m.dt_anoppa AND p.cd_programa = m.cd_programa
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_anoppa = dt_anoPpa ORDER BY r.nm_regiao, m.cd_programa;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelPpaMetasObjetivos$$
+CREATE PROCEDURE pd_RelPpaMetasObjetivos(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20))
+BEGIN
+  SELECT e.nm_objetivo, m.cd_programa, p.nm_programa, r.nm_regiao, m.sg_unidade, m.nu_quantidade
+    FROM Ppa_programaobjetivoregiao m
+    LEFT JOIN Regiao r ON r.nu_cnpj = m.nu_cnpj AND r.cd_regiao = m.cd_regiao
+    LEFT JOIN Objetivo_estrategico e ON e.nu_cnpj = m.nu_cnpj AND e.dt_anoppa = m.dt_anoppa AND e.cd_objetivo = m.cd_objetivo
+    LEFT JOIN Ppa_programa p ON p.nu_cnpj = m.nu_cnpj AND p.dt_anoppa = m.dt_anoppa AND p.cd_programa = m.cd_programa
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_anoppa = dt_anoPpa ORDER BY e.nm_objetivo, m.cd_programa;
+END$$
+
+-- ---------------------------------------------------------------- cronogramas
+DROP PROCEDURE IF EXISTS pd_RelCronogramaDespesaMes$$
+CREATE PROCEDURE pd_RelCronogramaDespesaMes(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_tipo VARCHAR(10))
+BEGIN
+  SELECT c.cd_acao, a.nm_acao, c.cd_itemdespesa, c.cd_fonterecurso,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '01', c.vl_cronograma, 0)) AS vl_mes01, SUM(IF(RIGHT(c.dt_anomes, 2) = '02', c.vl_cronograma, 0)) AS vl_mes02,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '03', c.vl_cronograma, 0)) AS vl_mes03, SUM(IF(RIGHT(c.dt_anomes, 2) = '04', c.vl_cronograma, 0)) AS vl_mes04,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '05', c.vl_cronograma, 0)) AS vl_mes05, SUM(IF(RIGHT(c.dt_anomes, 2) = '06', c.vl_cronograma, 0)) AS vl_mes06,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '07', c.vl_cronograma, 0)) AS vl_mes07, SUM(IF(RIGHT(c.dt_anomes, 2) = '08', c.vl_cronograma, 0)) AS vl_mes08,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '09', c.vl_cronograma, 0)) AS vl_mes09, SUM(IF(RIGHT(c.dt_anomes, 2) = '10', c.vl_cronograma, 0)) AS vl_mes10,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '11', c.vl_cronograma, 0)) AS vl_mes11, SUM(IF(RIGHT(c.dt_anomes, 2) = '12', c.vl_cronograma, 0)) AS vl_mes12,
+         SUM(c.vl_cronograma) AS vl_total
+    FROM Dotacao_cronograma c
+    LEFT JOIN Acao a ON a.nu_cnpj = c.nu_cnpj AND a.dt_ano = c.dt_ano AND a.cd_acao = c.cd_acao
+   WHERE c.nu_cnpj = p_cnpj AND c.dt_ano = p_ano AND c.tp_cronograma = IFNULL(p_tipo, 'O')
+   GROUP BY c.cd_acao, a.nm_acao, c.cd_itemdespesa, c.cd_fonterecurso ORDER BY c.cd_acao, c.cd_itemdespesa, c.cd_fonterecurso;
+END$$
+DROP PROCEDURE IF EXISTS pd_RelCronogramaFinanceiroDespesaMensal$$
+CREATE PROCEDURE pd_RelCronogramaFinanceiroDespesaMensal(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_cronograma VARCHAR(10))
+BEGIN CALL pd_RelCronogramaDespesaMes(nu_cnpj, dt_ano, tp_cronograma); END$$
+DROP PROCEDURE IF EXISTS pd_RelQuadroCronogramaFinanceiroDespesa$$
+CREATE PROCEDURE pd_RelQuadroCronogramaFinanceiroDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_cronograma VARCHAR(10))
+BEGIN CALL pd_RelCronogramaDespesaMes(nu_cnpj, dt_ano, tp_cronograma); END$$
+
+-- Posição do cronograma: por mês, o programado, o desembolsado (empenhos ainda não ligados aqui: 0) e a diferença.
+DROP PROCEDURE IF EXISTS pd_RelPosicaoCronogramaDespesaMensal$$
+CREATE PROCEDURE pd_RelPosicaoCronogramaDespesaMensal(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_cronograma VARCHAR(10))
+BEGIN
+  SELECT c.dt_anomes, CONCAT(RIGHT(c.dt_anomes, 2), '/', LEFT(c.dt_anomes, 4)) AS ds_mes, SUM(c.vl_cronograma) AS vl_programado,
+         SUM(SUM(c.vl_cronograma)) OVER (ORDER BY c.dt_anomes) AS vl_acumulado
+    FROM Dotacao_cronograma c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.tp_cronograma = IFNULL(tp_cronograma, 'O')
+   GROUP BY c.dt_anomes ORDER BY c.dt_anomes;
+END$$
+DROP PROCEDURE IF EXISTS pd_RelPosicaoCronogramaDespesaPeriodo$$
+CREATE PROCEDURE pd_RelPosicaoCronogramaDespesaPeriodo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_cronograma VARCHAR(10), IN dt_inicio VARCHAR(30), IN dt_fim VARCHAR(30))
+BEGIN
+  SELECT c.cd_acao, a.nm_acao, SUM(c.vl_cronograma) AS vl_programado
+    FROM Dotacao_cronograma c LEFT JOIN Acao a ON a.nu_cnpj = c.nu_cnpj AND a.dt_ano = c.dt_ano AND a.cd_acao = c.cd_acao
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.tp_cronograma = IFNULL(tp_cronograma, 'O')
+     AND (dt_inicio IS NULL OR dt_inicio = '' OR c.dt_anomes >= DATE_FORMAT(ix_data(dt_inicio), '%Y%m'))
+     AND (dt_fim IS NULL OR dt_fim = '' OR c.dt_anomes <= DATE_FORMAT(ix_data(dt_fim), '%Y%m'))
+   GROUP BY c.cd_acao, a.nm_acao ORDER BY c.cd_acao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelPosicaoCronogramaFinanceiroReceitaMensal$$
+CREATE PROCEDURE pd_RelPosicaoCronogramaFinanceiroReceitaMensal(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT c.dt_anomes, CONCAT(RIGHT(c.dt_anomes, 2), '/', LEFT(c.dt_anomes, 4)) AS ds_mes, SUM(IFNULL(c.vl_previsto, 0)) AS vl_previsto,
+         SUM(SUM(IFNULL(c.vl_previsto, 0))) OVER (ORDER BY c.dt_anomes) AS vl_acumulado
+    FROM Receita_orcamentaria_cronograma c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+   GROUP BY c.dt_anomes ORDER BY c.dt_anomes;
+END$$
+DROP PROCEDURE IF EXISTS pd_RelQuadroCronogramaReceita$$
+CREATE PROCEDURE pd_RelQuadroCronogramaReceita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN CALL pd_RelCronogramaFinanceiroReceitaMensal(nu_cnpj, dt_ano); END$$
+
+DROP PROCEDURE IF EXISTS pd_RelRemanejamentoCronogramaDespesa$$
+CREATE PROCEDURE pd_RelRemanejamentoCronogramaDespesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT r.sq_remanejamento, DATE_FORMAT(r.dt_remanejamento, '%d/%m/%Y') AS dt_remanejamento, r.ds_remanejamento, i.cd_acao, i.cd_itemdespesa, i.cd_fonterecurso,
+         IF(i.tp_cronograma = 'F', 'Financeiro', 'Orçamentário') AS ds_cronograma, CONCAT(RIGHT(i.dt_anomes, 2), '/', LEFT(i.dt_anomes, 4)) AS ds_mes,
+         IF(i.tp_alteracao = '1', 'Acréscimo', 'Redução') AS ds_alteracao, i.vl_alteracao
+    FROM Remanejamento_cronograma r
+    JOIN Remanejamento_dotacao_cronograma i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.sq_remanejamento = r.sq_remanejamento
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano ORDER BY r.sq_remanejamento, i.cd_acao, i.dt_anomes;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_RelPPADespesaFuncaoSubFuncao$$
+CREATE PROCEDURE pd_RelPPADespesaFuncaoSubFuncao(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20))
+BEGIN
+  SELECT a.cd_funcao, MAX(f.nm_funcao) AS nm_funcao, a.cd_subfuncao, MAX(s.nm_subfuncao) AS nm_subfuncao,
+         SUM(IFNULL(a.vl_meta1, 0)) AS vl_ano1, SUM(IFNULL(a.vl_meta2, 0)) AS vl_ano2, SUM(IFNULL(a.vl_meta3, 0)) AS vl_ano3, SUM(IFNULL(a.vl_meta4, 0)) AS vl_ano4
+    FROM Ppa_acao a LEFT JOIN Funcao f ON f.cd_funcao = a.cd_funcao LEFT JOIN Subfuncao s ON s.cd_subfuncao = a.cd_subfuncao
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_anoppa = dt_anoPpa GROUP BY a.cd_funcao, a.cd_subfuncao ORDER BY a.cd_funcao, a.cd_subfuncao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelPPADespesaOrgaoFonte$$
+CREATE PROCEDURE pd_RelPPADespesaOrgaoFonte(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20))
+BEGIN
+  SELECT a.cd_orgao, MAX(o.nm_orgao) AS nm_orgao,
+         SUM(IFNULL(a.vl_meta1, 0)) AS vl_ano1, SUM(IFNULL(a.vl_meta2, 0)) AS vl_ano2, SUM(IFNULL(a.vl_meta3, 0)) AS vl_ano3, SUM(IFNULL(a.vl_meta4, 0)) AS vl_ano4
+    FROM Ppa_acao a LEFT JOIN Ppa_orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_anoppa = a.dt_anoppa AND o.cd_orgao = a.cd_orgao
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_anoppa = dt_anoPpa GROUP BY a.cd_orgao ORDER BY a.cd_orgao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RelPPADemonstrativoReceitaOrc$$
+CREATE PROCEDURE pd_RelPPADemonstrativoReceitaOrc(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20))
+BEGIN
+  SELECT CASE LEFT(r.cd_itemreceita, 1) WHEN '1' THEN 'Receitas Correntes' WHEN '2' THEN 'Receitas de Capital' ELSE 'Outras Receitas' END AS nm_categoria,
+         SUM(IFNULL(r.vl_previsto1, 0)) AS vl_ano1, SUM(IFNULL(r.vl_previsto2, 0)) AS vl_ano2, SUM(IFNULL(r.vl_previsto3, 0)) AS vl_ano3, SUM(IFNULL(r.vl_previsto4, 0)) AS vl_ano4
+    FROM Ppa_receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoPpa GROUP BY 1 ORDER BY 1;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Programação financeira (frmCadProgramacaoFinanceira): o percentual de cada mês da receita (R, metas de
+-- arrecadação) e da despesa (D, desembolso), que os cronogramas usam para distribuir os valores.
+DROP PROCEDURE IF EXISTS pc_Programacao_financeira$$
+CREATE PROCEDURE pc_Programacao_financeira(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_programacao VARCHAR(60))
+BEGIN
+  SELECT t.* FROM Programacao_financeira t
+   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+     AND (tp_programacao IS NULL OR tp_programacao = '' OR t.tp_programacao = tp_programacao)
+   ORDER BY t.tp_programacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Programacao_financeira$$
+CREATE PROCEDURE pi_Programacao_financeira(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_programacao VARCHAR(60),
+  IN nu_percmes01 DECIMAL(18,6), IN nu_percmes02 DECIMAL(18,6), IN nu_percmes03 DECIMAL(18,6), IN nu_percmes04 DECIMAL(18,6), IN nu_percmes05 DECIMAL(18,6), IN nu_percmes06 DECIMAL(18,6),
+  IN nu_percmes07 DECIMAL(18,6), IN nu_percmes08 DECIMAL(18,6), IN nu_percmes09 DECIMAL(18,6), IN nu_percmes10 DECIMAL(18,6), IN nu_percmes11 DECIMAL(18,6), IN nu_percmes12 DECIMAL(18,6))
+BEGIN
+  INSERT INTO Programacao_financeira (nu_cnpj, dt_ano, tp_programacao, nu_percmes01, nu_percmes02, nu_percmes03, nu_percmes04, nu_percmes05, nu_percmes06,
+                                      nu_percmes07, nu_percmes08, nu_percmes09, nu_percmes10, nu_percmes11, nu_percmes12)
+  VALUES (nu_cnpj, dt_ano, tp_programacao, nu_percmes01, nu_percmes02, nu_percmes03, nu_percmes04, nu_percmes05, nu_percmes06,
+          nu_percmes07, nu_percmes08, nu_percmes09, nu_percmes10, nu_percmes11, nu_percmes12);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Programacao_financeira$$
+CREATE PROCEDURE pe_Programacao_financeira(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_programacao VARCHAR(60))
+BEGIN
+  DELETE t FROM Programacao_financeira t
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND (tp_programacao IS NULL OR t.tp_programacao = tp_programacao);
+END$$
+
+-- Cronograma mensal da receita prevista (frmCronogramaReceita).
+DROP PROCEDURE IF EXISTS pi_Receita_orcamentaria_cronograma$$
+CREATE PROCEDURE pi_Receita_orcamentaria_cronograma(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60),
+  IN dt_anomes VARCHAR(20), IN vl_previsto DECIMAL(18,2), IN nu_percprevisto DECIMAL(18,6), IN vl_arrecadado DECIMAL(18,2), IN nu_percarrecadado DECIMAL(18,6))
+BEGIN
+  INSERT INTO Receita_orcamentaria_cronograma (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, dt_anomes, vl_previsto, nu_percprevisto, vl_arrecadado, nu_percarrecadado)
+  VALUES (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, dt_anomes, vl_previsto, nu_percprevisto, vl_arrecadado, nu_percarrecadado);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Receita_orcamentaria_cronograma$$
+CREATE PROCEDURE pe_Receita_orcamentaria_cronograma(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemreceita VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60), IN dt_anomes VARCHAR(20))
+BEGIN
+  DELETE t FROM Receita_orcamentaria_cronograma t
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+     AND (cd_itemreceita IS NULL OR t.cd_itemreceita = cd_itemreceita) AND (sg_uf IS NULL OR t.sg_uf = sg_uf)
+     AND (cd_fonterecurso IS NULL OR t.cd_fonterecurso = cd_fonterecurso) AND (dt_anomes IS NULL OR t.dt_anomes = dt_anomes);
+END$$
+
+-- A receita prevista do exercício com o cronograma de cada mês.
+DROP PROCEDURE IF EXISTS pd_ConsReceitaCronograma$$
+CREATE PROCEDURE pd_ConsReceitaCronograma(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT r.cd_itemreceita, r.sg_uf, r.cd_fonterecurso, IFNULL(r.vl_previsto, 0) AS vl_previsto,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '01', c.vl_previsto, 0)) AS vl_mes01, SUM(IF(RIGHT(c.dt_anomes, 2) = '02', c.vl_previsto, 0)) AS vl_mes02,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '03', c.vl_previsto, 0)) AS vl_mes03, SUM(IF(RIGHT(c.dt_anomes, 2) = '04', c.vl_previsto, 0)) AS vl_mes04,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '05', c.vl_previsto, 0)) AS vl_mes05, SUM(IF(RIGHT(c.dt_anomes, 2) = '06', c.vl_previsto, 0)) AS vl_mes06,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '07', c.vl_previsto, 0)) AS vl_mes07, SUM(IF(RIGHT(c.dt_anomes, 2) = '08', c.vl_previsto, 0)) AS vl_mes08,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '09', c.vl_previsto, 0)) AS vl_mes09, SUM(IF(RIGHT(c.dt_anomes, 2) = '10', c.vl_previsto, 0)) AS vl_mes10,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '11', c.vl_previsto, 0)) AS vl_mes11, SUM(IF(RIGHT(c.dt_anomes, 2) = '12', c.vl_previsto, 0)) AS vl_mes12
+    FROM Receita_orcamentaria r
+    LEFT JOIN Receita_orcamentaria_cronograma c ON c.nu_cnpj = r.nu_cnpj AND c.dt_ano = r.dt_ano AND c.cd_itemreceita = r.cd_itemreceita
+                                               AND c.sg_uf = r.sg_uf AND c.cd_fonterecurso = r.cd_fonterecurso
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+   GROUP BY r.cd_itemreceita, r.sg_uf, r.cd_fonterecurso, r.vl_previsto ORDER BY r.cd_itemreceita, r.cd_fonterecurso;
+END$$
+
+-- As dotações do exercício (valor atualizado pelos créditos) com o cronograma de desembolso de cada mês.
+DROP PROCEDURE IF EXISTS pd_ConsDotacaoCronograma$$
+CREATE PROCEDURE pd_ConsDotacaoCronograma(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_cronograma VARCHAR(10))
+BEGIN
+  SELECT d.cd_acao, d.cd_itemdespesa, IFNULL(d.sg_uf, 'SE') AS sg_uf, d.cd_fonterecurso,
+         ix_saldoDotacao(d.nu_cnpj, d.dt_ano, d.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso, NULL, NULL) AS vl_dotacao,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '01', c.vl_cronograma, 0)) AS vl_mes01, SUM(IF(RIGHT(c.dt_anomes, 2) = '02', c.vl_cronograma, 0)) AS vl_mes02,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '03', c.vl_cronograma, 0)) AS vl_mes03, SUM(IF(RIGHT(c.dt_anomes, 2) = '04', c.vl_cronograma, 0)) AS vl_mes04,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '05', c.vl_cronograma, 0)) AS vl_mes05, SUM(IF(RIGHT(c.dt_anomes, 2) = '06', c.vl_cronograma, 0)) AS vl_mes06,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '07', c.vl_cronograma, 0)) AS vl_mes07, SUM(IF(RIGHT(c.dt_anomes, 2) = '08', c.vl_cronograma, 0)) AS vl_mes08,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '09', c.vl_cronograma, 0)) AS vl_mes09, SUM(IF(RIGHT(c.dt_anomes, 2) = '10', c.vl_cronograma, 0)) AS vl_mes10,
+         SUM(IF(RIGHT(c.dt_anomes, 2) = '11', c.vl_cronograma, 0)) AS vl_mes11, SUM(IF(RIGHT(c.dt_anomes, 2) = '12', c.vl_cronograma, 0)) AS vl_mes12
+    FROM Dotacao d
+    LEFT JOIN Dotacao_cronograma c ON c.nu_cnpj = d.nu_cnpj AND c.dt_ano = d.dt_ano AND c.cd_acao = d.cd_acao AND c.cd_itemdespesa = d.cd_itemdespesa
+                                  AND c.cd_fonterecurso = d.cd_fonterecurso AND c.tp_cronograma = tp_cronograma
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
+   GROUP BY d.cd_acao, d.cd_itemdespesa, d.sg_uf, d.cd_fonterecurso ORDER BY d.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso;
+END$$
+
+-- Grava o valor de um mês do cronograma de desembolso da dotação (substitui o que havia).
+DROP PROCEDURE IF EXISTS pd_GravarDotacaoCronograma$$
+CREATE PROCEDURE pd_GravarDotacaoCronograma(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60), IN sg_uf VARCHAR(20),
+  IN cd_fonterecurso VARCHAR(60), IN tp_cronograma VARCHAR(10), IN dt_anomes VARCHAR(20), IN vl_cronograma DECIMAL(18,2))
+BEGIN
+  REPLACE INTO Dotacao_cronograma (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso, tp_cronograma, dt_anomes, vl_cronograma)
+  VALUES (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso, tp_cronograma, dt_anomes, vl_cronograma);
+END$$
+
+DELIMITER ;

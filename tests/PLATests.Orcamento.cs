@@ -81,6 +81,16 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Tira a ação 2911, as suas dotações e os créditos dos testes (a ação sem dotação faria o CheckList do orçamento pedir análise).
+        /// </summary>
+        private static void LimparCredito()
+        {
+            Executar("DELETE FROM Item_anulacao_credito_adicional WHERE cd_acao = '2911'; DELETE FROM Anulacao_credito_adicional WHERE sq_credito = 901 OR nu_credito IN (7703);" +
+                     "DELETE FROM Item_credito_adicional WHERE cd_acao = '2911' OR sq_credito = 901; DELETE FROM Credito_adicional WHERE nu_credito IN (7701, 7702) OR sq_credito = 901;" +
+                     "DELETE FROM Dotacao_cronograma WHERE cd_acao = '2911'; DELETE FROM Dotacao WHERE cd_acao = '2911'; DELETE FROM Acao WHERE cd_acao = '2911'");
+        }
+
+        /// <summary>
         /// Um item do decreto: entidade, ação, elemento, fonte e valor, adicionado à grade de suplementação ou de anulação.
         /// </summary>
         private static List<string> AdicionarItemCredito(Form tela, bool anular, string fonte, string valor, out string saldo)
@@ -152,6 +162,7 @@ namespace Contabilis.Tests
             finally
             {
                 Programa.Fechar(principal);
+                LimparCredito();
             }
         }
 
@@ -197,6 +208,175 @@ namespace Contabilis.Tests
             finally
             {
                 Programa.Fechar(principal);
+                LimparCredito();
+            }
+        }
+
+        /// <summary>
+        /// Imprime cada relatório da tela (as opções com modelo) e devolve o texto de cada um pelo nome do modelo.
+        /// </summary>
+        private static Dictionary<string, string> ImprimirTodos(Form tela)
+        {
+            Dictionary<string, string> impressos = new Dictionary<string, string>();
+            foreach (RadioButton opcao in Todos<RadioButton>(tela).Where(r => r.Tag is string && ((string)r.Tag).EndsWith(".frx")).ToList())
+                if (!impressos.ContainsKey((string)opcao.Tag))
+                    impressos[(string)opcao.Tag] = Imprimir(tela, (string)opcao.Tag);
+            return impressos;
+        }
+
+        /// <summary>
+        /// PLA-17: cada relatório da tela de relatórios do orçamento imprime do seu modelo: os anexos da despesa mostram
+        /// as dotações da ação 2911, os da receita o IPTU previsto, o QDD com decreto a dotação atualizada pelo crédito.
+        /// </summary>
+        [Fact]
+        public void RelatoriosOrcamento_CadaRelatorioImprimeDoSeuModelo()
+        {
+            PrepararCredito();
+            string ug = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "INSERT IGNORE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES (" + ug + ", '11125001', 'IPTU - Principal', 'S', 'SE');" +
+                     "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, dt_anomes) VALUES (" + ug + ", '11125001', 'SE', '1500000', 1500, '" + ANO + "14');" +
+                     "INSERT INTO Credito_adicional (sq_credito, nu_cnpj, dt_ano, tp_fundamento, nu_credito, dt_pubcredito, sg_uf, tp_creditofundamento, dt_anolei, nu_leiautorizativa, vl_superavit, dt_anomes) " +
+                     "VALUES (901, " + ug + ", '01', 7702, '" + ANO + "-12-10', 'SE', '1', '" + ANO + "', 7711, 250, '" + ANO + "12');" +
+                     "INSERT INTO Item_credito_adicional (nu_cnpj, dt_ano, tp_fundamento, sq_credito, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso, tp_alteracao, vl_alteracao) " +
+                     "VALUES (" + ug + ", '01', 901, '2911', '33903900', 'SE', '1500000', '1', 250)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmRelatorioOrcamentario tela = Abrir(new frmRelatorioOrcamentario());
+                Dictionary<string, string> impressos = ImprimirTodos(tela);
+                // sem dados de educação, saúde, pessoal e LDO neste exercício, esses saem sem movimento
+                string[] semDados = { "relDemonstrativoAplicacaoRecursosEnsinoBasico.frx", "relDemonstrativoRecursosFundebProfissionaisMde.frx",
+                    "relDemonstrativoAplicacaoRecursosSaude.frx", "relDemonstrativoDespesaPessoal.frx", "relLdoMemoriaCalculoReceita.frx", "relLdoDemonstrativoEvolucaoReceitaDespesa.frx", "relQddProposta.frx" };
+                foreach (KeyValuePair<string, string> impresso in impressos.Where(i => !semDados.Contains(i.Key)))
+                    Assert.True(!impresso.Value.Contains("Não há movimento") && (impresso.Value.Contains("1.500,00") || impresso.Value.Contains("1.000,00")), impresso.Key + ": " + impresso.Value);
+                Assert.Contains("2911 - Gestão da Dívida Ativa", impressos["relAnexoVIProgramaTrabalho.frx"]);
+                Assert.Contains("11125001 - IPTU - Principal", impressos["relQdr.frx"]);
+                Assert.Contains("Receitas Correntes", impressos["relAnexoICatEconomica.frx"]);
+                Assert.Contains("Despesas Correntes", impressos["relAnexoICatEconomica.frx"]);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                LimparCredito();
+            }
+        }
+
+        /// <summary>
+        /// Relatórios do PPA e do cronograma: cada relatório das telas imprime do seu modelo com as ações, metas e
+        /// receitas do PPA e com o cronograma de desembolso (orçamentário e financeiro) e o seu remanejamento.
+        /// </summary>
+        [Fact]
+        public void RelatoriosPpaECronograma_CadaRelatorioImprimeDoSeuModelo()
+        {
+            PrepararPpa();
+            PrepararCredito();
+            string c = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("REPLACE INTO Ppa_programa (nu_cnpj, dt_anoppa, cd_programa, nm_programa, tp_programa, ds_ementa) VALUES (" + c + ", '2901', 'Gestão Fiscal do PPA', '1', 'Equilíbrio fiscal'), (" +
+                     c + ", '2902', 'Políticas de Arrecadação', '2', 'Cidadania fiscal'), (" + c + ", '2903', 'Apoio Administrativo', '3', 'Meios');" +
+                     "REPLACE INTO Ppa_orgao (nu_cnpj, dt_anoppa, cd_orgao, nm_orgao) VALUES (" + c + ", '29000', 'Secretaria de Finanças');" +
+                     "REPLACE INTO Ppa_acao (nu_cnpj, dt_anoppa, cd_acao, nm_acao, cd_orgao, cd_unidorcamentaria, cd_funcao, cd_subfuncao, cd_programa, vl_meta1, vl_meta2, vl_meta3, vl_meta4) VALUES (" +
+                     c + ", '2812', 'Modernização da Arrecadação', '29000', '290001', '04', '123', '2901', 1000, 1500, 2000, 2500);" +
+                     "REPLACE INTO Ppa_programaobjetivoregiao (nu_cnpj, dt_anoppa, cd_programa, cd_objetivo, cd_regiao, sg_unidade, nu_quantidade) VALUES (" + c + ", '2901', 75, 76, 'UN', 1500);" +
+                     "REPLACE INTO Ppa_receita_orcamentaria (nu_cnpj, dt_anoppa, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto1, vl_previsto2, vl_previsto3, vl_previsto4) VALUES (" + c + ", '11125012', 'SE', '1500000', 1500, 1500, 1500, 1500);" +
+                     "DELETE FROM Dotacao_cronograma WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Remanejamento_dotacao_cronograma WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Remanejamento_cronograma WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "DELETE FROM Receita_orcamentaria_cronograma WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "INSERT INTO Receita_orcamentaria_cronograma (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, dt_anomes, vl_previsto) VALUES (" + c + ", '11125001', 'SE', '1500000', '" + ANO + "01', 1500);" +
+                     "INSERT INTO Dotacao_cronograma (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso, tp_cronograma, dt_anomes, vl_cronograma) VALUES (" +
+                     c + ", '2911', '33903900', 'SE', '1500000', 'O', '" + ANO + "01', 1500), (" + c + ", '2911', '33903900', 'SE', '1500000', 'F', '" + ANO + "01', 1500);" +
+                     "INSERT INTO Remanejamento_cronograma (sq_remanejamento, nu_cnpj, dt_ano, dt_remanejamento, ds_remanejamento, dt_anomes) VALUES (1, " + c + ", '" + ANO + "-02-01', 'Antecipação', '" + ANO + "02');" +
+                     "INSERT INTO Remanejamento_dotacao_cronograma (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso, dt_anomes, tp_cronograma, sq_remanejamento, tp_alteracao, vl_alteracao) VALUES (" +
+                     c + ", '2911', '33903900', 'SE', '1500000', '" + ANO + "02', 'O', 1, '1', 1500)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmRelatorioPPA ppa = Abrir(new frmRelatorioPPA());
+                ComboBox ano = Controle<ComboBox>(ppa, "cbbAno");
+                ano.SelectedIndex = ano.Items.Cast<DataRowView>().ToList().FindIndex(r => r["dt_anoppa"].ToString() == ANO);
+                Dictionary<string, string> impressos = ImprimirTodos(ppa);
+                foreach (KeyValuePair<string, string> impresso in impressos)
+                    Assert.True(!impresso.Value.Contains("Não há movimento"), impresso.Key + ": " + impresso.Value);
+                Assert.Contains("2812 - Modernização da Arrecadação", impressos["relPPAOrgaoResponsavelProgramaAcao.frx"]);
+                Assert.Contains("7.000,00", impressos["relPPAOrgaoResponsavelProgramaAcao.frx"]);
+                Assert.Contains("Zona Rural", impressos["relPpaMetasRegionalizadas.frx"]);
+                Assert.Contains("Receitas Correntes", impressos["relPPADemonstrativoReceitaOrc.frx"]);
+                Fechar(ppa);
+
+                frmRelatorioCronograma cronograma = Abrir(new frmRelatorioCronograma());
+                foreach (KeyValuePair<string, string> impresso in ImprimirTodos(cronograma))
+                    Assert.True(!impresso.Value.Contains("Não há movimento") && impresso.Value.Contains("1.500,00"), impresso.Key + ": " + impresso.Value);
+                Fechar(cronograma);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                LimparCredito();
+                Executar("DELETE FROM Ppa_acao WHERE cd_acao = '2812'; DELETE FROM Ppa_programa WHERE cd_programa IN ('2901', '2902', '2903'); DELETE FROM Ppa_receita_orcamentaria WHERE cd_itemreceita = '11125012'; DELETE FROM Ppa_programaobjetivoregiao WHERE cd_programa = '2901'");
+            }
+        }
+
+        /// <summary>
+        /// Programação financeira e cronogramas: os percentuais da despesa que não somam 100% são recusados; gravados, o
+        /// cronograma de desembolso financeiro distribui cada dotação por eles e grava os doze meses, o da receita reparte
+        /// o previsto pelos percentuais da receita; um cronograma que não soma a dotação não é gravado.
+        /// </summary>
+        [Fact]
+        public void ProgramacaoFinanceira_PercentuaisDistribuemOsCronogramasDaDespesaEDaReceita()
+        {
+            PrepararCredito();
+            string ug = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Programacao_financeira WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Dotacao_cronograma WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; DELETE FROM Receita_orcamentaria_cronograma WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, dt_anomes) VALUES (" + ug + ", '11125001', 'SE', '1500000', 1200, '" + ANO + "14')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadProgramacaoFinanceira programacao = Abrir(new frmCadProgramacaoFinanceira());
+                DataGridView grade = Controle<DataGridView>(programacao, "gridItens");
+                Assert.Equal(2, grade.Rows.Count);
+                for (int mes = 1; mes <= 12; mes++)
+                {
+                    grade.Rows[0].Cells["nu_percmes" + mes.ToString("00")].Value = mes < 12 ? 8.33m : 8.37m;
+                    grade.Rows[1].Cells["nu_percmes" + mes.ToString("00")].Value = mes == 1 ? 50m : 5m;
+                }
+                List<string> avisos = Clicar(programacao, "btnGravar");
+                Assert.Contains(avisos, a => a.Contains("devem somar 100%"));
+                Assert.Equal(0, Consultar("SELECT 1 FROM Programacao_financeira WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+                grade.Rows[1].Cells["nu_percmes02"].Value = 0m;
+                avisos = Clicar(programacao, "btnGravar");
+                Assert.True(2 == Consultar("SELECT 1 FROM Programacao_financeira WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'").Rows.Count, string.Join(" / ", avisos));
+                Fechar(programacao);
+
+                frmCronogramaDespesa despesa = Abrir(new frmCronogramaDespesa(frmCronogramaDespesa.TipoCronogramaDespesa.Financeiro));
+                DataGridView dotacoes = Controle<DataGridView>(despesa, "gridItens");
+                Clicar(despesa, "btnDistribuir");
+                DataGridViewRow fonte1500 = dotacoes.Rows.Cast<DataGridViewRow>().First(r => r.Cells["cd_acao"].Value.ToString() == "2911" && r.Cells["cd_fonterecurso"].Value.ToString() == "1500000");
+                Assert.Equal(500m, fonte1500.Cells["vl_mes01"].Value);
+                Assert.Equal(1000m, fonte1500.Cells["vl_total"].Value);
+                fonte1500.Cells["vl_mes03"].Value = 1m;
+                avisos = Clicar(despesa, "btnGravar");
+                Assert.Contains(avisos, a => a.Contains("não soma o valor da dotação"));
+                Clicar(despesa, "btnDistribuir");
+                avisos = Clicar(despesa, "btnGravar");
+                DataTable meses = Consultar("SELECT SUM(vl_cronograma), MAX(IF(dt_anomes = '" + ANO + "01', vl_cronograma, 0)) FROM Dotacao_cronograma WHERE nu_cnpj = '" + CNPJ + "' AND cd_acao = '2911' AND cd_fonterecurso = '1500000' AND tp_cronograma = 'F'");
+                Assert.True(1000m.Equals(meses.Rows[0][0]), string.Join(" / ", avisos));
+                Assert.Equal(500m, meses.Rows[0][1]);
+                Fechar(despesa);
+
+                frmCronogramaReceita receita = Abrir(new frmCronogramaReceita());
+                Clicar(receita, "btnDistribuir");
+                avisos = Clicar(receita, "btnGravar");
+                DataTable previsto = Consultar("SELECT SUM(vl_previsto), MAX(IF(dt_anomes = '" + ANO + "01', vl_previsto, 0)) FROM Receita_orcamentaria_cronograma WHERE nu_cnpj = '" + CNPJ + "' AND cd_itemreceita = '11125001'");
+                Assert.True(1200m.Equals(previsto.Rows[0][0]), string.Join(" / ", avisos));
+                Assert.Equal(99.96m, previsto.Rows[0][1]);
+                Fechar(receita);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                LimparCredito();
+                Executar("DELETE FROM Programacao_financeira WHERE nu_cnpj = '" + CNPJ + "'");
             }
         }
     }

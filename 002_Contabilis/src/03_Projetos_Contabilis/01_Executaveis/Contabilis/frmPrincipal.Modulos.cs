@@ -365,5 +365,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadAnulacaoCreditoAdicional());
         }
+
+        private void btnProgramacaoFinanceira_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadProgramacaoFinanceira());
+        }
     }
 }

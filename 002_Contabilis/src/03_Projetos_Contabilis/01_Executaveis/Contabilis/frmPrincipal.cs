@@ -449,11 +449,6 @@ namespace Contabilis
                 formulario.Show(new frmCadPrestacaoContas());
         }
 
-        private void btnProgramacaoFinanceira_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadProgramacaoFinanceira());
-        }
-
         private void btnProvisoes_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioProvisoes());

@@ -531,5 +531,20 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadOcorrenciaFuncionario());
         }
+
+        private void btnCronogramaReceita_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCronogramaReceita());
+        }
+
+        private void btnCronogramaDespesaOrc_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCronogramaDespesa(), "DespesaOrc");
+        }
+
+        private void btnCronogramaDespesaFinan_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCronogramaDespesa(frmCronogramaDespesa.TipoCronogramaDespesa.Financeiro), "DespesaFin");
+        }
     }
 }

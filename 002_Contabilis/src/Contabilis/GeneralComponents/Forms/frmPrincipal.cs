@@ -146,11 +146,6 @@ namespace Contabilis
             }
         }
 
-        private void btnCronogramaReceita_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCronogramaReceita());
-        }
-
         private void btnAlertaEstoqueAlmoxarifado_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmAlertaPorEmail());
@@ -166,16 +161,6 @@ namespace Contabilis
             {
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-        }
-
-        private void btnCronogramaDespesaOrc_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCronogramaDespesa(), "DespesaOrc");
-        }
-
-        private void btnCronogramaDespesaFinan_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCronogramaDespesa(frmCronogramaDespesa.TipoCronogramaDespesa.Financeiro), "DespesaFin");
         }
 
         private void btnRemanejamentoCronograma_Click(object sender, EventArgs e)
