@@ -3414,3 +3414,65 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- Remanejamento (frmCadRemanejamento): o decreto e as ações que passam do órgão e unidade de origem (item O) para
+-- os de destino (item D); o item de destino muda a ação, e a exclusão do decreto a devolve à origem.
+DROP PROCEDURE IF EXISTS pi_Remanejamento$$
+CREATE PROCEDURE pi_Remanejamento(INOUT sq_remanejamento INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_remanejamento INT, IN dt_pubremanejamento DATETIME,
+  IN sg_uf VARCHAR(20), IN tp_creditofundamento VARCHAR(255), IN dt_anolei VARCHAR(20), IN nu_leiautorizativa INT, IN ds_observacao TEXT)
+BEGIN
+  SELECT IFNULL(MAX(t.sq_remanejamento), 0) + 1 INTO sq_remanejamento FROM Remanejamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Remanejamento (sq_remanejamento, nu_cnpj, dt_ano, nu_remanejamento, dt_pubremanejamento, sg_uf, tp_creditofundamento, dt_anolei, nu_leiautorizativa, ds_observacao)
+  VALUES (sq_remanejamento, nu_cnpj, dt_ano, nu_remanejamento, dt_pubremanejamento, sg_uf, tp_creditofundamento, dt_anolei, nu_leiautorizativa, ds_observacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_remanejamento_item_remanejamento$$
+CREATE PROCEDURE pi_remanejamento_item_remanejamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_remanejamento INT, IN cd_acao VARCHAR(60), IN cd_orgao VARCHAR(60),
+  IN cd_unidorcamentaria VARCHAR(60), IN tp_alteracao VARCHAR(10))
+BEGIN
+  INSERT INTO Item_remanejamento (nu_cnpj, dt_ano, sq_remanejamento, cd_acao, cd_orgao, cd_unidorcamentaria, tp_alteracao)
+  VALUES (nu_cnpj, dt_ano, sq_remanejamento, cd_acao, cd_orgao, cd_unidorcamentaria, tp_alteracao);
+  IF tp_alteracao = 'D' THEN
+    UPDATE Acao a SET a.cd_orgao = cd_orgao, a.cd_unidorcamentaria = cd_unidorcamentaria
+     WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_acao = cd_acao;
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Remanejamento$$
+CREATE PROCEDURE pe_Remanejamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_remanejamento INT)
+BEGIN
+  UPDATE Acao a JOIN Item_remanejamento i ON i.nu_cnpj = a.nu_cnpj AND i.dt_ano = a.dt_ano AND i.cd_acao = a.cd_acao
+     SET a.cd_orgao = i.cd_orgao, a.cd_unidorcamentaria = i.cd_unidorcamentaria
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_remanejamento = sq_remanejamento AND i.tp_alteracao = 'O';
+  DELETE i FROM Item_remanejamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_remanejamento = sq_remanejamento;
+  DELETE t FROM Remanejamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_remanejamento = sq_remanejamento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterRemanejamento$$
+CREATE PROCEDURE pd_Contabilidade_ObterRemanejamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_remanejamento VARCHAR(20))
+BEGIN
+  SELECT r.sq_remanejamento, r.nu_remanejamento, DATE_FORMAT(r.dt_pubremanejamento, '%d/%m/%Y') AS dt_pubRemanejamento, r.tp_creditofundamento AS tp_creditoFundamento,
+         r.nu_leiautorizativa AS nu_leiAutorizativa, l.nm_leiautorizativa AS nm_leiAutorizativa, DATE_FORMAT(l.dt_publicacao, '%d/%m/%Y') AS dt_pubLeiAutorizativa, r.ds_observacao
+    FROM Remanejamento r
+    LEFT JOIN Lei_autorizativa l ON l.nu_cnpj = r.nu_cnpj AND l.dt_ano = r.dt_ano AND l.sg_uf = r.sg_uf AND l.tp_creditofundamento = r.tp_creditofundamento
+                                AND l.dt_anolei = r.dt_anolei AND l.nu_leiautorizativa = r.nu_leiautorizativa
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+     AND (sq_remanejamento IS NULL OR sq_remanejamento = '' OR r.sq_remanejamento = CAST(sq_remanejamento AS SIGNED))
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', r.nu_remanejamento, r.ds_observacao, l.nm_leiautorizativa) LIKE CONCAT('%', busca, '%'))
+   ORDER BY r.nu_remanejamento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterItemRemanejamento$$
+CREATE PROCEDURE pd_Contabilidade_ObterItemRemanejamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_remanejamento INT)
+BEGIN
+  SELECT i.nu_cnpj, i.dt_ano, i.sq_remanejamento, i.tp_alteracao, i.cd_acao, a.nm_acao, i.cd_orgao, i.cd_unidorcamentaria, u.nm_unidorcamentaria
+    FROM Item_remanejamento i
+    LEFT JOIN Acao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_ano AND a.cd_acao = i.cd_acao
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = i.nu_cnpj AND u.dt_ano = i.dt_ano AND u.cd_unidorcamentaria = i.cd_unidorcamentaria
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_remanejamento = sq_remanejamento
+   ORDER BY i.cd_acao, i.tp_alteracao DESC;
+END$$
+
+DELIMITER ;

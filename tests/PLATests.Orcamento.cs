@@ -379,5 +379,59 @@ namespace Contabilis.Tests
                 Executar("DELETE FROM Programacao_financeira WHERE nu_cnpj = '" + CNPJ + "'");
             }
         }
+
+        /// <summary>
+        /// Remanejamento: o decreto na lei 7711 passa a ação 2911 (com as suas dotações) da Secretaria de Finanças para a
+        /// de Administração; um destino igual à origem é recusado; achado de novo e excluído, a ação volta à origem.
+        /// </summary>
+        [Fact]
+        public void Remanejamento_AcaoPassaAoOrgaoDeDestinoEVoltaNaExclusao()
+        {
+            PrepararCredito();
+            string ug = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Item_remanejamento WHERE cd_acao = '2911'; DELETE FROM Remanejamento WHERE nu_remanejamento = 31;" +
+                     "INSERT IGNORE INTO Orgao (nu_cnpj, dt_ano, cd_orgao, nm_orgao) VALUES (" + ug + ", '29100', 'Secretaria de Administração');" +
+                     "INSERT IGNORE INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_unidorcamentaria, cd_orgao, nm_unidorcamentaria) VALUES (" + ug + ", '291001', '29100', 'Departamento de Tributos')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadRemanejamento tela = Abrir(new frmCadRemanejamento());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskRemanejamento").Text = "31";
+                Controle<Control>(tela, "mskData").Text = DiaUtilDezembro(3);
+                Controle<ComboBox>(tela, "cbbTipoOperacao").SelectedValue = "1";
+                Digitar(tela, "dlLeiAutorizativa", "7711");
+                Digitar(tela, "dlAcao", "2911");
+                Assert.Equal("29000", Controle<MaskedTextBox>(tela, "mskOrgao").Text.Trim());
+                Digitar(tela, "dlOrgaoDestino", "29000");
+                Digitar(tela, "dlUnidOrcDestino", "290001");
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                Assert.Contains(avisos, a => a.Contains("já está"));
+                Digitar(tela, "dlOrgaoDestino", "29100");
+                Digitar(tela, "dlUnidOrcDestino", "291001");
+                Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                Assert.Equal(2, Controle<DataGridView>(tela, "gridItens").Rows.Count);
+                avisos = Clicar(tela, "btnGravar");
+                DataTable acao = Consultar("SELECT cd_orgao, cd_unidorcamentaria FROM Acao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_acao = '2911'");
+                Assert.True("29100".Equals(acao.Rows[0]["cd_orgao"]), string.Join(" / ", avisos));
+                Assert.Equal("291001", acao.Rows[0]["cd_unidorcamentaria"]);
+                Assert.Equal(2, Consultar("SELECT 1 FROM ix_dotacao WHERE nu_cnpj = '" + CNPJ + "' AND cd_acao = '2911' AND cd_orgao = '29100'").Rows.Count);
+
+                Buscar(tela, "31");
+                Retornar(tela);
+                Assert.Equal("7711", Controle<DataList>(tela, "dlLeiAutorizativa").SelectedValue);
+                Assert.Equal(2, Controle<DataGridView>(tela, "gridItens").Rows.Count);
+                avisos = Clicar(tela, "btnExcluir");
+                Assert.True(0 == Consultar("SELECT 1 FROM Remanejamento WHERE nu_cnpj = '" + CNPJ + "' AND nu_remanejamento = 31").Rows.Count, string.Join(" / ", avisos));
+                Assert.Equal("29000", Consultar("SELECT cd_orgao FROM Acao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_acao = '2911'").Rows[0][0]);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                LimparCredito();
+                Executar("DELETE FROM Item_remanejamento WHERE cd_acao = '2911'; DELETE FROM Remanejamento WHERE nu_remanejamento = 31");
+            }
+        }
     }
 }

@@ -546,5 +546,13 @@ namespace Contabilis {
         {
             formulario.Show(new frmCronogramaDespesa(frmCronogramaDespesa.TipoCronogramaDespesa.Financeiro), "DespesaFin");
         }
+
+        private void btnRemanejamento_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmCadRemanejamento());
+            }
+        }
     }
 }

@@ -61,13 +61,6 @@ namespace Contabilis
             formulario.Show(new frmConvenioRendimentos());
         }
         
-        private void btnRemanejamento_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmCadRemanejamento());
-            }
-        }
 
         private void btnSuporteRemoto_Click(object sender, EventArgs e)
         {
