@@ -2506,7 +2506,7 @@ INSERT IGNORE INTO Tipo_credito_fundamento (sg_uf, tp_creditofundamento, nm_tipo
 -- Créditos adicionais (frmCadCreditoAdicional): o decreto em cada entidade (Credito_adicional) com os itens de
 -- suplementação (tp_alteracao 1) e de anulação (tp_alteracao 2) das dotações; a anulação de crédito adicional
 -- (frmCadAnulacaoCreditoAdicional) desfaz suplementações de um decreto. O saldo da dotação é a dotação inicial
--- mais as suplementações, menos as anulações e as anulações de crédito, até a data pedida.
+-- mais as suplementações, menos as anulações, as anulações de crédito e o empenhado, até a data pedida.
 -- ============================================================================================================
 DELIMITER $$
 
@@ -2517,6 +2517,7 @@ BEGIN
   DECLARE v_inicial DECIMAL(18,2) DEFAULT 0;
   DECLARE v_credito DECIMAL(18,2) DEFAULT 0;
   DECLARE v_anulacao DECIMAL(18,2) DEFAULT 0;
+  DECLARE v_empenhado DECIMAL(18,2) DEFAULT 0;
   SELECT IFNULL(SUM(d.vl_saldoinicial), 0) INTO v_inicial FROM Dotacao d
    WHERE d.nu_cnpj = p_cnpj AND d.dt_ano = p_ano AND d.cd_acao = p_acao AND d.cd_itemdespesa = p_item AND d.cd_fonterecurso = p_fonte;
   SELECT IFNULL(SUM(IF(i.tp_alteracao = '1', i.vl_alteracao, -i.vl_alteracao)), 0) INTO v_credito
@@ -2532,7 +2533,13 @@ BEGIN
    WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.cd_acao = p_acao AND i.cd_itemdespesa = p_item AND i.cd_fonterecurso = p_fonte
      AND (p_data IS NULL OR a.dt_anulacao <= p_data)
      AND (p_anomes IS NULL OR p_anomes = '' OR a.dt_anomes <= p_anomes);
-  RETURN v_inicial + v_credito - v_anulacao;
+  -- o empenhado (os empenhos da contabilidade, com reforços e menos anulações) até o mês; sem mês, até o da data
+  SELECT IFNULL(SUM(ix_empenhoLiquido(e.nu_cnpj, e.dt_ano, e.sq_empenho, IFNULL(NULLIF(p_anomes, ''), DATE_FORMAT(p_data, '%Y%m')))), 0) INTO v_empenhado
+    FROM Empenho e
+   WHERE e.nu_cnpj = p_cnpj AND e.dt_ano = p_ano AND e.cd_acao = p_acao AND e.cd_itemdespesa = p_item AND e.cd_fonterecurso = p_fonte
+     AND (p_anomes IS NULL OR p_anomes = '' OR e.dt_anomes <= p_anomes)
+     AND (p_data IS NULL OR e.dt_anomes <= DATE_FORMAT(p_data, '%Y%m'));
+  RETURN v_inicial + v_credito - v_anulacao - v_empenhado;
 END$$
 
 -- Saldo da dotação (ação, elemento e fonte) da entidade: até a data do documento (dt_dotacao) ou até o fim do mês dt_anoMes.

@@ -257,6 +257,39 @@ namespace Contabilis {
 			formulario.Show(new frmCadCentroCusto());
 		}
 
+		private void btnFechamentoExercicio_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (mesReferencia == "12" || AnoEncerrado) {
+					if(!(int.Parse(anoCompetencia) >= 2017 && sg_uf == "SE") || tp_UnidGestora.Equals("005")) formulario.Show(new frmEncerramentoAno());
+					else formulario.Show(new frmEncerramentoAno13());
+				} else {
+					MessageBox.Show("A tela apenas será visualizada no Mês de Dezembro.", "Acesso Restrito", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				}
+			}
+		}
+
+		private void btnRelFiscal_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (tp_UnidGestora != "005") {
+					formulario.Show(new frmRelatorioFiscal());
+				} else {
+					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				}
+			}
+		}
+
+		private void btnRelExecucao_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				formulario.Show(new frmRelatorioExecucao());
+			}
+		}
+
+		private void btnRelBalancoAnual_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				formulario.Show(new frmRelatorioBalancoAnual());
+			}
+		}
+
 		private void btnCreditoAdicional_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				if (tp_UnidGestora != "005") {

@@ -43,6 +43,13 @@ namespace _ixvivex.Tauro
 
         public enum Modo { Inclusao = 1, Alteracao = 2 }
 
+        /// <summary>
+        /// Funções especiais (a tela de lançamentos da folha dá a elas um nome curto).
+        /// </summary>
+        public static class SpecialFunctions
+        {
+        }
+
         public enum tipoEstado { estadoIncluir = 1, estadoEditar = 2 }
 
         /// <summary>
@@ -152,7 +159,9 @@ namespace _ixvivex.Tauro
             else if (controle is ComboBox)
             {
                 ComboBox combo = (ComboBox)controle;
-                combo.SelectedIndex = -1;
+                // a lista ligada a uma tabela (DataSource) volta à primeira opção: as telas leem SelectedValue dela
+                // no SelectedIndexChanged e na gravação sem conferir se há seleção
+                combo.SelectedIndex = combo.DataSource != null && combo.Items.Count > 0 ? 0 : -1;
                 if (combo.DropDownStyle != ComboBoxStyle.DropDownList) combo.Text = string.Empty;
             }
             else if (controle is CheckBox) ((CheckBox)controle).Checked = false;
@@ -173,7 +182,7 @@ namespace _ixvivex.Tauro
         /// <summary>
         /// Põe o foco no campo, trazendo à frente a aba que o contém.
         /// </summary>
-        public static void FocarCampo(Control controle)
+        public static void FocarCampo(this Control controle)
         {
             if (controle == null) return;
             for (Control pai = controle.Parent; pai != null; pai = pai.Parent)

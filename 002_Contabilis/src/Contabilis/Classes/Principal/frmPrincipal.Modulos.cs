@@ -328,5 +328,75 @@ namespace Contabilis {
             else
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+
+        private void btnContaContabil_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao()) formulario.Show(new frmCadContaContabil());
+        }
+
+        private void btnEventoPcasp_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao()) formulario.Show(new frmCadEventoPCASP());
+        }
+
+        private void btnParametrizacaoContabil_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao()) formulario.Show(new frmParametrizacaoContabil());
+        }
+
+        private void btnParametrizacaoTC_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao()) formulario.Show(new frmParametrizacaoTC());
+        }
+
+        private void btnLancContabil_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao()) formulario.Show(new frmLancamento());
+        }
+
+        private void btnImportarSaldosExercicioAnterior_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmImportarSaldos());
+        }
+
+        private void btnImportacaoContabilidade_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmImportacaoContabilidade());
+        }
+
+        private void btnCadFuncionarioRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFuncionarioRH());
+        }
+
+        private void btnLancamentoNormal_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLancamento());
+        }
+
+        private void btnEvento_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadEvento());
+        }
+
+        private void btnSeguradora_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadSeguradora());
+        }
+
+        private void btnApoliceSeguro_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadApoliceSeguro());
+        }
+
+        private void btnRequisicao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRequisicao());
+        }
+
+        private void btnBaixaRequisicao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadBaixaRequisicao());
+        }
     }
 }
