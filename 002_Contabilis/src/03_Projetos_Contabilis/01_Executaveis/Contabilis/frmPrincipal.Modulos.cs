@@ -381,6 +381,11 @@ namespace Contabilis {
             formulario.Show(new frmCadAnulacaoCreditoAdicional());
         }
 
+        private void btnProgramacaoFinanceira_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadProgramacaoFinanceira());
+        }
+
         private void btnNotaSoliciDespesaLic_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())

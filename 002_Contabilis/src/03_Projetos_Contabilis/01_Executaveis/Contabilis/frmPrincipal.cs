@@ -363,11 +363,6 @@ namespace Contabilis
                 formulario.Show(new frmCadPrestacaoContas());
         }
 
-        private void btnProgramacaoFinanceira_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadProgramacaoFinanceira());
-        }
-
         private void buttonItem11_Click(object sender, EventArgs e)
         {
 

@@ -532,6 +532,29 @@ namespace Contabilis {
             formulario.Show(new frmCadOcorrenciaFuncionario());
         }
 
+        private void btnCronogramaReceita_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCronogramaReceita());
+        }
+
+        private void btnCronogramaDespesaOrc_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCronogramaDespesa(), "DespesaOrc");
+        }
+
+        private void btnCronogramaDespesaFinan_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCronogramaDespesa(frmCronogramaDespesa.TipoCronogramaDespesa.Financeiro), "DespesaFin");
+        }
+
+        private void btnRemanejamento_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmCadRemanejamento());
+            }
+        }
+
         private void btnTipoTransferencia_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadTipoTransferencia());

@@ -47,13 +47,6 @@ namespace Contabilis
             formulario.Show(new frmConvenioRendimentos());
         }
         
-        private void btnRemanejamento_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmCadRemanejamento());
-            }
-        }
 
         private void btnSuporteRemoto_Click(object sender, EventArgs e)
         {
@@ -132,11 +125,6 @@ namespace Contabilis
             }
         }
 
-        private void btnCronogramaReceita_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCronogramaReceita());
-        }
-
         private void btnAlertaEstoqueAlmoxarifado_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmAlertaPorEmail());
@@ -152,16 +140,6 @@ namespace Contabilis
             {
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-        }
-
-        private void btnCronogramaDespesaOrc_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCronogramaDespesa(), "DespesaOrc");
-        }
-
-        private void btnCronogramaDespesaFinan_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCronogramaDespesa(frmCronogramaDespesa.TipoCronogramaDespesa.Financeiro), "DespesaFin");
         }
 
         private void btnRemanejamentoCronograma_Click(object sender, EventArgs e)
