@@ -1199,3 +1199,219 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Cadastros da contabilidade: base legal (frmCadBaseLegal), responsável contábil (frmCadRespContabil: Contador),
+-- conversão do plano de contas entre exercícios (frmConversaoContaContabil) e unidade gestora (frmCadUnidGestora)
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pi_Base_legal$$
+CREATE PROCEDURE pi_Base_legal(IN cd_baselegal VARCHAR(60), IN nm_baselegal VARCHAR(255), IN dt_desativacao DATETIME, IN tp_modalidade VARCHAR(255), IN ds_baselegal TEXT)
+BEGIN
+  INSERT INTO Base_legal (cd_baselegal, nm_baselegal, dt_desativacao, tp_modalidade, ds_baselegal)
+  VALUES (cd_baselegal, nm_baselegal, dt_desativacao, tp_modalidade, ds_baselegal);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Base_legal$$
+CREATE PROCEDURE pa_Base_legal(IN cd_baselegal VARCHAR(60), IN nm_baselegal VARCHAR(255), IN dt_desativacao DATETIME, IN tp_modalidade VARCHAR(255), IN ds_baselegal TEXT)
+BEGIN
+  UPDATE Base_legal t SET t.nm_baselegal = nm_baselegal, t.dt_desativacao = dt_desativacao, t.tp_modalidade = tp_modalidade, t.ds_baselegal = ds_baselegal
+   WHERE t.cd_baselegal = cd_baselegal;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Base_legal$$
+CREATE PROCEDURE pe_Base_legal(IN cd_baselegal VARCHAR(255))
+BEGIN
+  IF cd_baselegal IS NOT NULL THEN
+    DELETE t FROM Base_legal t
+     WHERE (cd_baselegal IS NULL OR t.cd_baselegal = cd_baselegal);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Base_legal$$
+CREATE PROCEDURE pc_Base_legal(IN busca VARCHAR(255), IN cd_baselegal VARCHAR(255), IN nm_baselegal VARCHAR(255), IN dt_desativacao VARCHAR(255), IN tp_modalidade VARCHAR(255), IN ds_baselegal VARCHAR(255))
+BEGIN
+  SELECT t.*
+    FROM Base_legal t
+   WHERE (cd_baselegal IS NULL OR t.cd_baselegal = cd_baselegal)
+     AND (nm_baselegal IS NULL OR t.nm_baselegal = nm_baselegal)
+     AND (tp_modalidade IS NULL OR t.tp_modalidade = tp_modalidade)
+     AND (ds_baselegal IS NULL OR t.ds_baselegal = ds_baselegal)
+     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_baselegal, t.nm_baselegal) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.cd_baselegal;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Base_legal_Existe$$
+CREATE FUNCTION pc_Base_legal_Existe(cd_baselegal VARCHAR(60)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Base_legal t WHERE t.cd_baselegal = cd_baselegal);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Contador$$
+CREATE PROCEDURE pi_Contador(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20), IN nu_cpfresponsavel VARCHAR(20), IN dt_iniciogestao DATETIME, IN dt_fimgestao DATETIME, IN nm_responsavel VARCHAR(255), IN nu_crc VARCHAR(255), IN uf_crc VARCHAR(255), IN im_assinatura LONGBLOB, IN fl_tipo VARCHAR(255))
+BEGIN
+  INSERT INTO Contador (nu_cnpj, dt_ano, nu_cnpjcpffornecredor, nu_cpfresponsavel, dt_iniciogestao, dt_fimgestao, nm_responsavel, nu_crc, uf_crc, im_assinatura, fl_tipo)
+  VALUES (nu_cnpj, dt_ano, nu_cnpjcpffornecredor, nu_cpfresponsavel, dt_iniciogestao, dt_fimgestao, nm_responsavel, nu_crc, uf_crc, im_assinatura, fl_tipo);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Contador$$
+CREATE PROCEDURE pa_Contador(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20), IN nu_cpfresponsavel VARCHAR(20), IN dt_iniciogestao DATETIME, IN dt_fimgestao DATETIME, IN nm_responsavel VARCHAR(255), IN nu_crc VARCHAR(255), IN uf_crc VARCHAR(255), IN im_assinatura LONGBLOB, IN fl_tipo VARCHAR(255))
+BEGIN
+  UPDATE Contador t SET t.dt_fimgestao = dt_fimgestao, t.nm_responsavel = nm_responsavel, t.nu_crc = nu_crc, t.uf_crc = uf_crc, t.im_assinatura = im_assinatura, t.fl_tipo = fl_tipo
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND t.nu_cpfresponsavel = nu_cpfresponsavel AND t.dt_iniciogestao = dt_iniciogestao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Contador$$
+CREATE PROCEDURE pe_Contador(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN nu_cpfresponsavel VARCHAR(255), IN dt_iniciogestao VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR nu_cnpjcpffornecredor IS NOT NULL OR nu_cpfresponsavel IS NOT NULL OR dt_iniciogestao IS NOT NULL THEN
+    DELETE t FROM Contador t
+     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+       AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+       AND (nu_cpfresponsavel IS NULL OR t.nu_cpfresponsavel = nu_cpfresponsavel)
+       AND (dt_iniciogestao IS NULL OR t.dt_iniciogestao = ix_data(dt_iniciogestao));
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Contador$$
+CREATE PROCEDURE pc_Contador(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN nu_cpfresponsavel VARCHAR(255), IN dt_iniciogestao VARCHAR(255), IN dt_fimgestao VARCHAR(255), IN nm_responsavel VARCHAR(255), IN nu_crc VARCHAR(255), IN uf_crc VARCHAR(255), IN fl_tipo VARCHAR(255))
+BEGIN
+  SELECT t.*
+    FROM Contador t
+   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+     AND (nu_cnpjcpffornecredor IS NULL OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+     AND (nu_cpfresponsavel IS NULL OR t.nu_cpfresponsavel = nu_cpfresponsavel)
+     AND (dt_iniciogestao IS NULL OR t.dt_iniciogestao = ix_data(dt_iniciogestao))
+     AND (dt_fimgestao IS NULL OR t.dt_fimgestao = ix_data(dt_fimgestao))
+     AND (nm_responsavel IS NULL OR t.nm_responsavel = nm_responsavel)
+     AND (nu_crc IS NULL OR t.nu_crc = nu_crc)
+     AND (uf_crc IS NULL OR t.uf_crc = uf_crc)
+     AND (fl_tipo IS NULL OR t.fl_tipo = fl_tipo)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cpfresponsavel, t.nm_responsavel, t.nu_crc) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.nu_cnpj, t.dt_ano, t.nu_cnpjcpffornecredor, t.nu_cpfresponsavel, t.dt_iniciogestao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Contador_Existe$$
+CREATE FUNCTION pc_Contador_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), nu_cnpjcpffornecredor VARCHAR(20), nu_cpfresponsavel VARCHAR(20), dt_iniciogestao DATETIME) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Contador t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND t.nu_cpfresponsavel = nu_cpfresponsavel AND t.dt_iniciogestao = dt_iniciogestao);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Conversao_conta_contabil$$
+CREATE PROCEDURE pi_Conversao_conta_contabil(IN nu_cnpj VARCHAR(20), IN dt_anoanterior VARCHAR(20), IN cd_contaanoanterior VARCHAR(60), IN dt_anoatual VARCHAR(20), IN cd_contaanoatual VARCHAR(60), IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Conversao_conta_contabil (nu_cnpj, dt_anoanterior, cd_contaanoanterior, dt_anoatual, cd_contaanoatual, dt_desativacao)
+  VALUES (nu_cnpj, dt_anoanterior, cd_contaanoanterior, dt_anoatual, cd_contaanoatual, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Conversao_conta_contabil$$
+CREATE PROCEDURE pa_Conversao_conta_contabil(IN nu_cnpj VARCHAR(20), IN dt_anoanterior VARCHAR(20), IN cd_contaanoanterior VARCHAR(60), IN dt_anoatual VARCHAR(20), IN cd_contaanoatual VARCHAR(60), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Conversao_conta_contabil t SET t.dt_desativacao = dt_desativacao
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoanterior = dt_anoanterior AND t.cd_contaanoanterior = cd_contaanoanterior AND t.dt_anoatual = dt_anoatual AND t.cd_contaanoatual = cd_contaanoatual;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Conversao_conta_contabil$$
+CREATE PROCEDURE pe_Conversao_conta_contabil(IN nu_cnpj VARCHAR(255), IN dt_anoanterior VARCHAR(255), IN cd_contaanoanterior VARCHAR(255), IN dt_anoatual VARCHAR(255), IN cd_contaanoatual VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_anoanterior IS NOT NULL OR cd_contaanoanterior IS NOT NULL OR dt_anoatual IS NOT NULL OR cd_contaanoatual IS NOT NULL THEN
+    DELETE t FROM Conversao_conta_contabil t
+     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+       AND (dt_anoanterior IS NULL OR t.dt_anoanterior = dt_anoanterior)
+       AND (cd_contaanoanterior IS NULL OR t.cd_contaanoanterior = cd_contaanoanterior)
+       AND (dt_anoatual IS NULL OR t.dt_anoatual = dt_anoatual)
+       AND (cd_contaanoatual IS NULL OR t.cd_contaanoatual = cd_contaanoatual);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Conversao_conta_contabil$$
+CREATE PROCEDURE pc_Conversao_conta_contabil(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_anoanterior VARCHAR(255), IN cd_contaanoanterior VARCHAR(255), IN dt_anoatual VARCHAR(255), IN cd_contaanoatual VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT t.*
+    FROM Conversao_conta_contabil t
+   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+     AND (dt_anoanterior IS NULL OR t.dt_anoanterior = dt_anoanterior)
+     AND (cd_contaanoanterior IS NULL OR t.cd_contaanoanterior = cd_contaanoanterior)
+     AND (dt_anoatual IS NULL OR t.dt_anoatual = dt_anoatual)
+     AND (cd_contaanoatual IS NULL OR t.cd_contaanoatual = cd_contaanoatual)
+     AND (dt_desativacao IS NULL OR t.dt_desativacao IS NULL OR t.dt_desativacao > ix_data(dt_desativacao))
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.cd_contaanoanterior, t.cd_contaanoatual) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.nu_cnpj, t.dt_anoanterior, t.cd_contaanoanterior, t.dt_anoatual, t.cd_contaanoatual;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Conversao_conta_contabil_Existe$$
+CREATE FUNCTION pc_Conversao_conta_contabil_Existe(nu_cnpj VARCHAR(20), dt_anoanterior VARCHAR(20), cd_contaanoanterior VARCHAR(60), dt_anoatual VARCHAR(20), cd_contaanoatual VARCHAR(60)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Conversao_conta_contabil t WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoanterior = dt_anoanterior AND t.cd_contaanoanterior = cd_contaanoanterior AND t.dt_anoatual = dt_anoatual AND t.cd_contaanoatual = cd_contaanoatual);
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Unidade gestora (frmCadUnidGestora: UnidGestora.InserirCompleto/Atualizar/ExcluirCompleto).
+DROP PROCEDURE IF EXISTS pa_Unid_gestora$$
+CREATE PROCEDURE pa_Unid_gestora(IN nu_cnpj VARCHAR(20), IN nm_unidgestora VARCHAR(255), IN im_logomarca LONGBLOB, IN tp_unidgestora VARCHAR(60),
+  IN tp_subtipo VARCHAR(20), IN sg_uf VARCHAR(20), IN cd_municipio VARCHAR(20), IN ds_endereco VARCHAR(255), IN nu_endereco VARCHAR(20),
+  IN ds_complemento VARCHAR(255), IN nm_bairro VARCHAR(255), IN nu_telefone VARCHAR(60), IN nu_fax VARCHAR(60), IN ds_email VARCHAR(255),
+  IN ds_homepage VARCHAR(255), IN nu_cep VARCHAR(20), IN tp_esfera VARCHAR(20), IN cd_unidadetc VARCHAR(60), IN nu_cnpjsuperior VARCHAR(20),
+  IN fl_previdencia TINYINT(1), IN sg_unidgestora VARCHAR(60), IN cd_cnae VARCHAR(60), IN tp_consolidacao INT, IN cd_cnes VARCHAR(60))
+BEGIN
+  UPDATE Unid_gestora t SET t.nm_unidgestora = nm_unidgestora, t.im_logomarca = IFNULL(im_logomarca, t.im_logomarca), t.tp_unidgestora = tp_unidgestora,
+         t.tp_subtipo = tp_subtipo, t.sg_uf = sg_uf, t.cd_municipio = cd_municipio, t.ds_endereco = ds_endereco, t.nu_endereco = nu_endereco,
+         t.ds_complemento = ds_complemento, t.nm_bairro = nm_bairro, t.nu_telefone = nu_telefone, t.nu_fax = nu_fax, t.ds_email = ds_email,
+         t.ds_homepage = ds_homepage, t.nu_cep = nu_cep, t.tp_esfera = tp_esfera, t.cd_unidadetc = cd_unidadetc, t.nu_cnpjsuperior = NULLIF(nu_cnpjsuperior, ''),
+         t.fl_previdencia = fl_previdencia, t.sg_unidgestora = sg_unidgestora, t.cd_cnae = cd_cnae, t.tp_consolidacao = tp_consolidacao, t.cd_cnes = cd_cnes
+   WHERE t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Unid_gestora_Existe$$
+CREATE FUNCTION pc_Unid_gestora_Existe(nu_cnpj VARCHAR(20)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Unid_gestora t WHERE t.nu_cnpj = nu_cnpj);
+END$$
+
+-- Inclui a unidade gestora com os parâmetros do exercício (a contabilidade aberta em janeiro, a competência no mês
+-- corrente), para que possa ser escolhida na entrada do sistema.
+DROP PROCEDURE IF EXISTS pd_InsUnid_gestora$$
+CREATE PROCEDURE pd_InsUnid_gestora(IN nu_cnpj VARCHAR(20), IN nm_unidgestora VARCHAR(255), IN sg_unidgestora VARCHAR(60), IN im_logomarca LONGBLOB,
+  IN tp_unidgestora VARCHAR(60), IN tp_subtipo VARCHAR(20), IN ds_endereco VARCHAR(255), IN ds_complemento VARCHAR(255), IN nu_endereco VARCHAR(20),
+  IN nm_bairro VARCHAR(255), IN cd_municipio VARCHAR(20), IN nu_telefone VARCHAR(60), IN nu_fax VARCHAR(60), IN ds_email VARCHAR(255),
+  IN ds_homePage VARCHAR(255), IN nu_cep VARCHAR(20), IN sg_uf VARCHAR(20), IN tp_esfera VARCHAR(20), IN cd_unidadetc VARCHAR(60),
+  IN nu_cnpjSuperior VARCHAR(20), IN fl_previdencia VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_cnae VARCHAR(60))
+BEGIN
+  INSERT INTO Unid_gestora (nu_cnpj, nm_unidgestora, sg_unidgestora, im_logomarca, tp_unidgestora, tp_subtipo, ds_endereco, ds_complemento, nu_endereco,
+    nm_bairro, cd_municipio, nu_telefone, nu_fax, ds_email, ds_homepage, nu_cep, sg_uf, tp_esfera, cd_unidadetc, nu_cnpjsuperior, fl_previdencia, cd_cnae)
+  VALUES (nu_cnpj, nm_unidgestora, sg_unidgestora, im_logomarca, tp_unidgestora, tp_subtipo, ds_endereco, ds_complemento, nu_endereco,
+    nm_bairro, cd_municipio, nu_telefone, nu_fax, ds_email, ds_homePage, nu_cep, sg_uf, tp_esfera, cd_unidadetc, NULLIF(nu_cnpjSuperior, ''),
+    IF(fl_previdencia IN ('1', 'True', 'true'), 1, 0), cd_cnae);
+  INSERT INTO Parametros (nu_cnpj, dt_ano, dt_mesreferencia, dt_mescompetencia, fl_anoencerrado)
+  SELECT nu_cnpj, dt_ano, '01', LPAD(MONTH(CURDATE()), 2, '0'), 0 FROM DUAL
+   WHERE NOT EXISTS (SELECT 1 FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano);
+END$$
+
+-- Exclui a unidade gestora e os seus parâmetros.
+DROP PROCEDURE IF EXISTS pd_ExcUnid_gestora$$
+CREATE PROCEDURE pd_ExcUnid_gestora(IN nu_cnpj VARCHAR(20))
+BEGIN
+  DELETE p FROM Parametros p WHERE p.nu_cnpj = nu_cnpj;
+  DELETE t FROM Unid_gestora t WHERE t.nu_cnpj = nu_cnpj;
+END$$
+
+-- O elemento de receita da unidade gestora vale também para os fundos dela (ItemReceita.ReplicarItemReceitaParaFundos).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ReplicarItemReceitaParaFundos$$
+CREATE PROCEDURE pd_Contabilidade_ReplicarItemReceitaParaFundos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_itemReceita VARCHAR(60))
+BEGIN
+  CALL pd_Contabilidade_ReplicarEventoContabilParaFundos(nu_cnpj, dt_ano, cd_itemReceita);
+END$$
+
+DELIMITER ;

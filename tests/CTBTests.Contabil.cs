@@ -676,6 +676,103 @@ namespace Contabilis.Tests
 
         #endregion
 
+        #region Cadastros
+
+        /// <summary>
+        /// Inclui pela tela aberta do botão, com os campos dados, confere a gravação, acha o registro na consulta, traz,
+        /// imprime a listagem e exclui.
+        /// </summary>
+        private void Cadastro<T>(string handler, Dictionary<string, string> campos, string busca, string sql, string listagem, Action<T> conferirCarregado) where T : Form
+        {
+            using (Mensagens mensagens = new Mensagens())
+            {
+                T tela = AbrirPeloBotao<T>(handler);
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    foreach (KeyValuePair<string, string> campo in campos)
+                    {
+                        Control c = tela.Controls.Find(campo.Key, true)[0];
+                        if (c is ComboBox) ((ComboBox)c).SelectedIndex = ((ComboBox)c).FindString(campo.Value);
+                        else Texto(tela, campo.Key, campo.Value);
+                    }
+                    Clicar(tela, "btnGravar");
+                    Assert.True(Convert.ToInt32(Valor("SELECT COUNT(*) FROM " + sql)) == 1, string.Join(" | ", mensagens.Lidas));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", busca);
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    conferirCarregado(tela);
+                    Clicar(tela, "btnImprimir");
+                    Assert.Contains(listagem, RelatorioAberto());
+                    Clicar(tela, "btnExcluir");
+                    Assert.True(Convert.ToInt32(Valor("SELECT COUNT(*) FROM " + sql)) == 0, string.Join(" | ", mensagens.Lidas));
+                }
+                finally { Fechar(tela); }
+            }
+        }
+
+        [Fact]
+        public void BaseLegal_IncluidaEncontradaImpressaEExcluida()
+        {
+            Executar("DELETE FROM Base_legal WHERE cd_baselegal = 'L8666-24'");
+            Cadastro<frmCadBaseLegal>("btnBaseLegal_Click",
+                new Dictionary<string, string> { { "txtCodigo", "L8666-24" }, { "txtNome", "Lei 8.666/93, art. 24" }, { "cboModalidade", "D" }, { "txtDescricao", "Dispensa por valor" } },
+                "L8666-24", "Base_legal WHERE cd_baselegal = 'L8666-24' AND tp_modalidade = 'D'", "L8666-24   Lei 8.666/93, art. 24   D",
+                tela => Assert.Equal("Dispensa por valor", Controle<TextBox>(tela, "txtDescricao").Text));
+        }
+
+        [Fact]
+        public void ResponsavelContabil_IncluidoEncontradoImpressoEExcluido()
+        {
+            Executar("DELETE FROM Contador WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpfresponsavel = '52998224725'");
+            Cadastro<frmCadRespContabil>("btnRespContabil_Click",
+                new Dictionary<string, string> { { "txtCnpjCpf", "52998224725" }, { "txtCpfResponsavel", "52998224725" }, { "txtNome", "Helena Prado Contadora" },
+                                                 { "txtCrc", "SE-012345" }, { "txtUfCrc", "SE" }, { "cboTipo", "C" }, { "mskInicio", "02/01/" + ANO } },
+                "Helena", "Contador WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cpfresponsavel = '52998224725' AND fl_tipo = 'C' AND dt_iniciogestao = '" + ANO + "-01-02'",
+                "52998224725   Helena Prado Contadora   SE-012345/SE",
+                tela => Assert.Equal("Helena Prado Contadora", Controle<TextBox>(tela, "txtNome").Text));
+        }
+
+        [Fact]
+        public void ElementoReceita_IncluidoEncontradoImpressoEExcluido()
+        {
+            Executar("DELETE FROM Item_receita WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemreceita = '11125099'");
+            Cadastro<frmCadElementoReceita>("btnItemReceita_Click",
+                new Dictionary<string, string> { { "txtCodigo", "11125099" }, { "txtNome", "Outras Taxas pela Prestação de Serviços" }, { "cboRecebeLanc", "S" }, { "txtCodigoTC", "112250" } },
+                "Outras Taxas", "Item_receita WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemreceita = '11125099' AND fl_recebelanc = 'S'",
+                "11125099   Outras Taxas pela Prestação de Serviços   S   112250",
+                tela => Assert.Equal("112250", Controle<TextBox>(tela, "txtCodigoTC").Text));
+        }
+
+        [Fact]
+        public void UnidadeGestora_IncluidaComOsParametrosDoExercicioEncontradaEExcluida()
+        {
+            Executar("DELETE FROM Parametros WHERE nu_cnpj = '98765432000198'; DELETE FROM Unid_gestora WHERE nu_cnpj = '98765432000198'");
+            Cadastro<frmCadUnidGestora>("btnUnidGestora_Click",
+                new Dictionary<string, string> { { "txtCnpj", "98765432000198" }, { "txtNome", "Fundo Municipal de Saúde de Exemplo" }, { "txtSigla", "FMS" },
+                                                 { "cboTipo", "003" }, { "txtUF", "SE" }, { "txtCnpjSuperior", CNPJ } },
+                "Fundo Municipal de Saúde", "Unid_gestora u JOIN Parametros p ON p.nu_cnpj = u.nu_cnpj AND p.dt_ano = '" + ANO + "' WHERE u.nu_cnpj = '98765432000198' AND u.tp_unidgestora = '003'",
+                "98765432000198   Fundo Municipal de Saúde de Exemplo   FMS   SE",
+                tela => Assert.Equal("003 - Fundo Municipal", Controle<ComboBox>(tela, "cboTipo").Text));
+        }
+
+        [Fact]
+        public void ConversaoContaContabil_IncluidaEncontradaImpressaEExcluida()
+        {
+            string anterior = (int.Parse(ANO) - 1).ToString();
+            Executar("DELETE FROM Conversao_conta_contabil WHERE nu_cnpj = '" + CNPJ + "' AND cd_contaanoanterior = '111110100'");
+            Cadastro<frmConversaoContaContabil>("btnConversaoContaContabil_Click",
+                new Dictionary<string, string> { { "txtContaAnterior", "111110100" }, { "txtContaAtual", "111110199" } },
+                "111110100", "Conversao_conta_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoanterior = '" + anterior + "' AND dt_anoatual = '" + ANO + "' AND cd_contaanoanterior = '111110100' AND cd_contaanoatual = '111110199'",
+                "111110100   111110199",
+                tela => Assert.Equal("111110199", Controle<TextBox>(tela, "txtContaAtual").Text));
+        }
+
+        #endregion
+
         #region Elementos de receita
 
         [Fact]

@@ -289,5 +289,33 @@ namespace Contabilis {
 				formulario.Show(new frmRelatorioBalancoAnual());
 			}
 		}
+
+		private void btnBaseLegal_Click(object sender, EventArgs e) {
+			if (nm_Perfil == "Root") {
+				formulario.Show(new frmCadBaseLegal());
+			} else {
+				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
+
+		private void btnRespContabil_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadRespContabil());
+		}
+
+		private void btnItemReceita_Click(object sender, EventArgs e) {
+			if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
+				formulario.Show(new frmCadElementoReceita());
+			} else {
+				MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
+
+		private void btnUnidGestora_Click(object sender, EventArgs e) {
+			if (nm_Perfil == "Root") {
+				formulario.Show(new frmCadUnidGestora());
+			} else {
+				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
 	}
 }

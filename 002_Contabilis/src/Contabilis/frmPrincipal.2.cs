@@ -49,28 +49,8 @@ namespace Contabilis {
 			formulario.Show(new frmImportarRestosApagar());
 		}
 
-		private void btnBaseLegal_Click(object sender, EventArgs e) {
-			if (nm_Perfil == "Root") {
-				formulario.Show(new frmCadBaseLegal());
-			} else {
-				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-			}
-		}
-
-		private void btnUnidGestora_Click(object sender, EventArgs e) {
-			if (nm_Perfil == "Root") {
-				formulario.Show(new frmCadUnidGestora());
-			} else {
-				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-			}
-		}
-
 		private void btnFuncionario_Click(object sender, EventArgs e) {
 			formulario.Show(new frmCadFuncionarioGlobal());
-		}
-
-		private void btnRespContabil_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadRespContabil());
 		}
 
 		private void btnSetor_Click(object sender, EventArgs e) {
@@ -86,14 +66,6 @@ namespace Contabilis {
 		}
 
 
-
-		private void btnItemReceita_Click(object sender, EventArgs e) {
-			if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
-				formulario.Show(new frmCadElementoReceita());
-			} else {
-				MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-			}
-		}
 
 		private void btnAtualizacaoReceita_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {

@@ -531,5 +531,20 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadOcorrenciaFuncionario());
         }
+
+        private void btnConversaoContaContabil_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                if (string.IsNullOrEmpty(nu_cnpjSuperior))
+                {
+                    formulario.Show(new frmConversaoContaContabil());
+                }
+                else
+                {
+                    MessageBox.Show("Funcionalidade disponível apenas na base consolidadora.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+        }
     }
 }

@@ -74,21 +74,6 @@ namespace Contabilis
             TeamViewer.Show();
         }
 
-        private void btnConversaoContaContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                if (string.IsNullOrEmpty(nu_cnpjSuperior))
-                {
-                    formulario.Show(new frmConversaoContaContabil());
-                }
-                else
-                {
-                    MessageBox.Show("Funcionalidade disponível apenas na base consolidadora.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-        }
-
         private void btnImpressaoContraCheque_Click(object sender, EventArgs e)
         {
             if (formulario.EstaNoModulo("frmImpressaoContraCheque", 5))
