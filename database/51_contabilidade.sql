@@ -1415,3 +1415,155 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Relatórios contábeis de frmRelatorioContabil (balancete contábil, razão, livro razão e por centro de custo, livro
+-- caixa, termo de conferência de caixa, balancete financeiro, demonstrativos do resultado e do fluxo de caixa) e o
+-- resumo dos informes mensais (frmEncerramentoMes)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Balancete contábil espelho: o balancete de verificação somado nas contas de até cinco dígitos.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelBalanceteContabilSintetico$$
+CREATE PROCEDURE pd_Contabilidade_RelBalanceteContabilSintetico(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL pd_Contabilidade_RelBalanceteVerificacao(nu_cnpj, dt_ano, dt_anoMes, 1);
+END$$
+
+-- Razão do mês: os lançamentos de cada conta (débito e crédito) com o saldo anterior da conta; fl_sintetico: só o
+-- total de cada conta.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelRazao$$
+CREATE PROCEDURE pd_Contabilidade_RelRazao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN fl_sintetico TINYINT(1))
+BEGIN
+  CALL ix_MovimentoContas(nu_cnpj, dt_ano, dt_anoMes, 0);
+  SELECT x.cd_contaContabil, c.nm_contacontabil AS nm_contaContabil, s.vl_anterior AS vl_saldoAnterior,
+         x.dt_movimentacao, x.nu_documento, x.ds_movimentacao, x.vl_debito, x.vl_credito
+    FROM (SELECT m.cd_contacontabildebitada AS cd_contaContabil, DATE_FORMAT(m.dt_movimentacao, '%d/%m/%Y') AS dt_movimentacao, m.nu_documento,
+                 m.ds_movimentacao, m.vl_movimentacao AS vl_debito, 0 AS vl_credito, m.dt_movimentacao AS dt_ordem, m.sq_movimentacao
+            FROM Movimentacao_contabil m
+           WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_anomes = dt_anoMes AND IFNULL(m.fl_cancelamento, 0) = 0
+          UNION ALL
+          SELECT m.cd_contacontabilcreditada, DATE_FORMAT(m.dt_movimentacao, '%d/%m/%Y'), m.nu_documento, m.ds_movimentacao, 0, m.vl_movimentacao,
+                 m.dt_movimentacao, m.sq_movimentacao
+            FROM Movimentacao_contabil m
+           WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_anomes = dt_anoMes AND IFNULL(m.fl_cancelamento, 0) = 0) x
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = x.cd_contaContabil
+    LEFT JOIN ctb2_movimento s ON s.cd_contacontabil = x.cd_contaContabil
+   WHERE IFNULL(fl_sintetico, 0) = 0
+  UNION ALL
+  SELECT s.cd_contacontabil, c.nm_contacontabil, s.vl_anterior, NULL, NULL, 'Movimento do mês', s.vl_debito, s.vl_credito
+    FROM ctb2_movimento s
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = s.cd_contacontabil
+   WHERE IFNULL(fl_sintetico, 0) = 1 AND (s.vl_debito <> 0 OR s.vl_credito <> 0)
+   ORDER BY 1, 4;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_movimento;
+END$$
+
+-- Livro razão por centro de custo: os lançamentos do mês de cada centro de custo.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelLivroRazaoCentroCusto$$
+CREATE PROCEDURE pd_Contabilidade_RelLivroRazaoCentroCusto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT m.cd_centrocusto AS cd_centroCusto, IFNULL(cc.nm_centrocusto, 'Sem centro de custo') AS nm_centroCusto,
+         DATE_FORMAT(m.dt_movimentacao, '%d/%m/%Y') AS dt_movimentacao, m.nu_documento, m.cd_contacontabildebitada AS cd_contaDebitada,
+         m.cd_contacontabilcreditada AS cd_contaCreditada, m.vl_movimentacao, m.ds_movimentacao
+    FROM Movimentacao_contabil m
+    LEFT JOIN Centro_custo cc ON cc.nu_cnpj = m.nu_cnpj AND cc.cd_centrocusto = m.cd_centrocusto
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_anomes = dt_anoMes AND IFNULL(m.fl_cancelamento, 0) = 0
+   ORDER BY m.cd_centrocusto, m.dt_movimentacao, m.sq_movimentacao;
+END$$
+
+-- Livro caixa do mês: as entradas e saídas das disponibilidades (1.1.1.1) com a conta de contrapartida.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelLivroCaixa$$
+CREATE PROCEDURE pd_Contabilidade_RelLivroCaixa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT DATE_FORMAT(m.dt_movimentacao, '%d/%m/%Y') AS dt_movimentacao, m.nu_documento, m.ds_movimentacao,
+         IF(m.cd_contacontabildebitada LIKE '1111%', m.cd_contacontabildebitada, m.cd_contacontabilcreditada) AS cd_contaCaixa,
+         IF(m.cd_contacontabildebitada LIKE '1111%', m.cd_contacontabilcreditada, m.cd_contacontabildebitada) AS cd_contrapartida,
+         IF(m.cd_contacontabildebitada LIKE '1111%', m.vl_movimentacao, 0) AS vl_entrada,
+         IF(m.cd_contacontabilcreditada LIKE '1111%', m.vl_movimentacao, 0) AS vl_saida
+    FROM Movimentacao_contabil m
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_anomes = dt_anoMes AND IFNULL(m.fl_cancelamento, 0) = 0
+     AND (m.cd_contacontabildebitada LIKE '1111%' OR m.cd_contacontabilcreditada LIKE '1111%')
+     AND NOT (m.cd_contacontabildebitada LIKE '1111%' AND m.cd_contacontabilcreditada LIKE '1111%')
+   ORDER BY m.dt_movimentacao, m.sq_movimentacao;
+END$$
+
+-- Termo de conferência de caixa: o saldo de cada conta de disponibilidade (1.1.1.1) no fim do mês.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelTermoConferenciaCaixa$$
+CREATE PROCEDURE pd_Contabilidade_RelTermoConferenciaCaixa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL ix_MovimentoContas(nu_cnpj, dt_ano, dt_anoMes, 0);
+  SELECT s.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil, c.cd_banco, c.cd_agencia, c.nu_contacorrente AS nu_contaCorrente,
+         s.vl_anterior + s.vl_debito - s.vl_credito AS vl_saldo
+    FROM ctb2_movimento s
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = s.cd_contacontabil
+   WHERE s.cd_contacontabil LIKE '1111%'
+   ORDER BY s.cd_contacontabil;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_movimento;
+END$$
+
+-- Balancete financeiro do mês: os ingressos e os dispêndios das disponibilidades (1.1.1.1) somados pela conta de
+-- contrapartida.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelBalanceteFinanceiro$$
+CREATE PROCEDURE pd_Contabilidade_RelBalanceteFinanceiro(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT IF(m.cd_contacontabildebitada LIKE '1111%', 'Ingressos', 'Dispêndios') AS ds_grupo,
+         IF(m.cd_contacontabildebitada LIKE '1111%', m.cd_contacontabilcreditada, m.cd_contacontabildebitada) AS cd_contaContabil,
+         c.nm_contacontabil AS nm_contaContabil, SUM(m.vl_movimentacao) AS vl_movimento
+    FROM Movimentacao_contabil m
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = m.nu_cnpj AND c.dt_ano = m.dt_ano
+         AND c.cd_contacontabil = IF(m.cd_contacontabildebitada LIKE '1111%', m.cd_contacontabilcreditada, m.cd_contacontabildebitada)
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_anomes = dt_anoMes AND IFNULL(m.fl_cancelamento, 0) = 0
+     AND (m.cd_contacontabildebitada LIKE '1111%' OR m.cd_contacontabilcreditada LIKE '1111%')
+     AND NOT (m.cd_contacontabildebitada LIKE '1111%' AND m.cd_contacontabilcreditada LIKE '1111%')
+   GROUP BY 1, 2, 3
+   ORDER BY 1 DESC, 2;
+END$$
+
+-- Demonstração do resultado do exercício: as variações patrimoniais do ano inteiro, antes do encerramento.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelDemonstrativoResultado$$
+CREATE PROCEDURE pd_Contabilidade_RelDemonstrativoResultado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  CALL pd_Contabilidade_RelVariacoesPatrimoniais(nu_cnpj, dt_ano, CONCAT(dt_ano, '12'));
+END$$
+
+-- Demonstração dos fluxos de caixa do exercício: os ingressos e desembolsos das disponibilidades (1.1.1.1) somados
+-- pela classe da contrapartida, com o saldo inicial (abertura) e o final.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelDemonstrativoFluxoCaixa$$
+CREATE PROCEDURE pd_Contabilidade_RelDemonstrativoFluxoCaixa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  CALL ix_MovimentoContas(nu_cnpj, dt_ano, CONCAT(dt_ano, '12'), 1);
+  SELECT IF(m.cd_contacontabildebitada LIKE '1111%', 'Ingressos', 'Desembolsos') AS ds_fluxo,
+         CASE LEFT(IF(m.cd_contacontabildebitada LIKE '1111%', m.cd_contacontabilcreditada, m.cd_contacontabildebitada), 1)
+              WHEN '4' THEN 'Variações aumentativas' WHEN '3' THEN 'Variações diminutivas' WHEN '2' THEN 'Passivo'
+              WHEN '1' THEN 'Ativo' ELSE 'Outros' END AS ds_origem,
+         SUM(m.vl_movimentacao) AS vl_fluxo,
+         (SELECT SUM(t.vl_anterior) FROM ctb2_movimento t WHERE t.cd_contacontabil LIKE '1111%') AS vl_saldoInicial,
+         (SELECT SUM(t.vl_anterior + t.vl_debito - t.vl_credito) FROM ctb2_movimento t WHERE t.cd_contacontabil LIKE '1111%') AS vl_saldoFinal
+    FROM Movimentacao_contabil m
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND IFNULL(m.fl_cancelamento, 0) = 0
+     AND (m.cd_contacontabildebitada LIKE '1111%' OR m.cd_contacontabilcreditada LIKE '1111%')
+     AND NOT (m.cd_contacontabildebitada LIKE '1111%' AND m.cd_contacontabilcreditada LIKE '1111%')
+   GROUP BY 1, 2
+   ORDER BY 1 DESC, 2;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_movimento;
+END$$
+
+-- Resumo dos informes mensais do mês: quantos lançamentos e movimentos e quanto somam, por tipo.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelInformesMensais$$
+CREATE PROCEDURE pd_Contabilidade_RelInformesMensais(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT 'Lançamentos contábeis' AS ds_informe, COUNT(*) AS qt_registros, IFNULL(SUM(m.vl_movimentacao), 0) AS vl_total
+    FROM Movimentacao_contabil m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_anomes = dt_anoMes AND IFNULL(m.fl_cancelamento, 0) = 0
+  UNION ALL
+  SELECT 'Movimentos bancários', COUNT(DISTINCT b.sq_movimentacao), IFNULL(SUM(i.vl_movimentacao), 0)
+    FROM Movimentacao_bancaria b LEFT JOIN Item_movimentacao_bancaria i ON i.nu_cnpj = b.nu_cnpj AND i.dt_ano = b.dt_ano AND i.sq_movimentacao = b.sq_movimentacao
+   WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND b.dt_anomes = dt_anoMes
+  UNION ALL
+  SELECT 'Receita arrecadada', COUNT(*), IFNULL(SUM(i.vl_movimentacao), 0)
+    FROM Item_movimentacao_bancaria i JOIN Movimentacao_bancaria b ON b.nu_cnpj = i.nu_cnpj AND b.dt_ano = i.dt_ano AND b.sq_movimentacao = i.sq_movimentacao
+   WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND b.dt_anomes = dt_anoMes AND b.tp_operacao <> '4' AND IFNULL(i.cd_itemreceita, '') <> '';
+END$$
+
+DELIMITER ;

@@ -674,6 +674,32 @@ namespace Contabilis.Tests
             finally { Fechar(tela); }
         }
 
+        [Fact]
+        public void RelatoriosContabeis_RazaoLivroCaixaTermoDeCaixaEResultado()
+        {
+            MovimentoDeMarco();
+            string competencia = frmPrincipal.mesCompetencia;
+            frmPrincipal.mesCompetencia = "03";
+            frmRelatorioContabil tela = AbrirPeloBotao<frmRelatorioContabil>("btnRelContabil_Click");
+            frmPrincipal.mesCompetencia = competencia;
+            try
+            {
+                Func<string, string> imprimir = modelo =>
+                {
+                    Todos(tela).OfType<RadioButton>().First(r => (r.Tag as string) == modelo).Checked = true;
+                    ComboBox mes = Controle<ComboBox>(tela, "cbbMes");
+                    mes.SelectedIndex = mes.Items.IndexOf(_ixvivex.Tauro.Funcoes.MesExtenso("03"));
+                    Clicar(tela, "btnImprimir");
+                    return RelatorioAbertoEmSegundoPlano();
+                };
+                Assert.Contains("111110199   Caixa Geral   5.000,00   20/03/" + ANO + "   FP      0,00   1.200,00", imprimir("relRazao.frx"));
+                Assert.Contains("20/03/" + ANO + "   FP   111110199   311110100   0,00   1.200,00", imprimir("relLivroCaixa.frx"));
+                Assert.Contains("111110199   Caixa Geral            3.800,00", imprimir("relTermoConferenciaCaixa.frx"));
+                Assert.Contains("Resultado do Exercício: 3.100,00", imprimir("relDemonstrativoResultadoExercicio.frx"));
+            }
+            finally { Fechar(tela); }
+        }
+
         #endregion
 
         #region Cadastros
