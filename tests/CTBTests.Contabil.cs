@@ -804,23 +804,31 @@ namespace Contabilis.Tests
         [Fact]
         public void ListaElementoReceita_DoOrcamentoSoOsPrevistosEDoEventoSoOsGrupos()
         {
-            ElementosReceita("11000000|Impostos, Taxas e Contribuições de Melhoria|N", "11130311|Imposto de Renda Retido na Fonte - Trabalho|S",
+            ElementosReceita("11000000|Impostos, Taxas e Contribuições de Melhoria|N", "11130399|Imposto de Renda Retido na Fonte - Outros|S",
                              "17180121|Cota-Parte do FPM|S");
             Executar("DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; " +
                      "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto) VALUES ('" +
-                     CNPJ + "', '" + ANO + "', '11130311', '" + frmPrincipal.sg_uf + "', '1001', 50000)");
-            using (frmListElementoReceita lista = new frmListElementoReceita { ConsOrcamento = true })
+                     CNPJ + "', '" + ANO + "', '11130399', '" + frmPrincipal.sg_uf + "', '1001', 50000)");
+            try
             {
-                lista.Show();
-                Processar(100);
-                Assert.Equal(new[] { "11130311" }, lista.DtConsulta.DefaultView.Cast<DataRowView>().Select(r => r["cd_itemReceita"].ToString()));
-                Assert.Equal("S", lista.DtConsulta.DefaultView[0]["fl_recebeLanc"]);
+                using (frmListElementoReceita lista = new frmListElementoReceita { ConsOrcamento = true })
+                {
+                    lista.Show();
+                    Processar(100);
+                    Assert.Equal(new[] { "11130399" }, lista.DtConsulta.DefaultView.Cast<DataRowView>().Select(r => r["cd_itemReceita"].ToString()));
+                    Assert.Equal("S", lista.DtConsulta.DefaultView[0]["fl_recebeLanc"]);
+                }
+                using (frmListElementoReceita lista = new frmListElementoReceita { ControleEventoPcasp = true })
+                {
+                    lista.Show();
+                    Processar(100);
+                    Assert.Equal(new[] { "11000000" }, lista.DtConsulta.DefaultView.Cast<DataRowView>().Select(r => r["cd_itemReceita"].ToString()));
+                }
             }
-            using (frmListElementoReceita lista = new frmListElementoReceita { ControleEventoPcasp = true })
+            finally
             {
-                lista.Show();
-                Processar(100);
-                Assert.Equal(new[] { "11000000" }, lista.DtConsulta.DefaultView.Cast<DataRowView>().Select(r => r["cd_itemReceita"].ToString()));
+                Executar("DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemreceita = '11130399'; " +
+                         "DELETE FROM Item_receita WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemreceita IN ('11000000', '11130399', '17180121')");
             }
         }
 
