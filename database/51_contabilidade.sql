@@ -32,7 +32,7 @@ proc: BEGIN
   ELSEIF tipo IN ('Ano', 'Ano13', 'Ano14') THEN
     SET v_ini = MAKEDATE(dt_ano, 1); SET v_fim = MAKEDATE(dt_ano, 1) + INTERVAL 1 YEAR - INTERVAL 1 DAY;
   ELSE
-    SET v_ini = MAKEDATE(LEFT(IFNULL(dt_anoMes, CONCAT(dt_ano, '01')), 4), 1) + INTERVAL (CAST(SUBSTRING(IFNULL(dt_anoMes, CONCAT(dt_ano, '01')), 5, 2) AS UNSIGNED) - 1) MONTH;
+    SET v_ini = MAKEDATE(LEFT(IFNULL(dt_anoMes, CONCAT(dt_ano, '01')), 4), 1) + INTERVAL (CAST(SUBSTRING(IFNULL(dt_anoMes, CONCAT(dt_ano, '01')), 5, 2) AS SIGNED) - 1) MONTH;
     SET v_fim = LAST_DAY(v_ini);
   END IF;
   SELECT 'Meses anteriores encerrados' AS acao,
@@ -53,7 +53,8 @@ proc: BEGIN
   UNION ALL
   SELECT 'Movimentos bancários com conta corrente',
          CASE WHEN EXISTS (SELECT 1 FROM Movimentacao_bancaria b WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano
-                             AND DATE(b.dt_movimentacao) BETWEEN v_ini AND v_fim AND IFNULL(b.nu_contacorrente, '') = '')
+                             AND DATE(b.dt_movimentacao) BETWEEN v_ini AND v_fim AND IFNULL(b.nu_contacorrente, '') = ''
+                             AND IFNULL(b.tp_operacao, '') <> '4')
               THEN 'Falha' ELSE 'OK' END
   UNION ALL
   SELECT 'Conta de resultado do exercício (2.3.7.1.1) no plano de contas',
@@ -71,7 +72,7 @@ BEGIN
   IF IFNULL(dt_anoMes, '') = '' THEN
     SET v_ini = MAKEDATE(dt_ano, 1); SET v_fim = MAKEDATE(dt_ano, 1) + INTERVAL 1 YEAR - INTERVAL 1 DAY;
   ELSE
-    SET v_ini = MAKEDATE(LEFT(dt_anoMes, 4), 1) + INTERVAL (CAST(SUBSTRING(dt_anoMes, 5, 2) AS UNSIGNED) - 1) MONTH;
+    SET v_ini = MAKEDATE(LEFT(dt_anoMes, 4), 1) + INTERVAL (CAST(SUBSTRING(dt_anoMes, 5, 2) AS SIGNED) - 1) MONTH;
     SET v_fim = LAST_DAY(v_ini);
   END IF;
   IF acao LIKE 'Lançamentos contábeis%' THEN

@@ -51,6 +51,60 @@ CREATE TABLE IF NOT EXISTS Funcionario (
   tp_cnh VARCHAR(20) NULL,
   dt_validadecnh DATETIME NULL,
   ds_eventoespecial TEXT NULL,
+  sg_orgexped VARCHAR(255) NULL,
+  nu_rg VARCHAR(30) NULL,
+  dt_emissaorg DATETIME NULL,
+  cd_nacionalidade VARCHAR(255) NULL,
+  nm_pai VARCHAR(255) NULL,
+  nm_mae VARCHAR(255) NULL,
+  tp_sanguineo VARCHAR(255) NULL,
+  tp_estadocivil VARCHAR(20) NULL,
+  tp_racacor VARCHAR(20) NULL,
+  tp_deficiencia VARCHAR(20) NULL,
+  cd_escolaridade VARCHAR(60) NULL,
+  sg_ufnascimento VARCHAR(20) NULL,
+  cd_municipionascimento VARCHAR(255) NULL,
+  ds_email VARCHAR(255) NULL,
+  nu_celular VARCHAR(255) NULL,
+  fl_celularwhatsapp TINYINT(1) NULL,
+  nu_ctps VARCHAR(255) NULL,
+  nu_seriectps VARCHAR(255) NULL,
+  sg_ufctps VARCHAR(20) NULL,
+  nu_titulo VARCHAR(255) NULL,
+  cd_zona VARCHAR(255) NULL,
+  cd_secao VARCHAR(255) NULL,
+  sq_conselho VARCHAR(20) NULL,
+  nu_conselho VARCHAR(255) NULL,
+  fl_pagamentocheque TINYINT(1) NULL,
+  tp_admissao VARCHAR(20) NULL,
+  tp_regimepessoal VARCHAR(20) NULL,
+  dt_opcaofgts DATETIME NULL,
+  dt_terminocontrato DATETIME NULL,
+  dt_recadastramento DATETIME NULL,
+  nu_protocolotcm VARCHAR(255) NULL,
+  ds_vinculomatricula TEXT NULL,
+  gd_foto VARCHAR(255) NULL,
+  qt_feriasgozadaimp VARCHAR(255) NULL,
+  fl_lancamentozerado TINYINT(1) NULL,
+  fl_primeirolancamentomesposterior TINYINT(1) NULL,
+  fl_gerarmargemconsignavel TINYINT(1) NULL,
+  fl_menoraprendiz TINYINT(1) NULL,
+  fl_nepotismo TINYINT(1) NULL,
+  fl_pagar13mesestrab TINYINT(1) NULL,
+  nu_percprimeiraparcela13 DECIMAL(18,2) NULL,
+  sq_regime INT NULL,
+  fl_valetransporte TINYINT(1) NULL,
+  sq_linhatransporte INT NULL,
+  vl_isentoirrf DECIMAL(18,2) NULL,
+  vl_remuneracaoexterna DECIMAL(18,2) NULL,
+  qt_maxenio INT NULL,
+  dt_limitetrienio DATETIME NULL,
+  dt_basecontribuicao DATETIME NULL,
+  tp_modalidadesefip VARCHAR(20) NULL,
+  vl_contrivinculos DECIMAL(18,2) NULL,
+  ds_senha VARCHAR(255) NULL,
+  dt_anomescessadoajusteenio VARCHAR(255) NULL,
+  fl_alterarsenha TINYINT(1) NULL,
   PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
 
@@ -2486,6 +2540,1383 @@ BEGIN
   LEFT JOIN Evento_financeiro e ON e.nu_cnpj = x.nu_cnpj AND e.sq_evento = x.sq_eventofinanceiro
   WHERE x.nu_cnpj = nu_cnpj AND x.sq_evento = sq_evento
   ORDER BY x.sq_eventofinanceiro;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Cadastro do funcionário (frmCadFuncionarioRH): as tabelas filhas que a tela grava com o funcionário (cargos,
+-- lotações por mês, dependentes, pensionistas e anotações), as listas da tela e os procedimentos de leitura.
+-- O cargo atual, o nível, a função e a admissão do funcionário ficam também em Funcionario (cd_cargo, sq_nivel,
+-- sq_funcao, dt_admissao), que as outras telas do RH leem: o último cargo gravado os acerta.
+-- ---------------------------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS Cargo_funcionario (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(60) NOT NULL,
+  sq_cargofuncionario INT NOT NULL,
+  cd_cargo VARCHAR(60) NULL,
+  sq_nivel INT NULL,
+  sq_funcao INT NULL,
+  nu_cnpjsindicato VARCHAR(20) NULL,
+  dt_admissao DATETIME NULL,
+  vl_salario DECIMAL(18,2) NULL,
+  qt_horasmensal DECIMAL(18,2) NULL,
+  ds_simbolo VARCHAR(60) NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula, sq_cargofuncionario)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Lotacao_funcionario (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(60) NOT NULL,
+  dt_anomes VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NULL,
+  cd_mes VARCHAR(20) NULL,
+  cd_orgao INT NULL,
+  cd_unidorcamentaria VARCHAR(60) NULL,
+  cd_localtrabalho VARCHAR(60) NULL,
+  sq_tipo INT NULL,
+  cd_centrocusto VARCHAR(60) NULL,
+  sq_tiposiope INT NULL,
+  tp_aplicacaosiope VARCHAR(20) NULL,
+  id_siopesituacao INT NULL,
+  nu_substituicao VARCHAR(20) NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula, dt_anomes)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Dependente (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(60) NOT NULL,
+  sq_dependente INT NOT NULL,
+  nm_dependente VARCHAR(255) NULL,
+  nu_cpf VARCHAR(20) NULL,
+  nu_rg VARCHAR(30) NULL,
+  cd_parentesco VARCHAR(60) NULL,
+  fl_sexo VARCHAR(20) NULL,
+  dt_nascimento DATETIME NULL,
+  nm_mae VARCHAR(255) NULL,
+  fl_deficiente TINYINT(1) NULL,
+  fl_estudante TINYINT(1) NULL,
+  fl_irrf TINYINT(1) NULL,
+  fl_auxiliocreche TINYINT(1) NULL,
+  fl_salariofamilia TINYINT(1) NULL,
+  nu_certidaonascimento VARCHAR(60) NULL,
+  tp_estadocivil VARCHAR(20) NULL,
+  nu_cartaosus VARCHAR(60) NULL,
+  ds_motivodependencia VARCHAR(255) NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula, sq_dependente)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Funcionario_pensionista (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(60) NOT NULL,
+  nu_cpfpensionista VARCHAR(20) NOT NULL,
+  nu_matriculapensionista VARCHAR(60) NULL,
+  sq_evento INT NULL,
+  sq_eventopensao INT NULL,
+  dt_anomes VARCHAR(20) NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula, nu_cpfpensionista)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Anotacao_funcionario (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  nu_cpffunc VARCHAR(20) NOT NULL,
+  nu_matricula VARCHAR(60) NOT NULL,
+  sq_anotacao INT NOT NULL,
+  dt_anotacao DATETIME NULL,
+  tp_anotacao VARCHAR(20) NULL,
+  ds_anotacao TEXT NULL,
+  PRIMARY KEY (nu_cnpj, nu_cpffunc, nu_matricula, sq_anotacao)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+-- Listas do cadastro: ocorrências e categorias da SEFIP, vínculos da RAIS e conselhos de classe (as tabelas oficiais).
+CREATE TABLE IF NOT EXISTS Ocorrencia_sefip (
+  tp_ocorrencia VARCHAR(20) NOT NULL,
+  nm_ocorrencia VARCHAR(255) NULL,
+  PRIMARY KEY (tp_ocorrencia)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Categoria_sefip (
+  tp_categoria VARCHAR(20) NOT NULL,
+  nm_categoria VARCHAR(255) NULL,
+  PRIMARY KEY (tp_categoria)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Vinculo_rais (
+  tp_vinculorais VARCHAR(20) NOT NULL,
+  nm_vinculorais VARCHAR(255) NULL,
+  PRIMARY KEY (tp_vinculorais)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+CREATE TABLE IF NOT EXISTS Conselho_classe (
+  sq_conselho INT NOT NULL,
+  nm_conselho VARCHAR(255) NULL,
+  PRIMARY KEY (sq_conselho)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+INSERT IGNORE INTO Ocorrencia_sefip (tp_ocorrencia, nm_ocorrencia) VALUES
+  ('00', 'Sem exposição a agente nocivo'), ('01', 'Não exposto no momento'), ('02', 'Exposição (aposentadoria aos 15 anos)'),
+  ('03', 'Exposição (aposentadoria aos 20 anos)'), ('04', 'Exposição (aposentadoria aos 25 anos)'),
+  ('05', 'Mais de um vínculo - não exposição'), ('06', 'Mais de um vínculo - exposição 15 anos'),
+  ('07', 'Mais de um vínculo - exposição 20 anos'), ('08', 'Mais de um vínculo - exposição 25 anos');
+INSERT IGNORE INTO Categoria_sefip (tp_categoria, nm_categoria) VALUES
+  ('01', 'Empregado'), ('04', 'Menor aprendiz'), ('05', 'Contribuinte individual - diretor não empregado com FGTS'),
+  ('11', 'Contribuinte individual - diretor não empregado sem FGTS'), ('12', 'Demais agentes públicos'),
+  ('13', 'Contribuinte individual - trabalhador autônomo'), ('19', 'Agente político'),
+  ('20', 'Servidor público ocupante exclusivamente de cargo em comissão'), ('21', 'Servidor público titular de cargo efetivo');
+INSERT IGNORE INTO Vinculo_rais (tp_vinculorais, nm_vinculorais) VALUES
+  ('10', 'Trabalhador urbano (CLT) por prazo indeterminado'), ('30', 'Servidor regido pelo regime jurídico único'),
+  ('31', 'Servidor regido pelo regime jurídico único (RPPS)'), ('35', 'Servidor público não efetivo'),
+  ('40', 'Trabalhador avulso'), ('50', 'Trabalhador temporário'), ('60', 'Contrato por prazo determinado'),
+  ('80', 'Diretor sem vínculo empregatício'), ('90', 'Contrato de trabalho por tempo determinado (Lei 8.745)');
+INSERT IGNORE INTO Conselho_classe (sq_conselho, nm_conselho) VALUES
+  (1, 'CRC - Conselho Regional de Contabilidade'), (2, 'CRM - Conselho Regional de Medicina'),
+  (3, 'COREN - Conselho Regional de Enfermagem'), (4, 'CREA - Conselho Regional de Engenharia e Agronomia'),
+  (5, 'OAB - Ordem dos Advogados do Brasil'), (6, 'CRO - Conselho Regional de Odontologia');
+
+DELIMITER $$
+
+-- Valor lógico (TINYINT(1)): a tela lê as colunas fl_ como verdadeiro/falso.
+DROP FUNCTION IF EXISTS rh_logico$$
+CREATE FUNCTION rh_logico(valor INT) RETURNS TINYINT(1) DETERMINISTIC
+RETURN IFNULL(valor, 0) <> 0$$
+
+-- O funcionário gravado pela tela do cadastro (Funcionario.Inserir/Atualizar): todas as colunas que a tela edita.
+DROP PROCEDURE IF EXISTS pi_Funcionario$$
+CREATE PROCEDURE pi_Funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN cd_agencia VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_municipio VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_endereco VARCHAR(255), IN ds_eventoespecial VARCHAR(255), IN ds_senha VARCHAR(255), IN dt_anomescessadoajusteenio VARCHAR(255), IN dt_validadecnh DATETIME, IN fl_adiantamentoquinzenal TINYINT(1), IN fl_alterarsenha TINYINT(1), IN fl_anuenio TINYINT(1), IN fl_bienio TINYINT(1), IN fl_contrachequeonline TINYINT(1), IN fl_declararais TINYINT(1), IN fl_declarasefip TINYINT(1), IN fl_folha TINYINT(1), IN fl_gerarlancamento TINYINT(1), IN fl_quadrienio TINYINT(1), IN fl_quinquenio TINYINT(1), IN fl_trienio TINYINT(1), IN nm_bairro VARCHAR(255), IN nm_funcionario VARCHAR(255), IN nu_cep VARCHAR(255), IN nu_cnh VARCHAR(255), IN nu_concurso VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_tipooperacao VARCHAR(255), IN sg_uf VARCHAR(255), IN tp_categoria VARCHAR(255), IN tp_cnh VARCHAR(255), IN tp_ocorrencia VARCHAR(255), IN tp_sexo VARCHAR(255), IN tp_vinculorais VARCHAR(255), IN ds_apelido VARCHAR(255), IN dt_nascimento DATETIME, IN sg_orgexped VARCHAR(255), IN nu_rg VARCHAR(255), IN dt_emissaorg DATETIME, IN cd_nacionalidade VARCHAR(255), IN nm_pai VARCHAR(255), IN nm_mae VARCHAR(255), IN tp_sanguineo VARCHAR(255), IN tp_estadocivil VARCHAR(255), IN tp_racacor VARCHAR(255), IN tp_deficiencia VARCHAR(255), IN cd_escolaridade VARCHAR(255), IN sg_ufnascimento VARCHAR(255), IN cd_municipionascimento VARCHAR(255), IN ds_email VARCHAR(255), IN nu_celular VARCHAR(255), IN fl_celularwhatsapp TINYINT(1), IN nu_ctps VARCHAR(255), IN nu_seriectps VARCHAR(255), IN sg_ufctps VARCHAR(255), IN nu_pispasep VARCHAR(255), IN nu_titulo VARCHAR(255), IN cd_zona VARCHAR(255), IN cd_secao VARCHAR(255), IN sq_conselho VARCHAR(255), IN nu_conselho VARCHAR(255), IN nu_contacorrente VARCHAR(255), IN fl_pagamentocheque TINYINT(1), IN tp_admissao VARCHAR(255), IN tp_regimepessoal VARCHAR(255), IN dt_opcaofgts DATETIME, IN dt_terminocontrato DATETIME, IN dt_recadastramento DATETIME, IN nu_protocolotcm VARCHAR(255), IN tp_vinculoempregado VARCHAR(255), IN fl_situacao TINYINT(1), IN ds_vinculomatricula VARCHAR(255), IN gd_foto VARCHAR(255), IN qt_feriasgozadaimp VARCHAR(255), IN fl_faltadia TINYINT(1), IN fl_lancamentozerado TINYINT(1), IN fl_primeirolancamentomesposterior TINYINT(1), IN fl_gerarmargemconsignavel TINYINT(1), IN fl_menoraprendiz TINYINT(1), IN fl_nepotismo TINYINT(1), IN fl_pagar13mesestrab TINYINT(1), IN nu_percprimeiraparcela13 DECIMAL(18,2), IN fl_regimeproprio TINYINT(1), IN sq_regime INT, IN fl_valetransporte TINYINT(1), IN sq_linhatransporte INT, IN vl_isentoirrf DECIMAL(18,2), IN vl_remuneracaoexterna DECIMAL(18,2), IN qt_maxenio INT, IN dt_limitetrienio DATETIME, IN dt_basecontribuicao DATETIME, IN tp_modalidadesefip VARCHAR(255), IN vl_contrivinculos DECIMAL(18,2))
+BEGIN
+  INSERT INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, cd_agencia, cd_banco, cd_municipio, ds_complemento, ds_endereco, ds_eventoespecial, ds_senha, dt_anomescessadoajusteenio, dt_validadecnh, fl_adiantamentoquinzenal, fl_alterarsenha, fl_anuenio, fl_bienio, fl_contrachequeonline, fl_declararais, fl_declarasefip, fl_folha, fl_gerarlancamento, fl_quadrienio, fl_quinquenio, fl_trienio, nm_bairro, nm_funcionario, nu_cep, nu_cnh, nu_concurso, nu_telefone, nu_tipooperacao, sg_uf, tp_categoria, tp_cnh, tp_ocorrencia, tp_sexo, tp_vinculorais, ds_apelido, dt_nascimento, sg_orgexped, nu_rg, dt_emissaorg, cd_nacionalidade, nm_pai, nm_mae, tp_sanguineo, tp_estadocivil, tp_racacor, tp_deficiencia, cd_escolaridade, sg_ufnascimento, cd_municipionascimento, ds_email, nu_celular, fl_celularwhatsapp, nu_ctps, nu_seriectps, sg_ufctps, nu_pispasep, nu_titulo, cd_zona, cd_secao, sq_conselho, nu_conselho, nu_contacorrente, fl_pagamentocheque, tp_admissao, tp_regimepessoal, dt_opcaofgts, dt_terminocontrato, dt_recadastramento, nu_protocolotcm, tp_vinculoempregado, fl_situacao, ds_vinculomatricula, gd_foto, qt_feriasgozadaimp, fl_faltadia, fl_lancamentozerado, fl_primeirolancamentomesposterior, fl_gerarmargemconsignavel, fl_menoraprendiz, fl_nepotismo, fl_pagar13mesestrab, nu_percprimeiraparcela13, fl_regimeproprio, sq_regime, fl_valetransporte, sq_linhatransporte, vl_isentoirrf, vl_remuneracaoexterna, qt_maxenio, dt_limitetrienio, dt_basecontribuicao, tp_modalidadesefip, vl_contrivinculos)
+  VALUES (nu_cnpj, nu_cpffunc, nu_matricula, cd_agencia, cd_banco, cd_municipio, ds_complemento, ds_endereco, ds_eventoespecial, ds_senha, dt_anomescessadoajusteenio, dt_validadecnh, fl_adiantamentoquinzenal, fl_alterarsenha, fl_anuenio, fl_bienio, fl_contrachequeonline, fl_declararais, fl_declarasefip, fl_folha, fl_gerarlancamento, fl_quadrienio, fl_quinquenio, fl_trienio, nm_bairro, nm_funcionario, nu_cep, nu_cnh, nu_concurso, nu_telefone, nu_tipooperacao, sg_uf, tp_categoria, tp_cnh, tp_ocorrencia, tp_sexo, tp_vinculorais, ds_apelido, dt_nascimento, sg_orgexped, nu_rg, dt_emissaorg, cd_nacionalidade, nm_pai, nm_mae, tp_sanguineo, tp_estadocivil, tp_racacor, tp_deficiencia, cd_escolaridade, sg_ufnascimento, cd_municipionascimento, ds_email, nu_celular, fl_celularwhatsapp, nu_ctps, nu_seriectps, sg_ufctps, nu_pispasep, nu_titulo, cd_zona, cd_secao, sq_conselho, nu_conselho, nu_contacorrente, fl_pagamentocheque, tp_admissao, tp_regimepessoal, dt_opcaofgts, dt_terminocontrato, dt_recadastramento, nu_protocolotcm, tp_vinculoempregado, fl_situacao, ds_vinculomatricula, gd_foto, qt_feriasgozadaimp, fl_faltadia, fl_lancamentozerado, fl_primeirolancamentomesposterior, fl_gerarmargemconsignavel, fl_menoraprendiz, fl_nepotismo, fl_pagar13mesestrab, nu_percprimeiraparcela13, fl_regimeproprio, sq_regime, fl_valetransporte, sq_linhatransporte, vl_isentoirrf, vl_remuneracaoexterna, qt_maxenio, dt_limitetrienio, dt_basecontribuicao, tp_modalidadesefip, vl_contrivinculos);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Funcionario$$
+CREATE PROCEDURE pa_Funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN cd_agencia VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_municipio VARCHAR(255), IN ds_complemento VARCHAR(255), IN ds_endereco VARCHAR(255), IN ds_eventoespecial VARCHAR(255), IN ds_senha VARCHAR(255), IN dt_anomescessadoajusteenio VARCHAR(255), IN dt_validadecnh DATETIME, IN fl_adiantamentoquinzenal TINYINT(1), IN fl_alterarsenha TINYINT(1), IN fl_anuenio TINYINT(1), IN fl_bienio TINYINT(1), IN fl_contrachequeonline TINYINT(1), IN fl_declararais TINYINT(1), IN fl_declarasefip TINYINT(1), IN fl_folha TINYINT(1), IN fl_gerarlancamento TINYINT(1), IN fl_quadrienio TINYINT(1), IN fl_quinquenio TINYINT(1), IN fl_trienio TINYINT(1), IN nm_bairro VARCHAR(255), IN nm_funcionario VARCHAR(255), IN nu_cep VARCHAR(255), IN nu_cnh VARCHAR(255), IN nu_concurso VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_tipooperacao VARCHAR(255), IN sg_uf VARCHAR(255), IN tp_categoria VARCHAR(255), IN tp_cnh VARCHAR(255), IN tp_ocorrencia VARCHAR(255), IN tp_sexo VARCHAR(255), IN tp_vinculorais VARCHAR(255), IN ds_apelido VARCHAR(255), IN dt_nascimento DATETIME, IN sg_orgexped VARCHAR(255), IN nu_rg VARCHAR(255), IN dt_emissaorg DATETIME, IN cd_nacionalidade VARCHAR(255), IN nm_pai VARCHAR(255), IN nm_mae VARCHAR(255), IN tp_sanguineo VARCHAR(255), IN tp_estadocivil VARCHAR(255), IN tp_racacor VARCHAR(255), IN tp_deficiencia VARCHAR(255), IN cd_escolaridade VARCHAR(255), IN sg_ufnascimento VARCHAR(255), IN cd_municipionascimento VARCHAR(255), IN ds_email VARCHAR(255), IN nu_celular VARCHAR(255), IN fl_celularwhatsapp TINYINT(1), IN nu_ctps VARCHAR(255), IN nu_seriectps VARCHAR(255), IN sg_ufctps VARCHAR(255), IN nu_pispasep VARCHAR(255), IN nu_titulo VARCHAR(255), IN cd_zona VARCHAR(255), IN cd_secao VARCHAR(255), IN sq_conselho VARCHAR(255), IN nu_conselho VARCHAR(255), IN nu_contacorrente VARCHAR(255), IN fl_pagamentocheque TINYINT(1), IN tp_admissao VARCHAR(255), IN tp_regimepessoal VARCHAR(255), IN dt_opcaofgts DATETIME, IN dt_terminocontrato DATETIME, IN dt_recadastramento DATETIME, IN nu_protocolotcm VARCHAR(255), IN tp_vinculoempregado VARCHAR(255), IN fl_situacao TINYINT(1), IN ds_vinculomatricula VARCHAR(255), IN gd_foto VARCHAR(255), IN qt_feriasgozadaimp VARCHAR(255), IN fl_faltadia TINYINT(1), IN fl_lancamentozerado TINYINT(1), IN fl_primeirolancamentomesposterior TINYINT(1), IN fl_gerarmargemconsignavel TINYINT(1), IN fl_menoraprendiz TINYINT(1), IN fl_nepotismo TINYINT(1), IN fl_pagar13mesestrab TINYINT(1), IN nu_percprimeiraparcela13 DECIMAL(18,2), IN fl_regimeproprio TINYINT(1), IN sq_regime INT, IN fl_valetransporte TINYINT(1), IN sq_linhatransporte INT, IN vl_isentoirrf DECIMAL(18,2), IN vl_remuneracaoexterna DECIMAL(18,2), IN qt_maxenio INT, IN dt_limitetrienio DATETIME, IN dt_basecontribuicao DATETIME, IN tp_modalidadesefip VARCHAR(255), IN vl_contrivinculos DECIMAL(18,2))
+BEGIN
+  UPDATE Funcionario f SET
+    f.cd_agencia = cd_agencia,
+    f.cd_banco = cd_banco,
+    f.cd_municipio = cd_municipio,
+    f.ds_complemento = ds_complemento,
+    f.ds_endereco = ds_endereco,
+    f.ds_eventoespecial = ds_eventoespecial,
+    f.ds_senha = ds_senha,
+    f.dt_anomescessadoajusteenio = dt_anomescessadoajusteenio,
+    f.dt_validadecnh = dt_validadecnh,
+    f.fl_adiantamentoquinzenal = fl_adiantamentoquinzenal,
+    f.fl_alterarsenha = fl_alterarsenha,
+    f.fl_anuenio = fl_anuenio,
+    f.fl_bienio = fl_bienio,
+    f.fl_contrachequeonline = fl_contrachequeonline,
+    f.fl_declararais = fl_declararais,
+    f.fl_declarasefip = fl_declarasefip,
+    f.fl_folha = fl_folha,
+    f.fl_gerarlancamento = fl_gerarlancamento,
+    f.fl_quadrienio = fl_quadrienio,
+    f.fl_quinquenio = fl_quinquenio,
+    f.fl_trienio = fl_trienio,
+    f.nm_bairro = nm_bairro,
+    f.nm_funcionario = nm_funcionario,
+    f.nu_cep = nu_cep,
+    f.nu_cnh = nu_cnh,
+    f.nu_concurso = nu_concurso,
+    f.nu_telefone = nu_telefone,
+    f.nu_tipooperacao = nu_tipooperacao,
+    f.sg_uf = sg_uf,
+    f.tp_categoria = tp_categoria,
+    f.tp_cnh = tp_cnh,
+    f.tp_ocorrencia = tp_ocorrencia,
+    f.tp_sexo = tp_sexo,
+    f.tp_vinculorais = tp_vinculorais,
+    f.ds_apelido = ds_apelido,
+    f.dt_nascimento = dt_nascimento,
+    f.sg_orgexped = sg_orgexped,
+    f.nu_rg = nu_rg,
+    f.dt_emissaorg = dt_emissaorg,
+    f.cd_nacionalidade = cd_nacionalidade,
+    f.nm_pai = nm_pai,
+    f.nm_mae = nm_mae,
+    f.tp_sanguineo = tp_sanguineo,
+    f.tp_estadocivil = tp_estadocivil,
+    f.tp_racacor = tp_racacor,
+    f.tp_deficiencia = tp_deficiencia,
+    f.cd_escolaridade = cd_escolaridade,
+    f.sg_ufnascimento = sg_ufnascimento,
+    f.cd_municipionascimento = cd_municipionascimento,
+    f.ds_email = ds_email,
+    f.nu_celular = nu_celular,
+    f.fl_celularwhatsapp = fl_celularwhatsapp,
+    f.nu_ctps = nu_ctps,
+    f.nu_seriectps = nu_seriectps,
+    f.sg_ufctps = sg_ufctps,
+    f.nu_pispasep = nu_pispasep,
+    f.nu_titulo = nu_titulo,
+    f.cd_zona = cd_zona,
+    f.cd_secao = cd_secao,
+    f.sq_conselho = sq_conselho,
+    f.nu_conselho = nu_conselho,
+    f.nu_contacorrente = nu_contacorrente,
+    f.fl_pagamentocheque = fl_pagamentocheque,
+    f.tp_admissao = tp_admissao,
+    f.tp_regimepessoal = tp_regimepessoal,
+    f.dt_opcaofgts = dt_opcaofgts,
+    f.dt_terminocontrato = dt_terminocontrato,
+    f.dt_recadastramento = dt_recadastramento,
+    f.nu_protocolotcm = nu_protocolotcm,
+    f.tp_vinculoempregado = tp_vinculoempregado,
+    f.fl_situacao = fl_situacao,
+    f.ds_vinculomatricula = ds_vinculomatricula,
+    f.gd_foto = gd_foto,
+    f.qt_feriasgozadaimp = qt_feriasgozadaimp,
+    f.fl_faltadia = fl_faltadia,
+    f.fl_lancamentozerado = fl_lancamentozerado,
+    f.fl_primeirolancamentomesposterior = fl_primeirolancamentomesposterior,
+    f.fl_gerarmargemconsignavel = fl_gerarmargemconsignavel,
+    f.fl_menoraprendiz = fl_menoraprendiz,
+    f.fl_nepotismo = fl_nepotismo,
+    f.fl_pagar13mesestrab = fl_pagar13mesestrab,
+    f.nu_percprimeiraparcela13 = nu_percprimeiraparcela13,
+    f.fl_regimeproprio = fl_regimeproprio,
+    f.sq_regime = sq_regime,
+    f.fl_valetransporte = fl_valetransporte,
+    f.sq_linhatransporte = sq_linhatransporte,
+    f.vl_isentoirrf = vl_isentoirrf,
+    f.vl_remuneracaoexterna = vl_remuneracaoexterna,
+    f.qt_maxenio = qt_maxenio,
+    f.dt_limitetrienio = dt_limitetrienio,
+    f.dt_basecontribuicao = dt_basecontribuicao,
+    f.tp_modalidadesefip = tp_modalidadesefip,
+    f.vl_contrivinculos = vl_contrivinculos
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Funcionario_Existe$$
+CREATE FUNCTION pc_Funcionario_Existe(nu_cnpj VARCHAR(20), nu_cpffunc VARCHAR(20), nu_matricula VARCHAR(60)) RETURNS INT
+RETURN EXISTS(SELECT 1 FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj
+               AND (nu_cpffunc IS NULL OR f.nu_cpffunc = nu_cpffunc)
+               AND (nu_matricula IS NULL OR f.nu_matricula = nu_matricula))$$
+
+-- A próxima matrícula numérica da unidade gestora (matrícula automática).
+DROP PROCEDURE IF EXISTS pd_RH_ObterProximaMatricula$$
+CREATE PROCEDURE pd_RH_ObterProximaMatricula(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT CAST(IFNULL(MAX(CAST(f.nu_matricula AS UNSIGNED)), 0) + 1 AS CHAR) AS nu_matricula
+  FROM Funcionario f
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_matricula REGEXP '^[0-9]+$';
+END$$
+
+-- Tabelas filhas do funcionário: a tela manda a lista inteira; as linhas antigas saem e as da tela entram.
+DROP PROCEDURE IF EXISTS pe_funcionario_cargo_funcionario$$
+CREATE PROCEDURE pe_funcionario_cargo_funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  DELETE c FROM Cargo_funcionario c WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpffunc = nu_cpffunc AND c.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_funcionario_cargo_funcionario$$
+CREATE PROCEDURE pi_funcionario_cargo_funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN cd_cargo VARCHAR(60), IN sq_nivel INT, IN sq_funcao INT, IN nu_cnpjsindicato VARCHAR(20), IN dt_admissao DATETIME,
+  IN vl_salario DECIMAL(18,2), IN qt_horasmensal DECIMAL(18,2), IN ds_simbolo VARCHAR(60))
+BEGIN
+  INSERT INTO Cargo_funcionario (nu_cnpj, nu_cpffunc, nu_matricula, sq_cargofuncionario, cd_cargo, sq_nivel, sq_funcao,
+    nu_cnpjsindicato, dt_admissao, vl_salario, qt_horasmensal, ds_simbolo)
+  SELECT nu_cnpj, nu_cpffunc, nu_matricula, IFNULL(MAX(c.sq_cargofuncionario), 0) + 1, cd_cargo, sq_nivel, sq_funcao,
+    nu_cnpjsindicato, dt_admissao, vl_salario, qt_horasmensal, ds_simbolo
+  FROM Cargo_funcionario c WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpffunc = nu_cpffunc AND c.nu_matricula = nu_matricula;
+
+  -- o cargo atual é o da última admissão; a admissão do funcionário, a primeira
+  UPDATE Funcionario f
+  JOIN (SELECT c.cd_cargo, c.sq_nivel, c.sq_funcao FROM Cargo_funcionario c
+        WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpffunc = nu_cpffunc AND c.nu_matricula = nu_matricula
+        ORDER BY c.dt_admissao DESC, c.sq_cargofuncionario DESC LIMIT 1) a
+  SET f.cd_cargo = a.cd_cargo, f.sq_nivel = a.sq_nivel, f.sq_funcao = a.sq_funcao,
+      f.dt_admissao = (SELECT MIN(c.dt_admissao) FROM Cargo_funcionario c
+                       WHERE c.nu_cnpj = nu_cnpj AND c.nu_cpffunc = nu_cpffunc AND c.nu_matricula = nu_matricula)
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_funcionario_lotacao_funcionario$$
+CREATE PROCEDURE pe_funcionario_lotacao_funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  DELETE l FROM Lotacao_funcionario l WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_funcionario_lotacao_funcionario$$
+CREATE PROCEDURE pi_funcionario_lotacao_funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_ano VARCHAR(20), IN cd_mes VARCHAR(20), IN dt_anomes VARCHAR(20), IN cd_orgao INT, IN cd_unidorcamentaria VARCHAR(60),
+  IN cd_localtrabalho VARCHAR(60), IN sq_tipo INT, IN cd_centrocusto VARCHAR(60), IN sq_tiposiope INT, IN tp_aplicacaosiope VARCHAR(20),
+  IN id_siopesituacao INT, IN nu_substituicao VARCHAR(20))
+BEGIN
+  INSERT INTO Lotacao_funcionario (nu_cnpj, nu_cpffunc, nu_matricula, dt_anomes, dt_ano, cd_mes, cd_orgao, cd_unidorcamentaria,
+    cd_localtrabalho, sq_tipo, cd_centrocusto, sq_tiposiope, tp_aplicacaosiope, id_siopesituacao, nu_substituicao)
+  VALUES (nu_cnpj, nu_cpffunc, nu_matricula, IFNULL(dt_anomes, CONCAT(dt_ano, LPAD(cd_mes, 2, '0'))), dt_ano, cd_mes, cd_orgao,
+    cd_unidorcamentaria, cd_localtrabalho, sq_tipo, cd_centrocusto, sq_tiposiope, tp_aplicacaosiope, id_siopesituacao,
+    IFNULL(nu_substituicao, '0'));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_funcionario_dependente$$
+CREATE PROCEDURE pe_funcionario_dependente(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  DELETE d FROM Dependente d WHERE d.nu_cnpj = nu_cnpj AND d.nu_cpffunc = nu_cpffunc AND d.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_funcionario_dependente$$
+CREATE PROCEDURE pi_funcionario_dependente(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN nm_dependente VARCHAR(255), IN nu_cpf VARCHAR(20), IN nu_rg VARCHAR(30), IN cd_parentesco VARCHAR(60), IN fl_sexo VARCHAR(20),
+  IN dt_nascimento DATETIME, IN nm_mae VARCHAR(255), IN fl_deficiente TINYINT(1), IN fl_estudante TINYINT(1), IN fl_irrf TINYINT(1),
+  IN fl_auxiliocreche TINYINT(1), IN fl_salariofamilia TINYINT(1), IN nu_certidaonascimento VARCHAR(60), IN tp_estadocivil VARCHAR(20),
+  IN nu_cartaosus VARCHAR(60), IN ds_motivodependencia VARCHAR(255))
+BEGIN
+  INSERT INTO Dependente (nu_cnpj, nu_cpffunc, nu_matricula, sq_dependente, nm_dependente, nu_cpf, nu_rg, cd_parentesco, fl_sexo,
+    dt_nascimento, nm_mae, fl_deficiente, fl_estudante, fl_irrf, fl_auxiliocreche, fl_salariofamilia, nu_certidaonascimento,
+    tp_estadocivil, nu_cartaosus, ds_motivodependencia)
+  SELECT nu_cnpj, nu_cpffunc, nu_matricula, IFNULL(MAX(d.sq_dependente), 0) + 1, nm_dependente, nu_cpf, nu_rg, cd_parentesco, fl_sexo,
+    dt_nascimento, nm_mae, fl_deficiente, fl_estudante, fl_irrf, fl_auxiliocreche, fl_salariofamilia, nu_certidaonascimento,
+    tp_estadocivil, nu_cartaosus, ds_motivodependencia
+  FROM Dependente d WHERE d.nu_cnpj = nu_cnpj AND d.nu_cpffunc = nu_cpffunc AND d.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_funcionario_funcionario_pensionista$$
+CREATE PROCEDURE pe_funcionario_funcionario_pensionista(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  DELETE p FROM Funcionario_pensionista p WHERE p.nu_cnpj = nu_cnpj AND p.nu_cpffunc = nu_cpffunc AND p.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_funcionario_funcionario_pensionista$$
+CREATE PROCEDURE pi_funcionario_funcionario_pensionista(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN nu_cpfpensionista VARCHAR(20), IN nu_matriculapensionista VARCHAR(60), IN sq_evento INT, IN sq_eventopensao INT, IN dt_anomes VARCHAR(20))
+BEGIN
+  INSERT INTO Funcionario_pensionista (nu_cnpj, nu_cpffunc, nu_matricula, nu_cpfpensionista, nu_matriculapensionista, sq_evento,
+    sq_eventopensao, dt_anomes)
+  VALUES (nu_cnpj, nu_cpffunc, nu_matricula, nu_cpfpensionista, nu_matriculapensionista, sq_evento, sq_eventopensao, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_funcionario_anotacao_funcionario$$
+CREATE PROCEDURE pe_funcionario_anotacao_funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  DELETE a FROM Anotacao_funcionario a WHERE a.nu_cnpj = nu_cnpj AND a.nu_cpffunc = nu_cpffunc AND a.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_funcionario_anotacao_funcionario$$
+CREATE PROCEDURE pi_funcionario_anotacao_funcionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anotacao DATETIME, IN tp_anotacao VARCHAR(20), IN ds_anotacao TEXT)
+BEGIN
+  INSERT INTO Anotacao_funcionario (nu_cnpj, nu_cpffunc, nu_matricula, sq_anotacao, dt_anotacao, tp_anotacao, ds_anotacao)
+  SELECT nu_cnpj, nu_cpffunc, nu_matricula, IFNULL(MAX(a.sq_anotacao), 0) + 1, dt_anotacao, tp_anotacao, ds_anotacao
+  FROM Anotacao_funcionario a WHERE a.nu_cnpj = nu_cnpj AND a.nu_cpffunc = nu_cpffunc AND a.nu_matricula = nu_matricula;
+END$$
+
+-- Exclusão do funcionário com tudo o que é dele.
+DROP PROCEDURE IF EXISTS pd_RH_ExcluirCompletoNosFundos$$
+CREATE PROCEDURE pd_RH_ExcluirCompletoNosFundos(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.nu_cpffunc = nu_cpffunc AND i.nu_matricula = nu_matricula;
+  DELETE l FROM Lancamento l WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula;
+  CALL pe_funcionario_cargo_funcionario(nu_cnpj, nu_cpffunc, nu_matricula);
+  CALL pe_funcionario_lotacao_funcionario(nu_cnpj, nu_cpffunc, nu_matricula);
+  CALL pe_funcionario_dependente(nu_cnpj, nu_cpffunc, nu_matricula);
+  CALL pe_funcionario_funcionario_pensionista(nu_cnpj, nu_cpffunc, nu_matricula);
+  CALL pe_funcionario_anotacao_funcionario(nu_cnpj, nu_cpffunc, nu_matricula);
+  DELETE f FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+END$$
+
+-- Troca a matrícula (e o CPF) do funcionário em todo o histórico.
+DROP PROCEDURE IF EXISTS pd_RH_AjustarFuncionario$$
+CREATE PROCEDURE pd_RH_AjustarFuncionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN nu_cpffuncnovo VARCHAR(20), IN nu_matriculanova VARCHAR(60))
+BEGIN
+  UPDATE Funcionario f SET f.nu_cpffunc = nu_cpffuncnovo, f.nu_matricula = nu_matriculanova
+    WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+  UPDATE Cargo_funcionario x SET x.nu_cpffunc = nu_cpffuncnovo, x.nu_matricula = nu_matriculanova
+    WHERE x.nu_cnpj = nu_cnpj AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula;
+  UPDATE Lotacao_funcionario x SET x.nu_cpffunc = nu_cpffuncnovo, x.nu_matricula = nu_matriculanova
+    WHERE x.nu_cnpj = nu_cnpj AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula;
+  UPDATE Dependente x SET x.nu_cpffunc = nu_cpffuncnovo, x.nu_matricula = nu_matriculanova
+    WHERE x.nu_cnpj = nu_cnpj AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula;
+  UPDATE Funcionario_pensionista x SET x.nu_cpffunc = nu_cpffuncnovo, x.nu_matricula = nu_matriculanova
+    WHERE x.nu_cnpj = nu_cnpj AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula;
+  UPDATE Anotacao_funcionario x SET x.nu_cpffunc = nu_cpffuncnovo, x.nu_matricula = nu_matriculanova
+    WHERE x.nu_cnpj = nu_cnpj AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula;
+  UPDATE Lancamento x SET x.nu_cpffunc = nu_cpffuncnovo, x.nu_matricula = nu_matriculanova
+    WHERE x.nu_cnpj = nu_cnpj AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula;
+  UPDATE Item_lancamento x SET x.nu_cpffunc = nu_cpffuncnovo, x.nu_matricula = nu_matriculanova
+    WHERE x.nu_cnpj = nu_cnpj AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula;
+END$$
+
+-- Todos os dados do funcionário, com os nomes das listas (a tela lê as colunas fl_ como verdadeiro/falso).
+DROP PROCEDURE IF EXISTS pd_RH_ObterDadosFuncionario$$
+CREATE PROCEDURE pd_RH_ObterDadosFuncionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN ano_mesreferencia VARCHAR(20))
+BEGIN
+  SELECT f.nu_cnpj, f.nu_cpffunc AS nu_cpfFunc, f.nu_matricula, f.nm_funcionario, f.ds_apelido, f.tp_sexo,
+    DATE_FORMAT(f.dt_nascimento, '%d/%m/%Y') AS dt_nascimento, DATE_FORMAT(f.dt_admissao, '%d/%m/%Y') AS dt_admissao,
+    f.sg_orgexped AS sg_orgExped, f.nu_rg, DATE_FORMAT(f.dt_emissaorg, '%d/%m/%Y') AS dt_emissaoRg, f.cd_nacionalidade,
+    p.nm_pais AS nm_nacionalidade, f.nm_pai, f.nm_mae, f.tp_sanguineo, f.tp_estadocivil AS tp_estadoCivil, f.tp_racacor AS tp_racaCor,
+    f.tp_deficiencia, f.cd_escolaridade, f.sg_ufnascimento AS sg_ufNascimento, f.cd_municipionascimento AS cd_municipioNascimento,
+    mn.nm_municipio AS nm_munNascimento, f.ds_endereco, f.ds_complemento, f.nm_bairro, f.sg_uf, f.cd_municipio, m.nm_municipio,
+    f.nu_cep, f.nu_telefone, f.nu_celular, rh_logico(f.fl_celularwhatsapp) AS fl_celularWhatsapp, f.ds_email,
+    f.nu_ctps, f.nu_seriectps AS nu_serieCtps, f.sg_ufctps AS sg_ufCTPS, f.nu_pispasep AS nu_pisPasep, f.nu_titulo, f.cd_zona,
+    f.cd_secao, f.nu_cnh, f.tp_cnh, DATE_FORMAT(f.dt_validadecnh, '%d/%m/%Y') AS dt_validadeCnh, f.sq_conselho, cc.nm_conselho,
+    f.nu_conselho, f.cd_banco, b.nm_banco, f.cd_agencia, f.nu_contacorrente AS nu_contaCorrente, f.nu_tipooperacao AS nu_tipoOperacao,
+    rh_logico(f.fl_pagamentocheque) AS fl_pagamentoCheque, f.nu_concurso, f.tp_admissao, f.tp_regimepessoal AS tp_regimePessoal,
+    DATE_FORMAT(f.dt_opcaofgts, '%d/%m/%Y') AS dt_opcaoFgts, DATE_FORMAT(f.dt_terminocontrato, '%d/%m/%Y') AS dt_terminoContrato,
+    DATE_FORMAT(f.dt_recadastramento, '%d/%m/%Y') AS dt_recadastramento, f.nu_protocolotcm,
+    IFNULL(f.tp_vinculoempregado, '1') AS tp_vinculoEmpregado, rh_logico(IFNULL(f.fl_situacao, 1)) AS fl_situacao,
+    rh_logico(EXISTS(SELECT 1 FROM Afastamento_funcionario a WHERE a.nu_cnpj = f.nu_cnpj AND a.nu_cpffunc = f.nu_cpffunc
+                     AND a.nu_matricula = f.nu_matricula AND a.dt_inicio <= CURDATE() AND (a.dt_fim IS NULL OR a.dt_fim >= CURDATE()))) AS fl_funcAfastado,
+    rh_logico(IFNULL(f.fl_folha, 1)) AS fl_funcFolha,
+    f.ds_vinculomatricula AS ds_vinculoMatricula, f.gd_foto, f.qt_feriasgozadaimp AS qt_feriasGozadaimp,
+    rh_logico(f.fl_gerarlancamento) AS fl_gerarLancamento, rh_logico(f.fl_adiantamentoquinzenal) AS fl_adiantamentoQuinzenal,
+    rh_logico(f.fl_faltadia) AS fl_faltaDia, rh_logico(f.fl_lancamentozerado) AS fl_lancamentoZerado,
+    rh_logico(f.fl_primeirolancamentomesposterior) AS fl_primeiroLancamentoMesPosterior,
+    rh_logico(f.fl_gerarmargemconsignavel) AS fl_gerarMargemConsignavel, rh_logico(f.fl_menoraprendiz) AS fl_menorAprendiz,
+    rh_logico(f.fl_nepotismo) AS fl_nepotismo, rh_logico(f.fl_pagar13mesestrab) AS fl_pagar13MesesTrab,
+    f.nu_percprimeiraparcela13 AS nu_percPrimeiraParcela13, rh_logico(f.fl_regimeproprio) AS fl_regimeProprio,
+    IFNULL(f.sq_regime, 0) AS sq_regime, rh_logico(f.fl_valetransporte) AS fl_valeTransporte,
+    f.sq_linhatransporte AS sq_linhaTransporte, lt.nm_linha, f.vl_isentoirrf AS vl_isentoIRRF,
+    f.vl_remuneracaoexterna AS vl_remuneracaoExterna, rh_logico(f.fl_anuenio) AS fl_anuenio, rh_logico(f.fl_bienio) AS fl_bienio,
+    rh_logico(f.fl_trienio) AS fl_trienio, rh_logico(f.fl_quadrienio) AS fl_quadrienio, rh_logico(f.fl_quinquenio) AS fl_quinquenio,
+    f.ds_eventoespecial AS ds_eventoEspecial, f.dt_anomescessadoajusteenio AS dt_anoMesCessadoAjusteEnio, f.qt_maxenio AS qt_maxEnio,
+    DATE_FORMAT(f.dt_limitetrienio, '%d/%m/%Y') AS dt_limitetrienio, DATE_FORMAT(f.dt_basecontribuicao, '%d/%m/%Y') AS dt_baseContribuicao,
+    rh_logico(f.fl_contrachequeonline) AS fl_contraChequeOnline, rh_logico(f.fl_alterarsenha) AS fl_alterarSenha, f.ds_senha,
+    rh_logico(f.fl_declararais) AS fl_declaraRais, f.tp_vinculorais AS tp_vinculoRais, vr.nm_vinculorais AS nm_tpVinculoRais,
+    rh_logico(f.fl_declarasefip) AS fl_declaraSefip, f.tp_ocorrencia, os.nm_ocorrencia AS nm_tpOcorrencia, f.tp_categoria,
+    cs.nm_categoria AS nm_tpCategoria, f.tp_modalidadesefip AS tp_modalidadeSefip, f.vl_contrivinculos AS vl_contriVinculos,
+    f.cd_cargo, f.sq_nivel, f.sq_funcao
+  FROM Funcionario f
+  LEFT JOIN Municipio m ON m.cd_municipio = f.cd_municipio
+  LEFT JOIN Municipio mn ON mn.cd_municipio = f.cd_municipionascimento
+  LEFT JOIN Pais p ON CAST(p.cd_pais AS CHAR) = f.cd_nacionalidade
+  LEFT JOIN Banco b ON b.cd_banco = f.cd_banco
+  LEFT JOIN Linha_transporte lt ON lt.nu_cnpj = f.nu_cnpj AND lt.sq_linhatransporte = f.sq_linhatransporte
+  LEFT JOIN Conselho_classe cc ON CAST(cc.sq_conselho AS CHAR) = f.sq_conselho
+  LEFT JOIN Vinculo_rais vr ON vr.tp_vinculorais = f.tp_vinculorais
+  LEFT JOIN Ocorrencia_sefip os ON os.tp_ocorrencia = f.tp_ocorrencia
+  LEFT JOIN Categoria_sefip cs ON cs.tp_categoria = f.tp_categoria
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula);
+END$$
+
+-- Os cargos do funcionário (histórico de admissões), com o evento do salário do cargo e a jornada.
+DROP PROCEDURE IF EXISTS pd_RH_ObterCargoFuncionarioCompleto$$
+CREATE PROCEDURE pd_RH_ObterCargoFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN ano_mesreferencia VARCHAR(20),
+  IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT cf.cd_cargo, c.nm_cargo, cf.vl_salario, cf.sq_funcao, fc.nm_funcao, cf.nu_cnpjsindicato AS nu_cnpjSindicato, s.nm_sindicato,
+    cf.dt_admissao, n.nm_nivel, cf.sq_nivel, cf.qt_horasmensal AS qt_horasMensal, cf.ds_simbolo,
+    cf.nu_cnpj, cf.nu_cpffunc, cf.nu_matricula, c.sq_evento, IFNULL(c.qt_horasdia, 0) AS qt_horasDia, rh_logico(c.fl_escala) AS fl_escala
+  FROM Cargo_funcionario cf
+  LEFT JOIN Cargo c ON c.nu_cnpj = cf.nu_cnpj AND c.cd_cargo = cf.cd_cargo
+  LEFT JOIN Nivel n ON n.nu_cnpj = cf.nu_cnpj AND n.cd_cargo = cf.cd_cargo AND n.sq_nivel = cf.sq_nivel
+  LEFT JOIN Funcao_cargo fc ON fc.nu_cnpj = cf.nu_cnpj AND fc.sq_funcao = cf.sq_funcao
+  LEFT JOIN Sindicato s ON s.nu_cnpj = cf.nu_cnpj AND s.nu_cnpjsindicato = cf.nu_cnpjsindicato
+  WHERE cf.nu_cnpj = nu_cnpj AND cf.nu_cpffunc = nu_cpffunc AND cf.nu_matricula = nu_matricula
+    AND (IFNULL(COALESCE(ano_mesreferencia, dt_anoMes), '') = '' OR DATE_FORMAT(cf.dt_admissao, '%Y%m') <= COALESCE(ano_mesreferencia, dt_anoMes))
+  ORDER BY cf.dt_admissao, cf.sq_cargofuncionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterDependenteCompleto$$
+CREATE PROCEDURE pd_RH_ObterDependenteCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT d.nm_dependente, d.nu_cpf, d.nu_rg, d.cd_parentesco, p.nm_parentesco, d.fl_sexo, d.dt_nascimento, d.nm_mae,
+    rh_logico(d.fl_deficiente) AS fl_deficiente, rh_logico(d.fl_estudante) AS fl_estudante, rh_logico(d.fl_irrf) AS fl_irrf,
+    rh_logico(d.fl_auxiliocreche) AS fl_auxilioCreche, rh_logico(d.fl_salariofamilia) AS fl_salarioFamilia,
+    d.nu_certidaonascimento, d.tp_estadocivil, d.nu_cartaosus, d.ds_motivodependencia
+  FROM Dependente d
+  LEFT JOIN Parentesco p ON p.cd_parentesco = d.cd_parentesco
+  WHERE d.nu_cnpj = nu_cnpj AND d.nu_cpffunc = nu_cpffunc AND d.nu_matricula = nu_matricula
+  ORDER BY d.sq_dependente;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterFuncionarioPensionistaCompleto$$
+CREATE PROCEDURE pd_RH_ObterFuncionarioPensionistaCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT f.nm_funcionario AS nm_Pensionista, p.nu_cpfpensionista AS nu_cpfPensionista, p.nu_matriculapensionista AS nu_matriculaPensionista,
+    p.sq_evento, p.sq_eventopensao AS sq_eventoPensao, e.nm_evento, ep.nm_evento AS nm_eventoPensao, p.dt_anomes AS dt_anoMes
+  FROM Funcionario_pensionista p
+  LEFT JOIN Funcionario f ON f.nu_cnpj = p.nu_cnpj AND f.nu_cpffunc = p.nu_cpfpensionista AND f.nu_matricula = p.nu_matriculapensionista
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = p.nu_cnpj AND e.sq_evento = p.sq_evento
+  LEFT JOIN Evento_financeiro ep ON ep.nu_cnpj = p.nu_cnpj AND ep.sq_evento = p.sq_eventopensao
+  WHERE p.nu_cnpj = nu_cnpj AND p.nu_cpffunc = nu_cpffunc AND p.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterAnotacaoCompleta$$
+CREATE PROCEDURE pd_RH_ObterAnotacaoCompleta(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT a.dt_anotacao, a.tp_anotacao,
+    CASE a.tp_anotacao WHEN '1' THEN 'Elogio' WHEN '2' THEN 'Advertência' WHEN '3' THEN 'Suspensão' ELSE 'Outros' END AS nm_tipoAnotacao,
+    a.ds_anotacao
+  FROM Anotacao_funcionario a
+  WHERE a.nu_cnpj = nu_cnpj AND a.nu_cpffunc = nu_cpffunc AND a.nu_matricula = nu_matricula
+  ORDER BY a.dt_anotacao, a.sq_anotacao;
+END$$
+
+-- As lotações do funcionário por mês, com os nomes (o mês vem como texto e o órgão como número, como a tela os compara).
+DROP PROCEDURE IF EXISTS pd_RH_ObterLotacaoFuncionarioCompleto$$
+CREATE PROCEDURE pd_RH_ObterLotacaoFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT l.dt_ano, CAST(CAST(l.cd_mes AS UNSIGNED) AS CHAR) AS cd_mes, l.dt_anomes,
+    ELT(CAST(l.cd_mes AS UNSIGNED), 'Janeiro', 'Fevereiro', 'Março', 'Abril', 'Maio', 'Junho', 'Julho', 'Agosto', 'Setembro',
+        'Outubro', 'Novembro', 'Dezembro') AS nm_mes,
+    l.cd_orgao, o.nm_orgao, l.cd_unidorcamentaria, u.nm_unidorcamentaria, l.cd_localtrabalho, lt.nm_localtrabalho,
+    l.sq_tipo, r.nm_tiporegime, l.cd_centrocusto, c.nm_centrocusto, c.cd_centrocustosuperior AS cd_centrocustoSuperior,
+    cs.nm_centrocusto AS nm_centrocustoSuperior, l.sq_tiposiope AS sq_tipoSIOPE, l.tp_aplicacaosiope AS tp_aplicacaoSIOPE,
+    CASE l.tp_aplicacaosiope WHEN '1' THEN 'Aplicação direta 60% do Fundeb' WHEN '3' THEN 'Aplicação direta 40% do Fundeb'
+      WHEN '5' THEN 'Pago com recurso próprio - MDE' END AS nm_aplicacaoSIOPE,
+    ts.cd_categoria, ts.nm_categoria, ts.tp_categoria, ts.nm_tipocategoria AS nm_tipoCategoria, l.id_siopesituacao AS id_siopeSituacao,
+    ss.cd_siopesituacao AS cd_siopeSituacao, ss.nm_siopesituacao, IFNULL(l.nu_substituicao, '0') AS nu_substituicao
+  FROM Lotacao_funcionario l
+  LEFT JOIN Orgao o ON o.nu_cnpj = l.nu_cnpj AND o.dt_ano = l.dt_ano AND o.cd_orgao = l.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = l.nu_cnpj AND u.dt_ano = l.dt_ano AND u.cd_orgao = l.cd_orgao AND u.cd_unidorcamentaria = l.cd_unidorcamentaria
+  LEFT JOIN Local_trabalho lt ON lt.nu_cnpj = l.nu_cnpj AND lt.cd_localtrabalho = l.cd_localtrabalho
+  LEFT JOIN Tipo_regime_funcionario r ON r.nu_cnpj = l.nu_cnpj AND r.sq_tipo = l.sq_tipo
+  LEFT JOIN Centro_custo c ON c.nu_cnpj = l.nu_cnpj AND CAST(c.cd_centrocusto AS CHAR) = l.cd_centrocusto
+  LEFT JOIN Centro_custo cs ON cs.nu_cnpj = c.nu_cnpj AND cs.cd_centrocusto = c.cd_centrocustosuperior
+  LEFT JOIN Tipo_siope ts ON ts.sq_tiposiope = l.sq_tiposiope
+  LEFT JOIN Siope_situacao ss ON ss.id_siopesituacao = l.id_siopesituacao
+  WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula
+  ORDER BY l.dt_anomes;
+END$$
+
+-- As lotações, com as colunas que a alteração em grupo completa.
+DROP PROCEDURE IF EXISTS pd_RH_ObterLotacaoFuncionario$$
+CREATE PROCEDURE pd_RH_ObterLotacaoFuncionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT l.dt_ano, l.cd_mes, l.dt_anomes AS dt_anoMes, l.cd_orgao, l.cd_unidorcamentaria, l.cd_localtrabalho, l.cd_centrocusto,
+    l.sq_tipo, l.sq_tiposiope AS sq_tipoSiope, l.tp_aplicacaosiope AS tp_aplicacaoSIOPE, l.id_siopesituacao AS id_siopeSituacao,
+    l.nu_substituicao
+  FROM Lotacao_funcionario l
+  WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula
+  ORDER BY l.dt_anomes;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterFeriasFuncionarioCompleto$$
+CREATE PROCEDURE pd_RH_ObterFeriasFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT f.sq_ferias, f.dt_ano, f.sq_lancamento, f.dt_inicioaquisicao AS dt_inicioaquisitivo, f.dt_fimaquisicao AS dt_fimaquisitivo,
+    IFNULL(f.dt_iniciogozo, f.dt_inicio) AS dt_inicio, IFNULL(f.dt_fimgozo, f.dt_fim) AS dt_fim,
+    IFNULL(f.qt_diasgozo, f.qt_diasdireito) AS qt_dias, rh_logico(f.fl_descfaltas) AS fl_descFaltas, f.tp_periodo, f.tp_situacao
+  FROM ferias f
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula
+  ORDER BY f.dt_inicioaquisicao, f.sq_ferias;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ObterAfastamentoFuncionarioCompleto$$
+CREATE PROCEDURE pd_RH_ObterAfastamentoFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT a.sq_afastamento, a.tp_afastamento, t.ds_tipoafastamento AS nm_tipoafastamento, a.dt_inicio, a.dt_fim,
+    rh_logico(a.fl_retornoautomatico) AS fl_retornoAutomatico, a.ds_observacao
+  FROM Afastamento_funcionario a
+  LEFT JOIN Tipo_afastamento t ON t.nu_cnpj = a.nu_cnpj AND t.tp_afastamento = a.tp_afastamento
+  WHERE a.nu_cnpj = nu_cnpj AND a.nu_cpffunc = nu_cpffunc AND a.nu_matricula = nu_matricula
+  ORDER BY a.dt_inicio;
+END$$
+
+-- Vagas do cargo ainda livres (vagas do cargo menos os funcionários ativos que o ocupam).
+DROP PROCEDURE IF EXISTS pd_ConsCargo_QtdeVagaDisponivel$$
+CREATE PROCEDURE pd_ConsCargo_QtdeVagaDisponivel(IN nu_cnpj VARCHAR(20), IN cd_cargo VARCHAR(60))
+BEGIN
+  SELECT IFNULL(c.qt_vagas, 0) - (SELECT COUNT(*) FROM Funcionario f WHERE f.nu_cnpj = c.nu_cnpj AND f.cd_cargo = c.cd_cargo
+                                   AND IFNULL(f.fl_situacao, 1) = 1) AS qt_vagas
+  FROM Cargo c WHERE c.nu_cnpj = nu_cnpj AND c.cd_cargo = cd_cargo;
+END$$
+
+-- Regimes próprios de previdência vigentes no mês (lista do cadastro do funcionário).
+DROP PROCEDURE IF EXISTS pd_ConsRppsCompleto$$
+CREATE PROCEDURE pd_ConsRppsCompleto(IN nu_cnpj VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT r.sq_regime, MAX(r.ds_regime) AS ds_regime
+  FROM Rpps r
+  WHERE r.nu_cnpj = nu_cnpj AND (IFNULL(dt_anoMes, '') = '' OR r.dt_anomes <= dt_anoMes)
+  GROUP BY r.sq_regime
+  ORDER BY r.sq_regime;
+END$$
+
+-- Listas do cadastro do funcionário.
+DROP PROCEDURE IF EXISTS pd_RH_ConsOcorrenciaSefip$$
+CREATE PROCEDURE pd_RH_ConsOcorrenciaSefip(IN busca VARCHAR(255))
+BEGIN
+  SELECT o.tp_ocorrencia, o.nm_ocorrencia AS nm_tpOcorrencia FROM Ocorrencia_sefip o
+  WHERE IFNULL(busca, '') = '' OR CONCAT_WS(' ', o.tp_ocorrencia, o.nm_ocorrencia) LIKE CONCAT('%', busca, '%')
+  ORDER BY o.tp_ocorrencia;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsCategoriaSefip$$
+CREATE PROCEDURE pd_RH_ConsCategoriaSefip(IN busca VARCHAR(255))
+BEGIN
+  SELECT c.tp_categoria, c.nm_categoria AS nm_tpCategoria FROM Categoria_sefip c
+  WHERE IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.tp_categoria, c.nm_categoria) LIKE CONCAT('%', busca, '%')
+  ORDER BY c.tp_categoria;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsVinculoRais$$
+CREATE PROCEDURE pd_RH_ConsVinculoRais(IN busca VARCHAR(255))
+BEGIN
+  SELECT v.tp_vinculorais AS tp_vinculoRais, v.nm_vinculorais AS nm_tpVinculoRais FROM Vinculo_rais v
+  WHERE IFNULL(busca, '') = '' OR CONCAT_WS(' ', v.tp_vinculorais, v.nm_vinculorais) LIKE CONCAT('%', busca, '%')
+  ORDER BY v.tp_vinculorais;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsConselho$$
+CREATE PROCEDURE pd_RH_ConsConselho(IN busca VARCHAR(255))
+BEGIN
+  SELECT c.sq_conselho, c.nm_conselho FROM Conselho_classe c
+  WHERE IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.sq_conselho, c.nm_conselho) LIKE CONCAT('%', busca, '%')
+  ORDER BY c.sq_conselho;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsLinhaTransporte$$
+CREATE PROCEDURE pd_RH_ConsLinhaTransporte(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT l.sq_linhatransporte AS sq_linhaTransporte, l.nm_linha, l.vl_tarifa FROM Linha_transporte l
+  WHERE l.nu_cnpj = nu_cnpj AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.sq_linhatransporte, l.nm_linha) LIKE CONCAT('%', busca, '%'))
+  ORDER BY l.sq_linhatransporte;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Folha de pagamento: os tipos de lançamento, as tabelas do INSS e do IRRF vigentes, os lançamentos do funcionário
+-- (um por mês e tipo, com os itens = eventos) e o cálculo do mês (pd_GerarLancamentoFixo): salário do cargo pelos dias
+-- trabalhados, eventos fixos do mês anterior, eventos de fórmula e, por fim, INSS (ou RPPS) e IRRF pelas incidências.
+-- ---------------------------------------------------------------------------------------------------------------
+INSERT IGNORE INTO Tipo_lancamento (tp_lancamento, nm_tipolancamento) VALUES
+  ('01', 'Mensal'), ('02', 'Férias'), ('03', 'Adiantamento 13º'), ('04', '13º Salário'), ('05', '13º Salário Proporcional'),
+  ('06', 'Adiantamento Salarial'), ('07', 'Rescisão de Contrato');
+
+INSERT IGNORE INTO Inss (nu_percinss, dt_anomes, vl_faixainicial, vl_faixafinal, vl_base) VALUES
+  (7.5, '202501', 0.00, 1518.00, 1518.00), (9, '202501', 1518.01, 2793.88, 2793.88),
+  (12, '202501', 2793.89, 4190.83, 4190.83), (14, '202501', 4190.84, 8157.41, 8157.41);
+
+INSERT IGNORE INTO Irrf (nu_percirrf, dt_anomes, vl_faixainicial, vl_faixafinal, vl_deducao, vl_deducaodependente) VALUES
+  (0, '202505', 0.00, 2428.80, 0.00, 189.59), (7.5, '202505', 2428.81, 2826.65, 182.16, 189.59),
+  (15, '202505', 2826.66, 3751.05, 394.16, 189.59), (22.5, '202505', 3751.06, 4664.68, 675.49, 189.59),
+  (27.5, '202505', 4664.69, 99999999.99, 908.73, 189.59);
+
+DELIMITER $$
+
+-- INSS progressivo: cada faixa da tabela vigente no mês sobre a parte da base que cai nela (até o teto).
+DROP FUNCTION IF EXISTS rh_ValorInss$$
+CREATE FUNCTION rh_ValorInss(base DECIMAL(18,2), anomes VARCHAR(20)) RETURNS DECIMAL(18,2) READS SQL DATA
+BEGIN
+  DECLARE vigencia VARCHAR(20);
+  SELECT MAX(i.dt_anomes) INTO vigencia FROM Inss i WHERE i.dt_anomes <= anomes;
+  RETURN IFNULL((SELECT ROUND(SUM(GREATEST(LEAST(base, i.vl_faixafinal) - GREATEST(i.vl_faixainicial - 0.01, 0), 0) * i.nu_percinss / 100), 2)
+                 FROM Inss i WHERE i.dt_anomes = vigencia), 0);
+END$$
+
+DROP FUNCTION IF EXISTS rh_PercInss$$
+CREATE FUNCTION rh_PercInss(base DECIMAL(18,2), anomes VARCHAR(20)) RETURNS DECIMAL(18,6) READS SQL DATA
+BEGIN
+  DECLARE vigencia VARCHAR(20);
+  SELECT MAX(i.dt_anomes) INTO vigencia FROM Inss i WHERE i.dt_anomes <= anomes;
+  RETURN IFNULL((SELECT i.nu_percinss FROM Inss i WHERE i.dt_anomes = vigencia AND i.vl_faixainicial <= base
+                 ORDER BY i.vl_faixainicial DESC LIMIT 1), 0);
+END$$
+
+-- IRRF da faixa da base (já deduzidos INSS e dependentes) na tabela vigente, menos a dedução da faixa.
+DROP FUNCTION IF EXISTS rh_ValorIrrf$$
+CREATE FUNCTION rh_ValorIrrf(base DECIMAL(18,2), anomes VARCHAR(20)) RETURNS DECIMAL(18,2) READS SQL DATA
+BEGIN
+  DECLARE vigencia VARCHAR(20);
+  SELECT MAX(i.dt_anomes) INTO vigencia FROM Irrf i WHERE i.dt_anomes <= anomes;
+  RETURN IFNULL((SELECT GREATEST(ROUND(base * i.nu_percirrf / 100 - IFNULL(i.vl_deducao, 0), 2), 0) FROM Irrf i
+                 WHERE i.dt_anomes = vigencia AND i.vl_faixainicial <= base ORDER BY i.vl_faixainicial DESC LIMIT 1), 0);
+END$$
+
+DROP FUNCTION IF EXISTS rh_PercIrrf$$
+CREATE FUNCTION rh_PercIrrf(base DECIMAL(18,2), anomes VARCHAR(20)) RETURNS DECIMAL(18,6) READS SQL DATA
+BEGIN
+  DECLARE vigencia VARCHAR(20);
+  SELECT MAX(i.dt_anomes) INTO vigencia FROM Irrf i WHERE i.dt_anomes <= anomes;
+  RETURN IFNULL((SELECT i.nu_percirrf FROM Irrf i WHERE i.dt_anomes = vigencia AND i.vl_faixainicial <= base
+                 ORDER BY i.vl_faixainicial DESC LIMIT 1), 0);
+END$$
+
+-- Dedução dos dependentes de IRRF do funcionário no mês.
+DROP FUNCTION IF EXISTS rh_DeducaoDependentes$$
+CREATE FUNCTION rh_DeducaoDependentes(nu_cnpj VARCHAR(20), nu_cpffunc VARCHAR(20), nu_matricula VARCHAR(60), anomes VARCHAR(20))
+  RETURNS DECIMAL(18,2) READS SQL DATA
+BEGIN
+  DECLARE vigencia VARCHAR(20);
+  SELECT MAX(i.dt_anomes) INTO vigencia FROM Irrf i WHERE i.dt_anomes <= anomes;
+  RETURN (SELECT COUNT(*) FROM Dependente d WHERE d.nu_cnpj = nu_cnpj AND d.nu_cpffunc = nu_cpffunc AND d.nu_matricula = nu_matricula
+          AND IFNULL(d.fl_irrf, 0) = 1)
+       * IFNULL((SELECT MAX(i.vl_deducaodependente) FROM Irrf i WHERE i.dt_anomes = vigencia), 0);
+END$$
+
+-- A alíquota e o valor de um imposto sobre a base informada (tp_aliquota 1 = RPPS, 2 = INSS, 3 = IRRF; no IRRF, a base
+-- chega já sem o INSS e aqui se deduzem os dependentes): a tela de lançamentos calcula com ela os descontos do mês.
+DROP PROCEDURE IF EXISTS pd_ConsAliquota$$
+CREATE PROCEDURE pd_ConsAliquota(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN vl_lacamento VARCHAR(60),
+  IN dt_anoMes VARCHAR(20), IN tp_aliquota VARCHAR(20))
+BEGIN
+  DECLARE base DECIMAL(18,2) DEFAULT CAST(IFNULL(vl_lacamento, '0') AS DECIMAL(18,2));
+  IF tp_aliquota = '1' THEN
+    SELECT ROUND(base * r.nu_percrpps / 100, 2) AS vl_itemlancamento, r.nu_percrpps AS nu_perc, r.sq_evento, e.nm_evento,
+      0 AS vl_isentoIRRF, base AS vl_base
+    FROM Funcionario f
+    JOIN Rpps r ON r.nu_cnpj = f.nu_cnpj AND r.sq_regime = f.sq_regime
+    LEFT JOIN Evento_financeiro e ON e.nu_cnpj = r.nu_cnpj AND e.sq_evento = r.sq_evento
+    WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula
+      AND r.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Rpps x WHERE x.nu_cnpj = r.nu_cnpj AND x.sq_regime = r.sq_regime AND x.dt_anomes <= dt_anoMes)
+      AND IFNULL(r.vl_faixainicial, 0) <= base
+    ORDER BY r.vl_faixainicial DESC LIMIT 1;
+  ELSEIF tp_aliquota = '3' THEN
+    SET base = GREATEST(base - rh_DeducaoDependentes(nu_cnpj, nu_cpffunc, nu_matricula, dt_anoMes), 0);
+    SELECT rh_ValorIrrf(base, dt_anoMes) AS vl_itemlancamento, rh_PercIrrf(base, dt_anoMes) AS nu_perc, 3 AS sq_evento,
+      IFNULL((SELECT e.nm_evento FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = 3), 'I.R.R.F.') AS nm_evento,
+      IFNULL((SELECT f.vl_isentoirrf FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula), 0) AS vl_isentoIRRF,
+      base AS vl_base;
+  ELSE
+    SELECT rh_ValorInss(base, dt_anoMes) AS vl_itemlancamento, rh_PercInss(base, dt_anoMes) AS nu_perc, 2 AS sq_evento,
+      IFNULL((SELECT e.nm_evento FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = 2), 'I.N.S.S.') AS nm_evento,
+      0 AS vl_isentoIRRF, base AS vl_base;
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ObterAliquotaIRRF$$
+CREATE PROCEDURE pd_ObterAliquotaIRRF(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN vl_remuneracao VARCHAR(60),
+  IN dt_anoMes VARCHAR(20))
+BEGIN
+  DECLARE base DECIMAL(18,2) DEFAULT CAST(IFNULL(vl_remuneracao, '0') AS DECIMAL(18,2));
+  DECLARE dependentes INT DEFAULT (SELECT COUNT(*) FROM Dependente d WHERE d.nu_cnpj = nu_cnpj AND d.nu_cpffunc = nu_cpffunc
+                                   AND d.nu_matricula = nu_matricula AND IFNULL(d.fl_irrf, 0) = 1);
+  SET base = GREATEST(base - rh_DeducaoDependentes(nu_cnpj, nu_cpffunc, nu_matricula, dt_anoMes), 0);
+  SELECT dependentes AS qt_dependente, i.nu_percirrf AS nu_percIrrf, i.vl_faixainicial AS vl_faixaInicial, i.vl_faixafinal AS vl_faixaFinal,
+    i.vl_deducao, i.vl_deducaodependente AS vl_deducaoDependente
+  FROM Irrf i
+  WHERE i.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Irrf x WHERE x.dt_anomes <= dt_anoMes)
+    AND i.vl_faixainicial <= base
+  ORDER BY i.vl_faixainicial DESC LIMIT 1;
+END$$
+
+-- Avalia as fórmulas dos eventos do lançamento: {n} é o valor do evento n no lançamento, {1} o salário (eventos que
+-- substituem o salário e o do cargo), {0} os proventos e {-1} o líquido (sem os eventos de exceção e o próprio),
+-- {D} os dias trabalhados, {M} o salário mínimo, {R} a referência do item, {CH} a jornada mensal e {VH} o valor da hora.
+DROP PROCEDURE IF EXISTS rh_CalcularFormulas$$
+CREATE PROCEDURE rh_CalcularFormulas(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_cpf VARCHAR(20), IN p_mat VARCHAR(60), IN p_sq INT)
+BEGIN
+  DECLARE fim INT DEFAULT 0;
+  DECLARE v_item INT;
+  DECLARE v_evento INT;
+  DECLARE v_formula TEXT;
+  DECLARE v_excecao TEXT;
+  DECLARE v_ref VARCHAR(60);
+  DECLARE v_anomes VARCHAR(20);
+  DECLARE v_dias INT;
+  DECLARE v_salario DECIMAL(18,2);
+  DECLARE v_horas DECIMAL(18,2);
+  DECLARE v_minimo DECIMAL(18,2);
+  DECLARE v_evsalario INT;
+  DECLARE v_n INT;
+  DECLARE cur CURSOR FOR
+    SELECT i.sq_itemlancamento, i.sq_evento, e.ds_formula, IFNULL(e.ds_eventoexcecao, ''), IFNULL(i.vl_referencia, '0')
+    FROM Item_lancamento i JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+    WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq
+      AND IFNULL(e.ds_formula, '') <> ''
+    ORDER BY IFNULL(e.sq_ordem, 999999), i.sq_evento;
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET fim = 1;
+
+  SELECT l.dt_anomes, IFNULL(l.qt_diastrabalhados, 30) INTO v_anomes, v_dias FROM Lancamento l
+  WHERE l.nu_cnpj = p_cnpj AND l.dt_ano = p_ano AND l.nu_cpffunc = p_cpf AND l.nu_matricula = p_mat AND l.sq_lancamento = p_sq;
+  SELECT c.sq_evento, IFNULL(c.qt_horasmensal, 0) INTO v_evsalario, v_horas FROM Funcionario f
+    LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  WHERE f.nu_cnpj = p_cnpj AND f.nu_cpffunc = p_cpf AND f.nu_matricula = p_mat;
+  SELECT IFNULL((SELECT s.vl_salariominimo FROM Salario_minimo s WHERE s.dt_anomes <= v_anomes ORDER BY s.dt_anomes DESC LIMIT 1), 0) INTO v_minimo;
+
+  OPEN cur;
+  ler: LOOP
+    FETCH cur INTO v_item, v_evento, v_formula, v_excecao, v_ref;
+    IF fim = 1 THEN LEAVE ler; END IF;
+    SELECT IFNULL(SUM(i.vl_itemlancamento), 0) INTO v_salario FROM Item_lancamento i
+      JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+    WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq
+      AND (i.sq_evento = v_evsalario OR IFNULL(e.fl_substituirsalario, 0) = 1);
+    SET v_formula = REPLACE(v_formula, ' ', '');
+    SET v_formula = REPLACE(v_formula, '{1}', CONCAT('(', v_salario, ')'));
+    SET v_formula = REPLACE(v_formula, '{0}', CONCAT('(', (SELECT IFNULL(SUM(i.vl_itemlancamento), 0) FROM Item_lancamento i
+      JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+      WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq
+        AND e.tp_evento = 'P' AND i.sq_evento <> v_evento AND FIND_IN_SET(i.sq_evento, REPLACE(v_excecao, '|', ',')) = 0), ')'));
+    SET v_formula = REPLACE(v_formula, '{-1}', CONCAT('(', (SELECT IFNULL(SUM(CASE e.tp_evento WHEN 'P' THEN i.vl_itemlancamento WHEN 'D' THEN -i.vl_itemlancamento ELSE 0 END), 0)
+      FROM Item_lancamento i JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+      WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq
+        AND i.sq_evento <> v_evento AND FIND_IN_SET(i.sq_evento, REPLACE(v_excecao, '|', ',')) = 0), ')'));
+    SET v_formula = REPLACE(v_formula, '{D}', CONCAT('(', v_dias, ')'));
+    SET v_formula = REPLACE(v_formula, '{M}', CONCAT('(', v_minimo, ')'));
+    SET v_formula = REPLACE(v_formula, '{R}', CONCAT('(', REPLACE(v_ref, ',', '.'), ')'));
+    SET v_formula = REPLACE(v_formula, '{CH}', CONCAT('(', v_horas, ')'));
+    SET v_formula = REPLACE(v_formula, '{VH}', CONCAT('(', IF(v_horas > 0, v_salario / v_horas, 0), ')'));
+    -- {n}: o valor do evento n no lançamento (0 se não houver)
+    WHILE v_formula REGEXP '\\{[0-9]+\\}' DO
+      SET v_n = CAST(REGEXP_SUBSTR(REGEXP_SUBSTR(v_formula, '\\{[0-9]+\\}'), '[0-9]+') AS UNSIGNED);
+      SET v_formula = REPLACE(v_formula, CONCAT('{', v_n, '}'), CONCAT('(', (SELECT IFNULL(SUM(i.vl_itemlancamento), 0) FROM Item_lancamento i
+        WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq
+          AND i.sq_evento = v_n), ')'));
+    END WHILE;
+    SET v_formula = REPLACE(REPLACE(v_formula, '%', '/100'), ',', '.');
+    IF v_formula REGEXP '^[-+*/(). 0-9]+$' THEN
+      SET @rh_formula = CONCAT('SELECT ROUND(', v_formula, ', 2) INTO @rh_valor');
+      PREPARE cmd FROM @rh_formula;
+      EXECUTE cmd;
+      DEALLOCATE PREPARE cmd;
+      UPDATE Item_lancamento i SET i.vl_itemlancamento = GREATEST(IFNULL(@rh_valor, 0), 0)
+      WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq
+        AND i.sq_itemlancamento = v_item;
+    END IF;
+  END LOOP;
+  CLOSE cur;
+END$$
+
+-- INSS (ou o regime próprio do funcionário) e IRRF do lançamento, pelas incidências dos eventos: os itens dos
+-- impostos são refeitos (protegidos, calculados pelo sistema).
+DROP PROCEDURE IF EXISTS rh_CalcularImpostos$$
+CREATE PROCEDURE rh_CalcularImpostos(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_cpf VARCHAR(20), IN p_mat VARCHAR(60), IN p_sq INT)
+BEGIN
+  DECLARE v_anomes VARCHAR(20);
+  DECLARE v_rpps INT DEFAULT 0;
+  DECLARE v_regime INT;
+  DECLARE v_evprev INT DEFAULT 2;
+  DECLARE v_percprev DECIMAL(18,6) DEFAULT 0;
+  DECLARE v_baseprev DECIMAL(18,2);
+  DECLARE v_baseirrf DECIMAL(18,2);
+  DECLARE v_prev DECIMAL(18,2) DEFAULT 0;
+  DECLARE v_irrf DECIMAL(18,2) DEFAULT 0;
+  DECLARE v_isento DECIMAL(18,2);
+
+  SELECT l.dt_anomes INTO v_anomes FROM Lancamento l
+  WHERE l.nu_cnpj = p_cnpj AND l.dt_ano = p_ano AND l.nu_cpffunc = p_cpf AND l.nu_matricula = p_mat AND l.sq_lancamento = p_sq;
+  SELECT IFNULL(f.fl_regimeproprio, 0), f.sq_regime, IFNULL(f.vl_isentoirrf, 0) INTO v_rpps, v_regime, v_isento FROM Funcionario f
+  WHERE f.nu_cnpj = p_cnpj AND f.nu_cpffunc = p_cpf AND f.nu_matricula = p_mat;
+
+  -- os impostos saem antes do cálculo das bases
+  DELETE i FROM Item_lancamento i
+  WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq
+    AND (i.sq_evento IN (2, 3) OR i.sq_evento IN (SELECT r.sq_evento FROM Rpps r WHERE r.nu_cnpj = p_cnpj AND r.sq_evento IS NOT NULL));
+
+  SELECT IFNULL(SUM(CASE UPPER(IF(v_rpps = 1, e.tp_incrpps, e.tp_incinss)) WHEN 'P' THEN i.vl_itemlancamento WHEN 'N' THEN -i.vl_itemlancamento ELSE 0 END), 0),
+         IFNULL(SUM(CASE UPPER(e.tp_incirrf) WHEN 'P' THEN i.vl_itemlancamento WHEN 'N' THEN -i.vl_itemlancamento ELSE 0 END), 0)
+    INTO v_baseprev, v_baseirrf
+  FROM Item_lancamento i JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+  WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq;
+
+  IF v_rpps = 1 THEN
+    SELECT ROUND(v_baseprev * r.nu_percrpps / 100, 2), r.nu_percrpps, IFNULL(r.sq_evento, 2) INTO v_prev, v_percprev, v_evprev
+    FROM Rpps r
+    WHERE r.nu_cnpj = p_cnpj AND r.sq_regime = v_regime
+      AND r.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Rpps x WHERE x.nu_cnpj = r.nu_cnpj AND x.sq_regime = r.sq_regime AND x.dt_anomes <= v_anomes)
+      AND IFNULL(r.vl_faixainicial, 0) <= v_baseprev
+    ORDER BY r.vl_faixainicial DESC LIMIT 1;
+  ELSE
+    SET v_prev = rh_ValorInss(v_baseprev, v_anomes);
+    SET v_percprev = rh_PercInss(v_baseprev, v_anomes);
+  END IF;
+
+  IF v_prev > 0 AND EXISTS(SELECT 1 FROM Evento_financeiro e WHERE e.nu_cnpj = p_cnpj AND e.sq_evento = v_evprev) THEN
+    CALL pi_lancamento_item_lancamento(p_cnpj, p_ano, p_cpf, p_mat, p_sq, v_evprev, CAST(v_percprev + 0 AS CHAR), v_prev, NULL, 1, 1, 0);
+  END IF;
+
+  SET v_baseirrf = GREATEST(v_baseirrf - v_prev - rh_DeducaoDependentes(p_cnpj, p_cpf, p_mat, v_anomes), 0);
+  SET v_irrf = rh_ValorIrrf(v_baseirrf, v_anomes);
+  IF v_irrf > 10 AND v_irrf > v_isento AND EXISTS(SELECT 1 FROM Evento_financeiro e WHERE e.nu_cnpj = p_cnpj AND e.sq_evento = 3) THEN
+    CALL pi_lancamento_item_lancamento(p_cnpj, p_ano, p_cpf, p_mat, p_sq, 3, CAST(rh_PercIrrf(v_baseirrf, v_anomes) + 0 AS CHAR), v_irrf, NULL, 1, 1, 0);
+  END IF;
+END$$
+
+-- Itens do lançamento (os eventos gravados): a tela de lançamentos os regrava todos de uma vez.
+DROP PROCEDURE IF EXISTS pi_lancamento_item_lancamento$$
+CREATE PROCEDURE pi_lancamento_item_lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN sq_lancamento INT, IN sq_evento INT, IN vl_referencia VARCHAR(60), IN vl_itemlancamento DECIMAL(18,2), IN dt_vigencia DATETIME,
+  IN qt_parcela INT, IN nu_parcelaatual INT, IN fl_fixo TINYINT(1))
+BEGIN
+  DECLARE v_sq INT;
+  SELECT IFNULL(MAX(t.sq_itemlancamento), 0) + 1 INTO v_sq FROM Item_lancamento t
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula AND t.sq_lancamento = sq_lancamento;
+  INSERT INTO Item_lancamento (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, vl_itemlancamento,
+    dt_vigencia, qt_parcela, nu_parcelaatual, fl_fixo, sq_itemlancamento)
+  VALUES (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, IFNULL(vl_itemlancamento, 0),
+    dt_vigencia, qt_parcela, nu_parcelaatual, IFNULL(fl_fixo, 0), v_sq);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_lancamento_item_lancamento$$
+CREATE PROCEDURE pa_lancamento_item_lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN sq_lancamento INT, IN sq_itemlancamento INT, IN sq_evento INT, IN vl_referencia VARCHAR(60), IN vl_itemlancamento DECIMAL(18,2),
+  IN dt_vigencia DATETIME, IN qt_parcela INT, IN nu_parcelaatual INT, IN fl_fixo TINYINT(1))
+BEGIN
+  UPDATE Item_lancamento t SET t.sq_evento = sq_evento, t.vl_referencia = vl_referencia, t.vl_itemlancamento = vl_itemlancamento,
+    t.dt_vigencia = dt_vigencia, t.qt_parcela = qt_parcela, t.nu_parcelaatual = nu_parcelaatual, t.fl_fixo = fl_fixo
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula
+    AND t.sq_lancamento = sq_lancamento AND t.sq_itemlancamento = sq_itemlancamento;
+END$$
+
+-- Gera (ou refaz) o lançamento do mês de cada funcionário ativo que gera lançamentos (ou do informado): o salário do
+-- cargo pelos dias trabalhados, os eventos fixos do lançamento do mês anterior que ainda valem, as fórmulas e os impostos.
+-- Os eventos lançados no mês pela tela ficam como estão.
+DROP PROCEDURE IF EXISTS pd_GerarLancamentoFixo$$
+CREATE PROCEDURE pd_GerarLancamentoFixo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anoMes VARCHAR(20), IN dt_anoMesContabil VARCHAR(20), IN fl_encerramentoMes VARCHAR(20), IN tp_lancamento VARCHAR(20),
+  IN dt_inicio VARCHAR(30), IN dt_fim VARCHAR(30), IN sq_lancamento INT)
+BEGIN
+  DECLARE fim INT DEFAULT 0;
+  DECLARE v_cpf VARCHAR(20);
+  DECLARE v_mat VARCHAR(60);
+  DECLARE v_admissao DATETIME;
+  DECLARE v_rescisao DATETIME;
+  DECLARE v_cargo VARCHAR(60);
+  DECLARE v_nivel INT;
+  DECLARE v_anomes VARCHAR(20) DEFAULT IFNULL(NULLIF(dt_anoMes, ''), CONCAT(dt_ano, '01'));
+  DECLARE v_ano VARCHAR(20);
+  DECLARE v_tp VARCHAR(20) DEFAULT IFNULL(NULLIF(tp_lancamento, ''), '01');
+  DECLARE v_primeiro DATE;
+  DECLARE v_ultimo DATE;
+  DECLARE v_inicio DATE;
+  DECLARE v_fim DATE;
+  DECLARE v_dias INT;
+  DECLARE v_sq INT;
+  DECLARE v_ant INT;
+  DECLARE v_evento INT;
+  DECLARE v_salario DECIMAL(18,2);
+  DECLARE cur CURSOR FOR
+    SELECT f.nu_cpffunc, f.nu_matricula, f.dt_admissao, f.dt_rescisao, f.cd_cargo, f.sq_nivel FROM Funcionario f
+    WHERE f.nu_cnpj = nu_cnpj
+      AND (IFNULL(nu_cpffunc, '') = '' OR f.nu_cpffunc = nu_cpffunc)
+      AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula)
+      AND IFNULL(f.fl_situacao, 1) = 1 AND IFNULL(f.fl_gerarlancamento, 1) = 1 AND IFNULL(f.fl_folha, 1) = 1;
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET fim = 1;
+
+  SET v_ano = LEFT(v_anomes, 4);
+  SET v_primeiro = STR_TO_DATE(CONCAT(v_anomes, '01'), '%Y%m%d');
+  SET v_ultimo = LAST_DAY(v_primeiro);
+
+  OPEN cur;
+  ler: LOOP
+    FETCH cur INTO v_cpf, v_mat, v_admissao, v_rescisao, v_cargo, v_nivel;
+    IF fim = 1 THEN LEAVE ler; END IF;
+    IF v_admissao IS NOT NULL AND v_admissao > v_ultimo THEN ITERATE ler; END IF;
+    IF v_rescisao IS NOT NULL AND v_rescisao < v_primeiro THEN ITERATE ler; END IF;
+
+    -- o período do mês (a admissão ou a rescisão no mês o encurtam; a tela pode informá-lo)
+    SET v_inicio = IFNULL(DATE(ix_data(dt_inicio)), GREATEST(v_primeiro, IFNULL(DATE(v_admissao), v_primeiro)));
+    SET v_fim = IFNULL(DATE(ix_data(dt_fim)), LEAST(v_ultimo, IFNULL(DATE(v_rescisao), v_ultimo)));
+    SET v_dias = IF(v_inicio = v_primeiro AND v_fim = v_ultimo, 30, LEAST(DATEDIFF(v_fim, v_inicio) + 1, 30));
+
+    -- o lançamento do mês e tipo (criado se ainda não existe)
+    SET v_sq = NULL;
+    SELECT l.sq_lancamento INTO v_sq FROM Lancamento l
+    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = v_ano AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat
+      AND l.dt_anomes = v_anomes AND l.tp_lancamento = v_tp
+    ORDER BY l.sq_lancamento LIMIT 1;
+    SET fim = 0;
+    IF v_sq IS NULL THEN
+      SELECT IFNULL(MAX(l.sq_lancamento), 0) + 1 INTO v_sq FROM Lancamento l
+      WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = v_ano AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat;
+      INSERT INTO Lancamento (sq_lancamento, nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, tp_lancamento, qt_diastrabalhados, dt_inicio, dt_fim,
+        dt_anomes, dt_anomessefip, dt_anomescontabil, fl_simulacao, fl_pronta)
+      VALUES (v_sq, nu_cnpj, v_ano, v_cpf, v_mat, v_tp, v_dias, v_inicio, v_fim, v_anomes, v_anomes, IFNULL(NULLIF(dt_anoMesContabil, ''), v_anomes), 0, 0);
+    ELSE
+      UPDATE Lancamento l SET l.qt_diastrabalhados = v_dias, l.dt_inicio = v_inicio, l.dt_fim = v_fim
+      WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = v_ano AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat AND l.sq_lancamento = v_sq;
+    END IF;
+
+    IF v_tp = '01' THEN
+      -- salário do cargo (o do último cargo do funcionário; sem ele, o do nível na tabela do cargo) pelos dias
+      SET v_evento = NULL;
+      SELECT c.sq_evento INTO v_evento FROM Cargo c WHERE c.nu_cnpj = nu_cnpj AND c.cd_cargo = v_cargo;
+      SET fim = 0;
+      SET v_salario = (SELECT cf.vl_salario FROM Cargo_funcionario cf WHERE cf.nu_cnpj = nu_cnpj AND cf.nu_cpffunc = v_cpf
+                       AND cf.nu_matricula = v_mat AND cf.dt_admissao <= v_ultimo ORDER BY cf.dt_admissao DESC, cf.sq_cargofuncionario DESC LIMIT 1);
+      IF v_salario IS NULL THEN
+        SET v_salario = (SELECT s.vl_salario FROM Cargo_salario s WHERE s.nu_cnpj = nu_cnpj AND s.cd_cargo = v_cargo AND s.sq_nivel = v_nivel
+                         AND DATE_FORMAT(s.dt_ajuste, '%Y%m') <= v_anomes ORDER BY s.dt_ajuste DESC, s.sq_cargosalario DESC LIMIT 1);
+      END IF;
+      IF v_evento IS NOT NULL AND v_salario IS NOT NULL THEN
+        DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = v_ano AND i.nu_cpffunc = v_cpf
+          AND i.nu_matricula = v_mat AND i.sq_lancamento = v_sq AND i.sq_evento = v_evento;
+        CALL pi_lancamento_item_lancamento(nu_cnpj, v_ano, v_cpf, v_mat, v_sq, v_evento, CAST(v_dias AS CHAR), ROUND(v_salario * v_dias / 30, 2), NULL, NULL, NULL, 1);
+      END IF;
+
+      -- eventos fixos do mês anterior que ainda valem (a parcela segue; a vigência vencida não vem)
+      SET v_ant = NULL;
+      SELECT l.sq_lancamento INTO v_ant FROM Lancamento l
+      WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat AND l.tp_lancamento = v_tp
+        AND l.dt_anomes = DATE_FORMAT(DATE_SUB(v_primeiro, INTERVAL 1 MONTH), '%Y%m')
+      ORDER BY l.sq_lancamento LIMIT 1;
+      SET fim = 0;
+      IF v_ant IS NOT NULL THEN
+        INSERT INTO Item_lancamento (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, vl_itemlancamento,
+          dt_vigencia, qt_parcela, nu_parcelaatual, fl_fixo, sq_itemlancamento)
+        SELECT nu_cnpj, v_ano, v_cpf, v_mat, v_sq, a.sq_evento, a.vl_referencia, a.vl_itemlancamento, a.dt_vigencia, a.qt_parcela,
+          IF(IFNULL(a.qt_parcela, 0) > 1, IFNULL(a.nu_parcelaatual, 1) + 1, a.nu_parcelaatual), 1,
+          (SELECT IFNULL(MAX(x.sq_itemlancamento), 0) FROM Item_lancamento x WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = v_ano
+             AND x.nu_cpffunc = v_cpf AND x.nu_matricula = v_mat AND x.sq_lancamento = v_sq)
+          + ROW_NUMBER() OVER (ORDER BY a.sq_itemlancamento)
+        FROM Item_lancamento a
+        JOIN Evento_financeiro e ON e.nu_cnpj = a.nu_cnpj AND e.sq_evento = a.sq_evento
+        WHERE a.nu_cnpj = nu_cnpj AND a.nu_cpffunc = v_cpf AND a.nu_matricula = v_mat AND a.sq_lancamento = v_ant
+          AND a.dt_ano = DATE_FORMAT(DATE_SUB(v_primeiro, INTERVAL 1 MONTH), '%Y')
+          AND IFNULL(a.fl_fixo, 0) = 1 AND IFNULL(e.fl_protegido, 0) = 0 AND a.sq_evento <> IFNULL(v_evento, -1)
+          AND (a.dt_vigencia IS NULL OR a.dt_vigencia >= v_primeiro)
+          AND (IFNULL(a.qt_parcela, 0) <= 1 OR IFNULL(a.nu_parcelaatual, 1) < a.qt_parcela)
+          AND NOT EXISTS (SELECT 1 FROM Item_lancamento x WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = v_ano AND x.nu_cpffunc = v_cpf
+                          AND x.nu_matricula = v_mat AND x.sq_lancamento = v_sq AND x.sq_evento = a.sq_evento);
+      END IF;
+    END IF;
+
+    CALL rh_CalcularFormulas(nu_cnpj, v_ano, v_cpf, v_mat, v_sq);
+    CALL rh_CalcularImpostos(nu_cnpj, v_ano, v_cpf, v_mat, v_sq);
+  END LOOP;
+  CLOSE cur;
+END$$
+
+-- Refaz as fórmulas e os impostos do lançamento gravado pela tela.
+DROP PROCEDURE IF EXISTS pd_RecalcularEventosFormula$$
+CREATE PROCEDURE pd_RecalcularEventosFormula(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anoMes VARCHAR(20), IN dt_anomesContabil VARCHAR(20), IN tp_lancamento VARCHAR(20), IN sq_lancamento INT)
+BEGIN
+  CALL rh_CalcularFormulas(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+  CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Lançamentos da folha: os do mês (ou do ano, ou do funcionário), com o funcionário, a lotação e os dados que a tela
+-- de lançamentos mostra para férias, 13º, adiantamentos e rescisão.
+DROP PROCEDURE IF EXISTS pd_ConsLancamento$$
+CREATE PROCEDURE pd_ConsLancamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN sq_lancamento INT, IN tp_lancamento VARCHAR(20))
+BEGIN
+  SELECT l.sq_lancamento, l.nu_cpffunc AS nu_cpfFunc, l.nu_matricula, f.nm_funcionario, f.ds_apelido, l.tp_lancamento,
+    t.nm_tipolancamento AS nm_tipoLancamento, l.dt_ano, l.dt_anomes AS dt_anoMes, l.dt_anomescontabil AS dt_anoMesContabil,
+    l.dt_anomesadiantamento AS dt_anoMesAdiantamento, DATE_FORMAT(l.dt_inicio, '%d/%m/%Y') AS dt_inicio,
+    DATE_FORMAT(l.dt_fim, '%d/%m/%Y') AS dt_fim, DATE_FORMAT(l.dt_pagamento, '%d/%m/%Y') AS dt_pagamento,
+    DATE_FORMAT(f.dt_admissao, '%d/%m/%Y') AS dt_admissao, l.ds_observacao, l.qt_diastrabalhados AS qt_diasTrabalhados,
+    rh_logico(f.fl_adiantamentoquinzenal) AS fl_gerarAdiantamento, rh_logico(f.fl_regimeproprio) AS fl_regimeProprio,
+    c.tp_cargo, lf.cd_centrocusto AS cd_centroCusto, lf.cd_orgao, lf.cd_unidorcamentaria AS cd_unidOrcamentaria,
+    lf.cd_localtrabalho AS cd_localTrabalho, IFNULL(l.vl_remuneracaolicencamaternidade, 0) AS vl_remuneracaoLicencaMaternidade,
+    DATE_FORMAT(fe.dt_iniciogozo, '%d/%m/%Y') AS dt_inicioFerias, DATE_FORMAT(fe.dt_fimgozo, '%d/%m/%Y') AS dt_fimFerias,
+    fe.qt_diasabono AS qt_diasAbono, fe.qt_diasdireito AS qt_diasDireito, fe.qt_diasgozo AS qt_diasGozo, f.qt_feriasgozadaimp AS qt_feriasGozadaImp,
+    rh_logico(l.fl_calcularimpproporcionais) AS fl_calcularImpProporcionais, l.sq_tiporescisao AS sq_tipoRescisao,
+    tr.ds_tiporescisao AS ds_tipoRescisao, l.qt_faltasperaquisitivo AS qt_faltasPerAquisitivo, l.qt_faltaspervencido AS qt_faltasPerVencido,
+    l.vl_remuneracaorescisao AS vl_remuneracaoRescisao, f.ds_eventoespecial AS ds_eventoExcecao,
+    (SELECT IFNULL(SUM(CASE e.tp_evento WHEN 'P' THEN i.vl_itemlancamento WHEN 'D' THEN -i.vl_itemlancamento ELSE 0 END), 0)
+     FROM Item_lancamento i JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+     WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc AND i.nu_matricula = l.nu_matricula
+       AND i.sq_lancamento = l.sq_lancamento) AS vl_liquido
+  FROM Lancamento l
+  JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+  LEFT JOIN Tipo_lancamento t ON t.tp_lancamento = l.tp_lancamento
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Lotacao_funcionario lf ON lf.nu_cnpj = l.nu_cnpj AND lf.nu_cpffunc = l.nu_cpffunc AND lf.nu_matricula = l.nu_matricula
+    AND lf.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Lotacao_funcionario x WHERE x.nu_cnpj = l.nu_cnpj AND x.nu_cpffunc = l.nu_cpffunc
+                        AND x.nu_matricula = l.nu_matricula AND x.dt_anomes <= l.dt_anomes)
+  LEFT JOIN ferias fe ON fe.nu_cnpj = l.nu_cnpj AND fe.nu_cpffunc = l.nu_cpffunc AND fe.nu_matricula = l.nu_matricula
+    AND fe.dt_ano = l.dt_ano AND fe.sq_lancamento = l.sq_lancamento
+  LEFT JOIN Tipo_rescisao tr ON tr.sq_tiporescisao = l.sq_tiporescisao
+  WHERE l.nu_cnpj = nu_cnpj
+    AND (IFNULL(dt_ano, '') = '' OR l.dt_ano = dt_ano)
+    AND (IFNULL(dt_anoMes, '') = '' OR l.dt_anomes = dt_anoMes)
+    AND (IFNULL(nu_cpfFunc, '') = '' OR l.nu_cpffunc = nu_cpfFunc)
+    AND (IFNULL(nu_matricula, '') = '' OR l.nu_matricula = nu_matricula)
+    AND (sq_lancamento IS NULL OR l.sq_lancamento = sq_lancamento)
+    AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.nu_cpffunc, l.nu_matricula, f.nm_funcionario, f.ds_apelido, t.nm_tipolancamento)
+         LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_funcionario, l.dt_anomes, l.tp_lancamento, l.sq_lancamento;
+END$$
+
+-- Os itens (eventos) do lançamento, com as marcas do evento que a grade usa; tp_consulta 1: os de todos os
+-- lançamentos do funcionário no mês.
+DROP PROCEDURE IF EXISTS pd_ConsLancamento_Item_lancamento$$
+CREATE PROCEDURE pd_ConsLancamento_Item_lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20),
+  IN nu_matricula VARCHAR(60), IN sq_lancamento INT, IN dt_anoMes VARCHAR(20), IN tp_consulta VARCHAR(20))
+BEGIN
+  SELECT i.nu_cnpj, i.dt_ano, i.nu_cpffunc, i.nu_matricula, i.sq_lancamento, i.sq_itemlancamento, i.sq_evento, e.nm_evento, e.tp_evento,
+    i.vl_referencia, i.vl_itemlancamento AS vl_itemLancamento, i.dt_vigencia, i.qt_parcela, i.nu_parcelaatual AS nu_parcelaAtual,
+    IF(IFNULL(i.qt_parcela, 0) > 1, CONCAT(IFNULL(i.nu_parcelaatual, 1), '/', i.qt_parcela), '') AS ds_parcela,
+    rh_logico(i.fl_fixo) AS fl_fixo, rh_logico(e.fl_fixo) AS fl_eventoFixo, rh_logico(e.fl_protegido) AS fl_protegido,
+    e.tp_calculo, e.tp_natureza, IFNULL(e.ds_formula, '') AS ds_formula, e.cd_vinculo, rh_logico(e.fl_substituirsalario) AS fl_substituirSalario,
+    IFNULL(e.ds_eventoexcecao, '') AS ds_eventoExcecao, e.sq_ordem, e.tp_incinss AS tp_incInss, e.tp_incirrf AS tp_incIrrf,
+    e.tp_incrpps AS tp_incRpps
+  FROM Item_lancamento i
+  JOIN Lancamento l ON l.nu_cnpj = i.nu_cnpj AND l.dt_ano = i.dt_ano AND l.nu_cpffunc = i.nu_cpffunc AND l.nu_matricula = i.nu_matricula
+    AND l.sq_lancamento = i.sq_lancamento
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+  WHERE i.nu_cnpj = nu_cnpj AND i.nu_cpffunc = nu_cpffunc AND i.nu_matricula = nu_matricula
+    AND (IFNULL(dt_ano, '') = '' OR i.dt_ano = dt_ano)
+    AND ((IFNULL(tp_consulta, '') = '1' AND l.dt_anomes = dt_anoMes) OR (IFNULL(tp_consulta, '') <> '1' AND i.sq_lancamento = sq_lancamento))
+  ORDER BY e.tp_evento DESC, i.sq_evento;
+END$$
+
+DROP FUNCTION IF EXISTS pd_Lancamento_Existe$$
+CREATE FUNCTION pd_Lancamento_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), nu_cpffunc VARCHAR(20), nu_matricula VARCHAR(60),
+  dt_anoMes VARCHAR(20), tp_lancamento VARCHAR(20)) RETURNS INT
+RETURN EXISTS(SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR l.dt_ano = dt_ano)
+              AND (nu_cpffunc IS NULL OR l.nu_cpffunc = nu_cpffunc) AND (nu_matricula IS NULL OR l.nu_matricula = nu_matricula)
+              AND (dt_anoMes IS NULL OR l.dt_anomes = dt_anoMes) AND (tp_lancamento IS NULL OR l.tp_lancamento = tp_lancamento))$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsTipoRescisao$$
+CREATE PROCEDURE pd_RH_ConsTipoRescisao(IN busca VARCHAR(255))
+BEGIN
+  SELECT t.sq_tiporescisao, t.ds_tiporescisao, t.cd_tiporescisao FROM Tipo_rescisao t
+  WHERE IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_tiporescisao, t.cd_tiporescisao, t.ds_tiporescisao) LIKE CONCAT('%', busca, '%')
+  ORDER BY t.sq_tiporescisao;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Eventos da folha (frmCadEvento): o evento com a fórmula e as incidências, as exceções, a ordem de cálculo, a cópia
+-- de um evento e a consulta completa (com os nomes das listas da tela).
+-- ---------------------------------------------------------------------------------------------------------------
+-- Evento novo: o código é o seguinte da unidade gestora; sem ordem de cálculo, vai para o fim.
+DROP PROCEDURE IF EXISTS pd_InsEvento_financeiro$$
+CREATE PROCEDURE pd_InsEvento_financeiro(OUT sq_evento INT, IN nu_cnpj VARCHAR(20), IN nm_evento VARCHAR(255), IN tp_evento VARCHAR(20), IN fl_fixo TINYINT(1), IN fl_protegido TINYINT(1), IN dt_desativacao DATETIME, IN fl_base TINYINT(1), IN tp_incinss VARCHAR(20), IN tp_incirrf VARCHAR(20), IN tp_incfgts VARCHAR(20), IN tp_incrais VARCHAR(20), IN tp_incsalariofamilia VARCHAR(20), IN tp_inccaged VARCHAR(20), IN tp_natureza VARCHAR(20), IN ds_formula TEXT, IN nu_percsb DECIMAL(18,6), IN nu_percrem DECIMAL(18,6), IN nu_percliquido DECIMAL(18,6), IN tp_calculo VARCHAR(20), IN tp_incpis VARCHAR(20), IN vl_fixo DECIMAL(18,2), IN cd_banco VARCHAR(20), IN tp_inc13 VARCHAR(20), IN tp_incferias VARCHAR(20), IN tp_incrpps VARCHAR(20), IN tp_incmediaferias VARCHAR(20), IN tp_incmedia13 VARCHAR(20), IN fl_rendimento TINYINT(1), IN cd_vinculo VARCHAR(60), IN fl_sumarizar TINYINT(1), IN ds_eventoexcecao TEXT, IN tp_incfalta VARCHAR(20), IN sq_ordem INT, IN fl_substituirsalario TINYINT(1), IN sq_eventomedia13 INT, IN sq_eventomediaferias INT, IN sq_grupoevento INT, IN fl_geradsr TINYINT(1), IN tp_incmargemconsignavel VARCHAR(20), IN fl_exibirnocontracheque TINYINT(1), IN sq_eventoferiasvinculado INT, IN tp_interno VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(e.sq_evento), 0) + 1 INTO sq_evento FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento < 99000;
+  INSERT INTO Evento_financeiro (sq_evento, nu_cnpj, nm_evento, tp_evento, fl_fixo, fl_protegido, dt_desativacao, fl_base, tp_incinss, tp_incirrf, tp_incfgts, tp_incrais, tp_incsalariofamilia, tp_inccaged, tp_natureza, ds_formula, nu_percsb, nu_percrem, nu_percliquido, tp_calculo, tp_incpis, vl_fixo, cd_banco, tp_inc13, tp_incferias, tp_incrpps, tp_incmediaferias, tp_incmedia13, fl_rendimento, cd_vinculo, fl_sumarizar, ds_eventoexcecao, tp_incfalta, sq_ordem, fl_substituirsalario, sq_eventomedia13, sq_eventomediaferias, sq_grupoevento, fl_geradsr, tp_incmargemconsignavel, fl_exibirnocontracheque, sq_eventoferiasvinculado, tp_interno)
+  VALUES (sq_evento, nu_cnpj, nm_evento, tp_evento, fl_fixo, fl_protegido, dt_desativacao, fl_base, tp_incinss, tp_incirrf, tp_incfgts, tp_incrais, tp_incsalariofamilia, tp_inccaged, tp_natureza, ds_formula, nu_percsb, nu_percrem, nu_percliquido, tp_calculo, tp_incpis, vl_fixo, cd_banco, tp_inc13, tp_incferias, tp_incrpps, tp_incmediaferias, tp_incmedia13, fl_rendimento, cd_vinculo, fl_sumarizar, ds_eventoexcecao, tp_incfalta, IFNULL(sq_ordem, (SELECT IFNULL(MAX(x.sq_ordem), 0) + 1 FROM Evento_financeiro x WHERE x.nu_cnpj = nu_cnpj)), fl_substituirsalario, sq_eventomedia13, sq_eventomediaferias, sq_grupoevento, fl_geradsr, tp_incmargemconsignavel, fl_exibirnocontracheque, sq_eventoferiasvinculado, tp_interno);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_AtualizarEventoFinanceiro$$
+CREATE PROCEDURE pd_AtualizarEventoFinanceiro(IN nu_cnpj VARCHAR(20), IN sq_evento INT, IN nm_evento VARCHAR(255), IN tp_evento VARCHAR(20), IN fl_fixo TINYINT(1), IN fl_protegido TINYINT(1), IN dt_desativacao DATETIME, IN fl_base TINYINT(1), IN tp_incinss VARCHAR(20), IN tp_incirrf VARCHAR(20), IN tp_incfgts VARCHAR(20), IN tp_incrais VARCHAR(20), IN tp_incsalariofamilia VARCHAR(20), IN tp_inccaged VARCHAR(20), IN tp_natureza VARCHAR(20), IN ds_formula TEXT, IN nu_percsb DECIMAL(18,6), IN nu_percrem DECIMAL(18,6), IN nu_percliquido DECIMAL(18,6), IN tp_calculo VARCHAR(20), IN tp_incpis VARCHAR(20), IN vl_fixo DECIMAL(18,2), IN cd_banco VARCHAR(20), IN tp_inc13 VARCHAR(20), IN tp_incferias VARCHAR(20), IN tp_incrpps VARCHAR(20), IN tp_incmediaferias VARCHAR(20), IN tp_incmedia13 VARCHAR(20), IN fl_rendimento TINYINT(1), IN cd_vinculo VARCHAR(60), IN fl_sumarizar TINYINT(1), IN ds_eventoexcecao TEXT, IN tp_incfalta VARCHAR(20), IN sq_ordem INT, IN fl_substituirsalario TINYINT(1), IN sq_eventomedia13 INT, IN sq_eventomediaferias INT, IN sq_grupoevento INT, IN fl_geradsr TINYINT(1), IN tp_incmargemconsignavel VARCHAR(20), IN fl_exibirnocontracheque TINYINT(1), IN sq_eventoferiasvinculado INT, IN tp_interno VARCHAR(20))
+BEGIN
+  UPDATE Evento_financeiro e SET
+    e.nm_evento = nm_evento,
+    e.tp_evento = tp_evento,
+    e.fl_fixo = fl_fixo,
+    e.fl_protegido = fl_protegido,
+    e.dt_desativacao = dt_desativacao,
+    e.fl_base = fl_base,
+    e.tp_incinss = tp_incinss,
+    e.tp_incirrf = tp_incirrf,
+    e.tp_incfgts = tp_incfgts,
+    e.tp_incrais = tp_incrais,
+    e.tp_incsalariofamilia = tp_incsalariofamilia,
+    e.tp_inccaged = tp_inccaged,
+    e.tp_natureza = tp_natureza,
+    e.ds_formula = ds_formula,
+    e.nu_percsb = nu_percsb,
+    e.nu_percrem = nu_percrem,
+    e.nu_percliquido = nu_percliquido,
+    e.tp_calculo = tp_calculo,
+    e.tp_incpis = tp_incpis,
+    e.vl_fixo = vl_fixo,
+    e.cd_banco = cd_banco,
+    e.tp_inc13 = tp_inc13,
+    e.tp_incferias = tp_incferias,
+    e.tp_incrpps = tp_incrpps,
+    e.tp_incmediaferias = tp_incmediaferias,
+    e.tp_incmedia13 = tp_incmedia13,
+    e.fl_rendimento = fl_rendimento,
+    e.cd_vinculo = cd_vinculo,
+    e.fl_sumarizar = fl_sumarizar,
+    e.ds_eventoexcecao = ds_eventoexcecao,
+    e.tp_incfalta = tp_incfalta,
+    e.sq_ordem = IFNULL(sq_ordem, e.sq_ordem),
+    e.fl_substituirsalario = fl_substituirsalario,
+    e.sq_eventomedia13 = sq_eventomedia13,
+    e.sq_eventomediaferias = sq_eventomediaferias,
+    e.sq_grupoevento = sq_grupoevento,
+    e.fl_geradsr = fl_geradsr,
+    e.tp_incmargemconsignavel = tp_incmargemconsignavel,
+    e.fl_exibirnocontracheque = fl_exibirnocontracheque,
+    e.sq_eventoferiasvinculado = sq_eventoferiasvinculado,
+    e.tp_interno = tp_interno
+  WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_evento;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Evento_financeiro$$
+CREATE PROCEDURE pi_Evento_financeiro(INOUT sq_evento INT, IN nu_cnpj VARCHAR(20), IN nm_evento VARCHAR(255), IN tp_evento VARCHAR(20), IN fl_fixo TINYINT(1), IN fl_protegido TINYINT(1), IN dt_desativacao DATETIME, IN fl_base TINYINT(1), IN tp_incinss VARCHAR(20), IN tp_incirrf VARCHAR(20), IN tp_incfgts VARCHAR(20), IN tp_incrais VARCHAR(20), IN tp_incsalariofamilia VARCHAR(20), IN tp_inccaged VARCHAR(20), IN tp_natureza VARCHAR(20), IN ds_formula TEXT, IN nu_percsb DECIMAL(18,6), IN nu_percrem DECIMAL(18,6), IN nu_percliquido DECIMAL(18,6), IN tp_calculo VARCHAR(20), IN tp_incpis VARCHAR(20), IN vl_fixo DECIMAL(18,2), IN cd_banco VARCHAR(20), IN tp_inc13 VARCHAR(20), IN tp_incferias VARCHAR(20), IN tp_incrpps VARCHAR(20), IN tp_incmediaferias VARCHAR(20), IN tp_incmedia13 VARCHAR(20), IN fl_rendimento TINYINT(1), IN cd_vinculo VARCHAR(60), IN fl_sumarizar TINYINT(1), IN ds_eventoexcecao TEXT, IN tp_incfalta VARCHAR(20), IN sq_ordem INT, IN fl_substituirsalario TINYINT(1), IN sq_eventomedia13 INT, IN sq_eventomediaferias INT, IN sq_grupoevento INT, IN fl_geradsr TINYINT(1), IN tp_incmargemconsignavel VARCHAR(20), IN fl_exibirnocontracheque TINYINT(1), IN sq_eventoferiasvinculado INT, IN tp_interno VARCHAR(20))
+BEGIN
+  CALL pd_InsEvento_financeiro(sq_evento, nu_cnpj, nm_evento, tp_evento, fl_fixo, fl_protegido, dt_desativacao, fl_base, tp_incinss, tp_incirrf, tp_incfgts, tp_incrais, tp_incsalariofamilia, tp_inccaged, tp_natureza, ds_formula, nu_percsb, nu_percrem, nu_percliquido, tp_calculo, tp_incpis, vl_fixo, cd_banco, tp_inc13, tp_incferias, tp_incrpps, tp_incmediaferias, tp_incmedia13, fl_rendimento, cd_vinculo, fl_sumarizar, ds_eventoexcecao, tp_incfalta, sq_ordem, fl_substituirsalario, sq_eventomedia13, sq_eventomediaferias, sq_grupoevento, fl_geradsr, tp_incmargemconsignavel, fl_exibirnocontracheque, sq_eventoferiasvinculado, tp_interno);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Evento_financeiro$$
+CREATE PROCEDURE pa_Evento_financeiro(IN nu_cnpj VARCHAR(20), IN sq_evento INT, IN nm_evento VARCHAR(255), IN tp_evento VARCHAR(20), IN fl_fixo TINYINT(1), IN fl_protegido TINYINT(1), IN dt_desativacao DATETIME, IN fl_base TINYINT(1), IN tp_incinss VARCHAR(20), IN tp_incirrf VARCHAR(20), IN tp_incfgts VARCHAR(20), IN tp_incrais VARCHAR(20), IN tp_incsalariofamilia VARCHAR(20), IN tp_inccaged VARCHAR(20), IN tp_natureza VARCHAR(20), IN ds_formula TEXT, IN nu_percsb DECIMAL(18,6), IN nu_percrem DECIMAL(18,6), IN nu_percliquido DECIMAL(18,6), IN tp_calculo VARCHAR(20), IN tp_incpis VARCHAR(20), IN vl_fixo DECIMAL(18,2), IN cd_banco VARCHAR(20), IN tp_inc13 VARCHAR(20), IN tp_incferias VARCHAR(20), IN tp_incrpps VARCHAR(20), IN tp_incmediaferias VARCHAR(20), IN tp_incmedia13 VARCHAR(20), IN fl_rendimento TINYINT(1), IN cd_vinculo VARCHAR(60), IN fl_sumarizar TINYINT(1), IN ds_eventoexcecao TEXT, IN tp_incfalta VARCHAR(20), IN sq_ordem INT, IN fl_substituirsalario TINYINT(1), IN sq_eventomedia13 INT, IN sq_eventomediaferias INT, IN sq_grupoevento INT, IN fl_geradsr TINYINT(1), IN tp_incmargemconsignavel VARCHAR(20), IN fl_exibirnocontracheque TINYINT(1), IN sq_eventoferiasvinculado INT, IN tp_interno VARCHAR(20))
+BEGIN
+  CALL pd_AtualizarEventoFinanceiro(nu_cnpj, sq_evento, nm_evento, tp_evento, fl_fixo, fl_protegido, dt_desativacao, fl_base, tp_incinss, tp_incirrf, tp_incfgts, tp_incrais, tp_incsalariofamilia, tp_inccaged, tp_natureza, ds_formula, nu_percsb, nu_percrem, nu_percliquido, tp_calculo, tp_incpis, vl_fixo, cd_banco, tp_inc13, tp_incferias, tp_incrpps, tp_incmediaferias, tp_incmedia13, fl_rendimento, cd_vinculo, fl_sumarizar, ds_eventoexcecao, tp_incfalta, sq_ordem, fl_substituirsalario, sq_eventomedia13, sq_eventomediaferias, sq_grupoevento, fl_geradsr, tp_incmargemconsignavel, fl_exibirnocontracheque, sq_eventoferiasvinculado, tp_interno);
+END$$
+
+DROP FUNCTION IF EXISTS pc_Evento_financeiro_Existe$$
+CREATE FUNCTION pc_Evento_financeiro_Existe(nu_cnpj VARCHAR(20), sq_evento VARCHAR(20)) RETURNS INT
+RETURN EXISTS(SELECT 1 FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND (sq_evento IS NULL OR e.sq_evento = sq_evento))$$
+
+-- A ordem de cálculo que a aba Ordem grava, evento a evento.
+DROP PROCEDURE IF EXISTS pd_AlterarOrdemEvento_financeiro$$
+CREATE PROCEDURE pd_AlterarOrdemEvento_financeiro(IN nu_cnpj VARCHAR(20), IN sq_evento INT, IN sq_ordem INT)
+BEGIN
+  UPDATE Evento_financeiro e SET e.sq_ordem = sq_ordem WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_evento;
+END$$
+
+-- Copia o evento com um código novo (devolvido em sq_eventoGerado).
+DROP PROCEDURE IF EXISTS pd_ClonarEventoFinanceiro$$
+CREATE PROCEDURE pd_ClonarEventoFinanceiro(IN nu_cnpj VARCHAR(20), IN sq_evento INT, OUT sq_eventoGerado INT)
+BEGIN
+  SELECT IFNULL(MAX(e.sq_evento), 0) + 1 INTO sq_eventoGerado FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento < 99000;
+  INSERT INTO Evento_financeiro (sq_evento, nu_cnpj, nm_evento, tp_evento, fl_fixo, fl_protegido, dt_desativacao, fl_base, tp_incinss, tp_incirrf, tp_incfgts, tp_incrais, tp_incsalariofamilia, tp_inccaged, tp_natureza, ds_formula, nu_percsb, nu_percrem, nu_percliquido, tp_calculo, tp_incpis, vl_fixo, cd_banco, tp_inc13, tp_incferias, tp_incrpps, tp_incmediaferias, tp_incmedia13, fl_rendimento, cd_vinculo, fl_sumarizar, ds_eventoexcecao, tp_incfalta, sq_ordem, fl_substituirsalario, sq_eventomedia13, sq_eventomediaferias, sq_grupoevento, fl_geradsr, tp_incmargemconsignavel, fl_exibirnocontracheque, sq_eventoferiasvinculado, tp_interno)
+  SELECT sq_eventoGerado, e.nu_cnpj, e.nm_evento, e.tp_evento, e.fl_fixo, e.fl_protegido, e.dt_desativacao, e.fl_base, e.tp_incinss, e.tp_incirrf, e.tp_incfgts, e.tp_incrais, e.tp_incsalariofamilia, e.tp_inccaged, e.tp_natureza, e.ds_formula, e.nu_percsb, e.nu_percrem, e.nu_percliquido, e.tp_calculo, e.tp_incpis, e.vl_fixo, e.cd_banco, e.tp_inc13, e.tp_incferias, e.tp_incrpps, e.tp_incmediaferias, e.tp_incmedia13, e.fl_rendimento, e.cd_vinculo, e.fl_sumarizar, e.ds_eventoexcecao, e.tp_incfalta, e.sq_ordem, e.fl_substituirsalario, e.sq_eventomedia13, e.sq_eventomediaferias, e.sq_grupoevento, e.fl_geradsr, e.tp_incmargemconsignavel, e.fl_exibirnocontracheque, e.sq_eventoferiasvinculado, e.tp_interno
+  FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_evento;
+  UPDATE Evento_financeiro e SET e.nm_evento = CONCAT(e.nm_evento, ' (CÓPIA)'),
+    e.sq_ordem = (SELECT IFNULL(MAX(x.sq_ordem), 0) + 1 FROM Evento_financeiro x WHERE x.nu_cnpj = nu_cnpj)
+  WHERE e.nu_cnpj = nu_cnpj AND e.sq_evento = sq_eventoGerado;
+END$$
+
+-- Os eventos da unidade (ou o informado), com os nomes das listas da tela e as marcas como verdadeiro/falso.
+DROP PROCEDURE IF EXISTS pd_ConsEvento_financeiro$$
+CREATE PROCEDURE pd_ConsEvento_financeiro(IN busca VARCHAR(255), IN sq_evento VARCHAR(255), IN fl_protegido VARCHAR(255), IN fl_base VARCHAR(255),
+  IN fl_rendimento VARCHAR(255), IN fl_ativo VARCHAR(255), IN fl_especial VARCHAR(255), IN nu_cnpj VARCHAR(20), IN tp_interno VARCHAR(255),
+  IN tp_evento VARCHAR(255))
+BEGIN
+  SELECT t.nu_cnpj, t.sq_evento, t.nm_evento, t.tp_evento, rh_logico(t.fl_fixo) AS fl_fixo, rh_logico(t.fl_protegido) AS fl_protegido, t.dt_desativacao, rh_logico(t.fl_base) AS fl_base, t.tp_incinss, t.tp_incirrf, t.tp_incfgts, t.tp_incrais, t.tp_incsalariofamilia, t.tp_inccaged, t.tp_natureza, t.ds_formula, t.nu_percsb, t.nu_percrem, t.nu_percliquido, t.tp_calculo, t.tp_incpis, t.vl_fixo, t.cd_banco, t.tp_inc13, t.tp_incferias, t.tp_incrpps, t.tp_incmediaferias, t.tp_incmedia13, rh_logico(t.fl_rendimento) AS fl_rendimento, t.cd_vinculo, rh_logico(t.fl_sumarizar) AS fl_sumarizar, t.ds_eventoexcecao, t.tp_incfalta, t.sq_ordem, rh_logico(t.fl_substituirsalario) AS fl_substituirsalario, t.sq_eventomedia13, t.sq_eventomediaferias, t.sq_grupoevento, rh_logico(t.fl_geradsr) AS fl_geradsr, t.tp_incmargemconsignavel, rh_logico(t.fl_exibirnocontracheque) AS fl_exibirnocontracheque, t.sq_eventoferiasvinculado, t.tp_interno,
+         CASE t.tp_evento WHEN 'P' THEN 'Provento' WHEN 'D' THEN 'Desconto' ELSE 'Informativo' END AS ds_tpEvento,
+         b.nm_banco, v.nm_vinculo, g.nm_grupoevento AS nm_grupoEvento, m13.nm_evento AS nm_eventoMedia13,
+         mf.nm_evento AS nm_eventoMediaferias, fv.nm_evento AS nm_eventoferiasvinculado, ti.nm_eventointerno AS nm_eventoInterno
+  FROM Evento_financeiro t
+  LEFT JOIN Banco b ON b.cd_banco = t.cd_banco
+  LEFT JOIN Vinculo_evento v ON v.cd_vinculo = t.cd_vinculo
+  LEFT JOIN Grupo_evento_financeiro g ON g.nu_cnpj = t.nu_cnpj AND g.sq_grupoevento = t.sq_grupoevento
+  LEFT JOIN Evento_financeiro m13 ON m13.nu_cnpj = t.nu_cnpj AND m13.sq_evento = t.sq_eventomedia13
+  LEFT JOIN Evento_financeiro mf ON mf.nu_cnpj = t.nu_cnpj AND mf.sq_evento = t.sq_eventomediaferias
+  LEFT JOIN Evento_financeiro fv ON fv.nu_cnpj = t.nu_cnpj AND fv.sq_evento = t.sq_eventoferiasvinculado
+  LEFT JOIN Tipo_evento_interno ti ON ti.tp_interno = t.tp_interno
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_evento, '') = '' OR t.sq_evento = sq_evento)
+    AND (IFNULL(fl_protegido, '') = '' OR IFNULL(t.fl_protegido, 0) = ix_bit(fl_protegido))
+    AND (IFNULL(fl_base, '') = '' OR IFNULL(t.fl_base, 0) = ix_bit(fl_base))
+    AND (IFNULL(fl_rendimento, '') = '' OR IFNULL(t.fl_rendimento, 0) = ix_bit(fl_rendimento))
+    AND (IFNULL(fl_ativo, '') = '' OR ix_bit(fl_ativo) = 0 OR t.dt_desativacao IS NULL OR t.dt_desativacao > NOW())
+    AND (IFNULL(tp_interno, '') = '' OR t.tp_interno = tp_interno)
+    AND (IFNULL(tp_evento, '') = '' OR t.tp_evento = tp_evento)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_evento, t.nm_evento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_ordem, t.sq_evento;
+END$$
+
+-- Vínculos do evento com o Tribunal de Contas (lista da tela de eventos).
+DROP PROCEDURE IF EXISTS pd_RH_ConsVinculoEvento$$
+CREATE PROCEDURE pd_RH_ConsVinculoEvento(IN busca VARCHAR(255))
+BEGIN
+  SELECT v.cd_vinculo, v.nm_vinculo FROM Vinculo_evento v
+  WHERE v.dt_desativacao IS NULL AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', v.cd_vinculo, v.nm_vinculo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY v.cd_vinculo;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- O funcionário (Funcionario.Consultar): as colunas da tabela, para as telas que leem o regime e os valores dele.
+DROP PROCEDURE IF EXISTS pc_Funcionario$$
+CREATE PROCEDURE pc_Funcionario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT f.*, f.nu_cpffunc AS nu_cpfFunc FROM Funcionario f
+  WHERE (IFNULL(nu_cnpj, '') = '' OR f.nu_cnpj = nu_cnpj)
+    AND (IFNULL(nu_cpffunc, '') = '' OR f.nu_cpffunc = nu_cpffunc)
+    AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_funcionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Consultar$$
+CREATE PROCEDURE pd_RH_Consultar(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20),
+  IN dt_anoMes VARCHAR(20), IN fl_situacao VARCHAR(20))
+BEGIN
+  SELECT f.*, f.nu_cpffunc AS nu_cpfFunc, c.nm_cargo FROM Funcionario f
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  WHERE f.nu_cnpj = nu_cnpj
+    AND (IFNULL(nu_cpffunc, '') = '' OR f.nu_cpffunc = nu_cpffunc)
+    AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula)
+    AND (IFNULL(fl_situacao, '') = '' OR IFNULL(f.fl_situacao, 1) = ix_bit(fl_situacao))
+  ORDER BY f.nm_funcionario;
+END$$
+
+-- As férias gravadas do funcionário cujo lançamento cai no mês (a tela de lançamentos mostra então o botão de excluí-las).
+DROP PROCEDURE IF EXISTS pd_ConsultarFeriasVinculada$$
+CREATE PROCEDURE pd_ConsultarFeriasVinculada(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT f.*, l.dt_anomes AS dt_anoMes FROM ferias f
+  JOIN Lancamento l ON l.nu_cnpj = f.nu_cnpj AND l.dt_ano = f.dt_ano AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+    AND l.sq_lancamento = f.sq_lancamento
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula AND l.dt_anomes = dt_anoMes;
+END$$
+
+-- Quantos lançamentos do tipo o funcionário tem no mês.
+DROP PROCEDURE IF EXISTS pd_ConsLancamentoDiversos$$
+CREATE PROCEDURE pd_ConsLancamentoDiversos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anomes VARCHAR(20), IN tp_lancamento VARCHAR(20))
+BEGIN
+  SELECT COUNT(*) FROM Lancamento l
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND l.nu_matricula = nu_matricula
+    AND l.dt_anomes = dt_anomes AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento);
+END$$
+
+-- Os itens do lançamento (a cópia que a gravação compara com a tela).
+DROP PROCEDURE IF EXISTS pc_Lancamento_Item_lancamento$$
+CREATE PROCEDURE pc_Lancamento_Item_lancamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20),
+  IN nu_matricula VARCHAR(60), IN sq_lancamento INT)
+BEGIN
+  SELECT i.* FROM Item_lancamento i
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc AND i.nu_matricula = nu_matricula AND i.sq_lancamento = sq_lancamento
+  ORDER BY i.sq_itemlancamento;
+END$$
+
+-- Os lançamentos do funcionário (tipo, mês e líquido).
+DROP PROCEDURE IF EXISTS pd_ConsLancamentoFuncionario$$
+CREATE PROCEDURE pd_ConsLancamentoFuncionario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL pd_ConsLancamento(NULL, nu_cnpj, dt_ano, dt_anoMes, nu_cpffunc, nu_matricula, NULL, NULL);
+END$$
+
+-- Acrescenta um evento ao lançamento do funcionário no mês (ou o troca, se já houver), e refaz as fórmulas e os impostos.
+DROP PROCEDURE IF EXISTS pd_Adicionar_item_lancamento$$
+CREATE PROCEDURE pd_Adicionar_item_lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN sq_lancamento INT, IN sq_evento INT, IN vl_referencia VARCHAR(60), IN vl_itemlancamento DECIMAL(18,2), IN dt_vigencia DATETIME,
+  IN qt_parcela INT, IN nu_parcelaatual INT, IN fl_fixo TINYINT(1))
+BEGIN
+  DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc
+    AND i.nu_matricula = nu_matricula AND i.sq_lancamento = sq_lancamento AND i.sq_evento = sq_evento;
+  CALL pi_lancamento_item_lancamento(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, vl_itemlancamento,
+    dt_vigencia, qt_parcela, nu_parcelaatual, fl_fixo);
+  CALL rh_CalcularFormulas(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+  CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Remover_item_lancamento$$
+CREATE PROCEDURE pd_RH_Remover_item_lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN sq_lancamento INT, IN sq_evento INT)
+BEGIN
+  DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc
+    AND i.nu_matricula = nu_matricula AND i.sq_lancamento = sq_lancamento AND i.sq_evento = sq_evento;
+  CALL rh_CalcularFormulas(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+  CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+END$$
+
+-- A observação do contracheque no lançamento.
+DROP PROCEDURE IF EXISTS pd_Adicionar_obsContraCheque$$
+CREATE PROCEDURE pd_Adicionar_obsContraCheque(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN sq_lancamento INT, IN ds_observacao TEXT)
+BEGIN
+  UPDATE Lancamento l SET l.ds_observacao = ds_observacao
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula AND l.sq_lancamento = sq_lancamento;
+END$$
+
+-- Refaz o lançamento informado (fórmulas e impostos).
+DROP PROCEDURE IF EXISTS pd_RH_GerarLancamento$$
+CREATE PROCEDURE pd_RH_GerarLancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anoMes VARCHAR(20), IN sq_lancamento INT, IN tp_lancamento VARCHAR(20))
+BEGIN
+  CALL rh_CalcularFormulas(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+  CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
 END$$
 
 DELIMITER ;

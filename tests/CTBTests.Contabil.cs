@@ -591,8 +591,8 @@ namespace Contabilis.Tests
                      "DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; " +
                      "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto) VALUES ('" + CNPJ + "', '" + ANO + "', '11180111', 'SE', '1001', 80000); " +
                      "DELETE FROM Item_movimentacao_bancaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; DELETE FROM Movimentacao_bancaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; " +
-                     "INSERT INTO Movimentacao_bancaria (sq_movimentacao, nu_cnpj, dt_ano, dt_movimentacao, tp_operacao, dt_anomes) VALUES " +
-                     "(1, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-02-10', '1', '" + ANO + "02'), (2, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-03-15', '1', '" + ANO + "03'); " +
+                     "INSERT INTO Movimentacao_bancaria (sq_movimentacao, nu_cnpj, dt_ano, dt_movimentacao, tp_operacao, dt_anomes, cd_banco, cd_agencia, nu_contacorrente) VALUES " +
+                     "(1, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-02-10', '1', '" + ANO + "02', '001', '3001', '77123'), (2, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-03-15', '1', '" + ANO + "03', '001', '3001', '77123'); " +
                      "INSERT INTO Item_movimentacao_bancaria (nu_cnpj, dt_ano, sq_movimentacao, cd_itemreceita, vl_movimentacao, sq_itemmovimentacao) VALUES " +
                      "('" + CNPJ + "', '" + ANO + "', 1, '11180111', 5000, 1), ('" + CNPJ + "', '" + ANO + "', 2, '11180111', 2500, 1)");
         }

@@ -317,5 +317,15 @@ namespace Contabilis {
 				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
 		}
+
+		private void btnCreditoAdicional_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (tp_UnidGestora != "005") {
+					formulario.Show(new frmCadCreditoAdicional());
+				} else {
+					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				}
+			}
+		}
 	}
 }

@@ -248,6 +248,70 @@ namespace _ixvivex.ContabilisBusinessRules
             set { vlSolicitacaoAtual = value; }
         }
 
+        private double vlSaldoDotacao;
+        /// <summary>
+        /// Saldo da dotação (ou do cronograma) encontrado na aprovação, quando não basta para a solicitação.
+        /// </summary>
+        public double VlSaldoDotacao
+        {
+            get { return vlSaldoDotacao; }
+            set { vlSaldoDotacao = value; }
+        }
+
+        private bool flDotacaoSemSaldoPosterior;
+        /// <summary>
+        /// O saldo que falta está comprometido em data posterior à da solicitação.
+        /// </summary>
+        public bool FlDotacaoSemSaldoPosterior
+        {
+            get { return flDotacaoSemSaldoPosterior; }
+            set { flDotacaoSemSaldoPosterior = value; }
+        }
+
+        /// <summary>
+        /// Grava a nova situação da solicitação (aprovada, não aprovada, em análise ou em ocorrência) com a data, o
+        /// motivo e quem aprovou ou não aprovou; com a ocorrência, grava-a para a solicitação (em análise, as
+        /// ocorrências abertas são excluídas).
+        /// </summary>
+        public void AlterarSituacao(OcorrenciaSolicitacaoDespesa ocorrencia)
+        {
+            clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
+            try
+            {
+                D.IniciarTransacao();
+                D.Parametros.Clear();
+                D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
+                D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
+                D._ixvivexAddParametro("@cd_solicitacao", SqlDbType.Int, this.cdSolicitacao);
+                D._ixvivexAddParametro("@tp_situacao", SqlDbType.VarChar, this.tpSituacao);
+                D._ixvivexAddParametro("@nu_cpfaprovacao", SqlDbType.VarChar, this.nuCpfaprovacao);
+                D._ixvivexAddParametro("@dt_aprovacao", SqlDbType.DateTime, this.dtAprovacao);
+                D._ixvivexAddParametro("@nu_cpfnaoaprovacao", SqlDbType.VarChar, this.nuCpfnaoaprovacao);
+                D._ixvivexAddParametro("@ds_motivo", SqlDbType.VarChar, this.dsMotivo);
+                D._ixvivexExecProcedure("dbo.pd_Contabilidade_AlterarSituacaoSD");
+
+                if (ocorrencia != null)
+                {
+                    ocorrencia.AcessoDados = D;
+                    ocorrencia.NuCnpj = this.nuCnpj;
+                    ocorrencia.DtAno = this.dtAno;
+                    ocorrencia.CdSolicitacao = this.cdSolicitacao;
+                    ocorrencia.Inserir();
+                }
+
+                D.FinalizarTransacao();
+                GravarLogEvento(Evento.Atualizar);
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+            finally
+            {
+                D.FecharConexao();
+            }
+        }
+
         private void GravarLogEvento(Evento evento)
         {
             Log l = new Log(this);
@@ -329,11 +393,13 @@ namespace _ixvivex.ContabilisBusinessRules
                         D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                         D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                         D._ixvivexAddParametro("@cd_solicitacao", SqlDbType.Int, this.cdSolicitacao);
-                        D._ixvivexAddParametro("@sq_produto", SqlDbType.Int, this.itemsolicitacaodespesa.Rows[i]["sq_produto"]);
-                        D._ixvivexAddParametro("@ds_item", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["ds_item"]);
+                        D._ixvivexAddParametro("@sq_produto", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["sq_produto"]);
+                        D._ixvivexAddParametro("@nm_itemsolicitacao", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["nm_itemsolicitacao"]);
                         D._ixvivexAddParametro("@sg_unidade", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["sg_unidade"]);
-                        D._ixvivexAddParametro("@qt_item", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["qt_item"]);
-                        D._ixvivexAddParametro("@vl_unitario", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["vl_unitario"]);
+                        D._ixvivexAddParametro("@qt_itemsolicitacao", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["qt_itemsolicitacao"]);
+                        D._ixvivexAddParametro("@vl_estimado", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["vl_estimado"]);
+                        if (this.itemsolicitacaodespesa.Columns.Contains("sq_pedidoCompra"))
+                            D._ixvivexAddParametro("@sq_pedidocompra", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["sq_pedidoCompra"]);
                         D._ixvivexExecProcedure("dbo.pi_solicitacao_despesa_item_solicitacao_despesa");
                     }
                 }
@@ -411,11 +477,13 @@ namespace _ixvivex.ContabilisBusinessRules
                         D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                         D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                         D._ixvivexAddParametro("@cd_solicitacao", SqlDbType.Int, this.cdSolicitacao);
-                        D._ixvivexAddParametro("@sq_produto", SqlDbType.Int, this.itemsolicitacaodespesa.Rows[i]["sq_produto"]);
-                        D._ixvivexAddParametro("@ds_item", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["ds_item"]);
+                        D._ixvivexAddParametro("@sq_produto", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["sq_produto"]);
+                        D._ixvivexAddParametro("@nm_itemsolicitacao", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["nm_itemsolicitacao"]);
                         D._ixvivexAddParametro("@sg_unidade", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["sg_unidade"]);
-                        D._ixvivexAddParametro("@qt_item", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["qt_item"]);
-                        D._ixvivexAddParametro("@vl_unitario", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["vl_unitario"]);
+                        D._ixvivexAddParametro("@qt_itemsolicitacao", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["qt_itemsolicitacao"]);
+                        D._ixvivexAddParametro("@vl_estimado", SqlDbType.Float, this.itemsolicitacaodespesa.Rows[i]["vl_estimado"]);
+                        if (this.itemsolicitacaodespesa.Columns.Contains("sq_pedidoCompra"))
+                            D._ixvivexAddParametro("@sq_pedidocompra", SqlDbType.VarChar, this.itemsolicitacaodespesa.Rows[i]["sq_pedidoCompra"]);
                         D._ixvivexExecProcedure("dbo.pi_solicitacao_despesa_item_solicitacao_despesa");
                     }
                 }

@@ -363,5 +363,40 @@ namespace Contabilis {
         {
             formulario.Show(new frmImportacaoContabilidade());
         }
+
+        private void btnCadFuncionarioRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFuncionarioRH());
+        }
+
+        private void btnLancamentoNormal_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLancamento());
+        }
+
+        private void btnEvento_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadEvento());
+        }
+
+        private void btnSeguradora_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadSeguradora());
+        }
+
+        private void btnApoliceSeguro_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadApoliceSeguro());
+        }
+
+        private void btnRequisicao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRequisicao());
+        }
+
+        private void btnBaixaRequisicao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadBaixaRequisicao());
+        }
     }
 }

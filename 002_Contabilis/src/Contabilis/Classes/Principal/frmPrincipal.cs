@@ -78,29 +78,13 @@ namespace Contabilis
             formulario.Show(new frmCadInventario());
         }
 
-        private void btnRequisicao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRequisicao());
-        }
 
-        private void btnBaixaRequisicao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadBaixaRequisicao());
-        }
 
         #endregion Botões Almoxarifado
 
         #region Botões Patrimônio
 
-        private void btnSeguradora_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadSeguradora());
-        }
 
-        private void btnApoliceSeguro_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadApoliceSeguro());
-        }
 
         private void btnTransferencia_Click(object sender, EventArgs e)
         {
@@ -116,11 +100,6 @@ namespace Contabilis
 
         #region Botões RH
 
-        private void btnEvento_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadEvento());
-        }
-
         private void btnDirf_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadDirf());
@@ -129,11 +108,6 @@ namespace Contabilis
         private void btnEventoManual_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmGerarDadosIniciais());
-        }
-
-        private void btnLancamentoNormal_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLancamento());
         }
 
         private void btnLancamentoCascata_Click(object sender, EventArgs e)
@@ -181,11 +155,6 @@ namespace Contabilis
         #region Botões Frota
 
         #endregion Botões Frota
-
-        private void btnCadFuncionarioRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFuncionarioRH());
-        }
 
         #region Help Desck
 

@@ -546,5 +546,21 @@ namespace Contabilis {
                 }
             }
         }
+
+        private void btnTipoTransferencia_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadTipoTransferencia());
+        }
+
+        private void btnDepreciacaoGrupo_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadDepreciacaoGrupo());
+        }
+
+        // a declaração de ISS sem movimento não tinha botão em nenhuma peça: a entrada fica na Movimentação de Tributos
+        private void btnDeclaracaoISS_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadDeclaracaoISS());
+        }
     }
 }
