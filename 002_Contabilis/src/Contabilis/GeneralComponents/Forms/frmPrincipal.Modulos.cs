@@ -555,6 +555,21 @@ namespace Contabilis {
             }
         }
 
+        private void btnConversaoContaContabil_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                if (string.IsNullOrEmpty(nu_cnpjSuperior))
+                {
+                    formulario.Show(new frmConversaoContaContabil());
+                }
+                else
+                {
+                    MessageBox.Show("Funcionalidade disponível apenas na base consolidadora.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+        }
+
         private void btnTipoTransferencia_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadTipoTransferencia());
