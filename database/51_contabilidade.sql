@@ -24,6 +24,8 @@ proc: BEGIN
     CALL pd_CheckListOrcamento(nu_cnpj, dt_ano, tipo);
     LEAVE proc;
   END IF;
+  -- o SIOPS (frmExportacao) manda o bimestre: o período é o mês em que ele acaba
+  IF tipo = 'SIOPS' THEN SET dt_anoMes = CONCAT(dt_ano, LPAD(CAST(dt_anoMes AS UNSIGNED) * 2, 2, '0')); END IF;
   SELECT CAST(p.dt_mesreferencia AS UNSIGNED), p.dt_fechamentodiario INTO v_mesref, v_fechado
     FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
   IF tipo = 'Dia' THEN

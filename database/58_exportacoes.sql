@@ -45,6 +45,11 @@ DROP FUNCTION IF EXISTS fn_ExpV$$
 CREATE FUNCTION fn_ExpV(valor DECIMAL(20,4), n INT) RETURNS TEXT DETERMINISTIC
   RETURN LPAD(CAST(ROUND(ABS(IFNULL(valor, 0)) * 100) AS CHAR), n, '0')$$
 
+-- Valor com duas casas e ponto decimal, sem separador de milhar (arquivos separados por ; do SIOPS e do SICONFI).
+DROP FUNCTION IF EXISTS fn_ExpDec$$
+CREATE FUNCTION fn_ExpDec(valor DECIMAL(20,4)) RETURNS VARCHAR(30) DETERMINISTIC
+  RETURN CAST(CAST(ROUND(IFNULL(valor, 0), 2) AS DECIMAL(20,2)) AS CHAR)$$
+
 -- Data ddmmaaaa.
 DROP FUNCTION IF EXISTS fn_ExpD$$
 CREATE FUNCTION fn_ExpD(data DATETIME) RETURNS CHAR(8) DETERMINISTIC
@@ -2380,5 +2385,334 @@ END$$
 DROP PROCEDURE IF EXISTS pd_Sicap_Exportar_Aditivos$$
 CREATE PROCEDURE pd_Sicap_Exportar_Aditivos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
   CALL pd_Sicap_Exportar_AditivoContratoConvenio(nu_cnpj, dt_ano, mes)$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- SIOPS (ExportacaoSiops, opção SIOPS da tela frmExportacao): receita por linha do SIOPS, despesa com saúde
+-- (função 10) por elemento e por subfunção, acumuladas até o fim do bimestre exportado (mes). Campos separados por ;.
+-- ---------------------------------------------------------------------------------------------------------------
+
+DELIMITER $$
+
+-- Versão do arquivo do SIOPS (o nome dos arquivos a leva): exercício e bimestre.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterVersaoSiops$$
+CREATE PROCEDURE pd_Contabilidade_ObterVersaoSiops(IN dt_ano VARCHAR(20), IN nr_bimestre INT)
+  SELECT CONCAT(dt_ano, LPAD(IFNULL(nr_bimestre, 1), 2, '0')) AS nr_versao$$
+
+-- EXP_17 ... _Receita.IMPT: linha do SIOPS; previsão inicial; previsão atualizada; receita realizada até o bimestre.
+DROP PROCEDURE IF EXISTS pd_Siops_Exportar_Receita_Orcamentaria$$
+CREATE PROCEDURE pd_Siops_Exportar_Receita_Orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  DECLARE v_fim VARCHAR(6) DEFAULT CONCAT(dt_ano, LPAD(fn_ExpMesFimBimestre(mes), 2, '0'));
+  SELECT CONCAT(IFNULL(s.nu_linhaexportacao, i.cd_itemreceitasiops), ';', fn_ExpDec(SUM(x.vl_previsto)), ';',
+                fn_ExpDec(SUM(x.vl_previsto + x.vl_atualizado)), ';', fn_ExpDec(SUM(x.vl_realizado))) AS registro
+    FROM (SELECT r.nu_cnpj, r.dt_ano, r.cd_itemreceita, r.vl_previsto, 0 AS vl_atualizado, 0 AS vl_realizado
+            FROM Receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+          UNION ALL
+          SELECT a.nu_cnpj, a.dt_ano, a.cd_itemreceita, 0, a.vl_atualizado, 0
+            FROM Receita_atualizada a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.dt_anomes <= v_fim
+          UNION ALL
+          SELECT g.nu_cnpj, g.dt_ano, i.cd_itemreceita, 0, 0, i.vl_recolhimento
+            FROM Guia_recolhimento g JOIN Item_guia_recolhimento i ON i.nu_cnpj = g.nu_cnpj AND i.dt_ano = g.dt_ano AND i.sq_guiarecolhimento = g.sq_guiarecolhimento
+           WHERE g.nu_cnpj = nu_cnpj AND g.dt_ano = dt_ano AND g.dt_anomes <= v_fim
+          UNION ALL
+          SELECT a.nu_cnpj, a.dt_ano, i.cd_itemreceita, 0, 0, -i.vl_anulacao
+            FROM Anulacao_receita a JOIN Item_anulacao_receita i ON i.nu_cnpj = a.nu_cnpj AND i.dt_ano = a.dt_ano AND i.sq_anulacaorec = a.sq_anulacaorec
+           WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.dt_anomes <= v_fim) x
+    JOIN Item_receita i ON i.nu_cnpj = x.nu_cnpj AND i.dt_ano = x.dt_ano AND i.cd_itemreceita = x.cd_itemreceita
+    LEFT JOIN Item_receita_siops s ON s.cd_itemreceita = i.cd_itemreceitasiops
+   WHERE IFNULL(i.cd_itemreceitasiops, '') <> ''
+   GROUP BY IFNULL(s.nu_linhaexportacao, i.cd_itemreceitasiops)
+   ORDER BY IFNULL(s.nu_linhaexportacao, i.cd_itemreceitasiops);
+END$$
+
+-- Despesa com saúde (ações da função 10) até o fim do bimestre, agrupada por chave (elemento do TC ou subfunção):
+-- chave; dotação inicial; dotação atualizada; empenhado; liquidado; pago.
+DROP PROCEDURE IF EXISTS pd_Siops_Despesa$$
+CREATE PROCEDURE pd_Siops_Despesa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20), IN tp_chave VARCHAR(20))
+BEGIN
+  DECLARE v_fim VARCHAR(6) DEFAULT CONCAT(dt_ano, LPAD(fn_ExpMesFimBimestre(mes), 2, '0'));
+  SELECT CONCAT(x.chave, ';', fn_ExpDec(SUM(x.vl_inicial)), ';', fn_ExpDec(SUM(x.vl_inicial + x.vl_alterado)), ';',
+                fn_ExpDec(SUM(x.vl_empenhado)), ';', fn_ExpDec(SUM(x.vl_liquidado)), ';', fn_ExpDec(SUM(x.vl_pago))) AS registro
+    FROM (SELECT IF(tp_chave = 'SUBFUNCAO', a.cd_subfuncao, IFNULL(NULLIF(i.cd_itemdespesatc, ''), d.cd_itemdespesa)) AS chave,
+                 IF(d.dt_anomes = CONCAT(dt_ano, '14'), d.vl_saldoinicial, 0) AS vl_inicial,
+                 IFNULL((SELECT SUM(IF(c.tp_alteracao = 'A', -c.vl_alteracao, c.vl_alteracao)) FROM Item_credito_adicional c
+                           JOIN Credito_adicional k ON k.nu_cnpj = c.nu_cnpj AND k.dt_ano = c.dt_ano AND k.tp_fundamento = c.tp_fundamento AND k.sq_credito = c.sq_credito
+                          WHERE c.nu_cnpj = d.nu_cnpj AND c.dt_ano = d.dt_ano AND c.cd_acao = d.cd_acao AND c.cd_itemdespesa = d.cd_itemdespesa
+                            AND c.cd_fonterecurso = d.cd_fonterecurso AND k.dt_anomes <= v_fim), 0) AS vl_alterado,
+                 IFNULL((SELECT SUM(e.vl_empenho) FROM Empenho e WHERE e.nu_cnpj = d.nu_cnpj AND e.dt_ano = d.dt_ano AND e.cd_acao = d.cd_acao
+                            AND e.cd_itemdespesa = d.cd_itemdespesa AND e.cd_fonterecurso = d.cd_fonterecurso AND e.dt_anomes <= v_fim), 0) AS vl_empenhado,
+                 IFNULL((SELECT SUM(l.vl_liquidacao) FROM Liquidacao_empenho l JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+                          WHERE e.nu_cnpj = d.nu_cnpj AND e.dt_ano = d.dt_ano AND e.cd_acao = d.cd_acao AND e.cd_itemdespesa = d.cd_itemdespesa
+                            AND e.cd_fonterecurso = d.cd_fonterecurso AND l.dt_anomes <= v_fim), 0) AS vl_liquidado,
+                 IFNULL((SELECT SUM(p.vl_pagoliq) FROM Nota_pagamento n JOIN Item_pagamento_liquidacao p ON p.nu_cnpj = n.nu_cnpj AND p.dt_ano = n.dt_ano AND p.sq_notapag = n.sq_notapag
+                           JOIN Empenho e ON e.nu_cnpj = n.nu_cnpj AND e.dt_ano = n.dt_ano AND e.sq_empenho = n.sq_empenho
+                          WHERE e.nu_cnpj = d.nu_cnpj AND e.dt_ano = d.dt_ano AND e.cd_acao = d.cd_acao AND e.cd_itemdespesa = d.cd_itemdespesa
+                            AND e.cd_fonterecurso = d.cd_fonterecurso AND n.dt_anomes <= v_fim), 0) AS vl_pago
+            FROM Dotacao d
+            JOIN Acao a ON a.nu_cnpj = d.nu_cnpj AND a.dt_ano = d.dt_ano AND a.cd_acao = d.cd_acao
+            LEFT JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+           WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND a.cd_funcao = '10') x
+   GROUP BY x.chave
+   ORDER BY x.chave;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Siops_Exportar_Despesa_Orcamentaria$$
+CREATE PROCEDURE pd_Siops_Exportar_Despesa_Orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Siops_Despesa(nu_cnpj, dt_ano, mes, 'ELEMENTO')$$
+
+DROP PROCEDURE IF EXISTS pd_Siops_Exportar_Despesa_SubFunc$$
+CREATE PROCEDURE pd_Siops_Exportar_Despesa_SubFunc(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+  CALL pd_Siops_Despesa(nu_cnpj, dt_ano, mes, 'SUBFUNCAO')$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- SICONFI (ExportacaoSICONFI, opção SICONFI da tela frmExportacao): a Matriz de Saldos Contábeis do mês em CSV
+-- (a tela o compacta em SICONFI-MSC.zip). Linha 1: o ente (município) e o período; linha 2: os títulos; depois, por
+-- conta contábil com movimento no exercício (código do PCASP; informações complementares PO, a unidade do TC, e FR,
+-- a fonte), o saldo inicial (beginning_balance), os débitos e créditos do mês (period_change) e o saldo final
+-- (ending_balance), com a natureza D/C do saldo.
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_SiconfiExportar$$
+CREATE PROCEDURE pd_Contabilidade_SiconfiExportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
+BEGIN
+  DECLARE v_mes INT DEFAULT CAST(IFNULL(mes, '12') AS UNSIGNED);
+  DECLARE v_po VARCHAR(20) DEFAULT (SELECT IFNULL(u.cd_unidadetc, '') FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj);
+  DROP TEMPORARY TABLE IF EXISTS tmp_msc;
+  CREATE TEMPORARY TABLE tmp_msc AS
+    SELECT x.cd_conta, IFNULL(x.cd_fonte, '') AS cd_fonte,
+           SUM(IF(x.nu_mes < v_mes, x.vl_debito - x.vl_credito, 0)) AS vl_inicial,
+           SUM(IF(x.nu_mes = v_mes, x.vl_debito, 0)) AS vl_debito, SUM(IF(x.nu_mes = v_mes, x.vl_credito, 0)) AS vl_credito
+      FROM (SELECT m.cd_contacontabildebitada AS cd_conta, m.cd_fonterecursodebito AS cd_fonte, CAST(RIGHT(m.dt_anomes, 2) AS UNSIGNED) AS nu_mes,
+                   m.vl_movimentacao AS vl_debito, 0 AS vl_credito
+              FROM Movimentacao_contabil m
+             WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND IFNULL(m.fl_cancelamento, 0) = 0
+            UNION ALL
+            SELECT m.cd_contacontabilcreditada, m.cd_fonterecursocredito, CAST(RIGHT(m.dt_anomes, 2) AS UNSIGNED), 0, m.vl_movimentacao
+              FROM Movimentacao_contabil m
+             WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND IFNULL(m.fl_cancelamento, 0) = 0) x
+     WHERE x.nu_mes <= v_mes AND IFNULL(x.cd_conta, '') <> ''
+     GROUP BY x.cd_conta, IFNULL(x.cd_fonte, '');
+  SELECT r.registro
+    FROM (SELECT 0 AS ordem, '' AS cd_conta, '' AS cd_fonte, 0 AS passo,
+                 CONCAT((SELECT IFNULL(u.cd_municipio, '') FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj), 'EX;', dt_ano, '-', LPAD(v_mes, 2, '0')) AS registro
+          UNION ALL
+          SELECT 1, '', '', 0, 'CONTA;IC1;TIPO1;IC2;TIPO2;VALOR;TIPO_VALOR;NATUREZA_VALOR'
+          UNION ALL
+          SELECT 2, t.cd_conta, t.cd_fonte, 1, CONCAT(t.cd_conta, ';', v_po, ';PO;', t.cd_fonte, ';', IF(t.cd_fonte = '', '', 'FR'), ';',
+                 fn_ExpDec(ABS(t.vl_inicial)), ';beginning_balance;', IF(t.vl_inicial < 0, 'C', 'D')) FROM tmp_msc t
+          UNION ALL
+          SELECT 2, t.cd_conta, t.cd_fonte, 2, CONCAT(t.cd_conta, ';', v_po, ';PO;', t.cd_fonte, ';', IF(t.cd_fonte = '', '', 'FR'), ';',
+                 fn_ExpDec(t.vl_debito), ';period_change;D') FROM tmp_msc t WHERE t.vl_debito <> 0
+          UNION ALL
+          SELECT 2, t.cd_conta, t.cd_fonte, 3, CONCAT(t.cd_conta, ';', v_po, ';PO;', t.cd_fonte, ';', IF(t.cd_fonte = '', '', 'FR'), ';',
+                 fn_ExpDec(t.vl_credito), ';period_change;C') FROM tmp_msc t WHERE t.vl_credito <> 0
+          UNION ALL
+          SELECT 2, t.cd_conta, t.cd_fonte, 4, CONCAT(t.cd_conta, ';', v_po, ';PO;', t.cd_fonte, ';', IF(t.cd_fonte = '', '', 'FR'), ';',
+                 fn_ExpDec(ABS(t.vl_inicial + t.vl_debito - t.vl_credito)), ';ending_balance;',
+                 IF(t.vl_inicial + t.vl_debito - t.vl_credito < 0, 'C', 'D')) FROM tmp_msc t) r
+   ORDER BY r.ordem, r.cd_conta, r.cd_fonte, r.passo;
+  DROP TEMPORARY TABLE IF EXISTS tmp_msc;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- SEFIP da contabilidade (ExportacaoSEFIP, opção SEFIP da tela frmExportacao): os contribuintes individuais (pessoas
+-- físicas) pagos no mês, com a remuneração (o pago) e o INSS descontado (as retenções do pagamento), dos empenhos das
+-- fontes escolhidas (cd_fonteRecurso, lista separada por vírgula; vazia, todas). Registros de 360 posições: 00 o
+-- responsável e a competência, 10 a empresa, 30 cada trabalhador (categoria 13), 90 o fim do arquivo.
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_SefipExportar$$
+CREATE PROCEDURE pd_Contabilidade_SefipExportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20), IN cd_fonteRecurso VARCHAR(4000))
+BEGIN
+  DECLARE v_anomes VARCHAR(6) DEFAULT fn_ExpAnoMes(dt_ano, mes);
+  DROP TEMPORARY TABLE IF EXISTS tmp_sefip;
+  CREATE TEMPORARY TABLE tmp_sefip AS
+    SELECT n.nu_cnpjcpffornecredor AS nu_cpf, MAX(f.nm_fornecredor) AS nm_trabalhador, MAX(f.nu_pispasep) AS nu_pis,
+           SUM((SELECT IFNULL(SUM(p.vl_pagoliq), 0) FROM Item_pagamento_liquidacao p WHERE p.nu_cnpj = n.nu_cnpj AND p.dt_ano = n.dt_ano AND p.sq_notapag = n.sq_notapag)) AS vl_remuneracao,
+           SUM((SELECT IFNULL(SUM(r.vl_retencao), 0) FROM Retencao_pagamento r WHERE r.nu_cnpj = n.nu_cnpj AND r.dt_ano = n.dt_ano AND r.sq_notapag = n.sq_notapag)) AS vl_inss
+      FROM Nota_pagamento n
+      JOIN Empenho e ON e.nu_cnpj = n.nu_cnpj AND e.dt_ano = n.dt_ano AND e.sq_empenho = n.sq_empenho
+      LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = n.nu_cnpj AND f.nu_cnpjcpffornecredor = n.nu_cnpjcpffornecredor
+     WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.dt_anomes = v_anomes AND fn_ExpPessoa(n.nu_cnpjcpffornecredor) = 'F'
+       AND (IFNULL(cd_fonteRecurso, '') = '' OR FIND_IN_SET(e.cd_fonterecurso, REPLACE(cd_fonteRecurso, ';', ',')) > 0)
+     GROUP BY n.nu_cnpjcpffornecredor;
+  SELECT r.registro
+    FROM (SELECT 0 AS ordem, '' AS nm, RPAD(CONCAT('00', '1', fn_ExpN(u.nu_cnpj, 14), fn_ExpT(u.nm_unidgestora, 30),
+                 fn_ExpT(CONCAT_WS(', ', u.ds_endereco, NULLIF(u.nu_endereco, '')), 50), fn_ExpT(u.nm_bairro, 20), fn_ExpN(u.nu_cep, 8),
+                 fn_ExpT(u.sg_uf, 2), v_anomes, '115'), 360, ' ') AS registro
+            FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+          UNION ALL
+          SELECT 1, '', RPAD(CONCAT('10', '1', fn_ExpN(u.nu_cnpj, 14), fn_ExpT(u.nm_unidgestora, 40), fn_ExpN(u.cd_cnae, 7),
+                 fn_ExpV((SELECT SUM(t.vl_remuneracao) FROM tmp_sefip t), 15), fn_ExpV((SELECT SUM(t.vl_inss) FROM tmp_sefip t), 15)), 360, ' ')
+            FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+          UNION ALL
+          SELECT 2, t.nm_trabalhador, RPAD(CONCAT('30', '1', fn_ExpN(nu_cnpj, 14), fn_ExpN(t.nu_pis, 11), '13', fn_ExpT(t.nm_trabalhador, 70),
+                 fn_ExpN(t.nu_cpf, 11), fn_ExpV(t.vl_remuneracao, 15), fn_ExpV(t.vl_inss, 15)), 360, ' ')
+            FROM tmp_sefip t
+          UNION ALL
+          SELECT 3, '', RPAD(CONCAT('90', REPEAT('9', 51)), 360, ' ')) r
+   ORDER BY r.ordem, r.nm;
+  DROP TEMPORARY TABLE IF EXISTS tmp_sefip;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Fitas de convênio bancário (ExportacaoBanco, aba Bancos da tela frmExportacaoRH): o crédito do líquido da folha do
+-- mês a cada servidor com conta no banco do arquivo. Registro 0 (cabeçalho: banco, a empresa, o convênio e a conta de
+-- origem, a data e o número sequencial do arquivo), 1 (cada servidor: CPF, nome, agência, conta, data do pagamento e
+-- líquido) e 9 (quantidade e total), cada um do tamanho do leiaute do banco. Com fl_relatorio, o segundo resultado é o
+-- espelho do arquivo (relExportacaoRHEspelhoArquivo.frx).
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio$$
+CREATE PROCEDURE pd_FitaConvenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20), IN cd_bancoFita VARCHAR(3), IN tamanho INT,
+  IN nu_convenio VARCHAR(60), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(30),
+  IN dt_arquivo VARCHAR(20), IN dt_pagamento VARCHAR(20), IN fl_relatorio VARCHAR(5))
+BEGIN
+  DECLARE v_pagamento DATE DEFAULT IFNULL(STR_TO_DATE(NULLIF(dt_pagamento, ''), '%d/%m/%Y'), CURDATE());
+  DECLARE v_arquivo DATE DEFAULT IFNULL(STR_TO_DATE(NULLIF(dt_arquivo, ''), '%d/%m/%Y'), CURDATE());
+  DROP TEMPORARY TABLE IF EXISTS tmp_fita;
+  CREATE TEMPORARY TABLE tmp_fita AS
+    SELECT o.nu_cpffunc, o.nu_matricula, f.nm_funcionario, f.cd_banco, f.cd_agencia, f.nu_contacorrente, f.nu_tipooperacao,
+           SUM(IF(e.tp_evento = 'D', -i.vl_itemlancamento, IF(e.tp_evento = 'P', i.vl_itemlancamento, 0))) AS vl_liquido
+      FROM Folha o
+      JOIN Item_folha i ON i.nu_cnpj = o.nu_cnpj AND i.dt_ano = o.dt_ano AND i.nu_cpffunc = o.nu_cpffunc AND i.nu_matricula = o.nu_matricula AND i.sq_lancamento = o.sq_lancamento
+      JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+      JOIN Funcionario f ON f.nu_cnpj = o.nu_cnpj AND f.nu_cpffunc = o.nu_cpffunc AND f.nu_matricula = o.nu_matricula
+     WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano AND o.dt_anomes = fn_ExpAnoMes(dt_ano, mes) AND LPAD(f.cd_banco, 3, '0') = cd_bancoFita
+     GROUP BY o.nu_cpffunc, o.nu_matricula, f.nm_funcionario, f.cd_banco, f.cd_agencia, f.nu_contacorrente, f.nu_tipooperacao
+    HAVING SUM(IF(e.tp_evento = 'D', -i.vl_itemlancamento, IF(e.tp_evento = 'P', i.vl_itemlancamento, 0))) > 0;
+  SELECT r.registro
+    FROM (SELECT 0 AS ordem, RPAD(CONCAT('0', cd_bancoFita, 'REMESSA', fn_ExpN(u.nu_cnpj, 14), fn_ExpT(u.nm_unidgestora, 30), fn_ExpN(nu_convenio, 20),
+                 fn_ExpN(cd_agencia, 5), fn_ExpT(nu_contaCorrente, 12), fn_ExpD(v_arquivo), fn_ExpN(nu_seqFebraban, 6)), tamanho, ' ') AS registro
+            FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+          UNION ALL
+          SELECT ROW_NUMBER() OVER (ORDER BY t.nm_funcionario, t.nu_matricula),
+                 RPAD(CONCAT('1', fn_ExpN(ROW_NUMBER() OVER (ORDER BY t.nm_funcionario, t.nu_matricula), 6), fn_ExpN(t.nu_cpffunc, 11), fn_ExpT(t.nm_funcionario, 30),
+                 fn_ExpN(t.cd_banco, 3), fn_ExpN(t.cd_agencia, 5), fn_ExpT(t.nu_contacorrente, 12), fn_ExpN(t.nu_tipooperacao, 3), fn_ExpD(v_pagamento),
+                 fn_ExpV(t.vl_liquido, 15)), tamanho, ' ')
+            FROM tmp_fita t
+          UNION ALL
+          SELECT 999999, RPAD(CONCAT('9', fn_ExpN(COUNT(*), 6), fn_ExpV(SUM(t.vl_liquido), 18)), tamanho, ' ') FROM tmp_fita t) r
+   ORDER BY r.ordem;
+  IF IFNULL(fl_relatorio, '') IN ('1', 'True') THEN
+    SELECT t.nu_cpffunc, t.nu_matricula, t.nm_funcionario, t.cd_banco, t.cd_agencia, t.nu_contacorrente, t.vl_liquido
+      FROM tmp_fita t ORDER BY t.nm_funcionario, t.nu_matricula;
+  END IF;
+  DROP TEMPORARY TABLE IF EXISTS tmp_fita;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Bancoob_Exportar$$
+CREATE PROCEDURE pd_FitaConvenio_Bancoob_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20), IN nu_convenio VARCHAR(60),
+  IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(30), IN dt_arquivo VARCHAR(20),
+  IN dt_pagamento VARCHAR(20), IN fl_relatorio VARCHAR(5), IN tp_ambiente VARCHAR(20))
+  CALL pd_FitaConvenio(nu_cnpj, dt_ano, mes, '756', 240, nu_convenio, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio)$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Brasil_Exportar_CNAB240$$
+CREATE PROCEDURE pd_FitaConvenio_Brasil_Exportar_CNAB240(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20), IN nu_convenio VARCHAR(60),
+  IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(30), IN dt_arquivo VARCHAR(20),
+  IN dt_pagamento VARCHAR(20), IN fl_relatorio VARCHAR(5), IN tp_ambiente VARCHAR(20))
+  CALL pd_FitaConvenio(nu_cnpj, dt_ano, mes, '001', 240, nu_convenio, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio)$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Brasil_Exportar_176$$
+CREATE PROCEDURE pd_FitaConvenio_Brasil_Exportar_176(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20), IN nu_convenio VARCHAR(60),
+  IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(30), IN dt_arquivo VARCHAR(20),
+  IN dt_pagamento VARCHAR(20), IN fl_relatorio VARCHAR(5), IN tp_ambiente VARCHAR(20))
+  CALL pd_FitaConvenio(nu_cnpj, dt_ano, mes, '001', 176, nu_convenio, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio)$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Brazil_Exportar_DEB473_200$$
+CREATE PROCEDURE pd_FitaConvenio_Brazil_Exportar_DEB473_200(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20), IN nu_convenio VARCHAR(60),
+  IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(30), IN dt_arquivo VARCHAR(20),
+  IN dt_pagamento VARCHAR(20), IN fl_relatorio VARCHAR(5), IN tp_ambiente VARCHAR(20))
+  CALL pd_FitaConvenio(nu_cnpj, dt_ano, mes, '001', 200, nu_convenio, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio)$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Banese_Exportar$$
+CREATE PROCEDURE pd_FitaConvenio_Banese_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20), IN nu_convenio VARCHAR(60),
+  IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(30), IN dt_arquivo VARCHAR(20),
+  IN dt_pagamento VARCHAR(20), IN fl_relatorio VARCHAR(5), IN tp_ambiente VARCHAR(20))
+  CALL pd_FitaConvenio(nu_cnpj, dt_ano, mes, '047', 150, nu_convenio, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio)$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Bradesco_Exportar_200$$
+CREATE PROCEDURE pd_FitaConvenio_Bradesco_Exportar_200(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20), IN nu_convenio VARCHAR(60),
+  IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(30), IN dt_arquivo VARCHAR(20),
+  IN dt_pagamento VARCHAR(20), IN fl_relatorio VARCHAR(5), IN tp_ambiente VARCHAR(20))
+  CALL pd_FitaConvenio(nu_cnpj, dt_ano, mes, '237', 200, nu_convenio, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio)$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB240$$
+CREATE PROCEDURE pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB240(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20), IN nu_convenio VARCHAR(60),
+  IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(30), IN dt_arquivo VARCHAR(20),
+  IN dt_pagamento VARCHAR(20), IN fl_relatorio VARCHAR(5), IN tp_ambiente VARCHAR(20))
+  CALL pd_FitaConvenio(nu_cnpj, dt_ano, mes, '104', 240, nu_convenio, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio)$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150$$
+CREATE PROCEDURE pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20), IN nu_convenio VARCHAR(60),
+  IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(30), IN dt_arquivo VARCHAR(20),
+  IN dt_pagamento VARCHAR(20), IN fl_relatorio VARCHAR(5), IN tp_ambiente VARCHAR(20))
+  CALL pd_FitaConvenio(nu_cnpj, dt_ano, mes, '104', 150, nu_convenio, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio)$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150_SICOV$$
+CREATE PROCEDURE pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150_SICOV(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20), IN nu_convenio VARCHAR(60),
+  IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(30), IN dt_arquivo VARCHAR(20),
+  IN dt_pagamento VARCHAR(20), IN fl_relatorio VARCHAR(5), IN tp_ambiente VARCHAR(20))
+  CALL pd_FitaConvenio(nu_cnpj, dt_ano, mes, '104', 150, nu_convenio, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio)$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150_SIACC$$
+CREATE PROCEDURE pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150_SIACC(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20), IN nu_convenio VARCHAR(60),
+  IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(30), IN dt_arquivo VARCHAR(20),
+  IN dt_pagamento VARCHAR(20), IN fl_relatorio VARCHAR(5), IN tp_ambiente VARCHAR(20))
+  CALL pd_FitaConvenio(nu_cnpj, dt_ano, mes, '104', 150, nu_convenio, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio)$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Lista de fontes de recurso da tela frmOrdemCronologica (dlFonteRecurso, pd_MunicipioOnline_*): as fontes da UF que
+-- as dotações do exercício usam.
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS pd_MunicipioOnline_Global_ObterFontesRecursos$$
+CREATE PROCEDURE pd_MunicipioOnline_Global_ObterFontesRecursos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20))
+BEGIN
+  SELECT f.cd_fonterecurso, f.nm_fonterecurso
+    FROM Fonte_recurso f
+   WHERE f.sg_uf = sg_uf AND (f.dt_desativacao IS NULL OR YEAR(f.dt_desativacao) >= dt_ano)
+     AND EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.sg_uf = f.sg_uf AND d.cd_fonterecurso = f.cd_fonterecurso)
+   ORDER BY f.cd_fonterecurso;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Informes mensais do mês dt_anoMes (relInformesMensais.frx de frmExportacao, frmEncerramentoMes e frmRelatorioContabil):
+-- o que cada informe ao tribunal leva do mês, com a quantidade de registros e o valor.
+DROP PROCEDURE IF EXISTS pd_RelInformesMensais$$
+CREATE PROCEDURE pd_RelInformesMensais(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT 1 AS nu_ordem, 'Empenhos' AS ds_informe, COUNT(*) AS qt_registro, IFNULL(SUM(e.vl_empenho), 0) AS vl_informe
+    FROM Empenho e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.dt_anomes = dt_anoMes
+  UNION ALL
+  SELECT 2, 'Anulações de empenho', COUNT(*), IFNULL(SUM(a.vl_anulacao), 0)
+    FROM Anulacao_empenho a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.dt_anomes = dt_anoMes
+  UNION ALL
+  SELECT 3, 'Liquidações', COUNT(*), IFNULL(SUM(l.vl_liquidacao), 0)
+    FROM Liquidacao_empenho l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+  UNION ALL
+  SELECT 4, 'Pagamentos', COUNT(*), IFNULL(SUM((SELECT SUM(p.vl_pagoliq) FROM Item_pagamento_liquidacao p
+                                                  WHERE p.nu_cnpj = n.nu_cnpj AND p.dt_ano = n.dt_ano AND p.sq_notapag = n.sq_notapag)), 0)
+    FROM Nota_pagamento n WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.dt_anomes = dt_anoMes
+  UNION ALL
+  SELECT 5, 'Receita arrecadada', COUNT(*), IFNULL(SUM(g.vl_guia), 0)
+    FROM Guia_recolhimento g WHERE g.nu_cnpj = nu_cnpj AND g.dt_ano = dt_ano AND g.dt_anomes = dt_anoMes
+  UNION ALL
+  SELECT 6, 'Créditos adicionais', COUNT(*), IFNULL(SUM((SELECT SUM(i.vl_alteracao) FROM Item_credito_adicional i WHERE i.nu_cnpj = c.nu_cnpj
+                                                         AND i.dt_ano = c.dt_ano AND i.tp_fundamento = c.tp_fundamento AND i.sq_credito = c.sq_credito AND i.tp_alteracao = 'S')), 0)
+    FROM Credito_adicional c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.dt_anomes = dt_anoMes
+  UNION ALL
+  SELECT 7, 'Movimentos financeiros', COUNT(*), IFNULL(SUM((SELECT SUM(i.vl_movimentacao) FROM Item_movimentacao_bancaria i WHERE i.nu_cnpj = m.nu_cnpj
+                                                           AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao)), 0)
+    FROM Movimentacao_bancaria m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_anomes = dt_anoMes
+  UNION ALL
+  SELECT 8, 'Lançamentos contábeis', COUNT(*), IFNULL(SUM(m.vl_movimentacao), 0)
+    FROM Movimentacao_contabil m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_anomes = dt_anoMes AND IFNULL(m.fl_cancelamento, 0) = 0;
+END$$
 
 DELIMITER ;

@@ -457,5 +457,164 @@ namespace Contabilis.Tests
         }
 
         #endregion
+
+        #region SICONFI, SIOPS e informes mensais
+
+        /// <summary>
+        /// Um lançamento contábil gravado pela classe de negócio no dia 10 do mês dado.
+        /// </summary>
+        private static void Lancamento(int mes, string debito, string credito, double valor, string fonte = null)
+        {
+            new MovimentacaoContabil
+            {
+                NuCnpj = CNPJ, DtAno = ANO, DtMovimentacao = new DateTime(int.Parse(ANO), mes, 10), CdContacontabildebitada = debito,
+                CdContacontabilcreditada = credito, VlMovimentacao = valor, NuDocumento = "9" + mes, DsMovimentacao = "Lançamento de teste",
+                TpLancamento = "2", DtAnomes = ANO + mes.ToString("00"), CdFonterecursodebito = fonte, CdFonterecursocredito = fonte
+            }.Inserir();
+        }
+
+        [Fact]
+        public void ExportacaoSiconfi_MatrizDeSaldosDoMesCompactadaComSaldoInicialMovimentoEFinal()
+        {
+            MesAberto(3);
+            Contas("111110199|Caixa Geral|91001", "218810101|Consignações a Pagar|91002");
+            Executar("DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+            Lancamento(2, "111110199", "218810101", 500, "1500000");
+            Lancamento(3, "111110199", "218810101", 120.5, "1500000");
+            Lancamento(3, "218810101", "111110199", 20, "1500000");
+            string pasta = PastaExportacao("exportacao_siconfi");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmExportacao tela = AbrirPeloBotao<frmExportacao>("btnExportacaoContabilidade_Click");
+                try
+                {
+                    Controle<RadioButton>(tela, "rbSICONFI").Checked = true;
+                    Assert.Equal(new[] { "SICONFI - Matriz de Saldos Contábeis" }, Controle<CheckedListBox>(tela, "chkListEstagio").Items.Cast<object>().Select(o => o.ToString()).ToArray());
+                    Controle<ComboBox>(tela, "cbbMes").SelectedItem = "Março";
+                    Marcar(tela, "SICONFI - Matriz de Saldos Contábeis");
+                    Texto(tela, "txtDestino", pasta);
+                    Clicar(tela, "btnExportar");
+                }
+                finally { Fechar(tela); }
+                Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+            }
+
+            // a tela compacta o CSV no SICONFI-MSC.zip da pasta SICONFI da unidade e apaga o CSV
+            string[] arquivos = Directory.GetFiles(pasta, "*", SearchOption.AllDirectories);
+            string zip = arquivos.Single();
+            Assert.EndsWith("SICONFI-MSC.zip", zip);
+            Assert.Contains("/SICONFI/PME Aracaju/" + ANO + "/", zip.Replace('\\', '/'));
+            string[] linhas;
+            using (Ionic.Zip.ZipFile arquivo = Ionic.Zip.ZipFile.Read(zip))
+            using (StreamReader leitor = new StreamReader(arquivo.Single().OpenReader()))
+                linhas = leitor.ReadToEnd().Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal(new[]
+            {
+                "2800308EX;" + ANO + "-03",
+                "CONTA;IC1;TIPO1;IC2;TIPO2;VALOR;TIPO_VALOR;NATUREZA_VALOR",
+                "111110199;001;PO;1500000;FR;500.00;beginning_balance;D",
+                "111110199;001;PO;1500000;FR;120.50;period_change;D",
+                "111110199;001;PO;1500000;FR;20.00;period_change;C",
+                "111110199;001;PO;1500000;FR;600.50;ending_balance;D",
+                "218810101;001;PO;1500000;FR;500.00;beginning_balance;C",
+                "218810101;001;PO;1500000;FR;20.00;period_change;D",
+                "218810101;001;PO;1500000;FR;120.50;period_change;C",
+                "218810101;001;PO;1500000;FR;600.50;ending_balance;C"
+            }, linhas);
+        }
+
+        [Fact]
+        public void ExportacaoSiops_ReceitaPorLinhaDoSiopsAcumuladaAteOBimestre()
+        {
+            MesAberto(4);
+            Executar("DELETE FROM Guia_recolhimento WHERE dt_ano = '" + ANO + "'; DELETE FROM Item_guia_recolhimento WHERE dt_ano = '" + ANO + "';" +
+                     "DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, dt_anomes) VALUES ('" + CNPJ + "', '" + ANO + "', '11125001', 'SE', '1500000', 9000, '" + ANO + "14');" +
+                     "REPLACE INTO Item_receita_siops (cd_itemreceita, dt_anocriacao, nm_itemreceita, nu_linhaexportacao) VALUES ('1.1.1.2.50', '2010', 'IPTU', 7);" +
+                     "REPLACE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc, cd_itemreceitasiops) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', '11125001', 'IPTU', 'S', 'SE', '1112500100', '1.1.1.2.50')");
+            Guia(CNPJ, 1, 100, "SE");
+            Guia(CNPJ, 3, 1000, "SE");
+            Guia(CNPJ, 4, 300, "SE");
+            string pasta = PastaExportacao("exportacao_siops");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmExportacao tela = AbrirPeloBotao<frmExportacao>("btnExportacaoContabilidade_Click");
+                try
+                {
+                    Controle<RadioButton>(tela, "rdbSIOPS").Checked = true;
+                    Controle<ComboBox>(tela, "cbbMes").SelectedItem = "JANEIRO-FEVEREIRO";
+                    Marcar(tela, "Receita Orçamentária");
+                    Texto(tela, "txtDestino", pasta);
+                    Clicar(tela, "btnExportar");
+                }
+                finally { Fechar(tela); }
+                Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+            }
+
+            // o arquivo do município (IBGE sem o dígito) e da versão do bimestre; a receita arrecadada até fevereiro
+            Assert.Equal(new[] { "7;9000.00;9000.00;100.00" }, Arquivo(pasta, "EXP_17_M280030_" + ANO + "01_Receita.IMPT"));
+        }
+
+        #endregion
+
+        #region Fitas de convênio bancário
+
+        [Fact]
+        public void FitaConvenio_LiquidoDaFolhaDoMesNoArquivoDoBancoComOEspelho()
+        {
+            Executar("DELETE FROM Folha WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Item_folha WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc IN ('11144477735', '22255588846');" +
+                     "DELETE FROM Evento_financeiro WHERE nu_cnpj = '" + CNPJ + "' AND sq_evento IN (9001, 9002);" +
+                     "INSERT INTO Evento_financeiro (sq_evento, nu_cnpj, nm_evento, tp_evento) VALUES (9001, '" + CNPJ + "', 'Salário', 'P'), (9002, '" + CNPJ + "', 'INSS', 'D');" +
+                     "INSERT INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, cd_banco, cd_agencia, nu_contacorrente) VALUES " +
+                     "('" + CNPJ + "', '11144477735', '101', 'Ana Lúcia Prado', '001', '3344', '55667-8'), ('" + CNPJ + "', '22255588846', '102', 'Bruno Reis', '104', '0101', '998-1');" +
+                     "INSERT INTO Folha (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, dt_anomes) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', '11144477735', '101', 1, '" + ANO + "03'), ('" + CNPJ + "', '" + ANO + "', '22255588846', '102', 1, '" + ANO + "03')," +
+                     "('" + CNPJ + "', '" + ANO + "', '11144477735', '101', 2, '" + ANO + "02');" +
+                     "INSERT INTO Item_folha (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_itemfolha, sq_evento, vl_itemlancamento) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', '11144477735', '101', 1, 1, '9001', 3200), ('" + CNPJ + "', '" + ANO + "', '11144477735', '101', 1, 2, '9002', 352.5)," +
+                     "('" + CNPJ + "', '" + ANO + "', '22255588846', '102', 1, 1, '9001', 1800), ('" + CNPJ + "', '" + ANO + "', '11144477735', '101', 2, 1, '9001', 3100)");
+            string pasta = PastaExportacao("exportacao_fita_convenio");
+            CheckedListBox bancos = new CheckedListBox();
+            // como a aba Bancos da exportação do RH a monta e a chama
+            Exportacao exportacao = new Exportacao(bancos, frmPrincipal.sg_uf, CNPJ, ANO);
+            exportacao.setTipoImportacao(TipoExportacao.Banco, 5, frmPrincipal.tp_UnidGestora);
+            Assert.Equal("Brasil", bancos.Items[1].ToString());
+            bancos.SetItemChecked(1, true);
+            exportacao.Empresa = frmPrincipal.nm_unidGestora;
+            exportacao.Federacao = frmPrincipal.federacao;
+            exportacao.flBancos = true;
+            exportacao.ComplementoNome = "7";
+            System.Collections.Hashtable chaves = new System.Collections.Hashtable();
+            chaves["nu_convenio"] = "4455";
+            chaves["tp_ambiente"] = "0";
+            chaves["nu_seqFebraban"] = "7";
+            chaves["cd_banco"] = "001";
+            chaves["cd_agencia"] = "3344";
+            chaves["nu_contaCorrente"] = "12345-6";
+            chaves["dt_pagamento"] = "05/04/" + ANO;
+            using (Mensagens mensagens = new Mensagens())
+            {
+                exportacao.ExportarTxt(pasta, "03", chaves);
+                Processar(200);
+                string espelho = RelatorioAberto();
+                Assert.Contains("Espelho do arquivo remessa", espelho);
+                Assert.Contains("11144477735   101   Ana Lúcia Prado   001   3344   55667-8   2.847,50", espelho);
+                Assert.DoesNotContain("Bruno", espelho);
+                Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+            }
+
+            // o arquivo do Banco do Brasil (CNAB 240) com o sequencial: só quem tem conta no banco, com o líquido de março
+            string[] linhas = Arquivo(pasta, "FBrasil7.txt");
+            Assert.All(linhas, l => Assert.Equal(240, l.Length));
+            Assert.Equal(3, linhas.Length);
+            Assert.StartsWith("0001REMESSA11222333000181Prefeitura Municipal de Exempl00000000000000004455" + "03344" + "12345-6     ", linhas[0]);
+            Assert.EndsWith("000007", linhas[0].TrimEnd());
+            Assert.Equal("1000001" + "11144477735" + "Ana Lucia Prado".PadRight(30) + "001" + "03344" + "55667-8     " + "000" + "0504" + ANO + "000000000284750", linhas[1].TrimEnd());
+            Assert.Equal("9000001" + "000000000000284750", linhas[2].TrimEnd());
+        }
+
+        #endregion
     }
 }

@@ -61,10 +61,14 @@ namespace ContabilisBusinessRules
 
             if (checkedListBox == null) return;
 
+            // os grupos que continuam na lista continuam marcados (a tela do SIOPS monta a exportação de novo ao exportar)
+            System.Collections.Generic.List<string> marcados = new System.Collections.Generic.List<string>();
+            foreach (object item in checkedListBox.CheckedItems) marcados.Add(item.ToString());
+
             checkedListBox.Items.Clear();
             foreach (DataRow row in dtPai.Rows)
             {
-                checkedListBox.Items.Add(row["Descricao"].ToString());
+                checkedListBox.Items.Add(row["Descricao"].ToString(), marcados.Contains(row["Descricao"].ToString()));
             }
         }
 
