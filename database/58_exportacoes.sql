@@ -2716,3 +2716,19 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- Anos da tela de exportação do patrimônio (frmExportacaoPatrimonio, cbbAno): os exercícios da unidade e os anos em
+-- que ela tombou bens.
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsultarAnosAquisicoes$$
+CREATE PROCEDURE pd_Patrimonio_ConsultarAnosAquisicoes(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT x.dt_ano
+    FROM (SELECT p.dt_ano FROM Parametros p WHERE p.nu_cnpj = nu_cnpj
+          UNION
+          SELECT CAST(YEAR(b.dt_tombo) AS CHAR) FROM Patrimonio b WHERE b.nu_cnpj = nu_cnpj AND b.dt_tombo IS NOT NULL) x
+   ORDER BY x.dt_ano DESC;
+END$$
+
+DELIMITER ;

@@ -57,8 +57,9 @@ namespace Contabilis.Tests
                 {
                     Form lista = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "frmDataList" && f.Visible);
                     if (lista == null) return;
+                    DataGridView grade = Todos(lista).OfType<DataGridView>().SingleOrDefault();
+                    if (grade == null || grade.Rows.Count == 0) return;
                     Abertas++;
-                    DataGridView grade = Todos(lista).OfType<DataGridView>().Single();
                     grade.SelectAll();
                     Todos(lista).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
                 };
@@ -454,6 +455,51 @@ namespace Contabilis.Tests
             Assert.Equal("100", balancete.Element("codigoRecursoVinculado").Value);
             Assert.Equal("9000.00", balancete.Element("valorPrevisto").Value);
             Assert.Equal("1340.00", balancete.Element("valorArrecadado").Value);
+        }
+
+        [Fact]
+        public void ExportacaoSicap_AtivoPermanenteEBensVinculadosDoBimestrePelaTelaDoPatrimonio()
+        {
+            string uf = frmPrincipal.sg_uf;
+            Executar("DELETE FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND nu_patrimonio IN ('000101', '000102', '000103')");
+            foreach (string[] bem in new[] { new[] { "000101", "1", "Mesa de escritório" }, new[] { "000102", "3", "Notebook" }, new[] { "000103", "5", "Impressora" } })
+                new Patrimonio
+                {
+                    NuCnpj = CNPJ, DtAno = ANO, NuPatrimonio = bem[0], DsComplemento = bem[2], TpBem = "1", TpEstado = "1", TpEntrada = "1",
+                    DtTombo = new DateTime(int.Parse(ANO), int.Parse(bem[1]), 15), VlPatrimonio = 1000 * int.Parse(bem[1]),
+                    NuEmpenho = bem[0] == "000101" ? (int?)null : 40 + int.Parse(bem[1]), DtAnoempenho = ANO, NuCnpjcpffornecredor = "12345678000190"
+                }.InserirCompleto();
+            string pasta = PastaExportacao("exportacao_sicap_patrimonio");
+            try
+            {
+                frmPrincipal.sg_uf = "AL";
+                using (Mensagens mensagens = new Mensagens())
+                {
+                    frmExportacaoPatrimonio tela = AbrirPeloBotao<frmExportacaoPatrimonio>("btnExportacaoPatrimonio_Click");
+                    try
+                    {
+                        Assert.Equal(new[] { "Ativo Permanente", "Bem Vinculado" }, Controle<CheckedListBox>(tela, "chkListEstagio").Items.Cast<object>().Select(o => o.ToString()).ToArray());
+                        Controle<ComboBox>(tela, "cbbMes").SelectedItem = "MARÇO-ABRIL";
+                        Marcar(tela, "Ativo Permanente", "Bem Vinculado");
+                        Clicar(tela, "btnCheckList");
+                        Texto(tela, "txtDestino", pasta);
+                        Clicar(tela, "btnExportar");
+                    }
+                    finally { Fechar(tela); }
+                    Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+                }
+            }
+            finally { frmPrincipal.sg_uf = uf; }
+
+            Func<string, string[]> tombos = nome =>
+            {
+                string arquivo = Directory.GetFiles(pasta, "*", SearchOption.AllDirectories).Single(f => f.EndsWith(nome + ".xml"));
+                using (Stream leitura = File.OpenRead(arquivo))
+                    return System.Xml.Linq.XDocument.Load(leitura).Root.Elements(nome).Select(r => r.Element("numeroTombamento").Value).ToArray();
+            };
+            // o ativo no fim de abril (o bem de maio ainda não); os vinculados a empenho tombados no bimestre
+            Assert.Equal(new[] { "000101", "000102" }, tombos("AtivoPermanente"));
+            Assert.Equal(new[] { "000102" }, tombos("BemVinculado"));
         }
 
         #endregion

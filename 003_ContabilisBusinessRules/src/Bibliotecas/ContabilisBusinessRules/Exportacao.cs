@@ -736,7 +736,7 @@ namespace _ixvivex.ContabilisBusinessRules
                         {
                             dtXML.TableName = dr[j]["Arquivo"].ToString().Split('.')[0];
                             ds.Tables.Add(dtXML);
-                            using (StreamWriter w = new StreamWriter(txtNome, false, Encoding.GetEncoding("ISO-8859-1"))) ds.WriteXml(w);
+                            using (XmlTextWriter w = new XmlTextWriter(txtNome, Encoding.GetEncoding("ISO-8859-1"))) { w.WriteStartDocument(); ds.WriteXml(w); }
                         }
                         else
                         {
