@@ -2732,3 +2732,140 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Sagres (TCE-SE): a classe Sagres (tela frmSagresExportacao, botão Sagres) monta um XML por arquivo do tipo de
+-- prestação de contas escolhido (Sagres-Config.xml) e procura as procedures de cada um pelo nome:
+-- pd_Sagres_<Arquivo>_<prefixo:Registro>, cada uma um elemento do arquivo por linha, uma coluna um elemento. Todas
+-- recebem nu_cnpj, dt_ano, dt_anoMes e os parâmetros que a tela acrescenta (tp_prestacaoContas, sq_licitacao, nu_contrato).
+-- ---------------------------------------------------------------------------------------------------------------
+
+DELIMITER $$
+
+-- O cabeçalho da prestação de contas de cada arquivo.
+DROP PROCEDURE IF EXISTS pd_Sagres_Cabecalho_PrestacaoContas$$
+CREATE PROCEDURE pd_Sagres_Cabecalho_PrestacaoContas(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN tp_prestacaoContas VARCHAR(20), IN sq_licitacao VARCHAR(4000), IN nu_contrato VARCHAR(4000))
+BEGIN
+  SELECT IFNULL(u.cd_unidadetc, '') AS CodigoUnidadeGestora, u.nu_cnpj AS CNPJ, u.nm_unidgestora AS NomeUnidadeGestora, dt_ano AS Exercicio,
+         RIGHT(IFNULL(dt_anoMes, ''), 2) AS Mes, IFNULL(tp_prestacaoContas, '') AS TipoPrestacaoContas, DATE_FORMAT(CURDATE(), '%Y-%m-%d') AS DataGeracao
+    FROM Unid_gestora u
+   WHERE u.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS `pd_Sagres_Empenho_emp:Registro`$$
+CREATE PROCEDURE `pd_Sagres_Empenho_emp:Registro`(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN tp_prestacaoContas VARCHAR(20), IN sq_licitacao VARCHAR(4000), IN nu_contrato VARCHAR(4000))
+BEGIN
+  SELECT e.nu_empenho AS NumeroEmpenho, DATE_FORMAT(e.dt_emissao, '%Y-%m-%d') AS DataEmissao, IFNULL(e.cd_acao, '') AS CodigoAcao,
+         IFNULL(NULLIF(d.cd_itemdespesatc, ''), e.cd_itemdespesa) AS ElementoDespesa, IFNULL(e.cd_fonterecurso, '') AS FonteRecurso,
+         IFNULL(e.nu_cnpjcpffornecredor, '') AS CpfCnpjCredor, IFNULL(e.tp_empenho, '') AS TipoEmpenho, e.vl_empenho AS Valor, IFNULL(e.ds_empenho, '') AS Historico
+    FROM Empenho e
+    LEFT JOIN Item_despesa d ON d.nu_cnpj = e.nu_cnpj AND d.dt_ano = e.dt_ano AND d.cd_itemdespesa = e.cd_itemdespesa
+   WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.dt_anomes = dt_anoMes
+   ORDER BY e.nu_empenho;
+END$$
+
+DROP PROCEDURE IF EXISTS `pd_Sagres_Liquidacao_liq:Registro`$$
+CREATE PROCEDURE `pd_Sagres_Liquidacao_liq:Registro`(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN tp_prestacaoContas VARCHAR(20), IN sq_licitacao VARCHAR(4000), IN nu_contrato VARCHAR(4000))
+BEGIN
+  SELECT l.sq_liquidacao AS NumeroLiquidacao, IFNULL(e.nu_empenho, 0) AS NumeroEmpenho, DATE_FORMAT(l.dt_liquidacao, '%Y-%m-%d') AS DataLiquidacao,
+         IFNULL(l.vl_liquidacao, 0) AS Valor, IFNULL(l.vl_retido, 0) AS ValorRetido
+    FROM Liquidacao_empenho l
+    LEFT JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+   ORDER BY l.sq_liquidacao;
+END$$
+
+DROP PROCEDURE IF EXISTS `pd_Sagres_Pagamento_pag:Registro`$$
+CREATE PROCEDURE `pd_Sagres_Pagamento_pag:Registro`(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN tp_prestacaoContas VARCHAR(20), IN sq_licitacao VARCHAR(4000), IN nu_contrato VARCHAR(4000))
+BEGIN
+  SELECT n.sq_notapag AS NumeroPagamento, IFNULL(e.nu_empenho, 0) AS NumeroEmpenho, DATE_FORMAT(n.dt_pagamento, '%Y-%m-%d') AS DataPagamento,
+         IFNULL(IFNULL(n.nu_cnpjcpffornecredor, e.nu_cnpjcpffornecredor), '') AS CpfCnpjCredor,
+         IFNULL((SELECT SUM(p.vl_pagoliq) FROM Item_pagamento_liquidacao p WHERE p.nu_cnpj = n.nu_cnpj AND p.dt_ano = n.dt_ano AND p.sq_notapag = n.sq_notapag), 0) AS Valor
+    FROM Nota_pagamento n
+    LEFT JOIN Empenho e ON e.nu_cnpj = n.nu_cnpj AND e.dt_ano = n.dt_ano AND e.sq_empenho = n.sq_empenho
+   WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.dt_anomes = dt_anoMes
+   ORDER BY n.sq_notapag;
+END$$
+
+DROP PROCEDURE IF EXISTS `pd_Sagres_ReceitaArrecadada_rec:Registro`$$
+CREATE PROCEDURE `pd_Sagres_ReceitaArrecadada_rec:Registro`(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN tp_prestacaoContas VARCHAR(20), IN sq_licitacao VARCHAR(4000), IN nu_contrato VARCHAR(4000))
+BEGIN
+  SELECT g.sq_guiarecolhimento AS NumeroGuia, DATE_FORMAT(g.dt_emissao, '%Y-%m-%d') AS DataArrecadacao,
+         IFNULL(NULLIF(r.cd_itemreceitatc, ''), i.cd_itemreceita) AS ItemReceita, i.cd_fonterecurso AS FonteRecurso, i.vl_recolhimento AS Valor
+    FROM Guia_recolhimento g
+    JOIN Item_guia_recolhimento i ON i.nu_cnpj = g.nu_cnpj AND i.dt_ano = g.dt_ano AND i.sq_guiarecolhimento = g.sq_guiarecolhimento
+    LEFT JOIN Item_receita r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.cd_itemreceita = i.cd_itemreceita
+   WHERE g.nu_cnpj = nu_cnpj AND g.dt_ano = dt_ano AND g.dt_anomes = dt_anoMes
+   ORDER BY g.sq_guiarecolhimento, i.cd_itemreceita;
+END$$
+
+-- Aberto mensal: os credores da unidade.
+DROP PROCEDURE IF EXISTS `pd_Sagres_Credor_cre:Registro`$$
+CREATE PROCEDURE `pd_Sagres_Credor_cre:Registro`(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN tp_prestacaoContas VARCHAR(20), IN sq_licitacao VARCHAR(4000), IN nu_contrato VARCHAR(4000))
+BEGIN
+  SELECT f.nu_cnpjcpffornecredor AS CpfCnpj, fn_ExpPessoa(f.nu_cnpjcpffornecredor) AS TipoPessoa, f.nm_fornecredor AS Nome,
+         IFNULL(f.cd_municipio, '') AS CodigoMunicipio, IFNULL(f.sg_uf, '') AS UF
+    FROM Fornecedor_credor f
+   WHERE f.nu_cnpj = nu_cnpj AND f.dt_desativacao IS NULL
+   ORDER BY f.nu_cnpjcpffornecredor;
+END$$
+
+-- Anual: as dotações e a receita prevista do orçamento.
+DROP PROCEDURE IF EXISTS `pd_Sagres_Orcamento_orc:Dotacao`$$
+CREATE PROCEDURE `pd_Sagres_Orcamento_orc:Dotacao`(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN tp_prestacaoContas VARCHAR(20), IN sq_licitacao VARCHAR(4000), IN nu_contrato VARCHAR(4000))
+BEGIN
+  SELECT IFNULL(a.cd_orgao, '') AS Orgao, IFNULL(a.cd_unidorcamentaria, '') AS UnidadeOrcamentaria, IFNULL(a.cd_funcao, '') AS Funcao,
+         IFNULL(a.cd_subfuncao, '') AS Subfuncao, IFNULL(a.cd_programa, '') AS Programa, d.cd_acao AS Acao,
+         IFNULL(NULLIF(i.cd_itemdespesatc, ''), d.cd_itemdespesa) AS ElementoDespesa, d.cd_fonterecurso AS FonteRecurso, d.vl_saldoinicial AS Valor
+    FROM Dotacao d
+    LEFT JOIN Acao a ON a.nu_cnpj = d.nu_cnpj AND a.dt_ano = d.dt_ano AND a.cd_acao = d.cd_acao
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.dt_anomes = CONCAT(dt_ano, '14')
+   ORDER BY d.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso;
+END$$
+
+DROP PROCEDURE IF EXISTS `pd_Sagres_Orcamento_orc:Receita`$$
+CREATE PROCEDURE `pd_Sagres_Orcamento_orc:Receita`(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN tp_prestacaoContas VARCHAR(20), IN sq_licitacao VARCHAR(4000), IN nu_contrato VARCHAR(4000))
+BEGIN
+  SELECT IFNULL(NULLIF(i.cd_itemreceitatc, ''), r.cd_itemreceita) AS ItemReceita, r.cd_fonterecurso AS FonteRecurso, r.vl_previsto AS Valor
+    FROM Receita_orcamentaria r
+    LEFT JOIN Item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.cd_itemreceita = r.cd_itemreceita
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+   ORDER BY r.cd_itemreceita, r.cd_fonterecurso;
+END$$
+
+-- Licitação: as licitações escolhidas na tela (sq_licitacao, separadas por vírgula), com os itens em XML.
+DROP PROCEDURE IF EXISTS `pd_Sagres_Licitacao_lic:Registro`$$
+CREATE PROCEDURE `pd_Sagres_Licitacao_lic:Registro`(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN tp_prestacaoContas VARCHAR(20), IN sq_licitacao VARCHAR(4000), IN nu_contrato VARCHAR(4000))
+BEGIN
+  SELECT l.nu_licitacao AS NumeroLicitacao, l.dt_ano AS Ano, IFNULL(l.tp_modalidade, '') AS Modalidade, IFNULL(l.ds_objeto, '') AS Objeto,
+         IFNULL(DATE_FORMAT(l.dt_abertura, '%Y-%m-%d'), '') AS DataAbertura, IFNULL(DATE_FORMAT(l.dt_homologacao, '%Y-%m-%d'), '') AS DataHomologacao,
+         IFNULL((SELECT SUM(i.qt_itemlicitacao * i.vl_estimado) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 0) AS ValorEstimado
+    FROM Licitacao l
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND FIND_IN_SET(l.sq_licitacao, REPLACE(IFNULL(sq_licitacao, ''), ';', ',')) > 0
+   ORDER BY l.nu_licitacao;
+END$$
+
+-- Contrato: os contratos escolhidos na tela (nu_contrato, separados por vírgula).
+DROP PROCEDURE IF EXISTS `pd_Sagres_Contrato_con:Registro`$$
+CREATE PROCEDURE `pd_Sagres_Contrato_con:Registro`(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN tp_prestacaoContas VARCHAR(20), IN sq_licitacao VARCHAR(4000), IN nu_contrato VARCHAR(4000))
+BEGIN
+  SELECT c.nu_contrato AS NumeroContrato, IFNULL(c.dt_anocontrato, c.dt_ano) AS Ano, IFNULL(c.nu_cnpjcpffornecredor, '') AS CpfCnpjContratado,
+         IFNULL(c.ds_objeto, '') AS Objeto, IFNULL(DATE_FORMAT(c.dt_assinatura, '%Y-%m-%d'), '') AS DataAssinatura,
+         IFNULL(DATE_FORMAT(c.dt_fim, '%Y-%m-%d'), '') AS DataFimVigencia, IFNULL(c.vl_total, 0) AS Valor
+    FROM Contrato c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND FIND_IN_SET(c.nu_contrato, REPLACE(IFNULL(nu_contrato, ''), ';', ',')) > 0
+   ORDER BY c.nu_contrato;
+END$$
+
+DELIMITER ;

@@ -604,6 +604,55 @@ namespace Contabilis.Tests
 
         #endregion
 
+        #region Sagres (TCE-SE)
+
+        [Fact]
+        public void ExportacaoSagres_OrcamentoAnualNoPacoteZipDoSagres()
+        {
+            MesAberto(3);
+            OrcamentoExportado();
+            string pasta = PastaExportacao("exportacao_sagres");
+            string pacote = Path.Combine(pasta, "Sagres-" + CNPJ + "-" + ANO + "03.zip");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmSagresExportacao tela = AbrirPeloBotao<frmSagresExportacao>("btnExportacaoSagres_Click");
+                try
+                {
+                    Texto(tela, "txtDiretorio", pasta);
+                    Controle<ComboBox>(tela, "cbbMes").SelectedIndex = 3;
+                    Controle<ComboBox>(tela, "cbbPrestacaoConta").SelectedValue = "5";
+                    Controle<ComboBox>(tela, "cbbTipoEntrega").SelectedValue = "1";
+                    Clicar(tela, "btnProximo");
+                    // o check list da tela corre num temporizador e libera o próximo passo sem falhas
+                    Button proximo = Controle<Button>(tela, "btnProximo");
+                    for (int i = 0; i < 150 && !proximo.Enabled; i++) Processar(100);
+                    Assert.True(proximo.Enabled, string.Join(" | ", mensagens.Lidas));
+                    Clicar(tela, "btnProximo");
+                    for (int i = 0; i < 150 && !mensagens.Lidas.Any(); i++) Processar(100);
+                }
+                finally { Fechar(tela); }
+                Assert.Equal(new[] { "Exportação concluída: Exportação concluída com sucesso." }, mensagens.Lidas);
+            }
+
+            // um XML por arquivo do tipo Anual: o do orçamento, com o cabeçalho, as dotações e a receita prevista
+            System.Xml.Linq.XDocument xml;
+            using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(pacote))
+            {
+                Assert.Equal(new[] { "Orcamento.xml" }, zip.Select(z => z.FileName).ToArray());
+                using (Stream leitura = zip.Single().OpenReader()) xml = System.Xml.Linq.XDocument.Load(leitura);
+            }
+            System.Xml.Linq.XNamespace orc = "http://www.tce.se.gov.br/sagres/" + ANO + "/orcamento";
+            Assert.Equal(orc + "Orcamento", xml.Root.Name);
+            Assert.Equal(CNPJ, xml.Root.Element(orc + "PrestacaoContas").Element("CNPJ").Value);
+            System.Xml.Linq.XElement dotacao = xml.Root.Elements(orc + "Dotacao").Single();
+            Assert.Equal("2001", dotacao.Element("Acao").Value);
+            Assert.Equal("339030", dotacao.Element("ElementoDespesa").Value);
+            Assert.Equal("800000,00", dotacao.Element("Valor").Value);
+            Assert.Equal("950000,00", xml.Root.Elements(orc + "Receita").Single().Element("Valor").Value);
+        }
+
+        #endregion
+
         #region Fitas de convênio bancário
 
         [Fact]

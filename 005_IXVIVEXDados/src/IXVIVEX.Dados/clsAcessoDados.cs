@@ -250,7 +250,7 @@ namespace _ixvivex.Dados
             if (comandoSql)
             {
                 comando.CommandType = CommandType.Text;
-                comando.CommandText = procedure;
+                comando.CommandText = CatalogoSqlServer(procedure);
                 foreach (SqlParameter parametro in parametros)
                 {
                     if (parametro.Direction == ParameterDirection.ReturnValue)
@@ -304,7 +304,8 @@ namespace _ixvivex.Dados
             else
             {
                 comando.CommandType = CommandType.StoredProcedure;
-                comando.CommandText = rotina.Nome;
+                // nome com caracteres fora dos de um identificador (as do Sagres levam o prefixo do XML: pd_Sagres_X_prefixo:Registro) vai entre crases
+                comando.CommandText = System.Text.RegularExpressions.Regex.IsMatch(rotina.Nome, "^[A-Za-z0-9_$]+$") ? rotina.Nome : "`" + rotina.Nome + "`";
             }
             return comando;
         }
@@ -425,6 +426,17 @@ namespace _ixvivex.Dados
             public string Nome;
             public string Modo;
             public string Tipo;
+        }
+
+        /// <summary>
+        /// O texto SQL do SQL Server que lê o catálogo de objetos (dbo.sysobjects, com a dica nolock: a exportação do Sagres
+        /// procura assim as suas procedures) lê o do MariaDB: as procedures do banco, com o nome em name e o tipo 'P' em xtype.
+        /// </summary>
+        private static string CatalogoSqlServer(string sql)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(sql, @"dbo\.sysobjects\s*(\(\s*nolock\s*\))?",
+                "(SELECT ROUTINE_NAME AS name, 'P' AS xtype FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = DATABASE() AND ROUTINE_TYPE = 'PROCEDURE') sysobjects",
+                System.Text.RegularExpressions.RegexOptions.IgnoreCase);
         }
 
         private class Rotina
