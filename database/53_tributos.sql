@@ -2220,7 +2220,8 @@ END$$
 -- recebem as colunas das grades da tela (as que a tabela não guarda, como os nomes e os totais, são só lidas); os
 -- pi_/pe_ de áreas e fatores tomam o lugar dos genéricos de 20_procs_tributos_1.sql, que recusariam essas colunas.
 DROP PROCEDURE IF EXISTS pd_Tributos_ConsultarCompleto$$
-CREATE PROCEDURE pd_Tributos_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN nu_publico VARCHAR(255))
+CREATE PROCEDURE pd_Tributos_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN nu_publico VARCHAR(255),
+  IN situacao INT, IN imune INT)
 BEGIN
   SELECT i.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, r.nm_contribuinte AS nm_contribuinteResponsavel, d.nm_distrito, s.nm_setor, q.nm_quadra,
          b.nm_bairro, l.nm_logradouro, l.tp_logradouro, m.nm_municipio, m.sg_uf, p.nm_pais, ti.nm_tipoimovel AS nm_tipoImovel, ti.fl_rural
@@ -2239,6 +2240,9 @@ BEGIN
     AND (sq_imovel IS NULL OR i.sq_imovel = sq_imovel)
     AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
     AND (nu_publico IS NULL OR i.nu_publico = nu_publico)
+    -- os imóveis ativos (situacao 1) e não imunes (imune 0) que a geração do IPTU lista
+    AND (situacao IS NULL OR SUBSTRING(IFNULL(i.fl_incidenciaimovel, '1'), 1, 1) = situacao)
+    AND (imune IS NULL OR SUBSTRING(IFNULL(i.fl_incidenciaimovel, '000'), 3, 1) = imune)
     AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', i.sq_imovel, i.nu_publico, c.nm_contribuinte, l.nm_logradouro) LIKE CONCAT('%', busca, '%'))
   ORDER BY i.nu_publico;
 END$$
@@ -3389,5 +3393,635 @@ BEGIN
     AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_tributo, t.nm_tributo, t.ds_sigla) LIKE CONCAT('%', busca, '%'))
     AND (IFNULL(ds_autoComplete, '') = '' OR t.nm_tributo LIKE CONCAT(ds_autoComplete, '%'))
   ORDER BY t.nm_tributo;
+END$$
+DELIMITER ;
+
+-- Declaração de não movimentação de ISS (frmCadDeclaracaoISS, classe DeclaracaoIss): o econômico declara o mês e o
+-- ano sem movimento; a data da declaração (dt_cadastro, a emissão que a tela mostra) é a da gravação.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pi_Declaracao_iss$$
+CREATE PROCEDURE pi_Declaracao_iss(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN nu_mesdeclaracao INT, IN nu_anodeclaracao INT)
+BEGIN
+  INSERT INTO Declaracao_iss (sq_economico, nu_cnpj, nu_mesdeclaracao, nu_anodeclaracao, dt_cadastro)
+  VALUES (sq_economico, nu_cnpj, nu_mesdeclaracao, nu_anodeclaracao, NOW());
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Declaracao_iss$$
+CREATE PROCEDURE pa_Declaracao_iss(IN sq_economico INT, IN nu_cnpj VARCHAR(20), IN nu_mesdeclaracao INT, IN nu_anodeclaracao INT)
+BEGIN
+  -- todas as colunas são chave: a alteração só confirma que a declaração existe
+  UPDATE Declaracao_iss t SET t.dt_cadastro = IFNULL(t.dt_cadastro, NOW())
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_economico = sq_economico AND t.nu_mesdeclaracao = nu_mesdeclaracao
+    AND t.nu_anodeclaracao = nu_anodeclaracao;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Declaracao_iss$$
+CREATE PROCEDURE pc_Declaracao_iss(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_economico INT)
+BEGIN
+  SELECT t.* FROM Declaracao_iss t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_economico, t.nu_mesdeclaracao, t.nu_anodeclaracao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_anodeclaracao, t.nu_mesdeclaracao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Declaracao_iss_Existe$$
+CREATE FUNCTION pc_Declaracao_iss_Existe(nu_cnpj VARCHAR(255), sq_economico VARCHAR(255), nu_mesDeclaracao VARCHAR(255), nu_anoDeclaracao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Declaracao_iss t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (sq_economico IS NULL OR t.sq_economico = sq_economico)
+      AND (nu_mesDeclaracao IS NULL OR t.nu_mesdeclaracao = nu_mesDeclaracao)
+      AND (nu_anoDeclaracao IS NULL OR t.nu_anodeclaracao = nu_anoDeclaracao));
+END$$
+
+-- A consulta da tela: a declaração com o econômico (ramo de atividade) e o seu contribuinte; a busca acha pelo
+-- contribuinte, CPF/CNPJ, ramo de atividade, mês ou ano.
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterDeclaracaoIss$$
+CREATE PROCEDURE pd_Tributos_ObterDeclaracaoIss(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT d.nu_cnpj, d.sq_economico, d.nu_mesdeclaracao AS nu_mesDeclaracao, d.nu_anodeclaracao AS nu_anoDeclaracao,
+         DATE_FORMAT(d.dt_cadastro, '%d/%m/%Y') AS dt_cadastro, c.sq_contribuinte, c.nm_contribuinte,
+         c.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte, r.nm_ramoatividade AS nm_ramoAtividade
+  FROM Declaracao_iss d
+  LEFT JOIN Economico e ON e.nu_cnpj = d.nu_cnpj AND e.sq_economico = d.sq_economico
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  WHERE d.nu_cnpj = nu_cnpj
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, r.nm_ramoatividade,
+         LPAD(d.nu_mesdeclaracao, 2, '0'), d.nu_anodeclaracao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY d.nu_anodeclaracao DESC, d.nu_mesdeclaracao DESC, c.nm_contribuinte;
+END$$
+DELIMITER ;
+
+-- IPTU do ano (frmGerarIPTU, Imovel.gerarIptu/simularIptu), um imóvel por chamada. Base de cálculo: o valor venal do imóvel
+-- no ano (Valor_imovel; o do último ano anterior se o ano não tiver o seu). Alíquota: a do tipo do imóvel (em %). O imposto
+-- não fica abaixo do valor mínimo; o desconto é o da faixa de desconto (ds_desconto "centavos até=percentual;") em que o
+-- imposto cabe, ou o percentual dado. As parcelas são as da faixa de parcelamento (ds_parcelamento "parcelas=valor até;") em
+-- que o total cabe, ou qt_parcela. tp_operacao 'S' só simula; 'A' lança a arrecadação do tributo do IPTU (Parametros_tributos)
+-- com as parcelas mensais a partir de dt_vencimento, se o imóvel ainda não tiver o IPTU do ano.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_GerarIptu$$
+CREATE PROCEDURE pd_Tributos_GerarIptu(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN dt_ano VARCHAR(20), IN dt_vencimento DATETIME, IN qt_parcela INT,
+  IN vl_minimo DOUBLE, IN nu_percdesconto DOUBLE, IN nu_percdescontoadimplente DOUBLE, IN ds_mensagem TEXT, IN ds_parcelamento TEXT,
+  IN ds_desconto TEXT, IN tp_operacao CHAR(1))
+BEGIN
+  DECLARE base DOUBLE DEFAULT 0;
+  DECLARE aliquota DOUBLE DEFAULT 0;
+  DECLARE imposto DOUBLE;
+  DECLARE perc DOUBLE DEFAULT IFNULL(nu_percdesconto, 0);
+  DECLARE desconto DOUBLE;
+  DECLARE parcelas INT DEFAULT GREATEST(IFNULL(qt_parcela, 1), 1);
+  DECLARE tributo INT;
+  DECLARE contribuinte INT;
+  DECLARE existente INT;
+  DECLARE arrecadacao INT;
+  DECLARE faixa VARCHAR(100);
+  DECLARE resto TEXT;
+  DECLARE situacao VARCHAR(20) DEFAULT 'SIMULADO';
+
+  SELECT IFNULL(v.vl_imovel, 0) INTO base FROM Valor_imovel v
+  WHERE v.nu_cnpj = nu_cnpj AND v.sq_imovel = sq_imovel AND v.dt_ano <= dt_ano ORDER BY v.dt_ano DESC LIMIT 1;
+  SELECT IFNULL(ti.nu_aliquota, 0), im.sq_contribuinte INTO aliquota, contribuinte FROM Imovel im
+  LEFT JOIN Tipo_imovel ti ON ti.nu_cnpj = im.nu_cnpj AND ti.sq_tipoimovel = im.sq_tipoimovel
+  WHERE im.nu_cnpj = nu_cnpj AND im.sq_imovel = sq_imovel;
+  SET imposto = GREATEST(ROUND(base * aliquota / 100, 2), IFNULL(vl_minimo, 0));
+
+  SET resto = IFNULL(ds_desconto, '');
+  desconto_faixa: WHILE resto <> '' DO
+    SET faixa = SUBSTRING_INDEX(resto, ';', 1);
+    SET resto = IF(LOCATE(';', resto) > 0, SUBSTRING(resto, LOCATE(';', resto) + 1), '');
+    IF faixa <> '' AND imposto * 100 <= CAST(SUBSTRING_INDEX(faixa, '=', 1) AS DECIMAL(18,2)) THEN
+      SET perc = CAST(SUBSTRING_INDEX(faixa, '=', -1) AS DECIMAL(18,6));
+      LEAVE desconto_faixa;
+    END IF;
+  END WHILE;
+  SET desconto = ROUND(imposto * perc / 100, 2);
+
+  SET resto = IFNULL(ds_parcelamento, '');
+  parcela_faixa: WHILE resto <> '' DO
+    SET faixa = SUBSTRING_INDEX(resto, ';', 1);
+    SET resto = IF(LOCATE(';', resto) > 0, SUBSTRING(resto, LOCATE(';', resto) + 1), '');
+    IF faixa <> '' AND imposto - desconto <= CAST(SUBSTRING_INDEX(faixa, '=', -1) AS DECIMAL(18,2)) THEN
+      SET parcelas = GREATEST(CAST(SUBSTRING_INDEX(faixa, '=', 1) AS UNSIGNED), 1);
+      LEAVE parcela_faixa;
+    END IF;
+  END WHILE;
+
+  IF tp_operacao = 'A' THEN
+    SELECT p.sq_tributoiptu INTO tributo FROM Parametros_tributos p WHERE p.nu_cnpj = nu_cnpj LIMIT 1;
+    SELECT MIN(a.sq_arrecadacao) INTO existente FROM Arrecadacao a
+    WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_imovel = sq_imovel AND a.dt_cancelamento IS NULL
+      AND a.ds_referencia = CONCAT('IPTU ', dt_ano);
+    IF existente IS NULL THEN
+      CALL pd_Tributos_InserirArrecadacao(arrecadacao, NULL, NULL, NULL, NULL, NULL, tributo, nu_cnpj, CURDATE(), dt_vencimento,
+        imposto - desconto, aliquota, CONCAT('IPTU ', dt_ano), ds_mensagem, sq_imovel, NULL, NULL, NULL, NULL, NULL, base, 'P', dt_ano,
+        contribuinte, parcelas);
+      UPDATE Arrecadacao a SET a.ds_memoriacalculo = CONCAT(FORMAT(base, 2, 'pt_BR'), ' x ', FORMAT(aliquota, 2, 'pt_BR'), '% - desconto ',
+        FORMAT(perc, 2, 'pt_BR'), '%')
+      WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = arrecadacao;
+      SET situacao = 'GERADO';
+    ELSE
+      SET arrecadacao = existente;
+      SET situacao = 'JÁ LANÇADO';
+    END IF;
+  END IF;
+
+  SELECT im.sq_imovel, im.nu_publico, c.nm_contribuinte, situacao, base AS vl_baseCalculo, desconto AS vl_desconto,
+         imposto - desconto AS vl_total, parcelas AS qt_parcela, arrecadacao AS sq_arrecadacao,
+         CONCAT('Alíquota ', FORMAT(aliquota, 2, 'pt_BR'), '%', IFNULL(CONCAT(' (', ti.nm_tipoimovel, ')'), ''), '; desconto ',
+           FORMAT(perc, 2, 'pt_BR'), '%; ', parcelas, ' parcela(s)') AS formula_indice,
+         CONCAT(FORMAT(base, 2, 'pt_BR'), ' x ', FORMAT(aliquota, 2, 'pt_BR'), '% = ', FORMAT(imposto, 2, 'pt_BR'),
+           ' - ', FORMAT(desconto, 2, 'pt_BR'), ' = ', FORMAT(imposto - desconto, 2, 'pt_BR')) AS formula
+  FROM Imovel im
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = im.nu_cnpj AND c.sq_contribuinte = im.sq_contribuinte
+  LEFT JOIN Tipo_imovel ti ON ti.nu_cnpj = im.nu_cnpj AND ti.sq_tipoimovel = im.sq_tipoimovel
+  WHERE im.nu_cnpj = nu_cnpj AND im.sq_imovel = sq_imovel;
+END$$
+
+-- O DAM do IPTU (relDamIptu.frx com DamIptu, DamIptuParcela, DamIptuTaxa e BciAreaIptu): os IPTU do ano dos imóveis da lista
+-- ("-1,3,7": os códigos dos imóveis), a guia de cada parcela em aberto (com o banco, a linha digitável e o código de barras
+-- como o do DAM comum), as taxas lançadas com o imposto e as áreas do imóvel.
+DROP PROCEDURE IF EXISTS pd_Tributos_RelDamIptu$$
+CREATE PROCEDURE pd_Tributos_RelDamIptu(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN listaImovel TEXT)
+BEGIN
+  SELECT a.sq_arrecadacao, a.dt_ano, a.dt_emissao, a.dt_vencimento, a.vl_total, a.vl_basecalculo AS vl_baseCalculo, a.nu_aliquota,
+         a.ds_referencia, a.ds_observacao, a.ds_memoriacalculo, im.sq_imovel, im.nu_publico, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte,
+         TRIM(CONCAT_WS(', ', l.nm_logradouro, im.nu_logradouro, b.nm_bairro)) AS ds_endereco, ti.nm_tipoimovel, t.nm_tributo
+  FROM Arrecadacao a
+  JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Logradouro l ON l.nu_cnpj = im.nu_cnpj AND l.sq_logradouro = im.sq_logradouro
+  LEFT JOIN Bairro b ON b.nu_cnpj = im.nu_cnpj AND b.sq_bairro = im.sq_bairro
+  LEFT JOIN Tipo_imovel ti ON ti.nu_cnpj = im.nu_cnpj AND ti.sq_tipoimovel = im.sq_tipoimovel
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.ds_referencia = CONCAT('IPTU ', dt_ano) AND a.dt_cancelamento IS NULL
+    AND FIND_IN_SET(a.sq_imovel, REPLACE(IFNULL(listaImovel, ''), ' ', '')) > 0
+  ORDER BY im.sq_imovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelDamIptuParcela$$
+CREATE PROCEDURE pd_Tributos_RelDamIptuParcela(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN listaImovel TEXT)
+BEGIN
+  SELECT g.*, CONCAT(SUBSTRING(g.cb, 1, 3), fn_Tributos_Modulo10(CONCAT(SUBSTRING(g.cb, 1, 3), SUBSTRING(g.cb, 5))), SUBSTRING(g.cb, 4)) AS nu_codigobarra
+  FROM (
+    SELECT a.sq_arrecadacao, a.sq_imovel, im.nu_publico, p.nu_parcela, p.sq_parcelaarrecadacao, p.dt_vencimento, p.vl_total,
+           i.cd_banco, i.cd_agencia, i.nu_contacorrente, i.ds_instrucaopagamento, i.ds_localpagamento,
+           CONCAT('816', LPAD(ROUND(p.vl_total * 100), 11, '0'), LPAD(LEFT(a.nu_cnpj, 4), 4, '0'), LPAD(a.dt_ano, 4, '0'),
+                  LPAD(a.sq_arrecadacao, 8, '0'), LPAD(p.sq_parcelaarrecadacao, 3, '0'), REPEAT('0', 10)) AS cb
+    FROM Arrecadacao a
+    JOIN Parcela_arrecadacao p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao
+    JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+    LEFT JOIN Tributo_item i ON i.nu_cnpj = a.nu_cnpj AND i.sq_tributo = a.sq_tributo AND i.dt_ano = a.dt_ano
+      AND i.sq_tributoitem = (SELECT MIN(x.sq_tributoitem) FROM Tributo_item x WHERE x.nu_cnpj = a.nu_cnpj AND x.sq_tributo = a.sq_tributo AND x.dt_ano = a.dt_ano)
+    WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.ds_referencia = CONCAT('IPTU ', dt_ano) AND a.dt_cancelamento IS NULL
+      AND FIND_IN_SET(a.sq_imovel, REPLACE(IFNULL(listaImovel, ''), ' ', '')) > 0
+      AND p.dt_cancelamento IS NULL AND IFNULL(p.vl_pago, 0) = 0
+  ) g
+  ORDER BY g.sq_imovel, g.nu_parcela;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelDamIptuTaxa$$
+CREATE PROCEDURE pd_Tributos_RelDamIptuTaxa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN listaImovel TEXT)
+BEGIN
+  SELECT a.sq_arrecadacao, a.sq_imovel, ti.nm_item, it.vl_item, it.vl_totalitem AS vl_totalItem
+  FROM Arrecadacao a
+  JOIN Arrecadacao_item it ON it.nu_cnpj = a.nu_cnpj AND it.dt_ano = a.dt_ano AND it.sq_arrecadacao = a.sq_arrecadacao
+  LEFT JOIN Tributo_item ti ON ti.nu_cnpj = it.nu_cnpj AND ti.sq_tributo = it.sq_tributo AND ti.sq_tributoitem = it.sq_tributoitem
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.ds_referencia = CONCAT('IPTU ', dt_ano) AND a.dt_cancelamento IS NULL
+    AND FIND_IN_SET(a.sq_imovel, REPLACE(IFNULL(listaImovel, ''), ' ', '')) > 0
+  ORDER BY a.sq_imovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelBciAreaIptu$$
+CREATE PROCEDURE pd_Tributos_RelBciAreaIptu(IN nu_cnpj VARCHAR(20), IN listaImovel TEXT)
+BEGIN
+  SELECT a.sq_imovel, a.sq_areaimovel, a.nm_areaimovel AS nm_areaImovel,
+         (a.vl_frenteterreno + a.vl_fundoterreno) / 2 * (a.vl_ladodireitoterreno + a.vl_ladoesquerdoterreno) / 2 AS vl_totalTerreno,
+         (a.vl_frenteconstrucao + a.vl_fundoconstrucao) / 2 * (a.vl_ladodireitoconstrucao + a.vl_ladoesquerdoconstrucao) / 2 AS vl_totalConstruido
+  FROM Area_imovel a
+  WHERE a.nu_cnpj = nu_cnpj AND FIND_IN_SET(a.sq_imovel, REPLACE(IFNULL(listaImovel, ''), ' ', '')) > 0
+  ORDER BY a.sq_imovel, a.sq_areaimovel;
+END$$
+DELIMITER ;
+
+-- TLF/TFF do ano (frmGerarTLFTFF, Economico.simularTaxa/gerarTaxa). Os econômicos do ramo que pagam a taxa (a TLF ou a TFF
+-- marcada na incidência, ou com quantidade de UFM no econômico ou no ramo); a taxa é a quantidade de UFM da taxa (a do
+-- econômico, senão a do ramo) vezes a UFM do ano (índice de sigla UFM), não abaixo do mínimo, menos o desconto (%).
+-- A geração ('A') lança a arrecadação do tributo da taxa (Parametros_tributos) com as parcelas da faixa de parcelamento
+-- (listaOpcaoParcela: {"id": parcelas, "valor": até}) em que a taxa cabe, ou qt_parcela, se o econômico ainda não a tiver no ano.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterEconomicoTlfTff$$
+CREATE PROCEDURE pd_Tributos_ObterEconomicoTlfTff(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_ramoAtividade INT, IN tlf CHAR(1), IN tff CHAR(1))
+BEGIN
+  SELECT e.sq_economico, e.nu_inscricaomunicipal, e.sq_contribuinte, IFNULL(e.nm_fantasia, c.nm_contribuinte) AS nm_economico,
+         c.nm_contribuinte, r.sq_ramoatividade AS sq_ramoAtividade, r.nm_ramoatividade AS nm_ramoAtividade,
+         IFNULL(e.qt_ufmtlf, r.qt_ufmtlf) AS qt_ufmtlf, IFNULL(e.qt_ufmtff, r.qt_ufmtff) AS qt_ufmtff
+  FROM Economico e
+  JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  WHERE e.nu_cnpj = nu_cnpj AND (sq_ramoAtividade IS NULL OR e.sq_ramoatividade = sq_ramoAtividade)
+    AND (IFNULL(tlf, '') <> '1' OR IFNULL(e.qt_ufmtlf, r.qt_ufmtlf) > 0)
+    AND (IFNULL(tff, '') <> '1' OR IFNULL(e.qt_ufmtff, r.qt_ufmtff) > 0)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', e.sq_economico, e.nm_fantasia, c.nm_contribuinte) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.nm_contribuinte;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_CalcularTaxa$$
+CREATE PROCEDURE pd_Tributos_CalcularTaxa(IN dt_ano VARCHAR(20), IN nu_cnpj VARCHAR(20), IN listaOpcaoParcela LONGTEXT, IN listaEconomico LONGTEXT,
+  IN dt_vencimento DATETIME, IN qt_parcela INT, IN vl_minimo DOUBLE, IN percDesconto DOUBLE, IN mensagem TEXT, IN operacao CHAR(1), IN nmTaxa VARCHAR(10))
+BEGIN
+  DECLARE ufm DOUBLE;
+  DECLARE tributo INT;
+  DECLARE fim INT DEFAULT 0;
+  DECLARE v_economico INT;
+  DECLARE v_contribuinte INT;
+  DECLARE v_qt DOUBLE;
+  DECLARE v_taxa DOUBLE;
+  DECLARE v_desconto DOUBLE;
+  DECLARE v_parcelas INT;
+  DECLARE v_arrecadacao INT;
+  DECLARE v_existente INT;
+  DECLARE itens CURSOR FOR
+    SELECT e.sq_economico, e.sq_contribuinte, IF(nmTaxa = 'TFF', IFNULL(e.qt_ufmtff, r.qt_ufmtff), IFNULL(e.qt_ufmtlf, r.qt_ufmtlf))
+    FROM Economico e LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+    WHERE e.nu_cnpj = nu_cnpj AND e.sq_economico IN (SELECT j.id FROM JSON_TABLE(listaEconomico, '$[*]' COLUMNS (id INT PATH '$.id')) j);
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET fim = 1;
+
+  SELECT IFNULL(MAX(x.vl_indice), 0) INTO ufm FROM Indice_tributos i JOIN Indice_tributos_item x ON x.nu_cnpj = i.nu_cnpj AND x.sq_indice = i.sq_indice
+  WHERE i.nu_cnpj = nu_cnpj AND i.ds_sigla = 'UFM' AND x.dt_ano = dt_ano;
+  SELECT IF(nmTaxa = 'TFF', p.sq_tributotff, p.sq_tributotlf) INTO tributo FROM Parametros_tributos p WHERE p.nu_cnpj = nu_cnpj LIMIT 1;
+
+  DROP TEMPORARY TABLE IF EXISTS tmp_taxa;
+  CREATE TEMPORARY TABLE tmp_taxa (sq_economico INT, sq_contribuinte INT, qt_ufm DOUBLE, vl_ufm DOUBLE, vl_taxa DOUBLE, vl_desconto DOUBLE,
+    vl_total DOUBLE, qt_parcela INT, sq_arrecadacao INT, situacao VARCHAR(20));
+  OPEN itens;
+  ler: LOOP
+    FETCH itens INTO v_economico, v_contribuinte, v_qt;
+    IF fim = 1 THEN LEAVE ler; END IF;
+    SET v_taxa = GREATEST(ROUND(IFNULL(v_qt, 0) * ufm, 2), IFNULL(vl_minimo, 0));
+    SET v_desconto = ROUND(v_taxa * IFNULL(percDesconto, 0) / 100, 2);
+    SET v_parcelas = NULL;
+    SELECT MIN(j.id) INTO v_parcelas FROM JSON_TABLE(IFNULL(listaOpcaoParcela, '[]'), '$[*]' COLUMNS (id INT PATH '$.id', valor DOUBLE PATH '$.valor')) j
+    WHERE v_taxa - v_desconto <= j.valor;
+    SET v_parcelas = GREATEST(IFNULL(v_parcelas, IFNULL(qt_parcela, 1)), 1);
+    SET v_arrecadacao = NULL;
+    IF operacao = 'A' THEN
+      SET v_existente = NULL;
+      SELECT MIN(a.sq_arrecadacao) INTO v_existente FROM Arrecadacao a
+      WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_economico = v_economico AND a.dt_cancelamento IS NULL
+        AND a.ds_referencia = CONCAT(nmTaxa, ' ', dt_ano);
+      IF v_existente IS NULL THEN
+        CALL pd_Tributos_InserirArrecadacao(v_arrecadacao, NULL, NULL, NULL, NULL, v_economico, tributo, nu_cnpj, CURDATE(), dt_vencimento,
+          v_taxa - v_desconto, NULL, CONCAT(nmTaxa, ' ', dt_ano), mensagem, NULL, NULL, NULL, NULL, NULL, NULL, v_taxa, 'P', dt_ano, v_contribuinte, v_parcelas);
+        INSERT INTO tmp_taxa VALUES (v_economico, v_contribuinte, v_qt, ufm, v_taxa, v_desconto, v_taxa - v_desconto, v_parcelas, v_arrecadacao, 'GERADO');
+      ELSE
+        INSERT INTO tmp_taxa VALUES (v_economico, v_contribuinte, v_qt, ufm, v_taxa, v_desconto, v_taxa - v_desconto, v_parcelas, v_existente, 'JÁ LANÇADO');
+      END IF;
+    ELSE
+      INSERT INTO tmp_taxa VALUES (v_economico, v_contribuinte, v_qt, ufm, v_taxa, v_desconto, v_taxa - v_desconto, v_parcelas, NULL, 'SIMULADO');
+    END IF;
+  END LOOP;
+  CLOSE itens;
+
+  SELECT t.sq_economico, t.sq_contribuinte, c.nm_contribuinte, r.nm_ramoatividade AS nm_ramoAtividade, t.situacao, t.qt_ufm, t.vl_ufm,
+         t.vl_taxa AS vl_baseCalculo, t.vl_desconto, t.vl_total, t.qt_parcela, t.sq_arrecadacao, nmTaxa AS nm_taxa
+  FROM tmp_taxa t
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = nu_cnpj AND c.sq_contribuinte = t.sq_contribuinte
+  LEFT JOIN Economico e ON e.nu_cnpj = nu_cnpj AND e.sq_economico = t.sq_economico
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  ORDER BY c.nm_contribuinte;
+  DROP TEMPORARY TABLE IF EXISTS tmp_taxa;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_SimularTaxa$$
+CREATE PROCEDURE pd_Tributos_SimularTaxa(IN dt_ano VARCHAR(20), IN nu_cnpj VARCHAR(20), IN listaEconomico LONGTEXT, IN vl_minimo DOUBLE,
+  IN nmTaxa VARCHAR(10), IN percDesconto DOUBLE)
+BEGIN
+  CALL pd_Tributos_CalcularTaxa(dt_ano, nu_cnpj, NULL, listaEconomico, NULL, 1, vl_minimo, percDesconto, NULL, 'S', nmTaxa);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_GerarTaxa$$
+CREATE PROCEDURE pd_Tributos_GerarTaxa(IN dt_ano VARCHAR(20), IN nu_cnpj VARCHAR(20), IN listaOpcaoParcela LONGTEXT, IN listaEconomico LONGTEXT,
+  IN dt_vencimento DATETIME, IN qt_parcela INT, IN vl_minimo DOUBLE, IN percDesconto DOUBLE, IN mensagem TEXT, IN situacao VARCHAR(10), IN nmTaxa VARCHAR(10))
+BEGIN
+  CALL pd_Tributos_CalcularTaxa(dt_ano, nu_cnpj, listaOpcaoParcela, listaEconomico, dt_vencimento, qt_parcela, vl_minimo, percDesconto, mensagem,
+    IFNULL(situacao, 'A'), nmTaxa);
+END$$
+
+-- O DAM da taxa (relDamTaxa.frx com DamTaxa e DamTaxaParcela): as arrecadações do tributo da taxa no ano dos contribuintes
+-- (listContribuinte) ou dos econômicos (listEconomico) da lista, e a guia de cada parcela em aberto.
+DROP PROCEDURE IF EXISTS pd_Tributos_RelDamTaxa$$
+CREATE PROCEDURE pd_Tributos_RelDamTaxa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_tributo INT, IN listContribuinte TEXT, IN listEconomico TEXT,
+  IN dt_emissao VARCHAR(20))
+BEGIN
+  SELECT a.sq_arrecadacao, a.dt_ano, a.dt_emissao, a.dt_vencimento, a.vl_total, a.vl_basecalculo AS vl_baseCalculo, a.ds_referencia, a.ds_observacao,
+         e.sq_economico, e.nu_inscricaomunicipal, IFNULL(e.nm_fantasia, c.nm_contribuinte) AS nm_economico, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte,
+         r.nm_ramoatividade AS nm_ramoAtividade, t.nm_tributo
+  FROM Arrecadacao a
+  LEFT JOIN Economico e ON e.nu_cnpj = a.nu_cnpj AND e.sq_economico = a.sq_economico
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.dt_cancelamento IS NULL AND (sq_tributo IS NULL OR a.sq_tributo = sq_tributo)
+    AND (FIND_IN_SET(a.sq_contribuinte, REPLACE(IFNULL(listContribuinte, ''), ' ', '')) > 0
+         OR FIND_IN_SET(a.sq_economico, REPLACE(IFNULL(listEconomico, ''), ' ', '')) > 0)
+  ORDER BY c.nm_contribuinte, a.sq_arrecadacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelDamTaxaParcela$$
+CREATE PROCEDURE pd_Tributos_RelDamTaxaParcela(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_tributo INT, IN listContribuinte TEXT, IN listEconomico TEXT)
+BEGIN
+  SELECT g.*, CONCAT(SUBSTRING(g.cb, 1, 3), fn_Tributos_Modulo10(CONCAT(SUBSTRING(g.cb, 1, 3), SUBSTRING(g.cb, 5))), SUBSTRING(g.cb, 4)) AS nu_codigobarra
+  FROM (
+    SELECT a.sq_arrecadacao, a.sq_economico, c.nm_contribuinte, p.nu_parcela, p.sq_parcelaarrecadacao, p.dt_vencimento, p.vl_total,
+           i.cd_banco, i.cd_agencia, i.nu_contacorrente, i.ds_instrucaopagamento, i.ds_localpagamento,
+           CONCAT('816', LPAD(ROUND(p.vl_total * 100), 11, '0'), LPAD(LEFT(a.nu_cnpj, 4), 4, '0'), LPAD(a.dt_ano, 4, '0'),
+                  LPAD(a.sq_arrecadacao, 8, '0'), LPAD(p.sq_parcelaarrecadacao, 3, '0'), REPEAT('0', 10)) AS cb
+    FROM Arrecadacao a
+    JOIN Parcela_arrecadacao p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao
+    LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+    LEFT JOIN Tributo_item i ON i.nu_cnpj = a.nu_cnpj AND i.sq_tributo = a.sq_tributo AND i.dt_ano = a.dt_ano
+      AND i.sq_tributoitem = (SELECT MIN(x.sq_tributoitem) FROM Tributo_item x WHERE x.nu_cnpj = a.nu_cnpj AND x.sq_tributo = a.sq_tributo AND x.dt_ano = a.dt_ano)
+    WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.dt_cancelamento IS NULL
+      AND (sq_tributo IS NULL OR a.sq_tributo = sq_tributo)
+      AND (FIND_IN_SET(a.sq_contribuinte, REPLACE(IFNULL(listContribuinte, ''), ' ', '')) > 0
+           OR FIND_IN_SET(a.sq_economico, REPLACE(IFNULL(listEconomico, ''), ' ', '')) > 0)
+      AND p.dt_cancelamento IS NULL AND IFNULL(p.vl_pago, 0) = 0
+  ) g
+  ORDER BY g.nm_contribuinte, g.sq_arrecadacao, g.nu_parcela;
+END$$
+DELIMITER ;
+
+-- Dívida ativa. O livro (frmCadLivroDividaAtiva, LivroDividaAtiva.InserirCompleto) é numerado em seguida aos da unidade e
+-- inscreve as arrecadações dos tributos da lista (listaTributoLivro: {"id": tributo, "dtInicial", "dtFinal"}) vencidas no
+-- período e antes da emissão do livro, não canceladas, não pagas por inteiro e ainda fora de qualquer livro: uma inscrição
+-- (e uma folha) por arrecadação, com o saldo devedor, os juros do percentual mensal dos parâmetros (vl_percjuros) por mês
+-- de atraso e o valor corrigido. A inscrição individual (frmCadDividaAtivaIndividual) põe uma arrecadação num livro aberto.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_InscreverDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_InscreverDividaAtiva(IN nu_cnpj VARCHAR(20), IN sq_livrodividaativa INT, IN dt_ano VARCHAR(20), IN sq_arrecadacao INT)
+BEGIN
+  DECLARE emissao DATETIME;
+  DECLARE juros DOUBLE;
+  DECLARE inscricao INT;
+  DECLARE item INT;
+  DECLARE saldo DOUBLE;
+  DECLARE meses INT;
+  SELECT IFNULL(l.dt_emissao, CURDATE()) INTO emissao FROM Livro_divida_ativa l WHERE l.nu_cnpj = nu_cnpj AND l.sq_livrodividaativa = sq_livrodividaativa;
+  SELECT IFNULL(MAX(p.vl_percjuros), 0) INTO juros FROM Parametros_tributos p WHERE p.nu_cnpj = nu_cnpj;
+  SELECT a.vl_total - IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano
+           AND p.sq_arrecadacao = a.sq_arrecadacao), 0), GREATEST(TIMESTAMPDIFF(MONTH, a.dt_vencimento, emissao), 0)
+    INTO saldo, meses
+  FROM Arrecadacao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_arrecadacao = sq_arrecadacao;
+  IF saldo IS NOT NULL AND NOT EXISTS (SELECT 1 FROM Item_livro_divida_ativa i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_arrecadacao = sq_arrecadacao) THEN
+    SELECT IFNULL(MAX(i.nu_inscricao), 0) + 1 INTO inscricao FROM Item_livro_divida_ativa i WHERE i.nu_cnpj = nu_cnpj AND i.sq_livrodividaativa = sq_livrodividaativa;
+    SELECT IFNULL(MAX(i.sq_itemlivrodividaativa), 0) + 1 INTO item FROM Item_livro_divida_ativa i WHERE i.nu_cnpj = nu_cnpj;
+    INSERT INTO Item_livro_divida_ativa (nu_cnpj, sq_livrodividaativa, sq_arrecadacao, dt_ano, vl_arrecadacao, vl_juros, vl_multa, vl_correcaomonetaria,
+      nu_folha, nu_inscricao, vl_corrigido, sq_itemlivrodividaativa)
+    VALUES (nu_cnpj, sq_livrodividaativa, sq_arrecadacao, dt_ano, saldo, ROUND(saldo * juros / 100 * meses, 2), 0, 0, inscricao, inscricao,
+      saldo + ROUND(saldo * juros / 100 * meses, 2), item);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirLivroDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_InserirLivroDividaAtiva(OUT sq_livrodividaativa INT, IN nu_cnpj VARCHAR(20), IN dt_emissao DATETIME, IN listaTributoLivro LONGTEXT)
+BEGIN
+  DECLARE fim INT DEFAULT 0;
+  DECLARE v_ano VARCHAR(20);
+  DECLARE v_arrecadacao INT;
+  DECLARE arrecadacoes CURSOR FOR
+    SELECT a.dt_ano, a.sq_arrecadacao FROM Arrecadacao a
+    JOIN JSON_TABLE(listaTributoLivro, '$[*]' COLUMNS (id INT PATH '$.id', dtInicial DATETIME PATH '$.dtInicial', dtFinal DATETIME PATH '$.dtFinal')) j
+      ON a.sq_tributo = j.id AND a.dt_vencimento BETWEEN j.dtInicial AND j.dtFinal
+    WHERE a.nu_cnpj = nu_cnpj AND a.dt_cancelamento IS NULL AND a.dt_vencimento < IFNULL(dt_emissao, CURDATE())
+      AND IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) < a.vl_total
+    ORDER BY a.dt_vencimento, a.dt_ano, a.sq_arrecadacao;
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET fim = 1;
+  SELECT IFNULL(MAX(l.sq_livrodividaativa), 0) + 1 INTO sq_livrodividaativa FROM Livro_divida_ativa l WHERE l.nu_cnpj = nu_cnpj;
+  INSERT INTO Livro_divida_ativa (sq_livrodividaativa, nu_cnpj, nu_livro, dt_emissao)
+  SELECT sq_livrodividaativa, nu_cnpj, IFNULL(MAX(l.nu_livro), 0) + 1, IFNULL(dt_emissao, CURDATE()) FROM Livro_divida_ativa l WHERE l.nu_cnpj = nu_cnpj;
+  INSERT INTO Tributo_livro (nu_cnpj, sq_livrodividaativa, sq_tributo, dt_inicio, dt_final, sq_tributolivro)
+  SELECT nu_cnpj, sq_livrodividaativa, j.id, j.dtInicial, j.dtFinal, j.n
+  FROM JSON_TABLE(listaTributoLivro, '$[*]' COLUMNS (n FOR ORDINALITY, id INT PATH '$.id', dtInicial DATETIME PATH '$.dtInicial', dtFinal DATETIME PATH '$.dtFinal')) j;
+  OPEN arrecadacoes;
+  ler: LOOP
+    FETCH arrecadacoes INTO v_ano, v_arrecadacao;
+    IF fim = 1 THEN LEAVE ler; END IF;
+    CALL pd_Tributos_InscreverDividaAtiva(nu_cnpj, sq_livrodividaativa, v_ano, v_arrecadacao);
+  END LOOP;
+  CLOSE arrecadacoes;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirArrecadacaoLivroDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_InserirArrecadacaoLivroDividaAtiva(IN sq_livrodividaativa INT, IN nu_cnpj VARCHAR(20), IN sq_arrecadacao INT, IN dt_ano VARCHAR(20))
+BEGIN
+  CALL pd_Tributos_InscreverDividaAtiva(nu_cnpj, sq_livrodividaativa, dt_ano, sq_arrecadacao);
+END$$
+
+-- Os livros (consulta da tela e lista das telas de inscrição): número, emissão, tributos, inscrições e total corrigido.
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterLivroDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_ObterLivroDividaAtiva(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_livrodividaativa INT)
+BEGIN
+  SELECT l.sq_livrodividaativa AS sq_livroDividaAtiva, l.nu_cnpj, l.nu_livro, DATE_FORMAT(l.dt_emissao, '%d/%m/%Y') AS dt_emissao,
+         DATE_FORMAT(l.dt_cancelamento, '%d/%m/%Y') AS dt_cancelamento,
+         (SELECT GROUP_CONCAT(t.nm_tributo ORDER BY t.nm_tributo SEPARATOR ', ') FROM Tributo_livro tl JOIN Tributo t ON t.nu_cnpj = tl.nu_cnpj AND t.sq_tributo = tl.sq_tributo
+           WHERE tl.nu_cnpj = l.nu_cnpj AND tl.sq_livrodividaativa = l.sq_livrodividaativa) AS nm_tributoLivro,
+         (SELECT COUNT(*) FROM Item_livro_divida_ativa i WHERE i.nu_cnpj = l.nu_cnpj AND i.sq_livrodividaativa = l.sq_livrodividaativa) AS qt_inscricao,
+         (SELECT SUM(i.vl_corrigido) FROM Item_livro_divida_ativa i WHERE i.nu_cnpj = l.nu_cnpj AND i.sq_livrodividaativa = l.sq_livrodividaativa) AS vl_corrigido
+  FROM Livro_divida_ativa l
+  WHERE l.nu_cnpj = nu_cnpj AND (sq_livrodividaativa IS NULL OR l.sq_livrodividaativa = sq_livrodividaativa)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.nu_livro, DATE_FORMAT(l.dt_emissao, '%d/%m/%Y')) LIKE CONCAT('%', busca, '%'))
+  ORDER BY l.nu_livro DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterLivroDividaAtivaTributoLivro$$
+CREATE PROCEDURE pd_Tributos_ObterLivroDividaAtivaTributoLivro(IN nu_cnpj VARCHAR(20), IN sq_livrodividaativa INT)
+BEGIN
+  SELECT tl.*, t.nm_tributo FROM Tributo_livro tl
+  LEFT JOIN Tributo t ON t.nu_cnpj = tl.nu_cnpj AND t.sq_tributo = tl.sq_tributo
+  WHERE tl.nu_cnpj = nu_cnpj AND tl.sq_livrodividaativa = sq_livrodividaativa ORDER BY tl.sq_tributolivro;
+END$$
+
+-- O livro e o termo de inscrição impressos (relLivroDividaAtiva com relTributoLivro; relTermoInscricaoDividaAtiva com o item;
+-- os de imóvel só com as inscrições de imóveis): sem livro, todos os livros da unidade.
+DROP PROCEDURE IF EXISTS pd_Tributos_RelLivroDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_RelLivroDividaAtiva(IN nu_cnpj VARCHAR(20), IN sq_livroDividaAtiva INT, IN fl_imovel INT)
+BEGIN
+  SELECT l.nu_livro, l.dt_emissao, i.nu_folha, i.nu_inscricao, i.sq_arrecadacao, i.dt_ano, a.dt_vencimento, a.ds_referencia, t.nm_tributo,
+         c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico, i.vl_arrecadacao, i.vl_juros, i.vl_multa, i.vl_correcaomonetaria, i.vl_corrigido
+  FROM Livro_divida_ativa l
+  JOIN Item_livro_divida_ativa i ON i.nu_cnpj = l.nu_cnpj AND i.sq_livrodividaativa = l.sq_livrodividaativa
+  JOIN Arrecadacao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_ano AND a.sq_arrecadacao = i.sq_arrecadacao
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+  WHERE l.nu_cnpj = nu_cnpj AND (sq_livroDividaAtiva IS NULL OR l.sq_livrodividaativa = sq_livroDividaAtiva)
+    AND (IFNULL(fl_imovel, 0) = 0 OR a.sq_imovel IS NOT NULL)
+  ORDER BY l.nu_livro, i.nu_inscricao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelTributoLivro$$
+CREATE PROCEDURE pd_Tributos_RelTributoLivro(IN nu_cnpj VARCHAR(20), IN sq_livroDividaAtiva INT)
+BEGIN
+  SELECT l.nu_livro, t.nm_tributo, tl.dt_inicio, tl.dt_final FROM Tributo_livro tl
+  JOIN Livro_divida_ativa l ON l.nu_cnpj = tl.nu_cnpj AND l.sq_livrodividaativa = tl.sq_livrodividaativa
+  LEFT JOIN Tributo t ON t.nu_cnpj = tl.nu_cnpj AND t.sq_tributo = tl.sq_tributo
+  WHERE tl.nu_cnpj = nu_cnpj AND (sq_livroDividaAtiva IS NULL OR tl.sq_livrodividaativa = sq_livroDividaAtiva)
+  ORDER BY l.nu_livro, tl.sq_tributolivro;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelTermoInscricaoDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_RelTermoInscricaoDividaAtiva(IN nu_cnpj VARCHAR(20), IN sq_livroDividaAtiva INT, IN fl_imovel INT)
+BEGIN
+  SELECT l.nu_livro, l.dt_emissao, i.nu_folha, i.nu_inscricao, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte,
+         TRIM(CONCAT_WS(', ', c.ds_logradouro, c.nu_logradouro, c.ds_bairro)) AS ds_endereco, im.nu_publico, t.nm_tributo,
+         i.sq_arrecadacao, i.dt_ano, a.ds_referencia, a.dt_vencimento, i.vl_arrecadacao, i.vl_juros, i.vl_corrigido, p.ds_fundamentodividaativa
+  FROM Livro_divida_ativa l
+  JOIN Item_livro_divida_ativa i ON i.nu_cnpj = l.nu_cnpj AND i.sq_livrodividaativa = l.sq_livrodividaativa
+  JOIN Arrecadacao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_ano AND a.sq_arrecadacao = i.sq_arrecadacao
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+  LEFT JOIN Parametros_tributos p ON p.nu_cnpj = l.nu_cnpj
+  WHERE l.nu_cnpj = nu_cnpj AND (sq_livroDividaAtiva IS NULL OR l.sq_livrodividaativa = sq_livroDividaAtiva)
+    AND (IFNULL(fl_imovel, 0) = 0 OR a.sq_imovel IS NOT NULL)
+  ORDER BY l.nu_livro, i.nu_inscricao;
+END$$
+
+-- Certidão de dívida ativa (frmCadCertidaoDividaAtiva, CertidaoDividaAtiva): as arrecadações inscritas do contribuinte (ou do
+-- imóvel) que a certidão pode levar, com o valor corrigido da inscrição e os honorários; os itens da certidão; a consulta.
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterArrecadacaoCertidaoDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_ObterArrecadacaoCertidaoDividaAtiva(IN sq_contribuinte INT, IN sq_imovel INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT a.*, a.vl_taxaadicional AS vl_taxaAdicional, 0 AS vl_taxaExpediente, i.vl_correcaomonetaria AS vl_correcaoMonetaria, i.vl_multa, i.vl_juros,
+         i.vl_corrigido, IFNULL(a.vl_honorario, 0) AS vl_honorario, t.nm_tributo, t.ds_sigla, c.nm_contribuinte, im.nu_publico
+  FROM Item_livro_divida_ativa i
+  JOIN Arrecadacao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_ano AND a.sq_arrecadacao = i.sq_arrecadacao
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+  WHERE i.nu_cnpj = nu_cnpj AND a.dt_cancelamento IS NULL
+    AND (sq_contribuinte IS NULL OR a.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR a.sq_imovel = sq_imovel)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', a.sq_arrecadacao, t.nm_tributo, a.ds_referencia) LIKE CONCAT('%', busca, '%'))
+  ORDER BY a.dt_ano, a.sq_arrecadacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_InserirCertidaoDividaAtivaItem$$
+CREATE PROCEDURE pd_Tributos_InserirCertidaoDividaAtivaItem(IN sq_certidaodividaativa INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
+  IN dt_anoarrecadacao VARCHAR(20), IN sq_arrecadacao INT, IN vl_honorario DOUBLE)
+BEGIN
+  DECLARE item INT;
+  SELECT IFNULL(MAX(i.sq_itemcertidao), 0) + 1 INTO item FROM Item_certidao_divida_ativa i
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_certidaodividaativa = sq_certidaodividaativa;
+  INSERT INTO Item_certidao_divida_ativa (sq_certidaodividaativa, nu_cnpj, dt_ano, dt_anoarrecadacao, sq_arrecadacao, sq_itemcertidao)
+  VALUES (sq_certidaodividaativa, nu_cnpj, dt_ano, dt_anoarrecadacao, sq_arrecadacao, item);
+  UPDATE Arrecadacao a SET a.vl_honorario = vl_honorario
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_anoarrecadacao AND a.sq_arrecadacao = sq_arrecadacao AND vl_honorario IS NOT NULL;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_AtualizaCertidaoDividaAtivaItem$$
+CREATE PROCEDURE pd_Tributos_AtualizaCertidaoDividaAtivaItem(IN sq_certidaodividaativa INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
+  IN dt_anoarrecadacao VARCHAR(20), IN sq_itemcertidao INT, IN sq_arrecadacao INT, IN vl_honorario DOUBLE)
+BEGIN
+  UPDATE Item_certidao_divida_ativa i SET i.dt_anoarrecadacao = dt_anoarrecadacao, i.sq_arrecadacao = sq_arrecadacao
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_certidaodividaativa = sq_certidaodividaativa AND i.sq_itemcertidao = sq_itemcertidao;
+  UPDATE Arrecadacao a SET a.vl_honorario = vl_honorario
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_anoarrecadacao AND a.sq_arrecadacao = sq_arrecadacao AND vl_honorario IS NOT NULL;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterCertidaoDividaAtivaItem$$
+CREATE PROCEDURE pd_Tributos_ObterCertidaoDividaAtivaItem(IN sq_certidaodividaativa INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT i.sq_certidaodividaativa, i.nu_cnpj, i.dt_ano, i.sq_itemcertidao, i.sq_arrecadacao, i.dt_anoarrecadacao AS dt_anoArrecadacao,
+         t.nm_tributo, DATE_FORMAT(a.dt_emissao, '%d/%m/%Y') AS dt_emissao, a.sq_imovel, l.vl_corrigido, IFNULL(a.vl_honorario, 0) AS vl_honorario,
+         a.vl_total
+  FROM Item_certidao_divida_ativa i
+  JOIN Arrecadacao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_anoarrecadacao AND a.sq_arrecadacao = i.sq_arrecadacao
+  LEFT JOIN Item_livro_divida_ativa l ON l.nu_cnpj = a.nu_cnpj AND l.dt_ano = a.dt_ano AND l.sq_arrecadacao = a.sq_arrecadacao
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_certidaodividaativa = sq_certidaodividaativa
+  ORDER BY i.sq_itemcertidao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterCertidaoDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_ObterCertidaoDividaAtiva(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT d.sq_certidaodividaativa AS sq_CertidaoDividaAtiva, d.nu_cnpj, d.dt_ano, d.nu_processo, d.dt_anoprocesso AS dt_anoProcesso, d.ds_observacao,
+         DATE_FORMAT(d.dt_certidao, '%d/%m/%Y') AS dt_certidao, d.sq_contribuinte, c.nm_contribuinte, d.sq_fundamento, f.ds_fundamento,
+         d.sq_imovel AS sq_imovelCertidao, im.nu_publico
+  FROM Certidao_divida_ativa d
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = d.nu_cnpj AND c.sq_contribuinte = d.sq_contribuinte
+  LEFT JOIN Fundamento_certidao_divida_ativa f ON f.nu_cnpj = d.nu_cnpj AND f.sq_fundamento = d.sq_fundamento
+  LEFT JOIN Imovel im ON im.nu_cnpj = d.nu_cnpj AND im.sq_imovel = d.sq_imovel
+  WHERE d.nu_cnpj = nu_cnpj
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', d.sq_certidaodividaativa, c.nm_contribuinte, d.nu_processo, im.nu_publico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY d.dt_ano DESC, d.sq_certidaodividaativa DESC;
+END$$
+
+-- A certidão impressa (relCertidaoDividaAtiva com CertidaoDividaAtiva, o item e os sócios; relCertidaoDividaAtivaConsolidada
+-- com o item consolidado; a petição): sem certidão, todas as certidões da unidade.
+DROP PROCEDURE IF EXISTS pd_Tributos_RelCertidaoDividaAtiva$$
+CREATE PROCEDURE pd_Tributos_RelCertidaoDividaAtiva(IN nu_cnpj VARCHAR(20), IN sq_certidaoDividaAtiva INT, IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT d.sq_certidaodividaativa, d.dt_ano, d.dt_certidao, d.nu_processo, d.dt_anoprocesso, d.ds_observacao, c.nm_contribuinte,
+         c.nu_cpfcnpjcontribuinte, TRIM(CONCAT_WS(', ', c.ds_logradouro, c.nu_logradouro, c.ds_bairro)) AS ds_endereco, im.nu_publico,
+         f.ds_fundamento, f.ds_certidao, f.ds_calculo,
+         (SELECT SUM(l.vl_corrigido + IFNULL(a.vl_honorario, 0)) FROM Item_certidao_divida_ativa i
+            JOIN Arrecadacao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_anoarrecadacao AND a.sq_arrecadacao = i.sq_arrecadacao
+            LEFT JOIN Item_livro_divida_ativa l ON l.nu_cnpj = a.nu_cnpj AND l.dt_ano = a.dt_ano AND l.sq_arrecadacao = a.sq_arrecadacao
+           WHERE i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.sq_certidaodividaativa = d.sq_certidaodividaativa) AS vl_totalCertidao
+  FROM Certidao_divida_ativa d
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = d.nu_cnpj AND c.sq_contribuinte = d.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = d.nu_cnpj AND im.sq_imovel = d.sq_imovel
+  LEFT JOIN Fundamento_certidao_divida_ativa f ON f.nu_cnpj = d.nu_cnpj AND f.sq_fundamento = d.sq_fundamento
+  WHERE d.nu_cnpj = nu_cnpj AND (sq_certidaoDividaAtiva IS NULL OR d.sq_certidaodividaativa = sq_certidaoDividaAtiva)
+    AND (dt_ano IS NULL OR d.dt_ano = dt_ano)
+  ORDER BY d.dt_ano, d.sq_certidaodividaativa;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelCertidaoDividaAtivaItem$$
+CREATE PROCEDURE pd_Tributos_RelCertidaoDividaAtivaItem(IN nu_cnpj VARCHAR(20), IN sq_certidaoDividaAtiva INT, IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT i.sq_certidaodividaativa, i.sq_itemcertidao, i.sq_arrecadacao, i.dt_anoarrecadacao, t.nm_tributo, a.ds_referencia, a.dt_vencimento,
+         lv.nu_livro, l.nu_folha, l.nu_inscricao, l.vl_arrecadacao, l.vl_juros, l.vl_multa, l.vl_corrigido, IFNULL(a.vl_honorario, 0) AS vl_honorario,
+         l.vl_corrigido + IFNULL(a.vl_honorario, 0) AS vl_total
+  FROM Item_certidao_divida_ativa i
+  JOIN Arrecadacao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_anoarrecadacao AND a.sq_arrecadacao = i.sq_arrecadacao
+  LEFT JOIN Item_livro_divida_ativa l ON l.nu_cnpj = a.nu_cnpj AND l.dt_ano = a.dt_ano AND l.sq_arrecadacao = a.sq_arrecadacao
+  LEFT JOIN Livro_divida_ativa lv ON lv.nu_cnpj = l.nu_cnpj AND lv.sq_livrodividaativa = l.sq_livrodividaativa
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE i.nu_cnpj = nu_cnpj AND (sq_certidaoDividaAtiva IS NULL OR i.sq_certidaodividaativa = sq_certidaoDividaAtiva)
+    AND (dt_ano IS NULL OR i.dt_ano = dt_ano)
+  ORDER BY i.dt_ano, i.sq_certidaodividaativa, i.sq_itemcertidao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelCertidaoDividaAtivaSocios$$
+CREATE PROCEDURE pd_Tributos_RelCertidaoDividaAtivaSocios(IN nu_cnpj VARCHAR(20), IN sq_certidaoDividaAtiva INT, IN dt_ano VARCHAR(20))
+BEGIN
+  -- os sócios dos econômicos do contribuinte da certidão, corresponsáveis pela dívida
+  SELECT DISTINCT d.sq_certidaodividaativa, e.sq_economico, sc.nm_contribuinte AS nm_socio, sc.nu_cpfcnpjcontribuinte AS nu_cpfcnpjSocio, s.nu_percentualquota
+  FROM Certidao_divida_ativa d
+  JOIN Economico e ON e.nu_cnpj = d.nu_cnpj AND e.sq_contribuinte = d.sq_contribuinte
+  JOIN Socio s ON s.nu_cnpj = e.nu_cnpj AND s.sq_economico = e.sq_economico
+  LEFT JOIN Contribuinte sc ON sc.nu_cnpj = s.nu_cnpj AND sc.sq_contribuinte = s.sq_contribuinte
+  WHERE d.nu_cnpj = nu_cnpj AND (sq_certidaoDividaAtiva IS NULL OR d.sq_certidaodividaativa = sq_certidaoDividaAtiva)
+    AND (dt_ano IS NULL OR d.dt_ano = dt_ano)
+  ORDER BY d.sq_certidaodividaativa, sc.nm_contribuinte;
+END$$
+DELIMITER ;
+
+-- O termo de inscrição dos débitos de imóveis: o termo e os itens só com as inscrições de imóveis.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_RelTermoInscricaoDividaAtivaImovel$$
+CREATE PROCEDURE pd_Tributos_RelTermoInscricaoDividaAtivaImovel(IN nu_cnpj VARCHAR(20), IN sq_livroDividaAtiva INT)
+BEGIN
+  CALL pd_Tributos_RelTermoInscricaoDividaAtiva(nu_cnpj, sq_livroDividaAtiva, 1);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelLivroDividaAtivaImovel$$
+CREATE PROCEDURE pd_Tributos_RelLivroDividaAtivaImovel(IN nu_cnpj VARCHAR(20), IN sq_livroDividaAtiva INT)
+BEGIN
+  CALL pd_Tributos_RelLivroDividaAtiva(nu_cnpj, sq_livroDividaAtiva, 1);
 END$$
 DELIMITER ;

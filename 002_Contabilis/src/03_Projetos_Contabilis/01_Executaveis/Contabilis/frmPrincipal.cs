@@ -41,15 +41,7 @@ namespace Contabilis
 
         #region Cdastros da Frota
 
-        private void btnPneu_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadPneu());
-        }
 
-        private void btnManutencaoVeiculo_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadManutencaoVeiculo());
-        }
 
         #endregion
 
@@ -114,15 +106,6 @@ namespace Contabilis
             }
         }
 
-        private void btnImportarConciliacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportarConciliacao());
-        }
-
-        private void btnSeguro_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadApoliceSeguro());
-        }
 
         private void btnRelatorioFrota_Click(object sender, EventArgs e)
         {
@@ -143,10 +126,6 @@ namespace Contabilis
 
         }
         #region Ribbon Menu Veículos
-        private void btnRetornoVeiculo_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRetornoViagem());
-        }
 
         private void btnAnulacaoMovFinanceira_Click(object sender, EventArgs e)
         {
@@ -154,16 +133,6 @@ namespace Contabilis
         }
 
         #endregion
-
-        private void btnRecalcular_Click_1(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRecalcularLancamentos());
-        }
-
-        private void btnReforcoSolicDespesa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadReforcoSolicitacaoDespesa());
-        }
 
         private void btnRetencao_Click(object sender, EventArgs e)
         {
@@ -238,10 +207,6 @@ namespace Contabilis
             formulario.Show(new frmPregao());
         }
 
-        private void btnLinhaTransporte_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLinhaTransporte());
-        }
 
         private void btnFolhaPagamento_Click(object sender, EventArgs e)
         {
@@ -253,30 +218,10 @@ namespace Contabilis
             formulario.Show(new frmInformeFolhaEmpenho());
         }
 
-        private void btnNotaSoliciDespesaLic_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmCadSolicitacaoDespesaPed());
-            }
-        }
-
-        private void btnAnulacaoSDLic_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmCadAnulacaoSD());
-            }
-        }
 
         private void buttonItem21_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadFeriasCascata());
-        }
-
-        private void btnAprovarDespesa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAprovacaoSD());
         }
 
         private void btnPesquisaMercado_Click(object sender, EventArgs e)
@@ -285,10 +230,6 @@ namespace Contabilis
         }
 
         #region Créditos
-        private void btnAnulacaoCredito_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAnulacaoCreditoAdicional());
-        }
 
         #endregion
 
@@ -300,11 +241,6 @@ namespace Contabilis
         private void btnInventarioAlmoxarifado_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmImportarSaldosAlmoxarifado());
-        }
-
-        private void buttonItem7_Click_1(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadReforcoSolicitacaoDespesa());
         }
 
         private void btnNetBank_Click(object sender, EventArgs e)
@@ -386,10 +322,6 @@ namespace Contabilis
             }
         }
 
-        private void btnAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAlmoxarifado());
-        }
 
         private void btnMapaEstoque_Click(object sender, EventArgs e)
         {
@@ -456,11 +388,6 @@ namespace Contabilis
         private void btnProgramacaoFinanceira_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadProgramacaoFinanceira());
-        }
-
-        private void btnProvisoes_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioProvisoes());
         }
 
         private void buttonItem11_Click(object sender, EventArgs e)
