@@ -376,8 +376,8 @@ END$$
 DROP PROCEDURE IF EXISTS pd_Sisap_Exportar_ItemEmpenho$$
 CREATE PROCEDURE pd_Sisap_Exportar_ItemEmpenho(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(20))
 BEGIN
-  SELECT CONCAT(fn_ExpN(e.nu_empenho, 10), fn_ExpN(i.sq_itemempenho, 5), fn_ExpT(p.nm_produto, 100),
-                fn_ExpT(p.sg_unidade, 10), fn_ExpV(i.qt_itemempenho, 14), fn_ExpV(i.vl_itemempenho, 16)) AS registro
+  SELECT CONCAT(fn_ExpN(e.nu_empenho, 10), fn_ExpN(i.sq_itemempenho, 5), fn_ExpT(IFNULL(NULLIF(i.nm_itemempenho, ''), IFNULL(i.nm_produto, p.nm_produto)), 100),
+                fn_ExpT(IFNULL(NULLIF(i.sg_unidade, ''), p.sg_unidade), 10), fn_ExpV(i.qt_itemempenho, 14), fn_ExpV(i.vl_itemempenho, 16)) AS registro
     FROM Empenho e
     JOIN Item_empenho i ON i.nu_cnpj = e.nu_cnpj AND i.dt_ano = e.dt_ano AND i.sq_empenho = e.sq_empenho
     LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto

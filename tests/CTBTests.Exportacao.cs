@@ -74,6 +74,17 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Tira do exercício os movimentos sem conta ou sem valor que outros testes deixam e que o check list da
+        /// exportação acusa (a tela não exporta com falha no check list).
+        /// </summary>
+        private static void CheckListSemFalha()
+        {
+            Executar("DELETE FROM Movimentacao_bancaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND IFNULL(nu_contacorrente, '') = ''; " +
+                     "DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND (IFNULL(cd_contacontabildebitada, '') = '' " +
+                     "OR IFNULL(cd_contacontabilcreditada, '') = '' OR IFNULL(vl_movimentacao, 0) <= 0)");
+        }
+
+        /// <summary>
         /// Marca na lista de arquivos da tela só os grupos dados.
         /// </summary>
         private static void Marcar(Form tela, params string[] grupos)
@@ -121,6 +132,7 @@ namespace Contabilis.Tests
         public void ExportacaoSisap_OrcamentoDaUnidadeGravadoNosArquivosDoTribunal()
         {
             OrcamentoExportado();
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_sisap_orcamento");
             using (Mensagens mensagens = new Mensagens())
             using (EscolhaNaLista lista = new EscolhaNaLista())
@@ -182,6 +194,7 @@ namespace Contabilis.Tests
                     TpLancamento = "2", DtAnomes = ANO + (mes + 1).ToString("00")
                 }.Inserir();
             }
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_sisap_mensal");
             using (Mensagens mensagens = new Mensagens())
             using (EscolhaNaLista lista = new EscolhaNaLista())
@@ -251,6 +264,7 @@ namespace Contabilis.Tests
             Guia(CNPJ, 3, 1000);
             Guia(CNPJ, 2, 40);
             Guia(FUNDO, 3, 300);
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_siga_mensal");
             try
             {
@@ -307,6 +321,7 @@ namespace Contabilis.Tests
                     NuCnpj = CNPJ, DtAno = ANO, SqVeiculo = sqVeiculo, DtAbastecimento = new DateTime(int.Parse(ANO), mes, 8), DtAnomes = ANO + mes.ToString("00"),
                     TpCombustivel = "1", QtAbastecimento = 40, VlUnitario = 5.899, KmAtual = 10000 * mes, NuCnpjcpffornecredor = "12345678000190"
                 }.Inserir();
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_siga_frota");
             try
             {
@@ -365,6 +380,7 @@ namespace Contabilis.Tests
                 DsObjeto = "Fornecimento de material de limpeza", VlTotal = 905, TpModalidade = "1", NuLicitacaodispensa = "5", TpContrato = "1",
                 DtAssinatura = new DateTime(int.Parse(ANO), 3, 25), DtInicio = new DateTime(int.Parse(ANO), 3, 25), DtFim = new DateTime(int.Parse(ANO), 12, 31)
             }.Inserir();
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_siga_licitacao");
             try
             {
@@ -414,6 +430,7 @@ namespace Contabilis.Tests
             Guia(CNPJ, 2, 40, "AL");
             Guia(CNPJ, 3, 1000, "AL");
             Guia(CNPJ, 4, 300, "AL");
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_sicap_bimestre");
             try
             {
@@ -469,6 +486,7 @@ namespace Contabilis.Tests
                     DtTombo = new DateTime(int.Parse(ANO), int.Parse(bem[1]), 15), VlPatrimonio = 1000 * int.Parse(bem[1]),
                     NuEmpenho = bem[0] == "000101" ? (int?)null : 40 + int.Parse(bem[1]), DtAnoempenho = ANO, NuCnpjcpffornecredor = "12345678000190"
                 }.InserirCompleto();
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_sicap_patrimonio");
             try
             {
@@ -528,6 +546,7 @@ namespace Contabilis.Tests
             Lancamento(2, "111110199", "218810101", 500, "1500000");
             Lancamento(3, "111110199", "218810101", 120.5, "1500000");
             Lancamento(3, "218810101", "111110199", 20, "1500000");
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_siconfi");
             using (Mensagens mensagens = new Mensagens())
             {
@@ -582,6 +601,7 @@ namespace Contabilis.Tests
             Guia(CNPJ, 1, 100, "SE");
             Guia(CNPJ, 3, 1000, "SE");
             Guia(CNPJ, 4, 300, "SE");
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_siops");
             using (Mensagens mensagens = new Mensagens())
             {
@@ -602,6 +622,33 @@ namespace Contabilis.Tests
             Assert.Equal(new[] { "7;9000.00;9000.00;100.00" }, Arquivo(pasta, "EXP_17_M280030_" + ANO + "01_Receita.IMPT"));
         }
 
+        [Fact]
+        public void InformesMensais_ResumoDoMesImpressoPelaTelaDeExportacao()
+        {
+            MesAberto(3);
+            Executar("DELETE FROM Guia_recolhimento WHERE dt_ano = '" + ANO + "'; DELETE FROM Item_guia_recolhimento WHERE dt_ano = '" + ANO + "';" +
+                     "DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+            Guia(CNPJ, 3, 1000, "SE");
+            Guia(CNPJ, 3, 250.5, "SE");
+            Lancamento(3, "111110199", "218810101", 75);
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmExportacao tela = AbrirPeloBotao<frmExportacao>("btnExportacaoContabilidade_Click");
+                try
+                {
+                    Controle<RadioButton>(tela, "rdbInformeMensal").Checked = true;
+                    Clicar(tela, "btnInformesMensais");
+                    Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Relatório de Informes Mensais - Março/" + ANO, relatorio);
+                    Assert.Contains("Receita arrecadada   2   1.250,50", relatorio);
+                    Assert.Contains("Lançamentos contábeis   1   75,00", relatorio);
+                }
+                finally { Fechar(tela); }
+                Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+            }
+        }
+
         #endregion
 
         #region Sagres (TCE-SE)
@@ -611,6 +658,7 @@ namespace Contabilis.Tests
         {
             MesAberto(3);
             OrcamentoExportado();
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_sagres");
             string pacote = Path.Combine(pasta, "Sagres-" + CNPJ + "-" + ANO + "03.zip");
             using (Mensagens mensagens = new Mensagens())
@@ -670,6 +718,7 @@ namespace Contabilis.Tests
                      "INSERT INTO Item_folha (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_itemfolha, sq_evento, vl_itemlancamento) VALUES " +
                      "('" + CNPJ + "', '" + ANO + "', '11144477735', '101', 1, 1, '9001', 3200), ('" + CNPJ + "', '" + ANO + "', '11144477735', '101', 1, 2, '9002', 352.5)," +
                      "('" + CNPJ + "', '" + ANO + "', '22255588846', '102', 1, 1, '9001', 1800), ('" + CNPJ + "', '" + ANO + "', '11144477735', '101', 2, 1, '9001', 3100)");
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_fita_convenio");
             CheckedListBox bancos = new CheckedListBox();
             // como a aba Bancos da exportação do RH a monta e a chama
