@@ -227,6 +227,79 @@ namespace Contabilis.Tests
             Assert.Contains(credores, l => l.StartsWith("F00012345678909Jose da Silva "));
         }
 
+        /// <summary>
+        /// Um empenho de março da ação 2001 (do orçamento de teste), gravado pela classe de negócio com um item, e a sua
+        /// liquidação (com nota fiscal) e o seu pagamento ao credor dado, com a retenção dada.
+        /// </summary>
+        private static Empenho EmpenhoLiquidadoEPago(string credor, double valor, double retencao)
+        {
+            Executar("DELETE FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cnpjcpffornecredor = '" + credor + "'");
+            DataTable itens = new DataTable();
+            foreach (string c in new[] { "sg_Unidade", "nm_produto", "ds_produto", "sq_produto", "qt_ItemEmpenho", "vl_ItemEmpenho", "vl_total", "nm_itemEmpenho" })
+                itens.Columns.Add(c);
+            itens.Rows.Add("UN", "Serviço de manutenção", "Manutenção predial", "", "1", valor.ToString("0.00", new System.Globalization.CultureInfo("pt-BR")), valor.ToString(), "Serviço de manutenção");
+            Empenho empenho = new Empenho
+            {
+                NuCnpj = CNPJ, DtAno = ANO, NuCnpjcpffornecredor = credor, DtEmissao = new DateTime(int.Parse(ANO), 3, 5), DtAnomes = ANO + "03",
+                VlEmpenho = valor, TpEmpenho = "1", CdAcao = "2001", CdItemdespesa = "33903000", CdFonterecurso = "1500000", SgUf = "SE",
+                DsEmpenho = "Manutenção da escola", ItemEmpenho = itens
+            };
+            empenho.InserirCompleto();
+            string ug = "'" + CNPJ + "', '" + ANO + "'";
+            int liquidacao = 9300 + empenho.SqEmpenho % 100, pagamento = 9300 + empenho.SqEmpenho % 100;
+            Executar("DELETE FROM Liquidacao_empenho WHERE nu_cnpj = '" + CNPJ + "' AND sq_liquidacao = " + liquidacao + "; DELETE FROM Nota_fiscal WHERE nu_cnpj = '" + CNPJ + "' AND sq_liquidacao = " + liquidacao + ";" +
+                     "DELETE FROM Nota_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND sq_notapag = " + pagamento + "; DELETE FROM Item_pagamento_liquidacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_notapag = " + pagamento + ";" +
+                     "DELETE FROM Retencao_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND sq_notapag = " + pagamento + ";" +
+                     "INSERT INTO Liquidacao_empenho (sq_liquidacao, nu_cnpj, dt_ano, dt_liquidacao, sq_empenho, tp_documento, vl_liquidacao, vl_retido, dt_anomes) VALUES (" +
+                     liquidacao + ", " + ug + ", '" + ANO + "-03-20', " + empenho.SqEmpenho + ", '1', " + valor.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + retencao.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + ANO + "03');" +
+                     "INSERT INTO Nota_fiscal (nu_cnpj, dt_ano, sq_liquidacao, sq_notafiscal, nu_notafiscal, nu_serie, sg_uf, dt_emissao, vl_notafiscal) VALUES (" +
+                     ug + ", " + liquidacao + ", 1, '4521', '1', 'SE', '" + ANO + "-03-18', " + valor.ToString(System.Globalization.CultureInfo.InvariantCulture) + ");" +
+                     "INSERT INTO Nota_pagamento (sq_notapag, nu_cnpj, dt_ano, dt_pagamento, sq_empenho, nu_cnpjcpffornecredor, dt_anomes) VALUES (" +
+                     pagamento + ", " + ug + ", '" + ANO + "-03-28', " + empenho.SqEmpenho + ", '" + credor + "', '" + ANO + "03');" +
+                     "INSERT INTO Item_pagamento_liquidacao (nu_cnpj, dt_ano, sq_notapag, sq_liquidacao, cd_eventopcasp, cd_contadebitada, cd_contacreditada, cd_subeventopcasp, vl_pagoliq) VALUES (" +
+                     ug + ", " + pagamento + ", " + liquidacao + ", 0, '', '', 0, " + valor.ToString(System.Globalization.CultureInfo.InvariantCulture) + ");" +
+                     "INSERT INTO Retencao_pagamento (nu_cnpj, dt_ano, sq_notapag, sq_liquidacao, cd_contacontabil, vl_retencao, sq_retencaopag) VALUES (" +
+                     ug + ", " + pagamento + ", " + liquidacao + ", '218810101', " + retencao.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 1)");
+            return empenho;
+        }
+
+        [Fact]
+        public void ExportacaoSisap_EmpenhoLiquidacaoEPagamentoDoMes()
+        {
+            MesAberto(3);
+            OrcamentoExportado();
+            Contas("218810101|Consignações a Pagar|91002");
+            Empenho empenho = EmpenhoLiquidadoEPago("12345678000190", 1800, 198);
+            CheckListSemFalha();
+            string pasta = PastaExportacao("exportacao_sisap_despesa");
+            using (Mensagens mensagens = new Mensagens())
+            using (EscolhaNaLista lista = new EscolhaNaLista())
+            {
+                frmExportacao tela = AbrirPeloBotao<frmExportacao>("btnExportacaoContabilidade_Click");
+                try
+                {
+                    Controle<RadioButton>(tela, "rdbInformeMensal").Checked = true;
+                    Marcar(tela, "Empenho e Restos a Pagar", "Nota de Liquidação", "Nota de Pagamento", "Retenção de Empenho");
+                    Texto(tela, "txtDestino", pasta);
+                    Clicar(tela, "btnExportar");
+                }
+                finally { Fechar(tela); }
+                Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+            }
+
+            string numero = empenho.NuEmpenho.PadLeft(10, '0');
+            // o empenho com a classificação da ação, o elemento e a fonte do TC, o credor, o valor e o histórico
+            Assert.Equal(new[] { numero + "0503" + ANO + "02        02001     12 361 0010      2001      339030    001       " + "J12345678000190" + "1" + "".PadRight(32) +
+                                 "0000000000180000" + "Manutencao da escola" }, Arquivo(pasta, "Empenho.txt").Select(l => l.TrimEnd()).ToArray());
+            Assert.Equal(new[] { numero + "00001" + "Servico de manutencao".PadRight(100) + "UN        " + "00000000000100" + "0000000000180000" }, Arquivo(pasta, "ItemEmp.txt"));
+            Assert.Contains("2003" + ANO + numero + "1 " + "0000000000180000" + "0000000000019800", Arquivo(pasta, "NotaLiq.txt").Single());
+            Assert.EndsWith("4521           1    SE1803" + ANO + "0000000000180000", Arquivo(pasta, "Nota.txt").Single());
+            // o pagamento com o valor pago das liquidações e a retenção na conta do TC
+            Assert.Contains(numero + "12345678000190" + "0000000000180000", Arquivo(pasta, "NotaPag.txt").Single());
+            Assert.EndsWith("218810101           91002     0000000000019800", Arquivo(pasta, "RetenEmp.txt").Single());
+            Assert.Empty(Arquivo(pasta, "AnulaEmp.txt"));
+        }
+
         #endregion
 
         #region SIGA (TCM-BA)
