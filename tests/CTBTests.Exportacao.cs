@@ -724,6 +724,45 @@ namespace Contabilis.Tests
 
         #endregion
 
+        #region SEFIP da contabilidade
+
+        [Fact]
+        public void ExportacaoSefip_ContribuinteIndividualPagoNoMesComOInssRetido()
+        {
+            MesAberto(3);
+            OrcamentoExportado();
+            Contas("218810101|Consignações a Pagar|91002");
+            Executar("REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor, nu_pispasep) VALUES ('" + CNPJ + "', '52998224725', 'Carlos Eduardo Lima', '12345678919')");
+            EmpenhoLiquidadoEPago("52998224725", 2000, 220);
+            EmpenhoLiquidadoEPago("12345678000190", 900, 0);
+            CheckListSemFalha();
+            string pasta = PastaExportacao("exportacao_sefip");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmExportacao tela = AbrirPeloBotao<frmExportacao>("btnExportacaoContabilidade_Click");
+                try
+                {
+                    Controle<RadioButton>(tela, "rbSEFIP").Checked = true;
+                    Controle<ComboBox>(tela, "cbbMes").SelectedItem = "Março";
+                    Marcar(tela, "SEFIP");
+                    Texto(tela, "txtDestino", pasta);
+                    Clicar(tela, "btnExportar");
+                }
+                finally { Fechar(tela); }
+                Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+            }
+
+            // registros de 360 posições: o responsável com a competência, a empresa com os totais, o trabalhador (só a pessoa
+            // física: categoria 13, remuneração e INSS descontado) e o fim do arquivo
+            string[] linhas = Arquivo(pasta, "Sefip.re");
+            Assert.All(linhas, l => Assert.Equal(360, l.Length));
+            Assert.Equal(new[] { "00", "10", "30", "90" }, linhas.Select(l => l.Substring(0, 2)).ToArray());
+            Assert.Contains(ANO + "03" + "115", linhas[0]);
+            Assert.Equal("301" + CNPJ + "12345678919" + "13" + "Carlos Eduardo Lima".PadRight(70) + "52998224725" + "000000000200000" + "000000000022000", linhas[2].TrimEnd());
+        }
+
+        #endregion
+
         #region Sagres (TCE-SE)
 
         [Fact]
