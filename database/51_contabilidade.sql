@@ -24,6 +24,8 @@ proc: BEGIN
     CALL pd_CheckListOrcamento(nu_cnpj, dt_ano, tipo);
     LEAVE proc;
   END IF;
+  -- o SIOPS (frmExportacao) manda o bimestre: o período é o mês em que ele acaba
+  IF tipo = 'SIOPS' THEN SET dt_anoMes = CONCAT(dt_ano, LPAD(CAST(dt_anoMes AS UNSIGNED) * 2, 2, '0')); END IF;
   SELECT CAST(p.dt_mesreferencia AS UNSIGNED), p.dt_fechamentodiario INTO v_mesref, v_fechado
     FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
   IF tipo = 'Dia' THEN
@@ -1549,22 +1551,6 @@ BEGIN
    GROUP BY 1, 2
    ORDER BY 1 DESC, 2;
   DROP TEMPORARY TABLE IF EXISTS ctb2_movimento;
-END$$
-
--- Resumo dos informes mensais do mês: quantos lançamentos e movimentos e quanto somam, por tipo.
-DROP PROCEDURE IF EXISTS pd_Contabilidade_RelInformesMensais$$
-CREATE PROCEDURE pd_Contabilidade_RelInformesMensais(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
-BEGIN
-  SELECT 'Lançamentos contábeis' AS ds_informe, COUNT(*) AS qt_registros, IFNULL(SUM(m.vl_movimentacao), 0) AS vl_total
-    FROM Movimentacao_contabil m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_anomes = dt_anoMes AND IFNULL(m.fl_cancelamento, 0) = 0
-  UNION ALL
-  SELECT 'Movimentos bancários', COUNT(DISTINCT b.sq_movimentacao), IFNULL(SUM(i.vl_movimentacao), 0)
-    FROM Movimentacao_bancaria b LEFT JOIN Item_movimentacao_bancaria i ON i.nu_cnpj = b.nu_cnpj AND i.dt_ano = b.dt_ano AND i.sq_movimentacao = b.sq_movimentacao
-   WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND b.dt_anomes = dt_anoMes
-  UNION ALL
-  SELECT 'Receita arrecadada', COUNT(*), IFNULL(SUM(i.vl_movimentacao), 0)
-    FROM Item_movimentacao_bancaria i JOIN Movimentacao_bancaria b ON b.nu_cnpj = i.nu_cnpj AND b.dt_ano = i.dt_ano AND b.sq_movimentacao = i.sq_movimentacao
-   WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND b.dt_anomes = dt_anoMes AND b.tp_operacao <> '4' AND IFNULL(i.cd_itemreceita, '') <> '';
 END$$
 
 DELIMITER ;
