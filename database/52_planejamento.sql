@@ -2521,6 +2521,7 @@ BEGIN
   DECLARE v_anulacao DECIMAL(18,2) DEFAULT 0;
   DECLARE v_empenhado DECIMAL(18,2) DEFAULT 0;
   DECLARE v_reservado DECIMAL(18,2) DEFAULT 0;
+  DECLARE v_bloqueado DECIMAL(18,2) DEFAULT 0;
   SELECT IFNULL(SUM(d.vl_saldoinicial), 0) INTO v_inicial FROM Dotacao d
    WHERE d.nu_cnpj = p_cnpj AND d.dt_ano = p_ano AND d.cd_acao = p_acao AND d.cd_itemdespesa = p_item AND d.cd_fonterecurso = p_fonte;
   SELECT IFNULL(SUM(IF(i.tp_alteracao = '1', i.vl_alteracao, -i.vl_alteracao)), 0) INTO v_credito
@@ -2549,7 +2550,13 @@ BEGIN
      AND s.tp_situacao NOT IN ('3', '4') AND IFNULL(s.fl_registropreco, 0) = 0
      AND (p_data IS NULL OR s.dt_solicitacao <= p_data)
      AND NOT EXISTS (SELECT 1 FROM Empenho e WHERE e.nu_cnpj = s.nu_cnpj AND e.dt_anosolicitacao = s.dt_ano AND e.cd_solicitacao = s.cd_solicitacao);
-  RETURN v_inicial + v_credito - v_anulacao - v_empenhado - v_reservado;
+  -- os bloqueios da dotação (frmBloqueioDotacao) até a data ou o mês; excluído o bloqueio, o valor volta ao saldo
+  SELECT IFNULL(SUM(b.vl_bloqueio), 0) INTO v_bloqueado
+    FROM Bloqueio_dotacao b
+   WHERE b.nu_cnpj = p_cnpj AND b.dt_ano = p_ano AND b.cd_acao = p_acao AND b.cd_itemdespesa = p_item AND b.cd_fonterecurso = p_fonte
+     AND (p_data IS NULL OR b.dt_bloqueio <= p_data)
+     AND (p_anomes IS NULL OR p_anomes = '' OR b.dt_anomes <= p_anomes);
+  RETURN v_inicial + v_credito - v_anulacao - v_empenhado - v_reservado - v_bloqueado;
 END$$
 
 -- Saldo da dotação (ação, elemento e fonte) da entidade: até a data do documento (dt_dotacao) ou até o fim do mês dt_anoMes.
@@ -3492,6 +3499,72 @@ BEGIN
     LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = i.nu_cnpj AND u.dt_ano = i.dt_ano AND u.cd_unidorcamentaria = i.cd_unidorcamentaria
    WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_remanejamento = sq_remanejamento
    ORDER BY i.cd_acao, i.tp_alteracao DESC;
+END$$
+
+DELIMITER ;
+
+-- Bloqueio de dotação (frmBloqueioDotacao): o valor bloqueado sai do saldo da dotação (ix_saldoDotacao) a partir da data
+-- do bloqueio; a exclusão do bloqueio devolve o valor.
+CREATE TABLE IF NOT EXISTS Bloqueio_dotacao (
+  sq_bloqueio INT NOT NULL,
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  nu_bloqueio INT NULL,
+  dt_bloqueio DATETIME NULL,
+  cd_acao VARCHAR(60) NULL,
+  cd_itemdespesa VARCHAR(60) NULL,
+  sg_uf VARCHAR(20) NULL,
+  cd_fonterecurso VARCHAR(60) NULL,
+  vl_bloqueio DECIMAL(18,2) NULL,
+  ds_motivo TEXT NULL,
+  dt_anomes VARCHAR(20) NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, sq_bloqueio)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+DELIMITER $$
+
+-- O bloqueio não passa do saldo da dotação na data nem repete o número do exercício.
+DROP PROCEDURE IF EXISTS pi_Bloqueio_dotacao$$
+CREATE PROCEDURE pi_Bloqueio_dotacao(INOUT sq_bloqueio INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_bloqueio INT, IN dt_bloqueio DATETIME,
+  IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_fonterecurso VARCHAR(60), IN vl_bloqueio DECIMAL(18,2),
+  IN ds_motivo TEXT, IN dt_anomes VARCHAR(20))
+BEGIN
+  IF EXISTS (SELECT 1 FROM Bloqueio_dotacao b WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND b.nu_bloqueio = nu_bloqueio) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Já existe um bloqueio com esse número no exercício.';
+  END IF;
+  IF IFNULL(vl_bloqueio, 0) <= 0 THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Informe o valor do bloqueio.';
+  END IF;
+  IF vl_bloqueio > ix_saldoDotacao(nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, cd_fonterecurso, dt_bloqueio, NULL) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O valor do bloqueio é maior que o saldo da dotação.';
+  END IF;
+  SELECT IFNULL(MAX(t.sq_bloqueio), 0) + 1 INTO sq_bloqueio FROM Bloqueio_dotacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Bloqueio_dotacao (sq_bloqueio, nu_cnpj, dt_ano, nu_bloqueio, dt_bloqueio, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso, vl_bloqueio, ds_motivo, dt_anomes)
+  VALUES (sq_bloqueio, nu_cnpj, dt_ano, nu_bloqueio, dt_bloqueio, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso, vl_bloqueio, ds_motivo, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Bloqueio_dotacao$$
+CREATE PROCEDURE pe_Bloqueio_dotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_bloqueio INT)
+BEGIN
+  DELETE t FROM Bloqueio_dotacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_bloqueio = sq_bloqueio;
+END$$
+
+-- Bloqueios do exercício com a ação, o elemento, a fonte e o saldo atual da dotação.
+DROP PROCEDURE IF EXISTS pd_ConsBloqueioDotacao$$
+CREATE PROCEDURE pd_ConsBloqueioDotacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT b.sq_bloqueio, b.nu_bloqueio, DATE_FORMAT(b.dt_bloqueio, '%d/%m/%Y') AS dt_bloqueio, b.cd_acao, a.nm_acao, a.cd_orgao, o.nm_orgao,
+         a.cd_unidorcamentaria, u.nm_unidorcamentaria, b.cd_itemdespesa, d.nm_itemdespesa, b.cd_fonterecurso, f.nm_fonterecurso, b.vl_bloqueio, b.ds_motivo,
+         ix_saldoDotacao(b.nu_cnpj, b.dt_ano, b.cd_acao, b.cd_itemdespesa, b.cd_fonterecurso, NULL, NULL) AS vl_saldoDotacao
+    FROM Bloqueio_dotacao b
+    LEFT JOIN Acao a ON a.nu_cnpj = b.nu_cnpj AND a.dt_ano = b.dt_ano AND a.cd_acao = b.cd_acao
+    LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Item_despesa d ON d.nu_cnpj = b.nu_cnpj AND d.dt_ano = b.dt_ano AND d.cd_itemdespesa = b.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = b.sg_uf AND f.cd_fonterecurso = b.cd_fonterecurso
+   WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', b.nu_bloqueio, b.cd_acao, a.nm_acao, b.cd_itemdespesa, b.cd_fonterecurso, b.ds_motivo) LIKE CONCAT('%', busca, '%'))
+   ORDER BY b.nu_bloqueio;
 END$$
 
 DELIMITER ;

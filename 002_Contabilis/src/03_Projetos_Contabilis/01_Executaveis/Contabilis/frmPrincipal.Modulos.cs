@@ -478,5 +478,20 @@ namespace Contabilis {
                 }
             }
         }
+
+        private void btnBloqueioDotacao_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                if (String.IsNullOrEmpty(nu_cnpjSuperior))
+                {
+                    formulario.Show(new frmBloqueioDotacao());
+                }
+                else
+                {
+                    MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+        }
     }
 }

@@ -258,21 +258,6 @@ namespace Contabilis
             formulario.Show(new frmIntegracaoItens());
         }
 
-        private void btnBloqueioDotacao_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                if (String.IsNullOrEmpty(nu_cnpjSuperior))
-                {
-                    formulario.Show(new frmBloqueioDotacao());
-                }
-                else
-                {
-                    MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-        }
-
         private void btnCredenciamento_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadCredenciamento());
