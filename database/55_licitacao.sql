@@ -789,8 +789,8 @@ INSERT IGNORE INTO Tipo_certidao (sg_uf, tp_certidao, nm_tipocertidao) VALUES
   ('SE', '3', 'Certidão Negativa de Débitos Trabalhistas'), ('SE', '4', 'Certidão Negativa de Débitos Estaduais'),
   ('SE', '5', 'Certidão Negativa de Débitos Municipais');
 INSERT IGNORE INTO Base_legal (cd_baselegal, nm_baselegal, tp_modalidade, ds_baselegal) VALUES
-  ('1', 'Lei 8.666/93', NULL, 'Licitação - Lei 8.666/93'), ('2', 'Lei 10.520/02', NULL, 'Pregão - Lei 10.520/02'),
-  ('3', 'Lei 14.133/21', NULL, 'Licitação - Lei 14.133/21'),
+  ('01', 'Lei 8.666/93', NULL, 'Licitação - Lei 8.666/93'), ('02', 'Lei 10.520/02', NULL, 'Pregão - Lei 10.520/02'),
+  ('03', 'Lei 14.133/21', NULL, 'Licitação - Lei 14.133/21'),
   ('24', 'Art. 24 da Lei 8.666/93', '2', 'Dispensa de licitação'), ('25', 'Art. 25 da Lei 8.666/93', '3', 'Inexigibilidade de licitação'),
   ('75', 'Art. 75 da Lei 14.133/21', '2', 'Dispensa de licitação'), ('74', 'Art. 74 da Lei 14.133/21', '3', 'Inexigibilidade de licitação');
 INSERT IGNORE INTO Tipo_julgamento (tp_julgamento, nm_tipojulgamento) VALUES
@@ -1400,6 +1400,169 @@ BEGIN
   LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
   LEFT JOIN Item_despesa i ON i.nu_cnpj = s.nu_cnpj AND i.dt_ano = s.dt_ano AND i.cd_itemdespesa = s.cd_itemdespesa
   WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.nu_processo = nu_processo;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Licitação e dispensa: as solicitações que importam, as comissões
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Solicitações aprovadas (de registro de preço ou não) para a licitação e a dispensa, com os itens em XML
+DROP PROCEDURE IF EXISTS pd_Licitacao_ListSolicitacaoDespesa$$
+CREATE PROCEDURE pd_Licitacao_ListSolicitacaoDespesa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_situacaoSD VARCHAR(10),
+  IN fl_registroPreco VARCHAR(10), IN dt_base VARCHAR(40))
+BEGIN
+  SELECT s.nu_cnpj, ug.nm_unidgestora AS nm_unidGestora, s.cd_solicitacao, s.dt_solicitacao, s.ds_objeto, s.cd_acao, a.cd_orgao,
+         a.cd_unidorcamentaria AS cd_unidOrcamentaria, a.cd_funcao, a.cd_subfuncao, a.cd_programa, s.cd_itemdespesa AS cd_itemDespesa,
+         s.cd_fonterecurso, CONCAT(s.cd_acao, '/', s.cd_itemdespesa, '-', s.cd_fonterecurso) AS dotacao,
+         s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_solicitacao,
+         (SELECT GROUP_CONCAT(CONCAT('<item><sq_produto>', IFNULL(i.sq_produto, ''), '</sq_produto><nm_produto>',
+                   REPLACE(REPLACE(REPLACE(IFNULL(p.nm_produto, i.nm_itemsolicitacao), '&', '&amp;'), '<', '&lt;'), '>', '&gt;'),
+                   '</nm_produto><sg_unidade>', IFNULL(i.sg_unidade, ''), '</sg_unidade><cd_grupo>', IFNULL(p.cd_grupo, ''),
+                   '</cd_grupo><nm_grupo>', REPLACE(IFNULL(g.nm_grupo, ''), '&', '&amp;'), '</nm_grupo><qt_itemsolicitacao>',
+                   REPLACE(CAST(i.qt_itemsolicitacao AS CHAR), '.', ','), '</qt_itemsolicitacao><vl_estimado>',
+                   REPLACE(CAST(i.vl_estimado AS CHAR), '.', ','), '</vl_estimado></item>') ORDER BY i.sq_item SEPARATOR '')
+          FROM Item_solicitacao_despesa i
+          LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+          LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo
+          WHERE i.nu_cnpj = s.nu_cnpj AND i.dt_ano = s.dt_ano AND i.cd_solicitacao = s.cd_solicitacao) AS itemsolicitacaodespesa
+  FROM Solicitacao_despesa s
+  LEFT JOIN Unid_gestora ug ON ug.nu_cnpj = s.nu_cnpj
+  LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.tp_situacao = IFNULL(NULLIF(tp_situacaoSD, ''), '2')
+    AND IFNULL(s.fl_registropreco, 0) = ix_bit(IFNULL(fl_registroPreco, '0'))
+    AND (dt_base IS NULL OR dt_base = '' OR s.dt_solicitacao <= ix_data(dt_base))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', s.cd_solicitacao, s.ds_objeto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY s.cd_solicitacao;
+END$$
+
+-- Comissões de licitação do exercício, com o tipo e o fundamento por extenso
+DROP PROCEDURE IF EXISTS pd_ObterComissaoLicitacao$$
+CREATE PROCEDURE pd_ObterComissaoLicitacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_comissao VARCHAR(20), IN sq_comissao VARCHAR(20))
+BEGIN
+  SELECT c.sq_comissao, c.nu_cnpj, c.dt_ano, c.nu_comissao, c.tp_comissao, c.tp_fundamento, c.nm_comissao, c.dt_inicio, c.dt_fim,
+         CASE c.tp_comissao WHEN 'P' THEN 'Permanente' WHEN 'E' THEN 'Especial' WHEN 'G' THEN 'Pregoeiro' WHEN 'L' THEN 'Leiloeiro' ELSE c.tp_comissao END AS ds_tpComissao,
+         CASE c.tp_fundamento WHEN '1' THEN 'Portaria' WHEN '2' THEN 'Decreto' WHEN '3' THEN 'Ato' WHEN '4' THEN 'Resolução' ELSE c.tp_fundamento END AS nm_tipofundamento
+  FROM Comissao_licitacao c
+  WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+    AND (nu_comissao IS NULL OR nu_comissao = '' OR c.nu_comissao = nu_comissao)
+    AND (sq_comissao IS NULL OR sq_comissao = '' OR c.sq_comissao = sq_comissao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', c.nu_comissao, c.nm_comissao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.nu_comissao;
+END$$
+
+-- Membros da comissão, com o nome do funcionário e a qualificação por extenso
+DROP PROCEDURE IF EXISTS pd_ObterMembroLicitacao$$
+CREATE PROCEDURE pd_ObterMembroLicitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_comissao INT)
+BEGIN
+  SELECT m.nu_cpffunc, m.nu_matricula, f.nm_funcionario, m.tp_qualificacao,
+         CASE m.tp_qualificacao WHEN 'P' THEN 'Presidente' WHEN 'M' THEN 'Membro' WHEN 'S' THEN 'Secretário' WHEN 'G' THEN 'Pregoeiro' WHEN 'A' THEN 'Equipe de Apoio' ELSE m.tp_qualificacao END AS ds_qualificacao
+  FROM Membro_licitacao m
+  LEFT JOIN Funcionario f ON f.nu_cnpj = m.nu_cnpj AND f.nu_cpffunc = m.nu_cpffunc AND f.nu_matricula = m.nu_matricula
+  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_comissao = sq_comissao
+  ORDER BY m.tp_qualificacao, f.nm_funcionario;
+END$$
+
+-- Licitações (fl_dispensaInexibilidade: as dispensas e inexigibilidades, modalidades 2 e 3; senão as demais) com a
+-- modalidade, a base legal, a comissão e o valor dos itens; filtros por número, modalidade e sequencial
+DROP PROCEDURE IF EXISTS pd_Licitacao_ConsLicitacao$$
+CREATE PROCEDURE pd_Licitacao_ConsLicitacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20),
+  IN nu_licitacao VARCHAR(60), IN fl_dispensaInexibilidade VARCHAR(10), IN tp_modalidade VARCHAR(10), IN sq_licitacao VARCHAR(20))
+BEGIN
+  SELECT l.sq_licitacao, l.nu_cnpj, l.nu_licitacao, l.dt_ano, l.tp_modalidade, m.nm_modalidade, l.cd_baselegal, b.nm_baselegal AS nm_baseLegal,
+         l.ds_objeto, l.dt_autorizacao, l.sq_comissao, c.nu_comissao,
+         CASE c.tp_comissao WHEN 'P' THEN 'Permanente' WHEN 'E' THEN 'Especial' WHEN 'G' THEN 'Pregoeiro' WHEN 'L' THEN 'Leiloeiro' ELSE c.tp_comissao END AS ds_tpComissao,
+         CASE c.tp_fundamento WHEN '1' THEN 'Portaria' WHEN '2' THEN 'Decreto' WHEN '3' THEN 'Ato' WHEN '4' THEN 'Resolução' ELSE c.tp_fundamento END AS nm_tipofundamento,
+         l.nu_parecer, l.dt_parecer, l.nm_respparecer, l.dt_abertura, l.dt_julgamento, l.dt_adjudicacao, l.dt_homologacao, l.tp_julgamento,
+         l.dt_pubjulgamento AS dt_pubJulgamento, l.tp_pubjulgamento AS tp_pubJulgamento, l.tp_classificacao, l.nu_lote, l.nu_edital, l.tp_naturezaobra,
+         l.nu_cpffunc, l.nu_matricula, l.dt_encerramentopregao,
+         IF(l.fl_obra, 'True', 'False') AS fl_obra, IF(l.fl_entregaparcelada, 'True', 'False') AS fl_entregaparcelada,
+         IF(l.fl_recconvenio, 'True', 'False') AS fl_recConvenio, IF(l.fl_registropreco, 'True', 'False') AS fl_registroPreco,
+         IF(l.fl_chamadapublica, 'True', 'False') AS fl_chamadaPublica, IFNULL(l.vl_complementar, 0) AS vl_complementar,
+         IFNULL((SELECT SUM(i.qt_itemlicitacao * i.vl_estimado) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 0) AS vl_total
+  FROM Licitacao l
+  LEFT JOIN Modalidade_licitacao m ON m.sg_uf = IFNULL(sg_uf, 'SE') AND m.cd_modalidade = l.tp_modalidade
+  LEFT JOIN Base_legal b ON b.cd_baselegal = l.cd_baselegal
+  LEFT JOIN Comissao_licitacao c ON c.nu_cnpj = l.nu_cnpj AND c.dt_ano = l.dt_ano AND c.sq_comissao = l.sq_comissao
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano
+    AND (fl_dispensaInexibilidade IS NULL OR fl_dispensaInexibilidade = ''
+         OR (ix_bit(fl_dispensaInexibilidade) = 1 AND l.tp_modalidade IN ('2', '3'))
+         OR (ix_bit(fl_dispensaInexibilidade) = 0 AND l.tp_modalidade NOT IN ('2', '3')))
+    AND (nu_licitacao IS NULL OR nu_licitacao = '' OR l.nu_licitacao = nu_licitacao)
+    AND (tp_modalidade IS NULL OR tp_modalidade = '' OR l.tp_modalidade = tp_modalidade)
+    AND (sq_licitacao IS NULL OR sq_licitacao = '' OR l.sq_licitacao = sq_licitacao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', l.nu_licitacao, l.ds_objeto, m.nm_modalidade) LIKE CONCAT('%', busca, '%'))
+  ORDER BY l.tp_modalidade, l.nu_licitacao;
+END$$
+
+-- Itens da licitação com o produto, a unidade, o grupo e o valor total
+DROP PROCEDURE IF EXISTS pd_Licitacao_ObterItemLicitacao$$
+CREATE PROCEDURE pd_Licitacao_ObterItemLicitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  SELECT CAST(i.sq_produto AS CHAR) AS sq_produto, CAST(i.sq_itemlicitacao AS CHAR) AS sq_itemlicitacao, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_produto,
+         IFNULL(u.sg_unidade, IFNULL(p.sg_unidade, i.sg_unidade)) AS sg_unidade, CAST(i.qt_itemlicitacao AS DOUBLE) AS qt_itemLicitacao,
+         CAST(i.nu_lote AS CHAR) AS nu_lote, IF(i.fl_suspenso, 'True', 'False') AS fl_suspenso, p.cd_grupo, g.nm_grupo, i.nu_ordem,
+         CAST(i.qt_reservada AS CHAR) AS qt_reservada, CAST(i.nu_referencia AS CHAR) AS nu_referencia, IF(i.fl_reservasuspensa, 'True', 'False') AS fl_reservasuspensa,
+         CAST(i.vl_estimado AS DOUBLE) AS vl_estimado, CAST(ROUND(i.qt_itemlicitacao * i.vl_estimado, 2) AS DOUBLE) AS vl_total
+  FROM Item_licitacao i
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Unidade_medida u ON u.sq_unidade = p.sq_unidade
+  LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_licitacao = sq_licitacao
+  ORDER BY i.nu_ordem, i.sq_itemlicitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Licitacao_ObterParticipanteLicitacao$$
+CREATE PROCEDURE pd_Licitacao_ObterParticipanteLicitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  SELECT p.nu_cnpjcpffornecredor AS nu_cnpjcpfforneCredor, f.nm_fornecredor AS nm_forneCredor, CAST(NULL AS CHAR) AS tp_certidao,
+         p.nu_cpfresponsavel, p.nu_rgresponsavel, p.nm_responsavel, p.sg_orgexped, IF(p.fl_aptopregao, 'True', 'False') AS fl_aptoPregao
+  FROM Participante p
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = p.nu_cnpj AND f.nu_cnpjcpffornecredor = p.nu_cnpjcpffornecredor
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.sq_licitacao = sq_licitacao
+  ORDER BY f.nm_fornecredor;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Licitacao_ObterConvenio$$
+CREATE PROCEDURE pd_Licitacao_ObterConvenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  SELECT c.dt_ano, c.tp_convenio, c.sg_uf, c.sq_convenio, c.nu_convenio, t.nm_tipoconvenio AS nm_tipoConvenio, c.ds_objeto, c.vl_total, cl.dt_desativacao
+  FROM Convenio_licitacao cl
+  JOIN Convenio c ON c.nu_cnpj = cl.nu_cnpj AND c.tp_convenio = cl.tp_convenio AND c.sg_uf = cl.sg_uf AND c.sq_convenio = cl.sq_convenio
+  LEFT JOIN Tipo_convenio t ON t.tp_convenio = c.tp_convenio AND t.sg_uf = c.sg_uf
+  WHERE cl.nu_cnpj = nu_cnpj AND cl.dt_ano = dt_ano AND cl.sq_licitacao = sq_licitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Licitacao_ObterSD$$
+CREATE PROCEDURE pd_Licitacao_ObterSD(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  SELECT sl.nu_cnpjsd AS nu_cnpjSd, ug.nm_unidgestora AS nm_unidGestora, CAST(sl.cd_solicitacao AS CHAR) AS cd_solicitacao, s.cd_acao, a.cd_orgao,
+         a.cd_unidorcamentaria AS cd_unidOrcamentaria, a.cd_funcao, a.cd_subfuncao, a.cd_programa, s.cd_itemdespesa AS cd_itemDespesa, s.cd_fonterecurso,
+         sl.dt_desativacao, CAST(s.vl_solicitacao AS DOUBLE) AS vl_total
+  FROM Solicitacao_despesa_licitacao sl
+  JOIN Solicitacao_despesa s ON s.nu_cnpj = sl.nu_cnpjsd AND s.dt_ano = sl.dt_ano AND s.cd_solicitacao = sl.cd_solicitacao
+  LEFT JOIN Unid_gestora ug ON ug.nu_cnpj = sl.nu_cnpjsd
+  LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
+  WHERE sl.nu_cnpj = nu_cnpj AND sl.dt_ano = dt_ano AND sl.sq_licitacao = sq_licitacao
+  ORDER BY sl.cd_solicitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Licitacao_ObterVeiculo$$
+CREATE PROCEDURE pd_Licitacao_ObterVeiculo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  SELECT v.sq_veiculo, v.tp_publicacao, t.nm_tipopublicacao AS nm_tipoPublicacao, DATE_FORMAT(v.dt_publicacao, '%d/%m/%Y') AS dt_publicacao
+  FROM Veiculo_publicacao_licitacao v
+  LEFT JOIN Tipo_publicacao t ON t.tp_publicacao = v.tp_publicacao
+  WHERE v.nu_cnpj = nu_cnpj AND v.dt_ano = dt_ano AND v.sq_licitacao = sq_licitacao
+  ORDER BY v.sq_veiculo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Licitacao_ObterDocumento$$
+CREATE PROCEDURE pd_Licitacao_ObterDocumento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  SELECT d.nu_cnpj, CAST(d.sq_documento AS CHAR) AS sq_documento, e.ds_documento, d.dt_desativacao
+  FROM Documento_exigido_licitacao d
+  LEFT JOIN Documento_exigido e ON e.nu_cnpj = d.nu_cnpj AND e.sq_documento = d.sq_documento
+  WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.sq_licitacao = sq_licitacao;
 END$$
 
 DELIMITER ;

@@ -2,17 +2,11 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Tn.Compras.Controller;
-using Tn.Web.Controller;
 using _ixvivex.Dados;
 using _ixvivex.Funcoes;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Store;
-using Tn.Contabil.Controller;
-using Tn.Cadastro.Controller;
-using Tn.Licitacao.Controller;
-using Tn.Contabil;
 using DevComponents.DotNetBar;
 
 namespace Contabilis

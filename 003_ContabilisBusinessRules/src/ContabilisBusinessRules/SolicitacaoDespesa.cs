@@ -700,6 +700,26 @@ namespace _ixvivex.ContabilisBusinessRules
         }
 
         /// <summary>
+        /// Retorna as solicitações que a licitação e a dispensa importam: a dotação com os códigos e, na coluna
+        /// itemsolicitacaodespesa, os itens em XML (produto, unidade, grupo, quantidade e valor estimado).
+        /// </summary>
+        public static DataTable ListarParaLicitacao(string busca, Hashtable keys)
+        {
+            try
+            {
+                clsAcessoDados D = new clsAcessoDados();
+                D._ixvivexAddParametro("@busca", SqlDbType.VarChar, busca);
+                foreach (object key in keys.Keys)
+                    D._ixvivexAddParametro("@" + key.ToString(), keys[key]);
+                return D._ixvivexGetDataTable("dbo.pd_Licitacao_ListSolicitacaoDespesa");
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+        }
+
+        /// <summary>
         /// Retorna os reforços e anulações da solicitação de despesa.
         /// </summary>
         public static DataTable ExisteReforcoAnulacao(Hashtable keys)

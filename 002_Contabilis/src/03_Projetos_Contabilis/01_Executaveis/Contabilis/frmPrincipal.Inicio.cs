@@ -150,5 +150,16 @@ namespace Contabilis
             }
            
         }
+
+        public static void SetAssinaturaRelatorio(Relatorio relatorio, ref DataSet DsLocal, Hashtable keys)
+        {
+            AssinaturaRelatorio obj = new AssinaturaRelatorio();
+            obj.NuCnpj = frmPrincipal.nu_cnpj;
+            obj.DtAno = anoReferencia;
+            DtItemAssinaturaRelatorio =  obj.getItemAssinaturaRelatorioCompleto();
+            DtImagemAssinaturaRelatorio = obj.getAssinaturaImagem();
+
+            AssinaturaRelatorio.setAssinaturaRelatorio(relatorio, DtItemAssinaturaRelatorio, DtImagemAssinaturaRelatorio, ref DsLocal, keys, false);
+        }
     }
 }

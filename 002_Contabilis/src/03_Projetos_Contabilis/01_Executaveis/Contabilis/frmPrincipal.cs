@@ -394,17 +394,6 @@ namespace Contabilis
                 formulario.ShowDialog(new frmBloqueioEmpOrdinario());
         }
 
-        public static void SetAssinaturaRelatorio(Relatorio relatorio, ref DataSet DsLocal, Hashtable keys)
-        {
-            AssinaturaRelatorio obj = new AssinaturaRelatorio();
-            obj.NuCnpj = frmPrincipal.nu_cnpj;
-            obj.DtAno = anoReferencia;
-            DtItemAssinaturaRelatorio =  obj.getItemAssinaturaRelatorioCompleto();
-            DtImagemAssinaturaRelatorio = obj.getAssinaturaImagem();
-
-            AssinaturaRelatorio.setAssinaturaRelatorio(relatorio, DtItemAssinaturaRelatorio, DtImagemAssinaturaRelatorio, ref DsLocal, keys, false);
-        }
-
         private void btnAnulacaoRP_Click(object sender, EventArgs e)
         {
             if (tp_UnidGestora != "005")

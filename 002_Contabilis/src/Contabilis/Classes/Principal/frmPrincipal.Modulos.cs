@@ -328,5 +328,10 @@ namespace Contabilis {
             else
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+
+        private void btnCadDispensa_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadDispensa());
+        }
     }
 }

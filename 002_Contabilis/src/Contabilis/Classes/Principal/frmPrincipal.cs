@@ -267,11 +267,6 @@ namespace Contabilis
             formulario.Show(new frmCadCancelamentoLicitacao());
         }
 
-        private void btnCadDispensa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadDispensa());
-        }
-
         private void btnCalculadora_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("calc.exe");

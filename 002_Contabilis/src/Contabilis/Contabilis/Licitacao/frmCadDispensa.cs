@@ -7,7 +7,6 @@ using System.Drawing.Imaging;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
-using FastReport.Cloud.StorageClient;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
 using Contabilis.Properties;
@@ -15,7 +14,6 @@ using DevComponents.AdvTree;
 using lc = _ixvivex.Tauro.ListagemPadrao;
 using _ixvivex.Dados;
 using _ixvivex.Funcoes;
-using _ixvivex.Tauro.Forms.TreeList;
 using ExtendedMethods = _ixvivex.Tauro.Utils.ExtendedMethods;
 
 namespace Contabilis

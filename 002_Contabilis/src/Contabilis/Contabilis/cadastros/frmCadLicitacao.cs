@@ -6,7 +6,6 @@ using _ixvivex.Tauro;
 using System.Data;
 using System.Drawing;
 using ContabilisComponents;
-using _ixvivex.Web.Tauro.Utils;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Web;
 using _ixvivex.Dados;

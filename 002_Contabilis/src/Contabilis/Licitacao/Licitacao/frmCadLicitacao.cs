@@ -13,8 +13,6 @@ using Cursors = System.Windows.Forms.Cursors;
 using _ixvivex.Dominus;
 using _ixvivex.Report;
 using DevComponents.DotNetBar.SuperGrid;
-using Ionic.Flazip._20070223.Ionic.Zlib;
-using Ionic.Utils.Zip;
 using _ixvivex.Web;
 
 namespace Contabilis

@@ -1,0 +1,9 @@
+namespace Contabilis
+{
+    partial class frmCadLicitacao
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

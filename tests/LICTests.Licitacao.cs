@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using _ixvivex.Tauro.Components;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// Licitação, dispensa e comissão (LIC-05, LIC-06): cadastros com as solicitações de despesa aprovadas e os seus
+    /// itens, publicações e participantes, pelas telas como a janela principal as abre.
+    /// </summary>
+    public partial class LICTests
+    {
+        /// <summary>
+        /// A solicitação 1 aprovada (10 resmas de papel, 255,00) na dotação de teste e o fornecedor de teste; sem licitações.
+        /// </summary>
+        private static void CadastrarSDAprovadaEFornecedor()
+        {
+            CadastrarDotacaoESolicitante();
+            InserirSolicitacoesEmAnalise();
+            CadastrarFornecedorELicitacao();
+            Executar("UPDATE Solicitacao_despesa SET tp_situacao = '2' WHERE nu_cnpj = '" + CNPJ + "' AND cd_solicitacao = 1;" +
+                     "DELETE FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Item_licitacao WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "DELETE FROM Solicitacao_despesa_licitacao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Participante WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "DELETE FROM Veiculo_publicacao_licitacao WHERE nu_cnpj = '" + CNPJ + "'");
+        }
+
+        /// <summary>
+        /// Na listagem de solicitações aberta pelo botão, marca a primeira e confirma.
+        /// </summary>
+        private static void EscolherSD(Form tela)
+        {
+            ConfirmarCom<frmListSolicitacaoDespesaPed>(() => ClicarBotao(tela, "btnListSD"), lista =>
+            {
+                DataGridView grade = Controle<DataGridView>(lista, "gridConsulta");
+                grade.Rows[0].Cells[0].Value = true;
+                grade.EndEdit();
+                Controle<Button>(lista, "btnOk").PerformClick();
+            });
+        }
+
+        [Fact]
+        public void Dispensa_ComSDPublicacaoEParticipanteGravadaEAchada()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarSDAprovadaEFornecedor();
+                frmCadDispensa tela = Abrir(new frmCadDispensa());
+                Clicar(tela, "btnIncluir");
+                Escrever(tela, "txtNumero", "5");
+                Responder(() => Controle<ComboBox>(tela, "cbbModalidade").SelectedValue = "2");
+                Escrever(tela, "mskDataAutorizacao", DateTime.Today.ToString("dd/MM/yyyy"));
+                Escolher(tela, "dlBaseLegal", "24");
+                Escolher(tela, "dlEntidade", CNPJ);
+                Escrever(tela, "txtObjeto", "Papel para o expediente da secretaria");
+                EscolherSD(tela);
+                Assert.True(1 == Controle<DataGridView>(tela, "gvItem").Rows.Count, string.Join(" | ", Avisos));
+                Escolher(tela, "dlVeiculoPub", "03");
+                Escrever(tela, "mskDataPublicacao", DateTime.Today.ToString("dd/MM/yyyy"));
+                ClicarBotao(tela, "btnAddVeiculoPub");
+                Escolher(tela, "dlFornecedor", "33444555000166");
+                ClicarBotao(tela, "btnAddParticipante");
+                MostrarAba(Controle<Control>(tela, "cbbCriterio"));
+                Responder(() => Controle<ComboBox>(tela, "cbbCriterio").SelectedValue = "2");
+                Clicar(tela, "btnGravar");
+
+                DataTable dispensa = Consultar("SELECT * FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(dispensa.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal("5", dispensa.Rows[0]["nu_licitacao"]);
+                Assert.Equal("2", dispensa.Rows[0]["tp_modalidade"]);
+                Assert.Equal("24", dispensa.Rows[0]["cd_baselegal"]);
+                Assert.Equal(1, Consultar("SELECT * FROM Item_licitacao WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+                Assert.Equal(1, Consultar("SELECT * FROM Solicitacao_despesa_licitacao WHERE nu_cnpj = '" + CNPJ + "' AND cd_solicitacao = 1").Rows.Count);
+                Assert.Equal(1, Consultar("SELECT * FROM Participante WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+
+                Assert.Equal(1, Buscar(tela, "expediente"));
+                Assert.Equal("Papel para o expediente da secretaria", Controle<Control>(tela, "txtObjeto").Text);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvParticipante").Rows.Count);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Executar("DELETE FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "'");
+                LimparDotacaoESolicitante();
+                Fechar(principal);
+            }
+        }
+    }
+}
