@@ -1454,7 +1454,7 @@ END$$
 DROP PROCEDURE IF EXISTS pd_ObterMembroLicitacao$$
 CREATE PROCEDURE pd_ObterMembroLicitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_comissao INT)
 BEGIN
-  SELECT m.nu_cpffunc, m.nu_matricula, f.nm_funcionario, m.tp_qualificacao,
+  SELECT m.nu_cnpj, m.dt_ano, m.sq_comissao, m.nu_cpffunc, m.nu_matricula, f.nm_funcionario, m.tp_qualificacao,
          CASE m.tp_qualificacao WHEN 'P' THEN 'Presidente' WHEN 'M' THEN 'Membro' WHEN 'S' THEN 'Secretário' WHEN 'G' THEN 'Pregoeiro' WHEN 'A' THEN 'Equipe de Apoio' ELSE m.tp_qualificacao END AS ds_qualificacao
   FROM Membro_licitacao m
   LEFT JOIN Funcionario f ON f.nu_cnpj = m.nu_cnpj AND f.nu_cpffunc = m.nu_cpffunc AND f.nu_matricula = m.nu_matricula
@@ -1563,6 +1563,55 @@ BEGIN
   FROM Documento_exigido_licitacao d
   LEFT JOIN Documento_exigido e ON e.nu_cnpj = d.nu_cnpj AND e.sq_documento = d.sq_documento
   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.sq_licitacao = sq_licitacao;
+END$$
+
+-- Comissão de licitação e os seus membros (ComissaoLicitacao: Inserir, Atualizar, Excluir)
+DROP PROCEDURE IF EXISTS pi_Comissao_licitacao$$
+CREATE PROCEDURE pi_Comissao_licitacao(INOUT sq_comissao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(255), IN nu_comissao INT,
+  IN dt_inicio DATETIME, IN dt_fim DATETIME, IN tp_comissao VARCHAR(20), IN nm_comissao VARCHAR(255))
+BEGIN
+  SELECT IFNULL(MAX(c.sq_comissao), 0) + 1 INTO sq_comissao FROM Comissao_licitacao c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano;
+  INSERT INTO Comissao_licitacao (sq_comissao, nu_cnpj, dt_ano, tp_fundamento, nu_comissao, dt_inicio, dt_fim, tp_comissao, nm_comissao)
+  VALUES (sq_comissao, nu_cnpj, dt_ano, tp_fundamento, nu_comissao, dt_inicio, dt_fim, tp_comissao, nm_comissao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Comissao_licitacao$$
+CREATE PROCEDURE pa_Comissao_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_comissao INT, IN tp_fundamento VARCHAR(255), IN nu_comissao INT,
+  IN dt_inicio DATETIME, IN dt_fim DATETIME, IN tp_comissao VARCHAR(20), IN nm_comissao VARCHAR(255))
+BEGIN
+  UPDATE Comissao_licitacao c SET c.tp_fundamento = tp_fundamento, c.nu_comissao = nu_comissao, c.dt_inicio = dt_inicio, c.dt_fim = dt_fim,
+    c.tp_comissao = tp_comissao, c.nm_comissao = nm_comissao
+  WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.sq_comissao = sq_comissao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Comissao_licitacao$$
+CREATE PROCEDURE pe_Comissao_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_comissao INT)
+BEGIN
+  DELETE m FROM Membro_licitacao m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_comissao = sq_comissao;
+  DELETE c FROM Comissao_licitacao c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.sq_comissao = sq_comissao;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_comissao_licitacao_membro_licitacao$$
+CREATE PROCEDURE pi_comissao_licitacao_membro_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_comissao INT, IN nu_cpffunc VARCHAR(20),
+  IN nu_matricula VARCHAR(60), IN tp_qualificacao VARCHAR(20))
+BEGIN
+  INSERT INTO Membro_licitacao (nu_cnpj, dt_ano, sq_comissao, nu_cpffunc, nu_matricula, tp_qualificacao)
+  VALUES (nu_cnpj, dt_ano, sq_comissao, nu_cpffunc, nu_matricula, tp_qualificacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_comissao_licitacao_membro_licitacao$$
+CREATE PROCEDURE pa_comissao_licitacao_membro_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_comissao INT, IN nu_cpffunc VARCHAR(20),
+  IN nu_matricula VARCHAR(60), IN tp_qualificacao VARCHAR(20))
+BEGIN
+  UPDATE Membro_licitacao m SET m.tp_qualificacao = tp_qualificacao
+  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_comissao = sq_comissao AND m.nu_cpffunc = nu_cpffunc AND m.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_comissao_licitacao_membro_licitacao$$
+CREATE PROCEDURE pe_comissao_licitacao_membro_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_comissao INT, IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  DELETE m FROM Membro_licitacao m
+  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_comissao = sq_comissao AND m.nu_cpffunc = nu_cpffunc AND m.nu_matricula = nu_matricula;
 END$$
 
 DELIMITER ;

@@ -92,5 +92,48 @@ namespace Contabilis.Tests
                 Fechar(principal);
             }
         }
+
+        [Fact]
+        public void Comissao_ComMembrosGravadaAchadaEAlterada()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarDotacaoESolicitante();
+                Executar("DELETE FROM Comissao_licitacao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Membro_licitacao WHERE nu_cnpj = '" + CNPJ + "'");
+                frmCadComissao tela = Abrir(new frmCadComissao());
+                Clicar(tela, "btnIncluir");
+                Escrever(tela, "mskNumero", "3");
+                Controle<ComboBox>(tela, "cbbTipo").SelectedValue = "G";
+                Escrever(tela, "txtNome", "Pregão de materiais de expediente");
+                Escrever(tela, "mskInicio", "02/01/" + ANO);
+                Escrever(tela, "mskFim", "31/12/" + ANO);
+                Escolher(tela, "dlFuncionario", CPF_SOLICITANTE);
+                Controle<ComboBox>(tela, "cbbQualificacao").SelectedValue = "G";
+                ClicarBotao(tela, "btnAddMembro");
+                Clicar(tela, "btnGravar");
+
+                DataTable comissao = Consultar("SELECT * FROM Comissao_licitacao WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(comissao.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal(3, comissao.Rows[0]["nu_comissao"]);
+                Assert.Equal("G", comissao.Rows[0]["tp_comissao"]);
+                DataTable membro = Consultar("SELECT * FROM Membro_licitacao WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.Equal(CPF_SOLICITANTE, membro.Rows[0]["nu_cpffunc"]);
+                Assert.Equal("G", membro.Rows[0]["tp_qualificacao"]);
+
+                Assert.Equal(1, Buscar(tela, "expediente"));
+                Assert.Equal("Ana Solicitante", Controle<DataGridView>(tela, "gvMembro").Rows[0].Cells[2].Value);
+                Escrever(tela, "txtNome", "Pregoeiro de materiais");
+                Clicar(tela, "btnGravar");
+                Assert.Equal("Pregoeiro de materiais", Consultar("SELECT nm_comissao FROM Comissao_licitacao WHERE nu_cnpj = '" + CNPJ + "'").Rows[0][0]);
+                Assert.Equal(1, Consultar("SELECT * FROM Membro_licitacao WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+                FecharTela(tela);
+            }
+            finally
+            {
+                LimparDotacaoESolicitante();
+                Fechar(principal);
+            }
+        }
     }
 }

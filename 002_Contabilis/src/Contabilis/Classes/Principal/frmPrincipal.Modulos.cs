@@ -333,5 +333,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadDispensa());
         }
+
+        private void btnComissaoLicitacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadComissao());
+        }
     }
 }

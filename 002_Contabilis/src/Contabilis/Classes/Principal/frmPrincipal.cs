@@ -247,11 +247,6 @@ namespace Contabilis
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void btnComissaoLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadComissao());
-        }
-
         private void btnItemRelatorioProtocolo_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioProtocolo());
