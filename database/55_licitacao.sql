@@ -31,8 +31,8 @@ BEGIN
   FROM Base_legal b
   WHERE b.dt_desativacao IS NULL
     AND (cd_baselegal IS NULL OR cd_baselegal = '' OR b.cd_baselegal = cd_baselegal)
-    AND (IFNULL(tpModalidade, '') = '' OR b.tp_modalidade = tpModalidade)
-    AND (ix_bit(fl_dispensaInexibilidade) IS NULL OR (ix_bit(fl_dispensaInexibilidade) = 1) = (b.tp_modalidade IN ('2', '3')))
+    AND (IFNULL(tpModalidade, '') = '' OR b.tp_modalidade IS NULL OR b.tp_modalidade = tpModalidade)
+    AND (ix_bit(fl_dispensaInexibilidade) IS NULL OR (ix_bit(fl_dispensaInexibilidade) = 1) = IFNULL(b.tp_modalidade IN ('2', '3'), 0))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', b.cd_baselegal, b.nm_baselegal) LIKE CONCAT('%', busca, '%'))
   ORDER BY b.cd_baselegal;
 END$$
@@ -579,15 +579,16 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pd_RelResumoLicitacao$$
-CREATE PROCEDURE pd_RelResumoLicitacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+CREATE PROCEDURE pd_RelResumoLicitacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255), IN nu_licitacao VARCHAR(255))
 BEGIN
-  SELECT l.nu_licitacao, m.nm_modalidade, l.ds_objeto, DATE_FORMAT(l.dt_abertura, '%d/%m/%Y') AS dt_abertura,
+  SELECT l.nu_licitacao, m.nm_modalidade, l.ds_objeto, DATE_FORMAT(l.dt_abertura, '%d/%m/%Y') AS dt_abertura, IFNULL(l.nu_lote, 1) AS nu_lote,
          DATE_FORMAT(l.dt_homologacao, '%d/%m/%Y') AS dt_homologacao,
          IFNULL((SELECT SUM(IFNULL(i.qt_itemlicitacao, 0) * IFNULL(i.vl_estimado, 0)) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 0) AS vl_total
   FROM Licitacao l
   LEFT JOIN Modalidade_licitacao m ON m.sg_uf = 'SE' AND m.cd_modalidade = l.tp_modalidade
   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND IFNULL(l.tp_modalidade, '') NOT IN ('2', '3')
     AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(l.dt_anomes, '') <= dt_anoMes)
+    AND (IFNULL(nu_licitacao, '') = '' OR l.nu_licitacao = nu_licitacao)
   ORDER BY l.nu_licitacao;
 END$$
 
@@ -976,31 +977,54 @@ BEGIN
   RETURN total;
 END$$
 
--- Saldo da dotação (ação, elemento, fonte) no exercício, até a data dada (nula: todas as solicitações)
+-- Saldo da dotação (ação, elemento, fonte) no exercício até a data (ate) ou o mês (anomes) dados, nulos: tudo.
+-- O que o planejamento dá à dotação (ix_saldoDotacao: o valor inicial, os créditos adicionais menos as suas
+-- anulações), menos o empenhado líquido (ix_empenhoLiquido: empenhos, reforços, anulações) e menos o que as
+-- solicitações de despesa ainda reservam (as que não são rascunho nem não aprovadas nem de registro de preço, com
+-- os reforços e menos as anulações, menos o que delas já foi empenhado).
+DROP FUNCTION IF EXISTS ix_saldo_dotacao_ate$$
+CREATE FUNCTION ix_saldo_dotacao_ate(p_cnpj VARCHAR(20), p_ano VARCHAR(20), p_acao VARCHAR(60), p_item VARCHAR(60), p_fonte VARCHAR(60),
+  p_ate DATETIME, p_anomes VARCHAR(20)) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  DECLARE v_orcado DECIMAL(18,2) DEFAULT 0;
+  DECLARE v_empenhado DECIMAL(18,2) DEFAULT 0;
+  DECLARE v_reservado DECIMAL(18,2) DEFAULT 0;
+  IF p_anomes = '' THEN SET p_anomes = NULL; END IF;
+  SET v_orcado = ix_saldoDotacao(p_cnpj, p_ano, p_acao, p_item, p_fonte, p_ate, p_anomes);
+  SELECT IFNULL(SUM(ix_empenhoLiquido(e.nu_cnpj, e.dt_ano, e.sq_empenho, p_anomes)), 0) INTO v_empenhado
+    FROM Empenho e
+   WHERE e.nu_cnpj = p_cnpj AND e.dt_ano = p_ano AND e.cd_acao = p_acao AND e.cd_itemdespesa = p_item AND e.cd_fonterecurso = p_fonte
+     AND (p_ate IS NULL OR e.dt_emissao <= p_ate)
+     AND (p_anomes IS NULL OR IFNULL(e.dt_anomes, DATE_FORMAT(e.dt_emissao, '%Y%m')) <= p_anomes);
+  SELECT IFNULL(SUM(GREATEST(s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao)
+                             - ix_sd_empenhado(s.nu_cnpj, s.dt_ano, s.cd_solicitacao), 0)), 0) INTO v_reservado
+    FROM Solicitacao_despesa s
+   WHERE s.nu_cnpj = p_cnpj AND s.dt_ano = p_ano AND s.cd_acao = p_acao AND s.cd_itemdespesa = p_item AND s.cd_fonterecurso = p_fonte
+     AND s.tp_situacao NOT IN ('3', '4') AND IFNULL(s.fl_registropreco, 0) = 0
+     AND (p_ate IS NULL OR s.dt_solicitacao <= p_ate)
+     AND (p_anomes IS NULL OR IFNULL(s.dt_anomes, DATE_FORMAT(s.dt_solicitacao, '%Y%m')) <= p_anomes);
+  RETURN v_orcado - v_empenhado - v_reservado;
+END$$
+
 DROP FUNCTION IF EXISTS ix_saldo_dotacao$$
 CREATE FUNCTION ix_saldo_dotacao(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_acao VARCHAR(60), cd_itemdespesa VARCHAR(60), cd_fonterecurso VARCHAR(60), ate DATETIME) RETURNS DECIMAL(18,2)
 READS SQL DATA
 BEGIN
-  RETURN IFNULL((SELECT SUM(d.vl_saldoinicial) FROM Dotacao d
-                 WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao AND d.cd_itemdespesa = cd_itemdespesa
-                   AND d.cd_fonterecurso = cd_fonterecurso), 0)
-       - IFNULL((SELECT SUM(s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao))
-                 FROM Solicitacao_despesa s
-                 WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.cd_acao = cd_acao AND s.cd_itemdespesa = cd_itemdespesa
-                   AND s.cd_fonterecurso = cd_fonterecurso AND s.tp_situacao NOT IN ('3', '4') AND IFNULL(s.fl_registropreco, 0) = 0
-                   AND (ate IS NULL OR s.dt_solicitacao <= ate)), 0);
+  RETURN ix_saldo_dotacao_ate(nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, cd_fonterecurso, ate, NULL);
 END$$
 
--- Saldo da dotação (ação, elemento, fonte) no exercício: o valor inicial menos o que as solicitações reservam
--- (as que não são rascunho nem não aprovadas, com os reforços e menos as anulações), até a data pedida (dt_dotacao)
+-- Saldo da dotação na data pedida (dt_dotacao) ou, sem ela, no mês (dt_anoMes): ix_saldo_dotacao_ate. O planejamento
+-- (52) e a despesa (51) trazem cada um o seu; este, carregado depois, soma o que cada um desconta.
 DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterResumoDotacao$$
 CREATE PROCEDURE pd_Contabilidade_ObterResumoDotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN sg_uf VARCHAR(20),
   IN cd_acao VARCHAR(60), IN cd_fonteRecurso VARCHAR(60), IN cd_itemDespesa VARCHAR(60), IN dt_dotacao VARCHAR(40))
 BEGIN
-  SELECT ix_saldo_dotacao(nu_cnpj, dt_ano, cd_acao, cd_itemDespesa, cd_fonteRecurso, IF(dt_dotacao IS NULL OR dt_dotacao = '', NULL, ix_data(dt_dotacao))) AS vl_saldo;
+  SELECT ix_saldo_dotacao_ate(nu_cnpj, dt_ano, cd_acao, cd_itemDespesa, cd_fonteRecurso,
+                              IF(dt_dotacao IS NULL OR dt_dotacao = '', NULL, ix_data(dt_dotacao)),
+                              IF(dt_dotacao IS NULL OR dt_dotacao = '', dt_anoMes, NULL)) AS vl_saldo;
 END$$
 
--- Ações do orçamento do exercício (com a unidade, a função, a subfunção e o programa), das unidades do responsável quando dadas
 DROP PROCEDURE IF EXISTS pd_ConsAcaoNoOrcamento$$
 CREATE PROCEDURE pd_ConsAcaoNoOrcamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_acaoDsp VARCHAR(60),
   IN cd_orgao VARCHAR(60), IN dt_movimento VARCHAR(40), IN cd_unidOrcamentaria VARCHAR(60), IN listaOrgao VARCHAR(1000), IN listaUnidOrcamentaria VARCHAR(1000),
@@ -1022,7 +1046,10 @@ BEGIN
     AND (cd_unidOrcamentaria IS NULL OR cd_unidOrcamentaria = '' OR a.cd_unidorcamentaria = cd_unidOrcamentaria)
     AND (orgaos IS NULL OR orgaos = '' OR FIND_IN_SET(a.cd_orgao, REPLACE(orgaos, '|', ',')) > 0)
     AND (unidOrcs IS NULL OR unidOrcs = '' OR FIND_IN_SET(a.cd_unidorcamentaria, REPLACE(unidOrcs, '|', ',')) > 0)
-    AND EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao)
+    AND (EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao)
+         OR EXISTS (SELECT 1 FROM Item_credito_adicional ic WHERE ic.nu_cnpj = a.nu_cnpj AND ic.dt_ano = a.dt_ano AND ic.cd_acao = a.cd_acao))
+    AND (sq_credito IS NULL OR sq_credito = '' OR sq_credito = '0' OR EXISTS (SELECT 1 FROM Item_credito_adicional ic WHERE ic.nu_cnpj = a.nu_cnpj
+         AND ic.dt_ano = a.dt_ano AND ic.cd_acao = a.cd_acao AND ic.sq_credito = CAST(sq_credito AS SIGNED) AND ic.tp_alteracao = '1'))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.nm_acao) LIKE CONCAT('%', busca, '%'))
   ORDER BY a.cd_acao;
 END$$
@@ -1032,14 +1059,18 @@ DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsDespesaNoOrcamento$$
 CREATE PROCEDURE pd_Contabilidade_ConsDespesaNoOrcamento(IN busca VARCHAR(255), IN sq_credito VARCHAR(20), IN fl_solicitacaoDespesa VARCHAR(10),
   IN fl_empenhoSemSd VARCHAR(10), IN fl_trabalhaSD VARCHAR(10), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60))
 BEGIN
-  SELECT DISTINCT i.cd_itemdespesa, i.nm_itemdespesa
-  FROM Dotacao d
-  JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
-  WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
-    AND (cd_acao IS NULL OR cd_acao = '' OR d.cd_acao = cd_acao)
-    AND (cd_itemdespesa IS NULL OR cd_itemdespesa = '' OR d.cd_itemdespesa = cd_itemdespesa)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', i.cd_itemdespesa, i.nm_itemdespesa) LIKE CONCAT('%', busca, '%'))
-  ORDER BY i.cd_itemdespesa;
+  SELECT x.cd_itemdespesa, i.nm_itemdespesa, IFNULL(i.fl_recebelanc, 'S') AS fl_recebelanc, '1' AS fl_empenhoSemSd
+  FROM (SELECT t.cd_itemdespesa FROM Dotacao t
+         WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND (cd_acao IS NULL OR cd_acao = '' OR t.cd_acao = cd_acao)
+        UNION
+        SELECT ic.cd_itemdespesa FROM Item_credito_adicional ic
+         WHERE ic.nu_cnpj = nu_cnpj AND ic.dt_ano = dt_ano AND (cd_acao IS NULL OR cd_acao = '' OR ic.cd_acao = cd_acao) AND ic.tp_alteracao = '1') x
+  LEFT JOIN Item_despesa i ON i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_itemdespesa = x.cd_itemdespesa
+  WHERE (sq_credito IS NULL OR sq_credito = '' OR sq_credito = '0' OR EXISTS (SELECT 1 FROM Item_credito_adicional ic WHERE ic.nu_cnpj = nu_cnpj
+         AND ic.dt_ano = dt_ano AND ic.cd_acao = cd_acao AND ic.cd_itemdespesa = x.cd_itemdespesa AND ic.sq_credito = CAST(sq_credito AS SIGNED) AND ic.tp_alteracao = '1'))
+    AND (cd_itemdespesa IS NULL OR cd_itemdespesa = '' OR x.cd_itemdespesa = cd_itemdespesa)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', x.cd_itemdespesa, i.nm_itemdespesa) LIKE CONCAT('%', busca, '%'))
+  ORDER BY x.cd_itemdespesa;
 END$$
 
 -- Fontes de recurso com dotação na ação e no elemento
@@ -1466,9 +1497,12 @@ END$$
 -- modalidade, a base legal, a comissão e o valor dos itens; filtros por número, modalidade e sequencial
 DROP PROCEDURE IF EXISTS pd_Licitacao_ConsLicitacao$$
 CREATE PROCEDURE pd_Licitacao_ConsLicitacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20),
-  IN nu_licitacao VARCHAR(60), IN fl_dispensaInexibilidade VARCHAR(10), IN tp_modalidade VARCHAR(10), IN sq_licitacao VARCHAR(20))
+  IN nu_licitacao VARCHAR(60), IN fl_dispensaInexibilidade VARCHAR(10), IN tp_modalidade VARCHAR(10), IN sq_licitacao VARCHAR(20),
+  IN fl_noAnoMes VARCHAR(10), IN fl_entregaParcelada VARCHAR(10), IN fl_possuiPendenciaEntrega VARCHAR(10), IN fl_outraEntidade VARCHAR(10),
+  IN fl_possuiCredenciados VARCHAR(10), IN dt_anomes VARCHAR(20), IN cd_grupo VARCHAR(60))
 BEGIN
-  SELECT l.sq_licitacao, l.nu_cnpj, l.nu_licitacao, l.dt_ano, l.tp_modalidade, m.nm_modalidade, l.cd_baselegal, b.nm_baselegal AS nm_baseLegal,
+  SELECT l.sq_licitacao, l.nu_cnpj, l.nu_licitacao, l.dt_ano, l.tp_modalidade, m.nm_modalidade,
+         CASE l.tp_classificacao WHEN '1' THEN 'Item' WHEN '2' THEN 'Lote' WHEN '3' THEN 'Global' ELSE '' END AS ds_tipoLicitacao, l.cd_baselegal, b.nm_baselegal AS nm_baseLegal,
          l.ds_objeto, l.dt_autorizacao, l.sq_comissao, c.nu_comissao,
          CASE c.tp_comissao WHEN 'P' THEN 'Permanente' WHEN 'E' THEN 'Especial' WHEN 'G' THEN 'Pregoeiro' WHEN 'L' THEN 'Leiloeiro' ELSE c.tp_comissao END AS ds_tpComissao,
          CASE c.tp_fundamento WHEN '1' THEN 'Portaria' WHEN '2' THEN 'Decreto' WHEN '3' THEN 'Ato' WHEN '4' THEN 'Resolução' ELSE c.tp_fundamento END AS nm_tipofundamento,
@@ -1478,12 +1512,19 @@ BEGIN
          IF(l.fl_obra, 'True', 'False') AS fl_obra, IF(l.fl_entregaparcelada, 'True', 'False') AS fl_entregaparcelada,
          IF(l.fl_recconvenio, 'True', 'False') AS fl_recConvenio, IF(l.fl_registropreco, 'True', 'False') AS fl_registroPreco,
          IF(l.fl_chamadapublica, 'True', 'False') AS fl_chamadaPublica, IFNULL(l.vl_complementar, 0) AS vl_complementar,
-         IFNULL((SELECT SUM(i.qt_itemlicitacao * i.vl_estimado) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 0) AS vl_total
+         IFNULL((SELECT SUM(i.qt_itemlicitacao * i.vl_estimado) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 0) AS vl_total,
+         l.dt_licitariliberacao AS dt_licitariLiberacao, l.nu_cpffunc AS nu_cpfFunc,
+         IF(EXISTS (SELECT 1 FROM Proposta pr WHERE pr.nu_cnpj = l.nu_cnpj AND pr.dt_ano = l.dt_ano AND pr.sq_licitacao = l.sq_licitacao), 'True', 'False') AS fl_possuiProposta,
+         IF(EXISTS (SELECT 1 FROM Solicitacao_despesa_item_eppme se WHERE se.nu_cnpj = l.nu_cnpj AND se.dt_ano = l.dt_ano AND se.sq_licitacao = l.sq_licitacao), 'True', 'False') AS fl_possuiDivisaoItensEppMeSD
   FROM Licitacao l
   LEFT JOIN Modalidade_licitacao m ON m.sg_uf = IFNULL(sg_uf, 'SE') AND m.cd_modalidade = l.tp_modalidade
   LEFT JOIN Base_legal b ON b.cd_baselegal = l.cd_baselegal
   LEFT JOIN Comissao_licitacao c ON c.nu_cnpj = l.nu_cnpj AND c.dt_ano = l.dt_ano AND c.sq_comissao = l.sq_comissao
-  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano
+  WHERE l.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR dt_ano = '' OR l.dt_ano = dt_ano)
+    AND (fl_entregaParcelada IS NULL OR fl_entregaParcelada = '' OR ix_bit(fl_entregaParcelada) = 0 OR l.fl_entregaparcelada = 1)
+    AND (dt_anomes IS NULL OR dt_anomes = '' OR fl_noAnoMes IS NULL OR fl_noAnoMes = '' OR ix_bit(fl_noAnoMes) = 0 OR l.dt_anomes <= dt_anomes)
+    AND (cd_grupo IS NULL OR cd_grupo = '' OR EXISTS (SELECT 1 FROM Item_licitacao gi JOIN Produto gp ON gp.nu_cnpj = gi.nu_cnpj AND gp.sq_produto = gi.sq_produto
+                                                      WHERE gi.nu_cnpj = l.nu_cnpj AND gi.dt_ano = l.dt_ano AND gi.sq_licitacao = l.sq_licitacao AND gp.cd_grupo = cd_grupo))
     AND (fl_dispensaInexibilidade IS NULL OR fl_dispensaInexibilidade = ''
          OR (ix_bit(fl_dispensaInexibilidade) = 1 AND l.tp_modalidade IN ('2', '3'))
          OR (ix_bit(fl_dispensaInexibilidade) = 0 AND l.tp_modalidade NOT IN ('2', '3')))
@@ -1612,6 +1653,86 @@ CREATE PROCEDURE pe_comissao_licitacao_membro_licitacao(IN nu_cnpj VARCHAR(20), 
 BEGIN
   DELETE m FROM Membro_licitacao m
   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_comissao = sq_comissao AND m.nu_cpffunc = nu_cpffunc AND m.nu_matricula = nu_matricula;
+END$$
+
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Licitação (frmCadLicitacao): naturezas da obra e a divisão, entre as SDs, das cotas reservadas a ME/EPP
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Naturezas da obra que a licitação de obra escolhe (dlTipoNaturezaObra; não há tabela delas no banco)
+DROP PROCEDURE IF EXISTS pd_Licitacao_ConsTipoNaturezaObra$$
+CREATE PROCEDURE pd_Licitacao_ConsTipoNaturezaObra(IN busca VARCHAR(255))
+BEGIN
+  SELECT n.tp_naturezaObra, n.nm_naturezaObra
+  FROM (SELECT '1' AS tp_naturezaObra, 'Construção' AS nm_naturezaObra UNION ALL SELECT '2', 'Reforma' UNION ALL SELECT '3', 'Ampliação'
+        UNION ALL SELECT '4', 'Recuperação' UNION ALL SELECT '5', 'Manutenção' UNION ALL SELECT '6', 'Demolição' UNION ALL SELECT '7', 'Serviço de engenharia') n
+  WHERE busca IS NULL OR busca = '' OR CONCAT_WS(' ', n.tp_naturezaObra, n.nm_naturezaObra) LIKE CONCAT('%', busca, '%')
+  ORDER BY n.tp_naturezaObra;
+END$$
+
+-- Itens da licitação com quantidade reservada a ME/EPP, por SD da licitação que os pede. fl_todos: todas as linhas, e
+-- qt_reservada é a cota da SD (a tela de divisão a reparte); sem ele, só os itens já divididos, e qt_reservada é o total
+-- dividido do item (o cadastro da licitação não deixa a reserva do item mudar depois da divisão).
+DROP PROCEDURE IF EXISTS pd_Licitacao_ObterItensEPPMEPorSDTotal$$
+CREATE PROCEDURE pd_Licitacao_ObterItensEPPMEPorSDTotal(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN fl_todos VARCHAR(10))
+BEGIN
+  SELECT sl.nu_cnpjsd AS nu_cnpjSd, sl.cd_solicitacao, i.sq_itemlicitacao, i.sq_produto, i.nu_ordem, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_produto,
+         CAST(SUM(si.qt_itemsolicitacao) AS DOUBLE) AS qt_itemsolicitacao, CAST(i.qt_reservada AS DOUBLE) AS qt_reservadaItem,
+         CAST(se.qt_reservada AS DOUBLE) AS qt_reservadaSD,
+         CAST(IF(IFNULL(ix_bit(fl_todos), 0) = 1, se.qt_reservada,
+                 (SELECT SUM(t.qt_reservada) FROM Solicitacao_despesa_item_eppme t
+                   WHERE t.nu_cnpj = i.nu_cnpj AND t.dt_ano = i.dt_ano AND t.sq_licitacao = i.sq_licitacao AND t.sq_itemlicitacao = i.sq_itemlicitacao)) AS DOUBLE) AS qt_reservada
+  FROM Item_licitacao i
+  JOIN Solicitacao_despesa_licitacao sl ON sl.nu_cnpj = i.nu_cnpj AND sl.dt_ano = i.dt_ano AND sl.sq_licitacao = i.sq_licitacao
+  JOIN Item_solicitacao_despesa si ON si.nu_cnpj = sl.nu_cnpjsd AND si.dt_ano = sl.dt_ano AND si.cd_solicitacao = sl.cd_solicitacao AND si.sq_produto = i.sq_produto
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Solicitacao_despesa_item_eppme se ON se.nu_cnpj = i.nu_cnpj AND se.dt_ano = i.dt_ano AND se.sq_licitacao = i.sq_licitacao
+        AND se.nu_cnpjsd = sl.nu_cnpjsd AND se.cd_solicitacao = sl.cd_solicitacao AND se.sq_itemlicitacao = i.sq_itemlicitacao
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_licitacao = sq_licitacao AND IFNULL(i.qt_reservada, 0) > 0
+    AND (IFNULL(ix_bit(fl_todos), 0) = 1 OR EXISTS (SELECT 1 FROM Solicitacao_despesa_item_eppme t WHERE t.nu_cnpj = i.nu_cnpj AND t.dt_ano = i.dt_ano
+                                                   AND t.sq_licitacao = i.sq_licitacao AND t.sq_itemlicitacao = i.sq_itemlicitacao))
+  GROUP BY sl.nu_cnpjsd, sl.cd_solicitacao, i.sq_itemlicitacao, i.sq_produto, i.nu_ordem, p.nm_produto, i.nm_itemlicitacao, i.qt_reservada, se.qt_reservada
+  ORDER BY i.nu_ordem, sl.cd_solicitacao;
+END$$
+
+-- Há divisão das cotas ME/EPP na licitação (no item dado, ou em qualquer um)?
+DROP FUNCTION IF EXISTS pd_Licitacao_ExisteDivisaoEppMe$$
+CREATE FUNCTION pd_Licitacao_ExisteDivisaoEppMe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_licitacao INT, sq_itemLicitacao VARCHAR(20)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN IF(EXISTS (SELECT 1 FROM Solicitacao_despesa_item_eppme t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao
+                    AND (sq_itemLicitacao IS NULL OR sq_itemLicitacao = '' OR t.sq_itemlicitacao = CAST(sq_itemLicitacao AS SIGNED))), 1, 0);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Solicitacao_despesa_item_eppme$$
+CREATE PROCEDURE pi_Solicitacao_despesa_item_eppme(IN nu_cnpj VARCHAR(20), IN nu_cnpjsd VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT,
+  IN cd_solicitacao INT, IN sq_itemlicitacao INT, IN qt_reservada DOUBLE, IN nu_referencia INT)
+BEGIN
+  INSERT INTO Solicitacao_despesa_item_eppme (nu_cnpj, nu_cnpjsd, dt_ano, sq_licitacao, cd_solicitacao, sq_itemlicitacao, qt_reservada, nu_referencia)
+  VALUES (nu_cnpj, nu_cnpjsd, dt_ano, sq_licitacao, cd_solicitacao, sq_itemlicitacao, qt_reservada, nu_referencia)
+  ON DUPLICATE KEY UPDATE qt_reservada = VALUES(qt_reservada), nu_referencia = VALUES(nu_referencia);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Solicitacao_despesa_item_eppme$$
+CREATE PROCEDURE pa_Solicitacao_despesa_item_eppme(IN nu_cnpj VARCHAR(20), IN nu_cnpjsd VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT,
+  IN cd_solicitacao INT, IN sq_itemlicitacao INT, IN qt_reservada DOUBLE, IN nu_referencia INT)
+BEGIN
+  UPDATE Solicitacao_despesa_item_eppme t SET t.qt_reservada = qt_reservada, t.nu_referencia = nu_referencia
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cnpjsd = nu_cnpjsd AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao
+    AND t.cd_solicitacao = cd_solicitacao AND t.sq_itemlicitacao = sq_itemlicitacao;
+END$$
+
+-- Exclusão de uma cota, ou de todas as da licitação (a gravação em lista apaga as da licitação antes de inserir)
+DROP PROCEDURE IF EXISTS pe_Solicitacao_despesa_item_eppme$$
+CREATE PROCEDURE pe_Solicitacao_despesa_item_eppme(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN nu_cnpjsd VARCHAR(20),
+  IN cd_solicitacao INT, IN sq_itemlicitacao INT)
+BEGIN
+  DELETE t FROM Solicitacao_despesa_item_eppme t
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao
+    AND (nu_cnpjsd IS NULL OR nu_cnpjsd = '' OR t.nu_cnpjsd = nu_cnpjsd)
+    AND (cd_solicitacao IS NULL OR t.cd_solicitacao = cd_solicitacao)
+    AND (sq_itemlicitacao IS NULL OR t.sq_itemlicitacao = sq_itemlicitacao);
 END$$
 
 DELIMITER ;

@@ -93,6 +93,89 @@ namespace Contabilis.Tests
             }
         }
 
+        /// <summary>
+        /// A comissão permanente nº 4 do exercício (sq_comissao 1).
+        /// </summary>
+        private static void CadastrarComissao()
+        {
+            Executar("DELETE FROM Comissao_licitacao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Membro_licitacao WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "INSERT INTO Comissao_licitacao (sq_comissao, nu_cnpj, dt_ano, tp_fundamento, nu_comissao, dt_inicio, dt_fim, tp_comissao, nm_comissao) VALUES " +
+                     "(1, '" + CNPJ + "', '" + ANO + "', '1', 4, '" + ANO + "-01-02', '" + ANO + "-12-31', 'P', 'Comissão permanente de licitação')");
+        }
+
+        [Fact]
+        public void Licitacao_ConcorrenciaComComissaoSDPublicacaoGravadaImpressaEAchada()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarSDAprovadaEFornecedor();
+                CadastrarComissao();
+                frmCadLicitacao tela = Abrir(new frmCadLicitacao());
+                Clicar(tela, "btnIncluir");
+                Escrever(tela, "txtNumero", "7");
+                Responder(() => Controle<ComboBox>(tela, "cbbModalidade").SelectedValue = "6");
+                Escrever(tela, "mskDataAutorizacao", "01/03/" + ANO);
+                Controle<ComboBox>(tela, "cbbTipoClassificacao").SelectedIndex = 1;
+                Escolher(tela, "dlBaseLegal", "01");
+                Escolher(tela, "dlEntidade", CNPJ);
+                Escrever(tela, "mskComissao", "4");
+                Assert.Contains("Permanente", Controle<Label>(tela, "lblComissao").Text);
+                Escrever(tela, "txtObjeto", "Papel para o expediente das secretarias");
+                EscolherSD(tela);
+                Assert.True(1 == Controle<DataGridView>(tela, "gvItem").Rows.Count, string.Join(" | ", Avisos));
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvSD").Rows.Count);
+                Assert.Equal("255,00", Controle<Control>(tela, "mskValorTotal").Text);
+
+                Escolher(tela, "dlVeiculoPub", "03");
+                Escrever(tela, "mskDataPublicacao", "05/03/" + ANO);
+                ClicarBotao(tela, "btnAddVeiculoPub");
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvVeiculoPub").Rows.Count);
+                MostrarAba(Controle<Control>(tela, "cbbCriterio"));
+                Escrever(tela, "mskDataAbertura", "25/03/" + ANO);
+                Escrever(tela, "txtHoraAbertura", "09:30");
+                Responder(() => Controle<ComboBox>(tela, "cbbCriterio").SelectedValue = "2");
+                Escrever(tela, "mskNumParecer", "12");
+                Escrever(tela, "mskDataParecer", "02/03/" + ANO);
+                Escrever(tela, "txtResponsavel", "Procuradoria do Município");
+                Clicar(tela, "btnGravar");
+
+                DataTable licitacao = Consultar("SELECT * FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(licitacao.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal("7", licitacao.Rows[0]["nu_licitacao"]);
+                Assert.Equal("6", licitacao.Rows[0]["tp_modalidade"]);
+                Assert.Equal("01", licitacao.Rows[0]["cd_baselegal"]);
+                Assert.Equal(1, licitacao.Rows[0]["sq_comissao"]);
+                Assert.Equal("2", licitacao.Rows[0]["tp_julgamento"]);
+                Assert.Equal(new DateTime(int.Parse(ANO), 3, 25, 9, 30, 0), licitacao.Rows[0]["dt_abertura"]);
+                DataTable item = Consultar("SELECT * FROM Item_licitacao WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.Equal(1, item.Rows.Count);
+                Assert.Equal(10m, Convert.ToDecimal(item.Rows[0]["qt_itemlicitacao"]));
+                Assert.Equal(1, Consultar("SELECT * FROM Solicitacao_despesa_licitacao WHERE nu_cnpj = '" + CNPJ + "' AND cd_solicitacao = 1").Rows.Count);
+                Assert.Equal(1, Consultar("SELECT * FROM Veiculo_publicacao_licitacao WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+
+                Assert.Equal(1, Buscar(tela, "secretarias"));
+                Assert.Equal("Papel para o expediente das secretarias", Controle<Control>(tela, "txtObjeto").Text);
+                Assert.Equal("4", Controle<Control>(tela, "mskComissao").Text.Trim());
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvSD").Rows.Count);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvVeiculoPub").Rows.Count);
+                Assert.Equal("09:30", Controle<Control>(tela, "txtHoraAbertura").Text);
+
+                Clicar(tela, "btnImprimir");
+                string resumo = Impresso();
+                Assert.Contains("Papel para o expediente das secretarias", resumo);
+                Assert.Contains("Concorrência", resumo);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Executar("DELETE FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Comissao_licitacao WHERE nu_cnpj = '" + CNPJ + "'");
+                LimparDotacaoESolicitante();
+                Fechar(principal);
+            }
+        }
+
         [Fact]
         public void Comissao_ComMembrosGravadaAchadaEAlterada()
         {

@@ -51,6 +51,15 @@ namespace _ixvivex.Tauro
         public const int Inicial = (int)Modo.CANCELAR;
     }
 
+    /// <summary>
+    /// Operação da tela de cadastro (inserindo ou editando), comparada com o Estado int da tela.
+    /// </summary>
+    public static class Operacao
+    {
+        public const int _inserir = Estados.Incluir;
+        public const int _editar = Estados.Alterar;
+    }
+
     public enum EstadoOperacao
     {
         INSERINDO = Estados.Incluir,

@@ -408,5 +408,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadBaixaRequisicao());
         }
+
+        private void btnCadLicitacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLicitacao());
+        }
     }
 }

@@ -196,11 +196,6 @@ namespace Contabilis
             formulario.Show(new frmRelatorioProtocolo());
         }
 
-        private void btnCadLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLicitacao());
-        }
-
         private void btnCadCancelamentoLicitacao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadCancelamentoLicitacao());

@@ -547,5 +547,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadDeclaracaoISS());
         }
+
+        private void brnCadLicitacaoDivisaoCotaEPPME_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLicitacaoDivisaoCotaEPPME());
+        }
     }
 }

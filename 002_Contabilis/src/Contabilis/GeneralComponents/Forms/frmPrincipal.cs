@@ -121,11 +121,6 @@ namespace Contabilis
             formulario.Show(new frmCadRelacaoRelatorio());
         }
 
-        private void brnCadLicitacaoDivisaoCotaEPPME_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLicitacaoDivisaoCotaEPPME());
-        }
-
         private void btnOrdemBancaria_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())

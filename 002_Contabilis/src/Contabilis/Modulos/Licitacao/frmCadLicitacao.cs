@@ -11,6 +11,7 @@ using DevComponents.DotNetBar;
 using _ixvivex.Tauro;
 using _ixvivex.ContabilisBusinessRules;
 using System.Timers;
+using _ixvivex.Tauro.Utils;
 
 namespace Contabilis
 {
