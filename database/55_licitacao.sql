@@ -27,7 +27,7 @@ DELIMITER $$
 DROP PROCEDURE IF EXISTS pd_ConsBase_legal$$
 CREATE PROCEDURE pd_ConsBase_legal(IN busca VARCHAR(255), IN fl_dispensaInexibilidade VARCHAR(255), IN cd_baselegal VARCHAR(255), IN tpModalidade VARCHAR(255), IN nu_cnpj VARCHAR(255))
 BEGIN
-  SELECT b.cd_baselegal, b.nm_baselegal, b.ds_baselegal AS ds_baseLegal, b.tp_modalidade
+  SELECT b.cd_baselegal, b.nm_baselegal, b.ds_baselegal AS ds_baseLegal, b.tp_modalidade, 'S' AS fl_validarProcesso
   FROM Base_legal b
   WHERE b.dt_desativacao IS NULL
     AND (cd_baselegal IS NULL OR cd_baselegal = '' OR b.cd_baselegal = cd_baselegal)
@@ -69,19 +69,19 @@ BEGIN
          c.cd_baselegal AS cd_baseLegal, bl.nm_baselegal AS nm_baseLegal, c.sq_licitacao, c.nu_licitacaodispensa AS nu_licitacaoDispensa,
          c.nu_licitacaodispensa AS nu_licitacao,
          c.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_forneCredor,
-         c.nu_cpfresponsavel AS nu_cpfResponsavel, NULL AS nm_Funcionario, c.nu_matricularesponsavel AS nu_matricula,
+         c.nu_cpfresponsavel AS nu_cpfResponsavel, (SELECT fu.nm_funcionario FROM Funcionario fu WHERE fu.nu_cnpj = c.nu_cnpj AND fu.nu_cpffunc = c.nu_cpfresponsavel AND fu.nu_matricula = c.nu_matricularesponsavel LIMIT 1) AS nm_Funcionario, c.nu_matricularesponsavel AS nu_matricula,
          c.fl_chamadapublica AS fl_chamadaPublica, c.tp_fonterecurso AS tp_fonteRecurso, c.tp_regimeexecucao AS tp_regimeExecucao,
-         NULL AS nm_regimeExecucao, c.tp_garantia, NULL AS nm_garantia, c.fl_execucaoobra, c.tp_obra, NULL AS nm_obra,
-         c.tp_multa, NULL AS nm_multa, c.ds_motivomulta AS ds_motivoMulta, c.fl_previsaosubcontratacao AS fl_previsaoSubcontratacao,
+         (SELECT l.nm_lista FROM Contrato_lista l WHERE l.tp_lista = 'REGIME' AND l.cd_lista = c.tp_regimeexecucao) AS nm_regimeExecucao, c.tp_garantia, (SELECT l.nm_lista FROM Contrato_lista l WHERE l.tp_lista = 'GARANTIA' AND l.cd_lista = c.tp_garantia) AS nm_garantia, c.fl_execucaoobra, c.tp_obra, (SELECT l.nm_lista FROM Contrato_lista l WHERE l.tp_lista = 'OBRA' AND l.cd_lista = c.tp_obra) AS nm_obra,
+         c.tp_multa, (SELECT l.nm_lista FROM Contrato_lista l WHERE l.tp_lista = 'MULTA' AND l.cd_lista = c.tp_multa) AS nm_multa, c.ds_motivomulta AS ds_motivoMulta, c.fl_previsaosubcontratacao AS fl_previsaoSubcontratacao,
          c.fl_ataregistropreco AS fl_ataRegistroPreco, c.tp_natureza, c.nu_parecer, c.dt_parecer, c.nm_respparecer,
-         c.tp_origem, NULL AS nm_origem, c.dt_anoorigem, c.vl_totalorigem AS vl_totalOrigem, c.ds_objetoorigem AS ds_objetoOrigem,
+         c.tp_origem, (SELECT l.nm_lista FROM Contrato_lista l WHERE l.tp_lista = 'ORIGEM' AND l.cd_lista = c.tp_origem) AS nm_origem, c.dt_anoorigem, c.vl_totalorigem AS vl_totalOrigem, c.ds_objetoorigem AS ds_objetoOrigem,
          c.nu_cnpjentidaderesp AS nu_cnpjEntidadeResp, c.cd_unidadetc,
          IFNULL((SELECT SUM(a.vl_total) FROM Ajuste_contrato a WHERE a.nu_cnpj = c.nu_cnpj AND a.dt_anocontrato = c.dt_ano AND a.sq_contrato = c.sq_contrato AND a.tp_natureza = '1'), 0) AS acrescimo,
          IFNULL((SELECT SUM(a.vl_total) FROM Ajuste_contrato a WHERE a.nu_cnpj = c.nu_cnpj AND a.dt_anocontrato = c.dt_ano AND a.sq_contrato = c.sq_contrato AND a.tp_natureza = '2'), 0) AS supressao,
-         0 AS empenhado,
+         IFNULL((SELECT SUM(e.vl_empenho) FROM Empenho e WHERE e.nu_cnpj = c.nu_cnpj AND e.nu_contrato = c.nu_contrato AND e.dt_anocontrato = c.dt_anocontrato), 0) AS empenhado,
          k.dt_cancelamento, k.ds_motivo,
          DATEDIFF(c.dt_fim, CURDATE()) AS nu_diasAVencer,
-         CASE WHEN k.dt_cancelamento IS NOT NULL THEN 'C' WHEN c.dt_fim < CURDATE() THEN 'V' WHEN DATEDIFF(c.dt_fim, CURDATE()) <= 30 THEN 'A' ELSE '' END AS tp_alerta
+         CASE WHEN k.dt_cancelamento IS NOT NULL THEN '4' WHEN c.dt_fim < CURDATE() THEN '2' WHEN DATEDIFF(c.dt_fim, CURDATE()) <= 30 THEN '3' ELSE '' END AS tp_alerta
   FROM Contrato c
   LEFT JOIN Tipo_contrato tc ON tc.tp_contrato = c.tp_contrato AND tc.sg_uf = c.sg_uf
   LEFT JOIN Base_legal bl ON bl.cd_baselegal = c.cd_baselegal
@@ -143,7 +143,8 @@ BEGIN
   SELECT IFNULL(MAX(l.sq_licitacao), 0) AS sq_licitacao
   FROM Licitacao l
   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_licitacao = nu_licitacao
-    AND (IFNULL(tp_modalidade, '') = '' OR l.tp_modalidade = tp_modalidade);
+    AND (IFNULL(tp_modalidade, '') = '' OR l.tp_modalidade = tp_modalidade
+         OR (tp_modalidade = '1' AND IFNULL(l.tp_modalidade, '') NOT IN ('2', '3')));
 END$$
 
 -- Ajustes (aditivos) dos contratos, com os dados do contrato; dt_anoContrato é o exercício (dt_ano) do contrato
@@ -514,7 +515,7 @@ END$$
 -- ---------------------------------------------------------------------------------------------------------------
 
 DROP PROCEDURE IF EXISTS pd_RelResumoContrato$$
-CREATE PROCEDURE pd_RelResumoContrato(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+CREATE PROCEDURE pd_RelResumoContrato(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255), IN sq_contrato VARCHAR(255))
 BEGIN
   SELECT c.nu_contrato, c.dt_anocontrato AS dt_anoContrato, f.nm_fornecredor AS nm_forneCredor, c.ds_objeto,
          DATE_FORMAT(c.dt_inicio, '%d/%m/%Y') AS dt_inicio, DATE_FORMAT(c.dt_fim, '%d/%m/%Y') AS dt_fim,
@@ -534,6 +535,7 @@ BEGIN
         AND (IFNULL(dt_anoMes, '') = '' OR DATE_FORMAT(k.dt_cancelamento, '%Y%m') <= dt_anoMes)
   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
     AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(c.dt_anomes, '') <= dt_anoMes)
+    AND (IFNULL(sq_contrato, '') = '' OR c.sq_contrato = sq_contrato)
   ORDER BY c.dt_anocontrato, c.nu_contrato;
 END$$
 
@@ -1733,6 +1735,53 @@ BEGIN
     AND (nu_cnpjsd IS NULL OR nu_cnpjsd = '' OR t.nu_cnpjsd = nu_cnpjsd)
     AND (cd_solicitacao IS NULL OR t.cd_solicitacao = cd_solicitacao)
     AND (sq_itemlicitacao IS NULL OR t.sq_itemlicitacao = sq_itemlicitacao);
+END$$
+
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Contrato (frmCadContrato): as listas do complemento e da origem, as entidades da origem
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER ;
+
+-- Listas de códigos do contrato (ORIGEM do processo, REGIME de execução, GARANTIA, tipo de OBRA, tipo de MULTA)
+CREATE TABLE IF NOT EXISTS Contrato_lista (
+  tp_lista VARCHAR(20) NOT NULL,
+  cd_lista VARCHAR(20) NOT NULL,
+  nm_lista VARCHAR(255) NOT NULL,
+  PRIMARY KEY (tp_lista, cd_lista)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+INSERT IGNORE INTO Contrato_lista (tp_lista, cd_lista, nm_lista) VALUES
+  ('ORIGEM', '1', 'Licitação da própria entidade'), ('ORIGEM', '2', 'Processo de unidade jurisdicionada ao Tribunal'),
+  ('ORIGEM', '3', 'Processo de outra entidade (adesão)'),
+  ('REGIME', '1', 'Empreitada por preço global'), ('REGIME', '2', 'Empreitada por preço unitário'), ('REGIME', '3', 'Tarefa'),
+  ('REGIME', '4', 'Empreitada integral'), ('REGIME', '5', 'Contratação integrada'), ('REGIME', '6', 'Contratação semi-integrada'),
+  ('REGIME', '7', 'Fornecimento e prestação de serviço associado'),
+  ('GARANTIA', '1', 'Caução em dinheiro'), ('GARANTIA', '2', 'Títulos da dívida pública'), ('GARANTIA', '3', 'Seguro-garantia'),
+  ('GARANTIA', '4', 'Fiança bancária'), ('GARANTIA', '5', 'Sem garantia'),
+  ('OBRA', '1', 'Construção'), ('OBRA', '2', 'Reforma'), ('OBRA', '3', 'Ampliação'), ('OBRA', '4', 'Recuperação'), ('OBRA', '5', 'Manutenção'),
+  ('MULTA', '1', 'Moratória'), ('MULTA', '2', 'Compensatória'), ('MULTA', '3', 'Moratória e compensatória'), ('MULTA', '4', 'Sem multa');
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_Contrato_ConsLista$$
+CREATE PROCEDURE pd_Contrato_ConsLista(IN busca VARCHAR(255), IN tp_lista VARCHAR(20))
+BEGIN
+  SELECT l.cd_lista, l.nm_lista
+  FROM Contrato_lista l
+  WHERE l.tp_lista = tp_lista
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.cd_lista, l.nm_lista) LIKE CONCAT('%', busca, '%'))
+  ORDER BY CAST(l.cd_lista AS UNSIGNED);
+END$$
+
+-- Entidades (unidades gestoras cadastradas) que podem ter feito o processo de origem do contrato
+DROP PROCEDURE IF EXISTS pd_Contrato_ConsEntidade$$
+CREATE PROCEDURE pd_Contrato_ConsEntidade(IN busca VARCHAR(255))
+BEGIN
+  SELECT u.nu_cnpj, u.nm_unidgestora AS nm_unidGestora
+  FROM Unid_gestora u
+  WHERE IFNULL(busca, '') = '' OR CONCAT_WS(' ', u.nu_cnpj, u.nm_unidgestora) LIKE CONCAT('%', busca, '%')
+  ORDER BY u.nm_unidgestora;
 END$$
 
 DELIMITER ;

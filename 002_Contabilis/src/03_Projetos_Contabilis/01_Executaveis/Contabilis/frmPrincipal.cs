@@ -56,11 +56,6 @@ namespace Contabilis
 
         #region Cadastro de Contratos
 
-        private void btnCadContrato_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadContrato());
-        }
-
         private void btnAtualizacaoLotacao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmAtualizacaoLotacao());

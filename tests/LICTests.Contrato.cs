@@ -1,0 +1,126 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using _ixvivex.Tauro.Components;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// Contrato do exercício (LIC-09) e os seus ajustes: o contrato de uma licitação com o complemento, a publicação e a
+    /// certidão do fornecedor, pela tela como a janela principal a abre.
+    /// </summary>
+    public partial class LICTests
+    {
+        [Fact]
+        public void Contrato_DaLicitacaoComPublicacaoECertidaoGravadoAjustadoEImpresso()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                LimparContratos();
+                Executar("DELETE FROM Certidao_contrato WHERE nu_cnpj = '" + CNPJ + "'");
+                frmCadContrato tela = Abrir(new frmCadContrato());
+                Clicar(tela, "btnIncluir");
+                Escrever(tela, "txtAnoContrato", ANO);
+                Escrever(tela, "txtNumero", "21");
+                Escrever(tela, "mskDtAssinatura", "10/03/" + ANO);
+                Escolher(tela, "dlTipoContrato", "3");
+                Escolher(tela, "dlModalidade", "1");
+                Escolher(tela, "dlBaseLegal", "01");
+                Escolher(tela, "dlOrigemLicitacao", "1");
+                Escolher(tela, "dlProcesso", "10");
+                Escolher(tela, "dlFornecedor", "33444555000166");
+                Escrever(tela, "txtObjeto", "Reforma da escola municipal, primeira etapa");
+                Escrever(tela, "mskValorTotal", "150.000,00");
+                MostrarAba(Controle<Control>(tela, "mskDataInicio"));
+                Escrever(tela, "mskDataInicio", "15/03/" + ANO);
+                Escrever(tela, "mskDataFim", "31/12/" + ANO);
+                Escrever(tela, "mskNumParecer", "31");
+                Escrever(tela, "mskDataParecer", "05/03/" + ANO);
+                Escrever(tela, "txtResponsavel", "Procuradoria do Município");
+                MostrarAba(Controle<Control>(tela, "chkMunicipal"));
+                Controle<CheckBox>(tela, "chkMunicipal").Checked = true;
+                Escolher(tela, "dlRegimeExecucao", "1");
+                Escolher(tela, "dlGarantia", "3");
+                Escolher(tela, "dlTipoMulta", "1");
+                Escrever(tela, "txtMotivoMulta", "Atraso na entrega das etapas");
+
+                MostrarAba(Controle<Control>(tela, "mskPubContrato"));
+                Escrever(tela, "mskPubContrato", "20/03/" + ANO);
+                Escolher(tela, "dlVeiculo", "03");
+                Escrever(tela, "txtDsPublicacao", "Extrato do contrato nº 21");
+                ClicarBotao(tela, "btnAdicionarPub");
+                Assert.True(1 == Controle<DataGridView>(tela, "gridPublicacoes").Rows.Count, string.Join(" | ", Avisos));
+
+                MostrarAba(Controle<Control>(tela, "txtNumeroCertidao"));
+                Escrever(tela, "txtNumeroCertidao", "4455");
+                Escrever(tela, "mskDtEmissaoCertidao", "01/03/" + ANO);
+                Escrever(tela, "mskDtValidadeCertidao", "30/06/" + ANO);
+                Escolher(tela, "dlTipoCertidao", "2");
+                ClicarBotao(tela, "btnAdicionarCertidao");
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridCertidoes").Rows.Count);
+                Clicar(tela, "btnGravar");
+
+                DataTable contrato = Consultar("SELECT * FROM Contrato WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(contrato.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal("21", contrato.Rows[0]["nu_contrato"]);
+                Assert.Equal(ANO, contrato.Rows[0]["dt_anocontrato"]);
+                Assert.Equal(150000m, contrato.Rows[0]["vl_total"]);
+                Assert.Equal(1, contrato.Rows[0]["sq_licitacao"]);
+                Assert.Equal("1", contrato.Rows[0]["tp_origem"]);
+                Assert.Equal("3", contrato.Rows[0]["tp_garantia"]);
+                Assert.Equal("100", contrato.Rows[0]["tp_fonterecurso"]);
+                Assert.Equal("31", contrato.Rows[0]["nu_parecer"]);
+                int sqContrato = Convert.ToInt32(contrato.Rows[0]["sq_contrato"]);
+                Assert.Equal(1, Consultar("SELECT * FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato).Rows.Count);
+                Assert.Equal(1, Consultar("SELECT * FROM Certidao_contrato WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato).Rows.Count);
+
+                Assert.Equal(1, Buscar(tela, "primeira etapa"));
+                Assert.Equal("21", Controle<Control>(tela, "txtNumero").Text);
+                Assert.Equal("Seguro-garantia", Controle<DataList>(tela, "dlGarantia").SelectedText);
+                Assert.Equal("Construtora Exemplo Ltda", Controle<DataList>(tela, "dlFornecedor").SelectedText);
+                Assert.Equal("150.000,00", Controle<Control>(tela, "mskSaldo").Text);
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridCertidoes").Rows.Count);
+                Clicar(tela, "btnImprimir");
+                string resumo = Impresso();
+                Assert.Contains("Reforma da escola municipal, primeira etapa", resumo);
+                FecharTela(tela);
+
+                // um aditivo de acréscimo soma ao saldo do contrato
+                frmCadAjusteContrato ajuste = Abrir(new frmCadAjusteContrato());
+                Clicar(ajuste, "btnIncluir");
+                Escolher(ajuste, "dlContrato", "21");
+                Escrever(ajuste, "mskAnoAjuste", ANO);
+                Escrever(ajuste, "mskNumeroAjuste", "1");
+                Escolher(ajuste, "dlTipo", "1");
+                Escolher(ajuste, "dlNatureza", "1");
+                Escrever(ajuste, "txtObjetoAjuste", "Acréscimo de serviços na primeira etapa");
+                Escrever(ajuste, "mskValorTotalAjuste", "20.000,00");
+                Escrever(ajuste, "mskDataAssinatura", "02/04/" + ANO);
+                Escrever(ajuste, "mskDataInicio", "02/04/" + ANO);
+                Escrever(ajuste, "mskDataFim", "31/12/" + ANO);
+                AdicionarPublicacao(ajuste, "05/04/" + ANO, "Extrato do primeiro termo aditivo");
+                Clicar(ajuste, "btnGravar");
+                Assert.True(1 == Consultar("SELECT * FROM Ajuste_contrato WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato).Rows.Count,
+                            string.Join(" | ", Avisos));
+                FecharTela(ajuste);
+
+                tela = Abrir(new frmCadContrato());
+                Assert.Equal(1, Buscar(tela, "primeira etapa"));
+                Assert.Equal("20.000,00", Controle<Control>(tela, "mskValorAcrescimo").Text);
+                Assert.Equal("170.000,00", Controle<Control>(tela, "mskSaldo").Text);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Executar("DELETE FROM Certidao_contrato WHERE nu_cnpj = '" + CNPJ + "'");
+                LimparEstrutura();
+                Fechar(principal);
+            }
+        }
+    }
+}
