@@ -493,5 +493,10 @@ namespace Contabilis {
                 }
             }
         }
+
+        private void btnCadContrato_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadContrato());
+        }
     }
 }

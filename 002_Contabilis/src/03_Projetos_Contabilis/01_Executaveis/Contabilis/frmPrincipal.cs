@@ -54,11 +54,6 @@ namespace Contabilis
 
         #region Cadastro de Contratos
 
-        private void btnCadContrato_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadContrato());
-        }
-
         private void btnAtualizacaoLotacao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmAtualizacaoLotacao());
@@ -317,17 +312,6 @@ namespace Contabilis
         {
             if (VerificarBaseEmExecucao())
                 formulario.ShowDialog(new frmBloqueioEmpOrdinario());
-        }
-
-        public static void SetAssinaturaRelatorio(Relatorio relatorio, ref DataSet DsLocal, Hashtable keys)
-        {
-            AssinaturaRelatorio obj = new AssinaturaRelatorio();
-            obj.NuCnpj = frmPrincipal.nu_cnpj;
-            obj.DtAno = anoReferencia;
-            DtItemAssinaturaRelatorio =  obj.getItemAssinaturaRelatorioCompleto();
-            DtImagemAssinaturaRelatorio = obj.getAssinaturaImagem();
-
-            AssinaturaRelatorio.setAssinaturaRelatorio(relatorio, DtItemAssinaturaRelatorio, DtImagemAssinaturaRelatorio, ref DsLocal, keys, false);
         }
 
         private void btnAnulacaoRP_Click(object sender, EventArgs e)

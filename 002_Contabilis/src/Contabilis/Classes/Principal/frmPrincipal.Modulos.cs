@@ -329,6 +329,16 @@ namespace Contabilis {
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
+        private void btnCadDispensa_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadDispensa());
+        }
+
+        private void btnComissaoLicitacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadComissao());
+        }
+
         private void btnContaContabil_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao()) formulario.Show(new frmCadContaContabil());
@@ -412,6 +422,11 @@ namespace Contabilis {
         private void btnTransferencia_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadTransferencia());
+        }
+
+        private void btnCadLicitacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLicitacao());
         }
     }
 }

@@ -179,29 +179,14 @@ namespace Contabilis
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void btnComissaoLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadComissao());
-        }
-
         private void btnItemRelatorioProtocolo_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioProtocolo());
         }
 
-        private void btnCadLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLicitacao());
-        }
-
         private void btnCadCancelamentoLicitacao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadCancelamentoLicitacao());
-        }
-
-        private void btnCadDispensa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadDispensa());
         }
 
         private void btnCalculadora_Click(object sender, EventArgs e)

@@ -600,5 +600,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadBox());
         }
+
+        private void brnCadLicitacaoDivisaoCotaEPPME_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLicitacaoDivisaoCotaEPPME());
+        }
     }
 }
