@@ -3920,3 +3920,223 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Folha do mês (frmCadFolhaPagamento, frmRelatorioRH, frmInformeFolhaEmpenho): os lançamentos do mês com os totais,
+-- o pagamento, o contracheque, o resumo e o empenho informado por evento (Folha e Item_folha guardam a folha paga e
+-- os empenhos de cada evento).
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+-- Lançamentos do mês e tipo (tp_lancamento vazio: todos) com proventos, descontos, líquido e a data do pagamento.
+DROP PROCEDURE IF EXISTS pd_ConsLancamentoApagar$$
+CREATE PROCEDURE pd_ConsLancamentoApagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN tp_lancamento VARCHAR(20))
+BEGIN
+  SELECT l.nu_cpffunc AS nu_cpfFunc, l.nu_matricula, f.nm_funcionario, c.nm_cargo, l.sq_lancamento, l.tp_lancamento,
+    t.nm_tipolancamento AS nm_tipoLancamento, l.dt_anomes AS dt_anoMes, l.qt_diastrabalhados AS qt_diasTrabalhados,
+    IFNULL(SUM(IF(e.tp_evento = 'P', i.vl_itemlancamento, 0)), 0) AS vl_provento,
+    IFNULL(SUM(IF(e.tp_evento = 'D', i.vl_itemlancamento, 0)), 0) AS vl_desconto,
+    IFNULL(SUM(CASE e.tp_evento WHEN 'P' THEN i.vl_itemlancamento WHEN 'D' THEN -i.vl_itemlancamento ELSE 0 END), 0) AS vl_liquido,
+    l.dt_pagamento, 0 AS chkItem
+  FROM Lancamento l
+  JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Tipo_lancamento t ON t.tp_lancamento = l.tp_lancamento
+  LEFT JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+    AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+    AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento)
+    AND IFNULL(l.fl_simulacao, 0) = 0
+  GROUP BY l.nu_cpffunc, l.nu_matricula, f.nm_funcionario, c.nm_cargo, l.sq_lancamento, l.tp_lancamento, t.nm_tipolancamento,
+    l.dt_anomes, l.qt_diastrabalhados, l.dt_pagamento
+  ORDER BY f.nm_funcionario, l.nu_matricula, l.tp_lancamento;
+END$$
+
+-- Paga (dt_pagamento) ou tira o pagamento (fl_removerPag) do lançamento; a folha paga fica em Folha e Item_folha com os
+-- itens do lançamento (os empenhos já informados de cada evento ficam).
+DROP PROCEDURE IF EXISTS pd_PagarFolha$$
+CREATE PROCEDURE pd_PagarFolha(IN nu_cnpj VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN sq_lancamento INT,
+  IN tp_lancamento VARCHAR(20), IN dt_anoMes VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_pagamento VARCHAR(30), IN fl_removerPag VARCHAR(10))
+BEGIN
+  DECLARE v_pag DATETIME DEFAULT IF(IFNULL(fl_removerPag, '') IN ('1', 'True'), NULL, IFNULL(ix_data(dt_pagamento), NOW()));
+  UPDATE Lancamento l SET l.dt_pagamento = v_pag
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND l.nu_matricula = nu_matricula
+    AND l.sq_lancamento = sq_lancamento;
+  CALL rh_CopiarFolha(nu_cnpj, dt_ano, nu_cpfFunc, nu_matricula, sq_lancamento);
+  UPDATE Folha o SET o.dt_pagamento = v_pag
+  WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano AND o.nu_cpffunc = nu_cpfFunc AND o.nu_matricula = nu_matricula
+    AND o.sq_lancamento = sq_lancamento;
+  SELECT l.sq_lancamento, l.dt_pagamento FROM Lancamento l
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND l.nu_matricula = nu_matricula
+    AND l.sq_lancamento = sq_lancamento;
+END$$
+
+-- A folha do lançamento (Folha) com os itens dele (Item_folha), guardando o empenho já informado de cada evento.
+DROP PROCEDURE IF EXISTS rh_CopiarFolha$$
+CREATE PROCEDURE rh_CopiarFolha(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_cpf VARCHAR(20), IN p_mat VARCHAR(60), IN p_sq INT)
+BEGIN
+  INSERT IGNORE INTO Folha (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, dt_pagamento, dt_anomes)
+  SELECT l.nu_cnpj, l.dt_ano, l.nu_cpffunc, l.nu_matricula, l.sq_lancamento, l.dt_pagamento, l.dt_anomes FROM Lancamento l
+  WHERE l.nu_cnpj = p_cnpj AND l.dt_ano = p_ano AND l.nu_cpffunc = p_cpf AND l.nu_matricula = p_mat AND l.sq_lancamento = p_sq;
+  DROP TEMPORARY TABLE IF EXISTS rh_empenhos;
+  CREATE TEMPORARY TABLE rh_empenhos AS
+    SELECT x.sq_evento, x.sq_empenho, x.sq_liquidacao FROM Item_folha x
+    WHERE x.nu_cnpj = p_cnpj AND x.dt_ano = p_ano AND x.nu_cpffunc = p_cpf AND x.nu_matricula = p_mat AND x.sq_lancamento = p_sq;
+  DELETE x FROM Item_folha x
+  WHERE x.nu_cnpj = p_cnpj AND x.dt_ano = p_ano AND x.nu_cpffunc = p_cpf AND x.nu_matricula = p_mat AND x.sq_lancamento = p_sq;
+  INSERT INTO Item_folha (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, vl_itemlancamento, dt_vigencia,
+    qt_parcela, nu_parcelaatual, fl_fixo, sq_empenho, tp_folha, sq_liquidacao, sq_itemfolha)
+  SELECT i.nu_cnpj, i.dt_ano, i.nu_cpffunc, i.nu_matricula, i.sq_lancamento, i.sq_evento, i.vl_referencia, i.vl_itemlancamento, i.dt_vigencia,
+    i.qt_parcela, i.nu_parcelaatual, i.fl_fixo,
+    (SELECT MAX(r.sq_empenho) FROM rh_empenhos r WHERE r.sq_evento = i.sq_evento),
+    CAST(l.tp_lancamento AS UNSIGNED),
+    (SELECT MAX(r.sq_liquidacao) FROM rh_empenhos r WHERE r.sq_evento = i.sq_evento),
+    i.sq_itemlancamento
+  FROM Item_lancamento i
+  JOIN Lancamento l ON l.nu_cnpj = i.nu_cnpj AND l.dt_ano = i.dt_ano AND l.nu_cpffunc = i.nu_cpffunc AND l.nu_matricula = i.nu_matricula
+    AND l.sq_lancamento = i.sq_lancamento
+  WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq;
+  DROP TEMPORARY TABLE IF EXISTS rh_empenhos;
+END$$
+
+-- Contracheque: os eventos de cada lançamento do mês (do funcionário, quando informado), com os totais e o líquido
+-- do funcionário em cada linha.
+DROP PROCEDURE IF EXISTS pd_RH_RelContraCheque$$
+CREATE PROCEDURE pd_RH_RelContraCheque(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN tp_lancamento VARCHAR(20),
+  IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT l.nu_cpffunc AS nu_cpfFunc, l.nu_matricula, f.nm_funcionario, c.nm_cargo, l.sq_lancamento, t.nm_tipolancamento AS nm_tipoLancamento,
+    CONCAT(SUBSTRING(l.dt_anomes, 5, 2), '/', LEFT(l.dt_anomes, 4)) AS ds_competencia, l.dt_pagamento,
+    i.sq_evento, e.nm_evento, i.vl_referencia,
+    IF(e.tp_evento = 'P', i.vl_itemlancamento, NULL) AS vl_provento, IF(e.tp_evento = 'D', i.vl_itemlancamento, NULL) AS vl_desconto,
+    s.vl_provento AS vl_totalProvento, s.vl_desconto AS vl_totalDesconto, s.vl_provento - s.vl_desconto AS vl_liquido
+  FROM Lancamento l
+  JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Tipo_lancamento t ON t.tp_lancamento = l.tp_lancamento
+  JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+    AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+  JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento AND e.tp_evento IN ('P', 'D')
+  JOIN (SELECT y.nu_cpffunc, y.nu_matricula, y.sq_lancamento,
+          SUM(IF(z.tp_evento = 'P', y.vl_itemlancamento, 0)) AS vl_provento, SUM(IF(z.tp_evento = 'D', y.vl_itemlancamento, 0)) AS vl_desconto
+        FROM Item_lancamento y JOIN Evento_financeiro z ON z.nu_cnpj = y.nu_cnpj AND z.sq_evento = y.sq_evento
+        WHERE y.nu_cnpj = nu_cnpj AND y.dt_ano = dt_ano
+        GROUP BY y.nu_cpffunc, y.nu_matricula, y.sq_lancamento) s
+    ON s.nu_cpffunc = l.nu_cpffunc AND s.nu_matricula = l.nu_matricula AND s.sq_lancamento = l.sq_lancamento
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+    AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento)
+    AND (IFNULL(nu_cpfFunc, '') = '' OR l.nu_cpffunc = nu_cpfFunc)
+    AND (IFNULL(nu_matricula, '') = '' OR l.nu_matricula = nu_matricula)
+    AND IFNULL(l.fl_simulacao, 0) = 0
+  ORDER BY f.nm_funcionario, l.nu_matricula, l.sq_lancamento, e.tp_evento DESC, e.sq_ordem, i.sq_evento;
+END$$
+
+-- Resumo da folha do mês: cada evento com o número de funcionários e os valores.
+DROP PROCEDURE IF EXISTS pd_RH_RelResumoFolhaPagamento$$
+CREATE PROCEDURE pd_RH_RelResumoFolhaPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN tp_lancamento VARCHAR(20))
+BEGIN
+  SELECT i.sq_evento, e.nm_evento, IF(e.tp_evento = 'P', 'Provento', 'Desconto') AS ds_tipo,
+    COUNT(DISTINCT l.nu_cpffunc, l.nu_matricula) AS qt_funcionarios,
+    SUM(IF(e.tp_evento = 'P', i.vl_itemlancamento, 0)) AS vl_provento, SUM(IF(e.tp_evento = 'D', i.vl_itemlancamento, 0)) AS vl_desconto,
+    CONCAT(SUBSTRING(dt_anoMes, 5, 2), '/', LEFT(dt_anoMes, 4)) AS ds_competencia
+  FROM Lancamento l
+  JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+    AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+  JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento AND e.tp_evento IN ('P', 'D')
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+    AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento) AND IFNULL(l.fl_simulacao, 0) = 0
+  GROUP BY i.sq_evento, e.nm_evento, e.tp_evento, e.sq_ordem
+  ORDER BY e.tp_evento DESC, e.sq_ordem, i.sq_evento;
+END$$
+
+-- Resumo da folha (segunda parte): os totais do mês (bruto, descontos, líquido) e o número de funcionários.
+DROP PROCEDURE IF EXISTS pd_RH_RelResumoRetencaoFolhaPagamento$$
+CREATE PROCEDURE pd_RH_RelResumoRetencaoFolhaPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN tp_lancamento VARCHAR(20))
+BEGIN
+  SELECT COUNT(DISTINCT l.nu_cpffunc, l.nu_matricula) AS qt_funcionarios,
+    IFNULL(SUM(IF(e.tp_evento = 'P', i.vl_itemlancamento, 0)), 0) AS vl_bruto,
+    IFNULL(SUM(IF(e.tp_evento = 'D', i.vl_itemlancamento, 0)), 0) AS vl_descontos,
+    IFNULL(SUM(CASE e.tp_evento WHEN 'P' THEN i.vl_itemlancamento WHEN 'D' THEN -i.vl_itemlancamento ELSE 0 END), 0) AS vl_liquido
+  FROM Lancamento l
+  JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+    AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+  JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+    AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento) AND IFNULL(l.fl_simulacao, 0) = 0;
+END$$
+
+-- Eventos de provento da folha do mês, por funcionário, com o empenho já informado (Item_folha).
+DROP PROCEDURE IF EXISTS pd_ConsInformeFolhaEmpenho$$
+CREATE PROCEDURE pd_ConsInformeFolhaEmpenho(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN tp_folha VARCHAR(20))
+BEGIN
+  SELECT 0 AS chkItem, l.nu_cnpj, l.dt_ano, l.nu_cpffunc, l.nu_matricula, f.nm_funcionario, l.sq_lancamento,
+    CAST(l.tp_lancamento AS UNSIGNED) AS tp_folha, i.sq_evento, e.nm_evento, SUM(i.vl_itemlancamento) AS vl_evento,
+    (SELECT MAX(x.sq_empenho) FROM Item_folha x WHERE x.nu_cnpj = l.nu_cnpj AND x.dt_ano = l.dt_ano AND x.nu_cpffunc = l.nu_cpffunc
+       AND x.nu_matricula = l.nu_matricula AND x.sq_lancamento = l.sq_lancamento AND x.sq_evento = i.sq_evento) AS sq_empenho
+  FROM Lancamento l
+  JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+  JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+    AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+  JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento AND e.tp_evento = 'P'
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+    AND (IFNULL(tp_folha, '') = '' OR CAST(l.tp_lancamento AS UNSIGNED) = CAST(tp_folha AS UNSIGNED)) AND IFNULL(l.fl_simulacao, 0) = 0
+  GROUP BY l.nu_cnpj, l.dt_ano, l.nu_cpffunc, l.nu_matricula, f.nm_funcionario, l.sq_lancamento, l.tp_lancamento, i.sq_evento, e.nm_evento
+  ORDER BY f.nm_funcionario, l.nu_matricula, i.sq_evento;
+END$$
+
+-- O empenho que paga o evento do lançamento (a folha e os itens copiados do lançamento se ainda não estão em Item_folha).
+DROP PROCEDURE IF EXISTS pd_InserirEmpenhoFolha$$
+CREATE PROCEDURE pd_InserirEmpenhoFolha(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN sq_lancamento INT, IN sq_empenho INT, IN tp_folha INT, IN sq_evento INT)
+BEGIN
+  IF NOT EXISTS (SELECT 1 FROM Item_folha x WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = dt_ano AND x.nu_cpffunc = nu_cpffunc
+                 AND x.nu_matricula = nu_matricula AND x.sq_lancamento = sq_lancamento) THEN
+    CALL rh_CopiarFolha(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+  END IF;
+  UPDATE Item_folha x SET x.sq_empenho = NULLIF(sq_empenho, 0), x.tp_folha = IFNULL(tp_folha, x.tp_folha)
+  WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = dt_ano AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula
+    AND x.sq_lancamento = sq_lancamento AND x.sq_evento = sq_evento;
+END$$
+
+-- Valor da folha do mês já empenhado (Folha.VlEmpenhoFolha).
+DROP PROCEDURE IF EXISTS pd_EmpenhoFolha$$
+CREATE PROCEDURE pd_EmpenhoFolha(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(SUM(x.vl_itemlancamento), 0) FROM Item_folha x
+  JOIN Folha o ON o.nu_cnpj = x.nu_cnpj AND o.dt_ano = x.dt_ano AND o.nu_cpffunc = x.nu_cpffunc AND o.nu_matricula = x.nu_matricula
+    AND o.sq_lancamento = x.sq_lancamento
+  WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = dt_ano AND o.dt_anomes = dt_anoMes AND x.sq_empenho IS NOT NULL;
+END$$
+
+DELIMITER ;
+
+-- Filtros dos relatórios do RH (a janela de filtros de frmRelatorioRH).
+INSERT IGNORE INTO relatorio_filtro (nm_relatorio, nm_campo, ds_campo, tp_dado, nu_ordem) VALUES
+  ('relContraCheque.frx', 'nu_matricula', 'Matrícula', 'varchar', 1),
+  ('relContraCheque.frx', 'tp_lancamento', 'Tipo de folha', 'varchar', 2),
+  ('relResumoFolhaPagamento.frx', 'tp_lancamento', 'Tipo de folha', 'varchar', 1);
+
+DELIMITER $$
+
+-- Funcionários por lotação (frmRelatorioRH): a última lotação de cada funcionário ativo até o mês, com órgão, unidade
+-- orçamentária e cargo.
+DROP PROCEDURE IF EXISTS pd_RH_RelFuncionarioLotacao$$
+CREATE PROCEDURE pd_RH_RelFuncionarioLotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT f.nu_cpffunc AS nu_cpfFunc, f.nu_matricula, f.nm_funcionario, c.nm_cargo, l.cd_orgao, o.nm_orgao,
+    l.cd_unidorcamentaria AS cd_unidOrcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria, f.dt_admissao,
+    CONCAT(IFNULL(l.cd_orgao, ''), ' ', IFNULL(o.nm_orgao, 'Sem lotação')) AS ds_lotacao
+  FROM Funcionario f
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Lotacao_funcionario l ON l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+    AND l.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Lotacao_funcionario x WHERE x.nu_cnpj = f.nu_cnpj AND x.nu_cpffunc = f.nu_cpffunc
+                         AND x.nu_matricula = f.nu_matricula AND x.dt_anomes <= dt_anoMes)
+  LEFT JOIN Orgao o ON o.nu_cnpj = f.nu_cnpj AND o.dt_ano = dt_ano AND o.cd_orgao = l.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = f.nu_cnpj AND u.dt_ano = dt_ano AND u.cd_unidorcamentaria = l.cd_unidorcamentaria
+  WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1
+    AND (f.dt_rescisao IS NULL OR DATE_FORMAT(f.dt_rescisao, '%Y%m') >= dt_anoMes)
+  ORDER BY l.cd_orgao, l.cd_unidorcamentaria, f.nm_funcionario;
+END$$
+
+DELIMITER ;

@@ -228,5 +228,79 @@ namespace Contabilis.Tests
                 Terminar(principal);
             }
         }
+
+        /// <summary>
+        /// Marca a linha da grade (a coluna de marcar da linha cujo campo tem o valor), como o clique na caixa.
+        /// </summary>
+        private static void Marcar(DataGridView grid, string coluna, string valor)
+        {
+            DataGridViewRow linha = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(((DataRowView)r.DataBoundItem)[coluna]) == valor);
+            ((DataRowView)linha.DataBoundItem)["chkItem"] = 1;
+        }
+
+        /// <summary>
+        /// A folha do mês (Folha Mensal): calculada para os funcionários ativos, a funcionária com o salário do cargo, o
+        /// INSS e o líquido; paga na data; o contracheque e o resumo impressos; o empenho informado nos eventos dela
+        /// (Empenho da Folha).
+        /// </summary>
+        [Fact]
+        public void Folha_CalculadaPagaImpressaEEmpenhada()
+        {
+            PrepararFolha(true);
+            Executar("DELETE FROM Item_folha WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
+            Executar("DELETE FROM Folha WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
+            Executar("DELETE FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND sq_empenho = 9301");
+            Executar("INSERT INTO Empenho (nu_cnpj, dt_ano, sq_empenho, nu_empenho, ds_empenho, vl_empenho, dt_emissao, tp_empenho) VALUES ('" + CNPJ + "', '" + ANO + "', 9301, 9301, 'FOLHA DE PESSOAL', 50000, '" + ANO + "-01-02', '2')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadFolhaPagamento tela = Abrir(principal, new frmCadFolhaPagamento());
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnCalcular").PerformClick());
+                DataGridView grid = Controle<DataGridView>(tela, "gridFolha");
+                DataRowView maria = grid.Rows.Cast<DataGridViewRow>().Select(r => (DataRowView)r.DataBoundItem)
+                    .FirstOrDefault(r => r["nu_matricula"].ToString() == MATRICULA_FOLHA);
+                Assert.True(maria != null, string.Join(" | ", avisos));
+                Assert.Equal(3000m, Convert.ToDecimal(maria["vl_provento"]));
+                decimal inss = Convert.ToDecimal(Consultar("SELECT i.vl_itemlancamento FROM Item_lancamento i WHERE i.nu_cnpj = '" + CNPJ + "' AND i.nu_cpffunc = '" + CPF_FOLHA + "' AND i.sq_evento = 2").Rows[0][0]);
+                Assert.Equal(253.41m, inss);
+                Assert.Equal(3000m - Convert.ToDecimal(maria["vl_desconto"]), Convert.ToDecimal(maria["vl_liquido"]));
+
+                // paga na data informada
+                Marcar(grid, "nu_matricula", MATRICULA_FOLHA);
+                Controle<MaskDate>(tela, "txtDataPagamento").Text = "05/" + DateTime.Today.Month.ToString("00") + "/" + ANO;
+                avisos = Responder(() => Controle<Button>(tela, "btnPagar").PerformClick());
+                DataTable folha = Consultar("SELECT o.dt_pagamento, (SELECT COUNT(*) FROM Item_folha x WHERE x.nu_cnpj = o.nu_cnpj AND x.nu_cpffunc = o.nu_cpffunc) AS qt FROM Folha o WHERE o.nu_cnpj = '" + CNPJ + "' AND o.nu_cpffunc = '" + CPF_FOLHA + "'");
+                Assert.True(folha.Rows.Count == 1, string.Join(" | ", avisos));
+                Assert.Equal(5, Convert.ToDateTime(folha.Rows[0]["dt_pagamento"]).Day);
+                Assert.True(Convert.ToInt32(folha.Rows[0]["qt"]) >= 2);
+
+                // o contracheque da funcionária marcada e o resumo da folha
+                Marcar(grid, "nu_matricula", MATRICULA_FOLHA);
+                Controle<Button>(tela, "btnContraCheque").PerformClick();
+                string pagina = TextoImpresso();
+                Assert.Contains("MARIA DA FOLHA", pagina);
+                Assert.Contains("VENCIMENTO", pagina);
+                Assert.Contains("3.000,00", pagina);
+                Controle<Button>(tela, "btnResumo").PerformClick();
+                pagina = TextoImpresso();
+                Assert.Contains("Resumo da Folha de Pagamento", pagina);
+                Assert.Contains("Líquido:", pagina);
+
+                // o empenho informado no vencimento da funcionária
+                frmInformeFolhaEmpenho informe = Abrir(principal, new frmInformeFolhaEmpenho());
+                Controle<ComboBox>(informe, "cbbEmpenho").SelectedValue = 9301;
+                DataGridView eventos = Controle<DataGridView>(informe, "gridEventos");
+                Marcar(eventos, "nu_matricula", MATRICULA_FOLHA);
+                Controle<Button>(informe, "btnAplicar").PerformClick();
+                avisos = Responder(() => Controle<Button>(informe, "btnGravar").PerformClick());
+                DataTable empenho = Consultar("SELECT x.sq_empenho FROM Item_folha x WHERE x.nu_cnpj = '" + CNPJ + "' AND x.nu_cpffunc = '" + CPF_FOLHA + "' AND x.sq_evento = '1'");
+                Assert.True(empenho.Rows.Count == 1, string.Join(" | ", avisos));
+                Assert.Equal(9301, Convert.ToInt32(empenho.Rows[0][0]));
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
     }
 }

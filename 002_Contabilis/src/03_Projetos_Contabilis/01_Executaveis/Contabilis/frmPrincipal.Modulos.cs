@@ -441,5 +441,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadRetornoViagem());
         }
+
+        private void btnFolhaEmpenho_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmInformeFolhaEmpenho());
+        }
     }
 }

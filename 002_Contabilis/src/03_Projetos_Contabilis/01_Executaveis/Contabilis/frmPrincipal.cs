@@ -213,11 +213,6 @@ namespace Contabilis
             formulario.Show(new frmInformePagamento());
         }
 
-        private void btnFolhaEmpenho_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmInformeFolhaEmpenho());
-        }
-
 
         private void buttonItem21_Click(object sender, EventArgs e)
         {

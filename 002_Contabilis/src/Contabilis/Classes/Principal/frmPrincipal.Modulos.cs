@@ -398,5 +398,15 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadBaixaRequisicao());
         }
+
+        private void btnFolhaMensal_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFolhaPagamento());
+        }
+
+        private void btnRelatoriosRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioRH());
+        }
     }
 }

@@ -119,16 +119,6 @@ namespace Contabilis
         {
         }
 
-        private void btnFolhaMensal_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFolhaPagamento());
-        }
-
-        private void btnRelatoriosRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioRH());
-        }
-
         private void btnFuncaoCargo_Click(object sender, EventArgs e)
         {
         }

@@ -547,5 +547,26 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadDeclaracaoISS());
         }
+
+        private void btnImpressaoContraCheque_Click(object sender, EventArgs e)
+        {
+            if (formulario.EstaNoModulo("frmImpressaoContraCheque", 5))
+            {
+                var frmImpressaoContraCheque = new frmRelatorioRH();
+                var method = frmImpressaoContraCheque.GetType().GetMethod("btnFiltrar_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (method != null)
+                {
+                    method.Invoke(frmImpressaoContraCheque, new object[] { sender, e });
+                }
+                else
+                {
+                    MessageBox.Show("Método de filtro não está disponível no Relatório!", "Método não encontrado", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+            else
+            {
+                MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
     }
 }
