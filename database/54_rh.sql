@@ -4140,3 +4140,118 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- O lançamento do mês e tipo do funcionário (sq_lancamento; 0 se não há): a tela do lançamento só pergunta se existe,
+-- a do lançamento em grupo o altera. Com fl_excluir, só o lançamento que tem algum dos eventos de sq_evento ('1;2;').
+DROP PROCEDURE IF EXISTS pd_ConsLancamentoDiversos$$
+CREATE PROCEDURE pd_ConsLancamentoDiversos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anomes VARCHAR(20), IN tp_lancamento VARCHAR(20), IN sq_evento VARCHAR(4000), IN fl_excluir VARCHAR(10))
+BEGIN
+  SELECT IFNULL(MIN(l.sq_lancamento), 0) FROM Lancamento l
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND l.nu_matricula = nu_matricula
+    AND l.dt_anomes = dt_anomes AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento)
+    AND (IFNULL(fl_excluir, '') NOT IN ('1', 'True') OR EXISTS (SELECT 1 FROM Item_lancamento i
+          WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc AND i.nu_matricula = l.nu_matricula
+            AND i.sq_lancamento = l.sq_lancamento AND FIND_IN_SET(i.sq_evento, REPLACE(IFNULL(sq_evento, ''), ';', ',')) > 0));
+END$$
+
+-- O item no lançamento (tp_lancamento é a ação: 1 ou vazio inclui o evento, 2 tira o evento, 3 exclui o lançamento
+-- inteiro); com fl_sobrescrever 0, o evento que o lançamento já tem fica como está. Fórmulas e impostos refeitos.
+DROP PROCEDURE IF EXISTS pd_Adicionar_item_lancamento$$
+CREATE PROCEDURE pd_Adicionar_item_lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN sq_lancamento INT, IN sq_evento INT, IN vl_referencia VARCHAR(60), IN vl_itemlancamento DECIMAL(18,2), IN dt_vigencia DATETIME,
+  IN qt_parcela INT, IN nu_parcelaatual INT, IN fl_fixo TINYINT(1), IN tp_lancamento INT, IN fl_sobrescrever INT)
+BEGIN
+  IF IFNULL(tp_lancamento, 1) = 3 THEN
+    DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc
+      AND i.nu_matricula = nu_matricula AND i.sq_lancamento = sq_lancamento;
+    DELETE l FROM Lancamento l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpffunc
+      AND l.nu_matricula = nu_matricula AND l.sq_lancamento = sq_lancamento;
+  ELSE
+    IF IFNULL(tp_lancamento, 1) = 2 OR IFNULL(fl_sobrescrever, 1) <> 0 OR NOT EXISTS (SELECT 1 FROM Item_lancamento x
+         WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = dt_ano AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula
+           AND x.sq_lancamento = sq_lancamento AND x.sq_evento = sq_evento) THEN
+      DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc
+        AND i.nu_matricula = nu_matricula AND i.sq_lancamento = sq_lancamento AND i.sq_evento = sq_evento;
+      IF IFNULL(tp_lancamento, 1) <> 2 THEN
+        CALL pi_lancamento_item_lancamento(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, vl_itemlancamento,
+          dt_vigencia, qt_parcela, nu_parcelaatual, fl_fixo);
+      END IF;
+    END IF;
+    CALL rh_CalcularFormulas(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+    CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+  END IF;
+END$$
+
+-- Novo lançamento (sem itens) do funcionário no mês e tipo, para o lançamento em grupo lhe pôr os eventos.
+DROP PROCEDURE IF EXISTS pd_CadastrarNovaFolha$$
+CREATE PROCEDURE pd_CadastrarNovaFolha(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anomes VARCHAR(20), IN tp_lancamento VARCHAR(20), IN dt_anomesContabil VARCHAR(20), IN dt_anomesSefip VARCHAR(20),
+  IN ds_observacao TEXT, OUT sq_lancamento INT)
+BEGIN
+  DECLARE v_inicio DATE DEFAULT STR_TO_DATE(CONCAT(dt_anomes, '01'), '%Y%m%d');
+  SELECT IFNULL(MAX(l.sq_lancamento), 0) + 1 INTO sq_lancamento FROM Lancamento l
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND l.nu_matricula = nu_matricula;
+  INSERT INTO Lancamento (sq_lancamento, nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, tp_lancamento, ds_observacao, qt_diastrabalhados, dt_inicio,
+    dt_fim, dt_anomes, dt_anomessefip, dt_anomescontabil, fl_simulacao, fl_pronta)
+  VALUES (sq_lancamento, nu_cnpj, dt_ano, nu_cpfFunc, nu_matricula, IFNULL(NULLIF(tp_lancamento, ''), '01'), NULLIF(ds_observacao, ''), 30,
+    v_inicio, LAST_DAY(v_inicio), dt_anomes, IFNULL(NULLIF(dt_anomesSefip, ''), dt_anomes), IFNULL(NULLIF(dt_anomesContabil, ''), dt_anomes), 0, 0);
+END$$
+
+-- Passa o lançamento para outra competência (aaaamm ou mm/aaaa).
+DROP PROCEDURE IF EXISTS pd_AlterarCompetenciaLancamento$$
+CREATE PROCEDURE pd_AlterarCompetenciaLancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN tp_lancamento VARCHAR(20), IN dt_anomes VARCHAR(20), IN sq_lancamento INT)
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT IF(LOCATE('/', dt_anomes) > 0,
+    CONCAT(SUBSTRING_INDEX(dt_anomes, '/', -1), LPAD(SUBSTRING_INDEX(dt_anomes, '/', 1), 2, '0')), dt_anomes);
+  UPDATE Lancamento l SET l.dt_anomes = v_anomes, l.dt_anomescontabil = v_anomes, l.dt_anomessefip = v_anomes
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND l.nu_matricula = nu_matricula
+    AND l.sq_lancamento = sq_lancamento;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Funcionários ativos no mês pelos filtros do lançamento em grupo (cargo, tipo do cargo, centro de custo, local de
+-- trabalho da lotação, evento no lançamento do mês, parte do nome); o filtro não informado não restringe.
+DROP PROCEDURE IF EXISTS pd_RH_ConsultarFuncionarioPorCargo$$
+CREATE PROCEDURE pd_RH_ConsultarFuncionarioPorCargo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN fl_situacao VARCHAR(10),
+  IN cd_cargo VARCHAR(60), IN tp_cargo VARCHAR(20), IN cd_centroCusto VARCHAR(60), IN cd_localTrabalho VARCHAR(60), IN sq_evento VARCHAR(20),
+  IN nm_funcionario VARCHAR(255))
+BEGIN
+  SELECT f.nu_cpffunc AS nu_cpfFunc, f.nu_matricula, f.nm_funcionario, c.nm_cargo
+  FROM Funcionario f
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Lotacao_funcionario l ON l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+    AND l.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Lotacao_funcionario x WHERE x.nu_cnpj = f.nu_cnpj AND x.nu_cpffunc = f.nu_cpffunc
+                         AND x.nu_matricula = f.nu_matricula AND x.dt_anomes <= IFNULL(dt_anoMes, '999999'))
+  WHERE f.nu_cnpj = nu_cnpj
+    AND (IFNULL(fl_situacao, '') NOT IN ('1', 'True') OR IFNULL(f.fl_situacao, 1) = 1)
+    AND (f.dt_rescisao IS NULL OR DATE_FORMAT(f.dt_rescisao, '%Y%m') >= IFNULL(dt_anoMes, '000000'))
+    AND IFNULL(f.fl_folha, 1) = 1
+    AND (IFNULL(cd_cargo, '') = '' OR f.cd_cargo = cd_cargo)
+    AND (IFNULL(tp_cargo, '') = '' OR c.tp_cargo = tp_cargo)
+    AND (IFNULL(cd_centroCusto, '') = '' OR l.cd_centrocusto = cd_centroCusto)
+    AND (IFNULL(cd_localTrabalho, '') = '' OR l.cd_localtrabalho = cd_localTrabalho)
+    AND (IFNULL(nm_funcionario, '') = '' OR f.nm_funcionario LIKE CONCAT('%', nm_funcionario, '%'))
+    AND (IFNULL(sq_evento, '') = '' OR EXISTS (SELECT 1 FROM Lancamento m JOIN Item_lancamento i ON i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano
+          AND i.nu_cpffunc = m.nu_cpffunc AND i.nu_matricula = m.nu_matricula AND i.sq_lancamento = m.sq_lancamento
+          WHERE m.nu_cnpj = f.nu_cnpj AND m.nu_cpffunc = f.nu_cpffunc AND m.nu_matricula = f.nu_matricula AND m.dt_anomes = dt_anoMes
+            AND i.sq_evento = sq_evento))
+  ORDER BY f.nm_funcionario, f.nu_matricula;
+END$$
+
+DELIMITER ;
+
+-- Filtros dos funcionários do lançamento em grupo (o botão Filtrar de frmCadLancamentoCascata).
+INSERT IGNORE INTO relatorio_filtro (nm_relatorio, nm_campo, ds_campo, tp_dado, nu_ordem) VALUES
+  ('frmCadLancamentoCascata', 'cd_cargo', 'Cargo', 'varchar', 1),
+  ('frmCadLancamentoCascata', 'tp_cargo', 'Tipo do cargo', 'varchar', 2),
+  ('frmCadLancamentoCascata', 'cd_centroCusto', 'Centro de custo', 'varchar', 3),
+  ('frmCadLancamentoCascata', 'cd_localTrabalho', 'Local de trabalho', 'varchar', 4),
+  ('frmCadLancamentoCascata', 'sq_evento', 'Evento no mês', 'varchar', 5),
+  ('frmCadLancamentoCascata', 'nm_funcionario', 'Nome contém', 'varchar', 6);

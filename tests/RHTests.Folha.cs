@@ -302,5 +302,60 @@ namespace Contabilis.Tests
                 Terminar(principal);
             }
         }
+
+        /// <summary>
+        /// RH-07: o lançamento em grupo põe o evento no lançamento do mês de cada funcionário escolhido (o INSS refeito) e,
+        /// na exclusão, o tira de novo.
+        /// </summary>
+        [Fact]
+        public void LancamentoEmGrupo_IncluiEExcluiOEvento()
+        {
+            PrepararFolha(true);
+            Executar("INSERT IGNORE INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento, fl_fixo, fl_protegido, tp_incinss, tp_incirrf, tp_calculo, tp_natureza, vl_fixo) VALUES ('" + CNPJ + "', 9711, 'HORAS EXTRAS', 'P', 0, 0, 'P', 'P', 'VL', 'V', 100)");
+            string anoMes = ANO + DateTime.Today.Month.ToString("00");
+            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL)");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadLancamentoCascata tela = Abrir(principal, new frmCadLancamentoCascata());
+                Func<string, List<string>> aplicar = acao =>
+                {
+                    Controle<ComboBox>(tela, "cbbTipoLancamento").SelectedValue = "01";
+                    Controle<ComboBox>(tela, "cbbTipoAcao").SelectedIndex = acao == "incluir" ? 1 : 2;
+                    DataList funcionario = Controle<DataList>(tela, "dlFuncionario");
+                    funcionario.SelectedValue = CPF_FOLHA;
+                    funcionario.AfterSelect();
+                    List<string> mensagens = Responder(() => Controle<Button>(tela, "btnAddFuncionario").PerformClick());
+                    DataList evento = Controle<DataList>(tela, "dlEvento");
+                    evento.SelectedValue = "9711";
+                    evento.AfterSelect();
+                    if (acao == "incluir")
+                        Controle<MaskMoney>(tela, "txtValor").Text = "200,00";
+                    mensagens.AddRange(Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick()));
+                    mensagens.AddRange(Responder(() => Campo<ToolStripButton>(tela, "btnGravarLancamento").PerformClick()));
+                    for (int i = 0; i < 100 && !mensagens.Any(m => m.Contains("gravado")); i++)
+                        mensagens.AddRange(Responder(() => { }));
+                    return mensagens;
+                };
+                List<string> avisos = aplicar("incluir");
+                string filtro = "nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'";
+                DataTable itens = Consultar("SELECT sq_evento, vl_itemlancamento FROM Item_lancamento WHERE " + filtro);
+                Assert.True(itens.Select("sq_evento = 9711").Length == 1, string.Join(" | ", avisos));
+                Assert.Equal(200m, Convert.ToDecimal(itens.Select("sq_evento = 9711")[0]["vl_itemlancamento"]));
+                // INSS sobre 3.200,00
+                Assert.Equal(277.41m, Convert.ToDecimal(itens.Select("sq_evento = 2")[0]["vl_itemlancamento"]));
+
+                tela.Close();
+                tela = Abrir(principal, new frmCadLancamentoCascata());
+                avisos = aplicar("excluir");
+                itens = Consultar("SELECT sq_evento, vl_itemlancamento FROM Item_lancamento WHERE " + filtro);
+                Assert.True(itens.Select("sq_evento = 9711").Length == 0, string.Join(" | ", avisos));
+                Assert.Equal(253.41m, Convert.ToDecimal(itens.Select("sq_evento = 2")[0]["vl_itemlancamento"]));
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
     }
 }

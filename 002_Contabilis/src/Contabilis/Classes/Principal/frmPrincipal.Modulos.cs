@@ -408,5 +408,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmRelatorioRH());
         }
+
+        private void btnLancamentoCascata_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLancamentoCascata());
+        }
     }
 }

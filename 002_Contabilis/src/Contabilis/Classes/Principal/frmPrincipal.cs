@@ -110,11 +110,6 @@ namespace Contabilis
             formulario.Show(new frmGerarDadosIniciais());
         }
 
-        private void btnLancamentoCascata_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLancamentoCascata());
-        }
-
         private void btnFerias_Click(object sender, EventArgs e)
         {
         }
