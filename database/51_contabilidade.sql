@@ -24,6 +24,10 @@ proc: BEGIN
     CALL pd_CheckListOrcamento(nu_cnpj, dt_ano, tipo);
     LEAVE proc;
   END IF;
+  IF modulo = 5 THEN
+    CALL pd_CheckListRH(nu_cnpj, dt_ano, dt_anoMes);
+    LEAVE proc;
+  END IF;
   SELECT CAST(p.dt_mesreferencia AS UNSIGNED), p.dt_fechamentodiario INTO v_mesref, v_fechado
     FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
   IF tipo = 'Dia' THEN

@@ -4255,3 +4255,122 @@ INSERT IGNORE INTO relatorio_filtro (nm_relatorio, nm_campo, ds_campo, tp_dado, 
   ('frmCadLancamentoCascata', 'cd_localTrabalho', 'Local de trabalho', 'varchar', 4),
   ('frmCadLancamentoCascata', 'sq_evento', 'Evento no mês', 'varchar', 5),
   ('frmCadLancamentoCascata', 'nm_funcionario', 'Nome contém', 'varchar', 6);
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Encerramento do mês do RH (frmEncerramentoMesRH): o check list do mês (pd_CheckList com modulo 5), os detalhes de
+-- cada item (relDetalheCheckListRH), as folhas mensais que faltam, o mês encerrado e o lançamento do mês seguinte.
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Itens do check list do encerramento do mês do RH (acao, Status 'OK', 'Analisar' ou 'Falha').
+DROP PROCEDURE IF EXISTS pd_CheckListRH$$
+CREATE PROCEDURE pd_CheckListRH(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  DECLARE v_mesrh INT DEFAULT 0;
+  DECLARE v_mes INT DEFAULT CAST(SUBSTRING(dt_anoMes, 5, 2) AS UNSIGNED);
+  SELECT CAST(IFNULL(NULLIF(p.dt_mesrh, ''), '0') AS UNSIGNED) INTO v_mesrh FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+  SELECT 'Meses anteriores do RH encerrados' AS acao,
+         IF(v_mes = IFNULL(v_mesrh, 0) + 1, 'OK', 'Falha') AS Status
+  UNION ALL
+  SELECT 'Lançamentos do mês com eventos',
+         IF(EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+                      AND NOT EXISTS (SELECT 1 FROM Item_lancamento i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano
+                                        AND i.nu_cpffunc = l.nu_cpffunc AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento)),
+            'Falha', 'OK')
+  UNION ALL
+  SELECT 'Lançamentos do mês com líquido negativo',
+         IF(EXISTS (SELECT 1 FROM Lancamento l JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano
+                      AND i.nu_cpffunc = l.nu_cpffunc AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+                    JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+                    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+                    GROUP BY l.nu_cpffunc, l.nu_matricula, l.sq_lancamento
+                    HAVING SUM(CASE e.tp_evento WHEN 'P' THEN i.vl_itemlancamento WHEN 'D' THEN -i.vl_itemlancamento ELSE 0 END) < 0),
+            'Falha', 'OK')
+  UNION ALL
+  SELECT 'Funcionários ativos sem a folha mensal (será gerada no encerramento)',
+         IF(EXISTS (SELECT 1 FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1
+                      AND IFNULL(f.fl_gerarlancamento, 1) = 1 AND IFNULL(f.fl_folha, 1) = 1
+                      AND (f.dt_admissao IS NULL OR DATE_FORMAT(f.dt_admissao, '%Y%m') <= dt_anoMes)
+                      AND (f.dt_rescisao IS NULL OR DATE_FORMAT(f.dt_rescisao, '%Y%m') >= dt_anoMes)
+                      AND NOT EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc
+                                        AND l.nu_matricula = f.nu_matricula AND l.dt_anomes = dt_anoMes AND l.tp_lancamento = '01')),
+            'Analisar', 'OK');
+END$$
+
+-- Os registros de um item do check list do RH (relDetalheCheckListRH).
+DROP PROCEDURE IF EXISTS pd_RH_RelDetalheCheckList$$
+CREATE PROCEDURE pd_RH_RelDetalheCheckList(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN acao VARCHAR(255))
+BEGIN
+  SELECT acao AS ds_acao, x.nu_registro, x.dt_registro, x.ds_registro, x.vl_registro
+  FROM (
+    SELECT l.nu_matricula AS nu_registro, l.dt_inicio AS dt_registro, f.nm_funcionario AS ds_registro,
+      SUM(CASE e.tp_evento WHEN 'P' THEN i.vl_itemlancamento WHEN 'D' THEN -i.vl_itemlancamento ELSE 0 END) AS vl_registro,
+      COUNT(i.sq_evento) AS qt_itens
+    FROM Lancamento l
+    JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+    LEFT JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+      AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+    LEFT JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+      AND (acao LIKE 'Lançamentos do mês com eventos%' OR acao LIKE 'Lançamentos do mês com líquido%')
+    GROUP BY l.nu_cpffunc, l.nu_matricula, l.sq_lancamento, l.dt_inicio, f.nm_funcionario
+    HAVING (acao LIKE 'Lançamentos do mês com eventos%' AND qt_itens = 0) OR (acao LIKE 'Lançamentos do mês com líquido%' AND vl_registro < 0)
+    UNION ALL
+    SELECT f.nu_matricula, f.dt_admissao, f.nm_funcionario, NULL, 0 FROM Funcionario f
+    WHERE acao LIKE 'Funcionários ativos sem a folha%' AND f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1
+      AND IFNULL(f.fl_gerarlancamento, 1) = 1 AND IFNULL(f.fl_folha, 1) = 1
+      AND (f.dt_admissao IS NULL OR DATE_FORMAT(f.dt_admissao, '%Y%m') <= dt_anoMes)
+      AND (f.dt_rescisao IS NULL OR DATE_FORMAT(f.dt_rescisao, '%Y%m') >= dt_anoMes)
+      AND NOT EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc
+                        AND l.nu_matricula = f.nu_matricula AND l.dt_anomes = dt_anoMes AND l.tp_lancamento = '01')
+    UNION ALL
+    SELECT p.dt_mesrh, NULL, CONCAT('Último mês encerrado: ', IFNULL(NULLIF(p.dt_mesrh, '00'), 'nenhum')), NULL, 0 FROM Parametros p
+    WHERE acao LIKE 'Meses anteriores do RH%' AND p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano
+  ) x
+  ORDER BY x.ds_registro;
+END$$
+
+-- A folha mensal dos funcionários ativos no mês que ainda não a têm (os fixos, fórmulas e impostos).
+DROP PROCEDURE IF EXISTS pd_RH_EncerramentoMes_ReprocessarFolhasMensaisNaoGeradas$$
+CREATE PROCEDURE pd_RH_EncerramentoMes_ReprocessarFolhasMensaisNaoGeradas(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  DECLARE fim INT DEFAULT 0;
+  DECLARE v_cpf VARCHAR(20);
+  DECLARE v_mat VARCHAR(60);
+  DECLARE cur CURSOR FOR
+    SELECT f.nu_cpffunc, f.nu_matricula FROM Funcionario f
+    WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1 AND IFNULL(f.fl_gerarlancamento, 1) = 1 AND IFNULL(f.fl_folha, 1) = 1
+      AND NOT EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc
+                        AND l.nu_matricula = f.nu_matricula AND l.dt_anomes = dt_anoMes AND l.tp_lancamento = '01');
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET fim = 1;
+  OPEN cur;
+  ler: LOOP
+    FETCH cur INTO v_cpf, v_mat;
+    IF fim = 1 THEN LEAVE ler; END IF;
+    CALL pd_GerarLancamentoFixo(nu_cnpj, dt_ano, v_cpf, v_mat, dt_anoMes, dt_anoMes, '1', '01', NULL, NULL, NULL);
+    SET fim = 0;
+  END LOOP;
+  CLOSE cur;
+END$$
+
+-- O lançamento mensal do mês seguinte ao encerrado, com os eventos fixos que seguem (pd_GerarLancamentoFixo).
+DROP PROCEDURE IF EXISTS pd_RH_EncerramentoMes_ReprocessarEventosFixos$$
+CREATE PROCEDURE pd_RH_EncerramentoMes_ReprocessarEventosFixos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  IF LEFT(dt_anoMes, 4) = dt_ano THEN
+    CALL pd_GerarLancamentoFixo(nu_cnpj, dt_ano, NULL, NULL, dt_anoMes, dt_anoMes, '1', '01', NULL, NULL, NULL);
+  END IF;
+END$$
+
+-- O mês do RH encerrado (dt_mesrh) e a competência passada ao mês seguinte.
+DROP PROCEDURE IF EXISTS pd_RH_EncerramentoMes$$
+CREATE PROCEDURE pd_RH_EncerramentoMes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_mesreferencia VARCHAR(20))
+BEGIN
+  UPDATE Parametros p SET p.dt_mesrh = LPAD(dt_mesreferencia, 2, '0'),
+    p.dt_mescompetenciarh = LPAD(GREATEST(CAST(IFNULL(NULLIF(p.dt_mescompetenciarh, ''), '0') AS UNSIGNED),
+                                 LEAST(CAST(dt_mesreferencia AS UNSIGNED) + 1, 12)), 2, '0')
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+END$$
+
+DELIMITER ;

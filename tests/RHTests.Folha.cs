@@ -357,5 +357,53 @@ namespace Contabilis.Tests
                 Terminar(principal);
             }
         }
+
+        /// <summary>
+        /// O encerramento do mês do RH: com o mês já encerrado o check list falha e nada muda; com o mês anterior
+        /// encerrado, o mês é encerrado (dt_mesrh) e, se não é dezembro, o lançamento do mês seguinte sai com o salário.
+        /// </summary>
+        [Fact]
+        public void EncerramentoMesRH_ChecaEEncerraOMes()
+        {
+            PrepararFolha(true);
+            int mes = DateTime.Today.Month;
+            string anoMes = ANO + mes.ToString("00");
+            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL)");
+            string parametros = "FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            DataRow antes = Consultar("SELECT dt_mesrh, dt_mescompetenciarh " + parametros).Rows[0];
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                // o mês já encerrado: o check list falha e o encerramento não passa
+                Executar("UPDATE Parametros SET dt_mesrh = '" + mes.ToString("00") + "' WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+                frmEncerramentoMesRH tela = Abrir(principal, new frmEncerramentoMesRH());
+                Controle<Button>(tela, "btnCheckList").PerformClick();
+                DataTable lista = (DataTable)Controle<DataGridView>(tela, "gridCheckList").DataSource;
+                Assert.Equal("Falha", lista.Select("acao LIKE 'Meses anteriores%'")[0]["Status"].ToString());
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnConfirmar").PerformClick());
+                Assert.Contains(avisos, a => a.Contains("inconsistência"));
+                tela.Close();
+
+                // o mês anterior encerrado: o mês se encerra
+                Executar("UPDATE Parametros SET dt_mesrh = '" + (mes - 1).ToString("00") + "' WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+                tela = Abrir(principal, new frmEncerramentoMesRH());
+                Controle<Button>(tela, "btnCheckList").PerformClick();
+                lista = (DataTable)Controle<DataGridView>(tela, "gridCheckList").DataSource;
+                Assert.Equal(0, lista.Select("Status = 'Falha'").Length);
+                avisos = Responder(() => Controle<Button>(tela, "btnConfirmar").PerformClick());
+                Assert.Equal(DialogResult.OK, tela.DialogResult);
+                Assert.Equal(mes.ToString("00"), Consultar("SELECT dt_mesrh " + parametros).Rows[0][0].ToString());
+                if (mes < 12)
+                {
+                    DataTable seguinte = Consultar("SELECT i.vl_itemlancamento FROM Lancamento l JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento WHERE l.nu_cnpj = '" + CNPJ + "' AND l.nu_cpffunc = '" + CPF_FOLHA + "' AND l.dt_anomes = '" + ANO + (mes + 1).ToString("00") + "' AND i.sq_evento = 1");
+                    Assert.Equal(3000m, Convert.ToDecimal(seguinte.Rows[0][0]));
+                }
+            }
+            finally
+            {
+                Executar("UPDATE Parametros SET dt_mesrh = '" + antes["dt_mesrh"] + "', dt_mescompetenciarh = '" + antes["dt_mescompetenciarh"] + "' WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+                Terminar(principal);
+            }
+        }
     }
 }

@@ -299,5 +299,13 @@ namespace Contabilis {
 				}
 			}
 		}
+
+		private void btnFechamentoFolha_Click(object sender, EventArgs e) {
+			if (formulario.ShowDialog(new frmEncerramentoMesRH()) == DialogResult.OK) {
+				SetParametrosPrincipal();
+				AtualizarParametrosTela();
+				AlterarMesAposFechamento(5);
+			}
+		}
 	}
 }

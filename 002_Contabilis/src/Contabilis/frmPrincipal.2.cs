@@ -34,14 +34,6 @@ namespace Contabilis {
 			}
 		}
 
-		private void btnFechamentoFolha_Click(object sender, EventArgs e) {
-			if (formulario.ShowDialog(new frmEncerramentoMesRH()) == DialogResult.OK) {
-				SetParametrosPrincipal();
-				AtualizarParametrosTela();
-				AlterarMesAposFechamento(5);
-			}
-		}
-
 		private void btnParametros_Click(object sender, EventArgs e) {
 		}
 

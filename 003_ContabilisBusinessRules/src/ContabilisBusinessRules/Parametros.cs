@@ -815,6 +815,26 @@ namespace _ixvivex.ContabilisBusinessRules
         }
 
         /// <summary>
+        /// Encerra o mês do RH (o mês encerrado e a competência do RH passada ao mês seguinte).
+        /// </summary>
+        public static void EncerramentoMesRH(string nuCnpj, string dtAno, string dtMesreferencia)
+        {
+            try
+            {
+                clsAcessoDados D = new clsAcessoDados();
+
+                D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+                D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
+                D._ixvivexAddParametro("@dt_mesreferencia", SqlDbType.VarChar, dtMesreferencia);
+                D._ixvivexExecProcedure("dbo.pd_RH_EncerramentoMes");
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+        }
+
+        /// <summary>
         /// Grava o sistema migrado para a versão nova (null: nenhum).
         /// </summary>
         public void GravarMigracaoSistema(int? sqSistema)
