@@ -4374,3 +4374,173 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Feriados do ano (frmCadFeriado; a falta do funcionário não cai em feriado: Feriado.ExisteFeriado).
+-- ---------------------------------------------------------------------------------------------------------------
+DROP PROCEDURE IF EXISTS pi_Feriado$$
+CREATE PROCEDURE pi_Feriado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_feriado DATETIME, IN nm_feriado VARCHAR(255),
+  IN dt_desativacao DATETIME, IN fl_pontofacultativo TINYINT(1))
+BEGIN
+  INSERT INTO Feriado (nu_cnpj, dt_ano, dt_feriado, nm_feriado, dt_desativacao, fl_pontofacultativo)
+  VALUES (nu_cnpj, dt_ano, DATE(dt_feriado), nm_feriado, dt_desativacao, IFNULL(fl_pontofacultativo, 0));
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Feriado$$
+CREATE PROCEDURE pa_Feriado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_feriado DATETIME, IN nm_feriado VARCHAR(255),
+  IN dt_desativacao DATETIME, IN fl_pontofacultativo TINYINT(1))
+BEGIN
+  UPDATE Feriado t SET t.nm_feriado = nm_feriado, t.dt_desativacao = dt_desativacao, t.fl_pontofacultativo = IFNULL(fl_pontofacultativo, 0)
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.dt_feriado = DATE(dt_feriado);
+END$$
+
+-- Exclui o feriado (ou os do ano, sem a data).
+DROP PROCEDURE IF EXISTS pe_Feriado$$
+CREATE PROCEDURE pe_Feriado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_feriado DATETIME)
+BEGIN
+  DELETE t FROM Feriado t
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND (dt_feriado IS NULL OR t.dt_feriado = DATE(dt_feriado));
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Feriado$$
+CREATE PROCEDURE pc_Feriado(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_feriado DATETIME)
+BEGIN
+  SELECT t.nu_cnpj, t.dt_ano, t.dt_feriado, t.nm_feriado, t.dt_desativacao, rh_logico(t.fl_pontofacultativo) AS fl_pontofacultativo
+  FROM Feriado t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (dt_feriado IS NULL OR t.dt_feriado = DATE(dt_feriado))
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', DATE_FORMAT(t.dt_feriado, '%d/%m/%Y'), t.nm_feriado) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.dt_feriado;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Feriado_Existe$$
+CREATE FUNCTION pc_Feriado_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), dt_feriado DATETIME) RETURNS INT READS SQL DATA
+RETURN EXISTS (SELECT 1 FROM Feriado t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.dt_feriado = DATE(dt_feriado))$$
+
+-- Feriado em vigor na data (a desativação o tira).
+DROP FUNCTION IF EXISTS pd_Feriado_Existe$$
+CREATE FUNCTION pd_Feriado_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), dt_feriado DATETIME) RETURNS INT READS SQL DATA
+RETURN EXISTS (SELECT 1 FROM Feriado t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.dt_feriado = DATE(dt_feriado)
+                 AND (t.dt_desativacao IS NULL OR t.dt_desativacao > dt_feriado))$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Rescisão (frmCadLancamento com a folha 07 e frmDadosRescisao): os eventos da rescisão calculados pelos eventos
+-- internos que a unidade escolheu nos eventos (Tipo_evento_interno), os impostos pelo cálculo da folha; o
+-- lançamento de rescisão gravado põe a data de rescisão no funcionário.
+-- ---------------------------------------------------------------------------------------------------------------
+INSERT IGNORE INTO Tipo_evento_interno (tp_interno, nm_eventointerno) VALUES
+  ('01', 'Saldo de Salário (rescisão)'), ('02', '13º Salário Proporcional (rescisão)'), ('03', 'Férias Proporcionais (rescisão)'),
+  ('04', 'Férias Vencidas (rescisão)'), ('05', '1/3 de Férias (rescisão)'), ('06', 'Aviso Prévio Indenizado (rescisão)');
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsRescisao$$
+CREATE PROCEDURE pd_RH_ConsRescisao(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20),
+  IN dt_anoMes VARCHAR(20), IN tp_lancamento VARCHAR(20), IN dt_inicioContrato VARCHAR(30), IN dt_rescisao VARCHAR(30), IN tp_motivo INT,
+  IN fl_possuiFeriasVencidas VARCHAR(10), IN fl_possuiFeriasEmDobro VARCHAR(10), IN fl_pagarSaldoSalario VARCHAR(10),
+  IN fl_possuiFeriasIndenizadas VARCHAR(10), IN qt_FeriasIndenizadas INT, IN qt_FaltaFeriasVencidas INT, IN qt_FaltaFeriasPerAquisitivo INT,
+  IN tp_avisoPrevio INT)
+BEGIN
+  DECLARE v_resc DATE DEFAULT DATE(ix_data(dt_rescisao));
+  DECLARE v_adm DATE;
+  DECLARE v_inicio DATE;
+  DECLARE v_salario DECIMAL(18,2);
+  DECLARE v_evsal INT;
+  DECLARE v_dias INT;
+  DECLARE v_avos13 INT;
+  DECLARE v_avosfer INT;
+  DECLARE v_aniv DATE;
+  DECLARE v_anos INT;
+  DECLARE v_ferias DECIMAL(18,2) DEFAULT 0;
+  DECLARE v_sq INT DEFAULT 0;
+
+  SELECT IFNULL(DATE(ix_data(dt_inicioContrato)), DATE(f.dt_admissao)), c.sq_evento INTO v_adm, v_evsal
+  FROM Funcionario f LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+  SET v_salario = (SELECT cf.vl_salario FROM Cargo_funcionario cf WHERE cf.nu_cnpj = nu_cnpj AND cf.nu_cpffunc = nu_cpffunc
+                   AND cf.nu_matricula = nu_matricula AND cf.dt_admissao <= v_resc ORDER BY cf.dt_admissao DESC, cf.sq_cargofuncionario DESC LIMIT 1);
+  SET v_salario = IFNULL(v_salario, 0);
+  SET v_inicio = GREATEST(DATE_FORMAT(v_resc, '%Y-%m-01'), IFNULL(v_adm, DATE_FORMAT(v_resc, '%Y-%m-01')));
+  SET v_dias = LEAST(DATEDIFF(v_resc, v_inicio) + 1, 30);
+  -- 13º: os meses do ano com 15 dias ou mais de trabalho
+  SET v_avos13 = GREATEST(MONTH(v_resc) - IF(YEAR(IFNULL(v_adm, v_resc)) = YEAR(v_resc), MONTH(v_adm) + IF(DAY(v_adm) > 15, 1, 0), 1)
+                 + IF(DAY(v_resc) >= 15, 1, 0), 0);
+  -- férias proporcionais: os meses desde o último aniversário da admissão
+  SET v_anos = TIMESTAMPDIFF(YEAR, v_adm, v_resc);
+  SET v_aniv = DATE_ADD(v_adm, INTERVAL v_anos YEAR);
+  SET v_avosfer = LEAST(TIMESTAMPDIFF(MONTH, v_aniv, v_resc) + IF(DATEDIFF(v_resc, DATE_ADD(v_aniv, INTERVAL TIMESTAMPDIFF(MONTH, v_aniv, v_resc) MONTH)) + 1 >= 15, 1, 0), 12);
+
+  DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc
+    AND i.nu_matricula = nu_matricula AND i.sq_lancamento = v_sq;
+  DELETE l FROM Lancamento l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpffunc
+    AND l.nu_matricula = nu_matricula AND l.sq_lancamento = v_sq;
+  INSERT INTO Lancamento (sq_lancamento, nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, tp_lancamento, qt_diastrabalhados, dt_inicio, dt_fim,
+    dt_anomes, fl_simulacao, fl_pronta)
+  VALUES (v_sq, nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, IFNULL(NULLIF(tp_lancamento, ''), '07'), v_dias, v_inicio, v_resc, dt_anoMes, 1, 0);
+
+  IF IFNULL(fl_pagarSaldoSalario, '1') IN ('1', 'True') AND v_evsal IS NOT NULL THEN
+    CALL pi_lancamento_item_lancamento(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, v_sq, v_evsal, CAST(v_dias AS CHAR), ROUND(v_salario * v_dias / 30, 2), NULL, NULL, NULL, 0);
+  END IF;
+  CALL rh_ItemRescisao(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, v_sq, '02', CAST(v_avos13 AS CHAR), ROUND(v_salario * v_avos13 / 12, 2));
+  SET v_ferias = ROUND(v_salario * v_avosfer / 12, 2);
+  CALL rh_ItemRescisao(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, v_sq, '03', CAST(v_avosfer AS CHAR), v_ferias);
+  IF IFNULL(fl_possuiFeriasVencidas, '') IN ('1', 'True') THEN
+    CALL rh_ItemRescisao(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, v_sq, '04', IF(IFNULL(fl_possuiFeriasEmDobro, '') IN ('1', 'True'), '60', '30'),
+      v_salario * IF(IFNULL(fl_possuiFeriasEmDobro, '') IN ('1', 'True'), 2, 1));
+    SET v_ferias = v_ferias + v_salario * IF(IFNULL(fl_possuiFeriasEmDobro, '') IN ('1', 'True'), 2, 1);
+  END IF;
+  CALL rh_ItemRescisao(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, v_sq, '05', '', ROUND(v_ferias / 3, 2));
+  IF IFNULL(tp_avisoPrevio, 0) = 2 THEN
+    -- aviso indenizado: 30 dias e 3 por ano de serviço, até 90
+    CALL rh_ItemRescisao(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, v_sq, '06', CAST(LEAST(30 + 3 * v_anos, 90) AS CHAR),
+      ROUND(v_salario * LEAST(30 + 3 * v_anos, 90) / 30, 2));
+  END IF;
+  CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, v_sq);
+
+  SELECT i.nu_cnpj, i.dt_ano, i.nu_cpffunc, i.nu_matricula, i.sq_itemlancamento, i.sq_evento, e.nm_evento, e.tp_evento, i.vl_referencia,
+    i.vl_itemlancamento AS vl_itemLancamento, i.dt_vigencia, i.qt_parcela, i.nu_parcelaatual AS nu_parcelaAtual, '' AS ds_parcela,
+    rh_logico(i.fl_fixo) AS fl_fixo, rh_logico(e.fl_fixo) AS fl_eventoFixo, rh_logico(e.fl_protegido) AS fl_protegido, e.tp_calculo,
+    e.tp_natureza, IFNULL(e.ds_formula, '') AS ds_formula, e.sq_ordem, v_inicio AS dt_inicio, v_resc AS dt_fim, v_salario AS vl_remuneracao
+  FROM Item_lancamento i JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc AND i.nu_matricula = nu_matricula AND i.sq_lancamento = v_sq
+  ORDER BY e.tp_evento DESC, e.sq_ordem, i.sq_evento;
+
+  DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc
+    AND i.nu_matricula = nu_matricula AND i.sq_lancamento = v_sq;
+  DELETE l FROM Lancamento l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpffunc
+    AND l.nu_matricula = nu_matricula AND l.sq_lancamento = v_sq;
+END$$
+
+-- Item da rescisão no evento que a unidade marcou com o evento interno (nada, se nenhum evento o tem ou o valor é zero).
+DROP PROCEDURE IF EXISTS rh_ItemRescisao$$
+CREATE PROCEDURE rh_ItemRescisao(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_cpf VARCHAR(20), IN p_mat VARCHAR(60), IN p_sq INT,
+  IN p_interno VARCHAR(20), IN p_ref VARCHAR(60), IN p_valor DECIMAL(18,2))
+BEGIN
+  DECLARE v_evento INT;
+  SELECT MIN(e.sq_evento) INTO v_evento FROM Evento_financeiro e
+  WHERE e.nu_cnpj = p_cnpj AND e.tp_interno = p_interno AND e.dt_desativacao IS NULL;
+  IF v_evento IS NOT NULL AND IFNULL(p_valor, 0) > 0 THEN
+    CALL pi_lancamento_item_lancamento(p_cnpj, p_ano, p_cpf, p_mat, p_sq, v_evento, p_ref, p_valor, NULL, NULL, NULL, 0);
+  END IF;
+END$$
+
+-- O lançamento (a folha de rescisão, 07, põe a data da rescisão no funcionário que ainda não a tem).
+DROP PROCEDURE IF EXISTS pi_Lancamento$$
+CREATE PROCEDURE pi_Lancamento(INOUT sq_lancamento INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN tp_lancamento VARCHAR(255), IN ds_observacao TEXT, IN qt_diastrabalhados INT, IN dt_inicio DATETIME, IN dt_fim DATETIME, IN dt_anomes VARCHAR(20), IN dt_anomesadiantamento VARCHAR(20), IN dt_anomessefip VARCHAR(20), IN dt_anomescontabil VARCHAR(20), IN dt_pagamento DATETIME, IN sq_tiporescisao INT, IN fl_calcularimpproporcionais TINYINT(1), IN qt_faltasperaquisitivo INT, IN qt_faltaspervencido INT, IN vl_remuneracaorescisao DECIMAL(18,2), IN fl_simulacao TINYINT(1), IN fl_pronta TINYINT(1), IN vl_remuneracaolicencamaternidade DECIMAL(18,2), IN dt_avisoprevio DATETIME)
+BEGIN
+  IF IFNULL(sq_lancamento, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_lancamento), 0) + 1 INTO sq_lancamento FROM Lancamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula;
+  END IF;
+  INSERT INTO Lancamento (sq_lancamento, nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, tp_lancamento, ds_observacao, qt_diastrabalhados, dt_inicio, dt_fim, dt_anomes, dt_anomesadiantamento, dt_anomessefip, dt_anomescontabil, dt_pagamento, sq_tiporescisao, fl_calcularimpproporcionais, qt_faltasperaquisitivo, qt_faltaspervencido, vl_remuneracaorescisao, fl_simulacao, fl_pronta, vl_remuneracaolicencamaternidade, dt_avisoprevio)
+  VALUES (sq_lancamento, nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, tp_lancamento, ds_observacao, qt_diastrabalhados, dt_inicio, dt_fim, dt_anomes, dt_anomesadiantamento, dt_anomessefip, dt_anomescontabil, dt_pagamento, sq_tiporescisao, fl_calcularimpproporcionais, qt_faltasperaquisitivo, qt_faltaspervencido, vl_remuneracaorescisao, fl_simulacao, fl_pronta, vl_remuneracaolicencamaternidade, dt_avisoprevio);
+  IF tp_lancamento = '07' AND dt_fim IS NOT NULL THEN
+    UPDATE Funcionario f SET f.dt_rescisao = dt_fim
+    WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula AND f.dt_rescisao IS NULL;
+  END IF;
+END$$
+
+DELIMITER ;

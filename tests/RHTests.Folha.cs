@@ -405,5 +405,66 @@ namespace Contabilis.Tests
                 Terminar(principal);
             }
         }
+
+        /// <summary>
+        /// A rescisão no lançamento (folha 07): os dados da rescisão informados na janela que a tela abre, os eventos
+        /// calculados pelos eventos internos da unidade (saldo de salário, 13º e férias proporcionais com 1/3, INSS),
+        /// gravados; o funcionário fica com a data de rescisão.
+        /// </summary>
+        [Fact]
+        public void Rescisao_CalculadaEGravadaNoLancamento()
+        {
+            PrepararFolha(true);
+            Executar("INSERT IGNORE INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento, fl_fixo, fl_protegido, tp_incinss, tp_incirrf, tp_calculo, tp_natureza, tp_interno) VALUES " +
+                     "('" + CNPJ + "', 9702, '13º SALÁRIO PROPORCIONAL', 'P', 0, 0, 'P', 'P', 'VL', 'V', '02'), ('" + CNPJ + "', 9703, 'FÉRIAS PROPORCIONAIS', 'P', 0, 0, '', '', 'VL', 'V', '03'), " +
+                     "('" + CNPJ + "', 9705, '1/3 DE FÉRIAS', 'P', 0, 0, '', '', 'VL', 'V', '05')");
+            DateTime rescisao = new DateTime(int.Parse(ANO), DateTime.Today.Month, 20);
+            Timer dialogo = new Timer { Interval = 100 };
+            dialogo.Tick += delegate
+            {
+                frmDadosRescisao dados = Application.OpenForms.OfType<frmDadosRescisao>().FirstOrDefault(f => f.Visible);
+                if (dados == null) return;
+                dialogo.Stop();
+                Controle<MaskDate>(dados, "txtDataRescisaoContrato").Text = rescisao.ToString("dd/MM/yyyy");
+                Controle<CheckBox>(dados, "chkPagarSaldo").Checked = true;
+                Controle<ComboBox>(dados, "cbbFeriasVencidas").SelectedIndex = 2;
+                Controle<ComboBox>(dados, "cbbFeriasEmDobro").SelectedIndex = 2;
+                Controle<ComboBox>(dados, "cbbTipoAviso").SelectedIndex = 1;
+                Controle<Button>(dados, "btnOk").PerformClick();
+            };
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadLancamento tela = Abrir(principal, new frmCadLancamento());
+                Clicar(tela, "btnIncluir");
+                DataList funcionario = Controle<DataList>(tela, "dlFuncionario");
+                funcionario.SelectedValue = CPF_FOLHA;
+                funcionario.AfterSelect();
+                DataList matricula = Controle<DataList>(tela, "dlMatricula");
+                if (matricula.SelectedValue != MATRICULA_FOLHA)
+                {
+                    matricula.SelectedValue = MATRICULA_FOLHA;
+                    matricula.AfterSelect();
+                }
+                dialogo.Start();
+                List<string> avisos = Responder(() => Controle<ComboBox>(tela, "cbbTipoLancamento").SelectedValue = "07");
+                DataGridView eventos = Controle<DataGridView>(tela, "gridEventos");
+                Assert.True(eventos.Rows.Count > 0, string.Join(" | ", avisos));
+                avisos = Responder(() => Clicar(tela, "btnGravar"));
+                DataTable itens = Consultar("SELECT i.sq_evento, i.vl_itemlancamento FROM Lancamento l JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento WHERE l.nu_cnpj = '" + CNPJ + "' AND l.nu_cpffunc = '" + CPF_FOLHA + "' AND l.tp_lancamento = '07'");
+                Assert.True(itens.Rows.Count > 0, string.Join(" | ", avisos));
+                // saldo de 20 dias, 13º e férias pelos meses do ano (admitida em janeiro)
+                Assert.Equal(2000m, Convert.ToDecimal(itens.Select("sq_evento = 1")[0]["vl_itemlancamento"]));
+                int avos = DateTime.Today.Month;
+                Assert.Equal(Math.Round(3000m * avos / 12, 2), Convert.ToDecimal(itens.Select("sq_evento = 9702")[0]["vl_itemlancamento"]));
+                Assert.Equal(1, itens.Select("sq_evento = 2").Length);
+                Assert.Equal(rescisao, Convert.ToDateTime(Consultar("SELECT dt_rescisao FROM Funcionario WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'").Rows[0][0]));
+            }
+            finally
+            {
+                dialogo.Dispose();
+                Terminar(principal);
+            }
+        }
     }
 }

@@ -1632,7 +1632,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, keys["dt_ano"]);
                 D._ixvivexAddParametro("@nu_cpffunc", SqlDbType.VarChar, keys["nu_cpffunc"]);
                 D._ixvivexAddParametro("@nu_matricula", SqlDbType.VarChar, keys["nu_matricula"]);
-                D._ixvivexAddParametro("@dt_anoMes ", SqlDbType.VarChar, keys["dt_anoMes"]);
+                D._ixvivexAddParametro("@dt_anoMes", SqlDbType.VarChar, keys["dt_anoMes"]);
                 D._ixvivexAddParametro("@dt_inicioContrato", SqlDbType.DateTime, keys["dt_inicioContrato"]);
                 D._ixvivexAddParametro("@dt_rescisao", SqlDbType.DateTime, keys["dt_rescisao"]);
                 D._ixvivexAddParametro("@tp_lancamento", SqlDbType.VarChar, keys["tp_lancamento"]);

@@ -446,5 +446,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmInformeFolhaEmpenho());
         }
+
+        private void btnFeriado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFeriado());
+        }
     }
 }

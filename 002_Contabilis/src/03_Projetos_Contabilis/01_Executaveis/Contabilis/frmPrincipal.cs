@@ -32,11 +32,6 @@ namespace Contabilis
 
         #region Cadastros de Recursos Humanos
 
-        private void btnFeriado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFeriado());
-        }
-
         #endregion
 
         #region Cdastros da Frota
