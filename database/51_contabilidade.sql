@@ -25,7 +25,7 @@ proc: BEGIN
     LEAVE proc;
   END IF;
   IF modulo = 5 THEN
-    CALL pd_CheckListRH(nu_cnpj, dt_ano, dt_anoMes);
+    CALL pd_CheckListRH(nu_cnpj, dt_ano, dt_anoMes, tipo);
     LEAVE proc;
   END IF;
   SELECT CAST(p.dt_mesreferencia AS UNSIGNED), p.dt_fechamentodiario INTO v_mesref, v_fechado

@@ -4265,13 +4265,14 @@ DELIMITER $$
 
 -- Itens do check list do encerramento do mês do RH (acao, Status 'OK', 'Analisar' ou 'Falha').
 DROP PROCEDURE IF EXISTS pd_CheckListRH$$
-CREATE PROCEDURE pd_CheckListRH(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+CREATE PROCEDURE pd_CheckListRH(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN tipo VARCHAR(30))
 BEGIN
   DECLARE v_mesrh INT DEFAULT 0;
   DECLARE v_mes INT DEFAULT CAST(SUBSTRING(dt_anoMes, 5, 2) AS UNSIGNED);
   SELECT CAST(IFNULL(NULLIF(p.dt_mesrh, ''), '0') AS UNSIGNED) INTO v_mesrh FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
   SELECT 'Meses anteriores do RH encerrados' AS acao,
          IF(v_mes = IFNULL(v_mesrh, 0) + 1, 'OK', 'Falha') AS Status
+  FROM DUAL WHERE tipo = 'FechamentoMes'
   UNION ALL
   SELECT 'Lançamentos do mês com eventos',
          IF(EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
@@ -4295,7 +4296,8 @@ BEGIN
                       AND (f.dt_rescisao IS NULL OR DATE_FORMAT(f.dt_rescisao, '%Y%m') >= dt_anoMes)
                       AND NOT EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc
                                         AND l.nu_matricula = f.nu_matricula AND l.dt_anomes = dt_anoMes AND l.tp_lancamento = '01')),
-            'Analisar', 'OK');
+            'Analisar', 'OK')
+  FROM DUAL WHERE tipo = 'FechamentoMes';
 END$$
 
 -- Os registros de um item do check list do RH (relDetalheCheckListRH).
@@ -4541,6 +4543,716 @@ BEGIN
     UPDATE Funcionario f SET f.dt_rescisao = dt_fim
     WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula AND f.dt_rescisao IS NULL;
   END IF;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Exportações do RH (frmExportacaoRH com Exportacao.ExportarTxt): cada procedure devolve as linhas do arquivo (a
+-- primeira coluna), com nu_cnpj, dt_ano e mes e as chaves que a tela passa. Os valores vêm dos lançamentos do mês.
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+-- Texto sem acentos (os arquivos saem em ASCII).
+DROP FUNCTION IF EXISTS rh_Ascii$$
+CREATE FUNCTION rh_Ascii(s TEXT) RETURNS TEXT DETERMINISTIC
+BEGIN
+  DECLARE de VARCHAR(60) DEFAULT 'ÁÀÂÃÄÉÈÊËÍÌÎÏÓÒÔÕÖÚÙÛÜÇÑáàâãäéèêëíìîïóòôõöúùûüçñºª';
+  DECLARE para VARCHAR(60) DEFAULT 'AAAAAEEEEIIIIOOOOOUUUUCNaaaaaeeeeiiiiooooouuuucnoa';
+  DECLARE i INT DEFAULT 1;
+  IF s IS NULL THEN RETURN ''; END IF;
+  WHILE i <= CHAR_LENGTH(de) DO
+    SET s = REPLACE(s, SUBSTRING(de, i, 1), SUBSTRING(para, i, 1));
+    SET i = i + 1;
+  END WHILE;
+  RETURN s;
+END$$
+
+-- Campo alfanumérico de tamanho fixo (maiúsculo, sem acento) e campo numérico com zeros à esquerda.
+DROP FUNCTION IF EXISTS rh_A$$
+CREATE FUNCTION rh_A(s TEXT, n INT) RETURNS TEXT DETERMINISTIC
+RETURN RPAD(LEFT(UPPER(rh_Ascii(IFNULL(s, ''))), n), n, ' ')$$
+
+DROP FUNCTION IF EXISTS rh_N$$
+CREATE FUNCTION rh_N(s TEXT, n INT) RETURNS TEXT DETERMINISTIC
+RETURN LPAD(RIGHT(REGEXP_REPLACE(IFNULL(s, ''), '[^0-9]', ''), n), n, '0')$$
+
+-- Valor em centavos com zeros à esquerda.
+DROP FUNCTION IF EXISTS rh_V$$
+CREATE FUNCTION rh_V(v DECIMAL(18,2), n INT) RETURNS TEXT DETERMINISTIC
+RETURN LPAD(CAST(ROUND(IFNULL(v, 0) * 100) AS CHAR), n, '0')$$
+
+-- Total do funcionário nos lançamentos do mês (aaaamm; tipos de folha separados por ';' ou todos): P proventos,
+-- D descontos, L líquido, BI base do INSS, BF base do FGTS, BR base do IRRF, INSS e IRRF retidos, 13 os proventos das
+-- folhas de 13º.
+DROP FUNCTION IF EXISTS rh_TotalMes$$
+CREATE FUNCTION rh_TotalMes(p_cnpj VARCHAR(20), p_cpf VARCHAR(20), p_mat VARCHAR(60), p_anomes VARCHAR(20), p_tipo VARCHAR(10), p_tipos VARCHAR(100))
+RETURNS DECIMAL(18,2) READS SQL DATA
+RETURN IFNULL((SELECT SUM(CASE p_tipo
+    WHEN 'P' THEN IF(e.tp_evento = 'P', i.vl_itemlancamento, 0)
+    WHEN 'D' THEN IF(e.tp_evento = 'D', i.vl_itemlancamento, 0)
+    WHEN 'L' THEN CASE e.tp_evento WHEN 'P' THEN i.vl_itemlancamento WHEN 'D' THEN -i.vl_itemlancamento ELSE 0 END
+    WHEN 'BI' THEN CASE UPPER(e.tp_incinss) WHEN 'P' THEN i.vl_itemlancamento WHEN 'N' THEN -i.vl_itemlancamento ELSE 0 END
+    WHEN 'BF' THEN CASE UPPER(e.tp_incfgts) WHEN 'P' THEN i.vl_itemlancamento WHEN 'N' THEN -i.vl_itemlancamento ELSE 0 END
+    WHEN 'BR' THEN CASE UPPER(e.tp_incirrf) WHEN 'P' THEN i.vl_itemlancamento WHEN 'N' THEN -i.vl_itemlancamento ELSE 0 END
+    WHEN 'INSS' THEN IF(i.sq_evento = 2, i.vl_itemlancamento, 0)
+    WHEN 'IRRF' THEN IF(i.sq_evento = 3, i.vl_itemlancamento, 0)
+    WHEN '13' THEN IF(e.tp_evento = 'P' AND l.tp_lancamento IN ('03', '04', '05'), i.vl_itemlancamento, 0)
+    ELSE 0 END)
+  FROM Lancamento l
+  JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+    AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+  JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+  WHERE l.nu_cnpj = p_cnpj AND l.nu_cpffunc = p_cpf AND l.nu_matricula = p_mat AND l.dt_anomes = p_anomes
+    AND IFNULL(l.fl_simulacao, 0) = 0
+    AND (IFNULL(p_tipos, '') = '' OR FIND_IN_SET(l.tp_lancamento, REPLACE(p_tipos, ';', ',')) > 0)), 0)$$
+
+-- Os funcionários com lançamento no mês (os que os arquivos do mês levam).
+DROP PROCEDURE IF EXISTS rh_FuncionariosMes$$
+CREATE PROCEDURE rh_FuncionariosMes(IN p_cnpj VARCHAR(20), IN p_anomes VARCHAR(20), IN p_tipos VARCHAR(100), IN p_mat VARCHAR(60))
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS rh_func;
+  CREATE TEMPORARY TABLE rh_func AS
+    SELECT DISTINCT f.nu_cpffunc, f.nu_matricula
+    FROM Funcionario f JOIN Lancamento l ON l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+    WHERE f.nu_cnpj = p_cnpj AND l.dt_anomes = p_anomes AND IFNULL(l.fl_simulacao, 0) = 0
+      AND (IFNULL(p_tipos, '') = '' OR FIND_IN_SET(l.tp_lancamento, REPLACE(p_tipos, ';', ',')) > 0)
+      AND (IFNULL(p_mat, '') = '' OR f.nu_matricula = p_mat);
+END$$
+
+-- SEFIP (SEFIP.RE): registros 00 (responsável), 10 (empresa), 30 (trabalhadores) e 90 (fim), 360 posições.
+DROP PROCEDURE IF EXISTS pd_Sefip_Exportar$$
+CREATE PROCEDURE pd_Sefip_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN tp_modalidadeSefip VARCHAR(10),
+  IN tp_lancamento VARCHAR(100))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(IF(mes = '13', '12', mes), 2, '0'));
+  DECLARE v_comp VARCHAR(6) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  DECLARE v_tipos VARCHAR(100) DEFAULT IF(mes = '13', IFNULL(NULLIF(tp_lancamento, ''), '04;05'), tp_lancamento);
+  CALL rh_FuncionariosMes(nu_cnpj, v_anomes, v_tipos, NULL);
+  SELECT x.registro FROM (
+    SELECT 1 AS ordem, '' AS chave,
+      RPAD(CONCAT('00', REPEAT(' ', 51), '1', '1', rh_N(u.nu_cnpj, 14), rh_A(u.nm_unidgestora, 30), rh_A(u.nm_unidgestora, 20), rh_A(u.ds_endereco, 50),
+        rh_A(u.nm_bairro, 20), rh_N(u.nu_cep, 8), rh_A(m.nm_municipio, 20), rh_A(u.sg_uf, 2), rh_N(u.nu_telefone, 12), RPAD(LOWER(IFNULL(u.ds_email, '')), 60, ' '),
+        v_comp, IF(mes = '13', '650', '115'), '1', IF(IFNULL(tp_modalidadeSefip, '') IN ('', '0'), ' ', tp_modalidadeSefip)), 359, ' ') AS registro
+    FROM Unid_gestora u LEFT JOIN Municipio m ON m.cd_municipio = u.cd_municipio WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 2, '',
+      RPAD(CONCAT('10', '1', rh_N(u.nu_cnpj, 14), REPEAT('0', 36), rh_A(u.nm_unidgestora, 40), rh_A(u.ds_endereco, 50), rh_A(u.nm_bairro, 20),
+        rh_N(u.nu_cep, 8), rh_A(m.nm_municipio, 20), rh_A(u.sg_uf, 2), rh_N(u.nu_telefone, 12), 'N', rh_N(u.cd_cnae, 7), 'N'), 359, ' ')
+    FROM Unid_gestora u LEFT JOIN Municipio m ON m.cd_municipio = u.cd_municipio WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 3, CONCAT(f.nu_pispasep, f.nu_matricula),
+      RPAD(CONCAT('30', '1', rh_N(f.nu_cnpj, 14), REPEAT(' ', 15), rh_N(f.nu_pispasep, 11), IFNULL(DATE_FORMAT(f.dt_admissao, '%d%m%Y'), REPEAT(' ', 8)),
+        rh_N(IFNULL(NULLIF(f.tp_categoria, ''), '01'), 2), rh_A(f.nm_funcionario, 70), rh_A(f.nu_matricula, 11), rh_N(f.nu_ctps, 7), rh_N(f.nu_seriectps, 5),
+        IFNULL(DATE_FORMAT(f.dt_opcaofgts, '%d%m%Y'), REPEAT(' ', 8)), IFNULL(DATE_FORMAT(f.dt_nascimento, '%d%m%Y'), REPEAT(' ', 8)),
+        rh_N(c.cd_cbo, 6), rh_V(IF(mes = '13', 0, rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'BI', v_tipos)), 15),
+        rh_V(IF(mes = '13', rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'BI', v_tipos), 0), 15),
+        rh_N(IFNULL(f.tp_ocorrencia, ''), 2), rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'INSS', v_tipos), 15)), 359, ' ')
+    FROM rh_func r JOIN Funcionario f ON f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = r.nu_cpffunc AND f.nu_matricula = r.nu_matricula
+    LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+    WHERE IFNULL(f.fl_declarasefip, 1) = 1
+    UNION ALL
+    SELECT 4, '', RPAD(CONCAT('90', REPEAT('9', 51)), 359, ' ')
+  ) x
+  ORDER BY x.ordem, x.chave;
+  DROP TEMPORARY TABLE IF EXISTS rh_func;
+END$$
+
+-- RAIS (RAIS.dec): 0 responsável, 1 estabelecimento, 2 vínculos (remuneração de cada mês e o 13º), 9 total.
+DROP PROCEDURE IF EXISTS pd_Rais_Exportar$$
+CREATE PROCEDURE pd_Rais_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS rh_func;
+  CREATE TEMPORARY TABLE rh_func AS
+    SELECT DISTINCT f.nu_cpffunc, f.nu_matricula FROM Funcionario f
+    JOIN Lancamento l ON l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+    WHERE f.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND IFNULL(l.fl_simulacao, 0) = 0 AND IFNULL(f.fl_declararais, 1) = 1;
+  SET @rh_seq = 0;
+  SELECT CONCAT(LPAD(@rh_seq := @rh_seq + 1, 6, '0'), x.registro) AS registro FROM (
+    SELECT 1 AS ordem, '' AS chave, CONCAT(rh_N(u.nu_cnpj, 14), '00', '0', '1', rh_N(u.nu_cnpj, 14), rh_A(u.nm_unidgestora, 40), rh_A(u.ds_endereco, 40),
+      rh_N(u.nu_endereco, 6), rh_A(u.nm_bairro, 19), rh_N(u.nu_cep, 8), rh_N(u.cd_municipio, 7), rh_A(m.nm_municipio, 30), rh_A(u.sg_uf, 2),
+      rh_N(u.nu_telefone, 9), LOWER(IFNULL(u.ds_email, ''))) AS registro
+    FROM Unid_gestora u LEFT JOIN Municipio m ON m.cd_municipio = u.cd_municipio WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 2, '', CONCAT(rh_N(u.nu_cnpj, 14), '00', '1', rh_A(u.nm_unidgestora, 52), rh_A(u.ds_endereco, 40), rh_N(u.nu_endereco, 6),
+      rh_A(u.nm_bairro, 19), rh_N(u.nu_cep, 8), rh_N(u.cd_municipio, 7), rh_N(u.cd_cnae, 7), '1', dt_ano, '2')
+    FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 3, f.nm_funcionario, CONCAT(rh_N(f.nu_cnpj, 14), '00', '2', rh_N(f.nu_pispasep, 11), rh_A(f.nm_funcionario, 52),
+      IFNULL(DATE_FORMAT(f.dt_nascimento, '%d%m%Y'), '00000000'), rh_N(f.cd_nacionalidade, 2), rh_N(f.cd_escolaridade, 2), rh_N(f.nu_cpffunc, 11),
+      rh_N(f.nu_ctps, 8), rh_N(f.nu_seriectps, 5), IFNULL(DATE_FORMAT(f.dt_admissao, '%d%m%Y'), '00000000'), rh_N(IFNULL(f.tp_admissao, '2'), 2),
+      rh_N(c.cd_cbo, 6), rh_N(IFNULL(f.tp_vinculorais, '30'), 2), IFNULL(DATE_FORMAT(f.dt_rescisao, '%d%m'), '0000'),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '01'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '02'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '03'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '04'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '05'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '06'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '07'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '08'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '09'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '10'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '11'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '12'), 'P', '01'), 9),
+      rh_V((SELECT IFNULL(SUM(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, LPAD(k.n, 2, '0')), '13', NULL)), 0)
+            FROM (SELECT 1 n UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6 UNION SELECT 7 UNION SELECT 8
+                  UNION SELECT 9 UNION SELECT 10 UNION SELECT 11 UNION SELECT 12) k), 9))
+    FROM rh_func r JOIN Funcionario f ON f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = r.nu_cpffunc AND f.nu_matricula = r.nu_matricula
+    LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+    UNION ALL
+    SELECT 4, '', CONCAT(rh_N(nu_cnpj, 14), '00', '9', LPAD((SELECT COUNT(*) FROM rh_func), 6, '0'))
+  ) x
+  ORDER BY x.ordem, x.chave;
+  DROP TEMPORARY TABLE IF EXISTS rh_func;
+END$$
+
+-- DIRF (leiaute de registros separados por '|'): o declarante (frmCadDirf ou a unidade gestora), o responsável, o
+-- código 0561 e, de cada beneficiário, os rendimentos tributáveis, a previdência oficial e o IRRF de cada mês.
+DROP PROCEDURE IF EXISTS pd_Dirf_RH_Exportar$$
+CREATE PROCEDURE pd_Dirf_RH_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  DECLARE v_resp VARCHAR(30);
+  DECLARE v_nat VARCHAR(10);
+  SELECT d.nu_cpfresponsavel, d.tp_natureza INTO v_resp, v_nat FROM Dirf d WHERE d.nu_cnpj = nu_cnpj AND d.dt_anocalendario = dt_ano LIMIT 1;
+  DROP TEMPORARY TABLE IF EXISTS rh_dirf;
+  CREATE TEMPORARY TABLE rh_dirf AS
+    SELECT f.nu_cpffunc, MIN(f.nm_funcionario) AS nm_funcionario, k.n,
+      SUM(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, LPAD(k.n, 2, '0')), 'BR', NULL)) AS vl_rend,
+      SUM(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, LPAD(k.n, 2, '0')), 'INSS', NULL)) AS vl_prev,
+      SUM(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, LPAD(k.n, 2, '0')), 'IRRF', NULL)) AS vl_irrf
+    FROM Funcionario f
+    JOIN (SELECT 1 n UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6 UNION SELECT 7 UNION SELECT 8
+          UNION SELECT 9 UNION SELECT 10 UNION SELECT 11 UNION SELECT 12) k
+    WHERE f.nu_cnpj = nu_cnpj AND EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc
+                                          AND l.nu_matricula = f.nu_matricula AND l.dt_ano = dt_ano AND IFNULL(l.fl_simulacao, 0) = 0)
+    GROUP BY f.nu_cpffunc, k.n;
+  SELECT x.registro FROM (
+    SELECT 1 AS ordem, '' AS chave, 0 AS sub, CONCAT('Dirf|', dt_ano + 1, '|', dt_ano, '|N||T17BS45|') AS registro
+    UNION ALL
+    SELECT 2, '', 0, CONCAT('RESPO|', rh_N(IFNULL(v_resp, ''), 11), '|', rh_Ascii(IFNULL((SELECT MIN(o.nm_funcionario) FROM Funcionario o
+      WHERE o.nu_cnpj = nu_cnpj AND o.nu_cpffunc = v_resp), u.nm_unidgestora)), '|', LEFT(rh_N(u.nu_telefone, 10), 2), '|',
+      SUBSTRING(rh_N(u.nu_telefone, 10), 3), '||||', LOWER(IFNULL(u.ds_email, '')), '|')
+    FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 3, '', 0, CONCAT('DECPJ|', rh_N(u.nu_cnpj, 14), '|', UPPER(rh_Ascii(u.nm_unidgestora)), '|', IFNULL(NULLIF(v_nat, ''), '2'), '|',
+      rh_N(IFNULL(v_resp, ''), 11), '|N|N|N|N|N|N|N||N|')
+    FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 4, '', 0, 'IDREC|0561|'
+    UNION ALL
+    SELECT 5, d.nu_cpffunc, 1, CONCAT('BPFDEC|', d.nu_cpffunc, '|', UPPER(rh_Ascii(MIN(d.nm_funcionario))), '||N|N|')
+    FROM rh_dirf d GROUP BY d.nu_cpffunc HAVING SUM(d.vl_rend) > 0
+    UNION ALL
+    SELECT 5, d.nu_cpffunc, 2, CONCAT('RTRT|', GROUP_CONCAT(IF(d.vl_rend > 0, CAST(ROUND(d.vl_rend * 100) AS CHAR), '') ORDER BY d.n SEPARATOR '|'), '||')
+    FROM rh_dirf d GROUP BY d.nu_cpffunc HAVING SUM(d.vl_rend) > 0
+    UNION ALL
+    SELECT 5, d.nu_cpffunc, 3, CONCAT('RTPO|', GROUP_CONCAT(IF(d.vl_prev > 0, CAST(ROUND(d.vl_prev * 100) AS CHAR), '') ORDER BY d.n SEPARATOR '|'), '||')
+    FROM rh_dirf d GROUP BY d.nu_cpffunc HAVING SUM(d.vl_rend) > 0 AND SUM(d.vl_prev) > 0
+    UNION ALL
+    SELECT 5, d.nu_cpffunc, 4, CONCAT('RTIRF|', GROUP_CONCAT(IF(d.vl_irrf > 0, CAST(ROUND(d.vl_irrf * 100) AS CHAR), '') ORDER BY d.n SEPARATOR '|'), '||')
+    FROM rh_dirf d GROUP BY d.nu_cpffunc HAVING SUM(d.vl_rend) > 0 AND SUM(d.vl_irrf) > 0
+    UNION ALL
+    SELECT 9, '', 0, 'FIMDirf|'
+  ) x
+  ORDER BY x.ordem, x.chave, x.sub;
+  DROP TEMPORARY TABLE IF EXISTS rh_dirf;
+END$$
+
+-- CAGED (CGEDaaaa.Mmm): A (autorizado), B (estabelecimento) e C (admissões e desligamentos do mês), 240 posições.
+DROP PROCEDURE IF EXISTS pd_RH_ExportarCAGED$$
+CREATE PROCEDURE pd_RH_ExportarCAGED(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN tp_declaracao VARCHAR(10))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  SET @rh_seq = 0;
+  SELECT RPAD(CONCAT(x.tipo, LPAD(@rh_seq := @rh_seq + 1, 5, '0'), x.registro), 240, ' ') AS registro FROM (
+    SELECT 1 AS ordem, '' AS chave, 'A' AS tipo, CONCAT('L2009', '1', '1', rh_N(u.nu_cnpj, 14), CONCAT(LPAD(mes, 2, '0'), dt_ano), IFNULL(NULLIF(tp_declaracao, ''), '1'),
+      '00001', rh_N(u.nu_cep, 8), rh_A(u.nm_unidgestora, 35), rh_A(u.ds_endereco, 40), rh_A(u.nm_bairro, 20), rh_A(u.sg_uf, 2), rh_N(u.nu_telefone, 12)) AS registro
+    FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 2, '', 'B', CONCAT('1', rh_N(u.nu_cnpj, 14), IF(IFNULL(tp_declaracao, '1') = '1', '1', '2'), rh_N(u.nu_cep, 8), rh_A(u.nm_unidgestora, 40),
+      rh_A(u.ds_endereco, 40), rh_A(u.nm_bairro, 20), rh_A(u.sg_uf, 2),
+      LPAD((SELECT COUNT(*) FROM Funcionario f WHERE f.nu_cnpj = u.nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1
+              AND (f.dt_admissao IS NULL OR DATE_FORMAT(f.dt_admissao, '%Y%m') < v_anomes)), 5, '0'))
+    FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 3, f.nm_funcionario, 'C', CONCAT('1', rh_N(f.nu_cnpj, 14), rh_N(f.nu_pispasep, 11), rh_A(f.tp_sexo, 1),
+      IFNULL(DATE_FORMAT(f.dt_nascimento, '%d%m%Y'), '00000000'), rh_N(f.cd_escolaridade, 2), '0000',
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'P', '01'), 8), '44',
+      IFNULL(DATE_FORMAT(f.dt_admissao, '%d%m%Y'), '00000000'),
+      IF(DATE_FORMAT(f.dt_rescisao, '%Y%m') = v_anomes, '31', IF(DATE_FORMAT(f.dt_admissao, '%Y%m') = v_anomes, '10', '  ')),
+      IF(DATE_FORMAT(f.dt_rescisao, '%Y%m') = v_anomes, LPAD(DAY(f.dt_rescisao), 2, '0'), '  '),
+      rh_A(f.nm_funcionario, 40), rh_N(f.nu_ctps, 8), rh_N(f.nu_seriectps, 4), rh_A(f.sg_ufctps, 2), rh_N(c.cd_cbo, 6), rh_N(f.nu_cpffunc, 11))
+    FROM Funcionario f LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+    WHERE f.nu_cnpj = nu_cnpj AND (DATE_FORMAT(f.dt_admissao, '%Y%m') = v_anomes OR DATE_FORMAT(f.dt_rescisao, '%Y%m') = v_anomes)
+  ) x
+  ORDER BY x.ordem, x.chave;
+END$$
+
+-- Margem consignável (Global Consig): matrícula, CPF, nome, cargo, bruto, descontos legais e a margem (o percentual do
+-- cargo, 30% sem ele, sobre o bruto menos INSS e IRRF) do mês.
+DROP PROCEDURE IF EXISTS pd_ExportarMargemConsignavel$$
+CREATE PROCEDURE pd_ExportarMargemConsignavel(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_matricula VARCHAR(60))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  CALL rh_FuncionariosMes(nu_cnpj, v_anomes, '01', nu_matricula);
+  SELECT CONCAT_WS(';', f.nu_matricula, f.nu_cpffunc, UPPER(rh_Ascii(f.nm_funcionario)), UPPER(rh_Ascii(IFNULL(c.nm_cargo, ''))),
+      FORMAT(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'P', '01'), 2, 'pt_BR'),
+      FORMAT(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'INSS', '01') + rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'IRRF', '01'), 2, 'pt_BR'),
+      FORMAT(ROUND((rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'P', '01')
+        - rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'INSS', '01')
+        - rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'IRRF', '01')) * IFNULL(NULLIF(c.nu_percmargemconsignavel, 0), 30) / 100, 2), 2, 'pt_BR')) AS registro
+  FROM rh_func r JOIN Funcionario f ON f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = r.nu_cpffunc AND f.nu_matricula = r.nu_matricula
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  ORDER BY f.nm_funcionario;
+  DROP TEMPORARY TABLE IF EXISTS rh_func;
+END$$
+
+-- Consig simples: os funcionários e os valores descontados (eventos de consignação) do mês.
+DROP PROCEDURE IF EXISTS pd_Consig_ExportarFuncionario$$
+CREATE PROCEDURE pd_Consig_ExportarFuncionario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_matricula VARCHAR(60))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  CALL rh_FuncionariosMes(nu_cnpj, v_anomes, '01', nu_matricula);
+  SELECT CONCAT_WS(';', f.nu_matricula, f.nu_cpffunc, UPPER(rh_Ascii(f.nm_funcionario)), DATE_FORMAT(f.dt_admissao, '%d/%m/%Y'),
+      UPPER(rh_Ascii(IFNULL(c.nm_cargo, ''))), IF(IFNULL(f.fl_situacao, 1) = 1, 'ATIVO', 'INATIVO')) AS registro
+  FROM rh_func r JOIN Funcionario f ON f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = r.nu_cpffunc AND f.nu_matricula = r.nu_matricula
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  ORDER BY f.nm_funcionario;
+  DROP TEMPORARY TABLE IF EXISTS rh_func;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Consig_ExportarValoresDescontados$$
+CREATE PROCEDURE pd_Consig_ExportarValoresDescontados(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_matricula VARCHAR(60))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  SELECT CONCAT_WS(';', l.nu_matricula, l.nu_cpffunc, i.sq_evento, UPPER(rh_Ascii(e.nm_evento)), IFNULL(i.nu_parcelaatual, 1), IFNULL(i.qt_parcela, 1),
+      FORMAT(i.vl_itemlancamento, 2, 'pt_BR')) AS registro
+  FROM Lancamento l
+  JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc AND i.nu_matricula = l.nu_matricula
+    AND i.sq_lancamento = l.sq_lancamento
+  JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_anomes = v_anomes AND e.tp_evento = 'D' AND IFNULL(l.fl_simulacao, 0) = 0
+    AND UPPER(IFNULL(e.tp_incmargemconsignavel, '')) IN ('S', 'P')
+    AND (IFNULL(nu_matricula, '') = '' OR l.nu_matricula = nu_matricula)
+  ORDER BY l.nu_matricula, i.sq_evento;
+END$$
+
+-- Contracheques do mês (os eventos de cada lançamento), um registro por evento.
+DROP PROCEDURE IF EXISTS pd_contracheque_Exportar$$
+CREATE PROCEDURE pd_contracheque_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN tp_lancamento VARCHAR(100),
+  IN nu_matricula VARCHAR(60))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  SELECT CONCAT_WS(';', l.nu_cpffunc, l.nu_matricula, UPPER(rh_Ascii(f.nm_funcionario)), l.tp_lancamento, v_anomes, i.sq_evento,
+      UPPER(rh_Ascii(e.nm_evento)), IFNULL(i.vl_referencia, ''), e.tp_evento, FORMAT(i.vl_itemlancamento, 2, 'pt_BR')) AS registro
+  FROM Lancamento l
+  JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+  JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc AND i.nu_matricula = l.nu_matricula
+    AND i.sq_lancamento = l.sq_lancamento
+  JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento AND e.tp_evento IN ('P', 'D')
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_anomes = v_anomes AND IFNULL(l.fl_simulacao, 0) = 0
+    AND (IFNULL(tp_lancamento, '') = '' OR FIND_IN_SET(l.tp_lancamento, REPLACE(tp_lancamento, ';', ',')) > 0)
+    AND (IFNULL(nu_matricula, '') = '' OR l.nu_matricula = nu_matricula)
+  ORDER BY f.nm_funcionario, l.sq_lancamento, e.tp_evento DESC, i.sq_evento;
+END$$
+
+DELIMITER ;
+
+-- Filtros das exportações (a janela de filtros que a exportação abre).
+INSERT IGNORE INTO relatorio_filtro (nm_relatorio, nm_campo, ds_campo, tp_dado, nu_ordem) VALUES
+  ('ExportarContraCheque', 'tp_lancamento', 'Tipo de folha', 'varchar', 1),
+  ('ExportarContraCheque', 'nu_matricula', 'Matrícula', 'varchar', 2),
+  ('ExportarMargemConsig', 'nu_matricula', 'Matrícula', 'varchar', 1),
+  ('ExportarBanco', 'tp_lancamento', 'Tipo de folha', 'varchar', 1),
+  ('ExportarBanco', 'nu_matricula', 'Matrícula', 'varchar', 2),
+  ('ExportarSefip', 'tp_lancamento', 'Tipos de folha (01;02...)', 'varchar', 1);
+
+DELIMITER $$
+
+-- Arquivo de crédito da folha no banco (remessa): cabeçalho com o convênio e a conta pagadora, um registro por
+-- funcionário com conta no banco e o líquido do mês, e o trailer com a quantidade e o total; com fl_relatorio, a
+-- segunda tabela é o espelho do arquivo (relExportacaoRHEspelhoArquivo). O leiaute dá o tamanho dos registros.
+DROP PROCEDURE IF EXISTS rh_ExportarBanco$$
+CREATE PROCEDURE rh_ExportarBanco(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60), IN p_banco VARCHAR(10), IN p_leiaute VARCHAR(20))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  DECLARE v_tam INT DEFAULT CASE p_leiaute WHEN 'CNAB150' THEN 150 WHEN 'CNAB176' THEN 176 WHEN 'CNAB200' THEN 200 WHEN 'CONTA' THEN 200 ELSE 240 END;
+  DECLARE v_pag DATE DEFAULT IFNULL(DATE(ix_data(dt_pagamento)), CURDATE());
+  DECLARE v_arq DATE DEFAULT IFNULL(DATE(ix_data(dt_arquivo)), CURDATE());
+  DROP TEMPORARY TABLE IF EXISTS rh_banco;
+  CREATE TEMPORARY TABLE rh_banco AS
+    SELECT f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, f.cd_banco, f.cd_agencia, f.nu_contacorrente,
+      SUM(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'L', IFNULL(NULLIF(tp_lancamento, ''), '01'))) AS vl_liquido
+    FROM Funcionario f
+    WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_pagamentocheque, 0) = 0 AND rh_N(f.cd_banco, 3) = p_banco
+      AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula)
+    GROUP BY f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, f.cd_banco, f.cd_agencia, f.nu_contacorrente
+    HAVING vl_liquido > 0 OR p_leiaute = 'CONTA';
+  SET @rh_seq = 0;
+  SELECT RPAD(x.registro, v_tam, ' ') AS registro FROM (
+    SELECT 1 AS ordem, '' AS chave, CONCAT(p_banco, '0000', '0', REPEAT(' ', 9), '2', rh_N(u.nu_cnpj, 14), rh_A(nu_convenio, 20), rh_N(cd_agencia, 5), ' ',
+      rh_N(nu_contaCorrente, 12), '  ', rh_A(u.nm_unidgestora, 30), rh_A(b.nm_banco, 30), REPEAT(' ', 10), '1', DATE_FORMAT(v_arq, '%d%m%Y'),
+      DATE_FORMAT(NOW(), '%H%i%s'), rh_N(nu_seqFebraban, 6), IF(IFNULL(tp_ambiente, '0') = '1', 'TESTE', 'PRODU')) AS registro
+    FROM Unid_gestora u LEFT JOIN Banco b ON b.cd_banco = p_banco WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 2, r.nm_funcionario, CONCAT(p_banco, '0001', '3', LPAD(@rh_seq := @rh_seq + 1, 5, '0'), 'A', '000', IF(p_leiaute = 'CONTA', '001', '018'),
+      rh_N(r.cd_banco, 3), rh_N(r.cd_agencia, 5), ' ', rh_N(r.nu_contacorrente, 12), '  ', rh_A(r.nm_funcionario, 30), rh_A(r.nu_matricula, 20),
+      DATE_FORMAT(v_pag, '%d%m%Y'), 'BRL', REPEAT('0', 15), rh_V(r.vl_liquido, 15), REPEAT(' ', 20), REPEAT('0', 8), REPEAT('0', 15),
+      REPEAT(' ', 40), rh_N(r.nu_cpffunc, 14))
+    FROM rh_banco r
+    UNION ALL
+    SELECT 3, '', CONCAT(p_banco, '9999', '9', REPEAT(' ', 9), LPAD((SELECT COUNT(*) FROM rh_banco) + 2, 6, '0'),
+      rh_V((SELECT SUM(z.vl_liquido) FROM rh_banco z), 18))
+  ) x
+  ORDER BY x.ordem, x.chave;
+  IF IFNULL(fl_relatorio, '') IN ('1', 'True') THEN
+    SELECT r.nu_matricula, r.nu_cpffunc AS nu_cpfFunc, r.nm_funcionario, r.cd_banco, r.cd_agencia, r.nu_contacorrente AS nu_contaCorrente,
+      r.vl_liquido, DATE_FORMAT(v_pag, '%d/%m/%Y') AS dt_pagamento
+    FROM rh_banco r ORDER BY r.nm_funcionario;
+  END IF;
+  DROP TEMPORARY TABLE IF EXISTS rh_banco;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Bancoob_Exportar$$
+CREATE PROCEDURE pd_FitaConvenio_Bancoob_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '756', 'CNAB240');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Brasil_Exportar_CNAB240$$
+CREATE PROCEDURE pd_FitaConvenio_Brasil_Exportar_CNAB240(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '001', 'CNAB240');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Banese_Exportar$$
+CREATE PROCEDURE pd_FitaConvenio_Banese_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '047', 'CNAB240');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_CaixaProgramado_Exportar$$
+CREATE PROCEDURE pd_CaixaProgramado_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '237', 'CNAB240');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Bradesco_Exportar_200$$
+CREATE PROCEDURE pd_FitaConvenio_Bradesco_Exportar_200(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '237', 'CNAB200');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB240$$
+CREATE PROCEDURE pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB240(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '104', 'CNAB240');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_CriarConta_Caixa_Exportar$$
+CREATE PROCEDURE pd_CriarConta_Caixa_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '104', 'CONTA');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_CriarConta_Bradesco_Exportar$$
+CREATE PROCEDURE pd_CriarConta_Bradesco_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '237', 'CONTA');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150$$
+CREATE PROCEDURE pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '104', 'CNAB150');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150_SICOV$$
+CREATE PROCEDURE pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150_SICOV(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '104', 'CNAB150');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150_SIACC$$
+CREATE PROCEDURE pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150_SIACC(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '104', 'CNAB150');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Brasil_Exportar_176$$
+CREATE PROCEDURE pd_FitaConvenio_Brasil_Exportar_176(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '001', 'CNAB176');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Sicoob_Exportar$$
+CREATE PROCEDURE pd_RH_Sicoob_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '756', 'CNAB240');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_FitaConvenio_Brazil_Exportar_DEB473_200$$
+CREATE PROCEDURE pd_FitaConvenio_Brazil_Exportar_DEB473_200(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '001', 'CNAB200');
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- SIPREV (XML): servidores, dependentes, vínculos funcionais e o histórico financeiro do mês.
+DROP PROCEDURE IF EXISTS pd_RH_Siprev_Exportar_Servidores$$
+CREATE PROCEDURE pd_RH_Siprev_Exportar_Servidores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT x.registro FROM (
+    SELECT 0 AS ordem, '' AS chave, '<?xml version="1.0" encoding="ISO-8859-1"?><servidores>' AS registro
+    UNION ALL
+    SELECT 1, f.nm_funcionario, CONCAT('<servidor><cpf>', f.nu_cpffunc, '</cpf><nome>', rh_Ascii(f.nm_funcionario), '</nome><sexo>', IFNULL(f.tp_sexo, ''),
+      '</sexo><dataNascimento>', IFNULL(DATE_FORMAT(f.dt_nascimento, '%Y-%m-%d'), ''), '</dataNascimento><pisPasep>', IFNULL(f.nu_pispasep, ''),
+      '</pisPasep><nomeMae>', rh_Ascii(IFNULL(f.nm_mae, '')), '</nomeMae></servidor>')
+    FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_regimeproprio, 0) = 1
+    UNION ALL
+    SELECT 2, '', '</servidores>'
+  ) x ORDER BY x.ordem, x.chave;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Siprev_Exportar_Dependentes$$
+CREATE PROCEDURE pd_RH_Siprev_Exportar_Dependentes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT x.registro FROM (
+    SELECT 0 AS ordem, '' AS chave, '<?xml version="1.0" encoding="ISO-8859-1"?><dependentes>' AS registro
+    UNION ALL
+    SELECT 1, CONCAT(d.nu_cpffunc, d.nm_dependente), CONCAT('<dependente><cpfServidor>', d.nu_cpffunc, '</cpfServidor><nome>', rh_Ascii(d.nm_dependente),
+      '</nome><dataNascimento>', IFNULL(DATE_FORMAT(d.dt_nascimento, '%Y-%m-%d'), ''), '</dataNascimento><parentesco>', IFNULL(d.cd_parentesco, ''),
+      '</parentesco></dependente>')
+    FROM Dependente d JOIN Funcionario f ON f.nu_cnpj = d.nu_cnpj AND f.nu_cpffunc = d.nu_cpffunc AND f.nu_matricula = d.nu_matricula
+    WHERE d.nu_cnpj = nu_cnpj AND IFNULL(f.fl_regimeproprio, 0) = 1
+    UNION ALL
+    SELECT 2, '', '</dependentes>'
+  ) x ORDER BY x.ordem, x.chave;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Siprev_Exportar_VinculosFuncionais$$
+CREATE PROCEDURE pd_RH_Siprev_Exportar_VinculosFuncionais(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT x.registro FROM (
+    SELECT 0 AS ordem, '' AS chave, '<?xml version="1.0" encoding="ISO-8859-1"?><vinculosFuncionais>' AS registro
+    UNION ALL
+    SELECT 1, f.nm_funcionario, CONCAT('<vinculo><cpf>', f.nu_cpffunc, '</cpf><matricula>', f.nu_matricula, '</matricula><cargo>', rh_Ascii(IFNULL(c.nm_cargo, '')),
+      '</cargo><dataExercicio>', IFNULL(DATE_FORMAT(f.dt_admissao, '%Y-%m-%d'), ''), '</dataExercicio><dataDesligamento>',
+      IFNULL(DATE_FORMAT(f.dt_rescisao, '%Y-%m-%d'), ''), '</dataDesligamento></vinculo>')
+    FROM Funcionario f LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+    WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_regimeproprio, 0) = 1
+    UNION ALL
+    SELECT 2, '', '</vinculosFuncionais>'
+  ) x ORDER BY x.ordem, x.chave;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Siprev_Exportar_HistoricoFinanceiro$$
+CREATE PROCEDURE pd_RH_Siprev_Exportar_HistoricoFinanceiro(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  SELECT x.registro FROM (
+    SELECT 0 AS ordem, '' AS chave, '<?xml version="1.0" encoding="ISO-8859-1"?><historicoFinanceiro>' AS registro
+    UNION ALL
+    SELECT 1, f.nm_funcionario, CONCAT('<historico><cpf>', f.nu_cpffunc, '</cpf><matricula>', f.nu_matricula, '</matricula><competencia>', v_anomes,
+      '</competencia><baseContribuicao>', rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'BI', NULL), '</baseContribuicao><contribuicao>',
+      rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'INSS', NULL), '</contribuicao></historico>')
+    FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_regimeproprio, 0) = 1
+      AND EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula AND l.dt_anomes = v_anomes)
+    UNION ALL
+    SELECT 2, '', '</historicoFinanceiro>'
+  ) x ORDER BY x.ordem, x.chave;
+END$$
+
+-- OnyxPrev (CSV com ';'): servidores, pensionistas, dependentes, contas, lotações e informações financeiras.
+DROP PROCEDURE IF EXISTS pd_RH_OnyxPrev_Exportar_Servidores$$
+CREATE PROCEDURE pd_RH_OnyxPrev_Exportar_Servidores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT CONCAT_WS(';', f.nu_cpffunc, f.nu_matricula, UPPER(rh_Ascii(f.nm_funcionario)), IFNULL(f.tp_sexo, ''), IFNULL(DATE_FORMAT(f.dt_nascimento, '%d/%m/%Y'), ''),
+      IFNULL(DATE_FORMAT(f.dt_admissao, '%d/%m/%Y'), ''), UPPER(rh_Ascii(IFNULL(c.nm_cargo, ''))), IFNULL(f.nu_pispasep, '')) AS registro
+  FROM Funcionario f LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1 ORDER BY f.nm_funcionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_OnyxPrev_Exportar_Pensionistas$$
+CREATE PROCEDURE pd_RH_OnyxPrev_Exportar_Pensionistas(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT CONCAT_WS(';', p.nu_cpffunc, p.nu_matricula, p.nu_cpfpensionista, IFNULL(p.nu_matriculapensionista, ''),
+      UPPER(rh_Ascii(IFNULL((SELECT MIN(o.nm_funcionario) FROM Funcionario o WHERE o.nu_cnpj = p.nu_cnpj AND o.nu_cpffunc = p.nu_cpfpensionista), ''))),
+      IFNULL(p.sq_eventopensao, '')) AS registro
+  FROM Funcionario_pensionista p WHERE p.nu_cnpj = nu_cnpj ORDER BY p.nu_cpffunc, p.nu_cpfpensionista;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_OnyxPrev_Exportar_Dependentes$$
+CREATE PROCEDURE pd_RH_OnyxPrev_Exportar_Dependentes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT CONCAT_WS(';', d.nu_cpffunc, d.nu_matricula, UPPER(rh_Ascii(d.nm_dependente)), IFNULL(DATE_FORMAT(d.dt_nascimento, '%d/%m/%Y'), ''),
+      IFNULL(d.cd_parentesco, '')) AS registro
+  FROM Dependente d WHERE d.nu_cnpj = nu_cnpj ORDER BY d.nu_cpffunc, d.nm_dependente;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_OnyxPrev_Exportar_ContasBancarias$$
+CREATE PROCEDURE pd_RH_OnyxPrev_Exportar_ContasBancarias(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT CONCAT_WS(';', f.nu_cpffunc, f.nu_matricula, IFNULL(f.cd_banco, ''), IFNULL(f.cd_agencia, ''), IFNULL(f.nu_contacorrente, '')) AS registro
+  FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.nu_contacorrente, '') <> '' ORDER BY f.nm_funcionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_OnyxPrev_Exportar_LotacoesFontesUnidadeOrcamentarias$$
+CREATE PROCEDURE pd_RH_OnyxPrev_Exportar_LotacoesFontesUnidadeOrcamentarias(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT CONCAT_WS(';', l.nu_cpffunc, l.nu_matricula, l.dt_anomes, IFNULL(l.cd_orgao, ''), IFNULL(l.cd_unidorcamentaria, ''), IFNULL(l.cd_centrocusto, '')) AS registro
+  FROM Lotacao_funcionario l WHERE l.nu_cnpj = nu_cnpj AND LEFT(l.dt_anomes, 4) = dt_ano ORDER BY l.nu_cpffunc, l.dt_anomes;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_OnyxPrev_Exportar_InformacoesFinanceiras$$
+CREATE PROCEDURE pd_RH_OnyxPrev_Exportar_InformacoesFinanceiras(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  CALL pd_contracheque_Exportar(nu_cnpj, dt_ano, mes, NULL, NULL);
+END$$
+
+-- Fasitec (texto com '|'): contracheques do tipo de folha, servidores e secretarias (órgãos).
+DROP PROCEDURE IF EXISTS pd_RH_exportarFasitec_ContraCheque$$
+CREATE PROCEDURE pd_RH_exportarFasitec_ContraCheque(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN tp_lancamento VARCHAR(100))
+BEGIN
+  CALL pd_contracheque_Exportar(nu_cnpj, dt_ano, mes, tp_lancamento, NULL);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_exportarFasitec_Servidores$$
+CREATE PROCEDURE pd_RH_exportarFasitec_Servidores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT CONCAT_WS('|', f.nu_matricula, f.nu_cpffunc, UPPER(rh_Ascii(f.nm_funcionario)), UPPER(rh_Ascii(IFNULL(c.nm_cargo, ''))),
+      IFNULL(DATE_FORMAT(f.dt_admissao, '%d/%m/%Y'), ''), IF(IFNULL(f.fl_situacao, 1) = 1, 'A', 'I')) AS registro
+  FROM Funcionario f LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  WHERE f.nu_cnpj = nu_cnpj ORDER BY f.nm_funcionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_exportarFasitec_Secretarias$$
+CREATE PROCEDURE pd_RH_exportarFasitec_Secretarias(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT CONCAT_WS('|', o.cd_orgao, UPPER(rh_Ascii(o.nm_orgao))) AS registro FROM Orgao o
+  WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano ORDER BY o.cd_orgao;
+END$$
+
+-- ConsigUp e Zetra: a margem do mês (a da Global Consig), o histórico de descontos e o retorno (descontos em consignação).
+DROP PROCEDURE IF EXISTS pd_RH_exportar_consigUp$$
+CREATE PROCEDURE pd_RH_exportar_consigUp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  CALL pd_ExportarMargemConsignavel(nu_cnpj, dt_ano, mes, NULL);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Zetra_Exportar_Margem$$
+CREATE PROCEDURE pd_RH_Zetra_Exportar_Margem(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  CALL pd_ExportarMargemConsignavel(nu_cnpj, dt_ano, mes, NULL);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Zetra_Exportar_Historico$$
+CREATE PROCEDURE pd_RH_Zetra_Exportar_Historico(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  CALL pd_Consig_ExportarValoresDescontados(nu_cnpj, dt_ano, mes, NULL);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Zetra_Exportar_Retorno$$
+CREATE PROCEDURE pd_RH_Zetra_Exportar_Retorno(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  CALL pd_Consig_ExportarValoresDescontados(nu_cnpj, dt_ano, mes, NULL);
+END$$
+
+-- SIOPE (CSV): remuneração dos profissionais da educação no bimestre (mes: o último mês do bimestre).
+DROP PROCEDURE IF EXISTS pd_RH_Siope_Exportar_Servidores$$
+CREATE PROCEDURE pd_RH_Siope_Exportar_Servidores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  DECLARE v_fim VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  DECLARE v_ini VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(GREATEST(CAST(mes AS UNSIGNED) - 1, 1), 2, '0'));
+  SELECT CONCAT_WS(';', f.nu_cpffunc, UPPER(rh_Ascii(f.nm_funcionario)), UPPER(rh_Ascii(IFNULL(c.nm_cargo, ''))), IFNULL(c.sq_tiposiope, ''),
+      FORMAT(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_ini, 'P', NULL) + IF(v_ini <> v_fim, rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_fim, 'P', NULL), 0), 2, 'pt_BR')) AS registro
+  FROM Funcionario f LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  WHERE f.nu_cnpj = nu_cnpj AND (IFNULL(c.sq_tiposiope, 0) <> 0 OR EXISTS (SELECT 1 FROM Lotacao_funcionario l WHERE l.nu_cnpj = f.nu_cnpj
+          AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula AND IFNULL(l.sq_tiposiope, 0) <> 0))
+  ORDER BY f.nm_funcionario;
+END$$
+
+-- Aliança (texto com ';'): ativos e aposentados com a base de contribuição do mês.
+DROP PROCEDURE IF EXISTS pd_RH_Alianca_ExportarAtivo$$
+CREATE PROCEDURE pd_RH_Alianca_ExportarAtivo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  SELECT CONCAT_WS(';', f.nu_matricula, f.nu_cpffunc, UPPER(rh_Ascii(f.nm_funcionario)), IFNULL(DATE_FORMAT(f.dt_nascimento, '%d/%m/%Y'), ''),
+      IFNULL(DATE_FORMAT(f.dt_admissao, '%d/%m/%Y'), ''), FORMAT(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'BI', NULL), 2, 'pt_BR')) AS registro
+  FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1 AND IFNULL(f.tp_vinculoempregado, '') <> '7' ORDER BY f.nm_funcionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Alianca_ExportarAposentado$$
+CREATE PROCEDURE pd_RH_Alianca_ExportarAposentado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  SELECT CONCAT_WS(';', f.nu_matricula, f.nu_cpffunc, UPPER(rh_Ascii(f.nm_funcionario)), IFNULL(DATE_FORMAT(f.dt_nascimento, '%d/%m/%Y'), ''),
+      FORMAT(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'P', NULL), 2, 'pt_BR')) AS registro
+  FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.tp_vinculoempregado, '') = '7' ORDER BY f.nm_funcionario;
+END$$
+
+-- MANAD (leiaute com '|'): abertura, os trabalhadores (K050), as rubricas (K150) e os itens da folha do ano (K300).
+DROP PROCEDURE IF EXISTS pd_MANAD_Exportar$$
+CREATE PROCEDURE pd_MANAD_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SET @rh_seq = 0;
+  SELECT x.registro FROM (
+    SELECT 1 AS ordem, '' AS chave, CONCAT('0000|', UPPER(rh_Ascii(u.nm_unidgestora)), '|', u.nu_cnpj, '||||', u.sg_uf, '||', u.cd_municipio, '|||',
+      CONCAT('0101', dt_ano), '|', CONCAT('3112', dt_ano), '|003|1|') AS registro FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 2, '', '0001|0|'
+    UNION ALL
+    SELECT 3, '', 'K001|0|'
+    UNION ALL
+    SELECT 4, f.nu_matricula, CONCAT('K050|', nu_cnpj, '|', CONCAT('0101', dt_ano), '|', f.nu_matricula, '|', IFNULL(f.nu_cpffunc, ''), '|', IFNULL(f.nu_pispasep, ''), '|',
+      IFNULL(f.tp_categoria, ''), '|', UPPER(rh_Ascii(f.nm_funcionario)), '|', IFNULL(DATE_FORMAT(f.dt_nascimento, '%d%m%Y'), ''), '|',
+      IFNULL(DATE_FORMAT(f.dt_admissao, '%d%m%Y'), ''), '|', IFNULL(DATE_FORMAT(f.dt_rescisao, '%d%m%Y'), ''), '|')
+    FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc
+      AND l.nu_matricula = f.nu_matricula AND l.dt_ano = dt_ano)
+    UNION ALL
+    SELECT 5, LPAD(e.sq_evento, 10, '0'), CONCAT('K150|', nu_cnpj, '|', CONCAT('0101', dt_ano), '|', e.sq_evento, '|', UPPER(rh_Ascii(e.nm_evento)), '|')
+    FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND EXISTS (SELECT 1 FROM Item_lancamento i WHERE i.nu_cnpj = e.nu_cnpj AND i.dt_ano = dt_ano AND i.sq_evento = e.sq_evento)
+    UNION ALL
+    SELECT 6, CONCAT(l.dt_anomes, l.nu_matricula, LPAD(i.sq_evento, 10, '0')), CONCAT('K300|', nu_cnpj, '|', l.tp_lancamento, '|', l.nu_matricula, '|',
+      CONCAT(SUBSTRING(l.dt_anomes, 5, 2), LEFT(l.dt_anomes, 4)), '|', i.sq_evento, '|', REPLACE(FORMAT(i.vl_itemlancamento, 2), ',', ''), '|',
+      IF(e.tp_evento = 'D', 'D', 'C'), '|')
+    FROM Lancamento l JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+      AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+    JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND IFNULL(l.fl_simulacao, 0) = 0 AND e.tp_evento IN ('P', 'D')
+    UNION ALL
+    SELECT 7, '', 'K990|0|'
+    UNION ALL
+    SELECT 8, '', '9999|0|'
+  ) x ORDER BY x.ordem, x.chave;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- O declarante da DIRF do ano (frmCadDirf): o CPF do responsável e a natureza; a exportação da DIRF os mostra.
+DROP PROCEDURE IF EXISTS pd_exportacao_ObterDeclaranteDirf$$
+CREATE PROCEDURE pd_exportacao_ObterDeclaranteDirf(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT d.nu_cnpj, d.dt_anocalendario, d.nu_cpfresponsavel, IFNULL(NULLIF(d.tp_natureza, ''), '2') AS tp_natureza
+  FROM Dirf d WHERE d.nu_cnpj = nu_cnpj AND d.dt_anocalendario = dt_ano;
+END$$
+
+-- O responsável do RH em exercício (o ordenador do tipo RH, ou o mais recente), com telefone e e-mail.
+DROP PROCEDURE IF EXISTS pd_ConsOrdenadorRH$$
+CREATE PROCEDURE pd_ConsOrdenadorRH(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT o.nu_cpffunc AS nu_cpfFunc, o.nu_matricula, f.nm_funcionario, IFNULL(f.nu_telefone, f.nu_celular) AS nu_telefone, f.ds_email, o.tp_responsavel
+  FROM Ordenador o JOIN Funcionario f ON f.nu_cnpj = o.nu_cnpj AND f.nu_cpffunc = o.nu_cpffunc AND f.nu_matricula = o.nu_matricula
+  WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano AND (o.dt_fimgestao IS NULL OR o.dt_fimgestao >= CURDATE())
+    AND (IFNULL(busca, '') = '' OR f.nm_funcionario LIKE CONCAT('%', busca, '%'))
+  ORDER BY (UPPER(o.tp_responsavel) = 'RH') DESC, o.dt_iniciogestao DESC
+  LIMIT 1;
 END$$
 
 DELIMITER ;

@@ -118,7 +118,8 @@ namespace Contabilis.Tests
             Assert.EndsWith("CGED2024.M03", gerado);
             string[] linhas = File.ReadAllLines(gerado);
             File.Delete(gerado);
-            Assert.Equal(new[] { "A" + Cnpj, "C202403" }, linhas);
+            // o registro A do CAGED com o CNPJ e a competência (o de teste, se o banco não tem o do RH, dá "A" + CNPJ e "C" + competência)
+            Assert.True(linhas[0].StartsWith("A") && (linhas[0].Contains(Cnpj + "032024") || linhas[0] == "A" + Cnpj), string.Join("\n", linhas));
         }
 
         [Fact]

@@ -59,7 +59,7 @@ namespace Contabilis
                 filtros["nu_cnpj"] = frmPrincipal.nu_cnpj;
                 filtros["dt_ano"] = frmPrincipal.anoReferencia;
                 filtros["dt_anoMes"] = frmPrincipal.anoMesReferencia;
-                filtros["tipo"] = "Mes";
+                filtros["tipo"] = "FechamentoMes";
                 dtCheckList = Parametros.CheckList(filtros, 5);
                 gridCheckList.DataSource = dtCheckList;
             }

@@ -413,5 +413,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadLancamentoCascata());
         }
+
+        private void btnExportacaoRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmExportacaoRH());
+        }
     }
 }

@@ -275,10 +275,5 @@ namespace Contabilis
             formulario.Show(new frmImportacaoRH());
         }
 
-        private void btnExportacaoRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmExportacaoRH());
-        }
-
     }
 }

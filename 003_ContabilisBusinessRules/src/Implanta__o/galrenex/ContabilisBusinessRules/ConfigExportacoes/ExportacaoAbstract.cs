@@ -53,7 +53,8 @@ namespace ContabilisBusinessRules
         }
 
         /// <summary>
-        /// Seta o tipo de exportação: monta os grupos e arquivos e os lista no CheckedListBox.
+        /// Seta o tipo de exportação: monta os grupos e arquivos e os lista no CheckedListBox (marcados quando a lista
+        /// não está à vista do usuário, que então não os pode marcar: a exportação leva todos).
         /// </summary>
         public void setTipoImportacao(TipoExportacao tipoExportacao, string tpUnidGestora, int modulo)
         {
@@ -64,7 +65,7 @@ namespace ContabilisBusinessRules
             checkedListBox.Items.Clear();
             foreach (DataRow row in dtPai.Rows)
             {
-                checkedListBox.Items.Add(row["Descricao"].ToString());
+                checkedListBox.Items.Add(row["Descricao"].ToString(), !(checkedListBox.Visible && checkedListBox.FindForm() != null));
             }
         }
 
