@@ -5256,3 +5256,185 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- Importação de consignações (frmImportacaoRH: Importacao.ImportarTxt, uma chamada por linha do arquivo): o desconto
+-- do funcionário (pela matrícula, ou pelo CPF) entra no lançamento mensal do mês dt_anoMes no evento da linha ou no
+-- escolhido na tela. Leiaute 1 (Febraban 240): matrícula nas posições 74-93 e valor em centavos nas 120-134; os
+-- outros: matrícula;CPF;evento;valor;parcela atual;quantidade de parcelas.
+DROP PROCEDURE IF EXISTS pd_Importar_ConsignacaoBB$$
+CREATE PROCEDURE pd_Importar_ConsignacaoBB(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_leiaute INT, IN registro TEXT,
+  IN dt_anoMes VARCHAR(20), IN sq_evento VARCHAR(20))
+BEGIN
+  DECLARE v_mat VARCHAR(60);
+  DECLARE v_cpf VARCHAR(20);
+  DECLARE v_evento INT;
+  DECLARE v_valor DECIMAL(18,2);
+  DECLARE v_parcela INT DEFAULT 1;
+  DECLARE v_qt INT DEFAULT 1;
+  DECLARE v_sq INT;
+  IF nu_leiaute = 1 THEN
+    SET v_mat = TRIM(SUBSTRING(registro, 74, 20));
+    SET v_valor = CAST(NULLIF(TRIM(SUBSTRING(registro, 120, 15)), '') AS DECIMAL(18,0)) / 100;
+    SET v_evento = CAST(NULLIF(sq_evento, '') AS UNSIGNED);
+  ELSE
+    SET v_mat = TRIM(SUBSTRING_INDEX(registro, ';', 1));
+    SET v_cpf = REGEXP_REPLACE(SUBSTRING_INDEX(SUBSTRING_INDEX(registro, ';', 2), ';', -1), '[^0-9]', '');
+    SET v_evento = CAST(IFNULL(NULLIF(TRIM(SUBSTRING_INDEX(SUBSTRING_INDEX(registro, ';', 3), ';', -1)), ''), NULLIF(sq_evento, '')) AS UNSIGNED);
+    SET v_valor = CAST(REPLACE(REPLACE(TRIM(SUBSTRING_INDEX(SUBSTRING_INDEX(registro, ';', 4), ';', -1)), '.', ''), ',', '.') AS DECIMAL(18,2));
+    IF LENGTH(registro) - LENGTH(REPLACE(registro, ';', '')) >= 5 THEN
+      SET v_parcela = CAST(SUBSTRING_INDEX(SUBSTRING_INDEX(registro, ';', 5), ';', -1) AS UNSIGNED);
+      SET v_qt = CAST(SUBSTRING_INDEX(SUBSTRING_INDEX(registro, ';', 6), ';', -1) AS UNSIGNED);
+    END IF;
+  END IF;
+  IF IFNULL(v_cpf, '') = '' THEN
+    SELECT MIN(f.nu_cpffunc) INTO v_cpf FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND f.nu_matricula = v_mat;
+  ELSEIF IFNULL(v_mat, '') = '' THEN
+    SELECT MIN(f.nu_matricula) INTO v_mat FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = v_cpf;
+  END IF;
+  SELECT MIN(l.sq_lancamento) INTO v_sq FROM Lancamento l
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat AND l.dt_anomes = dt_anoMes
+    AND l.tp_lancamento = '01' AND IFNULL(l.fl_simulacao, 0) = 0;
+  IF v_sq IS NULL AND v_cpf IS NOT NULL THEN
+    CALL pd_GerarLancamentoFixo(nu_cnpj, dt_ano, v_cpf, v_mat, dt_anoMes, dt_anoMes, '0', '01', NULL, NULL, NULL);
+    SELECT MIN(l.sq_lancamento) INTO v_sq FROM Lancamento l
+    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat AND l.dt_anomes = dt_anoMes
+      AND l.tp_lancamento = '01' AND IFNULL(l.fl_simulacao, 0) = 0;
+  END IF;
+  IF v_sq IS NOT NULL AND v_evento IS NOT NULL AND IFNULL(v_valor, 0) > 0 THEN
+    CALL pd_Adicionar_item_lancamento(nu_cnpj, dt_ano, v_cpf, v_mat, v_sq, v_evento, '', v_valor, NULL, v_qt, v_parcela, 0, 1, 1);
+  END IF;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Setores (frmCadSetor, também dos outros módulos: almoxarifado, protocolo) e setores liberados (frmLiberarSetor).
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Setor$$
+CREATE PROCEDURE pi_Setor(OUT sq_setor INT, IN nu_cnpj VARCHAR(20), IN nu_setor INT, IN nm_setor VARCHAR(255), IN nu_cpffunc VARCHAR(30),
+  IN nu_matricula VARCHAR(255), IN fl_setoratendimento TINYINT(1), IN cd_cnes VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  SELECT IFNULL(MAX(t.sq_setor), 0) + 1 INTO sq_setor FROM Setor t WHERE t.nu_cnpj = nu_cnpj;
+  INSERT INTO Setor (sq_setor, nu_cnpj, nu_setor, nm_setor, nu_cpffunc, nu_matricula, fl_setoratendimento, cd_cnes, dt_desativacao)
+  VALUES (sq_setor, nu_cnpj, IFNULL(nu_setor, sq_setor), nm_setor, NULLIF(nu_cpffunc, ''), NULLIF(nu_matricula, ''), IFNULL(fl_setoratendimento, 0),
+    NULLIF(cd_cnes, ''), dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Setor$$
+CREATE PROCEDURE pa_Setor(IN nu_cnpj VARCHAR(20), IN sq_setor INT, IN nu_setor INT, IN nm_setor VARCHAR(255), IN nu_cpffunc VARCHAR(30),
+  IN nu_matricula VARCHAR(255), IN fl_setoratendimento TINYINT(1), IN cd_cnes VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Setor t SET t.nu_setor = nu_setor, t.nm_setor = nm_setor, t.nu_cpffunc = NULLIF(nu_cpffunc, ''), t.nu_matricula = NULLIF(nu_matricula, ''),
+    t.fl_setoratendimento = IFNULL(fl_setoratendimento, 0), t.cd_cnes = NULLIF(cd_cnes, ''), t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_setor = sq_setor;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Setor$$
+CREATE PROCEDURE pe_Setor(IN nu_cnpj VARCHAR(20), IN sq_setor INT)
+BEGIN
+  DELETE a FROM Setor_atendimento a WHERE a.nu_cnpj = nu_cnpj AND a.sq_setor = sq_setor;
+  DELETE l FROM Setor_liberado l WHERE l.nu_cnpj = nu_cnpj AND l.sq_setor = sq_setor;
+  DELETE t FROM Setor t WHERE t.nu_cnpj = nu_cnpj AND t.sq_setor = sq_setor;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Setor_Existe$$
+CREATE FUNCTION pc_Setor_Existe(nu_cnpj VARCHAR(20), sq_setor INT, nu_setor INT) RETURNS INT READS SQL DATA
+RETURN EXISTS (SELECT 1 FROM Setor t WHERE t.nu_cnpj = nu_cnpj AND (sq_setor IS NULL OR t.sq_setor = sq_setor) AND (nu_setor IS NULL OR t.nu_setor = nu_setor))$$
+
+-- Os setores da unidade com o nome do responsável (a consulta de frmCadSetor).
+DROP PROCEDURE IF EXISTS pd_Global_ConsSetor$$
+CREATE PROCEDURE pd_Global_ConsSetor(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_setor INT)
+BEGIN
+  SELECT t.sq_setor, t.nu_cnpj, t.nu_setor, t.nm_setor, t.nu_cpffunc AS nu_cpfFunc, t.nu_matricula, f.nm_funcionario,
+    rh_logico(t.fl_setoratendimento) AS fl_setorAtendimento, t.cd_cnes, t.dt_desativacao
+  FROM Setor t LEFT JOIN Funcionario f ON f.nu_cnpj = t.nu_cnpj AND f.nu_cpffunc = t.nu_cpffunc AND f.nu_matricula = t.nu_matricula
+  WHERE t.nu_cnpj = nu_cnpj AND (IFNULL(sq_setor, 0) = 0 OR t.sq_setor = sq_setor)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.nu_setor, t.nm_setor, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_setor, t.nm_setor;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Setor_Setor_atendimento$$
+CREATE PROCEDURE pc_Setor_Setor_atendimento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_setor INT)
+BEGIN
+  SELECT a.* FROM Setor_atendimento a WHERE a.nu_cnpj = nu_cnpj AND a.sq_setor = sq_setor ORDER BY a.sq_tipoatendimento;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_setor_setor_atendimento$$
+CREATE PROCEDURE pi_setor_setor_atendimento(IN nu_cnpj VARCHAR(20), IN sq_setor INT, IN sq_tipoatendimento INT, IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Setor_atendimento (nu_cnpj, sq_setor, sq_tipoatendimento, dt_desativacao) VALUES (nu_cnpj, sq_setor, sq_tipoatendimento, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_setor_setor_atendimento$$
+CREATE PROCEDURE pa_setor_setor_atendimento(IN nu_cnpj VARCHAR(20), IN sq_setor INT, IN sq_tipoatendimento INT, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Setor_atendimento a SET a.dt_desativacao = dt_desativacao
+  WHERE a.nu_cnpj = nu_cnpj AND a.sq_setor = sq_setor AND a.sq_tipoatendimento = sq_tipoatendimento;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_setor_setor_atendimento$$
+CREATE PROCEDURE pe_setor_setor_atendimento(IN nu_cnpj VARCHAR(20), IN sq_setor INT, IN sq_tipoatendimento INT)
+BEGIN
+  DELETE a FROM Setor_atendimento a WHERE a.nu_cnpj = nu_cnpj AND a.sq_setor = sq_setor AND (sq_tipoatendimento IS NULL OR a.sq_tipoatendimento = sq_tipoatendimento);
+END$$
+
+-- Setores liberados (para a tramitação de processos): os de fora e os de dentro da liberação, e a gravação da lista.
+DROP PROCEDURE IF EXISTS pi_Setor_liberado$$
+CREATE PROCEDURE pi_Setor_liberado(IN nu_cnpj VARCHAR(20), IN sq_setor INT, IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Setor_liberado (nu_cnpj, sq_setor, dt_desativacao) VALUES (nu_cnpj, sq_setor, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Setor_liberado$$
+CREATE PROCEDURE pa_Setor_liberado(IN nu_cnpj VARCHAR(20), IN sq_setor INT, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Setor_liberado l SET l.dt_desativacao = dt_desativacao WHERE l.nu_cnpj = nu_cnpj AND l.sq_setor = sq_setor;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Setor_liberado$$
+CREATE PROCEDURE pe_Setor_liberado(IN nu_cnpj VARCHAR(20), IN sq_setor INT)
+BEGIN
+  DELETE l FROM Setor_liberado l WHERE l.nu_cnpj = nu_cnpj AND (sq_setor IS NULL OR l.sq_setor = sq_setor);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Setor_liberado$$
+CREATE PROCEDURE pc_Setor_liberado(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_setor INT)
+BEGIN
+  SELECT l.*, s.nu_setor, s.nm_setor FROM Setor_liberado l JOIN Setor s ON s.nu_cnpj = l.nu_cnpj AND s.sq_setor = l.sq_setor
+  WHERE (nu_cnpj IS NULL OR l.nu_cnpj = nu_cnpj) AND (sq_setor IS NULL OR l.sq_setor = sq_setor)
+    AND (IFNULL(busca, '') = '' OR s.nm_setor LIKE CONCAT('%', busca, '%'))
+  ORDER BY s.nu_setor;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Setor_liberado_Existe$$
+CREATE FUNCTION pc_Setor_liberado_Existe(nu_cnpj VARCHAR(20), sq_setor INT) RETURNS INT READS SQL DATA
+RETURN EXISTS (SELECT 1 FROM Setor_liberado l WHERE l.nu_cnpj = nu_cnpj AND l.sq_setor = sq_setor)$$
+
+DROP PROCEDURE IF EXISTS pd_Processo_ObterSetorNaoLiberado$$
+CREATE PROCEDURE pd_Processo_ObterSetorNaoLiberado(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT s.sq_setor, s.nu_setor, s.nm_setor FROM Setor s
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_desativacao IS NULL
+    AND NOT EXISTS (SELECT 1 FROM Setor_liberado l WHERE l.nu_cnpj = s.nu_cnpj AND l.sq_setor = s.sq_setor)
+  ORDER BY s.nu_setor, s.nm_setor;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Processo_ObterSetorLiberado$$
+CREATE PROCEDURE pd_Processo_ObterSetorLiberado(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT s.sq_setor, s.nu_setor, s.nm_setor, l.dt_desativacao FROM Setor_liberado l
+  JOIN Setor s ON s.nu_cnpj = l.nu_cnpj AND s.sq_setor = l.sq_setor
+  WHERE l.nu_cnpj = nu_cnpj ORDER BY s.nu_setor, s.nm_setor;
+END$$
+
+-- O usuário (nu_cpf) responde por algum setor liberado da unidade.
+DROP FUNCTION IF EXISTS pd_Processo_ExisteSetorLiberadoParaUsuario$$
+CREATE FUNCTION pd_Processo_ExisteSetorLiberadoParaUsuario(nu_cnpj VARCHAR(20), nu_cpf VARCHAR(20)) RETURNS INT READS SQL DATA
+RETURN EXISTS (SELECT 1 FROM Setor_liberado l JOIN Setor s ON s.nu_cnpj = l.nu_cnpj AND s.sq_setor = l.sq_setor
+               WHERE l.nu_cnpj = nu_cnpj AND (nu_cpf IS NULL OR s.nu_cpffunc = nu_cpf) AND l.dt_desativacao IS NULL)$$
+
+DELIMITER ;

@@ -98,5 +98,40 @@ namespace Contabilis.Tests
                 Terminar(principal);
             }
         }
+
+        /// <summary>
+        /// A importação de consignações: o arquivo no leiaute básico (matrícula;CPF;evento;valor;parcela;parcelas) põe o
+        /// desconto no lançamento do mês da funcionária; uma linha de matrícula desconhecida não entra.
+        /// </summary>
+        [Fact]
+        public void ImportacaoRH_ConsignacaoEntraNoLancamentoDoMes()
+        {
+            PrepararFolha(true);
+            Executar("INSERT IGNORE INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento, fl_fixo, fl_protegido, tp_calculo, tp_natureza, tp_incmargemconsignavel) VALUES ('" + CNPJ + "', 9720, 'EMPRÉSTIMO CONSIGNADO', 'D', 0, 0, 'VL', 'V', 'S')");
+            string anoMes = ANO + DateTime.Today.Month.ToString("00");
+            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL)");
+            string arquivo = Path.Combine(Path.GetTempPath(), "rh_consignacoes.txt");
+            File.WriteAllLines(arquivo, new[] { MATRICULA_FOLHA + ";" + CPF_FOLHA + ";9720;350,75;2;10", "999999;;9720;100,00;1;1" });
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmImportacaoRH tela = Abrir(principal, new frmImportacaoRH());
+                CheckedListBox leiautes = Controle<CheckedListBox>(tela, "chkListLeiaute");
+                leiautes.SetItemChecked(leiautes.Items.IndexOf("Básico"), true);
+                Assert.Equal(1, leiautes.CheckedItems.Count);
+                Controle<TextBox>(tela, "txtArquivo").Text = arquivo;
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnImportar").PerformClick());
+                DataTable itens = Consultar("SELECT i.vl_itemlancamento, i.nu_parcelaatual, i.qt_parcela FROM Item_lancamento i JOIN Lancamento l ON l.nu_cnpj = i.nu_cnpj AND l.dt_ano = i.dt_ano AND l.nu_cpffunc = i.nu_cpffunc AND l.nu_matricula = i.nu_matricula AND l.sq_lancamento = i.sq_lancamento WHERE i.nu_cnpj = '" + CNPJ + "' AND i.sq_evento = 9720 AND l.dt_anomes = '" + anoMes + "'");
+                Assert.True(itens.Rows.Count == 1, string.Join(" | ", avisos));
+                Assert.Equal(350.75m, Convert.ToDecimal(itens.Rows[0]["vl_itemlancamento"]));
+                Assert.Equal(2, Convert.ToInt32(itens.Rows[0]["nu_parcelaatual"]));
+                Assert.Contains(avisos, a => a.Contains("Importação concluída"));
+            }
+            finally
+            {
+                Executar("DELETE FROM Item_lancamento WHERE nu_cnpj = '" + CNPJ + "' AND sq_evento = 9720");
+                Terminar(principal);
+            }
+        }
     }
 }

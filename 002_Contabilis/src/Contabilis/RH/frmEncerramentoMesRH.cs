@@ -89,7 +89,7 @@ namespace Contabilis
                     Lancamento.EncerrarMesReprocessarEventosFixos(frmPrincipal.nu_cnpj, frmPrincipal.anoReferencia,
                         frmPrincipal.anoReferencia + (int.Parse(MesEncerrar) + 1).ToString("00"));
                 carregando.Executar(false);
-                MessageBox.Show(Constante.MSG_RETORNO, Constante.TITULO_RETORNO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Mês " + Funcoes.MesExtenso(MesEncerrar) + " do RH encerrado.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 DialogResult = DialogResult.OK;
                 Close();
             }

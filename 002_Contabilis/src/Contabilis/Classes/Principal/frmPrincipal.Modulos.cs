@@ -418,5 +418,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmExportacaoRH());
         }
+
+        private void btnImportacaoRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmImportacaoRH());
+        }
     }
 }

@@ -270,10 +270,5 @@ namespace Contabilis
             formulario.Show(new frmImportarRestosApagar());
         }
 
-        private void btnImportacaoRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportacaoRH());
-        }
-
     }
 }

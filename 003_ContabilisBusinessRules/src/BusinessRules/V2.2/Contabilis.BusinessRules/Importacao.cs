@@ -119,6 +119,21 @@ namespace _ixvivex.ContabilisBusinessRules
             switch (tipoImportacao)
             {
                 case Tipo.CONSIGNACAO:
+                    // cada linha do arquivo, no leiaute marcado, é passada à procedure do leiaute
+                    string[] linhas = System.IO.File.ReadAllLines(path, Encoding.Default);
+                    foreach (int marcado in chk.CheckedIndices)
+                        foreach (string linha in linhas)
+                        {
+                            if (linha.Trim().Length == 0) continue;
+                            clsAcessoDados AD = new clsAcessoDados();
+                            AD._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+                            AD._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, Ano);
+                            AD._ixvivexAddParametro("@nu_leiaute", SqlDbType.Int, marcado + 1);
+                            AD._ixvivexAddParametro("@registro", SqlDbType.VarChar, linha);
+                            foreach (var k in keys.Keys)
+                                AD._ixvivexAddParametro("@" + k.ToString(), keys[k].ToString());
+                            AD._ixvivexExecProcedure(dtArquivo.Rows[marcado]["StoredProcedure"].ToString());
+                        }
                     break;
             }
         }

@@ -1,0 +1,359 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Windows.Forms;
+using _ixvivex.ContabilisBusinessRules;
+using _ixvivex.Tauro;
+using _ixvivex.Tauro.Utils;
+using _ixvivex.Tauro.Validations;
+
+namespace Contabilis
+{
+    /// <summary>
+    /// Cadastro dos setores da unidade (número, nome, responsável, atendimento e CNES), que o almoxarifado, o protocolo e a
+    /// lotação dos funcionários usam.
+    /// </summary>
+    public partial class frmCadSetor : DevComponents.DotNetBar.Office2007Form
+    {
+        #region Globais
+
+        private int Estado;
+        private int sqSetor;
+
+        public frmCadSetor()
+        {
+            InitializeComponent();
+            this.gridConsulta.AutoGenerateColumns = false;
+        }
+
+        private void AtivaSomenteLeitura(bool sim)
+        {
+            txtNumero.ReadOnly = sim;
+            paginas.Focus();
+        }
+
+        private void Preparar(int modo)
+        {
+            switch (modo)
+            {
+                case (int)Modo.INCLUIR:
+                    Estado = 1;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    this.tsMensagem.Text = Constante.MSG_STATUS_INCLUIR;
+                    this.tsContador.Text = "";
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnImprimir"] }, false);
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, true);
+                    AtivaSomenteLeitura(false);
+                    txtNumero.Focus();
+                    break;
+                case (int)Modo.ALTERAR:
+                    Estado = 2;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    this.tsMensagem.Text = Constante.MSG_STATUS_ALTERAR;
+                    this.tsContador.Text = "";
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnIncluir"] }, false);
+                    Funcoes.AtivarCampo(this, true);
+                    AtivaSomenteLeitura(true);
+                    break;
+                case (int)Modo.EXCLUIR:
+                    Estado = 3;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    this.tsMensagem.Text = Constante.MSG_STATUS_EXCLUIR;
+                    this.tsContador.Text = "";
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"] }, false);
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+                    break;
+                case (int)Modo.CANCELAR:
+                    Estado = 4;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    this.tsMensagem.Text = Constante.MSG_STATUS_CANCELAR;
+                    this.tsContador.Text = "";
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"] }, false);
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+                    break;
+                case (int)Modo.GRAVAR:
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    this.tsMensagem.Text = Constante.MSG_STATUS_GRAVAR;
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+                    if (Estado == (int)Modo.INCLUIR && btnAutoInsert.Checked)
+                    {
+                        Preparar((int)Modo.INCLUIR);
+                    }
+                    else
+                    {
+                        Estado = 5;
+                        Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                        Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"] }, false);
+                    }
+                    break;
+                case (int)Modo.CONSULTAR:
+                    Estado = 6;
+                    consulta = true;
+                    paginas.SelectedTab = tabConsulta;
+                    this.tsMensagem.Text = Constante.MSG_STATUS_CONSULTAR;
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"] }, false);
+                    Funcoes.AtivarCampo(this, true);
+                    Funcoes.LimparCampo(this);
+                    DtConsulta.Clear();
+                    txtBuscar.Focus();
+                    break;
+            }
+        }
+
+        #endregion
+
+        #region Eventos
+
+        private void paginas_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!consulta)
+                paginas.SelectedTab = this.tabCadastro;
+            else
+                paginas.SelectedTab = this.tabConsulta;
+        }
+
+        private void frmCadastro_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                Preparar((int)Modo.CANCELAR);
+            }
+            catch (Exception ex)
+            {
+                Funcoes.TratarExcecao(ex);
+            }
+        }
+
+        private void btnIncluir_Click(object sender, EventArgs e)
+        {
+            Preparar((int)Modo.INCLUIR);
+        }
+
+        private void btnConsultar_Click(object sender, EventArgs e)
+        {
+            Preparar((int)Modo.CONSULTAR);
+        }
+
+        private void btnCancelar_Click(object sender, EventArgs e)
+        {
+            Preparar((int)Modo.CANCELAR);
+        }
+
+        private void btnExcluir_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(Constante.MSG_EXCLUSAO, Constante.TITULO_EXCLUSAO, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                try
+                {
+                    Cursor = Cursors.WaitCursor;
+                    Excluir();
+                    Preparar((int)Modo.EXCLUIR);
+                }
+                catch (Exception ex)
+                {
+                    Funcoes.TratarExcecao(ex);
+                }
+                finally
+                {
+                    Cursor = Cursors.Default;
+                }
+            }
+        }
+
+        private void btnGravar_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(Constante.MSG_GRAVACAO, Constante.TITULO_GRAVACAO, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                if (RequiredControls.IsValid(this, null))
+                {
+                    try
+                    {
+                        Cursor = Cursors.WaitCursor;
+                        Gravar();
+                        Preparar((int)Modo.GRAVAR);
+                    }
+                    catch (Exception ex)
+                    {
+                        Funcoes.TratarExcecao(ex);
+                    }
+                    finally
+                    {
+                        Cursor = Cursors.Default;
+                    }
+                }
+            }
+        }
+
+        private void frmCadastro_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F2 && btnIncluir.Enabled)
+                btnIncluir_Click(btnIncluir, e);
+            else if (e.KeyCode == Keys.F3 && btnGravar.Enabled)
+                btnGravar_Click(btnGravar, e);
+            else if (e.KeyCode == Keys.F4 && btnCancelar.Enabled)
+                btnCancelar_Click(btnCancelar, e);
+            else if (e.KeyCode == Keys.F5 && btnExcluir.Enabled)
+                btnExcluir_Click(btnExcluir, e);
+            else if (e.KeyCode == Keys.F6 && btnConsultar.Enabled)
+                btnConsultar_Click(btnConsultar, e);
+            else if (e.KeyCode == Keys.Escape)
+                Close();
+        }
+
+        private void frmCadastro_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (Estado == (int)Modo.INCLUIR && MessageBox.Show(Constante.MSG_MODO_INCLUSAO, Constante.TITULO_SAIR_TELA, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                e.Cancel = true;
+            else if (Estado == (int)Modo.ALTERAR && MessageBox.Show(Constante.MSG_MODO_ALTERACAO, Constante.TITULO_SAIR_TELA, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                e.Cancel = true;
+        }
+
+        #endregion
+
+        #region Métodos Banco de dados
+
+        private Setor ObterSetor()
+        {
+            Setor setor = new Setor();
+            setor.NuCnpj = frmPrincipal.nu_cnpj;
+            setor.SqSetor = sqSetor;
+            setor.NuSetor = txtNumero.Text.Trim().Equals("") ? (int?)null : int.Parse(txtNumero.Text.Trim());
+            setor.NmSetor = txtNome.Text.Trim();
+            setor.NuCpffunc = ExtendedMethods.RemoveMask(dlResponsavel.SelectedValue);
+            setor.NuMatricula = txtMatricula.Text.Trim();
+            setor.FlSetoratendimento = chkSetorAtendimento.Checked;
+            setor.CdCnes = txtCnes.Text.Trim();
+            setor.DtDesativacao = mskDataDesativacao.Text.Equals("") ? (DateTime?)null : DateTime.Parse(mskDataDesativacao.Text);
+            return setor;
+        }
+
+        private void Gravar()
+        {
+            Setor setor = ObterSetor();
+            if (Estado == (int)Modo.INCLUIR)
+            {
+                Hashtable keys = new Hashtable();
+                keys["nu_cnpj"] = setor.NuCnpj;
+                keys["nu_setor"] = txtNumero.Text.Trim();
+                if (setor.NuSetor.HasValue && Setor.Existe(keys))
+                    throw new Exception("O setor " + txtNumero.Text + " já está cadastrado.");
+                setor.Inserir();
+                sqSetor = setor.SqSetor;
+            }
+            else if (Estado == (int)Modo.ALTERAR)
+            {
+                setor.Atualizar();
+            }
+        }
+
+        private void Excluir()
+        {
+            ObterSetor().Excluir();
+        }
+
+        #endregion
+
+        #region Consulta
+
+        private void btnBuscar_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                Hashtable parametros = new Hashtable();
+                parametros["nu_cnpj"] = frmPrincipal.nu_cnpj;
+                DtConsulta = Setor.ConsultarCompleto(txtBuscar.Text, parametros);
+                gridConsulta.DataSource = DtConsulta;
+                this.tsContador.Text = DtConsulta.Rows.Count + " Registro(s)";
+            }
+            catch (Exception ex)
+            {
+                Funcoes.TratarExcecao(ex);
+            }
+            finally
+            {
+                Cursor = Cursors.Default;
+            }
+        }
+
+        private void btnRetornar_Click(object sender, EventArgs e)
+        {
+            if (DtConsulta.Rows.Count == 0 || gridConsulta.CurrentCell == null)
+            {
+                Preparar((int)Modo.CANCELAR);
+            }
+            else
+            {
+                try
+                {
+                    DataRowView linha = DtConsulta.DefaultView[gridConsulta.CurrentCell.RowIndex];
+                    Preparar((int)Modo.ALTERAR);
+                    sqSetor = Convert.ToInt32(linha["sq_setor"]);
+                    txtNumero.Text = linha["nu_setor"].ToString();
+                    txtNome.Text = linha["nm_setor"].ToString();
+                    dlResponsavel.SelectedValue = linha["nu_cpfFunc"].ToString();
+                    if (!linha["nu_cpfFunc"].ToString().Equals(""))
+                        dlResponsavel.AfterSelect();
+                    txtMatricula.Text = linha["nu_matricula"].ToString();
+                    chkSetorAtendimento.Checked = linha["fl_setorAtendimento"].ToString() == "1" || linha["fl_setorAtendimento"].ToString() == "True";
+                    txtCnes.Text = linha["cd_cnes"].ToString();
+                    mskDataDesativacao.Text = linha["dt_desativacao"] == DBNull.Value ? "" : DateTime.Parse(linha["dt_desativacao"].ToString()).ToString("dd/MM/yyyy");
+                }
+                catch (Exception ex)
+                {
+                    Funcoes.TratarExcecao(ex);
+                    Preparar((int)Modo.CANCELAR);
+                }
+            }
+        }
+
+        private void dlResponsavel_AfterLoadedValueMember(object sender, EventArgs e)
+        {
+            if (dlResponsavel.ReturnTable != null && dlResponsavel.ReturnTable.Rows.Count > 0 && dlResponsavel.ReturnTable.Columns.Contains("nu_matricula")
+                && txtMatricula.Text.Trim().Equals(""))
+                txtMatricula.Text = dlResponsavel.ReturnTable.Rows[0]["nu_matricula"].ToString();
+        }
+
+        private void txtBuscar_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                btnBuscar_Click(btnBuscar, e);
+            }
+        }
+
+        private void gridConsulta_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                e.Handled = true;
+                btnRetornar_Click(btnRetornar, e);
+            }
+        }
+
+        private void txtCampo_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                e.Handled = true;
+                SelectNextControl(ActiveControl, true, true, true, true);
+            }
+        }
+
+        #endregion
+    }
+}
