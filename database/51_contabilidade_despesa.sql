@@ -537,23 +537,4 @@ BEGIN
    ORDER BY tc.cd_itemdespesatc;
 END$$
 
--- Licitações do exercício pelo número (frmCadEmpenho, ao mostrar um empenho da licitação, lê sq_licitacao para as
--- propostas vencedoras). A licitação (55_licitacao.sql) pode trazer a sua, completa: carregada depois, ela vale.
-DROP PROCEDURE IF EXISTS pd_Licitacao_ConsLicitacao$$
-CREATE PROCEDURE pd_Licitacao_ConsLicitacao(IN busca VARCHAR(255), IN fl_noAnoMes TINYINT, IN fl_entregaParcelada TINYINT,
-  IN fl_possuiPendenciaEntrega TINYINT, IN fl_dispensaInexibilidade VARCHAR(20), IN fl_outraEntidade TINYINT, IN fl_possuiCredenciados TINYINT,
-  IN dt_anomes VARCHAR(20), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20), IN nu_licitacao VARCHAR(60),
-  IN tp_modalidade VARCHAR(20), IN cd_grupo VARCHAR(60))
-BEGIN
-  SELECT l.sq_licitacao, l.nu_licitacao, l.dt_ano, l.dt_autorizacao, l.cd_baselegal, b.nm_baselegal AS nm_baseLegal, l.tp_modalidade,
-         l.ds_objeto, l.dt_abertura, l.dt_homologacao, l.fl_registropreco AS fl_registroPreco
-    FROM Licitacao l
-    LEFT JOIN Base_legal b ON b.cd_baselegal = l.cd_baselegal
-   WHERE l.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR dt_ano = '' OR l.dt_ano = dt_ano)
-     AND (nu_licitacao IS NULL OR nu_licitacao = '' OR l.nu_licitacao = nu_licitacao)
-     AND (tp_modalidade IS NULL OR tp_modalidade = '' OR l.tp_modalidade = tp_modalidade)
-     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', l.nu_licitacao, l.ds_objeto) LIKE CONCAT('%', busca, '%'))
-   ORDER BY l.dt_ano, l.nu_licitacao;
-END$$
-
 DELIMITER ;

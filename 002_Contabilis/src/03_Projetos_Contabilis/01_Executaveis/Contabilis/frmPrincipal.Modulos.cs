@@ -498,5 +498,15 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadContrato());
         }
+
+        private void btnFolhaEmpenho_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmInformeFolhaEmpenho());
+        }
+
+        private void btnFeriado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFeriado());
+        }
     }
 }

@@ -32,11 +32,6 @@ namespace Contabilis
 
         #region Cadastros de Recursos Humanos
 
-        private void btnFeriado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFeriado());
-        }
-
         #endregion
 
         #region Cdastros da Frota
@@ -201,11 +196,6 @@ namespace Contabilis
         private void btnFolhaPagamento_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmInformePagamento());
-        }
-
-        private void btnFolhaEmpenho_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmInformeFolhaEmpenho());
         }
 
         private void buttonItem21_Click(object sender, EventArgs e)

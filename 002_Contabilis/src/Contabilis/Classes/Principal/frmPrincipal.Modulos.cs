@@ -428,5 +428,30 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadLicitacao());
         }
+
+        private void btnFolhaMensal_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFolhaPagamento());
+        }
+
+        private void btnRelatoriosRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioRH());
+        }
+
+        private void btnLancamentoCascata_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLancamentoCascata());
+        }
+
+        private void btnExportacaoRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmExportacaoRH());
+        }
+
+        private void btnImportacaoRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmImportacaoRH());
+        }
     }
 }
