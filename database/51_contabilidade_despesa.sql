@@ -539,37 +539,38 @@ BEGIN
 END$$
 
 -- Movimento do empenho, linha a linha (a grade de resumo das telas de empenho, liquidação e pagamento): o empenho
--- (EMP), os reforços (REF) e as anulações (ALT, negativas), as liquidações (LIQ) e as anulações delas (ALQ), os
--- pagamentos (PAG) e as anulações deles (APG), com o efeito de cada um no liquidado, no pago, no a liquidar e no a pagar.
+-- (EMP), os reforços (REF) e as anulações (ALT, negativas), as liquidações (LIQ) e as anulações delas (ALTLIQ,
+-- negativas), os pagamentos (PAG) e as anulações deles (ALTPAG, negativas), cada um com o mês (dt_anoMes), o número
+-- do documento (numero) e o efeito no liquidado, no pago, no a liquidar e no a pagar.
 DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterResumoEmpenhoFornecedor$$
 CREATE PROCEDURE pd_Contabilidade_ObterResumoEmpenhoFornecedor(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_empenho INT)
 BEGIN
-  SELECT m.tipo, m.nu_documento, m.dt_documento, m.valor,
+  SELECT m.tipo, m.numero, m.dt_documento, m.dt_anoMes, m.valor,
          m.vl_liquidado, m.vl_pago, m.vl_aliquidar, m.vl_apagar
     FROM (
-      SELECT 1 AS ordem, 'EMP' AS tipo, CAST(e.nu_empenho AS CHAR) AS nu_documento, e.dt_emissao AS dt_documento, e.vl_empenho AS valor,
+      SELECT 1 AS ordem, 'EMP' AS tipo, CAST(e.nu_empenho AS CHAR) AS numero, e.dt_emissao AS dt_documento, e.dt_anomes AS dt_anoMes, e.vl_empenho AS valor,
              0 AS vl_liquidado, 0 AS vl_pago, e.vl_empenho AS vl_aliquidar, 0 AS vl_apagar
         FROM Empenho e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.sq_empenho = sq_empenho
       UNION ALL
-      SELECT 2, 'REF', r.nu_processo, r.dt_reforco, r.vl_reforco, 0, 0, r.vl_reforco, 0
+      SELECT 2, 'REF', r.nu_processo, r.dt_reforco, r.dt_anomes, r.vl_reforco, 0, 0, r.vl_reforco, 0
         FROM Reforco_empenho r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_empenho = sq_empenho
       UNION ALL
-      SELECT 3, 'ALT', a.nu_processo, a.dt_anulacao, -a.vl_anulacao, 0, 0, -a.vl_anulacao, 0
+      SELECT 3, 'ALT', a.nu_processo, a.dt_anulacao, a.dt_anomes, -a.vl_anulacao, 0, 0, -a.vl_anulacao, 0
         FROM Anulacao_empenho a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_empenho = sq_empenho
       UNION ALL
-      SELECT 4, 'LIQ', l.nu_processo, l.dt_liquidacao, l.vl_liquidacao, l.vl_liquidacao, 0, -l.vl_liquidacao, l.vl_liquidacao
+      SELECT 4, 'LIQ', l.nu_processo, l.dt_liquidacao, l.dt_anomes, l.vl_liquidacao, l.vl_liquidacao, 0, -l.vl_liquidacao, l.vl_liquidacao
         FROM Liquidacao_empenho l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_empenho = sq_empenho
       UNION ALL
-      SELECT 5, 'ALQ', al.nu_processo, al.dt_anulacao, -al.vl_anulacao, -al.vl_anulacao, 0, al.vl_anulacao, -al.vl_anulacao
+      SELECT 5, 'ALTLIQ', l.nu_processo, al.dt_anulacao, al.dt_anomes, -al.vl_anulacao, -al.vl_anulacao, 0, al.vl_anulacao, -al.vl_anulacao
         FROM Anulacao_liquidacao al JOIN Liquidacao_empenho l ON l.nu_cnpj = al.nu_cnpj AND l.dt_ano = al.dt_ano AND l.sq_liquidacao = al.sq_liquidacao
        WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_empenho = sq_empenho
       UNION ALL
-      SELECT 6, 'PAG', n.nu_processo, n.dt_pagamento, SUM(pl.vl_pagoliq), 0, SUM(pl.vl_pagoliq), 0, -SUM(pl.vl_pagoliq)
+      SELECT 6, 'PAG', n.nu_processo, n.dt_pagamento, n.dt_anomes, SUM(pl.vl_pagoliq), 0, SUM(pl.vl_pagoliq), 0, -SUM(pl.vl_pagoliq)
         FROM Nota_pagamento n JOIN Pagamento_liquidacao pl ON pl.nu_cnpj = n.nu_cnpj AND pl.dt_ano = n.dt_ano AND pl.sq_notapag = n.sq_notapag
        WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.sq_empenho = sq_empenho
-       GROUP BY n.sq_notapag, n.nu_processo, n.dt_pagamento
+       GROUP BY n.sq_notapag, n.nu_processo, n.dt_pagamento, n.dt_anomes
       UNION ALL
-      SELECT 7, 'APG', ap.nu_processo, ap.dt_anulacao, -ap.vl_anulacao, 0, -ap.vl_anulacao, 0, ap.vl_anulacao
+      SELECT 7, 'ALTPAG', n.nu_processo, ap.dt_anulacao, ap.dt_anomes, -ap.vl_anulacao, 0, -ap.vl_anulacao, 0, ap.vl_anulacao
         FROM Anulacao_pagamento ap JOIN Nota_pagamento n ON n.nu_cnpj = ap.nu_cnpj AND n.dt_ano = ap.dt_ano AND n.sq_notapag = ap.sq_notapag
        WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.sq_empenho = sq_empenho
     ) m
@@ -629,6 +630,345 @@ BEGIN
      AND (tp_modalidade IS NULL OR tp_modalidade = '' OR l.tp_modalidade = tp_modalidade)
      AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', l.nu_licitacao, l.ds_objeto) LIKE CONCAT('%', busca, '%'))
    ORDER BY l.dt_ano, l.nu_licitacao;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Numeração dos documentos contábeis e eventos PCASP (liquidação, pagamento, anulações, movimentação)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Número do documento seguinte (nu_processo): uma só numeração no exercício da unidade gestora para todos os
+-- documentos da contabilidade (liquidação, pagamento, anulações, movimentação bancária, recolhimento, restituição,
+-- reforço e anulação de SD), que frmRenumerarDocumento refaz pela data.
+DROP FUNCTION IF EXISTS ix_ultimoDocumento$$
+CREATE FUNCTION ix_ultimoDocumento(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20)) RETURNS BIGINT
+READS SQL DATA
+BEGIN
+  DECLARE v BIGINT;
+  SELECT IFNULL(MAX(x.n), 0) INTO v FROM (
+    SELECT MAX(CAST(t.nu_processo AS UNSIGNED)) AS n FROM Liquidacao_empenho t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    UNION ALL SELECT MAX(CAST(t.nu_processo AS UNSIGNED)) FROM Nota_pagamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    UNION ALL SELECT MAX(CAST(t.nu_processo AS UNSIGNED)) FROM Anulacao_empenho t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    UNION ALL SELECT MAX(CAST(t.nu_processo AS UNSIGNED)) FROM Reforco_empenho t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    UNION ALL SELECT MAX(CAST(t.nu_processo AS UNSIGNED)) FROM Anulacao_liquidacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    UNION ALL SELECT MAX(CAST(t.nu_processo AS UNSIGNED)) FROM Anulacao_pagamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    UNION ALL SELECT MAX(CAST(t.nu_processo AS UNSIGNED)) FROM Anulacao_liquidacao_restos_apagar t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    UNION ALL SELECT MAX(CAST(t.nu_processo AS UNSIGNED)) FROM Cancelamento_restos_apagar t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    UNION ALL SELECT MAX(CAST(t.nu_processo AS UNSIGNED)) FROM Movimentacao_bancaria t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    UNION ALL SELECT MAX(CAST(t.nu_processo AS UNSIGNED)) FROM Anulacao_movimentacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    UNION ALL SELECT MAX(CAST(t.nu_processo AS UNSIGNED)) FROM Anulacao_contas_apagar t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    UNION ALL SELECT MAX(CAST(t.nu_processo AS UNSIGNED)) FROM Guia_recolhimento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    UNION ALL SELECT MAX(CAST(t.nu_processo AS UNSIGNED)) FROM Anulacao_receita t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    UNION ALL SELECT MAX(CAST(t.nu_processo AS UNSIGNED)) FROM Restituicao_receita t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    UNION ALL SELECT MAX(t.nu_processo) FROM Anulacao_solicitacao_despesa t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+    UNION ALL SELECT MAX(t.nu_processo) FROM Reforco_solicitacao_despesa t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano) x;
+  RETURN v;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_GerarNumeroDocumento$$
+CREATE PROCEDURE pd_Contabilidade_GerarNumeroDocumento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_movimento DATETIME,
+  IN tp_processo VARCHAR(60), IN tp_operacao VARCHAR(20), IN sq_empenho INT)
+BEGIN
+  SELECT CAST(ix_ultimoDocumento(nu_cnpj, dt_ano) + 1 AS CHAR) AS nu_processo;
+END$$
+
+-- Subeventos de um evento PCASP (a liquidação usa o evento 4, o pagamento o seu), ativos.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsSubEventoPcasp$$
+CREATE PROCEDURE pd_Contabilidade_ConsSubEventoPcasp(IN cd_subeventopcasp INT, IN fl_listagem TINYINT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
+  IN cd_eventopcasp VARCHAR(20), IN listSubEvento VARCHAR(4000), IN nu_cpfcnpjForneCredor VARCHAR(30), IN cd_categoria VARCHAR(20),
+  IN cd_natureza VARCHAR(20), IN busca VARCHAR(255))
+BEGIN
+  SELECT e.cd_eventopcasp, e.cd_subeventopcasp, e.nm_subeventopcasp, e.nm_eventopcasp
+    FROM Evento_pcasp e
+   WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.dt_desativacao IS NULL
+     AND (cd_eventopcasp IS NULL OR cd_eventopcasp = '' OR e.cd_eventopcasp = cd_eventopcasp)
+     AND (cd_subeventopcasp IS NULL OR e.cd_subeventopcasp = cd_subeventopcasp)
+     AND (listSubEvento IS NULL OR listSubEvento = '' OR FIND_IN_SET(e.cd_subeventopcasp, REPLACE(listSubEvento, '|', ',')) > 0)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', e.cd_subeventopcasp, e.nm_subeventopcasp) LIKE CONCAT('%', busca, '%'))
+   ORDER BY e.cd_eventopcasp, e.cd_subeventopcasp;
+END$$
+
+-- Pares de contas (débito e crédito) de um subevento PCASP: "D - conta | C - conta" e os nomes no mesmo formato,
+-- como a grade de eventos da liquidação os separa.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsItemSubEventoPcasp$$
+CREATE PROCEDURE pd_Contabilidade_ConsItemSubEventoPcasp(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
+  IN cd_eventopcasp VARCHAR(20), IN cd_subeventopcasp VARCHAR(20))
+BEGIN
+  SELECT x.* FROM (
+    SELECT CONCAT('D - ', i.cd_contadebitada, ' | C - ', i.cd_contacreditada) AS ds_itemSubEvento,
+           CONCAT('D - ', IFNULL(cd.nm_contacontabil, i.cd_contadebitada), ' | C - ', IFNULL(cc.nm_contacontabil, i.cd_contacreditada)) AS nm_itemSubEvento,
+           i.cd_contadebitada AS cd_contaDebitada, i.cd_contacreditada AS cd_contaCreditada
+      FROM Item_evento_pcasp i
+      LEFT JOIN Conta_contabil cd ON cd.nu_cnpj = i.nu_cnpj AND cd.dt_ano = i.dt_ano AND cd.cd_contacontabil = i.cd_contadebitada
+      LEFT JOIN Conta_contabil cc ON cc.nu_cnpj = i.nu_cnpj AND cc.dt_ano = i.dt_ano AND cc.cd_contacontabil = i.cd_contacreditada
+     WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+       AND (cd_eventopcasp IS NULL OR cd_eventopcasp = '' OR i.cd_eventopcasp = cd_eventopcasp)
+       AND (cd_subeventopcasp IS NULL OR cd_subeventopcasp = '' OR i.cd_subeventopcasp = cd_subeventopcasp)) x
+   WHERE busca IS NULL OR busca = '' OR x.ds_itemSubEvento LIKE CONCAT('%', busca, '%') OR x.nm_itemSubEvento LIKE CONCAT('%', busca, '%')
+   ORDER BY x.ds_itemSubEvento;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Liquidação do empenho (frmCadLiqEmpenho: LiquidacaoEmpenho)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Empenhos para escolher (liquidação, reforço, anulação, frota, obra): os do exercício (ou, com fl_RestosApagar, os
+-- de exercícios anteriores inscritos em restos a pagar), com a dotação, o credor e os saldos.
+DROP PROCEDURE IF EXISTS pd_ListEmpenho$$
+CREATE PROCEDURE pd_ListEmpenho(IN nu_empenho VARCHAR(20), IN fl_NaoincluirEmpMes TINYINT, IN fl_RestosApagar TINYINT, IN nu_cnpj VARCHAR(20),
+  IN dt_ano VARCHAR(20), IN dt_anomes VARCHAR(20), IN dt_anoEmpenho VARCHAR(20), IN elemento VARCHAR(60), IN listElemento VARCHAR(4000),
+  IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000), IN nu_cnpjcpffornecredor VARCHAR(30), IN dt_base VARCHAR(40), IN dt_Emissao VARCHAR(40),
+  IN tp_restosApagar VARCHAR(20), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT e.sq_empenho, e.nu_empenho, e.dt_emissao, e.dt_ano, e.dt_ano AS dt_anoEmpenho, CAST(NULL AS CHAR) AS tp_restosApagar,
+         ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao,
+         ix_empenhoLiquido(e.nu_cnpj, e.dt_ano, e.sq_empenho, NULL) AS vl_empenhado, e.vl_empenho,
+         ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'ANU', NULL) AS vl_anulado,
+         ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'REF', NULL) AS vl_reforcado,
+         ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'LIQ', NULL) AS vl_liquidado,
+         f.nm_fornecredor AS nm_forneCredor, e.nu_cnpjcpffornecredor, ix_tipoEmpenho(e.tp_empenho) AS nm_tipoEmpenho, e.tp_empenho,
+         NULLIF(e.cd_solicitacao, 0) AS cd_solicitacao, e.cd_acao, e.cd_itemdespesa, e.cd_itemdespesaexecucao, e.cd_fonterecurso,
+         e.cd_categoria, 'False' AS fl_empenhoNaFila
+    FROM Empenho e
+    LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+   WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = IFNULL(NULLIF(dt_anoEmpenho, ''), dt_ano)
+     AND (nu_empenho IS NULL OR nu_empenho = '' OR e.nu_empenho = nu_empenho)
+     AND (nu_cnpjcpffornecredor IS NULL OR nu_cnpjcpffornecredor = '' OR e.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+     AND (elemento IS NULL OR elemento = '' OR e.cd_itemdespesa LIKE CONCAT(elemento, '%'))
+     AND (listElemento IS NULL OR listElemento = '' OR FIND_IN_SET(SUBSTRING(e.cd_itemdespesa, 5, 2), REPLACE(listElemento, '|', ',')) > 0)
+     AND (dt_anomes IS NULL OR dt_anomes = '' OR e.dt_anomes <= dt_anomes)
+     AND (dt_base IS NULL OR dt_base = '' OR e.dt_emissao <= ix_data(dt_base))
+     AND ix_naLista(orgaos, a.cd_orgao) AND ix_naLista(unidOrcs, a.cd_unidorcamentaria)
+     AND (ds_autoComplete IS NULL OR ds_autoComplete = '' OR CONCAT_WS(' ', e.nu_empenho, f.nm_fornecredor) LIKE CONCAT('%', ds_autoComplete, '%'))
+   ORDER BY e.nu_empenho;
+END$$
+
+-- Grava a liquidação (LiquidacaoEmpenho.InserirCompleto, com o número já gerado).
+DROP PROCEDURE IF EXISTS pd_InsLiquidacaoEmpenho$$
+CREATE PROCEDURE pd_InsLiquidacaoEmpenho(OUT sq_liquidacao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60),
+  IN tp_documento VARCHAR(20), IN dt_liquidacao DATETIME, IN sq_empenho INT, IN ds_observacao TEXT, IN cd_incorporacaodebito VARCHAR(60),
+  IN cd_incorporacaocredito VARCHAR(60), IN cd_eventopcasp INT, IN cd_subeventopcasp INT, IN dt_anomes VARCHAR(20), IN nu_cnpjFila VARCHAR(30),
+  IN sq_processo INT, IN sq_filaPagamento INT, IN vl_liquidacao DECIMAL(18,2))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_liquidacao), 0) + 1 INTO sq_liquidacao FROM Liquidacao_empenho t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Liquidacao_empenho (sq_liquidacao, nu_cnpj, dt_ano, nu_processo, tp_documento, dt_liquidacao, sq_empenho, ds_observacao,
+    cd_incorporacaodebito, cd_incorporacaocredito, cd_eventopcasp, cd_subeventopcasp, dt_anomes, nu_cnpjfila, sq_processo, sq_filapagamento,
+    vl_liquidacao, vl_retido)
+  VALUES (sq_liquidacao, nu_cnpj, dt_ano, nu_processo, tp_documento, dt_liquidacao, sq_empenho, ds_observacao, cd_incorporacaodebito,
+    cd_incorporacaocredito, cd_eventopcasp, NULLIF(cd_subeventopcasp, 0), dt_anomes, nu_cnpjFila, NULLIF(sq_processo, 0), NULLIF(sq_filaPagamento, 0),
+    vl_liquidacao, 0);
+END$$
+
+-- As retenções da liquidação fazem o valor retido dela.
+DROP PROCEDURE IF EXISTS ix_atualizarRetidoLiquidacao$$
+CREATE PROCEDURE ix_atualizarRetidoLiquidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_liquidacao INT)
+BEGIN
+  UPDATE Liquidacao_empenho l
+     SET l.vl_retido = IFNULL((SELECT SUM(r.vl_retencao) FROM Retencao_liquidacao r
+                                WHERE r.nu_cnpj = l.nu_cnpj AND r.dt_ano = l.dt_ano AND r.sq_liquidacao = l.sq_liquidacao), 0)
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_liquidacao = sq_liquidacao;
+END$$
+
+-- Exclui a liquidação com os seus documentos, retenções e eventos.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ExcluirLiquidacaoEmpenho$$
+CREATE PROCEDURE pd_Contabilidade_ExcluirLiquidacaoEmpenho(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_liquidacao INT,
+  IN nu_cnpjFila VARCHAR(30), IN sq_processo INT, IN sq_filaPagamento INT)
+BEGIN
+  DELETE t FROM Bilhete_passagem t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_liquidacao = sq_liquidacao;
+  DELETE t FROM Diaria t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_liquidacao = sq_liquidacao;
+  DELETE t FROM Doc_diverso t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_liquidacao = sq_liquidacao;
+  DELETE t FROM Evento_liquidacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_liquidacao = sq_liquidacao;
+  DELETE t FROM Folha_pag t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_liquidacao = sq_liquidacao;
+  DELETE t FROM Nota_fiscal t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_liquidacao = sq_liquidacao;
+  DELETE t FROM Recibo t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_liquidacao = sq_liquidacao;
+  DELETE t FROM Repasse_recurso t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_liquidacao = sq_liquidacao;
+  DELETE t FROM Retencao_liquidacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_liquidacao = sq_liquidacao;
+  DELETE t FROM Liquidacao_empenho t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_liquidacao = sq_liquidacao;
+END$$
+
+-- Liquidações do exercício (a consulta de frmCadLiqEmpenho): processo, empenho, credor, data ou dotação na busca.
+DROP PROCEDURE IF EXISTS pd_ConsLiquidacaoEmpenho$$
+CREATE PROCEDURE pd_ConsLiquidacaoEmpenho(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000))
+BEGIN
+  SELECT l.sq_liquidacao, l.nu_processo, l.dt_liquidacao, l.tp_documento, l.vl_liquidacao, l.vl_retido, l.sq_empenho, e.nu_empenho,
+         ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao, e.cd_itemdespesaexecucao,
+         l.cd_eventopcasp AS cd_eventoPcasp, l.cd_subeventopcasp AS cd_subEventoPcasp, ev.nm_subeventopcasp AS nm_subEventoPcasp,
+         e.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_forneCredor, l.ds_observacao
+    FROM Liquidacao_empenho l
+    JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+    LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+    LEFT JOIN Evento_pcasp ev ON ev.nu_cnpj = l.nu_cnpj AND ev.dt_ano = l.dt_ano AND ev.cd_eventopcasp = l.cd_eventopcasp AND ev.cd_subeventopcasp = l.cd_subeventopcasp
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano
+     AND ix_naLista(orgaos, a.cd_orgao) AND ix_naLista(unidOrcs, a.cd_unidorcamentaria)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', l.nu_processo, e.nu_empenho, f.nm_fornecredor, DATE_FORMAT(l.dt_liquidacao, '%d/%m/%Y'),
+          l.ds_observacao) LIKE CONCAT('%', busca, '%'))
+   ORDER BY CAST(l.nu_processo AS UNSIGNED);
+END$$
+
+-- A liquidação com o empenho e os saldos, para a tela a mostrar ao retornar da consulta.
+DROP PROCEDURE IF EXISTS pd_ObterResumoLiquidacaoEmp$$
+CREATE PROCEDURE pd_ObterResumoLiquidacaoEmp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_liquidacao INT)
+BEGIN
+  SELECT l.ds_observacao AS ds_Observacao, l.sq_processo, l.sq_filapagamento AS sq_filaPagamento, e.dt_emissao,
+         e.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, ix_tipoEmpenho(e.tp_empenho) AS tp_empenho, e.cd_categoria,
+         ix_empenhoLiquido(e.nu_cnpj, e.dt_ano, e.sq_empenho, NULL) AS vl_empenhado,
+         ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'LIQ', NULL) AS vl_liquidado,
+         ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'PAG', NULL) AS vl_pago,
+         ix_empenhoLiquido(e.nu_cnpj, e.dt_ano, e.sq_empenho, NULL) - ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'LIQ', NULL) AS vl_aLiquidar,
+         ix_liquidacaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao) AS vl_pagoLiq,
+         IF(ix_liquidacaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao) > 0, 'True', 'False') AS isPago, 'False' AS fl_empenhoNaFila,
+         l.dt_anocontasapagar AS dt_anoContasApagar, l.sq_contasapagar AS sq_contasApagar, CAST(l.sq_contasapagar AS CHAR) AS nu_contasApagarDsp,
+         l.tp_documento
+    FROM Liquidacao_empenho l
+    JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_liquidacao = sq_liquidacao;
+END$$
+
+-- Valor pago de uma liquidação (menos as anulações do pagamento, na proporção do que a nota pagou dela).
+DROP FUNCTION IF EXISTS ix_liquidacaoPaga$$
+CREATE FUNCTION ix_liquidacaoPaga(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_liquidacao INT) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  DECLARE v DECIMAL(18,2);
+  SELECT IFNULL(SUM(pl.vl_pagoliq - IFNULL((SELECT SUM(ap.vl_anulacao) FROM Anulacao_pagamento ap
+                                            WHERE ap.nu_cnpj = pl.nu_cnpj AND ap.dt_ano = pl.dt_ano AND ap.sq_notapag = pl.sq_notapag), 0)
+                   * pl.vl_pagoliq / NULLIF((SELECT SUM(p2.vl_pagoliq) FROM Pagamento_liquidacao p2
+                                              WHERE p2.nu_cnpj = pl.nu_cnpj AND p2.dt_ano = pl.dt_ano AND p2.sq_notapag = pl.sq_notapag), 0)), 0) INTO v
+    FROM Pagamento_liquidacao pl
+   WHERE pl.nu_cnpj = nu_cnpj AND pl.dt_ano = dt_ano AND pl.sq_liquidacao = sq_liquidacao;
+  RETURN v;
+END$$
+
+-- Retenções e eventos da liquidação, com os nomes das contas.
+DROP PROCEDURE IF EXISTS pd_ConsRetencaoLiquidacao$$
+CREATE PROCEDURE pd_ConsRetencaoLiquidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_liquidacao INT)
+BEGIN
+  SELECT r.sq_liquidacao, l.nu_processo, r.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil, r.vl_retencao,
+         c.cd_itemreceita AS cd_itemReceita
+    FROM Retencao_liquidacao r
+    JOIN Liquidacao_empenho l ON l.nu_cnpj = r.nu_cnpj AND l.dt_ano = r.dt_ano AND l.sq_liquidacao = r.sq_liquidacao
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = r.nu_cnpj AND c.dt_ano = r.dt_ano AND c.cd_contacontabil = r.cd_contacontabil
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_liquidacao = sq_liquidacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ConsEventoLiquidacao$$
+CREATE PROCEDURE pd_ConsEventoLiquidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_liquidacao INT)
+BEGIN
+  SELECT ev.nu_cnpj, ev.dt_ano, ev.sq_liquidacao, ev.cd_eventopcasp AS cd_eventoPcasp, ev.cd_subeventopcasp AS cd_subEventoPcasp,
+         ev.cd_contadebitada AS cd_contaDebitada, ev.cd_contacreditada AS cd_contaCreditada,
+         cd.nm_contacontabil AS nm_contaDebitada, cc.nm_contacontabil AS nm_contaCreditada, ev.vl_evento
+    FROM Evento_liquidacao ev
+    LEFT JOIN Conta_contabil cd ON cd.nu_cnpj = ev.nu_cnpj AND cd.dt_ano = ev.dt_ano AND cd.cd_contacontabil = ev.cd_contadebitada
+    LEFT JOIN Conta_contabil cc ON cc.nu_cnpj = ev.nu_cnpj AND cc.dt_ano = ev.dt_ano AND cc.cd_contacontabil = ev.cd_contacreditada
+   WHERE ev.nu_cnpj = nu_cnpj AND ev.dt_ano = dt_ano AND ev.sq_liquidacao = sq_liquidacao
+   ORDER BY ev.sq_eventoliq;
+END$$
+
+-- Notas fiscais já liquidadas do credor (a liquidação avisa a nota liquidada de novo).
+DROP PROCEDURE IF EXISTS pd_ConsNotasFiscais$$
+CREATE PROCEDURE pd_ConsNotasFiscais(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN listTipo VARCHAR(60), IN nu_notaFiscal VARCHAR(60),
+  IN nu_cnpjCpfForneCredor VARCHAR(30))
+BEGIN
+  SELECT n.nu_notafiscal AS nu_notaFiscal, n.nu_serie, n.dt_emissao, n.vl_notafiscal AS vl_notaFiscal, SUM(n.vl_notafiscal) AS vl_liquidado
+    FROM Nota_fiscal n
+    JOIN Liquidacao_empenho l ON l.nu_cnpj = n.nu_cnpj AND l.dt_ano = n.dt_ano AND l.sq_liquidacao = n.sq_liquidacao
+    JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+   WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.nu_notafiscal = nu_notaFiscal
+     AND (nu_cnpjCpfForneCredor IS NULL OR nu_cnpjCpfForneCredor = '' OR e.nu_cnpjcpffornecredor = nu_cnpjCpfForneCredor)
+   GROUP BY n.nu_notafiscal, n.nu_serie, n.dt_emissao, n.vl_notafiscal;
+END$$
+
+-- As retenções da liquidação (gravadas uma a uma pela classe) fazem o valor retido dela (vl_retido, que a nota de
+-- pagamento desconta): as genéricas de 20_procs_orcamento.sql, acertando o retido a cada retenção.
+DROP PROCEDURE IF EXISTS pi_liquidacao_empenho_retencao_liquidacao$$
+CREATE PROCEDURE pi_liquidacao_empenho_retencao_liquidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_liquidacao INT, IN cd_contacontabil VARCHAR(255), IN vl_retencao DECIMAL(18,2))
+BEGIN
+  DECLARE v_sq_retencaoliq INT;
+  SELECT IFNULL(MAX(t.sq_retencaoliq), 0) + 1 INTO v_sq_retencaoliq FROM Retencao_liquidacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_liquidacao = sq_liquidacao;
+  INSERT INTO Retencao_liquidacao (nu_cnpj, dt_ano, sq_liquidacao, cd_contacontabil, vl_retencao, sq_retencaoliq)
+  VALUES (nu_cnpj, dt_ano, sq_liquidacao, cd_contacontabil, vl_retencao, v_sq_retencaoliq);
+  CALL ix_atualizarRetidoLiquidacao(nu_cnpj, dt_ano, sq_liquidacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_liquidacao_empenho_retencao_liquidacao$$
+CREATE PROCEDURE pe_liquidacao_empenho_retencao_liquidacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_liquidacao VARCHAR(255), IN sq_retencaoliq VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_liquidacao IS NOT NULL OR sq_retencaoliq IS NOT NULL THEN
+    DELETE t FROM Retencao_liquidacao t
+    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_liquidacao IS NULL OR t.sq_liquidacao = sq_liquidacao)
+      AND (sq_retencaoliq IS NULL OR t.sq_retencaoliq = sq_retencaoliq);
+    IF sq_liquidacao IS NOT NULL THEN
+      CALL ix_atualizarRetidoLiquidacao(nu_cnpj, dt_ano, sq_liquidacao);
+    END IF;
+  END IF;
+END$$
+
+-- Nota de liquidação (relNotaLiquidacao.frx): a liquidação pelo número do processo, com o empenho, a dotação, o
+-- credor, os documentos (uma linha por documento) e as retenções somadas.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelNotaLiquidacao$$
+CREATE PROCEDURE pd_Contabilidade_RelNotaLiquidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60), IN nu_empenho VARCHAR(20))
+BEGIN
+  SELECT l.nu_processo, l.dt_liquidacao, l.vl_liquidacao, IFNULL(l.vl_retido, 0) AS vl_retido, l.vl_liquidacao - IFNULL(l.vl_retido, 0) AS vl_liquido,
+         l.ds_observacao, e.nu_empenho, e.dt_emissao, ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao,
+         e.nu_cnpjcpffornecredor, f.nm_fornecredor, d.ds_documento, d.nu_documento, d.dt_documento, d.vl_documento
+    FROM Liquidacao_empenho l
+    JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+    LEFT JOIN (
+      SELECT n.sq_liquidacao, 'Nota Fiscal' AS ds_documento, CONCAT_WS('-', n.nu_notafiscal, NULLIF(n.nu_serie, '')) AS nu_documento, n.dt_emissao AS dt_documento, n.vl_notafiscal AS vl_documento
+        FROM Nota_fiscal n WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano
+      UNION ALL SELECT r.sq_liquidacao, 'Recibo', r.nu_recibo, r.dt_emissao, r.vl_recibo FROM Recibo r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+      UNION ALL SELECT o.sq_liquidacao, o.nm_documento, o.nu_documento, o.dt_emissao, o.vl_documento FROM Doc_diverso o WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano
+      UNION ALL SELECT fp.sq_liquidacao, 'Folha de Pagamento', CONCAT(fp.dt_mesreferencia, '/', fp.dt_anoreferencia), NULL, fp.vl_folha FROM Folha_pag fp WHERE fp.nu_cnpj = nu_cnpj AND fp.dt_ano = dt_ano
+      UNION ALL SELECT di.sq_liquidacao, 'Diária', di.nm_destinoviagem, di.dt_saida, di.qt_diaria * di.vl_diaria FROM Diaria di WHERE di.nu_cnpj = nu_cnpj AND di.dt_ano = dt_ano
+      UNION ALL SELECT b.sq_liquidacao, 'Bilhete de Passagem', b.nu_bilhete, b.dt_emissao, b.vl_bilhete FROM Bilhete_passagem b WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano
+      UNION ALL SELECT rr.sq_liquidacao, 'Repasse de Recursos', CONCAT_WS('/', rr.cd_banco, rr.cd_agencia, rr.nu_contacorrente), NULL, rr.vl_repasse FROM Repasse_recurso rr WHERE rr.nu_cnpj = nu_cnpj AND rr.dt_ano = dt_ano
+    ) d ON d.sq_liquidacao = l.sq_liquidacao
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_processo = nu_processo
+   ORDER BY d.dt_documento;
+END$$
+
+-- Eventos PCASP da nota de liquidação (relNotaLiquidacaoEventoPCASP.frx, a segunda fonte da nota).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelNotaLiquidacaoEvento$$
+CREATE PROCEDURE pd_Contabilidade_RelNotaLiquidacaoEvento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60))
+BEGIN
+  SELECT ev.cd_eventopcasp, ev.cd_subeventopcasp, sub.nm_subeventopcasp, ev.cd_contadebitada, cd.nm_contacontabil AS nm_contaDebitada,
+         ev.cd_contacreditada, cc.nm_contacontabil AS nm_contaCreditada, ev.vl_evento
+    FROM Evento_liquidacao ev
+    JOIN Liquidacao_empenho l ON l.nu_cnpj = ev.nu_cnpj AND l.dt_ano = ev.dt_ano AND l.sq_liquidacao = ev.sq_liquidacao
+    LEFT JOIN Evento_pcasp sub ON sub.nu_cnpj = ev.nu_cnpj AND sub.dt_ano = ev.dt_ano AND sub.cd_eventopcasp = ev.cd_eventopcasp AND sub.cd_subeventopcasp = ev.cd_subeventopcasp
+    LEFT JOIN Conta_contabil cd ON cd.nu_cnpj = ev.nu_cnpj AND cd.dt_ano = ev.dt_ano AND cd.cd_contacontabil = ev.cd_contadebitada
+    LEFT JOIN Conta_contabil cc ON cc.nu_cnpj = ev.nu_cnpj AND cc.dt_ano = ev.dt_ano AND cc.cd_contacontabil = ev.cd_contacreditada
+   WHERE ev.nu_cnpj = nu_cnpj AND ev.dt_ano = dt_ano AND l.nu_processo = nu_processo
+   ORDER BY ev.sq_eventoliq;
+END$$
+
+-- O empenho a liquidar pelo número (frmCadLiqEmpenho, na inclusão): o resumo do empenho, se ainda tem saldo a liquidar.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsultarEmpenhoALiquidar$$
+CREATE PROCEDURE pd_Contabilidade_ConsultarEmpenhoALiquidar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN nu_empenho VARCHAR(20),
+  IN sq_empenho INT, IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000))
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_empenhoALiquidar;
+  CREATE TEMPORARY TABLE tmp_empenhoALiquidar AS
+  SELECT r.*, r.vl_empenho + r.vl_reforcado - r.vl_anulado - r.vl_liquidado AS vl_aLiquidar, r.vl_liquidado - r.vl_pago AS vl_aPagar
+    FROM (SELECT e.sq_empenho, e.nu_empenho, ix_tipoEmpenho(e.tp_empenho) AS tp_empenho, e.cd_categoria, e.dt_emissao,
+                 ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao,
+                 f.nm_fornecredor AS nm_forneCredor, e.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, e.ds_empenho,
+                 e.vl_empenho, e.vl_empenho AS vl_empenhado,
+                 ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'ANU', NULL) AS vl_anulado,
+                 ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'REF', NULL) AS vl_reforcado,
+                 ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'LIQ', NULL) AS vl_liquidado,
+                 ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'PAG', NULL) AS vl_pago
+            FROM Empenho e
+            LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+           WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano
+             AND (nu_empenho IS NULL OR nu_empenho = '' OR e.nu_empenho = nu_empenho)
+             AND (sq_empenho IS NULL OR sq_empenho = 0 OR e.sq_empenho = sq_empenho)) r;
+  SELECT t.* FROM tmp_empenhoALiquidar t WHERE t.vl_aLiquidar > 0 ORDER BY t.nu_empenho;
+  DROP TEMPORARY TABLE IF EXISTS tmp_empenhoALiquidar;
 END$$
 
 DELIMITER ;

@@ -22,9 +22,28 @@ namespace Contabilis.Tests
         /// </summary>
         private static void LimparEmpenhos(string credor)
         {
-            Executar("DELETE i FROM Item_empenho i JOIN Empenho e ON e.nu_cnpj = i.nu_cnpj AND e.dt_ano = i.dt_ano AND e.sq_empenho = i.sq_empenho " +
-                     "WHERE e.nu_cnpj = '" + CNPJ + "' AND e.dt_ano = '" + ANO + "' AND e.nu_cnpjcpffornecredor = '" + credor + "'; " +
-                     "DELETE FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cnpjcpffornecredor = '" + credor + "'");
+            string empenhos = "SELECT e.sq_empenho FROM Empenho e WHERE e.nu_cnpj = '" + CNPJ + "' AND e.dt_ano = '" + ANO + "' AND e.nu_cnpjcpffornecredor = '" + credor + "'";
+            string liquidacoes = "SELECT l.sq_liquidacao FROM Liquidacao_empenho l WHERE l.nu_cnpj = '" + CNPJ + "' AND l.dt_ano = '" + ANO + "' AND l.sq_empenho IN (" + empenhos + ")";
+            string notas = "SELECT n.sq_notapag FROM Nota_pagamento n WHERE n.nu_cnpj = '" + CNPJ + "' AND n.dt_ano = '" + ANO + "' AND n.sq_empenho IN (" + empenhos + ")";
+            string ug = " WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND ";
+            Executar("CREATE TEMPORARY TABLE tmp_liq AS " + liquidacoes + "; CREATE TEMPORARY TABLE tmp_np AS " + notas + "; CREATE TEMPORARY TABLE tmp_emp AS " + empenhos + "; " +
+                     "DELETE FROM Nota_fiscal" + ug + "sq_liquidacao IN (SELECT sq_liquidacao FROM tmp_liq); " +
+                     "DELETE FROM Evento_liquidacao" + ug + "sq_liquidacao IN (SELECT sq_liquidacao FROM tmp_liq); " +
+                     "DELETE FROM Retencao_liquidacao" + ug + "sq_liquidacao IN (SELECT sq_liquidacao FROM tmp_liq); " +
+                     "DELETE FROM Recibo" + ug + "sq_liquidacao IN (SELECT sq_liquidacao FROM tmp_liq); " +
+                     "DELETE FROM Anulacao_liquidacao" + ug + "sq_liquidacao IN (SELECT sq_liquidacao FROM tmp_liq); " +
+                     "DELETE FROM Pagamento_liquidacao" + ug + "sq_notapag IN (SELECT sq_notapag FROM tmp_np); " +
+                     "DELETE FROM Item_pagamento_liquidacao" + ug + "sq_notapag IN (SELECT sq_notapag FROM tmp_np); " +
+                     "DELETE FROM Item_nota_pagamento" + ug + "sq_notapag IN (SELECT sq_notapag FROM tmp_np); " +
+                     "DELETE FROM Retencao_pagamento" + ug + "sq_notapag IN (SELECT sq_notapag FROM tmp_np); " +
+                     "DELETE FROM Anulacao_pagamento" + ug + "sq_notapag IN (SELECT sq_notapag FROM tmp_np); " +
+                     "DELETE FROM Nota_pagamento" + ug + "sq_notapag IN (SELECT sq_notapag FROM tmp_np); " +
+                     "DELETE FROM Liquidacao_empenho" + ug + "sq_liquidacao IN (SELECT sq_liquidacao FROM tmp_liq); " +
+                     "DELETE FROM Anulacao_empenho" + ug + "sq_empenho IN (SELECT sq_empenho FROM tmp_emp); " +
+                     "DELETE FROM Reforco_empenho" + ug + "sq_empenho IN (SELECT sq_empenho FROM tmp_emp); " +
+                     "DELETE FROM Item_empenho" + ug + "sq_empenho IN (SELECT sq_empenho FROM tmp_emp); " +
+                     "DELETE FROM Empenho" + ug + "sq_empenho IN (SELECT sq_empenho FROM tmp_emp); " +
+                     "DROP TEMPORARY TABLE tmp_liq; DROP TEMPORARY TABLE tmp_np; DROP TEMPORARY TABLE tmp_emp");
         }
 
         [Fact]
@@ -187,6 +206,116 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnGravar");
                     Assert.Contains(mensagens.Lidas, m => m.Contains("O valor do empenho deve ser menor ou igual ao saldo disponível."));
                     Assert.Equal(0L, Convert.ToInt64(Valor("SELECT COUNT(*) FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cnpjcpffornecredor = '07526557000100'")));
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+        #endregion
+
+        #region Liquidação
+
+        /// <summary>
+        /// Um empenho de teste gravado (pela regra de negócio, como a tela de empenho o grava) na dotação de teste, em
+        /// 10/03, de 1.000,00, e o evento PCASP 4 (liquidação) com o seu subevento e o par de contas dele.
+        /// </summary>
+        private static Empenho EmpenhoDeTeste()
+        {
+            DotacaoDeTeste(10000m);
+            Contas("332110100|Material de Consumo|91011", "213110100|Fornecedores a Pagar|91012");
+            Executar("REPLACE INTO Evento_pcasp (nu_cnpj, dt_ano, cd_eventopcasp, cd_subeventopcasp, nm_eventopcasp, nm_subeventopcasp) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 4, 1, 'Liquidação', 'Liquidação de despesa com material de consumo'); " +
+                     "REPLACE INTO Item_evento_pcasp (nu_cnpj, dt_ano, cd_eventopcasp, cd_subeventopcasp, cd_contadebitada, cd_contacreditada) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 4, 1, '332110100', '213110100')");
+            Empenho empenho = new Empenho();
+            empenho.NuCnpj = CNPJ;
+            empenho.DtAno = ANO;
+            empenho.NuCnpjcpffornecredor = "07526557000100";
+            empenho.DtEmissao = new DateTime(int.Parse(ANO), 3, 10);
+            empenho.DtAnomes = ANO + "03";
+            empenho.CdAcao = "2981";
+            empenho.CdItemdespesa = "33903000";
+            empenho.CdFonterecurso = "1500000";
+            empenho.SgUf = "SE";
+            empenho.TpEmpenho = "1";
+            empenho.TpNatureza = "1";
+            empenho.CdCategoria = "01";
+            empenho.DsEmpenho = "Aquisição de papel para a tesouraria";
+            empenho.VlEmpenho = 1000;
+            empenho.InserirCompleto();
+            return empenho;
+        }
+
+        /// <summary>
+        /// Responde Sim às perguntas que as telas fazem em janelas próprias (frmMsgLiq: imprimir a liquidação).
+        /// </summary>
+        private static Timer ResponderJanelas()
+        {
+            Timer timer = new Timer { Interval = 80 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is frmMsgLiq && f.Visible).ToList())
+                    Controle<Button>(f, "btnSim").PerformClick();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void Liquidacao_DoEmpenhoComNotaFiscalEEvento_GravadaImpressaEEncontrada()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            using (Mensagens mensagens = new Mensagens())
+            using (Timer janelas = ResponderJanelas())
+            {
+                frmCadLiqEmpenho tela = AbrirPeloBotao<frmCadLiqEmpenho>("btnNotaLiquidacao_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<Control>(tela, "mskDataLiq").Focus();
+                    Texto(tela, "mskDataLiq", "20/03/" + ANO);
+                    Controle<Control>(tela, "dlEmpenho").Focus();
+                    Processar(50);
+                    Texto(tela, "dlEmpenho", empenho.NuEmpenho);
+                    Assert.Equal("Comercial Atalaia Ltda", Controle<Control>(tela, "txtFornecedor").Text);
+                    Assert.Equal(4, Controle<ComboBox>(tela, "cbbTipoDoc").SelectedIndex);
+                    TabControl itens = Controle<TabControl>(tela, "paginasItem");
+                    itens.SelectedTab = Controle<TabPage>(tela, "tabNota");
+                    Texto(tela, "dlNota", "4512");
+                    Texto(tela, "mskSerie", "1");
+                    Texto(tela, "cbbUf", "SE");
+                    Texto(tela, "mskDataNota", "18/03/" + ANO);
+                    Texto(tela, "mskValorNota", "600,00");
+                    Clicar(tela, "btnAdicionar");
+                    Assert.True("600,00" == Controle<Control>(tela, "mskValorLiquidacao").Text, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "dlSubEventoLiq", "1");
+                    itens.SelectedTab = Controle<TabPage>(tela, "tabEventoLiquidacao");
+                    Texto(tela, "dlItemSubEventoLiq", "D - 332110100 | C - 213110100");
+                    Texto(tela, "mskValorEvento", "600,00");
+                    Clicar(tela, "btnAddEventoLiq");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable liquidacao = Consulta("SELECT * FROM Liquidacao_empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho = " + empenho.SqEmpenho);
+                    Assert.True(liquidacao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(600m, liquidacao.Rows[0]["vl_liquidacao"]);
+                    Assert.Equal("05", liquidacao.Rows[0]["tp_documento"]);
+                    Assert.Equal(1, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Nota_fiscal WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_liquidacao = " + liquidacao.Rows[0]["sq_liquidacao"] + " AND nu_notafiscal = '4512'")));
+                    Assert.Equal(600m, Valor("SELECT SUM(vl_evento) FROM Evento_liquidacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_liquidacao = " + liquidacao.Rows[0]["sq_liquidacao"]));
+                    string processo = liquidacao.Rows[0]["nu_processo"].ToString();
+
+                    string nota = RelatorioAbertoEmSegundoPlano();
+                    Assert.Contains("Nota de Liquidação e Autorização de Pagamento Nº " + processo, nota);
+                    Assert.Contains("Nota Fiscal   4512-1", nota);
+                    Assert.Contains("D 332110100 Material de Consumo", nota);
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Atalaia");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("600,00" == Controle<Control>(tela, "mskValorLiquidacao").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(empenho.NuEmpenho, Controle<DataList>(tela, "dlEmpenho").SelectedValue);
                 }
                 finally { Fechar(tela); RemoverDotacaoDeTeste(); }
             }

@@ -630,6 +630,7 @@ namespace Contabilis
                 codCategoria = dlEmpenho.DataKeys["cd_categoria"].ToString();
                 codNatureza = (dlEmpenho.DataKeys["cd_itemdespesa"].ToString().Substring(0, 6));
                 flEmpenhoNaFila = bool.Parse(dlEmpenho.DataKeys["fl_empenhoNaFila"].ToString());
+                ObterResumoEmpenho();
                 dlDocumentoFila.Clear();
                 if (DtItensSubEventoLiq != null && DtItensSubEventoLiq.Rows.Count > 0)
                 {

@@ -316,6 +316,13 @@ namespace _ixvivex.Tauro.Components
                 return;
             }
             digitado = AutoCompleteWithZero.Completar(digitado, txtValor.MaxLength < 32767 ? txtValor.MaxLength : 0);
+            // fora de linha e sem lista na tela (a nota fiscal digitada na liquidação): o código digitado é o valor
+            if (Offline && Tabela(DataSource) == null && TabelaJSON(DataListConfig.DataSourceJSON) == null)
+            {
+                valorCarregado = txtValor.Text;
+                OnValueChanged();
+                return;
+            }
             try
             {
                 DataTable dt = Consultar(digitado);

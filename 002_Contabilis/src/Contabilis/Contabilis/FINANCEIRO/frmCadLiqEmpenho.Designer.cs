@@ -478,11 +478,11 @@ namespace Contabilis
             this.paginasItem.Controls.Add(this.tabRetencao);
             this.paginasItem.Controls.Add(this.tabEventoLiquidacao);
             this.paginasItem.Controls.Add(this.tabResumoEmp);
-            this.paginasItem.Controls.Add(this.tabResumoMes);
-            this.paginasItem.Controls.Add(this.tabResumoAtual);
+            this.paginasResumo.Controls.Add(this.tabResumoMes);
+            this.paginasResumo.Controls.Add(this.tabResumoAtual);
             this.paginasItem.Controls.Add(this.tabAnexos);
             this.paginasItem.Controls.Add(this.tabAnexo);
-            this.paginasItem.Controls.Add(this.tabCotaFinanceira);
+            this.paginasResumo.Controls.Add(this.tabCotaFinanceira);
             this.paginasItem.Name = "paginasItem";
             // 
             // paginasResumo
@@ -1150,7 +1150,7 @@ namespace Contabilis
             // 
             // lblTitulo
             // 
-            this.lblTitulo.Location = new System.Drawing.Point(128, 10);
+            this.lblTitulo.Location = new System.Drawing.Point(606, 210);
             this.lblTitulo.Name = "lblTitulo";
             this.lblTitulo.Size = new System.Drawing.Size(220, 20);
             this.lblTitulo.TabIndex = 0;
@@ -1159,7 +1159,7 @@ namespace Contabilis
             // 
             // mskProcesso
             // 
-            this.mskProcesso.Location = new System.Drawing.Point(628, 10);
+            this.mskProcesso.Location = new System.Drawing.Point(126, 106);
             this.mskProcesso.Name = "mskProcesso";
             this.mskProcesso.Size = new System.Drawing.Size(220, 20);
             this.mskProcesso.TabIndex = 1;
@@ -1176,7 +1176,7 @@ namespace Contabilis
             "Nota Fiscal",
             "Repasse Recurso/Convênio",
             "Documentos Diversos"});
-            this.cbbTipoDoc.Location = new System.Drawing.Point(128, 36);
+            this.cbbTipoDoc.Location = new System.Drawing.Point(606, 132);
             this.cbbTipoDoc.Name = "cbbTipoDoc";
             this.cbbTipoDoc.Size = new System.Drawing.Size(220, 20);
             this.cbbTipoDoc.TabIndex = 2;
@@ -1184,31 +1184,31 @@ namespace Contabilis
             // 
             // mskValorALiquidar
             // 
-            this.mskValorALiquidar.Location = new System.Drawing.Point(628, 36);
+            this.mskValorALiquidar.Location = new System.Drawing.Point(601, 34);
             this.mskValorALiquidar.Name = "mskValorALiquidar";
             this.mskValorALiquidar.Size = new System.Drawing.Size(220, 20);
             this.mskValorALiquidar.TabIndex = 3;
-            this.tabCadastro.Controls.Add(this.mskValorALiquidar);
+            this.tabResumoAtual.Controls.Add(this.mskValorALiquidar);
             // 
             // mskValorLiquidado
             // 
-            this.mskValorLiquidado.Location = new System.Drawing.Point(128, 62);
+            this.mskValorLiquidado.Location = new System.Drawing.Point(601, 8);
             this.mskValorLiquidado.Name = "mskValorLiquidado";
             this.mskValorLiquidado.Size = new System.Drawing.Size(220, 20);
             this.mskValorLiquidado.TabIndex = 4;
-            this.tabCadastro.Controls.Add(this.mskValorLiquidado);
+            this.tabResumoAtual.Controls.Add(this.mskValorLiquidado);
             // 
             // mskValorEmpenhado
             // 
-            this.mskValorEmpenhado.Location = new System.Drawing.Point(628, 62);
+            this.mskValorEmpenhado.Location = new System.Drawing.Point(126, 8);
             this.mskValorEmpenhado.Name = "mskValorEmpenhado";
             this.mskValorEmpenhado.Size = new System.Drawing.Size(220, 20);
             this.mskValorEmpenhado.TabIndex = 5;
-            this.tabCadastro.Controls.Add(this.mskValorEmpenhado);
+            this.tabResumoAtual.Controls.Add(this.mskValorEmpenhado);
             // 
             // mskDataLiq
             // 
-            this.mskDataLiq.Location = new System.Drawing.Point(128, 88);
+            this.mskDataLiq.Location = new System.Drawing.Point(126, 132);
             this.mskDataLiq.Name = "mskDataLiq";
             this.mskDataLiq.Size = new System.Drawing.Size(220, 20);
             this.mskDataLiq.TabIndex = 6;
@@ -1216,7 +1216,7 @@ namespace Contabilis
             // 
             // mskDataEmp
             // 
-            this.mskDataEmp.Location = new System.Drawing.Point(628, 88);
+            this.mskDataEmp.Location = new System.Drawing.Point(126, 34);
             this.mskDataEmp.Name = "mskDataEmp";
             this.mskDataEmp.Size = new System.Drawing.Size(220, 20);
             this.mskDataEmp.TabIndex = 7;
@@ -1224,7 +1224,7 @@ namespace Contabilis
             // 
             // txtTipoEmp
             // 
-            this.txtTipoEmp.Location = new System.Drawing.Point(128, 114);
+            this.txtTipoEmp.Location = new System.Drawing.Point(606, 8);
             this.txtTipoEmp.Name = "txtTipoEmp";
             this.txtTipoEmp.Size = new System.Drawing.Size(220, 20);
             this.txtTipoEmp.TabIndex = 8;
@@ -1232,15 +1232,15 @@ namespace Contabilis
             // 
             // txtDotacao
             // 
-            this.txtDotacao.Location = new System.Drawing.Point(628, 114);
+            this.txtDotacao.Location = new System.Drawing.Point(6, 80);
             this.txtDotacao.Name = "txtDotacao";
-            this.txtDotacao.Size = new System.Drawing.Size(220, 20);
+            this.txtDotacao.Size = new System.Drawing.Size(948, 20);
             this.txtDotacao.TabIndex = 9;
             this.tabCadastro.Controls.Add(this.txtDotacao);
             // 
             // txtFornecedor
             // 
-            this.txtFornecedor.Location = new System.Drawing.Point(128, 140);
+            this.txtFornecedor.Location = new System.Drawing.Point(606, 34);
             this.txtFornecedor.Name = "txtFornecedor";
             this.txtFornecedor.Size = new System.Drawing.Size(220, 20);
             this.txtFornecedor.TabIndex = 10;
@@ -1248,374 +1248,374 @@ namespace Contabilis
             // 
             // lblObrigatorioMes
             // 
-            this.lblObrigatorioMes.Location = new System.Drawing.Point(628, 140);
+            this.lblObrigatorioMes.Location = new System.Drawing.Point(470, 8);
             this.lblObrigatorioMes.Name = "lblObrigatorioMes";
             this.lblObrigatorioMes.Size = new System.Drawing.Size(220, 20);
             this.lblObrigatorioMes.TabIndex = 11;
             this.lblObrigatorioMes.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblObrigatorioMes);
+            this.tabFolha.Controls.Add(this.lblObrigatorioMes);
             // 
             // txmValorFolha
             // 
-            this.txmValorFolha.Location = new System.Drawing.Point(128, 166);
+            this.txmValorFolha.Location = new System.Drawing.Point(126, 34);
             this.txmValorFolha.Name = "txmValorFolha";
             this.txmValorFolha.Size = new System.Drawing.Size(220, 20);
             this.txmValorFolha.TabIndex = 12;
-            this.tabCadastro.Controls.Add(this.txmValorFolha);
+            this.tabFolha.Controls.Add(this.txmValorFolha);
             // 
             // btnRemFolha
             // 
-            this.btnRemFolha.Location = new System.Drawing.Point(512, 166);
+            this.btnRemFolha.Location = new System.Drawing.Point(220, 60);
             this.btnRemFolha.Name = "btnRemFolha";
             this.btnRemFolha.Size = new System.Drawing.Size(90, 23);
             this.btnRemFolha.TabIndex = 13;
             this.btnRemFolha.Text = "Rem folha";
-            this.tabCadastro.Controls.Add(this.btnRemFolha);
+            this.tabFolha.Controls.Add(this.btnRemFolha);
             // 
             // btnAddFolha
             // 
-            this.btnAddFolha.Location = new System.Drawing.Point(12, 192);
+            this.btnAddFolha.Location = new System.Drawing.Point(126, 60);
             this.btnAddFolha.Name = "btnAddFolha";
             this.btnAddFolha.Size = new System.Drawing.Size(90, 23);
             this.btnAddFolha.TabIndex = 14;
             this.btnAddFolha.Text = "Add folha";
-            this.tabCadastro.Controls.Add(this.btnAddFolha);
+            this.tabFolha.Controls.Add(this.btnAddFolha);
             // 
             // mskDataRecibo
             // 
-            this.mskDataRecibo.Location = new System.Drawing.Point(628, 192);
+            this.mskDataRecibo.Location = new System.Drawing.Point(601, 8);
             this.mskDataRecibo.Name = "mskDataRecibo";
             this.mskDataRecibo.Size = new System.Drawing.Size(220, 20);
             this.mskDataRecibo.TabIndex = 15;
-            this.tabCadastro.Controls.Add(this.mskDataRecibo);
+            this.tabRecibo.Controls.Add(this.mskDataRecibo);
             // 
             // txmValorRecibo
             // 
-            this.txmValorRecibo.Location = new System.Drawing.Point(128, 218);
+            this.txmValorRecibo.Location = new System.Drawing.Point(126, 34);
             this.txmValorRecibo.Name = "txmValorRecibo";
             this.txmValorRecibo.Size = new System.Drawing.Size(220, 20);
             this.txmValorRecibo.TabIndex = 16;
-            this.tabCadastro.Controls.Add(this.txmValorRecibo);
+            this.tabRecibo.Controls.Add(this.txmValorRecibo);
             // 
             // btnRemRecibo
             // 
-            this.btnRemRecibo.Location = new System.Drawing.Point(512, 218);
+            this.btnRemRecibo.Location = new System.Drawing.Point(220, 60);
             this.btnRemRecibo.Name = "btnRemRecibo";
             this.btnRemRecibo.Size = new System.Drawing.Size(90, 23);
             this.btnRemRecibo.TabIndex = 17;
             this.btnRemRecibo.Text = "Rem recibo";
-            this.tabCadastro.Controls.Add(this.btnRemRecibo);
+            this.tabRecibo.Controls.Add(this.btnRemRecibo);
             // 
             // btnAddRecibo
             // 
-            this.btnAddRecibo.Location = new System.Drawing.Point(12, 244);
+            this.btnAddRecibo.Location = new System.Drawing.Point(126, 60);
             this.btnAddRecibo.Name = "btnAddRecibo";
             this.btnAddRecibo.Size = new System.Drawing.Size(90, 23);
             this.btnAddRecibo.TabIndex = 18;
             this.btnAddRecibo.Text = "Add recibo";
-            this.tabCadastro.Controls.Add(this.btnAddRecibo);
+            this.tabRecibo.Controls.Add(this.btnAddRecibo);
             // 
             // mskRecibo
             // 
-            this.mskRecibo.Location = new System.Drawing.Point(628, 244);
+            this.mskRecibo.Location = new System.Drawing.Point(126, 8);
             this.mskRecibo.Name = "mskRecibo";
             this.mskRecibo.Size = new System.Drawing.Size(220, 20);
             this.mskRecibo.TabIndex = 19;
-            this.tabCadastro.Controls.Add(this.mskRecibo);
+            this.tabRecibo.Controls.Add(this.mskRecibo);
             // 
             // mskDataRetorno
             // 
-            this.mskDataRetorno.Location = new System.Drawing.Point(128, 270);
+            this.mskDataRetorno.Location = new System.Drawing.Point(601, 34);
             this.mskDataRetorno.Name = "mskDataRetorno";
             this.mskDataRetorno.Size = new System.Drawing.Size(220, 20);
             this.mskDataRetorno.TabIndex = 20;
-            this.tabCadastro.Controls.Add(this.mskDataRetorno);
+            this.tabDiaria.Controls.Add(this.mskDataRetorno);
             // 
             // mskDataSaida
             // 
-            this.mskDataSaida.Location = new System.Drawing.Point(628, 270);
+            this.mskDataSaida.Location = new System.Drawing.Point(126, 34);
             this.mskDataSaida.Name = "mskDataSaida";
             this.mskDataSaida.Size = new System.Drawing.Size(220, 20);
             this.mskDataSaida.TabIndex = 21;
-            this.tabCadastro.Controls.Add(this.mskDataSaida);
+            this.tabDiaria.Controls.Add(this.mskDataSaida);
             // 
             // nudQtd
             // 
-            this.nudQtd.Location = new System.Drawing.Point(128, 296);
+            this.nudQtd.Location = new System.Drawing.Point(126, 60);
             this.nudQtd.Name = "nudQtd";
             this.nudQtd.Size = new System.Drawing.Size(220, 20);
             this.nudQtd.TabIndex = 22;
-            this.tabCadastro.Controls.Add(this.nudQtd);
+            this.tabDiaria.Controls.Add(this.nudQtd);
             // 
             // txtDestino
             // 
-            this.txtDestino.Location = new System.Drawing.Point(628, 296);
+            this.txtDestino.Location = new System.Drawing.Point(601, 8);
             this.txtDestino.Name = "txtDestino";
             this.txtDestino.Size = new System.Drawing.Size(220, 20);
             this.txtDestino.TabIndex = 23;
-            this.tabCadastro.Controls.Add(this.txtDestino);
+            this.tabDiaria.Controls.Add(this.txtDestino);
             // 
             // txmValorDiaria
             // 
-            this.txmValorDiaria.Location = new System.Drawing.Point(128, 322);
+            this.txmValorDiaria.Location = new System.Drawing.Point(601, 60);
             this.txmValorDiaria.Name = "txmValorDiaria";
             this.txmValorDiaria.Size = new System.Drawing.Size(220, 20);
             this.txmValorDiaria.TabIndex = 24;
-            this.tabCadastro.Controls.Add(this.txmValorDiaria);
+            this.tabDiaria.Controls.Add(this.txmValorDiaria);
             // 
             // btnRemDiaria
             // 
-            this.btnRemDiaria.Location = new System.Drawing.Point(512, 322);
+            this.btnRemDiaria.Location = new System.Drawing.Point(220, 86);
             this.btnRemDiaria.Name = "btnRemDiaria";
             this.btnRemDiaria.Size = new System.Drawing.Size(90, 23);
             this.btnRemDiaria.TabIndex = 25;
             this.btnRemDiaria.Text = "Rem diaria";
-            this.tabCadastro.Controls.Add(this.btnRemDiaria);
+            this.tabDiaria.Controls.Add(this.btnRemDiaria);
             // 
             // btnAddDiaria
             // 
-            this.btnAddDiaria.Location = new System.Drawing.Point(12, 348);
+            this.btnAddDiaria.Location = new System.Drawing.Point(126, 86);
             this.btnAddDiaria.Name = "btnAddDiaria";
             this.btnAddDiaria.Size = new System.Drawing.Size(90, 23);
             this.btnAddDiaria.TabIndex = 26;
             this.btnAddDiaria.Text = "Add diaria";
-            this.tabCadastro.Controls.Add(this.btnAddDiaria);
+            this.tabDiaria.Controls.Add(this.btnAddDiaria);
             // 
             // mskBeneficiario
             // 
-            this.mskBeneficiario.Location = new System.Drawing.Point(628, 348);
+            this.mskBeneficiario.Location = new System.Drawing.Point(126, 34);
             this.mskBeneficiario.Name = "mskBeneficiario";
             this.mskBeneficiario.Size = new System.Drawing.Size(220, 20);
             this.mskBeneficiario.TabIndex = 27;
-            this.tabCadastro.Controls.Add(this.mskBeneficiario);
+            this.tabBilhete.Controls.Add(this.mskBeneficiario);
             // 
             // mskChegadaBilhete
             // 
-            this.mskChegadaBilhete.Location = new System.Drawing.Point(128, 374);
+            this.mskChegadaBilhete.Location = new System.Drawing.Point(126, 86);
             this.mskChegadaBilhete.Name = "mskChegadaBilhete";
             this.mskChegadaBilhete.Size = new System.Drawing.Size(220, 20);
             this.mskChegadaBilhete.TabIndex = 28;
-            this.tabCadastro.Controls.Add(this.mskChegadaBilhete);
+            this.tabBilhete.Controls.Add(this.mskChegadaBilhete);
             // 
             // mskSaidaBilhete
             // 
-            this.mskSaidaBilhete.Location = new System.Drawing.Point(628, 374);
+            this.mskSaidaBilhete.Location = new System.Drawing.Point(601, 60);
             this.mskSaidaBilhete.Name = "mskSaidaBilhete";
             this.mskSaidaBilhete.Size = new System.Drawing.Size(220, 20);
             this.mskSaidaBilhete.TabIndex = 29;
-            this.tabCadastro.Controls.Add(this.mskSaidaBilhete);
+            this.tabBilhete.Controls.Add(this.mskSaidaBilhete);
             // 
             // txtDestinoBilhete
             // 
-            this.txtDestinoBilhete.Location = new System.Drawing.Point(128, 400);
+            this.txtDestinoBilhete.Location = new System.Drawing.Point(126, 60);
             this.txtDestinoBilhete.Name = "txtDestinoBilhete";
             this.txtDestinoBilhete.Size = new System.Drawing.Size(220, 20);
             this.txtDestinoBilhete.TabIndex = 30;
-            this.tabCadastro.Controls.Add(this.txtDestinoBilhete);
+            this.tabBilhete.Controls.Add(this.txtDestinoBilhete);
             // 
             // mskEmissaoBilhete
             // 
-            this.mskEmissaoBilhete.Location = new System.Drawing.Point(628, 400);
+            this.mskEmissaoBilhete.Location = new System.Drawing.Point(601, 8);
             this.mskEmissaoBilhete.Name = "mskEmissaoBilhete";
             this.mskEmissaoBilhete.Size = new System.Drawing.Size(220, 20);
             this.mskEmissaoBilhete.TabIndex = 31;
-            this.tabCadastro.Controls.Add(this.mskEmissaoBilhete);
+            this.tabBilhete.Controls.Add(this.mskEmissaoBilhete);
             // 
             // mskValorBilhete
             // 
-            this.mskValorBilhete.Location = new System.Drawing.Point(128, 426);
+            this.mskValorBilhete.Location = new System.Drawing.Point(601, 86);
             this.mskValorBilhete.Name = "mskValorBilhete";
             this.mskValorBilhete.Size = new System.Drawing.Size(220, 20);
             this.mskValorBilhete.TabIndex = 32;
-            this.tabCadastro.Controls.Add(this.mskValorBilhete);
+            this.tabBilhete.Controls.Add(this.mskValorBilhete);
             // 
             // btnRemBilhete
             // 
-            this.btnRemBilhete.Location = new System.Drawing.Point(512, 426);
+            this.btnRemBilhete.Location = new System.Drawing.Point(220, 112);
             this.btnRemBilhete.Name = "btnRemBilhete";
             this.btnRemBilhete.Size = new System.Drawing.Size(90, 23);
             this.btnRemBilhete.TabIndex = 33;
             this.btnRemBilhete.Text = "Rem bilhete";
-            this.tabCadastro.Controls.Add(this.btnRemBilhete);
+            this.tabBilhete.Controls.Add(this.btnRemBilhete);
             // 
             // btnAddBilhete
             // 
-            this.btnAddBilhete.Location = new System.Drawing.Point(12, 452);
+            this.btnAddBilhete.Location = new System.Drawing.Point(126, 112);
             this.btnAddBilhete.Name = "btnAddBilhete";
             this.btnAddBilhete.Size = new System.Drawing.Size(90, 23);
             this.btnAddBilhete.TabIndex = 34;
             this.btnAddBilhete.Text = "Add bilhete";
-            this.tabCadastro.Controls.Add(this.btnAddBilhete);
+            this.tabBilhete.Controls.Add(this.btnAddBilhete);
             // 
             // mskBilhete
             // 
-            this.mskBilhete.Location = new System.Drawing.Point(628, 452);
+            this.mskBilhete.Location = new System.Drawing.Point(126, 8);
             this.mskBilhete.Name = "mskBilhete";
             this.mskBilhete.Size = new System.Drawing.Size(220, 20);
             this.mskBilhete.TabIndex = 35;
-            this.tabCadastro.Controls.Add(this.mskBilhete);
+            this.tabBilhete.Controls.Add(this.mskBilhete);
             // 
             // mskDataNota
             // 
-            this.mskDataNota.Location = new System.Drawing.Point(128, 478);
+            this.mskDataNota.Location = new System.Drawing.Point(126, 60);
             this.mskDataNota.Name = "mskDataNota";
             this.mskDataNota.Size = new System.Drawing.Size(220, 20);
             this.mskDataNota.TabIndex = 36;
-            this.tabCadastro.Controls.Add(this.mskDataNota);
+            this.tabNota.Controls.Add(this.mskDataNota);
             // 
             // cbbUf
             // 
-            this.cbbUf.Location = new System.Drawing.Point(628, 478);
+            this.cbbUf.Location = new System.Drawing.Point(601, 34);
             this.cbbUf.Name = "cbbUf";
             this.cbbUf.Size = new System.Drawing.Size(220, 20);
             this.cbbUf.TabIndex = 37;
-            this.tabCadastro.Controls.Add(this.cbbUf);
+            this.tabNota.Controls.Add(this.cbbUf);
             // 
             // mskSerie
             // 
-            this.mskSerie.Location = new System.Drawing.Point(128, 504);
+            this.mskSerie.Location = new System.Drawing.Point(126, 34);
             this.mskSerie.Name = "mskSerie";
             this.mskSerie.Size = new System.Drawing.Size(220, 20);
             this.mskSerie.TabIndex = 38;
-            this.tabCadastro.Controls.Add(this.mskSerie);
+            this.tabNota.Controls.Add(this.mskSerie);
             // 
             // mskValorNota
             // 
-            this.mskValorNota.Location = new System.Drawing.Point(628, 504);
+            this.mskValorNota.Location = new System.Drawing.Point(126, 86);
             this.mskValorNota.Name = "mskValorNota";
             this.mskValorNota.Size = new System.Drawing.Size(220, 20);
             this.mskValorNota.TabIndex = 39;
-            this.tabCadastro.Controls.Add(this.mskValorNota);
+            this.tabNota.Controls.Add(this.mskValorNota);
             // 
             // btnRemover
             // 
-            this.btnRemover.Location = new System.Drawing.Point(12, 530);
+            this.btnRemover.Location = new System.Drawing.Point(220, 112);
             this.btnRemover.Name = "btnRemover";
             this.btnRemover.Size = new System.Drawing.Size(90, 23);
             this.btnRemover.TabIndex = 40;
             this.btnRemover.Text = "Remover";
-            this.tabCadastro.Controls.Add(this.btnRemover);
+            this.tabNota.Controls.Add(this.btnRemover);
             // 
             // btnAdicionar
             // 
-            this.btnAdicionar.Location = new System.Drawing.Point(512, 530);
+            this.btnAdicionar.Location = new System.Drawing.Point(126, 112);
             this.btnAdicionar.Name = "btnAdicionar";
             this.btnAdicionar.Size = new System.Drawing.Size(90, 23);
             this.btnAdicionar.TabIndex = 41;
             this.btnAdicionar.Text = "Adicionar";
-            this.tabCadastro.Controls.Add(this.btnAdicionar);
+            this.tabNota.Controls.Add(this.btnAdicionar);
             // 
             // mskConta
             // 
-            this.mskConta.Location = new System.Drawing.Point(128, 556);
+            this.mskConta.Location = new System.Drawing.Point(126, 34);
             this.mskConta.Name = "mskConta";
             this.mskConta.Size = new System.Drawing.Size(220, 20);
             this.mskConta.TabIndex = 42;
-            this.tabCadastro.Controls.Add(this.mskConta);
+            this.tabRepasse.Controls.Add(this.mskConta);
             // 
             // mskAgencia
             // 
-            this.mskAgencia.Location = new System.Drawing.Point(628, 556);
+            this.mskAgencia.Location = new System.Drawing.Point(601, 8);
             this.mskAgencia.Name = "mskAgencia";
             this.mskAgencia.Size = new System.Drawing.Size(220, 20);
             this.mskAgencia.TabIndex = 43;
-            this.tabCadastro.Controls.Add(this.mskAgencia);
+            this.tabRepasse.Controls.Add(this.mskAgencia);
             // 
             // txmValorRepasse
             // 
-            this.txmValorRepasse.Location = new System.Drawing.Point(128, 582);
+            this.txmValorRepasse.Location = new System.Drawing.Point(601, 34);
             this.txmValorRepasse.Name = "txmValorRepasse";
             this.txmValorRepasse.Size = new System.Drawing.Size(220, 20);
             this.txmValorRepasse.TabIndex = 44;
-            this.tabCadastro.Controls.Add(this.txmValorRepasse);
+            this.tabRepasse.Controls.Add(this.txmValorRepasse);
             // 
             // btnRemRepasse
             // 
-            this.btnRemRepasse.Location = new System.Drawing.Point(512, 582);
+            this.btnRemRepasse.Location = new System.Drawing.Point(220, 60);
             this.btnRemRepasse.Name = "btnRemRepasse";
             this.btnRemRepasse.Size = new System.Drawing.Size(90, 23);
             this.btnRemRepasse.TabIndex = 45;
             this.btnRemRepasse.Text = "Rem repasse";
-            this.tabCadastro.Controls.Add(this.btnRemRepasse);
+            this.tabRepasse.Controls.Add(this.btnRemRepasse);
             // 
             // btnAddRepasse
             // 
-            this.btnAddRepasse.Location = new System.Drawing.Point(12, 608);
+            this.btnAddRepasse.Location = new System.Drawing.Point(126, 60);
             this.btnAddRepasse.Name = "btnAddRepasse";
             this.btnAddRepasse.Size = new System.Drawing.Size(90, 23);
             this.btnAddRepasse.TabIndex = 46;
             this.btnAddRepasse.Text = "Add repasse";
-            this.tabCadastro.Controls.Add(this.btnAddRepasse);
+            this.tabRepasse.Controls.Add(this.btnAddRepasse);
             // 
             // mskDataDoc
             // 
-            this.mskDataDoc.Location = new System.Drawing.Point(628, 608);
+            this.mskDataDoc.Location = new System.Drawing.Point(126, 34);
             this.mskDataDoc.Name = "mskDataDoc";
             this.mskDataDoc.Size = new System.Drawing.Size(220, 20);
             this.mskDataDoc.TabIndex = 47;
-            this.tabCadastro.Controls.Add(this.mskDataDoc);
+            this.tabDocDiverso.Controls.Add(this.mskDataDoc);
             // 
             // txtNomeDoc
             // 
-            this.txtNomeDoc.Location = new System.Drawing.Point(128, 634);
+            this.txtNomeDoc.Location = new System.Drawing.Point(601, 8);
             this.txtNomeDoc.Name = "txtNomeDoc";
             this.txtNomeDoc.Size = new System.Drawing.Size(220, 20);
             this.txtNomeDoc.TabIndex = 48;
-            this.tabCadastro.Controls.Add(this.txtNomeDoc);
+            this.tabDocDiverso.Controls.Add(this.txtNomeDoc);
             // 
             // txmValorDoc
             // 
-            this.txmValorDoc.Location = new System.Drawing.Point(628, 634);
+            this.txmValorDoc.Location = new System.Drawing.Point(601, 34);
             this.txmValorDoc.Name = "txmValorDoc";
             this.txmValorDoc.Size = new System.Drawing.Size(220, 20);
             this.txmValorDoc.TabIndex = 49;
-            this.tabCadastro.Controls.Add(this.txmValorDoc);
+            this.tabDocDiverso.Controls.Add(this.txmValorDoc);
             // 
             // btnRemDoc
             // 
-            this.btnRemDoc.Location = new System.Drawing.Point(12, 660);
+            this.btnRemDoc.Location = new System.Drawing.Point(220, 60);
             this.btnRemDoc.Name = "btnRemDoc";
             this.btnRemDoc.Size = new System.Drawing.Size(90, 23);
             this.btnRemDoc.TabIndex = 50;
             this.btnRemDoc.Text = "Rem doc";
-            this.tabCadastro.Controls.Add(this.btnRemDoc);
+            this.tabDocDiverso.Controls.Add(this.btnRemDoc);
             // 
             // btnAddDoc
             // 
-            this.btnAddDoc.Location = new System.Drawing.Point(512, 660);
+            this.btnAddDoc.Location = new System.Drawing.Point(126, 60);
             this.btnAddDoc.Name = "btnAddDoc";
             this.btnAddDoc.Size = new System.Drawing.Size(90, 23);
             this.btnAddDoc.TabIndex = 51;
             this.btnAddDoc.Text = "Add doc";
-            this.tabCadastro.Controls.Add(this.btnAddDoc);
+            this.tabDocDiverso.Controls.Add(this.btnAddDoc);
             // 
             // mskDoc
             // 
-            this.mskDoc.Location = new System.Drawing.Point(128, 686);
+            this.mskDoc.Location = new System.Drawing.Point(126, 8);
             this.mskDoc.Name = "mskDoc";
             this.mskDoc.Size = new System.Drawing.Size(220, 20);
             this.mskDoc.TabIndex = 52;
-            this.tabCadastro.Controls.Add(this.mskDoc);
+            this.tabDocDiverso.Controls.Add(this.mskDoc);
             // 
             // txtObservacaoLiq
             // 
-            this.txtObservacaoLiq.Location = new System.Drawing.Point(628, 686);
+            this.txtObservacaoLiq.Location = new System.Drawing.Point(6, 256);
             this.txtObservacaoLiq.Name = "txtObservacaoLiq";
-            this.txtObservacaoLiq.Size = new System.Drawing.Size(220, 20);
+            this.txtObservacaoLiq.Size = new System.Drawing.Size(948, 20);
             this.txtObservacaoLiq.TabIndex = 53;
             this.tabCadastro.Controls.Add(this.txtObservacaoLiq);
             // 
             // cbbMes
             // 
-            this.cbbMes.Location = new System.Drawing.Point(128, 712);
+            this.cbbMes.Location = new System.Drawing.Point(126, 8);
             this.cbbMes.Name = "cbbMes";
             this.cbbMes.Size = new System.Drawing.Size(220, 20);
             this.cbbMes.TabIndex = 54;
-            this.tabCadastro.Controls.Add(this.cbbMes);
+            this.tabFolha.Controls.Add(this.cbbMes);
             // 
             // mskValorLiquidacao
             // 
-            this.mskValorLiquidacao.Location = new System.Drawing.Point(628, 712);
+            this.mskValorLiquidacao.Location = new System.Drawing.Point(126, 158);
             this.mskValorLiquidacao.Name = "mskValorLiquidacao";
             this.mskValorLiquidacao.Size = new System.Drawing.Size(220, 20);
             this.mskValorLiquidacao.TabIndex = 55;
@@ -1623,129 +1623,129 @@ namespace Contabilis
             // 
             // mskValidade
             // 
-            this.mskValidade.Location = new System.Drawing.Point(128, 738);
+            this.mskValidade.Location = new System.Drawing.Point(601, 60);
             this.mskValidade.Name = "mskValidade";
             this.mskValidade.Size = new System.Drawing.Size(220, 20);
             this.mskValidade.TabIndex = 56;
-            this.tabCadastro.Controls.Add(this.mskValidade);
+            this.tabNota.Controls.Add(this.mskValidade);
             // 
             // txtNomeBeneficiario
             // 
-            this.txtNomeBeneficiario.Location = new System.Drawing.Point(628, 738);
+            this.txtNomeBeneficiario.Location = new System.Drawing.Point(470, 34);
             this.txtNomeBeneficiario.Name = "txtNomeBeneficiario";
             this.txtNomeBeneficiario.Size = new System.Drawing.Size(220, 20);
             this.txtNomeBeneficiario.TabIndex = 57;
-            this.tabCadastro.Controls.Add(this.txtNomeBeneficiario);
+            this.tabBilhete.Controls.Add(this.txtNomeBeneficiario);
             // 
             // btnCancelarFolha
             // 
-            this.btnCancelarFolha.Location = new System.Drawing.Point(12, 764);
+            this.btnCancelarFolha.Location = new System.Drawing.Point(314, 60);
             this.btnCancelarFolha.Name = "btnCancelarFolha";
             this.btnCancelarFolha.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarFolha.TabIndex = 58;
             this.btnCancelarFolha.Text = "Cancelar folha";
-            this.tabCadastro.Controls.Add(this.btnCancelarFolha);
+            this.tabFolha.Controls.Add(this.btnCancelarFolha);
             // 
             // btnCancelarRecibo
             // 
-            this.btnCancelarRecibo.Location = new System.Drawing.Point(512, 764);
+            this.btnCancelarRecibo.Location = new System.Drawing.Point(314, 60);
             this.btnCancelarRecibo.Name = "btnCancelarRecibo";
             this.btnCancelarRecibo.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarRecibo.TabIndex = 59;
             this.btnCancelarRecibo.Text = "Cancelar recibo";
-            this.tabCadastro.Controls.Add(this.btnCancelarRecibo);
+            this.tabRecibo.Controls.Add(this.btnCancelarRecibo);
             // 
             // btnCancelarDiaria
             // 
-            this.btnCancelarDiaria.Location = new System.Drawing.Point(12, 790);
+            this.btnCancelarDiaria.Location = new System.Drawing.Point(314, 86);
             this.btnCancelarDiaria.Name = "btnCancelarDiaria";
             this.btnCancelarDiaria.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarDiaria.TabIndex = 60;
             this.btnCancelarDiaria.Text = "Cancelar diaria";
-            this.tabCadastro.Controls.Add(this.btnCancelarDiaria);
+            this.tabDiaria.Controls.Add(this.btnCancelarDiaria);
             // 
             // btnCancelarBilhete
             // 
-            this.btnCancelarBilhete.Location = new System.Drawing.Point(512, 790);
+            this.btnCancelarBilhete.Location = new System.Drawing.Point(314, 112);
             this.btnCancelarBilhete.Name = "btnCancelarBilhete";
             this.btnCancelarBilhete.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarBilhete.TabIndex = 61;
             this.btnCancelarBilhete.Text = "Cancelar bilhete";
-            this.tabCadastro.Controls.Add(this.btnCancelarBilhete);
+            this.tabBilhete.Controls.Add(this.btnCancelarBilhete);
             // 
             // btnCancelarNota
             // 
-            this.btnCancelarNota.Location = new System.Drawing.Point(12, 816);
+            this.btnCancelarNota.Location = new System.Drawing.Point(314, 112);
             this.btnCancelarNota.Name = "btnCancelarNota";
             this.btnCancelarNota.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarNota.TabIndex = 62;
             this.btnCancelarNota.Text = "Cancelar nota";
-            this.tabCadastro.Controls.Add(this.btnCancelarNota);
+            this.tabNota.Controls.Add(this.btnCancelarNota);
             // 
             // btnCancelarRepasse
             // 
-            this.btnCancelarRepasse.Location = new System.Drawing.Point(512, 816);
+            this.btnCancelarRepasse.Location = new System.Drawing.Point(314, 60);
             this.btnCancelarRepasse.Name = "btnCancelarRepasse";
             this.btnCancelarRepasse.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarRepasse.TabIndex = 63;
             this.btnCancelarRepasse.Text = "Cancelar repasse";
-            this.tabCadastro.Controls.Add(this.btnCancelarRepasse);
+            this.tabRepasse.Controls.Add(this.btnCancelarRepasse);
             // 
             // btnCancelarDoc
             // 
-            this.btnCancelarDoc.Location = new System.Drawing.Point(12, 842);
+            this.btnCancelarDoc.Location = new System.Drawing.Point(314, 60);
             this.btnCancelarDoc.Name = "btnCancelarDoc";
             this.btnCancelarDoc.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarDoc.TabIndex = 64;
             this.btnCancelarDoc.Text = "Cancelar doc";
-            this.tabCadastro.Controls.Add(this.btnCancelarDoc);
+            this.tabDocDiverso.Controls.Add(this.btnCancelarDoc);
             // 
             // mskValorPago
             // 
-            this.mskValorPago.Location = new System.Drawing.Point(628, 842);
+            this.mskValorPago.Location = new System.Drawing.Point(126, 34);
             this.mskValorPago.Name = "mskValorPago";
             this.mskValorPago.Size = new System.Drawing.Size(220, 20);
             this.mskValorPago.TabIndex = 65;
-            this.tabCadastro.Controls.Add(this.mskValorPago);
+            this.tabResumoAtual.Controls.Add(this.mskValorPago);
             // 
             // btnCancelarRetencao
             // 
-            this.btnCancelarRetencao.Location = new System.Drawing.Point(12, 868);
+            this.btnCancelarRetencao.Location = new System.Drawing.Point(314, 60);
             this.btnCancelarRetencao.Name = "btnCancelarRetencao";
             this.btnCancelarRetencao.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarRetencao.TabIndex = 66;
             this.btnCancelarRetencao.Text = "Cancelar retencao";
-            this.tabCadastro.Controls.Add(this.btnCancelarRetencao);
+            this.tabRetencao.Controls.Add(this.btnCancelarRetencao);
             // 
             // btnRemRet
             // 
-            this.btnRemRet.Location = new System.Drawing.Point(512, 868);
+            this.btnRemRet.Location = new System.Drawing.Point(220, 60);
             this.btnRemRet.Name = "btnRemRet";
             this.btnRemRet.Size = new System.Drawing.Size(90, 23);
             this.btnRemRet.TabIndex = 67;
             this.btnRemRet.Text = "Rem ret";
-            this.tabCadastro.Controls.Add(this.btnRemRet);
+            this.tabRetencao.Controls.Add(this.btnRemRet);
             // 
             // btnAddRet
             // 
-            this.btnAddRet.Location = new System.Drawing.Point(12, 894);
+            this.btnAddRet.Location = new System.Drawing.Point(126, 60);
             this.btnAddRet.Name = "btnAddRet";
             this.btnAddRet.Size = new System.Drawing.Size(90, 23);
             this.btnAddRet.TabIndex = 68;
             this.btnAddRet.Text = "Add ret";
-            this.tabCadastro.Controls.Add(this.btnAddRet);
+            this.tabRetencao.Controls.Add(this.btnAddRet);
             // 
             // mskValorRetencao
             // 
-            this.mskValorRetencao.Location = new System.Drawing.Point(628, 894);
+            this.mskValorRetencao.Location = new System.Drawing.Point(126, 34);
             this.mskValorRetencao.Name = "mskValorRetencao";
             this.mskValorRetencao.Size = new System.Drawing.Size(220, 20);
             this.mskValorRetencao.TabIndex = 69;
-            this.tabCadastro.Controls.Add(this.mskValorRetencao);
+            this.tabRetencao.Controls.Add(this.mskValorRetencao);
             // 
             // mskValorRetido
             // 
-            this.mskValorRetido.Location = new System.Drawing.Point(128, 920);
+            this.mskValorRetido.Location = new System.Drawing.Point(126, 210);
             this.mskValorRetido.Name = "mskValorRetido";
             this.mskValorRetido.Size = new System.Drawing.Size(220, 20);
             this.mskValorRetido.TabIndex = 70;
@@ -1753,68 +1753,68 @@ namespace Contabilis
             // 
             // btnCancelarEventoLiq
             // 
-            this.btnCancelarEventoLiq.Location = new System.Drawing.Point(512, 920);
+            this.btnCancelarEventoLiq.Location = new System.Drawing.Point(314, 86);
             this.btnCancelarEventoLiq.Name = "btnCancelarEventoLiq";
             this.btnCancelarEventoLiq.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarEventoLiq.TabIndex = 71;
             this.btnCancelarEventoLiq.Text = "Cancelar evento liq";
-            this.tabCadastro.Controls.Add(this.btnCancelarEventoLiq);
+            this.tabEventoLiquidacao.Controls.Add(this.btnCancelarEventoLiq);
             // 
             // btnRemEventoLiq
             // 
-            this.btnRemEventoLiq.Location = new System.Drawing.Point(12, 946);
+            this.btnRemEventoLiq.Location = new System.Drawing.Point(220, 86);
             this.btnRemEventoLiq.Name = "btnRemEventoLiq";
             this.btnRemEventoLiq.Size = new System.Drawing.Size(90, 23);
             this.btnRemEventoLiq.TabIndex = 72;
             this.btnRemEventoLiq.Text = "Rem evento liq";
-            this.tabCadastro.Controls.Add(this.btnRemEventoLiq);
+            this.tabEventoLiquidacao.Controls.Add(this.btnRemEventoLiq);
             // 
             // btnAddEventoLiq
             // 
-            this.btnAddEventoLiq.Location = new System.Drawing.Point(512, 946);
+            this.btnAddEventoLiq.Location = new System.Drawing.Point(126, 86);
             this.btnAddEventoLiq.Name = "btnAddEventoLiq";
             this.btnAddEventoLiq.Size = new System.Drawing.Size(90, 23);
             this.btnAddEventoLiq.TabIndex = 73;
             this.btnAddEventoLiq.Text = "Add evento liq";
-            this.tabCadastro.Controls.Add(this.btnAddEventoLiq);
+            this.tabEventoLiquidacao.Controls.Add(this.btnAddEventoLiq);
             // 
             // mskValorEvento
             // 
-            this.mskValorEvento.Location = new System.Drawing.Point(128, 972);
+            this.mskValorEvento.Location = new System.Drawing.Point(126, 60);
             this.mskValorEvento.Name = "mskValorEvento";
             this.mskValorEvento.Size = new System.Drawing.Size(220, 20);
             this.mskValorEvento.TabIndex = 74;
-            this.tabCadastro.Controls.Add(this.mskValorEvento);
+            this.tabEventoLiquidacao.Controls.Add(this.mskValorEvento);
             // 
             // lblTitSubEvento
             // 
-            this.lblTitSubEvento.Location = new System.Drawing.Point(628, 972);
+            this.lblTitSubEvento.Location = new System.Drawing.Point(126, 8);
             this.lblTitSubEvento.Name = "lblTitSubEvento";
             this.lblTitSubEvento.Size = new System.Drawing.Size(220, 20);
             this.lblTitSubEvento.TabIndex = 75;
             this.lblTitSubEvento.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblTitSubEvento);
+            this.tabEventoLiquidacao.Controls.Add(this.lblTitSubEvento);
             // 
             // lblEvento
             // 
-            this.lblEvento.Location = new System.Drawing.Point(128, 998);
+            this.lblEvento.Location = new System.Drawing.Point(470, 8);
             this.lblEvento.Name = "lblEvento";
             this.lblEvento.Size = new System.Drawing.Size(220, 20);
             this.lblEvento.TabIndex = 76;
             this.lblEvento.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblEvento);
+            this.tabEventoLiquidacao.Controls.Add(this.lblEvento);
             // 
             // mskValorTotalEvento
             // 
-            this.mskValorTotalEvento.Location = new System.Drawing.Point(628, 998);
+            this.mskValorTotalEvento.Location = new System.Drawing.Point(601, 60);
             this.mskValorTotalEvento.Name = "mskValorTotalEvento";
             this.mskValorTotalEvento.Size = new System.Drawing.Size(220, 20);
             this.mskValorTotalEvento.TabIndex = 77;
-            this.tabCadastro.Controls.Add(this.mskValorTotalEvento);
+            this.tabEventoLiquidacao.Controls.Add(this.mskValorTotalEvento);
             // 
             // btnAlterarProcesso
             // 
-            this.btnAlterarProcesso.Location = new System.Drawing.Point(12, 1024);
+            this.btnAlterarProcesso.Location = new System.Drawing.Point(350, 106);
             this.btnAlterarProcesso.Name = "btnAlterarProcesso";
             this.btnAlterarProcesso.Size = new System.Drawing.Size(90, 23);
             this.btnAlterarProcesso.TabIndex = 78;
@@ -1823,112 +1823,112 @@ namespace Contabilis
             // 
             // mskTotalPagar
             // 
-            this.mskTotalPagar.Location = new System.Drawing.Point(628, 1024);
+            this.mskTotalPagar.Location = new System.Drawing.Point(601, 34);
             this.mskTotalPagar.Name = "mskTotalPagar";
             this.mskTotalPagar.Size = new System.Drawing.Size(220, 20);
             this.mskTotalPagar.TabIndex = 79;
-            this.tabCadastro.Controls.Add(this.mskTotalPagar);
+            this.tabResumoEmp.Controls.Add(this.mskTotalPagar);
             // 
             // mskTotalaLiquidar
             // 
-            this.mskTotalaLiquidar.Location = new System.Drawing.Point(128, 1050);
+            this.mskTotalaLiquidar.Location = new System.Drawing.Point(126, 34);
             this.mskTotalaLiquidar.Name = "mskTotalaLiquidar";
             this.mskTotalaLiquidar.Size = new System.Drawing.Size(220, 20);
             this.mskTotalaLiquidar.TabIndex = 80;
-            this.tabCadastro.Controls.Add(this.mskTotalaLiquidar);
+            this.tabResumoEmp.Controls.Add(this.mskTotalaLiquidar);
             // 
             // mskTotalLiquidado
             // 
-            this.mskTotalLiquidado.Location = new System.Drawing.Point(628, 1050);
+            this.mskTotalLiquidado.Location = new System.Drawing.Point(126, 8);
             this.mskTotalLiquidado.Name = "mskTotalLiquidado";
             this.mskTotalLiquidado.Size = new System.Drawing.Size(220, 20);
             this.mskTotalLiquidado.TabIndex = 81;
-            this.tabCadastro.Controls.Add(this.mskTotalLiquidado);
+            this.tabResumoEmp.Controls.Add(this.mskTotalLiquidado);
             // 
             // mskTotalPago
             // 
-            this.mskTotalPago.Location = new System.Drawing.Point(128, 1076);
+            this.mskTotalPago.Location = new System.Drawing.Point(601, 8);
             this.mskTotalPago.Name = "mskTotalPago";
             this.mskTotalPago.Size = new System.Drawing.Size(220, 20);
             this.mskTotalPago.TabIndex = 82;
-            this.tabCadastro.Controls.Add(this.mskTotalPago);
+            this.tabResumoEmp.Controls.Add(this.mskTotalPago);
             // 
             // mskValorEmpenhadoAteMes
             // 
-            this.mskValorEmpenhadoAteMes.Location = new System.Drawing.Point(628, 1076);
+            this.mskValorEmpenhadoAteMes.Location = new System.Drawing.Point(126, 8);
             this.mskValorEmpenhadoAteMes.Name = "mskValorEmpenhadoAteMes";
             this.mskValorEmpenhadoAteMes.Size = new System.Drawing.Size(220, 20);
             this.mskValorEmpenhadoAteMes.TabIndex = 83;
-            this.tabCadastro.Controls.Add(this.mskValorEmpenhadoAteMes);
+            this.tabResumoMes.Controls.Add(this.mskValorEmpenhadoAteMes);
             // 
             // mskValorALiquidarAteMes
             // 
-            this.mskValorALiquidarAteMes.Location = new System.Drawing.Point(128, 1102);
+            this.mskValorALiquidarAteMes.Location = new System.Drawing.Point(601, 86);
             this.mskValorALiquidarAteMes.Name = "mskValorALiquidarAteMes";
             this.mskValorALiquidarAteMes.Size = new System.Drawing.Size(220, 20);
             this.mskValorALiquidarAteMes.TabIndex = 84;
-            this.tabCadastro.Controls.Add(this.mskValorALiquidarAteMes);
+            this.tabResumoMes.Controls.Add(this.mskValorALiquidarAteMes);
             // 
             // mskTotalReforcadoAteMes
             // 
-            this.mskTotalReforcadoAteMes.Location = new System.Drawing.Point(628, 1102);
+            this.mskTotalReforcadoAteMes.Location = new System.Drawing.Point(601, 8);
             this.mskTotalReforcadoAteMes.Name = "mskTotalReforcadoAteMes";
             this.mskTotalReforcadoAteMes.Size = new System.Drawing.Size(220, 20);
             this.mskTotalReforcadoAteMes.TabIndex = 85;
-            this.tabCadastro.Controls.Add(this.mskTotalReforcadoAteMes);
+            this.tabResumoMes.Controls.Add(this.mskTotalReforcadoAteMes);
             // 
             // mskAnuladoEmpAteMes
             // 
-            this.mskAnuladoEmpAteMes.Location = new System.Drawing.Point(128, 1128);
+            this.mskAnuladoEmpAteMes.Location = new System.Drawing.Point(126, 34);
             this.mskAnuladoEmpAteMes.Name = "mskAnuladoEmpAteMes";
             this.mskAnuladoEmpAteMes.Size = new System.Drawing.Size(220, 20);
             this.mskAnuladoEmpAteMes.TabIndex = 86;
-            this.tabCadastro.Controls.Add(this.mskAnuladoEmpAteMes);
+            this.tabResumoMes.Controls.Add(this.mskAnuladoEmpAteMes);
             // 
             // mskSaldoEmpenho
             // 
-            this.mskSaldoEmpenho.Location = new System.Drawing.Point(628, 1128);
+            this.mskSaldoEmpenho.Location = new System.Drawing.Point(601, 34);
             this.mskSaldoEmpenho.Name = "mskSaldoEmpenho";
             this.mskSaldoEmpenho.Size = new System.Drawing.Size(220, 20);
             this.mskSaldoEmpenho.TabIndex = 87;
-            this.tabCadastro.Controls.Add(this.mskSaldoEmpenho);
+            this.tabResumoMes.Controls.Add(this.mskSaldoEmpenho);
             // 
             // mskLiquidadoAteMes
             // 
-            this.mskLiquidadoAteMes.Location = new System.Drawing.Point(128, 1154);
+            this.mskLiquidadoAteMes.Location = new System.Drawing.Point(126, 60);
             this.mskLiquidadoAteMes.Name = "mskLiquidadoAteMes";
             this.mskLiquidadoAteMes.Size = new System.Drawing.Size(220, 20);
             this.mskLiquidadoAteMes.TabIndex = 88;
-            this.tabCadastro.Controls.Add(this.mskLiquidadoAteMes);
+            this.tabResumoMes.Controls.Add(this.mskLiquidadoAteMes);
             // 
             // mskAnuladoLiquidacao
             // 
-            this.mskAnuladoLiquidacao.Location = new System.Drawing.Point(628, 1154);
+            this.mskAnuladoLiquidacao.Location = new System.Drawing.Point(601, 60);
             this.mskAnuladoLiquidacao.Name = "mskAnuladoLiquidacao";
             this.mskAnuladoLiquidacao.Size = new System.Drawing.Size(220, 20);
             this.mskAnuladoLiquidacao.TabIndex = 89;
-            this.tabCadastro.Controls.Add(this.mskAnuladoLiquidacao);
+            this.tabResumoMes.Controls.Add(this.mskAnuladoLiquidacao);
             // 
             // mskSaldoLiq
             // 
-            this.mskSaldoLiq.Location = new System.Drawing.Point(128, 1180);
+            this.mskSaldoLiq.Location = new System.Drawing.Point(126, 86);
             this.mskSaldoLiq.Name = "mskSaldoLiq";
             this.mskSaldoLiq.Size = new System.Drawing.Size(220, 20);
             this.mskSaldoLiq.TabIndex = 90;
-            this.tabCadastro.Controls.Add(this.mskSaldoLiq);
+            this.tabResumoMes.Controls.Add(this.mskSaldoLiq);
             // 
             // btnBuscarFolha
             // 
-            this.btnBuscarFolha.Location = new System.Drawing.Point(512, 1180);
+            this.btnBuscarFolha.Location = new System.Drawing.Point(408, 60);
             this.btnBuscarFolha.Name = "btnBuscarFolha";
             this.btnBuscarFolha.Size = new System.Drawing.Size(90, 23);
             this.btnBuscarFolha.TabIndex = 91;
             this.btnBuscarFolha.Text = "Buscar folha";
-            this.tabCadastro.Controls.Add(this.btnBuscarFolha);
+            this.tabFolha.Controls.Add(this.btnBuscarFolha);
             // 
             // dlBanco
             // 
-            this.dlBanco.Location = new System.Drawing.Point(128, 1206);
+            this.dlBanco.Location = new System.Drawing.Point(126, 8);
             this.dlBanco.Name = "dlBanco";
             this.dlBanco.Size = new System.Drawing.Size(360, 20);
             this.dlBanco.TabIndex = 92;
@@ -2011,28 +2011,70 @@ namespace Contabilis
             this.dlBanco.SelectedText = "";
             this.dlBanco.SelectedValue = "";
             this.dlBanco.WidthValue = 72;
-            this.tabCadastro.Controls.Add(this.dlBanco);
+            this.tabRepasse.Controls.Add(this.dlBanco);
             // 
             // dlItemSubEventoLiq
             // 
-            this.dlItemSubEventoLiq.Location = new System.Drawing.Point(628, 1206);
+            this.dlItemSubEventoLiq.Location = new System.Drawing.Point(126, 34);
             this.dlItemSubEventoLiq.Name = "dlItemSubEventoLiq";
+            // contas de débito e crédito do subevento escolhido
+            _ixvivex.Tauro.Components.DataListColumn dlItemSubEventoLiq_coluna1 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlItemSubEventoLiq_coluna1.DataPropertyName = "ds_itemSubEvento";
+            dlItemSubEventoLiq_coluna1.HeaderText = "Contas";
+            dlItemSubEventoLiq_coluna1.Name = "ds_itemSubEvento";
+            dlItemSubEventoLiq_coluna1.Visible = true;
+            dlItemSubEventoLiq_coluna1.Width = 40;
+            _ixvivex.Tauro.Components.DataListColumn dlItemSubEventoLiq_coluna2 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlItemSubEventoLiq_coluna2.DataPropertyName = "nm_itemSubEvento";
+            dlItemSubEventoLiq_coluna2.HeaderText = "Nomes";
+            dlItemSubEventoLiq_coluna2.Name = "nm_itemSubEvento";
+            dlItemSubEventoLiq_coluna2.Visible = true;
+            dlItemSubEventoLiq_coluna2.Width = 60;
+            dlItemSubEventoLiq_coluna2.TargetControl = "lblItemSubEvento";
+            dlItemSubEventoLiq_coluna2.TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.intoControl;
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlItemSubEventoLiq_parametro1 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlItemSubEventoLiq_parametro1.DataType = "varchar";
+            dlItemSubEventoLiq_parametro1.Name = "@busca";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlItemSubEventoLiq_parametro2 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlItemSubEventoLiq_parametro2.DataType = "varchar";
+            dlItemSubEventoLiq_parametro2.Name = "@nu_cnpj";
+            dlItemSubEventoLiq_parametro2.ValueByFrmPrincipal = "nu_cnpj";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlItemSubEventoLiq_parametro3 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlItemSubEventoLiq_parametro3.DataType = "varchar";
+            dlItemSubEventoLiq_parametro3.Name = "@dt_ano";
+            dlItemSubEventoLiq_parametro3.ValueByFrmPrincipal = "anoReferencia";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlItemSubEventoLiq_parametro4 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlItemSubEventoLiq_parametro4.DataType = "varchar";
+            dlItemSubEventoLiq_parametro4.Name = "@cd_eventopcasp";
+            dlItemSubEventoLiq_parametro4.ValueByGlobalVariable = "cdEventoPcasp";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlItemSubEventoLiq_parametro5 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlItemSubEventoLiq_parametro5.DataType = "varchar";
+            dlItemSubEventoLiq_parametro5.Name = "@cd_subeventopcasp";
+            dlItemSubEventoLiq_parametro5.ValueBySourceControl = "dlSubEventoLiq";
+            this.dlItemSubEventoLiq.DataListConfig.DataListColumnCollection.AddRange(new _ixvivex.Tauro.Components.DataListColumn[] { dlItemSubEventoLiq_coluna1, dlItemSubEventoLiq_coluna2 });
+            this.dlItemSubEventoLiq.DataListConfig.DataListFormSettings.Title = "Listagem de Itens do Subevento";
+            this.dlItemSubEventoLiq.DataListConfig.DisplayMember = "nm_itemSubEvento";
+            this.dlItemSubEventoLiq.DataListConfig.ParameterCollection.AddRange(new _ixvivex.Tauro.Components.StoredProcedureParameter[] { dlItemSubEventoLiq_parametro1, dlItemSubEventoLiq_parametro2, dlItemSubEventoLiq_parametro3, dlItemSubEventoLiq_parametro4, dlItemSubEventoLiq_parametro5 });
+            this.dlItemSubEventoLiq.DataListConfig.StoredProcedure = "pd_Contabilidade_ConsItemSubEventoPcasp";
+            this.dlItemSubEventoLiq.DataListConfig.ValueMember = "ds_itemSubEvento";
+            this.dlItemSubEventoLiq.RequiredText = "Item do Subevento";
+            this.dlItemSubEventoLiq.Required = true;
             this.dlItemSubEventoLiq.Size = new System.Drawing.Size(360, 20);
             this.dlItemSubEventoLiq.TabIndex = 93;
-            this.tabCadastro.Controls.Add(this.dlItemSubEventoLiq);
+            this.tabEventoLiquidacao.Controls.Add(this.dlItemSubEventoLiq);
             // 
             // lblItemSubEvento
             // 
-            this.lblItemSubEvento.Location = new System.Drawing.Point(992, 1206);
+            this.lblItemSubEvento.Location = new System.Drawing.Point(490, 34);
             this.lblItemSubEvento.Name = "lblItemSubEvento";
             this.lblItemSubEvento.Size = new System.Drawing.Size(220, 20);
             this.lblItemSubEvento.TabIndex = 94;
             this.lblItemSubEvento.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblItemSubEvento);
+            this.tabEventoLiquidacao.Controls.Add(this.lblItemSubEvento);
             // 
             // dlEmpenho
             // 
-            this.dlEmpenho.Location = new System.Drawing.Point(128, 1232);
+            this.dlEmpenho.Location = new System.Drawing.Point(126, 8);
             this.dlEmpenho.Name = "dlEmpenho";
             this.dlEmpenho.Size = new System.Drawing.Size(360, 20);
             this.dlEmpenho.TabIndex = 95;
@@ -2162,16 +2204,16 @@ namespace Contabilis
             dlEmpenho_storedProcedureParameter23.DataType = "varchar";
             dlEmpenho_storedProcedureParameter23.Name = "@nu_cnpj";
             dlEmpenho_storedProcedureParameter23.Value = "11222333000181";
-            dlEmpenho_storedProcedureParameter23.ValueByFrmPrincipal = "";
+            dlEmpenho_storedProcedureParameter23.ValueByFrmPrincipal = "nu_cnpj";
             dlEmpenho_storedProcedureParameter23.ValueByGlobalVariable = null;
-            dlEmpenho_storedProcedureParameter23.ValueBySourceControl = "cbbCnpjEmpenho";
+            dlEmpenho_storedProcedureParameter23.ValueBySourceControl = null;
             _ixvivex.Tauro.Components.StoredProcedureParameter dlEmpenho_storedProcedureParameter24 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
             dlEmpenho_storedProcedureParameter24.DataType = "varchar";
             dlEmpenho_storedProcedureParameter24.Name = "@dt_ano";
             dlEmpenho_storedProcedureParameter24.Value = "2015";
-            dlEmpenho_storedProcedureParameter24.ValueByFrmPrincipal = "";
+            dlEmpenho_storedProcedureParameter24.ValueByFrmPrincipal = "anoReferencia";
             dlEmpenho_storedProcedureParameter24.ValueByGlobalVariable = null;
-            dlEmpenho_storedProcedureParameter24.ValueBySourceControl = "mskAnoEmpenho";
+            dlEmpenho_storedProcedureParameter24.ValueBySourceControl = null;
             _ixvivex.Tauro.Components.StoredProcedureParameter dlEmpenho_storedProcedureParameter25 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
             dlEmpenho_storedProcedureParameter25.DataType = "varchar";
             dlEmpenho_storedProcedureParameter25.Name = "@dt_anomes";
@@ -2280,7 +2322,7 @@ namespace Contabilis
             // 
             // dlContaRetencao
             // 
-            this.dlContaRetencao.Location = new System.Drawing.Point(628, 1232);
+            this.dlContaRetencao.Location = new System.Drawing.Point(126, 8);
             this.dlContaRetencao.Name = "dlContaRetencao";
             this.dlContaRetencao.Size = new System.Drawing.Size(360, 20);
             this.dlContaRetencao.TabIndex = 96;
@@ -2495,11 +2537,11 @@ namespace Contabilis
             this.dlContaRetencao.SelectedText = "";
             this.dlContaRetencao.SelectedValue = "";
             this.dlContaRetencao.WidthValue = 85;
-            this.tabCadastro.Controls.Add(this.dlContaRetencao);
+            this.tabRetencao.Controls.Add(this.dlContaRetencao);
             // 
             // dlFuncionario
             // 
-            this.dlFuncionario.Location = new System.Drawing.Point(128, 1258);
+            this.dlFuncionario.Location = new System.Drawing.Point(126, 8);
             this.dlFuncionario.Name = "dlFuncionario";
             this.dlFuncionario.Size = new System.Drawing.Size(360, 20);
             this.dlFuncionario.TabIndex = 97;
@@ -2687,27 +2729,62 @@ namespace Contabilis
             this.dlFuncionario.SelectedText = "";
             this.dlFuncionario.SelectedValue = "";
             this.dlFuncionario.WidthValue = 115;
-            this.tabCadastro.Controls.Add(this.dlFuncionario);
+            this.tabDiaria.Controls.Add(this.dlFuncionario);
             // 
             // dlNota
             // 
-            this.dlNota.Location = new System.Drawing.Point(628, 1258);
+            this.dlNota.Location = new System.Drawing.Point(126, 8);
             this.dlNota.Name = "dlNota";
             this.dlNota.Size = new System.Drawing.Size(360, 20);
             this.dlNota.TabIndex = 98;
-            this.tabCadastro.Controls.Add(this.dlNota);
+            this.tabNota.Controls.Add(this.dlNota);
             // 
             // dlSubEventoLiq
             // 
-            this.dlSubEventoLiq.Location = new System.Drawing.Point(128, 1284);
+            this.dlSubEventoLiq.Location = new System.Drawing.Point(606, 184);
             this.dlSubEventoLiq.Name = "dlSubEventoLiq";
+            // subeventos do evento PCASP da liquidação (cdEventoPcasp)
+            _ixvivex.Tauro.Components.DataListColumn dlSubEventoLiq_coluna1 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlSubEventoLiq_coluna1.DataPropertyName = "cd_subeventopcasp";
+            dlSubEventoLiq_coluna1.HeaderText = "Código";
+            dlSubEventoLiq_coluna1.Name = "cd_subeventopcasp";
+            dlSubEventoLiq_coluna1.Visible = true;
+            dlSubEventoLiq_coluna1.Width = 15;
+            _ixvivex.Tauro.Components.DataListColumn dlSubEventoLiq_coluna2 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlSubEventoLiq_coluna2.DataPropertyName = "nm_subeventopcasp";
+            dlSubEventoLiq_coluna2.HeaderText = "Subevento";
+            dlSubEventoLiq_coluna2.Name = "nm_subeventopcasp";
+            dlSubEventoLiq_coluna2.Visible = true;
+            dlSubEventoLiq_coluna2.Width = 85;
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlSubEventoLiq_parametro1 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlSubEventoLiq_parametro1.DataType = "varchar";
+            dlSubEventoLiq_parametro1.Name = "@busca";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlSubEventoLiq_parametro2 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlSubEventoLiq_parametro2.DataType = "varchar";
+            dlSubEventoLiq_parametro2.Name = "@nu_cnpj";
+            dlSubEventoLiq_parametro2.ValueByFrmPrincipal = "nu_cnpj";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlSubEventoLiq_parametro3 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlSubEventoLiq_parametro3.DataType = "varchar";
+            dlSubEventoLiq_parametro3.Name = "@dt_ano";
+            dlSubEventoLiq_parametro3.ValueByFrmPrincipal = "anoReferencia";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlSubEventoLiq_parametro4 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlSubEventoLiq_parametro4.DataType = "varchar";
+            dlSubEventoLiq_parametro4.Name = "@cd_eventopcasp";
+            dlSubEventoLiq_parametro4.ValueByGlobalVariable = "cdEventoPcasp";
+            this.dlSubEventoLiq.DataListConfig.DataListColumnCollection.AddRange(new _ixvivex.Tauro.Components.DataListColumn[] { dlSubEventoLiq_coluna1, dlSubEventoLiq_coluna2 });
+            this.dlSubEventoLiq.DataListConfig.DataListFormSettings.Title = "Listagem de Subevento";
+            this.dlSubEventoLiq.DataListConfig.DisplayMember = "nm_subeventopcasp";
+            this.dlSubEventoLiq.DataListConfig.ParameterCollection.AddRange(new _ixvivex.Tauro.Components.StoredProcedureParameter[] { dlSubEventoLiq_parametro1, dlSubEventoLiq_parametro2, dlSubEventoLiq_parametro3, dlSubEventoLiq_parametro4 });
+            this.dlSubEventoLiq.DataListConfig.StoredProcedure = "pd_Contabilidade_ConsSubEventoPcasp";
+            this.dlSubEventoLiq.DataListConfig.ValueMember = "cd_subeventopcasp";
+            this.dlSubEventoLiq.RequiredText = "Subevento";
             this.dlSubEventoLiq.Size = new System.Drawing.Size(360, 20);
             this.dlSubEventoLiq.TabIndex = 99;
             this.tabCadastro.Controls.Add(this.dlSubEventoLiq);
             // 
             // dlDocumentoFila
             // 
-            this.dlDocumentoFila.Location = new System.Drawing.Point(628, 1284);
+            this.dlDocumentoFila.Location = new System.Drawing.Point(606, 158);
             this.dlDocumentoFila.Name = "dlDocumentoFila";
             this.dlDocumentoFila.Size = new System.Drawing.Size(360, 20);
             this.dlDocumentoFila.TabIndex = 100;
@@ -2715,7 +2792,7 @@ namespace Contabilis
             // 
             // dlContasApagar
             // 
-            this.dlContasApagar.Location = new System.Drawing.Point(128, 1310);
+            this.dlContasApagar.Location = new System.Drawing.Point(126, 184);
             this.dlContasApagar.Name = "dlContasApagar";
             this.dlContasApagar.Size = new System.Drawing.Size(360, 20);
             this.dlContasApagar.TabIndex = 101;
@@ -2723,55 +2800,55 @@ namespace Contabilis
             // 
             // dlNotaFiscal
             // 
-            this.dlNotaFiscal.Location = new System.Drawing.Point(628, 1310);
+            this.dlNotaFiscal.Location = new System.Drawing.Point(601, 8);
             this.dlNotaFiscal.Name = "dlNotaFiscal";
             this.dlNotaFiscal.Size = new System.Drawing.Size(360, 20);
             this.dlNotaFiscal.TabIndex = 102;
-            this.tabCadastro.Controls.Add(this.dlNotaFiscal);
+            this.tabNota.Controls.Add(this.dlNotaFiscal);
             // 
             // mskVlSaldoAnteriorCota
             // 
-            this.mskVlSaldoAnteriorCota.Location = new System.Drawing.Point(128, 1336);
+            this.mskVlSaldoAnteriorCota.Location = new System.Drawing.Point(126, 8);
             this.mskVlSaldoAnteriorCota.Name = "mskVlSaldoAnteriorCota";
             this.mskVlSaldoAnteriorCota.Size = new System.Drawing.Size(220, 20);
             this.mskVlSaldoAnteriorCota.TabIndex = 103;
-            this.tabCadastro.Controls.Add(this.mskVlSaldoAnteriorCota);
+            this.tabCotaFinanceira.Controls.Add(this.mskVlSaldoAnteriorCota);
             // 
             // mskVlLiquidacaoCota
             // 
-            this.mskVlLiquidacaoCota.Location = new System.Drawing.Point(628, 1336);
+            this.mskVlLiquidacaoCota.Location = new System.Drawing.Point(601, 8);
             this.mskVlLiquidacaoCota.Name = "mskVlLiquidacaoCota";
             this.mskVlLiquidacaoCota.Size = new System.Drawing.Size(220, 20);
             this.mskVlLiquidacaoCota.TabIndex = 104;
-            this.tabCadastro.Controls.Add(this.mskVlLiquidacaoCota);
+            this.tabCotaFinanceira.Controls.Add(this.mskVlLiquidacaoCota);
             // 
             // mskVlDisponivelCota
             // 
-            this.mskVlDisponivelCota.Location = new System.Drawing.Point(128, 1362);
+            this.mskVlDisponivelCota.Location = new System.Drawing.Point(126, 34);
             this.mskVlDisponivelCota.Name = "mskVlDisponivelCota";
             this.mskVlDisponivelCota.Size = new System.Drawing.Size(220, 20);
             this.mskVlDisponivelCota.TabIndex = 105;
-            this.tabCadastro.Controls.Add(this.mskVlDisponivelCota);
+            this.tabCotaFinanceira.Controls.Add(this.mskVlDisponivelCota);
             // 
             // mskPercentualRetencao
             // 
-            this.mskPercentualRetencao.Location = new System.Drawing.Point(628, 1362);
+            this.mskPercentualRetencao.Location = new System.Drawing.Point(601, 8);
             this.mskPercentualRetencao.Name = "mskPercentualRetencao";
             this.mskPercentualRetencao.Size = new System.Drawing.Size(220, 20);
             this.mskPercentualRetencao.TabIndex = 106;
-            this.tabCadastro.Controls.Add(this.mskPercentualRetencao);
+            this.tabRetencao.Controls.Add(this.mskPercentualRetencao);
             // 
             // paginasItem
             // 
-            this.paginasItem.Location = new System.Drawing.Point(8, 1394);
+            this.paginasItem.Location = new System.Drawing.Point(6, 282);
             this.paginasItem.Name = "paginasItem";
-            this.paginasItem.Size = new System.Drawing.Size(960, 200);
+            this.paginasItem.Size = new System.Drawing.Size(960, 330);
             this.paginasItem.TabIndex = 107;
             this.tabCadastro.Controls.Add(this.paginasItem);
             // 
             // paginasResumo
             // 
-            this.paginasResumo.Location = new System.Drawing.Point(8, 1600);
+            this.paginasResumo.Location = new System.Drawing.Point(6, 618);
             this.paginasResumo.Name = "paginasResumo";
             this.paginasResumo.Size = new System.Drawing.Size(960, 200);
             this.paginasResumo.TabIndex = 108;
@@ -2779,103 +2856,103 @@ namespace Contabilis
             // 
             // gridViewNota
             // 
-            this.gridViewNota.Location = new System.Drawing.Point(8, 1806);
+            this.gridViewNota.Location = new System.Drawing.Point(6, 138);
             this.gridViewNota.Name = "gridViewNota";
-            this.gridViewNota.Size = new System.Drawing.Size(960, 160);
+            this.gridViewNota.Size = new System.Drawing.Size(930, 120);
             this.gridViewNota.TabIndex = 109;
-            this.tabCadastro.Controls.Add(this.gridViewNota);
+            this.tabNota.Controls.Add(this.gridViewNota);
             // 
             // gridViewFolha
             // 
-            this.gridViewFolha.Location = new System.Drawing.Point(8, 1972);
+            this.gridViewFolha.Location = new System.Drawing.Point(6, 86);
             this.gridViewFolha.Name = "gridViewFolha";
-            this.gridViewFolha.Size = new System.Drawing.Size(960, 160);
+            this.gridViewFolha.Size = new System.Drawing.Size(930, 170);
             this.gridViewFolha.TabIndex = 110;
-            this.tabCadastro.Controls.Add(this.gridViewFolha);
+            this.tabFolha.Controls.Add(this.gridViewFolha);
             // 
             // gridViewRecibo
             // 
-            this.gridViewRecibo.Location = new System.Drawing.Point(8, 2138);
+            this.gridViewRecibo.Location = new System.Drawing.Point(6, 86);
             this.gridViewRecibo.Name = "gridViewRecibo";
-            this.gridViewRecibo.Size = new System.Drawing.Size(960, 160);
+            this.gridViewRecibo.Size = new System.Drawing.Size(930, 170);
             this.gridViewRecibo.TabIndex = 111;
-            this.tabCadastro.Controls.Add(this.gridViewRecibo);
+            this.tabRecibo.Controls.Add(this.gridViewRecibo);
             // 
             // gridViewDiaria
             // 
-            this.gridViewDiaria.Location = new System.Drawing.Point(8, 2304);
+            this.gridViewDiaria.Location = new System.Drawing.Point(6, 112);
             this.gridViewDiaria.Name = "gridViewDiaria";
-            this.gridViewDiaria.Size = new System.Drawing.Size(960, 160);
+            this.gridViewDiaria.Size = new System.Drawing.Size(930, 120);
             this.gridViewDiaria.TabIndex = 112;
-            this.tabCadastro.Controls.Add(this.gridViewDiaria);
+            this.tabDiaria.Controls.Add(this.gridViewDiaria);
             // 
             // gridViewDoc
             // 
-            this.gridViewDoc.Location = new System.Drawing.Point(8, 2470);
+            this.gridViewDoc.Location = new System.Drawing.Point(6, 86);
             this.gridViewDoc.Name = "gridViewDoc";
-            this.gridViewDoc.Size = new System.Drawing.Size(960, 160);
+            this.gridViewDoc.Size = new System.Drawing.Size(930, 170);
             this.gridViewDoc.TabIndex = 113;
-            this.tabCadastro.Controls.Add(this.gridViewDoc);
+            this.tabDocDiverso.Controls.Add(this.gridViewDoc);
             // 
             // gridViewRepasse
             // 
-            this.gridViewRepasse.Location = new System.Drawing.Point(8, 2636);
+            this.gridViewRepasse.Location = new System.Drawing.Point(6, 86);
             this.gridViewRepasse.Name = "gridViewRepasse";
-            this.gridViewRepasse.Size = new System.Drawing.Size(960, 160);
+            this.gridViewRepasse.Size = new System.Drawing.Size(930, 170);
             this.gridViewRepasse.TabIndex = 114;
-            this.tabCadastro.Controls.Add(this.gridViewRepasse);
+            this.tabRepasse.Controls.Add(this.gridViewRepasse);
             // 
             // gridViewBilhete
             // 
-            this.gridViewBilhete.Location = new System.Drawing.Point(8, 2802);
+            this.gridViewBilhete.Location = new System.Drawing.Point(6, 138);
             this.gridViewBilhete.Name = "gridViewBilhete";
-            this.gridViewBilhete.Size = new System.Drawing.Size(960, 160);
+            this.gridViewBilhete.Size = new System.Drawing.Size(930, 100);
             this.gridViewBilhete.TabIndex = 115;
-            this.tabCadastro.Controls.Add(this.gridViewBilhete);
+            this.tabBilhete.Controls.Add(this.gridViewBilhete);
             // 
             // gridViewRetencao
             // 
-            this.gridViewRetencao.Location = new System.Drawing.Point(8, 2968);
+            this.gridViewRetencao.Location = new System.Drawing.Point(6, 86);
             this.gridViewRetencao.Name = "gridViewRetencao";
-            this.gridViewRetencao.Size = new System.Drawing.Size(960, 160);
+            this.gridViewRetencao.Size = new System.Drawing.Size(930, 170);
             this.gridViewRetencao.TabIndex = 116;
-            this.tabCadastro.Controls.Add(this.gridViewRetencao);
+            this.tabRetencao.Controls.Add(this.gridViewRetencao);
             // 
             // gridViewEventoLiq
             // 
-            this.gridViewEventoLiq.Location = new System.Drawing.Point(8, 3134);
+            this.gridViewEventoLiq.Location = new System.Drawing.Point(6, 112);
             this.gridViewEventoLiq.Name = "gridViewEventoLiq";
-            this.gridViewEventoLiq.Size = new System.Drawing.Size(960, 160);
+            this.gridViewEventoLiq.Size = new System.Drawing.Size(930, 150);
             this.gridViewEventoLiq.TabIndex = 117;
-            this.tabCadastro.Controls.Add(this.gridViewEventoLiq);
+            this.tabEventoLiquidacao.Controls.Add(this.gridViewEventoLiq);
             // 
             // gridViewResumo
             // 
-            this.gridViewResumo.Location = new System.Drawing.Point(8, 3300);
+            this.gridViewResumo.Location = new System.Drawing.Point(6, 60);
             this.gridViewResumo.Name = "gridViewResumo";
-            this.gridViewResumo.Size = new System.Drawing.Size(960, 160);
+            this.gridViewResumo.Size = new System.Drawing.Size(930, 110);
             this.gridViewResumo.TabIndex = 118;
-            this.tabCadastro.Controls.Add(this.gridViewResumo);
+            this.tabResumoEmp.Controls.Add(this.gridViewResumo);
             // 
             // docGrid
             // 
-            this.docGrid.Location = new System.Drawing.Point(8, 3466);
+            this.docGrid.Location = new System.Drawing.Point(6, 8);
             this.docGrid.Name = "docGrid";
-            this.docGrid.Size = new System.Drawing.Size(960, 120);
+            this.docGrid.Size = new System.Drawing.Size(930, 280);
             this.docGrid.TabIndex = 119;
-            this.tabCadastro.Controls.Add(this.docGrid);
+            this.tabAnexo.Controls.Add(this.docGrid);
             // 
             // docGridAnexos
             // 
-            this.docGridAnexos.Location = new System.Drawing.Point(8, 3592);
+            this.docGridAnexos.Location = new System.Drawing.Point(6, 8);
             this.docGridAnexos.Name = "docGridAnexos";
-            this.docGridAnexos.Size = new System.Drawing.Size(960, 120);
+            this.docGridAnexos.Size = new System.Drawing.Size(930, 280);
             this.docGridAnexos.TabIndex = 120;
-            this.tabCadastro.Controls.Add(this.docGridAnexos);
+            this.tabAnexos.Controls.Add(this.docGridAnexos);
             // 
             // label1
             // 
-            this.label1.Location = new System.Drawing.Point(8, 13);
+            this.label1.Location = new System.Drawing.Point(486, 213);
             this.label1.Size = new System.Drawing.Size(116, 16);
             this.label1.Text = "Titulo:";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2883,7 +2960,7 @@ namespace Contabilis
             // 
             // label4
             // 
-            this.label4.Location = new System.Drawing.Point(508, 13);
+            this.label4.Location = new System.Drawing.Point(6, 109);
             this.label4.Size = new System.Drawing.Size(116, 16);
             this.label4.Text = "Processo:";
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2891,7 +2968,7 @@ namespace Contabilis
             // 
             // label7
             // 
-            this.label7.Location = new System.Drawing.Point(8, 39);
+            this.label7.Location = new System.Drawing.Point(486, 135);
             this.label7.Size = new System.Drawing.Size(116, 16);
             this.label7.Text = "Tipo doc:";
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2899,31 +2976,31 @@ namespace Contabilis
             // 
             // label8
             // 
-            this.label8.Location = new System.Drawing.Point(508, 39);
+            this.label8.Location = new System.Drawing.Point(481, 37);
             this.label8.Size = new System.Drawing.Size(116, 16);
             this.label8.Text = "Valor aliquidar:";
             this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label8);
+            this.tabResumoAtual.Controls.Add(this.label8);
             // 
             // label15
             // 
-            this.label15.Location = new System.Drawing.Point(8, 65);
+            this.label15.Location = new System.Drawing.Point(481, 11);
             this.label15.Size = new System.Drawing.Size(116, 16);
             this.label15.Text = "Valor liquidado:";
             this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label15);
+            this.tabResumoAtual.Controls.Add(this.label15);
             // 
             // label14
             // 
-            this.label14.Location = new System.Drawing.Point(508, 65);
+            this.label14.Location = new System.Drawing.Point(6, 11);
             this.label14.Size = new System.Drawing.Size(116, 16);
             this.label14.Text = "Valor empenhado:";
             this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label14);
+            this.tabResumoAtual.Controls.Add(this.label14);
             // 
             // label9
             // 
-            this.label9.Location = new System.Drawing.Point(8, 91);
+            this.label9.Location = new System.Drawing.Point(6, 135);
             this.label9.Size = new System.Drawing.Size(116, 16);
             this.label9.Text = "Data liq:";
             this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2931,7 +3008,7 @@ namespace Contabilis
             // 
             // label12
             // 
-            this.label12.Location = new System.Drawing.Point(508, 91);
+            this.label12.Location = new System.Drawing.Point(6, 37);
             this.label12.Size = new System.Drawing.Size(116, 16);
             this.label12.Text = "Data emp:";
             this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2939,7 +3016,7 @@ namespace Contabilis
             // 
             // label2
             // 
-            this.label2.Location = new System.Drawing.Point(8, 117);
+            this.label2.Location = new System.Drawing.Point(486, 11);
             this.label2.Size = new System.Drawing.Size(116, 16);
             this.label2.Text = "Tipo emp:";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2947,7 +3024,7 @@ namespace Contabilis
             // 
             // label10
             // 
-            this.label10.Location = new System.Drawing.Point(508, 117);
+            this.label10.Location = new System.Drawing.Point(6, 63);
             this.label10.Size = new System.Drawing.Size(116, 16);
             this.label10.Text = "Dotacao:";
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2955,7 +3032,7 @@ namespace Contabilis
             // 
             // label17
             // 
-            this.label17.Location = new System.Drawing.Point(8, 143);
+            this.label17.Location = new System.Drawing.Point(486, 37);
             this.label17.Size = new System.Drawing.Size(116, 16);
             this.label17.Text = "Fornecedor:";
             this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2963,231 +3040,231 @@ namespace Contabilis
             // 
             // label79
             // 
-            this.label79.Location = new System.Drawing.Point(508, 143);
+            this.label79.Location = new System.Drawing.Point(350, 11);
             this.label79.Size = new System.Drawing.Size(116, 16);
             this.label79.Text = "Obrigatorio mes:";
             this.label79.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label79);
+            this.tabFolha.Controls.Add(this.label79);
             // 
             // label97
             // 
-            this.label97.Location = new System.Drawing.Point(8, 169);
+            this.label97.Location = new System.Drawing.Point(6, 37);
             this.label97.Size = new System.Drawing.Size(116, 16);
             this.label97.Text = "Txm valor folha:";
             this.label97.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label97);
+            this.tabFolha.Controls.Add(this.label97);
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(508, 195);
+            this.label16.Location = new System.Drawing.Point(481, 11);
             this.label16.Size = new System.Drawing.Size(116, 16);
             this.label16.Text = "Data recibo:";
             this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label16);
+            this.tabRecibo.Controls.Add(this.label16);
             // 
             // label28
             // 
-            this.label28.Location = new System.Drawing.Point(8, 221);
+            this.label28.Location = new System.Drawing.Point(6, 37);
             this.label28.Size = new System.Drawing.Size(116, 16);
             this.label28.Text = "Txm valor recibo:";
             this.label28.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label28);
+            this.tabRecibo.Controls.Add(this.label28);
             // 
             // label29
             // 
-            this.label29.Location = new System.Drawing.Point(508, 247);
+            this.label29.Location = new System.Drawing.Point(6, 11);
             this.label29.Size = new System.Drawing.Size(116, 16);
             this.label29.Text = "Recibo:";
             this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label29);
+            this.tabRecibo.Controls.Add(this.label29);
             // 
             // label38
             // 
-            this.label38.Location = new System.Drawing.Point(8, 273);
+            this.label38.Location = new System.Drawing.Point(481, 37);
             this.label38.Size = new System.Drawing.Size(116, 16);
             this.label38.Text = "Data retorno:";
             this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label38);
+            this.tabDiaria.Controls.Add(this.label38);
             // 
             // label35
             // 
-            this.label35.Location = new System.Drawing.Point(508, 273);
+            this.label35.Location = new System.Drawing.Point(6, 37);
             this.label35.Size = new System.Drawing.Size(116, 16);
             this.label35.Text = "Data saida:";
             this.label35.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label35);
+            this.tabDiaria.Controls.Add(this.label35);
             // 
             // label41
             // 
-            this.label41.Location = new System.Drawing.Point(8, 299);
+            this.label41.Location = new System.Drawing.Point(6, 63);
             this.label41.Size = new System.Drawing.Size(116, 16);
             this.label41.Text = "Nud qtd:";
             this.label41.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label41);
+            this.tabDiaria.Controls.Add(this.label41);
             // 
             // label43
             // 
-            this.label43.Location = new System.Drawing.Point(508, 299);
+            this.label43.Location = new System.Drawing.Point(481, 11);
             this.label43.Size = new System.Drawing.Size(116, 16);
             this.label43.Text = "Destino:";
             this.label43.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label43);
+            this.tabDiaria.Controls.Add(this.label43);
             // 
             // label46
             // 
-            this.label46.Location = new System.Drawing.Point(8, 325);
+            this.label46.Location = new System.Drawing.Point(481, 63);
             this.label46.Size = new System.Drawing.Size(116, 16);
             this.label46.Text = "Txm valor diaria:";
             this.label46.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label46);
+            this.tabDiaria.Controls.Add(this.label46);
             // 
             // label47
             // 
-            this.label47.Location = new System.Drawing.Point(508, 351);
+            this.label47.Location = new System.Drawing.Point(6, 37);
             this.label47.Size = new System.Drawing.Size(116, 16);
             this.label47.Text = "Beneficiario:";
             this.label47.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label47);
+            this.tabBilhete.Controls.Add(this.label47);
             // 
             // label50
             // 
-            this.label50.Location = new System.Drawing.Point(8, 377);
+            this.label50.Location = new System.Drawing.Point(6, 89);
             this.label50.Size = new System.Drawing.Size(116, 16);
             this.label50.Text = "Chegada bilhete:";
             this.label50.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label50);
+            this.tabBilhete.Controls.Add(this.label50);
             // 
             // label55
             // 
-            this.label55.Location = new System.Drawing.Point(508, 377);
+            this.label55.Location = new System.Drawing.Point(481, 63);
             this.label55.Size = new System.Drawing.Size(116, 16);
             this.label55.Text = "Saida bilhete:";
             this.label55.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label55);
+            this.tabBilhete.Controls.Add(this.label55);
             // 
             // label49
             // 
-            this.label49.Location = new System.Drawing.Point(8, 403);
+            this.label49.Location = new System.Drawing.Point(6, 63);
             this.label49.Size = new System.Drawing.Size(116, 16);
             this.label49.Text = "Destino bilhete:";
             this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label49);
+            this.tabBilhete.Controls.Add(this.label49);
             // 
             // label59
             // 
-            this.label59.Location = new System.Drawing.Point(508, 403);
+            this.label59.Location = new System.Drawing.Point(481, 11);
             this.label59.Size = new System.Drawing.Size(116, 16);
             this.label59.Text = "Emissao bilhete:";
             this.label59.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label59);
+            this.tabBilhete.Controls.Add(this.label59);
             // 
             // label33
             // 
-            this.label33.Location = new System.Drawing.Point(8, 429);
+            this.label33.Location = new System.Drawing.Point(481, 89);
             this.label33.Size = new System.Drawing.Size(116, 16);
             this.label33.Text = "Valor bilhete:";
             this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label33);
+            this.tabBilhete.Controls.Add(this.label33);
             // 
             // label58
             // 
-            this.label58.Location = new System.Drawing.Point(508, 455);
+            this.label58.Location = new System.Drawing.Point(6, 11);
             this.label58.Size = new System.Drawing.Size(116, 16);
             this.label58.Text = "Bilhete:";
             this.label58.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label58);
+            this.tabBilhete.Controls.Add(this.label58);
             // 
             // label48
             // 
-            this.label48.Location = new System.Drawing.Point(8, 481);
+            this.label48.Location = new System.Drawing.Point(6, 63);
             this.label48.Size = new System.Drawing.Size(116, 16);
             this.label48.Text = "Data nota:";
             this.label48.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label48);
+            this.tabNota.Controls.Add(this.label48);
             // 
             // label57
             // 
-            this.label57.Location = new System.Drawing.Point(508, 481);
+            this.label57.Location = new System.Drawing.Point(481, 37);
             this.label57.Size = new System.Drawing.Size(116, 16);
             this.label57.Text = "Uf:";
             this.label57.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label57);
+            this.tabNota.Controls.Add(this.label57);
             // 
             // label60
             // 
-            this.label60.Location = new System.Drawing.Point(8, 507);
+            this.label60.Location = new System.Drawing.Point(6, 37);
             this.label60.Size = new System.Drawing.Size(116, 16);
             this.label60.Text = "Serie:";
             this.label60.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label60);
+            this.tabNota.Controls.Add(this.label60);
             // 
             // label53
             // 
-            this.label53.Location = new System.Drawing.Point(508, 507);
+            this.label53.Location = new System.Drawing.Point(6, 89);
             this.label53.Size = new System.Drawing.Size(116, 16);
             this.label53.Text = "Valor nota:";
             this.label53.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label53);
+            this.tabNota.Controls.Add(this.label53);
             // 
             // label54
             // 
-            this.label54.Location = new System.Drawing.Point(8, 559);
+            this.label54.Location = new System.Drawing.Point(6, 37);
             this.label54.Size = new System.Drawing.Size(116, 16);
             this.label54.Text = "Conta:";
             this.label54.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label54);
+            this.tabRepasse.Controls.Add(this.label54);
             // 
             // label93
             // 
-            this.label93.Location = new System.Drawing.Point(508, 559);
+            this.label93.Location = new System.Drawing.Point(481, 11);
             this.label93.Size = new System.Drawing.Size(116, 16);
             this.label93.Text = "Agencia:";
             this.label93.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label93);
+            this.tabRepasse.Controls.Add(this.label93);
             // 
             // label91
             // 
-            this.label91.Location = new System.Drawing.Point(8, 585);
+            this.label91.Location = new System.Drawing.Point(481, 37);
             this.label91.Size = new System.Drawing.Size(116, 16);
             this.label91.Text = "Txm valor repasse:";
             this.label91.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label91);
+            this.tabRepasse.Controls.Add(this.label91);
             // 
             // label81
             // 
-            this.label81.Location = new System.Drawing.Point(508, 611);
+            this.label81.Location = new System.Drawing.Point(6, 37);
             this.label81.Size = new System.Drawing.Size(116, 16);
             this.label81.Text = "Data doc:";
             this.label81.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label81);
+            this.tabDocDiverso.Controls.Add(this.label81);
             // 
             // label13
             // 
-            this.label13.Location = new System.Drawing.Point(8, 637);
+            this.label13.Location = new System.Drawing.Point(481, 11);
             this.label13.Size = new System.Drawing.Size(116, 16);
             this.label13.Text = "Nome doc:";
             this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label13);
+            this.tabDocDiverso.Controls.Add(this.label13);
             // 
             // label92
             // 
-            this.label92.Location = new System.Drawing.Point(508, 637);
+            this.label92.Location = new System.Drawing.Point(481, 37);
             this.label92.Size = new System.Drawing.Size(116, 16);
             this.label92.Text = "Txm valor doc:";
             this.label92.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label92);
+            this.tabDocDiverso.Controls.Add(this.label92);
             // 
             // label90
             // 
-            this.label90.Location = new System.Drawing.Point(8, 689);
+            this.label90.Location = new System.Drawing.Point(6, 11);
             this.label90.Size = new System.Drawing.Size(116, 16);
             this.label90.Text = "Doc:";
             this.label90.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label90);
+            this.tabDocDiverso.Controls.Add(this.label90);
             // 
             // label83
             // 
-            this.label83.Location = new System.Drawing.Point(508, 689);
+            this.label83.Location = new System.Drawing.Point(6, 239);
             this.label83.Size = new System.Drawing.Size(116, 16);
             this.label83.Text = "Observacao liq:";
             this.label83.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3195,15 +3272,15 @@ namespace Contabilis
             // 
             // label84
             // 
-            this.label84.Location = new System.Drawing.Point(8, 715);
+            this.label84.Location = new System.Drawing.Point(6, 11);
             this.label84.Size = new System.Drawing.Size(116, 16);
             this.label84.Text = "Mes:";
             this.label84.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label84);
+            this.tabFolha.Controls.Add(this.label84);
             // 
             // label94
             // 
-            this.label94.Location = new System.Drawing.Point(508, 715);
+            this.label94.Location = new System.Drawing.Point(6, 161);
             this.label94.Size = new System.Drawing.Size(116, 16);
             this.label94.Text = "Valor liquidacao:";
             this.label94.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3211,39 +3288,39 @@ namespace Contabilis
             // 
             // label96
             // 
-            this.label96.Location = new System.Drawing.Point(8, 741);
+            this.label96.Location = new System.Drawing.Point(481, 63);
             this.label96.Size = new System.Drawing.Size(116, 16);
             this.label96.Text = "Validade:";
             this.label96.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label96);
+            this.tabNota.Controls.Add(this.label96);
             // 
             // label87
             // 
-            this.label87.Location = new System.Drawing.Point(508, 741);
+            this.label87.Location = new System.Drawing.Point(350, 37);
             this.label87.Size = new System.Drawing.Size(116, 16);
             this.label87.Text = "Nome beneficiario:";
             this.label87.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label87);
+            this.tabBilhete.Controls.Add(this.label87);
             // 
             // label95
             // 
-            this.label95.Location = new System.Drawing.Point(508, 845);
+            this.label95.Location = new System.Drawing.Point(6, 37);
             this.label95.Size = new System.Drawing.Size(116, 16);
             this.label95.Text = "Valor pago:";
             this.label95.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label95);
+            this.tabResumoAtual.Controls.Add(this.label95);
             // 
             // label88
             // 
-            this.label88.Location = new System.Drawing.Point(508, 897);
+            this.label88.Location = new System.Drawing.Point(6, 37);
             this.label88.Size = new System.Drawing.Size(116, 16);
             this.label88.Text = "Valor retencao:";
             this.label88.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label88);
+            this.tabRetencao.Controls.Add(this.label88);
             // 
             // label89
             // 
-            this.label89.Location = new System.Drawing.Point(8, 923);
+            this.label89.Location = new System.Drawing.Point(6, 213);
             this.label89.Size = new System.Drawing.Size(116, 16);
             this.label89.Text = "Valor retido:";
             this.label89.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3251,151 +3328,151 @@ namespace Contabilis
             // 
             // label19
             // 
-            this.label19.Location = new System.Drawing.Point(8, 975);
+            this.label19.Location = new System.Drawing.Point(6, 63);
             this.label19.Size = new System.Drawing.Size(116, 16);
             this.label19.Text = "Valor evento:";
             this.label19.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label19);
+            this.tabEventoLiquidacao.Controls.Add(this.label19);
             // 
             // label21
             // 
-            this.label21.Location = new System.Drawing.Point(508, 975);
+            this.label21.Location = new System.Drawing.Point(6, 11);
             this.label21.Size = new System.Drawing.Size(116, 16);
             this.label21.Text = "Tit sub evento:";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label21);
+            this.tabEventoLiquidacao.Controls.Add(this.label21);
             // 
             // label20
             // 
-            this.label20.Location = new System.Drawing.Point(8, 1001);
+            this.label20.Location = new System.Drawing.Point(350, 11);
             this.label20.Size = new System.Drawing.Size(116, 16);
             this.label20.Text = "Evento:";
             this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label20);
+            this.tabEventoLiquidacao.Controls.Add(this.label20);
             // 
             // label3
             // 
-            this.label3.Location = new System.Drawing.Point(508, 1001);
+            this.label3.Location = new System.Drawing.Point(481, 63);
             this.label3.Size = new System.Drawing.Size(116, 16);
             this.label3.Text = "Valor total evento:";
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label3);
+            this.tabEventoLiquidacao.Controls.Add(this.label3);
             // 
             // label22
             // 
-            this.label22.Location = new System.Drawing.Point(508, 1027);
+            this.label22.Location = new System.Drawing.Point(481, 37);
             this.label22.Size = new System.Drawing.Size(116, 16);
             this.label22.Text = "Total pagar:";
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label22);
+            this.tabResumoEmp.Controls.Add(this.label22);
             // 
             // label26
             // 
-            this.label26.Location = new System.Drawing.Point(8, 1053);
+            this.label26.Location = new System.Drawing.Point(6, 37);
             this.label26.Size = new System.Drawing.Size(116, 16);
             this.label26.Text = "Totala liquidar:";
             this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label26);
+            this.tabResumoEmp.Controls.Add(this.label26);
             // 
             // label25
             // 
-            this.label25.Location = new System.Drawing.Point(508, 1053);
+            this.label25.Location = new System.Drawing.Point(6, 11);
             this.label25.Size = new System.Drawing.Size(116, 16);
             this.label25.Text = "Total liquidado:";
             this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label25);
+            this.tabResumoEmp.Controls.Add(this.label25);
             // 
             // label24
             // 
-            this.label24.Location = new System.Drawing.Point(8, 1079);
+            this.label24.Location = new System.Drawing.Point(481, 11);
             this.label24.Size = new System.Drawing.Size(116, 16);
             this.label24.Text = "Total pago:";
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label24);
+            this.tabResumoEmp.Controls.Add(this.label24);
             // 
             // label23
             // 
-            this.label23.Location = new System.Drawing.Point(508, 1079);
+            this.label23.Location = new System.Drawing.Point(6, 11);
             this.label23.Size = new System.Drawing.Size(116, 16);
             this.label23.Text = "Valor empenhado ate mes:";
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label23);
+            this.tabResumoMes.Controls.Add(this.label23);
             // 
             // label75
             // 
-            this.label75.Location = new System.Drawing.Point(8, 1105);
+            this.label75.Location = new System.Drawing.Point(481, 89);
             this.label75.Size = new System.Drawing.Size(116, 16);
             this.label75.Text = "Valor aliquidar ate mes:";
             this.label75.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label75);
+            this.tabResumoMes.Controls.Add(this.label75);
             // 
             // label73
             // 
-            this.label73.Location = new System.Drawing.Point(508, 1105);
+            this.label73.Location = new System.Drawing.Point(481, 11);
             this.label73.Size = new System.Drawing.Size(116, 16);
             this.label73.Text = "Total reforcado ate mes:";
             this.label73.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label73);
+            this.tabResumoMes.Controls.Add(this.label73);
             // 
             // label74
             // 
-            this.label74.Location = new System.Drawing.Point(8, 1131);
+            this.label74.Location = new System.Drawing.Point(6, 37);
             this.label74.Size = new System.Drawing.Size(116, 16);
             this.label74.Text = "Anulado emp ate mes:";
             this.label74.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label74);
+            this.tabResumoMes.Controls.Add(this.label74);
             // 
             // label78
             // 
-            this.label78.Location = new System.Drawing.Point(508, 1131);
+            this.label78.Location = new System.Drawing.Point(481, 37);
             this.label78.Size = new System.Drawing.Size(116, 16);
             this.label78.Text = "Saldo empenho:";
             this.label78.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label78);
+            this.tabResumoMes.Controls.Add(this.label78);
             // 
             // label72
             // 
-            this.label72.Location = new System.Drawing.Point(8, 1157);
+            this.label72.Location = new System.Drawing.Point(6, 63);
             this.label72.Size = new System.Drawing.Size(116, 16);
             this.label72.Text = "Liquidado ate mes:";
             this.label72.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label72);
+            this.tabResumoMes.Controls.Add(this.label72);
             // 
             // label70
             // 
-            this.label70.Location = new System.Drawing.Point(508, 1157);
+            this.label70.Location = new System.Drawing.Point(481, 63);
             this.label70.Size = new System.Drawing.Size(116, 16);
             this.label70.Text = "Anulado liquidacao:";
             this.label70.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label70);
+            this.tabResumoMes.Controls.Add(this.label70);
             // 
             // label71
             // 
-            this.label71.Location = new System.Drawing.Point(8, 1183);
+            this.label71.Location = new System.Drawing.Point(6, 89);
             this.label71.Size = new System.Drawing.Size(116, 16);
             this.label71.Text = "Saldo liq:";
             this.label71.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label71);
+            this.tabResumoMes.Controls.Add(this.label71);
             // 
             // label39
             // 
-            this.label39.Location = new System.Drawing.Point(8, 1209);
+            this.label39.Location = new System.Drawing.Point(6, 11);
             this.label39.Size = new System.Drawing.Size(116, 16);
             this.label39.Text = "Banco:";
             this.label39.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label39);
+            this.tabRepasse.Controls.Add(this.label39);
             // 
             // label63
             // 
-            this.label63.Location = new System.Drawing.Point(508, 1209);
+            this.label63.Location = new System.Drawing.Point(6, 37);
             this.label63.Size = new System.Drawing.Size(116, 16);
             this.label63.Text = "Item sub evento liq:";
             this.label63.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label63);
+            this.tabEventoLiquidacao.Controls.Add(this.label63);
             // 
             // label64
             // 
-            this.label64.Location = new System.Drawing.Point(8, 1235);
+            this.label64.Location = new System.Drawing.Point(6, 11);
             this.label64.Size = new System.Drawing.Size(116, 16);
             this.label64.Text = "Empenho:";
             this.label64.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3403,31 +3480,31 @@ namespace Contabilis
             // 
             // label67
             // 
-            this.label67.Location = new System.Drawing.Point(508, 1235);
+            this.label67.Location = new System.Drawing.Point(6, 11);
             this.label67.Size = new System.Drawing.Size(116, 16);
             this.label67.Text = "Conta retencao:";
             this.label67.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label67);
+            this.tabRetencao.Controls.Add(this.label67);
             // 
             // label68
             // 
-            this.label68.Location = new System.Drawing.Point(8, 1261);
+            this.label68.Location = new System.Drawing.Point(6, 11);
             this.label68.Size = new System.Drawing.Size(116, 16);
             this.label68.Text = "Funcionario:";
             this.label68.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label68);
+            this.tabDiaria.Controls.Add(this.label68);
             // 
             // label69
             // 
-            this.label69.Location = new System.Drawing.Point(508, 1261);
+            this.label69.Location = new System.Drawing.Point(6, 11);
             this.label69.Size = new System.Drawing.Size(116, 16);
             this.label69.Text = "Nota:";
             this.label69.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label69);
+            this.tabNota.Controls.Add(this.label69);
             // 
             // label56
             // 
-            this.label56.Location = new System.Drawing.Point(8, 1287);
+            this.label56.Location = new System.Drawing.Point(486, 187);
             this.label56.Size = new System.Drawing.Size(116, 16);
             this.label56.Text = "Sub evento liq:";
             this.label56.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3435,7 +3512,7 @@ namespace Contabilis
             // 
             // label100
             // 
-            this.label100.Location = new System.Drawing.Point(508, 1287);
+            this.label100.Location = new System.Drawing.Point(486, 161);
             this.label100.Size = new System.Drawing.Size(116, 16);
             this.label100.Text = "Documento fila:";
             this.label100.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3443,7 +3520,7 @@ namespace Contabilis
             // 
             // label101
             // 
-            this.label101.Location = new System.Drawing.Point(8, 1313);
+            this.label101.Location = new System.Drawing.Point(6, 187);
             this.label101.Size = new System.Drawing.Size(116, 16);
             this.label101.Text = "Contas apagar:";
             this.label101.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -3451,43 +3528,43 @@ namespace Contabilis
             // 
             // label27
             // 
-            this.label27.Location = new System.Drawing.Point(508, 1313);
+            this.label27.Location = new System.Drawing.Point(481, 11);
             this.label27.Size = new System.Drawing.Size(116, 16);
             this.label27.Text = "Nota fiscal:";
             this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label27);
+            this.tabNota.Controls.Add(this.label27);
             // 
             // label11
             // 
-            this.label11.Location = new System.Drawing.Point(8, 1339);
+            this.label11.Location = new System.Drawing.Point(6, 11);
             this.label11.Size = new System.Drawing.Size(116, 16);
             this.label11.Text = "Vl saldo anterior cota:";
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label11);
+            this.tabCotaFinanceira.Controls.Add(this.label11);
             // 
             // label31
             // 
-            this.label31.Location = new System.Drawing.Point(508, 1339);
+            this.label31.Location = new System.Drawing.Point(481, 11);
             this.label31.Size = new System.Drawing.Size(116, 16);
             this.label31.Text = "Vl liquidacao cota:";
             this.label31.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label31);
+            this.tabCotaFinanceira.Controls.Add(this.label31);
             // 
             // label34
             // 
-            this.label34.Location = new System.Drawing.Point(8, 1365);
+            this.label34.Location = new System.Drawing.Point(6, 37);
             this.label34.Size = new System.Drawing.Size(116, 16);
             this.label34.Text = "Vl disponivel cota:";
             this.label34.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label34);
+            this.tabCotaFinanceira.Controls.Add(this.label34);
             // 
             // label5
             // 
-            this.label5.Location = new System.Drawing.Point(508, 1365);
+            this.label5.Location = new System.Drawing.Point(481, 11);
             this.label5.Size = new System.Drawing.Size(116, 16);
             this.label5.Text = "Percentual retencao:";
             this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label5);
+            this.tabRetencao.Controls.Add(this.label5);
             // 
             // bgwActivate
             // 
@@ -3544,7 +3621,7 @@ namespace Contabilis
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(984, 520);
+            this.ClientSize = new System.Drawing.Size(984, 760);
             this.Controls.Add(this.paginas);
             this.Controls.Add(this.toolStrip);
             this.Controls.Add(this.pnTopo);
