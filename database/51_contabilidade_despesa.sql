@@ -306,7 +306,7 @@ BEGIN
 END$$
 
 -- Saldo da conta corrente até a data (NULL: hoje): as entradas (natureza 'D', débito na conta do banco) menos as
--- saídas ('C') da movimentação bancária, menos o pago pelas notas de pagamento na conta.
+-- saídas ('C') da movimentação bancária, menos o líquido pago pelas notas de pagamento na conta (bruto menos retido).
 DROP FUNCTION IF EXISTS ix_saldoContaCorrente$$
 CREATE FUNCTION ix_saldoContaCorrente(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_banco VARCHAR(60), cd_agencia VARCHAR(60),
   nu_contacorrente VARCHAR(60), dt_saldo DATETIME) RETURNS DECIMAL(18,2)
@@ -320,7 +320,7 @@ BEGIN
     JOIN Item_movimentacao_bancaria i ON i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao
    WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.cd_banco = cd_banco AND m.cd_agencia = cd_agencia
      AND m.nu_contacorrente = nu_contacorrente AND m.dt_movimentacao <= dt_saldo;
-  SELECT IFNULL(SUM(i.vl_documento), 0) INTO v_pag
+  SELECT IFNULL(SUM(i.vl_documento - IFNULL(i.vl_retido, 0)), 0) INTO v_pag
     FROM Item_nota_pagamento i
     JOIN Nota_pagamento n ON n.nu_cnpj = i.nu_cnpj AND n.dt_ano = i.dt_ano AND n.sq_notapag = i.sq_notapag
    WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_banco = cd_banco AND i.cd_agencia = cd_agencia
@@ -328,16 +328,13 @@ BEGIN
   RETURN v_mov - v_pag;
 END$$
 
--- A dotação por extenso: órgão.unidade.função.subfunção.programa.ação.elemento.fonte.
+-- A dotação como as telas a leem: ação.elemento-fonte (a liquidação tira o elemento da posição 5, o pagamento a
+-- fonte depois do hífen).
 DROP FUNCTION IF EXISTS ix_dotacao$$
 CREATE FUNCTION ix_dotacao(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_acao VARCHAR(60), cd_itemdespesa VARCHAR(60), cd_fonterecurso VARCHAR(60)) RETURNS VARCHAR(255)
-READS SQL DATA
+DETERMINISTIC
 BEGIN
-  DECLARE v VARCHAR(255);
-  SELECT CONCAT_WS('.', NULLIF(a.cd_orgao, ''), NULLIF(a.cd_unidorcamentaria, ''), NULLIF(a.cd_funcao, ''), NULLIF(a.cd_subfuncao, ''),
-                   NULLIF(a.cd_programa, ''), a.cd_acao, cd_itemdespesa, cd_fonterecurso) INTO v
-    FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_acao = cd_acao;
-  RETURN IFNULL(v, CONCAT_WS('.', cd_acao, cd_itemdespesa, cd_fonterecurso));
+  RETURN CONCAT(IFNULL(cd_acao, ''), '.', IFNULL(cd_itemdespesa, ''), '-', IFNULL(cd_fonterecurso, ''));
 END$$
 
 -- Saldo disponível da dotação (frmCadEmpenho: o disponível no mês da emissão e, com dt_anoMes = ano + '12', no exercício).
@@ -971,4 +968,203 @@ BEGIN
   DROP TEMPORARY TABLE IF EXISTS tmp_empenhoALiquidar;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Nota de pagamento (frmCadNotaPagamento: NotaPagamento)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Retido de uma liquidação que os pagamentos dela já descontaram.
+DROP FUNCTION IF EXISTS ix_retencaoPaga$$
+CREATE FUNCTION ix_retencaoPaga(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_liquidacao INT) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  DECLARE v DECIMAL(18,2);
+  SELECT IFNULL(SUM(r.vl_retencao), 0) INTO v FROM Retencao_pagamento r
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_liquidacao = sq_liquidacao
+     AND NOT EXISTS (SELECT 1 FROM Anulacao_pagamento a WHERE a.nu_cnpj = r.nu_cnpj AND a.dt_ano = r.dt_ano AND a.sq_notapag = r.sq_notapag);
+  RETURN v;
+END$$
+
+-- Liquidações com saldo a pagar (a lista da nota de pagamento, pelo número do empenho): o saldo (vl_SaldoLiq), a
+-- retenção ainda não descontada (vl_retencaoLiq) e o líquido a pagar (vl_pagoLiq).
+DROP PROCEDURE IF EXISTS pd_ListLiquidacaoAPagar$$
+CREATE PROCEDURE pd_ListLiquidacaoAPagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN busca VARCHAR(255), IN nu_empenho VARCHAR(20))
+BEGIN
+  SELECT x.*, x.vl_SaldoLiq - x.vl_retencaoLiq AS vl_pagoLiq FROM (
+    SELECT e.nu_empenho, CONCAT('Liq. ', l.nu_processo, ' de ', DATE_FORMAT(l.dt_liquidacao, '%d/%m/%Y')) AS doc_liquidacao, l.dt_liquidacao,
+           f.nm_fornecredor AS nm_forneCredor, l.vl_liquidacao,
+           l.vl_liquidacao - ix_liquidacaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao) AS vl_SaldoLiq,
+           GREATEST(IFNULL(l.vl_retido, 0) - ix_retencaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao), 0) AS vl_retencaoLiq,
+           CAST(NULL AS CHAR) AS nu_fila, l.sq_liquidacao, l.sq_empenho, e.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor,
+           l.ds_observacao AS ds_Observacao, e.cd_fonterecurso AS cd_fonteRecurso, IFNULL(e.tp_resolucao296tce, 0) AS tp_resolucao296tce,
+           l.sq_processo, l.sq_filapagamento AS sq_filaPagamento, l.nu_processo
+      FROM Liquidacao_empenho l
+      JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+      LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+     WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano
+       AND (nu_empenho IS NULL OR nu_empenho = '' OR e.nu_empenho = nu_empenho)) x
+   WHERE x.vl_SaldoLiq > 0
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', x.nu_empenho, x.doc_liquidacao, x.nm_forneCredor) LIKE CONCAT('%', busca, '%'))
+   ORDER BY x.nu_empenho, x.dt_liquidacao;
+END$$
+
+-- Saldo a pagar da liquidação (a nota de pagamento confere o saldo antes de gravar).
+DROP PROCEDURE IF EXISTS pd_ObterValorAPagarLiq$$
+CREATE PROCEDURE pd_ObterValorAPagarLiq(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_empenho INT, IN sq_liquidacao INT)
+BEGIN
+  SELECT l.vl_liquidacao - ix_liquidacaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao) AS vl_apagar
+    FROM Liquidacao_empenho l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_liquidacao = sq_liquidacao;
+END$$
+
+-- Grava a nota de pagamento (NotaPagamento.InserirCompleto, com o número já gerado).
+DROP PROCEDURE IF EXISTS pd_InsNotaPagamento$$
+CREATE PROCEDURE pd_InsNotaPagamento(OUT sq_notapag INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60),
+  IN dt_pagamento DATETIME, IN ds_observacao TEXT, IN sq_empenho INT, IN dt_anomes VARCHAR(20), IN nu_cnpjFila VARCHAR(30), IN sq_processo INT,
+  IN sq_filaPagamento INT, IN ds_justificativa TEXT, IN tp_processo VARCHAR(20), IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60),
+  IN nu_tipooperacao VARCHAR(20), IN nu_contacorrente VARCHAR(60), IN sq_netbanking INT, IN sq_itemnetbanking INT, IN nu_cnpjcpffornecredor VARCHAR(30))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_notapag), 0) + 1 INTO sq_notapag FROM Nota_pagamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Nota_pagamento (sq_notapag, nu_cnpj, dt_ano, nu_processo, dt_pagamento, ds_observacao, sq_empenho, dt_anomes, sq_netbanking,
+    sq_itemnetbanking, nu_cnpjfila, sq_processo, sq_filapagamento, ds_justificativa, nu_cnpjcpffornecredor, cd_banco, cd_agencia, nu_contacorrente, nu_tipooperacao)
+  VALUES (sq_notapag, nu_cnpj, dt_ano, nu_processo, dt_pagamento, ds_observacao, sq_empenho, dt_anomes, sq_netbanking, sq_itemnetbanking,
+    nu_cnpjFila, NULLIF(sq_processo, 0), NULLIF(sq_filaPagamento, 0), ds_justificativa,
+    IFNULL(nu_cnpjcpffornecredor, (SELECT e.nu_cnpjcpffornecredor FROM Empenho e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.sq_empenho = sq_empenho)),
+    NULLIF(cd_banco, ''), NULLIF(cd_agencia, ''), NULLIF(nu_contacorrente, ''), nu_tipooperacao);
+END$$
+
+-- Notas de pagamento do exercício (a consulta de frmCadNotaPagamento).
+DROP PROCEDURE IF EXISTS pd_ConsNotaPagamento$$
+CREATE PROCEDURE pd_ConsNotaPagamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000))
+BEGIN
+  SELECT n.sq_notapag AS sq_notaPag, n.nu_processo, n.dt_pagamento, n.sq_empenho, e.nu_empenho, e.nu_cnpjcpffornecredor,
+         f.nm_fornecredor AS nm_forneCredor, n.ds_observacao, n.sq_netbanking AS sq_netBanking,
+         (SELECT SUM(pl.vl_pagoliq) FROM Pagamento_liquidacao pl WHERE pl.nu_cnpj = n.nu_cnpj AND pl.dt_ano = n.dt_ano AND pl.sq_notapag = n.sq_notapag) AS vl_pagamento,
+         ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao
+    FROM Nota_pagamento n
+    JOIN Empenho e ON e.nu_cnpj = n.nu_cnpj AND e.dt_ano = n.dt_ano AND e.sq_empenho = n.sq_empenho
+    LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+   WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano
+     AND ix_naLista(orgaos, a.cd_orgao) AND ix_naLista(unidOrcs, a.cd_unidorcamentaria)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', n.nu_processo, e.nu_empenho, f.nm_fornecredor, DATE_FORMAT(n.dt_pagamento, '%d/%m/%Y'),
+          n.ds_observacao) LIKE CONCAT('%', busca, '%'))
+   ORDER BY CAST(n.nu_processo AS UNSIGNED);
+END$$
+
+-- As liquidações que a nota pagou, com os saldos.
+DROP PROCEDURE IF EXISTS pd_ConsNota_pagamento_Pagamento_liquidacao$$
+CREATE PROCEDURE pd_ConsNota_pagamento_Pagamento_liquidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_notapag INT)
+BEGIN
+  SELECT pl.sq_liquidacao, l.nu_processo, l.dt_liquidacao, l.vl_liquidacao, pl.vl_pagoliq AS vl_pagoliq, pl.vl_pagoliq AS vl_pago,
+         IFNULL(l.vl_retido, 0) AS vl_retencaoliq, l.vl_liquidacao - ix_liquidacaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao) + pl.vl_pagoliq AS vl_apagar,
+         l.sq_processo, l.sq_filapagamento AS sq_filaPagamento
+    FROM Pagamento_liquidacao pl
+    JOIN Liquidacao_empenho l ON l.nu_cnpj = pl.nu_cnpj AND l.dt_ano = pl.dt_ano AND l.sq_liquidacao = pl.sq_liquidacao
+   WHERE pl.nu_cnpj = nu_cnpj AND pl.dt_ano = dt_ano AND pl.sq_notapag = sq_notapag;
+END$$
+
+-- Documentos de pagamento da nota (cheque, ordem bancária...), com o nome do tipo.
+DROP PROCEDURE IF EXISTS pd_ConsNota_pagamento_Item_nota_pagamento$$
+CREATE PROCEDURE pd_ConsNota_pagamento_Item_nota_pagamento(IN nu_cnpj VARCHAR(20), IN sq_notapag INT, IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT i.nu_documento, i.tp_docpagamento AS tp_docPagamento, t.nm_tipodocpagamento AS nm_tipoDocPagamento, i.vl_documento,
+         i.cd_banco, i.cd_agencia, i.nu_contacorrente AS nu_contaCorrente, CAST(NULL AS CHAR) AS cd_contaContabil,
+         i.vl_retido, i.vl_retidoativo AS vl_retidoAtivo
+    FROM Item_nota_pagamento i
+    LEFT JOIN Tipo_doc_pagamento t ON t.tp_docpagamento = i.tp_docpagamento
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_notapag = sq_notapag
+   ORDER BY i.sq_itemnotapag;
+END$$
+
+-- Retenções da liquidação (a nota de pagamento as traz para a sua grade).
+DROP PROCEDURE IF EXISTS pd_ConsNota_pagamento_Retencao_liquidacao$$
+CREATE PROCEDURE pd_ConsNota_pagamento_Retencao_liquidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_liquidacao VARCHAR(20))
+BEGIN
+  SELECT r.sq_liquidacao, r.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil, r.vl_retencao
+    FROM Retencao_liquidacao r
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = r.nu_cnpj AND c.dt_ano = r.dt_ano AND c.cd_contacontabil = r.cd_contacontabil
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_liquidacao = sq_liquidacao;
+END$$
+
+-- Retenções da nota de pagamento.
+DROP PROCEDURE IF EXISTS pd_ConsRetencaoPagamento$$
+CREATE PROCEDURE pd_ConsRetencaoPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_notaPag INT)
+BEGIN
+  SELECT r.sq_liquidacao, l.nu_processo, r.cd_contacontabil AS cd_contaContabil, c.cd_itemreceita AS cd_itemReceita, c.nm_contacontabil AS nm_contaContabil,
+         c.cd_fonterecurso AS cd_fonteRecurso, c.sg_uf, r.vl_retencao
+    FROM Retencao_pagamento r
+    LEFT JOIN Liquidacao_empenho l ON l.nu_cnpj = r.nu_cnpj AND l.dt_ano = r.dt_ano AND l.sq_liquidacao = r.sq_liquidacao
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = r.nu_cnpj AND c.dt_ano = r.dt_ano AND c.cd_contacontabil = r.cd_contacontabil
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_notapag = sq_notaPag
+   ORDER BY r.sq_retencaopag;
+END$$
+
+-- Certidões apresentadas no pagamento.
+DROP PROCEDURE IF EXISTS pd_ConsCertidaoPagamento$$
+CREATE PROCEDURE pd_ConsCertidaoPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_notaPag INT)
+BEGIN
+  SELECT c.nu_certidao, c.sg_uf, c.tp_certidao, t.nm_tipocertidao AS nm_tipoCertidao, c.dt_emissao, c.dt_validade
+    FROM Certidao_pagamento c
+    LEFT JOIN Tipo_certidao t ON t.sg_uf = c.sg_uf AND t.tp_certidao = c.tp_certidao
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.sq_notapag = sq_notaPag;
+END$$
+
+-- A nota de pagamento com o empenho, o credor, a conta dele e os valores (ao retornar da consulta).
+DROP PROCEDURE IF EXISTS pd_ObterResumoPagamento$$
+CREATE PROCEDURE pd_ObterResumoPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_notapag INT)
+BEGIN
+  SELECT n.ds_observacao, e.dt_emissao, ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao,
+         n.cd_banco AS cd_bancoCredor, n.cd_agencia AS cd_agenciaCredor, IFNULL(n.nu_tipooperacao, '000') AS nu_tipooperacaoCredor,
+         n.nu_contacorrente AS nu_contacorrenteCredor, ix_tipoEmpenho(e.tp_empenho) AS tp_empenho, f.nm_fornecredor AS nm_forneCredor,
+         ix_empenhoLiquido(e.nu_cnpj, e.dt_ano, e.sq_empenho, NULL) AS vl_empenhado,
+         ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'PAG', NULL) AS vl_pago,
+         IFNULL((SELECT SUM(pl.vl_pagoliq) FROM Pagamento_liquidacao pl WHERE pl.nu_cnpj = n.nu_cnpj AND pl.dt_ano = n.dt_ano AND pl.sq_notapag = n.sq_notapag), 0) AS vl_pagamento,
+         ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'LIQ', NULL) - ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'PAG', NULL) AS vl_apagar
+    FROM Nota_pagamento n
+    JOIN Empenho e ON e.nu_cnpj = n.nu_cnpj AND e.dt_ano = n.dt_ano AND e.sq_empenho = n.sq_empenho
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+   WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.sq_notapag = sq_notapag;
+END$$
+
+-- Exclui a nota de pagamento com os seus filhos.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ExcluirNotapagamento$$
+CREATE PROCEDURE pd_Contabilidade_ExcluirNotapagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_notapag INT, IN nu_cnpjFila VARCHAR(30),
+  IN sq_processo INT, IN sq_filaPagamento INT)
+BEGIN
+  DELETE t FROM Certidao_pagamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_notapag = sq_notapag;
+  DELETE t FROM Item_nota_pagamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_notapag = sq_notapag;
+  DELETE t FROM Item_pagamento_liquidacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_notapag = sq_notapag;
+  DELETE t FROM Pagamento_liquidacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_notapag = sq_notapag;
+  DELETE t FROM Retencao_pagamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_notapag = sq_notapag;
+  DELETE t FROM Nota_pagamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_notapag = sq_notapag;
+END$$
+
+-- Nota de pagamento (relNotaPagamento.frx): a nota pelo processo, com o empenho, a dotação, o credor, a liquidação
+-- paga e os documentos de pagamento (uma linha por documento) e o retido.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelNotaPagamento$$
+CREATE PROCEDURE pd_Contabilidade_RelNotaPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60))
+BEGIN
+  SELECT n.nu_processo, n.dt_pagamento, n.ds_observacao, e.nu_empenho, e.dt_emissao,
+         ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao,
+         e.nu_cnpjcpffornecredor, f.nm_fornecredor,
+         (SELECT GROUP_CONCAT(l.nu_processo ORDER BY l.nu_processo SEPARATOR ', ') FROM Pagamento_liquidacao pl
+            JOIN Liquidacao_empenho l ON l.nu_cnpj = pl.nu_cnpj AND l.dt_ano = pl.dt_ano AND l.sq_liquidacao = pl.sq_liquidacao
+           WHERE pl.nu_cnpj = n.nu_cnpj AND pl.dt_ano = n.dt_ano AND pl.sq_notapag = n.sq_notapag) AS nu_liquidacao,
+         IFNULL((SELECT SUM(pl.vl_pagoliq) FROM Pagamento_liquidacao pl WHERE pl.nu_cnpj = n.nu_cnpj AND pl.dt_ano = n.dt_ano AND pl.sq_notapag = n.sq_notapag), 0) AS vl_bruto,
+         IFNULL((SELECT SUM(r.vl_retencao) FROM Retencao_pagamento r WHERE r.nu_cnpj = n.nu_cnpj AND r.dt_ano = n.dt_ano AND r.sq_notapag = n.sq_notapag), 0) AS vl_retido,
+         t.nm_tipodocpagamento, i.nu_documento, CONCAT_WS('/', i.cd_banco, i.cd_agencia, i.nu_contacorrente) AS ds_conta,
+         i.vl_documento - IFNULL(i.vl_retido, 0) AS vl_liquido
+    FROM Nota_pagamento n
+    JOIN Empenho e ON e.nu_cnpj = n.nu_cnpj AND e.dt_ano = n.dt_ano AND e.sq_empenho = n.sq_empenho
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+    LEFT JOIN Item_nota_pagamento i ON i.nu_cnpj = n.nu_cnpj AND i.dt_ano = n.dt_ano AND i.sq_notapag = n.sq_notapag
+    LEFT JOIN Tipo_doc_pagamento t ON t.tp_docpagamento = i.tp_docpagamento
+   WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.nu_processo = nu_processo
+   ORDER BY i.sq_itemnotapag;
+END$$
+
 DELIMITER ;
+
+-- Tipos de documento de pagamento que as telas oferecem (nota de pagamento, netbanking, prestação de contas).
+INSERT IGNORE INTO Tipo_doc_pagamento (tp_docpagamento, nm_tipodocpagamento) VALUES
+  ('01', 'Cheque'), ('02', 'Ordem Bancária'), ('03', 'Dinheiro'), ('04', 'Débito em Conta'),
+  ('05', 'Transferência Eletrônica (DOC/TED)'), ('08', 'Guia de Recolhimento'), ('99', 'Outros');

@@ -322,5 +322,99 @@ namespace Contabilis.Tests
         }
 
         #endregion
+
+        #region Pagamento
+
+        /// <summary>
+        /// A liquidação de teste do empenho (pela regra de negócio, como a tela a grava): 600,00 em 20/03 por nota
+        /// fiscal, com o evento PCASP; e a conta bancária da unidade gestora de onde se paga.
+        /// </summary>
+        private static LiquidacaoEmpenho LiquidacaoDeTeste(Empenho empenho, decimal retido)
+        {
+            DataTable nota = new DataTable();
+            foreach (string c in new[] { "nu_notafiscal", "nu_serie", "sg_uf", "dt_emissao", "vl_notafiscal", "dt_validade" }) nota.Columns.Add(c);
+            nota.Rows.Add("4512", "1", "SE", "18/03/" + ANO, "600,00", DBNull.Value);
+            DataTable evento = new DataTable();
+            foreach (string c in new[] { "cd_eventopcasp", "cd_subeventopcasp", "cd_contadebitada", "cd_contacreditada", "vl_evento" }) evento.Columns.Add(c);
+            evento.Rows.Add("4", "1", "332110100", "213110100", "600,00");
+            DataTable retencao = new DataTable();
+            retencao.Columns.Add("cd_contacontabil");
+            retencao.Columns.Add("vl_retencao");
+            if (retido > 0) retencao.Rows.Add("218810199", retido.ToString());
+
+            LiquidacaoEmpenho liquidacao = new LiquidacaoEmpenho();
+            liquidacao.NuCnpj = CNPJ;
+            liquidacao.DtAno = ANO;
+            liquidacao.SqEmpenho = empenho.SqEmpenho;
+            liquidacao.TpDocumento = "05";
+            liquidacao.DtLiquidacao = new DateTime(int.Parse(ANO), 3, 20);
+            liquidacao.DtAnomes = ANO + "03";
+            liquidacao.CdEventopcasp = 4;
+            liquidacao.CdSubeventopcasp = 1;
+            liquidacao.VlLiquidacao = 600;
+            liquidacao.NotaFiscal = nota;
+            liquidacao.EventoLiquidacao = evento;
+            liquidacao.RetencaoLiquidacao = retencao;
+            liquidacao.InserirCompleto();
+
+            Executar("REPLACE INTO Banco (cd_banco, nm_banco) VALUES ('001', 'Banco do Brasil'); " +
+                     "REPLACE INTO Agencia (nu_cnpj, cd_banco, cd_agencia, nm_agencia) VALUES ('" + CNPJ + "', '001', '3001', 'Centro'); " +
+                     "REPLACE INTO Conta_corrente (nu_cnpj, cd_banco, cd_agencia, nu_contacorrente, nm_conta, tp_conta) VALUES ('" + CNPJ + "', '001', '3001', '98101', 'Movimento Geral', '0')");
+            return liquidacao;
+        }
+
+        [Fact]
+        public void NotaPagamento_DaLiquidacaoPorTransferencia_GravadaImpressaEEncontrada()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            LiquidacaoDeTeste(empenho, 0);
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadNotaPagamento tela = AbrirPeloBotao<frmCadNotaPagamento>("btnNotaPagamento_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskDataPag", "25/03/" + ANO);
+                    Texto(tela, "dlLiquidacao", empenho.NuEmpenho);
+                    Assert.True("Comercial Atalaia Ltda" == Controle<Control>(tela, "txtFornecedor").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("600,00", Controle<Control>(tela, "mskValorLiquido").Text);
+                    Texto(tela, "mskValorLiquido", "600,00");
+                    Assert.Equal("600,00", Controle<Control>(tela, "mskValorBruto").Text);
+                    Controle<TabControl>(tela, "paginasItem").SelectedTab = Controle<TabPage>(tela, "tabDocPagamento");
+                    Controle<ComboBox>(tela, "cbbTipoDoc").SelectedValue = "05";
+                    Texto(tela, "mskNumDoc", "778899");
+                    Texto(tela, "mskBanco", "001");
+                    Texto(tela, "mskAgencia", "3001");
+                    Texto(tela, "dlContaCorrente", "98101");
+                    Clicar(tela, "btnAdicionar");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable nota = Consulta("SELECT * FROM Nota_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho = " + empenho.SqEmpenho);
+                    Assert.True(nota.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(600m, Valor("SELECT SUM(vl_pagoliq) FROM Pagamento_liquidacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_notapag = " + nota.Rows[0]["sq_notapag"]));
+                    Assert.Equal("778899", Valor("SELECT nu_documento FROM Item_nota_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_notapag = " + nota.Rows[0]["sq_notapag"]));
+                    Assert.Equal(600m, Convert.ToDecimal(Valor("SELECT ix_empenhoValor('" + CNPJ + "', '" + ANO + "', " + empenho.SqEmpenho + ", 'PAG', NULL)")));
+                    string processo = nota.Rows[0]["nu_processo"].ToString();
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("Deseja imprimir a Nota de Pagamento Nº " + processo));
+
+                    string impresso = RelatorioAbertoEmSegundoPlano();
+                    Assert.Contains("Processo de Pagamento Orçamentário Nº " + processo, impresso);
+                    Assert.Contains("Transferência Eletrônica (DOC/TED)   778899   001/3001/98101   600,00", impresso);
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Atalaia");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Processar(500);
+                    Assert.True(processo == Controle<Control>(tela, "mskProcesso").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItem").Rows.Count);
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+        #endregion
     }
 }

@@ -150,6 +150,7 @@ namespace Contabilis
 
                 cbbTipoDoc.SelectedIndex = 0;
 
+                ObterResumoEmpenho();
                 ObterResumoEmpenhoGrid();
 
                 if (!string.IsNullOrEmpty(txtDotacao.Text))

@@ -673,7 +673,7 @@ namespace Contabilis
             // 
             // lblTitulo
             // 
-            this.lblTitulo.Location = new System.Drawing.Point(128, 10);
+            this.lblTitulo.Location = new System.Drawing.Point(606, 236);
             this.lblTitulo.Name = "lblTitulo";
             this.lblTitulo.Size = new System.Drawing.Size(220, 20);
             this.lblTitulo.TabIndex = 0;
@@ -682,31 +682,31 @@ namespace Contabilis
             // 
             // cbbTipoDoc
             // 
-            this.cbbTipoDoc.Location = new System.Drawing.Point(628, 10);
+            this.cbbTipoDoc.Location = new System.Drawing.Point(126, 8);
             this.cbbTipoDoc.Name = "cbbTipoDoc";
             this.cbbTipoDoc.Size = new System.Drawing.Size(220, 20);
             this.cbbTipoDoc.TabIndex = 1;
-            this.tabCadastro.Controls.Add(this.cbbTipoDoc);
+            this.tabDocPagamento.Controls.Add(this.cbbTipoDoc);
             // 
             // mskValorDoc
             // 
-            this.mskValorDoc.Location = new System.Drawing.Point(128, 36);
+            this.mskValorDoc.Location = new System.Drawing.Point(601, 60);
             this.mskValorDoc.Name = "mskValorDoc";
             this.mskValorDoc.Size = new System.Drawing.Size(220, 20);
             this.mskValorDoc.TabIndex = 2;
-            this.tabCadastro.Controls.Add(this.mskValorDoc);
+            this.tabDocPagamento.Controls.Add(this.mskValorDoc);
             // 
             // mskNumDoc
             // 
-            this.mskNumDoc.Location = new System.Drawing.Point(628, 36);
+            this.mskNumDoc.Location = new System.Drawing.Point(601, 8);
             this.mskNumDoc.Name = "mskNumDoc";
             this.mskNumDoc.Size = new System.Drawing.Size(220, 20);
             this.mskNumDoc.TabIndex = 3;
-            this.tabCadastro.Controls.Add(this.mskNumDoc);
+            this.tabDocPagamento.Controls.Add(this.mskNumDoc);
             // 
             // mskDataPag
             // 
-            this.mskDataPag.Location = new System.Drawing.Point(128, 62);
+            this.mskDataPag.Location = new System.Drawing.Point(126, 158);
             this.mskDataPag.Name = "mskDataPag";
             this.mskDataPag.Size = new System.Drawing.Size(220, 20);
             this.mskDataPag.TabIndex = 4;
@@ -714,7 +714,7 @@ namespace Contabilis
             // 
             // txtFornecedor
             // 
-            this.txtFornecedor.Location = new System.Drawing.Point(628, 62);
+            this.txtFornecedor.Location = new System.Drawing.Point(126, 60);
             this.txtFornecedor.Name = "txtFornecedor";
             this.txtFornecedor.Size = new System.Drawing.Size(220, 20);
             this.txtFornecedor.TabIndex = 5;
@@ -722,49 +722,49 @@ namespace Contabilis
             // 
             // txtDotacao
             // 
-            this.txtDotacao.Location = new System.Drawing.Point(128, 88);
+            this.txtDotacao.Location = new System.Drawing.Point(6, 106);
             this.txtDotacao.Name = "txtDotacao";
-            this.txtDotacao.Size = new System.Drawing.Size(220, 20);
+            this.txtDotacao.Size = new System.Drawing.Size(948, 20);
             this.txtDotacao.TabIndex = 6;
             this.tabCadastro.Controls.Add(this.txtDotacao);
             // 
             // mskAgencia
             // 
-            this.mskAgencia.Location = new System.Drawing.Point(628, 88);
+            this.mskAgencia.Location = new System.Drawing.Point(601, 34);
             this.mskAgencia.Name = "mskAgencia";
             this.mskAgencia.Size = new System.Drawing.Size(220, 20);
             this.mskAgencia.TabIndex = 7;
-            this.tabCadastro.Controls.Add(this.mskAgencia);
+            this.tabDocPagamento.Controls.Add(this.mskAgencia);
             // 
             // mskBanco
             // 
-            this.mskBanco.Location = new System.Drawing.Point(128, 114);
+            this.mskBanco.Location = new System.Drawing.Point(126, 34);
             this.mskBanco.Name = "mskBanco";
             this.mskBanco.Size = new System.Drawing.Size(220, 20);
             this.mskBanco.TabIndex = 8;
-            this.tabCadastro.Controls.Add(this.mskBanco);
+            this.tabDocPagamento.Controls.Add(this.mskBanco);
             // 
             // btnRemover
             // 
-            this.btnRemover.Location = new System.Drawing.Point(512, 114);
+            this.btnRemover.Location = new System.Drawing.Point(220, 86);
             this.btnRemover.Name = "btnRemover";
             this.btnRemover.Size = new System.Drawing.Size(90, 23);
             this.btnRemover.TabIndex = 9;
             this.btnRemover.Text = "Remover";
-            this.tabCadastro.Controls.Add(this.btnRemover);
+            this.tabDocPagamento.Controls.Add(this.btnRemover);
             // 
             // btnAdicionar
             // 
-            this.btnAdicionar.Location = new System.Drawing.Point(12, 140);
+            this.btnAdicionar.Location = new System.Drawing.Point(126, 86);
             this.btnAdicionar.Name = "btnAdicionar";
             this.btnAdicionar.Size = new System.Drawing.Size(90, 23);
             this.btnAdicionar.TabIndex = 10;
             this.btnAdicionar.Text = "Adicionar";
-            this.tabCadastro.Controls.Add(this.btnAdicionar);
+            this.tabDocPagamento.Controls.Add(this.btnAdicionar);
             // 
             // txtTipoEmp
             // 
-            this.txtTipoEmp.Location = new System.Drawing.Point(628, 140);
+            this.txtTipoEmp.Location = new System.Drawing.Point(126, 34);
             this.txtTipoEmp.Name = "txtTipoEmp";
             this.txtTipoEmp.Size = new System.Drawing.Size(220, 20);
             this.txtTipoEmp.TabIndex = 11;
@@ -772,15 +772,15 @@ namespace Contabilis
             // 
             // mskResumoRetido
             // 
-            this.mskResumoRetido.Location = new System.Drawing.Point(128, 166);
+            this.mskResumoRetido.Location = new System.Drawing.Point(601, 34);
             this.mskResumoRetido.Name = "mskResumoRetido";
             this.mskResumoRetido.Size = new System.Drawing.Size(220, 20);
             this.mskResumoRetido.TabIndex = 12;
-            this.tabCadastro.Controls.Add(this.mskResumoRetido);
+            this.tabLiqRetencao.Controls.Add(this.mskResumoRetido);
             // 
             // mskProcesso
             // 
-            this.mskProcesso.Location = new System.Drawing.Point(628, 166);
+            this.mskProcesso.Location = new System.Drawing.Point(126, 132);
             this.mskProcesso.Name = "mskProcesso";
             this.mskProcesso.Size = new System.Drawing.Size(220, 20);
             this.mskProcesso.TabIndex = 13;
@@ -788,83 +788,83 @@ namespace Contabilis
             // 
             // txtHistorico
             // 
-            this.txtHistorico.Location = new System.Drawing.Point(128, 192);
+            this.txtHistorico.Location = new System.Drawing.Point(6, 282);
             this.txtHistorico.Name = "txtHistorico";
-            this.txtHistorico.Size = new System.Drawing.Size(220, 20);
+            this.txtHistorico.Size = new System.Drawing.Size(948, 20);
             this.txtHistorico.TabIndex = 14;
             this.tabCadastro.Controls.Add(this.txtHistorico);
             // 
             // btnRemoverCert
             // 
-            this.btnRemoverCert.Location = new System.Drawing.Point(512, 192);
+            this.btnRemoverCert.Location = new System.Drawing.Point(220, 60);
             this.btnRemoverCert.Name = "btnRemoverCert";
             this.btnRemoverCert.Size = new System.Drawing.Size(90, 23);
             this.btnRemoverCert.TabIndex = 15;
             this.btnRemoverCert.Text = "Remover cert";
-            this.tabCadastro.Controls.Add(this.btnRemoverCert);
+            this.tabCertidao.Controls.Add(this.btnRemoverCert);
             // 
             // btnAdicionarCert
             // 
-            this.btnAdicionarCert.Location = new System.Drawing.Point(12, 218);
+            this.btnAdicionarCert.Location = new System.Drawing.Point(126, 60);
             this.btnAdicionarCert.Name = "btnAdicionarCert";
             this.btnAdicionarCert.Size = new System.Drawing.Size(90, 23);
             this.btnAdicionarCert.TabIndex = 16;
             this.btnAdicionarCert.Text = "Adicionar cert";
-            this.tabCadastro.Controls.Add(this.btnAdicionarCert);
+            this.tabCertidao.Controls.Add(this.btnAdicionarCert);
             // 
             // txtNumCert
             // 
-            this.txtNumCert.Location = new System.Drawing.Point(628, 218);
+            this.txtNumCert.Location = new System.Drawing.Point(601, 8);
             this.txtNumCert.Name = "txtNumCert";
             this.txtNumCert.Size = new System.Drawing.Size(220, 20);
             this.txtNumCert.TabIndex = 17;
-            this.tabCadastro.Controls.Add(this.txtNumCert);
+            this.tabCertidao.Controls.Add(this.txtNumCert);
             // 
             // mskValidadeCert
             // 
-            this.mskValidadeCert.Location = new System.Drawing.Point(128, 244);
+            this.mskValidadeCert.Location = new System.Drawing.Point(601, 34);
             this.mskValidadeCert.Name = "mskValidadeCert";
             this.mskValidadeCert.Size = new System.Drawing.Size(220, 20);
             this.mskValidadeCert.TabIndex = 18;
-            this.tabCadastro.Controls.Add(this.mskValidadeCert);
+            this.tabCertidao.Controls.Add(this.mskValidadeCert);
             // 
             // mskEmissaoCert
             // 
-            this.mskEmissaoCert.Location = new System.Drawing.Point(628, 244);
+            this.mskEmissaoCert.Location = new System.Drawing.Point(126, 34);
             this.mskEmissaoCert.Name = "mskEmissaoCert";
             this.mskEmissaoCert.Size = new System.Drawing.Size(220, 20);
             this.mskEmissaoCert.TabIndex = 19;
-            this.tabCadastro.Controls.Add(this.mskEmissaoCert);
+            this.tabCertidao.Controls.Add(this.mskEmissaoCert);
             // 
             // cbbTipoCert
             // 
-            this.cbbTipoCert.Location = new System.Drawing.Point(128, 270);
+            this.cbbTipoCert.Location = new System.Drawing.Point(126, 8);
             this.cbbTipoCert.Name = "cbbTipoCert";
             this.cbbTipoCert.Size = new System.Drawing.Size(220, 20);
             this.cbbTipoCert.TabIndex = 20;
-            this.tabCadastro.Controls.Add(this.cbbTipoCert);
+            this.tabCertidao.Controls.Add(this.cbbTipoCert);
             // 
             // btnCancelarDoc
             // 
-            this.btnCancelarDoc.Location = new System.Drawing.Point(512, 270);
+            this.btnCancelarDoc.Location = new System.Drawing.Point(314, 86);
             this.btnCancelarDoc.Name = "btnCancelarDoc";
             this.btnCancelarDoc.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarDoc.TabIndex = 21;
             this.btnCancelarDoc.Text = "Cancelar doc";
-            this.tabCadastro.Controls.Add(this.btnCancelarDoc);
+            this.tabDocPagamento.Controls.Add(this.btnCancelarDoc);
             // 
             // btnCancelarCertidao
             // 
-            this.btnCancelarCertidao.Location = new System.Drawing.Point(12, 296);
+            this.btnCancelarCertidao.Location = new System.Drawing.Point(314, 60);
             this.btnCancelarCertidao.Name = "btnCancelarCertidao";
             this.btnCancelarCertidao.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarCertidao.TabIndex = 22;
             this.btnCancelarCertidao.Text = "Cancelar certidao";
-            this.tabCadastro.Controls.Add(this.btnCancelarCertidao);
+            this.tabCertidao.Controls.Add(this.btnCancelarCertidao);
             // 
             // mskValorBruto
             // 
-            this.mskValorBruto.Location = new System.Drawing.Point(628, 296);
+            this.mskValorBruto.Location = new System.Drawing.Point(606, 158);
             this.mskValorBruto.Name = "mskValorBruto";
             this.mskValorBruto.Size = new System.Drawing.Size(220, 20);
             this.mskValorBruto.TabIndex = 23;
@@ -872,42 +872,42 @@ namespace Contabilis
             // 
             // btnCancelarRetencao
             // 
-            this.btnCancelarRetencao.Location = new System.Drawing.Point(12, 322);
+            this.btnCancelarRetencao.Location = new System.Drawing.Point(314, 60);
             this.btnCancelarRetencao.Name = "btnCancelarRetencao";
             this.btnCancelarRetencao.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarRetencao.TabIndex = 24;
             this.btnCancelarRetencao.Text = "Cancelar retencao";
-            this.tabCadastro.Controls.Add(this.btnCancelarRetencao);
+            this.tabLiqRetencao.Controls.Add(this.btnCancelarRetencao);
             // 
             // mskValorRetencao
             // 
-            this.mskValorRetencao.Location = new System.Drawing.Point(628, 322);
+            this.mskValorRetencao.Location = new System.Drawing.Point(126, 34);
             this.mskValorRetencao.Name = "mskValorRetencao";
             this.mskValorRetencao.Size = new System.Drawing.Size(220, 20);
             this.mskValorRetencao.TabIndex = 25;
-            this.tabCadastro.Controls.Add(this.mskValorRetencao);
+            this.tabLiqRetencao.Controls.Add(this.mskValorRetencao);
             // 
             // btnAdicionarRet
             // 
-            this.btnAdicionarRet.Location = new System.Drawing.Point(12, 348);
+            this.btnAdicionarRet.Location = new System.Drawing.Point(126, 60);
             this.btnAdicionarRet.Name = "btnAdicionarRet";
             this.btnAdicionarRet.Size = new System.Drawing.Size(90, 23);
             this.btnAdicionarRet.TabIndex = 26;
             this.btnAdicionarRet.Text = "Adicionar ret";
-            this.tabCadastro.Controls.Add(this.btnAdicionarRet);
+            this.tabLiqRetencao.Controls.Add(this.btnAdicionarRet);
             // 
             // btnRemoverRet
             // 
-            this.btnRemoverRet.Location = new System.Drawing.Point(512, 348);
+            this.btnRemoverRet.Location = new System.Drawing.Point(220, 60);
             this.btnRemoverRet.Name = "btnRemoverRet";
             this.btnRemoverRet.Size = new System.Drawing.Size(90, 23);
             this.btnRemoverRet.TabIndex = 27;
             this.btnRemoverRet.Text = "Remover ret";
-            this.tabCadastro.Controls.Add(this.btnRemoverRet);
+            this.tabLiqRetencao.Controls.Add(this.btnRemoverRet);
             // 
             // mskValorLiquido
             // 
-            this.mskValorLiquido.Location = new System.Drawing.Point(128, 374);
+            this.mskValorLiquido.Location = new System.Drawing.Point(126, 184);
             this.mskValorLiquido.Name = "mskValorLiquido";
             this.mskValorLiquido.Size = new System.Drawing.Size(220, 20);
             this.mskValorLiquido.TabIndex = 28;
@@ -915,7 +915,7 @@ namespace Contabilis
             // 
             // mskValorPago
             // 
-            this.mskValorPago.Location = new System.Drawing.Point(628, 374);
+            this.mskValorPago.Location = new System.Drawing.Point(126, 210);
             this.mskValorPago.Name = "mskValorPago";
             this.mskValorPago.Size = new System.Drawing.Size(220, 20);
             this.mskValorPago.TabIndex = 29;
@@ -923,7 +923,7 @@ namespace Contabilis
             // 
             // mskValorEmpenhado
             // 
-            this.mskValorEmpenhado.Location = new System.Drawing.Point(128, 400);
+            this.mskValorEmpenhado.Location = new System.Drawing.Point(606, 184);
             this.mskValorEmpenhado.Name = "mskValorEmpenhado";
             this.mskValorEmpenhado.Size = new System.Drawing.Size(220, 20);
             this.mskValorEmpenhado.TabIndex = 30;
@@ -931,23 +931,23 @@ namespace Contabilis
             // 
             // mskResumoPag
             // 
-            this.mskResumoPag.Location = new System.Drawing.Point(628, 400);
+            this.mskResumoPag.Location = new System.Drawing.Point(126, 60);
             this.mskResumoPag.Name = "mskResumoPag";
             this.mskResumoPag.Size = new System.Drawing.Size(220, 20);
             this.mskResumoPag.TabIndex = 31;
-            this.tabCadastro.Controls.Add(this.mskResumoPag);
+            this.tabResumoEmp.Controls.Add(this.mskResumoPag);
             // 
             // mskResumoLiqAPagar
             // 
-            this.mskResumoLiqAPagar.Location = new System.Drawing.Point(128, 426);
+            this.mskResumoLiqAPagar.Location = new System.Drawing.Point(601, 60);
             this.mskResumoLiqAPagar.Name = "mskResumoLiqAPagar";
             this.mskResumoLiqAPagar.Size = new System.Drawing.Size(220, 20);
             this.mskResumoLiqAPagar.TabIndex = 32;
-            this.tabCadastro.Controls.Add(this.mskResumoLiqAPagar);
+            this.tabResumoEmp.Controls.Add(this.mskResumoLiqAPagar);
             // 
             // mskLiquidacao
             // 
-            this.mskLiquidacao.Location = new System.Drawing.Point(628, 426);
+            this.mskLiquidacao.Location = new System.Drawing.Point(606, 60);
             this.mskLiquidacao.Name = "mskLiquidacao";
             this.mskLiquidacao.Size = new System.Drawing.Size(220, 20);
             this.mskLiquidacao.TabIndex = 33;
@@ -955,7 +955,7 @@ namespace Contabilis
             // 
             // mskValorAPagar
             // 
-            this.mskValorAPagar.Location = new System.Drawing.Point(128, 452);
+            this.mskValorAPagar.Location = new System.Drawing.Point(606, 210);
             this.mskValorAPagar.Name = "mskValorAPagar";
             this.mskValorAPagar.Size = new System.Drawing.Size(220, 20);
             this.mskValorAPagar.TabIndex = 34;
@@ -963,7 +963,7 @@ namespace Contabilis
             // 
             // mskValorSaldo
             // 
-            this.mskValorSaldo.Location = new System.Drawing.Point(628, 452);
+            this.mskValorSaldo.Location = new System.Drawing.Point(126, 236);
             this.mskValorSaldo.Name = "mskValorSaldo";
             this.mskValorSaldo.Size = new System.Drawing.Size(220, 20);
             this.mskValorSaldo.TabIndex = 35;
@@ -971,7 +971,7 @@ namespace Contabilis
             // 
             // btnAlterarProcesso
             // 
-            this.btnAlterarProcesso.Location = new System.Drawing.Point(12, 478);
+            this.btnAlterarProcesso.Location = new System.Drawing.Point(350, 132);
             this.btnAlterarProcesso.Name = "btnAlterarProcesso";
             this.btnAlterarProcesso.Size = new System.Drawing.Size(90, 23);
             this.btnAlterarProcesso.TabIndex = 36;
@@ -980,39 +980,39 @@ namespace Contabilis
             // 
             // mskTotalPagar
             // 
-            this.mskTotalPagar.Location = new System.Drawing.Point(628, 478);
+            this.mskTotalPagar.Location = new System.Drawing.Point(601, 34);
             this.mskTotalPagar.Name = "mskTotalPagar";
             this.mskTotalPagar.Size = new System.Drawing.Size(220, 20);
             this.mskTotalPagar.TabIndex = 37;
-            this.tabCadastro.Controls.Add(this.mskTotalPagar);
+            this.tabResumoEmp.Controls.Add(this.mskTotalPagar);
             // 
             // mskTotalaLiquidar
             // 
-            this.mskTotalaLiquidar.Location = new System.Drawing.Point(128, 504);
+            this.mskTotalaLiquidar.Location = new System.Drawing.Point(126, 34);
             this.mskTotalaLiquidar.Name = "mskTotalaLiquidar";
             this.mskTotalaLiquidar.Size = new System.Drawing.Size(220, 20);
             this.mskTotalaLiquidar.TabIndex = 38;
-            this.tabCadastro.Controls.Add(this.mskTotalaLiquidar);
+            this.tabResumoEmp.Controls.Add(this.mskTotalaLiquidar);
             // 
             // mskTotalLiquidado
             // 
-            this.mskTotalLiquidado.Location = new System.Drawing.Point(628, 504);
+            this.mskTotalLiquidado.Location = new System.Drawing.Point(126, 8);
             this.mskTotalLiquidado.Name = "mskTotalLiquidado";
             this.mskTotalLiquidado.Size = new System.Drawing.Size(220, 20);
             this.mskTotalLiquidado.TabIndex = 39;
-            this.tabCadastro.Controls.Add(this.mskTotalLiquidado);
+            this.tabResumoEmp.Controls.Add(this.mskTotalLiquidado);
             // 
             // mskTotalPago
             // 
-            this.mskTotalPago.Location = new System.Drawing.Point(128, 530);
+            this.mskTotalPago.Location = new System.Drawing.Point(601, 8);
             this.mskTotalPago.Name = "mskTotalPago";
             this.mskTotalPago.Size = new System.Drawing.Size(220, 20);
             this.mskTotalPago.TabIndex = 40;
-            this.tabCadastro.Controls.Add(this.mskTotalPago);
+            this.tabResumoEmp.Controls.Add(this.mskTotalPago);
             // 
             // lblBordero
             // 
-            this.lblBordero.Location = new System.Drawing.Point(628, 530);
+            this.lblBordero.Location = new System.Drawing.Point(712, 132);
             this.lblBordero.Name = "lblBordero";
             this.lblBordero.Size = new System.Drawing.Size(220, 20);
             this.lblBordero.TabIndex = 41;
@@ -1021,7 +1021,7 @@ namespace Contabilis
             // 
             // pbSituacao
             // 
-            this.pbSituacao.Location = new System.Drawing.Point(128, 556);
+            this.pbSituacao.Location = new System.Drawing.Point(564, 132);
             this.pbSituacao.Name = "pbSituacao";
             this.pbSituacao.Size = new System.Drawing.Size(24, 24);
             this.pbSituacao.TabIndex = 42;
@@ -1029,7 +1029,7 @@ namespace Contabilis
             // 
             // dlLiquidacao
             // 
-            this.dlLiquidacao.Location = new System.Drawing.Point(628, 556);
+            this.dlLiquidacao.Location = new System.Drawing.Point(126, 8);
             this.dlLiquidacao.Name = "dlLiquidacao";
             this.dlLiquidacao.Size = new System.Drawing.Size(360, 20);
             this.dlLiquidacao.TabIndex = 43;
@@ -1048,6 +1048,8 @@ namespace Contabilis
             dlLiquidacao_col3.Name = "dt_liquidacao";
             dlLiquidacao_col3.HeaderText = "Data";
             dlLiquidacao_col3.DataKey = true;
+            dlLiquidacao_col3.TargetControl = "txtDtLiquidacao";
+            dlLiquidacao_col3.TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.intoControl;
             _ixvivex.Tauro.Components.DataListColumn dlLiquidacao_col4 = new _ixvivex.Tauro.Components.DataListColumn();
             dlLiquidacao_col4.DataPropertyName = "nm_forneCredor";
             dlLiquidacao_col4.Name = "nm_forneCredor";
@@ -1063,6 +1065,8 @@ namespace Contabilis
             dlLiquidacao_col6.Name = "vl_SaldoLiq";
             dlLiquidacao_col6.HeaderText = "Saldo";
             dlLiquidacao_col6.DataKey = true;
+            dlLiquidacao_col6.TargetControl = "mskValorBruto";
+            dlLiquidacao_col6.TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.intoControl;
             _ixvivex.Tauro.Components.DataListColumn dlLiquidacao_col7 = new _ixvivex.Tauro.Components.DataListColumn();
             dlLiquidacao_col7.DataPropertyName = "nu_fila";
             dlLiquidacao_col7.Name = "nu_fila";
@@ -1136,7 +1140,14 @@ namespace Contabilis
             dlLiquidacao_par2.Name = "@dt_ano";
             dlLiquidacao_par2.DataType = "varchar";
             dlLiquidacao_par2.ValueByFrmPrincipal = "anoReferencia";
-            this.dlLiquidacao.DataListConfig.DataListColumnCollection.AddRange(new _ixvivex.Tauro.Components.DataListColumn[] { dlLiquidacao_col1, dlLiquidacao_col2, dlLiquidacao_col3, dlLiquidacao_col4, dlLiquidacao_col5, dlLiquidacao_col6, dlLiquidacao_col7, dlLiquidacao_col8, dlLiquidacao_col9, dlLiquidacao_col10, dlLiquidacao_col11, dlLiquidacao_col12, dlLiquidacao_col13, dlLiquidacao_col14, dlLiquidacao_col15, dlLiquidacao_col16, dlLiquidacao_col17 });
+            // o número da liquidação (mskLiquidacao) que a nota paga
+            _ixvivex.Tauro.Components.DataListColumn dlLiquidacao_col18 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlLiquidacao_col18.DataPropertyName = "nu_processo";
+            dlLiquidacao_col18.Name = "nu_processo";
+            dlLiquidacao_col18.HeaderText = "Liquidação";
+            dlLiquidacao_col18.TargetControl = "mskLiquidacao";
+            dlLiquidacao_col18.TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.intoControl;
+            this.dlLiquidacao.DataListConfig.DataListColumnCollection.AddRange(new _ixvivex.Tauro.Components.DataListColumn[] { dlLiquidacao_col1, dlLiquidacao_col2, dlLiquidacao_col3, dlLiquidacao_col4, dlLiquidacao_col5, dlLiquidacao_col6, dlLiquidacao_col7, dlLiquidacao_col8, dlLiquidacao_col9, dlLiquidacao_col10, dlLiquidacao_col11, dlLiquidacao_col12, dlLiquidacao_col13, dlLiquidacao_col14, dlLiquidacao_col15, dlLiquidacao_col16, dlLiquidacao_col17, dlLiquidacao_col18 });
             this.dlLiquidacao.DataListConfig.ParameterCollection.AddRange(new _ixvivex.Tauro.Components.StoredProcedureParameter[] { dlLiquidacao_par1, dlLiquidacao_par2 });
             this.dlLiquidacao.DataListConfig.StoredProcedure = "pd_ListLiquidacaoAPagar";
             this.dlLiquidacao.DataListConfig.ValueMember = "nu_empenho";
@@ -1147,7 +1158,7 @@ namespace Contabilis
             // 
             // dlContaRetencao
             // 
-            this.dlContaRetencao.Location = new System.Drawing.Point(128, 582);
+            this.dlContaRetencao.Location = new System.Drawing.Point(126, 8);
             this.dlContaRetencao.Name = "dlContaRetencao";
             this.dlContaRetencao.Size = new System.Drawing.Size(360, 20);
             this.dlContaRetencao.TabIndex = 44;
@@ -1362,11 +1373,11 @@ namespace Contabilis
             this.dlContaRetencao.SelectedText = "";
             this.dlContaRetencao.SelectedValue = "";
             this.dlContaRetencao.WidthValue = 85;
-            this.tabCadastro.Controls.Add(this.dlContaRetencao);
+            this.tabLiqRetencao.Controls.Add(this.dlContaRetencao);
             // 
             // dlContaCorrente
             // 
-            this.dlContaCorrente.Location = new System.Drawing.Point(628, 582);
+            this.dlContaCorrente.Location = new System.Drawing.Point(126, 60);
             this.dlContaCorrente.Name = "dlContaCorrente";
             this.dlContaCorrente.Size = new System.Drawing.Size(360, 20);
             this.dlContaCorrente.TabIndex = 45;
@@ -1581,11 +1592,11 @@ namespace Contabilis
             this.dlContaCorrente.SelectedText = "";
             this.dlContaCorrente.SelectedValue = "";
             this.dlContaCorrente.WidthValue = 77;
-            this.tabCadastro.Controls.Add(this.dlContaCorrente);
+            this.tabDocPagamento.Controls.Add(this.dlContaCorrente);
             // 
             // mskDataEmp
             // 
-            this.mskDataEmp.Location = new System.Drawing.Point(128, 608);
+            this.mskDataEmp.Location = new System.Drawing.Point(606, 34);
             this.mskDataEmp.Name = "mskDataEmp";
             this.mskDataEmp.Size = new System.Drawing.Size(220, 20);
             this.mskDataEmp.TabIndex = 46;
@@ -1593,7 +1604,7 @@ namespace Contabilis
             // 
             // txtDtLiquidacao
             // 
-            this.txtDtLiquidacao.Location = new System.Drawing.Point(628, 608);
+            this.txtDtLiquidacao.Location = new System.Drawing.Point(606, 8);
             this.txtDtLiquidacao.Name = "txtDtLiquidacao";
             this.txtDtLiquidacao.Size = new System.Drawing.Size(220, 20);
             this.txtDtLiquidacao.TabIndex = 47;
@@ -1601,103 +1612,154 @@ namespace Contabilis
             // 
             // dlContaCredor
             // 
-            this.dlContaCredor.Location = new System.Drawing.Point(128, 634);
+            this.dlContaCredor.Location = new System.Drawing.Point(126, 34);
             this.dlContaCredor.Name = "dlContaCredor";
+            // contas bancárias do credor da liquidação (nuCnpjCpfForneCredor)
+            _ixvivex.Tauro.Components.DataListColumn dlContaCredor_coluna1 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlContaCredor_coluna1.DataPropertyName = "cd_banco";
+            dlContaCredor_coluna1.HeaderText = "Banco";
+            dlContaCredor_coluna1.Name = "cd_banco";
+            dlContaCredor_coluna1.Visible = true;
+            dlContaCredor_coluna1.Width = 15;
+            dlContaCredor_coluna1.TargetControl = "mskBancoCredor";
+            dlContaCredor_coluna1.TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.intoControl;
+            _ixvivex.Tauro.Components.DataListColumn dlContaCredor_coluna2 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlContaCredor_coluna2.DataPropertyName = "nm_banco";
+            dlContaCredor_coluna2.HeaderText = "Nome";
+            dlContaCredor_coluna2.Name = "nm_banco";
+            dlContaCredor_coluna2.Visible = true;
+            dlContaCredor_coluna2.Width = 35;
+            _ixvivex.Tauro.Components.DataListColumn dlContaCredor_coluna3 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlContaCredor_coluna3.DataPropertyName = "cd_agencia";
+            dlContaCredor_coluna3.HeaderText = "Agência";
+            dlContaCredor_coluna3.Name = "cd_agencia";
+            dlContaCredor_coluna3.Visible = true;
+            dlContaCredor_coluna3.Width = 15;
+            dlContaCredor_coluna3.TargetControl = "mskAgenciaCredor";
+            dlContaCredor_coluna3.TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.intoControl;
+            _ixvivex.Tauro.Components.DataListColumn dlContaCredor_coluna4 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlContaCredor_coluna4.DataPropertyName = "nu_contacorrente";
+            dlContaCredor_coluna4.HeaderText = "Conta";
+            dlContaCredor_coluna4.Name = "nu_contacorrente";
+            dlContaCredor_coluna4.Visible = true;
+            dlContaCredor_coluna4.Width = 20;
+            _ixvivex.Tauro.Components.DataListColumn dlContaCredor_coluna5 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlContaCredor_coluna5.DataPropertyName = "nu_tipooperacao";
+            dlContaCredor_coluna5.HeaderText = "Operação";
+            dlContaCredor_coluna5.Name = "nu_tipooperacao";
+            dlContaCredor_coluna5.Visible = true;
+            dlContaCredor_coluna5.Width = 15;
+            dlContaCredor_coluna5.TargetControl = "mskOperacao";
+            dlContaCredor_coluna5.TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.intoControl;
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlContaCredor_parametro1 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlContaCredor_parametro1.DataType = "varchar";
+            dlContaCredor_parametro1.Name = "@nu_cnpj";
+            dlContaCredor_parametro1.ValueByFrmPrincipal = "nu_cnpj";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlContaCredor_parametro2 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlContaCredor_parametro2.DataType = "varchar";
+            dlContaCredor_parametro2.Name = "@nu_cnpjcpffornecredor";
+            dlContaCredor_parametro2.ValueByGlobalVariable = "nuCnpjCpfForneCredor";
+            this.dlContaCredor.DataListConfig.DataListColumnCollection.AddRange(new _ixvivex.Tauro.Components.DataListColumn[] { dlContaCredor_coluna1, dlContaCredor_coluna2, dlContaCredor_coluna3, dlContaCredor_coluna4, dlContaCredor_coluna5 });
+            this.dlContaCredor.DataListConfig.DataListFormSettings.Title = "Contas do Credor";
+            this.dlContaCredor.DataListConfig.DisplayMember = "nm_banco";
+            this.dlContaCredor.DataListConfig.ParameterCollection.AddRange(new _ixvivex.Tauro.Components.StoredProcedureParameter[] { dlContaCredor_parametro1, dlContaCredor_parametro2 });
+            this.dlContaCredor.DataListConfig.StoredProcedure = "pd_ListContaCorrenteFornecedor";
+            this.dlContaCredor.DataListConfig.ValueMember = "nu_contacorrente";
             this.dlContaCredor.Size = new System.Drawing.Size(360, 20);
             this.dlContaCredor.TabIndex = 48;
-            this.tabCadastro.Controls.Add(this.dlContaCredor);
+            this.tabContaCorrenteCredor.Controls.Add(this.dlContaCredor);
             // 
             // mskOperacao
             // 
-            this.mskOperacao.Location = new System.Drawing.Point(628, 634);
+            this.mskOperacao.Location = new System.Drawing.Point(601, 34);
             this.mskOperacao.Name = "mskOperacao";
             this.mskOperacao.Size = new System.Drawing.Size(220, 20);
             this.mskOperacao.TabIndex = 49;
-            this.tabCadastro.Controls.Add(this.mskOperacao);
+            this.tabContaCorrenteCredor.Controls.Add(this.mskOperacao);
             // 
             // mskBancoCredor
             // 
-            this.mskBancoCredor.Location = new System.Drawing.Point(128, 660);
+            this.mskBancoCredor.Location = new System.Drawing.Point(126, 8);
             this.mskBancoCredor.Name = "mskBancoCredor";
             this.mskBancoCredor.Size = new System.Drawing.Size(220, 20);
             this.mskBancoCredor.TabIndex = 50;
-            this.tabCadastro.Controls.Add(this.mskBancoCredor);
+            this.tabContaCorrenteCredor.Controls.Add(this.mskBancoCredor);
             // 
             // mskAgenciaCredor
             // 
-            this.mskAgenciaCredor.Location = new System.Drawing.Point(628, 660);
+            this.mskAgenciaCredor.Location = new System.Drawing.Point(601, 8);
             this.mskAgenciaCredor.Name = "mskAgenciaCredor";
             this.mskAgenciaCredor.Size = new System.Drawing.Size(220, 20);
             this.mskAgenciaCredor.TabIndex = 51;
-            this.tabCadastro.Controls.Add(this.mskAgenciaCredor);
+            this.tabContaCorrenteCredor.Controls.Add(this.mskAgenciaCredor);
             // 
             // mskPercentualRetencao
             // 
-            this.mskPercentualRetencao.Location = new System.Drawing.Point(128, 686);
+            this.mskPercentualRetencao.Location = new System.Drawing.Point(601, 8);
             this.mskPercentualRetencao.Name = "mskPercentualRetencao";
             this.mskPercentualRetencao.Size = new System.Drawing.Size(220, 20);
             this.mskPercentualRetencao.TabIndex = 52;
-            this.tabCadastro.Controls.Add(this.mskPercentualRetencao);
+            this.tabLiqRetencao.Controls.Add(this.mskPercentualRetencao);
             // 
             // paginasItem
             // 
-            this.paginasItem.Location = new System.Drawing.Point(8, 718);
+            this.paginasItem.Location = new System.Drawing.Point(6, 308);
             this.paginasItem.Name = "paginasItem";
-            this.paginasItem.Size = new System.Drawing.Size(960, 200);
+            this.paginasItem.Size = new System.Drawing.Size(960, 300);
             this.paginasItem.TabIndex = 53;
             this.tabCadastro.Controls.Add(this.paginasItem);
             // 
             // gridViewItem
             // 
-            this.gridViewItem.Location = new System.Drawing.Point(8, 924);
+            this.gridViewItem.Location = new System.Drawing.Point(6, 112);
             this.gridViewItem.Name = "gridViewItem";
-            this.gridViewItem.Size = new System.Drawing.Size(960, 160);
+            this.gridViewItem.Size = new System.Drawing.Size(930, 150);
             this.gridViewItem.TabIndex = 54;
-            this.tabCadastro.Controls.Add(this.gridViewItem);
+            this.tabDocPagamento.Controls.Add(this.gridViewItem);
             // 
             // gridViewCertidao
             // 
-            this.gridViewCertidao.Location = new System.Drawing.Point(8, 1090);
+            this.gridViewCertidao.Location = new System.Drawing.Point(6, 86);
             this.gridViewCertidao.Name = "gridViewCertidao";
-            this.gridViewCertidao.Size = new System.Drawing.Size(960, 160);
+            this.gridViewCertidao.Size = new System.Drawing.Size(930, 150);
             this.gridViewCertidao.TabIndex = 55;
-            this.tabCadastro.Controls.Add(this.gridViewCertidao);
+            this.tabCertidao.Controls.Add(this.gridViewCertidao);
             // 
             // gridViewRetencao
             // 
-            this.gridViewRetencao.Location = new System.Drawing.Point(8, 1256);
+            this.gridViewRetencao.Location = new System.Drawing.Point(6, 86);
             this.gridViewRetencao.Name = "gridViewRetencao";
-            this.gridViewRetencao.Size = new System.Drawing.Size(960, 160);
+            this.gridViewRetencao.Size = new System.Drawing.Size(930, 150);
             this.gridViewRetencao.TabIndex = 56;
-            this.tabCadastro.Controls.Add(this.gridViewRetencao);
+            this.tabLiqRetencao.Controls.Add(this.gridViewRetencao);
             // 
             // gridViewResumo
             // 
-            this.gridViewResumo.Location = new System.Drawing.Point(8, 1422);
+            this.gridViewResumo.Location = new System.Drawing.Point(6, 86);
             this.gridViewResumo.Name = "gridViewResumo";
-            this.gridViewResumo.Size = new System.Drawing.Size(960, 160);
+            this.gridViewResumo.Size = new System.Drawing.Size(930, 130);
             this.gridViewResumo.TabIndex = 57;
-            this.tabCadastro.Controls.Add(this.gridViewResumo);
+            this.tabResumoEmp.Controls.Add(this.gridViewResumo);
             // 
             // docGrid
             // 
-            this.docGrid.Location = new System.Drawing.Point(8, 1588);
+            this.docGrid.Location = new System.Drawing.Point(6, 8);
             this.docGrid.Name = "docGrid";
-            this.docGrid.Size = new System.Drawing.Size(960, 120);
+            this.docGrid.Size = new System.Drawing.Size(930, 250);
             this.docGrid.TabIndex = 58;
-            this.tabCadastro.Controls.Add(this.docGrid);
+            this.tabPage1.Controls.Add(this.docGrid);
             // 
             // docGridAnexos
             // 
-            this.docGridAnexos.Location = new System.Drawing.Point(8, 1714);
+            this.docGridAnexos.Location = new System.Drawing.Point(6, 8);
             this.docGridAnexos.Name = "docGridAnexos";
-            this.docGridAnexos.Size = new System.Drawing.Size(960, 120);
+            this.docGridAnexos.Size = new System.Drawing.Size(930, 250);
             this.docGridAnexos.TabIndex = 59;
-            this.tabCadastro.Controls.Add(this.docGridAnexos);
+            this.tabAnexos.Controls.Add(this.docGridAnexos);
             // 
             // label7
             // 
-            this.label7.Location = new System.Drawing.Point(8, 13);
+            this.label7.Location = new System.Drawing.Point(486, 239);
             this.label7.Size = new System.Drawing.Size(116, 16);
             this.label7.Text = "Titulo:";
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1705,31 +1767,31 @@ namespace Contabilis
             // 
             // label19
             // 
-            this.label19.Location = new System.Drawing.Point(508, 13);
+            this.label19.Location = new System.Drawing.Point(6, 11);
             this.label19.Size = new System.Drawing.Size(116, 16);
             this.label19.Text = "Tipo doc:";
             this.label19.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label19);
+            this.tabDocPagamento.Controls.Add(this.label19);
             // 
             // label21
             // 
-            this.label21.Location = new System.Drawing.Point(8, 39);
+            this.label21.Location = new System.Drawing.Point(481, 63);
             this.label21.Size = new System.Drawing.Size(116, 16);
             this.label21.Text = "Valor doc:";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label21);
+            this.tabDocPagamento.Controls.Add(this.label21);
             // 
             // label22
             // 
-            this.label22.Location = new System.Drawing.Point(508, 39);
+            this.label22.Location = new System.Drawing.Point(481, 11);
             this.label22.Size = new System.Drawing.Size(116, 16);
             this.label22.Text = "Num doc:";
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label22);
+            this.tabDocPagamento.Controls.Add(this.label22);
             // 
             // label26
             // 
-            this.label26.Location = new System.Drawing.Point(8, 65);
+            this.label26.Location = new System.Drawing.Point(6, 161);
             this.label26.Size = new System.Drawing.Size(116, 16);
             this.label26.Text = "Data pag:";
             this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1737,7 +1799,7 @@ namespace Contabilis
             // 
             // label24
             // 
-            this.label24.Location = new System.Drawing.Point(508, 65);
+            this.label24.Location = new System.Drawing.Point(6, 63);
             this.label24.Size = new System.Drawing.Size(116, 16);
             this.label24.Text = "Fornecedor:";
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1745,7 +1807,7 @@ namespace Contabilis
             // 
             // label18
             // 
-            this.label18.Location = new System.Drawing.Point(8, 91);
+            this.label18.Location = new System.Drawing.Point(6, 89);
             this.label18.Size = new System.Drawing.Size(116, 16);
             this.label18.Text = "Dotacao:";
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1753,23 +1815,23 @@ namespace Contabilis
             // 
             // label3
             // 
-            this.label3.Location = new System.Drawing.Point(508, 91);
+            this.label3.Location = new System.Drawing.Point(481, 37);
             this.label3.Size = new System.Drawing.Size(116, 16);
             this.label3.Text = "Agencia:";
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label3);
+            this.tabDocPagamento.Controls.Add(this.label3);
             // 
             // label2
             // 
-            this.label2.Location = new System.Drawing.Point(8, 117);
+            this.label2.Location = new System.Drawing.Point(6, 37);
             this.label2.Size = new System.Drawing.Size(116, 16);
             this.label2.Text = "Banco:";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label2);
+            this.tabDocPagamento.Controls.Add(this.label2);
             // 
             // label8
             // 
-            this.label8.Location = new System.Drawing.Point(508, 143);
+            this.label8.Location = new System.Drawing.Point(6, 37);
             this.label8.Size = new System.Drawing.Size(116, 16);
             this.label8.Text = "Tipo emp:";
             this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1777,15 +1839,15 @@ namespace Contabilis
             // 
             // label9
             // 
-            this.label9.Location = new System.Drawing.Point(8, 169);
+            this.label9.Location = new System.Drawing.Point(481, 37);
             this.label9.Size = new System.Drawing.Size(116, 16);
             this.label9.Text = "Resumo retido:";
             this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label9);
+            this.tabLiqRetencao.Controls.Add(this.label9);
             // 
             // label11
             // 
-            this.label11.Location = new System.Drawing.Point(508, 169);
+            this.label11.Location = new System.Drawing.Point(6, 135);
             this.label11.Size = new System.Drawing.Size(116, 16);
             this.label11.Text = "Processo:";
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1793,7 +1855,7 @@ namespace Contabilis
             // 
             // label1
             // 
-            this.label1.Location = new System.Drawing.Point(8, 195);
+            this.label1.Location = new System.Drawing.Point(6, 265);
             this.label1.Size = new System.Drawing.Size(116, 16);
             this.label1.Text = "Historico:";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1801,39 +1863,39 @@ namespace Contabilis
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(508, 221);
+            this.label16.Location = new System.Drawing.Point(481, 11);
             this.label16.Size = new System.Drawing.Size(116, 16);
             this.label16.Text = "Num cert:";
             this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label16);
+            this.tabCertidao.Controls.Add(this.label16);
             // 
             // label20
             // 
-            this.label20.Location = new System.Drawing.Point(8, 247);
+            this.label20.Location = new System.Drawing.Point(481, 37);
             this.label20.Size = new System.Drawing.Size(116, 16);
             this.label20.Text = "Validade cert:";
             this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label20);
+            this.tabCertidao.Controls.Add(this.label20);
             // 
             // label23
             // 
-            this.label23.Location = new System.Drawing.Point(508, 247);
+            this.label23.Location = new System.Drawing.Point(6, 37);
             this.label23.Size = new System.Drawing.Size(116, 16);
             this.label23.Text = "Emissao cert:";
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label23);
+            this.tabCertidao.Controls.Add(this.label23);
             // 
             // label15
             // 
-            this.label15.Location = new System.Drawing.Point(8, 273);
+            this.label15.Location = new System.Drawing.Point(6, 11);
             this.label15.Size = new System.Drawing.Size(116, 16);
             this.label15.Text = "Tipo cert:";
             this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label15);
+            this.tabCertidao.Controls.Add(this.label15);
             // 
             // label13
             // 
-            this.label13.Location = new System.Drawing.Point(508, 299);
+            this.label13.Location = new System.Drawing.Point(486, 161);
             this.label13.Size = new System.Drawing.Size(116, 16);
             this.label13.Text = "Valor bruto:";
             this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1841,15 +1903,15 @@ namespace Contabilis
             // 
             // label28
             // 
-            this.label28.Location = new System.Drawing.Point(508, 325);
+            this.label28.Location = new System.Drawing.Point(6, 37);
             this.label28.Size = new System.Drawing.Size(116, 16);
             this.label28.Text = "Valor retencao:";
             this.label28.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label28);
+            this.tabLiqRetencao.Controls.Add(this.label28);
             // 
             // label5
             // 
-            this.label5.Location = new System.Drawing.Point(8, 377);
+            this.label5.Location = new System.Drawing.Point(6, 187);
             this.label5.Size = new System.Drawing.Size(116, 16);
             this.label5.Text = "Valor liquido:";
             this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1857,7 +1919,7 @@ namespace Contabilis
             // 
             // label100
             // 
-            this.label100.Location = new System.Drawing.Point(508, 377);
+            this.label100.Location = new System.Drawing.Point(6, 213);
             this.label100.Size = new System.Drawing.Size(116, 16);
             this.label100.Text = "Valor pago:";
             this.label100.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1865,7 +1927,7 @@ namespace Contabilis
             // 
             // label101
             // 
-            this.label101.Location = new System.Drawing.Point(8, 403);
+            this.label101.Location = new System.Drawing.Point(486, 187);
             this.label101.Size = new System.Drawing.Size(116, 16);
             this.label101.Text = "Valor empenhado:";
             this.label101.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1873,23 +1935,23 @@ namespace Contabilis
             // 
             // label31
             // 
-            this.label31.Location = new System.Drawing.Point(508, 403);
+            this.label31.Location = new System.Drawing.Point(6, 63);
             this.label31.Size = new System.Drawing.Size(116, 16);
             this.label31.Text = "Resumo pag:";
             this.label31.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label31);
+            this.tabResumoEmp.Controls.Add(this.label31);
             // 
             // label33
             // 
-            this.label33.Location = new System.Drawing.Point(8, 429);
+            this.label33.Location = new System.Drawing.Point(481, 63);
             this.label33.Size = new System.Drawing.Size(116, 16);
             this.label33.Text = "Resumo liq apagar:";
             this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label33);
+            this.tabResumoEmp.Controls.Add(this.label33);
             // 
             // label12
             // 
-            this.label12.Location = new System.Drawing.Point(508, 429);
+            this.label12.Location = new System.Drawing.Point(486, 63);
             this.label12.Size = new System.Drawing.Size(116, 16);
             this.label12.Text = "Liquidacao:";
             this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1897,7 +1959,7 @@ namespace Contabilis
             // 
             // label25
             // 
-            this.label25.Location = new System.Drawing.Point(8, 455);
+            this.label25.Location = new System.Drawing.Point(486, 213);
             this.label25.Size = new System.Drawing.Size(116, 16);
             this.label25.Text = "Valor apagar:";
             this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1905,7 +1967,7 @@ namespace Contabilis
             // 
             // label32
             // 
-            this.label32.Location = new System.Drawing.Point(508, 455);
+            this.label32.Location = new System.Drawing.Point(6, 239);
             this.label32.Size = new System.Drawing.Size(116, 16);
             this.label32.Text = "Valor saldo:";
             this.label32.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1913,39 +1975,39 @@ namespace Contabilis
             // 
             // label27
             // 
-            this.label27.Location = new System.Drawing.Point(508, 481);
+            this.label27.Location = new System.Drawing.Point(481, 37);
             this.label27.Size = new System.Drawing.Size(116, 16);
             this.label27.Text = "Total pagar:";
             this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label27);
+            this.tabResumoEmp.Controls.Add(this.label27);
             // 
             // label37
             // 
-            this.label37.Location = new System.Drawing.Point(8, 507);
+            this.label37.Location = new System.Drawing.Point(6, 37);
             this.label37.Size = new System.Drawing.Size(116, 16);
             this.label37.Text = "Totala liquidar:";
             this.label37.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label37);
+            this.tabResumoEmp.Controls.Add(this.label37);
             // 
             // label34
             // 
-            this.label34.Location = new System.Drawing.Point(508, 507);
+            this.label34.Location = new System.Drawing.Point(6, 11);
             this.label34.Size = new System.Drawing.Size(116, 16);
             this.label34.Text = "Total liquidado:";
             this.label34.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label34);
+            this.tabResumoEmp.Controls.Add(this.label34);
             // 
             // label39
             // 
-            this.label39.Location = new System.Drawing.Point(8, 533);
+            this.label39.Location = new System.Drawing.Point(481, 11);
             this.label39.Size = new System.Drawing.Size(116, 16);
             this.label39.Text = "Total pago:";
             this.label39.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label39);
+            this.tabResumoEmp.Controls.Add(this.label39);
             // 
             // label43
             // 
-            this.label43.Location = new System.Drawing.Point(508, 533);
+            this.label43.Location = new System.Drawing.Point(592, 135);
             this.label43.Size = new System.Drawing.Size(116, 16);
             this.label43.Text = "Bordero:";
             this.label43.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1953,7 +2015,7 @@ namespace Contabilis
             // 
             // label42
             // 
-            this.label42.Location = new System.Drawing.Point(8, 559);
+            this.label42.Location = new System.Drawing.Point(444, 135);
             this.label42.Size = new System.Drawing.Size(116, 16);
             this.label42.Text = "Pb situacao:";
             this.label42.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1961,7 +2023,7 @@ namespace Contabilis
             // 
             // label36
             // 
-            this.label36.Location = new System.Drawing.Point(508, 559);
+            this.label36.Location = new System.Drawing.Point(6, 11);
             this.label36.Size = new System.Drawing.Size(116, 16);
             this.label36.Text = "Liquidacao:";
             this.label36.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1969,23 +2031,23 @@ namespace Contabilis
             // 
             // label29
             // 
-            this.label29.Location = new System.Drawing.Point(8, 585);
+            this.label29.Location = new System.Drawing.Point(6, 11);
             this.label29.Size = new System.Drawing.Size(116, 16);
             this.label29.Text = "Conta retencao:";
             this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label29);
+            this.tabLiqRetencao.Controls.Add(this.label29);
             // 
             // label45
             // 
-            this.label45.Location = new System.Drawing.Point(508, 585);
+            this.label45.Location = new System.Drawing.Point(6, 63);
             this.label45.Size = new System.Drawing.Size(116, 16);
             this.label45.Text = "Conta corrente:";
             this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label45);
+            this.tabDocPagamento.Controls.Add(this.label45);
             // 
             // label38
             // 
-            this.label38.Location = new System.Drawing.Point(8, 611);
+            this.label38.Location = new System.Drawing.Point(486, 37);
             this.label38.Size = new System.Drawing.Size(116, 16);
             this.label38.Text = "Data emp:";
             this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1993,7 +2055,7 @@ namespace Contabilis
             // 
             // label40
             // 
-            this.label40.Location = new System.Drawing.Point(508, 611);
+            this.label40.Location = new System.Drawing.Point(486, 11);
             this.label40.Size = new System.Drawing.Size(116, 16);
             this.label40.Text = "Dt liquidacao:";
             this.label40.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2001,43 +2063,43 @@ namespace Contabilis
             // 
             // label14
             // 
-            this.label14.Location = new System.Drawing.Point(8, 637);
+            this.label14.Location = new System.Drawing.Point(6, 37);
             this.label14.Size = new System.Drawing.Size(116, 16);
             this.label14.Text = "Conta credor:";
             this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label14);
+            this.tabContaCorrenteCredor.Controls.Add(this.label14);
             // 
             // label4
             // 
-            this.label4.Location = new System.Drawing.Point(508, 637);
+            this.label4.Location = new System.Drawing.Point(481, 37);
             this.label4.Size = new System.Drawing.Size(116, 16);
             this.label4.Text = "Operacao:";
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label4);
+            this.tabContaCorrenteCredor.Controls.Add(this.label4);
             // 
             // label6
             // 
-            this.label6.Location = new System.Drawing.Point(8, 663);
+            this.label6.Location = new System.Drawing.Point(6, 11);
             this.label6.Size = new System.Drawing.Size(116, 16);
             this.label6.Text = "Banco credor:";
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label6);
+            this.tabContaCorrenteCredor.Controls.Add(this.label6);
             // 
             // label48
             // 
-            this.label48.Location = new System.Drawing.Point(508, 663);
+            this.label48.Location = new System.Drawing.Point(481, 11);
             this.label48.Size = new System.Drawing.Size(116, 16);
             this.label48.Text = "Agencia credor:";
             this.label48.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label48);
+            this.tabContaCorrenteCredor.Controls.Add(this.label48);
             // 
             // label35
             // 
-            this.label35.Location = new System.Drawing.Point(8, 689);
+            this.label35.Location = new System.Drawing.Point(481, 11);
             this.label35.Size = new System.Drawing.Size(116, 16);
             this.label35.Text = "Percentual retencao:";
             this.label35.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label35);
+            this.tabLiqRetencao.Controls.Add(this.label35);
             // 
             // eventos
             // 
@@ -2081,7 +2143,7 @@ namespace Contabilis
             // 
             // frmCadNotaPagamento
             // 
-            this.ClientSize = new System.Drawing.Size(984, 450);
+            this.ClientSize = new System.Drawing.Size(984, 760);
             this.Controls.Add(this.paginas);
             this.Controls.Add(this.toolStrip);
             this.Controls.Add(this.pnTopo);
