@@ -1162,6 +1162,301 @@ BEGIN
    ORDER BY i.sq_itemnotapag;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Anulações do empenho, da liquidação e do pagamento (frmCadAnulacaoEmpenho, frmCadAnulacaoLiquidacao,
+-- frmCadAnulacaoPagamento)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Empenhos com saldo a liquidar (a anulação do empenho, a entrega de documentos, a solicitação de fornecimento).
+DROP PROCEDURE IF EXISTS pd_ConsEmpenhoALiquidar$$
+CREATE PROCEDURE pd_ConsEmpenhoALiquidar(IN sq_empenho INT, IN nu_empenho VARCHAR(20), IN fl_NaoincluirEmpMes TINYINT, IN fl_EmpenhoFolha TINYINT,
+  IN fl_ignorarResolucao TINYINT, IN fl_entregaDocumento TINYINT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN listElemento VARCHAR(4000), IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000), IN dt_base VARCHAR(40), IN nu_cnpjForneCredor VARCHAR(30),
+  IN ds_autoComplete VARCHAR(255), IN busca VARCHAR(255))
+BEGIN
+  SELECT x.*, x.vl_empenhado - x.vl_liquidado AS vl_aLiquidar FROM (
+    SELECT e.sq_empenho, e.nu_empenho, e.dt_ano, ix_tipoEmpenho(e.tp_empenho) AS tp_empenho, e.dt_emissao,
+           ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao,
+           ix_empenhoLiquido(e.nu_cnpj, e.dt_ano, e.sq_empenho, NULL) AS vl_empenhado,
+           ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'LIQ', NULL) AS vl_liquidado,
+           ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'PAG', NULL) AS vl_pago,
+           f.nm_fornecredor AS nm_forneCredor, e.nu_cnpjcpffornecredor, e.ds_empenho, e.cd_categoria, e.cd_itemdespesaexecucao,
+           a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, u.nm_unidorcamentaria, NULLIF(e.cd_solicitacao, 0) AS cd_solicitacao, e.cd_acao
+      FROM Empenho e
+      LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
+      LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+      LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+      LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+     WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano
+       AND (sq_empenho IS NULL OR sq_empenho = 0 OR e.sq_empenho = sq_empenho)
+       AND (nu_empenho IS NULL OR nu_empenho = '' OR e.nu_empenho = nu_empenho)
+       AND (nu_cnpjForneCredor IS NULL OR nu_cnpjForneCredor = '' OR e.nu_cnpjcpffornecredor = nu_cnpjForneCredor)
+       AND (dt_base IS NULL OR dt_base = '' OR e.dt_emissao <= ix_data(dt_base))
+       AND ix_naLista(orgaos, a.cd_orgao) AND ix_naLista(unidOrcs, a.cd_unidorcamentaria)
+       AND (ds_autoComplete IS NULL OR ds_autoComplete = '' OR CONCAT_WS(' ', e.nu_empenho, f.nm_fornecredor) LIKE CONCAT('%', ds_autoComplete, '%'))) x
+   WHERE x.vl_empenhado - x.vl_liquidado > 0
+   ORDER BY x.nu_empenho;
+END$$
+
+-- Resumo do empenho para a anulação (sq_anulacao: a anulação em alteração não conta no anulado).
+DROP PROCEDURE IF EXISTS pd_ObterResumoAnulEmp$$
+CREATE PROCEDURE pd_ObterResumoAnulEmp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN dt_base VARCHAR(40),
+  IN sq_empenho INT, IN sq_anulacao INT)
+BEGIN
+  SELECT r.vl_empenhado, r.vl_reforcado, r.vl_anulado, r.vl_liquidado, r.vl_pago,
+         r.vl_empenhado + r.vl_reforcado - r.vl_anulado - r.vl_liquidado AS vl_aLiquidar,
+         r.vl_empenhado + r.vl_reforcado - r.vl_anulado - r.vl_liquidado AS vl_aAnular
+    FROM (SELECT e.vl_empenho AS vl_empenhado,
+                 ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'REF', NULL) AS vl_reforcado,
+                 IFNULL((SELECT SUM(a.vl_anulacao) FROM Anulacao_empenho a WHERE a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.sq_empenho = e.sq_empenho
+                           AND (sq_anulacao IS NULL OR a.sq_anulacao <> sq_anulacao)), 0) AS vl_anulado,
+                 ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'LIQ', NULL) AS vl_liquidado,
+                 ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'PAG', NULL) AS vl_pago
+            FROM Empenho e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.sq_empenho = sq_empenho) r;
+END$$
+
+-- Anulações de empenho do exercício (a consulta de frmCadAnulacaoEmpenho) e uma delas para a tela.
+DROP PROCEDURE IF EXISTS pd_ConsAnulacao_empenho$$
+CREATE PROCEDURE pd_ConsAnulacao_empenho(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000))
+BEGIN
+  SELECT an.sq_anulacao, an.nu_processo, e.nu_empenho, an.dt_anulacao, an.vl_anulacao, an.sq_empenho, e.cd_acao,
+         ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao, f.nm_fornecredor AS nm_forneCredor, an.ds_motivo
+    FROM Anulacao_empenho an
+    JOIN Empenho e ON e.nu_cnpj = an.nu_cnpj AND e.dt_ano = an.dt_ano AND e.sq_empenho = an.sq_empenho
+    LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+   WHERE an.nu_cnpj = nu_cnpj AND an.dt_ano = dt_ano
+     AND ix_naLista(orgaos, a.cd_orgao) AND ix_naLista(unidOrcs, a.cd_unidorcamentaria)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', an.nu_processo, e.nu_empenho, f.nm_fornecredor, an.ds_motivo) LIKE CONCAT('%', busca, '%'))
+   ORDER BY CAST(an.nu_processo AS UNSIGNED);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ObterAnulacaoEmpenho$$
+CREATE PROCEDURE pd_ObterAnulacaoEmpenho(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_anulacao INT)
+BEGIN
+  SELECT an.sq_empenho, an.ds_motivo AS ds_Motivo, NULLIF(e.cd_solicitacao, 0) AS cd_solicitacao, e.dt_emissao, ix_tipoEmpenho(e.tp_empenho) AS tp_empenho
+    FROM Anulacao_empenho an
+    JOIN Empenho e ON e.nu_cnpj = an.nu_cnpj AND e.dt_ano = an.dt_ano AND e.sq_empenho = an.sq_empenho
+   WHERE an.nu_cnpj = nu_cnpj AND an.dt_ano = dt_ano AND an.sq_anulacao = sq_anulacao;
+END$$
+
+-- NAE, nota de alteração (anulação) de empenho (relNotaAnulacaoEmpenho.frx).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelNotaAnulacaoEmpenho$$
+CREATE PROCEDURE pd_Contabilidade_RelNotaAnulacaoEmpenho(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60))
+BEGIN
+  SELECT an.nu_processo, an.dt_anulacao, an.vl_anulacao, an.ds_motivo, e.nu_empenho, e.dt_emissao, e.vl_empenho,
+         ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao,
+         e.nu_cnpjcpffornecredor, f.nm_fornecredor, ix_empenhoLiquido(e.nu_cnpj, e.dt_ano, e.sq_empenho, NULL) AS vl_saldoEmpenho
+    FROM Anulacao_empenho an
+    JOIN Empenho e ON e.nu_cnpj = an.nu_cnpj AND e.dt_ano = an.dt_ano AND e.sq_empenho = an.sq_empenho
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+   WHERE an.nu_cnpj = nu_cnpj AND an.dt_ano = dt_ano AND an.nu_processo = nu_processo;
+END$$
+
+-- Valor anulado de uma liquidação (sem a anulação em alteração).
+DROP FUNCTION IF EXISTS ix_liquidacaoAnulada$$
+CREATE FUNCTION ix_liquidacaoAnulada(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_liquidacao INT, sq_anulacaoliq INT) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  DECLARE v DECIMAL(18,2);
+  SELECT IFNULL(SUM(a.vl_anulacao), 0) INTO v FROM Anulacao_liquidacao a
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_liquidacao = sq_liquidacao AND (sq_anulacaoliq IS NULL OR a.sq_anulacaoliq <> sq_anulacaoliq);
+  RETURN v;
+END$$
+
+-- Liquidações que ainda têm valor a anular (liquidado menos anulado menos pago), pelo número do processo.
+DROP PROCEDURE IF EXISTS pd_ListAnularLiquidacao$$
+CREATE PROCEDURE pd_ListAnularLiquidacao(IN nu_processo VARCHAR(60), IN fl_NaoincluirLiqMes TINYINT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN busca VARCHAR(255))
+BEGIN
+  SELECT x.*, x.vl_liquidacao - x.vl_anulacao - x.vl_pago AS vl_AAnular FROM (
+    SELECT l.sq_liquidacao, l.nu_processo, l.dt_liquidacao,
+           (SELECT CONCAT('NF ', GROUP_CONCAT(n.nu_notafiscal SEPARATOR ', ')) FROM Nota_fiscal n WHERE n.nu_cnpj = l.nu_cnpj AND n.dt_ano = l.dt_ano AND n.sq_liquidacao = l.sq_liquidacao) AS Documento,
+           e.nu_empenho, ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao, l.vl_liquidacao,
+           ix_liquidacaoAnulada(l.nu_cnpj, l.dt_ano, l.sq_liquidacao, NULL) AS vl_anulacao, ix_liquidacaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao) AS vl_pago,
+           f.nm_fornecredor AS nm_forneCredor, l.tp_documento, l.ds_observacao, l.sq_empenho,
+           (SELECT MIN(n.nu_notafiscal) FROM Nota_fiscal n WHERE n.nu_cnpj = l.nu_cnpj AND n.dt_ano = l.dt_ano AND n.sq_liquidacao = l.sq_liquidacao) AS nu_notaFiscal,
+           e.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor
+      FROM Liquidacao_empenho l
+      JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+      LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+     WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano
+       AND (nu_processo IS NULL OR nu_processo = '' OR l.nu_processo = nu_processo)) x
+   WHERE x.vl_liquidacao - x.vl_anulacao - x.vl_pago > 0
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', x.nu_processo, x.nu_empenho, x.nm_forneCredor) LIKE CONCAT('%', busca, '%'))
+   ORDER BY CAST(x.nu_processo AS UNSIGNED);
+END$$
+
+-- Grava a anulação da liquidação (com o número já gerado).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_InserirAnulacaoLiquidacao$$
+CREATE PROCEDURE pd_Contabilidade_InserirAnulacaoLiquidacao(OUT sq_anulacaoliq INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60),
+  IN sq_liquidacao INT, IN dt_anulacao DATETIME, IN vl_anulacao DECIMAL(18,2), IN ds_motivo TEXT, IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_anulacaoliq), 0) + 1 INTO sq_anulacaoliq FROM Anulacao_liquidacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Anulacao_liquidacao (sq_anulacaoliq, nu_cnpj, dt_ano, nu_processo, sq_liquidacao, dt_anulacao, vl_anulacao, ds_motivo, dt_anomes)
+  VALUES (sq_anulacaoliq, nu_cnpj, dt_ano, nu_processo, sq_liquidacao, dt_anulacao, vl_anulacao, ds_motivo, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ExcluirAnulacaoLiquidacao$$
+CREATE PROCEDURE pd_Contabilidade_ExcluirAnulacaoLiquidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_anulacaoliq INT)
+BEGIN
+  DELETE t FROM Item_anulacao_liquidacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_anulacaoliq = sq_anulacaoliq;
+  DELETE t FROM Anulacao_liquidacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_anulacaoliq = sq_anulacaoliq;
+END$$
+
+-- Resumo da liquidação para a anulação.
+DROP PROCEDURE IF EXISTS pd_ObterResumoAnulLiq$$
+CREATE PROCEDURE pd_ObterResumoAnulLiq(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_liquidacao INT, IN sq_anulacaoliq INT)
+BEGIN
+  SELECT l.vl_liquidacao AS vl_Liquidacao, ix_liquidacaoAnulada(l.nu_cnpj, l.dt_ano, l.sq_liquidacao, sq_anulacaoliq) AS vl_anulacao,
+         ix_liquidacaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao) AS vl_pago,
+         l.vl_liquidacao - ix_liquidacaoAnulada(l.nu_cnpj, l.dt_ano, l.sq_liquidacao, sq_anulacaoliq) - ix_liquidacaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao) AS vl_aAnular
+    FROM Liquidacao_empenho l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_liquidacao = sq_liquidacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ObterResumoAnulacaoLiq$$
+CREATE PROCEDURE pd_ObterResumoAnulacaoLiq(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_anulacaoLiq INT)
+BEGIN
+  SELECT an.ds_motivo AS ds_Motivo, l.dt_liquidacao, ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao,
+         (SELECT CONCAT('NF ', GROUP_CONCAT(n.nu_notafiscal SEPARATOR ', ')) FROM Nota_fiscal n WHERE n.nu_cnpj = l.nu_cnpj AND n.dt_ano = l.dt_ano AND n.sq_liquidacao = l.sq_liquidacao) AS documento,
+         l.vl_liquidacao AS vl_Liquidacao, ix_liquidacaoAnulada(l.nu_cnpj, l.dt_ano, l.sq_liquidacao, an.sq_anulacaoliq) AS vl_anuladoGeral,
+         ix_liquidacaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao) AS vl_pago,
+         l.vl_liquidacao - ix_liquidacaoAnulada(l.nu_cnpj, l.dt_ano, l.sq_liquidacao, an.sq_anulacaoliq) - ix_liquidacaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao) AS vl_aAnular
+    FROM Anulacao_liquidacao an
+    JOIN Liquidacao_empenho l ON l.nu_cnpj = an.nu_cnpj AND l.dt_ano = an.dt_ano AND l.sq_liquidacao = an.sq_liquidacao
+    JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+   WHERE an.nu_cnpj = nu_cnpj AND an.dt_ano = dt_ano AND an.sq_anulacaoliq = sq_anulacaoLiq;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ConsAnulacao_liquidacao$$
+CREATE PROCEDURE pd_ConsAnulacao_liquidacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000))
+BEGIN
+  SELECT an.sq_anulacaoliq AS sq_anulacaoLiq, an.sq_anulacaoliq AS sq_anulacao, an.sq_liquidacao, l.nu_processo AS nu_processoLiq, an.nu_processo,
+         an.dt_anulacao, an.vl_anulacao, e.nu_empenho, f.nm_fornecredor AS nm_forneCredor, an.ds_motivo
+    FROM Anulacao_liquidacao an
+    JOIN Liquidacao_empenho l ON l.nu_cnpj = an.nu_cnpj AND l.dt_ano = an.dt_ano AND l.sq_liquidacao = an.sq_liquidacao
+    JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+    LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+   WHERE an.nu_cnpj = nu_cnpj AND an.dt_ano = dt_ano
+     AND ix_naLista(orgaos, a.cd_orgao) AND ix_naLista(unidOrcs, a.cd_unidorcamentaria)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', an.nu_processo, l.nu_processo, e.nu_empenho, f.nm_fornecredor, an.ds_motivo) LIKE CONCAT('%', busca, '%'))
+   ORDER BY CAST(an.nu_processo AS UNSIGNED);
+END$$
+
+-- Nota de anulação da liquidação (relNotaAnulacaoLiquidacao.frx).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelNotaAnulacaoLiquidacao$$
+CREATE PROCEDURE pd_Contabilidade_RelNotaAnulacaoLiquidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60))
+BEGIN
+  SELECT an.nu_processo, an.dt_anulacao, an.vl_anulacao, an.ds_motivo, l.nu_processo AS nu_liquidacao, l.dt_liquidacao, l.vl_liquidacao,
+         e.nu_empenho, ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao, e.nu_cnpjcpffornecredor, f.nm_fornecredor
+    FROM Anulacao_liquidacao an
+    JOIN Liquidacao_empenho l ON l.nu_cnpj = an.nu_cnpj AND l.dt_ano = an.dt_ano AND l.sq_liquidacao = an.sq_liquidacao
+    JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+   WHERE an.nu_cnpj = nu_cnpj AND an.dt_ano = dt_ano AND an.nu_processo = nu_processo;
+END$$
+
+-- Pagamento de uma nota e o anulado dela.
+DROP FUNCTION IF EXISTS ix_pagamentoNota$$
+CREATE FUNCTION ix_pagamentoNota(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_notapag INT) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  DECLARE v DECIMAL(18,2);
+  SELECT IFNULL(SUM(pl.vl_pagoliq), 0) INTO v FROM Pagamento_liquidacao pl WHERE pl.nu_cnpj = nu_cnpj AND pl.dt_ano = dt_ano AND pl.sq_notapag = sq_notapag;
+  RETURN v;
+END$$
+
+DROP FUNCTION IF EXISTS ix_pagamentoAnulado$$
+CREATE FUNCTION ix_pagamentoAnulado(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_notapag INT, sq_anulacaopag INT) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  DECLARE v DECIMAL(18,2);
+  SELECT IFNULL(SUM(a.vl_anulacao), 0) INTO v FROM Anulacao_pagamento a
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_notapag = sq_notapag AND (sq_anulacaopag IS NULL OR a.sq_anulacaopag <> sq_anulacaopag);
+  RETURN v;
+END$$
+
+-- Notas de pagamento com valor a anular.
+DROP PROCEDURE IF EXISTS pd_ListAnularPagamento$$
+CREATE PROCEDURE pd_ListAnularPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60), IN dt_base VARCHAR(40), IN busca VARCHAR(255))
+BEGIN
+  SELECT x.*, x.vl_pagamento - x.vl_anulacao AS vl_AAnular FROM (
+    SELECT n.sq_notapag AS sq_notaPag, n.nu_processo, n.dt_pagamento, e.nu_empenho,
+           ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao,
+           ix_pagamentoNota(n.nu_cnpj, n.dt_ano, n.sq_notapag) AS vl_pagamento, ix_pagamentoAnulado(n.nu_cnpj, n.dt_ano, n.sq_notapag, NULL) AS vl_anulacao,
+           f.nm_fornecredor AS nm_forneCredor
+      FROM Nota_pagamento n
+      JOIN Empenho e ON e.nu_cnpj = n.nu_cnpj AND e.dt_ano = n.dt_ano AND e.sq_empenho = n.sq_empenho
+      LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+     WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano
+       AND (nu_processo IS NULL OR nu_processo = '' OR n.nu_processo = nu_processo)
+       AND (dt_base IS NULL OR dt_base = '' OR n.dt_pagamento <= ix_data(dt_base))) x
+   WHERE x.vl_pagamento - x.vl_anulacao > 0
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', x.nu_processo, x.nu_empenho, x.nm_forneCredor) LIKE CONCAT('%', busca, '%'))
+   ORDER BY CAST(x.nu_processo AS UNSIGNED);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_InserirAnulacaoPagamento$$
+CREATE PROCEDURE pd_Contabilidade_InserirAnulacaoPagamento(OUT sq_anulacaopag INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60),
+  IN sq_notapag INT, IN dt_anulacao DATETIME, IN vl_anulacao DECIMAL(18,2), IN ds_motivo TEXT, IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_anulacaopag), 0) + 1 INTO sq_anulacaopag FROM Anulacao_pagamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Anulacao_pagamento (sq_anulacaopag, nu_cnpj, dt_ano, nu_processo, sq_notapag, dt_anulacao, vl_anulacao, ds_motivo, dt_anomes)
+  VALUES (sq_anulacaopag, nu_cnpj, dt_ano, nu_processo, sq_notapag, dt_anulacao, vl_anulacao, ds_motivo, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ExcluirAnulacaoPagamento$$
+CREATE PROCEDURE pd_Contabilidade_ExcluirAnulacaoPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_anulacaopag INT)
+BEGIN
+  DELETE t FROM Item_anulacao_pagamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_anulacaopag = sq_anulacaopag;
+  DELETE t FROM Anulacao_pagamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_anulacaopag = sq_anulacaopag;
+END$$
+
+-- Resumo da nota para a anulação do pagamento (sq_anulacao: a anulação em alteração não conta).
+DROP PROCEDURE IF EXISTS pd_ObterResumoAnulPag$$
+CREATE PROCEDURE pd_ObterResumoAnulPag(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_notaPag INT, IN sq_anulacao INT)
+BEGIN
+  SELECT n.nu_processo, ix_pagamentoNota(n.nu_cnpj, n.dt_ano, n.sq_notapag) AS vl_pagamento,
+         ix_pagamentoAnulado(n.nu_cnpj, n.dt_ano, n.sq_notapag, sq_anulacao) AS vl_anulacao,
+         ix_pagamentoAnulado(n.nu_cnpj, n.dt_ano, n.sq_notapag, sq_anulacao) AS vl_anulado,
+         ix_pagamentoNota(n.nu_cnpj, n.dt_ano, n.sq_notapag) - ix_pagamentoAnulado(n.nu_cnpj, n.dt_ano, n.sq_notapag, sq_anulacao) AS vl_aAnular,
+         ix_empenhoValor(n.nu_cnpj, n.dt_ano, n.sq_empenho, 'LIQ', NULL) - ix_empenhoValor(n.nu_cnpj, n.dt_ano, n.sq_empenho, 'PAG', NULL) AS vl_aPagar
+    FROM Nota_pagamento n WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.sq_notapag = sq_notaPag;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ConsAnulacao_pagamento$$
+CREATE PROCEDURE pd_ConsAnulacao_pagamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000))
+BEGIN
+  SELECT an.sq_anulacaopag AS sq_anulacaoPag, an.sq_anulacaopag AS sq_anulacao, an.nu_processo, an.sq_notapag AS sq_notaPag, an.dt_anulacao, an.vl_anulacao,
+         an.ds_motivo AS ds_Motivo, n.nu_processo AS nu_processoPag, n.dt_pagamento, e.nu_empenho,
+         ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao, f.nm_fornecredor AS nm_forneCredor,
+         ix_pagamentoNota(n.nu_cnpj, n.dt_ano, n.sq_notapag) AS vl_pagamento,
+         ix_pagamentoNota(n.nu_cnpj, n.dt_ano, n.sq_notapag) - ix_pagamentoAnulado(n.nu_cnpj, n.dt_ano, n.sq_notapag, an.sq_anulacaopag) AS vl_aAnular
+    FROM Anulacao_pagamento an
+    JOIN Nota_pagamento n ON n.nu_cnpj = an.nu_cnpj AND n.dt_ano = an.dt_ano AND n.sq_notapag = an.sq_notapag
+    JOIN Empenho e ON e.nu_cnpj = n.nu_cnpj AND e.dt_ano = n.dt_ano AND e.sq_empenho = n.sq_empenho
+    LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+   WHERE an.nu_cnpj = nu_cnpj AND an.dt_ano = dt_ano
+     AND ix_naLista(orgaos, a.cd_orgao) AND ix_naLista(unidOrcs, a.cd_unidorcamentaria)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', an.nu_processo, n.nu_processo, e.nu_empenho, f.nm_fornecredor, an.ds_motivo) LIKE CONCAT('%', busca, '%'))
+   ORDER BY CAST(an.nu_processo AS UNSIGNED);
+END$$
+
+-- Nota de anulação do pagamento (relNotaAnulacaoPagamento.frx).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelNotaAnulacaoPagamento$$
+CREATE PROCEDURE pd_Contabilidade_RelNotaAnulacaoPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60))
+BEGIN
+  SELECT an.nu_processo, an.dt_anulacao, an.vl_anulacao, an.ds_motivo, n.nu_processo AS nu_pagamento, n.dt_pagamento,
+         ix_pagamentoNota(n.nu_cnpj, n.dt_ano, n.sq_notapag) AS vl_pagamento, e.nu_empenho,
+         ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao, e.nu_cnpjcpffornecredor, f.nm_fornecredor
+    FROM Anulacao_pagamento an
+    JOIN Nota_pagamento n ON n.nu_cnpj = an.nu_cnpj AND n.dt_ano = an.dt_ano AND n.sq_notapag = an.sq_notapag
+    JOIN Empenho e ON e.nu_cnpj = n.nu_cnpj AND e.dt_ano = n.dt_ano AND e.sq_empenho = n.sq_empenho
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+   WHERE an.nu_cnpj = nu_cnpj AND an.dt_ano = dt_ano AND an.nu_processo = nu_processo;
+END$$
+
 DELIMITER ;
 
 -- Tipos de documento de pagamento que as telas oferecem (nota de pagamento, netbanking, prestação de contas).

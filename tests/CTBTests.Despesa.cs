@@ -416,5 +416,150 @@ namespace Contabilis.Tests
         }
 
         #endregion
+
+        #region Anulações
+
+        /// <summary>
+        /// Sai do campo (o evento Leave que as telas de anulação usam para trazer o resumo).
+        /// </summary>
+        private static void Sair(Form tela, string campo, string proximo)
+        {
+            Controle<Control>(tela, campo).Focus();
+            Processar(30);
+            Controle<Control>(tela, proximo).Focus();
+            Processar(50);
+        }
+
+        [Fact]
+        public void AnulacaoEmpenho_ParteDoSaldoALiquidar_GravadaDevolveADotacaoEImpressa()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAnulacaoEmpenho tela = AbrirPeloBotao<frmCadAnulacaoEmpenho>("btnAnulacaoEmpenho_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskDataAnulacao", "15/03/" + ANO);
+                    Texto(tela, "dlEmpenhoALiquidar", empenho.NuEmpenho);
+                    Sair(tela, "dlEmpenhoALiquidar", "mskValor");
+                    Assert.True("1.000,00" == Controle<Control>(tela, "mskValorAAnular").Text, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "mskValor", "200,00");
+                    Texto(tela, "txtMotivo", "Quantidade entregue menor que a empenhada");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable anulacao = Consulta("SELECT * FROM Anulacao_empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho = " + empenho.SqEmpenho);
+                    Assert.True(anulacao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(200m, anulacao.Rows[0]["vl_anulacao"]);
+                    Assert.Equal(9200m, Convert.ToDecimal(Valor("SELECT ix_dotacaoDisponivel('" + CNPJ + "', '" + ANO + "', '2981', '33903000', '1500000', NULL)")));
+                    string impresso = RelatorioAbertoEmSegundoPlano();
+                    Assert.Contains("NAE - Nota de Alteração de Empenho", impresso);
+                    Assert.Contains("Anulação Nº " + anulacao.Rows[0]["nu_processo"] + " de 15/03/" + ANO + "   Valor anulado: 200,00", impresso);
+                    Assert.Contains("Saldo do empenho após a anulação: 800,00", impresso);
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+        [Fact]
+        public void AnulacaoLiquidacao_Total_GravadaDevolveOSaldoALiquidarEImpressa()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            LiquidacaoEmpenho liquidacao = LiquidacaoDeTeste(empenho, 0);
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAnulacaoLiquidacao tela = AbrirPeloBotao<frmCadAnulacaoLiquidacao>("btnAnulacaoLiquidacao_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskDataAnulacao", "22/03/" + ANO);
+                    Texto(tela, "dlLiquidacao", liquidacao.NuProcesso);
+                    Assert.True("600,00" == Controle<Control>(tela, "mskValor").Text, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "txtMotivo", "Nota fiscal devolvida ao fornecedor");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable anulacao = Consulta("SELECT * FROM Anulacao_liquidacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_liquidacao = " + liquidacao.SqLiquidacao);
+                    Assert.True(anulacao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(600m, anulacao.Rows[0]["vl_anulacao"]);
+                    Assert.Equal(0m, Convert.ToDecimal(Valor("SELECT ix_empenhoValor('" + CNPJ + "', '" + ANO + "', " + empenho.SqEmpenho + ", 'LIQ', NULL)")));
+                    Assert.Equal(600m, Valor("SELECT SUM(vl_anulacao) FROM Item_anulacao_liquidacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_anulacaoliq = " + anulacao.Rows[0]["sq_anulacaoliq"]));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", anulacao.Rows[0]["nu_processo"].ToString());
+                    Clicar(tela, "btnBuscar");
+                    Clicar(tela, "btnRetornar");
+                    Clicar(tela, "btnImprimir");
+                    string impresso = RelatorioAbertoEmSegundoPlano();
+                    Assert.Contains("Liquidação Nº " + liquidacao.NuProcesso, impresso);
+                    Assert.Contains("Valor anulado: 600,00   Motivo: Nota fiscal devolvida ao fornecedor", impresso);
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+
+        /// <summary>
+        /// O pagamento de teste da liquidação (pela regra de negócio, como a tela o grava): 600,00 em 25/03 por
+        /// transferência da conta 001/3001/98101.
+        /// </summary>
+        private static NotaPagamento PagamentoDeTeste(Empenho empenho, LiquidacaoEmpenho liquidacao)
+        {
+            DataTable documentos = new DataTable();
+            foreach (string c in new[] { "tp_docpagamento", "nu_documento", "cd_banco", "cd_agencia", "nu_contacorrente", "vl_documento", "vl_retido", "vl_retidoativo" }) documentos.Columns.Add(c);
+            documentos.Rows.Add("05", "778899", "001", "3001", "98101", "600", "0", "0");
+            DataTable liquidacoes = new DataTable();
+            liquidacoes.Columns.Add("sq_liquidacao");
+            liquidacoes.Columns.Add("vl_pagoliq");
+            liquidacoes.Rows.Add(liquidacao.SqLiquidacao.ToString(), "600");
+            DataTable itens = new DataTable();
+            foreach (string c in new[] { "sq_liquidacao", "cd_eventopcasp", "cd_contadebitada", "cd_contacreditada", "cd_subeventopcasp", "vl_pagoliq" }) itens.Columns.Add(c);
+            itens.Rows.Add(liquidacao.SqLiquidacao.ToString(), "4", "332110100", "213110100", "1", "600");
+
+            NotaPagamento nota = new NotaPagamento();
+            nota.NuCnpj = CNPJ;
+            nota.DtAno = ANO;
+            nota.SqEmpenho = empenho.SqEmpenho;
+            nota.DtPagamento = new DateTime(int.Parse(ANO), 3, 25);
+            nota.DtAnomes = ANO + "03";
+            nota.ItemNotaPagamento = documentos;
+            nota.PagamentoLiquidacao = liquidacoes;
+            nota.ItemPagamentoLiquidacao = itens;
+            nota.InserirCompleto(null, null);
+            return nota;
+        }
+
+        [Fact]
+        public void AnulacaoPagamento_DaNota_GravadaDevolveOSaldoAPagarEImpressa()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            NotaPagamento nota = PagamentoDeTeste(empenho, LiquidacaoDeTeste(empenho, 0));
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAnulacaoPagamento tela = AbrirPeloBotao<frmCadAnulacaoPagamento>("btnAnulacaoPagamento_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskDataAnulacao", "27/03/" + ANO);
+                    Texto(tela, "dlNotaPag", nota.NuProcesso);
+                    Assert.True("600,00" == Controle<Control>(tela, "mskValor").Text, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "txtMotivo", "Transferência devolvida pelo banco");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable anulacao = Consulta("SELECT * FROM Anulacao_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_notapag = " + nota.SqNotapag);
+                    Assert.True(anulacao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(600m, anulacao.Rows[0]["vl_anulacao"]);
+                    Assert.Equal(0m, Convert.ToDecimal(Valor("SELECT ix_empenhoValor('" + CNPJ + "', '" + ANO + "', " + empenho.SqEmpenho + ", 'PAG', NULL)")));
+                    string impresso = RelatorioAbertoEmSegundoPlano();
+                    Assert.Contains("Pagamento Nº " + nota.NuProcesso + " de 25/03/" + ANO + "   Valor pago: 600,00", impresso);
+                    Assert.Contains("Valor anulado: 600,00   Motivo: Transferência devolvida pelo banco", impresso);
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+        #endregion
     }
 }
