@@ -159,9 +159,9 @@ namespace _ixvivex.Tauro
             else if (controle is ComboBox)
             {
                 ComboBox combo = (ComboBox)controle;
-                // a lista ligada a uma tabela (DataSource) volta à primeira opção: as telas leem SelectedValue dela
+                // a lista ligada a uma tabela (DataSource) fica na opção em que está: as telas leem SelectedValue dela
                 // no SelectedIndexChanged e na gravação sem conferir se há seleção
-                combo.SelectedIndex = combo.DataSource != null && combo.Items.Count > 0 ? 0 : -1;
+                if (combo.DataSource == null) combo.SelectedIndex = -1;
                 if (combo.DropDownStyle != ComboBoxStyle.DropDownList) combo.Text = string.Empty;
             }
             else if (controle is CheckBox) ((CheckBox)controle).Checked = false;
