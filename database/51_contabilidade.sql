@@ -718,21 +718,6 @@ BEGIN
    ORDER BY e.cd_eventopcasp, e.cd_subeventopcasp;
 END$$
 
--- Sub-eventos ativos do evento (lista dlSubEventoPcasp de frmCadMovContabil e EventoPcasp.ConsultarSubevento):
--- listSubEvento restringe a uma lista de códigos separados por vírgula ou ponto e vírgula.
-DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsSubEventoPcasp$$
-CREATE PROCEDURE pd_Contabilidade_ConsSubEventoPcasp(IN cd_subeventopcasp INT, IN fl_listagem TINYINT(1), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
-  IN cd_eventopcasp VARCHAR(20), IN listSubEvento VARCHAR(1000), IN nu_cpfcnpjForneCredor VARCHAR(30), IN cd_categoria VARCHAR(20), IN cd_natureza VARCHAR(20))
-BEGIN
-  SELECT e.cd_subeventopcasp, e.nm_subeventopcasp, e.cd_eventopcasp, e.nm_eventopcasp
-    FROM Evento_pcasp e
-   WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.dt_desativacao IS NULL
-     AND (IFNULL(cd_eventopcasp, '') = '' OR e.cd_eventopcasp = cd_eventopcasp)
-     AND (cd_subeventopcasp IS NULL OR e.cd_subeventopcasp = cd_subeventopcasp)
-     AND (IFNULL(listSubEvento, '') = '' OR FIND_IN_SET(e.cd_subeventopcasp, REPLACE(listSubEvento, ';', ',')) > 0)
-   ORDER BY e.cd_eventopcasp, e.cd_subeventopcasp;
-END$$
-
 DROP PROCEDURE IF EXISTS pi_Item_evento_pcasp$$
 CREATE PROCEDURE pi_Item_evento_pcasp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_eventopcasp INT, IN cd_contadebitada VARCHAR(60),
   IN cd_contacreditada VARCHAR(60), IN cd_subeventopcasp INT, IN nu_controle VARCHAR(255), IN nu_controle2 VARCHAR(255), IN nu_controle3 VARCHAR(255),

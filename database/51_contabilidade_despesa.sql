@@ -574,7 +574,7 @@ BEGIN
   SELECT CAST(ix_ultimoDocumento(nu_cnpj, dt_ano) + 1 AS CHAR) AS nu_processo;
 END$$
 
--- Subeventos de um evento PCASP (a liquidação usa o evento 4, o pagamento o seu), ativos.
+-- Subeventos de um evento PCASP (a liquidação usa o evento 4, o pagamento o seu; frmCadMovContabil, EventoPcasp.ConsultarSubevento), ativos.
 DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsSubEventoPcasp$$
 CREATE PROCEDURE pd_Contabilidade_ConsSubEventoPcasp(IN cd_subeventopcasp INT, IN fl_listagem TINYINT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
   IN cd_eventopcasp VARCHAR(20), IN listSubEvento VARCHAR(4000), IN nu_cpfcnpjForneCredor VARCHAR(30), IN cd_categoria VARCHAR(20),
@@ -585,7 +585,7 @@ BEGIN
    WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.dt_desativacao IS NULL
      AND (cd_eventopcasp IS NULL OR cd_eventopcasp = '' OR e.cd_eventopcasp = cd_eventopcasp)
      AND (cd_subeventopcasp IS NULL OR e.cd_subeventopcasp = cd_subeventopcasp)
-     AND (listSubEvento IS NULL OR listSubEvento = '' OR FIND_IN_SET(e.cd_subeventopcasp, REPLACE(listSubEvento, '|', ',')) > 0)
+     AND (listSubEvento IS NULL OR listSubEvento = '' OR FIND_IN_SET(e.cd_subeventopcasp, REPLACE(REPLACE(listSubEvento, '|', ','), ';', ',')) > 0)
      AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', e.cd_subeventopcasp, e.nm_subeventopcasp) LIKE CONCAT('%', busca, '%'))
    ORDER BY e.cd_eventopcasp, e.cd_subeventopcasp;
 END$$
