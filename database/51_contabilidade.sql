@@ -1542,4 +1542,81 @@ BEGIN
   DROP TEMPORARY TABLE IF EXISTS ctb2_movimento;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- DIRF da contabilidade (frmExportacao, DIRF: ExportacaoDIRF do módulo 2 grava DIRF-aaaa.txt com pd_DIRF_Exportar)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- DIRF do ano-calendário (leiaute de registros separados por '|', como a do RH): o declarante (frmCadDirf ou a unidade
+-- gestora) e o responsável; depois, por código de receita (0588 pessoas físicas, 1708 pessoas jurídicas), cada
+-- credor pago no ano com imposto de renda retido: os rendimentos pagos (RTRT) e o IRRF (RTIRF) de cada mês. A
+-- retenção de imposto de renda é a da conta de retenção ligada à receita do IR (1113...) ou assim chamada.
+DROP PROCEDURE IF EXISTS pd_DIRF_Exportar$$
+CREATE PROCEDURE pd_DIRF_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  DECLARE v_resp VARCHAR(30);
+  DECLARE v_nat VARCHAR(10);
+  SELECT d.nu_cpfresponsavel, d.tp_natureza INTO v_resp, v_nat FROM Dirf d WHERE d.nu_cnpj = nu_cnpj AND d.dt_anocalendario = dt_ano LIMIT 1;
+  DROP TEMPORARY TABLE IF EXISTS ctb_dirf_pag;
+  CREATE TEMPORARY TABLE ctb_dirf_pag AS
+    SELECT n.nu_cnpjcpffornecredor AS nu_doc, CAST(RIGHT(n.dt_anomes, 2) AS UNSIGNED) AS n,
+           (SELECT IFNULL(SUM(p.vl_pagoliq), 0) FROM Item_pagamento_liquidacao p
+             WHERE p.nu_cnpj = n.nu_cnpj AND p.dt_ano = n.dt_ano AND p.sq_notapag = n.sq_notapag) AS vl_rend,
+           (SELECT IFNULL(SUM(r.vl_retencao), 0) FROM Retencao_pagamento r
+              JOIN Conta_contabil c ON c.nu_cnpj = r.nu_cnpj AND c.dt_ano = r.dt_ano AND c.cd_contacontabil = r.cd_contacontabil
+             WHERE r.nu_cnpj = n.nu_cnpj AND r.dt_ano = n.dt_ano AND r.sq_notapag = n.sq_notapag
+               AND (IFNULL(c.cd_itemreceita, '') LIKE '1113%' OR UPPER(c.nm_contacontabil) LIKE '%IRRF%'
+                    OR UPPER(c.nm_contacontabil) LIKE '%IMPOSTO DE RENDA%' OR UPPER(c.nm_contacontabil) LIKE '%IMPOSTO SOBRE A RENDA%')) AS vl_irrf
+      FROM Nota_pagamento n
+     WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND LEFT(IFNULL(n.dt_anomes, ''), 4) = dt_ano AND IFNULL(n.nu_cnpjcpffornecredor, '') <> '';
+  DROP TEMPORARY TABLE IF EXISTS ctb_dirf;
+  CREATE TEMPORARY TABLE ctb_dirf AS
+    SELECT REGEXP_REPLACE(d.nu_doc, '[^0-9]', '') AS nu_doc, fn_ExpPessoa(d.nu_doc) AS tp_pessoa,
+           IFNULL((SELECT MIN(f.nm_fornecredor) FROM Fornecedor_credor f WHERE f.nu_cnpj = nu_cnpj AND f.nu_cnpjcpffornecredor = d.nu_doc), '') AS nm_credor,
+           k.n, IFNULL(SUM(IF(d.n = k.n, d.vl_rend, 0)), 0) AS vl_rend, IFNULL(SUM(IF(d.n = k.n, d.vl_irrf, 0)), 0) AS vl_irrf
+      FROM ctb_dirf_pag d
+      JOIN (SELECT 1 n UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6 UNION SELECT 7 UNION SELECT 8
+            UNION SELECT 9 UNION SELECT 10 UNION SELECT 11 UNION SELECT 12) k
+     WHERE d.nu_doc IN (SELECT t.nu_doc FROM ctb_dirf_pag t GROUP BY t.nu_doc HAVING SUM(t.vl_irrf) > 0)
+     GROUP BY d.nu_doc, k.n;
+  SELECT x.registro FROM (
+    SELECT 1 AS ordem, '' AS chave, 0 AS sub, CONCAT('Dirf|', dt_ano + 1, '|', dt_ano, '|N||T17BS45|') AS registro
+    UNION ALL
+    SELECT 2, '', 0, CONCAT('RESPO|', rh_N(IFNULL(v_resp, ''), 11), '|', rh_Ascii(IFNULL((SELECT MIN(o.nm_funcionario) FROM Funcionario o
+      WHERE o.nu_cnpj = nu_cnpj AND o.nu_cpffunc = v_resp), u.nm_unidgestora)), '|', LEFT(rh_N(u.nu_telefone, 10), 2), '|',
+      SUBSTRING(rh_N(u.nu_telefone, 10), 3), '||||', LOWER(IFNULL(u.ds_email, '')), '|')
+    FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 3, '', 0, CONCAT('DECPJ|', rh_N(u.nu_cnpj, 14), '|', UPPER(rh_Ascii(u.nm_unidgestora)), '|', IFNULL(NULLIF(v_nat, ''), '2'), '|',
+      rh_N(IFNULL(v_resp, ''), 11), '|N|N|N|N|N|N|N||N|')
+    FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 4, '', 0, 'IDREC|0588|' FROM DUAL WHERE EXISTS (SELECT 1 FROM ctb_dirf d WHERE d.tp_pessoa = 'F')
+    UNION ALL
+    SELECT 5, d.nu_doc, 1, CONCAT('BPFDEC|', d.nu_doc, '|', UPPER(rh_Ascii(MIN(d.nm_credor))), '||N|N|')
+    FROM ctb_dirf d WHERE d.tp_pessoa = 'F' GROUP BY d.nu_doc
+    UNION ALL
+    SELECT 5, d.nu_doc, 2, CONCAT('RTRT|', GROUP_CONCAT(IF(d.vl_rend > 0, CAST(ROUND(d.vl_rend * 100) AS CHAR), '') ORDER BY d.n SEPARATOR '|'), '||')
+    FROM ctb_dirf d WHERE d.tp_pessoa = 'F' GROUP BY d.nu_doc
+    UNION ALL
+    SELECT 5, d.nu_doc, 3, CONCAT('RTIRF|', GROUP_CONCAT(IF(d.vl_irrf > 0, CAST(ROUND(d.vl_irrf * 100) AS CHAR), '') ORDER BY d.n SEPARATOR '|'), '||')
+    FROM ctb_dirf d WHERE d.tp_pessoa = 'F' GROUP BY d.nu_doc
+    UNION ALL
+    SELECT 6, '', 0, 'IDREC|1708|' FROM DUAL WHERE EXISTS (SELECT 1 FROM ctb_dirf d WHERE d.tp_pessoa = 'J')
+    UNION ALL
+    SELECT 7, d.nu_doc, 1, CONCAT('BPJDEC|', d.nu_doc, '|', UPPER(rh_Ascii(MIN(d.nm_credor))), '|')
+    FROM ctb_dirf d WHERE d.tp_pessoa = 'J' GROUP BY d.nu_doc
+    UNION ALL
+    SELECT 7, d.nu_doc, 2, CONCAT('RTRT|', GROUP_CONCAT(IF(d.vl_rend > 0, CAST(ROUND(d.vl_rend * 100) AS CHAR), '') ORDER BY d.n SEPARATOR '|'), '||')
+    FROM ctb_dirf d WHERE d.tp_pessoa = 'J' GROUP BY d.nu_doc
+    UNION ALL
+    SELECT 7, d.nu_doc, 3, CONCAT('RTIRF|', GROUP_CONCAT(IF(d.vl_irrf > 0, CAST(ROUND(d.vl_irrf * 100) AS CHAR), '') ORDER BY d.n SEPARATOR '|'), '||')
+    FROM ctb_dirf d WHERE d.tp_pessoa = 'J' GROUP BY d.nu_doc
+    UNION ALL
+    SELECT 9, '', 0, 'FIMDirf|'
+  ) x
+  ORDER BY x.ordem, x.chave, x.sub;
+  DROP TEMPORARY TABLE IF EXISTS ctb_dirf;
+  DROP TEMPORARY TABLE IF EXISTS ctb_dirf_pag;
+END$$
+
 DELIMITER ;

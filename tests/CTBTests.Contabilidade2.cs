@@ -1,0 +1,68 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// Contabilidade II: a DIRF da contabilidade pela tela de exportação e os relatórios contábeis que faltavam.
+    /// </summary>
+    public partial class CTBTests
+    {
+        #region DIRF da contabilidade
+
+        [Fact]
+        public void ExportacaoDirf_CredoresComImpostoDeRendaRetidoNoAno()
+        {
+            MesAberto(3);
+            OrcamentoExportado();
+            Contas("218810101|Consignações a Pagar|91002", "218810299|IRRF a Recolher|91003");
+            Executar("DELETE FROM Nota_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cnpjcpffornecredor IN ('52998224725', '12345678000190')");
+            Executar("REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '52998224725', 'Carlos Eduardo Lima'), " +
+                     "('" + CNPJ + "', '12345678000190', 'Papelaria Central Ltda')");
+            int pessoaFisica = EmpenhoLiquidadoEPago("52998224725", 2000, 150).SqEmpenho;
+            int pessoaJuridica = EmpenhoLiquidadoEPago("12345678000190", 900, 13.5).SqEmpenho;
+            // as duas retenções passam à conta do IR
+            Executar("UPDATE Retencao_pagamento r JOIN Nota_pagamento n ON n.nu_cnpj = r.nu_cnpj AND n.dt_ano = r.dt_ano AND n.sq_notapag = r.sq_notapag " +
+                     "SET r.cd_contacontabil = '218810299' WHERE n.nu_cnpj = '" + CNPJ + "' AND n.dt_ano = '" + ANO + "' AND n.sq_empenho IN (" + pessoaFisica + ", " + pessoaJuridica + ")");
+            CheckListSemFalha();
+            string pasta = PastaExportacao("exportacao_dirf");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmExportacao tela = AbrirPeloBotao<frmExportacao>("btnExportacaoContabilidade_Click");
+                try
+                {
+                    Controle<RadioButton>(tela, "rdbDirf").Checked = true;
+                    Marcar(tela, "DIRF");
+                    Texto(tela, "txtDestino", pasta);
+                    Clicar(tela, "btnExportar");
+                }
+                finally { Fechar(tela); }
+                Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+            }
+
+            // os empenhos de março saem do exercício (as exportações do mês de outros testes contam os seus)
+            Executar("DELETE FROM Nota_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho IN (" + pessoaFisica + ", " + pessoaJuridica + "); " +
+                     "DELETE FROM Liquidacao_empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho IN (" + pessoaFisica + ", " + pessoaJuridica + "); " +
+                     "DELETE FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho IN (" + pessoaFisica + ", " + pessoaJuridica + ")");
+            string[] linhas = Arquivo(pasta, "DIRF-" + ANO + ".txt");
+            Assert.Equal("Dirf|" + (int.Parse(ANO) + 1) + "|" + ANO + "|N||T17BS45|", linhas[0]);
+            Assert.StartsWith("DECPJ|" + CNPJ + "|", linhas[2]);
+            // a pessoa física no código 0588 e a jurídica no 1708: rendimentos e IR de março (o terceiro mês)
+            int pf = Array.IndexOf(linhas, "IDREC|0588|"), pj = Array.IndexOf(linhas, "IDREC|1708|");
+            Assert.True(pf > 0 && pj > pf, string.Join(Environment.NewLine, linhas));
+            Assert.Equal("BPFDEC|52998224725|CARLOS EDUARDO LIMA||N|N|", linhas[pf + 1]);
+            Assert.Equal("RTRT|||200000|||||||||||", linhas[pf + 2]);
+            Assert.Equal("RTIRF|||15000|||||||||||", linhas[pf + 3]);
+            Assert.Equal("BPJDEC|12345678000190|PAPELARIA CENTRAL LTDA|", linhas[pj + 1]);
+            Assert.Equal("RTIRF|||1350|||||||||||", linhas[pj + 3]);
+            Assert.Equal("FIMDirf|", linhas.Last());
+        }
+
+        #endregion
+    }
+}
