@@ -1619,4 +1619,232 @@ BEGIN
   DROP TEMPORARY TABLE IF EXISTS ctb_dirf_pag;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Relatórios do controle interno (frmRelatorioControleInterno, botão Relatórios Controle Interno): a despesa do
+-- exercício até o mês escolhido (dt_anoMes) pelos empenhos e as suas dotações.
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- A despesa até o mês em ctb2_despesa: de cada empenho, a classificação da ação, o elemento e o subelemento, a fonte,
+-- o credor e o empenhado, liquidado e pago (ix_empenhoValor, como as telas da despesa); e as dotações iniciais das
+-- ações (sq_empenho nulo), para a coluna da dotação.
+DROP PROCEDURE IF EXISTS ctb2_Despesa$$
+CREATE PROCEDURE ctb2_Despesa(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_anomes VARCHAR(20))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT IFNULL(NULLIF(p_anomes, ''), CONCAT(p_ano, '14'));
+  DROP TEMPORARY TABLE IF EXISTS ctb2_despesa;
+  CREATE TEMPORARY TABLE ctb2_despesa AS
+    SELECT e.sq_empenho, e.nu_empenho, e.dt_emissao, e.dt_anomes, e.cd_acao, a.cd_orgao, a.cd_unidorcamentaria, a.cd_funcao, a.cd_subfuncao,
+           e.cd_itemdespesa, IFNULL(NULLIF(e.cd_itemdespesaexecucao, ''), e.cd_itemdespesa) AS cd_subelemento, e.cd_fonterecurso,
+           e.nu_cnpjcpffornecredor, CAST(0 AS DECIMAL(18,2)) AS vl_dotacao,
+           ix_empenhoLiquido(e.nu_cnpj, e.dt_ano, e.sq_empenho, v_anomes) AS vl_empenhado,
+           ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'LIQ', v_anomes) AS vl_liquidado,
+           ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'PAG', v_anomes) AS vl_pago
+      FROM Empenho e
+      LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
+     WHERE e.nu_cnpj = p_cnpj AND e.dt_ano = p_ano AND e.dt_anomes <= v_anomes
+    UNION ALL
+    SELECT NULL, NULL, NULL, NULL, d.cd_acao, a.cd_orgao, a.cd_unidorcamentaria, a.cd_funcao, a.cd_subfuncao, d.cd_itemdespesa, d.cd_itemdespesa,
+           d.cd_fonterecurso, NULL, IFNULL(d.vl_saldoinicial, 0), 0, 0, 0
+      FROM Dotacao d
+      LEFT JOIN Acao a ON a.nu_cnpj = d.nu_cnpj AND a.dt_ano = d.dt_ano AND a.cd_acao = d.cd_acao
+     WHERE d.nu_cnpj = p_cnpj AND d.dt_ano = p_ano;
+END$$
+
+-- Grupo de natureza da despesa do elemento (os dois primeiros dígitos).
+DROP FUNCTION IF EXISTS ctb2_grupoDespesa$$
+CREATE FUNCTION ctb2_grupoDespesa(cd VARCHAR(60)) RETURNS VARCHAR(60) DETERMINISTIC
+  RETURN CASE LEFT(IFNULL(cd, ''), 2)
+    WHEN '31' THEN 'Pessoal e Encargos Sociais' WHEN '32' THEN 'Juros e Encargos da Dívida'
+    WHEN '33' THEN 'Outras Despesas Correntes (Custeio)' WHEN '44' THEN 'Investimentos'
+    WHEN '45' THEN 'Inversões Financeiras' WHEN '46' THEN 'Amortização da Dívida' ELSE 'Outras' END$$
+
+-- Despesa de pessoal, custeio e investimento (relDemonstrativoDespesaOrcPorTipo; fl_agruparUnidOrc: por unidade
+-- orçamentária; fl_resumo: só os grupos, sem os elementos).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelDespesaOrcPorTipo$$
+CREATE PROCEDURE pd_Contabilidade_RelDespesaOrcPorTipo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN fl_agruparUnidOrc TINYINT(1), IN fl_resumo TINYINT(1))
+BEGIN
+  CALL ctb2_Despesa(nu_cnpj, dt_ano, dt_anoMes);
+  SELECT IF(IFNULL(fl_agruparUnidOrc, 0) = 1, d.cd_unidorcamentaria, '') AS cd_unidorcamentaria,
+         IF(IFNULL(fl_agruparUnidOrc, 0) = 1, IFNULL(MIN(u.nm_unidorcamentaria), ''), '') AS nm_unidorcamentaria,
+         ctb2_grupoDespesa(d.cd_itemdespesa) AS nm_tipo,
+         IF(IFNULL(fl_resumo, 0) = 1, '', LEFT(d.cd_itemdespesa, 6)) AS cd_elemento,
+         IF(IFNULL(fl_resumo, 0) = 1, '', IFNULL(MIN(i.nm_itemdespesa), '')) AS nm_elemento,
+         SUM(d.vl_dotacao) AS vl_dotacao, SUM(d.vl_empenhado) AS vl_empenhado, SUM(d.vl_liquidado) AS vl_liquidado, SUM(d.vl_pago) AS vl_pago
+    FROM ctb2_despesa d
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = nu_cnpj AND u.dt_ano = dt_ano AND u.cd_unidorcamentaria = d.cd_unidorcamentaria
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+   GROUP BY 1, 3, 4
+  HAVING SUM(d.vl_dotacao) <> 0 OR SUM(d.vl_empenhado) <> 0
+   ORDER BY 1, LEFT(MIN(d.cd_itemdespesa), 2), 4;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_despesa;
+END$$
+
+-- Despesa por subelemento (relDemonstrativoDespSubElemento; fl_resumo: o total de cada subelemento, sem os empenhos).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelDespesaSubElemento$$
+CREATE PROCEDURE pd_Contabilidade_RelDespesaSubElemento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN fl_resumo TINYINT(1))
+BEGIN
+  CALL ctb2_Despesa(nu_cnpj, dt_ano, dt_anoMes);
+  SELECT d.cd_subelemento, IFNULL(MIN(i.nm_itemdespesa), '') AS nm_subelemento,
+         IF(IFNULL(fl_resumo, 0) = 1, '', d.nu_empenho) AS nu_empenho,
+         IF(IFNULL(fl_resumo, 0) = 1, '', IFNULL(MIN(f.nm_fornecredor), MIN(d.nu_cnpjcpffornecredor))) AS nm_fornecredor,
+         SUM(d.vl_empenhado) AS vl_empenhado, SUM(d.vl_liquidado) AS vl_liquidado, SUM(d.vl_pago) AS vl_pago
+    FROM ctb2_despesa d
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_itemdespesa = d.cd_subelemento
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = nu_cnpj AND f.nu_cnpjcpffornecredor = d.nu_cnpjcpffornecredor
+   WHERE d.sq_empenho IS NOT NULL
+   GROUP BY d.cd_subelemento, 3
+   ORDER BY d.cd_subelemento, 3;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_despesa;
+END$$
+
+-- Despesa orçamentária por categoria econômica (relDemonstrativoDespCategoriaAnalitico: a categoria, o grupo e o
+-- elemento; ...Resumo: a categoria e o grupo).
+DROP PROCEDURE IF EXISTS ctb2_DespesaCategoria$$
+CREATE PROCEDURE ctb2_DespesaCategoria(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_anomes VARCHAR(20), IN p_analitico TINYINT(1))
+BEGIN
+  CALL ctb2_Despesa(p_cnpj, p_ano, p_anomes);
+  SELECT IF(LEFT(d.cd_itemdespesa, 1) = '4', 'Despesas de Capital', 'Despesas Correntes') AS nm_categoria,
+         ctb2_grupoDespesa(d.cd_itemdespesa) AS nm_grupo,
+         IF(p_analitico = 1, LEFT(d.cd_itemdespesa, 6), '') AS cd_elemento,
+         IF(p_analitico = 1, IFNULL(MIN(i.nm_itemdespesa), ''), '') AS nm_elemento,
+         SUM(d.vl_dotacao) AS vl_dotacao, SUM(d.vl_empenhado) AS vl_empenhado, SUM(d.vl_liquidado) AS vl_liquidado, SUM(d.vl_pago) AS vl_pago
+    FROM ctb2_despesa d
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+   GROUP BY 1, 2, 3
+  HAVING SUM(d.vl_dotacao) <> 0 OR SUM(d.vl_empenhado) <> 0
+   ORDER BY LEFT(MIN(d.cd_itemdespesa), 1), LEFT(MIN(d.cd_itemdespesa), 2), 3;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_despesa;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelDespesaCategoria$$
+CREATE PROCEDURE pd_Contabilidade_RelDespesaCategoria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL ctb2_DespesaCategoria(nu_cnpj, dt_ano, dt_anoMes, 1);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelDespesaCategoriaResumo$$
+CREATE PROCEDURE pd_Contabilidade_RelDespesaCategoriaResumo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL ctb2_DespesaCategoria(nu_cnpj, dt_ano, dt_anoMes, 0);
+END$$
+
+-- Aplicação dos recursos do FUNDEB (relAplicacaoFundeb): a despesa das dotações marcadas do FUNDEB (tp_fundeb) ou
+-- das fontes do FUNDEB, separada em remuneração dos profissionais (pessoal, grupo 31) e outras despesas, por
+-- subfunção, com a parte de cada linha no pago.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelAplicacaoFundeb$$
+CREATE PROCEDURE pd_Contabilidade_RelAplicacaoFundeb(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  DECLARE v_total DECIMAL(18,2);
+  CALL ctb2_Despesa(nu_cnpj, dt_ano, dt_anoMes);
+  DROP TEMPORARY TABLE IF EXISTS ctb2_fundeb;
+  CREATE TEMPORARY TABLE ctb2_fundeb AS
+    SELECT IF(LEFT(d.cd_itemdespesa, 2) = '31', 'Remuneração dos Profissionais da Educação Básica', 'Outras Despesas') AS nm_aplicacao,
+           IFNULL(d.cd_subfuncao, '') AS cd_subfuncao, SUM(d.vl_dotacao) AS vl_dotacao, SUM(d.vl_empenhado) AS vl_empenhado,
+           SUM(d.vl_liquidado) AS vl_liquidado, SUM(d.vl_pago) AS vl_pago
+      FROM ctb2_despesa d
+      LEFT JOIN Fonte_recurso f ON f.cd_fonterecurso = d.cd_fonterecurso
+     WHERE EXISTS (SELECT 1 FROM Dotacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_acao = d.cd_acao AND t.cd_itemdespesa = d.cd_itemdespesa
+                      AND t.cd_fonterecurso = d.cd_fonterecurso AND IFNULL(t.tp_fundeb, '') NOT IN ('', '0'))
+        OR UPPER(IFNULL(f.nm_fonterecurso, '')) LIKE '%FUNDEB%'
+     GROUP BY 1, 2;
+  SELECT IFNULL(SUM(t.vl_pago), 0) INTO v_total FROM ctb2_fundeb t;
+  SELECT t.nm_aplicacao, t.cd_subfuncao, t.vl_dotacao, t.vl_empenhado, t.vl_liquidado, t.vl_pago,
+         CAST(IF(v_total = 0, 0, ROUND(t.vl_pago * 100 / v_total, 2)) AS DECIMAL(18,2)) AS pc_pago
+    FROM ctb2_fundeb t
+   ORDER BY t.nm_aplicacao DESC, t.cd_subfuncao;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_fundeb;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_despesa;
+END$$
+
+-- Ficha diária de dotação (relFichaDotacao): de cada dotação, a inicial e os empenhos até o mês, dia a dia, com o
+-- saldo depois de cada um.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelFichaDotacao$$
+CREATE PROCEDURE pd_Contabilidade_RelFichaDotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL ctb2_Despesa(nu_cnpj, dt_ano, dt_anoMes);
+  SELECT CONCAT_WS('.', d.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso) AS ds_dotacao, d.dt_emissao AS dt_movimento,
+         IF(d.sq_empenho IS NULL, 'Dotação inicial', CONCAT('Empenho ', d.nu_empenho, ' - ', IFNULL(f.nm_fornecredor, d.nu_cnpjcpffornecredor))) AS ds_movimento,
+         d.vl_dotacao AS vl_credito, d.vl_empenhado AS vl_debito,
+         CAST(SUM(d.vl_dotacao - d.vl_empenhado) OVER (PARTITION BY d.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso
+              ORDER BY d.sq_empenho IS NOT NULL, d.dt_emissao, d.sq_empenho ROWS UNBOUNDED PRECEDING) AS DECIMAL(18,2)) AS vl_saldo
+    FROM ctb2_despesa d
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = nu_cnpj AND f.nu_cnpjcpffornecredor = d.nu_cnpjcpffornecredor
+   ORDER BY d.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso, d.sq_empenho IS NOT NULL, d.dt_emissao, d.sq_empenho;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_despesa;
+END$$
+
+-- Empenhos liquidados no mês de bens móveis e imóveis e de material de consumo (relRelacaoEmpenhoLiquidacao):
+-- elementos 449051, 449052, 449061 e 339030, dos órgãos e unidades do usuário quando ele os tem.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelRelacaoEmpenhoLiquidacao$$
+CREATE PROCEDURE pd_Contabilidade_RelRelacaoEmpenhoLiquidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
+  IN orgaos VARCHAR(4000), IN unidOrcs VARCHAR(4000))
+BEGIN
+  SELECT LEFT(e.cd_itemdespesa, 6) AS cd_elemento, IFNULL(i.nm_itemdespesa, '') AS nm_elemento, e.nu_empenho,
+         IFNULL(f.nm_fornecredor, e.nu_cnpjcpffornecredor) AS nm_fornecredor, l.sq_liquidacao, l.dt_liquidacao, l.vl_liquidacao
+    FROM Liquidacao_empenho l
+    JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+    LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = e.nu_cnpj AND i.dt_ano = e.dt_ano AND i.cd_itemdespesa = e.cd_itemdespesa
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+     AND LEFT(e.cd_itemdespesa, 6) IN ('449051', '449052', '449061', '339030')
+     AND (IFNULL(orgaos, '') = '' OR FIND_IN_SET(a.cd_orgao, REPLACE(orgaos, ';', ',')) > 0)
+     AND (IFNULL(unidOrcs, '') = '' OR FIND_IN_SET(a.cd_unidorcamentaria, REPLACE(unidOrcs, ';', ',')) > 0)
+   ORDER BY 1, l.dt_liquidacao, e.nu_empenho;
+END$$
+
+-- Pagamentos em ordem cronológica (relFilaPagamento): as liquidações até o mês na ordem das suas datas, por fonte, com
+-- o pago, a data do último pagamento e o que falta pagar.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelFilaPagamento$$
+CREATE PROCEDURE pd_Contabilidade_RelFilaPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT x.cd_fonterecurso, x.nm_fonterecurso, x.dt_liquidacao, x.nu_empenho, x.nm_fornecredor, x.vl_liquidacao, x.vl_pago,
+         x.dt_pagamento, CAST(x.vl_liquidacao - x.vl_pago AS DECIMAL(18,2)) AS vl_apagar
+    FROM (SELECT e.cd_fonterecurso, IFNULL(fr.nm_fonterecurso, '') AS nm_fonterecurso, l.dt_liquidacao, e.nu_empenho, l.sq_liquidacao,
+                 IFNULL(f.nm_fornecredor, e.nu_cnpjcpffornecredor) AS nm_fornecredor, l.vl_liquidacao,
+                 CAST(IFNULL((SELECT SUM(p.vl_pagoliq) FROM Item_pagamento_liquidacao p JOIN Nota_pagamento n ON n.nu_cnpj = p.nu_cnpj
+                          AND n.dt_ano = p.dt_ano AND n.sq_notapag = p.sq_notapag
+                        WHERE p.nu_cnpj = l.nu_cnpj AND p.dt_ano = l.dt_ano AND p.sq_liquidacao = l.sq_liquidacao AND n.dt_anomes <= dt_anoMes), 0) AS DECIMAL(18,2)) AS vl_pago,
+                 (SELECT MAX(n.dt_pagamento) FROM Item_pagamento_liquidacao p JOIN Nota_pagamento n ON n.nu_cnpj = p.nu_cnpj
+                          AND n.dt_ano = p.dt_ano AND n.sq_notapag = p.sq_notapag
+                   WHERE p.nu_cnpj = l.nu_cnpj AND p.dt_ano = l.dt_ano AND p.sq_liquidacao = l.sq_liquidacao AND n.dt_anomes <= dt_anoMes) AS dt_pagamento
+            FROM Liquidacao_empenho l
+            JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+            LEFT JOIN Fonte_recurso fr ON fr.cd_fonterecurso = e.cd_fonterecurso AND fr.sg_uf = e.sg_uf
+            LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+           WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes <= dt_anoMes) x
+   ORDER BY x.cd_fonterecurso, x.dt_liquidacao, x.sq_liquidacao;
+END$$
+
+-- Certificado do controle interno (relCertificadoControleInterno): a unidade, o período e os totais que o certificado
+-- cita: a receita arrecadada e a despesa empenhada, liquidada e paga até o mês.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelCertificadoControleInterno$$
+CREATE PROCEDURE pd_Contabilidade_RelCertificadoControleInterno(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL ctb2_Despesa(nu_cnpj, dt_ano, dt_anoMes);
+  SELECT u.nm_unidgestora, u.nu_cnpj, dt_ano AS dt_ano,
+         CAST(IFNULL((SELECT SUM(g.vl_guia) FROM Guia_recolhimento g WHERE g.nu_cnpj = nu_cnpj AND g.dt_ano = dt_ano AND g.dt_anomes <= dt_anoMes), 0) AS DECIMAL(18,2)) AS vl_receita,
+         CAST(IFNULL((SELECT SUM(d.vl_empenhado) FROM ctb2_despesa d), 0) AS DECIMAL(18,2)) AS vl_empenhado,
+         CAST(IFNULL((SELECT SUM(d.vl_liquidado) FROM ctb2_despesa d), 0) AS DECIMAL(18,2)) AS vl_liquidado,
+         CAST(IFNULL((SELECT SUM(d.vl_pago) FROM ctb2_despesa d), 0) AS DECIMAL(18,2)) AS vl_pago
+    FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_despesa;
+END$$
+
+-- Despesa anual com entidades sem fins lucrativos (relDemonsDespONGAnalitico e ...PorMes): os empenhos do ano a
+-- credores marcados como OSCIP/ONG ou na modalidade 50, com o mês, o empenhado, o liquidado e o pago.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelDespesaONG$$
+CREATE PROCEDURE pd_Contabilidade_RelDespesaONG(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  CALL ctb2_Despesa(nu_cnpj, dt_ano, NULL);
+  SELECT d.nu_cnpjcpffornecredor, IFNULL(f.nm_fornecredor, '') AS nm_fornecredor, RIGHT(d.dt_anomes, 2) AS dt_mes, d.nu_empenho,
+         LEFT(d.cd_itemdespesa, 6) AS cd_elemento, d.vl_empenhado, d.vl_liquidado, d.vl_pago
+    FROM ctb2_despesa d
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = nu_cnpj AND f.nu_cnpjcpffornecredor = d.nu_cnpjcpffornecredor
+   WHERE d.sq_empenho IS NOT NULL AND (IFNULL(f.fl_oscipong, 0) = 1 OR SUBSTRING(d.cd_itemdespesa, 3, 2) = '50')
+   ORDER BY 2, d.dt_anomes, d.nu_empenho;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_despesa;
+END$$
+
 DELIMITER ;

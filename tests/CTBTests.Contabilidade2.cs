@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using _ixvivex.ContabilisBusinessRules;
 using Contabilis;
 using static Contabilis.Tests.Programa;
 
@@ -61,6 +62,49 @@ namespace Contabilis.Tests
             Assert.Equal("BPJDEC|12345678000190|PAPELARIA CENTRAL LTDA|", linhas[pj + 1]);
             Assert.Equal("RTIRF|||1350|||||||||||", linhas[pj + 3]);
             Assert.Equal("FIMDirf|", linhas.Last());
+        }
+
+        #endregion
+        #region Relatórios do controle interno
+
+        [Fact]
+        public void RelatoriosDoControleInterno_DespesaPorTipoSubelementoFichaDaDotacaoEFilaDePagamento()
+        {
+            MesAberto(3);
+            OrcamentoExportado();
+            Contas("218810101|Consignações a Pagar|91002");
+            Executar("REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '12345678000190', 'Papelaria Central Ltda')");
+            Empenho empenho = EmpenhoLiquidadoEPago("12345678000190", 1800, 198);
+            // o pagamento como a tela o grava também no pago da liquidação
+            Executar("REPLACE INTO Pagamento_liquidacao (nu_cnpj, dt_ano, sq_notapag, sq_liquidacao, vl_pagoliq) SELECT p.nu_cnpj, p.dt_ano, p.sq_notapag, p.sq_liquidacao, p.vl_pagoliq " +
+                     "FROM Item_pagamento_liquidacao p JOIN Nota_pagamento n ON n.nu_cnpj = p.nu_cnpj AND n.dt_ano = p.dt_ano AND n.sq_notapag = p.sq_notapag " +
+                     "WHERE n.nu_cnpj = '" + CNPJ + "' AND n.dt_ano = '" + ANO + "' AND n.sq_empenho = " + empenho.SqEmpenho);
+            string competencia = frmPrincipal.mesCompetencia;
+            frmPrincipal.mesCompetencia = "03";
+            frmRelatorioControleInterno tela = AbrirPeloBotao<frmRelatorioControleInterno>("btnRelatorioControleInterno_Click");
+            frmPrincipal.mesCompetencia = competencia;
+            try
+            {
+                Func<string, string> imprimir = modelo =>
+                {
+                    Todos(tela).OfType<RadioButton>().First(r => (r.Tag as string) == modelo).Checked = true;
+                    ComboBox mes = Controle<ComboBox>(tela, "cbbMes");
+                    mes.SelectedIndex = mes.Items.IndexOf(_ixvivex.Tauro.Funcoes.MesExtenso("03"));
+                    Clicar(tela, "btnImprimir");
+                    return RelatorioAbertoEmSegundoPlano();
+                };
+                string numero = empenho.NuEmpenho;
+                // a dotação inicial da unidade e, no custeio, o que foi empenhado, liquidado e pago até março
+                string porUnidade = imprimir("relDemonstrativoDespesaOrcPorTipoPorUO.frx");
+                Assert.Contains("02001   Fundo Municipal de Educação   Outras Despesas Correntes (Custeio)   339030   Material de Consumo   800.000,00", porUnidade);
+                Assert.Contains("Despesa Pessoal, Custeio e Investimento por Unid Orçamentária", porUnidade);
+                Assert.Contains("33903000   Material de Consumo   " + numero + "   Papelaria Central Ltda   1.800,00   1.800,00   1.800,00", imprimir("relDemonstrativoDespSubElemento.frx"));
+                string ficha = imprimir("relFichaDotacao.frx");
+                Assert.Contains("2001.33903000.1500000      Dotação inicial   800.000,00   0,00   800.000,00", ficha);
+                Assert.Contains("Empenho " + numero + " - Papelaria Central Ltda   0,00   1.800,00", ficha);
+                Assert.Contains("20/03/" + ANO + "   " + numero + "   Papelaria Central Ltda   1.800,00   1.800,00   28/03/" + ANO + "   0,00", imprimir("relFilaPagamento.frx"));
+            }
+            finally { Fechar(tela); }
         }
 
         #endregion
