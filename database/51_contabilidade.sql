@@ -1847,4 +1847,47 @@ BEGIN
   DROP TEMPORARY TABLE IF EXISTS ctb2_despesa;
 END$$
 
+-- Movimentação da dívida ativa no exercício (relDemonstrativoMovDividaAtiva): cada livro emitido no ano com as
+-- inscrições, o principal, os juros, a multa, a correção e o total inscrito, e os cancelados.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelMovDividaAtiva$$
+CREATE PROCEDURE pd_Contabilidade_RelMovDividaAtiva(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT l.nu_livro, l.dt_emissao, l.dt_cancelamento, COUNT(i.sq_itemlivrodividaativa) AS qt_inscricao,
+         CAST(IFNULL(SUM(i.vl_arrecadacao), 0) AS DECIMAL(18,2)) AS vl_principal, CAST(IFNULL(SUM(i.vl_juros), 0) AS DECIMAL(18,2)) AS vl_juros,
+         CAST(IFNULL(SUM(i.vl_multa), 0) AS DECIMAL(18,2)) AS vl_multa, CAST(IFNULL(SUM(i.vl_correcaomonetaria), 0) AS DECIMAL(18,2)) AS vl_correcao,
+         CAST(IFNULL(SUM(IFNULL(i.vl_arrecadacao, 0) + IFNULL(i.vl_juros, 0) + IFNULL(i.vl_multa, 0) + IFNULL(i.vl_correcaomonetaria, 0)), 0) AS DECIMAL(18,2)) AS vl_total
+    FROM Livro_divida_ativa l
+    LEFT JOIN Item_livro_divida_ativa i ON i.nu_cnpj = l.nu_cnpj AND i.sq_livrodividaativa = l.sq_livrodividaativa
+   WHERE l.nu_cnpj = nu_cnpj AND YEAR(l.dt_emissao) = dt_ano
+   GROUP BY l.sq_livrodividaativa, l.nu_livro, l.dt_emissao, l.dt_cancelamento
+   ORDER BY l.dt_emissao, l.nu_livro;
+END$$
+
+-- Controle da movimentação dos bens patrimoniais no exercício (relControleMovBensPatrimoniais): mês a mês, o valor dos
+-- bens tombados e o dos baixados, com o saldo dos bens desde o início do exercício.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelControleMovBensPatrimoniais$$
+CREATE PROCEDURE pd_Contabilidade_RelControleMovBensPatrimoniais(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DECLARE v_anterior DECIMAL(18,2);
+  SELECT IFNULL(SUM(p.vl_patrimonio), 0) INTO v_anterior FROM Patrimonio p
+   WHERE p.nu_cnpj = nu_cnpj AND YEAR(p.dt_tombo) < dt_ano
+     AND NOT EXISTS (SELECT 1 FROM Item_baixa_patrimonio ib JOIN Baixa_patrimonio b ON b.nu_cnpj = ib.nu_cnpj AND b.dt_ano = ib.dt_ano AND b.sq_baixa = ib.sq_baixa
+                      WHERE ib.nu_cnpj = p.nu_cnpj AND ib.sq_patrimonio = p.sq_patrimonio AND YEAR(b.dt_baixa) < dt_ano);
+  SELECT m.n AS nu_mes, v_anterior AS vl_anterior,
+         CAST(IFNULL((SELECT SUM(p.vl_patrimonio) FROM Patrimonio p WHERE p.nu_cnpj = nu_cnpj AND YEAR(p.dt_tombo) = dt_ano AND MONTH(p.dt_tombo) = m.n), 0) AS DECIMAL(18,2)) AS vl_incorporado,
+         CAST(IFNULL((SELECT SUM(p.vl_patrimonio) FROM Item_baixa_patrimonio ib
+                        JOIN Baixa_patrimonio b ON b.nu_cnpj = ib.nu_cnpj AND b.dt_ano = ib.dt_ano AND b.sq_baixa = ib.sq_baixa
+                        JOIN Patrimonio p ON p.nu_cnpj = ib.nu_cnpj AND p.sq_patrimonio = ib.sq_patrimonio
+                       WHERE ib.nu_cnpj = nu_cnpj AND YEAR(b.dt_baixa) = dt_ano AND MONTH(b.dt_baixa) = m.n), 0) AS DECIMAL(18,2)) AS vl_baixado,
+         CAST(v_anterior
+           + IFNULL((SELECT SUM(p.vl_patrimonio) FROM Patrimonio p WHERE p.nu_cnpj = nu_cnpj AND YEAR(p.dt_tombo) = dt_ano AND MONTH(p.dt_tombo) <= m.n), 0)
+           - IFNULL((SELECT SUM(p.vl_patrimonio) FROM Item_baixa_patrimonio ib
+                       JOIN Baixa_patrimonio b ON b.nu_cnpj = ib.nu_cnpj AND b.dt_ano = ib.dt_ano AND b.sq_baixa = ib.sq_baixa
+                       JOIN Patrimonio p ON p.nu_cnpj = ib.nu_cnpj AND p.sq_patrimonio = ib.sq_patrimonio
+                      WHERE ib.nu_cnpj = nu_cnpj AND YEAR(b.dt_baixa) = dt_ano AND MONTH(b.dt_baixa) <= m.n), 0) AS DECIMAL(18,2)) AS vl_saldo
+    FROM (SELECT 1 n UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6 UNION SELECT 7 UNION SELECT 8
+          UNION SELECT 9 UNION SELECT 10 UNION SELECT 11 UNION SELECT 12) m
+   ORDER BY m.n;
+END$$
+
 DELIMITER ;
