@@ -1890,4 +1890,48 @@ BEGIN
    ORDER BY m.n;
 END$$
 
+-- Repasses para a educação e a saúde (relDemonstrativoRepasseEducacao, relDemonstrativoRepasseSaude): mês a mês até o
+-- mês escolhido, a receita de impostos e transferências arrecadada (receitas 111..., 171... e 172...), o mínimo que a
+-- função deve receber dela (25% na educação, 15% na saúde), o pago nas ações da função (12 educação, 10 saúde) e a
+-- diferença, com os acumulados.
+DROP PROCEDURE IF EXISTS ctb2_RepasseFuncao$$
+CREATE PROCEDURE ctb2_RepasseFuncao(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_anomes VARCHAR(20), IN p_funcao VARCHAR(10), IN p_percentual DECIMAL(9,2))
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS ctb2_repasse;
+  CREATE TEMPORARY TABLE ctb2_repasse AS
+    SELECT m.n AS nu_mes,
+           CAST(IFNULL((SELECT SUM(g.vl_guia) FROM Guia_recolhimento g
+                         WHERE g.nu_cnpj = p_cnpj AND g.dt_ano = p_ano AND g.dt_anomes = CONCAT(p_ano, LPAD(m.n, 2, '0'))
+                           AND (g.cd_itemreceita LIKE '111%' OR g.cd_itemreceita LIKE '171%' OR g.cd_itemreceita LIKE '172%')), 0) AS DECIMAL(18,2)) AS vl_receita,
+           CAST(IFNULL((SELECT SUM(pl.vl_pagoliq) FROM Pagamento_liquidacao pl
+                          JOIN Nota_pagamento n ON n.nu_cnpj = pl.nu_cnpj AND n.dt_ano = pl.dt_ano AND n.sq_notapag = pl.sq_notapag
+                          JOIN Empenho e ON e.nu_cnpj = n.nu_cnpj AND e.dt_ano = n.dt_ano AND e.sq_empenho = n.sq_empenho
+                          JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
+                         WHERE n.nu_cnpj = p_cnpj AND n.dt_ano = p_ano AND n.dt_anomes = CONCAT(p_ano, LPAD(m.n, 2, '0')) AND a.cd_funcao = p_funcao), 0) AS DECIMAL(18,2)) AS vl_aplicado
+      FROM (SELECT 1 n UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6 UNION SELECT 7 UNION SELECT 8
+            UNION SELECT 9 UNION SELECT 10 UNION SELECT 11 UNION SELECT 12) m
+     WHERE CONCAT(p_ano, LPAD(m.n, 2, '0')) <= IFNULL(NULLIF(p_anomes, ''), CONCAT(p_ano, '12'));
+  SELECT r.nu_mes, r.vl_receita, CAST(ROUND(r.vl_receita * p_percentual / 100, 2) AS DECIMAL(18,2)) AS vl_minimo, r.vl_aplicado,
+         CAST(r.vl_aplicado - ROUND(r.vl_receita * p_percentual / 100, 2) AS DECIMAL(18,2)) AS vl_diferenca,
+         CAST(SUM(r.vl_receita) OVER (ORDER BY r.nu_mes) AS DECIMAL(18,2)) AS vl_receitaAcumulada,
+         CAST(SUM(r.vl_aplicado) OVER (ORDER BY r.nu_mes) AS DECIMAL(18,2)) AS vl_aplicadoAcumulado,
+         CAST(IF(SUM(r.vl_receita) OVER (ORDER BY r.nu_mes) = 0, 0,
+                 ROUND(SUM(r.vl_aplicado) OVER (ORDER BY r.nu_mes) * 100 / SUM(r.vl_receita) OVER (ORDER BY r.nu_mes), 2)) AS DECIMAL(18,2)) AS pc_aplicado
+    FROM ctb2_repasse r
+   ORDER BY r.nu_mes;
+  DROP TEMPORARY TABLE IF EXISTS ctb2_repasse;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelRepasseEducacao$$
+CREATE PROCEDURE pd_Contabilidade_RelRepasseEducacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL ctb2_RepasseFuncao(nu_cnpj, dt_ano, dt_anoMes, '12', 25);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelRepasseSaude$$
+CREATE PROCEDURE pd_Contabilidade_RelRepasseSaude(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  CALL ctb2_RepasseFuncao(nu_cnpj, dt_ano, dt_anoMes, '10', 15);
+END$$
+
 DELIMITER ;
