@@ -51,7 +51,6 @@ namespace Contabilis
         private void btnSuporteRemoto_Click(object sender, EventArgs e)
         {
             TeamViewer.Show();
-            }
         }
         
         private void btnItemAtaLicitacao_Click(object sender, EventArgs e)
