@@ -26,7 +26,9 @@ proc: BEGIN
   END IF;
   -- o SIOPS (frmExportacao) manda o bimestre: o período é o mês em que ele acaba
   IF tipo = 'SIOPS' THEN SET dt_anoMes = CONCAT(dt_ano, LPAD(CAST(dt_anoMes AS UNSIGNED) * 2, 2, '0')); END IF;
-  IF modulo = 5 THEN
+  -- os tipos do RH (frmExportacaoRH, frmEncerramentoMesRH) vão ao check list do RH; o mensal da contabilidade (frmCheckList)
+  -- e o do Sagres também mandam o módulo 5
+  IF modulo = 5 AND tipo IN ('FechamentoMes', 'Sefip', 'ESocial', 'Rais', 'Siprev', 'Banco', 'Dirf', 'Contracheque', 'Margem', 'Siope') THEN
     CALL pd_CheckListRH(nu_cnpj, dt_ano, dt_anoMes, tipo);
     LEAVE proc;
   END IF;

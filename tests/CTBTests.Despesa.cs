@@ -452,7 +452,7 @@ namespace Contabilis.Tests
                     DataTable anulacao = Consulta("SELECT * FROM Anulacao_empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho = " + empenho.SqEmpenho);
                     Assert.True(anulacao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
                     Assert.Equal(200m, anulacao.Rows[0]["vl_anulacao"]);
-                    Assert.Equal(9200m, Convert.ToDecimal(Valor("SELECT ix_dotacaoDisponivel('" + CNPJ + "', '" + ANO + "', '2981', '33903000', '1500000', NULL)")));
+                    Assert.Equal(9200m, Convert.ToDecimal(Valor("SELECT ix_saldoDotacao('" + CNPJ + "', '" + ANO + "', '2981', '33903000', '1500000', NULL, NULL)")));
                     string impresso = RelatorioAbertoEmSegundoPlano();
                     Assert.Contains("NAE - Nota de Alteração de Empenho", impresso);
                     Assert.Contains("Anulação Nº " + anulacao.Rows[0]["nu_processo"] + " de 15/03/" + ANO + "   Valor anulado: 200,00", impresso);

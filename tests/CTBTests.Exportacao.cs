@@ -837,7 +837,8 @@ namespace Contabilis.Tests
             Exportacao exportacao = new Exportacao(bancos, frmPrincipal.sg_uf, CNPJ, ANO);
             exportacao.setTipoImportacao(TipoExportacao.Banco, 5, frmPrincipal.tp_UnidGestora);
             Assert.Equal("Brasil", bancos.Items[1].ToString());
-            bancos.SetItemChecked(1, true);
+            // fora de uma tela a lista vem toda marcada (ExportacaoAbstract): só o Brasil
+            for (int i = 0; i < bancos.Items.Count; i++) bancos.SetItemChecked(i, i == 1);
             exportacao.Empresa = frmPrincipal.nm_unidGestora;
             exportacao.Federacao = frmPrincipal.federacao;
             exportacao.flBancos = true;
