@@ -827,12 +827,12 @@ ALTER TABLE Ppa_receita_orcamentaria MODIFY COLUMN fl_percentual TINYINT(1) NULL
 
 DELIMITER $$
 
--- Lista de códigos da lotação do usuário ("01|02|", vazia = todos: frmPrincipal.Orgaos/UnidOrcs).
+-- Lista de códigos da lotação do usuário ("01|02|", também sem a barra final ou com vírgulas; vazia = todos: frmPrincipal.Orgaos/UnidOrcs).
 DROP FUNCTION IF EXISTS ix_naLista$$
 CREATE FUNCTION ix_naLista(lista VARCHAR(4000), codigo VARCHAR(255)) RETURNS INT
 DETERMINISTIC
 BEGIN
-  RETURN lista IS NULL OR lista = '' OR INSTR(CONCAT('|', lista), CONCAT('|', codigo, '|')) > 0;
+  RETURN lista IS NULL OR lista = '' OR INSTR(CONCAT('|', REPLACE(lista, ',', '|'), '|'), CONCAT('|', codigo, '|')) > 0;
 END$$
 
 -- ===================================================================================== estrutura do orçamento
