@@ -91,12 +91,29 @@ namespace Contabilis.Tests
             Processar(500);
             timer.Stop();
             if (!aberta) telasDaJanela = Application.OpenForms.Cast<Form>().ToList();
+            if (vigia == null)
+            {
+                // uma caixa de mensagem que aparece depois do fim do teste que a provocou (um trabalho em segundo plano)
+                // ficaria aberta à espera de alguém: passados 20 segundos, é fechada e dita na saída
+                Dictionary<Form, DateTime> vistas = new Dictionary<Form, DateTime>();
+                vigia = new Timer { Interval = 1000 };
+                vigia.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        if (!vistas.ContainsKey(f)) vistas[f] = DateTime.Now;
+                        else if (DateTime.Now - vistas[f] > TimeSpan.FromSeconds(20)) { Console.WriteLine("Caixa de mensagem esquecida, fechada: " + f.Text); f.Close(); }
+                    }
+                };
+                vigia.Start();
+            }
             janelaAberta = principal;
             return principal;
         }
 
         internal static frmPrincipal janelaAberta;
         private static List<Form> telasDaJanela;
+        private static Timer vigia;
 
         /// <summary>
         /// Fecha as telas que o teste abriu; a janela principal fica aberta para os outros testes da classe, como o
