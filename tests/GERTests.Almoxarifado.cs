@@ -78,6 +78,7 @@ namespace Contabilis.Tests
                        REPLACE INTO Unidade_medida (sq_unidade, nm_unidade, sg_unidade, fl_divisivel) VALUES (901, 'Resma', 'RS', 0);
                        REPLACE INTO Produto (nu_cnpj, sq_produto, nm_produto, cd_grupo, sq_unidade) VALUES ('" + CNPJ + @"', 9501, 'Resma de papel (teste)', '3016', 901);
                        REPLACE INTO Produto_almoxarifado (nu_cnpj, sq_produto, sq_unidade, qt_unidadesaida) VALUES ('" + CNPJ + @"', 9501, 901, 1);
+                       DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + @"' AND nu_cpffunc = '11144477735';
                        REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '11144477735', '9002', 'Maria Solicitante', 1);");
         }
 

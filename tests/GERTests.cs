@@ -667,6 +667,7 @@ namespace Contabilis.Tests
         public void SolicitacaoViagem_PendenteDoSolicitante_EncontradaNaConsulta()
         {
             Executar(@"DELETE FROM Solicitacao WHERE nu_cnpj = '" + CNPJ + @"' AND nm_destino = 'Itabaiana (teste)';
+                       DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + @"' AND nu_cpffunc = '11144477735';
                        REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '11144477735', '9002', 'Maria Solicitante', 1);");
             frmPrincipal principal = AbrirJanelaPrincipal();
             using (Mensagens mensagens = new Mensagens())
@@ -713,6 +714,7 @@ namespace Contabilis.Tests
                        DELETE FROM Viagem WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo = 9203;
                        DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + @"' AND nu_cpffunc = '45612378955';
                        REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '45612378955', '9003', 'Jose Condutor', 1);
+                       DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + @"' AND nu_cpffunc = '11144477735';
                        REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '11144477735', '9002', 'Maria Solicitante', 1);
                        REPLACE INTO Solicitacao (sq_solicitacao, nu_cnpj, dt_ano, dt_solicitacao, nm_destino, nu_cpffunc, nu_matricula, dt_viagem, ds_motivo, tp_status, dt_anomes)
                          VALUES (9203, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-04-01', 'Lagarto (teste)', '11144477735', '9002', '" + ANO + "-04-20 07:00', 'Reunião regional', 'P', '" + ANO + "04');");

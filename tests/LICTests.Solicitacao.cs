@@ -29,6 +29,7 @@ namespace Contabilis.Tests
                      "DELETE FROM Ocorrencia_solicitacao_despesa WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Reforco_solicitacao_despesa WHERE nu_cnpj = '" + CNPJ + "';" +
                      "DELETE FROM Anulacao_solicitacao_despesa WHERE nu_cnpj = '" + CNPJ + "';" +
                      "DELETE FROM Acao WHERE nu_cnpj = '" + CNPJ + "' AND cd_acao = '2001'; DELETE FROM Dotacao WHERE nu_cnpj = '" + CNPJ + "' AND cd_acao = '2001';" +
+                     "DELETE FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND cd_acao = '2001';" + // os de outros módulos na ação tiram do saldo
                      "INSERT INTO Acao (nu_cnpj, dt_ano, cd_acao, nm_acao, cd_orgao, cd_unidorcamentaria) VALUES ('" + CNPJ + "', '" + ANO + "', '2001', 'Manutenção da Secretaria', '02', '02001');" +
                      "INSERT IGNORE INTO Item_despesa (nu_cnpj, dt_ano, cd_itemdespesa, nm_itemdespesa, sg_uf) VALUES ('" + CNPJ + "', '" + ANO + "', '33903000', 'Material de Consumo', 'SE');" +
                      "INSERT IGNORE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso) VALUES ('SE', '1500000', 'Recursos não Vinculados de Impostos');" +

@@ -234,7 +234,7 @@ namespace Contabilis.Tests
             PrepararCredito();
             string ug = "'" + CNPJ + "', '" + ANO + "'";
             Executar("DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
-                     "INSERT IGNORE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES (" + ug + ", '11125001', 'IPTU - Principal', 'S', 'SE');" +
+                     "REPLACE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES (" + ug + ", '11125001', 'IPTU - Principal', 'S', 'SE');" +
                      "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, dt_anomes) VALUES (" + ug + ", '11125001', 'SE', '1500000', 1500, '" + ANO + "14');" +
                      "INSERT INTO Credito_adicional (sq_credito, nu_cnpj, dt_ano, tp_fundamento, nu_credito, dt_pubcredito, sg_uf, tp_creditofundamento, dt_anolei, nu_leiautorizativa, vl_superavit, dt_anomes) " +
                      "VALUES (901, " + ug + ", '01', 7702, '" + ANO + "-12-10', 'SE', '1', '" + ANO + "', 7711, 250, '" + ANO + "12');" +

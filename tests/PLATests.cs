@@ -900,7 +900,7 @@ namespace Contabilis.Tests
             PrepararClassificacao();
             string ug = "'" + CNPJ + "', '" + ANO + "'";
             Executar("DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
-                     "INSERT IGNORE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES (" + ug + ", '11125001', 'IPTU - Principal', 'S', 'SE');" +
+                     "REPLACE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES (" + ug + ", '11125001', 'IPTU - Principal', 'S', 'SE');" +
                      "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, dt_anomes) VALUES (" + ug + ", '11125001', 'SE', '1500000', 420000, '" + ANO + "14');" +
                      "INSERT INTO Acao (nu_cnpj, dt_ano, cd_acao, nm_acao, cd_orgao, cd_unidorcamentaria) VALUES (" + ug + ", '2902', 'Encargos Gerais', '29000', '290001');" +
                      "INSERT INTO Dotacao (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, cd_fonterecurso, sg_uf, vl_saldoinicial, dt_anomes) VALUES (" + ug + ", '2902', '33903900', '1500000', 'SE', 380000, '" + ANO + "14')");
@@ -986,7 +986,7 @@ namespace Contabilis.Tests
         {
             string ug = "'" + CNPJ + "', '" + ANO + "'";
             Executar("DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; DELETE FROM Receita_orcamentaria_cronograma WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
-                     "INSERT IGNORE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES (" + ug + ", '11125001', 'IPTU - Principal', 'S', 'SE');" +
+                     "REPLACE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES (" + ug + ", '11125001', 'IPTU - Principal', 'S', 'SE');" +
                      "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, dt_anomes) VALUES (" + ug + ", '11125001', 'SE', '1500000', 120000, '" + ANO + "14');" +
                      "CALL pd_Contabilidade_RegeraReceitaPorFonte(" + ug + ", '11125001')");
             frmPrincipal principal = AbrirJanelaPrincipal();

@@ -28,6 +28,8 @@ namespace Contabilis.Tests
             Executar("DELETE FROM Lancamento WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
             foreach (string tabela in new[] { "Cargo_funcionario", "Lotacao_funcionario", "Dependente", "Funcionario" })
                 Executar("DELETE FROM " + tabela + " WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
+            // a matrícula é única na unidade: outro funcionário que um teste de outro módulo tenha deixado com ela sai
+            Executar("DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + "' AND nu_matricula = '" + MATRICULA_FOLHA + "'");
             Executar("INSERT IGNORE INTO Cargo (nu_cnpj, cd_cargo, nm_cargo, qt_vagas, sq_evento, qt_horasmensal) VALUES ('" + CNPJ + "', '9301', 'Agente Administrativo', 5, 1, 200)");
             Executar("INSERT IGNORE INTO Nivel (nu_cnpj, cd_cargo, sq_nivel, nm_nivel) VALUES ('" + CNPJ + "', '9301', 1, 'Nível I')");
             Executar("INSERT IGNORE INTO Orgao (nu_cnpj, dt_ano, cd_orgao, nm_orgao) VALUES ('" + CNPJ + "', '" + ANO + "', '93', 'Secretaria de Administração')");
