@@ -3568,3 +3568,58 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- Copia as linhas da entidade de um exercício para o seguinte (a mesma tabela, com dt_ano trocado e, havendo, o mês
+-- dt_anomes no orçamento em elaboração, mês 14); as linhas que o novo exercício já tem ficam.
+DROP PROCEDURE IF EXISTS ix_copiarExercicio$$
+CREATE PROCEDURE ix_copiarExercicio(IN p_tabela VARCHAR(64), IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_anoNovo VARCHAR(20))
+BEGIN
+  DECLARE v_colunas TEXT;
+  DECLARE v_valores TEXT;
+  SELECT GROUP_CONCAT(CONCAT('`', c.column_name, '`') ORDER BY c.ordinal_position),
+         GROUP_CONCAT(CASE c.column_name WHEN 'dt_ano' THEN QUOTE(p_anoNovo) WHEN 'dt_anomes' THEN QUOTE(CONCAT(p_anoNovo, '14'))
+                      ELSE CONCAT('`', c.column_name, '`') END ORDER BY c.ordinal_position)
+    INTO v_colunas, v_valores
+    FROM information_schema.COLUMNS c
+   WHERE c.table_schema = DATABASE() AND c.table_name = p_tabela;
+  SET @ix_sql = CONCAT('INSERT IGNORE INTO `', p_tabela, '` (', v_colunas, ') SELECT ', v_valores, ' FROM `', p_tabela,
+                       '` WHERE nu_cnpj = ', QUOTE(p_cnpj), ' AND dt_ano = ', QUOTE(p_ano));
+  PREPARE ix_comando FROM @ix_sql;
+  EXECUTE ix_comando;
+  DEALLOCATE PREPARE ix_comando;
+END$$
+
+-- Abertura do exercício (frmAberturaExercicio): o exercício seguinte da unidade gestora, com os parâmetros do atual
+-- (o orçamento em elaboração, mês 14; os módulos em janeiro) e, se pedido, a estrutura do orçamento (órgãos, unidades
+-- orçamentárias e programas) e os elementos da despesa e da receita.
+DROP PROCEDURE IF EXISTS pd_AberturaExercicio$$
+CREATE PROCEDURE pd_AberturaExercicio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoNovo VARCHAR(20), IN fl_estrutura TINYINT(1), IN fl_elementos TINYINT(1))
+BEGIN
+  IF dt_anoNovo IS NULL OR CAST(dt_anoNovo AS SIGNED) <> CAST(dt_ano AS SIGNED) + 1 THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O exercício aberto é o seguinte ao atual.';
+  END IF;
+  IF EXISTS (SELECT 1 FROM Unid_gestora_exercicio e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_anoNovo) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O exercício já está aberto para esta entidade.';
+  END IF;
+  INSERT INTO Unid_gestora_exercicio (nu_cnpj, dt_ano) VALUES (nu_cnpj, dt_anoNovo);
+  CALL ix_copiarExercicio('Parametros', nu_cnpj, dt_ano, dt_anoNovo);
+  UPDATE Parametros p SET p.dt_mesreferencia = '14', p.dt_mescompetencia = '14', p.fl_anoencerrado = 0, p.dt_fechamentodiario = NULL,
+         p.dt_bloqueioempordinario = NULL, p.dt_mesrh = '01', p.dt_mescompetenciarh = '01', p.dt_mesalmoxarifado = '01', p.dt_mespatrimonio = '01',
+         p.dt_mestributos = '01', p.dt_meslicitacao = '01', p.dt_mesfrota = '01'
+   WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_anoNovo;
+  CALL ix_copiarExercicio('Parametros_processo', nu_cnpj, dt_ano, dt_anoNovo);
+  CALL ix_copiarExercicio('Parametros_rh', nu_cnpj, dt_ano, dt_anoNovo);
+  IF IFNULL(fl_estrutura, 0) = 1 THEN
+    CALL ix_copiarExercicio('Orgao', nu_cnpj, dt_ano, dt_anoNovo);
+    CALL ix_copiarExercicio('Unid_orcamentaria', nu_cnpj, dt_ano, dt_anoNovo);
+    CALL ix_copiarExercicio('Programa', nu_cnpj, dt_ano, dt_anoNovo);
+  END IF;
+  IF IFNULL(fl_elementos, 0) = 1 THEN
+    CALL ix_copiarExercicio('Item_despesa', nu_cnpj, dt_ano, dt_anoNovo);
+    CALL ix_copiarExercicio('Item_receita', nu_cnpj, dt_ano, dt_anoNovo);
+  END IF;
+END$$
+
+DELIMITER ;

@@ -71,5 +71,38 @@ namespace Contabilis.Tests
                 LimparCredito();
             }
         }
+
+        /// <summary>
+        /// Abertura do exercício: o exercício seguinte é aberto com os parâmetros do atual (orçamento em elaboração, mês
+        /// 14) e a estrutura do orçamento (o órgão 29000); abri-lo de novo é recusado.
+        /// </summary>
+        [Fact]
+        public void AberturaExercicio_AbreOSeguinteComParametrosEEstruturaERecusaRepetir()
+        {
+            PrepararClassificacao();
+            string novo = (int.Parse(ANO) + 1).ToString();
+            string limpar = "";
+            foreach (string tabela in new[] { "Unid_gestora_exercicio", "Parametros", "Parametros_processo", "Parametros_rh", "Orgao", "Unid_orcamentaria", "Programa", "Item_despesa", "Item_receita" })
+                limpar += "DELETE FROM " + tabela + " WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + novo + "';";
+            Executar(limpar);
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmAberturaExercicio tela = Abrir(new frmAberturaExercicio());
+                Assert.Equal(novo, Controle<TextBox>(tela, "txtExercicioNovo").Text);
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnAbrir").PerformClick());
+                Assert.True(Consultar("SELECT 1 FROM Unid_gestora_exercicio WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + novo + "'").Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal("14", Consultar("SELECT dt_mesreferencia FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + novo + "'").Rows[0][0]);
+                Assert.Equal(1, Consultar("SELECT 1 FROM Orgao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + novo + "' AND cd_orgao = '29000'").Rows.Count);
+                avisos = Responder(() => Controle<Button>(tela, "btnAbrir").PerformClick());
+                Assert.Contains(avisos, a => a.Contains("já está aberto"));
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar(limpar);
+            }
+        }
     }
 }

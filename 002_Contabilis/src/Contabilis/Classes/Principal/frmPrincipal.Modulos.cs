@@ -203,6 +203,15 @@ namespace Contabilis {
             formulario.ShowDialog(new frmCadInteressado(false));
         }
 
+        private void btnAberturaExercicio_Click(object sender, EventArgs e)
+        {
+            if (formulario.ShowDialog(new frmAberturaExercicio()) == DialogResult.OK)
+            {
+                SetParametrosPrincipal();
+                AtualizarParametrosTela();
+            }
+        }
+
         private void btnGeraOrcamento_Click(object sender, EventArgs e)
         {
             if (tp_UnidGestora == "001" || tp_UnidGestora == "015")

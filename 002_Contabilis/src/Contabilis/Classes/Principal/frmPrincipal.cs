@@ -219,15 +219,6 @@ namespace Contabilis
             formulario.Show(new frmRelatorioConfiguracao());
         }
 
-        private void btnAberturaExercicio_Click(object sender, EventArgs e)
-        {
-            if (formulario.ShowDialog(new frmAberturaExercicio()) == DialogResult.OK)
-            {
-                SetParametrosPrincipal();
-                AtualizarParametrosTela();
-            }
-        }
-
         private void btnRenumeracao_Click(object sender, EventArgs e)
         {
             formulario.ShowDialog(new frmRenumerarDocumento());
