@@ -998,16 +998,6 @@ BEGIN
   VALUES (nu_cnpj, dt_ano, sq_almoxarifado, dt_inventario, sq_inventario);
 END$$
 
-DROP FUNCTION IF EXISTS pc_Inventario_Existe$$
-CREATE FUNCTION pc_Inventario_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_almoxarifado VARCHAR(255), dt_inventario VARCHAR(255), sq_inventario VARCHAR(255)) RETURNS INT
-READS SQL DATA
-BEGIN
-  RETURN EXISTS(SELECT 1 FROM Inventario t
-    WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
-      AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
-      AND (sq_almoxarifado IS NULL OR t.sq_almoxarifado = sq_almoxarifado));
-END$$
-
 -- Os inventários do exercício com o almoxarifado, os itens e o valor (Inventario.Consultar).
 DROP PROCEDURE IF EXISTS pc_Inventario$$
 CREATE PROCEDURE pc_Inventario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_almoxarifado VARCHAR(255), IN dt_inventario VARCHAR(255), IN sq_inventario VARCHAR(255))

@@ -106,6 +106,8 @@ namespace Contabilis
                     Funcoes.AtivarCampo(this, true);
                     gridItens.DataSource = null;
                     mskDocumento.ReadOnly = false;
+                    cbEvento.SelectedIndex = -1;
+                    dtItens = new DataTable();
                     mskData.Focus();
                     break;
                 case (int)Modo.ALTERAR:

@@ -493,5 +493,20 @@ namespace Contabilis {
                 }
             }
         }
+
+        private void btnCadContrato_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadContrato());
+        }
+
+        private void btnFolhaEmpenho_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmInformeFolhaEmpenho());
+        }
+
+        private void btnFeriado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFeriado());
+        }
     }
 }

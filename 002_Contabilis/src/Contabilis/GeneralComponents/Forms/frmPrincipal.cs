@@ -51,41 +51,6 @@ namespace Contabilis
         private void btnSuporteRemoto_Click(object sender, EventArgs e)
         {
             TeamViewer.Show();
-        }
-
-        private void btnConversaoContaContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                if (string.IsNullOrEmpty(nu_cnpjSuperior))
-                {
-                    formulario.Show(new frmConversaoContaContabil());
-                }
-                else
-                {
-                    MessageBox.Show("Funcionalidade disponível apenas na base consolidadora.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-        }
-
-        private void btnImpressaoContraCheque_Click(object sender, EventArgs e)
-        {
-            if (formulario.EstaNoModulo("frmImpressaoContraCheque", 5))
-            {
-                var frmImpressaoContraCheque = new frmRelatorioRH();
-                var method = frmImpressaoContraCheque.GetType().GetMethod("btnFiltrar_Click", BindingFlags.Instance | BindingFlags.NonPublic);
-                if (method != null)
-                {
-                    method.Invoke(frmImpressaoContraCheque, new object[] { sender, e });
-                }
-                else
-                {
-                    MessageBox.Show("Método de filtro não está disponível no Relatório!", "Método não encontrado", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-            }
-            else
-            {
-                MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         
@@ -102,11 +67,6 @@ namespace Contabilis
         private void btnRelacaoRelatorio_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadRelacaoRelatorio());
-        }
-
-        private void brnCadLicitacaoDivisaoCotaEPPME_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLicitacaoDivisaoCotaEPPME());
         }
 
         private void btnOrdemBancaria_Click(object sender, EventArgs e)
