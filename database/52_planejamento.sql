@@ -3623,3 +3623,104 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- Atualização da receita prevista (frmAtualizacaoReceita): as previsões do exercício com a atualização do mês
+-- (Receita_atualizada: o percentual e o valor somado à previsão).
+DROP PROCEDURE IF EXISTS pd_ObterAtualizacaoReceita$$
+CREATE PROCEDURE pd_ObterAtualizacaoReceita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT r.cd_itemreceita, i.nm_itemreceita, r.sg_uf, r.cd_fonterecurso, r.vl_previsto,
+         IFNULL(a.nu_percatualizacao, 0) AS nu_percatualizacao, IFNULL(a.vl_atualizado, 0) AS vl_atualizado,
+         r.vl_previsto + IFNULL((SELECT SUM(t.vl_atualizado) FROM Receita_atualizada t WHERE t.nu_cnpj = r.nu_cnpj AND t.dt_ano = r.dt_ano
+                                   AND t.cd_itemreceita = r.cd_itemreceita AND t.cd_fonterecurso = r.cd_fonterecurso AND t.dt_anomes <= dt_anoMes), 0) AS vl_total
+    FROM Receita_orcamentaria r
+    LEFT JOIN Item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.cd_itemreceita = r.cd_itemreceita
+    LEFT JOIN Receita_atualizada a ON a.nu_cnpj = r.nu_cnpj AND a.dt_ano = r.dt_ano AND a.dt_anomes = dt_anoMes
+                                  AND a.cd_itemreceita = r.cd_itemreceita AND a.sg_uf = r.sg_uf AND a.cd_fonterecurso = r.cd_fonterecurso
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+   ORDER BY r.cd_itemreceita, r.cd_fonterecurso;
+END$$
+
+-- Grava a atualização do mês de uma previsão: o valor dado ou, sem ele, o percentual da previsão; sem os dois, a
+-- atualização do mês sai.
+DROP PROCEDURE IF EXISTS pd_AltPercAtualizacaoReceita$$
+CREATE PROCEDURE pd_AltPercAtualizacaoReceita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN nu_percAtualizacao DECIMAL(18,6),
+                                              IN cd_itemReceita VARCHAR(60), IN cd_fonteRecurso VARCHAR(60), IN vl_atualizado DECIMAL(18,2))
+BEGIN
+  DELETE a FROM Receita_atualizada a
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.dt_anomes = dt_anoMes AND a.cd_itemreceita = cd_itemReceita AND a.cd_fonterecurso = cd_fonteRecurso;
+  IF IFNULL(nu_percAtualizacao, 0) <> 0 OR IFNULL(vl_atualizado, 0) <> 0 THEN
+    INSERT INTO Receita_atualizada (nu_cnpj, dt_ano, dt_anomes, cd_itemreceita, sg_uf, cd_fonterecurso, vl_atualizado, nu_percatualizacao)
+    SELECT r.nu_cnpj, r.dt_ano, dt_anoMes, r.cd_itemreceita, r.sg_uf, r.cd_fonterecurso,
+           IFNULL(vl_atualizado, ROUND(r.vl_previsto * nu_percAtualizacao / 100, 2)), nu_percAtualizacao
+      FROM Receita_orcamentaria r
+     WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.cd_itemreceita = cd_itemReceita AND r.cd_fonterecurso = cd_fonteRecurso;
+  END IF;
+END$$
+
+-- Atualização da receita do PPA (frmPPAAtualizacaoReceita): as previsões dos quatro anos de cada elemento e fonte.
+DROP PROCEDURE IF EXISTS pd_PPAObterAtualizacaoReceita$$
+CREATE PROCEDURE pd_PPAObterAtualizacaoReceita(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20))
+BEGIN
+  SELECT r.cd_itemreceita, i.nm_itemreceita, r.sg_uf, r.cd_fonterecurso,
+         IFNULL(r.vl_previsto1, 0) AS vl_previsto1, IFNULL(r.vl_previsto2, 0) AS vl_previsto2,
+         IFNULL(r.vl_previsto3, 0) AS vl_previsto3, IFNULL(r.vl_previsto4, 0) AS vl_previsto4
+    FROM Ppa_receita_orcamentaria r
+    LEFT JOIN Ppa_item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_anoppa = r.dt_anoppa AND i.cd_itemreceita = r.cd_itemreceita
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoPpa
+   ORDER BY r.cd_itemreceita, r.cd_fonterecurso;
+END$$
+
+-- Grava as previsões atualizadas dos quatro anos de uma fonte do PPA.
+DROP PROCEDURE IF EXISTS pd_AltPPAPercAtualizacaoReceita$$
+CREATE PROCEDURE pd_AltPPAPercAtualizacaoReceita(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20), IN cd_itemReceita VARCHAR(60), IN cd_fonteRecurso VARCHAR(60),
+                                                 IN sg_uf VARCHAR(20), IN nu_percAtualizacao DECIMAL(18,6), IN vl_previsto1 DECIMAL(18,2),
+                                                 IN vl_previsto2 DECIMAL(18,2), IN vl_previsto3 DECIMAL(18,2), IN vl_previsto4 DECIMAL(18,2))
+BEGIN
+  UPDATE Ppa_receita_orcamentaria r
+     SET r.vl_previsto1 = vl_previsto1, r.vl_previsto2 = vl_previsto2, r.vl_previsto3 = vl_previsto3, r.vl_previsto4 = vl_previsto4
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoPpa AND r.cd_itemreceita = cd_itemReceita AND r.cd_fonterecurso = cd_fonteRecurso
+     AND (sg_uf IS NULL OR r.sg_uf = sg_uf);
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Análise do QDD fixado (frmAnaliseQDDFixado): as dotações iniciais do exercício por órgão, unidade, ação, elemento
+-- e fonte (do órgão pedido ou de todos), com a receita prevista da fonte para a comparação.
+DROP PROCEDURE IF EXISTS pr_AnaliseQDDFixado$$
+CREATE PROCEDURE pr_AnaliseQDDFixado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60))
+BEGIN
+  SELECT a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, u.nm_unidorcamentaria, d.cd_acao, a.nm_acao, d.cd_itemdespesa, i.nm_itemdespesa,
+         d.cd_fonterecurso, f.nm_fonterecurso, IFNULL(d.vl_saldoinicial, 0) AS vl_fixado
+    FROM Dotacao d
+    JOIN Acao a ON a.nu_cnpj = d.nu_cnpj AND a.dt_ano = d.dt_ano AND a.cd_acao = d.cd_acao
+    LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = d.sg_uf AND f.cd_fonterecurso = d.cd_fonterecurso
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND (cd_orgao IS NULL OR cd_orgao = '' OR a.cd_orgao = cd_orgao)
+   ORDER BY a.cd_orgao, a.cd_unidorcamentaria, d.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso;
+END$$
+
+-- Análise da receita prevista (frmAnaliseReceitaPrevista): por fonte de recurso, a receita prevista, a despesa fixada
+-- e a diferença (a fonte sem receita que a cubra aparece com a diferença negativa).
+DROP PROCEDURE IF EXISTS pd_AnaliseReceitaPrevista$$
+CREATE PROCEDURE pd_AnaliseReceitaPrevista(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT x.cd_fonterecurso, f.nm_fonterecurso, SUM(x.vl_previsto) AS vl_previsto, SUM(x.vl_fixado) AS vl_fixado,
+         SUM(x.vl_previsto) - SUM(x.vl_fixado) AS vl_diferenca
+    FROM (SELECT r.sg_uf, r.cd_fonterecurso, IFNULL(r.vl_previsto, 0) AS vl_previsto, 0 AS vl_fixado
+            FROM Receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+          UNION ALL
+          SELECT d.sg_uf, d.cd_fonterecurso, 0, IFNULL(d.vl_saldoinicial, 0)
+            FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano) x
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = x.sg_uf AND f.cd_fonterecurso = x.cd_fonterecurso
+   GROUP BY x.cd_fonterecurso, f.nm_fonterecurso
+   ORDER BY x.cd_fonterecurso;
+END$$
+
+DELIMITER ;

@@ -104,5 +104,82 @@ namespace Contabilis.Tests
                 Executar(limpar);
             }
         }
+
+        /// <summary>
+        /// Atualização da receita prevista: 5% sobre a previsão de 10.000,00 em março dão 500,00 gravados no mês; o valor
+        /// digitado depois (250,00) dá o percentual (2,5%) e troca o gravado.
+        /// </summary>
+        [Fact]
+        public void AtualizacaoReceita_PercentualDaOValorDoMesEOValorDaOPercentual()
+        {
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemreceita = '1112990101'";
+            Executar("DELETE FROM Receita_atualizada WHERE " + ug + "; DELETE FROM Receita_orcamentaria WHERE " + ug + ";" +
+                     "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, dt_anomes) VALUES ('" +
+                     CNPJ + "', '" + ANO + "', '1112990101', 'SE', '1500000', 10000, '" + ANO + "01')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmAtualizacaoReceita tela = Abrir(new frmAtualizacaoReceita());
+                Campo<ToolStripComboBox>(tela, "cboMes").SelectedIndex = 2;
+                Campo<ToolStripTextBox>(tela, "txtPercentual").Text = "5";
+                Responder(() => Campo<ToolStripButton>(tela, "btnAplicar").PerformClick());
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable gravado = Consultar("SELECT vl_atualizado, nu_percatualizacao FROM Receita_atualizada WHERE " + ug + " AND dt_anomes = '" + ANO + "03'");
+                Assert.True(gravado.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal(500m, Convert.ToDecimal(gravado.Rows[0]["vl_atualizado"]));
+
+                DataGridView grade = Controle<DataGridView>(tela, "gridItens");
+                DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["cd_itemreceita"].Value.ToString() == "1112990101");
+                grade.CurrentCell = linha.Cells["vl_atualizado"];
+                grade.BeginEdit(true);
+                grade.EditingControl.Text = "250,00";
+                grade.EndEdit();
+                Assert.Equal(2.5m, Convert.ToDecimal(linha.Cells["nu_percatualizacao"].Value));
+                Clicar(tela, "btnGravar");
+                Assert.Equal(250m, Convert.ToDecimal(Consultar("SELECT vl_atualizado FROM Receita_atualizada WHERE " + ug + " AND dt_anomes = '" + ANO + "03'").Rows[0][0]));
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar("DELETE FROM Receita_atualizada WHERE " + ug + "; DELETE FROM Receita_orcamentaria WHERE " + ug);
+            }
+        }
+
+        /// <summary>
+        /// Análises do orçamento: o QDD fixado do órgão 29000 mostra as duas dotações da ação 2911 (1.500,00 no total) e a
+        /// análise da receita prevista mostra, na fonte 1501000 sem receita, a despesa fixada (os 500,00 da ação entre ela) a descoberto.
+        /// </summary>
+        [Fact]
+        public void Analises_QDDFixadoDoOrgaoEReceitaPrevistaPorFonte()
+        {
+            PrepararCredito();
+            Executar("DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_fonterecurso = '1501000'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmAnaliseQDDFixado qdd = Abrir(new frmAnaliseQDDFixado());
+                Campo<ToolStripTextBox>(qdd, "txtOrgao").Text = "29000";
+                Responder(() => Campo<ToolStripButton>(qdd, "btnConsultar").PerformClick());
+                DataTable itens = (DataTable)Controle<DataGridView>(qdd, "gridItens").DataSource;
+                Assert.Equal(2, itens.Select("cd_acao = '2911'").Length);
+                Assert.True(itens.Select("cd_orgao <> '29000'").Length == 0);
+                Assert.Contains("Total fixado", Campo<ToolStripStatusLabel>(qdd, "tsMensagem").Text);
+                Fechar(qdd);
+
+                frmAnaliseReceitaPrevista receita = Abrir(new frmAnaliseReceitaPrevista());
+                DataRow fonte = ((DataTable)Controle<DataGridView>(receita, "gridItens").DataSource).Select("cd_fonterecurso = '1501000'").Single();
+                decimal fixado = Convert.ToDecimal(Consultar("SELECT SUM(vl_saldoinicial) FROM Dotacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_fonterecurso = '1501000'").Rows[0][0]);
+                Assert.True(fixado >= 500m);
+                Assert.Equal(fixado, Convert.ToDecimal(fonte["vl_fixado"]));
+                Assert.Equal(-fixado, Convert.ToDecimal(fonte["vl_diferenca"]));
+                Fechar(receita);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                LimparCredito();
+            }
+        }
     }
 }

@@ -18,6 +18,24 @@ using _ixvivex.Funcoes;
 
 namespace Contabilis {
 	public partial class frmPrincipal : RibbonForm {
+		private void btnAnaliseDespesa_Click(object sender, EventArgs e) {
+			formulario.Show(new frmAnaliseQDDFixado());
+		}
+
+		private void btnAnaliseReceita_Click(object sender, EventArgs e) {
+			if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
+				formulario.Show(new frmAnaliseReceitaPrevista());
+			} else {
+				MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
+
+		private void btnAtualizacaoReceita_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				formulario.Show(new frmAtualizacaoReceita());
+			}
+		}
+
 		private void btnFechamentoDia_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				if (formulario.ShowDialog(new frmEncerramentoDia()) == DialogResult.OK) {

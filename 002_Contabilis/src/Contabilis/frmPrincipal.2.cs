@@ -58,24 +58,6 @@ namespace Contabilis {
 		}
 
 
-		private void btnAtualizacaoReceita_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				formulario.Show(new frmAtualizacaoReceita());
-			}
-		}
-
-		private void btnAnaliseReceita_Click(object sender, EventArgs e) {
-			if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
-				formulario.Show(new frmAnaliseReceitaPrevista());
-			} else {
-				MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-			}
-		}
-
-		private void btnAnaliseDespesa_Click(object sender, EventArgs e) {
-			formulario.Show(new frmAnaliseQDDFixado());
-		}
-
 		private void btnPecaOrcamentaria_Click(object sender, EventArgs e) {
 			formulario.Show(new frmCadPecasOrcamentaria());
 		}
