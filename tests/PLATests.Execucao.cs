@@ -181,5 +181,38 @@ namespace Contabilis.Tests
                 LimparCredito();
             }
         }
+
+        /// <summary>
+        /// Atualização da receita do PPA: 10% aplicados às previsões dos quatro anos (1.000,00 a 4.000,00) da fonte do PPA
+        /// escolhido são gravados (1.100,00 a 4.400,00).
+        /// </summary>
+        [Fact]
+        public void PPAAtualizacaoReceita_PercentualCorrigeOsQuatroAnos()
+        {
+            string ppa = "nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '2091'";
+            Executar("DELETE FROM Ppa_receita_orcamentaria WHERE " + ppa + "; DELETE FROM Ppa WHERE " + ppa + ";" +
+                     "INSERT INTO Ppa (nu_cnpj, dt_anoppa, nm_ppa, dt_anofim) VALUES ('" + CNPJ + "', '2091', 'PPA de teste', '2094');" +
+                     "INSERT INTO Ppa_receita_orcamentaria (nu_cnpj, dt_anoppa, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto1, vl_previsto2, vl_previsto3, vl_previsto4) VALUES ('" +
+                     CNPJ + "', '2091', '1112990101', 'SE', '1500000', 1000, 2000, 3000, 4000)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmPPAAtualizacaoReceita tela = Abrir(new frmPPAAtualizacaoReceita());
+                ToolStripComboBox ppas = Campo<ToolStripComboBox>(tela, "cboPPA");
+                ppas.SelectedIndex = ppas.Items.Cast<object>().ToList().FindIndex(p => p.ToString().StartsWith("2091"));
+                Campo<ToolStripTextBox>(tela, "txtPercentual").Text = "10";
+                Responder(() => Campo<ToolStripButton>(tela, "btnAplicar").PerformClick());
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable gravado = Consultar("SELECT vl_previsto1, vl_previsto4 FROM Ppa_receita_orcamentaria WHERE " + ppa);
+                Assert.True(1100m == Convert.ToDecimal(gravado.Rows[0]["vl_previsto1"]), string.Join(" / ", avisos));
+                Assert.Equal(4400m, Convert.ToDecimal(gravado.Rows[0]["vl_previsto4"]));
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar("DELETE FROM Ppa_receita_orcamentaria WHERE " + ppa + "; DELETE FROM Ppa WHERE " + ppa);
+            }
+        }
     }
 }

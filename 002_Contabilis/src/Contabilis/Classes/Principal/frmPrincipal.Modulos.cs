@@ -18,6 +18,14 @@ using ContabilisComponents.Processo;
 
 namespace Contabilis {
     public partial class frmPrincipal : RibbonForm {
+        private void btnPpaAtualizacaoReceita_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmPPAAtualizacaoReceita());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
         private void btnAberturaSaldosContabeis_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao()) formulario.Show(new frmCadAberturaSaldos());

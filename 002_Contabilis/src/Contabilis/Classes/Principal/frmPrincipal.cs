@@ -156,14 +156,6 @@ namespace Contabilis
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void btnPpaAtualizacaoReceita_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
-                formulario.Show(new frmPPAAtualizacaoReceita());
-            else
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
         private void btnItemRelatorioProtocolo_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioProtocolo());
