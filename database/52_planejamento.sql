@@ -3724,3 +3724,53 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- Copia para outra entidade as linhas da tabela de uma entidade no exercício que a condição (sobre o alias t) escolhe;
+-- as linhas que a entidade já tem ficam.
+DROP PROCEDURE IF EXISTS ix_copiarEntidade$$
+CREATE PROCEDURE ix_copiarEntidade(IN p_tabela VARCHAR(64), IN p_cnpj VARCHAR(20), IN p_cnpjNovo VARCHAR(20), IN p_ano VARCHAR(20), IN p_condicao TEXT)
+BEGIN
+  DECLARE v_colunas TEXT;
+  DECLARE v_valores TEXT;
+  SELECT GROUP_CONCAT(CONCAT('`', c.column_name, '`') ORDER BY c.ordinal_position),
+         GROUP_CONCAT(CASE c.column_name WHEN 'nu_cnpj' THEN QUOTE(p_cnpjNovo) ELSE CONCAT('t.`', c.column_name, '`') END ORDER BY c.ordinal_position)
+    INTO v_colunas, v_valores
+    FROM information_schema.COLUMNS c
+   WHERE c.table_schema = DATABASE() AND c.table_name = p_tabela;
+  SET @ix_sql = CONCAT('INSERT IGNORE INTO `', p_tabela, '` (', v_colunas, ') SELECT ', v_valores, ' FROM `', p_tabela,
+                       '` t WHERE t.nu_cnpj = ', QUOTE(p_cnpj), ' AND t.dt_ano = ', QUOTE(p_ano), ' AND (', p_condicao, ')');
+  PREPARE ix_comando FROM @ix_sql;
+  EXECUTE ix_comando;
+  DEALLOCATE PREPARE ix_comando;
+END$$
+
+-- Importação do orçamento da UG superior (frmImportarOrcSuperior): o órgão da entidade no orçamento da UG superior
+-- (o órgão, as suas unidades orçamentárias, as ações com os programas e as dotações com os elementos) passa para a
+-- entidade no mesmo exercício; devolve quantas ações e dotações a entidade passou a ter do órgão.
+DROP PROCEDURE IF EXISTS pd_ImportarOrcSuperior$$
+CREATE PROCEDURE pd_ImportarOrcSuperior(IN nu_cnpj VARCHAR(20), IN nu_cnpjSuperior VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60))
+BEGIN
+  DECLARE v_orgao TEXT DEFAULT CONCAT('t.cd_orgao = ', QUOTE(cd_orgao));
+  DECLARE v_acoes TEXT DEFAULT CONCAT('t.cd_acao IN (SELECT a.cd_acao FROM Acao a WHERE a.nu_cnpj = ', QUOTE(nu_cnpjSuperior), ' AND a.dt_ano = ', QUOTE(dt_ano),
+                                      ' AND a.cd_orgao = ', QUOTE(cd_orgao), ')');
+  IF IFNULL(nu_cnpjSuperior, '') = '' OR NOT EXISTS (SELECT 1 FROM Orgao o WHERE o.nu_cnpj = nu_cnpjSuperior AND o.dt_ano = dt_ano AND o.cd_orgao = cd_orgao) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O órgão não está no orçamento da UG superior.';
+  END IF;
+  CALL ix_copiarEntidade('Orgao', nu_cnpjSuperior, nu_cnpj, dt_ano, v_orgao);
+  CALL ix_copiarEntidade('Unid_orcamentaria', nu_cnpjSuperior, nu_cnpj, dt_ano, v_orgao);
+  CALL ix_copiarEntidade('Programa', nu_cnpjSuperior, nu_cnpj, dt_ano,
+                         CONCAT('t.cd_programa IN (SELECT a.cd_programa FROM Acao a WHERE a.nu_cnpj = ', QUOTE(nu_cnpjSuperior), ' AND a.dt_ano = ', QUOTE(dt_ano),
+                                ' AND a.cd_orgao = ', QUOTE(cd_orgao), ')'));
+  CALL ix_copiarEntidade('Acao', nu_cnpjSuperior, nu_cnpj, dt_ano, v_orgao);
+  CALL ix_copiarEntidade('Item_despesa', nu_cnpjSuperior, nu_cnpj, dt_ano,
+                         CONCAT('t.cd_itemdespesa IN (SELECT d.cd_itemdespesa FROM Dotacao d WHERE d.nu_cnpj = ', QUOTE(nu_cnpjSuperior), ' AND d.dt_ano = ', QUOTE(dt_ano),
+                                ' AND ', REPLACE(v_acoes, 't.cd_acao', 'd.cd_acao'), ')'));
+  CALL ix_copiarEntidade('Dotacao', nu_cnpjSuperior, nu_cnpj, dt_ano, v_acoes);
+  SELECT (SELECT COUNT(*) FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_orgao = cd_orgao) AS qt_acoes,
+         (SELECT COUNT(*) FROM Dotacao d JOIN Acao a ON a.nu_cnpj = d.nu_cnpj AND a.dt_ano = d.dt_ano AND a.cd_acao = d.cd_acao
+           WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND a.cd_orgao = cd_orgao) AS qt_dotacoes;
+END$$
+
+DELIMITER ;

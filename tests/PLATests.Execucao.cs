@@ -214,5 +214,42 @@ namespace Contabilis.Tests
                 Executar("DELETE FROM Ppa_receita_orcamentaria WHERE " + ppa + "; DELETE FROM Ppa WHERE " + ppa);
             }
         }
+
+        /// <summary>
+        /// Importação do orçamento da UG superior: o órgão 29700 da UG superior, com a sua ação 2971 e a dotação de
+        /// 700,00, passa para a entidade; a UG superior fica como estava.
+        /// </summary>
+        [Fact]
+        public void ImportarOrcSuperior_OrgaoDaEntidadePassaComAcoesEDotacoes()
+        {
+            const string superior = "55444333000122";
+            string limpar = "";
+            foreach (string tabela in new[] { "Dotacao", "Acao", "Unid_orcamentaria", "Orgao" })
+                limpar += "DELETE FROM " + tabela + " WHERE nu_cnpj IN ('" + CNPJ + "', '" + superior + "') AND dt_ano = '" + ANO + "' AND " +
+                          (tabela == "Dotacao" ? "cd_acao = '2971'" : "cd_orgao = '29700'") + ";";
+            Executar(limpar + "INSERT INTO Orgao (nu_cnpj, dt_ano, cd_orgao, nm_orgao) VALUES ('" + superior + "', '" + ANO + "', '29700', 'Fundo Municipal');" +
+                     "INSERT INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_unidorcamentaria, cd_orgao, nm_unidorcamentaria) VALUES ('" + superior + "', '" + ANO + "', '297001', '29700', 'Fundo');" +
+                     "INSERT INTO Acao (nu_cnpj, dt_ano, cd_acao, nm_acao, cd_orgao, cd_unidorcamentaria) VALUES ('" + superior + "', '" + ANO + "', '2971', 'Manutenção do Fundo', '29700', '297001');" +
+                     "INSERT INTO Dotacao (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, cd_fonterecurso, sg_uf, vl_saldoinicial) VALUES ('" + superior + "', '" + ANO + "', '2971', '33903900', '1500000', 'SE', 700)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            string anterior = frmPrincipal.nu_cnpjSuperior;
+            try
+            {
+                frmPrincipal.nu_cnpjSuperior = superior;
+                frmImportarOrcSuperior tela = Abrir(new frmImportarOrcSuperior());
+                Controle<ComboBox>(tela, "cboOrgao").SelectedValue = "29700";
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnImportar").PerformClick());
+                Assert.True(avisos.Any(a => a.Contains("1 ação(ões) e 1 dotação(ões)")), string.Join(" / ", avisos));
+                Assert.Equal(700m, Convert.ToDecimal(Consultar("SELECT vl_saldoinicial FROM Dotacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_acao = '2971'").Rows[0][0]));
+                Assert.Equal(1, Consultar("SELECT 1 FROM Dotacao WHERE nu_cnpj = '" + superior + "' AND cd_acao = '2971'").Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                frmPrincipal.nu_cnpjSuperior = anterior;
+                Programa.Fechar(principal);
+                Executar(limpar);
+            }
+        }
     }
 }

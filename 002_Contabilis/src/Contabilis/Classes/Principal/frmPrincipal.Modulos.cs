@@ -18,6 +18,14 @@ using ContabilisComponents.Processo;
 
 namespace Contabilis {
     public partial class frmPrincipal : RibbonForm {
+        private void btnImportarOrcUGSuperior_Click(object sender, EventArgs e)
+        {
+            if (!String.IsNullOrEmpty(nu_cnpjSuperior))
+                formulario.Show(new frmImportarOrcSuperior());
+            else
+                MessageBox.Show("Essa entidade não tem UG Superior.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
         private void btnPpaAtualizacaoReceita_Click(object sender, EventArgs e)
         {
             if (tp_UnidGestora == "001" || tp_UnidGestora == "015")

@@ -213,14 +213,6 @@ namespace Contabilis
         }
 
 
-        private void btnImportarOrcUGSuperior_Click(object sender, EventArgs e)
-        {
-            if (!String.IsNullOrEmpty(nu_cnpjSuperior))
-                formulario.Show(new frmImportarOrcSuperior());
-            else
-                MessageBox.Show("Essa entidade não tem UG Superior.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
         private void btnImportarRPExercicioAnterior_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmImportarRestosApagar());

@@ -1,0 +1,156 @@
+namespace Contabilis
+{
+    partial class frmImportarOrcSuperior
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Código gerado pelo Windows Form Designer
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmImportarOrcSuperior));
+            this.pnTopo = new System.Windows.Forms.Panel();
+            this.lblTitulo = new System.Windows.Forms.Label();
+            this.lblInformativo = new System.Windows.Forms.Label();
+            this.lblUGSuperior = new System.Windows.Forms.Label();
+            this.txtUGSuperior = new System.Windows.Forms.TextBox();
+            this.lblOrgao = new System.Windows.Forms.Label();
+            this.cboOrgao = new System.Windows.Forms.ComboBox();
+            this.lblResultado = new System.Windows.Forms.Label();
+            this.btnImportar = new System.Windows.Forms.Button();
+            this.btnFechar = new System.Windows.Forms.Button();
+            this.pnTopo.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnTopo
+            // 
+            this.pnTopo.BackColor = System.Drawing.Color.White;
+            this.pnTopo.Controls.Add(this.lblTitulo);
+            this.pnTopo.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnTopo.Location = new System.Drawing.Point(0, 0);
+            this.pnTopo.Name = "pnTopo";
+            this.pnTopo.Size = new System.Drawing.Size(520, 39);
+            this.pnTopo.TabIndex = 0;
+            this.lblTitulo.AutoSize = true;
+            this.lblTitulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitulo.Location = new System.Drawing.Point(12, 11);
+            this.lblTitulo.Name = "lblTitulo";
+            this.lblTitulo.Text = "Importar Orçamento da UG Superior";
+            // 
+            // lblInformativo
+            // 
+            this.lblInformativo.Text = "O órgão da entidade no orçamento da UG superior (unidades, programas, ações e dotações) passa para a entidade neste exercício.";
+            this.lblInformativo.ForeColor = System.Drawing.Color.Navy;
+            this.lblInformativo.Location = new System.Drawing.Point(12, 48);
+            this.lblInformativo.Name = "lblInformativo";
+            this.lblInformativo.Size = new System.Drawing.Size(496, 30);
+            // 
+            // lblUGSuperior
+            // 
+            this.lblUGSuperior.AutoSize = true;
+            this.lblUGSuperior.Location = new System.Drawing.Point(12, 88);
+            this.lblUGSuperior.Name = "lblUGSuperior";
+            this.lblUGSuperior.Text = "UG superior";
+            // 
+            // txtUGSuperior
+            // 
+            this.txtUGSuperior.Location = new System.Drawing.Point(12, 104);
+            this.txtUGSuperior.Name = "txtUGSuperior";
+            this.txtUGSuperior.ReadOnly = true;
+            this.txtUGSuperior.Size = new System.Drawing.Size(150, 20);
+            this.txtUGSuperior.TabStop = false;
+            // 
+            // lblOrgao
+            // 
+            this.lblOrgao.AutoSize = true;
+            this.lblOrgao.Location = new System.Drawing.Point(180, 88);
+            this.lblOrgao.Name = "lblOrgao";
+            this.lblOrgao.Text = "Órgão da entidade no orçamento da UG superior";
+            // 
+            // cboOrgao
+            // 
+            this.cboOrgao.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboOrgao.Location = new System.Drawing.Point(180, 104);
+            this.cboOrgao.Name = "cboOrgao";
+            this.cboOrgao.Size = new System.Drawing.Size(328, 21);
+            this.cboOrgao.TabIndex = 1;
+            // 
+            // lblResultado
+            // 
+            this.lblResultado.Text = "";
+            this.lblResultado.AutoSize = true;
+            this.lblResultado.Location = new System.Drawing.Point(12, 150);
+            this.lblResultado.Name = "lblResultado";
+            // 
+            // btnImportar
+            // 
+            this.btnImportar.Text = "Importar";
+            this.btnImportar.UseVisualStyleBackColor = true;
+            this.btnImportar.Click += new System.EventHandler(this.btnImportar_Click);
+            this.btnImportar.Location = new System.Drawing.Point(352, 212);
+            this.btnImportar.Name = "btnImportar";
+            this.btnImportar.Size = new System.Drawing.Size(75, 26);
+            this.btnImportar.TabIndex = 4;
+            // 
+            // btnFechar
+            // 
+            this.btnFechar.Text = "Fechar";
+            this.btnFechar.UseVisualStyleBackColor = true;
+            this.btnFechar.Click += new System.EventHandler(this.btnFechar_Click);
+            this.btnFechar.Location = new System.Drawing.Point(433, 212);
+            this.btnFechar.Name = "btnFechar";
+            this.btnFechar.Size = new System.Drawing.Size(75, 26);
+            this.btnFechar.TabIndex = 5;
+            // 
+            // frmImportarOrcSuperior
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(194)))), ((int)(((byte)(217)))), ((int)(((byte)(247)))));
+            this.ClientSize = new System.Drawing.Size(520, 250);
+            this.Controls.Add(this.btnFechar);
+            this.Controls.Add(this.btnImportar);
+            this.Controls.Add(this.lblResultado);
+            this.Controls.Add(this.cboOrgao);
+            this.Controls.Add(this.lblOrgao);
+            this.Controls.Add(this.txtUGSuperior);
+            this.Controls.Add(this.lblUGSuperior);
+            this.Controls.Add(this.lblInformativo);
+            this.Controls.Add(this.pnTopo);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.Name = "frmImportarOrcSuperior";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Importar Orçamento da UG Superior";
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmImportarOrcSuperior_KeyUp);
+            this.Load += new System.EventHandler(this.frmImportarOrcSuperior_Load);
+            this.pnTopo.ResumeLayout(false);
+            this.pnTopo.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel pnTopo;
+        private System.Windows.Forms.Label lblTitulo;
+        private System.Windows.Forms.Label lblInformativo;
+        private System.Windows.Forms.Label lblUGSuperior;
+        private System.Windows.Forms.TextBox txtUGSuperior;
+        private System.Windows.Forms.Label lblOrgao;
+        private System.Windows.Forms.ComboBox cboOrgao;
+        private System.Windows.Forms.Label lblResultado;
+        private System.Windows.Forms.Button btnImportar;
+        private System.Windows.Forms.Button btnFechar;
+    }
+}
