@@ -3774,3 +3774,54 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- Copia as linhas da entidade de um PPA para outro (a mesma tabela, com dt_anoppa trocado); as que o novo já tem ficam.
+DROP PROCEDURE IF EXISTS ix_copiarPPA$$
+CREATE PROCEDURE ix_copiarPPA(IN p_tabela VARCHAR(64), IN p_cnpj VARCHAR(20), IN p_anoPpa VARCHAR(20), IN p_anoPpaNovo VARCHAR(20))
+BEGIN
+  DECLARE v_colunas TEXT;
+  DECLARE v_valores TEXT;
+  SELECT GROUP_CONCAT(CONCAT('`', c.column_name, '`') ORDER BY c.ordinal_position),
+         GROUP_CONCAT(CASE c.column_name WHEN 'dt_anoppa' THEN QUOTE(p_anoPpaNovo) ELSE CONCAT('`', c.column_name, '`') END ORDER BY c.ordinal_position)
+    INTO v_colunas, v_valores
+    FROM information_schema.COLUMNS c
+   WHERE c.table_schema = DATABASE() AND c.table_name = p_tabela;
+  SET @ix_sql = CONCAT('INSERT IGNORE INTO `', p_tabela, '` (', v_colunas, ') SELECT ', v_valores, ' FROM `', p_tabela,
+                       '` WHERE nu_cnpj = ', QUOTE(p_cnpj), ' AND dt_anoppa = ', QUOTE(p_anoPpa));
+  PREPARE ix_comando FROM @ix_sql;
+  EXECUTE ix_comando;
+  DEALLOCATE PREPARE ix_comando;
+END$$
+
+-- Abertura do PPA (frmPPAImportacao): o novo PPA da entidade, importado do PPA de origem: a estrutura (órgãos,
+-- unidades, programas com indicadores e objetivos, ações) e, se pedido, os elementos e as previsões da receita.
+DROP PROCEDURE IF EXISTS pd_PPAImportacao$$
+CREATE PROCEDURE pd_PPAImportacao(IN nu_cnpj VARCHAR(20), IN dt_anoPpaOrigem VARCHAR(20), IN dt_anoPpa VARCHAR(20), IN nm_ppa VARCHAR(255),
+                                  IN nu_lei VARCHAR(255), IN fl_estrutura TINYINT(1), IN fl_receita TINYINT(1))
+BEGIN
+  IF IFNULL(dt_anoPpa, '') = '' OR EXISTS (SELECT 1 FROM Ppa p WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoppa = dt_anoPpa) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O PPA já está aberto para esta entidade.';
+  END IF;
+  IF NOT EXISTS (SELECT 1 FROM Ppa p WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoppa = dt_anoPpaOrigem) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O PPA de origem não existe.';
+  END IF;
+  INSERT INTO Ppa (nu_cnpj, dt_anoppa, nm_ppa, nu_lei, dt_anofim, nu_percano1, nu_percano2, nu_percano3)
+  SELECT p.nu_cnpj, dt_anoPpa, nm_ppa, nu_lei, CAST(CAST(dt_anoPpa AS SIGNED) + 3 AS CHAR), p.nu_percano1, p.nu_percano2, p.nu_percano3
+    FROM Ppa p WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoppa = dt_anoPpaOrigem;
+  IF IFNULL(fl_estrutura, 0) = 1 THEN
+    CALL ix_copiarPPA('Ppa_orgao', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+    CALL ix_copiarPPA('Ppa_unid_orcamentaria', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+    CALL ix_copiarPPA('Ppa_programa', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+    CALL ix_copiarPPA('Ppa_programaindicador', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+    CALL ix_copiarPPA('Ppa_programaobjetivoregiao', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+    CALL ix_copiarPPA('Ppa_acao', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+  END IF;
+  IF IFNULL(fl_receita, 0) = 1 THEN
+    CALL ix_copiarPPA('Ppa_item_receita', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+    CALL ix_copiarPPA('Ppa_receita_orcamentaria', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+  END IF;
+END$$
+
+DELIMITER ;

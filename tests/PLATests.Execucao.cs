@@ -251,5 +251,38 @@ namespace Contabilis.Tests
                 Executar(limpar);
             }
         }
+
+        /// <summary>
+        /// Abertura do PPA: o PPA 2095 é aberto do PPA 2091 (o ano inicial vem proposto), com a previsão da receita; abri-lo
+        /// de novo é recusado.
+        /// </summary>
+        [Fact]
+        public void PPAImportacao_NovoPPAComAReceitaDoDeOrigemERecusaRepetir()
+        {
+            string ppas = "nu_cnpj = '" + CNPJ + "' AND dt_anoppa IN ('2091', '2095')";
+            string limpar = "DELETE FROM Ppa_receita_orcamentaria WHERE " + ppas + "; DELETE FROM Ppa WHERE " + ppas + ";";
+            Executar(limpar + "INSERT INTO Ppa (nu_cnpj, dt_anoppa, nm_ppa, dt_anofim) VALUES ('" + CNPJ + "', '2091', 'PPA de teste', '2094');" +
+                     "INSERT INTO Ppa_receita_orcamentaria (nu_cnpj, dt_anoppa, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto1) VALUES ('" +
+                     CNPJ + "', '2091', '1112990101', 'SE', '1500000', 1000)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmPPAImportacao tela = Abrir(new frmPPAImportacao());
+                Controle<ComboBox>(tela, "cboPPAOrigem").SelectedValue = "2091";
+                Assert.Equal("2095", Controle<TextBox>(tela, "txtAnoPPA").Text);
+                Controle<TextBox>(tela, "txtNome").Text = "PPA 2095-2098";
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnImportar").PerformClick());
+                Assert.True(Consultar("SELECT dt_anofim FROM Ppa WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '2095'").Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal(1000m, Convert.ToDecimal(Consultar("SELECT vl_previsto1 FROM Ppa_receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '2095'").Rows[0][0]));
+                avisos = Responder(() => Controle<Button>(tela, "btnImportar").PerformClick());
+                Assert.Contains(avisos, a => a.Contains("já está aberto"));
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar(limpar);
+            }
+        }
     }
 }

@@ -17,6 +17,18 @@ using ContabilisComponents;
 
 namespace Contabilis {
     public partial class frmPrincipal : RibbonForm {
+        private void btnAberturaPPA_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+            {
+                formulario.ShowDialog(new frmPPAImportacao());
+            }
+            else
+            {
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
         private void btnLicencaPremio_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadLicencaPremio());

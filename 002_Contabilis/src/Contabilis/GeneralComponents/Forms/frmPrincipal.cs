@@ -90,18 +90,6 @@ namespace Contabilis
             formulario.Show(new frmAlertaPorEmail());
         }
 
-        private void btnAberturaPPA_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
-            {
-                formulario.ShowDialog(new frmPPAImportacao());
-            }
-            else
-            {
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
         private void btnRemanejamentoCronograma_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadRemanejamentoCronograma());
