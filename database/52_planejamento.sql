@@ -3825,3 +3825,54 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- Peças orçamentárias do exercício (frmCadPecasOrcamentaria): números e datas de envio, aprovação e publicação do PPA,
+-- da LDO e da LOA e os nomes dos arquivos das peças; uma por entidade e exercício.
+DROP PROCEDURE IF EXISTS pi_Peca_orcamentaria$$
+CREATE PROCEDURE pi_Peca_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_ppa VARCHAR(255), IN dt_envioppa DATETIME, IN dt_aprovppa DATETIME, IN dt_pubppa DATETIME,
+  IN nu_ldo VARCHAR(255), IN dt_envioldo DATETIME, IN dt_aprovldo DATETIME, IN dt_publdo DATETIME, IN nu_loa VARCHAR(255), IN dt_envioloa DATETIME, IN dt_aprovloa DATETIME,
+  IN dt_publoa DATETIME, IN nm_arqppa VARCHAR(255), IN nm_arqldo VARCHAR(255), IN nm_arqloa VARCHAR(255), IN nm_arqmetasfiscais VARCHAR(255), IN nm_arqriscosfiscais VARCHAR(255))
+BEGIN
+  INSERT INTO Peca_orcamentaria (nu_cnpj, dt_ano, nu_ppa, dt_envioppa, dt_aprovppa, dt_pubppa, nu_ldo, dt_envioldo, dt_aprovldo, dt_publdo, nu_loa, dt_envioloa, dt_aprovloa,
+                                 dt_publoa, nm_arqppa, nm_arqldo, nm_arqloa, nm_arqmetasfiscais, nm_arqriscosfiscais)
+  VALUES (nu_cnpj, dt_ano, nu_ppa, dt_envioppa, dt_aprovppa, dt_pubppa, nu_ldo, dt_envioldo, dt_aprovldo, dt_publdo, nu_loa, dt_envioloa, dt_aprovloa,
+          dt_publoa, nm_arqppa, nm_arqldo, nm_arqloa, nm_arqmetasfiscais, nm_arqriscosfiscais);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Peca_orcamentaria$$
+CREATE PROCEDURE pa_Peca_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_ppa VARCHAR(255), IN dt_envioppa DATETIME, IN dt_aprovppa DATETIME, IN dt_pubppa DATETIME,
+  IN nu_ldo VARCHAR(255), IN dt_envioldo DATETIME, IN dt_aprovldo DATETIME, IN dt_publdo DATETIME, IN nu_loa VARCHAR(255), IN dt_envioloa DATETIME, IN dt_aprovloa DATETIME,
+  IN dt_publoa DATETIME, IN nm_arqppa VARCHAR(255), IN nm_arqldo VARCHAR(255), IN nm_arqloa VARCHAR(255), IN nm_arqmetasfiscais VARCHAR(255), IN nm_arqriscosfiscais VARCHAR(255))
+BEGIN
+  UPDATE Peca_orcamentaria t
+     SET t.nu_ppa = nu_ppa, t.dt_envioppa = dt_envioppa, t.dt_aprovppa = dt_aprovppa, t.dt_pubppa = dt_pubppa,
+         t.nu_ldo = nu_ldo, t.dt_envioldo = dt_envioldo, t.dt_aprovldo = dt_aprovldo, t.dt_publdo = dt_publdo,
+         t.nu_loa = nu_loa, t.dt_envioloa = dt_envioloa, t.dt_aprovloa = dt_aprovloa, t.dt_publoa = dt_publoa,
+         t.nm_arqppa = nm_arqppa, t.nm_arqldo = nm_arqldo, t.nm_arqloa = nm_arqloa, t.nm_arqmetasfiscais = nm_arqmetasfiscais, t.nm_arqriscosfiscais = nm_arqriscosfiscais
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Peca_orcamentaria$$
+CREATE PROCEDURE pe_Peca_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DELETE t FROM Peca_orcamentaria t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Peca_orcamentaria$$
+CREATE PROCEDURE pc_Peca_orcamentaria(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT t.* FROM Peca_orcamentaria t
+   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.dt_ano, t.nu_ppa, t.nu_ldo, t.nu_loa) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.dt_ano;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Peca_orcamentaria_Existe$$
+CREATE FUNCTION pc_Peca_orcamentaria_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20)) RETURNS INT
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Peca_orcamentaria t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano);
+END$$
+
+DELIMITER ;

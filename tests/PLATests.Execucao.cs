@@ -284,5 +284,39 @@ namespace Contabilis.Tests
                 Executar(limpar);
             }
         }
+
+        /// <summary>
+        /// Peças orçamentárias: a LOA (número, publicação e arquivo) é gravada, achada ao reabrir a tela, alterada e excluída.
+        /// </summary>
+        [Fact]
+        public void PecasOrcamentaria_GravadaAchadaAlteradaEExcluida()
+        {
+            string peca = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            Executar("DELETE FROM Peca_orcamentaria WHERE " + peca);
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPecasOrcamentaria tela = Abrir(new frmCadPecasOrcamentaria());
+                Controle<TextBox>(tela, "txtNuLOA").Text = "1234";
+                Controle<MaskedTextBox>(tela, "mskPubLOA").Text = "20/12/" + (int.Parse(ANO) - 1);
+                Controle<TextBox>(tela, "txtArqLOA").Text = "loa.pdf";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                Fechar(tela);
+                tela = Abrir(new frmCadPecasOrcamentaria());
+                Assert.True("1234" == Controle<TextBox>(tela, "txtNuLOA").Text, string.Join(" / ", avisos));
+                Assert.Equal("20/12/" + (int.Parse(ANO) - 1), Controle<MaskedTextBox>(tela, "mskPubLOA").Text);
+                Controle<TextBox>(tela, "txtNuLDO").Text = "1200";
+                Clicar(tela, "btnGravar");
+                Assert.Equal("1200", Consultar("SELECT nu_ldo FROM Peca_orcamentaria WHERE " + peca).Rows[0][0]);
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT 1 FROM Peca_orcamentaria WHERE " + peca).Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar("DELETE FROM Peca_orcamentaria WHERE " + peca);
+            }
+        }
     }
 }

@@ -18,6 +18,10 @@ using _ixvivex.Funcoes;
 
 namespace Contabilis {
 	public partial class frmPrincipal : RibbonForm {
+		private void btnPecaOrcamentaria_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadPecasOrcamentaria());
+		}
+
 		private void btnAnaliseDespesa_Click(object sender, EventArgs e) {
 			formulario.Show(new frmAnaliseQDDFixado());
 		}

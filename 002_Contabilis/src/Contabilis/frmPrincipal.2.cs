@@ -58,10 +58,6 @@ namespace Contabilis {
 		}
 
 
-		private void btnPecaOrcamentaria_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadPecasOrcamentaria());
-		}
-
 
 		private void btnRPCancelamento_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
