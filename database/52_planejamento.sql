@@ -3876,3 +3876,41 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- Renumeração de ações (frmRenumerarAcoes): o código da ação passa ao novo em toda tabela do exercício da entidade
+-- que guarda a ação (a ação, as dotações, os cronogramas, os créditos, os bloqueios, os empenhos...); recusada se a
+-- ação não existe ou o novo código já é de outra ação.
+DROP PROCEDURE IF EXISTS pd_RenumerarAcoes$$
+CREATE PROCEDURE pd_RenumerarAcoes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_acaoNova VARCHAR(60))
+BEGIN
+  DECLARE v_fim INT DEFAULT 0;
+  DECLARE v_tabela VARCHAR(64);
+  DECLARE c_tabelas CURSOR FOR
+    SELECT c.table_name FROM information_schema.COLUMNS c
+     WHERE c.table_schema = DATABASE() AND c.column_name = 'cd_acao'
+       AND EXISTS (SELECT 1 FROM information_schema.COLUMNS x WHERE x.table_schema = c.table_schema AND x.table_name = c.table_name AND x.column_name = 'nu_cnpj')
+       AND EXISTS (SELECT 1 FROM information_schema.COLUMNS x WHERE x.table_schema = c.table_schema AND x.table_name = c.table_name AND x.column_name = 'dt_ano')
+       AND EXISTS (SELECT 1 FROM information_schema.TABLES t WHERE t.table_schema = c.table_schema AND t.table_name = c.table_name AND t.table_type = 'BASE TABLE');
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET v_fim = 1;
+  IF NOT EXISTS (SELECT 1 FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_acao = cd_acao) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'A ação não existe no exercício.';
+  END IF;
+  IF IFNULL(cd_acaoNova, '') = '' OR EXISTS (SELECT 1 FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_acao = cd_acaoNova) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O novo código já é de outra ação.';
+  END IF;
+  OPEN c_tabelas;
+  renumerar: LOOP
+    FETCH c_tabelas INTO v_tabela;
+    IF v_fim = 1 THEN LEAVE renumerar; END IF;
+    SET @ix_sql = CONCAT('UPDATE `', v_tabela, '` SET cd_acao = ', QUOTE(cd_acaoNova), ' WHERE nu_cnpj = ', QUOTE(nu_cnpj),
+                         ' AND dt_ano = ', QUOTE(dt_ano), ' AND cd_acao = ', QUOTE(cd_acao));
+    PREPARE ix_comando FROM @ix_sql;
+    EXECUTE ix_comando;
+    DEALLOCATE PREPARE ix_comando;
+  END LOOP;
+  CLOSE c_tabelas;
+END$$
+
+DELIMITER ;

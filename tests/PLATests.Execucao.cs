@@ -318,5 +318,66 @@ namespace Contabilis.Tests
                 Executar("DELETE FROM Peca_orcamentaria WHERE " + peca);
             }
         }
+
+        /// <summary>
+        /// Renumerar ações: a ação 2911 passa a 2919 com as suas duas dotações; renumerar de novo a 2911, que não existe
+        /// mais, é recusado.
+        /// </summary>
+        [Fact]
+        public void RenumerarAcoes_AcaoEDotacoesPassamAoNovoCodigo()
+        {
+            PrepararCredito();
+            string limpar = "DELETE FROM Dotacao WHERE cd_acao = '2919'; DELETE FROM Acao WHERE cd_acao = '2919'";
+            Executar(limpar);
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmRenumerarAcoes tela = Abrir(new frmRenumerarAcoes());
+                Controle<TextBox>(tela, "txtAcao").Text = "2911";
+                Controle<TextBox>(tela, "txtAcaoNova").Text = "2919";
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnRenumerar").PerformClick());
+                string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+                Assert.True(Consultar("SELECT 1 FROM Dotacao WHERE " + ug + " AND cd_acao = '2919'").Rows.Count == 2, string.Join(" / ", avisos));
+                Assert.Equal(0, Consultar("SELECT 1 FROM Acao WHERE " + ug + " AND cd_acao = '2911'").Rows.Count);
+                Controle<TextBox>(tela, "txtAcao").Text = "2911";
+                Controle<TextBox>(tela, "txtAcaoNova").Text = "2918";
+                avisos = Responder(() => Controle<Button>(tela, "btnRenumerar").PerformClick());
+                Assert.Contains(avisos, a => a.Contains("não existe"));
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar(limpar);
+                LimparCredito();
+            }
+        }
+
+        /// <summary>
+        /// Relatórios da LDO: o demonstrativo da evolução da receita e da despesa da LDO 2093 é impresso do seu modelo.
+        /// </summary>
+        [Fact]
+        public void RelatorioLDO_DemonstrativoDaEvolucaoImpresso()
+        {
+            string ldo = "nu_cnpj = '" + CNPJ + "' AND dt_anoldo = '2093'";
+            Executar("DELETE FROM Ldo WHERE " + ldo + "; INSERT INTO Ldo (nu_cnpj, dt_anoldo, nm_ldo) VALUES ('" + CNPJ + "', '2093', 'LDO de teste')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmRelatorioLDO tela = Abrir(new frmRelatorioLDO());
+                Controle<ComboBox>(tela, "cbbAno").SelectedValue = "2093";
+                Controle<RadioButton>(tela, "rdEvolucao").Checked = true;
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnImprimir").PerformClick());
+                string impresso = Impresso();
+                Assert.True(impresso.Contains("Despesas das Ações da LDO"), string.Join(" / ", avisos) + " | " + impresso);
+                Assert.Contains("LDO 2093", impresso);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar("DELETE FROM Ldo WHERE " + ldo);
+            }
+        }
     }
 }

@@ -20,6 +20,17 @@ using System.Data.SqlClient;
 
 namespace Contabilis {
     public partial class frmPrincipal : RibbonForm {
+        private void btnRelatorioLDO_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioLDO());
+        }
+
+        private void btnRenumerarAcoes_Click(object sender, EventArgs e)
+        {
+            formulario.ShowDialog(new frmRenumerarAcoes());
+
+        }
+
         private void btnIRRF_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadIrrf());

@@ -167,12 +167,6 @@ namespace Contabilis
             formulario.Show(new frmAtualizacaoLotacao());
         }
 
-        private void btnRenumerarAcoes_Click(object sender, EventArgs e)
-        {
-            formulario.ShowDialog(new frmRenumerarAcoes());
-
-        }
-
         private void buttonItem7_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadFuncionarioRHCascata());
@@ -342,11 +336,6 @@ namespace Contabilis
         private void btnRiscoFiscal_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadLDORiscoFiscal());
-        }
-
-        private void btnRelatorioLDO_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioLDO());
         }
 
         #region Saúde Ocupacional
