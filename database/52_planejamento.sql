@@ -3568,3 +3568,349 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- Copia as linhas da entidade de um exercício para o seguinte (a mesma tabela, com dt_ano trocado e, havendo, o mês
+-- dt_anomes no orçamento em elaboração, mês 14); as linhas que o novo exercício já tem ficam.
+DROP PROCEDURE IF EXISTS ix_copiarExercicio$$
+CREATE PROCEDURE ix_copiarExercicio(IN p_tabela VARCHAR(64), IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_anoNovo VARCHAR(20))
+BEGIN
+  DECLARE v_colunas TEXT;
+  DECLARE v_valores TEXT;
+  SELECT GROUP_CONCAT(CONCAT('`', c.column_name, '`') ORDER BY c.ordinal_position),
+         GROUP_CONCAT(CASE c.column_name WHEN 'dt_ano' THEN QUOTE(p_anoNovo) WHEN 'dt_anomes' THEN QUOTE(CONCAT(p_anoNovo, '14'))
+                      ELSE CONCAT('`', c.column_name, '`') END ORDER BY c.ordinal_position)
+    INTO v_colunas, v_valores
+    FROM information_schema.COLUMNS c
+   WHERE c.table_schema = DATABASE() AND c.table_name = p_tabela;
+  SET @ix_sql = CONCAT('INSERT IGNORE INTO `', p_tabela, '` (', v_colunas, ') SELECT ', v_valores, ' FROM `', p_tabela,
+                       '` WHERE nu_cnpj = ', QUOTE(p_cnpj), ' AND dt_ano = ', QUOTE(p_ano));
+  PREPARE ix_comando FROM @ix_sql;
+  EXECUTE ix_comando;
+  DEALLOCATE PREPARE ix_comando;
+END$$
+
+-- Abertura do exercício (frmAberturaExercicio): o exercício seguinte da unidade gestora, com os parâmetros do atual
+-- (o orçamento em elaboração, mês 14; os módulos em janeiro) e, se pedido, a estrutura do orçamento (órgãos, unidades
+-- orçamentárias e programas) e os elementos da despesa e da receita.
+DROP PROCEDURE IF EXISTS pd_AberturaExercicio$$
+CREATE PROCEDURE pd_AberturaExercicio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoNovo VARCHAR(20), IN fl_estrutura TINYINT(1), IN fl_elementos TINYINT(1))
+BEGIN
+  IF dt_anoNovo IS NULL OR CAST(dt_anoNovo AS SIGNED) <> CAST(dt_ano AS SIGNED) + 1 THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O exercício aberto é o seguinte ao atual.';
+  END IF;
+  IF EXISTS (SELECT 1 FROM Unid_gestora_exercicio e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_anoNovo) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O exercício já está aberto para esta entidade.';
+  END IF;
+  INSERT INTO Unid_gestora_exercicio (nu_cnpj, dt_ano) VALUES (nu_cnpj, dt_anoNovo);
+  CALL ix_copiarExercicio('Parametros', nu_cnpj, dt_ano, dt_anoNovo);
+  UPDATE Parametros p SET p.dt_mesreferencia = '14', p.dt_mescompetencia = '14', p.fl_anoencerrado = 0, p.dt_fechamentodiario = NULL,
+         p.dt_bloqueioempordinario = NULL, p.dt_mesrh = '01', p.dt_mescompetenciarh = '01', p.dt_mesalmoxarifado = '01', p.dt_mespatrimonio = '01',
+         p.dt_mestributos = '01', p.dt_meslicitacao = '01', p.dt_mesfrota = '01'
+   WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_anoNovo;
+  CALL ix_copiarExercicio('Parametros_processo', nu_cnpj, dt_ano, dt_anoNovo);
+  CALL ix_copiarExercicio('Parametros_rh', nu_cnpj, dt_ano, dt_anoNovo);
+  IF IFNULL(fl_estrutura, 0) = 1 THEN
+    CALL ix_copiarExercicio('Orgao', nu_cnpj, dt_ano, dt_anoNovo);
+    CALL ix_copiarExercicio('Unid_orcamentaria', nu_cnpj, dt_ano, dt_anoNovo);
+    CALL ix_copiarExercicio('Programa', nu_cnpj, dt_ano, dt_anoNovo);
+  END IF;
+  IF IFNULL(fl_elementos, 0) = 1 THEN
+    CALL ix_copiarExercicio('Item_despesa', nu_cnpj, dt_ano, dt_anoNovo);
+    CALL ix_copiarExercicio('Item_receita', nu_cnpj, dt_ano, dt_anoNovo);
+  END IF;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Atualização da receita prevista (frmAtualizacaoReceita): as previsões do exercício com a atualização do mês
+-- (Receita_atualizada: o percentual e o valor somado à previsão).
+DROP PROCEDURE IF EXISTS pd_ObterAtualizacaoReceita$$
+CREATE PROCEDURE pd_ObterAtualizacaoReceita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT r.cd_itemreceita, i.nm_itemreceita, r.sg_uf, r.cd_fonterecurso, r.vl_previsto,
+         IFNULL(a.nu_percatualizacao, 0) AS nu_percatualizacao, IFNULL(a.vl_atualizado, 0) AS vl_atualizado,
+         r.vl_previsto + IFNULL((SELECT SUM(t.vl_atualizado) FROM Receita_atualizada t WHERE t.nu_cnpj = r.nu_cnpj AND t.dt_ano = r.dt_ano
+                                   AND t.cd_itemreceita = r.cd_itemreceita AND t.cd_fonterecurso = r.cd_fonterecurso AND t.dt_anomes <= dt_anoMes), 0) AS vl_total
+    FROM Receita_orcamentaria r
+    LEFT JOIN Item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.cd_itemreceita = r.cd_itemreceita
+    LEFT JOIN Receita_atualizada a ON a.nu_cnpj = r.nu_cnpj AND a.dt_ano = r.dt_ano AND a.dt_anomes = dt_anoMes
+                                  AND a.cd_itemreceita = r.cd_itemreceita AND a.sg_uf = r.sg_uf AND a.cd_fonterecurso = r.cd_fonterecurso
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+   ORDER BY r.cd_itemreceita, r.cd_fonterecurso;
+END$$
+
+-- Grava a atualização do mês de uma previsão: o valor dado ou, sem ele, o percentual da previsão; sem os dois, a
+-- atualização do mês sai.
+DROP PROCEDURE IF EXISTS pd_AltPercAtualizacaoReceita$$
+CREATE PROCEDURE pd_AltPercAtualizacaoReceita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN nu_percAtualizacao DECIMAL(18,6),
+                                              IN cd_itemReceita VARCHAR(60), IN cd_fonteRecurso VARCHAR(60), IN vl_atualizado DECIMAL(18,2))
+BEGIN
+  DELETE a FROM Receita_atualizada a
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.dt_anomes = dt_anoMes AND a.cd_itemreceita = cd_itemReceita AND a.cd_fonterecurso = cd_fonteRecurso;
+  IF IFNULL(nu_percAtualizacao, 0) <> 0 OR IFNULL(vl_atualizado, 0) <> 0 THEN
+    INSERT INTO Receita_atualizada (nu_cnpj, dt_ano, dt_anomes, cd_itemreceita, sg_uf, cd_fonterecurso, vl_atualizado, nu_percatualizacao)
+    SELECT r.nu_cnpj, r.dt_ano, dt_anoMes, r.cd_itemreceita, r.sg_uf, r.cd_fonterecurso,
+           IFNULL(vl_atualizado, ROUND(r.vl_previsto * nu_percAtualizacao / 100, 2)), nu_percAtualizacao
+      FROM Receita_orcamentaria r
+     WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.cd_itemreceita = cd_itemReceita AND r.cd_fonterecurso = cd_fonteRecurso;
+  END IF;
+END$$
+
+-- Atualização da receita do PPA (frmPPAAtualizacaoReceita): as previsões dos quatro anos de cada elemento e fonte.
+DROP PROCEDURE IF EXISTS pd_PPAObterAtualizacaoReceita$$
+CREATE PROCEDURE pd_PPAObterAtualizacaoReceita(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20))
+BEGIN
+  SELECT r.cd_itemreceita, i.nm_itemreceita, r.sg_uf, r.cd_fonterecurso,
+         IFNULL(r.vl_previsto1, 0) AS vl_previsto1, IFNULL(r.vl_previsto2, 0) AS vl_previsto2,
+         IFNULL(r.vl_previsto3, 0) AS vl_previsto3, IFNULL(r.vl_previsto4, 0) AS vl_previsto4
+    FROM Ppa_receita_orcamentaria r
+    LEFT JOIN Ppa_item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_anoppa = r.dt_anoppa AND i.cd_itemreceita = r.cd_itemreceita
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoPpa
+   ORDER BY r.cd_itemreceita, r.cd_fonterecurso;
+END$$
+
+-- Grava as previsões atualizadas dos quatro anos de uma fonte do PPA.
+DROP PROCEDURE IF EXISTS pd_AltPPAPercAtualizacaoReceita$$
+CREATE PROCEDURE pd_AltPPAPercAtualizacaoReceita(IN nu_cnpj VARCHAR(20), IN dt_anoPpa VARCHAR(20), IN cd_itemReceita VARCHAR(60), IN cd_fonteRecurso VARCHAR(60),
+                                                 IN sg_uf VARCHAR(20), IN nu_percAtualizacao DECIMAL(18,6), IN vl_previsto1 DECIMAL(18,2),
+                                                 IN vl_previsto2 DECIMAL(18,2), IN vl_previsto3 DECIMAL(18,2), IN vl_previsto4 DECIMAL(18,2))
+BEGIN
+  UPDATE Ppa_receita_orcamentaria r
+     SET r.vl_previsto1 = vl_previsto1, r.vl_previsto2 = vl_previsto2, r.vl_previsto3 = vl_previsto3, r.vl_previsto4 = vl_previsto4
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoPpa AND r.cd_itemreceita = cd_itemReceita AND r.cd_fonterecurso = cd_fonteRecurso
+     AND (sg_uf IS NULL OR r.sg_uf = sg_uf);
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Análise do QDD fixado (frmAnaliseQDDFixado): as dotações iniciais do exercício por órgão, unidade, ação, elemento
+-- e fonte (do órgão pedido ou de todos), com a receita prevista da fonte para a comparação.
+DROP PROCEDURE IF EXISTS pr_AnaliseQDDFixado$$
+CREATE PROCEDURE pr_AnaliseQDDFixado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60))
+BEGIN
+  SELECT a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, u.nm_unidorcamentaria, d.cd_acao, a.nm_acao, d.cd_itemdespesa, i.nm_itemdespesa,
+         d.cd_fonterecurso, f.nm_fonterecurso, IFNULL(d.vl_saldoinicial, 0) AS vl_fixado
+    FROM Dotacao d
+    JOIN Acao a ON a.nu_cnpj = d.nu_cnpj AND a.dt_ano = d.dt_ano AND a.cd_acao = d.cd_acao
+    LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
+    LEFT JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = d.sg_uf AND f.cd_fonterecurso = d.cd_fonterecurso
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND (cd_orgao IS NULL OR cd_orgao = '' OR a.cd_orgao = cd_orgao)
+   ORDER BY a.cd_orgao, a.cd_unidorcamentaria, d.cd_acao, d.cd_itemdespesa, d.cd_fonterecurso;
+END$$
+
+-- Análise da receita prevista (frmAnaliseReceitaPrevista): por fonte de recurso, a receita prevista, a despesa fixada
+-- e a diferença (a fonte sem receita que a cubra aparece com a diferença negativa).
+DROP PROCEDURE IF EXISTS pd_AnaliseReceitaPrevista$$
+CREATE PROCEDURE pd_AnaliseReceitaPrevista(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT x.cd_fonterecurso, f.nm_fonterecurso, SUM(x.vl_previsto) AS vl_previsto, SUM(x.vl_fixado) AS vl_fixado,
+         SUM(x.vl_previsto) - SUM(x.vl_fixado) AS vl_diferenca
+    FROM (SELECT r.sg_uf, r.cd_fonterecurso, IFNULL(r.vl_previsto, 0) AS vl_previsto, 0 AS vl_fixado
+            FROM Receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+          UNION ALL
+          SELECT d.sg_uf, d.cd_fonterecurso, 0, IFNULL(d.vl_saldoinicial, 0)
+            FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano) x
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = x.sg_uf AND f.cd_fonterecurso = x.cd_fonterecurso
+   GROUP BY x.cd_fonterecurso, f.nm_fonterecurso
+   ORDER BY x.cd_fonterecurso;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Copia para outra entidade as linhas da tabela de uma entidade no exercício que a condição (sobre o alias t) escolhe;
+-- as linhas que a entidade já tem ficam.
+DROP PROCEDURE IF EXISTS ix_copiarEntidade$$
+CREATE PROCEDURE ix_copiarEntidade(IN p_tabela VARCHAR(64), IN p_cnpj VARCHAR(20), IN p_cnpjNovo VARCHAR(20), IN p_ano VARCHAR(20), IN p_condicao TEXT)
+BEGIN
+  DECLARE v_colunas TEXT;
+  DECLARE v_valores TEXT;
+  SELECT GROUP_CONCAT(CONCAT('`', c.column_name, '`') ORDER BY c.ordinal_position),
+         GROUP_CONCAT(CASE c.column_name WHEN 'nu_cnpj' THEN QUOTE(p_cnpjNovo) ELSE CONCAT('t.`', c.column_name, '`') END ORDER BY c.ordinal_position)
+    INTO v_colunas, v_valores
+    FROM information_schema.COLUMNS c
+   WHERE c.table_schema = DATABASE() AND c.table_name = p_tabela;
+  SET @ix_sql = CONCAT('INSERT IGNORE INTO `', p_tabela, '` (', v_colunas, ') SELECT ', v_valores, ' FROM `', p_tabela,
+                       '` t WHERE t.nu_cnpj = ', QUOTE(p_cnpj), ' AND t.dt_ano = ', QUOTE(p_ano), ' AND (', p_condicao, ')');
+  PREPARE ix_comando FROM @ix_sql;
+  EXECUTE ix_comando;
+  DEALLOCATE PREPARE ix_comando;
+END$$
+
+-- Importação do orçamento da UG superior (frmImportarOrcSuperior): o órgão da entidade no orçamento da UG superior
+-- (o órgão, as suas unidades orçamentárias, as ações com os programas e as dotações com os elementos) passa para a
+-- entidade no mesmo exercício; devolve quantas ações e dotações a entidade passou a ter do órgão.
+DROP PROCEDURE IF EXISTS pd_ImportarOrcSuperior$$
+CREATE PROCEDURE pd_ImportarOrcSuperior(IN nu_cnpj VARCHAR(20), IN nu_cnpjSuperior VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60))
+BEGIN
+  DECLARE v_orgao TEXT DEFAULT CONCAT('t.cd_orgao = ', QUOTE(cd_orgao));
+  DECLARE v_acoes TEXT DEFAULT CONCAT('t.cd_acao IN (SELECT a.cd_acao FROM Acao a WHERE a.nu_cnpj = ', QUOTE(nu_cnpjSuperior), ' AND a.dt_ano = ', QUOTE(dt_ano),
+                                      ' AND a.cd_orgao = ', QUOTE(cd_orgao), ')');
+  IF IFNULL(nu_cnpjSuperior, '') = '' OR NOT EXISTS (SELECT 1 FROM Orgao o WHERE o.nu_cnpj = nu_cnpjSuperior AND o.dt_ano = dt_ano AND o.cd_orgao = cd_orgao) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O órgão não está no orçamento da UG superior.';
+  END IF;
+  CALL ix_copiarEntidade('Orgao', nu_cnpjSuperior, nu_cnpj, dt_ano, v_orgao);
+  CALL ix_copiarEntidade('Unid_orcamentaria', nu_cnpjSuperior, nu_cnpj, dt_ano, v_orgao);
+  CALL ix_copiarEntidade('Programa', nu_cnpjSuperior, nu_cnpj, dt_ano,
+                         CONCAT('t.cd_programa IN (SELECT a.cd_programa FROM Acao a WHERE a.nu_cnpj = ', QUOTE(nu_cnpjSuperior), ' AND a.dt_ano = ', QUOTE(dt_ano),
+                                ' AND a.cd_orgao = ', QUOTE(cd_orgao), ')'));
+  CALL ix_copiarEntidade('Acao', nu_cnpjSuperior, nu_cnpj, dt_ano, v_orgao);
+  CALL ix_copiarEntidade('Item_despesa', nu_cnpjSuperior, nu_cnpj, dt_ano,
+                         CONCAT('t.cd_itemdespesa IN (SELECT d.cd_itemdespesa FROM Dotacao d WHERE d.nu_cnpj = ', QUOTE(nu_cnpjSuperior), ' AND d.dt_ano = ', QUOTE(dt_ano),
+                                ' AND ', REPLACE(v_acoes, 't.cd_acao', 'd.cd_acao'), ')'));
+  CALL ix_copiarEntidade('Dotacao', nu_cnpjSuperior, nu_cnpj, dt_ano, v_acoes);
+  SELECT (SELECT COUNT(*) FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_orgao = cd_orgao) AS qt_acoes,
+         (SELECT COUNT(*) FROM Dotacao d JOIN Acao a ON a.nu_cnpj = d.nu_cnpj AND a.dt_ano = d.dt_ano AND a.cd_acao = d.cd_acao
+           WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND a.cd_orgao = cd_orgao) AS qt_dotacoes;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Copia as linhas da entidade de um PPA para outro (a mesma tabela, com dt_anoppa trocado); as que o novo já tem ficam.
+DROP PROCEDURE IF EXISTS ix_copiarPPA$$
+CREATE PROCEDURE ix_copiarPPA(IN p_tabela VARCHAR(64), IN p_cnpj VARCHAR(20), IN p_anoPpa VARCHAR(20), IN p_anoPpaNovo VARCHAR(20))
+BEGIN
+  DECLARE v_colunas TEXT;
+  DECLARE v_valores TEXT;
+  SELECT GROUP_CONCAT(CONCAT('`', c.column_name, '`') ORDER BY c.ordinal_position),
+         GROUP_CONCAT(CASE c.column_name WHEN 'dt_anoppa' THEN QUOTE(p_anoPpaNovo) ELSE CONCAT('`', c.column_name, '`') END ORDER BY c.ordinal_position)
+    INTO v_colunas, v_valores
+    FROM information_schema.COLUMNS c
+   WHERE c.table_schema = DATABASE() AND c.table_name = p_tabela;
+  SET @ix_sql = CONCAT('INSERT IGNORE INTO `', p_tabela, '` (', v_colunas, ') SELECT ', v_valores, ' FROM `', p_tabela,
+                       '` WHERE nu_cnpj = ', QUOTE(p_cnpj), ' AND dt_anoppa = ', QUOTE(p_anoPpa));
+  PREPARE ix_comando FROM @ix_sql;
+  EXECUTE ix_comando;
+  DEALLOCATE PREPARE ix_comando;
+END$$
+
+-- Abertura do PPA (frmPPAImportacao): o novo PPA da entidade, importado do PPA de origem: a estrutura (órgãos,
+-- unidades, programas com indicadores e objetivos, ações) e, se pedido, os elementos e as previsões da receita.
+DROP PROCEDURE IF EXISTS pd_PPAImportacao$$
+CREATE PROCEDURE pd_PPAImportacao(IN nu_cnpj VARCHAR(20), IN dt_anoPpaOrigem VARCHAR(20), IN dt_anoPpa VARCHAR(20), IN nm_ppa VARCHAR(255),
+                                  IN nu_lei VARCHAR(255), IN fl_estrutura TINYINT(1), IN fl_receita TINYINT(1))
+BEGIN
+  IF IFNULL(dt_anoPpa, '') = '' OR EXISTS (SELECT 1 FROM Ppa p WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoppa = dt_anoPpa) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O PPA já está aberto para esta entidade.';
+  END IF;
+  IF NOT EXISTS (SELECT 1 FROM Ppa p WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoppa = dt_anoPpaOrigem) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O PPA de origem não existe.';
+  END IF;
+  INSERT INTO Ppa (nu_cnpj, dt_anoppa, nm_ppa, nu_lei, dt_anofim, nu_percano1, nu_percano2, nu_percano3)
+  SELECT p.nu_cnpj, dt_anoPpa, nm_ppa, nu_lei, CAST(CAST(dt_anoPpa AS SIGNED) + 3 AS CHAR), p.nu_percano1, p.nu_percano2, p.nu_percano3
+    FROM Ppa p WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoppa = dt_anoPpaOrigem;
+  IF IFNULL(fl_estrutura, 0) = 1 THEN
+    CALL ix_copiarPPA('Ppa_orgao', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+    CALL ix_copiarPPA('Ppa_unid_orcamentaria', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+    CALL ix_copiarPPA('Ppa_programa', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+    CALL ix_copiarPPA('Ppa_programaindicador', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+    CALL ix_copiarPPA('Ppa_programaobjetivoregiao', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+    CALL ix_copiarPPA('Ppa_acao', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+  END IF;
+  IF IFNULL(fl_receita, 0) = 1 THEN
+    CALL ix_copiarPPA('Ppa_item_receita', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+    CALL ix_copiarPPA('Ppa_receita_orcamentaria', nu_cnpj, dt_anoPpaOrigem, dt_anoPpa);
+  END IF;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Peças orçamentárias do exercício (frmCadPecasOrcamentaria): números e datas de envio, aprovação e publicação do PPA,
+-- da LDO e da LOA e os nomes dos arquivos das peças; uma por entidade e exercício.
+DROP PROCEDURE IF EXISTS pi_Peca_orcamentaria$$
+CREATE PROCEDURE pi_Peca_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_ppa VARCHAR(255), IN dt_envioppa DATETIME, IN dt_aprovppa DATETIME, IN dt_pubppa DATETIME,
+  IN nu_ldo VARCHAR(255), IN dt_envioldo DATETIME, IN dt_aprovldo DATETIME, IN dt_publdo DATETIME, IN nu_loa VARCHAR(255), IN dt_envioloa DATETIME, IN dt_aprovloa DATETIME,
+  IN dt_publoa DATETIME, IN nm_arqppa VARCHAR(255), IN nm_arqldo VARCHAR(255), IN nm_arqloa VARCHAR(255), IN nm_arqmetasfiscais VARCHAR(255), IN nm_arqriscosfiscais VARCHAR(255))
+BEGIN
+  INSERT INTO Peca_orcamentaria (nu_cnpj, dt_ano, nu_ppa, dt_envioppa, dt_aprovppa, dt_pubppa, nu_ldo, dt_envioldo, dt_aprovldo, dt_publdo, nu_loa, dt_envioloa, dt_aprovloa,
+                                 dt_publoa, nm_arqppa, nm_arqldo, nm_arqloa, nm_arqmetasfiscais, nm_arqriscosfiscais)
+  VALUES (nu_cnpj, dt_ano, nu_ppa, dt_envioppa, dt_aprovppa, dt_pubppa, nu_ldo, dt_envioldo, dt_aprovldo, dt_publdo, nu_loa, dt_envioloa, dt_aprovloa,
+          dt_publoa, nm_arqppa, nm_arqldo, nm_arqloa, nm_arqmetasfiscais, nm_arqriscosfiscais);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Peca_orcamentaria$$
+CREATE PROCEDURE pa_Peca_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_ppa VARCHAR(255), IN dt_envioppa DATETIME, IN dt_aprovppa DATETIME, IN dt_pubppa DATETIME,
+  IN nu_ldo VARCHAR(255), IN dt_envioldo DATETIME, IN dt_aprovldo DATETIME, IN dt_publdo DATETIME, IN nu_loa VARCHAR(255), IN dt_envioloa DATETIME, IN dt_aprovloa DATETIME,
+  IN dt_publoa DATETIME, IN nm_arqppa VARCHAR(255), IN nm_arqldo VARCHAR(255), IN nm_arqloa VARCHAR(255), IN nm_arqmetasfiscais VARCHAR(255), IN nm_arqriscosfiscais VARCHAR(255))
+BEGIN
+  UPDATE Peca_orcamentaria t
+     SET t.nu_ppa = nu_ppa, t.dt_envioppa = dt_envioppa, t.dt_aprovppa = dt_aprovppa, t.dt_pubppa = dt_pubppa,
+         t.nu_ldo = nu_ldo, t.dt_envioldo = dt_envioldo, t.dt_aprovldo = dt_aprovldo, t.dt_publdo = dt_publdo,
+         t.nu_loa = nu_loa, t.dt_envioloa = dt_envioloa, t.dt_aprovloa = dt_aprovloa, t.dt_publoa = dt_publoa,
+         t.nm_arqppa = nm_arqppa, t.nm_arqldo = nm_arqldo, t.nm_arqloa = nm_arqloa, t.nm_arqmetasfiscais = nm_arqmetasfiscais, t.nm_arqriscosfiscais = nm_arqriscosfiscais
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Peca_orcamentaria$$
+CREATE PROCEDURE pe_Peca_orcamentaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DELETE t FROM Peca_orcamentaria t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Peca_orcamentaria$$
+CREATE PROCEDURE pc_Peca_orcamentaria(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT t.* FROM Peca_orcamentaria t
+   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.dt_ano, t.nu_ppa, t.nu_ldo, t.nu_loa) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.dt_ano;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Peca_orcamentaria_Existe$$
+CREATE FUNCTION pc_Peca_orcamentaria_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20)) RETURNS INT
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Peca_orcamentaria t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano);
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Renumeração de ações (frmRenumerarAcoes): o código da ação passa ao novo em toda tabela do exercício da entidade
+-- que guarda a ação (a ação, as dotações, os cronogramas, os créditos, os bloqueios, os empenhos...); recusada se a
+-- ação não existe ou o novo código já é de outra ação.
+DROP PROCEDURE IF EXISTS pd_RenumerarAcoes$$
+CREATE PROCEDURE pd_RenumerarAcoes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_acaoNova VARCHAR(60))
+BEGIN
+  DECLARE v_fim INT DEFAULT 0;
+  DECLARE v_tabela VARCHAR(64);
+  DECLARE c_tabelas CURSOR FOR
+    SELECT c.table_name FROM information_schema.COLUMNS c
+     WHERE c.table_schema = DATABASE() AND c.column_name = 'cd_acao'
+       AND EXISTS (SELECT 1 FROM information_schema.COLUMNS x WHERE x.table_schema = c.table_schema AND x.table_name = c.table_name AND x.column_name = 'nu_cnpj')
+       AND EXISTS (SELECT 1 FROM information_schema.COLUMNS x WHERE x.table_schema = c.table_schema AND x.table_name = c.table_name AND x.column_name = 'dt_ano')
+       AND EXISTS (SELECT 1 FROM information_schema.TABLES t WHERE t.table_schema = c.table_schema AND t.table_name = c.table_name AND t.table_type = 'BASE TABLE');
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET v_fim = 1;
+  IF NOT EXISTS (SELECT 1 FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_acao = cd_acao) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'A ação não existe no exercício.';
+  END IF;
+  IF IFNULL(cd_acaoNova, '') = '' OR EXISTS (SELECT 1 FROM Acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.cd_acao = cd_acaoNova) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O novo código já é de outra ação.';
+  END IF;
+  OPEN c_tabelas;
+  renumerar: LOOP
+    FETCH c_tabelas INTO v_tabela;
+    IF v_fim = 1 THEN LEAVE renumerar; END IF;
+    SET @ix_sql = CONCAT('UPDATE `', v_tabela, '` SET cd_acao = ', QUOTE(cd_acaoNova), ' WHERE nu_cnpj = ', QUOTE(nu_cnpj),
+                         ' AND dt_ano = ', QUOTE(dt_ano), ' AND cd_acao = ', QUOTE(cd_acao));
+    PREPARE ix_comando FROM @ix_sql;
+    EXECUTE ix_comando;
+    DEALLOCATE PREPARE ix_comando;
+  END LOOP;
+  CLOSE c_tabelas;
+END$$
+
+DELIMITER ;

@@ -18,6 +18,22 @@ using ContabilisComponents.Processo;
 
 namespace Contabilis {
     public partial class frmPrincipal : RibbonForm {
+        private void btnImportarOrcUGSuperior_Click(object sender, EventArgs e)
+        {
+            if (!String.IsNullOrEmpty(nu_cnpjSuperior))
+                formulario.Show(new frmImportarOrcSuperior());
+            else
+                MessageBox.Show("Essa entidade não tem UG Superior.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnPpaAtualizacaoReceita_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmPPAAtualizacaoReceita());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
         private void btnAberturaSaldosContabeis_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao()) formulario.Show(new frmCadAberturaSaldos());
@@ -201,6 +217,15 @@ namespace Contabilis {
         private void btnItemOrgaoExterno_Click(object sender, EventArgs e)
         {
             formulario.ShowDialog(new frmCadInteressado(false));
+        }
+
+        private void btnAberturaExercicio_Click(object sender, EventArgs e)
+        {
+            if (formulario.ShowDialog(new frmAberturaExercicio()) == DialogResult.OK)
+            {
+                SetParametrosPrincipal();
+                AtualizarParametrosTela();
+            }
         }
 
         private void btnGeraOrcamento_Click(object sender, EventArgs e)

@@ -156,14 +156,6 @@ namespace Contabilis
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void btnPpaAtualizacaoReceita_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
-                formulario.Show(new frmPPAAtualizacaoReceita());
-            else
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
         private void btnItemRelatorioProtocolo_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioProtocolo());
@@ -187,15 +179,6 @@ namespace Contabilis
         private void btnConfigRelDinamico_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioConfiguracao());
-        }
-
-        private void btnAberturaExercicio_Click(object sender, EventArgs e)
-        {
-            if (formulario.ShowDialog(new frmAberturaExercicio()) == DialogResult.OK)
-            {
-                SetParametrosPrincipal();
-                AtualizarParametrosTela();
-            }
         }
 
         private void btnRenumeracao_Click(object sender, EventArgs e)
@@ -229,14 +212,6 @@ namespace Contabilis
             formulario.Show(new _ixvivex.Dominus.frmLog(usuario, moduloSistema));
         }
 
-
-        private void btnImportarOrcUGSuperior_Click(object sender, EventArgs e)
-        {
-            if (!String.IsNullOrEmpty(nu_cnpjSuperior))
-                formulario.Show(new frmImportarOrcSuperior());
-            else
-                MessageBox.Show("Essa entidade não tem UG Superior.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
 
         private void btnImportarRPExercicioAnterior_Click(object sender, EventArgs e)
         {
