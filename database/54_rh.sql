@@ -5345,18 +5345,6 @@ DROP FUNCTION IF EXISTS pc_Setor_Existe$$
 CREATE FUNCTION pc_Setor_Existe(nu_cnpj VARCHAR(20), sq_setor INT, nu_setor INT) RETURNS INT READS SQL DATA
 RETURN EXISTS (SELECT 1 FROM Setor t WHERE t.nu_cnpj = nu_cnpj AND (sq_setor IS NULL OR t.sq_setor = sq_setor) AND (nu_setor IS NULL OR t.nu_setor = nu_setor))$$
 
--- Os setores da unidade com o nome do responsável (a consulta de frmCadSetor).
-DROP PROCEDURE IF EXISTS pd_Global_ConsSetor$$
-CREATE PROCEDURE pd_Global_ConsSetor(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_setor INT)
-BEGIN
-  SELECT t.sq_setor, t.nu_cnpj, t.nu_setor, t.nm_setor, t.nu_cpffunc AS nu_cpfFunc, t.nu_matricula, f.nm_funcionario,
-    rh_logico(t.fl_setoratendimento) AS fl_setorAtendimento, t.cd_cnes, t.dt_desativacao
-  FROM Setor t LEFT JOIN Funcionario f ON f.nu_cnpj = t.nu_cnpj AND f.nu_cpffunc = t.nu_cpffunc AND f.nu_matricula = t.nu_matricula
-  WHERE t.nu_cnpj = nu_cnpj AND (IFNULL(sq_setor, 0) = 0 OR t.sq_setor = sq_setor)
-    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.nu_setor, t.nm_setor, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
-  ORDER BY t.nu_setor, t.nm_setor;
-END$$
-
 DROP PROCEDURE IF EXISTS pc_Setor_Setor_atendimento$$
 CREATE PROCEDURE pc_Setor_Setor_atendimento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_setor INT)
 BEGIN
@@ -5436,5 +5424,98 @@ DROP FUNCTION IF EXISTS pd_Processo_ExisteSetorLiberadoParaUsuario$$
 CREATE FUNCTION pd_Processo_ExisteSetorLiberadoParaUsuario(nu_cnpj VARCHAR(20), nu_cpf VARCHAR(20)) RETURNS INT READS SQL DATA
 RETURN EXISTS (SELECT 1 FROM Setor_liberado l JOIN Setor s ON s.nu_cnpj = l.nu_cnpj AND s.sq_setor = l.sq_setor
                WHERE l.nu_cnpj = nu_cnpj AND (nu_cpf IS NULL OR s.nu_cpffunc = nu_cpf) AND l.dt_desativacao IS NULL)$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Lotação do usuário (Lotacao: frmCadLotacaoFuncionario e o responsável pela SD): os órgãos e unidades a que o
+-- funcionário tem acesso (fl_acesso) ou de que responde pelas solicitações de despesa (fl_responsavelsd).
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Lotacao$$
+CREATE PROCEDURE pi_Lotacao(OUT sq_lotacao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255),
+  IN dt_fimlotacao DATETIME, IN dt_iniciolotacao DATETIME, IN fl_acesso TINYINT(1), IN fl_excluir TINYINT(1), IN fl_responsavelsd TINYINT(1),
+  IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT IFNULL(MAX(l.sq_lotacao), 0) + 1 INTO sq_lotacao FROM Lotacao l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano;
+  INSERT INTO Lotacao (nu_cnpj, dt_ano, sq_lotacao, cd_orgao, cd_unidorcamentaria, dt_iniciolotacao, dt_fimlotacao, fl_acesso, fl_excluir,
+    fl_responsavelsd, nu_cpffunc, nu_matricula)
+  VALUES (nu_cnpj, dt_ano, sq_lotacao, cd_orgao, cd_unidorcamentaria, dt_iniciolotacao, dt_fimlotacao, IFNULL(fl_acesso, 0), 0,
+    IFNULL(fl_responsavelsd, 0), nu_cpffunc, nu_matricula);
+END$$
+
+-- As lotações do funcionário no ano (com acesso ou responsável pela SD, se pedido), com os nomes e se o setor as usa.
+DROP PROCEDURE IF EXISTS pd_RH_ConsultarCompletoNovo$$
+CREATE PROCEDURE pd_RH_ConsultarCompletoNovo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20),
+  IN nu_matricula VARCHAR(60), IN fl_acesso VARCHAR(10), IN fl_responsavelSD VARCHAR(10))
+BEGIN
+  SELECT l.sq_lotacao, l.cd_orgao, o.nm_orgao, l.cd_unidorcamentaria, u.nm_unidorcamentaria,
+    DATE_FORMAT(l.dt_iniciolotacao, '%d/%m/%Y') AS dt_inicio, IFNULL(DATE_FORMAT(l.dt_fimlotacao, '%d/%m/%Y'), '') AS dt_fim,
+    rh_logico(l.fl_acesso) AS fl_acesso, rh_logico(l.fl_responsavelsd) AS fl_responsavelSD, 0 AS fl_emUsoLotacaoSetor, 0 AS deletar, 0 AS alterado
+  FROM Lotacao l
+  LEFT JOIN Orgao o ON o.nu_cnpj = l.nu_cnpj AND o.dt_ano = l.dt_ano AND o.cd_orgao = l.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = l.nu_cnpj AND u.dt_ano = l.dt_ano AND u.cd_unidorcamentaria = l.cd_unidorcamentaria
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpffunc
+    AND (IFNULL(nu_matricula, '') = '' OR l.nu_matricula = nu_matricula)
+    AND (IFNULL(fl_acesso, '') NOT IN ('1', 'True') OR IFNULL(l.fl_acesso, 0) = 1)
+    AND (IFNULL(fl_responsavelSD, '') NOT IN ('1', 'True') OR IFNULL(l.fl_responsavelsd, 0) = 1)
+  ORDER BY l.cd_orgao, l.cd_unidorcamentaria, l.dt_iniciolotacao;
+END$$
+
+-- Grava a lotação (a nova, a alterada, ou a excluída com fl_excluir).
+DROP PROCEDURE IF EXISTS pd_RH_SalvarLotacao$$
+CREATE PROCEDURE pd_RH_SalvarLotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_lotacao INT, IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN cd_orgao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN dt_iniciolotacao DATETIME, IN dt_fimlotacao DATETIME, IN fl_responsavelsd TINYINT(1),
+  IN fl_acesso TINYINT(1), IN fl_excluir TINYINT(1))
+BEGIN
+  DECLARE v_sq INT;
+  IF IFNULL(fl_excluir, 0) = 1 THEN
+    DELETE l FROM Lotacao l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_lotacao = sq_lotacao;
+  ELSEIF IFNULL(sq_lotacao, 0) > 0 AND EXISTS (SELECT 1 FROM Lotacao l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_lotacao = sq_lotacao) THEN
+    UPDATE Lotacao l SET l.cd_orgao = cd_orgao, l.cd_unidorcamentaria = cd_unidorcamentaria, l.dt_iniciolotacao = dt_iniciolotacao,
+      l.dt_fimlotacao = dt_fimlotacao, l.fl_responsavelsd = IFNULL(fl_responsavelsd, 0), l.fl_acesso = IFNULL(fl_acesso, 0),
+      l.nu_cpffunc = nu_cpffunc, l.nu_matricula = nu_matricula
+    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_lotacao = sq_lotacao;
+  ELSE
+    CALL pi_Lotacao(v_sq, nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, dt_fimlotacao, dt_iniciolotacao, fl_acesso, 0, fl_responsavelsd, nu_cpffunc, nu_matricula);
+  END IF;
+END$$
+
+-- Acesso exclusivo: a lotação gravada com acesso, e os outros funcionários perdem o acesso à mesma unidade.
+DROP PROCEDURE IF EXISTS pd_RH_ConcederAcessoExclusivo$$
+CREATE PROCEDURE pd_RH_ConcederAcessoExclusivo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_lotacao INT, IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN cd_orgao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN dt_iniciolotacao DATETIME, IN dt_fimlotacao DATETIME, IN fl_responsavelsd TINYINT(1),
+  IN fl_acesso TINYINT(1), IN fl_excluir TINYINT(1))
+BEGIN
+  CALL pd_RH_SalvarLotacao(nu_cnpj, dt_ano, sq_lotacao, nu_cpffunc, nu_matricula, cd_orgao, cd_unidorcamentaria, dt_iniciolotacao, dt_fimlotacao,
+    fl_responsavelsd, 1, fl_excluir);
+  IF IFNULL(fl_excluir, 0) = 0 THEN
+    UPDATE Lotacao l SET l.fl_acesso = 0
+    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.cd_orgao = cd_orgao AND l.cd_unidorcamentaria = cd_unidorcamentaria
+      AND NOT (l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula);
+  END IF;
+END$$
+
+-- O nome de quem responde pelas SDs da unidade (vazio se ninguém).
+DROP PROCEDURE IF EXISTS pd_RH_ExisteResponsaveSD$$
+CREATE PROCEDURE pd_RH_ExisteResponsaveSD(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(255), IN cd_unidOrcamentaria VARCHAR(255))
+BEGIN
+  SELECT IFNULL(MIN(f.nm_funcionario), '') FROM Lotacao l
+  JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.cd_orgao = cd_orgao AND l.cd_unidorcamentaria = cd_unidOrcamentaria
+    AND IFNULL(l.fl_responsavelsd, 0) = 1 AND (l.dt_fimlotacao IS NULL OR l.dt_fimlotacao >= CURDATE());
+END$$
+
+-- As lotações em vigor do usuário no ano com o nome (a requisição do almoxarifado preenche o requisitante).
+DROP PROCEDURE IF EXISTS pd_RH_ListLotacaoUsuario$$
+CREATE PROCEDURE pd_RH_ListLotacaoUsuario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20))
+BEGIN
+  SELECT l.nu_cpffunc AS nu_cpfFunc, l.nu_matricula, f.nm_funcionario, l.cd_orgao, l.cd_unidorcamentaria AS cd_unidOrcamentaria
+  FROM Lotacao l JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND IFNULL(l.fl_acesso, 1) = 1
+    AND (l.dt_fimlotacao IS NULL OR l.dt_fimlotacao >= CURDATE())
+  ORDER BY l.cd_orgao, l.cd_unidorcamentaria;
+END$$
 
 DELIMITER ;

@@ -279,15 +279,16 @@ END$$
 DROP PROCEDURE IF EXISTS pd_Global_ConsSetor$$
 CREATE PROCEDURE pd_Global_ConsSetor(IN nu_setor VARCHAR(20), IN fl_setorEmLotacao VARCHAR(20), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_setor VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_unidOrcamentaria VARCHAR(60))
 BEGIN
-  SELECT t.sq_setor, t.nu_setor, t.nm_setor, t.dt_desativacao
-  FROM Setor t
+  SELECT t.sq_setor, t.nu_setor, t.nm_setor, t.dt_desativacao, t.nu_cpffunc AS nu_cpfFunc, t.nu_matricula, f.nm_funcionario,
+    IFNULL(t.fl_setoratendimento, 0) AS fl_setorAtendimento, t.cd_cnes
+  FROM Setor t LEFT JOIN Funcionario f ON f.nu_cnpj = t.nu_cnpj AND f.nu_cpffunc = t.nu_cpffunc AND f.nu_matricula = t.nu_matricula
   WHERE t.nu_cnpj = nu_cnpj
     AND (nu_setor IS NULL OR nu_setor = '' OR t.nu_setor = nu_setor)
     AND (sq_setor IS NULL OR sq_setor = '' OR t.sq_setor = sq_setor)
     AND (IFNULL(fl_setorEmLotacao, '') NOT IN ('1', 'True') OR EXISTS (SELECT 1 FROM Setor_orgao_unid_orcamentaria s
          WHERE s.nu_cnpj = t.nu_cnpj AND s.sq_setor = t.sq_setor AND s.dt_ano = dt_ano
            AND (cd_orgao IS NULL OR s.cd_orgao = cd_orgao) AND (cd_unidOrcamentaria IS NULL OR s.cd_unidorcamentaria = cd_unidOrcamentaria)))
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_setor, t.nm_setor) LIKE CONCAT('%', busca, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_setor, t.nm_setor, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_setor;
 END$$
 

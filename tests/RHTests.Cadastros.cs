@@ -58,5 +58,100 @@ namespace Contabilis.Tests
                 Terminar(principal);
             }
         }
+
+        /// <summary>
+        /// O setor gravado com o responsável, achado na consulta e alterado; liberado na tela de liberação (passa da
+        /// lista dos não liberados à dos liberados) e gravado.
+        /// </summary>
+        [Fact]
+        public void Setor_GravaAlteraELibera()
+        {
+            PrepararFolha(true);
+            Executar("DELETE FROM Setor_liberado WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("DELETE FROM Setor WHERE nu_cnpj = '" + CNPJ + "' AND nu_setor = 9301");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadSetor tela = Abrir(principal, new frmCadSetor());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtNumero").Text = "9301";
+                Controle<TextBox>(tela, "txtNome").Text = "Departamento de Pessoal";
+                DataList responsavel = Controle<DataList>(tela, "dlResponsavel");
+                responsavel.SelectedValue = CPF_FOLHA;
+                responsavel.AfterSelect();
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                DataTable gravado = Consultar("SELECT sq_setor, nm_setor, nu_cpffunc, nu_matricula FROM Setor WHERE nu_cnpj = '" + CNPJ + "' AND nu_setor = 9301");
+                Assert.True(gravado.Rows.Count == 1, string.Join(" | ", avisos));
+                Assert.Equal(CPF_FOLHA, gravado.Rows[0]["nu_cpffunc"]);
+                Assert.Equal(MATRICULA_FOLHA, gravado.Rows[0]["nu_matricula"]);
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Pessoal";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("MARIA DA FOLHA", responsavel.SelectedText);
+                Controle<TextBox>(tela, "txtNome").Text = "Departamento de Pessoal e Folha";
+                Responder(() => Clicar(tela, "btnGravar"));
+                Assert.Equal("Departamento de Pessoal e Folha", Consultar("SELECT nm_setor FROM Setor WHERE nu_cnpj = '" + CNPJ + "' AND nu_setor = 9301").Rows[0][0]);
+
+                frmLiberarSetor liberacao = Abrir(principal, new frmLiberarSetor());
+                DataGridView naoLiberados = Controle<DataGridView>(liberacao, "gridNaoLiberados");
+                Selecionar(naoLiberados, "nu_setor", "9301");
+                Controle<Button>(liberacao, "btnLiberar").PerformClick();
+                Responder(() => Controle<Button>(liberacao, "btnGravar").PerformClick());
+                Assert.Equal("1", Consultar("SELECT COUNT(*) FROM Setor_liberado WHERE nu_cnpj = '" + CNPJ + "' AND sq_setor = " + gravado.Rows[0]["sq_setor"]).Rows[0][0].ToString());
+                Assert.Contains(Controle<DataGridView>(liberacao, "gridLiberados").Rows.Cast<DataGridViewRow>(), r => ((DataRowView)r.DataBoundItem)["nu_setor"].ToString() == "9301");
+            }
+            finally
+            {
+                Executar("DELETE FROM Setor_liberado WHERE nu_cnpj = '" + CNPJ + "'");
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// A lotação do usuário: a unidade orçamentária com acesso gravada para a funcionária; a tela principal a acha
+        /// (pd_RH_ObterOrgaoUnidOrc); removida, deixa de existir.
+        /// </summary>
+        [Fact]
+        public void LotacaoUsuario_GravaERemoveOAcesso()
+        {
+            PrepararFolha(true);
+            Executar("DELETE FROM Lotacao WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadLotacaoFuncionario tela = Abrir(principal, new frmCadLotacaoFuncionario());
+                DataList funcionario = Controle<DataList>(tela, "dlFuncionario");
+                funcionario.SelectedValue = CPF_FOLHA;
+                funcionario.AfterSelect();
+                DataList orgao = Controle<DataList>(tela, "dlOrgao");
+                orgao.SelectedValue = "93";
+                orgao.AfterSelect();
+                DataList unidade = Controle<DataList>(tela, "dlUnidOrc");
+                unidade.SelectedValue = "93001";
+                unidade.AfterSelect();
+                Controle<MaskDate>(tela, "mskDtInicio").Text = "01/01/" + ANO;
+                Controle<CheckBox>(tela, "chkResponsavelSD").Checked = true;
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                avisos.AddRange(Responder(() => Controle<Button>(tela, "btnGravar").PerformClick()));
+                string acessos = "CALL pd_RH_ObterOrgaoUnidOrc('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "')";
+                DataTable unidades = Consultar(acessos);
+                Assert.True(unidades.Rows.Count == 1, string.Join(" | ", avisos));
+                Assert.Equal("93001", unidades.Rows[0]["cd_unidOrcamentaria"].ToString());
+                Assert.Equal("MARIA DA FOLHA", Consultar("CALL pd_RH_ExisteResponsaveSD('" + CNPJ + "', '" + ANO + "', '93', '93001')").Rows[0][0].ToString());
+
+                DataGridView grade = Controle<DataGridView>(tela, "gridLotacao");
+                Assert.Equal(1, grade.Rows.Count);
+                grade.CurrentCell = grade.Rows[0].Cells[0];
+                Controle<Button>(tela, "btnRemover").PerformClick();
+                Responder(() => Controle<Button>(tela, "btnGravar").PerformClick());
+                Assert.Equal(0, Consultar(acessos).Rows.Count);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
     }
 }

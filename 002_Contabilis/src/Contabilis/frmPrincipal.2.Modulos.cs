@@ -307,5 +307,9 @@ namespace Contabilis {
 				AlterarMesAposFechamento(5);
 			}
 		}
+
+		private void btnSetor_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadSetor());
+		}
 	}
 }

@@ -65,10 +65,6 @@ namespace Contabilis {
 			formulario.Show(new frmCadRespContabil());
 		}
 
-		private void btnSetor_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadSetor());
-		}
-
 		private void btnGrupo_Click(object sender, EventArgs e) {
 			if (nm_Perfil == "Root") {
 				formulario.Show(new frmCadGrupo());

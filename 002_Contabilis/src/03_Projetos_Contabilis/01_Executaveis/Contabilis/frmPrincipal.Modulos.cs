@@ -451,5 +451,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadFeriado());
         }
+
+        private void btnLotacaoUsuario_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLotacaoFuncionario());
+        }
     }
 }

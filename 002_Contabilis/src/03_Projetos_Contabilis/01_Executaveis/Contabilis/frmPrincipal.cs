@@ -192,11 +192,6 @@ namespace Contabilis
             formulario.Show(new frmCadPesquisa());
         }
 
-        private void btnLotacaoUsuario_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLotacaoFuncionario());
-        }
-
         private void btnPregao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmPregao());

@@ -568,5 +568,10 @@ namespace Contabilis {
                 MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
+
+        private void btnLiberarSetor_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmLiberarSetor());
+        }
     }
 }

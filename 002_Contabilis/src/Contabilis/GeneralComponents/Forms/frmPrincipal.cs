@@ -187,11 +187,6 @@ namespace Contabilis
             }
         }
 
-        private void btnLiberarSetor_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmLiberarSetor());
-        }
-
         private void btnTransferenciaAlmoxarifado_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadTransferenciaAlmoxarifado());
