@@ -4025,3 +4025,970 @@ BEGIN
   CALL pd_Tributos_RelLivroDividaAtiva(nu_cnpj, sq_livroDividaAtiva, 1);
 END$$
 DELIMITER ;
+
+-- Nota fiscal de serviço (frmCadNotaFiscalServico, NotaFiscalServico). Os serviços do econômico prestador com a alíquota do
+-- serviço e o percentual da base; os tomadores (o município e a UF do tomador); a nota grava como rascunho (pi_), é emitida
+-- (finalizada: número seguinte do ano na unidade, autenticação, e a arrecadação do ISS da nota no tributo da NFS dos
+-- parâmetros, vencendo no dia 10 do mês seguinte) e cancelada (a nota e a arrecadação do ISS ainda não paga).
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterServicoEconomico$$
+CREATE PROCEDURE pd_Tributos_ObterServicoEconomico(IN cd_servico INT, IN sq_economico INT, IN fl_ativo INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT s.cd_servico, CAST(s.cd_servico AS CHAR) AS nm_servico, s.sq_servicoeconomico AS sq_servicoEconomico, s.sq_economico,
+         IFNULL(a.vl_aliquota, 0) AS vl_aliquota, IFNULL(a.vl_percbasecalculo, 100) AS vl_percBaseCalculo, a.fl_issretido
+  FROM Servico_economico s
+  LEFT JOIN Servico_aliquota a ON a.nu_cnpj = s.nu_cnpj AND a.cd_servico = s.cd_servico
+  WHERE s.nu_cnpj = nu_cnpj AND (sq_economico IS NULL OR s.sq_economico = sq_economico) AND (cd_servico IS NULL OR s.cd_servico = cd_servico)
+    AND (fl_ativo IS NULL OR IFNULL(s.fl_ativo, 1) = fl_ativo)
+    AND (IFNULL(busca, '') = '' OR CAST(s.cd_servico AS CHAR) LIKE CONCAT('%', busca, '%'))
+  ORDER BY s.cd_servico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterTomador$$
+CREATE PROCEDURE pd_Tributos_ObterTomador(IN sq_tomador INT, IN sq_contribuinte INT, IN avulsos INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20),
+  IN ds_autoComplete VARCHAR(255))
+BEGIN
+  SELECT t.*, m.sg_uf, m.nm_municipio AS nm_cidade, 0 AS substitutoTributario
+  FROM Tomador t LEFT JOIN Municipio m ON m.cd_municipio = t.cd_municipio
+  WHERE t.nu_cnpj = nu_cnpj AND (sq_tomador IS NULL OR t.sq_tomador = sq_tomador)
+    AND (sq_contribuinte IS NULL OR t.sq_contribuinte = sq_contribuinte)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_tomador, t.nm_tomador, t.nu_cpfcnpjtomador) LIKE CONCAT('%', busca, '%'))
+    AND (IFNULL(ds_autoComplete, '') = '' OR t.nm_tomador LIKE CONCAT(ds_autoComplete, '%'))
+  ORDER BY t.nm_tomador;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterNotaFiscalServico$$
+CREATE PROCEDURE pd_Tributos_ObterNotaFiscalServico(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_notaFiscal INT,
+  IN sq_economico INT, IN tipo INT)
+BEGIN
+  SELECT n.*, n.sq_notafiscal AS sq_notaFiscal, n.nu_aliquotaiss AS nu_aliquotaIss, n.nu_aliquotainss AS nu_aliquotaInss,
+         n.nu_aliquotairrf AS nu_aliquotaIrrf, n.nu_anocompetencia AS nu_anoCompetencia, n.nu_mescompetencia AS nu_mesCompetencia,
+         n.nu_artobra AS nu_artObra, n.nu_serierps AS nu_serieRps, n.fl_incidencianotafiscal AS fl_incidenciaNotaFiscal,
+         n.sq_economicointermediario AS sq_economicoIntermediario, n.sq_servicoeconomico AS sq_servicoEconomico, n.tp_naturezanota AS tp_naturezaNota,
+         n.vl_descontocondicionado AS vl_descontoCondicionado, n.vl_descontoincondicionado AS vl_descontoIncondicionado,
+         n.vl_inssdescontado AS vl_inssDescontado, n.vl_issretido AS vl_issRetido, n.vl_liquidonota AS vl_liquidoNota,
+         DATE_FORMAT(n.dt_emissao, '%d/%m/%Y') AS dt_emissao, c.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte,
+         c.cd_municipio AS cd_municipio_contribuinte, e.gd_logomarca, r.nm_ramoatividade AS nm_ramoAtividade,
+         t.nm_tomador, t.cd_municipio AS cd_municipio_tomador, mt.sg_uf AS sg_uf_tomador, mt.nm_municipio AS nm_cidade_tomador,
+         m.nm_municipio AS nm_cidade, m.sg_uf, ei.sq_contribuinte AS sq_contribuinteIntermediario, ci.nm_contribuinte AS nm_contribuinteIntermediario,
+         s.cd_servico, CAST(s.cd_servico AS CHAR) AS nm_servico, IFNULL(sa.vl_percbasecalculo, 100) AS vl_percBaseCalculo,
+         IF(n.dt_cancelamento IS NOT NULL, 'Cancelada', IF(n.dt_finalizacao IS NOT NULL, 'Finalizada', 'Rascunho')) AS status
+  FROM Nota_fiscal_servico n
+  LEFT JOIN Economico e ON e.nu_cnpj = n.nu_cnpj AND e.sq_economico = n.sq_economico
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Tomador t ON t.nu_cnpj = n.nu_cnpj AND t.sq_tomador = n.sq_tomador
+  LEFT JOIN Municipio mt ON mt.cd_municipio = t.cd_municipio
+  LEFT JOIN Municipio m ON m.cd_municipio = n.cd_municipio
+  LEFT JOIN Economico ei ON ei.nu_cnpj = n.nu_cnpj AND ei.sq_economico = n.sq_economicointermediario
+  LEFT JOIN Contribuinte ci ON ci.nu_cnpj = ei.nu_cnpj AND ci.sq_contribuinte = ei.sq_contribuinte
+  LEFT JOIN Servico_economico s ON s.nu_cnpj = n.nu_cnpj AND s.sq_economico = n.sq_economico AND s.sq_servicoeconomico = n.sq_servicoeconomico
+  LEFT JOIN Servico_aliquota sa ON sa.nu_cnpj = s.nu_cnpj AND sa.cd_servico = s.cd_servico
+  WHERE n.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR n.dt_ano = dt_ano) AND (sq_notaFiscal IS NULL OR n.sq_notafiscal = sq_notaFiscal)
+    AND (sq_economico IS NULL OR n.sq_economico = sq_economico)
+    -- o tipo da tela (0 avulsa, 1 eletrônica, 2 RPS, 3 RANFS) é o primeiro caractere da incidência da nota (1 eletrônica, 3 RANFS, 0 as outras)
+    AND (tipo IS NULL OR LEFT(IFNULL(n.fl_incidencianotafiscal, '0'), 1) = CASE tipo WHEN 1 THEN '1' WHEN 3 THEN '3' ELSE '0' END)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', n.sq_notafiscal, n.nu_nota_fiscal, c.nm_contribuinte, t.nm_tomador, n.ds_servico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY n.dt_ano DESC, n.sq_notafiscal DESC
+  LIMIT 2000;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_FinalizaNotaFiscalServico$$
+CREATE PROCEDURE pd_Tributos_FinalizaNotaFiscalServico(IN sq_tomador INT, IN sq_notafiscal INT, IN dt_emissao DATETIME, IN dt_finalizacao DATETIME,
+  IN ds_servico TEXT, IN vl_servico DOUBLE, IN nu_aliquotaiss DOUBLE, IN nu_cnpj VARCHAR(20), IN vl_iss DOUBLE, IN vl_inss DOUBLE, IN vl_irrf DOUBLE,
+  IN vl_pis DOUBLE, IN vl_cofins DOUBLE, IN vl_csll DOUBLE, IN vl_outro DOUBLE, IN nu_aliquotainss DOUBLE, IN nu_aliquotairrf DOUBLE,
+  IN vl_inssdescontado DOUBLE, IN nu_nota_fiscal INT, IN fl_incidencianotafiscal VARCHAR(20), IN id_simplesnacional INT, IN tp_naturezanota INT,
+  IN sq_economico INT, IN sq_economicointermediario INT, IN vl_issretido DOUBLE, IN vl_descontocondicionado DOUBLE, IN vl_descontoincondicionado DOUBLE,
+  IN vl_liquidonota DOUBLE, IN vl_tributavel DOUBLE, IN dt_cancelamento DATETIME, IN nu_obra VARCHAR(255), IN nu_artobra VARCHAR(255),
+  IN cd_municipio VARCHAR(255), IN nu_rps INT, IN nu_serierps VARCHAR(255), IN dt_rps DATETIME, IN tp_rps INT, IN dt_ano VARCHAR(20),
+  IN dt_emissaorps DATETIME, IN dt_finalizacaorps DATETIME, IN dt_cancelamentorps DATETIME, IN nu_rpssubstituto INT, IN nu_serierpssubstituto VARCHAR(255),
+  IN nu_autenticacao VARCHAR(255), IN sq_servicoeconomico INT, IN nu_mescompetencia INT, IN nu_anocompetencia INT)
+BEGIN
+  DECLARE numero INT;
+  DECLARE tributo INT;
+  DECLARE contribuinte INT;
+  DECLARE arrecadacao INT;
+  SELECT IFNULL(MAX(n.nu_nota_fiscal), 0) + 1 INTO numero FROM Nota_fiscal_servico n WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano;
+  SELECT e.sq_contribuinte INTO contribuinte FROM Economico e WHERE e.nu_cnpj = nu_cnpj AND e.sq_economico = sq_economico;
+  UPDATE Nota_fiscal_servico n SET n.sq_tomador = sq_tomador, n.dt_emissao = IFNULL(dt_emissao, n.dt_emissao), n.dt_finalizacao = IFNULL(dt_finalizacao, NOW()),
+    n.ds_servico = ds_servico, n.vl_servico = vl_servico, n.nu_aliquotaiss = nu_aliquotaiss, n.vl_iss = vl_iss, n.vl_inss = vl_inss, n.vl_irrf = vl_irrf,
+    n.vl_pis = vl_pis, n.vl_cofins = vl_cofins, n.vl_csll = vl_csll, n.vl_outro = vl_outro, n.nu_aliquotainss = nu_aliquotainss,
+    n.nu_aliquotairrf = nu_aliquotairrf, n.vl_inssdescontado = vl_inssdescontado, n.nu_nota_fiscal = IFNULL(n.nu_nota_fiscal, numero),
+    n.fl_incidencianotafiscal = fl_incidencianotafiscal, n.id_simplesnacional = id_simplesnacional, n.tp_naturezanota = tp_naturezanota,
+    n.sq_economico = sq_economico, n.sq_economicointermediario = sq_economicointermediario, n.vl_issretido = vl_issretido,
+    n.vl_descontocondicionado = vl_descontocondicionado, n.vl_descontoincondicionado = vl_descontoincondicionado, n.vl_liquidonota = vl_liquidonota,
+    n.vl_tributavel = vl_tributavel, n.nu_obra = nu_obra, n.nu_artobra = nu_artobra, n.cd_municipio = cd_municipio, n.nu_rps = nu_rps,
+    n.nu_serierps = nu_serierps, n.dt_rps = dt_rps, n.tp_rps = tp_rps, n.sq_servicoeconomico = sq_servicoeconomico,
+    n.nu_mescompetencia = nu_mescompetencia, n.nu_anocompetencia = nu_anocompetencia,
+    n.nu_autenticacao = IFNULL(NULLIF(nu_autenticacao, ''), UPPER(CONCAT(LPAD(IFNULL(n.nu_nota_fiscal, numero), 8, '0'), '-',
+      LEFT(MD5(CONCAT_WS('|', n.nu_cnpj, n.dt_ano, n.sq_notafiscal, vl_servico, NOW(6))), 12))))
+  WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.sq_notafiscal = sq_notafiscal;
+  IF IFNULL(vl_iss, 0) > 0 AND NOT EXISTS (SELECT 1 FROM Arrecadacao a WHERE a.nu_cnpj = nu_cnpj AND a.sq_notafiscal = sq_notafiscal AND a.dt_ano = dt_ano) THEN
+    SELECT IFNULL(p.sq_tributonfs, p.sq_tributonfse) INTO tributo FROM Parametros_tributos p WHERE p.nu_cnpj = nu_cnpj LIMIT 1;
+    CALL pd_Tributos_InserirArrecadacao(arrecadacao, NULL, NULL, sq_notafiscal, NULL, sq_economico, tributo, nu_cnpj, CURDATE(),
+      DATE_ADD(LAST_DAY(IFNULL(dt_emissao, CURDATE())), INTERVAL 10 DAY), vl_iss, nu_aliquotaiss,
+      CONCAT('ISS da nota fiscal ', (SELECT n.nu_nota_fiscal FROM Nota_fiscal_servico n WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.sq_notafiscal = sq_notafiscal)),
+      NULL, NULL, NULL, NULL, NULL, NULL, NULL, vl_tributavel, 'P', dt_ano, contribuinte, 1);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_CancelarNotaFiscalServico$$
+CREATE PROCEDURE pd_Tributos_CancelarNotaFiscalServico(IN sq_notafiscal INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN ds_cancelamentoPedido TEXT,
+  IN ds_cancelamentoResposta TEXT, IN cd_cancelamento INT)
+BEGIN
+  UPDATE Nota_fiscal_servico n SET n.dt_cancelamento = NOW(), n.ds_cancelamentopedido = ds_cancelamentoPedido,
+    n.ds_cancelamentoresposta = ds_cancelamentoResposta, n.cd_cancelamento = cd_cancelamento
+  WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.sq_notafiscal = sq_notafiscal;
+  UPDATE Arrecadacao a SET a.dt_cancelamento = NOW(), a.ds_cancelamento = CONCAT('Nota fiscal cancelada: ', IFNULL(ds_cancelamentoPedido, ''))
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_notafiscal = sq_notafiscal AND a.dt_cancelamento IS NULL
+    AND IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao), 0) = 0;
+  UPDATE Parcela_arrecadacao p JOIN Arrecadacao a ON a.nu_cnpj = p.nu_cnpj AND a.dt_ano = p.dt_ano AND a.sq_arrecadacao = p.sq_arrecadacao
+  SET p.dt_cancelamento = a.dt_cancelamento
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_notafiscal = sq_notafiscal AND a.dt_cancelamento IS NOT NULL AND p.dt_cancelamento IS NULL;
+END$$
+
+-- Pago: a arrecadação do ISS da nota paga por inteiro (ou nota sem ISS a pagar).
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterSituacaoPagamentoNota$$
+CREATE PROCEDURE pd_Tributos_ObterSituacaoPagamentoNota(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_notaFiscal INT)
+BEGIN
+  SELECT IF(NOT EXISTS (SELECT 1 FROM Arrecadacao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_notafiscal = sq_notaFiscal
+                          AND a.dt_cancelamento IS NULL
+                          AND IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano
+                                 AND p.sq_arrecadacao = a.sq_arrecadacao), 0) < a.vl_total), 'True', 'False') AS valor;
+END$$
+
+-- INSS e IRRF das notas (cálculo da tela): o teto de desconto do INSS, o INSS já retido do prestador no mês e o IRRF da base.
+DROP PROCEDURE IF EXISTS pd_tributos_ObterValorTetoINSS$$
+CREATE PROCEDURE pd_tributos_ObterValorTetoINSS()
+BEGIN
+  -- o teto do desconto do INSS do ano: índice de sigla TETOINSS
+  SELECT IFNULL(MAX(x.vl_indice), 0) AS vl_inss FROM Indice_tributos i JOIN Indice_tributos_item x ON x.nu_cnpj = i.nu_cnpj AND x.sq_indice = i.sq_indice
+  WHERE i.ds_sigla = 'TETOINSS' AND x.dt_ano = YEAR(CURDATE());
+END$$
+
+DROP PROCEDURE IF EXISTS pd_tributos_ObterINSSRetidoNotaFiscalServico$$
+CREATE PROCEDURE pd_tributos_ObterINSSRetidoNotaFiscalServico(IN nu_cnpj VARCHAR(20), IN nu_cpfcnpjcontribuinte VARCHAR(30))
+BEGIN
+  -- o INSS já retido no mês nas notas não canceladas do prestador pessoa física
+  SELECT IFNULL(SUM(n.vl_inss), 0) AS vl_inss FROM Nota_fiscal_servico n
+  JOIN Economico e ON e.nu_cnpj = n.nu_cnpj AND e.sq_economico = n.sq_economico
+  JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  WHERE n.nu_cnpj = nu_cnpj AND c.nu_cpfcnpjcontribuinte = nu_cpfcnpjcontribuinte AND n.dt_cancelamento IS NULL
+    AND YEAR(n.dt_emissao) = YEAR(CURDATE()) AND MONTH(n.dt_emissao) = MONTH(CURDATE());
+END$$
+
+DROP PROCEDURE IF EXISTS pd_tributos_ObterIRRFNotaFiscalServico$$
+CREATE PROCEDURE pd_tributos_ObterIRRFNotaFiscalServico(IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN vl_previdenciaRetido DOUBLE,
+  IN vl_previdencia DOUBLE, IN vl_servico DOUBLE)
+BEGIN
+  -- IRRF do prestador pessoa física pela tabela progressiva mensal, sobre o serviço menos o INSS da nota
+  DECLARE base DOUBLE DEFAULT GREATEST(IFNULL(vl_servico, 0) - IFNULL(vl_previdencia, 0), 0);
+  SELECT f.nu_percIrrf, GREATEST(ROUND(base * f.nu_percIrrf / 100 - f.vl_deducao, 2), 0) AS vl_irrf, base AS vl_base
+  FROM (SELECT CASE WHEN base <= 2259.20 THEN 0 WHEN base <= 2826.65 THEN 7.5 WHEN base <= 3751.05 THEN 15 WHEN base <= 4664.68 THEN 22.5 ELSE 27.5 END AS nu_percIrrf,
+               CASE WHEN base <= 2259.20 THEN 0 WHEN base <= 2826.65 THEN 169.44 WHEN base <= 3751.05 THEN 381.44 WHEN base <= 4664.68 THEN 662.77 ELSE 896.00 END AS vl_deducao) f;
+END$$
+
+-- A nota impressa (relNotaFiscalServico) e a guia do INSS retido da nota (relGuiaInssNota).
+DROP PROCEDURE IF EXISTS pd_Tributos_RelNotaFiscalServico$$
+CREATE PROCEDURE pd_Tributos_RelNotaFiscalServico(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_notaFiscal INT)
+BEGIN
+  SELECT n.sq_notafiscal, n.nu_nota_fiscal, n.dt_ano, n.dt_emissao, n.dt_finalizacao, n.dt_cancelamento, n.nu_autenticacao, n.ds_servico, n.vl_servico,
+         n.nu_aliquotaiss, n.vl_tributavel, n.vl_iss, n.vl_issretido, n.vl_inss, n.vl_irrf, n.vl_pis, n.vl_cofins, n.vl_csll, n.vl_outro, n.vl_liquidonota,
+         c.nm_contribuinte AS nm_prestador, c.nu_cpfcnpjcontribuinte AS nu_cpfcnpjPrestador, e.nu_inscricaomunicipal,
+         t.nm_tomador, t.nu_cpfcnpjtomador, TRIM(CONCAT_WS(', ', t.ds_logradouro, t.nu_logradouro, t.ds_bairro)) AS ds_enderecoTomador,
+         m.nm_municipio AS nm_municipioPrestacao, s.cd_servico,
+         IF(n.dt_cancelamento IS NOT NULL, 'CANCELADA', IF(n.dt_finalizacao IS NOT NULL, 'EMITIDA', 'RASCUNHO')) AS ds_situacao
+  FROM Nota_fiscal_servico n
+  LEFT JOIN Economico e ON e.nu_cnpj = n.nu_cnpj AND e.sq_economico = n.sq_economico
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  LEFT JOIN Tomador t ON t.nu_cnpj = n.nu_cnpj AND t.sq_tomador = n.sq_tomador
+  LEFT JOIN Municipio m ON m.cd_municipio = n.cd_municipio
+  LEFT JOIN Servico_economico s ON s.nu_cnpj = n.nu_cnpj AND s.sq_economico = n.sq_economico AND s.sq_servicoeconomico = n.sq_servicoeconomico
+  WHERE n.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR n.dt_ano = dt_ano) AND (sq_notaFiscal IS NULL OR n.sq_notafiscal = sq_notaFiscal)
+  ORDER BY n.dt_ano, n.sq_notafiscal;
+END$$
+DELIMITER ;
+
+-- Recadastramento de contribuintes (frmCadContribuinteRecadastramento, ContribuinteRecadastramento): os dados que o agente
+-- de recadastramento colheu, comparados com os do cadastro (as colunas diferentes, com os nomes que os campos da tela levam
+-- em AccessibleName), aprovados (o cadastro do contribuinte passa a ter os dados colhidos; um CPF/CNPJ novo vira
+-- contribuinte) ou reprovados, com a data e o responsável.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterContribuinteRecadastramento$$
+CREATE PROCEDURE pd_Tributos_ObterContribuinteRecadastramento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_contribuinteRecadastramento INT)
+BEGIN
+  SELECT r.*, r.sq_contribuinterecadastramento AS sq_contribuinteRecadastramento, r.sq_agenterecadastramento AS sq_agenteRecadastramento,
+         r.nu_cpfcnpjcontribuinte AS nu_cpfCnpjContribuinte, IFNULL(r.sq_contribuinte, c.sq_contribuinte) AS sq_contribuinte,
+         a.nm_agenteimobiliario AS nm_agenteImobiliario, p.nm_pais, m.nm_municipio, m.sg_uf, b.nm_bairro, l.nm_logradouro,
+         IF(r.nu_cpfresponsavel IS NULL, NULL, CONCAT(r.nu_cpfresponsavel, ' - ', IFNULL(u.nm_usuario, ''))) AS nm_responsavel,
+         DATE_FORMAT(r.dt_aprovacao, '%d/%m/%Y %H:%i') AS dt_aprovacao, DATE_FORMAT(r.dt_reprovacao, '%d/%m/%Y %H:%i') AS dt_reprovacao,
+         IFNULL(r.dt_aprovacao, r.dt_reprovacao) AS dt_aprovacaoReprovacao, c.sq_bairro AS sq_bairroAtual, c.sq_logradouro AS sq_logradouroAtual
+  FROM Contribuinte_recadastramento r
+  -- o contribuinte do cadastro: o ligado ao recadastramento, senão o primeiro do mesmo CPF/CNPJ
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = r.nu_cnpj AND c.sq_contribuinte = IFNULL(r.sq_contribuinte,
+    (SELECT MIN(x.sq_contribuinte) FROM Contribuinte x WHERE x.nu_cnpj = r.nu_cnpj AND x.nu_cpfcnpjcontribuinte = r.nu_cpfcnpjcontribuinte))
+  LEFT JOIN Agente_imobiliario a ON a.nu_cnpj = r.nu_cnpj AND a.sq_agenteimobiliario = r.sq_agenterecadastramento
+  LEFT JOIN Pais p ON p.cd_pais = r.cd_pais
+  LEFT JOIN Municipio m ON m.cd_municipio = r.cd_municipio
+  LEFT JOIN Bairro b ON b.nu_cnpj = r.nu_cnpj AND b.sq_bairro = r.sq_bairro
+  LEFT JOIN Logradouro l ON l.nu_cnpj = r.nu_cnpj AND l.sq_logradouro = r.sq_logradouro
+  LEFT JOIN Usuario u ON u.nu_cpf = r.nu_cpfresponsavel
+  WHERE r.nu_cnpj = nu_cnpj AND (sq_contribuinteRecadastramento IS NULL OR r.sq_contribuinterecadastramento = sq_contribuinteRecadastramento)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', r.sq_contribuinterecadastramento, r.nm_contribuinte, r.nu_cpfcnpjcontribuinte) LIKE CONCAT('%', busca, '%'))
+  ORDER BY r.dt_aprovacao IS NOT NULL OR r.dt_reprovacao IS NOT NULL, r.sq_contribuinterecadastramento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterColunasDiferentesRecadastramentoContribuinte$$
+CREATE PROCEDURE pd_Tributos_ObterColunasDiferentesRecadastramentoContribuinte(IN nu_cnpj VARCHAR(20), IN nu_cpfCnpjContribuinte VARCHAR(30),
+  IN sq_agenteRecadastramento INT, IN sq_contribuinteRecadastramento INT)
+BEGIN
+  SELECT x.nm_coluna FROM Contribuinte_recadastramento r
+  JOIN Contribuinte c ON c.nu_cnpj = r.nu_cnpj AND c.sq_contribuinte = IFNULL(r.sq_contribuinte,
+    (SELECT MIN(y.sq_contribuinte) FROM Contribuinte y WHERE y.nu_cnpj = r.nu_cnpj AND y.nu_cpfcnpjcontribuinte = r.nu_cpfcnpjcontribuinte))
+  JOIN (SELECT 'nm_contribuinte' AS nm_coluna UNION ALL SELECT 'ds_logradouro' UNION ALL SELECT 'ds_bairro' UNION ALL SELECT 'nu_logradouro'
+        UNION ALL SELECT 'ds_complemento' UNION ALL SELECT 'ds_email' UNION ALL SELECT 'nu_cep' UNION ALL SELECT 'nu_telefone'
+        UNION ALL SELECT 'nu_celular' UNION ALL SELECT 'cd_municipio' UNION ALL SELECT 'sq_logradouro' UNION ALL SELECT 'sq_bairro'
+        UNION ALL SELECT 'cd_pais') x
+  WHERE r.nu_cnpj = nu_cnpj AND r.sq_contribuinterecadastramento = sq_contribuinteRecadastramento
+    AND (sq_agenteRecadastramento IS NULL OR r.sq_agenterecadastramento = sq_agenteRecadastramento)
+    AND NOT (CASE x.nm_coluna
+      WHEN 'nm_contribuinte' THEN IFNULL(r.nm_contribuinte, '') <=> IFNULL(c.nm_contribuinte, '')
+      WHEN 'ds_logradouro' THEN IFNULL(r.ds_logradouro, '') <=> IFNULL(c.ds_logradouro, '')
+      WHEN 'ds_bairro' THEN IFNULL(r.ds_bairro, '') <=> IFNULL(c.ds_bairro, '')
+      WHEN 'nu_logradouro' THEN IFNULL(r.nu_logradouro, '') <=> IFNULL(c.nu_logradouro, '')
+      WHEN 'ds_complemento' THEN IFNULL(r.ds_complemento, '') <=> IFNULL(c.ds_complemento, '')
+      WHEN 'ds_email' THEN IFNULL(r.ds_email, '') <=> IFNULL(c.ds_email, '')
+      WHEN 'nu_cep' THEN IFNULL(r.nu_cep, '') <=> IFNULL(c.nu_cep, '')
+      WHEN 'nu_telefone' THEN IFNULL(r.nu_telefone, '') <=> IFNULL(c.nu_telefone, '')
+      WHEN 'nu_celular' THEN IFNULL(r.nu_celular, '') <=> IFNULL(c.nu_celular, '')
+      WHEN 'cd_municipio' THEN IFNULL(r.cd_municipio, '') <=> IFNULL(c.cd_municipio, '')
+      WHEN 'sq_logradouro' THEN IFNULL(r.sq_logradouro, 0) <=> IFNULL(c.sq_logradouro, 0)
+      WHEN 'sq_bairro' THEN IFNULL(r.sq_bairro, 0) <=> IFNULL(c.sq_bairro, 0)
+      ELSE IFNULL(r.cd_pais, 0) <=> IFNULL(c.cd_pais, 0) END);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_Contribuinte_Recadastramento_AprovarReprovar$$
+CREATE PROCEDURE pd_Tributos_Contribuinte_Recadastramento_AprovarReprovar(IN sq_contribuinterecadastramento INT, IN sq_agenteimobiliario INT,
+  IN nm_contribuinte VARCHAR(255), IN nu_cpfcnpjcontribuinte VARCHAR(30), IN ds_logradouro TEXT, IN ds_bairro TEXT, IN nu_logradouro VARCHAR(255),
+  IN ds_complemento TEXT, IN ds_email TEXT, IN nu_cep VARCHAR(255), IN nu_telefone VARCHAR(255), IN nu_celular VARCHAR(255), IN cd_municipio VARCHAR(255),
+  IN nu_cnpj VARCHAR(20), IN sq_logradouro INT, IN sq_bairro INT, IN cd_pais INT, IN sq_contribuinte INT, IN nu_cpfResponsavel VARCHAR(20),
+  IN sq_grupoempresaresponsavel INT, IN fl_aprovacao TINYINT(1), OUT dt_aprovacaoReprocao DATETIME)
+BEGIN
+  DECLARE codigo INT;
+  SET dt_aprovacaoReprocao = NOW();
+  IF fl_aprovacao THEN
+    -- o contribuinte ligado ao recadastramento; sem ele, o dado, e então o do mesmo CPF/CNPJ
+    SELECT c.sq_contribuinte INTO codigo FROM Contribuinte c
+    WHERE c.nu_cnpj = nu_cnpj AND (c.sq_contribuinte = sq_contribuinte OR c.nu_cpfcnpjcontribuinte = nu_cpfcnpjcontribuinte
+      OR c.sq_contribuinte = (SELECT r.sq_contribuinte FROM Contribuinte_recadastramento r WHERE r.nu_cnpj = nu_cnpj
+                                AND r.sq_contribuinterecadastramento = sq_contribuinterecadastramento LIMIT 1))
+    ORDER BY c.sq_contribuinte = (SELECT r.sq_contribuinte FROM Contribuinte_recadastramento r WHERE r.nu_cnpj = nu_cnpj
+               AND r.sq_contribuinterecadastramento = sq_contribuinterecadastramento LIMIT 1) DESC,
+             c.sq_contribuinte = IFNULL(sq_contribuinte, 0) DESC, c.sq_contribuinte
+    LIMIT 1;
+    IF codigo IS NULL THEN
+      SELECT IFNULL(MAX(c.sq_contribuinte), 0) + 1 INTO codigo FROM Contribuinte c WHERE c.nu_cnpj = nu_cnpj;
+      INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (codigo, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte);
+    END IF;
+    UPDATE Contribuinte c SET c.nm_contribuinte = nm_contribuinte, c.nu_cpfcnpjcontribuinte = nu_cpfcnpjcontribuinte, c.ds_logradouro = ds_logradouro,
+      c.ds_bairro = ds_bairro, c.nu_logradouro = nu_logradouro, c.ds_complemento = ds_complemento, c.ds_email = ds_email, c.nu_cep = nu_cep,
+      c.nu_telefone = nu_telefone, c.nu_celular = nu_celular, c.cd_municipio = cd_municipio, c.sq_logradouro = sq_logradouro, c.sq_bairro = sq_bairro,
+      c.cd_pais = cd_pais
+    WHERE c.nu_cnpj = nu_cnpj AND c.sq_contribuinte = codigo;
+  END IF;
+  UPDATE Contribuinte_recadastramento r SET r.nm_contribuinte = nm_contribuinte, r.nu_cpfcnpjcontribuinte = nu_cpfcnpjcontribuinte,
+    r.ds_logradouro = ds_logradouro, r.ds_bairro = ds_bairro, r.nu_logradouro = nu_logradouro, r.ds_complemento = ds_complemento, r.ds_email = ds_email,
+    r.nu_cep = nu_cep, r.nu_telefone = nu_telefone, r.nu_celular = nu_celular, r.cd_municipio = cd_municipio, r.sq_logradouro = sq_logradouro,
+    r.sq_bairro = sq_bairro, r.cd_pais = cd_pais, r.sq_contribuinte = IFNULL(codigo, r.sq_contribuinte),
+    r.dt_aprovacao = IF(fl_aprovacao, dt_aprovacaoReprocao, NULL), r.dt_reprovacao = IF(fl_aprovacao, NULL, dt_aprovacaoReprocao),
+    r.nu_cpfresponsavel = nu_cpfResponsavel, r.sq_grupoempresaresponsavel = sq_grupoempresaresponsavel
+  WHERE r.nu_cnpj = nu_cnpj AND r.sq_contribuinterecadastramento = sq_contribuinterecadastramento
+    AND (sq_agenteimobiliario IS NULL OR r.sq_agenterecadastramento = sq_agenteimobiliario);
+END$$
+DELIMITER ;
+
+-- Box dos mercados (frmCadBox, classe Box) e as vias do mercado; fato motivador da fiscalização (frmCadFatoMotivador,
+-- classe FatoMotivador; tabela de 10_tables_compras): os genéricos pi/pa/pe/pc/_Existe que as telas alcançam.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pi_Box$$
+CREATE PROCEDURE pi_Box(OUT sq_box INT, IN nu_cnpj VARCHAR(20), IN nu_box INT, IN sq_via INT, IN sq_tipobox INT, IN qt_metroquadrado DOUBLE,
+  IN sq_mercado INT, IN fl_incidenciabox VARCHAR(20), IN qt_metrodescoberto DOUBLE)
+BEGIN
+  SELECT IFNULL(MAX(t.sq_box), 0) + 1 INTO sq_box FROM Box t WHERE t.nu_cnpj = nu_cnpj;
+  INSERT INTO Box (sq_box, nu_cnpj, nu_box, sq_via, sq_tipobox, qt_metroquadrado, sq_mercado, fl_incidenciabox, qt_metrodescoberto)
+  VALUES (sq_box, nu_cnpj, nu_box, NULLIF(sq_via, 0), sq_tipobox, qt_metroquadrado, sq_mercado, fl_incidenciabox, qt_metrodescoberto);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Box$$
+CREATE PROCEDURE pa_Box(IN nu_cnpj VARCHAR(20), IN sq_box INT, IN nu_box INT, IN sq_via INT, IN sq_tipobox INT, IN qt_metroquadrado DOUBLE,
+  IN sq_mercado INT, IN fl_incidenciabox VARCHAR(20), IN qt_metrodescoberto DOUBLE)
+BEGIN
+  UPDATE Box t SET t.nu_box = nu_box, t.sq_via = NULLIF(sq_via, 0), t.sq_tipobox = sq_tipobox, t.qt_metroquadrado = qt_metroquadrado,
+    t.sq_mercado = sq_mercado, t.fl_incidenciabox = fl_incidenciabox, t.qt_metrodescoberto = qt_metrodescoberto
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_box = sq_box;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Box$$
+CREATE PROCEDURE pe_Box(IN sq_box VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF sq_box IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Box t WHERE (sq_box IS NULL OR t.sq_box = sq_box) AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Box$$
+CREATE PROCEDURE pc_Box(IN busca VARCHAR(255), IN sq_box VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_mercado VARCHAR(255))
+BEGIN
+  SELECT t.* FROM Box t
+  WHERE (sq_box IS NULL OR t.sq_box = sq_box) AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (sq_mercado IS NULL OR t.sq_mercado = sq_mercado)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_box, t.nu_box) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_mercado, t.nu_box;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Box_Existe$$
+CREATE FUNCTION pc_Box_Existe(sq_box VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Box t WHERE (sq_box IS NULL OR t.sq_box = sq_box) AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Via$$
+CREATE PROCEDURE pc_Via(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_mercado VARCHAR(255), IN sq_via VARCHAR(255))
+BEGIN
+  SELECT t.* FROM Via t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (sq_mercado IS NULL OR t.sq_mercado = sq_mercado) AND (sq_via IS NULL OR t.sq_via = sq_via)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_via, t.nm_via) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nm_via;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Fato_motivador$$
+CREATE PROCEDURE pi_Fato_motivador(OUT sq_fatomotivador INT, IN nm_fatomotivador VARCHAR(255), IN nu_cnpj VARCHAR(20), IN qt_dias INT)
+BEGIN
+  SELECT IFNULL(MAX(t.sq_fatomotivador), 0) + 1 INTO sq_fatomotivador FROM Fato_motivador t WHERE t.nu_cnpj = nu_cnpj;
+  INSERT INTO Fato_motivador (sq_fatomotivador, nm_fatomotivador, nu_cnpj, qt_dias) VALUES (sq_fatomotivador, nm_fatomotivador, nu_cnpj, qt_dias);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Fato_motivador$$
+CREATE PROCEDURE pa_Fato_motivador(IN sq_fatomotivador INT, IN nm_fatomotivador VARCHAR(255), IN nu_cnpj VARCHAR(20), IN qt_dias INT)
+BEGIN
+  UPDATE Fato_motivador t SET t.nm_fatomotivador = nm_fatomotivador, t.qt_dias = qt_dias
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_fatomotivador = sq_fatomotivador;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Fato_motivador$$
+CREATE PROCEDURE pe_Fato_motivador(IN sq_fatomotivador VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  IF sq_fatomotivador IS NOT NULL OR nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Fato_motivador t WHERE (sq_fatomotivador IS NULL OR t.sq_fatomotivador = sq_fatomotivador) AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+  END IF;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Fato_motivador_Existe$$
+CREATE FUNCTION pc_Fato_motivador_Existe(sq_fatoMotivador VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Fato_motivador t WHERE (sq_fatoMotivador IS NULL OR t.sq_fatomotivador = sq_fatoMotivador) AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+DELIMITER ;
+
+-- Compensação de documentos bancários (frmCompensacao, DocumentoCompensado): o documento da conta (cheque, ordem bancária)
+-- com a data em que o banco o compensou; pd_DocumentoCompensado grava a compensação do documento (inclui ou atualiza).
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_DocumentoCompensado$$
+CREATE PROCEDURE pd_DocumentoCompensado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60),
+  IN nu_contacorrente VARCHAR(60), IN tp_docPagamento VARCHAR(60), IN nu_documento VARCHAR(60), IN dt_documento DATETIME, IN vl_documento DOUBLE,
+  IN dt_compensacao DATETIME)
+BEGIN
+  INSERT INTO Documento_compensado (nu_cnpj, dt_ano, cd_banco, cd_agencia, nu_contacorrente, tp_docpagamento, nu_documento, dt_documento, vl_documento, dt_compensacao)
+  VALUES (nu_cnpj, dt_ano, cd_banco, cd_agencia, nu_contacorrente, tp_docPagamento, nu_documento, dt_documento, vl_documento, dt_compensacao)
+  ON DUPLICATE KEY UPDATE dt_compensacao = VALUES(dt_compensacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Documento_compensado$$
+CREATE PROCEDURE pi_Documento_compensado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60),
+  IN nu_contacorrente VARCHAR(60), IN tp_docpagamento VARCHAR(60), IN nu_documento VARCHAR(60), IN dt_documento DATETIME, IN vl_documento DOUBLE,
+  IN dt_compensacao DATETIME)
+BEGIN
+  INSERT INTO Documento_compensado (nu_cnpj, dt_ano, cd_banco, cd_agencia, nu_contacorrente, tp_docpagamento, nu_documento, dt_documento, vl_documento, dt_compensacao)
+  VALUES (nu_cnpj, dt_ano, cd_banco, cd_agencia, nu_contacorrente, tp_docpagamento, nu_documento, dt_documento, vl_documento, dt_compensacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Documento_compensado$$
+CREATE PROCEDURE pa_Documento_compensado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60),
+  IN nu_contacorrente VARCHAR(60), IN tp_docpagamento VARCHAR(60), IN nu_documento VARCHAR(60), IN dt_documento DATETIME, IN vl_documento DOUBLE,
+  IN dt_compensacao DATETIME)
+BEGIN
+  UPDATE Documento_compensado t SET t.dt_compensacao = dt_compensacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.cd_banco = cd_banco AND t.cd_agencia = cd_agencia AND t.nu_contacorrente = nu_contacorrente
+    AND t.tp_docpagamento = tp_docpagamento AND t.nu_documento = nu_documento AND t.dt_documento = dt_documento AND t.vl_documento = vl_documento;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Documento_compensado$$
+CREATE PROCEDURE pe_Documento_compensado(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255),
+  IN nu_contacorrente VARCHAR(255), IN tp_docpagamento VARCHAR(255), IN nu_documento VARCHAR(255), IN dt_documento DATETIME, IN vl_documento DOUBLE,
+  IN dt_compensacao DATETIME)
+BEGIN
+  IF nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Documento_compensado t
+    WHERE t.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR t.dt_ano = dt_ano) AND (cd_banco IS NULL OR t.cd_banco = cd_banco)
+      AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia) AND (nu_contacorrente IS NULL OR t.nu_contacorrente = nu_contacorrente)
+      AND (tp_docpagamento IS NULL OR t.tp_docpagamento = tp_docpagamento) AND (nu_documento IS NULL OR t.nu_documento = nu_documento)
+      AND (dt_documento IS NULL OR t.dt_documento = dt_documento) AND (vl_documento IS NULL OR t.vl_documento = vl_documento);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Documento_compensado$$
+CREATE PROCEDURE pc_Documento_compensado(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
+BEGIN
+  SELECT t.* FROM Documento_compensado t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.cd_banco, t.cd_agencia, t.nu_contacorrente, t.tp_docpagamento, t.nu_documento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.dt_documento, t.nu_documento;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Documento_compensado_Existe$$
+CREATE FUNCTION pc_Documento_compensado_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), cd_banco VARCHAR(255), cd_agencia VARCHAR(255),
+  nu_contaCorrente VARCHAR(255), tp_docPagamento VARCHAR(255), nu_documento VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Documento_compensado t WHERE t.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (cd_banco IS NULL OR t.cd_banco = cd_banco) AND (cd_agencia IS NULL OR t.cd_agencia = cd_agencia)
+    AND (nu_contaCorrente IS NULL OR t.nu_contacorrente = nu_contaCorrente) AND (tp_docPagamento IS NULL OR t.tp_docpagamento = tp_docPagamento)
+    AND (nu_documento IS NULL OR t.nu_documento = nu_documento));
+END$$
+DELIMITER ;
+
+-- Relatórios de tributos (frmRelatorioTributos e os relatórios das telas de tributos): as fontes dos modelos. A tela passa
+-- nu_cnpj e os filtros que o usuário escolheu; o filtro que não vem é NULL e não restringe.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_RelArrecadacao$$
+CREATE PROCEDURE pd_Tributos_RelArrecadacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_contribuinte INT, IN sq_imovel INT, IN sq_economico INT,
+  IN sq_tributo INT, IN qt_anos INT)
+BEGIN
+  -- as arrecadações com o pago, o saldo e a situação (em aberto, paga, cancelada, inscrita em dívida ativa); qt_anos: só as
+  -- vencidas há qt_anos anos ou mais e em aberto (alerta de prescrição)
+  SELECT a.sq_arrecadacao, a.dt_ano, a.dt_emissao, a.dt_vencimento, a.ds_referencia, a.vl_total, a.vl_basecalculo, t.sq_tributo, t.nm_tributo, t.ds_sigla,
+         c.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico, e.nu_inscricaomunicipal, e.nm_fantasia,
+         IFNULL(p.vl_pago, 0) AS vl_pago, a.vl_total - IFNULL(p.vl_pago, 0) AS vl_saldo, p.dt_pagamento,
+         CASE WHEN a.dt_cancelamento IS NOT NULL THEN 'Cancelada' WHEN IFNULL(p.vl_pago, 0) >= a.vl_total THEN 'Paga'
+              WHEN l.sq_arrecadacao IS NOT NULL THEN 'Dívida ativa' WHEN a.dt_vencimento < CURDATE() THEN 'Vencida' ELSE 'A vencer' END AS ds_situacao,
+         l.nu_inscricao, l.vl_corrigido
+  FROM Arrecadacao a
+  LEFT JOIN (SELECT x.nu_cnpj, x.dt_ano, x.sq_arrecadacao, SUM(x.vl_pago) AS vl_pago, MAX(x.dt_pagamento) AS dt_pagamento FROM Parcela_arrecadacao x
+             GROUP BY x.nu_cnpj, x.dt_ano, x.sq_arrecadacao) p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao
+  LEFT JOIN Item_livro_divida_ativa l ON l.nu_cnpj = a.nu_cnpj AND l.dt_ano = a.dt_ano AND l.sq_arrecadacao = a.sq_arrecadacao
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = a.nu_cnpj AND im.sq_imovel = a.sq_imovel
+  LEFT JOIN Economico e ON e.nu_cnpj = a.nu_cnpj AND e.sq_economico = a.sq_economico
+  WHERE a.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR a.dt_ano = dt_ano) AND (sq_contribuinte IS NULL OR a.sq_contribuinte = sq_contribuinte)
+    AND (sq_imovel IS NULL OR a.sq_imovel = sq_imovel) AND (sq_economico IS NULL OR a.sq_economico = sq_economico)
+    AND (sq_tributo IS NULL OR a.sq_tributo = sq_tributo)
+    AND (qt_anos IS NULL OR (a.dt_vencimento <= DATE_SUB(CURDATE(), INTERVAL qt_anos YEAR) AND a.dt_cancelamento IS NULL AND IFNULL(p.vl_pago, 0) < a.vl_total))
+  ORDER BY c.nm_contribuinte, a.dt_ano, a.sq_arrecadacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelDevedores$$
+CREATE PROCEDURE pd_Tributos_RelDevedores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_tributo INT)
+BEGIN
+  -- os maiores devedores: o saldo em aberto (não cancelado) de cada contribuinte, por tributo, do maior para o menor
+  SELECT c.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, t.nm_tributo, COUNT(*) AS qt_arrecadacao,
+         SUM(a.vl_total - IFNULL((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano
+               AND p.sq_arrecadacao = a.sq_arrecadacao), 0)) AS vl_devido
+  FROM Arrecadacao a
+  JOIN Contribuinte c ON c.nu_cnpj = a.nu_cnpj AND c.sq_contribuinte = a.sq_contribuinte
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE a.nu_cnpj = nu_cnpj AND a.dt_cancelamento IS NULL AND (dt_ano IS NULL OR a.dt_ano = dt_ano) AND (sq_tributo IS NULL OR a.sq_tributo = sq_tributo)
+  GROUP BY c.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, t.nm_tributo
+  HAVING vl_devido > 0
+  ORDER BY vl_devido DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelReceitaTributo$$
+CREATE PROCEDURE pd_Tributos_RelReceitaTributo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_tributo INT)
+BEGIN
+  -- a receita de cada tributo: lançado, arrecadado (pago) e a receber, com a receita contábil do tributo
+  SELECT t.sq_tributo, t.nm_tributo, t.ds_sigla, ti.cd_itemreceita, COUNT(a.sq_arrecadacao) AS qt_arrecadacao, IFNULL(SUM(a.vl_total), 0) AS vl_lancado,
+         IFNULL(SUM((SELECT SUM(p.vl_pago) FROM Parcela_arrecadacao p WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao)), 0) AS vl_arrecadado
+  FROM Tributo t
+  LEFT JOIN Arrecadacao a ON a.nu_cnpj = t.nu_cnpj AND a.sq_tributo = t.sq_tributo AND a.dt_cancelamento IS NULL AND (dt_ano IS NULL OR a.dt_ano = dt_ano)
+  LEFT JOIN Tributo_item ti ON ti.nu_cnpj = t.nu_cnpj AND ti.sq_tributo = t.sq_tributo
+    AND ti.sq_tributoitem = (SELECT MIN(x.sq_tributoitem) FROM Tributo_item x WHERE x.nu_cnpj = t.nu_cnpj AND x.sq_tributo = t.sq_tributo)
+  WHERE t.nu_cnpj = nu_cnpj AND (sq_tributo IS NULL OR t.sq_tributo = sq_tributo)
+  GROUP BY t.sq_tributo, t.nm_tributo, t.ds_sigla, ti.cd_itemreceita
+  ORDER BY t.nm_tributo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelContribuinte$$
+CREATE PROCEDURE pd_Tributos_RelContribuinte(IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT)
+BEGIN
+  SELECT c.*, TRIM(CONCAT_WS(', ', c.ds_logradouro, c.nu_logradouro, c.ds_complemento, c.ds_bairro)) AS ds_endereco, m.nm_municipio, m.sg_uf,
+         (SELECT COUNT(*) FROM Imovel i WHERE i.nu_cnpj = c.nu_cnpj AND i.sq_contribuinte = c.sq_contribuinte) AS qt_imovel,
+         (SELECT COUNT(*) FROM Economico e WHERE e.nu_cnpj = c.nu_cnpj AND e.sq_contribuinte = c.sq_contribuinte) AS qt_economico
+  FROM Contribuinte c LEFT JOIN Municipio m ON m.cd_municipio = c.cd_municipio
+  WHERE c.nu_cnpj = nu_cnpj AND (sq_contribuinte IS NULL OR c.sq_contribuinte = sq_contribuinte)
+  ORDER BY c.nm_contribuinte;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelContribuinteVinculo$$
+CREATE PROCEDURE pd_Tributos_RelContribuinteVinculo(IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT)
+BEGIN
+  -- o que o contribuinte tem no cadastro: os imóveis de que é proprietário e os econômicos que exerce
+  SELECT i.sq_contribuinte, 'Imóvel' AS ds_tipo, i.nu_publico AS ds_identificacao, TRIM(CONCAT_WS(', ', l.nm_logradouro, i.nu_logradouro, b.nm_bairro)) AS ds_descricao
+  FROM Imovel i LEFT JOIN Logradouro l ON l.nu_cnpj = i.nu_cnpj AND l.sq_logradouro = i.sq_logradouro LEFT JOIN Bairro b ON b.nu_cnpj = i.nu_cnpj AND b.sq_bairro = i.sq_bairro
+  WHERE i.nu_cnpj = nu_cnpj AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
+  UNION ALL
+  SELECT e.sq_contribuinte, 'Econômico', IFNULL(e.nu_inscricaomunicipal, e.sq_economico), IFNULL(e.nm_fantasia, r.nm_ramoatividade)
+  FROM Economico e LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  WHERE e.nu_cnpj = nu_cnpj AND (sq_contribuinte IS NULL OR e.sq_contribuinte = sq_contribuinte);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelImovel$$
+CREATE PROCEDURE pd_Tributos_RelImovel(IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT)
+BEGIN
+  SELECT i.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, ti.nm_tipoimovel, l.nm_logradouro, b.nm_bairro, s.nm_setor, q.nm_quadra,
+         TRIM(CONCAT_WS(', ', CONCAT_WS(' ', l.tp_logradouro, l.nm_logradouro), i.nu_logradouro, b.nm_bairro)) AS ds_endereco,
+         (SELECT v.vl_imovel FROM Valor_imovel v WHERE v.nu_cnpj = i.nu_cnpj AND v.sq_imovel = i.sq_imovel ORDER BY v.dt_ano DESC LIMIT 1) AS vl_venal,
+         (SELECT v.vl_terreno FROM Valor_imovel v WHERE v.nu_cnpj = i.nu_cnpj AND v.sq_imovel = i.sq_imovel ORDER BY v.dt_ano DESC LIMIT 1) AS vl_venalTerreno,
+         (SELECT v.vl_construcao FROM Valor_imovel v WHERE v.nu_cnpj = i.nu_cnpj AND v.sq_imovel = i.sq_imovel ORDER BY v.dt_ano DESC LIMIT 1) AS vl_venalConstrucao,
+         p.dt_notificacao AS dt_notificacaoProgressivo, p.dt_inicioprogressao, p.ds_motivoprogressao
+  FROM Imovel i
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = i.nu_cnpj AND c.sq_contribuinte = i.sq_contribuinte
+  LEFT JOIN Tipo_imovel ti ON ti.nu_cnpj = i.nu_cnpj AND ti.sq_tipoimovel = i.sq_tipoimovel
+  LEFT JOIN Logradouro l ON l.nu_cnpj = i.nu_cnpj AND l.sq_logradouro = i.sq_logradouro
+  LEFT JOIN Bairro b ON b.nu_cnpj = i.nu_cnpj AND b.sq_bairro = i.sq_bairro
+  LEFT JOIN Setor_municipio s ON s.nu_cnpj = i.nu_cnpj AND s.sq_setor = i.sq_setor
+  LEFT JOIN Quadra q ON q.nu_cnpj = i.nu_cnpj AND q.sq_quadra = i.sq_quadra
+  LEFT JOIN Iptu_progressivo p ON p.nu_cnpj = i.nu_cnpj AND p.sq_imovel = i.sq_imovel AND p.dt_cancelamento IS NULL
+  WHERE i.nu_cnpj = nu_cnpj AND (sq_imovel IS NULL OR i.sq_imovel = sq_imovel) AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
+  ORDER BY i.nu_publico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelIptuProgressivo$$
+CREATE PROCEDURE pd_Tributos_RelIptuProgressivo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT p.*, i.nu_publico, c.nm_contribuinte FROM Iptu_progressivo p
+  JOIN Imovel i ON i.nu_cnpj = p.nu_cnpj AND i.sq_imovel = p.sq_imovel LEFT JOIN Contribuinte c ON c.nu_cnpj = i.nu_cnpj AND c.sq_contribuinte = i.sq_contribuinte
+  WHERE p.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR p.dt_ano = dt_ano) ORDER BY i.nu_publico;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelImovelArea$$
+CREATE PROCEDURE pd_Tributos_RelImovelArea(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  SELECT a.sq_imovel, a.nm_areaimovel AS nm_areaImovel,
+         (a.vl_frenteterreno + a.vl_fundoterreno) / 2 * (a.vl_ladodireitoterreno + a.vl_ladoesquerdoterreno) / 2 AS vl_totalTerreno,
+         (a.vl_frenteconstrucao + a.vl_fundoconstrucao) / 2 * (a.vl_ladodireitoconstrucao + a.vl_ladoesquerdoconstrucao) / 2 AS vl_totalConstruido
+  FROM Area_imovel a WHERE a.nu_cnpj = nu_cnpj AND (sq_imovel IS NULL OR a.sq_imovel = sq_imovel) ORDER BY a.sq_imovel, a.sq_areaimovel;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelImovelFator$$
+CREATE PROCEDURE pd_Tributos_RelImovelFator(IN nu_cnpj VARCHAR(20), IN sq_imovel INT)
+BEGIN
+  SELECT fi.sq_imovel, tf.nm_tipofator, f.nm_fator, f.nu_aliquota
+  FROM Fator_imovel fi
+  LEFT JOIN Tipo_fator tf ON tf.nu_cnpj = fi.nu_cnpj AND tf.sq_tipofator = fi.sq_tipofator
+  LEFT JOIN Fator f ON f.nu_cnpj = fi.nu_cnpj AND f.sq_tipofator = fi.sq_tipofator AND f.sq_fator = fi.sq_fator
+  WHERE fi.nu_cnpj = nu_cnpj AND (sq_imovel IS NULL OR fi.sq_imovel = sq_imovel) AND fi.dt_desativacao IS NULL
+  ORDER BY fi.sq_imovel, tf.nm_tipofator;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelEconomico$$
+CREATE PROCEDURE pd_Tributos_RelEconomico(IN nu_cnpj VARCHAR(20), IN sq_Economico INT, IN sq_contribuinte INT)
+BEGIN
+  SELECT e.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, c.ds_email, c.nu_telefone, c.nu_celular, r.nm_ramoatividade AS nm_ramoAtividade,
+         TRIM(CONCAT_WS(', ', l.nm_logradouro, e.nu_logradouro, b.nm_bairro)) AS ds_endereco, h.ds_horario
+  FROM Economico e
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Logradouro l ON l.nu_cnpj = e.nu_cnpj AND l.sq_logradouro = e.sq_logradouro
+  LEFT JOIN Bairro b ON b.nu_cnpj = e.nu_cnpj AND b.sq_bairro = e.sq_bairro
+  LEFT JOIN Horario_funcionamento h ON h.nu_cnpj = e.nu_cnpj AND h.sq_horariofuncionamento = e.sq_horariofuncionamento
+  WHERE e.nu_cnpj = nu_cnpj AND (sq_Economico IS NULL OR e.sq_economico = sq_Economico) AND (sq_contribuinte IS NULL OR e.sq_contribuinte = sq_contribuinte)
+  ORDER BY c.nm_contribuinte;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelEconomicoDetalhe$$
+CREATE PROCEDURE pd_Tributos_RelEconomicoDetalhe(IN nu_cnpj VARCHAR(20), IN sq_Economico INT, IN tp_detalhe VARCHAR(20))
+BEGIN
+  -- os sócios, os CNAE, os contadores e os veículos do econômico
+  IF tp_detalhe = 'SOCIO' THEN
+    SELECT s.sq_economico, c.nm_contribuinte AS ds_nome, c.nu_cpfcnpjcontribuinte AS ds_documento, s.nu_percentualquota AS ds_complemento
+    FROM Socio s LEFT JOIN Contribuinte c ON c.nu_cnpj = s.nu_cnpj AND c.sq_contribuinte = s.sq_contribuinte
+    WHERE s.nu_cnpj = nu_cnpj AND s.sq_economico = sq_Economico;
+  ELSEIF tp_detalhe = 'CNAE' THEN
+    SELECT x.sq_economico, x.cd_cnae AS ds_nome, n.nm_cnae AS ds_documento, IF(x.fl_principal, 'Principal', '') AS ds_complemento
+    FROM Cnae_economico x LEFT JOIN Cnae n ON n.cd_cnae = x.cd_cnae
+    WHERE x.nu_cnpj = nu_cnpj AND x.sq_economico = sq_Economico AND x.dt_desativacao IS NULL;
+  ELSEIF tp_detalhe = 'CONTADOR' THEN
+    SELECT x.sq_economico, IFNULL(ct.nm_contador, x.sq_contador) AS ds_nome, x.dt_inicioassessoria AS ds_documento, x.dt_terminoassessoria AS ds_complemento
+    FROM Contador_economico x LEFT JOIN Contador_municipio ct ON ct.nu_cnpj = x.nu_cnpj AND ct.sq_contador = x.sq_contador
+    WHERE x.nu_cnpj = nu_cnpj AND x.sq_economico = sq_Economico;
+  ELSE
+    SELECT x.sq_economico, x.nu_placa AS ds_nome, x.nm_modelo AS ds_documento, x.nu_renavam AS ds_complemento
+    FROM Veiculo_economico x WHERE x.nu_cnpj = nu_cnpj AND x.sq_economico = sq_Economico;
+  END IF;
+END$$
+DELIMITER ;
+
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_RelEconomicoSocio$$
+CREATE PROCEDURE pd_Tributos_RelEconomicoSocio(IN nu_cnpj VARCHAR(20), IN sq_Economico INT)
+BEGIN
+  CALL pd_Tributos_RelEconomicoDetalhe(nu_cnpj, sq_Economico, 'SOCIO');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelEconomicoCnae$$
+CREATE PROCEDURE pd_Tributos_RelEconomicoCnae(IN nu_cnpj VARCHAR(20), IN sq_Economico INT)
+BEGIN
+  CALL pd_Tributos_RelEconomicoDetalhe(nu_cnpj, sq_Economico, 'CNAE');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelEconomicoContador$$
+CREATE PROCEDURE pd_Tributos_RelEconomicoContador(IN nu_cnpj VARCHAR(20), IN sq_Economico INT)
+BEGIN
+  CALL pd_Tributos_RelEconomicoDetalhe(nu_cnpj, sq_Economico, 'CONTADOR');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelEconomicoVeiculo$$
+CREATE PROCEDURE pd_Tributos_RelEconomicoVeiculo(IN nu_cnpj VARCHAR(20), IN sq_Economico INT)
+BEGIN
+  CALL pd_Tributos_RelEconomicoDetalhe(nu_cnpj, sq_Economico, 'VEICULO');
+END$$
+
+-- Baixa do econômico (certidão de baixa): os econômicos com ocorrência de baixa (tp_ocorrencia 2 ou 3) e a última ocorrência.
+DROP PROCEDURE IF EXISTS pd_Tributos_RelCertidaoBaixa$$
+CREATE PROCEDURE pd_Tributos_RelCertidaoBaixa(IN nu_cnpj VARCHAR(20), IN sq_Economico INT)
+BEGIN
+  SELECT e.sq_economico, e.nu_inscricaomunicipal, IFNULL(e.nm_fantasia, c.nm_contribuinte) AS nm_economico, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte,
+         o.dt_ocorrencia, o.nu_processo, o.dt_processo
+  FROM Economico e
+  JOIN Ocorrencia_economico o ON o.nu_cnpj = e.nu_cnpj AND o.sq_economico = e.sq_economico AND o.tp_ocorrencia IN (2, 3)
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  WHERE e.nu_cnpj = nu_cnpj AND (sq_Economico IS NULL OR e.sq_economico = sq_Economico)
+  ORDER BY o.dt_ocorrencia DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelAutorizacaoGrafica$$
+CREATE PROCEDURE pd_Tributos_RelAutorizacaoGrafica(IN nu_cnpj VARCHAR(20), IN sq_Economico INT)
+BEGIN
+  SELECT d.*, g.nm_grafica, IFNULL(e.nm_fantasia, c.nm_contribuinte) AS nm_economico, c.nu_cpfcnpjcontribuinte, e.nu_inscricaomunicipal
+  FROM Controle_documento d
+  LEFT JOIN Grafica g ON g.nu_cnpj = d.nu_cnpj AND g.sq_grafica = d.sq_grafica
+  LEFT JOIN Economico e ON e.nu_cnpj = d.nu_cnpj AND e.sq_economico = d.sq_economico
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
+  WHERE d.nu_cnpj = nu_cnpj AND (sq_Economico IS NULL OR d.sq_economico = sq_Economico)
+  ORDER BY d.dt_controledocumento DESC;
+END$$
+
+-- Alvarás (relAlvara com Alvara e AlvaraCnae; relação de alvarás; CNAE do alvará).
+DROP PROCEDURE IF EXISTS pd_Tributos_RelAlvara$$
+CREATE PROCEDURE pd_Tributos_RelAlvara(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_alvara INT)
+BEGIN
+  SELECT al.*, ta.nm_tipoalvara, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, IFNULL(e.nm_fantasia, c.nm_contribuinte) AS nm_economico,
+         e.nu_inscricaomunicipal, r.nm_ramoatividade AS nm_ramoAtividade, im.nu_publico,
+         TRIM(CONCAT_WS(', ', l.nm_logradouro, e.nu_logradouro, b.nm_bairro)) AS ds_endereco
+  FROM Alvara al
+  LEFT JOIN Tipo_alvara ta ON ta.nu_cnpj = al.nu_cnpj AND ta.sq_tipoalvara = al.sq_tipoalvara
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = al.nu_cnpj AND c.sq_contribuinte = al.sq_contribuinte
+  LEFT JOIN Economico e ON e.nu_cnpj = al.nu_cnpj AND e.sq_economico = al.sq_economico
+  LEFT JOIN Ramo_atividade r ON r.nu_cnpj = e.nu_cnpj AND r.sq_ramoatividade = e.sq_ramoatividade
+  LEFT JOIN Logradouro l ON l.nu_cnpj = e.nu_cnpj AND l.sq_logradouro = e.sq_logradouro
+  LEFT JOIN Bairro b ON b.nu_cnpj = e.nu_cnpj AND b.sq_bairro = e.sq_bairro
+  LEFT JOIN Imovel im ON im.nu_cnpj = al.nu_cnpj AND im.sq_imovel = al.sq_imovel
+  WHERE al.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR al.dt_ano = dt_ano) AND (sq_alvara IS NULL OR al.sq_alvara = sq_alvara)
+  ORDER BY al.dt_ano, al.nu_alvara;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelAlvaraCnae$$
+CREATE PROCEDURE pd_Tributos_RelAlvaraCnae(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_alvara INT)
+BEGIN
+  SELECT al.sq_alvara, al.nu_alvara, x.cd_cnae, n.nm_cnae, x.fl_principal
+  FROM Alvara al
+  JOIN Cnae_economico x ON x.nu_cnpj = al.nu_cnpj AND x.sq_economico = al.sq_economico AND x.dt_desativacao IS NULL
+  LEFT JOIN Cnae n ON n.cd_cnae = x.cd_cnae
+  WHERE al.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR al.dt_ano = dt_ano) AND (sq_alvara IS NULL OR al.sq_alvara = sq_alvara)
+  ORDER BY al.sq_alvara, x.fl_principal DESC, x.cd_cnae;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelIsencao$$
+CREATE PROCEDURE pd_Tributos_RelIsencao(IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT)
+BEGIN
+  SELECT i.*, c.nm_contribuinte, t.nm_tributo, m.nm_motivo, im.nu_publico
+  FROM Isencao i
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = i.nu_cnpj AND c.sq_contribuinte = i.sq_contribuinte
+  LEFT JOIN Tributo t ON t.nu_cnpj = i.nu_cnpj AND t.sq_tributo = i.sq_tributo
+  LEFT JOIN Motivo_isencao m ON m.nu_cnpj = i.nu_cnpj AND m.sq_motivoisencao = i.sq_motivoisencao
+  LEFT JOIN Imovel im ON im.nu_cnpj = i.nu_cnpj AND im.sq_imovel = i.sq_imovel
+  WHERE i.nu_cnpj = nu_cnpj AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
+  ORDER BY i.dt_pedido DESC;
+END$$
+
+-- Refis: os parcelamentos, as guias das parcelas em aberto e os débitos parcelados.
+DROP PROCEDURE IF EXISTS pd_Tributos_RelRefis$$
+CREATE PROCEDURE pd_Tributos_RelRefis(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_refis INT, IN sq_contribuinte INT)
+BEGIN
+  SELECT r.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, tr.nm_tiporefis, im.nu_publico,
+         (SELECT COUNT(*) FROM Parcela_refis p WHERE p.nu_cnpj = r.nu_cnpj AND p.dt_ano = r.dt_ano AND p.sq_refis = r.sq_refis) AS qt_parcela
+  FROM Refis r
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = r.nu_cnpj AND c.sq_contribuinte = r.sq_contribuinte
+  LEFT JOIN Tipo_refis tr ON tr.nu_cnpj = r.nu_cnpj AND tr.sq_tiporefis = r.sq_tiporefis
+  LEFT JOIN Imovel im ON im.nu_cnpj = r.nu_cnpj AND im.sq_imovel = r.sq_imovel
+  WHERE r.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR r.dt_ano = dt_ano) AND (sq_refis IS NULL OR r.sq_refis = sq_refis)
+    AND (sq_contribuinte IS NULL OR r.sq_contribuinte = sq_contribuinte)
+  ORDER BY r.dt_ano, r.sq_refis;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelRefisParcela$$
+CREATE PROCEDURE pd_Tributos_RelRefisParcela(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_refis INT, IN sq_contribuinte INT)
+BEGIN
+  SELECT g.*, CONCAT(SUBSTRING(g.cb, 1, 3), fn_Tributos_Modulo10(CONCAT(SUBSTRING(g.cb, 1, 3), SUBSTRING(g.cb, 5))), SUBSTRING(g.cb, 4)) AS nu_codigobarra
+  FROM (
+    SELECT p.sq_refis, p.dt_ano, p.nu_parcela, p.dt_vencimento, p.vl_parcela, c.nm_contribuinte, pt.cd_bancorefiscontribuinte AS cd_banco,
+           CONCAT('816', LPAD(ROUND(p.vl_parcela * 100), 11, '0'), LPAD(LEFT(p.nu_cnpj, 4), 4, '0'), LPAD(p.dt_ano, 4, '0'), LPAD(p.sq_refis, 8, '0'),
+                  LPAD(p.nu_parcela, 3, '0'), REPEAT('1', 10)) AS cb
+    FROM Parcela_refis p
+    JOIN Refis r ON r.nu_cnpj = p.nu_cnpj AND r.dt_ano = p.dt_ano AND r.sq_refis = p.sq_refis
+    LEFT JOIN Contribuinte c ON c.nu_cnpj = r.nu_cnpj AND c.sq_contribuinte = r.sq_contribuinte
+    LEFT JOIN Parametros_tributos pt ON pt.nu_cnpj = p.nu_cnpj
+    WHERE p.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR p.dt_ano = dt_ano) AND (sq_refis IS NULL OR p.sq_refis = sq_refis)
+      AND (sq_contribuinte IS NULL OR r.sq_contribuinte = sq_contribuinte) AND p.dt_cancelamento IS NULL
+  ) g ORDER BY g.sq_refis, g.nu_parcela;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelRefisItem$$
+CREATE PROCEDURE pd_Tributos_RelRefisItem(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_refis INT, IN sq_contribuinte INT)
+BEGIN
+  SELECT i.*, t.nm_tributo, a.ds_referencia, a.dt_vencimento
+  FROM Item_refis i
+  JOIN Refis r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.sq_refis = i.sq_refis
+  LEFT JOIN Arrecadacao a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_anoarrecadacao AND a.sq_arrecadacao = i.sq_arrecadacao
+  LEFT JOIN Tributo t ON t.nu_cnpj = a.nu_cnpj AND t.sq_tributo = a.sq_tributo
+  WHERE i.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR i.dt_ano = dt_ano) AND (sq_refis IS NULL OR i.sq_refis = sq_refis)
+    AND (sq_contribuinte IS NULL OR r.sq_contribuinte = sq_contribuinte)
+  ORDER BY i.sq_refis, i.sq_itemrefis;
+END$$
+
+-- Fiscalização: ordens de serviço, autos de infração, notificações e termos.
+DROP PROCEDURE IF EXISTS pd_Tributos_RelFiscalizacao$$
+CREATE PROCEDURE pd_Tributos_RelFiscalizacao(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT o.sq_ordemservico, o.dt_ordemservico, o.dt_encerramento, o.ds_motivoabertura, f.nm_fatomotivador, c.nm_contribuinte,
+         IFNULL(e.nm_fantasia, c.nm_contribuinte) AS nm_economico, im.nu_publico,
+         (SELECT COUNT(*) FROM Termo t WHERE t.nu_cnpj = o.nu_cnpj AND t.sq_ordemservico = o.sq_ordemservico) AS qt_termo
+  FROM Ordem_servico o
+  LEFT JOIN Fato_motivador f ON f.nu_cnpj = o.nu_cnpj AND f.sq_fatomotivador = o.sq_fatomotivador
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = o.nu_cnpj AND c.sq_contribuinte = o.sq_contribuinte
+  LEFT JOIN Economico e ON e.nu_cnpj = o.nu_cnpj AND e.sq_economico = o.sq_economico
+  LEFT JOIN Imovel im ON im.nu_cnpj = o.nu_cnpj AND im.sq_imovel = o.sq_imovel
+  WHERE o.nu_cnpj = nu_cnpj ORDER BY o.dt_ordemservico DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelAutoInfracao$$
+CREATE PROCEDURE pd_Tributos_RelAutoInfracao(IN nu_cnpj VARCHAR(20), IN sq_autoInfracao INT)
+BEGIN
+  SELECT a.*, n.ds_notificacao, n.dt_notificacao FROM Auto_infracao a
+  LEFT JOIN Notificacao n ON n.nu_cnpj = a.nu_cnpj AND n.sq_notificacao = a.sq_notificacao
+  WHERE a.nu_cnpj = nu_cnpj AND (sq_autoInfracao IS NULL OR a.sq_autoinfracao = sq_autoInfracao) ORDER BY a.dt_autoinfracao DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelNotificacao$$
+CREATE PROCEDURE pd_Tributos_RelNotificacao(IN nu_cnpj VARCHAR(20), IN sq_notificacao INT)
+BEGIN
+  SELECT n.*, t.sq_ordemservico, t.dt_abertura FROM Notificacao n
+  LEFT JOIN Termo t ON t.nu_cnpj = n.nu_cnpj AND t.sq_termo = n.sq_termo
+  WHERE n.nu_cnpj = nu_cnpj AND (sq_notificacao IS NULL OR n.sq_notificacao = sq_notificacao) ORDER BY n.dt_notificacao DESC;
+END$$
+
+-- Transferências de imóvel (relTransferenciaImovel com a área; relação; cadeia sucessória: os donos do imóvel em ordem).
+DROP PROCEDURE IF EXISTS pd_Tributos_RelTransferenciaImovel$$
+CREATE PROCEDURE pd_Tributos_RelTransferenciaImovel(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_transferencia INT, IN sq_imovel INT)
+BEGIN
+  SELECT t.*, im.nu_publico, cv.nm_contribuinte AS nm_vendedor, cv.nu_cpfcnpjcontribuinte AS nu_cpfcnpjVendedor,
+         cc.nm_contribuinte AS nm_comprador, cc.nu_cpfcnpjcontribuinte AS nu_cpfcnpjComprador, tt.nm_tipotransferencia
+  FROM Transferencia_imovel t
+  LEFT JOIN Imovel im ON im.nu_cnpj = t.nu_cnpj AND im.sq_imovel = t.sq_imovel
+  LEFT JOIN Contribuinte cv ON cv.nu_cnpj = t.nu_cnpj AND cv.sq_contribuinte = t.sq_contribuintevendedor
+  LEFT JOIN Contribuinte cc ON cc.nu_cnpj = t.nu_cnpj AND cc.sq_contribuinte = t.sq_contribuintecomprador
+  LEFT JOIN Tipo_transferencia tt ON tt.nu_cnpj = t.nu_cnpj AND tt.sq_tipotransferencia = t.sq_tipotransferencia
+  WHERE t.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR t.dt_ano = dt_ano) AND (sq_transferencia IS NULL OR t.sq_transferencia = sq_transferencia)
+    AND (sq_imovel IS NULL OR t.sq_imovel = sq_imovel)
+  ORDER BY t.sq_imovel, t.dt_transferencia;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelRequerimento$$
+CREATE PROCEDURE pd_Tributos_RelRequerimento(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT r.*, t.nm_tiporequerimento FROM Requerimento r
+  LEFT JOIN Tipo_requerimento t ON t.nu_cnpj = r.nu_cnpj AND t.sq_tiporequerimento = r.sq_tiporequerimento
+  WHERE r.nu_cnpj = nu_cnpj ORDER BY r.dt_requerimento DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelCertidao$$
+CREATE PROCEDURE pd_Tributos_RelCertidao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_certidao INT, IN sq_contribuinte INT)
+BEGIN
+  SELECT ce.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, im.nu_publico, IFNULL(e.nm_fantasia, '') AS nm_economico, t.nm_tributo,
+         CASE ce.tp_certidao WHEN 1 THEN 'CERTIDÃO NEGATIVA DE DÉBITOS' WHEN 2 THEN 'CERTIDÃO POSITIVA DE DÉBITOS'
+              ELSE 'CERTIDÃO POSITIVA COM EFEITO DE NEGATIVA' END AS ds_tipoCertidao
+  FROM Certidao ce
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = ce.nu_cnpj AND c.sq_contribuinte = ce.sq_contribuinte
+  LEFT JOIN Imovel im ON im.nu_cnpj = ce.nu_cnpj AND im.sq_imovel = ce.sq_imovel
+  LEFT JOIN Economico e ON e.nu_cnpj = ce.nu_cnpj AND e.sq_economico = ce.sq_economico
+  LEFT JOIN Tributo t ON t.nu_cnpj = ce.nu_cnpj AND t.sq_tributo = ce.sq_tributo
+  WHERE ce.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR ce.dt_ano = dt_ano) AND (sq_certidao IS NULL OR ce.sq_certidao = sq_certidao)
+    AND (sq_contribuinte IS NULL OR ce.sq_contribuinte = sq_contribuinte)
+  ORDER BY ce.dt_ano, ce.sq_certidao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_RelCartaCobrancaItem$$
+CREATE PROCEDURE pd_Tributos_RelCartaCobrancaItem(IN nu_cnpj VARCHAR(20), IN sq_cartaCobranca INT)
+BEGIN
+  -- os débitos vencidos e em aberto dos contribuintes (a carta os cobra)
+  CALL pd_Tributos_RelArrecadacao(nu_cnpj, NULL, NULL, NULL, NULL, NULL, 0);
+END$$
+DELIMITER ;
+
+-- Atualização dos valores venais (frmAtualizarVenal): a prévia dos novos valores de cada imóvel no ano. tp_atualizacao 1: o
+-- valor do ano anterior repetido; 2: mais o percentual nu_aliquotaValor; 3: mais o valor nu_aliquotaValor; 4: a área
+-- construída e do terreno vezes o valor do metro nu_aliquotaValor.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_SimularValorVenal$$
+CREATE PROCEDURE pd_Tributos_SimularValorVenal(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_atualizacao INT, IN nu_aliquotaValor DOUBLE)
+BEGIN
+  SELECT g.*, CASE tp_atualizacao WHEN 2 THEN ROUND(g.vl_atual * (1 + IFNULL(nu_aliquotaValor, 0) / 100), 2)
+                                  WHEN 3 THEN ROUND(g.vl_atual + IFNULL(nu_aliquotaValor, 0), 2)
+                                  WHEN 4 THEN ROUND((g.qt_areaTerreno + g.qt_areaConstruida) * IFNULL(nu_aliquotaValor, 0), 2)
+                                  ELSE g.vl_atual END AS vl_novo
+  FROM (
+    SELECT i.sq_imovel, i.nu_publico, c.nm_contribuinte,
+           IFNULL((SELECT v.vl_imovel FROM Valor_imovel v WHERE v.nu_cnpj = i.nu_cnpj AND v.sq_imovel = i.sq_imovel AND v.dt_ano < dt_ano ORDER BY v.dt_ano DESC LIMIT 1), 0) AS vl_atual,
+           IFNULL((SELECT SUM((a.vl_frenteterreno + a.vl_fundoterreno) / 2 * (a.vl_ladodireitoterreno + a.vl_ladoesquerdoterreno) / 2) FROM Area_imovel a
+                   WHERE a.nu_cnpj = i.nu_cnpj AND a.sq_imovel = i.sq_imovel), 0) AS qt_areaTerreno,
+           IFNULL((SELECT SUM((a.vl_frenteconstrucao + a.vl_fundoconstrucao) / 2 * (a.vl_ladodireitoconstrucao + a.vl_ladoesquerdoconstrucao) / 2) FROM Area_imovel a
+                   WHERE a.nu_cnpj = i.nu_cnpj AND a.sq_imovel = i.sq_imovel), 0) AS qt_areaConstruida
+    FROM Imovel i LEFT JOIN Contribuinte c ON c.nu_cnpj = i.nu_cnpj AND c.sq_contribuinte = i.sq_contribuinte
+    WHERE i.nu_cnpj = nu_cnpj
+  ) g ORDER BY g.nu_publico;
+END$$
+DELIMITER ;
+
+-- Baixa de créditos a receber (frmBaixaCreditoAReceber, BaixaCreditoAreceber): o recebimento de um crédito a receber (ou de
+-- uma parcela dele); a lista dos créditos do ano com o contrato, o devedor e o que falta receber.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pc_Credito_areceber$$
+CREATE PROCEDURE pc_Credito_areceber(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_creditoareceber VARCHAR(255))
+BEGIN
+  SELECT t.*, CONCAT_WS(' - ', t.nu_contrato, t.nu_cnpjcpffornecredor, t.ds_historico) AS ds_credito,
+         t.vl_contrato - IFNULL((SELECT SUM(b.vl_baixa) FROM Baixa_credito_areceber b WHERE b.nu_cnpj = t.nu_cnpj AND b.dt_anocreditoareceber = t.dt_ano
+           AND b.sq_creditoareceber = t.sq_creditoareceber), 0) AS vl_aReceber
+  FROM Credito_areceber t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (sq_creditoareceber IS NULL OR t.sq_creditoareceber = sq_creditoareceber)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_creditoareceber, t.nu_contrato, t.nu_cnpjcpffornecredor, t.ds_historico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_creditoareceber;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Baixa_credito_areceber$$
+CREATE PROCEDURE pi_Baixa_credito_areceber(OUT sq_baixacredito INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anocreditoareceber VARCHAR(20),
+  IN sq_creditoareceber INT, IN sq_itemcreditoareceber INT, IN vl_multa DOUBLE, IN vl_juros DOUBLE, IN vl_desconto DOUBLE, IN dt_recebimento DATETIME,
+  IN tp_docpagamento VARCHAR(255), IN ds_historico TEXT, IN vl_baixa DOUBLE, IN nu_documento VARCHAR(255), IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_baixacredito), 0) + 1 INTO sq_baixacredito FROM Baixa_credito_areceber t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Baixa_credito_areceber (sq_baixacredito, nu_cnpj, dt_ano, dt_anocreditoareceber, sq_creditoareceber, sq_itemcreditoareceber, vl_multa, vl_juros,
+    vl_desconto, dt_recebimento, tp_docpagamento, ds_historico, vl_baixa, nu_documento, dt_anomes)
+  VALUES (sq_baixacredito, nu_cnpj, dt_ano, dt_anocreditoareceber, sq_creditoareceber, sq_itemcreditoareceber, vl_multa, vl_juros,
+    vl_desconto, dt_recebimento, tp_docpagamento, ds_historico, vl_baixa, nu_documento, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Baixa_credito_areceber$$
+CREATE PROCEDURE pa_Baixa_credito_areceber(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_baixacredito INT, IN dt_anocreditoareceber VARCHAR(20),
+  IN sq_creditoareceber INT, IN sq_itemcreditoareceber INT, IN vl_multa DOUBLE, IN vl_juros DOUBLE, IN vl_desconto DOUBLE, IN dt_recebimento DATETIME,
+  IN tp_docpagamento VARCHAR(255), IN ds_historico TEXT, IN vl_baixa DOUBLE, IN nu_documento VARCHAR(255), IN dt_anomes VARCHAR(20))
+BEGIN
+  UPDATE Baixa_credito_areceber t SET t.dt_anocreditoareceber = dt_anocreditoareceber, t.sq_creditoareceber = sq_creditoareceber,
+    t.sq_itemcreditoareceber = sq_itemcreditoareceber, t.vl_multa = vl_multa, t.vl_juros = vl_juros, t.vl_desconto = vl_desconto,
+    t.dt_recebimento = dt_recebimento, t.tp_docpagamento = tp_docpagamento, t.ds_historico = ds_historico, t.vl_baixa = vl_baixa,
+    t.nu_documento = nu_documento, t.dt_anomes = dt_anomes
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_baixacredito = sq_baixacredito;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Baixa_credito_areceber$$
+CREATE PROCEDURE pe_Baixa_credito_areceber(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_baixacredito VARCHAR(255))
+BEGIN
+  IF nu_cnpj IS NOT NULL THEN
+    DELETE t FROM Baixa_credito_areceber t
+    WHERE t.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR t.dt_ano = dt_ano) AND (sq_baixacredito IS NULL OR t.sq_baixacredito = sq_baixacredito);
+  END IF;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Baixa_credito_areceber$$
+CREATE PROCEDURE pc_Baixa_credito_areceber(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_creditoareceber VARCHAR(255))
+BEGIN
+  SELECT t.* FROM Baixa_credito_areceber t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (sq_creditoareceber IS NULL OR t.sq_creditoareceber = sq_creditoareceber)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.sq_baixacredito, t.sq_creditoareceber, t.nu_documento, t.ds_historico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.dt_recebimento, t.sq_baixacredito;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Baixa_credito_areceber_Existe$$
+CREATE FUNCTION pc_Baixa_credito_areceber_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_baixaCredito VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Baixa_credito_areceber t WHERE t.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (sq_baixaCredito IS NULL OR t.sq_baixacredito = sq_baixaCredito));
+END$$
+DELIMITER ;
+
+-- Listas das telas de tributos que faltavam: os tributos internos (Tributo) ou externos (Tributo_externo) da parametrização
+-- contábil; as contas correntes da exportação; os contribuintes de CPF/CNPJ repetido (unificação).
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Tributos_ConsultarTributoInterExterno$$
+CREATE PROCEDURE pd_Tributos_ConsultarTributoInterExterno(IN sq_tributo INT, IN fl_interno TINYINT(1), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT g.* FROM (
+    SELECT t.sq_tributo, t.nm_tributo, t.ds_sigla, 1 AS fl_interno FROM Tributo t WHERE t.nu_cnpj = nu_cnpj AND IFNULL(fl_interno, 1) = 1
+    UNION ALL
+    SELECT x.sq_tributoexterno, x.nm_tributoexterno, NULL, 0 FROM Tributo_externo x WHERE x.nu_cnpj = nu_cnpj AND IFNULL(fl_interno, 0) = 0
+  ) g
+  WHERE (sq_tributo IS NULL OR g.sq_tributo = sq_tributo)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', g.sq_tributo, g.nm_tributo, g.ds_sigla) LIKE CONCAT('%', busca, '%'))
+  ORDER BY g.nm_tributo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterContaCorrenteExportacao$$
+CREATE PROCEDURE pd_Tributos_ObterContaCorrenteExportacao(IN todasContas TINYINT(1), IN conveniada TINYINT(1), IN fl_comFonteRecurso TINYINT(1),
+  IN fl_consultaSaldo TINYINT(1), IN fl_comContaContabil TINYINT(1), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_contacorrente VARCHAR(60),
+  IN cd_agencia VARCHAR(60), IN cd_banco VARCHAR(60), IN cd_fonteRecurso VARCHAR(60), IN dt_desativacao VARCHAR(20), IN dt_anomes VARCHAR(20))
+BEGIN
+  -- as contas ativas da unidade; só as conveniadas (com convênio de arrecadação) a não ser que todasContas
+  SELECT c.cd_banco, c.cd_agencia, c.nu_contacorrente AS nu_contaCorrente, c.nm_conta, c.nu_convenio, b.nm_banco, a.nm_agencia, c.nu_seqfebraban
+  FROM Conta_corrente c
+  LEFT JOIN Banco b ON b.cd_banco = c.cd_banco
+  LEFT JOIN Agencia a ON a.cd_banco = c.cd_banco AND a.cd_agencia = c.cd_agencia
+  WHERE c.nu_cnpj = nu_cnpj AND c.dt_desativacao IS NULL
+    AND (IFNULL(todasContas, 0) = 1 OR IFNULL(c.nu_convenio, '') <> '')
+    AND (nu_contacorrente IS NULL OR c.nu_contacorrente = nu_contacorrente) AND (cd_agencia IS NULL OR c.cd_agencia = cd_agencia)
+    AND (cd_banco IS NULL OR c.cd_banco = cd_banco)
+  ORDER BY c.cd_banco, c.cd_agencia, c.nu_contacorrente;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterContribuinteDuplicado$$
+CREATE PROCEDURE pd_Tributos_ObterContribuinteDuplicado(IN sq_contribuinte INT, IN sq_contribuinteExcecao INT, IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20),
+  IN nu_cpfCnpjContribuinte VARCHAR(30), IN ds_autoComplete VARCHAR(255))
+BEGIN
+  -- os contribuintes cujo CPF/CNPJ outro contribuinte da unidade também tem (menos o da exceção, o que fica)
+  SELECT c.*, p.nm_pais, m.nm_municipio, m.sg_uf, b.nm_bairro, l.nm_logradouro, CONCAT(IFNULL(c.nu_cpfcnpjcontribuinte, ''), ' - ', c.nm_contribuinte) AS cpfcnpjnome
+  FROM Contribuinte c
+  LEFT JOIN Pais p ON p.cd_pais = c.cd_pais
+  LEFT JOIN Municipio m ON m.cd_municipio = c.cd_municipio
+  LEFT JOIN Bairro b ON b.nu_cnpj = c.nu_cnpj AND b.sq_bairro = c.sq_bairro
+  LEFT JOIN Logradouro l ON l.nu_cnpj = c.nu_cnpj AND l.sq_logradouro = c.sq_logradouro
+  WHERE c.nu_cnpj = nu_cnpj AND (sq_contribuinte IS NULL OR c.sq_contribuinte = sq_contribuinte)
+    AND (sq_contribuinteExcecao IS NULL OR c.sq_contribuinte <> sq_contribuinteExcecao)
+    AND (nu_cpfCnpjContribuinte IS NULL OR c.nu_cpfcnpjcontribuinte = nu_cpfCnpjContribuinte)
+    AND EXISTS (SELECT 1 FROM Contribuinte d WHERE d.nu_cnpj = c.nu_cnpj AND d.nu_cpfcnpjcontribuinte = c.nu_cpfcnpjcontribuinte AND d.sq_contribuinte <> c.sq_contribuinte)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte) LIKE CONCAT('%', busca, '%'))
+    AND (IFNULL(ds_autoComplete, '') = '' OR c.nm_contribuinte LIKE CONCAT(ds_autoComplete, '%'))
+  ORDER BY c.nu_cpfcnpjcontribuinte, c.sq_contribuinte;
+END$$
+DELIMITER ;

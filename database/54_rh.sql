@@ -1253,24 +1253,6 @@ BEGIN
   ORDER BY t.sq_evento;
 END$$
 
-DROP PROCEDURE IF EXISTS pd_ConsEvento_financeiro$$
-CREATE PROCEDURE pd_ConsEvento_financeiro(IN busca VARCHAR(255), IN sq_evento VARCHAR(255), IN fl_protegido VARCHAR(255), IN fl_base VARCHAR(255), IN fl_rendimento VARCHAR(255), IN fl_ativo VARCHAR(255), IN fl_especial VARCHAR(255), IN nu_cnpj VARCHAR(20), IN tp_interno VARCHAR(255), IN tp_evento VARCHAR(255))
-BEGIN
-  SELECT t.*,
-         CASE t.tp_evento WHEN 'P' THEN 'Provento' WHEN 'D' THEN 'Desconto' ELSE 'Informativo' END AS ds_tpEvento
-  FROM Evento_financeiro t
-  WHERE t.nu_cnpj = nu_cnpj
-    AND (IFNULL(sq_evento, '') = '' OR t.sq_evento = sq_evento)
-    AND (IFNULL(fl_protegido, '') = '' OR IFNULL(t.fl_protegido, 0) = ix_bit(fl_protegido))
-    AND (IFNULL(fl_base, '') = '' OR IFNULL(t.fl_base, 0) = ix_bit(fl_base))
-    AND (IFNULL(fl_rendimento, '') = '' OR IFNULL(t.fl_rendimento, 0) = ix_bit(fl_rendimento))
-    AND (IFNULL(fl_ativo, '') = '' OR ix_bit(fl_ativo) = 0 OR t.dt_desativacao IS NULL OR t.dt_desativacao > NOW())
-    AND (IFNULL(tp_interno, '') = '' OR t.tp_interno = tp_interno)
-    AND (IFNULL(tp_evento, '') = '' OR t.tp_evento = tp_evento)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_evento, t.nm_evento) LIKE CONCAT('%', busca, '%'))
-  ORDER BY t.sq_ordem, t.sq_evento;
-END$$
-
 -- Descrição de um evento (EventoFinanceiro.ConsultaDescricao)
 DROP PROCEDURE IF EXISTS pd_ObterDescricaoEvento$$
 CREATE PROCEDURE pd_ObterDescricaoEvento(OUT nm_evento VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_evento VARCHAR(255))
@@ -1688,21 +1670,6 @@ BEGIN
     AND (IFNULL(fl_folha, '') = '' OR ix_bit(fl_folha) = 0 OR IFNULL(f.fl_folha, 1) = 1)
     AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, f.ds_apelido) LIKE CONCAT('%', busca, '%'))
   ORDER BY f.nm_funcionario, f.nu_matricula;
-END$$
-
--- O cargo do funcionário com a jornada (horas mensais e diárias) e a escala
-DROP PROCEDURE IF EXISTS pd_RH_ObterCargoFuncionarioCompleto$$
-CREATE PROCEDURE pd_RH_ObterCargoFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN ano_mesreferencia VARCHAR(20))
-BEGIN
-  SELECT f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, c.cd_cargo, c.nm_cargo, f.sq_nivel, n.nm_nivel,
-         IFNULL(c.qt_horasmensal, 0) AS qt_horasMensal, IFNULL(c.qt_horasdia, 0) AS qt_horasDia, IFNULL(c.fl_escala, 0) = 1 AS fl_escala,
-         (SELECT s.vl_salario FROM Cargo_salario s WHERE s.nu_cnpj = f.nu_cnpj AND s.cd_cargo = f.cd_cargo AND s.sq_nivel = f.sq_nivel
-            AND (IFNULL(ano_mesreferencia, '') = '' OR DATE_FORMAT(s.dt_ajuste, '%Y%m') <= ano_mesreferencia)
-          ORDER BY s.dt_ajuste DESC, s.sq_cargosalario DESC LIMIT 1) AS vl_salario
-  FROM Funcionario f
-  JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
-  LEFT JOIN Nivel n ON n.nu_cnpj = f.nu_cnpj AND n.cd_cargo = f.cd_cargo AND n.sq_nivel = f.sq_nivel
-  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
 END$$
 
 -- Tempo de contribuição: funcionários que têm períodos em outros órgãos, e os períodos de um funcionário
@@ -3165,14 +3132,6 @@ BEGIN
   ORDER BY c.sq_conselho;
 END$$
 
-DROP PROCEDURE IF EXISTS pd_RH_ConsLinhaTransporte$$
-CREATE PROCEDURE pd_RH_ConsLinhaTransporte(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
-BEGIN
-  SELECT l.sq_linhatransporte AS sq_linhaTransporte, l.nm_linha, l.vl_tarifa FROM Linha_transporte l
-  WHERE l.nu_cnpj = nu_cnpj AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.sq_linhatransporte, l.nm_linha) LIKE CONCAT('%', busca, '%'))
-  ORDER BY l.sq_linhatransporte;
-END$$
-
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------------------------
@@ -3813,18 +3772,6 @@ DELIMITER ;
 
 DELIMITER $$
 
--- O funcionário (Funcionario.Consultar): as colunas da tabela, para as telas que leem o regime e os valores dele.
-DROP PROCEDURE IF EXISTS pc_Funcionario$$
-CREATE PROCEDURE pc_Funcionario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
-BEGIN
-  SELECT f.*, f.nu_cpffunc AS nu_cpfFunc FROM Funcionario f
-  WHERE (IFNULL(nu_cnpj, '') = '' OR f.nu_cnpj = nu_cnpj)
-    AND (IFNULL(nu_cpffunc, '') = '' OR f.nu_cpffunc = nu_cpffunc)
-    AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula)
-    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
-  ORDER BY f.nm_funcionario;
-END$$
-
 DROP PROCEDURE IF EXISTS pd_RH_Consultar$$
 CREATE PROCEDURE pd_RH_Consultar(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20),
   IN dt_anoMes VARCHAR(20), IN fl_situacao VARCHAR(20))
@@ -3849,16 +3796,6 @@ BEGIN
   WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula AND l.dt_anomes = dt_anoMes;
 END$$
 
--- Quantos lançamentos do tipo o funcionário tem no mês.
-DROP PROCEDURE IF EXISTS pd_ConsLancamentoDiversos$$
-CREATE PROCEDURE pd_ConsLancamentoDiversos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60),
-  IN dt_anomes VARCHAR(20), IN tp_lancamento VARCHAR(20))
-BEGIN
-  SELECT COUNT(*) FROM Lancamento l
-  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND l.nu_matricula = nu_matricula
-    AND l.dt_anomes = dt_anomes AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento);
-END$$
-
 -- Os itens do lançamento (a cópia que a gravação compara com a tela).
 DROP PROCEDURE IF EXISTS pc_Lancamento_Item_lancamento$$
 CREATE PROCEDURE pc_Lancamento_Item_lancamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20),
@@ -3875,20 +3812,6 @@ CREATE PROCEDURE pd_ConsLancamentoFuncionario(IN nu_cnpj VARCHAR(20), IN dt_ano 
   IN dt_anoMes VARCHAR(20))
 BEGIN
   CALL pd_ConsLancamento(NULL, nu_cnpj, dt_ano, dt_anoMes, nu_cpffunc, nu_matricula, NULL, NULL);
-END$$
-
--- Acrescenta um evento ao lançamento do funcionário no mês (ou o troca, se já houver), e refaz as fórmulas e os impostos.
-DROP PROCEDURE IF EXISTS pd_Adicionar_item_lancamento$$
-CREATE PROCEDURE pd_Adicionar_item_lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
-  IN sq_lancamento INT, IN sq_evento INT, IN vl_referencia VARCHAR(60), IN vl_itemlancamento DECIMAL(18,2), IN dt_vigencia DATETIME,
-  IN qt_parcela INT, IN nu_parcelaatual INT, IN fl_fixo TINYINT(1))
-BEGIN
-  DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc
-    AND i.nu_matricula = nu_matricula AND i.sq_lancamento = sq_lancamento AND i.sq_evento = sq_evento;
-  CALL pi_lancamento_item_lancamento(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, vl_itemlancamento,
-    dt_vigencia, qt_parcela, nu_parcelaatual, fl_fixo);
-  CALL rh_CalcularFormulas(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
-  CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
 END$$
 
 DROP PROCEDURE IF EXISTS pd_RH_Remover_item_lancamento$$
@@ -4913,40 +4836,10 @@ BEGIN
   DROP TEMPORARY TABLE IF EXISTS rh_banco;
 END$$
 
-DROP PROCEDURE IF EXISTS pd_FitaConvenio_Bancoob_Exportar$$
-CREATE PROCEDURE pd_FitaConvenio_Bancoob_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
-BEGIN
-  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '756', 'CNAB240');
-END$$
-
-DROP PROCEDURE IF EXISTS pd_FitaConvenio_Brasil_Exportar_CNAB240$$
-CREATE PROCEDURE pd_FitaConvenio_Brasil_Exportar_CNAB240(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
-BEGIN
-  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '001', 'CNAB240');
-END$$
-
-DROP PROCEDURE IF EXISTS pd_FitaConvenio_Banese_Exportar$$
-CREATE PROCEDURE pd_FitaConvenio_Banese_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
-BEGIN
-  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '047', 'CNAB240');
-END$$
-
 DROP PROCEDURE IF EXISTS pd_CaixaProgramado_Exportar$$
 CREATE PROCEDURE pd_CaixaProgramado_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
 BEGIN
   CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '237', 'CNAB240');
-END$$
-
-DROP PROCEDURE IF EXISTS pd_FitaConvenio_Bradesco_Exportar_200$$
-CREATE PROCEDURE pd_FitaConvenio_Bradesco_Exportar_200(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
-BEGIN
-  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '237', 'CNAB200');
-END$$
-
-DROP PROCEDURE IF EXISTS pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB240$$
-CREATE PROCEDURE pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB240(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
-BEGIN
-  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '104', 'CNAB240');
 END$$
 
 DROP PROCEDURE IF EXISTS pd_CriarConta_Caixa_Exportar$$
@@ -4961,40 +4854,10 @@ BEGIN
   CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '237', 'CONTA');
 END$$
 
-DROP PROCEDURE IF EXISTS pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150$$
-CREATE PROCEDURE pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
-BEGIN
-  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '104', 'CNAB150');
-END$$
-
-DROP PROCEDURE IF EXISTS pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150_SICOV$$
-CREATE PROCEDURE pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150_SICOV(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
-BEGIN
-  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '104', 'CNAB150');
-END$$
-
-DROP PROCEDURE IF EXISTS pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150_SIACC$$
-CREATE PROCEDURE pd_FitaConvenio_Caixa_Brasil_Exportar_CNAB150_SIACC(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
-BEGIN
-  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '104', 'CNAB150');
-END$$
-
-DROP PROCEDURE IF EXISTS pd_FitaConvenio_Brasil_Exportar_176$$
-CREATE PROCEDURE pd_FitaConvenio_Brasil_Exportar_176(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
-BEGIN
-  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '001', 'CNAB176');
-END$$
-
 DROP PROCEDURE IF EXISTS pd_RH_Sicoob_Exportar$$
 CREATE PROCEDURE pd_RH_Sicoob_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
 BEGIN
   CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '756', 'CNAB240');
-END$$
-
-DROP PROCEDURE IF EXISTS pd_FitaConvenio_Brazil_Exportar_DEB473_200$$
-CREATE PROCEDURE pd_FitaConvenio_Brazil_Exportar_DEB473_200(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
-BEGIN
-  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '001', 'CNAB200');
 END$$
 
 DELIMITER ;

@@ -27,12 +27,12 @@ DELIMITER $$
 DROP PROCEDURE IF EXISTS pd_ConsBase_legal$$
 CREATE PROCEDURE pd_ConsBase_legal(IN busca VARCHAR(255), IN fl_dispensaInexibilidade VARCHAR(255), IN cd_baselegal VARCHAR(255), IN tpModalidade VARCHAR(255), IN nu_cnpj VARCHAR(255))
 BEGIN
-  SELECT b.cd_baselegal, b.nm_baselegal, b.ds_baselegal AS ds_baseLegal, b.tp_modalidade
+  SELECT b.cd_baselegal, b.nm_baselegal, b.ds_baselegal AS ds_baseLegal, b.tp_modalidade, 'S' AS fl_validarProcesso
   FROM Base_legal b
   WHERE b.dt_desativacao IS NULL
     AND (cd_baselegal IS NULL OR cd_baselegal = '' OR b.cd_baselegal = cd_baselegal)
-    AND (IFNULL(tpModalidade, '') = '' OR b.tp_modalidade = tpModalidade)
-    AND (ix_bit(fl_dispensaInexibilidade) IS NULL OR (ix_bit(fl_dispensaInexibilidade) = 1) = (b.tp_modalidade IN ('2', '3')))
+    AND (IFNULL(tpModalidade, '') = '' OR b.tp_modalidade IS NULL OR b.tp_modalidade = tpModalidade)
+    AND (ix_bit(fl_dispensaInexibilidade) IS NULL OR (ix_bit(fl_dispensaInexibilidade) = 1) = IFNULL(b.tp_modalidade IN ('2', '3'), 0))
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', b.cd_baselegal, b.nm_baselegal) LIKE CONCAT('%', busca, '%'))
   ORDER BY b.cd_baselegal;
 END$$
@@ -69,19 +69,19 @@ BEGIN
          c.cd_baselegal AS cd_baseLegal, bl.nm_baselegal AS nm_baseLegal, c.sq_licitacao, c.nu_licitacaodispensa AS nu_licitacaoDispensa,
          c.nu_licitacaodispensa AS nu_licitacao,
          c.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_forneCredor,
-         c.nu_cpfresponsavel AS nu_cpfResponsavel, NULL AS nm_Funcionario, c.nu_matricularesponsavel AS nu_matricula,
+         c.nu_cpfresponsavel AS nu_cpfResponsavel, (SELECT fu.nm_funcionario FROM Funcionario fu WHERE fu.nu_cnpj = c.nu_cnpj AND fu.nu_cpffunc = c.nu_cpfresponsavel AND fu.nu_matricula = c.nu_matricularesponsavel LIMIT 1) AS nm_Funcionario, c.nu_matricularesponsavel AS nu_matricula,
          c.fl_chamadapublica AS fl_chamadaPublica, c.tp_fonterecurso AS tp_fonteRecurso, c.tp_regimeexecucao AS tp_regimeExecucao,
-         NULL AS nm_regimeExecucao, c.tp_garantia, NULL AS nm_garantia, c.fl_execucaoobra, c.tp_obra, NULL AS nm_obra,
-         c.tp_multa, NULL AS nm_multa, c.ds_motivomulta AS ds_motivoMulta, c.fl_previsaosubcontratacao AS fl_previsaoSubcontratacao,
+         (SELECT l.nm_lista FROM Contrato_lista l WHERE l.tp_lista = 'REGIME' AND l.cd_lista = c.tp_regimeexecucao) AS nm_regimeExecucao, c.tp_garantia, (SELECT l.nm_lista FROM Contrato_lista l WHERE l.tp_lista = 'GARANTIA' AND l.cd_lista = c.tp_garantia) AS nm_garantia, c.fl_execucaoobra, c.tp_obra, (SELECT l.nm_lista FROM Contrato_lista l WHERE l.tp_lista = 'OBRA' AND l.cd_lista = c.tp_obra) AS nm_obra,
+         c.tp_multa, (SELECT l.nm_lista FROM Contrato_lista l WHERE l.tp_lista = 'MULTA' AND l.cd_lista = c.tp_multa) AS nm_multa, c.ds_motivomulta AS ds_motivoMulta, c.fl_previsaosubcontratacao AS fl_previsaoSubcontratacao,
          c.fl_ataregistropreco AS fl_ataRegistroPreco, c.tp_natureza, c.nu_parecer, c.dt_parecer, c.nm_respparecer,
-         c.tp_origem, NULL AS nm_origem, c.dt_anoorigem, c.vl_totalorigem AS vl_totalOrigem, c.ds_objetoorigem AS ds_objetoOrigem,
+         c.tp_origem, (SELECT l.nm_lista FROM Contrato_lista l WHERE l.tp_lista = 'ORIGEM' AND l.cd_lista = c.tp_origem) AS nm_origem, c.dt_anoorigem, c.vl_totalorigem AS vl_totalOrigem, c.ds_objetoorigem AS ds_objetoOrigem,
          c.nu_cnpjentidaderesp AS nu_cnpjEntidadeResp, c.cd_unidadetc,
          IFNULL((SELECT SUM(a.vl_total) FROM Ajuste_contrato a WHERE a.nu_cnpj = c.nu_cnpj AND a.dt_anocontrato = c.dt_ano AND a.sq_contrato = c.sq_contrato AND a.tp_natureza = '1'), 0) AS acrescimo,
          IFNULL((SELECT SUM(a.vl_total) FROM Ajuste_contrato a WHERE a.nu_cnpj = c.nu_cnpj AND a.dt_anocontrato = c.dt_ano AND a.sq_contrato = c.sq_contrato AND a.tp_natureza = '2'), 0) AS supressao,
-         0 AS empenhado,
+         IFNULL((SELECT SUM(e.vl_empenho) FROM Empenho e WHERE e.nu_cnpj = c.nu_cnpj AND e.nu_contrato = c.nu_contrato AND e.dt_anocontrato = c.dt_anocontrato), 0) AS empenhado,
          k.dt_cancelamento, k.ds_motivo,
          DATEDIFF(c.dt_fim, CURDATE()) AS nu_diasAVencer,
-         CASE WHEN k.dt_cancelamento IS NOT NULL THEN 'C' WHEN c.dt_fim < CURDATE() THEN 'V' WHEN DATEDIFF(c.dt_fim, CURDATE()) <= 30 THEN 'A' ELSE '' END AS tp_alerta
+         CASE WHEN k.dt_cancelamento IS NOT NULL THEN '4' WHEN c.dt_fim < CURDATE() THEN '2' WHEN DATEDIFF(c.dt_fim, CURDATE()) <= 30 THEN '3' ELSE '' END AS tp_alerta
   FROM Contrato c
   LEFT JOIN Tipo_contrato tc ON tc.tp_contrato = c.tp_contrato AND tc.sg_uf = c.sg_uf
   LEFT JOIN Base_legal bl ON bl.cd_baselegal = c.cd_baselegal
@@ -143,7 +143,8 @@ BEGIN
   SELECT IFNULL(MAX(l.sq_licitacao), 0) AS sq_licitacao
   FROM Licitacao l
   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_licitacao = nu_licitacao
-    AND (IFNULL(tp_modalidade, '') = '' OR l.tp_modalidade = tp_modalidade);
+    AND (IFNULL(tp_modalidade, '') = '' OR l.tp_modalidade = tp_modalidade
+         OR (tp_modalidade = '1' AND IFNULL(l.tp_modalidade, '') NOT IN ('2', '3')));
 END$$
 
 -- Ajustes (aditivos) dos contratos, com os dados do contrato; dt_anoContrato é o exercício (dt_ano) do contrato
@@ -514,7 +515,7 @@ END$$
 -- ---------------------------------------------------------------------------------------------------------------
 
 DROP PROCEDURE IF EXISTS pd_RelResumoContrato$$
-CREATE PROCEDURE pd_RelResumoContrato(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+CREATE PROCEDURE pd_RelResumoContrato(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255), IN sq_contrato VARCHAR(255))
 BEGIN
   SELECT c.nu_contrato, c.dt_anocontrato AS dt_anoContrato, f.nm_fornecredor AS nm_forneCredor, c.ds_objeto,
          DATE_FORMAT(c.dt_inicio, '%d/%m/%Y') AS dt_inicio, DATE_FORMAT(c.dt_fim, '%d/%m/%Y') AS dt_fim,
@@ -534,6 +535,7 @@ BEGIN
         AND (IFNULL(dt_anoMes, '') = '' OR DATE_FORMAT(k.dt_cancelamento, '%Y%m') <= dt_anoMes)
   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
     AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(c.dt_anomes, '') <= dt_anoMes)
+    AND (IFNULL(sq_contrato, '') = '' OR c.sq_contrato = sq_contrato)
   ORDER BY c.dt_anocontrato, c.nu_contrato;
 END$$
 
@@ -579,15 +581,16 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pd_RelResumoLicitacao$$
-CREATE PROCEDURE pd_RelResumoLicitacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+CREATE PROCEDURE pd_RelResumoLicitacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255), IN nu_licitacao VARCHAR(255))
 BEGIN
-  SELECT l.nu_licitacao, m.nm_modalidade, l.ds_objeto, DATE_FORMAT(l.dt_abertura, '%d/%m/%Y') AS dt_abertura,
+  SELECT l.nu_licitacao, m.nm_modalidade, l.ds_objeto, DATE_FORMAT(l.dt_abertura, '%d/%m/%Y') AS dt_abertura, IFNULL(l.nu_lote, 1) AS nu_lote,
          DATE_FORMAT(l.dt_homologacao, '%d/%m/%Y') AS dt_homologacao,
          IFNULL((SELECT SUM(IFNULL(i.qt_itemlicitacao, 0) * IFNULL(i.vl_estimado, 0)) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 0) AS vl_total
   FROM Licitacao l
   LEFT JOIN Modalidade_licitacao m ON m.sg_uf = 'SE' AND m.cd_modalidade = l.tp_modalidade
   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND IFNULL(l.tp_modalidade, '') NOT IN ('2', '3')
     AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(l.dt_anomes, '') <= dt_anoMes)
+    AND (IFNULL(nu_licitacao, '') = '' OR l.nu_licitacao = nu_licitacao)
   ORDER BY l.nu_licitacao;
 END$$
 
@@ -789,8 +792,8 @@ INSERT IGNORE INTO Tipo_certidao (sg_uf, tp_certidao, nm_tipocertidao) VALUES
   ('SE', '3', 'Certidão Negativa de Débitos Trabalhistas'), ('SE', '4', 'Certidão Negativa de Débitos Estaduais'),
   ('SE', '5', 'Certidão Negativa de Débitos Municipais');
 INSERT IGNORE INTO Base_legal (cd_baselegal, nm_baselegal, tp_modalidade, ds_baselegal) VALUES
-  ('1', 'Lei 8.666/93', NULL, 'Licitação - Lei 8.666/93'), ('2', 'Lei 10.520/02', NULL, 'Pregão - Lei 10.520/02'),
-  ('3', 'Lei 14.133/21', NULL, 'Licitação - Lei 14.133/21'),
+  ('01', 'Lei 8.666/93', NULL, 'Licitação - Lei 8.666/93'), ('02', 'Lei 10.520/02', NULL, 'Pregão - Lei 10.520/02'),
+  ('03', 'Lei 14.133/21', NULL, 'Licitação - Lei 14.133/21'),
   ('24', 'Art. 24 da Lei 8.666/93', '2', 'Dispensa de licitação'), ('25', 'Art. 25 da Lei 8.666/93', '3', 'Inexigibilidade de licitação'),
   ('75', 'Art. 75 da Lei 14.133/21', '2', 'Dispensa de licitação'), ('74', 'Art. 74 da Lei 14.133/21', '3', 'Inexigibilidade de licitação');
 INSERT IGNORE INTO Tipo_julgamento (tp_julgamento, nm_tipojulgamento) VALUES
@@ -974,72 +977,6 @@ BEGIN
     WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.cd_solicitacao = cd_solicitacao;
   END IF;
   RETURN total;
-END$$
-
--- Saldo da dotação (ação, elemento, fonte) no exercício, até a data dada (nula: todas as solicitações)
-DROP FUNCTION IF EXISTS ix_saldo_dotacao$$
-CREATE FUNCTION ix_saldo_dotacao(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_acao VARCHAR(60), cd_itemdespesa VARCHAR(60), cd_fonterecurso VARCHAR(60), ate DATETIME) RETURNS DECIMAL(18,2)
-READS SQL DATA
-BEGIN
-  RETURN IFNULL((SELECT SUM(d.vl_saldoinicial) FROM Dotacao d
-                 WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.cd_acao = cd_acao AND d.cd_itemdespesa = cd_itemdespesa
-                   AND d.cd_fonterecurso = cd_fonterecurso), 0)
-       - IFNULL((SELECT SUM(s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao))
-                 FROM Solicitacao_despesa s
-                 WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.cd_acao = cd_acao AND s.cd_itemdespesa = cd_itemdespesa
-                   AND s.cd_fonterecurso = cd_fonterecurso AND s.tp_situacao NOT IN ('3', '4') AND IFNULL(s.fl_registropreco, 0) = 0
-                   AND (ate IS NULL OR s.dt_solicitacao <= ate)), 0);
-END$$
-
--- Saldo da dotação (ação, elemento, fonte) no exercício: o valor inicial menos o que as solicitações reservam
--- (as que não são rascunho nem não aprovadas, com os reforços e menos as anulações), até a data pedida (dt_dotacao)
-DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterResumoDotacao$$
-CREATE PROCEDURE pd_Contabilidade_ObterResumoDotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN sg_uf VARCHAR(20),
-  IN cd_acao VARCHAR(60), IN cd_fonteRecurso VARCHAR(60), IN cd_itemDespesa VARCHAR(60), IN dt_dotacao VARCHAR(40))
-BEGIN
-  SELECT ix_saldo_dotacao(nu_cnpj, dt_ano, cd_acao, cd_itemDespesa, cd_fonteRecurso, IF(dt_dotacao IS NULL OR dt_dotacao = '', NULL, ix_data(dt_dotacao))) AS vl_saldo;
-END$$
-
--- Ações do orçamento do exercício (com a unidade, a função, a subfunção e o programa), das unidades do responsável quando dadas
-DROP PROCEDURE IF EXISTS pd_ConsAcaoNoOrcamento$$
-CREATE PROCEDURE pd_ConsAcaoNoOrcamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_acaoDsp VARCHAR(60),
-  IN cd_orgao VARCHAR(60), IN dt_movimento VARCHAR(40), IN cd_unidOrcamentaria VARCHAR(60), IN listaOrgao VARCHAR(1000), IN listaUnidOrcamentaria VARCHAR(1000),
-  IN orgaos VARCHAR(1000), IN unidOrcs VARCHAR(1000), IN cd_acaoSuperior VARCHAR(60), IN sq_credito VARCHAR(20), IN telaEmpenho VARCHAR(10), IN fl_semSuperior VARCHAR(10))
-BEGIN
-  SELECT a.cd_acao, a.cd_acao AS cd_acaoDsp, a.nm_acao, a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, a.cd_unidorcamentaria AS cd_unidOrcamentaria,
-         u.nm_unidorcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria, a.cd_funcao, f.nm_funcao, a.cd_subfuncao, sf.nm_subfuncao,
-         a.cd_programa, p.nm_programa
-  FROM Acao a
-  LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
-  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
-  LEFT JOIN Funcao f ON f.cd_funcao = a.cd_funcao
-  LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
-  LEFT JOIN Programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.cd_programa = a.cd_programa
-  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
-    AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
-    AND (cd_acaoDsp IS NULL OR cd_acaoDsp = '' OR a.cd_acao = cd_acaoDsp)
-    AND (cd_orgao IS NULL OR cd_orgao = '' OR a.cd_orgao = cd_orgao)
-    AND (cd_unidOrcamentaria IS NULL OR cd_unidOrcamentaria = '' OR a.cd_unidorcamentaria = cd_unidOrcamentaria)
-    AND (orgaos IS NULL OR orgaos = '' OR FIND_IN_SET(a.cd_orgao, REPLACE(orgaos, '|', ',')) > 0)
-    AND (unidOrcs IS NULL OR unidOrcs = '' OR FIND_IN_SET(a.cd_unidorcamentaria, REPLACE(unidOrcs, '|', ',')) > 0)
-    AND EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.nm_acao) LIKE CONCAT('%', busca, '%'))
-  ORDER BY a.cd_acao;
-END$$
-
--- Elementos de despesa com dotação na ação
-DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsDespesaNoOrcamento$$
-CREATE PROCEDURE pd_Contabilidade_ConsDespesaNoOrcamento(IN busca VARCHAR(255), IN sq_credito VARCHAR(20), IN fl_solicitacaoDespesa VARCHAR(10),
-  IN fl_empenhoSemSd VARCHAR(10), IN fl_trabalhaSD VARCHAR(10), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60))
-BEGIN
-  SELECT DISTINCT i.cd_itemdespesa, i.nm_itemdespesa
-  FROM Dotacao d
-  JOIN Item_despesa i ON i.nu_cnpj = d.nu_cnpj AND i.dt_ano = d.dt_ano AND i.cd_itemdespesa = d.cd_itemdespesa
-  WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano
-    AND (cd_acao IS NULL OR cd_acao = '' OR d.cd_acao = cd_acao)
-    AND (cd_itemdespesa IS NULL OR cd_itemdespesa = '' OR d.cd_itemdespesa = cd_itemdespesa)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', i.cd_itemdespesa, i.nm_itemdespesa) LIKE CONCAT('%', busca, '%'))
-  ORDER BY i.cd_itemdespesa;
 END$$
 
 -- Fontes de recurso com dotação na ação e no elemento
@@ -1268,7 +1205,7 @@ BEGIN
          s.cd_fonterecurso AS cd_fonteRecurso, s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_solicitacao,
          IFNULL((SELECT SUM(d.vl_saldoinicial) FROM Dotacao d WHERE d.nu_cnpj = s.nu_cnpj AND d.dt_ano = s.dt_ano AND d.cd_acao = s.cd_acao
                  AND d.cd_itemdespesa = s.cd_itemdespesa AND d.cd_fonterecurso = s.cd_fonterecurso), 0) AS vl_dotacao,
-         ix_saldo_dotacao(s.nu_cnpj, s.dt_ano, s.cd_acao, s.cd_itemdespesa, s.cd_fonterecurso, NULL) AS vl_saldo
+         ix_saldoDotacao(s.nu_cnpj, s.dt_ano, s.cd_acao, s.cd_itemdespesa, s.cd_fonterecurso, NULL, NULL) AS vl_saldo
   FROM Solicitacao_despesa s
   LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
   LEFT JOIN Item_despesa i ON i.nu_cnpj = s.nu_cnpj AND i.dt_ano = s.dt_ano AND i.cd_itemdespesa = s.cd_itemdespesa
@@ -1400,6 +1337,355 @@ BEGIN
   LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
   LEFT JOIN Item_despesa i ON i.nu_cnpj = s.nu_cnpj AND i.dt_ano = s.dt_ano AND i.cd_itemdespesa = s.cd_itemdespesa
   WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.nu_processo = nu_processo;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Licitação e dispensa: as solicitações que importam, as comissões
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Solicitações aprovadas (de registro de preço ou não) para a licitação e a dispensa, com os itens em XML
+DROP PROCEDURE IF EXISTS pd_Licitacao_ListSolicitacaoDespesa$$
+CREATE PROCEDURE pd_Licitacao_ListSolicitacaoDespesa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_situacaoSD VARCHAR(10),
+  IN fl_registroPreco VARCHAR(10), IN dt_base VARCHAR(40))
+BEGIN
+  SELECT s.nu_cnpj, ug.nm_unidgestora AS nm_unidGestora, s.cd_solicitacao, s.dt_solicitacao, s.ds_objeto, s.cd_acao, a.cd_orgao,
+         a.cd_unidorcamentaria AS cd_unidOrcamentaria, a.cd_funcao, a.cd_subfuncao, a.cd_programa, s.cd_itemdespesa AS cd_itemDespesa,
+         s.cd_fonterecurso, CONCAT(s.cd_acao, '/', s.cd_itemdespesa, '-', s.cd_fonterecurso) AS dotacao,
+         s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_solicitacao,
+         (SELECT GROUP_CONCAT(CONCAT('<item><sq_produto>', IFNULL(i.sq_produto, ''), '</sq_produto><nm_produto>',
+                   REPLACE(REPLACE(REPLACE(IFNULL(p.nm_produto, i.nm_itemsolicitacao), '&', '&amp;'), '<', '&lt;'), '>', '&gt;'),
+                   '</nm_produto><sg_unidade>', IFNULL(i.sg_unidade, ''), '</sg_unidade><cd_grupo>', IFNULL(p.cd_grupo, ''),
+                   '</cd_grupo><nm_grupo>', REPLACE(IFNULL(g.nm_grupo, ''), '&', '&amp;'), '</nm_grupo><qt_itemsolicitacao>',
+                   REPLACE(CAST(i.qt_itemsolicitacao AS CHAR), '.', ','), '</qt_itemsolicitacao><vl_estimado>',
+                   REPLACE(CAST(i.vl_estimado AS CHAR), '.', ','), '</vl_estimado></item>') ORDER BY i.sq_item SEPARATOR '')
+          FROM Item_solicitacao_despesa i
+          LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+          LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo
+          WHERE i.nu_cnpj = s.nu_cnpj AND i.dt_ano = s.dt_ano AND i.cd_solicitacao = s.cd_solicitacao) AS itemsolicitacaodespesa
+  FROM Solicitacao_despesa s
+  LEFT JOIN Unid_gestora ug ON ug.nu_cnpj = s.nu_cnpj
+  LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.tp_situacao = IFNULL(NULLIF(tp_situacaoSD, ''), '2')
+    AND IFNULL(s.fl_registropreco, 0) = ix_bit(IFNULL(fl_registroPreco, '0'))
+    AND (dt_base IS NULL OR dt_base = '' OR s.dt_solicitacao <= ix_data(dt_base))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', s.cd_solicitacao, s.ds_objeto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY s.cd_solicitacao;
+END$$
+
+-- Comissões de licitação do exercício, com o tipo e o fundamento por extenso
+DROP PROCEDURE IF EXISTS pd_ObterComissaoLicitacao$$
+CREATE PROCEDURE pd_ObterComissaoLicitacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_comissao VARCHAR(20), IN sq_comissao VARCHAR(20))
+BEGIN
+  SELECT c.sq_comissao, c.nu_cnpj, c.dt_ano, c.nu_comissao, c.tp_comissao, c.tp_fundamento, c.nm_comissao, c.dt_inicio, c.dt_fim,
+         CASE c.tp_comissao WHEN 'P' THEN 'Permanente' WHEN 'E' THEN 'Especial' WHEN 'G' THEN 'Pregoeiro' WHEN 'L' THEN 'Leiloeiro' ELSE c.tp_comissao END AS ds_tpComissao,
+         CASE c.tp_fundamento WHEN '1' THEN 'Portaria' WHEN '2' THEN 'Decreto' WHEN '3' THEN 'Ato' WHEN '4' THEN 'Resolução' ELSE c.tp_fundamento END AS nm_tipofundamento
+  FROM Comissao_licitacao c
+  WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+    AND (nu_comissao IS NULL OR nu_comissao = '' OR c.nu_comissao = nu_comissao)
+    AND (sq_comissao IS NULL OR sq_comissao = '' OR c.sq_comissao = sq_comissao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', c.nu_comissao, c.nm_comissao) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.nu_comissao;
+END$$
+
+-- Membros da comissão, com o nome do funcionário e a qualificação por extenso
+DROP PROCEDURE IF EXISTS pd_ObterMembroLicitacao$$
+CREATE PROCEDURE pd_ObterMembroLicitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_comissao INT)
+BEGIN
+  SELECT m.nu_cnpj, m.dt_ano, m.sq_comissao, m.nu_cpffunc, m.nu_matricula, f.nm_funcionario, m.tp_qualificacao,
+         CASE m.tp_qualificacao WHEN 'P' THEN 'Presidente' WHEN 'M' THEN 'Membro' WHEN 'S' THEN 'Secretário' WHEN 'G' THEN 'Pregoeiro' WHEN 'A' THEN 'Equipe de Apoio' ELSE m.tp_qualificacao END AS ds_qualificacao
+  FROM Membro_licitacao m
+  LEFT JOIN Funcionario f ON f.nu_cnpj = m.nu_cnpj AND f.nu_cpffunc = m.nu_cpffunc AND f.nu_matricula = m.nu_matricula
+  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_comissao = sq_comissao
+  ORDER BY m.tp_qualificacao, f.nm_funcionario;
+END$$
+
+-- Licitações (fl_dispensaInexibilidade: as dispensas e inexigibilidades, modalidades 2 e 3; senão as demais) com a
+-- modalidade, a base legal, a comissão e o valor dos itens; filtros por número, modalidade e sequencial
+DROP PROCEDURE IF EXISTS pd_Licitacao_ConsLicitacao$$
+CREATE PROCEDURE pd_Licitacao_ConsLicitacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20),
+  IN nu_licitacao VARCHAR(60), IN fl_dispensaInexibilidade VARCHAR(10), IN tp_modalidade VARCHAR(10), IN sq_licitacao VARCHAR(20),
+  IN fl_noAnoMes VARCHAR(10), IN fl_entregaParcelada VARCHAR(10), IN fl_possuiPendenciaEntrega VARCHAR(10), IN fl_outraEntidade VARCHAR(10),
+  IN fl_possuiCredenciados VARCHAR(10), IN dt_anomes VARCHAR(20), IN cd_grupo VARCHAR(60))
+BEGIN
+  SELECT l.sq_licitacao, l.nu_cnpj, l.nu_licitacao, l.dt_ano, l.tp_modalidade, m.nm_modalidade,
+         CASE l.tp_classificacao WHEN '1' THEN 'Item' WHEN '2' THEN 'Lote' WHEN '3' THEN 'Global' ELSE '' END AS ds_tipoLicitacao, l.cd_baselegal, b.nm_baselegal AS nm_baseLegal,
+         l.ds_objeto, l.dt_autorizacao, l.sq_comissao, c.nu_comissao,
+         CASE c.tp_comissao WHEN 'P' THEN 'Permanente' WHEN 'E' THEN 'Especial' WHEN 'G' THEN 'Pregoeiro' WHEN 'L' THEN 'Leiloeiro' ELSE c.tp_comissao END AS ds_tpComissao,
+         CASE c.tp_fundamento WHEN '1' THEN 'Portaria' WHEN '2' THEN 'Decreto' WHEN '3' THEN 'Ato' WHEN '4' THEN 'Resolução' ELSE c.tp_fundamento END AS nm_tipofundamento,
+         l.nu_parecer, l.dt_parecer, l.nm_respparecer, l.dt_abertura, l.dt_julgamento, l.dt_adjudicacao, l.dt_homologacao, l.tp_julgamento,
+         l.dt_pubjulgamento AS dt_pubJulgamento, l.tp_pubjulgamento AS tp_pubJulgamento, l.tp_classificacao, l.nu_lote, l.nu_edital, l.tp_naturezaobra,
+         l.nu_cpffunc, l.nu_matricula, l.dt_encerramentopregao,
+         IF(l.fl_obra, 'True', 'False') AS fl_obra, IF(l.fl_entregaparcelada, 'True', 'False') AS fl_entregaparcelada,
+         IF(l.fl_recconvenio, 'True', 'False') AS fl_recConvenio, IF(l.fl_registropreco, 'True', 'False') AS fl_registroPreco,
+         IF(l.fl_chamadapublica, 'True', 'False') AS fl_chamadaPublica, IFNULL(l.vl_complementar, 0) AS vl_complementar,
+         IFNULL((SELECT SUM(i.qt_itemlicitacao * i.vl_estimado) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 0) AS vl_total,
+         l.dt_licitariliberacao AS dt_licitariLiberacao, l.nu_cpffunc AS nu_cpfFunc,
+         IF(EXISTS (SELECT 1 FROM Proposta pr WHERE pr.nu_cnpj = l.nu_cnpj AND pr.dt_ano = l.dt_ano AND pr.sq_licitacao = l.sq_licitacao), 'True', 'False') AS fl_possuiProposta,
+         IF(EXISTS (SELECT 1 FROM Solicitacao_despesa_item_eppme se WHERE se.nu_cnpj = l.nu_cnpj AND se.dt_ano = l.dt_ano AND se.sq_licitacao = l.sq_licitacao), 'True', 'False') AS fl_possuiDivisaoItensEppMeSD
+  FROM Licitacao l
+  LEFT JOIN Modalidade_licitacao m ON m.sg_uf = IFNULL(sg_uf, 'SE') AND m.cd_modalidade = l.tp_modalidade
+  LEFT JOIN Base_legal b ON b.cd_baselegal = l.cd_baselegal
+  LEFT JOIN Comissao_licitacao c ON c.nu_cnpj = l.nu_cnpj AND c.dt_ano = l.dt_ano AND c.sq_comissao = l.sq_comissao
+  WHERE l.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR dt_ano = '' OR l.dt_ano = dt_ano)
+    AND (fl_entregaParcelada IS NULL OR fl_entregaParcelada = '' OR ix_bit(fl_entregaParcelada) = 0 OR l.fl_entregaparcelada = 1)
+    AND (dt_anomes IS NULL OR dt_anomes = '' OR fl_noAnoMes IS NULL OR fl_noAnoMes = '' OR ix_bit(fl_noAnoMes) = 0 OR l.dt_anomes <= dt_anomes)
+    AND (cd_grupo IS NULL OR cd_grupo = '' OR EXISTS (SELECT 1 FROM Item_licitacao gi JOIN Produto gp ON gp.nu_cnpj = gi.nu_cnpj AND gp.sq_produto = gi.sq_produto
+                                                      WHERE gi.nu_cnpj = l.nu_cnpj AND gi.dt_ano = l.dt_ano AND gi.sq_licitacao = l.sq_licitacao AND gp.cd_grupo = cd_grupo))
+    AND (fl_dispensaInexibilidade IS NULL OR fl_dispensaInexibilidade = ''
+         OR (ix_bit(fl_dispensaInexibilidade) = 1 AND l.tp_modalidade IN ('2', '3'))
+         OR (ix_bit(fl_dispensaInexibilidade) = 0 AND l.tp_modalidade NOT IN ('2', '3')))
+    AND (nu_licitacao IS NULL OR nu_licitacao = '' OR l.nu_licitacao = nu_licitacao)
+    AND (tp_modalidade IS NULL OR tp_modalidade = '' OR l.tp_modalidade = tp_modalidade)
+    AND (sq_licitacao IS NULL OR sq_licitacao = '' OR l.sq_licitacao = sq_licitacao)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', l.nu_licitacao, l.ds_objeto, m.nm_modalidade) LIKE CONCAT('%', busca, '%'))
+  ORDER BY l.tp_modalidade, l.nu_licitacao;
+END$$
+
+-- Itens da licitação com o produto, a unidade, o grupo e o valor total
+DROP PROCEDURE IF EXISTS pd_Licitacao_ObterItemLicitacao$$
+CREATE PROCEDURE pd_Licitacao_ObterItemLicitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  SELECT CAST(i.sq_produto AS CHAR) AS sq_produto, CAST(i.sq_itemlicitacao AS CHAR) AS sq_itemlicitacao, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_produto,
+         IFNULL(u.sg_unidade, IFNULL(p.sg_unidade, i.sg_unidade)) AS sg_unidade, CAST(i.qt_itemlicitacao AS DOUBLE) AS qt_itemLicitacao,
+         CAST(i.nu_lote AS CHAR) AS nu_lote, IF(i.fl_suspenso, 'True', 'False') AS fl_suspenso, p.cd_grupo, g.nm_grupo, i.nu_ordem,
+         CAST(i.qt_reservada AS CHAR) AS qt_reservada, CAST(i.nu_referencia AS CHAR) AS nu_referencia, IF(i.fl_reservasuspensa, 'True', 'False') AS fl_reservasuspensa,
+         CAST(i.vl_estimado AS DOUBLE) AS vl_estimado, CAST(ROUND(i.qt_itemlicitacao * i.vl_estimado, 2) AS DOUBLE) AS vl_total
+  FROM Item_licitacao i
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Unidade_medida u ON u.sq_unidade = p.sq_unidade
+  LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_licitacao = sq_licitacao
+  ORDER BY i.nu_ordem, i.sq_itemlicitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Licitacao_ObterParticipanteLicitacao$$
+CREATE PROCEDURE pd_Licitacao_ObterParticipanteLicitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  SELECT p.nu_cnpjcpffornecredor AS nu_cnpjcpfforneCredor, f.nm_fornecredor AS nm_forneCredor, CAST(NULL AS CHAR) AS tp_certidao,
+         p.nu_cpfresponsavel, p.nu_rgresponsavel, p.nm_responsavel, p.sg_orgexped, IF(p.fl_aptopregao, 'True', 'False') AS fl_aptoPregao
+  FROM Participante p
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = p.nu_cnpj AND f.nu_cnpjcpffornecredor = p.nu_cnpjcpffornecredor
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.sq_licitacao = sq_licitacao
+  ORDER BY f.nm_fornecredor;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Licitacao_ObterConvenio$$
+CREATE PROCEDURE pd_Licitacao_ObterConvenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  SELECT c.dt_ano, c.tp_convenio, c.sg_uf, c.sq_convenio, c.nu_convenio, t.nm_tipoconvenio AS nm_tipoConvenio, c.ds_objeto, c.vl_total, cl.dt_desativacao
+  FROM Convenio_licitacao cl
+  JOIN Convenio c ON c.nu_cnpj = cl.nu_cnpj AND c.tp_convenio = cl.tp_convenio AND c.sg_uf = cl.sg_uf AND c.sq_convenio = cl.sq_convenio
+  LEFT JOIN Tipo_convenio t ON t.tp_convenio = c.tp_convenio AND t.sg_uf = c.sg_uf
+  WHERE cl.nu_cnpj = nu_cnpj AND cl.dt_ano = dt_ano AND cl.sq_licitacao = sq_licitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Licitacao_ObterSD$$
+CREATE PROCEDURE pd_Licitacao_ObterSD(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  SELECT sl.nu_cnpjsd AS nu_cnpjSd, ug.nm_unidgestora AS nm_unidGestora, CAST(sl.cd_solicitacao AS CHAR) AS cd_solicitacao, s.cd_acao, a.cd_orgao,
+         a.cd_unidorcamentaria AS cd_unidOrcamentaria, a.cd_funcao, a.cd_subfuncao, a.cd_programa, s.cd_itemdespesa AS cd_itemDespesa, s.cd_fonterecurso,
+         sl.dt_desativacao, CAST(s.vl_solicitacao AS DOUBLE) AS vl_total
+  FROM Solicitacao_despesa_licitacao sl
+  JOIN Solicitacao_despesa s ON s.nu_cnpj = sl.nu_cnpjsd AND s.dt_ano = sl.dt_ano AND s.cd_solicitacao = sl.cd_solicitacao
+  LEFT JOIN Unid_gestora ug ON ug.nu_cnpj = sl.nu_cnpjsd
+  LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
+  WHERE sl.nu_cnpj = nu_cnpj AND sl.dt_ano = dt_ano AND sl.sq_licitacao = sq_licitacao
+  ORDER BY sl.cd_solicitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Licitacao_ObterVeiculo$$
+CREATE PROCEDURE pd_Licitacao_ObterVeiculo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  SELECT v.sq_veiculo, v.tp_publicacao, t.nm_tipopublicacao AS nm_tipoPublicacao, DATE_FORMAT(v.dt_publicacao, '%d/%m/%Y') AS dt_publicacao
+  FROM Veiculo_publicacao_licitacao v
+  LEFT JOIN Tipo_publicacao t ON t.tp_publicacao = v.tp_publicacao
+  WHERE v.nu_cnpj = nu_cnpj AND v.dt_ano = dt_ano AND v.sq_licitacao = sq_licitacao
+  ORDER BY v.sq_veiculo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Licitacao_ObterDocumento$$
+CREATE PROCEDURE pd_Licitacao_ObterDocumento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  SELECT d.nu_cnpj, CAST(d.sq_documento AS CHAR) AS sq_documento, e.ds_documento, d.dt_desativacao
+  FROM Documento_exigido_licitacao d
+  LEFT JOIN Documento_exigido e ON e.nu_cnpj = d.nu_cnpj AND e.sq_documento = d.sq_documento
+  WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.sq_licitacao = sq_licitacao;
+END$$
+
+-- Comissão de licitação e os seus membros (ComissaoLicitacao: Inserir, Atualizar, Excluir)
+DROP PROCEDURE IF EXISTS pi_Comissao_licitacao$$
+CREATE PROCEDURE pi_Comissao_licitacao(INOUT sq_comissao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_fundamento VARCHAR(255), IN nu_comissao INT,
+  IN dt_inicio DATETIME, IN dt_fim DATETIME, IN tp_comissao VARCHAR(20), IN nm_comissao VARCHAR(255))
+BEGIN
+  SELECT IFNULL(MAX(c.sq_comissao), 0) + 1 INTO sq_comissao FROM Comissao_licitacao c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano;
+  INSERT INTO Comissao_licitacao (sq_comissao, nu_cnpj, dt_ano, tp_fundamento, nu_comissao, dt_inicio, dt_fim, tp_comissao, nm_comissao)
+  VALUES (sq_comissao, nu_cnpj, dt_ano, tp_fundamento, nu_comissao, dt_inicio, dt_fim, tp_comissao, nm_comissao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Comissao_licitacao$$
+CREATE PROCEDURE pa_Comissao_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_comissao INT, IN tp_fundamento VARCHAR(255), IN nu_comissao INT,
+  IN dt_inicio DATETIME, IN dt_fim DATETIME, IN tp_comissao VARCHAR(20), IN nm_comissao VARCHAR(255))
+BEGIN
+  UPDATE Comissao_licitacao c SET c.tp_fundamento = tp_fundamento, c.nu_comissao = nu_comissao, c.dt_inicio = dt_inicio, c.dt_fim = dt_fim,
+    c.tp_comissao = tp_comissao, c.nm_comissao = nm_comissao
+  WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.sq_comissao = sq_comissao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Comissao_licitacao$$
+CREATE PROCEDURE pe_Comissao_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_comissao INT)
+BEGIN
+  DELETE m FROM Membro_licitacao m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_comissao = sq_comissao;
+  DELETE c FROM Comissao_licitacao c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.sq_comissao = sq_comissao;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_comissao_licitacao_membro_licitacao$$
+CREATE PROCEDURE pi_comissao_licitacao_membro_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_comissao INT, IN nu_cpffunc VARCHAR(20),
+  IN nu_matricula VARCHAR(60), IN tp_qualificacao VARCHAR(20))
+BEGIN
+  INSERT INTO Membro_licitacao (nu_cnpj, dt_ano, sq_comissao, nu_cpffunc, nu_matricula, tp_qualificacao)
+  VALUES (nu_cnpj, dt_ano, sq_comissao, nu_cpffunc, nu_matricula, tp_qualificacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_comissao_licitacao_membro_licitacao$$
+CREATE PROCEDURE pa_comissao_licitacao_membro_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_comissao INT, IN nu_cpffunc VARCHAR(20),
+  IN nu_matricula VARCHAR(60), IN tp_qualificacao VARCHAR(20))
+BEGIN
+  UPDATE Membro_licitacao m SET m.tp_qualificacao = tp_qualificacao
+  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_comissao = sq_comissao AND m.nu_cpffunc = nu_cpffunc AND m.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_comissao_licitacao_membro_licitacao$$
+CREATE PROCEDURE pe_comissao_licitacao_membro_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_comissao INT, IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  DELETE m FROM Membro_licitacao m
+  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_comissao = sq_comissao AND m.nu_cpffunc = nu_cpffunc AND m.nu_matricula = nu_matricula;
+END$$
+
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Licitação (frmCadLicitacao): naturezas da obra e a divisão, entre as SDs, das cotas reservadas a ME/EPP
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Naturezas da obra que a licitação de obra escolhe (dlTipoNaturezaObra; não há tabela delas no banco)
+DROP PROCEDURE IF EXISTS pd_Licitacao_ConsTipoNaturezaObra$$
+CREATE PROCEDURE pd_Licitacao_ConsTipoNaturezaObra(IN busca VARCHAR(255))
+BEGIN
+  SELECT n.tp_naturezaObra, n.nm_naturezaObra
+  FROM (SELECT '1' AS tp_naturezaObra, 'Construção' AS nm_naturezaObra UNION ALL SELECT '2', 'Reforma' UNION ALL SELECT '3', 'Ampliação'
+        UNION ALL SELECT '4', 'Recuperação' UNION ALL SELECT '5', 'Manutenção' UNION ALL SELECT '6', 'Demolição' UNION ALL SELECT '7', 'Serviço de engenharia') n
+  WHERE busca IS NULL OR busca = '' OR CONCAT_WS(' ', n.tp_naturezaObra, n.nm_naturezaObra) LIKE CONCAT('%', busca, '%')
+  ORDER BY n.tp_naturezaObra;
+END$$
+
+-- Itens da licitação com quantidade reservada a ME/EPP, por SD da licitação que os pede. fl_todos: todas as linhas, e
+-- qt_reservada é a cota da SD (a tela de divisão a reparte); sem ele, só os itens já divididos, e qt_reservada é o total
+-- dividido do item (o cadastro da licitação não deixa a reserva do item mudar depois da divisão).
+DROP PROCEDURE IF EXISTS pd_Licitacao_ObterItensEPPMEPorSDTotal$$
+CREATE PROCEDURE pd_Licitacao_ObterItensEPPMEPorSDTotal(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN fl_todos VARCHAR(10))
+BEGIN
+  SELECT sl.nu_cnpjsd AS nu_cnpjSd, sl.cd_solicitacao, i.sq_itemlicitacao, i.sq_produto, i.nu_ordem, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_produto,
+         CAST(SUM(si.qt_itemsolicitacao) AS DOUBLE) AS qt_itemsolicitacao, CAST(i.qt_reservada AS DOUBLE) AS qt_reservadaItem,
+         CAST(se.qt_reservada AS DOUBLE) AS qt_reservadaSD,
+         CAST(IF(IFNULL(ix_bit(fl_todos), 0) = 1, se.qt_reservada,
+                 (SELECT SUM(t.qt_reservada) FROM Solicitacao_despesa_item_eppme t
+                   WHERE t.nu_cnpj = i.nu_cnpj AND t.dt_ano = i.dt_ano AND t.sq_licitacao = i.sq_licitacao AND t.sq_itemlicitacao = i.sq_itemlicitacao)) AS DOUBLE) AS qt_reservada
+  FROM Item_licitacao i
+  JOIN Solicitacao_despesa_licitacao sl ON sl.nu_cnpj = i.nu_cnpj AND sl.dt_ano = i.dt_ano AND sl.sq_licitacao = i.sq_licitacao
+  JOIN Item_solicitacao_despesa si ON si.nu_cnpj = sl.nu_cnpjsd AND si.dt_ano = sl.dt_ano AND si.cd_solicitacao = sl.cd_solicitacao AND si.sq_produto = i.sq_produto
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Solicitacao_despesa_item_eppme se ON se.nu_cnpj = i.nu_cnpj AND se.dt_ano = i.dt_ano AND se.sq_licitacao = i.sq_licitacao
+        AND se.nu_cnpjsd = sl.nu_cnpjsd AND se.cd_solicitacao = sl.cd_solicitacao AND se.sq_itemlicitacao = i.sq_itemlicitacao
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_licitacao = sq_licitacao AND IFNULL(i.qt_reservada, 0) > 0
+    AND (IFNULL(ix_bit(fl_todos), 0) = 1 OR EXISTS (SELECT 1 FROM Solicitacao_despesa_item_eppme t WHERE t.nu_cnpj = i.nu_cnpj AND t.dt_ano = i.dt_ano
+                                                   AND t.sq_licitacao = i.sq_licitacao AND t.sq_itemlicitacao = i.sq_itemlicitacao))
+  GROUP BY sl.nu_cnpjsd, sl.cd_solicitacao, i.sq_itemlicitacao, i.sq_produto, i.nu_ordem, p.nm_produto, i.nm_itemlicitacao, i.qt_reservada, se.qt_reservada
+  ORDER BY i.nu_ordem, sl.cd_solicitacao;
+END$$
+
+-- Há divisão das cotas ME/EPP na licitação (no item dado, ou em qualquer um)?
+DROP FUNCTION IF EXISTS pd_Licitacao_ExisteDivisaoEppMe$$
+CREATE FUNCTION pd_Licitacao_ExisteDivisaoEppMe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_licitacao INT, sq_itemLicitacao VARCHAR(20)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN IF(EXISTS (SELECT 1 FROM Solicitacao_despesa_item_eppme t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao
+                    AND (sq_itemLicitacao IS NULL OR sq_itemLicitacao = '' OR t.sq_itemlicitacao = CAST(sq_itemLicitacao AS SIGNED))), 1, 0);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Solicitacao_despesa_item_eppme$$
+CREATE PROCEDURE pi_Solicitacao_despesa_item_eppme(IN nu_cnpj VARCHAR(20), IN nu_cnpjsd VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT,
+  IN cd_solicitacao INT, IN sq_itemlicitacao INT, IN qt_reservada DOUBLE, IN nu_referencia INT)
+BEGIN
+  INSERT INTO Solicitacao_despesa_item_eppme (nu_cnpj, nu_cnpjsd, dt_ano, sq_licitacao, cd_solicitacao, sq_itemlicitacao, qt_reservada, nu_referencia)
+  VALUES (nu_cnpj, nu_cnpjsd, dt_ano, sq_licitacao, cd_solicitacao, sq_itemlicitacao, qt_reservada, nu_referencia)
+  ON DUPLICATE KEY UPDATE qt_reservada = VALUES(qt_reservada), nu_referencia = VALUES(nu_referencia);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Solicitacao_despesa_item_eppme$$
+CREATE PROCEDURE pa_Solicitacao_despesa_item_eppme(IN nu_cnpj VARCHAR(20), IN nu_cnpjsd VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT,
+  IN cd_solicitacao INT, IN sq_itemlicitacao INT, IN qt_reservada DOUBLE, IN nu_referencia INT)
+BEGIN
+  UPDATE Solicitacao_despesa_item_eppme t SET t.qt_reservada = qt_reservada, t.nu_referencia = nu_referencia
+  WHERE t.nu_cnpj = nu_cnpj AND t.nu_cnpjsd = nu_cnpjsd AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao
+    AND t.cd_solicitacao = cd_solicitacao AND t.sq_itemlicitacao = sq_itemlicitacao;
+END$$
+
+-- Exclusão de uma cota, ou de todas as da licitação (a gravação em lista apaga as da licitação antes de inserir)
+DROP PROCEDURE IF EXISTS pe_Solicitacao_despesa_item_eppme$$
+CREATE PROCEDURE pe_Solicitacao_despesa_item_eppme(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN nu_cnpjsd VARCHAR(20),
+  IN cd_solicitacao INT, IN sq_itemlicitacao INT)
+BEGIN
+  DELETE t FROM Solicitacao_despesa_item_eppme t
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao
+    AND (nu_cnpjsd IS NULL OR nu_cnpjsd = '' OR t.nu_cnpjsd = nu_cnpjsd)
+    AND (cd_solicitacao IS NULL OR t.cd_solicitacao = cd_solicitacao)
+    AND (sq_itemlicitacao IS NULL OR t.sq_itemlicitacao = sq_itemlicitacao);
+END$$
+
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Contrato (frmCadContrato): as listas do complemento e da origem, as entidades da origem
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER ;
+
+-- Listas de códigos do contrato (ORIGEM do processo, REGIME de execução, GARANTIA, tipo de OBRA, tipo de MULTA)
+CREATE TABLE IF NOT EXISTS Contrato_lista (
+  tp_lista VARCHAR(20) NOT NULL,
+  cd_lista VARCHAR(20) NOT NULL,
+  nm_lista VARCHAR(255) NOT NULL,
+  PRIMARY KEY (tp_lista, cd_lista)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+INSERT IGNORE INTO Contrato_lista (tp_lista, cd_lista, nm_lista) VALUES
+  ('ORIGEM', '1', 'Licitação da própria entidade'), ('ORIGEM', '2', 'Processo de unidade jurisdicionada ao Tribunal'),
+  ('ORIGEM', '3', 'Processo de outra entidade (adesão)'),
+  ('REGIME', '1', 'Empreitada por preço global'), ('REGIME', '2', 'Empreitada por preço unitário'), ('REGIME', '3', 'Tarefa'),
+  ('REGIME', '4', 'Empreitada integral'), ('REGIME', '5', 'Contratação integrada'), ('REGIME', '6', 'Contratação semi-integrada'),
+  ('REGIME', '7', 'Fornecimento e prestação de serviço associado'),
+  ('GARANTIA', '1', 'Caução em dinheiro'), ('GARANTIA', '2', 'Títulos da dívida pública'), ('GARANTIA', '3', 'Seguro-garantia'),
+  ('GARANTIA', '4', 'Fiança bancária'), ('GARANTIA', '5', 'Sem garantia'),
+  ('OBRA', '1', 'Construção'), ('OBRA', '2', 'Reforma'), ('OBRA', '3', 'Ampliação'), ('OBRA', '4', 'Recuperação'), ('OBRA', '5', 'Manutenção'),
+  ('MULTA', '1', 'Moratória'), ('MULTA', '2', 'Compensatória'), ('MULTA', '3', 'Moratória e compensatória'), ('MULTA', '4', 'Sem multa');
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_Contrato_ConsLista$$
+CREATE PROCEDURE pd_Contrato_ConsLista(IN busca VARCHAR(255), IN tp_lista VARCHAR(20))
+BEGIN
+  SELECT l.cd_lista, l.nm_lista
+  FROM Contrato_lista l
+  WHERE l.tp_lista = tp_lista
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.cd_lista, l.nm_lista) LIKE CONCAT('%', busca, '%'))
+  ORDER BY CAST(l.cd_lista AS UNSIGNED);
+END$$
+
+-- Entidades (unidades gestoras cadastradas) que podem ter feito o processo de origem do contrato
+DROP PROCEDURE IF EXISTS pd_Contrato_ConsEntidade$$
+CREATE PROCEDURE pd_Contrato_ConsEntidade(IN busca VARCHAR(255))
+BEGIN
+  SELECT u.nu_cnpj, u.nm_unidgestora AS nm_unidGestora
+  FROM Unid_gestora u
+  WHERE IFNULL(busca, '') = '' OR CONCAT_WS(' ', u.nu_cnpj, u.nm_unidgestora) LIKE CONCAT('%', busca, '%')
+  ORDER BY u.nm_unidgestora;
 END$$
 
 DELIMITER ;

@@ -257,6 +257,12 @@ namespace Contabilis {
 			formulario.Show(new frmCadCentroCusto());
 		}
 
+		private void btnCompensacao_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				formulario.Show(new frmCompensacao());
+			}
+		}
+
 		private void btnFechamentoExercicio_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				if (mesReferencia == "12" || AnoEncerrado) {
@@ -287,6 +293,34 @@ namespace Contabilis {
 		private void btnRelBalancoAnual_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				formulario.Show(new frmRelatorioBalancoAnual());
+			}
+		}
+
+		private void btnBaseLegal_Click(object sender, EventArgs e) {
+			if (nm_Perfil == "Root") {
+				formulario.Show(new frmCadBaseLegal());
+			} else {
+				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
+
+		private void btnRespContabil_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadRespContabil());
+		}
+
+		private void btnItemReceita_Click(object sender, EventArgs e) {
+			if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
+				formulario.Show(new frmCadElementoReceita());
+			} else {
+				MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
+
+		private void btnUnidGestora_Click(object sender, EventArgs e) {
+			if (nm_Perfil == "Root") {
+				formulario.Show(new frmCadUnidGestora());
+			} else {
+				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
 		}
 

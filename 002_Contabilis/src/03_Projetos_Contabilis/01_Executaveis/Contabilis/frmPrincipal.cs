@@ -36,8 +36,6 @@ namespace Contabilis
 
         #region Cdastros da Frota
 
-
-
         #endregion
 
         #region Cadastros de Eventos Contábeis
@@ -50,11 +48,6 @@ namespace Contabilis
         #endregion
 
         #region Cadastro de Contratos
-
-        private void btnCadContrato_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadContrato());
-        }
 
         private void btnAtualizacaoLotacao_Click(object sender, EventArgs e)
         {
@@ -101,7 +94,6 @@ namespace Contabilis
             }
         }
 
-
         private void btnRelatorioFrota_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioFrota());
@@ -144,7 +136,6 @@ namespace Contabilis
                 string anoMesTemp = anoMesReferencia;
 
                 SetParametrosPrincipal();
-
 
                 if(mesReferencia == "14" && ribbonControlPrincipal.SelectedRibbonTabItem != ribbonTabPlanejamento && ribbonControlPrincipal.SelectedRibbonTabItem != ribbonTabContabilidade)
                 {
@@ -197,12 +188,10 @@ namespace Contabilis
             formulario.Show(new frmPregao());
         }
 
-
         private void btnFolhaPagamento_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmInformePagamento());
         }
-
 
         private void buttonItem21_Click(object sender, EventArgs e)
         {
@@ -249,21 +238,6 @@ namespace Contabilis
             formulario.Show(new frmIntegracaoItens());
         }
 
-        private void btnBloqueioDotacao_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                if (String.IsNullOrEmpty(nu_cnpjSuperior))
-                {
-                    formulario.Show(new frmBloqueioDotacao());
-                }
-                else
-                {
-                    MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-        }
-
         private void btnCredenciamento_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadCredenciamento());
@@ -295,23 +269,7 @@ namespace Contabilis
             Processo.Instance.ShowFuncionario();
         }
 
-        private void btnAprovaReq_Click(object sender, EventArgs e)
-        {
-            if (fl_autorizaRequisicao)
-            {
-                formulario.Show(new frmAprovacaoRequisicao());
-            }
-            else
-            {
-                MessageBox.Show("A Unidade Gestora selecionada não trabalha com Aprovação de Requisição!", "Autorização de Requisição", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
 
-
-        private void btnMapaEstoque_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmMapaEstoque());
-        }
 
         private void btnGerenciamentoProposta_Click(object sender, EventArgs e)
         {
@@ -341,17 +299,6 @@ namespace Contabilis
                 formulario.ShowDialog(new frmBloqueioEmpOrdinario());
         }
 
-        public static void SetAssinaturaRelatorio(Relatorio relatorio, ref DataSet DsLocal, Hashtable keys)
-        {
-            AssinaturaRelatorio obj = new AssinaturaRelatorio();
-            obj.NuCnpj = frmPrincipal.nu_cnpj;
-            obj.DtAno = anoReferencia;
-            DtItemAssinaturaRelatorio =  obj.getItemAssinaturaRelatorioCompleto();
-            DtImagemAssinaturaRelatorio = obj.getAssinaturaImagem();
-
-            AssinaturaRelatorio.setAssinaturaRelatorio(relatorio, DtItemAssinaturaRelatorio, DtImagemAssinaturaRelatorio, ref DsLocal, keys, false);
-        }
-
         private void btnAnulacaoRP_Click(object sender, EventArgs e)
         {
             if (tp_UnidGestora != "005")
@@ -370,29 +317,9 @@ namespace Contabilis
                 formulario.Show(new frmCadPrestacaoContas());
         }
 
-        private void btnProgramacaoFinanceira_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadProgramacaoFinanceira());
-        }
-
         private void buttonItem11_Click(object sender, EventArgs e)
         {
 
-        }
-
-        private void btnBaixaCreditosAReceber_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                if (tp_UnidGestora == "005")
-                {
-                    formulario.Show(new frmBaixaCreditoAReceber());
-                }
-                else
-                {
-                    MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
         }
 
         private void btnComissaoPatrimonio_Click(object sender, EventArgs e)

@@ -73,10 +73,6 @@ namespace Contabilis
             if (VerificarBaseEmExecucao()) formulario.Show(new frmAnaliseIndice());
         }
 
-        private void btnInventario_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadInventario());
-        }
 
 
 
@@ -86,10 +82,6 @@ namespace Contabilis
 
 
 
-        private void btnTransferencia_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadTransferencia());
-        }
 
         private void btnRelPatrimonio_Click(object sender, EventArgs e)
         {
@@ -122,10 +114,6 @@ namespace Contabilis
 
         #region Botões Geral
 
-        private void btnFechamentoMesAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            if (formulario.ShowDialog(new frmEncerramentoMesAlmoxarifado()) == DialogResult.OK) { SetParametrosPrincipal(); AtualizarParametrosTela(); AlterarMesAposFechamento(3); }
-        }
 
         private void btnFechamentoMesFrota_Click(object sender, EventArgs e)
         {
@@ -176,29 +164,14 @@ namespace Contabilis
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void btnComissaoLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadComissao());
-        }
-
         private void btnItemRelatorioProtocolo_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioProtocolo());
         }
 
-        private void btnCadLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLicitacao());
-        }
-
         private void btnCadCancelamentoLicitacao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadCancelamentoLicitacao());
-        }
-
-        private void btnCadDispensa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadDispensa());
         }
 
         private void btnCalculadora_Click(object sender, EventArgs e)

@@ -532,6 +532,44 @@ namespace Contabilis {
             formulario.Show(new frmCadOcorrenciaFuncionario());
         }
 
+        private void btnCronogramaReceita_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCronogramaReceita());
+        }
+
+        private void btnCronogramaDespesaOrc_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCronogramaDespesa(), "DespesaOrc");
+        }
+
+        private void btnCronogramaDespesaFinan_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCronogramaDespesa(frmCronogramaDespesa.TipoCronogramaDespesa.Financeiro), "DespesaFin");
+        }
+
+        private void btnRemanejamento_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmCadRemanejamento());
+            }
+        }
+
+        private void btnConversaoContaContabil_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                if (string.IsNullOrEmpty(nu_cnpjSuperior))
+                {
+                    formulario.Show(new frmConversaoContaContabil());
+                }
+                else
+                {
+                    MessageBox.Show("Funcionalidade disponível apenas na base consolidadora.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+        }
+
         private void btnTipoTransferencia_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadTipoTransferencia());
@@ -542,10 +580,30 @@ namespace Contabilis {
             formulario.Show(new frmCadDepreciacaoGrupo());
         }
 
+        private void btnTransferenciaAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadTransferenciaAlmoxarifado());
+        }
+
         // a declaração de ISS sem movimento não tinha botão em nenhuma peça: a entrada fica na Movimentação de Tributos
         private void btnDeclaracaoISS_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadDeclaracaoISS());
+        }
+
+        private void btnFatoMotivador_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFatoMotivador());
+        }
+
+        private void btnBox_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadBox());
+        }
+
+        private void brnCadLicitacaoDivisaoCotaEPPME_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLicitacaoDivisaoCotaEPPME());
         }
 
         private void btnImpressaoContraCheque_Click(object sender, EventArgs e)
