@@ -5382,3 +5382,94 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Atualização de lotação (frmAtualizacaoLotacao): os funcionários ativos cuja lotação em vigor na competência (a
+-- última até ela) é a unidade escolhida; a nova lotação gravada a partir da competência com o restante da anterior.
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsFuncionarioLotacaoAtual$$
+CREATE PROCEDURE pd_RH_ConsFuncionarioLotacaoAtual(IN nu_cnpj VARCHAR(20), IN dt_anoMes VARCHAR(20), IN cd_orgao VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60))
+BEGIN
+  SELECT 0 AS chkItem, f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, l.cd_orgao, l.cd_unidorcamentaria, u.nm_unidorcamentaria,
+    lt.nm_localtrabalho, CONCAT(RIGHT(l.dt_anomes, 2), '/', LEFT(l.dt_anomes, 4)) AS dt_anoMes
+  FROM Funcionario f
+  JOIN Lotacao_funcionario l ON l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+    AND l.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Lotacao_funcionario x WHERE x.nu_cnpj = f.nu_cnpj AND x.nu_cpffunc = f.nu_cpffunc
+                       AND x.nu_matricula = f.nu_matricula AND x.dt_anomes <= dt_anoMes)
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = l.nu_cnpj AND u.dt_ano = l.dt_ano AND u.cd_unidorcamentaria = l.cd_unidorcamentaria
+  LEFT JOIN Local_trabalho lt ON lt.nu_cnpj = l.nu_cnpj AND lt.cd_localtrabalho = l.cd_localtrabalho
+  WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1 AND l.cd_orgao = cd_orgao AND l.cd_unidorcamentaria = cd_unidorcamentaria
+  ORDER BY f.nm_funcionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_AtualizarLotacaoFuncionario$$
+CREATE PROCEDURE pd_RH_AtualizarLotacaoFuncionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_anoMes VARCHAR(20),
+  IN cd_orgao VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60))
+BEGIN
+  CREATE TEMPORARY TABLE IF NOT EXISTS tmp_lotacao_anterior LIKE Lotacao_funcionario;
+  DELETE FROM tmp_lotacao_anterior;
+  INSERT INTO tmp_lotacao_anterior
+  SELECT l.* FROM Lotacao_funcionario l
+  WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula AND l.dt_anomes <= dt_anoMes
+  ORDER BY l.dt_anomes DESC LIMIT 1;
+  DELETE l FROM Lotacao_funcionario l
+  WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula AND l.dt_anomes = dt_anoMes;
+  INSERT INTO Lotacao_funcionario (nu_cnpj, nu_cpffunc, nu_matricula, dt_anomes, dt_ano, cd_mes, cd_orgao, cd_unidorcamentaria,
+    cd_localtrabalho, sq_tipo, cd_centrocusto, sq_tiposiope, tp_aplicacaosiope, id_siopesituacao, nu_substituicao)
+  SELECT nu_cnpj, nu_cpffunc, nu_matricula, dt_anoMes, LEFT(dt_anoMes, 4), RIGHT(dt_anoMes, 2), cd_orgao, cd_unidorcamentaria,
+    a.cd_localtrabalho, a.sq_tipo, a.cd_centrocusto, a.sq_tiposiope, a.tp_aplicacaosiope, a.id_siopesituacao, a.nu_substituicao
+  FROM (SELECT 1 AS um) u LEFT JOIN tmp_lotacao_anterior a ON 1 = 1;
+  DROP TEMPORARY TABLE tmp_lotacao_anterior;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Férias em grupo (frmCadFeriasCascata): os funcionários ativos (da lotação em vigor, se escolhida) com o próximo
+-- período aquisitivo (o dia seguinte ao fim do último período com férias, ou a admissão) de um ano.
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_ConsFeriasFuncionario_Periodo$$
+CREATE PROCEDURE pd_ConsFeriasFuncionario_Periodo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60))
+BEGIN
+  SELECT p.*, DATE_SUB(DATE_ADD(p.dt_inicioaquisicao, INTERVAL 1 YEAR), INTERVAL 1 DAY) AS dt_fimaquisicao
+  FROM (
+    SELECT 0 AS chkItem, f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, f.dt_admissao, u.nm_unidorcamentaria,
+      IFNULL((SELECT DATE_ADD(MAX(x.dt_fimaquisicao), INTERVAL 1 DAY) FROM ferias x WHERE x.nu_cnpj = f.nu_cnpj AND x.nu_cpffunc = f.nu_cpffunc
+              AND x.nu_matricula = f.nu_matricula), IFNULL(f.dt_admissao, STR_TO_DATE(CONCAT(dt_ano, '-01-01'), '%Y-%m-%d'))) AS dt_inicioaquisicao
+    FROM Funcionario f
+    LEFT JOIN Lotacao_funcionario l ON l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+      AND l.dt_anomes = (SELECT MAX(y.dt_anomes) FROM Lotacao_funcionario y WHERE y.nu_cnpj = f.nu_cnpj AND y.nu_cpffunc = f.nu_cpffunc
+                         AND y.nu_matricula = f.nu_matricula)
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = l.nu_cnpj AND u.dt_ano = l.dt_ano AND u.cd_unidorcamentaria = l.cd_unidorcamentaria
+    WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1
+      AND (IFNULL(cd_unidorcamentaria, '') = '' OR l.cd_unidorcamentaria = cd_unidorcamentaria)
+  ) p
+  ORDER BY p.nm_funcionario;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Funcionário fora da folha (frmCadFuncionarioGlobal, o condutor da frota): gravado pelo pi/pa_Funcionario, fica sem
+-- folha e sem lançamento mensal.
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_RH_InserirFuncionarioGlobal$$
+CREATE PROCEDURE pd_RH_InserirFuncionarioGlobal(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  UPDATE Funcionario f SET f.fl_folha = 0, f.fl_gerarlancamento = 0
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_AtualizarFuncionarioGlobal$$
+CREATE PROCEDURE pd_RH_AtualizarFuncionarioGlobal(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL pd_RH_InserirFuncionarioGlobal(nu_cnpj, nu_cpffunc, nu_matricula);
+END$$
+
+DELIMITER ;

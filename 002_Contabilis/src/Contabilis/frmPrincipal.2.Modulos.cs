@@ -345,5 +345,9 @@ namespace Contabilis {
 		private void btnSetor_Click(object sender, EventArgs e) {
 			formulario.Show(new frmCadSetor());
 		}
+
+		private void btnFuncionario_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadFuncionarioGlobal());
+		}
 	}
 }

@@ -41,10 +41,6 @@ namespace Contabilis {
 			formulario.Show(new frmImportarRestosApagar());
 		}
 
-		private void btnFuncionario_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadFuncionarioGlobal());
-		}
-
 		private void btnGrupo_Click(object sender, EventArgs e) {
 			if (nm_Perfil == "Root") {
 				formulario.Show(new frmCadGrupo());

@@ -681,6 +681,46 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
+        /// <summary>
+        /// Os funcionários lotados na unidade orçamentária na competência (a última lotação até ela), para a atualização de lotação.
+        /// </summary>
+        public static DataTable ConsultarLotacaoAtual(Hashtable keys)
+        {
+            try
+            {
+                clsAcessoDados D = new clsAcessoDados();
+
+                foreach (object key in keys.Keys)
+                    D._ixvivexAddParametro("@" + key.ToString(), keys[key]);
+
+                return D._ixvivexGetDataTable("dbo.pd_RH_ConsFuncionarioLotacaoAtual");
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Grava a nova lotação (órgão e unidade) do funcionário a partir da competência.
+        /// </summary>
+        public static void AtualizarLotacao(Hashtable keys)
+        {
+            try
+            {
+                clsAcessoDados D = new clsAcessoDados();
+
+                foreach (object key in keys.Keys)
+                    D._ixvivexAddParametro("@" + key.ToString(), keys[key]);
+
+                D._ixvivexExecProcedure("dbo.pd_RH_AtualizarLotacaoFuncionario");
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+        }
+
         public DataTable getAfastamentoFuncionarioCompleto()
         {
             try

@@ -513,5 +513,20 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadLotacaoFuncionario());
         }
+
+        private void btnAtualizaLotacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmAtualizacaoLotacao());
+        }
+
+        private void btnAtualizacaoLotacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmAtualizacaoLotacao());
+        }
+
+        private void buttonItem21_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFeriasCascata());
+        }
     }
 }

@@ -49,11 +49,6 @@ namespace Contabilis
 
         #region Cadastro de Contratos
 
-        private void btnAtualizacaoLotacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAtualizacaoLotacao());
-        }
-
         #endregion
 
         #region Cadastro de Convênios
@@ -162,10 +157,6 @@ namespace Contabilis
             th.IsBackground = true;
             th.Start();
         }
-        private void btnAtualizaLotacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAtualizacaoLotacao());
-        }
 
         private void btnRenumerarAcoes_Click(object sender, EventArgs e)
         {
@@ -191,11 +182,6 @@ namespace Contabilis
         private void btnFolhaPagamento_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmInformePagamento());
-        }
-
-        private void buttonItem21_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFeriasCascata());
         }
 
         private void btnPesquisaMercado_Click(object sender, EventArgs e)

@@ -1,0 +1,384 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Windows.Forms;
+using _ixvivex.ContabilisBusinessRules;
+using _ixvivex.Tauro;
+using _ixvivex.Tauro.Utils;
+using _ixvivex.Tauro.Validations;
+using DevComponents.DotNetBar;
+
+namespace Contabilis
+{
+    /// <summary>
+    /// Cadastro de funcionários fora da folha (os da unidade que não recebem pelo RH: responsáveis, ordenadores,
+    /// condutores): CPF, matrícula, nome, dados pessoais, endereço e contatos; gravado como o funcionário do RH sem folha
+    /// (Funcionario.Inserir/Atualizar com fl_folha desligado, e InserirFuncionarioGlobal/AtualizarFuncionarioGlobal).
+    /// </summary>
+    public partial class frmCadFuncionarioGlobal : Office2007Form
+    {
+        #region Globais
+
+        private int Estado;
+        private string nuMatricula;
+
+        public frmCadFuncionarioGlobal()
+        {
+            InitializeComponent();
+            this.gridConsulta.AutoGenerateColumns = false;
+        }
+
+        private void AtivaSomenteLeitura(bool sim)
+        {
+            mskCpf.ReadOnly = sim;
+            txtMatricula.ReadOnly = sim;
+            paginas.Focus();
+        }
+
+        private void Preparar(int modo)
+        {
+            switch (modo)
+            {
+                case (int)Modo.INCLUIR:
+                    Estado = 1;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    this.tsMensagem.Text = Constante.MSG_STATUS_INCLUIR;
+                    this.tsContador.Text = "";
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnImprimir"] }, false);
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, true);
+                    AtivaSomenteLeitura(false);
+                    chkSituacao.Checked = true;
+                    mskCpf.Focus();
+                    break;
+                case (int)Modo.ALTERAR:
+                    Estado = 2;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    this.tsMensagem.Text = Constante.MSG_STATUS_ALTERAR;
+                    this.tsContador.Text = "";
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnIncluir"] }, false);
+                    Funcoes.AtivarCampo(this, true);
+                    AtivaSomenteLeitura(true);
+                    break;
+                case (int)Modo.EXCLUIR:
+                    Estado = 3;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    this.tsMensagem.Text = Constante.MSG_STATUS_EXCLUIR;
+                    this.tsContador.Text = "";
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"] }, false);
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+                    break;
+                case (int)Modo.CANCELAR:
+                    Estado = 4;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    this.tsMensagem.Text = Constante.MSG_STATUS_CANCELAR;
+                    this.tsContador.Text = "";
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"] }, false);
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+                    break;
+                case (int)Modo.GRAVAR:
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    this.tsMensagem.Text = Constante.MSG_STATUS_GRAVAR;
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+                    if (Estado == (int)Modo.INCLUIR && btnAutoInsert.Checked)
+                    {
+                        Preparar((int)Modo.INCLUIR);
+                    }
+                    else
+                    {
+                        Estado = 5;
+                        Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                        Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"] }, false);
+                    }
+                    break;
+                case (int)Modo.CONSULTAR:
+                    Estado = 6;
+                    consulta = true;
+                    paginas.SelectedTab = tabConsulta;
+                    this.tsMensagem.Text = Constante.MSG_STATUS_CONSULTAR;
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"] }, false);
+                    Funcoes.AtivarCampo(this, true);
+                    Funcoes.LimparCampo(this);
+                    DtConsulta.Clear();
+                    txtBuscar.Focus();
+                    break;
+            }
+        }
+
+        #endregion
+
+        #region Eventos
+
+        private void paginas_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!consulta)
+                paginas.SelectedTab = this.tabCadastro;
+            else
+                paginas.SelectedTab = this.tabConsulta;
+        }
+
+        private void frmCadastro_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                Preparar((int)Modo.CANCELAR);
+            }
+            catch (Exception ex)
+            {
+                Funcoes.TratarExcecao(ex);
+            }
+        }
+
+        private void btnIncluir_Click(object sender, EventArgs e)
+        {
+            Preparar((int)Modo.INCLUIR);
+        }
+
+        private void btnConsultar_Click(object sender, EventArgs e)
+        {
+            Preparar((int)Modo.CONSULTAR);
+        }
+
+        private void btnCancelar_Click(object sender, EventArgs e)
+        {
+            Preparar((int)Modo.CANCELAR);
+        }
+
+        private void btnExcluir_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(Constante.MSG_EXCLUSAO, Constante.TITULO_EXCLUSAO, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                try
+                {
+                    Cursor = Cursors.WaitCursor;
+                    Excluir();
+                    Preparar((int)Modo.EXCLUIR);
+                }
+                catch (Exception ex)
+                {
+                    Funcoes.TratarExcecao(ex);
+                }
+                finally
+                {
+                    Cursor = Cursors.Default;
+                }
+            }
+        }
+
+        private void btnGravar_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(Constante.MSG_GRAVACAO, Constante.TITULO_GRAVACAO, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                if (RequiredControls.IsValid(this, null))
+                {
+                    try
+                    {
+                        Cursor = Cursors.WaitCursor;
+                        Gravar();
+                        Preparar((int)Modo.GRAVAR);
+                    }
+                    catch (Exception ex)
+                    {
+                        Funcoes.TratarExcecao(ex);
+                    }
+                    finally
+                    {
+                        Cursor = Cursors.Default;
+                    }
+                }
+            }
+        }
+
+        private void frmCadastro_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F2 && btnIncluir.Enabled)
+                btnIncluir_Click(btnIncluir, e);
+            else if (e.KeyCode == Keys.F3 && btnGravar.Enabled)
+                btnGravar_Click(btnGravar, e);
+            else if (e.KeyCode == Keys.F4 && btnCancelar.Enabled)
+                btnCancelar_Click(btnCancelar, e);
+            else if (e.KeyCode == Keys.F5 && btnExcluir.Enabled)
+                btnExcluir_Click(btnExcluir, e);
+            else if (e.KeyCode == Keys.F6 && btnConsultar.Enabled)
+                btnConsultar_Click(btnConsultar, e);
+            else if (e.KeyCode == Keys.Escape)
+                Close();
+        }
+
+        private void frmCadastro_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (Estado == (int)Modo.INCLUIR && MessageBox.Show(Constante.MSG_MODO_INCLUSAO, Constante.TITULO_SAIR_TELA, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                e.Cancel = true;
+            else if (Estado == (int)Modo.ALTERAR && MessageBox.Show(Constante.MSG_MODO_ALTERACAO, Constante.TITULO_SAIR_TELA, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                e.Cancel = true;
+        }
+
+        #endregion
+
+        #region Métodos Banco de dados
+
+        private Funcionario ObterFuncionario()
+        {
+            Funcionario funcionario = new Funcionario();
+            funcionario.NuCnpj = frmPrincipal.nu_cnpj;
+            funcionario.NuCpffunc = mskCpf.Text.RemoveMask();
+            funcionario.NuMatricula = Estado == (int)Modo.ALTERAR ? nuMatricula : txtMatricula.Text.Replace(" ", "");
+            funcionario.NmFuncionario = txtNome.Text.Trim().ToUpper();
+            funcionario.TpSexo = cbbSexo.SelectedIndex <= 0 ? null : cbbSexo.SelectedIndex == 1 ? "M" : "F";
+            funcionario.TpEstadocivil = cbbEstadoCivil.SelectedIndex <= 0 ? null : ((char)ValorEstadoCivil(cbbEstadoCivil.Text)).ToString();
+            funcionario.DtNascimento = mskNascimento.Text.RemoveMask().Equals("") ? (DateTime?)null : DateTime.Parse(mskNascimento.Text);
+            funcionario.DsEndereco = txtEndereco.Text.Trim().ToUpper();
+            funcionario.NmBairro = txtBairro.Text.Trim().ToUpper();
+            funcionario.NuCep = mskCep.Text.RemoveMask();
+            funcionario.SgUf = cbbUf.Text;
+            funcionario.NuTelefone = txtTelefone.Text.Trim();
+            funcionario.DsEmail = txtEmail.Text.Trim();
+            funcionario.FlSituacao = chkSituacao.Checked;
+            funcionario.FlFolha = false;
+            funcionario.DtAno = frmPrincipal.anoReferencia;
+            return funcionario;
+        }
+
+        private static EstadoCivil ValorEstadoCivil(string texto)
+        {
+            return (EstadoCivil)Enum.Parse(typeof(EstadoCivil), texto);
+        }
+
+        private void Gravar()
+        {
+            Funcionario funcionario = ObterFuncionario();
+            if (!Funcoes.ValidaCPF(funcionario.NuCpffunc))
+                throw new Exception("CPF inválido.");
+            if (Estado == (int)Modo.INCLUIR)
+            {
+                Hashtable keys = new Hashtable();
+                keys["nu_cnpj"] = funcionario.NuCnpj;
+                keys["nu_cpffunc"] = funcionario.NuCpffunc;
+                keys["nu_matricula"] = funcionario.NuMatricula;
+                if (Funcionario.Existe(keys))
+                    throw new Exception("O funcionário " + mskCpf.Text + " com a matrícula " + funcionario.NuMatricula + " já está cadastrado.");
+                funcionario.Inserir();
+                funcionario.InserirFuncionarioGlobal();
+            }
+            else if (Estado == (int)Modo.ALTERAR)
+            {
+                funcionario.Atualizar();
+                funcionario.AtualizarFuncionarioGlobal();
+            }
+        }
+
+        private void Excluir()
+        {
+            Funcionario funcionario = new Funcionario();
+            funcionario.NuCnpj = frmPrincipal.nu_cnpj;
+            funcionario.NuCpffunc = mskCpf.Text.RemoveMask();
+            funcionario.NuMatricula = nuMatricula;
+            funcionario.ExcluirCompletoNosFundos();
+        }
+
+        #endregion
+
+        #region Consulta
+
+        private void btnBuscar_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                Hashtable parametros = new Hashtable();
+                parametros["nu_cnpj"] = frmPrincipal.nu_cnpj;
+                DtConsulta = Funcionario.ConsultarCompleto(txtBuscar.Text, parametros);
+                gridConsulta.DataSource = DtConsulta;
+                this.tsContador.Text = DtConsulta.Rows.Count + " Registro(s)";
+            }
+            catch (Exception ex)
+            {
+                Funcoes.TratarExcecao(ex);
+            }
+            finally
+            {
+                Cursor = Cursors.Default;
+            }
+        }
+
+        private void btnRetornar_Click(object sender, EventArgs e)
+        {
+            if (DtConsulta.Rows.Count == 0 || gridConsulta.CurrentCell == null)
+            {
+                Preparar((int)Modo.CANCELAR);
+            }
+            else
+            {
+                try
+                {
+                    DataRowView linha = DtConsulta.DefaultView[gridConsulta.CurrentCell.RowIndex];
+                    Preparar((int)Modo.ALTERAR);
+                    nuMatricula = linha["nu_matricula"].ToString();
+                    mskCpf.Text = linha["nu_cpffunc"].ToString();
+                    txtMatricula.Text = nuMatricula;
+                    txtNome.Text = linha["nm_funcionario"].ToString();
+                    string sexo = linha["tp_sexo"].ToString();
+                    cbbSexo.SelectedIndex = sexo == "M" ? 1 : sexo == "F" ? 2 : 0;
+                    cbbEstadoCivil.SelectedIndex = 0;
+                    foreach (EstadoCivil estado in Enum.GetValues(typeof(EstadoCivil)))
+                        if (((char)estado).ToString() == linha["tp_estadocivil"].ToString())
+                            cbbEstadoCivil.SelectedItem = estado.ToString();
+                    mskNascimento.Text = linha["dt_nascimento"] == DBNull.Value ? "" : Convert.ToDateTime(linha["dt_nascimento"]).ToString("dd/MM/yyyy");
+                    txtEndereco.Text = linha["ds_endereco"].ToString();
+                    txtBairro.Text = linha["nm_bairro"].ToString();
+                    mskCep.Text = linha["nu_cep"].ToString();
+                    cbbUf.SelectedItem = linha["sg_uf"].ToString();
+                    txtTelefone.Text = linha["nu_telefone"].ToString();
+                    txtEmail.Text = linha["ds_email"].ToString();
+                    chkSituacao.Checked = linha["fl_situacao"] == DBNull.Value || Convert.ToBoolean(linha["fl_situacao"]);
+                }
+                catch (Exception ex)
+                {
+                    Funcoes.TratarExcecao(ex);
+                    Preparar((int)Modo.CANCELAR);
+                }
+            }
+        }
+
+        private void txtBuscar_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                btnBuscar_Click(btnBuscar, e);
+            }
+        }
+
+        private void gridConsulta_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                e.Handled = true;
+                btnRetornar_Click(btnRetornar, e);
+            }
+        }
+
+        private void txtCampo_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                e.Handled = true;
+                SelectNextControl(ActiveControl, true, true, true, true);
+            }
+        }
+
+        #endregion
+    }
+}
