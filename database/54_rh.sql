@@ -5473,3 +5473,76 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Digital do usuário (frmCadDigital): o modelo de cada dedo lido no leitor (em base64), por usuário.
+-- ---------------------------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS Usuario_digital (
+  nu_cpf VARCHAR(11) NOT NULL,
+  tp_dedo INT NOT NULL,
+  sq_grupoempresa INT NULL,
+  ds_digital TEXT NULL,
+  dt_cadastro DATETIME NULL,
+  PRIMARY KEY (nu_cpf, tp_dedo)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_Usuario_SalvarDigital$$
+CREATE PROCEDURE pd_Usuario_SalvarDigital(IN nu_cpf VARCHAR(11), IN sq_grupoEmpresa INT, IN tp_dedo INT, IN ds_digital TEXT)
+BEGIN
+  REPLACE INTO Usuario_digital (nu_cpf, tp_dedo, sq_grupoempresa, ds_digital, dt_cadastro) VALUES (nu_cpf, tp_dedo, sq_grupoEmpresa, ds_digital, NOW());
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Usuario_ConsDigital$$
+CREATE PROCEDURE pd_Usuario_ConsDigital(IN nu_cpf VARCHAR(11))
+BEGIN
+  SELECT d.nu_cpf, d.tp_dedo, d.dt_cadastro FROM Usuario_digital d WHERE d.nu_cpf = nu_cpf ORDER BY d.tp_dedo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Usuario_ExcluirDigital$$
+CREATE PROCEDURE pd_Usuario_ExcluirDigital(IN nu_cpf VARCHAR(11), IN tp_dedo INT)
+BEGIN
+  DELETE d FROM Usuario_digital d WHERE d.nu_cpf = nu_cpf AND d.tp_dedo = tp_dedo;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- DIRF (frmCadDirf): os beneficiários do ano-calendário com os rendimentos de cada mês tirados da folha (rendimento
+-- tributável, previdência oficial e IRRF), com o que a tela gravou por cima (receita, moléstia, alimentado, previdência
+-- complementar, valores alterados); o plano de saúde dos beneficiários; a declaração alterada.
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_ConsBeneficiario_tributacao$$
+CREATE PROCEDURE pd_ConsBeneficiario_tributacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT f.nu_cpffunc AS nu_cpfFunc, f.nm_funcionario, IFNULL(b.tp_tributacao, '1') AS tp_tributacao,
+    IF(IFNULL(f.fl_situacao, 1) = 1, 'Ativo', 'Desativado') AS id_situacao, rh_logico(IFNULL(b.fl_situacao, IFNULL(f.fl_situacao, 1))) AS fl_situacao,
+    LPAD(k.n, 2, '0') AS dt_mes, IFNULL(b.cd_receita, '0561') AS cd_receita, rh_logico(b.fl_portadormolestia) AS fl_portadormolestia,
+    b.dt_molestia, rh_logico(b.fl_alimentadoidentificado) AS fl_alimentadoIdentificado,
+    rh_logico(b.fl_possuiprevidenciacomplementar) AS fl_possuiPrevidenciaComplementar,
+    IF(IFNULL(b.fl_alterado, 0) = 1, b.vl_rendimentos, rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, LPAD(k.n, 2, '0')), 'BR', NULL)) AS vl_rendimentos,
+    IF(IFNULL(b.fl_alterado, 0) = 1, b.vl_prevoficial, rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, LPAD(k.n, 2, '0')), 'INSS', NULL)) AS vl_prevoficial,
+    IF(IFNULL(b.fl_alterado, 0) = 1, b.vl_irrf, rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, LPAD(k.n, 2, '0')), 'IRRF', NULL)) AS vl_irrf,
+    IFNULL(b.qt_dependentes, (SELECT COUNT(*) FROM Dependente d WHERE d.nu_cnpj = f.nu_cnpj AND d.nu_cpffunc = f.nu_cpffunc AND d.nu_matricula = f.nu_matricula)) AS qt_dependentes,
+    IFNULL(b.vl_pensaoalimenticia, 0) AS vl_pensaoalimenticia, IFNULL(b.vl_parcelainseta65, 0) AS vl_parcelainseta65,
+    IFNULL(b.vl_diariaajudacusto, 0) AS vl_diariaajudacusto, IFNULL(b.vl_idenizacaorescisao, 0) AS vl_idenizacaorescisao,
+    IFNULL(b.vl_abonopecuniario, 0) AS vl_abonopecuniario, IFNULL(b.vl_beneficiocopa, 0) AS vl_beneficiocopa, IFNULL(b.vl_bolsamedico, 0) AS vl_bolsamedico
+  FROM Funcionario f
+  JOIN (SELECT 1 n UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6 UNION SELECT 7 UNION SELECT 8
+        UNION SELECT 9 UNION SELECT 10 UNION SELECT 11 UNION SELECT 12) k
+  LEFT JOIN Beneficiario_tributacao b ON b.nu_cnpj = f.nu_cnpj AND b.dt_ano = dt_ano AND b.nu_cpffunc = f.nu_cpffunc AND b.dt_mes = LPAD(k.n, 2, '0')
+  WHERE f.nu_cnpj = nu_cnpj AND EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc
+                                        AND l.nu_matricula = f.nu_matricula AND l.dt_ano = dt_ano)
+  ORDER BY f.nm_funcionario, k.n;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ExcluirBeneficiarioPlano$$
+CREATE PROCEDURE pd_ExcluirBeneficiarioPlano(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DELETE p FROM Beneficiario_plano p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.nu_cpffunc = nu_cpffunc;
+END$$
+
+DELIMITER ;

@@ -10,7 +10,7 @@ using static Contabilis.Tests.Programa;
 namespace Contabilis.Tests
 {
     /// <summary>
-    /// O cadastro de funcionários fora da folha (Funcionários, em Cadastros da aba RH).
+    /// O cadastro de funcionários fora da folha e a digital do usuário (em Cadastros da aba RH).
     /// </summary>
     public partial class RHTests
     {
@@ -61,6 +61,42 @@ namespace Contabilis.Tests
                 Controle<Button>(tela, "btnRetornar").PerformClick();
                 Responder(() => Clicar(tela, "btnExcluir"));
                 Assert.Equal(0, Consultar(sql).Rows.Count);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// A digital do indicador direito lida no leitor (o substituto do aparelho) é gravada para o usuário e listada;
+        /// excluída, sai da lista.
+        /// </summary>
+        [Fact]
+        public void Digital_GravaEExcluiADoUsuario()
+        {
+            const string cpf = "00000000191";
+            Executar("DELETE FROM Usuario_digital WHERE nu_cpf = '" + cpf + "'");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadDigital tela = new frmCadDigital();
+                tela.sqGrupoEmpresa = 1;
+                tela.nuCpf = cpf;
+                Abrir(principal, tela);
+                Controle<ComboBox>(tela, "cbbDedo").SelectedIndex = 1;
+                Controle<Button>(tela, "btnCapturar").PerformClick();
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnGravar").PerformClick());
+                DataTable gravada = Consultar("SELECT tp_dedo, ds_digital FROM Usuario_digital WHERE nu_cpf = '" + cpf + "'");
+                Assert.True(gravada.Rows.Count == 1, string.Join(" | ", avisos));
+                Assert.Equal(2, Convert.ToInt32(gravada.Rows[0]["tp_dedo"]));
+                Assert.NotEmpty(gravada.Rows[0]["ds_digital"].ToString());
+                DataGridView grade = Controle<DataGridView>(tela, "gridDigitais");
+                Assert.Equal("Indicador direito", ((DataRowView)grade.Rows[0].DataBoundItem)["nm_dedo"]);
+
+                grade.CurrentCell = grade.Rows[0].Cells[0];
+                Responder(() => Controle<Button>(tela, "btnExcluir").PerformClick());
+                Assert.Equal(0, Consultar("SELECT * FROM Usuario_digital WHERE nu_cpf = '" + cpf + "'").Rows.Count);
             }
             finally
             {

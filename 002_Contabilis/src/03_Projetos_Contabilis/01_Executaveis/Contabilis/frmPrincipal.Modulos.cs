@@ -528,5 +528,13 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadFeriasCascata());
         }
+
+        private void btnAlterarDigital_Click(object sender, EventArgs e)
+        {
+            frmCadDigital obj = new frmCadDigital();
+            obj.sqGrupoEmpresa = usuario.SqGrupoEmpresa;
+            obj.nuCpf = usuario.NuCpf;
+            obj.ShowDialog();
+        }
     }
 }

@@ -94,13 +94,6 @@ namespace Contabilis
             formulario.Show(new frmRelatorioFrota());
         }
 
-        private void btnAlterarDigital_Click(object sender, EventArgs e)
-        {
-            frmCadDigital obj = new frmCadDigital();
-            obj.sqGrupoEmpresa = usuario.SqGrupoEmpresa;
-            obj.nuCpf = usuario.NuCpf;
-            obj.ShowDialog();
-        }
         #endregion      
 
         private void buttonItem103_Click(object sender, EventArgs e)
