@@ -34,6 +34,11 @@ namespace _ixvivex.Tauro.Components
     {
         public event RowFilteredEventHandler RowFiltered;
 
+        /// <summary>
+        /// A busca digitada terminou (depois do filtro).
+        /// </summary>
+        public event EventHandler TextSearchFinishChanged;
+
         private readonly TextBox txtBusca = new TextBox();
         private Color borderColor = Color.FromArgb(101, 147, 207);
 
@@ -155,7 +160,11 @@ namespace _ixvivex.Tauro.Components
         /// </summary>
         public void Filtrar()
         {
-            if (GridViewSource == null) return;
+            if (GridViewSource == null)
+            {
+                if (TextSearchFinishChanged != null) TextSearchFinishChanged(this, EventArgs.Empty);
+                return;
+            }
             foreach (string coluna in InvisibleColumns ?? new List<string>())
                 if (GridViewSource.Columns.Contains(coluna)) GridViewSource.Columns[coluna].Visible = false;
             string texto = txtBusca.Text.Trim();
@@ -185,6 +194,7 @@ namespace _ixvivex.Tauro.Components
                 if (gerente != null) gerente.ResumeBinding();
             }
             if (RowFiltered != null) RowFiltered(new PesquisarEventArgs(visao ?? new DataView()));
+            if (TextSearchFinishChanged != null) TextSearchFinishChanged(this, EventArgs.Empty);
         }
     }
 }

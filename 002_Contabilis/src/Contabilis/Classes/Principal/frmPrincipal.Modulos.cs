@@ -453,5 +453,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmImportacaoRH());
         }
+
+        private void btnDirf_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadDirf());
+        }
     }
 }

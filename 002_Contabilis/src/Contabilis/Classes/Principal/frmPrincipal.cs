@@ -92,11 +92,6 @@ namespace Contabilis
 
         #region Botões RH
 
-        private void btnDirf_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadDirf());
-        }
-
         private void btnEventoManual_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmGerarDadosIniciais());

@@ -131,7 +131,7 @@ namespace Contabilis
 				String cpf = node.DataKey.ToString();
 				String tp_trib = node.AccessibleName.ToString();
 				mskCPFFuncionario.Text = cpf;
-				lblNomeFuncionario.Text = node.Text.Substring(0, node.Text.IndexOf("(") - 1);
+				lblNomeFuncionario.Text = node.Text.IndexOf("(") > 0 ? node.Text.Substring(0, node.Text.IndexOf("(") - 1) : node.Text;
 				if (Funcoes.ValidaCPF(cpf))
 				{
 					DtBeneficiariosTributacao.DefaultView.RowFilter = String.Format("nu_cpfFunc = '{0}' and tp_tributacao = '{1}'", cpf, tp_trib);
