@@ -363,5 +363,13 @@ namespace Contabilis {
 				AlterarMesAposFechamento(5);
 			}
 		}
+
+		private void btnSetor_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadSetor());
+		}
+
+		private void btnFuncionario_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadFuncionarioGlobal());
+		}
 	}
 }

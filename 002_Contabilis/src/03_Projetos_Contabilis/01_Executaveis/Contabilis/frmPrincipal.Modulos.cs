@@ -519,5 +519,33 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadFeriado());
         }
+
+        private void btnLotacaoUsuario_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLotacaoFuncionario());
+        }
+
+        private void btnAtualizaLotacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmAtualizacaoLotacao());
+        }
+
+        private void btnAtualizacaoLotacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmAtualizacaoLotacao());
+        }
+
+        private void buttonItem21_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFeriasCascata());
+        }
+
+        private void btnAlterarDigital_Click(object sender, EventArgs e)
+        {
+            frmCadDigital obj = new frmCadDigital();
+            obj.sqGrupoEmpresa = usuario.SqGrupoEmpresa;
+            obj.nuCpf = usuario.NuCpf;
+            obj.ShowDialog();
+        }
     }
 }

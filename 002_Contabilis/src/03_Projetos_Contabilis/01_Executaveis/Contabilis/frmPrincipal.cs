@@ -49,11 +49,6 @@ namespace Contabilis
 
         #region Cadastro de Contratos
 
-        private void btnAtualizacaoLotacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAtualizacaoLotacao());
-        }
-
         #endregion
 
         #region Cadastro de Convênios
@@ -99,13 +94,6 @@ namespace Contabilis
             formulario.Show(new frmRelatorioFrota());
         }
 
-        private void btnAlterarDigital_Click(object sender, EventArgs e)
-        {
-            frmCadDigital obj = new frmCadDigital();
-            obj.sqGrupoEmpresa = usuario.SqGrupoEmpresa;
-            obj.nuCpf = usuario.NuCpf;
-            obj.ShowDialog();
-        }
         #endregion      
 
         private void buttonItem103_Click(object sender, EventArgs e)
@@ -162,10 +150,6 @@ namespace Contabilis
             th.IsBackground = true;
             th.Start();
         }
-        private void btnAtualizaLotacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAtualizacaoLotacao());
-        }
 
         private void buttonItem7_Click(object sender, EventArgs e)
         {
@@ -177,11 +161,6 @@ namespace Contabilis
             formulario.Show(new frmCadPesquisa());
         }
 
-        private void btnLotacaoUsuario_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLotacaoFuncionario());
-        }
-
         private void btnPregao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmPregao());
@@ -190,11 +169,6 @@ namespace Contabilis
         private void btnFolhaPagamento_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmInformePagamento());
-        }
-
-        private void buttonItem21_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFeriasCascata());
         }
 
         private void btnPesquisaMercado_Click(object sender, EventArgs e)

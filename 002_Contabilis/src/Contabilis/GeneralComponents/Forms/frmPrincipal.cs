@@ -123,12 +123,6 @@ namespace Contabilis
             }
         }
 
-        private void btnLiberarSetor_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmLiberarSetor());
-        }
-
-
         private void btnIntencaoCompra_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadPedidoCompra());
