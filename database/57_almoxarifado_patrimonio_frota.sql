@@ -730,9 +730,10 @@ BEGIN
 END$$
 
 -- Termos da requisição (relTermoSolicitacaoMaterial, relTermoSeparacaoMaterial, relTermoRecebimentoReq, relGuiaRemessaMerendaEscolar):
--- o cabeçalho e os itens com as quantidades pedida, aprovada e atendida.
+-- o cabeçalho e os itens com as quantidades pedida, aprovada e atendida; sem número de requisição (a tela de relatórios
+-- do almoxarifado), as requisições do mês dt_anoMes.
 DROP PROCEDURE IF EXISTS pd_Almoxarifado_RelRequisicao$$
-CREATE PROCEDURE pd_Almoxarifado_RelRequisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao VARCHAR(4000))
+CREATE PROCEDURE pd_Almoxarifado_RelRequisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao VARCHAR(4000), IN dt_anoMes VARCHAR(20))
 BEGIN
   SELECT r.sq_requisicao, DATE_FORMAT(r.dt_requisicao, '%d/%m/%Y') AS dt_requisicao, f.nm_funcionario AS nm_funcSolicitante, s.nu_setor, s.nm_setor,
          o.nm_orgao, u.nm_unidorcamentaria, a.nm_almoxarifado, r.ds_observacao,
@@ -744,12 +745,13 @@ BEGIN
   LEFT JOIN Orgao o ON o.nu_cnpj = r.nu_cnpj AND o.dt_ano = r.dt_ano AND o.cd_orgao = r.cd_orgao
   LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = r.nu_cnpj AND u.dt_ano = r.dt_ano AND u.cd_unidorcamentaria = r.cd_unidorcamentaria
   LEFT JOIN Almoxarifado a ON a.nu_cnpj = r.nu_cnpj AND a.sq_almoxarifado = r.sq_almoxarifado
-  WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND FIND_IN_SET(r.sq_requisicao, REPLACE(REPLACE(sq_requisicao, ' ', ''), ';', ',')) > 0
+  WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+    AND (IF(sq_requisicao IS NULL OR sq_requisicao = '', r.dt_anomes = dt_anoMes, FIND_IN_SET(r.sq_requisicao, REPLACE(REPLACE(sq_requisicao, ' ', ''), ';', ',')) > 0))
   ORDER BY r.sq_requisicao;
 END$$
 
 DROP PROCEDURE IF EXISTS pd_Almoxarifado_RelItemRequisicao$$
-CREATE PROCEDURE pd_Almoxarifado_RelItemRequisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao VARCHAR(4000))
+CREATE PROCEDURE pd_Almoxarifado_RelItemRequisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_requisicao VARCHAR(4000), IN dt_anoMes VARCHAR(20))
 BEGIN
   SELECT i.sq_requisicao, i.sq_produto, p.nm_produto, IFNULL(us.sg_unidade, un.sg_unidade) AS sg_unidade, i.qt_produto, i.qt_aprovado,
          (SELECT IFNULL(SUM(b.qt_atendida), 0) FROM Baixa_item_requisicao b WHERE b.nu_cnpj = i.nu_cnpj AND b.dt_ano = i.dt_ano AND b.sq_requisicao = i.sq_requisicao AND b.sq_produto = i.sq_produto)
@@ -759,7 +761,9 @@ BEGIN
   LEFT JOIN Produto_almoxarifado pa ON pa.nu_cnpj = p.nu_cnpj AND pa.sq_produto = p.sq_produto
   LEFT JOIN Unidade_medida un ON un.sq_unidade = p.sq_unidade
   LEFT JOIN Unidade_medida us ON us.sq_unidade = pa.sq_unidade
-  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND FIND_IN_SET(i.sq_requisicao, REPLACE(REPLACE(sq_requisicao, ' ', ''), ';', ',')) > 0
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+    AND (IF(sq_requisicao IS NULL OR sq_requisicao = '', EXISTS (SELECT 1 FROM Requisicao r WHERE r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.sq_requisicao = i.sq_requisicao AND r.dt_anomes = dt_anoMes),
+            FIND_IN_SET(i.sq_requisicao, REPLACE(REPLACE(sq_requisicao, ' ', ''), ';', ',')) > 0))
   ORDER BY i.sq_requisicao, p.nm_produto;
 END$$
 
