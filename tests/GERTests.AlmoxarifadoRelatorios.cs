@@ -14,13 +14,14 @@ namespace Contabilis.Tests
     /// </summary>
     public partial class GERTests
     {
-        private static string ImprimirRelatorioAlmoxarifado(frmRelatorioAlmoxarifado tela, string modelo)
+        private static string ImprimirRelatorioDaTela(Form tela, string modelo)
         {
             RadioButton opcao = Todos(tela).OfType<RadioButton>().Single(r => (string)r.Tag == modelo);
             Controle<TabControl>(tela, "tabRelatorios").SelectedTab = (TabPage)opcao.Parent;
             opcao.Checked = true;
             Clicar(tela, "btnImprimir");
             for (int i = 0; i < 100 && !Application.OpenForms.Cast<Form>().Any(f => f is frmRelatorio); i++) Processar(50);
+            Assert.True(Application.OpenForms.Cast<Form>().Any(f => f is frmRelatorio), "sem relatório: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.Name + " " + f.Text)));
             return RelatorioAberto();
         }
 
@@ -39,7 +40,7 @@ namespace Contabilis.Tests
                 frmRelatorioAlmoxarifado tela = Abrir(new frmRelatorioAlmoxarifado());
                 try
                 {
-                    string atender = ImprimirRelatorioAlmoxarifado(tela, "relRequisicaoAtenderPorProduto.frx");
+                    string atender = ImprimirRelatorioDaTela(tela, "relRequisicaoAtenderPorProduto.frx");
                     Assert.Contains("Requisições a Atender por Produto", atender);
                     Assert.Contains("Resma de papel (teste)", atender);
                     Assert.Matches(@"12([,.]0+)?\s", atender);
@@ -47,11 +48,11 @@ namespace Contabilis.Tests
 
                     Executar(@"CALL pd_Almoxarifado_InserirBaixaRequisicao('" + CNPJ + "', '" + ANO + "', 9601, 9501, '" + DateTime.Today.ToString("yyyy-MM-dd") + "', NULL, NULL, NULL, '" + mes + @"');
                                CALL pi_baixa_requisicao_baixa_item_requisicao('" + CNPJ + "', '" + ANO + "', 9601, 9501, '0', 9501, 5);");
-                    string balancete = ImprimirRelatorioAlmoxarifado(tela, "relBalanceteAlmoxarifado.frx");
+                    string balancete = ImprimirRelatorioDaTela(tela, "relBalanceteAlmoxarifado.frx");
                     Assert.Contains("Almoxarifado Central (teste)", balancete);
                     Assert.Matches(@"45([,.]0+)?\s", balancete);
 
-                    string gasto = ImprimirRelatorioAlmoxarifado(tela, "relGastoSetorDetalhado.frx");
+                    string gasto = ImprimirRelatorioDaTela(tela, "relGastoSetorDetalhado.frx");
                     Assert.Contains("Almoxarifado Central", gasto);
                     Assert.Matches(@"102[,.]50?", gasto);
                     Assert.Empty(mensagens.Lidas);

@@ -106,6 +106,11 @@ namespace Contabilis {
                 formulario.Show(new frmCadReforcoEmpenho());
         }
 
+        private void btnRelatorioFrota_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioFrota());
+        }
+
         private void btnIPVA_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadIpvaVeiculo());

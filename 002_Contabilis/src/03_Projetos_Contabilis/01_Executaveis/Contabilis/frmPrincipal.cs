@@ -94,10 +94,6 @@ namespace Contabilis
             }
         }
 
-        private void btnRelatorioFrota_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioFrota());
-        }
 
         private void btnAlterarDigital_Click(object sender, EventArgs e)
         {

@@ -43,6 +43,11 @@ namespace Contabilis {
             formulario.Show(new frmRelatorioAlmoxarifado());
         }
 
+        private void btnRelPatrimonio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioPatrimonio());
+        }
+
         private void btnPatrimonio_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadPatrimonio());

@@ -83,10 +83,6 @@ namespace Contabilis
 
 
 
-        private void btnRelPatrimonio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioPatrimonio());
-        }
 
         #endregion Botões Patrimônio
 
