@@ -111,6 +111,11 @@ namespace Contabilis {
             formulario.Show(new frmRelatorioFrota());
         }
 
+        private void btnComissaoPatrimonio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadComissaoPatrimonio());
+        }
+
         private void btnIPVA_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadIpvaVeiculo());

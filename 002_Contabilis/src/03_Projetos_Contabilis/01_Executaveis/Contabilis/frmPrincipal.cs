@@ -323,10 +323,6 @@ namespace Contabilis
 
         }
 
-        private void btnComissaoPatrimonio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadComissaoPatrimonio());
-        }
 
         #endregion
 
