@@ -42,6 +42,8 @@ DROP PROCEDURE IF EXISTS pe_Avaria$$
 CREATE PROCEDURE pe_Avaria(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_almoxarifado VARCHAR(255), IN sq_avaria VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_almoxarifado IS NOT NULL OR sq_avaria IS NOT NULL THEN
+    -- os itens voltam ao estoque antes de sair
+    CALL pd_Almoxarifado_DevolverItemAvaria(nu_cnpj, dt_ano, sq_avaria, sq_almoxarifado, NULL, NULL);
     DELETE c FROM Item_avaria c
     WHERE EXISTS (SELECT 1 FROM Avaria t WHERE c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.sq_almoxarifado = t.sq_almoxarifado AND c.sq_avaria = t.sq_avaria
       AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
@@ -124,6 +126,12 @@ END$$
 DROP PROCEDURE IF EXISTS pa_avaria_item_avaria$$
 CREATE PROCEDURE pa_avaria_item_avaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_avaria INT, IN sq_almoxarifado INT, IN nu_lote VARCHAR(60), IN sq_produto INT, IN qt_avaria DECIMAL(18,4))
 BEGIN
+  -- o estoque leva a diferença da quantidade
+  CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, sq_produto, (SELECT a.dt_avaria FROM Avaria a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+        AND a.sq_almoxarifado = sq_almoxarifado AND a.sq_avaria = sq_avaria),
+        qt_avaria - (SELECT IFNULL(SUM(i.qt_avaria), 0) FROM Item_avaria i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_avaria = sq_avaria
+                     AND i.sq_almoxarifado = sq_almoxarifado AND i.nu_lote = nu_lote AND i.sq_produto = sq_produto),
+        NULL, 'Avaria', sq_almoxarifado, nu_lote, @sq_movimentacao);
   UPDATE Item_avaria t SET
     t.qt_avaria = qt_avaria
   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_avaria = sq_avaria AND t.sq_almoxarifado = sq_almoxarifado AND t.nu_lote = nu_lote AND t.sq_produto = sq_produto;
@@ -133,6 +141,8 @@ DROP PROCEDURE IF EXISTS pe_avaria_item_avaria$$
 CREATE PROCEDURE pe_avaria_item_avaria(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_avaria VARCHAR(255), IN sq_almoxarifado VARCHAR(255), IN nu_lote VARCHAR(255), IN sq_produto VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_avaria IS NOT NULL OR sq_almoxarifado IS NOT NULL OR nu_lote IS NOT NULL OR sq_produto IS NOT NULL THEN
+    -- o que sai da avaria volta ao estoque (uma saída de avaria negativa)
+    CALL pd_Almoxarifado_DevolverItemAvaria(nu_cnpj, dt_ano, sq_avaria, sq_almoxarifado, nu_lote, sq_produto);
     DELETE t FROM Item_avaria t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
@@ -148,6 +158,9 @@ CREATE PROCEDURE pi_avaria_item_avaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR
 BEGIN
   INSERT INTO Item_avaria (nu_cnpj, dt_ano, sq_avaria, sq_almoxarifado, nu_lote, sq_produto, qt_avaria)
   VALUES (nu_cnpj, dt_ano, sq_avaria, sq_almoxarifado, nu_lote, sq_produto, qt_avaria);
+  -- a saída do estoque na data da avaria
+  CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, sq_produto, (SELECT a.dt_avaria FROM Avaria a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+        AND a.sq_almoxarifado = sq_almoxarifado AND a.sq_avaria = sq_avaria), qt_avaria, NULL, 'Avaria', sq_almoxarifado, nu_lote, @sq_movimentacao);
 END$$
 
 DROP PROCEDURE IF EXISTS pc_Parametros_almoxarifado$$

@@ -781,7 +781,7 @@ namespace Contabilis
             btnCancelarEdicao.Visible = false;
             dlProduto.Enabled = true;
             ResetarBGGridViewItem();
-            btnGravar.Enabled = false;
+            btnGravar.Enabled = true;
         }
 
         private void EditarGridViewItem()
