@@ -117,6 +117,16 @@ namespace Contabilis {
                 formulario.Show(new frmCadReforcoEmpenho());
         }
 
+        private void btnRelatorioFrota_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioFrota());
+        }
+
+        private void btnComissaoPatrimonio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadComissaoPatrimonio());
+        }
+
         private void btnIPVA_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadIpvaVeiculo());

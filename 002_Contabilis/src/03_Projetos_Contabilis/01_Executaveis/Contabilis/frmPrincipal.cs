@@ -89,10 +89,6 @@ namespace Contabilis
             }
         }
 
-        private void btnRelatorioFrota_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioFrota());
-        }
 
         #endregion      
 
@@ -295,10 +291,6 @@ namespace Contabilis
 
         }
 
-        private void btnComissaoPatrimonio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadComissaoPatrimonio());
-        }
 
         #endregion
 
