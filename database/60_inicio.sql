@@ -198,17 +198,18 @@ BEGIN
 END$$
 
 -- Assinaturas dos relatórios no exercício: quem assina cada relatório (sigla), em que ordem e período,
--- com a função e, se pedida, a imagem da assinatura (AssinaturaRelatorio.getItemAssinaturaRelatorioCompleto).
+-- com o nome, a função e, se pedida, a imagem da assinatura (AssinaturaRelatorio.getItemAssinaturaRelatorioCompleto).
 DROP PROCEDURE IF EXISTS pd_Obter_ItemAssinaturaRelatorio$$
 CREATE PROCEDURE pd_Obter_ItemAssinaturaRelatorio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20),
   IN nu_matricula VARCHAR(60), IN fl_RetornarImagemAssinatura TINYINT(1))
 BEGIN
   SELECT i.nu_cnpj, i.dt_ano, i.nu_cpffunc, i.nu_matricula, i.sq_itemassinatura, i.sg_relatorio, i.nu_ordem,
-         i.dt_inicio, i.dt_fim, a.ds_funcao,
+         i.dt_inicio, i.dt_fim, a.ds_funcao, f.nm_funcionario,
          CASE WHEN fl_RetornarImagemAssinatura = 1 THEN a.im_assinatura END AS im_assinatura
     FROM Item_assinatura_relatorio i
     JOIN Assinatura_relatorio a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_ano
      AND a.nu_cpffunc = i.nu_cpffunc AND a.nu_matricula = i.nu_matricula
+    LEFT JOIN Funcionario f ON f.nu_cnpj = i.nu_cnpj AND f.nu_cpffunc = i.nu_cpffunc AND f.nu_matricula = i.nu_matricula
    WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
      AND (nu_cpffunc IS NULL OR i.nu_cpffunc = nu_cpffunc)
      AND (nu_matricula IS NULL OR i.nu_matricula = nu_matricula)

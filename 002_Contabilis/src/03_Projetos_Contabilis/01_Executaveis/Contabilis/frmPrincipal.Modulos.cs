@@ -473,5 +473,10 @@ namespace Contabilis {
                 }
             }
         }
+
+        private void btnAssinaturaRelatorio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAssinaturaRelatorio());
+        }
     }
 }

@@ -227,11 +227,6 @@ namespace Contabilis
 
         #endregion
 
-        private void btnAssinaturaRelatorio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAssinaturaRelatorio());
-        }
-
         private void btnInventarioAlmoxarifado_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmImportarSaldosAlmoxarifado());

@@ -1,0 +1,79 @@
+-- Sistema: as telas gerais que a janela principal abre (assinaturas e relações dos relatórios, relatórios dinâmicos,
+-- backup e migração de dados, parâmetros do exercício anterior, dados iniciais, gráficos, alertas por e-mail) e os
+-- procedimentos que elas e as classes que usam chamam, deduzidos dos chamadores (o que passam e o que leem).
+
+-- A sigla do relatório (o nome do modelo, sem .frx) passa de 20 caracteres (relSolicitacaoDiariaViagem...).
+ALTER TABLE Item_assinatura_relatorio MODIFY sg_relatorio VARCHAR(255) NULL;
+
+DELIMITER $$
+
+-- Assinaturas dos relatórios (frmCadAssinaturaRelatorio, AssinaturaRelatorio.Salvar): cada linha é um assinante de um
+-- relatório (sigla), na ordem e no período em que assina. tp_situacao 'E' tira o assinante do relatório; as outras
+-- (I incluído, A alterado) gravam o item: o mesmo assinante, relatório, ordem e início é alterado (o fim), senão é
+-- incluído. A função e a imagem da assinatura ficam com o assinante no exercício (Assinatura_relatorio).
+DROP PROCEDURE IF EXISTS pd_SalvarAssinaturaRelatorio$$
+CREATE PROCEDURE pd_SalvarAssinaturaRelatorio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN sg_relatorio VARCHAR(255), IN nu_ordem INT, IN dt_inicio DATETIME, IN dt_fim DATETIME, IN tp_situacao VARCHAR(20), IN ds_funcao TEXT,
+  IN im_assinatura LONGBLOB)
+BEGIN
+  IF tp_situacao = 'E' THEN
+    DELETE i FROM Item_assinatura_relatorio i
+     WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpfFunc AND i.nu_matricula = nu_matricula
+       AND i.sg_relatorio = sg_relatorio AND i.nu_ordem <=> nu_ordem AND i.dt_inicio <=> dt_inicio;
+  ELSE
+    IF EXISTS (SELECT 1 FROM Assinatura_relatorio a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+                  AND a.nu_cpffunc = nu_cpfFunc AND a.nu_matricula = nu_matricula) THEN
+      UPDATE Assinatura_relatorio a SET a.ds_funcao = ds_funcao, a.im_assinatura = IFNULL(im_assinatura, a.im_assinatura)
+       WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_cpffunc = nu_cpfFunc AND a.nu_matricula = nu_matricula;
+    ELSE
+      INSERT INTO Assinatura_relatorio (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, im_assinatura, ds_funcao)
+      VALUES (nu_cnpj, dt_ano, nu_cpfFunc, nu_matricula, im_assinatura, ds_funcao);
+    END IF;
+
+    IF EXISTS (SELECT 1 FROM Item_assinatura_relatorio i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpfFunc
+                  AND i.nu_matricula = nu_matricula AND i.sg_relatorio = sg_relatorio AND i.nu_ordem <=> nu_ordem AND i.dt_inicio <=> dt_inicio) THEN
+      UPDATE Item_assinatura_relatorio i SET i.dt_fim = dt_fim
+       WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpfFunc AND i.nu_matricula = nu_matricula
+         AND i.sg_relatorio = sg_relatorio AND i.nu_ordem <=> nu_ordem AND i.dt_inicio <=> dt_inicio;
+    ELSE
+      INSERT INTO Item_assinatura_relatorio (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sg_relatorio, nu_ordem, dt_inicio, dt_fim, sq_itemassinatura)
+      SELECT nu_cnpj, dt_ano, nu_cpfFunc, nu_matricula, sg_relatorio, nu_ordem, dt_inicio, dt_fim, IFNULL(MAX(i.sq_itemassinatura), 0) + 1
+        FROM Item_assinatura_relatorio i
+       WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpfFunc AND i.nu_matricula = nu_matricula;
+    END IF;
+  END IF;
+END$$
+
+-- A função com que o funcionário assina os relatórios no exercício (AssinaturaRelatorio.getFuncaoAssinatura).
+DROP PROCEDURE IF EXISTS pd_ObterFuncaoAssinatura$$
+CREATE PROCEDURE pd_ObterFuncaoAssinatura(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT a.ds_funcao
+    FROM Assinatura_relatorio a
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_cpffunc = nu_cpfFunc AND a.nu_matricula = nu_matricula;
+END$$
+
+-- O cargo do funcionário (Funcionario.getCargoAtual: a tela do assinante mostra o cargo de quem assina).
+DROP PROCEDURE IF EXISTS pd_RH_ObterCargoAtual$$
+CREATE PROCEDURE pd_RH_ObterCargoAtual(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT c.nm_cargo
+    FROM Funcionario f
+    JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+   WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+END$$
+
+-- Os dados básicos do funcionário (Funcionario.ConsultarBasico: a admissão do assinante que a tela confere).
+DROP PROCEDURE IF EXISTS pd_RH_ConsultarBasico$$
+CREATE PROCEDURE pd_RH_ConsultarBasico(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT f.nu_cnpj, f.nu_cpffunc, f.nu_cpffunc AS nu_cpfFunc, f.nu_matricula, f.nm_funcionario, f.dt_admissao, f.cd_cargo, f.nu_crc
+    FROM Funcionario f
+   WHERE f.nu_cnpj = nu_cnpj
+     AND (IFNULL(nu_cpfFunc, '') = '' OR f.nu_cpffunc = nu_cpfFunc)
+     AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula)
+     AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
+   ORDER BY f.nm_funcionario;
+END$$
+
+DELIMITER ;

@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using _ixvivex.Tauro.Components;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// As telas gerais do sistema que a janela principal abre (assinaturas e relações dos relatórios, relatórios
+    /// dinâmicos, backup e migração, parâmetros do exercício anterior, dados iniciais, gráficos, alertas, área do
+    /// cliente), como os botões da faixa as abrem.
+    /// </summary>
+    public partial class GERTests
+    {
+        /// <summary>
+        /// Abre o diálogo modal que a tela mostrar (ShowDialog) e o preenche quando ele aparecer.
+        /// </summary>
+        private static Timer AoAbrir<T>(Action<T> preencher) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                T dialogo = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialogo == null) return;
+                timer.Stop();
+                preencher(dialogo);
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static void FuncionarioAssinante()
+        {
+            Executar(@"INSERT IGNORE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, dt_admissao, fl_situacao)
+                       VALUES ('" + CNPJ + "', '52998224725', '7001', 'Maria das Assinaturas', '2015-02-01', 1)");
+        }
+
+        [Fact]
+        public void AssinaturaRelatorio_AssinanteGravadoSaiNoRelatorioERetirado()
+        {
+            FuncionarioAssinante();
+            Executar(@"DELETE FROM Item_assinatura_relatorio WHERE nu_cnpj = '" + CNPJ + @"' AND sg_relatorio = 'relNotaFornecedor';
+                       DELETE FROM Fornecedor_credor WHERE nu_cnpj = '" + CNPJ + @"' AND nu_cnpjcpffornecredor = '71429488000190';
+                       INSERT INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor, ds_endereco, sg_uf, cd_municipio)
+                       VALUES ('" + CNPJ + "', '71429488000190', 'Papelaria Assinada Ltda', 'Rua da Frente', 'SE', '2800308')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAssinaturaRelatorio tela = Abrir(new frmCadAssinaturaRelatorio());
+                try
+                {
+                    Texto(tela, "txtFiltroRelatorio", "relNotaFornecedor");
+                    ListBox relatorios = Controle<ListBox>(tela, "lstRelatorios");
+                    relatorios.SelectedItem = "relNotaFornecedor";
+
+                    using (AoAbrir<frmRelatorioAssinaturaFuncionario>(d =>
+                    {
+                        Texto(d, "dlFuncionario", "52998224725");
+                        Texto(d, "txtFuncao", "Secretária de Administração");
+                        Texto(d, "txtDataInicio", "01/01/" + ANO);
+                        Controle<Button>(d, "btnOK").PerformClick();
+                    }))
+                    {
+                        Clicar(tela, "btnAdicionar");
+                        Processar(300);
+                    }
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridAssinatura").Rows.Count);
+                    Clicar(tela, "btnGravar");
+
+                    DataTable itens = Consulta("SELECT i.nu_matricula, i.nu_ordem, i.dt_inicio, a.ds_funcao FROM Item_assinatura_relatorio i JOIN Assinatura_relatorio a ON a.nu_cnpj = i.nu_cnpj AND a.dt_ano = i.dt_ano AND a.nu_cpffunc = i.nu_cpffunc AND a.nu_matricula = i.nu_matricula WHERE i.nu_cnpj = '" + CNPJ + "' AND i.dt_ano = '" + ANO + "' AND i.sg_relatorio = 'relNotaFornecedor'");
+                    Assert.True(itens.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("7001", itens.Rows[0]["nu_matricula"]);
+                    Assert.Equal(1, Convert.ToInt32(itens.Rows[0]["nu_ordem"]));
+                    Assert.Equal(new DateTime(int.Parse(ANO), 1, 1), Convert.ToDateTime(itens.Rows[0]["dt_inicio"]));
+                    Assert.Equal("Secretária de Administração", itens.Rows[0]["ds_funcao"]);
+
+                    // o certificado do fornecedor sai com quem o assina
+                    frmCadFornecedor fornecedor = Abrir(new frmCadFornecedor());
+                    try
+                    {
+                        Clicar(fornecedor, "btnConsultar");
+                        Texto(fornecedor, "txtBuscar", "Papelaria Assinada");
+                        Clicar(fornecedor, "btnBuscar");
+                        Clicar(fornecedor, "btnRetornar");
+                        Clicar(fornecedor, "btnImprimir");
+                        string relatorio = RelatorioAberto();
+                        Assert.Contains("Papelaria Assinada Ltda", relatorio);
+                        Assert.Contains("Maria das Assinaturas", relatorio);
+                        Assert.Contains("Secretária de Administração", relatorio);
+                    }
+                    finally
+                    {
+                        Fechar(fornecedor);
+                    }
+
+                    // retirada e gravada, a assinatura sai do relatório
+                    Controle<DataGridView>(tela, "gridAssinatura").CurrentCell = Controle<DataGridView>(tela, "gridAssinatura").Rows[0].Cells[1];
+                    Clicar(tela, "btnRemover");
+                    Clicar(tela, "btnGravar");
+                    Assert.Equal(0L, Convert.ToInt64(Valor("SELECT COUNT(*) FROM Item_assinatura_relatorio WHERE nu_cnpj = '" + CNPJ + "' AND sg_relatorio = 'relNotaFornecedor'")));
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+    }
+}
