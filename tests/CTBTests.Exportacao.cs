@@ -57,8 +57,9 @@ namespace Contabilis.Tests
                 {
                     Form lista = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "frmDataList" && f.Visible);
                     if (lista == null) return;
+                    DataGridView grade = Todos(lista).OfType<DataGridView>().SingleOrDefault();
+                    if (grade == null || grade.Rows.Count == 0) return;
                     Abertas++;
-                    DataGridView grade = Todos(lista).OfType<DataGridView>().Single();
                     grade.SelectAll();
                     Todos(lista).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
                 };
@@ -70,6 +71,17 @@ namespace Contabilis.Tests
                 timer.Stop();
                 timer.Dispose();
             }
+        }
+
+        /// <summary>
+        /// Tira do exercício os movimentos sem conta ou sem valor que outros testes deixam e que o check list da
+        /// exportação acusa (a tela não exporta com falha no check list).
+        /// </summary>
+        private static void CheckListSemFalha()
+        {
+            Executar("DELETE FROM Movimentacao_bancaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND IFNULL(nu_contacorrente, '') = ''; " +
+                     "DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND (IFNULL(cd_contacontabildebitada, '') = '' " +
+                     "OR IFNULL(cd_contacontabilcreditada, '') = '' OR IFNULL(vl_movimentacao, 0) <= 0)");
         }
 
         /// <summary>
@@ -120,6 +132,7 @@ namespace Contabilis.Tests
         public void ExportacaoSisap_OrcamentoDaUnidadeGravadoNosArquivosDoTribunal()
         {
             OrcamentoExportado();
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_sisap_orcamento");
             using (Mensagens mensagens = new Mensagens())
             using (EscolhaNaLista lista = new EscolhaNaLista())
@@ -181,6 +194,7 @@ namespace Contabilis.Tests
                     TpLancamento = "2", DtAnomes = ANO + (mes + 1).ToString("00")
                 }.Inserir();
             }
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_sisap_mensal");
             using (Mensagens mensagens = new Mensagens())
             using (EscolhaNaLista lista = new EscolhaNaLista())
@@ -211,6 +225,79 @@ namespace Contabilis.Tests
             string[] credores = Arquivo(pasta, "CadPart.txt");
             Assert.Contains("J12345678000190Papelaria Central Ltda".PadRight(115) + "Rua Itabaiana, 120".PadRight(100) + "Centro".PadRight(50) + "2800308SE49010000", credores);
             Assert.Contains(credores, l => l.StartsWith("F00012345678909Jose da Silva "));
+        }
+
+        /// <summary>
+        /// Um empenho de março da ação 2001 (do orçamento de teste), gravado pela classe de negócio com um item, e a sua
+        /// liquidação (com nota fiscal) e o seu pagamento ao credor dado, com a retenção dada.
+        /// </summary>
+        private static Empenho EmpenhoLiquidadoEPago(string credor, double valor, double retencao)
+        {
+            Executar("DELETE FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cnpjcpffornecredor = '" + credor + "'");
+            DataTable itens = new DataTable();
+            foreach (string c in new[] { "sg_Unidade", "nm_produto", "ds_produto", "sq_produto", "qt_ItemEmpenho", "vl_ItemEmpenho", "vl_total", "nm_itemEmpenho" })
+                itens.Columns.Add(c);
+            itens.Rows.Add("UN", "Serviço de manutenção", "Manutenção predial", "", "1", valor.ToString("0.00", new System.Globalization.CultureInfo("pt-BR")), valor.ToString(), "Serviço de manutenção");
+            Empenho empenho = new Empenho
+            {
+                NuCnpj = CNPJ, DtAno = ANO, NuCnpjcpffornecredor = credor, DtEmissao = new DateTime(int.Parse(ANO), 3, 5), DtAnomes = ANO + "03",
+                VlEmpenho = valor, TpEmpenho = "1", CdAcao = "2001", CdItemdespesa = "33903000", CdFonterecurso = "1500000", SgUf = "SE",
+                DsEmpenho = "Manutenção da escola", ItemEmpenho = itens
+            };
+            empenho.InserirCompleto();
+            string ug = "'" + CNPJ + "', '" + ANO + "'";
+            int liquidacao = 9300 + empenho.SqEmpenho % 100, pagamento = 9300 + empenho.SqEmpenho % 100;
+            Executar("DELETE FROM Liquidacao_empenho WHERE nu_cnpj = '" + CNPJ + "' AND sq_liquidacao = " + liquidacao + "; DELETE FROM Nota_fiscal WHERE nu_cnpj = '" + CNPJ + "' AND sq_liquidacao = " + liquidacao + ";" +
+                     "DELETE FROM Nota_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND sq_notapag = " + pagamento + "; DELETE FROM Item_pagamento_liquidacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_notapag = " + pagamento + ";" +
+                     "DELETE FROM Retencao_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND sq_notapag = " + pagamento + ";" +
+                     "INSERT INTO Liquidacao_empenho (sq_liquidacao, nu_cnpj, dt_ano, dt_liquidacao, sq_empenho, tp_documento, vl_liquidacao, vl_retido, dt_anomes) VALUES (" +
+                     liquidacao + ", " + ug + ", '" + ANO + "-03-20', " + empenho.SqEmpenho + ", '1', " + valor.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + retencao.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + ANO + "03');" +
+                     "INSERT INTO Nota_fiscal (nu_cnpj, dt_ano, sq_liquidacao, sq_notafiscal, nu_notafiscal, nu_serie, sg_uf, dt_emissao, vl_notafiscal) VALUES (" +
+                     ug + ", " + liquidacao + ", 1, '4521', '1', 'SE', '" + ANO + "-03-18', " + valor.ToString(System.Globalization.CultureInfo.InvariantCulture) + ");" +
+                     "INSERT INTO Nota_pagamento (sq_notapag, nu_cnpj, dt_ano, dt_pagamento, sq_empenho, nu_cnpjcpffornecredor, dt_anomes) VALUES (" +
+                     pagamento + ", " + ug + ", '" + ANO + "-03-28', " + empenho.SqEmpenho + ", '" + credor + "', '" + ANO + "03');" +
+                     "INSERT INTO Item_pagamento_liquidacao (nu_cnpj, dt_ano, sq_notapag, sq_liquidacao, cd_eventopcasp, cd_contadebitada, cd_contacreditada, cd_subeventopcasp, vl_pagoliq) VALUES (" +
+                     ug + ", " + pagamento + ", " + liquidacao + ", 0, '', '', 0, " + valor.ToString(System.Globalization.CultureInfo.InvariantCulture) + ");" +
+                     "INSERT INTO Retencao_pagamento (nu_cnpj, dt_ano, sq_notapag, sq_liquidacao, cd_contacontabil, vl_retencao, sq_retencaopag) VALUES (" +
+                     ug + ", " + pagamento + ", " + liquidacao + ", '218810101', " + retencao.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 1)");
+            return empenho;
+        }
+
+        [Fact]
+        public void ExportacaoSisap_EmpenhoLiquidacaoEPagamentoDoMes()
+        {
+            MesAberto(3);
+            OrcamentoExportado();
+            Contas("218810101|Consignações a Pagar|91002");
+            Empenho empenho = EmpenhoLiquidadoEPago("12345678000190", 1800, 198);
+            CheckListSemFalha();
+            string pasta = PastaExportacao("exportacao_sisap_despesa");
+            using (Mensagens mensagens = new Mensagens())
+            using (EscolhaNaLista lista = new EscolhaNaLista())
+            {
+                frmExportacao tela = AbrirPeloBotao<frmExportacao>("btnExportacaoContabilidade_Click");
+                try
+                {
+                    Controle<RadioButton>(tela, "rdbInformeMensal").Checked = true;
+                    Marcar(tela, "Empenho e Restos a Pagar", "Nota de Liquidação", "Nota de Pagamento", "Retenção de Empenho");
+                    Texto(tela, "txtDestino", pasta);
+                    Clicar(tela, "btnExportar");
+                }
+                finally { Fechar(tela); }
+                Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+            }
+
+            string numero = empenho.NuEmpenho.PadLeft(10, '0');
+            // o empenho com a classificação da ação, o elemento e a fonte do TC, o credor, o valor e o histórico
+            Assert.Equal(new[] { numero + "0503" + ANO + "02        02001     12 361 0010      2001      339030    001       " + "J12345678000190" + "1" + "".PadRight(32) +
+                                 "0000000000180000" + "Manutencao da escola" }, Arquivo(pasta, "Empenho.txt").Select(l => l.TrimEnd()).ToArray());
+            Assert.Equal(new[] { numero + "00001" + "Servico de manutencao".PadRight(100) + "UN        " + "00000000000100" + "0000000000180000" }, Arquivo(pasta, "ItemEmp.txt"));
+            Assert.Contains("2003" + ANO + numero + "1 " + "0000000000180000" + "0000000000019800", Arquivo(pasta, "NotaLiq.txt").Single());
+            Assert.EndsWith("4521           1    SE1803" + ANO + "0000000000180000", Arquivo(pasta, "Nota.txt").Single());
+            // o pagamento com o valor pago das liquidações e a retenção na conta do TC
+            Assert.Contains(numero + "12345678000190" + "0000000000180000", Arquivo(pasta, "NotaPag.txt").Single());
+            Assert.EndsWith("218810101           91002     0000000000019800", Arquivo(pasta, "RetenEmp.txt").Single());
+            Assert.Empty(Arquivo(pasta, "AnulaEmp.txt"));
         }
 
         #endregion
@@ -250,6 +337,7 @@ namespace Contabilis.Tests
             Guia(CNPJ, 3, 1000);
             Guia(CNPJ, 2, 40);
             Guia(FUNDO, 3, 300);
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_siga_mensal");
             try
             {
@@ -306,6 +394,7 @@ namespace Contabilis.Tests
                     NuCnpj = CNPJ, DtAno = ANO, SqVeiculo = sqVeiculo, DtAbastecimento = new DateTime(int.Parse(ANO), mes, 8), DtAnomes = ANO + mes.ToString("00"),
                     TpCombustivel = "1", QtAbastecimento = 40, VlUnitario = 5.899, KmAtual = 10000 * mes, NuCnpjcpffornecredor = "12345678000190"
                 }.Inserir();
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_siga_frota");
             try
             {
@@ -364,6 +453,7 @@ namespace Contabilis.Tests
                 DsObjeto = "Fornecimento de material de limpeza", VlTotal = 905, TpModalidade = "1", NuLicitacaodispensa = "5", TpContrato = "1",
                 DtAssinatura = new DateTime(int.Parse(ANO), 3, 25), DtInicio = new DateTime(int.Parse(ANO), 3, 25), DtFim = new DateTime(int.Parse(ANO), 12, 31)
             }.Inserir();
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_siga_licitacao");
             try
             {
@@ -413,6 +503,7 @@ namespace Contabilis.Tests
             Guia(CNPJ, 2, 40, "AL");
             Guia(CNPJ, 3, 1000, "AL");
             Guia(CNPJ, 4, 300, "AL");
+            CheckListSemFalha();
             string pasta = PastaExportacao("exportacao_sicap_bimestre");
             try
             {
@@ -454,6 +545,330 @@ namespace Contabilis.Tests
             Assert.Equal("100", balancete.Element("codigoRecursoVinculado").Value);
             Assert.Equal("9000.00", balancete.Element("valorPrevisto").Value);
             Assert.Equal("1340.00", balancete.Element("valorArrecadado").Value);
+        }
+
+        [Fact]
+        public void ExportacaoSicap_AtivoPermanenteEBensVinculadosDoBimestrePelaTelaDoPatrimonio()
+        {
+            string uf = frmPrincipal.sg_uf;
+            Executar("DELETE FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND nu_patrimonio IN ('000101', '000102', '000103')");
+            foreach (string[] bem in new[] { new[] { "000101", "1", "Mesa de escritório" }, new[] { "000102", "3", "Notebook" }, new[] { "000103", "5", "Impressora" } })
+                new Patrimonio
+                {
+                    NuCnpj = CNPJ, DtAno = ANO, NuPatrimonio = bem[0], DsComplemento = bem[2], TpBem = "1", TpEstado = "1", TpEntrada = "1",
+                    DtTombo = new DateTime(int.Parse(ANO), int.Parse(bem[1]), 15), VlPatrimonio = 1000 * int.Parse(bem[1]),
+                    NuEmpenho = bem[0] == "000101" ? (int?)null : 40 + int.Parse(bem[1]), DtAnoempenho = ANO, NuCnpjcpffornecredor = "12345678000190"
+                }.InserirCompleto();
+            CheckListSemFalha();
+            string pasta = PastaExportacao("exportacao_sicap_patrimonio");
+            try
+            {
+                frmPrincipal.sg_uf = "AL";
+                using (Mensagens mensagens = new Mensagens())
+                {
+                    frmExportacaoPatrimonio tela = AbrirPeloBotao<frmExportacaoPatrimonio>("btnExportacaoPatrimonio_Click");
+                    try
+                    {
+                        Assert.Equal(new[] { "Ativo Permanente", "Bem Vinculado" }, Controle<CheckedListBox>(tela, "chkListEstagio").Items.Cast<object>().Select(o => o.ToString()).ToArray());
+                        Controle<ComboBox>(tela, "cbbMes").SelectedItem = "MARÇO-ABRIL";
+                        Marcar(tela, "Ativo Permanente", "Bem Vinculado");
+                        Clicar(tela, "btnCheckList");
+                        Texto(tela, "txtDestino", pasta);
+                        Clicar(tela, "btnExportar");
+                    }
+                    finally { Fechar(tela); }
+                    Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+                }
+            }
+            finally { frmPrincipal.sg_uf = uf; }
+
+            Func<string, string[]> tombos = nome =>
+            {
+                string arquivo = Directory.GetFiles(pasta, "*", SearchOption.AllDirectories).Single(f => f.EndsWith(nome + ".xml"));
+                using (Stream leitura = File.OpenRead(arquivo))
+                    return System.Xml.Linq.XDocument.Load(leitura).Root.Elements(nome).Select(r => r.Element("numeroTombamento").Value).ToArray();
+            };
+            // o ativo no fim de abril (o bem de maio ainda não); os vinculados a empenho tombados no bimestre
+            Assert.Equal(new[] { "000101", "000102" }, tombos("AtivoPermanente"));
+            Assert.Equal(new[] { "000102" }, tombos("BemVinculado"));
+        }
+
+        #endregion
+
+        #region SICONFI, SIOPS e informes mensais
+
+        /// <summary>
+        /// Um lançamento contábil gravado pela classe de negócio no dia 10 do mês dado.
+        /// </summary>
+        private static void Lancamento(int mes, string debito, string credito, double valor, string fonte = null)
+        {
+            new MovimentacaoContabil
+            {
+                NuCnpj = CNPJ, DtAno = ANO, DtMovimentacao = new DateTime(int.Parse(ANO), mes, 10), CdContacontabildebitada = debito,
+                CdContacontabilcreditada = credito, VlMovimentacao = valor, NuDocumento = "9" + mes, DsMovimentacao = "Lançamento de teste",
+                TpLancamento = "2", DtAnomes = ANO + mes.ToString("00"), CdFonterecursodebito = fonte, CdFonterecursocredito = fonte
+            }.Inserir();
+        }
+
+        [Fact]
+        public void ExportacaoSiconfi_MatrizDeSaldosDoMesCompactadaComSaldoInicialMovimentoEFinal()
+        {
+            MesAberto(3);
+            Contas("111110199|Caixa Geral|91001", "218810101|Consignações a Pagar|91002");
+            Executar("DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+            Lancamento(2, "111110199", "218810101", 500, "1500000");
+            Lancamento(3, "111110199", "218810101", 120.5, "1500000");
+            Lancamento(3, "218810101", "111110199", 20, "1500000");
+            CheckListSemFalha();
+            string pasta = PastaExportacao("exportacao_siconfi");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmExportacao tela = AbrirPeloBotao<frmExportacao>("btnExportacaoContabilidade_Click");
+                try
+                {
+                    Controle<RadioButton>(tela, "rbSICONFI").Checked = true;
+                    Assert.Equal(new[] { "SICONFI - Matriz de Saldos Contábeis" }, Controle<CheckedListBox>(tela, "chkListEstagio").Items.Cast<object>().Select(o => o.ToString()).ToArray());
+                    Controle<ComboBox>(tela, "cbbMes").SelectedItem = "Março";
+                    Marcar(tela, "SICONFI - Matriz de Saldos Contábeis");
+                    Texto(tela, "txtDestino", pasta);
+                    Clicar(tela, "btnExportar");
+                }
+                finally { Fechar(tela); }
+                Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+            }
+
+            // a tela compacta o CSV no SICONFI-MSC.zip da pasta SICONFI da unidade e apaga o CSV
+            string[] arquivos = Directory.GetFiles(pasta, "*", SearchOption.AllDirectories);
+            string zip = arquivos.Single();
+            Assert.EndsWith("SICONFI-MSC.zip", zip);
+            Assert.Contains("/SICONFI/PME Aracaju/" + ANO + "/", zip.Replace('\\', '/'));
+            string[] linhas;
+            using (Ionic.Zip.ZipFile arquivo = Ionic.Zip.ZipFile.Read(zip))
+            using (StreamReader leitor = new StreamReader(arquivo.Single().OpenReader()))
+                linhas = leitor.ReadToEnd().Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal(new[]
+            {
+                "2800308EX;" + ANO + "-03",
+                "CONTA;IC1;TIPO1;IC2;TIPO2;VALOR;TIPO_VALOR;NATUREZA_VALOR",
+                "111110199;001;PO;1500000;FR;500.00;beginning_balance;D",
+                "111110199;001;PO;1500000;FR;120.50;period_change;D",
+                "111110199;001;PO;1500000;FR;20.00;period_change;C",
+                "111110199;001;PO;1500000;FR;600.50;ending_balance;D",
+                "218810101;001;PO;1500000;FR;500.00;beginning_balance;C",
+                "218810101;001;PO;1500000;FR;20.00;period_change;D",
+                "218810101;001;PO;1500000;FR;120.50;period_change;C",
+                "218810101;001;PO;1500000;FR;600.50;ending_balance;C"
+            }, linhas);
+        }
+
+        [Fact]
+        public void ExportacaoSiops_ReceitaPorLinhaDoSiopsAcumuladaAteOBimestre()
+        {
+            MesAberto(4);
+            Executar("DELETE FROM Guia_recolhimento WHERE dt_ano = '" + ANO + "'; DELETE FROM Item_guia_recolhimento WHERE dt_ano = '" + ANO + "';" +
+                     "DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto, dt_anomes) VALUES ('" + CNPJ + "', '" + ANO + "', '11125001', 'SE', '1500000', 9000, '" + ANO + "14');" +
+                     "REPLACE INTO Item_receita_siops (cd_itemreceita, dt_anocriacao, nm_itemreceita, nu_linhaexportacao) VALUES ('1.1.1.2.50', '2010', 'IPTU', 7);" +
+                     "REPLACE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc, cd_itemreceitasiops) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', '11125001', 'IPTU', 'S', 'SE', '1112500100', '1.1.1.2.50')");
+            Guia(CNPJ, 1, 100, "SE");
+            Guia(CNPJ, 3, 1000, "SE");
+            Guia(CNPJ, 4, 300, "SE");
+            CheckListSemFalha();
+            string pasta = PastaExportacao("exportacao_siops");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmExportacao tela = AbrirPeloBotao<frmExportacao>("btnExportacaoContabilidade_Click");
+                try
+                {
+                    Controle<RadioButton>(tela, "rdbSIOPS").Checked = true;
+                    Controle<ComboBox>(tela, "cbbMes").SelectedItem = "JANEIRO-FEVEREIRO";
+                    Marcar(tela, "Receita Orçamentária");
+                    Texto(tela, "txtDestino", pasta);
+                    Clicar(tela, "btnExportar");
+                }
+                finally { Fechar(tela); }
+                Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+            }
+
+            // o arquivo do município (IBGE sem o dígito) e da versão do bimestre; a receita arrecadada até fevereiro
+            Assert.Equal(new[] { "7;9000.00;9000.00;100.00" }, Arquivo(pasta, "EXP_17_M280030_" + ANO + "01_Receita.IMPT"));
+        }
+
+        [Fact]
+        public void InformesMensais_ResumoDoMesImpressoPelaTelaDeExportacao()
+        {
+            MesAberto(3);
+            Executar("DELETE FROM Guia_recolhimento WHERE dt_ano = '" + ANO + "'; DELETE FROM Item_guia_recolhimento WHERE dt_ano = '" + ANO + "';" +
+                     "DELETE FROM Movimentacao_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+            Guia(CNPJ, 3, 1000, "SE");
+            Guia(CNPJ, 3, 250.5, "SE");
+            Lancamento(3, "111110199", "218810101", 75);
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmExportacao tela = AbrirPeloBotao<frmExportacao>("btnExportacaoContabilidade_Click");
+                try
+                {
+                    Controle<RadioButton>(tela, "rdbInformeMensal").Checked = true;
+                    Clicar(tela, "btnInformesMensais");
+                    Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Relatório de Informes Mensais - Março/" + ANO, relatorio);
+                    Assert.Contains("Receita arrecadada   2   1.250,50", relatorio);
+                    Assert.Contains("Lançamentos contábeis   1   75,00", relatorio);
+                }
+                finally { Fechar(tela); }
+                Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+            }
+        }
+
+        #endregion
+
+        #region SEFIP da contabilidade
+
+        [Fact]
+        public void ExportacaoSefip_ContribuinteIndividualPagoNoMesComOInssRetido()
+        {
+            MesAberto(3);
+            OrcamentoExportado();
+            Contas("218810101|Consignações a Pagar|91002");
+            Executar("REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor, nu_pispasep) VALUES ('" + CNPJ + "', '52998224725', 'Carlos Eduardo Lima', '12345678919')");
+            EmpenhoLiquidadoEPago("52998224725", 2000, 220);
+            EmpenhoLiquidadoEPago("12345678000190", 900, 0);
+            CheckListSemFalha();
+            string pasta = PastaExportacao("exportacao_sefip");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmExportacao tela = AbrirPeloBotao<frmExportacao>("btnExportacaoContabilidade_Click");
+                try
+                {
+                    Controle<RadioButton>(tela, "rbSEFIP").Checked = true;
+                    Controle<ComboBox>(tela, "cbbMes").SelectedItem = "Março";
+                    Marcar(tela, "SEFIP");
+                    Texto(tela, "txtDestino", pasta);
+                    Clicar(tela, "btnExportar");
+                }
+                finally { Fechar(tela); }
+                Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+            }
+
+            // registros de 360 posições: o responsável com a competência, a empresa com os totais, o trabalhador (só a pessoa
+            // física: categoria 13, remuneração e INSS descontado) e o fim do arquivo
+            string[] linhas = Arquivo(pasta, "Sefip.re");
+            Assert.All(linhas, l => Assert.Equal(360, l.Length));
+            Assert.Equal(new[] { "00", "10", "30", "90" }, linhas.Select(l => l.Substring(0, 2)).ToArray());
+            Assert.Contains(ANO + "03" + "115", linhas[0]);
+            Assert.Equal("301" + CNPJ + "12345678919" + "13" + "Carlos Eduardo Lima".PadRight(70) + "52998224725" + "000000000200000" + "000000000022000", linhas[2].TrimEnd());
+        }
+
+        #endregion
+
+        #region Sagres (TCE-SE)
+
+        [Fact]
+        public void ExportacaoSagres_OrcamentoAnualNoPacoteZipDoSagres()
+        {
+            MesAberto(3);
+            OrcamentoExportado();
+            CheckListSemFalha();
+            string pasta = PastaExportacao("exportacao_sagres");
+            string pacote = Path.Combine(pasta, "Sagres-" + CNPJ + "-" + ANO + "03.zip");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmSagresExportacao tela = AbrirPeloBotao<frmSagresExportacao>("btnExportacaoSagres_Click");
+                try
+                {
+                    Texto(tela, "txtDiretorio", pasta);
+                    Controle<ComboBox>(tela, "cbbMes").SelectedIndex = 3;
+                    Controle<ComboBox>(tela, "cbbPrestacaoConta").SelectedValue = "5";
+                    Controle<ComboBox>(tela, "cbbTipoEntrega").SelectedValue = "1";
+                    Clicar(tela, "btnProximo");
+                    // o check list da tela corre num temporizador e libera o próximo passo sem falhas
+                    Button proximo = Controle<Button>(tela, "btnProximo");
+                    for (int i = 0; i < 150 && !proximo.Enabled; i++) Processar(100);
+                    Assert.True(proximo.Enabled, string.Join(" | ", mensagens.Lidas));
+                    Clicar(tela, "btnProximo");
+                    for (int i = 0; i < 150 && !mensagens.Lidas.Any(); i++) Processar(100);
+                }
+                finally { Fechar(tela); }
+                Assert.Equal(new[] { "Exportação concluída: Exportação concluída com sucesso." }, mensagens.Lidas);
+            }
+
+            // um XML por arquivo do tipo Anual: o do orçamento, com o cabeçalho, as dotações e a receita prevista
+            System.Xml.Linq.XDocument xml;
+            using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(pacote))
+            {
+                Assert.Equal(new[] { "Orcamento.xml" }, zip.Select(z => z.FileName).ToArray());
+                using (Stream leitura = zip.Single().OpenReader()) xml = System.Xml.Linq.XDocument.Load(leitura);
+            }
+            System.Xml.Linq.XNamespace orc = "http://www.tce.se.gov.br/sagres/" + ANO + "/orcamento";
+            Assert.Equal(orc + "Orcamento", xml.Root.Name);
+            Assert.Equal(CNPJ, xml.Root.Element(orc + "PrestacaoContas").Element("CNPJ").Value);
+            System.Xml.Linq.XElement dotacao = xml.Root.Elements(orc + "Dotacao").Single();
+            Assert.Equal("2001", dotacao.Element("Acao").Value);
+            Assert.Equal("339030", dotacao.Element("ElementoDespesa").Value);
+            Assert.Equal("800000,00", dotacao.Element("Valor").Value);
+            Assert.Equal("950000,00", xml.Root.Elements(orc + "Receita").Single().Element("Valor").Value);
+        }
+
+        #endregion
+
+        #region Fitas de convênio bancário
+
+        [Fact]
+        public void FitaConvenio_LiquidoDaFolhaDoMesNoArquivoDoBancoComOEspelho()
+        {
+            Executar("DELETE FROM Folha WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Item_folha WHERE nu_cnpj = '" + CNPJ + "';" +
+                     "DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc IN ('11144477735', '22255588846');" +
+                     "DELETE FROM Evento_financeiro WHERE nu_cnpj = '" + CNPJ + "' AND sq_evento IN (9001, 9002);" +
+                     "INSERT INTO Evento_financeiro (sq_evento, nu_cnpj, nm_evento, tp_evento) VALUES (9001, '" + CNPJ + "', 'Salário', 'P'), (9002, '" + CNPJ + "', 'INSS', 'D');" +
+                     "INSERT INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, cd_banco, cd_agencia, nu_contacorrente) VALUES " +
+                     "('" + CNPJ + "', '11144477735', '101', 'Ana Lúcia Prado', '001', '3344', '55667-8'), ('" + CNPJ + "', '22255588846', '102', 'Bruno Reis', '104', '0101', '998-1');" +
+                     "INSERT INTO Folha (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, dt_anomes) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', '11144477735', '101', 1, '" + ANO + "03'), ('" + CNPJ + "', '" + ANO + "', '22255588846', '102', 1, '" + ANO + "03')," +
+                     "('" + CNPJ + "', '" + ANO + "', '11144477735', '101', 2, '" + ANO + "02');" +
+                     "INSERT INTO Item_folha (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_itemfolha, sq_evento, vl_itemlancamento) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', '11144477735', '101', 1, 1, '9001', 3200), ('" + CNPJ + "', '" + ANO + "', '11144477735', '101', 1, 2, '9002', 352.5)," +
+                     "('" + CNPJ + "', '" + ANO + "', '22255588846', '102', 1, 1, '9001', 1800), ('" + CNPJ + "', '" + ANO + "', '11144477735', '101', 2, 1, '9001', 3100)");
+            CheckListSemFalha();
+            string pasta = PastaExportacao("exportacao_fita_convenio");
+            CheckedListBox bancos = new CheckedListBox();
+            // como a aba Bancos da exportação do RH a monta e a chama
+            Exportacao exportacao = new Exportacao(bancos, frmPrincipal.sg_uf, CNPJ, ANO);
+            exportacao.setTipoImportacao(TipoExportacao.Banco, 5, frmPrincipal.tp_UnidGestora);
+            Assert.Equal("Brasil", bancos.Items[1].ToString());
+            bancos.SetItemChecked(1, true);
+            exportacao.Empresa = frmPrincipal.nm_unidGestora;
+            exportacao.Federacao = frmPrincipal.federacao;
+            exportacao.flBancos = true;
+            exportacao.ComplementoNome = "7";
+            System.Collections.Hashtable chaves = new System.Collections.Hashtable();
+            chaves["nu_convenio"] = "4455";
+            chaves["tp_ambiente"] = "0";
+            chaves["nu_seqFebraban"] = "7";
+            chaves["cd_banco"] = "001";
+            chaves["cd_agencia"] = "3344";
+            chaves["nu_contaCorrente"] = "12345-6";
+            chaves["dt_pagamento"] = "05/04/" + ANO;
+            using (Mensagens mensagens = new Mensagens())
+            {
+                exportacao.ExportarTxt(pasta, "03", chaves);
+                Processar(200);
+                string espelho = RelatorioAberto();
+                Assert.Contains("Espelho do arquivo remessa", espelho);
+                Assert.Contains("11144477735   101   Ana Lúcia Prado   001   3344   55667-8   2.847,50", espelho);
+                Assert.DoesNotContain("Bruno", espelho);
+                Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+            }
+
+            // o arquivo do Banco do Brasil (CNAB 240) com o sequencial: só quem tem conta no banco, com o líquido de março
+            string[] linhas = Arquivo(pasta, "FBrasil7.txt");
+            Assert.All(linhas, l => Assert.Equal(240, l.Length));
+            Assert.Equal(3, linhas.Length);
+            Assert.StartsWith("0001REMESSA11222333000181Prefeitura Municipal de Exempl00000000000000004455" + "03344" + "12345-6     ", linhas[0]);
+            Assert.EndsWith("000007", linhas[0].TrimEnd());
+            Assert.Equal("1000001" + "11144477735" + "Ana Lucia Prado".PadRight(30) + "001" + "03344" + "55667-8     " + "000" + "0504" + ANO + "000000000284750", linhas[1].TrimEnd());
+            Assert.Equal("9000001" + "000000000000284750", linhas[2].TrimEnd());
         }
 
         #endregion

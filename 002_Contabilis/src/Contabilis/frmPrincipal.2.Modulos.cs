@@ -296,6 +296,34 @@ namespace Contabilis {
 			}
 		}
 
+		private void btnBaseLegal_Click(object sender, EventArgs e) {
+			if (nm_Perfil == "Root") {
+				formulario.Show(new frmCadBaseLegal());
+			} else {
+				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
+
+		private void btnRespContabil_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadRespContabil());
+		}
+
+		private void btnItemReceita_Click(object sender, EventArgs e) {
+			if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
+				formulario.Show(new frmCadElementoReceita());
+			} else {
+				MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
+
+		private void btnUnidGestora_Click(object sender, EventArgs e) {
+			if (nm_Perfil == "Root") {
+				formulario.Show(new frmCadUnidGestora());
+			} else {
+				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
+
 		private void btnCreditoAdicional_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				if (tp_UnidGestora != "005") {
@@ -303,6 +331,14 @@ namespace Contabilis {
 				} else {
 					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
+			}
+		}
+
+		private void btnFechamentoFolha_Click(object sender, EventArgs e) {
+			if (formulario.ShowDialog(new frmEncerramentoMesRH()) == DialogResult.OK) {
+				SetParametrosPrincipal();
+				AtualizarParametrosTela();
+				AlterarMesAposFechamento(5);
 			}
 		}
 	}

@@ -381,6 +381,11 @@ namespace Contabilis {
             formulario.Show(new frmCadAnulacaoCreditoAdicional());
         }
 
+        private void btnProgramacaoFinanceira_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadProgramacaoFinanceira());
+        }
+
         private void btnNotaSoliciDespesaLic_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())
@@ -477,6 +482,36 @@ namespace Contabilis {
         private void btnAssinaturaRelatorio_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadAssinaturaRelatorio());
+        }
+
+        private void btnBloqueioDotacao_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                if (String.IsNullOrEmpty(nu_cnpjSuperior))
+                {
+                    formulario.Show(new frmBloqueioDotacao());
+                }
+                else
+                {
+                    MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+        }
+
+        private void btnCadContrato_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadContrato());
+        }
+
+        private void btnFolhaEmpenho_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmInformeFolhaEmpenho());
+        }
+
+        private void btnFeriado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFeriado());
         }
     }
 }

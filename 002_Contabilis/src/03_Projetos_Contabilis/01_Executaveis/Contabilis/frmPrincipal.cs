@@ -32,11 +32,6 @@ namespace Contabilis
 
         #region Cadastros de Recursos Humanos
 
-        private void btnFeriado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFeriado());
-        }
-
         #endregion
 
         #region Cdastros da Frota
@@ -53,11 +48,6 @@ namespace Contabilis
         #endregion
 
         #region Cadastro de Contratos
-
-        private void btnCadContrato_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadContrato());
-        }
 
         private void btnAtualizacaoLotacao_Click(object sender, EventArgs e)
         {
@@ -208,11 +198,6 @@ namespace Contabilis
             formulario.Show(new frmInformePagamento());
         }
 
-        private void btnFolhaEmpenho_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmInformeFolhaEmpenho());
-        }
-
         private void buttonItem21_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadFeriasCascata());
@@ -251,21 +236,6 @@ namespace Contabilis
         private void btnIntegracao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmIntegracaoItens());
-        }
-
-        private void btnBloqueioDotacao_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                if (String.IsNullOrEmpty(nu_cnpjSuperior))
-                {
-                    formulario.Show(new frmBloqueioDotacao());
-                }
-                else
-                {
-                    MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
         }
 
         private void btnCredenciamento_Click(object sender, EventArgs e)
@@ -329,17 +299,6 @@ namespace Contabilis
                 formulario.ShowDialog(new frmBloqueioEmpOrdinario());
         }
 
-        public static void SetAssinaturaRelatorio(Relatorio relatorio, ref DataSet DsLocal, Hashtable keys)
-        {
-            AssinaturaRelatorio obj = new AssinaturaRelatorio();
-            obj.NuCnpj = frmPrincipal.nu_cnpj;
-            obj.DtAno = anoReferencia;
-            DtItemAssinaturaRelatorio =  obj.getItemAssinaturaRelatorioCompleto();
-            DtImagemAssinaturaRelatorio = obj.getAssinaturaImagem();
-
-            AssinaturaRelatorio.setAssinaturaRelatorio(relatorio, DtItemAssinaturaRelatorio, DtImagemAssinaturaRelatorio, ref DsLocal, keys, false);
-        }
-
         private void btnAnulacaoRP_Click(object sender, EventArgs e)
         {
             if (tp_UnidGestora != "005")
@@ -356,11 +315,6 @@ namespace Contabilis
         {
             if (VerificarBaseEmExecucao())
                 formulario.Show(new frmCadPrestacaoContas());
-        }
-
-        private void btnProgramacaoFinanceira_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadProgramacaoFinanceira());
         }
 
         private void buttonItem11_Click(object sender, EventArgs e)

@@ -329,6 +329,16 @@ namespace Contabilis {
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
+        private void btnCadDispensa_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadDispensa());
+        }
+
+        private void btnComissaoLicitacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadComissao());
+        }
+
         private void btnContaContabil_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao()) formulario.Show(new frmCadContaContabil());
@@ -412,6 +422,36 @@ namespace Contabilis {
         private void btnTransferencia_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadTransferencia());
+        }
+
+        private void btnCadLicitacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLicitacao());
+        }
+
+        private void btnFolhaMensal_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFolhaPagamento());
+        }
+
+        private void btnRelatoriosRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioRH());
+        }
+
+        private void btnLancamentoCascata_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLancamentoCascata());
+        }
+
+        private void btnExportacaoRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmExportacaoRH());
+        }
+
+        private void btnImportacaoRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmImportacaoRH());
         }
     }
 }

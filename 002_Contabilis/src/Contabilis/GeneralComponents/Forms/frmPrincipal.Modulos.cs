@@ -532,6 +532,44 @@ namespace Contabilis {
             formulario.Show(new frmCadOcorrenciaFuncionario());
         }
 
+        private void btnCronogramaReceita_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCronogramaReceita());
+        }
+
+        private void btnCronogramaDespesaOrc_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCronogramaDespesa(), "DespesaOrc");
+        }
+
+        private void btnCronogramaDespesaFinan_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCronogramaDespesa(frmCronogramaDespesa.TipoCronogramaDespesa.Financeiro), "DespesaFin");
+        }
+
+        private void btnRemanejamento_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmCadRemanejamento());
+            }
+        }
+
+        private void btnConversaoContaContabil_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                if (string.IsNullOrEmpty(nu_cnpjSuperior))
+                {
+                    formulario.Show(new frmConversaoContaContabil());
+                }
+                else
+                {
+                    MessageBox.Show("Funcionalidade disponível apenas na base consolidadora.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+        }
+
         private void btnTipoTransferencia_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadTipoTransferencia());
@@ -561,6 +599,32 @@ namespace Contabilis {
         private void btnBox_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadBox());
+        }
+
+        private void brnCadLicitacaoDivisaoCotaEPPME_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLicitacaoDivisaoCotaEPPME());
+        }
+
+        private void btnImpressaoContraCheque_Click(object sender, EventArgs e)
+        {
+            if (formulario.EstaNoModulo("frmImpressaoContraCheque", 5))
+            {
+                var frmImpressaoContraCheque = new frmRelatorioRH();
+                var method = frmImpressaoContraCheque.GetType().GetMethod("btnFiltrar_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (method != null)
+                {
+                    method.Invoke(frmImpressaoContraCheque, new object[] { sender, e });
+                }
+                else
+                {
+                    MessageBox.Show("Método de filtro não está disponível no Relatório!", "Método não encontrado", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+            else
+            {
+                MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }
