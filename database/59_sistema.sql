@@ -77,3 +77,53 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- Backup (frmBackup, Backup.getModulo / getTabelaPorModulos): as tabelas de cada módulo que o backup grava, uma
+-- linha por tabela (as que existem no banco). O backup lê de cada uma os registros da unidade gestora e do exercício.
+CREATE TABLE IF NOT EXISTS Tabela_sistema (
+  nm_tabela VARCHAR(64) NOT NULL,
+  sq_sistema INT NOT NULL,
+  PRIMARY KEY (nm_tabela, sq_sistema)
+);
+
+INSERT IGNORE INTO Tabela_sistema (nm_tabela, sq_sistema)
+SELECT t.TABLE_NAME, m.sq_sistema
+  FROM information_schema.TABLES t
+  JOIN (SELECT 2 AS sq_sistema, 'Conta_contabil,Conta_corrente,Fornecedor_credor,Empenho,Item_empenho,Liquidacao_empenho,Pagamento_liquidacao,Contas_apagar,Lancamento,Item_lancamento,Movimentacao_bancaria' AS tabelas
+        UNION ALL SELECT 3, 'Almoxarifado,Produto,Produto_almoxarifado,Requisicao,Item_requisicao,Baixa_requisicao,Movimentacao_produto'
+        UNION ALL SELECT 4, 'Veiculo,Abastecimento,Manutencao_veiculo'
+        UNION ALL SELECT 5, 'Cargo,Funcionario,Lotacao_funcionario,Dependente,ferias,Folha,Item_folha'
+        UNION ALL SELECT 8, 'Patrimonio,Incorporacao,Baixa_patrimonio,Transferencia'
+        UNION ALL SELECT 16, 'Licitacao,Item_licitacao,Contrato'
+        UNION ALL SELECT 20, 'Contribuinte,Imovel,Economico,Credito_areceber,Nota_fiscal'
+        UNION ALL SELECT 21, 'Interessado,Processo,Movimentacao_processo'
+        UNION ALL SELECT 26, 'Ppa,Ldo,Programa,Acao,Orgao,Unid_orcamentaria,Dotacao,Orcamento') m
+    ON FIND_IN_SET(t.TABLE_NAME, m.tabelas) > 0
+ WHERE t.TABLE_SCHEMA = DATABASE() AND t.TABLE_TYPE = 'BASE TABLE';
+
+DELIMITER $$
+
+-- Os módulos que a unidade gestora usa e de que há tabelas para o backup (Backup.getModulo).
+DROP PROCEDURE IF EXISTS pd_BackupModulo$$
+CREATE PROCEDURE pd_BackupModulo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT s.sq_sistema, s.nm_sistema
+    FROM Unid_gestora_sistema u
+    JOIN Sistema s ON s.sq_sistema = u.sq_sistema
+   WHERE u.nu_cnpj = nu_cnpj
+     AND EXISTS (SELECT 1 FROM Tabela_sistema t WHERE t.sq_sistema = s.sq_sistema)
+   ORDER BY s.nm_sistema;
+END$$
+
+-- As tabelas e as colunas dos módulos escolhidos, passados como '2|3|' (Backup.getTabelaPorModulos).
+DROP PROCEDURE IF EXISTS pd_BackupTabelas$$
+CREATE PROCEDURE pd_BackupTabelas(IN modulos VARCHAR(1000))
+BEGIN
+  SELECT DISTINCT c.TABLE_NAME AS table_name, c.COLUMN_NAME AS column_name, c.ORDINAL_POSITION
+    FROM Tabela_sistema t
+    JOIN information_schema.COLUMNS c ON c.TABLE_SCHEMA = DATABASE() AND c.TABLE_NAME = t.nm_tabela
+   WHERE FIND_IN_SET(t.sq_sistema, REPLACE(modulos, '|', ',')) > 0
+   ORDER BY c.TABLE_NAME, c.ORDINAL_POSITION;
+END$$
+
+DELIMITER ;

@@ -113,5 +113,65 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// Clica o botão da faixa de opções da janela principal, como o usuário.
+        /// </summary>
+        private static void ClicarFaixa(frmPrincipal principal, string botao)
+        {
+            typeof(DevComponents.DotNetBar.BaseItem).GetMethod("RaiseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(Campo<DevComponents.DotNetBar.BaseItem>(principal, botao), null);
+        }
+
+        [Fact]
+        public void Backup_ModuloMarcadoGravaOZipComAsTabelasDaUnidade()
+        {
+            Executar(@"INSERT IGNORE INTO Veiculo (nu_cnpj, sq_veiculo, nu_placa) VALUES ('" + CNPJ + "', 9701, 'BKP9A01')");
+            string pasta = Path.Combine(Path.GetTempPath(), "backup_teste_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                try
+                {
+                    string[] arquivos = new string[0];
+                    using (AoAbrir<frmBackup>(d =>
+                    {
+                        CheckedListBox modulos = Controle<CheckedListBox>(d, "clbModulos");
+                        for (int i = 0; i < modulos.Items.Count; i++)
+                            modulos.SetItemChecked(i, modulos.Items[i].ToString() == "Frota");
+                        Texto(d, "txtCaminho", pasta);
+                        Controle<Button>(d, "btnIniciar").PerformClick();
+                        DateTime fim = DateTime.Now.AddSeconds(20);
+                        while (DateTime.Now < fim && (arquivos = Directory.GetFiles(pasta, "Backup_Contabilis_*.zip")).Length == 0)
+                            Processar(100);
+                        Processar(200);
+                        d.Close();
+                    }))
+                    {
+                        ClicarFaixa(principal, "btnBackup");
+                    }
+                    Assert.True(arquivos.Length == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("Backup concluído"));
+                    using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(arquivos[0]))
+                    {
+                        Assert.Contains(zip.EntryFileNames, n => n == "Veiculo.xml");
+                        Assert.DoesNotContain(zip.EntryFileNames, n => n == "Funcionario.xml");
+                        using (MemoryStream xml = new MemoryStream())
+                        {
+                            zip["Veiculo.xml"].Extract(xml);
+                            string texto = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(xml.ToArray());
+                            Assert.Contains("<nu_placa>BKP9A01</nu_placa>", texto);
+                        }
+                    }
+                    Assert.Empty(Directory.GetFiles(pasta, "*.xml"));
+                }
+                finally
+                {
+                    Programa.Fechar(principal);
+                    Directory.Delete(pasta, true);
+                }
+            }
+        }
     }
 }

@@ -434,8 +434,11 @@ namespace _ixvivex.Dados
         /// </summary>
         private static string CatalogoSqlServer(string sql)
         {
-            return System.Text.RegularExpressions.Regex.Replace(sql, @"dbo\.sysobjects\s*(\(\s*nolock\s*\))?",
+            sql = System.Text.RegularExpressions.Regex.Replace(sql, @"dbo\.sysobjects\s*(\(\s*nolock\s*\))?",
                 "(SELECT ROUTINE_NAME AS name, 'P' AS xtype FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = DATABASE() AND ROUTINE_TYPE = 'PROCEDURE') sysobjects",
+                System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            //a dica nolock das outras tabelas ("from Tabela (nolock)", o backup) não existe no MariaDB: a leitura já não bloqueia
+            return System.Text.RegularExpressions.Regex.Replace(sql, @"\s*(with\s*)?\(\s*nolock\s*\)", "",
                 System.Text.RegularExpressions.RegexOptions.IgnoreCase);
         }
 

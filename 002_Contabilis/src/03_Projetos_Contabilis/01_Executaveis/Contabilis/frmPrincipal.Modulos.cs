@@ -513,5 +513,17 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadFeriado());
         }
+
+        private void btnBackup_Click(object sender, EventArgs e)
+        {
+            if (UsuarioRoot)
+            {
+                formulario.ShowDialog(new frmBackup());
+            }
+            else
+            {
+                MessageBox.Show("Funcionalidade em manuntenção.", "Backup indisponível", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
     }
 }

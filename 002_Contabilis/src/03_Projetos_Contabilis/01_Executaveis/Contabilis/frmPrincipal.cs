@@ -82,18 +82,6 @@ namespace Contabilis
             
         }
 
-        private void btnBackup_Click(object sender, EventArgs e)
-        {
-            if (UsuarioRoot)
-            {
-                formulario.ShowDialog(new frmBackup());
-            }
-            else
-            {
-                MessageBox.Show("Funcionalidade em manuntenção.", "Backup indisponível", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
         private void btnRelatorioFrota_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioFrota());
