@@ -127,3 +127,25 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- A despesa paga no exercício por categoria econômica (o primeiro dígito da natureza do empenho: 3 correntes,
+-- 4 de capital), para o gráfico da janela principal (Graficos.getDespesaPorCategoria); as duas categorias saem
+-- sempre, com zero enquanto nada foi pago nelas.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterDespesaPorCategoria$$
+CREATE PROCEDURE pd_Contabilidade_ObterDespesaPorCategoria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT c.cd_categoria, c.nm_itemDespesa, IFNULL(SUM(p.vl_pagoliq), 0) AS vl_pago
+    FROM (SELECT '3' AS cd_categoria, 'Despesas Correntes' AS nm_itemDespesa
+          UNION ALL SELECT '4', 'Despesas de Capital') c
+    LEFT JOIN (SELECT LEFT(e.cd_itemdespesa, 1) AS cd_categoria, pl.vl_pagoliq
+                 FROM Pagamento_liquidacao pl
+                 JOIN Liquidacao_empenho l ON l.nu_cnpj = pl.nu_cnpj AND l.dt_ano = pl.dt_ano AND l.sq_liquidacao = pl.sq_liquidacao
+                 JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+                WHERE pl.nu_cnpj = nu_cnpj AND pl.dt_ano = dt_ano) p ON p.cd_categoria = c.cd_categoria
+   GROUP BY c.cd_categoria, c.nm_itemDespesa
+   ORDER BY c.cd_categoria;
+END$$
+
+DELIMITER ;

@@ -173,5 +173,38 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        [Fact]
+        public void GraficoDespesaCategoria_MostraOPagoDeCadaCategoria()
+        {
+            Executar(@"REPLACE INTO Empenho (nu_cnpj, dt_ano, sq_empenho, cd_itemdespesa, vl_empenho) VALUES ('" + CNPJ + "', '" + ANO + @"', 9801, '44905200', 800);
+                       REPLACE INTO Liquidacao_empenho (nu_cnpj, dt_ano, sq_liquidacao, sq_empenho, vl_liquidacao) VALUES ('" + CNPJ + "', '" + ANO + @"', 9801, 9801, 800);
+                       REPLACE INTO Pagamento_liquidacao (nu_cnpj, dt_ano, sq_notapag, sq_liquidacao, vl_pagoliq) VALUES ('" + CNPJ + "', '" + ANO + "', 9801, 9801, 800)");
+            decimal capital = Convert.ToDecimal(Valor(@"SELECT SUM(pl.vl_pagoliq) FROM Pagamento_liquidacao pl JOIN Liquidacao_empenho l ON l.nu_cnpj = pl.nu_cnpj AND l.dt_ano = pl.dt_ano AND l.sq_liquidacao = pl.sq_liquidacao
+                JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho WHERE pl.nu_cnpj = '" + CNPJ + "' AND pl.dt_ano = '" + ANO + "' AND e.cd_itemdespesa LIKE '4%'"));
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                try
+                {
+                    ClicarFaixa(principal, "btnGrfDespesaCategoria");
+                    Processar(200);
+                    frmGrafico grafico = principal.MdiChildren.OfType<frmGrafico>().SingleOrDefault();
+                    Assert.True(grafico != null, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Despesa de " + ANO + " Categoria Econômica", grafico.Text);
+                    Assert.NotNull(Controle<PictureBox>(grafico, "picGrafico").Image);
+                    string xml = Campo<string>(grafico, "strXML");
+                    Assert.Contains("<set label='Despesas de Capital' value='" + capital.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + "'", xml);
+                    Assert.Contains("<set label='Despesas Correntes'", xml);
+                }
+                finally
+                {
+                    Programa.Fechar(principal);
+                    Executar("DELETE FROM Pagamento_liquidacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + @"' AND sq_notapag = 9801;
+                              DELETE FROM Liquidacao_empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + @"' AND sq_liquidacao = 9801;
+                              DELETE FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho = 9801");
+                }
+            }
+        }
     }
 }

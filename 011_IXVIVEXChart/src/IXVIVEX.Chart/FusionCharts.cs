@@ -22,10 +22,6 @@ namespace _ixvivex.Chart
         public static string RenderChartHTML(string chartSWF, string strURL, string strXML, string chartId, string chartWidth, string chartHeight, bool debugMode)
         {
             string nome = Path.GetFileNameWithoutExtension(chartSWF.Replace('\\', '/').Split('?')[0]);
-            Grafico.Tipo tipo = nome.Contains("Pie") ? Grafico.Tipo.Pizza
-                : nome.Contains("Line") ? Grafico.Tipo.Linhas
-                : nome.Contains("Bar") ? Grafico.Tipo.Barras
-                : Grafico.Tipo.Colunas;
             int largura, altura;
             if (!int.TryParse(chartWidth, out largura))
                 largura = 600;
@@ -35,7 +31,7 @@ namespace _ixvivex.Chart
             string html;
             try
             {
-                using (Bitmap imagem = new Grafico(strXML).Desenhar(tipo, largura, altura))
+                using (Bitmap imagem = RenderChartImage(chartSWF, strXML, largura, altura))
                 using (MemoryStream png = new MemoryStream())
                 {
                     imagem.Save(png, ImageFormat.Png);
@@ -50,6 +46,20 @@ namespace _ixvivex.Chart
             if (debugMode)
                 html += "<pre>" + System.Net.WebUtility.HtmlEncode(strXML) + "</pre>";
             return html;
+        }
+
+        /// <summary>
+        /// O gráfico desenhado como imagem (a tela de gráfico da janela principal o mostra assim), com o tipo tirado
+        /// do nome do .swf.
+        /// </summary>
+        public static Bitmap RenderChartImage(string chartSWF, string strXML, int largura, int altura)
+        {
+            string nome = Path.GetFileNameWithoutExtension(chartSWF.Replace('\\', '/').Split('?')[0]);
+            Grafico.Tipo tipo = nome.Contains("Pie") ? Grafico.Tipo.Pizza
+                : nome.Contains("Line") ? Grafico.Tipo.Linhas
+                : nome.Contains("Bar") ? Grafico.Tipo.Barras
+                : Grafico.Tipo.Colunas;
+            return new Grafico(strXML).Desenhar(tipo, largura, altura);
         }
     }
 }

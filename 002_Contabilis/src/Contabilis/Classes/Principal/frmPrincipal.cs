@@ -28,44 +28,6 @@ namespace Contabilis
 
         #region Eventos
 
-        private void btnGrfDespesaCategoria_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                try
-                {
-                    MostraEspera espera = new MostraEspera();
-                    espera.Executar(true);
-
-                    Hashtable conditions = new Hashtable();
-                    conditions["nu_cnpj"] = nu_cnpj;
-                    conditions["dt_ano"] = anoCompetencia;
-
-                    DataTable dt = _ixvivex.ContabilisBusinessRules.Graficos.getDespesaPorCategoria(conditions);
-                    
-                    if (dt.Rows.Count > 0)
-                    {
-                        System.Text.StringBuilder strXML = new System.Text.StringBuilder();
-                        strXML.Append("<chart palette='2' caption='Despesa de " + anoCompetencia + " Categoria Econômica' xAxisName='" + anoCompetencia + "' yAxisName='Valores' formatNumberScale='0' thousandSeparator='.' decimalPrecision='2' decimalSeparator=',' useRoundEdges='1'>");
-
-                        for (int i = 0; i < dt.Rows.Count; i++)
-                        {
-                            string vl_pago = dt.Rows[i]["vl_pago"].ToString().Replace(",", ".");
-                            strXML.Append("<set label='" + dt.Rows[i]["nm_itemDespesa"].ToString() + "' value='" + vl_pago + "'  /> ");
-                        }
-                        strXML.Append("</chart>");
-
-                        formulario.Show(new frmGrafico("Bar2D.swf", strXML.ToString()), "getDespesaPorCategoria");
-                    }
-                    espera.Executar(false);
-                }
-                catch (Exception ex)
-                {
-                    Funcoes.TratarExcecao(ex);
-                }
-            }
-        }
-
         #region Botões Almoxarifado
 
         private void btnIndices_Click(object sender, EventArgs e)
