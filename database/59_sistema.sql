@@ -149,3 +149,86 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- Relações dos relatórios (frmCadRelacaoRelatorio; impressas em Minhas Relações, frmRelatorioDinamico): as visões de que
+-- o usuário monta uma relação, com o módulo em que ela aparece, e a primeira delas, os funcionários da unidade.
+CREATE TABLE IF NOT EXISTS Relacao_view (
+  nm_view VARCHAR(64) NOT NULL,
+  ds_view VARCHAR(255) NULL,
+  sq_sistema INT NULL,
+  PRIMARY KEY (nm_view)
+);
+
+CREATE OR REPLACE VIEW vw_RelacaoFuncionario AS
+SELECT f.nu_cnpj, f.nu_matricula AS Matricula, f.nm_funcionario AS Nome, f.nu_cpffunc AS CPF, c.nm_cargo AS Cargo,
+       DATE_FORMAT(f.dt_admissao, '%d/%m/%Y') AS Admissao
+  FROM Funcionario f
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo;
+
+REPLACE INTO Relacao_view (nm_view, ds_view, sq_sistema) VALUES ('vw_RelacaoFuncionario', 'Funcionários', 5);
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Relacao_relatorio$$
+CREATE PROCEDURE pi_Relacao_relatorio(INOUT sq_relacao INT, IN nu_cnpj VARCHAR(20), IN sq_sistema INT, IN sq_grupoempresa INT,
+  IN nm_relacao VARCHAR(255), IN nu_cpfusuario VARCHAR(30), IN nm_view VARCHAR(255), IN ds_jsonrelacao LONGTEXT, IN tp_orientacao INT)
+BEGIN
+  SELECT IFNULL(MAX(r.sq_relacao), 0) + 1 INTO sq_relacao FROM Relacao_relatorio r WHERE r.nu_cnpj = nu_cnpj;
+  INSERT INTO Relacao_relatorio (sq_relacao, nu_cnpj, sq_sistema, sq_grupoempresa, nm_relacao, nu_cpfusuario, nm_view, ds_jsonrelacao, tp_orientacao)
+  VALUES (sq_relacao, nu_cnpj, sq_sistema, sq_grupoempresa, nm_relacao, nu_cpfusuario, nm_view, ds_jsonrelacao, tp_orientacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Relacao_relatorio$$
+CREATE PROCEDURE pa_Relacao_relatorio(IN nu_cnpj VARCHAR(20), IN sq_relacao INT, IN sq_sistema INT, IN sq_grupoempresa INT,
+  IN nm_relacao VARCHAR(255), IN nu_cpfusuario VARCHAR(30), IN nm_view VARCHAR(255), IN ds_jsonrelacao LONGTEXT, IN tp_orientacao INT)
+BEGIN
+  UPDATE Relacao_relatorio r
+     SET r.sq_sistema = sq_sistema, r.sq_grupoempresa = sq_grupoempresa, r.nm_relacao = nm_relacao, r.nu_cpfusuario = nu_cpfusuario,
+         r.nm_view = nm_view, r.ds_jsonrelacao = ds_jsonrelacao, r.tp_orientacao = tp_orientacao
+   WHERE r.nu_cnpj = nu_cnpj AND r.sq_relacao = sq_relacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Relacao_relatorio$$
+CREATE PROCEDURE pe_Relacao_relatorio(IN nu_cnpj VARCHAR(20), IN sq_relacao INT)
+BEGIN
+  DELETE r FROM Relacao_relatorio r WHERE r.nu_cnpj = nu_cnpj AND r.sq_relacao = sq_relacao;
+END$$
+
+-- As relações da unidade no módulo (RelacaoRelatorio.ConsultarCompleto: a lista de Minhas Relações).
+DROP PROCEDURE IF EXISTS pd_Global_ConsultarRelacaoRelatorio$$
+CREATE PROCEDURE pd_Global_ConsultarRelacaoRelatorio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_sistema INT)
+BEGIN
+  SELECT r.sq_relacao, r.nu_cnpj, r.sq_sistema, r.nm_relacao, r.nm_view, r.tp_orientacao, r.ds_jsonrelacao, r.nu_cpfusuario, v.ds_view
+    FROM Relacao_relatorio r
+    LEFT JOIN Relacao_view v ON v.nm_view = r.nm_view
+   WHERE r.nu_cnpj = nu_cnpj
+     AND (sq_sistema IS NULL OR r.sq_sistema = sq_sistema)
+     AND (IFNULL(busca, '') = '' OR r.nm_relacao LIKE CONCAT('%', busca, '%'))
+   ORDER BY r.nm_relacao;
+END$$
+
+-- As visões de que se monta uma relação (RelacaoRelatorio.obterViewSistema).
+DROP PROCEDURE IF EXISTS pd_Global_ConsultarViewRelacao$$
+CREATE PROCEDURE pd_Global_ConsultarViewRelacao()
+BEGIN
+  SELECT v.nm_view, v.ds_view, v.sq_sistema
+    FROM Relacao_view v
+   ORDER BY v.ds_view;
+END$$
+
+-- Os registros da unidade na visão da relação (RelacaoRelatorio.ConsultarViewRelacao); top_5 traz só cinco (as colunas
+-- que a tela oferece). Só as visões de Relacao_view são lidas. O filtro dinâmico (ds_filtroDinamico, escrito com
+-- dbo.fn_CampoEmLista do SQL Server) não é aplicado.
+DROP PROCEDURE IF EXISTS pd_Global_ConsultarDadosViewRelacao$$
+CREATE PROCEDURE pd_Global_ConsultarDadosViewRelacao(IN nm_view VARCHAR(64), IN nu_cnpj VARCHAR(20), IN top_5 INT, IN ds_filtroDinamico TEXT)
+BEGIN
+  IF EXISTS (SELECT 1 FROM Relacao_view v WHERE v.nm_view = nm_view) THEN
+    SET @sql_relacao = CONCAT('SELECT * FROM `', nm_view, '` WHERE nu_cnpj = ?', IF(IFNULL(top_5, 0) = 1, ' LIMIT 5', ''));
+    SET @cnpj_relacao = nu_cnpj;
+    PREPARE consulta FROM @sql_relacao;
+    EXECUTE consulta USING @cnpj_relacao;
+    DEALLOCATE PREPARE consulta;
+  END IF;
+END$$
+
+DELIMITER ;

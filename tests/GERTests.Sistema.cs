@@ -206,5 +206,65 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        [Fact]
+        public void RelacaoRelatorio_MontadaImpressaEmMinhasRelacoesEExcluida()
+        {
+            FuncionarioAssinante();
+            Executar("DELETE FROM Relacao_relatorio WHERE nu_cnpj = '" + CNPJ + "' AND nm_relacao LIKE 'Relação teste%'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                try
+                {
+                    ClicarFaixa(principal, "btnRelacaoRelatorio");
+                    Processar(200);
+                    frmCadRelacaoRelatorio tela = principal.MdiChildren.OfType<frmCadRelacaoRelatorio>().Single();
+                    Texto(tela, "txtNome", "Relação teste dos servidores");
+                    Assert.Equal("vw_RelacaoFuncionario", Controle<ComboBox>(tela, "cbbView").SelectedValue);
+                    DataTable colunas = (DataTable)Controle<DataGridView>(tela, "gridColunas").DataSource;
+                    colunas.Select("columnName = 'CPF'")[0]["fl_exibir"] = false;
+                    colunas.Select("columnName = 'Nome'")[0]["headerText"] = "Servidor";
+                    Controle<ComboBox>(tela, "cbbOrientacao").SelectedIndex = 1;
+                    Campo<ToolStripButton>(tela, "btnGravar").PerformClick();
+                    DataTable relacao = Consulta("SELECT * FROM Relacao_relatorio WHERE nu_cnpj = '" + CNPJ + "' AND nm_relacao = 'Relação teste dos servidores'");
+                    Assert.True(relacao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(5, Convert.ToInt32(relacao.Rows[0]["sq_sistema"]));
+                    Assert.Equal(1, Convert.ToInt32(relacao.Rows[0]["tp_orientacao"]));
+                    Assert.DoesNotContain("\"CPF\"", relacao.Rows[0]["ds_jsonrelacao"].ToString());
+
+                    // impressa em Minhas Relações, com as colunas escolhidas
+                    ClicarFaixa(principal, "btnMinhasRelacoes");
+                    frmRelatorioDinamico relacoes = principal.MdiChildren.OfType<frmRelatorioDinamico>().Single();
+                    RadioButton opcao = null;
+                    for (int i = 0; i < 50 && opcao == null; i++)
+                    {
+                        Processar(100);
+                        opcao = Controle<Control>(relacoes, "tabRelatorio").Controls.OfType<RadioButton>().FirstOrDefault(r => r.Text == "Relação teste dos servidores");
+                    }
+                    Assert.True(opcao != null, string.Join(" | ", mensagens.Lidas));
+                    opcao.Checked = true;
+                    Clicar(relacoes, "btnImprimir");
+                    string impresso = RelatorioAberto();
+                    Assert.Contains("Relação teste dos servidores", impresso);
+                    Assert.Contains("Servidor", impresso);
+                    Assert.Contains("Maria das Assinaturas", impresso);
+                    Assert.DoesNotContain("52998224725", impresso);
+
+                    // aberta de novo na tela e excluída
+                    DataGridView gravadas = Controle<DataGridView>(tela, "gridRelacoes");
+                    int linha = gravadas.Rows.Cast<DataGridViewRow>().First(r => r.Cells["col_nm_relacao"].Value.ToString() == "Relação teste dos servidores").Index;
+                    tela.GetType().GetMethod("gridRelacoes_CellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(tela, new object[] { gravadas, new DataGridViewCellEventArgs(0, linha) });
+                    Assert.Equal("Servidor", ((DataTable)Controle<DataGridView>(tela, "gridColunas").DataSource).Select("columnName = 'Nome'")[0]["headerText"]);
+                    Campo<ToolStripButton>(tela, "btnExcluir").PerformClick();
+                    Assert.Equal(0L, Convert.ToInt64(Valor("SELECT COUNT(*) FROM Relacao_relatorio WHERE nu_cnpj = '" + CNPJ + "' AND nm_relacao LIKE 'Relação teste%'")));
+                }
+                finally
+                {
+                    Programa.Fechar(principal);
+                }
+            }
+        }
     }
 }

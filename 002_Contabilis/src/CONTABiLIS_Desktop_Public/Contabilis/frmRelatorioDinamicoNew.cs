@@ -444,6 +444,8 @@ namespace Contabilis
         {
             try
             {
+                //no Mono a janela filha não recebe Enter quando é aberta e ativada: a lista dos relatórios é lida ao ativá-la
+                this.Activated += delegate { if (!bgwLoad.IsBusy) frmRelatorioDinamico_Enter(this, EventArgs.Empty); };
                 this.CarregarComboMes();
                 this.CarregarComboAno();
                 grid.Size = new Size(this.Width,0);

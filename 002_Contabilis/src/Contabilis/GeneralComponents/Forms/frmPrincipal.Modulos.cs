@@ -626,5 +626,10 @@ namespace Contabilis {
                 MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
+
+        private void btnRelacaoRelatorio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRelacaoRelatorio());
+        }
     }
 }

@@ -64,11 +64,6 @@ namespace Contabilis
             formulario.Show(new frmAreaCliente());
         }
 
-        private void btnRelacaoRelatorio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRelacaoRelatorio());
-        }
-
         private void btnOrdemBancaria_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())
