@@ -631,5 +631,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadRelacaoRelatorio());
         }
+
+        private void btnAreaCliente_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmAreaCliente());
+        }
     }
 }

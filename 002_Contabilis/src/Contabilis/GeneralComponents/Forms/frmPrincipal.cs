@@ -59,11 +59,6 @@ namespace Contabilis
             formulario.Show(new frmCadItemAtaLicitacao());
         }
 
-        private void btnAreaCliente_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAreaCliente());
-        }
-
         private void btnOrdemBancaria_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())
