@@ -232,3 +232,53 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- Relatórios dinâmicos (frmRelatorioConfiguracao, RelatorioDinamico; impressos em frmRelatorioDinamico): um nome e os
+-- relatórios que o compõem, cada um pelo modelo (sg_relatorio, o .frx) e pela tela de relatórios que o monta (nm_classe).
+ALTER TABLE Item_relatorio_dinamico MODIFY sg_relatorio VARCHAR(255) NULL;
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Relatorio_dinamico$$
+CREATE PROCEDURE pi_Relatorio_dinamico(INOUT sq_relatorio INT, IN nu_cnpj VARCHAR(20), IN nm_relatorio VARCHAR(255))
+BEGIN
+  SELECT IFNULL(MAX(r.sq_relatorio), 0) + 1 INTO sq_relatorio FROM Relatorio_dinamico r WHERE r.nu_cnpj = nu_cnpj;
+  INSERT INTO Relatorio_dinamico (sq_relatorio, nu_cnpj, nm_relatorio) VALUES (sq_relatorio, nu_cnpj, nm_relatorio);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Relatorio_dinamico$$
+CREATE PROCEDURE pa_Relatorio_dinamico(IN nu_cnpj VARCHAR(20), IN sq_relatorio INT, IN nm_relatorio VARCHAR(255))
+BEGIN
+  UPDATE Relatorio_dinamico r SET r.nm_relatorio = nm_relatorio WHERE r.nu_cnpj = nu_cnpj AND r.sq_relatorio = sq_relatorio;
+END$$
+
+-- Excluído o relatório, saem com ele os seus itens.
+DROP PROCEDURE IF EXISTS pe_Relatorio_dinamico$$
+CREATE PROCEDURE pe_Relatorio_dinamico(IN nu_cnpj VARCHAR(20), IN sq_relatorio INT)
+BEGIN
+  DELETE i FROM Item_relatorio_dinamico i WHERE i.nu_cnpj = nu_cnpj AND i.sq_relatorio = sq_relatorio;
+  DELETE r FROM Relatorio_dinamico r WHERE r.nu_cnpj = nu_cnpj AND r.sq_relatorio = sq_relatorio;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_relatorio_dinamico_item_relatorio_dinamico$$
+CREATE PROCEDURE pi_relatorio_dinamico_item_relatorio_dinamico(IN nu_cnpj VARCHAR(20), IN sq_relatorio INT, IN sg_relatorio VARCHAR(255), IN nm_classe VARCHAR(255))
+BEGIN
+  INSERT INTO Item_relatorio_dinamico (nu_cnpj, sq_relatorio, sg_relatorio, nm_classe, sq_itemrelatorio)
+  SELECT nu_cnpj, sq_relatorio, sg_relatorio, nm_classe, IFNULL(MAX(i.sq_itemrelatorio), 0) + 1
+    FROM Item_relatorio_dinamico i WHERE i.nu_cnpj = nu_cnpj AND i.sq_relatorio = sq_relatorio;
+END$$
+
+DROP PROCEDURE IF EXISTS pa_relatorio_dinamico_item_relatorio_dinamico$$
+CREATE PROCEDURE pa_relatorio_dinamico_item_relatorio_dinamico(IN nu_cnpj VARCHAR(20), IN sq_relatorio INT, IN sq_itemrelatorio INT, IN sg_relatorio VARCHAR(255), IN nm_classe VARCHAR(255))
+BEGIN
+  UPDATE Item_relatorio_dinamico i SET i.sg_relatorio = sg_relatorio, i.nm_classe = nm_classe
+   WHERE i.nu_cnpj = nu_cnpj AND i.sq_relatorio = sq_relatorio AND i.sq_itemrelatorio = sq_itemrelatorio;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_relatorio_dinamico_item_relatorio_dinamico$$
+CREATE PROCEDURE pe_relatorio_dinamico_item_relatorio_dinamico(IN nu_cnpj VARCHAR(20), IN sq_relatorio INT, IN sq_itemrelatorio INT)
+BEGIN
+  DELETE i FROM Item_relatorio_dinamico i WHERE i.nu_cnpj = nu_cnpj AND i.sq_relatorio = sq_relatorio AND i.sq_itemrelatorio = sq_itemrelatorio;
+END$$
+
+DELIMITER ;

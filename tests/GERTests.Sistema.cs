@@ -266,5 +266,67 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        [Fact]
+        public void RelatorioDinamico_ConfiguradoImpressoEExcluido()
+        {
+            Executar("DELETE i FROM Item_relatorio_dinamico i JOIN Relatorio_dinamico r ON r.nu_cnpj = i.nu_cnpj AND r.sq_relatorio = i.sq_relatorio WHERE r.nu_cnpj = '" + CNPJ + @"' AND r.nm_relatorio LIKE 'Dinâmico teste%';
+                       DELETE FROM Relatorio_dinamico WHERE nu_cnpj = '" + CNPJ + "' AND nm_relatorio LIKE 'Dinâmico teste%'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                try
+                {
+                    ClicarFaixa(principal, "btnConfigRelDinamico");
+                    Processar(200);
+                    frmRelatorioConfiguracao tela = principal.MdiChildren.OfType<frmRelatorioConfiguracao>().Single();
+                    Texto(tela, "txtNome", "Dinâmico teste do pessoal");
+                    ComboBox telas = Controle<ComboBox>(tela, "cbbTela");
+                    telas.SelectedItem = "frmRelatorioRH";
+                    tela.GetType().GetMethod("cbbTela_SelectionChangeCommitted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(tela, new object[] { telas, EventArgs.Empty });
+                    ListBox modelos = Controle<ListBox>(tela, "lstModelos");
+                    modelos.SelectedItem = modelos.Items.Cast<object>().Single(m => m.ToString().Contains("relFuncionarioLotacao.frx"));
+                    Controle<Button>(tela, "btnAdicionar").PerformClick();
+                    Clicar(tela, "btnGravar");
+                    DataTable itens = Consulta("SELECT i.sg_relatorio, i.nm_classe FROM Item_relatorio_dinamico i JOIN Relatorio_dinamico r ON r.nu_cnpj = i.nu_cnpj AND r.sq_relatorio = i.sq_relatorio WHERE r.nu_cnpj = '" + CNPJ + "' AND r.nm_relatorio = 'Dinâmico teste do pessoal'");
+                    Assert.True(itens.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("relFuncionarioLotacao.frx", itens.Rows[0]["sg_relatorio"]);
+                    Assert.Equal("frmRelatorioRH", itens.Rows[0]["nm_classe"]);
+
+                    // impresso na tela dos relatórios dinâmicos
+                    ClicarFaixa(principal, "btnRelDinamico");
+                    frmRelatorioDinamico dinamicos = principal.MdiChildren.OfType<frmRelatorioDinamico>().Single();
+                    RadioButton opcao = null;
+                    for (int i = 0; i < 50 && opcao == null; i++)
+                    {
+                        Processar(100);
+                        opcao = Controle<Control>(dinamicos, "tabRelatorio").Controls.OfType<RadioButton>().FirstOrDefault(r => r.Text == "Dinâmico teste do pessoal");
+                    }
+                    Assert.True(opcao != null, string.Join(" | ", mensagens.Lidas));
+                    opcao.Checked = true;
+                    Clicar(dinamicos, "btnImprimir");
+                    Assert.Contains("Funcionários por Lotação", RelatorioAberto());
+
+                    // aberto de novo e excluído
+                    DataGridView gravados = Controle<DataGridView>(tela, "gridRelatorios");
+                    int linha = gravados.Rows.Cast<DataGridViewRow>().First(r => r.Cells["col_nm_relatorio"].Value.ToString() == "Dinâmico teste do pessoal").Index;
+                    tela.GetType().GetMethod("gridRelatorios_CellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(tela, new object[] { gravados, new DataGridViewCellEventArgs(0, linha) });
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridItens").Rows.Count);
+                    modelos.SelectedItem = modelos.Items.Cast<object>().Single(m => m.ToString().Contains("relContraCheque.frx"));
+                    Controle<Button>(tela, "btnAdicionar").PerformClick();
+                    Clicar(tela, "btnGravar");
+                    Assert.Equal("relContraCheque.frx,relFuncionarioLotacao.frx", string.Join(",", Consulta("SELECT i.sg_relatorio FROM Item_relatorio_dinamico i JOIN Relatorio_dinamico r ON r.nu_cnpj = i.nu_cnpj AND r.sq_relatorio = i.sq_relatorio WHERE r.nu_cnpj = '" + CNPJ + "' AND r.nm_relatorio = 'Dinâmico teste do pessoal' ORDER BY i.sg_relatorio").Rows.Cast<DataRow>().Select(r => r[0])));
+                    Clicar(tela, "btnExcluir");
+                    Assert.Equal(0L, Convert.ToInt64(Valor("SELECT COUNT(*) FROM Relatorio_dinamico WHERE nu_cnpj = '" + CNPJ + "' AND nm_relatorio LIKE 'Dinâmico teste%'")));
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    Programa.Fechar(principal);
+                }
+            }
+        }
     }
 }

@@ -491,5 +491,10 @@ namespace Contabilis {
                 }
             }
         }
+
+        private void btnConfigRelDinamico_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioConfiguracao());
+        }
     }
 }

@@ -146,11 +146,6 @@ namespace Contabilis
             System.Diagnostics.Process.Start("notepad.exe");
         }
 
-        private void btnConfigRelDinamico_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioConfiguracao());
-        }
-
         private void btnAberturaExercicio_Click(object sender, EventArgs e)
         {
             if (formulario.ShowDialog(new frmAberturaExercicio()) == DialogResult.OK)
