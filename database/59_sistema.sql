@@ -282,3 +282,93 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- Alertas por e-mail (frmAlertaPorEmail, EmailResponsavel): os tipos de alerta (o modelo da mensagem, sg_template, e o
+-- módulo) e, por tipo e exercício, os responsáveis que o recebem com quantos dias de antecedência. A mensagem é enviada
+-- pelo serviço de alertas do fornecedor (que não temos), pelo servidor de e-mail da configuração.
+CREATE TABLE IF NOT EXISTS Tipo_alerta_email (
+  sg_template VARCHAR(20) NOT NULL,
+  nm_template VARCHAR(255) NULL,
+  sq_sistema INT NULL,
+  PRIMARY KEY (sg_template)
+);
+
+REPLACE INTO Tipo_alerta_email (sg_template, nm_template, sq_sistema) VALUES
+  ('ESTOQUEMIN', 'Estoque mínimo do almoxarifado', 3),
+  ('VENCCONTRATO', 'Vencimento de contratos', 16);
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_global_obterTipoAlerta$$
+CREATE PROCEDURE pd_global_obterTipoAlerta()
+BEGIN
+  SELECT t.sg_template, t.nm_template, t.sq_sistema, s.nm_sistema
+    FROM Tipo_alerta_email t
+    LEFT JOIN Sistema s ON s.sq_sistema = t.sq_sistema
+   ORDER BY t.nm_template;
+END$$
+
+-- Os responsáveis que recebem o alerta no exercício (EmailResponsavel.obterResponsaveis).
+DROP PROCEDURE IF EXISTS pd_global_obterResponsaveis$$
+CREATE PROCEDURE pd_global_obterResponsaveis(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_template VARCHAR(20))
+BEGIN
+  SELECT a.nu_cnpj, a.dt_ano, a.sq_emailresponsavel, a.sq_alertaemail, a.sq_sistema, a.sg_template, a.nu_dias,
+         r.nm_responsavel, r.ds_email
+    FROM Alerta_email a
+    JOIN Email_responsavel r ON r.nu_cnpj = a.nu_cnpj AND r.sq_emailresponsavel = a.sq_emailresponsavel
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND (sg_template IS NULL OR a.sg_template = sg_template)
+   ORDER BY r.nm_responsavel;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Email_responsavel$$
+CREATE PROCEDURE pi_Email_responsavel(INOUT sq_emailresponsavel INT, IN nu_cnpj VARCHAR(20), IN nm_responsavel VARCHAR(255), IN ds_email TEXT)
+BEGIN
+  SELECT IFNULL(MAX(r.sq_emailresponsavel), 0) + 1 INTO sq_emailresponsavel FROM Email_responsavel r WHERE r.nu_cnpj = nu_cnpj;
+  INSERT INTO Email_responsavel (sq_emailresponsavel, nu_cnpj, nm_responsavel, ds_email) VALUES (sq_emailresponsavel, nu_cnpj, nm_responsavel, ds_email);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Email_responsavel$$
+CREATE PROCEDURE pa_Email_responsavel(IN nu_cnpj VARCHAR(20), IN sq_emailresponsavel INT, IN nm_responsavel VARCHAR(255), IN ds_email TEXT)
+BEGIN
+  UPDATE Email_responsavel r SET r.nm_responsavel = nm_responsavel, r.ds_email = ds_email
+   WHERE r.nu_cnpj = nu_cnpj AND r.sq_emailresponsavel = sq_emailresponsavel;
+END$$
+
+-- Um alerta do responsável (EmailResponsavel.InserirCompleto / AtualizarCompleto).
+DROP PROCEDURE IF EXISTS pd_email_responsavel_alerta_email$$
+CREATE PROCEDURE pd_email_responsavel_alerta_email(INOUT sq_alertaemail INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_emailresponsavel INT,
+  IN sq_sistema INT, IN sg_template VARCHAR(20), IN nu_dias VARCHAR(255))
+BEGIN
+  SELECT IFNULL(MAX(a.sq_alertaemail), 0) + 1 INTO sq_alertaemail FROM Alerta_email a
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_emailresponsavel = sq_emailresponsavel;
+  INSERT INTO Alerta_email (nu_cnpj, dt_ano, sq_emailresponsavel, sq_sistema, sg_template, nu_dias, sq_alertaemail)
+  VALUES (nu_cnpj, dt_ano, sq_emailresponsavel, sq_sistema, sg_template, nu_dias, sq_alertaemail);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_email_responsavel_alerta_email$$
+CREATE PROCEDURE pa_email_responsavel_alerta_email(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_emailresponsavel INT, IN sq_alertaemail INT,
+  IN sq_sistema INT, IN sg_template VARCHAR(20), IN nu_dias VARCHAR(255))
+BEGIN
+  UPDATE Alerta_email a SET a.sq_sistema = sq_sistema, a.sg_template = sg_template, a.nu_dias = nu_dias
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_emailresponsavel = sq_emailresponsavel AND a.sq_alertaemail = sq_alertaemail;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_email_responsavel_alerta_email$$
+CREATE PROCEDURE pe_email_responsavel_alerta_email(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_emailresponsavel INT, IN sq_alertaemail INT)
+BEGIN
+  DELETE a FROM Alerta_email a
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_emailresponsavel = sq_emailresponsavel AND a.sq_alertaemail = sq_alertaemail;
+END$$
+
+-- O responsável sai do alerta (de todos os exercícios); sem outro alerta, sai também o responsável (EmailResponsavel.ExcluirCompleto).
+DROP PROCEDURE IF EXISTS pd_Email_responsavelExcluir$$
+CREATE PROCEDURE pd_Email_responsavelExcluir(IN nu_cnpj VARCHAR(20), IN sq_emailresponsavel INT, IN sg_template VARCHAR(20))
+BEGIN
+  DELETE a FROM Alerta_email a
+   WHERE a.nu_cnpj = nu_cnpj AND a.sq_emailresponsavel = sq_emailresponsavel AND a.sg_template = sg_template;
+  DELETE r FROM Email_responsavel r
+   WHERE r.nu_cnpj = nu_cnpj AND r.sq_emailresponsavel = sq_emailresponsavel
+     AND NOT EXISTS (SELECT 1 FROM Alerta_email a WHERE a.nu_cnpj = r.nu_cnpj AND a.sq_emailresponsavel = r.sq_emailresponsavel);
+END$$
+
+DELIMITER ;

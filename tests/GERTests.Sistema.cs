@@ -328,5 +328,43 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        [Fact]
+        public void AlertaPorEmail_ResponsavelIncluidoNoAlertaERetirado()
+        {
+            Executar("DELETE a FROM Alerta_email a JOIN Email_responsavel r ON r.nu_cnpj = a.nu_cnpj AND r.sq_emailresponsavel = a.sq_emailresponsavel WHERE r.nu_cnpj = '" + CNPJ + @"' AND r.ds_email = 'estoque.teste@prefeitura.local';
+                       DELETE FROM Email_responsavel WHERE nu_cnpj = '" + CNPJ + "' AND ds_email = 'estoque.teste@prefeitura.local'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                try
+                {
+                    ClicarFaixa(principal, "btnAlertaEstoqueAlmoxarifado");
+                    Processar(200);
+                    frmAlertaPorEmail tela = principal.MdiChildren.OfType<frmAlertaPorEmail>().Single();
+                    Assert.Equal("ESTOQUEMIN", Controle<ComboBox>(tela, "cbbAlerta").SelectedValue);
+                    Texto(tela, "txtNome", "Joana do Estoque");
+                    Texto(tela, "txtEmail", "estoque.teste@prefeitura.local");
+                    Texto(tela, "txtDias", "5");
+                    Controle<Button>(tela, "btnAdicionar").PerformClick();
+                    DataTable alerta = Consulta("SELECT r.nm_responsavel, a.dt_ano, a.sq_sistema, a.sg_template, a.nu_dias FROM Alerta_email a JOIN Email_responsavel r ON r.nu_cnpj = a.nu_cnpj AND r.sq_emailresponsavel = a.sq_emailresponsavel WHERE r.nu_cnpj = '" + CNPJ + "' AND r.ds_email = 'estoque.teste@prefeitura.local'");
+                    Assert.True(alerta.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(ANO, alerta.Rows[0]["dt_ano"]);
+                    Assert.Equal(3, Convert.ToInt32(alerta.Rows[0]["sq_sistema"]));
+                    Assert.Equal("5", alerta.Rows[0]["nu_dias"]);
+
+                    DataGridView responsaveis = Controle<DataGridView>(tela, "gridResponsaveis");
+                    DataGridViewRow linha = responsaveis.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["col_ds_email"].Value.ToString() == "estoque.teste@prefeitura.local");
+                    responsaveis.CurrentCell = linha.Cells[0];
+                    Controle<Button>(tela, "btnRemover").PerformClick();
+                    Assert.Equal(0L, Convert.ToInt64(Valor("SELECT COUNT(*) FROM Email_responsavel WHERE nu_cnpj = '" + CNPJ + "' AND ds_email = 'estoque.teste@prefeitura.local'")));
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    Programa.Fechar(principal);
+                }
+            }
+        }
     }
 }

@@ -636,5 +636,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmAreaCliente());
         }
+
+        private void btnAlertaEstoqueAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmAlertaPorEmail());
+        }
     }
 }

@@ -75,11 +75,6 @@ namespace Contabilis
             }
         }
 
-        private void btnAlertaEstoqueAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAlertaPorEmail());
-        }
-
         private void btnAberturaPPA_Click(object sender, EventArgs e)
         {
             if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
