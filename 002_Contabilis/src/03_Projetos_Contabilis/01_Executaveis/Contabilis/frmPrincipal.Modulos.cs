@@ -500,6 +500,11 @@ namespace Contabilis {
             }
         }
 
+        private void btnAssinaturaRelatorio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAssinaturaRelatorio());
+        }
+
         private void btnBloqueioDotacao_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())
@@ -556,6 +561,18 @@ namespace Contabilis {
             obj.sqGrupoEmpresa = usuario.SqGrupoEmpresa;
             obj.nuCpf = usuario.NuCpf;
             obj.ShowDialog();
+        }
+
+        private void btnBackup_Click(object sender, EventArgs e)
+        {
+            if (UsuarioRoot)
+            {
+                formulario.ShowDialog(new frmBackup());
+            }
+            else
+            {
+                MessageBox.Show("Funcionalidade em manuntenção.", "Backup indisponível", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
     }
 }

@@ -77,19 +77,6 @@ namespace Contabilis
             
         }
 
-        private void btnBackup_Click(object sender, EventArgs e)
-        {
-            if (UsuarioRoot)
-            {
-                formulario.ShowDialog(new frmBackup());
-            }
-            else
-            {
-                MessageBox.Show("Funcionalidade em manuntenção.", "Backup indisponível", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
-
         #endregion      
 
         private void buttonItem103_Click(object sender, EventArgs e)
@@ -146,7 +133,6 @@ namespace Contabilis
             th.IsBackground = true;
             th.Start();
         }
-
         private void buttonItem7_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadFuncionarioRHCascata());
@@ -175,11 +161,6 @@ namespace Contabilis
         #region Créditos
 
         #endregion
-
-        private void btnAssinaturaRelatorio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAssinaturaRelatorio());
-        }
 
         private void btnInventarioAlmoxarifado_Click(object sender, EventArgs e)
         {
@@ -290,7 +271,6 @@ namespace Contabilis
         {
 
         }
-
 
         #endregion
 

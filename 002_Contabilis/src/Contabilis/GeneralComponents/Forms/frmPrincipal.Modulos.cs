@@ -643,5 +643,20 @@ namespace Contabilis {
         {
             formulario.Show(new frmLiberarSetor());
         }
+
+        private void btnRelacaoRelatorio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRelacaoRelatorio());
+        }
+
+        private void btnAreaCliente_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmAreaCliente());
+        }
+
+        private void btnAlertaEstoqueAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmAlertaPorEmail());
+        }
     }
 }

@@ -58,16 +58,6 @@ namespace Contabilis
             formulario.Show(new frmCadItemAtaLicitacao());
         }
 
-        private void btnAreaCliente_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAreaCliente());
-        }
-
-        private void btnRelacaoRelatorio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRelacaoRelatorio());
-        }
-
         private void btnOrdemBancaria_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())
@@ -82,11 +72,6 @@ namespace Contabilis
             {
                 formulario.Show(new frmNetbankingRemessasEnviadas());
             }
-        }
-
-        private void btnAlertaEstoqueAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAlertaPorEmail());
         }
 
         private void btnRemanejamentoCronograma_Click(object sender, EventArgs e)
@@ -122,6 +107,7 @@ namespace Contabilis
                 MessageBox.Show("Acesso Negado", "Migração", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
+
 
         private void btnIntencaoCompra_Click(object sender, EventArgs e)
         {
