@@ -282,3 +282,23 @@ CREATE TABLE IF NOT EXISTS Tramitacao (
   nu_ordemroteiro INT NULL,
   PRIMARY KEY (nu_cnpj, dt_ano, sq_processo, sq_tramitacao)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+-- Lotação dos servidores nos setores (frmCadLotacaoSetor, Lotacao.SalvarLotacaoSetor/ObterLotacaoSetor): o setor de um
+-- órgão e unidade em que o servidor trabalha num período, e se é o responsável pelo setor. É de onde o protocolo tira o
+-- setor de origem de quem abre ou recebe um processo e os destinatários de um setor. sq_lotacao é a lotação do
+-- servidor no órgão e unidade (tabela Lotacao) quando há uma; senão, o próprio sq_lotacaosetor.
+CREATE TABLE IF NOT EXISTS Lotacao_setor (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  sq_lotacaosetor INT NOT NULL,
+  sq_lotacao INT NULL,
+  nu_cpffunc VARCHAR(30) NOT NULL,
+  nu_matricula VARCHAR(255) NULL,
+  cd_orgao VARCHAR(60) NOT NULL,
+  cd_unidorcamentaria VARCHAR(60) NOT NULL,
+  sq_setor INT NOT NULL,
+  dt_iniciolotacao DATETIME NULL,
+  dt_fimlotacao DATETIME NULL,
+  fl_responsavelsetor TINYINT(1) NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, sq_lotacaosetor)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;

@@ -91,6 +91,15 @@ namespace _ixvivex.Tauro.Components
             set { barra.Enabled = value; }
         }
 
+        /// <summary>
+        /// Mostra ou esconde a barra de incluir, abrir e excluir anexos.
+        /// </summary>
+        public bool ToolStripVisible
+        {
+            get { return barra.Visible; }
+            set { barra.Visible = value; }
+        }
+
         public bool WorkRecentFiles { get; set; }
 
         public bool WorkTrash { get; set; }

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Dominus.Components.DataAccess;
 using _ixvivex.Tauro;
 using DevComponents.DotNetBar;
 using _ixvivex.Tauro.Utils;

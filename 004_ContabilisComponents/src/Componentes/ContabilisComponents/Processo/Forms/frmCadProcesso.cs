@@ -9,8 +9,6 @@ using System.Data;
 using _ixvivex.Tauro.Utils;
 using _ixvivex.Web;
 using DevComponents.DotNetBar.SuperGrid;
-using ContabilisComponents.Orcamento.Forms;
-using _ixvivex.Tauro.Processos.Forms;
 using _ixvivex.Report;
 
 namespace ContabilisComponents.Processo.Forms
