@@ -22,9 +22,28 @@ namespace Contabilis.Tests
         /// </summary>
         private static void LimparEmpenhos(string credor)
         {
-            Executar("DELETE i FROM Item_empenho i JOIN Empenho e ON e.nu_cnpj = i.nu_cnpj AND e.dt_ano = i.dt_ano AND e.sq_empenho = i.sq_empenho " +
-                     "WHERE e.nu_cnpj = '" + CNPJ + "' AND e.dt_ano = '" + ANO + "' AND e.nu_cnpjcpffornecredor = '" + credor + "'; " +
-                     "DELETE FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cnpjcpffornecredor = '" + credor + "'");
+            string empenhos = "SELECT e.sq_empenho FROM Empenho e WHERE e.nu_cnpj = '" + CNPJ + "' AND e.dt_ano = '" + ANO + "' AND e.nu_cnpjcpffornecredor = '" + credor + "'";
+            string liquidacoes = "SELECT l.sq_liquidacao FROM Liquidacao_empenho l WHERE l.nu_cnpj = '" + CNPJ + "' AND l.dt_ano = '" + ANO + "' AND l.sq_empenho IN (" + empenhos + ")";
+            string notas = "SELECT n.sq_notapag FROM Nota_pagamento n WHERE n.nu_cnpj = '" + CNPJ + "' AND n.dt_ano = '" + ANO + "' AND n.sq_empenho IN (" + empenhos + ")";
+            string ug = " WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND ";
+            Executar("CREATE TEMPORARY TABLE tmp_liq AS " + liquidacoes + "; CREATE TEMPORARY TABLE tmp_np AS " + notas + "; CREATE TEMPORARY TABLE tmp_emp AS " + empenhos + "; " +
+                     "DELETE FROM Nota_fiscal" + ug + "sq_liquidacao IN (SELECT sq_liquidacao FROM tmp_liq); " +
+                     "DELETE FROM Evento_liquidacao" + ug + "sq_liquidacao IN (SELECT sq_liquidacao FROM tmp_liq); " +
+                     "DELETE FROM Retencao_liquidacao" + ug + "sq_liquidacao IN (SELECT sq_liquidacao FROM tmp_liq); " +
+                     "DELETE FROM Recibo" + ug + "sq_liquidacao IN (SELECT sq_liquidacao FROM tmp_liq); " +
+                     "DELETE FROM Anulacao_liquidacao" + ug + "sq_liquidacao IN (SELECT sq_liquidacao FROM tmp_liq); " +
+                     "DELETE FROM Pagamento_liquidacao" + ug + "sq_notapag IN (SELECT sq_notapag FROM tmp_np); " +
+                     "DELETE FROM Item_pagamento_liquidacao" + ug + "sq_notapag IN (SELECT sq_notapag FROM tmp_np); " +
+                     "DELETE FROM Item_nota_pagamento" + ug + "sq_notapag IN (SELECT sq_notapag FROM tmp_np); " +
+                     "DELETE FROM Retencao_pagamento" + ug + "sq_notapag IN (SELECT sq_notapag FROM tmp_np); " +
+                     "DELETE FROM Anulacao_pagamento" + ug + "sq_notapag IN (SELECT sq_notapag FROM tmp_np); " +
+                     "DELETE FROM Nota_pagamento" + ug + "sq_notapag IN (SELECT sq_notapag FROM tmp_np); " +
+                     "DELETE FROM Liquidacao_empenho" + ug + "sq_liquidacao IN (SELECT sq_liquidacao FROM tmp_liq); " +
+                     "DELETE FROM Anulacao_empenho" + ug + "sq_empenho IN (SELECT sq_empenho FROM tmp_emp); " +
+                     "DELETE FROM Reforco_empenho" + ug + "sq_empenho IN (SELECT sq_empenho FROM tmp_emp); " +
+                     "DELETE FROM Item_empenho" + ug + "sq_empenho IN (SELECT sq_empenho FROM tmp_emp); " +
+                     "DELETE FROM Empenho" + ug + "sq_empenho IN (SELECT sq_empenho FROM tmp_emp); " +
+                     "DROP TEMPORARY TABLE tmp_liq; DROP TEMPORARY TABLE tmp_np; DROP TEMPORARY TABLE tmp_emp");
         }
 
         [Fact]
@@ -187,6 +206,355 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnGravar");
                     Assert.Contains(mensagens.Lidas, m => m.Contains("O valor do empenho deve ser menor ou igual ao saldo disponível."));
                     Assert.Equal(0L, Convert.ToInt64(Valor("SELECT COUNT(*) FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cnpjcpffornecredor = '07526557000100'")));
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+        #endregion
+
+        #region Liquidação
+
+        /// <summary>
+        /// Um empenho de teste gravado (pela regra de negócio, como a tela de empenho o grava) na dotação de teste, em
+        /// 10/03, de 1.000,00, e o evento PCASP 4 (liquidação) com o seu subevento e o par de contas dele.
+        /// </summary>
+        private static Empenho EmpenhoDeTeste()
+        {
+            DotacaoDeTeste(10000m);
+            Contas("332110100|Material de Consumo|91011", "213110100|Fornecedores a Pagar|91012");
+            Executar("REPLACE INTO Evento_pcasp (nu_cnpj, dt_ano, cd_eventopcasp, cd_subeventopcasp, nm_eventopcasp, nm_subeventopcasp) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 4, 1, 'Liquidação', 'Liquidação de despesa com material de consumo'); " +
+                     "REPLACE INTO Item_evento_pcasp (nu_cnpj, dt_ano, cd_eventopcasp, cd_subeventopcasp, cd_contadebitada, cd_contacreditada) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 4, 1, '332110100', '213110100')");
+            Empenho empenho = new Empenho();
+            empenho.NuCnpj = CNPJ;
+            empenho.DtAno = ANO;
+            empenho.NuCnpjcpffornecredor = "07526557000100";
+            empenho.DtEmissao = new DateTime(int.Parse(ANO), 3, 10);
+            empenho.DtAnomes = ANO + "03";
+            empenho.CdAcao = "2981";
+            empenho.CdItemdespesa = "33903000";
+            empenho.CdFonterecurso = "1500000";
+            empenho.SgUf = "SE";
+            empenho.TpEmpenho = "1";
+            empenho.TpNatureza = "1";
+            empenho.CdCategoria = "01";
+            empenho.DsEmpenho = "Aquisição de papel para a tesouraria";
+            empenho.VlEmpenho = 1000;
+            empenho.InserirCompleto();
+            return empenho;
+        }
+
+        /// <summary>
+        /// Responde Sim às perguntas que as telas fazem em janelas próprias (frmMsgLiq: imprimir a liquidação).
+        /// </summary>
+        private static Timer ResponderJanelas()
+        {
+            Timer timer = new Timer { Interval = 80 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is frmMsgLiq && f.Visible).ToList())
+                    Controle<Button>(f, "btnSim").PerformClick();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void Liquidacao_DoEmpenhoComNotaFiscalEEvento_GravadaImpressaEEncontrada()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            using (Mensagens mensagens = new Mensagens())
+            using (Timer janelas = ResponderJanelas())
+            {
+                frmCadLiqEmpenho tela = AbrirPeloBotao<frmCadLiqEmpenho>("btnNotaLiquidacao_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<Control>(tela, "mskDataLiq").Focus();
+                    Texto(tela, "mskDataLiq", "20/03/" + ANO);
+                    Controle<Control>(tela, "dlEmpenho").Focus();
+                    Processar(50);
+                    Texto(tela, "dlEmpenho", empenho.NuEmpenho);
+                    Assert.Equal("Comercial Atalaia Ltda", Controle<Control>(tela, "txtFornecedor").Text);
+                    Assert.Equal(4, Controle<ComboBox>(tela, "cbbTipoDoc").SelectedIndex);
+                    TabControl itens = Controle<TabControl>(tela, "paginasItem");
+                    itens.SelectedTab = Controle<TabPage>(tela, "tabNota");
+                    Texto(tela, "dlNota", "4512");
+                    Texto(tela, "mskSerie", "1");
+                    Texto(tela, "cbbUf", "SE");
+                    Texto(tela, "mskDataNota", "18/03/" + ANO);
+                    Texto(tela, "mskValorNota", "600,00");
+                    Clicar(tela, "btnAdicionar");
+                    Assert.True("600,00" == Controle<Control>(tela, "mskValorLiquidacao").Text, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "dlSubEventoLiq", "1");
+                    itens.SelectedTab = Controle<TabPage>(tela, "tabEventoLiquidacao");
+                    Texto(tela, "dlItemSubEventoLiq", "D - 332110100 | C - 213110100");
+                    Texto(tela, "mskValorEvento", "600,00");
+                    Clicar(tela, "btnAddEventoLiq");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable liquidacao = Consulta("SELECT * FROM Liquidacao_empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho = " + empenho.SqEmpenho);
+                    Assert.True(liquidacao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(600m, liquidacao.Rows[0]["vl_liquidacao"]);
+                    Assert.Equal("05", liquidacao.Rows[0]["tp_documento"]);
+                    Assert.Equal(1, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Nota_fiscal WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_liquidacao = " + liquidacao.Rows[0]["sq_liquidacao"] + " AND nu_notafiscal = '4512'")));
+                    Assert.Equal(600m, Valor("SELECT SUM(vl_evento) FROM Evento_liquidacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_liquidacao = " + liquidacao.Rows[0]["sq_liquidacao"]));
+                    string processo = liquidacao.Rows[0]["nu_processo"].ToString();
+
+                    string nota = RelatorioAbertoEmSegundoPlano();
+                    Assert.Contains("Nota de Liquidação e Autorização de Pagamento Nº " + processo, nota);
+                    Assert.Contains("Nota Fiscal   4512-1", nota);
+                    Assert.Contains("D 332110100 Material de Consumo", nota);
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Atalaia");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("600,00" == Controle<Control>(tela, "mskValorLiquidacao").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(empenho.NuEmpenho, Controle<DataList>(tela, "dlEmpenho").SelectedValue);
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+        #endregion
+
+        #region Pagamento
+
+        /// <summary>
+        /// A liquidação de teste do empenho (pela regra de negócio, como a tela a grava): 600,00 em 20/03 por nota
+        /// fiscal, com o evento PCASP; e a conta bancária da unidade gestora de onde se paga.
+        /// </summary>
+        private static LiquidacaoEmpenho LiquidacaoDeTeste(Empenho empenho, decimal retido)
+        {
+            DataTable nota = new DataTable();
+            foreach (string c in new[] { "nu_notafiscal", "nu_serie", "sg_uf", "dt_emissao", "vl_notafiscal", "dt_validade" }) nota.Columns.Add(c);
+            nota.Rows.Add("4512", "1", "SE", "18/03/" + ANO, "600,00", DBNull.Value);
+            DataTable evento = new DataTable();
+            foreach (string c in new[] { "cd_eventopcasp", "cd_subeventopcasp", "cd_contadebitada", "cd_contacreditada", "vl_evento" }) evento.Columns.Add(c);
+            evento.Rows.Add("4", "1", "332110100", "213110100", "600,00");
+            DataTable retencao = new DataTable();
+            retencao.Columns.Add("cd_contacontabil");
+            retencao.Columns.Add("vl_retencao");
+            if (retido > 0) retencao.Rows.Add("218810199", retido.ToString());
+
+            LiquidacaoEmpenho liquidacao = new LiquidacaoEmpenho();
+            liquidacao.NuCnpj = CNPJ;
+            liquidacao.DtAno = ANO;
+            liquidacao.SqEmpenho = empenho.SqEmpenho;
+            liquidacao.TpDocumento = "05";
+            liquidacao.DtLiquidacao = new DateTime(int.Parse(ANO), 3, 20);
+            liquidacao.DtAnomes = ANO + "03";
+            liquidacao.CdEventopcasp = 4;
+            liquidacao.CdSubeventopcasp = 1;
+            liquidacao.VlLiquidacao = 600;
+            liquidacao.NotaFiscal = nota;
+            liquidacao.EventoLiquidacao = evento;
+            liquidacao.RetencaoLiquidacao = retencao;
+            liquidacao.InserirCompleto();
+
+            Executar("REPLACE INTO Banco (cd_banco, nm_banco) VALUES ('001', 'Banco do Brasil'); " +
+                     "REPLACE INTO Agencia (nu_cnpj, cd_banco, cd_agencia, nm_agencia) VALUES ('" + CNPJ + "', '001', '3001', 'Centro'); " +
+                     "REPLACE INTO Conta_corrente (nu_cnpj, cd_banco, cd_agencia, nu_contacorrente, nm_conta, tp_conta) VALUES ('" + CNPJ + "', '001', '3001', '98101', 'Movimento Geral', '0')");
+            return liquidacao;
+        }
+
+        [Fact]
+        public void NotaPagamento_DaLiquidacaoPorTransferencia_GravadaImpressaEEncontrada()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            LiquidacaoDeTeste(empenho, 0);
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadNotaPagamento tela = AbrirPeloBotao<frmCadNotaPagamento>("btnNotaPagamento_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskDataPag", "25/03/" + ANO);
+                    Texto(tela, "dlLiquidacao", empenho.NuEmpenho);
+                    Assert.True("Comercial Atalaia Ltda" == Controle<Control>(tela, "txtFornecedor").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("600,00", Controle<Control>(tela, "mskValorLiquido").Text);
+                    Texto(tela, "mskValorLiquido", "600,00");
+                    Assert.Equal("600,00", Controle<Control>(tela, "mskValorBruto").Text);
+                    Controle<TabControl>(tela, "paginasItem").SelectedTab = Controle<TabPage>(tela, "tabDocPagamento");
+                    Controle<ComboBox>(tela, "cbbTipoDoc").SelectedValue = "05";
+                    Texto(tela, "mskNumDoc", "778899");
+                    Texto(tela, "mskBanco", "001");
+                    Texto(tela, "mskAgencia", "3001");
+                    Texto(tela, "dlContaCorrente", "98101");
+                    Clicar(tela, "btnAdicionar");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable nota = Consulta("SELECT * FROM Nota_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho = " + empenho.SqEmpenho);
+                    Assert.True(nota.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(600m, Valor("SELECT SUM(vl_pagoliq) FROM Pagamento_liquidacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_notapag = " + nota.Rows[0]["sq_notapag"]));
+                    Assert.Equal("778899", Valor("SELECT nu_documento FROM Item_nota_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_notapag = " + nota.Rows[0]["sq_notapag"]));
+                    Assert.Equal(600m, Convert.ToDecimal(Valor("SELECT ix_empenhoValor('" + CNPJ + "', '" + ANO + "', " + empenho.SqEmpenho + ", 'PAG', NULL)")));
+                    string processo = nota.Rows[0]["nu_processo"].ToString();
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("Deseja imprimir a Nota de Pagamento Nº " + processo));
+
+                    string impresso = RelatorioAbertoEmSegundoPlano();
+                    Assert.Contains("Processo de Pagamento Orçamentário Nº " + processo, impresso);
+                    Assert.Contains("Transferência Eletrônica (DOC/TED)   778899   001/3001/98101   600,00", impresso);
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Atalaia");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Processar(500);
+                    Assert.True(processo == Controle<Control>(tela, "mskProcesso").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridViewItem").Rows.Count);
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+        #endregion
+
+        #region Anulações
+
+        /// <summary>
+        /// Sai do campo (o evento Leave que as telas de anulação usam para trazer o resumo).
+        /// </summary>
+        private static void Sair(Form tela, string campo, string proximo)
+        {
+            Controle<Control>(tela, campo).Focus();
+            Processar(30);
+            Controle<Control>(tela, proximo).Focus();
+            Processar(50);
+        }
+
+        [Fact]
+        public void AnulacaoEmpenho_ParteDoSaldoALiquidar_GravadaDevolveADotacaoEImpressa()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAnulacaoEmpenho tela = AbrirPeloBotao<frmCadAnulacaoEmpenho>("btnAnulacaoEmpenho_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskDataAnulacao", "15/03/" + ANO);
+                    Texto(tela, "dlEmpenhoALiquidar", empenho.NuEmpenho);
+                    Sair(tela, "dlEmpenhoALiquidar", "mskValor");
+                    Assert.True("1.000,00" == Controle<Control>(tela, "mskValorAAnular").Text, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "mskValor", "200,00");
+                    Texto(tela, "txtMotivo", "Quantidade entregue menor que a empenhada");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable anulacao = Consulta("SELECT * FROM Anulacao_empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho = " + empenho.SqEmpenho);
+                    Assert.True(anulacao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(200m, anulacao.Rows[0]["vl_anulacao"]);
+                    Assert.Equal(9200m, Convert.ToDecimal(Valor("SELECT ix_dotacaoDisponivel('" + CNPJ + "', '" + ANO + "', '2981', '33903000', '1500000', NULL)")));
+                    string impresso = RelatorioAbertoEmSegundoPlano();
+                    Assert.Contains("NAE - Nota de Alteração de Empenho", impresso);
+                    Assert.Contains("Anulação Nº " + anulacao.Rows[0]["nu_processo"] + " de 15/03/" + ANO + "   Valor anulado: 200,00", impresso);
+                    Assert.Contains("Saldo do empenho após a anulação: 800,00", impresso);
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+        [Fact]
+        public void AnulacaoLiquidacao_Total_GravadaDevolveOSaldoALiquidarEImpressa()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            LiquidacaoEmpenho liquidacao = LiquidacaoDeTeste(empenho, 0);
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAnulacaoLiquidacao tela = AbrirPeloBotao<frmCadAnulacaoLiquidacao>("btnAnulacaoLiquidacao_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskDataAnulacao", "22/03/" + ANO);
+                    Texto(tela, "dlLiquidacao", liquidacao.NuProcesso);
+                    Assert.True("600,00" == Controle<Control>(tela, "mskValor").Text, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "txtMotivo", "Nota fiscal devolvida ao fornecedor");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable anulacao = Consulta("SELECT * FROM Anulacao_liquidacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_liquidacao = " + liquidacao.SqLiquidacao);
+                    Assert.True(anulacao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(600m, anulacao.Rows[0]["vl_anulacao"]);
+                    Assert.Equal(0m, Convert.ToDecimal(Valor("SELECT ix_empenhoValor('" + CNPJ + "', '" + ANO + "', " + empenho.SqEmpenho + ", 'LIQ', NULL)")));
+                    Assert.Equal(600m, Valor("SELECT SUM(vl_anulacao) FROM Item_anulacao_liquidacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_anulacaoliq = " + anulacao.Rows[0]["sq_anulacaoliq"]));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", anulacao.Rows[0]["nu_processo"].ToString());
+                    Clicar(tela, "btnBuscar");
+                    Clicar(tela, "btnRetornar");
+                    Clicar(tela, "btnImprimir");
+                    string impresso = RelatorioAbertoEmSegundoPlano();
+                    Assert.Contains("Liquidação Nº " + liquidacao.NuProcesso, impresso);
+                    Assert.Contains("Valor anulado: 600,00   Motivo: Nota fiscal devolvida ao fornecedor", impresso);
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+
+        /// <summary>
+        /// O pagamento de teste da liquidação (pela regra de negócio, como a tela o grava): 600,00 em 25/03 por
+        /// transferência da conta 001/3001/98101.
+        /// </summary>
+        private static NotaPagamento PagamentoDeTeste(Empenho empenho, LiquidacaoEmpenho liquidacao)
+        {
+            DataTable documentos = new DataTable();
+            foreach (string c in new[] { "tp_docpagamento", "nu_documento", "cd_banco", "cd_agencia", "nu_contacorrente", "vl_documento", "vl_retido", "vl_retidoativo" }) documentos.Columns.Add(c);
+            documentos.Rows.Add("05", "778899", "001", "3001", "98101", "600", "0", "0");
+            DataTable liquidacoes = new DataTable();
+            liquidacoes.Columns.Add("sq_liquidacao");
+            liquidacoes.Columns.Add("vl_pagoliq");
+            liquidacoes.Rows.Add(liquidacao.SqLiquidacao.ToString(), "600");
+            DataTable itens = new DataTable();
+            foreach (string c in new[] { "sq_liquidacao", "cd_eventopcasp", "cd_contadebitada", "cd_contacreditada", "cd_subeventopcasp", "vl_pagoliq" }) itens.Columns.Add(c);
+            itens.Rows.Add(liquidacao.SqLiquidacao.ToString(), "4", "332110100", "213110100", "1", "600");
+
+            NotaPagamento nota = new NotaPagamento();
+            nota.NuCnpj = CNPJ;
+            nota.DtAno = ANO;
+            nota.SqEmpenho = empenho.SqEmpenho;
+            nota.DtPagamento = new DateTime(int.Parse(ANO), 3, 25);
+            nota.DtAnomes = ANO + "03";
+            nota.ItemNotaPagamento = documentos;
+            nota.PagamentoLiquidacao = liquidacoes;
+            nota.ItemPagamentoLiquidacao = itens;
+            nota.InserirCompleto(null, null);
+            return nota;
+        }
+
+        [Fact]
+        public void AnulacaoPagamento_DaNota_GravadaDevolveOSaldoAPagarEImpressa()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            NotaPagamento nota = PagamentoDeTeste(empenho, LiquidacaoDeTeste(empenho, 0));
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAnulacaoPagamento tela = AbrirPeloBotao<frmCadAnulacaoPagamento>("btnAnulacaoPagamento_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskDataAnulacao", "27/03/" + ANO);
+                    Texto(tela, "dlNotaPag", nota.NuProcesso);
+                    Assert.True("600,00" == Controle<Control>(tela, "mskValor").Text, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "txtMotivo", "Transferência devolvida pelo banco");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable anulacao = Consulta("SELECT * FROM Anulacao_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_notapag = " + nota.SqNotapag);
+                    Assert.True(anulacao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(600m, anulacao.Rows[0]["vl_anulacao"]);
+                    Assert.Equal(0m, Convert.ToDecimal(Valor("SELECT ix_empenhoValor('" + CNPJ + "', '" + ANO + "', " + empenho.SqEmpenho + ", 'PAG', NULL)")));
+                    string impresso = RelatorioAbertoEmSegundoPlano();
+                    Assert.Contains("Pagamento Nº " + nota.NuProcesso + " de 25/03/" + ANO + "   Valor pago: 600,00", impresso);
+                    Assert.Contains("Valor anulado: 600,00   Motivo: Transferência devolvida pelo banco", impresso);
                 }
                 finally { Fechar(tela); RemoverDotacaoDeTeste(); }
             }

@@ -102,23 +102,8 @@ namespace Contabilis
             formulario.Show(new frmGerarDadosIniciais());
         }
 
-        private void btnLancamentoCascata_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLancamentoCascata());
-        }
-
         private void btnFerias_Click(object sender, EventArgs e)
         {
-        }
-
-        private void btnFolhaMensal_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFolhaPagamento());
-        }
-
-        private void btnRelatoriosRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioRH());
         }
 
         private void btnFuncaoCargo_Click(object sender, EventArgs e)
@@ -179,29 +164,14 @@ namespace Contabilis
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void btnComissaoLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadComissao());
-        }
-
         private void btnItemRelatorioProtocolo_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioProtocolo());
         }
 
-        private void btnCadLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLicitacao());
-        }
-
         private void btnCadCancelamentoLicitacao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadCancelamentoLicitacao());
-        }
-
-        private void btnCadDispensa_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadDispensa());
         }
 
         private void btnCalculadora_Click(object sender, EventArgs e)
@@ -271,16 +241,6 @@ namespace Contabilis
         private void btnImportarRPExercicioAnterior_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmImportarRestosApagar());
-        }
-
-        private void btnImportacaoRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportacaoRH());
-        }
-
-        private void btnExportacaoRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmExportacaoRH());
         }
 
     }

@@ -47,52 +47,10 @@ namespace Contabilis
             formulario.Show(new frmConvenioRendimentos());
         }
         
-        private void btnRemanejamento_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmCadRemanejamento());
-            }
-        }
 
         private void btnSuporteRemoto_Click(object sender, EventArgs e)
         {
             TeamViewer.Show();
-        }
-
-        private void btnConversaoContaContabil_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                if (string.IsNullOrEmpty(nu_cnpjSuperior))
-                {
-                    formulario.Show(new frmConversaoContaContabil());
-                }
-                else
-                {
-                    MessageBox.Show("Funcionalidade disponível apenas na base consolidadora.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-        }
-
-        private void btnImpressaoContraCheque_Click(object sender, EventArgs e)
-        {
-            if (formulario.EstaNoModulo("frmImpressaoContraCheque", 5))
-            {
-                var frmImpressaoContraCheque = new frmRelatorioRH();
-                var method = frmImpressaoContraCheque.GetType().GetMethod("btnFiltrar_Click", BindingFlags.Instance | BindingFlags.NonPublic);
-                if (method != null)
-                {
-                    method.Invoke(frmImpressaoContraCheque, new object[] { sender, e });
-                }
-                else
-                {
-                    MessageBox.Show("Método de filtro não está disponível no Relatório!", "Método não encontrado", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-            }
-            else
-            {
-                MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         
@@ -111,11 +69,6 @@ namespace Contabilis
             formulario.Show(new frmCadRelacaoRelatorio());
         }
 
-        private void brnCadLicitacaoDivisaoCotaEPPME_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLicitacaoDivisaoCotaEPPME());
-        }
-
         private void btnOrdemBancaria_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())
@@ -130,11 +83,6 @@ namespace Contabilis
             {
                 formulario.Show(new frmNetbankingRemessasEnviadas());
             }
-        }
-
-        private void btnCronogramaReceita_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCronogramaReceita());
         }
 
         private void btnAlertaEstoqueAlmoxarifado_Click(object sender, EventArgs e)
@@ -152,16 +100,6 @@ namespace Contabilis
             {
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-        }
-
-        private void btnCronogramaDespesaOrc_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCronogramaDespesa(), "DespesaOrc");
-        }
-
-        private void btnCronogramaDespesaFinan_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCronogramaDespesa(frmCronogramaDespesa.TipoCronogramaDespesa.Financeiro), "DespesaFin");
         }
 
         private void btnRemanejamentoCronograma_Click(object sender, EventArgs e)
