@@ -425,7 +425,7 @@ BEGIN
     ORDER BY f.nm_funcionario;
   ELSEIF tipo = '4' THEN
     SELECT c.nu_cpfcnpjcontribuinte AS codigo, c.nm_contribuinte AS nome, '' AS nu_matricula FROM Contribuinte c
-    WHERE IFNULL(c.nu_cpfcnpjcontribuinte, '') <> ''
+    WHERE c.nu_cnpj = nu_cnpj AND IFNULL(c.nu_cpfcnpjcontribuinte, '') <> ''
       AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.nu_cpfcnpjcontribuinte, c.nm_contribuinte) LIKE CONCAT('%', busca, '%'))
     ORDER BY c.nm_contribuinte;
   ELSE
@@ -577,13 +577,16 @@ DROP PROCEDURE IF EXISTS pd_Processo_ObterQtdProcessosPorSituacao$$
 CREATE PROCEDURE pd_Processo_ObterQtdProcessosPorSituacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(30), IN tp_acao VARCHAR(10),
   IN tp_status VARCHAR(10))
 BEGIN
-  SELECT COUNT(*) AS qt_processos
+  -- a quantidade num INT (Processo.ObterQtdProcessosPorSituacao a lê como int)
+  DECLARE v_qtd INT;
+  SELECT COUNT(*) INTO v_qtd
   FROM Processo p
   JOIN Tramitacao t ON t.nu_cnpj = p.nu_cnpj AND t.dt_ano = p.dt_ano AND t.sq_processo = p.sq_processo
        AND t.sq_tramitacao = (SELECT MAX(x.sq_tramitacao) FROM Tramitacao x WHERE x.nu_cnpj = p.nu_cnpj AND x.dt_ano = p.dt_ano AND x.sq_processo = p.sq_processo)
   WHERE p.nu_cnpj = nu_cnpj AND (IFNULL(dt_ano, '') = '' OR p.dt_ano = dt_ano)
     AND ix_processoNaSituacao(p.nu_cnpj, nu_cpfFunc, tp_acao, tp_status, t.tp_acao, t.nu_cpffuncde, t.sq_setorde, t.cd_orgaode,
           t.cd_unidorcamentariade, t.nu_cpffuncpara, t.sq_setorpara, t.cd_orgaopara, t.cd_unidorcamentariapara) = 1;
+  SELECT v_qtd AS qt_processos;
 END$$
 
 -- O histórico do processo (Tramitacao.ConsultarCompleto e o relatório das tramitações): cada passo com quem o deu, de que
@@ -612,7 +615,7 @@ END$$
 DROP PROCEDURE IF EXISTS pd_Processo_RelacaoProcessos$$
 CREATE PROCEDURE pd_Processo_RelacaoProcessos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_inicio DATETIME, IN dt_fim DATETIME, IN tp_acao VARCHAR(10))
 BEGIN
-  SELECT CONCAT(p.nu_processo, '/', p.dt_ano) AS nu_processo, DATE_FORMAT(p.dt_processo, '%d/%m/%Y') AS dt_processo, p.nm_assunto, p.ds_assunto,
+  SELECT p.sq_processo, CONCAT(p.nu_processo, '/', p.dt_ano) AS nu_processo, DATE_FORMAT(p.dt_processo, '%d/%m/%Y') AS dt_processo, p.nm_assunto, p.ds_assunto,
          IFNULL(ix_partesProcesso(p.nu_cnpj, p.dt_ano, p.sq_processo), '') AS nm_interessados, ix_acaoTramitacao(t.tp_acao) AS ds_situacao,
          IFNULL(CASE WHEN t.tp_acao IN (2, 3, 13) THEN sp.nm_setor ELSE sd.nm_setor END, '') AS nm_setorAtual
   FROM Processo p

@@ -272,6 +272,17 @@ namespace Contabilis {
             formulario.ShowDialog(new frmCadTipoProcesso());
         }
 
+        private void btnItemRelatorioProtocolo_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioProtocolo());
+        }
+
+        // O processo do protocolo: aberto, enviado ao setor de destino (ou gravado como rascunho)
+        private void btnCadProcesso_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new ContabilisComponents.Processo.Forms.frmCadProcesso());
+        }
+
         private void btnParametrosProcesso_Click(object sender, EventArgs e)
         {
             if (formulario.ShowDialog(new frmParametrosProcesso()) == DialogResult.OK)

@@ -164,11 +164,6 @@ namespace Contabilis
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void btnItemRelatorioProtocolo_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioProtocolo());
-        }
-
         private void btnCadCancelamentoLicitacao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadCancelamentoLicitacao());

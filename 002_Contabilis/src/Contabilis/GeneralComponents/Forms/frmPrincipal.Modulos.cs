@@ -401,6 +401,11 @@ namespace Contabilis {
             formulario.Show(new frmCadObraMedicao());
         }
 
+        private void btnRelGraficoProcesso_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioProtocolo());
+        }
+
         private void btnSolicitacaoProcesso_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadSolicitacaoProcesso());

@@ -107,11 +107,6 @@ namespace Contabilis
             formulario.Show(new frmCadRemanejamentoCronograma());
         }
 
-        private void btnRelGraficoProcesso_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioProtocolo());
-        }
-
         private void btnMigracaoDados_Click(object sender, EventArgs e)
         {
             if (usuario.Root || usuario.NmPerfil == "Administrador")

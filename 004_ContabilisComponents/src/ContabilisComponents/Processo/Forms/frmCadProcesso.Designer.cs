@@ -363,7 +363,6 @@ namespace ContabilisComponents.Processo.Forms
             this.dlSolicitacao.DataListConfig.DataListColumnCollection.Add(new _ixvivex.Tauro.Components.DataListColumn { Name = "nm_solicitacao", DataPropertyName = "nm_solicitacao", HeaderText = "Solicitação", Width = 300, Visible = true });
             this.dlSolicitacao.DataListConfig.DataListColumnCollection.Add(new _ixvivex.Tauro.Components.DataListColumn { Name = "nm_tipoSolicitacao", DataPropertyName = "nm_tipoSolicitacao", HeaderText = "Tipo", Width = 200, Visible = true });
             this.dlSolicitacao.DataListConfig.DataListColumnCollection.Add(new _ixvivex.Tauro.Components.DataListColumn { Name = "sq_tipoSolicitacao", DataPropertyName = "sq_tipoSolicitacao", HeaderText = "", Width = 0, Visible = false });
-            this.dlSolicitacao.DataListConfig.ParameterCollection.Add(new _ixvivex.Tauro.Components.StoredProcedureParameter { Name = "@busca", DataType = "varchar" });
             this.dlSolicitacao.DataListConfig.ParameterCollection.Add(new _ixvivex.Tauro.Components.StoredProcedureParameter { Name = "@nu_cnpj", DataType = "varchar", ValueByFrmPrincipal = "nu_cnpjReferencia" });
             this.dlSolicitacao.DataListConfig.ParameterCollection.Add(new _ixvivex.Tauro.Components.StoredProcedureParameter { Name = "@sq_tiposolicitacao", DataType = "varchar", ValueBySourceControl = "dlTipoSolicitacao" });
             this.dlSolicitacao.DataListConfig.StoredProcedure = "pd_Processo_Solicitacao_Processo";

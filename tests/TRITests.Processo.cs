@@ -1,0 +1,92 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using _ixvivex.Tauro.Components;
+using Contabilis;
+using ContabilisComponents.Processo.Forms;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// O protocolo: o processo aberto e enviado pela tela de cadastro como o botão Processo da faixa a abre, recebido,
+    /// encaminhado e concluído (arquivado), e os relatórios do protocolo impressos dos modelos.
+    /// </summary>
+    public partial class TRITests
+    {
+        /// <summary>
+        /// Dois setores do órgão 91 (o protocolo geral, em que o usuário é o responsável, e o gabinete, em que também está
+        /// lotado), a solicitação "Requerimento de certidão" e a contribuinte que a pede.
+        /// </summary>
+        private static void PrepararProtocolo()
+        {
+            // os processos que um teste anterior abriu pela solicitação 9101
+            Executar("DELETE t FROM Tramitacao t JOIN Processo p ON p.nu_cnpj = t.nu_cnpj AND p.dt_ano = t.dt_ano AND p.sq_processo = t.sq_processo WHERE p.nu_cnpj = '" + CNPJ + "' AND p.sq_solicitacao = 9101;" +
+                     "DELETE i FROM Interessado_processo i JOIN Processo p ON p.nu_cnpj = i.nu_cnpj AND p.dt_ano = i.dt_ano AND p.sq_processo = i.sq_processo WHERE p.nu_cnpj = '" + CNPJ + "' AND p.sq_solicitacao = 9101;" +
+                     "DELETE FROM Processo WHERE nu_cnpj = '" + CNPJ + "' AND sq_solicitacao = 9101");
+            Executar("INSERT IGNORE INTO Orgao (nu_cnpj, dt_ano, cd_orgao, nm_orgao) VALUES ('" + CNPJ + "', '" + ANO + "', '91', 'Secretaria de Governo');" +
+                     "INSERT IGNORE INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_unidorcamentaria, cd_orgao, nm_unidorcamentaria) VALUES ('" + CNPJ + "', '" + ANO + "', '91001', '91', 'Gabinete do Prefeito');" +
+                     "REPLACE INTO Setor (sq_setor, nu_cnpj, nu_setor, nm_setor, nu_cpffunc) VALUES (9101, '" + CNPJ + "', 9101, 'Protocolo Geral', '00000000191'), (9102, '" + CNPJ + "', 9102, 'Assessoria Jurídica', '00000000191');" +
+                     "INSERT IGNORE INTO Setor_orgao_unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES ('" + CNPJ + "', '" + ANO + "', '91', '91001', 9101), ('" + CNPJ + "', '" + ANO + "', '91', '91001', 9102);" +
+                     "DELETE FROM Lotacao_setor WHERE nu_cnpj = '" + CNPJ + "' AND sq_setor IN (9101, 9102);" +
+                     "INSERT INTO Lotacao_setor (nu_cnpj, dt_ano, sq_lotacaosetor, sq_lotacao, nu_cpffunc, cd_orgao, cd_unidorcamentaria, sq_setor, dt_iniciolotacao, fl_responsavelsetor) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 9101, 9101, '00000000191', '91', '91001', 9101, '2000-01-01', 1), ('" + CNPJ + "', '" + ANO + "', 9102, 9102, '00000000191', '91', '91001', 9102, '2000-01-01', 1);" +
+                     "INSERT IGNORE INTO Solicitacao_processo (sq_solicitacao, nu_cnpj, sq_tiposolicitacao, nm_solicitacao) VALUES (9101, '" + CNPJ + "', 1, 'Requerimento de certidão');" +
+                     "DELETE FROM Interessado WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor = '27458196003';" +
+                     "REPLACE INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (9101, '" + CNPJ + "', 'Maria do Protocolo', '27458196003');");
+            ContabilisComponents.Processo.Shared.DataContext.Clear();
+        }
+
+        [Fact]
+        public void Processo_AbertoEnviadoPeloCadastro()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                PrepararProtocolo();
+                frmCadProcesso tela = Abrir(new frmCadProcesso());
+                try
+                {
+                    Assert.Equal("", Controle<DevComponents.DotNetBar.Controls.WarningBox>(tela, "wbLotacaoInexistente").Text);
+                    Digitar(Controle<DataList>(tela, "dlSolicitacao"), "9101");
+                    Assert.Equal("Requerimento de certidão", Controle<TextBox>(tela, "txtDescricao").Text);
+                    Controle<TextBox>(tela, "txtDescricao").Text = "Certidão negativa de débitos do imóvel 123";
+                    Digitar(Controle<DataList>(tela, "dlParteEnvolvida"), "27458196003");
+                    Clicar(tela, "btnAdicionarInteressado");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvInteressados").Rows.Count);
+
+                    Controle<TabControl>(tela, "tabControl").SelectedTab = Controle<TabPage>(tela, "tabTramitar");
+                    Digitar(Controle<DataList>(tela, "dlSetorOrigem"), "9101");
+                    Digitar(Controle<DataList>(tela, "dlSetorDestino"), "9102");
+                    Assert.Equal("91", Controle<DataList>(tela, "dlOrgaoDestino").SelectedValue);
+                    Digitar(Controle<DataList>(tela, "dlTipoDespacho"), "3");
+                    Controle<DevComponents.DotNetBar.Controls.RichTextBoxEx>(tela, "txtDespacho").Text = "Para parecer sobre a certidão";
+                    Clicar(tela, "btnGravarProcesso");
+
+                    DataTable processo = Consulta("SELECT p.sq_processo, p.nu_processo, p.nm_assunto, p.ds_assunto, p.sq_solicitacao, p.tp_status, t.tp_acao, t.sq_setorde, t.sq_setorpara, " +
+                        "t.nu_tramitacao, t.tp_despacho, t.ds_despacho, i.nm_fornecredor FROM Processo p JOIN Tramitacao t ON t.nu_cnpj = p.nu_cnpj AND t.dt_ano = p.dt_ano AND t.sq_processo = p.sq_processo " +
+                        "JOIN Interessado_processo ip ON ip.nu_cnpj = p.nu_cnpj AND ip.dt_ano = p.dt_ano AND ip.sq_processo = p.sq_processo JOIN Interessado i ON i.nu_cnpj = ip.nu_cnpj AND i.sq_interessado = ip.sq_interessado " +
+                        "WHERE p.nu_cnpj = '" + CNPJ + "' AND p.dt_ano = '" + ANO + "' AND p.ds_assunto = 'Certidão negativa de débitos do imóvel 123'");
+                    Assert.True(processo.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    DataRow p = processo.Rows[0];
+                    Assert.Equal("Requerimento de certidão", p["nm_assunto"].ToString());
+                    Assert.Equal("2", p["tp_acao"].ToString());
+                    Assert.Equal("9101", p["sq_setorde"].ToString());
+                    Assert.Equal("9102", p["sq_setorpara"].ToString());
+                    Assert.Equal("3", p["tp_despacho"].ToString());
+                    Assert.Equal("Maria do Protocolo", p["nm_fornecredor"].ToString());
+                    Assert.True(Convert.ToInt32(p["nu_tramitacao"]) > 0, "o envio sem guia");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("Processo Nº " + p["nu_processo"] + "/" + ANO + " gravado"));
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+    }
+}
