@@ -88,5 +88,95 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        /// <summary>Escolhe na janela Processo a situação e, nela, a linha do processo.</summary>
+        private static void EscolherProcesso(ContabilisComponents.Processo.Processo janela, int situacao, string numero)
+        {
+            Controle<ListBox>(janela, "lstSituacoes").SelectedIndex = situacao;
+            Processar(50);
+            DataGridView grade = Controle<DataGridView>(janela, "gvProcessos");
+            DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells["colNumero"].Value.ToString() == numero);
+            Assert.True(linha != null, "o processo " + numero + " não está na situação " + Controle<ListBox>(janela, "lstSituacoes").Text);
+            grade.CurrentCell = linha.Cells["colNumero"];
+            Processar(50);
+        }
+
+        [Fact]
+        public void Processo_RecebidoEncaminhadoConcluidoEImpresso()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                PrepararProtocolo();
+                // um processo enviado do protocolo geral à assessoria jurídica (como o cadastro o envia)
+                Executar("INSERT INTO Processo (sq_processo, nu_cnpj, dt_ano, nu_processo, tp_processo, dt_processo, nm_assunto, ds_assunto, tp_status, sq_solicitacao) " +
+                         "VALUES (9101, '" + CNPJ + "', '" + ANO + "', '9101', '1', NOW() - INTERVAL 1 MINUTE, 'Requerimento de certidão', 'Certidão de tempo de serviço', '2', 9101);" +
+                         "INSERT INTO Tramitacao (sq_tramitacao, nu_cnpj, dt_ano, sq_processo, nu_tramitacao, tp_acao, dt_tramitacao, tp_status, nu_cpffuncde, cd_orgaode, cd_unidorcamentariade, sq_setorde, sq_lotacaosetorde, cd_orgaopara, cd_unidorcamentariapara, sq_setorpara, sq_lotacaosetorpara) " +
+                         "VALUES (1, '" + CNPJ + "', '" + ANO + "', 9101, 9101, 2, NOW() - INTERVAL 1 MINUTE, 1, '00000000191', '91', '91001', 9101, 9101, '91', '91001', 9102, 9102)");
+                string numero = "9101/" + ANO;
+                ContabilisComponents.Processo.Processo janela = ContabilisComponents.Processo.Processo.Instance;
+                try
+                {
+                    // como a aba Processo da faixa a mostra
+                    janela.MdiParent = principal;
+                    janela.Show();
+                    Processar(200);
+
+                    EscolherProcesso(janela, 1, numero);
+                    Clicar(janela, "btnReceber");
+                    EscolherProcesso(janela, 3, numero);
+                    Digitar(Controle<DataList>(janela, "dlSetorDestino"), "9101");
+                    Digitar(Controle<DataList>(janela, "dlTipoDespacho"), "1");
+                    Controle<TextBox>(janela, "txtDespacho").Text = "Devolvido com o parecer";
+                    Clicar(janela, "btnEncaminhar");
+                    EscolherProcesso(janela, 1, numero);
+                    Clicar(janela, "btnReceber");
+                    EscolherProcesso(janela, 3, numero);
+                    using (new NoDialogo<frmConcluido>(concluido =>
+                    {
+                        Digitar(Controle<DataList>(concluido, "dlTipoDespacho"), "5");
+                        Controle<DevComponents.DotNetBar.Controls.RichTextBoxEx>(concluido, "txtDespacho").Text = "Certidão emitida; arquive-se";
+                        Controle<ToolStrip>(concluido, "toolStrip").Items["btnDespachar"].PerformClick();
+                    }))
+                        Clicar(janela, "btnConcluir");
+
+                    DataTable passos = Consulta("SELECT tp_acao, sq_setorde, sq_setorpara, ds_despacho FROM Tramitacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_processo = 9101 ORDER BY sq_tramitacao");
+                    Assert.True(passos.Rows.Count == 5, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(new[] { "2", "4", "3", "4", "5" }, passos.Rows.Cast<DataRow>().Select(r => r["tp_acao"].ToString()).ToArray());
+                    Assert.Equal("9102", passos.Rows[2]["sq_setorde"].ToString());
+                    Assert.Equal("9101", passos.Rows[2]["sq_setorpara"].ToString());
+                    Assert.Equal("Certidão emitida; arquive-se", passos.Rows[4]["ds_despacho"].ToString());
+                    Assert.Equal("5", Consulta("SELECT tp_status FROM Processo WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_processo = 9101").Rows[0][0].ToString());
+                    EscolherProcesso(janela, 4, numero);
+                }
+                finally
+                {
+                    janela.Hide();
+                }
+
+                frmRelatorioProtocolo relatorios = Abrir(new frmRelatorioProtocolo());
+                try
+                {
+                    Clicar(relatorios, "btnImprimir");
+                    string relacao = TextoDoRelatorio(mensagens);
+                    Assert.Contains(numero, relacao);
+                    Assert.Contains("Concluído", relacao);
+
+                    Controle<RadioButton>(relatorios, "rbTramitacoes").Checked = true;
+                    Digitar(Controle<DataList>(relatorios, "dlProcesso"), numero);
+                    Clicar(relatorios, "btnImprimir");
+                    string tramitacoes = TextoDoRelatorio(mensagens);
+                    Assert.Contains("Encaminhado", tramitacoes);
+                    Assert.Contains("Devolvido com o parecer", tramitacoes);
+                    Assert.Contains("Assessoria Jurídica", tramitacoes);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(relatorios);
+                    Fechar(principal);
+                }
+            }
+        }
     }
 }
