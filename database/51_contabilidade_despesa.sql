@@ -1463,3 +1463,303 @@ DELIMITER ;
 INSERT IGNORE INTO Tipo_doc_pagamento (tp_docpagamento, nm_tipodocpagamento) VALUES
   ('01', 'Cheque'), ('02', 'Ordem Bancária'), ('03', 'Dinheiro'), ('04', 'Débito em Conta'),
   ('05', 'Transferência Eletrônica (DOC/TED)'), ('08', 'Guia de Recolhimento'), ('99', 'Outros');
+-- ---------------------------------------------------------------------------------------------------------------
+-- Restos a pagar (003 RestosApagar: chaves nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar — '1'
+-- processado, '2' não processado; filhos: as liquidações, retenções e documentos do processado na inscrição)
+-- ---------------------------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS Restos_apagar (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  dt_anoempenho VARCHAR(20) NOT NULL,
+  nu_empenho INT NOT NULL,
+  tp_restosapagar VARCHAR(20) NOT NULL,
+  cd_acao VARCHAR(255) NULL,
+  cd_agencia VARCHAR(255) NULL,
+  cd_banco VARCHAR(255) NULL,
+  cd_baselegal VARCHAR(255) NULL,
+  cd_contacontabil VARCHAR(255) NULL,
+  cd_fonterecurso VARCHAR(255) NULL,
+  cd_funcao VARCHAR(255) NULL,
+  cd_itemdespesa VARCHAR(255) NULL,
+  cd_itemdespesaexecucao VARCHAR(255) NULL,
+  cd_modalidade VARCHAR(255) NULL,
+  cd_orgao VARCHAR(255) NULL,
+  cd_subfuncao VARCHAR(255) NULL,
+  cd_unidorcamentaria VARCHAR(255) NULL,
+  ds_historico TEXT NULL,
+  dt_anocontrato VARCHAR(20) NULL,
+  dt_emissao DATETIME NULL,
+  nu_cnpjcpffornecredor VARCHAR(30) NULL,
+  nu_contacorrente VARCHAR(255) NULL,
+  nu_contrato VARCHAR(255) NULL,
+  nu_liquidacao INT NULL,
+  nu_tipooperacao VARCHAR(255) NULL,
+  sg_uf VARCHAR(20) NULL,
+  tp_empenho VARCHAR(20) NULL,
+  vl_restosapagar DECIMAL(18,2) NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+DELIMITER $$
+
+-- Valores de um resto a pagar no exercício: 'INS' inscrito (o processado, a soma das liquidações da inscrição; o não
+-- processado, vl_restosapagar), 'LIQ' liquidado (o processado, o inscrito; o não processado, as liquidações do
+-- exercício menos as anuladas), 'PAG' pago (os itens de crédito das movimentações de restos a pagar) e 'CAN' cancelado.
+DROP FUNCTION IF EXISTS ix_rpValor$$
+CREATE FUNCTION ix_rpValor(p_cnpj VARCHAR(20), p_ano VARCHAR(20), p_anoemp VARCHAR(20), p_emp INT, p_tp VARCHAR(20), p_tipo VARCHAR(10)) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  DECLARE v DECIMAL(18,2) DEFAULT 0;
+  IF p_tipo = 'INS' OR (p_tipo = 'LIQ' AND p_tp = '1') THEN
+    IF p_tp = '1' THEN
+      SELECT IFNULL(SUM(l.vl_liquidacao), 0) INTO v FROM Liquidacao_restos_apagar l
+       WHERE l.nu_cnpj = p_cnpj AND l.dt_ano = p_ano AND l.dt_anoempenho = p_anoemp AND l.nu_empenho = p_emp AND l.tp_restosapagar = '1';
+    ELSE
+      SELECT IFNULL(SUM(r.vl_restosapagar), 0) INTO v FROM Restos_apagar r
+       WHERE r.nu_cnpj = p_cnpj AND r.dt_ano = p_ano AND r.dt_anoempenho = p_anoemp AND r.nu_empenho = p_emp AND r.tp_restosapagar = p_tp;
+    END IF;
+  ELSEIF p_tipo = 'LIQ' THEN
+    SELECT IFNULL(SUM(l.vl_liquidacao), 0)
+           - IFNULL((SELECT SUM(a.vl_anulacao) FROM Anulacao_liquidacao_restos_apagar a
+                      WHERE a.nu_cnpj = p_cnpj AND a.dt_ano = p_ano AND a.dt_anoempenho = p_anoemp AND a.nu_empenho = p_emp AND a.tp_restosapagar = p_tp), 0)
+      INTO v FROM Liquidacao_restos_apagar l
+     WHERE l.nu_cnpj = p_cnpj AND l.dt_ano = p_ano AND l.dt_anoempenho = p_anoemp AND l.nu_empenho = p_emp AND l.tp_restosapagar = p_tp;
+  ELSEIF p_tipo = 'PAG' THEN
+    SELECT IFNULL(SUM(i.vl_movimentacao), 0) INTO v
+      FROM Item_movimentacao_bancaria i
+      JOIN Movimentacao_bancaria m ON m.nu_cnpj = i.nu_cnpj AND m.dt_ano = i.dt_ano AND m.sq_movimentacao = i.sq_movimentacao
+     WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND m.fl_restosapagar = 1 AND i.fl_natureza = 'C'
+       AND i.dt_anoempenho = p_anoemp AND i.nu_empenho = p_emp AND i.tp_restosapagar = p_tp;
+  ELSEIF p_tipo = 'CAN' THEN
+    SELECT IFNULL(SUM(c.vl_cancelamento), 0) INTO v FROM Cancelamento_restos_apagar c
+     WHERE c.nu_cnpj = p_cnpj AND c.dt_ano = p_ano AND c.dt_anoempenho = p_anoemp AND c.nu_empenho = p_emp AND c.tp_restosapagar = p_tp;
+  END IF;
+  RETURN v;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Restos_apagar$$
+CREATE PROCEDURE pi_Restos_apagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT,
+  IN tp_restosapagar VARCHAR(20), IN cd_acao VARCHAR(255), IN cd_agencia VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_baselegal VARCHAR(255),
+  IN cd_contacontabil VARCHAR(255), IN cd_fonterecurso VARCHAR(255), IN cd_funcao VARCHAR(255), IN cd_itemdespesa VARCHAR(255),
+  IN cd_itemdespesaexecucao VARCHAR(255), IN cd_modalidade VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_subfuncao VARCHAR(255),
+  IN cd_unidorcamentaria VARCHAR(255), IN ds_historico TEXT, IN dt_anocontrato VARCHAR(20), IN dt_emissao DATETIME,
+  IN nu_cnpjcpffornecredor VARCHAR(30), IN nu_contacorrente VARCHAR(255), IN nu_contrato VARCHAR(255), IN nu_liquidacao INT,
+  IN nu_tipooperacao VARCHAR(255), IN sg_uf VARCHAR(20), IN tp_empenho VARCHAR(20), IN vl_restosapagar DECIMAL(18,2))
+BEGIN
+  IF EXISTS (SELECT 1 FROM Restos_apagar r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.dt_anoempenho = dt_anoempenho
+                AND r.nu_empenho = nu_empenho AND r.tp_restosapagar = tp_restosapagar) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Resto a pagar já inscrito para este empenho.';
+  END IF;
+  INSERT INTO Restos_apagar (nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar, cd_acao, cd_agencia, cd_banco, cd_baselegal,
+         cd_contacontabil, cd_fonterecurso, cd_funcao, cd_itemdespesa, cd_itemdespesaexecucao, cd_modalidade, cd_orgao, cd_subfuncao,
+         cd_unidorcamentaria, ds_historico, dt_anocontrato, dt_emissao, nu_cnpjcpffornecredor, nu_contacorrente, nu_contrato, nu_liquidacao,
+         nu_tipooperacao, sg_uf, tp_empenho, vl_restosapagar)
+  VALUES (nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar, cd_acao, cd_agencia, cd_banco, cd_baselegal,
+         cd_contacontabil, cd_fonterecurso, cd_funcao, cd_itemdespesa, cd_itemdespesaexecucao, cd_modalidade, cd_orgao, cd_subfuncao,
+         cd_unidorcamentaria, ds_historico, dt_anocontrato, dt_emissao, nu_cnpjcpffornecredor, nu_contacorrente, nu_contrato, nu_liquidacao,
+         nu_tipooperacao, sg_uf, tp_empenho, vl_restosapagar);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Restos_apagar$$
+CREATE PROCEDURE pa_Restos_apagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT,
+  IN tp_restosapagar VARCHAR(20), IN cd_acao VARCHAR(255), IN cd_agencia VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_baselegal VARCHAR(255),
+  IN cd_contacontabil VARCHAR(255), IN cd_fonterecurso VARCHAR(255), IN cd_funcao VARCHAR(255), IN cd_itemdespesa VARCHAR(255),
+  IN cd_itemdespesaexecucao VARCHAR(255), IN cd_modalidade VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_subfuncao VARCHAR(255),
+  IN cd_unidorcamentaria VARCHAR(255), IN ds_historico TEXT, IN dt_anocontrato VARCHAR(20), IN dt_emissao DATETIME,
+  IN nu_cnpjcpffornecredor VARCHAR(30), IN nu_contacorrente VARCHAR(255), IN nu_contrato VARCHAR(255), IN nu_liquidacao INT,
+  IN nu_tipooperacao VARCHAR(255), IN sg_uf VARCHAR(20), IN tp_empenho VARCHAR(20), IN vl_restosapagar DECIMAL(18,2))
+BEGIN
+  UPDATE Restos_apagar r
+     SET r.cd_acao = cd_acao, r.cd_agencia = cd_agencia, r.cd_banco = cd_banco, r.cd_baselegal = cd_baselegal, r.cd_contacontabil = cd_contacontabil,
+         r.cd_fonterecurso = cd_fonterecurso, r.cd_funcao = cd_funcao, r.cd_itemdespesa = cd_itemdespesa, r.cd_itemdespesaexecucao = cd_itemdespesaexecucao,
+         r.cd_modalidade = cd_modalidade, r.cd_orgao = cd_orgao, r.cd_subfuncao = cd_subfuncao, r.cd_unidorcamentaria = cd_unidorcamentaria,
+         r.ds_historico = ds_historico, r.dt_anocontrato = dt_anocontrato, r.dt_emissao = dt_emissao, r.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor,
+         r.nu_contacorrente = nu_contacorrente, r.nu_contrato = nu_contrato, r.nu_liquidacao = nu_liquidacao, r.nu_tipooperacao = nu_tipooperacao,
+         r.sg_uf = sg_uf, r.tp_empenho = tp_empenho, r.vl_restosapagar = vl_restosapagar
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.dt_anoempenho = dt_anoempenho AND r.nu_empenho = nu_empenho AND r.tp_restosapagar = tp_restosapagar;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Restos_apagar$$
+CREATE PROCEDURE pe_Restos_apagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  DELETE r FROM Restos_apagar r
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.dt_anoempenho = dt_anoempenho AND r.nu_empenho = nu_empenho AND r.tp_restosapagar = tp_restosapagar;
+END$$
+
+-- Liquidações do processado na inscrição (a grade de frmCadRestosAPagar: nu_liquidacao, dt_liquidacao, vl_liquidacao e
+-- as colunas que a tabela da tela também leva).
+DROP PROCEDURE IF EXISTS pi_restos_apagar_liquidacao_restosapagar$$
+CREATE PROCEDURE pi_restos_apagar_liquidacao_restosapagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20),
+  IN nu_empenho INT, IN tp_restosapagar VARCHAR(20), IN nu_liquidacao INT, IN tp_documento VARCHAR(60), IN nm_documento VARCHAR(255),
+  IN dt_liquidacao DATETIME, IN vl_liquidacao DECIMAL(18,2), IN nu_documento VARCHAR(255), IN dt_documento DATETIME, IN cd_eventopcasp INT,
+  IN cd_subeventopcasp INT, IN dt_anoMes VARCHAR(20), IN ds_historico TEXT, IN vl_movimentacao DECIMAL(18,2))
+BEGIN
+  INSERT INTO Liquidacao_restos_apagar (nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, tp_documento, nu_documento,
+         dt_documento, ds_historico, dt_liquidacao, vl_liquidacao, cd_eventopcasp, cd_subeventopcasp, dt_anomes)
+  VALUES (nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, tp_documento, nu_documento,
+         dt_documento, ds_historico, dt_liquidacao, vl_liquidacao, cd_eventopcasp, cd_subeventopcasp, IFNULL(NULLIF(dt_anoMes, ''), DATE_FORMAT(dt_liquidacao, '%Y%m')));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_restos_apagar_liquidacao_restosapagar$$
+CREATE PROCEDURE pe_restos_apagar_liquidacao_restosapagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  DELETE l FROM Liquidacao_restos_apagar l
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anoempenho = dt_anoempenho AND l.nu_empenho = nu_empenho AND l.tp_restosapagar = tp_restosapagar;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_restos_apagar_documento_liquidacaorestosapagar$$
+CREATE PROCEDURE pi_restos_apagar_documento_liquidacaorestosapagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20),
+  IN nu_empenho INT, IN tp_restosapagar VARCHAR(20), IN nu_liquidacao INT, IN dt_documento DATETIME, IN tp_documento VARCHAR(60),
+  IN nu_documento VARCHAR(60), IN vl_documento DECIMAL(18,2), IN nm_documento VARCHAR(255))
+BEGIN
+  INSERT INTO Documento_liquidacao_restos_apagar (nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, tp_documento,
+         nu_documento, dt_documento, vl_documento, nm_documento)
+  VALUES (nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, tp_documento, nu_documento, dt_documento, vl_documento, nm_documento);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_restos_apagar_documento_liquidacaorestosapagar$$
+CREATE PROCEDURE pe_restos_apagar_documento_liquidacaorestosapagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  DELETE d FROM Documento_liquidacao_restos_apagar d
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.dt_anoempenho = dt_anoempenho AND d.nu_empenho = nu_empenho AND d.tp_restosapagar = tp_restosapagar;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_restos_apagar_retencao_restosapagar$$
+CREATE PROCEDURE pi_restos_apagar_retencao_restosapagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20),
+  IN nu_empenho INT, IN tp_restosapagar VARCHAR(20), IN nu_liquidacao INT, IN cd_contaContabil VARCHAR(60), IN nm_contaContabil VARCHAR(255),
+  IN vl_retencao DECIMAL(18,2))
+BEGIN
+  INSERT INTO Retencao_restos_apagar (nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, cd_contacontabil, vl_retencao)
+  VALUES (nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, cd_contaContabil, vl_retencao);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_restos_apagar_retencao_restosapagar$$
+CREATE PROCEDURE pe_restos_apagar_retencao_restosapagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  DELETE t FROM Retencao_restos_apagar t
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.dt_anoempenho = dt_anoempenho AND t.nu_empenho = nu_empenho AND t.tp_restosapagar = tp_restosapagar;
+END$$
+
+-- O resto a pagar com os nomes das listas da tela, o valor inscrito (vl_Rp) e o baixado (pago e cancelado).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterRestosAPagar$$
+CREATE PROCEDURE pd_Contabilidade_ObterRestosAPagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  SELECT r.dt_anoempenho AS dt_anoEmpenho, r.nu_empenho, r.tp_restosapagar AS tp_restosApagar, DATE_FORMAT(r.dt_emissao, '%d/%m/%Y') AS dt_emissao,
+         r.tp_empenho, r.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, r.cd_orgao AS cd_Orgao, r.cd_unidorcamentaria AS cd_UnidOrcamentaria,
+         r.cd_funcao, r.cd_subfuncao AS cd_SubFuncao, r.cd_acao, r.cd_itemdespesa AS cd_itemDespesa, r.cd_itemdespesaexecucao AS cd_itemDespesaExecucao,
+         r.cd_fonterecurso AS cd_fonteRecurso, r.cd_contacontabil AS cd_contaContabil, r.cd_modalidade, r.cd_baselegal AS cd_baseLegal,
+         r.ds_historico, r.nu_contrato, r.dt_anocontrato AS dt_anoContrato, r.cd_banco, r.cd_agencia, r.nu_tipooperacao, r.nu_contacorrente, r.sg_uf,
+         f.nm_fornecredor AS nm_ForneCredor, fu.nm_funcao, sf.nm_subfuncao AS nm_SubFuncao,
+         IFNULL(ie.nm_itemdespesa, iea.nm_itemdespesa) AS nm_itemDespesa, IFNULL(sx.nm_itemdespesa, sxa.nm_itemdespesa) AS nm_itemDespesaExecucao,
+         fr.nm_fonterecurso AS nm_fonteRecurso, c.nm_contacontabil AS nm_contaContabil, m.nm_modalidade, b.nm_baselegal AS nm_baseLegal,
+         ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'INS') AS vl_Rp,
+         ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'PAG')
+         + ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'CAN') AS vl_Baixado
+    FROM Restos_apagar r
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+    LEFT JOIN Funcao fu ON fu.cd_funcao = r.cd_funcao
+    LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = r.cd_subfuncao
+    LEFT JOIN Item_despesa ie ON ie.nu_cnpj = r.nu_cnpj AND ie.dt_ano = r.dt_anoempenho AND ie.cd_itemdespesa = r.cd_itemdespesa
+    LEFT JOIN Item_despesa iea ON iea.nu_cnpj = r.nu_cnpj AND iea.dt_ano = r.dt_ano AND iea.cd_itemdespesa = r.cd_itemdespesa
+    LEFT JOIN Item_despesa sx ON sx.nu_cnpj = r.nu_cnpj AND sx.dt_ano = r.dt_anoempenho AND sx.cd_itemdespesa = r.cd_itemdespesaexecucao
+    LEFT JOIN Item_despesa sxa ON sxa.nu_cnpj = r.nu_cnpj AND sxa.dt_ano = r.dt_ano AND sxa.cd_itemdespesa = r.cd_itemdespesaexecucao
+    LEFT JOIN Fonte_recurso fr ON fr.sg_uf = r.sg_uf AND fr.cd_fonterecurso = r.cd_fonterecurso
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = r.nu_cnpj AND c.dt_ano = r.dt_ano AND c.cd_contacontabil = r.cd_contacontabil
+    LEFT JOIN Modalidade_licitacao m ON m.sg_uf = r.sg_uf AND m.cd_modalidade = r.cd_modalidade
+    LEFT JOIN Base_legal b ON b.cd_baselegal = r.cd_baselegal
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.dt_anoempenho = dt_anoempenho AND r.nu_empenho = nu_empenho
+     AND (IFNULL(tp_restosapagar, '') = '' OR r.tp_restosapagar = tp_restosapagar);
+END$$
+
+-- Filhos do resto a pagar nas colunas das tabelas da tela (as mesmas que a gravação passa de volta).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterLiquidacaoRestosApagarCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ObterLiquidacaoRestosApagarCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  SELECT l.nu_liquidacao, l.tp_documento, CAST(NULL AS CHAR(255)) AS nm_documento, DATE_FORMAT(l.dt_liquidacao, '%d/%m/%Y') AS dt_liquidacao,
+         l.vl_liquidacao, l.nu_documento, DATE_FORMAT(l.dt_documento, '%d/%m/%Y') AS dt_documento, l.cd_eventopcasp, l.cd_subeventopcasp,
+         l.dt_anomes AS dt_anoMes, l.ds_historico,
+         (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
+            JOIN Movimentacao_bancaria m ON m.nu_cnpj = i.nu_cnpj AND m.dt_ano = i.dt_ano AND m.sq_movimentacao = i.sq_movimentacao
+           WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND m.fl_restosapagar = 1 AND i.fl_natureza = 'C' AND i.dt_anoempenho = l.dt_anoempenho
+             AND i.nu_empenho = l.nu_empenho AND i.tp_restosapagar = l.tp_restosapagar AND i.nu_liquidacao = l.nu_liquidacao) AS vl_movimentacao
+    FROM Liquidacao_restos_apagar l
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anoempenho = dt_anoempenho AND l.nu_empenho = nu_empenho AND l.tp_restosapagar = tp_restosapagar
+   ORDER BY l.nu_liquidacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterDocumentoLiquidacaoRestosApagarCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ObterDocumentoLiquidacaoRestosApagarCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  SELECT d.nu_liquidacao, DATE_FORMAT(d.dt_documento, '%d/%m/%Y') AS dt_documento, d.tp_documento, d.nu_documento, d.vl_documento, d.nm_documento
+    FROM Documento_liquidacao_restos_apagar d
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.dt_anoempenho = dt_anoempenho AND d.nu_empenho = nu_empenho AND d.tp_restosapagar = tp_restosapagar
+   ORDER BY d.nu_liquidacao, d.nu_documento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterRetencaoRestosApagarCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ObterRetencaoRestosApagarCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  SELECT t.nu_liquidacao, t.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil, t.vl_retencao
+    FROM Retencao_restos_apagar t
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.cd_contacontabil = t.cd_contacontabil
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.dt_anoempenho = dt_anoempenho AND t.nu_empenho = nu_empenho AND t.tp_restosapagar = tp_restosapagar
+   ORDER BY t.nu_liquidacao, t.cd_contacontabil;
+END$$
+
+-- Restos a pagar do exercício com os seus valores (a consulta de frmCadRestosAPagar e as listas de frmListRestosAPagarGeral):
+-- tipoConsulta 'P' os que têm saldo a pagar (o liquidado menos o pago e o cancelado); tp_restoApagar '2' os não
+-- processados com saldo a liquidar; ou o resto a pagar dt_anoempenho/nu_empenho/tp_restosAPagar.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsultarRPapagar$$
+CREATE PROCEDURE pd_Contabilidade_ConsultarRPapagar(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tipoConsulta VARCHAR(20),
+  IN tp_restoApagar VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho VARCHAR(20), IN tp_restosAPagar VARCHAR(20))
+BEGIN
+  SELECT * FROM (
+    SELECT r.dt_anoempenho AS dt_anoEmpenho, r.nu_empenho, r.tp_restosapagar AS tp_restosApagar,
+           IF(r.tp_restosapagar = '1', 'Processado', 'Não Processado') AS nm_tipoRP,
+           ELT(CAST(IFNULL(NULLIF(r.tp_empenho, ''), '1') AS UNSIGNED), 'Ordinário', 'Estimativo', 'Global') AS nm_tipoEmpenho,
+           DATE_FORMAT(r.dt_emissao, '%d/%m/%Y') AS dt_emissao, r.cd_acao, r.cd_itemdespesa AS cd_itemDespesa, r.cd_fonterecurso AS cd_fonteRecurso,
+           r.cd_contacontabil AS cd_contaContabil, ix_dotacao(r.nu_cnpj, r.dt_ano, r.cd_acao, r.cd_itemdespesa, r.cd_fonterecurso) AS dotacao,
+           ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'INS') AS vl_RP,
+           ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'LIQ') AS vl_liquidado,
+           ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'PAG') AS vl_pago,
+           ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'CAN') AS vl_cancelado,
+           ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'PAG')
+           + ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'CAN') AS vl_Baixado,
+           ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'PAG')
+           + ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'CAN') AS vl_Totalbaixado,
+           ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'INS')
+           - IF(r.tp_restosapagar = '1', ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'INS'),
+                ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'LIQ'))
+           - ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'CAN') AS vl_aLiquidar,
+           r.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_forneCredor, r.ds_historico
+      FROM Restos_apagar r
+      LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+     WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+       AND (IFNULL(dt_anoempenho, '') = '' OR r.dt_anoempenho = dt_anoempenho)
+       AND (IFNULL(nu_empenho, '') = '' OR r.nu_empenho = nu_empenho)
+       AND (IFNULL(tp_restosAPagar, '') = '' OR r.tp_restosapagar = tp_restosAPagar)
+       AND (IFNULL(tp_restoApagar, '') = '' OR r.tp_restosapagar = tp_restoApagar)
+       AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', r.nu_empenho, r.dt_anoempenho, r.nu_cnpjcpffornecredor, f.nm_fornecredor, r.ds_historico) LIKE CONCAT('%', busca, '%'))
+  ) x
+   WHERE (IFNULL(tipoConsulta, '') <> 'P' OR x.vl_liquidado - x.vl_pago - IF(x.tp_restosApagar = '1', x.vl_cancelado, 0) > 0)
+     AND (IFNULL(tp_restoApagar, '') <> '2' OR x.vl_aLiquidar > 0)
+   ORDER BY x.dt_anoEmpenho, x.nu_empenho, x.tp_restosApagar;
+END$$
+
+-- Nota do resto a pagar inscrito (relNotaRestosAPagar.frx): o resto a pagar, a dotação, o credor e os valores.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelNotaRestosAPagar$$
+CREATE PROCEDURE pd_Contabilidade_RelNotaRestosAPagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT)
+BEGIN
+  SELECT r.dt_anoempenho, r.nu_empenho, IF(r.tp_restosapagar = '1', 'Processado', 'Não Processado') AS nm_tipoRP,
+         DATE_FORMAT(r.dt_emissao, '%d/%m/%Y') AS dt_emissao, CONCAT_WS('.', r.cd_orgao, r.cd_unidorcamentaria, r.cd_funcao, r.cd_subfuncao) AS ds_programatica,
+         ix_dotacao(r.nu_cnpj, r.dt_ano, r.cd_acao, r.cd_itemdespesa, r.cd_fonterecurso) AS dotacao, r.nu_cnpjcpffornecredor, f.nm_fornecredor,
+         r.ds_historico, ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'INS') AS vl_rp,
+         ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'PAG')
+         + ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'CAN') AS vl_baixado
+    FROM Restos_apagar r
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.dt_anoempenho = dt_anoempenho AND r.nu_empenho = nu_empenho
+   ORDER BY r.tp_restosapagar;
+END$$
+
+DELIMITER ;

@@ -561,5 +561,102 @@ namespace Contabilis.Tests
         }
 
         #endregion
+
+        #region Restos a pagar
+
+        /// <summary>
+        /// A dotação de teste (elemento, fonte, credor), a função e a subfunção da ação e a conta de fornecedores a pagar
+        /// que os restos a pagar usam; tira os restos a pagar do credor de teste e os seus filhos.
+        /// </summary>
+        private static void RestosAPagarDeTeste()
+        {
+            DotacaoDeTeste(10000m);
+            Contas("213110100|Fornecedores a Pagar|92131");
+            string ug = " WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND ";
+            string rp = "(dt_anoempenho, nu_empenho, tp_restosapagar) IN (SELECT r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar FROM tmp_rp r)";
+            Executar("REPLACE INTO Funcao (cd_funcao, nm_funcao) VALUES ('04', 'Administração'); REPLACE INTO Subfuncao (cd_subfuncao, nm_subfuncao) VALUES ('123', 'Administração Financeira'); " +
+                     "CREATE TEMPORARY TABLE tmp_rp AS SELECT r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar FROM Restos_apagar r" + ug.Replace("nu_cnpj", "r.nu_cnpj").Replace("dt_ano =", "r.dt_ano =") + "r.nu_cnpjcpffornecredor = '07526557000100'; " +
+                     "DELETE FROM Documento_liquidacao_restos_apagar" + ug + rp + "; DELETE FROM Retencao_restos_apagar" + ug + rp + "; " +
+                     "DELETE FROM Evento_liquidacao_restos_apagar" + ug + rp + "; DELETE FROM Anulacao_liquidacao_restos_apagar" + ug + rp + "; " +
+                     "DELETE FROM Cancelamento_restos_apagar" + ug + rp + "; DELETE FROM Liquidacao_restos_apagar" + ug + rp + "; " +
+                     "DELETE FROM Restos_apagar" + ug + rp + "; DROP TEMPORARY TABLE tmp_rp");
+        }
+
+        [Fact]
+        public void RestosAPagar_ProcessadoComLiquidacaoEDocumento_InscritoEncontradoEImpresso()
+        {
+            MesAberto(1);
+            RestosAPagarDeTeste();
+            string anterior = (int.Parse(ANO) - 1).ToString();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadRestosAPagar tela = AbrirPeloBotao<frmCadRestosAPagar>("btnRPInscricao_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<ComboBox>(tela, "cbbTipoRP").SelectedIndex = 0;
+                    Texto(tela, "mskAno", anterior);
+                    Texto(tela, "mskEmpenho", "123");
+                    Texto(tela, "mskDataEmissao", "10/06/" + anterior);
+                    Controle<ComboBox>(tela, "cbbTipo").SelectedIndex = 0;
+                    Texto(tela, "dlCredor", "07526557000100");
+                    Texto(tela, "txtHistorico", "Material de expediente entregue em dezembro");
+                    Texto(tela, "mskOrgao", "29000");
+                    Texto(tela, "mskUnidOrc", "290001");
+                    Texto(tela, "dlFuncao", "04");
+                    Texto(tela, "dlSubFuncao", "123");
+                    Texto(tela, "mskAcao", "2981");
+                    Texto(tela, "dlElemento", "33903000");
+                    Texto(tela, "dlFonteRecurso", "1500000");
+                    Texto(tela, "dlContaContabil", "213110100");
+                    Texto(tela, "dlBaseLegal", "32");
+
+                    TabControl itens = Controle<TabControl>(tela, "paginasItem");
+                    itens.SelectedTab = Controle<TabPage>(tela, "tabLiquidacao");
+                    Texto(tela, "mskLiq", "1");
+                    Texto(tela, "mskDataLiq", "20/12/" + anterior);
+                    Texto(tela, "mskValorLiq", "1.500,00");
+                    Clicar(tela, "btnAddLiq");
+                    Assert.True("1.500,00" == Controle<Control>(tela, "mskValorRP").Text, string.Join(" | ", mensagens.Lidas));
+
+                    itens.SelectedTab = Controle<TabPage>(tela, "tabDocumento");
+                    Controle<ComboBox>(tela, "cbbLiquidacaoDocumento").SelectedValue = "1";
+                    Controle<ComboBox>(tela, "cbbTipoDoc").SelectedIndex = 4;
+                    Texto(tela, "mskNuDocumento", "4521");
+                    Texto(tela, "mskDataDoc", "18/12/" + anterior);
+                    Texto(tela, "mskValorDocumento", "1.500,00");
+                    Clicar(tela, "btnAddDoc");
+                    Clicar(tela, "btnGravar");
+
+                    string chave = " WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND dt_anoempenho = '" + anterior + "' AND nu_empenho = 123 AND tp_restosapagar = '1'";
+                    DataTable inscrito = Consulta("SELECT * FROM Restos_apagar" + chave);
+                    Assert.True(inscrito.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("213110100", inscrito.Rows[0]["cd_contacontabil"]);
+                    Assert.Equal(1500m, Valor("SELECT vl_liquidacao FROM Liquidacao_restos_apagar" + chave + " AND nu_liquidacao = 1"));
+                    Assert.Equal("05", Valor("SELECT tp_documento FROM Documento_liquidacao_restos_apagar" + chave + " AND nu_documento = '4521'"));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Atalaia");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    DataGridView liquidacoes = Controle<DataGridView>(tela, "gridViewLiquidacao");
+                    for (int i = 0; i < 200 && liquidacoes.Rows.Count == 0; i++) Processar(100);
+                    Assert.True("Material de expediente entregue em dezembro" == Controle<TextBox>(tela, "txtHistorico").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Fornecedores a Pagar", Controle<DataList>(tela, "dlContaContabil").SelectedText);
+                    Assert.Equal(1, liquidacoes.Rows.Count);
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridViewDocumento").Rows.Count);
+
+                    Clicar(tela, "btnImprimir");
+                    string nota = RelatorioAberto();
+                    Assert.Contains("RP Processado - Empenho Nº 123/" + anterior + " de 10/06/" + anterior, nota);
+                    Assert.Contains("Valor inscrito: 1.500,00", nota);
+                    Assert.Contains("Comercial Atalaia Ltda", nota);
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+        #endregion
     }
 }

@@ -405,7 +405,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 foreach (object key in keys.Keys)
                     D._ixvivexAddParametro("@" + key.ToString(), keys[key]);
 
-                return D._ixvivexGetDataTable("dbo.pd_Contabilidade_ConsultarCompleto");
+                return D._ixvivexGetDataTable("dbo.pd_Contabilidade_ConsultarRPapagar");
             }
             catch (Exception ex)
             {

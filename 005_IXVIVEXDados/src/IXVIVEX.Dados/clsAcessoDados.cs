@@ -533,6 +533,14 @@ namespace _ixvivex.Dados
                     if (bool.TryParse(texto, out logico))
                         return logico;
                     break;
+                case "decimal":
+                case "double":
+                case "float":
+                    // valor de tela com vírgula decimal ("1.500,00", o texto de MaskMoney numa tabela sem tipo): lido em pt-BR
+                    decimal numero;
+                    if (texto.Contains(",") && decimal.TryParse(texto, NumberStyles.Number, new CultureInfo("pt-BR"), out numero))
+                        return numero;
+                    break;
             }
             return valor;
         }

@@ -286,11 +286,11 @@ namespace Contabilis
             // 
             // paginasItem
             // 
-            this.paginasItem.Controls.Add(this.tabLiquidacao);
+            this.paginasItem.Controls.Add(this.tabDotacao);
             this.paginasItem.Controls.Add(this.tabComplemento);
+            this.paginasItem.Controls.Add(this.tabLiquidacao);
             this.paginasItem.Controls.Add(this.tabRetencao);
             this.paginasItem.Controls.Add(this.tabDocumento);
-            this.paginasItem.Controls.Add(this.tabDotacao);
             this.paginasItem.Controls.Add(this.tabContaCorrente);
             this.paginasItem.Name = "paginasItem";
             // 
@@ -310,7 +310,7 @@ namespace Contabilis
             // tabLiquidacao
             // 
             this.tabLiquidacao.Name = "tabLiquidacao";
-            this.tabLiquidacao.Text = "Liquidacao";
+            this.tabLiquidacao.Text = "Liquidações";
             this.tabLiquidacao.UseVisualStyleBackColor = true;
             // 
             // tabComplemento
@@ -322,25 +322,25 @@ namespace Contabilis
             // tabRetencao
             // 
             this.tabRetencao.Name = "tabRetencao";
-            this.tabRetencao.Text = "Retencao";
+            this.tabRetencao.Text = "Retenções";
             this.tabRetencao.UseVisualStyleBackColor = true;
             // 
             // tabDocumento
             // 
             this.tabDocumento.Name = "tabDocumento";
-            this.tabDocumento.Text = "Documento";
+            this.tabDocumento.Text = "Documentos";
             this.tabDocumento.UseVisualStyleBackColor = true;
             // 
             // tabDotacao
             // 
             this.tabDotacao.Name = "tabDotacao";
-            this.tabDotacao.Text = "Dotacao";
+            this.tabDotacao.Text = "Dotação";
             this.tabDotacao.UseVisualStyleBackColor = true;
             // 
             // tabContaCorrente
             // 
             this.tabContaCorrente.Name = "tabContaCorrente";
-            this.tabContaCorrente.Text = "Conta corrente";
+            this.tabContaCorrente.Text = "Conta Corrente";
             this.tabContaCorrente.UseVisualStyleBackColor = true;
             // 
             // txtBuscar
@@ -375,7 +375,7 @@ namespace Contabilis
             // 
             // gridConsulta
             // 
-            this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dt_anoEmpenho, this.nu_empenho, this.nm_tipoRP, this.dt_emissao, this.cd_acao, this.cd_itemDespesa, this.cd_fonteRecurso, this.cd_contaDebito, this.vl_rp, this.nm_forneCredor, this.dataGridViewCheckBoxColumn8, this.dataGridViewCheckBoxColumn1, this.vl_movimentacao, this.dataGridViewCheckBoxColumn2, this.nm_Documento});
+            this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dt_anoEmpenho, this.nu_empenho, this.nm_tipoRP, this.dt_emissao, this.cd_acao, this.cd_itemDespesa, this.cd_fonteRecurso, this.cd_contaDebito, this.vl_rp, this.nm_forneCredor});
             this.gridConsulta.AllowUserToAddRows = false;
             this.gridConsulta.AllowUserToDeleteRows = false;
             this.gridConsulta.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -386,220 +386,226 @@ namespace Contabilis
             // 
             // gridViewLiquidacao
             // 
-            this.gridViewLiquidacao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.nu_liquidacao, this.dt_liquidacao, this.vl_liquidacao});
+            this.gridViewLiquidacao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn1, this.nu_liquidacao, this.dt_liquidacao, this.vl_liquidacao, this.vl_movimentacao});
             this.gridViewLiquidacao.AllowUserToAddRows = false;
             this.gridViewLiquidacao.AllowUserToDeleteRows = false;
             this.gridViewLiquidacao.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gridViewLiquidacao.BackgroundColor = System.Drawing.Color.White;
             this.gridViewLiquidacao.Name = "gridViewLiquidacao";
+            this.gridViewLiquidacao.RowHeadersVisible = false;
+            this.gridViewLiquidacao.ContextMenuStrip = this.contextMenuStrip;
             // 
             // gridViewRetencao
             // 
-            this.gridViewRetencao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.nu_liqRetencao, this.cd_contaContabil, this.nm_contaContabil, this.vl_retencao});
+            this.gridViewRetencao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn8, this.nu_liqRetencao, this.cd_contaContabil, this.nm_contaContabil, this.vl_retencao});
             this.gridViewRetencao.AllowUserToAddRows = false;
             this.gridViewRetencao.AllowUserToDeleteRows = false;
             this.gridViewRetencao.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gridViewRetencao.BackgroundColor = System.Drawing.Color.White;
             this.gridViewRetencao.Name = "gridViewRetencao";
+            this.gridViewRetencao.RowHeadersVisible = false;
+            this.gridViewRetencao.ContextMenuStrip = this.contextMenuStrip;
             // 
             // gridViewDocumento
             // 
-            this.gridViewDocumento.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.nu_liquidacaoDoc, this.dt_documento, this.tp_documento, this.nu_documento, this.vl_documento});
+            this.gridViewDocumento.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn2, this.nu_liquidacaoDoc, this.dt_documento, this.tp_documento, this.nm_Documento, this.nu_documento, this.vl_documento});
             this.gridViewDocumento.AllowUserToAddRows = false;
             this.gridViewDocumento.AllowUserToDeleteRows = false;
             this.gridViewDocumento.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gridViewDocumento.BackgroundColor = System.Drawing.Color.White;
             this.gridViewDocumento.Name = "gridViewDocumento";
+            this.gridViewDocumento.RowHeadersVisible = false;
+            this.gridViewDocumento.ContextMenuStrip = this.contextMenuStrip;
             // 
             // dt_anoEmpenho
             // 
             this.dt_anoEmpenho.DataPropertyName = "dt_anoEmpenho";
-            this.dt_anoEmpenho.HeaderText = "Dt ano empenho";
+            this.dt_anoEmpenho.HeaderText = "Ano";
             this.dt_anoEmpenho.Name = "dt_anoEmpenho";
             // 
             // nu_empenho
             // 
             this.nu_empenho.DataPropertyName = "nu_empenho";
-            this.nu_empenho.HeaderText = "Nu empenho";
+            this.nu_empenho.HeaderText = "Empenho";
             this.nu_empenho.Name = "nu_empenho";
             // 
             // nm_tipoRP
             // 
             this.nm_tipoRP.DataPropertyName = "nm_tipoRP";
-            this.nm_tipoRP.HeaderText = "Nm tipo rp";
+            this.nm_tipoRP.HeaderText = "Tipo";
             this.nm_tipoRP.Name = "nm_tipoRP";
             // 
             // dt_emissao
             // 
             this.dt_emissao.DataPropertyName = "dt_emissao";
-            this.dt_emissao.HeaderText = "Dt emissao";
+            this.dt_emissao.HeaderText = "Emissão";
             this.dt_emissao.Name = "dt_emissao";
             // 
             // cd_acao
             // 
             this.cd_acao.DataPropertyName = "cd_acao";
-            this.cd_acao.HeaderText = "Cd acao";
+            this.cd_acao.HeaderText = "Ação";
             this.cd_acao.Name = "cd_acao";
             // 
             // cd_itemDespesa
             // 
             this.cd_itemDespesa.DataPropertyName = "cd_itemDespesa";
-            this.cd_itemDespesa.HeaderText = "Cd item despesa";
+            this.cd_itemDespesa.HeaderText = "Elemento";
             this.cd_itemDespesa.Name = "cd_itemDespesa";
             // 
             // cd_fonteRecurso
             // 
             this.cd_fonteRecurso.DataPropertyName = "cd_fonteRecurso";
-            this.cd_fonteRecurso.HeaderText = "Cd fonte recurso";
+            this.cd_fonteRecurso.HeaderText = "Fonte";
             this.cd_fonteRecurso.Name = "cd_fonteRecurso";
             // 
             // cd_contaDebito
             // 
-            this.cd_contaDebito.DataPropertyName = "cd_contaDebito";
-            this.cd_contaDebito.HeaderText = "Cd conta debito";
+            this.cd_contaDebito.DataPropertyName = "cd_contaContabil";
+            this.cd_contaDebito.HeaderText = "Conta";
             this.cd_contaDebito.Name = "cd_contaDebito";
             // 
             // vl_rp
             // 
             this.vl_rp.DataPropertyName = "vl_rp";
-            this.vl_rp.HeaderText = "Vl rp";
+            this.vl_rp.HeaderText = "Valor";
             this.vl_rp.Name = "vl_rp";
             // 
             // nm_forneCredor
             // 
             this.nm_forneCredor.DataPropertyName = "nm_forneCredor";
-            this.nm_forneCredor.HeaderText = "Nm forne credor";
+            this.nm_forneCredor.HeaderText = "Credor";
             this.nm_forneCredor.Name = "nm_forneCredor";
             // 
             // dataGridViewCheckBoxColumn8
             // 
-            this.dataGridViewCheckBoxColumn8.DataPropertyName = "dataGridViewCheckBoxColumn8";
-            this.dataGridViewCheckBoxColumn8.HeaderText = "Data grid view check box column8";
+            this.dataGridViewCheckBoxColumn8.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn8.HeaderText = "";
             this.dataGridViewCheckBoxColumn8.Name = "dataGridViewCheckBoxColumn8";
             // 
             // nu_liqRetencao
             // 
-            this.nu_liqRetencao.DataPropertyName = "nu_liqRetencao";
-            this.nu_liqRetencao.HeaderText = "Nu liq retencao";
+            this.nu_liqRetencao.DataPropertyName = "nu_liquidacao";
+            this.nu_liqRetencao.HeaderText = "Liquidação";
             this.nu_liqRetencao.Name = "nu_liqRetencao";
             // 
             // cd_contaContabil
             // 
             this.cd_contaContabil.DataPropertyName = "cd_contaContabil";
-            this.cd_contaContabil.HeaderText = "Cd conta contabil";
+            this.cd_contaContabil.HeaderText = "Conta";
             this.cd_contaContabil.Name = "cd_contaContabil";
             // 
             // nm_contaContabil
             // 
             this.nm_contaContabil.DataPropertyName = "nm_contaContabil";
-            this.nm_contaContabil.HeaderText = "Nm conta contabil";
+            this.nm_contaContabil.HeaderText = "Descrição";
             this.nm_contaContabil.Name = "nm_contaContabil";
             // 
             // vl_retencao
             // 
             this.vl_retencao.DataPropertyName = "vl_retencao";
-            this.vl_retencao.HeaderText = "Vl retencao";
+            this.vl_retencao.HeaderText = "Valor";
             this.vl_retencao.Name = "vl_retencao";
             // 
             // dataGridViewCheckBoxColumn1
             // 
-            this.dataGridViewCheckBoxColumn1.DataPropertyName = "dataGridViewCheckBoxColumn1";
-            this.dataGridViewCheckBoxColumn1.HeaderText = "Data grid view check box column1";
+            this.dataGridViewCheckBoxColumn1.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn1.HeaderText = "";
             this.dataGridViewCheckBoxColumn1.Name = "dataGridViewCheckBoxColumn1";
             // 
             // nu_liquidacao
             // 
             this.nu_liquidacao.DataPropertyName = "nu_liquidacao";
-            this.nu_liquidacao.HeaderText = "Nu liquidacao";
+            this.nu_liquidacao.HeaderText = "Liquidação";
             this.nu_liquidacao.Name = "nu_liquidacao";
             // 
             // dt_liquidacao
             // 
             this.dt_liquidacao.DataPropertyName = "dt_liquidacao";
-            this.dt_liquidacao.HeaderText = "Dt liquidacao";
+            this.dt_liquidacao.HeaderText = "Data";
             this.dt_liquidacao.Name = "dt_liquidacao";
             // 
             // vl_liquidacao
             // 
             this.vl_liquidacao.DataPropertyName = "vl_liquidacao";
-            this.vl_liquidacao.HeaderText = "Vl liquidacao";
+            this.vl_liquidacao.HeaderText = "Valor";
             this.vl_liquidacao.Name = "vl_liquidacao";
             // 
             // vl_movimentacao
             // 
             this.vl_movimentacao.DataPropertyName = "vl_movimentacao";
-            this.vl_movimentacao.HeaderText = "Vl movimentacao";
+            this.vl_movimentacao.HeaderText = "Pago";
             this.vl_movimentacao.Name = "vl_movimentacao";
             // 
             // dataGridViewCheckBoxColumn2
             // 
-            this.dataGridViewCheckBoxColumn2.DataPropertyName = "dataGridViewCheckBoxColumn2";
-            this.dataGridViewCheckBoxColumn2.HeaderText = "Data grid view check box column2";
+            this.dataGridViewCheckBoxColumn2.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn2.HeaderText = "";
             this.dataGridViewCheckBoxColumn2.Name = "dataGridViewCheckBoxColumn2";
             // 
             // nu_liquidacaoDoc
             // 
-            this.nu_liquidacaoDoc.DataPropertyName = "nu_liquidacaoDoc";
-            this.nu_liquidacaoDoc.HeaderText = "Nu liquidacao doc";
+            this.nu_liquidacaoDoc.DataPropertyName = "nu_liquidacao";
+            this.nu_liquidacaoDoc.HeaderText = "Liquidação";
             this.nu_liquidacaoDoc.Name = "nu_liquidacaoDoc";
             // 
             // dt_documento
             // 
             this.dt_documento.DataPropertyName = "dt_documento";
-            this.dt_documento.HeaderText = "Dt documento";
+            this.dt_documento.HeaderText = "Data";
             this.dt_documento.Name = "dt_documento";
             // 
             // tp_documento
             // 
             this.tp_documento.DataPropertyName = "tp_documento";
-            this.tp_documento.HeaderText = "Tp documento";
+            this.tp_documento.HeaderText = "Tipo";
             this.tp_documento.Name = "tp_documento";
             // 
             // nm_Documento
             // 
-            this.nm_Documento.DataPropertyName = "nm_Documento";
-            this.nm_Documento.HeaderText = "Nm documento";
+            this.nm_Documento.DataPropertyName = "nm_documento";
+            this.nm_Documento.HeaderText = "Documento";
             this.nm_Documento.Name = "nm_Documento";
             // 
             // nu_documento
             // 
             this.nu_documento.DataPropertyName = "nu_documento";
-            this.nu_documento.HeaderText = "Nu documento";
+            this.nu_documento.HeaderText = "Número";
             this.nu_documento.Name = "nu_documento";
             // 
             // vl_documento
             // 
             this.vl_documento.DataPropertyName = "vl_documento";
-            this.vl_documento.HeaderText = "Vl documento";
+            this.vl_documento.HeaderText = "Valor";
             this.vl_documento.Name = "vl_documento";
             // 
             // mskUnidOrc
             // 
-            this.mskUnidOrc.Location = new System.Drawing.Point(128, 10);
+            this.mskUnidOrc.Location = new System.Drawing.Point(601, 8);
             this.mskUnidOrc.Name = "mskUnidOrc";
             this.mskUnidOrc.Size = new System.Drawing.Size(220, 20);
             this.mskUnidOrc.TabIndex = 0;
-            this.tabCadastro.Controls.Add(this.mskUnidOrc);
+            this.tabDotacao.Controls.Add(this.mskUnidOrc);
             // 
             // txtHistorico
             // 
-            this.txtHistorico.Location = new System.Drawing.Point(628, 10);
+            this.txtHistorico.Location = new System.Drawing.Point(6, 158);
             this.txtHistorico.Name = "txtHistorico";
-            this.txtHistorico.Size = new System.Drawing.Size(220, 20);
+            this.txtHistorico.Size = new System.Drawing.Size(948, 20);
             this.txtHistorico.TabIndex = 1;
             this.tabCadastro.Controls.Add(this.txtHistorico);
             // 
             // mskOrgao
             // 
-            this.mskOrgao.Location = new System.Drawing.Point(128, 36);
+            this.mskOrgao.Location = new System.Drawing.Point(126, 8);
             this.mskOrgao.Name = "mskOrgao";
             this.mskOrgao.Size = new System.Drawing.Size(220, 20);
             this.mskOrgao.TabIndex = 2;
-            this.tabCadastro.Controls.Add(this.mskOrgao);
+            this.tabDotacao.Controls.Add(this.mskOrgao);
             // 
             // mskEmpenho
             // 
-            this.mskEmpenho.Location = new System.Drawing.Point(628, 36);
+            this.mskEmpenho.Location = new System.Drawing.Point(126, 34);
             this.mskEmpenho.Name = "mskEmpenho";
             this.mskEmpenho.Size = new System.Drawing.Size(220, 20);
             this.mskEmpenho.TabIndex = 3;
@@ -607,7 +613,7 @@ namespace Contabilis
             // 
             // mskDataEmissao
             // 
-            this.mskDataEmissao.Location = new System.Drawing.Point(128, 62);
+            this.mskDataEmissao.Location = new System.Drawing.Point(606, 34);
             this.mskDataEmissao.Name = "mskDataEmissao";
             this.mskDataEmissao.Size = new System.Drawing.Size(220, 20);
             this.mskDataEmissao.TabIndex = 4;
@@ -615,15 +621,17 @@ namespace Contabilis
             // 
             // cbbTipo
             // 
-            this.cbbTipo.Location = new System.Drawing.Point(628, 62);
+            this.cbbTipo.Location = new System.Drawing.Point(126, 60);
             this.cbbTipo.Name = "cbbTipo";
+            this.cbbTipo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbbTipo.Items.AddRange(new object[] { "Ordinário", "Estimativo", "Global" });
             this.cbbTipo.Size = new System.Drawing.Size(220, 20);
             this.cbbTipo.TabIndex = 5;
             this.tabCadastro.Controls.Add(this.cbbTipo);
             // 
             // lblTipoCredor
             // 
-            this.lblTipoCredor.Location = new System.Drawing.Point(852, 62);
+            this.lblTipoCredor.Location = new System.Drawing.Point(606, 84);
             this.lblTipoCredor.Name = "lblTipoCredor";
             this.lblTipoCredor.Size = new System.Drawing.Size(220, 20);
             this.lblTipoCredor.TabIndex = 6;
@@ -632,7 +640,7 @@ namespace Contabilis
             // 
             // mskValorRP
             // 
-            this.mskValorRP.Location = new System.Drawing.Point(128, 88);
+            this.mskValorRP.Location = new System.Drawing.Point(126, 86);
             this.mskValorRP.Name = "mskValorRP";
             this.mskValorRP.Size = new System.Drawing.Size(220, 20);
             this.mskValorRP.TabIndex = 7;
@@ -640,7 +648,7 @@ namespace Contabilis
             // 
             // mskAno
             // 
-            this.mskAno.Location = new System.Drawing.Point(628, 88);
+            this.mskAno.Location = new System.Drawing.Point(606, 8);
             this.mskAno.Name = "mskAno";
             this.mskAno.Size = new System.Drawing.Size(220, 20);
             this.mskAno.TabIndex = 8;
@@ -648,233 +656,244 @@ namespace Contabilis
             // 
             // mskValorBaixado
             // 
-            this.mskValorBaixado.Location = new System.Drawing.Point(128, 114);
+            this.mskValorBaixado.Location = new System.Drawing.Point(126, 112);
             this.mskValorBaixado.Name = "mskValorBaixado";
+            this.mskValorBaixado.ReadOnly = true;
             this.mskValorBaixado.Size = new System.Drawing.Size(220, 20);
             this.mskValorBaixado.TabIndex = 9;
             this.tabCadastro.Controls.Add(this.mskValorBaixado);
             // 
             // mskAcao
             // 
-            this.mskAcao.Location = new System.Drawing.Point(628, 114);
+            this.mskAcao.Location = new System.Drawing.Point(126, 60);
             this.mskAcao.Name = "mskAcao";
             this.mskAcao.Size = new System.Drawing.Size(220, 20);
             this.mskAcao.TabIndex = 10;
-            this.tabCadastro.Controls.Add(this.mskAcao);
+            this.tabDotacao.Controls.Add(this.mskAcao);
             // 
             // mskValorRetido
             // 
-            this.mskValorRetido.Location = new System.Drawing.Point(128, 140);
+            this.mskValorRetido.Location = new System.Drawing.Point(606, 112);
             this.mskValorRetido.Name = "mskValorRetido";
+            this.mskValorRetido.ReadOnly = true;
             this.mskValorRetido.Size = new System.Drawing.Size(220, 20);
             this.mskValorRetido.TabIndex = 11;
             this.tabCadastro.Controls.Add(this.mskValorRetido);
             // 
             // mskValorLiq
             // 
-            this.mskValorLiq.Location = new System.Drawing.Point(628, 140);
+            this.mskValorLiq.Location = new System.Drawing.Point(126, 34);
             this.mskValorLiq.Name = "mskValorLiq";
             this.mskValorLiq.Size = new System.Drawing.Size(220, 20);
             this.mskValorLiq.TabIndex = 12;
-            this.tabCadastro.Controls.Add(this.mskValorLiq);
+            this.pnLiquidacao.Controls.Add(this.mskValorLiq);
             // 
             // cbbTipoDoc
             // 
-            this.cbbTipoDoc.Location = new System.Drawing.Point(128, 166);
+            this.cbbTipoDoc.Location = new System.Drawing.Point(596, 8);
             this.cbbTipoDoc.Name = "cbbTipoDoc";
+            this.cbbTipoDoc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbbTipoDoc.Items.AddRange(new object[] { "Folha de Pagamento", "Recibo", "Diária", "Bilhete de Passagem", "Nota Fiscal", "Repasse Recurso/Convênio", "Documentos Diversos" });
             this.cbbTipoDoc.Size = new System.Drawing.Size(220, 20);
             this.cbbTipoDoc.TabIndex = 13;
-            this.tabCadastro.Controls.Add(this.cbbTipoDoc);
+            this.pnDocumento.Controls.Add(this.cbbTipoDoc);
             // 
             // mskDataLiq
             // 
-            this.mskDataLiq.Location = new System.Drawing.Point(628, 166);
+            this.mskDataLiq.Location = new System.Drawing.Point(596, 8);
             this.mskDataLiq.Name = "mskDataLiq";
             this.mskDataLiq.Size = new System.Drawing.Size(220, 20);
             this.mskDataLiq.TabIndex = 14;
-            this.tabCadastro.Controls.Add(this.mskDataLiq);
+            this.pnLiquidacao.Controls.Add(this.mskDataLiq);
             // 
             // btnCancelarLiq
             // 
-            this.btnCancelarLiq.Location = new System.Drawing.Point(12, 192);
+            this.btnCancelarLiq.Location = new System.Drawing.Point(314, 86);
             this.btnCancelarLiq.Name = "btnCancelarLiq";
             this.btnCancelarLiq.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarLiq.TabIndex = 15;
-            this.btnCancelarLiq.Text = "Cancelar liq";
-            this.tabCadastro.Controls.Add(this.btnCancelarLiq);
+            this.btnCancelarLiq.Text = "Cancelar";
+            this.pnLiquidacao.Controls.Add(this.btnCancelarLiq);
             // 
             // btnRemLiq
             // 
-            this.btnRemLiq.Location = new System.Drawing.Point(512, 192);
+            this.btnRemLiq.Location = new System.Drawing.Point(220, 86);
             this.btnRemLiq.Name = "btnRemLiq";
             this.btnRemLiq.Size = new System.Drawing.Size(90, 23);
             this.btnRemLiq.TabIndex = 16;
-            this.btnRemLiq.Text = "Rem liq";
-            this.tabCadastro.Controls.Add(this.btnRemLiq);
+            this.btnRemLiq.Text = "Remover";
+            this.pnLiquidacao.Controls.Add(this.btnRemLiq);
             // 
             // btnAddLiq
             // 
-            this.btnAddLiq.Location = new System.Drawing.Point(12, 218);
+            this.btnAddLiq.Location = new System.Drawing.Point(126, 86);
             this.btnAddLiq.Name = "btnAddLiq";
             this.btnAddLiq.Size = new System.Drawing.Size(90, 23);
             this.btnAddLiq.TabIndex = 17;
-            this.btnAddLiq.Text = "Add liq";
-            this.tabCadastro.Controls.Add(this.btnAddLiq);
+            this.btnAddLiq.Text = "Adicionar";
+            this.pnLiquidacao.Controls.Add(this.btnAddLiq);
             // 
             // mskLiq
             // 
-            this.mskLiq.Location = new System.Drawing.Point(628, 218);
+            this.mskLiq.Location = new System.Drawing.Point(126, 8);
             this.mskLiq.Name = "mskLiq";
             this.mskLiq.Size = new System.Drawing.Size(220, 20);
             this.mskLiq.TabIndex = 18;
-            this.tabCadastro.Controls.Add(this.mskLiq);
+            this.pnLiquidacao.Controls.Add(this.mskLiq);
             // 
             // btnCancelarRetencao
             // 
-            this.btnCancelarRetencao.Location = new System.Drawing.Point(12, 244);
+            this.btnCancelarRetencao.Location = new System.Drawing.Point(314, 60);
             this.btnCancelarRetencao.Name = "btnCancelarRetencao";
             this.btnCancelarRetencao.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarRetencao.TabIndex = 19;
-            this.btnCancelarRetencao.Text = "Cancelar retencao";
-            this.tabCadastro.Controls.Add(this.btnCancelarRetencao);
+            this.btnCancelarRetencao.Text = "Cancelar";
+            this.pnRetencao.Controls.Add(this.btnCancelarRetencao);
             // 
             // btnRemRet
             // 
-            this.btnRemRet.Location = new System.Drawing.Point(512, 244);
+            this.btnRemRet.Location = new System.Drawing.Point(220, 60);
             this.btnRemRet.Name = "btnRemRet";
             this.btnRemRet.Size = new System.Drawing.Size(90, 23);
             this.btnRemRet.TabIndex = 20;
-            this.btnRemRet.Text = "Rem ret";
-            this.tabCadastro.Controls.Add(this.btnRemRet);
+            this.btnRemRet.Text = "Remover";
+            this.pnRetencao.Controls.Add(this.btnRemRet);
             // 
             // btnAddRet
             // 
-            this.btnAddRet.Location = new System.Drawing.Point(12, 270);
+            this.btnAddRet.Location = new System.Drawing.Point(126, 60);
             this.btnAddRet.Name = "btnAddRet";
             this.btnAddRet.Size = new System.Drawing.Size(90, 23);
             this.btnAddRet.TabIndex = 21;
-            this.btnAddRet.Text = "Add ret";
-            this.tabCadastro.Controls.Add(this.btnAddRet);
+            this.btnAddRet.Text = "Adicionar";
+            this.pnRetencao.Controls.Add(this.btnAddRet);
             // 
             // mskValorRetencao
             // 
-            this.mskValorRetencao.Location = new System.Drawing.Point(628, 270);
+            this.mskValorRetencao.Location = new System.Drawing.Point(126, 34);
             this.mskValorRetencao.Name = "mskValorRetencao";
             this.mskValorRetencao.Size = new System.Drawing.Size(220, 20);
             this.mskValorRetencao.TabIndex = 22;
-            this.tabCadastro.Controls.Add(this.mskValorRetencao);
+            this.pnRetencao.Controls.Add(this.mskValorRetencao);
             // 
             // cbbTipoRP
             // 
-            this.cbbTipoRP.Location = new System.Drawing.Point(128, 296);
+            this.cbbTipoRP.Location = new System.Drawing.Point(126, 8);
             this.cbbTipoRP.Name = "cbbTipoRP";
+            this.cbbTipoRP.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbbTipoRP.Items.AddRange(new object[] { "Processado", "Não Processado" });
             this.cbbTipoRP.Size = new System.Drawing.Size(220, 20);
             this.cbbTipoRP.TabIndex = 23;
             this.tabCadastro.Controls.Add(this.cbbTipoRP);
             // 
             // mskContrato
             // 
-            this.mskContrato.Location = new System.Drawing.Point(628, 296);
+            this.mskContrato.Location = new System.Drawing.Point(126, 34);
             this.mskContrato.Name = "mskContrato";
             this.mskContrato.Size = new System.Drawing.Size(220, 20);
             this.mskContrato.TabIndex = 24;
-            this.tabCadastro.Controls.Add(this.mskContrato);
+            this.tabComplemento.Controls.Add(this.mskContrato);
             // 
             // mskAnoContrato
             // 
-            this.mskAnoContrato.Location = new System.Drawing.Point(128, 322);
+            this.mskAnoContrato.Location = new System.Drawing.Point(601, 34);
             this.mskAnoContrato.Name = "mskAnoContrato";
             this.mskAnoContrato.Size = new System.Drawing.Size(220, 20);
             this.mskAnoContrato.TabIndex = 25;
-            this.tabCadastro.Controls.Add(this.mskAnoContrato);
+            this.tabComplemento.Controls.Add(this.mskAnoContrato);
             // 
             // lblObrigatorioValorRP
             // 
-            this.lblObrigatorioValorRP.Location = new System.Drawing.Point(628, 322);
+            this.lblObrigatorioValorRP.Location = new System.Drawing.Point(470, 86);
             this.lblObrigatorioValorRP.Name = "lblObrigatorioValorRP";
             this.lblObrigatorioValorRP.Size = new System.Drawing.Size(220, 20);
             this.lblObrigatorioValorRP.TabIndex = 26;
             this.lblObrigatorioValorRP.AutoEllipsis = true;
+            this.lblObrigatorioValorRP.ForeColor = System.Drawing.Color.Red;
+            this.lblObrigatorioValorRP.Text = "* informe o valor";
             this.tabCadastro.Controls.Add(this.lblObrigatorioValorRP);
             // 
             // mskNuDocumento
             // 
-            this.mskNuDocumento.Location = new System.Drawing.Point(128, 348);
+            this.mskNuDocumento.Location = new System.Drawing.Point(126, 34);
             this.mskNuDocumento.Name = "mskNuDocumento";
             this.mskNuDocumento.Size = new System.Drawing.Size(220, 20);
             this.mskNuDocumento.TabIndex = 27;
-            this.tabCadastro.Controls.Add(this.mskNuDocumento);
+            this.pnDocumento.Controls.Add(this.mskNuDocumento);
             // 
             // mskDataDoc
             // 
-            this.mskDataDoc.Location = new System.Drawing.Point(628, 348);
+            this.mskDataDoc.Location = new System.Drawing.Point(596, 34);
             this.mskDataDoc.Name = "mskDataDoc";
             this.mskDataDoc.Size = new System.Drawing.Size(220, 20);
             this.mskDataDoc.TabIndex = 28;
-            this.tabCadastro.Controls.Add(this.mskDataDoc);
+            this.pnDocumento.Controls.Add(this.mskDataDoc);
             // 
             // cbbLiquidacaoRetencao
             // 
-            this.cbbLiquidacaoRetencao.Location = new System.Drawing.Point(128, 374);
+            this.cbbLiquidacaoRetencao.Location = new System.Drawing.Point(126, 8);
             this.cbbLiquidacaoRetencao.Name = "cbbLiquidacaoRetencao";
+            this.cbbLiquidacaoRetencao.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbbLiquidacaoRetencao.Size = new System.Drawing.Size(220, 20);
             this.cbbLiquidacaoRetencao.TabIndex = 29;
-            this.tabCadastro.Controls.Add(this.cbbLiquidacaoRetencao);
+            this.pnRetencao.Controls.Add(this.cbbLiquidacaoRetencao);
             // 
             // btnAddDoc
             // 
-            this.btnAddDoc.Location = new System.Drawing.Point(512, 374);
+            this.btnAddDoc.Location = new System.Drawing.Point(126, 86);
             this.btnAddDoc.Name = "btnAddDoc";
             this.btnAddDoc.Size = new System.Drawing.Size(90, 23);
             this.btnAddDoc.TabIndex = 30;
-            this.btnAddDoc.Text = "Add doc";
-            this.tabCadastro.Controls.Add(this.btnAddDoc);
+            this.btnAddDoc.Text = "Adicionar";
+            this.pnDocumento.Controls.Add(this.btnAddDoc);
             // 
             // btnCancelarDoc
             // 
-            this.btnCancelarDoc.Location = new System.Drawing.Point(12, 400);
+            this.btnCancelarDoc.Location = new System.Drawing.Point(314, 86);
             this.btnCancelarDoc.Name = "btnCancelarDoc";
             this.btnCancelarDoc.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarDoc.TabIndex = 31;
-            this.btnCancelarDoc.Text = "Cancelar doc";
-            this.tabCadastro.Controls.Add(this.btnCancelarDoc);
+            this.btnCancelarDoc.Text = "Cancelar";
+            this.pnDocumento.Controls.Add(this.btnCancelarDoc);
             // 
             // btnRemoverDoc
             // 
-            this.btnRemoverDoc.Location = new System.Drawing.Point(512, 400);
+            this.btnRemoverDoc.Location = new System.Drawing.Point(220, 86);
             this.btnRemoverDoc.Name = "btnRemoverDoc";
             this.btnRemoverDoc.Size = new System.Drawing.Size(90, 23);
             this.btnRemoverDoc.TabIndex = 32;
-            this.btnRemoverDoc.Text = "Remover doc";
-            this.tabCadastro.Controls.Add(this.btnRemoverDoc);
+            this.btnRemoverDoc.Text = "Remover";
+            this.pnDocumento.Controls.Add(this.btnRemoverDoc);
             // 
             // cbbLiquidacaoDocumento
             // 
-            this.cbbLiquidacaoDocumento.Location = new System.Drawing.Point(128, 426);
+            this.cbbLiquidacaoDocumento.Location = new System.Drawing.Point(126, 8);
             this.cbbLiquidacaoDocumento.Name = "cbbLiquidacaoDocumento";
+            this.cbbLiquidacaoDocumento.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbbLiquidacaoDocumento.Size = new System.Drawing.Size(220, 20);
             this.cbbLiquidacaoDocumento.TabIndex = 33;
-            this.tabCadastro.Controls.Add(this.cbbLiquidacaoDocumento);
+            this.pnDocumento.Controls.Add(this.cbbLiquidacaoDocumento);
             // 
             // mskValorDocumento
             // 
-            this.mskValorDocumento.Location = new System.Drawing.Point(628, 426);
+            this.mskValorDocumento.Location = new System.Drawing.Point(126, 60);
             this.mskValorDocumento.Name = "mskValorDocumento";
             this.mskValorDocumento.Size = new System.Drawing.Size(220, 20);
             this.mskValorDocumento.TabIndex = 34;
-            this.tabCadastro.Controls.Add(this.mskValorDocumento);
+            this.pnDocumento.Controls.Add(this.mskValorDocumento);
             // 
             // mskValorDoc
             // 
-            this.mskValorDoc.Location = new System.Drawing.Point(128, 452);
+            this.mskValorDoc.Location = new System.Drawing.Point(126, 262);
             this.mskValorDoc.Name = "mskValorDoc";
+            this.mskValorDoc.ReadOnly = true;
             this.mskValorDoc.Size = new System.Drawing.Size(220, 20);
             this.mskValorDoc.TabIndex = 35;
-            this.tabCadastro.Controls.Add(this.mskValorDoc);
+            this.tabDocumento.Controls.Add(this.mskValorDoc);
             // 
             // dlCredor
             // 
-            this.dlCredor.Location = new System.Drawing.Point(628, 452);
+            this.dlCredor.Location = new System.Drawing.Point(606, 60);
             this.dlCredor.Name = "dlCredor";
             this.dlCredor.Size = new System.Drawing.Size(360, 20);
             this.dlCredor.TabIndex = 36;
@@ -1018,7 +1037,7 @@ namespace Contabilis
             // 
             // dlContaContabil
             // 
-            this.dlContaContabil.Location = new System.Drawing.Point(128, 478);
+            this.dlContaContabil.Location = new System.Drawing.Point(601, 112);
             this.dlContaContabil.Name = "dlContaContabil";
             this.dlContaContabil.Size = new System.Drawing.Size(360, 20);
             this.dlContaContabil.TabIndex = 37;
@@ -1177,19 +1196,19 @@ namespace Contabilis
             this.dlContaContabil.SelectedText = "";
             this.dlContaContabil.SelectedValue = "";
             this.dlContaContabil.WidthValue = 110;
-            this.tabCadastro.Controls.Add(this.dlContaContabil);
+            this.tabDotacao.Controls.Add(this.dlContaContabil);
             // 
             // dlSubElemento
             // 
-            this.dlSubElemento.Location = new System.Drawing.Point(628, 478);
+            this.dlSubElemento.Location = new System.Drawing.Point(126, 86);
             this.dlSubElemento.Name = "dlSubElemento";
             this.dlSubElemento.Size = new System.Drawing.Size(360, 20);
             this.dlSubElemento.TabIndex = 38;
-            this.tabCadastro.Controls.Add(this.dlSubElemento);
+            this.tabDotacao.Controls.Add(this.dlSubElemento);
             // 
             // dlElemento
             // 
-            this.dlElemento.Location = new System.Drawing.Point(128, 504);
+            this.dlElemento.Location = new System.Drawing.Point(601, 60);
             this.dlElemento.Name = "dlElemento";
             this.dlElemento.Size = new System.Drawing.Size(360, 20);
             this.dlElemento.TabIndex = 39;
@@ -1230,7 +1249,7 @@ namespace Contabilis
             dlElemento_dataListColumn5.HeaderText = "Lanç.";
             dlElemento_dataListColumn5.Name = "fl_recebelanc";
             dlElemento_dataListColumn5.ReturnIf.CellValue = "S";
-            dlElemento_dataListColumn5.ReturnIf.CellValueCondition = _ixvivex.Tauro.Components.ReturnIf.Condition.Igual;
+            dlElemento_dataListColumn5.ReturnIf.CellValueCondition = _ixvivex.Tauro.Components.ReturnIf.Condition.Different;
             dlElemento_dataListColumn5.ReturnIf.ExceptionMessage = "O item selecionado não Recebe Lançamento.";
             dlElemento_dataListColumn5.TargetControl = null;
             dlElemento_dataListColumn5.TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.intoControl;
@@ -1327,20 +1346,20 @@ namespace Contabilis
             this.dlElemento.SelectedText = "";
             this.dlElemento.SelectedValue = "";
             this.dlElemento.WidthValue = 56;
-            this.tabCadastro.Controls.Add(this.dlElemento);
+            this.tabDotacao.Controls.Add(this.dlElemento);
             // 
             // lblElementoExecucao
             // 
-            this.lblElementoExecucao.Location = new System.Drawing.Point(492, 504);
+            this.lblElementoExecucao.Location = new System.Drawing.Point(490, 86);
             this.lblElementoExecucao.Name = "lblElementoExecucao";
             this.lblElementoExecucao.Size = new System.Drawing.Size(220, 20);
             this.lblElementoExecucao.TabIndex = 40;
             this.lblElementoExecucao.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblElementoExecucao);
+            this.tabDotacao.Controls.Add(this.lblElementoExecucao);
             // 
             // dlFonteRecurso
             // 
-            this.dlFonteRecurso.Location = new System.Drawing.Point(628, 504);
+            this.dlFonteRecurso.Location = new System.Drawing.Point(126, 112);
             this.dlFonteRecurso.Name = "dlFonteRecurso";
             this.dlFonteRecurso.Size = new System.Drawing.Size(360, 20);
             this.dlFonteRecurso.TabIndex = 41;
@@ -1444,11 +1463,11 @@ namespace Contabilis
             this.dlFonteRecurso.SelectedText = "";
             this.dlFonteRecurso.SelectedValue = "";
             this.dlFonteRecurso.WidthValue = 85;
-            this.tabCadastro.Controls.Add(this.dlFonteRecurso);
+            this.tabDotacao.Controls.Add(this.dlFonteRecurso);
             // 
             // dlSubFuncao
             // 
-            this.dlSubFuncao.Location = new System.Drawing.Point(128, 530);
+            this.dlSubFuncao.Location = new System.Drawing.Point(601, 34);
             this.dlSubFuncao.Name = "dlSubFuncao";
             this.dlSubFuncao.Size = new System.Drawing.Size(360, 20);
             this.dlSubFuncao.TabIndex = 42;
@@ -1530,11 +1549,11 @@ namespace Contabilis
             this.dlSubFuncao.SelectedText = "";
             this.dlSubFuncao.SelectedValue = "";
             this.dlSubFuncao.WidthValue = 59;
-            this.tabCadastro.Controls.Add(this.dlSubFuncao);
+            this.tabDotacao.Controls.Add(this.dlSubFuncao);
             // 
             // dlFuncao
             // 
-            this.dlFuncao.Location = new System.Drawing.Point(628, 530);
+            this.dlFuncao.Location = new System.Drawing.Point(126, 34);
             this.dlFuncao.Name = "dlFuncao";
             this.dlFuncao.Size = new System.Drawing.Size(360, 20);
             this.dlFuncao.TabIndex = 43;
@@ -1616,19 +1635,19 @@ namespace Contabilis
             this.dlFuncao.SelectedText = "";
             this.dlFuncao.SelectedValue = "";
             this.dlFuncao.WidthValue = 59;
-            this.tabCadastro.Controls.Add(this.dlFuncao);
+            this.tabDotacao.Controls.Add(this.dlFuncao);
             // 
             // dlModalidade
             // 
-            this.dlModalidade.Location = new System.Drawing.Point(128, 556);
+            this.dlModalidade.Location = new System.Drawing.Point(126, 8);
             this.dlModalidade.Name = "dlModalidade";
             this.dlModalidade.Size = new System.Drawing.Size(360, 20);
             this.dlModalidade.TabIndex = 44;
-            this.tabCadastro.Controls.Add(this.dlModalidade);
+            this.tabComplemento.Controls.Add(this.dlModalidade);
             // 
             // dlBaseLegal
             // 
-            this.dlBaseLegal.Location = new System.Drawing.Point(628, 556);
+            this.dlBaseLegal.Location = new System.Drawing.Point(601, 8);
             this.dlBaseLegal.Name = "dlBaseLegal";
             this.dlBaseLegal.Size = new System.Drawing.Size(360, 20);
             this.dlBaseLegal.TabIndex = 45;
@@ -1738,11 +1757,11 @@ namespace Contabilis
             this.dlBaseLegal.SelectedText = "";
             this.dlBaseLegal.SelectedValue = "";
             this.dlBaseLegal.WidthValue = 72;
-            this.tabCadastro.Controls.Add(this.dlBaseLegal);
+            this.tabComplemento.Controls.Add(this.dlBaseLegal);
             // 
             // dlContaRetencao
             // 
-            this.dlContaRetencao.Location = new System.Drawing.Point(128, 582);
+            this.dlContaRetencao.Location = new System.Drawing.Point(596, 8);
             this.dlContaRetencao.Name = "dlContaRetencao";
             this.dlContaRetencao.Size = new System.Drawing.Size(360, 20);
             this.dlContaRetencao.TabIndex = 46;
@@ -1957,11 +1976,11 @@ namespace Contabilis
             this.dlContaRetencao.SelectedText = "";
             this.dlContaRetencao.SelectedValue = "";
             this.dlContaRetencao.WidthValue = 85;
-            this.tabCadastro.Controls.Add(this.dlContaRetencao);
+            this.pnRetencao.Controls.Add(this.dlContaRetencao);
             // 
             // dlContaCorrente
             // 
-            this.dlContaCorrente.Location = new System.Drawing.Point(628, 582);
+            this.dlContaCorrente.Location = new System.Drawing.Point(601, 34);
             this.dlContaCorrente.Name = "dlContaCorrente";
             this.dlContaCorrente.Size = new System.Drawing.Size(360, 20);
             this.dlContaCorrente.TabIndex = 47;
@@ -2171,154 +2190,175 @@ namespace Contabilis
             this.dlContaCorrente.Offline = false;
             this.dlContaCorrente.ReadOnlyAll = false;
             this.dlContaCorrente.ReadOnlyValue = false;
-            this.dlContaCorrente.Required = true;
+            this.dlContaCorrente.Required = false;
             this.dlContaCorrente.RequiredText = "Conta Corrente";
             this.dlContaCorrente.SelectedText = "";
             this.dlContaCorrente.SelectedValue = "";
             this.dlContaCorrente.WidthValue = 77;
-            this.tabCadastro.Controls.Add(this.dlContaCorrente);
+            this.tabContaCorrente.Controls.Add(this.dlContaCorrente);
             // 
             // mskOperacao
             // 
-            this.mskOperacao.Location = new System.Drawing.Point(128, 608);
+            this.mskOperacao.Location = new System.Drawing.Point(126, 34);
             this.mskOperacao.Name = "mskOperacao";
             this.mskOperacao.Size = new System.Drawing.Size(220, 20);
             this.mskOperacao.TabIndex = 48;
-            this.tabCadastro.Controls.Add(this.mskOperacao);
+            this.tabContaCorrente.Controls.Add(this.mskOperacao);
             // 
             // mskBanco
             // 
-            this.mskBanco.Location = new System.Drawing.Point(628, 608);
+            this.mskBanco.Location = new System.Drawing.Point(126, 8);
             this.mskBanco.Name = "mskBanco";
             this.mskBanco.Size = new System.Drawing.Size(220, 20);
             this.mskBanco.TabIndex = 49;
-            this.tabCadastro.Controls.Add(this.mskBanco);
+            this.tabContaCorrente.Controls.Add(this.mskBanco);
             // 
             // mskAgencia
             // 
-            this.mskAgencia.Location = new System.Drawing.Point(128, 634);
+            this.mskAgencia.Location = new System.Drawing.Point(601, 8);
             this.mskAgencia.Name = "mskAgencia";
             this.mskAgencia.Size = new System.Drawing.Size(220, 20);
             this.mskAgencia.TabIndex = 50;
-            this.tabCadastro.Controls.Add(this.mskAgencia);
+            this.tabContaCorrente.Controls.Add(this.mskAgencia);
             // 
             // rbOrigemRPNP
             // 
-            this.rbOrigemRPNP.Location = new System.Drawing.Point(512, 634);
+            this.rbOrigemRPNP.Location = new System.Drawing.Point(330, 60);
             this.rbOrigemRPNP.Name = "rbOrigemRPNP";
             this.rbOrigemRPNP.Size = new System.Drawing.Size(200, 20);
             this.rbOrigemRPNP.TabIndex = 51;
-            this.rbOrigemRPNP.Text = "Origem rpnp";
-            this.tabCadastro.Controls.Add(this.rbOrigemRPNP);
+            this.rbOrigemRPNP.Text = "Liquidação de RP não processado";
+            this.pnLiquidacao.Controls.Add(this.rbOrigemRPNP);
             // 
             // rbOrigemEmpenho
             // 
-            this.rbOrigemEmpenho.Location = new System.Drawing.Point(12, 660);
+            this.rbOrigemEmpenho.Location = new System.Drawing.Point(126, 60);
             this.rbOrigemEmpenho.Name = "rbOrigemEmpenho";
             this.rbOrigemEmpenho.Size = new System.Drawing.Size(200, 20);
             this.rbOrigemEmpenho.TabIndex = 52;
-            this.rbOrigemEmpenho.Text = "Origem empenho";
-            this.tabCadastro.Controls.Add(this.rbOrigemEmpenho);
+            this.rbOrigemEmpenho.Text = "Liquidação do empenho";
+            this.pnLiquidacao.Controls.Add(this.rbOrigemEmpenho);
             // 
             // paginasItem
             // 
-            this.paginasItem.Location = new System.Drawing.Point(8, 692);
+            this.paginasItem.Location = new System.Drawing.Point(6, 184);
             this.paginasItem.Name = "paginasItem";
-            this.paginasItem.Size = new System.Drawing.Size(960, 200);
+            this.paginasItem.Size = new System.Drawing.Size(960, 330);
             this.paginasItem.TabIndex = 53;
             this.tabCadastro.Controls.Add(this.paginasItem);
             // 
+            // pnLiquidacao
+            // 
+            this.pnLiquidacao.Location = new System.Drawing.Point(6, 8);
+            this.pnLiquidacao.Name = "pnLiquidacao";
+            this.pnLiquidacao.Size = new System.Drawing.Size(938, 110);
+            this.tabLiquidacao.Controls.Add(this.pnLiquidacao);
+            // 
+            // pnRetencao
+            // 
+            this.pnRetencao.Location = new System.Drawing.Point(6, 8);
+            this.pnRetencao.Name = "pnRetencao";
+            this.pnRetencao.Size = new System.Drawing.Size(938, 90);
+            this.tabRetencao.Controls.Add(this.pnRetencao);
+            // 
+            // pnDocumento
+            // 
+            this.pnDocumento.Location = new System.Drawing.Point(6, 8);
+            this.pnDocumento.Name = "pnDocumento";
+            this.pnDocumento.Size = new System.Drawing.Size(938, 110);
+            this.tabDocumento.Controls.Add(this.pnDocumento);
+            // 
             // gridViewLiquidacao
             // 
-            this.gridViewLiquidacao.Location = new System.Drawing.Point(8, 898);
+            this.gridViewLiquidacao.Location = new System.Drawing.Point(6, 124);
             this.gridViewLiquidacao.Name = "gridViewLiquidacao";
-            this.gridViewLiquidacao.Size = new System.Drawing.Size(960, 160);
+            this.gridViewLiquidacao.Size = new System.Drawing.Size(930, 150);
             this.gridViewLiquidacao.TabIndex = 54;
-            this.tabCadastro.Controls.Add(this.gridViewLiquidacao);
+            this.tabLiquidacao.Controls.Add(this.gridViewLiquidacao);
             // 
             // gridViewRetencao
             // 
-            this.gridViewRetencao.Location = new System.Drawing.Point(8, 1064);
+            this.gridViewRetencao.Location = new System.Drawing.Point(6, 104);
             this.gridViewRetencao.Name = "gridViewRetencao";
-            this.gridViewRetencao.Size = new System.Drawing.Size(960, 160);
+            this.gridViewRetencao.Size = new System.Drawing.Size(930, 170);
             this.gridViewRetencao.TabIndex = 55;
-            this.tabCadastro.Controls.Add(this.gridViewRetencao);
+            this.tabRetencao.Controls.Add(this.gridViewRetencao);
             // 
             // gridViewDocumento
             // 
-            this.gridViewDocumento.Location = new System.Drawing.Point(8, 1230);
+            this.gridViewDocumento.Location = new System.Drawing.Point(6, 124);
             this.gridViewDocumento.Name = "gridViewDocumento";
-            this.gridViewDocumento.Size = new System.Drawing.Size(960, 160);
+            this.gridViewDocumento.Size = new System.Drawing.Size(930, 130);
             this.gridViewDocumento.TabIndex = 56;
-            this.tabCadastro.Controls.Add(this.gridViewDocumento);
+            this.tabDocumento.Controls.Add(this.gridViewDocumento);
             // 
             // label6
             // 
-            this.label6.Location = new System.Drawing.Point(8, 13);
+            this.label6.Location = new System.Drawing.Point(481, 11);
             this.label6.Size = new System.Drawing.Size(116, 16);
-            this.label6.Text = "Unid orc:";
+            this.label6.Text = "Unid. orçamentária:";
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label6);
+            this.tabDotacao.Controls.Add(this.label6);
             // 
             // label7
             // 
-            this.label7.Location = new System.Drawing.Point(508, 13);
+            this.label7.Location = new System.Drawing.Point(6, 141);
             this.label7.Size = new System.Drawing.Size(116, 16);
-            this.label7.Text = "Historico:";
+            this.label7.Text = "Histórico:";
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label7);
             // 
             // label3
             // 
-            this.label3.Location = new System.Drawing.Point(8, 39);
+            this.label3.Location = new System.Drawing.Point(6, 11);
             this.label3.Size = new System.Drawing.Size(116, 16);
-            this.label3.Text = "Orgao:";
+            this.label3.Text = "Órgão:";
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label3);
+            this.tabDotacao.Controls.Add(this.label3);
             // 
             // label1
             // 
-            this.label1.Location = new System.Drawing.Point(508, 39);
+            this.label1.Location = new System.Drawing.Point(6, 37);
             this.label1.Size = new System.Drawing.Size(116, 16);
-            this.label1.Text = "Empenho:";
+            this.label1.Text = "Nº do empenho:";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label1);
             // 
             // label9
             // 
-            this.label9.Location = new System.Drawing.Point(8, 65);
+            this.label9.Location = new System.Drawing.Point(486, 37);
             this.label9.Size = new System.Drawing.Size(116, 16);
-            this.label9.Text = "Data emissao:";
+            this.label9.Text = "Data de emissão:";
             this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label9);
             // 
             // label13
             // 
-            this.label13.Location = new System.Drawing.Point(508, 65);
+            this.label13.Location = new System.Drawing.Point(6, 63);
             this.label13.Size = new System.Drawing.Size(116, 16);
-            this.label13.Text = "Tipo:";
+            this.label13.Text = "Tipo do empenho:";
             this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label13);
             // 
             // label17
             // 
-            this.label17.Location = new System.Drawing.Point(8, 91);
+            this.label17.Location = new System.Drawing.Point(6, 89);
             this.label17.Size = new System.Drawing.Size(116, 16);
-            this.label17.Text = "Valor rp:";
+            this.label17.Text = "Valor do RP:";
             this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label17);
             // 
             // label2
             // 
-            this.label2.Location = new System.Drawing.Point(508, 91);
+            this.label2.Location = new System.Drawing.Point(486, 11);
             this.label2.Size = new System.Drawing.Size(116, 16);
-            this.label2.Text = "Ano:";
+            this.label2.Text = "Ano do empenho:";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label2);
             // 
             // label32
             // 
-            this.label32.Location = new System.Drawing.Point(8, 117);
+            this.label32.Location = new System.Drawing.Point(6, 115);
             this.label32.Size = new System.Drawing.Size(116, 16);
             this.label32.Text = "Valor baixado:";
             this.label32.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2326,15 +2366,15 @@ namespace Contabilis
             // 
             // label33
             // 
-            this.label33.Location = new System.Drawing.Point(508, 117);
+            this.label33.Location = new System.Drawing.Point(6, 63);
             this.label33.Size = new System.Drawing.Size(116, 16);
-            this.label33.Text = "Acao:";
+            this.label33.Text = "Ação:";
             this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label33);
+            this.tabDotacao.Controls.Add(this.label33);
             // 
             // label26
             // 
-            this.label26.Location = new System.Drawing.Point(8, 143);
+            this.label26.Location = new System.Drawing.Point(486, 115);
             this.label26.Size = new System.Drawing.Size(116, 16);
             this.label26.Text = "Valor retido:";
             this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2342,127 +2382,127 @@ namespace Contabilis
             // 
             // label27
             // 
-            this.label27.Location = new System.Drawing.Point(508, 143);
+            this.label27.Location = new System.Drawing.Point(6, 37);
             this.label27.Size = new System.Drawing.Size(116, 16);
-            this.label27.Text = "Valor liq:";
+            this.label27.Text = "Valor liquidação:";
             this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label27);
+            this.pnLiquidacao.Controls.Add(this.label27);
             // 
             // label12
             // 
-            this.label12.Location = new System.Drawing.Point(8, 169);
+            this.label12.Location = new System.Drawing.Point(476, 11);
             this.label12.Size = new System.Drawing.Size(116, 16);
-            this.label12.Text = "Tipo doc:";
+            this.label12.Text = "Tipo documento:";
             this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label12);
+            this.pnDocumento.Controls.Add(this.label12);
             // 
             // label11
             // 
-            this.label11.Location = new System.Drawing.Point(508, 169);
+            this.label11.Location = new System.Drawing.Point(476, 11);
             this.label11.Size = new System.Drawing.Size(116, 16);
-            this.label11.Text = "Data liq:";
+            this.label11.Text = "Data liquidação:";
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label11);
+            this.pnLiquidacao.Controls.Add(this.label11);
             // 
             // label28
             // 
-            this.label28.Location = new System.Drawing.Point(508, 221);
+            this.label28.Location = new System.Drawing.Point(6, 11);
             this.label28.Size = new System.Drawing.Size(116, 16);
-            this.label28.Text = "Liq:";
+            this.label28.Text = "Nº liquidação:";
             this.label28.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label28);
+            this.pnLiquidacao.Controls.Add(this.label28);
             // 
             // label21
             // 
-            this.label21.Location = new System.Drawing.Point(508, 273);
+            this.label21.Location = new System.Drawing.Point(6, 37);
             this.label21.Size = new System.Drawing.Size(116, 16);
-            this.label21.Text = "Valor retencao:";
+            this.label21.Text = "Valor retenção:";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label21);
+            this.pnRetencao.Controls.Add(this.label21);
             // 
             // label20
             // 
-            this.label20.Location = new System.Drawing.Point(8, 299);
+            this.label20.Location = new System.Drawing.Point(6, 11);
             this.label20.Size = new System.Drawing.Size(116, 16);
-            this.label20.Text = "Tipo rp:";
+            this.label20.Text = "Tipo do RP:";
             this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label20);
             // 
             // label4
             // 
-            this.label4.Location = new System.Drawing.Point(508, 299);
+            this.label4.Location = new System.Drawing.Point(6, 37);
             this.label4.Size = new System.Drawing.Size(116, 16);
             this.label4.Text = "Contrato:";
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label4);
+            this.tabComplemento.Controls.Add(this.label4);
             // 
             // label22
             // 
-            this.label22.Location = new System.Drawing.Point(8, 325);
+            this.label22.Location = new System.Drawing.Point(481, 37);
             this.label22.Size = new System.Drawing.Size(116, 16);
-            this.label22.Text = "Ano contrato:";
+            this.label22.Text = "Ano do contrato:";
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label22);
+            this.tabComplemento.Controls.Add(this.label22);
             // 
             // label15
             // 
-            this.label15.Location = new System.Drawing.Point(508, 325);
+            this.label15.Location = new System.Drawing.Point(350, 89);
             this.label15.Size = new System.Drawing.Size(116, 16);
-            this.label15.Text = "Obrigatorio valor rp:";
+            this.label15.Text = "";
             this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label15);
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(8, 351);
+            this.label16.Location = new System.Drawing.Point(6, 37);
             this.label16.Size = new System.Drawing.Size(116, 16);
-            this.label16.Text = "Nu documento:";
+            this.label16.Text = "Nº documento:";
             this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label16);
+            this.pnDocumento.Controls.Add(this.label16);
             // 
             // label44
             // 
-            this.label44.Location = new System.Drawing.Point(508, 351);
+            this.label44.Location = new System.Drawing.Point(476, 37);
             this.label44.Size = new System.Drawing.Size(116, 16);
-            this.label44.Text = "Data doc:";
+            this.label44.Text = "Data documento:";
             this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label44);
+            this.pnDocumento.Controls.Add(this.label44);
             // 
             // label38
             // 
-            this.label38.Location = new System.Drawing.Point(8, 377);
+            this.label38.Location = new System.Drawing.Point(6, 11);
             this.label38.Size = new System.Drawing.Size(116, 16);
-            this.label38.Text = "Liquidacao retencao:";
+            this.label38.Text = "Nº liquidação:";
             this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label38);
+            this.pnRetencao.Controls.Add(this.label38);
             // 
             // label29
             // 
-            this.label29.Location = new System.Drawing.Point(8, 429);
+            this.label29.Location = new System.Drawing.Point(6, 11);
             this.label29.Size = new System.Drawing.Size(116, 16);
-            this.label29.Text = "Liquidacao documento:";
+            this.label29.Text = "Nº liquidação:";
             this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label29);
+            this.pnDocumento.Controls.Add(this.label29);
             // 
             // label39
             // 
-            this.label39.Location = new System.Drawing.Point(508, 429);
+            this.label39.Location = new System.Drawing.Point(6, 63);
             this.label39.Size = new System.Drawing.Size(116, 16);
             this.label39.Text = "Valor documento:";
             this.label39.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label39);
+            this.pnDocumento.Controls.Add(this.label39);
             // 
             // label18
             // 
-            this.label18.Location = new System.Drawing.Point(8, 455);
+            this.label18.Location = new System.Drawing.Point(6, 265);
             this.label18.Size = new System.Drawing.Size(116, 16);
-            this.label18.Text = "Valor doc:";
+            this.label18.Text = "Total documentos:";
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label18);
+            this.tabDocumento.Controls.Add(this.label18);
             // 
             // label19
             // 
-            this.label19.Location = new System.Drawing.Point(508, 455);
+            this.label19.Location = new System.Drawing.Point(486, 63);
             this.label19.Size = new System.Drawing.Size(116, 16);
             this.label19.Text = "Credor:";
             this.label19.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -2470,107 +2510,107 @@ namespace Contabilis
             // 
             // label24
             // 
-            this.label24.Location = new System.Drawing.Point(8, 481);
+            this.label24.Location = new System.Drawing.Point(481, 115);
             this.label24.Size = new System.Drawing.Size(116, 16);
-            this.label24.Text = "Conta contabil:";
+            this.label24.Text = "Conta contábil:";
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label24);
+            this.tabDotacao.Controls.Add(this.label24);
             // 
             // label25
             // 
-            this.label25.Location = new System.Drawing.Point(508, 481);
+            this.label25.Location = new System.Drawing.Point(6, 89);
             this.label25.Size = new System.Drawing.Size(116, 16);
-            this.label25.Text = "Sub elemento:";
+            this.label25.Text = "Subelemento:";
             this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label25);
+            this.tabDotacao.Controls.Add(this.label25);
             // 
             // label35
             // 
-            this.label35.Location = new System.Drawing.Point(8, 507);
+            this.label35.Location = new System.Drawing.Point(481, 63);
             this.label35.Size = new System.Drawing.Size(116, 16);
             this.label35.Text = "Elemento:";
             this.label35.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label35);
+            this.tabDotacao.Controls.Add(this.label35);
             // 
             // label85
             // 
-            this.label85.Location = new System.Drawing.Point(508, 507);
+            this.label85.Location = new System.Drawing.Point(6, 115);
             this.label85.Size = new System.Drawing.Size(116, 16);
-            this.label85.Text = "Fonte recurso:";
+            this.label85.Text = "Fonte de recurso:";
             this.label85.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label85);
+            this.tabDotacao.Controls.Add(this.label85);
             // 
             // label97
             // 
-            this.label97.Location = new System.Drawing.Point(8, 533);
+            this.label97.Location = new System.Drawing.Point(481, 37);
             this.label97.Size = new System.Drawing.Size(116, 16);
-            this.label97.Text = "Sub funcao:";
+            this.label97.Text = "Subfunção:";
             this.label97.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label97);
+            this.tabDotacao.Controls.Add(this.label97);
             // 
             // label98
             // 
-            this.label98.Location = new System.Drawing.Point(508, 533);
+            this.label98.Location = new System.Drawing.Point(6, 37);
             this.label98.Size = new System.Drawing.Size(116, 16);
-            this.label98.Text = "Funcao:";
+            this.label98.Text = "Função:";
             this.label98.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label98);
+            this.tabDotacao.Controls.Add(this.label98);
             // 
             // label36
             // 
-            this.label36.Location = new System.Drawing.Point(8, 559);
+            this.label36.Location = new System.Drawing.Point(6, 11);
             this.label36.Size = new System.Drawing.Size(116, 16);
             this.label36.Text = "Modalidade:";
             this.label36.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label36);
+            this.tabComplemento.Controls.Add(this.label36);
             // 
             // label37
             // 
-            this.label37.Location = new System.Drawing.Point(508, 559);
+            this.label37.Location = new System.Drawing.Point(481, 11);
             this.label37.Size = new System.Drawing.Size(116, 16);
             this.label37.Text = "Base legal:";
             this.label37.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label37);
+            this.tabComplemento.Controls.Add(this.label37);
             // 
             // label23
             // 
-            this.label23.Location = new System.Drawing.Point(8, 585);
+            this.label23.Location = new System.Drawing.Point(476, 11);
             this.label23.Size = new System.Drawing.Size(116, 16);
-            this.label23.Text = "Conta retencao:";
+            this.label23.Text = "Conta de retenção:";
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label23);
+            this.pnRetencao.Controls.Add(this.label23);
             // 
             // label48
             // 
-            this.label48.Location = new System.Drawing.Point(508, 585);
+            this.label48.Location = new System.Drawing.Point(481, 37);
             this.label48.Size = new System.Drawing.Size(116, 16);
             this.label48.Text = "Conta corrente:";
             this.label48.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label48);
+            this.tabContaCorrente.Controls.Add(this.label48);
             // 
             // label47
             // 
-            this.label47.Location = new System.Drawing.Point(8, 611);
+            this.label47.Location = new System.Drawing.Point(6, 37);
             this.label47.Size = new System.Drawing.Size(116, 16);
-            this.label47.Text = "Operacao:";
+            this.label47.Text = "Operação:";
             this.label47.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label47);
+            this.tabContaCorrente.Controls.Add(this.label47);
             // 
             // label41
             // 
-            this.label41.Location = new System.Drawing.Point(508, 611);
+            this.label41.Location = new System.Drawing.Point(6, 11);
             this.label41.Size = new System.Drawing.Size(116, 16);
             this.label41.Text = "Banco:";
             this.label41.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label41);
+            this.tabContaCorrente.Controls.Add(this.label41);
             // 
             // label42
             // 
-            this.label42.Location = new System.Drawing.Point(8, 637);
+            this.label42.Location = new System.Drawing.Point(481, 11);
             this.label42.Size = new System.Drawing.Size(116, 16);
-            this.label42.Text = "Agencia:";
+            this.label42.Text = "Agência:";
             this.label42.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label42);
+            this.tabContaCorrente.Controls.Add(this.label42);
             // 
             // eventos
             // 
@@ -2616,14 +2656,14 @@ namespace Contabilis
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(984, 520);
+            this.ClientSize = new System.Drawing.Size(984, 700);
             this.Controls.Add(this.paginas);
             this.Controls.Add(this.toolStrip);
             this.Controls.Add(this.pnTopo);
             this.Controls.Add(this.statusStrip);
             this.KeyPreview = true;
             this.Name = "frmCadRestosAPagar";
-            this.Text = "Restos Apagar";
+            this.Text = "Restos a Pagar";
             this.toolStrip.ResumeLayout(false);
             this.statusStrip.ResumeLayout(false);
             this.paginas.ResumeLayout(false);
