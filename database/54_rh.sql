@@ -1253,24 +1253,6 @@ BEGIN
   ORDER BY t.sq_evento;
 END$$
 
-DROP PROCEDURE IF EXISTS pd_ConsEvento_financeiro$$
-CREATE PROCEDURE pd_ConsEvento_financeiro(IN busca VARCHAR(255), IN sq_evento VARCHAR(255), IN fl_protegido VARCHAR(255), IN fl_base VARCHAR(255), IN fl_rendimento VARCHAR(255), IN fl_ativo VARCHAR(255), IN fl_especial VARCHAR(255), IN nu_cnpj VARCHAR(20), IN tp_interno VARCHAR(255), IN tp_evento VARCHAR(255))
-BEGIN
-  SELECT t.*,
-         CASE t.tp_evento WHEN 'P' THEN 'Provento' WHEN 'D' THEN 'Desconto' ELSE 'Informativo' END AS ds_tpEvento
-  FROM Evento_financeiro t
-  WHERE t.nu_cnpj = nu_cnpj
-    AND (IFNULL(sq_evento, '') = '' OR t.sq_evento = sq_evento)
-    AND (IFNULL(fl_protegido, '') = '' OR IFNULL(t.fl_protegido, 0) = ix_bit(fl_protegido))
-    AND (IFNULL(fl_base, '') = '' OR IFNULL(t.fl_base, 0) = ix_bit(fl_base))
-    AND (IFNULL(fl_rendimento, '') = '' OR IFNULL(t.fl_rendimento, 0) = ix_bit(fl_rendimento))
-    AND (IFNULL(fl_ativo, '') = '' OR ix_bit(fl_ativo) = 0 OR t.dt_desativacao IS NULL OR t.dt_desativacao > NOW())
-    AND (IFNULL(tp_interno, '') = '' OR t.tp_interno = tp_interno)
-    AND (IFNULL(tp_evento, '') = '' OR t.tp_evento = tp_evento)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_evento, t.nm_evento) LIKE CONCAT('%', busca, '%'))
-  ORDER BY t.sq_ordem, t.sq_evento;
-END$$
-
 -- Descrição de um evento (EventoFinanceiro.ConsultaDescricao)
 DROP PROCEDURE IF EXISTS pd_ObterDescricaoEvento$$
 CREATE PROCEDURE pd_ObterDescricaoEvento(OUT nm_evento VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_evento VARCHAR(255))
@@ -1688,21 +1670,6 @@ BEGIN
     AND (IFNULL(fl_folha, '') = '' OR ix_bit(fl_folha) = 0 OR IFNULL(f.fl_folha, 1) = 1)
     AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, f.ds_apelido) LIKE CONCAT('%', busca, '%'))
   ORDER BY f.nm_funcionario, f.nu_matricula;
-END$$
-
--- O cargo do funcionário com a jornada (horas mensais e diárias) e a escala
-DROP PROCEDURE IF EXISTS pd_RH_ObterCargoFuncionarioCompleto$$
-CREATE PROCEDURE pd_RH_ObterCargoFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN ano_mesreferencia VARCHAR(20))
-BEGIN
-  SELECT f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, c.cd_cargo, c.nm_cargo, f.sq_nivel, n.nm_nivel,
-         IFNULL(c.qt_horasmensal, 0) AS qt_horasMensal, IFNULL(c.qt_horasdia, 0) AS qt_horasDia, IFNULL(c.fl_escala, 0) = 1 AS fl_escala,
-         (SELECT s.vl_salario FROM Cargo_salario s WHERE s.nu_cnpj = f.nu_cnpj AND s.cd_cargo = f.cd_cargo AND s.sq_nivel = f.sq_nivel
-            AND (IFNULL(ano_mesreferencia, '') = '' OR DATE_FORMAT(s.dt_ajuste, '%Y%m') <= ano_mesreferencia)
-          ORDER BY s.dt_ajuste DESC, s.sq_cargosalario DESC LIMIT 1) AS vl_salario
-  FROM Funcionario f
-  JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
-  LEFT JOIN Nivel n ON n.nu_cnpj = f.nu_cnpj AND n.cd_cargo = f.cd_cargo AND n.sq_nivel = f.sq_nivel
-  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
 END$$
 
 -- Tempo de contribuição: funcionários que têm períodos em outros órgãos, e os períodos de um funcionário
@@ -3165,14 +3132,6 @@ BEGIN
   ORDER BY c.sq_conselho;
 END$$
 
-DROP PROCEDURE IF EXISTS pd_RH_ConsLinhaTransporte$$
-CREATE PROCEDURE pd_RH_ConsLinhaTransporte(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
-BEGIN
-  SELECT l.sq_linhatransporte AS sq_linhaTransporte, l.nm_linha, l.vl_tarifa FROM Linha_transporte l
-  WHERE l.nu_cnpj = nu_cnpj AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.sq_linhatransporte, l.nm_linha) LIKE CONCAT('%', busca, '%'))
-  ORDER BY l.sq_linhatransporte;
-END$$
-
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------------------------
@@ -3813,18 +3772,6 @@ DELIMITER ;
 
 DELIMITER $$
 
--- O funcionário (Funcionario.Consultar): as colunas da tabela, para as telas que leem o regime e os valores dele.
-DROP PROCEDURE IF EXISTS pc_Funcionario$$
-CREATE PROCEDURE pc_Funcionario(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
-BEGIN
-  SELECT f.*, f.nu_cpffunc AS nu_cpfFunc FROM Funcionario f
-  WHERE (IFNULL(nu_cnpj, '') = '' OR f.nu_cnpj = nu_cnpj)
-    AND (IFNULL(nu_cpffunc, '') = '' OR f.nu_cpffunc = nu_cpffunc)
-    AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula)
-    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cpffunc, f.nu_matricula, f.nm_funcionario) LIKE CONCAT('%', busca, '%'))
-  ORDER BY f.nm_funcionario;
-END$$
-
 DROP PROCEDURE IF EXISTS pd_RH_Consultar$$
 CREATE PROCEDURE pd_RH_Consultar(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20),
   IN dt_anoMes VARCHAR(20), IN fl_situacao VARCHAR(20))
@@ -3849,16 +3796,6 @@ BEGIN
   WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula AND l.dt_anomes = dt_anoMes;
 END$$
 
--- Quantos lançamentos do tipo o funcionário tem no mês.
-DROP PROCEDURE IF EXISTS pd_ConsLancamentoDiversos$$
-CREATE PROCEDURE pd_ConsLancamentoDiversos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60),
-  IN dt_anomes VARCHAR(20), IN tp_lancamento VARCHAR(20))
-BEGIN
-  SELECT COUNT(*) FROM Lancamento l
-  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND l.nu_matricula = nu_matricula
-    AND l.dt_anomes = dt_anomes AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento);
-END$$
-
 -- Os itens do lançamento (a cópia que a gravação compara com a tela).
 DROP PROCEDURE IF EXISTS pc_Lancamento_Item_lancamento$$
 CREATE PROCEDURE pc_Lancamento_Item_lancamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20),
@@ -3875,20 +3812,6 @@ CREATE PROCEDURE pd_ConsLancamentoFuncionario(IN nu_cnpj VARCHAR(20), IN dt_ano 
   IN dt_anoMes VARCHAR(20))
 BEGIN
   CALL pd_ConsLancamento(NULL, nu_cnpj, dt_ano, dt_anoMes, nu_cpffunc, nu_matricula, NULL, NULL);
-END$$
-
--- Acrescenta um evento ao lançamento do funcionário no mês (ou o troca, se já houver), e refaz as fórmulas e os impostos.
-DROP PROCEDURE IF EXISTS pd_Adicionar_item_lancamento$$
-CREATE PROCEDURE pd_Adicionar_item_lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
-  IN sq_lancamento INT, IN sq_evento INT, IN vl_referencia VARCHAR(60), IN vl_itemlancamento DECIMAL(18,2), IN dt_vigencia DATETIME,
-  IN qt_parcela INT, IN nu_parcelaatual INT, IN fl_fixo TINYINT(1))
-BEGIN
-  DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc
-    AND i.nu_matricula = nu_matricula AND i.sq_lancamento = sq_lancamento AND i.sq_evento = sq_evento;
-  CALL pi_lancamento_item_lancamento(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, vl_itemlancamento,
-    dt_vigencia, qt_parcela, nu_parcelaatual, fl_fixo);
-  CALL rh_CalcularFormulas(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
-  CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
 END$$
 
 DROP PROCEDURE IF EXISTS pd_RH_Remover_item_lancamento$$
@@ -3918,5 +3841,1451 @@ BEGIN
   CALL rh_CalcularFormulas(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
   CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
 END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Folha do mês (frmCadFolhaPagamento, frmRelatorioRH, frmInformeFolhaEmpenho): os lançamentos do mês com os totais,
+-- o pagamento, o contracheque, o resumo e o empenho informado por evento (Folha e Item_folha guardam a folha paga e
+-- os empenhos de cada evento).
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+-- Lançamentos do mês e tipo (tp_lancamento vazio: todos) com proventos, descontos, líquido e a data do pagamento.
+DROP PROCEDURE IF EXISTS pd_ConsLancamentoApagar$$
+CREATE PROCEDURE pd_ConsLancamentoApagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN tp_lancamento VARCHAR(20))
+BEGIN
+  SELECT l.nu_cpffunc AS nu_cpfFunc, l.nu_matricula, f.nm_funcionario, c.nm_cargo, l.sq_lancamento, l.tp_lancamento,
+    t.nm_tipolancamento AS nm_tipoLancamento, l.dt_anomes AS dt_anoMes, l.qt_diastrabalhados AS qt_diasTrabalhados,
+    IFNULL(SUM(IF(e.tp_evento = 'P', i.vl_itemlancamento, 0)), 0) AS vl_provento,
+    IFNULL(SUM(IF(e.tp_evento = 'D', i.vl_itemlancamento, 0)), 0) AS vl_desconto,
+    IFNULL(SUM(CASE e.tp_evento WHEN 'P' THEN i.vl_itemlancamento WHEN 'D' THEN -i.vl_itemlancamento ELSE 0 END), 0) AS vl_liquido,
+    l.dt_pagamento, 0 AS chkItem
+  FROM Lancamento l
+  JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Tipo_lancamento t ON t.tp_lancamento = l.tp_lancamento
+  LEFT JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+    AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+  LEFT JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+    AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento)
+    AND IFNULL(l.fl_simulacao, 0) = 0
+  GROUP BY l.nu_cpffunc, l.nu_matricula, f.nm_funcionario, c.nm_cargo, l.sq_lancamento, l.tp_lancamento, t.nm_tipolancamento,
+    l.dt_anomes, l.qt_diastrabalhados, l.dt_pagamento
+  ORDER BY f.nm_funcionario, l.nu_matricula, l.tp_lancamento;
+END$$
+
+-- Paga (dt_pagamento) ou tira o pagamento (fl_removerPag) do lançamento; a folha paga fica em Folha e Item_folha com os
+-- itens do lançamento (os empenhos já informados de cada evento ficam).
+DROP PROCEDURE IF EXISTS pd_PagarFolha$$
+CREATE PROCEDURE pd_PagarFolha(IN nu_cnpj VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN sq_lancamento INT,
+  IN tp_lancamento VARCHAR(20), IN dt_anoMes VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_pagamento VARCHAR(30), IN fl_removerPag VARCHAR(10))
+BEGIN
+  DECLARE v_pag DATETIME DEFAULT IF(IFNULL(fl_removerPag, '') IN ('1', 'True'), NULL, IFNULL(ix_data(dt_pagamento), NOW()));
+  UPDATE Lancamento l SET l.dt_pagamento = v_pag
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND l.nu_matricula = nu_matricula
+    AND l.sq_lancamento = sq_lancamento;
+  CALL rh_CopiarFolha(nu_cnpj, dt_ano, nu_cpfFunc, nu_matricula, sq_lancamento);
+  UPDATE Folha o SET o.dt_pagamento = v_pag
+  WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano AND o.nu_cpffunc = nu_cpfFunc AND o.nu_matricula = nu_matricula
+    AND o.sq_lancamento = sq_lancamento;
+  SELECT l.sq_lancamento, l.dt_pagamento FROM Lancamento l
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND l.nu_matricula = nu_matricula
+    AND l.sq_lancamento = sq_lancamento;
+END$$
+
+-- A folha do lançamento (Folha) com os itens dele (Item_folha), guardando o empenho já informado de cada evento.
+DROP PROCEDURE IF EXISTS rh_CopiarFolha$$
+CREATE PROCEDURE rh_CopiarFolha(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_cpf VARCHAR(20), IN p_mat VARCHAR(60), IN p_sq INT)
+BEGIN
+  INSERT IGNORE INTO Folha (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, dt_pagamento, dt_anomes)
+  SELECT l.nu_cnpj, l.dt_ano, l.nu_cpffunc, l.nu_matricula, l.sq_lancamento, l.dt_pagamento, l.dt_anomes FROM Lancamento l
+  WHERE l.nu_cnpj = p_cnpj AND l.dt_ano = p_ano AND l.nu_cpffunc = p_cpf AND l.nu_matricula = p_mat AND l.sq_lancamento = p_sq;
+  DROP TEMPORARY TABLE IF EXISTS rh_empenhos;
+  CREATE TEMPORARY TABLE rh_empenhos AS
+    SELECT x.sq_evento, x.sq_empenho, x.sq_liquidacao FROM Item_folha x
+    WHERE x.nu_cnpj = p_cnpj AND x.dt_ano = p_ano AND x.nu_cpffunc = p_cpf AND x.nu_matricula = p_mat AND x.sq_lancamento = p_sq;
+  DELETE x FROM Item_folha x
+  WHERE x.nu_cnpj = p_cnpj AND x.dt_ano = p_ano AND x.nu_cpffunc = p_cpf AND x.nu_matricula = p_mat AND x.sq_lancamento = p_sq;
+  INSERT INTO Item_folha (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, vl_itemlancamento, dt_vigencia,
+    qt_parcela, nu_parcelaatual, fl_fixo, sq_empenho, tp_folha, sq_liquidacao, sq_itemfolha)
+  SELECT i.nu_cnpj, i.dt_ano, i.nu_cpffunc, i.nu_matricula, i.sq_lancamento, i.sq_evento, i.vl_referencia, i.vl_itemlancamento, i.dt_vigencia,
+    i.qt_parcela, i.nu_parcelaatual, i.fl_fixo,
+    (SELECT MAX(r.sq_empenho) FROM rh_empenhos r WHERE r.sq_evento = i.sq_evento),
+    CAST(l.tp_lancamento AS UNSIGNED),
+    (SELECT MAX(r.sq_liquidacao) FROM rh_empenhos r WHERE r.sq_evento = i.sq_evento),
+    i.sq_itemlancamento
+  FROM Item_lancamento i
+  JOIN Lancamento l ON l.nu_cnpj = i.nu_cnpj AND l.dt_ano = i.dt_ano AND l.nu_cpffunc = i.nu_cpffunc AND l.nu_matricula = i.nu_matricula
+    AND l.sq_lancamento = i.sq_lancamento
+  WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.nu_cpffunc = p_cpf AND i.nu_matricula = p_mat AND i.sq_lancamento = p_sq;
+  DROP TEMPORARY TABLE IF EXISTS rh_empenhos;
+END$$
+
+-- Contracheque: os eventos de cada lançamento do mês (do funcionário, quando informado), com os totais e o líquido
+-- do funcionário em cada linha.
+DROP PROCEDURE IF EXISTS pd_RH_RelContraCheque$$
+CREATE PROCEDURE pd_RH_RelContraCheque(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN tp_lancamento VARCHAR(20),
+  IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT l.nu_cpffunc AS nu_cpfFunc, l.nu_matricula, f.nm_funcionario, c.nm_cargo, l.sq_lancamento, t.nm_tipolancamento AS nm_tipoLancamento,
+    CONCAT(SUBSTRING(l.dt_anomes, 5, 2), '/', LEFT(l.dt_anomes, 4)) AS ds_competencia, l.dt_pagamento,
+    i.sq_evento, e.nm_evento, i.vl_referencia,
+    IF(e.tp_evento = 'P', i.vl_itemlancamento, NULL) AS vl_provento, IF(e.tp_evento = 'D', i.vl_itemlancamento, NULL) AS vl_desconto,
+    s.vl_provento AS vl_totalProvento, s.vl_desconto AS vl_totalDesconto, s.vl_provento - s.vl_desconto AS vl_liquido
+  FROM Lancamento l
+  JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Tipo_lancamento t ON t.tp_lancamento = l.tp_lancamento
+  JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+    AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+  JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento AND e.tp_evento IN ('P', 'D')
+  JOIN (SELECT y.nu_cpffunc, y.nu_matricula, y.sq_lancamento,
+          SUM(IF(z.tp_evento = 'P', y.vl_itemlancamento, 0)) AS vl_provento, SUM(IF(z.tp_evento = 'D', y.vl_itemlancamento, 0)) AS vl_desconto
+        FROM Item_lancamento y JOIN Evento_financeiro z ON z.nu_cnpj = y.nu_cnpj AND z.sq_evento = y.sq_evento
+        WHERE y.nu_cnpj = nu_cnpj AND y.dt_ano = dt_ano
+        GROUP BY y.nu_cpffunc, y.nu_matricula, y.sq_lancamento) s
+    ON s.nu_cpffunc = l.nu_cpffunc AND s.nu_matricula = l.nu_matricula AND s.sq_lancamento = l.sq_lancamento
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+    AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento)
+    AND (IFNULL(nu_cpfFunc, '') = '' OR l.nu_cpffunc = nu_cpfFunc)
+    AND (IFNULL(nu_matricula, '') = '' OR l.nu_matricula = nu_matricula)
+    AND IFNULL(l.fl_simulacao, 0) = 0
+  ORDER BY f.nm_funcionario, l.nu_matricula, l.sq_lancamento, e.tp_evento DESC, e.sq_ordem, i.sq_evento;
+END$$
+
+-- Resumo da folha do mês: cada evento com o número de funcionários e os valores.
+DROP PROCEDURE IF EXISTS pd_RH_RelResumoFolhaPagamento$$
+CREATE PROCEDURE pd_RH_RelResumoFolhaPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN tp_lancamento VARCHAR(20))
+BEGIN
+  SELECT i.sq_evento, e.nm_evento, IF(e.tp_evento = 'P', 'Provento', 'Desconto') AS ds_tipo,
+    COUNT(DISTINCT l.nu_cpffunc, l.nu_matricula) AS qt_funcionarios,
+    SUM(IF(e.tp_evento = 'P', i.vl_itemlancamento, 0)) AS vl_provento, SUM(IF(e.tp_evento = 'D', i.vl_itemlancamento, 0)) AS vl_desconto,
+    CONCAT(SUBSTRING(dt_anoMes, 5, 2), '/', LEFT(dt_anoMes, 4)) AS ds_competencia
+  FROM Lancamento l
+  JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+    AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+  JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento AND e.tp_evento IN ('P', 'D')
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+    AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento) AND IFNULL(l.fl_simulacao, 0) = 0
+  GROUP BY i.sq_evento, e.nm_evento, e.tp_evento, e.sq_ordem
+  ORDER BY e.tp_evento DESC, e.sq_ordem, i.sq_evento;
+END$$
+
+-- Resumo da folha (segunda parte): os totais do mês (bruto, descontos, líquido) e o número de funcionários.
+DROP PROCEDURE IF EXISTS pd_RH_RelResumoRetencaoFolhaPagamento$$
+CREATE PROCEDURE pd_RH_RelResumoRetencaoFolhaPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN tp_lancamento VARCHAR(20))
+BEGIN
+  SELECT COUNT(DISTINCT l.nu_cpffunc, l.nu_matricula) AS qt_funcionarios,
+    IFNULL(SUM(IF(e.tp_evento = 'P', i.vl_itemlancamento, 0)), 0) AS vl_bruto,
+    IFNULL(SUM(IF(e.tp_evento = 'D', i.vl_itemlancamento, 0)), 0) AS vl_descontos,
+    IFNULL(SUM(CASE e.tp_evento WHEN 'P' THEN i.vl_itemlancamento WHEN 'D' THEN -i.vl_itemlancamento ELSE 0 END), 0) AS vl_liquido
+  FROM Lancamento l
+  JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+    AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+  JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+    AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento) AND IFNULL(l.fl_simulacao, 0) = 0;
+END$$
+
+-- Eventos de provento da folha do mês, por funcionário, com o empenho já informado (Item_folha).
+DROP PROCEDURE IF EXISTS pd_ConsInformeFolhaEmpenho$$
+CREATE PROCEDURE pd_ConsInformeFolhaEmpenho(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN tp_folha VARCHAR(20))
+BEGIN
+  SELECT 0 AS chkItem, l.nu_cnpj, l.dt_ano, l.nu_cpffunc, l.nu_matricula, f.nm_funcionario, l.sq_lancamento,
+    CAST(l.tp_lancamento AS UNSIGNED) AS tp_folha, i.sq_evento, e.nm_evento, SUM(i.vl_itemlancamento) AS vl_evento,
+    (SELECT MAX(x.sq_empenho) FROM Item_folha x WHERE x.nu_cnpj = l.nu_cnpj AND x.dt_ano = l.dt_ano AND x.nu_cpffunc = l.nu_cpffunc
+       AND x.nu_matricula = l.nu_matricula AND x.sq_lancamento = l.sq_lancamento AND x.sq_evento = i.sq_evento) AS sq_empenho
+  FROM Lancamento l
+  JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+  JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+    AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+  JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento AND e.tp_evento = 'P'
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+    AND (IFNULL(tp_folha, '') = '' OR CAST(l.tp_lancamento AS UNSIGNED) = CAST(tp_folha AS UNSIGNED)) AND IFNULL(l.fl_simulacao, 0) = 0
+  GROUP BY l.nu_cnpj, l.dt_ano, l.nu_cpffunc, l.nu_matricula, f.nm_funcionario, l.sq_lancamento, l.tp_lancamento, i.sq_evento, e.nm_evento
+  ORDER BY f.nm_funcionario, l.nu_matricula, i.sq_evento;
+END$$
+
+-- O empenho que paga o evento do lançamento (a folha e os itens copiados do lançamento se ainda não estão em Item_folha).
+DROP PROCEDURE IF EXISTS pd_InserirEmpenhoFolha$$
+CREATE PROCEDURE pd_InserirEmpenhoFolha(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN sq_lancamento INT, IN sq_empenho INT, IN tp_folha INT, IN sq_evento INT)
+BEGIN
+  IF NOT EXISTS (SELECT 1 FROM Item_folha x WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = dt_ano AND x.nu_cpffunc = nu_cpffunc
+                 AND x.nu_matricula = nu_matricula AND x.sq_lancamento = sq_lancamento) THEN
+    CALL rh_CopiarFolha(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+  END IF;
+  UPDATE Item_folha x SET x.sq_empenho = NULLIF(sq_empenho, 0), x.tp_folha = IFNULL(tp_folha, x.tp_folha)
+  WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = dt_ano AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula
+    AND x.sq_lancamento = sq_lancamento AND x.sq_evento = sq_evento;
+END$$
+
+-- Valor da folha do mês já empenhado (Folha.VlEmpenhoFolha).
+DROP PROCEDURE IF EXISTS pd_EmpenhoFolha$$
+CREATE PROCEDURE pd_EmpenhoFolha(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(SUM(x.vl_itemlancamento), 0) FROM Item_folha x
+  JOIN Folha o ON o.nu_cnpj = x.nu_cnpj AND o.dt_ano = x.dt_ano AND o.nu_cpffunc = x.nu_cpffunc AND o.nu_matricula = x.nu_matricula
+    AND o.sq_lancamento = x.sq_lancamento
+  WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = dt_ano AND o.dt_anomes = dt_anoMes AND x.sq_empenho IS NOT NULL;
+END$$
+
+DELIMITER ;
+
+-- Filtros dos relatórios do RH (a janela de filtros de frmRelatorioRH).
+INSERT IGNORE INTO relatorio_filtro (nm_relatorio, nm_campo, ds_campo, tp_dado, nu_ordem) VALUES
+  ('relContraCheque.frx', 'nu_matricula', 'Matrícula', 'varchar', 1),
+  ('relContraCheque.frx', 'tp_lancamento', 'Tipo de folha', 'varchar', 2),
+  ('relResumoFolhaPagamento.frx', 'tp_lancamento', 'Tipo de folha', 'varchar', 1);
+
+DELIMITER $$
+
+-- Funcionários por lotação (frmRelatorioRH): a última lotação de cada funcionário ativo até o mês, com órgão, unidade
+-- orçamentária e cargo.
+DROP PROCEDURE IF EXISTS pd_RH_RelFuncionarioLotacao$$
+CREATE PROCEDURE pd_RH_RelFuncionarioLotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT f.nu_cpffunc AS nu_cpfFunc, f.nu_matricula, f.nm_funcionario, c.nm_cargo, l.cd_orgao, o.nm_orgao,
+    l.cd_unidorcamentaria AS cd_unidOrcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria, f.dt_admissao,
+    CONCAT(IFNULL(l.cd_orgao, ''), ' ', IFNULL(o.nm_orgao, 'Sem lotação')) AS ds_lotacao
+  FROM Funcionario f
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Lotacao_funcionario l ON l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+    AND l.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Lotacao_funcionario x WHERE x.nu_cnpj = f.nu_cnpj AND x.nu_cpffunc = f.nu_cpffunc
+                         AND x.nu_matricula = f.nu_matricula AND x.dt_anomes <= dt_anoMes)
+  LEFT JOIN Orgao o ON o.nu_cnpj = f.nu_cnpj AND o.dt_ano = dt_ano AND o.cd_orgao = l.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = f.nu_cnpj AND u.dt_ano = dt_ano AND u.cd_unidorcamentaria = l.cd_unidorcamentaria
+  WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1
+    AND (f.dt_rescisao IS NULL OR DATE_FORMAT(f.dt_rescisao, '%Y%m') >= dt_anoMes)
+  ORDER BY l.cd_orgao, l.cd_unidorcamentaria, f.nm_funcionario;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- O lançamento do mês e tipo do funcionário (sq_lancamento; 0 se não há): a tela do lançamento só pergunta se existe,
+-- a do lançamento em grupo o altera. Com fl_excluir, só o lançamento que tem algum dos eventos de sq_evento ('1;2;').
+DROP PROCEDURE IF EXISTS pd_ConsLancamentoDiversos$$
+CREATE PROCEDURE pd_ConsLancamentoDiversos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anomes VARCHAR(20), IN tp_lancamento VARCHAR(20), IN sq_evento VARCHAR(4000), IN fl_excluir VARCHAR(10))
+BEGIN
+  SELECT IFNULL(MIN(l.sq_lancamento), 0) FROM Lancamento l
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND l.nu_matricula = nu_matricula
+    AND l.dt_anomes = dt_anomes AND (IFNULL(tp_lancamento, '') = '' OR l.tp_lancamento = tp_lancamento)
+    AND (IFNULL(fl_excluir, '') NOT IN ('1', 'True') OR EXISTS (SELECT 1 FROM Item_lancamento i
+          WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc AND i.nu_matricula = l.nu_matricula
+            AND i.sq_lancamento = l.sq_lancamento AND FIND_IN_SET(i.sq_evento, REPLACE(IFNULL(sq_evento, ''), ';', ',')) > 0));
+END$$
+
+-- O item no lançamento (tp_lancamento é a ação: 1 ou vazio inclui o evento, 2 tira o evento, 3 exclui o lançamento
+-- inteiro); com fl_sobrescrever 0, o evento que o lançamento já tem fica como está. Fórmulas e impostos refeitos.
+DROP PROCEDURE IF EXISTS pd_Adicionar_item_lancamento$$
+CREATE PROCEDURE pd_Adicionar_item_lancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN sq_lancamento INT, IN sq_evento INT, IN vl_referencia VARCHAR(60), IN vl_itemlancamento DECIMAL(18,2), IN dt_vigencia DATETIME,
+  IN qt_parcela INT, IN nu_parcelaatual INT, IN fl_fixo TINYINT(1), IN tp_lancamento INT, IN fl_sobrescrever INT)
+BEGIN
+  IF IFNULL(tp_lancamento, 1) = 3 THEN
+    DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc
+      AND i.nu_matricula = nu_matricula AND i.sq_lancamento = sq_lancamento;
+    DELETE l FROM Lancamento l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpffunc
+      AND l.nu_matricula = nu_matricula AND l.sq_lancamento = sq_lancamento;
+  ELSE
+    IF IFNULL(tp_lancamento, 1) = 2 OR IFNULL(fl_sobrescrever, 1) <> 0 OR NOT EXISTS (SELECT 1 FROM Item_lancamento x
+         WHERE x.nu_cnpj = nu_cnpj AND x.dt_ano = dt_ano AND x.nu_cpffunc = nu_cpffunc AND x.nu_matricula = nu_matricula
+           AND x.sq_lancamento = sq_lancamento AND x.sq_evento = sq_evento) THEN
+      DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc
+        AND i.nu_matricula = nu_matricula AND i.sq_lancamento = sq_lancamento AND i.sq_evento = sq_evento;
+      IF IFNULL(tp_lancamento, 1) <> 2 THEN
+        CALL pi_lancamento_item_lancamento(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, sq_evento, vl_referencia, vl_itemlancamento,
+          dt_vigencia, qt_parcela, nu_parcelaatual, fl_fixo);
+      END IF;
+    END IF;
+    CALL rh_CalcularFormulas(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+    CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
+  END IF;
+END$$
+
+-- Novo lançamento (sem itens) do funcionário no mês e tipo, para o lançamento em grupo lhe pôr os eventos.
+DROP PROCEDURE IF EXISTS pd_CadastrarNovaFolha$$
+CREATE PROCEDURE pd_CadastrarNovaFolha(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN dt_anomes VARCHAR(20), IN tp_lancamento VARCHAR(20), IN dt_anomesContabil VARCHAR(20), IN dt_anomesSefip VARCHAR(20),
+  IN ds_observacao TEXT, OUT sq_lancamento INT)
+BEGIN
+  DECLARE v_inicio DATE DEFAULT STR_TO_DATE(CONCAT(dt_anomes, '01'), '%Y%m%d');
+  SELECT IFNULL(MAX(l.sq_lancamento), 0) + 1 INTO sq_lancamento FROM Lancamento l
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND l.nu_matricula = nu_matricula;
+  INSERT INTO Lancamento (sq_lancamento, nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, tp_lancamento, ds_observacao, qt_diastrabalhados, dt_inicio,
+    dt_fim, dt_anomes, dt_anomessefip, dt_anomescontabil, fl_simulacao, fl_pronta)
+  VALUES (sq_lancamento, nu_cnpj, dt_ano, nu_cpfFunc, nu_matricula, IFNULL(NULLIF(tp_lancamento, ''), '01'), NULLIF(ds_observacao, ''), 30,
+    v_inicio, LAST_DAY(v_inicio), dt_anomes, IFNULL(NULLIF(dt_anomesSefip, ''), dt_anomes), IFNULL(NULLIF(dt_anomesContabil, ''), dt_anomes), 0, 0);
+END$$
+
+-- Passa o lançamento para outra competência (aaaamm ou mm/aaaa).
+DROP PROCEDURE IF EXISTS pd_AlterarCompetenciaLancamento$$
+CREATE PROCEDURE pd_AlterarCompetenciaLancamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN tp_lancamento VARCHAR(20), IN dt_anomes VARCHAR(20), IN sq_lancamento INT)
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT IF(LOCATE('/', dt_anomes) > 0,
+    CONCAT(SUBSTRING_INDEX(dt_anomes, '/', -1), LPAD(SUBSTRING_INDEX(dt_anomes, '/', 1), 2, '0')), dt_anomes);
+  UPDATE Lancamento l SET l.dt_anomes = v_anomes, l.dt_anomescontabil = v_anomes, l.dt_anomessefip = v_anomes
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND l.nu_matricula = nu_matricula
+    AND l.sq_lancamento = sq_lancamento;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Funcionários ativos no mês pelos filtros do lançamento em grupo (cargo, tipo do cargo, centro de custo, local de
+-- trabalho da lotação, evento no lançamento do mês, parte do nome); o filtro não informado não restringe.
+DROP PROCEDURE IF EXISTS pd_RH_ConsultarFuncionarioPorCargo$$
+CREATE PROCEDURE pd_RH_ConsultarFuncionarioPorCargo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN fl_situacao VARCHAR(10),
+  IN cd_cargo VARCHAR(60), IN tp_cargo VARCHAR(20), IN cd_centroCusto VARCHAR(60), IN cd_localTrabalho VARCHAR(60), IN sq_evento VARCHAR(20),
+  IN nm_funcionario VARCHAR(255))
+BEGIN
+  SELECT f.nu_cpffunc AS nu_cpfFunc, f.nu_matricula, f.nm_funcionario, c.nm_cargo
+  FROM Funcionario f
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Lotacao_funcionario l ON l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+    AND l.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Lotacao_funcionario x WHERE x.nu_cnpj = f.nu_cnpj AND x.nu_cpffunc = f.nu_cpffunc
+                         AND x.nu_matricula = f.nu_matricula AND x.dt_anomes <= IFNULL(dt_anoMes, '999999'))
+  WHERE f.nu_cnpj = nu_cnpj
+    AND (IFNULL(fl_situacao, '') NOT IN ('1', 'True') OR IFNULL(f.fl_situacao, 1) = 1)
+    AND (f.dt_rescisao IS NULL OR DATE_FORMAT(f.dt_rescisao, '%Y%m') >= IFNULL(dt_anoMes, '000000'))
+    AND IFNULL(f.fl_folha, 1) = 1
+    AND (IFNULL(cd_cargo, '') = '' OR f.cd_cargo = cd_cargo)
+    AND (IFNULL(tp_cargo, '') = '' OR c.tp_cargo = tp_cargo)
+    AND (IFNULL(cd_centroCusto, '') = '' OR l.cd_centrocusto = cd_centroCusto)
+    AND (IFNULL(cd_localTrabalho, '') = '' OR l.cd_localtrabalho = cd_localTrabalho)
+    AND (IFNULL(nm_funcionario, '') = '' OR f.nm_funcionario LIKE CONCAT('%', nm_funcionario, '%'))
+    AND (IFNULL(sq_evento, '') = '' OR EXISTS (SELECT 1 FROM Lancamento m JOIN Item_lancamento i ON i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano
+          AND i.nu_cpffunc = m.nu_cpffunc AND i.nu_matricula = m.nu_matricula AND i.sq_lancamento = m.sq_lancamento
+          WHERE m.nu_cnpj = f.nu_cnpj AND m.nu_cpffunc = f.nu_cpffunc AND m.nu_matricula = f.nu_matricula AND m.dt_anomes = dt_anoMes
+            AND i.sq_evento = sq_evento))
+  ORDER BY f.nm_funcionario, f.nu_matricula;
+END$$
+
+DELIMITER ;
+
+-- Filtros dos funcionários do lançamento em grupo (o botão Filtrar de frmCadLancamentoCascata).
+INSERT IGNORE INTO relatorio_filtro (nm_relatorio, nm_campo, ds_campo, tp_dado, nu_ordem) VALUES
+  ('frmCadLancamentoCascata', 'cd_cargo', 'Cargo', 'varchar', 1),
+  ('frmCadLancamentoCascata', 'tp_cargo', 'Tipo do cargo', 'varchar', 2),
+  ('frmCadLancamentoCascata', 'cd_centroCusto', 'Centro de custo', 'varchar', 3),
+  ('frmCadLancamentoCascata', 'cd_localTrabalho', 'Local de trabalho', 'varchar', 4),
+  ('frmCadLancamentoCascata', 'sq_evento', 'Evento no mês', 'varchar', 5),
+  ('frmCadLancamentoCascata', 'nm_funcionario', 'Nome contém', 'varchar', 6);
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Encerramento do mês do RH (frmEncerramentoMesRH): o check list do mês (pd_CheckList com modulo 5), os detalhes de
+-- cada item (relDetalheCheckListRH), as folhas mensais que faltam, o mês encerrado e o lançamento do mês seguinte.
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Itens do check list do encerramento do mês do RH (acao, Status 'OK', 'Analisar' ou 'Falha').
+DROP PROCEDURE IF EXISTS pd_CheckListRH$$
+CREATE PROCEDURE pd_CheckListRH(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN tipo VARCHAR(30))
+BEGIN
+  DECLARE v_mesrh INT DEFAULT 0;
+  DECLARE v_mes INT DEFAULT CAST(SUBSTRING(dt_anoMes, 5, 2) AS UNSIGNED);
+  SELECT CAST(IFNULL(NULLIF(p.dt_mesrh, ''), '0') AS UNSIGNED) INTO v_mesrh FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+  SELECT 'Meses anteriores do RH encerrados' AS acao,
+         IF(v_mes = IFNULL(v_mesrh, 0) + 1, 'OK', 'Falha') AS Status
+  FROM DUAL WHERE tipo = 'FechamentoMes'
+  UNION ALL
+  SELECT 'Lançamentos do mês com eventos',
+         IF(EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+                      AND NOT EXISTS (SELECT 1 FROM Item_lancamento i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano
+                                        AND i.nu_cpffunc = l.nu_cpffunc AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento)),
+            'Falha', 'OK')
+  UNION ALL
+  SELECT 'Lançamentos do mês com líquido negativo',
+         IF(EXISTS (SELECT 1 FROM Lancamento l JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano
+                      AND i.nu_cpffunc = l.nu_cpffunc AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+                    JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+                    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+                    GROUP BY l.nu_cpffunc, l.nu_matricula, l.sq_lancamento
+                    HAVING SUM(CASE e.tp_evento WHEN 'P' THEN i.vl_itemlancamento WHEN 'D' THEN -i.vl_itemlancamento ELSE 0 END) < 0),
+            'Falha', 'OK')
+  UNION ALL
+  SELECT 'Funcionários ativos sem a folha mensal (será gerada no encerramento)',
+         IF(EXISTS (SELECT 1 FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1
+                      AND IFNULL(f.fl_gerarlancamento, 1) = 1 AND IFNULL(f.fl_folha, 1) = 1
+                      AND (f.dt_admissao IS NULL OR DATE_FORMAT(f.dt_admissao, '%Y%m') <= dt_anoMes)
+                      AND (f.dt_rescisao IS NULL OR DATE_FORMAT(f.dt_rescisao, '%Y%m') >= dt_anoMes)
+                      AND NOT EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc
+                                        AND l.nu_matricula = f.nu_matricula AND l.dt_anomes = dt_anoMes AND l.tp_lancamento = '01')),
+            'Analisar', 'OK')
+  FROM DUAL WHERE tipo = 'FechamentoMes';
+END$$
+
+-- Os registros de um item do check list do RH (relDetalheCheckListRH).
+DROP PROCEDURE IF EXISTS pd_RH_RelDetalheCheckList$$
+CREATE PROCEDURE pd_RH_RelDetalheCheckList(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN acao VARCHAR(255))
+BEGIN
+  SELECT acao AS ds_acao, x.nu_registro, x.dt_registro, x.ds_registro, x.vl_registro
+  FROM (
+    SELECT l.nu_matricula AS nu_registro, l.dt_inicio AS dt_registro, f.nm_funcionario AS ds_registro,
+      SUM(CASE e.tp_evento WHEN 'P' THEN i.vl_itemlancamento WHEN 'D' THEN -i.vl_itemlancamento ELSE 0 END) AS vl_registro,
+      COUNT(i.sq_evento) AS qt_itens
+    FROM Lancamento l
+    JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+    LEFT JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+      AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+    LEFT JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+      AND (acao LIKE 'Lançamentos do mês com eventos%' OR acao LIKE 'Lançamentos do mês com líquido%')
+    GROUP BY l.nu_cpffunc, l.nu_matricula, l.sq_lancamento, l.dt_inicio, f.nm_funcionario
+    HAVING (acao LIKE 'Lançamentos do mês com eventos%' AND qt_itens = 0) OR (acao LIKE 'Lançamentos do mês com líquido%' AND vl_registro < 0)
+    UNION ALL
+    SELECT f.nu_matricula, f.dt_admissao, f.nm_funcionario, NULL, 0 FROM Funcionario f
+    WHERE acao LIKE 'Funcionários ativos sem a folha%' AND f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1
+      AND IFNULL(f.fl_gerarlancamento, 1) = 1 AND IFNULL(f.fl_folha, 1) = 1
+      AND (f.dt_admissao IS NULL OR DATE_FORMAT(f.dt_admissao, '%Y%m') <= dt_anoMes)
+      AND (f.dt_rescisao IS NULL OR DATE_FORMAT(f.dt_rescisao, '%Y%m') >= dt_anoMes)
+      AND NOT EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc
+                        AND l.nu_matricula = f.nu_matricula AND l.dt_anomes = dt_anoMes AND l.tp_lancamento = '01')
+    UNION ALL
+    SELECT p.dt_mesrh, NULL, CONCAT('Último mês encerrado: ', IFNULL(NULLIF(p.dt_mesrh, '00'), 'nenhum')), NULL, 0 FROM Parametros p
+    WHERE acao LIKE 'Meses anteriores do RH%' AND p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano
+  ) x
+  ORDER BY x.ds_registro;
+END$$
+
+-- A folha mensal dos funcionários ativos no mês que ainda não a têm (os fixos, fórmulas e impostos).
+DROP PROCEDURE IF EXISTS pd_RH_EncerramentoMes_ReprocessarFolhasMensaisNaoGeradas$$
+CREATE PROCEDURE pd_RH_EncerramentoMes_ReprocessarFolhasMensaisNaoGeradas(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  DECLARE fim INT DEFAULT 0;
+  DECLARE v_cpf VARCHAR(20);
+  DECLARE v_mat VARCHAR(60);
+  DECLARE cur CURSOR FOR
+    SELECT f.nu_cpffunc, f.nu_matricula FROM Funcionario f
+    WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1 AND IFNULL(f.fl_gerarlancamento, 1) = 1 AND IFNULL(f.fl_folha, 1) = 1
+      AND NOT EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc
+                        AND l.nu_matricula = f.nu_matricula AND l.dt_anomes = dt_anoMes AND l.tp_lancamento = '01');
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET fim = 1;
+  OPEN cur;
+  ler: LOOP
+    FETCH cur INTO v_cpf, v_mat;
+    IF fim = 1 THEN LEAVE ler; END IF;
+    CALL pd_GerarLancamentoFixo(nu_cnpj, dt_ano, v_cpf, v_mat, dt_anoMes, dt_anoMes, '1', '01', NULL, NULL, NULL);
+    SET fim = 0;
+  END LOOP;
+  CLOSE cur;
+END$$
+
+-- O lançamento mensal do mês seguinte ao encerrado, com os eventos fixos que seguem (pd_GerarLancamentoFixo).
+DROP PROCEDURE IF EXISTS pd_RH_EncerramentoMes_ReprocessarEventosFixos$$
+CREATE PROCEDURE pd_RH_EncerramentoMes_ReprocessarEventosFixos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  IF LEFT(dt_anoMes, 4) = dt_ano THEN
+    CALL pd_GerarLancamentoFixo(nu_cnpj, dt_ano, NULL, NULL, dt_anoMes, dt_anoMes, '1', '01', NULL, NULL, NULL);
+  END IF;
+END$$
+
+-- O mês do RH encerrado (dt_mesrh) e a competência passada ao mês seguinte.
+DROP PROCEDURE IF EXISTS pd_RH_EncerramentoMes$$
+CREATE PROCEDURE pd_RH_EncerramentoMes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_mesreferencia VARCHAR(20))
+BEGIN
+  UPDATE Parametros p SET p.dt_mesrh = LPAD(dt_mesreferencia, 2, '0'),
+    p.dt_mescompetenciarh = LPAD(GREATEST(CAST(IFNULL(NULLIF(p.dt_mescompetenciarh, ''), '0') AS UNSIGNED),
+                                 LEAST(CAST(dt_mesreferencia AS UNSIGNED) + 1, 12)), 2, '0')
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Feriados do ano (frmCadFeriado; a falta do funcionário não cai em feriado: Feriado.ExisteFeriado).
+-- ---------------------------------------------------------------------------------------------------------------
+DROP PROCEDURE IF EXISTS pi_Feriado$$
+CREATE PROCEDURE pi_Feriado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_feriado DATETIME, IN nm_feriado VARCHAR(255),
+  IN dt_desativacao DATETIME, IN fl_pontofacultativo TINYINT(1))
+BEGIN
+  INSERT INTO Feriado (nu_cnpj, dt_ano, dt_feriado, nm_feriado, dt_desativacao, fl_pontofacultativo)
+  VALUES (nu_cnpj, dt_ano, DATE(dt_feriado), nm_feriado, dt_desativacao, IFNULL(fl_pontofacultativo, 0));
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Feriado$$
+CREATE PROCEDURE pa_Feriado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_feriado DATETIME, IN nm_feriado VARCHAR(255),
+  IN dt_desativacao DATETIME, IN fl_pontofacultativo TINYINT(1))
+BEGIN
+  UPDATE Feriado t SET t.nm_feriado = nm_feriado, t.dt_desativacao = dt_desativacao, t.fl_pontofacultativo = IFNULL(fl_pontofacultativo, 0)
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.dt_feriado = DATE(dt_feriado);
+END$$
+
+-- Exclui o feriado (ou os do ano, sem a data).
+DROP PROCEDURE IF EXISTS pe_Feriado$$
+CREATE PROCEDURE pe_Feriado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_feriado DATETIME)
+BEGIN
+  DELETE t FROM Feriado t
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND (dt_feriado IS NULL OR t.dt_feriado = DATE(dt_feriado));
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Feriado$$
+CREATE PROCEDURE pc_Feriado(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_feriado DATETIME)
+BEGIN
+  SELECT t.nu_cnpj, t.dt_ano, t.dt_feriado, t.nm_feriado, t.dt_desativacao, rh_logico(t.fl_pontofacultativo) AS fl_pontofacultativo
+  FROM Feriado t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (dt_feriado IS NULL OR t.dt_feriado = DATE(dt_feriado))
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', DATE_FORMAT(t.dt_feriado, '%d/%m/%Y'), t.nm_feriado) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.dt_feriado;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Feriado_Existe$$
+CREATE FUNCTION pc_Feriado_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), dt_feriado DATETIME) RETURNS INT READS SQL DATA
+RETURN EXISTS (SELECT 1 FROM Feriado t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.dt_feriado = DATE(dt_feriado))$$
+
+-- Feriado em vigor na data (a desativação o tira).
+DROP FUNCTION IF EXISTS pd_Feriado_Existe$$
+CREATE FUNCTION pd_Feriado_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), dt_feriado DATETIME) RETURNS INT READS SQL DATA
+RETURN EXISTS (SELECT 1 FROM Feriado t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.dt_feriado = DATE(dt_feriado)
+                 AND (t.dt_desativacao IS NULL OR t.dt_desativacao > dt_feriado))$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Rescisão (frmCadLancamento com a folha 07 e frmDadosRescisao): os eventos da rescisão calculados pelos eventos
+-- internos que a unidade escolheu nos eventos (Tipo_evento_interno), os impostos pelo cálculo da folha; o
+-- lançamento de rescisão gravado põe a data de rescisão no funcionário.
+-- ---------------------------------------------------------------------------------------------------------------
+INSERT IGNORE INTO Tipo_evento_interno (tp_interno, nm_eventointerno) VALUES
+  ('01', 'Saldo de Salário (rescisão)'), ('02', '13º Salário Proporcional (rescisão)'), ('03', 'Férias Proporcionais (rescisão)'),
+  ('04', 'Férias Vencidas (rescisão)'), ('05', '1/3 de Férias (rescisão)'), ('06', 'Aviso Prévio Indenizado (rescisão)');
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsRescisao$$
+CREATE PROCEDURE pd_RH_ConsRescisao(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_ano VARCHAR(20),
+  IN dt_anoMes VARCHAR(20), IN tp_lancamento VARCHAR(20), IN dt_inicioContrato VARCHAR(30), IN dt_rescisao VARCHAR(30), IN tp_motivo INT,
+  IN fl_possuiFeriasVencidas VARCHAR(10), IN fl_possuiFeriasEmDobro VARCHAR(10), IN fl_pagarSaldoSalario VARCHAR(10),
+  IN fl_possuiFeriasIndenizadas VARCHAR(10), IN qt_FeriasIndenizadas INT, IN qt_FaltaFeriasVencidas INT, IN qt_FaltaFeriasPerAquisitivo INT,
+  IN tp_avisoPrevio INT)
+BEGIN
+  DECLARE v_resc DATE DEFAULT DATE(ix_data(dt_rescisao));
+  DECLARE v_adm DATE;
+  DECLARE v_inicio DATE;
+  DECLARE v_salario DECIMAL(18,2);
+  DECLARE v_evsal INT;
+  DECLARE v_dias INT;
+  DECLARE v_avos13 INT;
+  DECLARE v_avosfer INT;
+  DECLARE v_aniv DATE;
+  DECLARE v_anos INT;
+  DECLARE v_ferias DECIMAL(18,2) DEFAULT 0;
+  DECLARE v_sq INT DEFAULT 0;
+
+  SELECT IFNULL(DATE(ix_data(dt_inicioContrato)), DATE(f.dt_admissao)), c.sq_evento INTO v_adm, v_evsal
+  FROM Funcionario f LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+  SET v_salario = (SELECT cf.vl_salario FROM Cargo_funcionario cf WHERE cf.nu_cnpj = nu_cnpj AND cf.nu_cpffunc = nu_cpffunc
+                   AND cf.nu_matricula = nu_matricula AND cf.dt_admissao <= v_resc ORDER BY cf.dt_admissao DESC, cf.sq_cargofuncionario DESC LIMIT 1);
+  SET v_salario = IFNULL(v_salario, 0);
+  SET v_inicio = GREATEST(DATE_FORMAT(v_resc, '%Y-%m-01'), IFNULL(v_adm, DATE_FORMAT(v_resc, '%Y-%m-01')));
+  SET v_dias = LEAST(DATEDIFF(v_resc, v_inicio) + 1, 30);
+  -- 13º: os meses do ano com 15 dias ou mais de trabalho
+  SET v_avos13 = GREATEST(MONTH(v_resc) - IF(YEAR(IFNULL(v_adm, v_resc)) = YEAR(v_resc), MONTH(v_adm) + IF(DAY(v_adm) > 15, 1, 0), 1)
+                 + IF(DAY(v_resc) >= 15, 1, 0), 0);
+  -- férias proporcionais: os meses desde o último aniversário da admissão
+  SET v_anos = TIMESTAMPDIFF(YEAR, v_adm, v_resc);
+  SET v_aniv = DATE_ADD(v_adm, INTERVAL v_anos YEAR);
+  SET v_avosfer = LEAST(TIMESTAMPDIFF(MONTH, v_aniv, v_resc) + IF(DATEDIFF(v_resc, DATE_ADD(v_aniv, INTERVAL TIMESTAMPDIFF(MONTH, v_aniv, v_resc) MONTH)) + 1 >= 15, 1, 0), 12);
+
+  DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc
+    AND i.nu_matricula = nu_matricula AND i.sq_lancamento = v_sq;
+  DELETE l FROM Lancamento l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpffunc
+    AND l.nu_matricula = nu_matricula AND l.sq_lancamento = v_sq;
+  INSERT INTO Lancamento (sq_lancamento, nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, tp_lancamento, qt_diastrabalhados, dt_inicio, dt_fim,
+    dt_anomes, fl_simulacao, fl_pronta)
+  VALUES (v_sq, nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, IFNULL(NULLIF(tp_lancamento, ''), '07'), v_dias, v_inicio, v_resc, dt_anoMes, 1, 0);
+
+  IF IFNULL(fl_pagarSaldoSalario, '1') IN ('1', 'True') AND v_evsal IS NOT NULL THEN
+    CALL pi_lancamento_item_lancamento(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, v_sq, v_evsal, CAST(v_dias AS CHAR), ROUND(v_salario * v_dias / 30, 2), NULL, NULL, NULL, 0);
+  END IF;
+  CALL rh_ItemRescisao(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, v_sq, '02', CAST(v_avos13 AS CHAR), ROUND(v_salario * v_avos13 / 12, 2));
+  SET v_ferias = ROUND(v_salario * v_avosfer / 12, 2);
+  CALL rh_ItemRescisao(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, v_sq, '03', CAST(v_avosfer AS CHAR), v_ferias);
+  IF IFNULL(fl_possuiFeriasVencidas, '') IN ('1', 'True') THEN
+    CALL rh_ItemRescisao(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, v_sq, '04', IF(IFNULL(fl_possuiFeriasEmDobro, '') IN ('1', 'True'), '60', '30'),
+      v_salario * IF(IFNULL(fl_possuiFeriasEmDobro, '') IN ('1', 'True'), 2, 1));
+    SET v_ferias = v_ferias + v_salario * IF(IFNULL(fl_possuiFeriasEmDobro, '') IN ('1', 'True'), 2, 1);
+  END IF;
+  CALL rh_ItemRescisao(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, v_sq, '05', '', ROUND(v_ferias / 3, 2));
+  IF IFNULL(tp_avisoPrevio, 0) = 2 THEN
+    -- aviso indenizado: 30 dias e 3 por ano de serviço, até 90
+    CALL rh_ItemRescisao(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, v_sq, '06', CAST(LEAST(30 + 3 * v_anos, 90) AS CHAR),
+      ROUND(v_salario * LEAST(30 + 3 * v_anos, 90) / 30, 2));
+  END IF;
+  CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, v_sq);
+
+  SELECT i.nu_cnpj, i.dt_ano, i.nu_cpffunc, i.nu_matricula, i.sq_itemlancamento, i.sq_evento, e.nm_evento, e.tp_evento, i.vl_referencia,
+    i.vl_itemlancamento AS vl_itemLancamento, i.dt_vigencia, i.qt_parcela, i.nu_parcelaatual AS nu_parcelaAtual, '' AS ds_parcela,
+    rh_logico(i.fl_fixo) AS fl_fixo, rh_logico(e.fl_fixo) AS fl_eventoFixo, rh_logico(e.fl_protegido) AS fl_protegido, e.tp_calculo,
+    e.tp_natureza, IFNULL(e.ds_formula, '') AS ds_formula, e.sq_ordem, v_inicio AS dt_inicio, v_resc AS dt_fim, v_salario AS vl_remuneracao
+  FROM Item_lancamento i JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc AND i.nu_matricula = nu_matricula AND i.sq_lancamento = v_sq
+  ORDER BY e.tp_evento DESC, e.sq_ordem, i.sq_evento;
+
+  DELETE i FROM Item_lancamento i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.nu_cpffunc = nu_cpffunc
+    AND i.nu_matricula = nu_matricula AND i.sq_lancamento = v_sq;
+  DELETE l FROM Lancamento l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpffunc
+    AND l.nu_matricula = nu_matricula AND l.sq_lancamento = v_sq;
+END$$
+
+-- Item da rescisão no evento que a unidade marcou com o evento interno (nada, se nenhum evento o tem ou o valor é zero).
+DROP PROCEDURE IF EXISTS rh_ItemRescisao$$
+CREATE PROCEDURE rh_ItemRescisao(IN p_cnpj VARCHAR(20), IN p_ano VARCHAR(20), IN p_cpf VARCHAR(20), IN p_mat VARCHAR(60), IN p_sq INT,
+  IN p_interno VARCHAR(20), IN p_ref VARCHAR(60), IN p_valor DECIMAL(18,2))
+BEGIN
+  DECLARE v_evento INT;
+  SELECT MIN(e.sq_evento) INTO v_evento FROM Evento_financeiro e
+  WHERE e.nu_cnpj = p_cnpj AND e.tp_interno = p_interno AND e.dt_desativacao IS NULL;
+  IF v_evento IS NOT NULL AND IFNULL(p_valor, 0) > 0 THEN
+    CALL pi_lancamento_item_lancamento(p_cnpj, p_ano, p_cpf, p_mat, p_sq, v_evento, p_ref, p_valor, NULL, NULL, NULL, 0);
+  END IF;
+END$$
+
+-- O lançamento (a folha de rescisão, 07, põe a data da rescisão no funcionário que ainda não a tem).
+DROP PROCEDURE IF EXISTS pi_Lancamento$$
+CREATE PROCEDURE pi_Lancamento(INOUT sq_lancamento INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN tp_lancamento VARCHAR(255), IN ds_observacao TEXT, IN qt_diastrabalhados INT, IN dt_inicio DATETIME, IN dt_fim DATETIME, IN dt_anomes VARCHAR(20), IN dt_anomesadiantamento VARCHAR(20), IN dt_anomessefip VARCHAR(20), IN dt_anomescontabil VARCHAR(20), IN dt_pagamento DATETIME, IN sq_tiporescisao INT, IN fl_calcularimpproporcionais TINYINT(1), IN qt_faltasperaquisitivo INT, IN qt_faltaspervencido INT, IN vl_remuneracaorescisao DECIMAL(18,2), IN fl_simulacao TINYINT(1), IN fl_pronta TINYINT(1), IN vl_remuneracaolicencamaternidade DECIMAL(18,2), IN dt_avisoprevio DATETIME)
+BEGIN
+  IF IFNULL(sq_lancamento, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_lancamento), 0) + 1 INTO sq_lancamento FROM Lancamento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.nu_cpffunc = nu_cpffunc AND t.nu_matricula = nu_matricula;
+  END IF;
+  INSERT INTO Lancamento (sq_lancamento, nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, tp_lancamento, ds_observacao, qt_diastrabalhados, dt_inicio, dt_fim, dt_anomes, dt_anomesadiantamento, dt_anomessefip, dt_anomescontabil, dt_pagamento, sq_tiporescisao, fl_calcularimpproporcionais, qt_faltasperaquisitivo, qt_faltaspervencido, vl_remuneracaorescisao, fl_simulacao, fl_pronta, vl_remuneracaolicencamaternidade, dt_avisoprevio)
+  VALUES (sq_lancamento, nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, tp_lancamento, ds_observacao, qt_diastrabalhados, dt_inicio, dt_fim, dt_anomes, dt_anomesadiantamento, dt_anomessefip, dt_anomescontabil, dt_pagamento, sq_tiporescisao, fl_calcularimpproporcionais, qt_faltasperaquisitivo, qt_faltaspervencido, vl_remuneracaorescisao, fl_simulacao, fl_pronta, vl_remuneracaolicencamaternidade, dt_avisoprevio);
+  IF tp_lancamento = '07' AND dt_fim IS NOT NULL THEN
+    UPDATE Funcionario f SET f.dt_rescisao = dt_fim
+    WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula AND f.dt_rescisao IS NULL;
+  END IF;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Exportações do RH (frmExportacaoRH com Exportacao.ExportarTxt): cada procedure devolve as linhas do arquivo (a
+-- primeira coluna), com nu_cnpj, dt_ano e mes e as chaves que a tela passa. Os valores vêm dos lançamentos do mês.
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+-- Texto sem acentos (os arquivos saem em ASCII).
+DROP FUNCTION IF EXISTS rh_Ascii$$
+CREATE FUNCTION rh_Ascii(s TEXT) RETURNS TEXT DETERMINISTIC
+BEGIN
+  DECLARE de VARCHAR(60) DEFAULT 'ÁÀÂÃÄÉÈÊËÍÌÎÏÓÒÔÕÖÚÙÛÜÇÑáàâãäéèêëíìîïóòôõöúùûüçñºª';
+  DECLARE para VARCHAR(60) DEFAULT 'AAAAAEEEEIIIIOOOOOUUUUCNaaaaaeeeeiiiiooooouuuucnoa';
+  DECLARE i INT DEFAULT 1;
+  IF s IS NULL THEN RETURN ''; END IF;
+  WHILE i <= CHAR_LENGTH(de) DO
+    SET s = REPLACE(s, SUBSTRING(de, i, 1), SUBSTRING(para, i, 1));
+    SET i = i + 1;
+  END WHILE;
+  RETURN s;
+END$$
+
+-- Campo alfanumérico de tamanho fixo (maiúsculo, sem acento) e campo numérico com zeros à esquerda.
+DROP FUNCTION IF EXISTS rh_A$$
+CREATE FUNCTION rh_A(s TEXT, n INT) RETURNS TEXT DETERMINISTIC
+RETURN RPAD(LEFT(UPPER(rh_Ascii(IFNULL(s, ''))), n), n, ' ')$$
+
+DROP FUNCTION IF EXISTS rh_N$$
+CREATE FUNCTION rh_N(s TEXT, n INT) RETURNS TEXT DETERMINISTIC
+RETURN LPAD(RIGHT(REGEXP_REPLACE(IFNULL(s, ''), '[^0-9]', ''), n), n, '0')$$
+
+-- Valor em centavos com zeros à esquerda.
+DROP FUNCTION IF EXISTS rh_V$$
+CREATE FUNCTION rh_V(v DECIMAL(18,2), n INT) RETURNS TEXT DETERMINISTIC
+RETURN LPAD(CAST(ROUND(IFNULL(v, 0) * 100) AS CHAR), n, '0')$$
+
+-- Total do funcionário nos lançamentos do mês (aaaamm; tipos de folha separados por ';' ou todos): P proventos,
+-- D descontos, L líquido, BI base do INSS, BF base do FGTS, BR base do IRRF, INSS e IRRF retidos, 13 os proventos das
+-- folhas de 13º.
+DROP FUNCTION IF EXISTS rh_TotalMes$$
+CREATE FUNCTION rh_TotalMes(p_cnpj VARCHAR(20), p_cpf VARCHAR(20), p_mat VARCHAR(60), p_anomes VARCHAR(20), p_tipo VARCHAR(10), p_tipos VARCHAR(100))
+RETURNS DECIMAL(18,2) READS SQL DATA
+RETURN IFNULL((SELECT SUM(CASE p_tipo
+    WHEN 'P' THEN IF(e.tp_evento = 'P', i.vl_itemlancamento, 0)
+    WHEN 'D' THEN IF(e.tp_evento = 'D', i.vl_itemlancamento, 0)
+    WHEN 'L' THEN CASE e.tp_evento WHEN 'P' THEN i.vl_itemlancamento WHEN 'D' THEN -i.vl_itemlancamento ELSE 0 END
+    WHEN 'BI' THEN CASE UPPER(e.tp_incinss) WHEN 'P' THEN i.vl_itemlancamento WHEN 'N' THEN -i.vl_itemlancamento ELSE 0 END
+    WHEN 'BF' THEN CASE UPPER(e.tp_incfgts) WHEN 'P' THEN i.vl_itemlancamento WHEN 'N' THEN -i.vl_itemlancamento ELSE 0 END
+    WHEN 'BR' THEN CASE UPPER(e.tp_incirrf) WHEN 'P' THEN i.vl_itemlancamento WHEN 'N' THEN -i.vl_itemlancamento ELSE 0 END
+    WHEN 'INSS' THEN IF(i.sq_evento = 2, i.vl_itemlancamento, 0)
+    WHEN 'IRRF' THEN IF(i.sq_evento = 3, i.vl_itemlancamento, 0)
+    WHEN '13' THEN IF(e.tp_evento = 'P' AND l.tp_lancamento IN ('03', '04', '05'), i.vl_itemlancamento, 0)
+    ELSE 0 END)
+  FROM Lancamento l
+  JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+    AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+  JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+  WHERE l.nu_cnpj = p_cnpj AND l.nu_cpffunc = p_cpf AND l.nu_matricula = p_mat AND l.dt_anomes = p_anomes
+    AND IFNULL(l.fl_simulacao, 0) = 0
+    AND (IFNULL(p_tipos, '') = '' OR FIND_IN_SET(l.tp_lancamento, REPLACE(p_tipos, ';', ',')) > 0)), 0)$$
+
+-- Os funcionários com lançamento no mês (os que os arquivos do mês levam).
+DROP PROCEDURE IF EXISTS rh_FuncionariosMes$$
+CREATE PROCEDURE rh_FuncionariosMes(IN p_cnpj VARCHAR(20), IN p_anomes VARCHAR(20), IN p_tipos VARCHAR(100), IN p_mat VARCHAR(60))
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS rh_func;
+  CREATE TEMPORARY TABLE rh_func AS
+    SELECT DISTINCT f.nu_cpffunc, f.nu_matricula
+    FROM Funcionario f JOIN Lancamento l ON l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+    WHERE f.nu_cnpj = p_cnpj AND l.dt_anomes = p_anomes AND IFNULL(l.fl_simulacao, 0) = 0
+      AND (IFNULL(p_tipos, '') = '' OR FIND_IN_SET(l.tp_lancamento, REPLACE(p_tipos, ';', ',')) > 0)
+      AND (IFNULL(p_mat, '') = '' OR f.nu_matricula = p_mat);
+END$$
+
+-- SEFIP (SEFIP.RE): registros 00 (responsável), 10 (empresa), 30 (trabalhadores) e 90 (fim), 360 posições.
+DROP PROCEDURE IF EXISTS pd_Sefip_Exportar$$
+CREATE PROCEDURE pd_Sefip_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN tp_modalidadeSefip VARCHAR(10),
+  IN tp_lancamento VARCHAR(100))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(IF(mes = '13', '12', mes), 2, '0'));
+  DECLARE v_comp VARCHAR(6) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  DECLARE v_tipos VARCHAR(100) DEFAULT IF(mes = '13', IFNULL(NULLIF(tp_lancamento, ''), '04;05'), tp_lancamento);
+  CALL rh_FuncionariosMes(nu_cnpj, v_anomes, v_tipos, NULL);
+  SELECT x.registro FROM (
+    SELECT 1 AS ordem, '' AS chave,
+      RPAD(CONCAT('00', REPEAT(' ', 51), '1', '1', rh_N(u.nu_cnpj, 14), rh_A(u.nm_unidgestora, 30), rh_A(u.nm_unidgestora, 20), rh_A(u.ds_endereco, 50),
+        rh_A(u.nm_bairro, 20), rh_N(u.nu_cep, 8), rh_A(m.nm_municipio, 20), rh_A(u.sg_uf, 2), rh_N(u.nu_telefone, 12), RPAD(LOWER(IFNULL(u.ds_email, '')), 60, ' '),
+        v_comp, IF(mes = '13', '650', '115'), '1', IF(IFNULL(tp_modalidadeSefip, '') IN ('', '0'), ' ', tp_modalidadeSefip)), 359, ' ') AS registro
+    FROM Unid_gestora u LEFT JOIN Municipio m ON m.cd_municipio = u.cd_municipio WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 2, '',
+      RPAD(CONCAT('10', '1', rh_N(u.nu_cnpj, 14), REPEAT('0', 36), rh_A(u.nm_unidgestora, 40), rh_A(u.ds_endereco, 50), rh_A(u.nm_bairro, 20),
+        rh_N(u.nu_cep, 8), rh_A(m.nm_municipio, 20), rh_A(u.sg_uf, 2), rh_N(u.nu_telefone, 12), 'N', rh_N(u.cd_cnae, 7), 'N'), 359, ' ')
+    FROM Unid_gestora u LEFT JOIN Municipio m ON m.cd_municipio = u.cd_municipio WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 3, CONCAT(f.nu_pispasep, f.nu_matricula),
+      RPAD(CONCAT('30', '1', rh_N(f.nu_cnpj, 14), REPEAT(' ', 15), rh_N(f.nu_pispasep, 11), IFNULL(DATE_FORMAT(f.dt_admissao, '%d%m%Y'), REPEAT(' ', 8)),
+        rh_N(IFNULL(NULLIF(f.tp_categoria, ''), '01'), 2), rh_A(f.nm_funcionario, 70), rh_A(f.nu_matricula, 11), rh_N(f.nu_ctps, 7), rh_N(f.nu_seriectps, 5),
+        IFNULL(DATE_FORMAT(f.dt_opcaofgts, '%d%m%Y'), REPEAT(' ', 8)), IFNULL(DATE_FORMAT(f.dt_nascimento, '%d%m%Y'), REPEAT(' ', 8)),
+        rh_N(c.cd_cbo, 6), rh_V(IF(mes = '13', 0, rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'BI', v_tipos)), 15),
+        rh_V(IF(mes = '13', rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'BI', v_tipos), 0), 15),
+        rh_N(IFNULL(f.tp_ocorrencia, ''), 2), rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'INSS', v_tipos), 15)), 359, ' ')
+    FROM rh_func r JOIN Funcionario f ON f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = r.nu_cpffunc AND f.nu_matricula = r.nu_matricula
+    LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+    WHERE IFNULL(f.fl_declarasefip, 1) = 1
+    UNION ALL
+    SELECT 4, '', RPAD(CONCAT('90', REPEAT('9', 51)), 359, ' ')
+  ) x
+  ORDER BY x.ordem, x.chave;
+  DROP TEMPORARY TABLE IF EXISTS rh_func;
+END$$
+
+-- RAIS (RAIS.dec): 0 responsável, 1 estabelecimento, 2 vínculos (remuneração de cada mês e o 13º), 9 total.
+DROP PROCEDURE IF EXISTS pd_Rais_Exportar$$
+CREATE PROCEDURE pd_Rais_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS rh_func;
+  CREATE TEMPORARY TABLE rh_func AS
+    SELECT DISTINCT f.nu_cpffunc, f.nu_matricula FROM Funcionario f
+    JOIN Lancamento l ON l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+    WHERE f.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND IFNULL(l.fl_simulacao, 0) = 0 AND IFNULL(f.fl_declararais, 1) = 1;
+  SET @rh_seq = 0;
+  SELECT CONCAT(LPAD(@rh_seq := @rh_seq + 1, 6, '0'), x.registro) AS registro FROM (
+    SELECT 1 AS ordem, '' AS chave, CONCAT(rh_N(u.nu_cnpj, 14), '00', '0', '1', rh_N(u.nu_cnpj, 14), rh_A(u.nm_unidgestora, 40), rh_A(u.ds_endereco, 40),
+      rh_N(u.nu_endereco, 6), rh_A(u.nm_bairro, 19), rh_N(u.nu_cep, 8), rh_N(u.cd_municipio, 7), rh_A(m.nm_municipio, 30), rh_A(u.sg_uf, 2),
+      rh_N(u.nu_telefone, 9), LOWER(IFNULL(u.ds_email, ''))) AS registro
+    FROM Unid_gestora u LEFT JOIN Municipio m ON m.cd_municipio = u.cd_municipio WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 2, '', CONCAT(rh_N(u.nu_cnpj, 14), '00', '1', rh_A(u.nm_unidgestora, 52), rh_A(u.ds_endereco, 40), rh_N(u.nu_endereco, 6),
+      rh_A(u.nm_bairro, 19), rh_N(u.nu_cep, 8), rh_N(u.cd_municipio, 7), rh_N(u.cd_cnae, 7), '1', dt_ano, '2')
+    FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 3, f.nm_funcionario, CONCAT(rh_N(f.nu_cnpj, 14), '00', '2', rh_N(f.nu_pispasep, 11), rh_A(f.nm_funcionario, 52),
+      IFNULL(DATE_FORMAT(f.dt_nascimento, '%d%m%Y'), '00000000'), rh_N(f.cd_nacionalidade, 2), rh_N(f.cd_escolaridade, 2), rh_N(f.nu_cpffunc, 11),
+      rh_N(f.nu_ctps, 8), rh_N(f.nu_seriectps, 5), IFNULL(DATE_FORMAT(f.dt_admissao, '%d%m%Y'), '00000000'), rh_N(IFNULL(f.tp_admissao, '2'), 2),
+      rh_N(c.cd_cbo, 6), rh_N(IFNULL(f.tp_vinculorais, '30'), 2), IFNULL(DATE_FORMAT(f.dt_rescisao, '%d%m'), '0000'),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '01'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '02'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '03'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '04'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '05'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '06'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '07'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '08'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '09'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '10'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '11'), 'P', '01'), 9),
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, '12'), 'P', '01'), 9),
+      rh_V((SELECT IFNULL(SUM(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, LPAD(k.n, 2, '0')), '13', NULL)), 0)
+            FROM (SELECT 1 n UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6 UNION SELECT 7 UNION SELECT 8
+                  UNION SELECT 9 UNION SELECT 10 UNION SELECT 11 UNION SELECT 12) k), 9))
+    FROM rh_func r JOIN Funcionario f ON f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = r.nu_cpffunc AND f.nu_matricula = r.nu_matricula
+    LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+    UNION ALL
+    SELECT 4, '', CONCAT(rh_N(nu_cnpj, 14), '00', '9', LPAD((SELECT COUNT(*) FROM rh_func), 6, '0'))
+  ) x
+  ORDER BY x.ordem, x.chave;
+  DROP TEMPORARY TABLE IF EXISTS rh_func;
+END$$
+
+-- DIRF (leiaute de registros separados por '|'): o declarante (frmCadDirf ou a unidade gestora), o responsável, o
+-- código 0561 e, de cada beneficiário, os rendimentos tributáveis, a previdência oficial e o IRRF de cada mês.
+DROP PROCEDURE IF EXISTS pd_Dirf_RH_Exportar$$
+CREATE PROCEDURE pd_Dirf_RH_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  DECLARE v_resp VARCHAR(30);
+  DECLARE v_nat VARCHAR(10);
+  SELECT d.nu_cpfresponsavel, d.tp_natureza INTO v_resp, v_nat FROM Dirf d WHERE d.nu_cnpj = nu_cnpj AND d.dt_anocalendario = dt_ano LIMIT 1;
+  DROP TEMPORARY TABLE IF EXISTS rh_dirf;
+  CREATE TEMPORARY TABLE rh_dirf AS
+    SELECT f.nu_cpffunc, MIN(f.nm_funcionario) AS nm_funcionario, k.n,
+      SUM(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, LPAD(k.n, 2, '0')), 'BR', NULL)) AS vl_rend,
+      SUM(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, LPAD(k.n, 2, '0')), 'INSS', NULL)) AS vl_prev,
+      SUM(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, LPAD(k.n, 2, '0')), 'IRRF', NULL)) AS vl_irrf
+    FROM Funcionario f
+    JOIN (SELECT 1 n UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6 UNION SELECT 7 UNION SELECT 8
+          UNION SELECT 9 UNION SELECT 10 UNION SELECT 11 UNION SELECT 12) k
+    WHERE f.nu_cnpj = nu_cnpj AND EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc
+                                          AND l.nu_matricula = f.nu_matricula AND l.dt_ano = dt_ano AND IFNULL(l.fl_simulacao, 0) = 0)
+    GROUP BY f.nu_cpffunc, k.n;
+  SELECT x.registro FROM (
+    SELECT 1 AS ordem, '' AS chave, 0 AS sub, CONCAT('Dirf|', dt_ano + 1, '|', dt_ano, '|N||T17BS45|') AS registro
+    UNION ALL
+    SELECT 2, '', 0, CONCAT('RESPO|', rh_N(IFNULL(v_resp, ''), 11), '|', rh_Ascii(IFNULL((SELECT MIN(o.nm_funcionario) FROM Funcionario o
+      WHERE o.nu_cnpj = nu_cnpj AND o.nu_cpffunc = v_resp), u.nm_unidgestora)), '|', LEFT(rh_N(u.nu_telefone, 10), 2), '|',
+      SUBSTRING(rh_N(u.nu_telefone, 10), 3), '||||', LOWER(IFNULL(u.ds_email, '')), '|')
+    FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 3, '', 0, CONCAT('DECPJ|', rh_N(u.nu_cnpj, 14), '|', UPPER(rh_Ascii(u.nm_unidgestora)), '|', IFNULL(NULLIF(v_nat, ''), '2'), '|',
+      rh_N(IFNULL(v_resp, ''), 11), '|N|N|N|N|N|N|N||N|')
+    FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 4, '', 0, 'IDREC|0561|'
+    UNION ALL
+    SELECT 5, d.nu_cpffunc, 1, CONCAT('BPFDEC|', d.nu_cpffunc, '|', UPPER(rh_Ascii(MIN(d.nm_funcionario))), '||N|N|')
+    FROM rh_dirf d GROUP BY d.nu_cpffunc HAVING SUM(d.vl_rend) > 0
+    UNION ALL
+    SELECT 5, d.nu_cpffunc, 2, CONCAT('RTRT|', GROUP_CONCAT(IF(d.vl_rend > 0, CAST(ROUND(d.vl_rend * 100) AS CHAR), '') ORDER BY d.n SEPARATOR '|'), '||')
+    FROM rh_dirf d GROUP BY d.nu_cpffunc HAVING SUM(d.vl_rend) > 0
+    UNION ALL
+    SELECT 5, d.nu_cpffunc, 3, CONCAT('RTPO|', GROUP_CONCAT(IF(d.vl_prev > 0, CAST(ROUND(d.vl_prev * 100) AS CHAR), '') ORDER BY d.n SEPARATOR '|'), '||')
+    FROM rh_dirf d GROUP BY d.nu_cpffunc HAVING SUM(d.vl_rend) > 0 AND SUM(d.vl_prev) > 0
+    UNION ALL
+    SELECT 5, d.nu_cpffunc, 4, CONCAT('RTIRF|', GROUP_CONCAT(IF(d.vl_irrf > 0, CAST(ROUND(d.vl_irrf * 100) AS CHAR), '') ORDER BY d.n SEPARATOR '|'), '||')
+    FROM rh_dirf d GROUP BY d.nu_cpffunc HAVING SUM(d.vl_rend) > 0 AND SUM(d.vl_irrf) > 0
+    UNION ALL
+    SELECT 9, '', 0, 'FIMDirf|'
+  ) x
+  ORDER BY x.ordem, x.chave, x.sub;
+  DROP TEMPORARY TABLE IF EXISTS rh_dirf;
+END$$
+
+-- CAGED (CGEDaaaa.Mmm): A (autorizado), B (estabelecimento) e C (admissões e desligamentos do mês), 240 posições.
+DROP PROCEDURE IF EXISTS pd_RH_ExportarCAGED$$
+CREATE PROCEDURE pd_RH_ExportarCAGED(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN tp_declaracao VARCHAR(10))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  SET @rh_seq = 0;
+  SELECT RPAD(CONCAT(x.tipo, LPAD(@rh_seq := @rh_seq + 1, 5, '0'), x.registro), 240, ' ') AS registro FROM (
+    SELECT 1 AS ordem, '' AS chave, 'A' AS tipo, CONCAT('L2009', '1', '1', rh_N(u.nu_cnpj, 14), CONCAT(LPAD(mes, 2, '0'), dt_ano), IFNULL(NULLIF(tp_declaracao, ''), '1'),
+      '00001', rh_N(u.nu_cep, 8), rh_A(u.nm_unidgestora, 35), rh_A(u.ds_endereco, 40), rh_A(u.nm_bairro, 20), rh_A(u.sg_uf, 2), rh_N(u.nu_telefone, 12)) AS registro
+    FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 2, '', 'B', CONCAT('1', rh_N(u.nu_cnpj, 14), IF(IFNULL(tp_declaracao, '1') = '1', '1', '2'), rh_N(u.nu_cep, 8), rh_A(u.nm_unidgestora, 40),
+      rh_A(u.ds_endereco, 40), rh_A(u.nm_bairro, 20), rh_A(u.sg_uf, 2),
+      LPAD((SELECT COUNT(*) FROM Funcionario f WHERE f.nu_cnpj = u.nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1
+              AND (f.dt_admissao IS NULL OR DATE_FORMAT(f.dt_admissao, '%Y%m') < v_anomes)), 5, '0'))
+    FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 3, f.nm_funcionario, 'C', CONCAT('1', rh_N(f.nu_cnpj, 14), rh_N(f.nu_pispasep, 11), rh_A(f.tp_sexo, 1),
+      IFNULL(DATE_FORMAT(f.dt_nascimento, '%d%m%Y'), '00000000'), rh_N(f.cd_escolaridade, 2), '0000',
+      rh_V(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'P', '01'), 8), '44',
+      IFNULL(DATE_FORMAT(f.dt_admissao, '%d%m%Y'), '00000000'),
+      IF(DATE_FORMAT(f.dt_rescisao, '%Y%m') = v_anomes, '31', IF(DATE_FORMAT(f.dt_admissao, '%Y%m') = v_anomes, '10', '  ')),
+      IF(DATE_FORMAT(f.dt_rescisao, '%Y%m') = v_anomes, LPAD(DAY(f.dt_rescisao), 2, '0'), '  '),
+      rh_A(f.nm_funcionario, 40), rh_N(f.nu_ctps, 8), rh_N(f.nu_seriectps, 4), rh_A(f.sg_ufctps, 2), rh_N(c.cd_cbo, 6), rh_N(f.nu_cpffunc, 11))
+    FROM Funcionario f LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+    WHERE f.nu_cnpj = nu_cnpj AND (DATE_FORMAT(f.dt_admissao, '%Y%m') = v_anomes OR DATE_FORMAT(f.dt_rescisao, '%Y%m') = v_anomes)
+  ) x
+  ORDER BY x.ordem, x.chave;
+END$$
+
+-- Margem consignável (Global Consig): matrícula, CPF, nome, cargo, bruto, descontos legais e a margem (o percentual do
+-- cargo, 30% sem ele, sobre o bruto menos INSS e IRRF) do mês.
+DROP PROCEDURE IF EXISTS pd_ExportarMargemConsignavel$$
+CREATE PROCEDURE pd_ExportarMargemConsignavel(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_matricula VARCHAR(60))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  CALL rh_FuncionariosMes(nu_cnpj, v_anomes, '01', nu_matricula);
+  SELECT CONCAT_WS(';', f.nu_matricula, f.nu_cpffunc, UPPER(rh_Ascii(f.nm_funcionario)), UPPER(rh_Ascii(IFNULL(c.nm_cargo, ''))),
+      FORMAT(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'P', '01'), 2, 'pt_BR'),
+      FORMAT(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'INSS', '01') + rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'IRRF', '01'), 2, 'pt_BR'),
+      FORMAT(ROUND((rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'P', '01')
+        - rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'INSS', '01')
+        - rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'IRRF', '01')) * IFNULL(NULLIF(c.nu_percmargemconsignavel, 0), 30) / 100, 2), 2, 'pt_BR')) AS registro
+  FROM rh_func r JOIN Funcionario f ON f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = r.nu_cpffunc AND f.nu_matricula = r.nu_matricula
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  ORDER BY f.nm_funcionario;
+  DROP TEMPORARY TABLE IF EXISTS rh_func;
+END$$
+
+-- Consig simples: os funcionários e os valores descontados (eventos de consignação) do mês.
+DROP PROCEDURE IF EXISTS pd_Consig_ExportarFuncionario$$
+CREATE PROCEDURE pd_Consig_ExportarFuncionario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_matricula VARCHAR(60))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  CALL rh_FuncionariosMes(nu_cnpj, v_anomes, '01', nu_matricula);
+  SELECT CONCAT_WS(';', f.nu_matricula, f.nu_cpffunc, UPPER(rh_Ascii(f.nm_funcionario)), DATE_FORMAT(f.dt_admissao, '%d/%m/%Y'),
+      UPPER(rh_Ascii(IFNULL(c.nm_cargo, ''))), IF(IFNULL(f.fl_situacao, 1) = 1, 'ATIVO', 'INATIVO')) AS registro
+  FROM rh_func r JOIN Funcionario f ON f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = r.nu_cpffunc AND f.nu_matricula = r.nu_matricula
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  ORDER BY f.nm_funcionario;
+  DROP TEMPORARY TABLE IF EXISTS rh_func;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Consig_ExportarValoresDescontados$$
+CREATE PROCEDURE pd_Consig_ExportarValoresDescontados(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_matricula VARCHAR(60))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  SELECT CONCAT_WS(';', l.nu_matricula, l.nu_cpffunc, i.sq_evento, UPPER(rh_Ascii(e.nm_evento)), IFNULL(i.nu_parcelaatual, 1), IFNULL(i.qt_parcela, 1),
+      FORMAT(i.vl_itemlancamento, 2, 'pt_BR')) AS registro
+  FROM Lancamento l
+  JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc AND i.nu_matricula = l.nu_matricula
+    AND i.sq_lancamento = l.sq_lancamento
+  JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_anomes = v_anomes AND e.tp_evento = 'D' AND IFNULL(l.fl_simulacao, 0) = 0
+    AND UPPER(IFNULL(e.tp_incmargemconsignavel, '')) IN ('S', 'P')
+    AND (IFNULL(nu_matricula, '') = '' OR l.nu_matricula = nu_matricula)
+  ORDER BY l.nu_matricula, i.sq_evento;
+END$$
+
+-- Contracheques do mês (os eventos de cada lançamento), um registro por evento.
+DROP PROCEDURE IF EXISTS pd_contracheque_Exportar$$
+CREATE PROCEDURE pd_contracheque_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN tp_lancamento VARCHAR(100),
+  IN nu_matricula VARCHAR(60))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  SELECT CONCAT_WS(';', l.nu_cpffunc, l.nu_matricula, UPPER(rh_Ascii(f.nm_funcionario)), l.tp_lancamento, v_anomes, i.sq_evento,
+      UPPER(rh_Ascii(e.nm_evento)), IFNULL(i.vl_referencia, ''), e.tp_evento, FORMAT(i.vl_itemlancamento, 2, 'pt_BR')) AS registro
+  FROM Lancamento l
+  JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+  JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc AND i.nu_matricula = l.nu_matricula
+    AND i.sq_lancamento = l.sq_lancamento
+  JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento AND e.tp_evento IN ('P', 'D')
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_anomes = v_anomes AND IFNULL(l.fl_simulacao, 0) = 0
+    AND (IFNULL(tp_lancamento, '') = '' OR FIND_IN_SET(l.tp_lancamento, REPLACE(tp_lancamento, ';', ',')) > 0)
+    AND (IFNULL(nu_matricula, '') = '' OR l.nu_matricula = nu_matricula)
+  ORDER BY f.nm_funcionario, l.sq_lancamento, e.tp_evento DESC, i.sq_evento;
+END$$
+
+DELIMITER ;
+
+-- Filtros das exportações (a janela de filtros que a exportação abre).
+INSERT IGNORE INTO relatorio_filtro (nm_relatorio, nm_campo, ds_campo, tp_dado, nu_ordem) VALUES
+  ('ExportarContraCheque', 'tp_lancamento', 'Tipo de folha', 'varchar', 1),
+  ('ExportarContraCheque', 'nu_matricula', 'Matrícula', 'varchar', 2),
+  ('ExportarMargemConsig', 'nu_matricula', 'Matrícula', 'varchar', 1),
+  ('ExportarBanco', 'tp_lancamento', 'Tipo de folha', 'varchar', 1),
+  ('ExportarBanco', 'nu_matricula', 'Matrícula', 'varchar', 2),
+  ('ExportarSefip', 'tp_lancamento', 'Tipos de folha (01;02...)', 'varchar', 1);
+
+DELIMITER $$
+
+-- Arquivo de crédito da folha no banco (remessa): cabeçalho com o convênio e a conta pagadora, um registro por
+-- funcionário com conta no banco e o líquido do mês, e o trailer com a quantidade e o total; com fl_relatorio, a
+-- segunda tabela é o espelho do arquivo (relExportacaoRHEspelhoArquivo). O leiaute dá o tamanho dos registros.
+DROP PROCEDURE IF EXISTS rh_ExportarBanco$$
+CREATE PROCEDURE rh_ExportarBanco(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60), IN p_banco VARCHAR(10), IN p_leiaute VARCHAR(20))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  DECLARE v_tam INT DEFAULT CASE p_leiaute WHEN 'CNAB150' THEN 150 WHEN 'CNAB176' THEN 176 WHEN 'CNAB200' THEN 200 WHEN 'CONTA' THEN 200 ELSE 240 END;
+  DECLARE v_pag DATE DEFAULT IFNULL(DATE(ix_data(dt_pagamento)), CURDATE());
+  DECLARE v_arq DATE DEFAULT IFNULL(DATE(ix_data(dt_arquivo)), CURDATE());
+  DROP TEMPORARY TABLE IF EXISTS rh_banco;
+  CREATE TEMPORARY TABLE rh_banco AS
+    SELECT f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, f.cd_banco, f.cd_agencia, f.nu_contacorrente,
+      SUM(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'L', IFNULL(NULLIF(tp_lancamento, ''), '01'))) AS vl_liquido
+    FROM Funcionario f
+    WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_pagamentocheque, 0) = 0 AND rh_N(f.cd_banco, 3) = p_banco
+      AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula)
+    GROUP BY f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, f.cd_banco, f.cd_agencia, f.nu_contacorrente
+    HAVING vl_liquido > 0 OR p_leiaute = 'CONTA';
+  SET @rh_seq = 0;
+  SELECT RPAD(x.registro, v_tam, ' ') AS registro FROM (
+    SELECT 1 AS ordem, '' AS chave, CONCAT(p_banco, '0000', '0', REPEAT(' ', 9), '2', rh_N(u.nu_cnpj, 14), rh_A(nu_convenio, 20), rh_N(cd_agencia, 5), ' ',
+      rh_N(nu_contaCorrente, 12), '  ', rh_A(u.nm_unidgestora, 30), rh_A(b.nm_banco, 30), REPEAT(' ', 10), '1', DATE_FORMAT(v_arq, '%d%m%Y'),
+      DATE_FORMAT(NOW(), '%H%i%s'), rh_N(nu_seqFebraban, 6), IF(IFNULL(tp_ambiente, '0') = '1', 'TESTE', 'PRODU')) AS registro
+    FROM Unid_gestora u LEFT JOIN Banco b ON b.cd_banco = p_banco WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 2, r.nm_funcionario, CONCAT(p_banco, '0001', '3', LPAD(@rh_seq := @rh_seq + 1, 5, '0'), 'A', '000', IF(p_leiaute = 'CONTA', '001', '018'),
+      rh_N(r.cd_banco, 3), rh_N(r.cd_agencia, 5), ' ', rh_N(r.nu_contacorrente, 12), '  ', rh_A(r.nm_funcionario, 30), rh_A(r.nu_matricula, 20),
+      DATE_FORMAT(v_pag, '%d%m%Y'), 'BRL', REPEAT('0', 15), rh_V(r.vl_liquido, 15), REPEAT(' ', 20), REPEAT('0', 8), REPEAT('0', 15),
+      REPEAT(' ', 40), rh_N(r.nu_cpffunc, 14))
+    FROM rh_banco r
+    UNION ALL
+    SELECT 3, '', CONCAT(p_banco, '9999', '9', REPEAT(' ', 9), LPAD((SELECT COUNT(*) FROM rh_banco) + 2, 6, '0'),
+      rh_V((SELECT SUM(z.vl_liquido) FROM rh_banco z), 18))
+  ) x
+  ORDER BY x.ordem, x.chave;
+  IF IFNULL(fl_relatorio, '') IN ('1', 'True') THEN
+    SELECT r.nu_matricula, r.nu_cpffunc AS nu_cpfFunc, r.nm_funcionario, r.cd_banco, r.cd_agencia, r.nu_contacorrente AS nu_contaCorrente,
+      r.vl_liquido, DATE_FORMAT(v_pag, '%d/%m/%Y') AS dt_pagamento
+    FROM rh_banco r ORDER BY r.nm_funcionario;
+  END IF;
+  DROP TEMPORARY TABLE IF EXISTS rh_banco;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_CaixaProgramado_Exportar$$
+CREATE PROCEDURE pd_CaixaProgramado_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '237', 'CNAB240');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_CriarConta_Caixa_Exportar$$
+CREATE PROCEDURE pd_CriarConta_Caixa_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '104', 'CONTA');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_CriarConta_Bradesco_Exportar$$
+CREATE PROCEDURE pd_CriarConta_Bradesco_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '237', 'CONTA');
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Sicoob_Exportar$$
+CREATE PROCEDURE pd_RH_Sicoob_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN nu_convenio VARCHAR(60), IN tp_ambiente VARCHAR(10), IN nu_seqFebraban VARCHAR(20), IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_contaCorrente VARCHAR(60), IN dt_arquivo VARCHAR(30), IN dt_pagamento VARCHAR(30), IN fl_relatorio VARCHAR(10), IN tp_lancamento VARCHAR(100), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL rh_ExportarBanco(nu_cnpj, dt_ano, mes, nu_convenio, tp_ambiente, nu_seqFebraban, cd_banco, cd_agencia, nu_contaCorrente, dt_arquivo, dt_pagamento, fl_relatorio, tp_lancamento, nu_matricula, '756', 'CNAB240');
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- SIPREV (XML): servidores, dependentes, vínculos funcionais e o histórico financeiro do mês.
+DROP PROCEDURE IF EXISTS pd_RH_Siprev_Exportar_Servidores$$
+CREATE PROCEDURE pd_RH_Siprev_Exportar_Servidores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT x.registro FROM (
+    SELECT 0 AS ordem, '' AS chave, '<?xml version="1.0" encoding="ISO-8859-1"?><servidores>' AS registro
+    UNION ALL
+    SELECT 1, f.nm_funcionario, CONCAT('<servidor><cpf>', f.nu_cpffunc, '</cpf><nome>', rh_Ascii(f.nm_funcionario), '</nome><sexo>', IFNULL(f.tp_sexo, ''),
+      '</sexo><dataNascimento>', IFNULL(DATE_FORMAT(f.dt_nascimento, '%Y-%m-%d'), ''), '</dataNascimento><pisPasep>', IFNULL(f.nu_pispasep, ''),
+      '</pisPasep><nomeMae>', rh_Ascii(IFNULL(f.nm_mae, '')), '</nomeMae></servidor>')
+    FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_regimeproprio, 0) = 1
+    UNION ALL
+    SELECT 2, '', '</servidores>'
+  ) x ORDER BY x.ordem, x.chave;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Siprev_Exportar_Dependentes$$
+CREATE PROCEDURE pd_RH_Siprev_Exportar_Dependentes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT x.registro FROM (
+    SELECT 0 AS ordem, '' AS chave, '<?xml version="1.0" encoding="ISO-8859-1"?><dependentes>' AS registro
+    UNION ALL
+    SELECT 1, CONCAT(d.nu_cpffunc, d.nm_dependente), CONCAT('<dependente><cpfServidor>', d.nu_cpffunc, '</cpfServidor><nome>', rh_Ascii(d.nm_dependente),
+      '</nome><dataNascimento>', IFNULL(DATE_FORMAT(d.dt_nascimento, '%Y-%m-%d'), ''), '</dataNascimento><parentesco>', IFNULL(d.cd_parentesco, ''),
+      '</parentesco></dependente>')
+    FROM Dependente d JOIN Funcionario f ON f.nu_cnpj = d.nu_cnpj AND f.nu_cpffunc = d.nu_cpffunc AND f.nu_matricula = d.nu_matricula
+    WHERE d.nu_cnpj = nu_cnpj AND IFNULL(f.fl_regimeproprio, 0) = 1
+    UNION ALL
+    SELECT 2, '', '</dependentes>'
+  ) x ORDER BY x.ordem, x.chave;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Siprev_Exportar_VinculosFuncionais$$
+CREATE PROCEDURE pd_RH_Siprev_Exportar_VinculosFuncionais(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT x.registro FROM (
+    SELECT 0 AS ordem, '' AS chave, '<?xml version="1.0" encoding="ISO-8859-1"?><vinculosFuncionais>' AS registro
+    UNION ALL
+    SELECT 1, f.nm_funcionario, CONCAT('<vinculo><cpf>', f.nu_cpffunc, '</cpf><matricula>', f.nu_matricula, '</matricula><cargo>', rh_Ascii(IFNULL(c.nm_cargo, '')),
+      '</cargo><dataExercicio>', IFNULL(DATE_FORMAT(f.dt_admissao, '%Y-%m-%d'), ''), '</dataExercicio><dataDesligamento>',
+      IFNULL(DATE_FORMAT(f.dt_rescisao, '%Y-%m-%d'), ''), '</dataDesligamento></vinculo>')
+    FROM Funcionario f LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+    WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_regimeproprio, 0) = 1
+    UNION ALL
+    SELECT 2, '', '</vinculosFuncionais>'
+  ) x ORDER BY x.ordem, x.chave;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Siprev_Exportar_HistoricoFinanceiro$$
+CREATE PROCEDURE pd_RH_Siprev_Exportar_HistoricoFinanceiro(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  SELECT x.registro FROM (
+    SELECT 0 AS ordem, '' AS chave, '<?xml version="1.0" encoding="ISO-8859-1"?><historicoFinanceiro>' AS registro
+    UNION ALL
+    SELECT 1, f.nm_funcionario, CONCAT('<historico><cpf>', f.nu_cpffunc, '</cpf><matricula>', f.nu_matricula, '</matricula><competencia>', v_anomes,
+      '</competencia><baseContribuicao>', rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'BI', NULL), '</baseContribuicao><contribuicao>',
+      rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'INSS', NULL), '</contribuicao></historico>')
+    FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_regimeproprio, 0) = 1
+      AND EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula AND l.dt_anomes = v_anomes)
+    UNION ALL
+    SELECT 2, '', '</historicoFinanceiro>'
+  ) x ORDER BY x.ordem, x.chave;
+END$$
+
+-- OnyxPrev (CSV com ';'): servidores, pensionistas, dependentes, contas, lotações e informações financeiras.
+DROP PROCEDURE IF EXISTS pd_RH_OnyxPrev_Exportar_Servidores$$
+CREATE PROCEDURE pd_RH_OnyxPrev_Exportar_Servidores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT CONCAT_WS(';', f.nu_cpffunc, f.nu_matricula, UPPER(rh_Ascii(f.nm_funcionario)), IFNULL(f.tp_sexo, ''), IFNULL(DATE_FORMAT(f.dt_nascimento, '%d/%m/%Y'), ''),
+      IFNULL(DATE_FORMAT(f.dt_admissao, '%d/%m/%Y'), ''), UPPER(rh_Ascii(IFNULL(c.nm_cargo, ''))), IFNULL(f.nu_pispasep, '')) AS registro
+  FROM Funcionario f LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1 ORDER BY f.nm_funcionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_OnyxPrev_Exportar_Pensionistas$$
+CREATE PROCEDURE pd_RH_OnyxPrev_Exportar_Pensionistas(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT CONCAT_WS(';', p.nu_cpffunc, p.nu_matricula, p.nu_cpfpensionista, IFNULL(p.nu_matriculapensionista, ''),
+      UPPER(rh_Ascii(IFNULL((SELECT MIN(o.nm_funcionario) FROM Funcionario o WHERE o.nu_cnpj = p.nu_cnpj AND o.nu_cpffunc = p.nu_cpfpensionista), ''))),
+      IFNULL(p.sq_eventopensao, '')) AS registro
+  FROM Funcionario_pensionista p WHERE p.nu_cnpj = nu_cnpj ORDER BY p.nu_cpffunc, p.nu_cpfpensionista;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_OnyxPrev_Exportar_Dependentes$$
+CREATE PROCEDURE pd_RH_OnyxPrev_Exportar_Dependentes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT CONCAT_WS(';', d.nu_cpffunc, d.nu_matricula, UPPER(rh_Ascii(d.nm_dependente)), IFNULL(DATE_FORMAT(d.dt_nascimento, '%d/%m/%Y'), ''),
+      IFNULL(d.cd_parentesco, '')) AS registro
+  FROM Dependente d WHERE d.nu_cnpj = nu_cnpj ORDER BY d.nu_cpffunc, d.nm_dependente;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_OnyxPrev_Exportar_ContasBancarias$$
+CREATE PROCEDURE pd_RH_OnyxPrev_Exportar_ContasBancarias(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT CONCAT_WS(';', f.nu_cpffunc, f.nu_matricula, IFNULL(f.cd_banco, ''), IFNULL(f.cd_agencia, ''), IFNULL(f.nu_contacorrente, '')) AS registro
+  FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.nu_contacorrente, '') <> '' ORDER BY f.nm_funcionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_OnyxPrev_Exportar_LotacoesFontesUnidadeOrcamentarias$$
+CREATE PROCEDURE pd_RH_OnyxPrev_Exportar_LotacoesFontesUnidadeOrcamentarias(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT CONCAT_WS(';', l.nu_cpffunc, l.nu_matricula, l.dt_anomes, IFNULL(l.cd_orgao, ''), IFNULL(l.cd_unidorcamentaria, ''), IFNULL(l.cd_centrocusto, '')) AS registro
+  FROM Lotacao_funcionario l WHERE l.nu_cnpj = nu_cnpj AND LEFT(l.dt_anomes, 4) = dt_ano ORDER BY l.nu_cpffunc, l.dt_anomes;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_OnyxPrev_Exportar_InformacoesFinanceiras$$
+CREATE PROCEDURE pd_RH_OnyxPrev_Exportar_InformacoesFinanceiras(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  CALL pd_contracheque_Exportar(nu_cnpj, dt_ano, mes, NULL, NULL);
+END$$
+
+-- Fasitec (texto com '|'): contracheques do tipo de folha, servidores e secretarias (órgãos).
+DROP PROCEDURE IF EXISTS pd_RH_exportarFasitec_ContraCheque$$
+CREATE PROCEDURE pd_RH_exportarFasitec_ContraCheque(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10), IN tp_lancamento VARCHAR(100))
+BEGIN
+  CALL pd_contracheque_Exportar(nu_cnpj, dt_ano, mes, tp_lancamento, NULL);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_exportarFasitec_Servidores$$
+CREATE PROCEDURE pd_RH_exportarFasitec_Servidores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT CONCAT_WS('|', f.nu_matricula, f.nu_cpffunc, UPPER(rh_Ascii(f.nm_funcionario)), UPPER(rh_Ascii(IFNULL(c.nm_cargo, ''))),
+      IFNULL(DATE_FORMAT(f.dt_admissao, '%d/%m/%Y'), ''), IF(IFNULL(f.fl_situacao, 1) = 1, 'A', 'I')) AS registro
+  FROM Funcionario f LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  WHERE f.nu_cnpj = nu_cnpj ORDER BY f.nm_funcionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_exportarFasitec_Secretarias$$
+CREATE PROCEDURE pd_RH_exportarFasitec_Secretarias(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SELECT CONCAT_WS('|', o.cd_orgao, UPPER(rh_Ascii(o.nm_orgao))) AS registro FROM Orgao o
+  WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano ORDER BY o.cd_orgao;
+END$$
+
+-- ConsigUp e Zetra: a margem do mês (a da Global Consig), o histórico de descontos e o retorno (descontos em consignação).
+DROP PROCEDURE IF EXISTS pd_RH_exportar_consigUp$$
+CREATE PROCEDURE pd_RH_exportar_consigUp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  CALL pd_ExportarMargemConsignavel(nu_cnpj, dt_ano, mes, NULL);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Zetra_Exportar_Margem$$
+CREATE PROCEDURE pd_RH_Zetra_Exportar_Margem(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  CALL pd_ExportarMargemConsignavel(nu_cnpj, dt_ano, mes, NULL);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Zetra_Exportar_Historico$$
+CREATE PROCEDURE pd_RH_Zetra_Exportar_Historico(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  CALL pd_Consig_ExportarValoresDescontados(nu_cnpj, dt_ano, mes, NULL);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Zetra_Exportar_Retorno$$
+CREATE PROCEDURE pd_RH_Zetra_Exportar_Retorno(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  CALL pd_Consig_ExportarValoresDescontados(nu_cnpj, dt_ano, mes, NULL);
+END$$
+
+-- SIOPE (CSV): remuneração dos profissionais da educação no bimestre (mes: o último mês do bimestre).
+DROP PROCEDURE IF EXISTS pd_RH_Siope_Exportar_Servidores$$
+CREATE PROCEDURE pd_RH_Siope_Exportar_Servidores(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  DECLARE v_fim VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  DECLARE v_ini VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(GREATEST(CAST(mes AS UNSIGNED) - 1, 1), 2, '0'));
+  SELECT CONCAT_WS(';', f.nu_cpffunc, UPPER(rh_Ascii(f.nm_funcionario)), UPPER(rh_Ascii(IFNULL(c.nm_cargo, ''))), IFNULL(c.sq_tiposiope, ''),
+      FORMAT(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_ini, 'P', NULL) + IF(v_ini <> v_fim, rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_fim, 'P', NULL), 0), 2, 'pt_BR')) AS registro
+  FROM Funcionario f LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  WHERE f.nu_cnpj = nu_cnpj AND (IFNULL(c.sq_tiposiope, 0) <> 0 OR EXISTS (SELECT 1 FROM Lotacao_funcionario l WHERE l.nu_cnpj = f.nu_cnpj
+          AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula AND IFNULL(l.sq_tiposiope, 0) <> 0))
+  ORDER BY f.nm_funcionario;
+END$$
+
+-- Aliança (texto com ';'): ativos e aposentados com a base de contribuição do mês.
+DROP PROCEDURE IF EXISTS pd_RH_Alianca_ExportarAtivo$$
+CREATE PROCEDURE pd_RH_Alianca_ExportarAtivo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  SELECT CONCAT_WS(';', f.nu_matricula, f.nu_cpffunc, UPPER(rh_Ascii(f.nm_funcionario)), IFNULL(DATE_FORMAT(f.dt_nascimento, '%d/%m/%Y'), ''),
+      IFNULL(DATE_FORMAT(f.dt_admissao, '%d/%m/%Y'), ''), FORMAT(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'BI', NULL), 2, 'pt_BR')) AS registro
+  FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1 AND IFNULL(f.tp_vinculoempregado, '') <> '7' ORDER BY f.nm_funcionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_Alianca_ExportarAposentado$$
+CREATE PROCEDURE pd_RH_Alianca_ExportarAposentado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  DECLARE v_anomes VARCHAR(20) DEFAULT CONCAT(dt_ano, LPAD(mes, 2, '0'));
+  SELECT CONCAT_WS(';', f.nu_matricula, f.nu_cpffunc, UPPER(rh_Ascii(f.nm_funcionario)), IFNULL(DATE_FORMAT(f.dt_nascimento, '%d/%m/%Y'), ''),
+      FORMAT(rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, v_anomes, 'P', NULL), 2, 'pt_BR')) AS registro
+  FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.tp_vinculoempregado, '') = '7' ORDER BY f.nm_funcionario;
+END$$
+
+-- MANAD (leiaute com '|'): abertura, os trabalhadores (K050), as rubricas (K150) e os itens da folha do ano (K300).
+DROP PROCEDURE IF EXISTS pd_MANAD_Exportar$$
+CREATE PROCEDURE pd_MANAD_Exportar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN mes VARCHAR(10))
+BEGIN
+  SET @rh_seq = 0;
+  SELECT x.registro FROM (
+    SELECT 1 AS ordem, '' AS chave, CONCAT('0000|', UPPER(rh_Ascii(u.nm_unidgestora)), '|', u.nu_cnpj, '||||', u.sg_uf, '||', u.cd_municipio, '|||',
+      CONCAT('0101', dt_ano), '|', CONCAT('3112', dt_ano), '|003|1|') AS registro FROM Unid_gestora u WHERE u.nu_cnpj = nu_cnpj
+    UNION ALL
+    SELECT 2, '', '0001|0|'
+    UNION ALL
+    SELECT 3, '', 'K001|0|'
+    UNION ALL
+    SELECT 4, f.nu_matricula, CONCAT('K050|', nu_cnpj, '|', CONCAT('0101', dt_ano), '|', f.nu_matricula, '|', IFNULL(f.nu_cpffunc, ''), '|', IFNULL(f.nu_pispasep, ''), '|',
+      IFNULL(f.tp_categoria, ''), '|', UPPER(rh_Ascii(f.nm_funcionario)), '|', IFNULL(DATE_FORMAT(f.dt_nascimento, '%d%m%Y'), ''), '|',
+      IFNULL(DATE_FORMAT(f.dt_admissao, '%d%m%Y'), ''), '|', IFNULL(DATE_FORMAT(f.dt_rescisao, '%d%m%Y'), ''), '|')
+    FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc
+      AND l.nu_matricula = f.nu_matricula AND l.dt_ano = dt_ano)
+    UNION ALL
+    SELECT 5, LPAD(e.sq_evento, 10, '0'), CONCAT('K150|', nu_cnpj, '|', CONCAT('0101', dt_ano), '|', e.sq_evento, '|', UPPER(rh_Ascii(e.nm_evento)), '|')
+    FROM Evento_financeiro e WHERE e.nu_cnpj = nu_cnpj AND EXISTS (SELECT 1 FROM Item_lancamento i WHERE i.nu_cnpj = e.nu_cnpj AND i.dt_ano = dt_ano AND i.sq_evento = e.sq_evento)
+    UNION ALL
+    SELECT 6, CONCAT(l.dt_anomes, l.nu_matricula, LPAD(i.sq_evento, 10, '0')), CONCAT('K300|', nu_cnpj, '|', l.tp_lancamento, '|', l.nu_matricula, '|',
+      CONCAT(SUBSTRING(l.dt_anomes, 5, 2), LEFT(l.dt_anomes, 4)), '|', i.sq_evento, '|', REPLACE(FORMAT(i.vl_itemlancamento, 2), ',', ''), '|',
+      IF(e.tp_evento = 'D', 'D', 'C'), '|')
+    FROM Lancamento l JOIN Item_lancamento i ON i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.nu_cpffunc = l.nu_cpffunc
+      AND i.nu_matricula = l.nu_matricula AND i.sq_lancamento = l.sq_lancamento
+    JOIN Evento_financeiro e ON e.nu_cnpj = i.nu_cnpj AND e.sq_evento = i.sq_evento
+    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND IFNULL(l.fl_simulacao, 0) = 0 AND e.tp_evento IN ('P', 'D')
+    UNION ALL
+    SELECT 7, '', 'K990|0|'
+    UNION ALL
+    SELECT 8, '', '9999|0|'
+  ) x ORDER BY x.ordem, x.chave;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- O declarante da DIRF do ano (frmCadDirf): o CPF do responsável e a natureza; a exportação da DIRF os mostra.
+DROP PROCEDURE IF EXISTS pd_exportacao_ObterDeclaranteDirf$$
+CREATE PROCEDURE pd_exportacao_ObterDeclaranteDirf(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT d.nu_cnpj, d.dt_anocalendario, d.nu_cpfresponsavel, IFNULL(NULLIF(d.tp_natureza, ''), '2') AS tp_natureza
+  FROM Dirf d WHERE d.nu_cnpj = nu_cnpj AND d.dt_anocalendario = dt_ano;
+END$$
+
+-- O responsável do RH em exercício (o ordenador do tipo RH, ou o mais recente), com telefone e e-mail.
+DROP PROCEDURE IF EXISTS pd_ConsOrdenadorRH$$
+CREATE PROCEDURE pd_ConsOrdenadorRH(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT o.nu_cpffunc AS nu_cpfFunc, o.nu_matricula, f.nm_funcionario, IFNULL(f.nu_telefone, f.nu_celular) AS nu_telefone, f.ds_email, o.tp_responsavel
+  FROM Ordenador o JOIN Funcionario f ON f.nu_cnpj = o.nu_cnpj AND f.nu_cpffunc = o.nu_cpffunc AND f.nu_matricula = o.nu_matricula
+  WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano AND (o.dt_fimgestao IS NULL OR o.dt_fimgestao >= CURDATE())
+    AND (IFNULL(busca, '') = '' OR f.nm_funcionario LIKE CONCAT('%', busca, '%'))
+  ORDER BY (UPPER(o.tp_responsavel) = 'RH') DESC, o.dt_iniciogestao DESC
+  LIMIT 1;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Importação de consignações (frmImportacaoRH: Importacao.ImportarTxt, uma chamada por linha do arquivo): o desconto
+-- do funcionário (pela matrícula, ou pelo CPF) entra no lançamento mensal do mês dt_anoMes no evento da linha ou no
+-- escolhido na tela. Leiaute 1 (Febraban 240): matrícula nas posições 74-93 e valor em centavos nas 120-134; os
+-- outros: matrícula;CPF;evento;valor;parcela atual;quantidade de parcelas.
+DROP PROCEDURE IF EXISTS pd_Importar_ConsignacaoBB$$
+CREATE PROCEDURE pd_Importar_ConsignacaoBB(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_leiaute INT, IN registro TEXT,
+  IN dt_anoMes VARCHAR(20), IN sq_evento VARCHAR(20))
+BEGIN
+  DECLARE v_mat VARCHAR(60);
+  DECLARE v_cpf VARCHAR(20);
+  DECLARE v_evento INT;
+  DECLARE v_valor DECIMAL(18,2);
+  DECLARE v_parcela INT DEFAULT 1;
+  DECLARE v_qt INT DEFAULT 1;
+  DECLARE v_sq INT;
+  IF nu_leiaute = 1 THEN
+    SET v_mat = TRIM(SUBSTRING(registro, 74, 20));
+    SET v_valor = CAST(NULLIF(TRIM(SUBSTRING(registro, 120, 15)), '') AS DECIMAL(18,0)) / 100;
+    SET v_evento = CAST(NULLIF(sq_evento, '') AS UNSIGNED);
+  ELSE
+    SET v_mat = TRIM(SUBSTRING_INDEX(registro, ';', 1));
+    SET v_cpf = REGEXP_REPLACE(SUBSTRING_INDEX(SUBSTRING_INDEX(registro, ';', 2), ';', -1), '[^0-9]', '');
+    SET v_evento = CAST(IFNULL(NULLIF(TRIM(SUBSTRING_INDEX(SUBSTRING_INDEX(registro, ';', 3), ';', -1)), ''), NULLIF(sq_evento, '')) AS UNSIGNED);
+    SET v_valor = CAST(REPLACE(REPLACE(TRIM(SUBSTRING_INDEX(SUBSTRING_INDEX(registro, ';', 4), ';', -1)), '.', ''), ',', '.') AS DECIMAL(18,2));
+    IF LENGTH(registro) - LENGTH(REPLACE(registro, ';', '')) >= 5 THEN
+      SET v_parcela = CAST(SUBSTRING_INDEX(SUBSTRING_INDEX(registro, ';', 5), ';', -1) AS UNSIGNED);
+      SET v_qt = CAST(SUBSTRING_INDEX(SUBSTRING_INDEX(registro, ';', 6), ';', -1) AS UNSIGNED);
+    END IF;
+  END IF;
+  IF IFNULL(v_cpf, '') = '' THEN
+    SELECT MIN(f.nu_cpffunc) INTO v_cpf FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND f.nu_matricula = v_mat;
+  ELSEIF IFNULL(v_mat, '') = '' THEN
+    SELECT MIN(f.nu_matricula) INTO v_mat FROM Funcionario f WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = v_cpf;
+  END IF;
+  SELECT MIN(l.sq_lancamento) INTO v_sq FROM Lancamento l
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat AND l.dt_anomes = dt_anoMes
+    AND l.tp_lancamento = '01' AND IFNULL(l.fl_simulacao, 0) = 0;
+  IF v_sq IS NULL AND v_cpf IS NOT NULL THEN
+    CALL pd_GerarLancamentoFixo(nu_cnpj, dt_ano, v_cpf, v_mat, dt_anoMes, dt_anoMes, '0', '01', NULL, NULL, NULL);
+    SELECT MIN(l.sq_lancamento) INTO v_sq FROM Lancamento l
+    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat AND l.dt_anomes = dt_anoMes
+      AND l.tp_lancamento = '01' AND IFNULL(l.fl_simulacao, 0) = 0;
+  END IF;
+  IF v_sq IS NOT NULL AND v_evento IS NOT NULL AND IFNULL(v_valor, 0) > 0 THEN
+    CALL pd_Adicionar_item_lancamento(nu_cnpj, dt_ano, v_cpf, v_mat, v_sq, v_evento, '', v_valor, NULL, v_qt, v_parcela, 0, 1, 1);
+  END IF;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Setores (frmCadSetor, também dos outros módulos: almoxarifado, protocolo) e setores liberados (frmLiberarSetor).
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Setor$$
+CREATE PROCEDURE pi_Setor(OUT sq_setor INT, IN nu_cnpj VARCHAR(20), IN nu_setor INT, IN nm_setor VARCHAR(255), IN nu_cpffunc VARCHAR(30),
+  IN nu_matricula VARCHAR(255), IN fl_setoratendimento TINYINT(1), IN cd_cnes VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  SELECT IFNULL(MAX(t.sq_setor), 0) + 1 INTO sq_setor FROM Setor t WHERE t.nu_cnpj = nu_cnpj;
+  INSERT INTO Setor (sq_setor, nu_cnpj, nu_setor, nm_setor, nu_cpffunc, nu_matricula, fl_setoratendimento, cd_cnes, dt_desativacao)
+  VALUES (sq_setor, nu_cnpj, IFNULL(nu_setor, sq_setor), nm_setor, NULLIF(nu_cpffunc, ''), NULLIF(nu_matricula, ''), IFNULL(fl_setoratendimento, 0),
+    NULLIF(cd_cnes, ''), dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Setor$$
+CREATE PROCEDURE pa_Setor(IN nu_cnpj VARCHAR(20), IN sq_setor INT, IN nu_setor INT, IN nm_setor VARCHAR(255), IN nu_cpffunc VARCHAR(30),
+  IN nu_matricula VARCHAR(255), IN fl_setoratendimento TINYINT(1), IN cd_cnes VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Setor t SET t.nu_setor = nu_setor, t.nm_setor = nm_setor, t.nu_cpffunc = NULLIF(nu_cpffunc, ''), t.nu_matricula = NULLIF(nu_matricula, ''),
+    t.fl_setoratendimento = IFNULL(fl_setoratendimento, 0), t.cd_cnes = NULLIF(cd_cnes, ''), t.dt_desativacao = dt_desativacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_setor = sq_setor;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Setor$$
+CREATE PROCEDURE pe_Setor(IN nu_cnpj VARCHAR(20), IN sq_setor INT)
+BEGIN
+  DELETE a FROM Setor_atendimento a WHERE a.nu_cnpj = nu_cnpj AND a.sq_setor = sq_setor;
+  DELETE l FROM Setor_liberado l WHERE l.nu_cnpj = nu_cnpj AND l.sq_setor = sq_setor;
+  DELETE t FROM Setor t WHERE t.nu_cnpj = nu_cnpj AND t.sq_setor = sq_setor;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Setor_Existe$$
+CREATE FUNCTION pc_Setor_Existe(nu_cnpj VARCHAR(20), sq_setor INT, nu_setor INT) RETURNS INT READS SQL DATA
+RETURN EXISTS (SELECT 1 FROM Setor t WHERE t.nu_cnpj = nu_cnpj AND (sq_setor IS NULL OR t.sq_setor = sq_setor) AND (nu_setor IS NULL OR t.nu_setor = nu_setor))$$
+
+DROP PROCEDURE IF EXISTS pc_Setor_Setor_atendimento$$
+CREATE PROCEDURE pc_Setor_Setor_atendimento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_setor INT)
+BEGIN
+  SELECT a.* FROM Setor_atendimento a WHERE a.nu_cnpj = nu_cnpj AND a.sq_setor = sq_setor ORDER BY a.sq_tipoatendimento;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_setor_setor_atendimento$$
+CREATE PROCEDURE pi_setor_setor_atendimento(IN nu_cnpj VARCHAR(20), IN sq_setor INT, IN sq_tipoatendimento INT, IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Setor_atendimento (nu_cnpj, sq_setor, sq_tipoatendimento, dt_desativacao) VALUES (nu_cnpj, sq_setor, sq_tipoatendimento, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_setor_setor_atendimento$$
+CREATE PROCEDURE pa_setor_setor_atendimento(IN nu_cnpj VARCHAR(20), IN sq_setor INT, IN sq_tipoatendimento INT, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Setor_atendimento a SET a.dt_desativacao = dt_desativacao
+  WHERE a.nu_cnpj = nu_cnpj AND a.sq_setor = sq_setor AND a.sq_tipoatendimento = sq_tipoatendimento;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_setor_setor_atendimento$$
+CREATE PROCEDURE pe_setor_setor_atendimento(IN nu_cnpj VARCHAR(20), IN sq_setor INT, IN sq_tipoatendimento INT)
+BEGIN
+  DELETE a FROM Setor_atendimento a WHERE a.nu_cnpj = nu_cnpj AND a.sq_setor = sq_setor AND (sq_tipoatendimento IS NULL OR a.sq_tipoatendimento = sq_tipoatendimento);
+END$$
+
+-- Setores liberados (para a tramitação de processos): os de fora e os de dentro da liberação, e a gravação da lista.
+DROP PROCEDURE IF EXISTS pi_Setor_liberado$$
+CREATE PROCEDURE pi_Setor_liberado(IN nu_cnpj VARCHAR(20), IN sq_setor INT, IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Setor_liberado (nu_cnpj, sq_setor, dt_desativacao) VALUES (nu_cnpj, sq_setor, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Setor_liberado$$
+CREATE PROCEDURE pa_Setor_liberado(IN nu_cnpj VARCHAR(20), IN sq_setor INT, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Setor_liberado l SET l.dt_desativacao = dt_desativacao WHERE l.nu_cnpj = nu_cnpj AND l.sq_setor = sq_setor;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Setor_liberado$$
+CREATE PROCEDURE pe_Setor_liberado(IN nu_cnpj VARCHAR(20), IN sq_setor INT)
+BEGIN
+  DELETE l FROM Setor_liberado l WHERE l.nu_cnpj = nu_cnpj AND (sq_setor IS NULL OR l.sq_setor = sq_setor);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Setor_liberado$$
+CREATE PROCEDURE pc_Setor_liberado(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_setor INT)
+BEGIN
+  SELECT l.*, s.nu_setor, s.nm_setor FROM Setor_liberado l JOIN Setor s ON s.nu_cnpj = l.nu_cnpj AND s.sq_setor = l.sq_setor
+  WHERE (nu_cnpj IS NULL OR l.nu_cnpj = nu_cnpj) AND (sq_setor IS NULL OR l.sq_setor = sq_setor)
+    AND (IFNULL(busca, '') = '' OR s.nm_setor LIKE CONCAT('%', busca, '%'))
+  ORDER BY s.nu_setor;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Setor_liberado_Existe$$
+CREATE FUNCTION pc_Setor_liberado_Existe(nu_cnpj VARCHAR(20), sq_setor INT) RETURNS INT READS SQL DATA
+RETURN EXISTS (SELECT 1 FROM Setor_liberado l WHERE l.nu_cnpj = nu_cnpj AND l.sq_setor = sq_setor)$$
+
+DROP PROCEDURE IF EXISTS pd_Processo_ObterSetorNaoLiberado$$
+CREATE PROCEDURE pd_Processo_ObterSetorNaoLiberado(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT s.sq_setor, s.nu_setor, s.nm_setor FROM Setor s
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_desativacao IS NULL
+    AND NOT EXISTS (SELECT 1 FROM Setor_liberado l WHERE l.nu_cnpj = s.nu_cnpj AND l.sq_setor = s.sq_setor)
+  ORDER BY s.nu_setor, s.nm_setor;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Processo_ObterSetorLiberado$$
+CREATE PROCEDURE pd_Processo_ObterSetorLiberado(IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT s.sq_setor, s.nu_setor, s.nm_setor, l.dt_desativacao FROM Setor_liberado l
+  JOIN Setor s ON s.nu_cnpj = l.nu_cnpj AND s.sq_setor = l.sq_setor
+  WHERE l.nu_cnpj = nu_cnpj ORDER BY s.nu_setor, s.nm_setor;
+END$$
+
+-- O usuário (nu_cpf) responde por algum setor liberado da unidade.
+DROP FUNCTION IF EXISTS pd_Processo_ExisteSetorLiberadoParaUsuario$$
+CREATE FUNCTION pd_Processo_ExisteSetorLiberadoParaUsuario(nu_cnpj VARCHAR(20), nu_cpf VARCHAR(20)) RETURNS INT READS SQL DATA
+RETURN EXISTS (SELECT 1 FROM Setor_liberado l JOIN Setor s ON s.nu_cnpj = l.nu_cnpj AND s.sq_setor = l.sq_setor
+               WHERE l.nu_cnpj = nu_cnpj AND (nu_cpf IS NULL OR s.nu_cpffunc = nu_cpf) AND l.dt_desativacao IS NULL)$$
 
 DELIMITER ;

@@ -153,16 +153,16 @@ namespace Contabilis.Tests
             AlmoxarifadoBasico();
             LimparRequisicoes();
             string hoje = DateTime.Today.ToString("yyyy-MM-dd");
-            Executar(@"INSERT INTO Requisicao (nu_cnpj, dt_ano, sq_requisicao, dt_requisicao, dt_anomes, nu_cpffunc, nu_matricula, cd_orgao, cd_unidorcamentaria, sq_setor, sq_almoxarifado, tp_situacao, fl_baixaautomatica)
-                         VALUES ('" + CNPJ + "', '" + ANO + "', 9601, '" + hoje + "', '" + DateTime.Today.ToString("yyyyMM") + @"', '11144477735', '9002', '090001', '090101', 910, 9501, '2', 0);
+            Executar(@"INSERT INTO Requisicao (nu_cnpj, dt_ano, sq_requisicao, dt_requisicao, dt_anomes, nu_cpffunc, nu_matricula, cd_orgao, cd_unidorcamentaria, sq_setor, sq_almoxarifado, tp_situacao, fl_baixaautomatica, nu_cpfusuariocriacao)
+                         VALUES ('" + CNPJ + "', '" + ANO + "', 9601, '" + hoje + "', '" + DateTime.Today.ToString("yyyyMM") + @"', '11144477735', '9002', '090001', '090101', 910, 9501, '2', 0, '00000000191');
                        INSERT INTO Item_requisicao (nu_cnpj, dt_ano, sq_requisicao, sq_produto, qt_produto, qt_aprovado) VALUES ('" + CNPJ + "', '" + ANO + @"', 9601, 9501, 12, 12);
                        INSERT INTO Movimentacao_produto (nu_cnpj, dt_ano, sq_almoxarifado, nu_lote, sq_produto, dt_movimentacao, qt_inventario, vl_inventario, qt_estoque, vl_medio)
                          VALUES ('" + CNPJ + "', '" + ANO + "', 9501, '0', 9501, '" + ANO + "-01-01', 50, 1025, 50, 20.5);");
         }
 
-        private static decimal Estoque()
+        private static decimal Estoque(int almoxarifado = 9501)
         {
-            return Convert.ToDecimal(Valor("SELECT ix_estoque_produto('" + CNPJ + "', '" + ANO + "', 9501, 9501, NULL)"));
+            return Convert.ToDecimal(Valor("SELECT ix_estoque_produto('" + CNPJ + "', '" + ANO + "', " + almoxarifado + ", 9501, NULL)"));
         }
 
         [Fact]
@@ -233,6 +233,203 @@ namespace Contabilis.Tests
                 finally
                 {
                     Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+            [Fact]
+        public void AprovacaoRequisicao_PendenteAprovadaComOPedido_TermoDeSeparacaoImpresso()
+        {
+            RequisicaoAutorizada();
+            Executar("UPDATE Requisicao SET tp_situacao = '1' WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601; UPDATE Item_requisicao SET qt_aprovado = 0 WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601;");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmAprovacaoRequisicao tela = Abrir(new frmAprovacaoRequisicao());
+                try
+                {
+                    Assert.True(1 == Controle<DataGridView>(tela, "gvEmAnalise").Rows.Count, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItensEmAnalise").Rows.Count);
+                    // sem quantidade aprovada a requisição não é aprovada
+                    Controle<CheckBox>(tela, "chkTodosEmAnalise").Checked = true;
+                    Clicar(tela, "btnAprovar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("possui quantidade aprovada maior que zero"));
+                    Assert.Equal("1", Valor("SELECT tp_situacao FROM Requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601").ToString());
+
+                    Clicar(tela, "btnPermitirTodos");
+                    Clicar(tela, "btnAprovar");
+                    Assert.Equal("2", Valor("SELECT tp_situacao FROM Requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601").ToString());
+                    Assert.Equal(12m, Convert.ToDecimal(Valor("SELECT qt_aprovado FROM Item_requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601")));
+                    Processar(100);
+                    Assert.True(0 == Controle<DataGridView>(tela, "gvEmAnalise").Rows.Count, string.Join(" | ", mensagens.Lidas));
+
+                    TabControl abas = Controle<TabControl>(tela, "tabAprovReq");
+                    abas.SelectedTab = Controle<TabPage>(tela, "tabAprovada");
+                    Processar(100);
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvAprovada").Rows.Count);
+                    Controle<CheckBox>(tela, "chkTodosAprovada").Checked = true;
+                    Clicar(tela, "btnImprimirSD");
+                    string termo = RelatorioAberto();
+                    Assert.Contains("Termo de Separação de Material", termo);
+                    Assert.Contains("Resma de papel (teste)", termo);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+            [Fact]
+        public void TransferenciaAlmoxarifado_DaOrigemParaODestino_MoveOEstoqueEExcluidaDesfaz()
+        {
+            RequisicaoAutorizada();
+            Executar("DELETE FROM Item_transferencia_almoxarifado WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Transferencia_almoxarifado WHERE nu_cnpj = '" + CNPJ + "';");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadTransferenciaAlmoxarifado tela = Abrir(new frmCadTransferenciaAlmoxarifado());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "txtMotivo", "Abastecer o anexo");
+                    Texto(tela, "dlAlmoxarifadoOrigem", "9501");
+                    Texto(tela, "dlAlmoxarifadoDestino", "9502");
+                    Texto(tela, "dlProduto", "9501");
+                    Assert.True("Resma de papel (teste)" == Controle<DataList>(tela, "dlProduto").SelectedText, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "mskQuantidade", "60");
+                    Clicar(tela, "btnAdicionar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("maior que o estoque do lote"));
+                    Texto(tela, "mskQuantidade", "20");
+                    Clicar(tela, "btnAdicionar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                    Clicar(tela, "btnGravar");
+                    Assert.True(30m == Estoque(9501), string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(20m, Estoque(9502));
+
+                    Clicar(tela, "btnConsultar");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                    Clicar(tela, "btnImprimir");
+                    Assert.Contains("Almoxarifado Anexo (teste)", RelatorioAberto());
+                    Clicar(tela, "btnExcluir");
+                    Assert.Equal(50m, Estoque(9501));
+                    Assert.Equal(0m, Estoque(9502));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+            /// <summary>
+        /// A entrada do estoque pelo inventário: a tela do item (frmCadItemInventario, aberta em diálogo) preenchida e
+        /// confirmada, o item listado e o estoque do almoxarifado com a quantidade contada; removido, o estoque volta.
+        /// </summary>
+        [Fact]
+        public void Inventario_ItemContado_EntraNoEstoqueERemovidoSai()
+        {
+            AlmoxarifadoBasico();
+            LimparRequisicoes();
+            Executar("DELETE FROM Item_inventario WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Inventario WHERE nu_cnpj = '" + CNPJ + "';");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            using (Timer dialogo = new Timer { Interval = 100 })
+            {
+                dialogo.Tick += delegate
+                {
+                    Form item = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is frmCadItemInventario && f.Visible);
+                    if (item == null) return;
+                    dialogo.Stop();
+                    DataList produto = Controle<DataList>(item, "dlProduto");
+                    produto.SelectedValue = "9501";
+                    produto.AfterSelect();
+                    Controle<Control>(item, "txtQtd").Text = "30";
+                    Controle<Control>(item, "mskValorUnit").Text = "4,50";
+                    Controle<Button>(item, "btnConfirmar").PerformClick();
+                };
+                frmCadInventario tela = Abrir(new frmCadInventario());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlAlmoxarifado", "9502");
+                    Texto(tela, "mskDataInventario", "02/01/" + ANO);
+                    dialogo.Start();
+                    Clicar(tela, "btnAdicionarItem");
+                    Assert.True(1 == Controle<DataGridView>(tela, "gvItem").Rows.Count, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(30m, Estoque(9502));
+                    Assert.Equal(new DateTime(int.Parse(ANO), 1, 2), Convert.ToDateTime(Valor("SELECT dt_inventario FROM Inventario WHERE nu_cnpj = '" + CNPJ + "' AND sq_almoxarifado = 9502")));
+                    Assert.Equal(4.5m, Convert.ToDecimal(Valor("SELECT vl_medio FROM Movimentacao_produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_almoxarifado = 9502 AND sq_produto = 9501")));
+
+                    Clicar(tela, "btnImprimir");
+                    Assert.Contains("Resma de papel (teste)", RelatorioAberto());
+                    Clicar(tela, "btnRemoverItem");
+                    Assert.Equal(0, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                    Assert.Equal(0m, Estoque(9502));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+            /// <summary>
+        /// O fechamento do mês do almoxarifado: o mapa do estoque do mês (o saldo do inventário menos a baixa) e o
+        /// check list; o estoque negativo impede o encerramento; sem ele, o mês fica encerrado nos parâmetros.
+        /// </summary>
+        [Fact]
+        public void EncerramentoMes_ComOMapaDoEstoque_MesEncerradoSemEstoqueNegativo()
+        {
+            RequisicaoAutorizada();
+            string mes = DateTime.Today.ToString("MM"), anterior = (DateTime.Today.Month - 1).ToString("00");
+            Executar(@"CALL pd_Almoxarifado_InserirBaixaRequisicao('" + CNPJ + "', '" + ANO + "', 9601, 9501, '" + DateTime.Today.ToString("yyyy-MM-dd") + "', NULL, NULL, NULL, '" + ANO + mes + @"');
+                       CALL pi_baixa_requisicao_baixa_item_requisicao('" + CNPJ + "', '" + ANO + @"', 9601, 9501, '0', 9501, 12);
+                       UPDATE Requisicao SET tp_situacao = '5' WHERE nu_cnpj = '" + CNPJ + @"' AND sq_requisicao = 9601;
+                       UPDATE Parametros SET dt_mesalmoxarifado = '" + anterior + "' WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmMapaEstoque mapa = Abrir(new frmMapaEstoque());
+                try
+                {
+                    Texto(mapa, "dlAlmoxarifado", "9501");
+                    Clicar(mapa, "btnGerar");
+                    DataTable linhas = Campo<DataTable>(mapa, "dtMapa");
+                    DataRow resma = linhas.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["sq_produto"]) == 9501);
+                    Assert.Equal(DateTime.Today.Month == 1 ? 0m : 50m, Convert.ToDecimal(resma["qt_anterior"]));
+                    Assert.Equal(12m, Convert.ToDecimal(resma["qt_saida"]));
+                    Assert.Equal(38m, Convert.ToDecimal(resma["qt_estoque"]));
+                    Assert.Equal(779m, Convert.ToDecimal(resma["vl_estoque"]));
+                    Clicar(mapa, "btnImprimir");
+                    Assert.Contains("Mapa do Estoque", RelatorioAberto());
+                }
+                finally
+                {
+                    Fechar(mapa);
+                }
+
+                // um estoque negativo (saída sem estoque no almoxarifado anexo) impede o encerramento
+                Executar("INSERT INTO Movimentacao_produto (nu_cnpj, dt_ano, sq_almoxarifado, nu_lote, sq_produto, dt_movimentacao, qt_requisicao, qt_estoque) VALUES ('" + CNPJ + "', '" + ANO + "', 9502, '0', 9501, '" + DateTime.Today.ToString("yyyy-MM-dd") + "', 5, -5)");
+                frmEncerramentoMesAlmoxarifado fechamento = Abrir(new frmEncerramentoMesAlmoxarifado());
+                try
+                {
+                    Clicar(fechamento, "btnCheckList");
+                    Clicar(fechamento, "btnConfirmar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("inconsistência para o encerramento"));
+                    Assert.Equal(anterior, Valor("SELECT dt_mesalmoxarifado FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'"));
+                    Executar("DELETE FROM Movimentacao_produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_almoxarifado = 9502");
+                    Clicar(fechamento, "btnCheckList");
+                    Clicar(fechamento, "btnConfirmar");
+                    Assert.True(mes == (string)Valor("SELECT dt_mesalmoxarifado FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'"), string.Join(" | ", mensagens.Lidas));
+                }
+                finally
+                {
+                    Executar("UPDATE Parametros SET dt_mesalmoxarifado = '00' WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';");
+                    if (!fechamento.IsDisposed) Fechar(fechamento);
                     Programa.Fechar(principal);
                 }
             }
