@@ -1668,4 +1668,101 @@ BEGIN
    ORDER BY r.tp_restosapagar;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Retenções (frmCadRetencao: ContaContabil.GravarRetencao, ConsultarRetencao, ExcluirCompleto) — a conta contábil de
+-- retenção, filha de uma conta superior, com o banco, a agência e a conta corrente onde a retenção é recolhida, o
+-- CNPJ do recebedor e a receita (ISS/IRRF) que ela gera.
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Grava a conta de retenção: na inclusão (cd_contacontabil vazio) o código é o da próxima filha da conta superior (o
+-- código da superior sem os zeros finais mais dois dígitos, completado com zeros até o tamanho dela) e volta em
+-- cd_contacontabil; na alteração grava os dados da conta dada.
+DROP PROCEDURE IF EXISTS pd_GeraContaContabilRetencao$$
+CREATE PROCEDURE pd_GeraContaContabilRetencao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nm_contacontabil VARCHAR(255),
+  IN cd_contasuperior VARCHAR(60), IN nu_sequencialtc VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_bancoRetencao VARCHAR(60),
+  IN cd_agenciaRetencao VARCHAR(60), IN nu_contaCorrenteRetencao VARCHAR(60), INOUT cd_contacontabil VARCHAR(140),
+  IN nu_cnpjRetencao VARCHAR(30), IN cd_itemReceita VARCHAR(60))
+BEGIN
+  DECLARE v_prefixo VARCHAR(60);
+  DECLARE v_proximo INT;
+  IF IFNULL(cd_contacontabil, '') = '' THEN
+    SET v_prefixo = TRIM(TRAILING '0' FROM cd_contasuperior);
+    SELECT IFNULL(MAX(CAST(SUBSTRING(c.cd_contacontabil, CHAR_LENGTH(v_prefixo) + 1, 2) AS UNSIGNED)), 0) + 1 INTO v_proximo
+      FROM Conta_contabil c
+     WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contasuperior = cd_contasuperior
+       AND c.cd_contacontabil LIKE CONCAT(v_prefixo, '%');
+    SET cd_contacontabil = RPAD(CONCAT(v_prefixo, LPAD(v_proximo, 2, '0')), CHAR_LENGTH(cd_contasuperior), '0');
+    INSERT INTO Conta_contabil (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, cd_contasuperior, nu_sequencialtc, sg_uf, fl_recebelanc,
+                                fl_retencao, cd_bancoretencao, cd_agenciaretencao, nu_contacorrenteretencao, nu_cnpjretencao, cd_itemreceita, dt_anomes)
+    VALUES (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, cd_contasuperior, nu_sequencialtc, sg_uf, 'S',
+            1, NULLIF(cd_bancoRetencao, ''), NULLIF(cd_agenciaRetencao, ''), NULLIF(nu_contaCorrenteRetencao, ''), NULLIF(nu_cnpjRetencao, ''),
+            NULLIF(cd_itemReceita, ''), CONCAT(dt_ano, '01'));
+    UPDATE Conta_contabil s SET s.fl_recebelanc = 'N'
+     WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.cd_contacontabil = cd_contasuperior;
+  ELSE
+    UPDATE Conta_contabil c SET c.nm_contacontabil = nm_contacontabil, c.nu_sequencialtc = nu_sequencialtc, c.fl_retencao = 1,
+           c.cd_bancoretencao = NULLIF(cd_bancoRetencao, ''), c.cd_agenciaretencao = NULLIF(cd_agenciaRetencao, ''),
+           c.nu_contacorrenteretencao = NULLIF(nu_contaCorrenteRetencao, ''), c.nu_cnpjretencao = NULLIF(nu_cnpjRetencao, ''),
+           c.cd_itemreceita = NULLIF(cd_itemReceita, '')
+     WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = cd_contacontabil;
+  END IF;
+END$$
+
+-- Contas de retenção do exercício (as que a busca acha pelo código ou nome), com o nome da superior, do TC, do banco,
+-- da agência, da conta corrente e da receita.
+DROP PROCEDURE IF EXISTS pd_ConsConta_contabil_retencao$$
+CREATE PROCEDURE pd_ConsConta_contabil_retencao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT c.cd_contacontabil AS cd_ContaContabil, c.nm_contacontabil AS nm_ContaContabil, c.cd_contasuperior AS cd_contaSuperior,
+         c.nu_sequencialtc AS nu_sequencialTC, s.nm_contacontabil AS nm_contaSupeior, e.nm_contatc AS nm_contaTC,
+         c.cd_bancoretencao AS cd_bancoRetencao, b.nm_banco AS nm_bancoRetencao, c.cd_agenciaretencao AS cd_agenciaRetencao,
+         a.nm_agencia, c.nu_contacorrenteretencao AS nu_contaCorrenteRetencao, cc.nm_conta, c.nu_cnpjretencao AS nu_cnpjRetencao,
+         c.cd_itemreceita AS cd_itemReceita, i.nm_itemreceita
+    FROM Conta_contabil c
+    LEFT JOIN Conta_contabil s ON s.nu_cnpj = c.nu_cnpj AND s.dt_ano = c.dt_ano AND s.cd_contacontabil = c.cd_contasuperior
+    LEFT JOIN Elenco_conta_tc e ON e.sg_uf = c.sg_uf AND e.nu_sequencialtc = c.nu_sequencialtc
+    LEFT JOIN Banco b ON b.cd_banco = c.cd_bancoretencao
+    LEFT JOIN Agencia a ON a.nu_cnpj = c.nu_cnpj AND a.cd_banco = c.cd_bancoretencao AND a.cd_agencia = c.cd_agenciaretencao
+    LEFT JOIN Conta_corrente cc ON cc.nu_cnpj = c.nu_cnpj AND cc.cd_banco = c.cd_bancoretencao AND cc.cd_agencia = c.cd_agenciaretencao
+                               AND cc.nu_contacorrente = c.nu_contacorrenteretencao
+    LEFT JOIN Item_receita i ON i.nu_cnpj = c.nu_cnpj AND i.dt_ano = c.dt_ano AND i.cd_itemreceita = c.cd_itemreceita
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.fl_retencao = 1
+     AND (IFNULL(busca, '') = '' OR c.cd_contacontabil LIKE CONCAT(busca, '%') OR c.nm_contacontabil LIKE CONCAT('%', busca, '%'))
+   ORDER BY c.cd_contacontabil;
+END$$
+
+-- Exclui a conta contábil; a superior volta a receber lançamentos quando fica sem filhas.
+DROP PROCEDURE IF EXISTS pd_ExcluirContaContabil$$
+CREATE PROCEDURE pd_ExcluirContaContabil(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contacontabil VARCHAR(140))
+BEGIN
+  DECLARE v_superior VARCHAR(60);
+  DECLARE v_filhas INT;
+  SELECT c.cd_contasuperior INTO v_superior FROM Conta_contabil c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = cd_contacontabil;
+  DELETE c FROM Conta_contabil c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = cd_contacontabil;
+  SELECT COUNT(*) INTO v_filhas FROM Conta_contabil f WHERE f.nu_cnpj = nu_cnpj AND f.dt_ano = dt_ano AND f.cd_contasuperior = v_superior;
+  IF v_filhas = 0 THEN
+    UPDATE Conta_contabil s SET s.fl_recebelanc = 'S'
+     WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.cd_contacontabil = v_superior;
+  END IF;
+END$$
+
+-- Replica a conta contábil gravada nas unidades gestoras que têm esta como superior (os fundos), no mesmo exercício:
+-- a cópia de cada fundo é trocada pela conta como ela está agora.
+DROP PROCEDURE IF EXISTS pd_ReplicarContaContabilParaFundos$$
+CREATE PROCEDURE pd_ReplicarContaContabilParaFundos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contaContabil VARCHAR(140),
+  IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60), IN nu_contaCorrente VARCHAR(60))
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_conta_fundo;
+  CREATE TEMPORARY TABLE tmp_conta_fundo AS
+    SELECT u.nu_cnpj AS nu_cnpjfundo, c.* FROM Conta_contabil c
+      JOIN Unid_gestora u ON u.nu_cnpjsuperior = c.nu_cnpj AND u.nu_cnpj <> c.nu_cnpj
+     WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = cd_contaContabil;
+  UPDATE tmp_conta_fundo t SET t.nu_cnpj = t.nu_cnpjfundo;
+  ALTER TABLE tmp_conta_fundo DROP COLUMN nu_cnpjfundo;
+  DELETE c FROM Conta_contabil c JOIN tmp_conta_fundo t ON t.nu_cnpj = c.nu_cnpj AND t.dt_ano = c.dt_ano AND t.cd_contacontabil = c.cd_contacontabil;
+  INSERT INTO Conta_contabil SELECT t.* FROM tmp_conta_fundo t;
+  DROP TEMPORARY TABLE tmp_conta_fundo;
+END$$
+
 DELIMITER ;

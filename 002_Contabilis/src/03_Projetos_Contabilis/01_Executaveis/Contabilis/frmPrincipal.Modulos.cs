@@ -508,5 +508,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadFeriado());
         }
+
+        private void btnRetencao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRetencao());
+        }
     }
 }

@@ -121,11 +121,6 @@ namespace Contabilis
 
         #endregion
 
-        private void btnRetencao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRetencao());
-        }
-
         public void AtualizaParametrosThread()
         {
             fl_thread = true;
