@@ -1765,4 +1765,113 @@ BEGIN
   DROP TEMPORARY TABLE tmp_conta_fundo;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Movimentação financeira (frmCadMovFinanceira, e frmCadRepasseFinanceiro pela mesma classe MovimentacaoBancaria):
+-- tp_operacao 1 receita extra, 2 despesa extra, 3 transferência entre contas bancárias, 5/6 repasse concedido/recebido;
+-- os itens (Item_movimentacao_bancaria) levam cada conta com a natureza D ou C.
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Grava o cabeçalho da movimentação com o próximo sq_movimentacao da unidade e do ano (volta em sq_movimentacao).
+DROP PROCEDURE IF EXISTS pd_InsMovimentacaoBancaria$$
+CREATE PROCEDURE pd_InsMovimentacaoBancaria(OUT sq_movimentacao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60),
+  IN dt_movimentacao DATETIME, IN tp_operacao VARCHAR(20), IN fl_restosapagar TINYINT(1), IN ds_movimentacao TEXT, IN nu_cnpjcpffornecredor VARCHAR(30),
+  IN dt_anomes VARCHAR(20), IN cd_centroCusto VARCHAR(20), IN nu_cnpjGerador VARCHAR(30), IN sq_movimentacaoGerador INT, IN vl_retido DECIMAL(18,2),
+  IN vl_retidoativo DECIMAL(18,2), IN fl_pagamentoRetencaoLiquidacao DOUBLE, IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60),
+  IN nu_tipooperacao VARCHAR(20), IN nu_contacorrente VARCHAR(60), IN sq_notapag INT)
+BEGIN
+  SELECT IFNULL(MAX(t.sq_movimentacao), 0) + 1 INTO sq_movimentacao FROM Movimentacao_bancaria t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Movimentacao_bancaria (sq_movimentacao, nu_cnpj, dt_ano, nu_processo, dt_movimentacao, tp_operacao, fl_restosapagar, ds_movimentacao,
+    nu_cnpjcpffornecredor, dt_anomes, cd_centrocusto, nu_cnpjgerador, sq_movimentacaogerador, vl_retido, vl_retidoativo, fl_pagamentoretencaoliquidacao,
+    cd_banco, cd_agencia, nu_tipooperacao, nu_contacorrente, sq_notapag)
+  VALUES (sq_movimentacao, nu_cnpj, dt_ano, nu_processo, dt_movimentacao, tp_operacao, IFNULL(fl_restosapagar, 0), ds_movimentacao,
+    NULLIF(nu_cnpjcpffornecredor, ''), dt_anomes, CAST(NULLIF(cd_centroCusto, '') AS SIGNED), NULLIF(nu_cnpjGerador, ''), NULLIF(sq_movimentacaoGerador, 0),
+    vl_retido, vl_retidoativo, fl_pagamentoRetencaoLiquidacao, NULLIF(cd_banco, ''), NULLIF(cd_agencia, ''), NULLIF(nu_tipooperacao, ''),
+    NULLIF(nu_contacorrente, ''), NULLIF(sq_notapag, 0));
+END$$
+
+-- Movimentações do exercício (a consulta da tela): as de repasse (fl_repasse) ou as de receita/despesa extra e
+-- transferência, achadas pelo processo, descrição ou credor, com o valor (a soma dos débitos).
+DROP PROCEDURE IF EXISTS pd_ConsMovimentacao_bancaria$$
+CREATE PROCEDURE pd_ConsMovimentacao_bancaria(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_repasse VARCHAR(10))
+BEGIN
+  SELECT m.sq_movimentacao AS sq_movimentacao, m.nu_processo, m.dt_movimentacao, m.tp_operacao,
+         CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' WHEN '3' THEN 'Transferência'
+                            WHEN '5' THEN 'Repasse Concedido' WHEN '6' THEN 'Repasse Recebido' ELSE m.tp_operacao END AS nm_operacao,
+         m.ds_movimentacao, m.nu_cnpjcpffornecredor, f.nm_fornecredor, m.cd_centrocusto AS cd_centroCusto, c.nm_centrocusto AS nm_centroCusto,
+         m.dt_anomes, m.nu_cnpjgerador, NULL AS nm_unidGestoraGerador,
+         (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
+           WHERE i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao AND i.fl_natureza = 'D') AS vl_movimentacao
+    FROM Movimentacao_bancaria m
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = m.nu_cnpj AND f.nu_cnpjcpffornecredor = m.nu_cnpjcpffornecredor
+    LEFT JOIN Centro_custo c ON c.nu_cnpj = m.nu_cnpj AND c.cd_centrocusto = m.cd_centrocusto
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano
+     AND IF(IFNULL(fl_repasse, '') IN ('1', 'True', 'true'), m.tp_operacao IN ('5', '6'), m.tp_operacao IN ('1', '2', '3'))
+     AND (IFNULL(busca, '') = '' OR m.nu_processo LIKE CONCAT(busca, '%') OR m.ds_movimentacao LIKE CONCAT('%', busca, '%')
+          OR f.nm_fornecredor LIKE CONCAT('%', busca, '%'))
+   ORDER BY m.dt_movimentacao, m.nu_processo;
+END$$
+
+-- Itens da movimentação, com o nome da conta, da fonte, o código TC e o banco, agência e conta corrente da conta.
+DROP PROCEDURE IF EXISTS pd_ConsItemMovimentacaoBancaria$$
+CREATE PROCEDURE pd_ConsItemMovimentacaoBancaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_movimentacao INT)
+BEGIN
+  SELECT i.sq_itemmovimentacao, i.cd_contacontabil AS cd_ContaContabil, c.nm_contacontabil AS nm_ContaContabil, c.nu_sequencialtc AS nu_sequencialTC,
+         i.vl_movimentacao AS vl_Movimentacao, i.tp_docpagamento AS tp_docPagamento, i.nu_documento, i.dt_anoempenho AS dt_anoEmpenho,
+         i.nu_empenho, i.tp_restosapagar AS tp_RestosApagar, i.nu_liquidacao, i.fl_natureza, i.sg_uf, i.cd_fonterecurso AS cd_fonteRecurso,
+         i.cd_itemreceita AS cd_itemReceita, NULL AS sq_guiaRecolhimento, NULL AS nu_processoReceita, c.cd_banco, c.cd_agencia,
+         c.nu_contacorrente AS nu_contaCorrente, fr.nm_fonterecurso AS nm_fonteRecurso, c.cd_banco AS cd_bancoBancario,
+         c.cd_agencia AS cd_agenciaBancario, c.nu_contacorrente AS nu_contaCorrenteBancario
+    FROM Item_movimentacao_bancaria i
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = i.nu_cnpj AND c.dt_ano = i.dt_ano AND c.cd_contacontabil = i.cd_contacontabil
+    LEFT JOIN Fonte_recurso fr ON fr.sg_uf = i.sg_uf AND fr.cd_fonterecurso = i.cd_fonterecurso
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_movimentacao = sq_movimentacao
+   ORDER BY i.sq_itemmovimentacao;
+END$$
+
+-- Exclui a movimentação e os seus itens.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ExcluirMovimentacaoBancariaCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ExcluirMovimentacaoBancariaCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_movimentacao INT)
+BEGIN
+  DELETE i FROM Item_movimentacao_bancaria i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_movimentacao = sq_movimentacao;
+  DELETE m FROM Movimentacao_bancaria m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_movimentacao = sq_movimentacao;
+END$$
+
+-- Exclui os itens da movimentação (a alteração grava-os de novo).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ExcluirItemMovimentacaoBancariaCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ExcluirItemMovimentacaoBancariaCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_movimentacao INT)
+BEGIN
+  DELETE i FROM Item_movimentacao_bancaria i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_movimentacao = sq_movimentacao;
+END$$
+
+-- Saldo da conta de despesa extra (da fonte, se dada) até o mês: créditos menos débitos das movimentações.
+DROP PROCEDURE IF EXISTS pd_ObterSaldoDespesaExtra$$
+CREATE PROCEDURE pd_ObterSaldoDespesaExtra(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN cd_contaContabil VARCHAR(140),
+  IN cd_fonteRecurso VARCHAR(60))
+BEGIN
+  SELECT IFNULL(SUM(IF(i.fl_natureza = 'C', i.vl_movimentacao, -i.vl_movimentacao)), 0) AS vl_saldo
+    FROM Item_movimentacao_bancaria i
+    JOIN Movimentacao_bancaria m ON m.nu_cnpj = i.nu_cnpj AND m.dt_ano = i.dt_ano AND m.sq_movimentacao = i.sq_movimentacao
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_contacontabil = cd_contaContabil
+     AND (IFNULL(cd_fonteRecurso, '') = '' OR i.cd_fonterecurso = cd_fonteRecurso)
+     AND (IFNULL(dt_anoMes, '') = '' OR m.dt_anomes <= dt_anoMes);
+END$$
+
+-- A movimentação financeira impressa (relCadMovFinanceira.frx): um registro por conta movimentada, com o cabeçalho.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelCadMovFinanceira$$
+CREATE PROCEDURE pd_Contabilidade_RelCadMovFinanceira(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60))
+BEGIN
+  SELECT m.nu_processo, DATE_FORMAT(m.dt_movimentacao, '%d/%m/%Y') AS dt_movimentacao,
+         CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' WHEN '3' THEN 'Transferência'
+                            WHEN '5' THEN 'Repasse Concedido' WHEN '6' THEN 'Repasse Recebido' ELSE m.tp_operacao END AS nm_operacao,
+         m.ds_movimentacao, f.nm_fornecredor, i.fl_natureza, i.cd_contacontabil, c.nm_contacontabil, i.cd_fonterecurso,
+         t.nm_tipodocpagamento, i.nu_documento, FORMAT(i.vl_movimentacao, 2, 'pt_BR') AS vl_movimentacao
+    FROM Movimentacao_bancaria m
+    JOIN Item_movimentacao_bancaria i ON i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = i.nu_cnpj AND c.dt_ano = i.dt_ano AND c.cd_contacontabil = i.cd_contacontabil
+    LEFT JOIN Tipo_doc_pagamento t ON t.tp_docpagamento = i.tp_docpagamento
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = m.nu_cnpj AND f.nu_cnpjcpffornecredor = m.nu_cnpjcpffornecredor
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.nu_processo = nu_processo
+   ORDER BY i.sq_itemmovimentacao;
+END$$
+
 DELIMITER ;

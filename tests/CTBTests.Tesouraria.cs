@@ -61,5 +61,64 @@ namespace Contabilis.Tests
         }
 
         #endregion
+            #region Movimentação financeira
+
+        [Fact]
+        public void MovimentacaoFinanceira_TransferenciaEntreContasBancarias_GravadaEncontradaImpressaEExcluida()
+        {
+            MesAberto(1);
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            Contas("111110281|Banco do Brasil c/c 4521-7|91111", "111110282|Caixa Econômica c/c 3310-2|91111");
+            Executar("DELETE i FROM Item_movimentacao_bancaria i JOIN Movimentacao_bancaria m ON m.nu_cnpj = i.nu_cnpj AND m.dt_ano = i.dt_ano AND m.sq_movimentacao = i.sq_movimentacao " +
+                     "WHERE m." + ug.Replace(" AND dt_ano", " AND m.dt_ano") + " AND m.ds_movimentacao LIKE 'Aplicação do FPM%'; DELETE FROM Movimentacao_bancaria WHERE " + ug + " AND ds_movimentacao LIKE 'Aplicação do FPM%'");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadMovFinanceira tela = AbrirPeloBotao<frmCadMovFinanceira>("btnMovFinanceira_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskData", "15/01/" + ANO);
+                    Controle<ComboBox>(tela, "cbbOperacao").SelectedIndex = 2;
+                    Texto(tela, "txtDescricao", "Aplicação do FPM na conta da Caixa");
+                    Texto(tela, "dlContaOrigem", "111110281");
+                    Texto(tela, "dlContaDestino", "111110282");
+                    Controle<ComboBox>(tela, "cbbTipoDocTransf").SelectedValue = "05";
+                    Texto(tela, "mskDocTranf", "778");
+                    Texto(tela, "mskValorTransf", "2.500,00");
+                    Clicar(tela, "btnAdicionar");
+                    Assert.True(2 == Controle<DataGridView>(tela, "gridViewItem").Rows.Count, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("0,00", Controle<TextBox>(tela, "mskDiferenca").Text);
+                    Clicar(tela, "btnGravar");
+
+                    DataTable movimento = Consulta("SELECT * FROM Movimentacao_bancaria WHERE " + ug + " AND ds_movimentacao = 'Aplicação do FPM na conta da Caixa'");
+                    Assert.True(movimento.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("3", movimento.Rows[0]["tp_operacao"]);
+                    string sq = movimento.Rows[0]["sq_movimentacao"].ToString();
+                    DataTable itens = Consulta("SELECT * FROM Item_movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = " + sq + " ORDER BY fl_natureza");
+                    Assert.Equal(new[] { "C 111110282 2500.00", "D 111110281 2500.00" },
+                                 itens.Rows.Cast<DataRow>().Select(r => r["fl_natureza"] + " " + r["cd_contacontabil"] + " " + ((decimal)r["vl_movimentacao"]).ToString(System.Globalization.CultureInfo.InvariantCulture)).ToArray());
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Aplicação do FPM");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("Aplicação do FPM na conta da Caixa" == Controle<TextBox>(tela, "txtDescricao").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(2, Controle<DataGridView>(tela, "gridViewItem").Rows.Count);
+                    Assert.Equal("2.500,00", Controle<TextBox>(tela, "mskDebito").Text);
+
+                    Clicar(tela, "btnImprimir");
+                    string nota = RelatorioAberto();
+                    Assert.Contains("Transferência", nota);
+                    Assert.Contains("Caixa Econômica c/c 3310-2", nota);
+
+                    Clicar(tela, "btnExcluir");
+                    Assert.Equal(0L, Valor("SELECT COUNT(*) FROM Item_movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = " + sq));
+                }
+                finally { Fechar(tela); }
+            }
+        }
+
+        #endregion
     }
 }

@@ -199,6 +199,12 @@ namespace Contabilis {
 			}
 		}
 
+		private void btnMovFinanceira_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				formulario.Show(new frmCadMovFinanceira());
+			}
+		}
+
 		private void btnRPInscricao_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				if (tp_UnidGestora != "005") {

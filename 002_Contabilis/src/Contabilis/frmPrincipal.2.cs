@@ -102,11 +102,6 @@ namespace Contabilis {
 				else formulario.Show(new frmCadIncorporacao());
 		}
 
-		private void btnMovFinanceira_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				formulario.Show(new frmCadMovFinanceira());
-			}
-		}
 
 #endregion
 	}

@@ -169,7 +169,13 @@ namespace _ixvivex.Tauro.Components
         /// Controles que devem estar preenchidos antes de abrir a lista.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public List<RequiredControl> RequiredControlsOnBeforeShow { get; private set; }
+        // atribuir null esvazia a lista (frmCadMovFinanceira limpa-a assim antes de acrescentar os requeridos da página)
+        private List<RequiredControl> requiredControlsOnBeforeShow;
+        public List<RequiredControl> RequiredControlsOnBeforeShow
+        {
+            get { return requiredControlsOnBeforeShow; }
+            set { requiredControlsOnBeforeShow = value ?? new List<RequiredControl>(); }
+        }
 
         /// <summary>
         /// Linhas escolhidas (uma, ou várias com MultiSelect).
