@@ -1874,4 +1874,85 @@ BEGIN
    ORDER BY i.sq_itemmovimentacao;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Anulação de movimentação financeira (frmCadAnulacaoMovimentacaoFinanceira: AnulacaoMovimentacao)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Valor que resta anular da movimentação (a soma dos débitos menos o já anulado).
+DROP FUNCTION IF EXISTS ix_movSaldoAnular$$
+CREATE FUNCTION ix_movSaldoAnular(p_cnpj VARCHAR(20), p_ano VARCHAR(20), p_sq INT) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  RETURN (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
+           WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.sq_movimentacao = p_sq AND i.fl_natureza = 'D')
+       - (SELECT IFNULL(SUM(a.vl_anulacao), 0) FROM Anulacao_movimentacao a
+           WHERE a.nu_cnpj = p_cnpj AND a.dt_ano = p_ano AND a.sq_movimentacao = p_sq);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Anulacao_movimentacao$$
+CREATE PROCEDURE pi_Anulacao_movimentacao(OUT sq_anulacaomov INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_movimentacao INT,
+  IN nu_processo VARCHAR(60), IN dt_anulacao DATETIME, IN vl_anulacao DECIMAL(18,2), IN ds_motivo TEXT, IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_anulacaomov), 0) + 1 INTO sq_anulacaomov FROM Anulacao_movimentacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Anulacao_movimentacao (sq_anulacaomov, nu_cnpj, dt_ano, sq_movimentacao, nu_processo, dt_anulacao, vl_anulacao, ds_motivo, dt_anomes)
+  VALUES (sq_anulacaomov, nu_cnpj, dt_ano, sq_movimentacao, nu_processo, dt_anulacao, vl_anulacao, ds_motivo, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Anulacao_movimentacao$$
+CREATE PROCEDURE pe_Anulacao_movimentacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_anulacaomov INT)
+BEGIN
+  DELETE a FROM Anulacao_movimentacao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_anulacaomov = sq_anulacaomov;
+END$$
+
+-- Movimentações financeiras (receita extra, despesa extra, transferência) com saldo a anular, pelo processo ou descrição.
+DROP PROCEDURE IF EXISTS pd_ConsMovimentacaoAAnular$$
+CREATE PROCEDURE pd_ConsMovimentacaoAAnular(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT m.sq_movimentacao, m.nu_processo, m.dt_movimentacao,
+         CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' ELSE 'Transferência' END AS nm_operacao,
+         m.ds_movimentacao, m.vl_movimentacao, m.vl_saldo
+    FROM (SELECT b.*, (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
+                        WHERE i.nu_cnpj = b.nu_cnpj AND i.dt_ano = b.dt_ano AND i.sq_movimentacao = b.sq_movimentacao AND i.fl_natureza = 'D') AS vl_movimentacao,
+                 ix_movSaldoAnular(b.nu_cnpj, b.dt_ano, b.sq_movimentacao) AS vl_saldo
+            FROM Movimentacao_bancaria b
+           WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND b.tp_operacao IN ('1', '2', '3')) m
+   WHERE m.vl_saldo > 0
+     AND (IFNULL(busca, '') = '' OR m.nu_processo LIKE CONCAT(busca, '%') OR m.ds_movimentacao LIKE CONCAT('%', busca, '%'))
+   ORDER BY m.dt_movimentacao, m.nu_processo;
+END$$
+
+-- Anulações de movimentação do exercício, com a movimentação anulada e o saldo que ela tem a anular.
+DROP PROCEDURE IF EXISTS pd_ConsAnulacao_Movimentacao$$
+CREATE PROCEDURE pd_ConsAnulacao_Movimentacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT a.sq_anulacaomov, a.nu_processo, a.dt_anulacao, a.vl_anulacao, a.ds_motivo, a.sq_movimentacao,
+         m.nu_processo AS nu_processoMovimentacao, m.ds_movimentacao, m.dt_movimentacao,
+         CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' ELSE 'Transferência' END AS nm_operacao,
+         (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
+           WHERE i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao AND i.fl_natureza = 'D') AS vl_movimentacao,
+         ix_movSaldoAnular(m.nu_cnpj, m.dt_ano, m.sq_movimentacao) AS vl_saldo
+    FROM Anulacao_movimentacao a
+    JOIN Movimentacao_bancaria m ON m.nu_cnpj = a.nu_cnpj AND m.dt_ano = a.dt_ano AND m.sq_movimentacao = a.sq_movimentacao
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+     AND (IFNULL(busca, '') = '' OR a.nu_processo LIKE CONCAT(busca, '%') OR m.nu_processo LIKE CONCAT(busca, '%')
+          OR a.ds_motivo LIKE CONCAT('%', busca, '%') OR m.ds_movimentacao LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.dt_anulacao, a.nu_processo;
+END$$
+
+-- A nota de anulação impressa (relNotaAnulacaoMovFinanceira.frx): a anulação pelo processo, com a movimentação e as contas dela.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelNotaAnulacaoMovFinanceira$$
+CREATE PROCEDURE pd_Contabilidade_RelNotaAnulacaoMovFinanceira(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60))
+BEGIN
+  SELECT a.nu_processo, DATE_FORMAT(a.dt_anulacao, '%d/%m/%Y') AS dt_anulacao, FORMAT(a.vl_anulacao, 2, 'pt_BR') AS vl_anulacao, a.ds_motivo,
+         m.nu_processo AS nu_processoMovimentacao, DATE_FORMAT(m.dt_movimentacao, '%d/%m/%Y') AS dt_movimentacao, m.ds_movimentacao,
+         CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' ELSE 'Transferência' END AS nm_operacao,
+         i.fl_natureza, i.cd_contacontabil, c.nm_contacontabil
+    FROM Anulacao_movimentacao a
+    JOIN Movimentacao_bancaria m ON m.nu_cnpj = a.nu_cnpj AND m.dt_ano = a.dt_ano AND m.sq_movimentacao = a.sq_movimentacao
+    JOIN Item_movimentacao_bancaria i ON i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = i.nu_cnpj AND c.dt_ano = i.dt_ano AND c.cd_contacontabil = i.cd_contacontabil
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processo
+   ORDER BY i.sq_itemmovimentacao;
+END$$
+
 DELIMITER ;

@@ -119,6 +119,59 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void AnulacaoMovimentacaoFinanceira_ParteDaTransferenciaAnulada_SaldoBaixaEncontradaImpressaEExcluida()
+        {
+            MesAberto(2);
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            Contas("111110281|Banco do Brasil c/c 4521-7|91111", "111110282|Caixa Econômica c/c 3310-2|91111");
+            Executar("DELETE a FROM Anulacao_movimentacao a WHERE a." + ug.Replace(" AND dt_ano", " AND a.dt_ano") + " AND a.sq_movimentacao = 981; " +
+                     "DELETE FROM Item_movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = 981; DELETE FROM Movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = 981; " +
+                     "INSERT INTO Movimentacao_bancaria (sq_movimentacao, nu_cnpj, dt_ano, nu_processo, dt_movimentacao, tp_operacao, ds_movimentacao, dt_anomes) VALUES " +
+                     "(981, '" + CNPJ + "', '" + ANO + "', '9810001', '" + ANO + "-02-03', '3', 'Resgate da aplicação do FUNDEB', '" + ANO + "02'); " +
+                     "INSERT INTO Item_movimentacao_bancaria (nu_cnpj, dt_ano, sq_movimentacao, sq_itemmovimentacao, fl_natureza, cd_contacontabil, vl_movimentacao, tp_docpagamento) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 981, 1, 'D', '111110281', 1800, '05'), ('" + CNPJ + "', '" + ANO + "', 981, 2, 'C', '111110282', 1800, '05')");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAnulacaoMovimentacaoFinanceira tela = AbrirPeloBotao<frmCadAnulacaoMovimentacaoFinanceira>("btnAnulacaoMovFinanceira_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskData", "10/02/" + ANO);
+                    Texto(tela, "dlMovimentacao", "9810001");
+                    Assert.Equal("Transferência", Controle<Label>(tela, "lblOperacao").Text);
+                    Assert.Equal("1.800,00", Controle<TextBox>(tela, "mskSaldo").Text);
+                    Texto(tela, "mskValor", "2.000,00");
+                    Texto(tela, "txtMotivo", "Valor resgatado a maior");
+                    Clicar(tela, "btnGravar");
+                    Assert.Equal(0L, Valor("SELECT COUNT(*) FROM Anulacao_movimentacao WHERE " + ug + " AND sq_movimentacao = 981"));
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("menor ou igual ao Saldo"));
+
+                    Texto(tela, "mskValor", "300,00");
+                    Clicar(tela, "btnGravar");
+                    Assert.True(300m == (decimal)Valor("SELECT vl_anulacao FROM Anulacao_movimentacao WHERE " + ug + " AND sq_movimentacao = 981"), string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(1500m, Valor("SELECT ix_movSaldoAnular('" + CNPJ + "', '" + ANO + "', 981)"));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "9810001");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal("Valor resgatado a maior", Controle<TextBox>(tela, "txtMotivo").Text);
+                    Assert.Equal("1.500,00", Controle<TextBox>(tela, "mskSaldo").Text);
+
+                    Clicar(tela, "btnImprimir");
+                    string nota = RelatorioAberto();
+                    Assert.Contains("Valor anulado: 300,00", nota);
+                    Assert.Contains("Resgate da aplicação do FUNDEB", nota);
+
+                    Clicar(tela, "btnExcluir");
+                    Assert.Equal(0L, Valor("SELECT COUNT(*) FROM Anulacao_movimentacao WHERE " + ug + " AND sq_movimentacao = 981"));
+                }
+                finally { Fechar(tela); }
+            }
+        }
+
         #endregion
     }
 }

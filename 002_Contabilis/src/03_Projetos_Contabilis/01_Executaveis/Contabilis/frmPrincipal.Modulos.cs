@@ -509,6 +509,11 @@ namespace Contabilis {
             formulario.Show(new frmCadFeriado());
         }
 
+        private void btnAnulacaoMovFinanceira_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAnulacaoMovimentacaoFinanceira());
+        }
+
         private void btnRetencao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadRetencao());

@@ -114,10 +114,6 @@ namespace Contabilis
         }
         #region Ribbon Menu Veículos
 
-        private void btnAnulacaoMovFinanceira_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAnulacaoMovimentacaoFinanceira());
-        }
 
         #endregion
 
