@@ -1864,7 +1864,7 @@ BEGIN
          CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' WHEN '3' THEN 'Transferência'
                             WHEN '5' THEN 'Repasse Concedido' WHEN '6' THEN 'Repasse Recebido' ELSE m.tp_operacao END AS nm_operacao,
          m.ds_movimentacao, f.nm_fornecredor, i.fl_natureza, i.cd_contacontabil, c.nm_contacontabil, i.cd_fonterecurso,
-         t.nm_tipodocpagamento, i.nu_documento, FORMAT(i.vl_movimentacao, 2, 'pt_BR') AS vl_movimentacao
+         t.nm_tipodocpagamento, i.nu_documento, i.vl_movimentacao
     FROM Movimentacao_bancaria m
     JOIN Item_movimentacao_bancaria i ON i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao
     LEFT JOIN Conta_contabil c ON c.nu_cnpj = i.nu_cnpj AND c.dt_ano = i.dt_ano AND c.cd_contacontabil = i.cd_contacontabil
@@ -1943,7 +1943,7 @@ END$$
 DROP PROCEDURE IF EXISTS pd_Contabilidade_RelNotaAnulacaoMovFinanceira$$
 CREATE PROCEDURE pd_Contabilidade_RelNotaAnulacaoMovFinanceira(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60))
 BEGIN
-  SELECT a.nu_processo, DATE_FORMAT(a.dt_anulacao, '%d/%m/%Y') AS dt_anulacao, FORMAT(a.vl_anulacao, 2, 'pt_BR') AS vl_anulacao, a.ds_motivo,
+  SELECT a.nu_processo, DATE_FORMAT(a.dt_anulacao, '%d/%m/%Y') AS dt_anulacao, a.vl_anulacao, a.ds_motivo,
          m.nu_processo AS nu_processoMovimentacao, DATE_FORMAT(m.dt_movimentacao, '%d/%m/%Y') AS dt_movimentacao, m.ds_movimentacao,
          CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' ELSE 'Transferência' END AS nm_operacao,
          i.fl_natureza, i.cd_contacontabil, c.nm_contacontabil
@@ -1953,6 +1953,74 @@ BEGIN
     LEFT JOIN Conta_contabil c ON c.nu_cnpj = i.nu_cnpj AND c.dt_ano = i.dt_ano AND c.cd_contacontabil = i.cd_contacontabil
    WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processo
    ORDER BY i.sq_itemmovimentacao;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Cancelamento de restos a pagar (frmCadRestosApagarCancelamento: CancelamentoRestosApagar)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Resumo do RP a cancelar: o credor, o inscrito, o pago (o liquidado, no não processado), o já cancelado e o saldo.
+DROP PROCEDURE IF EXISTS pd_ObterResumoCancelamentoRP$$
+CREATE PROCEDURE pd_ObterResumoCancelamentoRP(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT,
+  IN tp_restosapagar VARCHAR(20))
+BEGIN
+  SELECT x.nm_fornecredor, x.ds_historico, x.vl_inscrito, x.vl_pago, x.vl_cancelado, x.vl_inscrito - x.vl_pago - x.vl_cancelado AS vl_saldo
+    FROM (SELECT f.nm_fornecredor, r.ds_historico,
+                 ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'INS') AS vl_inscrito,
+                 ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, IF(r.tp_restosapagar = '1', 'PAG', 'LIQ')) AS vl_pago,
+                 ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'CAN') AS vl_cancelado
+            FROM Restos_apagar r
+            LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+           WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.dt_anoempenho = dt_anoempenho AND r.nu_empenho = nu_empenho
+             AND r.tp_restosapagar = tp_restosapagar) x;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Cancelamento_restos_apagar$$
+CREATE PROCEDURE pi_Cancelamento_restos_apagar(OUT sq_cancelamentorp INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60),
+  IN tp_restosapagar VARCHAR(20), IN nu_empenho INT, IN dt_anoempenho VARCHAR(20), IN nu_liquidacao INT, IN dt_cancelamento DATETIME,
+  IN vl_cancelamento DECIMAL(18,2), IN ds_motivo TEXT, IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_cancelamentorp), 0) + 1 INTO sq_cancelamentorp FROM Cancelamento_restos_apagar t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Cancelamento_restos_apagar (sq_cancelamentorp, nu_cnpj, dt_ano, nu_processo, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao,
+    dt_cancelamento, vl_cancelamento, ds_motivo, dt_anomes)
+  VALUES (sq_cancelamentorp, nu_cnpj, dt_ano, nu_processo, tp_restosapagar, nu_empenho, dt_anoempenho, NULLIF(nu_liquidacao, 0),
+    dt_cancelamento, vl_cancelamento, ds_motivo, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Cancelamento_restos_apagar$$
+CREATE PROCEDURE pe_Cancelamento_restos_apagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_cancelamentorp INT)
+BEGIN
+  DELETE c FROM Cancelamento_restos_apagar c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.sq_cancelamentorp = sq_cancelamentorp;
+END$$
+
+-- Cancelamentos de RP do exercício, achados pelo processo, empenho, credor ou motivo.
+DROP PROCEDURE IF EXISTS pd_ConsCancelamentoRestosApagar$$
+CREATE PROCEDURE pd_ConsCancelamentoRestosApagar(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT c.sq_cancelamentorp, c.nu_processo, c.dt_cancelamento, c.vl_cancelamento, c.ds_motivo, c.tp_restosapagar,
+         IF(c.tp_restosapagar = '1', 'Processado', 'Não Processado') AS nm_tipoRP, c.dt_anoempenho, c.nu_empenho, f.nm_fornecredor
+    FROM Cancelamento_restos_apagar c
+    LEFT JOIN Restos_apagar r ON r.nu_cnpj = c.nu_cnpj AND r.dt_ano = c.dt_ano AND r.dt_anoempenho = c.dt_anoempenho AND r.nu_empenho = c.nu_empenho
+                             AND r.tp_restosapagar = c.tp_restosapagar
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+     AND (IFNULL(busca, '') = '' OR c.nu_processo LIKE CONCAT(busca, '%') OR CAST(c.nu_empenho AS CHAR) = busca
+          OR f.nm_fornecredor LIKE CONCAT('%', busca, '%') OR c.ds_motivo LIKE CONCAT('%', busca, '%'))
+   ORDER BY c.dt_cancelamento, c.nu_processo;
+END$$
+
+-- A nota de cancelamento impressa (relNotaCancelamentoRestosAPagar.frx).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelNotaCancelamentoRP$$
+CREATE PROCEDURE pd_Contabilidade_RelNotaCancelamentoRP(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60))
+BEGIN
+  SELECT c.nu_processo, DATE_FORMAT(c.dt_cancelamento, '%d/%m/%Y') AS dt_cancelamento, c.vl_cancelamento,
+         c.ds_motivo, IF(c.tp_restosapagar = '1', 'RP Processado', 'RP Não Processado') AS nm_tipoRP, c.nu_empenho, c.dt_anoempenho,
+         f.nm_fornecredor, r.ds_historico, r.cd_itemdespesa, r.cd_fonterecurso
+    FROM Cancelamento_restos_apagar c
+    LEFT JOIN Restos_apagar r ON r.nu_cnpj = c.nu_cnpj AND r.dt_ano = c.dt_ano AND r.dt_anoempenho = c.dt_anoempenho AND r.nu_empenho = c.nu_empenho
+                             AND r.tp_restosapagar = c.tp_restosapagar
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.nu_processo = nu_processo;
 END$$
 
 DELIMITER ;

@@ -173,5 +173,60 @@ namespace Contabilis.Tests
         }
 
         #endregion
+            #region Cancelamento de restos a pagar
+
+        [Fact]
+        public void CancelamentoRestosAPagar_ParteDoNaoProcessadoCancelada_SaldoBaixaEncontradoImpressoEExcluido()
+        {
+            MesAberto(3);
+            string anterior = (int.Parse(ANO) - 1).ToString();
+            string rp = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND dt_anoempenho = '" + anterior + "' AND nu_empenho = 981 AND tp_restosapagar = '2'";
+            Executar("REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '13009717000146', 'Construtora Xingó Ltda'); " +
+                     "DELETE FROM Cancelamento_restos_apagar WHERE " + rp + "; DELETE FROM Liquidacao_restos_apagar WHERE " + rp + "; DELETE FROM Restos_apagar WHERE " + rp + "; " +
+                     "INSERT INTO Restos_apagar (nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar, nu_cnpjcpffornecredor, ds_historico, cd_itemdespesa, cd_fonterecurso, vl_restosapagar) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', '" + anterior + "', 981, '2', '13009717000146', 'Pavimentação da Rua do Sol', '44905100', '1500000', 40000)");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadRestosApagarCancelamento tela = AbrirPeloBotao<frmCadRestosApagarCancelamento>("btnRPCancelamento_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskData", "20/03/" + ANO);
+                    Controle<ComboBox>(tela, "cbbTipoRP").SelectedIndex = 1;
+                    Texto(tela, "mskAnoEmpenho", anterior);
+                    Texto(tela, "mskEmpenho", "981");
+                    Assert.Equal("Construtora Xingó Ltda", Controle<Label>(tela, "lblCredor").Text);
+                    Assert.Equal("40.000,00", Controle<TextBox>(tela, "mskSaldo").Text);
+                    Texto(tela, "mskValor", "45.000,00");
+                    Texto(tela, "txtMotivo", "Obra concluída abaixo do valor empenhado");
+                    Clicar(tela, "btnGravar");
+                    Assert.Equal(0L, Valor("SELECT COUNT(*) FROM Cancelamento_restos_apagar WHERE " + rp));
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("Saldo a Cancelar"));
+
+                    Texto(tela, "mskValor", "12.500,00");
+                    Clicar(tela, "btnGravar");
+                    Assert.True(12500m == (decimal)Valor("SELECT vl_cancelamento FROM Cancelamento_restos_apagar WHERE " + rp), string.Join(" | ", mensagens.Lidas));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Xingó");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal("Obra concluída abaixo do valor empenhado", Controle<TextBox>(tela, "txtMotivo").Text);
+                    Assert.Equal("27.500,00", Controle<TextBox>(tela, "mskSaldo").Text);
+
+                    Clicar(tela, "btnImprimir");
+                    string nota = RelatorioAberto();
+                    Assert.Contains("Valor cancelado: 12.500,00", nota);
+                    Assert.Contains("RP Não Processado - Empenho Nº 981/" + anterior, nota);
+
+                    Clicar(tela, "btnExcluir");
+                    Assert.Equal(0L, Valor("SELECT COUNT(*) FROM Cancelamento_restos_apagar WHERE " + rp));
+                }
+                finally { Fechar(tela); Executar("DELETE FROM Restos_apagar WHERE " + rp); }
+            }
+        }
+
+        #endregion
     }
 }

@@ -81,16 +81,6 @@ namespace Contabilis {
 		}
 
 
-		private void btnRPCancelamento_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				if (tp_UnidGestora != "005") {
-					formulario.Show(new frmCadRestosApagarCancelamento());
-				} else {
-					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-				}
-			}
-		}
-
 		private void btnConsolidacao_Click(object sender, EventArgs e) {
 
             if ("14".Equals(mesReferencia))
