@@ -1904,18 +1904,20 @@ BEGIN
   DELETE a FROM Anulacao_movimentacao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_anulacaomov = sq_anulacaomov;
 END$$
 
--- Movimentações financeiras (receita extra, despesa extra, transferência) com saldo a anular, pelo processo ou descrição.
+-- Movimentações financeiras (receita extra, despesa extra, transferência) com saldo a anular, pelo processo ou descrição;
+-- com fl_restosapagar = '1', os pagamentos de restos a pagar (frmCadAnulacaoMovimentacaoRestosAPagar).
 DROP PROCEDURE IF EXISTS pd_ConsMovimentacaoAAnular$$
-CREATE PROCEDURE pd_ConsMovimentacaoAAnular(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+CREATE PROCEDURE pd_ConsMovimentacaoAAnular(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_restosapagar VARCHAR(10))
 BEGIN
   SELECT m.sq_movimentacao, m.nu_processo, m.dt_movimentacao,
-         CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' ELSE 'Transferência' END AS nm_operacao,
+         IF(m.fl_restosapagar = 1, 'Pagamento de Restos a Pagar', CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' ELSE 'Transferência' END) AS nm_operacao,
          m.ds_movimentacao, m.vl_movimentacao, m.vl_saldo
     FROM (SELECT b.*, (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
                         WHERE i.nu_cnpj = b.nu_cnpj AND i.dt_ano = b.dt_ano AND i.sq_movimentacao = b.sq_movimentacao AND i.fl_natureza = 'D') AS vl_movimentacao,
                  ix_movSaldoAnular(b.nu_cnpj, b.dt_ano, b.sq_movimentacao) AS vl_saldo
             FROM Movimentacao_bancaria b
-           WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND b.tp_operacao IN ('1', '2', '3')) m
+           WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND b.tp_operacao IN ('1', '2', '3')
+             AND IFNULL(b.fl_restosapagar, 0) = IF(IFNULL(fl_restosapagar, '') IN ('1', 'True', 'true'), 1, 0)) m
    WHERE m.vl_saldo > 0
      AND (IFNULL(busca, '') = '' OR m.nu_processo LIKE CONCAT(busca, '%') OR m.ds_movimentacao LIKE CONCAT('%', busca, '%'))
    ORDER BY m.dt_movimentacao, m.nu_processo;
@@ -1927,7 +1929,7 @@ CREATE PROCEDURE pd_ConsAnulacao_Movimentacao(IN busca VARCHAR(255), IN nu_cnpj 
 BEGIN
   SELECT a.sq_anulacaomov, a.nu_processo, a.dt_anulacao, a.vl_anulacao, a.ds_motivo, a.sq_movimentacao,
          m.nu_processo AS nu_processoMovimentacao, m.ds_movimentacao, m.dt_movimentacao,
-         CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' ELSE 'Transferência' END AS nm_operacao,
+         IF(m.fl_restosapagar = 1, 'Pagamento de Restos a Pagar', CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' ELSE 'Transferência' END) AS nm_operacao,
          (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
            WHERE i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao AND i.fl_natureza = 'D') AS vl_movimentacao,
          ix_movSaldoAnular(m.nu_cnpj, m.dt_ano, m.sq_movimentacao) AS vl_saldo
@@ -1945,7 +1947,7 @@ CREATE PROCEDURE pd_Contabilidade_RelNotaAnulacaoMovFinanceira(IN nu_cnpj VARCHA
 BEGIN
   SELECT a.nu_processo, DATE_FORMAT(a.dt_anulacao, '%d/%m/%Y') AS dt_anulacao, a.vl_anulacao, a.ds_motivo,
          m.nu_processo AS nu_processoMovimentacao, DATE_FORMAT(m.dt_movimentacao, '%d/%m/%Y') AS dt_movimentacao, m.ds_movimentacao,
-         CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' ELSE 'Transferência' END AS nm_operacao,
+         IF(m.fl_restosapagar = 1, 'Pagamento de Restos a Pagar', CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' ELSE 'Transferência' END) AS nm_operacao,
          i.fl_natureza, i.cd_contacontabil, c.nm_contacontabil
     FROM Anulacao_movimentacao a
     JOIN Movimentacao_bancaria m ON m.nu_cnpj = a.nu_cnpj AND m.dt_ano = a.dt_ano AND m.sq_movimentacao = a.sq_movimentacao
@@ -2021,6 +2023,102 @@ BEGIN
                              AND r.tp_restosapagar = c.tp_restosapagar
     LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
    WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.nu_processo = nu_processo;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Anulação de liquidação de restos a pagar (frmCadAnulacaoLiqRestosAPagar: AnulacaoLiquidacaoRestosApagar)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Resumo da liquidação do RP a anular: o credor, o liquidado, o pago dela, o já anulado e o saldo.
+DROP PROCEDURE IF EXISTS pd_ObterResumoAnulLiqRp$$
+CREATE PROCEDURE pd_ObterResumoAnulLiqRp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT,
+  IN tp_restosapagar VARCHAR(20), IN nu_liquidacao INT)
+BEGIN
+  SELECT x.nm_fornecredor, x.vl_liquidacao, x.vl_pago, x.vl_anulado, x.vl_liquidacao - x.vl_pago - x.vl_anulado AS vl_saldo
+    FROM (SELECT f.nm_fornecredor, l.vl_liquidacao,
+                 (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
+                    JOIN Movimentacao_bancaria m ON m.nu_cnpj = i.nu_cnpj AND m.dt_ano = i.dt_ano AND m.sq_movimentacao = i.sq_movimentacao
+                   WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND m.fl_restosapagar = 1 AND i.fl_natureza = 'C'
+                     AND i.dt_anoempenho = l.dt_anoempenho AND i.nu_empenho = l.nu_empenho AND i.tp_restosapagar = l.tp_restosapagar
+                     AND i.nu_liquidacao = l.nu_liquidacao) AS vl_pago,
+                 (SELECT IFNULL(SUM(a.vl_anulacao), 0) FROM Anulacao_liquidacao_restos_apagar a
+                   WHERE a.nu_cnpj = l.nu_cnpj AND a.dt_ano = l.dt_ano AND a.dt_anoempenho = l.dt_anoempenho AND a.nu_empenho = l.nu_empenho
+                     AND a.tp_restosapagar = l.tp_restosapagar AND a.nu_liquidacao = l.nu_liquidacao) AS vl_anulado
+            FROM Liquidacao_restos_apagar l
+            LEFT JOIN Restos_apagar r ON r.nu_cnpj = l.nu_cnpj AND r.dt_ano = l.dt_ano AND r.dt_anoempenho = l.dt_anoempenho
+                                     AND r.nu_empenho = l.nu_empenho AND r.tp_restosapagar = l.tp_restosapagar
+            LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+           WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anoempenho = dt_anoempenho AND l.nu_empenho = nu_empenho
+             AND l.tp_restosapagar = tp_restosapagar AND l.nu_liquidacao = nu_liquidacao) x;
+END$$
+
+-- Grava a anulação da liquidação do RP com o próximo sq_anulacaoliq da unidade e do ano (volta em sq_anulacaoliq).
+DROP PROCEDURE IF EXISTS pd_InserirAnulacaoLiquidacaoRP$$
+CREATE PROCEDURE pd_InserirAnulacaoLiquidacaoRP(OUT sq_anulacaoliq INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_restosapagar VARCHAR(20),
+  IN nu_empenho INT, IN dt_anoempenho VARCHAR(20), IN nu_liquidacao INT, IN nu_processo VARCHAR(60), IN dt_anulacao DATETIME,
+  IN vl_anulacao DECIMAL(18,2), IN ds_motivo TEXT, IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_anulacaoliq), 0) + 1 INTO sq_anulacaoliq FROM Anulacao_liquidacao_restos_apagar t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Anulacao_liquidacao_restos_apagar (sq_anulacaoliq, nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao,
+    nu_processo, dt_anulacao, vl_anulacao, ds_motivo, dt_anomes)
+  VALUES (sq_anulacaoliq, nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, nu_processo, dt_anulacao, vl_anulacao,
+    ds_motivo, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Anulacao_liquidacao_restos_apagar$$
+CREATE PROCEDURE pe_Anulacao_liquidacao_restos_apagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_anulacaoliq INT)
+BEGIN
+  DELETE a FROM Anulacao_liquidacao_restos_apagar a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_anulacaoliq = sq_anulacaoliq;
+END$$
+
+-- Anulações de liquidação de RP do exercício, achadas pelo processo, empenho, credor ou motivo.
+DROP PROCEDURE IF EXISTS pd_ConsAnulacao_liquidacao_RestosApagar$$
+CREATE PROCEDURE pd_ConsAnulacao_liquidacao_RestosApagar(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT a.sq_anulacaoliq, a.nu_processo, a.dt_anulacao, a.vl_anulacao, a.ds_motivo, a.tp_restosapagar,
+         IF(a.tp_restosapagar = '1', 'Processado', 'Não Processado') AS nm_tipoRP, a.dt_anoempenho, a.nu_empenho, a.nu_liquidacao, f.nm_fornecredor
+    FROM Anulacao_liquidacao_restos_apagar a
+    LEFT JOIN Restos_apagar r ON r.nu_cnpj = a.nu_cnpj AND r.dt_ano = a.dt_ano AND r.dt_anoempenho = a.dt_anoempenho AND r.nu_empenho = a.nu_empenho
+                             AND r.tp_restosapagar = a.tp_restosapagar
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+     AND (IFNULL(busca, '') = '' OR a.nu_processo LIKE CONCAT(busca, '%') OR CAST(a.nu_empenho AS CHAR) = busca
+          OR f.nm_fornecredor LIKE CONCAT('%', busca, '%') OR a.ds_motivo LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.dt_anulacao, a.nu_processo;
+END$$
+
+-- A nota de anulação impressa (relNotaAnulacaoLiqRestosAPagar.frx).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelNotaAnulacaoLiqRP$$
+CREATE PROCEDURE pd_Contabilidade_RelNotaAnulacaoLiqRP(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60))
+BEGIN
+  SELECT a.nu_processo, DATE_FORMAT(a.dt_anulacao, '%d/%m/%Y') AS dt_anulacao, a.vl_anulacao, a.ds_motivo,
+         IF(a.tp_restosapagar = '1', 'RP Processado', 'RP Não Processado') AS nm_tipoRP, a.nu_empenho, a.dt_anoempenho, a.nu_liquidacao,
+         DATE_FORMAT(l.dt_liquidacao, '%d/%m/%Y') AS dt_liquidacao, l.vl_liquidacao, f.nm_fornecredor, r.ds_historico
+    FROM Anulacao_liquidacao_restos_apagar a
+    LEFT JOIN Liquidacao_restos_apagar l ON l.nu_cnpj = a.nu_cnpj AND l.dt_ano = a.dt_ano AND l.dt_anoempenho = a.dt_anoempenho
+                                        AND l.nu_empenho = a.nu_empenho AND l.tp_restosapagar = a.tp_restosapagar AND l.nu_liquidacao = a.nu_liquidacao
+    LEFT JOIN Restos_apagar r ON r.nu_cnpj = a.nu_cnpj AND r.dt_ano = a.dt_ano AND r.dt_anoempenho = a.dt_anoempenho AND r.nu_empenho = a.nu_empenho
+                             AND r.tp_restosapagar = a.tp_restosapagar
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processo;
+END$$
+
+-- Anulações de pagamento de restos a pagar (frmCadAnulacaoMovimentacaoRestosAPagar: AnulacaoMovimentacao.ConsultarAnulacaoRP):
+-- as anulações dos movimentos de pagamento de RP, com o movimento e o saldo que ele tem a anular.
+DROP PROCEDURE IF EXISTS pd_ConsAnulacaoPagamentoRP$$
+CREATE PROCEDURE pd_ConsAnulacaoPagamentoRP(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT a.sq_anulacaomov, a.nu_processo, a.dt_anulacao, a.vl_anulacao, a.ds_motivo, a.sq_movimentacao,
+         m.nu_processo AS nu_processoMovimentacao, m.ds_movimentacao, m.dt_movimentacao, 'Pagamento de Restos a Pagar' AS nm_operacao,
+         (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
+           WHERE i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao AND i.fl_natureza = 'D') AS vl_movimentacao,
+         ix_movSaldoAnular(m.nu_cnpj, m.dt_ano, m.sq_movimentacao) AS vl_saldo
+    FROM Anulacao_movimentacao a
+    JOIN Movimentacao_bancaria m ON m.nu_cnpj = a.nu_cnpj AND m.dt_ano = a.dt_ano AND m.sq_movimentacao = a.sq_movimentacao
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND m.fl_restosapagar = 1
+     AND (IFNULL(busca, '') = '' OR a.nu_processo LIKE CONCAT(busca, '%') OR m.nu_processo LIKE CONCAT(busca, '%')
+          OR a.ds_motivo LIKE CONCAT('%', busca, '%') OR m.ds_movimentacao LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.dt_anulacao, a.nu_processo;
 END$$
 
 DELIMITER ;

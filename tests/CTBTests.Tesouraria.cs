@@ -227,6 +227,95 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void AnulacaoLiquidacaoRestosAPagar_ParteDaLiquidacaoAnulada_SaldoBaixaEncontradaImpressaEExcluida()
+        {
+            MesAberto(3);
+            string anterior = (int.Parse(ANO) - 1).ToString();
+            string rp = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND dt_anoempenho = '" + anterior + "' AND nu_empenho = 982 AND tp_restosapagar = '2'";
+            Executar("REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '13009717000146', 'Construtora Xingó Ltda'); " +
+                     "DELETE FROM Anulacao_liquidacao_restos_apagar WHERE " + rp + "; DELETE FROM Liquidacao_restos_apagar WHERE " + rp + "; DELETE FROM Restos_apagar WHERE " + rp + "; " +
+                     "INSERT INTO Restos_apagar (nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar, nu_cnpjcpffornecredor, ds_historico, vl_restosapagar) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', '" + anterior + "', 982, '2', '13009717000146', 'Drenagem do Bairro Industrial', 30000); " +
+                     "INSERT INTO Liquidacao_restos_apagar (nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar, nu_liquidacao, dt_liquidacao, vl_liquidacao) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', '" + anterior + "', 982, '2', 1, '" + ANO + "-03-02', 8000)");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAnulacaoLiqRestosAPagar tela = AbrirPeloBotao<frmCadAnulacaoLiqRestosAPagar>("btnAnulacaoLiqRP_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskData", "25/03/" + ANO);
+                    Controle<ComboBox>(tela, "cbbTipoRP").SelectedIndex = 1;
+                    Texto(tela, "mskAnoEmpenho", anterior);
+                    Texto(tela, "mskEmpenho", "982");
+                    Texto(tela, "mskLiquidacao", "1");
+                    Assert.Equal("Construtora Xingó Ltda", Controle<Label>(tela, "lblCredor").Text);
+                    Assert.Equal("8.000,00", Controle<TextBox>(tela, "mskSaldo").Text);
+                    Texto(tela, "mskValor", "2.000,00");
+                    Texto(tela, "txtMotivo", "Medição refeita");
+                    Clicar(tela, "btnGravar");
+                    Assert.True(2000m == (decimal)Valor("SELECT vl_anulacao FROM Anulacao_liquidacao_restos_apagar WHERE " + rp + " AND nu_liquidacao = 1"), string.Join(" | ", mensagens.Lidas));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Medição refeita");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal("6.000,00", Controle<TextBox>(tela, "mskSaldo").Text);
+
+                    Clicar(tela, "btnImprimir");
+                    string nota = RelatorioAberto();
+                    Assert.Contains("Valor anulado: 2.000,00", nota);
+                    Assert.Contains("Liquidação Nº 1 de 02/03/" + ANO, nota);
+
+                    Clicar(tela, "btnExcluir");
+                    Assert.Equal(0L, Valor("SELECT COUNT(*) FROM Anulacao_liquidacao_restos_apagar WHERE " + rp));
+                }
+                finally { Fechar(tela); Executar("DELETE FROM Liquidacao_restos_apagar WHERE " + rp + "; DELETE FROM Restos_apagar WHERE " + rp); }
+            }
+        }
+
+        [Fact]
+        public void AnulacaoPagamentoRestosAPagar_PagamentoDoRPAnulado_EncontradoEExcluido()
+        {
+            MesAberto(3);
+            string anterior = (int.Parse(ANO) - 1).ToString();
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            Contas("111110281|Banco do Brasil c/c 4521-7|91111", "213110100|Fornecedores a Pagar|92131");
+            Executar("DELETE FROM Anulacao_movimentacao WHERE " + ug + " AND sq_movimentacao = 983; " +
+                     "DELETE FROM Item_movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = 983; DELETE FROM Movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = 983; " +
+                     "INSERT INTO Movimentacao_bancaria (sq_movimentacao, nu_cnpj, dt_ano, nu_processo, dt_movimentacao, tp_operacao, fl_restosapagar, ds_movimentacao, dt_anomes) VALUES " +
+                     "(983, '" + CNPJ + "', '" + ANO + "', '9830001', '" + ANO + "-03-05', '2', 1, 'Pagamento do RP 123/" + anterior + "', '" + ANO + "03'); " +
+                     "INSERT INTO Item_movimentacao_bancaria (nu_cnpj, dt_ano, sq_movimentacao, sq_itemmovimentacao, fl_natureza, cd_contacontabil, vl_movimentacao, dt_anoempenho, nu_empenho, tp_restosapagar, nu_liquidacao) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 983, 1, 'D', '213110100', 950, '" + anterior + "', 123, '1', 1), ('" + CNPJ + "', '" + ANO + "', 983, 2, 'C', '111110281', 950, '" + anterior + "', 123, '1', 1)");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAnulacaoMovimentacaoRestosAPagar tela = AbrirPeloBotao<frmCadAnulacaoMovimentacaoRestosAPagar>("btnAnulacaoRP_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskData", "12/03/" + ANO);
+                    Texto(tela, "dlMovimentacao", "9830001");
+                    Assert.Equal("Pagamento de Restos a Pagar", Controle<Label>(tela, "lblOperacao").Text);
+                    Texto(tela, "mskValor", "950,00");
+                    Texto(tela, "txtMotivo", "Cheque devolvido");
+                    Clicar(tela, "btnGravar");
+                    Assert.True(950m == (decimal)Valor("SELECT vl_anulacao FROM Anulacao_movimentacao WHERE " + ug + " AND sq_movimentacao = 983"), string.Join(" | ", mensagens.Lidas));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "9830001");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.Equal("Cheque devolvido", Controle<TextBox>(tela, "txtMotivo").Text);
+                    Clicar(tela, "btnExcluir");
+                    Assert.Equal(0L, Valor("SELECT COUNT(*) FROM Anulacao_movimentacao WHERE " + ug + " AND sq_movimentacao = 983"));
+                }
+                finally { Fechar(tela); Executar("DELETE FROM Item_movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = 983; DELETE FROM Movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = 983"); }
+            }
+        }
+
         #endregion
     }
 }

@@ -514,6 +514,30 @@ namespace Contabilis {
             formulario.Show(new frmCadAnulacaoMovimentacaoFinanceira());
         }
 
+        private void btnAnulacaoLiqRP_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora != "005")
+            {
+                formulario.Show(new frmCadAnulacaoLiqRestosAPagar());
+            }
+            else
+            {
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        private void btnAnulacaoRP_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora != "005")
+            {
+                formulario.Show(new frmCadAnulacaoMovimentacaoRestosAPagar());
+            }
+            else
+            {
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
         private void btnRetencao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadRetencao());

@@ -272,18 +272,6 @@ namespace Contabilis
             formulario.Show(new frmProposta());
         }
 
-        private void btnAnulacaoLiqRP_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora != "005")
-            {
-                formulario.Show(new frmCadAnulacaoLiqRestosAPagar());
-            }
-            else
-            {
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
         private void btnCatalogoProduto_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCatalogoProduto());
@@ -293,18 +281,6 @@ namespace Contabilis
         {
             if (VerificarBaseEmExecucao())
                 formulario.ShowDialog(new frmBloqueioEmpOrdinario());
-        }
-
-        private void btnAnulacaoRP_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora != "005")
-            {
-                formulario.Show(new frmCadAnulacaoMovimentacaoRestosAPagar());
-            }
-            else
-            {
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
         }
 
         private void btnPrestacaoContas_Click(object sender, EventArgs e)
