@@ -1192,21 +1192,21 @@ namespace Contabilis
             // 
             this.gridViewItem.Location = new System.Drawing.Point(8, 280);
             this.gridViewItem.Name = "gridViewItem";
-            this.gridViewItem.Size = new System.Drawing.Size(760, 150);
+            this.gridViewItem.Size = new System.Drawing.Size(760, 100);
             this.tabCadastro.Controls.Add(this.gridViewItem);
             // 
-            this.lblTotais.Location = new System.Drawing.Point(8, 436);
+            this.lblTotais.Location = new System.Drawing.Point(8, 386);
             this.lblTotais.Name = "lblTotais";
             this.lblTotais.Size = new System.Drawing.Size(150, 16);
             this.tabCadastro.Controls.Add(this.lblTotais);
             // 
             this.lblDebito.AutoSize = true;
-            this.lblDebito.Location = new System.Drawing.Point(250, 436);
+            this.lblDebito.Location = new System.Drawing.Point(250, 386);
             this.lblDebito.Name = "lblDebito";
             this.lblDebito.Text = "Débito";
             this.tabCadastro.Controls.Add(this.lblDebito);
             // 
-            this.mskDebito.Location = new System.Drawing.Point(306, 433);
+            this.mskDebito.Location = new System.Drawing.Point(306, 383);
             this.mskDebito.Name = "mskDebito";
             this.mskDebito.Size = new System.Drawing.Size(110, 20);
             this.mskDebito.ReadOnly = true;
@@ -1214,12 +1214,12 @@ namespace Contabilis
             this.tabCadastro.Controls.Add(this.mskDebito);
             // 
             this.lblCredito.AutoSize = true;
-            this.lblCredito.Location = new System.Drawing.Point(420, 436);
+            this.lblCredito.Location = new System.Drawing.Point(420, 386);
             this.lblCredito.Name = "lblCredito";
             this.lblCredito.Text = "Crédito";
             this.tabCadastro.Controls.Add(this.lblCredito);
             // 
-            this.mskCredito.Location = new System.Drawing.Point(476, 433);
+            this.mskCredito.Location = new System.Drawing.Point(476, 383);
             this.mskCredito.Name = "mskCredito";
             this.mskCredito.Size = new System.Drawing.Size(110, 20);
             this.mskCredito.ReadOnly = true;
@@ -1227,12 +1227,12 @@ namespace Contabilis
             this.tabCadastro.Controls.Add(this.mskCredito);
             // 
             this.lblDiferenca.AutoSize = true;
-            this.lblDiferenca.Location = new System.Drawing.Point(590, 436);
+            this.lblDiferenca.Location = new System.Drawing.Point(590, 386);
             this.lblDiferenca.Name = "lblDiferenca";
             this.lblDiferenca.Text = "Diferença";
             this.tabCadastro.Controls.Add(this.lblDiferenca);
             // 
-            this.mskDiferenca.Location = new System.Drawing.Point(646, 433);
+            this.mskDiferenca.Location = new System.Drawing.Point(646, 383);
             this.mskDiferenca.Name = "mskDiferenca";
             this.mskDiferenca.Size = new System.Drawing.Size(110, 20);
             this.mskDiferenca.ReadOnly = true;
