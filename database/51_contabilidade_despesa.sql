@@ -1369,3 +1369,756 @@ DELIMITER ;
 INSERT IGNORE INTO Tipo_doc_pagamento (tp_docpagamento, nm_tipodocpagamento) VALUES
   ('01', 'Cheque'), ('02', 'Ordem Bancária'), ('03', 'Dinheiro'), ('04', 'Débito em Conta'),
   ('05', 'Transferência Eletrônica (DOC/TED)'), ('08', 'Guia de Recolhimento'), ('99', 'Outros');
+-- ---------------------------------------------------------------------------------------------------------------
+-- Restos a pagar (003 RestosApagar: chaves nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar — '1'
+-- processado, '2' não processado; filhos: as liquidações, retenções e documentos do processado na inscrição)
+-- ---------------------------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS Restos_apagar (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  dt_anoempenho VARCHAR(20) NOT NULL,
+  nu_empenho INT NOT NULL,
+  tp_restosapagar VARCHAR(20) NOT NULL,
+  cd_acao VARCHAR(255) NULL,
+  cd_agencia VARCHAR(255) NULL,
+  cd_banco VARCHAR(255) NULL,
+  cd_baselegal VARCHAR(255) NULL,
+  cd_contacontabil VARCHAR(255) NULL,
+  cd_fonterecurso VARCHAR(255) NULL,
+  cd_funcao VARCHAR(255) NULL,
+  cd_itemdespesa VARCHAR(255) NULL,
+  cd_itemdespesaexecucao VARCHAR(255) NULL,
+  cd_modalidade VARCHAR(255) NULL,
+  cd_orgao VARCHAR(255) NULL,
+  cd_subfuncao VARCHAR(255) NULL,
+  cd_unidorcamentaria VARCHAR(255) NULL,
+  ds_historico TEXT NULL,
+  dt_anocontrato VARCHAR(20) NULL,
+  dt_emissao DATETIME NULL,
+  nu_cnpjcpffornecredor VARCHAR(30) NULL,
+  nu_contacorrente VARCHAR(255) NULL,
+  nu_contrato VARCHAR(255) NULL,
+  nu_liquidacao INT NULL,
+  nu_tipooperacao VARCHAR(255) NULL,
+  sg_uf VARCHAR(20) NULL,
+  tp_empenho VARCHAR(20) NULL,
+  vl_restosapagar DECIMAL(18,2) NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+DELIMITER $$
+
+-- Valores de um resto a pagar no exercício: 'INS' inscrito (o processado, a soma das liquidações da inscrição; o não
+-- processado, vl_restosapagar), 'LIQ' liquidado (o processado, o inscrito; o não processado, as liquidações do
+-- exercício menos as anuladas), 'PAG' pago (os itens de crédito das movimentações de restos a pagar) e 'CAN' cancelado.
+DROP FUNCTION IF EXISTS ix_rpValor$$
+CREATE FUNCTION ix_rpValor(p_cnpj VARCHAR(20), p_ano VARCHAR(20), p_anoemp VARCHAR(20), p_emp INT, p_tp VARCHAR(20), p_tipo VARCHAR(10)) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  DECLARE v DECIMAL(18,2) DEFAULT 0;
+  IF p_tipo = 'INS' OR (p_tipo = 'LIQ' AND p_tp = '1') THEN
+    IF p_tp = '1' THEN
+      SELECT IFNULL(SUM(l.vl_liquidacao), 0) INTO v FROM Liquidacao_restos_apagar l
+       WHERE l.nu_cnpj = p_cnpj AND l.dt_ano = p_ano AND l.dt_anoempenho = p_anoemp AND l.nu_empenho = p_emp AND l.tp_restosapagar = '1';
+    ELSE
+      SELECT IFNULL(SUM(r.vl_restosapagar), 0) INTO v FROM Restos_apagar r
+       WHERE r.nu_cnpj = p_cnpj AND r.dt_ano = p_ano AND r.dt_anoempenho = p_anoemp AND r.nu_empenho = p_emp AND r.tp_restosapagar = p_tp;
+    END IF;
+  ELSEIF p_tipo = 'LIQ' THEN
+    SELECT IFNULL(SUM(l.vl_liquidacao), 0)
+           - IFNULL((SELECT SUM(a.vl_anulacao) FROM Anulacao_liquidacao_restos_apagar a
+                      WHERE a.nu_cnpj = p_cnpj AND a.dt_ano = p_ano AND a.dt_anoempenho = p_anoemp AND a.nu_empenho = p_emp AND a.tp_restosapagar = p_tp), 0)
+      INTO v FROM Liquidacao_restos_apagar l
+     WHERE l.nu_cnpj = p_cnpj AND l.dt_ano = p_ano AND l.dt_anoempenho = p_anoemp AND l.nu_empenho = p_emp AND l.tp_restosapagar = p_tp;
+  ELSEIF p_tipo = 'PAG' THEN
+    SELECT IFNULL(SUM(i.vl_movimentacao), 0) INTO v
+      FROM Item_movimentacao_bancaria i
+      JOIN Movimentacao_bancaria m ON m.nu_cnpj = i.nu_cnpj AND m.dt_ano = i.dt_ano AND m.sq_movimentacao = i.sq_movimentacao
+     WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND m.fl_restosapagar = 1 AND i.fl_natureza = 'C'
+       AND i.dt_anoempenho = p_anoemp AND i.nu_empenho = p_emp AND i.tp_restosapagar = p_tp;
+  ELSEIF p_tipo = 'CAN' THEN
+    SELECT IFNULL(SUM(c.vl_cancelamento), 0) INTO v FROM Cancelamento_restos_apagar c
+     WHERE c.nu_cnpj = p_cnpj AND c.dt_ano = p_ano AND c.dt_anoempenho = p_anoemp AND c.nu_empenho = p_emp AND c.tp_restosapagar = p_tp;
+  END IF;
+  RETURN v;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Restos_apagar$$
+CREATE PROCEDURE pi_Restos_apagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT,
+  IN tp_restosapagar VARCHAR(20), IN cd_acao VARCHAR(255), IN cd_agencia VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_baselegal VARCHAR(255),
+  IN cd_contacontabil VARCHAR(255), IN cd_fonterecurso VARCHAR(255), IN cd_funcao VARCHAR(255), IN cd_itemdespesa VARCHAR(255),
+  IN cd_itemdespesaexecucao VARCHAR(255), IN cd_modalidade VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_subfuncao VARCHAR(255),
+  IN cd_unidorcamentaria VARCHAR(255), IN ds_historico TEXT, IN dt_anocontrato VARCHAR(20), IN dt_emissao DATETIME,
+  IN nu_cnpjcpffornecredor VARCHAR(30), IN nu_contacorrente VARCHAR(255), IN nu_contrato VARCHAR(255), IN nu_liquidacao INT,
+  IN nu_tipooperacao VARCHAR(255), IN sg_uf VARCHAR(20), IN tp_empenho VARCHAR(20), IN vl_restosapagar DECIMAL(18,2))
+BEGIN
+  IF EXISTS (SELECT 1 FROM Restos_apagar r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.dt_anoempenho = dt_anoempenho
+                AND r.nu_empenho = nu_empenho AND r.tp_restosapagar = tp_restosapagar) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Resto a pagar já inscrito para este empenho.';
+  END IF;
+  INSERT INTO Restos_apagar (nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar, cd_acao, cd_agencia, cd_banco, cd_baselegal,
+         cd_contacontabil, cd_fonterecurso, cd_funcao, cd_itemdespesa, cd_itemdespesaexecucao, cd_modalidade, cd_orgao, cd_subfuncao,
+         cd_unidorcamentaria, ds_historico, dt_anocontrato, dt_emissao, nu_cnpjcpffornecredor, nu_contacorrente, nu_contrato, nu_liquidacao,
+         nu_tipooperacao, sg_uf, tp_empenho, vl_restosapagar)
+  VALUES (nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar, cd_acao, cd_agencia, cd_banco, cd_baselegal,
+         cd_contacontabil, cd_fonterecurso, cd_funcao, cd_itemdespesa, cd_itemdespesaexecucao, cd_modalidade, cd_orgao, cd_subfuncao,
+         cd_unidorcamentaria, ds_historico, dt_anocontrato, dt_emissao, nu_cnpjcpffornecredor, nu_contacorrente, nu_contrato, nu_liquidacao,
+         nu_tipooperacao, sg_uf, tp_empenho, vl_restosapagar);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Restos_apagar$$
+CREATE PROCEDURE pa_Restos_apagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT,
+  IN tp_restosapagar VARCHAR(20), IN cd_acao VARCHAR(255), IN cd_agencia VARCHAR(255), IN cd_banco VARCHAR(255), IN cd_baselegal VARCHAR(255),
+  IN cd_contacontabil VARCHAR(255), IN cd_fonterecurso VARCHAR(255), IN cd_funcao VARCHAR(255), IN cd_itemdespesa VARCHAR(255),
+  IN cd_itemdespesaexecucao VARCHAR(255), IN cd_modalidade VARCHAR(255), IN cd_orgao VARCHAR(255), IN cd_subfuncao VARCHAR(255),
+  IN cd_unidorcamentaria VARCHAR(255), IN ds_historico TEXT, IN dt_anocontrato VARCHAR(20), IN dt_emissao DATETIME,
+  IN nu_cnpjcpffornecredor VARCHAR(30), IN nu_contacorrente VARCHAR(255), IN nu_contrato VARCHAR(255), IN nu_liquidacao INT,
+  IN nu_tipooperacao VARCHAR(255), IN sg_uf VARCHAR(20), IN tp_empenho VARCHAR(20), IN vl_restosapagar DECIMAL(18,2))
+BEGIN
+  UPDATE Restos_apagar r
+     SET r.cd_acao = cd_acao, r.cd_agencia = cd_agencia, r.cd_banco = cd_banco, r.cd_baselegal = cd_baselegal, r.cd_contacontabil = cd_contacontabil,
+         r.cd_fonterecurso = cd_fonterecurso, r.cd_funcao = cd_funcao, r.cd_itemdespesa = cd_itemdespesa, r.cd_itemdespesaexecucao = cd_itemdespesaexecucao,
+         r.cd_modalidade = cd_modalidade, r.cd_orgao = cd_orgao, r.cd_subfuncao = cd_subfuncao, r.cd_unidorcamentaria = cd_unidorcamentaria,
+         r.ds_historico = ds_historico, r.dt_anocontrato = dt_anocontrato, r.dt_emissao = dt_emissao, r.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor,
+         r.nu_contacorrente = nu_contacorrente, r.nu_contrato = nu_contrato, r.nu_liquidacao = nu_liquidacao, r.nu_tipooperacao = nu_tipooperacao,
+         r.sg_uf = sg_uf, r.tp_empenho = tp_empenho, r.vl_restosapagar = vl_restosapagar
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.dt_anoempenho = dt_anoempenho AND r.nu_empenho = nu_empenho AND r.tp_restosapagar = tp_restosapagar;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Restos_apagar$$
+CREATE PROCEDURE pe_Restos_apagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  DELETE r FROM Restos_apagar r
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.dt_anoempenho = dt_anoempenho AND r.nu_empenho = nu_empenho AND r.tp_restosapagar = tp_restosapagar;
+END$$
+
+-- Liquidações do processado na inscrição (a grade de frmCadRestosAPagar: nu_liquidacao, dt_liquidacao, vl_liquidacao e
+-- as colunas que a tabela da tela também leva).
+DROP PROCEDURE IF EXISTS pi_restos_apagar_liquidacao_restosapagar$$
+CREATE PROCEDURE pi_restos_apagar_liquidacao_restosapagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20),
+  IN nu_empenho INT, IN tp_restosapagar VARCHAR(20), IN nu_liquidacao INT, IN tp_documento VARCHAR(60), IN nm_documento VARCHAR(255),
+  IN dt_liquidacao DATETIME, IN vl_liquidacao DECIMAL(18,2), IN nu_documento VARCHAR(255), IN dt_documento DATETIME, IN cd_eventopcasp INT,
+  IN cd_subeventopcasp INT, IN dt_anoMes VARCHAR(20), IN ds_historico TEXT, IN vl_movimentacao DECIMAL(18,2))
+BEGIN
+  INSERT INTO Liquidacao_restos_apagar (nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, tp_documento, nu_documento,
+         dt_documento, ds_historico, dt_liquidacao, vl_liquidacao, cd_eventopcasp, cd_subeventopcasp, dt_anomes)
+  VALUES (nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, tp_documento, nu_documento,
+         dt_documento, ds_historico, dt_liquidacao, vl_liquidacao, cd_eventopcasp, cd_subeventopcasp, IFNULL(NULLIF(dt_anoMes, ''), DATE_FORMAT(dt_liquidacao, '%Y%m')));
+END$$
+
+DROP PROCEDURE IF EXISTS pe_restos_apagar_liquidacao_restosapagar$$
+CREATE PROCEDURE pe_restos_apagar_liquidacao_restosapagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  DELETE l FROM Liquidacao_restos_apagar l
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anoempenho = dt_anoempenho AND l.nu_empenho = nu_empenho AND l.tp_restosapagar = tp_restosapagar;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_restos_apagar_documento_liquidacaorestosapagar$$
+CREATE PROCEDURE pi_restos_apagar_documento_liquidacaorestosapagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20),
+  IN nu_empenho INT, IN tp_restosapagar VARCHAR(20), IN nu_liquidacao INT, IN dt_documento DATETIME, IN tp_documento VARCHAR(60),
+  IN nu_documento VARCHAR(60), IN vl_documento DECIMAL(18,2), IN nm_documento VARCHAR(255))
+BEGIN
+  INSERT INTO Documento_liquidacao_restos_apagar (nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, tp_documento,
+         nu_documento, dt_documento, vl_documento, nm_documento)
+  VALUES (nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, tp_documento, nu_documento, dt_documento, vl_documento, nm_documento);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_restos_apagar_documento_liquidacaorestosapagar$$
+CREATE PROCEDURE pe_restos_apagar_documento_liquidacaorestosapagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  DELETE d FROM Documento_liquidacao_restos_apagar d
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.dt_anoempenho = dt_anoempenho AND d.nu_empenho = nu_empenho AND d.tp_restosapagar = tp_restosapagar;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_restos_apagar_retencao_restosapagar$$
+CREATE PROCEDURE pi_restos_apagar_retencao_restosapagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20),
+  IN nu_empenho INT, IN tp_restosapagar VARCHAR(20), IN nu_liquidacao INT, IN cd_contaContabil VARCHAR(60), IN nm_contaContabil VARCHAR(255),
+  IN vl_retencao DECIMAL(18,2))
+BEGIN
+  INSERT INTO Retencao_restos_apagar (nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, cd_contacontabil, vl_retencao)
+  VALUES (nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, cd_contaContabil, vl_retencao);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_restos_apagar_retencao_restosapagar$$
+CREATE PROCEDURE pe_restos_apagar_retencao_restosapagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  DELETE t FROM Retencao_restos_apagar t
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.dt_anoempenho = dt_anoempenho AND t.nu_empenho = nu_empenho AND t.tp_restosapagar = tp_restosapagar;
+END$$
+
+-- O resto a pagar com os nomes das listas da tela, o valor inscrito (vl_Rp) e o baixado (pago e cancelado).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterRestosAPagar$$
+CREATE PROCEDURE pd_Contabilidade_ObterRestosAPagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  SELECT r.dt_anoempenho AS dt_anoEmpenho, r.nu_empenho, r.tp_restosapagar AS tp_restosApagar, DATE_FORMAT(r.dt_emissao, '%d/%m/%Y') AS dt_emissao,
+         r.tp_empenho, r.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, r.cd_orgao AS cd_Orgao, r.cd_unidorcamentaria AS cd_UnidOrcamentaria,
+         r.cd_funcao, r.cd_subfuncao AS cd_SubFuncao, r.cd_acao, r.cd_itemdespesa AS cd_itemDespesa, r.cd_itemdespesaexecucao AS cd_itemDespesaExecucao,
+         r.cd_fonterecurso AS cd_fonteRecurso, r.cd_contacontabil AS cd_contaContabil, r.cd_modalidade, r.cd_baselegal AS cd_baseLegal,
+         r.ds_historico, r.nu_contrato, r.dt_anocontrato AS dt_anoContrato, r.cd_banco, r.cd_agencia, r.nu_tipooperacao, r.nu_contacorrente, r.sg_uf,
+         f.nm_fornecredor AS nm_ForneCredor, fu.nm_funcao, sf.nm_subfuncao AS nm_SubFuncao,
+         IFNULL(ie.nm_itemdespesa, iea.nm_itemdespesa) AS nm_itemDespesa, IFNULL(sx.nm_itemdespesa, sxa.nm_itemdespesa) AS nm_itemDespesaExecucao,
+         fr.nm_fonterecurso AS nm_fonteRecurso, c.nm_contacontabil AS nm_contaContabil, m.nm_modalidade, b.nm_baselegal AS nm_baseLegal,
+         ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'INS') AS vl_Rp,
+         ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'PAG')
+         + ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'CAN') AS vl_Baixado
+    FROM Restos_apagar r
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+    LEFT JOIN Funcao fu ON fu.cd_funcao = r.cd_funcao
+    LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = r.cd_subfuncao
+    LEFT JOIN Item_despesa ie ON ie.nu_cnpj = r.nu_cnpj AND ie.dt_ano = r.dt_anoempenho AND ie.cd_itemdespesa = r.cd_itemdespesa
+    LEFT JOIN Item_despesa iea ON iea.nu_cnpj = r.nu_cnpj AND iea.dt_ano = r.dt_ano AND iea.cd_itemdespesa = r.cd_itemdespesa
+    LEFT JOIN Item_despesa sx ON sx.nu_cnpj = r.nu_cnpj AND sx.dt_ano = r.dt_anoempenho AND sx.cd_itemdespesa = r.cd_itemdespesaexecucao
+    LEFT JOIN Item_despesa sxa ON sxa.nu_cnpj = r.nu_cnpj AND sxa.dt_ano = r.dt_ano AND sxa.cd_itemdespesa = r.cd_itemdespesaexecucao
+    LEFT JOIN Fonte_recurso fr ON fr.sg_uf = r.sg_uf AND fr.cd_fonterecurso = r.cd_fonterecurso
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = r.nu_cnpj AND c.dt_ano = r.dt_ano AND c.cd_contacontabil = r.cd_contacontabil
+    LEFT JOIN Modalidade_licitacao m ON m.sg_uf = r.sg_uf AND m.cd_modalidade = r.cd_modalidade
+    LEFT JOIN Base_legal b ON b.cd_baselegal = r.cd_baselegal
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.dt_anoempenho = dt_anoempenho AND r.nu_empenho = nu_empenho
+     AND (IFNULL(tp_restosapagar, '') = '' OR r.tp_restosapagar = tp_restosapagar);
+END$$
+
+-- Filhos do resto a pagar nas colunas das tabelas da tela (as mesmas que a gravação passa de volta).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterLiquidacaoRestosApagarCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ObterLiquidacaoRestosApagarCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  SELECT l.nu_liquidacao, l.tp_documento, CAST(NULL AS CHAR(255)) AS nm_documento, DATE_FORMAT(l.dt_liquidacao, '%d/%m/%Y') AS dt_liquidacao,
+         l.vl_liquidacao, l.nu_documento, DATE_FORMAT(l.dt_documento, '%d/%m/%Y') AS dt_documento, l.cd_eventopcasp, l.cd_subeventopcasp,
+         l.dt_anomes AS dt_anoMes, l.ds_historico,
+         (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
+            JOIN Movimentacao_bancaria m ON m.nu_cnpj = i.nu_cnpj AND m.dt_ano = i.dt_ano AND m.sq_movimentacao = i.sq_movimentacao
+           WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND m.fl_restosapagar = 1 AND i.fl_natureza = 'C' AND i.dt_anoempenho = l.dt_anoempenho
+             AND i.nu_empenho = l.nu_empenho AND i.tp_restosapagar = l.tp_restosapagar AND i.nu_liquidacao = l.nu_liquidacao) AS vl_movimentacao
+    FROM Liquidacao_restos_apagar l
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anoempenho = dt_anoempenho AND l.nu_empenho = nu_empenho AND l.tp_restosapagar = tp_restosapagar
+   ORDER BY l.nu_liquidacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterDocumentoLiquidacaoRestosApagarCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ObterDocumentoLiquidacaoRestosApagarCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  SELECT d.nu_liquidacao, DATE_FORMAT(d.dt_documento, '%d/%m/%Y') AS dt_documento, d.tp_documento, d.nu_documento, d.vl_documento, d.nm_documento
+    FROM Documento_liquidacao_restos_apagar d
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.dt_anoempenho = dt_anoempenho AND d.nu_empenho = nu_empenho AND d.tp_restosapagar = tp_restosapagar
+   ORDER BY d.nu_liquidacao, d.nu_documento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterRetencaoRestosApagarCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ObterRetencaoRestosApagarCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT, IN tp_restosapagar VARCHAR(20))
+BEGIN
+  SELECT t.nu_liquidacao, t.cd_contacontabil AS cd_contaContabil, c.nm_contacontabil AS nm_contaContabil, t.vl_retencao
+    FROM Retencao_restos_apagar t
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.cd_contacontabil = t.cd_contacontabil
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.dt_anoempenho = dt_anoempenho AND t.nu_empenho = nu_empenho AND t.tp_restosapagar = tp_restosapagar
+   ORDER BY t.nu_liquidacao, t.cd_contacontabil;
+END$$
+
+-- Restos a pagar do exercício com os seus valores (a consulta de frmCadRestosAPagar e as listas de frmListRestosAPagarGeral):
+-- tipoConsulta 'P' os que têm saldo a pagar (o liquidado menos o pago e o cancelado); tp_restoApagar '2' os não
+-- processados com saldo a liquidar; ou o resto a pagar dt_anoempenho/nu_empenho/tp_restosAPagar.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsultarRPapagar$$
+CREATE PROCEDURE pd_Contabilidade_ConsultarRPapagar(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tipoConsulta VARCHAR(20),
+  IN tp_restoApagar VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho VARCHAR(20), IN tp_restosAPagar VARCHAR(20))
+BEGIN
+  SELECT * FROM (
+    SELECT r.dt_anoempenho AS dt_anoEmpenho, r.nu_empenho, r.tp_restosapagar AS tp_restosApagar,
+           IF(r.tp_restosapagar = '1', 'Processado', 'Não Processado') AS nm_tipoRP,
+           ELT(CAST(IFNULL(NULLIF(r.tp_empenho, ''), '1') AS UNSIGNED), 'Ordinário', 'Estimativo', 'Global') AS nm_tipoEmpenho,
+           DATE_FORMAT(r.dt_emissao, '%d/%m/%Y') AS dt_emissao, r.cd_acao, r.cd_itemdespesa AS cd_itemDespesa, r.cd_fonterecurso AS cd_fonteRecurso,
+           r.cd_contacontabil AS cd_contaContabil, ix_dotacao(r.nu_cnpj, r.dt_ano, r.cd_acao, r.cd_itemdespesa, r.cd_fonterecurso) AS dotacao,
+           ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'INS') AS vl_RP,
+           ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'LIQ') AS vl_liquidado,
+           ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'PAG') AS vl_pago,
+           ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'CAN') AS vl_cancelado,
+           ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'PAG')
+           + ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'CAN') AS vl_Baixado,
+           ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'PAG')
+           + ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'CAN') AS vl_Totalbaixado,
+           ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'INS')
+           - IF(r.tp_restosapagar = '1', ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'INS'),
+                ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'LIQ'))
+           - ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'CAN') AS vl_aLiquidar,
+           r.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_forneCredor, r.ds_historico
+      FROM Restos_apagar r
+      LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+     WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+       AND (IFNULL(dt_anoempenho, '') = '' OR r.dt_anoempenho = dt_anoempenho)
+       AND (IFNULL(nu_empenho, '') = '' OR r.nu_empenho = nu_empenho)
+       AND (IFNULL(tp_restosAPagar, '') = '' OR r.tp_restosapagar = tp_restosAPagar)
+       AND (IFNULL(tp_restoApagar, '') = '' OR r.tp_restosapagar = tp_restoApagar)
+       AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', r.nu_empenho, r.dt_anoempenho, r.nu_cnpjcpffornecredor, f.nm_fornecredor, r.ds_historico) LIKE CONCAT('%', busca, '%'))
+  ) x
+   WHERE (IFNULL(tipoConsulta, '') <> 'P' OR x.vl_liquidado - x.vl_pago - IF(x.tp_restosApagar = '1', x.vl_cancelado, 0) > 0)
+     AND (IFNULL(tp_restoApagar, '') <> '2' OR x.vl_aLiquidar > 0)
+   ORDER BY x.dt_anoEmpenho, x.nu_empenho, x.tp_restosApagar;
+END$$
+
+-- Nota do resto a pagar inscrito (relNotaRestosAPagar.frx): o resto a pagar, a dotação, o credor e os valores.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelNotaRestosAPagar$$
+CREATE PROCEDURE pd_Contabilidade_RelNotaRestosAPagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT)
+BEGIN
+  SELECT r.dt_anoempenho, r.nu_empenho, IF(r.tp_restosapagar = '1', 'Processado', 'Não Processado') AS nm_tipoRP,
+         DATE_FORMAT(r.dt_emissao, '%d/%m/%Y') AS dt_emissao, CONCAT_WS('.', r.cd_orgao, r.cd_unidorcamentaria, r.cd_funcao, r.cd_subfuncao) AS ds_programatica,
+         ix_dotacao(r.nu_cnpj, r.dt_ano, r.cd_acao, r.cd_itemdespesa, r.cd_fonterecurso) AS dotacao, r.nu_cnpjcpffornecredor, f.nm_fornecredor,
+         r.ds_historico, ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'INS') AS vl_rp,
+         ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'PAG')
+         + ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'CAN') AS vl_baixado
+    FROM Restos_apagar r
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.dt_anoempenho = dt_anoempenho AND r.nu_empenho = nu_empenho
+   ORDER BY r.tp_restosapagar;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Retenções (frmCadRetencao: ContaContabil.GravarRetencao, ConsultarRetencao, ExcluirCompleto) — a conta contábil de
+-- retenção, filha de uma conta superior, com o banco, a agência e a conta corrente onde a retenção é recolhida, o
+-- CNPJ do recebedor e a receita (ISS/IRRF) que ela gera.
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Grava a conta de retenção: na inclusão (cd_contacontabil vazio) o código é o da próxima filha da conta superior (o
+-- código da superior sem os zeros finais mais dois dígitos, completado com zeros até o tamanho dela) e volta em
+-- cd_contacontabil; na alteração grava os dados da conta dada.
+DROP PROCEDURE IF EXISTS pd_GeraContaContabilRetencao$$
+CREATE PROCEDURE pd_GeraContaContabilRetencao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nm_contacontabil VARCHAR(255),
+  IN cd_contasuperior VARCHAR(60), IN nu_sequencialtc VARCHAR(60), IN sg_uf VARCHAR(20), IN cd_bancoRetencao VARCHAR(60),
+  IN cd_agenciaRetencao VARCHAR(60), IN nu_contaCorrenteRetencao VARCHAR(60), INOUT cd_contacontabil VARCHAR(140),
+  IN nu_cnpjRetencao VARCHAR(30), IN cd_itemReceita VARCHAR(60))
+BEGIN
+  DECLARE v_prefixo VARCHAR(60);
+  DECLARE v_proximo INT;
+  IF IFNULL(cd_contacontabil, '') = '' THEN
+    SET v_prefixo = TRIM(TRAILING '0' FROM cd_contasuperior);
+    SELECT IFNULL(MAX(CAST(SUBSTRING(c.cd_contacontabil, CHAR_LENGTH(v_prefixo) + 1, 2) AS UNSIGNED)), 0) + 1 INTO v_proximo
+      FROM Conta_contabil c
+     WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contasuperior = cd_contasuperior
+       AND c.cd_contacontabil LIKE CONCAT(v_prefixo, '%');
+    SET cd_contacontabil = RPAD(CONCAT(v_prefixo, LPAD(v_proximo, 2, '0')), CHAR_LENGTH(cd_contasuperior), '0');
+    INSERT INTO Conta_contabil (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, cd_contasuperior, nu_sequencialtc, sg_uf, fl_recebelanc,
+                                fl_retencao, cd_bancoretencao, cd_agenciaretencao, nu_contacorrenteretencao, nu_cnpjretencao, cd_itemreceita, dt_anomes)
+    VALUES (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, cd_contasuperior, nu_sequencialtc, sg_uf, 'S',
+            1, NULLIF(cd_bancoRetencao, ''), NULLIF(cd_agenciaRetencao, ''), NULLIF(nu_contaCorrenteRetencao, ''), NULLIF(nu_cnpjRetencao, ''),
+            NULLIF(cd_itemReceita, ''), CONCAT(dt_ano, '01'));
+    UPDATE Conta_contabil s SET s.fl_recebelanc = 'N'
+     WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.cd_contacontabil = cd_contasuperior;
+  ELSE
+    UPDATE Conta_contabil c SET c.nm_contacontabil = nm_contacontabil, c.nu_sequencialtc = nu_sequencialtc, c.fl_retencao = 1,
+           c.cd_bancoretencao = NULLIF(cd_bancoRetencao, ''), c.cd_agenciaretencao = NULLIF(cd_agenciaRetencao, ''),
+           c.nu_contacorrenteretencao = NULLIF(nu_contaCorrenteRetencao, ''), c.nu_cnpjretencao = NULLIF(nu_cnpjRetencao, ''),
+           c.cd_itemreceita = NULLIF(cd_itemReceita, '')
+     WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = cd_contacontabil;
+  END IF;
+END$$
+
+-- Contas de retenção do exercício (as que a busca acha pelo código ou nome), com o nome da superior, do TC, do banco,
+-- da agência, da conta corrente e da receita.
+DROP PROCEDURE IF EXISTS pd_ConsConta_contabil_retencao$$
+CREATE PROCEDURE pd_ConsConta_contabil_retencao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT c.cd_contacontabil AS cd_ContaContabil, c.nm_contacontabil AS nm_ContaContabil, c.cd_contasuperior AS cd_contaSuperior,
+         c.nu_sequencialtc AS nu_sequencialTC, s.nm_contacontabil AS nm_contaSupeior, e.nm_contatc AS nm_contaTC,
+         c.cd_bancoretencao AS cd_bancoRetencao, b.nm_banco AS nm_bancoRetencao, c.cd_agenciaretencao AS cd_agenciaRetencao,
+         a.nm_agencia, c.nu_contacorrenteretencao AS nu_contaCorrenteRetencao, cc.nm_conta, c.nu_cnpjretencao AS nu_cnpjRetencao,
+         c.cd_itemreceita AS cd_itemReceita, i.nm_itemreceita
+    FROM Conta_contabil c
+    LEFT JOIN Conta_contabil s ON s.nu_cnpj = c.nu_cnpj AND s.dt_ano = c.dt_ano AND s.cd_contacontabil = c.cd_contasuperior
+    LEFT JOIN Elenco_conta_tc e ON e.sg_uf = c.sg_uf AND e.nu_sequencialtc = c.nu_sequencialtc
+    LEFT JOIN Banco b ON b.cd_banco = c.cd_bancoretencao
+    LEFT JOIN Agencia a ON a.nu_cnpj = c.nu_cnpj AND a.cd_banco = c.cd_bancoretencao AND a.cd_agencia = c.cd_agenciaretencao
+    LEFT JOIN Conta_corrente cc ON cc.nu_cnpj = c.nu_cnpj AND cc.cd_banco = c.cd_bancoretencao AND cc.cd_agencia = c.cd_agenciaretencao
+                               AND cc.nu_contacorrente = c.nu_contacorrenteretencao
+    LEFT JOIN Item_receita i ON i.nu_cnpj = c.nu_cnpj AND i.dt_ano = c.dt_ano AND i.cd_itemreceita = c.cd_itemreceita
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.fl_retencao = 1
+     AND (IFNULL(busca, '') = '' OR c.cd_contacontabil LIKE CONCAT(busca, '%') OR c.nm_contacontabil LIKE CONCAT('%', busca, '%'))
+   ORDER BY c.cd_contacontabil;
+END$$
+
+-- Exclui a conta contábil; a superior volta a receber lançamentos quando fica sem filhas.
+DROP PROCEDURE IF EXISTS pd_ExcluirContaContabil$$
+CREATE PROCEDURE pd_ExcluirContaContabil(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contacontabil VARCHAR(140))
+BEGIN
+  DECLARE v_superior VARCHAR(60);
+  DECLARE v_filhas INT;
+  SELECT c.cd_contasuperior INTO v_superior FROM Conta_contabil c
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = cd_contacontabil;
+  DELETE c FROM Conta_contabil c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = cd_contacontabil;
+  SELECT COUNT(*) INTO v_filhas FROM Conta_contabil f WHERE f.nu_cnpj = nu_cnpj AND f.dt_ano = dt_ano AND f.cd_contasuperior = v_superior;
+  IF v_filhas = 0 THEN
+    UPDATE Conta_contabil s SET s.fl_recebelanc = 'S'
+     WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.cd_contacontabil = v_superior;
+  END IF;
+END$$
+
+-- Replica a conta contábil gravada nas unidades gestoras que têm esta como superior (os fundos), no mesmo exercício:
+-- a cópia de cada fundo é trocada pela conta como ela está agora.
+DROP PROCEDURE IF EXISTS pd_ReplicarContaContabilParaFundos$$
+CREATE PROCEDURE pd_ReplicarContaContabilParaFundos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_contaContabil VARCHAR(140),
+  IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60), IN nu_contaCorrente VARCHAR(60))
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_conta_fundo;
+  CREATE TEMPORARY TABLE tmp_conta_fundo AS
+    SELECT u.nu_cnpj AS nu_cnpjfundo, c.* FROM Conta_contabil c
+      JOIN Unid_gestora u ON u.nu_cnpjsuperior = c.nu_cnpj AND u.nu_cnpj <> c.nu_cnpj
+     WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.cd_contacontabil = cd_contaContabil;
+  UPDATE tmp_conta_fundo t SET t.nu_cnpj = t.nu_cnpjfundo;
+  ALTER TABLE tmp_conta_fundo DROP COLUMN nu_cnpjfundo;
+  DELETE c FROM Conta_contabil c JOIN tmp_conta_fundo t ON t.nu_cnpj = c.nu_cnpj AND t.dt_ano = c.dt_ano AND t.cd_contacontabil = c.cd_contacontabil;
+  INSERT INTO Conta_contabil SELECT t.* FROM tmp_conta_fundo t;
+  DROP TEMPORARY TABLE tmp_conta_fundo;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Movimentação financeira (frmCadMovFinanceira, e frmCadRepasseFinanceiro pela mesma classe MovimentacaoBancaria):
+-- tp_operacao 1 receita extra, 2 despesa extra, 3 transferência entre contas bancárias, 5/6 repasse concedido/recebido;
+-- os itens (Item_movimentacao_bancaria) levam cada conta com a natureza D ou C.
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Grava o cabeçalho da movimentação com o próximo sq_movimentacao da unidade e do ano (volta em sq_movimentacao).
+DROP PROCEDURE IF EXISTS pd_InsMovimentacaoBancaria$$
+CREATE PROCEDURE pd_InsMovimentacaoBancaria(OUT sq_movimentacao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60),
+  IN dt_movimentacao DATETIME, IN tp_operacao VARCHAR(20), IN fl_restosapagar TINYINT(1), IN ds_movimentacao TEXT, IN nu_cnpjcpffornecredor VARCHAR(30),
+  IN dt_anomes VARCHAR(20), IN cd_centroCusto VARCHAR(20), IN nu_cnpjGerador VARCHAR(30), IN sq_movimentacaoGerador INT, IN vl_retido DECIMAL(18,2),
+  IN vl_retidoativo DECIMAL(18,2), IN fl_pagamentoRetencaoLiquidacao DOUBLE, IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60),
+  IN nu_tipooperacao VARCHAR(20), IN nu_contacorrente VARCHAR(60), IN sq_notapag INT)
+BEGIN
+  SELECT IFNULL(MAX(t.sq_movimentacao), 0) + 1 INTO sq_movimentacao FROM Movimentacao_bancaria t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Movimentacao_bancaria (sq_movimentacao, nu_cnpj, dt_ano, nu_processo, dt_movimentacao, tp_operacao, fl_restosapagar, ds_movimentacao,
+    nu_cnpjcpffornecredor, dt_anomes, cd_centrocusto, nu_cnpjgerador, sq_movimentacaogerador, vl_retido, vl_retidoativo, fl_pagamentoretencaoliquidacao,
+    cd_banco, cd_agencia, nu_tipooperacao, nu_contacorrente, sq_notapag)
+  VALUES (sq_movimentacao, nu_cnpj, dt_ano, nu_processo, dt_movimentacao, tp_operacao, IFNULL(fl_restosapagar, 0), ds_movimentacao,
+    NULLIF(nu_cnpjcpffornecredor, ''), dt_anomes, CAST(NULLIF(cd_centroCusto, '') AS SIGNED), NULLIF(nu_cnpjGerador, ''), NULLIF(sq_movimentacaoGerador, 0),
+    vl_retido, vl_retidoativo, fl_pagamentoRetencaoLiquidacao, NULLIF(cd_banco, ''), NULLIF(cd_agencia, ''), NULLIF(nu_tipooperacao, ''),
+    NULLIF(nu_contacorrente, ''), NULLIF(sq_notapag, 0));
+END$$
+
+-- Movimentações do exercício (a consulta da tela): as de repasse (fl_repasse) ou as de receita/despesa extra e
+-- transferência, achadas pelo processo, descrição ou credor, com o valor (a soma dos débitos).
+DROP PROCEDURE IF EXISTS pd_ConsMovimentacao_bancaria$$
+CREATE PROCEDURE pd_ConsMovimentacao_bancaria(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_repasse VARCHAR(10))
+BEGIN
+  SELECT m.sq_movimentacao AS sq_movimentacao, m.nu_processo, m.dt_movimentacao, m.tp_operacao,
+         CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' WHEN '3' THEN 'Transferência'
+                            WHEN '5' THEN 'Repasse Concedido' WHEN '6' THEN 'Repasse Recebido' ELSE m.tp_operacao END AS nm_operacao,
+         m.ds_movimentacao, m.nu_cnpjcpffornecredor, f.nm_fornecredor, m.cd_centrocusto AS cd_centroCusto, c.nm_centrocusto AS nm_centroCusto,
+         m.dt_anomes, m.nu_cnpjgerador, NULL AS nm_unidGestoraGerador,
+         (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
+           WHERE i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao AND i.fl_natureza = 'D') AS vl_movimentacao
+    FROM Movimentacao_bancaria m
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = m.nu_cnpj AND f.nu_cnpjcpffornecredor = m.nu_cnpjcpffornecredor
+    LEFT JOIN Centro_custo c ON c.nu_cnpj = m.nu_cnpj AND c.cd_centrocusto = m.cd_centrocusto
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano
+     AND IF(IFNULL(fl_repasse, '') IN ('1', 'True', 'true'), m.tp_operacao IN ('5', '6'), m.tp_operacao IN ('1', '2', '3'))
+     AND (IFNULL(busca, '') = '' OR m.nu_processo LIKE CONCAT(busca, '%') OR m.ds_movimentacao LIKE CONCAT('%', busca, '%')
+          OR f.nm_fornecredor LIKE CONCAT('%', busca, '%'))
+   ORDER BY m.dt_movimentacao, m.nu_processo;
+END$$
+
+-- Itens da movimentação, com o nome da conta, da fonte, o código TC e o banco, agência e conta corrente da conta.
+DROP PROCEDURE IF EXISTS pd_ConsItemMovimentacaoBancaria$$
+CREATE PROCEDURE pd_ConsItemMovimentacaoBancaria(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_movimentacao INT)
+BEGIN
+  SELECT i.sq_itemmovimentacao, i.cd_contacontabil AS cd_ContaContabil, c.nm_contacontabil AS nm_ContaContabil, c.nu_sequencialtc AS nu_sequencialTC,
+         i.vl_movimentacao AS vl_Movimentacao, i.tp_docpagamento AS tp_docPagamento, i.nu_documento, i.dt_anoempenho AS dt_anoEmpenho,
+         i.nu_empenho, i.tp_restosapagar AS tp_RestosApagar, i.nu_liquidacao, i.fl_natureza, i.sg_uf, i.cd_fonterecurso AS cd_fonteRecurso,
+         i.cd_itemreceita AS cd_itemReceita, NULL AS sq_guiaRecolhimento, NULL AS nu_processoReceita, c.cd_banco, c.cd_agencia,
+         c.nu_contacorrente AS nu_contaCorrente, fr.nm_fonterecurso AS nm_fonteRecurso, c.cd_banco AS cd_bancoBancario,
+         c.cd_agencia AS cd_agenciaBancario, c.nu_contacorrente AS nu_contaCorrenteBancario
+    FROM Item_movimentacao_bancaria i
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = i.nu_cnpj AND c.dt_ano = i.dt_ano AND c.cd_contacontabil = i.cd_contacontabil
+    LEFT JOIN Fonte_recurso fr ON fr.sg_uf = i.sg_uf AND fr.cd_fonterecurso = i.cd_fonterecurso
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_movimentacao = sq_movimentacao
+   ORDER BY i.sq_itemmovimentacao;
+END$$
+
+-- Exclui a movimentação e os seus itens.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ExcluirMovimentacaoBancariaCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ExcluirMovimentacaoBancariaCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_movimentacao INT)
+BEGIN
+  DELETE i FROM Item_movimentacao_bancaria i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_movimentacao = sq_movimentacao;
+  DELETE m FROM Movimentacao_bancaria m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_movimentacao = sq_movimentacao;
+END$$
+
+-- Exclui os itens da movimentação (a alteração grava-os de novo).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ExcluirItemMovimentacaoBancariaCompleto$$
+CREATE PROCEDURE pd_Contabilidade_ExcluirItemMovimentacaoBancariaCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_movimentacao INT)
+BEGIN
+  DELETE i FROM Item_movimentacao_bancaria i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_movimentacao = sq_movimentacao;
+END$$
+
+-- Saldo da conta de despesa extra (da fonte, se dada) até o mês: créditos menos débitos das movimentações.
+DROP PROCEDURE IF EXISTS pd_ObterSaldoDespesaExtra$$
+CREATE PROCEDURE pd_ObterSaldoDespesaExtra(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN cd_contaContabil VARCHAR(140),
+  IN cd_fonteRecurso VARCHAR(60))
+BEGIN
+  SELECT IFNULL(SUM(IF(i.fl_natureza = 'C', i.vl_movimentacao, -i.vl_movimentacao)), 0) AS vl_saldo
+    FROM Item_movimentacao_bancaria i
+    JOIN Movimentacao_bancaria m ON m.nu_cnpj = i.nu_cnpj AND m.dt_ano = i.dt_ano AND m.sq_movimentacao = i.sq_movimentacao
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_contacontabil = cd_contaContabil
+     AND (IFNULL(cd_fonteRecurso, '') = '' OR i.cd_fonterecurso = cd_fonteRecurso)
+     AND (IFNULL(dt_anoMes, '') = '' OR m.dt_anomes <= dt_anoMes);
+END$$
+
+-- A movimentação financeira impressa (relCadMovFinanceira.frx): um registro por conta movimentada, com o cabeçalho.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelCadMovFinanceira$$
+CREATE PROCEDURE pd_Contabilidade_RelCadMovFinanceira(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60))
+BEGIN
+  SELECT m.nu_processo, DATE_FORMAT(m.dt_movimentacao, '%d/%m/%Y') AS dt_movimentacao,
+         CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' WHEN '3' THEN 'Transferência'
+                            WHEN '5' THEN 'Repasse Concedido' WHEN '6' THEN 'Repasse Recebido' ELSE m.tp_operacao END AS nm_operacao,
+         m.ds_movimentacao, f.nm_fornecredor, i.fl_natureza, i.cd_contacontabil, c.nm_contacontabil, i.cd_fonterecurso,
+         t.nm_tipodocpagamento, i.nu_documento, i.vl_movimentacao
+    FROM Movimentacao_bancaria m
+    JOIN Item_movimentacao_bancaria i ON i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = i.nu_cnpj AND c.dt_ano = i.dt_ano AND c.cd_contacontabil = i.cd_contacontabil
+    LEFT JOIN Tipo_doc_pagamento t ON t.tp_docpagamento = i.tp_docpagamento
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = m.nu_cnpj AND f.nu_cnpjcpffornecredor = m.nu_cnpjcpffornecredor
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.nu_processo = nu_processo
+   ORDER BY i.sq_itemmovimentacao;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Anulação de movimentação financeira (frmCadAnulacaoMovimentacaoFinanceira: AnulacaoMovimentacao)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Valor que resta anular da movimentação (a soma dos débitos menos o já anulado).
+DROP FUNCTION IF EXISTS ix_movSaldoAnular$$
+CREATE FUNCTION ix_movSaldoAnular(p_cnpj VARCHAR(20), p_ano VARCHAR(20), p_sq INT) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  RETURN (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
+           WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.sq_movimentacao = p_sq AND i.fl_natureza = 'D')
+       - (SELECT IFNULL(SUM(a.vl_anulacao), 0) FROM Anulacao_movimentacao a
+           WHERE a.nu_cnpj = p_cnpj AND a.dt_ano = p_ano AND a.sq_movimentacao = p_sq);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Anulacao_movimentacao$$
+CREATE PROCEDURE pi_Anulacao_movimentacao(OUT sq_anulacaomov INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_movimentacao INT,
+  IN nu_processo VARCHAR(60), IN dt_anulacao DATETIME, IN vl_anulacao DECIMAL(18,2), IN ds_motivo TEXT, IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_anulacaomov), 0) + 1 INTO sq_anulacaomov FROM Anulacao_movimentacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Anulacao_movimentacao (sq_anulacaomov, nu_cnpj, dt_ano, sq_movimentacao, nu_processo, dt_anulacao, vl_anulacao, ds_motivo, dt_anomes)
+  VALUES (sq_anulacaomov, nu_cnpj, dt_ano, sq_movimentacao, nu_processo, dt_anulacao, vl_anulacao, ds_motivo, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Anulacao_movimentacao$$
+CREATE PROCEDURE pe_Anulacao_movimentacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_anulacaomov INT)
+BEGIN
+  DELETE a FROM Anulacao_movimentacao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_anulacaomov = sq_anulacaomov;
+END$$
+
+-- Movimentações financeiras (receita extra, despesa extra, transferência) com saldo a anular, pelo processo ou descrição;
+-- com fl_restosapagar = '1', os pagamentos de restos a pagar (frmCadAnulacaoMovimentacaoRestosAPagar).
+DROP PROCEDURE IF EXISTS pd_ConsMovimentacaoAAnular$$
+CREATE PROCEDURE pd_ConsMovimentacaoAAnular(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fl_restosapagar VARCHAR(10))
+BEGIN
+  SELECT m.sq_movimentacao, m.nu_processo, m.dt_movimentacao,
+         IF(m.fl_restosapagar = 1, 'Pagamento de Restos a Pagar', CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' ELSE 'Transferência' END) AS nm_operacao,
+         m.ds_movimentacao, m.vl_movimentacao, m.vl_saldo
+    FROM (SELECT b.*, (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
+                        WHERE i.nu_cnpj = b.nu_cnpj AND i.dt_ano = b.dt_ano AND i.sq_movimentacao = b.sq_movimentacao AND i.fl_natureza = 'D') AS vl_movimentacao,
+                 ix_movSaldoAnular(b.nu_cnpj, b.dt_ano, b.sq_movimentacao) AS vl_saldo
+            FROM Movimentacao_bancaria b
+           WHERE b.nu_cnpj = nu_cnpj AND b.dt_ano = dt_ano AND b.tp_operacao IN ('1', '2', '3')
+             AND IFNULL(b.fl_restosapagar, 0) = IF(IFNULL(fl_restosapagar, '') IN ('1', 'True', 'true'), 1, 0)) m
+   WHERE m.vl_saldo > 0
+     AND (IFNULL(busca, '') = '' OR m.nu_processo LIKE CONCAT(busca, '%') OR m.ds_movimentacao LIKE CONCAT('%', busca, '%'))
+   ORDER BY m.dt_movimentacao, m.nu_processo;
+END$$
+
+-- Anulações de movimentação do exercício, com a movimentação anulada e o saldo que ela tem a anular.
+DROP PROCEDURE IF EXISTS pd_ConsAnulacao_Movimentacao$$
+CREATE PROCEDURE pd_ConsAnulacao_Movimentacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT a.sq_anulacaomov, a.nu_processo, a.dt_anulacao, a.vl_anulacao, a.ds_motivo, a.sq_movimentacao,
+         m.nu_processo AS nu_processoMovimentacao, m.ds_movimentacao, m.dt_movimentacao,
+         IF(m.fl_restosapagar = 1, 'Pagamento de Restos a Pagar', CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' ELSE 'Transferência' END) AS nm_operacao,
+         (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
+           WHERE i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao AND i.fl_natureza = 'D') AS vl_movimentacao,
+         ix_movSaldoAnular(m.nu_cnpj, m.dt_ano, m.sq_movimentacao) AS vl_saldo
+    FROM Anulacao_movimentacao a
+    JOIN Movimentacao_bancaria m ON m.nu_cnpj = a.nu_cnpj AND m.dt_ano = a.dt_ano AND m.sq_movimentacao = a.sq_movimentacao
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+     AND (IFNULL(busca, '') = '' OR a.nu_processo LIKE CONCAT(busca, '%') OR m.nu_processo LIKE CONCAT(busca, '%')
+          OR a.ds_motivo LIKE CONCAT('%', busca, '%') OR m.ds_movimentacao LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.dt_anulacao, a.nu_processo;
+END$$
+
+-- A nota de anulação impressa (relNotaAnulacaoMovFinanceira.frx): a anulação pelo processo, com a movimentação e as contas dela.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelNotaAnulacaoMovFinanceira$$
+CREATE PROCEDURE pd_Contabilidade_RelNotaAnulacaoMovFinanceira(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60))
+BEGIN
+  SELECT a.nu_processo, DATE_FORMAT(a.dt_anulacao, '%d/%m/%Y') AS dt_anulacao, a.vl_anulacao, a.ds_motivo,
+         m.nu_processo AS nu_processoMovimentacao, DATE_FORMAT(m.dt_movimentacao, '%d/%m/%Y') AS dt_movimentacao, m.ds_movimentacao,
+         IF(m.fl_restosapagar = 1, 'Pagamento de Restos a Pagar', CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' ELSE 'Transferência' END) AS nm_operacao,
+         i.fl_natureza, i.cd_contacontabil, c.nm_contacontabil
+    FROM Anulacao_movimentacao a
+    JOIN Movimentacao_bancaria m ON m.nu_cnpj = a.nu_cnpj AND m.dt_ano = a.dt_ano AND m.sq_movimentacao = a.sq_movimentacao
+    JOIN Item_movimentacao_bancaria i ON i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = i.nu_cnpj AND c.dt_ano = i.dt_ano AND c.cd_contacontabil = i.cd_contacontabil
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processo
+   ORDER BY i.sq_itemmovimentacao;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Cancelamento de restos a pagar (frmCadRestosApagarCancelamento: CancelamentoRestosApagar)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Resumo do RP a cancelar: o credor, o inscrito, o pago (o liquidado, no não processado), o já cancelado e o saldo.
+DROP PROCEDURE IF EXISTS pd_ObterResumoCancelamentoRP$$
+CREATE PROCEDURE pd_ObterResumoCancelamentoRP(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT,
+  IN tp_restosapagar VARCHAR(20))
+BEGIN
+  SELECT x.nm_fornecredor, x.ds_historico, x.vl_inscrito, x.vl_pago, x.vl_cancelado, x.vl_inscrito - x.vl_pago - x.vl_cancelado AS vl_saldo
+    FROM (SELECT f.nm_fornecredor, r.ds_historico,
+                 ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'INS') AS vl_inscrito,
+                 ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, IF(r.tp_restosapagar = '1', 'PAG', 'LIQ')) AS vl_pago,
+                 ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'CAN') AS vl_cancelado
+            FROM Restos_apagar r
+            LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+           WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.dt_anoempenho = dt_anoempenho AND r.nu_empenho = nu_empenho
+             AND r.tp_restosapagar = tp_restosapagar) x;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Cancelamento_restos_apagar$$
+CREATE PROCEDURE pi_Cancelamento_restos_apagar(OUT sq_cancelamentorp INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60),
+  IN tp_restosapagar VARCHAR(20), IN nu_empenho INT, IN dt_anoempenho VARCHAR(20), IN nu_liquidacao INT, IN dt_cancelamento DATETIME,
+  IN vl_cancelamento DECIMAL(18,2), IN ds_motivo TEXT, IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_cancelamentorp), 0) + 1 INTO sq_cancelamentorp FROM Cancelamento_restos_apagar t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Cancelamento_restos_apagar (sq_cancelamentorp, nu_cnpj, dt_ano, nu_processo, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao,
+    dt_cancelamento, vl_cancelamento, ds_motivo, dt_anomes)
+  VALUES (sq_cancelamentorp, nu_cnpj, dt_ano, nu_processo, tp_restosapagar, nu_empenho, dt_anoempenho, NULLIF(nu_liquidacao, 0),
+    dt_cancelamento, vl_cancelamento, ds_motivo, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Cancelamento_restos_apagar$$
+CREATE PROCEDURE pe_Cancelamento_restos_apagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_cancelamentorp INT)
+BEGIN
+  DELETE c FROM Cancelamento_restos_apagar c WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.sq_cancelamentorp = sq_cancelamentorp;
+END$$
+
+-- Cancelamentos de RP do exercício, achados pelo processo, empenho, credor ou motivo.
+DROP PROCEDURE IF EXISTS pd_ConsCancelamentoRestosApagar$$
+CREATE PROCEDURE pd_ConsCancelamentoRestosApagar(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT c.sq_cancelamentorp, c.nu_processo, c.dt_cancelamento, c.vl_cancelamento, c.ds_motivo, c.tp_restosapagar,
+         IF(c.tp_restosapagar = '1', 'Processado', 'Não Processado') AS nm_tipoRP, c.dt_anoempenho, c.nu_empenho, f.nm_fornecredor
+    FROM Cancelamento_restos_apagar c
+    LEFT JOIN Restos_apagar r ON r.nu_cnpj = c.nu_cnpj AND r.dt_ano = c.dt_ano AND r.dt_anoempenho = c.dt_anoempenho AND r.nu_empenho = c.nu_empenho
+                             AND r.tp_restosapagar = c.tp_restosapagar
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+     AND (IFNULL(busca, '') = '' OR c.nu_processo LIKE CONCAT(busca, '%') OR CAST(c.nu_empenho AS CHAR) = busca
+          OR f.nm_fornecredor LIKE CONCAT('%', busca, '%') OR c.ds_motivo LIKE CONCAT('%', busca, '%'))
+   ORDER BY c.dt_cancelamento, c.nu_processo;
+END$$
+
+-- A nota de cancelamento impressa (relNotaCancelamentoRestosAPagar.frx).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelNotaCancelamentoRP$$
+CREATE PROCEDURE pd_Contabilidade_RelNotaCancelamentoRP(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60))
+BEGIN
+  SELECT c.nu_processo, DATE_FORMAT(c.dt_cancelamento, '%d/%m/%Y') AS dt_cancelamento, c.vl_cancelamento,
+         c.ds_motivo, IF(c.tp_restosapagar = '1', 'RP Processado', 'RP Não Processado') AS nm_tipoRP, c.nu_empenho, c.dt_anoempenho,
+         f.nm_fornecredor, r.ds_historico, r.cd_itemdespesa, r.cd_fonterecurso
+    FROM Cancelamento_restos_apagar c
+    LEFT JOIN Restos_apagar r ON r.nu_cnpj = c.nu_cnpj AND r.dt_ano = c.dt_ano AND r.dt_anoempenho = c.dt_anoempenho AND r.nu_empenho = c.nu_empenho
+                             AND r.tp_restosapagar = c.tp_restosapagar
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano AND c.nu_processo = nu_processo;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Anulação de liquidação de restos a pagar (frmCadAnulacaoLiqRestosAPagar: AnulacaoLiquidacaoRestosApagar)
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- Resumo da liquidação do RP a anular: o credor, o liquidado, o pago dela, o já anulado e o saldo.
+DROP PROCEDURE IF EXISTS pd_ObterResumoAnulLiqRp$$
+CREATE PROCEDURE pd_ObterResumoAnulLiqRp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoempenho VARCHAR(20), IN nu_empenho INT,
+  IN tp_restosapagar VARCHAR(20), IN nu_liquidacao INT)
+BEGIN
+  SELECT x.nm_fornecredor, x.vl_liquidacao, x.vl_pago, x.vl_anulado, x.vl_liquidacao - x.vl_pago - x.vl_anulado AS vl_saldo
+    FROM (SELECT f.nm_fornecredor, l.vl_liquidacao,
+                 (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
+                    JOIN Movimentacao_bancaria m ON m.nu_cnpj = i.nu_cnpj AND m.dt_ano = i.dt_ano AND m.sq_movimentacao = i.sq_movimentacao
+                   WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND m.fl_restosapagar = 1 AND i.fl_natureza = 'C'
+                     AND i.dt_anoempenho = l.dt_anoempenho AND i.nu_empenho = l.nu_empenho AND i.tp_restosapagar = l.tp_restosapagar
+                     AND i.nu_liquidacao = l.nu_liquidacao) AS vl_pago,
+                 (SELECT IFNULL(SUM(a.vl_anulacao), 0) FROM Anulacao_liquidacao_restos_apagar a
+                   WHERE a.nu_cnpj = l.nu_cnpj AND a.dt_ano = l.dt_ano AND a.dt_anoempenho = l.dt_anoempenho AND a.nu_empenho = l.nu_empenho
+                     AND a.tp_restosapagar = l.tp_restosapagar AND a.nu_liquidacao = l.nu_liquidacao) AS vl_anulado
+            FROM Liquidacao_restos_apagar l
+            LEFT JOIN Restos_apagar r ON r.nu_cnpj = l.nu_cnpj AND r.dt_ano = l.dt_ano AND r.dt_anoempenho = l.dt_anoempenho
+                                     AND r.nu_empenho = l.nu_empenho AND r.tp_restosapagar = l.tp_restosapagar
+            LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+           WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anoempenho = dt_anoempenho AND l.nu_empenho = nu_empenho
+             AND l.tp_restosapagar = tp_restosapagar AND l.nu_liquidacao = nu_liquidacao) x;
+END$$
+
+-- Grava a anulação da liquidação do RP com o próximo sq_anulacaoliq da unidade e do ano (volta em sq_anulacaoliq).
+DROP PROCEDURE IF EXISTS pd_InserirAnulacaoLiquidacaoRP$$
+CREATE PROCEDURE pd_InserirAnulacaoLiquidacaoRP(OUT sq_anulacaoliq INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_restosapagar VARCHAR(20),
+  IN nu_empenho INT, IN dt_anoempenho VARCHAR(20), IN nu_liquidacao INT, IN nu_processo VARCHAR(60), IN dt_anulacao DATETIME,
+  IN vl_anulacao DECIMAL(18,2), IN ds_motivo TEXT, IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_anulacaoliq), 0) + 1 INTO sq_anulacaoliq FROM Anulacao_liquidacao_restos_apagar t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Anulacao_liquidacao_restos_apagar (sq_anulacaoliq, nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao,
+    nu_processo, dt_anulacao, vl_anulacao, ds_motivo, dt_anomes)
+  VALUES (sq_anulacaoliq, nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, nu_processo, dt_anulacao, vl_anulacao,
+    ds_motivo, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Anulacao_liquidacao_restos_apagar$$
+CREATE PROCEDURE pe_Anulacao_liquidacao_restos_apagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_anulacaoliq INT)
+BEGIN
+  DELETE a FROM Anulacao_liquidacao_restos_apagar a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_anulacaoliq = sq_anulacaoliq;
+END$$
+
+-- Anulações de liquidação de RP do exercício, achadas pelo processo, empenho, credor ou motivo.
+DROP PROCEDURE IF EXISTS pd_ConsAnulacao_liquidacao_RestosApagar$$
+CREATE PROCEDURE pd_ConsAnulacao_liquidacao_RestosApagar(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT a.sq_anulacaoliq, a.nu_processo, a.dt_anulacao, a.vl_anulacao, a.ds_motivo, a.tp_restosapagar,
+         IF(a.tp_restosapagar = '1', 'Processado', 'Não Processado') AS nm_tipoRP, a.dt_anoempenho, a.nu_empenho, a.nu_liquidacao, f.nm_fornecredor
+    FROM Anulacao_liquidacao_restos_apagar a
+    LEFT JOIN Restos_apagar r ON r.nu_cnpj = a.nu_cnpj AND r.dt_ano = a.dt_ano AND r.dt_anoempenho = a.dt_anoempenho AND r.nu_empenho = a.nu_empenho
+                             AND r.tp_restosapagar = a.tp_restosapagar
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+     AND (IFNULL(busca, '') = '' OR a.nu_processo LIKE CONCAT(busca, '%') OR CAST(a.nu_empenho AS CHAR) = busca
+          OR f.nm_fornecredor LIKE CONCAT('%', busca, '%') OR a.ds_motivo LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.dt_anulacao, a.nu_processo;
+END$$
+
+-- A nota de anulação impressa (relNotaAnulacaoLiqRestosAPagar.frx).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelNotaAnulacaoLiqRP$$
+CREATE PROCEDURE pd_Contabilidade_RelNotaAnulacaoLiqRP(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_processo VARCHAR(60))
+BEGIN
+  SELECT a.nu_processo, DATE_FORMAT(a.dt_anulacao, '%d/%m/%Y') AS dt_anulacao, a.vl_anulacao, a.ds_motivo,
+         IF(a.tp_restosapagar = '1', 'RP Processado', 'RP Não Processado') AS nm_tipoRP, a.nu_empenho, a.dt_anoempenho, a.nu_liquidacao,
+         DATE_FORMAT(l.dt_liquidacao, '%d/%m/%Y') AS dt_liquidacao, l.vl_liquidacao, f.nm_fornecredor, r.ds_historico
+    FROM Anulacao_liquidacao_restos_apagar a
+    LEFT JOIN Liquidacao_restos_apagar l ON l.nu_cnpj = a.nu_cnpj AND l.dt_ano = a.dt_ano AND l.dt_anoempenho = a.dt_anoempenho
+                                        AND l.nu_empenho = a.nu_empenho AND l.tp_restosapagar = a.tp_restosapagar AND l.nu_liquidacao = a.nu_liquidacao
+    LEFT JOIN Restos_apagar r ON r.nu_cnpj = a.nu_cnpj AND r.dt_ano = a.dt_ano AND r.dt_anoempenho = a.dt_anoempenho AND r.nu_empenho = a.nu_empenho
+                             AND r.tp_restosapagar = a.tp_restosapagar
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processo;
+END$$
+
+-- Anulações de pagamento de restos a pagar (frmCadAnulacaoMovimentacaoRestosAPagar: AnulacaoMovimentacao.ConsultarAnulacaoRP):
+-- as anulações dos movimentos de pagamento de RP, com o movimento e o saldo que ele tem a anular.
+DROP PROCEDURE IF EXISTS pd_ConsAnulacaoPagamentoRP$$
+CREATE PROCEDURE pd_ConsAnulacaoPagamentoRP(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT a.sq_anulacaomov, a.nu_processo, a.dt_anulacao, a.vl_anulacao, a.ds_motivo, a.sq_movimentacao,
+         m.nu_processo AS nu_processoMovimentacao, m.ds_movimentacao, m.dt_movimentacao, 'Pagamento de Restos a Pagar' AS nm_operacao,
+         (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
+           WHERE i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao AND i.fl_natureza = 'D') AS vl_movimentacao,
+         ix_movSaldoAnular(m.nu_cnpj, m.dt_ano, m.sq_movimentacao) AS vl_saldo
+    FROM Anulacao_movimentacao a
+    JOIN Movimentacao_bancaria m ON m.nu_cnpj = a.nu_cnpj AND m.dt_ano = a.dt_ano AND m.sq_movimentacao = a.sq_movimentacao
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND m.fl_restosapagar = 1
+     AND (IFNULL(busca, '') = '' OR a.nu_processo LIKE CONCAT(busca, '%') OR m.nu_processo LIKE CONCAT(busca, '%')
+          OR a.ds_motivo LIKE CONCAT('%', busca, '%') OR m.ds_movimentacao LIKE CONCAT('%', busca, '%'))
+   ORDER BY a.dt_anulacao, a.nu_processo;
+END$$
+
+DELIMITER ;

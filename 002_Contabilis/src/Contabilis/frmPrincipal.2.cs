@@ -51,16 +51,6 @@ namespace Contabilis {
 
 
 
-		private void btnRPCancelamento_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				if (tp_UnidGestora != "005") {
-					formulario.Show(new frmCadRestosApagarCancelamento());
-				} else {
-					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-				}
-			}
-		}
-
 		private void btnConsolidacao_Click(object sender, EventArgs e) {
 
             if ("14".Equals(mesReferencia))
@@ -72,11 +62,6 @@ namespace Contabilis {
 				else formulario.Show(new frmCadIncorporacao());
 		}
 
-		private void btnMovFinanceira_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				formulario.Show(new frmCadMovFinanceira());
-			}
-		}
 
 #endregion
 	}

@@ -85,17 +85,8 @@ namespace Contabilis
         }
         #region Ribbon Menu Veículos
 
-        private void btnAnulacaoMovFinanceira_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAnulacaoMovimentacaoFinanceira());
-        }
 
         #endregion
-
-        private void btnRetencao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRetencao());
-        }
 
         public void AtualizaParametrosThread()
         {
@@ -226,18 +217,6 @@ namespace Contabilis
             formulario.Show(new frmProposta());
         }
 
-        private void btnAnulacaoLiqRP_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora != "005")
-            {
-                formulario.Show(new frmCadAnulacaoLiqRestosAPagar());
-            }
-            else
-            {
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
         private void btnCatalogoProduto_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCatalogoProduto());
@@ -247,18 +226,6 @@ namespace Contabilis
         {
             if (VerificarBaseEmExecucao())
                 formulario.ShowDialog(new frmBloqueioEmpOrdinario());
-        }
-
-        private void btnAnulacaoRP_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora != "005")
-            {
-                formulario.Show(new frmCadAnulacaoMovimentacaoRestosAPagar());
-            }
-            else
-            {
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
         }
 
         private void btnPrestacaoContas_Click(object sender, EventArgs e)
