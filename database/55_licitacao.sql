@@ -540,7 +540,7 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pd_RelResumoConvenio$$
-CREATE PROCEDURE pd_RelResumoConvenio(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+CREATE PROCEDURE pd_RelResumoConvenio(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255), IN sq_convenio VARCHAR(255))
 BEGIN
   SELECT c.nu_convenio, t.nm_tipoconvenio AS nm_tipoConvenio, c.ds_objeto, DATE_FORMAT(c.dt_inicio, '%d/%m/%Y') AS dt_inicio,
          DATE_FORMAT(c.dt_fim, '%d/%m/%Y') AS dt_fim, c.vl_total, DATE_FORMAT(k.dt_cancelamento, '%d/%m/%Y') AS dt_cancelamento, k.ds_motivo
@@ -549,6 +549,7 @@ BEGIN
   LEFT JOIN Cancelamento_convenio k ON k.nu_cnpj = c.nu_cnpj AND k.dt_ano = c.dt_ano AND k.tp_convenio = c.tp_convenio AND k.sg_uf = c.sg_uf AND k.sq_convenio = c.sq_convenio
   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
     AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(c.dt_anomes, '') <= dt_anoMes)
+    AND (IFNULL(sq_convenio, '') = '' OR c.sq_convenio = sq_convenio)
   ORDER BY c.nu_convenio;
 END$$
 
@@ -1782,6 +1783,347 @@ BEGIN
   FROM Unid_gestora u
   WHERE IFNULL(busca, '') = '' OR CONCAT_WS(' ', u.nu_cnpj, u.nm_unidgestora) LIKE CONCAT('%', busca, '%')
   ORDER BY u.nm_unidgestora;
+END$$
+
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Convênio (frmCadConvenio, frmCadAjusteConvenio, frmCadRepasseConvenio, frmConvenioRendimentos): o convênio com os
+-- participantes, as categorias e a localização; os ajustes, os repasses e os rendimentos
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER ;
+
+CREATE TABLE IF NOT EXISTS Categoria_convenio (
+  tp_categoria INT NOT NULL,
+  nm_categoria VARCHAR(255) NOT NULL,
+  dt_desativacao DATETIME NULL,
+  PRIMARY KEY (tp_categoria)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+INSERT IGNORE INTO Categoria_convenio (tp_categoria, nm_categoria) VALUES
+  (1, 'Saúde'), (2, 'Educação'), (3, 'Assistência social'), (4, 'Infraestrutura urbana'), (5, 'Saneamento'), (6, 'Habitação'),
+  (7, 'Agricultura'), (8, 'Cultura, esporte e lazer'), (9, 'Segurança pública'), (10, 'Meio ambiente'), (99, 'Outras');
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_Convenio_ConsCategoria$$
+CREATE PROCEDURE pd_Convenio_ConsCategoria(IN busca VARCHAR(255))
+BEGIN
+  SELECT c.tp_categoria, c.nm_categoria, c.dt_desativacao
+  FROM Categoria_convenio c
+  WHERE c.dt_desativacao IS NULL AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.tp_categoria, c.nm_categoria) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.tp_categoria;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Convenio$$
+CREATE PROCEDURE pi_Convenio(INOUT sq_convenio INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20),
+  IN nu_convenio VARCHAR(255), IN ds_objeto TEXT, IN fl_execucaoobra TINYINT(1), IN vl_total DECIMAL(18,2), IN dt_convenio DATETIME,
+  IN dt_inicio DATETIME, IN dt_fim DATETIME, IN nu_parecer VARCHAR(255), IN dt_parecer DATETIME, IN nm_respparecer VARCHAR(255),
+  IN dt_publicacao DATETIME, IN tp_publicacao VARCHAR(255), IN dt_anomes VARCHAR(20), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255),
+  IN nu_contacorrente VARCHAR(255), IN dt_anoreferencia VARCHAR(20), IN dt_anovinculado VARCHAR(20), IN tp_conveniovinculado VARCHAR(255),
+  IN sq_conveniovinculado INT)
+BEGIN
+  SELECT IFNULL(MAX(t.sq_convenio), 0) + 1 INTO sq_convenio FROM Convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Convenio (sq_convenio, nu_cnpj, dt_ano, tp_convenio, sg_uf, nu_convenio, ds_objeto, fl_execucaoobra, vl_total, dt_convenio, dt_inicio,
+    dt_fim, nu_parecer, dt_parecer, nm_respparecer, dt_publicacao, tp_publicacao, dt_anomes, cd_banco, cd_agencia, nu_contacorrente,
+    dt_anoreferencia, dt_anovinculado, tp_conveniovinculado, sq_conveniovinculado)
+  VALUES (sq_convenio, nu_cnpj, dt_ano, tp_convenio, sg_uf, nu_convenio, ds_objeto, fl_execucaoobra, vl_total, dt_convenio, dt_inicio,
+    dt_fim, nu_parecer, dt_parecer, nm_respparecer, dt_publicacao, tp_publicacao, dt_anomes, NULLIF(cd_banco, ''), NULLIF(cd_agencia, ''),
+    NULLIF(nu_contacorrente, ''), dt_anoreferencia, dt_anovinculado, tp_conveniovinculado, sq_conveniovinculado);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Convenio$$
+CREATE PROCEDURE pa_Convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN nu_convenio VARCHAR(255), IN ds_objeto TEXT, IN fl_execucaoobra TINYINT(1), IN vl_total DECIMAL(18,2),
+  IN dt_convenio DATETIME, IN dt_inicio DATETIME, IN dt_fim DATETIME, IN nu_parecer VARCHAR(255), IN dt_parecer DATETIME, IN nm_respparecer VARCHAR(255),
+  IN dt_publicacao DATETIME, IN tp_publicacao VARCHAR(255), IN dt_anomes VARCHAR(20), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255),
+  IN nu_contacorrente VARCHAR(255), IN dt_anoreferencia VARCHAR(20), IN dt_anovinculado VARCHAR(20), IN tp_conveniovinculado VARCHAR(255),
+  IN sq_conveniovinculado INT)
+BEGIN
+  UPDATE Convenio t SET t.nu_convenio = nu_convenio, t.ds_objeto = ds_objeto, t.fl_execucaoobra = fl_execucaoobra, t.vl_total = vl_total,
+         t.dt_convenio = dt_convenio, t.dt_inicio = dt_inicio, t.dt_fim = dt_fim, t.nu_parecer = nu_parecer, t.dt_parecer = dt_parecer,
+         t.nm_respparecer = nm_respparecer, t.dt_publicacao = dt_publicacao, t.tp_publicacao = tp_publicacao, t.dt_anomes = dt_anomes,
+         t.cd_banco = NULLIF(cd_banco, ''), t.cd_agencia = NULLIF(cd_agencia, ''), t.nu_contacorrente = NULLIF(nu_contacorrente, ''),
+         t.dt_anoreferencia = dt_anoreferencia, t.dt_anovinculado = dt_anovinculado, t.tp_conveniovinculado = tp_conveniovinculado,
+         t.sq_conveniovinculado = sq_conveniovinculado
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+END$$
+
+-- O convênio e tudo o que é dele
+DROP PROCEDURE IF EXISTS pe_Convenio$$
+CREATE PROCEDURE pe_Convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT)
+BEGIN
+  DELETE t FROM Participante_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  DELETE t FROM Tipo_categoria_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  DELETE t FROM Localizacao_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  DELETE t FROM Ajuste_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  DELETE t FROM Repasse_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  DELETE t FROM Convenio_rendimento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  DELETE t FROM Convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+END$$
+
+-- Convênios do exercício com o tipo e o cancelamento (a consulta do cadastro)
+DROP PROCEDURE IF EXISTS pc_Convenio$$
+CREATE PROCEDURE pc_Convenio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20), IN tp_convenio VARCHAR(60),
+  IN sq_convenio VARCHAR(20), IN nu_convenio VARCHAR(255))
+BEGIN
+  SELECT c.sq_convenio, c.nu_cnpj, c.dt_ano, c.tp_convenio, tc.nm_tipoconvenio AS nm_tipoConvenio, c.sg_uf, c.nu_convenio, c.ds_objeto,
+         IF(c.fl_execucaoobra, 'True', 'False') AS fl_execucaoobra, CAST(c.vl_total AS DOUBLE) AS vl_total, c.dt_convenio, c.dt_inicio, c.dt_fim,
+         c.nu_parecer, c.dt_parecer, c.nm_respparecer, c.dt_publicacao, c.tp_publicacao, c.dt_anomes, c.cd_banco, c.cd_agencia,
+         c.nu_contacorrente, c.dt_anoreferencia, c.dt_anovinculado, c.tp_conveniovinculado, c.sq_conveniovinculado, k.dt_cancelamento
+  FROM Convenio c
+  LEFT JOIN Tipo_convenio tc ON tc.tp_convenio = c.tp_convenio AND tc.sg_uf = c.sg_uf
+  LEFT JOIN Cancelamento_convenio k ON k.nu_cnpj = c.nu_cnpj AND k.dt_ano = c.dt_ano AND k.tp_convenio = c.tp_convenio AND k.sg_uf = c.sg_uf AND k.sq_convenio = c.sq_convenio
+  WHERE (IFNULL(nu_cnpj, '') = '' OR c.nu_cnpj = nu_cnpj) AND (IFNULL(dt_ano, '') = '' OR c.dt_ano = dt_ano)
+    AND (IFNULL(sg_uf, '') = '' OR c.sg_uf = sg_uf) AND (IFNULL(tp_convenio, '') = '' OR c.tp_convenio = tp_convenio)
+    AND (IFNULL(sq_convenio, '') = '' OR c.sq_convenio = sq_convenio) AND (IFNULL(nu_convenio, '') = '' OR c.nu_convenio = nu_convenio)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.nu_convenio, c.ds_objeto, tc.nm_tipoconvenio) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.dt_ano, c.nu_convenio;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Convenio_Existe$$
+CREATE FUNCTION pc_Convenio_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), tp_convenio VARCHAR(60), sg_uf VARCHAR(20), nu_convenio VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN IF(EXISTS (SELECT 1 FROM Convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND (IFNULL(tp_convenio, '') = '' OR t.tp_convenio = tp_convenio)
+                    AND (IFNULL(sg_uf, '') = '' OR t.sg_uf = sg_uf) AND t.nu_convenio = nu_convenio), 1, 0);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_convenio_participante_convenio$$
+CREATE PROCEDURE pi_convenio_participante_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN nu_cnpjcpffornecredor VARCHAR(20), IN tp_participante INT, IN vl_participacao DECIMAL(18,2))
+BEGIN
+  INSERT INTO Participante_convenio (nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, nu_cnpjcpffornecredor, tp_participante, vl_participacao)
+  VALUES (nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, nu_cnpjcpffornecredor, tp_participante, vl_participacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_convenio_participante_convenio$$
+CREATE PROCEDURE pa_convenio_participante_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN nu_cnpjcpffornecredor VARCHAR(20), IN vl_participacao DECIMAL(18,2), IN tp_participante INT)
+BEGIN
+  UPDATE Participante_convenio t SET t.vl_participacao = vl_participacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND t.tp_participante = tp_participante;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_convenio_participante_convenio$$
+CREATE PROCEDURE pe_convenio_participante_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN nu_cnpjcpffornecredor VARCHAR(20), IN tp_participante INT)
+BEGIN
+  DELETE t FROM Participante_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND t.tp_participante = tp_participante;
+END$$
+
+-- Participantes com o nome e o tipo (a grade e o cache da alteração: com as chaves)
+DROP PROCEDURE IF EXISTS pc_Convenio_Participante_convenio$$
+CREATE PROCEDURE pc_Convenio_Participante_convenio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT)
+BEGIN
+  SELECT t.nu_cnpj, t.dt_ano, t.tp_convenio, t.sg_uf, t.sq_convenio, t.nu_cnpjcpffornecredor AS nu_cnpjcpfforneCredor, f.nm_fornecredor AS nm_forneCredor,
+         CAST(t.tp_participante AS CHAR) AS tp_participante, tp.nm_tipoparticipante, CAST(t.vl_participacao AS DOUBLE) AS vl_participacao
+  FROM Participante_convenio t
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = t.nu_cnpj AND f.nu_cnpjcpffornecredor = t.nu_cnpjcpffornecredor
+  LEFT JOIN Tipo_participante_convenio tp ON tp.tp_participante = t.tp_participante
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND (IFNULL(busca, '') = '' OR f.nm_fornecredor LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_participante, f.nm_fornecredor;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ObterParticipanteConvenio$$
+CREATE PROCEDURE pd_ObterParticipanteConvenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20), IN tp_convenio VARCHAR(60), IN sq_convenio INT)
+BEGIN
+  CALL pc_Convenio_Participante_convenio(NULL, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_convenio_tipo_categoria_convenio$$
+CREATE PROCEDURE pi_convenio_tipo_categoria_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN tp_categoria INT, IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Tipo_categoria_convenio (nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, tp_categoria, dt_desativacao)
+  VALUES (nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, tp_categoria, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_convenio_tipo_categoria_convenio$$
+CREATE PROCEDURE pa_convenio_tipo_categoria_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN tp_categoria INT, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Tipo_categoria_convenio t SET t.dt_desativacao = dt_desativacao WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.tp_categoria = tp_categoria;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_convenio_tipo_categoria_convenio$$
+CREATE PROCEDURE pe_convenio_tipo_categoria_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN tp_categoria INT)
+BEGIN
+  DELETE t FROM Tipo_categoria_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.tp_categoria = tp_categoria;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Convenio_Tipo_categoria_convenio$$
+CREATE PROCEDURE pc_Convenio_Tipo_categoria_convenio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT)
+BEGIN
+  SELECT t.nu_cnpj, t.dt_ano, t.tp_convenio, t.sg_uf, t.sq_convenio, CAST(t.tp_categoria AS CHAR) AS tp_categoria, c.nm_categoria, t.dt_desativacao
+  FROM Tipo_categoria_convenio t
+  LEFT JOIN Categoria_convenio c ON c.tp_categoria = t.tp_categoria
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND (IFNULL(busca, '') = '' OR c.nm_categoria LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_categoria;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Convenio_ObterTipoCategoriaConvenioCompleto$$
+CREATE PROCEDURE pd_Convenio_ObterTipoCategoriaConvenioCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT)
+BEGIN
+  CALL pc_Convenio_Tipo_categoria_convenio(NULL, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_convenio_localizacao_convenio$$
+CREATE PROCEDURE pi_convenio_localizacao_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN nm_localizacao VARCHAR(255))
+BEGIN
+  DECLARE v_sq INT;
+  SELECT IFNULL(MAX(t.sq_localizacao), 0) + 1 INTO v_sq FROM Localizacao_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  INSERT INTO Localizacao_convenio (nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, nm_localizacao, sq_localizacao)
+  VALUES (nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, nm_localizacao, v_sq);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_convenio_localizacao_convenio$$
+CREATE PROCEDURE pa_convenio_localizacao_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_localizacao INT, IN nm_localizacao VARCHAR(255))
+BEGIN
+  UPDATE Localizacao_convenio t SET t.nm_localizacao = nm_localizacao WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.sq_localizacao = sq_localizacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_convenio_localizacao_convenio$$
+CREATE PROCEDURE pe_convenio_localizacao_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_localizacao INT)
+BEGIN
+  DELETE t FROM Localizacao_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.sq_localizacao = sq_localizacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Convenio_Localizacao_convenio$$
+CREATE PROCEDURE pc_Convenio_Localizacao_convenio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT)
+BEGIN
+  SELECT t.nu_cnpj, t.dt_ano, t.tp_convenio, t.sg_uf, t.sq_convenio, CAST(t.sq_localizacao AS CHAR) AS sq_localizacao, t.nm_localizacao
+  FROM Localizacao_convenio t
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND (IFNULL(busca, '') = '' OR t.nm_localizacao LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_localizacao;
+END$$
+
+-- Ajustes (natureza 1 acréscimo, 2 supressão; tipo 1 aditivo, 2 apostilamento, 3 rescisão)
+DROP PROCEDURE IF EXISTS pi_Ajuste_convenio$$
+CREATE PROCEDURE pi_Ajuste_convenio(INOUT sq_ajuste INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN nu_ajuste VARCHAR(255), IN tp_ajuste VARCHAR(255), IN tp_natureza VARCHAR(255),
+  IN ds_objeto TEXT, IN dt_ajuste DATETIME, IN dt_inicio DATETIME, IN dt_fim DATETIME, IN dt_autorizacao DATETIME, IN ds_justificativa TEXT,
+  IN nm_autoridade VARCHAR(255), IN nu_parecer VARCHAR(255), IN dt_parecer DATETIME, IN nm_respparecer VARCHAR(255), IN dt_publicacao DATETIME,
+  IN tp_publicacao VARCHAR(255), IN dt_anomes VARCHAR(20), IN vl_total DECIMAL(18,2))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_ajuste), 0) + 1 INTO sq_ajuste FROM Ajuste_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  INSERT INTO Ajuste_convenio (sq_ajuste, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, nu_ajuste, tp_ajuste, tp_natureza, ds_objeto, dt_ajuste,
+    dt_inicio, dt_fim, dt_autorizacao, ds_justificativa, nm_autoridade, nu_parecer, dt_parecer, nm_respparecer, dt_publicacao, tp_publicacao, dt_anomes, vl_total)
+  VALUES (sq_ajuste, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, nu_ajuste, tp_ajuste, tp_natureza, ds_objeto, dt_ajuste,
+    dt_inicio, dt_fim, dt_autorizacao, ds_justificativa, nm_autoridade, nu_parecer, dt_parecer, nm_respparecer, dt_publicacao, tp_publicacao, dt_anomes, vl_total);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ajuste_convenio$$
+CREATE PROCEDURE pa_Ajuste_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_ajuste INT, IN nu_ajuste VARCHAR(255), IN tp_ajuste VARCHAR(255), IN tp_natureza VARCHAR(255),
+  IN ds_objeto TEXT, IN dt_ajuste DATETIME, IN dt_inicio DATETIME, IN dt_fim DATETIME, IN dt_autorizacao DATETIME, IN ds_justificativa TEXT,
+  IN nm_autoridade VARCHAR(255), IN nu_parecer VARCHAR(255), IN dt_parecer DATETIME, IN nm_respparecer VARCHAR(255), IN dt_publicacao DATETIME,
+  IN tp_publicacao VARCHAR(255), IN dt_anomes VARCHAR(20), IN vl_total DECIMAL(18,2))
+BEGIN
+  UPDATE Ajuste_convenio t SET t.nu_ajuste = nu_ajuste, t.tp_ajuste = tp_ajuste, t.tp_natureza = tp_natureza, t.ds_objeto = ds_objeto,
+         t.dt_ajuste = dt_ajuste, t.dt_inicio = dt_inicio, t.dt_fim = dt_fim, t.dt_autorizacao = dt_autorizacao, t.ds_justificativa = ds_justificativa,
+         t.nm_autoridade = nm_autoridade, t.nu_parecer = nu_parecer, t.dt_parecer = dt_parecer, t.nm_respparecer = nm_respparecer,
+         t.dt_publicacao = dt_publicacao, t.tp_publicacao = tp_publicacao, t.dt_anomes = dt_anomes, t.vl_total = vl_total
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.sq_ajuste = sq_ajuste;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ajuste_convenio$$
+CREATE PROCEDURE pe_Ajuste_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_ajuste INT)
+BEGIN
+  DELETE t FROM Ajuste_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND (sq_ajuste IS NULL OR t.sq_ajuste = sq_ajuste);
+END$$
+
+-- Ajustes dos convênios com os nomes, o convênio e o valor com o sinal da natureza
+DROP PROCEDURE IF EXISTS pd_ObterAjusteConvenio$$
+CREATE PROCEDURE pd_ObterAjusteConvenio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20),
+  IN sq_convenio VARCHAR(20), IN sq_ajuste VARCHAR(20))
+BEGIN
+  SELECT t.sq_ajuste, t.nu_cnpj, t.dt_ano, t.tp_convenio, t.sg_uf, t.sq_convenio, c.nu_convenio, c.ds_objeto AS ds_objetoConvenio, t.nu_ajuste,
+         t.tp_ajuste, CASE t.tp_ajuste WHEN '1' THEN 'Termo aditivo' WHEN '2' THEN 'Apostilamento' WHEN '3' THEN 'Rescisão' ELSE t.tp_ajuste END AS nm_tipoAjuste,
+         t.tp_natureza, CASE t.tp_natureza WHEN '1' THEN 'Acréscimo' WHEN '2' THEN 'Supressão' ELSE t.tp_natureza END AS nm_tipoNatureza,
+         t.ds_objeto AS ds_objetoAjuste, t.ds_objeto, t.dt_ajuste, t.dt_inicio, t.dt_fim, t.dt_autorizacao, t.ds_justificativa, t.nm_autoridade,
+         t.nu_parecer, t.dt_parecer, t.nm_respparecer, t.dt_publicacao, t.tp_publicacao, t.dt_anomes, CAST(t.vl_total AS DOUBLE) AS vl_total,
+         CAST(IF(t.tp_natureza = '2', -t.vl_total, t.vl_total) AS DOUBLE) AS vl_ajuste
+  FROM Ajuste_convenio t
+  JOIN Convenio c ON c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.tp_convenio = t.tp_convenio AND c.sg_uf = t.sg_uf AND c.sq_convenio = t.sq_convenio
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND (IFNULL(tp_convenio, '') = '' OR t.tp_convenio = tp_convenio)
+    AND (IFNULL(sg_uf, '') = '' OR t.sg_uf = sg_uf) AND (IFNULL(sq_convenio, '') = '' OR t.sq_convenio = sq_convenio)
+    AND (IFNULL(sq_ajuste, '') = '' OR t.sq_ajuste = sq_ajuste)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.nu_convenio, t.nu_ajuste, t.ds_objeto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.nu_convenio, t.dt_ajuste;
+END$$
+
+-- Repasses recebidos
+DROP PROCEDURE IF EXISTS pi_Repasse_convenio$$
+CREATE PROCEDURE pi_Repasse_convenio(INOUT sq_repasse INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN dt_repasse DATETIME, IN vl_repasse DECIMAL(18,2), IN ds_repasse TEXT, IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_repasse), 0) + 1 INTO sq_repasse FROM Repasse_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  INSERT INTO Repasse_convenio (sq_repasse, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, dt_repasse, vl_repasse, ds_repasse, dt_anomes)
+  VALUES (sq_repasse, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, dt_repasse, vl_repasse, ds_repasse, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Repasse_convenio$$
+CREATE PROCEDURE pa_Repasse_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_repasse INT, IN dt_repasse DATETIME, IN vl_repasse DECIMAL(18,2), IN ds_repasse TEXT, IN dt_anomes VARCHAR(20))
+BEGIN
+  UPDATE Repasse_convenio t SET t.dt_repasse = dt_repasse, t.vl_repasse = vl_repasse, t.ds_repasse = ds_repasse, t.dt_anomes = dt_anomes
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.sq_repasse = sq_repasse;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Repasse_convenio$$
+CREATE PROCEDURE pe_Repasse_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_repasse INT)
+BEGIN
+  DELETE t FROM Repasse_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND (sq_repasse IS NULL OR t.sq_repasse = sq_repasse);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ObterRepasseConvenio$$
+CREATE PROCEDURE pd_ObterRepasseConvenio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20),
+  IN sq_convenio VARCHAR(20), IN sq_repasse VARCHAR(20))
+BEGIN
+  SELECT t.sq_repasse, t.nu_cnpj, t.dt_ano, t.tp_convenio, t.sg_uf, t.sq_convenio, c.nu_convenio, c.ds_objeto AS ds_objetoConvenio,
+         t.dt_repasse, CAST(t.vl_repasse AS DOUBLE) AS vl_repasse, t.ds_repasse, t.dt_anomes
+  FROM Repasse_convenio t
+  JOIN Convenio c ON c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.tp_convenio = t.tp_convenio AND c.sg_uf = t.sg_uf AND c.sq_convenio = t.sq_convenio
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND (IFNULL(tp_convenio, '') = '' OR t.tp_convenio = tp_convenio)
+    AND (IFNULL(sg_uf, '') = '' OR t.sg_uf = sg_uf) AND (IFNULL(sq_convenio, '') = '' OR t.sq_convenio = sq_convenio)
+    AND (IFNULL(sq_repasse, '') = '' OR t.sq_repasse = sq_repasse)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.nu_convenio, t.ds_repasse) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.nu_convenio, t.dt_repasse;
+END$$
+
+-- Rendimentos da aplicação dos recursos
+DROP PROCEDURE IF EXISTS pi_Convenio_rendimento$$
+CREATE PROCEDURE pi_Convenio_rendimento(INOUT sq_conveniorendimento INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN dt_rendimento DATETIME, IN ds_rendimento TEXT, IN vl_rendimento DECIMAL(18,2))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_conveniorendimento), 0) + 1 INTO sq_conveniorendimento FROM Convenio_rendimento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  INSERT INTO Convenio_rendimento (sq_conveniorendimento, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, dt_rendimento, ds_rendimento, vl_rendimento)
+  VALUES (sq_conveniorendimento, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, dt_rendimento, ds_rendimento, vl_rendimento);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Convenio_rendimento$$
+CREATE PROCEDURE pa_Convenio_rendimento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_conveniorendimento INT, IN dt_rendimento DATETIME, IN ds_rendimento TEXT, IN vl_rendimento DECIMAL(18,2))
+BEGIN
+  UPDATE Convenio_rendimento t SET t.dt_rendimento = dt_rendimento, t.ds_rendimento = ds_rendimento, t.vl_rendimento = vl_rendimento
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.sq_conveniorendimento = sq_conveniorendimento;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Convenio_rendimento$$
+CREATE PROCEDURE pe_Convenio_rendimento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_conveniorendimento INT)
+BEGIN
+  DELETE t FROM Convenio_rendimento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND (sq_conveniorendimento IS NULL OR t.sq_conveniorendimento = sq_conveniorendimento);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_convenio_obterRendimentos$$
+CREATE PROCEDURE pd_convenio_obterRendimentos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT)
+BEGIN
+  SELECT t.sq_conveniorendimento, t.nu_cnpj, t.dt_ano, t.tp_convenio, t.sg_uf, t.sq_convenio, t.dt_rendimento, t.ds_rendimento,
+         CAST(t.vl_rendimento AS DOUBLE) AS vl_rendimento
+  FROM Convenio_rendimento t
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio
+  ORDER BY t.dt_rendimento, t.sq_conveniorendimento;
+END$$
+
+-- Convênios para escolher (a tela de rendimentos)
+DROP PROCEDURE IF EXISTS pd_convenio_buscarConvenios$$
+CREATE PROCEDURE pd_convenio_buscarConvenios(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT c.sq_convenio, c.nu_cnpj, c.dt_ano, c.tp_convenio, c.sg_uf, c.nu_convenio, tc.nm_tipoconvenio AS nm_tipoConvenio, c.ds_objeto,
+         CAST(c.vl_total AS DOUBLE) AS vl_total
+  FROM Convenio c
+  LEFT JOIN Tipo_convenio tc ON tc.tp_convenio = c.tp_convenio AND tc.sg_uf = c.sg_uf
+  WHERE (IFNULL(nu_cnpj, '') = '' OR c.nu_cnpj = nu_cnpj) AND (IFNULL(dt_ano, '') = '' OR c.dt_ano = dt_ano)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.nu_convenio, c.ds_objeto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.nu_convenio;
 END$$
 
 DELIMITER ;

@@ -446,5 +446,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadContrato());
         }
+
+        private void btnConvenio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadConvenio());
+        }
     }
 }

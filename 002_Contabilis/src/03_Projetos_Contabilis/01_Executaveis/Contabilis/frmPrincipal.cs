@@ -65,10 +65,6 @@ namespace Contabilis
 
         #region Cadastro de Convênios
 
-        private void btnConvenio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadConvenio());
-        }
 
         private void btnAjusteConvenio_Click(object sender, EventArgs e)
         {
