@@ -980,102 +980,6 @@ BEGIN
   RETURN total;
 END$$
 
--- Saldo da dotação (ação, elemento, fonte) no exercício até a data (ate) ou o mês (anomes) dados, nulos: tudo.
--- O que o planejamento dá à dotação (ix_saldoDotacao: o valor inicial, os créditos adicionais menos as suas
--- anulações), menos o empenhado líquido (ix_empenhoLiquido: empenhos, reforços, anulações) e menos o que as
--- solicitações de despesa ainda reservam (as que não são rascunho nem não aprovadas nem de registro de preço, com
--- os reforços e menos as anulações, menos o que delas já foi empenhado).
-DROP FUNCTION IF EXISTS ix_saldo_dotacao_ate$$
-CREATE FUNCTION ix_saldo_dotacao_ate(p_cnpj VARCHAR(20), p_ano VARCHAR(20), p_acao VARCHAR(60), p_item VARCHAR(60), p_fonte VARCHAR(60),
-  p_ate DATETIME, p_anomes VARCHAR(20)) RETURNS DECIMAL(18,2)
-READS SQL DATA
-BEGIN
-  DECLARE v_orcado DECIMAL(18,2) DEFAULT 0;
-  DECLARE v_empenhado DECIMAL(18,2) DEFAULT 0;
-  DECLARE v_reservado DECIMAL(18,2) DEFAULT 0;
-  IF p_anomes = '' THEN SET p_anomes = NULL; END IF;
-  SET v_orcado = ix_saldoDotacao(p_cnpj, p_ano, p_acao, p_item, p_fonte, p_ate, p_anomes);
-  SELECT IFNULL(SUM(ix_empenhoLiquido(e.nu_cnpj, e.dt_ano, e.sq_empenho, p_anomes)), 0) INTO v_empenhado
-    FROM Empenho e
-   WHERE e.nu_cnpj = p_cnpj AND e.dt_ano = p_ano AND e.cd_acao = p_acao AND e.cd_itemdespesa = p_item AND e.cd_fonterecurso = p_fonte
-     AND (p_ate IS NULL OR e.dt_emissao <= p_ate)
-     AND (p_anomes IS NULL OR IFNULL(e.dt_anomes, DATE_FORMAT(e.dt_emissao, '%Y%m')) <= p_anomes);
-  SELECT IFNULL(SUM(GREATEST(s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao)
-                             - ix_sd_empenhado(s.nu_cnpj, s.dt_ano, s.cd_solicitacao), 0)), 0) INTO v_reservado
-    FROM Solicitacao_despesa s
-   WHERE s.nu_cnpj = p_cnpj AND s.dt_ano = p_ano AND s.cd_acao = p_acao AND s.cd_itemdespesa = p_item AND s.cd_fonterecurso = p_fonte
-     AND s.tp_situacao NOT IN ('3', '4') AND IFNULL(s.fl_registropreco, 0) = 0
-     AND (p_ate IS NULL OR s.dt_solicitacao <= p_ate)
-     AND (p_anomes IS NULL OR IFNULL(s.dt_anomes, DATE_FORMAT(s.dt_solicitacao, '%Y%m')) <= p_anomes);
-  RETURN v_orcado - v_empenhado - v_reservado;
-END$$
-
-DROP FUNCTION IF EXISTS ix_saldo_dotacao$$
-CREATE FUNCTION ix_saldo_dotacao(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), cd_acao VARCHAR(60), cd_itemdespesa VARCHAR(60), cd_fonterecurso VARCHAR(60), ate DATETIME) RETURNS DECIMAL(18,2)
-READS SQL DATA
-BEGIN
-  RETURN ix_saldo_dotacao_ate(nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, cd_fonterecurso, ate, NULL);
-END$$
-
--- Saldo da dotação na data pedida (dt_dotacao) ou, sem ela, no mês (dt_anoMes): ix_saldo_dotacao_ate. O planejamento
--- (52) e a despesa (51) trazem cada um o seu; este, carregado depois, soma o que cada um desconta.
-DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterResumoDotacao$$
-CREATE PROCEDURE pd_Contabilidade_ObterResumoDotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN sg_uf VARCHAR(20),
-  IN cd_acao VARCHAR(60), IN cd_fonteRecurso VARCHAR(60), IN cd_itemDespesa VARCHAR(60), IN dt_dotacao VARCHAR(40))
-BEGIN
-  SELECT ix_saldo_dotacao_ate(nu_cnpj, dt_ano, cd_acao, cd_itemDespesa, cd_fonteRecurso,
-                              IF(dt_dotacao IS NULL OR dt_dotacao = '', NULL, ix_data(dt_dotacao)),
-                              IF(dt_dotacao IS NULL OR dt_dotacao = '', dt_anoMes, NULL)) AS vl_saldo;
-END$$
-
-DROP PROCEDURE IF EXISTS pd_ConsAcaoNoOrcamento$$
-CREATE PROCEDURE pd_ConsAcaoNoOrcamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_acaoDsp VARCHAR(60),
-  IN cd_orgao VARCHAR(60), IN dt_movimento VARCHAR(40), IN cd_unidOrcamentaria VARCHAR(60), IN listaOrgao VARCHAR(1000), IN listaUnidOrcamentaria VARCHAR(1000),
-  IN orgaos VARCHAR(1000), IN unidOrcs VARCHAR(1000), IN cd_acaoSuperior VARCHAR(60), IN sq_credito VARCHAR(20), IN telaEmpenho VARCHAR(10), IN fl_semSuperior VARCHAR(10))
-BEGIN
-  SELECT a.cd_acao, a.cd_acao AS cd_acaoDsp, a.nm_acao, a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, a.cd_unidorcamentaria AS cd_unidOrcamentaria,
-         u.nm_unidorcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria, a.cd_funcao, f.nm_funcao, a.cd_subfuncao, sf.nm_subfuncao,
-         a.cd_programa, p.nm_programa
-  FROM Acao a
-  LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
-  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
-  LEFT JOIN Funcao f ON f.cd_funcao = a.cd_funcao
-  LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
-  LEFT JOIN Programa p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.cd_programa = a.cd_programa
-  WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
-    AND (cd_acao IS NULL OR cd_acao = '' OR a.cd_acao = cd_acao)
-    AND (cd_acaoDsp IS NULL OR cd_acaoDsp = '' OR a.cd_acao = cd_acaoDsp)
-    AND (cd_orgao IS NULL OR cd_orgao = '' OR a.cd_orgao = cd_orgao)
-    AND (cd_unidOrcamentaria IS NULL OR cd_unidOrcamentaria = '' OR a.cd_unidorcamentaria = cd_unidOrcamentaria)
-    AND (orgaos IS NULL OR orgaos = '' OR FIND_IN_SET(a.cd_orgao, REPLACE(orgaos, '|', ',')) > 0)
-    AND (unidOrcs IS NULL OR unidOrcs = '' OR FIND_IN_SET(a.cd_unidorcamentaria, REPLACE(unidOrcs, '|', ',')) > 0)
-    AND (EXISTS (SELECT 1 FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao)
-         OR EXISTS (SELECT 1 FROM Item_credito_adicional ic WHERE ic.nu_cnpj = a.nu_cnpj AND ic.dt_ano = a.dt_ano AND ic.cd_acao = a.cd_acao))
-    AND (sq_credito IS NULL OR sq_credito = '' OR sq_credito = '0' OR EXISTS (SELECT 1 FROM Item_credito_adicional ic WHERE ic.nu_cnpj = a.nu_cnpj
-         AND ic.dt_ano = a.dt_ano AND ic.cd_acao = a.cd_acao AND ic.sq_credito = CAST(sq_credito AS SIGNED) AND ic.tp_alteracao = '1'))
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', a.cd_acao, a.nm_acao) LIKE CONCAT('%', busca, '%'))
-  ORDER BY a.cd_acao;
-END$$
-
--- Elementos de despesa com dotação na ação
-DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsDespesaNoOrcamento$$
-CREATE PROCEDURE pd_Contabilidade_ConsDespesaNoOrcamento(IN busca VARCHAR(255), IN sq_credito VARCHAR(20), IN fl_solicitacaoDespesa VARCHAR(10),
-  IN fl_empenhoSemSd VARCHAR(10), IN fl_trabalhaSD VARCHAR(10), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_acao VARCHAR(60), IN cd_itemdespesa VARCHAR(60))
-BEGIN
-  SELECT x.cd_itemdespesa, i.nm_itemdespesa, IFNULL(i.fl_recebelanc, 'S') AS fl_recebelanc, '1' AS fl_empenhoSemSd
-  FROM (SELECT t.cd_itemdespesa FROM Dotacao t
-         WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND (cd_acao IS NULL OR cd_acao = '' OR t.cd_acao = cd_acao)
-        UNION
-        SELECT ic.cd_itemdespesa FROM Item_credito_adicional ic
-         WHERE ic.nu_cnpj = nu_cnpj AND ic.dt_ano = dt_ano AND (cd_acao IS NULL OR cd_acao = '' OR ic.cd_acao = cd_acao) AND ic.tp_alteracao = '1') x
-  LEFT JOIN Item_despesa i ON i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.cd_itemdespesa = x.cd_itemdespesa
-  WHERE (sq_credito IS NULL OR sq_credito = '' OR sq_credito = '0' OR EXISTS (SELECT 1 FROM Item_credito_adicional ic WHERE ic.nu_cnpj = nu_cnpj
-         AND ic.dt_ano = dt_ano AND ic.cd_acao = cd_acao AND ic.cd_itemdespesa = x.cd_itemdespesa AND ic.sq_credito = CAST(sq_credito AS SIGNED) AND ic.tp_alteracao = '1'))
-    AND (cd_itemdespesa IS NULL OR cd_itemdespesa = '' OR x.cd_itemdespesa = cd_itemdespesa)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', x.cd_itemdespesa, i.nm_itemdespesa) LIKE CONCAT('%', busca, '%'))
-  ORDER BY x.cd_itemdespesa;
-END$$
-
 -- Fontes de recurso com dotação na ação e no elemento
 DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsFonteDotacao$$
 CREATE PROCEDURE pd_Contabilidade_ConsFonteDotacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20),
@@ -1302,7 +1206,7 @@ BEGIN
          s.cd_fonterecurso AS cd_fonteRecurso, s.vl_solicitacao + ix_sd_reforco(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) - ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_solicitacao,
          IFNULL((SELECT SUM(d.vl_saldoinicial) FROM Dotacao d WHERE d.nu_cnpj = s.nu_cnpj AND d.dt_ano = s.dt_ano AND d.cd_acao = s.cd_acao
                  AND d.cd_itemdespesa = s.cd_itemdespesa AND d.cd_fonterecurso = s.cd_fonterecurso), 0) AS vl_dotacao,
-         ix_saldo_dotacao(s.nu_cnpj, s.dt_ano, s.cd_acao, s.cd_itemdespesa, s.cd_fonterecurso, NULL) AS vl_saldo
+         ix_saldoDotacao(s.nu_cnpj, s.dt_ano, s.cd_acao, s.cd_itemdespesa, s.cd_fonterecurso, NULL, NULL) AS vl_saldo
   FROM Solicitacao_despesa s
   LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
   LEFT JOIN Item_despesa i ON i.nu_cnpj = s.nu_cnpj AND i.dt_ano = s.dt_ano AND i.cd_itemdespesa = s.cd_itemdespesa

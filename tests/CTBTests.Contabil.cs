@@ -591,8 +591,8 @@ namespace Contabilis.Tests
                      "DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; " +
                      "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto) VALUES ('" + CNPJ + "', '" + ANO + "', '11180111', 'SE', '1001', 80000); " +
                      "DELETE FROM Item_movimentacao_bancaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; DELETE FROM Movimentacao_bancaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; " +
-                     "INSERT INTO Movimentacao_bancaria (sq_movimentacao, nu_cnpj, dt_ano, dt_movimentacao, tp_operacao, dt_anomes) VALUES " +
-                     "(1, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-02-10', '1', '" + ANO + "02'), (2, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-03-15', '1', '" + ANO + "03'); " +
+                     "INSERT INTO Movimentacao_bancaria (sq_movimentacao, nu_cnpj, dt_ano, dt_movimentacao, tp_operacao, dt_anomes, cd_banco, cd_agencia, nu_contacorrente) VALUES " +
+                     "(1, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-02-10', '1', '" + ANO + "02', '001', '3001', '77123'), (2, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-03-15', '1', '" + ANO + "03', '001', '3001', '77123'); " +
                      "INSERT INTO Item_movimentacao_bancaria (nu_cnpj, dt_ano, sq_movimentacao, cd_itemreceita, vl_movimentacao, sq_itemmovimentacao) VALUES " +
                      "('" + CNPJ + "', '" + ANO + "', 1, '11180111', 5000, 1), ('" + CNPJ + "', '" + ANO + "', 2, '11180111', 2500, 1)");
         }
@@ -674,6 +674,129 @@ namespace Contabilis.Tests
             finally { Fechar(tela); }
         }
 
+        [Fact]
+        public void RelatoriosContabeis_RazaoLivroCaixaTermoDeCaixaEResultado()
+        {
+            MovimentoDeMarco();
+            string competencia = frmPrincipal.mesCompetencia;
+            frmPrincipal.mesCompetencia = "03";
+            frmRelatorioContabil tela = AbrirPeloBotao<frmRelatorioContabil>("btnRelContabil_Click");
+            frmPrincipal.mesCompetencia = competencia;
+            try
+            {
+                Func<string, string> imprimir = modelo =>
+                {
+                    Todos(tela).OfType<RadioButton>().First(r => (r.Tag as string) == modelo).Checked = true;
+                    ComboBox mes = Controle<ComboBox>(tela, "cbbMes");
+                    mes.SelectedIndex = mes.Items.IndexOf(_ixvivex.Tauro.Funcoes.MesExtenso("03"));
+                    Clicar(tela, "btnImprimir");
+                    return RelatorioAbertoEmSegundoPlano();
+                };
+                Assert.Contains("111110199   Caixa Geral   5.000,00   20/03/" + ANO + "   FP      0,00   1.200,00", imprimir("relRazao.frx"));
+                Assert.Contains("20/03/" + ANO + "   FP   111110199   311110100   0,00   1.200,00", imprimir("relLivroCaixa.frx"));
+                Assert.Contains("111110199   Caixa Geral            3.800,00", imprimir("relTermoConferenciaCaixa.frx"));
+                Assert.Contains("Resultado do Exercício: 3.100,00", imprimir("relDemonstrativoResultadoExercicio.frx"));
+            }
+            finally { Fechar(tela); }
+        }
+
+        #endregion
+
+        #region Cadastros
+
+        /// <summary>
+        /// Inclui pela tela aberta do botão, com os campos dados, confere a gravação, acha o registro na consulta, traz,
+        /// imprime a listagem e exclui.
+        /// </summary>
+        private void Cadastro<T>(string handler, Dictionary<string, string> campos, string busca, string sql, string listagem, Action<T> conferirCarregado) where T : Form
+        {
+            using (Mensagens mensagens = new Mensagens())
+            {
+                T tela = AbrirPeloBotao<T>(handler);
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    foreach (KeyValuePair<string, string> campo in campos)
+                    {
+                        Control c = tela.Controls.Find(campo.Key, true)[0];
+                        if (c is ComboBox) ((ComboBox)c).SelectedIndex = ((ComboBox)c).FindString(campo.Value);
+                        else Texto(tela, campo.Key, campo.Value);
+                    }
+                    Clicar(tela, "btnGravar");
+                    Assert.True(Convert.ToInt32(Valor("SELECT COUNT(*) FROM " + sql)) == 1, string.Join(" | ", mensagens.Lidas));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", busca);
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    conferirCarregado(tela);
+                    Clicar(tela, "btnImprimir");
+                    Assert.Contains(listagem, RelatorioAberto());
+                    Clicar(tela, "btnExcluir");
+                    Assert.True(Convert.ToInt32(Valor("SELECT COUNT(*) FROM " + sql)) == 0, string.Join(" | ", mensagens.Lidas));
+                }
+                finally { Fechar(tela); }
+            }
+        }
+
+        [Fact]
+        public void BaseLegal_IncluidaEncontradaImpressaEExcluida()
+        {
+            Executar("DELETE FROM Base_legal WHERE cd_baselegal = 'L8666-24'");
+            Cadastro<frmCadBaseLegal>("btnBaseLegal_Click",
+                new Dictionary<string, string> { { "txtCodigo", "L8666-24" }, { "txtNome", "Lei 8.666/93, art. 24" }, { "cboModalidade", "D" }, { "txtDescricao", "Dispensa por valor" } },
+                "L8666-24", "Base_legal WHERE cd_baselegal = 'L8666-24' AND tp_modalidade = 'D'", "L8666-24   Lei 8.666/93, art. 24   D",
+                tela => Assert.Equal("Dispensa por valor", Controle<TextBox>(tela, "txtDescricao").Text));
+        }
+
+        [Fact]
+        public void ResponsavelContabil_IncluidoEncontradoImpressoEExcluido()
+        {
+            Executar("DELETE FROM Contador WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpfresponsavel = '52998224725'");
+            Cadastro<frmCadRespContabil>("btnRespContabil_Click",
+                new Dictionary<string, string> { { "txtCnpjCpf", "52998224725" }, { "txtCpfResponsavel", "52998224725" }, { "txtNome", "Helena Prado Contadora" },
+                                                 { "txtCrc", "SE-012345" }, { "txtUfCrc", "SE" }, { "cboTipo", "C" }, { "mskInicio", "02/01/" + ANO } },
+                "Helena", "Contador WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cpfresponsavel = '52998224725' AND fl_tipo = 'C' AND dt_iniciogestao = '" + ANO + "-01-02'",
+                "52998224725   Helena Prado Contadora   SE-012345/SE",
+                tela => Assert.Equal("Helena Prado Contadora", Controle<TextBox>(tela, "txtNome").Text));
+        }
+
+        [Fact]
+        public void ElementoReceita_IncluidoEncontradoImpressoEExcluido()
+        {
+            Executar("DELETE FROM Item_receita WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemreceita = '11125099'");
+            Cadastro<frmCadElementoReceita>("btnItemReceita_Click",
+                new Dictionary<string, string> { { "txtCodigo", "11125099" }, { "txtNome", "Outras Taxas pela Prestação de Serviços" }, { "cboRecebeLanc", "S" }, { "txtCodigoTC", "112250" } },
+                "Outras Taxas", "Item_receita WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemreceita = '11125099' AND fl_recebelanc = 'S'",
+                "11125099   Outras Taxas pela Prestação de Serviços   S   112250",
+                tela => Assert.Equal("112250", Controle<TextBox>(tela, "txtCodigoTC").Text));
+        }
+
+        [Fact]
+        public void UnidadeGestora_IncluidaComOsParametrosDoExercicioEncontradaEExcluida()
+        {
+            Executar("DELETE FROM Parametros WHERE nu_cnpj = '98765432000198'; DELETE FROM Unid_gestora WHERE nu_cnpj = '98765432000198'");
+            Cadastro<frmCadUnidGestora>("btnUnidGestora_Click",
+                new Dictionary<string, string> { { "txtCnpj", "98765432000198" }, { "txtNome", "Fundo Municipal de Saúde de Exemplo" }, { "txtSigla", "FMS" },
+                                                 { "cboTipo", "003" }, { "txtUF", "SE" }, { "txtCnpjSuperior", CNPJ } },
+                "Fundo Municipal de Saúde", "Unid_gestora u JOIN Parametros p ON p.nu_cnpj = u.nu_cnpj AND p.dt_ano = '" + ANO + "' WHERE u.nu_cnpj = '98765432000198' AND u.tp_unidgestora = '003'",
+                "98765432000198   Fundo Municipal de Saúde de Exemplo   FMS   SE",
+                tela => Assert.Equal("003 - Fundo Municipal", Controle<ComboBox>(tela, "cboTipo").Text));
+        }
+
+        [Fact]
+        public void ConversaoContaContabil_IncluidaEncontradaImpressaEExcluida()
+        {
+            string anterior = (int.Parse(ANO) - 1).ToString();
+            Executar("DELETE FROM Conversao_conta_contabil WHERE nu_cnpj = '" + CNPJ + "' AND cd_contaanoanterior = '111110100'");
+            Cadastro<frmConversaoContaContabil>("btnConversaoContaContabil_Click",
+                new Dictionary<string, string> { { "txtContaAnterior", "111110100" }, { "txtContaAtual", "111110199" } },
+                "111110100", "Conversao_conta_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoanterior = '" + anterior + "' AND dt_anoatual = '" + ANO + "' AND cd_contaanoanterior = '111110100' AND cd_contaanoatual = '111110199'",
+                "111110100   111110199",
+                tela => Assert.Equal("111110199", Controle<TextBox>(tela, "txtContaAtual").Text));
+        }
+
         #endregion
 
         #region Elementos de receita
@@ -681,23 +804,31 @@ namespace Contabilis.Tests
         [Fact]
         public void ListaElementoReceita_DoOrcamentoSoOsPrevistosEDoEventoSoOsGrupos()
         {
-            ElementosReceita("11000000|Impostos, Taxas e Contribuições de Melhoria|N", "11130311|Imposto de Renda Retido na Fonte - Trabalho|S",
+            ElementosReceita("11000000|Impostos, Taxas e Contribuições de Melhoria|N", "11130399|Imposto de Renda Retido na Fonte - Outros|S",
                              "17180121|Cota-Parte do FPM|S");
             Executar("DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; " +
                      "INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto) VALUES ('" +
-                     CNPJ + "', '" + ANO + "', '11130311', '" + frmPrincipal.sg_uf + "', '1001', 50000)");
-            using (frmListElementoReceita lista = new frmListElementoReceita { ConsOrcamento = true })
+                     CNPJ + "', '" + ANO + "', '11130399', '" + frmPrincipal.sg_uf + "', '1001', 50000)");
+            try
             {
-                lista.Show();
-                Processar(100);
-                Assert.Equal(new[] { "11130311" }, lista.DtConsulta.DefaultView.Cast<DataRowView>().Select(r => r["cd_itemReceita"].ToString()));
-                Assert.Equal("S", lista.DtConsulta.DefaultView[0]["fl_recebeLanc"]);
+                using (frmListElementoReceita lista = new frmListElementoReceita { ConsOrcamento = true })
+                {
+                    lista.Show();
+                    Processar(100);
+                    Assert.Equal(new[] { "11130399" }, lista.DtConsulta.DefaultView.Cast<DataRowView>().Select(r => r["cd_itemReceita"].ToString()));
+                    Assert.Equal("S", lista.DtConsulta.DefaultView[0]["fl_recebeLanc"]);
+                }
+                using (frmListElementoReceita lista = new frmListElementoReceita { ControleEventoPcasp = true })
+                {
+                    lista.Show();
+                    Processar(100);
+                    Assert.Equal(new[] { "11000000" }, lista.DtConsulta.DefaultView.Cast<DataRowView>().Select(r => r["cd_itemReceita"].ToString()));
+                }
             }
-            using (frmListElementoReceita lista = new frmListElementoReceita { ControleEventoPcasp = true })
+            finally
             {
-                lista.Show();
-                Processar(100);
-                Assert.Equal(new[] { "11000000" }, lista.DtConsulta.DefaultView.Cast<DataRowView>().Select(r => r["cd_itemReceita"].ToString()));
+                Executar("DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemreceita = '11130399'; " +
+                         "DELETE FROM Item_receita WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemreceita IN ('11000000', '11130399', '17180121')");
             }
         }
 

@@ -381,6 +381,11 @@ namespace Contabilis {
             formulario.Show(new frmCadAnulacaoCreditoAdicional());
         }
 
+        private void btnProgramacaoFinanceira_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadProgramacaoFinanceira());
+        }
+
         private void btnNotaSoliciDespesaLic_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())
@@ -442,6 +447,53 @@ namespace Contabilis {
             formulario.Show(new frmCadRetornoViagem());
         }
 
+        private void btnAprovaReq_Click(object sender, EventArgs e)
+        {
+            if (fl_autorizaRequisicao)
+            {
+                formulario.Show(new frmAprovacaoRequisicao());
+            }
+            else
+            {
+                MessageBox.Show("A Unidade Gestora selecionada não trabalha com Aprovação de Requisição!", "Autorização de Requisição", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        private void btnMapaEstoque_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmMapaEstoque());
+        }
+
+        private void btnBaixaCreditosAReceber_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                if (tp_UnidGestora == "005")
+                {
+                    formulario.Show(new frmBaixaCreditoAReceber());
+                }
+                else
+                {
+                    MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+        }
+
+        private void btnBloqueioDotacao_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                if (String.IsNullOrEmpty(nu_cnpjSuperior))
+                {
+                    formulario.Show(new frmBloqueioDotacao());
+                }
+                else
+                {
+                    MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+        }
+
         private void btnCadContrato_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadContrato());
@@ -450,6 +502,16 @@ namespace Contabilis {
         private void btnConvenio_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadConvenio());
+        }
+
+        private void btnFolhaEmpenho_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmInformeFolhaEmpenho());
+        }
+
+        private void btnFeriado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFeriado());
         }
     }
 }

@@ -32,16 +32,9 @@ namespace Contabilis
 
         #region Cadastros de Recursos Humanos
 
-        private void btnFeriado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFeriado());
-        }
-
         #endregion
 
         #region Cdastros da Frota
-
-
 
         #endregion
 
@@ -97,7 +90,6 @@ namespace Contabilis
             }
         }
 
-
         private void btnRelatorioFrota_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioFrota());
@@ -140,7 +132,6 @@ namespace Contabilis
                 string anoMesTemp = anoMesReferencia;
 
                 SetParametrosPrincipal();
-
 
                 if(mesReferencia == "14" && ribbonControlPrincipal.SelectedRibbonTabItem != ribbonTabPlanejamento && ribbonControlPrincipal.SelectedRibbonTabItem != ribbonTabContabilidade)
                 {
@@ -198,17 +189,10 @@ namespace Contabilis
             formulario.Show(new frmPregao());
         }
 
-
         private void btnFolhaPagamento_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmInformePagamento());
         }
-
-        private void btnFolhaEmpenho_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmInformeFolhaEmpenho());
-        }
-
 
         private void buttonItem21_Click(object sender, EventArgs e)
         {
@@ -255,21 +239,6 @@ namespace Contabilis
             formulario.Show(new frmIntegracaoItens());
         }
 
-        private void btnBloqueioDotacao_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                if (String.IsNullOrEmpty(nu_cnpjSuperior))
-                {
-                    formulario.Show(new frmBloqueioDotacao());
-                }
-                else
-                {
-                    MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-        }
-
         private void btnCredenciamento_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadCredenciamento());
@@ -301,23 +270,7 @@ namespace Contabilis
             Processo.Instance.ShowFuncionario();
         }
 
-        private void btnAprovaReq_Click(object sender, EventArgs e)
-        {
-            if (fl_autorizaRequisicao)
-            {
-                formulario.Show(new frmAprovacaoRequisicao());
-            }
-            else
-            {
-                MessageBox.Show("A Unidade Gestora selecionada não trabalha com Aprovação de Requisição!", "Autorização de Requisição", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
 
-
-        private void btnMapaEstoque_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmMapaEstoque());
-        }
 
         private void btnGerenciamentoProposta_Click(object sender, EventArgs e)
         {
@@ -365,29 +318,9 @@ namespace Contabilis
                 formulario.Show(new frmCadPrestacaoContas());
         }
 
-        private void btnProgramacaoFinanceira_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadProgramacaoFinanceira());
-        }
-
         private void buttonItem11_Click(object sender, EventArgs e)
         {
 
-        }
-
-        private void btnBaixaCreditosAReceber_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                if (tp_UnidGestora == "005")
-                {
-                    formulario.Show(new frmBaixaCreditoAReceber());
-                }
-                else
-                {
-                    MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
         }
 
         private void btnComissaoPatrimonio_Click(object sender, EventArgs e)

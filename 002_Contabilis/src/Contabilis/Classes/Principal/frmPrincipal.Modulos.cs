@@ -409,9 +409,49 @@ namespace Contabilis {
             formulario.Show(new frmCadBaixaRequisicao());
         }
 
+        private void btnInventario_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadInventario());
+        }
+
+        private void btnFechamentoMesAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            if (formulario.ShowDialog(new frmEncerramentoMesAlmoxarifado()) == DialogResult.OK) { SetParametrosPrincipal(); AtualizarParametrosTela(); AlterarMesAposFechamento(3); }
+        }
+
+        private void btnTransferencia_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadTransferencia());
+        }
+
         private void btnCadLicitacao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadLicitacao());
+        }
+
+        private void btnFolhaMensal_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFolhaPagamento());
+        }
+
+        private void btnRelatoriosRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioRH());
+        }
+
+        private void btnLancamentoCascata_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLancamentoCascata());
+        }
+
+        private void btnExportacaoRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmExportacaoRH());
+        }
+
+        private void btnImportacaoRH_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmImportacaoRH());
         }
     }
 }

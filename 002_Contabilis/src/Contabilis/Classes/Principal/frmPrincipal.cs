@@ -73,10 +73,6 @@ namespace Contabilis
             if (VerificarBaseEmExecucao()) formulario.Show(new frmAnaliseIndice());
         }
 
-        private void btnInventario_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadInventario());
-        }
 
 
 
@@ -86,10 +82,6 @@ namespace Contabilis
 
 
 
-        private void btnTransferencia_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadTransferencia());
-        }
 
         private void btnRelPatrimonio_Click(object sender, EventArgs e)
         {
@@ -110,23 +102,8 @@ namespace Contabilis
             formulario.Show(new frmGerarDadosIniciais());
         }
 
-        private void btnLancamentoCascata_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLancamentoCascata());
-        }
-
         private void btnFerias_Click(object sender, EventArgs e)
         {
-        }
-
-        private void btnFolhaMensal_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFolhaPagamento());
-        }
-
-        private void btnRelatoriosRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioRH());
         }
 
         private void btnFuncaoCargo_Click(object sender, EventArgs e)
@@ -137,10 +114,6 @@ namespace Contabilis
 
         #region Botões Geral
 
-        private void btnFechamentoMesAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            if (formulario.ShowDialog(new frmEncerramentoMesAlmoxarifado()) == DialogResult.OK) { SetParametrosPrincipal(); AtualizarParametrosTela(); AlterarMesAposFechamento(3); }
-        }
 
         private void btnFechamentoMesFrota_Click(object sender, EventArgs e)
         {
@@ -268,16 +241,6 @@ namespace Contabilis
         private void btnImportarRPExercicioAnterior_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmImportarRestosApagar());
-        }
-
-        private void btnImportacaoRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportacaoRH());
-        }
-
-        private void btnExportacaoRH_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmExportacaoRH());
         }
 
     }
