@@ -230,14 +230,16 @@ BEGIN
                  '" qt_itemLicitacao="', IFNULL(i.qt_itemlicitacao, 0), '" vl_estimado="', IFNULL(i.vl_estimado, 0), '" nu_lote="', IFNULL(i.nu_lote, ''), '" nu_ordem="', IFNULL(i.nu_ordem, ''), '"/>') ORDER BY i.nu_ordem, i.sq_itemlicitacao SEPARATOR '')
             FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao) AS itensLicitacao,
          l.sq_licitacao AS sq_dispensa, l.nu_licitacao AS nu_dispensa, l.tp_modalidade AS cd_modalidade,
-         k.dt_cancelamento, k.ds_motivo, k.dt_publicacao, k.tp_publicacao, tp.nm_tipopublicacao AS nm_tipoPublicacao
+         IFNULL(k.dt_cancelamento, kl.dt_cancelamento) AS dt_cancelamento, IFNULL(k.ds_motivo, kl.ds_motivo) AS ds_motivo,
+         IFNULL(k.dt_publicacao, kl.dt_publicacao) AS dt_publicacao, IFNULL(k.tp_publicacao, kl.tp_publicacao) AS tp_publicacao, tp.nm_tipopublicacao AS nm_tipoPublicacao
   FROM Licitacao l
   LEFT JOIN Modalidade_licitacao m ON m.sg_uf = IFNULL(sg_uf, 'SE') AND m.cd_modalidade = l.tp_modalidade
   LEFT JOIN Base_legal bl ON bl.cd_baselegal = l.cd_baselegal
   LEFT JOIN Comissao_licitacao cm ON cm.nu_cnpj = l.nu_cnpj AND cm.dt_ano = l.dt_ano AND cm.sq_comissao = l.sq_comissao
   LEFT JOIN Tipo_julgamento tj ON tj.tp_julgamento = l.tp_julgamento
   LEFT JOIN Cancelamento_dispensa k ON k.nu_cnpj = l.nu_cnpj AND k.dt_ano = l.dt_ano AND k.cd_modalidade = l.tp_modalidade AND k.sq_dispensa = l.sq_licitacao
-  LEFT JOIN Tipo_publicacao tp ON tp.tp_publicacao = k.tp_publicacao
+  LEFT JOIN Cancelamento_licitacao kl ON kl.nu_cnpj = l.nu_cnpj AND kl.dt_ano = l.dt_ano AND kl.sq_licitacao = l.sq_licitacao
+  LEFT JOIN Tipo_publicacao tp ON tp.tp_publicacao = IFNULL(k.tp_publicacao, kl.tp_publicacao)
   WHERE l.nu_cnpj = nu_cnpj
     AND l.dt_ano = dt_ano
     AND (ix_bit(fl_dispensaInexigibilidade) IS NULL OR (ix_bit(fl_dispensaInexigibilidade) = 1) = (IFNULL(l.tp_modalidade, '') IN ('2', '3')))
@@ -2028,6 +2030,315 @@ BEGIN
   WHERE (IFNULL(nu_cnpj, '') = '' OR c.nu_cnpj = nu_cnpj) AND (IFNULL(dt_ano, '') = '' OR c.dt_ano = dt_ano)
     AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.nu_convenio, c.ds_objeto) LIKE CONCAT('%', busca, '%'))
   ORDER BY c.nu_convenio;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Cancelamento de licitação (frmCadCancelamentoLicitacao)
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Cancelamento_licitacao$$
+CREATE PROCEDURE pi_Cancelamento_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN dt_cancelamento DATETIME, IN ds_motivo TEXT,
+  IN dt_publicacao DATETIME, IN tp_publicacao VARCHAR(255), IN dt_anomes VARCHAR(20))
+BEGIN
+  INSERT INTO Cancelamento_licitacao (nu_cnpj, dt_ano, sq_licitacao, dt_cancelamento, ds_motivo, dt_publicacao, tp_publicacao, dt_anomes)
+  VALUES (nu_cnpj, dt_ano, sq_licitacao, dt_cancelamento, ds_motivo, dt_publicacao, tp_publicacao, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Cancelamento_licitacao$$
+CREATE PROCEDURE pa_Cancelamento_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN dt_cancelamento DATETIME, IN ds_motivo TEXT,
+  IN dt_publicacao DATETIME, IN tp_publicacao VARCHAR(255), IN dt_anomes VARCHAR(20))
+BEGIN
+  UPDATE Cancelamento_licitacao t SET t.dt_cancelamento = dt_cancelamento, t.ds_motivo = ds_motivo, t.dt_publicacao = dt_publicacao,
+         t.tp_publicacao = tp_publicacao, t.dt_anomes = dt_anomes
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Cancelamento_licitacao$$
+CREATE PROCEDURE pe_Cancelamento_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  DELETE t FROM Cancelamento_licitacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Cancelamento_licitacao$$
+CREATE PROCEDURE pc_Cancelamento_licitacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao VARCHAR(20))
+BEGIN
+  SELECT t.nu_cnpj, t.dt_ano, t.sq_licitacao, t.dt_cancelamento, t.ds_motivo, t.dt_publicacao, t.tp_publicacao, t.dt_anomes
+  FROM Cancelamento_licitacao t
+  WHERE (IFNULL(nu_cnpj, '') = '' OR t.nu_cnpj = nu_cnpj) AND (IFNULL(dt_ano, '') = '' OR t.dt_ano = dt_ano)
+    AND (IFNULL(sq_licitacao, '') = '' OR t.sq_licitacao = sq_licitacao) AND (IFNULL(busca, '') = '' OR t.ds_motivo LIKE CONCAT('%', busca, '%'));
+END$$
+
+DROP FUNCTION IF EXISTS pc_Cancelamento_licitacao_Existe$$
+CREATE FUNCTION pc_Cancelamento_licitacao_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_licitacao VARCHAR(20)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN IF(EXISTS (SELECT 1 FROM Cancelamento_licitacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao), 1, 0);
+END$$
+
+-- Licitações (fora as dispensas e inexigibilidades) com o cancelamento; sem nu_licitacao, só as canceladas
+DROP PROCEDURE IF EXISTS pd_ObterCancelamentoLicitacao$$
+CREATE PROCEDURE pd_ObterCancelamentoLicitacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255), IN sg_uf VARCHAR(255), IN nu_licitacao VARCHAR(255))
+BEGIN
+  SELECT l.sq_licitacao, l.nu_licitacao, l.dt_ano, l.tp_modalidade AS cd_modalidade, IFNULL(m.nm_modalidade, '') AS nm_modalidade, l.ds_objeto,
+         IFNULL((SELECT SUM(IFNULL(i.qt_itemlicitacao, 0) * IFNULL(i.vl_estimado, 0)) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 0) AS vl_total,
+         k.dt_cancelamento, k.ds_motivo, k.dt_publicacao, k.tp_publicacao, tp.nm_tipopublicacao AS nm_tipoPublicacao, k.dt_anomes
+  FROM Licitacao l
+  LEFT JOIN Modalidade_licitacao m ON m.sg_uf = IFNULL(sg_uf, 'SE') AND m.cd_modalidade = l.tp_modalidade
+  LEFT JOIN Cancelamento_licitacao k ON k.nu_cnpj = l.nu_cnpj AND k.dt_ano = l.dt_ano AND k.sq_licitacao = l.sq_licitacao
+  LEFT JOIN Tipo_publicacao tp ON tp.tp_publicacao = k.tp_publicacao
+  WHERE l.nu_cnpj = nu_cnpj
+    AND l.dt_ano = dt_ano
+    AND IFNULL(l.tp_modalidade, '') NOT IN ('2', '3')
+    AND (CASE WHEN IFNULL(nu_licitacao, '') = '' THEN k.sq_licitacao IS NOT NULL ELSE l.nu_licitacao = nu_licitacao END)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.nu_licitacao, l.ds_objeto, k.ds_motivo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY l.nu_licitacao;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Pesquisa de mercado (frmCadPesquisa): o preço de mercado de cada produto, que a solicitação de despesa traz
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+-- Produtos ativos da unidade gestora com o último preço pesquisado
+DROP PROCEDURE IF EXISTS pd_ConsPesquisaMercado$$
+CREATE PROCEDURE pd_ConsPesquisaMercado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN busca VARCHAR(255))
+BEGIN
+  SELECT p.sq_produto, p.nm_produto, IFNULL(u.sg_unidade, p.sg_unidade) AS sg_unidade, CAST(m.vl_itempesquisa AS DOUBLE) AS vl_itemPesquisa,
+         m.dt_itempesquisa AS dt_itemPesquisa
+  FROM Produto p
+  LEFT JOIN Unidade_medida u ON u.sq_unidade = p.sq_unidade
+  LEFT JOIN Pesquisa_mercado m ON m.nu_cnpj = p.nu_cnpj AND m.sq_produto = p.sq_produto
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_desativacao IS NULL
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', p.sq_produto, p.nm_produto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY p.nm_produto;
+END$$
+
+-- O preço pesquisado do produto, com a data de hoje
+DROP PROCEDURE IF EXISTS pd_SalvarPesquisaMercado$$
+CREATE PROCEDURE pd_SalvarPesquisaMercado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_produto INT, IN vl_itemPesquisa DECIMAL(18,2))
+BEGIN
+  INSERT INTO Pesquisa_mercado (nu_cnpj, sq_produto, vl_itempesquisa, dt_itempesquisa)
+  VALUES (nu_cnpj, sq_produto, vl_itemPesquisa, NOW())
+  ON DUPLICATE KEY UPDATE vl_itempesquisa = VALUES(vl_itempesquisa), dt_itempesquisa = VALUES(dt_itempesquisa);
+END$$
+
+-- A pesquisa de mercado impressa: os produtos com preço pesquisado
+DROP PROCEDURE IF EXISTS pd_RelPesquisaMercado$$
+CREATE PROCEDURE pd_RelPesquisaMercado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT p.sq_produto, p.nm_produto, IFNULL(u.sg_unidade, p.sg_unidade) AS sg_unidade, CAST(m.vl_itempesquisa AS DOUBLE) AS vl_itemPesquisa,
+         DATE_FORMAT(m.dt_itempesquisa, '%d/%m/%Y') AS dt_itemPesquisa
+  FROM Pesquisa_mercado m
+  JOIN Produto p ON p.nu_cnpj = m.nu_cnpj AND p.sq_produto = m.sq_produto
+  LEFT JOIN Unidade_medida u ON u.sq_unidade = p.sq_unidade
+  WHERE m.nu_cnpj = nu_cnpj
+  ORDER BY p.nm_produto;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Propostas dos fornecedores (frmCadProposta): o preço de cada item da licitação; vence o menor preço do item
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Proposta$$
+CREATE PROCEDURE pi_Proposta(INOUT sq_proposta INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN sq_itemlicitacao INT,
+  IN nu_cnpjcpffornecredor VARCHAR(20), IN vl_unitario DECIMAL(18,6), IN tp_situacao VARCHAR(255), IN dt_proposta DATETIME, IN ds_observacao TEXT,
+  IN ds_marca TEXT, IN fl_reservadoeppme TINYINT(1))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_proposta), 0) + 1 INTO sq_proposta FROM Proposta t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao;
+  INSERT INTO Proposta (sq_proposta, nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nu_cnpjcpffornecredor, vl_unitario, tp_situacao, dt_proposta,
+    ds_observacao, ds_marca, fl_reservadoeppme)
+  VALUES (sq_proposta, nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nu_cnpjcpffornecredor, vl_unitario, tp_situacao, dt_proposta,
+    ds_observacao, ds_marca, IFNULL(fl_reservadoeppme, 0));
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Proposta$$
+CREATE PROCEDURE pa_Proposta(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN sq_itemlicitacao INT, IN nu_cnpjcpffornecredor VARCHAR(20),
+  IN sq_proposta INT, IN vl_unitario DECIMAL(18,6), IN tp_situacao VARCHAR(255), IN dt_proposta DATETIME, IN ds_observacao TEXT, IN ds_marca TEXT, IN fl_reservadoeppme TINYINT(1))
+BEGIN
+  UPDATE Proposta t SET t.vl_unitario = vl_unitario, t.tp_situacao = tp_situacao, t.dt_proposta = dt_proposta, t.ds_observacao = ds_observacao, t.ds_marca = ds_marca
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao AND t.sq_itemlicitacao = sq_itemlicitacao
+    AND t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND t.sq_proposta = sq_proposta;
+END$$
+
+-- As propostas da licitação; o que vier (fornecedor, item, proposta) restringe
+DROP PROCEDURE IF EXISTS pe_Proposta$$
+CREATE PROCEDURE pe_Proposta(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN sq_itemlicitacao INT, IN nu_cnpjcpffornecredor VARCHAR(20),
+  IN sq_proposta INT, IN fl_reservadoeppme VARCHAR(10), IN vl_unitario VARCHAR(30))
+BEGIN
+  DELETE t FROM Proposta t
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao
+    AND (sq_itemlicitacao IS NULL OR t.sq_itemlicitacao = sq_itemlicitacao)
+    AND (IFNULL(nu_cnpjcpffornecredor, '') = '' OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+    AND (sq_proposta IS NULL OR t.sq_proposta = sq_proposta);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Licitacao_ExcluirProposta$$
+CREATE PROCEDURE pd_Licitacao_ExcluirProposta(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  DELETE t FROM Proposta t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao;
+END$$
+
+-- Os itens da licitação com a proposta do fornecedor (preço e marca) e se ela é a de menor preço do item
+DROP PROCEDURE IF EXISTS pd_ObterPropostaLicitacao$$
+CREATE PROCEDURE pd_ObterPropostaLicitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  SELECT i.sq_itemlicitacao, i.nu_ordem, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_produto, IFNULL(p.sg_unidade, i.sg_unidade) AS sg_unidade,
+         CAST(i.qt_itemlicitacao AS DOUBLE) AS qt_itemLicitacao, CAST(i.vl_estimado AS DOUBLE) AS vl_estimado,
+         CAST(pr.vl_unitario AS DOUBLE) AS vl_unitario, pr.ds_marca, pr.dt_proposta,
+         CAST(ROUND(i.qt_itemlicitacao * pr.vl_unitario, 2) AS DOUBLE) AS vl_totalProposta,
+         IF(pr.vl_unitario IS NOT NULL AND pr.vl_unitario = (SELECT MIN(o.vl_unitario) FROM Proposta o WHERE o.nu_cnpj = i.nu_cnpj AND o.dt_ano = i.dt_ano
+              AND o.sq_licitacao = i.sq_licitacao AND o.sq_itemlicitacao = i.sq_itemlicitacao), 'True', 'False') AS fl_vencedora
+  FROM Item_licitacao i
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Proposta pr ON pr.nu_cnpj = i.nu_cnpj AND pr.dt_ano = i.dt_ano AND pr.sq_licitacao = i.sq_licitacao AND pr.sq_itemlicitacao = i.sq_itemlicitacao
+        AND pr.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_licitacao = sq_licitacao
+  ORDER BY i.nu_ordem, i.sq_itemlicitacao;
+END$$
+
+-- As propostas vencedoras da licitação (o menor preço de cada item), do fornecedor quando ele vem
+DROP PROCEDURE IF EXISTS pd_ObterPropostaVencedoras$$
+CREATE PROCEDURE pd_ObterPropostaVencedoras(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  SELECT pr.sq_proposta, pr.sq_licitacao, pr.sq_itemlicitacao, pr.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_forneCredor,
+         CAST(pr.vl_unitario AS DOUBLE) AS vl_unitario, pr.ds_marca, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_produto,
+         CAST(i.qt_itemlicitacao AS DOUBLE) AS qt_itemLicitacao
+  FROM Proposta pr
+  JOIN Item_licitacao i ON i.nu_cnpj = pr.nu_cnpj AND i.dt_ano = pr.dt_ano AND i.sq_licitacao = pr.sq_licitacao AND i.sq_itemlicitacao = pr.sq_itemlicitacao
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = pr.nu_cnpj AND f.nu_cnpjcpffornecredor = pr.nu_cnpjcpffornecredor
+  WHERE pr.nu_cnpj = nu_cnpj AND pr.dt_ano = dt_ano AND pr.sq_licitacao = sq_licitacao
+    AND (IFNULL(nu_cnpjcpffornecredor, '') = '' OR pr.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+    AND pr.vl_unitario = (SELECT MIN(o.vl_unitario) FROM Proposta o WHERE o.nu_cnpj = pr.nu_cnpj AND o.dt_ano = pr.dt_ano AND o.sq_licitacao = pr.sq_licitacao
+                           AND o.sq_itemlicitacao = pr.sq_itemlicitacao)
+  ORDER BY i.nu_ordem, pr.sq_itemlicitacao;
+END$$
+
+-- As propostas do exercício: uma linha por licitação e fornecedor, com o total e os itens que ele vence
+DROP PROCEDURE IF EXISTS pd_ConsProposta$$
+CREATE PROCEDURE pd_ConsProposta(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20), IN sq_licitacao VARCHAR(20))
+BEGIN
+  SELECT pr.sq_licitacao, l.nu_licitacao, l.tp_modalidade, IFNULL(m.nm_modalidade, '') AS nm_modalidade, l.ds_objeto,
+         pr.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_forneCredor, MAX(pr.dt_proposta) AS dt_proposta,
+         CAST(SUM(ROUND(i.qt_itemlicitacao * pr.vl_unitario, 2)) AS DOUBLE) AS vl_total,
+         SUM(pr.vl_unitario = (SELECT MIN(o.vl_unitario) FROM Proposta o WHERE o.nu_cnpj = pr.nu_cnpj AND o.dt_ano = pr.dt_ano AND o.sq_licitacao = pr.sq_licitacao
+                               AND o.sq_itemlicitacao = pr.sq_itemlicitacao)) AS qt_itensVencedores
+  FROM Proposta pr
+  JOIN Licitacao l ON l.nu_cnpj = pr.nu_cnpj AND l.dt_ano = pr.dt_ano AND l.sq_licitacao = pr.sq_licitacao
+  JOIN Item_licitacao i ON i.nu_cnpj = pr.nu_cnpj AND i.dt_ano = pr.dt_ano AND i.sq_licitacao = pr.sq_licitacao AND i.sq_itemlicitacao = pr.sq_itemlicitacao
+  LEFT JOIN Modalidade_licitacao m ON m.sg_uf = IFNULL(sg_uf, 'SE') AND m.cd_modalidade = l.tp_modalidade
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = pr.nu_cnpj AND f.nu_cnpjcpffornecredor = pr.nu_cnpjcpffornecredor
+  WHERE pr.nu_cnpj = nu_cnpj AND pr.dt_ano = dt_ano AND (IFNULL(sq_licitacao, '') = '' OR pr.sq_licitacao = sq_licitacao)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.nu_licitacao, l.ds_objeto, f.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  GROUP BY pr.sq_licitacao, l.nu_licitacao, l.tp_modalidade, m.nm_modalidade, l.ds_objeto, pr.nu_cnpjcpffornecredor, f.nm_fornecredor
+  ORDER BY l.nu_licitacao, f.nm_fornecredor;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Itens da ata da licitação (frmCadItemAtaLicitacao): o que cada sessão registra na ata
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Item_ata_licitacao$$
+CREATE PROCEDURE pi_Item_ata_licitacao(INOUT sq_item INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN nm_ata VARCHAR(255),
+  IN ds_item TEXT, IN nm_sessao VARCHAR(255), IN nu_cpfcadastro VARCHAR(30))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_item), 0) + 1 INTO sq_item FROM Item_ata_licitacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao;
+  INSERT INTO Item_ata_licitacao (sq_item, nu_cnpj, dt_ano, sq_licitacao, nm_ata, ds_item, nm_sessao, nu_cpfcadastro)
+  VALUES (sq_item, nu_cnpj, dt_ano, sq_licitacao, nm_ata, ds_item, nm_sessao, nu_cpfcadastro);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Item_ata_licitacao$$
+CREATE PROCEDURE pa_Item_ata_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN sq_item INT, IN nm_ata VARCHAR(255),
+  IN ds_item TEXT, IN nm_sessao VARCHAR(255), IN nu_cpfcadastro VARCHAR(30))
+BEGIN
+  UPDATE Item_ata_licitacao t SET t.nm_ata = nm_ata, t.ds_item = ds_item, t.nm_sessao = nm_sessao, t.nu_cpfcadastro = nu_cpfcadastro
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao AND t.sq_item = sq_item;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Item_ata_licitacao$$
+CREATE PROCEDURE pe_Item_ata_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN sq_item INT)
+BEGIN
+  DELETE t FROM Item_ata_licitacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao AND (sq_item IS NULL OR t.sq_item = sq_item);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Item_ata_licitacao$$
+CREATE PROCEDURE pc_Item_ata_licitacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao VARCHAR(20))
+BEGIN
+  SELECT t.sq_item, t.nu_cnpj, t.dt_ano, t.sq_licitacao, t.nm_ata, t.ds_item, t.nm_sessao, t.nu_cpfcadastro
+  FROM Item_ata_licitacao t
+  WHERE (IFNULL(nu_cnpj, '') = '' OR t.nu_cnpj = nu_cnpj) AND (IFNULL(dt_ano, '') = '' OR t.dt_ano = dt_ano)
+    AND (IFNULL(sq_licitacao, '') = '' OR t.sq_licitacao = sq_licitacao) AND (IFNULL(busca, '') = '' OR t.ds_item LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_licitacao, t.sq_item;
+END$$
+
+-- Um item da ata: inclui (sem sq_item), altera ou, com fl_excluir, exclui
+DROP PROCEDURE IF EXISTS pd_Licitacao_SalvarItemAtaLicitacao$$
+CREATE PROCEDURE pd_Licitacao_SalvarItemAtaLicitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN nm_ata VARCHAR(255), IN ds_item TEXT,
+  IN nm_sessao VARCHAR(255), IN nu_cpfcadastro VARCHAR(30), IN fl_excluir VARCHAR(10), IN sq_item INT)
+BEGIN
+  DECLARE v_sq INT;
+  IF sq_item IS NULL THEN
+    IF IFNULL(ix_bit(fl_excluir), 0) = 0 THEN
+      CALL pi_Item_ata_licitacao(v_sq, nu_cnpj, dt_ano, sq_licitacao, nm_ata, ds_item, nm_sessao, nu_cpfcadastro);
+    END IF;
+  ELSEIF IFNULL(ix_bit(fl_excluir), 0) = 1 THEN
+    CALL pe_Item_ata_licitacao(nu_cnpj, dt_ano, sq_licitacao, sq_item);
+  ELSE
+    CALL pa_Item_ata_licitacao(nu_cnpj, dt_ano, sq_licitacao, sq_item, nm_ata, ds_item, nm_sessao, nu_cpfcadastro);
+  END IF;
+END$$
+
+-- Com a licitação: os itens da ata; sem ela: as licitações com ata, com o número de itens
+DROP PROCEDURE IF EXISTS pd_Licitacao_ConsultarItemAtaLicitacao$$
+CREATE PROCEDURE pd_Licitacao_ConsultarItemAtaLicitacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20), IN sq_licitacao VARCHAR(20))
+BEGIN
+  IF IFNULL(sq_licitacao, '') <> '' THEN
+    SELECT t.nu_cnpj, t.dt_ano, t.sq_licitacao, CAST(t.sq_item AS CHAR) AS sq_item, t.nm_ata, t.ds_item, t.nm_sessao, t.nu_cpfcadastro, 'False' AS excluir
+    FROM Item_ata_licitacao t
+    WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao
+    ORDER BY t.sq_item;
+  ELSE
+    SELECT l.sq_licitacao, l.nu_licitacao, l.dt_ano, IFNULL(m.nm_modalidade, '') AS nm_modalidade, l.ds_objeto, COUNT(*) AS qt_itens
+    FROM Item_ata_licitacao t
+    JOIN Licitacao l ON l.nu_cnpj = t.nu_cnpj AND l.dt_ano = t.dt_ano AND l.sq_licitacao = t.sq_licitacao
+    LEFT JOIN Modalidade_licitacao m ON m.sg_uf = IFNULL(sg_uf, 'SE') AND m.cd_modalidade = l.tp_modalidade
+    WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+      AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.nu_licitacao, l.ds_objeto, t.nm_ata, t.ds_item) LIKE CONCAT('%', busca, '%'))
+    GROUP BY l.sq_licitacao, l.nu_licitacao, l.dt_ano, m.nm_modalidade, l.ds_objeto
+    ORDER BY l.nu_licitacao;
+  END IF;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- As propostas impressas (relProposta): cada item de cada fornecedor, com o vencedor (menor preço) marcado
+DROP PROCEDURE IF EXISTS pd_RelProposta$$
+CREATE PROCEDURE pd_RelProposta(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_licitacao VARCHAR(60))
+BEGIN
+  SELECT l.nu_licitacao, i.nu_ordem, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_produto, f.nm_fornecredor AS nm_forneCredor, pr.ds_marca,
+         CAST(pr.vl_unitario AS DOUBLE) AS vl_unitario, CAST(ROUND(i.qt_itemlicitacao * pr.vl_unitario, 2) AS DOUBLE) AS vl_total,
+         IF(pr.vl_unitario = (SELECT MIN(o.vl_unitario) FROM Proposta o WHERE o.nu_cnpj = pr.nu_cnpj AND o.dt_ano = pr.dt_ano AND o.sq_licitacao = pr.sq_licitacao
+                              AND o.sq_itemlicitacao = pr.sq_itemlicitacao), 'Sim', '') AS ds_vencedora
+  FROM Proposta pr
+  JOIN Licitacao l ON l.nu_cnpj = pr.nu_cnpj AND l.dt_ano = pr.dt_ano AND l.sq_licitacao = pr.sq_licitacao
+  JOIN Item_licitacao i ON i.nu_cnpj = pr.nu_cnpj AND i.dt_ano = pr.dt_ano AND i.sq_licitacao = pr.sq_licitacao AND i.sq_itemlicitacao = pr.sq_itemlicitacao
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = pr.nu_cnpj AND f.nu_cnpjcpffornecredor = pr.nu_cnpjcpffornecredor
+  WHERE pr.nu_cnpj = nu_cnpj AND pr.dt_ano = dt_ano AND (IFNULL(nu_licitacao, '') = '' OR l.nu_licitacao = nu_licitacao)
+  ORDER BY l.nu_licitacao, i.nu_ordem, pr.sq_itemlicitacao, pr.vl_unitario;
 END$$
 
 DELIMITER ;

@@ -23,7 +23,7 @@ namespace Contabilis.Tests
         }
 
         [Fact]
-        public void Convenio_ComParticipanteGravadoAchadoEImpresso()
+        public void Convenio_ComParticipanteAjusteRepasseERendimentoNoSaldo()
         {
             frmPrincipal principal = AbrirJanelaPrincipal();
             try
@@ -60,6 +60,58 @@ namespace Contabilis.Tests
                 Assert.Equal("500.000,00", Controle<Control>(tela, "mskVlSaldo").Text);
                 Clicar(tela, "btnImprimir");
                 Assert.Contains("Construção da creche do bairro novo", Impresso());
+                FecharTela(tela);
+
+                // um termo aditivo de acréscimo, um repasse recebido e um rendimento, cada um pela sua tela
+                frmCadAjusteConvenio ajuste = Abrir(new frmCadAjusteConvenio());
+                Clicar(ajuste, "btnIncluir");
+                Escolher(ajuste, "dlConvenio", "3030");
+                Assert.Equal("Construção da creche do bairro novo", Controle<Control>(ajuste, "txtObjeto").Text);
+                Escrever(ajuste, "mskDataAjuste", "01/06/" + ANO);
+                Escrever(ajuste, "txtNumeroAjuste", "1");
+                Escrever(ajuste, "mskValorAjuste", "50.000,00");
+                Controle<ComboBox>(ajuste, "cbbTipoAjuste").SelectedValue = "1";
+                Controle<ComboBox>(ajuste, "cbbNatureza").SelectedValue = "1";
+                Escrever(ajuste, "mskDataInicio", "01/06/" + ANO);
+                Escrever(ajuste, "mskDataFim", "31/12/" + ANO);
+                Escrever(ajuste, "txtObjetoAjuste", "Ampliação do refeitório");
+                Escrever(ajuste, "mskDataPublicacao", "05/06/" + ANO);
+                Escolher(ajuste, "dlVeiculoPub", "03");
+                Clicar(ajuste, "btnGravar");
+                DataTable ajustes = Consultar("SELECT * FROM Ajuste_convenio WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(ajustes.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal("03", ajustes.Rows[0]["tp_publicacao"]);
+                Assert.Equal(1, Buscar(ajuste, "refeitório"));
+                Assert.Equal("50.000,00", Controle<Control>(ajuste, "mskValorAjuste").Text);
+                FecharTela(ajuste);
+
+                frmCadRepasseConvenio repasse = Abrir(new frmCadRepasseConvenio());
+                Clicar(repasse, "btnIncluir");
+                Escolher(repasse, "dlConvenio", "3030");
+                Escrever(repasse, "mskDataRepasse", "10/03/" + ANO);
+                Escrever(repasse, "mskValorRepasse", "100.000,00");
+                Escrever(repasse, "txtDescricao", "Primeira parcela");
+                Clicar(repasse, "btnGravar");
+                Assert.True(1 == Consultar("SELECT * FROM Repasse_convenio WHERE nu_cnpj = '" + CNPJ + "' AND vl_repasse = 100000").Rows.Count, string.Join(" | ", Avisos));
+                FecharTela(repasse);
+
+                frmConvenioRendimentos rendimentos = Abrir(new frmConvenioRendimentos());
+                Clicar(rendimentos, "btnIncluir");
+                Escolher(rendimentos, "dlConvenio", "3030");
+                Escrever(rendimentos, "mskDataRendimento", "31/03/" + ANO);
+                Escrever(rendimentos, "txtDescricao", "Aplicação em poupança");
+                Escrever(rendimentos, "mskValorRendimento", "1.234,56");
+                ClicarBotao(rendimentos, "btnAdicionar");
+                Assert.Equal(1, Controle<DataGridView>(rendimentos, "gridRendimentos").Rows.Count);
+                Clicar(rendimentos, "btnGravar");
+                Assert.True(1 == Consultar("SELECT * FROM Convenio_rendimento WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count, string.Join(" | ", Avisos));
+                FecharTela(rendimentos);
+
+                // o resumo do convênio: valor + ajustes + rendimentos - repasses
+                tela = Abrir(new frmCadConvenio());
+                Assert.Equal(1, Buscar(tela, "creche"));
+                Assert.Equal("50.000,00", Controle<Control>(tela, "mskVlAjustes").Text);
+                Assert.Equal("451.234,56", Controle<Control>(tela, "mskVlSaldo").Text);
                 FecharTela(tela);
             }
             finally

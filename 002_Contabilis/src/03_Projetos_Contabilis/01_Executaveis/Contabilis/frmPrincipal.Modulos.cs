@@ -513,5 +513,45 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadFeriado());
         }
+
+        private void btnAjusteConvenio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAjusteConvenio());
+        }
+
+        private void btnRepasseConvenio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRepasseConvenio());
+        }
+
+        private void btnRendimentosConvenio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmConvenioRendimentos());
+        }
+
+        private void btnCadCancelamentoLicitacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadCancelamentoLicitacao());
+        }
+
+        private void btnPesquisaMercado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadPesquisa());
+        }
+
+        private void btnCadPesquisaMercado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadPesquisa());
+        }
+
+        private void btnProposta_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadProposta());
+        }
+
+        private void btnItemAtaLicitacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadItemAtaLicitacao());
+        }
     }
 }

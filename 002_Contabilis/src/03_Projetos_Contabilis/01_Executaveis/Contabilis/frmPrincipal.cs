@@ -59,15 +59,7 @@ namespace Contabilis
         #region Cadastro de Convênios
 
 
-        private void btnAjusteConvenio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAjusteConvenio());
-        }
 
-        private void btnRepasseConvenio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRepasseConvenio());
-        }
 
         #endregion
         
@@ -174,10 +166,6 @@ namespace Contabilis
             formulario.Show(new frmCadFuncionarioRHCascata());
         }
 
-        private void btnCadPesquisaMercado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadPesquisa());
-        }
 
         private void btnLotacaoUsuario_Click(object sender, EventArgs e)
         {
@@ -199,10 +187,6 @@ namespace Contabilis
             formulario.Show(new frmCadFeriasCascata());
         }
 
-        private void btnPesquisaMercado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadPesquisa());
-        }
 
         #region Créditos
 
@@ -226,10 +210,6 @@ namespace Contabilis
             }
         }       
 
-        private void btnProposta_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadProposta());
-        }
         private void brnCadPropostaReformulada_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadPropostaReformulada());

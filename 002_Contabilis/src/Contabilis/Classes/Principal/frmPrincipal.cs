@@ -169,10 +169,6 @@ namespace Contabilis
             formulario.Show(new frmRelatorioProtocolo());
         }
 
-        private void btnCadCancelamentoLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadCancelamentoLicitacao());
-        }
 
         private void btnCalculadora_Click(object sender, EventArgs e)
         {

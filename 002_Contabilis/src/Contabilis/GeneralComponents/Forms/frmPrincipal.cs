@@ -42,10 +42,6 @@ namespace Contabilis
             formulario.Show(new frmCadAquisicao());
         }
 
-        private void btnRendimentosConvenio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmConvenioRendimentos());
-        }
         
 
         private void btnSuporteRemoto_Click(object sender, EventArgs e)
@@ -54,10 +50,6 @@ namespace Contabilis
             }
         }
         
-        private void btnItemAtaLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadItemAtaLicitacao());
-        }
 
         private void btnAreaCliente_Click(object sender, EventArgs e)
         {
