@@ -250,7 +250,9 @@ namespace Contabilis
         {
             if (sqLicitacao == 0 || string.IsNullOrEmpty(dlFornecedor.SelectedValue))
             {
-                LimparItens();
+                DtItens = null;
+                gvItens.DataSource = null;
+                lblTotal.Text = "";
                 return;
             }
             Proposta proposta = new Proposta();
