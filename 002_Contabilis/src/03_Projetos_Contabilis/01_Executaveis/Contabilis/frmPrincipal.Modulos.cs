@@ -525,6 +525,11 @@ namespace Contabilis {
             formulario.Show(new frmCadContrato());
         }
 
+        private void btnConvenio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadConvenio());
+        }
+
         private void btnFolhaEmpenho_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmInformeFolhaEmpenho());
@@ -607,6 +612,46 @@ namespace Contabilis {
         private void btnRetencao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadRetencao());
+        }
+
+        private void btnAjusteConvenio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAjusteConvenio());
+        }
+
+        private void btnRepasseConvenio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRepasseConvenio());
+        }
+
+        private void btnRendimentosConvenio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmConvenioRendimentos());
+        }
+
+        private void btnCadCancelamentoLicitacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadCancelamentoLicitacao());
+        }
+
+        private void btnPesquisaMercado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadPesquisa());
+        }
+
+        private void btnCadPesquisaMercado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadPesquisa());
+        }
+
+        private void btnProposta_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadProposta());
+        }
+
+        private void btnItemAtaLicitacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadItemAtaLicitacao());
         }
     }
 }

@@ -53,21 +53,6 @@ namespace Contabilis
 
         #region Cadastro de Convênios
 
-        private void btnConvenio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadConvenio());
-        }
-
-        private void btnAjusteConvenio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAjusteConvenio());
-        }
-
-        private void btnRepasseConvenio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRepasseConvenio());
-        }
-
         #endregion
         
         #region Ribbon Menu Contabilidade              
@@ -84,7 +69,6 @@ namespace Contabilis
 
         }
         #region Ribbon Menu Veículos
-
 
         #endregion
 
@@ -129,11 +113,6 @@ namespace Contabilis
             formulario.Show(new frmCadFuncionarioRHCascata());
         }
 
-        private void btnCadPesquisaMercado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadPesquisa());
-        }
-
         private void btnPregao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmPregao());
@@ -142,11 +121,6 @@ namespace Contabilis
         private void btnFolhaPagamento_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmInformePagamento());
-        }
-
-        private void btnPesquisaMercado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadPesquisa());
         }
 
         #region Créditos
@@ -166,10 +140,6 @@ namespace Contabilis
             }
         }       
 
-        private void btnProposta_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadProposta());
-        }
         private void brnCadPropostaReformulada_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadPropostaReformulada());

@@ -108,11 +108,6 @@ namespace Contabilis
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void btnCadCancelamentoLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadCancelamentoLicitacao());
-        }
-
         private void btnCalculadora_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("calc.exe");

@@ -42,10 +42,6 @@ namespace Contabilis
             formulario.Show(new frmCadAquisicao());
         }
 
-        private void btnRendimentosConvenio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmConvenioRendimentos());
-        }
         
 
         private void btnSuporteRemoto_Click(object sender, EventArgs e)
@@ -53,10 +49,6 @@ namespace Contabilis
             TeamViewer.Show();
         }
         
-        private void btnItemAtaLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadItemAtaLicitacao());
-        }
 
         private void btnOrdemBancaria_Click(object sender, EventArgs e)
         {
