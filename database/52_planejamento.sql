@@ -3914,3 +3914,37 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- Objetivo estratégico do PPA (frmCadPPAObjetivoEstrategico): o código é o seguinte do PPA da unidade gestora.
+DROP PROCEDURE IF EXISTS pi_Objetivo_estrategico$$
+CREATE PROCEDURE pi_Objetivo_estrategico(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), INOUT cd_objetivo INT, IN nm_objetivo VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  IF IFNULL(cd_objetivo, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.cd_objetivo), 0) + 1 INTO cd_objetivo FROM Objetivo_estrategico t WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoppa = dt_anoppa;
+  END IF;
+  INSERT INTO Objetivo_estrategico (nu_cnpj, dt_anoppa, cd_objetivo, nm_objetivo, dt_desativacao)
+  VALUES (nu_cnpj, dt_anoppa, cd_objetivo, nm_objetivo, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Objetivo_estrategico$$
+CREATE PROCEDURE pa_Objetivo_estrategico(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_objetivo INT, IN nm_objetivo VARCHAR(255), IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Objetivo_estrategico t SET t.nm_objetivo = nm_objetivo, t.dt_desativacao = dt_desativacao
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoppa = dt_anoppa AND t.cd_objetivo = cd_objetivo;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Objetivo_estrategico$$
+CREATE PROCEDURE pe_Objetivo_estrategico(IN nu_cnpj VARCHAR(20), IN dt_anoppa VARCHAR(20), IN cd_objetivo INT)
+BEGIN
+  DELETE t FROM Objetivo_estrategico t WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoppa = dt_anoppa AND t.cd_objetivo = cd_objetivo;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Objetivo_estrategico_Existe$$
+CREATE FUNCTION pc_Objetivo_estrategico_Existe(nu_cnpj VARCHAR(20), dt_anoppa VARCHAR(20), cd_objetivo INT) RETURNS INT
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Objetivo_estrategico t WHERE t.nu_cnpj = nu_cnpj AND t.dt_anoppa = dt_anoppa AND t.cd_objetivo = cd_objetivo);
+END$$
+
+DELIMITER ;

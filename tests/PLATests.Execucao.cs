@@ -379,5 +379,39 @@ namespace Contabilis.Tests
                 Executar("DELETE FROM Ldo WHERE " + ldo);
             }
         }
+
+        /// <summary>
+        /// Objetivo estratégico do PPA: incluído no PPA que abrange o exercício com o código seguinte, achado de novo e
+        /// excluído.
+        /// </summary>
+        [Fact]
+        public void PpaObjetivoEstrategico_IncluidoNoPPADoExercicioAchadoEExcluido()
+        {
+            string objetivo = "nu_cnpj = '" + CNPJ + "' AND nm_objetivo = 'Objetivo de Teste'";
+            Executar("DELETE FROM Objetivo_estrategico WHERE " + objetivo + "; INSERT IGNORE INTO Ppa (nu_cnpj, dt_anoppa, nm_ppa, dt_anofim) VALUES ('" +
+                     CNPJ + "', '" + ANO + "', 'PPA do exercício', '" + (int.Parse(ANO) + 3) + "')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAObjetivoEstrategico tela = Abrir(new frmCadPPAObjetivoEstrategico());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtNome").Text = "Objetivo de Teste";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable linha = Consultar("SELECT cd_objetivo, dt_anoppa FROM Objetivo_estrategico WHERE " + objetivo);
+                Assert.True(linha.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.EndsWith("PPA " + linha.Rows[0]["dt_anoppa"], Controle<Label>(tela, "label6").Text);
+                Buscar(tela, "Objetivo de Teste");
+                Retornar(tela);
+                Assert.Equal(linha.Rows[0]["cd_objetivo"].ToString(), Controle<MaskedTextBox>(tela, "mskCodigo").Text.Trim());
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT 1 FROM Objetivo_estrategico WHERE " + objetivo).Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar("DELETE FROM Objetivo_estrategico WHERE " + objetivo);
+            }
+        }
     }
 }

@@ -100,6 +100,7 @@ namespace Contabilis
         private void btnGravar_Click(object sender, EventArgs e)
         {
             gridItens.EndEdit();
+            BindingContext[DtItens].EndCurrentEdit();
             if (MessageBox.Show(Constante.MSG_GRAVACAO, Constante.TITULO_GRAVACAO, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
             try

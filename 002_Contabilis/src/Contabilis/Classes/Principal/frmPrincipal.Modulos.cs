@@ -18,6 +18,14 @@ using ContabilisComponents.Processo;
 
 namespace Contabilis {
     public partial class frmPrincipal : RibbonForm {
+        private void btnPpaObjetivoEstrategico_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmCadPPAObjetivoEstrategico());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
         private void btnImportarOrcUGSuperior_Click(object sender, EventArgs e)
         {
             if (!String.IsNullOrEmpty(nu_cnpjSuperior))

@@ -100,14 +100,6 @@ namespace Contabilis
 
         #endregion Eventos
 
-        private void btnPpaObjetivoEstrategico_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
-                formulario.Show(new frmCadPPAObjetivoEstrategico());
-            else
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
         private void btnCalculadora_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("calc.exe");
