@@ -380,7 +380,7 @@ namespace Contabilis.Tests
         {
             MesAberto(3);
             string uf = frmPrincipal.sg_uf;
-            Executar("DELETE FROM Abastecimento WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Veiculo WHERE nu_cnpj = '" + CNPJ + "' AND nu_placa = 'QOX1B23'");
+            Executar("DELETE FROM Abastecimento WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Veiculo WHERE nu_cnpj = '" + CNPJ + "'"); // o arquivo leva todos os veículos da unidade
             Veiculo veiculo = new Veiculo
             {
                 NuCnpj = CNPJ, NuPlaca = "QOX1B23", NuRenavam = "01234567890", NuChassi = "9BWZZZ377VT004251", NmModelo = "Gol 1.0", TpCombustivel = "1",
@@ -551,7 +551,7 @@ namespace Contabilis.Tests
         public void ExportacaoSicap_AtivoPermanenteEBensVinculadosDoBimestrePelaTelaDoPatrimonio()
         {
             string uf = frmPrincipal.sg_uf;
-            Executar("DELETE FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND nu_patrimonio IN ('000101', '000102', '000103')");
+            Executar("DELETE FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "'"); // o arquivo leva todos os bens da unidade
             foreach (string[] bem in new[] { new[] { "000101", "1", "Mesa de escritório" }, new[] { "000102", "3", "Notebook" }, new[] { "000103", "5", "Impressora" } })
                 new Patrimonio
                 {
