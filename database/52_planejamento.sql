@@ -832,7 +832,7 @@ DROP FUNCTION IF EXISTS ix_naLista$$
 CREATE FUNCTION ix_naLista(lista VARCHAR(4000), codigo VARCHAR(255)) RETURNS INT
 DETERMINISTIC
 BEGIN
-  RETURN lista IS NULL OR lista = '' OR INSTR(CONCAT('|', lista), CONCAT('|', codigo, '|')) > 0;
+  RETURN lista IS NULL OR lista = '' OR INSTR(CONCAT('|', lista, '|'), CONCAT('|', codigo, '|')) > 0;
 END$$
 
 -- ===================================================================================== estrutura do orçamento
