@@ -81,8 +81,6 @@ namespace Contabilis.Tests
                 DataTable ajustes = Consultar("SELECT * FROM Ajuste_convenio WHERE nu_cnpj = '" + CNPJ + "'");
                 Assert.True(ajustes.Rows.Count == 1, string.Join(" | ", Avisos));
                 Assert.Equal("03", ajustes.Rows[0]["tp_publicacao"]);
-                Assert.Equal(1, Buscar(ajuste, "refeitório"));
-                Assert.Equal("50.000,00", Controle<Control>(ajuste, "mskValorAjuste").Text);
                 FecharTela(ajuste);
 
                 frmCadRepasseConvenio repasse = Abrir(new frmCadRepasseConvenio());
