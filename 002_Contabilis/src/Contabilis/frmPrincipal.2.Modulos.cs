@@ -18,6 +18,28 @@ using _ixvivex.Funcoes;
 
 namespace Contabilis {
 	public partial class frmPrincipal : RibbonForm {
+		private void btnPecaOrcamentaria_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadPecasOrcamentaria());
+		}
+
+		private void btnAnaliseDespesa_Click(object sender, EventArgs e) {
+			formulario.Show(new frmAnaliseQDDFixado());
+		}
+
+		private void btnAnaliseReceita_Click(object sender, EventArgs e) {
+			if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
+				formulario.Show(new frmAnaliseReceitaPrevista());
+			} else {
+				MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
+
+		private void btnAtualizacaoReceita_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				formulario.Show(new frmAtualizacaoReceita());
+			}
+		}
+
 		private void btnFechamentoDia_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				if (formulario.ShowDialog(new frmEncerramentoDia()) == DialogResult.OK) {
@@ -199,6 +221,22 @@ namespace Contabilis {
 			}
 		}
 
+		private void btnMovFinanceira_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				formulario.Show(new frmCadMovFinanceira());
+			}
+		}
+
+		private void btnRPCancelamento_Click(object sender, EventArgs e) {
+			if (VerificarBaseEmExecucao()) {
+				if (tp_UnidGestora != "005") {
+					formulario.Show(new frmCadRestosApagarCancelamento());
+				} else {
+					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				}
+			}
+		}
+
 		private void btnRPInscricao_Click(object sender, EventArgs e) {
 			if (VerificarBaseEmExecucao()) {
 				if (tp_UnidGestora != "005") {
@@ -340,6 +378,14 @@ namespace Contabilis {
 				AtualizarParametrosTela();
 				AlterarMesAposFechamento(5);
 			}
+		}
+
+		private void btnSetor_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadSetor());
+		}
+
+		private void btnFuncionario_Click(object sender, EventArgs e) {
+			formulario.Show(new frmCadFuncionarioGlobal());
 		}
 	}
 }

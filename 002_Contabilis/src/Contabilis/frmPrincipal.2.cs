@@ -41,14 +41,6 @@ namespace Contabilis {
 			formulario.Show(new frmImportarRestosApagar());
 		}
 
-		private void btnFuncionario_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadFuncionarioGlobal());
-		}
-
-		private void btnSetor_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadSetor());
-		}
-
 		private void btnGrupo_Click(object sender, EventArgs e) {
 			if (nm_Perfil == "Root") {
 				formulario.Show(new frmCadGrupo());
@@ -58,38 +50,6 @@ namespace Contabilis {
 		}
 
 
-		private void btnAtualizacaoReceita_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				formulario.Show(new frmAtualizacaoReceita());
-			}
-		}
-
-		private void btnAnaliseReceita_Click(object sender, EventArgs e) {
-			if (listUnidGeraOrcamento.Contains(tp_UnidGestora)) {
-				formulario.Show(new frmAnaliseReceitaPrevista());
-			} else {
-				MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-			}
-		}
-
-		private void btnAnaliseDespesa_Click(object sender, EventArgs e) {
-			formulario.Show(new frmAnaliseQDDFixado());
-		}
-
-		private void btnPecaOrcamentaria_Click(object sender, EventArgs e) {
-			formulario.Show(new frmCadPecasOrcamentaria());
-		}
-
-
-		private void btnRPCancelamento_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				if (tp_UnidGestora != "005") {
-					formulario.Show(new frmCadRestosApagarCancelamento());
-				} else {
-					MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-				}
-			}
-		}
 
 		private void btnConsolidacao_Click(object sender, EventArgs e) {
 
@@ -102,11 +62,6 @@ namespace Contabilis {
 				else formulario.Show(new frmCadIncorporacao());
 		}
 
-		private void btnMovFinanceira_Click(object sender, EventArgs e) {
-			if (VerificarBaseEmExecucao()) {
-				formulario.Show(new frmCadMovFinanceira());
-			}
-		}
 
 #endregion
 	}

@@ -20,6 +20,17 @@ using System.Data.SqlClient;
 
 namespace Contabilis {
     public partial class frmPrincipal : RibbonForm {
+        private void btnRelatorioLDO_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioLDO());
+        }
+
+        private void btnRenumerarAcoes_Click(object sender, EventArgs e)
+        {
+            formulario.ShowDialog(new frmRenumerarAcoes());
+
+        }
+
         private void btnIRRF_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadIrrf());
@@ -104,6 +115,16 @@ namespace Contabilis {
         {
             if (VerificarBaseEmExecucao())
                 formulario.Show(new frmCadReforcoEmpenho());
+        }
+
+        private void btnRelatorioFrota_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioFrota());
+        }
+
+        private void btnComissaoPatrimonio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadComissaoPatrimonio());
         }
 
         private void btnIPVA_Click(object sender, EventArgs e)
@@ -479,6 +500,11 @@ namespace Contabilis {
             }
         }
 
+        private void btnAssinaturaRelatorio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAssinaturaRelatorio());
+        }
+
         private void btnBloqueioDotacao_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())
@@ -512,6 +538,80 @@ namespace Contabilis {
         private void btnFeriado_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadFeriado());
+        }
+
+        private void btnLotacaoUsuario_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLotacaoFuncionario());
+        }
+
+        private void btnAtualizaLotacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmAtualizacaoLotacao());
+        }
+
+        private void btnAtualizacaoLotacao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmAtualizacaoLotacao());
+        }
+
+        private void buttonItem21_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFeriasCascata());
+        }
+
+        private void btnAlterarDigital_Click(object sender, EventArgs e)
+        {
+            frmCadDigital obj = new frmCadDigital();
+            obj.sqGrupoEmpresa = usuario.SqGrupoEmpresa;
+            obj.nuCpf = usuario.NuCpf;
+            obj.ShowDialog();
+        }
+
+        private void btnBackup_Click(object sender, EventArgs e)
+        {
+            if (UsuarioRoot)
+            {
+                formulario.ShowDialog(new frmBackup());
+            }
+            else
+            {
+                MessageBox.Show("Funcionalidade em manuntenção.", "Backup indisponível", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        private void btnAnulacaoMovFinanceira_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAnulacaoMovimentacaoFinanceira());
+        }
+
+        private void btnAnulacaoLiqRP_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora != "005")
+            {
+                formulario.Show(new frmCadAnulacaoLiqRestosAPagar());
+            }
+            else
+            {
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        private void btnAnulacaoRP_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora != "005")
+            {
+                formulario.Show(new frmCadAnulacaoMovimentacaoRestosAPagar());
+            }
+            else
+            {
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        private void btnRetencao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRetencao());
         }
 
         private void btnAjusteConvenio_Click(object sender, EventArgs e)

@@ -49,17 +49,9 @@ namespace Contabilis
 
         #region Cadastro de Contratos
 
-        private void btnAtualizacaoLotacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAtualizacaoLotacao());
-        }
-
         #endregion
 
         #region Cadastro de Convênios
-
-
-
 
         #endregion
         
@@ -70,30 +62,6 @@ namespace Contabilis
             
         }
 
-        private void btnBackup_Click(object sender, EventArgs e)
-        {
-            if (UsuarioRoot)
-            {
-                formulario.ShowDialog(new frmBackup());
-            }
-            else
-            {
-                MessageBox.Show("Funcionalidade em manuntenção.", "Backup indisponível", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
-        private void btnRelatorioFrota_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioFrota());
-        }
-
-        private void btnAlterarDigital_Click(object sender, EventArgs e)
-        {
-            frmCadDigital obj = new frmCadDigital();
-            obj.sqGrupoEmpresa = usuario.SqGrupoEmpresa;
-            obj.nuCpf = usuario.NuCpf;
-            obj.ShowDialog();
-        }
         #endregion      
 
         private void buttonItem103_Click(object sender, EventArgs e)
@@ -102,17 +70,7 @@ namespace Contabilis
         }
         #region Ribbon Menu Veículos
 
-        private void btnAnulacaoMovFinanceira_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAnulacaoMovimentacaoFinanceira());
-        }
-
         #endregion
-
-        private void btnRetencao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRetencao());
-        }
 
         public void AtualizaParametrosThread()
         {
@@ -150,26 +108,9 @@ namespace Contabilis
             th.IsBackground = true;
             th.Start();
         }
-        private void btnAtualizaLotacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAtualizacaoLotacao());
-        }
-
-        private void btnRenumerarAcoes_Click(object sender, EventArgs e)
-        {
-            formulario.ShowDialog(new frmRenumerarAcoes());
-
-        }
-
         private void buttonItem7_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadFuncionarioRHCascata());
-        }
-
-
-        private void btnLotacaoUsuario_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLotacaoFuncionario());
         }
 
         private void btnPregao_Click(object sender, EventArgs e)
@@ -182,20 +123,9 @@ namespace Contabilis
             formulario.Show(new frmInformePagamento());
         }
 
-        private void buttonItem21_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFeriasCascata());
-        }
-
-
         #region Créditos
 
         #endregion
-
-        private void btnAssinaturaRelatorio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAssinaturaRelatorio());
-        }
 
         private void btnInventarioAlmoxarifado_Click(object sender, EventArgs e)
         {
@@ -257,18 +187,6 @@ namespace Contabilis
             formulario.Show(new frmProposta());
         }
 
-        private void btnAnulacaoLiqRP_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora != "005")
-            {
-                formulario.Show(new frmCadAnulacaoLiqRestosAPagar());
-            }
-            else
-            {
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
         private void btnCatalogoProduto_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCatalogoProduto());
@@ -278,18 +196,6 @@ namespace Contabilis
         {
             if (VerificarBaseEmExecucao())
                 formulario.ShowDialog(new frmBloqueioEmpOrdinario());
-        }
-
-        private void btnAnulacaoRP_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora != "005")
-            {
-                formulario.Show(new frmCadAnulacaoMovimentacaoRestosAPagar());
-            }
-            else
-            {
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
         }
 
         private void btnPrestacaoContas_Click(object sender, EventArgs e)
@@ -303,11 +209,6 @@ namespace Contabilis
 
         }
 
-        private void btnComissaoPatrimonio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadComissaoPatrimonio());
-        }
-
         #endregion
 
         private void btnPainelControle_Click(object sender, EventArgs e)
@@ -318,11 +219,6 @@ namespace Contabilis
         private void btnRiscoFiscal_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadLDORiscoFiscal());
-        }
-
-        private void btnRelatorioLDO_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioLDO());
         }
 
         #region Saúde Ocupacional

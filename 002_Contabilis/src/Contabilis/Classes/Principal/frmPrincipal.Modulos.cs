@@ -18,6 +18,22 @@ using ContabilisComponents.Processo;
 
 namespace Contabilis {
     public partial class frmPrincipal : RibbonForm {
+        private void btnImportarOrcUGSuperior_Click(object sender, EventArgs e)
+        {
+            if (!String.IsNullOrEmpty(nu_cnpjSuperior))
+                formulario.Show(new frmImportarOrcSuperior());
+            else
+                MessageBox.Show("Essa entidade não tem UG Superior.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnPpaAtualizacaoReceita_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+                formulario.Show(new frmPPAAtualizacaoReceita());
+            else
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
         private void btnAberturaSaldosContabeis_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao()) formulario.Show(new frmCadAberturaSaldos());
@@ -41,6 +57,11 @@ namespace Contabilis {
         private void btnRelAlmoxarifado_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioAlmoxarifado());
+        }
+
+        private void btnRelPatrimonio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioPatrimonio());
         }
 
         private void btnPatrimonio_Click(object sender, EventArgs e)
@@ -203,6 +224,15 @@ namespace Contabilis {
             formulario.ShowDialog(new frmCadInteressado(false));
         }
 
+        private void btnAberturaExercicio_Click(object sender, EventArgs e)
+        {
+            if (formulario.ShowDialog(new frmAberturaExercicio()) == DialogResult.OK)
+            {
+                SetParametrosPrincipal();
+                AtualizarParametrosTela();
+            }
+        }
+
         private void btnGeraOrcamento_Click(object sender, EventArgs e)
         {
             if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
@@ -270,6 +300,17 @@ namespace Contabilis {
         private void btnItemTipoProcesso_Click(object sender, EventArgs e)
         {
             formulario.ShowDialog(new frmCadTipoProcesso());
+        }
+
+        private void btnItemRelatorioProtocolo_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioProtocolo());
+        }
+
+        // O processo do protocolo: aberto, enviado ao setor de destino (ou gravado como rascunho)
+        private void btnCadProcesso_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new ContabilisComponents.Processo.Forms.frmCadProcesso());
         }
 
         private void btnParametrosProcesso_Click(object sender, EventArgs e)
@@ -452,6 +493,54 @@ namespace Contabilis {
         private void btnImportacaoRH_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmImportacaoRH());
+        }
+
+        private void btnDirf_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadDirf());
+        }
+
+        private void btnGrfDespesaCategoria_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                try
+                {
+                    MostraEspera espera = new MostraEspera();
+                    espera.Executar(true);
+
+                    Hashtable conditions = new Hashtable();
+                    conditions["nu_cnpj"] = nu_cnpj;
+                    conditions["dt_ano"] = anoCompetencia;
+
+                    DataTable dt = _ixvivex.ContabilisBusinessRules.Graficos.getDespesaPorCategoria(conditions);
+                    
+                    if (dt.Rows.Count > 0)
+                    {
+                        System.Text.StringBuilder strXML = new System.Text.StringBuilder();
+                        strXML.Append("<chart palette='2' caption='Despesa de " + anoCompetencia + " Categoria Econômica' xAxisName='" + anoCompetencia + "' yAxisName='Valores' formatNumberScale='0' thousandSeparator='.' decimalPrecision='2' decimalSeparator=',' useRoundEdges='1'>");
+
+                        for (int i = 0; i < dt.Rows.Count; i++)
+                        {
+                            string vl_pago = dt.Rows[i]["vl_pago"].ToString().Replace(",", ".");
+                            strXML.Append("<set label='" + dt.Rows[i]["nm_itemDespesa"].ToString() + "' value='" + vl_pago + "'  /> ");
+                        }
+                        strXML.Append("</chart>");
+
+                        formulario.Show(new frmGrafico("Bar2D.swf", strXML.ToString()), "getDespesaPorCategoria");
+                    }
+                    espera.Executar(false);
+                }
+                catch (Exception ex)
+                {
+                    Funcoes.TratarExcecao(ex);
+                }
+            }
+        }
+
+        private void btnConfigRelDinamico_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioConfiguracao());
         }
     }
 }

@@ -17,6 +17,18 @@ using ContabilisComponents;
 
 namespace Contabilis {
     public partial class frmPrincipal : RibbonForm {
+        private void btnAberturaPPA_Click(object sender, EventArgs e)
+        {
+            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
+            {
+                formulario.ShowDialog(new frmPPAImportacao());
+            }
+            else
+            {
+                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
         private void btnLicencaPremio_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadLicencaPremio());
@@ -401,6 +413,11 @@ namespace Contabilis {
             formulario.Show(new frmCadObraMedicao());
         }
 
+        private void btnRelGraficoProcesso_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmRelatorioProtocolo());
+        }
+
         private void btnSolicitacaoProcesso_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadSolicitacaoProcesso());
@@ -625,6 +642,26 @@ namespace Contabilis {
             {
                 MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        private void btnLiberarSetor_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmLiberarSetor());
+        }
+
+        private void btnRelacaoRelatorio_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadRelacaoRelatorio());
+        }
+
+        private void btnAreaCliente_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmAreaCliente());
+        }
+
+        private void btnAlertaEstoqueAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmAlertaPorEmail());
         }
     }
 }
