@@ -185,7 +185,7 @@ namespace Contabilis.Tests
         public void EstruturaOrganizacional_SetorNoOrgaoEUnidade_GravadoERelido()
         {
             EstruturaBasica();
-            Executar("DELETE FROM Setor_orgao_unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND sq_setor = 910");
+            Executar("DELETE FROM Setor_orgao_unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "'"); // a tela abre com a estrutura da unidade
             frmPrincipal principal = AbrirJanelaPrincipal();
             using (Mensagens mensagens = new Mensagens())
             {
