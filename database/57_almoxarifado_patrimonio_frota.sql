@@ -1162,7 +1162,7 @@ CREATE PROCEDURE pd_Patrimonio_ConsultarBem(IN sq_patrimonio VARCHAR(20), IN nu_
                                             IN busca VARCHAR(255), IN sq_setor VARCHAR(20))
 BEGIN
   SELECT t.sq_patrimonio, t.nu_patrimonio, TRIM(CONCAT_WS(' ', p.nm_produto, t.ds_complemento)) AS nm_patrimonio,
-         CASE t.tp_situacao WHEN 'A' THEN 'Ativo' WHEN 'B' THEN 'Baixado' ELSE t.tp_situacao END AS ds_situacao,
+         CASE t.tp_situacao WHEN 'A' THEN 'Ativo' WHEN 'B' THEN 'Baixado' WHEN 'M' THEN 'Em manutenção' ELSE t.tp_situacao END AS ds_situacao,
          CASE t.tp_estado WHEN '0' THEN 'Novo' WHEN '1' THEN 'Bom' WHEN '2' THEN 'Regular' WHEN '3' THEN 'Ruim' ELSE t.tp_estado END AS ds_estado,
          l.sq_setor, s.nu_setor, s.nm_setor, l.cd_orgao, l.cd_unidorcamentaria, p.cd_grupo, g.nm_grupo, t.vl_patrimonio, t.nu_notafiscal AS nu_notaFiscal
   FROM Patrimonio t
@@ -1192,7 +1192,7 @@ CREATE PROCEDURE pd_Patrimonio_ConsultarBemUGInferior(IN sq_patrimonio VARCHAR(2
                                                      IN tp_situacao VARCHAR(5), IN tp_bem VARCHAR(5), IN busca VARCHAR(255))
 BEGIN
   SELECT t.sq_patrimonio, t.nu_patrimonio, TRIM(CONCAT_WS(' ', p.nm_produto, t.ds_complemento)) AS nm_patrimonio,
-         CASE t.tp_situacao WHEN 'A' THEN 'Ativo' WHEN 'B' THEN 'Baixado' ELSE t.tp_situacao END AS ds_situacao,
+         CASE t.tp_situacao WHEN 'A' THEN 'Ativo' WHEN 'B' THEN 'Baixado' WHEN 'M' THEN 'Em manutenção' ELSE t.tp_situacao END AS ds_situacao,
          CASE t.tp_estado WHEN '0' THEN 'Novo' WHEN '1' THEN 'Bom' WHEN '2' THEN 'Regular' WHEN '3' THEN 'Ruim' ELSE t.tp_estado END AS ds_estado,
          t.nu_notafiscal AS nu_notaFiscal, t.nu_cnpj, t.vl_patrimonio
   FROM Patrimonio t

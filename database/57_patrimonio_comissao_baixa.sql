@@ -1,7 +1,7 @@
 -- Patrimônio: a comissão de patrimônio com os seus membros (ComissaoPatrimonio: frmCadComissaoPatrimonio, a lista
 -- frmListComissaoPatrimonio que frmCadPatrimonio abre) e a baixa de bens (BaixaPatrimonio: frmCadBaixaPatrimonio):
 -- os procedimentos genéricos e os próprios (pd_) que as classes chamam. tp_qualificacao do membro: 1 presidente,
--- 2 membro, 3 secretário (frmCadPatrimonio lê o presidente pelo 1).
+-- 2 membro, 3 secretário (frmCadPatrimonio lê o presidente pelo 1). No fim, a manutenção de bens (frmCadManutencao).
 
 DELIMITER $$
 
@@ -182,6 +182,57 @@ BEGIN
   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_baixa = sq_baixa;
   DELETE FROM Item_baixa_patrimonio WHERE Item_baixa_patrimonio.nu_cnpj = nu_cnpj AND Item_baixa_patrimonio.dt_ano = dt_ano AND Item_baixa_patrimonio.sq_baixa = sq_baixa;
   DELETE FROM Baixa_patrimonio WHERE Baixa_patrimonio.nu_cnpj = nu_cnpj AND Baixa_patrimonio.dt_ano = dt_ano AND Baixa_patrimonio.sq_baixa = sq_baixa;
+END$$
+
+DELIMITER ;
+
+-- ===================================================================================== Manutenção de bens (frmCadManutencao, Manutencao)
+DELIMITER $$
+
+-- As manutenções do exercício com o bem, a oficina e a nota do retorno (a consulta da tela).
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsManutencao$$
+CREATE PROCEDURE pd_Patrimonio_ConsManutencao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_manutencao VARCHAR(20), IN sq_patrimonio VARCHAR(20))
+BEGIN
+  SELECT m.sq_manutencao, m.nu_cnpj, m.dt_ano, m.sq_patrimonio, t.nu_patrimonio, p.nm_produto, TRIM(CONCAT_WS(' ', p.nm_produto, t.ds_complemento)) AS nm_patrimonio,
+         DATE_FORMAT(m.dt_saida, '%d/%m/%Y') AS dt_saida, DATE_FORMAT(m.dt_entrega, '%d/%m/%Y') AS dt_entrega, DATE_FORMAT(m.dt_retorno, '%d/%m/%Y') AS dt_retorno,
+         m.ds_motivosaida AS ds_motivoSaida, m.ds_servico, m.vl_orcado, m.nu_notafiscal AS nu_notaFiscal, m.nu_serie, DATE_FORMAT(m.dt_emissao, '%d/%m/%Y') AS dt_emissao,
+         m.vl_notafiscal, m.vl_notafiscal AS vl_notaFiscal, m.nu_cnpjcpfforncredor AS nu_cnpjCpfForneCredor, fc.nm_fornecredor AS nm_forneCredor, m.dt_anomes,
+         IF(m.dt_retorno IS NULL, 'Em manutenção', 'Retornado') AS ds_situacao
+  FROM Manutencao m
+  JOIN Patrimonio t ON t.nu_cnpj = m.nu_cnpj AND t.sq_patrimonio = m.sq_patrimonio
+  LEFT JOIN Produto p ON p.nu_cnpj = t.nu_cnpj AND p.sq_produto = t.sq_produto
+  LEFT JOIN Fornecedor_credor fc ON fc.nu_cnpj = m.nu_cnpj AND fc.nu_cnpjcpffornecredor = m.nu_cnpjcpfforncredor
+  WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano
+    AND (sq_manutencao IS NULL OR sq_manutencao = '' OR m.sq_manutencao = sq_manutencao)
+    AND (sq_patrimonio IS NULL OR sq_patrimonio = '' OR m.sq_patrimonio = sq_patrimonio)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', m.sq_manutencao, t.nu_patrimonio, p.nm_produto, m.ds_motivosaida, fc.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY m.dt_saida DESC, m.sq_manutencao DESC;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Manutencao$$
+CREATE PROCEDURE pc_Manutencao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_manutencao VARCHAR(20), IN sq_patrimonio VARCHAR(20))
+BEGIN
+  SELECT m.* FROM Manutencao m
+  WHERE (nu_cnpj IS NULL OR m.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR m.dt_ano = dt_ano)
+    AND (sq_manutencao IS NULL OR sq_manutencao = '' OR m.sq_manutencao = sq_manutencao)
+    AND (sq_patrimonio IS NULL OR sq_patrimonio = '' OR m.sq_patrimonio = sq_patrimonio)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', m.sq_manutencao, m.ds_motivosaida, m.ds_servico) LIKE CONCAT('%', busca, '%'))
+  ORDER BY m.sq_manutencao;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Manutencao_Existe$$
+CREATE FUNCTION pc_Manutencao_Existe(nu_cnpj VARCHAR(255), dt_ano VARCHAR(255), sq_manutencao VARCHAR(255)) RETURNS TINYINT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Manutencao m WHERE (nu_cnpj IS NULL OR m.nu_cnpj = nu_cnpj) AND (dt_ano IS NULL OR m.dt_ano = dt_ano)
+                 AND (sq_manutencao IS NULL OR m.sq_manutencao = sq_manutencao));
+END$$
+
+-- A situação do bem: M em manutenção (saída), A ativo (retorno ou manutenção excluída).
+DROP PROCEDURE IF EXISTS pd_Patrimonio_AtualizarSituacao$$
+CREATE PROCEDURE pd_Patrimonio_AtualizarSituacao(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT, IN tp_situacao VARCHAR(5))
+BEGIN
+  UPDATE Patrimonio t SET t.tp_situacao = tp_situacao WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio;
 END$$
 
 DELIMITER ;

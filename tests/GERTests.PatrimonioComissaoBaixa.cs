@@ -126,6 +126,8 @@ namespace Contabilis.Tests
                 }
                 finally
                 {
+                    // o setor 920 de BemLotado sai da estrutura do órgão 090001 (a tela da estrutura conta os setores dele)
+                    Executar("DELETE FROM Setor_orgao_unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND sq_setor = 920");
                     Fechar(tela);
                     Programa.Fechar(principal);
                 }
