@@ -1,4 +1,4 @@
--- Avaria (frmCadAvaria, Avaria): as consultas que a classe chama (pd_Almoxarifado_ConsAvaria, ..ConsItemAvaria) e a
+-- Avaria (frmCadAvaria, Avaria) e, no fim, os parâmetros do almoxarifado (frmParametrosAlmoxarifado): as consultas que a classe chama (pd_Almoxarifado_ConsAvaria, ..ConsItemAvaria) e a
 -- devolução ao estoque do que sai de uma avaria (os itens de avaria tiram o estoque na data da avaria:
 -- pi/pa/pe_avaria_item_avaria e pe_Avaria em 20_procs_estoque.sql).
 
@@ -62,6 +62,22 @@ BEGIN
   JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_almoxarifado = sq_almoxarifado AND i.sq_avaria = sq_avaria
   ORDER BY p.nm_produto, i.nu_lote;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- Os parâmetros do almoxarifado da unidade (frmParametrosAlmoxarifado): gravados, ou criados na primeira vez.
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_AlterarParametros$$
+CREATE PROCEDURE pd_Almoxarifado_AlterarParametros(IN nu_cnpj VARCHAR(20), IN fl_utilizarempenhosemsaldodisponivel TINYINT(1), IN fl_exibirProdutoPossuiSaldoEstoque TINYINT(1),
+                                                   IN fl_requisicaoFracionada TINYINT(1), IN fl_itemInventarioZerado TINYINT(1), IN fl_integracaoempenho TINYINT(1))
+BEGIN
+  INSERT INTO Parametros_almoxarifado (nu_cnpj, fl_utilizarempenhosemsaldodisponivel, fl_exibirprodutopossuisaldoestoque, fl_requisicaofracionada, fl_iteminventariozerado, fl_integracaoempenho)
+  VALUES (nu_cnpj, fl_utilizarempenhosemsaldodisponivel, fl_exibirProdutoPossuiSaldoEstoque, fl_requisicaoFracionada, fl_itemInventarioZerado, fl_integracaoempenho)
+  ON DUPLICATE KEY UPDATE fl_utilizarempenhosemsaldodisponivel = VALUES(fl_utilizarempenhosemsaldodisponivel),
+    fl_exibirprodutopossuisaldoestoque = VALUES(fl_exibirprodutopossuisaldoestoque), fl_requisicaofracionada = VALUES(fl_requisicaofracionada),
+    fl_iteminventariozerado = VALUES(fl_iteminventariozerado), fl_integracaoempenho = VALUES(fl_integracaoempenho);
 END$$
 
 DELIMITER ;

@@ -277,6 +277,15 @@ namespace Contabilis {
             formulario.ShowDialog(new frmCadTipoProcesso());
         }
 
+        private void btnParametrosAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            if (formulario.ShowDialog(new frmParametrosAlmoxarifado()) == DialogResult.OK)
+            {
+                SetParametrosPrincipal();
+                AtualizarParametrosTela();
+            }
+        }
+
         private void btnParametrosProcesso_Click(object sender, EventArgs e)
         {
             if (formulario.ShowDialog(new frmParametrosProcesso()) == DialogResult.OK)

@@ -209,14 +209,6 @@ namespace Contabilis
             }
         }
 
-        private void btnParametrosAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            if (formulario.ShowDialog(new frmParametrosAlmoxarifado()) == DialogResult.OK)
-            {
-                SetParametrosPrincipal();
-                AtualizarParametrosTela();
-            }
-        }
 
         #endregion Parâmetros
 
