@@ -236,3 +236,44 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- ===================================================================================== Parâmetros do patrimônio (frmParametrosPatrimonio, ParametrosPatrimonio)
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Parametros_patrimonio$$
+CREATE PROCEDURE pi_Parametros_patrimonio(IN fl_depreciapatrimonio TINYINT(1), IN nu_tomboinicial INT, IN fl_dataentrada TINYINT(1), IN fl_datatombo TINYINT(1), IN nu_cnpj VARCHAR(20),
+                                          IN fl_tomboautomatico TINYINT(1), IN fl_residualdepreciacao TINYINT(1), IN fl_tombougsuperior TINYINT(1))
+BEGIN
+  INSERT INTO Parametros_patrimonio (fl_depreciapatrimonio, nu_tomboinicial, fl_dataentrada, fl_datatombo, nu_cnpj, fl_tomboautomatico, fl_residualdepreciacao, fl_tombougsuperior)
+  VALUES (fl_depreciapatrimonio, nu_tomboinicial, fl_dataentrada, fl_datatombo, nu_cnpj, fl_tomboautomatico, fl_residualdepreciacao, fl_tombougsuperior);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Parametros_patrimonio$$
+CREATE PROCEDURE pa_Parametros_patrimonio(IN fl_depreciapatrimonio TINYINT(1), IN nu_tomboinicial INT, IN fl_dataentrada TINYINT(1), IN fl_datatombo TINYINT(1), IN nu_cnpj VARCHAR(20),
+                                          IN fl_tomboautomatico TINYINT(1), IN fl_residualdepreciacao TINYINT(1), IN fl_tombougsuperior TINYINT(1))
+BEGIN
+  UPDATE Parametros_patrimonio t SET t.fl_depreciapatrimonio = fl_depreciapatrimonio, t.nu_tomboinicial = nu_tomboinicial, t.fl_dataentrada = fl_dataentrada,
+         t.fl_datatombo = fl_datatombo, t.fl_tomboautomatico = fl_tomboautomatico, t.fl_residualdepreciacao = fl_residualdepreciacao, t.fl_tombougsuperior = fl_tombougsuperior
+  WHERE t.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Parametros_patrimonio$$
+CREATE PROCEDURE pe_Parametros_patrimonio(IN nu_cnpj VARCHAR(20))
+BEGIN
+  DELETE FROM Parametros_patrimonio WHERE Parametros_patrimonio.nu_cnpj = nu_cnpj;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Parametros_patrimonio$$
+CREATE PROCEDURE pc_Parametros_patrimonio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT t.* FROM Parametros_patrimonio t WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj);
+END$$
+
+DROP FUNCTION IF EXISTS pc_Parametros_patrimonio_Existe$$
+CREATE FUNCTION pc_Parametros_patrimonio_Existe(nu_cnpj VARCHAR(255)) RETURNS TINYINT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Parametros_patrimonio t WHERE t.nu_cnpj = nu_cnpj);
+END$$
+
+DELIMITER ;

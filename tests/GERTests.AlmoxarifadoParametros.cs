@@ -10,7 +10,8 @@ using static Contabilis.Tests.Programa;
 namespace Contabilis.Tests
 {
     /// <summary>
-    /// Os parâmetros do almoxarifado (frmParametrosAlmoxarifado), pelo tratador do botão da faixa (o diálogo modal).
+    /// Os parâmetros do almoxarifado (frmParametrosAlmoxarifado) e do patrimônio (frmParametrosPatrimonio), pelo tratador
+    /// do botão da faixa (o diálogo modal).
     /// </summary>
     public partial class GERTests
     {
@@ -71,6 +72,42 @@ namespace Contabilis.Tests
             finally
             {
                 Executar("DELETE FROM Parametros_almoxarifado WHERE nu_cnpj = '" + CNPJ + "'");
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Depreciar os bens marcado pelo diálogo do botão Parâmetros do Patrimônio: gravado para a unidade (o que a tela
+        /// não mostra fica como estava) e lido pela janela principal.
+        /// </summary>
+        [Fact]
+        public void ParametrosPatrimonio_DepreciacaoMarcadaValeParaAJanelaPrincipal()
+        {
+            Executar("UPDATE Parametros_patrimonio SET fl_depreciapatrimonio = 0, fl_datatombo = 1, nu_tomboinicial = 500 WHERE nu_cnpj = '" + CNPJ + "'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                Timer espera = new Timer { Interval = 100 };
+                espera.Tick += delegate
+                {
+                    frmParametrosPatrimonio janela = Application.OpenForms.OfType<frmParametrosPatrimonio>().FirstOrDefault(f => f.Visible);
+                    if (janela == null) return;
+                    espera.Stop();
+                    Controle<CheckBox>(janela, "chkDepreciaPatrimonio").Checked = true;
+                    Controle<Button>(janela, "btnOK").PerformClick();
+                };
+                espera.Start();
+                typeof(frmPrincipal).GetMethod("btnParametrosPatrimonio_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(principal, new object[] { null, EventArgs.Empty });
+                espera.Dispose();
+                DataTable parametros = Consulta("SELECT * FROM Parametros_patrimonio WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(Convert.ToBoolean(parametros.Rows[0]["fl_depreciapatrimonio"]));
+                Assert.True(Convert.ToBoolean(parametros.Rows[0]["fl_datatombo"]));
+                Assert.Equal(500, Convert.ToInt32(parametros.Rows[0]["nu_tomboinicial"]));
+                Assert.True(frmPrincipal.fl_depreciaPatrimonio);
+            }
+            finally
+            {
+                Executar("UPDATE Parametros_patrimonio SET fl_depreciapatrimonio = 0, fl_datatombo = 0, nu_tomboinicial = NULL WHERE nu_cnpj = '" + CNPJ + "'");
                 Programa.Fechar(principal);
             }
         }

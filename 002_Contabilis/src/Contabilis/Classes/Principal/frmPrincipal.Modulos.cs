@@ -286,6 +286,15 @@ namespace Contabilis {
             }
         }
 
+        private void btnParametrosPatrimonio_Click(object sender, EventArgs e)
+        {
+            if (formulario.ShowDialog(new frmParametrosPatrimonio()) == DialogResult.OK)
+            {
+                SetParametrosPrincipal();
+                AtualizarParametrosTela();
+            }
+        }
+
         private void btnParametrosProcesso_Click(object sender, EventArgs e)
         {
             if (formulario.ShowDialog(new frmParametrosProcesso()) == DialogResult.OK)

@@ -200,14 +200,6 @@ namespace Contabilis
         }
        
         #region Parâmetros
-        private void btnParametrosPatrimonio_Click(object sender, EventArgs e)
-        {
-            if (formulario.ShowDialog(new frmParametrosPatrimonio()) == DialogResult.OK)
-            {
-                SetParametrosPrincipal();
-                AtualizarParametrosTela();
-            }
-        }
 
 
         #endregion Parâmetros
