@@ -5289,3 +5289,260 @@ RETURN EXISTS (SELECT 1 FROM Setor_liberado l JOIN Setor s ON s.nu_cnpj = l.nu_c
                WHERE l.nu_cnpj = nu_cnpj AND (nu_cpf IS NULL OR s.nu_cpffunc = nu_cpf) AND l.dt_desativacao IS NULL)$$
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Lotação do usuário (Lotacao: frmCadLotacaoFuncionario e o responsável pela SD): os órgãos e unidades a que o
+-- funcionário tem acesso (fl_acesso) ou de que responde pelas solicitações de despesa (fl_responsavelsd).
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Lotacao$$
+CREATE PROCEDURE pi_Lotacao(OUT sq_lotacao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255),
+  IN dt_fimlotacao DATETIME, IN dt_iniciolotacao DATETIME, IN fl_acesso TINYINT(1), IN fl_excluir TINYINT(1), IN fl_responsavelsd TINYINT(1),
+  IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT IFNULL(MAX(l.sq_lotacao), 0) + 1 INTO sq_lotacao FROM Lotacao l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano;
+  INSERT INTO Lotacao (nu_cnpj, dt_ano, sq_lotacao, cd_orgao, cd_unidorcamentaria, dt_iniciolotacao, dt_fimlotacao, fl_acesso, fl_excluir,
+    fl_responsavelsd, nu_cpffunc, nu_matricula)
+  VALUES (nu_cnpj, dt_ano, sq_lotacao, cd_orgao, cd_unidorcamentaria, dt_iniciolotacao, dt_fimlotacao, IFNULL(fl_acesso, 0), 0,
+    IFNULL(fl_responsavelsd, 0), nu_cpffunc, nu_matricula);
+END$$
+
+-- As lotações do funcionário no ano (com acesso ou responsável pela SD, se pedido), com os nomes e se o setor as usa.
+DROP PROCEDURE IF EXISTS pd_RH_ConsultarCompletoNovo$$
+CREATE PROCEDURE pd_RH_ConsultarCompletoNovo(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20),
+  IN nu_matricula VARCHAR(60), IN fl_acesso VARCHAR(10), IN fl_responsavelSD VARCHAR(10))
+BEGIN
+  SELECT l.sq_lotacao, l.cd_orgao, o.nm_orgao, l.cd_unidorcamentaria, u.nm_unidorcamentaria,
+    DATE_FORMAT(l.dt_iniciolotacao, '%d/%m/%Y') AS dt_inicio, IFNULL(DATE_FORMAT(l.dt_fimlotacao, '%d/%m/%Y'), '') AS dt_fim,
+    rh_logico(l.fl_acesso) AS fl_acesso, rh_logico(l.fl_responsavelsd) AS fl_responsavelSD, 0 AS fl_emUsoLotacaoSetor, 0 AS deletar, 0 AS alterado
+  FROM Lotacao l
+  LEFT JOIN Orgao o ON o.nu_cnpj = l.nu_cnpj AND o.dt_ano = l.dt_ano AND o.cd_orgao = l.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = l.nu_cnpj AND u.dt_ano = l.dt_ano AND u.cd_unidorcamentaria = l.cd_unidorcamentaria
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpffunc
+    AND (IFNULL(nu_matricula, '') = '' OR l.nu_matricula = nu_matricula)
+    AND (IFNULL(fl_acesso, '') NOT IN ('1', 'True') OR IFNULL(l.fl_acesso, 0) = 1)
+    AND (IFNULL(fl_responsavelSD, '') NOT IN ('1', 'True') OR IFNULL(l.fl_responsavelsd, 0) = 1)
+  ORDER BY l.cd_orgao, l.cd_unidorcamentaria, l.dt_iniciolotacao;
+END$$
+
+-- Grava a lotação (a nova, a alterada, ou a excluída com fl_excluir).
+DROP PROCEDURE IF EXISTS pd_RH_SalvarLotacao$$
+CREATE PROCEDURE pd_RH_SalvarLotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_lotacao INT, IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN cd_orgao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN dt_iniciolotacao DATETIME, IN dt_fimlotacao DATETIME, IN fl_responsavelsd TINYINT(1),
+  IN fl_acesso TINYINT(1), IN fl_excluir TINYINT(1))
+BEGIN
+  DECLARE v_sq INT;
+  IF IFNULL(fl_excluir, 0) = 1 THEN
+    DELETE l FROM Lotacao l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_lotacao = sq_lotacao;
+  ELSEIF IFNULL(sq_lotacao, 0) > 0 AND EXISTS (SELECT 1 FROM Lotacao l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_lotacao = sq_lotacao) THEN
+    UPDATE Lotacao l SET l.cd_orgao = cd_orgao, l.cd_unidorcamentaria = cd_unidorcamentaria, l.dt_iniciolotacao = dt_iniciolotacao,
+      l.dt_fimlotacao = dt_fimlotacao, l.fl_responsavelsd = IFNULL(fl_responsavelsd, 0), l.fl_acesso = IFNULL(fl_acesso, 0),
+      l.nu_cpffunc = nu_cpffunc, l.nu_matricula = nu_matricula
+    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_lotacao = sq_lotacao;
+  ELSE
+    CALL pi_Lotacao(v_sq, nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, dt_fimlotacao, dt_iniciolotacao, fl_acesso, 0, fl_responsavelsd, nu_cpffunc, nu_matricula);
+  END IF;
+END$$
+
+-- Acesso exclusivo: a lotação gravada com acesso, e os outros funcionários perdem o acesso à mesma unidade.
+DROP PROCEDURE IF EXISTS pd_RH_ConcederAcessoExclusivo$$
+CREATE PROCEDURE pd_RH_ConcederAcessoExclusivo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_lotacao INT, IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN cd_orgao VARCHAR(255), IN cd_unidorcamentaria VARCHAR(255), IN dt_iniciolotacao DATETIME, IN dt_fimlotacao DATETIME, IN fl_responsavelsd TINYINT(1),
+  IN fl_acesso TINYINT(1), IN fl_excluir TINYINT(1))
+BEGIN
+  CALL pd_RH_SalvarLotacao(nu_cnpj, dt_ano, sq_lotacao, nu_cpffunc, nu_matricula, cd_orgao, cd_unidorcamentaria, dt_iniciolotacao, dt_fimlotacao,
+    fl_responsavelsd, 1, fl_excluir);
+  IF IFNULL(fl_excluir, 0) = 0 THEN
+    UPDATE Lotacao l SET l.fl_acesso = 0
+    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.cd_orgao = cd_orgao AND l.cd_unidorcamentaria = cd_unidorcamentaria
+      AND NOT (l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula);
+  END IF;
+END$$
+
+-- O nome de quem responde pelas SDs da unidade (vazio se ninguém).
+DROP PROCEDURE IF EXISTS pd_RH_ExisteResponsaveSD$$
+CREATE PROCEDURE pd_RH_ExisteResponsaveSD(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(255), IN cd_unidOrcamentaria VARCHAR(255))
+BEGIN
+  SELECT IFNULL(MIN(f.nm_funcionario), '') FROM Lotacao l
+  JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.cd_orgao = cd_orgao AND l.cd_unidorcamentaria = cd_unidOrcamentaria
+    AND IFNULL(l.fl_responsavelsd, 0) = 1 AND (l.dt_fimlotacao IS NULL OR l.dt_fimlotacao >= CURDATE());
+END$$
+
+-- As lotações em vigor do usuário no ano com o nome (a requisição do almoxarifado preenche o requisitante).
+DROP PROCEDURE IF EXISTS pd_RH_ListLotacaoUsuario$$
+CREATE PROCEDURE pd_RH_ListLotacaoUsuario(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpfFunc VARCHAR(20))
+BEGIN
+  SELECT l.nu_cpffunc AS nu_cpfFunc, l.nu_matricula, f.nm_funcionario, l.cd_orgao, l.cd_unidorcamentaria AS cd_unidOrcamentaria
+  FROM Lotacao l JOIN Funcionario f ON f.nu_cnpj = l.nu_cnpj AND f.nu_cpffunc = l.nu_cpffunc AND f.nu_matricula = l.nu_matricula
+  WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpfFunc AND IFNULL(l.fl_acesso, 1) = 1
+    AND (l.dt_fimlotacao IS NULL OR l.dt_fimlotacao >= CURDATE())
+  ORDER BY l.cd_orgao, l.cd_unidorcamentaria;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Atualização de lotação (frmAtualizacaoLotacao): os funcionários ativos cuja lotação em vigor na competência (a
+-- última até ela) é a unidade escolhida; a nova lotação gravada a partir da competência com o restante da anterior.
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_RH_ConsFuncionarioLotacaoAtual$$
+CREATE PROCEDURE pd_RH_ConsFuncionarioLotacaoAtual(IN nu_cnpj VARCHAR(20), IN dt_anoMes VARCHAR(20), IN cd_orgao VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60))
+BEGIN
+  SELECT 0 AS chkItem, f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, l.cd_orgao, l.cd_unidorcamentaria, u.nm_unidorcamentaria,
+    lt.nm_localtrabalho, CONCAT(RIGHT(l.dt_anomes, 2), '/', LEFT(l.dt_anomes, 4)) AS dt_anoMes
+  FROM Funcionario f
+  JOIN Lotacao_funcionario l ON l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+    AND l.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Lotacao_funcionario x WHERE x.nu_cnpj = f.nu_cnpj AND x.nu_cpffunc = f.nu_cpffunc
+                       AND x.nu_matricula = f.nu_matricula AND x.dt_anomes <= dt_anoMes)
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = l.nu_cnpj AND u.dt_ano = l.dt_ano AND u.cd_unidorcamentaria = l.cd_unidorcamentaria
+  LEFT JOIN Local_trabalho lt ON lt.nu_cnpj = l.nu_cnpj AND lt.cd_localtrabalho = l.cd_localtrabalho
+  WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1 AND l.cd_orgao = cd_orgao AND l.cd_unidorcamentaria = cd_unidorcamentaria
+  ORDER BY f.nm_funcionario;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_AtualizarLotacaoFuncionario$$
+CREATE PROCEDURE pd_RH_AtualizarLotacaoFuncionario(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN dt_anoMes VARCHAR(20),
+  IN cd_orgao VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60))
+BEGIN
+  CREATE TEMPORARY TABLE IF NOT EXISTS tmp_lotacao_anterior LIKE Lotacao_funcionario;
+  DELETE FROM tmp_lotacao_anterior;
+  INSERT INTO tmp_lotacao_anterior
+  SELECT l.* FROM Lotacao_funcionario l
+  WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula AND l.dt_anomes <= dt_anoMes
+  ORDER BY l.dt_anomes DESC LIMIT 1;
+  DELETE l FROM Lotacao_funcionario l
+  WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula AND l.dt_anomes = dt_anoMes;
+  INSERT INTO Lotacao_funcionario (nu_cnpj, nu_cpffunc, nu_matricula, dt_anomes, dt_ano, cd_mes, cd_orgao, cd_unidorcamentaria,
+    cd_localtrabalho, sq_tipo, cd_centrocusto, sq_tiposiope, tp_aplicacaosiope, id_siopesituacao, nu_substituicao)
+  SELECT nu_cnpj, nu_cpffunc, nu_matricula, dt_anoMes, LEFT(dt_anoMes, 4), RIGHT(dt_anoMes, 2), cd_orgao, cd_unidorcamentaria,
+    a.cd_localtrabalho, a.sq_tipo, a.cd_centrocusto, a.sq_tiposiope, a.tp_aplicacaosiope, a.id_siopesituacao, a.nu_substituicao
+  FROM (SELECT 1 AS um) u LEFT JOIN tmp_lotacao_anterior a ON 1 = 1;
+  DROP TEMPORARY TABLE tmp_lotacao_anterior;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Férias em grupo (frmCadFeriasCascata): os funcionários ativos (da lotação em vigor, se escolhida) com o próximo
+-- período aquisitivo (o dia seguinte ao fim do último período com férias, ou a admissão) de um ano.
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_ConsFeriasFuncionario_Periodo$$
+CREATE PROCEDURE pd_ConsFeriasFuncionario_Periodo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_unidorcamentaria VARCHAR(60))
+BEGIN
+  SELECT p.*, DATE_SUB(DATE_ADD(p.dt_inicioaquisicao, INTERVAL 1 YEAR), INTERVAL 1 DAY) AS dt_fimaquisicao
+  FROM (
+    SELECT 0 AS chkItem, f.nu_cpffunc, f.nu_matricula, f.nm_funcionario, f.dt_admissao, u.nm_unidorcamentaria,
+      IFNULL((SELECT DATE_ADD(MAX(x.dt_fimaquisicao), INTERVAL 1 DAY) FROM ferias x WHERE x.nu_cnpj = f.nu_cnpj AND x.nu_cpffunc = f.nu_cpffunc
+              AND x.nu_matricula = f.nu_matricula), IFNULL(f.dt_admissao, STR_TO_DATE(CONCAT(dt_ano, '-01-01'), '%Y-%m-%d'))) AS dt_inicioaquisicao
+    FROM Funcionario f
+    LEFT JOIN Lotacao_funcionario l ON l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+      AND l.dt_anomes = (SELECT MAX(y.dt_anomes) FROM Lotacao_funcionario y WHERE y.nu_cnpj = f.nu_cnpj AND y.nu_cpffunc = f.nu_cpffunc
+                         AND y.nu_matricula = f.nu_matricula)
+    LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = l.nu_cnpj AND u.dt_ano = l.dt_ano AND u.cd_unidorcamentaria = l.cd_unidorcamentaria
+    WHERE f.nu_cnpj = nu_cnpj AND IFNULL(f.fl_situacao, 1) = 1
+      AND (IFNULL(cd_unidorcamentaria, '') = '' OR l.cd_unidorcamentaria = cd_unidorcamentaria)
+  ) p
+  ORDER BY p.nm_funcionario;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Funcionário fora da folha (frmCadFuncionarioGlobal, o condutor da frota): gravado pelo pi/pa_Funcionario, fica sem
+-- folha e sem lançamento mensal.
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_RH_InserirFuncionarioGlobal$$
+CREATE PROCEDURE pd_RH_InserirFuncionarioGlobal(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  UPDATE Funcionario f SET f.fl_folha = 0, f.fl_gerarlancamento = 0
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_AtualizarFuncionarioGlobal$$
+CREATE PROCEDURE pd_RH_AtualizarFuncionarioGlobal(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60))
+BEGIN
+  CALL pd_RH_InserirFuncionarioGlobal(nu_cnpj, nu_cpffunc, nu_matricula);
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Digital do usuário (frmCadDigital): o modelo de cada dedo lido no leitor (em base64), por usuário.
+-- ---------------------------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS Usuario_digital (
+  nu_cpf VARCHAR(11) NOT NULL,
+  tp_dedo INT NOT NULL,
+  sq_grupoempresa INT NULL,
+  ds_digital TEXT NULL,
+  dt_cadastro DATETIME NULL,
+  PRIMARY KEY (nu_cpf, tp_dedo)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_Usuario_SalvarDigital$$
+CREATE PROCEDURE pd_Usuario_SalvarDigital(IN nu_cpf VARCHAR(11), IN sq_grupoEmpresa INT, IN tp_dedo INT, IN ds_digital TEXT)
+BEGIN
+  REPLACE INTO Usuario_digital (nu_cpf, tp_dedo, sq_grupoempresa, ds_digital, dt_cadastro) VALUES (nu_cpf, tp_dedo, sq_grupoEmpresa, ds_digital, NOW());
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Usuario_ConsDigital$$
+CREATE PROCEDURE pd_Usuario_ConsDigital(IN nu_cpf VARCHAR(11))
+BEGIN
+  SELECT d.nu_cpf, d.tp_dedo, d.dt_cadastro FROM Usuario_digital d WHERE d.nu_cpf = nu_cpf ORDER BY d.tp_dedo;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Usuario_ExcluirDigital$$
+CREATE PROCEDURE pd_Usuario_ExcluirDigital(IN nu_cpf VARCHAR(11), IN tp_dedo INT)
+BEGIN
+  DELETE d FROM Usuario_digital d WHERE d.nu_cpf = nu_cpf AND d.tp_dedo = tp_dedo;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- DIRF (frmCadDirf): os beneficiários do ano-calendário com os rendimentos de cada mês tirados da folha (rendimento
+-- tributável, previdência oficial e IRRF), com o que a tela gravou por cima (receita, moléstia, alimentado, previdência
+-- complementar, valores alterados); o plano de saúde dos beneficiários; a declaração alterada.
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_ConsBeneficiario_tributacao$$
+CREATE PROCEDURE pd_ConsBeneficiario_tributacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT f.nu_cpffunc AS nu_cpfFunc, f.nm_funcionario, IFNULL(b.tp_tributacao, '1') AS tp_tributacao,
+    IF(IFNULL(f.fl_situacao, 1) = 1, 'Ativo', 'Desativado') AS id_situacao, rh_logico(IFNULL(b.fl_situacao, IFNULL(f.fl_situacao, 1))) AS fl_situacao,
+    LPAD(k.n, 2, '0') AS dt_mes, IFNULL(b.cd_receita, '0561') AS cd_receita, rh_logico(b.fl_portadormolestia) AS fl_portadormolestia,
+    b.dt_molestia, rh_logico(b.fl_alimentadoidentificado) AS fl_alimentadoIdentificado,
+    rh_logico(b.fl_possuiprevidenciacomplementar) AS fl_possuiPrevidenciaComplementar,
+    IF(IFNULL(b.fl_alterado, 0) = 1, b.vl_rendimentos, rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, LPAD(k.n, 2, '0')), 'BR', NULL)) AS vl_rendimentos,
+    IF(IFNULL(b.fl_alterado, 0) = 1, b.vl_prevoficial, rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, LPAD(k.n, 2, '0')), 'INSS', NULL)) AS vl_prevoficial,
+    IF(IFNULL(b.fl_alterado, 0) = 1, b.vl_irrf, rh_TotalMes(f.nu_cnpj, f.nu_cpffunc, f.nu_matricula, CONCAT(dt_ano, LPAD(k.n, 2, '0')), 'IRRF', NULL)) AS vl_irrf,
+    IFNULL(b.qt_dependentes, (SELECT COUNT(*) FROM Dependente d WHERE d.nu_cnpj = f.nu_cnpj AND d.nu_cpffunc = f.nu_cpffunc AND d.nu_matricula = f.nu_matricula)) AS qt_dependentes,
+    IFNULL(b.vl_pensaoalimenticia, 0) AS vl_pensaoalimenticia, IFNULL(b.vl_parcelainseta65, 0) AS vl_parcelainseta65,
+    IFNULL(b.vl_diariaajudacusto, 0) AS vl_diariaajudacusto, IFNULL(b.vl_idenizacaorescisao, 0) AS vl_idenizacaorescisao,
+    IFNULL(b.vl_abonopecuniario, 0) AS vl_abonopecuniario, IFNULL(b.vl_beneficiocopa, 0) AS vl_beneficiocopa, IFNULL(b.vl_bolsamedico, 0) AS vl_bolsamedico
+  FROM Funcionario f
+  JOIN (SELECT 1 n UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6 UNION SELECT 7 UNION SELECT 8
+        UNION SELECT 9 UNION SELECT 10 UNION SELECT 11 UNION SELECT 12) k
+  LEFT JOIN Beneficiario_tributacao b ON b.nu_cnpj = f.nu_cnpj AND b.dt_ano = dt_ano AND b.nu_cpffunc = f.nu_cpffunc AND b.dt_mes = LPAD(k.n, 2, '0')
+  WHERE f.nu_cnpj = nu_cnpj AND EXISTS (SELECT 1 FROM Lancamento l WHERE l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc
+                                        AND l.nu_matricula = f.nu_matricula AND l.dt_ano = dt_ano)
+  ORDER BY f.nm_funcionario, k.n;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ExcluirBeneficiarioPlano$$
+CREATE PROCEDURE pd_ExcluirBeneficiarioPlano(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DELETE p FROM Beneficiario_plano p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.nu_cpffunc = nu_cpffunc;
+END$$
+
+DELIMITER ;

@@ -230,14 +230,16 @@ BEGIN
                  '" qt_itemLicitacao="', IFNULL(i.qt_itemlicitacao, 0), '" vl_estimado="', IFNULL(i.vl_estimado, 0), '" nu_lote="', IFNULL(i.nu_lote, ''), '" nu_ordem="', IFNULL(i.nu_ordem, ''), '"/>') ORDER BY i.nu_ordem, i.sq_itemlicitacao SEPARATOR '')
             FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao) AS itensLicitacao,
          l.sq_licitacao AS sq_dispensa, l.nu_licitacao AS nu_dispensa, l.tp_modalidade AS cd_modalidade,
-         k.dt_cancelamento, k.ds_motivo, k.dt_publicacao, k.tp_publicacao, tp.nm_tipopublicacao AS nm_tipoPublicacao
+         IFNULL(k.dt_cancelamento, kl.dt_cancelamento) AS dt_cancelamento, IFNULL(k.ds_motivo, kl.ds_motivo) AS ds_motivo,
+         IFNULL(k.dt_publicacao, kl.dt_publicacao) AS dt_publicacao, IFNULL(k.tp_publicacao, kl.tp_publicacao) AS tp_publicacao, tp.nm_tipopublicacao AS nm_tipoPublicacao
   FROM Licitacao l
   LEFT JOIN Modalidade_licitacao m ON m.sg_uf = IFNULL(sg_uf, 'SE') AND m.cd_modalidade = l.tp_modalidade
   LEFT JOIN Base_legal bl ON bl.cd_baselegal = l.cd_baselegal
   LEFT JOIN Comissao_licitacao cm ON cm.nu_cnpj = l.nu_cnpj AND cm.dt_ano = l.dt_ano AND cm.sq_comissao = l.sq_comissao
   LEFT JOIN Tipo_julgamento tj ON tj.tp_julgamento = l.tp_julgamento
   LEFT JOIN Cancelamento_dispensa k ON k.nu_cnpj = l.nu_cnpj AND k.dt_ano = l.dt_ano AND k.cd_modalidade = l.tp_modalidade AND k.sq_dispensa = l.sq_licitacao
-  LEFT JOIN Tipo_publicacao tp ON tp.tp_publicacao = k.tp_publicacao
+  LEFT JOIN Cancelamento_licitacao kl ON kl.nu_cnpj = l.nu_cnpj AND kl.dt_ano = l.dt_ano AND kl.sq_licitacao = l.sq_licitacao
+  LEFT JOIN Tipo_publicacao tp ON tp.tp_publicacao = IFNULL(k.tp_publicacao, kl.tp_publicacao)
   WHERE l.nu_cnpj = nu_cnpj
     AND l.dt_ano = dt_ano
     AND (ix_bit(fl_dispensaInexigibilidade) IS NULL OR (ix_bit(fl_dispensaInexigibilidade) = 1) = (IFNULL(l.tp_modalidade, '') IN ('2', '3')))
@@ -540,7 +542,7 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pd_RelResumoConvenio$$
-CREATE PROCEDURE pd_RelResumoConvenio(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255))
+CREATE PROCEDURE pd_RelResumoConvenio(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255), IN sq_convenio VARCHAR(255))
 BEGIN
   SELECT c.nu_convenio, t.nm_tipoconvenio AS nm_tipoConvenio, c.ds_objeto, DATE_FORMAT(c.dt_inicio, '%d/%m/%Y') AS dt_inicio,
          DATE_FORMAT(c.dt_fim, '%d/%m/%Y') AS dt_fim, c.vl_total, DATE_FORMAT(k.dt_cancelamento, '%d/%m/%Y') AS dt_cancelamento, k.ds_motivo
@@ -549,6 +551,7 @@ BEGIN
   LEFT JOIN Cancelamento_convenio k ON k.nu_cnpj = c.nu_cnpj AND k.dt_ano = c.dt_ano AND k.tp_convenio = c.tp_convenio AND k.sg_uf = c.sg_uf AND k.sq_convenio = c.sq_convenio
   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
     AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(c.dt_anomes, '') <= dt_anoMes)
+    AND (IFNULL(sq_convenio, '') = '' OR c.sq_convenio = sq_convenio)
   ORDER BY c.nu_convenio;
 END$$
 
@@ -1686,6 +1689,656 @@ BEGIN
   FROM Unid_gestora u
   WHERE IFNULL(busca, '') = '' OR CONCAT_WS(' ', u.nu_cnpj, u.nm_unidgestora) LIKE CONCAT('%', busca, '%')
   ORDER BY u.nm_unidgestora;
+END$$
+
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Convênio (frmCadConvenio, frmCadAjusteConvenio, frmCadRepasseConvenio, frmConvenioRendimentos): o convênio com os
+-- participantes, as categorias e a localização; os ajustes, os repasses e os rendimentos
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER ;
+
+CREATE TABLE IF NOT EXISTS Categoria_convenio (
+  tp_categoria INT NOT NULL,
+  nm_categoria VARCHAR(255) NOT NULL,
+  dt_desativacao DATETIME NULL,
+  PRIMARY KEY (tp_categoria)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci;
+
+INSERT IGNORE INTO Categoria_convenio (tp_categoria, nm_categoria) VALUES
+  (1, 'Saúde'), (2, 'Educação'), (3, 'Assistência social'), (4, 'Infraestrutura urbana'), (5, 'Saneamento'), (6, 'Habitação'),
+  (7, 'Agricultura'), (8, 'Cultura, esporte e lazer'), (9, 'Segurança pública'), (10, 'Meio ambiente'), (99, 'Outras');
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pd_Convenio_ConsCategoria$$
+CREATE PROCEDURE pd_Convenio_ConsCategoria(IN busca VARCHAR(255))
+BEGIN
+  SELECT c.tp_categoria, c.nm_categoria, c.dt_desativacao
+  FROM Categoria_convenio c
+  WHERE c.dt_desativacao IS NULL AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.tp_categoria, c.nm_categoria) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.tp_categoria;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_Convenio$$
+CREATE PROCEDURE pi_Convenio(INOUT sq_convenio INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20),
+  IN nu_convenio VARCHAR(255), IN ds_objeto TEXT, IN fl_execucaoobra TINYINT(1), IN vl_total DECIMAL(18,2), IN dt_convenio DATETIME,
+  IN dt_inicio DATETIME, IN dt_fim DATETIME, IN nu_parecer VARCHAR(255), IN dt_parecer DATETIME, IN nm_respparecer VARCHAR(255),
+  IN dt_publicacao DATETIME, IN tp_publicacao VARCHAR(255), IN dt_anomes VARCHAR(20), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255),
+  IN nu_contacorrente VARCHAR(255), IN dt_anoreferencia VARCHAR(20), IN dt_anovinculado VARCHAR(20), IN tp_conveniovinculado VARCHAR(255),
+  IN sq_conveniovinculado INT)
+BEGIN
+  SELECT IFNULL(MAX(t.sq_convenio), 0) + 1 INTO sq_convenio FROM Convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Convenio (sq_convenio, nu_cnpj, dt_ano, tp_convenio, sg_uf, nu_convenio, ds_objeto, fl_execucaoobra, vl_total, dt_convenio, dt_inicio,
+    dt_fim, nu_parecer, dt_parecer, nm_respparecer, dt_publicacao, tp_publicacao, dt_anomes, cd_banco, cd_agencia, nu_contacorrente,
+    dt_anoreferencia, dt_anovinculado, tp_conveniovinculado, sq_conveniovinculado)
+  VALUES (sq_convenio, nu_cnpj, dt_ano, tp_convenio, sg_uf, nu_convenio, ds_objeto, fl_execucaoobra, vl_total, dt_convenio, dt_inicio,
+    dt_fim, nu_parecer, dt_parecer, nm_respparecer, dt_publicacao, tp_publicacao, dt_anomes, NULLIF(cd_banco, ''), NULLIF(cd_agencia, ''),
+    NULLIF(nu_contacorrente, ''), dt_anoreferencia, dt_anovinculado, tp_conveniovinculado, sq_conveniovinculado);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Convenio$$
+CREATE PROCEDURE pa_Convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN nu_convenio VARCHAR(255), IN ds_objeto TEXT, IN fl_execucaoobra TINYINT(1), IN vl_total DECIMAL(18,2),
+  IN dt_convenio DATETIME, IN dt_inicio DATETIME, IN dt_fim DATETIME, IN nu_parecer VARCHAR(255), IN dt_parecer DATETIME, IN nm_respparecer VARCHAR(255),
+  IN dt_publicacao DATETIME, IN tp_publicacao VARCHAR(255), IN dt_anomes VARCHAR(20), IN cd_banco VARCHAR(255), IN cd_agencia VARCHAR(255),
+  IN nu_contacorrente VARCHAR(255), IN dt_anoreferencia VARCHAR(20), IN dt_anovinculado VARCHAR(20), IN tp_conveniovinculado VARCHAR(255),
+  IN sq_conveniovinculado INT)
+BEGIN
+  UPDATE Convenio t SET t.nu_convenio = nu_convenio, t.ds_objeto = ds_objeto, t.fl_execucaoobra = fl_execucaoobra, t.vl_total = vl_total,
+         t.dt_convenio = dt_convenio, t.dt_inicio = dt_inicio, t.dt_fim = dt_fim, t.nu_parecer = nu_parecer, t.dt_parecer = dt_parecer,
+         t.nm_respparecer = nm_respparecer, t.dt_publicacao = dt_publicacao, t.tp_publicacao = tp_publicacao, t.dt_anomes = dt_anomes,
+         t.cd_banco = NULLIF(cd_banco, ''), t.cd_agencia = NULLIF(cd_agencia, ''), t.nu_contacorrente = NULLIF(nu_contacorrente, ''),
+         t.dt_anoreferencia = dt_anoreferencia, t.dt_anovinculado = dt_anovinculado, t.tp_conveniovinculado = tp_conveniovinculado,
+         t.sq_conveniovinculado = sq_conveniovinculado
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+END$$
+
+-- O convênio e tudo o que é dele
+DROP PROCEDURE IF EXISTS pe_Convenio$$
+CREATE PROCEDURE pe_Convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT)
+BEGIN
+  DELETE t FROM Participante_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  DELETE t FROM Tipo_categoria_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  DELETE t FROM Localizacao_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  DELETE t FROM Ajuste_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  DELETE t FROM Repasse_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  DELETE t FROM Convenio_rendimento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  DELETE t FROM Convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+END$$
+
+-- Convênios do exercício com o tipo e o cancelamento (a consulta do cadastro)
+DROP PROCEDURE IF EXISTS pc_Convenio$$
+CREATE PROCEDURE pc_Convenio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20), IN tp_convenio VARCHAR(60),
+  IN sq_convenio VARCHAR(20), IN nu_convenio VARCHAR(255))
+BEGIN
+  SELECT c.sq_convenio, c.nu_cnpj, c.dt_ano, c.tp_convenio, tc.nm_tipoconvenio AS nm_tipoConvenio, c.sg_uf, c.nu_convenio, c.ds_objeto,
+         IF(c.fl_execucaoobra, 'True', 'False') AS fl_execucaoobra, CAST(c.vl_total AS DOUBLE) AS vl_total, c.dt_convenio, c.dt_inicio, c.dt_fim,
+         c.nu_parecer, c.dt_parecer, c.nm_respparecer, c.dt_publicacao, c.tp_publicacao, c.dt_anomes, c.cd_banco, c.cd_agencia,
+         c.nu_contacorrente, c.dt_anoreferencia, c.dt_anovinculado, c.tp_conveniovinculado, c.sq_conveniovinculado, k.dt_cancelamento
+  FROM Convenio c
+  LEFT JOIN Tipo_convenio tc ON tc.tp_convenio = c.tp_convenio AND tc.sg_uf = c.sg_uf
+  LEFT JOIN Cancelamento_convenio k ON k.nu_cnpj = c.nu_cnpj AND k.dt_ano = c.dt_ano AND k.tp_convenio = c.tp_convenio AND k.sg_uf = c.sg_uf AND k.sq_convenio = c.sq_convenio
+  WHERE (IFNULL(nu_cnpj, '') = '' OR c.nu_cnpj = nu_cnpj) AND (IFNULL(dt_ano, '') = '' OR c.dt_ano = dt_ano)
+    AND (IFNULL(sg_uf, '') = '' OR c.sg_uf = sg_uf) AND (IFNULL(tp_convenio, '') = '' OR c.tp_convenio = tp_convenio)
+    AND (IFNULL(sq_convenio, '') = '' OR c.sq_convenio = sq_convenio) AND (IFNULL(nu_convenio, '') = '' OR c.nu_convenio = nu_convenio)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.nu_convenio, c.ds_objeto, tc.nm_tipoconvenio) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.dt_ano, c.nu_convenio;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Convenio_Existe$$
+CREATE FUNCTION pc_Convenio_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), tp_convenio VARCHAR(60), sg_uf VARCHAR(20), nu_convenio VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN IF(EXISTS (SELECT 1 FROM Convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND (IFNULL(tp_convenio, '') = '' OR t.tp_convenio = tp_convenio)
+                    AND (IFNULL(sg_uf, '') = '' OR t.sg_uf = sg_uf) AND t.nu_convenio = nu_convenio), 1, 0);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_convenio_participante_convenio$$
+CREATE PROCEDURE pi_convenio_participante_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN nu_cnpjcpffornecredor VARCHAR(20), IN tp_participante INT, IN vl_participacao DECIMAL(18,2))
+BEGIN
+  INSERT INTO Participante_convenio (nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, nu_cnpjcpffornecredor, tp_participante, vl_participacao)
+  VALUES (nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, nu_cnpjcpffornecredor, tp_participante, vl_participacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_convenio_participante_convenio$$
+CREATE PROCEDURE pa_convenio_participante_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN nu_cnpjcpffornecredor VARCHAR(20), IN vl_participacao DECIMAL(18,2), IN tp_participante INT)
+BEGIN
+  UPDATE Participante_convenio t SET t.vl_participacao = vl_participacao
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND t.tp_participante = tp_participante;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_convenio_participante_convenio$$
+CREATE PROCEDURE pe_convenio_participante_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN nu_cnpjcpffornecredor VARCHAR(20), IN tp_participante INT)
+BEGIN
+  DELETE t FROM Participante_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND t.tp_participante = tp_participante;
+END$$
+
+-- Participantes com o nome e o tipo (a grade e o cache da alteração: com as chaves)
+DROP PROCEDURE IF EXISTS pc_Convenio_Participante_convenio$$
+CREATE PROCEDURE pc_Convenio_Participante_convenio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT)
+BEGIN
+  SELECT t.nu_cnpj, t.dt_ano, t.tp_convenio, t.sg_uf, t.sq_convenio, t.nu_cnpjcpffornecredor AS nu_cnpjcpfforneCredor, f.nm_fornecredor AS nm_forneCredor,
+         CAST(t.tp_participante AS CHAR) AS tp_participante, tp.nm_tipoparticipante, CAST(t.vl_participacao AS DOUBLE) AS vl_participacao
+  FROM Participante_convenio t
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = t.nu_cnpj AND f.nu_cnpjcpffornecredor = t.nu_cnpjcpffornecredor
+  LEFT JOIN Tipo_participante_convenio tp ON tp.tp_participante = t.tp_participante
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND (IFNULL(busca, '') = '' OR f.nm_fornecredor LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_participante, f.nm_fornecredor;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ObterParticipanteConvenio$$
+CREATE PROCEDURE pd_ObterParticipanteConvenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20), IN tp_convenio VARCHAR(60), IN sq_convenio INT)
+BEGIN
+  CALL pc_Convenio_Participante_convenio(NULL, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_convenio_tipo_categoria_convenio$$
+CREATE PROCEDURE pi_convenio_tipo_categoria_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN tp_categoria INT, IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Tipo_categoria_convenio (nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, tp_categoria, dt_desativacao)
+  VALUES (nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, tp_categoria, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_convenio_tipo_categoria_convenio$$
+CREATE PROCEDURE pa_convenio_tipo_categoria_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN tp_categoria INT, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Tipo_categoria_convenio t SET t.dt_desativacao = dt_desativacao WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.tp_categoria = tp_categoria;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_convenio_tipo_categoria_convenio$$
+CREATE PROCEDURE pe_convenio_tipo_categoria_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN tp_categoria INT)
+BEGIN
+  DELETE t FROM Tipo_categoria_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.tp_categoria = tp_categoria;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Convenio_Tipo_categoria_convenio$$
+CREATE PROCEDURE pc_Convenio_Tipo_categoria_convenio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT)
+BEGIN
+  SELECT t.nu_cnpj, t.dt_ano, t.tp_convenio, t.sg_uf, t.sq_convenio, CAST(t.tp_categoria AS CHAR) AS tp_categoria, c.nm_categoria, t.dt_desativacao
+  FROM Tipo_categoria_convenio t
+  LEFT JOIN Categoria_convenio c ON c.tp_categoria = t.tp_categoria
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND (IFNULL(busca, '') = '' OR c.nm_categoria LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.tp_categoria;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Convenio_ObterTipoCategoriaConvenioCompleto$$
+CREATE PROCEDURE pd_Convenio_ObterTipoCategoriaConvenioCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT)
+BEGIN
+  CALL pc_Convenio_Tipo_categoria_convenio(NULL, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio);
+END$$
+
+DROP PROCEDURE IF EXISTS pi_convenio_localizacao_convenio$$
+CREATE PROCEDURE pi_convenio_localizacao_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN nm_localizacao VARCHAR(255))
+BEGIN
+  DECLARE v_sq INT;
+  SELECT IFNULL(MAX(t.sq_localizacao), 0) + 1 INTO v_sq FROM Localizacao_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  INSERT INTO Localizacao_convenio (nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, nm_localizacao, sq_localizacao)
+  VALUES (nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, nm_localizacao, v_sq);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_convenio_localizacao_convenio$$
+CREATE PROCEDURE pa_convenio_localizacao_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_localizacao INT, IN nm_localizacao VARCHAR(255))
+BEGIN
+  UPDATE Localizacao_convenio t SET t.nm_localizacao = nm_localizacao WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.sq_localizacao = sq_localizacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_convenio_localizacao_convenio$$
+CREATE PROCEDURE pe_convenio_localizacao_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_localizacao INT)
+BEGIN
+  DELETE t FROM Localizacao_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.sq_localizacao = sq_localizacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Convenio_Localizacao_convenio$$
+CREATE PROCEDURE pc_Convenio_Localizacao_convenio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT)
+BEGIN
+  SELECT t.nu_cnpj, t.dt_ano, t.tp_convenio, t.sg_uf, t.sq_convenio, CAST(t.sq_localizacao AS CHAR) AS sq_localizacao, t.nm_localizacao
+  FROM Localizacao_convenio t
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND (IFNULL(busca, '') = '' OR t.nm_localizacao LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_localizacao;
+END$$
+
+-- Ajustes (natureza 1 acréscimo, 2 supressão; tipo 1 aditivo, 2 apostilamento, 3 rescisão)
+DROP PROCEDURE IF EXISTS pi_Ajuste_convenio$$
+CREATE PROCEDURE pi_Ajuste_convenio(INOUT sq_ajuste INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN nu_ajuste VARCHAR(255), IN tp_ajuste VARCHAR(255), IN tp_natureza VARCHAR(255),
+  IN ds_objeto TEXT, IN dt_ajuste DATETIME, IN dt_inicio DATETIME, IN dt_fim DATETIME, IN dt_autorizacao DATETIME, IN ds_justificativa TEXT,
+  IN nm_autoridade VARCHAR(255), IN nu_parecer VARCHAR(255), IN dt_parecer DATETIME, IN nm_respparecer VARCHAR(255), IN dt_publicacao DATETIME,
+  IN tp_publicacao VARCHAR(255), IN dt_anomes VARCHAR(20), IN vl_total DECIMAL(18,2))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_ajuste), 0) + 1 INTO sq_ajuste FROM Ajuste_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  INSERT INTO Ajuste_convenio (sq_ajuste, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, nu_ajuste, tp_ajuste, tp_natureza, ds_objeto, dt_ajuste,
+    dt_inicio, dt_fim, dt_autorizacao, ds_justificativa, nm_autoridade, nu_parecer, dt_parecer, nm_respparecer, dt_publicacao, tp_publicacao, dt_anomes, vl_total)
+  VALUES (sq_ajuste, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, nu_ajuste, tp_ajuste, tp_natureza, ds_objeto, dt_ajuste,
+    dt_inicio, dt_fim, dt_autorizacao, ds_justificativa, nm_autoridade, nu_parecer, dt_parecer, nm_respparecer, dt_publicacao, tp_publicacao, dt_anomes, vl_total);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Ajuste_convenio$$
+CREATE PROCEDURE pa_Ajuste_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_ajuste INT, IN nu_ajuste VARCHAR(255), IN tp_ajuste VARCHAR(255), IN tp_natureza VARCHAR(255),
+  IN ds_objeto TEXT, IN dt_ajuste DATETIME, IN dt_inicio DATETIME, IN dt_fim DATETIME, IN dt_autorizacao DATETIME, IN ds_justificativa TEXT,
+  IN nm_autoridade VARCHAR(255), IN nu_parecer VARCHAR(255), IN dt_parecer DATETIME, IN nm_respparecer VARCHAR(255), IN dt_publicacao DATETIME,
+  IN tp_publicacao VARCHAR(255), IN dt_anomes VARCHAR(20), IN vl_total DECIMAL(18,2))
+BEGIN
+  UPDATE Ajuste_convenio t SET t.nu_ajuste = nu_ajuste, t.tp_ajuste = tp_ajuste, t.tp_natureza = tp_natureza, t.ds_objeto = ds_objeto,
+         t.dt_ajuste = dt_ajuste, t.dt_inicio = dt_inicio, t.dt_fim = dt_fim, t.dt_autorizacao = dt_autorizacao, t.ds_justificativa = ds_justificativa,
+         t.nm_autoridade = nm_autoridade, t.nu_parecer = nu_parecer, t.dt_parecer = dt_parecer, t.nm_respparecer = nm_respparecer,
+         t.dt_publicacao = dt_publicacao, t.tp_publicacao = tp_publicacao, t.dt_anomes = dt_anomes, t.vl_total = vl_total
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.sq_ajuste = sq_ajuste;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Ajuste_convenio$$
+CREATE PROCEDURE pe_Ajuste_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_ajuste INT)
+BEGIN
+  DELETE t FROM Ajuste_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND (sq_ajuste IS NULL OR t.sq_ajuste = sq_ajuste);
+END$$
+
+-- Ajustes dos convênios com os nomes, o convênio e o valor com o sinal da natureza
+DROP PROCEDURE IF EXISTS pd_ObterAjusteConvenio$$
+CREATE PROCEDURE pd_ObterAjusteConvenio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20),
+  IN sq_convenio VARCHAR(20), IN sq_ajuste VARCHAR(20))
+BEGIN
+  SELECT t.sq_ajuste, t.nu_cnpj, t.dt_ano, t.tp_convenio, t.sg_uf, t.sq_convenio, c.nu_convenio, c.ds_objeto AS ds_objetoConvenio, t.nu_ajuste,
+         t.tp_ajuste, CASE t.tp_ajuste WHEN '1' THEN 'Termo aditivo' WHEN '2' THEN 'Apostilamento' WHEN '3' THEN 'Rescisão' ELSE t.tp_ajuste END AS nm_tipoAjuste,
+         t.tp_natureza, CASE t.tp_natureza WHEN '1' THEN 'Acréscimo' WHEN '2' THEN 'Supressão' ELSE t.tp_natureza END AS nm_tipoNatureza,
+         t.ds_objeto AS ds_objetoAjuste, t.ds_objeto, t.dt_ajuste, t.dt_inicio, t.dt_fim, t.dt_autorizacao, t.ds_justificativa, t.nm_autoridade,
+         t.nu_parecer, t.dt_parecer, t.nm_respparecer, t.dt_publicacao, t.tp_publicacao, t.dt_anomes, CAST(t.vl_total AS DOUBLE) AS vl_total,
+         CAST(IF(t.tp_natureza = '2', -t.vl_total, t.vl_total) AS DOUBLE) AS vl_ajuste
+  FROM Ajuste_convenio t
+  JOIN Convenio c ON c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.tp_convenio = t.tp_convenio AND c.sg_uf = t.sg_uf AND c.sq_convenio = t.sq_convenio
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND (IFNULL(tp_convenio, '') = '' OR t.tp_convenio = tp_convenio)
+    AND (IFNULL(sg_uf, '') = '' OR t.sg_uf = sg_uf) AND (IFNULL(sq_convenio, '') = '' OR t.sq_convenio = sq_convenio)
+    AND (IFNULL(sq_ajuste, '') = '' OR t.sq_ajuste = sq_ajuste)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.nu_convenio, t.nu_ajuste, t.ds_objeto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.nu_convenio, t.dt_ajuste;
+END$$
+
+-- Repasses recebidos
+DROP PROCEDURE IF EXISTS pi_Repasse_convenio$$
+CREATE PROCEDURE pi_Repasse_convenio(INOUT sq_repasse INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN dt_repasse DATETIME, IN vl_repasse DECIMAL(18,2), IN ds_repasse TEXT, IN dt_anomes VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_repasse), 0) + 1 INTO sq_repasse FROM Repasse_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  INSERT INTO Repasse_convenio (sq_repasse, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, dt_repasse, vl_repasse, ds_repasse, dt_anomes)
+  VALUES (sq_repasse, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, dt_repasse, vl_repasse, ds_repasse, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Repasse_convenio$$
+CREATE PROCEDURE pa_Repasse_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_repasse INT, IN dt_repasse DATETIME, IN vl_repasse DECIMAL(18,2), IN ds_repasse TEXT, IN dt_anomes VARCHAR(20))
+BEGIN
+  UPDATE Repasse_convenio t SET t.dt_repasse = dt_repasse, t.vl_repasse = vl_repasse, t.ds_repasse = ds_repasse, t.dt_anomes = dt_anomes
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.sq_repasse = sq_repasse;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Repasse_convenio$$
+CREATE PROCEDURE pe_Repasse_convenio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_repasse INT)
+BEGIN
+  DELETE t FROM Repasse_convenio t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND (sq_repasse IS NULL OR t.sq_repasse = sq_repasse);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ObterRepasseConvenio$$
+CREATE PROCEDURE pd_ObterRepasseConvenio(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20),
+  IN sq_convenio VARCHAR(20), IN sq_repasse VARCHAR(20))
+BEGIN
+  SELECT t.sq_repasse, t.nu_cnpj, t.dt_ano, t.tp_convenio, t.sg_uf, t.sq_convenio, c.nu_convenio, c.ds_objeto AS ds_objetoConvenio,
+         t.dt_repasse, CAST(t.vl_repasse AS DOUBLE) AS vl_repasse, t.ds_repasse, t.dt_anomes
+  FROM Repasse_convenio t
+  JOIN Convenio c ON c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.tp_convenio = t.tp_convenio AND c.sg_uf = t.sg_uf AND c.sq_convenio = t.sq_convenio
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND (IFNULL(tp_convenio, '') = '' OR t.tp_convenio = tp_convenio)
+    AND (IFNULL(sg_uf, '') = '' OR t.sg_uf = sg_uf) AND (IFNULL(sq_convenio, '') = '' OR t.sq_convenio = sq_convenio)
+    AND (IFNULL(sq_repasse, '') = '' OR t.sq_repasse = sq_repasse)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.nu_convenio, t.ds_repasse) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.nu_convenio, t.dt_repasse;
+END$$
+
+-- Rendimentos da aplicação dos recursos
+DROP PROCEDURE IF EXISTS pi_Convenio_rendimento$$
+CREATE PROCEDURE pi_Convenio_rendimento(INOUT sq_conveniorendimento INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN dt_rendimento DATETIME, IN ds_rendimento TEXT, IN vl_rendimento DECIMAL(18,2))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_conveniorendimento), 0) + 1 INTO sq_conveniorendimento FROM Convenio_rendimento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio;
+  INSERT INTO Convenio_rendimento (sq_conveniorendimento, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, dt_rendimento, ds_rendimento, vl_rendimento)
+  VALUES (sq_conveniorendimento, nu_cnpj, dt_ano, tp_convenio, sg_uf, sq_convenio, dt_rendimento, ds_rendimento, vl_rendimento);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Convenio_rendimento$$
+CREATE PROCEDURE pa_Convenio_rendimento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_conveniorendimento INT, IN dt_rendimento DATETIME, IN ds_rendimento TEXT, IN vl_rendimento DECIMAL(18,2))
+BEGIN
+  UPDATE Convenio_rendimento t SET t.dt_rendimento = dt_rendimento, t.ds_rendimento = ds_rendimento, t.vl_rendimento = vl_rendimento
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND t.sq_conveniorendimento = sq_conveniorendimento;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Convenio_rendimento$$
+CREATE PROCEDURE pe_Convenio_rendimento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT, IN sq_conveniorendimento INT)
+BEGIN
+  DELETE t FROM Convenio_rendimento t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio AND (sq_conveniorendimento IS NULL OR t.sq_conveniorendimento = sq_conveniorendimento);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_convenio_obterRendimentos$$
+CREATE PROCEDURE pd_convenio_obterRendimentos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_convenio VARCHAR(60), IN sg_uf VARCHAR(20), IN sq_convenio INT)
+BEGIN
+  SELECT t.sq_conveniorendimento, t.nu_cnpj, t.dt_ano, t.tp_convenio, t.sg_uf, t.sq_convenio, t.dt_rendimento, t.ds_rendimento,
+         CAST(t.vl_rendimento AS DOUBLE) AS vl_rendimento
+  FROM Convenio_rendimento t
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_convenio = tp_convenio AND t.sg_uf = sg_uf AND t.sq_convenio = sq_convenio
+  ORDER BY t.dt_rendimento, t.sq_conveniorendimento;
+END$$
+
+-- Convênios para escolher (a tela de rendimentos)
+DROP PROCEDURE IF EXISTS pd_convenio_buscarConvenios$$
+CREATE PROCEDURE pd_convenio_buscarConvenios(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT c.sq_convenio, c.nu_cnpj, c.dt_ano, c.tp_convenio, c.sg_uf, c.nu_convenio, tc.nm_tipoconvenio AS nm_tipoConvenio, c.ds_objeto,
+         CAST(c.vl_total AS DOUBLE) AS vl_total
+  FROM Convenio c
+  LEFT JOIN Tipo_convenio tc ON tc.tp_convenio = c.tp_convenio AND tc.sg_uf = c.sg_uf
+  WHERE (IFNULL(nu_cnpj, '') = '' OR c.nu_cnpj = nu_cnpj) AND (IFNULL(dt_ano, '') = '' OR c.dt_ano = dt_ano)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', c.nu_convenio, c.ds_objeto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY c.nu_convenio;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Cancelamento de licitação (frmCadCancelamentoLicitacao)
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Cancelamento_licitacao$$
+CREATE PROCEDURE pi_Cancelamento_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN dt_cancelamento DATETIME, IN ds_motivo TEXT,
+  IN dt_publicacao DATETIME, IN tp_publicacao VARCHAR(255), IN dt_anomes VARCHAR(20))
+BEGIN
+  INSERT INTO Cancelamento_licitacao (nu_cnpj, dt_ano, sq_licitacao, dt_cancelamento, ds_motivo, dt_publicacao, tp_publicacao, dt_anomes)
+  VALUES (nu_cnpj, dt_ano, sq_licitacao, dt_cancelamento, ds_motivo, dt_publicacao, tp_publicacao, dt_anomes);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Cancelamento_licitacao$$
+CREATE PROCEDURE pa_Cancelamento_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN dt_cancelamento DATETIME, IN ds_motivo TEXT,
+  IN dt_publicacao DATETIME, IN tp_publicacao VARCHAR(255), IN dt_anomes VARCHAR(20))
+BEGIN
+  UPDATE Cancelamento_licitacao t SET t.dt_cancelamento = dt_cancelamento, t.ds_motivo = ds_motivo, t.dt_publicacao = dt_publicacao,
+         t.tp_publicacao = tp_publicacao, t.dt_anomes = dt_anomes
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Cancelamento_licitacao$$
+CREATE PROCEDURE pe_Cancelamento_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  DELETE t FROM Cancelamento_licitacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Cancelamento_licitacao$$
+CREATE PROCEDURE pc_Cancelamento_licitacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao VARCHAR(20))
+BEGIN
+  SELECT t.nu_cnpj, t.dt_ano, t.sq_licitacao, t.dt_cancelamento, t.ds_motivo, t.dt_publicacao, t.tp_publicacao, t.dt_anomes
+  FROM Cancelamento_licitacao t
+  WHERE (IFNULL(nu_cnpj, '') = '' OR t.nu_cnpj = nu_cnpj) AND (IFNULL(dt_ano, '') = '' OR t.dt_ano = dt_ano)
+    AND (IFNULL(sq_licitacao, '') = '' OR t.sq_licitacao = sq_licitacao) AND (IFNULL(busca, '') = '' OR t.ds_motivo LIKE CONCAT('%', busca, '%'));
+END$$
+
+DROP FUNCTION IF EXISTS pc_Cancelamento_licitacao_Existe$$
+CREATE FUNCTION pc_Cancelamento_licitacao_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_licitacao VARCHAR(20)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN IF(EXISTS (SELECT 1 FROM Cancelamento_licitacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao), 1, 0);
+END$$
+
+-- Licitações (fora as dispensas e inexigibilidades) com o cancelamento; sem nu_licitacao, só as canceladas
+DROP PROCEDURE IF EXISTS pd_ObterCancelamentoLicitacao$$
+CREATE PROCEDURE pd_ObterCancelamentoLicitacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN dt_anoMes VARCHAR(255), IN sg_uf VARCHAR(255), IN nu_licitacao VARCHAR(255))
+BEGIN
+  SELECT l.sq_licitacao, l.nu_licitacao, l.dt_ano, l.tp_modalidade AS cd_modalidade, IFNULL(m.nm_modalidade, '') AS nm_modalidade, l.ds_objeto,
+         IFNULL((SELECT SUM(IFNULL(i.qt_itemlicitacao, 0) * IFNULL(i.vl_estimado, 0)) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 0) AS vl_total,
+         k.dt_cancelamento, k.ds_motivo, k.dt_publicacao, k.tp_publicacao, tp.nm_tipopublicacao AS nm_tipoPublicacao, k.dt_anomes
+  FROM Licitacao l
+  LEFT JOIN Modalidade_licitacao m ON m.sg_uf = IFNULL(sg_uf, 'SE') AND m.cd_modalidade = l.tp_modalidade
+  LEFT JOIN Cancelamento_licitacao k ON k.nu_cnpj = l.nu_cnpj AND k.dt_ano = l.dt_ano AND k.sq_licitacao = l.sq_licitacao
+  LEFT JOIN Tipo_publicacao tp ON tp.tp_publicacao = k.tp_publicacao
+  WHERE l.nu_cnpj = nu_cnpj
+    AND l.dt_ano = dt_ano
+    AND IFNULL(l.tp_modalidade, '') NOT IN ('2', '3')
+    AND (CASE WHEN IFNULL(nu_licitacao, '') = '' THEN k.sq_licitacao IS NOT NULL ELSE l.nu_licitacao = nu_licitacao END)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.nu_licitacao, l.ds_objeto, k.ds_motivo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY l.nu_licitacao;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Pesquisa de mercado (frmCadPesquisa): o preço de mercado de cada produto, que a solicitação de despesa traz
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+-- Produtos ativos da unidade gestora com o último preço pesquisado
+DROP PROCEDURE IF EXISTS pd_ConsPesquisaMercado$$
+CREATE PROCEDURE pd_ConsPesquisaMercado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN busca VARCHAR(255))
+BEGIN
+  SELECT p.sq_produto, p.nm_produto, IFNULL(u.sg_unidade, p.sg_unidade) AS sg_unidade, CAST(m.vl_itempesquisa AS DOUBLE) AS vl_itemPesquisa,
+         m.dt_itempesquisa AS dt_itemPesquisa
+  FROM Produto p
+  LEFT JOIN Unidade_medida u ON u.sq_unidade = p.sq_unidade
+  LEFT JOIN Pesquisa_mercado m ON m.nu_cnpj = p.nu_cnpj AND m.sq_produto = p.sq_produto
+  WHERE p.nu_cnpj = nu_cnpj AND p.dt_desativacao IS NULL
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', p.sq_produto, p.nm_produto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY p.nm_produto;
+END$$
+
+-- O preço pesquisado do produto, com a data de hoje
+DROP PROCEDURE IF EXISTS pd_SalvarPesquisaMercado$$
+CREATE PROCEDURE pd_SalvarPesquisaMercado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_produto INT, IN vl_itemPesquisa DECIMAL(18,2))
+BEGIN
+  INSERT INTO Pesquisa_mercado (nu_cnpj, sq_produto, vl_itempesquisa, dt_itempesquisa)
+  VALUES (nu_cnpj, sq_produto, vl_itemPesquisa, NOW())
+  ON DUPLICATE KEY UPDATE vl_itempesquisa = VALUES(vl_itempesquisa), dt_itempesquisa = VALUES(dt_itempesquisa);
+END$$
+
+-- A pesquisa de mercado impressa: os produtos com preço pesquisado
+DROP PROCEDURE IF EXISTS pd_RelPesquisaMercado$$
+CREATE PROCEDURE pd_RelPesquisaMercado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT p.sq_produto, p.nm_produto, IFNULL(u.sg_unidade, p.sg_unidade) AS sg_unidade, CAST(m.vl_itempesquisa AS DOUBLE) AS vl_itemPesquisa,
+         DATE_FORMAT(m.dt_itempesquisa, '%d/%m/%Y') AS dt_itemPesquisa
+  FROM Pesquisa_mercado m
+  JOIN Produto p ON p.nu_cnpj = m.nu_cnpj AND p.sq_produto = m.sq_produto
+  LEFT JOIN Unidade_medida u ON u.sq_unidade = p.sq_unidade
+  WHERE m.nu_cnpj = nu_cnpj
+  ORDER BY p.nm_produto;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Propostas dos fornecedores (frmCadProposta): o preço de cada item da licitação; vence o menor preço do item
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Proposta$$
+CREATE PROCEDURE pi_Proposta(INOUT sq_proposta INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN sq_itemlicitacao INT,
+  IN nu_cnpjcpffornecredor VARCHAR(20), IN vl_unitario DECIMAL(18,6), IN tp_situacao VARCHAR(255), IN dt_proposta DATETIME, IN ds_observacao TEXT,
+  IN ds_marca TEXT, IN fl_reservadoeppme TINYINT(1))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_proposta), 0) + 1 INTO sq_proposta FROM Proposta t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao;
+  INSERT INTO Proposta (sq_proposta, nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nu_cnpjcpffornecredor, vl_unitario, tp_situacao, dt_proposta,
+    ds_observacao, ds_marca, fl_reservadoeppme)
+  VALUES (sq_proposta, nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nu_cnpjcpffornecredor, vl_unitario, tp_situacao, dt_proposta,
+    ds_observacao, ds_marca, IFNULL(fl_reservadoeppme, 0));
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Proposta$$
+CREATE PROCEDURE pa_Proposta(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN sq_itemlicitacao INT, IN nu_cnpjcpffornecredor VARCHAR(20),
+  IN sq_proposta INT, IN vl_unitario DECIMAL(18,6), IN tp_situacao VARCHAR(255), IN dt_proposta DATETIME, IN ds_observacao TEXT, IN ds_marca TEXT, IN fl_reservadoeppme TINYINT(1))
+BEGIN
+  UPDATE Proposta t SET t.vl_unitario = vl_unitario, t.tp_situacao = tp_situacao, t.dt_proposta = dt_proposta, t.ds_observacao = ds_observacao, t.ds_marca = ds_marca
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao AND t.sq_itemlicitacao = sq_itemlicitacao
+    AND t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor AND t.sq_proposta = sq_proposta;
+END$$
+
+-- As propostas da licitação; o que vier (fornecedor, item, proposta) restringe
+DROP PROCEDURE IF EXISTS pe_Proposta$$
+CREATE PROCEDURE pe_Proposta(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN sq_itemlicitacao INT, IN nu_cnpjcpffornecredor VARCHAR(20),
+  IN sq_proposta INT, IN fl_reservadoeppme VARCHAR(10), IN vl_unitario VARCHAR(30))
+BEGIN
+  DELETE t FROM Proposta t
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao
+    AND (sq_itemlicitacao IS NULL OR t.sq_itemlicitacao = sq_itemlicitacao)
+    AND (IFNULL(nu_cnpjcpffornecredor, '') = '' OR t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+    AND (sq_proposta IS NULL OR t.sq_proposta = sq_proposta);
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Licitacao_ExcluirProposta$$
+CREATE PROCEDURE pd_Licitacao_ExcluirProposta(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  DELETE t FROM Proposta t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao;
+END$$
+
+-- Os itens da licitação com a proposta do fornecedor (preço e marca) e se ela é a de menor preço do item
+DROP PROCEDURE IF EXISTS pd_ObterPropostaLicitacao$$
+CREATE PROCEDURE pd_ObterPropostaLicitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  SELECT i.sq_itemlicitacao, i.nu_ordem, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_produto, IFNULL(p.sg_unidade, i.sg_unidade) AS sg_unidade,
+         CAST(i.qt_itemlicitacao AS DOUBLE) AS qt_itemLicitacao, CAST(i.vl_estimado AS DOUBLE) AS vl_estimado,
+         CAST(pr.vl_unitario AS DOUBLE) AS vl_unitario, pr.ds_marca, pr.dt_proposta,
+         CAST(ROUND(i.qt_itemlicitacao * pr.vl_unitario, 2) AS DOUBLE) AS vl_totalProposta,
+         IF(pr.vl_unitario IS NOT NULL AND pr.vl_unitario = (SELECT MIN(o.vl_unitario) FROM Proposta o WHERE o.nu_cnpj = i.nu_cnpj AND o.dt_ano = i.dt_ano
+              AND o.sq_licitacao = i.sq_licitacao AND o.sq_itemlicitacao = i.sq_itemlicitacao), 'True', 'False') AS fl_vencedora
+  FROM Item_licitacao i
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Proposta pr ON pr.nu_cnpj = i.nu_cnpj AND pr.dt_ano = i.dt_ano AND pr.sq_licitacao = i.sq_licitacao AND pr.sq_itemlicitacao = i.sq_itemlicitacao
+        AND pr.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_licitacao = sq_licitacao
+  ORDER BY i.nu_ordem, i.sq_itemlicitacao;
+END$$
+
+-- As propostas vencedoras da licitação (o menor preço de cada item), do fornecedor quando ele vem
+DROP PROCEDURE IF EXISTS pd_ObterPropostaVencedoras$$
+CREATE PROCEDURE pd_ObterPropostaVencedoras(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  SELECT pr.sq_proposta, pr.sq_licitacao, pr.sq_itemlicitacao, pr.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_forneCredor,
+         CAST(pr.vl_unitario AS DOUBLE) AS vl_unitario, pr.ds_marca, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_produto,
+         CAST(i.qt_itemlicitacao AS DOUBLE) AS qt_itemLicitacao
+  FROM Proposta pr
+  JOIN Item_licitacao i ON i.nu_cnpj = pr.nu_cnpj AND i.dt_ano = pr.dt_ano AND i.sq_licitacao = pr.sq_licitacao AND i.sq_itemlicitacao = pr.sq_itemlicitacao
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = pr.nu_cnpj AND f.nu_cnpjcpffornecredor = pr.nu_cnpjcpffornecredor
+  WHERE pr.nu_cnpj = nu_cnpj AND pr.dt_ano = dt_ano AND pr.sq_licitacao = sq_licitacao
+    AND (IFNULL(nu_cnpjcpffornecredor, '') = '' OR pr.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor)
+    AND pr.vl_unitario = (SELECT MIN(o.vl_unitario) FROM Proposta o WHERE o.nu_cnpj = pr.nu_cnpj AND o.dt_ano = pr.dt_ano AND o.sq_licitacao = pr.sq_licitacao
+                           AND o.sq_itemlicitacao = pr.sq_itemlicitacao)
+  ORDER BY i.nu_ordem, pr.sq_itemlicitacao;
+END$$
+
+-- As propostas do exercício: uma linha por licitação e fornecedor, com o total e os itens que ele vence
+DROP PROCEDURE IF EXISTS pd_ConsProposta$$
+CREATE PROCEDURE pd_ConsProposta(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20), IN sq_licitacao VARCHAR(20))
+BEGIN
+  SELECT pr.sq_licitacao, l.nu_licitacao, l.tp_modalidade, IFNULL(m.nm_modalidade, '') AS nm_modalidade, l.ds_objeto,
+         pr.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_forneCredor, MAX(pr.dt_proposta) AS dt_proposta,
+         CAST(SUM(ROUND(i.qt_itemlicitacao * pr.vl_unitario, 2)) AS DOUBLE) AS vl_total,
+         SUM(pr.vl_unitario = (SELECT MIN(o.vl_unitario) FROM Proposta o WHERE o.nu_cnpj = pr.nu_cnpj AND o.dt_ano = pr.dt_ano AND o.sq_licitacao = pr.sq_licitacao
+                               AND o.sq_itemlicitacao = pr.sq_itemlicitacao)) AS qt_itensVencedores
+  FROM Proposta pr
+  JOIN Licitacao l ON l.nu_cnpj = pr.nu_cnpj AND l.dt_ano = pr.dt_ano AND l.sq_licitacao = pr.sq_licitacao
+  JOIN Item_licitacao i ON i.nu_cnpj = pr.nu_cnpj AND i.dt_ano = pr.dt_ano AND i.sq_licitacao = pr.sq_licitacao AND i.sq_itemlicitacao = pr.sq_itemlicitacao
+  LEFT JOIN Modalidade_licitacao m ON m.sg_uf = IFNULL(sg_uf, 'SE') AND m.cd_modalidade = l.tp_modalidade
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = pr.nu_cnpj AND f.nu_cnpjcpffornecredor = pr.nu_cnpjcpffornecredor
+  WHERE pr.nu_cnpj = nu_cnpj AND pr.dt_ano = dt_ano AND (IFNULL(sq_licitacao, '') = '' OR pr.sq_licitacao = sq_licitacao)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.nu_licitacao, l.ds_objeto, f.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  GROUP BY pr.sq_licitacao, l.nu_licitacao, l.tp_modalidade, m.nm_modalidade, l.ds_objeto, pr.nu_cnpjcpffornecredor, f.nm_fornecredor
+  ORDER BY l.nu_licitacao, f.nm_fornecredor;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Itens da ata da licitação (frmCadItemAtaLicitacao): o que cada sessão registra na ata
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Item_ata_licitacao$$
+CREATE PROCEDURE pi_Item_ata_licitacao(INOUT sq_item INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN nm_ata VARCHAR(255),
+  IN ds_item TEXT, IN nm_sessao VARCHAR(255), IN nu_cpfcadastro VARCHAR(30))
+BEGIN
+  SELECT IFNULL(MAX(t.sq_item), 0) + 1 INTO sq_item FROM Item_ata_licitacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao;
+  INSERT INTO Item_ata_licitacao (sq_item, nu_cnpj, dt_ano, sq_licitacao, nm_ata, ds_item, nm_sessao, nu_cpfcadastro)
+  VALUES (sq_item, nu_cnpj, dt_ano, sq_licitacao, nm_ata, ds_item, nm_sessao, nu_cpfcadastro);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Item_ata_licitacao$$
+CREATE PROCEDURE pa_Item_ata_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN sq_item INT, IN nm_ata VARCHAR(255),
+  IN ds_item TEXT, IN nm_sessao VARCHAR(255), IN nu_cpfcadastro VARCHAR(30))
+BEGIN
+  UPDATE Item_ata_licitacao t SET t.nm_ata = nm_ata, t.ds_item = ds_item, t.nm_sessao = nm_sessao, t.nu_cpfcadastro = nu_cpfcadastro
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao AND t.sq_item = sq_item;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_Item_ata_licitacao$$
+CREATE PROCEDURE pe_Item_ata_licitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN sq_item INT)
+BEGIN
+  DELETE t FROM Item_ata_licitacao t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao AND (sq_item IS NULL OR t.sq_item = sq_item);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Item_ata_licitacao$$
+CREATE PROCEDURE pc_Item_ata_licitacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao VARCHAR(20))
+BEGIN
+  SELECT t.sq_item, t.nu_cnpj, t.dt_ano, t.sq_licitacao, t.nm_ata, t.ds_item, t.nm_sessao, t.nu_cpfcadastro
+  FROM Item_ata_licitacao t
+  WHERE (IFNULL(nu_cnpj, '') = '' OR t.nu_cnpj = nu_cnpj) AND (IFNULL(dt_ano, '') = '' OR t.dt_ano = dt_ano)
+    AND (IFNULL(sq_licitacao, '') = '' OR t.sq_licitacao = sq_licitacao) AND (IFNULL(busca, '') = '' OR t.ds_item LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.sq_licitacao, t.sq_item;
+END$$
+
+-- Um item da ata: inclui (sem sq_item), altera ou, com fl_excluir, exclui
+DROP PROCEDURE IF EXISTS pd_Licitacao_SalvarItemAtaLicitacao$$
+CREATE PROCEDURE pd_Licitacao_SalvarItemAtaLicitacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN nm_ata VARCHAR(255), IN ds_item TEXT,
+  IN nm_sessao VARCHAR(255), IN nu_cpfcadastro VARCHAR(30), IN fl_excluir VARCHAR(10), IN sq_item INT)
+BEGIN
+  DECLARE v_sq INT;
+  IF sq_item IS NULL THEN
+    IF IFNULL(ix_bit(fl_excluir), 0) = 0 THEN
+      CALL pi_Item_ata_licitacao(v_sq, nu_cnpj, dt_ano, sq_licitacao, nm_ata, ds_item, nm_sessao, nu_cpfcadastro);
+    END IF;
+  ELSEIF IFNULL(ix_bit(fl_excluir), 0) = 1 THEN
+    CALL pe_Item_ata_licitacao(nu_cnpj, dt_ano, sq_licitacao, sq_item);
+  ELSE
+    CALL pa_Item_ata_licitacao(nu_cnpj, dt_ano, sq_licitacao, sq_item, nm_ata, ds_item, nm_sessao, nu_cpfcadastro);
+  END IF;
+END$$
+
+-- Com a licitação: os itens da ata; sem ela: as licitações com ata, com o número de itens
+DROP PROCEDURE IF EXISTS pd_Licitacao_ConsultarItemAtaLicitacao$$
+CREATE PROCEDURE pd_Licitacao_ConsultarItemAtaLicitacao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20), IN sq_licitacao VARCHAR(20))
+BEGIN
+  IF IFNULL(sq_licitacao, '') <> '' THEN
+    SELECT t.nu_cnpj, t.dt_ano, t.sq_licitacao, CAST(t.sq_item AS CHAR) AS sq_item, t.nm_ata, t.ds_item, t.nm_sessao, t.nu_cpfcadastro, 'False' AS excluir
+    FROM Item_ata_licitacao t
+    WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_licitacao = sq_licitacao
+    ORDER BY t.sq_item;
+  ELSE
+    SELECT l.sq_licitacao, l.nu_licitacao, l.dt_ano, IFNULL(m.nm_modalidade, '') AS nm_modalidade, l.ds_objeto, COUNT(*) AS qt_itens
+    FROM Item_ata_licitacao t
+    JOIN Licitacao l ON l.nu_cnpj = t.nu_cnpj AND l.dt_ano = t.dt_ano AND l.sq_licitacao = t.sq_licitacao
+    LEFT JOIN Modalidade_licitacao m ON m.sg_uf = IFNULL(sg_uf, 'SE') AND m.cd_modalidade = l.tp_modalidade
+    WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+      AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.nu_licitacao, l.ds_objeto, t.nm_ata, t.ds_item) LIKE CONCAT('%', busca, '%'))
+    GROUP BY l.sq_licitacao, l.nu_licitacao, l.dt_ano, m.nm_modalidade, l.ds_objeto
+    ORDER BY l.nu_licitacao;
+  END IF;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- As propostas impressas (relProposta): cada item de cada fornecedor, com o vencedor (menor preço) marcado
+DROP PROCEDURE IF EXISTS pd_RelProposta$$
+CREATE PROCEDURE pd_RelProposta(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_licitacao VARCHAR(60))
+BEGIN
+  SELECT l.nu_licitacao, i.nu_ordem, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_produto, f.nm_fornecredor AS nm_forneCredor, pr.ds_marca,
+         CAST(pr.vl_unitario AS DOUBLE) AS vl_unitario, CAST(ROUND(i.qt_itemlicitacao * pr.vl_unitario, 2) AS DOUBLE) AS vl_total,
+         IF(pr.vl_unitario = (SELECT MIN(o.vl_unitario) FROM Proposta o WHERE o.nu_cnpj = pr.nu_cnpj AND o.dt_ano = pr.dt_ano AND o.sq_licitacao = pr.sq_licitacao
+                              AND o.sq_itemlicitacao = pr.sq_itemlicitacao), 'Sim', '') AS ds_vencedora
+  FROM Proposta pr
+  JOIN Licitacao l ON l.nu_cnpj = pr.nu_cnpj AND l.dt_ano = pr.dt_ano AND l.sq_licitacao = pr.sq_licitacao
+  JOIN Item_licitacao i ON i.nu_cnpj = pr.nu_cnpj AND i.dt_ano = pr.dt_ano AND i.sq_licitacao = pr.sq_licitacao AND i.sq_itemlicitacao = pr.sq_itemlicitacao
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = pr.nu_cnpj AND f.nu_cnpjcpffornecredor = pr.nu_cnpjcpffornecredor
+  WHERE pr.nu_cnpj = nu_cnpj AND pr.dt_ano = dt_ano AND (IFNULL(nu_licitacao, '') = '' OR l.nu_licitacao = nu_licitacao)
+  ORDER BY l.nu_licitacao, i.nu_ordem, pr.sq_itemlicitacao, pr.vl_unitario;
 END$$
 
 DELIMITER ;

@@ -49,29 +49,9 @@ namespace Contabilis
 
         #region Cadastro de Contratos
 
-        private void btnAtualizacaoLotacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAtualizacaoLotacao());
-        }
-
         #endregion
 
         #region Cadastro de Convênios
-
-        private void btnConvenio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadConvenio());
-        }
-
-        private void btnAjusteConvenio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAjusteConvenio());
-        }
-
-        private void btnRepasseConvenio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRepasseConvenio());
-        }
 
         #endregion
         
@@ -82,26 +62,6 @@ namespace Contabilis
             
         }
 
-        private void btnBackup_Click(object sender, EventArgs e)
-        {
-            if (UsuarioRoot)
-            {
-                formulario.ShowDialog(new frmBackup());
-            }
-            else
-            {
-                MessageBox.Show("Funcionalidade em manuntenção.", "Backup indisponível", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
-
-        private void btnAlterarDigital_Click(object sender, EventArgs e)
-        {
-            frmCadDigital obj = new frmCadDigital();
-            obj.sqGrupoEmpresa = usuario.SqGrupoEmpresa;
-            obj.nuCpf = usuario.NuCpf;
-            obj.ShowDialog();
-        }
         #endregion      
 
         private void buttonItem103_Click(object sender, EventArgs e)
@@ -110,17 +70,7 @@ namespace Contabilis
         }
         #region Ribbon Menu Veículos
 
-        private void btnAnulacaoMovFinanceira_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAnulacaoMovimentacaoFinanceira());
-        }
-
         #endregion
-
-        private void btnRetencao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRetencao());
-        }
 
         public void AtualizaParametrosThread()
         {
@@ -158,30 +108,9 @@ namespace Contabilis
             th.IsBackground = true;
             th.Start();
         }
-        private void btnAtualizaLotacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAtualizacaoLotacao());
-        }
-
-        private void btnRenumerarAcoes_Click(object sender, EventArgs e)
-        {
-            formulario.ShowDialog(new frmRenumerarAcoes());
-
-        }
-
         private void buttonItem7_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadFuncionarioRHCascata());
-        }
-
-        private void btnCadPesquisaMercado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadPesquisa());
-        }
-
-        private void btnLotacaoUsuario_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLotacaoFuncionario());
         }
 
         private void btnPregao_Click(object sender, EventArgs e)
@@ -194,24 +123,9 @@ namespace Contabilis
             formulario.Show(new frmInformePagamento());
         }
 
-        private void buttonItem21_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFeriasCascata());
-        }
-
-        private void btnPesquisaMercado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadPesquisa());
-        }
-
         #region Créditos
 
         #endregion
-
-        private void btnAssinaturaRelatorio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAssinaturaRelatorio());
-        }
 
         private void btnInventarioAlmoxarifado_Click(object sender, EventArgs e)
         {
@@ -226,10 +140,6 @@ namespace Contabilis
             }
         }       
 
-        private void btnProposta_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadProposta());
-        }
         private void brnCadPropostaReformulada_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadPropostaReformulada());
@@ -277,18 +187,6 @@ namespace Contabilis
             formulario.Show(new frmProposta());
         }
 
-        private void btnAnulacaoLiqRP_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora != "005")
-            {
-                formulario.Show(new frmCadAnulacaoLiqRestosAPagar());
-            }
-            else
-            {
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
         private void btnCatalogoProduto_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCatalogoProduto());
@@ -298,18 +196,6 @@ namespace Contabilis
         {
             if (VerificarBaseEmExecucao())
                 formulario.ShowDialog(new frmBloqueioEmpOrdinario());
-        }
-
-        private void btnAnulacaoRP_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora != "005")
-            {
-                formulario.Show(new frmCadAnulacaoMovimentacaoRestosAPagar());
-            }
-            else
-            {
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
         }
 
         private void btnPrestacaoContas_Click(object sender, EventArgs e)
@@ -323,7 +209,6 @@ namespace Contabilis
 
         }
 
-
         #endregion
 
         private void btnPainelControle_Click(object sender, EventArgs e)
@@ -334,11 +219,6 @@ namespace Contabilis
         private void btnRiscoFiscal_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadLDORiscoFiscal());
-        }
-
-        private void btnRelatorioLDO_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioLDO());
         }
 
         #region Saúde Ocupacional

@@ -28,44 +28,6 @@ namespace Contabilis
 
         #region Eventos
 
-        private void btnGrfDespesaCategoria_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                try
-                {
-                    MostraEspera espera = new MostraEspera();
-                    espera.Executar(true);
-
-                    Hashtable conditions = new Hashtable();
-                    conditions["nu_cnpj"] = nu_cnpj;
-                    conditions["dt_ano"] = anoCompetencia;
-
-                    DataTable dt = _ixvivex.ContabilisBusinessRules.Graficos.getDespesaPorCategoria(conditions);
-                    
-                    if (dt.Rows.Count > 0)
-                    {
-                        System.Text.StringBuilder strXML = new System.Text.StringBuilder();
-                        strXML.Append("<chart palette='2' caption='Despesa de " + anoCompetencia + " Categoria Econômica' xAxisName='" + anoCompetencia + "' yAxisName='Valores' formatNumberScale='0' thousandSeparator='.' decimalPrecision='2' decimalSeparator=',' useRoundEdges='1'>");
-
-                        for (int i = 0; i < dt.Rows.Count; i++)
-                        {
-                            string vl_pago = dt.Rows[i]["vl_pago"].ToString().Replace(",", ".");
-                            strXML.Append("<set label='" + dt.Rows[i]["nm_itemDespesa"].ToString() + "' value='" + vl_pago + "'  /> ");
-                        }
-                        strXML.Append("</chart>");
-
-                        formulario.Show(new frmGrafico("Bar2D.swf", strXML.ToString()), "getDespesaPorCategoria");
-                    }
-                    espera.Executar(false);
-                }
-                catch (Exception ex)
-                {
-                    Funcoes.TratarExcecao(ex);
-                }
-            }
-        }
-
         #region Botões Almoxarifado
 
         private void btnIndices_Click(object sender, EventArgs e)
@@ -83,15 +45,9 @@ namespace Contabilis
 
 
 
-
         #endregion Botões Patrimônio
 
         #region Botões RH
-
-        private void btnDirf_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadDirf());
-        }
 
         private void btnEventoManual_Click(object sender, EventArgs e)
         {
@@ -152,24 +108,6 @@ namespace Contabilis
                 MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void btnPpaAtualizacaoReceita_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
-                formulario.Show(new frmPPAAtualizacaoReceita());
-            else
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
-        private void btnItemRelatorioProtocolo_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioProtocolo());
-        }
-
-        private void btnCadCancelamentoLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadCancelamentoLicitacao());
-        }
-
         private void btnCalculadora_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("calc.exe");
@@ -178,20 +116,6 @@ namespace Contabilis
         private void btnBlocoNotas_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("notepad.exe");
-        }
-
-        private void btnConfigRelDinamico_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioConfiguracao());
-        }
-
-        private void btnAberturaExercicio_Click(object sender, EventArgs e)
-        {
-            if (formulario.ShowDialog(new frmAberturaExercicio()) == DialogResult.OK)
-            {
-                SetParametrosPrincipal();
-                AtualizarParametrosTela();
-            }
         }
 
         private void btnRenumeracao_Click(object sender, EventArgs e)
@@ -209,14 +133,6 @@ namespace Contabilis
             formulario.Show(new _ixvivex.Dominus.frmLog(usuario, moduloSistema));
         }
 
-
-        private void btnImportarOrcUGSuperior_Click(object sender, EventArgs e)
-        {
-            if (!String.IsNullOrEmpty(nu_cnpjSuperior))
-                formulario.Show(new frmImportarOrcSuperior());
-            else
-                MessageBox.Show("Essa entidade não tem UG Superior.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
 
         private void btnImportarRPExercicioAnterior_Click(object sender, EventArgs e)
         {

@@ -42,10 +42,6 @@ namespace Contabilis
             formulario.Show(new frmCadAquisicao());
         }
 
-        private void btnRendimentosConvenio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmConvenioRendimentos());
-        }
         
 
         private void btnSuporteRemoto_Click(object sender, EventArgs e)
@@ -53,20 +49,6 @@ namespace Contabilis
             TeamViewer.Show();
         }
         
-        private void btnItemAtaLicitacao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadItemAtaLicitacao());
-        }
-
-        private void btnAreaCliente_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAreaCliente());
-        }
-
-        private void btnRelacaoRelatorio_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadRelacaoRelatorio());
-        }
 
         private void btnOrdemBancaria_Click(object sender, EventArgs e)
         {
@@ -84,31 +66,9 @@ namespace Contabilis
             }
         }
 
-        private void btnAlertaEstoqueAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmAlertaPorEmail());
-        }
-
-        private void btnAberturaPPA_Click(object sender, EventArgs e)
-        {
-            if (tp_UnidGestora == "001" || tp_UnidGestora == "015")
-            {
-                formulario.ShowDialog(new frmPPAImportacao());
-            }
-            else
-            {
-                MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
         private void btnRemanejamentoCronograma_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadRemanejamentoCronograma());
-        }
-
-        private void btnRelGraficoProcesso_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmRelatorioProtocolo());
         }
 
         private void btnMigracaoDados_Click(object sender, EventArgs e)
@@ -133,11 +93,6 @@ namespace Contabilis
             {
                 MessageBox.Show("Acesso Negado", "Migração", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
-        }
-
-        private void btnLiberarSetor_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmLiberarSetor());
         }
 
 
