@@ -310,6 +310,24 @@ namespace Contabilis {
             formulario.ShowDialog(new frmCadTipoProcesso());
         }
 
+        private void btnParametrosAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            if (formulario.ShowDialog(new frmParametrosAlmoxarifado()) == DialogResult.OK)
+            {
+                SetParametrosPrincipal();
+                AtualizarParametrosTela();
+            }
+        }
+
+        private void btnParametrosPatrimonio_Click(object sender, EventArgs e)
+        {
+            if (formulario.ShowDialog(new frmParametrosPatrimonio()) == DialogResult.OK)
+            {
+                SetParametrosPrincipal();
+                AtualizarParametrosTela();
+            }
+        }
+
         private void btnItemRelatorioProtocolo_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioProtocolo());

@@ -116,23 +116,7 @@ namespace Contabilis
         }
        
         #region Parâmetros
-        private void btnParametrosPatrimonio_Click(object sender, EventArgs e)
-        {
-            if (formulario.ShowDialog(new frmParametrosPatrimonio()) == DialogResult.OK)
-            {
-                SetParametrosPrincipal();
-                AtualizarParametrosTela();
-            }
-        }
 
-        private void btnParametrosAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            if (formulario.ShowDialog(new frmParametrosAlmoxarifado()) == DialogResult.OK)
-            {
-                SetParametrosPrincipal();
-                AtualizarParametrosTela();
-            }
-        }
 
         #endregion Parâmetros
 
