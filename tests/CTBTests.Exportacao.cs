@@ -234,6 +234,8 @@ namespace Contabilis.Tests
         private static Empenho EmpenhoLiquidadoEPago(string credor, double valor, double retencao)
         {
             Executar("DELETE FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cnpjcpffornecredor = '" + credor + "'");
+            // os itens que empenhos já excluídos (de outros testes) deixaram seguiriam o novo empenho do mesmo número
+            Executar("DELETE i FROM Item_empenho i WHERE i.nu_cnpj = '" + CNPJ + "' AND i.dt_ano = '" + ANO + "' AND NOT EXISTS (SELECT 1 FROM Empenho e WHERE e.nu_cnpj = i.nu_cnpj AND e.dt_ano = i.dt_ano AND e.sq_empenho = i.sq_empenho)");
             DataTable itens = new DataTable();
             foreach (string c in new[] { "sg_Unidade", "nm_produto", "ds_produto", "sq_produto", "qt_ItemEmpenho", "vl_ItemEmpenho", "vl_total", "nm_itemEmpenho" })
                 itens.Columns.Add(c);
