@@ -16,13 +16,35 @@ namespace Contabilis.Tests
     {
         #region DIRF da contabilidade
 
+        /// <summary>
+        /// Tira do exercício os empenhos dados com os seus itens, liquidações e pagamentos (as exportações e as telas
+        /// de outros testes contam o que há no mês, e um item que sobrasse iria para o próximo empenho de mesmo número).
+        /// </summary>
+        private static void DesfazerEmpenhos(params int[] empenhos)
+        {
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'", lista = string.Join(", ", empenhos);
+            string liquidacoes = "SELECT l.sq_liquidacao FROM Liquidacao_empenho l WHERE l." + ug + " AND l.sq_empenho IN (" + lista + ")";
+            string notas = "SELECT n.sq_notapag FROM Nota_pagamento n WHERE n." + ug + " AND n.sq_empenho IN (" + lista + ")";
+            Executar("DELETE FROM Item_pagamento_liquidacao WHERE " + ug + " AND sq_notapag IN (" + notas + "); " +
+                     "DELETE FROM Pagamento_liquidacao WHERE " + ug + " AND sq_notapag IN (" + notas + "); " +
+                     "DELETE FROM Retencao_pagamento WHERE " + ug + " AND sq_notapag IN (" + notas + "); " +
+                     "DELETE FROM Nota_fiscal WHERE " + ug + " AND sq_liquidacao IN (" + liquidacoes + "); " +
+                     "DELETE FROM Nota_pagamento WHERE " + ug + " AND sq_empenho IN (" + lista + "); " +
+                     "DELETE FROM Liquidacao_empenho WHERE " + ug + " AND sq_empenho IN (" + lista + "); " +
+                     "DELETE FROM Item_empenho WHERE " + ug + " AND sq_empenho IN (" + lista + "); " +
+                     "DELETE FROM Empenho WHERE " + ug + " AND sq_empenho IN (" + lista + ")");
+        }
+
         [Fact]
         public void ExportacaoDirf_CredoresComImpostoDeRendaRetidoNoAno()
         {
             MesAberto(3);
             OrcamentoExportado();
             Contas("218810101|Consignações a Pagar|91002", "218810299|IRRF a Recolher|91003");
-            Executar("DELETE FROM Nota_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cnpjcpffornecredor IN ('52998224725', '12345678000190')");
+            // os pagamentos a esses credores que outros testes deixaram no exercício saem com os seus empenhos
+            DesfazerEmpenhos(Consulta("SELECT n.sq_empenho FROM Nota_pagamento n WHERE n.nu_cnpj = '" + CNPJ + "' AND n.dt_ano = '" + ANO +
+                                      "' AND n.sq_empenho IS NOT NULL AND n.nu_cnpjcpffornecredor IN ('52998224725', '12345678000190') UNION SELECT 0")
+                             .Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])).ToArray());
             Executar("REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '52998224725', 'Carlos Eduardo Lima'), " +
                      "('" + CNPJ + "', '12345678000190', 'Papelaria Central Ltda')");
             int pessoaFisica = EmpenhoLiquidadoEPago("52998224725", 2000, 150).SqEmpenho;
@@ -47,9 +69,7 @@ namespace Contabilis.Tests
             }
 
             // os empenhos de março saem do exercício (as exportações do mês de outros testes contam os seus)
-            Executar("DELETE FROM Nota_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho IN (" + pessoaFisica + ", " + pessoaJuridica + "); " +
-                     "DELETE FROM Liquidacao_empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho IN (" + pessoaFisica + ", " + pessoaJuridica + "); " +
-                     "DELETE FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho IN (" + pessoaFisica + ", " + pessoaJuridica + ")");
+            DesfazerEmpenhos(pessoaFisica, pessoaJuridica);
             string[] linhas = Arquivo(pasta, "DIRF-" + ANO + ".txt");
             Assert.Equal("Dirf|" + (int.Parse(ANO) + 1) + "|" + ANO + "|N||T17BS45|", linhas[0]);
             Assert.StartsWith("DECPJ|" + CNPJ + "|", linhas[2]);
@@ -104,7 +124,11 @@ namespace Contabilis.Tests
                 Assert.Contains("Empenho " + numero + " - Papelaria Central Ltda   0,00   1.800,00", ficha);
                 Assert.Contains("20/03/" + ANO + "   " + numero + "   Papelaria Central Ltda   1.800,00   1.800,00   28/03/" + ANO + "   0,00", imprimir("relFilaPagamento.frx"));
             }
-            finally { Fechar(tela); }
+            finally
+            {
+                Fechar(tela);
+                DesfazerEmpenhos(empenho.SqEmpenho);
+            }
         }
 
         #endregion
