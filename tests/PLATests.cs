@@ -314,7 +314,7 @@ namespace Contabilis.Tests
         private static void PrepararPpa()
         {
             string c = "'" + CNPJ + "'";
-            Executar("INSERT IGNORE INTO Ppa (nu_cnpj, dt_anoppa, nm_ppa, dt_anofim, nu_percano1, nu_percano2, nu_percano3) VALUES (" + c + ", '" + ANO + "', 'PPA " + ANO + "-" + (int.Parse(ANO) + 3) + "', '" + (int.Parse(ANO) + 3) + "', 5, 5, 5);" +
+            Executar("REPLACE INTO Ppa (nu_cnpj, dt_anoppa, nm_ppa, dt_anofim, nu_percano1, nu_percano2, nu_percano3) VALUES (" + c + ", '" + ANO + "', 'PPA " + ANO + "-" + (int.Parse(ANO) + 3) + "', '" + (int.Parse(ANO) + 3) + "', 5, 5, 5);" +
                      "INSERT IGNORE INTO Macro_acao (nu_cnpj, cd_macroacao, nm_macroacao) VALUES (" + c + ", 71, 'Modernização Administrativa');" +
                      "INSERT IGNORE INTO Area_tematica (nu_cnpj, cd_areatematica, nm_areatematica) VALUES (" + c + ", 72, 'Gestão Pública');" +
                      "INSERT IGNORE INTO Eixo_estruturante (nu_cnpj, cd_eixoestruturante, nm_eixoestruturante) VALUES (" + c + ", 73, 'Governança');" +

@@ -181,6 +181,22 @@ namespace DevComponents.DotNetBar
                 return;
             var menu = new ContextMenuStrip();
             PreencherMenu(menu.Items, SubItems);
+            // o menu do Mono não rola: o que não cabe na tela desce para um "Mais" no fim (e o dele para outro)
+            int cabem = Math.Max(3, (Screen.FromControl(origem).WorkingArea.Bottom - origem.PointToScreen(onde).Y) / 22 - 1);
+            ToolStripItemCollection lista = menu.Items;
+            while (lista.Count > cabem)
+            {
+                var mais = new ToolStripMenuItem("Mais");
+                while (lista.Count > cabem - 1)
+                {
+                    ToolStripItem item = lista[cabem - 1];
+                    lista.RemoveAt(cabem - 1);
+                    mais.DropDownItems.Add(item);
+                }
+                lista.Add(mais);
+                lista = mais.DropDownItems;
+                cabem = Screen.FromControl(origem).WorkingArea.Height / 22 - 2;
+            }
             menu.Closed += (s, e) => menu.BeginInvoke(new Action(menu.Dispose));
             menu.Show(origem, onde);
         }
