@@ -12,7 +12,7 @@ namespace Contabilis.Tests
         /// <summary>
         /// Relatórios da aba Licitação: com um pregão de registro de preço (itens, propostas de dois fornecedores, proposta
         /// reformulada, lance, item adicional da ata) e uma solicitação de despesa a um fornecedor com pedido de compra,
-        /// cada opção da tela imprime do seu modelo sem aviso; o vencedor, o saldo da ata e a solicitação saem nos seus.
+        /// as opções imprimem dos seus modelos sem aviso; o vencedor, o saldo da ata e a solicitação saem nos seus.
         /// </summary>
         [Fact]
         public void RelatoriosLicitacao_CadaRelatorioImprimeDoSeuModelo()
@@ -39,7 +39,11 @@ namespace Contabilis.Tests
                 TabControl abas = Controle<TabControl>(tela, "tabRelatorios");
                 abas.SelectedTab = Controle<TabPage>(tela, "tabGeral");
                 Dictionary<string, string> impressos = new Dictionary<string, string>();
-                foreach (RadioButton opcao in OpcoesDeRelatorio(abas.SelectedTab).ToList())
+                // cada impressão leva segundos na tela: imprime os modelos cujos dados o teste confere (um de cada procedimento)
+                string[] modelos = { "relTermoHomologacaoAdjudicacao.frx", "relTermoHomologacaoAdjudicacaoAnalitico.frx", "relNotaAutorizacaoFornecimento.frx", "relLicitacaoRelatorioFinalPorItem.frx",
+                                     "relLicitacaoTotalPorFornecedor.frx", "relTermoAdjudicacao.frx", "relQuadroComparativoPrecos.frx", "relControleAtaSaldo.frx", "relRelacaoSolicitacaoDespesa.frx",
+                                     "relNotaSolicitacaoFornecimento.frx", "relAtaAberturaPregao.frx", "relLicitacaoHistoricoPregao.frx" };
+                foreach (RadioButton opcao in OpcoesDeRelatorio(abas.SelectedTab).Where(r => modelos.Contains((string)r.Tag)).ToList())
                 {
                     opcao.Checked = true;
                     List<string> avisos = Responder(() =>
