@@ -164,4 +164,54 @@ BEGIN
    ORDER BY x.nm_produto;
 END$$
 
+-- relRelacaoCreditoAdicionalAnalitico e relRelacaoCreditoAdicionalAnaliticoFonte (Relatórios Dinâmicos): os créditos
+-- adicionais publicados até o mês, com cada dotação alterada (ação, elemento, fonte, tipo e valor da alteração).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelCreditoAdicionalAnalitico$$
+CREATE PROCEDURE pd_Contabilidade_RelCreditoAdicionalAnalitico(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT c.nu_credito, DATE_FORMAT(c.dt_pubcredito, '%d/%m/%Y') AS dt_pubcredito, c.tp_fundamento, c.tp_creditofundamento,
+         CONCAT(IFNULL(c.nu_leiautorizativa, ''), IF(c.dt_anolei IS NULL, '', CONCAT('/', c.dt_anolei))) AS ds_lei,
+         i.cd_acao, i.cd_itemdespesa, i.cd_fonterecurso, i.tp_alteracao, i.vl_alteracao
+    FROM Credito_adicional c
+    JOIN Item_credito_adicional i ON i.nu_cnpj = c.nu_cnpj AND i.dt_ano = c.dt_ano AND i.tp_fundamento = c.tp_fundamento AND i.sq_credito = c.sq_credito
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+     AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(c.dt_anomes, DATE_FORMAT(c.dt_pubcredito, '%Y%m')) <= dt_anoMes)
+   ORDER BY c.nu_credito, i.cd_fonterecurso, i.cd_acao, i.cd_itemdespesa;
+END$$
+
+-- relEmpenhosPagos (e o por subelemento, que os Relatórios Dinâmicos imprimem nele): as notas de pagamento do mês, com o
+-- empenho, o credor, o elemento e o valor pago menos o anulado.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelEmpenhosPagos$$
+CREATE PROCEDURE pd_Contabilidade_RelEmpenhosPagos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT np.sq_notapag, DATE_FORMAT(np.dt_pagamento, '%d/%m/%Y') AS dt_pagamento, e.nu_empenho, DATE_FORMAT(e.dt_emissao, '%d/%m/%Y') AS dt_emissao,
+         IFNULL(np.nu_cnpjcpffornecredor, e.nu_cnpjcpffornecredor) AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_ForneCredor,
+         e.cd_itemdespesa, e.cd_itemdespesaexecucao, e.cd_fonterecurso,
+         ix_pagamentoNota(np.nu_cnpj, np.dt_ano, np.sq_notapag) - ix_pagamentoAnulado(np.nu_cnpj, np.dt_ano, np.sq_notapag, NULL) AS vl_pago
+    FROM Nota_pagamento np
+    JOIN Empenho e ON e.nu_cnpj = np.nu_cnpj AND e.dt_ano = np.dt_ano AND e.sq_empenho = np.sq_empenho
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = IFNULL(np.nu_cnpjcpffornecredor, e.nu_cnpjcpffornecredor)
+   WHERE np.nu_cnpj = nu_cnpj AND np.dt_ano = dt_ano
+     AND (IFNULL(dt_anoMes, '') = '' OR IFNULL(np.dt_anomes, DATE_FORMAT(np.dt_pagamento, '%Y%m')) = dt_anoMes)
+   ORDER BY np.dt_pagamento, e.nu_empenho, np.sq_notapag;
+END$$
+
+-- relDemonstrativoDespFuncaoSubFuncao (e o sintético, que os Relatórios Dinâmicos imprimem nele): a despesa por função
+-- e subfunção das ações: a dotação inicial e o empenhado e liquidado dos empenhos emitidos até o mês.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_RelDespesaFuncaoSubFuncao$$
+CREATE PROCEDURE pd_Contabilidade_RelDespesaFuncaoSubFuncao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  DECLARE v_fim DATETIME DEFAULT IFNULL(LAST_DAY(STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d')), STR_TO_DATE(CONCAT(dt_ano, '1231'), '%Y%m%d')) + INTERVAL 1 DAY - INTERVAL 1 SECOND;
+  SELECT a.cd_funcao, MAX(fu.nm_funcao) AS nm_funcao, a.cd_subfuncao, MAX(sf.nm_subfuncao) AS nm_subfuncao,
+         IFNULL(SUM((SELECT SUM(d.vl_saldoinicial) FROM Dotacao d WHERE d.nu_cnpj = a.nu_cnpj AND d.dt_ano = a.dt_ano AND d.cd_acao = a.cd_acao)), 0) AS vl_dotacao,
+         IFNULL(SUM((SELECT SUM(e.vl_empenho) FROM Empenho e WHERE e.nu_cnpj = a.nu_cnpj AND e.dt_ano = a.dt_ano AND e.cd_acao = a.cd_acao AND e.dt_emissao <= v_fim)), 0) AS vl_empenhado,
+         IFNULL(SUM((SELECT SUM(e.vl_liquidado) FROM Empenho e WHERE e.nu_cnpj = a.nu_cnpj AND e.dt_ano = a.dt_ano AND e.cd_acao = a.cd_acao AND e.dt_emissao <= v_fim)), 0) AS vl_liquidado
+    FROM Acao a
+    LEFT JOIN Funcao fu ON fu.cd_funcao = a.cd_funcao
+    LEFT JOIN Subfuncao sf ON sf.cd_subfuncao = a.cd_subfuncao
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+   GROUP BY a.cd_funcao, a.cd_subfuncao
+   ORDER BY a.cd_funcao, a.cd_subfuncao;
+END$$
+
 DELIMITER ;

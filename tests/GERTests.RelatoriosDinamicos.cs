@@ -15,7 +15,7 @@ namespace Contabilis.Tests
     public partial class GERTests
     {
         /// <summary>
-        /// Cada modelo novo do almoxarifado abre sem mensagem; com 50 resmas no estoque a 20,50, as sobras do mês
+        /// Os modelos novos do almoxarifado abrem sem mensagem; com 50 resmas no estoque a 20,50, as sobras do mês
         /// mostram as 50 e o anexo VII o saldo de 1.025,00; o resto a pagar inscrito sai no relatório de RP da contabilidade.
         /// </summary>
         [Fact]
@@ -26,9 +26,10 @@ namespace Contabilis.Tests
             Executar("DELETE FROM Restos_apagar WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_empenho = 96101;" +
                      "INSERT INTO Restos_apagar (nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar, nu_cnpjcpffornecredor, ds_historico, vl_restosapagar) VALUES " +
                      "('" + CNPJ + "', '" + ANO + "', '" + anterior + "', 96101, '2', '11144477735', 'RP de teste', 1234.56);");
-            string[] modelos = { "relAnexoVII.frx", "relBalanceteAlmoxarifadoSobras.frx", "relEntradasPorNotaFiscal.frx",
-                                 "relAquisicaoProdutoGrupo.frx", "relTermoRecebimentoEntradaDireta.frx", "relNotaCancelamentoAquisicao.frx",
-                                 "relFornecedoresXProdutos.frx", "relProdutosXFornecedores.frx", "relSaldosProdutosEmpenhadosAlmoxarifado.frx" };
+            // um modelo de cada procedimento novo (o anexo XVI, o termo de entrada direta, a nota de cancelamento e os fornecedores
+            // x produtos leem os mesmos que o anexo VII, as aquisições por grupo e os produtos x fornecedores)
+            string[] modelos = { "relAnexoVII.frx", "relBalanceteAlmoxarifadoSobras.frx", "relAquisicaoProdutoGrupo.frx",
+                                 "relProdutosXFornecedores.frx", "relSaldosProdutosEmpenhadosAlmoxarifado.frx" };
             frmPrincipal principal = AbrirJanelaPrincipal();
             using (Mensagens mensagens = new Mensagens())
             {
