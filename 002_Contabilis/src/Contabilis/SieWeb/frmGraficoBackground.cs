@@ -30,6 +30,8 @@ namespace Contabilis
         {
             //o fundo fica sempre atrás das janelas abertas
             this.SendToBack();
+            //nem se maximiza com elas: maximizado e sem borda, o Mono o repinta sem parar
+            if (this.WindowState != FormWindowState.Normal) this.WindowState = FormWindowState.Normal;
         }
     }
 }
