@@ -387,5 +387,13 @@ namespace Contabilis {
 		private void btnFuncionario_Click(object sender, EventArgs e) {
 			formulario.Show(new frmCadFuncionarioGlobal());
 		}
+
+		private void btnGrupo_Click(object sender, EventArgs e) {
+			if (nm_Perfil == "Root") {
+				formulario.Show(new frmCadGrupo());
+			} else {
+				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+		}
 	}
 }

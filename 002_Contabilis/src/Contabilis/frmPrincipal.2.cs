@@ -41,14 +41,6 @@ namespace Contabilis {
 			formulario.Show(new frmImportarRestosApagar());
 		}
 
-		private void btnGrupo_Click(object sender, EventArgs e) {
-			if (nm_Perfil == "Root") {
-				formulario.Show(new frmCadGrupo());
-			} else {
-				MessageBox.Show("O usuário não tem permissão para acessar esta opção!", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-			}
-		}
-
 
 
 		private void btnConsolidacao_Click(object sender, EventArgs e) {

@@ -9,7 +9,7 @@ using _ixvivex.Tauro;
 
 namespace _ixvivex.ContabilisBusinessRules
 {
-    public class Grupo
+    public partial class Grupo
     {
         clsAcessoDados acessoDados = null;
 

@@ -1,0 +1,96 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// Cadastros do almoxarifado abertos pelos botões da faixa: grupo de material (frmCadGrupo), catálogo de produtos
+    /// da unidade (frmCatalogoProduto) e a importação dos saldos do exercício anterior (frmImportarSaldosAlmoxarifado).
+    /// </summary>
+    public partial class GERTests
+    {
+        /// <summary>
+        /// Chama o tratador do botão da faixa (como o clique do usuário) e devolve a tela que ele abriu.
+        /// </summary>
+        private static T AbrirPelaFaixa<T>(frmPrincipal principal, string tratador) where T : Form
+        {
+            typeof(_ixvivex.Tauro.Components.DataList).GetField("telaPrincipal", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, typeof(frmPrincipal));
+            typeof(frmPrincipal).GetMethod(tratador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(principal, new object[] { null, EventArgs.Empty });
+            Processar(200);
+            return Application.OpenForms.OfType<T>().LastOrDefault();
+        }
+
+        /// <summary>
+        /// O grupo 9901 incluído pelo Root, achado na consulta, renomeado, impresso e excluído; fora do perfil Root o
+        /// botão nega o acesso e não abre a tela; um código repetido não é gravado.
+        /// </summary>
+        [Fact]
+        public void GrupoMaterial_IncluidoAlteradoImpressoEExcluido()
+        {
+            Executar("DELETE FROM Grupo WHERE cd_grupo = '9901'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            FieldInfo perfil = typeof(frmPrincipal).GetField("nm_Perfil", BindingFlags.Static | BindingFlags.Public);
+            object perfilAnterior = perfil.GetValue(null);
+            using (Mensagens mensagens = new Mensagens())
+            {
+                try
+                {
+                    perfil.SetValue(null, "Operador");
+                    Assert.Null(AbrirPelaFaixa<frmCadGrupo>(principal, "btnGrupo_Click"));
+                    Assert.Contains(mensagens.Lidas, m => m.StartsWith("Acesso Negado"));
+
+                    perfil.SetValue(null, "Root");
+                    frmCadGrupo tela = AbrirPelaFaixa<frmCadGrupo>(principal, "btnGrupo_Click");
+                    Assert.NotNull(tela);
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskCodigo", "9901");
+                    Texto(tela, "txtNome", "Material de teste");
+                    Clicar(tela, "btnGravar");
+                    Assert.True("Material de teste" == (Valor("SELECT nm_grupo FROM Grupo WHERE cd_grupo = '9901'") as string), string.Join(" | ", mensagens.Lidas));
+
+                    // o mesmo código outra vez: recusado
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskCodigo", "9901");
+                    Texto(tela, "txtNome", "Repetido");
+                    Clicar(tela, "btnGravar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("Já existe um grupo com este código"));
+                    Clicar(tela, "btnCancelar");
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Material de teste");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.False(Controle<MaskedTextBox>(tela, "mskCodigo").Enabled);
+                    Texto(tela, "txtNome", "Material de teste renomeado");
+                    Clicar(tela, "btnGravar");
+                    Assert.Equal("Material de teste renomeado", Valor("SELECT nm_grupo FROM Grupo WHERE cd_grupo = '9901'"));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "9901");
+                    Clicar(tela, "btnBuscar");
+                    Clicar(tela, "btnRetornar");
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Listagem dos Grupos de Material", relatorio);
+                    Assert.Contains("Material de teste renomeado", relatorio);
+                    Clicar(tela, "btnExcluir");
+                    Assert.Equal(0, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Grupo WHERE cd_grupo = '9901'")));
+                }
+                finally
+                {
+                    perfil.SetValue(null, perfilAnterior);
+                    typeof(_ixvivex.Tauro.Components.DataList).GetField("telaPrincipal", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+                    Executar("DELETE FROM Grupo WHERE cd_grupo = '9901'");
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+    }
+}
