@@ -21,4 +21,61 @@ BEGIN
   DELETE g FROM Grupo g WHERE g.cd_grupo = cd_grupo;
 END$$
 
+-- ===================================================================================== Catálogo de produtos (CatalogoProduto)
+DROP PROCEDURE IF EXISTS pi_Catalogo_produto$$
+CREATE PROCEDURE pi_Catalogo_produto(IN nu_cnpj VARCHAR(20), IN sq_produto INT, IN dt_desativacao DATETIME)
+BEGIN
+  INSERT INTO Catalogo_produto (nu_cnpj, sq_produto, dt_desativacao) VALUES (nu_cnpj, sq_produto, dt_desativacao);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Catalogo_produto$$
+CREATE PROCEDURE pa_Catalogo_produto(IN nu_cnpj VARCHAR(20), IN sq_produto INT, IN dt_desativacao DATETIME)
+BEGIN
+  UPDATE Catalogo_produto c SET c.dt_desativacao = dt_desativacao WHERE c.nu_cnpj = nu_cnpj AND c.sq_produto = sq_produto;
+END$$
+
+-- Sem produto (Inserir com keysExclusao da unidade): o catálogo inteiro da unidade sai.
+DROP PROCEDURE IF EXISTS pe_Catalogo_produto$$
+CREATE PROCEDURE pe_Catalogo_produto(IN nu_cnpj VARCHAR(20), IN sq_produto VARCHAR(20))
+BEGIN
+  DELETE c FROM Catalogo_produto c WHERE c.nu_cnpj = nu_cnpj AND (sq_produto IS NULL OR sq_produto = '' OR c.sq_produto = sq_produto);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Catalogo_produto$$
+CREATE PROCEDURE pc_Catalogo_produto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN sq_produto VARCHAR(255), IN dt_desativacao VARCHAR(255))
+BEGIN
+  SELECT c.nu_cnpj, c.sq_produto, c.dt_desativacao, p.nm_produto
+  FROM Catalogo_produto c
+  LEFT JOIN Produto p ON p.nu_cnpj = c.nu_cnpj AND p.sq_produto = c.sq_produto
+  WHERE (nu_cnpj IS NULL OR c.nu_cnpj = nu_cnpj)
+    AND (sq_produto IS NULL OR c.sq_produto = sq_produto)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', c.sq_produto, p.nm_produto) LIKE CONCAT('%', busca, '%'))
+  ORDER BY p.nm_produto;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Catalogo_produto_Existe$$
+CREATE FUNCTION pc_Catalogo_produto_Existe(nu_cnpj VARCHAR(255), sq_produto VARCHAR(255), dt_desativacao VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS(SELECT 1 FROM Catalogo_produto c WHERE c.nu_cnpj = nu_cnpj AND c.sq_produto = sq_produto);
+END$$
+
+-- Os produtos ativos da unidade com o grupo e a unidade de medida; fl_catalogo diz se está no catálogo (ativo nele).
+-- fl_catalogo informado = 1: só os do catálogo (a impressão da tela).
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsCatalogo$$
+CREATE PROCEDURE pd_Almoxarifado_ConsCatalogo(IN nu_cnpj VARCHAR(20), IN fl_catalogo VARCHAR(5))
+BEGIN
+  SELECT x.* FROM (
+    SELECT p.sq_produto, p.nm_produto, p.cd_grupo, g.nm_grupo, IFNULL(un.sg_unidade, p.sg_unidade) AS sg_unidade,
+           CAST(EXISTS(SELECT 1 FROM Catalogo_produto c WHERE c.nu_cnpj = p.nu_cnpj AND c.sq_produto = p.sq_produto
+                         AND (c.dt_desativacao IS NULL OR c.dt_desativacao > NOW())) AS SIGNED) AS fl_catalogo
+    FROM Produto p
+    LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo
+    LEFT JOIN Unidade_medida un ON un.sq_unidade = p.sq_unidade
+    WHERE p.nu_cnpj = nu_cnpj AND (p.dt_desativacao IS NULL OR p.dt_desativacao > NOW())
+  ) x
+  WHERE (fl_catalogo IS NULL OR fl_catalogo = '' OR x.fl_catalogo = fl_catalogo)
+  ORDER BY x.nm_produto;
+END$$
+
 DELIMITER ;

@@ -92,5 +92,54 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// O catálogo da unidade: a resma marcada na busca e gravada sem tirar a caneta, que a busca escondia; a caneta
+        /// desmarcada sai; a impressão lista o catálogo.
+        /// </summary>
+        [Fact]
+        public void CatalogoProduto_MarcadoGravadoEImpresso()
+        {
+            AlmoxarifadoBasico();
+            Executar(@"REPLACE INTO Produto (nu_cnpj, sq_produto, nm_produto, cd_grupo, sq_unidade) VALUES ('" + CNPJ + @"', 9591, 'Caneta azul (teste)', '3016', 901);
+                       DELETE FROM Catalogo_produto WHERE nu_cnpj = '" + CNPJ + @"';
+                       INSERT INTO Catalogo_produto (nu_cnpj, sq_produto) VALUES ('" + CNPJ + "', 9591);");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                try
+                {
+                    frmCatalogoProduto tela = AbrirPelaFaixa<frmCatalogoProduto>(principal, "btnCatalogoProduto_Click");
+                    DataGridView grade = Controle<DataGridView>(tela, "gridProdutos");
+                    Texto(tela, "txtBuscar", "Resma de papel (teste)");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, grade.Rows.Count);
+                    Assert.False((bool)grade.Rows[0].Cells["col_fl_catalogo"].Value);
+                    Clicar(tela, "btnMarcarTodos");
+                    Clicar(tela, "btnGravar");
+                    Assert.True(Consulta("SELECT sq_produto FROM Catalogo_produto WHERE nu_cnpj = '" + CNPJ + "' ORDER BY sq_produto").Rows.Cast<DataRow>()
+                        .Select(r => Convert.ToInt32(r[0])).SequenceEqual(new[] { 9501, 9591 }), string.Join(" | ", mensagens.Lidas));
+
+                    Texto(tela, "txtBuscar", "Caneta azul (teste)");
+                    Clicar(tela, "btnBuscar");
+                    Assert.True((bool)grade.Rows[0].Cells["col_fl_catalogo"].Value);
+                    Clicar(tela, "btnDesmarcarTodos");
+                    Clicar(tela, "btnGravar");
+                    Assert.Equal(9501, Convert.ToInt32(Valor("SELECT GROUP_CONCAT(sq_produto) FROM Catalogo_produto WHERE nu_cnpj = '" + CNPJ + "'")));
+
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Catálogo de Produtos", relatorio);
+                    Assert.Contains("Resma de papel (teste)", relatorio);
+                    Assert.DoesNotContain("Caneta azul (teste)", relatorio);
+                }
+                finally
+                {
+                    Executar("DELETE FROM Catalogo_produto WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_produto = 9591;");
+                    typeof(_ixvivex.Tauro.Components.DataList).GetField("telaPrincipal", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
     }
 }

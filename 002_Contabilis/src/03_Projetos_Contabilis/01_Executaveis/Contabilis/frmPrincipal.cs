@@ -187,10 +187,6 @@ namespace Contabilis
             formulario.Show(new frmProposta());
         }
 
-        private void btnCatalogoProduto_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCatalogoProduto());
-        }  
 
         private void btnBloqueioEmpOrdinario_Click(object sender, EventArgs e)
         {
