@@ -78,4 +78,42 @@ BEGIN
   ORDER BY x.nm_produto;
 END$$
 
+-- ===================================================================================== Saldos do exercício anterior (Inventario.ImportarSaldosAlmoxarifado)
+-- Cada produto e lote com saldo no fim do exercício anterior (o último dia movimentado) entra como item do inventário
+-- do exercício, pelo custo médio, com a validade do inventário anterior; o item já inventariado no exercício fica
+-- como está. sq_almoxarifado vazio: todos os almoxarifados da unidade.
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_ImportarSaldosExercicioAnterior$$
+CREATE PROCEDURE pd_Almoxarifado_ImportarSaldosExercicioAnterior(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_almoxarifado VARCHAR(20))
+BEGIN
+  DECLARE v_fim INT DEFAULT 0;
+  DECLARE v_almox INT;
+  DECLARE v_lote VARCHAR(60);
+  DECLARE v_produto INT;
+  DECLARE v_qt DECIMAL(18,4);
+  DECLARE v_medio DECIMAL(18,6);
+  DECLARE v_validade DATETIME;
+  DECLARE saldos CURSOR FOR
+    SELECT m.sq_almoxarifado, m.nu_lote, m.sq_produto, m.qt_estoque, m.vl_medio,
+           (SELECT MAX(i.dt_validade) FROM Item_inventario i WHERE i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano
+              AND i.sq_almoxarifado = m.sq_almoxarifado AND i.nu_lote = m.nu_lote AND i.sq_produto = m.sq_produto)
+    FROM Movimentacao_produto m
+    WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = CAST(CAST(dt_ano AS SIGNED) - 1 AS CHAR)
+      AND (sq_almoxarifado IS NULL OR sq_almoxarifado = '' OR m.sq_almoxarifado = sq_almoxarifado)
+      AND m.dt_movimentacao = (SELECT MAX(u.dt_movimentacao) FROM Movimentacao_produto u
+                               WHERE u.nu_cnpj = m.nu_cnpj AND u.dt_ano = m.dt_ano AND u.sq_almoxarifado = m.sq_almoxarifado
+                                 AND u.nu_lote = m.nu_lote AND u.sq_produto = m.sq_produto)
+      AND m.qt_estoque > 0
+      AND NOT EXISTS (SELECT 1 FROM Item_inventario j WHERE j.nu_cnpj = m.nu_cnpj AND j.dt_ano = dt_ano
+                        AND j.sq_almoxarifado = m.sq_almoxarifado AND j.nu_lote = m.nu_lote AND j.sq_produto = m.sq_produto)
+    ORDER BY m.sq_almoxarifado, m.sq_produto, m.nu_lote;
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET v_fim = 1;
+  OPEN saldos;
+  le: LOOP
+    FETCH saldos INTO v_almox, v_lote, v_produto, v_qt, v_medio, v_validade;
+    IF v_fim = 1 THEN LEAVE le; END IF;
+    CALL pd_Almoxarifado_InserirItemInventario(nu_cnpj, dt_ano, v_almox, v_lote, v_produto, v_qt, v_medio, NULL, v_validade);
+  END LOOP;
+  CLOSE saldos;
+END$$
+
 DELIMITER ;

@@ -141,5 +141,53 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// A resma com 20 entradas e 8 requisitadas no exercício anterior: importada, o saldo 12 entra no inventário do
+        /// exercício pelo custo médio e no estoque; importar de novo não a repete; a impressão lista o item.
+        /// </summary>
+        [Fact]
+        public void ImportarSaldosAlmoxarifado_SaldoDoAnoAnteriorEntraNoInventario()
+        {
+            string anterior = (Convert.ToInt32(ANO) - 1).ToString();
+            string limpar = "DELETE FROM Item_inventario WHERE nu_cnpj = '" + CNPJ + "' AND sq_almoxarifado = 9501; DELETE FROM Inventario WHERE nu_cnpj = '" + CNPJ + "' AND sq_almoxarifado = 9501; "
+                + "DELETE FROM Movimentacao_produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_produto = 9501;";
+            AlmoxarifadoBasico();
+            Executar(limpar);
+            Executar("INSERT INTO Movimentacao_produto (nu_cnpj, dt_ano, sq_almoxarifado, nu_lote, sq_produto, dt_movimentacao, qt_entradadireta, qt_requisicao, qt_estoque, vl_medio) VALUES "
+                + "('" + CNPJ + "', '" + anterior + "', 9501, '0', 9501, '" + anterior + "-03-10', 20, 0, 20, 5), ('" + CNPJ + "', '" + anterior + "', 9501, '0', 9501, '" + anterior + "-11-20', 0, 8, 12, 5);");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                try
+                {
+                    frmImportarSaldosAlmoxarifado tela = AbrirPelaFaixa<frmImportarSaldosAlmoxarifado>(principal, "btnInventarioAlmoxarifado_Click");
+                    Texto(tela, "dlAlmoxarifado", "9501");
+                    Clicar(tela, "btnImportar");
+                    DataTable item = Consulta("SELECT * FROM Item_inventario WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_almoxarifado = 9501");
+                    Assert.True(item.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(12m, Convert.ToDecimal(item.Rows[0]["qt_estoque"]));
+                    Assert.Equal(5m, Convert.ToDecimal(item.Rows[0]["vl_unitario"]));
+                    Assert.Equal(12m, Convert.ToDecimal(Valor("SELECT qt_estoque FROM Movimentacao_produto WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_produto = 9501")));
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridItens").Rows.Count);
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("1 item(ns) importado(s)"));
+
+                    Clicar(tela, "btnImportar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("0 item(ns) importado(s)"));
+                    Assert.Equal(1, Convert.ToInt32(Valor("SELECT COUNT(*) FROM Item_inventario WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_almoxarifado = 9501")));
+
+                    Clicar(tela, "btnImprimir");
+                    string relatorio = RelatorioAberto();
+                    Assert.Contains("Saldos Importados de " + anterior, relatorio);
+                    Assert.Contains("Resma de papel (teste)", relatorio);
+                }
+                finally
+                {
+                    Executar(limpar);
+                    typeof(_ixvivex.Tauro.Components.DataList).GetField("telaPrincipal", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
     }
 }

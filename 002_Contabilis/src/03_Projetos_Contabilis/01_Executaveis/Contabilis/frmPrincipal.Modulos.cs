@@ -658,5 +658,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCatalogoProduto());
         }
+
+        private void btnInventarioAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmImportarSaldosAlmoxarifado());
+        }
     }
 }

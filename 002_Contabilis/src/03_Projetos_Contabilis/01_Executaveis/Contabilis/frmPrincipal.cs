@@ -127,11 +127,6 @@ namespace Contabilis
 
         #endregion
 
-        private void btnInventarioAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportarSaldosAlmoxarifado());
-        }
-
         private void btnNetBank_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())
