@@ -1,5 +1,6 @@
 -- Cadastros do almoxarifado escritos com as telas que os usam: grupos de material (frmCadGrupo), catálogo de produtos
--- da unidade gestora (frmCatalogoProduto) e a importação dos saldos do exercício anterior (frmImportarSaldosAlmoxarifado).
+-- da unidade gestora (frmCatalogoProduto) e a importação dos saldos do exercício anterior (frmImportarSaldosAlmoxarifado);
+-- a ficha da obra e medição (frmCadObraMedicao).
 DELIMITER $$
 
 -- ===================================================================================== Grupos de material (Grupo)
@@ -114,6 +115,24 @@ BEGIN
     CALL pd_Almoxarifado_InserirItemInventario(nu_cnpj, dt_ano, v_almox, v_lote, v_produto, v_qt, v_medio, NULL, v_validade);
   END LOOP;
   CLOSE saldos;
+END$$
+
+-- ===================================================================================== Ficha da obra e medição (frmCadObraMedicao)
+-- A medição sq_reforma com a obra, o empenho e o credor, a nota fiscal, o bem reformado (Patrimonial) e os atestadores
+-- (relFichaPatrimonialObrasMedicoes e relFichaNaoPatrimonialObrasMedicoes).
+DROP PROCEDURE IF EXISTS pd_Patrimonio_RelFichaObrasMedicoes$$
+CREATE PROCEDURE pd_Patrimonio_RelFichaObrasMedicoes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anomes VARCHAR(20), IN sq_reforma INT)
+BEGIN
+  SELECT r.sq_reforma, r.nu_obra, r.nu_medicao, r.ds_reforma, r.dt_iniciomedicao, r.dt_fimmedicao, r.dt_medicao,
+         IFNULL(e.nu_empenho, r.nu_empenho) AS nu_empenho, r.dt_anoempenho, IFNULL(f.nm_fornecredor, e.nu_cnpjcpffornecredor) AS nm_fornecredor,
+         r.nu_notafiscal, r.nu_serie, r.dt_emissao, r.vl_notafiscal, p.nu_patrimonio, pr.nm_produto AS nm_patrimonio,
+         r.nm_atestador1, r.nm_atestador2, r.nm_responsavelfiscal, r.nm_responsavelfiscal2
+  FROM Reforma_patrimonio r
+  LEFT JOIN Empenho e ON e.nu_cnpj = IFNULL(r.nu_cnpjempenho, r.nu_cnpj) AND e.dt_ano = r.dt_anoempenho AND e.sq_empenho = r.sq_empenho
+  LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+  LEFT JOIN Patrimonio p ON p.nu_cnpj = r.nu_cnpj AND p.sq_patrimonio = r.sq_patrimonio
+  LEFT JOIN Produto pr ON pr.nu_cnpj = p.nu_cnpj AND pr.sq_produto = p.sq_produto
+  WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_reforma = sq_reforma;
 END$$
 
 DELIMITER ;

@@ -189,5 +189,36 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// A ficha da medição 9901 (obra, nota fiscal e atestador) como a tela de obras e medições a lê para imprimir:
+        /// os dados das duas fichas (patrimonial e não patrimonial) pelo template.
+        /// </summary>
+        [Fact]
+        public void ObraMedicao_FichasLidasPeloTemplate()
+        {
+            string limpar = "DELETE FROM Reforma_patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_reforma = 9901;";
+            Executar(limpar + "INSERT INTO Reforma_patrimonio (sq_reforma, nu_cnpj, dt_ano, nu_obra, nu_medicao, ds_reforma, nu_notafiscal, vl_notafiscal, nm_atestador1) "
+                + "VALUES (9901, '" + CNPJ + "', '" + ANO + "', 'OB-77', '3', 'Reforma do telhado da escola', 'NF-5150', 18250.40, 'Engenheiro Atestador');");
+            try
+            {
+                foreach (string modelo in new[] { "relFichaPatrimonialObrasMedicoes.frx", "relFichaNaoPatrimonialObrasMedicoes.frx" })
+                {
+                    System.Collections.Hashtable args = new System.Collections.Hashtable();
+                    args["nu_cnpj"] = CNPJ;
+                    args["dt_ano"] = ANO;
+                    args["dt_anomes"] = ANO + "01";
+                    args["sq_reforma"] = 9901;
+                    DataTable ficha = _ixvivex.Report.Relatorio.getSource(args, modelo).Tables[0];
+                    Assert.Equal(1, ficha.Rows.Count);
+                    Assert.Equal("Reforma do telhado da escola", ficha.Rows[0]["ds_reforma"]);
+                    Assert.Equal(18250.40m, Convert.ToDecimal(ficha.Rows[0]["vl_notafiscal"]));
+                }
+            }
+            finally
+            {
+                Executar(limpar);
+            }
+        }
     }
 }
