@@ -653,5 +653,15 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadItemAtaLicitacao());
         }
+
+        private void btnCatalogoProduto_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCatalogoProduto());
+        }
+
+        private void btnInventarioAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmImportarSaldosAlmoxarifado());
+        }
     }
 }

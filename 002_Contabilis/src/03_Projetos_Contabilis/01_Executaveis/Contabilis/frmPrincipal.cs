@@ -127,11 +127,6 @@ namespace Contabilis
 
         #endregion
 
-        private void btnInventarioAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportarSaldosAlmoxarifado());
-        }
-
         private void btnNetBank_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())
@@ -187,10 +182,6 @@ namespace Contabilis
             formulario.Show(new frmProposta());
         }
 
-        private void btnCatalogoProduto_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCatalogoProduto());
-        }  
 
         private void btnBloqueioEmpOrdinario_Click(object sender, EventArgs e)
         {
