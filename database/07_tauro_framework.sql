@@ -61,3 +61,37 @@ BEGIN
      AND (sq_documento IS NULL OR d.sq_documento = sq_documento);
 END //
 DELIMITER ;
+
+-- Migração de dados (DataBaseImportDefinitions / DataBaseImportWindow): as tabelas da base de origem (conexão
+-- "BaseMigracao" da configuração) que a implantação habilita para a unidade no exercício, com a tabela de destino, a
+-- ordem e a última importação. Sem linhas a unidade não está habilitada para a migração.
+CREATE TABLE IF NOT EXISTS Migracao_dados (
+  nu_cnpj VARCHAR(20) NOT NULL,
+  dt_ano VARCHAR(20) NOT NULL,
+  nm_tabelaorigem VARCHAR(100) NOT NULL,
+  nm_tabeladestino VARCHAR(100) NOT NULL,
+  nu_ordem INT NOT NULL DEFAULT 0,
+  dt_importacao DATETIME NULL,
+  qt_registros INT NULL,
+  PRIMARY KEY (nu_cnpj, dt_ano, nm_tabelaorigem)
+);
+
+DROP PROCEDURE IF EXISTS pd_Tauro_ConsMigracaoDados;
+DELIMITER //
+CREATE PROCEDURE pd_Tauro_ConsMigracaoDados(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT m.nu_ordem, m.nm_tabelaorigem, m.nm_tabeladestino, m.dt_importacao, m.qt_registros
+    FROM Migracao_dados m
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano
+   ORDER BY m.nu_ordem, m.nm_tabelaorigem;
+END //
+DELIMITER ;
+
+DROP PROCEDURE IF EXISTS pd_Tauro_MarcarMigracaoDados;
+DELIMITER //
+CREATE PROCEDURE pd_Tauro_MarcarMigracaoDados(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nm_tabelaorigem VARCHAR(100), IN qt_registros INT)
+BEGIN
+  UPDATE Migracao_dados m SET m.dt_importacao = NOW(), m.qt_registros = qt_registros
+   WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.nm_tabelaorigem = nm_tabelaorigem;
+END //
+DELIMITER ;

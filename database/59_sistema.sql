@@ -371,4 +371,189 @@ BEGIN
      AND NOT EXISTS (SELECT 1 FROM Alerta_email a WHERE a.nu_cnpj = r.nu_cnpj AND a.sq_emailresponsavel = r.sq_emailresponsavel);
 END$$
 
+
+-- Unidades modelo (frmCopiaDadosIniciais, dlUnidadeModelo; UnidGestora.ConsultarUGSuperior): as unidades gestoras da UF e
+-- da esfera pedidas (a tela passa a UF da unidade aberta e a esfera 1) das quais se copiam os dados iniciais, com o
+-- primeiro e o último exercício que têm (Unid_gestora_exercicio ou Parametros).
+DROP PROCEDURE IF EXISTS pd_ConsUGSuperior$$
+CREATE PROCEDURE pd_ConsUGSuperior(IN sg_uf VARCHAR(20), IN nu_cnpj VARCHAR(20), IN tp_esfera VARCHAR(20))
+BEGIN
+  SELECT u.nu_cnpj, u.nm_unidgestora, MIN(e.dt_ano) AS dt_primeiroAno, MAX(e.dt_ano) AS dt_ultimoAno
+    FROM Unid_gestora u
+    JOIN (SELECT x.nu_cnpj, x.dt_ano FROM Unid_gestora_exercicio x
+          UNION SELECT p.nu_cnpj, p.dt_ano FROM Parametros p) e ON e.nu_cnpj = u.nu_cnpj
+   WHERE (IFNULL(sg_uf, '') = '' OR u.sg_uf = sg_uf)
+     AND (IFNULL(nu_cnpj, '') = '' OR u.nu_cnpj = nu_cnpj)
+     AND (IFNULL(tp_esfera, '') = '' OR u.tp_esfera = tp_esfera)
+   GROUP BY u.nu_cnpj, u.nm_unidgestora
+   ORDER BY u.nm_unidgestora;
+END$$
+
+-- Cópia dos dados iniciais (Parametros.CopiarDadosIniciais, um tp_inicializacao por chamada) da unidade e exercício
+-- modelo para a unidade e exercício abertos; o que a unidade já tem (mesma chave) fica como está.
+DROP PROCEDURE IF EXISTS pd_CopiarDadosIniciais$$
+CREATE PROCEDURE pd_CopiarDadosIniciais(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cnpjmodelo VARCHAR(20),
+  IN dt_anomodelo VARCHAR(20), IN tp_inicializacao VARCHAR(20))
+BEGIN
+  IF tp_inicializacao = 'CC' THEN -- Conta Contábil
+    INSERT IGNORE INTO Conta_contabil (cd_contacontabil, fl_natureza, nu_contacorrente, cd_fonterecurso2, dt_anomes, dt_desativacao, cd_bancoretencao, fl_dividafundadainterna, fl_dividafundadaexterna, fl_dividaflutuante, nm_contacontabil, cd_contasuperior, fl_recebelanc, fl_incorporar, cd_agencia, sg_uf, cd_agenciaretencao, nu_cnpjcpffornecredor, fl_retencao, nu_cnpj, dt_ano, tp_superavit, nu_sequencialtc, cd_banco, cd_fonterecurso, nu_contacorrenteretencao, nu_cnpjretencao, cd_itemreceita, nu_sequencialtc2, nu_sequencialrfb)
+    SELECT m.cd_contacontabil, m.fl_natureza, m.nu_contacorrente, m.cd_fonterecurso2, m.dt_anomes, m.dt_desativacao, m.cd_bancoretencao, m.fl_dividafundadainterna, m.fl_dividafundadaexterna, m.fl_dividaflutuante, m.nm_contacontabil, m.cd_contasuperior, m.fl_recebelanc, m.fl_incorporar, m.cd_agencia, m.sg_uf, m.cd_agenciaretencao, m.nu_cnpjcpffornecredor, m.fl_retencao, nu_cnpj, dt_ano, m.tp_superavit, m.nu_sequencialtc, m.cd_banco, m.cd_fonterecurso, m.nu_contacorrenteretencao, m.nu_cnpjretencao, m.cd_itemreceita, m.nu_sequencialtc2, m.nu_sequencialrfb
+      FROM Conta_contabil m WHERE m.nu_cnpj = nu_cnpjmodelo AND m.dt_ano = dt_anomodelo;
+  ELSEIF tp_inicializacao = 'EP' THEN -- Evento Pcasp
+    INSERT IGNORE INTO Evento_pcasp (nu_cnpj, dt_ano, cd_eventopcasp, cd_subeventopcasp, nm_eventopcasp, nm_subeventopcasp, dt_desativacao)
+    SELECT nu_cnpj, dt_ano, m.cd_eventopcasp, m.cd_subeventopcasp, m.nm_eventopcasp, m.nm_subeventopcasp, m.dt_desativacao
+      FROM Evento_pcasp m WHERE m.nu_cnpj = nu_cnpjmodelo AND m.dt_ano = dt_anomodelo;
+    INSERT IGNORE INTO Item_evento_pcasp (nu_cnpj, dt_ano, cd_eventopcasp, cd_contadebitada, cd_contacreditada, cd_subeventopcasp, nu_controle, nu_controle2, nu_controle3, nu_controlereduzido, nu_controlereduzido2, nu_controlereduzido3)
+    SELECT nu_cnpj, dt_ano, m.cd_eventopcasp, m.cd_contadebitada, m.cd_contacreditada, m.cd_subeventopcasp, m.nu_controle, m.nu_controle2, m.nu_controle3, m.nu_controlereduzido, m.nu_controlereduzido2, m.nu_controlereduzido3
+      FROM Item_evento_pcasp m WHERE m.nu_cnpj = nu_cnpjmodelo AND m.dt_ano = dt_anomodelo;
+  ELSEIF tp_inicializacao = 'IR' THEN -- Item de Receita
+    INSERT IGNORE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc, nu_versao, cd_itemreceitasiops, dt_anocriacaosiops)
+    SELECT nu_cnpj, dt_ano, m.cd_itemreceita, m.nm_itemreceita, m.fl_recebelanc, m.sg_uf, m.cd_itemreceitatc, m.nu_versao, m.cd_itemreceitasiops, m.dt_anocriacaosiops
+      FROM Item_receita m WHERE m.nu_cnpj = nu_cnpjmodelo AND m.dt_ano = dt_anomodelo;
+  ELSEIF tp_inicializacao = 'EVC' THEN -- Parametrização Contábil de Receitas
+    INSERT IGNORE INTO Evento_contabil (nu_cnpj, dt_ano, cd_contacontabil, cd_itemreceita, cd_itemdespesa, sq_eventocontabil)
+    SELECT nu_cnpj, dt_ano, m.cd_contacontabil, m.cd_itemreceita, m.cd_itemdespesa, m.sq_eventocontabil
+      FROM Evento_contabil m WHERE m.nu_cnpj = nu_cnpjmodelo AND m.dt_ano = dt_anomodelo;
+  ELSEIF tp_inicializacao = 'ID' THEN -- Item de Despesa
+    INSERT IGNORE INTO Item_despesa (nu_cnpj, dt_ano, cd_itemdespesa, nm_itemdespesa, fl_recebelanc, sg_uf, cd_itemdespesatc)
+    SELECT nu_cnpj, dt_ano, m.cd_itemdespesa, m.nm_itemdespesa, m.fl_recebelanc, m.sg_uf, m.cd_itemdespesatc
+      FROM Item_despesa m WHERE m.nu_cnpj = nu_cnpjmodelo AND m.dt_ano = dt_anomodelo;
+  ELSEIF tp_inicializacao = 'IRLDO' THEN -- Item de Receita LDO
+    INSERT IGNORE INTO Ldo_item_receita (nu_cnpj, dt_anoldo, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf, cd_itemreceitatc, nu_versao)
+    SELECT nu_cnpj, dt_ano, m.cd_itemreceita, m.nm_itemreceita, m.fl_recebelanc, m.sg_uf, m.cd_itemreceitatc, m.nu_versao
+      FROM Ldo_item_receita m WHERE m.nu_cnpj = nu_cnpjmodelo AND m.dt_anoldo = dt_anomodelo;
+  ELSEIF tp_inicializacao = 'IRPPA' THEN -- Item de Receita PPA
+    INSERT IGNORE INTO Ppa_item_receita (nu_cnpj, dt_anoppa, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf)
+    SELECT nu_cnpj, dt_ano, m.cd_itemreceita, m.nm_itemreceita, m.fl_recebelanc, m.sg_uf
+      FROM Ppa_item_receita m WHERE m.nu_cnpj = nu_cnpjmodelo AND m.dt_anoppa = dt_anomodelo;
+  ELSEIF tp_inicializacao = 'MOPPA' THEN -- Macro Objetivo PPA (macroações)
+    INSERT IGNORE INTO Macro_acao (cd_macroacao, nu_cnpj, nm_macroacao, dt_desativacao)
+    SELECT m.cd_macroacao, nu_cnpj, m.nm_macroacao, m.dt_desativacao
+      FROM Macro_acao m WHERE m.nu_cnpj = nu_cnpjmodelo;
+  ELSEIF tp_inicializacao = 'OPPA' THEN -- Objetivo PPA
+    INSERT IGNORE INTO Objetivo_estrategico (nu_cnpj, dt_anoppa, cd_objetivo, nm_objetivo, dt_desativacao)
+    SELECT nu_cnpj, dt_ano, m.cd_objetivo, m.nm_objetivo, m.dt_desativacao
+      FROM Objetivo_estrategico m WHERE m.nu_cnpj = nu_cnpjmodelo AND m.dt_anoppa = dt_anomodelo;
+  ELSEIF tp_inicializacao = 'EEPPA' THEN -- Eixo Estruturante PPA
+    INSERT IGNORE INTO Eixo_estruturante (nu_cnpj, cd_eixoestruturante, nm_eixoestruturante, dt_desativacao)
+    SELECT nu_cnpj, m.cd_eixoestruturante, m.nm_eixoestruturante, m.dt_desativacao
+      FROM Eixo_estruturante m WHERE m.nu_cnpj = nu_cnpjmodelo;
+  ELSEIF tp_inicializacao = 'ATPPA' THEN -- Área Temática PPA
+    INSERT IGNORE INTO Area_tematica (cd_areatematica, nu_cnpj, nm_areatematica, dt_desativacao)
+    SELECT m.cd_areatematica, nu_cnpj, m.nm_areatematica, m.dt_desativacao
+      FROM Area_tematica m WHERE m.nu_cnpj = nu_cnpjmodelo;
+  ELSEIF tp_inicializacao = 'IEPPA' THEN -- Indicador Econômico PPA
+    INSERT IGNORE INTO Indicador (cd_indicador, nu_cnpj, nm_indicador, sg_unidade, dt_desativacao)
+    SELECT m.cd_indicador, nu_cnpj, m.nm_indicador, m.sg_unidade, m.dt_desativacao
+      FROM Indicador m WHERE m.nu_cnpj = nu_cnpjmodelo;
+  ELSEIF tp_inicializacao = 'IPPA' THEN -- Iniciativa PPA
+    INSERT IGNORE INTO Iniciativa (cd_iniciativa, nu_cnpj, nm_iniciativa, dt_desativacao)
+    SELECT m.cd_iniciativa, nu_cnpj, m.nm_iniciativa, m.dt_desativacao
+      FROM Iniciativa m WHERE m.nu_cnpj = nu_cnpjmodelo;
+  ELSEIF tp_inicializacao = 'RPPA' THEN -- Região PPA
+    INSERT IGNORE INTO Regiao (cd_regiao, nu_cnpj, nm_regiao, dt_desativacao)
+    SELECT m.cd_regiao, nu_cnpj, m.nm_regiao, m.dt_desativacao
+      FROM Regiao m WHERE m.nu_cnpj = nu_cnpjmodelo;
+  ELSEIF tp_inicializacao = 'MPPA' THEN -- Meta PPA
+    INSERT IGNORE INTO Meta (cd_meta, nu_cnpj, ds_meta, dt_desativacao)
+    SELECT m.cd_meta, nu_cnpj, m.ds_meta, m.dt_desativacao
+      FROM Meta m WHERE m.nu_cnpj = nu_cnpjmodelo;
+  END IF;
+END$$
+
+-- Saldos do exercício anterior (frmParametosExercicioAnterior, ParametrosExercicioAnterior): por tipo de parâmetro, as
+-- fontes de recurso (da UF) e contas contábeis com os seus dois saldos.
+DROP PROCEDURE IF EXISTS pi_Parametros_exercicio_anterior$$
+CREATE PROCEDURE pi_Parametros_exercicio_anterior(INOUT sq_parametro INT, IN cd_fonterecurso VARCHAR(255), IN vl_saldo1 DOUBLE,
+  IN vl_saldo2 DOUBLE, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_parametro INT, IN cd_contacontabil VARCHAR(255),
+  IN sg_uf VARCHAR(20))
+BEGIN
+  IF IFNULL(sq_parametro, 0) = 0 THEN
+    SELECT IFNULL(MAX(t.sq_parametro), 0) + 1 INTO sq_parametro FROM Parametros_exercicio_anterior t
+     WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_parametro = tp_parametro;
+  END IF;
+  INSERT INTO Parametros_exercicio_anterior (sq_parametro, cd_fonterecurso, vl_saldo1, vl_saldo2, nu_cnpj, dt_ano, tp_parametro, cd_contacontabil, sg_uf)
+  VALUES (sq_parametro, cd_fonterecurso, vl_saldo1, vl_saldo2, nu_cnpj, dt_ano, tp_parametro, cd_contacontabil, sg_uf);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Parametros_exercicio_anterior$$
+CREATE PROCEDURE pa_Parametros_exercicio_anterior(IN sq_parametro INT, IN cd_fonterecurso VARCHAR(255), IN vl_saldo1 DOUBLE,
+  IN vl_saldo2 DOUBLE, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_parametro INT, IN cd_contacontabil VARCHAR(255),
+  IN sg_uf VARCHAR(20))
+BEGIN
+  UPDATE Parametros_exercicio_anterior t
+     SET t.cd_fonterecurso = cd_fonterecurso, t.vl_saldo1 = vl_saldo1, t.vl_saldo2 = vl_saldo2,
+         t.cd_contacontabil = cd_contacontabil, t.sg_uf = sg_uf
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.tp_parametro = tp_parametro AND t.sq_parametro = sq_parametro;
+END$$
+
+-- Sem sq_parametro exclui todos os saldos do tipo (ParametrosExercicioAnterior.Inserir(lista, chaves) regrava-os).
+DROP PROCEDURE IF EXISTS pe_Parametros_exercicio_anterior$$
+CREATE PROCEDURE pe_Parametros_exercicio_anterior(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_parametro INT,
+  IN sq_parametro INT, IN cd_fonterecurso VARCHAR(255), IN vl_saldo1 DOUBLE, IN vl_saldo2 DOUBLE)
+BEGIN
+  DELETE t FROM Parametros_exercicio_anterior t
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+     AND (tp_parametro IS NULL OR t.tp_parametro = tp_parametro)
+     AND (sq_parametro IS NULL OR t.sq_parametro = sq_parametro);
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Parametros_exercicio_anterior$$
+CREATE PROCEDURE pc_Parametros_exercicio_anterior(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
+  IN tp_parametro INT, IN sq_parametro INT)
+BEGIN
+  SELECT t.*
+    FROM Parametros_exercicio_anterior t
+   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+     AND (tp_parametro IS NULL OR t.tp_parametro = tp_parametro)
+     AND (sq_parametro IS NULL OR t.sq_parametro = sq_parametro)
+     AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', t.cd_fonterecurso, t.cd_contacontabil) LIKE CONCAT('%', busca, '%'))
+   ORDER BY t.tp_parametro, t.sq_parametro;
+END$$
+
+DROP FUNCTION IF EXISTS pc_Parametros_exercicio_anterior_Existe$$
+CREATE FUNCTION pc_Parametros_exercicio_anterior_Existe(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), tp_parametro INT, sq_parametro INT)
+RETURNS INT READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Parametros_exercicio_anterior t
+                  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+                    AND (tp_parametro IS NULL OR t.tp_parametro = tp_parametro)
+                    AND (sq_parametro IS NULL OR t.sq_parametro = sq_parametro));
+END$$
+
+-- Os saldos do tipo com o nome da fonte de recurso e da conta contábil (ParametrosExercicioAnterior.ConsultarCompleto).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsultarParametrosExercicioAnterior$$
+CREATE PROCEDURE pd_Contabilidade_ConsultarParametrosExercicioAnterior(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_parametro INT)
+BEGIN
+  SELECT t.sq_parametro, t.tp_parametro, t.cd_fonterecurso, f.nm_fonterecurso, t.cd_contacontabil, c.nm_contacontabil,
+         t.vl_saldo1, t.vl_saldo2, t.sg_uf
+    FROM Parametros_exercicio_anterior t
+    LEFT JOIN Fonte_recurso f ON f.sg_uf = t.sg_uf AND f.cd_fonterecurso = t.cd_fonterecurso
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = t.nu_cnpj AND c.dt_ano = t.dt_ano AND c.cd_contacontabil = t.cd_contacontabil
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano
+     AND (tp_parametro IS NULL OR t.tp_parametro = tp_parametro)
+   ORDER BY t.tp_parametro, t.sq_parametro;
+END$$
+
+-- Painel de controle (frmPainelControle): a execução do orçamento da unidade no exercício, em indicadores.
+DROP PROCEDURE IF EXISTS pd_Global_PainelControle$$
+CREATE PROCEDURE pd_Global_PainelControle(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  DECLARE v_previsto, v_fixado, v_empenhado, v_anulado, v_liquidado, v_pago DECIMAL(18,2) DEFAULT 0;
+  SELECT IFNULL(SUM(r.vl_previsto), 0) INTO v_previsto FROM Receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano;
+  SELECT IFNULL(SUM(d.vl_saldoinicial), 0) INTO v_fixado FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano;
+  SELECT IFNULL(SUM(e.vl_empenho), 0) INTO v_empenhado FROM Empenho e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano;
+  SELECT IFNULL(SUM(a.vl_anulacao), 0) INTO v_anulado FROM Anulacao_empenho a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano;
+  SELECT IFNULL(SUM(l.vl_liquidacao), 0) INTO v_liquidado FROM Liquidacao_empenho l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano;
+  SELECT IFNULL(SUM(p.vl_pagoliq), 0) INTO v_pago FROM Pagamento_liquidacao p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
+  SELECT 1 AS nu_ordem, 'Receita' AS ds_grupo, 'Receita Prevista' AS ds_indicador, v_previsto AS vl_indicador
+  UNION ALL SELECT 2, 'Despesa', 'Despesa Fixada', v_fixado
+  UNION ALL SELECT 3, 'Despesa', 'Despesa Empenhada', v_empenhado - v_anulado
+  UNION ALL SELECT 4, 'Despesa', 'Despesa Liquidada', v_liquidado
+  UNION ALL SELECT 5, 'Despesa', 'Despesa Paga', v_pago
+  UNION ALL SELECT 6, 'Despesa', 'A Pagar (Empenhado - Pago)', v_empenhado - v_anulado - v_pago
+  UNION ALL SELECT 7, 'Despesa', 'Saldo das Dotações (Fixado - Empenhado)', v_fixado - (v_empenhado - v_anulado);
+END$$
+
 DELIMITER ;

@@ -653,5 +653,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadItemAtaLicitacao());
         }
+
+        private void btnPainelControle_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmPainelControle());
+        }
     }
 }

@@ -211,11 +211,6 @@ namespace Contabilis
 
         #endregion
 
-        private void btnPainelControle_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmPainelControle());
-        }
-
         private void btnRiscoFiscal_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadLDORiscoFiscal());

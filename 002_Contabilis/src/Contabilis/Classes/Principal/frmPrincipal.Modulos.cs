@@ -568,5 +568,11 @@ namespace Contabilis {
         {
             formulario.Show(new frmRelatorioConfiguracao());
         }
+
+        // frmGerarDadosIniciais é a cópia dos dados iniciais de uma unidade modelo (frmCopiaDadosIniciais)
+        private void btnEventoManual_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCopiaDadosIniciais());
+        }
     }
 }

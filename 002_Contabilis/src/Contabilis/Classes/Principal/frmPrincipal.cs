@@ -49,11 +49,6 @@ namespace Contabilis
 
         #region Botões RH
 
-        private void btnEventoManual_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmGerarDadosIniciais());
-        }
-
         private void btnFerias_Click(object sender, EventArgs e)
         {
         }

@@ -12,6 +12,7 @@ using DevComponents.DotNetBar;
 using _ixvivex.Dominus;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
+using _ixvivex.Tauro.Components.DataBaseImport;
 using _ixvivex.ContabilisBusinessRules;
 using ContabilisComponents;
 
@@ -662,6 +663,45 @@ namespace Contabilis {
         private void btnAlertaEstoqueAlmoxarifado_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmAlertaPorEmail());
+        }
+
+        private void btnSaldosExerciciosAnteriores_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao()) 
+            {
+                if (tp_UnidGestora != "005")
+                {
+                    formulario.Show(new frmParametosExercicioAnterior());
+                }
+                else
+                {
+                    MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+        }
+
+        private void btnMigracaoDados_Click(object sender, EventArgs e)
+        {
+            if (usuario.Root || usuario.NmPerfil == "Administrador")
+            {
+                var createMigrationForm = new DataBaseImportDefinitions(RuntimeInfo.Instance.NuCnpj, RuntimeInfo.Instance.DtAno);
+                if (createMigrationForm.OnMigration)
+                {
+                    if (Application.OpenForms.Cast<Form>().Where(it => it is DataBaseImportWindow).Count() == 0)
+                    {
+                        var wndMigration = new DataBaseImportWindow(nm_unidGestora);
+                        wndMigration.Show();
+                    }
+                }
+                else
+                {
+                    MessageBox.Show(String.Format("A Unidade Gestora não está habilitada para migração de dados em {0}.", RuntimeInfo.Instance.DtAno), "Migração", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                }
+            }
+            else
+            {
+                MessageBox.Show("Acesso Negado", "Migração", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
         }
     }
 }

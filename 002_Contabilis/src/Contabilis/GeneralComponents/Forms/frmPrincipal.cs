@@ -71,31 +71,6 @@ namespace Contabilis
             formulario.Show(new frmCadRemanejamentoCronograma());
         }
 
-        private void btnMigracaoDados_Click(object sender, EventArgs e)
-        {
-            if (usuario.Root || usuario.NmPerfil == "Administrador")
-            {
-                var createMigrationForm = new DataBaseImportDefinitions(RuntimeInfo.Instance.NuCnpj, RuntimeInfo.Instance.DtAno);
-                if (createMigrationForm.OnMigration)
-                {
-                    if (Application.OpenForms.Cast<Form>().Where(it => it is DataBaseImportWindow).Count() == 0)
-                    {
-                        var wndMigration = new DataBaseImportWindow(nm_unidGestora);
-                        wndMigration.Show();
-                    }
-                }
-                else
-                {
-                    MessageBox.Show(String.Format("A Unidade Gestora não está habilitada para migração de dados em {0}.", RuntimeInfo.Instance.DtAno), "Migração", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Acesso Negado", "Migração", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-            }
-        }
-
-
         private void btnIntencaoCompra_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadPedidoCompra());
@@ -120,21 +95,6 @@ namespace Contabilis
         private void btnMes_SubItemsChanged(object sender, CollectionChangeEventArgs e)
         {
 
-        }
-
-        private void btnSaldosExerciciosAnteriores_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) 
-            {
-                if (tp_UnidGestora != "005")
-                {
-                    formulario.Show(new frmParametosExercicioAnterior());
-                }
-                else
-                {
-                    MessageBox.Show("Essa Entidade não gera essa informação.", "Acesso Negado", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
         }
 
         private void chkModuloPadrao_CheckedChanged(object sender, EventArgs e)
