@@ -72,18 +72,24 @@ namespace Contabilis.Tests
                     frmParametosExercicioAnterior tela = principal.MdiChildren.OfType<frmParametosExercicioAnterior>().Single();
                     DataGridView grid = Controle<DataGridView>(tela, "gridParametros");
                     Assert.Equal("Ativo Financeiro", grid.Columns["col_vl_saldo1"].HeaderText);
-                    grid.Rows.Add("9901", "", "1.234,56", "100,00");
+                    Controle<ComboBox>(tela, "cbbFonte").SelectedValue = "9901";
+                    Texto(tela, "txtSaldo1", "1.234,56");
+                    Texto(tela, "txtSaldo2", "100,00");
+                    Clicar(tela, "btnAdicionar");
                     Clicar(tela, "btnGravar");
                     DataTable saldos = Consulta("SELECT tp_parametro, cd_fonterecurso, vl_saldo1, vl_saldo2, sg_uf FROM Parametros_exercicio_anterior WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
                     Assert.True(saldos.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
                     Assert.Equal(1, Convert.ToInt32(saldos.Rows[0]["tp_parametro"]));
                     Assert.Equal(1234.56m, Convert.ToDecimal(saldos.Rows[0]["vl_saldo1"]));
                     Assert.Equal("SE", saldos.Rows[0]["sg_uf"]);
-                    Assert.Equal(1, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                    Assert.Equal("Recursos de Teste A", grid.Rows[0].Cells["col_nm_fonterecurso"].Value);
 
                     // a nova gravação do tipo substitui os saldos que ele tinha
-                    grid.Rows.RemoveAt(0);
-                    grid.Rows.Add("9902", "", "50,00", "");
+                    grid.CurrentCell = grid.Rows[0].Cells[0];
+                    Clicar(tela, "btnRemover");
+                    Controle<ComboBox>(tela, "cbbFonte").SelectedValue = "9902";
+                    Texto(tela, "txtSaldo1", "50,00");
+                    Clicar(tela, "btnAdicionar");
                     Clicar(tela, "btnGravar");
                     saldos = Consulta("SELECT cd_fonterecurso, vl_saldo1, vl_saldo2 FROM Parametros_exercicio_anterior WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
                     Assert.Equal(1, saldos.Rows.Count);

@@ -30,7 +30,19 @@ namespace Contabilis
             this.lblTipo = new System.Windows.Forms.Label();
             this.cbbTipo = new System.Windows.Forms.ComboBox();
             this.gridParametros = new System.Windows.Forms.DataGridView();
-            this.col_cd_fonterecurso = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.gbSaldo = new System.Windows.Forms.GroupBox();
+            this.lblFonte = new System.Windows.Forms.Label();
+            this.cbbFonte = new System.Windows.Forms.ComboBox();
+            this.lblConta = new System.Windows.Forms.Label();
+            this.txtConta = new System.Windows.Forms.TextBox();
+            this.lblSaldo1 = new System.Windows.Forms.Label();
+            this.txtSaldo1 = new System.Windows.Forms.TextBox();
+            this.lblSaldo2 = new System.Windows.Forms.Label();
+            this.txtSaldo2 = new System.Windows.Forms.TextBox();
+            this.btnAdicionar = new System.Windows.Forms.Button();
+            this.btnRemover = new System.Windows.Forms.Button();
+            this.col_cd_fonterecurso = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.col_nm_fonterecurso = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.col_cd_contacontabil = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.col_vl_saldo1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.col_vl_saldo2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -39,6 +51,7 @@ namespace Contabilis
             this.tsContador = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStrip.SuspendLayout();
             this.pnTopo.SuspendLayout();
+            this.gbSaldo.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridParametros)).BeginInit();
             this.statusStrip.SuspendLayout();
             this.SuspendLayout();
@@ -100,9 +113,108 @@ namespace Contabilis
             this.cbbTipo.TabIndex = 0;
             this.cbbTipo.SelectionChangeCommitted += new System.EventHandler(this.cbbTipo_SelectionChangeCommitted);
             // 
+            // gbSaldo
+            // 
+            this.gbSaldo.Controls.Add(this.btnAdicionar);
+            this.gbSaldo.Controls.Add(this.txtSaldo2);
+            this.gbSaldo.Controls.Add(this.lblSaldo2);
+            this.gbSaldo.Controls.Add(this.txtSaldo1);
+            this.gbSaldo.Controls.Add(this.lblSaldo1);
+            this.gbSaldo.Controls.Add(this.txtConta);
+            this.gbSaldo.Controls.Add(this.lblConta);
+            this.gbSaldo.Controls.Add(this.cbbFonte);
+            this.gbSaldo.Controls.Add(this.lblFonte);
+            this.gbSaldo.Location = new System.Drawing.Point(10, 92);
+            this.gbSaldo.Name = "gbSaldo";
+            this.gbSaldo.Size = new System.Drawing.Size(618, 76);
+            this.gbSaldo.Text = "Saldo";
+            // 
+            // lblFonte
+            // 
+            this.lblFonte.AutoSize = true;
+            this.lblFonte.Location = new System.Drawing.Point(8, 22);
+            this.lblFonte.Name = "lblFonte";
+            this.lblFonte.Text = "Fonte de Recurso:";
+            // 
+            // cbbFonte
+            // 
+            this.cbbFonte.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbbFonte.Location = new System.Drawing.Point(110, 19);
+            this.cbbFonte.Name = "cbbFonte";
+            this.cbbFonte.Size = new System.Drawing.Size(300, 21);
+            this.cbbFonte.TabIndex = 1;
+            // 
+            // lblConta
+            // 
+            this.lblConta.AutoSize = true;
+            this.lblConta.Location = new System.Drawing.Point(418, 22);
+            this.lblConta.Name = "lblConta";
+            this.lblConta.Text = "Conta Contábil:";
+            // 
+            // txtConta
+            // 
+            this.txtConta.Location = new System.Drawing.Point(505, 19);
+            this.txtConta.MaxLength = 60;
+            this.txtConta.Name = "txtConta";
+            this.txtConta.Size = new System.Drawing.Size(103, 20);
+            this.txtConta.TabIndex = 2;
+            // 
+            // lblSaldo1
+            // 
+            this.lblSaldo1.AutoSize = true;
+            this.lblSaldo1.Location = new System.Drawing.Point(8, 49);
+            this.lblSaldo1.Name = "lblSaldo1";
+            this.lblSaldo1.Text = "Saldo 1:";
+            // 
+            // txtSaldo1
+            // 
+            this.txtSaldo1.Location = new System.Drawing.Point(110, 46);
+            this.txtSaldo1.Name = "txtSaldo1";
+            this.txtSaldo1.Size = new System.Drawing.Size(100, 20);
+            this.txtSaldo1.TabIndex = 3;
+            this.txtSaldo1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // lblSaldo2
+            // 
+            this.lblSaldo2.AutoSize = true;
+            this.lblSaldo2.Location = new System.Drawing.Point(220, 49);
+            this.lblSaldo2.Name = "lblSaldo2";
+            this.lblSaldo2.Text = "Saldo 2:";
+            // 
+            // txtSaldo2
+            // 
+            this.txtSaldo2.Location = new System.Drawing.Point(340, 46);
+            this.txtSaldo2.Name = "txtSaldo2";
+            this.txtSaldo2.Size = new System.Drawing.Size(100, 20);
+            this.txtSaldo2.TabIndex = 4;
+            this.txtSaldo2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // btnAdicionar
+            // 
+            this.btnAdicionar.Location = new System.Drawing.Point(518, 44);
+            this.btnAdicionar.Name = "btnAdicionar";
+            this.btnAdicionar.Size = new System.Drawing.Size(90, 23);
+            this.btnAdicionar.TabIndex = 5;
+            this.btnAdicionar.Text = "Adicionar";
+            this.btnAdicionar.Click += new System.EventHandler(this.btnAdicionar_Click);
+            // 
+            // btnRemover
+            // 
+            this.btnRemover.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnRemover.Location = new System.Drawing.Point(538, 376);
+            this.btnRemover.Name = "btnRemover";
+            this.btnRemover.Size = new System.Drawing.Size(90, 23);
+            this.btnRemover.TabIndex = 7;
+            this.btnRemover.Text = "Remover";
+            this.btnRemover.Click += new System.EventHandler(this.btnRemover_Click);
+            // 
             // gridParametros
             // 
+            this.gridParametros.AllowUserToAddRows = false;
+            this.gridParametros.AllowUserToDeleteRows = false;
             this.gridParametros.AllowUserToResizeRows = false;
+            this.gridParametros.ReadOnly = true;
+            this.gridParametros.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gridParametros.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
@@ -110,26 +222,31 @@ namespace Contabilis
             this.gridParametros.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gridParametros.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.col_cd_fonterecurso,
+            this.col_nm_fonterecurso,
             this.col_cd_contacontabil,
             this.col_vl_saldo1,
             this.col_vl_saldo2});
-            this.gridParametros.Location = new System.Drawing.Point(10, 95);
+            this.gridParametros.Location = new System.Drawing.Point(10, 174);
             this.gridParametros.Name = "gridParametros";
             this.gridParametros.RowHeadersWidth = 25;
-            this.gridParametros.Size = new System.Drawing.Size(618, 300);
-            this.gridParametros.TabIndex = 1;
+            this.gridParametros.Size = new System.Drawing.Size(618, 196);
+            this.gridParametros.TabIndex = 6;
             // 
             // col_cd_fonterecurso
             // 
-            this.col_cd_fonterecurso.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.ComboBox;
-            this.col_cd_fonterecurso.HeaderText = "Fonte de Recurso";
+            this.col_cd_fonterecurso.HeaderText = "Fonte";
             this.col_cd_fonterecurso.Name = "col_cd_fonterecurso";
-            this.col_cd_fonterecurso.Width = 250;
+            this.col_cd_fonterecurso.Width = 60;
+            // 
+            // col_nm_fonterecurso
+            // 
+            this.col_nm_fonterecurso.HeaderText = "Nome da Fonte";
+            this.col_nm_fonterecurso.Name = "col_nm_fonterecurso";
+            this.col_nm_fonterecurso.Width = 190;
             // 
             // col_cd_contacontabil
             // 
             this.col_cd_contacontabil.HeaderText = "Conta Contábil";
-            this.col_cd_contacontabil.MaxInputLength = 60;
             this.col_cd_contacontabil.Name = "col_cd_contacontabil";
             this.col_cd_contacontabil.Width = 130;
             // 
@@ -174,7 +291,9 @@ namespace Contabilis
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(640, 428);
+            this.Controls.Add(this.btnRemover);
             this.Controls.Add(this.gridParametros);
+            this.Controls.Add(this.gbSaldo);
             this.Controls.Add(this.cbbTipo);
             this.Controls.Add(this.lblTipo);
             this.Controls.Add(this.pnTopo);
@@ -191,6 +310,8 @@ namespace Contabilis
             this.toolStrip.PerformLayout();
             this.pnTopo.ResumeLayout(false);
             this.pnTopo.PerformLayout();
+            this.gbSaldo.ResumeLayout(false);
+            this.gbSaldo.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridParametros)).EndInit();
             this.statusStrip.ResumeLayout(false);
             this.statusStrip.PerformLayout();
@@ -208,7 +329,19 @@ namespace Contabilis
         private System.Windows.Forms.Label lblTipo;
         private System.Windows.Forms.ComboBox cbbTipo;
         private System.Windows.Forms.DataGridView gridParametros;
-        private System.Windows.Forms.DataGridViewComboBoxColumn col_cd_fonterecurso;
+        private System.Windows.Forms.GroupBox gbSaldo;
+        private System.Windows.Forms.Label lblFonte;
+        private System.Windows.Forms.ComboBox cbbFonte;
+        private System.Windows.Forms.Label lblConta;
+        private System.Windows.Forms.TextBox txtConta;
+        private System.Windows.Forms.Label lblSaldo1;
+        private System.Windows.Forms.TextBox txtSaldo1;
+        private System.Windows.Forms.Label lblSaldo2;
+        private System.Windows.Forms.TextBox txtSaldo2;
+        private System.Windows.Forms.Button btnAdicionar;
+        private System.Windows.Forms.Button btnRemover;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_cd_fonterecurso;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_nm_fonterecurso;
         private System.Windows.Forms.DataGridViewTextBoxColumn col_cd_contacontabil;
         private System.Windows.Forms.DataGridViewTextBoxColumn col_vl_saldo1;
         private System.Windows.Forms.DataGridViewTextBoxColumn col_vl_saldo2;

@@ -42,9 +42,10 @@ namespace Contabilis
                 keys["sg_uf"] = frmPrincipal.sg_uf;
                 DataTable fontes = FonteRecurso.ConsultarCompleto("", keys);
                 fontes.Columns.Add("ds_fonte", typeof(string), "cd_fonteRecurso + ' - ' + nm_fonteRecurso");
-                col_cd_fonterecurso.DisplayMember = "ds_fonte";
-                col_cd_fonterecurso.ValueMember = "cd_fonteRecurso";
-                col_cd_fonterecurso.DataSource = fontes;
+                cbbFonte.DisplayMember = "ds_fonte";
+                cbbFonte.ValueMember = "cd_fonteRecurso";
+                cbbFonte.DataSource = fontes;
+                cbbFonte.SelectedIndex = -1;
 
                 DataTable dtTipos = new DataTable();
                 dtTipos.Columns.Add("tp_parametro", typeof(int));
@@ -84,6 +85,8 @@ namespace Contabilis
             int i = cbbTipo.SelectedIndex;
             col_vl_saldo1.HeaderText = tipos[i, 2];
             col_vl_saldo2.HeaderText = tipos[i, 3];
+            lblSaldo1.Text = tipos[i, 2] + ":";
+            lblSaldo2.Text = tipos[i, 3] + ":";
 
             Hashtable keys = new Hashtable();
             keys["nu_cnpj"] = frmPrincipal.nu_cnpj;
@@ -92,9 +95,9 @@ namespace Contabilis
             DataTable saldos = ParametrosExercicioAnterior.ConsultarCompleto(keys);
             gridParametros.Rows.Clear();
             foreach (DataRow row in saldos.Rows)
-                gridParametros.Rows.Add(row["cd_fonterecurso"] == DBNull.Value ? null : row["cd_fonterecurso"].ToString(),
-                    row["cd_contacontabil"].ToString(), Convert.ToDecimal(row["vl_saldo1"] == DBNull.Value ? 0 : row["vl_saldo1"]).ToString("N2"),
-                    Convert.ToDecimal(row["vl_saldo2"] == DBNull.Value ? 0 : row["vl_saldo2"]).ToString("N2"));
+                gridParametros.Rows.Add(row["cd_fonterecurso"].ToString(), row["nm_fonterecurso"].ToString(), row["cd_contacontabil"].ToString(),
+                    row["vl_saldo1"] == DBNull.Value ? "" : Convert.ToDecimal(row["vl_saldo1"]).ToString("N2"),
+                    row["vl_saldo2"] == DBNull.Value ? "" : Convert.ToDecimal(row["vl_saldo2"]).ToString("N2"));
             tsContador.Text = saldos.Rows.Count + " Saldo(s)";
             tsMensagem.Text = "";
         }
@@ -123,16 +126,44 @@ namespace Contabilis
             }
         }
 
+        private void btnAdicionar_Click(object sender, EventArgs e)
+        {
+            if (cbbFonte.SelectedIndex < 0 && txtConta.Text.Trim() == "")
+            {
+                MessageBox.Show("Informe a fonte de recurso ou a conta contábil do saldo.", Constante.TITULO_GRAVACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            try
+            {
+                double? saldo1 = Valor(txtSaldo1.Text);
+                double? saldo2 = Valor(txtSaldo2.Text);
+                DataRowView fonte = cbbFonte.SelectedItem as DataRowView;
+                gridParametros.Rows.Add(fonte == null ? "" : fonte["cd_fonteRecurso"].ToString(), fonte == null ? "" : fonte["nm_fonteRecurso"].ToString(),
+                    txtConta.Text.Trim(), saldo1 == null ? "" : saldo1.Value.ToString("N2"), saldo2 == null ? "" : saldo2.Value.ToString("N2"));
+                cbbFonte.SelectedIndex = -1;
+                txtConta.Text = txtSaldo1.Text = txtSaldo2.Text = "";
+                tsContador.Text = gridParametros.Rows.Count + " Saldo(s)";
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Informe os saldos em valores (ex.: 1.234,56).", Constante.TITULO_GRAVACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        private void btnRemover_Click(object sender, EventArgs e)
+        {
+            if (gridParametros.CurrentRow != null)
+                gridParametros.Rows.Remove(gridParametros.CurrentRow);
+            tsContador.Text = gridParametros.Rows.Count + " Saldo(s)";
+        }
+
         private void btnGravar_Click(object sender, EventArgs e)
         {
             try
             {
-                gridParametros.EndEdit();
                 List<ParametrosExercicioAnterior> saldos = new List<ParametrosExercicioAnterior>();
                 foreach (DataGridViewRow row in gridParametros.Rows)
                 {
-                    if (row.IsNewRow)
-                        continue;
                     ParametrosExercicioAnterior parametro = new ParametrosExercicioAnterior();
                     parametro.NuCnpj = frmPrincipal.nu_cnpj;
                     parametro.DtAno = frmPrincipal.anoReferencia;
@@ -140,11 +171,6 @@ namespace Contabilis
                     parametro.SgUf = frmPrincipal.sg_uf;
                     parametro.CdFonterecurso = Convert.ToString(row.Cells[col_cd_fonterecurso.Index].Value);
                     parametro.CdContacontabil = Convert.ToString(row.Cells[col_cd_contacontabil.Index].Value);
-                    if (parametro.CdFonterecurso == null && parametro.CdContacontabil == null)
-                    {
-                        MessageBox.Show("Informe a fonte de recurso ou a conta contábil de cada saldo.", Constante.TITULO_GRAVACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        return;
-                    }
                     parametro.VlSaldo1 = Valor(row.Cells[col_vl_saldo1.Index].Value);
                     parametro.VlSaldo2 = Valor(row.Cells[col_vl_saldo2.Index].Value);
                     saldos.Add(parametro);
@@ -157,10 +183,6 @@ namespace Contabilis
                 new ParametrosExercicioAnterior().Inserir(saldos, keysExclusao);
                 CarregarSaldos();
                 tsMensagem.Text = "Saldos gravados.";
-            }
-            catch (FormatException)
-            {
-                MessageBox.Show("Informe os saldos em valores (ex.: 1.234,56).", Constante.TITULO_GRAVACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             catch (Exception ex)
             {
