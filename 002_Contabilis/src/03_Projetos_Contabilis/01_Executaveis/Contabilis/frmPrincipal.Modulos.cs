@@ -663,5 +663,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmImportarSaldosAlmoxarifado());
         }
+
+        private void btnPainelControle_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmPainelControle());
+        }
     }
 }
