@@ -653,5 +653,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCadItemAtaLicitacao());
         }
+
+        private void btnRiscoFiscal_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLDORiscoFiscal());
+        }
     }
 }

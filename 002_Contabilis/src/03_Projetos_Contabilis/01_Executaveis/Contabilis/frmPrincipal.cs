@@ -216,10 +216,6 @@ namespace Contabilis
             formulario.Show(new frmPainelControle());
         }
 
-        private void btnRiscoFiscal_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLDORiscoFiscal());
-        }
 
         #region Saúde Ocupacional
 

@@ -568,5 +568,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmRelatorioConfiguracao());
         }
+
+        private void btnIndices_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao()) formulario.Show(new frmAnaliseIndice());
+        }
     }
 }

@@ -30,10 +30,6 @@ namespace Contabilis
 
         #region Botões Almoxarifado
 
-        private void btnIndices_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmAnaliseIndice());
-        }
 
 
 
