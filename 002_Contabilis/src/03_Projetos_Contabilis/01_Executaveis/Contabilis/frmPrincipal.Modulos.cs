@@ -668,5 +668,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmPainelControle());
         }
+
+        private void btnRiscoFiscal_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLDORiscoFiscal());
+        }
     }
 }

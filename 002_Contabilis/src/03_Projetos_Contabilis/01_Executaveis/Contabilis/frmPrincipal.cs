@@ -182,7 +182,6 @@ namespace Contabilis
             formulario.Show(new frmProposta());
         }
 
-
         private void btnBloqueioEmpOrdinario_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())
@@ -201,11 +200,6 @@ namespace Contabilis
         }
 
         #endregion
-
-        private void btnRiscoFiscal_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLDORiscoFiscal());
-        }
 
         #region Saúde Ocupacional
 

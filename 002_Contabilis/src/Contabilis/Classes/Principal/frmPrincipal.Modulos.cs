@@ -574,5 +574,10 @@ namespace Contabilis {
         {
             formulario.Show(new frmCopiaDadosIniciais());
         }
+
+        private void btnIndices_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao()) formulario.Show(new frmAnaliseIndice());
+        }
     }
 }
