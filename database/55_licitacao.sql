@@ -222,13 +222,21 @@ CREATE PROCEDURE pd_Licitacao_ObterLicitacao(IN busca VARCHAR(255), IN cd_basele
 BEGIN
   SELECT l.nu_cnpj, l.dt_ano, l.sq_licitacao, l.nu_licitacao, l.tp_modalidade, IFNULL(m.nm_modalidade, '') AS nm_modalidade,
          l.cd_baselegal, bl.nm_baselegal AS nm_baseLegal, l.ds_objeto, l.dt_autorizacao, l.dt_abertura, l.dt_homologacao,
-         l.sq_comissao, CONCAT_WS(' - ', cm.nu_comissao, cm.nm_comissao) AS comissao,
+         l.sq_comissao,
+         -- membros da comissão (XML que o pregão lê; qualificação no código do pregão: 4 o pregoeiro, presente o que a licitação nomeia)
+         (SELECT GROUP_CONCAT(CONCAT('<row tp_qualificacao="', CASE ml.tp_qualificacao WHEN 'P' THEN '1' WHEN 'M' THEN '2' WHEN 'S' THEN '3' WHEN 'G' THEN '4' WHEN 'A' THEN '5' ELSE IFNULL(ml.tp_qualificacao, '') END,
+                 '" qualificacao="', CASE ml.tp_qualificacao WHEN 'P' THEN 'Presidente' WHEN 'M' THEN 'Membro' WHEN 'S' THEN 'Secretário' WHEN 'G' THEN 'Pregoeiro' WHEN 'A' THEN 'Equipe de Apoio' ELSE IFNULL(ml.tp_qualificacao, '') END,
+                 '" nu_cpfFunc="', ml.nu_cpffunc, '" nu_matricula="', ml.nu_matricula, '" nm_funcionario="', REPLACE(REPLACE(IFNULL(fu.nm_funcionario, ''), '&', '&amp;'), '"', '&quot;'),
+                 '" fl_presenteNoPregao="', IF(ml.nu_cpffunc = l.nu_cpffunc AND ml.nu_matricula = l.nu_matricula, '1', '0'), '"/>') ORDER BY ml.tp_qualificacao, fu.nm_funcionario SEPARATOR '')
+            FROM Membro_licitacao ml LEFT JOIN Funcionario fu ON fu.nu_cnpj = ml.nu_cnpj AND fu.nu_cpffunc = ml.nu_cpffunc AND fu.nu_matricula = ml.nu_matricula
+            WHERE ml.nu_cnpj = l.nu_cnpj AND ml.dt_ano = l.dt_ano AND ml.sq_comissao = l.sq_comissao) AS comissao,
          IFNULL(l.nu_lote, 0) AS nu_lote, l.tp_classificacao, l.tp_julgamento, tj.nm_tipojulgamento AS nm_tipoJulgamento,
          l.dt_encerramentopregao AS dt_encerramentoPregao, l.fl_registropreco AS fl_registroPreco, l.fl_entregaparcelada AS fl_entregaParcelada,
          IFNULL((SELECT SUM(IFNULL(i.qt_itemlicitacao, 0) * IFNULL(i.vl_estimado, 0)) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 0) AS vl_total,
          (SELECT GROUP_CONCAT(CONCAT('<row sq_itemLicitacao="', i.sq_itemlicitacao, '" sq_produto="', IFNULL(i.sq_produto, ''), '" nm_itemLicitacao="', REPLACE(REPLACE(IFNULL(i.nm_itemlicitacao, ''), '&', '&amp;'), '"', '&quot;'),
-                 '" qt_itemLicitacao="', IFNULL(i.qt_itemlicitacao, 0), '" vl_estimado="', IFNULL(i.vl_estimado, 0), '" nu_lote="', IFNULL(i.nu_lote, ''), '" nu_ordem="', IFNULL(i.nu_ordem, ''), '"/>') ORDER BY i.nu_ordem, i.sq_itemlicitacao SEPARATOR '')
-            FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao) AS itensLicitacao,
+                 '" qt_itemLicitacao="', IFNULL(i.qt_itemlicitacao, 0), '" vl_estimado="', IFNULL(i.vl_estimado, 0), '" nu_lote="', IFNULL(i.nu_lote, ''), '" nu_ordem="', IFNULL(i.nu_ordem, ''),
+                 '" nm_produto="', REPLACE(REPLACE(IFNULL(pr.nm_produto, IFNULL(i.nm_itemlicitacao, '')), '&', '&amp;'), '"', '&quot;'), '" fl_reservadoEppMe="0" fl_suspenso="', IFNULL(i.fl_suspenso, 0), '"/>') ORDER BY i.nu_ordem, i.sq_itemlicitacao SEPARATOR '')
+            FROM Item_licitacao i LEFT JOIN Produto pr ON pr.nu_cnpj = i.nu_cnpj AND pr.sq_produto = i.sq_produto WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao) AS itensLicitacao,
          l.sq_licitacao AS sq_dispensa, l.nu_licitacao AS nu_dispensa, l.tp_modalidade AS cd_modalidade,
          IFNULL(k.dt_cancelamento, kl.dt_cancelamento) AS dt_cancelamento, IFNULL(k.ds_motivo, kl.ds_motivo) AS ds_motivo,
          IFNULL(k.dt_publicacao, kl.dt_publicacao) AS dt_publicacao, IFNULL(k.tp_publicacao, kl.tp_publicacao) AS tp_publicacao, tp.nm_tipopublicacao AS nm_tipoPublicacao

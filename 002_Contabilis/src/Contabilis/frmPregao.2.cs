@@ -2,9 +2,6 @@
 
 using System.Linq.Expressions;
 
-using Tauro.Web;
-using Tauro.Dados;
-using Tauro.Dominus;
 
 using ContabilisBusinessRules;
 using ContabilisComponents;
@@ -32,13 +29,6 @@ namespace Contabilis
             CANCELAR,
             GRAVAR,
             CONSULTAR
-        }
-
-        private enum TipoClassificacao
-        {
-            GLOBAL = 1,
-            LOTE,
-            ITEM
         }
 
         private enum TipoReclassificacao

@@ -33,13 +33,6 @@ namespace Contabilis
 			REABERTURA_ITEM = 13
 		}
 
-		private enum TipoClassificacao
-		{
-			GLOBAL = 1,
-			LOTE = 2,
-			ITEM = 3
-		}
-
 		#endregion
 
 		#region Enums

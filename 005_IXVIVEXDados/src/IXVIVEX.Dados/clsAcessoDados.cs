@@ -65,6 +65,9 @@ namespace _ixvivex.Dados
         //Parâmetros das procedures já lidos do servidor (banco.nome -> rotina)
         private static readonly Dictionary<string, Rotina> rotinas = new Dictionary<string, Rotina>();
 
+        //Bancos cujos parâmetros de todas as rotinas já foram lidos de uma vez
+        private static readonly HashSet<string> bancosLidos = new HashSet<string>();
+
         private readonly SqlParameterCollection parametros = new SqlCommand().Parameters;
         private MySqlConnection conexaoTransacao = null;
         private MySqlTransaction transacao = null;
@@ -476,6 +479,15 @@ namespace _ixvivex.Dados
                     return rotina;
             }
 
+            // os parâmetros de todas as rotinas do banco numa leitura só (ler uma a uma custa quase um segundo cada)
+            CarregarRotinas(conexao, transacao);
+            lock (rotinas)
+            {
+                Rotina rotina;
+                if (rotinas.TryGetValue(chave, out rotina))
+                    return rotina;
+            }
+
             Rotina lida = null;
             using (MySqlCommand comando = conexao.CreateCommand())
             {
@@ -516,6 +528,60 @@ namespace _ixvivex.Dados
             lock (rotinas)
                 rotinas[chave] = lida;
             return lida;
+        }
+
+        /// <summary>
+        /// Lê uma vez por banco os parâmetros de todas as rotinas que os declaram; as que não têm nenhum
+        /// são lidas uma a uma (ObterRotina).
+        /// </summary>
+        private static void CarregarRotinas(MySqlConnection conexao, MySqlTransaction transacao)
+        {
+            string banco = conexao.Database.ToLowerInvariant();
+            lock (rotinas)
+                if (bancosLidos.Contains(banco))
+                    return;
+
+            Dictionary<string, Rotina> lidas = new Dictionary<string, Rotina>();
+            using (MySqlCommand comando = conexao.CreateCommand())
+            {
+                comando.Transaction = transacao;
+                comando.CommandText =
+                    "SELECT p.SPECIFIC_NAME, p.ROUTINE_TYPE, p.PARAMETER_NAME, p.PARAMETER_MODE, p.DATA_TYPE " +
+                    "FROM information_schema.PARAMETERS p " +
+                    "WHERE p.SPECIFIC_SCHEMA = DATABASE() AND p.ORDINAL_POSITION > 0 " +
+                    "ORDER BY p.SPECIFIC_NAME, p.ORDINAL_POSITION";
+                using (MySqlDataReader leitor = comando.ExecuteReader())
+                {
+                    while (leitor.Read())
+                    {
+                        string nome = leitor.GetString(0);
+                        Rotina rotina;
+                        if (!lidas.TryGetValue(nome.ToLowerInvariant(), out rotina))
+                        {
+                            rotina = new Rotina();
+                            rotina.Nome = nome;
+                            rotina.Funcao = leitor.GetString(1) == "FUNCTION";
+                            lidas[nome.ToLowerInvariant()] = rotina;
+                        }
+                        ParametroRotina parametro = new ParametroRotina();
+                        parametro.Nome = leitor.GetString(2);
+                        parametro.Modo = leitor.IsDBNull(3) ? "IN" : leitor.GetString(3).ToUpperInvariant();
+                        parametro.Tipo = leitor.GetString(4).ToLowerInvariant();
+                        rotina.Parametros.Add(parametro);
+                    }
+                }
+            }
+
+            lock (rotinas)
+            {
+                foreach (KeyValuePair<string, Rotina> par in lidas)
+                {
+                    string chave = banco + "." + par.Key;
+                    if (!rotinas.ContainsKey(chave))
+                        rotinas[chave] = par.Value;
+                }
+                bancosLidos.Add(banco);
+            }
         }
 
         #endregion

@@ -460,15 +460,16 @@ namespace _ixvivex.Tauro
         #region Tabelas
 
         /// <summary>
-        /// Tabela com os valores distintos de uma coluna.
+        /// Tabela com uma linha por valor distinto de uma coluna.
         /// </summary>
         public static DataTable SelectDistinct(DataTable origem, string nomeTabela, string coluna)
         {
-            DataTable dt = new DataTable(nomeTabela);
-            dt.Columns.Add(coluna, origem.Columns[coluna].DataType);
+            // a primeira linha de cada valor, com todas as colunas (os chamadores leem as outras colunas da linha)
+            DataTable dt = origem.Clone();
+            dt.TableName = nomeTabela;
             HashSet<object> vistos = new HashSet<object>();
             foreach (DataRow row in origem.Rows)
-                if (vistos.Add(row[coluna])) dt.Rows.Add(row[coluna]);
+                if (vistos.Add(row[coluna])) dt.ImportRow(row);
             return dt;
         }
 

@@ -415,7 +415,7 @@ namespace Contabilis
         {
             Licitacao licitacao = new Licitacao();            
             licitacao.NuCnpj = frmPrincipal.nu_cnpj;
-            licitacao.DtAno = frmPrincipal.anoMesReferencia;
+            licitacao.DtAno = frmPrincipal.anoReferencia;
             licitacao.SqLicitacao = sqLicitacao;
 
             
@@ -516,8 +516,8 @@ namespace Contabilis
                             }
 
                             PropostaReformulada propostaReformuladaItem = new PropostaReformulada();
-                            propostaReformuladaItem.NuCnpj = _ixvivex.Tauro.frmPrincipal.nu_cnpj;
-                            propostaReformuladaItem.DtAno = _ixvivex.Tauro.frmPrincipal.anoReferencia;
+                            propostaReformuladaItem.NuCnpj = frmPrincipal.nu_cnpj;
+                            propostaReformuladaItem.DtAno = frmPrincipal.anoReferencia;
                             propostaReformuladaItem.SqLicitacao = sqLicitacao;
                             propostaReformuladaItem.NuCnpjcpffornecredor = DtLance.DefaultView[j]["nu_cnpjcpffornecredor"].ToString();
                             propostaReformuladaItem.SqItemlicitacao = int.Parse(DtItem.DefaultView[i]["sq_itemLicitacao"].ToString());
@@ -540,8 +540,8 @@ namespace Contabilis
             condition["dt_ano"] = frmPrincipal.anoReferencia;
             condition["sq_licitacao"] = sqLicitacao;
 
-            propostaReformulada.NuCnpj = _ixvivex.Tauro.frmPrincipal.nu_cnpj;
-            propostaReformulada.DtAno = _ixvivex.Tauro.frmPrincipal.anoReferencia;
+            propostaReformulada.NuCnpj = frmPrincipal.nu_cnpj;
+            propostaReformulada.DtAno = frmPrincipal.anoReferencia;
             propostaReformulada.SqLicitacao = sqLicitacao;
             propostaReformulada.Inserir(d, listPropostasReformuladas, condition);
         }
@@ -577,8 +577,8 @@ namespace Contabilis
         private void excluirPropostaReformulada_AntesDeInserir(clsAcessoDados d, Licitacao l)
         {
             PropostaReformulada propostaReformulada = new PropostaReformulada();
-            propostaReformulada.NuCnpj = _ixvivex.Tauro.frmPrincipal.nu_cnpj;
-            propostaReformulada.DtAno = _ixvivex.Tauro.frmPrincipal.anoReferencia;
+            propostaReformulada.NuCnpj = frmPrincipal.nu_cnpj;
+            propostaReformulada.DtAno = frmPrincipal.anoReferencia;
             propostaReformulada.SqLicitacao = sqLicitacao;
             propostaReformulada.Excluir(d);
         }

@@ -11,7 +11,6 @@ using _ixvivex.Dados;
 using _ixvivex.Report;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Dados.XMLConfiguracao;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar;
 using ContabilisComponents;

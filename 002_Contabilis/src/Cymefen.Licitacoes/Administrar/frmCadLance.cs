@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using System.Linq;
 using Funcoes = _ixvivex.Tauro.Funcoes;
 
-namespace Cymefen
+namespace Contabilis
 {
     public partial class frmCadLance : Office2007Form
     {

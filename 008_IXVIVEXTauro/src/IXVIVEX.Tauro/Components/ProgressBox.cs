@@ -76,6 +76,15 @@ namespace _ixvivex.Tauro.Components
         /// </summary>
         public bool Timeout { get; set; }
 
+        /// <summary>
+        /// Título da janela de progresso aberta.
+        /// </summary>
+        public string Title
+        {
+            get { return janela != null && !janela.IsDisposed ? janela.Text : string.Empty; }
+            set { Chamar(() => { if (janela != null && !janela.IsDisposed) janela.Text = value ?? string.Empty; }); }
+        }
+
         public static void SetMax(int maximo)
         {
             instance.Max = maximo;

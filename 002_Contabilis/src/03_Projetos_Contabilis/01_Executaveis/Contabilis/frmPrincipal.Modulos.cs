@@ -649,6 +649,11 @@ namespace Contabilis {
             formulario.Show(new frmCadProposta());
         }
 
+        private void btnPregao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmPregao());
+        }
+
         private void btnItemAtaLicitacao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadItemAtaLicitacao());

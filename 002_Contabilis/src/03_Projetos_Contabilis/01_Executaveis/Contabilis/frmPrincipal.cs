@@ -113,11 +113,6 @@ namespace Contabilis
             formulario.Show(new frmCadFuncionarioRHCascata());
         }
 
-        private void btnPregao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmPregao());
-        }
-
         private void btnFolhaPagamento_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmInformePagamento());

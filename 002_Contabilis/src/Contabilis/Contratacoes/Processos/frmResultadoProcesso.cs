@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using Contabilis.Contratacoes.Processos.Enums;
-using Contabilis.Contratacoes.Processos.Gerenciamento;
-using Contabilis.Contratacoes.Processos.Pregao;
 
 namespace Contabilis
 {

@@ -587,7 +587,7 @@ namespace Contabilis
 
                     if (frmDesclassificacao.ShowDialog() == DialogResult.OK)
                     {
-                        Desclassificar(frmDesclassificacao.txtMotivo.Text);
+                        DesclassificarProposta(frmDesclassificacao.txtMotivo.Text);
 
                         switch (contextMenuStrip.SourceControl.Name)
                         {

@@ -13,9 +13,6 @@ namespace Contabilis
 {
     public partial class frmCadLance : DevComponents.DotNetBar.Office2007Form
     {
-        #region Vars
-        enum TipoClassificacao { GLOBAL, LOTE, ITEM }
-        #endregion
 
         #region Métodos Privados
 
