@@ -111,4 +111,19 @@ BEGIN
   WHERE ip.nu_cnpj = nu_cnpj AND ip.dt_ano = dt_ano AND ip.sq_licitacao = sq_licitacao AND ip.dt_retomada IS NULL;
 END$$
 
+-- Credenciamento: os licitantes do pregão e os seus representantes, gravados de novo a cada vez
+DROP PROCEDURE IF EXISTS pd_Licitacao_ExcluirLicitacaoParticipante$$
+CREATE PROCEDURE pd_Licitacao_ExcluirLicitacaoParticipante(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT)
+BEGIN
+  DELETE p FROM Participante p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano AND p.sq_licitacao = sq_licitacao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_Licitacao_SalvarLicitacaoParticipante$$
+CREATE PROCEDURE pd_Licitacao_SalvarLicitacaoParticipante(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN nu_cnpjcpffornecredor VARCHAR(20),
+  IN nu_cpfresponsavel VARCHAR(30), IN nu_rgresponsavel VARCHAR(255), IN sg_orgExped VARCHAR(20), IN nm_responsavel VARCHAR(255), IN fl_aptoPregao TINYINT(1))
+BEGIN
+  REPLACE INTO Participante (nu_cnpj, dt_ano, sq_licitacao, nu_cnpjcpffornecredor, nu_cpfresponsavel, nu_rgresponsavel, sg_orgexped, nm_responsavel, fl_aptopregao)
+  VALUES (nu_cnpj, dt_ano, sq_licitacao, nu_cnpjcpffornecredor, nu_cpfresponsavel, nu_rgresponsavel, sg_orgExped, nm_responsavel, fl_aptoPregao);
+END$$
+
 DELIMITER ;

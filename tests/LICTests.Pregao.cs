@@ -37,7 +37,7 @@ namespace Contabilis.Tests
         {
             Executar("DELETE FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 70; DELETE FROM Item_licitacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 70;" +
                      "DELETE FROM Proposta WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 70; DELETE FROM Lance WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 70;" +
-                     "DELETE FROM Membro_licitacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_comissao = 70;" +
+                     "DELETE FROM Membro_licitacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_comissao = 70; DELETE FROM Participante WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 70;" +
                      "DELETE FROM Fornecedor_credor WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor IN ('55666777000188', '66777888000199')");
         }
 
@@ -110,6 +110,55 @@ namespace Contabilis.Tests
                 Assert.Equal(270m, gravados.Rows[0]["vl_unitario"]);
                 Assert.Equal("3", gravados.Rows[0]["tp_situacao"]);
                 Assert.Equal("1", gravados.Rows[1]["tp_situacao"]);
+                FecharTela(tela);
+            }
+            finally
+            {
+                LimparPregao();
+                Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Credenciamento do pregão nº 7 pela faixa de opções: o representante de um licitante gravado e achado de novo.
+        /// </summary>
+        [Fact]
+        public void Credenciamento_RepresentanteDoLicitanteGravadoEAchado()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarPregao();
+                ButtonItem botao = Campo<ButtonItem>(principal, "btnCredenciamento");
+                typeof(BaseItem).GetMethod("RaiseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(botao, null);
+                Processar(100);
+                frmCadCredenciamento tela = principal.MdiChildren.OfType<frmCadCredenciamento>().First();
+                Clicar(tela, "btnIncluir");
+                EscolherNaLista(() => Controle<Button>(tela, "btnLicitacao").PerformClick(), 0);
+                Assert.True("7" == Controle<Control>(tela, "mskLicitacao").Text, string.Join(" | ", Avisos));
+                // a linha digitada na grade: licitante, representante, CPF, RG, órgão expedidor
+                DataTable grade = (DataTable)Controle<DataGridView>(tela, "gvParticipantes").DataSource;
+                DataRow linha = grade.NewRow();
+                linha["excluir"] = "False";
+                linha["nu_cnpjcpffornecredor"] = "55.666.777/0001-88";
+                linha["nm_responsavel"] = "Carlos Representante";
+                linha["nu_cpfresponsavel"] = "22233344455";
+                linha["nu_rgresponsavel"] = "1234567";
+                linha["sg_orgExped"] = "SSP";
+                linha["fl_aptoPregao"] = true;
+                grade.Rows.Add(linha);
+                Clicar(tela, "btnGravar");
+
+                DataTable gravado = Consultar("SELECT * FROM Participante WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 70");
+                Assert.True(gravado.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal("55666777000188", gravado.Rows[0]["nu_cnpjcpffornecredor"]);
+                Assert.Equal("Carlos Representante", gravado.Rows[0]["nm_responsavel"]);
+                Assert.Equal(true, gravado.Rows[0]["fl_aptopregao"]);
+
+                Assert.Equal(1, Buscar(tela, "expediente"));
+                DataGridView participantes = Controle<DataGridView>(tela, "gvParticipantes");
+                Assert.Equal(1, participantes.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                Assert.Equal("Papelaria Alfa Ltda", participantes.Rows[0].Cells["nm_forneCredor"].Value);
                 FecharTela(tela);
             }
             finally

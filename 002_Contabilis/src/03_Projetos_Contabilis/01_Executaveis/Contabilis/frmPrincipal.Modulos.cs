@@ -649,6 +649,11 @@ namespace Contabilis {
             formulario.Show(new frmCadProposta());
         }
 
+        private void btnCredenciamento_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadCredenciamento());
+        }
+
         private void btnPregao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmPregao());

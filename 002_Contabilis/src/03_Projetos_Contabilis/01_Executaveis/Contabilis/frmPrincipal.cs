@@ -144,11 +144,6 @@ namespace Contabilis
             formulario.Show(new frmIntegracaoItens());
         }
 
-        private void btnCredenciamento_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadCredenciamento());
-        }
-
         private void btnUsuarioOnline_Click(object sender, EventArgs e)
         {
             if (UsuarioRoot)
