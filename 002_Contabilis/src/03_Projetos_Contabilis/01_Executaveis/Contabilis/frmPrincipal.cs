@@ -113,11 +113,6 @@ namespace Contabilis
             formulario.Show(new frmCadFuncionarioRHCascata());
         }
 
-        private void btnPregao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmPregao());
-        }
-
         private void btnFolhaPagamento_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmInformePagamento());
@@ -142,11 +137,6 @@ namespace Contabilis
         private void btnIntegracao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmIntegracaoItens());
-        }
-
-        private void btnCredenciamento_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadCredenciamento());
         }
 
         private void btnUsuarioOnline_Click(object sender, EventArgs e)
