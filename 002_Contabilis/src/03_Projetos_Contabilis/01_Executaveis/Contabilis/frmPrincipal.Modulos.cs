@@ -585,6 +585,12 @@ namespace Contabilis {
             formulario.Show(new frmCadAnulacaoMovimentacaoFinanceira());
         }
 
+        private void btnPrestacaoContas_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+                formulario.Show(new frmCadPrestacaoContas());
+        }
+
         private void btnAnulacaoLiqRP_Click(object sender, EventArgs e)
         {
             if (tp_UnidGestora != "005")

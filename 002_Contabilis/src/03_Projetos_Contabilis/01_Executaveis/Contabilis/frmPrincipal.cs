@@ -198,12 +198,6 @@ namespace Contabilis
                 formulario.ShowDialog(new frmBloqueioEmpOrdinario());
         }
 
-        private void btnPrestacaoContas_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-                formulario.Show(new frmCadPrestacaoContas());
-        }
-
         private void buttonItem11_Click(object sender, EventArgs e)
         {
 
