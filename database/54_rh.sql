@@ -2817,7 +2817,7 @@ CREATE PROCEDURE pi_funcionario_lotacao_funcionario(IN nu_cnpj VARCHAR(20), IN n
 BEGIN
   INSERT INTO Lotacao_funcionario (nu_cnpj, nu_cpffunc, nu_matricula, dt_anomes, dt_ano, cd_mes, cd_orgao, cd_unidorcamentaria,
     cd_localtrabalho, sq_tipo, cd_centrocusto, sq_tiposiope, tp_aplicacaosiope, id_siopesituacao, nu_substituicao)
-  VALUES (nu_cnpj, nu_cpffunc, nu_matricula, IFNULL(dt_anomes, CONCAT(dt_ano, LPAD(cd_mes, 2, '0'))), dt_ano, cd_mes, cd_orgao,
+  VALUES (nu_cnpj, nu_cpffunc, nu_matricula, IFNULL(dt_anomes, CONCAT(dt_ano, LPAD(cd_mes, 2, '0'))), dt_ano, IFNULL(cd_mes, RIGHT(dt_anomes, 2)), cd_orgao,
     cd_unidorcamentaria, cd_localtrabalho, sq_tipo, cd_centrocusto, sq_tiposiope, tp_aplicacaosiope, id_siopesituacao,
     IFNULL(nu_substituicao, '0'));
 END$$
@@ -3055,6 +3055,27 @@ BEGIN
   FROM Lotacao_funcionario l
   WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula
   ORDER BY l.dt_anomes;
+END$$
+
+-- A alteração em grupo (frmCadFuncionarioRHCascata): os dados que ela muda no funcionário; os que o usuário não marcou
+-- chegam com o valor que o funcionário já tinha. As lotações e os cargos são trocados depois (pe_/pi_funcionario_*).
+DROP PROCEDURE IF EXISTS pd_RH_AtualizarCascata$$
+CREATE PROCEDURE pd_RH_AtualizarCascata(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_tipooperacao VARCHAR(20), IN nu_concurso VARCHAR(60),
+  IN fl_declararais TINYINT(1), IN tp_vinculorais VARCHAR(20), IN fl_declarasefip TINYINT(1), IN tp_categoria VARCHAR(20),
+  IN tp_ocorrencia VARCHAR(20), IN ds_senha VARCHAR(255), IN fl_alterarsenha TINYINT(1), IN fl_contrachequeonline TINYINT(1),
+  IN fl_gerarlancamento TINYINT(1), IN fl_adiantamentoquinzenal TINYINT(1), IN fl_anuenio TINYINT(1), IN fl_bienio TINYINT(1),
+  IN fl_trienio TINYINT(1), IN fl_quadrienio TINYINT(1), IN fl_quinquenio TINYINT(1), IN dt_anomescessadoajusteenio VARCHAR(255),
+  IN ds_eventoespecial TEXT)
+BEGIN
+  UPDATE Funcionario f SET f.cd_banco = cd_banco, f.cd_agencia = cd_agencia, f.nu_tipooperacao = nu_tipooperacao,
+    f.nu_concurso = NULLIF(nu_concurso, ''), f.fl_declararais = fl_declararais, f.tp_vinculorais = NULLIF(tp_vinculorais, ''),
+    f.fl_declarasefip = fl_declarasefip, f.tp_categoria = NULLIF(tp_categoria, ''), f.tp_ocorrencia = NULLIF(tp_ocorrencia, ''),
+    f.ds_senha = NULLIF(ds_senha, ''), f.fl_alterarsenha = fl_alterarsenha, f.fl_contrachequeonline = fl_contrachequeonline,
+    f.fl_gerarlancamento = fl_gerarlancamento, f.fl_adiantamentoquinzenal = fl_adiantamentoquinzenal, f.fl_anuenio = fl_anuenio,
+    f.fl_bienio = fl_bienio, f.fl_trienio = fl_trienio, f.fl_quadrienio = fl_quadrienio, f.fl_quinquenio = fl_quinquenio,
+    f.dt_anomescessadoajusteenio = NULLIF(dt_anomescessadoajusteenio, ''), f.ds_eventoespecial = NULLIF(ds_eventoespecial, '')
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
 END$$
 
 DROP PROCEDURE IF EXISTS pd_RH_ObterFeriasFuncionarioCompleto$$

@@ -388,20 +388,56 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
+        /// <summary>
+        /// Grava os dados que a alteração em grupo muda no funcionário (banco, concurso, RAIS, SEFIP, contracheque online,
+        /// lançamentos, ênios) e troca as lotações e os cargos pelas linhas que ela completou.
+        /// </summary>
         public void AtualizarCascata()
         {
+            clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
             try
             {
-                clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
+                D.IniciarTransacao();
+
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@nu_cpffunc", SqlDbType.VarChar, this.nuCpffunc);
                 D._ixvivexAddParametro("@nu_matricula", SqlDbType.VarChar, this.nuMatricula);
-
+                D._ixvivexAddParametro("@cd_banco", SqlDbType.VarChar, this.CdBanco);
+                D._ixvivexAddParametro("@cd_agencia", SqlDbType.VarChar, this.CdAgencia);
+                D._ixvivexAddParametro("@nu_tipooperacao", SqlDbType.VarChar, this.NuTipooperacao);
+                D._ixvivexAddParametro("@nu_concurso", SqlDbType.VarChar, this.NuConcurso);
+                D._ixvivexAddParametro("@fl_declararais", SqlDbType.Bit, this.FlDeclararais);
+                D._ixvivexAddParametro("@tp_vinculorais", SqlDbType.VarChar, this.TpVinculorais);
+                D._ixvivexAddParametro("@fl_declarasefip", SqlDbType.Bit, this.FlDeclarasefip);
+                D._ixvivexAddParametro("@tp_categoria", SqlDbType.VarChar, this.TpCategoria);
+                D._ixvivexAddParametro("@tp_ocorrencia", SqlDbType.VarChar, this.TpOcorrencia);
+                D._ixvivexAddParametro("@ds_senha", SqlDbType.VarChar, this.DsSenha);
+                D._ixvivexAddParametro("@fl_alterarsenha", SqlDbType.Bit, this.FlAlterarsenha);
+                D._ixvivexAddParametro("@fl_contrachequeonline", SqlDbType.Bit, this.FlContrachequeonline);
+                D._ixvivexAddParametro("@fl_gerarlancamento", SqlDbType.Bit, this.FlGerarlancamento);
+                D._ixvivexAddParametro("@fl_adiantamentoquinzenal", SqlDbType.Bit, this.FlAdiantamentoquinzenal);
+                D._ixvivexAddParametro("@fl_anuenio", SqlDbType.Bit, this.FlAnuenio);
+                D._ixvivexAddParametro("@fl_bienio", SqlDbType.Bit, this.FlBienio);
+                D._ixvivexAddParametro("@fl_trienio", SqlDbType.Bit, this.FlTrienio);
+                D._ixvivexAddParametro("@fl_quadrienio", SqlDbType.Bit, this.FlQuadrienio);
+                D._ixvivexAddParametro("@fl_quinquenio", SqlDbType.Bit, this.FlQuinquenio);
+                D._ixvivexAddParametro("@dt_anomescessadoajusteenio", SqlDbType.VarChar, this.DtAnomescessadoajusteenio);
+                D._ixvivexAddParametro("@ds_eventoespecial", SqlDbType.VarChar, this.DsEventoespecial);
                 D._ixvivexExecProcedure("dbo.pd_RH_AtualizarCascata");
+
+                GravarFilhos(D, "cargo_funcionario", this.cargofuncionario, colunasCargo);
+                GravarFilhos(D, "lotacao_funcionario", this.lotacaofuncionario, colunasLotacao);
+
+                D.FinalizarTransacao();
             }
             catch (Exception ex)
             {
                 throw new Exception(ex.Message);
+            }
+            finally
+            {
+                D.FecharConexao();
             }
         }
 

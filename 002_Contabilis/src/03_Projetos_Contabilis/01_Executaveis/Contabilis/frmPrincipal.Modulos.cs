@@ -560,6 +560,11 @@ namespace Contabilis {
             formulario.Show(new frmCadFeriasCascata());
         }
 
+        private void buttonItem7_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadFuncionarioRHCascata());
+        }
+
         private void btnAlterarDigital_Click(object sender, EventArgs e)
         {
             frmCadDigital obj = new frmCadDigital();

@@ -108,10 +108,6 @@ namespace Contabilis
             th.IsBackground = true;
             th.Start();
         }
-        private void buttonItem7_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadFuncionarioRHCascata());
-        }
 
         private void btnPregao_Click(object sender, EventArgs e)
         {
