@@ -4065,6 +4065,26 @@ DELIMITER $$
 
 -- Funcionários por lotação (frmRelatorioRH): a última lotação de cada funcionário ativo até o mês, com órgão, unidade
 -- orçamentária e cargo.
+-- Ficha cadastral do funcionário (frmCadFuncionarioRH, Imprimir): os dados pessoais, os documentos, o cargo e a lotação do mês.
+DROP PROCEDURE IF EXISTS pd_RH_RelFichaCadastral$$
+CREATE PROCEDURE pd_RH_RelFichaCadastral(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN nu_cpffunc VARCHAR(20),
+  IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT f.nu_cpffunc AS nu_cpfFunc, f.nu_matricula, f.nm_funcionario, f.tp_sexo, DATE_FORMAT(f.dt_nascimento, '%d/%m/%Y') AS dt_nascimento,
+    f.nm_mae, f.nm_pai, f.nu_rg, f.nu_pispasep, f.nu_ctps, f.nu_titulo, f.ds_endereco, f.nm_bairro, f.nu_cep, f.sg_uf, f.nu_telefone,
+    f.ds_email, DATE_FORMAT(f.dt_admissao, '%d/%m/%Y') AS dt_admissao, c.nm_cargo, f.cd_banco, f.cd_agencia, f.nu_contacorrente,
+    o.nm_orgao, u.nm_unidorcamentaria AS nm_unidOrcamentaria, t.nm_localtrabalho AS nm_localTrabalho
+  FROM Funcionario f
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Lotacao_funcionario l ON l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+    AND l.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Lotacao_funcionario x WHERE x.nu_cnpj = f.nu_cnpj AND x.nu_cpffunc = f.nu_cpffunc
+                         AND x.nu_matricula = f.nu_matricula AND x.dt_anomes <= dt_anoMes)
+  LEFT JOIN Orgao o ON o.nu_cnpj = f.nu_cnpj AND o.dt_ano = dt_ano AND o.cd_orgao = l.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = f.nu_cnpj AND u.dt_ano = dt_ano AND u.cd_unidorcamentaria = l.cd_unidorcamentaria
+  LEFT JOIN Local_trabalho t ON t.nu_cnpj = f.nu_cnpj AND t.cd_localtrabalho = l.cd_localtrabalho
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+END$$
+
 DROP PROCEDURE IF EXISTS pd_RH_RelFuncionarioLotacao$$
 CREATE PROCEDURE pd_RH_RelFuncionarioLotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
 BEGIN

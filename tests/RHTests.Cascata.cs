@@ -75,5 +75,30 @@ namespace Contabilis.Tests
                 Executar("DELETE FROM Funcionario WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_CASCATA + "'");
             }
         }
+
+        /// <summary>
+        /// Ficha cadastral: a funcionária da folha, com o CPF e a matrícula na tela do cadastro, é impressa com o cargo.
+        /// </summary>
+        [Fact]
+        public void FichaCadastral_ImprimeOsDadosDoFuncionario()
+        {
+            PrepararFolha(true);
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadFuncionarioRH tela = Abrir(principal, new frmCadFuncionarioRH());
+                Controle<MaskedTextBox>(tela, "mskCpf").Text = CPF_FOLHA;
+                Controle<MaskedTextBox>(tela, "mskMatricula").Text = MATRICULA_FOLHA;
+                List<string> avisos = Responder(() => Clicar(tela, "btnImprimir"));
+                Assert.True(Application.OpenForms.Cast<Form>().Any(f => f is _ixvivex.Report.frmRelatorio), string.Join(" | ", avisos));
+                string texto = TextoImpresso();
+                Assert.Contains("MARIA DA FOLHA", texto);
+                Assert.Contains("Agente Administrativo", texto);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
     }
 }
