@@ -4066,6 +4066,34 @@ DELIMITER $$
 -- Funcionários por lotação (frmRelatorioRH): a última lotação de cada funcionário ativo até o mês, com órgão, unidade
 -- orçamentária e cargo.
 -- Ficha cadastral do funcionário (frmCadFuncionarioRH, Imprimir): os dados pessoais, os documentos, o cargo e a lotação do mês.
+-- Os credores (fornecedor_credor) para a lista do plano de saúde da DIRF (frmCadDirf, dlCnpjPlano): a lista não passa
+-- parâmetros e filtra em memória pelo texto digitado; a unidade, quando vier, restringe.
+-- Os eventos de desconto do RH para a parametrização das retenções (frmParametrizarRetencaoRH, dlEvento): o número do
+-- evento é o valor escolhido; ds_autoComplete é o texto digitado.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterRhEventoFinanceiroIntegracao$$
+CREATE PROCEDURE pd_Contabilidade_ObterRhEventoFinanceiroIntegracao(IN sq_evento VARCHAR(255), IN nu_cnpj VARCHAR(20),
+  IN ds_autoComplete VARCHAR(255), IN nu_evento VARCHAR(255), IN tp_evento VARCHAR(20))
+BEGIN
+  SELECT e.sq_evento, e.sq_evento AS nu_evento, e.nm_evento, e.tp_evento
+  FROM Evento_financeiro e
+  WHERE e.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_evento, '') = '' OR e.sq_evento = sq_evento)
+    AND (IFNULL(nu_evento, '') = '' OR e.sq_evento = nu_evento)
+    AND (IFNULL(tp_evento, '') = '' OR e.tp_evento = tp_evento)
+    AND (IFNULL(ds_autoComplete, '') = '' OR CONCAT_WS(' ', e.sq_evento, e.nm_evento) LIKE CONCAT('%', ds_autoComplete, '%'))
+  ORDER BY e.sq_evento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ConsFornecedorCredor$$
+CREATE PROCEDURE pd_ConsFornecedorCredor(IN nu_cnpj VARCHAR(20), IN busca VARCHAR(255))
+BEGIN
+  SELECT DISTINCT f.nu_cnpjcpffornecredor AS nu_cpfcnpj, f.nm_fornecredor AS nm_credor
+  FROM Fornecedor_credor f
+  WHERE (IFNULL(nu_cnpj, '') = '' OR f.nu_cnpj = nu_cnpj)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cnpjcpffornecredor, f.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_fornecredor;
+END$$
+
 DROP PROCEDURE IF EXISTS pd_RH_RelFichaCadastral$$
 CREATE PROCEDURE pd_RH_RelFichaCadastral(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN nu_cpffunc VARCHAR(20),
   IN nu_matricula VARCHAR(60))
