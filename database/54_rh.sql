@@ -2817,7 +2817,7 @@ CREATE PROCEDURE pi_funcionario_lotacao_funcionario(IN nu_cnpj VARCHAR(20), IN n
 BEGIN
   INSERT INTO Lotacao_funcionario (nu_cnpj, nu_cpffunc, nu_matricula, dt_anomes, dt_ano, cd_mes, cd_orgao, cd_unidorcamentaria,
     cd_localtrabalho, sq_tipo, cd_centrocusto, sq_tiposiope, tp_aplicacaosiope, id_siopesituacao, nu_substituicao)
-  VALUES (nu_cnpj, nu_cpffunc, nu_matricula, IFNULL(dt_anomes, CONCAT(dt_ano, LPAD(cd_mes, 2, '0'))), dt_ano, cd_mes, cd_orgao,
+  VALUES (nu_cnpj, nu_cpffunc, nu_matricula, IFNULL(dt_anomes, CONCAT(dt_ano, LPAD(cd_mes, 2, '0'))), dt_ano, IFNULL(cd_mes, RIGHT(dt_anomes, 2)), cd_orgao,
     cd_unidorcamentaria, cd_localtrabalho, sq_tipo, cd_centrocusto, sq_tiposiope, tp_aplicacaosiope, id_siopesituacao,
     IFNULL(nu_substituicao, '0'));
 END$$
@@ -3055,6 +3055,27 @@ BEGIN
   FROM Lotacao_funcionario l
   WHERE l.nu_cnpj = nu_cnpj AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula
   ORDER BY l.dt_anomes;
+END$$
+
+-- A alteração em grupo (frmCadFuncionarioRHCascata): os dados que ela muda no funcionário; os que o usuário não marcou
+-- chegam com o valor que o funcionário já tinha. As lotações e os cargos são trocados depois (pe_/pi_funcionario_*).
+DROP PROCEDURE IF EXISTS pd_RH_AtualizarCascata$$
+CREATE PROCEDURE pd_RH_AtualizarCascata(IN nu_cnpj VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
+  IN cd_banco VARCHAR(20), IN cd_agencia VARCHAR(20), IN nu_tipooperacao VARCHAR(20), IN nu_concurso VARCHAR(60),
+  IN fl_declararais TINYINT(1), IN tp_vinculorais VARCHAR(20), IN fl_declarasefip TINYINT(1), IN tp_categoria VARCHAR(20),
+  IN tp_ocorrencia VARCHAR(20), IN ds_senha VARCHAR(255), IN fl_alterarsenha TINYINT(1), IN fl_contrachequeonline TINYINT(1),
+  IN fl_gerarlancamento TINYINT(1), IN fl_adiantamentoquinzenal TINYINT(1), IN fl_anuenio TINYINT(1), IN fl_bienio TINYINT(1),
+  IN fl_trienio TINYINT(1), IN fl_quadrienio TINYINT(1), IN fl_quinquenio TINYINT(1), IN dt_anomescessadoajusteenio VARCHAR(255),
+  IN ds_eventoespecial TEXT)
+BEGIN
+  UPDATE Funcionario f SET f.cd_banco = cd_banco, f.cd_agencia = cd_agencia, f.nu_tipooperacao = nu_tipooperacao,
+    f.nu_concurso = NULLIF(nu_concurso, ''), f.fl_declararais = fl_declararais, f.tp_vinculorais = NULLIF(tp_vinculorais, ''),
+    f.fl_declarasefip = fl_declarasefip, f.tp_categoria = NULLIF(tp_categoria, ''), f.tp_ocorrencia = NULLIF(tp_ocorrencia, ''),
+    f.ds_senha = NULLIF(ds_senha, ''), f.fl_alterarsenha = fl_alterarsenha, f.fl_contrachequeonline = fl_contrachequeonline,
+    f.fl_gerarlancamento = fl_gerarlancamento, f.fl_adiantamentoquinzenal = fl_adiantamentoquinzenal, f.fl_anuenio = fl_anuenio,
+    f.fl_bienio = fl_bienio, f.fl_trienio = fl_trienio, f.fl_quadrienio = fl_quadrienio, f.fl_quinquenio = fl_quinquenio,
+    f.dt_anomescessadoajusteenio = NULLIF(dt_anomescessadoajusteenio, ''), f.ds_eventoespecial = NULLIF(ds_eventoespecial, '')
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
 END$$
 
 DROP PROCEDURE IF EXISTS pd_RH_ObterFeriasFuncionarioCompleto$$
@@ -4044,6 +4065,54 @@ DELIMITER $$
 
 -- Funcionários por lotação (frmRelatorioRH): a última lotação de cada funcionário ativo até o mês, com órgão, unidade
 -- orçamentária e cargo.
+-- Ficha cadastral do funcionário (frmCadFuncionarioRH, Imprimir): os dados pessoais, os documentos, o cargo e a lotação do mês.
+-- Os credores (fornecedor_credor) para a lista do plano de saúde da DIRF (frmCadDirf, dlCnpjPlano): a lista não passa
+-- parâmetros e filtra em memória pelo texto digitado; a unidade, quando vier, restringe.
+-- Os eventos de desconto do RH para a parametrização das retenções (frmParametrizarRetencaoRH, dlEvento): o número do
+-- evento é o valor escolhido; ds_autoComplete é o texto digitado.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterRhEventoFinanceiroIntegracao$$
+CREATE PROCEDURE pd_Contabilidade_ObterRhEventoFinanceiroIntegracao(IN sq_evento VARCHAR(255), IN nu_cnpj VARCHAR(20),
+  IN ds_autoComplete VARCHAR(255), IN nu_evento VARCHAR(255), IN tp_evento VARCHAR(20))
+BEGIN
+  SELECT e.sq_evento, e.sq_evento AS nu_evento, e.nm_evento, e.tp_evento
+  FROM Evento_financeiro e
+  WHERE e.nu_cnpj = nu_cnpj
+    AND (IFNULL(sq_evento, '') = '' OR e.sq_evento = sq_evento)
+    AND (IFNULL(nu_evento, '') = '' OR e.sq_evento = nu_evento)
+    AND (IFNULL(tp_evento, '') = '' OR e.tp_evento = tp_evento)
+    AND (IFNULL(ds_autoComplete, '') = '' OR CONCAT_WS(' ', e.sq_evento, e.nm_evento) LIKE CONCAT('%', ds_autoComplete, '%'))
+  ORDER BY e.sq_evento;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ConsFornecedorCredor$$
+CREATE PROCEDURE pd_ConsFornecedorCredor(IN nu_cnpj VARCHAR(20), IN busca VARCHAR(255))
+BEGIN
+  SELECT DISTINCT f.nu_cnpjcpffornecredor AS nu_cpfcnpj, f.nm_fornecredor AS nm_credor
+  FROM Fornecedor_credor f
+  WHERE (IFNULL(nu_cnpj, '') = '' OR f.nu_cnpj = nu_cnpj)
+    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', f.nu_cnpjcpffornecredor, f.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+  ORDER BY f.nm_fornecredor;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_RH_RelFichaCadastral$$
+CREATE PROCEDURE pd_RH_RelFichaCadastral(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN nu_cpffunc VARCHAR(20),
+  IN nu_matricula VARCHAR(60))
+BEGIN
+  SELECT f.nu_cpffunc AS nu_cpfFunc, f.nu_matricula, f.nm_funcionario, f.tp_sexo, DATE_FORMAT(f.dt_nascimento, '%d/%m/%Y') AS dt_nascimento,
+    f.nm_mae, f.nm_pai, f.nu_rg, f.nu_pispasep, f.nu_ctps, f.nu_titulo, f.ds_endereco, f.nm_bairro, f.nu_cep, f.sg_uf, f.nu_telefone,
+    f.ds_email, DATE_FORMAT(f.dt_admissao, '%d/%m/%Y') AS dt_admissao, c.nm_cargo, f.cd_banco, f.cd_agencia, f.nu_contacorrente,
+    o.nm_orgao, u.nm_unidorcamentaria AS nm_unidOrcamentaria, t.nm_localtrabalho AS nm_localTrabalho
+  FROM Funcionario f
+  LEFT JOIN Cargo c ON c.nu_cnpj = f.nu_cnpj AND c.cd_cargo = f.cd_cargo
+  LEFT JOIN Lotacao_funcionario l ON l.nu_cnpj = f.nu_cnpj AND l.nu_cpffunc = f.nu_cpffunc AND l.nu_matricula = f.nu_matricula
+    AND l.dt_anomes = (SELECT MAX(x.dt_anomes) FROM Lotacao_funcionario x WHERE x.nu_cnpj = f.nu_cnpj AND x.nu_cpffunc = f.nu_cpffunc
+                         AND x.nu_matricula = f.nu_matricula AND x.dt_anomes <= dt_anoMes)
+  LEFT JOIN Orgao o ON o.nu_cnpj = f.nu_cnpj AND o.dt_ano = dt_ano AND o.cd_orgao = l.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = f.nu_cnpj AND u.dt_ano = dt_ano AND u.cd_unidorcamentaria = l.cd_unidorcamentaria
+  LEFT JOIN Local_trabalho t ON t.nu_cnpj = f.nu_cnpj AND t.cd_localtrabalho = l.cd_localtrabalho
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpffunc AND f.nu_matricula = nu_matricula;
+END$$
+
 DROP PROCEDURE IF EXISTS pd_RH_RelFuncionarioLotacao$$
 CREATE PROCEDURE pd_RH_RelFuncionarioLotacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
 BEGIN
