@@ -420,15 +420,6 @@ BEGIN
   END IF;
 END$$
 
-DROP PROCEDURE IF EXISTS pi_solicitacao_processo_documentos_solicitacao_processo$$
-CREATE PROCEDURE pi_solicitacao_processo_documentos_solicitacao_processo(IN sq_solicitacao INT, IN nu_cnpj VARCHAR(20), IN fl_obrigatorio TINYINT(1))
-BEGIN
-  DECLARE v_sq_documento INT;
-  SELECT IFNULL(MAX(t.sq_documento), 0) + 1 INTO v_sq_documento FROM Documentos_solicitacao_processo t WHERE t.nu_cnpj = nu_cnpj AND t.sq_solicitacao = sq_solicitacao;
-  INSERT INTO Documentos_solicitacao_processo (sq_solicitacao, nu_cnpj, fl_obrigatorio, sq_documento)
-  VALUES (sq_solicitacao, nu_cnpj, fl_obrigatorio, v_sq_documento);
-END$$
-
 DROP PROCEDURE IF EXISTS pc_Fato_motivador$$
 CREATE PROCEDURE pc_Fato_motivador(IN busca VARCHAR(255), IN sq_fatomotivador VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nm_fatomotivador VARCHAR(255), IN qt_dias VARCHAR(255))
 BEGIN

@@ -321,7 +321,7 @@ END$$
 -- Processo/protocolo: solicitações de processo (tipo, roteiro de setores, documentos exigidos)
 -- ---------------------------------------------------------------------------------------------------------------
 
--- O documento da solicitação é o escolhido (sq_documento); o procedimento de 20_procs_compras.sql numerava em sequência
+-- O documento da solicitação é o escolhido (sq_documento), como o passam SolicitacaoProcesso.Inserir e Atualizar
 DROP PROCEDURE IF EXISTS pi_solicitacao_processo_documentos_solicitacao_processo$$
 CREATE PROCEDURE pi_solicitacao_processo_documentos_solicitacao_processo(IN sq_solicitacao INT, IN nu_cnpj VARCHAR(20), IN sq_documento INT, IN fl_obrigatorio TINYINT(1))
 BEGIN

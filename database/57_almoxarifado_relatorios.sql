@@ -80,36 +80,41 @@ END$$
 
 -- relEntradas: Mapa de entradas: as entradas do mês no estoque (inventário, aquisição, entrada direta, doação, estorno, transferência recebida).
 DROP PROCEDURE IF EXISTS pd_Almoxarifado_RelEntradas$$
-CREATE PROCEDURE pd_Almoxarifado_RelEntradas(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+CREATE PROCEDURE pd_Almoxarifado_RelEntradas(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN sq_aquisicao VARCHAR(20))
 BEGIN
   DECLARE v_ini DATETIME DEFAULT STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d');
   DECLARE v_fim DATETIME DEFAULT LAST_DAY(STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d'));
-  SELECT DATE_FORMAT(x.dt_movimentacao, '%d/%m/%Y') AS dt_movimentacao, a.nm_almoxarifado, x.ds_tipo, p.nm_produto, un.sg_unidade,
-         IF(x.nu_lote = '0', '', x.nu_lote) AS nu_lote, x.qt_movimento, x.vl_movimento
-  FROM (
-    SELECT m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto, m.nu_lote, m.dt_movimentacao, 'Inventário' AS ds_tipo, m.qt_inventario AS qt_movimento, m.vl_inventario AS vl_movimento
-    FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao BETWEEN v_ini AND v_fim AND IFNULL(m.qt_inventario, 0) <> 0
-    UNION ALL
-    SELECT m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto, m.nu_lote, m.dt_movimentacao, 'Aquisição' AS ds_tipo, m.qt_aquisicao AS qt_movimento, m.vl_aquisicao AS vl_movimento
-    FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao BETWEEN v_ini AND v_fim AND IFNULL(m.qt_aquisicao, 0) <> 0
-    UNION ALL
-    SELECT m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto, m.nu_lote, m.dt_movimentacao, 'Entrada direta' AS ds_tipo, m.qt_entradadireta AS qt_movimento, m.vl_entradadireta AS vl_movimento
-    FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao BETWEEN v_ini AND v_fim AND IFNULL(m.qt_entradadireta, 0) <> 0
-    UNION ALL
-    SELECT m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto, m.nu_lote, m.dt_movimentacao, 'Doação' AS ds_tipo, m.qt_doacao AS qt_movimento, m.vl_doacao AS vl_movimento
-    FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao BETWEEN v_ini AND v_fim AND IFNULL(m.qt_doacao, 0) <> 0
-    UNION ALL
-    SELECT m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto, m.nu_lote, m.dt_movimentacao, 'Estorno de baixa' AS ds_tipo, m.qt_estorno AS qt_movimento, m.vl_estorno AS vl_movimento
-    FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao BETWEEN v_ini AND v_fim AND IFNULL(m.qt_estorno, 0) <> 0
-    UNION ALL
-    SELECT m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto, m.nu_lote, m.dt_movimentacao, 'Transferência recebida' AS ds_tipo, m.qt_transferenciaentrada AS qt_movimento, ROUND(m.qt_transferenciaentrada * IFNULL(m.vl_medio, 0), 2) AS vl_movimento
-    FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao BETWEEN v_ini AND v_fim AND IFNULL(m.qt_transferenciaentrada, 0) <> 0
-  ) x
-  JOIN Produto p ON p.nu_cnpj = x.nu_cnpj AND p.sq_produto = x.sq_produto
-  LEFT JOIN Produto_almoxarifado pa ON pa.nu_cnpj = p.nu_cnpj AND pa.sq_produto = p.sq_produto
-  LEFT JOIN Unidade_medida un ON un.sq_unidade = IFNULL(pa.sq_unidade, p.sq_unidade)
-  LEFT JOIN Almoxarifado a ON a.nu_cnpj = x.nu_cnpj AND a.sq_almoxarifado = x.sq_almoxarifado
-  ORDER BY x.dt_movimentacao, a.nm_almoxarifado, p.nm_produto;
+  -- uma nota só (a tela da aquisição imprime a sua): os itens dela
+  IF IFNULL(sq_aquisicao, '') <> '' THEN
+    CALL pd_Almoxarifado_RelNotaAquisicao(nu_cnpj, dt_ano, sq_aquisicao);
+  ELSE
+    SELECT DATE_FORMAT(x.dt_movimentacao, '%d/%m/%Y') AS dt_movimentacao, a.nm_almoxarifado, x.ds_tipo, p.nm_produto, un.sg_unidade,
+           IF(x.nu_lote = '0', '', x.nu_lote) AS nu_lote, x.qt_movimento, x.vl_movimento
+    FROM (
+      SELECT m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto, m.nu_lote, m.dt_movimentacao, 'Inventário' AS ds_tipo, m.qt_inventario AS qt_movimento, m.vl_inventario AS vl_movimento
+      FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao BETWEEN v_ini AND v_fim AND IFNULL(m.qt_inventario, 0) <> 0
+      UNION ALL
+      SELECT m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto, m.nu_lote, m.dt_movimentacao, 'Aquisição' AS ds_tipo, m.qt_aquisicao AS qt_movimento, m.vl_aquisicao AS vl_movimento
+      FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao BETWEEN v_ini AND v_fim AND IFNULL(m.qt_aquisicao, 0) <> 0
+      UNION ALL
+      SELECT m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto, m.nu_lote, m.dt_movimentacao, 'Entrada direta' AS ds_tipo, m.qt_entradadireta AS qt_movimento, m.vl_entradadireta AS vl_movimento
+      FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao BETWEEN v_ini AND v_fim AND IFNULL(m.qt_entradadireta, 0) <> 0
+      UNION ALL
+      SELECT m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto, m.nu_lote, m.dt_movimentacao, 'Doação' AS ds_tipo, m.qt_doacao AS qt_movimento, m.vl_doacao AS vl_movimento
+      FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao BETWEEN v_ini AND v_fim AND IFNULL(m.qt_doacao, 0) <> 0
+      UNION ALL
+      SELECT m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto, m.nu_lote, m.dt_movimentacao, 'Estorno de baixa' AS ds_tipo, m.qt_estorno AS qt_movimento, m.vl_estorno AS vl_movimento
+      FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao BETWEEN v_ini AND v_fim AND IFNULL(m.qt_estorno, 0) <> 0
+      UNION ALL
+      SELECT m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto, m.nu_lote, m.dt_movimentacao, 'Transferência recebida' AS ds_tipo, m.qt_transferenciaentrada AS qt_movimento, ROUND(m.qt_transferenciaentrada * IFNULL(m.vl_medio, 0), 2) AS vl_movimento
+      FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao BETWEEN v_ini AND v_fim AND IFNULL(m.qt_transferenciaentrada, 0) <> 0
+    ) x
+    JOIN Produto p ON p.nu_cnpj = x.nu_cnpj AND p.sq_produto = x.sq_produto
+    LEFT JOIN Produto_almoxarifado pa ON pa.nu_cnpj = p.nu_cnpj AND pa.sq_produto = p.sq_produto
+    LEFT JOIN Unidade_medida un ON un.sq_unidade = IFNULL(pa.sq_unidade, p.sq_unidade)
+    LEFT JOIN Almoxarifado a ON a.nu_cnpj = x.nu_cnpj AND a.sq_almoxarifado = x.sq_almoxarifado
+    ORDER BY x.dt_movimentacao, a.nm_almoxarifado, p.nm_produto;
+  END IF;
 END$$
 
 -- relSaidas: Mapa de saídas: as saídas do mês do estoque (requisição, avaria, transferência enviada, anulações).
@@ -145,21 +150,26 @@ END$$
 
 -- relDoacao: Mapa de doações: as doações recebidas no mês.
 DROP PROCEDURE IF EXISTS pd_Almoxarifado_RelDoacao$$
-CREATE PROCEDURE pd_Almoxarifado_RelDoacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+CREATE PROCEDURE pd_Almoxarifado_RelDoacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN sq_aquisicao VARCHAR(20))
 BEGIN
   DECLARE v_ini DATETIME DEFAULT STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d');
   DECLARE v_fim DATETIME DEFAULT LAST_DAY(STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d'));
-  SELECT DATE_FORMAT(x.dt_movimentacao, '%d/%m/%Y') AS dt_movimentacao, a.nm_almoxarifado, x.ds_tipo, p.nm_produto, un.sg_unidade,
-         IF(x.nu_lote = '0', '', x.nu_lote) AS nu_lote, x.qt_movimento, x.vl_movimento
-  FROM (
-    SELECT m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto, m.nu_lote, m.dt_movimentacao, 'Doação' AS ds_tipo, m.qt_doacao AS qt_movimento, m.vl_doacao AS vl_movimento
-    FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao BETWEEN v_ini AND v_fim AND IFNULL(m.qt_doacao, 0) <> 0
-  ) x
-  JOIN Produto p ON p.nu_cnpj = x.nu_cnpj AND p.sq_produto = x.sq_produto
-  LEFT JOIN Produto_almoxarifado pa ON pa.nu_cnpj = p.nu_cnpj AND pa.sq_produto = p.sq_produto
-  LEFT JOIN Unidade_medida un ON un.sq_unidade = IFNULL(pa.sq_unidade, p.sq_unidade)
-  LEFT JOIN Almoxarifado a ON a.nu_cnpj = x.nu_cnpj AND a.sq_almoxarifado = x.sq_almoxarifado
-  ORDER BY x.dt_movimentacao, p.nm_produto;
+  -- uma nota só (a tela da aquisição imprime a sua): os itens dela
+  IF IFNULL(sq_aquisicao, '') <> '' THEN
+    CALL pd_Almoxarifado_RelNotaAquisicao(nu_cnpj, dt_ano, sq_aquisicao);
+  ELSE
+    SELECT DATE_FORMAT(x.dt_movimentacao, '%d/%m/%Y') AS dt_movimentacao, a.nm_almoxarifado, x.ds_tipo, p.nm_produto, un.sg_unidade,
+           IF(x.nu_lote = '0', '', x.nu_lote) AS nu_lote, x.qt_movimento, x.vl_movimento
+    FROM (
+      SELECT m.nu_cnpj, m.dt_ano, m.sq_almoxarifado, m.sq_produto, m.nu_lote, m.dt_movimentacao, 'Doação' AS ds_tipo, m.qt_doacao AS qt_movimento, m.vl_doacao AS vl_movimento
+      FROM Movimentacao_produto m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.dt_movimentacao BETWEEN v_ini AND v_fim AND IFNULL(m.qt_doacao, 0) <> 0
+    ) x
+    JOIN Produto p ON p.nu_cnpj = x.nu_cnpj AND p.sq_produto = x.sq_produto
+    LEFT JOIN Produto_almoxarifado pa ON pa.nu_cnpj = p.nu_cnpj AND pa.sq_produto = p.sq_produto
+    LEFT JOIN Unidade_medida un ON un.sq_unidade = IFNULL(pa.sq_unidade, p.sq_unidade)
+    LEFT JOIN Almoxarifado a ON a.nu_cnpj = x.nu_cnpj AND a.sq_almoxarifado = x.sq_almoxarifado
+    ORDER BY x.dt_movimentacao, p.nm_produto;
+  END IF;
 END$$
 
 -- relEntradasSintetico: Mapa de entradas sintético: as entradas do mês somadas por almoxarifado e tipo.

@@ -107,15 +107,25 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pd_Almoxarifado_RelTermoEntradaDireta$$
-CREATE PROCEDURE pd_Almoxarifado_RelTermoEntradaDireta(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+CREATE PROCEDURE pd_Almoxarifado_RelTermoEntradaDireta(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN sq_aquisicao VARCHAR(20))
 BEGIN
-  CALL pd_Almoxarifado_RelAquisicoes(nu_cnpj, dt_ano, dt_anoMes, 'ED');
+  -- uma nota só (a tela da aquisição imprime a sua): os itens dela
+  IF IFNULL(sq_aquisicao, '') <> '' THEN
+    CALL pd_Almoxarifado_RelNotaAquisicao(nu_cnpj, dt_ano, sq_aquisicao);
+  ELSE
+    CALL pd_Almoxarifado_RelAquisicoes(nu_cnpj, dt_ano, dt_anoMes, 'ED');
+  END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS pd_Almoxarifado_RelNotaCancelamentoAquisicao$$
-CREATE PROCEDURE pd_Almoxarifado_RelNotaCancelamentoAquisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+CREATE PROCEDURE pd_Almoxarifado_RelNotaCancelamentoAquisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN sq_aquisicao VARCHAR(20))
 BEGIN
-  CALL pd_Almoxarifado_RelAquisicoes(nu_cnpj, dt_ano, dt_anoMes, 'CA');
+  -- uma nota só (a tela da aquisição imprime a sua): os itens dela
+  IF IFNULL(sq_aquisicao, '') <> '' THEN
+    CALL pd_Almoxarifado_RelNotaAquisicao(nu_cnpj, dt_ano, sq_aquisicao);
+  ELSE
+    CALL pd_Almoxarifado_RelAquisicoes(nu_cnpj, dt_ano, dt_anoMes, 'CA');
+  END IF;
 END$$
 
 -- relFornecedoresXProdutos e relProdutosXFornecedores: os produtos que cada credor forneceu, dos itens dos empenhos

@@ -171,8 +171,8 @@ namespace _ixvivex.ContabilisBusinessRules
             set { sqAlmoxarifado = value; }
         }
 
-        private int sqEmpenho;
-        public int SqEmpenho
+        private int? sqEmpenho;
+        public int? SqEmpenho
         {
             get { return sqEmpenho; }
             set { sqEmpenho = value; }
@@ -214,20 +214,24 @@ namespace _ixvivex.ContabilisBusinessRules
             set { alteracoesestoque = value; }
         }
 
-        private DataTable dtaquisicao;
-        [PrimaryKey(TableName = "dt_aquisicao", CollectionKey = new string[] { "nu_cnpj", "dt_ano", "sq_aquisicao" })]
-        public DataTable DtAquisicao
+        private DateTime? dtAquisicao;
+        /// <summary>
+        /// Data da entrega (entrada no almoxarifado).
+        /// </summary>
+        public DateTime? DtAquisicao
         {
-            get { return dtaquisicao; }
-            set { dtaquisicao = value; }
+            get { return dtAquisicao; }
+            set { dtAquisicao = value; }
         }
 
-        private DataTable dtaquisicaoanterior;
-        [PrimaryKey(TableName = "dt_aquisicaoanterior", CollectionKey = new string[] { "nu_cnpj", "dt_ano", "sq_aquisicao" })]
-        public DataTable DtAquisicaoAnterior
+        private DateTime? dtAquisicaoAnterior;
+        /// <summary>
+        /// Data da entrega antes da alteração.
+        /// </summary>
+        public DateTime? DtAquisicaoAnterior
         {
-            get { return dtaquisicaoanterior; }
-            set { dtaquisicaoanterior = value; }
+            get { return dtAquisicaoAnterior; }
+            set { dtAquisicaoAnterior = value; }
         }
 
         private DataTable itemaquisicao;
@@ -303,7 +307,7 @@ namespace _ixvivex.ContabilisBusinessRules
         }
 
         /// <summary>
-        /// Atualiza Aquisicao com as tabelas relacionadas (alteracoes_estoque, dt_aquisicao, dt_aquisicaoanterior, item_aquisicao).
+        /// Atualiza Aquisicao com as tabelas relacionadas (alteracoes_estoque, item_aquisicao).
         /// </summary>
         public void AtualizarCompleto()
         {
@@ -340,6 +344,8 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@tp_aquisicao", SqlDbType.VarChar, this.tpAquisicao);
                 D._ixvivexAddParametro("@tp_restosapagar", SqlDbType.VarChar, this.tpRestosapagar);
                 D._ixvivexAddParametro("@vl_notafiscal", SqlDbType.Float, this.vlNotafiscal);
+                D._ixvivexAddParametro("@dt_aquisicao", SqlDbType.DateTime, this.dtAquisicao);
+                D._ixvivexAddParametro("@dt_aquisicaoanterior", SqlDbType.DateTime, this.dtAquisicaoAnterior);
                 D._ixvivexExecProcedure("dbo.pa_Aquisicao");
 
                 if (this.alteracoesestoque != null)
@@ -349,22 +355,6 @@ namespace _ixvivex.ContabilisBusinessRules
                     D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                     D._ixvivexAddParametro("@sq_aquisicao", SqlDbType.Int, this.sqAquisicao);
                     D._ixvivexExecProcedure("dbo.pe_aquisicao_alteracoes_estoque");
-                }
-                if (this.dtaquisicao != null)
-                {
-                    D.Parametros.Clear();
-                    D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
-                    D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
-                    D._ixvivexAddParametro("@sq_aquisicao", SqlDbType.Int, this.sqAquisicao);
-                    D._ixvivexExecProcedure("dbo.pe_aquisicao_dt_aquisicao");
-                }
-                if (this.dtaquisicaoanterior != null)
-                {
-                    D.Parametros.Clear();
-                    D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
-                    D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
-                    D._ixvivexAddParametro("@sq_aquisicao", SqlDbType.Int, this.sqAquisicao);
-                    D._ixvivexExecProcedure("dbo.pe_aquisicao_dt_aquisicaoanterior");
                 }
                 if (this.itemaquisicao != null)
                 {
@@ -387,34 +377,6 @@ namespace _ixvivex.ContabilisBusinessRules
                             if (Array.IndexOf(keysName, col.ColumnName.ToLower()) < 0)
                                 D._ixvivexAddParametro("@" + col.ColumnName, this.alteracoesestoque.Rows[i][col]);
                         D._ixvivexExecProcedure("dbo.pi_aquisicao_alteracoes_estoque");
-                    }
-                }
-                if (this.dtaquisicao != null)
-                {
-                    for (int i = 0; i < this.dtaquisicao.Rows.Count; i++)
-                    {
-                        D.Parametros.Clear();
-                        D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
-                        D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
-                        D._ixvivexAddParametro("@sq_aquisicao", SqlDbType.Int, this.sqAquisicao);
-                        foreach (DataColumn col in this.dtaquisicao.Columns)
-                            if (Array.IndexOf(keysName, col.ColumnName.ToLower()) < 0)
-                                D._ixvivexAddParametro("@" + col.ColumnName, this.dtaquisicao.Rows[i][col]);
-                        D._ixvivexExecProcedure("dbo.pi_aquisicao_dt_aquisicao");
-                    }
-                }
-                if (this.dtaquisicaoanterior != null)
-                {
-                    for (int i = 0; i < this.dtaquisicaoanterior.Rows.Count; i++)
-                    {
-                        D.Parametros.Clear();
-                        D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
-                        D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
-                        D._ixvivexAddParametro("@sq_aquisicao", SqlDbType.Int, this.sqAquisicao);
-                        foreach (DataColumn col in this.dtaquisicaoanterior.Columns)
-                            if (Array.IndexOf(keysName, col.ColumnName.ToLower()) < 0)
-                                D._ixvivexAddParametro("@" + col.ColumnName, this.dtaquisicaoanterior.Rows[i][col]);
-                        D._ixvivexExecProcedure("dbo.pi_aquisicao_dt_aquisicaoanterior");
                     }
                 }
                 if (this.itemaquisicao != null)
@@ -453,6 +415,9 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_aquisicao", SqlDbType.Int, this.sqAquisicao);
+                D._ixvivexAddParametro("@dt_anulacao", SqlDbType.DateTime, this.dtAnulacao);
+                D._ixvivexAddParametro("@ds_cancelamento", SqlDbType.VarChar, this.dsCancelamento);
+                D._ixvivexAddParametro("@dt_anomes", SqlDbType.VarChar, this.dtAnomes);
                 D._ixvivexAddParametro("ReturnValue", SqlDbType.Bit, ParameterDirection.ReturnValue);
                 D._ixvivexExecProcedure("dbo.pd_Almoxarifado_CancelarAquisicao");
 
@@ -536,7 +501,7 @@ namespace _ixvivex.ContabilisBusinessRules
         }
 
         /// <summary>
-        /// Insere Aquisicao com as tabelas relacionadas (alteracoes_estoque, dt_aquisicao, dt_aquisicaoanterior, item_aquisicao).
+        /// Insere Aquisicao com as tabelas relacionadas (alteracoes_estoque, item_aquisicao).
         /// </summary>
         public void InserirCompleto()
         {
@@ -574,6 +539,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@tp_aquisicao", SqlDbType.VarChar, this.tpAquisicao);
                 D._ixvivexAddParametro("@tp_restosapagar", SqlDbType.VarChar, this.tpRestosapagar);
                 D._ixvivexAddParametro("@vl_notafiscal", SqlDbType.Float, this.vlNotafiscal);
+                D._ixvivexAddParametro("@dt_aquisicao", SqlDbType.DateTime, this.dtAquisicao);
                 D._ixvivexExecProcedure("dbo.pi_Aquisicao");
                 this.sqAquisicao = Convert.ToInt32(D.Parametros["@sq_aquisicao"].Value.ToString());
 
@@ -589,34 +555,6 @@ namespace _ixvivex.ContabilisBusinessRules
                             if (Array.IndexOf(keysName, col.ColumnName.ToLower()) < 0)
                                 D._ixvivexAddParametro("@" + col.ColumnName, this.alteracoesestoque.Rows[i][col]);
                         D._ixvivexExecProcedure("dbo.pi_aquisicao_alteracoes_estoque");
-                    }
-                }
-                if (this.dtaquisicao != null)
-                {
-                    for (int i = 0; i < this.dtaquisicao.Rows.Count; i++)
-                    {
-                        D.Parametros.Clear();
-                        D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
-                        D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
-                        D._ixvivexAddParametro("@sq_aquisicao", SqlDbType.Int, this.sqAquisicao);
-                        foreach (DataColumn col in this.dtaquisicao.Columns)
-                            if (Array.IndexOf(keysName, col.ColumnName.ToLower()) < 0)
-                                D._ixvivexAddParametro("@" + col.ColumnName, this.dtaquisicao.Rows[i][col]);
-                        D._ixvivexExecProcedure("dbo.pi_aquisicao_dt_aquisicao");
-                    }
-                }
-                if (this.dtaquisicaoanterior != null)
-                {
-                    for (int i = 0; i < this.dtaquisicaoanterior.Rows.Count; i++)
-                    {
-                        D.Parametros.Clear();
-                        D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
-                        D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
-                        D._ixvivexAddParametro("@sq_aquisicao", SqlDbType.Int, this.sqAquisicao);
-                        foreach (DataColumn col in this.dtaquisicaoanterior.Columns)
-                            if (Array.IndexOf(keysName, col.ColumnName.ToLower()) < 0)
-                                D._ixvivexAddParametro("@" + col.ColumnName, this.dtaquisicaoanterior.Rows[i][col]);
-                        D._ixvivexExecProcedure("dbo.pi_aquisicao_dt_aquisicaoanterior");
                     }
                 }
                 if (this.itemaquisicao != null)
@@ -655,6 +593,9 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_aquisicao", SqlDbType.Int, this.sqAquisicao);
+                D._ixvivexAddParametro("@sq_empenho", SqlDbType.Int, this.sqEmpenho);
+                D._ixvivexAddParametro("@nu_empenho", SqlDbType.Int, this.nuEmpenho);
+                D._ixvivexAddParametro("@dt_anoempenho", SqlDbType.VarChar, this.dtAnoempenho);
 
                 object resultado = D._ixvivexGetUnicoRegistro("dbo.pd_Almoxarifado_ObterSaldoDisponivelEmpenhoAquisicao");
                 return resultado == null || resultado == DBNull.Value ? 0M : Convert.ToDecimal(resultado);

@@ -259,6 +259,11 @@ namespace Contabilis {
             formulario.Show(new frmCadCancelamentoAquisicao());
         }
 
+        private void btnNotaAquisicao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadAquisicao());
+        }
+
         private void btnAnulacaoNotaPagamentoEmpresa_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())

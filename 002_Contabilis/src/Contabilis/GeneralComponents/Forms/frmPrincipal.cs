@@ -37,10 +37,6 @@ namespace Contabilis
             formulario.ShowDialog(new frmProcessarRetorno());
         }
 
-        private void btnNotaAquisicao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadAquisicao());
-        }
 
         
 
