@@ -351,7 +351,7 @@ namespace Contabilis
             // 
             // taskManagerAquisicao
             // 
-            this.taskManagerAquisicao.ShowProgressBox = true;
+            this.taskManagerAquisicao.ShowProgressBox = false;
             this.taskManagerAquisicao.Tittle = "Carregando aquisição";
             // 
             // lblCodigo
