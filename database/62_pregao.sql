@@ -126,4 +126,34 @@ BEGIN
   VALUES (nu_cnpj, dt_ano, sq_licitacao, nu_cnpjcpffornecredor, nu_cpfresponsavel, nu_rgresponsavel, sg_orgExped, nm_responsavel, fl_aptoPregao);
 END$$
 
+-- Propostas reformuladas: com o fornecedor, os preços reformulados por item; sem ele, uma linha por licitação e fornecedor
+DROP PROCEDURE IF EXISTS pd_Licitacao_ConsPropostaReformulada$$
+CREATE PROCEDURE pd_Licitacao_ConsPropostaReformulada(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sg_uf VARCHAR(20),
+  IN sq_licitacao VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(20))
+BEGIN
+  IF IFNULL(nu_cnpjcpffornecredor, '') <> '' THEN
+    SELECT pr.sq_licitacao, pr.sq_itemlicitacao, pr.sq_proposta, pr.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor,
+           CAST(pr.vl_unitario AS DOUBLE) AS vl_unitario, pr.fl_reservadoeppme AS fl_reservadoEppMe
+    FROM Proposta_reformulada pr
+    WHERE pr.nu_cnpj = nu_cnpj AND pr.dt_ano = dt_ano AND pr.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor
+      AND (IFNULL(sq_licitacao, '') = '' OR pr.sq_licitacao = sq_licitacao)
+    ORDER BY pr.sq_itemlicitacao;
+  ELSE
+    SELECT pr.sq_licitacao, l.nu_licitacao, l.tp_modalidade, IFNULL(m.nm_modalidade, '') AS nm_modalidade, l.ds_objeto,
+           pr.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_forneCredor,
+           (SELECT MAX(o.dt_proposta) FROM Proposta o WHERE o.nu_cnpj = pr.nu_cnpj AND o.dt_ano = pr.dt_ano AND o.sq_licitacao = pr.sq_licitacao
+              AND o.nu_cnpjcpffornecredor = pr.nu_cnpjcpffornecredor) AS dt_proposta,
+           CAST(SUM(ROUND(i.qt_itemlicitacao * pr.vl_unitario, 2)) AS DOUBLE) AS vl_total, COUNT(*) AS qt_itensVencedores
+    FROM Proposta_reformulada pr
+    JOIN Licitacao l ON l.nu_cnpj = pr.nu_cnpj AND l.dt_ano = pr.dt_ano AND l.sq_licitacao = pr.sq_licitacao
+    JOIN Item_licitacao i ON i.nu_cnpj = pr.nu_cnpj AND i.dt_ano = pr.dt_ano AND i.sq_licitacao = pr.sq_licitacao AND i.sq_itemlicitacao = pr.sq_itemlicitacao
+    LEFT JOIN Modalidade_licitacao m ON m.sg_uf = IFNULL(sg_uf, 'SE') AND m.cd_modalidade = l.tp_modalidade
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = pr.nu_cnpj AND f.nu_cnpjcpffornecredor = pr.nu_cnpjcpffornecredor
+    WHERE pr.nu_cnpj = nu_cnpj AND pr.dt_ano = dt_ano AND (IFNULL(sq_licitacao, '') = '' OR pr.sq_licitacao = sq_licitacao)
+      AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', l.nu_licitacao, l.ds_objeto, f.nm_fornecredor) LIKE CONCAT('%', busca, '%'))
+    GROUP BY pr.sq_licitacao, l.nu_licitacao, l.tp_modalidade, m.nm_modalidade, l.ds_objeto, pr.nu_cnpjcpffornecredor, f.nm_fornecredor, pr.nu_cnpj, pr.dt_ano
+    ORDER BY l.nu_licitacao, f.nm_fornecredor;
+  END IF;
+END$$
+
 DELIMITER ;

@@ -37,6 +37,7 @@ namespace Contabilis.Tests
         {
             Executar("DELETE FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 70; DELETE FROM Item_licitacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 70;" +
                      "DELETE FROM Proposta WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 70; DELETE FROM Lance WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 70;" +
+                     "DELETE FROM Proposta_reformulada WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 70;" +
                      "DELETE FROM Membro_licitacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_comissao = 70; DELETE FROM Participante WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 70;" +
                      "DELETE FROM Fornecedor_credor WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor IN ('55666777000188', '66777888000199')");
         }
@@ -159,6 +160,51 @@ namespace Contabilis.Tests
                 DataGridView participantes = Controle<DataGridView>(tela, "gvParticipantes");
                 Assert.Equal(1, participantes.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
                 Assert.Equal("Papelaria Alfa Ltda", participantes.Rows[0].Cells["nm_forneCredor"].Value);
+                FecharTela(tela);
+            }
+            finally
+            {
+                LimparPregao();
+                Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Proposta reformulada pela faixa de opções: no pregão nº 7, o preço negociado com o vencedor gravado ao lado do
+        /// da proposta original e achado de novo.
+        /// </summary>
+        [Fact]
+        public void PropostaReformulada_PrecoNegociadoGravadoEAchado()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarPregao();
+                ButtonItem botao = Campo<ButtonItem>(principal, "brnCadPropostaReformulada");
+                typeof(BaseItem).GetMethod("RaiseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(botao, null);
+                Processar(100);
+                frmCadPropostaReformulada tela = principal.MdiChildren.OfType<frmCadPropostaReformulada>().First();
+                Clicar(tela, "btnIncluir");
+                // a linha do pregão na lista das licitações (ordenada pelo número)
+                int linha = Convert.ToInt32(Consultar("SELECT COUNT(*) FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND IFNULL(tp_modalidade, '') NOT IN ('2', '3') AND nu_licitacao < '7'").Rows[0][0]);
+                EscolherNaLista(() => Controle<Button>(tela, "btnLicitacao").PerformClick(), linha);
+                Assert.True("7" == Controle<Control>(tela, "mskLicitacao").Text, string.Join(" | ", Avisos));
+                Escolher(tela, "dlFornecedor", "55666777000188");
+                Escrever(tela, "mskDataProposta", "15/02/" + ANO);
+                DataGridView grade = Controle<DataGridView>(tela, "gvItens");
+                Assert.True(1 == grade.Rows.Count, string.Join(" | ", Avisos));
+                Assert.Equal(28d, Convert.ToDouble(grade.Rows[0].Cells["vl_proposta"].Value));
+                ((DataTable)grade.DataSource).Rows[0]["vl_unitario"] = 26.5;
+                Clicar(tela, "btnGravar");
+
+                DataTable reformulada = Consultar("SELECT * FROM Proposta_reformulada WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 70");
+                Assert.True(reformulada.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal("55666777000188", reformulada.Rows[0]["nu_cnpjcpffornecredor"]);
+                Assert.Equal(26.5m, reformulada.Rows[0]["vl_unitario"]);
+
+                Assert.Equal(1, Buscar(tela, "expediente"));
+                Assert.Equal(26.5d, Convert.ToDouble(grade.Rows[0].Cells["vl_unitario"].Value));
+                Assert.Equal(28d, Convert.ToDouble(grade.Rows[0].Cells["vl_proposta"].Value));
                 FecharTela(tela);
             }
             finally

@@ -654,6 +654,11 @@ namespace Contabilis {
             formulario.Show(new frmCadCredenciamento());
         }
 
+        private void brnCadPropostaReformulada_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadPropostaReformulada());
+        }
+
         private void btnPregao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmPregao());

@@ -135,10 +135,6 @@ namespace Contabilis
             }
         }       
 
-        private void brnCadPropostaReformulada_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadPropostaReformulada());
-        }
         private void btnIntegracao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmIntegracaoItens());
