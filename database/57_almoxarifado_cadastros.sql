@@ -1,6 +1,6 @@
 -- Cadastros do almoxarifado escritos com as telas que os usam: grupos de material (frmCadGrupo), catálogo de produtos
 -- da unidade gestora (frmCatalogoProduto) e a importação dos saldos do exercício anterior (frmImportarSaldosAlmoxarifado);
--- a ficha da obra e medição (frmCadObraMedicao).
+-- a ficha da obra e medição (frmCadObraMedicao) e as notas liquidadas x patrimônio (frmEncerramentoMesPatrimonio).
 DELIMITER $$
 
 -- ===================================================================================== Grupos de material (Grupo)
@@ -133,6 +133,29 @@ BEGIN
   LEFT JOIN Patrimonio p ON p.nu_cnpj = r.nu_cnpj AND p.sq_patrimonio = r.sq_patrimonio
   LEFT JOIN Produto pr ON pr.nu_cnpj = p.nu_cnpj AND pr.sq_produto = p.sq_produto
   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_reforma = sq_reforma;
+END$$
+
+-- ===================================================================================== Notas liquidadas x patrimônio (frmEncerramentoMesPatrimonio)
+-- As notas fiscais das liquidações do mês de empenhos de bens móveis e imóveis (elementos 449051, 449052, 449061) e o
+-- valor dos bens tombados com o mesmo empenho e a mesma nota; a diferença é o que falta lançar no patrimônio
+-- (relComparaNotasLiquidacaoPatrimonio).
+DROP PROCEDURE IF EXISTS pd_Patrimonio_RelComparaNotasLiquidacao$$
+CREATE PROCEDURE pd_Patrimonio_RelComparaNotasLiquidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
+BEGIN
+  SELECT x.*, CAST(x.vl_notafiscal - x.vl_patrimonio AS DECIMAL(18,2)) AS vl_diferenca FROM (
+    SELECT LEFT(e.cd_itemdespesa, 6) AS cd_elemento, e.nu_empenho, IFNULL(f.nm_fornecredor, e.nu_cnpjcpffornecredor) AS nm_fornecredor,
+           l.sq_liquidacao, l.dt_liquidacao, n.nu_notafiscal, n.dt_emissao, n.vl_notafiscal,
+           CAST(IFNULL((SELECT SUM(p.vl_patrimonio) FROM Patrimonio p
+                         WHERE IFNULL(p.nu_cnpjempenho, p.nu_cnpj) = e.nu_cnpj AND p.dt_anoempenho = e.dt_ano AND p.sq_empenho = e.sq_empenho
+                           AND p.nu_notafiscal = n.nu_notafiscal), 0) AS DECIMAL(18,2)) AS vl_patrimonio
+    FROM Liquidacao_empenho l
+    JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+    JOIN Nota_fiscal n ON n.nu_cnpj = l.nu_cnpj AND n.dt_ano = l.dt_ano AND n.sq_liquidacao = l.sq_liquidacao
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+    WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.dt_anomes = dt_anoMes
+      AND LEFT(e.cd_itemdespesa, 6) IN ('449051', '449052', '449061')
+  ) x
+  ORDER BY x.dt_liquidacao, x.nu_empenho, x.nu_notafiscal;
 END$$
 
 DELIMITER ;

@@ -220,5 +220,39 @@ namespace Contabilis.Tests
                 Executar(limpar);
             }
         }
+
+        /// <summary>
+        /// Notas liquidadas x patrimônio (o detalhe do encerramento do mês do patrimônio): das duas notas da liquidação
+        /// de material permanente, a tombada não tem diferença e a outra falta inteira.
+        /// </summary>
+        [Fact]
+        public void ComparaNotasLiquidacaoPatrimonio_NotaSemBemTemDiferenca()
+        {
+            string limpar = "DELETE FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho = 9911; "
+                + "DELETE FROM Liquidacao_empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_liquidacao = 9911; "
+                + "DELETE FROM Nota_fiscal WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_liquidacao = 9911; "
+                + "DELETE FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 9911;";
+            Executar(limpar
+                + "INSERT INTO Empenho (nu_cnpj, dt_ano, sq_empenho, nu_empenho, cd_itemdespesa) VALUES ('" + CNPJ + "', '" + ANO + "', 9911, 9911, '44905200'); "
+                + "INSERT INTO Liquidacao_empenho (nu_cnpj, dt_ano, sq_liquidacao, sq_empenho, dt_liquidacao, dt_anomes, vl_liquidacao) VALUES ('" + CNPJ + "', '" + ANO + "', 9911, 9911, '" + ANO + "-02-15', '" + ANO + "02', 1500); "
+                + "INSERT INTO Nota_fiscal (nu_cnpj, dt_ano, sq_liquidacao, sq_notafiscal, nu_notafiscal, vl_notafiscal) VALUES ('" + CNPJ + "', '" + ANO + "', 9911, 1, 'NF-A', 1000), ('" + CNPJ + "', '" + ANO + "', 9911, 2, 'NF-B', 500); "
+                + "INSERT INTO Patrimonio (nu_cnpj, sq_patrimonio, dt_ano, sq_empenho, dt_anoempenho, nu_notafiscal, vl_patrimonio) VALUES ('" + CNPJ + "', 9911, '" + ANO + "', 9911, '" + ANO + "', 'NF-A', 1000);");
+            try
+            {
+                System.Collections.Hashtable args = new System.Collections.Hashtable();
+                args["nu_cnpj"] = CNPJ;
+                args["dt_ano"] = ANO;
+                args["dt_anoMes"] = ANO + "02";
+                DataRow[] notas = _ixvivex.Report.Relatorio.getSource(args, "relComparaNotasLiquidacaoPatrimonio.frx").Tables[0]
+                    .Select("nu_empenho = 9911", "nu_notafiscal");
+                Assert.Equal(2, notas.Length);
+                Assert.Equal(0m, Convert.ToDecimal(notas[0]["vl_diferenca"]));
+                Assert.Equal(500m, Convert.ToDecimal(notas[1]["vl_diferenca"]));
+            }
+            finally
+            {
+                Executar(limpar);
+            }
+        }
     }
 }
