@@ -2122,3 +2122,319 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Netbanking (003 Netbanking: chaves nu_cnpj, dt_ano, sq_netbanking; filhos item_netbanking): a ordem bancária da
+-- conta pagadora com os pagamentos do dia (LIQ liquidação, RET retenção, DEX despesa extra, CTP/CTA contas a pagar),
+-- o arquivo de remessa (registro NTO), o processamento (a nota de pagamento de cada liquidação compensada), o
+-- cancelamento e o desfazer de itens, e as remessas enviadas.
+-- ---------------------------------------------------------------------------------------------------------------
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS pi_Netbanking$$
+CREATE PROCEDURE pi_Netbanking(OUT sq_netbanking INT, IN dt_emissao DATETIME, IN cd_agencia VARCHAR(255), IN dt_anomes VARCHAR(20),
+  IN nu_cpfalteracao VARCHAR(30), IN dt_solicitacao DATETIME, IN ds_observacaosolicitacao TEXT, IN dt_autorizacaorepasse DATETIME,
+  IN dt_anonetbankingsuperior VARCHAR(20), IN sq_netbankingsuperior INT, IN dt_compensacao DATETIME, IN fl_aprovado TINYINT(1),
+  IN cd_banco VARCHAR(255), IN nu_contacorrente VARCHAR(255), IN ds_netbanking TEXT, IN nu_cpfcriacao VARCHAR(30), IN fl_remessa TINYINT(1),
+  IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_envio DATETIME, IN nu_solicitacao INT, IN fl_bloqueiosolicitacao TINYINT(1),
+  IN nu_autorizacaorepasse INT)
+BEGIN
+  SELECT IFNULL(MAX(t.sq_netbanking), 0) + 1 INTO sq_netbanking FROM Netbanking t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano;
+  INSERT INTO Netbanking (sq_netbanking, dt_emissao, cd_agencia, dt_anomes, nu_cpfalteracao, dt_solicitacao, ds_observacaosolicitacao,
+    dt_autorizacaorepasse, dt_anonetbankingsuperior, sq_netbankingsuperior, dt_compensacao, fl_aprovado, cd_banco, nu_contacorrente,
+    ds_netbanking, nu_cpfcriacao, fl_remessa, nu_cnpj, dt_ano, dt_envio, nu_solicitacao, fl_bloqueiosolicitacao, nu_autorizacaorepasse)
+  VALUES (sq_netbanking, dt_emissao, cd_agencia, dt_anomes, nu_cpfalteracao, dt_solicitacao, ds_observacaosolicitacao,
+    dt_autorizacaorepasse, dt_anonetbankingsuperior, sq_netbankingsuperior, dt_compensacao, fl_aprovado, cd_banco, nu_contacorrente,
+    ds_netbanking, nu_cpfcriacao, fl_remessa, nu_cnpj, dt_ano, dt_envio, nu_solicitacao, fl_bloqueiosolicitacao, nu_autorizacaorepasse);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_Netbanking$$
+CREATE PROCEDURE pa_Netbanking(IN dt_emissao DATETIME, IN cd_agencia VARCHAR(255), IN dt_anomes VARCHAR(20),
+  IN nu_cpfalteracao VARCHAR(30), IN dt_solicitacao DATETIME, IN ds_observacaosolicitacao TEXT, IN dt_autorizacaorepasse DATETIME,
+  IN dt_anonetbankingsuperior VARCHAR(20), IN sq_netbankingsuperior INT, IN sq_netbanking INT, IN dt_compensacao DATETIME, IN fl_aprovado TINYINT(1),
+  IN cd_banco VARCHAR(255), IN nu_contacorrente VARCHAR(255), IN ds_netbanking TEXT, IN nu_cpfcriacao VARCHAR(30), IN fl_remessa TINYINT(1),
+  IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_envio DATETIME, IN nu_solicitacao INT, IN fl_bloqueiosolicitacao TINYINT(1),
+  IN nu_autorizacaorepasse INT)
+BEGIN
+  UPDATE Netbanking t SET t.dt_emissao = dt_emissao, t.cd_agencia = cd_agencia, t.dt_anomes = dt_anomes, t.nu_cpfalteracao = nu_cpfalteracao,
+    t.dt_solicitacao = dt_solicitacao, t.ds_observacaosolicitacao = ds_observacaosolicitacao, t.dt_autorizacaorepasse = dt_autorizacaorepasse,
+    t.dt_anonetbankingsuperior = dt_anonetbankingsuperior, t.sq_netbankingsuperior = sq_netbankingsuperior, t.dt_compensacao = dt_compensacao,
+    t.fl_aprovado = fl_aprovado, t.cd_banco = cd_banco, t.nu_contacorrente = nu_contacorrente, t.ds_netbanking = ds_netbanking,
+    t.fl_remessa = fl_remessa, t.dt_envio = dt_envio, t.nu_solicitacao = nu_solicitacao,
+    t.fl_bloqueiosolicitacao = fl_bloqueiosolicitacao, t.nu_autorizacaorepasse = nu_autorizacaorepasse
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_netbanking = sq_netbanking;
+END$$
+
+-- Exclui a ordem bancária com os seus itens.
+DROP PROCEDURE IF EXISTS pe_Netbanking$$
+CREATE PROCEDURE pe_Netbanking(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_netbanking INT)
+BEGIN
+  DELETE t FROM Item_netbanking t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_netbanking = sq_netbanking;
+  DELETE t FROM Netbanking t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_netbanking = sq_netbanking;
+END$$
+
+DROP PROCEDURE IF EXISTS pi_netbanking_item_netbanking$$
+CREATE PROCEDURE pi_netbanking_item_netbanking(IN sq_netbanking INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_itempagamento VARCHAR(255),
+  IN tp_status VARCHAR(255), IN cd_bancodestino VARCHAR(255), IN cd_agenciadestino VARCHAR(255), IN tp_restosapagar VARCHAR(255), IN nu_rp INT,
+  IN nu_liqrp INT, IN sg_uf VARCHAR(20), IN sq_contasapagar INT, IN dt_anocontasapagar VARCHAR(20), IN dt_anocontasapagaranterior VARCHAR(20),
+  IN vl_desconto DECIMAL(18,2), IN nu_cnpjretencao VARCHAR(30), IN fl_autorizadosolicitacao TINYINT(1), IN sq_liquidacao INT,
+  IN nu_contacorrentedestino VARCHAR(255), IN dt_anorp VARCHAR(20), IN cd_contaretencao VARCHAR(255), IN cd_fonteretencao VARCHAR(255),
+  IN vl_pagamento DECIMAL(18,2), IN sq_contasapagaranterior INT, IN fl_compensado TINYINT(1), IN fl_transferir TINYINT(1),
+  IN vl_juros DECIMAL(18,6), IN nu_tipooperacao VARCHAR(255))
+BEGIN
+  DECLARE sq INT;
+  SELECT IFNULL(MAX(t.sq_itemnetbanking), 0) + 1 INTO sq FROM Item_netbanking t
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_netbanking = sq_netbanking;
+  INSERT INTO Item_netbanking (sq_netbanking, nu_cnpj, dt_ano, tp_itempagamento, tp_status, cd_bancodestino, cd_agenciadestino, tp_restosapagar,
+    nu_rp, nu_liqrp, sg_uf, sq_contasapagar, dt_anocontasapagar, dt_anocontasapagaranterior, vl_desconto, nu_cnpjretencao,
+    fl_autorizadosolicitacao, sq_liquidacao, nu_contacorrentedestino, dt_anorp, cd_contaretencao, cd_fonteretencao, vl_pagamento,
+    sq_contasapagaranterior, fl_compensado, fl_transferir, vl_juros, nu_tipooperacao, sq_itemnetbanking)
+  VALUES (sq_netbanking, nu_cnpj, dt_ano, tp_itempagamento, IFNULL(tp_status, '1'), cd_bancodestino, cd_agenciadestino, NULLIF(tp_restosapagar, ''),
+    nu_rp, nu_liqrp, sg_uf, sq_contasapagar, NULLIF(dt_anocontasapagar, ''), NULLIF(dt_anocontasapagaranterior, ''), vl_desconto, NULLIF(nu_cnpjretencao, ''),
+    fl_autorizadosolicitacao, sq_liquidacao, nu_contacorrentedestino, NULLIF(dt_anorp, ''), NULLIF(cd_contaretencao, ''), NULLIF(cd_fonteretencao, ''),
+    vl_pagamento, sq_contasapagaranterior, fl_compensado, IFNULL(fl_transferir, 1), vl_juros, NULLIF(nu_tipooperacao, ''), sq);
+END$$
+
+DROP PROCEDURE IF EXISTS pa_netbanking_item_netbanking$$
+CREATE PROCEDURE pa_netbanking_item_netbanking(IN tp_itempagamento VARCHAR(255), IN tp_status VARCHAR(255), IN cd_bancodestino VARCHAR(255),
+  IN cd_agenciadestino VARCHAR(255), IN tp_restosapagar VARCHAR(255), IN nu_rp INT, IN nu_liqrp INT, IN sg_uf VARCHAR(20), IN sq_contasapagar INT,
+  IN dt_anocontasapagar VARCHAR(20), IN dt_anocontasapagaranterior VARCHAR(20), IN vl_desconto DECIMAL(18,2), IN nu_cnpjretencao VARCHAR(30),
+  IN fl_autorizadosolicitacao TINYINT(1), IN sq_netbanking INT, IN sq_liquidacao INT, IN nu_contacorrentedestino VARCHAR(255), IN dt_anorp VARCHAR(20),
+  IN cd_contaretencao VARCHAR(255), IN cd_fonteretencao VARCHAR(255), IN vl_pagamento DECIMAL(18,2), IN sq_contasapagaranterior INT,
+  IN fl_compensado TINYINT(1), IN fl_transferir TINYINT(1), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_itemnetbanking INT,
+  IN vl_juros DECIMAL(18,6), IN nu_tipooperacao VARCHAR(255))
+BEGIN
+  UPDATE Item_netbanking t SET t.tp_itempagamento = tp_itempagamento, t.tp_status = tp_status, t.cd_bancodestino = cd_bancodestino,
+    t.cd_agenciadestino = cd_agenciadestino, t.tp_restosapagar = NULLIF(tp_restosapagar, ''), t.nu_rp = nu_rp, t.nu_liqrp = nu_liqrp, t.sg_uf = sg_uf,
+    t.sq_contasapagar = sq_contasapagar, t.dt_anocontasapagar = NULLIF(dt_anocontasapagar, ''),
+    t.dt_anocontasapagaranterior = NULLIF(dt_anocontasapagaranterior, ''), t.vl_desconto = vl_desconto, t.nu_cnpjretencao = NULLIF(nu_cnpjretencao, ''),
+    t.fl_autorizadosolicitacao = fl_autorizadosolicitacao, t.sq_liquidacao = sq_liquidacao, t.nu_contacorrentedestino = nu_contacorrentedestino,
+    t.dt_anorp = NULLIF(dt_anorp, ''), t.cd_contaretencao = NULLIF(cd_contaretencao, ''), t.cd_fonteretencao = NULLIF(cd_fonteretencao, ''),
+    t.vl_pagamento = vl_pagamento, t.sq_contasapagaranterior = sq_contasapagaranterior, t.fl_compensado = fl_compensado,
+    t.fl_transferir = fl_transferir, t.vl_juros = vl_juros, t.nu_tipooperacao = NULLIF(nu_tipooperacao, '')
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_netbanking = sq_netbanking AND t.sq_itemnetbanking = sq_itemnetbanking;
+END$$
+
+DROP PROCEDURE IF EXISTS pe_netbanking_item_netbanking$$
+CREATE PROCEDURE pe_netbanking_item_netbanking(IN sq_netbanking INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_itemnetbanking INT)
+BEGIN
+  DELETE t FROM Item_netbanking t
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_netbanking = sq_netbanking AND t.sq_itemnetbanking = sq_itemnetbanking;
+END$$
+
+-- Ordens bancárias do exercício (a consulta de frmNetBanking), com a conta pagadora, o total e a situação.
+DROP PROCEDURE IF EXISTS pd_ConsNetbanking$$
+CREATE PROCEDURE pd_ConsNetbanking(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT x.* FROM (
+    SELECT n.nu_cnpj, n.dt_ano, n.sq_netbanking AS sq_netBanking, n.dt_emissao, n.dt_compensacao, n.cd_banco, n.cd_agencia,
+           n.nu_contacorrente AS nu_contaCorrente, c.nm_conta, n.ds_netbanking AS ds_netBanking, IFNULL(n.fl_remessa, 0) AS fl_remessa, n.dt_envio,
+           IFNULL(n.fl_bloqueiosolicitacao, 0) AS fl_bloqueioSolicitacao, n.nu_solicitacao,
+           (SELECT IFNULL(SUM(i.vl_pagamento), 0) FROM Item_netbanking i WHERE i.nu_cnpj = n.nu_cnpj AND i.dt_ano = n.dt_ano
+               AND i.sq_netbanking = n.sq_netbanking AND IFNULL(i.tp_status, '1') <> '3') AS vl_netbanking,
+           CASE WHEN EXISTS (SELECT 1 FROM Item_netbanking i WHERE i.nu_cnpj = n.nu_cnpj AND i.dt_ano = n.dt_ano
+                               AND i.sq_netbanking = n.sq_netbanking AND i.tp_status = '2') THEN 'Processada'
+                WHEN IFNULL(n.fl_remessa, 0) = 1 THEN 'Remessa enviada' ELSE 'Aberta' END AS ds_situacao
+      FROM Netbanking n
+      LEFT JOIN Conta_corrente c ON c.nu_cnpj = n.nu_cnpj AND c.cd_banco = n.cd_banco AND c.cd_agencia = n.cd_agencia
+           AND c.nu_contacorrente = n.nu_contacorrente
+     WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano) x
+   WHERE busca IS NULL OR busca = '' OR CONCAT_WS(' ', x.sq_netBanking, DATE_FORMAT(x.dt_emissao, '%d/%m/%Y'), x.nu_contaCorrente, x.nm_conta,
+         x.ds_netBanking, x.ds_situacao) LIKE CONCAT('%', busca, '%')
+   ORDER BY x.sq_netBanking;
+END$$
+
+-- Itens da ordem bancária com o credor (do empenho da liquidação, ou da conta a pagar), o empenho, a liquidação e a
+-- conta de retenção, na forma da grade da tela.
+DROP PROCEDURE IF EXISTS pd_ConsNetbanking_Item_netbanking$$
+CREATE PROCEDURE pd_ConsNetbanking_Item_netbanking(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_netbanking INT)
+BEGIN
+  SELECT i.nu_cnpj, i.dt_ano, i.sq_netbanking, i.sq_itemnetbanking, i.tp_itempagamento AS tp_itemPagamento, IFNULL(i.tp_status, '1') AS tp_status,
+         i.cd_bancodestino AS cd_bancoDestino, i.cd_agenciadestino AS cd_agenciaDestino, i.nu_tipooperacao, i.nu_contacorrentedestino AS nu_contaCorrenteDestino,
+         i.tp_restosapagar AS tp_restosApagar, i.nu_rp, i.nu_liqrp AS nu_liqRp, i.dt_anorp AS dt_anoRP, i.sg_uf, i.sq_contasapagar AS sq_contasApagar,
+         i.dt_anocontasapagar AS dt_anoContasApagar, i.sq_contasapagaranterior AS sq_contasApagarAnterior,
+         i.dt_anocontasapagaranterior AS dt_anoContasApagarAnterior, i.vl_desconto, i.vl_juros, i.nu_cnpjretencao AS nu_cnpjRetencao,
+         i.fl_autorizadosolicitacao AS fl_autorizadoSolicitacao, i.sq_liquidacao, i.cd_contaretencao AS cd_contaRetencao,
+         i.cd_fonteretencao AS cd_fonteRetencao, i.vl_pagamento, i.vl_pagamento - IFNULL(i.vl_desconto, 0) AS vl_atual, i.fl_compensado, i.fl_transferir,
+         CAST(IFNULL(e.nu_empenho, i.nu_rp) AS CHAR) AS nu_empenho, COALESCE(l.nu_processo, CAST(i.nu_liqrp AS CHAR), CAST(i.sq_contasapagar AS CHAR)) AS nu_processo,
+         l.dt_liquidacao, COALESCE(e.nu_cnpjcpffornecredor, '') AS nu_cnpjCpfForneCredor,
+         COALESCE(f.nm_fornecredor, cc.nm_contacontabil, '') AS nm_forneCredor
+    FROM Item_netbanking i
+    LEFT JOIN Liquidacao_empenho l ON l.nu_cnpj = i.nu_cnpj AND l.dt_ano = i.dt_ano AND l.sq_liquidacao = i.sq_liquidacao
+    LEFT JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+    LEFT JOIN Conta_contabil cc ON cc.nu_cnpj = i.nu_cnpj AND cc.dt_ano = i.dt_ano AND cc.cd_contacontabil = i.cd_contaretencao
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_netbanking = sq_netbanking
+   ORDER BY i.sq_itemnetbanking;
+END$$
+
+-- Marca a remessa da ordem bancária como gerada (fl_status 1, com a data de envio) ou não.
+DROP PROCEDURE IF EXISTS pd_Netbanking_AlterarStatusRemessa$$
+CREATE PROCEDURE pd_Netbanking_AlterarStatusRemessa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_netbanking INT, IN fl_status TINYINT(1))
+BEGIN
+  UPDATE Netbanking t SET t.fl_remessa = fl_status, t.dt_envio = IF(fl_status = 1, NOW(), NULL)
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_netbanking = sq_netbanking;
+END$$
+
+DROP FUNCTION IF EXISTS pd_Netbanking_RemessaGerada$$
+CREATE FUNCTION pd_Netbanking_RemessaGerada(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_netbanking INT) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN IFNULL((SELECT IFNULL(t.fl_remessa, 0) FROM Netbanking t WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_netbanking = sq_netbanking), 0);
+END$$
+
+-- Arquivo de remessa (registro NTO), uma linha por registro, de 150 posições:
+--   cabeçalho  1 '0' | 2-4 'NTO' | 5-18 CNPJ da UG | 19-23 ordem bancária | 24-31 emissão ddmmaaaa | 32-34 banco | 35-39 agência |
+--              40-51 conta pagadora | 52-71 convênio
+--   detalhe    1 '1' | 2-6 item | 7-9 banco | 10-14 agência | 15-26 conta do favorecido | 27-40 CPF/CNPJ | 41-70 nome |
+--              71-85 valor em centavos | 86-88 tipo do item | 89-98 documento (liquidação)
+--              (o retorno do banco devolve o detalhe com 99-100 ocorrência, '00' pago, e 101-108 data do pagamento ddmmaaaa)
+--   trailer    1 '9' | 2-7 quantidade de detalhes | 8-24 total em centavos
+-- Vão os itens não cancelados marcados para transferir.
+DROP PROCEDURE IF EXISTS pd_Netbanking_Remessa$$
+CREATE PROCEDURE pd_Netbanking_Remessa(IN nucnpj VARCHAR(20), IN dtano VARCHAR(20), IN sqnetbanking VARCHAR(20))
+BEGIN
+  SELECT r.registro FROM (
+    SELECT 0 AS ordem, 0 AS item, RPAD(CONCAT('0NTO', LPAD(LEFT(REGEXP_REPLACE(n.nu_cnpj, '[^0-9]', ''), 14), 14, '0'), LPAD(n.sq_netbanking, 5, '0'),
+             DATE_FORMAT(n.dt_emissao, '%d%m%Y'), LPAD(LEFT(IFNULL(n.cd_banco, ''), 3), 3, '0'), LPAD(LEFT(IFNULL(n.cd_agencia, ''), 5), 5, '0'),
+             LPAD(LEFT(REGEXP_REPLACE(IFNULL(n.nu_contacorrente, ''), '[^0-9A-Za-z]', ''), 12), 12, '0'), RPAD(LEFT(IFNULL(c.nu_convenio, ''), 20), 20, ' ')), 150, ' ') AS registro
+      FROM Netbanking n
+      LEFT JOIN Conta_corrente c ON c.nu_cnpj = n.nu_cnpj AND c.cd_banco = n.cd_banco AND c.cd_agencia = n.cd_agencia AND c.nu_contacorrente = n.nu_contacorrente
+     WHERE n.nu_cnpj = nucnpj AND n.dt_ano = dtano AND n.sq_netbanking = sqnetbanking
+    UNION ALL
+    SELECT 1, i.sq_itemnetbanking, RPAD(CONCAT('1', LPAD(i.sq_itemnetbanking, 5, '0'), LPAD(LEFT(IFNULL(i.cd_bancodestino, ''), 3), 3, '0'),
+             LPAD(LEFT(IFNULL(i.cd_agenciadestino, ''), 5), 5, '0'), LPAD(LEFT(REGEXP_REPLACE(IFNULL(i.nu_contacorrentedestino, ''), '[^0-9A-Za-z]', ''), 12), 12, '0'),
+             LPAD(LEFT(REGEXP_REPLACE(COALESCE(e.nu_cnpjcpffornecredor, i.nu_cnpjretencao, ''), '[^0-9]', ''), 14), 14, '0'),
+             RPAD(LEFT(UPPER(COALESCE(f.nm_fornecredor, cc.nm_contacontabil, '')), 30), 30, ' '),
+             LPAD(ROUND((i.vl_pagamento - IFNULL(i.vl_desconto, 0)) * 100), 15, '0'), RPAD(LEFT(IFNULL(i.tp_itempagamento, ''), 3), 3, ' '),
+             RPAD(LEFT(COALESCE(l.nu_processo, CAST(i.nu_liqrp AS CHAR), CAST(i.sq_contasapagar AS CHAR), ''), 10), 10, ' ')), 150, ' ')
+      FROM Item_netbanking i
+      LEFT JOIN Liquidacao_empenho l ON l.nu_cnpj = i.nu_cnpj AND l.dt_ano = i.dt_ano AND l.sq_liquidacao = i.sq_liquidacao
+      LEFT JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+      LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+      LEFT JOIN Conta_contabil cc ON cc.nu_cnpj = i.nu_cnpj AND cc.dt_ano = i.dt_ano AND cc.cd_contacontabil = i.cd_contaretencao
+     WHERE i.nu_cnpj = nucnpj AND i.dt_ano = dtano AND i.sq_netbanking = sqnetbanking AND IFNULL(i.tp_status, '1') <> '3' AND IFNULL(i.fl_transferir, 1) = 1
+    UNION ALL
+    SELECT 9, 0, RPAD(CONCAT('9', LPAD(COUNT(*), 6, '0'), LPAD(IFNULL(ROUND(SUM(i.vl_pagamento - IFNULL(i.vl_desconto, 0)) * 100), 0), 17, '0')), 150, ' ')
+      FROM Item_netbanking i
+     WHERE i.nu_cnpj = nucnpj AND i.dt_ano = dtano AND i.sq_netbanking = sqnetbanking AND IFNULL(i.tp_status, '1') <> '3' AND IFNULL(i.fl_transferir, 1) = 1) r
+   ORDER BY r.ordem, r.item;
+END$$
+
+-- Processa um item compensado: o item da liquidação (LIQ) vira a nota de pagamento dela (o valor do item, pago pela
+-- conta da ordem bancária na data de compensação, documento 02 Ordem Bancária); sem saldo a pagar, a mensagem que
+-- Netbanking.ProcessarItens lê. O item fica no status dado (2, processado) e compensado.
+DROP PROCEDURE IF EXISTS pd_NetBankingProcessarItem$$
+CREATE PROCEDURE pd_NetBankingProcessarItem(IN sq_netbanking INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_compensacao DATETIME,
+  IN sq_itemNetBanking INT, IN tp_status VARCHAR(20))
+BEGIN
+  DECLARE v_tipo VARCHAR(20);
+  DECLARE v_liq INT;
+  DECLARE v_valor DECIMAL(18,2);
+  DECLARE v_saldo DECIMAL(18,2);
+  DECLARE v_emp INT;
+  DECLARE v_nuemp VARCHAR(20);
+  DECLARE v_proc VARCHAR(60);
+  DECLARE v_nota INT;
+  DECLARE v_banco VARCHAR(60);
+  DECLARE v_agencia VARCHAR(60);
+  DECLARE v_conta VARCHAR(60);
+  DECLARE v_msg VARCHAR(255);
+  DECLARE v_data DATETIME;
+
+  SELECT i.tp_itempagamento, i.sq_liquidacao, i.vl_pagamento - IFNULL(i.vl_desconto, 0), n.cd_banco, n.cd_agencia, n.nu_contacorrente,
+         IFNULL(dt_compensacao, n.dt_emissao)
+    INTO v_tipo, v_liq, v_valor, v_banco, v_agencia, v_conta, v_data
+    FROM Item_netbanking i
+    JOIN Netbanking n ON n.nu_cnpj = i.nu_cnpj AND n.dt_ano = i.dt_ano AND n.sq_netbanking = i.sq_netbanking
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_netbanking = sq_netbanking AND i.sq_itemnetbanking = sq_itemNetBanking;
+
+  IF v_tipo = 'LIQ' AND v_liq IS NOT NULL AND NOT EXISTS (SELECT 1 FROM Nota_pagamento np WHERE np.nu_cnpj = nu_cnpj AND np.dt_ano = dt_ano
+       AND np.sq_netbanking = sq_netbanking AND np.sq_itemnetbanking = sq_itemNetBanking) THEN
+    SELECT l.vl_liquidacao - ix_liquidacaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao), l.sq_empenho, l.nu_processo, CAST(e.nu_empenho AS CHAR)
+      INTO v_saldo, v_emp, v_proc, v_nuemp
+      FROM Liquidacao_empenho l
+      JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+     WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_liquidacao = v_liq;
+    IF IFNULL(v_saldo, 0) < v_valor THEN
+      SET v_msg = CONCAT('Não existe Saldo a Pagar para a Liquidação: ', IFNULL(v_proc, v_liq), ', do Empenho: ', IFNULL(v_nuemp, ''), '.');
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+    END IF;
+    CALL pd_InsNotaPagamento(v_nota, nu_cnpj, dt_ano, CAST(ix_ultimoDocumento(nu_cnpj, dt_ano) + 1 AS CHAR), v_data,
+      CONCAT('Pagamento pela Ordem Bancária ', sq_netbanking), v_emp, DATE_FORMAT(v_data, '%Y%m'), NULL, NULL, NULL, NULL, 'PAG',
+      NULL, NULL, NULL, NULL, sq_netbanking, sq_itemNetBanking, NULL);
+    INSERT INTO Pagamento_liquidacao (nu_cnpj, dt_ano, sq_notapag, sq_liquidacao, vl_pagoliq) VALUES (nu_cnpj, dt_ano, v_nota, v_liq, v_valor);
+    INSERT INTO Item_nota_pagamento (nu_cnpj, dt_ano, sq_notapag, tp_docpagamento, nu_documento, cd_banco, cd_agencia, nu_contacorrente,
+      vl_documento, vl_retido, vl_retidoativo, sq_itemnotapag)
+    VALUES (nu_cnpj, dt_ano, v_nota, '02', CAST(sq_netbanking AS CHAR), v_banco, v_agencia, v_conta, v_valor, 0, 0, 1);
+  END IF;
+
+  UPDATE Item_netbanking t SET t.tp_status = IFNULL(tp_status, '2'), t.fl_compensado = 1, t.fl_transferir = 1
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_netbanking = sq_netbanking AND t.sq_itemnetbanking = sq_itemNetBanking;
+  UPDATE Netbanking t SET t.dt_compensacao = v_data
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_netbanking = sq_netbanking;
+END$$
+
+-- Desfaz o processamento do item: exclui a nota de pagamento que ele gerou e o devolve a pendente.
+DROP PROCEDURE IF EXISTS pd_NetBankingDesfazerItem$$
+CREATE PROCEDURE pd_NetBankingDesfazerItem(IN sq_netbanking INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_itemNetBanking INT)
+BEGIN
+  DECLARE v_nota INT;
+  SELECT MAX(np.sq_notapag) INTO v_nota FROM Nota_pagamento np
+   WHERE np.nu_cnpj = nu_cnpj AND np.dt_ano = dt_ano AND np.sq_netbanking = sq_netbanking AND np.sq_itemnetbanking = sq_itemNetBanking;
+  IF v_nota IS NOT NULL THEN
+    CALL pd_Contabilidade_ExcluirNotapagamento(nu_cnpj, dt_ano, v_nota, NULL, NULL, NULL);
+  END IF;
+  UPDATE Item_netbanking t SET t.tp_status = '1'
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_netbanking = sq_netbanking AND t.sq_itemnetbanking = sq_itemNetBanking
+     AND IFNULL(t.tp_status, '1') <> '3';
+  UPDATE Netbanking t SET t.dt_compensacao = NULL
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_netbanking = sq_netbanking
+     AND NOT EXISTS (SELECT 1 FROM Item_netbanking i WHERE i.nu_cnpj = t.nu_cnpj AND i.dt_ano = t.dt_ano AND i.sq_netbanking = t.sq_netbanking AND i.tp_status = '2');
+END$$
+
+-- Cancela o item (status 3): ele sai da remessa e do total.
+DROP PROCEDURE IF EXISTS pd_NetBankingCancelarItem$$
+CREATE PROCEDURE pd_NetBankingCancelarItem(IN sq_netbanking INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_itemNetBanking INT, IN tp_status VARCHAR(20))
+BEGIN
+  UPDATE Item_netbanking t SET t.tp_status = IFNULL(tp_status, '3')
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_netbanking = sq_netbanking AND t.sq_itemnetbanking = sq_itemNetBanking;
+END$$
+
+-- Marca ou desmarca o item como compensado (marcado, também vai para a transferência).
+DROP PROCEDURE IF EXISTS pd_Netbanking_MarcarItemCompensado$$
+CREATE PROCEDURE pd_Netbanking_MarcarItemCompensado(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_netbanking INT, IN sq_itemnetbanking INT)
+BEGIN
+  UPDATE Item_netbanking t SET t.fl_compensado = IF(IFNULL(t.fl_compensado, 0) = 1, 0, 1),
+         t.fl_transferir = IF(IFNULL(t.fl_compensado, 0) = 1, t.fl_transferir, 1)
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_netbanking = sq_netbanking AND t.sq_itemnetbanking = sq_itemnetbanking;
+END$$
+
+-- Marca ou desmarca o item para transferir (desmarcado, deixa de estar compensado).
+DROP PROCEDURE IF EXISTS pd_Netbanking_MarcarItemTransferir$$
+CREATE PROCEDURE pd_Netbanking_MarcarItemTransferir(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_netbanking INT, IN sq_itemnetbanking INT)
+BEGIN
+  UPDATE Item_netbanking t SET t.fl_compensado = IF(IFNULL(t.fl_transferir, 1) = 1, 0, t.fl_compensado),
+         t.fl_transferir = IF(IFNULL(t.fl_transferir, 1) = 1, 0, 1)
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_netbanking = sq_netbanking AND t.sq_itemnetbanking = sq_itemnetbanking;
+END$$
+
+-- Remessas enviadas no exercício: a ordem bancária, a conta pagadora, o envio, os itens, o total e o que já foi pago.
+DROP PROCEDURE IF EXISTS pd_Netbanking_ConsRemessasEnviadas$$
+CREATE PROCEDURE pd_Netbanking_ConsRemessasEnviadas(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT n.sq_netbanking AS sq_netBanking, n.dt_emissao, n.dt_envio, n.dt_compensacao, n.cd_banco, n.cd_agencia, n.nu_contacorrente AS nu_contaCorrente,
+         c.nm_conta, n.ds_netbanking AS ds_netBanking,
+         (SELECT COUNT(*) FROM Item_netbanking i WHERE i.nu_cnpj = n.nu_cnpj AND i.dt_ano = n.dt_ano AND i.sq_netbanking = n.sq_netbanking
+             AND IFNULL(i.tp_status, '1') <> '3') AS qt_itens,
+         (SELECT IFNULL(SUM(i.vl_pagamento - IFNULL(i.vl_desconto, 0)), 0) FROM Item_netbanking i WHERE i.nu_cnpj = n.nu_cnpj AND i.dt_ano = n.dt_ano
+             AND i.sq_netbanking = n.sq_netbanking AND IFNULL(i.tp_status, '1') <> '3') AS vl_netbanking,
+         (SELECT IFNULL(SUM(i.vl_pagamento - IFNULL(i.vl_desconto, 0)), 0) FROM Item_netbanking i WHERE i.nu_cnpj = n.nu_cnpj AND i.dt_ano = n.dt_ano
+             AND i.sq_netbanking = n.sq_netbanking AND i.tp_status = '2') AS vl_processado
+    FROM Netbanking n
+    LEFT JOIN Conta_corrente c ON c.nu_cnpj = n.nu_cnpj AND c.cd_banco = n.cd_banco AND c.cd_agencia = n.cd_agencia AND c.nu_contacorrente = n.nu_contacorrente
+   WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND IFNULL(n.fl_remessa, 0) = 1
+   ORDER BY n.dt_envio DESC, n.sq_netbanking DESC;
+END$$
+
+DELIMITER ;

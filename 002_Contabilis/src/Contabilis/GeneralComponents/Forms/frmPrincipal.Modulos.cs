@@ -663,5 +663,26 @@ namespace Contabilis {
         {
             formulario.Show(new frmAlertaPorEmail());
         }
+
+        private void btnProcessarArquivoRetorno_Click(object sender, EventArgs e)
+        {
+            formulario.ShowDialog(new frmProcessarRetorno());
+        }
+
+        private void btnOrdemBancaria_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmNetBanking());
+            }
+        }
+
+        private void btnRemessasEnviadas_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmNetbankingRemessasEnviadas());
+            }
+        }
     }
 }

@@ -32,10 +32,6 @@ namespace Contabilis
 
 
         
-        private void btnProcessarArquivoRetorno_Click(object sender, EventArgs e)
-        {
-            formulario.ShowDialog(new frmProcessarRetorno());
-        }
 
         private void btnNotaAquisicao_Click(object sender, EventArgs e)
         {
@@ -50,21 +46,7 @@ namespace Contabilis
         }
         
 
-        private void btnOrdemBancaria_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmNetBanking());
-            }
-        }
 
-        private void btnRemessasEnviadas_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmNetbankingRemessasEnviadas());
-            }
-        }
 
         private void btnRemanejamentoCronograma_Click(object sender, EventArgs e)
         {
