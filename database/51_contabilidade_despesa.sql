@@ -2437,4 +2437,27 @@ BEGIN
    ORDER BY n.dt_envio DESC, n.sq_netbanking DESC;
 END$$
 
+-- Retenções das liquidações do exercício ainda não levadas a uma ordem bancária (item RET não cancelado), com a conta
+-- bancária de recolhimento da conta de retenção (a lista Retenções de frmNetBanking).
+DROP PROCEDURE IF EXISTS pd_ConsRetencaoApagar$$
+CREATE PROCEDURE pd_ConsRetencaoApagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN fontesRecurso VARCHAR(4000))
+BEGIN
+  SELECT CAST(NULL AS CHAR) AS dt_anoRp, CAST(e.nu_empenho AS CHAR) AS nu_empenho, l.nu_processo, r.cd_contacontabil AS cd_contaContabil,
+         c.nm_contacontabil AS nm_contaContabil, r.sq_liquidacao, CAST(NULL AS SIGNED) AS sq_contasApagar, c.nu_cnpjretencao AS nu_cnpjRetencao,
+         e.cd_fonterecurso AS cd_fonteRecurso, l.dt_liquidacao, c.cd_bancoretencao AS cd_bancoRetencao, c.cd_agenciaretencao AS cd_agenciaRetencao,
+         c.nu_contacorrenteretencao AS nu_contaCorrenteRetencao, f.nm_fornecredor AS nm_forneCredor, r.vl_retencao AS vl_aPagar,
+         CAST(NULL AS CHAR) AS tp_restosApagar, r.dt_ano
+    FROM Retencao_liquidacao r
+    JOIN Liquidacao_empenho l ON l.nu_cnpj = r.nu_cnpj AND l.dt_ano = r.dt_ano AND l.sq_liquidacao = r.sq_liquidacao
+    JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+    LEFT JOIN Conta_contabil c ON c.nu_cnpj = r.nu_cnpj AND c.dt_ano = r.dt_ano AND c.cd_contacontabil = r.cd_contacontabil
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND IFNULL(r.vl_retencao, 0) > 0
+     AND (fontesRecurso IS NULL OR fontesRecurso = '' OR FIND_IN_SET(e.cd_fonterecurso, REPLACE(fontesRecurso, ';', ',')) > 0)
+     AND NOT EXISTS (SELECT 1 FROM Item_netbanking i WHERE i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.tp_itempagamento = 'RET'
+                       AND i.sq_liquidacao = r.sq_liquidacao AND i.cd_contaretencao = r.cd_contacontabil AND IFNULL(i.tp_status, '1') <> '3')
+   ORDER BY e.nu_empenho, l.nu_processo;
+END$$
+
 DELIMITER ;
+
