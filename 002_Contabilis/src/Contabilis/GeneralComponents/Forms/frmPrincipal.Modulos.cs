@@ -708,5 +708,26 @@ namespace Contabilis {
                 MessageBox.Show("Acesso Negado", "Migração", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
+
+        private void btnProcessarArquivoRetorno_Click(object sender, EventArgs e)
+        {
+            formulario.ShowDialog(new frmProcessarRetorno());
+        }
+
+        private void btnOrdemBancaria_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmNetBanking());
+            }
+        }
+
+        private void btnRemessasEnviadas_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+            {
+                formulario.Show(new frmNetbankingRemessasEnviadas());
+            }
+        }
     }
 }

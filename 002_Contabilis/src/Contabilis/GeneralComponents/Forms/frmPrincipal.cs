@@ -32,10 +32,6 @@ namespace Contabilis
 
 
         
-        private void btnProcessarArquivoRetorno_Click(object sender, EventArgs e)
-        {
-            formulario.ShowDialog(new frmProcessarRetorno());
-        }
 
 
         
@@ -46,21 +42,7 @@ namespace Contabilis
         }
         
 
-        private void btnOrdemBancaria_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmNetBanking());
-            }
-        }
 
-        private void btnRemessasEnviadas_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-            {
-                formulario.Show(new frmNetbankingRemessasEnviadas());
-            }
-        }
 
         private void btnRemanejamentoCronograma_Click(object sender, EventArgs e)
         {
