@@ -62,8 +62,9 @@ DELIMITER $$
 DROP PROCEDURE IF EXISTS pc_Parametros$$
 CREATE PROCEDURE pc_Parametros(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255))
 BEGIN
-  SELECT t.*
+  SELECT t.*, u.nu_cnpjsuperior AS nu_cnpjSuperior
   FROM Parametros t
+  LEFT JOIN Unid_gestora u ON u.nu_cnpj = t.nu_cnpj
   WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
     AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_cnpj, t.nu_digitosreceita, t.nu_digitosdespesa, t.ds_integrado, t.cd_orgao, t.cd_unidorcamentaria) LIKE CONCAT('%', busca, '%'))

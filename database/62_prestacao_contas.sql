@@ -154,9 +154,9 @@ CREATE PROCEDURE pd_Contabilidade_RelPrestacaoContas(IN nu_cnpj VARCHAR(20), IN 
 BEGIN
   SELECT p.sq_prestacaocontas, DATE_FORMAT(p.dt_prestacao, '%d/%m/%Y') AS dt_prestacao, n.nu_processo, DATE_FORMAT(n.dt_pagamento, '%d/%m/%Y') AS dt_pagamento,
          e.nu_empenho, f.nm_fornecredor, c.nm_categoria,
-         FORMAT((SELECT SUM(x.vl_pagoliq) FROM Pagamento_liquidacao x WHERE x.nu_cnpj = n.nu_cnpj AND x.dt_ano = n.dt_ano AND x.sq_notapag = n.sq_notapag), 2, 'pt_BR') AS vl_pago,
-         FORMAT((SELECT IFNULL(SUM(i.vl_documento), 0) FROM Item_prestacao_contas i WHERE i.nu_cnpj = p.nu_cnpj AND i.dt_ano = p.dt_ano AND i.sq_prestacaocontas = p.sq_prestacaocontas), 2, 'pt_BR') AS vl_utilizado,
-         FORMAT(IFNULL(p.vl_devolucao, 0), 2, 'pt_BR') AS vl_devolucao, DATE_FORMAT(p.dt_devolucao, '%d/%m/%Y') AS dt_devolucao,
+         (SELECT SUM(x.vl_pagoliq) FROM Pagamento_liquidacao x WHERE x.nu_cnpj = n.nu_cnpj AND x.dt_ano = n.dt_ano AND x.sq_notapag = n.sq_notapag) AS vl_pago,
+         (SELECT IFNULL(SUM(i.vl_documento), 0) FROM Item_prestacao_contas i WHERE i.nu_cnpj = p.nu_cnpj AND i.dt_ano = p.dt_ano AND i.sq_prestacaocontas = p.sq_prestacaocontas) AS vl_utilizado,
+         IFNULL(p.vl_devolucao, 0) AS vl_devolucao, DATE_FORMAT(p.dt_devolucao, '%d/%m/%Y') AS dt_devolucao,
          CONCAT_WS('/', p.cd_banco, p.cd_agencia, p.nu_contacorrente) AS ds_conta, p.nu_documento, p.ds_observacao
     FROM Prestacao_contas p
     JOIN Nota_pagamento n ON n.nu_cnpj = p.nu_cnpj AND n.dt_ano = p.dt_anopagamento AND n.sq_notapag = p.sq_notapag
@@ -170,7 +170,7 @@ DROP PROCEDURE IF EXISTS pd_Contabilidade_RelItemPrestacaoContas$$
 CREATE PROCEDURE pd_Contabilidade_RelItemPrestacaoContas(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_notaPag INT)
 BEGIN
   SELECT i.sq_itemprestacao, t.nm_tipodocpagamento, i.nu_documento, DATE_FORMAT(i.dt_documento, '%d/%m/%Y') AS dt_documento,
-         i.nu_cnpjcpffornecredor, f.nm_fornecredor, i.ds_documento, FORMAT(i.vl_documento, 2, 'pt_BR') AS vl_documento
+         i.nu_cnpjcpffornecredor, f.nm_fornecredor, i.ds_documento, i.vl_documento AS vl_documento
     FROM Prestacao_contas p
     JOIN Item_prestacao_contas i ON i.nu_cnpj = p.nu_cnpj AND i.dt_ano = p.dt_ano AND i.sq_prestacaocontas = p.sq_prestacaocontas
     LEFT JOIN Tipo_doc_pagamento t ON t.tp_docpagamento = i.tp_docpagamento

@@ -1399,6 +1399,36 @@ namespace Contabilis
             this.dlSubEvento.Name = "dlSubEvento";
             this.dlSubEvento.Size = new System.Drawing.Size(360, 20);
             this.dlSubEvento.TabIndex = 73;
+            // subeventos do evento PCASP 4 (liquidação), como na liquidação do empenho
+            _ixvivex.Tauro.Components.DataListColumn dlSubEvento_coluna1 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlSubEvento_coluna1.DataPropertyName = "cd_subeventopcasp";
+            dlSubEvento_coluna1.HeaderText = "Código";
+            dlSubEvento_coluna1.Name = "cd_subeventopcasp";
+            dlSubEvento_coluna1.Width = 15;
+            _ixvivex.Tauro.Components.DataListColumn dlSubEvento_coluna2 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlSubEvento_coluna2.DataPropertyName = "nm_subeventopcasp";
+            dlSubEvento_coluna2.HeaderText = "Subevento";
+            dlSubEvento_coluna2.Name = "nm_subeventopcasp";
+            dlSubEvento_coluna2.Width = 85;
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlSubEvento_parametro1 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlSubEvento_parametro1.DataType = "varchar";
+            dlSubEvento_parametro1.Name = "@nu_cnpj";
+            dlSubEvento_parametro1.ValueByFrmPrincipal = "nu_cnpj";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlSubEvento_parametro2 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlSubEvento_parametro2.DataType = "varchar";
+            dlSubEvento_parametro2.Name = "@dt_ano";
+            dlSubEvento_parametro2.ValueByFrmPrincipal = "anoReferencia";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlSubEvento_parametro3 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlSubEvento_parametro3.DataType = "varchar";
+            dlSubEvento_parametro3.Name = "@cd_eventopcasp";
+            dlSubEvento_parametro3.Value = "4";
+            this.dlSubEvento.DataListConfig.DataListColumnCollection.AddRange(new _ixvivex.Tauro.Components.DataListColumn[] { dlSubEvento_coluna1, dlSubEvento_coluna2 });
+            this.dlSubEvento.DataListConfig.DataListFormSettings.Title = "Listagem de Subevento";
+            this.dlSubEvento.DataListConfig.DisplayMember = "nm_subeventopcasp";
+            this.dlSubEvento.DataListConfig.ParameterCollection.AddRange(new _ixvivex.Tauro.Components.StoredProcedureParameter[] { dlSubEvento_parametro1, dlSubEvento_parametro2, dlSubEvento_parametro3 });
+            this.dlSubEvento.DataListConfig.StoredProcedure = "pd_Contabilidade_ConsSubEventoPcasp";
+            this.dlSubEvento.DataListConfig.ValueMember = "cd_subeventopcasp";
+            this.dlSubEvento.RequiredText = "Subevento";
             this.tabCadastro.Controls.Add(this.dlSubEvento);
             // 
             // dlNota
@@ -1926,6 +1956,8 @@ namespace Contabilis
             this.btnRP.Click += this.btnRP_Click;
             this.btnItemSubEventoLiq.Click += this.btnItemSubEventoLiq_Click;
             this.btnAddDoc.Click += this.btnAddDoc_Click;
+            this.btnAddEventoLiq.Click += this.btnAdd_Click;
+            this.btnAddRet.Click += this.btnAdd_Click;
             this.paginas.SelectedIndexChanged += this.paginas_SelectedIndexChanged;
             this.Load += this.frmCadastro_Load;
             this.btnIncluir.Click += this.btnIncluir_Click;

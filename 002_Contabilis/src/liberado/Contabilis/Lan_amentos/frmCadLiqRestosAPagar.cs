@@ -31,7 +31,7 @@ namespace Contabilis
             //Removendo todas as tabs do tabControl para adicionar somente a tab de acordo com o tipo do documento selecionado
             Funcoes.RemoverTab(paginasTiposDocs, new Control[] { tabFolha, tabRecibo, tabDiaria, tabBilhete, tabNota, tabRepasse, tabDocDiverso });
             //Removendo a linha de botões principal do Container
-            pnBotoes.Parent.Controls.Remove(pnBotoes); 
+            pnBotoes.Parent?.Controls.Remove(pnBotoes); 
             switch (cbbTipoDoc.SelectedIndex)
             {
                 case 0://Folha
