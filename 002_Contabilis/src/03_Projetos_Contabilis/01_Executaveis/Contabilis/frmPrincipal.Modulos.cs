@@ -655,9 +655,39 @@ namespace Contabilis {
             formulario.Show(new frmCadProposta());
         }
 
+        private void btnCredenciamento_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadCredenciamento());
+        }
+
+        private void btnPregao_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmPregao());
+        }
+
         private void btnItemAtaLicitacao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmCadItemAtaLicitacao());
+        }
+
+        private void btnCatalogoProduto_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCatalogoProduto());
+        }
+
+        private void btnInventarioAlmoxarifado_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmImportarSaldosAlmoxarifado());
+        }
+
+        private void btnPainelControle_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmPainelControle());
+        }
+
+        private void btnRiscoFiscal_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCadLDORiscoFiscal());
         }
     }
 }

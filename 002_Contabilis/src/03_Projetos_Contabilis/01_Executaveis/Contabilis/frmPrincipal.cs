@@ -113,11 +113,6 @@ namespace Contabilis
             formulario.Show(new frmCadFuncionarioRHCascata());
         }
 
-        private void btnPregao_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmPregao());
-        }
-
         private void btnFolhaPagamento_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmInformePagamento());
@@ -126,11 +121,6 @@ namespace Contabilis
         #region Créditos
 
         #endregion
-
-        private void btnInventarioAlmoxarifado_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmImportarSaldosAlmoxarifado());
-        }
 
         private void btnNetBank_Click(object sender, EventArgs e)
         {
@@ -147,11 +137,6 @@ namespace Contabilis
         private void btnIntegracao_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmIntegracaoItens());
-        }
-
-        private void btnCredenciamento_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadCredenciamento());
         }
 
         private void btnUsuarioOnline_Click(object sender, EventArgs e)
@@ -187,11 +172,6 @@ namespace Contabilis
             formulario.Show(new frmProposta());
         }
 
-        private void btnCatalogoProduto_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCatalogoProduto());
-        }  
-
         private void btnBloqueioEmpOrdinario_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())
@@ -204,16 +184,6 @@ namespace Contabilis
         }
 
         #endregion
-
-        private void btnPainelControle_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmPainelControle());
-        }
-
-        private void btnRiscoFiscal_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmCadLDORiscoFiscal());
-        }
 
         #region Saúde Ocupacional
 

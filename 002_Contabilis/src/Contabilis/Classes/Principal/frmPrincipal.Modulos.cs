@@ -568,5 +568,16 @@ namespace Contabilis {
         {
             formulario.Show(new frmRelatorioConfiguracao());
         }
+
+        // frmGerarDadosIniciais é a cópia dos dados iniciais de uma unidade modelo (frmCopiaDadosIniciais)
+        private void btnEventoManual_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmCopiaDadosIniciais());
+        }
+
+        private void btnIndices_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao()) formulario.Show(new frmAnaliseIndice());
+        }
     }
 }

@@ -30,10 +30,6 @@ namespace Contabilis
 
         #region Botões Almoxarifado
 
-        private void btnIndices_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao()) formulario.Show(new frmAnaliseIndice());
-        }
 
 
 
@@ -48,11 +44,6 @@ namespace Contabilis
         #endregion Botões Patrimônio
 
         #region Botões RH
-
-        private void btnEventoManual_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmGerarDadosIniciais());
-        }
 
         private void btnFerias_Click(object sender, EventArgs e)
         {
