@@ -71,19 +71,6 @@ BEGIN
   ORDER BY t.nu_cnpj, t.dt_ano;
 END$$
 
--- Grupos (frmListGrupo, frmCadProduto): pelo código, pelo início do código (nu_inicioGrupo: "30" = material de
--- consumo) e pela busca no código ou no nome.
-DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsultarCompleto$$
-CREATE PROCEDURE pd_Almoxarifado_ConsultarCompleto(IN busca VARCHAR(255), IN cd_grupo VARCHAR(255), IN nu_inicioGrupo VARCHAR(255))
-BEGIN
-  SELECT g.cd_grupo, g.nm_grupo, g.dt_desativacao
-  FROM Grupo g
-  WHERE (cd_grupo IS NULL OR g.cd_grupo = cd_grupo)
-    AND (nu_inicioGrupo IS NULL OR g.cd_grupo LIKE CONCAT(nu_inicioGrupo, '%'))
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', g.cd_grupo, g.nm_grupo) LIKE CONCAT('%', busca, '%'))
-  ORDER BY g.cd_grupo;
-END$$
-
 -- Centros de custo da unidade gestora com o superior (frmListCentroCusto, frmCadFuncionarioRH); dt_desativacao
 -- informada: somente os ativos nessa data.
 DROP PROCEDURE IF EXISTS pd_ConsCentroCusto$$

@@ -188,8 +188,19 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsultarCompleto$$
-CREATE PROCEDURE pd_Almoxarifado_ConsultarCompleto(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_aquisicao INT)
+CREATE PROCEDURE pd_Almoxarifado_ConsultarCompleto(IN busca VARCHAR(255), IN cd_grupo VARCHAR(255), IN nu_inicioGrupo VARCHAR(255),
+  IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_aquisicao INT)
 BEGIN
+  -- um nome, dois chamadores: a nota de aquisição (Aquisicao, pela sq_aquisicao) e os grupos (Grupo, frmListGrupo,
+  -- frmCadProduto: pelo código, pelo início do código, "30" = material de consumo, e pela busca no código ou no nome)
+  IF sq_aquisicao IS NULL THEN
+  SELECT g.cd_grupo, g.nm_grupo, g.dt_desativacao
+  FROM Grupo g
+  WHERE (cd_grupo IS NULL OR g.cd_grupo = cd_grupo)
+    AND (nu_inicioGrupo IS NULL OR g.cd_grupo LIKE CONCAT(nu_inicioGrupo, '%'))
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', g.cd_grupo, g.nm_grupo) LIKE CONCAT('%', busca, '%'))
+  ORDER BY g.cd_grupo;
+  ELSE
   SELECT a.ds_aquisicao, a.nu_serie, DATE_FORMAT(a.dt_emissao, '%d/%m/%Y') AS dt_emissaoNota, a.sg_uf, a.cd_centrocusto AS cd_centroCusto,
          c.nm_centrocusto AS nm_centroCusto, a.nu_cnpjempenho AS nu_cnpjEmpenho, a.tp_restosapagar, a.dt_anoempenho AS dt_anoEmpenhoRestos,
          a.nm_localorigemdoacao AS nm_localOrigemDoacao, a.nm_responsaveldoacao AS nm_responsavelDoacao, a.cd_orgao, o.nm_orgao,
@@ -200,6 +211,7 @@ BEGIN
     LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
     LEFT JOIN Setor s ON s.nu_cnpj = a.nu_cnpj AND s.sq_setor = a.sq_setor
    WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_aquisicao = sq_aquisicao;
+  END IF;
 END$$
 
 -- Os itens com as colunas da grade da tela (números como DOUBLE, a tela os reconhece pelo tipo)
