@@ -603,6 +603,7 @@ namespace Contabilis.Tests
             string ug = "'" + CNPJ + "', '" + ANO + "'";
             Executar("DELETE FROM Receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; DELETE FROM Dotacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
                      "DELETE FROM Orcamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'; DELETE FROM Lei_autorizativa WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
+                     "DELETE FROM Acao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "';" +
                      "INSERT IGNORE INTO Tipo_credito_fundamento (sg_uf, tp_creditofundamento, nm_tipocreditofundamento) VALUES ('SE', '1', 'Lei Orçamentária');" +
                      "INSERT INTO Acao (nu_cnpj, dt_ano, cd_acao, nm_acao, cd_orgao, cd_unidorcamentaria) VALUES (" + ug + ", '2902', 'Encargos Gerais', '29000', '290001');" +
                      "INSERT INTO Dotacao (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, cd_fonterecurso, sg_uf, vl_saldoinicial, dt_anomes) VALUES (" + ug + ", '2902', '33903900', '1500000', 'SE', 800000, '" + ANO + "14')");
