@@ -3306,7 +3306,7 @@ CREATE PROCEDURE pd_RelRemanejamentoCronogramaDespesa(IN nu_cnpj VARCHAR(20), IN
 BEGIN
   SELECT r.sq_remanejamento, DATE_FORMAT(r.dt_remanejamento, '%d/%m/%Y') AS dt_remanejamento, r.ds_remanejamento, i.cd_acao, i.cd_itemdespesa, i.cd_fonterecurso,
          IF(i.tp_cronograma = 'F', 'Financeiro', 'Orçamentário') AS ds_cronograma, CONCAT(RIGHT(i.dt_anomes, 2), '/', LEFT(i.dt_anomes, 4)) AS ds_mes,
-         IF(i.tp_alteracao = '1', 'Acréscimo', 'Redução') AS ds_alteracao, i.vl_alteracao
+         IF(i.tp_alteracao = '1', 'Redução', 'Acréscimo') AS ds_alteracao, i.vl_alteracao
     FROM Remanejamento_cronograma r
     JOIN Remanejamento_dotacao_cronograma i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.sq_remanejamento = r.sq_remanejamento
    WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano ORDER BY r.sq_remanejamento, i.cd_acao, i.dt_anomes;
