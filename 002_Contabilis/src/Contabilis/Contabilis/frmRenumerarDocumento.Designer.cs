@@ -1,0 +1,134 @@
+namespace Contabilis
+{
+    partial class frmRenumerarDocumento
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Código gerado pelo Windows Form Designer
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmRenumerarDocumento));
+            this.pnTopo = new System.Windows.Forms.Panel();
+            this.lblTitulo = new System.Windows.Forms.Label();
+            this.lblInformativo = new System.Windows.Forms.Label();
+            this.lblTipoDocumento = new System.Windows.Forms.Label();
+            this.cbbTipoDocumento = new System.Windows.Forms.ComboBox();
+            this.lblResultado = new System.Windows.Forms.Label();
+            this.btnRenumerar = new System.Windows.Forms.Button();
+            this.btnFechar = new System.Windows.Forms.Button();
+            this.pnTopo.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnTopo
+            // 
+            this.pnTopo.BackColor = System.Drawing.Color.White;
+            this.pnTopo.Controls.Add(this.lblTitulo);
+            this.pnTopo.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnTopo.Location = new System.Drawing.Point(0, 0);
+            this.pnTopo.Name = "pnTopo";
+            this.pnTopo.Size = new System.Drawing.Size(520, 39);
+            this.pnTopo.TabIndex = 0;
+            this.lblTitulo.AutoSize = true;
+            this.lblTitulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitulo.Location = new System.Drawing.Point(12, 11);
+            this.lblTitulo.Name = "lblTitulo";
+            this.lblTitulo.Text = "Renumerar Documentos";
+            // 
+            // lblInformativo
+            // 
+            this.lblInformativo.Text = "Os documentos do tipo escolhido são renumerados no exercício pela data em que foram feitos.";
+            this.lblInformativo.ForeColor = System.Drawing.Color.Navy;
+            this.lblInformativo.Location = new System.Drawing.Point(12, 48);
+            this.lblInformativo.Name = "lblInformativo";
+            this.lblInformativo.Size = new System.Drawing.Size(496, 30);
+            // 
+            // lblTipoDocumento
+            // 
+            this.lblTipoDocumento.AutoSize = true;
+            this.lblTipoDocumento.Location = new System.Drawing.Point(12, 88);
+            this.lblTipoDocumento.Name = "lblTipoDocumento";
+            this.lblTipoDocumento.Text = "Tipo de documento";
+            // 
+            // cbbTipoDocumento
+            // 
+            this.cbbTipoDocumento.Location = new System.Drawing.Point(12, 104);
+            this.cbbTipoDocumento.Name = "cbbTipoDocumento";
+            this.cbbTipoDocumento.Size = new System.Drawing.Size(200, 21);
+            this.cbbTipoDocumento.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbbTipoDocumento.TabIndex = 1;
+            // 
+            // lblResultado
+            // 
+            this.lblResultado.Text = "";
+            this.lblResultado.AutoSize = true;
+            this.lblResultado.Location = new System.Drawing.Point(12, 136);
+            this.lblResultado.Name = "lblResultado";
+            // 
+            // btnRenumerar
+            // 
+            this.btnRenumerar.Text = "Renumerar";
+            this.btnRenumerar.UseVisualStyleBackColor = true;
+            this.btnRenumerar.Click += new System.EventHandler(this.btnRenumerar_Click);
+            this.btnRenumerar.Location = new System.Drawing.Point(352, 162);
+            this.btnRenumerar.Name = "btnRenumerar";
+            this.btnRenumerar.Size = new System.Drawing.Size(75, 26);
+            this.btnRenumerar.TabIndex = 3;
+            // 
+            // btnFechar
+            // 
+            this.btnFechar.Text = "Fechar";
+            this.btnFechar.UseVisualStyleBackColor = true;
+            this.btnFechar.Click += new System.EventHandler(this.btnFechar_Click);
+            this.btnFechar.Location = new System.Drawing.Point(433, 162);
+            this.btnFechar.Name = "btnFechar";
+            this.btnFechar.Size = new System.Drawing.Size(75, 26);
+            this.btnFechar.TabIndex = 4;
+            // 
+            // frmRenumerarDocumento
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(194)))), ((int)(((byte)(217)))), ((int)(((byte)(247)))));
+            this.ClientSize = new System.Drawing.Size(520, 200);
+            this.Controls.Add(this.btnFechar);
+            this.Controls.Add(this.btnRenumerar);
+            this.Controls.Add(this.lblResultado);
+            this.Controls.Add(this.cbbTipoDocumento);
+            this.Controls.Add(this.lblTipoDocumento);
+            this.Controls.Add(this.lblInformativo);
+            this.Controls.Add(this.pnTopo);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.Name = "frmRenumerarDocumento";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Renumerar Documentos";
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmRenumerarDocumento_KeyUp);
+            this.pnTopo.ResumeLayout(false);
+            this.pnTopo.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel pnTopo;
+        private System.Windows.Forms.Label lblTitulo;
+        private System.Windows.Forms.Label lblInformativo;
+        private System.Windows.Forms.Label lblTipoDocumento;
+        private System.Windows.Forms.ComboBox cbbTipoDocumento;
+        private System.Windows.Forms.Label lblResultado;
+        private System.Windows.Forms.Button btnRenumerar;
+        private System.Windows.Forms.Button btnFechar;
+    }
+}
