@@ -9,7 +9,7 @@ namespace _ixvivex.ContabilisBusinessRules
     /// Pedido de compra (intenção de compra, tabela pedido_compra): os itens que a solicitação de despesa importa,
     /// com o valor da pesquisa de mercado.
     /// </summary>
-    public class PedidoCompra
+    public partial class PedidoCompra
     {
         private string[] keysName = { "nu_cnpj", "dt_ano", "sq_pedidocompra" };
 

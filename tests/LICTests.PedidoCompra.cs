@@ -1,0 +1,54 @@
+using System.Data;
+using System.Windows.Forms;
+using Xunit;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    public partial class LICTests
+    {
+        /// <summary>
+        /// Pedido de compra (btnIntencaoCompra_Click): a data, a descrição e um item gravados, e achados de novo na consulta.
+        /// </summary>
+        [Fact]
+        public void PedidoCompra_ComItemGravadoEAchadoNaConsulta()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                Executar("DELETE FROM Item_pedido_compra WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Pedido_compra WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "DELETE FROM Produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_produto = 9911;" +
+                         "INSERT INTO Produto (sq_produto, nu_cnpj, nm_produto, sg_unidade) VALUES (9911, '" + CNPJ + "', 'Resma de papel A4 do pedido', 'RS')");
+                frmCadPedidoCompra tela = Abrir(new frmCadPedidoCompra());
+                Clicar(tela, "btnIncluir");
+                Escrever(tela, "mskData", "10/02/" + ANO);
+                Escrever(tela, "txtDescricao", "Material de expediente da secretaria");
+                Escolher(tela, "dlProduto", "9911");
+                Escrever(tela, "txtQuantidade", "40");
+                Escrever(tela, "mskValor", "22,50");
+                ClicarBotao(tela, "btnAdicionarItem");
+                Clicar(tela, "btnGravar");
+
+                DataTable itens = Consultar("SELECT p.ds_pedidocompra, i.sq_produto, i.qt_item, i.vl_estimado FROM Pedido_compra p JOIN Item_pedido_compra i ON i.nu_cnpj = p.nu_cnpj AND i.dt_ano = p.dt_ano AND i.sq_pedidocompra = p.sq_pedidocompra WHERE p.nu_cnpj = '" + CNPJ + "'");
+                Assert.True(itens.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal(9911, System.Convert.ToInt32(itens.Rows[0]["sq_produto"]));
+                Assert.Equal(40m, itens.Rows[0]["qt_item"]);
+                Assert.Equal(22.5m, itens.Rows[0]["vl_estimado"]);
+
+                Assert.Equal(1, Buscar(tela, "expediente"));
+                Assert.Equal("Material de expediente da secretaria", Controle<TextBox>(tela, "txtDescricao").Text);
+                DataGridView grade = Controle<DataGridView>(tela, "gridItens");
+                Assert.Equal(1, grade.Rows.Count);
+                Assert.Equal("Resma de papel A4 do pedido", grade.Rows[0].Cells["item_nm_produto"].Value);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Executar("DELETE FROM Item_pedido_compra WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Pedido_compra WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "DELETE FROM Produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_produto = 9911");
+                Fechar(principal);
+            }
+        }
+    }
+}
