@@ -50,5 +50,50 @@ namespace Contabilis.Tests
                 Fechar(principal);
             }
         }
+
+        /// <summary>
+        /// Consolidação de pedidos (btnPedidoConsolidado_Click): os pedidos de duas unidades marcados na grade são gravados
+        /// numa consolidação da unidade e voltam na consulta com a soma dos itens.
+        /// </summary>
+        [Fact]
+        public void ConsolidacaoPedidoCompra_PedidosDeDuasUnidadesGravados()
+        {
+            const string OUTRA = "99000111000122";
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                Executar("DELETE FROM Item_consolidacao_pedido_compra WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Consolidacao_pedido_compra WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "DELETE FROM Item_pedido_compra WHERE nu_cnpj IN ('" + CNPJ + "', '" + OUTRA + "'); DELETE FROM Pedido_compra WHERE nu_cnpj IN ('" + CNPJ + "', '" + OUTRA + "');" +
+                         "INSERT INTO Pedido_compra (sq_pedidocompra, nu_cnpj, dt_ano, dt_pedidocompra, ds_pedidocompra) VALUES " +
+                         "(1, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-02-10', 'Pedido da prefeitura'), (1, '" + OUTRA + "', '" + ANO + "', '" + ANO + "-02-11', 'Pedido do fundo de saúde');" +
+                         "INSERT INTO Item_pedido_compra (nu_cnpj, dt_ano, sq_pedidocompra, sq_item, sq_produto, qt_item, vl_estimado) VALUES " +
+                         "('" + CNPJ + "', '" + ANO + "', 1, 1, 9912, 10, 5), ('" + OUTRA + "', '" + ANO + "', 1, 1, 9912, 30, 5)");
+                frmCadConsolidacaoPedidoCompra tela = Abrir(new frmCadConsolidacaoPedidoCompra());
+                Clicar(tela, "btnIncluir");
+                DataGridView pedidos = Controle<DataGridView>(tela, "gridPedidos");
+                foreach (DataRow linha in ((DataTable)pedidos.DataSource).Rows)
+                    if ((string)linha["nu_cnpjentidade"] == CNPJ || (string)linha["nu_cnpjentidade"] == OUTRA)
+                        linha["fl_selecionado"] = true;
+                Clicar(tela, "btnGravar");
+
+                DataTable itens = Consultar("SELECT nu_cnpjentidade, sq_pedidocompra FROM Item_consolidacao_pedido_compra WHERE nu_cnpj = '" + CNPJ + "' ORDER BY nu_cnpjentidade");
+                Assert.True(itens.Rows.Count == 2, string.Join(" | ", Avisos));
+                Assert.Equal(CNPJ, itens.Rows[0]["nu_cnpjentidade"]);
+                Assert.Equal(OUTRA, itens.Rows[1]["nu_cnpjentidade"]);
+
+                Assert.Equal(1, Buscar(tela, ""));
+                Assert.Equal(2, pedidos.Rows.Count);
+                DataGridView soma = Controle<DataGridView>(tela, "gridItens");
+                Assert.Equal(1, soma.Rows.Count);
+                Assert.Equal(40.0, System.Convert.ToDouble(soma.Rows[0].Cells["item_qt_item"].Value));
+                FecharTela(tela);
+            }
+            finally
+            {
+                Executar("DELETE FROM Item_consolidacao_pedido_compra WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Consolidacao_pedido_compra WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "DELETE FROM Item_pedido_compra WHERE nu_cnpj IN ('" + CNPJ + "', '" + OUTRA + "'); DELETE FROM Pedido_compra WHERE nu_cnpj IN ('" + CNPJ + "', '" + OUTRA + "')");
+                Fechar(principal);
+            }
+        }
     }
 }
