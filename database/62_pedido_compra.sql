@@ -96,6 +96,22 @@ BEGIN
   ORDER BY t.nu_cnpj, t.sq_pedidocompra;
 END$$
 
+-- Itens de um pedido de compra que a solicitação de despesa importa (PedidoCompra.ObterItensPedidoCompraCompleto):
+-- o valor do item vem da pesquisa de mercado do produto; sem pesquisa, o valor estimado do pedido (item não cotado)
+DROP PROCEDURE IF EXISTS pd_Licitacao_ObterItensPedidoCompra$$
+CREATE PROCEDURE pd_Licitacao_ObterItensPedidoCompra(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_pedidocompra INT, IN fl_pesquisaMercado TINYINT(1))
+BEGIN
+  SELECT 0 AS chkItem, i.sq_produto, p.nm_produto, p.nm_produto AS nm_itemsolicitacao, p.ds_produto, p.sg_unidade,
+         CAST(i.qt_item AS DOUBLE) AS qt_itemsolicitacao, CAST(IFNULL(pm.vl_itempesquisa, i.vl_estimado) AS DOUBLE) AS vl_estimado,
+         CAST(i.qt_item * IFNULL(pm.vl_itempesquisa, i.vl_estimado) AS DOUBLE) AS vl_total,
+         CASE WHEN IFNULL(pm.vl_itempesquisa, 0) > 0 THEN 1 ELSE 0 END AS fl_itemCotado, i.sq_pedidocompra AS sq_pedidoCompra
+  FROM Item_pedido_compra i
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+  LEFT JOIN Pesquisa_mercado pm ON pm.nu_cnpj = i.nu_cnpj AND pm.sq_produto = i.sq_produto
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_pedidocompra = sq_pedidocompra
+  ORDER BY i.sq_item;
+END$$
+
 -- Consolidação dos pedidos de compra
 DROP PROCEDURE IF EXISTS pi_Consolidacao_pedido_compra$$
 CREATE PROCEDURE pi_Consolidacao_pedido_compra(INOUT sq_consolidacao INT, IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
