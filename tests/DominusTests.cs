@@ -205,7 +205,7 @@ namespace Contabilis.Tests
             moduloDaAba = 2;
             Form aberto = new Form();
             aberto.Name = "frmCadEmpenho";
-            formulario.Show(aberto);
+            Assert.Empty(Mensagens(() => formulario.Show(aberto)));
             Assert.Equal(new[] { aberto }, principal.MdiChildren);
             Assert.Same(aberto, formulario.Top10Forms[0]);
 
