@@ -20,6 +20,12 @@ using System.Data.SqlClient;
 
 namespace Contabilis {
     public partial class frmPrincipal : RibbonForm {
+        private void btnBloqueioEmpOrdinario_Click(object sender, EventArgs e)
+        {
+            if (VerificarBaseEmExecucao())
+                formulario.ShowDialog(new frmBloqueioEmpOrdinario());
+        }
+
         private void btnRelatorioLDO_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmRelatorioLDO());

@@ -164,12 +164,6 @@ namespace Contabilis
             formulario.Show(new frmProposta());
         }
 
-        private void btnBloqueioEmpOrdinario_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-                formulario.ShowDialog(new frmBloqueioEmpOrdinario());
-        }
-
         private void buttonItem11_Click(object sender, EventArgs e)
         {
 
