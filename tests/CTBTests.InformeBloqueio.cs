@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -60,6 +61,36 @@ namespace Contabilis.Tests
                     dialogo.Dispose();
                     foreach (Form f in abertas.Union(Application.OpenForms.OfType<frmBloqueioEmpOrdinario>()).ToList()) Fechar(f);
                     frmPrincipal.dtBloqueioEmpOrdinario = anterior;
+                }
+            }
+        }
+    
+        [Fact]
+        public void InformePagamento_LancamentoDaFolhaMarcadoRecebeADataDoPagamento()
+        {
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            Executar("DELETE FROM Folha WHERE " + ug + " AND nu_cpffunc = '98765432100'; " +
+                     "INSERT INTO Folha (nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento, dt_pagamento, dt_anomes) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', '98765432100', 'IP-001', 1, NULL, '" + ANO + "04')");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                ClicarEntrada("btnFolhaPagamento");
+                frmInformePagamento tela = Application.OpenForms.OfType<frmInformePagamento>().Single();
+                try
+                {
+                    Controle<ComboBox>(tela, "cbbMes").SelectedIndex = 3;
+                    Clicar(tela, "btnConsultar");
+                    DataGridView grade = Controle<DataGridView>(tela, "gridFolha");
+                    DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["nu_cpffunc"].Value.ToString() == "98765432100");
+                    ((DataRowView)linha.DataBoundItem)["chk"] = true;
+                    Texto(tela, "mskDataPagamento", "30/04/" + ANO);
+                    Clicar(tela, "btnInformar");
+                    Assert.True(new DateTime(int.Parse(ANO), 4, 30).Equals(Valor("SELECT dt_pagamento FROM Folha WHERE " + ug + " AND nu_cpffunc = '98765432100'")), string.Join(" | ", mensagens.Lidas));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Executar("DELETE FROM Folha WHERE " + ug + " AND nu_cpffunc = '98765432100'");
                 }
             }
         }

@@ -20,6 +20,11 @@ using System.Data.SqlClient;
 
 namespace Contabilis {
     public partial class frmPrincipal : RibbonForm {
+        private void btnFolhaPagamento_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmInformePagamento());
+        }
+
         private void btnBloqueioEmpOrdinario_Click(object sender, EventArgs e)
         {
             if (VerificarBaseEmExecucao())

@@ -109,11 +109,6 @@ namespace Contabilis
             th.Start();
         }
 
-        private void btnFolhaPagamento_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmInformePagamento());
-        }
-
         #region Créditos
 
         #endregion
