@@ -61,7 +61,7 @@ namespace Contabilis
 
                 frmPrincipal.dtBloqueioEmpOrdinario = data;
 
-                MessageBox.Show(Constante.MSG_RETORNO, Constante.TITULO_RETORNO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Constante.MSG_STATUS_GRAVAR, Constante.TITULO_RETORNO, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 base.DialogResult = DialogResult.OK;
                 this.Close();

@@ -94,7 +94,7 @@ namespace Contabilis
                     folha.Atualizar();
                 }
 
-                MessageBox.Show(Constante.MSG_RETORNO, Constante.TITULO_RETORNO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Constante.MSG_STATUS_GRAVAR, Constante.TITULO_RETORNO, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 btnConsultar_Click(null, null);
             }
