@@ -109,11 +109,6 @@ namespace Contabilis
             th.Start();
         }
 
-        private void btnFolhaPagamento_Click(object sender, EventArgs e)
-        {
-            formulario.Show(new frmInformePagamento());
-        }
-
         #region Créditos
 
         #endregion
@@ -162,12 +157,6 @@ namespace Contabilis
         private void btnGerenciamentoProposta_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmProposta());
-        }
-
-        private void btnBloqueioEmpOrdinario_Click(object sender, EventArgs e)
-        {
-            if (VerificarBaseEmExecucao())
-                formulario.ShowDialog(new frmBloqueioEmpOrdinario());
         }
 
         private void buttonItem11_Click(object sender, EventArgs e)
