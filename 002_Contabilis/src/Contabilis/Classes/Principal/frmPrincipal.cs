@@ -10,7 +10,6 @@ using _ixvivex.Dados;
 using _ixvivex.Report;
 using _ixvivex.Store;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Business;
 using _ixvivex.Web;
 using ContabilisComponents.Processo;
 
@@ -18,13 +17,6 @@ namespace Contabilis
 {
     public partial class frmPrincipal : RibbonForm
     {
-        #region Propriedades
-
-        public static ArrayList listUnidGeraOrcamento;
-        public static Boolean MesEncerrado;
-        public static Boolean AnoEncerrado;
-
-        #endregion Propriedades
 
         #region Eventos
 

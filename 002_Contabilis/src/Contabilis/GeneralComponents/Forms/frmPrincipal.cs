@@ -9,20 +9,11 @@ using DevComponents.DotNetBar;
 using _ixvivex.Dominus;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using _ixvivex.Tauro.Components.ApplicationSettings;
-using _ixvivex.Tauro.Components.ApplicationTuning;
-using _ixvivex.Tauro.Components.DataBaseBackupRestore;
 using _ixvivex.Tauro.Components.DataBaseImport;
-using _ixvivex.Tauro.Components.DataBaseSchema;
 using _ixvivex.Tauro.Components.SuporteRemoto;
-using _lanviRex;
 
-using _ixvivex.ContabilisExceptions;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.ContabilisBusinessRules.Receita;
 using ContabilisComponents;
-using ContabilisRelatorios;
-using ContabilisRelatorios.Receita;
 
 namespace Contabilis
 {
