@@ -270,7 +270,7 @@ namespace Contabilis
             this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsMensagem,
             this.tsContador});
-            this.statusStrip.Location = new System.Drawing.Point(0, 576);
+            this.statusStrip.Location = new System.Drawing.Point(0, 416);
             this.statusStrip.Name = "statusStrip";
             this.statusStrip.Size = new System.Drawing.Size(820, 24);
             this.statusStrip.TabIndex = 2;
@@ -297,7 +297,7 @@ namespace Contabilis
             this.paginas.Location = new System.Drawing.Point(0, 55);
             this.paginas.Name = "paginas";
             this.paginas.SelectedIndex = 0;
-            this.paginas.Size = new System.Drawing.Size(820, 521);
+            this.paginas.Size = new System.Drawing.Size(820, 361);
             this.paginas.TabIndex = 3;
             this.paginas.TabStop = false;
             this.paginas.SelectedIndexChanged += new System.EventHandler(this.paginas_SelectedIndexChanged);
@@ -309,7 +309,7 @@ namespace Contabilis
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
             this.tabCadastro.Name = "tabCadastro";
             this.tabCadastro.Padding = new System.Windows.Forms.Padding(3);
-            this.tabCadastro.Size = new System.Drawing.Size(812, 492);
+            this.tabCadastro.Size = new System.Drawing.Size(812, 332);
             this.tabCadastro.TabIndex = 0;
             this.tabCadastro.Text = "Cadastro";
             this.tabCadastro.UseVisualStyleBackColor = true;
@@ -329,10 +329,10 @@ namespace Contabilis
             this.tabItens.Controls.Add(this.tabMovimentacao);
             this.tabItens.Controls.Add(this.tabRetencao);
             this.tabItens.Controls.Add(this.tabParametro);
-            this.tabItens.Location = new System.Drawing.Point(5, 90);
+            this.tabItens.Location = new System.Drawing.Point(5, 64);
             this.tabItens.Name = "tabItens";
             this.tabItens.SelectedIndex = 0;
-            this.tabItens.Size = new System.Drawing.Size(800, 398);
+            this.tabItens.Size = new System.Drawing.Size(800, 266);
             this.tabItens.TabIndex = 10;
             // 
             // tabReceita
@@ -377,7 +377,7 @@ namespace Contabilis
             this.tabConsulta.Location = new System.Drawing.Point(4, 25);
             this.tabConsulta.Name = "tabConsulta";
             this.tabConsulta.Padding = new System.Windows.Forms.Padding(3);
-            this.tabConsulta.Size = new System.Drawing.Size(812, 492);
+            this.tabConsulta.Size = new System.Drawing.Size(812, 332);
             this.tabConsulta.TabIndex = 1;
             this.tabConsulta.Text = "Consulta";
             this.tabConsulta.UseVisualStyleBackColor = true;
@@ -611,7 +611,7 @@ namespace Contabilis
             // 
             this.dlOrgao.Location = new System.Drawing.Point(110, 36);
             this.dlOrgao.Name = "dlOrgao";
-            this.dlOrgao.Size = new System.Drawing.Size(560, 20);
+            this.dlOrgao.Size = new System.Drawing.Size(300, 20);
             this.dlOrgao.TabIndex = 3;
             this.dlOrgao.Tag = "Órgão";
             this.dlOrgao.AutoCompleteSearch = false;
@@ -661,9 +661,9 @@ namespace Contabilis
             // 
             // dlUnidade
             // 
-            this.dlUnidade.Location = new System.Drawing.Point(110, 62);
+            this.dlUnidade.Location = new System.Drawing.Point(480, 36);
             this.dlUnidade.Name = "dlUnidade";
-            this.dlUnidade.Size = new System.Drawing.Size(560, 20);
+            this.dlUnidade.Size = new System.Drawing.Size(320, 20);
             this.dlUnidade.TabIndex = 4;
             this.dlUnidade.Tag = "Unidade Orçamentária";
             this.dlUnidade.AutoCompleteSearch = false;
@@ -710,9 +710,9 @@ namespace Contabilis
             // 
             // lblUnidade
             // 
-            this.lblUnidade.Location = new System.Drawing.Point(5, 65);
+            this.lblUnidade.Location = new System.Drawing.Point(415, 39);
             this.lblUnidade.Name = "lblUnidade";
-            this.lblUnidade.Size = new System.Drawing.Size(100, 13);
+            this.lblUnidade.Size = new System.Drawing.Size(60, 13);
             this.lblUnidade.Text = "Unidade";
             this.lblUnidade.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -811,7 +811,7 @@ namespace Contabilis
             // 
             this.gridReceita.Location = new System.Drawing.Point(5, 62);
             this.gridReceita.Name = "gridReceita";
-            this.gridReceita.Size = new System.Drawing.Size(775, 300);
+            this.gridReceita.Size = new System.Drawing.Size(775, 160);
             this.gridReceita.TabIndex = 9;
             this.gridReceita.AllowUserToAddRows = false;
             this.gridReceita.AllowUserToDeleteRows = false;
@@ -1043,7 +1043,7 @@ namespace Contabilis
             // 
             this.gridDespesa.Location = new System.Drawing.Point(5, 110);
             this.gridDespesa.Name = "gridDespesa";
-            this.gridDespesa.Size = new System.Drawing.Size(775, 150);
+            this.gridDespesa.Size = new System.Drawing.Size(775, 60);
             this.gridDespesa.TabIndex = 18;
             this.gridDespesa.AllowUserToAddRows = false;
             this.gridDespesa.AllowUserToDeleteRows = false;
@@ -1100,7 +1100,7 @@ namespace Contabilis
             // 
             // lblEvento
             // 
-            this.lblEvento.Location = new System.Drawing.Point(0, 271);
+            this.lblEvento.Location = new System.Drawing.Point(0, 179);
             this.lblEvento.Name = "lblEvento";
             this.lblEvento.Size = new System.Drawing.Size(100, 13);
             this.lblEvento.Text = "Evento / Sub";
@@ -1108,7 +1108,7 @@ namespace Contabilis
             // 
             // txtEvento
             // 
-            this.txtEvento.Location = new System.Drawing.Point(105, 268);
+            this.txtEvento.Location = new System.Drawing.Point(105, 176);
             this.txtEvento.Name = "txtEvento";
             this.txtEvento.Size = new System.Drawing.Size(50, 20);
             this.txtEvento.TabIndex = 19;
@@ -1117,7 +1117,7 @@ namespace Contabilis
             // 
             // txtSubEvento
             // 
-            this.txtSubEvento.Location = new System.Drawing.Point(160, 268);
+            this.txtSubEvento.Location = new System.Drawing.Point(160, 176);
             this.txtSubEvento.Name = "txtSubEvento";
             this.txtSubEvento.Size = new System.Drawing.Size(50, 20);
             this.txtSubEvento.TabIndex = 20;
@@ -1126,7 +1126,7 @@ namespace Contabilis
             // 
             // lblValorEvento
             // 
-            this.lblValorEvento.Location = new System.Drawing.Point(215, 271);
+            this.lblValorEvento.Location = new System.Drawing.Point(215, 179);
             this.lblValorEvento.Name = "lblValorEvento";
             this.lblValorEvento.Size = new System.Drawing.Size(40, 13);
             this.lblValorEvento.Text = "Valor";
@@ -1134,7 +1134,7 @@ namespace Contabilis
             // 
             // mskValorEvento
             // 
-            this.mskValorEvento.Location = new System.Drawing.Point(260, 268);
+            this.mskValorEvento.Location = new System.Drawing.Point(260, 176);
             this.mskValorEvento.Name = "mskValorEvento";
             this.mskValorEvento.Size = new System.Drawing.Size(95, 20);
             this.mskValorEvento.TabIndex = 21;
@@ -1145,7 +1145,7 @@ namespace Contabilis
             // 
             // btnAdicionarEvento
             // 
-            this.btnAdicionarEvento.Location = new System.Drawing.Point(365, 266);
+            this.btnAdicionarEvento.Location = new System.Drawing.Point(365, 174);
             this.btnAdicionarEvento.Name = "btnAdicionarEvento";
             this.btnAdicionarEvento.Size = new System.Drawing.Size(90, 24);
             this.btnAdicionarEvento.TabIndex = 22;
@@ -1155,7 +1155,7 @@ namespace Contabilis
             // 
             // btnRemoverEvento
             // 
-            this.btnRemoverEvento.Location = new System.Drawing.Point(460, 266);
+            this.btnRemoverEvento.Location = new System.Drawing.Point(460, 174);
             this.btnRemoverEvento.Name = "btnRemoverEvento";
             this.btnRemoverEvento.Size = new System.Drawing.Size(90, 24);
             this.btnRemoverEvento.TabIndex = 23;
@@ -1165,9 +1165,9 @@ namespace Contabilis
             // 
             // gridEvento
             // 
-            this.gridEvento.Location = new System.Drawing.Point(5, 295);
+            this.gridEvento.Location = new System.Drawing.Point(5, 202);
             this.gridEvento.Name = "gridEvento";
-            this.gridEvento.Size = new System.Drawing.Size(775, 70);
+            this.gridEvento.Size = new System.Drawing.Size(775, 38);
             this.gridEvento.TabIndex = 24;
             this.gridEvento.AllowUserToAddRows = false;
             this.gridEvento.AllowUserToDeleteRows = false;
@@ -1379,9 +1379,9 @@ namespace Contabilis
             // 
             // gridMovimentacao
             // 
-            this.gridMovimentacao.Location = new System.Drawing.Point(5, 110);
+            this.gridMovimentacao.Location = new System.Drawing.Point(5, 108);
             this.gridMovimentacao.Name = "gridMovimentacao";
-            this.gridMovimentacao.Size = new System.Drawing.Size(775, 125);
+            this.gridMovimentacao.Size = new System.Drawing.Size(775, 50);
             this.gridMovimentacao.TabIndex = 32;
             this.gridMovimentacao.AllowUserToAddRows = false;
             this.gridMovimentacao.AllowUserToDeleteRows = false;
@@ -1418,7 +1418,7 @@ namespace Contabilis
             // 
             // lblAbertura
             // 
-            this.lblAbertura.Location = new System.Drawing.Point(0, 243);
+            this.lblAbertura.Location = new System.Drawing.Point(0, 166);
             this.lblAbertura.Name = "lblAbertura";
             this.lblAbertura.Size = new System.Drawing.Size(120, 13);
             this.lblAbertura.Text = "Abertura de saldos";
@@ -1426,7 +1426,7 @@ namespace Contabilis
             // 
             // btnRemoverAbertura
             // 
-            this.btnRemoverAbertura.Location = new System.Drawing.Point(690, 238);
+            this.btnRemoverAbertura.Location = new System.Drawing.Point(690, 160);
             this.btnRemoverAbertura.Name = "btnRemoverAbertura";
             this.btnRemoverAbertura.Size = new System.Drawing.Size(90, 24);
             this.btnRemoverAbertura.TabIndex = 33;
@@ -1436,9 +1436,9 @@ namespace Contabilis
             // 
             // gridAbertura
             // 
-            this.gridAbertura.Location = new System.Drawing.Point(5, 265);
+            this.gridAbertura.Location = new System.Drawing.Point(5, 187);
             this.gridAbertura.Name = "gridAbertura";
-            this.gridAbertura.Size = new System.Drawing.Size(775, 100);
+            this.gridAbertura.Size = new System.Drawing.Size(775, 52);
             this.gridAbertura.TabIndex = 34;
             this.gridAbertura.AllowUserToAddRows = false;
             this.gridAbertura.AllowUserToDeleteRows = false;
@@ -1568,7 +1568,7 @@ namespace Contabilis
             // 
             this.gridRetencao.Location = new System.Drawing.Point(5, 62);
             this.gridRetencao.Name = "gridRetencao";
-            this.gridRetencao.Size = new System.Drawing.Size(775, 300);
+            this.gridRetencao.Size = new System.Drawing.Size(775, 160);
             this.gridRetencao.TabIndex = 39;
             this.gridRetencao.AllowUserToAddRows = false;
             this.gridRetencao.AllowUserToDeleteRows = false;
@@ -1736,7 +1736,7 @@ namespace Contabilis
             // 
             this.gridParametro.Location = new System.Drawing.Point(5, 88);
             this.gridParametro.Name = "gridParametro";
-            this.gridParametro.Size = new System.Drawing.Size(775, 275);
+            this.gridParametro.Size = new System.Drawing.Size(775, 135);
             this.gridParametro.TabIndex = 44;
             this.gridParametro.AllowUserToAddRows = false;
             this.gridParametro.AllowUserToDeleteRows = false;
@@ -1773,7 +1773,7 @@ namespace Contabilis
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(820, 600);
+            this.ClientSize = new System.Drawing.Size(820, 440);
             this.Controls.Add(this.paginas);
             this.Controls.Add(this.statusStrip);
             this.Controls.Add(this.toolStrip);
