@@ -117,7 +117,7 @@ namespace Contabilis
             this.gridMovimentacao = new System.Windows.Forms.DataGridView();
             this.col_Movimentacao_cd_contacontabildebitada = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.col_Movimentacao_cd_contacontabilcreditada = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.col_Movimentacao_fl_restosAPagar = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.col_Movimentacao_fl_restosAPagar = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.col_Movimentacao_vl_movimentacao = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblAbertura = new System.Windows.Forms.Label();
             this.btnRemoverAbertura = new System.Windows.Forms.Button();
@@ -1915,7 +1915,7 @@ namespace Contabilis
         private System.Windows.Forms.DataGridView gridMovimentacao;
         private System.Windows.Forms.DataGridViewTextBoxColumn col_Movimentacao_cd_contacontabildebitada;
         private System.Windows.Forms.DataGridViewTextBoxColumn col_Movimentacao_cd_contacontabilcreditada;
-        private System.Windows.Forms.DataGridViewTextBoxColumn col_Movimentacao_fl_restosAPagar;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn col_Movimentacao_fl_restosAPagar;
         private System.Windows.Forms.DataGridViewTextBoxColumn col_Movimentacao_vl_movimentacao;
         private System.Windows.Forms.Label lblAbertura;
         private System.Windows.Forms.Button btnRemoverAbertura;
