@@ -12,8 +12,6 @@ using _ixvivex.Dominus;
 using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro.Components;
 using _ixvivex.Funcoes;
-using _ixvivex.Report.Viewer;
-using _ixvivex.Chart.Viewer;
 
 namespace Contabilis {
 	public partial class frmPrincipal : RibbonForm {

@@ -32,6 +32,8 @@ namespace ContabilisComponents.Processo
             this.txtBusca = new System.Windows.Forms.TextBox();
             this.btnBuscar = new System.Windows.Forms.Button();
             this.lblContador = new System.Windows.Forms.Label();
+            this.lblFuncionario = new System.Windows.Forms.Label();
+            this.dlFuncionario = new _ixvivex.Tauro.Components.DataList();
             this.gvProcessos = new System.Windows.Forms.DataGridView();
             this.colNumero = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colData = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -104,6 +106,8 @@ namespace ContabilisComponents.Processo
             this.pnBusca.Controls.Add(this.txtBusca);
             this.pnBusca.Controls.Add(this.btnBuscar);
             this.pnBusca.Controls.Add(this.lblContador);
+            this.pnBusca.Controls.Add(this.lblFuncionario);
+            this.pnBusca.Controls.Add(this.dlFuncionario);
             this.pnBusca.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnBusca.Name = "pnBusca";
             this.pnBusca.Size = new System.Drawing.Size(600, 30);
@@ -122,6 +126,29 @@ namespace ContabilisComponents.Processo
             this.lblContador.Location = new System.Drawing.Point(400, 9);
             this.lblContador.Name = "lblContador";
             this.lblContador.Text = "Processo(s): 0";
+            this.lblFuncionario.AutoSize = true;
+            this.lblFuncionario.Location = new System.Drawing.Point(500, 9);
+            this.lblFuncionario.Name = "lblFuncionario";
+            this.lblFuncionario.Text = "Funcionário";
+            this.lblFuncionario.Visible = false;
+            this.dlFuncionario.BackColor = System.Drawing.Color.Transparent;
+            this.dlFuncionario.DataListConfig.DataListColumnCollection.Add(new _ixvivex.Tauro.Components.DataListColumn { Name = "nu_cpfFunc", DataPropertyName = "nu_cpfFunc", HeaderText = "CPF", Width = 100, Visible = true });
+            this.dlFuncionario.DataListConfig.DataListColumnCollection.Add(new _ixvivex.Tauro.Components.DataListColumn { Name = "nm_funcionario", DataPropertyName = "nm_funcionario", HeaderText = "Nome", Width = 300, Visible = true });
+            this.dlFuncionario.DataListConfig.DataListColumnCollection.Add(new _ixvivex.Tauro.Components.DataListColumn { Name = "nu_matricula", DataPropertyName = "nu_matricula", HeaderText = "Matrícula", Width = 80, Visible = true });
+            this.dlFuncionario.DataListConfig.ParameterCollection.Add(new _ixvivex.Tauro.Components.StoredProcedureParameter { Name = "@busca", DataType = "varchar" });
+            this.dlFuncionario.DataListConfig.ParameterCollection.Add(new _ixvivex.Tauro.Components.StoredProcedureParameter { Name = "@nu_cnpj", DataType = "varchar", ValueByFrmPrincipal = "nu_cnpjReferencia" });
+            this.dlFuncionario.DataListConfig.StoredProcedure = "pc_Funcionario";
+            this.dlFuncionario.DataListConfig.ValueMember = "nu_cpfFunc";
+            this.dlFuncionario.DataListConfig.DisplayMember = "nm_funcionario";
+            this.dlFuncionario.DataListConfig.DataListFormSettings.Title = "Funcionários do Processo";
+            this.dlFuncionario.DataListConfig.DataListFormSettings.Size = new System.Drawing.Size(560, 380);
+            this.dlFuncionario.Location = new System.Drawing.Point(570, 5);
+            this.dlFuncionario.MinLengthSearch = 0;
+            this.dlFuncionario.Name = "dlFuncionario";
+            this.dlFuncionario.Size = new System.Drawing.Size(400, 20);
+            this.dlFuncionario.Visible = false;
+            this.dlFuncionario.WidthValue = 100;
+            this.dlFuncionario.AfterLoadedValueMember += new _ixvivex.Tauro.Components.DataList.AfterLoadedValueMemberHandler(this.dlFuncionario_AfterLoadedValueMember);
             // 
             // gvProcessos
             // 
@@ -283,6 +310,8 @@ namespace ContabilisComponents.Processo
         private System.Windows.Forms.TextBox txtBusca;
         private System.Windows.Forms.Button btnBuscar;
         private System.Windows.Forms.Label lblContador;
+        private System.Windows.Forms.Label lblFuncionario;
+        private _ixvivex.Tauro.Components.DataList dlFuncionario;
         private System.Windows.Forms.DataGridView gvProcessos;
         private System.Windows.Forms.DataGridViewTextBoxColumn colNumero;
         private System.Windows.Forms.DataGridViewTextBoxColumn colData;

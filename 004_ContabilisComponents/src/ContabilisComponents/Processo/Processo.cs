@@ -149,6 +149,25 @@ namespace ContabilisComponents.Processo
             lstSituacoes_SelectedIndexChanged(sender, e);
         }
 
+        /// <summary>
+        /// Funcionários do Processo (usuário Root): escolhe o funcionário em nome de quem a janela mostra e tramita os processos
+        /// </summary>
+        public void ShowFuncionario()
+        {
+            lblFuncionario.Visible = dlFuncionario.Visible = true;
+            dlFuncionario.ShowList(this);
+        }
+
+        private void dlFuncionario_AfterLoadedValueMember(object sender, EventArgs e)
+        {
+            DataRow funcionario = dlFuncionario.DataRow;
+            dataContext.UsuarioEmulated = true;
+            dataContext.NuCpfEmulate = funcionario["nu_cpfFunc"].ToString();
+            dataContext.NuMatriculaEmulate = funcionario["nu_matricula"].ToString();
+            dataContext.NmNomeEmulate = funcionario["nm_funcionario"].ToString();
+            Atualizar();
+        }
+
         #endregion
 
         #region Passos da tramitação

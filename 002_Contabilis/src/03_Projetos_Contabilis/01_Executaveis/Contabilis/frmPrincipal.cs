@@ -14,19 +14,12 @@ using _ixvivex.Tauro;
 using ContabilisComponents.Processo;
 using System.Text;
 using System.Data.SqlClient;
+using Processo = ContabilisComponents.Processo.Processo;
 
 namespace Contabilis
 {
     public partial class frmPrincipal : RibbonForm
     {
-        #region Atributos
-
-        public static DataTable DtItemAssinaturaRelatorio;
-        public static DataTable DtImagemAssinaturaRelatorio;
-
-        private static Boolean fl_thread;        
-
-        #endregion
 
         #region Eventos dos Menus
 
