@@ -974,6 +974,8 @@ END$$
 
 -- Produtos do almoxarifado (frmCadProdutoAlmoxarifado e as listas de produto de avaria e inventário): o produto com os dados de almoxarifado,
 -- as unidades de entrada e de saída e o estoque (o saldo do último movimento de cada lote no exercício); cd_grupo lista os prefixos de grupo ('30;32').
+-- fl_produtoAlmoxarifado 1/0: só os produtos que são (ou ainda não são) do almoxarifado da unidade; fl_integracaoEmpenho 1 (frmIntegracaoItens):
+-- só os produtos dos itens dos empenhos de nu_cnpjEmpenho/dt_anoEmpenho (a unidade e o exercício, se não vierem), com os números desses empenhos.
 DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsProdutoAlmoxarifado$$
 CREATE PROCEDURE pd_Almoxarifado_ConsProdutoAlmoxarifado(IN busca VARCHAR(255), IN sq_produto VARCHAR(20), IN sq_almoxarifado VARCHAR(20), IN sq_empenho VARCHAR(20), IN fl_estoque VARCHAR(20),
   IN fl_catalogo VARCHAR(20), IN fl_ativo VARCHAR(20), IN fl_comSaldo VARCHAR(20), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20), IN nu_lote VARCHAR(60), IN cd_grupo VARCHAR(255),
@@ -993,7 +995,12 @@ BEGIN
                                        WHERE m2.nu_cnpj = m.nu_cnpj AND m2.dt_ano = m.dt_ano AND m2.sq_almoxarifado = m.sq_almoxarifado AND m2.nu_lote = m.nu_lote AND m2.sq_produto = m.sq_produto)) AS qt_estoque,
            -- o valor unitário que o empenho e a solicitação de despesa propõem: o do último empenho do produto
            IFNULL((SELECT ie.vl_itemempenho FROM Item_empenho ie WHERE ie.nu_cnpj = nu_cnpj AND ie.sq_produto = p.sq_produto
-                    ORDER BY ie.dt_ano DESC, ie.sq_empenho DESC LIMIT 1), 0) AS vl_itemPesquisa
+                    ORDER BY ie.dt_ano DESC, ie.sq_empenho DESC LIMIT 1), 0) AS vl_itemPesquisa,
+           IF(ix_bit(fl_integracaoEmpenho) = 1,
+              (SELECT GROUP_CONCAT(DISTINCT e.nu_empenho ORDER BY e.nu_empenho SEPARATOR ', ') FROM Item_empenho ie
+                 JOIN Empenho e ON e.nu_cnpj = ie.nu_cnpj AND e.dt_ano = ie.dt_ano AND e.sq_empenho = ie.sq_empenho
+                WHERE ie.nu_cnpj = IFNULL(NULLIF(nu_cnpjEmpenho, ''), nu_cnpj) AND ie.dt_ano = IFNULL(NULLIF(dt_anoEmpenho, ''), dt_ano)
+                  AND ie.sq_produto = p.sq_produto), NULL) AS nu_empenhos
     FROM Produto p
     LEFT JOIN Produto_almoxarifado a ON a.nu_cnpj = nu_cnpj AND a.sq_produto = p.sq_produto
     LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo
@@ -1005,8 +1012,11 @@ BEGIN
       AND (fl_ativo IS NULL OR fl_ativo = '' OR fl_ativo IN ('0', 'False') OR p.dt_desativacao IS NULL)
       AND (ds_autoComplete IS NULL OR ds_autoComplete = '' OR p.nm_produto LIKE CONCAT(ds_autoComplete, '%'))
       AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', p.sq_produto, p.nm_produto, a.nu_codbarras) LIKE CONCAT('%', busca, '%'))
+      AND (ix_bit(fl_integracaoEmpenho) IS NULL OR ix_bit(fl_integracaoEmpenho) = 0 OR EXISTS (SELECT 1 FROM Item_empenho ie
+             WHERE ie.nu_cnpj = IFNULL(NULLIF(nu_cnpjEmpenho, ''), nu_cnpj) AND ie.dt_ano = IFNULL(NULLIF(dt_anoEmpenho, ''), dt_ano) AND ie.sq_produto = p.sq_produto))
   ) x
   WHERE (fl_comSaldo IS NULL OR fl_comSaldo = '' OR fl_comSaldo IN ('0', 'False') OR x.qt_estoque > 0)
+    AND (ix_bit(fl_produtoAlmoxarifado) IS NULL OR x.fl_produtoAlmoxarifado = ix_bit(fl_produtoAlmoxarifado))
   ORDER BY x.nm_Produto;
 END$$
 

@@ -140,6 +140,10 @@ END$$
 DROP PROCEDURE IF EXISTS pe_Aquisicao$$
 CREATE PROCEDURE pe_Aquisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_aquisicao INT)
 BEGIN
+  -- sem os itens, o estoque ficaria negativo (as baixas já feitas): a tela oferece o ajuste automático (70_itg.sql)
+  IF ix_faltaEstoqueSemAquisicao(nu_cnpj, dt_ano, sq_aquisicao) > 0 THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'A exclusão provocaria inconsistências no estoque.';
+  END IF;
   CALL pd_Almoxarifado_MovimentarAquisicao(nu_cnpj, dt_ano, sq_aquisicao, NULL, NULL, -1);
   DELETE i FROM Item_aquisicao i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_aquisicao = sq_aquisicao;
   DELETE a FROM Aquisicao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_aquisicao = sq_aquisicao;

@@ -492,7 +492,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_aquisicao", SqlDbType.Int, this.sqAquisicao);
 
-                D._ixvivexExecProcedure("dbo.pd_Almoxarifado_ExcluirComModificacoesAutomaticasEstoque");
+                this.alteracoesestoque = D._ixvivexGetDataTable("dbo.pd_Almoxarifado_ExcluirComModificacoesAutomaticasEstoque");
             }
             catch (Exception ex)
             {
