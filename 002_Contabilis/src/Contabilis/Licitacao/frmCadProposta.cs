@@ -379,9 +379,17 @@ namespace Contabilis
                 Preparar((int)Modo.CANCELAR);
                 return;
             }
+            AbrirProposta(DtConsulta.DefaultView[gridConsulta.CurrentCell.RowIndex].Row);
+        }
+
+        /// <summary>
+        /// A proposta do fornecedor na licitação (uma linha de pd_ConsProposta) aberta para alteração: pela consulta ou
+        /// pelo gerenciamento de propostas (frmProposta).
+        /// </summary>
+        public void AbrirProposta(DataRow linha)
+        {
             try
             {
-                DataRowView linha = DtConsulta.DefaultView[gridConsulta.CurrentCell.RowIndex];
                 Preparar((int)Modo.ALTERAR);
                 sqLicitacao = Convert.ToInt32(linha["sq_licitacao"]);
                 mskLicitacao.Text = linha["nu_licitacao"].ToString();
@@ -400,6 +408,20 @@ namespace Contabilis
                 Funcoes.TratarExcecao(ex);
                 Preparar((int)Modo.CANCELAR);
             }
+        }
+
+        /// <summary>
+        /// Uma nova proposta na licitação já escolhida no gerenciamento de propostas (frmProposta): falta o fornecedor.
+        /// </summary>
+        public void IncluirProposta(int licitacao, string numero, string ano, string modalidade, string objeto)
+        {
+            Preparar((int)Modo.INCLUIR);
+            sqLicitacao = licitacao;
+            mskLicitacao.Text = numero;
+            mskAno.Text = ano;
+            txtModalidade.Text = modalidade;
+            txtObjeto.Text = objeto;
+            dlFornecedor.Focus();
         }
 
         private void txtBuscar_KeyDown(object sender, KeyEventArgs e)
