@@ -536,7 +536,7 @@ namespace Contabilis
             // 
             // fl_vencedora
             // 
-            this.fl_vencedora.DataPropertyName = "fl_vencedora";
+            this.fl_vencedora.DataPropertyName = "fl_vence";
             this.fl_vencedora.HeaderText = "Vence";
             this.fl_vencedora.FillWeight = 40F;
             this.fl_vencedora.Name = "fl_vencedora";
@@ -597,10 +597,10 @@ namespace Contabilis
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(700, 460);
-            this.Controls.Add(this.pnTopo);
-            this.Controls.Add(this.toolStrip);
-            this.Controls.Add(this.statusStrip);
             this.Controls.Add(this.paginas);
+            this.Controls.Add(this.toolStrip);
+            this.Controls.Add(this.pnTopo);
+            this.Controls.Add(this.statusStrip);
             this.DoubleBuffered = true;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.KeyPreview = true;

@@ -258,6 +258,8 @@ namespace Contabilis
             proposta.NuCnpjcpffornecredor = dlFornecedor.SelectedValue.RemoveMask();
             DtItens = proposta.ObterPropostas();
             foreach (DataColumn coluna in DtItens.Columns) coluna.ReadOnly = false;
+            // a caixa "Vence" marca um valor lógico, não o texto 'True'/'False' que a consulta traz
+            DtItens.Columns.Add("fl_vence", typeof(bool), "fl_vencedora = 'True'");
             DtItens.Columns.Add("vl_proposta", typeof(double));
 
             Hashtable chave = ChaveFornecedor();
