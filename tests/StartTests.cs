@@ -99,6 +99,14 @@ namespace Contabilis.Tests
                 List<string> fechados = btnMes.SubItems.Cast<BaseItem>().Where(i => i.Image != null).Select(i => i.Text).ToList();
                 Assert.Equal(new[] { "Janeiro", "Fevereiro", "Março" }, fechados);
                 Assert.False(frmPrincipal.MesEncerrado);
+
+                // o botão Exclusivo (Root e Administrador) liga o modo que libera alterar o mês fechado, e o desliga
+                ButtonItem btnExclusivo = Campo<ButtonItem>(principal, "btnExclusivo");
+                MethodInfo clicar = typeof(BaseItem).GetMethod("RaiseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                clicar.Invoke(btnExclusivo, null);
+                Assert.True(frmPrincipal.Exclusivo && _ixvivex.Tauro.Components.ModoExclusivo.Instance.ON && btnExclusivo.Text == "Exclusivo");
+                clicar.Invoke(btnExclusivo, null);
+                Assert.False(frmPrincipal.Exclusivo || _ixvivex.Tauro.Components.ModoExclusivo.Instance.ON);
             }
             finally
             {
