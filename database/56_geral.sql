@@ -1266,7 +1266,9 @@ BEGIN
 END$$
 
 DROP PROCEDURE IF EXISTS pi_patrimonio_lotacao_patrimonio$$
-CREATE PROCEDURE pi_patrimonio_lotacao_patrimonio(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT, IN sq_lotacao INT, IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(20), IN cd_unidorcamentaria VARCHAR(20), IN sq_setor INT, IN dt_lotacao DATETIME, IN dt_desativacao DATETIME)
+CREATE PROCEDURE pi_patrimonio_lotacao_patrimonio(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT, IN sq_lotacao INT, IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(20), IN cd_unidorcamentaria VARCHAR(20), IN sq_setor INT, IN dt_lotacao DATETIME, IN dt_desativacao DATETIME,
+  IN nu_setor VARCHAR(20), IN nm_setor VARCHAR(255), IN nm_orgao VARCHAR(255), IN nm_unidOrcamentaria VARCHAR(255))
+  -- nu_setor e os nomes: colunas de exibição da lotação que frmCadPatrimonio passa junto
 BEGIN
   IF IFNULL(sq_lotacao, 0) = 0 THEN
     SELECT IFNULL(MAX(t.sq_lotacao), 0) + 1 INTO sq_lotacao FROM Lotacao_patrimonio t WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio;
@@ -1279,6 +1281,40 @@ DROP PROCEDURE IF EXISTS pe_patrimonio_lotacao_patrimonio$$
 CREATE PROCEDURE pe_patrimonio_lotacao_patrimonio(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT)
 BEGIN
   DELETE t FROM Lotacao_patrimonio t WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio;
+END$$
+
+-- As lotações do bem (frmCadPatrimonio, ao achá-lo), com as colunas da lotação que a tela monta ao incluir: a tela as
+-- devolve a pi_patrimonio_lotacao_patrimonio quando o bem foi transferido.
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ObterLotacaoPatrimonioBasico$$
+CREATE PROCEDURE pd_Patrimonio_ObterLotacaoPatrimonioBasico(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT, IN ano_mesreferencia VARCHAR(20))
+BEGIN
+  SELECT l.nu_cnpj, l.sq_lotacao, l.dt_ano, l.cd_orgao, l.cd_unidorcamentaria, l.sq_setor, s.nu_setor, s.nm_setor, l.sq_patrimonio,
+         o.nm_orgao, u.nm_unidorcamentaria AS nm_unidOrcamentaria, l.dt_lotacao, l.dt_desativacao
+  FROM Lotacao_patrimonio l
+  LEFT JOIN Setor s ON s.nu_cnpj = l.nu_cnpj AND s.sq_setor = l.sq_setor
+  LEFT JOIN Orgao o ON o.nu_cnpj = l.nu_cnpj AND o.dt_ano = l.dt_ano AND o.cd_orgao = l.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = l.nu_cnpj AND u.dt_ano = l.dt_ano AND u.cd_orgao = l.cd_orgao AND u.cd_unidorcamentaria = l.cd_unidorcamentaria
+  WHERE l.nu_cnpj = nu_cnpj AND l.sq_patrimonio = sq_patrimonio
+  ORDER BY l.sq_lotacao;
+END$$
+
+-- As transferências do bem (frmCadPatrimonio, grade de transferências): origem e destino com os nomes.
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ObterTransferenciasPatrimonioCompleto$$
+CREATE PROCEDURE pd_Patrimonio_ObterTransferenciasPatrimonioCompleto(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT)
+BEGIN
+  SELECT t.sq_transferencia, t.nu_transferencia, t.dt_transferencia, t.ds_motivo,
+         oo.nm_orgao AS nm_orgaoOrigem, uo.nm_unidorcamentaria AS nm_unidOrcamentariaOrigem, so.nm_setor AS nm_setorOrigem,
+         od.nm_orgao AS nm_orgaoDestino, ud.nm_unidorcamentaria AS nm_unidOrcamentariaDestino, sd.nm_setor AS nm_setorDestino
+  FROM Item_transferencia i
+  JOIN Transferencia t ON t.nu_cnpj = i.nu_cnpj AND t.dt_ano = i.dt_ano AND t.sq_transferencia = i.sq_transferencia
+  LEFT JOIN Orgao oo ON oo.nu_cnpj = t.nu_cnpj AND oo.dt_ano = t.dt_ano AND oo.cd_orgao = t.cd_orgaoorigem
+  LEFT JOIN Unid_orcamentaria uo ON uo.nu_cnpj = t.nu_cnpj AND uo.dt_ano = t.dt_ano AND uo.cd_orgao = t.cd_orgaoorigem AND uo.cd_unidorcamentaria = t.cd_unidorcamentariaorigem
+  LEFT JOIN Setor so ON so.nu_cnpj = t.nu_cnpj AND so.sq_setor = t.sq_setororigem
+  LEFT JOIN Orgao od ON od.nu_cnpj = t.nu_cnpj AND od.dt_ano = t.dt_ano AND od.cd_orgao = t.cd_orgaodestino
+  LEFT JOIN Unid_orcamentaria ud ON ud.nu_cnpj = t.nu_cnpj AND ud.dt_ano = t.dt_ano AND ud.cd_orgao = t.cd_orgaodestino AND ud.cd_unidorcamentaria = t.cd_unidorcamentariadestino
+  LEFT JOIN Setor sd ON sd.nu_cnpj = t.nu_cnpj AND sd.sq_setor = t.sq_setordestino
+  WHERE i.nu_cnpj = nu_cnpj AND i.sq_patrimonio = sq_patrimonio
+  ORDER BY t.dt_transferencia, t.sq_transferencia;
 END$$
 
 DROP PROCEDURE IF EXISTS pi_patrimonio_reavaliacao_patrimonio$$
@@ -1332,8 +1368,20 @@ END$$
 DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsultarBasico$$
 CREATE PROCEDURE pd_Patrimonio_ConsultarBasico(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(4000), IN cd_unidorcamentaria VARCHAR(4000), IN fl_depreciapatrimonio TINYINT(1), IN nu_cnpjempenho VARCHAR(30))
 BEGIN
-  SELECT t.sq_patrimonio, t.nu_patrimonio, t.ds_complemento, t.ds_marca, t.ds_modelo, t.dt_tombo, t.vl_patrimonio, t.tp_situacao, t.nu_cnpj
+  -- com as colunas da grade da tela (item, órgão, setor, situação, nota, estado) e as que ela lê ao achar o bem
+  SELECT t.sq_patrimonio, t.nu_patrimonio, t.ds_complemento, t.ds_marca, t.ds_modelo, t.dt_tombo, t.vl_patrimonio, t.tp_situacao, t.nu_cnpj,
+         t.sq_produto, p.nm_produto, l.cd_orgao, o.nm_orgao, l.cd_unidorcamentaria AS cd_unidOrcamentaria, u.nm_unidorcamentaria AS nm_unidOrcamentaria,
+         l.sq_setor, s.nu_setor, s.nm_setor, CONCAT_WS(' - ', s.nu_setor, s.nm_setor) AS setor, t.dt_anoatual AS dt_anoAtual,
+         t.ds_localfisico AS ds_localFisico, t.sq_comissao, t.nu_notafiscal AS nu_notaFiscal,
+         CASE IFNULL(t.tp_situacao, 'A') WHEN 'B' THEN 'Baixado' WHEN 'M' THEN 'Manutenção' ELSE 'Ativo' END AS ds_situacao,
+         ELT(t.tp_estado + 1, '', 'ÓTIMO', 'BOM', 'REGULAR', 'RUIM', 'PÉSSIMO') AS ds_estado
   FROM Patrimonio t
+  LEFT JOIN Produto p ON p.nu_cnpj = t.nu_cnpj AND p.sq_produto = t.sq_produto
+  LEFT JOIN Lotacao_patrimonio l ON l.nu_cnpj = t.nu_cnpj AND l.sq_patrimonio = t.sq_patrimonio
+        AND l.sq_lotacao = (SELECT MAX(l2.sq_lotacao) FROM Lotacao_patrimonio l2 WHERE l2.nu_cnpj = t.nu_cnpj AND l2.sq_patrimonio = t.sq_patrimonio AND l2.dt_desativacao IS NULL)
+  LEFT JOIN Orgao o ON o.nu_cnpj = l.nu_cnpj AND o.dt_ano = l.dt_ano AND o.cd_orgao = l.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = l.nu_cnpj AND u.dt_ano = l.dt_ano AND u.cd_orgao = l.cd_orgao AND u.cd_unidorcamentaria = l.cd_unidorcamentaria
+  LEFT JOIN Setor s ON s.nu_cnpj = l.nu_cnpj AND s.sq_setor = l.sq_setor
   WHERE t.nu_cnpj = nu_cnpj
     AND (nu_cnpjempenho IS NULL OR t.nu_cnpjempenho = nu_cnpjempenho)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_patrimonio, t.ds_complemento, t.ds_marca, t.ds_modelo) LIKE CONCAT('%', busca, '%'))
@@ -1344,11 +1392,31 @@ END$$
 DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsultarCompleto$$
 CREATE PROCEDURE pd_Patrimonio_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT, IN ano_mesreferencia VARCHAR(20), IN dt_anomes VARCHAR(20), IN fl_depreciapatrimonio TINYINT(1))
 BEGIN
-  SELECT t.*
+  -- e o que a tela lê além das colunas do bem: nomes, grupo, depreciação pelo grupo até o mês de referência (como
+  -- pd_Patrimonio_RelDepreciacao), apólice, unidade e fornecedor do empenho
+  SELECT x.*, ROUND(x.vl_patrimonio - x.vl_residual, 2) AS vl_depreciavel,
+         ROUND(LEAST(x.vl_patrimonio - x.vl_residual, (x.vl_patrimonio - x.vl_residual) * IFNULL(x.nu_percDepreciacao, 0) / 100 / 12 * x.qt_meses), 2) AS vl_depreciacao,
+         ROUND(x.vl_patrimonio - LEAST(x.vl_patrimonio - x.vl_residual, (x.vl_patrimonio - x.vl_residual) * IFNULL(x.nu_percDepreciacao, 0) / 100 / 12 * x.qt_meses), 2) AS vl_atual
+  FROM (
+  SELECT t.*, te.nm_tipoentrada AS nm_tipoEntrada, cc.nm_centrocusto AS nm_centroCusto, p.cd_grupo, g.nm_grupo,
+         (SELECT COUNT(*) FROM Patrimonio f WHERE f.gd_foto = t.gd_foto) AS qt_itensFoto, NULL AS dt_situacao, 2 AS nu_casasDecimaisVlPatrimonio,
+         d.nu_percdepreciacao AS nu_percDepreciacao, d.nu_percvalorresidual AS nu_percValorResidual,
+         ROUND(IFNULL(t.vl_patrimonio, 0) * IFNULL(d.nu_percvalorresidual, 0) / 100, 2) AS vl_residual, t.vl_patrimonio AS vl_aquisicao,
+         GREATEST(0, IFNULL(PERIOD_DIFF(IFNULL(ano_mesreferencia, DATE_FORMAT(NOW(), '%Y%m')), DATE_FORMAT(IFNULL(t.dt_tombo, t.dt_entrega), '%Y%m')), 0)) AS qt_meses,
+         a.nu_apolice, sg.nm_seguradora, ug.nm_unidgestora AS nm_unidGestora, fc.nm_fornecredor, NULL AS vl_empenhado, NULL AS ds_dotacao, t.dt_ano AS dt_anoRestos
   FROM Patrimonio t
+  LEFT JOIN Tipo_entrada te ON te.tp_entrada = t.tp_entrada
+  LEFT JOIN Centro_custo cc ON cc.nu_cnpj = t.nu_cnpj AND cc.cd_centrocusto = t.cd_centrocusto
+  LEFT JOIN Produto p ON p.nu_cnpj = t.nu_cnpj AND p.sq_produto = t.sq_produto
+  LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo
+  LEFT JOIN Grupo_depreciacao_unid_gestora d ON d.nu_cnpj = t.nu_cnpj AND d.cd_grupo = p.cd_grupo
+  LEFT JOIN Apolice_seguro a ON a.nu_cnpj = t.nu_cnpj AND a.sq_apolice = t.sq_apolice
+  LEFT JOIN Seguradora sg ON sg.nu_cnpj = t.nu_cnpj AND sg.nu_cnpjseguradora = t.nu_cnpjseguradora
+  LEFT JOIN Unid_gestora ug ON ug.nu_cnpj = t.nu_cnpjempenho
+  LEFT JOIN Fornecedor_credor fc ON fc.nu_cnpj = t.nu_cnpj AND fc.nu_cnpjcpffornecredor = t.nu_cnpjcpffornecredor
   WHERE t.nu_cnpj = nu_cnpj
     AND (sq_patrimonio IS NULL OR t.sq_patrimonio = sq_patrimonio)
-    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_patrimonio, t.ds_complemento) LIKE CONCAT('%', busca, '%'));
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_patrimonio, t.ds_complemento) LIKE CONCAT('%', busca, '%'))) x;
 END$$
 
 DROP PROCEDURE IF EXISTS pd_Patrimonio_ObterComponente$$

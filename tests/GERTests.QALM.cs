@@ -1,0 +1,65 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+using _ixvivex.Tauro.Components;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// O bem incorporado pela tela do patrimônio (frmCadPatrimonio), como o botão Patrimônio (Patrimonio) a abre.
+    /// </summary>
+    public partial class GERTests
+    {
+        /// <summary>
+        /// Tombo, item, valor de aquisição e a lotação (órgão, unidade, setor) digitados: o bem gravado com a lotação no
+        /// setor (pi_patrimonio_lotacao_patrimonio recebe também as colunas de exibição da lotação), achado pela busca
+        /// da consulta e aberto de novo na tela com o setor e a situação.
+        /// </summary>
+        [Fact]
+        public void Patrimonio_IncorporadoPelaTela_GravadoLotadoEAchadoDeNovo()
+        {
+            const string bem = "SELECT sq_patrimonio FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND nu_patrimonio = '771001'";
+            const string apagar = "DELETE FROM Lotacao_patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio IN (" + bem + "); DELETE FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND nu_patrimonio = '771001'";
+            EstruturaBasica();
+            Executar(apagar + "; INSERT IGNORE INTO Produto (sq_produto, nu_cnpj, nm_produto, cd_grupo) VALUES (9503, '" + CNPJ + "', 'Papel A4 teste', '3016')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadPatrimonio tela = Abrir(new frmCadPatrimonio());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskNuPatrimonio", "771001");
+                    Texto(tela, "mskDtTombo", "05/01/" + ANO);
+                    Texto(tela, "dlProduto", "9503");
+                    Texto(tela, "txtDsComplemento", "Mesa de escritório MDF");
+                    Texto(tela, "mskValorAquisicao", "850,00");
+                    Texto(tela, "dlOrgao", "090001");
+                    Texto(tela, "dlUnidOrc", "090101");
+                    Texto(tela, "dlSetor", "910010");
+                    Clicar(tela, "btnGravar");
+                    Processar(500);
+                    Assert.True(910 == Convert.ToInt32(Valor("SELECT sq_setor FROM Lotacao_patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio IN (" + bem + ")")), string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(850m, Convert.ToDecimal(Valor("SELECT vl_patrimonio FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND nu_patrimonio = '771001'")));
+
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "771001");
+                    Clicar(tela, "btnBuscar");
+                    Clicar(tela, "btnRetornar");
+                    for (int i = 0; i < 100 && Controle<TextBox>(tela, "txtDsComplemento").Text == ""; i++) Processar(50);
+                    Assert.True("Mesa de escritório MDF" == Controle<TextBox>(tela, "txtDsComplemento").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Almoxarifado Central", Controle<DataList>(tela, "dlSetor").SelectedText);
+                    Assert.Equal("Ativo", Controle<TextBox>(tela, "txtSituacao").Text);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                    Executar(apagar);
+                }
+            }
+        }
+    }
+}
