@@ -1317,6 +1317,57 @@ BEGIN
   ORDER BY t.dt_transferencia, t.sq_transferencia;
 END$$
 
+-- Os componentes do bem (frmCadPatrimonio, ao achá-lo pela consulta em segundo plano).
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsultarComponentes$$
+CREATE PROCEDURE pd_Patrimonio_ConsultarComponentes(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT)
+BEGIN
+  SELECT c.sq_componente, c.nm_componente, c.nu_serie, c.vl_componente
+  FROM Componente c WHERE c.nu_cnpj = nu_cnpj AND c.sq_patrimonio = sq_patrimonio ORDER BY c.sq_componente;
+END$$
+
+-- Novo número de tombo (botão Alterar de frmCadPatrimonio): 0 quando outro bem da unidade já o usa.
+DROP FUNCTION IF EXISTS pd_Patrimonio_AlterarNrPatrimonio$$
+CREATE FUNCTION pd_Patrimonio_AlterarNrPatrimonio(nu_cnpj VARCHAR(20), sq_patrimonio INT, novo_numero VARCHAR(60)) RETURNS INT
+MODIFIES SQL DATA
+BEGIN
+  IF EXISTS (SELECT 1 FROM Patrimonio p WHERE p.nu_cnpj = nu_cnpj AND p.nu_patrimonio = novo_numero AND p.sq_patrimonio <> sq_patrimonio) THEN
+    RETURN 0;
+  END IF;
+  UPDATE Patrimonio p SET p.nu_patrimonio = novo_numero WHERE p.nu_cnpj = nu_cnpj AND p.sq_patrimonio = sq_patrimonio;
+  RETURN 1;
+END$$
+
+-- Clonar (frmCadPatrimonio, Clonar com a quantidade): qt_clonar cópias do bem gravado, cada uma com o tombo seguinte
+-- ao maior da unidade, a mesma lotação atual e os mesmos componentes.
+DROP PROCEDURE IF EXISTS pd_Patrimonio_ClonarPatrimonio$$
+CREATE PROCEDURE pd_Patrimonio_ClonarPatrimonio(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT, IN qt_clonar INT)
+BEGIN
+  DECLARE v_i INT DEFAULT 0;
+  DECLARE v_sq INT;
+  WHILE v_i < IFNULL(qt_clonar, 0) DO
+    SELECT IFNULL(MAX(p.sq_patrimonio), 0) + 1 INTO v_sq FROM Patrimonio p;
+    INSERT INTO Patrimonio (nu_cnpj, sq_patrimonio, cd_centrocusto, ds_complemento, ds_localfisico, ds_marca, ds_modelo, ds_serie, dt_ano, dt_anoatual,
+           dt_anoempenho, dt_emissao, dt_empenho, dt_entrega, dt_tombo, fl_doacao, gd_foto, nu_cnpjcpffornecredor, nu_cnpjempenho, nu_cnpjseguradora,
+           nu_empenho, nu_empenhoexterior, nu_notafiscal, nu_patrimonio, nu_serie, sg_uf, sq_apolice, sq_comissao, sq_empenho, sq_produto, tp_bem,
+           tp_entrada, tp_estado, tp_restosapagar, tp_situacao, vl_patrimonio)
+    SELECT p.nu_cnpj, v_sq, p.cd_centrocusto, p.ds_complemento, p.ds_localfisico, p.ds_marca, p.ds_modelo, p.ds_serie, p.dt_ano, p.dt_anoatual,
+           p.dt_anoempenho, p.dt_emissao, p.dt_empenho, p.dt_entrega, p.dt_tombo, p.fl_doacao, p.gd_foto, p.nu_cnpjcpffornecredor, p.nu_cnpjempenho, p.nu_cnpjseguradora,
+           p.nu_empenho, p.nu_empenhoexterior, p.nu_notafiscal,
+           (SELECT IFNULL(MAX(CAST(n.nu_patrimonio AS UNSIGNED)), 0) + 1 FROM Patrimonio n WHERE n.nu_cnpj = nu_cnpj),
+           p.nu_serie, p.sg_uf, p.sq_apolice, p.sq_comissao, p.sq_empenho, p.sq_produto, p.tp_bem,
+           p.tp_entrada, p.tp_estado, p.tp_restosapagar, p.tp_situacao, p.vl_patrimonio
+    FROM Patrimonio p WHERE p.nu_cnpj = nu_cnpj AND p.sq_patrimonio = sq_patrimonio;
+    INSERT INTO Lotacao_patrimonio (nu_cnpj, sq_patrimonio, sq_lotacao, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor, dt_lotacao, dt_desativacao)
+    SELECT l.nu_cnpj, v_sq, 1, l.dt_ano, l.cd_orgao, l.cd_unidorcamentaria, l.sq_setor, l.dt_lotacao, NULL
+    FROM Lotacao_patrimonio l WHERE l.nu_cnpj = nu_cnpj AND l.sq_patrimonio = sq_patrimonio AND l.dt_desativacao IS NULL
+    ORDER BY l.sq_lotacao DESC LIMIT 1;
+    INSERT INTO Componente (nu_cnpj, sq_patrimonio, sq_componente, nm_componente, nu_serie, vl_componente)
+    SELECT c.nu_cnpj, v_sq, c.sq_componente, c.nm_componente, c.nu_serie, c.vl_componente
+    FROM Componente c WHERE c.nu_cnpj = nu_cnpj AND c.sq_patrimonio = sq_patrimonio;
+    SET v_i = v_i + 1;
+  END WHILE;
+END$$
+
 DROP PROCEDURE IF EXISTS pi_patrimonio_reavaliacao_patrimonio$$
 CREATE PROCEDURE pi_patrimonio_reavaliacao_patrimonio(IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT, IN sq_reavaliacao INT, IN dt_ano VARCHAR(20), IN dt_reavaliacao DATETIME, IN vl_mercado DECIMAL(18,2), IN vl_reavaliacao DECIMAL(18,2), IN vl_reducaorecuperavel DECIMAL(18,2), IN sq_comissao INT, IN nm_responsavel VARCHAR(255))
 BEGIN
