@@ -106,6 +106,15 @@ BEGIN
   VALUES (sq_tipotransferencia, nm_tipotransferencia, nu_aliquota, nu_aliquotafinanciado, nu_cnpj, nu_aliquotaoutros, vl_limitefinanciado);
 END$$
 
+-- Alterar o tipo de transferência (frmCadTipoTransferencia, Gravar na alteração).
+DROP PROCEDURE IF EXISTS pa_Tipo_transferencia$$
+CREATE PROCEDURE pa_Tipo_transferencia(IN sq_tipotransferencia INT, IN nm_tipotransferencia VARCHAR(255), IN nu_aliquota DECIMAL(18,6), IN nu_aliquotafinanciado DECIMAL(18,6), IN nu_cnpj VARCHAR(20), IN nu_aliquotaoutros DECIMAL(18,6), IN vl_limitefinanciado DECIMAL(18,2))
+BEGIN
+  UPDATE Tipo_transferencia t SET t.nm_tipotransferencia = nm_tipotransferencia, t.nu_aliquota = nu_aliquota, t.nu_aliquotafinanciado = nu_aliquotafinanciado,
+         t.nu_aliquotaoutros = nu_aliquotaoutros, t.vl_limitefinanciado = vl_limitefinanciado
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_tipotransferencia = sq_tipotransferencia;
+END$$
+
 DROP PROCEDURE IF EXISTS pe_Tipo_transferencia$$
 CREATE PROCEDURE pe_Tipo_transferencia(IN sq_tipotransferencia VARCHAR(255), IN nm_tipotransferencia VARCHAR(255), IN nu_aliquota VARCHAR(255), IN nu_aliquotafinanciado VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_aliquotaoutros VARCHAR(255), IN vl_limitefinanciado VARCHAR(255))
 BEGIN
@@ -245,6 +254,14 @@ BEGIN
   VALUES (sq_linhatransporte, nu_cnpj, nu_cnpjcpffornecredor, vl_tarifa, nm_linha, tp_transporte);
 END$$
 
+-- Alterar a linha de transporte (frmCadLinhaTransporte, Gravar na alteração).
+DROP PROCEDURE IF EXISTS pa_Linha_transporte$$
+CREATE PROCEDURE pa_Linha_transporte(IN sq_linhatransporte INT, IN nu_cnpj VARCHAR(20), IN nu_cnpjcpffornecredor VARCHAR(30), IN vl_tarifa DECIMAL(18,2), IN nm_linha VARCHAR(255), IN tp_transporte VARCHAR(255))
+BEGIN
+  UPDATE Linha_transporte t SET t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor, t.vl_tarifa = vl_tarifa, t.nm_linha = nm_linha, t.tp_transporte = tp_transporte
+  WHERE t.nu_cnpj = nu_cnpj AND t.sq_linhatransporte = sq_linhatransporte;
+END$$
+
 DROP PROCEDURE IF EXISTS pe_Linha_transporte$$
 CREATE PROCEDURE pe_Linha_transporte(IN sq_linhatransporte VARCHAR(255), IN nu_cnpj VARCHAR(255), IN nu_cnpjcpffornecredor VARCHAR(255), IN vl_tarifa VARCHAR(255), IN nm_linha VARCHAR(255), IN tp_transporte VARCHAR(255))
 BEGIN
@@ -302,6 +319,16 @@ BEGIN
   END IF;
   INSERT INTO Pneu (sq_pneu, nu_cnpj, dt_compra, nm_fabricante, qt_pneu, nu_serie, vl_notafiscal, dt_ano, nm_modelo, nu_notafiscal, dt_emissao, sq_veiculo, nu_cnpjcpffornecredor, vl_pneu, tp_estado, km_vidautil, sg_extensao)
   VALUES (sq_pneu, nu_cnpj, dt_compra, nm_fabricante, qt_pneu, nu_serie, vl_notafiscal, dt_ano, nm_modelo, nu_notafiscal, dt_emissao, sq_veiculo, nu_cnpjcpffornecredor, vl_pneu, tp_estado, km_vidautil, sg_extensao);
+END$$
+
+-- Alterar o pneu (frmCadPneu, Gravar na alteração).
+DROP PROCEDURE IF EXISTS pa_Pneu$$
+CREATE PROCEDURE pa_Pneu(IN nu_cnpj VARCHAR(20), IN dt_compra DATETIME, IN nm_fabricante VARCHAR(255), IN qt_pneu INT, IN nu_serie VARCHAR(255), IN vl_notafiscal DECIMAL(18,2), IN dt_ano VARCHAR(20), IN sq_pneu INT, IN nm_modelo VARCHAR(255), IN nu_notafiscal VARCHAR(255), IN dt_emissao DATETIME, IN sq_veiculo INT, IN nu_cnpjcpffornecredor VARCHAR(30), IN vl_pneu DECIMAL(18,2), IN tp_estado VARCHAR(255), IN km_vidautil INT, IN sg_extensao VARCHAR(20))
+BEGIN
+  UPDATE Pneu t SET t.dt_compra = dt_compra, t.nm_fabricante = nm_fabricante, t.qt_pneu = qt_pneu, t.nu_serie = nu_serie, t.vl_notafiscal = vl_notafiscal,
+         t.nm_modelo = nm_modelo, t.nu_notafiscal = nu_notafiscal, t.dt_emissao = dt_emissao, t.sq_veiculo = sq_veiculo, t.nu_cnpjcpffornecredor = nu_cnpjcpffornecredor,
+         t.vl_pneu = vl_pneu, t.tp_estado = tp_estado, t.km_vidautil = km_vidautil, t.sg_extensao = sg_extensao
+  WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_pneu = sq_pneu;
 END$$
 
 DROP PROCEDURE IF EXISTS pe_Pneu$$

@@ -61,5 +61,37 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// O pneu comprado, achado na consulta e alterado de 4 para 2 unidades: Gravar na alteração (pa_Pneu) grava.
+        /// </summary>
+        [Fact]
+        public void Pneu_AchadoEAlterado_QuantidadeGravada()
+        {
+            VeiculoBasico(9303, "PNE9A03", "Uno Pneu");
+            Executar(@"DELETE FROM Pneu WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo = 9303;
+                       INSERT INTO Pneu (sq_pneu, nu_cnpj, dt_ano, sq_veiculo, nm_fabricante, nm_modelo, qt_pneu, vl_pneu, tp_estado, dt_compra)
+                         VALUES (9303, '" + CNPJ + "', '" + ANO + "', 9303, 'Goodyear', 'Direction 175/70 R14', 4, 410, 'N', '" + ANO + "-03-10')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadPneu tela = Abrir(new frmCadPneu());
+                try
+                {
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "PNE9A03");
+                    Clicar(tela, "btnBuscar");
+                    Clicar(tela, "btnRetornar");
+                    Controle<NumericUpDown>(tela, "nudQuantidade").Value = 2;
+                    Clicar(tela, "btnGravar");
+                    Assert.True(2 == Convert.ToInt32(Valor("SELECT qt_pneu FROM Pneu WHERE nu_cnpj = '" + CNPJ + "' AND sq_pneu = 9303")), string.Join(" | ", mensagens.Lidas));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
     }
 }
