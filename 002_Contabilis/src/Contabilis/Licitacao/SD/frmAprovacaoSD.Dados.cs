@@ -75,6 +75,12 @@ namespace Contabilis
             splitContainer1.Panel2Collapsed = splitContainer2.Panel2Collapsed = splitContainer3.Panel2Collapsed = splitContainer5.Panel2Collapsed = true;
             dlUnidadeGestora.SelectedValue = frmPrincipal.nu_cnpj;
             dlUnidadeGestora.AfterSelect();
+            // como no .NET, a grade com linhas tem célula atual (o Mono não a põe na grade de outra aba, e a troca de aba a lê)
+            tabSD.Selecting += delegate
+            {
+                foreach (DataGridView grade in new[] { gvEmAnalise, gvEmOcorrencia, gvAprovada, gvNaoAprovada })
+                    if (grade.CurrentCell == null && grade.Rows.Count > 0) grade.CurrentCell = grade.Rows[0].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+            };
         }
 
         /// <summary>
