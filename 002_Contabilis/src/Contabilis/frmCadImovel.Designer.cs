@@ -2603,6 +2603,8 @@ namespace Contabilis
             this.txtValorVenal.Location = new System.Drawing.Point(519, 10);
             this.txtValorVenal.Size = new System.Drawing.Size(100, 20);
             this.txtValorVenal.Name = "txtValorVenal";
+            this.txtValorVenal.Required = true;
+            this.txtValorVenal.RequiredText = "Venal";
             // 
             // label183
             // 
@@ -2616,6 +2618,8 @@ namespace Contabilis
             this.txtPercCorrecaoValorVenal.Location = new System.Drawing.Point(105, 36);
             this.txtPercCorrecaoValorVenal.Size = new System.Drawing.Size(70, 20);
             this.txtPercCorrecaoValorVenal.Name = "txtPercCorrecaoValorVenal";
+            this.txtPercCorrecaoValorVenal.Required = true;
+            this.txtPercCorrecaoValorVenal.RequiredText = "% Correção";
             // 
             // btnCalcularValorVenal
             // 

@@ -94,7 +94,7 @@ namespace Contabilis
             if (cbbNatureza.SelectedIndex != 0)
                 objeto.TpNaturezanota = Convert.ToInt32(cbbNatureza.SelectedIndex.ToString());
 
-            if (cbbTipoRps.SelectedIndex != 0)
+            if (cbbTipoRps.SelectedIndex > 0)
                 objeto.TpRps = Convert.ToInt32(cbbTipoRps.SelectedIndex.ToString());
 
             if (!string.IsNullOrEmpty(txtCofins.Text.Trim()))

@@ -39,6 +39,9 @@ namespace Contabilis
 
         private void AtivaSomenteLeitura(bool sim)
         {
+            // a declaração é achada pelo ano, mês e econômico: digitados na inclusão, só leitura na alteração
+            txtAno.ReadOnly = txtMes.ReadOnly = sim;
+            dlContribuinte.ReadOnlyAll = dlContribuinte.ReadOnlyValue = dlEconomico.ReadOnlyAll = dlEconomico.ReadOnlyValue = sim;
             // Foca na Tab Principal
             this.paginas.Focus();
         }

@@ -149,7 +149,7 @@ namespace _ixvivex.Tauro.Components
         public bool ReadOnlyAll
         {
             get { return readOnlyAll; }
-            set { readOnlyAll = value; txtValor.ReadOnly = value; btnLista.Enabled = !value; }
+            set { readOnlyAll = value; txtValor.ReadOnly = value; txtValor.Enabled = btnLista.Enabled = this.Enabled && !value; }
         }
 
         /// <summary>
