@@ -326,6 +326,7 @@ namespace Contabilis
                 // atualiza dados
                 DtMovimentacao.AcceptChanges();
                 gvItem.DataSource = DtMovimentacao;
+                calcularTotalRejeitadoAceito(); // o Mono não refaz o DataBindingComplete ao religar a mesma tabela
                 this.chkTodos.Checked = false;
             }
         }

@@ -244,7 +244,7 @@ namespace Contabilis
                 ht["dt_ano"] = frmPrincipal.anoReferencia;
                 ht["nu_processo"] = mskProcesso.Text;
 
-                DataSet ds = Relatorio.getSource(ht, "relNotaAnulacaoPagamento.frx");
+                DataSet ds = Relatorio.getSource(ht, "relNotaAnulacaoPagamentoEmpresa.frx");
                 rel.AddImagem("im_logomarca", frmPrincipal.logoMarca);
                 AssinaturaRelatorio.setAssinaturaRelatorio(rel, ref ds, ht, frmPrincipal.flExibirAssinaturaDigitalizada);
                 rel.RegistrarDados(ds);
