@@ -92,5 +92,127 @@ namespace Contabilis.Tests
         }
 
         #endregion
+
+        #region Notas impressas
+
+        /// <summary>
+        /// Imprime pela tela (o clique do botão Imprimir) e devolve o texto da nota.
+        /// </summary>
+        private static string ImprimirNota(Form tela)
+        {
+            tela.GetType().GetMethod("btnImprimir_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tela, new object[] { null, System.EventArgs.Empty });
+            Processar(100);
+            return RelatorioAberto();
+        }
+
+        [Fact]
+        public void GuiaRecolhimento_BoletimDiarioDeArrecadacaoDaContaNoDia()
+        {
+            string uf = frmPrincipal.sg_uf;
+            Executar("DELETE FROM Item_guia_recolhimento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_guiarecolhimento = 9701;" +
+                     "DELETE FROM Guia_recolhimento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_guiarecolhimento = 9701;" +
+                     "REPLACE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES ('" + CNPJ + "', '" + ANO + "', '17180121', 'Cota-Parte do FPM', '1', '" + uf + "');" +
+                     "REPLACE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso) VALUES ('" + uf + "', '1500000', 'Recursos Livres');" +
+                     "REPLACE INTO Conta_corrente (nu_cnpj, cd_banco, cd_agencia, nu_contacorrente, nm_conta) VALUES ('" + CNPJ + "', '001', '3344', '66001-3', 'Arrecadação FPM');" +
+                     "INSERT INTO Guia_recolhimento (sq_guiarecolhimento, nu_cnpj, dt_ano, nu_processo, dt_emissao, cd_itemreceita, vl_guia, cd_banco, cd_agencia, nu_contacorrente, dt_anomes) VALUES " +
+                     "(9701, '" + CNPJ + "', '" + ANO + "', '9701', '" + ANO + "-04-14', '17180121', 85000, '001', '3344', '66001-3', '" + ANO + "04');" +
+                     "INSERT INTO Item_guia_recolhimento (nu_cnpj, dt_ano, sq_guiarecolhimento, cd_itemreceita, sg_uf, cd_fonterecurso, vl_recolhimento) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 9701, '17180121', '" + uf + "', '1500000', 85000)");
+            frmCadRecolhimento tela = AbrirPeloBotao<frmCadRecolhimento>("btnGuiaRecolhimento_Click");
+            try
+            {
+                Texto(tela, "mskDataRecolhimento", "14/04/" + ANO);
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlContaCorrente").SelectedValue = "66001-3";
+                Texto(tela, "mskBanco", "001");
+                Texto(tela, "mskAgencia", "3344");
+                string boletim = ImprimirNota(tela);
+                Assert.Contains("Boletim Diário de Arrecadação", boletim);
+                Assert.Contains("Guia 9701", boletim);
+                Assert.Contains("Cota-Parte do FPM", boletim);
+                Assert.Contains("85.000,00", boletim);
+            }
+            finally { Fechar(tela); }
+        }
+
+        [Fact]
+        public void AnulacaoGuiaRecolhimento_NotaDaAnulacaoComAReceitaDevolvida()
+        {
+            string uf = frmPrincipal.sg_uf;
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            Executar("DELETE FROM Item_anulacao_receita WHERE " + ug + " AND sq_anulacaorec = 9702; DELETE FROM Anulacao_receita WHERE " + ug + " AND (sq_anulacaorec = 9702 OR nu_processo = '9702');" +
+                     "DELETE FROM Guia_recolhimento WHERE " + ug + " AND sq_guiarecolhimento = 9702;" +
+                     "REPLACE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES ('" + CNPJ + "', '" + ANO + "', '17180121', 'Cota-Parte do FPM', '1', '" + uf + "');" +
+                     "INSERT INTO Guia_recolhimento (sq_guiarecolhimento, nu_cnpj, dt_ano, nu_processo, dt_emissao, cd_itemreceita, vl_guia, cd_banco, cd_agencia, nu_contacorrente, dt_anomes) VALUES " +
+                     "(9702, '" + CNPJ + "', '" + ANO + "', '9702', '" + ANO + "-04-14', '17180121', 85000, '001', '3344', '66001-3', '" + ANO + "04');" +
+                     "INSERT INTO Anulacao_receita (sq_anulacaorec, nu_cnpj, dt_ano, nu_processo, sq_guiarecolhimento, dt_anulacao, vl_anulacao, ds_motivo, dt_anomes) VALUES " +
+                     "(9702, '" + CNPJ + "', '" + ANO + "', '9702', 9702, '" + ANO + "-04-20', 1250, 'Crédito em duplicidade', '" + ANO + "04');" +
+                     "INSERT INTO Item_anulacao_receita (nu_cnpj, dt_ano, sq_anulacaorec, cd_itemreceita, sg_uf, cd_fonterecurso, vl_anulacao) VALUES ('" + CNPJ + "', '" + ANO + "', 9702, '17180121', '" + uf + "', '1500000', 1250)");
+            frmCadAnulacaoRecolhimento tela = AbrirPeloBotao<frmCadAnulacaoRecolhimento>("btnAnulacaoReceita_Click");
+            try
+            {
+                Texto(tela, "mskProcesso", "9702");
+                string nota = ImprimirNota(tela);
+                Assert.Contains("Nota de Anulação de Guia de Recolhimento", nota);
+                Assert.Contains("Valor anulado: 1.250,00", nota);
+                Assert.Contains("Crédito em duplicidade", nota);
+                Assert.Contains("Cota-Parte do FPM", nota);
+            }
+            finally { Fechar(tela); }
+        }
+
+        [Fact]
+        public void AnulacaoPagamentoEmpresa_NotaComOPagamentoEAContaAPagar()
+        {
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            Executar("DELETE FROM Anulacao_pagamento_empresa WHERE " + ug + " AND (nu_processo = 973 OR sq_anulacaopag = 9703); DELETE FROM Nota_pagamento_empresa WHERE " + ug + " AND sq_notapagamento = 9703;" +
+                     "DELETE FROM Contas_apagar WHERE " + ug + " AND sq_contasapagar = 9703;" +
+                     "REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '13009717000146', 'Construtora Xingó Ltda');" +
+                     "INSERT INTO Contas_apagar (sq_contasapagar, nu_cnpj, dt_ano, nu_contasapagar, dt_emissao, nu_cnpjcpffornecredor, ds_historico) VALUES " +
+                     "(9703, '" + CNPJ + "', '" + ANO + "', 9703, '" + ANO + "-05-02', '13009717000146', 'Manutenção da rede de água');" +
+                     "INSERT INTO Nota_pagamento_empresa (sq_notapagamento, nu_cnpj, dt_ano, dt_anocontasapagar, sq_contasapagar, nu_processo, nu_documento, vl_documento, dt_pagamento) VALUES " +
+                     "(9703, '" + CNPJ + "', '" + ANO + "', '" + ANO + "', 9703, 9703, 'TED 4411', 7300, '" + ANO + "-05-10');" +
+                     "INSERT INTO Anulacao_pagamento_empresa (sq_anulacaopag, nu_cnpj, dt_ano, dt_anopagamento, sq_notapagamento, nu_processo, dt_anulacao, vl_anulacao, ds_motivo, dt_anomes, dt_anocontasapagar, sq_contasapagar) VALUES " +
+                     "(9703, '" + CNPJ + "', '" + ANO + "', '" + ANO + "', 9703, 973, '" + ANO + "-05-12', 300, 'Juros pagos a maior', '" + ANO + "05', '" + ANO + "', 9703)");
+            string tipo = frmPrincipal.tp_UnidGestora;
+            frmPrincipal.tp_UnidGestora = "005";
+            try
+            {
+                frmCadAnulacaoPagamentoEmpresa tela = AbrirPeloBotao<frmCadAnulacaoPagamentoEmpresa>("btnAnulacaoNotaPagamentoEmpresa_Click");
+                try
+                {
+                    Texto(tela, "mskProcesso", "973");
+                    Texto(tela, "mskDataAnulacao", "12/05/" + ANO);
+                    string nota = ImprimirNota(tela);
+                    Assert.Contains("Nota de Anulação do Pagamento", nota);
+                    Assert.Contains("Valor anulado: 300,00", nota);
+                    Assert.Contains("Construtora Xingó Ltda", nota);
+                    Assert.Contains("TED 4411", nota);
+                }
+                finally { Fechar(tela); }
+            }
+            finally { frmPrincipal.tp_UnidGestora = tipo; }
+        }
+
+        [Fact]
+        public void EntregaDocumentos_TermoComOsDocumentosDoProcesso()
+        {
+            Executar("DELETE FROM Fila_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_processo = 9704;" +
+                     "REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '13009717000146', 'Construtora Xingó Ltda');" +
+                     "INSERT INTO Fila_pagamento (sq_filapagamento, nu_cnpj, dt_ano, sq_processo, nu_fila, tp_documento, nu_documento, nu_serie, dt_emissao, vl_documento, nu_cnpjcpffornecredor) VALUES " +
+                     "(1, '" + CNPJ + "', '" + ANO + "', 9704, 12, '05', '3381', '1', '" + ANO + "-06-03', 4200, '13009717000146')");
+            frmCadEntrega tela = Abrir(new frmCadEntrega());
+            try
+            {
+                tela.GetType().GetField("sqProcesso", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(tela, 9704);
+                string termo = ImprimirNota(tela);
+                Assert.Contains("Termo de Entrega de Documentos", termo);
+                Assert.Contains("Nota Fiscal   Nº 3381", termo);
+                Assert.Contains("Construtora Xingó Ltda", termo);
+                Assert.Contains("4.200,00", termo);
+            }
+            finally { Fechar(tela); }
+        }
+
+        #endregion
     }
 }
