@@ -127,7 +127,5 @@ namespace Contabilis
         private System.Windows.Forms.DataGridViewTextBoxColumn vl_pagamento;
         private System.Windows.Forms.DataGridViewTextBoxColumn nu_solicitacao;
         private FastReport.DevComponents.DotNetBar.Controls.DataGridViewIntegerInputColumn fl_autorizadoSolicitacao;
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Size ClientSize;
     }
 }
