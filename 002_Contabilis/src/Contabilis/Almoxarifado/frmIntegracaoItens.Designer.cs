@@ -212,7 +212,7 @@ namespace Contabilis
             // col_fl_integrar
             // 
             this.col_fl_integrar.DataPropertyName = "fl_integrar";
-            this.col_fl_integrar.FillWeight = 30F;
+            this.col_fl_integrar.FillWeight = 45F;
             this.col_fl_integrar.HeaderText = "Integrar";
             this.col_fl_integrar.Name = "col_fl_integrar";
             // 
