@@ -8,8 +8,8 @@ using static Contabilis.Tests.Programa;
 namespace Contabilis.Tests
 {
     /// <summary>
-    /// Almoxarifado: a integração dos itens do empenho (frmIntegracaoItens, aberta como o botão Integração da janela
-    /// principal a abre) e o comparativo das notas liquidadas com as entradas no almoxarifado.
+    /// Almoxarifado: a integração dos itens do empenho (frmIntegracaoItens, aberta pelo botão Integração de Itens da
+    /// faixa) e o comparativo das notas liquidadas com as entradas no almoxarifado.
     /// </summary>
     public partial class GERTests
     {
@@ -36,9 +36,10 @@ namespace Contabilis.Tests
             frmPrincipal principal = AbrirJanelaPrincipal();
             using (Mensagens mensagens = new Mensagens())
             {
-                frmIntegracaoItens tela = Abrir(new frmIntegracaoItens());
+                frmIntegracaoItens tela = AbrirPelaFaixa<frmIntegracaoItens>(principal, "btnIntegracao_Click");
                 try
                 {
+                    Assert.NotNull(tela);
                     DataGridView grade = Controle<DataGridView>(tela, "gridItens");
                     Texto(tela, "txtBuscar", "(integração)");
                     Clicar(tela, "btnBuscar");
@@ -55,7 +56,7 @@ namespace Contabilis.Tests
                 }
                 finally
                 {
-                    Fechar(tela);
+                    if (tela != null) Fechar(tela);
                     Executar(limpar);
                     Programa.Fechar(principal);
                 }
