@@ -648,7 +648,7 @@ namespace _ixvivex.Tauro.Components
                 if (coluna.DataPropertyName == null || !returnTable.Columns.Contains(coluna.DataPropertyName)) continue;
                 coluna.Value = coluna.Formatar(dataRow[coluna.DataPropertyName]);
                 if (string.IsNullOrEmpty(coluna.TargetControl) || tela == null) continue;
-                if (coluna.TargetControlValueDirection == DataListColumn.ControlValueDirection.Input || coluna.TargetControlValueDirection == DataListColumn.ControlValueDirection.NoAction) continue;
+                if (coluna.TargetControlValueDirection == DataListColumn.ControlValueDirection.Input) continue;
                 Control alvo = tela.Controls.Find(coluna.TargetControl, true).FirstOrDefault();
                 if (alvo == null || alvo == this) continue;
                 if (alvo is DataList) ((DataList)alvo).SelectedValue = coluna.Value;
