@@ -52,7 +52,7 @@ BEGIN
     WHERE g.nu_cnpj = nu_cnpj AND g.dt_ano = dt_ano
       AND (nu_processo IS NULL OR g.nu_processo = nu_processo)
       AND (sq_guiaRecolhimento IS NULL OR g.sq_guiarecolhimento = sq_guiaRecolhimento)
-      AND (IFNULL(dt_base, '') = '' OR g.dt_emissao <= dt_base)
+      AND (IFNULL(dt_base, '') = '' OR g.dt_emissao <= COALESCE(STR_TO_DATE(dt_base, '%d/%m/%Y'), dt_base))
       AND (IFNULL(fl_exibirRecGeradoTributos, 0) = 1 OR g.tp_arrecadacaotributo IS NULL)
   ) x
   WHERE x.vl_aAnular > 0 OR sq_guiaRecolhimento IS NOT NULL
