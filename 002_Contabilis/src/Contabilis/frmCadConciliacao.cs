@@ -1189,6 +1189,7 @@ namespace Contabilis
 
         private void cbbMes_SelectedIndexChanged(object sender, EventArgs e)
         {
+                if (cbbMes.SelectedItem == null) return; // a lista limpa na inclusão (Funcoes.LimparCampo) fica sem mês
                 mskDataConciliacao.Text = DateTime.DaysInMonth(int.Parse(frmPrincipal.anoReferencia), int.Parse(getMes(cbbMes.SelectedItem.ToString()))).ToString() + "/" + getMes(cbbMes.SelectedItem.ToString()) + "/" + frmPrincipal.anoReferencia;
         }
     }
