@@ -159,6 +159,48 @@ BEGIN
    ORDER BY s.dt_anoLdo, s.fl_previdencia, s.tp_patrimonio;
 END$$
 
+-- A LDO do exercício gerada do PPA (frmGerarOrcamentoPPA, opção LDO; tp_exportacao: 1 receita e despesa, 2 receita,
+-- 3 despesa): a LDO, os órgãos, unidades, programas e ações do PPA com a meta do ano (coluna do ano da LDO:
+-- qt_previsto2/vl_previsto2), e os elementos e a receita prevista do ano anterior, do ano e dos dois seguintes
+-- (vl_previsto1 a vl_previsto4; zero fora do período do PPA).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_GerarLDOPpa$$
+CREATE PROCEDURE pd_Contabilidade_GerarLDOPpa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoPPA VARCHAR(20), IN tp_exportacao VARCHAR(20))
+BEGIN
+  DECLARE n INT DEFAULT CAST(dt_ano AS SIGNED) - CAST(dt_anoPPA AS SIGNED) + 1;
+  IF n < 1 OR n > 4 THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'O exercício não está no período do PPA.';
+  END IF;
+  INSERT IGNORE INTO Ldo (nu_cnpj, dt_anoldo, nm_ldo) VALUES (nu_cnpj, dt_ano, CONCAT('LDO ', dt_ano));
+  IF tp_exportacao IN ('1', '3') THEN
+    INSERT IGNORE INTO Ldo_orgao (nu_cnpj, dt_anoldo, cd_orgao, nm_orgao)
+    SELECT o.nu_cnpj, dt_ano, o.cd_orgao, o.nm_orgao FROM Ppa_orgao o WHERE o.nu_cnpj = nu_cnpj AND o.dt_anoppa = dt_anoPPA;
+    INSERT IGNORE INTO Ldo_unid_orcamentaria (nu_cnpj, dt_anoldo, cd_unidorcamentaria, nm_unidorcamentaria)
+    SELECT u.nu_cnpj, dt_ano, u.cd_unidorcamentaria, u.nm_unidorcamentaria FROM Ppa_unid_orcamentaria u WHERE u.nu_cnpj = nu_cnpj AND u.dt_anoppa = dt_anoPPA;
+    INSERT IGNORE INTO Ldo_programa (nu_cnpj, dt_anoldo, cd_programa, nm_programa)
+    SELECT p.nu_cnpj, dt_ano, p.cd_programa, p.nm_programa FROM Ppa_programa p WHERE p.nu_cnpj = nu_cnpj AND p.dt_anoppa = dt_anoPPA;
+    INSERT INTO Ldo_acao (nu_cnpj, dt_anoldo, cd_acao, nm_acao, cd_orgao, cd_unidorcamentaria, cd_funcao, cd_subfuncao, cd_programa, nm_produto, sg_unidade, qt_previsto2, vl_previsto2)
+    SELECT a.nu_cnpj, dt_ano, a.cd_acao, a.nm_acao, a.cd_orgao, a.cd_unidorcamentaria, a.cd_funcao, a.cd_subfuncao, a.cd_programa, a.nm_produto, a.sg_unidade,
+           ELT(n, a.qt_meta1, a.qt_meta2, a.qt_meta3, a.qt_meta4), ELT(n, a.vl_meta1, a.vl_meta2, a.vl_meta3, a.vl_meta4)
+      FROM Ppa_acao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_anoppa = dt_anoPPA
+    ON DUPLICATE KEY UPDATE qt_previsto2 = VALUES(qt_previsto2), vl_previsto2 = VALUES(vl_previsto2);
+  END IF;
+  IF tp_exportacao IN ('1', '2') THEN
+    INSERT IGNORE INTO Ldo_item_receita (nu_cnpj, dt_anoldo, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf)
+    SELECT i.nu_cnpj, dt_ano, i.cd_itemreceita, i.nm_itemreceita, i.fl_recebelanc, i.sg_uf
+      FROM Ppa_item_receita i WHERE i.nu_cnpj = nu_cnpj AND i.dt_anoppa = dt_anoPPA;
+    INSERT INTO Ldo_receita_orcamentaria (nu_cnpj, dt_anoldo, cd_itemreceita, sg_uf, cd_fonterecurso, vl_realizado1, vl_realizado2, vl_realizado3,
+                                          vl_previsto1, vl_previsto2, vl_previsto3, vl_previsto4)
+    SELECT r.nu_cnpj, dt_ano, r.cd_itemreceita, r.sg_uf, r.cd_fonterecurso, 0, 0, 0,
+           IFNULL(ELT(n - 1, r.vl_previsto1, r.vl_previsto2, r.vl_previsto3, r.vl_previsto4), 0),
+           IFNULL(ELT(n, r.vl_previsto1, r.vl_previsto2, r.vl_previsto3, r.vl_previsto4), 0),
+           IFNULL(ELT(n + 1, r.vl_previsto1, r.vl_previsto2, r.vl_previsto3, r.vl_previsto4), 0),
+           IFNULL(ELT(n + 2, r.vl_previsto1, r.vl_previsto2, r.vl_previsto3, r.vl_previsto4), 0)
+      FROM Ppa_receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_anoppa = dt_anoPPA
+    ON DUPLICATE KEY UPDATE vl_previsto1 = VALUES(vl_previsto1), vl_previsto2 = VALUES(vl_previsto2),
+                            vl_previsto3 = VALUES(vl_previsto3), vl_previsto4 = VALUES(vl_previsto4);
+  END IF;
+END$$
+
 DELIMITER ;
 
 -- Os tipos de item da conciliação bancária; a tela dá 05 aos cheques, ordens bancárias e transferências ainda não
