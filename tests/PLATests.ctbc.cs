@@ -17,7 +17,7 @@ namespace Contabilis.Tests
     {
         /// <summary>
         /// A LDO do exercício é gerada do PPA (opção LDO de frmGerarOrcamentoPPA): a ação chega com a meta do ano e a receita
-        /// com a previsão do ano e do seguinte; a tela da evolução do patrimônio grava nela o patrimônio/capital e o acha.
+        /// com a previsão do ano e do seguinte, que a tela da previsão da receita da LDO acha e altera; a tela da evolução do patrimônio grava nela o patrimônio/capital e o acha.
         /// </summary>
         [Fact]
         public void Ldo_GeradaDoPpaComAEvolucaoDoPatrimonioGravadaEAchada()
@@ -45,6 +45,20 @@ namespace Contabilis.Tests
                 Assert.Equal(10, Convert.ToInt32(acao.Rows[0]["qt_previsto2"]));
                 DataTable receita = Consultar("SELECT vl_previsto1, vl_previsto2, vl_previsto3 FROM Ldo_receita_orcamentaria" + ldo + " AND cd_itemreceita = '17180101'");
                 Assert.Equal(new object[] { 0m, 900000m, 950000m }, receita.Rows[0].ItemArray);
+
+                frmCadLDOPrevisaoReceita previsao = Abrir(new frmCadLDOPrevisaoReceita());
+                Buscar(previsao, "17180101");
+                Retornar(previsao);
+                DataGridView fontes = Controle<DataGridView>(previsao, "gridViewItem");
+                Assert.Equal(1, fontes.Rows.Count);
+                fontes.CurrentCell = fontes.Rows[0].Cells["cd_fonteRecurso"];
+                Controle<CheckBox>(previsao, "chkCalcularPercentual").Checked = false;
+                Campo<ToolStripMenuItem>(previsao, "toolStripMenuItemEditar").PerformClick();
+                Controle<Control>(previsao, "txtValorPrevisto3").Text = "960.000,00";
+                Responder(() => Controle<Button>(previsao, "btnAdicionar").PerformClick());
+                avisos = Clicar(previsao, "btnGravar");
+                Assert.True(Consultar("SELECT 1 FROM Ldo_receita_orcamentaria" + ldo + " AND cd_itemreceita = '17180101' AND vl_previsto3 = 960000").Rows.Count == 1, string.Join(" / ", avisos));
+                Fechar(previsao);
 
                 frmCadLDOEvolucaoPatrimonial evolucao = Abrir(new frmCadLDOEvolucaoPatrimonial());
                 Clicar(evolucao, "btnIncluir");
