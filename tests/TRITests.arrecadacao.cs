@@ -114,5 +114,83 @@ namespace Contabilis.Tests
                 }
             }
         }
+            [Fact]
+        public void FichaFinanceira_DetalheMostraAInscricaoEmDividaAtivaDesfeitaDepois()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                ArrecadacaoDoContribuinte(1111, 25m);
+                Executar("INSERT INTO Livro_divida_ativa (sq_livrodividaativa, nu_cnpj, nu_livro, dt_emissao) VALUES (9111, '" + CNPJ + "', 9111, '2016-01-05')");
+                Executar("INSERT INTO Item_livro_divida_ativa (nu_cnpj, sq_livrodividaativa, sq_arrecadacao, dt_ano, vl_arrecadacao, nu_folha, nu_inscricao, sq_itemlivrodividaativa) VALUES ('" + CNPJ + "', 9111, 1111, '2015', 25, 3, 17, 9111)");
+                frmCadFichaFinanceira tela = FichaComArrecadacaoEscolhida(1111);
+                try
+                {
+                    string livro = null, inscricao = null, origem = null;
+                    using (new NoDialogo<frmCadDetalheArrecadacao>(d =>
+                    {
+                        livro = Controle<TextBox>(d, "txtLivro").Text;
+                        inscricao = Controle<TextBox>(d, "txtInscricao").Text;
+                        origem = Controle<TextBox>(d, "txtOrigem").Text;
+                        d.Close();
+                    }))
+                    {
+                        Campo<ToolStripButton>(tela, "btnDetalhar").PerformClick();
+                        Processar(300);
+                    }
+                    Assert.True("9111" == livro, livro + " ; " + string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("17", inscricao);
+                    Assert.Equal("Lançamento", origem);
+
+                    OperarNaFicha(tela, "btnDesfazerInscricaoDA");
+                    Assert.Equal(0, Consulta("SELECT * FROM Item_livro_divida_ativa WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '2015' AND sq_arrecadacao = 1111").Rows.Count);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void FichaFinanceira_NovoDamComONovoVencimento()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                ArrecadacaoDoContribuinte(1121, 75m);
+                frmCadFichaFinanceira tela = FichaComArrecadacaoEscolhida(1121);
+                try
+                {
+                    DateTime vencimento = DateTime.Today.AddDays(10);
+                    string valor = null;
+                    using (new NoDialogo<frmGerarDam>(d =>
+                    {
+                        valor = Controle<Control>(d, "txtValor").Text.Trim();
+                        Controle<Control>(d, "mskDtVencimentoDAM").Text = vencimento.ToString("dd/MM/yyyy");
+                        d.GetType().GetMethod("mskDtPagamento_Leave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(d, new object[] { d, EventArgs.Empty });
+                        Clicar(d, "btnGravar");
+                        d.Close();
+                    }))
+                    {
+                        Campo<ToolStripButton>(tela, "btnNovoDam").PerformClick();
+                        Processar(500);
+                    }
+                    Assert.True("75,00" == valor, valor + " ; " + string.Join(" | ", mensagens.Lidas));
+                    DataTable parcela = Consulta("SELECT dt_vencimento, dt_emissao FROM Parcela_arrecadacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '2015' AND sq_arrecadacao = 1121");
+                    Assert.True(parcela.Rows[0]["dt_vencimento"] is DateTime, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(vencimento, (DateTime)parcela.Rows[0]["dt_vencimento"]);
+                    Assert.Equal(DateTime.Today, (DateTime)parcela.Rows[0]["dt_emissao"]);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
     }
 }
