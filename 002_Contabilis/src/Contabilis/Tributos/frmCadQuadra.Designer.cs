@@ -39,6 +39,8 @@ namespace Contabilis
             this.txtNome = new System.Windows.Forms.TextBox();
             this.lblTxtNumero = new System.Windows.Forms.Label();
             this.txtNumero = new System.Windows.Forms.TextBox();
+            this.lblDlSetor = new System.Windows.Forms.Label();
+            this.dlSetor = new _ixvivex.Tauro.Components.DataList();
             this.lblObrigatorio = new System.Windows.Forms.Label();
             this.tabConsulta = new System.Windows.Forms.TabPage();
             this.gridConsulta = new System.Windows.Forms.DataGridView();
@@ -188,6 +190,8 @@ namespace Contabilis
             this.tabCadastro.Controls.Add(this.txtNome);
             this.tabCadastro.Controls.Add(this.lblTxtNumero);
             this.tabCadastro.Controls.Add(this.txtNumero);
+            this.tabCadastro.Controls.Add(this.lblDlSetor);
+            this.tabCadastro.Controls.Add(this.dlSetor);
             this.tabCadastro.Controls.Add(this.lblObrigatorio);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
             this.tabCadastro.Padding = new System.Windows.Forms.Padding(3);
@@ -222,6 +226,56 @@ namespace Contabilis
             this.txtNumero.Size = new System.Drawing.Size(80, 20);
             this.txtNumero.MaxLength = 6;
             this.txtNumero.Name = "txtNumero";
+            // 
+            // lblDlSetor
+            // 
+            this.lblDlSetor.AutoSize = true;
+            this.lblDlSetor.Location = new System.Drawing.Point(14, 75);
+            this.lblDlSetor.Text = "Setor";
+            this.lblDlSetor.Name = "lblDlSetor";
+            // 
+            // dlSetor
+            // 
+            this.dlSetor.BackColor = System.Drawing.Color.Transparent;
+            this.dlSetor.DataKeys = ((System.Collections.Generic.IDictionary<string, object>)(resources.GetObject("dlSetor.DataKeys")));
+            _ixvivex.Tauro.Components.DataListColumn dlSetorColumn1 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlSetorColumn1.DataPropertyName = "sq_setor";
+            dlSetorColumn1.HeaderText = "Código";
+            dlSetorColumn1.Name = "sq_setor";
+            dlSetorColumn1.Visible = true;
+            dlSetorColumn1.Width = 60;
+            _ixvivex.Tauro.Components.DataListColumn dlSetorColumn2 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlSetorColumn2.DataPropertyName = "nm_setor";
+            dlSetorColumn2.HeaderText = "Nome";
+            dlSetorColumn2.Name = "nm_setor";
+            dlSetorColumn2.Visible = true;
+            dlSetorColumn2.Width = 300;
+            this.dlSetor.DataListConfig.DataListColumnCollection.AddRange(new _ixvivex.Tauro.Components.DataListColumn[] {
+            dlSetorColumn1,
+            dlSetorColumn2});
+            this.dlSetor.DataListConfig.DataListFormSettings.Size = new System.Drawing.Size(506, 413);
+            this.dlSetor.DataListConfig.DataListFormSettings.Title = "Listagem de Setor";
+            this.dlSetor.DataListConfig.DisplayMember = "nm_setor";
+            this.dlSetor.DataListConfig.GroupByColumns = ((System.Collections.Generic.List<string>)(resources.GetObject("resource.GroupByColumns")));
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlSetorParameter1 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlSetorParameter1.DataType = "varchar";
+            dlSetorParameter1.Name = "@nu_cnpj";
+            dlSetorParameter1.ValueByFrmPrincipal = "nu_cnpj";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlSetorParameter2 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlSetorParameter2.DataType = "varchar";
+            dlSetorParameter2.Name = "@busca";
+            this.dlSetor.DataListConfig.ParameterCollection.AddRange(new _ixvivex.Tauro.Components.StoredProcedureParameter[] {
+            dlSetorParameter1,
+            dlSetorParameter2});
+            this.dlSetor.DataListConfig.StoredProcedure = "pc_Setor_municipio";
+            this.dlSetor.DataListConfig.ValueMember = "sq_setor";
+            this.dlSetor.Location = new System.Drawing.Point(114, 72);
+            this.dlSetor.Size = new System.Drawing.Size(300, 20);
+            this.dlSetor.SelectedText = "";
+            this.dlSetor.SelectedValue = "";
+            this.dlSetor.WidthValue = 71;
+            this.dlSetor.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Numeric;
+            this.dlSetor.Name = "dlSetor";
             // 
             // lblObrigatorio
             // 
@@ -421,6 +475,8 @@ namespace Contabilis
         private System.Windows.Forms.TextBox txtNome;
         private System.Windows.Forms.Label lblTxtNumero;
         private System.Windows.Forms.TextBox txtNumero;
+        private System.Windows.Forms.Label lblDlSetor;
+        private _ixvivex.Tauro.Components.DataList dlSetor;
         private System.Windows.Forms.Label lblObrigatorio;
         private System.Windows.Forms.TabPage tabConsulta;
         private System.Windows.Forms.DataGridView gridConsulta;

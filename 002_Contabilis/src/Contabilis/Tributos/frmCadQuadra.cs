@@ -226,6 +226,15 @@ namespace Contabilis
             obj.NuCnpj = frmPrincipal.nu_cnpj;
             obj.NmQuadra = txtNome.Text;
             obj.NuQuadra = string.IsNullOrEmpty(txtNumero.Text.Trim()) ? (int?)null : (int?)int.Parse(txtNumero.Text.Trim());
+            if (Estado == (int)Modo.INCLUIR && !string.IsNullOrEmpty(dlSetor.SelectedValue.Trim()))
+            {
+                // a quadra entra no setor escolhido (setor_quadra)
+                DataTable setores = new DataTable();
+                setores.Columns.Add("sq_setor");
+                setores.Columns.Add("dt_desativacao");
+                setores.Rows.Add(dlSetor.SelectedValue.Trim(), null);
+                obj.SetorQuadra = setores;
+            }
 
             if (Estado == (int)Modo.INCLUIR)
             {
