@@ -47,6 +47,15 @@ namespace ContabilisComponents.Processo
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Tirada da tela principal (MdiParent = null, nas outras abas), a janela ainda avisa o gerente MDI do Mono, que
+        /// lê o MdiParent nulo e derruba o programa: fora da tela principal a mudança de posição não é avisada.
+        /// </summary>
+        protected override void OnLocationChanged(EventArgs e)
+        {
+            if (MdiParent != null) base.OnLocationChanged(e);
+        }
+
         #region Situações e processos
 
         private void Processo_VisibleChanged(object sender, EventArgs e)

@@ -153,6 +153,15 @@ namespace _ixvivex.Tauro.Components
 
         #endregion
 
+        /// <summary>
+        /// Reativado depois de criado, o campo de dentro (Mono) segue recusando as teclas: desliga e liga de novo.
+        /// </summary>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            if (Enabled) { mskData.Enabled = false; mskData.Enabled = true; }
+        }
+
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);

@@ -1,0 +1,60 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    public partial class CTBTests
+    {
+        /// <summary>
+        /// Anulação de retenção de empresa pela tela: a conta a pagar (sem pagamento) e a retenção escolhidas trazem o
+        /// saldo a anular; a anulação é gravada, achada de novo na consulta e excluída.
+        /// </summary>
+        [Fact]
+        public void AnulacaoRetencaoEmpresa_GravadaAchadaEExcluida()
+        {
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            Executar("DELETE FROM Anulacao_retencao_empresa WHERE " + ug + " AND sq_contasapagar = 9714; DELETE FROM Retencao_empresa WHERE " + ug + " AND sq_contasapagar = 9714;" +
+                     "DELETE FROM Nota_pagamento_empresa WHERE " + ug + " AND sq_contasapagar = 9714; DELETE FROM Contas_apagar WHERE " + ug + " AND sq_contasapagar = 9714;" +
+                     "REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '13009717000146', 'Construtora Xingó Ltda');" +
+                     "INSERT INTO Contas_apagar (sq_contasapagar, nu_cnpj, dt_ano, nu_contasapagar, dt_emissao, nu_cnpjcpffornecredor, ds_historico, vl_contasapagar, dt_anomes) VALUES " +
+                     "(9714, '" + CNPJ + "', '" + ANO + "', 9714, '" + ANO + "-05-02', '13009717000146', 'Reforma da escola', 8000, '" + ANO + "05');" +
+                     "INSERT INTO Retencao_empresa (nu_cnpj, dt_ano, sq_contasapagar, sq_retencao, cd_contacontabil, vl_retencao) VALUES ('" + CNPJ + "', '" + ANO + "', 9714, 1, '218810199', 400)");
+            string tipo = frmPrincipal.tp_UnidGestora;
+            frmPrincipal.tp_UnidGestora = "005";
+            try
+            {
+                using (Mensagens mensagens = new Mensagens())
+                {
+                    frmCadAnulacaoRetencaoEmpresa tela = AbrirPeloBotao<frmCadAnulacaoRetencaoEmpresa>("btnAnulacaoRetencaoEmpresa_Click");
+                    try
+                    {
+                        Clicar(tela, "btnIncluir");
+                        Texto(tela, "mskDataAnulacao", "12/05/" + ANO);
+                        Texto(tela, "dlContaAPagar", "9714");
+                        Texto(tela, "dlRetencao", "218810199");
+                        Texto(tela, "mskValor", "150,00");
+                        Texto(tela, "txtMotivo", "Retenção a maior 9714");
+                        Clicar(tela, "btnGravar");
+                        Assert.True(150m == Convert.ToDecimal(Valor("SELECT SUM(vl_anulacao) FROM Anulacao_retencao_empresa WHERE " + ug + " AND sq_contasapagar = 9714 AND cd_contacontabil = '218810199'")),
+                                    string.Join(" | ", mensagens.Lidas));
+
+                        Clicar(tela, "btnConsultar");
+                        Texto(tela, "txtBuscar", "maior 9714");
+                        Clicar(tela, "btnBuscar");
+                        Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                        Clicar(tela, "btnRetornar");
+                        Assert.Equal("Construtora Xingó Ltda", Controle<TextBox>(tela, "txtFornecedor").Text);
+                        Clicar(tela, "btnExcluir");
+                        Assert.True(0 == Convert.ToInt32(Valor("SELECT COUNT(*) FROM Anulacao_retencao_empresa WHERE " + ug + " AND sq_contasapagar = 9714")),
+                                    string.Join(" | ", mensagens.Lidas));
+                    }
+                    finally { Fechar(tela); }
+                }
+            }
+            finally { frmPrincipal.tp_UnidGestora = tipo; }
+        }
+    }
+}
