@@ -199,4 +199,38 @@ BEGIN
   WHERE c.nu_cnpj = nu_cnpj AND c.sq_contribuinte = sq_contribuinte;
 END$$
 
+-- O valor do alvará pela fórmula do tipo (frmCadAlvara, ao mudar as medidas da obra; a legenda de frmCadTipoAlvara):
+-- {A} a UFM do ano (índice dos tributos de sigla UFM), {T} m² da construção, {M} da demolição, {R} da reforma, {E} do
+-- acréscimo, {H} do habite-se, {F} área existente, {U} unidades, {S}/{G} situação da construção/do habite-se,
+-- {I}/{B} irregularidades da construção/do habite-se, {OC} {OD} {OR} {OA} ocupação da construção, demolição, reforma e
+-- acréscimo; o que a tela não informa ({C} {D} {X} {V} {O} {P}) vale zero.
+DROP PROCEDURE IF EXISTS pd_Tributos_ObterValorAlvaraFormula$$
+CREATE PROCEDURE pd_Tributos_ObterValorAlvaraFormula(OUT vl_final DOUBLE, IN nu_cnpj VARCHAR(20), IN ds_formulaCalculo TEXT, IN dt_ano VARCHAR(20),
+  IN sq_economico INT, IN sq_imovel INT, IN qtMetroConstruido DOUBLE, IN qtMetroDemolido DOUBLE, IN qtMetroAcrescimo DOUBLE, IN qtMetroReformado DOUBLE,
+  IN qtMetroHabitese DOUBLE, IN qtIrregularidadeConstrucao DOUBLE, IN qtIrregularidadeHabitese DOUBLE, IN situacaoHabitese INT, IN situacaoConstrucao INT,
+  IN qtUnidades DOUBLE, IN qtMetroExistenteConstrucao DOUBLE, IN situacaoOcupacaoConstrucao INT, IN situacaoOcupacaoDemolicao INT,
+  IN situacaoOcupacaoReforma INT, IN situacaoOcupacaoAcrescimo INT)
+BEGIN
+  DECLARE ufm DOUBLE;
+  DECLARE f TEXT DEFAULT IFNULL(ds_formulaCalculo, '');
+  SELECT IFNULL(MAX(x.vl_indice), 0) INTO ufm FROM Indice_tributos i JOIN Indice_tributos_item x ON x.nu_cnpj = i.nu_cnpj AND x.sq_indice = i.sq_indice
+  WHERE i.nu_cnpj = nu_cnpj AND i.ds_sigla = 'UFM' AND x.dt_ano = dt_ano;
+  SET f = REPLACE(REPLACE(REPLACE(REPLACE(f, '{OC}', IFNULL(situacaoOcupacaoConstrucao, 0)), '{OD}', IFNULL(situacaoOcupacaoDemolicao, 0)),
+            '{OR}', IFNULL(situacaoOcupacaoReforma, 0)), '{OA}', IFNULL(situacaoOcupacaoAcrescimo, 0));
+  SET f = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(f, '{A}', ufm), '{T}', IFNULL(qtMetroConstruido, 0)), '{M}', IFNULL(qtMetroDemolido, 0)),
+            '{R}', IFNULL(qtMetroReformado, 0)), '{E}', IFNULL(qtMetroAcrescimo, 0)), '{H}', IFNULL(qtMetroHabitese, 0));
+  SET f = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(f, '{F}', IFNULL(qtMetroExistenteConstrucao, 0)), '{U}', IFNULL(qtUnidades, 0)),
+            '{S}', IFNULL(situacaoConstrucao, 0)), '{G}', IFNULL(situacaoHabitese, 0)), '{I}', IFNULL(qtIrregularidadeConstrucao, 0)),
+            '{B}', IFNULL(qtIrregularidadeHabitese, 0));
+  SET f = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(f, '{C}', 0), '{D}', 0), '{X}', 0), '{V}', 0), '{O}', 0), '{P}', 0);
+  SET @valorAlvara = 0;
+  IF TRIM(f) <> '' THEN
+    SET @calculoAlvara = CONCAT('SELECT ', f, ' INTO @valorAlvara');
+    PREPARE calculo FROM @calculoAlvara;
+    EXECUTE calculo;
+    DEALLOCATE PREPARE calculo;
+  END IF;
+  SET vl_final = ROUND(IFNULL(@valorAlvara, 0), 2);
+END$$
+
 DELIMITER ;

@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using Xunit;
 using DevComponents.DotNetBar.SuperGrid;
+using _ixvivex.Tauro.Components;
 using static Contabilis.Tests.Programa;
 
 namespace Contabilis.Tests
@@ -183,6 +184,32 @@ namespace Contabilis.Tests
                     Assert.True(parcela.Rows[0]["dt_vencimento"] is DateTime, string.Join(" | ", mensagens.Lidas));
                     Assert.Equal(vencimento, (DateTime)parcela.Rows[0]["dt_vencimento"]);
                     Assert.Equal(DateTime.Today, (DateTime)parcela.Rows[0]["dt_emissao"]);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+            [Fact]
+        public void Alvara_ValorCalculadoPelaFormulaDoTipo()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Tipo_alvara (sq_tipoalvara, nu_cnpj, nm_tipoalvara, fl_incidenciaalvara, qt_diasvencimento, ds_formulacalculo) VALUES (1131, '" + CNPJ + "', 'Alvará de Obra', '00000100', 15, '{A}*10+{U}')");
+                Executar("INSERT INTO Indice_tributos (sq_indice, nu_cnpj, ds_sigla, ds_indice) VALUES (1131, '" + CNPJ + "', 'UFM', 'Unidade Fiscal do Município')");
+                Executar("INSERT INTO Indice_tributos_item (dt_ano, nu_cnpj, sq_indice, vl_indice) VALUES ('" + ANO + "', '" + CNPJ + "', 1131, 3.5)");
+                frmCadAlvara tela = Abrir(new frmCadAlvara());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Digitar(Controle<DataList>(tela, "dlTipo"), "1131");
+                    Processar(300);
+                    // 10 UFM de 3,5 e nenhuma unidade informada
+                    Assert.True("35,00" == Controle<Control>(tela, "txtValor").Text.Trim(), Controle<Control>(tela, "txtValor").Text + " ; " + string.Join(" | ", mensagens.Lidas));
                     Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
                 }
                 finally
