@@ -451,9 +451,13 @@ BEGIN
                  ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'ANU', dt_anoMes) AS vl_anulado,
                  ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'REF', dt_anoMes) AS vl_reforcado,
                  ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'LIQ', dt_anoMes) AS vl_liquidado,
-                 ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'PAG', dt_anoMes) AS vl_pago
+                 ix_empenhoValor(e.nu_cnpj, e.dt_ano, e.sq_empenho, 'PAG', dt_anoMes) AS vl_pago,
+                 a.cd_orgao, o.nm_orgao, a.cd_unidorcamentaria, u.nm_unidorcamentaria
             FROM Empenho e
             LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+            LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
+            LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
+            LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = a.nu_cnpj AND u.dt_ano = a.dt_ano AND u.cd_unidorcamentaria = a.cd_unidorcamentaria
            WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano
              AND (sq_empenho IS NULL OR sq_empenho = 0 OR e.sq_empenho = sq_empenho)
              AND (nu_empenho IS NULL OR nu_empenho = '' OR e.nu_empenho = nu_empenho)

@@ -193,11 +193,23 @@ END$$
 
 DROP PROCEDURE IF EXISTS pd_Almoxarifado_ConsultarCompleto$$
 CREATE PROCEDURE pd_Almoxarifado_ConsultarCompleto(IN busca VARCHAR(255), IN cd_grupo VARCHAR(255), IN nu_inicioGrupo VARCHAR(255),
-  IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_aquisicao INT)
+  IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_aquisicao INT, IN sq_fornecimento INT)
 BEGIN
-  -- um nome, dois chamadores: a nota de aquisição (Aquisicao, pela sq_aquisicao) e os grupos (Grupo, frmListGrupo,
+  -- um nome, três chamadores: a nota de aquisição (Aquisicao, pela sq_aquisicao), a solicitação de fornecimento
+  -- (SolicitacaoFornecimento, pela sq_fornecimento) e os grupos (Grupo, frmListGrupo,
   -- frmCadProduto: pelo código, pelo início do código, "30" = material de consumo, e pela busca no código ou no nome)
-  IF sq_aquisicao IS NULL THEN
+  IF sq_fornecimento IS NOT NULL THEN
+  SELECT s.nu_cpffunc, f.nm_funcionario, s.nu_matricula, s.ds_observacao, s.sq_setor, t.nu_setor, t.nm_setor,
+         ix_tipoEmpenho(e.tp_empenho) AS tp_empenho, e.cd_categoria, e.dt_emissao,
+         ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao,
+         c.nm_fornecredor AS nm_forneCredor, e.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor
+    FROM Solicitacao_fornecimento s
+    LEFT JOIN Funcionario f ON f.nu_cnpj = s.nu_cnpj AND f.nu_cpffunc = s.nu_cpffunc AND f.nu_matricula = s.nu_matricula
+    LEFT JOIN Setor t ON t.nu_cnpj = s.nu_cnpj AND t.sq_setor = s.sq_setor
+    LEFT JOIN Empenho e ON e.nu_cnpj = s.nu_cnpj AND e.dt_ano = s.dt_ano AND e.sq_empenho = s.sq_empenho
+    LEFT JOIN Fornecedor_credor c ON c.nu_cnpj = e.nu_cnpj AND c.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+   WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND s.sq_fornecimento = sq_fornecimento;
+  ELSEIF sq_aquisicao IS NULL THEN
   SELECT g.cd_grupo, g.nm_grupo, g.dt_desativacao
   FROM Grupo g
   WHERE (cd_grupo IS NULL OR g.cd_grupo = cd_grupo)

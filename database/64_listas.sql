@@ -211,7 +211,7 @@ DROP PROCEDURE IF EXISTS pd_Licitacao_ConsSolicitacaoFornecimentoBasico$$
 CREATE PROCEDURE pd_Licitacao_ConsSolicitacaoFornecimentoBasico(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
   IN nu_empenho VARCHAR(30), IN orgaos VARCHAR(2000), IN unidOrcs VARCHAR(2000))
 BEGIN
-  SELECT s.sq_fornecimento, e.nu_empenho, s.dt_solicitacao, s.nu_cnpj, f.nm_fornecredor, s.dt_ano, s.sq_empenho, s.cd_orgao,
+  SELECT s.sq_fornecimento, s.sq_fornecimento AS nu_fornecimento, e.nu_empenho, s.dt_solicitacao, s.nu_cnpj, f.nm_fornecredor, s.dt_ano, s.sq_empenho, s.cd_orgao,
          s.cd_unidorcamentaria AS cd_unidOrcamentaria, s.dt_solicitacao AS dt_cadastro, o.nm_orgao,
          CONCAT(s.cd_orgao, ' - ', IFNULL(o.nm_orgao, '')) AS orgao,
          CONCAT(s.cd_unidorcamentaria, ' - ', IFNULL(u.nm_unidorcamentaria, '')) AS unidOrc,

@@ -209,7 +209,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 foreach (object key in keys.Keys)
                     D._ixvivexAddParametro("@" + key.ToString(), keys[key]);
 
-                return D._ixvivexGetDataTable("dbo.pd_Almoxarifado_ConsultarBasico");
+                return D._ixvivexGetDataTable("dbo.pd_Licitacao_ConsSolicitacaoFornecimentoBasico");
             }
             catch (Exception ex)
             {
