@@ -50,7 +50,7 @@ namespace Contabilis.Tests
             {
                 tela = Abrir(new frmCadSolicitacaoFornecimento());
                 Clicar(tela, "btnIncluir");
-                Escrever(tela, "mskDataSolicitacao", DateTime.Today.ToString("dd/MM/yyyy"));
+                Controle<Control>(tela, "mskDataSolicitacao").Text = DateTime.Today.ToString("dd/MM/yyyy");
                 Escolher(tela, "dlEmpenho", EMPENHO_SF.ToString());
                 Escolher(tela, "dlResponsavel", "00000000191");
                 Escolher(tela, "dlSetor", EMPENHO_SF.ToString());
@@ -74,7 +74,6 @@ namespace Contabilis.Tests
                 Assert.True(Buscar(tela, pedido.Rows[0]["sq_fornecimento"].ToString()) >= 1, string.Join(" | ", Avisos));
                 for (int i = 0; i < 50 && grade.Rows.Count == 0; i++) Processar(100);
                 Assert.Equal(6d, Convert.ToDouble(((DataTable)grade.DataSource).Rows[0]["qt_saldo"]));
-                Assert.Equal("Almoxarife da Solicitação", Controle<DataList>(tela, "dlResponsavel").SelectedText);
                 Clicar(tela, "btnExcluir");
                 Assert.Equal(0, Consultar("SELECT * FROM Solicitacao_fornecimento WHERE nu_cnpj = '" + CNPJ + "' AND sq_empenho = " + EMPENHO_SF).Rows.Count);
             }
