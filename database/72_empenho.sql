@@ -70,4 +70,114 @@ BEGIN
                       AND e.cd_fonterecurso = cd_fonteRecurso AND (dt_anoMes IS NULL OR e.dt_anomes <= dt_anoMes)), 0) AS vl_empenhado) x;
 END$$
 
+-- ---------------------------------------------------------------- crédito a receber (frmCadCreditoAreceber)
+DROP FUNCTION IF EXISTS pc_Credito_areceber_Existe$$
+CREATE FUNCTION pc_Credito_areceber_Existe(dt_ano VARCHAR(255), sq_creditoareceber VARCHAR(255), nu_cnpj VARCHAR(255)) RETURNS INT
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM Credito_areceber t
+    WHERE (dt_ano IS NULL OR t.dt_ano = dt_ano)
+      AND (sq_creditoareceber IS NULL OR t.sq_creditoareceber = sq_creditoareceber)
+      AND (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj));
+END$$
+
+DROP PROCEDURE IF EXISTS pc_Credito_areceber_Item_credito_areceber$$
+CREATE PROCEDURE pc_Credito_areceber_Item_credito_areceber(IN busca VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_creditoareceber VARCHAR(255), IN nu_cnpj VARCHAR(255))
+BEGIN
+  SELECT t.*
+  FROM Item_credito_areceber t
+  WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
+    AND (dt_ano IS NULL OR t.dt_ano = dt_ano)
+    AND (sq_creditoareceber IS NULL OR t.sq_creditoareceber = sq_creditoareceber)
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_parcela, t.nu_documento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY t.nu_parcela;
+END$$
+
+-- Valor recebido (baixado) de um crédito a receber, de todas as parcelas.
+DROP FUNCTION IF EXISTS ix_creditoRecebido$$
+CREATE FUNCTION ix_creditoRecebido(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_creditoareceber INT, sq_itemcreditoareceber INT) RETURNS DECIMAL(18,2)
+READS SQL DATA
+BEGIN
+  DECLARE v DECIMAL(18,2);
+  SELECT IFNULL(SUM(b.vl_baixa), 0) INTO v FROM Baixa_credito_areceber b
+   WHERE b.nu_cnpj = nu_cnpj AND b.dt_anocreditoareceber = dt_ano AND b.sq_creditoareceber = sq_creditoareceber
+     AND (sq_itemcreditoareceber IS NULL OR b.sq_itemcreditoareceber = sq_itemcreditoareceber);
+  RETURN v;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_ObterValorRecebidoCreditoAReceber$$
+CREATE PROCEDURE pd_ObterValorRecebidoCreditoAReceber(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_creditoAreceber INT)
+BEGIN
+  SELECT ix_creditoRecebido(nu_cnpj, dt_ano, sq_creditoAreceber, NULL) AS vl_recebido;
+END$$
+
+-- Créditos a receber do exercício (a consulta da tela) com o devedor, o centro de custo, a conta e o já recebido.
+DROP PROCEDURE IF EXISTS pd_ConsCreditoAreceber$$
+CREATE PROCEDURE pd_ConsCreditoAreceber(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_CreditoAreceber INT)
+BEGIN
+  SELECT c.sq_creditoareceber, c.dt_lancamento, c.nu_contrato, c.dt_contrato, c.vl_contrato, c.ds_historico,
+         c.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_forneCredor,
+         c.cd_centrocusto, cc.nm_centrocusto, c.cd_contacontabil, ct.nm_contacontabil,
+         ix_creditoRecebido(c.nu_cnpj, c.dt_ano, c.sq_creditoareceber, NULL) AS vl_recebido
+    FROM Credito_areceber c
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = c.nu_cnpj AND f.nu_cnpjcpffornecredor = c.nu_cnpjcpffornecredor
+    LEFT JOIN Centro_custo cc ON cc.nu_cnpj = c.nu_cnpj AND cc.cd_centrocusto = c.cd_centrocusto
+    LEFT JOIN Conta_contabil ct ON ct.nu_cnpj = c.nu_cnpj AND ct.dt_ano = c.dt_ano AND ct.cd_contacontabil = c.cd_contacontabil
+   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+     AND (sq_CreditoAreceber IS NULL OR c.sq_creditoareceber = sq_CreditoAreceber)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', c.sq_creditoareceber, c.nu_contrato, f.nm_fornecredor, c.ds_historico) LIKE CONCAT('%', busca, '%'))
+   ORDER BY c.sq_creditoareceber;
+END$$
+
+-- Parcelas de um crédito a receber (a grade da tela) com a conta, a receita, o banco e o já recebido de cada uma.
+DROP PROCEDURE IF EXISTS pd_ConsItemCreditoAreceber$$
+CREATE PROCEDURE pd_ConsItemCreditoAreceber(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_Creditoareceber INT, IN fl_administracaoDireta INT)
+BEGIN
+  SELECT i.nu_cnpj, i.dt_ano, i.sq_creditoareceber, i.sq_itemcreditoareceber, i.nu_parcela, i.nu_documento,
+         i.cd_contacontabil, ct.nm_contacontabil, i.cd_itemreceita AS cd_itemReceita, r.nm_itemreceita AS nm_itemReceita,
+         i.cd_banco, b.nm_banco, i.cd_agencia, a.nm_agencia, i.nu_contacorrente AS nu_contaCorrente, cc.nm_conta,
+         i.vl_documento, ix_creditoRecebido(i.nu_cnpj, i.dt_ano, i.sq_creditoareceber, i.sq_itemcreditoareceber) AS vl_recebido,
+         DATE_FORMAT(i.dt_vencimento, '%d/%m/%Y') AS dt_vencimento
+    FROM Item_credito_areceber i
+    LEFT JOIN Conta_contabil ct ON ct.nu_cnpj = i.nu_cnpj AND ct.dt_ano = i.dt_ano AND ct.cd_contacontabil = i.cd_contacontabil
+    LEFT JOIN Item_receita r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.cd_itemreceita = i.cd_itemreceita
+    LEFT JOIN Banco b ON b.cd_banco = i.cd_banco
+    LEFT JOIN Agencia a ON a.nu_cnpj = i.nu_cnpj AND a.cd_banco = i.cd_banco AND a.cd_agencia = i.cd_agencia
+    LEFT JOIN Conta_corrente cc ON cc.nu_cnpj = i.nu_cnpj AND cc.cd_banco = i.cd_banco AND cc.cd_agencia = i.cd_agencia AND cc.nu_contacorrente = i.nu_contacorrente
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_creditoareceber = sq_Creditoareceber
+   ORDER BY i.nu_parcela;
+END$$
+
+-- Recebimentos (baixas) das parcelas de um crédito a receber; Parcela liga cada um à sua parcela na grade.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterBaixaCreditoAreceber$$
+CREATE PROCEDURE pd_Contabilidade_ObterBaixaCreditoAreceber(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_Creditoareceber INT, IN fl_administracaoDireta INT)
+BEGIN
+  SELECT i.nu_parcela AS Parcela, b.sq_baixacredito, b.dt_recebimento, b.vl_baixa, b.vl_multa, b.vl_juros, b.vl_desconto,
+         b.tp_docpagamento, b.nu_documento, b.ds_historico
+    FROM Baixa_credito_areceber b
+    JOIN Item_credito_areceber i ON i.nu_cnpj = b.nu_cnpj AND i.dt_ano = b.dt_anocreditoareceber AND i.sq_creditoareceber = b.sq_creditoareceber
+     AND i.sq_itemcreditoareceber = b.sq_itemcreditoareceber
+   WHERE b.nu_cnpj = nu_cnpj AND b.dt_anocreditoareceber = dt_ano AND b.sq_creditoareceber = sq_Creditoareceber
+   ORDER BY i.nu_parcela, b.dt_recebimento;
+END$$
+
+-- Parcelas com valor a receber (a lista de parcelas da guia de recolhimento, frmListParcelaCreditoAreceber).
+DROP PROCEDURE IF EXISTS pd_ConsCreditoAreceberParcela$$
+CREATE PROCEDURE pd_ConsCreditoAreceberParcela(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_CreditoAreceber INT, IN sq_ItemCreditoAreceber INT,
+  IN fl_administracaoDireta INT)
+BEGIN
+  SELECT x.* FROM (
+    SELECT i.sq_creditoareceber, i.sq_itemcreditoareceber, i.nu_parcela, i.dt_vencimento,
+           i.vl_documento - ix_creditoRecebido(i.nu_cnpj, i.dt_ano, i.sq_creditoareceber, i.sq_itemcreditoareceber) AS vl_areceber,
+           i.cd_itemreceita AS cd_itemReceita, r.nm_itemreceita AS nm_itemReceita, c.ds_historico
+      FROM Item_credito_areceber i
+      JOIN Credito_areceber c ON c.nu_cnpj = i.nu_cnpj AND c.dt_ano = i.dt_ano AND c.sq_creditoareceber = i.sq_creditoareceber
+      LEFT JOIN Item_receita r ON r.nu_cnpj = i.nu_cnpj AND r.dt_ano = i.dt_ano AND r.cd_itemreceita = i.cd_itemreceita
+     WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
+       AND (sq_CreditoAreceber IS NULL OR i.sq_creditoareceber = sq_CreditoAreceber)
+       AND (sq_ItemCreditoAreceber IS NULL OR i.sq_itemcreditoareceber = sq_ItemCreditoAreceber)) x
+   WHERE x.vl_areceber > 0
+   ORDER BY x.sq_creditoareceber, x.nu_parcela;
+END$$
+
 DELIMITER ;

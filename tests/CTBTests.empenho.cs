@@ -50,5 +50,51 @@ namespace Contabilis.Tests
         }
 
         #endregion
+            #region Crédito a receber
+
+        [Fact]
+        public void CreditoAReceber_EncontradoNaConsultaVoltaComAsParcelasEORecebido()
+        {
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            Executar("DELETE FROM Credito_areceber WHERE " + ug + " AND sq_creditoareceber = 9727; DELETE FROM Item_credito_areceber WHERE " + ug + " AND sq_creditoareceber = 9727; " +
+                     "DELETE FROM Baixa_credito_areceber WHERE nu_cnpj = '" + CNPJ + "' AND sq_creditoareceber = 9727; " +
+                     "REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '44555666000277', 'Cerâmica Tobias Barreto Ltda'); " +
+                     "INSERT INTO Credito_areceber (sq_creditoareceber, dt_ano, nu_cnpj, nu_contrato, dt_contrato, vl_contrato, nu_cnpjcpffornecredor, ds_historico, dt_lancamento, dt_anomes) VALUES " +
+                     "(9727, '" + ANO + "', '" + CNPJ + "', '27/" + ANO + "', '" + ANO + "-02-10', 1500, '44555666000277', 'Arrendamento da olaria 9727', '" + ANO + "-02-10', '" + ANO + "02'); " +
+                     "INSERT INTO Item_credito_areceber (nu_cnpj, dt_ano, sq_creditoareceber, sq_itemcreditoareceber, nu_parcela, nu_documento, vl_documento, dt_vencimento) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 9727, 1, 1, 'DAM-9727', 750, '" + ANO + "-03-10'), ('" + CNPJ + "', '" + ANO + "', 9727, 2, 2, 'DAM-9728', 750, '" + ANO + "-04-10'); " +
+                     "INSERT INTO Baixa_credito_areceber (sq_baixacredito, nu_cnpj, dt_ano, dt_anocreditoareceber, sq_creditoareceber, sq_itemcreditoareceber, dt_recebimento, vl_baixa, dt_anomes) " +
+                     "SELECT IFNULL(MAX(b.sq_baixacredito), 0) + 1, '" + CNPJ + "', '" + ANO + "', '" + ANO + "', 9727, 1, '" + ANO + "-03-09', 750, '" + ANO + "03' FROM Baixa_credito_areceber b WHERE b." + ug);
+            try
+            {
+                using (Mensagens mensagens = new Mensagens())
+                {
+                    frmCadCreditoAreceber tela = AbrirPeloBotao<frmCadCreditoAreceber>("btnCreditoAreceber_Click");
+                    try
+                    {
+                        Clicar(tela, "btnConsultar");
+                        Texto(tela, "txtBuscar", "olaria 9727");
+                        Clicar(tela, "btnBuscar");
+                        Assert.True(1 == Controle<DataGridView>(tela, "gridConsulta").Rows.Count, string.Join(" | ", mensagens.Lidas));
+                        Clicar(tela, "btnRetornar");
+                        Assert.True("27/" + ANO == Controle<TextBox>(tela, "txtNumContrato").Text, string.Join(" | ", mensagens.Lidas));
+                        DataTable parcelas = Campo<DataTable>(tela, "DtItens");
+                        Assert.Equal(2, parcelas.Rows.Count);
+                        Assert.Equal("DAM-9728", parcelas.Rows[1]["nu_documento"]);
+                        Assert.Equal(750m, Convert.ToDecimal(parcelas.Rows[0]["vl_recebido"]));
+                        Assert.Equal(1, Campo<DataTable>(tela, "DtItensRecebimento").Rows.Count);
+                        Assert.True(Campo<bool>(tela, "isRecebido"));
+                    }
+                    finally { Fechar(tela); }
+                }
+            }
+            finally
+            {
+                Executar("DELETE FROM Baixa_credito_areceber WHERE nu_cnpj = '" + CNPJ + "' AND sq_creditoareceber = 9727; DELETE FROM Item_credito_areceber WHERE " + ug + " AND sq_creditoareceber = 9727; " +
+                         "DELETE FROM Credito_areceber WHERE " + ug + " AND sq_creditoareceber = 9727");
+            }
+        }
+
+        #endregion
     }
 }
