@@ -180,4 +180,42 @@ BEGIN
    ORDER BY x.sq_creditoareceber, x.nu_parcela;
 END$$
 
+-- ---------------------------------------------------------------- restituição de receita (frmCadRestituicaoReceita)
+-- Restituições do exercício (a consulta da tela).
+DROP PROCEDURE IF EXISTS pd_ConsRestituicao_Receita$$
+CREATE PROCEDURE pd_ConsRestituicao_Receita(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT r.sq_restituicao, r.nu_processo, r.cd_itemreceita AS cd_itemReceita, i.nm_itemreceita AS nm_itemReceita, r.dt_restituicao,
+         f.nm_fornecredor AS nm_forneCredor, r.vl_restituicao
+    FROM Restituicao_receita r
+    LEFT JOIN Item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.cd_itemreceita = r.cd_itemreceita
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', r.nu_processo, r.cd_itemreceita, i.nm_itemreceita, f.nm_fornecredor, r.ds_historico) LIKE CONCAT('%', busca, '%'))
+   ORDER BY CAST(r.nu_processo AS UNSIGNED);
+END$$
+
+-- Uma restituição com a receita, o beneficiário e a conta de onde sai (a tela ao retornar da consulta).
+DROP PROCEDURE IF EXISTS pd_ConsResumoRestituicao_Receita$$
+CREATE PROCEDURE pd_ConsResumoRestituicao_Receita(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_restituicao INT)
+BEGIN
+  SELECT r.sq_restituicao AS sq_Restituicao, r.nu_processo, r.cd_itemreceita AS cd_itemReceita, i.nm_itemreceita AS nm_itemReceita,
+         r.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_ForneCredor, r.nu_contacorrente AS nu_ContaCorrente,
+         c.nm_conta AS nm_Conta, r.cd_banco, b.nm_banco, r.cd_agencia AS cd_Agencia, a.nm_agencia AS nm_Agencia, r.ds_historico,
+         r.dt_restituicao, r.vl_restituicao
+    FROM Restituicao_receita r
+    LEFT JOIN Item_receita i ON i.nu_cnpj = r.nu_cnpj AND i.dt_ano = r.dt_ano AND i.cd_itemreceita = r.cd_itemreceita
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+    LEFT JOIN Banco b ON b.cd_banco = r.cd_banco
+    LEFT JOIN Agencia a ON a.nu_cnpj = r.nu_cnpj AND a.cd_banco = r.cd_banco AND a.cd_agencia = r.cd_agencia
+    LEFT JOIN Conta_corrente c ON c.nu_cnpj = r.nu_cnpj AND c.cd_banco = r.cd_banco AND c.cd_agencia = r.cd_agencia AND c.nu_contacorrente = r.nu_contacorrente
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_restituicao = sq_restituicao;
+END$$
+
+DROP PROCEDURE IF EXISTS pd_geraNumeroProcessoRestituicao$$
+CREATE PROCEDURE pd_geraNumeroProcessoRestituicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(CAST(r.nu_processo AS UNSIGNED)), 0) + 1 FROM Restituicao_receita r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano;
+END$$
+
 DELIMITER ;

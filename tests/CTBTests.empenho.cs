@@ -96,5 +96,38 @@ namespace Contabilis.Tests
         }
 
         #endregion
+            #region Restituição de receita
+
+        [Fact]
+        public void RestituicaoReceita_EncontradaNaConsultaVoltaComOBeneficiarioEOValor()
+        {
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            Executar("DELETE FROM Restituicao_receita WHERE " + ug + " AND sq_restituicao = 9729; " +
+                     "REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '55666777000129', 'Padaria Lagarto Ltda'); " +
+                     "INSERT INTO Restituicao_receita (sq_restituicao, nu_cnpj, dt_ano, nu_processo, cd_itemreceita, ds_historico, nu_cnpjcpffornecredor, dt_restituicao, vl_restituicao, dt_anomes) VALUES " +
+                     "(9729, '" + CNPJ + "', '" + ANO + "', '9729', '11180111', 'Taxa de alvará paga em duplicidade 9729', '55666777000129', '" + ANO + "-04-15', 321.50, '" + ANO + "04')");
+            try
+            {
+                using (Mensagens mensagens = new Mensagens())
+                {
+                    frmCadRestituicaoReceita tela = AbrirPeloBotao<frmCadRestituicaoReceita>("btnRestituicao_Click");
+                    try
+                    {
+                        Clicar(tela, "btnConsultar");
+                        Texto(tela, "txtBuscar", "duplicidade 9729");
+                        Clicar(tela, "btnBuscar");
+                        Assert.True(1 == Controle<DataGridView>(tela, "gridConsulta").Rows.Count, string.Join(" | ", mensagens.Lidas));
+                        Clicar(tela, "btnRetornar");
+                        Assert.True("321,50" == Controle<Control>(tela, "mskValor").Text, string.Join(" | ", mensagens.Lidas));
+                        Assert.Equal("9729", Controle<Control>(tela, "mskProcesso").Text);
+                        Assert.Equal("Padaria Lagarto Ltda", Controle<DataList>(tela, "dlBeneficiario").SelectedText);
+                    }
+                    finally { Fechar(tela); }
+                }
+            }
+            finally { Executar("DELETE FROM Restituicao_receita WHERE " + ug + " AND sq_restituicao = 9729"); }
+        }
+
+        #endregion
     }
 }
