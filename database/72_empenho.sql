@@ -218,4 +218,60 @@ BEGIN
   SELECT IFNULL(MAX(CAST(r.nu_processo AS UNSIGNED)), 0) + 1 FROM Restituicao_receita r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano;
 END$$
 
+-- ---------------------------------------------------------------- prestação de contas, administração direta
+-- As prestações da unidade de administração direta (tp_UnidGestora 005): o pagamento é a nota de pagamento de empresa
+-- da conta a pagar (não o empenho); as mesmas colunas que pd_consPrestacaoContas dá à grade e ao retorno da tela.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_consPrestacaoContasAdmDireta$$
+CREATE PROCEDURE pd_Contabilidade_consPrestacaoContasAdmDireta(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN busca VARCHAR(255))
+BEGIN
+  SELECT p.sq_prestacaocontas, p.dt_prestacao, p.sq_notapag AS sq_notaPag, n.nu_processo, n.dt_pagamento,
+         p.sq_contasapagar AS sq_liquidacao, c.dt_emissao AS dt_liquidacao, c.nu_contasapagar AS nu_contasAPagar,
+         p.dt_anocontasapagar AS dt_anoContasAPagar, CAST(NULL AS CHAR) AS nu_empenho, CAST(NULL AS DATETIME) AS dt_empenho,
+         CAST(NULL AS CHAR) AS dotacao, CAST(NULL AS CHAR) AS nm_categoriaEmp, CAST(NULL AS CHAR) AS tp_pag,
+         f.nm_fornecredor AS nm_forneCredorEmp, f.nm_fornecredor AS nm_forneCredor, n.vl_documento AS vl_pagoLiq,
+         (SELECT IFNULL(SUM(i.vl_documento), 0) FROM Item_prestacao_contas i WHERE i.nu_cnpj = p.nu_cnpj AND i.dt_ano = p.dt_ano AND i.sq_prestacaocontas = p.sq_prestacaocontas) AS vl_utilizado,
+         IFNULL(p.vl_devolucao, 0) AS vl_devolvido, p.vl_devolucao, p.dt_devolucao, p.cd_banco, p.cd_agencia, p.nu_contacorrente,
+         p.nu_documento, p.ds_observacao, cc.nm_conta, b.nm_banco, a.nm_agencia
+    FROM Prestacao_contas p
+    LEFT JOIN Nota_pagamento_empresa n ON n.nu_cnpj = p.nu_cnpj AND n.dt_ano = p.dt_anopagamento AND n.sq_notapagamento = IFNULL(p.sq_notapagamento, p.sq_notapag)
+    LEFT JOIN Contas_apagar c ON c.nu_cnpj = p.nu_cnpj AND c.dt_ano = p.dt_anocontasapagar AND c.sq_contasapagar = p.sq_contasapagar
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = c.nu_cnpj AND f.nu_cnpjcpffornecredor = c.nu_cnpjcpffornecredor
+    LEFT JOIN Conta_corrente cc ON cc.nu_cnpj = p.nu_cnpj AND cc.cd_banco = p.cd_banco AND cc.cd_agencia = p.cd_agencia AND cc.nu_contacorrente = p.nu_contacorrente
+    LEFT JOIN Banco b ON b.cd_banco = p.cd_banco
+    LEFT JOIN Agencia a ON a.nu_cnpj = p.nu_cnpj AND a.cd_banco = p.cd_banco AND a.cd_agencia = p.cd_agencia
+   WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', n.nu_processo, c.nu_contasapagar, f.nm_fornecredor, p.nu_documento) LIKE CONCAT('%', busca, '%'))
+   ORDER BY p.dt_prestacao, p.sq_prestacaocontas;
+END$$
+
+-- ---------------------------------------------------------------- liquidação: diárias e resumo
+-- Diárias de uma liquidação (documento "03" da tela de liquidação); a tela soma vl_total ela mesma.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterDiariaLiquidacao$$
+CREATE PROCEDURE pd_Contabilidade_ObterDiariaLiquidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_liquidacao INT)
+BEGIN
+  SELECT d.nu_cnpj, d.dt_ano, d.sq_liquidacao, d.sq_diaria, d.nu_cpffunc, d.nu_matricula, d.nm_destinoviagem, d.dt_saida, d.dt_retorno,
+         d.qt_diaria, d.vl_diaria
+    FROM Diaria d
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.sq_liquidacao = sq_liquidacao
+   ORDER BY d.sq_diaria;
+END$$
+
+-- Resumo de uma liquidação para o histórico da receita de retenção do pagamento (NotaPagamento): o credor, o
+-- documento (notas fiscais, recibos ou diárias), o empenho e o número da liquidação.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterResumoLiquidacao$$
+CREATE PROCEDURE pd_Contabilidade_ObterResumoLiquidacao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_liquidacao INT, IN sq_empenho INT,
+  IN cd_banco VARCHAR(60), IN cd_agencia VARCHAR(60), IN nu_contaCorrente VARCHAR(60), IN tp_conta VARCHAR(10))
+BEGIN
+  SELECT f.nm_fornecredor AS nm_forneCredor, e.nu_empenho, l.nu_processo AS nu_liquidacao,
+         IFNULL((SELECT CONCAT('NF ', GROUP_CONCAT(n.nu_notafiscal SEPARATOR ', ')) FROM Nota_fiscal n
+                  WHERE n.nu_cnpj = l.nu_cnpj AND n.dt_ano = l.dt_ano AND n.sq_liquidacao = l.sq_liquidacao),
+           IFNULL((SELECT CONCAT('Recibo ', GROUP_CONCAT(r.nu_recibo SEPARATOR ', ')) FROM Recibo r
+                    WHERE r.nu_cnpj = l.nu_cnpj AND r.dt_ano = l.dt_ano AND r.sq_liquidacao = l.sq_liquidacao), 'Diária')) AS documento_liquidacao
+    FROM Liquidacao_empenho l
+    JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+    LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_liquidacao = sq_liquidacao
+     AND (sq_empenho IS NULL OR l.sq_empenho = sq_empenho);
+END$$
+
 DELIMITER ;

@@ -129,5 +129,29 @@ namespace Contabilis.Tests
         }
 
         #endregion
+            #region Resumo da liquidação
+
+        [Fact]
+        public void ResumoLiquidacao_DaOCredorANotaFiscalEOEmpenhoParaOHistoricoDaRetencao()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            try
+            {
+                LiquidacaoEmpenho liquidacao = LiquidacaoDeTeste(empenho, 0);
+                System.Collections.Hashtable chaves = new System.Collections.Hashtable();
+                chaves["nu_cnpj"] = CNPJ; chaves["dt_ano"] = ANO;
+                chaves["sq_liquidacao"] = liquidacao.SqLiquidacao; chaves["sq_empenho"] = empenho.SqEmpenho;
+                DataTable resumo = LiquidacaoEmpenho.ObterResumoLiquidacao(chaves);
+                Assert.Equal(1, resumo.Rows.Count);
+                Assert.Equal("Comercial Atalaia Ltda", resumo.Rows[0]["nm_forneCredor"]);
+                Assert.Equal("NF 4512", resumo.Rows[0]["documento_liquidacao"]);
+                Assert.Equal(empenho.NuEmpenho, resumo.Rows[0]["nu_empenho"].ToString());
+                Assert.Equal(liquidacao.NuProcesso, resumo.Rows[0]["nu_liquidacao"].ToString());
+            }
+            finally { RemoverDotacaoDeTeste(); }
+        }
+
+        #endregion
     }
 }
