@@ -274,4 +274,31 @@ BEGIN
      AND (sq_empenho IS NULL OR l.sq_empenho = sq_empenho);
 END$$
 
+-- ---------------------------------------------------------------- empenho: número e itens com saldo
+-- Troca o número do empenho (frmCadEmpenho, botão de alterar o processo) se o novo número não está em uso no exercício;
+-- devolve 1 quando trocou.
+DROP FUNCTION IF EXISTS pd_Contabilidade_AlterarProcesso$$
+CREATE FUNCTION pd_Contabilidade_AlterarProcesso(nu_cnpj VARCHAR(20), dt_ano VARCHAR(20), sq_empenho INT, novo_nuempenho VARCHAR(20)) RETURNS INT
+MODIFIES SQL DATA
+BEGIN
+  IF EXISTS (SELECT 1 FROM Empenho e WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.nu_empenho = novo_nuempenho) THEN
+    RETURN 0;
+  END IF;
+  UPDATE Empenho e SET e.nu_empenho = novo_nuempenho WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = dt_ano AND e.sq_empenho = sq_empenho;
+  RETURN 1;
+END$$
+
+-- Itens do empenho com a quantidade ainda a pedir (a solicitação de fornecimento não guarda itens: o saldo é a
+-- quantidade empenhada).
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterItemEmpenhoComQtdSaldo$$
+CREATE PROCEDURE pd_Contabilidade_ObterItemEmpenhoComQtdSaldo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_empenho INT)
+BEGIN
+  SELECT i.sq_itemempenho, i.sq_produto, i.sg_unidade AS sg_Unidade, i.nm_produto, i.ds_produto, i.nm_itemempenho AS nm_itemEmpenho,
+         i.qt_itemempenho AS qt_ItemEmpenho, i.vl_itemempenho AS vl_ItemEmpenho, ROUND(i.qt_itemempenho * i.vl_itemempenho, 3) AS vl_total,
+         i.qt_itemempenho AS qt_saldo, CAST(0 AS DECIMAL(18,4)) AS qt_itemsolicitacao, CAST(0 AS DECIMAL(18,2)) AS vl_solicitacao
+    FROM Item_empenho i
+   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_empenho = sq_empenho
+   ORDER BY i.sq_itemempenho;
+END$$
+
 DELIMITER ;
