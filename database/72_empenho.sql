@@ -301,4 +301,18 @@ BEGIN
    ORDER BY i.sq_itemempenho;
 END$$
 
+-- ---------------------------------------------------------------- integração RH → liquidação da folha
+-- A folha (tipo e competência) que gerou a liquidação, para a grade de folha da tela de liquidação e da anulação.
+DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsultaLiquidacoesIntegracaoRHFolha$$
+CREATE PROCEDURE pd_Contabilidade_ConsultaLiquidacoesIntegracaoRHFolha(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_liquidacao INT)
+BEGIN
+  SELECT r.sq_liquidacao, r.dt_anomes, r.sq_tipofolha,
+         CONCAT('Folha ', IFNULL(t.nm_tipofolha, r.sq_tipofolha), ' ', SUBSTRING(r.dt_anomes, 5, 2), '/', LEFT(r.dt_anomes, 4)) AS descricao_folha
+    FROM Integracao_rh_resumo_folha_liquidacao r
+    LEFT JOIN Tipo_folha t ON t.nu_cnpj = r.nu_cnpj AND t.tp_folha = r.sq_tipofolha
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_liquidacao = sq_liquidacao
+   GROUP BY r.sq_liquidacao, r.dt_anomes, r.sq_tipofolha, t.nm_tipofolha
+   ORDER BY r.dt_anomes, r.sq_tipofolha;
+END$$
+
 DELIMITER ;
