@@ -201,6 +201,29 @@ BEGIN
   END IF;
 END$$
 
+-- Comparativo da receita prevista com a despesa fixada (dotação inicial) do orçamento do exercício
+-- (frmListCompReceitaDespesa, aberta das telas da ação/dotação e da previsão da receita).
+DROP PROCEDURE IF EXISTS pd_Comparativo$$
+CREATE PROCEDURE pd_Comparativo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT x.ANO, x.RECEITA, x.DESPESA, x.RECEITA - x.DESPESA AS DIFERENCA
+    FROM (SELECT dt_ano AS ANO,
+                 (SELECT IFNULL(SUM(r.vl_previsto), 0) FROM Receita_orcamentaria r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano) AS RECEITA,
+                 (SELECT IFNULL(SUM(d.vl_saldoinicial), 0) FROM Dotacao d WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano) AS DESPESA) x;
+END$$
+
+-- O centro de custo superior escolhido no filtro do lançamento em cascata (a descrição do filtro).
+DROP PROCEDURE IF EXISTS pd_ConsCentroCustoSuperior$$
+CREATE PROCEDURE pd_ConsCentroCustoSuperior(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN cd_centroCustoSuperior VARCHAR(20))
+BEGIN
+  SELECT c.nu_cnpj, c.cd_centrocusto AS cd_centroCustoSuperior, c.nm_centrocusto AS nm_centrocustoSuperior
+    FROM Centro_custo c
+   WHERE c.nu_cnpj = nu_cnpj
+     AND (cd_centroCustoSuperior IS NULL OR c.cd_centrocusto = cd_centroCustoSuperior)
+     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', c.cd_centrocusto, c.nm_centrocusto) LIKE CONCAT('%', busca, '%'))
+   ORDER BY c.cd_centrocusto;
+END$$
+
 DELIMITER ;
 
 -- Os tipos de item da conciliação bancária; a tela dá 05 aos cheques, ordens bancárias e transferências ainda não
