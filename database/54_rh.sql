@@ -1639,7 +1639,7 @@ CREATE PROCEDURE pd_RH_ConsFuncionarioBasico(IN fl_situacao VARCHAR(255), IN fl_
 BEGIN
   SELECT f.nu_cpffunc, f.nu_cpffunc AS nu_cpfFunc, f.nu_matricula, f.nm_funcionario, f.ds_apelido,
          CONCAT(f.nu_cpffunc, f.nu_matricula) AS chave, f.nu_crc, IFNULL(f.fl_situacao, 1) = 1 AS fl_situacao,
-         IFNULL(f.fl_faltadia, 0) = 1 AS fl_faltaDia, f.dt_admissao, IFNULL(f.fl_gerarlancamento, 1) = 1 AS fl_gerarLancamento,
+         rh_logico(f.fl_faltadia) AS fl_faltaDia, f.dt_admissao, IFNULL(f.fl_gerarlancamento, 1) = 1 AS fl_gerarLancamento,
          f.cd_cargo
   FROM Funcionario f
   WHERE f.nu_cnpj = nu_cnpj
@@ -2970,7 +2970,7 @@ CREATE PROCEDURE pd_RH_ObterCargoFuncionarioCompleto(IN nu_cnpj VARCHAR(20), IN 
   IN dt_anoMes VARCHAR(20))
 BEGIN
   SELECT cf.cd_cargo, c.nm_cargo, cf.vl_salario, cf.sq_funcao, fc.nm_funcao, cf.nu_cnpjsindicato AS nu_cnpjSindicato, s.nm_sindicato,
-    cf.dt_admissao, n.nm_nivel, cf.sq_nivel, cf.qt_horasmensal AS qt_horasMensal, cf.ds_simbolo,
+    cf.dt_admissao, n.nm_nivel, cf.sq_nivel, CAST(cf.qt_horasmensal AS SIGNED) AS qt_horasMensal, cf.ds_simbolo,
     cf.nu_cnpj, cf.nu_cpffunc, cf.nu_matricula, c.sq_evento, IFNULL(c.qt_horasdia, 0) AS qt_horasDia, rh_logico(c.fl_escala) AS fl_escala
   FROM Cargo_funcionario cf
   LEFT JOIN Cargo c ON c.nu_cnpj = cf.nu_cnpj AND c.cd_cargo = cf.cd_cargo
