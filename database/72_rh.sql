@@ -117,4 +117,21 @@ BEGIN
   RETURN primeiro;
 END$$
 
+-- O responsável da RAIS na aba RAIS da exportação (frmExportacaoRH, Rais.ConsultarResponsavelRH): os dados da unidade
+-- gestora e o ordenador de RH do ano
+DROP PROCEDURE IF EXISTS pd_RH_ObterDadosResponsavelRais$$
+CREATE PROCEDURE pd_RH_ObterDadosResponsavelRais(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT u.nm_unidgestora AS nm_unidGestora, u.ds_endereco, u.nu_endereco, u.ds_complemento, u.nm_bairro, u.nu_telefone, u.nu_cep,
+    u.cd_municipio, m.nm_municipio, u.ds_email,
+    (SELECT o.nu_cpffunc FROM Ordenador o WHERE o.nu_cnpj = u.nu_cnpj AND o.dt_ano = dt_ano AND (o.dt_fimgestao IS NULL OR o.dt_fimgestao >= CURDATE())
+     ORDER BY (UPPER(o.tp_responsavel) = 'RH') DESC, o.dt_iniciogestao DESC LIMIT 1) AS nu_cpfFunc,
+    (SELECT f.nm_funcionario FROM Ordenador o JOIN Funcionario f ON f.nu_cnpj = o.nu_cnpj AND f.nu_cpffunc = o.nu_cpffunc AND f.nu_matricula = o.nu_matricula
+     WHERE o.nu_cnpj = u.nu_cnpj AND o.dt_ano = dt_ano AND (o.dt_fimgestao IS NULL OR o.dt_fimgestao >= CURDATE())
+     ORDER BY (UPPER(o.tp_responsavel) = 'RH') DESC, o.dt_iniciogestao DESC LIMIT 1) AS nm_funcionario
+  FROM Unid_gestora u
+  LEFT JOIN Municipio m ON m.cd_municipio = u.cd_municipio
+  WHERE u.nu_cnpj = nu_cnpj;
+END$$
+
 DELIMITER ;

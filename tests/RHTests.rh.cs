@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using _ixvivex.Tauro.Components;
@@ -59,6 +60,28 @@ namespace Contabilis.Tests
 
                 avisos = Responder(() => Clicar(tela, "btnExcluir"));
                 Assert.True(Consultar("SELECT * FROM Falta WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'").Rows.Count == 0, string.Join(" | ", avisos));
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+            /// <summary>
+        /// A RAIS escolhida no assistente de exportação traz o responsável: os dados da unidade gestora.
+        /// </summary>
+        [Fact]
+        public void ExportacaoRH_RaisTrazOResponsavel()
+        {
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmExportacaoRH tela = Abrir(principal, new frmExportacaoRH());
+                DataGridView arquivos = Controle<DataGridView>(tela, "gvArquivos");
+                arquivos.CurrentCell = arquivos.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["tp_campo"].ToString() == "tbRais").Cells[0];
+                List<string> avisos = Responder(() => Campo<Button>(tela, "btnNext").PerformClick());
+                string unidade = Consultar("SELECT nm_unidgestora FROM Unid_gestora WHERE nu_cnpj = '" + CNPJ + "'").Rows[0][0].ToString();
+                Assert.True(unidade == Controle<TextBox>(tela, "txtNomeResp").Text, string.Join(" | ", avisos));
+                tela.Close();
             }
             finally
             {
