@@ -288,19 +288,6 @@ BEGIN
   RETURN 1;
 END$$
 
--- Itens do empenho com a quantidade ainda a pedir (a solicitação de fornecimento não guarda itens: o saldo é a
--- quantidade empenhada).
-DROP PROCEDURE IF EXISTS pd_Contabilidade_ObterItemEmpenhoComQtdSaldo$$
-CREATE PROCEDURE pd_Contabilidade_ObterItemEmpenhoComQtdSaldo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_empenho INT)
-BEGIN
-  SELECT i.sq_itemempenho, i.sq_produto, i.sg_unidade AS sg_Unidade, i.nm_produto, i.ds_produto, i.nm_itemempenho AS nm_itemEmpenho,
-         i.qt_itemempenho AS qt_ItemEmpenho, i.vl_itemempenho AS vl_ItemEmpenho, ROUND(i.qt_itemempenho * i.vl_itemempenho, 3) AS vl_total,
-         i.qt_itemempenho AS qt_saldo, CAST(0 AS DECIMAL(18,4)) AS qt_itemsolicitacao, CAST(0 AS DECIMAL(18,2)) AS vl_solicitacao
-    FROM Item_empenho i
-   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_empenho = sq_empenho
-   ORDER BY i.sq_itemempenho;
-END$$
-
 -- ---------------------------------------------------------------- integração RH → liquidação da folha
 -- A folha (tipo e competência) que gerou a liquidação, para a grade de folha da tela de liquidação e da anulação.
 DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsultaLiquidacoesIntegracaoRHFolha$$
