@@ -32,11 +32,10 @@ namespace Contabilis.Tests
                 frmCadFalta tela = Abrir(principal, new frmCadFalta());
                 Clicar(tela, "btnIncluir");
                 DataList funcionario = Controle<DataList>(tela, "dlFuncionario");
-                // a matrícula que a lista põe na caixa (coluna nu_matricula, TargetControl mskMatricula)
-                Controle<MaskedTextBox>(tela, "mskMatricula").Text = MATRICULA_FOLHA;
                 funcionario.SelectedValue = "246.813.579-28";
                 funcionario.AfterSelect();
                 Processar(50);
+                Assert.Equal(MATRICULA_FOLHA, Controle<MaskedTextBox>(tela, "mskMatricula").Text);
                 string dia = "02/" + DateTime.Today.Month.ToString("00") + "/" + ANO;
                 Controle<MaskDate>(tela, "txtDataFalta").Text = dia;
                 Controle<HourBox>(tela, "txtHora").Text = "0800";
