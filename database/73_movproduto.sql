@@ -159,3 +159,76 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- O ajuste automático de estoque ao alterar a aquisição (frmCadAquisicao, Aquisicao.AtualizarComModificacoesAutomaticasEstoque,
+-- depois de gravada a aquisição com os itens novos): o mesmo de pd_Almoxarifado_ExcluirComModificacoesAutomaticasEstoque
+-- (70_itg.sql) sem a exclusão: enquanto o estoque de um produto e lote dos itens ficar negativo num dia desde a aquisição,
+-- a baixa mais recente até esse dia perde o que falta; cada baixa mudada fica em Alteracoes_estoque. Devolve as modificações.
+DELIMITER $$
+DROP PROCEDURE IF EXISTS pd_Almoxarifado_AtualizarComModificacoesAutomaticasEstoque$$
+CREATE PROCEDURE pd_Almoxarifado_AtualizarComModificacoesAutomaticasEstoque(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_aquisicao INT)
+BEGIN
+  DECLARE v_fim INT DEFAULT 0;
+  DECLARE v_almox, v_produto, v_requisicao, v_seq, v_voltas INT;
+  DECLARE v_lote VARCHAR(60);
+  DECLARE v_data, v_dia, v_baixa DATETIME;
+  DECLARE v_falta, v_atendida, v_reduz DECIMAL(18,4);
+  DECLARE v_agora DATETIME DEFAULT NOW();
+  DECLARE c CURSOR FOR SELECT DISTINCT i.sq_produto, i.nu_lote FROM Item_aquisicao i
+                        WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_aquisicao = sq_aquisicao;
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET v_fim = 1;
+
+  SELECT a.sq_almoxarifado, a.dt_aquisicao INTO v_almox, v_data FROM Aquisicao a
+   WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_aquisicao = sq_aquisicao;
+  SELECT IFNULL(MAX(t.sq_alteracao), 0) INTO v_seq FROM Alteracoes_estoque t
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_aquisicao = sq_aquisicao;
+
+  OPEN c;
+  itens: LOOP
+    SET v_fim = 0;
+    FETCH c INTO v_produto, v_lote;
+    IF v_fim = 1 THEN LEAVE itens; END IF;
+    SET v_voltas = 0;
+    corrigir: LOOP
+      -- o primeiro dia, desde a aquisição, em que o estoque fica negativo
+      SET v_dia = NULL, v_falta = NULL;
+      SELECT m.dt_movimentacao, -m.qt_estoque INTO v_dia, v_falta FROM Movimentacao_produto m
+       WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_almoxarifado = v_almox AND m.nu_lote = v_lote AND m.sq_produto = v_produto
+         AND m.dt_movimentacao >= DATE(v_data) AND m.qt_estoque < 0
+       ORDER BY m.dt_movimentacao LIMIT 1;
+      SET v_fim = 0;
+      IF v_dia IS NULL OR v_voltas >= 100 THEN LEAVE corrigir; END IF;
+      -- a baixa mais recente do produto e lote até esse dia
+      SET v_requisicao = NULL;
+      SELECT b.sq_requisicao, b.dt_baixa, bi.qt_atendida INTO v_requisicao, v_baixa, v_atendida
+        FROM Baixa_item_requisicao bi
+        JOIN Baixa_requisicao b ON b.nu_cnpj = bi.nu_cnpj AND b.dt_ano = bi.dt_ano AND b.sq_requisicao = bi.sq_requisicao AND b.sq_almoxarifado = bi.sq_almoxarifado
+       WHERE bi.nu_cnpj = nu_cnpj AND bi.dt_ano = dt_ano AND bi.sq_almoxarifado = v_almox AND bi.nu_lote = v_lote AND bi.sq_produto = v_produto
+         AND bi.qt_atendida > 0 AND DATE(b.dt_baixa) <= v_dia
+       ORDER BY b.dt_baixa DESC, b.sq_requisicao DESC LIMIT 1;
+      SET v_fim = 0;
+      IF v_requisicao IS NULL THEN LEAVE corrigir; END IF;
+      SET v_reduz = LEAST(v_atendida, v_falta), v_seq = v_seq + 1, v_voltas = v_voltas + 1;
+      INSERT INTO Alteracoes_estoque (nu_cnpj, dt_ano, sq_aquisicao, sq_alteracao, sq_requisicao, sq_almoxarifado, sq_produto, nu_lote, dt_baixa,
+                                      qt_anterior, qt_atual, dt_alteracao, ds_alteracao)
+      VALUES (nu_cnpj, dt_ano, sq_aquisicao, v_seq, v_requisicao, v_almox, v_produto, v_lote, v_baixa, v_atendida, v_atendida - v_reduz, v_agora,
+              CONCAT('Alteração da aquisição ', sq_aquisicao));
+      UPDATE Baixa_item_requisicao bi SET bi.qt_atendida = bi.qt_atendida - v_reduz
+       WHERE bi.nu_cnpj = nu_cnpj AND bi.dt_ano = dt_ano AND bi.sq_requisicao = v_requisicao AND bi.sq_almoxarifado = v_almox
+         AND bi.nu_lote = v_lote AND bi.sq_produto = v_produto;
+      -- a parte tirada da baixa volta ao estoque na data dela
+      CALL pd_GravarMovimentacaoProduto(nu_cnpj, dt_ano, v_produto, v_baixa, -v_reduz, NULL, 'Requisicao', v_almox, v_lote, @sq_movimentacao);
+    END LOOP corrigir;
+  END LOOP itens;
+  CLOSE c;
+
+  SELECT t.sq_aquisicao, t.sq_alteracao, t.sq_requisicao, t.sq_almoxarifado, al.nm_almoxarifado, t.sq_produto, p.nm_produto, t.nu_lote,
+         t.dt_baixa, t.qt_anterior, t.qt_atual, CAST(t.qt_anterior - t.qt_atual AS DECIMAL(18,4)) AS qt_alterada, t.dt_alteracao, t.ds_alteracao
+    FROM Alteracoes_estoque t
+    LEFT JOIN Almoxarifado al ON al.nu_cnpj = t.nu_cnpj AND al.sq_almoxarifado = t.sq_almoxarifado
+    LEFT JOIN Produto p ON p.nu_cnpj = t.nu_cnpj AND p.sq_produto = t.sq_produto
+   WHERE t.nu_cnpj = nu_cnpj AND t.dt_ano = dt_ano AND t.sq_aquisicao = sq_aquisicao AND t.dt_alteracao = v_agora
+   ORDER BY t.sq_alteracao;
+END$$
+
+DELIMITER ;

@@ -293,12 +293,13 @@ namespace _ixvivex.ContabilisBusinessRules
         {
             try
             {
+                this.AtualizarCompleto();
                 clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_aquisicao", SqlDbType.Int, this.sqAquisicao);
 
-                D._ixvivexExecProcedure("dbo.pd_Almoxarifado_AtualizarComModificacoesAutomaticasEstoque");
+                this.alteracoesestoque = D._ixvivexGetDataTable("dbo.pd_Almoxarifado_AtualizarComModificacoesAutomaticasEstoque");
             }
             catch (Exception ex)
             {
