@@ -156,6 +156,7 @@ namespace Contabilis
         {
             Seguradora registro = new Seguradora();
             registro.NuCnpj = frmPrincipal.nu_cnpj;
+            registro.NuCnpjseguradora = mskCnpj.Text.RemoveMask();
             registro.Excluir();
         }
 
