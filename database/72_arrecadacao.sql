@@ -164,7 +164,8 @@ END$$
 DROP PROCEDURE IF EXISTS pd_Tributos_ObterArrecadacaoRefis$$
 CREATE PROCEDURE pd_Tributos_ObterArrecadacaoRefis(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN sq_imovel INT, IN dividaAtiva INT)
 BEGIN
-  SELECT 0 AS checkImovel, g.*, g.vl_total + fn_Tributos_ObterJuros(g.vl_total, g.nu_cnpj, CURDATE(), g.dt_vencimento)
+  DECLARE v_marcado TINYINT(1) DEFAULT 0; -- a marca da grade é lógica (o bit do SQL Server), a tela a lê com Convert.ToBoolean
+  SELECT v_marcado AS checkImovel, g.*, g.vl_total + fn_Tributos_ObterJuros(g.vl_total, g.nu_cnpj, CURDATE(), g.dt_vencimento)
            + fn_Tributos_ObterCorrecaoMonetaria(g.vl_total, g.nu_cnpj, CURDATE(), g.dt_vencimento) AS vl_corrigido
   FROM (
     SELECT a.nu_cnpj, IF(d.sq_arrecadacao IS NULL, 'Arrecadação', 'Dívida ativa') AS tipo, a.sq_arrecadacao, a.dt_ano, a.dt_emissao,
