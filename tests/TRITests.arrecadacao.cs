@@ -208,8 +208,10 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnIncluir");
                     Digitar(Controle<DataList>(tela, "dlTipo"), "1131");
                     Processar(300);
-                    // 10 UFM de 3,5 e nenhuma unidade informada
-                    Assert.True("35,00" == Controle<Control>(tela, "txtValor").Text.Trim(), Controle<Control>(tela, "txtValor").Text + " ; " + string.Join(" | ", mensagens.Lidas));
+                    // 10 UFM do ano (3,5, ou a de outra classe que já a gravou) e nenhuma unidade informada
+                    double ufm = Convert.ToDouble(Consulta("SELECT MAX(x.vl_indice) FROM Indice_tributos i JOIN Indice_tributos_item x ON x.nu_cnpj = i.nu_cnpj AND x.sq_indice = i.sq_indice WHERE i.nu_cnpj = '" + CNPJ + "' AND i.ds_sigla = 'UFM' AND x.dt_ano = '" + ANO + "'").Rows[0][0]);
+                    string esperado = (ufm * 10).ToString("N2", new System.Globalization.CultureInfo("pt-BR"));
+                    Assert.True(esperado == Controle<Control>(tela, "txtValor").Text.Trim(), Controle<Control>(tela, "txtValor").Text + " ; " + string.Join(" | ", mensagens.Lidas));
                     Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
                 }
                 finally
