@@ -51,6 +51,7 @@ namespace Contabilis
             licitacao.SolicitacaoDespesaLicitacao = DtSD;
             licitacao.VeiculoPublicacaoLicitacao = DtVeiculoPub;
             licitacao.Participante = DtParticipante;
+            licitacao.FlPossuiProposta = flPossuiProposta;
             licitacao.FlRecconvenio = chkRecursoConvenio.Checked;
             licitacao.FlObra = chkObra.Checked;
             licitacao.TpNaturezaobra = chkObra.Checked ? dlTipoNaturezaObra.SelectedValue : null;
