@@ -904,7 +904,8 @@ BEGIN
            f.nm_fornecredor AS nm_forneCredor, l.vl_liquidacao,
            l.vl_liquidacao - ix_liquidacaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao) AS vl_SaldoLiq,
            GREATEST(IFNULL(l.vl_retido, 0) - ix_retencaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao), 0) AS vl_retencaoLiq,
-           CAST(NULL AS CHAR) AS nu_fila, l.sq_liquidacao, l.sq_empenho, e.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor,
+           (SELECT fp.nu_fila FROM Fila_pagamento fp WHERE fp.nu_cnpj = IFNULL(l.nu_cnpjfila, l.nu_cnpj) AND fp.dt_ano = l.dt_ano
+             AND fp.sq_processo = l.sq_processo AND fp.sq_filapagamento = l.sq_filapagamento) AS nu_fila, l.sq_liquidacao, l.sq_empenho, e.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor,
            l.ds_observacao AS ds_Observacao, e.cd_fonterecurso AS cd_fonteRecurso, IFNULL(e.tp_resolucao296tce, 0) AS tp_resolucao296tce,
            l.sq_processo, l.sq_filapagamento AS sq_filaPagamento, l.nu_processo
       FROM Liquidacao_empenho l
