@@ -72,4 +72,81 @@ BEGIN
   END IF;
 END$$
 
+-- ---------------------------------------------------------------------------------------------------------------
+-- Contas a pagar (frmCadContaAPagar, classe ContasApagar): o número seguinte, a consulta com o pago, o anulado e o saldo
+-- a pagar, e os itens da conta (diárias, eventos contábeis, repasses) que a tela e a liquidação trazem de volta.
+-- ---------------------------------------------------------------------------------------------------------------
+
+-- O número seguinte da conta a pagar na unidade gestora e no exercício (ContasApagar.GerarNumeroContasAPagar).
+DROP PROCEDURE IF EXISTS pd_geraNumeroContasAPagar$$
+CREATE PROCEDURE pd_geraNumeroContasAPagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
+BEGIN
+  SELECT IFNULL(MAX(a.nu_contasapagar), 0) + 1 AS nu_contasapagar FROM Contas_apagar a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano;
+END$$
+
+-- As contas a pagar do exercício (ContasApagar.ConsultarCompleto: a consulta da tela e a situação de uma conta): o
+-- credor, o centro de custo, o subevento, o valor, a retenção, o pago, o anulado e o saldo a pagar.
+DROP PROCEDURE IF EXISTS pd_ObterContasAPagar$$
+CREATE PROCEDURE pd_ObterContasAPagar(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_contasApagar VARCHAR(20))
+BEGIN
+  SELECT s.*, s.vl_conta - s.vl_pago - s.vl_anulacaoContasapagar AS vl_apagar
+    FROM (SELECT a.sq_contasapagar AS sq_contasApagar, a.nu_contasapagar AS nu_contasApagar, a.dt_ano,
+                 DATE_FORMAT(a.dt_emissao, '%d/%m/%Y') AS dt_emissao, DATE_FORMAT(a.dt_emissao, '%d/%m/%Y') AS dt_emissaoconta,
+                 a.cd_centrocusto AS cd_centroCusto, cc.nm_centrocusto AS nm_centroCusto,
+                 CONCAT(a.cd_centrocusto, ' - ', IFNULL(cc.nm_centrocusto, '')) AS nm_centroCustoCompleto,
+                 a.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_forneCredor, a.ds_historico, a.tp_documento,
+                 a.cd_eventopcasp AS cd_eventoPcasp, a.cd_subeventopcasp AS cd_subEventoPcasp, ev.nm_subeventopcasp AS nm_subEventoPcasp,
+                 IFNULL(a.vl_contasapagar, 0) AS vl_conta, IFNULL(a.vl_retido, 0) AS vl_retencaoconta,
+                 (SELECT IFNULL(SUM(p.vl_documento), 0) FROM Nota_pagamento_empresa p
+                   WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_anocontasapagar = a.dt_ano AND p.sq_contasapagar = a.sq_contasapagar) AS vl_pago,
+                 (SELECT IFNULL(SUM(n.vl_anulacao), 0) FROM Anulacao_contas_apagar n
+                   WHERE n.nu_cnpj = a.nu_cnpj AND n.dt_anocontasapagar = a.dt_ano AND n.sq_contasapagar = a.sq_contasapagar) AS vl_anulacaoContasapagar
+            FROM Contas_apagar a
+            LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = a.nu_cnpj AND f.nu_cnpjcpffornecredor = a.nu_cnpjcpffornecredor
+            LEFT JOIN Centro_custo cc ON cc.nu_cnpj = a.nu_cnpj AND cc.cd_centrocusto = a.cd_centrocusto
+            LEFT JOIN Evento_pcasp ev ON ev.nu_cnpj = a.nu_cnpj AND ev.dt_ano = a.dt_ano AND ev.cd_eventopcasp = a.cd_eventopcasp
+                 AND ev.cd_subeventopcasp = a.cd_subeventopcasp
+           WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
+             AND (IFNULL(sq_contasApagar, '') = '' OR a.sq_contasapagar = CAST(sq_contasApagar AS SIGNED))
+             AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', a.nu_contasapagar, f.nm_fornecredor, a.ds_historico) LIKE CONCAT('%', busca, '%'))) s
+   ORDER BY s.nu_contasApagar;
+END$$
+
+-- As diárias da conta a pagar, com o nome do funcionário (ContasApagar.getDiariaEmpresaCompleto).
+DROP PROCEDURE IF EXISTS pd_ObterContasAPagarDiariaEmpresa$$
+CREATE PROCEDURE pd_ObterContasAPagarDiariaEmpresa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_contasapagar INT)
+BEGIN
+  SELECT d.sq_diaria, d.nu_cpffunc AS nu_cpfFunc, d.nu_matricula, fu.nm_funcionario, d.nm_destinoviagem AS nm_destinoViagem,
+         DATE_FORMAT(d.dt_saida, '%d/%m/%Y') AS dt_saida, DATE_FORMAT(d.dt_retorno, '%d/%m/%Y') AS dt_retorno, d.qt_diaria, d.vl_diaria,
+         IFNULL(d.qt_diaria, 0) * IFNULL(d.vl_diaria, 0) AS vl_total
+    FROM Diaria_empresa d
+    LEFT JOIN Funcionario fu ON fu.nu_cnpj = d.nu_cnpj AND fu.nu_cpffunc = d.nu_cpffunc AND fu.nu_matricula = d.nu_matricula
+   WHERE d.nu_cnpj = nu_cnpj AND d.dt_ano = dt_ano AND d.sq_contasapagar = sq_contasapagar
+   ORDER BY d.sq_diaria;
+END$$
+
+-- Os eventos contábeis da conta a pagar, com os nomes das contas (ContasApagar.getEventoContasApagarCompleto).
+DROP PROCEDURE IF EXISTS pd_ObterContasAPagarEventoContasAPagar$$
+CREATE PROCEDURE pd_ObterContasAPagarEventoContasAPagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_contasapagar INT)
+BEGIN
+  SELECT ev.sq_evento, ev.cd_eventopcasp AS cd_eventoPcasp, ev.cd_subeventopcasp AS cd_subEventoPcasp,
+         ev.cd_contadebitada AS cd_contaDebitada, cd.nm_contacontabil AS nm_contaDebitada,
+         ev.cd_contacreditada AS cd_contaCreditada, cc.nm_contacontabil AS nm_contaCreditada, ev.vl_evento
+    FROM Evento_contas_apagar ev
+    LEFT JOIN Conta_contabil cd ON cd.nu_cnpj = ev.nu_cnpj AND cd.dt_ano = ev.dt_ano AND cd.cd_contacontabil = ev.cd_contadebitada
+    LEFT JOIN Conta_contabil cc ON cc.nu_cnpj = ev.nu_cnpj AND cc.dt_ano = ev.dt_ano AND cc.cd_contacontabil = ev.cd_contacreditada
+   WHERE ev.nu_cnpj = nu_cnpj AND ev.dt_ano = dt_ano AND ev.sq_contasapagar = sq_contasapagar
+   ORDER BY ev.sq_evento;
+END$$
+
+-- Os repasses de recurso da conta a pagar (ContasApagar.getRepasseRecursoEmpresaCompleto).
+DROP PROCEDURE IF EXISTS pd_ObterContasAPagarRepasseRecursoEmpresa$$
+CREATE PROCEDURE pd_ObterContasAPagarRepasseRecursoEmpresa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_contasapagar INT)
+BEGIN
+  SELECT r.sq_repasse, r.cd_banco, r.cd_agencia, r.nu_contacorrente AS nu_contaCorrente, r.vl_repasse
+    FROM Repasse_recurso_empresa r
+   WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_contasapagar = sq_contasapagar
+   ORDER BY r.sq_repasse;
+END$$
+
 DELIMITER ;
