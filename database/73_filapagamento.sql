@@ -96,6 +96,15 @@ BEGIN
                  CONCAT(a.cd_centrocusto, ' - ', IFNULL(cc.nm_centrocusto, '')) AS nm_centroCustoCompleto,
                  a.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_forneCredor, a.ds_historico, a.tp_documento,
                  a.cd_eventopcasp AS cd_eventoPcasp, a.cd_subeventopcasp AS cd_subEventoPcasp, ev.nm_subeventopcasp AS nm_subEventoPcasp,
+                 a.cd_banco, a.cd_agencia, a.nu_tipooperacao, a.nu_contacorrente,
+                 a.cd_baselegal, bl.nm_baselegal AS nm_baseLegal, a.cd_modalidade, m.nm_modalidade,
+                 a.nu_contrato, a.dt_anocontrato AS dt_anoContrato, a.cd_unidadecontrato AS cd_unidadeContrato,
+                 a.nu_convenio, a.dt_anoconvenio AS dt_anoConvenio, a.cd_unidadeconvenio AS cd_unidadeConvenio,
+                 a.nu_proclicit AS nu_procLicit, a.dt_anoproclicit AS dt_anoProcLicit, a.cd_unidadelicitacao AS cd_unidadeLicitacao,
+                 a.nu_procdisplicit AS nu_procDispLicit, a.dt_anoprocdisplicit AS dt_anoProcDispLicit, a.cd_unidadedispensa AS cd_unidadeDispensa,
+                 a.cd_obra, a.dt_anoobra AS dt_anoObra, a.cd_unidadeobra AS cd_unidadeObra,
+                 CAST(NULL AS CHAR) AS nm_unidGestoraTcContrato, CAST(NULL AS CHAR) AS nm_unidGestoraTcConvenio, CAST(NULL AS CHAR) AS nm_unidGestoraTcLicitacao,
+                 CAST(NULL AS CHAR) AS nm_unidGestoraTcDispensa, CAST(NULL AS CHAR) AS nm_unidGestoraTcObra,
                  IFNULL(a.vl_contasapagar, 0) AS vl_conta, IFNULL(a.vl_retido, 0) AS vl_retencaoconta,
                  (SELECT IFNULL(SUM(p.vl_documento), 0) FROM Nota_pagamento_empresa p
                    WHERE p.nu_cnpj = a.nu_cnpj AND p.dt_anocontasapagar = a.dt_ano AND p.sq_contasapagar = a.sq_contasapagar) AS vl_pago,
@@ -104,6 +113,8 @@ BEGIN
             FROM Contas_apagar a
             LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = a.nu_cnpj AND f.nu_cnpjcpffornecredor = a.nu_cnpjcpffornecredor
             LEFT JOIN Centro_custo cc ON cc.nu_cnpj = a.nu_cnpj AND cc.cd_centrocusto = a.cd_centrocusto
+            LEFT JOIN Base_legal bl ON bl.cd_baselegal = a.cd_baselegal
+            LEFT JOIN Modalidade_licitacao m ON m.sg_uf = a.sg_uf AND m.cd_modalidade = a.cd_modalidade
             LEFT JOIN Evento_pcasp ev ON ev.nu_cnpj = a.nu_cnpj AND ev.dt_ano = a.dt_ano AND ev.cd_eventopcasp = a.cd_eventopcasp
                  AND ev.cd_subeventopcasp = a.cd_subeventopcasp
            WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano
