@@ -31,6 +31,9 @@ namespace _ixvivex.Tauro.Components
         private readonly ToolStrip barra = new ToolStrip();
         private clsAcessoDados transacao;
         private object[] keys;
+        // arquivos incluídos antes de o registro existir (sem chaves): gravados quando as chaves são dadas
+        private readonly DataTable pendentes = new DataTable { Columns = { { "sq_documento", typeof(int) }, "nm_arquivo", { "dt_inclusao", typeof(DateTime) } } };
+        private readonly List<byte[]> conteudos = new List<byte[]>();
 
         public DocGrid()
         {
@@ -63,7 +66,7 @@ namespace _ixvivex.Tauro.Components
         public object[] Keys
         {
             get { return keys; }
-            set { keys = value; Carregar(); }
+            set { keys = value; GravarPendentes(); Carregar(); }
         }
 
         public DocGridMode Mode { get; set; }
@@ -85,11 +88,8 @@ namespace _ixvivex.Tauro.Components
 
         public long SqSistema { get; set; }
 
-        public bool ToolStripEnabled
-        {
-            get { return barra.Enabled; }
-            set { barra.Enabled = value; }
-        }
+        // as telas que anexam documentos põem false no designer: a barra segue a grade (Enabled) e ToolStripVisible
+        public bool ToolStripEnabled { get; set; }
 
         /// <summary>
         /// Mostra ou esconde a barra de incluir, abrir e excluir anexos.
@@ -149,13 +149,12 @@ namespace _ixvivex.Tauro.Components
 
         private void Carregar()
         {
-            if (keys == null)
+            DataTable dt = pendentes;
+            if (keys != null)
             {
-                grid.DataSource = null;
-                return;
+                dt = Consultar(Formulario, Chave(keys), null);
+                dt.Columns.Remove("im_arquivo");
             }
-            DataTable dt = Consultar(Formulario, Chave(keys), null);
-            dt.Columns.Remove("im_arquivo");
             grid.DataSource = dt;
             if (grid.Columns.Contains("sq_documento")) grid.Columns["sq_documento"].Visible = false;
             if (grid.Columns.Contains("nm_arquivo")) grid.Columns["nm_arquivo"].HeaderText = "Arquivo";
@@ -164,18 +163,29 @@ namespace _ixvivex.Tauro.Components
 
         private void Incluir()
         {
-            if (keys == null) return;
             using (OpenFileDialog dialogo = new OpenFileDialog())
             {
                 if (dialogo.ShowDialog(this.FindForm()) != DialogResult.OK) return;
+                pendentes.Rows.Add(DBNull.Value, Path.GetFileName(dialogo.FileName), DateTime.Now);
+                conteudos.Add(File.ReadAllBytes(dialogo.FileName));
+            }
+            GravarPendentes();
+            Carregar();
+        }
+
+        private void GravarPendentes()
+        {
+            if (keys == null) return;
+            for (int i = 0; i < conteudos.Count; i++)
+            {
                 clsAcessoDados dados = Dados();
                 try
                 {
                     dados.Parametros.Clear();
                     dados._ixvivexAddParametro("@nm_formulario", SqlDbType.VarChar, Formulario);
                     dados._ixvivexAddParametro("@ds_chave", SqlDbType.VarChar, Chave(keys));
-                    dados._ixvivexAddParametro("@nm_arquivo", SqlDbType.VarChar, Path.GetFileName(dialogo.FileName));
-                    dados._ixvivexAddParametro("@im_arquivo", SqlDbType.VarBinary, File.ReadAllBytes(dialogo.FileName));
+                    dados._ixvivexAddParametro("@nm_arquivo", SqlDbType.VarChar, pendentes.Rows[i]["nm_arquivo"]);
+                    dados._ixvivexAddParametro("@im_arquivo", SqlDbType.VarBinary, conteudos[i]);
                     dados._ixvivexExecProcedure("dbo.pd_Tauro_IncluirDocumento");
                 }
                 finally
@@ -183,7 +193,8 @@ namespace _ixvivex.Tauro.Components
                     Fechar(dados);
                 }
             }
-            Carregar();
+            pendentes.Clear();
+            conteudos.Clear();
         }
 
         private void Abrir()
@@ -276,6 +287,8 @@ namespace _ixvivex.Tauro.Components
         public void Reset()
         {
             keys = null;
+            pendentes.Clear();
+            conteudos.Clear();
             grid.DataSource = null;
         }
 

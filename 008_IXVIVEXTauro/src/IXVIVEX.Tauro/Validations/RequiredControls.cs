@@ -59,6 +59,7 @@ namespace _ixvivex.Tauro.Validations
 
         private static bool Vazio(Control controle)
         {
+            if (controle is Components.DocGrid) return ((Components.DocGrid)controle).Rows.Count == 0;
             PropertyInfo valor = controle.GetType().GetProperty("SelectedValue");
             object conteudo = valor != null && !(controle is ComboBox && ((ComboBox)controle).DataSource == null) ? valor.GetValue(controle, null) : controle.Text;
             string texto = conteudo == null ? string.Empty : conteudo.ToString();
