@@ -56,5 +56,49 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        [Fact]
+        public void RecadastramentoImovel_AprovadoComAsAreasColhidasAceitas()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (7402, '" + CNPJ + "', 'Dono do Lote', '15350946056')");
+                Executar("INSERT INTO Contribuinte_recadastramento (sq_contribuinterecadastramento, nu_cnpj, sq_agenterecadastramento, sq_contribuinte, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (7402, '" + CNPJ + "', 7402, 7402, 'Dono do Lote', '15350946056')");
+                Executar("INSERT INTO Agente_imobiliario (sq_agenteimobiliario, nu_cnpj, nm_agenteimobiliario) VALUES (7402, '" + CNPJ + "', 'Agente da Área')");
+                Executar("INSERT INTO Tipo_imovel (sq_tipoimovel, nu_cnpj, nm_tipoimovel) VALUES (74, '" + CNPJ + "', 'Residencial 74')");
+                Executar("INSERT INTO Imovel (sq_imovel, nu_cnpj, sq_contribuinte, sq_tipoimovel, nu_publico) VALUES (7402, '" + CNPJ + "', 7402, 74, '7402')");
+                Executar("INSERT INTO Area_imovel (nu_cnpj, sq_imovel, sq_areaimovel, nm_areaimovel, vl_frenteterreno, vl_fundoterreno, vl_ladoesquerdoterreno, vl_ladodireitoterreno) VALUES ('" + CNPJ + "', 7402, 1, 'Terreno antigo', 10, 10, 20, 20)");
+                Executar("INSERT INTO Imovel_recadastramento (sq_imovelrecadastramento, nu_cnpj, sq_imovel, sq_agenteimobiliario, sq_contribuinte, sq_contribuinterecadastramento, sq_tipoimovel, nu_publico) VALUES (7402, '" + CNPJ + "', 7402, 7402, 7402, 7402, 74, '7402')");
+                Executar("INSERT INTO Area_imovel_recadastramento (nu_cnpj, sq_imovelrecadastramento, sq_areaimovelrecadastramento, nm_areaimovel, vl_frenteterreno, vl_fundoterreno, vl_ladoesquerdoterreno, vl_ladodireitoterreno, vl_frenteconstrucao, vl_fundoconstrucao, vl_ladoesquerdoconstrucao, vl_ladodireitoconstrucao) VALUES ('" + CNPJ + "', 7402, 1, 'Terreno medido', 12, 12, 30, 30, 8, 8, 10, 10)");
+                frmCadImovelRecadastramento tela = Abrir(new frmCadImovelRecadastramento());
+                try
+                {
+                    Controle<TextBox>(tela, "txtBuscar").Text = "Dono do Lote";
+                    Clicar(tela, "btnBuscar");
+                    DataGridView lista = Controle<DataGridView>(tela, "gridConsulta");
+                    Assert.True(lista.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    lista.CurrentCell = lista.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    Clicar(tela, "btnRetornar");
+                    Processar(1000);
+                    Assert.True(Controle<DataGridView>(tela, "gridViewAreaRecadastramento").Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    // aprovar marca as áreas colhidas como aceitas (o botão "Aceitar áreas do recadastramento")
+                    Clicar(tela, "btnAprovar");
+                    Assert.True(((ToolStripButton)Todos(tela).OfType<ToolStrip>().SelectMany(x => x.Items.Find("btnAceitarArea", true)).First()).Checked);
+                    Clicar(tela, "btnGravar");
+                    Processar(700);
+
+                    DataTable areas = Consulta("SELECT nm_areaimovel, vl_frenteterreno, vl_frenteconstrucao FROM Area_imovel WHERE nu_cnpj = '" + CNPJ + "' AND sq_imovel = 7402");
+                    Assert.True(areas.Rows.Count == 1 && areas.Rows[0]["nm_areaimovel"].ToString() == "Terreno medido", string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(8m, Convert.ToDecimal(areas.Rows[0]["vl_frenteconstrucao"]));
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro") || m.StartsWith("Aviso"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
     }
 }
