@@ -2931,9 +2931,10 @@ CREATE PROCEDURE pd_Tributos_ObterRefis(IN busca VARCHAR(255), IN nu_cnpj VARCHA
 BEGIN
   SELECT r.*, tr.nm_tiporefis AS nm_tipoRefis,
          (SELECT COUNT(*) FROM Parcela_refis p WHERE p.nu_cnpj = r.nu_cnpj AND p.dt_ano = r.dt_ano AND p.sq_refis = r.sq_refis) AS qt_parcelas,
-         0 AS vl_pago
+         0 AS vl_pago, c.nm_contribuinte
   FROM Refis r
   LEFT JOIN Tipo_refis tr ON tr.nu_cnpj = r.nu_cnpj AND tr.sq_tiporefis = r.sq_tiporefis
+  LEFT JOIN Contribuinte c ON c.nu_cnpj = r.nu_cnpj AND c.sq_contribuinte = r.sq_contribuinte
   WHERE r.nu_cnpj = nu_cnpj
     AND (sq_contribuinte IS NULL OR r.sq_contribuinte = sq_contribuinte)
     AND (sq_imovel IS NULL OR r.sq_imovel = sq_imovel)

@@ -97,6 +97,11 @@ namespace Contabilis
             this.dt_emiss = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.qt_parcelas = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.vl_valor = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.sq_contribuinteRefis = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.nm_contribuinteRefis = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dt_vencimentoRefis = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.vl_entradaRefis = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.vl_valorRefis = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colRefisVlDesconto = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colRefisVlPago = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dt_cancelamen = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -944,7 +949,12 @@ namespace Contabilis
             this.vl_valor,
             this.colRefisVlDesconto,
             this.colRefisVlPago,
-            this.dt_cancelamen});
+            this.dt_cancelamen,
+            this.sq_contribuinteRefis,
+            this.nm_contribuinteRefis,
+            this.dt_vencimentoRefis,
+            this.vl_entradaRefis,
+            this.vl_valorRefis});
             this.gridRefis.AllowUserToAddRows = false;
             this.gridRefis.AllowUserToDeleteRows = false;
             this.gridRefis.BackgroundColor = System.Drawing.SystemColors.Window;
@@ -1038,6 +1048,36 @@ namespace Contabilis
             this.dt_cancelamen.ReadOnly = true;
             this.dt_cancelamen.DataPropertyName = "dt_cancelamento";
             this.dt_cancelamen.Name = "dt_cancelamen";
+            // 
+            // sq_contribuinteRefis (lida pelo cancelamento do refis)
+            // 
+            this.sq_contribuinteRefis.DataPropertyName = "sq_contribuinte";
+            this.sq_contribuinteRefis.Name = "sq_contribuinteRefis";
+            this.sq_contribuinteRefis.Visible = false;
+            // 
+            // nm_contribuinteRefis (lida pelo cancelamento do refis)
+            // 
+            this.nm_contribuinteRefis.DataPropertyName = "nm_contribuinte";
+            this.nm_contribuinteRefis.Name = "nm_contribuinteRefis";
+            this.nm_contribuinteRefis.Visible = false;
+            // 
+            // dt_vencimentoRefis (lida pelo cancelamento do refis)
+            // 
+            this.dt_vencimentoRefis.DataPropertyName = "dt_vencimento";
+            this.dt_vencimentoRefis.Name = "dt_vencimentoRefis";
+            this.dt_vencimentoRefis.Visible = false;
+            // 
+            // vl_entradaRefis (lida pelo cancelamento do refis)
+            // 
+            this.vl_entradaRefis.DataPropertyName = "vl_entrada";
+            this.vl_entradaRefis.Name = "vl_entradaRefis";
+            this.vl_entradaRefis.Visible = false;
+            // 
+            // vl_valorRefis (lida pelo cancelamento do refis)
+            // 
+            this.vl_valorRefis.DataPropertyName = "vl_valor";
+            this.vl_valorRefis.Name = "vl_valorRefis";
+            this.vl_valorRefis.Visible = false;
             // 
             // toolStripRefis
             // 
@@ -1400,6 +1440,11 @@ namespace Contabilis
         private System.Windows.Forms.DataGridViewTextBoxColumn colRefisVlDesconto;
         private System.Windows.Forms.DataGridViewTextBoxColumn colRefisVlPago;
         private System.Windows.Forms.DataGridViewTextBoxColumn dt_cancelamen;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sq_contribuinteRefis;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nm_contribuinteRefis;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dt_vencimentoRefis;
+        private System.Windows.Forms.DataGridViewTextBoxColumn vl_entradaRefis;
+        private System.Windows.Forms.DataGridViewTextBoxColumn vl_valorRefis;
         private System.Windows.Forms.ToolStrip toolStripRefis;
         private System.Windows.Forms.ToolStripButton btnNovoRefins;
         private System.Windows.Forms.ToolStripSeparator tracoBtnCancelarRefis;
