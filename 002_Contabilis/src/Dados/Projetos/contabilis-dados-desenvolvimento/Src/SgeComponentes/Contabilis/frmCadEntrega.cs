@@ -245,6 +245,7 @@ namespace Contabilis
                     Funcoes.AtivarCampo(new ToolStripItem[] {toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"],toolStrip.Items["btnAutoInsert"]}, true);
                     Funcoes.AtivarCampo(new ToolStripItem[] {toolStrip.Items["btnIncluir"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnImprimir"]}, false);
                     Funcoes.LimparCampo(this);
+                    docGrid.Reset();
                     Funcoes.AtivarCampo(this, true);
                     dlFornecedor.ReadOnlyAll = false;
                     dlEmpenho.ReadOnlyAll = false;
