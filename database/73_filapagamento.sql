@@ -6,14 +6,16 @@
 -- ---------------------------------------------------------------------------------------------------------------
 DELIMITER $$
 
--- A fila (FilaPagamento.OrdemCronologica): as liquidações do exercício cujo empenho é da lista e da fonte, na ordem da
--- fila de pagamento (e da liquidação), com o pagamento (a última nota) e a justificativa; fl_apagar = 1 só as a pagar.
+-- A fila (FilaPagamento.OrdemCronologica): as liquidações do exercício cujo empenho é da lista e da fonte, e as
+-- liquidações de restos a pagar do exercício (tp_restosApagar e o ano do empenho, que a justificativa da tela passa;
+-- o pagamento é a movimentação bancária de restos a pagar e a fila é a da entrega do resto a pagar), na ordem da fila de
+-- pagamento (e da liquidação), com o pagamento (a última nota ou movimentação) e a justificativa; fl_apagar = 1 só as a pagar.
 DROP PROCEDURE IF EXISTS pd_contabilidade_obterFilaPagamento$$
 CREATE PROCEDURE pd_contabilidade_obterFilaPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN tp_resolucao296tce VARCHAR(20),
   IN cd_fonteRecurso VARCHAR(60), IN fl_apagar VARCHAR(5))
 BEGIN
-  SELECT x.*, IFNULL(np.ds_justificativa, x.ds_justificativaLiq) AS ds_justificativa,
-         DATE_FORMAT(np.dt_pagamento, '%d/%m/%Y') AS dtPagamento
+  SELECT x.*, COALESCE(np.ds_justificativa, mb.ds_justificativa, x.ds_justificativaLiq) AS ds_justificativa,
+         DATE_FORMAT(IFNULL(np.dt_pagamento, mb.dt_movimentacao), '%d/%m/%Y') AS dtPagamento
     FROM (
     SELECT IFNULL(p.nu_processo, l.nu_processo) AS nu_processo, fp.nu_fila, e.nu_empenho, f.nm_fornecredor AS nm_forneCredor,
            IFNULL(fp.vl_documento, l.vl_liquidacao) AS vl_documento,
@@ -31,8 +33,35 @@ BEGIN
       LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = e.nu_cnpj AND f.nu_cnpjcpffornecredor = e.nu_cnpjcpffornecredor
      WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano
        AND IFNULL(e.tp_resolucao296tce, 0) = CAST(tp_resolucao296tce AS SIGNED)
-       AND (IFNULL(cd_fonteRecurso, '') = '' OR e.cd_fonterecurso = cd_fonteRecurso)) x
-    LEFT JOIN Nota_pagamento np ON np.nu_cnpj = nu_cnpj AND np.dt_ano = dt_ano AND np.sq_notapag = x.sq_notaPag
+       AND (IFNULL(cd_fonteRecurso, '') = '' OR e.cd_fonterecurso = cd_fonteRecurso)
+    UNION ALL
+    SELECT p.nu_processo, fp.nu_fila, l.nu_empenho, f.nm_fornecredor,
+           l.vl_liquidacao, CONCAT('Liq. RP ', l.nu_liquidacao, ' de ', DATE_FORMAT(l.dt_liquidacao, '%d/%m/%Y')),
+           DATE_FORMAT(fp.dt_validade, '%d/%m/%Y'), l.nu_liquidacao, l.dt_liquidacao,
+           (SELECT MAX(i.sq_movimentacao) FROM Item_movimentacao_bancaria i
+              JOIN Movimentacao_bancaria m ON m.nu_cnpj = i.nu_cnpj AND m.dt_ano = i.dt_ano AND m.sq_movimentacao = i.sq_movimentacao
+             WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND m.fl_restosapagar = 1 AND i.fl_natureza = 'C' AND i.dt_anoempenho = l.dt_anoempenho
+               AND i.nu_empenho = l.nu_empenho AND i.tp_restosapagar = l.tp_restosapagar AND i.nu_liquidacao = l.nu_liquidacao),
+           l.vl_liquidacao - ix_rpLiquidacaoPaga(l.nu_cnpj, l.dt_ano, l.dt_anoempenho, l.nu_empenho, l.tp_restosapagar, l.nu_liquidacao)
+           - IFNULL((SELECT SUM(a.vl_anulacao) FROM Anulacao_liquidacao_restos_apagar a WHERE a.nu_cnpj = l.nu_cnpj AND a.dt_ano = l.dt_ano
+               AND a.dt_anoempenho = l.dt_anoempenho AND a.nu_empenho = l.nu_empenho AND a.tp_restosapagar = l.tp_restosapagar
+               AND a.nu_liquidacao = l.nu_liquidacao), 0),
+           l.tp_restosapagar, l.dt_anoempenho, CAST(NULL AS CHAR)
+      FROM Liquidacao_restos_apagar l
+      JOIN Restos_apagar r ON r.nu_cnpj = l.nu_cnpj AND r.dt_ano = l.dt_ano AND r.dt_anoempenho = l.dt_anoempenho AND r.nu_empenho = l.nu_empenho
+           AND r.tp_restosapagar = l.tp_restosapagar
+      LEFT JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_anoempenho AND e.nu_empenho = l.nu_empenho
+      LEFT JOIN Fila_pagamento fp ON fp.nu_cnpj = l.nu_cnpj AND fp.dt_ano = l.dt_ano AND fp.tp_restosapagar = l.tp_restosapagar
+           AND fp.nu_empenho = l.nu_empenho AND fp.dt_anorp = l.dt_anoempenho
+           AND fp.nu_fila = (SELECT MIN(q.nu_fila) FROM Fila_pagamento q WHERE q.nu_cnpj = l.nu_cnpj AND q.dt_ano = l.dt_ano
+                AND q.tp_restosapagar = l.tp_restosapagar AND q.nu_empenho = l.nu_empenho AND q.dt_anorp = l.dt_anoempenho)
+      LEFT JOIN Processo p ON p.nu_cnpj = fp.nu_cnpj AND p.dt_ano = fp.dt_ano AND p.sq_processo = fp.sq_processo
+      LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = r.nu_cnpj AND f.nu_cnpjcpffornecredor = r.nu_cnpjcpffornecredor
+     WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano
+       AND IFNULL(e.tp_resolucao296tce, 0) = CAST(tp_resolucao296tce AS SIGNED)
+       AND (IFNULL(cd_fonteRecurso, '') = '' OR r.cd_fonterecurso = cd_fonteRecurso)) x
+    LEFT JOIN Nota_pagamento np ON np.nu_cnpj = nu_cnpj AND np.dt_ano = dt_ano AND np.sq_notapag = x.sq_notaPag AND x.tp_restosApagar IS NULL
+    LEFT JOIN Movimentacao_bancaria mb ON mb.nu_cnpj = nu_cnpj AND mb.dt_ano = dt_ano AND mb.sq_movimentacao = x.sq_notaPag AND x.tp_restosApagar IS NOT NULL
    WHERE IFNULL(fl_apagar, '0') IN ('0', 'False') OR x.vl_saldo > 0
    ORDER BY x.nu_fila IS NULL, x.nu_fila, x.dt_liquidacao, x.sq_liquidacao;
 END$$
@@ -58,12 +87,16 @@ BEGIN
 END$$
 
 -- A justificativa do pagamento fora da ordem (FilaPagamento.JustificarPagamento, frmOrdemCronologica): na nota de
--- pagamento quando o processo já foi pago, senão na liquidação que espera o pagamento.
+-- pagamento quando o processo já foi pago, senão na liquidação que espera o pagamento; a do resto a pagar (tp_restosApagar),
+-- na movimentação bancária que o pagou (a liquidação de restos a pagar não guarda justificativa).
 DROP PROCEDURE IF EXISTS pd_Contabilidade_GravarJustificativaFilaPagamento$$
 CREATE PROCEDURE pd_Contabilidade_GravarJustificativaFilaPagamento(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_liquidacao VARCHAR(20),
   IN sq_notaPag VARCHAR(20), IN nu_empenho VARCHAR(20), IN ds_justificativa TEXT, IN tp_restosApagar VARCHAR(20), IN dt_anoEmpenho VARCHAR(20))
 BEGIN
-  IF IFNULL(sq_notaPag, '') <> '' THEN
+  IF IFNULL(tp_restosApagar, '') <> '' THEN
+    UPDATE Movimentacao_bancaria m SET m.ds_justificativa = ds_justificativa
+     WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_movimentacao = CAST(NULLIF(sq_notaPag, '') AS SIGNED);
+  ELSEIF IFNULL(sq_notaPag, '') <> '' THEN
     UPDATE Nota_pagamento np SET np.ds_justificativa = ds_justificativa
      WHERE np.nu_cnpj = nu_cnpj AND np.dt_ano = dt_ano AND np.sq_notapag = CAST(sq_notaPag AS SIGNED);
   ELSE

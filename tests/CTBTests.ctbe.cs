@@ -8,8 +8,8 @@ using static Contabilis.Tests.Programa;
 namespace Contabilis.Tests
 {
     /// <summary>
-    /// Contabilidade (issue 12): a anulação de contas a pagar gravada pela tela e achada na consulta dela, e a remessa do
-    /// repasse financeiro autorizado escrita pelo botão Gerar remessa.
+    /// Contabilidade (issue 12): a anulação de contas a pagar gravada pela tela e achada na consulta dela, a remessa do
+    /// repasse financeiro autorizado escrita pelo botão Gerar remessa e os restos a pagar liquidados na fila de pagamento.
     /// </summary>
     public partial class CTBTests
     {
@@ -118,6 +118,44 @@ namespace Contabilis.Tests
             {
                 foreach (string r in remessas()) File.Delete(r);
                 Executar("DELETE FROM Unid_gestora WHERE nu_cnpj = '" + UG_INFERIOR + "'");
+            }
+        }
+
+        [Fact]
+        public void OrdemCronologica_FilaComALiquidacaoDeRestosAPagarDaListaEDaFonte()
+        {
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'", anterior = (int.Parse(ANO) - 1).ToString(), uf = frmPrincipal.sg_uf;
+            Executar("DELETE FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + anterior + "' AND sq_empenho = 9751;" +
+                     "DELETE FROM Restos_apagar WHERE " + ug + " AND nu_empenho = 9751; DELETE FROM Liquidacao_restos_apagar WHERE " + ug + " AND nu_empenho = 9751;" +
+                     "DELETE FROM Fila_pagamento WHERE " + ug + " AND sq_processo = 9751; DELETE FROM Dotacao WHERE " + ug + " AND cd_acao = '9751';" +
+                     "REPLACE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso) VALUES ('" + uf + "', '1500000', 'Recursos Livres');" +
+                     "INSERT INTO Dotacao (nu_cnpj, dt_ano, cd_acao, cd_itemdespesa, cd_fonterecurso, sg_uf, vl_saldoinicial, dt_anomes) VALUES ('" + CNPJ + "', '" + ANO + "', '9751', '33903000', '1500000', '" + uf + "', 0, '" + ANO + "01');" +
+                     "REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '13009717000146', 'Construtora Xingó Ltda');" +
+                     "INSERT INTO Empenho (nu_cnpj, dt_ano, sq_empenho, nu_empenho, cd_fonterecurso, nu_cnpjcpffornecredor, dt_emissao, vl_empenho, tp_resolucao296tce) VALUES " +
+                     "('" + CNPJ + "', '" + anterior + "', 9751, '9751', '1500000', '13009717000146', '" + anterior + "-11-03', 800, 2);" +
+                     "INSERT INTO Restos_apagar (nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar, cd_fonterecurso, nu_cnpjcpffornecredor, vl_restosapagar) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', '" + anterior + "', 9751, '2', '1500000', '13009717000146', 800);" +
+                     "INSERT INTO Liquidacao_restos_apagar (nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, dt_liquidacao, vl_liquidacao) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', '2', 9751, '" + anterior + "', 1, '" + ANO + "-02-14', 800);" +
+                     "INSERT INTO Fila_pagamento (sq_filapagamento, nu_cnpj, dt_ano, sq_processo, nu_fila, tp_restosapagar, nu_empenho, dt_anorp) VALUES " +
+                     "(1, '" + CNPJ + "', '" + ANO + "', 9751, 9751, '2', 9751, '" + anterior + "')");
+            frmOrdemCronologica tela = AbrirPeloBotao<frmOrdemCronologica>("btnJustificarPagamento_Click");
+            try
+            {
+                Texto(tela, "dlLista", "2");
+                Texto(tela, "dlFonteRecurso", "1500000");
+                DataGridView fila = Controle<DataGridView>(tela, "gvFila");
+                Func<DataGridViewRow> resto = () => fila.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["nu_empenho"].Value) == "9751");
+                for (int i = 0; i < 50 && resto() == null; i++) Processar(100);
+                Assert.NotNull(resto());
+                Assert.Equal("9751", resto().Cells["nu_fila"].Value.ToString());
+                Assert.Equal("Liq. RP 1 de 14/02/" + ANO, resto().Cells["doc_liquidacao"].Value.ToString());
+                Assert.Equal("Construtora Xingó Ltda", resto().Cells["nm_forneCredor"].Value.ToString());
+            }
+            finally
+            {
+                Fechar(tela);
+                Executar("DELETE FROM Dotacao WHERE " + ug + " AND cd_acao = '9751'");
             }
         }
     }
