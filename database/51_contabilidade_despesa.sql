@@ -1803,7 +1803,9 @@ BEGIN
          CASE m.tp_operacao WHEN '1' THEN 'Receita Extra' WHEN '2' THEN 'Despesa Extra' WHEN '3' THEN 'Transferência'
                             WHEN '5' THEN 'Repasse Concedido' WHEN '6' THEN 'Repasse Recebido' ELSE m.tp_operacao END AS nm_operacao,
          m.ds_movimentacao, m.nu_cnpjcpffornecredor, f.nm_fornecredor, m.cd_centrocusto AS cd_centroCusto, c.nm_centrocusto AS nm_centroCusto,
-         m.dt_anomes, m.nu_cnpjgerador, NULL AS nm_unidGestoraGerador,
+         m.dt_anomes, m.nu_cnpjgerador, (SELECT u.nm_unidgestora FROM Unid_gestora u WHERE u.nu_cnpj = m.nu_cnpjgerador) AS nm_unidGestoraGerador,
+         m.nu_autorizacaorepasse AS nu_autorizacaoRepasse, m.nu_cnpjautorizadorrepasse AS nu_cnpjAutorizadorRepasse,
+         EXISTS (SELECT 1 FROM Unid_gestora u WHERE u.nu_cnpj = m.nu_cnpjcpffornecredor) AS fl_entidadeVinculada,
          (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
            WHERE i.nu_cnpj = m.nu_cnpj AND i.dt_ano = m.dt_ano AND i.sq_movimentacao = m.sq_movimentacao AND i.fl_natureza = 'D') AS vl_movimentacao
     FROM Movimentacao_bancaria m
