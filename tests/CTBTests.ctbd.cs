@@ -20,10 +20,10 @@ namespace Contabilis.Tests
         public void ContaCorrente_GravadaGeraContaContabilEAlteradaDeNumero()
         {
             string ug = "nu_cnpj = '" + CNPJ + "'";
-            Executar("DELETE FROM Conta_corrente_fonte_recurso WHERE " + ug + " AND cd_banco = '992'; DELETE FROM Conta_corrente WHERE " + ug + " AND cd_banco = '992';" +
+            Executar("DELETE FROM Conta_corrente_fonte_recurso WHERE " + ug + " AND cd_banco = '996'; DELETE FROM Conta_corrente WHERE " + ug + " AND cd_banco = '996';" +
                      "DELETE FROM Conta_contabil WHERE " + ug + " AND dt_ano = '" + ANO + "' AND cd_contacontabil LIKE '1111109%';" +
-                     "REPLACE INTO Banco (cd_banco, nm_banco) VALUES ('992', 'Banco da Conta (teste)');" +
-                     "REPLACE INTO Agencia (nu_cnpj, cd_banco, cd_agencia, nm_agencia) VALUES ('" + CNPJ + "', '992', '0002', 'Agência Praça');" +
+                     "REPLACE INTO Banco (cd_banco, nm_banco) VALUES ('996', 'Banco da Conta (teste)');" +
+                     "REPLACE INTO Agencia (nu_cnpj, cd_banco, cd_agencia, nm_agencia) VALUES ('" + CNPJ + "', '996', '0002', 'Agência Praça');" +
                      "REPLACE INTO Tipo_conta (tp_conta, nm_tipoconta) VALUES ('92', 'Movimento (teste)');" +
                      "REPLACE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso) VALUES ('" + frmPrincipal.sg_uf + "', '9920000', 'Recursos Próprios (teste)');" +
                      "INSERT INTO Conta_contabil (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, fl_recebelanc, sg_uf) VALUES ('111110900', '" + CNPJ + "', '" + ANO + "', 'Bancos Conta Movimento (teste)', 'N', '" + frmPrincipal.sg_uf + "')");
@@ -45,7 +45,7 @@ namespace Contabilis.Tests
                 try
                 {
                     Clicar(tela, "btnIncluir");
-                    Texto(tela, "dlBanco", "992");
+                    Texto(tela, "dlBanco", "996");
                     Texto(tela, "dlAgencia", "0002");
                     Texto(tela, "mskConta", "99201");
                     Texto(tela, "txtNome", "Conta Movimento FPM (teste)");
@@ -76,7 +76,7 @@ namespace Contabilis.Tests
                     Assert.True(mensagens.Lidas.Any(m => m.Contains("alterada com sucesso")), string.Join(" | ", mensagens.Lidas));
                     Assert.Equal("99202", Controle<Control>(tela, "mskConta").Text);
                     Assert.Equal("99202", Valor("SELECT nu_contacorrente FROM Conta_contabil WHERE " + ug + " AND dt_ano = '" + ANO + "' AND cd_contasuperior = '111110900'"));
-                    Assert.Equal(1L, Valor("SELECT COUNT(*) FROM Conta_corrente_fonte_recurso WHERE " + ug + " AND cd_banco = '992' AND nu_contacorrente = '99202'"));
+                    Assert.Equal(1L, Valor("SELECT COUNT(*) FROM Conta_corrente_fonte_recurso WHERE " + ug + " AND cd_banco = '996' AND nu_contacorrente = '99202'"));
                 }
                 finally
                 {
@@ -102,8 +102,8 @@ namespace Contabilis.Tests
                      "(99302, '" + UG_INFERIOR + "', '" + ANO + "', '7302', '" + ANO + "-02-10', '5', 'Devolução de saldo (teste)', '" + ANO + "02', NULL, NULL, '" + CNPJ + "'), " +
                      "(99301, '" + CNPJ + "', '" + ANO + "', '7301', '" + ANO + "-02-10', '6', 'Devolução de saldo do FMS (teste)', '" + ANO + "02', '" + UG_INFERIOR + "', 99302, '" + UG_INFERIOR + "');" +
                      "INSERT INTO Item_movimentacao_bancaria (nu_cnpj, dt_ano, sq_movimentacao, sq_itemmovimentacao, fl_natureza, cd_contacontabil, cd_fonterecurso, vl_movimentacao, tp_docpagamento, nu_documento, sg_uf) VALUES " +
-                     "('" + CNPJ + "', '" + ANO + "', 99301, 1, 'D', '111110283', '1001000', 820.50, '05', '4410', '" + frmPrincipal.sg_uf + "'), " +
-                     "('" + CNPJ + "', '" + ANO + "', 99301, 2, 'C', '451120100', '1001000', 820.50, NULL, NULL, '" + frmPrincipal.sg_uf + "')");
+                     "('" + CNPJ + "', '" + ANO + "', 99301, 1, 'C', '111110283', '1001000', 820.50, '05', '4410', '" + frmPrincipal.sg_uf + "'), " +
+                     "('" + CNPJ + "', '" + ANO + "', 99301, 2, 'D', '451120100', '1001000', 820.50, NULL, NULL, '" + frmPrincipal.sg_uf + "')");
             using (Mensagens mensagens = new Mensagens())
             {
                 frmCadRepasseFinanceiro tela = AbrirPeloBotao<frmCadRepasseFinanceiro>("btnMoviRepasse_Click");
