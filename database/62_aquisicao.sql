@@ -124,6 +124,10 @@ CREATE PROCEDURE pa_Aquisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN 
   IN sg_uf VARCHAR(2), IN sq_almoxarifado INT, IN sq_empenho INT, IN sq_setor INT, IN tp_aquisicao VARCHAR(5), IN tp_restosapagar VARCHAR(5),
   IN vl_notafiscal DOUBLE, IN dt_aquisicao DATETIME, IN dt_aquisicaoanterior DATETIME)
 BEGIN
+  -- a gravação da tela (sem a data anterior) confere o estoque dos itens que voltam (pi_aquisicao_item_aquisicao) desde a
+  -- data mais antiga; o ajuste automático (AtualizarComModificacoesAutomaticasEstoque, com a data anterior) não: ele corrige
+  SELECT IF(dt_aquisicaoanterior IS NULL, a.sq_aquisicao, NULL), LEAST(a.dt_aquisicao, IFNULL(dt_aquisicao, a.dt_aquisicao))
+    INTO @ix_conferirAquisicao, @ix_conferirDesde FROM Aquisicao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_aquisicao = sq_aquisicao;
   CALL pd_Almoxarifado_MovimentarAquisicao(nu_cnpj, dt_ano, sq_aquisicao, NULL, NULL, -1);
   DELETE i FROM Item_aquisicao i WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_aquisicao = sq_aquisicao;
   UPDATE Aquisicao a
@@ -160,6 +164,12 @@ BEGIN
   VALUES (nu_cnpj, dt_ano, sq_aquisicao, sq_produto, v_lote, ix_data(dt_validade), ix_numero(qt_produto), ix_numero(vl_unitario),
           IFNULL(ix_numero(vl_ajuste), 0), IFNULL(ix_numero(vl_ajusteSistema), 0), ix_numero(vl_total));
   CALL pd_Almoxarifado_MovimentarAquisicao(nu_cnpj, dt_ano, sq_aquisicao, sq_produto, v_lote, 1);
+  IF @ix_conferirAquisicao = sq_aquisicao AND EXISTS (SELECT 1 FROM Movimentacao_produto m
+       JOIN Aquisicao a ON a.nu_cnpj = m.nu_cnpj AND a.dt_ano = m.dt_ano AND a.sq_almoxarifado = m.sq_almoxarifado
+      WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_aquisicao = sq_aquisicao AND m.sq_produto = sq_produto AND m.nu_lote = v_lote
+        AND m.dt_movimentacao >= DATE(@ix_conferirDesde) AND m.qt_estoque < 0) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'A alteração provocaria inconsistências no estoque.';
+  END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS pe_aquisicao_item_aquisicao$$
