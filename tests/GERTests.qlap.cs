@@ -10,7 +10,7 @@ using static Contabilis.Tests.Programa;
 namespace Contabilis.Tests
 {
     /// <summary>
-    /// Obras e medições (frmCadObraMedicao, Patrimônio > Cadastros): a medição gravada, achada pela busca e impressa na ficha.
+    /// Obras e medições (frmCadObraMedicao, Patrimônio > Cadastros) e a requisição alterada (frmCadRequisicao), pelas telas.
     /// </summary>
     public partial class GERTests
     {
@@ -64,6 +64,48 @@ namespace Contabilis.Tests
                     Fechar(tela);
                     Programa.Fechar(principal);
                     Executar("DELETE FROM Reforma_patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND ds_reforma = 'Pintura da creche municipal'");
+                }
+            }
+        }
+
+        /// <summary>
+        /// A requisição da Maria (12 resmas) achada pela consulta e alterada: a observação e o item trocado por 15 resmas
+        /// gravados (a volta da consulta dá ao setor a chave sq_setor que a gravação lê).
+        /// </summary>
+        [Fact]
+        public void Requisicao_AchadaEAlterada_ObservacaoEQuantidadeGravadas()
+        {
+            RequisicaoAutorizada();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadRequisicao tela = Abrir(new frmCadRequisicao());
+                try
+                {
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Maria");
+                    Clicar(tela, "btnBuscar");
+                    Clicar(tela, "btnRetornar");
+                    for (int i = 0; i < 50 && Controle<DataGridView>(tela, "gvItem").Rows.Count == 0; i++) Processar(100);
+                    Texto(tela, "txtObservacao", "Material do protocolo (alterado)");
+                    Controle<DataGridView>(tela, "gvItem").Rows[0].Cells[0].Value = true;
+                    Clicar(tela, "btnRemover");
+                    Texto(tela, "dlProduto", "9501");
+                    Controle<NumericUpDown>(tela, "nuQtdProd").Value = 15;
+                    Clicar(tela, "btnAdicionar");
+                    Clicar(tela, "btnGravar");
+
+                    DataTable requisicao = Consulta("SELECT * FROM Requisicao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+                    Assert.True(requisicao.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.True("Material do protocolo (alterado)" == requisicao.Rows[0]["ds_observacao"].ToString(), string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(910, Convert.ToInt32(requisicao.Rows[0]["sq_setor"]));
+                    Assert.Equal(15m, Convert.ToDecimal(Valor("SELECT qt_produto FROM Item_requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_produto = 9501")));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                    LimparRequisicoes();
                 }
             }
         }

@@ -38,6 +38,7 @@ namespace Contabilis
                     dlUnidOrc.SelectedText = setCampoByGrid("nm_unidOrcamentaria");
                     dlSetor.SelectedValue = setCampoByGrid("nu_setor");
                     dlSetor.SelectedText = setCampoByGrid("nm_setor");
+                    dlSetor.DataKeys["sq_setor"] = setCampoByGrid("sq_setor");
                     dlCpfFuncionarios.SelectedValue = setCampoByGrid("nu_cpffuncSolic");
                     dlCpfFuncionarios.SelectedText = setCampoByGrid("nm_funcSolicitante");
                     tpSituacao = setCampoByGrid("tp_situacao");
