@@ -11,7 +11,8 @@ DELIMITER $$
 DROP PROCEDURE IF EXISTS pd_Tributos_ObterBoxConcedido$$
 CREATE PROCEDURE pd_Tributos_ObterBoxConcedido(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_mercado INT)
 BEGIN
-  SELECT b.sq_box, b.nu_box, b.sq_mercado, m.nm_mercado, v.nm_via, c.sq_concessao, e.sq_economico, co.sq_contribuinte, co.nm_contribuinte
+  SELECT b.sq_box, b.nu_box, b.sq_mercado, m.nm_mercado, v.nm_via, c.sq_concessao, c.dt_inicio, c.dt_termino, c.vl_concessao,
+         e.sq_economico, co.sq_contribuinte, co.nm_contribuinte
   FROM Box b
   JOIN Concessao c ON c.nu_cnpj = b.nu_cnpj AND c.sq_box = b.sq_box AND (c.dt_termino IS NULL OR c.dt_termino >= CURDATE())
   LEFT JOIN Economico e ON e.nu_cnpj = c.nu_cnpj AND e.sq_economico = c.sq_economico

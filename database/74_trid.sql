@@ -76,24 +76,6 @@ BEGIN
   ORDER BY x.nm_tributo;
 END$$
 
--- Os boxes concedidos do mercado (frmGerarContribuicao, passo dos boxes): os de concessão em vigor (sem término ou
--- terminando hoje ou depois), com o contribuinte do econômico concessionário.
-DROP PROCEDURE IF EXISTS pd_Tributos_ObterBoxConcedido$$
-CREATE PROCEDURE pd_Tributos_ObterBoxConcedido(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_mercado INT)
-BEGIN
-  SELECT b.sq_box, b.nu_box, b.sq_mercado, m.nm_mercado, v.nm_via, c.sq_concessao, c.dt_inicio, c.dt_termino, c.vl_concessao,
-         e.sq_economico, ct.sq_contribuinte, ct.nm_contribuinte
-  FROM Box b
-  JOIN Concessao c ON c.nu_cnpj = b.nu_cnpj AND c.sq_box = b.sq_box AND (c.dt_termino IS NULL OR c.dt_termino >= CURDATE())
-  LEFT JOIN Mercado m ON m.nu_cnpj = b.nu_cnpj AND m.sq_mercado = b.sq_mercado
-  LEFT JOIN Via v ON v.nu_cnpj = b.nu_cnpj AND v.sq_via = b.sq_via AND v.sq_mercado = b.sq_mercado
-  LEFT JOIN Economico e ON e.nu_cnpj = c.nu_cnpj AND e.sq_economico = c.sq_economico
-  LEFT JOIN Contribuinte ct ON ct.nu_cnpj = e.nu_cnpj AND ct.sq_contribuinte = e.sq_contribuinte
-  WHERE b.nu_cnpj = nu_cnpj AND (sq_mercado IS NULL OR b.sq_mercado = sq_mercado)
-    AND (IFNULL(busca, '') = '' OR CONCAT_WS(' ', b.nu_box, ct.nm_contribuinte) LIKE CONCAT('%', busca, '%'))
-  ORDER BY b.nu_box;
-END$$
-
 -- Os bairros do logradouro com o CEP de cada trecho (frmCadImovel, o CEP da correspondência).
 DROP PROCEDURE IF EXISTS pd_Tributos_ObterLogradouroBairroLogradouro$$
 CREATE PROCEDURE pd_Tributos_ObterLogradouroBairroLogradouro(IN sq_logradouro INT, IN nu_cnpj VARCHAR(20))

@@ -785,11 +785,18 @@ namespace _ixvivex.Tauro.Components
     }
 
     /// <summary>
-    /// Colunas da linha escolhida no DataList, por nome (sem distinção de maiúsculas).
+    /// Colunas da linha escolhida no DataList, por nome (sem distinção de maiúsculas); uma coluna que a linha não
+    /// tem (ou nada escolhido) vale null, como as telas a testam (DataKeys["x"] == null).
     /// </summary>
-    public class DataKeys : Dictionary<string, object>
+    public class DataKeys : Dictionary<string, object>, IDictionary<string, object>
     {
         public DataKeys() : base(StringComparer.OrdinalIgnoreCase) { }
         public DataKeys(IDictionary<string, object> valores) : base(valores, StringComparer.OrdinalIgnoreCase) { }
+
+        object IDictionary<string, object>.this[string chave]
+        {
+            get { object valor; return TryGetValue(chave, out valor) ? valor : null; }
+            set { this[chave] = value; }
+        }
     }
 }
