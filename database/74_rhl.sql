@@ -229,4 +229,30 @@ BEGIN
     AND l.dt_anomes = IFNULL(NULLIF(dt_anoMesFerias, ''), dt_anoMes);
 END$$
 
+-- Clona o funcionário numa nova matrícula (a informada ou a seguinte da unidade), com o cadastro e, se pedido, os
+-- dependentes; devolve a matrícula gerada.
+DROP PROCEDURE IF EXISTS pd_ClonarFuncionario$$
+CREATE PROCEDURE pd_ClonarFuncionario(OUT nu_matriculaGerada VARCHAR(20), IN nu_cpfFunc VARCHAR(20), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
+  IN nu_matricula VARCHAR(60), IN nu_novaMatricula VARCHAR(60), IN fl_clonarDependente VARCHAR(10))
+BEGIN
+  SET nu_matriculaGerada = NULLIF(TRIM(nu_novaMatricula), '');
+  IF nu_matriculaGerada IS NULL THEN
+    SELECT CAST(IFNULL(MAX(CAST(f.nu_matricula AS UNSIGNED)), 0) + 1 AS CHAR) INTO nu_matriculaGerada FROM Funcionario f
+    WHERE f.nu_cnpj = nu_cnpj AND f.nu_matricula REGEXP '^[0-9]+$';
+  END IF;
+  DROP TEMPORARY TABLE IF EXISTS rh_clone;
+  CREATE TEMPORARY TABLE rh_clone AS SELECT f.* FROM Funcionario f
+  WHERE f.nu_cnpj = nu_cnpj AND f.nu_cpffunc = nu_cpfFunc AND f.nu_matricula = nu_matricula;
+  UPDATE rh_clone c SET c.nu_matricula = nu_matriculaGerada;
+  INSERT INTO Funcionario SELECT * FROM rh_clone;
+  DROP TEMPORARY TABLE rh_clone;
+  IF IFNULL(fl_clonarDependente, '') IN ('1', 'True') THEN
+    CREATE TEMPORARY TABLE rh_clone AS SELECT d.* FROM Dependente d
+    WHERE d.nu_cnpj = nu_cnpj AND d.nu_cpffunc = nu_cpfFunc AND d.nu_matricula = nu_matricula;
+    UPDATE rh_clone c SET c.nu_matricula = nu_matriculaGerada;
+    INSERT INTO Dependente SELECT * FROM rh_clone;
+    DROP TEMPORARY TABLE rh_clone;
+  END IF;
+END$$
+
 DELIMITER ;
