@@ -2932,7 +2932,7 @@ BEGIN
     IFNULL(f.tp_vinculoempregado, '1') AS tp_vinculoEmpregado, rh_logico(IFNULL(f.fl_situacao, 1)) AS fl_situacao,
     rh_logico(EXISTS(SELECT 1 FROM Afastamento_funcionario a WHERE a.nu_cnpj = f.nu_cnpj AND a.nu_cpffunc = f.nu_cpffunc
                      AND a.nu_matricula = f.nu_matricula AND a.dt_inicio <= CURDATE() AND (a.dt_fim IS NULL OR a.dt_fim >= CURDATE()))) AS fl_funcAfastado,
-    rh_logico(IFNULL(f.fl_folha, 1)) AS fl_funcFolha,
+    IF(IFNULL(f.fl_folha, 1) <> 0, 1, 0) AS fl_funcFolha,
     f.ds_vinculomatricula AS ds_vinculoMatricula, f.gd_foto, f.qt_feriasgozadaimp AS qt_feriasGozadaimp,
     rh_logico(f.fl_gerarlancamento) AS fl_gerarLancamento, rh_logico(f.fl_adiantamentoquinzenal) AS fl_adiantamentoQuinzenal,
     rh_logico(f.fl_faltadia) AS fl_faltaDia, rh_logico(f.fl_lancamentozerado) AS fl_lancamentoZerado,

@@ -686,6 +686,13 @@ namespace _ixvivex.ContabilisBusinessRules
         {
             try
             {
+                // grava o funcionário (e os cargos) na unidade antes de levá-lo aos fundos
+                Hashtable keys = new Hashtable();
+                keys["nu_cnpj"] = this.nuCnpj;
+                keys["nu_cpffunc"] = this.nuCpffunc;
+                keys["nu_matricula"] = this.nuMatricula;
+                if (Existe(keys)) Atualizar(); else Inserir();
+
                 clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@nu_cpffunc", SqlDbType.VarChar, this.nuCpffunc);
