@@ -686,7 +686,8 @@ namespace _ixvivex.ContabilisBusinessRules
         {
             try
             {
-                // grava o funcionário (e os cargos) na unidade antes de levá-lo aos fundos
+                // grava o funcionário (e os cargos) na unidade, ativo (a tela do condutor não tem a situação), antes de levá-lo aos fundos
+                this.FlSituacao = true;
                 Hashtable keys = new Hashtable();
                 keys["nu_cnpj"] = this.nuCnpj;
                 keys["nu_cpffunc"] = this.nuCpffunc;
