@@ -686,6 +686,14 @@ namespace _ixvivex.ContabilisBusinessRules
         {
             try
             {
+                // grava o funcionário (e os cargos) na unidade, ativo (a tela do condutor não tem a situação), antes de levá-lo aos fundos
+                this.FlSituacao = true;
+                Hashtable keys = new Hashtable();
+                keys["nu_cnpj"] = this.nuCnpj;
+                keys["nu_cpffunc"] = this.nuCpffunc;
+                keys["nu_matricula"] = this.nuMatricula;
+                if (Existe(keys)) Atualizar(); else Inserir();
+
                 clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@nu_cpffunc", SqlDbType.VarChar, this.nuCpffunc);
