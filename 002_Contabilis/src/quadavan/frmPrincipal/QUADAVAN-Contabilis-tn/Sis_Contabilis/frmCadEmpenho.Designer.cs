@@ -519,7 +519,7 @@ namespace Contabilis
             // 
             // gridConsulta
             // 
-            this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.tipoEmpenho, this.nrEmpenho, this.dtEmpenho, this.vlEmpenho, this.obsEmpenho, this.nu_empenho, this.TargetException, this.dt_emissao, this.nm_tipoEmpenho, this.cd_acao, this.cd_acaoDsp, this.cd_fonteRecurso, this.cd_itemDespesa, this.vl_empenhado, this.nm_Fornecredor, this.chkItem});
+            this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.tipoEmpenho, this.nrEmpenho, this.dtEmpenho, this.vlEmpenho, this.obsEmpenho, this.nu_empenho, this.TargetException, this.dt_emissao, this.nm_tipoEmpenho, this.cd_acao, this.cd_acaoDsp, this.cd_fonteRecurso, this.cd_itemDespesa, this.vl_empenhado, this.nm_Fornecredor});
             this.gridConsulta.AllowUserToAddRows = false;
             this.gridConsulta.AllowUserToDeleteRows = false;
             this.gridConsulta.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -530,7 +530,7 @@ namespace Contabilis
             // 
             // gridViewItem
             // 
-            this.gridViewItem.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.sq_produto, this.nm_produto, this.ds_produto, this.sg_Unidade, this.qt_ItemEmpenho, this.vl_ItemEmpenho, this.vl_total});
+            this.gridViewItem.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.chkItem, this.sq_produto, this.nm_produto, this.ds_produto, this.sg_Unidade, this.qt_ItemEmpenho, this.vl_ItemEmpenho, this.vl_total});
             this.gridViewItem.AllowUserToAddRows = false;
             this.gridViewItem.AllowUserToDeleteRows = false;
             this.gridViewItem.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -721,6 +721,7 @@ namespace Contabilis
             // 
             // cbbCategoria
             // 
+            this.cbbCategoria.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbbCategoria.Location = new System.Drawing.Point(126, 60);
             this.cbbCategoria.Name = "cbbCategoria";
             this.cbbCategoria.Size = new System.Drawing.Size(220, 20);
