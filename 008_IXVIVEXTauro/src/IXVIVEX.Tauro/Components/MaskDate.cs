@@ -36,6 +36,8 @@ namespace _ixvivex.Tauro.Components
             mskData.TextChanged += delegate { OnTextoMudou(); };
             mskData.KeyDown += delegate(object s, KeyEventArgs e) { this.OnKeyDown(e); };
             mskData.Enter += delegate { mskData.SelectAll(); };
+            // Mono põe o cursor onde se clicou, além das posições vazias (o espaço do prompt é estreito): volta-o à primeira livre.
+            mskData.MouseUp += delegate { int livre = mskData.MaskedTextProvider.LastAssignedPosition + 1; if (mskData.SelectionLength == 0 && mskData.SelectionStart > livre) mskData.SelectionStart = livre; };
             btnCalendario.Text = "▼";
             btnCalendario.TabStop = false;
             btnCalendario.Visible = false;
