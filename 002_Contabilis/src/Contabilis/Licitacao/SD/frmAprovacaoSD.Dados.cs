@@ -60,7 +60,17 @@ namespace Contabilis
         {
             InitializeComponent();
             foreach (DataGridView grade in new[] { gvEmAnalise, gvEmOcorrencia, gvAprovada, gvNaoAprovada })
+            {
                 grade.AutoGenerateColumns = false;
+                // a marcação vai para a linha logo no clique da caixa: "selecao", calculada de "chk", só muda quando a linha
+                // sai da edição, e no Mono a grade não a tira dela quando o usuário vai ao botão
+                grade.CurrentCellDirtyStateChanged += (s, e) => ((DataGridView)s).CommitEdit(DataGridViewDataErrorContexts.Commit);
+                grade.CellValueChanged += (s, e) =>
+                {
+                    DataGridView g = (DataGridView)s;
+                    if (g.DataSource != null && e.ColumnIndex == 0) g.BindingContext[g.DataSource].EndCurrentEdit();
+                };
+            }
             dtEmpenho.Columns.Add("cd_solicitacao");
             dtEmpenho.Columns.Add("nu_empenho");
             dtEmpenho.Columns.Add("dt_emissao");
