@@ -14,7 +14,7 @@ namespace Contabilis.Tests
     /// </summary>
     public partial class RHTests
     {
-        private const string CPF_VINCULO = "52998224725";
+        private const string CPF_VINCULO = "73184620590";
         private const string MATRICULA_VINCULO = "9311";
         private const string UG_FUNDO = "44555666000172";
 
