@@ -615,6 +615,7 @@ namespace Contabilis
             // 
             this.mskDataEmissao.Location = new System.Drawing.Point(606, 34);
             this.mskDataEmissao.Name = "mskDataEmissao";
+            this.mskDataEmissao.NaoValidarExercicio = true;
             this.mskDataEmissao.Size = new System.Drawing.Size(220, 20);
             this.mskDataEmissao.TabIndex = 4;
             this.tabCadastro.Controls.Add(this.mskDataEmissao);
@@ -702,6 +703,7 @@ namespace Contabilis
             // 
             this.mskDataLiq.Location = new System.Drawing.Point(596, 8);
             this.mskDataLiq.Name = "mskDataLiq";
+            this.mskDataLiq.NaoValidarExercicio = true;
             this.mskDataLiq.Size = new System.Drawing.Size(220, 20);
             this.mskDataLiq.TabIndex = 14;
             this.pnLiquidacao.Controls.Add(this.mskDataLiq);
@@ -825,6 +827,7 @@ namespace Contabilis
             // 
             this.mskDataDoc.Location = new System.Drawing.Point(596, 34);
             this.mskDataDoc.Name = "mskDataDoc";
+            this.mskDataDoc.NaoValidarExercicio = true;
             this.mskDataDoc.Size = new System.Drawing.Size(220, 20);
             this.mskDataDoc.TabIndex = 28;
             this.pnDocumento.Controls.Add(this.mskDataDoc);
