@@ -196,7 +196,7 @@ namespace _ixvivex.Tauro
         /// <summary>
         /// Mostra no rótulo ao lado do código se ele existe: "Inexistente" em vermelho, ou o texto do rótulo em preto.
         /// </summary>
-        public static void MensagemInexistente(this Label rotulo, tipoExistente tipo = tipoExistente.Inexistente)
+        public static void MensagemInexistente(this Label rotulo, tipoExistente tipo = tipoExistente.Existente)
         {
             if (rotulo == null) return;
             switch (tipo)

@@ -28,8 +28,8 @@ namespace Contabilis
             DataTable dt = ItemEventoPcasp.Consultar(busca, keys);
             if (!dt.Columns.Contains("cd_contas"))
             {
-                dt.Columns.Add("cd_contas", typeof(string), "cd_contadebitada + ' / ' + cd_contacreditada");
-                dt.Columns.Add("nm_contas", typeof(string), "cd_contadebitada + ' - ' + cd_contacreditada");
+                dt.Columns.Add("cd_contas", typeof(string), "'D - ' + cd_contadebitada + ' | C - ' + cd_contacreditada");
+                dt.Columns.Add("nm_contas", typeof(string), "'D - ' + cd_contadebitada + ' | C - ' + cd_contacreditada");
             }
             if (listclasse != "")
             {
