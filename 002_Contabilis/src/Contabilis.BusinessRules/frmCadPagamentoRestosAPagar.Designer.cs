@@ -695,6 +695,7 @@ namespace Contabilis
             // 
             this.mskDataEmp.Location = new System.Drawing.Point(128, 88);
             this.mskDataEmp.Name = "mskDataEmp";
+            this.mskDataEmp.NaoValidarExercicio = true;
             this.mskDataEmp.Size = new System.Drawing.Size(220, 20);
             this.mskDataEmp.TabIndex = 9;
             this.tabCadastro.Controls.Add(this.mskDataEmp);
