@@ -21,9 +21,9 @@ namespace Contabilis.Tests
             frmPrincipal principal = AbrirJanelaPrincipal();
             using (Mensagens mensagens = new Mensagens())
             {
-                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (7401, '" + CNPJ + "', 'Contribuinte do Item', '52998224725')");
-                Executar("INSERT INTO Tributo (sq_tributo, nu_cnpj, nm_tributo, ds_sigla) VALUES (7401, '" + CNPJ + "', 'Taxa de Ocupação', 'TO')");
-                Executar("INSERT INTO Tributo_item (nu_cnpj, sq_tributo, sq_tributoitem, nm_item, nm_unidade, nm_segundaunidade, ds_formula, dt_ano, cd_banco, qt_diasvencimentodam, nu_aliquota) VALUES ('" + CNPJ + "', 7401, 1, 'Ocupação de calçada', 'm²', 'dias', '{U} * 2.5 + {S}', '" + ANO + "', '001', 10, 0)");
+                Executar("REPLACE INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (7401, '" + CNPJ + "', 'Contribuinte do Item', '52998224725')");
+                Executar("REPLACE INTO Tributo (sq_tributo, nu_cnpj, nm_tributo, ds_sigla) VALUES (7401, '" + CNPJ + "', 'Taxa de Ocupação', 'TO')");
+                Executar("REPLACE INTO Tributo_item (nu_cnpj, sq_tributo, sq_tributoitem, nm_item, nm_unidade, nm_segundaunidade, ds_formula, dt_ano, cd_banco, qt_diasvencimentodam, nu_aliquota) VALUES ('" + CNPJ + "', 7401, 1, 'Ocupação de calçada', 'm²', 'dias', '{U} * 2.5 + {S}', '" + ANO + "', '001', 10, 0)");
                 frmCadArrecadacao tela = Abrir(new frmCadArrecadacao());
                 try
                 {
@@ -63,14 +63,14 @@ namespace Contabilis.Tests
             frmPrincipal principal = AbrirJanelaPrincipal();
             using (Mensagens mensagens = new Mensagens())
             {
-                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (7402, '" + CNPJ + "', 'Dono do Lote', '15350946056')");
-                Executar("INSERT INTO Contribuinte_recadastramento (sq_contribuinterecadastramento, nu_cnpj, sq_agenterecadastramento, sq_contribuinte, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (7402, '" + CNPJ + "', 7402, 7402, 'Dono do Lote', '15350946056')");
-                Executar("INSERT INTO Agente_imobiliario (sq_agenteimobiliario, nu_cnpj, nm_agenteimobiliario) VALUES (7402, '" + CNPJ + "', 'Agente da Área')");
-                Executar("INSERT INTO Tipo_imovel (sq_tipoimovel, nu_cnpj, nm_tipoimovel) VALUES (74, '" + CNPJ + "', 'Residencial 74')");
-                Executar("INSERT INTO Imovel (sq_imovel, nu_cnpj, sq_contribuinte, sq_tipoimovel, nu_publico) VALUES (7402, '" + CNPJ + "', 7402, 74, '7402')");
-                Executar("INSERT INTO Area_imovel (nu_cnpj, sq_imovel, sq_areaimovel, nm_areaimovel, vl_frenteterreno, vl_fundoterreno, vl_ladoesquerdoterreno, vl_ladodireitoterreno) VALUES ('" + CNPJ + "', 7402, 1, 'Terreno antigo', 10, 10, 20, 20)");
-                Executar("INSERT INTO Imovel_recadastramento (sq_imovelrecadastramento, nu_cnpj, sq_imovel, sq_agenteimobiliario, sq_contribuinte, sq_contribuinterecadastramento, sq_tipoimovel, nu_publico) VALUES (7402, '" + CNPJ + "', 7402, 7402, 7402, 7402, 74, '7402')");
-                Executar("INSERT INTO Area_imovel_recadastramento (nu_cnpj, sq_imovelrecadastramento, sq_areaimovelrecadastramento, nm_areaimovel, vl_frenteterreno, vl_fundoterreno, vl_ladoesquerdoterreno, vl_ladodireitoterreno, vl_frenteconstrucao, vl_fundoconstrucao, vl_ladoesquerdoconstrucao, vl_ladodireitoconstrucao) VALUES ('" + CNPJ + "', 7402, 1, 'Terreno medido', 12, 12, 30, 30, 8, 8, 10, 10)");
+                Executar("REPLACE INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (7402, '" + CNPJ + "', 'Dono do Lote', '15350946056')");
+                Executar("REPLACE INTO Contribuinte_recadastramento (sq_contribuinterecadastramento, nu_cnpj, sq_agenterecadastramento, sq_contribuinte, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (7402, '" + CNPJ + "', 7402, 7402, 'Dono do Lote', '15350946056')");
+                Executar("REPLACE INTO Agente_imobiliario (sq_agenteimobiliario, nu_cnpj, nm_agenteimobiliario) VALUES (7402, '" + CNPJ + "', 'Agente da Área')");
+                Executar("REPLACE INTO Tipo_imovel (sq_tipoimovel, nu_cnpj, nm_tipoimovel) VALUES (74, '" + CNPJ + "', 'Residencial 74')");
+                Executar("REPLACE INTO Imovel (sq_imovel, nu_cnpj, sq_contribuinte, sq_tipoimovel, nu_publico) VALUES (7402, '" + CNPJ + "', 7402, 74, '7402')");
+                Executar("REPLACE INTO Area_imovel (nu_cnpj, sq_imovel, sq_areaimovel, nm_areaimovel, vl_frenteterreno, vl_fundoterreno, vl_ladoesquerdoterreno, vl_ladodireitoterreno) VALUES ('" + CNPJ + "', 7402, 1, 'Terreno antigo', 10, 10, 20, 20)");
+                Executar("REPLACE INTO Imovel_recadastramento (sq_imovelrecadastramento, nu_cnpj, sq_imovel, sq_agenteimobiliario, sq_contribuinte, sq_contribuinterecadastramento, sq_tipoimovel, nu_publico) VALUES (7402, '" + CNPJ + "', 7402, 7402, 7402, 7402, 74, '7402')");
+                Executar("REPLACE INTO Area_imovel_recadastramento (nu_cnpj, sq_imovelrecadastramento, sq_areaimovelrecadastramento, nm_areaimovel, vl_frenteterreno, vl_fundoterreno, vl_ladoesquerdoterreno, vl_ladodireitoterreno, vl_frenteconstrucao, vl_fundoconstrucao, vl_ladoesquerdoconstrucao, vl_ladodireitoconstrucao) VALUES ('" + CNPJ + "', 7402, 1, 'Terreno medido', 12, 12, 30, 30, 8, 8, 10, 10)");
                 frmCadImovelRecadastramento tela = Abrir(new frmCadImovelRecadastramento());
                 try
                 {
