@@ -4073,7 +4073,7 @@ BEGIN
          t.nm_tomador, t.cd_municipio AS cd_municipio_tomador, mt.sg_uf AS sg_uf_tomador, mt.nm_municipio AS nm_cidade_tomador,
          m.nm_municipio AS nm_cidade, m.sg_uf, ei.sq_contribuinte AS sq_contribuinteIntermediario, ci.nm_contribuinte AS nm_contribuinteIntermediario,
          s.cd_servico, CAST(s.cd_servico AS CHAR) AS nm_servico, IFNULL(sa.vl_percbasecalculo, 100) AS vl_percBaseCalculo,
-         IF(n.dt_cancelamento IS NOT NULL, 'Cancelada', IF(n.dt_finalizacao IS NOT NULL, 'Finalizada', 'Rascunho')) AS status
+         n.vl_iss AS iss, IF(n.dt_cancelamento IS NOT NULL, 'Cancelada', IF(n.dt_finalizacao IS NOT NULL, 'Finalizada', 'Rascunho')) AS status
   FROM Nota_fiscal_servico n
   LEFT JOIN Economico e ON e.nu_cnpj = n.nu_cnpj AND e.sq_economico = n.sq_economico
   LEFT JOIN Contribuinte c ON c.nu_cnpj = e.nu_cnpj AND c.sq_contribuinte = e.sq_contribuinte
