@@ -98,7 +98,7 @@ namespace Contabilis
             this.label6.AutoSize = true;
             this.label6.BackColor = System.Drawing.Color.Transparent;
             this.label6.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label6.Location = new System.Drawing.Point(498, 3);
+            this.label6.Location = new System.Drawing.Point(440, 3);
             this.label6.Text = "Compensação";
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label6.Name = "label6";
@@ -233,7 +233,7 @@ namespace Contabilis
             // 
             // txtBanco
             // 
-            this.txtBanco.Location = new System.Drawing.Point(114, 18);
+            this.txtBanco.Location = new System.Drawing.Point(134, 18);
             this.txtBanco.Size = new System.Drawing.Size(160, 20);
             this.txtBanco.MaxLength = 8;
             this.txtBanco.Tag = "Banco";
@@ -248,7 +248,7 @@ namespace Contabilis
             // 
             // txtAgencia
             // 
-            this.txtAgencia.Location = new System.Drawing.Point(114, 46);
+            this.txtAgencia.Location = new System.Drawing.Point(134, 46);
             this.txtAgencia.Size = new System.Drawing.Size(160, 20);
             this.txtAgencia.MaxLength = 10;
             this.txtAgencia.Tag = "Agência";
@@ -263,7 +263,7 @@ namespace Contabilis
             // 
             // txtConta
             // 
-            this.txtConta.Location = new System.Drawing.Point(114, 74);
+            this.txtConta.Location = new System.Drawing.Point(134, 74);
             this.txtConta.Size = new System.Drawing.Size(240, 20);
             this.txtConta.MaxLength = 20;
             this.txtConta.Tag = "Conta Corrente";
@@ -278,7 +278,7 @@ namespace Contabilis
             // 
             // txtTipoDocumento
             // 
-            this.txtTipoDocumento.Location = new System.Drawing.Point(114, 102);
+            this.txtTipoDocumento.Location = new System.Drawing.Point(134, 102);
             this.txtTipoDocumento.Size = new System.Drawing.Size(160, 20);
             this.txtTipoDocumento.MaxLength = 10;
             this.txtTipoDocumento.Tag = "Tipo do Documento";
@@ -293,7 +293,7 @@ namespace Contabilis
             // 
             // txtDocumento
             // 
-            this.txtDocumento.Location = new System.Drawing.Point(114, 130);
+            this.txtDocumento.Location = new System.Drawing.Point(134, 130);
             this.txtDocumento.Size = new System.Drawing.Size(240, 20);
             this.txtDocumento.MaxLength = 30;
             this.txtDocumento.Tag = "Nº do Documento";
@@ -308,7 +308,7 @@ namespace Contabilis
             // 
             // txtDataDocumento
             // 
-            this.txtDataDocumento.Location = new System.Drawing.Point(114, 158);
+            this.txtDataDocumento.Location = new System.Drawing.Point(134, 158);
             this.txtDataDocumento.Size = new System.Drawing.Size(160, 20);
             this.txtDataDocumento.MaxLength = 10;
             this.txtDataDocumento.Tag = "Data do Documento";
@@ -323,7 +323,7 @@ namespace Contabilis
             // 
             // txtValor
             // 
-            this.txtValor.Location = new System.Drawing.Point(114, 186);
+            this.txtValor.Location = new System.Drawing.Point(134, 186);
             this.txtValor.Size = new System.Drawing.Size(160, 20);
             this.txtValor.MaxLength = 15;
             this.txtValor.Tag = "Valor";
@@ -338,7 +338,7 @@ namespace Contabilis
             // 
             // txtDataCompensacao
             // 
-            this.txtDataCompensacao.Location = new System.Drawing.Point(114, 214);
+            this.txtDataCompensacao.Location = new System.Drawing.Point(134, 214);
             this.txtDataCompensacao.Size = new System.Drawing.Size(160, 20);
             this.txtDataCompensacao.MaxLength = 10;
             this.txtDataCompensacao.Name = "txtDataCompensacao";

@@ -245,10 +245,10 @@ namespace ContabilisComponents.Processo.Forms
             this.tabAnexo.Text = "Anexo";
             this.tabAnexo.UseVisualStyleBackColor = true;
             this.tabAnexo.Padding = new System.Windows.Forms.Padding(3);
+            this.tabCadastro.Controls.Add(this.pnInteressados);
             this.tabCadastro.Controls.Add(this.grbPartesEnvolvidas);
             this.tabCadastro.Controls.Add(this.pnJuridico);
             this.tabCadastro.Controls.Add(this.gbxProcesso);
-            this.tabCadastro.Controls.Add(this.pnInteressados);
             // 
             // gbxProcesso
             // 
