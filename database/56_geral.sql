@@ -304,9 +304,11 @@ END$$
 DROP PROCEDURE IF EXISTS pd_Global_ObterSetorOrgaoUnidOrcamentaria$$
 CREATE PROCEDURE pd_Global_ObterSetorOrgaoUnidOrcamentaria(IN sq_setor VARCHAR(20), IN nu_setor VARCHAR(20), IN fl_naoExibirSetorDesativado VARCHAR(20), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60), IN cd_unidorcamentaria VARCHAR(60), IN dt_desativacao VARCHAR(40))
 BEGIN
-  SELECT t.sq_setor, t.nu_setor, t.nm_setor, t.dt_desativacao
+  SELECT t.sq_setor, t.nu_setor, t.nm_setor, t.dt_desativacao, s.cd_orgao, o.nm_orgao, s.cd_unidorcamentaria, u.nm_unidorcamentaria
   FROM Setor_orgao_unid_orcamentaria s
   JOIN Setor t ON t.nu_cnpj = s.nu_cnpj AND t.sq_setor = s.sq_setor
+  LEFT JOIN Orgao o ON o.nu_cnpj = s.nu_cnpj AND o.dt_ano = s.dt_ano AND o.cd_orgao = s.cd_orgao
+  LEFT JOIN Unid_orcamentaria u ON u.nu_cnpj = s.nu_cnpj AND u.dt_ano = s.dt_ano AND u.cd_orgao = s.cd_orgao AND u.cd_unidorcamentaria = s.cd_unidorcamentaria
   WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano
     AND (cd_orgao IS NULL OR cd_orgao = '' OR s.cd_orgao = cd_orgao)
     AND (cd_unidorcamentaria IS NULL OR cd_unidorcamentaria = '' OR s.cd_unidorcamentaria = cd_unidorcamentaria)

@@ -12,7 +12,7 @@ namespace Contabilis.Tests
 {
     /// <summary>
     /// O que a conferência à mão da questão 18 achou: o ISS da nota na consulta da nota fiscal de serviço; as partes
-    /// envolvidas do processo à vista (a grade abaixo dos grupos do cadastro) e o relatório do protocolo com o
+    /// envolvidas do processo à vista (a grade abaixo dos grupos do cadastro), o órgão e a unidade do setor com os nomes, e o relatório do protocolo com o
     /// cabeçalho das colunas abaixo do título.
     /// </summary>
     public partial class TRITests
@@ -66,6 +66,12 @@ namespace Contabilis.Tests
                     Assert.Equal(1, Controle<DataGridView>(tela, "gvInteressados").Rows.Count);
                     // a grade das partes fica abaixo do grupo em que são escolhidas, não coberta por ele
                     Assert.True(Controle<Panel>(tela, "pnInteressados").Top >= Controle<Control>(tela, "grbPartesEnvolvidas").Bottom, "a grade das partes coberta pelos grupos do cadastro");
+                    // o setor de origem escolhido traz o órgão e a unidade com os nomes
+                    Controle<TabControl>(tela, "tabControl").SelectedTab = Controle<TabPage>(tela, "tabTramitar");
+                    Digitar(Controle<DataList>(tela, "dlSetorOrigem"), "9101");
+                    Assert.Equal("91", Controle<DataList>(tela, "dlOrgaoOrigem").SelectedValue);
+                    Assert.Equal("Secretaria de Governo", Controle<DataList>(tela, "dlOrgaoOrigem").SelectedText);
+                    Assert.Equal("Gabinete do Prefeito", Controle<DataList>(tela, "dlUnidOrcOrigem").SelectedText);
                 }
                 finally
                 {

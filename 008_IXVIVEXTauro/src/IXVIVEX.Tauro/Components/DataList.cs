@@ -651,7 +651,8 @@ namespace _ixvivex.Tauro.Components
                 if (coluna.TargetControlValueDirection == DataListColumn.ControlValueDirection.Input) continue;
                 Control alvo = tela.Controls.Find(coluna.TargetControl, true).FirstOrDefault();
                 if (alvo == null || alvo == this) continue;
-                if (alvo is DataList) ((DataList)alvo).SelectedValue = coluna.Value;
+                if (alvo is DataList && coluna.TargetControlValueDirection == DataListColumn.ControlValueDirection.Text) ((DataList)alvo).SelectedText = coluna.Value;
+                else if (alvo is DataList) ((DataList)alvo).SelectedValue = coluna.Value;
                 else if (alvo is CheckBox) ((CheckBox)alvo).Checked = coluna.Value == "1" || coluna.Value.Equals("true", StringComparison.OrdinalIgnoreCase) || coluna.Value == "S";
                 else alvo.Text = coluna.Value;
             }

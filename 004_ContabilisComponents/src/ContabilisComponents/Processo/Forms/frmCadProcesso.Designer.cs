@@ -929,6 +929,9 @@ namespace ContabilisComponents.Processo.Forms
             this.dlSetorOrigem.RequiredText = "Setor de Origem";
             this.dlSetorOrigem.DataListConfig.DataListColumnCollection["cd_orgao"].TargetControl = "dlOrgaoOrigem";
             this.dlSetorOrigem.DataListConfig.DataListColumnCollection["cd_unidOrcamentaria"].TargetControl = "dlUnidOrcOrigem";
+            this.dlSetorOrigem.DataListConfig.DataListColumnCollection.Add(new _ixvivex.Tauro.Components.DataListColumn { Name = "nm_orgao", DataPropertyName = "nm_orgao", Visible = false, TargetControl = "dlOrgaoOrigem", TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.Text });
+            this.dlSetorOrigem.DataListConfig.DataListColumnCollection["nm_unidOrcamentaria"].TargetControl = "dlUnidOrcOrigem";
+            this.dlSetorOrigem.DataListConfig.DataListColumnCollection["nm_unidOrcamentaria"].TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.Text;
             this.dlSetorOrigem.AfterLoadedValueMember += new _ixvivex.Tauro.Components.DataList.AfterLoadedValueMemberHandler(this.dlSetorOrigem_AfterLoadedValueMember);
             // 
             // lblOrgaoOrigem
@@ -1038,6 +1041,9 @@ namespace ContabilisComponents.Processo.Forms
             this.dlSetorDestino.RequiredText = "Setor de Destino";
             this.dlSetorDestino.DataListConfig.DataListColumnCollection["cd_orgao"].TargetControl = "dlOrgaoDestino";
             this.dlSetorDestino.DataListConfig.DataListColumnCollection["cd_unidOrcamentaria"].TargetControl = "dlUnidOrcDestino";
+            this.dlSetorDestino.DataListConfig.DataListColumnCollection.Add(new _ixvivex.Tauro.Components.DataListColumn { Name = "nm_orgao", DataPropertyName = "nm_orgao", Visible = false, TargetControl = "dlOrgaoDestino", TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.Text });
+            this.dlSetorDestino.DataListConfig.DataListColumnCollection["nm_unidOrcamentaria"].TargetControl = "dlUnidOrcDestino";
+            this.dlSetorDestino.DataListConfig.DataListColumnCollection["nm_unidOrcamentaria"].TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.Text;
             this.dlSetorDestino.AfterLoadedValueMember += new _ixvivex.Tauro.Components.DataList.AfterLoadedValueMemberHandler(this.dlSetorDestino_AfterLoadedValueMember);
             // 
             // lblOrgaoDestino
