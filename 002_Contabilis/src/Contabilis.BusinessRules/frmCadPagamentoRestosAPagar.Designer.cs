@@ -321,19 +321,19 @@ namespace Contabilis
             // tabLiqRetencao
             // 
             this.tabLiqRetencao.Name = "tabLiqRetencao";
-            this.tabLiqRetencao.Text = "Liq retencao";
+            this.tabLiqRetencao.Text = "Liquidações e retenções";
             this.tabLiqRetencao.UseVisualStyleBackColor = true;
             // 
             // tabContaBanco
             // 
             this.tabContaBanco.Name = "tabContaBanco";
-            this.tabContaBanco.Text = "Conta banco";
+            this.tabContaBanco.Text = "Conta bancária";
             this.tabContaBanco.UseVisualStyleBackColor = true;
             // 
             // tabPage1
             // 
             this.tabPage1.Name = "tabPage1";
-            this.tabPage1.Text = "Page1";
+            this.tabPage1.Text = "Conta corrente";
             this.tabPage1.UseVisualStyleBackColor = true;
             // 
             // txtBuscar
@@ -616,445 +616,238 @@ namespace Contabilis
             // 
             // mskData
             // 
-            this.mskData.Location = new System.Drawing.Point(128, 10);
             this.mskData.Name = "mskData";
-            this.mskData.Size = new System.Drawing.Size(220, 20);
-            this.mskData.TabIndex = 0;
-            this.tabCadastro.Controls.Add(this.mskData);
             // 
             // lblDataLiq
             // 
-            this.lblDataLiq.Location = new System.Drawing.Point(352, 10);
             this.lblDataLiq.Name = "lblDataLiq";
-            this.lblDataLiq.Size = new System.Drawing.Size(220, 20);
-            this.lblDataLiq.TabIndex = 1;
             this.lblDataLiq.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblDataLiq);
             // 
             // txtDescricao
             // 
-            this.txtDescricao.Location = new System.Drawing.Point(628, 10);
             this.txtDescricao.Name = "txtDescricao";
-            this.txtDescricao.Size = new System.Drawing.Size(220, 20);
-            this.txtDescricao.TabIndex = 2;
-            this.tabCadastro.Controls.Add(this.txtDescricao);
             // 
             // mskProcesso
             // 
-            this.mskProcesso.Location = new System.Drawing.Point(128, 36);
             this.mskProcesso.Name = "mskProcesso";
-            this.mskProcesso.Size = new System.Drawing.Size(220, 20);
-            this.mskProcesso.TabIndex = 3;
-            this.tabCadastro.Controls.Add(this.mskProcesso);
             // 
             // btnAlterarProcesso
             // 
-            this.btnAlterarProcesso.Location = new System.Drawing.Point(512, 36);
             this.btnAlterarProcesso.Name = "btnAlterarProcesso";
-            this.btnAlterarProcesso.Size = new System.Drawing.Size(90, 23);
-            this.btnAlterarProcesso.TabIndex = 4;
             this.btnAlterarProcesso.Text = "Alterar processo";
-            this.tabCadastro.Controls.Add(this.btnAlterarProcesso);
             // 
             // mskCentroCusto
             // 
-            this.mskCentroCusto.Location = new System.Drawing.Point(128, 62);
             this.mskCentroCusto.Name = "mskCentroCusto";
-            this.mskCentroCusto.Size = new System.Drawing.Size(220, 20);
-            this.mskCentroCusto.TabIndex = 5;
-            this.tabCadastro.Controls.Add(this.mskCentroCusto);
             // 
             // lblCentroCusto
             // 
-            this.lblCentroCusto.Location = new System.Drawing.Point(352, 62);
             this.lblCentroCusto.Name = "lblCentroCusto";
-            this.lblCentroCusto.Size = new System.Drawing.Size(220, 20);
-            this.lblCentroCusto.TabIndex = 6;
             this.lblCentroCusto.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblCentroCusto);
             // 
             // btnCentroCusto
             // 
-            this.btnCentroCusto.Location = new System.Drawing.Point(576, 62);
             this.btnCentroCusto.Name = "btnCentroCusto";
-            this.btnCentroCusto.Size = new System.Drawing.Size(28, 23);
-            this.btnCentroCusto.TabIndex = 7;
             this.btnCentroCusto.Text = "...";
-            this.tabCadastro.Controls.Add(this.btnCentroCusto);
             // 
             // lblEmpenho
             // 
-            this.lblEmpenho.Location = new System.Drawing.Point(628, 62);
             this.lblEmpenho.Name = "lblEmpenho";
-            this.lblEmpenho.Size = new System.Drawing.Size(220, 20);
-            this.lblEmpenho.TabIndex = 8;
             this.lblEmpenho.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblEmpenho);
             // 
             // mskDataEmp
             // 
-            this.mskDataEmp.Location = new System.Drawing.Point(128, 88);
             this.mskDataEmp.Name = "mskDataEmp";
             this.mskDataEmp.NaoValidarExercicio = true;
-            this.mskDataEmp.Size = new System.Drawing.Size(220, 20);
-            this.mskDataEmp.TabIndex = 9;
-            this.tabCadastro.Controls.Add(this.mskDataEmp);
             // 
             // txtTipoEmp
             // 
-            this.txtTipoEmp.Location = new System.Drawing.Point(628, 88);
             this.txtTipoEmp.Name = "txtTipoEmp";
-            this.txtTipoEmp.Size = new System.Drawing.Size(220, 20);
-            this.txtTipoEmp.TabIndex = 10;
-            this.tabCadastro.Controls.Add(this.txtTipoEmp);
             // 
             // txtDotacao
             // 
-            this.txtDotacao.Location = new System.Drawing.Point(128, 114);
             this.txtDotacao.Name = "txtDotacao";
-            this.txtDotacao.Size = new System.Drawing.Size(220, 20);
-            this.txtDotacao.TabIndex = 11;
-            this.tabCadastro.Controls.Add(this.txtDotacao);
             // 
             // txtFornecedor
             // 
-            this.txtFornecedor.Location = new System.Drawing.Point(628, 114);
             this.txtFornecedor.Name = "txtFornecedor";
-            this.txtFornecedor.Size = new System.Drawing.Size(220, 20);
-            this.txtFornecedor.TabIndex = 12;
-            this.tabCadastro.Controls.Add(this.txtFornecedor);
             // 
             // mskRP
             // 
-            this.mskRP.Location = new System.Drawing.Point(128, 140);
             this.mskRP.Name = "mskRP";
-            this.mskRP.Size = new System.Drawing.Size(220, 20);
-            this.mskRP.TabIndex = 13;
-            this.tabCadastro.Controls.Add(this.mskRP);
             // 
             // btnRP
             // 
-            this.btnRP.Location = new System.Drawing.Point(352, 140);
             this.btnRP.Name = "btnRP";
-            this.btnRP.Size = new System.Drawing.Size(28, 23);
-            this.btnRP.TabIndex = 14;
             this.btnRP.Text = "...";
-            this.tabCadastro.Controls.Add(this.btnRP);
             // 
             // mskValorLiquido
             // 
-            this.mskValorLiquido.Location = new System.Drawing.Point(628, 140);
             this.mskValorLiquido.Name = "mskValorLiquido";
-            this.mskValorLiquido.Size = new System.Drawing.Size(220, 20);
-            this.mskValorLiquido.TabIndex = 15;
-            this.tabCadastro.Controls.Add(this.mskValorLiquido);
             // 
             // lblValorLiq
             // 
-            this.lblValorLiq.Location = new System.Drawing.Point(852, 140);
             this.lblValorLiq.Name = "lblValorLiq";
-            this.lblValorLiq.Size = new System.Drawing.Size(220, 20);
-            this.lblValorLiq.TabIndex = 16;
             this.lblValorLiq.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblValorLiq);
             // 
             // btnCancelarLiq
             // 
-            this.btnCancelarLiq.Location = new System.Drawing.Point(12, 166);
             this.btnCancelarLiq.Name = "btnCancelarLiq";
-            this.btnCancelarLiq.Size = new System.Drawing.Size(90, 23);
-            this.btnCancelarLiq.TabIndex = 17;
-            this.btnCancelarLiq.Text = "Cancelar liq";
-            this.tabCadastro.Controls.Add(this.btnCancelarLiq);
+            this.btnCancelarLiq.Text = "Cancelar";
             // 
             // btnRemoverLiq
             // 
-            this.btnRemoverLiq.Location = new System.Drawing.Point(512, 166);
             this.btnRemoverLiq.Name = "btnRemoverLiq";
-            this.btnRemoverLiq.Size = new System.Drawing.Size(90, 23);
-            this.btnRemoverLiq.TabIndex = 18;
-            this.btnRemoverLiq.Text = "Remover liq";
-            this.tabCadastro.Controls.Add(this.btnRemoverLiq);
+            this.btnRemoverLiq.Text = "Remover";
             // 
             // btnLiquidacao
             // 
-            this.btnLiquidacao.Location = new System.Drawing.Point(12, 192);
             this.btnLiquidacao.Name = "btnLiquidacao";
-            this.btnLiquidacao.Size = new System.Drawing.Size(90, 23);
-            this.btnLiquidacao.TabIndex = 19;
-            this.btnLiquidacao.Text = "Liquidacao";
-            this.tabCadastro.Controls.Add(this.btnLiquidacao);
+            this.btnLiquidacao.Text = "Liquidação";
             // 
             // btnAdicionarLiq
             // 
-            this.btnAdicionarLiq.Location = new System.Drawing.Point(512, 192);
             this.btnAdicionarLiq.Name = "btnAdicionarLiq";
-            this.btnAdicionarLiq.Size = new System.Drawing.Size(90, 23);
-            this.btnAdicionarLiq.TabIndex = 20;
-            this.btnAdicionarLiq.Text = "Adicionar liq";
-            this.tabCadastro.Controls.Add(this.btnAdicionarLiq);
+            this.btnAdicionarLiq.Text = "Adicionar";
             // 
             // lblRetido
             // 
-            this.lblRetido.Location = new System.Drawing.Point(128, 218);
             this.lblRetido.Name = "lblRetido";
-            this.lblRetido.Size = new System.Drawing.Size(220, 20);
-            this.lblRetido.TabIndex = 21;
             this.lblRetido.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblRetido);
             // 
             // lblSaldo
             // 
-            this.lblSaldo.Location = new System.Drawing.Point(628, 218);
             this.lblSaldo.Name = "lblSaldo";
-            this.lblSaldo.Size = new System.Drawing.Size(220, 20);
-            this.lblSaldo.TabIndex = 22;
             this.lblSaldo.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblSaldo);
             // 
             // lblProcLiq
             // 
-            this.lblProcLiq.Location = new System.Drawing.Point(128, 244);
             this.lblProcLiq.Name = "lblProcLiq";
-            this.lblProcLiq.Size = new System.Drawing.Size(220, 20);
-            this.lblProcLiq.TabIndex = 23;
             this.lblProcLiq.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblProcLiq);
             // 
             // lblPagoLiq
             // 
-            this.lblPagoLiq.Location = new System.Drawing.Point(628, 244);
             this.lblPagoLiq.Name = "lblPagoLiq";
-            this.lblPagoLiq.Size = new System.Drawing.Size(220, 20);
-            this.lblPagoLiq.TabIndex = 24;
             this.lblPagoLiq.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblPagoLiq);
             // 
             // mskValorBruto
             // 
-            this.mskValorBruto.Location = new System.Drawing.Point(128, 270);
             this.mskValorBruto.Name = "mskValorBruto";
-            this.mskValorBruto.Size = new System.Drawing.Size(220, 20);
-            this.mskValorBruto.TabIndex = 25;
-            this.tabCadastro.Controls.Add(this.mskValorBruto);
             // 
             // btnCancelarRetencao
             // 
-            this.btnCancelarRetencao.Location = new System.Drawing.Point(512, 270);
             this.btnCancelarRetencao.Name = "btnCancelarRetencao";
-            this.btnCancelarRetencao.Size = new System.Drawing.Size(90, 23);
-            this.btnCancelarRetencao.TabIndex = 26;
-            this.btnCancelarRetencao.Text = "Cancelar retencao";
-            this.tabCadastro.Controls.Add(this.btnCancelarRetencao);
+            this.btnCancelarRetencao.Text = "Cancelar";
             // 
             // mskValorRetencao
             // 
-            this.mskValorRetencao.Location = new System.Drawing.Point(128, 296);
             this.mskValorRetencao.Name = "mskValorRetencao";
-            this.mskValorRetencao.Size = new System.Drawing.Size(220, 20);
-            this.mskValorRetencao.TabIndex = 27;
-            this.tabCadastro.Controls.Add(this.mskValorRetencao);
             // 
             // btnAdicionarRet
             // 
-            this.btnAdicionarRet.Location = new System.Drawing.Point(512, 296);
             this.btnAdicionarRet.Name = "btnAdicionarRet";
-            this.btnAdicionarRet.Size = new System.Drawing.Size(90, 23);
-            this.btnAdicionarRet.TabIndex = 28;
-            this.btnAdicionarRet.Text = "Adicionar ret";
-            this.tabCadastro.Controls.Add(this.btnAdicionarRet);
+            this.btnAdicionarRet.Text = "Adicionar";
             // 
             // btnRemoverRet
             // 
-            this.btnRemoverRet.Location = new System.Drawing.Point(12, 322);
             this.btnRemoverRet.Name = "btnRemoverRet";
-            this.btnRemoverRet.Size = new System.Drawing.Size(90, 23);
-            this.btnRemoverRet.TabIndex = 29;
-            this.btnRemoverRet.Text = "Remover ret";
-            this.tabCadastro.Controls.Add(this.btnRemoverRet);
+            this.btnRemoverRet.Text = "Remover";
             // 
             // mskContaRetencao
             // 
-            this.mskContaRetencao.Location = new System.Drawing.Point(628, 322);
             this.mskContaRetencao.Name = "mskContaRetencao";
-            this.mskContaRetencao.Size = new System.Drawing.Size(220, 20);
-            this.mskContaRetencao.TabIndex = 30;
-            this.tabCadastro.Controls.Add(this.mskContaRetencao);
             // 
             // btnContaRetencao
             // 
-            this.btnContaRetencao.Location = new System.Drawing.Point(852, 322);
             this.btnContaRetencao.Name = "btnContaRetencao";
-            this.btnContaRetencao.Size = new System.Drawing.Size(28, 23);
-            this.btnContaRetencao.TabIndex = 31;
             this.btnContaRetencao.Text = "...";
-            this.tabCadastro.Controls.Add(this.btnContaRetencao);
             // 
             // lblContaRetencao
             // 
-            this.lblContaRetencao.Location = new System.Drawing.Point(884, 322);
             this.lblContaRetencao.Name = "lblContaRetencao";
-            this.lblContaRetencao.Size = new System.Drawing.Size(220, 20);
-            this.lblContaRetencao.TabIndex = 32;
             this.lblContaRetencao.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblContaRetencao);
             // 
             // btnCancelarConta
             // 
-            this.btnCancelarConta.Location = new System.Drawing.Point(12, 348);
             this.btnCancelarConta.Name = "btnCancelarConta";
-            this.btnCancelarConta.Size = new System.Drawing.Size(90, 23);
-            this.btnCancelarConta.TabIndex = 33;
-            this.btnCancelarConta.Text = "Cancelar conta";
-            this.tabCadastro.Controls.Add(this.btnCancelarConta);
+            this.btnCancelarConta.Text = "Cancelar";
             // 
             // btnRemoverConta
             // 
-            this.btnRemoverConta.Location = new System.Drawing.Point(512, 348);
             this.btnRemoverConta.Name = "btnRemoverConta";
-            this.btnRemoverConta.Size = new System.Drawing.Size(90, 23);
-            this.btnRemoverConta.TabIndex = 34;
-            this.btnRemoverConta.Text = "Remover conta";
-            this.tabCadastro.Controls.Add(this.btnRemoverConta);
+            this.btnRemoverConta.Text = "Remover";
             // 
             // btnAdicionarConta
             // 
-            this.btnAdicionarConta.Location = new System.Drawing.Point(12, 374);
             this.btnAdicionarConta.Name = "btnAdicionarConta";
-            this.btnAdicionarConta.Size = new System.Drawing.Size(90, 23);
-            this.btnAdicionarConta.TabIndex = 35;
-            this.btnAdicionarConta.Text = "Adicionar conta";
-            this.tabCadastro.Controls.Add(this.btnAdicionarConta);
+            this.btnAdicionarConta.Text = "Adicionar";
             // 
             // mskValorBanco
             // 
-            this.mskValorBanco.Location = new System.Drawing.Point(628, 374);
             this.mskValorBanco.Name = "mskValorBanco";
-            this.mskValorBanco.Size = new System.Drawing.Size(220, 20);
-            this.mskValorBanco.TabIndex = 36;
-            this.tabCadastro.Controls.Add(this.mskValorBanco);
             // 
             // cbbTipoDocBanco
             // 
-            this.cbbTipoDocBanco.Location = new System.Drawing.Point(128, 400);
             this.cbbTipoDocBanco.Name = "cbbTipoDocBanco";
-            this.cbbTipoDocBanco.Size = new System.Drawing.Size(220, 20);
-            this.cbbTipoDocBanco.TabIndex = 37;
-            this.tabCadastro.Controls.Add(this.cbbTipoDocBanco);
             // 
             // mskContaBanco
             // 
-            this.mskContaBanco.Location = new System.Drawing.Point(628, 400);
             this.mskContaBanco.Name = "mskContaBanco";
-            this.mskContaBanco.Size = new System.Drawing.Size(220, 20);
-            this.mskContaBanco.TabIndex = 38;
-            this.tabCadastro.Controls.Add(this.mskContaBanco);
             // 
             // btnContaBanco
             // 
-            this.btnContaBanco.Location = new System.Drawing.Point(852, 400);
             this.btnContaBanco.Name = "btnContaBanco";
-            this.btnContaBanco.Size = new System.Drawing.Size(28, 23);
-            this.btnContaBanco.TabIndex = 39;
             this.btnContaBanco.Text = "...";
-            this.tabCadastro.Controls.Add(this.btnContaBanco);
             // 
             // lblContaBanco
             // 
-            this.lblContaBanco.Location = new System.Drawing.Point(884, 400);
             this.lblContaBanco.Name = "lblContaBanco";
-            this.lblContaBanco.Size = new System.Drawing.Size(220, 20);
-            this.lblContaBanco.TabIndex = 40;
             this.lblContaBanco.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblContaBanco);
             // 
             // mskDocBanco
             // 
-            this.mskDocBanco.Location = new System.Drawing.Point(128, 426);
             this.mskDocBanco.Name = "mskDocBanco";
-            this.mskDocBanco.Size = new System.Drawing.Size(220, 20);
-            this.mskDocBanco.TabIndex = 41;
-            this.tabCadastro.Controls.Add(this.mskDocBanco);
             // 
             // mskResumoLiqAPagar
             // 
-            this.mskResumoLiqAPagar.Location = new System.Drawing.Point(628, 426);
             this.mskResumoLiqAPagar.Name = "mskResumoLiqAPagar";
-            this.mskResumoLiqAPagar.Size = new System.Drawing.Size(220, 20);
-            this.mskResumoLiqAPagar.TabIndex = 42;
-            this.tabCadastro.Controls.Add(this.mskResumoLiqAPagar);
             // 
             // mskResumoPag
             // 
-            this.mskResumoPag.Location = new System.Drawing.Point(128, 452);
             this.mskResumoPag.Name = "mskResumoPag";
-            this.mskResumoPag.Size = new System.Drawing.Size(220, 20);
-            this.mskResumoPag.TabIndex = 43;
-            this.tabCadastro.Controls.Add(this.mskResumoPag);
             // 
             // mskResumoRetido
             // 
-            this.mskResumoRetido.Location = new System.Drawing.Point(628, 452);
             this.mskResumoRetido.Name = "mskResumoRetido";
-            this.mskResumoRetido.Size = new System.Drawing.Size(220, 20);
-            this.mskResumoRetido.TabIndex = 44;
-            this.tabCadastro.Controls.Add(this.mskResumoRetido);
             // 
             // mskValorAPagar
             // 
-            this.mskValorAPagar.Location = new System.Drawing.Point(128, 478);
             this.mskValorAPagar.Name = "mskValorAPagar";
-            this.mskValorAPagar.Size = new System.Drawing.Size(220, 20);
-            this.mskValorAPagar.TabIndex = 45;
-            this.tabCadastro.Controls.Add(this.mskValorAPagar);
             // 
             // mskValorPago
             // 
-            this.mskValorPago.Location = new System.Drawing.Point(628, 478);
             this.mskValorPago.Name = "mskValorPago";
-            this.mskValorPago.Size = new System.Drawing.Size(220, 20);
-            this.mskValorPago.TabIndex = 46;
-            this.tabCadastro.Controls.Add(this.mskValorPago);
             // 
             // mskValorEmpenhado
             // 
-            this.mskValorEmpenhado.Location = new System.Drawing.Point(128, 504);
             this.mskValorEmpenhado.Name = "mskValorEmpenhado";
-            this.mskValorEmpenhado.Size = new System.Drawing.Size(220, 20);
-            this.mskValorEmpenhado.TabIndex = 47;
-            this.tabCadastro.Controls.Add(this.mskValorEmpenhado);
             // 
             // lblBordero
             // 
-            this.lblBordero.Location = new System.Drawing.Point(628, 504);
             this.lblBordero.Name = "lblBordero";
-            this.lblBordero.Size = new System.Drawing.Size(220, 20);
-            this.lblBordero.TabIndex = 48;
             this.lblBordero.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblBordero);
             // 
             // pbSituacao
             // 
-            this.pbSituacao.Location = new System.Drawing.Point(128, 530);
             this.pbSituacao.Name = "pbSituacao";
-            this.pbSituacao.Size = new System.Drawing.Size(24, 24);
-            this.pbSituacao.TabIndex = 49;
-            this.tabCadastro.Controls.Add(this.pbSituacao);
             // 
             // mskLiqRet
             // 
-            this.mskLiqRet.Location = new System.Drawing.Point(628, 530);
             this.mskLiqRet.Name = "mskLiqRet";
-            this.mskLiqRet.Size = new System.Drawing.Size(220, 20);
-            this.mskLiqRet.TabIndex = 50;
-            this.tabCadastro.Controls.Add(this.mskLiqRet);
             // 
             // dlContaCorrente
             // 
-            this.dlContaCorrente.Location = new System.Drawing.Point(128, 556);
             this.dlContaCorrente.Name = "dlContaCorrente";
-            this.dlContaCorrente.Size = new System.Drawing.Size(360, 20);
-            this.dlContaCorrente.TabIndex = 51;
             // configuração do mesmo DataList em Contabilis/Contabilis/FrameWork/frmCadRecolhimento.Designer.cs
             _ixvivex.Tauro.Components.DataListColumn dlContaCorrente_dataListColumn7 = new _ixvivex.Tauro.Components.DataListColumn();
             dlContaCorrente_dataListColumn7.BooleanImage.FalseImage = null;
@@ -1266,343 +1059,476 @@ namespace Contabilis
             this.dlContaCorrente.SelectedText = "";
             this.dlContaCorrente.SelectedValue = "";
             this.dlContaCorrente.WidthValue = 77;
-            this.tabCadastro.Controls.Add(this.dlContaCorrente);
             // 
             // mskOperacao
             // 
-            this.mskOperacao.Location = new System.Drawing.Point(628, 556);
             this.mskOperacao.Name = "mskOperacao";
-            this.mskOperacao.Size = new System.Drawing.Size(220, 20);
-            this.mskOperacao.TabIndex = 52;
-            this.tabCadastro.Controls.Add(this.mskOperacao);
             // 
             // mskBanco
             // 
-            this.mskBanco.Location = new System.Drawing.Point(128, 582);
             this.mskBanco.Name = "mskBanco";
-            this.mskBanco.Size = new System.Drawing.Size(220, 20);
-            this.mskBanco.TabIndex = 53;
-            this.tabCadastro.Controls.Add(this.mskBanco);
             // 
             // mskAgencia
             // 
-            this.mskAgencia.Location = new System.Drawing.Point(628, 582);
             this.mskAgencia.Name = "mskAgencia";
-            this.mskAgencia.Size = new System.Drawing.Size(220, 20);
-            this.mskAgencia.TabIndex = 54;
-            this.tabCadastro.Controls.Add(this.mskAgencia);
             // 
             // paginasItem
             // 
-            this.paginasItem.Location = new System.Drawing.Point(8, 614);
             this.paginasItem.Name = "paginasItem";
-            this.paginasItem.Size = new System.Drawing.Size(960, 200);
-            this.paginasItem.TabIndex = 55;
-            this.tabCadastro.Controls.Add(this.paginasItem);
             // 
             // gridViewLiquidacao
             // 
-            this.gridViewLiquidacao.Location = new System.Drawing.Point(8, 820);
             this.gridViewLiquidacao.Name = "gridViewLiquidacao";
-            this.gridViewLiquidacao.Size = new System.Drawing.Size(960, 160);
-            this.gridViewLiquidacao.TabIndex = 56;
-            this.tabCadastro.Controls.Add(this.gridViewLiquidacao);
             // 
             // gridViewRetencao
             // 
-            this.gridViewRetencao.Location = new System.Drawing.Point(8, 986);
             this.gridViewRetencao.Name = "gridViewRetencao";
-            this.gridViewRetencao.Size = new System.Drawing.Size(960, 160);
-            this.gridViewRetencao.TabIndex = 57;
-            this.tabCadastro.Controls.Add(this.gridViewRetencao);
             // 
             // gridViewConta
             // 
-            this.gridViewConta.Location = new System.Drawing.Point(8, 1152);
             this.gridViewConta.Name = "gridViewConta";
-            this.gridViewConta.Size = new System.Drawing.Size(960, 160);
-            this.gridViewConta.TabIndex = 58;
-            this.tabCadastro.Controls.Add(this.gridViewConta);
             // 
-            // label6
+            // layout: os campos do cabeçalho na página Cadastro, os de cada item na sua aba
             // 
-            this.label6.Location = new System.Drawing.Point(8, 13);
+            this.label6.Location = new System.Drawing.Point(6, 11);
             this.label6.Size = new System.Drawing.Size(116, 16);
-            this.label6.Text = "Data:";
+            this.label6.Text = "Processo:";
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label6);
-            // 
-            // label9
-            // 
-            this.label9.Location = new System.Drawing.Point(508, 13);
+            this.mskProcesso.Location = new System.Drawing.Point(126, 8);
+            this.mskProcesso.Size = new System.Drawing.Size(100, 20);
+            this.mskProcesso.TabIndex = 10;
+            this.tabCadastro.Controls.Add(this.mskProcesso);
+            this.btnAlterarProcesso.Location = new System.Drawing.Point(230, 7);
+            this.btnAlterarProcesso.Size = new System.Drawing.Size(110, 23);
+            this.btnAlterarProcesso.TabIndex = 14;
+            this.tabCadastro.Controls.Add(this.btnAlterarProcesso);
+            this.label9.Location = new System.Drawing.Point(481, 11);
             this.label9.Size = new System.Drawing.Size(116, 16);
-            this.label9.Text = "Descricao:";
+            this.label9.Text = "Data do pagamento:";
             this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label9);
-            // 
-            // label1
-            // 
-            this.label1.Location = new System.Drawing.Point(8, 39);
+            this.mskData.Location = new System.Drawing.Point(601, 8);
+            this.mskData.Size = new System.Drawing.Size(220, 20);
+            this.mskData.TabIndex = 23;
+            this.tabCadastro.Controls.Add(this.mskData);
+            this.label1.Location = new System.Drawing.Point(6, 37);
             this.label1.Size = new System.Drawing.Size(116, 16);
-            this.label1.Text = "Processo:";
+            this.label1.Text = "Restos a pagar:";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label1);
-            // 
-            // label19
-            // 
-            this.label19.Location = new System.Drawing.Point(8, 65);
+            this.mskRP.Location = new System.Drawing.Point(126, 34);
+            this.mskRP.Size = new System.Drawing.Size(80, 20);
+            this.mskRP.TabIndex = 32;
+            this.tabCadastro.Controls.Add(this.mskRP);
+            this.btnRP.Location = new System.Drawing.Point(210, 33);
+            this.btnRP.Size = new System.Drawing.Size(28, 23);
+            this.btnRP.TabIndex = 36;
+            this.tabCadastro.Controls.Add(this.btnRP);
+            this.lblEmpenho.Location = new System.Drawing.Point(242, 34);
+            this.lblEmpenho.Size = new System.Drawing.Size(200, 20);
+            this.lblEmpenho.TabIndex = 40;
+            this.tabCadastro.Controls.Add(this.lblEmpenho);
+            this.label19.Location = new System.Drawing.Point(481, 37);
             this.label19.Size = new System.Drawing.Size(116, 16);
-            this.label19.Text = "Centro custo:";
+            this.label19.Text = "Tipo:";
             this.label19.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label19);
-            // 
-            // label4
-            // 
-            this.label4.Location = new System.Drawing.Point(508, 65);
+            this.txtTipoEmp.Location = new System.Drawing.Point(601, 34);
+            this.txtTipoEmp.Size = new System.Drawing.Size(220, 20);
+            this.txtTipoEmp.TabIndex = 49;
+            this.tabCadastro.Controls.Add(this.txtTipoEmp);
+            this.label4.Location = new System.Drawing.Point(6, 63);
             this.label4.Size = new System.Drawing.Size(116, 16);
-            this.label4.Text = "Empenho:";
+            this.label4.Text = "Data do empenho:";
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label4);
-            // 
-            // label7
-            // 
-            this.label7.Location = new System.Drawing.Point(8, 91);
+            this.mskDataEmp.Location = new System.Drawing.Point(126, 60);
+            this.mskDataEmp.Size = new System.Drawing.Size(220, 20);
+            this.mskDataEmp.TabIndex = 58;
+            this.tabCadastro.Controls.Add(this.mskDataEmp);
+            this.label7.Location = new System.Drawing.Point(481, 63);
             this.label7.Size = new System.Drawing.Size(116, 16);
-            this.label7.Text = "Data emp:";
+            this.label7.Text = "Centro de custo:";
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label7);
-            // 
-            // label5
-            // 
-            this.label5.Location = new System.Drawing.Point(508, 91);
+            this.mskCentroCusto.Location = new System.Drawing.Point(601, 60);
+            this.mskCentroCusto.Size = new System.Drawing.Size(80, 20);
+            this.mskCentroCusto.TabIndex = 67;
+            this.tabCadastro.Controls.Add(this.mskCentroCusto);
+            this.btnCentroCusto.Location = new System.Drawing.Point(685, 59);
+            this.btnCentroCusto.Size = new System.Drawing.Size(28, 23);
+            this.btnCentroCusto.TabIndex = 71;
+            this.tabCadastro.Controls.Add(this.btnCentroCusto);
+            this.lblCentroCusto.Location = new System.Drawing.Point(717, 60);
+            this.lblCentroCusto.Size = new System.Drawing.Size(220, 20);
+            this.lblCentroCusto.TabIndex = 75;
+            this.tabCadastro.Controls.Add(this.lblCentroCusto);
+            this.label5.Location = new System.Drawing.Point(6, 89);
             this.label5.Size = new System.Drawing.Size(116, 16);
-            this.label5.Text = "Tipo emp:";
+            this.label5.Text = "Credor:";
             this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label5);
-            // 
-            // label16
-            // 
-            this.label16.Location = new System.Drawing.Point(8, 117);
+            this.txtFornecedor.Location = new System.Drawing.Point(126, 86);
+            this.txtFornecedor.Size = new System.Drawing.Size(695, 20);
+            this.txtFornecedor.TabIndex = 84;
+            this.tabCadastro.Controls.Add(this.txtFornecedor);
+            this.label16.Location = new System.Drawing.Point(6, 115);
             this.label16.Size = new System.Drawing.Size(116, 16);
-            this.label16.Text = "Dotacao:";
+            this.label16.Text = "Dotação:";
             this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label16);
-            // 
-            // label21
-            // 
-            this.label21.Location = new System.Drawing.Point(508, 117);
+            this.txtDotacao.Location = new System.Drawing.Point(126, 112);
+            this.txtDotacao.Size = new System.Drawing.Size(695, 20);
+            this.txtDotacao.TabIndex = 93;
+            this.tabCadastro.Controls.Add(this.txtDotacao);
+            this.label21.Location = new System.Drawing.Point(6, 141);
             this.label21.Size = new System.Drawing.Size(116, 16);
-            this.label21.Text = "Fornecedor:";
+            this.label21.Text = "Histórico:";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label21);
-            // 
-            // label25
-            // 
-            this.label25.Location = new System.Drawing.Point(8, 143);
+            this.txtDescricao.Location = new System.Drawing.Point(126, 138);
+            this.txtDescricao.Size = new System.Drawing.Size(695, 20);
+            this.txtDescricao.TabIndex = 102;
+            this.tabCadastro.Controls.Add(this.txtDescricao);
+            this.label25.Location = new System.Drawing.Point(6, 167);
             this.label25.Size = new System.Drawing.Size(116, 16);
-            this.label25.Text = "Rp:";
+            this.label25.Text = "Valor do RP:";
             this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label25);
-            // 
-            // label30
-            // 
-            this.label30.Location = new System.Drawing.Point(508, 143);
+            this.mskValorEmpenhado.Location = new System.Drawing.Point(126, 164);
+            this.mskValorEmpenhado.Size = new System.Drawing.Size(220, 20);
+            this.mskValorEmpenhado.TabIndex = 111;
+            this.tabCadastro.Controls.Add(this.mskValorEmpenhado);
+            this.label30.Location = new System.Drawing.Point(481, 167);
             this.label30.Size = new System.Drawing.Size(116, 16);
-            this.label30.Text = "Valor liquido:";
+            this.label30.Text = "Valor pago:";
             this.label30.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label30);
-            // 
-            // label34
-            // 
-            this.label34.Location = new System.Drawing.Point(8, 221);
+            this.mskValorPago.Location = new System.Drawing.Point(601, 164);
+            this.mskValorPago.Size = new System.Drawing.Size(220, 20);
+            this.mskValorPago.TabIndex = 120;
+            this.tabCadastro.Controls.Add(this.mskValorPago);
+            this.label34.Location = new System.Drawing.Point(6, 193);
             this.label34.Size = new System.Drawing.Size(116, 16);
-            this.label34.Text = "Retido:";
+            this.label34.Text = "Valor a pagar:";
             this.label34.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label34);
-            // 
-            // label35
-            // 
-            this.label35.Location = new System.Drawing.Point(508, 221);
+            this.mskValorAPagar.Location = new System.Drawing.Point(126, 190);
+            this.mskValorAPagar.Size = new System.Drawing.Size(220, 20);
+            this.mskValorAPagar.TabIndex = 129;
+            this.tabCadastro.Controls.Add(this.mskValorAPagar);
+            this.label35.Location = new System.Drawing.Point(481, 193);
             this.label35.Size = new System.Drawing.Size(116, 16);
-            this.label35.Text = "Saldo:";
+            this.label35.Text = "Pagamento bruto:";
             this.label35.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label35);
-            // 
-            // label38
-            // 
-            this.label38.Location = new System.Drawing.Point(8, 247);
+            this.mskResumoPag.Location = new System.Drawing.Point(601, 190);
+            this.mskResumoPag.Size = new System.Drawing.Size(220, 20);
+            this.mskResumoPag.TabIndex = 138;
+            this.tabCadastro.Controls.Add(this.mskResumoPag);
+            this.label38.Location = new System.Drawing.Point(6, 219);
             this.label38.Size = new System.Drawing.Size(116, 16);
-            this.label38.Text = "Proc liq:";
+            this.label38.Text = "Valor retido:";
             this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label38);
-            // 
-            // label40
-            // 
-            this.label40.Location = new System.Drawing.Point(508, 247);
+            this.mskResumoRetido.Location = new System.Drawing.Point(126, 216);
+            this.mskResumoRetido.Size = new System.Drawing.Size(220, 20);
+            this.mskResumoRetido.TabIndex = 147;
+            this.tabCadastro.Controls.Add(this.mskResumoRetido);
+            this.label40.Location = new System.Drawing.Point(481, 219);
             this.label40.Size = new System.Drawing.Size(116, 16);
-            this.label40.Text = "Pago liq:";
+            this.label40.Text = "Líquido a pagar:";
             this.label40.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label40);
-            // 
-            // label46
-            // 
-            this.label46.Location = new System.Drawing.Point(8, 273);
-            this.label46.Size = new System.Drawing.Size(116, 16);
-            this.label46.Text = "Valor bruto:";
+            this.mskResumoLiqAPagar.Location = new System.Drawing.Point(601, 216);
+            this.mskResumoLiqAPagar.Size = new System.Drawing.Size(220, 20);
+            this.mskResumoLiqAPagar.TabIndex = 156;
+            this.tabCadastro.Controls.Add(this.mskResumoLiqAPagar);
+            this.pnProcessado.Location = new System.Drawing.Point(126, 242);
+            this.pnProcessado.Size = new System.Drawing.Size(695, 28);
+            this.pnProcessado.TabIndex = 160;
+            this.tabCadastro.Controls.Add(this.pnProcessado);
+            this.pnProcessado.Name = "pnProcessado";
+            this.pbSituacao.Location = new System.Drawing.Point(4, 2);
+            this.pbSituacao.Size = new System.Drawing.Size(24, 24);
+            this.pbSituacao.TabIndex = 165;
+            this.pnProcessado.Controls.Add(this.pbSituacao);
+            this.lblBordero.Location = new System.Drawing.Point(32, 4);
+            this.lblBordero.Size = new System.Drawing.Size(650, 20);
+            this.lblBordero.TabIndex = 169;
+            this.pnProcessado.Controls.Add(this.lblBordero);
+            this.paginasItem.Location = new System.Drawing.Point(6, 276);
+            this.paginasItem.Size = new System.Drawing.Size(960, 360);
+            this.paginasItem.TabIndex = 173;
+            this.tabCadastro.Controls.Add(this.paginasItem);
+            this.split.Location = new System.Drawing.Point(2, 2);
+            this.split.Size = new System.Drawing.Size(944, 328);
+            this.split.TabIndex = 177;
+            this.tabLiqRetencao.Controls.Add(this.split);
+            this.split.Name = "split";
+            this.split.SplitterDistance = 470;
+            this.gridViewLiquidacao.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridViewLiquidacao.TabIndex = 182;
+            this.split.Panel1.Controls.Add(this.gridViewLiquidacao);
+            this.grbLiquidacao.Location = new System.Drawing.Point(0, 0);
+            this.grbLiquidacao.Size = new System.Drawing.Size(470, 150);
+            this.grbLiquidacao.Dock = System.Windows.Forms.DockStyle.Top;
+            this.grbLiquidacao.TabIndex = 187;
+            this.split.Panel1.Controls.Add(this.grbLiquidacao);
+            this.grbLiquidacao.Name = "grbLiquidacao";
+            this.grbLiquidacao.Text = "Liquidação";
+            this.btnLiquidacao.Location = new System.Drawing.Point(8, 18);
+            this.btnLiquidacao.Size = new System.Drawing.Size(90, 23);
+            this.btnLiquidacao.TabIndex = 193;
+            this.grbLiquidacao.Controls.Add(this.btnLiquidacao);
+            this.panel7.Location = new System.Drawing.Point(104, 14);
+            this.panel7.Size = new System.Drawing.Size(358, 66);
+            this.panel7.TabIndex = 197;
+            this.grbLiquidacao.Controls.Add(this.panel7);
+            this.panel7.Name = "panel7";
+            this.label46.Location = new System.Drawing.Point(0, 5);
+            this.label46.Size = new System.Drawing.Size(50, 16);
+            this.label46.Text = "Nº:";
             this.label46.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label46);
-            // 
-            // label45
-            // 
-            this.label45.Location = new System.Drawing.Point(8, 299);
-            this.label45.Size = new System.Drawing.Size(116, 16);
-            this.label45.Text = "Valor retencao:";
+            this.panel7.Controls.Add(this.label46);
+            this.lblProcLiq.Location = new System.Drawing.Point(54, 2);
+            this.lblProcLiq.Size = new System.Drawing.Size(120, 18);
+            this.lblProcLiq.TabIndex = 207;
+            this.panel7.Controls.Add(this.lblProcLiq);
+            this.label45.Location = new System.Drawing.Point(178, 5);
+            this.label45.Size = new System.Drawing.Size(50, 16);
+            this.label45.Text = "Data:";
             this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label45);
-            // 
-            // label41
-            // 
-            this.label41.Location = new System.Drawing.Point(508, 325);
-            this.label41.Size = new System.Drawing.Size(116, 16);
-            this.label41.Text = "Conta retencao:";
+            this.panel7.Controls.Add(this.label45);
+            this.lblDataLiq.Location = new System.Drawing.Point(232, 2);
+            this.lblDataLiq.Size = new System.Drawing.Size(120, 18);
+            this.lblDataLiq.TabIndex = 216;
+            this.panel7.Controls.Add(this.lblDataLiq);
+            this.label41.Location = new System.Drawing.Point(0, 25);
+            this.label41.Size = new System.Drawing.Size(50, 16);
+            this.label41.Text = "Valor:";
             this.label41.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label41);
-            // 
-            // label57
-            // 
-            this.label57.Location = new System.Drawing.Point(508, 377);
-            this.label57.Size = new System.Drawing.Size(116, 16);
-            this.label57.Text = "Valor banco:";
+            this.panel7.Controls.Add(this.label41);
+            this.lblValorLiq.Location = new System.Drawing.Point(54, 22);
+            this.lblValorLiq.Size = new System.Drawing.Size(120, 18);
+            this.lblValorLiq.TabIndex = 225;
+            this.panel7.Controls.Add(this.lblValorLiq);
+            this.label57.Location = new System.Drawing.Point(178, 25);
+            this.label57.Size = new System.Drawing.Size(50, 16);
+            this.label57.Text = "Pago:";
             this.label57.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label57);
-            // 
-            // label59
-            // 
-            this.label59.Location = new System.Drawing.Point(8, 403);
-            this.label59.Size = new System.Drawing.Size(116, 16);
-            this.label59.Text = "Tipo doc banco:";
+            this.panel7.Controls.Add(this.label57);
+            this.lblPagoLiq.Location = new System.Drawing.Point(232, 22);
+            this.lblPagoLiq.Size = new System.Drawing.Size(120, 18);
+            this.lblPagoLiq.TabIndex = 234;
+            this.panel7.Controls.Add(this.lblPagoLiq);
+            this.label59.Location = new System.Drawing.Point(0, 45);
+            this.label59.Size = new System.Drawing.Size(50, 16);
+            this.label59.Text = "Retido:";
             this.label59.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label59);
-            // 
-            // label49
-            // 
-            this.label49.Location = new System.Drawing.Point(508, 403);
-            this.label49.Size = new System.Drawing.Size(116, 16);
-            this.label49.Text = "Conta banco:";
+            this.panel7.Controls.Add(this.label59);
+            this.lblRetido.Location = new System.Drawing.Point(54, 42);
+            this.lblRetido.Size = new System.Drawing.Size(120, 18);
+            this.lblRetido.TabIndex = 243;
+            this.panel7.Controls.Add(this.lblRetido);
+            this.label49.Location = new System.Drawing.Point(178, 45);
+            this.label49.Size = new System.Drawing.Size(50, 16);
+            this.label49.Text = "Saldo:";
             this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label49);
-            // 
-            // label44
-            // 
-            this.label44.Location = new System.Drawing.Point(8, 429);
-            this.label44.Size = new System.Drawing.Size(116, 16);
-            this.label44.Text = "Doc banco:";
+            this.panel7.Controls.Add(this.label49);
+            this.lblSaldo.Location = new System.Drawing.Point(232, 42);
+            this.lblSaldo.Size = new System.Drawing.Size(120, 18);
+            this.lblSaldo.TabIndex = 252;
+            this.panel7.Controls.Add(this.lblSaldo);
+            this.label44.Location = new System.Drawing.Point(10, 89);
+            this.label44.Size = new System.Drawing.Size(90, 16);
+            this.label44.Text = "Valor bruto:";
             this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label44);
-            // 
-            // label43
-            // 
-            this.label43.Location = new System.Drawing.Point(508, 429);
-            this.label43.Size = new System.Drawing.Size(116, 16);
-            this.label43.Text = "Resumo liq apagar:";
+            this.grbLiquidacao.Controls.Add(this.label44);
+            this.mskValorBruto.Location = new System.Drawing.Point(104, 86);
+            this.mskValorBruto.Size = new System.Drawing.Size(120, 20);
+            this.mskValorBruto.TabIndex = 261;
+            this.grbLiquidacao.Controls.Add(this.mskValorBruto);
+            this.label43.Location = new System.Drawing.Point(236, 89);
+            this.label43.Size = new System.Drawing.Size(100, 16);
+            this.label43.Text = "Valor líquido:";
             this.label43.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label43);
-            // 
-            // label42
-            // 
-            this.label42.Location = new System.Drawing.Point(8, 455);
-            this.label42.Size = new System.Drawing.Size(116, 16);
-            this.label42.Text = "Resumo pag:";
+            this.grbLiquidacao.Controls.Add(this.label43);
+            this.mskValorLiquido.Location = new System.Drawing.Point(340, 86);
+            this.mskValorLiquido.Size = new System.Drawing.Size(120, 20);
+            this.mskValorLiquido.TabIndex = 270;
+            this.grbLiquidacao.Controls.Add(this.mskValorLiquido);
+            this.btnAdicionarLiq.Location = new System.Drawing.Point(104, 114);
+            this.btnAdicionarLiq.Size = new System.Drawing.Size(90, 23);
+            this.btnAdicionarLiq.TabIndex = 274;
+            this.grbLiquidacao.Controls.Add(this.btnAdicionarLiq);
+            this.btnRemoverLiq.Location = new System.Drawing.Point(198, 114);
+            this.btnRemoverLiq.Size = new System.Drawing.Size(90, 23);
+            this.btnRemoverLiq.TabIndex = 278;
+            this.grbLiquidacao.Controls.Add(this.btnRemoverLiq);
+            this.btnCancelarLiq.Location = new System.Drawing.Point(292, 114);
+            this.btnCancelarLiq.Size = new System.Drawing.Size(90, 23);
+            this.btnCancelarLiq.TabIndex = 282;
+            this.grbLiquidacao.Controls.Add(this.btnCancelarLiq);
+            this.gridViewRetencao.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridViewRetencao.TabIndex = 285;
+            this.split.Panel2.Controls.Add(this.gridViewRetencao);
+            this.grbRetencao.Location = new System.Drawing.Point(0, 0);
+            this.grbRetencao.Size = new System.Drawing.Size(470, 150);
+            this.grbRetencao.Dock = System.Windows.Forms.DockStyle.Top;
+            this.grbRetencao.TabIndex = 290;
+            this.split.Panel2.Controls.Add(this.grbRetencao);
+            this.grbRetencao.Name = "grbRetencao";
+            this.grbRetencao.Text = "Retenção";
+            this.label42.Location = new System.Drawing.Point(10, 21);
+            this.label42.Size = new System.Drawing.Size(90, 16);
+            this.label42.Text = "Liquidação:";
             this.label42.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label42);
-            // 
-            // label36
-            // 
-            this.label36.Location = new System.Drawing.Point(508, 455);
-            this.label36.Size = new System.Drawing.Size(116, 16);
-            this.label36.Text = "Resumo retido:";
+            this.grbRetencao.Controls.Add(this.label42);
+            this.mskLiqRet.Location = new System.Drawing.Point(104, 18);
+            this.mskLiqRet.Size = new System.Drawing.Size(80, 20);
+            this.mskLiqRet.TabIndex = 301;
+            this.grbRetencao.Controls.Add(this.mskLiqRet);
+            this.label36.Location = new System.Drawing.Point(10, 47);
+            this.label36.Size = new System.Drawing.Size(90, 16);
+            this.label36.Text = "Conta:";
             this.label36.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label36);
-            // 
-            // label29
-            // 
-            this.label29.Location = new System.Drawing.Point(8, 481);
-            this.label29.Size = new System.Drawing.Size(116, 16);
-            this.label29.Text = "Valor apagar:";
+            this.grbRetencao.Controls.Add(this.label36);
+            this.mskContaRetencao.Location = new System.Drawing.Point(104, 44);
+            this.mskContaRetencao.Size = new System.Drawing.Size(90, 20);
+            this.mskContaRetencao.TabIndex = 310;
+            this.grbRetencao.Controls.Add(this.mskContaRetencao);
+            this.btnContaRetencao.Location = new System.Drawing.Point(198, 43);
+            this.btnContaRetencao.Size = new System.Drawing.Size(28, 23);
+            this.btnContaRetencao.TabIndex = 314;
+            this.grbRetencao.Controls.Add(this.btnContaRetencao);
+            this.lblContaRetencao.Location = new System.Drawing.Point(230, 44);
+            this.lblContaRetencao.Size = new System.Drawing.Size(236, 20);
+            this.lblContaRetencao.TabIndex = 318;
+            this.grbRetencao.Controls.Add(this.lblContaRetencao);
+            this.label29.Location = new System.Drawing.Point(10, 73);
+            this.label29.Size = new System.Drawing.Size(90, 16);
+            this.label29.Text = "Valor:";
             this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label29);
-            // 
-            // label3
-            // 
-            this.label3.Location = new System.Drawing.Point(508, 481);
+            this.grbRetencao.Controls.Add(this.label29);
+            this.mskValorRetencao.Location = new System.Drawing.Point(104, 70);
+            this.mskValorRetencao.Size = new System.Drawing.Size(120, 20);
+            this.mskValorRetencao.TabIndex = 327;
+            this.grbRetencao.Controls.Add(this.mskValorRetencao);
+            this.btnAdicionarRet.Location = new System.Drawing.Point(104, 114);
+            this.btnAdicionarRet.Size = new System.Drawing.Size(90, 23);
+            this.btnAdicionarRet.TabIndex = 331;
+            this.grbRetencao.Controls.Add(this.btnAdicionarRet);
+            this.btnRemoverRet.Location = new System.Drawing.Point(198, 114);
+            this.btnRemoverRet.Size = new System.Drawing.Size(90, 23);
+            this.btnRemoverRet.TabIndex = 335;
+            this.grbRetencao.Controls.Add(this.btnRemoverRet);
+            this.btnCancelarRetencao.Location = new System.Drawing.Point(292, 114);
+            this.btnCancelarRetencao.Size = new System.Drawing.Size(90, 23);
+            this.btnCancelarRetencao.TabIndex = 339;
+            this.grbRetencao.Controls.Add(this.btnCancelarRetencao);
+            this.gridViewConta.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridViewConta.TabIndex = 342;
+            this.tabContaBanco.Controls.Add(this.gridViewConta);
+            this.panel4.Location = new System.Drawing.Point(0, 0);
+            this.panel4.Size = new System.Drawing.Size(944, 120);
+            this.panel4.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel4.TabIndex = 347;
+            this.tabContaBanco.Controls.Add(this.panel4);
+            this.panel4.Name = "panel4";
+            this.label3.Location = new System.Drawing.Point(6, 11);
             this.label3.Size = new System.Drawing.Size(116, 16);
-            this.label3.Text = "Valor pago:";
+            this.label3.Text = "Conta bancária:";
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label3);
-            // 
-            // label18
-            // 
-            this.label18.Location = new System.Drawing.Point(8, 507);
+            this.panel4.Controls.Add(this.label3);
+            this.mskContaBanco.Location = new System.Drawing.Point(126, 8);
+            this.mskContaBanco.Size = new System.Drawing.Size(100, 20);
+            this.mskContaBanco.TabIndex = 357;
+            this.panel4.Controls.Add(this.mskContaBanco);
+            this.btnContaBanco.Location = new System.Drawing.Point(230, 7);
+            this.btnContaBanco.Size = new System.Drawing.Size(28, 23);
+            this.btnContaBanco.TabIndex = 361;
+            this.panel4.Controls.Add(this.btnContaBanco);
+            this.lblContaBanco.Location = new System.Drawing.Point(262, 8);
+            this.lblContaBanco.Size = new System.Drawing.Size(500, 20);
+            this.lblContaBanco.TabIndex = 365;
+            this.panel4.Controls.Add(this.lblContaBanco);
+            this.label18.Location = new System.Drawing.Point(6, 37);
             this.label18.Size = new System.Drawing.Size(116, 16);
-            this.label18.Text = "Valor empenhado:";
+            this.label18.Text = "Tipo de documento:";
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label18);
-            // 
-            // label10
-            // 
-            this.label10.Location = new System.Drawing.Point(508, 507);
+            this.panel4.Controls.Add(this.label18);
+            this.cbbTipoDocBanco.Location = new System.Drawing.Point(126, 34);
+            this.cbbTipoDocBanco.Size = new System.Drawing.Size(220, 20);
+            this.cbbTipoDocBanco.TabIndex = 374;
+            this.panel4.Controls.Add(this.cbbTipoDocBanco);
+            this.label10.Location = new System.Drawing.Point(481, 37);
             this.label10.Size = new System.Drawing.Size(116, 16);
-            this.label10.Text = "Bordero:";
+            this.label10.Text = "Nº do documento:";
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label10);
-            // 
-            // label26
-            // 
-            this.label26.Location = new System.Drawing.Point(8, 533);
+            this.panel4.Controls.Add(this.label10);
+            this.mskDocBanco.Location = new System.Drawing.Point(601, 34);
+            this.mskDocBanco.Size = new System.Drawing.Size(220, 20);
+            this.mskDocBanco.TabIndex = 383;
+            this.panel4.Controls.Add(this.mskDocBanco);
+            this.label26.Location = new System.Drawing.Point(6, 63);
             this.label26.Size = new System.Drawing.Size(116, 16);
-            this.label26.Text = "Pb situacao:";
+            this.label26.Text = "Valor:";
             this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label26);
-            // 
-            // label23
-            // 
-            this.label23.Location = new System.Drawing.Point(508, 533);
+            this.panel4.Controls.Add(this.label26);
+            this.mskValorBanco.Location = new System.Drawing.Point(126, 60);
+            this.mskValorBanco.Size = new System.Drawing.Size(220, 20);
+            this.mskValorBanco.TabIndex = 392;
+            this.panel4.Controls.Add(this.mskValorBanco);
+            this.btnAdicionarConta.Location = new System.Drawing.Point(126, 88);
+            this.btnAdicionarConta.Size = new System.Drawing.Size(90, 23);
+            this.btnAdicionarConta.TabIndex = 396;
+            this.panel4.Controls.Add(this.btnAdicionarConta);
+            this.btnRemoverConta.Location = new System.Drawing.Point(220, 88);
+            this.btnRemoverConta.Size = new System.Drawing.Size(90, 23);
+            this.btnRemoverConta.TabIndex = 400;
+            this.panel4.Controls.Add(this.btnRemoverConta);
+            this.btnCancelarConta.Location = new System.Drawing.Point(314, 88);
+            this.btnCancelarConta.Size = new System.Drawing.Size(90, 23);
+            this.btnCancelarConta.TabIndex = 404;
+            this.panel4.Controls.Add(this.btnCancelarConta);
+            this.label23.Location = new System.Drawing.Point(6, 11);
             this.label23.Size = new System.Drawing.Size(116, 16);
-            this.label23.Text = "Liq ret:";
+            this.label23.Text = "Conta corrente:";
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label23);
-            // 
-            // label11
-            // 
-            this.label11.Location = new System.Drawing.Point(8, 559);
+            this.tabPage1.Controls.Add(this.label23);
+            this.dlContaCorrente.Location = new System.Drawing.Point(126, 8);
+            this.dlContaCorrente.Size = new System.Drawing.Size(360, 20);
+            this.dlContaCorrente.TabIndex = 413;
+            this.tabPage1.Controls.Add(this.dlContaCorrente);
+            this.label11.Location = new System.Drawing.Point(6, 37);
             this.label11.Size = new System.Drawing.Size(116, 16);
-            this.label11.Text = "Conta corrente:";
+            this.label11.Text = "Banco:";
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label11);
-            // 
-            // label24
-            // 
-            this.label24.Location = new System.Drawing.Point(508, 559);
+            this.tabPage1.Controls.Add(this.label11);
+            this.mskBanco.Location = new System.Drawing.Point(126, 34);
+            this.mskBanco.Size = new System.Drawing.Size(80, 20);
+            this.mskBanco.TabIndex = 422;
+            this.tabPage1.Controls.Add(this.mskBanco);
+            this.label24.Location = new System.Drawing.Point(481, 37);
             this.label24.Size = new System.Drawing.Size(116, 16);
-            this.label24.Text = "Operacao:";
+            this.label24.Text = "Agência:";
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label24);
-            // 
-            // label12
-            // 
-            this.label12.Location = new System.Drawing.Point(8, 585);
+            this.tabPage1.Controls.Add(this.label24);
+            this.mskAgencia.Location = new System.Drawing.Point(601, 34);
+            this.mskAgencia.Size = new System.Drawing.Size(80, 20);
+            this.mskAgencia.TabIndex = 431;
+            this.tabPage1.Controls.Add(this.mskAgencia);
+            this.label12.Location = new System.Drawing.Point(6, 63);
             this.label12.Size = new System.Drawing.Size(116, 16);
-            this.label12.Text = "Banco:";
+            this.label12.Text = "Operação:";
             this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label12);
-            // 
-            // label22
-            // 
-            this.label22.Location = new System.Drawing.Point(508, 585);
-            this.label22.Size = new System.Drawing.Size(116, 16);
-            this.label22.Text = "Agencia:";
-            this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label22);
+            this.tabPage1.Controls.Add(this.label12);
+            this.mskOperacao.Location = new System.Drawing.Point(126, 60);
+            this.mskOperacao.Size = new System.Drawing.Size(80, 20);
+            this.mskOperacao.TabIndex = 440;
+            this.tabPage1.Controls.Add(this.mskOperacao);
             // 
             // eventos
             // 
@@ -1643,7 +1569,7 @@ namespace Contabilis
             // 
             // frmCadPagamentoRestosAPagar
             // 
-            this.ClientSize = new System.Drawing.Size(984, 450);
+            this.ClientSize = new System.Drawing.Size(984, 660);
             this.Controls.Add(this.paginas);
             this.Controls.Add(this.toolStrip);
             this.Controls.Add(this.pnTopo);

@@ -364,9 +364,9 @@ namespace Contabilis
             // 
             // paginasItem
             // 
+            this.paginasItem.Controls.Add(this.tabDocumento);
             this.paginasItem.Controls.Add(this.tabRetencao);
             this.paginasItem.Controls.Add(this.tabEventoLiquidacao);
-            this.paginasItem.Controls.Add(this.tabDocumento);
             this.paginasItem.Name = "paginasItem";
             // 
             // pnBotoes
@@ -403,31 +403,31 @@ namespace Contabilis
             // tabRetencao
             // 
             this.tabRetencao.Name = "tabRetencao";
-            this.tabRetencao.Text = "Retencao";
+            this.tabRetencao.Text = "Retenções";
             this.tabRetencao.UseVisualStyleBackColor = true;
             // 
             // tabEventoLiquidacao
             // 
             this.tabEventoLiquidacao.Name = "tabEventoLiquidacao";
-            this.tabEventoLiquidacao.Text = "Evento liquidacao";
+            this.tabEventoLiquidacao.Text = "Eventos da liquidação";
             this.tabEventoLiquidacao.UseVisualStyleBackColor = true;
             // 
             // tabDocumento
             // 
             this.tabDocumento.Name = "tabDocumento";
-            this.tabDocumento.Text = "Documento";
+            this.tabDocumento.Text = "Documentos";
             this.tabDocumento.UseVisualStyleBackColor = true;
             // 
             // tabDocDiverso
             // 
             this.tabDocDiverso.Name = "tabDocDiverso";
-            this.tabDocDiverso.Text = "Doc diverso";
+            this.tabDocDiverso.Text = "Doc. diverso";
             this.tabDocDiverso.UseVisualStyleBackColor = true;
             // 
             // tabNota
             // 
             this.tabNota.Name = "tabNota";
-            this.tabNota.Text = "Nota";
+            this.tabNota.Text = "Nota fiscal";
             this.tabNota.UseVisualStyleBackColor = true;
             // 
             // tabFolha
@@ -451,7 +451,7 @@ namespace Contabilis
             // tabDiaria
             // 
             this.tabDiaria.Name = "tabDiaria";
-            this.tabDiaria.Text = "Diaria";
+            this.tabDiaria.Text = "Diária";
             this.tabDiaria.UseVisualStyleBackColor = true;
             // 
             // tabRecibo
@@ -782,297 +782,159 @@ namespace Contabilis
             // 
             // mskValorRP
             // 
-            this.mskValorRP.Location = new System.Drawing.Point(128, 10);
             this.mskValorRP.Name = "mskValorRP";
-            this.mskValorRP.Size = new System.Drawing.Size(220, 20);
-            this.mskValorRP.TabIndex = 0;
-            this.tabCadastro.Controls.Add(this.mskValorRP);
             // 
             // mskValorBaixado
             // 
-            this.mskValorBaixado.Location = new System.Drawing.Point(628, 10);
             this.mskValorBaixado.Name = "mskValorBaixado";
-            this.mskValorBaixado.Size = new System.Drawing.Size(220, 20);
-            this.mskValorBaixado.TabIndex = 1;
-            this.tabCadastro.Controls.Add(this.mskValorBaixado);
             // 
             // mskValorRetido
             // 
-            this.mskValorRetido.Location = new System.Drawing.Point(128, 36);
             this.mskValorRetido.Name = "mskValorRetido";
-            this.mskValorRetido.Size = new System.Drawing.Size(220, 20);
-            this.mskValorRetido.TabIndex = 2;
-            this.tabCadastro.Controls.Add(this.mskValorRetido);
             // 
             // mskDataLiq
             // 
-            this.mskDataLiq.Location = new System.Drawing.Point(628, 36);
             this.mskDataLiq.Name = "mskDataLiq";
-            this.mskDataLiq.Size = new System.Drawing.Size(220, 20);
-            this.mskDataLiq.TabIndex = 3;
-            this.tabCadastro.Controls.Add(this.mskDataLiq);
             // 
             // mskLiq
             // 
-            this.mskLiq.Location = new System.Drawing.Point(128, 62);
             this.mskLiq.Name = "mskLiq";
-            this.mskLiq.Size = new System.Drawing.Size(220, 20);
-            this.mskLiq.TabIndex = 4;
-            this.tabCadastro.Controls.Add(this.mskLiq);
             // 
             // btnCancelarRetencao
             // 
-            this.btnCancelarRetencao.Location = new System.Drawing.Point(512, 62);
             this.btnCancelarRetencao.Name = "btnCancelarRetencao";
-            this.btnCancelarRetencao.Size = new System.Drawing.Size(90, 23);
-            this.btnCancelarRetencao.TabIndex = 5;
-            this.btnCancelarRetencao.Text = "Cancelar retencao";
-            this.tabCadastro.Controls.Add(this.btnCancelarRetencao);
+            this.btnCancelarRetencao.Text = "Cancelar";
             // 
             // mskContaRetencao
             // 
-            this.mskContaRetencao.Location = new System.Drawing.Point(128, 88);
             this.mskContaRetencao.Name = "mskContaRetencao";
-            this.mskContaRetencao.Size = new System.Drawing.Size(220, 20);
-            this.mskContaRetencao.TabIndex = 6;
-            this.tabCadastro.Controls.Add(this.mskContaRetencao);
             // 
             // btnContaRetencao
             // 
-            this.btnContaRetencao.Location = new System.Drawing.Point(352, 88);
             this.btnContaRetencao.Name = "btnContaRetencao";
-            this.btnContaRetencao.Size = new System.Drawing.Size(28, 23);
-            this.btnContaRetencao.TabIndex = 7;
             this.btnContaRetencao.Text = "...";
-            this.tabCadastro.Controls.Add(this.btnContaRetencao);
             // 
             // lblContaRetencao
             // 
-            this.lblContaRetencao.Location = new System.Drawing.Point(384, 88);
             this.lblContaRetencao.Name = "lblContaRetencao";
-            this.lblContaRetencao.Size = new System.Drawing.Size(220, 20);
-            this.lblContaRetencao.TabIndex = 8;
             this.lblContaRetencao.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblContaRetencao);
             // 
             // btnRemRet
             // 
-            this.btnRemRet.Location = new System.Drawing.Point(512, 88);
             this.btnRemRet.Name = "btnRemRet";
-            this.btnRemRet.Size = new System.Drawing.Size(90, 23);
-            this.btnRemRet.TabIndex = 9;
-            this.btnRemRet.Text = "Rem ret";
-            this.tabCadastro.Controls.Add(this.btnRemRet);
+            this.btnRemRet.Text = "Remover";
             // 
             // btnAddRet
             // 
-            this.btnAddRet.Location = new System.Drawing.Point(12, 114);
             this.btnAddRet.Name = "btnAddRet";
-            this.btnAddRet.Size = new System.Drawing.Size(90, 23);
-            this.btnAddRet.TabIndex = 10;
-            this.btnAddRet.Text = "Add ret";
-            this.tabCadastro.Controls.Add(this.btnAddRet);
+            this.btnAddRet.Text = "Adicionar";
             // 
             // mskValorRetencao
             // 
-            this.mskValorRetencao.Location = new System.Drawing.Point(628, 114);
             this.mskValorRetencao.Name = "mskValorRetencao";
-            this.mskValorRetencao.Size = new System.Drawing.Size(220, 20);
-            this.mskValorRetencao.TabIndex = 11;
-            this.tabCadastro.Controls.Add(this.mskValorRetencao);
             // 
             // mskDataEmp
             // 
-            this.mskDataEmp.Location = new System.Drawing.Point(128, 140);
             this.mskDataEmp.Name = "mskDataEmp";
             this.mskDataEmp.NaoValidarExercicio = true;
-            this.mskDataEmp.Size = new System.Drawing.Size(220, 20);
-            this.mskDataEmp.TabIndex = 12;
-            this.tabCadastro.Controls.Add(this.mskDataEmp);
             // 
             // btnRP
             // 
-            this.btnRP.Location = new System.Drawing.Point(512, 140);
             this.btnRP.Name = "btnRP";
-            this.btnRP.Size = new System.Drawing.Size(90, 23);
-            this.btnRP.TabIndex = 13;
-            this.btnRP.Text = "Rp";
-            this.tabCadastro.Controls.Add(this.btnRP);
+            this.btnRP.Text = "...";
             // 
             // txtTipoEmp
             // 
-            this.txtTipoEmp.Location = new System.Drawing.Point(128, 166);
             this.txtTipoEmp.Name = "txtTipoEmp";
-            this.txtTipoEmp.Size = new System.Drawing.Size(220, 20);
-            this.txtTipoEmp.TabIndex = 14;
-            this.tabCadastro.Controls.Add(this.txtTipoEmp);
             // 
             // txtDotacao
             // 
-            this.txtDotacao.Location = new System.Drawing.Point(628, 166);
             this.txtDotacao.Name = "txtDotacao";
-            this.txtDotacao.Size = new System.Drawing.Size(220, 20);
-            this.txtDotacao.TabIndex = 15;
-            this.tabCadastro.Controls.Add(this.txtDotacao);
             // 
             // txtFornecedor
             // 
-            this.txtFornecedor.Location = new System.Drawing.Point(128, 192);
             this.txtFornecedor.Name = "txtFornecedor";
-            this.txtFornecedor.Size = new System.Drawing.Size(220, 20);
-            this.txtFornecedor.TabIndex = 16;
-            this.tabCadastro.Controls.Add(this.txtFornecedor);
             // 
             // mskEmpenho
             // 
-            this.mskEmpenho.Location = new System.Drawing.Point(628, 192);
             this.mskEmpenho.Name = "mskEmpenho";
-            this.mskEmpenho.Size = new System.Drawing.Size(220, 20);
-            this.mskEmpenho.TabIndex = 17;
-            this.tabCadastro.Controls.Add(this.mskEmpenho);
             // 
             // txtAnoEmpenho
             // 
-            this.txtAnoEmpenho.Location = new System.Drawing.Point(128, 218);
             this.txtAnoEmpenho.Name = "txtAnoEmpenho";
-            this.txtAnoEmpenho.Size = new System.Drawing.Size(220, 20);
-            this.txtAnoEmpenho.TabIndex = 18;
-            this.tabCadastro.Controls.Add(this.txtAnoEmpenho);
             // 
             // btnCancelarEventoLiq
             // 
-            this.btnCancelarEventoLiq.Location = new System.Drawing.Point(512, 218);
             this.btnCancelarEventoLiq.Name = "btnCancelarEventoLiq";
-            this.btnCancelarEventoLiq.Size = new System.Drawing.Size(90, 23);
-            this.btnCancelarEventoLiq.TabIndex = 19;
-            this.btnCancelarEventoLiq.Text = "Cancelar evento liq";
-            this.tabCadastro.Controls.Add(this.btnCancelarEventoLiq);
+            this.btnCancelarEventoLiq.Text = "Cancelar";
             // 
             // btnRemEventoLiq
             // 
-            this.btnRemEventoLiq.Location = new System.Drawing.Point(12, 244);
             this.btnRemEventoLiq.Name = "btnRemEventoLiq";
-            this.btnRemEventoLiq.Size = new System.Drawing.Size(90, 23);
-            this.btnRemEventoLiq.TabIndex = 20;
-            this.btnRemEventoLiq.Text = "Rem evento liq";
-            this.tabCadastro.Controls.Add(this.btnRemEventoLiq);
+            this.btnRemEventoLiq.Text = "Remover";
             // 
             // btnAddEventoLiq
             // 
-            this.btnAddEventoLiq.Location = new System.Drawing.Point(512, 244);
             this.btnAddEventoLiq.Name = "btnAddEventoLiq";
-            this.btnAddEventoLiq.Size = new System.Drawing.Size(90, 23);
-            this.btnAddEventoLiq.TabIndex = 21;
-            this.btnAddEventoLiq.Text = "Add evento liq";
-            this.tabCadastro.Controls.Add(this.btnAddEventoLiq);
+            this.btnAddEventoLiq.Text = "Adicionar";
             // 
             // mskItemSubEventoLiq
             // 
-            this.mskItemSubEventoLiq.Location = new System.Drawing.Point(128, 270);
             this.mskItemSubEventoLiq.Name = "mskItemSubEventoLiq";
-            this.mskItemSubEventoLiq.Size = new System.Drawing.Size(220, 20);
-            this.mskItemSubEventoLiq.TabIndex = 22;
-            this.tabCadastro.Controls.Add(this.mskItemSubEventoLiq);
             // 
             // lblItemSubEvento
             // 
-            this.lblItemSubEvento.Location = new System.Drawing.Point(352, 270);
             this.lblItemSubEvento.Name = "lblItemSubEvento";
-            this.lblItemSubEvento.Size = new System.Drawing.Size(220, 20);
-            this.lblItemSubEvento.TabIndex = 23;
             this.lblItemSubEvento.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblItemSubEvento);
             // 
             // btnItemSubEventoLiq
             // 
-            this.btnItemSubEventoLiq.Location = new System.Drawing.Point(576, 270);
             this.btnItemSubEventoLiq.Name = "btnItemSubEventoLiq";
-            this.btnItemSubEventoLiq.Size = new System.Drawing.Size(28, 23);
-            this.btnItemSubEventoLiq.TabIndex = 24;
             this.btnItemSubEventoLiq.Text = "...";
-            this.tabCadastro.Controls.Add(this.btnItemSubEventoLiq);
             // 
             // mskValorEvento
             // 
-            this.mskValorEvento.Location = new System.Drawing.Point(628, 270);
             this.mskValorEvento.Name = "mskValorEvento";
-            this.mskValorEvento.Size = new System.Drawing.Size(220, 20);
-            this.mskValorEvento.TabIndex = 25;
-            this.tabCadastro.Controls.Add(this.mskValorEvento);
             // 
             // lblTitSubEvento
             // 
-            this.lblTitSubEvento.Location = new System.Drawing.Point(128, 296);
             this.lblTitSubEvento.Name = "lblTitSubEvento";
-            this.lblTitSubEvento.Size = new System.Drawing.Size(220, 20);
             this.lblTitSubEvento.TabIndex = 26;
             this.lblTitSubEvento.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblTitSubEvento);
             // 
             // mskValorLiquidado
             // 
-            this.mskValorLiquidado.Location = new System.Drawing.Point(628, 296);
             this.mskValorLiquidado.Name = "mskValorLiquidado";
-            this.mskValorLiquidado.Size = new System.Drawing.Size(220, 20);
-            this.mskValorLiquidado.TabIndex = 27;
-            this.tabCadastro.Controls.Add(this.mskValorLiquidado);
             // 
             // mskValorALiquidar
             // 
-            this.mskValorALiquidar.Location = new System.Drawing.Point(128, 322);
             this.mskValorALiquidar.Name = "mskValorALiquidar";
-            this.mskValorALiquidar.Size = new System.Drawing.Size(220, 20);
-            this.mskValorALiquidar.TabIndex = 28;
-            this.tabCadastro.Controls.Add(this.mskValorALiquidar);
             // 
             // lblEvento
             // 
-            this.lblEvento.Location = new System.Drawing.Point(628, 322);
             this.lblEvento.Name = "lblEvento";
-            this.lblEvento.Size = new System.Drawing.Size(220, 20);
             this.lblEvento.TabIndex = 29;
             this.lblEvento.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblEvento);
             // 
             // mskValorTotalEvento
             // 
-            this.mskValorTotalEvento.Location = new System.Drawing.Point(128, 348);
             this.mskValorTotalEvento.Name = "mskValorTotalEvento";
-            this.mskValorTotalEvento.Size = new System.Drawing.Size(220, 20);
-            this.mskValorTotalEvento.TabIndex = 30;
-            this.tabCadastro.Controls.Add(this.mskValorTotalEvento);
             // 
             // txtObservacaoLiq
             // 
-            this.txtObservacaoLiq.Location = new System.Drawing.Point(628, 348);
             this.txtObservacaoLiq.Name = "txtObservacaoLiq";
-            this.txtObservacaoLiq.Size = new System.Drawing.Size(220, 20);
-            this.txtObservacaoLiq.TabIndex = 31;
-            this.tabCadastro.Controls.Add(this.txtObservacaoLiq);
             // 
             // mskValorDocumento
             // 
-            this.mskValorDocumento.Location = new System.Drawing.Point(128, 374);
             this.mskValorDocumento.Name = "mskValorDocumento";
-            this.mskValorDocumento.Size = new System.Drawing.Size(220, 20);
-            this.mskValorDocumento.TabIndex = 32;
-            this.tabCadastro.Controls.Add(this.mskValorDocumento);
             // 
             // mskDataDoc
             // 
-            this.mskDataDoc.Location = new System.Drawing.Point(628, 374);
             this.mskDataDoc.Name = "mskDataDoc";
-            this.mskDataDoc.Size = new System.Drawing.Size(220, 20);
-            this.mskDataDoc.TabIndex = 33;
-            this.tabCadastro.Controls.Add(this.mskDataDoc);
             // 
             // mskNuDocumento
             // 
-            this.mskNuDocumento.Location = new System.Drawing.Point(128, 400);
             this.mskNuDocumento.Name = "mskNuDocumento";
-            this.mskNuDocumento.Size = new System.Drawing.Size(220, 20);
-            this.mskNuDocumento.TabIndex = 34;
-            this.tabCadastro.Controls.Add(this.mskNuDocumento);
             // 
             // btnAddDoc
             // 
@@ -1080,7 +942,7 @@ namespace Contabilis
             this.btnAddDoc.Name = "btnAddDoc";
             this.btnAddDoc.Size = new System.Drawing.Size(90, 23);
             this.btnAddDoc.TabIndex = 35;
-            this.btnAddDoc.Text = "Add doc";
+            this.btnAddDoc.Text = "Adicionar";
             this.pnBotoes.Controls.Add(this.btnAddDoc);
             // 
             // cbbTipoDoc
@@ -1094,11 +956,7 @@ namespace Contabilis
             "Nota Fiscal",
             "Repasse Recurso/Convênio",
             "Documentos Diversos"});
-            this.cbbTipoDoc.Location = new System.Drawing.Point(128, 426);
             this.cbbTipoDoc.Name = "cbbTipoDoc";
-            this.cbbTipoDoc.Size = new System.Drawing.Size(220, 20);
-            this.cbbTipoDoc.TabIndex = 36;
-            this.tabCadastro.Controls.Add(this.cbbTipoDoc);
             // 
             // btnCancelarDoc
             // 
@@ -1106,7 +964,7 @@ namespace Contabilis
             this.btnCancelarDoc.Name = "btnCancelarDoc";
             this.btnCancelarDoc.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarDoc.TabIndex = 37;
-            this.btnCancelarDoc.Text = "Cancelar doc";
+            this.btnCancelarDoc.Text = "Cancelar";
             this.pnBotoes.Controls.Add(this.btnCancelarDoc);
             // 
             // btnRemoverDoc
@@ -1115,291 +973,152 @@ namespace Contabilis
             this.btnRemoverDoc.Name = "btnRemoverDoc";
             this.btnRemoverDoc.Size = new System.Drawing.Size(90, 23);
             this.btnRemoverDoc.TabIndex = 38;
-            this.btnRemoverDoc.Text = "Remover doc";
+            this.btnRemoverDoc.Text = "Remover";
             this.pnBotoes.Controls.Add(this.btnRemoverDoc);
             // 
             // mskValorLiq
             // 
-            this.mskValorLiq.Location = new System.Drawing.Point(628, 452);
             this.mskValorLiq.Name = "mskValorLiq";
-            this.mskValorLiq.Size = new System.Drawing.Size(220, 20);
-            this.mskValorLiq.TabIndex = 39;
-            this.tabCadastro.Controls.Add(this.mskValorLiq);
             // 
             // mskValidade
             // 
-            this.mskValidade.Location = new System.Drawing.Point(128, 478);
             this.mskValidade.Name = "mskValidade";
-            this.mskValidade.Size = new System.Drawing.Size(220, 20);
-            this.mskValidade.TabIndex = 40;
-            this.tabCadastro.Controls.Add(this.mskValidade);
             // 
             // mskDataNota
             // 
-            this.mskDataNota.Location = new System.Drawing.Point(628, 478);
             this.mskDataNota.Name = "mskDataNota";
-            this.mskDataNota.Size = new System.Drawing.Size(220, 20);
-            this.mskDataNota.TabIndex = 41;
-            this.tabCadastro.Controls.Add(this.mskDataNota);
             // 
             // cbbUf
             // 
-            this.cbbUf.Location = new System.Drawing.Point(128, 504);
             this.cbbUf.Name = "cbbUf";
-            this.cbbUf.Size = new System.Drawing.Size(220, 20);
-            this.cbbUf.TabIndex = 42;
-            this.tabCadastro.Controls.Add(this.cbbUf);
             // 
             // mskSerie
             // 
-            this.mskSerie.Location = new System.Drawing.Point(628, 504);
             this.mskSerie.Name = "mskSerie";
-            this.mskSerie.Size = new System.Drawing.Size(220, 20);
-            this.mskSerie.TabIndex = 43;
-            this.tabCadastro.Controls.Add(this.mskSerie);
             // 
             // mskValorNota
             // 
-            this.mskValorNota.Location = new System.Drawing.Point(128, 530);
             this.mskValorNota.Name = "mskValorNota";
-            this.mskValorNota.Size = new System.Drawing.Size(220, 20);
-            this.mskValorNota.TabIndex = 44;
-            this.tabCadastro.Controls.Add(this.mskValorNota);
             // 
             // mskDataSaida
             // 
-            this.mskDataSaida.Location = new System.Drawing.Point(628, 530);
             this.mskDataSaida.Name = "mskDataSaida";
-            this.mskDataSaida.Size = new System.Drawing.Size(220, 20);
-            this.mskDataSaida.TabIndex = 45;
-            this.tabCadastro.Controls.Add(this.mskDataSaida);
             // 
             // mskFuncionario
             // 
-            this.mskFuncionario.Location = new System.Drawing.Point(128, 556);
             this.mskFuncionario.Name = "mskFuncionario";
-            this.mskFuncionario.Size = new System.Drawing.Size(220, 20);
-            this.mskFuncionario.TabIndex = 46;
-            this.tabCadastro.Controls.Add(this.mskFuncionario);
             // 
             // lblFuncionario
             // 
-            this.lblFuncionario.Location = new System.Drawing.Point(352, 556);
             this.lblFuncionario.Name = "lblFuncionario";
-            this.lblFuncionario.Size = new System.Drawing.Size(220, 20);
-            this.lblFuncionario.TabIndex = 47;
             this.lblFuncionario.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblFuncionario);
             // 
             // btnFuncionario
             // 
-            this.btnFuncionario.Location = new System.Drawing.Point(576, 556);
             this.btnFuncionario.Name = "btnFuncionario";
-            this.btnFuncionario.Size = new System.Drawing.Size(28, 23);
-            this.btnFuncionario.TabIndex = 48;
             this.btnFuncionario.Text = "...";
-            this.tabCadastro.Controls.Add(this.btnFuncionario);
             // 
             // mskDataRetorno
             // 
-            this.mskDataRetorno.Location = new System.Drawing.Point(628, 556);
             this.mskDataRetorno.Name = "mskDataRetorno";
-            this.mskDataRetorno.Size = new System.Drawing.Size(220, 20);
-            this.mskDataRetorno.TabIndex = 49;
-            this.tabCadastro.Controls.Add(this.mskDataRetorno);
             // 
             // nudQtd
             // 
-            this.nudQtd.Location = new System.Drawing.Point(128, 582);
             this.nudQtd.Name = "nudQtd";
-            this.nudQtd.Size = new System.Drawing.Size(220, 20);
-            this.nudQtd.TabIndex = 50;
-            this.tabCadastro.Controls.Add(this.nudQtd);
             // 
             // txtDestino
             // 
-            this.txtDestino.Location = new System.Drawing.Point(628, 582);
             this.txtDestino.Name = "txtDestino";
-            this.txtDestino.Size = new System.Drawing.Size(220, 20);
-            this.txtDestino.TabIndex = 51;
-            this.tabCadastro.Controls.Add(this.txtDestino);
             // 
             // txmValorDiaria
             // 
-            this.txmValorDiaria.Location = new System.Drawing.Point(128, 608);
             this.txmValorDiaria.Name = "txmValorDiaria";
-            this.txmValorDiaria.Size = new System.Drawing.Size(220, 20);
-            this.txmValorDiaria.TabIndex = 52;
-            this.tabCadastro.Controls.Add(this.txmValorDiaria);
             // 
             // txtNomeBeneficiario
             // 
-            this.txtNomeBeneficiario.Location = new System.Drawing.Point(628, 608);
             this.txtNomeBeneficiario.Name = "txtNomeBeneficiario";
-            this.txtNomeBeneficiario.Size = new System.Drawing.Size(220, 20);
-            this.txtNomeBeneficiario.TabIndex = 53;
-            this.tabCadastro.Controls.Add(this.txtNomeBeneficiario);
             // 
             // mskBeneficiario
             // 
-            this.mskBeneficiario.Location = new System.Drawing.Point(128, 634);
             this.mskBeneficiario.Name = "mskBeneficiario";
-            this.mskBeneficiario.Size = new System.Drawing.Size(220, 20);
-            this.mskBeneficiario.TabIndex = 54;
-            this.tabCadastro.Controls.Add(this.mskBeneficiario);
             // 
             // mskChegadaBilhete
             // 
-            this.mskChegadaBilhete.Location = new System.Drawing.Point(628, 634);
             this.mskChegadaBilhete.Name = "mskChegadaBilhete";
-            this.mskChegadaBilhete.Size = new System.Drawing.Size(220, 20);
-            this.mskChegadaBilhete.TabIndex = 55;
-            this.tabCadastro.Controls.Add(this.mskChegadaBilhete);
             // 
             // mskSaidaBilhete
             // 
-            this.mskSaidaBilhete.Location = new System.Drawing.Point(128, 660);
             this.mskSaidaBilhete.Name = "mskSaidaBilhete";
-            this.mskSaidaBilhete.Size = new System.Drawing.Size(220, 20);
-            this.mskSaidaBilhete.TabIndex = 56;
-            this.tabCadastro.Controls.Add(this.mskSaidaBilhete);
             // 
             // txtDestinoBilhete
             // 
-            this.txtDestinoBilhete.Location = new System.Drawing.Point(628, 660);
             this.txtDestinoBilhete.Name = "txtDestinoBilhete";
-            this.txtDestinoBilhete.Size = new System.Drawing.Size(220, 20);
-            this.txtDestinoBilhete.TabIndex = 57;
-            this.tabCadastro.Controls.Add(this.txtDestinoBilhete);
             // 
             // mskEmissaoBilhete
             // 
-            this.mskEmissaoBilhete.Location = new System.Drawing.Point(128, 686);
             this.mskEmissaoBilhete.Name = "mskEmissaoBilhete";
-            this.mskEmissaoBilhete.Size = new System.Drawing.Size(220, 20);
-            this.mskEmissaoBilhete.TabIndex = 58;
-            this.tabCadastro.Controls.Add(this.mskEmissaoBilhete);
             // 
             // mskValorBilhete
             // 
-            this.mskValorBilhete.Location = new System.Drawing.Point(628, 686);
             this.mskValorBilhete.Name = "mskValorBilhete";
-            this.mskValorBilhete.Size = new System.Drawing.Size(220, 20);
-            this.mskValorBilhete.TabIndex = 59;
-            this.tabCadastro.Controls.Add(this.mskValorBilhete);
             // 
             // mskBilhete
             // 
-            this.mskBilhete.Location = new System.Drawing.Point(128, 712);
             this.mskBilhete.Name = "mskBilhete";
-            this.mskBilhete.Size = new System.Drawing.Size(220, 20);
-            this.mskBilhete.TabIndex = 60;
-            this.tabCadastro.Controls.Add(this.mskBilhete);
             // 
             // mskConta
             // 
-            this.mskConta.Location = new System.Drawing.Point(628, 712);
             this.mskConta.Name = "mskConta";
-            this.mskConta.Size = new System.Drawing.Size(220, 20);
-            this.mskConta.TabIndex = 61;
-            this.tabCadastro.Controls.Add(this.mskConta);
             // 
             // mskAgencia
             // 
-            this.mskAgencia.Location = new System.Drawing.Point(128, 738);
             this.mskAgencia.Name = "mskAgencia";
-            this.mskAgencia.Size = new System.Drawing.Size(220, 20);
-            this.mskAgencia.TabIndex = 62;
-            this.tabCadastro.Controls.Add(this.mskAgencia);
             // 
             // mskBanco
             // 
-            this.mskBanco.Location = new System.Drawing.Point(628, 738);
             this.mskBanco.Name = "mskBanco";
-            this.mskBanco.Size = new System.Drawing.Size(220, 20);
-            this.mskBanco.TabIndex = 63;
-            this.tabCadastro.Controls.Add(this.mskBanco);
             // 
             // lblBanco
             // 
-            this.lblBanco.Location = new System.Drawing.Point(852, 738);
             this.lblBanco.Name = "lblBanco";
-            this.lblBanco.Size = new System.Drawing.Size(220, 20);
-            this.lblBanco.TabIndex = 64;
             this.lblBanco.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblBanco);
             // 
             // btnBanco
             // 
-            this.btnBanco.Location = new System.Drawing.Point(1076, 738);
             this.btnBanco.Name = "btnBanco";
-            this.btnBanco.Size = new System.Drawing.Size(28, 23);
-            this.btnBanco.TabIndex = 65;
             this.btnBanco.Text = "...";
-            this.tabCadastro.Controls.Add(this.btnBanco);
             // 
             // txmValorRepasse
             // 
-            this.txmValorRepasse.Location = new System.Drawing.Point(128, 764);
             this.txmValorRepasse.Name = "txmValorRepasse";
-            this.txmValorRepasse.Size = new System.Drawing.Size(220, 20);
-            this.txmValorRepasse.TabIndex = 66;
-            this.tabCadastro.Controls.Add(this.txmValorRepasse);
             // 
             // mskDataDocDiv
             // 
-            this.mskDataDocDiv.Location = new System.Drawing.Point(628, 764);
             this.mskDataDocDiv.Name = "mskDataDocDiv";
-            this.mskDataDocDiv.Size = new System.Drawing.Size(220, 20);
-            this.mskDataDocDiv.TabIndex = 67;
-            this.tabCadastro.Controls.Add(this.mskDataDocDiv);
             // 
             // txtNomeDoc
             // 
-            this.txtNomeDoc.Location = new System.Drawing.Point(128, 790);
             this.txtNomeDoc.Name = "txtNomeDoc";
-            this.txtNomeDoc.Size = new System.Drawing.Size(220, 20);
-            this.txtNomeDoc.TabIndex = 68;
-            this.tabCadastro.Controls.Add(this.txtNomeDoc);
             // 
             // txmValorDoc
             // 
-            this.txmValorDoc.Location = new System.Drawing.Point(628, 790);
             this.txmValorDoc.Name = "txmValorDoc";
-            this.txmValorDoc.Size = new System.Drawing.Size(220, 20);
-            this.txmValorDoc.TabIndex = 69;
-            this.tabCadastro.Controls.Add(this.txmValorDoc);
             // 
             // mskDoc
             // 
-            this.mskDoc.Location = new System.Drawing.Point(128, 816);
             this.mskDoc.Name = "mskDoc";
-            this.mskDoc.Size = new System.Drawing.Size(220, 20);
-            this.mskDoc.TabIndex = 70;
-            this.tabCadastro.Controls.Add(this.mskDoc);
             // 
             // mskValorFolha
             // 
-            this.mskValorFolha.Location = new System.Drawing.Point(628, 816);
             this.mskValorFolha.Name = "mskValorFolha";
-            this.mskValorFolha.Size = new System.Drawing.Size(220, 20);
-            this.mskValorFolha.TabIndex = 71;
-            this.tabCadastro.Controls.Add(this.mskValorFolha);
             // 
             // mskDataFolha
             // 
-            this.mskDataFolha.Location = new System.Drawing.Point(128, 842);
             this.mskDataFolha.Name = "mskDataFolha";
-            this.mskDataFolha.Size = new System.Drawing.Size(220, 20);
-            this.mskDataFolha.TabIndex = 72;
-            this.tabCadastro.Controls.Add(this.mskDataFolha);
             // 
             // dlSubEvento
             // 
-            this.dlSubEvento.Location = new System.Drawing.Point(628, 842);
             this.dlSubEvento.Name = "dlSubEvento";
-            this.dlSubEvento.Size = new System.Drawing.Size(360, 20);
-            this.dlSubEvento.TabIndex = 73;
             // subeventos do evento PCASP 4 (liquidação), como na liquidação do empenho
             _ixvivex.Tauro.Components.DataListColumn dlSubEvento_coluna1 = new _ixvivex.Tauro.Components.DataListColumn();
             dlSubEvento_coluna1.DataPropertyName = "cd_subeventopcasp";
@@ -1430,512 +1149,614 @@ namespace Contabilis
             this.dlSubEvento.DataListConfig.StoredProcedure = "pd_Contabilidade_ConsSubEventoPcasp";
             this.dlSubEvento.DataListConfig.ValueMember = "cd_subeventopcasp";
             this.dlSubEvento.RequiredText = "Subevento";
-            this.tabCadastro.Controls.Add(this.dlSubEvento);
             // 
             // dlNota
             // 
-            this.dlNota.Location = new System.Drawing.Point(128, 868);
             this.dlNota.Name = "dlNota";
-            this.dlNota.Size = new System.Drawing.Size(360, 20);
-            this.dlNota.TabIndex = 74;
-            this.tabCadastro.Controls.Add(this.dlNota);
             // 
             // paginasItem
             // 
-            this.paginasItem.Location = new System.Drawing.Point(8, 900);
             this.paginasItem.Name = "paginasItem";
-            this.paginasItem.Size = new System.Drawing.Size(960, 200);
-            this.paginasItem.TabIndex = 75;
-            this.tabCadastro.Controls.Add(this.paginasItem);
             // 
             // paginasTiposDocs
             // 
-            this.paginasTiposDocs.Location = new System.Drawing.Point(8, 1106);
             this.paginasTiposDocs.Name = "paginasTiposDocs";
-            this.paginasTiposDocs.Size = new System.Drawing.Size(960, 200);
-            this.paginasTiposDocs.TabIndex = 76;
-            this.paginasTiposDocs.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabDocumento.Controls.Add(this.paginasTiposDocs);
             // 
             // gridViewRetencao
             // 
-            this.gridViewRetencao.Location = new System.Drawing.Point(8, 1312);
             this.gridViewRetencao.Name = "gridViewRetencao";
-            this.gridViewRetencao.Size = new System.Drawing.Size(960, 160);
-            this.gridViewRetencao.TabIndex = 77;
-            this.tabCadastro.Controls.Add(this.gridViewRetencao);
             // 
             // gridViewEventoLiq
             // 
-            this.gridViewEventoLiq.Location = new System.Drawing.Point(8, 1478);
             this.gridViewEventoLiq.Name = "gridViewEventoLiq";
-            this.gridViewEventoLiq.Size = new System.Drawing.Size(960, 160);
-            this.gridViewEventoLiq.TabIndex = 78;
-            this.tabCadastro.Controls.Add(this.gridViewEventoLiq);
             // 
             // gridViewDocumento
             // 
-            this.gridViewDocumento.Location = new System.Drawing.Point(8, 1644);
             this.gridViewDocumento.Name = "gridViewDocumento";
-            this.gridViewDocumento.Size = new System.Drawing.Size(960, 160);
-            this.gridViewDocumento.TabIndex = 79;
-            this.tabCadastro.Controls.Add(this.gridViewDocumento);
             // 
-            // label6
+            // layout: os campos do cabeçalho na página Cadastro, os de cada item na sua aba
             // 
-            this.label6.Location = new System.Drawing.Point(8, 13);
+            this.label6.Location = new System.Drawing.Point(6, 11);
             this.label6.Size = new System.Drawing.Size(116, 16);
-            this.label6.Text = "Valor rp:";
+            this.label6.Text = "Restos a pagar:";
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label6);
-            // 
-            // label7
-            // 
-            this.label7.Location = new System.Drawing.Point(508, 13);
+            this.mskEmpenho.Location = new System.Drawing.Point(126, 8);
+            this.mskEmpenho.Size = new System.Drawing.Size(80, 20);
+            this.mskEmpenho.TabIndex = 10;
+            this.tabCadastro.Controls.Add(this.mskEmpenho);
+            this.btnRP.Location = new System.Drawing.Point(210, 7);
+            this.btnRP.Size = new System.Drawing.Size(28, 23);
+            this.btnRP.TabIndex = 14;
+            this.tabCadastro.Controls.Add(this.btnRP);
+            this.label7.Location = new System.Drawing.Point(481, 11);
             this.label7.Size = new System.Drawing.Size(116, 16);
-            this.label7.Text = "Valor baixado:";
+            this.label7.Text = "Ano do empenho:";
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label7);
-            // 
-            // label28
-            // 
-            this.label28.Location = new System.Drawing.Point(8, 39);
+            this.txtAnoEmpenho.Location = new System.Drawing.Point(601, 8);
+            this.txtAnoEmpenho.Size = new System.Drawing.Size(80, 20);
+            this.txtAnoEmpenho.TabIndex = 23;
+            this.tabCadastro.Controls.Add(this.txtAnoEmpenho);
+            this.label28.Location = new System.Drawing.Point(6, 37);
             this.label28.Size = new System.Drawing.Size(116, 16);
-            this.label28.Text = "Valor retido:";
+            this.label28.Text = "Data do empenho:";
             this.label28.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label28);
-            // 
-            // label22
-            // 
-            this.label22.Location = new System.Drawing.Point(508, 39);
+            this.mskDataEmp.Location = new System.Drawing.Point(126, 34);
+            this.mskDataEmp.Size = new System.Drawing.Size(220, 20);
+            this.mskDataEmp.TabIndex = 32;
+            this.tabCadastro.Controls.Add(this.mskDataEmp);
+            this.label22.Location = new System.Drawing.Point(481, 37);
             this.label22.Size = new System.Drawing.Size(116, 16);
-            this.label22.Text = "Data liq:";
+            this.label22.Text = "Tipo:";
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label22);
-            // 
-            // label44
-            // 
-            this.label44.Location = new System.Drawing.Point(8, 65);
+            this.txtTipoEmp.Location = new System.Drawing.Point(601, 34);
+            this.txtTipoEmp.Size = new System.Drawing.Size(220, 20);
+            this.txtTipoEmp.TabIndex = 41;
+            this.tabCadastro.Controls.Add(this.txtTipoEmp);
+            this.label44.Location = new System.Drawing.Point(6, 63);
             this.label44.Size = new System.Drawing.Size(116, 16);
-            this.label44.Text = "Liq:";
+            this.label44.Text = "Credor:";
             this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label44);
-            // 
-            // label19
-            // 
-            this.label19.Location = new System.Drawing.Point(8, 91);
+            this.txtFornecedor.Location = new System.Drawing.Point(126, 60);
+            this.txtFornecedor.Size = new System.Drawing.Size(695, 20);
+            this.txtFornecedor.TabIndex = 50;
+            this.tabCadastro.Controls.Add(this.txtFornecedor);
+            this.label19.Location = new System.Drawing.Point(6, 89);
             this.label19.Size = new System.Drawing.Size(116, 16);
-            this.label19.Text = "Conta retencao:";
+            this.label19.Text = "Dotação:";
             this.label19.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label19);
-            // 
-            // label25
-            // 
-            this.label25.Location = new System.Drawing.Point(508, 117);
+            this.txtDotacao.Location = new System.Drawing.Point(126, 86);
+            this.txtDotacao.Size = new System.Drawing.Size(695, 20);
+            this.txtDotacao.TabIndex = 59;
+            this.tabCadastro.Controls.Add(this.txtDotacao);
+            this.label25.Location = new System.Drawing.Point(6, 115);
             this.label25.Size = new System.Drawing.Size(116, 16);
-            this.label25.Text = "Valor retencao:";
+            this.label25.Text = "Liquidação Nº:";
             this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label25);
-            // 
-            // label35
-            // 
-            this.label35.Location = new System.Drawing.Point(8, 143);
+            this.mskLiq.Location = new System.Drawing.Point(126, 112);
+            this.mskLiq.Size = new System.Drawing.Size(80, 20);
+            this.mskLiq.TabIndex = 68;
+            this.tabCadastro.Controls.Add(this.mskLiq);
+            this.label35.Location = new System.Drawing.Point(481, 115);
             this.label35.Size = new System.Drawing.Size(116, 16);
-            this.label35.Text = "Data emp:";
+            this.label35.Text = "Data da liquidação:";
             this.label35.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label35);
-            // 
-            // label85
-            // 
-            this.label85.Location = new System.Drawing.Point(8, 169);
+            this.mskDataLiq.Location = new System.Drawing.Point(601, 112);
+            this.mskDataLiq.Size = new System.Drawing.Size(220, 20);
+            this.mskDataLiq.TabIndex = 77;
+            this.tabCadastro.Controls.Add(this.mskDataLiq);
+            this.label85.Location = new System.Drawing.Point(6, 141);
             this.label85.Size = new System.Drawing.Size(116, 16);
-            this.label85.Text = "Tipo emp:";
+            this.label85.Text = "Tipo de documento:";
             this.label85.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label85);
-            // 
-            // label86
-            // 
-            this.label86.Location = new System.Drawing.Point(508, 169);
+            this.cbbTipoDoc.Location = new System.Drawing.Point(126, 138);
+            this.cbbTipoDoc.Size = new System.Drawing.Size(220, 20);
+            this.cbbTipoDoc.TabIndex = 86;
+            this.tabCadastro.Controls.Add(this.cbbTipoDoc);
+            this.label86.Location = new System.Drawing.Point(481, 141);
             this.label86.Size = new System.Drawing.Size(116, 16);
-            this.label86.Text = "Dotacao:";
+            this.label86.Text = "Valor da liquidação:";
             this.label86.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label86);
-            // 
-            // label97
-            // 
-            this.label97.Location = new System.Drawing.Point(8, 195);
+            this.mskValorLiq.Location = new System.Drawing.Point(601, 138);
+            this.mskValorLiq.Size = new System.Drawing.Size(220, 20);
+            this.mskValorLiq.TabIndex = 95;
+            this.tabCadastro.Controls.Add(this.mskValorLiq);
+            this.label97.Location = new System.Drawing.Point(6, 167);
             this.label97.Size = new System.Drawing.Size(116, 16);
-            this.label97.Text = "Fornecedor:";
+            this.label97.Text = "Subevento:";
             this.label97.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label97);
-            // 
-            // label98
-            // 
-            this.label98.Location = new System.Drawing.Point(508, 195);
+            this.dlSubEvento.Location = new System.Drawing.Point(126, 164);
+            this.dlSubEvento.Size = new System.Drawing.Size(360, 20);
+            this.dlSubEvento.TabIndex = 104;
+            this.tabCadastro.Controls.Add(this.dlSubEvento);
+            this.label98.Location = new System.Drawing.Point(481, 167);
             this.label98.Size = new System.Drawing.Size(116, 16);
-            this.label98.Text = "Empenho:";
+            this.label98.Text = "Valor retido:";
             this.label98.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label98);
-            // 
-            // label2
-            // 
-            this.label2.Location = new System.Drawing.Point(8, 221);
+            this.mskValorRetido.Location = new System.Drawing.Point(601, 164);
+            this.mskValorRetido.Size = new System.Drawing.Size(220, 20);
+            this.mskValorRetido.TabIndex = 113;
+            this.tabCadastro.Controls.Add(this.mskValorRetido);
+            this.label2.Location = new System.Drawing.Point(6, 193);
             this.label2.Size = new System.Drawing.Size(116, 16);
-            this.label2.Text = "Ano empenho:";
+            this.label2.Text = "Histórico:";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label2);
-            // 
-            // label10
-            // 
-            this.label10.Location = new System.Drawing.Point(8, 273);
+            this.txtObservacaoLiq.Location = new System.Drawing.Point(126, 190);
+            this.txtObservacaoLiq.Size = new System.Drawing.Size(695, 20);
+            this.txtObservacaoLiq.TabIndex = 122;
+            this.tabCadastro.Controls.Add(this.txtObservacaoLiq);
+            this.label10.Location = new System.Drawing.Point(6, 219);
             this.label10.Size = new System.Drawing.Size(116, 16);
-            this.label10.Text = "Item sub evento liq:";
+            this.label10.Text = "Valor do RP:";
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label10);
-            // 
-            // label17
-            // 
-            this.label17.Location = new System.Drawing.Point(508, 273);
+            this.mskValorRP.Location = new System.Drawing.Point(126, 216);
+            this.mskValorRP.Size = new System.Drawing.Size(220, 20);
+            this.mskValorRP.TabIndex = 131;
+            this.tabCadastro.Controls.Add(this.mskValorRP);
+            this.label17.Location = new System.Drawing.Point(481, 219);
             this.label17.Size = new System.Drawing.Size(116, 16);
-            this.label17.Text = "Valor evento:";
+            this.label17.Text = "Valor baixado:";
             this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label17);
-            // 
-            // label79
-            // 
-            this.label79.Location = new System.Drawing.Point(8, 299);
+            this.mskValorBaixado.Location = new System.Drawing.Point(601, 216);
+            this.mskValorBaixado.Size = new System.Drawing.Size(220, 20);
+            this.mskValorBaixado.TabIndex = 140;
+            this.tabCadastro.Controls.Add(this.mskValorBaixado);
+            this.label79.Location = new System.Drawing.Point(6, 245);
             this.label79.Size = new System.Drawing.Size(116, 16);
-            this.label79.Text = "Tit sub evento:";
+            this.label79.Text = "Valor liquidado:";
             this.label79.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label79);
-            // 
-            // label1
-            // 
-            this.label1.Location = new System.Drawing.Point(508, 299);
+            this.mskValorLiquidado.Location = new System.Drawing.Point(126, 242);
+            this.mskValorLiquidado.Size = new System.Drawing.Size(220, 20);
+            this.mskValorLiquidado.TabIndex = 149;
+            this.tabCadastro.Controls.Add(this.mskValorLiquidado);
+            this.label1.Location = new System.Drawing.Point(481, 245);
             this.label1.Size = new System.Drawing.Size(116, 16);
-            this.label1.Text = "Valor liquidado:";
+            this.label1.Text = "Valor a liquidar:";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label1);
-            // 
-            // label4
-            // 
-            this.label4.Location = new System.Drawing.Point(8, 325);
+            this.mskValorALiquidar.Location = new System.Drawing.Point(601, 242);
+            this.mskValorALiquidar.Size = new System.Drawing.Size(220, 20);
+            this.mskValorALiquidar.TabIndex = 158;
+            this.tabCadastro.Controls.Add(this.mskValorALiquidar);
+            this.paginasItem.Location = new System.Drawing.Point(6, 272);
+            this.paginasItem.Size = new System.Drawing.Size(960, 330);
+            this.paginasItem.TabIndex = 162;
+            this.tabCadastro.Controls.Add(this.paginasItem);
+            this.pnDocumento.Location = new System.Drawing.Point(6, 6);
+            this.pnDocumento.Size = new System.Drawing.Size(940, 172);
+            this.pnDocumento.TabIndex = 166;
+            this.tabDocumento.Controls.Add(this.pnDocumento);
+            this.paginasTiposDocs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.paginasTiposDocs.TabIndex = 169;
+            this.pnDocumento.Controls.Add(this.paginasTiposDocs);
+            this.gridViewDocumento.Location = new System.Drawing.Point(6, 184);
+            this.gridViewDocumento.Size = new System.Drawing.Size(930, 110);
+            this.gridViewDocumento.TabIndex = 173;
+            this.tabDocumento.Controls.Add(this.gridViewDocumento);
+            this.label4.Location = new System.Drawing.Point(6, 11);
             this.label4.Size = new System.Drawing.Size(116, 16);
-            this.label4.Text = "Valor aliquidar:";
+            this.label4.Text = "Nota fiscal:";
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label4);
-            // 
-            // label5
-            // 
-            this.label5.Location = new System.Drawing.Point(508, 325);
+            this.tabNota.Controls.Add(this.label4);
+            this.dlNota.Location = new System.Drawing.Point(126, 8);
+            this.dlNota.Size = new System.Drawing.Size(360, 20);
+            this.dlNota.TabIndex = 182;
+            this.tabNota.Controls.Add(this.dlNota);
+            this.label5.Location = new System.Drawing.Point(481, 11);
             this.label5.Size = new System.Drawing.Size(116, 16);
-            this.label5.Text = "Evento:";
+            this.label5.Text = "Série:";
             this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label5);
-            // 
-            // label77
-            // 
-            this.label77.Location = new System.Drawing.Point(8, 351);
+            this.tabNota.Controls.Add(this.label5);
+            this.mskSerie.Location = new System.Drawing.Point(601, 8);
+            this.mskSerie.Size = new System.Drawing.Size(80, 20);
+            this.mskSerie.TabIndex = 191;
+            this.tabNota.Controls.Add(this.mskSerie);
+            this.label77.Location = new System.Drawing.Point(6, 37);
             this.label77.Size = new System.Drawing.Size(116, 16);
-            this.label77.Text = "Valor total evento:";
+            this.label77.Text = "UF:";
             this.label77.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label77);
-            // 
-            // label45
-            // 
-            this.label45.Location = new System.Drawing.Point(508, 351);
+            this.tabNota.Controls.Add(this.label77);
+            this.cbbUf.Location = new System.Drawing.Point(126, 34);
+            this.cbbUf.Size = new System.Drawing.Size(60, 20);
+            this.cbbUf.TabIndex = 200;
+            this.tabNota.Controls.Add(this.cbbUf);
+            this.label45.Location = new System.Drawing.Point(481, 37);
             this.label45.Size = new System.Drawing.Size(116, 16);
-            this.label45.Text = "Observacao liq:";
+            this.label45.Text = "Data:";
             this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label45);
-            // 
-            // label66
-            // 
-            this.label66.Location = new System.Drawing.Point(8, 377);
+            this.tabNota.Controls.Add(this.label45);
+            this.mskDataNota.Location = new System.Drawing.Point(601, 34);
+            this.mskDataNota.Size = new System.Drawing.Size(220, 20);
+            this.mskDataNota.TabIndex = 209;
+            this.tabNota.Controls.Add(this.mskDataNota);
+            this.label66.Location = new System.Drawing.Point(6, 63);
             this.label66.Size = new System.Drawing.Size(116, 16);
-            this.label66.Text = "Valor documento:";
+            this.label66.Text = "Validade:";
             this.label66.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label66);
-            // 
-            // label76
-            // 
-            this.label76.Location = new System.Drawing.Point(508, 377);
+            this.tabNota.Controls.Add(this.label66);
+            this.mskValidade.Location = new System.Drawing.Point(126, 60);
+            this.mskValidade.Size = new System.Drawing.Size(220, 20);
+            this.mskValidade.TabIndex = 218;
+            this.tabNota.Controls.Add(this.mskValidade);
+            this.label76.Location = new System.Drawing.Point(481, 63);
             this.label76.Size = new System.Drawing.Size(116, 16);
-            this.label76.Text = "Data doc:";
+            this.label76.Text = "Valor:";
             this.label76.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label76);
-            // 
-            // label12
-            // 
-            this.label12.Location = new System.Drawing.Point(8, 403);
+            this.tabNota.Controls.Add(this.label76);
+            this.mskValorNota.Location = new System.Drawing.Point(601, 60);
+            this.mskValorNota.Size = new System.Drawing.Size(220, 20);
+            this.mskValorNota.TabIndex = 227;
+            this.tabNota.Controls.Add(this.mskValorNota);
+            this.label12.Location = new System.Drawing.Point(6, 11);
             this.label12.Size = new System.Drawing.Size(116, 16);
-            this.label12.Text = "Nu documento:";
+            this.label12.Text = "Número:";
             this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label12);
-            // 
-            // label13
-            // 
-            this.label13.Location = new System.Drawing.Point(8, 429);
+            this.tabRecibo.Controls.Add(this.label12);
+            this.mskNuDocumento.Location = new System.Drawing.Point(126, 8);
+            this.mskNuDocumento.Size = new System.Drawing.Size(220, 20);
+            this.mskNuDocumento.TabIndex = 236;
+            this.tabRecibo.Controls.Add(this.mskNuDocumento);
+            this.label13.Location = new System.Drawing.Point(481, 11);
             this.label13.Size = new System.Drawing.Size(116, 16);
-            this.label13.Text = "Tipo doc:";
+            this.label13.Text = "Data:";
             this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label13);
-            // 
-            // label100
-            // 
-            this.label100.Location = new System.Drawing.Point(508, 455);
+            this.tabRecibo.Controls.Add(this.label13);
+            this.mskDataDoc.Location = new System.Drawing.Point(601, 8);
+            this.mskDataDoc.Size = new System.Drawing.Size(220, 20);
+            this.mskDataDoc.TabIndex = 245;
+            this.tabRecibo.Controls.Add(this.mskDataDoc);
+            this.label100.Location = new System.Drawing.Point(6, 37);
             this.label100.Size = new System.Drawing.Size(116, 16);
-            this.label100.Text = "Valor liq:";
+            this.label100.Text = "Valor:";
             this.label100.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label100);
-            // 
-            // label101
-            // 
-            this.label101.Location = new System.Drawing.Point(8, 481);
+            this.tabRecibo.Controls.Add(this.label100);
+            this.mskValorDocumento.Location = new System.Drawing.Point(126, 34);
+            this.mskValorDocumento.Size = new System.Drawing.Size(220, 20);
+            this.mskValorDocumento.TabIndex = 254;
+            this.tabRecibo.Controls.Add(this.mskValorDocumento);
+            this.label101.Location = new System.Drawing.Point(6, 11);
             this.label101.Size = new System.Drawing.Size(116, 16);
-            this.label101.Text = "Validade:";
+            this.label101.Text = "Data:";
             this.label101.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label101);
-            // 
-            // label40
-            // 
-            this.label40.Location = new System.Drawing.Point(508, 481);
+            this.tabFolha.Controls.Add(this.label101);
+            this.mskDataFolha.Location = new System.Drawing.Point(126, 8);
+            this.mskDataFolha.Size = new System.Drawing.Size(220, 20);
+            this.mskDataFolha.TabIndex = 263;
+            this.tabFolha.Controls.Add(this.mskDataFolha);
+            this.label40.Location = new System.Drawing.Point(481, 11);
             this.label40.Size = new System.Drawing.Size(116, 16);
-            this.label40.Text = "Data nota:";
+            this.label40.Text = "Valor:";
             this.label40.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label40);
-            // 
-            // label49
-            // 
-            this.label49.Location = new System.Drawing.Point(8, 507);
+            this.tabFolha.Controls.Add(this.label40);
+            this.mskValorFolha.Location = new System.Drawing.Point(601, 8);
+            this.mskValorFolha.Size = new System.Drawing.Size(220, 20);
+            this.mskValorFolha.TabIndex = 272;
+            this.tabFolha.Controls.Add(this.mskValorFolha);
+            this.label49.Location = new System.Drawing.Point(6, 11);
             this.label49.Size = new System.Drawing.Size(116, 16);
-            this.label49.Text = "Uf:";
+            this.label49.Text = "Funcionário:";
             this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label49);
-            // 
-            // label15
-            // 
-            this.label15.Location = new System.Drawing.Point(508, 507);
+            this.tabDiaria.Controls.Add(this.label49);
+            this.mskFuncionario.Location = new System.Drawing.Point(126, 8);
+            this.mskFuncionario.Size = new System.Drawing.Size(100, 20);
+            this.mskFuncionario.TabIndex = 281;
+            this.tabDiaria.Controls.Add(this.mskFuncionario);
+            this.btnFuncionario.Location = new System.Drawing.Point(230, 7);
+            this.btnFuncionario.Size = new System.Drawing.Size(28, 23);
+            this.btnFuncionario.TabIndex = 285;
+            this.tabDiaria.Controls.Add(this.btnFuncionario);
+            this.lblFuncionario.Location = new System.Drawing.Point(262, 8);
+            this.lblFuncionario.Size = new System.Drawing.Size(360, 20);
+            this.lblFuncionario.TabIndex = 289;
+            this.tabDiaria.Controls.Add(this.lblFuncionario);
+            this.label15.Location = new System.Drawing.Point(6, 37);
             this.label15.Size = new System.Drawing.Size(116, 16);
-            this.label15.Text = "Serie:";
+            this.label15.Text = "Saída:";
             this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label15);
-            // 
-            // label46
-            // 
-            this.label46.Location = new System.Drawing.Point(8, 533);
+            this.tabDiaria.Controls.Add(this.label15);
+            this.mskDataSaida.Location = new System.Drawing.Point(126, 34);
+            this.mskDataSaida.Size = new System.Drawing.Size(220, 20);
+            this.mskDataSaida.TabIndex = 298;
+            this.tabDiaria.Controls.Add(this.mskDataSaida);
+            this.label46.Location = new System.Drawing.Point(481, 37);
             this.label46.Size = new System.Drawing.Size(116, 16);
-            this.label46.Text = "Valor nota:";
+            this.label46.Text = "Retorno:";
             this.label46.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label46);
-            // 
-            // label16
-            // 
-            this.label16.Location = new System.Drawing.Point(508, 533);
+            this.tabDiaria.Controls.Add(this.label46);
+            this.mskDataRetorno.Location = new System.Drawing.Point(601, 34);
+            this.mskDataRetorno.Size = new System.Drawing.Size(220, 20);
+            this.mskDataRetorno.TabIndex = 307;
+            this.tabDiaria.Controls.Add(this.mskDataRetorno);
+            this.label16.Location = new System.Drawing.Point(6, 63);
             this.label16.Size = new System.Drawing.Size(116, 16);
-            this.label16.Text = "Data saida:";
+            this.label16.Text = "Destino:";
             this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label16);
-            // 
-            // label43
-            // 
-            this.label43.Location = new System.Drawing.Point(8, 559);
+            this.tabDiaria.Controls.Add(this.label16);
+            this.txtDestino.Location = new System.Drawing.Point(126, 60);
+            this.txtDestino.Size = new System.Drawing.Size(220, 20);
+            this.txtDestino.TabIndex = 316;
+            this.tabDiaria.Controls.Add(this.txtDestino);
+            this.label43.Location = new System.Drawing.Point(481, 63);
             this.label43.Size = new System.Drawing.Size(116, 16);
-            this.label43.Text = "Funcionario:";
+            this.label43.Text = "Quantidade:";
             this.label43.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label43);
-            // 
-            // label20
-            // 
-            this.label20.Location = new System.Drawing.Point(508, 559);
+            this.tabDiaria.Controls.Add(this.label43);
+            this.nudQtd.Location = new System.Drawing.Point(601, 60);
+            this.nudQtd.Size = new System.Drawing.Size(60, 20);
+            this.nudQtd.TabIndex = 325;
+            this.tabDiaria.Controls.Add(this.nudQtd);
+            this.label20.Location = new System.Drawing.Point(6, 89);
             this.label20.Size = new System.Drawing.Size(116, 16);
-            this.label20.Text = "Data retorno:";
+            this.label20.Text = "Valor da diária:";
             this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label20);
-            // 
-            // label21
-            // 
-            this.label21.Location = new System.Drawing.Point(8, 585);
+            this.tabDiaria.Controls.Add(this.label20);
+            this.txmValorDiaria.Location = new System.Drawing.Point(126, 86);
+            this.txmValorDiaria.Size = new System.Drawing.Size(220, 20);
+            this.txmValorDiaria.TabIndex = 334;
+            this.tabDiaria.Controls.Add(this.txmValorDiaria);
+            this.label21.Location = new System.Drawing.Point(6, 11);
             this.label21.Size = new System.Drawing.Size(116, 16);
-            this.label21.Text = "Nud qtd:";
+            this.label21.Text = "Bilhete:";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label21);
-            // 
-            // label29
-            // 
-            this.label29.Location = new System.Drawing.Point(508, 585);
+            this.tabBilhete.Controls.Add(this.label21);
+            this.mskBilhete.Location = new System.Drawing.Point(126, 8);
+            this.mskBilhete.Size = new System.Drawing.Size(220, 20);
+            this.mskBilhete.TabIndex = 343;
+            this.tabBilhete.Controls.Add(this.mskBilhete);
+            this.label29.Location = new System.Drawing.Point(481, 11);
             this.label29.Size = new System.Drawing.Size(116, 16);
-            this.label29.Text = "Destino:";
+            this.label29.Text = "Emissão:";
             this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label29);
-            // 
-            // label11
-            // 
-            this.label11.Location = new System.Drawing.Point(8, 611);
+            this.tabBilhete.Controls.Add(this.label29);
+            this.mskEmissaoBilhete.Location = new System.Drawing.Point(601, 8);
+            this.mskEmissaoBilhete.Size = new System.Drawing.Size(220, 20);
+            this.mskEmissaoBilhete.TabIndex = 352;
+            this.tabBilhete.Controls.Add(this.mskEmissaoBilhete);
+            this.label11.Location = new System.Drawing.Point(6, 37);
             this.label11.Size = new System.Drawing.Size(116, 16);
-            this.label11.Text = "Txm valor diaria:";
+            this.label11.Text = "CPF beneficiário:";
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label11);
-            // 
-            // label3
-            // 
-            this.label3.Location = new System.Drawing.Point(508, 611);
+            this.tabBilhete.Controls.Add(this.label11);
+            this.mskBeneficiario.Location = new System.Drawing.Point(126, 34);
+            this.mskBeneficiario.Size = new System.Drawing.Size(220, 20);
+            this.mskBeneficiario.TabIndex = 361;
+            this.tabBilhete.Controls.Add(this.mskBeneficiario);
+            this.label3.Location = new System.Drawing.Point(481, 37);
             this.label3.Size = new System.Drawing.Size(116, 16);
-            this.label3.Text = "Nome beneficiario:";
+            this.label3.Text = "Beneficiário:";
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label3);
-            // 
-            // label8
-            // 
-            this.label8.Location = new System.Drawing.Point(8, 637);
+            this.tabBilhete.Controls.Add(this.label3);
+            this.txtNomeBeneficiario.Location = new System.Drawing.Point(601, 34);
+            this.txtNomeBeneficiario.Size = new System.Drawing.Size(220, 20);
+            this.txtNomeBeneficiario.TabIndex = 370;
+            this.tabBilhete.Controls.Add(this.txtNomeBeneficiario);
+            this.label8.Location = new System.Drawing.Point(6, 63);
             this.label8.Size = new System.Drawing.Size(116, 16);
-            this.label8.Text = "Beneficiario:";
+            this.label8.Text = "Destino:";
             this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label8);
-            // 
-            // label9
-            // 
-            this.label9.Location = new System.Drawing.Point(508, 637);
+            this.tabBilhete.Controls.Add(this.label8);
+            this.txtDestinoBilhete.Location = new System.Drawing.Point(126, 60);
+            this.txtDestinoBilhete.Size = new System.Drawing.Size(220, 20);
+            this.txtDestinoBilhete.TabIndex = 379;
+            this.tabBilhete.Controls.Add(this.txtDestinoBilhete);
+            this.label9.Location = new System.Drawing.Point(481, 63);
             this.label9.Size = new System.Drawing.Size(116, 16);
-            this.label9.Text = "Chegada bilhete:";
+            this.label9.Text = "Valor:";
             this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label9);
-            // 
-            // label14
-            // 
-            this.label14.Location = new System.Drawing.Point(8, 663);
+            this.tabBilhete.Controls.Add(this.label9);
+            this.mskValorBilhete.Location = new System.Drawing.Point(601, 60);
+            this.mskValorBilhete.Size = new System.Drawing.Size(220, 20);
+            this.mskValorBilhete.TabIndex = 388;
+            this.tabBilhete.Controls.Add(this.mskValorBilhete);
+            this.label14.Location = new System.Drawing.Point(6, 89);
             this.label14.Size = new System.Drawing.Size(116, 16);
-            this.label14.Text = "Saida bilhete:";
+            this.label14.Text = "Saída:";
             this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label14);
-            // 
-            // label18
-            // 
-            this.label18.Location = new System.Drawing.Point(508, 663);
+            this.tabBilhete.Controls.Add(this.label14);
+            this.mskSaidaBilhete.Location = new System.Drawing.Point(126, 86);
+            this.mskSaidaBilhete.Size = new System.Drawing.Size(220, 20);
+            this.mskSaidaBilhete.TabIndex = 397;
+            this.tabBilhete.Controls.Add(this.mskSaidaBilhete);
+            this.label18.Location = new System.Drawing.Point(481, 89);
             this.label18.Size = new System.Drawing.Size(116, 16);
-            this.label18.Text = "Destino bilhete:";
+            this.label18.Text = "Chegada:";
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label18);
-            // 
-            // label26
-            // 
-            this.label26.Location = new System.Drawing.Point(8, 689);
+            this.tabBilhete.Controls.Add(this.label18);
+            this.mskChegadaBilhete.Location = new System.Drawing.Point(601, 86);
+            this.mskChegadaBilhete.Size = new System.Drawing.Size(220, 20);
+            this.mskChegadaBilhete.TabIndex = 406;
+            this.tabBilhete.Controls.Add(this.mskChegadaBilhete);
+            this.label26.Location = new System.Drawing.Point(6, 11);
             this.label26.Size = new System.Drawing.Size(116, 16);
-            this.label26.Text = "Emissao bilhete:";
+            this.label26.Text = "Banco:";
             this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label26);
-            // 
-            // label23
-            // 
-            this.label23.Location = new System.Drawing.Point(508, 689);
+            this.tabRepasse.Controls.Add(this.label26);
+            this.mskBanco.Location = new System.Drawing.Point(126, 8);
+            this.mskBanco.Size = new System.Drawing.Size(60, 20);
+            this.mskBanco.TabIndex = 415;
+            this.tabRepasse.Controls.Add(this.mskBanco);
+            this.btnBanco.Location = new System.Drawing.Point(190, 7);
+            this.btnBanco.Size = new System.Drawing.Size(28, 23);
+            this.btnBanco.TabIndex = 419;
+            this.tabRepasse.Controls.Add(this.btnBanco);
+            this.lblBanco.Location = new System.Drawing.Point(222, 8);
+            this.lblBanco.Size = new System.Drawing.Size(250, 20);
+            this.lblBanco.TabIndex = 423;
+            this.tabRepasse.Controls.Add(this.lblBanco);
+            this.label23.Location = new System.Drawing.Point(481, 11);
             this.label23.Size = new System.Drawing.Size(116, 16);
-            this.label23.Text = "Valor bilhete:";
+            this.label23.Text = "Agência:";
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label23);
-            // 
-            // label24
-            // 
-            this.label24.Location = new System.Drawing.Point(8, 715);
+            this.tabRepasse.Controls.Add(this.label23);
+            this.mskAgencia.Location = new System.Drawing.Point(601, 8);
+            this.mskAgencia.Size = new System.Drawing.Size(220, 20);
+            this.mskAgencia.TabIndex = 432;
+            this.tabRepasse.Controls.Add(this.mskAgencia);
+            this.label24.Location = new System.Drawing.Point(6, 37);
             this.label24.Size = new System.Drawing.Size(116, 16);
-            this.label24.Text = "Bilhete:";
+            this.label24.Text = "Conta:";
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label24);
-            // 
-            // label27
-            // 
-            this.label27.Location = new System.Drawing.Point(508, 715);
+            this.tabRepasse.Controls.Add(this.label24);
+            this.mskConta.Location = new System.Drawing.Point(126, 34);
+            this.mskConta.Size = new System.Drawing.Size(220, 20);
+            this.mskConta.TabIndex = 441;
+            this.tabRepasse.Controls.Add(this.mskConta);
+            this.label27.Location = new System.Drawing.Point(481, 37);
             this.label27.Size = new System.Drawing.Size(116, 16);
-            this.label27.Text = "Conta:";
+            this.label27.Text = "Valor:";
             this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label27);
-            // 
-            // label42
-            // 
-            this.label42.Location = new System.Drawing.Point(8, 741);
+            this.tabRepasse.Controls.Add(this.label27);
+            this.txmValorRepasse.Location = new System.Drawing.Point(601, 34);
+            this.txmValorRepasse.Size = new System.Drawing.Size(220, 20);
+            this.txmValorRepasse.TabIndex = 450;
+            this.tabRepasse.Controls.Add(this.txmValorRepasse);
+            this.label42.Location = new System.Drawing.Point(6, 11);
             this.label42.Size = new System.Drawing.Size(116, 16);
-            this.label42.Text = "Agencia:";
+            this.label42.Text = "Número:";
             this.label42.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label42);
-            // 
-            // label54
-            // 
-            this.label54.Location = new System.Drawing.Point(508, 741);
+            this.tabDocDiverso.Controls.Add(this.label42);
+            this.mskDoc.Location = new System.Drawing.Point(126, 8);
+            this.mskDoc.Size = new System.Drawing.Size(220, 20);
+            this.mskDoc.TabIndex = 459;
+            this.tabDocDiverso.Controls.Add(this.mskDoc);
+            this.label54.Location = new System.Drawing.Point(481, 11);
             this.label54.Size = new System.Drawing.Size(116, 16);
-            this.label54.Text = "Banco:";
+            this.label54.Text = "Documento:";
             this.label54.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label54);
-            // 
-            // label56
-            // 
-            this.label56.Location = new System.Drawing.Point(8, 767);
+            this.tabDocDiverso.Controls.Add(this.label54);
+            this.txtNomeDoc.Location = new System.Drawing.Point(601, 8);
+            this.txtNomeDoc.Size = new System.Drawing.Size(220, 20);
+            this.txtNomeDoc.TabIndex = 468;
+            this.tabDocDiverso.Controls.Add(this.txtNomeDoc);
+            this.label56.Location = new System.Drawing.Point(6, 37);
             this.label56.Size = new System.Drawing.Size(116, 16);
-            this.label56.Text = "Txm valor repasse:";
+            this.label56.Text = "Data:";
             this.label56.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label56);
-            // 
-            // label53
-            // 
-            this.label53.Location = new System.Drawing.Point(508, 767);
+            this.tabDocDiverso.Controls.Add(this.label56);
+            this.mskDataDocDiv.Location = new System.Drawing.Point(126, 34);
+            this.mskDataDocDiv.Size = new System.Drawing.Size(220, 20);
+            this.mskDataDocDiv.TabIndex = 477;
+            this.tabDocDiverso.Controls.Add(this.mskDataDocDiv);
+            this.label53.Location = new System.Drawing.Point(481, 37);
             this.label53.Size = new System.Drawing.Size(116, 16);
-            this.label53.Text = "Data doc div:";
+            this.label53.Text = "Valor:";
             this.label53.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label53);
-            // 
-            // label60
-            // 
-            this.label60.Location = new System.Drawing.Point(8, 793);
+            this.tabDocDiverso.Controls.Add(this.label53);
+            this.txmValorDoc.Location = new System.Drawing.Point(601, 34);
+            this.txmValorDoc.Size = new System.Drawing.Size(220, 20);
+            this.txmValorDoc.TabIndex = 486;
+            this.tabDocDiverso.Controls.Add(this.txmValorDoc);
+            this.label60.Location = new System.Drawing.Point(6, 11);
             this.label60.Size = new System.Drawing.Size(116, 16);
-            this.label60.Text = "Nome doc:";
+            this.label60.Text = "Conta de retenção:";
             this.label60.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label60);
-            // 
-            // label57
-            // 
-            this.label57.Location = new System.Drawing.Point(508, 793);
+            this.tabRetencao.Controls.Add(this.label60);
+            this.mskContaRetencao.Location = new System.Drawing.Point(126, 8);
+            this.mskContaRetencao.Size = new System.Drawing.Size(100, 20);
+            this.mskContaRetencao.TabIndex = 495;
+            this.tabRetencao.Controls.Add(this.mskContaRetencao);
+            this.btnContaRetencao.Location = new System.Drawing.Point(230, 7);
+            this.btnContaRetencao.Size = new System.Drawing.Size(28, 23);
+            this.btnContaRetencao.TabIndex = 499;
+            this.tabRetencao.Controls.Add(this.btnContaRetencao);
+            this.lblContaRetencao.Location = new System.Drawing.Point(262, 8);
+            this.lblContaRetencao.Size = new System.Drawing.Size(440, 20);
+            this.lblContaRetencao.TabIndex = 503;
+            this.tabRetencao.Controls.Add(this.lblContaRetencao);
+            this.label57.Location = new System.Drawing.Point(6, 37);
             this.label57.Size = new System.Drawing.Size(116, 16);
-            this.label57.Text = "Txm valor doc:";
+            this.label57.Text = "Valor retido:";
             this.label57.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label57);
-            // 
-            // label48
-            // 
-            this.label48.Location = new System.Drawing.Point(8, 819);
+            this.tabRetencao.Controls.Add(this.label57);
+            this.mskValorRetencao.Location = new System.Drawing.Point(126, 34);
+            this.mskValorRetencao.Size = new System.Drawing.Size(220, 20);
+            this.mskValorRetencao.TabIndex = 512;
+            this.tabRetencao.Controls.Add(this.mskValorRetencao);
+            this.btnAddRet.Location = new System.Drawing.Point(126, 60);
+            this.btnAddRet.Size = new System.Drawing.Size(90, 23);
+            this.btnAddRet.TabIndex = 516;
+            this.tabRetencao.Controls.Add(this.btnAddRet);
+            this.btnRemRet.Location = new System.Drawing.Point(220, 60);
+            this.btnRemRet.Size = new System.Drawing.Size(90, 23);
+            this.btnRemRet.TabIndex = 520;
+            this.tabRetencao.Controls.Add(this.btnRemRet);
+            this.btnCancelarRetencao.Location = new System.Drawing.Point(314, 60);
+            this.btnCancelarRetencao.Size = new System.Drawing.Size(90, 23);
+            this.btnCancelarRetencao.TabIndex = 524;
+            this.tabRetencao.Controls.Add(this.btnCancelarRetencao);
+            this.btnCancelarRetencao.Visible = false;
+            this.gridViewRetencao.Location = new System.Drawing.Point(6, 90);
+            this.gridViewRetencao.Size = new System.Drawing.Size(930, 200);
+            this.gridViewRetencao.TabIndex = 529;
+            this.tabRetencao.Controls.Add(this.gridViewRetencao);
+            this.label48.Location = new System.Drawing.Point(6, 11);
             this.label48.Size = new System.Drawing.Size(116, 16);
-            this.label48.Text = "Doc:";
+            this.label48.Text = "Débito / crédito:";
             this.label48.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label48);
-            // 
-            // label55
-            // 
-            this.label55.Location = new System.Drawing.Point(508, 819);
+            this.tabEventoLiquidacao.Controls.Add(this.label48);
+            this.mskItemSubEventoLiq.Location = new System.Drawing.Point(126, 8);
+            this.mskItemSubEventoLiq.Size = new System.Drawing.Size(220, 20);
+            this.mskItemSubEventoLiq.TabIndex = 538;
+            this.tabEventoLiquidacao.Controls.Add(this.mskItemSubEventoLiq);
+            this.btnItemSubEventoLiq.Location = new System.Drawing.Point(350, 7);
+            this.btnItemSubEventoLiq.Size = new System.Drawing.Size(28, 23);
+            this.btnItemSubEventoLiq.TabIndex = 542;
+            this.tabEventoLiquidacao.Controls.Add(this.btnItemSubEventoLiq);
+            this.lblItemSubEvento.Location = new System.Drawing.Point(382, 8);
+            this.lblItemSubEvento.Size = new System.Drawing.Size(560, 20);
+            this.lblItemSubEvento.TabIndex = 546;
+            this.tabEventoLiquidacao.Controls.Add(this.lblItemSubEvento);
+            this.label55.Location = new System.Drawing.Point(6, 37);
             this.label55.Size = new System.Drawing.Size(116, 16);
-            this.label55.Text = "Valor folha:";
+            this.label55.Text = "Valor do evento:";
             this.label55.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label55);
-            // 
-            // label58
-            // 
-            this.label58.Location = new System.Drawing.Point(8, 845);
+            this.tabEventoLiquidacao.Controls.Add(this.label55);
+            this.mskValorEvento.Location = new System.Drawing.Point(126, 34);
+            this.mskValorEvento.Size = new System.Drawing.Size(220, 20);
+            this.mskValorEvento.TabIndex = 555;
+            this.tabEventoLiquidacao.Controls.Add(this.mskValorEvento);
+            this.label58.Location = new System.Drawing.Point(481, 37);
             this.label58.Size = new System.Drawing.Size(116, 16);
-            this.label58.Text = "Data folha:";
+            this.label58.Text = "Total dos eventos:";
             this.label58.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label58);
-            // 
-            // label31
-            // 
-            this.label31.Location = new System.Drawing.Point(508, 845);
-            this.label31.Size = new System.Drawing.Size(116, 16);
-            this.label31.Text = "Sub evento:";
-            this.label31.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label31);
-            // 
-            // label33
-            // 
-            this.label33.Location = new System.Drawing.Point(8, 871);
-            this.label33.Size = new System.Drawing.Size(116, 16);
-            this.label33.Text = "Nota:";
-            this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label33);
+            this.tabEventoLiquidacao.Controls.Add(this.label58);
+            this.mskValorTotalEvento.Location = new System.Drawing.Point(601, 34);
+            this.mskValorTotalEvento.Size = new System.Drawing.Size(220, 20);
+            this.mskValorTotalEvento.TabIndex = 564;
+            this.tabEventoLiquidacao.Controls.Add(this.mskValorTotalEvento);
+            this.btnAddEventoLiq.Location = new System.Drawing.Point(126, 60);
+            this.btnAddEventoLiq.Size = new System.Drawing.Size(90, 23);
+            this.btnAddEventoLiq.TabIndex = 568;
+            this.tabEventoLiquidacao.Controls.Add(this.btnAddEventoLiq);
+            this.btnRemEventoLiq.Location = new System.Drawing.Point(220, 60);
+            this.btnRemEventoLiq.Size = new System.Drawing.Size(90, 23);
+            this.btnRemEventoLiq.TabIndex = 572;
+            this.tabEventoLiquidacao.Controls.Add(this.btnRemEventoLiq);
+            this.btnCancelarEventoLiq.Location = new System.Drawing.Point(314, 60);
+            this.btnCancelarEventoLiq.Size = new System.Drawing.Size(90, 23);
+            this.btnCancelarEventoLiq.TabIndex = 576;
+            this.tabEventoLiquidacao.Controls.Add(this.btnCancelarEventoLiq);
+            this.btnCancelarEventoLiq.Visible = false;
+            this.gridViewEventoLiq.Location = new System.Drawing.Point(6, 90);
+            this.gridViewEventoLiq.Size = new System.Drawing.Size(930, 200);
+            this.gridViewEventoLiq.TabIndex = 581;
+            this.tabEventoLiquidacao.Controls.Add(this.gridViewEventoLiq);
+            this.btnCancelarDoc.Visible = false;
             // 
             // eventos
             // 
@@ -1980,7 +1801,7 @@ namespace Contabilis
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(984, 520);
+            this.ClientSize = new System.Drawing.Size(984, 640);
             this.Controls.Add(this.paginas);
             this.Controls.Add(this.toolStrip);
             this.Controls.Add(this.pnTopo);
