@@ -2348,10 +2348,11 @@ BEGIN
   DECLARE v_conta VARCHAR(60);
   DECLARE v_msg VARCHAR(255);
   DECLARE v_data DATETIME;
+  DECLARE v_bancodestino, v_agenciadestino, v_operacao, v_contadestino VARCHAR(60);
 
   SELECT i.tp_itempagamento, i.sq_liquidacao, i.vl_pagamento - IFNULL(i.vl_desconto, 0), n.cd_banco, n.cd_agencia, n.nu_contacorrente,
-         IFNULL(dt_compensacao, n.dt_emissao)
-    INTO v_tipo, v_liq, v_valor, v_banco, v_agencia, v_conta, v_data
+         IFNULL(dt_compensacao, n.dt_emissao), i.cd_bancodestino, i.cd_agenciadestino, i.nu_tipooperacao, i.nu_contacorrentedestino
+    INTO v_tipo, v_liq, v_valor, v_banco, v_agencia, v_conta, v_data, v_bancodestino, v_agenciadestino, v_operacao, v_contadestino
     FROM Item_netbanking i
     JOIN Netbanking n ON n.nu_cnpj = i.nu_cnpj AND n.dt_ano = i.dt_ano AND n.sq_netbanking = i.sq_netbanking
    WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_netbanking = sq_netbanking AND i.sq_itemnetbanking = sq_itemNetBanking;
@@ -2369,8 +2370,17 @@ BEGIN
     END IF;
     CALL pd_InsNotaPagamento(v_nota, nu_cnpj, dt_ano, CAST(ix_ultimoDocumento(nu_cnpj, dt_ano) + 1 AS CHAR), v_data,
       CONCAT('Pagamento pela Ordem Bancária ', sq_netbanking), v_emp, DATE_FORMAT(v_data, '%Y%m'), NULL, NULL, NULL, NULL, 'PAG',
-      NULL, NULL, NULL, NULL, sq_netbanking, sq_itemNetBanking, NULL);
+      v_bancodestino, v_agenciadestino, IFNULL(NULLIF(v_operacao, ''), '000'), v_contadestino, sq_netbanking, sq_itemNetBanking, NULL);
     INSERT INTO Pagamento_liquidacao (nu_cnpj, dt_ano, sq_notapag, sq_liquidacao, vl_pagoliq) VALUES (nu_cnpj, dt_ano, v_nota, v_liq, v_valor);
+    -- os eventos do pagamento, na proporção dos eventos da liquidação (como a tela da nota de pagamento os grava)
+    INSERT INTO Item_pagamento_liquidacao (nu_cnpj, dt_ano, sq_notapag, sq_liquidacao, cd_eventopcasp, cd_contadebitada, cd_contacreditada, cd_subeventopcasp, vl_pagoliq)
+    SELECT ev.nu_cnpj, ev.dt_ano, v_nota, ev.sq_liquidacao, ev.cd_eventopcasp, ev.cd_contadebitada, ev.cd_contacreditada, ev.cd_subeventopcasp,
+           ROUND(v_valor * SUM(ev.vl_evento) / MAX(l.vl_liquidacao), 2)
+      FROM Evento_liquidacao ev
+      JOIN Liquidacao_empenho l ON l.nu_cnpj = ev.nu_cnpj AND l.dt_ano = ev.dt_ano AND l.sq_liquidacao = ev.sq_liquidacao
+     WHERE ev.nu_cnpj = nu_cnpj AND ev.dt_ano = dt_ano AND ev.sq_liquidacao = v_liq AND ev.cd_eventopcasp IS NOT NULL
+       AND ev.cd_subeventopcasp IS NOT NULL AND ev.cd_contadebitada IS NOT NULL AND ev.cd_contacreditada IS NOT NULL
+     GROUP BY ev.nu_cnpj, ev.dt_ano, ev.sq_liquidacao, ev.cd_eventopcasp, ev.cd_contadebitada, ev.cd_contacreditada, ev.cd_subeventopcasp;
     INSERT INTO Item_nota_pagamento (nu_cnpj, dt_ano, sq_notapag, tp_docpagamento, nu_documento, cd_banco, cd_agencia, nu_contacorrente,
       vl_documento, vl_retido, vl_retidoativo, sq_itemnotapag)
     VALUES (nu_cnpj, dt_ano, v_nota, '02', CAST(sq_netbanking AS CHAR), v_banco, v_agencia, v_conta, v_valor, 0, 0, 1);
