@@ -208,8 +208,8 @@ BEGIN
    ORDER BY a.nu_contasapagar, e.sq_evento;
 END$$
 
--- Pagamentos das contas a pagar feitos no mês, com o credor e a conta bancária (relNotaPagamentoEmpresa, relBordero,
--- relCapaBordero, relExtratoPagamentoFornecedor).
+-- Pagamentos das contas a pagar feitos no mês, com o credor e a conta bancária (relNotaPagamentoEmpresa,
+-- relExtratoPagamentoFornecedor).
 DROP PROCEDURE IF EXISTS pd_RelFinanceiro_PagamentoEmpresa$$
 CREATE PROCEDURE pd_RelFinanceiro_PagamentoEmpresa(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
 BEGIN

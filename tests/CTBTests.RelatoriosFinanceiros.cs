@@ -27,6 +27,7 @@ namespace Contabilis.Tests
                      "DELETE FROM Cheque_avulso WHERE " + ug + " AND nu_cheque = '9601'; DELETE FROM Item_conciliacao WHERE " + ug + " AND cd_contacontabil = '111110281'; " +
                      "DELETE FROM Documento_compensado WHERE " + ug + " AND nu_documento = '9601'; DELETE FROM Conta_corrente_autorizacao_repasse WHERE " + ug + " AND nu_autorizacaorepasse = 9601; " +
                      "DELETE FROM Credito_areceber WHERE " + ug + " AND sq_creditoareceber = 9601; DELETE FROM Item_credito_areceber WHERE " + ug + " AND sq_creditoareceber = 9601; " +
+                     "DELETE FROM Item_netbanking WHERE " + ug + " AND sq_netbanking = 9601; DELETE FROM Netbanking WHERE " + ug + " AND sq_netbanking = 9601; " +
                      "REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '45997418000153', 'Papelaria Serigy Ltda'); " +
                      "INSERT INTO Movimentacao_bancaria (sq_movimentacao, nu_cnpj, dt_ano, nu_processo, dt_movimentacao, tp_operacao, ds_movimentacao, nu_cnpjcpffornecredor, dt_anomes) VALUES " +
                      "(9611, " + u + ", '9611001', '" + ANO + "-02-10', '3', 'Aporte inicial', NULL, '" + ANO + "02'), " +
@@ -42,6 +43,9 @@ namespace Contabilis.Tests
                      "(9601, " + u + ", 9601, '" + ANO + "-03-02', '45997418000153', 'Material de expediente', 3210, '" + ANO + "03'); " +
                      "INSERT INTO Nota_pagamento_empresa (sq_notapagamento, nu_cnpj, dt_ano, dt_anocontasapagar, sq_contasapagar, nu_processo, tp_docpagamento, nu_documento, vl_documento, cd_banco, cd_agencia, nu_contacorrente, dt_pagamento, ds_historico, dt_anomes) VALUES " +
                      "(1, " + u + ", '" + ANO + "', 9601, 9601002, '05', '55', 1000, '001', '4521', '7788-1', '" + ANO + "-03-20', 'Primeira parcela', '" + ANO + "03'); " +
+                     "INSERT INTO Netbanking (sq_netbanking, nu_cnpj, dt_ano, dt_emissao, cd_banco, cd_agencia, nu_contacorrente, dt_anomes) VALUES (9601, " + u + ", '" + ANO + "-03-20', '001', '4521', '7788-1', '" + ANO + "03'); " +
+                     "INSERT INTO Item_netbanking (sq_netbanking, nu_cnpj, dt_ano, sq_itemnetbanking, tp_itempagamento, tp_status, sq_contasapagar, dt_anocontasapagar, cd_bancodestino, cd_agenciadestino, nu_contacorrentedestino, vl_pagamento) VALUES " +
+                     "(9601, " + u + ", 1, 'CAP', '1', 9601, '" + ANO + "', '001', '3001', '55501', 1000); " +
                      "INSERT INTO Anulacao_contas_apagar (sq_anulacao, nu_cnpj, dt_ano, dt_anocontasapagar, sq_contasapagar, nu_processo, dt_anulacao, vl_anulacao, ds_motivo, dt_anomes) VALUES " +
                      "(9601, " + u + ", '" + ANO + "', 9601, 9601003, '" + ANO + "-03-25', 210, 'Item não entregue', '" + ANO + "03'); " +
                      "INSERT INTO Recibo_empresa (nu_cnpj, dt_ano, sq_contasapagar, sq_recibo, nu_recibo, dt_emissao, vl_recibo) VALUES (" + u + ", 9601, 1, 'R-9601', '" + ANO + "-03-20', 1000); " +
@@ -90,6 +94,7 @@ namespace Contabilis.Tests
                 Assert.Contains("10.000,00   0,00   2.011,56   7.988,44", impressos["relContaBanco.frx"]);
                 Assert.Contains("9601   02/03/" + ANO + "   Papelaria Serigy Ltda      Material de expediente   3.210,00   1.000,00   210,00   2.000,00", impressos["relContasAPagar.frx"]);
                 Assert.Contains("Papelaria Serigy Ltda", impressos["relNotaRepasseConcedido.frx"]);
+                Assert.Contains("9601   20/03/" + ANO + "   001/4521/7788-1   CAP   9601      Papelaria Serigy Ltda   001/3001/55501   1.000,00   0,00   1.000,00", impressos["relBordero.frx"]);
                 Assert.Contains("Demonstrativo de Conta Bancária - Sintético", impressos["relRelacaoBancariaSintetica.frx"]);
             }
             finally { Fechar(tela); }
