@@ -949,7 +949,12 @@ BEGIN
   SELECT n.sq_notapag AS sq_notaPag, n.nu_processo, n.dt_pagamento, n.sq_empenho, e.nu_empenho, e.nu_cnpjcpffornecredor,
          f.nm_fornecredor AS nm_forneCredor, n.ds_observacao, n.sq_netbanking AS sq_netBanking,
          (SELECT SUM(pl.vl_pagoliq) FROM Pagamento_liquidacao pl WHERE pl.nu_cnpj = n.nu_cnpj AND pl.dt_ano = n.dt_ano AND pl.sq_notapag = n.sq_notapag) AS vl_pagamento,
-         ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao
+         ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao,
+         (SELECT GROUP_CONCAT(l.nu_processo ORDER BY l.nu_processo SEPARATOR ', ') FROM Pagamento_liquidacao pl JOIN Liquidacao_empenho l ON l.nu_cnpj = pl.nu_cnpj
+           AND l.dt_ano = pl.dt_ano AND l.sq_liquidacao = pl.sq_liquidacao WHERE pl.nu_cnpj = n.nu_cnpj AND pl.dt_ano = n.dt_ano AND pl.sq_notapag = n.sq_notapag) AS nu_liquidacao,
+         (SELECT GROUP_CONCAT(DISTINCT i.nu_contacorrente SEPARATOR ', ') FROM Item_nota_pagamento i WHERE i.nu_cnpj = n.nu_cnpj AND i.dt_ano = n.dt_ano
+           AND i.sq_notapag = n.sq_notapag) AS nu_contaCorrentePagamento,
+         IFNULL((SELECT SUM(r.vl_retencao) FROM Retencao_pagamento r WHERE r.nu_cnpj = n.nu_cnpj AND r.dt_ano = n.dt_ano AND r.sq_notapag = n.sq_notapag), 0) AS Retencao
     FROM Nota_pagamento n
     JOIN Empenho e ON e.nu_cnpj = n.nu_cnpj AND e.dt_ano = n.dt_ano AND e.sq_empenho = n.sq_empenho
     LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
