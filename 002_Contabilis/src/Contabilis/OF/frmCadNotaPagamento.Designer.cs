@@ -399,7 +399,7 @@ namespace Contabilis
             // 
             // gridConsulta
             // 
-            this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewImageColumn1, this.tipoEmpenho, this.nrEmpenho, this.dtEmpenho, this.vlEmpenho, this.obsEmpenho, this.dataGridViewCheckBoxColumn2, this.nm_tipoCertidao, this.dataGridViewCheckBoxColumn1, this.SeqLiqRet, this.dataGridViewCheckBoxColumn3, this.sq_netBanking, this.nu_processo, this.TargetException, this.dt_pagamento, this.nu_empenho, this.nu_liquidacao, this.nu_contaCorrentePagamento, this.vl_pagamento, this.Retencao, this.nm_forneCredor, this.nu_cnpjcpffornecredor});
+            this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.sq_netBanking, this.nu_processo, this.TargetException, this.dt_pagamento, this.nu_empenho, this.nu_liquidacao, this.nu_contaCorrentePagamento, this.vl_pagamento, this.Retencao, this.nm_forneCredor, this.nu_cnpjcpffornecredor});
             this.gridConsulta.AllowUserToAddRows = false;
             this.gridConsulta.AllowUserToDeleteRows = false;
             this.gridConsulta.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
