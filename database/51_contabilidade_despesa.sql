@@ -949,7 +949,12 @@ BEGIN
   SELECT n.sq_notapag AS sq_notaPag, n.nu_processo, n.dt_pagamento, n.sq_empenho, e.nu_empenho, e.nu_cnpjcpffornecredor,
          f.nm_fornecredor AS nm_forneCredor, n.ds_observacao, n.sq_netbanking AS sq_netBanking,
          (SELECT SUM(pl.vl_pagoliq) FROM Pagamento_liquidacao pl WHERE pl.nu_cnpj = n.nu_cnpj AND pl.dt_ano = n.dt_ano AND pl.sq_notapag = n.sq_notapag) AS vl_pagamento,
-         ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao
+         ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso) AS dotacao,
+         (SELECT GROUP_CONCAT(l.nu_processo ORDER BY l.nu_processo SEPARATOR ', ') FROM Pagamento_liquidacao pl JOIN Liquidacao_empenho l ON l.nu_cnpj = pl.nu_cnpj
+           AND l.dt_ano = pl.dt_ano AND l.sq_liquidacao = pl.sq_liquidacao WHERE pl.nu_cnpj = n.nu_cnpj AND pl.dt_ano = n.dt_ano AND pl.sq_notapag = n.sq_notapag) AS nu_liquidacao,
+         (SELECT GROUP_CONCAT(DISTINCT i.nu_contacorrente SEPARATOR ', ') FROM Item_nota_pagamento i WHERE i.nu_cnpj = n.nu_cnpj AND i.dt_ano = n.dt_ano
+           AND i.sq_notapag = n.sq_notapag) AS nu_contaCorrentePagamento,
+         IFNULL((SELECT SUM(r.vl_retencao) FROM Retencao_pagamento r WHERE r.nu_cnpj = n.nu_cnpj AND r.dt_ano = n.dt_ano AND r.sq_notapag = n.sq_notapag), 0) AS Retencao
     FROM Nota_pagamento n
     JOIN Empenho e ON e.nu_cnpj = n.nu_cnpj AND e.dt_ano = n.dt_ano AND e.sq_empenho = n.sq_empenho
     LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
@@ -2348,10 +2353,11 @@ BEGIN
   DECLARE v_conta VARCHAR(60);
   DECLARE v_msg VARCHAR(255);
   DECLARE v_data DATETIME;
+  DECLARE v_bancodestino, v_agenciadestino, v_operacao, v_contadestino VARCHAR(60);
 
   SELECT i.tp_itempagamento, i.sq_liquidacao, i.vl_pagamento - IFNULL(i.vl_desconto, 0), n.cd_banco, n.cd_agencia, n.nu_contacorrente,
-         IFNULL(dt_compensacao, n.dt_emissao)
-    INTO v_tipo, v_liq, v_valor, v_banco, v_agencia, v_conta, v_data
+         IFNULL(dt_compensacao, n.dt_emissao), i.cd_bancodestino, i.cd_agenciadestino, i.nu_tipooperacao, i.nu_contacorrentedestino
+    INTO v_tipo, v_liq, v_valor, v_banco, v_agencia, v_conta, v_data, v_bancodestino, v_agenciadestino, v_operacao, v_contadestino
     FROM Item_netbanking i
     JOIN Netbanking n ON n.nu_cnpj = i.nu_cnpj AND n.dt_ano = i.dt_ano AND n.sq_netbanking = i.sq_netbanking
    WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND i.sq_netbanking = sq_netbanking AND i.sq_itemnetbanking = sq_itemNetBanking;
@@ -2369,8 +2375,17 @@ BEGIN
     END IF;
     CALL pd_InsNotaPagamento(v_nota, nu_cnpj, dt_ano, CAST(ix_ultimoDocumento(nu_cnpj, dt_ano) + 1 AS CHAR), v_data,
       CONCAT('Pagamento pela Ordem Bancária ', sq_netbanking), v_emp, DATE_FORMAT(v_data, '%Y%m'), NULL, NULL, NULL, NULL, 'PAG',
-      NULL, NULL, NULL, NULL, sq_netbanking, sq_itemNetBanking, NULL);
+      v_bancodestino, v_agenciadestino, IFNULL(NULLIF(v_operacao, ''), '000'), v_contadestino, sq_netbanking, sq_itemNetBanking, NULL);
     INSERT INTO Pagamento_liquidacao (nu_cnpj, dt_ano, sq_notapag, sq_liquidacao, vl_pagoliq) VALUES (nu_cnpj, dt_ano, v_nota, v_liq, v_valor);
+    -- os eventos do pagamento, na proporção dos eventos da liquidação (como a tela da nota de pagamento os grava)
+    INSERT INTO Item_pagamento_liquidacao (nu_cnpj, dt_ano, sq_notapag, sq_liquidacao, cd_eventopcasp, cd_contadebitada, cd_contacreditada, cd_subeventopcasp, vl_pagoliq)
+    SELECT ev.nu_cnpj, ev.dt_ano, v_nota, ev.sq_liquidacao, ev.cd_eventopcasp, ev.cd_contadebitada, ev.cd_contacreditada, ev.cd_subeventopcasp,
+           ROUND(v_valor * SUM(ev.vl_evento) / MAX(l.vl_liquidacao), 2)
+      FROM Evento_liquidacao ev
+      JOIN Liquidacao_empenho l ON l.nu_cnpj = ev.nu_cnpj AND l.dt_ano = ev.dt_ano AND l.sq_liquidacao = ev.sq_liquidacao
+     WHERE ev.nu_cnpj = nu_cnpj AND ev.dt_ano = dt_ano AND ev.sq_liquidacao = v_liq AND ev.cd_eventopcasp IS NOT NULL
+       AND ev.cd_subeventopcasp IS NOT NULL AND ev.cd_contadebitada IS NOT NULL AND ev.cd_contacreditada IS NOT NULL
+     GROUP BY ev.nu_cnpj, ev.dt_ano, ev.sq_liquidacao, ev.cd_eventopcasp, ev.cd_contadebitada, ev.cd_contacreditada, ev.cd_subeventopcasp;
     INSERT INTO Item_nota_pagamento (nu_cnpj, dt_ano, sq_notapag, tp_docpagamento, nu_documento, cd_banco, cd_agencia, nu_contacorrente,
       vl_documento, vl_retido, vl_retidoativo, sq_itemnotapag)
     VALUES (nu_cnpj, dt_ano, v_nota, '02', CAST(sq_netbanking AS CHAR), v_banco, v_agencia, v_conta, v_valor, 0, 0, 1);
