@@ -26,6 +26,7 @@ namespace _ixvivex.Tauro.Components
         private bool visibleCalendar;
         private bool locked;
         private bool readOnly;
+        private bool avisando;
 
         public MaskDate()
         {
@@ -216,17 +217,37 @@ namespace _ixvivex.Tauro.Components
         protected override void OnValidating(CancelEventArgs e)
         {
             base.OnValidating(e);
+            if (avisando) return;
             string mensagem = Validar();
             if (mensagem != null)
             {
-                MessageBox.Show(mensagem, Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                mskData.SelectAll();
+                Avisar(mensagem, MessageBoxIcon.Warning, mskData);
                 e.Cancel = true;
             }
             else if (ValidaFeriado && Valida && NaoUtil(Value))
             {
-                MessageBox.Show("A data informada (" + Text + ") não é dia útil.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Avisar("A data informada (" + Text + ") não é dia útil.", MessageBoxIcon.Information, null);
             }
+        }
+
+        /// <summary>
+        /// Mostra a mensagem da validação. No Mono, mostrada no meio da troca de foco, ela deixa a tela sem foco (nenhum
+        /// campo recebe teclas) e a troca em curso valida o campo outra vez: até ela terminar, não se valida de novo, e
+        /// então o foco volta ao campo (destino, com a data recusada selecionada) ou vai ao controle que o recebeu.
+        /// </summary>
+        private void Avisar(string mensagem, MessageBoxIcon icone, Control destino)
+        {
+            avisando = true;
+            MessageBox.Show(mensagem, Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, icone);
+            if (!IsHandleCreated) { avisando = false; return; }
+            BeginInvoke((MethodInvoker)delegate
+            {
+                Control ativo = destino ?? (FindForm() == null ? null : FindForm().ActiveControl);
+                while (ativo is ContainerControl && ((ContainerControl)ativo).ActiveControl != null) ativo = ((ContainerControl)ativo).ActiveControl;
+                if (ativo != null) ativo.Focus();
+                if (destino != null) mskData.SelectAll();
+                avisando = false;
+            });
         }
 
         /// <summary>
