@@ -70,6 +70,7 @@ namespace _ixvivex.Tauro.Components
             grid.AllowUserToAddRows = grid.AllowUserToDeleteRows = false;
             grid.AutoGenerateColumns = false;
             grid.RowHeadersVisible = false;
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             grid.MultiSelect = config.MultiSelect;
             grid.DoubleClick += delegate { Escolher(); };
@@ -82,7 +83,7 @@ namespace _ixvivex.Tauro.Components
                 c.Name = coluna.Name ?? coluna.DataPropertyName;
                 c.DataPropertyName = coluna.DataPropertyName;
                 c.HeaderText = coluna.HeaderText;
-                c.Width = coluna.Width > 0 ? coluna.Width : 100;
+                c.FillWeight = coluna.Width > 0 ? coluna.Width : 100; // a largura das colunas é proporcional (as telas as somam perto de 100)
                 c.DefaultCellStyle.Alignment = coluna.Alignment;
                 c.Tag = coluna;
                 grid.Columns.Add(c);
