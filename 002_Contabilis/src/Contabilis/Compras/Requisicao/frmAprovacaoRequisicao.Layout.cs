@@ -122,6 +122,7 @@ namespace Contabilis
             // 
             this.tabAprovReq.Name = "tabAprovReq";
             this.tabAprovReq.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabAprovReq.Size = new System.Drawing.Size(980, 594);
             this.tabAprovReq.SelectedIndexChanged += new System.EventHandler(this.tabSD_SelectedIndexChanged);
             // 
             // pnRodape
@@ -150,6 +151,7 @@ namespace Contabilis
             this.tabEmAnalise.Text = "Em Análise";
             this.tabEmAnalise.UseVisualStyleBackColor = true;
             this.tabEmAnalise.Padding = new System.Windows.Forms.Padding(3);
+            this.tabEmAnalise.Size = new System.Drawing.Size(972, 568);
             this.tabAprovReq.Controls.Add(this.tabEmAnalise);
             // 
             // lblPesqEmAnalise
@@ -419,6 +421,7 @@ namespace Contabilis
             this.tabAprovada.Text = "Aprovadas";
             this.tabAprovada.UseVisualStyleBackColor = true;
             this.tabAprovada.Padding = new System.Windows.Forms.Padding(3);
+            this.tabAprovada.Size = new System.Drawing.Size(972, 568);
             this.tabAprovReq.Controls.Add(this.tabAprovada);
             // 
             // lblPesqAprovada
@@ -676,6 +679,7 @@ namespace Contabilis
             this.tabNaoAprovada.Text = "Não Aprovadas";
             this.tabNaoAprovada.UseVisualStyleBackColor = true;
             this.tabNaoAprovada.Padding = new System.Windows.Forms.Padding(3);
+            this.tabNaoAprovada.Size = new System.Drawing.Size(972, 568);
             this.tabAprovReq.Controls.Add(this.tabNaoAprovada);
             // 
             // lblPesqNaoAprovada

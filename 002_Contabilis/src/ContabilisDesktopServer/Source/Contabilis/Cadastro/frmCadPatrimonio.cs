@@ -511,7 +511,7 @@ namespace Contabilis
                 newLotacao["dt_ano"] = p.DtAnoatual;
                 newLotacao["cd_orgao"] = dlOrgao.SelectedValue;
                 newLotacao["cd_unidorcamentaria"] = dlUnidOrc.SelectedValue;
-                newLotacao["sq_setor"] = ((IDictionary<string, object>)dlSetor.DataKeys)["sq_setor"].ToString();
+                newLotacao["sq_setor"] = sqSetor;
                 newLotacao["nu_setor"] = dlSetor.SelectedValue;
                 newLotacao["sq_patrimonio"] = sqPatrimonio;
                 newLotacao["nm_setor"] = dlSetor.SelectedText;

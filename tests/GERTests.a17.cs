@@ -1,0 +1,64 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+using _ixvivex.Tauro.Components;
+using Contabilis;
+using static Contabilis.Tests.Programa;
+
+namespace Contabilis.Tests
+{
+    /// <summary>
+    /// O bem já tombado, achado de novo na tela do patrimônio e segurado: o valor de aquisição e a apólice dados na
+    /// alteração.
+    /// </summary>
+    public partial class GERTests
+    {
+        /// <summary>
+        /// O bem 771002 (lotado no setor 910), achado pela busca, recebe o valor de aquisição e a apólice AP-771 da
+        /// seguradora: Gravar na alteração grava os dois e mantém a lotação.
+        /// </summary>
+        [Fact]
+        public void Patrimonio_AchadoEAlterado_ValorEApoliceGravados()
+        {
+            const string bem = "SELECT sq_patrimonio FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND nu_patrimonio = '771002'";
+            const string apagar = "DELETE FROM Lotacao_patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 97702; DELETE FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 97702; " +
+                "DELETE FROM Apolice_seguro WHERE nu_cnpj = '" + CNPJ + "' AND sq_apolice = 9771";
+            EstruturaBasica();
+            Executar(apagar + "; INSERT IGNORE INTO Produto (sq_produto, nu_cnpj, nm_produto, cd_grupo) VALUES (9503, '" + CNPJ + "', 'Papel A4 teste', '3016'); " +
+                "INSERT IGNORE INTO Setor_orgao_unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES ('" + CNPJ + "', '" + ANO + "', '090001', '090101', 910); " +
+                "REPLACE INTO Seguradora (nu_cnpj, nu_cnpjseguradora, nm_seguradora) VALUES ('" + CNPJ + "', '33000167000101', 'Seguradora Brasil SA'); " +
+                "INSERT INTO Apolice_seguro (sq_apolice, nu_cnpj, nu_cnpjseguradora, nm_apolice, nu_apolice, dt_inicio, dt_fim) VALUES (9771, '" + CNPJ + "', '33000167000101', 'Móveis', 'AP-771', '" + ANO + "-01-01', '" + ANO + "-12-31'); " +
+                "INSERT INTO Patrimonio (nu_cnpj, sq_patrimonio, nu_patrimonio, sq_produto, ds_complemento, dt_tombo, dt_anoatual, tp_situacao, tp_estado, tp_bem, fl_doacao, vl_patrimonio) " +
+                "VALUES ('" + CNPJ + "', 97702, '771002', 9503, 'Armário de aço', '" + ANO + "-01-05', '" + ANO + "', 'A', '1', '0', 0, 0); " +
+                "INSERT INTO Lotacao_patrimonio (nu_cnpj, sq_patrimonio, sq_lotacao, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES ('" + CNPJ + "', 97702, 1, '" + ANO + "', '090001', '090101', 910)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadPatrimonio tela = Abrir(new frmCadPatrimonio());
+                try
+                {
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "771002");
+                    Clicar(tela, "btnBuscar");
+                    Clicar(tela, "btnRetornar");
+                    for (int i = 0; i < 100 && Controle<TextBox>(tela, "txtDsComplemento").Text == ""; i++) Processar(50);
+                    Assert.True("Armário de aço" == Controle<TextBox>(tela, "txtDsComplemento").Text, string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "mskValorAquisicao", "1.200,00");
+                    Texto(tela, "dlApolice", "AP-771");
+                    Clicar(tela, "btnGravar");
+                    Processar(500);
+
+                    Assert.True(1200m == Convert.ToDecimal(Valor("SELECT vl_patrimonio FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 97702")), string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(9771, Convert.ToInt32(Valor("SELECT sq_apolice FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 97702")));
+                    Assert.Equal(910, Convert.ToInt32(Valor("SELECT MAX(sq_setor) FROM Lotacao_patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio IN (" + bem + ")")));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                    Executar(apagar);
+                }
+            }
+        }
+    }
+}
