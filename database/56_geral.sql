@@ -448,7 +448,8 @@ DROP PROCEDURE IF EXISTS pd_Frota_ConsVeiculo$$
 CREATE PROCEDURE pd_Frota_ConsVeiculo(IN sq_veiculo VARCHAR(20), IN fl_disponivel VARCHAR(20), IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN nu_placa VARCHAR(20), IN dt_desativacao VARCHAR(40))
 BEGIN
   SELECT v.sq_veiculo, v.nu_placa, v.nm_modelo, v.nu_chassi, v.nm_cor, v.dt_anofabricacao, v.dt_anomodelo, v.dt_aquisicao,
-         v.tp_combustivel, v.qt_litros, v.km_inicial, v.cd_centrocusto
+         v.tp_combustivel, v.qt_litros, v.km_inicial, v.cd_centrocusto,
+         COALESCE((SELECT MAX(vg.km_chegada) FROM Viagem vg WHERE vg.nu_cnpj = v.nu_cnpj AND vg.sq_veiculo = v.sq_veiculo), v.km_inicial) AS km_ultima_entrada
   FROM Veiculo v
   WHERE v.nu_cnpj = nu_cnpj
     AND (sq_veiculo IS NULL OR sq_veiculo = '' OR v.sq_veiculo = sq_veiculo)

@@ -60,5 +60,47 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// O veículo que voltou da última viagem com 1.180 km: ao escolhê-lo na autorização de saída o km de saída (só de
+        /// leitura) vem da chegada dessa viagem (km_ultima_entrada de pd_Frota_ConsVeiculo) e a nova viagem sai com ele.
+        /// </summary>
+        [Fact]
+        public void AutorizacaoViagem_VeiculoQueVoltou_KmDeSaidaDaUltimaChegada()
+        {
+            VeiculoBasico(9204, "QTE9C04", "Gol Volta");
+            Executar(@"DELETE FROM Solicitacao_viagem WHERE nu_cnpj = '" + CNPJ + @"' AND sq_solicitacao = 9204;
+                       DELETE FROM Viagem WHERE nu_cnpj = '" + CNPJ + @"' AND sq_veiculo = 9204;
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '45612378955', '9003', 'Jose Condutor', 1);
+                       REPLACE INTO Funcionario (nu_cnpj, nu_cpffunc, nu_matricula, nm_funcionario, fl_situacao) VALUES ('" + CNPJ + @"', '11144477735', '9002', 'Maria Solicitante', 1);
+                       INSERT INTO Viagem (sq_viagem, nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, dt_saida, dt_chegada, km_saida, km_chegada, sq_veiculo, dt_anomes)
+                         VALUES (9204, '" + CNPJ + "', '" + ANO + "', '45612378955', '9003', '" + ANO + "-05-02 07:00', '" + ANO + "-05-02 18:00', 1000, 1180, 9204, '" + ANO + @"05');
+                       REPLACE INTO Solicitacao (sq_solicitacao, nu_cnpj, dt_ano, dt_solicitacao, nm_destino, nu_cpffunc, nu_matricula, dt_viagem, ds_motivo, tp_status, dt_anomes)
+                         VALUES (9204, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-05-05', 'Estância (teste)', '11144477735', '9002', '" + ANO + "-05-10 07:00', 'Vistoria', 'P', '" + ANO + "05');");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAutorizarViagem tela = Abrir(new frmCadAutorizarViagem());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlVeiculo", "9204");
+                    Assert.True("1180" == Controle<MaskedTextBox>(tela, "mskKmSaida").Text.Trim(), string.Join(" | ", mensagens.Lidas));
+                    Texto(tela, "mskDataSaida", "10/05/" + ANO);
+                    Texto(tela, "mskHoraSaida", "07:30");
+                    Texto(tela, "dlCondutor", "45612378955");
+                    Texto(tela, "dlSolicitacao", "9204");
+                    Clicar(tela, "btnAdicionar");
+                    Clicar(tela, "btnGravar");
+
+                    Assert.True(1180 == Convert.ToInt32(Valor("SELECT km_saida FROM Viagem WHERE nu_cnpj = '" + CNPJ + "' AND sq_veiculo = 9204 AND km_chegada IS NULL")), string.Join(" | ", mensagens.Lidas));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
     }
 }
