@@ -695,6 +695,7 @@ namespace Contabilis
             this.dlProduto.DataListConfig.ValueMember = "sq_produto";
             this.dlProduto.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Int;
             this.dlProduto.Required = true;
+            this.dlProduto.RequiredText = "Item";
             this.dlProduto.DataKeys = ((System.Collections.Generic.IDictionary<string, object>)(resources.GetObject("dlProduto.DataKeys")));
             this.dlProduto.AfterLoadedValueMember += new _ixvivex.Tauro.Components.DataList.AfterLoadedValueMemberHandler(this.dlProduto_AfterLoadedValueMember);
             // 
@@ -1106,6 +1107,7 @@ namespace Contabilis
             this.dlOrgao.DataListConfig.ValueMember = "cd_orgao";
             this.dlOrgao.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Int;
             this.dlOrgao.Required = true;
+            this.dlOrgao.RequiredText = "Órgão";
             this.dlOrgao.DataKeys = ((System.Collections.Generic.IDictionary<string, object>)(resources.GetObject("dlOrgao.DataKeys")));
             // 
             // dlUnidOrc
@@ -1150,6 +1152,7 @@ namespace Contabilis
             this.dlUnidOrc.DataListConfig.ValueMember = "cd_unidOrcamentaria";
             this.dlUnidOrc.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Int;
             this.dlUnidOrc.Required = true;
+            this.dlUnidOrc.RequiredText = "Unid. Orçamentária";
             this.dlUnidOrc.DataKeys = ((System.Collections.Generic.IDictionary<string, object>)(resources.GetObject("dlUnidOrc.DataKeys")));
             // 
             // dlSetor
@@ -1208,6 +1211,7 @@ namespace Contabilis
             this.dlSetor.DataListConfig.ValueMember = "nu_setor";
             this.dlSetor.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Int;
             this.dlSetor.Required = true;
+            this.dlSetor.RequiredText = "Setor";
             this.dlSetor.DataKeys = ((System.Collections.Generic.IDictionary<string, object>)(resources.GetObject("dlSetor.DataKeys")));
             this.dlSetor.ValueChanged += new System.EventHandler(this.dlSetor_ValueChanged);
             this.dlSetor.AfterCleanValueMember += new _ixvivex.Tauro.Components.DataList.AfterCleanValueMemberHandler(this.dlSetor_AfterCleanValueMember);
