@@ -141,9 +141,9 @@ namespace Contabilis
 
                                 for (int i = 0; i < gvNaoAprovada.Rows.Count; i++)
                                 {
-                                    if (gvNaoAprovada.Rows[i].Cells["cd_SolicitacaoEmAnalise"].Value.ToString() == frm.SDSemSaldo.CdSolicitacao.ToString())
+                                    if (gvNaoAprovada.Rows[i].Cells["cd_solicitacaoNaoAprovada"].Value.ToString() == frm.SDSemSaldo.CdSolicitacao.ToString())
                                     {
-                                        gvNaoAprovada.Rows[i].Cells["cd_SolicitacaoEmAnalise"].Selected = true;
+                                        gvNaoAprovada.Rows[i].Cells["cd_solicitacaoNaoAprovada"].Selected = true;
                                         gvNaoAprovada.FirstDisplayedScrollingRowIndex = i;
                                         break;
                                     }

@@ -368,7 +368,7 @@ namespace Contabilis
             // 
             // gridViewLiquidacao
             // 
-            this.gridViewLiquidacao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.nu_liquidacao, this.dt_liquidacao, this.vl_baixado, this.vl_pago, this.vl_retencaoLiq, this.vl_saldoRP, this.vl_bruto});
+            this.gridViewLiquidacao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn4, this.nu_liquidacao, this.dt_liquidacao, this.vl_baixado, this.icoMais, this.vl_pago, this.vl_retencaoLiq, this.vl_saldoRP, this.vl_bruto});
             this.gridViewLiquidacao.AllowUserToAddRows = false;
             this.gridViewLiquidacao.AllowUserToDeleteRows = false;
             this.gridViewLiquidacao.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -377,7 +377,7 @@ namespace Contabilis
             // 
             // gridViewRetencao
             // 
-            this.gridViewRetencao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.LiqRet, this.cd_contaContabil, this.nm_contaContabil, this.vl_retencao, this.cd_itemReceita});
+            this.gridViewRetencao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn1, this.LiqRet, this.cd_contaContabil, this.nm_contaContabil, this.vl_retencao, this.cd_itemReceita});
             this.gridViewRetencao.AllowUserToAddRows = false;
             this.gridViewRetencao.AllowUserToDeleteRows = false;
             this.gridViewRetencao.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -386,7 +386,7 @@ namespace Contabilis
             // 
             // gridViewConta
             // 
-            this.gridViewConta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.nu_documento, this.nm_tipoDocPagamento, this.vl_documento, this.nu_contaCorrente, this.cd_bancoBancario, this.cd_agenciaBancario, this.nu_contaCorrenteBancario});
+            this.gridViewConta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.checkbox, this.nu_documento, this.nm_tipoDocPagamento, this.vl_documento, this.nu_contaCorrente, this.nm_contaCorrente, this.nu_tipoDocPagamento, this.cd_bancoBancario, this.cd_agenciaBancario, this.nu_contaCorrenteBancario});
             this.gridViewConta.AllowUserToAddRows = false;
             this.gridViewConta.AllowUserToDeleteRows = false;
             this.gridViewConta.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -395,7 +395,7 @@ namespace Contabilis
             // 
             // gridConsulta
             // 
-            this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn4, this.icoMais, this.dataGridViewCheckBoxColumn1, this.checkbox, this.nm_contaCorrente, this.nu_tipoDocPagamento, this.sq_netBanking, this.TargetException, this.sq_movimentacao, this.nu_processo, this.dt_movimentacao, this.nu_empenho, this.nm_forneCredor, this.vl_pagamento, this.vl_baixadoRetencao, this.ds_movimentacao});
+            this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.sq_netBanking, this.TargetException, this.sq_movimentacao, this.nu_processo, this.dt_movimentacao, this.nu_empenho, this.nm_forneCredor, this.vl_pagamento, this.vl_baixadoRetencao, this.ds_movimentacao});
             this.gridConsulta.AllowUserToAddRows = false;
             this.gridConsulta.AllowUserToDeleteRows = false;
             this.gridConsulta.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -406,158 +406,165 @@ namespace Contabilis
             // 
             // dataGridViewCheckBoxColumn4
             // 
-            this.dataGridViewCheckBoxColumn4.DataPropertyName = "dataGridViewCheckBoxColumn4";
-            this.dataGridViewCheckBoxColumn4.HeaderText = "Data grid view check box column4";
+            this.dataGridViewCheckBoxColumn4.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn4.HeaderText = "";
+            this.dataGridViewCheckBoxColumn4.Width = 24;
             this.dataGridViewCheckBoxColumn4.Name = "dataGridViewCheckBoxColumn4";
             // 
             // nu_liquidacao
             // 
             this.nu_liquidacao.DataPropertyName = "nu_liquidacao";
-            this.nu_liquidacao.HeaderText = "Nu liquidacao";
+            this.nu_liquidacao.HeaderText = "Nº liquidação";
             this.nu_liquidacao.Name = "nu_liquidacao";
             // 
             // dt_liquidacao
             // 
             this.dt_liquidacao.DataPropertyName = "dt_liquidacao";
-            this.dt_liquidacao.HeaderText = "Dt liquidacao";
+            this.dt_liquidacao.HeaderText = "Data liquidação";
             this.dt_liquidacao.Name = "dt_liquidacao";
             // 
             // vl_baixado
             // 
             this.vl_baixado.DataPropertyName = "vl_baixado";
-            this.vl_baixado.HeaderText = "Vl baixado";
+            this.vl_baixado.HeaderText = "Valor baixado";
             this.vl_baixado.Name = "vl_baixado";
             // 
             // icoMais
             // 
-            this.icoMais.DataPropertyName = "icoMais";
-            this.icoMais.HeaderText = "Ico mais";
+            this.icoMais.DataPropertyName = "";
+            this.icoMais.HeaderText = "";
+            this.icoMais.Width = 24;
+            this.icoMais.DefaultCellStyle.NullValue = null;
             this.icoMais.Name = "icoMais";
             // 
             // vl_pago
             // 
             this.vl_pago.DataPropertyName = "vl_pago";
-            this.vl_pago.HeaderText = "Vl pago";
+            this.vl_pago.HeaderText = "Valor pago";
             this.vl_pago.Name = "vl_pago";
             // 
             // vl_retencaoLiq
             // 
             this.vl_retencaoLiq.DataPropertyName = "vl_retencaoLiq";
-            this.vl_retencaoLiq.HeaderText = "Vl retencao liq";
+            this.vl_retencaoLiq.HeaderText = "Valor retenção liq.";
             this.vl_retencaoLiq.Name = "vl_retencaoLiq";
             // 
             // vl_saldoRP
             // 
             this.vl_saldoRP.DataPropertyName = "vl_saldoRP";
-            this.vl_saldoRP.HeaderText = "Vl saldo rp";
+            this.vl_saldoRP.HeaderText = "Valor saldo RP";
             this.vl_saldoRP.Name = "vl_saldoRP";
             // 
             // vl_bruto
             // 
             this.vl_bruto.DataPropertyName = "vl_bruto";
-            this.vl_bruto.HeaderText = "Vl bruto";
+            this.vl_bruto.HeaderText = "Valor bruto";
             this.vl_bruto.Name = "vl_bruto";
             // 
             // dataGridViewCheckBoxColumn1
             // 
-            this.dataGridViewCheckBoxColumn1.DataPropertyName = "dataGridViewCheckBoxColumn1";
-            this.dataGridViewCheckBoxColumn1.HeaderText = "Data grid view check box column1";
+            this.dataGridViewCheckBoxColumn1.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn1.HeaderText = "";
+            this.dataGridViewCheckBoxColumn1.Width = 24;
             this.dataGridViewCheckBoxColumn1.Name = "dataGridViewCheckBoxColumn1";
             // 
             // LiqRet
             // 
             this.LiqRet.DataPropertyName = "LiqRet";
-            this.LiqRet.HeaderText = "Liq ret";
+            this.LiqRet.HeaderText = "Liq. ret";
             this.LiqRet.Name = "LiqRet";
             // 
             // cd_contaContabil
             // 
             this.cd_contaContabil.DataPropertyName = "cd_contaContabil";
-            this.cd_contaContabil.HeaderText = "Cd conta contabil";
+            this.cd_contaContabil.HeaderText = "Código conta contábil";
             this.cd_contaContabil.Name = "cd_contaContabil";
             // 
             // nm_contaContabil
             // 
             this.nm_contaContabil.DataPropertyName = "nm_contaContabil";
-            this.nm_contaContabil.HeaderText = "Nm conta contabil";
+            this.nm_contaContabil.HeaderText = "Conta contábil";
             this.nm_contaContabil.Name = "nm_contaContabil";
             // 
             // vl_retencao
             // 
             this.vl_retencao.DataPropertyName = "vl_retencao";
-            this.vl_retencao.HeaderText = "Vl retencao";
+            this.vl_retencao.HeaderText = "Valor retenção";
             this.vl_retencao.Name = "vl_retencao";
             // 
             // cd_itemReceita
             // 
             this.cd_itemReceita.DataPropertyName = "cd_itemReceita";
-            this.cd_itemReceita.HeaderText = "Cd item receita";
+            this.cd_itemReceita.HeaderText = "Código item receita";
             this.cd_itemReceita.Name = "cd_itemReceita";
             // 
             // checkbox
             // 
-            this.checkbox.DataPropertyName = "checkbox";
-            this.checkbox.HeaderText = "Checkbox";
+            this.checkbox.DataPropertyName = "";
+            this.checkbox.HeaderText = "";
+            this.checkbox.Width = 24;
             this.checkbox.Name = "checkbox";
             // 
             // nu_documento
             // 
             this.nu_documento.DataPropertyName = "nu_documento";
-            this.nu_documento.HeaderText = "Nu documento";
+            this.nu_documento.HeaderText = "Nº documento";
             this.nu_documento.Name = "nu_documento";
             // 
             // nm_tipoDocPagamento
             // 
             this.nm_tipoDocPagamento.DataPropertyName = "nm_tipoDocPagamento";
-            this.nm_tipoDocPagamento.HeaderText = "Nm tipo doc pagamento";
+            this.nm_tipoDocPagamento.HeaderText = "Tipo doc. pagamento";
             this.nm_tipoDocPagamento.Name = "nm_tipoDocPagamento";
             // 
             // vl_documento
             // 
             this.vl_documento.DataPropertyName = "vl_documento";
-            this.vl_documento.HeaderText = "Vl documento";
+            this.vl_documento.HeaderText = "Valor documento";
             this.vl_documento.Name = "vl_documento";
             // 
             // nu_contaCorrente
             // 
             this.nu_contaCorrente.DataPropertyName = "nu_contaCorrente";
-            this.nu_contaCorrente.HeaderText = "Nu conta corrente";
+            this.nu_contaCorrente.HeaderText = "Nº conta corrente";
             this.nu_contaCorrente.Name = "nu_contaCorrente";
             // 
             // nm_contaCorrente
             // 
             this.nm_contaCorrente.DataPropertyName = "nm_contaCorrente";
-            this.nm_contaCorrente.HeaderText = "Nm conta corrente";
+            this.nm_contaCorrente.HeaderText = "Conta";
+            this.nm_contaCorrente.Width = 200;
             this.nm_contaCorrente.Name = "nm_contaCorrente";
             // 
             // nu_tipoDocPagamento
             // 
             this.nu_tipoDocPagamento.DataPropertyName = "nu_tipoDocPagamento";
-            this.nu_tipoDocPagamento.HeaderText = "Nu tipo doc pagamento";
+            this.nu_tipoDocPagamento.HeaderText = "Tipo doc.";
+            this.nu_tipoDocPagamento.Visible = false;
             this.nu_tipoDocPagamento.Name = "nu_tipoDocPagamento";
             // 
             // cd_bancoBancario
             // 
             this.cd_bancoBancario.DataPropertyName = "cd_bancoBancario";
-            this.cd_bancoBancario.HeaderText = "Cd banco bancario";
+            this.cd_bancoBancario.HeaderText = "Código banco bancária";
             this.cd_bancoBancario.Name = "cd_bancoBancario";
             // 
             // cd_agenciaBancario
             // 
             this.cd_agenciaBancario.DataPropertyName = "cd_agenciaBancario";
-            this.cd_agenciaBancario.HeaderText = "Cd agencia bancario";
+            this.cd_agenciaBancario.HeaderText = "Código agência bancária";
             this.cd_agenciaBancario.Name = "cd_agenciaBancario";
             // 
             // nu_contaCorrenteBancario
             // 
             this.nu_contaCorrenteBancario.DataPropertyName = "nu_contaCorrenteBancario";
-            this.nu_contaCorrenteBancario.HeaderText = "Nu conta corrente bancario";
+            this.nu_contaCorrenteBancario.HeaderText = "Nº conta corrente bancária";
             this.nu_contaCorrenteBancario.Name = "nu_contaCorrenteBancario";
             // 
             // sq_netBanking
             // 
             this.sq_netBanking.DataPropertyName = "sq_netBanking";
-            this.sq_netBanking.HeaderText = "Sq net banking";
+            this.sq_netBanking.HeaderText = "Seq. net banking";
             this.sq_netBanking.Name = "sq_netBanking";
             // 
             // TargetException
@@ -569,49 +576,49 @@ namespace Contabilis
             // sq_movimentacao
             // 
             this.sq_movimentacao.DataPropertyName = "sq_movimentacao";
-            this.sq_movimentacao.HeaderText = "Sq movimentacao";
+            this.sq_movimentacao.HeaderText = "Seq. movimentação";
             this.sq_movimentacao.Name = "sq_movimentacao";
             // 
             // nu_processo
             // 
             this.nu_processo.DataPropertyName = "nu_processo";
-            this.nu_processo.HeaderText = "Nu processo";
+            this.nu_processo.HeaderText = "Nº processo";
             this.nu_processo.Name = "nu_processo";
             // 
             // dt_movimentacao
             // 
             this.dt_movimentacao.DataPropertyName = "dt_movimentacao";
-            this.dt_movimentacao.HeaderText = "Dt movimentacao";
+            this.dt_movimentacao.HeaderText = "Data movimentação";
             this.dt_movimentacao.Name = "dt_movimentacao";
             // 
             // nu_empenho
             // 
             this.nu_empenho.DataPropertyName = "nu_empenho";
-            this.nu_empenho.HeaderText = "Nu empenho";
+            this.nu_empenho.HeaderText = "Nº empenho";
             this.nu_empenho.Name = "nu_empenho";
             // 
             // nm_forneCredor
             // 
             this.nm_forneCredor.DataPropertyName = "nm_forneCredor";
-            this.nm_forneCredor.HeaderText = "Nm forne credor";
+            this.nm_forneCredor.HeaderText = "Credor";
             this.nm_forneCredor.Name = "nm_forneCredor";
             // 
             // vl_pagamento
             // 
             this.vl_pagamento.DataPropertyName = "vl_pagamento";
-            this.vl_pagamento.HeaderText = "Vl pagamento";
+            this.vl_pagamento.HeaderText = "Valor pagamento";
             this.vl_pagamento.Name = "vl_pagamento";
             // 
             // vl_baixadoRetencao
             // 
             this.vl_baixadoRetencao.DataPropertyName = "vl_baixadoRetencao";
-            this.vl_baixadoRetencao.HeaderText = "Vl baixado retencao";
+            this.vl_baixadoRetencao.HeaderText = "Valor baixado retenção";
             this.vl_baixadoRetencao.Name = "vl_baixadoRetencao";
             // 
             // ds_movimentacao
             // 
             this.ds_movimentacao.DataPropertyName = "ds_movimentacao";
-            this.ds_movimentacao.HeaderText = "Ds movimentacao";
+            this.ds_movimentacao.HeaderText = "Movimentação";
             this.ds_movimentacao.Name = "ds_movimentacao";
             // 
             // mskData

@@ -87,6 +87,7 @@ namespace Contabilis
             this.splitArea = new System.Windows.Forms.SplitContainer();
             this.pnAreaAtual = new System.Windows.Forms.Panel();
             this.gridViewArea = new System.Windows.Forms.DataGridView();
+            System.Windows.Forms.DataGridViewCheckBoxColumn gridViewArea_chk = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.gridViewArea_nm = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.gridViewArea_tt = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.gridViewArea_tc = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -1092,6 +1093,7 @@ namespace Contabilis
             // gridViewArea
             // 
             this.gridViewArea.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            gridViewArea_chk,
             this.gridViewArea_nm,
             this.gridViewArea_tt,
             this.gridViewArea_tc,
@@ -1102,12 +1104,17 @@ namespace Contabilis
             this.gridViewArea.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gridViewArea.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridViewArea.MultiSelect = false;
-            this.gridViewArea.ReadOnly = true;
             this.gridViewArea.RowHeadersVisible = false;
             this.gridViewArea.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gridViewArea.AutoGenerateColumns = false;
             this.gridViewArea.Name = "gridViewArea";
             this.gridViewArea.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.gridViewArea_DataBindingComplete);
+            // 
+            // gridViewArea_chk (a marca que o botão Remover lê na primeira célula)
+            // 
+            gridViewArea_chk.HeaderText = "";
+            gridViewArea_chk.Width = 24;
+            gridViewArea_chk.Name = "gridViewArea_chk";
             // 
             // gridViewArea_nm
             // 

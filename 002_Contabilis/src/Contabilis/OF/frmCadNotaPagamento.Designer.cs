@@ -410,7 +410,7 @@ namespace Contabilis
             // 
             // gridViewItem
             // 
-            this.gridViewItem.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.nu_documento, this.nm_tipoDocPagamento, this.vl_documento, this.cd_bancoRec, this.cd_agenciaRec, this.nu_contaCorrenteRec, this.cd_contaContabilBanco});
+            this.gridViewItem.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn3, this.nu_documento, this.nm_tipoDocPagamento, this.vl_documento, this.cd_bancoRec, this.cd_agenciaRec, this.nu_contaCorrenteRec, this.cd_contaContabilBanco});
             this.gridViewItem.AllowUserToAddRows = false;
             this.gridViewItem.AllowUserToDeleteRows = false;
             this.gridViewItem.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -419,7 +419,7 @@ namespace Contabilis
             // 
             // gridViewCertidao
             // 
-            this.gridViewCertidao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.nu_certidao, this.tp_Certidao, this.dt_emissao, this.dt_validade});
+            this.gridViewCertidao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn2, this.nu_certidao, this.tp_Certidao, this.nm_tipoCertidao, this.dt_emissao, this.dt_validade});
             this.gridViewCertidao.AllowUserToAddRows = false;
             this.gridViewCertidao.AllowUserToDeleteRows = false;
             this.gridViewCertidao.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -428,7 +428,7 @@ namespace Contabilis
             // 
             // gridViewRetencao
             // 
-            this.gridViewRetencao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.LiqRet, this.cd_contaContabil, this.cd_itemReceita, this.nm_contaContabil, this.vl_retencao});
+            this.gridViewRetencao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn1, this.SeqLiqRet, this.LiqRet, this.cd_contaContabil, this.cd_itemReceita, this.nm_contaContabil, this.vl_retencao});
             this.gridViewRetencao.AllowUserToAddRows = false;
             this.gridViewRetencao.AllowUserToDeleteRows = false;
             this.gridViewRetencao.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -437,6 +437,8 @@ namespace Contabilis
             // 
             // gridViewResumo
             // 
+            this.gridViewResumo.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewImageColumn1, this.tipoEmpenho, this.nrEmpenho, this.dtEmpenho, this.vlEmpenho, this.obsEmpenho});
+            this.gridViewResumo.ReadOnly = true;
             this.gridViewResumo.AllowUserToAddRows = false;
             this.gridViewResumo.AllowUserToDeleteRows = false;
             this.gridViewResumo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -445,176 +447,195 @@ namespace Contabilis
             // 
             // dataGridViewImageColumn1
             // 
-            this.dataGridViewImageColumn1.DataPropertyName = "dataGridViewImageColumn1";
-            this.dataGridViewImageColumn1.HeaderText = "Data grid view image column1";
+            this.dataGridViewImageColumn1.DataPropertyName = "";
+            this.dataGridViewImageColumn1.HeaderText = "";
+            this.dataGridViewImageColumn1.Width = 24;
+            this.dataGridViewImageColumn1.DefaultCellStyle.NullValue = null;
             this.dataGridViewImageColumn1.Name = "dataGridViewImageColumn1";
             // 
             // tipoEmpenho
             // 
-            this.tipoEmpenho.DataPropertyName = "tipoEmpenho";
-            this.tipoEmpenho.HeaderText = "Tipo empenho";
+            this.tipoEmpenho.DataPropertyName = "tipo";
+            this.tipoEmpenho.HeaderText = "Tipo";
+            this.tipoEmpenho.Width = 70;
             this.tipoEmpenho.Name = "tipoEmpenho";
             // 
             // nrEmpenho
             // 
-            this.nrEmpenho.DataPropertyName = "nrEmpenho";
-            this.nrEmpenho.HeaderText = "Nr empenho";
+            this.nrEmpenho.DataPropertyName = "numero";
+            this.nrEmpenho.HeaderText = "Número";
             this.nrEmpenho.Name = "nrEmpenho";
             // 
             // dtEmpenho
             // 
-            this.dtEmpenho.DataPropertyName = "dtEmpenho";
-            this.dtEmpenho.HeaderText = "Dt empenho";
+            this.dtEmpenho.DataPropertyName = "dt_documento";
+            this.dtEmpenho.HeaderText = "Data";
+            this.dtEmpenho.DefaultCellStyle.Format = "dd/MM/yyyy";
             this.dtEmpenho.Name = "dtEmpenho";
             // 
             // vlEmpenho
             // 
-            this.vlEmpenho.DataPropertyName = "vlEmpenho";
-            this.vlEmpenho.HeaderText = "Vl empenho";
+            this.vlEmpenho.DataPropertyName = "valor";
+            this.vlEmpenho.HeaderText = "Valor";
+            this.vlEmpenho.DefaultCellStyle.Format = "N2";
+            this.vlEmpenho.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.vlEmpenho.Name = "vlEmpenho";
             // 
             // obsEmpenho
             // 
-            this.obsEmpenho.DataPropertyName = "obsEmpenho";
-            this.obsEmpenho.HeaderText = "Obs empenho";
+            this.obsEmpenho.DataPropertyName = "dt_anoMes";
+            this.obsEmpenho.HeaderText = "Mês";
+            this.obsEmpenho.Width = 70;
             this.obsEmpenho.Name = "obsEmpenho";
             // 
             // dataGridViewCheckBoxColumn2
             // 
-            this.dataGridViewCheckBoxColumn2.DataPropertyName = "dataGridViewCheckBoxColumn2";
-            this.dataGridViewCheckBoxColumn2.HeaderText = "Data grid view check box column2";
+            this.dataGridViewCheckBoxColumn2.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn2.HeaderText = "";
+            this.dataGridViewCheckBoxColumn2.Width = 24;
             this.dataGridViewCheckBoxColumn2.Name = "dataGridViewCheckBoxColumn2";
             // 
             // nu_certidao
             // 
             this.nu_certidao.DataPropertyName = "nu_certidao";
-            this.nu_certidao.HeaderText = "Nu certidao";
+            this.nu_certidao.HeaderText = "Certidão";
             this.nu_certidao.Name = "nu_certidao";
             // 
             // tp_Certidao
             // 
             this.tp_Certidao.DataPropertyName = "tp_Certidao";
-            this.tp_Certidao.HeaderText = "Tp certidao";
+            this.tp_Certidao.HeaderText = "Tipo";
+            this.tp_Certidao.Visible = false;
             this.tp_Certidao.Name = "tp_Certidao";
             // 
             // nm_tipoCertidao
             // 
             this.nm_tipoCertidao.DataPropertyName = "nm_tipoCertidao";
-            this.nm_tipoCertidao.HeaderText = "Nm tipo certidao";
+            this.nm_tipoCertidao.HeaderText = "Tipo de certidão";
+            this.nm_tipoCertidao.Width = 250;
             this.nm_tipoCertidao.Name = "nm_tipoCertidao";
             // 
             // dt_emissao
             // 
             this.dt_emissao.DataPropertyName = "dt_emissao";
-            this.dt_emissao.HeaderText = "Dt emissao";
+            this.dt_emissao.HeaderText = "Emissão";
             this.dt_emissao.Name = "dt_emissao";
             // 
             // dt_validade
             // 
             this.dt_validade.DataPropertyName = "dt_validade";
-            this.dt_validade.HeaderText = "Dt validade";
+            this.dt_validade.HeaderText = "Validade";
             this.dt_validade.Name = "dt_validade";
             // 
             // dataGridViewCheckBoxColumn1
             // 
-            this.dataGridViewCheckBoxColumn1.DataPropertyName = "dataGridViewCheckBoxColumn1";
-            this.dataGridViewCheckBoxColumn1.HeaderText = "Data grid view check box column1";
+            this.dataGridViewCheckBoxColumn1.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn1.HeaderText = "";
+            this.dataGridViewCheckBoxColumn1.Width = 24;
             this.dataGridViewCheckBoxColumn1.Name = "dataGridViewCheckBoxColumn1";
             // 
             // SeqLiqRet
             // 
-            this.SeqLiqRet.DataPropertyName = "SeqLiqRet";
-            this.SeqLiqRet.HeaderText = "Seq liq ret";
+            this.SeqLiqRet.DataPropertyName = "sq_liquidacao";
+            this.SeqLiqRet.HeaderText = "Seq.";
+            this.SeqLiqRet.Visible = false;
             this.SeqLiqRet.Name = "SeqLiqRet";
             // 
             // LiqRet
             // 
-            this.LiqRet.DataPropertyName = "LiqRet";
-            this.LiqRet.HeaderText = "Liq ret";
+            this.LiqRet.DataPropertyName = "nu_processo";
+            this.LiqRet.HeaderText = "Liquidação";
             this.LiqRet.Name = "LiqRet";
             // 
             // cd_contaContabil
             // 
             this.cd_contaContabil.DataPropertyName = "cd_contaContabil";
-            this.cd_contaContabil.HeaderText = "Cd conta contabil";
+            this.cd_contaContabil.HeaderText = "Conta";
             this.cd_contaContabil.Name = "cd_contaContabil";
             // 
             // cd_itemReceita
             // 
             this.cd_itemReceita.DataPropertyName = "cd_itemReceita";
-            this.cd_itemReceita.HeaderText = "Cd item receita";
+            this.cd_itemReceita.HeaderText = "Receita";
             this.cd_itemReceita.Name = "cd_itemReceita";
             // 
             // nm_contaContabil
             // 
             this.nm_contaContabil.DataPropertyName = "nm_contaContabil";
-            this.nm_contaContabil.HeaderText = "Nm conta contabil";
+            this.nm_contaContabil.HeaderText = "Descrição";
+            this.nm_contaContabil.Width = 300;
             this.nm_contaContabil.Name = "nm_contaContabil";
             // 
             // vl_retencao
             // 
             this.vl_retencao.DataPropertyName = "vl_retencao";
-            this.vl_retencao.HeaderText = "Vl retencao";
+            this.vl_retencao.HeaderText = "Valor";
+            this.vl_retencao.DefaultCellStyle.Format = "N2";
+            this.vl_retencao.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.vl_retencao.Name = "vl_retencao";
             // 
             // dataGridViewCheckBoxColumn3
             // 
-            this.dataGridViewCheckBoxColumn3.DataPropertyName = "dataGridViewCheckBoxColumn3";
-            this.dataGridViewCheckBoxColumn3.HeaderText = "Data grid view check box column3";
+            this.dataGridViewCheckBoxColumn3.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn3.HeaderText = "";
+            this.dataGridViewCheckBoxColumn3.Width = 24;
             this.dataGridViewCheckBoxColumn3.Name = "dataGridViewCheckBoxColumn3";
             // 
             // nu_documento
             // 
             this.nu_documento.DataPropertyName = "nu_documento";
-            this.nu_documento.HeaderText = "Nu documento";
+            this.nu_documento.HeaderText = "Documento";
             this.nu_documento.Name = "nu_documento";
             // 
             // nm_tipoDocPagamento
             // 
             this.nm_tipoDocPagamento.DataPropertyName = "nm_tipoDocPagamento";
-            this.nm_tipoDocPagamento.HeaderText = "Nm tipo doc pagamento";
+            this.nm_tipoDocPagamento.HeaderText = "Tipo";
+            this.nm_tipoDocPagamento.Width = 160;
             this.nm_tipoDocPagamento.Name = "nm_tipoDocPagamento";
             // 
             // vl_documento
             // 
             this.vl_documento.DataPropertyName = "vl_documento";
-            this.vl_documento.HeaderText = "Vl documento";
+            this.vl_documento.HeaderText = "Valor";
+            this.vl_documento.DefaultCellStyle.Format = "N2";
+            this.vl_documento.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.vl_documento.Name = "vl_documento";
             // 
             // cd_bancoRec
             // 
-            this.cd_bancoRec.DataPropertyName = "cd_bancoRec";
-            this.cd_bancoRec.HeaderText = "Cd banco rec";
+            this.cd_bancoRec.DataPropertyName = "cd_banco";
+            this.cd_bancoRec.HeaderText = "Banco";
             this.cd_bancoRec.Name = "cd_bancoRec";
             // 
             // cd_agenciaRec
             // 
-            this.cd_agenciaRec.DataPropertyName = "cd_agenciaRec";
-            this.cd_agenciaRec.HeaderText = "Cd agencia rec";
+            this.cd_agenciaRec.DataPropertyName = "cd_agencia";
+            this.cd_agenciaRec.HeaderText = "Agência";
             this.cd_agenciaRec.Name = "cd_agenciaRec";
             // 
             // nu_contaCorrenteRec
             // 
-            this.nu_contaCorrenteRec.DataPropertyName = "nu_contaCorrenteRec";
-            this.nu_contaCorrenteRec.HeaderText = "Nu conta corrente rec";
+            this.nu_contaCorrenteRec.DataPropertyName = "nu_contaCorrente";
+            this.nu_contaCorrenteRec.HeaderText = "Conta corrente";
             this.nu_contaCorrenteRec.Name = "nu_contaCorrenteRec";
             // 
             // cd_contaContabilBanco
             // 
-            this.cd_contaContabilBanco.DataPropertyName = "cd_contaContabilBanco";
-            this.cd_contaContabilBanco.HeaderText = "Cd conta contabil banco";
+            this.cd_contaContabilBanco.DataPropertyName = "cd_contaContabil";
+            this.cd_contaContabilBanco.HeaderText = "Conta contábil";
             this.cd_contaContabilBanco.Name = "cd_contaContabilBanco";
             // 
             // sq_netBanking
             // 
             this.sq_netBanking.DataPropertyName = "sq_netBanking";
-            this.sq_netBanking.HeaderText = "Sq net banking";
+            this.sq_netBanking.HeaderText = "Seq. net banking";
             this.sq_netBanking.Name = "sq_netBanking";
             // 
             // nu_processo
             // 
             this.nu_processo.DataPropertyName = "nu_processo";
-            this.nu_processo.HeaderText = "Nu processo";
+            this.nu_processo.HeaderText = "Nº processo";
             this.nu_processo.Name = "nu_processo";
             // 
             // TargetException
@@ -626,49 +647,49 @@ namespace Contabilis
             // dt_pagamento
             // 
             this.dt_pagamento.DataPropertyName = "dt_pagamento";
-            this.dt_pagamento.HeaderText = "Dt pagamento";
+            this.dt_pagamento.HeaderText = "Data pagamento";
             this.dt_pagamento.Name = "dt_pagamento";
             // 
             // nu_empenho
             // 
             this.nu_empenho.DataPropertyName = "nu_empenho";
-            this.nu_empenho.HeaderText = "Nu empenho";
+            this.nu_empenho.HeaderText = "Nº empenho";
             this.nu_empenho.Name = "nu_empenho";
             // 
             // nu_liquidacao
             // 
             this.nu_liquidacao.DataPropertyName = "nu_liquidacao";
-            this.nu_liquidacao.HeaderText = "Nu liquidacao";
+            this.nu_liquidacao.HeaderText = "Nº liquidação";
             this.nu_liquidacao.Name = "nu_liquidacao";
             // 
             // nu_contaCorrentePagamento
             // 
             this.nu_contaCorrentePagamento.DataPropertyName = "nu_contaCorrentePagamento";
-            this.nu_contaCorrentePagamento.HeaderText = "Nu conta corrente pagamento";
+            this.nu_contaCorrentePagamento.HeaderText = "Nº conta corrente pagamento";
             this.nu_contaCorrentePagamento.Name = "nu_contaCorrentePagamento";
             // 
             // vl_pagamento
             // 
             this.vl_pagamento.DataPropertyName = "vl_pagamento";
-            this.vl_pagamento.HeaderText = "Vl pagamento";
+            this.vl_pagamento.HeaderText = "Valor pagamento";
             this.vl_pagamento.Name = "vl_pagamento";
             // 
             // Retencao
             // 
             this.Retencao.DataPropertyName = "Retencao";
-            this.Retencao.HeaderText = "Retencao";
+            this.Retencao.HeaderText = "Retenção";
             this.Retencao.Name = "Retencao";
             // 
             // nm_forneCredor
             // 
             this.nm_forneCredor.DataPropertyName = "nm_forneCredor";
-            this.nm_forneCredor.HeaderText = "Nm forne credor";
+            this.nm_forneCredor.HeaderText = "Credor";
             this.nm_forneCredor.Name = "nm_forneCredor";
             // 
             // nu_cnpjcpffornecredor
             // 
             this.nu_cnpjcpffornecredor.DataPropertyName = "nu_cnpjcpffornecredor";
-            this.nu_cnpjcpffornecredor.HeaderText = "Nu cnpjcpffornecredor";
+            this.nu_cnpjcpffornecredor.HeaderText = "CPF/CNPJ do credor";
             this.nu_cnpjcpffornecredor.Name = "nu_cnpjcpffornecredor";
             // 
             // lblTitulo

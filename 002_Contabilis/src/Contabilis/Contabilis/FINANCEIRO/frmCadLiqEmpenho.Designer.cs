@@ -624,7 +624,7 @@ namespace Contabilis
             // 
             // gridConsulta
             // 
-            this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.tipoEmpenho, this.nrEmpenho, this.dtEmpenho, this.vlEmpenho, this.obsEmpenho, this.dataGridViewCheckBoxColumn1, this.dataGridViewCheckBoxColumn2, this.dataGridViewCheckBoxColumn5, this.dataGridViewCheckBoxColumn6, this.chkRetencao, this.dataGridViewCheckBoxColumn9, this.nm_ContaCreditada, this.dataGridViewCheckBoxColumn3, this.nu_Processo, this.TargetException, this.dt_Liquidacao, this.nu_empenho, this.tp_documento, this.Dotacao, this.Documento, this.cd_subEventoPcasp, this.vl_liquidacao, this.retencao, this.nm_forneCredor, this.ds_observacao, this.dataGridViewCheckBoxColumn7, this.vl_total, this.dataGridViewCheckBoxColumn4});
+            this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.nu_Processo, this.TargetException, this.dt_Liquidacao, this.nu_empenho, this.tp_documento, this.Dotacao, this.Documento, this.cd_subEventoPcasp, this.vl_liquidacao, this.retencao, this.nm_forneCredor, this.ds_observacao});
             this.gridConsulta.AllowUserToAddRows = false;
             this.gridConsulta.AllowUserToDeleteRows = false;
             this.gridConsulta.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -635,7 +635,7 @@ namespace Contabilis
             // 
             // gridViewNota
             // 
-            this.gridViewNota.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.nu_notaFiscal, this.nu_serie, this.sg_uf, this.dt_emissao, this.dt_validade, this.vl_notaFiscal});
+            this.gridViewNota.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn3, this.nu_notaFiscal, this.nu_serie, this.sg_uf, this.dt_emissao, this.dt_validade, this.vl_notaFiscal});
             this.gridViewNota.AllowUserToAddRows = false;
             this.gridViewNota.AllowUserToDeleteRows = false;
             this.gridViewNota.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -644,7 +644,7 @@ namespace Contabilis
             // 
             // gridViewFolha
             // 
-            this.gridViewFolha.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dt_mesReferencia, this.descricao_folha, this.vl_folha});
+            this.gridViewFolha.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn4, this.dt_mesReferencia, this.descricao_folha, this.vl_folha});
             this.gridViewFolha.AllowUserToAddRows = false;
             this.gridViewFolha.AllowUserToDeleteRows = false;
             this.gridViewFolha.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -653,7 +653,7 @@ namespace Contabilis
             // 
             // gridViewRecibo
             // 
-            this.gridViewRecibo.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.nu_recibo, this.dt_emissaoRecibo, this.vl_recibo});
+            this.gridViewRecibo.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn1, this.nu_recibo, this.dt_emissaoRecibo, this.vl_recibo});
             this.gridViewRecibo.AllowUserToAddRows = false;
             this.gridViewRecibo.AllowUserToDeleteRows = false;
             this.gridViewRecibo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -662,7 +662,7 @@ namespace Contabilis
             // 
             // gridViewDiaria
             // 
-            this.gridViewDiaria.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.nu_matricula, this.nu_cpfFunc, this.nm_funcionario, this.dt_saida, this.dt_retorno, this.nm_destinoViagem, this.qt_diaria, this.vl_diaria});
+            this.gridViewDiaria.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn7, this.nu_matricula, this.nu_cpfFunc, this.nm_funcionario, this.dt_saida, this.dt_retorno, this.nm_destinoViagem, this.qt_diaria, this.vl_diaria, this.vl_total});
             this.gridViewDiaria.AllowUserToAddRows = false;
             this.gridViewDiaria.AllowUserToDeleteRows = false;
             this.gridViewDiaria.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -671,7 +671,7 @@ namespace Contabilis
             // 
             // gridViewDoc
             // 
-            this.gridViewDoc.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.nu_documento, this.nm_Documento, this.dt_emissaoDoc, this.vl_documento});
+            this.gridViewDoc.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn6, this.nu_documento, this.nm_Documento, this.dt_emissaoDoc, this.vl_documento});
             this.gridViewDoc.AllowUserToAddRows = false;
             this.gridViewDoc.AllowUserToDeleteRows = false;
             this.gridViewDoc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -680,7 +680,7 @@ namespace Contabilis
             // 
             // gridViewRepasse
             // 
-            this.gridViewRepasse.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.cd_banco, this.cd_agencia, this.nu_contaCorrente, this.vl_repasse});
+            this.gridViewRepasse.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn5, this.cd_banco, this.cd_agencia, this.nu_contaCorrente, this.vl_repasse});
             this.gridViewRepasse.AllowUserToAddRows = false;
             this.gridViewRepasse.AllowUserToDeleteRows = false;
             this.gridViewRepasse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -689,7 +689,7 @@ namespace Contabilis
             // 
             // gridViewBilhete
             // 
-            this.gridViewBilhete.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.nu_bilhete, this.dt_emissaoBilhete, this.nu_cpfBeneficiario, this.nm_Beneficiario, this.vl_bilhete, this.dt_saidaBilhete, this.dt_chegada, this.nm_destinoViagemBilhete});
+            this.gridViewBilhete.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn2, this.nu_bilhete, this.dt_emissaoBilhete, this.nu_cpfBeneficiario, this.nm_Beneficiario, this.vl_bilhete, this.dt_saidaBilhete, this.dt_chegada, this.nm_destinoViagemBilhete});
             this.gridViewBilhete.AllowUserToAddRows = false;
             this.gridViewBilhete.AllowUserToDeleteRows = false;
             this.gridViewBilhete.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -698,7 +698,7 @@ namespace Contabilis
             // 
             // gridViewRetencao
             // 
-            this.gridViewRetencao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.cd_contaContabil, this.nm_contaContabil, this.vl_retencao});
+            this.gridViewRetencao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.chkRetencao, this.cd_contaContabil, this.nm_contaContabil, this.vl_retencao});
             this.gridViewRetencao.AllowUserToAddRows = false;
             this.gridViewRetencao.AllowUserToDeleteRows = false;
             this.gridViewRetencao.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -707,7 +707,7 @@ namespace Contabilis
             // 
             // gridViewEventoLiq
             // 
-            this.gridViewEventoLiq.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.cd_contaDebitada, this.nm_contaDebitada, this.cd_contaCreditada, this.vl_evento});
+            this.gridViewEventoLiq.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn9, this.cd_contaDebitada, this.nm_contaDebitada, this.cd_contaCreditada, this.nm_ContaCreditada, this.vl_evento});
             this.gridViewEventoLiq.AllowUserToAddRows = false;
             this.gridViewEventoLiq.AllowUserToDeleteRows = false;
             this.gridViewEventoLiq.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -716,6 +716,7 @@ namespace Contabilis
             // 
             // gridViewResumo
             // 
+            this.gridViewResumo.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.tipoEmpenho, this.nrEmpenho, this.dtEmpenho, this.vlEmpenho, this.obsEmpenho});
             this.gridViewResumo.AllowUserToAddRows = false;
             this.gridViewResumo.AllowUserToDeleteRows = false;
             this.gridViewResumo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -724,278 +725,291 @@ namespace Contabilis
             // 
             // tipoEmpenho
             // 
-            this.tipoEmpenho.DataPropertyName = "tipoEmpenho";
-            this.tipoEmpenho.HeaderText = "Tipo empenho";
+            this.tipoEmpenho.DataPropertyName = "tipo";
+            this.tipoEmpenho.HeaderText = "Tipo";
+            this.tipoEmpenho.Width = 70;
             this.tipoEmpenho.Name = "tipoEmpenho";
             // 
             // nrEmpenho
             // 
-            this.nrEmpenho.DataPropertyName = "nrEmpenho";
-            this.nrEmpenho.HeaderText = "Nr empenho";
+            this.nrEmpenho.DataPropertyName = "numero";
+            this.nrEmpenho.HeaderText = "Número";
             this.nrEmpenho.Name = "nrEmpenho";
             // 
             // dtEmpenho
             // 
-            this.dtEmpenho.DataPropertyName = "dtEmpenho";
-            this.dtEmpenho.HeaderText = "Dt empenho";
+            this.dtEmpenho.DataPropertyName = "dt_documento";
+            this.dtEmpenho.HeaderText = "Data";
+            this.dtEmpenho.DefaultCellStyle.Format = "dd/MM/yyyy";
             this.dtEmpenho.Name = "dtEmpenho";
             // 
             // vlEmpenho
             // 
-            this.vlEmpenho.DataPropertyName = "vlEmpenho";
-            this.vlEmpenho.HeaderText = "Vl empenho";
+            this.vlEmpenho.DataPropertyName = "valor";
+            this.vlEmpenho.HeaderText = "Valor";
+            this.vlEmpenho.DefaultCellStyle.Format = "N2";
+            this.vlEmpenho.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.vlEmpenho.Name = "vlEmpenho";
             // 
             // obsEmpenho
             // 
-            this.obsEmpenho.DataPropertyName = "obsEmpenho";
-            this.obsEmpenho.HeaderText = "Obs empenho";
+            this.obsEmpenho.DataPropertyName = "dt_anoMes";
+            this.obsEmpenho.HeaderText = "Mês";
+            this.obsEmpenho.Width = 70;
             this.obsEmpenho.Name = "obsEmpenho";
             // 
             // dataGridViewCheckBoxColumn1
             // 
-            this.dataGridViewCheckBoxColumn1.DataPropertyName = "dataGridViewCheckBoxColumn1";
-            this.dataGridViewCheckBoxColumn1.HeaderText = "Data grid view check box column1";
+            this.dataGridViewCheckBoxColumn1.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn1.HeaderText = "";
+            this.dataGridViewCheckBoxColumn1.Width = 24;
             this.dataGridViewCheckBoxColumn1.Name = "dataGridViewCheckBoxColumn1";
             // 
             // nu_recibo
             // 
             this.nu_recibo.DataPropertyName = "nu_recibo";
-            this.nu_recibo.HeaderText = "Nu recibo";
+            this.nu_recibo.HeaderText = "Nº recibo";
             this.nu_recibo.Name = "nu_recibo";
             // 
             // dt_emissaoRecibo
             // 
             this.dt_emissaoRecibo.DataPropertyName = "dt_emissaoRecibo";
-            this.dt_emissaoRecibo.HeaderText = "Dt emissao recibo";
+            this.dt_emissaoRecibo.HeaderText = "Data emissão recibo";
             this.dt_emissaoRecibo.Name = "dt_emissaoRecibo";
             // 
             // vl_recibo
             // 
             this.vl_recibo.DataPropertyName = "vl_recibo";
-            this.vl_recibo.HeaderText = "Vl recibo";
+            this.vl_recibo.HeaderText = "Valor recibo";
             this.vl_recibo.Name = "vl_recibo";
             // 
             // dataGridViewCheckBoxColumn2
             // 
-            this.dataGridViewCheckBoxColumn2.DataPropertyName = "dataGridViewCheckBoxColumn2";
-            this.dataGridViewCheckBoxColumn2.HeaderText = "Data grid view check box column2";
+            this.dataGridViewCheckBoxColumn2.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn2.HeaderText = "";
+            this.dataGridViewCheckBoxColumn2.Width = 24;
             this.dataGridViewCheckBoxColumn2.Name = "dataGridViewCheckBoxColumn2";
             // 
             // nu_bilhete
             // 
             this.nu_bilhete.DataPropertyName = "nu_bilhete";
-            this.nu_bilhete.HeaderText = "Nu bilhete";
+            this.nu_bilhete.HeaderText = "Nº bilhete";
             this.nu_bilhete.Name = "nu_bilhete";
             // 
             // dt_emissaoBilhete
             // 
             this.dt_emissaoBilhete.DataPropertyName = "dt_emissaoBilhete";
-            this.dt_emissaoBilhete.HeaderText = "Dt emissao bilhete";
+            this.dt_emissaoBilhete.HeaderText = "Data emissão bilhete";
             this.dt_emissaoBilhete.Name = "dt_emissaoBilhete";
             // 
             // nu_cpfBeneficiario
             // 
             this.nu_cpfBeneficiario.DataPropertyName = "nu_cpfBeneficiario";
-            this.nu_cpfBeneficiario.HeaderText = "Nu cpf beneficiario";
+            this.nu_cpfBeneficiario.HeaderText = "Nº CPF beneficiário";
             this.nu_cpfBeneficiario.Name = "nu_cpfBeneficiario";
             // 
             // nm_Beneficiario
             // 
             this.nm_Beneficiario.DataPropertyName = "nm_Beneficiario";
-            this.nm_Beneficiario.HeaderText = "Nm beneficiario";
+            this.nm_Beneficiario.HeaderText = "Beneficiário";
             this.nm_Beneficiario.Name = "nm_Beneficiario";
             // 
             // vl_bilhete
             // 
             this.vl_bilhete.DataPropertyName = "vl_bilhete";
-            this.vl_bilhete.HeaderText = "Vl bilhete";
+            this.vl_bilhete.HeaderText = "Valor bilhete";
             this.vl_bilhete.Name = "vl_bilhete";
             // 
             // dt_saidaBilhete
             // 
             this.dt_saidaBilhete.DataPropertyName = "dt_saidaBilhete";
-            this.dt_saidaBilhete.HeaderText = "Dt saida bilhete";
+            this.dt_saidaBilhete.HeaderText = "Data saída bilhete";
             this.dt_saidaBilhete.Name = "dt_saidaBilhete";
             // 
             // dt_chegada
             // 
             this.dt_chegada.DataPropertyName = "dt_chegada";
-            this.dt_chegada.HeaderText = "Dt chegada";
+            this.dt_chegada.HeaderText = "Data chegada";
             this.dt_chegada.Name = "dt_chegada";
             // 
             // nm_destinoViagemBilhete
             // 
             this.nm_destinoViagemBilhete.DataPropertyName = "nm_destinoViagemBilhete";
-            this.nm_destinoViagemBilhete.HeaderText = "Nm destino viagem bilhete";
+            this.nm_destinoViagemBilhete.HeaderText = "Destino viagem bilhete";
             this.nm_destinoViagemBilhete.Name = "nm_destinoViagemBilhete";
             // 
             // dataGridViewCheckBoxColumn5
             // 
-            this.dataGridViewCheckBoxColumn5.DataPropertyName = "dataGridViewCheckBoxColumn5";
-            this.dataGridViewCheckBoxColumn5.HeaderText = "Data grid view check box column5";
+            this.dataGridViewCheckBoxColumn5.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn5.HeaderText = "";
+            this.dataGridViewCheckBoxColumn5.Width = 24;
             this.dataGridViewCheckBoxColumn5.Name = "dataGridViewCheckBoxColumn5";
             // 
             // cd_banco
             // 
             this.cd_banco.DataPropertyName = "cd_banco";
-            this.cd_banco.HeaderText = "Cd banco";
+            this.cd_banco.HeaderText = "Código banco";
             this.cd_banco.Name = "cd_banco";
             // 
             // cd_agencia
             // 
             this.cd_agencia.DataPropertyName = "cd_agencia";
-            this.cd_agencia.HeaderText = "Cd agencia";
+            this.cd_agencia.HeaderText = "Código agência";
             this.cd_agencia.Name = "cd_agencia";
             // 
             // nu_contaCorrente
             // 
             this.nu_contaCorrente.DataPropertyName = "nu_contaCorrente";
-            this.nu_contaCorrente.HeaderText = "Nu conta corrente";
+            this.nu_contaCorrente.HeaderText = "Nº conta corrente";
             this.nu_contaCorrente.Name = "nu_contaCorrente";
             // 
             // vl_repasse
             // 
             this.vl_repasse.DataPropertyName = "vl_repasse";
-            this.vl_repasse.HeaderText = "Vl repasse";
+            this.vl_repasse.HeaderText = "Valor repasse";
             this.vl_repasse.Name = "vl_repasse";
             // 
             // dataGridViewCheckBoxColumn6
             // 
-            this.dataGridViewCheckBoxColumn6.DataPropertyName = "dataGridViewCheckBoxColumn6";
-            this.dataGridViewCheckBoxColumn6.HeaderText = "Data grid view check box column6";
+            this.dataGridViewCheckBoxColumn6.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn6.HeaderText = "";
+            this.dataGridViewCheckBoxColumn6.Width = 24;
             this.dataGridViewCheckBoxColumn6.Name = "dataGridViewCheckBoxColumn6";
             // 
             // nu_documento
             // 
             this.nu_documento.DataPropertyName = "nu_documento";
-            this.nu_documento.HeaderText = "Nu documento";
+            this.nu_documento.HeaderText = "Nº documento";
             this.nu_documento.Name = "nu_documento";
             // 
             // nm_Documento
             // 
             this.nm_Documento.DataPropertyName = "nm_Documento";
-            this.nm_Documento.HeaderText = "Nm documento";
+            this.nm_Documento.HeaderText = "Documento";
             this.nm_Documento.Name = "nm_Documento";
             // 
             // dt_emissaoDoc
             // 
             this.dt_emissaoDoc.DataPropertyName = "dt_emissaoDoc";
-            this.dt_emissaoDoc.HeaderText = "Dt emissao doc";
+            this.dt_emissaoDoc.HeaderText = "Data emissão doc.";
             this.dt_emissaoDoc.Name = "dt_emissaoDoc";
             // 
             // vl_documento
             // 
             this.vl_documento.DataPropertyName = "vl_documento";
-            this.vl_documento.HeaderText = "Vl documento";
+            this.vl_documento.HeaderText = "Valor documento";
             this.vl_documento.Name = "vl_documento";
             // 
             // chkRetencao
             // 
-            this.chkRetencao.DataPropertyName = "chkRetencao";
-            this.chkRetencao.HeaderText = "Retencao";
+            this.chkRetencao.DataPropertyName = "";
+            this.chkRetencao.HeaderText = "";
+            this.chkRetencao.Width = 24;
             this.chkRetencao.Name = "chkRetencao";
             // 
             // cd_contaContabil
             // 
             this.cd_contaContabil.DataPropertyName = "cd_contaContabil";
-            this.cd_contaContabil.HeaderText = "Cd conta contabil";
+            this.cd_contaContabil.HeaderText = "Código conta contábil";
             this.cd_contaContabil.Name = "cd_contaContabil";
             // 
             // nm_contaContabil
             // 
             this.nm_contaContabil.DataPropertyName = "nm_contaContabil";
-            this.nm_contaContabil.HeaderText = "Nm conta contabil";
+            this.nm_contaContabil.HeaderText = "Conta contábil";
             this.nm_contaContabil.Name = "nm_contaContabil";
             // 
             // vl_retencao
             // 
             this.vl_retencao.DataPropertyName = "vl_retencao";
-            this.vl_retencao.HeaderText = "Vl retencao";
+            this.vl_retencao.HeaderText = "Valor retenção";
             this.vl_retencao.Name = "vl_retencao";
             // 
             // dataGridViewCheckBoxColumn9
             // 
-            this.dataGridViewCheckBoxColumn9.DataPropertyName = "dataGridViewCheckBoxColumn9";
-            this.dataGridViewCheckBoxColumn9.HeaderText = "Data grid view check box column9";
+            this.dataGridViewCheckBoxColumn9.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn9.HeaderText = "";
+            this.dataGridViewCheckBoxColumn9.Width = 24;
             this.dataGridViewCheckBoxColumn9.Name = "dataGridViewCheckBoxColumn9";
             // 
             // cd_contaDebitada
             // 
             this.cd_contaDebitada.DataPropertyName = "cd_contaDebitada";
-            this.cd_contaDebitada.HeaderText = "Cd conta debitada";
+            this.cd_contaDebitada.HeaderText = "Código conta debitada";
             this.cd_contaDebitada.Name = "cd_contaDebitada";
             // 
             // nm_contaDebitada
             // 
             this.nm_contaDebitada.DataPropertyName = "nm_contaDebitada";
-            this.nm_contaDebitada.HeaderText = "Nm conta debitada";
+            this.nm_contaDebitada.HeaderText = "Conta debitada";
             this.nm_contaDebitada.Name = "nm_contaDebitada";
             // 
             // cd_contaCreditada
             // 
             this.cd_contaCreditada.DataPropertyName = "cd_contaCreditada";
-            this.cd_contaCreditada.HeaderText = "Cd conta creditada";
+            this.cd_contaCreditada.HeaderText = "Código conta creditada";
             this.cd_contaCreditada.Name = "cd_contaCreditada";
             // 
             // nm_ContaCreditada
             // 
-            this.nm_ContaCreditada.DataPropertyName = "nm_ContaCreditada";
-            this.nm_ContaCreditada.HeaderText = "Nm conta creditada";
+            this.nm_ContaCreditada.DataPropertyName = "nm_contaCreditada";
+            this.nm_ContaCreditada.HeaderText = "Conta creditada (nome)";
+            this.nm_ContaCreditada.Width = 200;
             this.nm_ContaCreditada.Name = "nm_ContaCreditada";
             // 
             // vl_evento
             // 
             this.vl_evento.DataPropertyName = "vl_evento";
-            this.vl_evento.HeaderText = "Vl evento";
+            this.vl_evento.HeaderText = "Valor evento";
             this.vl_evento.Name = "vl_evento";
             // 
             // dataGridViewCheckBoxColumn3
             // 
-            this.dataGridViewCheckBoxColumn3.DataPropertyName = "dataGridViewCheckBoxColumn3";
-            this.dataGridViewCheckBoxColumn3.HeaderText = "Data grid view check box column3";
+            this.dataGridViewCheckBoxColumn3.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn3.HeaderText = "";
+            this.dataGridViewCheckBoxColumn3.Width = 24;
             this.dataGridViewCheckBoxColumn3.Name = "dataGridViewCheckBoxColumn3";
             // 
             // nu_notaFiscal
             // 
             this.nu_notaFiscal.DataPropertyName = "nu_notaFiscal";
-            this.nu_notaFiscal.HeaderText = "Nu nota fiscal";
+            this.nu_notaFiscal.HeaderText = "Nº nota fiscal";
             this.nu_notaFiscal.Name = "nu_notaFiscal";
             // 
             // nu_serie
             // 
             this.nu_serie.DataPropertyName = "nu_serie";
-            this.nu_serie.HeaderText = "Nu serie";
+            this.nu_serie.HeaderText = "Nº série";
             this.nu_serie.Name = "nu_serie";
             // 
             // sg_uf
             // 
             this.sg_uf.DataPropertyName = "sg_uf";
-            this.sg_uf.HeaderText = "Sg uf";
+            this.sg_uf.HeaderText = "UF";
             this.sg_uf.Name = "sg_uf";
             // 
             // dt_emissao
             // 
             this.dt_emissao.DataPropertyName = "dt_emissao";
-            this.dt_emissao.HeaderText = "Dt emissao";
+            this.dt_emissao.HeaderText = "Data emissão";
             this.dt_emissao.Name = "dt_emissao";
             // 
             // dt_validade
             // 
             this.dt_validade.DataPropertyName = "dt_validade";
-            this.dt_validade.HeaderText = "Dt validade";
+            this.dt_validade.HeaderText = "Data validade";
             this.dt_validade.Name = "dt_validade";
             // 
             // vl_notaFiscal
             // 
             this.vl_notaFiscal.DataPropertyName = "vl_notaFiscal";
-            this.vl_notaFiscal.HeaderText = "Vl nota fiscal";
+            this.vl_notaFiscal.HeaderText = "Valor nota fiscal";
             this.vl_notaFiscal.Name = "vl_notaFiscal";
             // 
             // nu_Processo
             // 
             this.nu_Processo.DataPropertyName = "nu_Processo";
-            this.nu_Processo.HeaderText = "Nu processo";
+            this.nu_Processo.HeaderText = "Nº processo";
             this.nu_Processo.Name = "nu_Processo";
             // 
             // TargetException
@@ -1007,25 +1021,25 @@ namespace Contabilis
             // dt_Liquidacao
             // 
             this.dt_Liquidacao.DataPropertyName = "dt_Liquidacao";
-            this.dt_Liquidacao.HeaderText = "Dt liquidacao";
+            this.dt_Liquidacao.HeaderText = "Data liquidação";
             this.dt_Liquidacao.Name = "dt_Liquidacao";
             // 
             // nu_empenho
             // 
             this.nu_empenho.DataPropertyName = "nu_empenho";
-            this.nu_empenho.HeaderText = "Nu empenho";
+            this.nu_empenho.HeaderText = "Nº empenho";
             this.nu_empenho.Name = "nu_empenho";
             // 
             // tp_documento
             // 
             this.tp_documento.DataPropertyName = "tp_documento";
-            this.tp_documento.HeaderText = "Tp documento";
+            this.tp_documento.HeaderText = "Tipo documento";
             this.tp_documento.Name = "tp_documento";
             // 
             // Dotacao
             // 
             this.Dotacao.DataPropertyName = "Dotacao";
-            this.Dotacao.HeaderText = "Dotacao";
+            this.Dotacao.HeaderText = "Dotação";
             this.Dotacao.Name = "Dotacao";
             // 
             // Documento
@@ -1037,103 +1051,107 @@ namespace Contabilis
             // cd_subEventoPcasp
             // 
             this.cd_subEventoPcasp.DataPropertyName = "cd_subEventoPcasp";
-            this.cd_subEventoPcasp.HeaderText = "Cd sub evento pcasp";
+            this.cd_subEventoPcasp.HeaderText = "Código sub evento PCASP";
             this.cd_subEventoPcasp.Name = "cd_subEventoPcasp";
             // 
             // vl_liquidacao
             // 
             this.vl_liquidacao.DataPropertyName = "vl_liquidacao";
-            this.vl_liquidacao.HeaderText = "Vl liquidacao";
+            this.vl_liquidacao.HeaderText = "Valor liquidação";
             this.vl_liquidacao.Name = "vl_liquidacao";
             // 
             // retencao
             // 
             this.retencao.DataPropertyName = "retencao";
-            this.retencao.HeaderText = "Retencao";
+            this.retencao.HeaderText = "Retenção";
             this.retencao.Name = "retencao";
             // 
             // nm_forneCredor
             // 
             this.nm_forneCredor.DataPropertyName = "nm_forneCredor";
-            this.nm_forneCredor.HeaderText = "Nm forne credor";
+            this.nm_forneCredor.HeaderText = "Credor";
             this.nm_forneCredor.Name = "nm_forneCredor";
             // 
             // ds_observacao
             // 
             this.ds_observacao.DataPropertyName = "ds_observacao";
-            this.ds_observacao.HeaderText = "Ds observacao";
+            this.ds_observacao.HeaderText = "Observação";
             this.ds_observacao.Name = "ds_observacao";
             // 
             // dataGridViewCheckBoxColumn7
             // 
-            this.dataGridViewCheckBoxColumn7.DataPropertyName = "dataGridViewCheckBoxColumn7";
-            this.dataGridViewCheckBoxColumn7.HeaderText = "Data grid view check box column7";
+            this.dataGridViewCheckBoxColumn7.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn7.HeaderText = "";
+            this.dataGridViewCheckBoxColumn7.Width = 24;
             this.dataGridViewCheckBoxColumn7.Name = "dataGridViewCheckBoxColumn7";
             // 
             // nu_matricula
             // 
             this.nu_matricula.DataPropertyName = "nu_matricula";
-            this.nu_matricula.HeaderText = "Nu matricula";
+            this.nu_matricula.HeaderText = "Nº matrícula";
             this.nu_matricula.Name = "nu_matricula";
             // 
             // nu_cpfFunc
             // 
             this.nu_cpfFunc.DataPropertyName = "nu_cpfFunc";
-            this.nu_cpfFunc.HeaderText = "Nu cpf func";
+            this.nu_cpfFunc.HeaderText = "Nº CPF func";
             this.nu_cpfFunc.Name = "nu_cpfFunc";
             // 
             // nm_funcionario
             // 
             this.nm_funcionario.DataPropertyName = "nm_funcionario";
-            this.nm_funcionario.HeaderText = "Nm funcionario";
+            this.nm_funcionario.HeaderText = "Funcionário";
             this.nm_funcionario.Name = "nm_funcionario";
             // 
             // dt_saida
             // 
             this.dt_saida.DataPropertyName = "dt_saida";
-            this.dt_saida.HeaderText = "Dt saida";
+            this.dt_saida.HeaderText = "Data saída";
             this.dt_saida.Name = "dt_saida";
             // 
             // dt_retorno
             // 
             this.dt_retorno.DataPropertyName = "dt_retorno";
-            this.dt_retorno.HeaderText = "Dt retorno";
+            this.dt_retorno.HeaderText = "Data retorno";
             this.dt_retorno.Name = "dt_retorno";
             // 
             // nm_destinoViagem
             // 
             this.nm_destinoViagem.DataPropertyName = "nm_destinoViagem";
-            this.nm_destinoViagem.HeaderText = "Nm destino viagem";
+            this.nm_destinoViagem.HeaderText = "Destino viagem";
             this.nm_destinoViagem.Name = "nm_destinoViagem";
             // 
             // qt_diaria
             // 
             this.qt_diaria.DataPropertyName = "qt_diaria";
-            this.qt_diaria.HeaderText = "Qt diaria";
+            this.qt_diaria.HeaderText = "Qtd. diária";
             this.qt_diaria.Name = "qt_diaria";
             // 
             // vl_diaria
             // 
             this.vl_diaria.DataPropertyName = "vl_diaria";
-            this.vl_diaria.HeaderText = "Vl diaria";
+            this.vl_diaria.HeaderText = "Valor diária";
             this.vl_diaria.Name = "vl_diaria";
             // 
             // vl_total
             // 
             this.vl_total.DataPropertyName = "vl_total";
-            this.vl_total.HeaderText = "Vl total";
+            this.vl_total.HeaderText = "Total";
+            this.vl_total.DefaultCellStyle.Format = "N2";
+            this.vl_total.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.vl_total.Name = "vl_total";
             // 
             // dataGridViewCheckBoxColumn4
             // 
-            this.dataGridViewCheckBoxColumn4.DataPropertyName = "dataGridViewCheckBoxColumn4";
-            this.dataGridViewCheckBoxColumn4.HeaderText = "Data grid view check box column4";
+            this.dataGridViewCheckBoxColumn4.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn4.HeaderText = "";
+            this.dataGridViewCheckBoxColumn4.Width = 24;
             this.dataGridViewCheckBoxColumn4.Name = "dataGridViewCheckBoxColumn4";
             // 
             // dt_mesReferencia
             // 
             this.dt_mesReferencia.DataPropertyName = "dt_mesReferencia";
-            this.dt_mesReferencia.HeaderText = "Dt mes referencia";
+            this.dt_mesReferencia.HeaderText = "Data mês referência";
             this.dt_mesReferencia.Name = "dt_mesReferencia";
             // 
             // descricao_folha
@@ -1145,7 +1163,7 @@ namespace Contabilis
             // vl_folha
             // 
             this.vl_folha.DataPropertyName = "vl_folha";
-            this.vl_folha.HeaderText = "Vl folha";
+            this.vl_folha.HeaderText = "Valor folha";
             this.vl_folha.Name = "vl_folha";
             // 
             // lblTitulo

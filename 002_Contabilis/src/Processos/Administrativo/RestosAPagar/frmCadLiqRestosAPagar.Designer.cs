@@ -492,7 +492,7 @@ namespace Contabilis
             // 
             // gridConsulta
             // 
-            this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn8, this.dataGridViewCheckBoxColumn9, this.nm_ContaCreditada, this.dt_anoEmpenho, this.nu_empenho, this.TargetException, this.dotacao, this.nu_liquidacao, this.dt_liquidacao, this.vl_liquidacao, this.nm_forneCredor, this.dataGridViewCheckBoxColumn2, this.nm_DocumentoDsp, this.dt_validade, this.nu_contaCorrente, this.nu_cpfBeneficiario, this.nm_destinoViagem, this.nu_cpfFunc});
+            this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dt_anoEmpenho, this.nu_empenho, this.TargetException, this.dotacao, this.nu_liquidacao, this.dt_liquidacao, this.vl_liquidacao, this.nm_forneCredor});
             this.gridConsulta.AllowUserToAddRows = false;
             this.gridConsulta.AllowUserToDeleteRows = false;
             this.gridConsulta.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -503,7 +503,7 @@ namespace Contabilis
             // 
             // gridViewRetencao
             // 
-            this.gridViewRetencao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.cd_contaContabil, this.nm_contaContabil, this.vl_retencao});
+            this.gridViewRetencao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn8, this.cd_contaContabil, this.nm_contaContabil, this.vl_retencao});
             this.gridViewRetencao.AllowUserToAddRows = false;
             this.gridViewRetencao.AllowUserToDeleteRows = false;
             this.gridViewRetencao.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -512,7 +512,7 @@ namespace Contabilis
             // 
             // gridViewEventoLiq
             // 
-            this.gridViewEventoLiq.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.cd_contaDebitada, this.nm_contaDebitada, this.cd_contaCreditada, this.vl_evento});
+            this.gridViewEventoLiq.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn9, this.cd_contaDebitada, this.nm_contaDebitada, this.cd_contaCreditada, this.nm_ContaCreditada, this.vl_evento});
             this.gridViewEventoLiq.AllowUserToAddRows = false;
             this.gridViewEventoLiq.AllowUserToDeleteRows = false;
             this.gridViewEventoLiq.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -521,7 +521,7 @@ namespace Contabilis
             // 
             // gridViewDocumento
             // 
-            this.gridViewDocumento.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.tp_documento, this.nu_documento, this.dt_documento, this.nm_documento, this.nu_serie, this.sg_uf, this.cd_banco, this.cd_agencia, this.nm_beneficiario, this.nu_matricula, this.dt_saida, this.dt_chegada, this.qt_diaria, this.vl_diaria, this.nm_funcionario, this.nm_banco, this.vl_documento});
+            this.gridViewDocumento.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.dataGridViewCheckBoxColumn2, this.tp_documento, this.nu_documento, this.nm_DocumentoDsp, this.dt_documento, this.nm_documento, this.nu_serie, this.sg_uf, this.dt_validade, this.cd_banco, this.cd_agencia, this.nu_contaCorrente, this.nu_cpfBeneficiario, this.nm_beneficiario, this.nm_destinoViagem, this.nu_cpfFunc, this.nu_matricula, this.dt_saida, this.dt_chegada, this.qt_diaria, this.vl_diaria, this.nm_funcionario, this.nm_banco, this.vl_documento});
             this.gridViewDocumento.AllowUserToAddRows = false;
             this.gridViewDocumento.AllowUserToDeleteRows = false;
             this.gridViewDocumento.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -530,74 +530,77 @@ namespace Contabilis
             // 
             // dataGridViewCheckBoxColumn8
             // 
-            this.dataGridViewCheckBoxColumn8.DataPropertyName = "dataGridViewCheckBoxColumn8";
-            this.dataGridViewCheckBoxColumn8.HeaderText = "Data grid view check box column8";
+            this.dataGridViewCheckBoxColumn8.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn8.HeaderText = "";
+            this.dataGridViewCheckBoxColumn8.Width = 24;
             this.dataGridViewCheckBoxColumn8.Name = "dataGridViewCheckBoxColumn8";
             // 
             // cd_contaContabil
             // 
             this.cd_contaContabil.DataPropertyName = "cd_contaContabil";
-            this.cd_contaContabil.HeaderText = "Cd conta contabil";
+            this.cd_contaContabil.HeaderText = "Código conta contábil";
             this.cd_contaContabil.Name = "cd_contaContabil";
             // 
             // nm_contaContabil
             // 
             this.nm_contaContabil.DataPropertyName = "nm_contaContabil";
-            this.nm_contaContabil.HeaderText = "Nm conta contabil";
+            this.nm_contaContabil.HeaderText = "Conta contábil";
             this.nm_contaContabil.Name = "nm_contaContabil";
             // 
             // vl_retencao
             // 
             this.vl_retencao.DataPropertyName = "vl_retencao";
-            this.vl_retencao.HeaderText = "Vl retencao";
+            this.vl_retencao.HeaderText = "Valor retenção";
             this.vl_retencao.Name = "vl_retencao";
             // 
             // dataGridViewCheckBoxColumn9
             // 
-            this.dataGridViewCheckBoxColumn9.DataPropertyName = "dataGridViewCheckBoxColumn9";
-            this.dataGridViewCheckBoxColumn9.HeaderText = "Data grid view check box column9";
+            this.dataGridViewCheckBoxColumn9.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn9.HeaderText = "";
+            this.dataGridViewCheckBoxColumn9.Width = 24;
             this.dataGridViewCheckBoxColumn9.Name = "dataGridViewCheckBoxColumn9";
             // 
             // cd_contaDebitada
             // 
             this.cd_contaDebitada.DataPropertyName = "cd_contaDebitada";
-            this.cd_contaDebitada.HeaderText = "Cd conta debitada";
+            this.cd_contaDebitada.HeaderText = "Código conta debitada";
             this.cd_contaDebitada.Name = "cd_contaDebitada";
             // 
             // nm_contaDebitada
             // 
             this.nm_contaDebitada.DataPropertyName = "nm_contaDebitada";
-            this.nm_contaDebitada.HeaderText = "Nm conta debitada";
+            this.nm_contaDebitada.HeaderText = "Conta debitada";
             this.nm_contaDebitada.Name = "nm_contaDebitada";
             // 
             // cd_contaCreditada
             // 
             this.cd_contaCreditada.DataPropertyName = "cd_contaCreditada";
-            this.cd_contaCreditada.HeaderText = "Cd conta creditada";
+            this.cd_contaCreditada.HeaderText = "Código conta creditada";
             this.cd_contaCreditada.Name = "cd_contaCreditada";
             // 
             // nm_ContaCreditada
             // 
-            this.nm_ContaCreditada.DataPropertyName = "nm_ContaCreditada";
-            this.nm_ContaCreditada.HeaderText = "Nm conta creditada";
+            this.nm_ContaCreditada.DataPropertyName = "nm_contaCreditada";
+            this.nm_ContaCreditada.HeaderText = "Conta creditada (nome)";
+            this.nm_ContaCreditada.Width = 200;
             this.nm_ContaCreditada.Name = "nm_ContaCreditada";
             // 
             // vl_evento
             // 
             this.vl_evento.DataPropertyName = "vl_evento";
-            this.vl_evento.HeaderText = "Vl evento";
+            this.vl_evento.HeaderText = "Valor evento";
             this.vl_evento.Name = "vl_evento";
             // 
             // dt_anoEmpenho
             // 
             this.dt_anoEmpenho.DataPropertyName = "dt_anoEmpenho";
-            this.dt_anoEmpenho.HeaderText = "Dt ano empenho";
+            this.dt_anoEmpenho.HeaderText = "Ano empenho";
             this.dt_anoEmpenho.Name = "dt_anoEmpenho";
             // 
             // nu_empenho
             // 
             this.nu_empenho.DataPropertyName = "nu_empenho";
-            this.nu_empenho.HeaderText = "Nu empenho";
+            this.nu_empenho.HeaderText = "Nº empenho";
             this.nu_empenho.Name = "nu_empenho";
             // 
             // TargetException
@@ -609,175 +612,176 @@ namespace Contabilis
             // dotacao
             // 
             this.dotacao.DataPropertyName = "dotacao";
-            this.dotacao.HeaderText = "Dotacao";
+            this.dotacao.HeaderText = "Dotação";
             this.dotacao.Name = "dotacao";
             // 
             // nu_liquidacao
             // 
             this.nu_liquidacao.DataPropertyName = "nu_liquidacao";
-            this.nu_liquidacao.HeaderText = "Nu liquidacao";
+            this.nu_liquidacao.HeaderText = "Nº liquidação";
             this.nu_liquidacao.Name = "nu_liquidacao";
             // 
             // dt_liquidacao
             // 
             this.dt_liquidacao.DataPropertyName = "dt_liquidacao";
-            this.dt_liquidacao.HeaderText = "Dt liquidacao";
+            this.dt_liquidacao.HeaderText = "Data liquidação";
             this.dt_liquidacao.Name = "dt_liquidacao";
             // 
             // vl_liquidacao
             // 
             this.vl_liquidacao.DataPropertyName = "vl_liquidacao";
-            this.vl_liquidacao.HeaderText = "Vl liquidacao";
+            this.vl_liquidacao.HeaderText = "Valor liquidação";
             this.vl_liquidacao.Name = "vl_liquidacao";
             // 
             // nm_forneCredor
             // 
             this.nm_forneCredor.DataPropertyName = "nm_forneCredor";
-            this.nm_forneCredor.HeaderText = "Nm forne credor";
+            this.nm_forneCredor.HeaderText = "Credor";
             this.nm_forneCredor.Name = "nm_forneCredor";
             // 
             // dataGridViewCheckBoxColumn2
             // 
-            this.dataGridViewCheckBoxColumn2.DataPropertyName = "dataGridViewCheckBoxColumn2";
-            this.dataGridViewCheckBoxColumn2.HeaderText = "Data grid view check box column2";
+            this.dataGridViewCheckBoxColumn2.DataPropertyName = "";
+            this.dataGridViewCheckBoxColumn2.HeaderText = "";
+            this.dataGridViewCheckBoxColumn2.Width = 24;
             this.dataGridViewCheckBoxColumn2.Name = "dataGridViewCheckBoxColumn2";
             // 
             // tp_documento
             // 
             this.tp_documento.DataPropertyName = "tp_documento";
-            this.tp_documento.HeaderText = "Tp documento";
+            this.tp_documento.HeaderText = "Tipo documento";
             this.tp_documento.Name = "tp_documento";
             // 
             // nu_documento
             // 
             this.nu_documento.DataPropertyName = "nu_documento";
-            this.nu_documento.HeaderText = "Nu documento";
+            this.nu_documento.HeaderText = "Nº documento";
             this.nu_documento.Name = "nu_documento";
             // 
             // nm_DocumentoDsp
             // 
-            this.nm_DocumentoDsp.DataPropertyName = "nm_DocumentoDsp";
-            this.nm_DocumentoDsp.HeaderText = "Nm documento dsp";
+            this.nm_DocumentoDsp.DataPropertyName = "nm_documentoDsp";
+            this.nm_DocumentoDsp.HeaderText = "Documento (despesa)";
             this.nm_DocumentoDsp.Name = "nm_DocumentoDsp";
             // 
             // dt_documento
             // 
             this.dt_documento.DataPropertyName = "dt_documento";
-            this.dt_documento.HeaderText = "Dt documento";
+            this.dt_documento.HeaderText = "Data documento";
             this.dt_documento.Name = "dt_documento";
             // 
             // nm_documento
             // 
             this.nm_documento.DataPropertyName = "nm_documento";
-            this.nm_documento.HeaderText = "Nm documento";
+            this.nm_documento.HeaderText = "Documento";
             this.nm_documento.Name = "nm_documento";
             // 
             // nu_serie
             // 
             this.nu_serie.DataPropertyName = "nu_serie";
-            this.nu_serie.HeaderText = "Nu serie";
+            this.nu_serie.HeaderText = "Nº série";
             this.nu_serie.Name = "nu_serie";
             // 
             // sg_uf
             // 
             this.sg_uf.DataPropertyName = "sg_uf";
-            this.sg_uf.HeaderText = "Sg uf";
+            this.sg_uf.HeaderText = "UF";
             this.sg_uf.Name = "sg_uf";
             // 
             // dt_validade
             // 
             this.dt_validade.DataPropertyName = "dt_validade";
-            this.dt_validade.HeaderText = "Dt validade";
+            this.dt_validade.HeaderText = "Validade";
             this.dt_validade.Name = "dt_validade";
             // 
             // cd_banco
             // 
             this.cd_banco.DataPropertyName = "cd_banco";
-            this.cd_banco.HeaderText = "Cd banco";
+            this.cd_banco.HeaderText = "Código banco";
             this.cd_banco.Name = "cd_banco";
             // 
             // cd_agencia
             // 
             this.cd_agencia.DataPropertyName = "cd_agencia";
-            this.cd_agencia.HeaderText = "Cd agencia";
+            this.cd_agencia.HeaderText = "Código agência";
             this.cd_agencia.Name = "cd_agencia";
             // 
             // nu_contaCorrente
             // 
             this.nu_contaCorrente.DataPropertyName = "nu_contaCorrente";
-            this.nu_contaCorrente.HeaderText = "Nu conta corrente";
+            this.nu_contaCorrente.HeaderText = "Conta corrente";
             this.nu_contaCorrente.Name = "nu_contaCorrente";
             // 
             // nu_cpfBeneficiario
             // 
             this.nu_cpfBeneficiario.DataPropertyName = "nu_cpfBeneficiario";
-            this.nu_cpfBeneficiario.HeaderText = "Nu cpf beneficiario";
+            this.nu_cpfBeneficiario.HeaderText = "CPF beneficiário";
             this.nu_cpfBeneficiario.Name = "nu_cpfBeneficiario";
             // 
             // nm_beneficiario
             // 
             this.nm_beneficiario.DataPropertyName = "nm_beneficiario";
-            this.nm_beneficiario.HeaderText = "Nm beneficiario";
+            this.nm_beneficiario.HeaderText = "Beneficiário";
             this.nm_beneficiario.Name = "nm_beneficiario";
             // 
             // nm_destinoViagem
             // 
             this.nm_destinoViagem.DataPropertyName = "nm_destinoViagem";
-            this.nm_destinoViagem.HeaderText = "Nm destino viagem";
+            this.nm_destinoViagem.HeaderText = "Destino";
             this.nm_destinoViagem.Name = "nm_destinoViagem";
             // 
             // nu_cpfFunc
             // 
             this.nu_cpfFunc.DataPropertyName = "nu_cpfFunc";
-            this.nu_cpfFunc.HeaderText = "Nu cpf func";
+            this.nu_cpfFunc.HeaderText = "CPF funcionário";
             this.nu_cpfFunc.Name = "nu_cpfFunc";
             // 
             // nu_matricula
             // 
             this.nu_matricula.DataPropertyName = "nu_matricula";
-            this.nu_matricula.HeaderText = "Nu matricula";
+            this.nu_matricula.HeaderText = "Nº matrícula";
             this.nu_matricula.Name = "nu_matricula";
             // 
             // dt_saida
             // 
             this.dt_saida.DataPropertyName = "dt_saida";
-            this.dt_saida.HeaderText = "Dt saida";
+            this.dt_saida.HeaderText = "Data saída";
             this.dt_saida.Name = "dt_saida";
             // 
             // dt_chegada
             // 
             this.dt_chegada.DataPropertyName = "dt_chegada";
-            this.dt_chegada.HeaderText = "Dt chegada";
+            this.dt_chegada.HeaderText = "Data chegada";
             this.dt_chegada.Name = "dt_chegada";
             // 
             // qt_diaria
             // 
             this.qt_diaria.DataPropertyName = "qt_diaria";
-            this.qt_diaria.HeaderText = "Qt diaria";
+            this.qt_diaria.HeaderText = "Qtd. diária";
             this.qt_diaria.Name = "qt_diaria";
             // 
             // vl_diaria
             // 
             this.vl_diaria.DataPropertyName = "vl_diaria";
-            this.vl_diaria.HeaderText = "Vl diaria";
+            this.vl_diaria.HeaderText = "Valor diária";
             this.vl_diaria.Name = "vl_diaria";
             // 
             // nm_funcionario
             // 
             this.nm_funcionario.DataPropertyName = "nm_funcionario";
-            this.nm_funcionario.HeaderText = "Nm funcionario";
+            this.nm_funcionario.HeaderText = "Funcionário";
             this.nm_funcionario.Name = "nm_funcionario";
             // 
             // nm_banco
             // 
             this.nm_banco.DataPropertyName = "nm_banco";
-            this.nm_banco.HeaderText = "Nm banco";
+            this.nm_banco.HeaderText = "Banco";
             this.nm_banco.Name = "nm_banco";
             // 
             // vl_documento
             // 
             this.vl_documento.DataPropertyName = "vl_documento";
-            this.vl_documento.HeaderText = "Vl documento";
+            this.vl_documento.HeaderText = "Valor documento";
             this.vl_documento.Name = "vl_documento";
             // 
             // mskValorRP

@@ -519,7 +519,7 @@ namespace Contabilis
             // 
             // gridConsulta
             // 
-            this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.tipoEmpenho, this.nrEmpenho, this.dtEmpenho, this.vlEmpenho, this.obsEmpenho, this.nu_empenho, this.TargetException, this.dt_emissao, this.nm_tipoEmpenho, this.cd_acao, this.cd_acaoDsp, this.cd_fonteRecurso, this.cd_itemDespesa, this.vl_empenhado, this.nm_Fornecredor});
+            this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.nu_empenho, this.TargetException, this.dt_emissao, this.nm_tipoEmpenho, this.cd_acao, this.cd_acaoDsp, this.cd_fonteRecurso, this.cd_itemDespesa, this.vl_empenhado, this.nm_Fornecredor});
             this.gridConsulta.AllowUserToAddRows = false;
             this.gridConsulta.AllowUserToDeleteRows = false;
             this.gridConsulta.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -539,6 +539,7 @@ namespace Contabilis
             // 
             // gridViewResumo
             // 
+            this.gridViewResumo.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.tipoEmpenho, this.nrEmpenho, this.dtEmpenho, this.vlEmpenho, this.obsEmpenho});
             this.gridViewResumo.AllowUserToAddRows = false;
             this.gridViewResumo.AllowUserToDeleteRows = false;
             this.gridViewResumo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -547,38 +548,43 @@ namespace Contabilis
             // 
             // tipoEmpenho
             // 
-            this.tipoEmpenho.DataPropertyName = "tipoEmpenho";
-            this.tipoEmpenho.HeaderText = "Tipo empenho";
+            this.tipoEmpenho.DataPropertyName = "nm_tipoEmpenho";
+            this.tipoEmpenho.HeaderText = "Tipo";
+            this.tipoEmpenho.Width = 90;
             this.tipoEmpenho.Name = "tipoEmpenho";
             // 
             // nrEmpenho
             // 
-            this.nrEmpenho.DataPropertyName = "nrEmpenho";
-            this.nrEmpenho.HeaderText = "Nr empenho";
+            this.nrEmpenho.DataPropertyName = "nu_empenho";
+            this.nrEmpenho.HeaderText = "Número";
             this.nrEmpenho.Name = "nrEmpenho";
             // 
             // dtEmpenho
             // 
-            this.dtEmpenho.DataPropertyName = "dtEmpenho";
-            this.dtEmpenho.HeaderText = "Dt empenho";
+            this.dtEmpenho.DataPropertyName = "dt_emissao";
+            this.dtEmpenho.HeaderText = "Data";
+            this.dtEmpenho.DefaultCellStyle.Format = "dd/MM/yyyy";
             this.dtEmpenho.Name = "dtEmpenho";
             // 
             // vlEmpenho
             // 
-            this.vlEmpenho.DataPropertyName = "vlEmpenho";
-            this.vlEmpenho.HeaderText = "Vl empenho";
+            this.vlEmpenho.DataPropertyName = "vl_empenho";
+            this.vlEmpenho.HeaderText = "Valor";
+            this.vlEmpenho.DefaultCellStyle.Format = "N2";
+            this.vlEmpenho.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.vlEmpenho.Name = "vlEmpenho";
             // 
             // obsEmpenho
             // 
-            this.obsEmpenho.DataPropertyName = "obsEmpenho";
-            this.obsEmpenho.HeaderText = "Obs empenho";
+            this.obsEmpenho.DataPropertyName = "ds_empenho";
+            this.obsEmpenho.HeaderText = "Observação";
+            this.obsEmpenho.Width = 400;
             this.obsEmpenho.Name = "obsEmpenho";
             // 
             // nu_empenho
             // 
             this.nu_empenho.DataPropertyName = "nu_empenho";
-            this.nu_empenho.HeaderText = "Nu empenho";
+            this.nu_empenho.HeaderText = "Nº empenho";
             this.nu_empenho.Name = "nu_empenho";
             // 
             // TargetException
@@ -590,49 +596,49 @@ namespace Contabilis
             // dt_emissao
             // 
             this.dt_emissao.DataPropertyName = "dt_emissao";
-            this.dt_emissao.HeaderText = "Dt emissao";
+            this.dt_emissao.HeaderText = "Data emissão";
             this.dt_emissao.Name = "dt_emissao";
             // 
             // nm_tipoEmpenho
             // 
             this.nm_tipoEmpenho.DataPropertyName = "nm_tipoEmpenho";
-            this.nm_tipoEmpenho.HeaderText = "Nm tipo empenho";
+            this.nm_tipoEmpenho.HeaderText = "Tipo empenho";
             this.nm_tipoEmpenho.Name = "nm_tipoEmpenho";
             // 
             // cd_acao
             // 
             this.cd_acao.DataPropertyName = "cd_acao";
-            this.cd_acao.HeaderText = "Cd acao";
+            this.cd_acao.HeaderText = "Código ação";
             this.cd_acao.Name = "cd_acao";
             // 
             // cd_acaoDsp
             // 
             this.cd_acaoDsp.DataPropertyName = "cd_acaoDsp";
-            this.cd_acaoDsp.HeaderText = "Cd acao dsp";
+            this.cd_acaoDsp.HeaderText = "Código ação dsp";
             this.cd_acaoDsp.Name = "cd_acaoDsp";
             // 
             // cd_fonteRecurso
             // 
             this.cd_fonteRecurso.DataPropertyName = "cd_fonteRecurso";
-            this.cd_fonteRecurso.HeaderText = "Cd fonte recurso";
+            this.cd_fonteRecurso.HeaderText = "Código fonte recurso";
             this.cd_fonteRecurso.Name = "cd_fonteRecurso";
             // 
             // cd_itemDespesa
             // 
             this.cd_itemDespesa.DataPropertyName = "cd_itemDespesa";
-            this.cd_itemDespesa.HeaderText = "Cd item despesa";
+            this.cd_itemDespesa.HeaderText = "Código item despesa";
             this.cd_itemDespesa.Name = "cd_itemDespesa";
             // 
             // vl_empenhado
             // 
             this.vl_empenhado.DataPropertyName = "vl_empenhado";
-            this.vl_empenhado.HeaderText = "Vl empenhado";
+            this.vl_empenhado.HeaderText = "Valor empenhado";
             this.vl_empenhado.Name = "vl_empenhado";
             // 
             // nm_Fornecredor
             // 
             this.nm_Fornecredor.DataPropertyName = "nm_Fornecredor";
-            this.nm_Fornecredor.HeaderText = "Nm fornecredor";
+            this.nm_Fornecredor.HeaderText = "Credor";
             this.nm_Fornecredor.Name = "nm_Fornecredor";
             // 
             // chkItem
@@ -644,43 +650,43 @@ namespace Contabilis
             // sq_produto
             // 
             this.sq_produto.DataPropertyName = "sq_produto";
-            this.sq_produto.HeaderText = "Sq produto";
+            this.sq_produto.HeaderText = "Seq. produto";
             this.sq_produto.Name = "sq_produto";
             // 
             // nm_produto
             // 
             this.nm_produto.DataPropertyName = "nm_produto";
-            this.nm_produto.HeaderText = "Nm produto";
+            this.nm_produto.HeaderText = "Produto";
             this.nm_produto.Name = "nm_produto";
             // 
             // ds_produto
             // 
             this.ds_produto.DataPropertyName = "ds_produto";
-            this.ds_produto.HeaderText = "Ds produto";
+            this.ds_produto.HeaderText = "Produto";
             this.ds_produto.Name = "ds_produto";
             // 
             // sg_Unidade
             // 
             this.sg_Unidade.DataPropertyName = "sg_Unidade";
-            this.sg_Unidade.HeaderText = "Sg unidade";
+            this.sg_Unidade.HeaderText = "Unidade";
             this.sg_Unidade.Name = "sg_Unidade";
             // 
             // qt_ItemEmpenho
             // 
             this.qt_ItemEmpenho.DataPropertyName = "qt_ItemEmpenho";
-            this.qt_ItemEmpenho.HeaderText = "Qt item empenho";
+            this.qt_ItemEmpenho.HeaderText = "Qtd. item empenho";
             this.qt_ItemEmpenho.Name = "qt_ItemEmpenho";
             // 
             // vl_ItemEmpenho
             // 
             this.vl_ItemEmpenho.DataPropertyName = "vl_ItemEmpenho";
-            this.vl_ItemEmpenho.HeaderText = "Vl item empenho";
+            this.vl_ItemEmpenho.HeaderText = "Valor item empenho";
             this.vl_ItemEmpenho.Name = "vl_ItemEmpenho";
             // 
             // vl_total
             // 
             this.vl_total.DataPropertyName = "vl_total";
-            this.vl_total.HeaderText = "Vl total";
+            this.vl_total.HeaderText = "Valor total";
             this.vl_total.Name = "vl_total";
             // 
             // mskEmpenho
