@@ -381,7 +381,21 @@ namespace Contabilis.Tests
                     Assert.Equal("600,00", Controle<Control>(tela, "mskValorLiquido").Text);
                     Texto(tela, "mskValorLiquido", "600,00");
                     Assert.Equal("600,00", Controle<Control>(tela, "mskValorBruto").Text);
+                    // o resumo do empenho (aba Resumo emp) mostra o movimento dele: o empenho e a liquidação
+                    DataGridView resumo = Controle<DataGridView>(tela, "gridViewResumo");
+                    Assert.Equal(new[] { "EMP", "LIQ" }, resumo.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["tipoEmpenho"].FormattedValue.ToString()).ToArray());
                     Controle<TabControl>(tela, "paginasItem").SelectedTab = Controle<TabPage>(tela, "tabDocPagamento");
+                    Controle<ComboBox>(tela, "cbbTipoDoc").SelectedValue = "05";
+                    Texto(tela, "mskNumDoc", "778899");
+                    Texto(tela, "mskBanco", "001");
+                    Texto(tela, "mskAgencia", "3001");
+                    Texto(tela, "dlContaCorrente", "98101");
+                    Clicar(tela, "btnAdicionar");
+                    // o documento marcado na primeira coluna sai da grade com Remover; incluído de novo
+                    DataGridView itens = Controle<DataGridView>(tela, "gridViewItem");
+                    itens.Rows[0].Cells[0].Value = true;
+                    Clicar(tela, "btnRemover");
+                    Assert.True(itens.Rows.Count == 0, string.Join(" | ", mensagens.Lidas));
                     Controle<ComboBox>(tela, "cbbTipoDoc").SelectedValue = "05";
                     Texto(tela, "mskNumDoc", "778899");
                     Texto(tela, "mskBanco", "001");
