@@ -435,6 +435,7 @@ namespace Contabilis
             this.icoMais.HeaderText = "";
             this.icoMais.Width = 24;
             this.icoMais.DefaultCellStyle.NullValue = null;
+            this.icoMais.Visible = false;
             this.icoMais.Name = "icoMais";
             // 
             // vl_pago

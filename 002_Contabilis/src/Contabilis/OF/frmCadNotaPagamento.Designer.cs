@@ -451,6 +451,7 @@ namespace Contabilis
             this.dataGridViewImageColumn1.HeaderText = "";
             this.dataGridViewImageColumn1.Width = 24;
             this.dataGridViewImageColumn1.DefaultCellStyle.NullValue = null;
+            this.dataGridViewImageColumn1.Visible = false;
             this.dataGridViewImageColumn1.Name = "dataGridViewImageColumn1";
             // 
             // tipoEmpenho
