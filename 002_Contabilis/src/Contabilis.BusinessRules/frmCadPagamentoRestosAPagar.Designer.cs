@@ -471,7 +471,7 @@ namespace Contabilis
             // 
             // LiqRet
             // 
-            this.LiqRet.DataPropertyName = "LiqRet";
+            this.LiqRet.DataPropertyName = "nu_liquidacao";
             this.LiqRet.HeaderText = "Liq. ret";
             this.LiqRet.Name = "LiqRet";
             // 

@@ -773,7 +773,7 @@ namespace Contabilis
             // 
             // dt_emissaoRecibo
             // 
-            this.dt_emissaoRecibo.DataPropertyName = "dt_emissaoRecibo";
+            this.dt_emissaoRecibo.DataPropertyName = "dt_emissao";
             this.dt_emissaoRecibo.HeaderText = "Data emissão recibo";
             this.dt_emissaoRecibo.Name = "dt_emissaoRecibo";
             // 
@@ -798,7 +798,7 @@ namespace Contabilis
             // 
             // dt_emissaoBilhete
             // 
-            this.dt_emissaoBilhete.DataPropertyName = "dt_emissaoBilhete";
+            this.dt_emissaoBilhete.DataPropertyName = "dt_emissao";
             this.dt_emissaoBilhete.HeaderText = "Data emissão bilhete";
             this.dt_emissaoBilhete.Name = "dt_emissaoBilhete";
             // 
@@ -822,7 +822,7 @@ namespace Contabilis
             // 
             // dt_saidaBilhete
             // 
-            this.dt_saidaBilhete.DataPropertyName = "dt_saidaBilhete";
+            this.dt_saidaBilhete.DataPropertyName = "dt_saida";
             this.dt_saidaBilhete.HeaderText = "Data saída bilhete";
             this.dt_saidaBilhete.Name = "dt_saidaBilhete";
             // 
@@ -834,7 +834,7 @@ namespace Contabilis
             // 
             // nm_destinoViagemBilhete
             // 
-            this.nm_destinoViagemBilhete.DataPropertyName = "nm_destinoViagemBilhete";
+            this.nm_destinoViagemBilhete.DataPropertyName = "nm_destinoViagem";
             this.nm_destinoViagemBilhete.HeaderText = "Destino viagem bilhete";
             this.nm_destinoViagemBilhete.Name = "nm_destinoViagemBilhete";
             // 
@@ -890,7 +890,7 @@ namespace Contabilis
             // 
             // dt_emissaoDoc
             // 
-            this.dt_emissaoDoc.DataPropertyName = "dt_emissaoDoc";
+            this.dt_emissaoDoc.DataPropertyName = "dt_emissao";
             this.dt_emissaoDoc.HeaderText = "Data emissão doc.";
             this.dt_emissaoDoc.Name = "dt_emissaoDoc";
             // 
