@@ -153,6 +153,7 @@ namespace Contabilis
             this.label19 = new System.Windows.Forms.Label();
             this.findBoxDadosFerias = new _ixvivex.Tauro.Components.FindBox();
             this.gridLancamentos = new System.Windows.Forms.DataGridView();
+            System.Windows.Forms.DataGridViewCheckBoxColumn chkDados13 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.sq_eventoLanc = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.nm_eventoLanc = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.qt_lancamento = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -1577,6 +1578,7 @@ namespace Contabilis
             this.gridLancamentos.RowHeadersVisible = false;
             this.gridLancamentos.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gridLancamentos.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            chkDados13,
             this.sq_eventoLanc,
             this.nm_eventoLanc,
             this.qt_lancamento,
@@ -2630,6 +2632,12 @@ namespace Contabilis
             this.dt_admissao.Name = "dt_admissao";
             this.dt_admissao.Width = 90;
             this.dt_admissao.ReadOnly = true;
+            // 
+            // chkDados13 (a marca do lançamento que entra na média; a primeira célula que o código desmarca e soma)
+            // 
+            chkDados13.HeaderText = "";
+            chkDados13.Name = "chkDados13";
+            chkDados13.Width = 24;
             // 
             // sq_eventoLanc
             // 
