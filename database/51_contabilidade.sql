@@ -119,10 +119,12 @@ BEGIN
 END$$
 
 -- Fecha o mês de referência da tela (dt_mesreferencia): o primeiro mês aberto passa a ser o seguinte (dezembro fica
--- aberto até o encerramento do exercício).
+-- aberto até o encerramento do exercício). O movimento 14 de frmEncerramentoAno13 (Sergipe) gera os lançamentos de
+-- encerramento do exercício (pd_GerarLancEncerramento, que o deixa encerrado).
 DROP PROCEDURE IF EXISTS pd_Contabilidade_EncerramentoMes$$
 CREATE PROCEDURE pd_Contabilidade_EncerramentoMes(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_mesreferencia VARCHAR(20), IN dt_mescompetencia VARCHAR(20))
 BEGIN
+  IF dt_mesreferencia = '14' THEN CALL pd_GerarLancEncerramento(nu_cnpj, dt_ano); END IF;
   UPDATE Parametros p
      SET p.dt_mesreferencia = LPAD(LEAST(CAST(dt_mesreferencia AS UNSIGNED) + 1, 12), 2, '0')
    WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;

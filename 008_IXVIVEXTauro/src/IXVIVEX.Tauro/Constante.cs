@@ -110,7 +110,7 @@ namespace _ixvivex.Tauro
         public const string MSG_MODO_INCLUSAO = "O registro está em inclusão e não foi gravado. Deseja sair da tela?";
         public const string MSG_MODO_ALTERACAO = "O registro está em alteração e não foi gravado. Deseja sair da tela?";
         public const string MSG_REPETICAO = "Registro já cadastrado.";
-        public const string MSG_RETORNO = "Nenhum registro encontrado.";
+        public const string MSG_RETORNO = "Operação realizada com sucesso.";
 
         public const string MSG_STATUS_INCLUIR = "Incluindo registro.";
         public const string MSG_STATUS_ALTERAR = "Alterando registro.";

@@ -27,6 +27,7 @@ namespace Contabilis
             keys["dt_ano"] = frmPrincipal.anoReferencia;
             dtEventos = ContaContabil.ConsultarEventoContabil(keys);
             gridEventos.AutoGenerateColumns = true;
+            gridEventos.DataSource = null;
             gridEventos.DataSource = dtEventos;
             foreach (DataGridViewColumn coluna in gridEventos.Columns)
             {
