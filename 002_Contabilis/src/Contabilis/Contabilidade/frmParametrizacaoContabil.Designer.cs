@@ -24,6 +24,7 @@ namespace Contabilis
             this.gridEventos = new System.Windows.Forms.DataGridView();
             this.btnGravar = new System.Windows.Forms.Button();
             this.btnCancelar = new System.Windows.Forms.Button();
+            this.btnAdicionar = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.gridEventos)).BeginInit();
             this.pnTopo.SuspendLayout();
             this.SuspendLayout();
@@ -53,7 +54,7 @@ namespace Contabilis
             // 
             // gridEventos
             // 
-            this.gridEventos.AllowUserToAddRows = true;
+            this.gridEventos.AllowUserToAddRows = false;
             this.gridEventos.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.gridEventos.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gridEventos.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
@@ -86,12 +87,24 @@ namespace Contabilis
             this.btnCancelar.Size = new System.Drawing.Size(75, 26);
             this.btnCancelar.TabIndex = 3;
             // 
+            // btnAdicionar
+            // 
+            this.btnAdicionar.Text = "Adicionar";
+            this.btnAdicionar.UseVisualStyleBackColor = true;
+            this.btnAdicionar.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left));
+            this.btnAdicionar.Click += new System.EventHandler(this.btnAdicionar_Click);
+            this.btnAdicionar.Location = new System.Drawing.Point(12, 400);
+            this.btnAdicionar.Name = "btnAdicionar";
+            this.btnAdicionar.Size = new System.Drawing.Size(75, 26);
+            this.btnAdicionar.TabIndex = 4;
+            // 
             // frmParametrizacaoContabil
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(194)))), ((int)(((byte)(217)))), ((int)(((byte)(247)))));
             this.ClientSize = new System.Drawing.Size(700, 440);
+            this.Controls.Add(this.btnAdicionar);
             this.Controls.Add(this.btnCancelar);
             this.Controls.Add(this.btnGravar);
             this.Controls.Add(this.gridEventos);
@@ -120,5 +133,6 @@ namespace Contabilis
         private System.Windows.Forms.DataGridView gridEventos;
         private System.Windows.Forms.Button btnGravar;
         private System.Windows.Forms.Button btnCancelar;
+        private System.Windows.Forms.Button btnAdicionar;
     }
 }

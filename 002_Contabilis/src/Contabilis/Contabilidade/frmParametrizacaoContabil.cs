@@ -110,6 +110,16 @@ namespace Contabilis
             }
         }
 
+        /// <summary>
+        /// Uma linha nova na grade, para a conta e o elemento (a linha de inclusão da própria grade falha no Mono).
+        /// </summary>
+        private void btnAdicionar_Click(object sender, EventArgs e)
+        {
+            dtEventos.Rows.Add(dtEventos.NewRow());
+            gridEventos.CurrentCell = gridEventos.Rows[gridEventos.Rows.Count - 1].Cells[gridEventos.Columns["cd_contacontabil"].Index];
+            gridEventos.BeginEdit(true);
+        }
+
         private void btnCancelar_Click(object sender, EventArgs e)
         {
             Carregar();
