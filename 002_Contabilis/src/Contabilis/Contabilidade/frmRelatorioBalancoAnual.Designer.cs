@@ -24,6 +24,7 @@ namespace Contabilis
             this.rbBalancoPatrimonial = new System.Windows.Forms.RadioButton();
             this.rbVariacoesPatrimoniais = new System.Windows.Forms.RadioButton();
             this.rbBalancoOrcamentario = new System.Windows.Forms.RadioButton();
+            this.rbBalancoFinanceiro = new System.Windows.Forms.RadioButton();
             this.lblMes = new System.Windows.Forms.Label();
             this.cbbMes = new System.Windows.Forms.ComboBox();
             this.btnImprimir = new System.Windows.Forms.Button();
@@ -51,7 +52,7 @@ namespace Contabilis
             this.gbRelatorios.Text = "Relatórios";
             this.gbRelatorios.Location = new System.Drawing.Point(12, 48);
             this.gbRelatorios.Name = "gbRelatorios";
-            this.gbRelatorios.Size = new System.Drawing.Size(436, 112);
+            this.gbRelatorios.Size = new System.Drawing.Size(436, 136);
             this.gbRelatorios.TabIndex = 1;
             // 
             // rbBalancoPatrimonial
@@ -88,17 +89,28 @@ namespace Contabilis
             this.rbBalancoOrcamentario.Name = "rbBalancoOrcamentario";
             this.rbBalancoOrcamentario.TabIndex = 4;
             // 
+            // rbBalancoFinanceiro
+            // 
+            this.gbRelatorios.Controls.Add(this.rbBalancoFinanceiro);
+            this.rbBalancoFinanceiro.Text = "Balanço Financeiro";
+            this.rbBalancoFinanceiro.AutoSize = true;
+            this.rbBalancoFinanceiro.UseVisualStyleBackColor = true;
+            this.rbBalancoFinanceiro.Tag = "relAnexoXIIIBalancoFinanceiro.frx";
+            this.rbBalancoFinanceiro.Location = new System.Drawing.Point(14, 94);
+            this.rbBalancoFinanceiro.Name = "rbBalancoFinanceiro";
+            this.rbBalancoFinanceiro.TabIndex = 5;
+            // 
             // lblMes
             // 
             this.lblMes.Text = "Mês";
             this.lblMes.AutoSize = true;
-            this.lblMes.Location = new System.Drawing.Point(12, 176);
+            this.lblMes.Location = new System.Drawing.Point(12, 200);
             this.lblMes.Name = "lblMes";
             // 
             // cbbMes
             // 
             this.cbbMes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbbMes.Location = new System.Drawing.Point(50, 172);
+            this.cbbMes.Location = new System.Drawing.Point(50, 196);
             this.cbbMes.Name = "cbbMes";
             this.cbbMes.Size = new System.Drawing.Size(130, 21);
             this.cbbMes.TabIndex = 5;
@@ -108,7 +120,7 @@ namespace Contabilis
             this.btnImprimir.Text = "Imprimir";
             this.btnImprimir.UseVisualStyleBackColor = true;
             this.btnImprimir.Click += new System.EventHandler(this.btnImprimir_Click);
-            this.btnImprimir.Location = new System.Drawing.Point(292, 172);
+            this.btnImprimir.Location = new System.Drawing.Point(292, 196);
             this.btnImprimir.Name = "btnImprimir";
             this.btnImprimir.Size = new System.Drawing.Size(75, 26);
             this.btnImprimir.TabIndex = 6;
@@ -118,7 +130,7 @@ namespace Contabilis
             this.btnFechar.Text = "Fechar";
             this.btnFechar.UseVisualStyleBackColor = true;
             this.btnFechar.Click += new System.EventHandler(this.btnFechar_Click);
-            this.btnFechar.Location = new System.Drawing.Point(373, 172);
+            this.btnFechar.Location = new System.Drawing.Point(373, 196);
             this.btnFechar.Name = "btnFechar";
             this.btnFechar.Size = new System.Drawing.Size(75, 26);
             this.btnFechar.TabIndex = 7;
@@ -128,7 +140,7 @@ namespace Contabilis
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(194)))), ((int)(((byte)(217)))), ((int)(((byte)(247)))));
-            this.ClientSize = new System.Drawing.Size(460, 212);
+            this.ClientSize = new System.Drawing.Size(460, 236);
             this.Controls.Add(this.btnFechar);
             this.Controls.Add(this.btnImprimir);
             this.Controls.Add(this.cbbMes);
@@ -157,6 +169,7 @@ namespace Contabilis
         private System.Windows.Forms.RadioButton rbBalancoPatrimonial;
         private System.Windows.Forms.RadioButton rbVariacoesPatrimoniais;
         private System.Windows.Forms.RadioButton rbBalancoOrcamentario;
+        private System.Windows.Forms.RadioButton rbBalancoFinanceiro;
         private System.Windows.Forms.Label lblMes;
         private System.Windows.Forms.ComboBox cbbMes;
         private System.Windows.Forms.Button btnImprimir;

@@ -9,7 +9,7 @@ using _ixvivex.ContabilisBusinessRules;
 namespace Contabilis
 {
     /// <summary>
-    /// Demonstrações contábeis do balanço anual: balanço patrimonial, variações patrimoniais e balanço orçamentário. O relatório escolhido (a marca do botão é o modelo) sai para o mês escolhido.
+    /// Demonstrações contábeis do balanço anual: balanço patrimonial, variações patrimoniais, balanço orçamentário e financeiro. O relatório escolhido (a marca do botão é o modelo) sai para o mês escolhido.
     /// </summary>
     public partial class frmRelatorioBalancoAnual : DevComponents.DotNetBar.Office2007Form
     {
