@@ -52,5 +52,45 @@ namespace Contabilis.Tests
                 frmPrincipal.AnoEncerrado = false;
             }
         }
+
+        [Fact]
+        public void ParametrizacaoContabil_ContaAdicionadaPeloBotaoGravadaERelidaNaGrade()
+        {
+            Contas("621200000|Receita Realizada|91010");
+            Executar("DELETE FROM Evento_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmParametrizacaoContabil tela = AbrirPeloBotao<frmParametrizacaoContabil>("btnParametrizacaoContabil_Click");
+                try
+                {
+                    DataGridView grade = Controle<DataGridView>(tela, "gridEventos");
+                    Clicar(tela, "btnAdicionar");
+                    grade.EndEdit();
+                    grade.CurrentRow.Cells["cd_contacontabil"].Value = "621200000";
+                    grade.CurrentRow.Cells["cd_itemreceita"].Value = "11130311";
+                    Clicar(tela, "btnGravar");
+                    Assert.True(grade.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Receita Realizada", grade.Rows[0].Cells["nm_contacontabil"].Value);
+                }
+                finally { Fechar(tela); }
+            }
+            Assert.Equal("11130311", Valor("SELECT cd_itemreceita FROM Evento_contabil WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_contacontabil = '621200000'"));
+        }
+
+        [Fact]
+        public void BalancoAnual_BalancoFinanceiroComOsDispendiosDoCaixaNoMes()
+        {
+            MovimentoDeMarco();
+            frmRelatorioBalancoAnual tela = AbrirPeloBotao<frmRelatorioBalancoAnual>("btnRelBalancoAnual_Click");
+            try
+            {
+                string financeiro = Imprimir(tela, "rbBalancoFinanceiro");
+                Assert.Contains("Balanço Financeiro", financeiro);
+                Assert.Contains("Dispêndios", financeiro);
+                Assert.Contains("311110100", financeiro);
+                Assert.Contains("1.200,00", financeiro);
+            }
+            finally { Fechar(tela); }
+        }
     }
 }
