@@ -23,6 +23,7 @@ namespace Contabilis
             this.gbRelatorios = new System.Windows.Forms.GroupBox();
             this.rbBalancoOrcamentario = new System.Windows.Forms.RadioButton();
             this.rbReceitaCorrenteLiquida = new System.Windows.Forms.RadioButton();
+            this.rbDespesaPessoal = new System.Windows.Forms.RadioButton();
             this.lblMes = new System.Windows.Forms.Label();
             this.cbbMes = new System.Windows.Forms.ComboBox();
             this.btnImprimir = new System.Windows.Forms.Button();
@@ -50,7 +51,7 @@ namespace Contabilis
             this.gbRelatorios.Text = "Relatórios";
             this.gbRelatorios.Location = new System.Drawing.Point(12, 48);
             this.gbRelatorios.Name = "gbRelatorios";
-            this.gbRelatorios.Size = new System.Drawing.Size(436, 88);
+            this.gbRelatorios.Size = new System.Drawing.Size(436, 112);
             this.gbRelatorios.TabIndex = 1;
             // 
             // rbBalancoOrcamentario
@@ -76,17 +77,28 @@ namespace Contabilis
             this.rbReceitaCorrenteLiquida.Name = "rbReceitaCorrenteLiquida";
             this.rbReceitaCorrenteLiquida.TabIndex = 3;
             // 
+            // rbDespesaPessoal
+            // 
+            this.gbRelatorios.Controls.Add(this.rbDespesaPessoal);
+            this.rbDespesaPessoal.Text = "RGF - Anexo I - Despesa com Pessoal";
+            this.rbDespesaPessoal.AutoSize = true;
+            this.rbDespesaPessoal.UseVisualStyleBackColor = true;
+            this.rbDespesaPessoal.Tag = "relRGFDespesaPessoal.frx";
+            this.rbDespesaPessoal.Location = new System.Drawing.Point(14, 70);
+            this.rbDespesaPessoal.Name = "rbDespesaPessoal";
+            this.rbDespesaPessoal.TabIndex = 4;
+            // 
             // lblMes
             // 
             this.lblMes.Text = "Mês";
             this.lblMes.AutoSize = true;
-            this.lblMes.Location = new System.Drawing.Point(12, 152);
+            this.lblMes.Location = new System.Drawing.Point(12, 176);
             this.lblMes.Name = "lblMes";
             // 
             // cbbMes
             // 
             this.cbbMes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbbMes.Location = new System.Drawing.Point(50, 148);
+            this.cbbMes.Location = new System.Drawing.Point(50, 172);
             this.cbbMes.Name = "cbbMes";
             this.cbbMes.Size = new System.Drawing.Size(130, 21);
             this.cbbMes.TabIndex = 4;
@@ -96,7 +108,7 @@ namespace Contabilis
             this.btnImprimir.Text = "Imprimir";
             this.btnImprimir.UseVisualStyleBackColor = true;
             this.btnImprimir.Click += new System.EventHandler(this.btnImprimir_Click);
-            this.btnImprimir.Location = new System.Drawing.Point(292, 148);
+            this.btnImprimir.Location = new System.Drawing.Point(292, 172);
             this.btnImprimir.Name = "btnImprimir";
             this.btnImprimir.Size = new System.Drawing.Size(75, 26);
             this.btnImprimir.TabIndex = 5;
@@ -106,7 +118,7 @@ namespace Contabilis
             this.btnFechar.Text = "Fechar";
             this.btnFechar.UseVisualStyleBackColor = true;
             this.btnFechar.Click += new System.EventHandler(this.btnFechar_Click);
-            this.btnFechar.Location = new System.Drawing.Point(373, 148);
+            this.btnFechar.Location = new System.Drawing.Point(373, 172);
             this.btnFechar.Name = "btnFechar";
             this.btnFechar.Size = new System.Drawing.Size(75, 26);
             this.btnFechar.TabIndex = 6;
@@ -116,7 +128,7 @@ namespace Contabilis
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(194)))), ((int)(((byte)(217)))), ((int)(((byte)(247)))));
-            this.ClientSize = new System.Drawing.Size(460, 188);
+            this.ClientSize = new System.Drawing.Size(460, 212);
             this.Controls.Add(this.btnFechar);
             this.Controls.Add(this.btnImprimir);
             this.Controls.Add(this.cbbMes);
@@ -144,6 +156,7 @@ namespace Contabilis
         private System.Windows.Forms.GroupBox gbRelatorios;
         private System.Windows.Forms.RadioButton rbBalancoOrcamentario;
         private System.Windows.Forms.RadioButton rbReceitaCorrenteLiquida;
+        private System.Windows.Forms.RadioButton rbDespesaPessoal;
         private System.Windows.Forms.Label lblMes;
         private System.Windows.Forms.ComboBox cbbMes;
         private System.Windows.Forms.Button btnImprimir;

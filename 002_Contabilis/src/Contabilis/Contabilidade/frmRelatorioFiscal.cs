@@ -9,7 +9,7 @@ using _ixvivex.ContabilisBusinessRules;
 namespace Contabilis
 {
     /// <summary>
-    /// Relatórios da Lei de Responsabilidade Fiscal: o balanço orçamentário do RREO e a receita corrente líquida. O relatório escolhido (a marca do botão é o modelo) sai para o mês escolhido.
+    /// Relatórios da Lei de Responsabilidade Fiscal: o balanço orçamentário do RREO, a receita corrente líquida e a despesa com pessoal do RGF. O relatório escolhido (a marca do botão é o modelo) sai para o mês escolhido.
     /// </summary>
     public partial class frmRelatorioFiscal : DevComponents.DotNetBar.Office2007Form
     {
