@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using Contabilis;
@@ -91,6 +93,39 @@ namespace Contabilis.Tests
                 Assert.Contains("1.200,00", financeiro);
             }
             finally { Fechar(tela); }
+        }
+
+        /// <summary>
+        /// Fechamento do Mês pela faixa, duas vezes: depois do primeiro, o mês mostrado (o seguinte) é o de referência, e o
+        /// segundo fecha esse mês, não outra vez o já fechado.
+        /// </summary>
+        [Fact]
+        public void FechamentoDoMes_PelaFaixaDuasVezesFechaDoisMeses()
+        {
+            MesAberto(5);
+            Campo<DevComponents.DotNetBar.ButtonItem>(principal, "btnMes").Text = _ixvivex.Tauro.Funcoes.MesExtenso("05");
+            HashSet<Form> atendidas = new HashSet<Form>();
+            Timer dialogo = new Timer { Interval = 50 };
+            dialogo.Tick += delegate
+            {
+                frmEncerramentoMes tela = Application.OpenForms.OfType<frmEncerramentoMes>().FirstOrDefault(f => f.Visible && !atendidas.Contains(f));
+                if (tela == null) return;
+                atendidas.Add(tela);
+                Clicar(tela, "btnCheckList");
+                Clicar(tela, "btnConfirmar");
+            };
+            dialogo.Start();
+            try
+            {
+                using (Mensagens mensagens = new Mensagens())
+                {
+                    ClicarEntrada("btnFechamentoMes");
+                    ClicarEntrada("btnFechamentoMes");
+                }
+                Assert.Equal(2, atendidas.Count);
+                Assert.Equal("07", Valor("SELECT dt_mesreferencia FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'"));
+            }
+            finally { dialogo.Stop(); dialogo.Dispose(); }
         }
     }
 }

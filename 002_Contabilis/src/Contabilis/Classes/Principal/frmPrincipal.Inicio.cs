@@ -49,6 +49,14 @@ namespace Contabilis
                 int modulo = int.Parse(ribbonControlPrincipal.SelectedRibbonTabItem.Tag.ToString());
                 mesPadrao = !btnMes.Text.Equals("") && !btnMes.Text.Equals("Mês") ? btnMes.Text : mesPadrao;
             }
+
+            // o mês mostrado é o mês de referência (após um fechamento, AlterarMesAposFechamento só muda o texto)
+            string mesMostrado = Funcoes.MesNumerico(btnMes.Text);
+            if (mesMostrado != "0" && mesMostrado != "")
+            {
+                mesReferencia = mesMostrado;
+                anoMesReferencia = btnAno.Text + mesReferencia;
+            }
         }
 
         private void TabItemSelecionada(object sender, EventArgs e)
