@@ -73,7 +73,7 @@ namespace Contabilis
                 cbbVeiculo.Enabled = false;
                 cbbVeiculo.Tag = "";
             }
-            else
+            else if (cbbPublicidade.SelectedIndex == 0) // "Sim"; a lista limpa (-1) não pede a data
             {
                 if (!mskDataJulgamento.Text.RemoveMask().Equals(""))
                 {

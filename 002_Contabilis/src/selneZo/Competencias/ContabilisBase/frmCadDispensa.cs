@@ -119,7 +119,7 @@ namespace Contabilis
                 cbbCriterio.Enabled = false;
                 cbbCriterio.Tag = "";
             }
-            else
+            else if (cbbPublicidade.SelectedIndex == 0) // "Sim"; a lista limpa (-1) não pede a data
             {
                 if(!mskDataJulgamento.Text.RemoveMask().Equals(""))
                 {
