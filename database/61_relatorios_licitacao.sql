@@ -120,7 +120,7 @@ BEGIN
     nu_cnpjCpfForneCredor VARCHAR(20), nm_forneCredor VARCHAR(255), ds_marca VARCHAR(255), vl_unitario DOUBLE, vl_total DOUBLE);
   INSERT INTO tmp_vencedores
   SELECT l.sq_licitacao, l.nu_licitacao, m.nm_modalidade, l.ds_objeto, DATE_FORMAT(l.dt_abertura, '%d/%m/%Y'), DATE_FORMAT(l.dt_homologacao, '%d/%m/%Y'),
-         DATE_FORMAT(l.dt_adjudicacao, '%d/%m/%Y'), i.nu_lote, i.nu_ordem, i.nm_itemlicitacao, i.sg_unidade, i.qt_itemlicitacao, pr.nu_cnpjcpffornecredor, f.nm_fornecredor,
+         DATE_FORMAT(l.dt_adjudicacao, '%d/%m/%Y'), i.nu_lote, i.nu_ordem, IFNULL((SELECT p.nm_produto FROM Produto p WHERE p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto), i.nm_itemlicitacao), i.sg_unidade, i.qt_itemlicitacao, pr.nu_cnpjcpffornecredor, f.nm_fornecredor,
          pr.ds_marca, pr.vl_unitario, ROUND(IFNULL(i.qt_itemlicitacao, 0) * pr.vl_unitario, 2)
   FROM Proposta pr
   JOIN Licitacao l ON l.nu_cnpj = pr.nu_cnpj AND l.dt_ano = pr.dt_ano AND l.sq_licitacao = pr.sq_licitacao
@@ -280,19 +280,19 @@ BEGIN
           FROM (SELECT DISTINCT pr.nu_cnpj, pr.dt_ano, pr.sq_licitacao, pr.nu_cnpjcpffornecredor, f.nm_fornecredor FROM Proposta pr
                 LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = pr.nu_cnpj AND f.nu_cnpjcpffornecredor = pr.nu_cnpjcpffornecredor) x
           WHERE x.nu_cnpj = l.nu_cnpj AND x.dt_ano = l.dt_ano AND x.sq_licitacao = l.sq_licitacao) AS fornecedores,
-         (SELECT GROUP_CONCAT(CONCAT('<row nu_ordem="', IFNULL(i.nu_ordem, ''), '" nm_itemLicitacao="', fn_RelLicitacaoXml(i.nm_itemlicitacao), '" nm_forneCredor="',
+         (SELECT GROUP_CONCAT(CONCAT('<row nu_ordem="', IFNULL(i.nu_ordem, ''), '" nm_itemLicitacao="', fn_RelLicitacaoXml(IFNULL((SELECT p.nm_produto FROM Produto p WHERE p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto), i.nm_itemlicitacao)), '" nm_forneCredor="',
                  fn_RelLicitacaoXml(f.nm_fornecredor), '" vl_unitario="', FORMAT(pr.vl_unitario, 2, 'pt_BR'), '"/>') ORDER BY i.nu_ordem, pr.vl_unitario SEPARATOR '')
           FROM Proposta pr JOIN Item_licitacao i ON i.nu_cnpj = pr.nu_cnpj AND i.dt_ano = pr.dt_ano AND i.sq_licitacao = pr.sq_licitacao AND i.sq_itemlicitacao = pr.sq_itemlicitacao
           LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = pr.nu_cnpj AND f.nu_cnpjcpffornecredor = pr.nu_cnpjcpffornecredor
           WHERE pr.nu_cnpj = l.nu_cnpj AND pr.dt_ano = l.dt_ano AND pr.sq_licitacao = l.sq_licitacao) AS propostas,
-         (SELECT GROUP_CONCAT(CONCAT('<row nu_rodada="', IFNULL(la.nu_rodada, ''), '" nm_itemLicitacao="', fn_RelLicitacaoXml(i.nm_itemlicitacao), '" nm_forneCredor="',
+         (SELECT GROUP_CONCAT(CONCAT('<row nu_rodada="', IFNULL(la.nu_rodada, ''), '" nm_itemLicitacao="', fn_RelLicitacaoXml(IFNULL((SELECT p.nm_produto FROM Produto p WHERE p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto), i.nm_itemlicitacao)), '" nm_forneCredor="',
                  fn_RelLicitacaoXml(f.nm_fornecredor), '" vl_lance="', IFNULL(FORMAT(la.vl_unitario, 2, 'pt_BR'), ''), '"/>') ORDER BY i.nu_ordem, la.nu_rodada SEPARATOR '')
           FROM Lance la LEFT JOIN Item_licitacao i ON i.nu_cnpj = la.nu_cnpj AND i.dt_ano = la.dt_ano AND i.sq_licitacao = la.sq_licitacao AND i.sq_itemlicitacao = la.sq_itemlicitacao
           LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = la.nu_cnpj AND f.nu_cnpjcpffornecredor = la.nu_cnpjcpffornecredor
           WHERE la.nu_cnpj = l.nu_cnpj AND la.dt_ano = l.dt_ano AND la.sq_licitacao = l.sq_licitacao) AS lances,
          (SELECT GROUP_CONCAT(CONCAT('<row nu_ordem="', IFNULL(v.nu_ordem, ''), '" nm_itemLicitacao="', fn_RelLicitacaoXml(v.nm_itemlicitacao), '" nm_forneCredor="',
                  fn_RelLicitacaoXml(f.nm_fornecredor), '" vl_unitario="', FORMAT(v.vl_unitario, 2, 'pt_BR'), '"/>') ORDER BY v.nu_ordem SEPARATOR '')
-          FROM (SELECT pr.nu_cnpj, pr.dt_ano, pr.sq_licitacao, i.nu_ordem, i.nm_itemlicitacao, pr.nu_cnpjcpffornecredor, pr.vl_unitario FROM Proposta pr
+          FROM (SELECT pr.nu_cnpj, pr.dt_ano, pr.sq_licitacao, i.nu_ordem, IFNULL((SELECT p.nm_produto FROM Produto p WHERE p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto), i.nm_itemlicitacao) AS nm_itemlicitacao, pr.nu_cnpjcpffornecredor, pr.vl_unitario FROM Proposta pr
                 JOIN Item_licitacao i ON i.nu_cnpj = pr.nu_cnpj AND i.dt_ano = pr.dt_ano AND i.sq_licitacao = pr.sq_licitacao AND i.sq_itemlicitacao = pr.sq_itemlicitacao
                 WHERE pr.vl_unitario = (SELECT MIN(o.vl_unitario) FROM Proposta o WHERE o.nu_cnpj = pr.nu_cnpj AND o.dt_ano = pr.dt_ano AND o.sq_licitacao = pr.sq_licitacao
                                         AND o.sq_itemlicitacao = pr.sq_itemlicitacao)) v

@@ -33,5 +33,29 @@ namespace Contabilis.Tests
                 Fechar(principal);
             }
         }
+
+        /// <summary>
+        /// A dispensa gravada: a tela passa ao estado de lida (Preparar(Estados.leitura) depois de Gravar), com Consultar e
+        /// Incluir de volta e Gravar desligado, para que não se grave a mesma dispensa de novo.
+        /// </summary>
+        [Fact]
+        public void Dispensa_DepoisDeGravadaVoltaAoEstadoDeLida()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadDispensa tela = Abrir(new frmCadDispensa());
+                Clicar(tela, "btnIncluir");
+                Responder(() => Invocar(tela, "Preparar", (int)_ixvivex.Tauro.Estados.leitura));
+                Assert.True(Campo<ToolStripButton>(tela, "btnConsultar").Enabled);
+                Assert.True(Campo<ToolStripButton>(tela, "btnIncluir").Enabled);
+                Assert.False(Campo<ToolStripButton>(tela, "btnGravar").Enabled);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Fechar(principal);
+            }
+        }
     }
 }

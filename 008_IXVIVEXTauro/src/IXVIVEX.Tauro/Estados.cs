@@ -6,7 +6,8 @@ namespace _ixvivex.Tauro
     /// </summary>
     public static class Estados
     {
-        public const int leitura = 0, Pesquisando = 0;
+        public const int Pesquisando = 0;
+        public const int leitura = 5; // o registro gravado, só lido: o Preparar(5) das telas de cadastro
         public const int Incluir = 1, Inserir = 1, Inserindo = 1, Novo = 1, inclusao = 1;
         public const int Alterar = 2, Alterando = 2, Editar = 2, Editando = 2, alteracao = 2;
         public const int excluido = 3;
