@@ -2221,7 +2221,7 @@ END$$
 -- pi_/pe_ de áreas e fatores tomam o lugar dos genéricos de 20_procs_tributos_1.sql, que recusariam essas colunas.
 DROP PROCEDURE IF EXISTS pd_Tributos_ConsultarCompleto$$
 CREATE PROCEDURE pd_Tributos_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN nu_publico VARCHAR(255),
-  IN situacao INT, IN imune INT)
+  IN situacao INT, IN imune INT, IN sq_bairro INT, IN sq_logradouro INT, IN sq_setor INT, IN sq_quadra INT)
 BEGIN
   SELECT i.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, r.nm_contribuinte AS nm_contribuinteResponsavel, d.nm_distrito, s.nm_setor, q.nm_quadra,
          b.nm_bairro, l.nm_logradouro, l.tp_logradouro, m.nm_municipio, m.sg_uf, p.nm_pais, ti.nm_tipoimovel AS nm_tipoImovel, ti.fl_rural
@@ -2240,6 +2240,9 @@ BEGIN
     AND (sq_imovel IS NULL OR i.sq_imovel = sq_imovel)
     AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
     AND (nu_publico IS NULL OR i.nu_publico = nu_publico)
+    -- os imóveis do logradouro/bairro ou da quadra/setor marcados na geração do IPTU
+    AND (sq_bairro IS NULL OR i.sq_bairro = sq_bairro) AND (sq_logradouro IS NULL OR i.sq_logradouro = sq_logradouro)
+    AND (sq_setor IS NULL OR i.sq_setor = sq_setor) AND (sq_quadra IS NULL OR i.sq_quadra = sq_quadra)
     -- os imóveis ativos (situacao 1) e não imunes (imune 0) que a geração do IPTU lista
     AND (situacao IS NULL OR SUBSTRING(IFNULL(i.fl_incidenciaimovel, '1'), 1, 1) = situacao)
     AND (imune IS NULL OR SUBSTRING(IFNULL(i.fl_incidenciaimovel, '000'), 3, 1) = imune)

@@ -212,7 +212,6 @@ namespace Contabilis
             this.tbControlOperacao.Controls.Add(this.grbModulo);
             this.tbControlOperacao.Controls.Add(this.lbExercicio);
             this.tbControlOperacao.Controls.Add(this.cbbAno);
-            this.tbControlOperacao.Controls.Add(this.btnImprimirIptuExistente);
             this.tbControlOperacao.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tbControlOperacao.Location = new System.Drawing.Point(0, 26);
             this.tbControlOperacao.Padding = new System.Windows.Forms.Padding(1);
@@ -270,9 +269,9 @@ namespace Contabilis
             // 
             // btnImprimirIptuExistente
             // 
-            this.btnImprimirIptuExistente.Location = new System.Drawing.Point(180, 107);
+            this.btnImprimirIptuExistente.Location = new System.Drawing.Point(380, 3);
             this.btnImprimirIptuExistente.Size = new System.Drawing.Size(160, 23);
-            this.btnImprimirIptuExistente.Text = "Imprimir IPTU já gerado";
+            this.btnImprimirIptuExistente.Text = "Imprimir IPTU existente";
             this.btnImprimirIptuExistente.Name = "btnImprimirIptuExistente";
             this.btnImprimirIptuExistente.Click += new System.EventHandler(this.btnImprimirIptuExistente_Click);
             // 
@@ -790,6 +789,7 @@ namespace Contabilis
             // 
             this.panel3.Controls.Add(this.chkTodosImoveis);
             this.panel3.Controls.Add(this.findBox5);
+            this.panel3.Controls.Add(this.btnImprimirIptuExistente);
             this.panel3.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel3.Size = new System.Drawing.Size(600, 28);
             this.panel3.Name = "panel3";
@@ -841,7 +841,7 @@ namespace Contabilis
             // 
             // cbbParcela
             // 
-            this.cbbParcela.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.cbbParcela.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbbParcela.FormattingEnabled = true;
             this.cbbParcela.Location = new System.Drawing.Point(110, 9);
             this.cbbParcela.Size = new System.Drawing.Size(60, 21);
