@@ -2914,9 +2914,10 @@ END$$
 DROP PROCEDURE IF EXISTS pd_Tributos_ObterCertidao$$
 CREATE PROCEDURE pd_Tributos_ObterCertidao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN sq_imovel INT, IN sq_certidao INT, IN dt_ano VARCHAR(20))
 BEGIN
-  SELECT ce.*, tc.nm_tipocertidao AS nm_tipoCertidao, t.ds_sigla, im.nu_publico, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte
+  -- o tipo pelo código que fn_Tributos_ObterTipoCertidao dá (Tipo_certidao é a tabela das certidões dos fornecedores da licitação)
+  SELECT ce.*, CASE ce.tp_certidao WHEN 1 THEN 'Negativa' WHEN 2 THEN 'Positiva' ELSE 'Positiva com efeito de negativa' END AS nm_tipoCertidao,
+         t.ds_sigla, im.nu_publico, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte
   FROM Certidao ce
-  LEFT JOIN Tipo_certidao tc ON tc.tp_certidao = ce.tp_certidao
   LEFT JOIN Tributo t ON t.nu_cnpj = ce.nu_cnpj AND t.sq_tributo = ce.sq_tributo
   LEFT JOIN Imovel im ON im.nu_cnpj = ce.nu_cnpj AND im.sq_imovel = ce.sq_imovel
   LEFT JOIN Contribuinte c ON c.nu_cnpj = ce.nu_cnpj AND c.sq_contribuinte = ce.sq_contribuinte
@@ -3518,7 +3519,7 @@ BEGIN
       AND a.ds_referencia = CONCAT('IPTU ', dt_ano);
     IF existente IS NULL THEN
       CALL pd_Tributos_InserirArrecadacao(arrecadacao, NULL, NULL, NULL, NULL, NULL, tributo, nu_cnpj, CURDATE(), dt_vencimento,
-        imposto - desconto, aliquota, CONCAT('IPTU ', dt_ano), ds_mensagem, sq_imovel, NULL, NULL, NULL, NULL, NULL, base, 'P', dt_ano,
+        imposto - desconto, aliquota, CONCAT('IPTU ', dt_ano), ds_mensagem, sq_imovel, NULL, NULL, NULL, NULL, NULL, base, 'A', dt_ano,
         contribuinte, parcelas);
       UPDATE Arrecadacao a SET a.ds_memoriacalculo = CONCAT(FORMAT(base, 2, 'pt_BR'), ' x ', FORMAT(aliquota, 2, 'pt_BR'), '% - desconto ',
         FORMAT(perc, 2, 'pt_BR'), '%')
@@ -3676,7 +3677,7 @@ BEGIN
         AND a.ds_referencia = CONCAT(nmTaxa, ' ', dt_ano);
       IF v_existente IS NULL THEN
         CALL pd_Tributos_InserirArrecadacao(v_arrecadacao, NULL, NULL, NULL, NULL, v_economico, tributo, nu_cnpj, CURDATE(), dt_vencimento,
-          v_taxa - v_desconto, NULL, CONCAT(nmTaxa, ' ', dt_ano), mensagem, NULL, NULL, NULL, NULL, NULL, NULL, v_taxa, 'P', dt_ano, v_contribuinte, v_parcelas);
+          v_taxa - v_desconto, NULL, CONCAT(nmTaxa, ' ', dt_ano), mensagem, NULL, NULL, NULL, NULL, NULL, NULL, v_taxa, 'A', dt_ano, v_contribuinte, v_parcelas);
         INSERT INTO tmp_taxa VALUES (v_economico, v_contribuinte, v_qt, ufm, v_taxa, v_desconto, v_taxa - v_desconto, v_parcelas, v_arrecadacao, 'GERADO');
       ELSE
         INSERT INTO tmp_taxa VALUES (v_economico, v_contribuinte, v_qt, ufm, v_taxa, v_desconto, v_taxa - v_desconto, v_parcelas, v_existente, 'JÁ LANÇADO');
