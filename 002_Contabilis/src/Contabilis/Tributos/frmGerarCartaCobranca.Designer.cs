@@ -377,9 +377,9 @@ namespace Contabilis
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(760, 520);
+            this.Controls.Add(this.gridCartas);
             this.Controls.Add(this.statusStrip);
             this.Controls.Add(this.pnFiltro);
-            this.Controls.Add(this.gridCartas);
             this.Controls.Add(this.toolStrip);
             this.Controls.Add(this.pnTopo);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
