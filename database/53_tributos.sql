@@ -3953,7 +3953,7 @@ DROP PROCEDURE IF EXISTS pd_Tributos_ObterCertidaoDividaAtiva$$
 CREATE PROCEDURE pd_Tributos_ObterCertidaoDividaAtiva(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
 BEGIN
   SELECT d.sq_certidaodividaativa AS sq_CertidaoDividaAtiva, d.nu_cnpj, d.dt_ano, d.nu_processo, d.dt_anoprocesso AS dt_anoProcesso, d.ds_observacao,
-         DATE_FORMAT(d.dt_certidao, '%d/%m/%Y') AS dt_certidao, d.sq_contribuinte, c.nm_contribuinte, d.sq_fundamento, f.ds_fundamento,
+         DATE_FORMAT(d.dt_certidao, '%d/%m/%Y') AS dt_certidao, d.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, d.sq_fundamento, f.ds_fundamento,
          d.sq_imovel AS sq_imovelCertidao, im.nu_publico
   FROM Certidao_divida_ativa d
   LEFT JOIN Contribuinte c ON c.nu_cnpj = d.nu_cnpj AND c.sq_contribuinte = d.sq_contribuinte
