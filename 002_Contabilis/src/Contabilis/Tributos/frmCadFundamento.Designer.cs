@@ -123,10 +123,10 @@ namespace Contabilis
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(620, 400);
-            this.Controls.Add(this.pnTopo);
-            this.Controls.Add(this.toolStrip);
             this.Controls.Add(this.pnTexto);
             this.Controls.Add(this.statusStrip);
+            this.Controls.Add(this.toolStrip);
+            this.Controls.Add(this.pnTopo);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmCadFundamento";
             this.Text = "Fundamento da Dívida Ativa";

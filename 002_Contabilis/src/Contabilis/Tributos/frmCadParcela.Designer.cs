@@ -189,9 +189,9 @@ namespace Contabilis
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(640, 360);
+            this.Controls.Add(this.gridParcela);
             this.Controls.Add(this.statusStrip);
             this.Controls.Add(this.pnBotoes);
-            this.Controls.Add(this.gridParcela);
             this.Controls.Add(this.pnTopo);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmCadParcela";

@@ -227,9 +227,9 @@ namespace Contabilis
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(780, 500);
+            this.Controls.Add(this.gridRetorno);
             this.Controls.Add(this.statusStrip);
             this.Controls.Add(this.pnArquivo);
-            this.Controls.Add(this.gridRetorno);
             this.Controls.Add(this.toolStrip);
             this.Controls.Add(this.pnTopo);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
