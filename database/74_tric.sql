@@ -74,7 +74,7 @@ BEGIN
       IF v_existente IS NULL THEN
         SET v_arrecadacao = NULL;
         CALL pd_Tributos_InserirArrecadacao(v_arrecadacao, NULL, NULL, NULL, NULL, v_economico, tributo, nu_cnpj, CURDATE(), dt_vencimento,
-          v_base - v_desconto, NULL, CONCAT('Concessão ', v_concessao, '/', dt_ano), mensagem, NULL, NULL, NULL, v_concessao, NULL, NULL, v_base, 'P',
+          v_base - v_desconto, NULL, CONCAT('Concessão ', v_concessao, '/', dt_ano), mensagem, NULL, NULL, NULL, v_concessao, NULL, NULL, v_base, 'A',
           dt_ano, v_contribuinte, v_parcelas);
         SET fim = 0;
         INSERT INTO tmp_contribuicao VALUES (v_box, v_concessao, v_contribuinte, v_base, v_desconto, v_base - v_desconto, v_parcelas, v_arrecadacao, 'Gerado');
