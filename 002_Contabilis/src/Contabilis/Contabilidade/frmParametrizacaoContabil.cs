@@ -27,6 +27,7 @@ namespace Contabilis
             keys["dt_ano"] = frmPrincipal.anoReferencia;
             dtEventos = ContaContabil.ConsultarEventoContabil(keys);
             gridEventos.AutoGenerateColumns = true;
+            gridEventos.DataSource = null;
             gridEventos.DataSource = dtEventos;
             foreach (DataGridViewColumn coluna in gridEventos.Columns)
             {
@@ -107,6 +108,16 @@ namespace Contabilis
             {
                 Cursor = Cursors.Default;
             }
+        }
+
+        /// <summary>
+        /// Uma linha nova na grade, para a conta e o elemento (a linha de inclusão da própria grade falha no Mono).
+        /// </summary>
+        private void btnAdicionar_Click(object sender, EventArgs e)
+        {
+            dtEventos.Rows.Add(dtEventos.NewRow());
+            gridEventos.CurrentCell = gridEventos.Rows[gridEventos.Rows.Count - 1].Cells[gridEventos.Columns["cd_contacontabil"].Index];
+            gridEventos.BeginEdit(true);
         }
 
         private void btnCancelar_Click(object sender, EventArgs e)
