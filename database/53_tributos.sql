@@ -4133,7 +4133,7 @@ BEGIN
     CALL pd_Tributos_InserirArrecadacao(arrecadacao, NULL, NULL, sq_notafiscal, NULL, sq_economico, tributo, nu_cnpj, CURDATE(),
       DATE_ADD(LAST_DAY(IFNULL(dt_emissao, CURDATE())), INTERVAL 10 DAY), vl_iss, nu_aliquotaiss,
       CONCAT('ISS da nota fiscal ', (SELECT n.nu_nota_fiscal FROM Nota_fiscal_servico n WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.sq_notafiscal = sq_notafiscal)),
-      NULL, NULL, NULL, NULL, NULL, NULL, NULL, vl_tributavel, 'P', dt_ano, contribuinte, 1);
+      NULL, NULL, NULL, NULL, NULL, NULL, NULL, vl_tributavel, 'A', dt_ano, contribuinte, 1);
   END IF;
 END$$
 
