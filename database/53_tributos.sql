@@ -2221,7 +2221,7 @@ END$$
 -- pi_/pe_ de áreas e fatores tomam o lugar dos genéricos de 20_procs_tributos_1.sql, que recusariam essas colunas.
 DROP PROCEDURE IF EXISTS pd_Tributos_ConsultarCompleto$$
 CREATE PROCEDURE pd_Tributos_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_imovel INT, IN sq_contribuinte INT, IN nu_publico VARCHAR(255),
-  IN situacao INT, IN imune INT)
+  IN situacao INT, IN imune INT, IN sq_bairro INT, IN sq_logradouro INT, IN sq_setor INT, IN sq_quadra INT)
 BEGIN
   SELECT i.*, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, r.nm_contribuinte AS nm_contribuinteResponsavel, d.nm_distrito, s.nm_setor, q.nm_quadra,
          b.nm_bairro, l.nm_logradouro, l.tp_logradouro, m.nm_municipio, m.sg_uf, p.nm_pais, ti.nm_tipoimovel AS nm_tipoImovel, ti.fl_rural
@@ -2240,6 +2240,9 @@ BEGIN
     AND (sq_imovel IS NULL OR i.sq_imovel = sq_imovel)
     AND (sq_contribuinte IS NULL OR i.sq_contribuinte = sq_contribuinte)
     AND (nu_publico IS NULL OR i.nu_publico = nu_publico)
+    -- os imóveis do logradouro/bairro ou da quadra/setor marcados na geração do IPTU
+    AND (sq_bairro IS NULL OR i.sq_bairro = sq_bairro) AND (sq_logradouro IS NULL OR i.sq_logradouro = sq_logradouro)
+    AND (sq_setor IS NULL OR i.sq_setor = sq_setor) AND (sq_quadra IS NULL OR i.sq_quadra = sq_quadra)
     -- os imóveis ativos (situacao 1) e não imunes (imune 0) que a geração do IPTU lista
     AND (situacao IS NULL OR SUBSTRING(IFNULL(i.fl_incidenciaimovel, '1'), 1, 1) = situacao)
     AND (imune IS NULL OR SUBSTRING(IFNULL(i.fl_incidenciaimovel, '000'), 3, 1) = imune)
@@ -2911,9 +2914,10 @@ END$$
 DROP PROCEDURE IF EXISTS pd_Tributos_ObterCertidao$$
 CREATE PROCEDURE pd_Tributos_ObterCertidao(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_contribuinte INT, IN sq_imovel INT, IN sq_certidao INT, IN dt_ano VARCHAR(20))
 BEGIN
-  SELECT ce.*, tc.nm_tipocertidao AS nm_tipoCertidao, t.ds_sigla, im.nu_publico, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte
+  -- o tipo pelo código que fn_Tributos_ObterTipoCertidao dá (Tipo_certidao é a tabela das certidões dos fornecedores da licitação)
+  SELECT ce.*, CASE ce.tp_certidao WHEN 1 THEN 'Negativa' WHEN 2 THEN 'Positiva' ELSE 'Positiva com efeito de negativa' END AS nm_tipoCertidao,
+         t.ds_sigla, im.nu_publico, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte
   FROM Certidao ce
-  LEFT JOIN Tipo_certidao tc ON tc.tp_certidao = ce.tp_certidao
   LEFT JOIN Tributo t ON t.nu_cnpj = ce.nu_cnpj AND t.sq_tributo = ce.sq_tributo
   LEFT JOIN Imovel im ON im.nu_cnpj = ce.nu_cnpj AND im.sq_imovel = ce.sq_imovel
   LEFT JOIN Contribuinte c ON c.nu_cnpj = ce.nu_cnpj AND c.sq_contribuinte = ce.sq_contribuinte
@@ -3515,7 +3519,7 @@ BEGIN
       AND a.ds_referencia = CONCAT('IPTU ', dt_ano);
     IF existente IS NULL THEN
       CALL pd_Tributos_InserirArrecadacao(arrecadacao, NULL, NULL, NULL, NULL, NULL, tributo, nu_cnpj, CURDATE(), dt_vencimento,
-        imposto - desconto, aliquota, CONCAT('IPTU ', dt_ano), ds_mensagem, sq_imovel, NULL, NULL, NULL, NULL, NULL, base, 'P', dt_ano,
+        imposto - desconto, aliquota, CONCAT('IPTU ', dt_ano), ds_mensagem, sq_imovel, NULL, NULL, NULL, NULL, NULL, base, 'A', dt_ano,
         contribuinte, parcelas);
       UPDATE Arrecadacao a SET a.ds_memoriacalculo = CONCAT(FORMAT(base, 2, 'pt_BR'), ' x ', FORMAT(aliquota, 2, 'pt_BR'), '% - desconto ',
         FORMAT(perc, 2, 'pt_BR'), '%')
@@ -3673,7 +3677,7 @@ BEGIN
         AND a.ds_referencia = CONCAT(nmTaxa, ' ', dt_ano);
       IF v_existente IS NULL THEN
         CALL pd_Tributos_InserirArrecadacao(v_arrecadacao, NULL, NULL, NULL, NULL, v_economico, tributo, nu_cnpj, CURDATE(), dt_vencimento,
-          v_taxa - v_desconto, NULL, CONCAT(nmTaxa, ' ', dt_ano), mensagem, NULL, NULL, NULL, NULL, NULL, NULL, v_taxa, 'P', dt_ano, v_contribuinte, v_parcelas);
+          v_taxa - v_desconto, NULL, CONCAT(nmTaxa, ' ', dt_ano), mensagem, NULL, NULL, NULL, NULL, NULL, NULL, v_taxa, 'A', dt_ano, v_contribuinte, v_parcelas);
         INSERT INTO tmp_taxa VALUES (v_economico, v_contribuinte, v_qt, ufm, v_taxa, v_desconto, v_taxa - v_desconto, v_parcelas, v_arrecadacao, 'GERADO');
       ELSE
         INSERT INTO tmp_taxa VALUES (v_economico, v_contribuinte, v_qt, ufm, v_taxa, v_desconto, v_taxa - v_desconto, v_parcelas, v_existente, 'JÁ LANÇADO');
@@ -3949,7 +3953,7 @@ DROP PROCEDURE IF EXISTS pd_Tributos_ObterCertidaoDividaAtiva$$
 CREATE PROCEDURE pd_Tributos_ObterCertidaoDividaAtiva(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
 BEGIN
   SELECT d.sq_certidaodividaativa AS sq_CertidaoDividaAtiva, d.nu_cnpj, d.dt_ano, d.nu_processo, d.dt_anoprocesso AS dt_anoProcesso, d.ds_observacao,
-         DATE_FORMAT(d.dt_certidao, '%d/%m/%Y') AS dt_certidao, d.sq_contribuinte, c.nm_contribuinte, d.sq_fundamento, f.ds_fundamento,
+         DATE_FORMAT(d.dt_certidao, '%d/%m/%Y') AS dt_certidao, d.sq_contribuinte, c.nm_contribuinte, c.nu_cpfcnpjcontribuinte, d.sq_fundamento, f.ds_fundamento,
          d.sq_imovel AS sq_imovelCertidao, im.nu_publico
   FROM Certidao_divida_ativa d
   LEFT JOIN Contribuinte c ON c.nu_cnpj = d.nu_cnpj AND c.sq_contribuinte = d.sq_contribuinte
@@ -4129,7 +4133,7 @@ BEGIN
     CALL pd_Tributos_InserirArrecadacao(arrecadacao, NULL, NULL, sq_notafiscal, NULL, sq_economico, tributo, nu_cnpj, CURDATE(),
       DATE_ADD(LAST_DAY(IFNULL(dt_emissao, CURDATE())), INTERVAL 10 DAY), vl_iss, nu_aliquotaiss,
       CONCAT('ISS da nota fiscal ', (SELECT n.nu_nota_fiscal FROM Nota_fiscal_servico n WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.sq_notafiscal = sq_notafiscal)),
-      NULL, NULL, NULL, NULL, NULL, NULL, NULL, vl_tributavel, 'P', dt_ano, contribuinte, 1);
+      NULL, NULL, NULL, NULL, NULL, NULL, NULL, vl_tributavel, 'A', dt_ano, contribuinte, 1);
   END IF;
 END$$
 
