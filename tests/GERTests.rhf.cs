@@ -19,7 +19,7 @@ namespace Contabilis.Tests
         [Fact]
         public void Condutor_GravadoForaDaFolhaEAchadoNaConsulta()
         {
-            Executar("DELETE FROM Funcionario WHERE nu_cpffunc = '39053344705' OR (nu_cnpj = '" + CNPJ + "' AND nu_matricula = '8801')");
+            Executar("DELETE FROM Funcionario WHERE nu_cpffunc = '27541863017' OR (nu_cnpj = '" + CNPJ + "' AND nu_matricula = '8801')");
             frmPrincipal principal = AbrirJanelaPrincipal();
             using (Mensagens mensagens = new Mensagens())
             {
@@ -27,7 +27,7 @@ namespace Contabilis.Tests
                 try
                 {
                     Clicar(tela, "btnIncluir");
-                    Texto(tela, "mskCpf", "39053344705");
+                    Texto(tela, "mskCpf", "27541863017");
                     Texto(tela, "mskMatricula", "8801");
                     Texto(tela, "txtNome", "Carlos Motorista");
                     Controle<ComboBox>(tela, "cbbSexoFun").SelectedIndex = 1;
@@ -35,7 +35,7 @@ namespace Contabilis.Tests
                     Controle<ComboBox>(tela, "cbbCategoriaCNH").SelectedItem = "B";
                     Clicar(tela, "btnGravar");
 
-                    DataTable condutor = Consulta("SELECT f.nm_funcionario, f.nu_cnh, f.tp_cnh, f.fl_folha FROM Funcionario f WHERE f.nu_cnpj = '" + CNPJ + "' AND f.nu_cpffunc = '39053344705' AND f.nu_matricula = '8801'");
+                    DataTable condutor = Consulta("SELECT f.nm_funcionario, f.nu_cnh, f.tp_cnh, f.fl_folha FROM Funcionario f WHERE f.nu_cnpj = '" + CNPJ + "' AND f.nu_cpffunc = '27541863017' AND f.nu_matricula = '8801'");
                     Assert.True(condutor.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
                     Assert.Equal("CARLOS MOTORISTA", condutor.Rows[0]["nm_funcionario"]);
                     Assert.Equal("01234567890", condutor.Rows[0]["nu_cnh"]);
