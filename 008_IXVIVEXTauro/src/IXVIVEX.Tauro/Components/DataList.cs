@@ -76,7 +76,12 @@ namespace _ixvivex.Tauro.Components
             txtValor.KeyPress += txtValor_KeyPress;
             txtValor.Leave += txtValor_Leave;
             txtValor.TextChanged += txtValor_TextChanged;
-            btnLista.Text = "...";
+            // os três pontos são desenhados aqui: o Mono não escreve o Text de um botão baixo como a caixa (19-20 px)
+            btnLista.Paint += delegate (object s, PaintEventArgs e)
+            {
+                TextRenderer.DrawText(e.Graphics, "...", btnLista.Font, btnLista.ClientRectangle, btnLista.Enabled ? btnLista.ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+            };
             btnLista.TabStop = false;
             btnLista.Click += delegate { ShowList(this.FindForm()); };
             txtTexto.ReadOnly = true;
