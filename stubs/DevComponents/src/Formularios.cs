@@ -33,15 +33,15 @@ namespace DevComponents.DotNetBar
                 if (c is ToolStrip)
                     foreach (ToolStripItem item in ((ToolStrip)c).Items)
                         if ((item is ToolStripButton || item is ToolStripDropDownItem) && EmBranco(item.Image)
-                            && (item.DisplayStyle == ToolStripItemDisplayStyle.Image || item.Text.Length == 0))
+                            && (item.DisplayStyle == ToolStripItemDisplayStyle.Image || string.IsNullOrEmpty(item.Text)))
                         {
-                            if (item.Text.Length == 0 || item.Text.StartsWith("toolStrip", System.StringComparison.Ordinal))
+                            if (string.IsNullOrEmpty(item.Text) || item.Text.StartsWith("toolStrip", System.StringComparison.Ordinal))
                                 item.Text = string.IsNullOrEmpty(item.ToolTipText) || item.ToolTipText == item.Text ? Sinal(item.Name) : item.ToolTipText;
                             item.DisplayStyle = ToolStripItemDisplayStyle.Text;
                             item.AutoSize = true;
                             c.Font = fonte;
                         }
-                if (c is Button && c.Text.Length == 0 && ((Button)c).Image != null && EmBranco(((Button)c).Image))
+                if (c is Button && string.IsNullOrEmpty(c.Text) && ((Button)c).Image != null && EmBranco(((Button)c).Image))
                 {
                     c.Text = Sinal(c.Name);
                     ((Button)c).TextImageRelation = TextImageRelation.Overlay;
@@ -61,7 +61,7 @@ namespace DevComponents.DotNetBar
             return n.Contains("calcular") ? "=" : "...";
         }
 
-        private static bool EmBranco(System.Drawing.Image imagem)
+        internal static bool EmBranco(System.Drawing.Image imagem)
         {
             System.Drawing.Bitmap bmp = imagem as System.Drawing.Bitmap;
             if (bmp == null)

@@ -377,10 +377,17 @@ namespace DevComponents.DotNetBar
             get { return Image != null && ButtonStyle != eButtonStyle.TextOnlyAlways; }
         }
 
+        // o botão só de imagem cuja imagem é um marcador em branco mostra a sua dica, até os dois-pontos
+        // (Office2007Form.EmBranco)
+        private string TextoVisivel
+        {
+            get { return Text.Length == 0 && Office2007Form.EmBranco(Image) ? (Tooltip ?? "").Split(':')[0] : Text; }
+        }
+
         internal override Size Medir(Font fonte, bool grande)
         {
             Font f = FonteDo(fonte);
-            Size t = TextRenderer.MeasureText(Text.Length == 0 ? " " : Text, f);
+            Size t = TextRenderer.MeasureText(TextoVisivel.Length == 0 ? " " : TextoVisivel, f);
             int seta = TemSubItensVisiveis() ? 10 : 0;
             if (grande && MostraImagem)
                 return new Size(Math.Max(t.Width + 8 + seta, 42), 66);
@@ -414,7 +421,7 @@ namespace DevComponents.DotNetBar
                 var ri = new Rectangle(r.Left + (r.Width - 32) / 2, r.Top + 4, 32, 32);
                 g.DrawImage(Image, ri);
                 rt = new Rectangle(rt.Left, r.Top + 38, rt.Width, r.Height - 38);
-                TextRenderer.DrawText(g, Text, f, rt, cor, TextFormatFlags.HorizontalCenter | TextFormatFlags.Top | TextFormatFlags.WordBreak);
+                TextRenderer.DrawText(g, TextoVisivel, f, rt, cor, TextFormatFlags.HorizontalCenter | TextFormatFlags.Top | TextFormatFlags.WordBreak);
                 return;
             }
             if (MostraImagem)
@@ -422,7 +429,7 @@ namespace DevComponents.DotNetBar
                 g.DrawImage(Image, new Rectangle(r.Left + 3, r.Top + (r.Height - 16) / 2, 16, 16));
                 rt = new Rectangle(rt.Left + 20, rt.Top, rt.Width - 20, rt.Height);
             }
-            TextRenderer.DrawText(g, Text, f, rt, cor, TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter | TextFormatFlags.EndEllipsis);
+            TextRenderer.DrawText(g, TextoVisivel, f, rt, cor, TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter | TextFormatFlags.EndEllipsis);
         }
     }
 
