@@ -207,9 +207,38 @@ namespace _ixvivex.Dominus
                 else if (item.Name == "btnGravar") Validar(item, () => btnGravarValidationClick);
             }
 
+            CursorNaMascara(form);
+
             top10Forms.RemoveAll(f => f.Name == form.Name);
             top10Forms.Insert(0, form);
             if (top10Forms.Count > 10) top10Forms.RemoveAt(10);
+        }
+
+        /// <summary>
+        /// No Mono o cursor da caixa com máscara fica onde se clicou, além das posições vazias, e lá continua quando se
+        /// volta à caixa por Tab (só a primeira entrada seleciona tudo); ali as teclas se perdem. Ao soltar o mouse e
+        /// antes de cada tecla que escreve, o cursor volta à primeira posição livre.
+        /// </summary>
+        private static void CursorNaMascara(Control controle)
+        {
+            foreach (Control c in controle.Controls)
+            {
+                MaskedTextBox caixa = c as MaskedTextBox;
+                if (caixa != null)
+                {
+                    caixa.MouseUp += delegate { PrimeiraLivre(caixa); };
+                    caixa.KeyDown += delegate(object s, KeyEventArgs e) { if (e.KeyCode >= Keys.D0) PrimeiraLivre(caixa); };
+                }
+                CursorNaMascara(c);
+            }
+        }
+
+        private static void PrimeiraLivre(MaskedTextBox caixa)
+        {
+            MaskedTextProvider mascara = caixa.MaskedTextProvider;
+            if (mascara == null) return;
+            int livre = mascara.LastAssignedPosition + 1;
+            if (caixa.SelectionLength == 0 && caixa.SelectionStart > livre) caixa.SelectionStart = livre;
         }
 
         private static List<ToolStripItem> getItens(Control controle)
