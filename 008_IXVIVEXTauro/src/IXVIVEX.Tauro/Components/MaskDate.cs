@@ -37,6 +37,8 @@ namespace _ixvivex.Tauro.Components
             mskData.TextChanged += delegate { OnTextoMudou(); };
             mskData.KeyDown += delegate(object s, KeyEventArgs e) { this.OnKeyDown(e); };
             mskData.Enter += delegate { mskData.SelectAll(); };
+            // no Mono, o primeiro clique depois de uma janela modal (a lista de um DataList) não dá o foco à caixa
+            mskData.MouseDown += delegate { if (!mskData.Focused) mskData.Focus(); };
             // Mono põe o cursor onde se clicou, além das posições vazias (o espaço do prompt é estreito): volta-o à primeira livre.
             mskData.MouseUp += delegate { int livre = mskData.MaskedTextProvider.LastAssignedPosition + 1; if (mskData.SelectionLength == 0 && mskData.SelectionStart > livre) mskData.SelectionStart = livre; };
             btnCalendario.Text = "▼";
