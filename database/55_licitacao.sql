@@ -1422,7 +1422,7 @@ CREATE PROCEDURE pd_Licitacao_ConsLicitacao(IN busca VARCHAR(255), IN nu_cnpj VA
   IN fl_possuiCredenciados VARCHAR(10), IN dt_anomes VARCHAR(20), IN cd_grupo VARCHAR(60))
 BEGIN
   SELECT l.sq_licitacao, l.nu_cnpj, l.nu_licitacao, l.dt_ano, l.tp_modalidade, m.nm_modalidade,
-         CASE l.tp_classificacao WHEN '1' THEN 'Item' WHEN '2' THEN 'Lote' WHEN '3' THEN 'Global' ELSE '' END AS ds_tipoLicitacao, l.cd_baselegal, b.nm_baselegal AS nm_baseLegal,
+         CASE l.tp_classificacao WHEN '1' THEN 'Global' WHEN '2' THEN 'Lote' WHEN '3' THEN 'Item' ELSE '' END AS ds_tipoLicitacao, l.cd_baselegal, b.nm_baselegal AS nm_baseLegal,
          l.ds_objeto, l.dt_autorizacao, l.sq_comissao, c.nu_comissao,
          CASE c.tp_comissao WHEN 'P' THEN 'Permanente' WHEN 'E' THEN 'Especial' WHEN 'G' THEN 'Pregoeiro' WHEN 'L' THEN 'Leiloeiro' ELSE c.tp_comissao END AS ds_tpComissao,
          CASE c.tp_fundamento WHEN '1' THEN 'Portaria' WHEN '2' THEN 'Decreto' WHEN '3' THEN 'Ato' WHEN '4' THEN 'Resolução' ELSE c.tp_fundamento END AS nm_tipofundamento,

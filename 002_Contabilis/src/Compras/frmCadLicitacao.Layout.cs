@@ -753,7 +753,7 @@ namespace Contabilis
             // 
             // cbbTipoClassificacao
             // 
-            this.cbbTipoClassificacao.Items.AddRange(new object[] { "", "Item", "Lote", "Global" });
+            this.cbbTipoClassificacao.Items.AddRange(new object[] { "", "Global", "Lote", "Item" });
             this.cbbTipoClassificacao.Location = new System.Drawing.Point(770, 6);
             this.cbbTipoClassificacao.Size = new System.Drawing.Size(130, 21);
             this.cbbTipoClassificacao.TabIndex = 8;

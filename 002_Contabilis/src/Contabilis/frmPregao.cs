@@ -120,7 +120,7 @@ namespace Contabilis
         vlLicitacao = Convert.ToDouble(frm.DtConsulta.DefaultView[frm.IndexGrid]["vl_total"].ToString());
         nuLote = int.Parse(frm.DtConsulta.DefaultView[frm.IndexGrid]["nu_lote"].ToString());
         tpClassificacao = frm.DtConsulta.DefaultView[frm.IndexGrid]["tp_classificacao"].ToString();
-        Classificacao = tpClassificacao == "1" ? TipoClassificacao.ITEM : (tpClassificacao == "2" ? TipoClassificacao.LOTE : (tpClassificacao == "3" ? TipoClassificacao.GLOBAL : TipoClassificacao.ITEM));
+        Classificacao = tpClassificacao == "1" ? TipoClassificacao.GLOBAL : (tpClassificacao == "2" ? TipoClassificacao.LOTE : (tpClassificacao == "3" ? TipoClassificacao.ITEM : TipoClassificacao.ITEM));
         tpCriterioJulgamento = frm.DtConsulta.DefaultView[frm.IndexGrid]["nm_tipoJulgamento"].ToString();
         if (!frm.DtConsulta.DefaultView[frm.IndexGrid]["dt_encerramentoPregao"].ToString().Equals(""))
         {

@@ -199,7 +199,7 @@ namespace Contabilis
                                 txtObjeto.Text = dt.Rows[0]["ds_objeto"].ToString();
                                 nuLote = int.Parse(dt.Rows[0]["nu_lote"].ToString());
                                 tpClassificacao = dt.Rows[0]["tp_classificacao"].ToString();
-                                Classificacao = tpClassificacao == "1" ? TipoClassificacao.ITEM : tpClassificacao == "2" ? TipoClassificacao.LOTE : tpClassificacao == "3" ? TipoClassificacao.GLOBAL : TipoClassificacao.ITEM;
+                                Classificacao = tpClassificacao == "1" ? TipoClassificacao.GLOBAL : tpClassificacao == "2" ? TipoClassificacao.LOTE : tpClassificacao == "3" ? TipoClassificacao.ITEM : TipoClassificacao.ITEM;
                                 tpCriterioJulgamento = dt.Rows[0]["nm_tipoJulgamento"].ToString();
                                 vlLicitacao = Convert.ToDouble(dt.Rows[0]["vl_total"].ToString());
 
