@@ -449,7 +449,7 @@ namespace Contabilis
                 if (DtItem != null && DtItem.DefaultView.Count > 0)
                 {
                     DtItem.DefaultView.RowFilter = "sq_produto = " + mskItem.Text;
-                    VlTotalEstimado = double.Parse(DtItem.DefaultView.ToTable().Compute("sum(vl_estimado)", "").ToString());
+                    for (int i = 0; i < DtItem.DefaultView.Count; i++) VlTotalEstimado = VlTotalEstimado + double.Parse(DtItem.DefaultView[i]["vl_estimado"].ToString());
                     DtItem.DefaultView.RowFilter = "";
                 }
             }

@@ -184,6 +184,7 @@ namespace Contabilis
         bool existeLance = Lance.Existe(c);
         if (!existeLance)
         {
+          DtFornecedorProposta.DefaultView.RowFilter = "";
           progresso.Operation = "Gravando os dados da classificação";
           GravarDados();
           progresso.Value = 95;
