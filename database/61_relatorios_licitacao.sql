@@ -292,10 +292,14 @@ BEGIN
           WHERE la.nu_cnpj = l.nu_cnpj AND la.dt_ano = l.dt_ano AND la.sq_licitacao = l.sq_licitacao) AS lances,
          (SELECT GROUP_CONCAT(CONCAT('<row nu_ordem="', IFNULL(v.nu_ordem, ''), '" nm_itemLicitacao="', fn_RelLicitacaoXml(v.nm_itemlicitacao), '" nm_forneCredor="',
                  fn_RelLicitacaoXml(f.nm_fornecredor), '" vl_unitario="', FORMAT(v.vl_unitario, 2, 'pt_BR'), '"/>') ORDER BY v.nu_ordem SEPARATOR '')
-          FROM (SELECT pr.nu_cnpj, pr.dt_ano, pr.sq_licitacao, i.nu_ordem, IFNULL((SELECT p.nm_produto FROM Produto p WHERE p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto), i.nm_itemlicitacao) AS nm_itemlicitacao, pr.nu_cnpjcpffornecredor, pr.vl_unitario FROM Proposta pr
+          FROM (SELECT DISTINCT pr.nu_cnpj, pr.dt_ano, pr.sq_licitacao, i.nu_ordem, IFNULL((SELECT p.nm_produto FROM Produto p WHERE p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto), i.nm_itemlicitacao) AS nm_itemlicitacao, pr.nu_cnpjcpffornecredor, pr.vl_unitario
+                FROM (SELECT o.nu_cnpj, o.dt_ano, o.sq_licitacao, o.sq_itemlicitacao, o.nu_cnpjcpffornecredor, o.vl_unitario FROM Proposta o
+                      UNION ALL SELECT la.nu_cnpj, la.dt_ano, la.sq_licitacao, la.sq_itemlicitacao, la.nu_cnpjcpffornecredor, la.vl_unitario FROM Lance la WHERE la.vl_unitario > 0) pr
                 JOIN Item_licitacao i ON i.nu_cnpj = pr.nu_cnpj AND i.dt_ano = pr.dt_ano AND i.sq_licitacao = pr.sq_licitacao AND i.sq_itemlicitacao = pr.sq_itemlicitacao
-                WHERE pr.vl_unitario = (SELECT MIN(o.vl_unitario) FROM Proposta o WHERE o.nu_cnpj = pr.nu_cnpj AND o.dt_ano = pr.dt_ano AND o.sq_licitacao = pr.sq_licitacao
-                                        AND o.sq_itemlicitacao = pr.sq_itemlicitacao)) v
+                WHERE pr.vl_unitario = LEAST((SELECT MIN(o.vl_unitario) FROM Proposta o WHERE o.nu_cnpj = pr.nu_cnpj AND o.dt_ano = pr.dt_ano AND o.sq_licitacao = pr.sq_licitacao
+                                        AND o.sq_itemlicitacao = pr.sq_itemlicitacao),
+                                      IFNULL((SELECT MIN(la.vl_unitario) FROM Lance la WHERE la.nu_cnpj = pr.nu_cnpj AND la.dt_ano = pr.dt_ano AND la.sq_licitacao = pr.sq_licitacao
+                                        AND la.sq_itemlicitacao = pr.sq_itemlicitacao AND la.vl_unitario > 0), 999999999999))) v
           LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = v.nu_cnpj AND f.nu_cnpjcpffornecredor = v.nu_cnpjcpffornecredor
           WHERE v.nu_cnpj = l.nu_cnpj AND v.dt_ano = l.dt_ano AND v.sq_licitacao = l.sq_licitacao) AS proclamacao,
          (SELECT GROUP_CONCAT(CONCAT('<row dt_interrupcao="', IFNULL(DATE_FORMAT(t.dt_interrupcao, '%d/%m/%Y'), ''), '" dt_retomada="', IFNULL(DATE_FORMAT(t.dt_retomada, '%d/%m/%Y'), ''),
