@@ -258,6 +258,8 @@ namespace Contabilis.Tests
                     Assert.Equal("1", Valor("SELECT tp_situacao FROM Requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601").ToString());
 
                     Clicar(tela, "btnPermitirTodos");
+                    // a marcação clicada na grade deixa a linha em edição
+                    ((System.Data.DataRowView)Controle<DataGridView>(tela, "gvEmAnalise").Rows[0].DataBoundItem).BeginEdit();
                     Clicar(tela, "btnAprovar");
                     Assert.Equal("2", Valor("SELECT tp_situacao FROM Requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601").ToString());
                     Assert.Equal(12m, Convert.ToDecimal(Valor("SELECT qt_aprovado FROM Item_requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601")));
@@ -268,6 +270,7 @@ namespace Contabilis.Tests
                     abas.SelectedTab = Controle<TabPage>(tela, "tabAprovada");
                     Processar(100);
                     Assert.Equal(1, Controle<DataGridView>(tela, "gvAprovada").Rows.Count);
+                    Assert.Equal("Aprovado", Controle<DataGridView>(tela, "gvAprovada").Rows[0].Cells["gvAprovada_status_requisicao"].Value);
                     Controle<CheckBox>(tela, "chkTodosAprovada").Checked = true;
                     Clicar(tela, "btnImprimirSD");
                     string termo = RelatorioAberto();

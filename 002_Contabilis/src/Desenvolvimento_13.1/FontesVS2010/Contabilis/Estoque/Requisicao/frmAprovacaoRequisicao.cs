@@ -86,6 +86,7 @@ namespace Contabilis
                                     req.AtualizarSituacaoRequisicao();
                                     this.dtEmAnalise.DefaultView[i]["tp_situacao"] = "2";
                                     this.dtEmAnalise.DefaultView[i]["status_requisicao"] = "Aprovado";
+                                    this.dtEmAnalise.AcceptChanges();
                                     this.dtAprovada.ImportRow(this.dtEmAnalise.DefaultView[i].Row);
 
                                     if (!reqs.ContainsKey(req.NuCpfusuariocriacao))
@@ -581,6 +582,7 @@ namespace Contabilis
                                     req.AtualizarSituacaoRequisicao();
                                     this.dtNaoAprovada.DefaultView[i]["tp_situacao"] = "2";
                                     this.dtNaoAprovada.DefaultView[i]["status_requisicao"] = "Aprovado";
+                                    this.dtNaoAprovada.AcceptChanges();
                                     this.dtAprovada.ImportRow(this.dtNaoAprovada.DefaultView[i].Row);
 
                                     if (!reqs.ContainsKey(req.NuCpfusuariocriacao))
