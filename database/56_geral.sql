@@ -1438,7 +1438,7 @@ BEGIN
          l.sq_setor, s.nu_setor, s.nm_setor, CONCAT_WS(' - ', s.nu_setor, s.nm_setor) AS setor, t.dt_anoatual AS dt_anoAtual,
          t.ds_localfisico AS ds_localFisico, t.sq_comissao, t.nu_notafiscal AS nu_notaFiscal,
          CASE IFNULL(t.tp_situacao, 'A') WHEN 'B' THEN 'Baixado' WHEN 'M' THEN 'Manutenção' ELSE 'Ativo' END AS ds_situacao,
-         ELT(t.tp_estado + 1, '', 'ÓTIMO', 'BOM', 'REGULAR', 'RUIM', 'PÉSSIMO') AS ds_estado
+         ELT(t.tp_estado + 1, 'NOVO', 'BOM', 'REGULAR', 'RUIM') AS ds_estado
   FROM Patrimonio t
   LEFT JOIN Produto p ON p.nu_cnpj = t.nu_cnpj AND p.sq_produto = t.sq_produto
   LEFT JOIN Lotacao_patrimonio l ON l.nu_cnpj = t.nu_cnpj AND l.sq_patrimonio = t.sq_patrimonio

@@ -43,6 +43,7 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnRetornar");
                     for (int i = 0; i < 100 && Controle<TextBox>(tela, "txtDsComplemento").Text == ""; i++) Processar(50);
                     Assert.True("Armário de aço" == Controle<TextBox>(tela, "txtDsComplemento").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("BOM", Controle<ComboBox>(tela, "cbbEstado").Text);
                     Texto(tela, "mskValorAquisicao", "1.200,00");
                     Texto(tela, "dlApolice", "AP-771");
                     Clicar(tela, "btnGravar");

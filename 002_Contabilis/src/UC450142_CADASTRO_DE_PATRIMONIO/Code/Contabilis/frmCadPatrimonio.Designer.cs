@@ -759,7 +759,7 @@ namespace Contabilis
             this.cbbEstado.Name = "cbbEstado";
             this.cbbEstado.TabIndex = 20;
             this.cbbEstado.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbbEstado.Items.AddRange(new object[] {"", "ÓTIMO", "BOM", "REGULAR", "RUIM", "PÉSSIMO"});
+            this.cbbEstado.Items.AddRange(new object[] {"NOVO", "BOM", "REGULAR", "RUIM"});
             // 
             // txtSituacao
             // 
