@@ -1425,7 +1425,7 @@ namespace Contabilis
             this.MaximizeBox = false;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(800, 560);
+            this.ClientSize = new System.Drawing.Size(800, 451);
             this.Controls.Add(this.pnBotes1);
             this.Controls.Add(this.panel11);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
