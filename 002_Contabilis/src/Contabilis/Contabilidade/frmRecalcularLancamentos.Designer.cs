@@ -73,7 +73,7 @@ namespace Contabilis
             // gridLiquidacoes
             // 
             this.gridLiquidacoes.AllowUserToAddRows = false;
-            this.gridLiquidacoes.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.gridLiquidacoes.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.gridLiquidacoes.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gridLiquidacoes.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gridLiquidacoes.ReadOnly = true;
