@@ -261,7 +261,6 @@ namespace Contabilis
             this.mskEvento.Mask = "000";
             this.mskEvento.Leave += new System.EventHandler(this.mskEvento_Leave);
             this.mskEvento.KeyDown += new System.Windows.Forms.KeyEventHandler(this.campo_KeyDown);
-            this.mskEvento.MouseUp += new System.Windows.Forms.MouseEventHandler(this.mskCodigo_MouseUp);
             this.mskEvento.Location = new System.Drawing.Point(90, 12);
             this.mskEvento.Name = "mskEvento";
             this.mskEvento.Size = new System.Drawing.Size(40, 20);
@@ -297,7 +296,6 @@ namespace Contabilis
             this.mskSubEvento.Mask = "000";
             this.mskSubEvento.Leave += new System.EventHandler(this.mskEvento_Leave);
             this.mskSubEvento.KeyDown += new System.Windows.Forms.KeyEventHandler(this.campo_KeyDown);
-            this.mskSubEvento.MouseUp += new System.Windows.Forms.MouseEventHandler(this.mskCodigo_MouseUp);
             this.mskSubEvento.Location = new System.Drawing.Point(90, 40);
             this.mskSubEvento.Name = "mskSubEvento";
             this.mskSubEvento.Size = new System.Drawing.Size(40, 20);

@@ -319,17 +319,6 @@ namespace Contabilis
             }
         }
 
-        /// <summary>
-        /// Clicado depois dos espaços vazios, o Mono deixa o cursor no fim da máscara, onde as teclas se perdem: volta-o à
-        /// primeira posição livre.
-        /// </summary>
-        private void mskCodigo_MouseUp(object sender, MouseEventArgs e)
-        {
-            MaskedTextBox codigo = (MaskedTextBox)sender;
-            int livre = codigo.MaskedTextProvider.LastAssignedPosition + 1;
-            if (codigo.SelectionLength == 0 && codigo.SelectionStart > livre) codigo.SelectionStart = livre;
-        }
-
         private void btnAdicionarItem_Click(object sender, EventArgs e)
         {
             if (mskEvento.Text.Trim() == "" || txtNomeEvento.Text.Trim() == "")
