@@ -234,7 +234,7 @@ BEGIN
          l.dt_encerramentopregao AS dt_encerramentoPregao, l.fl_registropreco AS fl_registroPreco, l.fl_entregaparcelada AS fl_entregaParcelada,
          IFNULL((SELECT SUM(IFNULL(i.qt_itemlicitacao, 0) * IFNULL(i.vl_estimado, 0)) FROM Item_licitacao i WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao), 0) AS vl_total,
          (SELECT GROUP_CONCAT(CONCAT('<row sq_itemLicitacao="', i.sq_itemlicitacao, '" sq_produto="', IFNULL(i.sq_produto, ''), '" nm_itemLicitacao="', REPLACE(REPLACE(IFNULL(i.nm_itemlicitacao, ''), '&', '&amp;'), '"', '&quot;'),
-                 '" qt_itemLicitacao="', IFNULL(i.qt_itemlicitacao, 0), '" vl_estimado="', IFNULL(i.vl_estimado, 0), '" nu_lote="', IFNULL(i.nu_lote, ''), '" nu_ordem="', IFNULL(i.nu_ordem, ''),
+                 '" qt_itemLicitacao="', FORMAT(IFNULL(i.qt_itemlicitacao, 0), 4, 'pt_BR'), '" vl_estimado="', FORMAT(IFNULL(i.vl_estimado, 0), 2, 'pt_BR'), '" nu_lote="', IFNULL(i.nu_lote, ''), '" nu_ordem="', IFNULL(i.nu_ordem, ''),
                  '" nm_produto="', REPLACE(REPLACE(IFNULL(pr.nm_produto, IFNULL(i.nm_itemlicitacao, '')), '&', '&amp;'), '"', '&quot;'), '" fl_reservadoEppMe="0" fl_suspenso="', IFNULL(i.fl_suspenso, 0), '"/>') ORDER BY i.nu_ordem, i.sq_itemlicitacao SEPARATOR '')
             FROM Item_licitacao i LEFT JOIN Produto pr ON pr.nu_cnpj = i.nu_cnpj AND pr.sq_produto = i.sq_produto WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND i.sq_licitacao = l.sq_licitacao) AS itensLicitacao,
          l.sq_licitacao AS sq_dispensa, l.nu_licitacao AS nu_dispensa, l.tp_modalidade AS cd_modalidade,
