@@ -121,6 +121,75 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Pregão nº 8 por item (classificação 3) pela faixa de opções: dois itens (10 a 3,50 e 20 a 2,25) e três
+        /// fornecedores com proposta nos dois. Os lances mostram a quantidade e o estimado do item como gravados; no item 1
+        /// a Papelaria Gama não dá lance, e no item 2 os três fornecedores são chamados de novo.
+        /// </summary>
+        [Fact]
+        public void PregaoPorItem_QuantidadeEstimadoEFornecedoresDoSegundoItem()
+        {
+            string licitacao = " WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 71;";
+            string limpar = "DELETE FROM Licitacao" + licitacao + "DELETE FROM Item_licitacao" + licitacao + "DELETE FROM Proposta" + licitacao + "DELETE FROM Lance" + licitacao +
+                            "DELETE FROM Proposta_reformulada" + licitacao + "DELETE FROM Membro_licitacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_comissao = 71;" +
+                            "DELETE FROM Produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_produto IN (7171, 7172);" +
+                            "DELETE FROM Fornecedor_credor WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor IN ('71111222000133', '71222333000144', '71333444000155');";
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                Executar(limpar + "INSERT INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor, fl_eppme) VALUES ('" + CNPJ + "', '71111222000133', 'Papelaria Gama Ltda', 0)," +
+                         "('" + CNPJ + "', '71222333000144', 'Papelaria Delta Ltda', 0), ('" + CNPJ + "', '71333444000155', 'Papelaria Omega Ltda', 0);" +
+                         "INSERT INTO Produto (sq_produto, nu_cnpj, nm_produto, sg_unidade) VALUES (7171, '" + CNPJ + "', 'Detergente 500 ml', 'UN'), (7172, '" + CNPJ + "', 'Sabão em barra', 'UN');" +
+                         "INSERT INTO Licitacao (sq_licitacao, nu_cnpj, dt_ano, nu_licitacao, cd_baselegal, ds_objeto, tp_modalidade, tp_classificacao, nu_lote, sq_comissao, nu_cpffunc, nu_matricula, dt_anomes) VALUES " +
+                         "(71, '" + CNPJ + "', '" + ANO + "', '8', '1', 'Material de limpeza', '7', '3', 1, 71, '11111111111', '71', '" + ANO + "01');" +
+                         "INSERT INTO Membro_licitacao (nu_cnpj, dt_ano, sq_comissao, nu_cpffunc, nu_matricula, tp_qualificacao) VALUES ('" + CNPJ + "', '" + ANO + "', 71, '11111111111', '71', 'G');" +
+                         "INSERT INTO Item_licitacao (nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, sq_produto, nm_itemlicitacao, qt_itemlicitacao, vl_estimado, nu_lote, nu_ordem) VALUES " +
+                         "('" + CNPJ + "', '" + ANO + "', 71, 1, 7171, 'Detergente 500 ml', 10, 3.50, 1, 1), ('" + CNPJ + "', '" + ANO + "', 71, 2, 7172, 'Sabão em barra', 20, 2.25, 1, 2);" +
+                         "INSERT INTO Proposta (sq_proposta, nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nu_cnpjcpffornecredor, vl_unitario, fl_reservadoeppme) VALUES " +
+                         "(711, '" + CNPJ + "', '" + ANO + "', 71, 1, '71111222000133', 3.45, 0), (712, '" + CNPJ + "', '" + ANO + "', 71, 1, '71222333000144', 3.30, 0), (713, '" + CNPJ + "', '" + ANO + "', 71, 1, '71333444000155', 3.40, 0)," +
+                         "(714, '" + CNPJ + "', '" + ANO + "', 71, 2, '71111222000133', 2.20, 0), (715, '" + CNPJ + "', '" + ANO + "', 71, 2, '71222333000144', 2.10, 0), (716, '" + CNPJ + "', '" + ANO + "', 71, 2, '71333444000155', 2.15, 0)");
+                ButtonItem botao = Campo<ButtonItem>(principal, "btnPregao");
+                typeof(BaseItem).GetMethod("RaiseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(botao, null);
+                Processar(100);
+                frmPregao tela = principal.MdiChildren.OfType<frmPregao>().First();
+                Escrever(tela, "mskLicitacao", "8");
+                Responder(() => Invocar(tela, "mskLicitacao_Leave"));
+
+                string quantidade = null, estimado = null, item2 = null;
+                NaJanela<frmCadLance>(() => Campo<ToolStripButton>(tela, "btnLance").PerformClick(), lances =>
+                {
+                    try
+                    {
+                        quantidade = Controle<Control>(lances, "mskQtd").Text;
+                        estimado = Controle<Control>(lances, "txtValorEstimado").Text;
+                        // item 1, rodada 1 (a proposta mais cara primeiro): a Gama sem lance, Omega e Delta dão lance
+                        DataGridView grade = Controle<DataGridView>(lances, "gvLances");
+                        grade.CurrentCell = grade.Rows[0].Cells["vl_unitario"];
+                        Invocar(lances, "gvLances_CellClick", grade, new DataGridViewCellEventArgs(grade.Columns["vl_unitario"].Index, 0));
+                        Controle<CheckBox>(lances, "chkSemLance").Checked = true;
+                        DarLance(lances, 1, "3,20");
+                        DarLance(lances, 2, "3,10");
+                        Campo<ToolStripButton>(lances, "btnEncerrarReabrirRodada").PerformClick();
+                        Campo<Button>(lances, "btnProximoItem").PerformClick();
+                        item2 = string.Join(", ", grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["nm_forneCredor"].Value).OrderBy(n => n));
+                    }
+                    catch (Exception ex) { Avisos.Add(ex.ToString()); }
+                    finally { lances.Close(); }
+                });
+                Assert.True("10,0000" == quantidade && "3,50" == estimado, quantidade + " / " + estimado + " | " + string.Join(" | ", Avisos));
+                Assert.True("Papelaria Delta Ltda, Papelaria Gama Ltda, Papelaria Omega Ltda" == item2, item2 + " | " + string.Join(" | ", Avisos));
+                // o item 1 gravado: o menor lance (Delta, 3,10) vencedor
+                DataTable item1 = Consultar("SELECT nu_cnpjcpffornecredor, tp_situacao FROM Lance WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 71 AND sq_itemlicitacao = 1 AND vl_unitario = 3.10");
+                Assert.True(1 == item1.Rows.Count && "3" == item1.Rows[0]["tp_situacao"].ToString(), string.Join(" | ", Avisos));
+                FecharTela(tela);
+            }
+            finally
+            {
+                Executar(limpar);
+                Fechar(principal);
+            }
+        }
+
+        /// <summary>
         /// Credenciamento do pregão nº 7 pela faixa de opções: o representante de um licitante gravado e achado de novo.
         /// </summary>
         [Fact]
