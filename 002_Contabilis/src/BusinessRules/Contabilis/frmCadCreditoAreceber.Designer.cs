@@ -108,7 +108,18 @@ namespace Contabilis
             this.pnTopo.BackColor = System.Drawing.Color.White;
             this.pnTopo.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnTopo.Name = "pnTopo";
-            this.pnTopo.Size = new System.Drawing.Size(984, 40);
+            this.pnTopo.Size = new System.Drawing.Size(984, 30);
+            // 
+            // label6
+            // 
+            this.label6.Location = new System.Drawing.Point(730, 5);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(250, 20);
+            this.label6.Text = "Crédito a Receber";
+            this.label6.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.label6.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
+            this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.pnTopo.Controls.Add(this.label6);
             // 
             // toolStrip
             // 
@@ -180,6 +191,7 @@ namespace Contabilis
             this.toolStripMenuItemEditar.Name = "toolStripMenuItemEditar";
             this.toolStripMenuItemEditar.Text = "Tool strip menu item editar";
             // 
+            // 
             // statusStrip
             // 
             this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.tsMensagem});
@@ -191,62 +203,28 @@ namespace Contabilis
             this.paginas.Controls.Add(this.tabCadastro);
             this.paginas.Controls.Add(this.tabConsulta);
             this.paginas.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.paginas.Location = new System.Drawing.Point(0, 55);
+            this.paginas.Size = new System.Drawing.Size(984, 363);
             this.paginas.Name = "paginas";
-            // 
-            // Detalhe
-            // 
-            this.Detalhe.Controls.Add(this.tabItens);
-            this.Detalhe.Name = "Detalhe";
-            // 
-            // tabConsulta
-            // 
-            this.tabConsulta.Name = "tabConsulta";
-            this.tabConsulta.Text = "Consulta";
-            this.tabConsulta.UseVisualStyleBackColor = true;
             // 
             // tabCadastro
             // 
             this.tabCadastro.Name = "tabCadastro";
+            this.tabCadastro.Size = new System.Drawing.Size(976, 337);
             this.tabCadastro.Text = "Cadastro";
-            this.tabCadastro.AutoScroll = true;
             this.tabCadastro.UseVisualStyleBackColor = true;
             // 
-            // tabItens
+            // tabConsulta
             // 
-            this.tabItens.Name = "tabItens";
-            this.tabItens.Text = "Itens";
-            this.tabItens.UseVisualStyleBackColor = true;
-            // 
-            // txtBuscar
-            // 
-            this.txtBuscar.Name = "txtBuscar";
-            this.txtBuscar.Location = new System.Drawing.Point(8, 8);
-            this.txtBuscar.Size = new System.Drawing.Size(500, 20);
-            this.tabConsulta.Controls.Add(this.txtBuscar);
-            // 
-            // btnBuscar
-            // 
-            this.btnBuscar.Name = "btnBuscar";
-            this.btnBuscar.Location = new System.Drawing.Point(514, 6);
-            this.btnBuscar.Size = new System.Drawing.Size(90, 23);
-            this.btnBuscar.Text = "Buscar";
-            this.tabConsulta.Controls.Add(this.btnBuscar);
-            // 
-            // btnRetornar
-            // 
-            this.btnRetornar.Name = "btnRetornar";
-            this.btnRetornar.Location = new System.Drawing.Point(610, 6);
-            this.btnRetornar.Size = new System.Drawing.Size(90, 23);
-            this.btnRetornar.Text = "Retornar";
-            this.tabConsulta.Controls.Add(this.btnRetornar);
+            this.tabConsulta.Name = "tabConsulta";
+            this.tabConsulta.Size = new System.Drawing.Size(976, 337);
+            this.tabConsulta.Text = "Consulta";
+            this.tabConsulta.UseVisualStyleBackColor = true;
             // 
             // gridConsulta
             // 
-            this.gridConsulta.Location = new System.Drawing.Point(8, 36);
-            this.gridConsulta.Size = new System.Drawing.Size(960, 330);
-            this.gridConsulta.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.gridConsulta.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabConsulta.Controls.Add(this.gridConsulta);
-            // 
             // gridConsulta
             // 
             this.gridConsulta.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.sq_creditoareceber, this.dt_lancamento, this.nm_ForneCredor, this.nu_contrato, this.nm_centrocusto, this.vl_contrato, this.cd_centrocusto, this.ds_historico});
@@ -306,215 +284,183 @@ namespace Contabilis
             this.ds_historico.HeaderText = "Ds historico";
             this.ds_historico.Name = "ds_historico";
             // 
-            // txtNumParcela
             // 
-            this.txtNumParcela.Location = new System.Drawing.Point(128, 10);
-            this.txtNumParcela.Name = "txtNumParcela";
-            this.txtNumParcela.Size = new System.Drawing.Size(220, 20);
-            this.txtNumParcela.TabIndex = 0;
-            this.tabCadastro.Controls.Add(this.txtNumParcela);
+            // panel1
             // 
-            // btnRemover
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(976, 34);
+            this.tabConsulta.Controls.Add(this.panel1);
             // 
-            this.btnRemover.Location = new System.Drawing.Point(512, 10);
-            this.btnRemover.Name = "btnRemover";
-            this.btnRemover.Size = new System.Drawing.Size(90, 23);
-            this.btnRemover.TabIndex = 1;
-            this.btnRemover.Text = "Remover";
-            this.tabCadastro.Controls.Add(this.btnRemover);
+            // label7
             // 
-            // btnAdicionar
+            this.label7.Location = new System.Drawing.Point(6, 9);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(50, 16);
+            this.label7.Text = "Buscar";
+            this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.panel1.Controls.Add(this.label7);
             // 
-            this.btnAdicionar.Location = new System.Drawing.Point(12, 36);
-            this.btnAdicionar.Name = "btnAdicionar";
-            this.btnAdicionar.Size = new System.Drawing.Size(90, 23);
-            this.btnAdicionar.TabIndex = 2;
-            this.btnAdicionar.Text = "Adicionar";
-            this.tabCadastro.Controls.Add(this.btnAdicionar);
+            // txtBuscar
             // 
-            // txtValorDocumento
+            this.txtBuscar.Location = new System.Drawing.Point(60, 7);
+            this.txtBuscar.Name = "txtBuscar";
+            this.txtBuscar.Size = new System.Drawing.Size(500, 20);
+            this.txtBuscar.TabIndex = 0;
+            this.panel1.Controls.Add(this.txtBuscar);
             // 
-            this.txtValorDocumento.Location = new System.Drawing.Point(628, 36);
-            this.txtValorDocumento.Name = "txtValorDocumento";
-            this.txtValorDocumento.Size = new System.Drawing.Size(220, 20);
-            this.txtValorDocumento.TabIndex = 3;
-            this.tabCadastro.Controls.Add(this.txtValorDocumento);
+            // btnBuscar
             // 
-            // btnCancelarEdicao
+            this.btnBuscar.Location = new System.Drawing.Point(566, 6);
+            this.btnBuscar.Name = "btnBuscar";
+            this.btnBuscar.Size = new System.Drawing.Size(90, 23);
+            this.btnBuscar.TabIndex = 1;
+            this.btnBuscar.Text = "Buscar";
+            this.panel1.Controls.Add(this.btnBuscar);
             // 
-            this.btnCancelarEdicao.Location = new System.Drawing.Point(12, 62);
-            this.btnCancelarEdicao.Name = "btnCancelarEdicao";
-            this.btnCancelarEdicao.Size = new System.Drawing.Size(90, 23);
-            this.btnCancelarEdicao.TabIndex = 4;
-            this.btnCancelarEdicao.Text = "Cancelar edicao";
-            this.tabCadastro.Controls.Add(this.btnCancelarEdicao);
+            // btnRetornar
             // 
-            // mskDataVencimento
-            // 
-            this.mskDataVencimento.Location = new System.Drawing.Point(628, 62);
-            this.mskDataVencimento.Name = "mskDataVencimento";
-            this.mskDataVencimento.Size = new System.Drawing.Size(220, 20);
-            this.mskDataVencimento.TabIndex = 5;
-            this.tabCadastro.Controls.Add(this.mskDataVencimento);
-            // 
-            // mskBanco
-            // 
-            this.mskBanco.Location = new System.Drawing.Point(128, 88);
-            this.mskBanco.Name = "mskBanco";
-            this.mskBanco.Size = new System.Drawing.Size(220, 20);
-            this.mskBanco.TabIndex = 6;
-            this.tabCadastro.Controls.Add(this.mskBanco);
-            // 
-            // lblBanco
-            // 
-            this.lblBanco.Location = new System.Drawing.Point(352, 88);
-            this.lblBanco.Name = "lblBanco";
-            this.lblBanco.Size = new System.Drawing.Size(220, 20);
-            this.lblBanco.TabIndex = 7;
-            this.lblBanco.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblBanco);
-            // 
-            // txtAgencia
-            // 
-            this.txtAgencia.Location = new System.Drawing.Point(628, 88);
-            this.txtAgencia.Name = "txtAgencia";
-            this.txtAgencia.Size = new System.Drawing.Size(220, 20);
-            this.txtAgencia.TabIndex = 8;
-            this.tabCadastro.Controls.Add(this.txtAgencia);
-            // 
-            // lblAgencia
-            // 
-            this.lblAgencia.Location = new System.Drawing.Point(852, 88);
-            this.lblAgencia.Name = "lblAgencia";
-            this.lblAgencia.Size = new System.Drawing.Size(220, 20);
-            this.lblAgencia.TabIndex = 9;
-            this.lblAgencia.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblAgencia);
-            // 
-            // numQtd
-            // 
-            this.numQtd.Location = new System.Drawing.Point(128, 114);
-            this.numQtd.Name = "numQtd";
-            this.numQtd.Size = new System.Drawing.Size(220, 20);
-            this.numQtd.TabIndex = 10;
-            this.tabCadastro.Controls.Add(this.numQtd);
-            // 
-            // lblTotalRegistro
-            // 
-            this.lblTotalRegistro.Location = new System.Drawing.Point(628, 114);
-            this.lblTotalRegistro.Name = "lblTotalRegistro";
-            this.lblTotalRegistro.Size = new System.Drawing.Size(220, 20);
-            this.lblTotalRegistro.TabIndex = 11;
-            this.lblTotalRegistro.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblTotalRegistro);
+            this.btnRetornar.Location = new System.Drawing.Point(662, 6);
+            this.btnRetornar.Name = "btnRetornar";
+            this.btnRetornar.Size = new System.Drawing.Size(90, 23);
+            this.btnRetornar.TabIndex = 2;
+            this.btnRetornar.Text = "Retornar";
+            this.panel1.Controls.Add(this.btnRetornar);
             // 
             // btnUpDown
             // 
-            this.btnUpDown.Location = new System.Drawing.Point(12, 140);
+            this.btnUpDown.Location = new System.Drawing.Point(944, 112);
             this.btnUpDown.Name = "btnUpDown";
-            this.btnUpDown.Size = new System.Drawing.Size(90, 23);
-            this.btnUpDown.TabIndex = 12;
-            this.btnUpDown.Text = "Up down";
+            this.btnUpDown.Size = new System.Drawing.Size(26, 22);
+            this.btnUpDown.TabIndex = 3;
+            this.btnUpDown.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.btnUpDown.Image = Contabilis.Properties.Resources.btnAcima;
+            this.btnUpDown.Tag = "Expandir";
             this.tabCadastro.Controls.Add(this.btnUpDown);
+            // 
+            // pnDados
+            // 
+            this.pnDados.Location = new System.Drawing.Point(3, 3);
+            this.pnDados.Name = "pnDados";
+            this.pnDados.Size = new System.Drawing.Size(970, 114);
+            this.pnDados.TabIndex = 0;
+            this.pnDados.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.tabCadastro.Controls.Add(this.pnDados);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(970, 114);
+            this.groupBox1.Text = "Crédito a Receber";
+            this.pnDados.Controls.Add(this.groupBox1);
+            // 
+            // label8
+            // 
+            this.label8.Location = new System.Drawing.Point(6, 17);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(100, 16);
+            this.label8.Text = "Código";
+            this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.groupBox1.Controls.Add(this.label8);
             // 
             // txtSqReceita
             // 
-            this.txtSqReceita.Location = new System.Drawing.Point(628, 140);
+            this.txtSqReceita.Location = new System.Drawing.Point(110, 16);
             this.txtSqReceita.Name = "txtSqReceita";
-            this.txtSqReceita.Size = new System.Drawing.Size(220, 20);
-            this.txtSqReceita.TabIndex = 13;
-            this.tabCadastro.Controls.Add(this.txtSqReceita);
+            this.txtSqReceita.Size = new System.Drawing.Size(60, 20);
+            this.txtSqReceita.TabIndex = 0;
+            this.txtSqReceita.ReadOnly = true;
+            this.txtSqReceita.TabStop = false;
+            this.groupBox1.Controls.Add(this.txtSqReceita);
             // 
-            // mskCategoria
+            // label2
             // 
-            this.mskCategoria.Location = new System.Drawing.Point(128, 166);
-            this.mskCategoria.Name = "mskCategoria";
-            this.mskCategoria.Size = new System.Drawing.Size(220, 20);
-            this.mskCategoria.TabIndex = 14;
-            this.tabCadastro.Controls.Add(this.mskCategoria);
-            // 
-            // btnCategoria
-            // 
-            this.btnCategoria.Location = new System.Drawing.Point(352, 166);
-            this.btnCategoria.Name = "btnCategoria";
-            this.btnCategoria.Size = new System.Drawing.Size(28, 23);
-            this.btnCategoria.TabIndex = 15;
-            this.btnCategoria.Text = "...";
-            this.tabCadastro.Controls.Add(this.btnCategoria);
-            // 
-            // lblCategoria
-            // 
-            this.lblCategoria.Location = new System.Drawing.Point(384, 166);
-            this.lblCategoria.Name = "lblCategoria";
-            this.lblCategoria.Size = new System.Drawing.Size(220, 20);
-            this.lblCategoria.TabIndex = 16;
-            this.lblCategoria.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblCategoria);
-            // 
-            // txtValorContrato
-            // 
-            this.txtValorContrato.Location = new System.Drawing.Point(628, 166);
-            this.txtValorContrato.Name = "txtValorContrato";
-            this.txtValorContrato.Size = new System.Drawing.Size(220, 20);
-            this.txtValorContrato.TabIndex = 17;
-            this.tabCadastro.Controls.Add(this.txtValorContrato);
-            // 
-            // txtNumContrato
-            // 
-            this.txtNumContrato.Location = new System.Drawing.Point(128, 192);
-            this.txtNumContrato.Name = "txtNumContrato";
-            this.txtNumContrato.Size = new System.Drawing.Size(220, 20);
-            this.txtNumContrato.TabIndex = 18;
-            this.tabCadastro.Controls.Add(this.txtNumContrato);
-            // 
-            // mskDataContrato
-            // 
-            this.mskDataContrato.Location = new System.Drawing.Point(628, 192);
-            this.mskDataContrato.Name = "mskDataContrato";
-            this.mskDataContrato.Size = new System.Drawing.Size(220, 20);
-            this.mskDataContrato.TabIndex = 19;
-            this.tabCadastro.Controls.Add(this.mskDataContrato);
-            // 
-            // txtHistorico
-            // 
-            this.txtHistorico.Location = new System.Drawing.Point(128, 218);
-            this.txtHistorico.Name = "txtHistorico";
-            this.txtHistorico.Size = new System.Drawing.Size(220, 20);
-            this.txtHistorico.TabIndex = 20;
-            this.tabCadastro.Controls.Add(this.txtHistorico);
-            // 
-            // lblRecOuCont
-            // 
-            this.lblRecOuCont.Location = new System.Drawing.Point(628, 218);
-            this.lblRecOuCont.Name = "lblRecOuCont";
-            this.lblRecOuCont.Size = new System.Drawing.Size(220, 20);
-            this.lblRecOuCont.TabIndex = 21;
-            this.lblRecOuCont.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblRecOuCont);
-            // 
-            // chkAll
-            // 
-            this.chkAll.Location = new System.Drawing.Point(12, 244);
-            this.chkAll.Name = "chkAll";
-            this.chkAll.Size = new System.Drawing.Size(200, 20);
-            this.chkAll.TabIndex = 22;
-            this.chkAll.Text = "All";
-            this.tabCadastro.Controls.Add(this.chkAll);
+            this.label2.Location = new System.Drawing.Point(176, 17);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(74, 16);
+            this.label2.Text = "Lançamento";
+            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.groupBox1.Controls.Add(this.label2);
             // 
             // mskLancamento
             // 
-            this.mskLancamento.Location = new System.Drawing.Point(628, 244);
+            this.mskLancamento.Location = new System.Drawing.Point(254, 16);
             this.mskLancamento.Name = "mskLancamento";
-            this.mskLancamento.Size = new System.Drawing.Size(220, 20);
-            this.mskLancamento.TabIndex = 23;
-            this.tabCadastro.Controls.Add(this.mskLancamento);
+            this.mskLancamento.Size = new System.Drawing.Size(85, 20);
+            this.mskLancamento.TabIndex = 1;
+            this.groupBox1.Controls.Add(this.mskLancamento);
+            // 
+            // label9
+            // 
+            this.label9.Location = new System.Drawing.Point(345, 17);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(64, 16);
+            this.label9.Text = "Contrato";
+            this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.groupBox1.Controls.Add(this.label9);
+            // 
+            // txtNumContrato
+            // 
+            this.txtNumContrato.Location = new System.Drawing.Point(413, 16);
+            this.txtNumContrato.Name = "txtNumContrato";
+            this.txtNumContrato.Size = new System.Drawing.Size(110, 20);
+            this.txtNumContrato.TabIndex = 2;
+            this.groupBox1.Controls.Add(this.txtNumContrato);
+            // 
+            // label17
+            // 
+            this.label17.Location = new System.Drawing.Point(529, 17);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(86, 16);
+            this.label17.Text = "Data Contrato";
+            this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.groupBox1.Controls.Add(this.label17);
+            // 
+            // mskDataContrato
+            // 
+            this.mskDataContrato.Location = new System.Drawing.Point(619, 16);
+            this.mskDataContrato.Name = "mskDataContrato";
+            this.mskDataContrato.Size = new System.Drawing.Size(85, 20);
+            this.mskDataContrato.TabIndex = 3;
+            this.groupBox1.Controls.Add(this.mskDataContrato);
+            // 
+            // label16
+            // 
+            this.label16.Location = new System.Drawing.Point(710, 17);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(64, 16);
+            this.label16.Text = "Valor";
+            this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.groupBox1.Controls.Add(this.label16);
+            // 
+            // txtValorContrato
+            // 
+            this.txtValorContrato.Location = new System.Drawing.Point(778, 16);
+            this.txtValorContrato.Name = "txtValorContrato";
+            this.txtValorContrato.Size = new System.Drawing.Size(100, 20);
+            this.txtValorContrato.TabIndex = 4;
+            this.txtValorContrato.ReadOnly = true;
+            this.txtValorContrato.TabStop = false;
+            this.groupBox1.Controls.Add(this.txtValorContrato);
+            // 
+            // label1
+            // 
+            this.label1.Location = new System.Drawing.Point(6, 41);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(100, 16);
+            this.label1.Text = "Credor";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.groupBox1.Controls.Add(this.label1);
             // 
             // dlCredor
             // 
-            this.dlCredor.Location = new System.Drawing.Point(128, 270);
+            this.dlCredor.Location = new System.Drawing.Point(110, 40);
             this.dlCredor.Name = "dlCredor";
-            this.dlCredor.Size = new System.Drawing.Size(360, 20);
-            this.dlCredor.TabIndex = 24;
+            this.dlCredor.Size = new System.Drawing.Size(845, 20);
+            this.dlCredor.TabIndex = 5;
+            this.dlCredor.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.groupBox1.Controls.Add(this.dlCredor);
             // configuração do mesmo DataList em alriRiaERP_Analisador/Contabilis_UI/frmCadRepasseFinanceiro.Designer.cs
             _ixvivex.Tauro.Components.DataListColumn dlCredor_dataListColumn23 = new _ixvivex.Tauro.Components.DataListColumn();
             dlCredor_dataListColumn23.BooleanImage.FalseImage = null;
@@ -651,22 +597,122 @@ namespace Contabilis
             this.dlCredor.SelectedText = "";
             this.dlCredor.SelectedValue = "";
             this.dlCredor.WidthValue = 145;
-            this.tabCadastro.Controls.Add(this.dlCredor);
+            // 
+            // label13
+            // 
+            this.label13.Location = new System.Drawing.Point(6, 65);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(100, 16);
+            this.label13.Text = "Conta Contábil";
+            this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.groupBox1.Controls.Add(this.label13);
             // 
             // dlCContabil
             // 
-            this.dlCContabil.Location = new System.Drawing.Point(628, 270);
+            this.dlCContabil.Location = new System.Drawing.Point(110, 64);
             this.dlCContabil.Name = "dlCContabil";
-            this.dlCContabil.Size = new System.Drawing.Size(360, 20);
-            this.dlCContabil.TabIndex = 25;
-            this.tabCadastro.Controls.Add(this.dlCContabil);
+            this.dlCContabil.Size = new System.Drawing.Size(420, 20);
+            this.dlCContabil.TabIndex = 6;
+            this.groupBox1.Controls.Add(this.dlCContabil);
+            this.dlCContabil.AutoCompleteSearch = false;
+            this.dlCContabil.DataListConfig.DataListColumnCollection.Add(new _ixvivex.Tauro.Components.DataListColumn { DataPropertyName = "cd_ContaContabil", HeaderText = "Conta", Name = "cd_ContaContabil", Visible = true, Width = 20 });
+            this.dlCContabil.DataListConfig.DataListColumnCollection.Add(new _ixvivex.Tauro.Components.DataListColumn { DataPropertyName = "nm_ContaContabil", HeaderText = "Nome", Name = "nm_ContaContabil", Visible = true, Width = 60 });
+            this.dlCContabil.DataListConfig.DataListFormSettings.Size = new System.Drawing.Size(600, 400);
+            this.dlCContabil.DataListConfig.DataListFormSettings.Title = "Contas Contábeis";
+            this.dlCContabil.DataListConfig.DisplayMember = "nm_ContaContabil";
+            this.dlCContabil.DataListConfig.ValueMember = "cd_ContaContabil";
+            this.dlCContabil.DataListConfig.StoredProcedure = "pd_ListContaContabil";
+            this.dlCContabil.DataListConfig.ParameterCollection.Add(new _ixvivex.Tauro.Components.StoredProcedureParameter { DataType = "varchar", Name = "@busca" });
+            this.dlCContabil.DataListConfig.ParameterCollection.Add(new _ixvivex.Tauro.Components.StoredProcedureParameter { DataType = "varchar", Name = "@nu_cnpj", ValueByFrmPrincipal = "nu_cnpj" });
+            this.dlCContabil.DataListConfig.ParameterCollection.Add(new _ixvivex.Tauro.Components.StoredProcedureParameter { DataType = "varchar", Name = "@dt_ano", ValueByFrmPrincipal = "anoReferencia" });
+            this.dlCContabil.RequiredText = "Conta Contábil";
+            this.dlCContabil.WidthValue = 110;
+            // 
+            // label15
+            // 
+            this.label15.Location = new System.Drawing.Point(536, 65);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(84, 16);
+            this.label15.Text = "Categoria";
+            this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.groupBox1.Controls.Add(this.label15);
+            // 
+            // mskCategoria
+            // 
+            this.mskCategoria.Location = new System.Drawing.Point(624, 64);
+            this.mskCategoria.Name = "mskCategoria";
+            this.mskCategoria.Size = new System.Drawing.Size(50, 20);
+            this.mskCategoria.TabIndex = 7;
+            this.groupBox1.Controls.Add(this.mskCategoria);
+            // 
+            // btnCategoria
+            // 
+            this.btnCategoria.Location = new System.Drawing.Point(676, 63);
+            this.btnCategoria.Name = "btnCategoria";
+            this.btnCategoria.Size = new System.Drawing.Size(24, 22);
+            this.btnCategoria.TabIndex = 8;
+            this.btnCategoria.Text = "...";
+            this.groupBox1.Controls.Add(this.btnCategoria);
+            // 
+            // lblCategoria
+            // 
+            this.lblCategoria.Location = new System.Drawing.Point(704, 65);
+            this.lblCategoria.Name = "lblCategoria";
+            this.lblCategoria.Size = new System.Drawing.Size(250, 16);
+            this.lblCategoria.AutoEllipsis = true;
+            this.groupBox1.Controls.Add(this.lblCategoria);
+            // 
+            // label18
+            // 
+            this.label18.Location = new System.Drawing.Point(6, 89);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(100, 16);
+            this.label18.Text = "Histórico";
+            this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.groupBox1.Controls.Add(this.label18);
+            // 
+            // txtHistorico
+            // 
+            this.txtHistorico.Location = new System.Drawing.Point(110, 88);
+            this.txtHistorico.Name = "txtHistorico";
+            this.txtHistorico.Size = new System.Drawing.Size(845, 20);
+            this.txtHistorico.TabIndex = 9;
+            this.txtHistorico.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.groupBox1.Controls.Add(this.txtHistorico);
+            // 
+            // Detalhe
+            // 
+            this.Detalhe.Location = new System.Drawing.Point(3, 121);
+            this.Detalhe.Name = "Detalhe";
+            this.Detalhe.Size = new System.Drawing.Size(970, 213);
+            this.Detalhe.TabIndex = 1;
+            this.Detalhe.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.Detalhe.Controls.Add(this.tabItens);
+            this.tabCadastro.Controls.Add(this.Detalhe);
+            // 
+            // tabItens
+            // 
+            this.tabItens.Name = "tabItens";
+            this.tabItens.Size = new System.Drawing.Size(962, 187);
+            this.tabItens.Text = "Parcelas";
+            this.tabItens.UseVisualStyleBackColor = true;
+            // 
+            // label27
+            // 
+            this.label27.Location = new System.Drawing.Point(6, 7);
+            this.label27.Name = "label27";
+            this.label27.Size = new System.Drawing.Size(100, 16);
+            this.label27.Text = "Conta Corrente";
+            this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabItens.Controls.Add(this.label27);
             // 
             // dlContaCorrente
             // 
-            this.dlContaCorrente.Location = new System.Drawing.Point(128, 296);
+            this.dlContaCorrente.Location = new System.Drawing.Point(110, 6);
             this.dlContaCorrente.Name = "dlContaCorrente";
-            this.dlContaCorrente.Size = new System.Drawing.Size(360, 20);
-            this.dlContaCorrente.TabIndex = 26;
+            this.dlContaCorrente.Size = new System.Drawing.Size(420, 20);
+            this.dlContaCorrente.TabIndex = 0;
+            this.tabItens.Controls.Add(this.dlContaCorrente);
             // configuração do mesmo DataList em Contabilis/Contabilis/FrameWork/frmCadRecolhimento.Designer.cs
             _ixvivex.Tauro.Components.DataListColumn dlContaCorrente_dataListColumn7 = new _ixvivex.Tauro.Components.DataListColumn();
             dlContaCorrente_dataListColumn7.BooleanImage.FalseImage = null;
@@ -692,7 +738,7 @@ namespace Contabilis
             dlContaCorrente_dataListColumn8.ReturnIf.CellValue = null;
             dlContaCorrente_dataListColumn8.ReturnIf.CellValueCondition = _ixvivex.Tauro.Components.ReturnIf.Condition.None;
             dlContaCorrente_dataListColumn8.ReturnIf.ExceptionMessage = null;
-            dlContaCorrente_dataListColumn8.TargetControl = "mskAgencia";
+            dlContaCorrente_dataListColumn8.TargetControl = "txtAgencia";
             dlContaCorrente_dataListColumn8.TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.NoAction;
             dlContaCorrente_dataListColumn8.Visible = true;
             dlContaCorrente_dataListColumn8.Width = 15;
@@ -748,7 +794,7 @@ namespace Contabilis
             dlContaCorrente_dataListColumn12.ReturnIf.CellValue = null;
             dlContaCorrente_dataListColumn12.ReturnIf.CellValueCondition = _ixvivex.Tauro.Components.ReturnIf.Condition.None;
             dlContaCorrente_dataListColumn12.ReturnIf.ExceptionMessage = null;
-            dlContaCorrente_dataListColumn12.TargetControl = "dlAgencia";
+            dlContaCorrente_dataListColumn12.TargetControl = "lblAgencia";
             dlContaCorrente_dataListColumn12.TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.NoAction;
             dlContaCorrente_dataListColumn12.Visible = false;
             dlContaCorrente_dataListColumn12.Width = 20;
@@ -862,6 +908,8 @@ namespace Contabilis
             this.dlContaCorrente.DataListConfig.DataSourceOffline = false;
             this.dlContaCorrente.DataListConfig.DisplayMember = "nm_conta";
             this.dlContaCorrente.DataListConfig.ParameterCollection.AddRange(new _ixvivex.Tauro.Components.StoredProcedureParameter[] { dlContaCorrente_storedProcedureParameter11, dlContaCorrente_storedProcedureParameter12, dlContaCorrente_storedProcedureParameter13, dlContaCorrente_storedProcedureParameter14, dlContaCorrente_storedProcedureParameter15, dlContaCorrente_storedProcedureParameter16, dlContaCorrente_storedProcedureParameter17, dlContaCorrente_storedProcedureParameter18, dlContaCorrente_storedProcedureParameter19, dlContaCorrente_storedProcedureParameter20, dlContaCorrente_storedProcedureParameter21, dlContaCorrente_storedProcedureParameter22});
+            this.dlContaCorrente.DataListConfig.ParameterCollection.Add(new _ixvivex.Tauro.Components.StoredProcedureParameter { DataType = "varchar", Name = "@nu_cnpj", ValueByFrmPrincipal = "nu_cnpj" });
+            this.dlContaCorrente.DataListConfig.ParameterCollection.Add(new _ixvivex.Tauro.Components.StoredProcedureParameter { DataType = "varchar", Name = "@dt_ano", ValueByFrmPrincipal = "anoReferencia" });
             this.dlContaCorrente.DataListConfig.StoredProcedure = "pd_ListContaCorrente";
             this.dlContaCorrente.DataListConfig.ValueMember = "nu_contaCorrente";
             this.dlContaCorrente.DataListConfig.Viewer = null;
@@ -878,22 +926,105 @@ namespace Contabilis
             this.dlContaCorrente.SelectedText = "";
             this.dlContaCorrente.SelectedValue = "";
             this.dlContaCorrente.WidthValue = 77;
-            this.tabCadastro.Controls.Add(this.dlContaCorrente);
+            // 
+            // label5
+            // 
+            this.label5.Location = new System.Drawing.Point(536, 7);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(46, 16);
+            this.label5.Text = "Banco";
+            this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabItens.Controls.Add(this.label5);
+            // 
+            // mskBanco
+            // 
+            this.mskBanco.Location = new System.Drawing.Point(586, 6);
+            this.mskBanco.Name = "mskBanco";
+            this.mskBanco.Size = new System.Drawing.Size(40, 20);
+            this.mskBanco.ReadOnly = true;
+            this.mskBanco.TabStop = false;
+            this.tabItens.Controls.Add(this.mskBanco);
+            // 
+            // lblBanco
+            // 
+            this.lblBanco.Location = new System.Drawing.Point(630, 7);
+            this.lblBanco.Name = "lblBanco";
+            this.lblBanco.Size = new System.Drawing.Size(110, 16);
+            this.lblBanco.AutoEllipsis = true;
+            this.tabItens.Controls.Add(this.lblBanco);
+            // 
+            // label14
+            // 
+            this.label14.Location = new System.Drawing.Point(744, 7);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(50, 16);
+            this.label14.Text = "Agência";
+            this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabItens.Controls.Add(this.label14);
+            // 
+            // txtAgencia
+            // 
+            this.txtAgencia.Location = new System.Drawing.Point(798, 6);
+            this.txtAgencia.Name = "txtAgencia";
+            this.txtAgencia.Size = new System.Drawing.Size(50, 20);
+            this.txtAgencia.ReadOnly = true;
+            this.txtAgencia.TabStop = false;
+            this.tabItens.Controls.Add(this.txtAgencia);
+            // 
+            // lblAgencia
+            // 
+            this.lblAgencia.Location = new System.Drawing.Point(852, 7);
+            this.lblAgencia.Name = "lblAgencia";
+            this.lblAgencia.Size = new System.Drawing.Size(100, 16);
+            this.lblAgencia.AutoEllipsis = true;
+            this.tabItens.Controls.Add(this.lblAgencia);
+            // 
+            // label12
+            // 
+            this.label12.Location = new System.Drawing.Point(6, 31);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(100, 16);
+            this.label12.Text = "Conta Creditada";
+            this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabItens.Controls.Add(this.label12);
             // 
             // dlContaCreditada
             // 
-            this.dlContaCreditada.Location = new System.Drawing.Point(628, 296);
+            this.dlContaCreditada.Location = new System.Drawing.Point(110, 30);
             this.dlContaCreditada.Name = "dlContaCreditada";
-            this.dlContaCreditada.Size = new System.Drawing.Size(360, 20);
-            this.dlContaCreditada.TabIndex = 27;
-            this.tabCadastro.Controls.Add(this.dlContaCreditada);
+            this.dlContaCreditada.Size = new System.Drawing.Size(420, 20);
+            this.dlContaCreditada.TabIndex = 1;
+            this.tabItens.Controls.Add(this.dlContaCreditada);
+            this.dlContaCreditada.AutoCompleteSearch = false;
+            this.dlContaCreditada.DataListConfig.DataListColumnCollection.Add(new _ixvivex.Tauro.Components.DataListColumn { DataPropertyName = "cd_ContaContabil", HeaderText = "Conta", Name = "cd_ContaContabil", Visible = true, Width = 20 });
+            this.dlContaCreditada.DataListConfig.DataListColumnCollection.Add(new _ixvivex.Tauro.Components.DataListColumn { DataPropertyName = "nm_ContaContabil", HeaderText = "Nome", Name = "nm_ContaContabil", Visible = true, Width = 60 });
+            this.dlContaCreditada.DataListConfig.DataListFormSettings.Size = new System.Drawing.Size(600, 400);
+            this.dlContaCreditada.DataListConfig.DataListFormSettings.Title = "Contas Contábeis";
+            this.dlContaCreditada.DataListConfig.DisplayMember = "nm_ContaContabil";
+            this.dlContaCreditada.DataListConfig.ValueMember = "cd_ContaContabil";
+            this.dlContaCreditada.DataListConfig.StoredProcedure = "pd_ListContaContabil";
+            this.dlContaCreditada.DataListConfig.ParameterCollection.Add(new _ixvivex.Tauro.Components.StoredProcedureParameter { DataType = "varchar", Name = "@busca" });
+            this.dlContaCreditada.DataListConfig.ParameterCollection.Add(new _ixvivex.Tauro.Components.StoredProcedureParameter { DataType = "varchar", Name = "@nu_cnpj", ValueByFrmPrincipal = "nu_cnpj" });
+            this.dlContaCreditada.DataListConfig.ParameterCollection.Add(new _ixvivex.Tauro.Components.StoredProcedureParameter { DataType = "varchar", Name = "@dt_ano", ValueByFrmPrincipal = "anoReferencia" });
+            this.dlContaCreditada.RequiredText = "Conta Creditada";
+            this.dlContaCreditada.WidthValue = 110;
+            // 
+            // label4
+            // 
+            this.label4.Location = new System.Drawing.Point(536, 31);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(84, 16);
+            this.label4.Text = "Item Receita";
+            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabItens.Controls.Add(this.label4);
             // 
             // dlItemReceita
             // 
-            this.dlItemReceita.Location = new System.Drawing.Point(128, 322);
+            this.dlItemReceita.Location = new System.Drawing.Point(624, 30);
             this.dlItemReceita.Name = "dlItemReceita";
-            this.dlItemReceita.Size = new System.Drawing.Size(360, 20);
-            this.dlItemReceita.TabIndex = 28;
+            this.dlItemReceita.Size = new System.Drawing.Size(330, 20);
+            this.dlItemReceita.TabIndex = 2;
+            this.tabItens.Controls.Add(this.dlItemReceita);
             // configuração do mesmo DataList em frmCadPPAPrevisaoReceita.cs
             _ixvivex.Tauro.Components.DataListColumn dlItemReceita_dataListColumn1 = new _ixvivex.Tauro.Components.DataListColumn();
             dlItemReceita_dataListColumn1.BooleanImage.FalseImage = null;
@@ -960,11 +1091,11 @@ namespace Contabilis
             dlItemReceita_storedProcedureParameter3.ValueBySourceControl = null;
             _ixvivex.Tauro.Components.StoredProcedureParameter dlItemReceita_storedProcedureParameter4 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
             dlItemReceita_storedProcedureParameter4.DataType = "varchar";
-            dlItemReceita_storedProcedureParameter4.Name = "@dt_anoppa";
+            dlItemReceita_storedProcedureParameter4.Name = "@dt_ano";
             dlItemReceita_storedProcedureParameter4.Value = null;
-            dlItemReceita_storedProcedureParameter4.ValueByFrmPrincipal = null;
+            dlItemReceita_storedProcedureParameter4.ValueByFrmPrincipal = "anoReferencia";
             dlItemReceita_storedProcedureParameter4.ValueByGlobalVariable = null;
-            dlItemReceita_storedProcedureParameter4.ValueBySourceControl = "dlPpa";
+            dlItemReceita_storedProcedureParameter4.ValueBySourceControl = null;
             _ixvivex.Tauro.Components.StoredProcedureParameter dlItemReceita_storedProcedureParameter5 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
             dlItemReceita_storedProcedureParameter5.DataType = "varchar";
             dlItemReceita_storedProcedureParameter5.Name = "@cd_itemreceita";
@@ -979,12 +1110,12 @@ namespace Contabilis
             this.dlItemReceita.DataListConfig.DataListFormSettings.MultiFieldsInValueMember = false;
             this.dlItemReceita.DataListConfig.DataListFormSettings.MultiSelect = false;
             this.dlItemReceita.DataListConfig.DataListFormSettings.Size = new System.Drawing.Size(506, 413);
-            this.dlItemReceita.DataListConfig.DataListFormSettings.Title = "PPA - Listagem de Elemento Receita";
+            this.dlItemReceita.DataListConfig.DataListFormSettings.Title = "Listagem de Elemento Receita";
             this.dlItemReceita.DataListConfig.DataSourceJSON = "";
             this.dlItemReceita.DataListConfig.DataSourceOffline = false;
             this.dlItemReceita.DataListConfig.DisplayMember = "nm_itemreceita";
-            this.dlItemReceita.DataListConfig.ParameterCollection.AddRange(new _ixvivex.Tauro.Components.StoredProcedureParameter[] { dlItemReceita_storedProcedureParameter1, dlItemReceita_storedProcedureParameter2, dlItemReceita_storedProcedureParameter3, dlItemReceita_storedProcedureParameter4, dlItemReceita_storedProcedureParameter5});
-            this.dlItemReceita.DataListConfig.StoredProcedure = "pc_Ppa_item_receita";
+            this.dlItemReceita.DataListConfig.ParameterCollection.AddRange(new _ixvivex.Tauro.Components.StoredProcedureParameter[] { dlItemReceita_storedProcedureParameter1, dlItemReceita_storedProcedureParameter3, dlItemReceita_storedProcedureParameter4, dlItemReceita_storedProcedureParameter5});
+            this.dlItemReceita.DataListConfig.StoredProcedure = "pd_Contabilidade_ConsItemReceita";
             this.dlItemReceita.DataListConfig.ValueMember = "cd_itemreceita";
             this.dlItemReceita.DataListConfig.Viewer = null;
             this.dlItemReceita.DataSource = null;
@@ -1000,194 +1131,161 @@ namespace Contabilis
             this.dlItemReceita.SelectedText = "";
             this.dlItemReceita.SelectedValue = "";
             this.dlItemReceita.WidthValue = 85;
-            this.tabCadastro.Controls.Add(this.dlItemReceita);
-            // 
-            // Detalhe
-            // 
-            this.Detalhe.Location = new System.Drawing.Point(8, 354);
-            this.Detalhe.Name = "Detalhe";
-            this.Detalhe.Size = new System.Drawing.Size(960, 200);
-            this.Detalhe.TabIndex = 29;
-            this.tabCadastro.Controls.Add(this.Detalhe);
-            // 
-            // findBox1
-            // 
-            this.findBox1.Location = new System.Drawing.Point(8, 560);
-            this.findBox1.Name = "findBox1";
-            this.findBox1.Size = new System.Drawing.Size(960, 24);
-            this.findBox1.TabIndex = 30;
-            this.tabCadastro.Controls.Add(this.findBox1);
-            // 
-            // sgItens
-            // 
-            this.sgItens.Location = new System.Drawing.Point(8, 590);
-            this.sgItens.Name = "sgItens";
-            this.sgItens.Size = new System.Drawing.Size(960, 120);
-            this.sgItens.TabIndex = 31;
-            this.tabCadastro.Controls.Add(this.sgItens);
-            // 
-            // label7
-            // 
-            this.label7.Location = new System.Drawing.Point(8, 13);
-            this.label7.Size = new System.Drawing.Size(116, 16);
-            this.label7.Text = "Num parcela:";
-            this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label7);
-            // 
-            // label57
-            // 
-            this.label57.Location = new System.Drawing.Point(508, 39);
-            this.label57.Size = new System.Drawing.Size(116, 16);
-            this.label57.Text = "Valor documento:";
-            this.label57.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label57);
-            // 
-            // label55
-            // 
-            this.label55.Location = new System.Drawing.Point(508, 65);
-            this.label55.Size = new System.Drawing.Size(116, 16);
-            this.label55.Text = "Data vencimento:";
-            this.label55.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label55);
-            // 
-            // label5
-            // 
-            this.label5.Location = new System.Drawing.Point(8, 91);
-            this.label5.Size = new System.Drawing.Size(116, 16);
-            this.label5.Text = "Banco:";
-            this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label5);
-            // 
-            // label14
-            // 
-            this.label14.Location = new System.Drawing.Point(508, 91);
-            this.label14.Size = new System.Drawing.Size(116, 16);
-            this.label14.Text = "Agencia:";
-            this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label14);
             // 
             // label10
             // 
-            this.label10.Location = new System.Drawing.Point(8, 117);
-            this.label10.Size = new System.Drawing.Size(116, 16);
-            this.label10.Text = "Qtd:";
+            this.label10.Location = new System.Drawing.Point(6, 55);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(100, 16);
+            this.label10.Text = "Parcela";
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label10);
+            this.tabItens.Controls.Add(this.label10);
             // 
-            // label9
+            // txtNumParcela
             // 
-            this.label9.Location = new System.Drawing.Point(508, 117);
-            this.label9.Size = new System.Drawing.Size(116, 16);
-            this.label9.Text = "Total registro:";
-            this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label9);
+            this.txtNumParcela.Location = new System.Drawing.Point(110, 54);
+            this.txtNumParcela.Name = "txtNumParcela";
+            this.txtNumParcela.Size = new System.Drawing.Size(40, 20);
+            this.txtNumParcela.ReadOnly = true;
+            this.txtNumParcela.TabStop = false;
+            this.tabItens.Controls.Add(this.txtNumParcela);
             // 
-            // label8
+            // label11
             // 
-            this.label8.Location = new System.Drawing.Point(508, 143);
-            this.label8.Size = new System.Drawing.Size(116, 16);
-            this.label8.Text = "Sq receita:";
-            this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label8);
+            this.label11.Location = new System.Drawing.Point(156, 55);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(36, 16);
+            this.label11.Text = "Qtd.";
+            this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabItens.Controls.Add(this.label11);
             // 
-            // label15
+            // numQtd
             // 
-            this.label15.Location = new System.Drawing.Point(8, 169);
-            this.label15.Size = new System.Drawing.Size(116, 16);
-            this.label15.Text = "Categoria:";
-            this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label15);
+            this.numQtd.Location = new System.Drawing.Point(196, 54);
+            this.numQtd.Name = "numQtd";
+            this.numQtd.Size = new System.Drawing.Size(50, 20);
+            this.numQtd.TabIndex = 3;
+            this.numQtd.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.numQtd.Maximum = new decimal(new int[] { 120, 0, 0, 0 });
+            this.numQtd.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            this.tabItens.Controls.Add(this.numQtd);
             // 
-            // label16
+            // label57
             // 
-            this.label16.Location = new System.Drawing.Point(508, 169);
-            this.label16.Size = new System.Drawing.Size(116, 16);
-            this.label16.Text = "Valor contrato:";
-            this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label16);
+            this.label57.Location = new System.Drawing.Point(252, 55);
+            this.label57.Name = "label57";
+            this.label57.Size = new System.Drawing.Size(40, 16);
+            this.label57.Text = "Valor";
+            this.label57.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabItens.Controls.Add(this.label57);
             // 
-            // label6
+            // txtValorDocumento
             // 
-            this.label6.Location = new System.Drawing.Point(8, 195);
-            this.label6.Size = new System.Drawing.Size(116, 16);
-            this.label6.Text = "Num contrato:";
-            this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label6);
+            this.txtValorDocumento.Location = new System.Drawing.Point(296, 54);
+            this.txtValorDocumento.Name = "txtValorDocumento";
+            this.txtValorDocumento.Size = new System.Drawing.Size(100, 20);
+            this.txtValorDocumento.TabIndex = 4;
+            this.txtValorDocumento.Tag = "Valor";
+            this.tabItens.Controls.Add(this.txtValorDocumento);
             // 
-            // label17
+            // label55
             // 
-            this.label17.Location = new System.Drawing.Point(508, 195);
-            this.label17.Size = new System.Drawing.Size(116, 16);
-            this.label17.Text = "Data contrato:";
-            this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label17);
+            this.label55.Location = new System.Drawing.Point(402, 55);
+            this.label55.Name = "label55";
+            this.label55.Size = new System.Drawing.Size(120, 16);
+            this.label55.Text = "1º Vencimento";
+            this.label55.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabItens.Controls.Add(this.label55);
             // 
-            // label18
+            // mskDataVencimento
             // 
-            this.label18.Location = new System.Drawing.Point(8, 221);
-            this.label18.Size = new System.Drawing.Size(116, 16);
-            this.label18.Text = "Historico:";
-            this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label18);
+            this.mskDataVencimento.Location = new System.Drawing.Point(526, 54);
+            this.mskDataVencimento.Name = "mskDataVencimento";
+            this.mskDataVencimento.Size = new System.Drawing.Size(85, 20);
+            this.mskDataVencimento.TabIndex = 5;
+            this.mskDataVencimento.Tag = "Vencimento";
+            this.tabItens.Controls.Add(this.mskDataVencimento);
             // 
-            // label3
+            // btnAdicionar
             // 
-            this.label3.Location = new System.Drawing.Point(508, 221);
-            this.label3.Size = new System.Drawing.Size(116, 16);
-            this.label3.Text = "Rec ou cont:";
-            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label3);
+            this.btnAdicionar.Location = new System.Drawing.Point(624, 52);
+            this.btnAdicionar.Name = "btnAdicionar";
+            this.btnAdicionar.Size = new System.Drawing.Size(100, 23);
+            this.btnAdicionar.TabIndex = 6;
+            this.btnAdicionar.Text = "Adicionar";
+            this.tabItens.Controls.Add(this.btnAdicionar);
             // 
-            // label2
+            // btnCancelarEdicao
             // 
-            this.label2.Location = new System.Drawing.Point(508, 247);
-            this.label2.Size = new System.Drawing.Size(116, 16);
-            this.label2.Text = "Lancamento:";
-            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label2);
+            this.btnCancelarEdicao.Location = new System.Drawing.Point(730, 52);
+            this.btnCancelarEdicao.Name = "btnCancelarEdicao";
+            this.btnCancelarEdicao.Size = new System.Drawing.Size(110, 23);
+            this.btnCancelarEdicao.TabIndex = 7;
+            this.btnCancelarEdicao.Text = "Cancelar Edição";
+            this.btnCancelarEdicao.Visible = false;
+            this.tabItens.Controls.Add(this.btnCancelarEdicao);
             // 
-            // label1
+            // btnRemover
             // 
-            this.label1.Location = new System.Drawing.Point(8, 273);
-            this.label1.Size = new System.Drawing.Size(116, 16);
-            this.label1.Text = "Credor:";
-            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label1);
+            this.btnRemover.Location = new System.Drawing.Point(846, 52);
+            this.btnRemover.Name = "btnRemover";
+            this.btnRemover.Size = new System.Drawing.Size(100, 23);
+            this.btnRemover.TabIndex = 8;
+            this.btnRemover.Text = "Remover";
+            this.tabItens.Controls.Add(this.btnRemover);
             // 
-            // label13
+            // panelEx1
             // 
-            this.label13.Location = new System.Drawing.Point(508, 273);
-            this.label13.Size = new System.Drawing.Size(116, 16);
-            this.label13.Text = "Ccontabil:";
-            this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label13);
+            this.panelEx1.Location = new System.Drawing.Point(6, 80);
+            this.panelEx1.Name = "panelEx1";
+            this.panelEx1.Size = new System.Drawing.Size(950, 22);
+            this.panelEx1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.tabItens.Controls.Add(this.panelEx1);
             // 
-            // label27
+            // chkAll
             // 
-            this.label27.Location = new System.Drawing.Point(8, 299);
-            this.label27.Size = new System.Drawing.Size(116, 16);
-            this.label27.Text = "Conta corrente:";
-            this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label27);
+            this.chkAll.Location = new System.Drawing.Point(4, 2);
+            this.chkAll.Name = "chkAll";
+            this.chkAll.Size = new System.Drawing.Size(120, 18);
+            this.chkAll.TabIndex = 9;
+            this.chkAll.Text = "Marcar todas";
+            this.panelEx1.Controls.Add(this.chkAll);
             // 
-            // label12
+            // lblTotalRegistro
             // 
-            this.label12.Location = new System.Drawing.Point(508, 299);
-            this.label12.Size = new System.Drawing.Size(116, 16);
-            this.label12.Text = "Conta creditada:";
-            this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label12);
+            this.lblTotalRegistro.Location = new System.Drawing.Point(130, 3);
+            this.lblTotalRegistro.Name = "lblTotalRegistro";
+            this.lblTotalRegistro.Size = new System.Drawing.Size(300, 16);
+            this.panelEx1.Controls.Add(this.lblTotalRegistro);
             // 
-            // label4
+            // label20
             // 
-            this.label4.Location = new System.Drawing.Point(8, 325);
-            this.label4.Size = new System.Drawing.Size(116, 16);
-            this.label4.Text = "Item receita:";
-            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label4);
+            this.label20.Location = new System.Drawing.Point(560, 3);
+            this.label20.Name = "label20";
+            this.label20.Size = new System.Drawing.Size(80, 16);
+            this.label20.Text = "Localizar";
+            this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.panelEx1.Controls.Add(this.label20);
             // 
-            // bgwActivate
+            // findBox1
             // 
+            this.findBox1.Location = new System.Drawing.Point(644, 0);
+            this.findBox1.Name = "findBox1";
+            this.findBox1.Size = new System.Drawing.Size(304, 22);
+            this.findBox1.TabIndex = 10;
+            this.findBox1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.findBox1.SuperGridViewSource = this.sgItens;
+            this.panelEx1.Controls.Add(this.findBox1);
+            // 
+            // sgItens
+            // 
+            this.sgItens.Location = new System.Drawing.Point(6, 104);
+            this.sgItens.Name = "sgItens";
+            this.sgItens.Size = new System.Drawing.Size(950, 79);
+            this.sgItens.TabIndex = 11;
+            this.sgItens.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.sgItens.ContextMenuStrip = this.contextMenuStrip;
+            this.tabItens.Controls.Add(this.sgItens);
             // 
             // eventos
             // 
@@ -1217,16 +1315,18 @@ namespace Contabilis
             this.bgwActivate.RunWorkerCompleted += this.bgwActivate_RunWorkerCompleted;
             this.sgItens.DataBindingComplete += this.sgItens_DataBindingComplete;
             // 
+            this.chkAll.CheckedChanged += this.chkTodos_CheckedChanged;
+            // 
             // frmCadCreditoAreceber
             // 
-            this.ClientSize = new System.Drawing.Size(984, 450);
+            this.ClientSize = new System.Drawing.Size(984, 440);
             this.Controls.Add(this.paginas);
             this.Controls.Add(this.toolStrip);
             this.Controls.Add(this.pnTopo);
             this.Controls.Add(this.statusStrip);
             this.KeyPreview = true;
             this.Name = "frmCadCreditoAreceber";
-            this.Text = "Credito Areceber";
+            this.Text = "Crédito a Receber";
             this.toolStrip.ResumeLayout(false);
             this.statusStrip.ResumeLayout(false);
             this.paginas.ResumeLayout(false);
