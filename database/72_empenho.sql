@@ -111,20 +111,33 @@ BEGIN
   SELECT ix_creditoRecebido(nu_cnpj, dt_ano, sq_creditoAreceber, NULL) AS vl_recebido;
 END$$
 
--- Créditos a receber do exercício (a consulta da tela) com o devedor, o centro de custo, a conta e o já recebido.
+-- Créditos a receber do exercício (a consulta da tela) com o devedor, o centro de custo, a conta e o já recebido; a lista
+-- da guia de recolhimento (frmListParcelaCreditoAreceber, fl_recolhimento, sem ano) dá os de todo ano com parcela a
+-- receber e a conta corrente da primeira parcela.
 DROP PROCEDURE IF EXISTS pd_ConsCreditoAreceber$$
-CREATE PROCEDURE pd_ConsCreditoAreceber(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_CreditoAreceber INT)
+CREATE PROCEDURE pd_ConsCreditoAreceber(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_CreditoAreceber INT,
+  IN fl_recolhimento TINYINT)
 BEGIN
-  SELECT c.sq_creditoareceber, c.dt_lancamento, c.nu_contrato, c.dt_contrato, c.vl_contrato, c.ds_historico,
+  SELECT c.sq_creditoareceber, c.dt_ano, c.dt_lancamento, c.nu_contrato, c.dt_contrato, c.vl_contrato, c.ds_historico,
          c.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_forneCredor,
          c.cd_centrocusto, cc.nm_centrocusto, c.cd_contacontabil, ct.nm_contacontabil,
-         ix_creditoRecebido(c.nu_cnpj, c.dt_ano, c.sq_creditoareceber, NULL) AS vl_recebido
+         ix_creditoRecebido(c.nu_cnpj, c.dt_ano, c.sq_creditoareceber, NULL) AS vl_recebido,
+         p.cd_banco, b.nm_banco, p.cd_agencia, a.nm_agencia, p.nu_contacorrente, k.nm_conta
     FROM Credito_areceber c
     LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = c.nu_cnpj AND f.nu_cnpjcpffornecredor = c.nu_cnpjcpffornecredor
     LEFT JOIN Centro_custo cc ON cc.nu_cnpj = c.nu_cnpj AND cc.cd_centrocusto = c.cd_centrocusto
     LEFT JOIN Conta_contabil ct ON ct.nu_cnpj = c.nu_cnpj AND ct.dt_ano = c.dt_ano AND ct.cd_contacontabil = c.cd_contacontabil
-   WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
+    LEFT JOIN Item_credito_areceber p ON p.nu_cnpj = c.nu_cnpj AND p.dt_ano = c.dt_ano AND p.sq_creditoareceber = c.sq_creditoareceber
+         AND p.sq_itemcreditoareceber = (SELECT MIN(x.sq_itemcreditoareceber) FROM Item_credito_areceber x
+                                          WHERE x.nu_cnpj = c.nu_cnpj AND x.dt_ano = c.dt_ano AND x.sq_creditoareceber = c.sq_creditoareceber)
+    LEFT JOIN Banco b ON b.cd_banco = p.cd_banco
+    LEFT JOIN Agencia a ON a.nu_cnpj = p.nu_cnpj AND a.cd_banco = p.cd_banco AND a.cd_agencia = p.cd_agencia
+    LEFT JOIN Conta_corrente k ON k.nu_cnpj = p.nu_cnpj AND k.cd_banco = p.cd_banco AND k.cd_agencia = p.cd_agencia AND k.nu_contacorrente = p.nu_contacorrente
+   WHERE c.nu_cnpj = nu_cnpj AND (dt_ano IS NULL OR c.dt_ano = dt_ano)
      AND (sq_CreditoAreceber IS NULL OR c.sq_creditoareceber = sq_CreditoAreceber)
+     AND (IFNULL(fl_recolhimento, 0) = 0 OR EXISTS (SELECT 1 FROM Item_credito_areceber y
+          WHERE y.nu_cnpj = c.nu_cnpj AND y.dt_ano = c.dt_ano AND y.sq_creditoareceber = c.sq_creditoareceber
+            AND y.vl_documento > ix_creditoRecebido(y.nu_cnpj, y.dt_ano, y.sq_creditoareceber, y.sq_itemcreditoareceber)))
      AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', c.sq_creditoareceber, c.nu_contrato, f.nm_fornecredor, c.ds_historico) LIKE CONCAT('%', busca, '%'))
    ORDER BY c.sq_creditoareceber;
 END$$
@@ -164,10 +177,10 @@ END$$
 -- Parcelas com valor a receber (a lista de parcelas da guia de recolhimento, frmListParcelaCreditoAreceber).
 DROP PROCEDURE IF EXISTS pd_ConsCreditoAreceberParcela$$
 CREATE PROCEDURE pd_ConsCreditoAreceberParcela(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_CreditoAreceber INT, IN sq_ItemCreditoAreceber INT,
-  IN fl_administracaoDireta INT)
+  IN fl_administracaoDireta INT, IN fl_recolhimento TINYINT)
 BEGIN
   SELECT x.* FROM (
-    SELECT i.sq_creditoareceber, i.sq_itemcreditoareceber, i.nu_parcela, i.dt_vencimento,
+    SELECT i.sq_creditoareceber, i.sq_itemcreditoareceber, i.nu_parcela, i.dt_vencimento, i.cd_contacontabil,
            i.vl_documento - ix_creditoRecebido(i.nu_cnpj, i.dt_ano, i.sq_creditoareceber, i.sq_itemcreditoareceber) AS vl_areceber,
            i.cd_itemreceita AS cd_itemReceita, r.nm_itemreceita AS nm_itemReceita, c.ds_historico
       FROM Item_credito_areceber i

@@ -239,50 +239,55 @@ namespace Contabilis
             // sq_creditoareceber
             // 
             this.sq_creditoareceber.DataPropertyName = "sq_creditoareceber";
-            this.sq_creditoareceber.HeaderText = "Sq creditoareceber";
+            this.sq_creditoareceber.HeaderText = "Código";
             this.sq_creditoareceber.Name = "sq_creditoareceber";
             // 
             // dt_lancamento
             // 
             this.dt_lancamento.DataPropertyName = "dt_lancamento";
-            this.dt_lancamento.HeaderText = "Dt lancamento";
+            this.dt_lancamento.HeaderText = "Lançamento";
             this.dt_lancamento.Name = "dt_lancamento";
+            this.dt_lancamento.DefaultCellStyle.Format = "dd/MM/yyyy";
             // 
             // nm_ForneCredor
             // 
             this.nm_ForneCredor.DataPropertyName = "nm_ForneCredor";
-            this.nm_ForneCredor.HeaderText = "Nm forne credor";
+            this.nm_ForneCredor.HeaderText = "Credor";
             this.nm_ForneCredor.Name = "nm_ForneCredor";
+            this.nm_ForneCredor.Width = 220;
             // 
             // nu_contrato
             // 
             this.nu_contrato.DataPropertyName = "nu_contrato";
-            this.nu_contrato.HeaderText = "Nu contrato";
+            this.nu_contrato.HeaderText = "Contrato";
             this.nu_contrato.Name = "nu_contrato";
             // 
             // nm_centrocusto
             // 
             this.nm_centrocusto.DataPropertyName = "nm_centrocusto";
-            this.nm_centrocusto.HeaderText = "Nm centrocusto";
+            this.nm_centrocusto.HeaderText = "Centro de Custo";
             this.nm_centrocusto.Name = "nm_centrocusto";
             // 
             // vl_contrato
             // 
             this.vl_contrato.DataPropertyName = "vl_contrato";
-            this.vl_contrato.HeaderText = "Vl contrato";
+            this.vl_contrato.HeaderText = "Valor";
             this.vl_contrato.Name = "vl_contrato";
+            this.vl_contrato.DefaultCellStyle.Format = "N2";
+            this.vl_contrato.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             // 
             // cd_centrocusto
             // 
             this.cd_centrocusto.DataPropertyName = "cd_centrocusto";
-            this.cd_centrocusto.HeaderText = "Cd centrocusto";
+            this.cd_centrocusto.HeaderText = "Cód. C. Custo";
             this.cd_centrocusto.Name = "cd_centrocusto";
             // 
             // ds_historico
             // 
             this.ds_historico.DataPropertyName = "ds_historico";
-            this.ds_historico.HeaderText = "Ds historico";
+            this.ds_historico.HeaderText = "Histórico";
             this.ds_historico.Name = "ds_historico";
+            this.ds_historico.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             // 
             // 
             // panel1
@@ -1285,6 +1290,8 @@ namespace Contabilis
             this.sgItens.TabIndex = 11;
             this.sgItens.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.sgItens.ContextMenuStrip = this.contextMenuStrip;
+            this.sgItens.PrimaryGrid.CheckBoxes = true;
+            this.sgItens.PrimaryGrid.Columns[0].Name = "chkItem";
             this.tabItens.Controls.Add(this.sgItens);
             // 
             // eventos
