@@ -59,6 +59,8 @@ namespace Contabilis.Tests
             Executar("DELETE FROM Credito_areceber WHERE " + ug + " AND sq_creditoareceber = 9727; DELETE FROM Item_credito_areceber WHERE " + ug + " AND sq_creditoareceber = 9727; " +
                      "DELETE FROM Baixa_credito_areceber WHERE nu_cnpj = '" + CNPJ + "' AND sq_creditoareceber = 9727; " +
                      "REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '44555666000277', 'Cerâmica Tobias Barreto Ltda'); " +
+                     "REPLACE INTO Conta_corrente (nu_cnpj, cd_banco, cd_agencia, nu_contacorrente, nm_conta) VALUES ('" + CNPJ + "', '001', '9727', '97270', 'Arrecadação da olaria'); " +
+                     "REPLACE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc) VALUES ('" + CNPJ + "', '" + ANO + "', '13109727', 'Arrendamento da olaria', 'S'); " +
                      "INSERT INTO Credito_areceber (sq_creditoareceber, dt_ano, nu_cnpj, nu_contrato, dt_contrato, vl_contrato, nu_cnpjcpffornecredor, ds_historico, dt_lancamento, dt_anomes) VALUES " +
                      "(9727, '" + ANO + "', '" + CNPJ + "', '27/" + ANO + "', '" + ANO + "-02-10', 1500, '44555666000277', 'Arrendamento da olaria 9727', '" + ANO + "-02-10', '" + ANO + "02'); " +
                      "INSERT INTO Item_credito_areceber (nu_cnpj, dt_ano, sq_creditoareceber, sq_itemcreditoareceber, nu_parcela, nu_documento, vl_documento, dt_vencimento) VALUES " +
@@ -84,6 +86,16 @@ namespace Contabilis.Tests
                         Assert.Equal(750m, Convert.ToDecimal(parcelas.Rows[0]["vl_recebido"]));
                         Assert.Equal(1, Campo<DataTable>(tela, "DtItensRecebimento").Rows.Count);
                         Assert.True(Campo<bool>(tela, "isRecebido"));
+
+                        Texto(tela, "dlContaCorrente", "97270");
+                        Texto(tela, "dlItemReceita", "13109727");
+                        Texto(tela, "txtValorDocumento", "250,00");
+                        Texto(tela, "mskDataVencimento", "10/05/" + ANO);
+                        Clicar(tela, "btnAdicionar");
+                        Clicar(tela, "btnGravar");
+                        DataTable nova = Consulta("SELECT cd_banco, cd_agencia, cd_itemreceita FROM Item_credito_areceber WHERE " + ug + " AND sq_creditoareceber = 9727 AND nu_parcela = 3");
+                        Assert.True(1 == nova.Rows.Count, string.Join(" | ", mensagens.Lidas));
+                        Assert.Equal("001 9727 13109727", string.Join(" ", nova.Rows[0].ItemArray));
                     }
                     finally { Fechar(tela); }
                 }
