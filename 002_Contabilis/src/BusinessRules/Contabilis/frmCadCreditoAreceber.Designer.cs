@@ -173,7 +173,7 @@ namespace Contabilis
             // btnAutoInsert
             // 
             this.btnAutoInsert.Name = "btnAutoInsert";
-            this.btnAutoInsert.Text = "Auto insert";
+            this.btnAutoInsert.Text = "Auto Inserção";
             this.btnAutoInsert.CheckOnClick = true;
             // 
             // btnAjuda
@@ -189,7 +189,7 @@ namespace Contabilis
             // toolStripMenuItemEditar
             // 
             this.toolStripMenuItemEditar.Name = "toolStripMenuItemEditar";
-            this.toolStripMenuItemEditar.Text = "Tool strip menu item editar";
+            this.toolStripMenuItemEditar.Text = "Editar parcela";
             // 
             // 
             // statusStrip
