@@ -334,7 +334,7 @@ namespace Contabilis
             // 
             // btnUpDown
             // 
-            this.btnUpDown.Location = new System.Drawing.Point(944, 112);
+            this.btnUpDown.Location = new System.Drawing.Point(944, 117);
             this.btnUpDown.Name = "btnUpDown";
             this.btnUpDown.Size = new System.Drawing.Size(26, 22);
             this.btnUpDown.TabIndex = 3;
