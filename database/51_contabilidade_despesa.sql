@@ -1446,6 +1446,9 @@ BEGIN
       JOIN Movimentacao_bancaria m ON m.nu_cnpj = i.nu_cnpj AND m.dt_ano = i.dt_ano AND m.sq_movimentacao = i.sq_movimentacao
      WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND m.fl_restosapagar = 1 AND i.fl_natureza = 'C'
        AND i.dt_anoempenho = p_anoemp AND i.nu_empenho = p_emp AND i.tp_restosapagar = p_tp;
+    SELECT v - IFNULL(SUM(a.vl_anulacao), 0) INTO v FROM Anulacao_movimentacao a
+     WHERE a.nu_cnpj = p_cnpj AND a.dt_ano = p_ano AND a.sq_movimentacao IN (SELECT i.sq_movimentacao FROM Item_movimentacao_bancaria i
+       WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.fl_natureza = 'C' AND i.dt_anoempenho = p_anoemp AND i.nu_empenho = p_emp AND i.tp_restosapagar = p_tp);
   ELSEIF p_tipo = 'CAN' THEN
     SELECT IFNULL(SUM(c.vl_cancelamento), 0) INTO v FROM Cancelamento_restos_apagar c
      WHERE c.nu_cnpj = p_cnpj AND c.dt_ano = p_ano AND c.dt_anoempenho = p_anoemp AND c.nu_empenho = p_emp AND c.tp_restosapagar = p_tp;
@@ -1817,7 +1820,7 @@ BEGIN
     LEFT JOIN Fornecedor_credor f ON f.nu_cnpj = m.nu_cnpj AND f.nu_cnpjcpffornecredor = m.nu_cnpjcpffornecredor
     LEFT JOIN Centro_custo c ON c.nu_cnpj = m.nu_cnpj AND c.cd_centrocusto = m.cd_centrocusto
    WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano
-     AND IF(IFNULL(fl_repasse, '') IN ('1', 'True', 'true'), m.tp_operacao IN ('5', '6'), m.tp_operacao IN ('1', '2', '3'))
+     AND IF(IFNULL(fl_repasse, '') IN ('1', 'True', 'true'), m.tp_operacao IN ('5', '6'), m.tp_operacao IN ('1', '2', '3')) AND IFNULL(m.fl_restosapagar, 0) = 0
      AND (IFNULL(busca, '') = '' OR m.nu_processo LIKE CONCAT(busca, '%') OR m.ds_movimentacao LIKE CONCAT('%', busca, '%')
           OR f.nm_fornecredor LIKE CONCAT('%', busca, '%'))
    ORDER BY m.dt_movimentacao, m.nu_processo;
@@ -2048,11 +2051,7 @@ CREATE PROCEDURE pd_ObterResumoAnulLiqRp(IN nu_cnpj VARCHAR(20), IN dt_ano VARCH
 BEGIN
   SELECT x.nm_fornecredor, x.vl_liquidacao, x.vl_pago, x.vl_anulado, x.vl_liquidacao - x.vl_pago - x.vl_anulado AS vl_saldo
     FROM (SELECT f.nm_fornecredor, l.vl_liquidacao,
-                 (SELECT IFNULL(SUM(i.vl_movimentacao), 0) FROM Item_movimentacao_bancaria i
-                    JOIN Movimentacao_bancaria m ON m.nu_cnpj = i.nu_cnpj AND m.dt_ano = i.dt_ano AND m.sq_movimentacao = i.sq_movimentacao
-                   WHERE i.nu_cnpj = l.nu_cnpj AND i.dt_ano = l.dt_ano AND m.fl_restosapagar = 1 AND i.fl_natureza = 'C'
-                     AND i.dt_anoempenho = l.dt_anoempenho AND i.nu_empenho = l.nu_empenho AND i.tp_restosapagar = l.tp_restosapagar
-                     AND i.nu_liquidacao = l.nu_liquidacao) AS vl_pago,
+                 ix_rpLiquidacaoPaga(l.nu_cnpj, l.dt_ano, l.dt_anoempenho, l.nu_empenho, l.tp_restosapagar, l.nu_liquidacao) AS vl_pago,
                  (SELECT IFNULL(SUM(a.vl_anulacao), 0) FROM Anulacao_liquidacao_restos_apagar a
                    WHERE a.nu_cnpj = l.nu_cnpj AND a.dt_ano = l.dt_ano AND a.dt_anoempenho = l.dt_anoempenho AND a.nu_empenho = l.nu_empenho
                      AND a.tp_restosapagar = l.tp_restosapagar AND a.nu_liquidacao = l.nu_liquidacao) AS vl_anulado

@@ -37,7 +37,7 @@ BEGIN
   SELECT ix_rpValor(nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar, 'PAG') AS vl_pago;
 END$$
 
--- Pago (a crédito nos pagamentos de restos a pagar) de uma liquidação.
+-- Pago (a crédito nos pagamentos de restos a pagar) de uma liquidação, menos a sua parte das anulações desses pagamentos.
 DROP FUNCTION IF EXISTS ix_rpLiquidacaoPaga$$
 CREATE FUNCTION ix_rpLiquidacaoPaga(p_cnpj VARCHAR(20), p_ano VARCHAR(20), p_anoemp VARCHAR(20), p_emp INT, p_tp VARCHAR(20), p_liq INT) RETURNS DECIMAL(18,2)
 READS SQL DATA
@@ -48,6 +48,10 @@ BEGIN
     JOIN Movimentacao_bancaria m ON m.nu_cnpj = i.nu_cnpj AND m.dt_ano = i.dt_ano AND m.sq_movimentacao = i.sq_movimentacao
    WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND m.fl_restosapagar = 1 AND i.fl_natureza = 'C'
      AND i.dt_anoempenho = p_anoemp AND i.nu_empenho = p_emp AND i.tp_restosapagar = p_tp AND i.nu_liquidacao = p_liq;
+  SELECT v - IFNULL(SUM(a.vl_anulacao * i.vl_movimentacao / (SELECT SUM(t.vl_movimentacao) FROM Item_movimentacao_bancaria t
+           WHERE t.nu_cnpj = i.nu_cnpj AND t.dt_ano = i.dt_ano AND t.sq_movimentacao = i.sq_movimentacao AND t.fl_natureza = 'C')), 0) INTO v
+    FROM Anulacao_movimentacao a JOIN Item_movimentacao_bancaria i ON i.nu_cnpj = a.nu_cnpj AND i.dt_ano = a.dt_ano AND i.sq_movimentacao = a.sq_movimentacao
+   WHERE i.nu_cnpj = p_cnpj AND i.dt_ano = p_ano AND i.fl_natureza = 'C' AND i.dt_anoempenho = p_anoemp AND i.nu_empenho = p_emp AND i.tp_restosapagar = p_tp AND i.nu_liquidacao = p_liq;
   RETURN v;
 END$$
 
@@ -168,7 +172,7 @@ BEGIN
          l.dt_anoempenho, l.nu_empenho, IF(l.tp_restosapagar = '1', 'Processado', 'Não Processado') AS nm_tipoRP,
          ix_dotacao(r.nu_cnpj, r.dt_ano, r.cd_acao, r.cd_itemdespesa, r.cd_fonterecurso) AS dotacao, r.nu_cnpjcpffornecredor, f.nm_fornecredor,
          l.ds_historico, ix_rpValor(r.nu_cnpj, r.dt_ano, r.dt_anoempenho, r.nu_empenho, r.tp_restosapagar, 'INS') AS vl_rp,
-         (SELECT GROUP_CONCAT(CONCAT('D ', e.cd_contadebitada, ' C ', e.cd_contacreditada, ' ', e.vl_evento) SEPARATOR '; ')
+         (SELECT GROUP_CONCAT(CONCAT('D ', e.cd_contadebitada, ' C ', e.cd_contacreditada, ' ', FORMAT(e.vl_evento, 2, 'de_DE')) SEPARATOR '; ')
             FROM Evento_liquidacao_restos_apagar e WHERE e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.tp_restosapagar = l.tp_restosapagar
              AND e.nu_empenho = l.nu_empenho AND e.dt_anoempenho = l.dt_anoempenho AND e.nu_liquidacao = l.nu_liquidacao) AS ds_eventos
     FROM Liquidacao_restos_apagar l

@@ -135,6 +135,7 @@ namespace Contabilis.Tests
             Contas("332110100|Material de Consumo|91011", "213110100|Fornecedores a Pagar|92131");
             Executar("REPLACE INTO Evento_pcasp (nu_cnpj, dt_ano, cd_eventopcasp, cd_subeventopcasp, nm_eventopcasp, nm_subeventopcasp) VALUES " +
                      "('" + CNPJ + "', '" + ANO + "', 4, 1, 'Liquidação', 'Liquidação de despesa com material de consumo'); " +
+                     "REPLACE INTO Item_evento_pcasp (nu_cnpj, dt_ano, cd_eventopcasp, cd_subeventopcasp, cd_contadebitada, cd_contacreditada) VALUES ('" + CNPJ + "', '" + ANO + "', 4, 1, '332110100', '213110100'); " +
                      "INSERT INTO Restos_apagar (nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar, nu_cnpjcpffornecredor, ds_historico, vl_restosapagar, " +
                      "dt_emissao, cd_acao, cd_itemdespesa, cd_fonterecurso, cd_contacontabil, tp_empenho) VALUES ('" + CNPJ + "', '" + ANO + "', '" + anterior + "', 984, '2', " +
                      "'07526557000100', 'Material de limpeza para as escolas', 5000, '" + anterior + "-11-10', '2981', '33903000', '1500000', '213110100', '1')");
@@ -148,7 +149,7 @@ namespace Contabilis.Tests
             string anterior = RestoNaoProcessadoDeTeste();
             string chave = " WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND dt_anoempenho = '" + anterior + "' AND nu_empenho = 984 AND tp_restosapagar = '2'";
             using (Mensagens mensagens = new Mensagens())
-            using (EscolhaNaListagem escolha = new EscolhaNaListagem("nu_empenho=984"))
+            using (EscolhaNaListagem escolha = new EscolhaNaListagem("nu_empenho=984", "cd_contadebitada=332110100"))
             {
                 frmCadLiqRestosAPagar tela = AbrirPeloBotao<frmCadLiqRestosAPagar>("btnLancamentoLiqRP_Click");
                 try
@@ -170,10 +171,10 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnAddDoc");
                     Assert.True("1.200,00" == Controle<Control>(tela, "mskValorLiq").Text, string.Join(" | ", mensagens.Lidas));
                     itens.SelectedTab = Controle<TabPage>(tela, "tabEventoLiquidacao");
-                    Texto(tela, "mskItemSubEventoLiq", "D - 332110100 | C - 213110100");
-                    Controle<Label>(tela, "lblItemSubEvento").Text = "D - Material de Consumo | C - Fornecedores a Pagar";
+                    Clicar(tela, "btnItemSubEventoLiq");
                     Texto(tela, "mskValorEvento", "1.200,00");
                     Clicar(tela, "btnAddEventoLiq");
+                    Assert.Equal("Material de Consumo", Controle<DataGridView>(tela, "gridViewEventoLiq").Rows[0].Cells["nm_contaDebitada"].Value);
                     Clicar(tela, "btnGravar");
 
                     Assert.True(1200m.Equals(Valor("SELECT vl_liquidacao FROM Liquidacao_restos_apagar" + chave + " AND nu_liquidacao = 1")), string.Join(" | ", mensagens.Lidas));
@@ -182,6 +183,7 @@ namespace Contabilis.Tests
                     string nota = RelatorioAberto();
                     Assert.Contains("Liquidação Nº 1 de 20/03/" + ANO + "   Valor liquidado: 1.200,00", nota);
                     Assert.Contains("RP Não Processado - Empenho Nº 984/" + anterior, nota);
+                    Assert.Contains("Eventos: D 332110100 C 213110100 1.200,00", nota);
 
                     Clicar(tela, "btnConsultar");
                     Texto(tela, "txtBuscar", "limpeza");
@@ -193,6 +195,7 @@ namespace Contabilis.Tests
                     Assert.Equal("1.200,00", Controle<Control>(tela, "mskValorLiq").Text);
                     Assert.Equal("3.800,00", Controle<Control>(tela, "mskValorALiquidar").Text);
                     Assert.Equal(1, eventos.Rows.Count);
+                    Assert.Equal("Fornecedores a Pagar", eventos.Rows[0].Cells["nm_ContaCreditada"].Value);
                     Assert.Equal(1, Controle<DataGridView>(tela, "gridViewDocumento").Rows.Count);
 
                     Clicar(tela, "btnExcluir");

@@ -70,7 +70,8 @@ namespace Contabilis.Tests
             string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
             Contas("111110281|Banco do Brasil c/c 4521-7|91111", "111110282|Caixa Econômica c/c 3310-2|91111");
             Executar("DELETE i FROM Item_movimentacao_bancaria i JOIN Movimentacao_bancaria m ON m.nu_cnpj = i.nu_cnpj AND m.dt_ano = i.dt_ano AND m.sq_movimentacao = i.sq_movimentacao " +
-                     "WHERE m." + ug.Replace(" AND dt_ano", " AND m.dt_ano") + " AND m.ds_movimentacao LIKE 'Aplicação do FPM%'; DELETE FROM Movimentacao_bancaria WHERE " + ug + " AND ds_movimentacao LIKE 'Aplicação do FPM%'");
+                     "WHERE m." + ug.Replace(" AND dt_ano", " AND m.dt_ano") + " AND m.ds_movimentacao LIKE 'Aplicação do FPM%'; DELETE FROM Movimentacao_bancaria WHERE " + ug + " AND ds_movimentacao LIKE 'Aplicação do FPM%'; " +
+                     "INSERT INTO Movimentacao_bancaria (sq_movimentacao, nu_cnpj, dt_ano, nu_processo, dt_movimentacao, tp_operacao, fl_restosapagar, ds_movimentacao) VALUES (985, '" + CNPJ + "', '" + ANO + "', '9850001', '" + ANO + "-01-10', '2', 1, 'Aplicação do FPM paga como resto a pagar')");
             using (Mensagens mensagens = new Mensagens())
             {
                 frmCadMovFinanceira tela = AbrirPeloBotao<frmCadMovFinanceira>("btnMovFinanceira_Click");
@@ -115,7 +116,7 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnExcluir");
                     Assert.Equal(0L, Valor("SELECT COUNT(*) FROM Item_movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = " + sq));
                 }
-                finally { Fechar(tela); }
+                finally { Fechar(tela); Executar("DELETE FROM Movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = 985"); }
             }
         }
 
@@ -163,6 +164,7 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnImprimir");
                     string nota = RelatorioAberto();
                     Assert.Contains("Valor anulado: 300,00", nota);
+                    Assert.True(nota.IndexOf("Nota de Anulação de Movimentação Financeira") < nota.IndexOf("Valor anulado"), nota);
                     Assert.Contains("Resgate da aplicação do FUNDEB", nota);
 
                     Clicar(tela, "btnExcluir");
@@ -302,6 +304,7 @@ namespace Contabilis.Tests
                     Texto(tela, "txtMotivo", "Cheque devolvido");
                     Clicar(tela, "btnGravar");
                     Assert.True(950m == (decimal)Valor("SELECT vl_anulacao FROM Anulacao_movimentacao WHERE " + ug + " AND sq_movimentacao = 983"), string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(0m, Valor("SELECT ix_rpLiquidacaoPaga('" + CNPJ + "', '" + ANO + "', '" + anterior + "', 123, '1', 1) + ix_rpValor('" + CNPJ + "', '" + ANO + "', '" + anterior + "', 123, '1', 'PAG')"));
 
                     Clicar(tela, "btnConsultar");
                     Texto(tela, "txtBuscar", "9830001");

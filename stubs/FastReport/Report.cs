@@ -186,13 +186,15 @@ namespace FastReport
             Action<BandBase, DataRow, string> imprimir = null;
             Action novaPagina = () =>
             {
-                if (atual != null)
+                bool seguinte = atual != null;
+                if (seguinte)
                     FecharPagina(atual, bandas, fim);
                 atual = new PreparedPage(largura, altura);
                 PreparedPages.Add(atual);
                 y = Margem;
-                foreach (BandBase cabecalho in bandas.OfType<PageHeaderBand>())
-                    imprimir(cabecalho, null, null);
+                if (seguinte)
+                    foreach (BandBase cabecalho in bandas.OfType<PageHeaderBand>())
+                        imprimir(cabecalho, null, null);
                 if (emDados)
                     foreach (BandBase colunas in bandas.OfType<ColumnHeaderBand>())
                         imprimir(colunas, null, null);
@@ -208,6 +210,8 @@ namespace FastReport
             novaPagina();
             foreach (BandBase titulo in bandas.OfType<ReportTitleBand>())
                 imprimir(titulo, null, null);
+            foreach (BandBase cabecalho in bandas.OfType<PageHeaderBand>())
+                imprimir(cabecalho, null, null);
             emDados = true;
             foreach (BandBase colunas in bandas.OfType<ColumnHeaderBand>())
                 imprimir(colunas, null, null);

@@ -29,7 +29,7 @@ namespace Contabilis
             if (!dt.Columns.Contains("cd_contas"))
             {
                 dt.Columns.Add("cd_contas", typeof(string), "'D - ' + cd_contadebitada + ' | C - ' + cd_contacreditada");
-                dt.Columns.Add("nm_contas", typeof(string), "'D - ' + cd_contadebitada + ' | C - ' + cd_contacreditada");
+                dt.Columns.Add("nm_contas", typeof(string), "'D - ' + nm_contadebitada + ' | C - ' + nm_contacreditada");
             }
             if (listclasse != "")
             {
