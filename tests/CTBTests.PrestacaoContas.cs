@@ -33,6 +33,8 @@ namespace Contabilis.Tests
                     Texto(tela, "mskDtPrestacao", "30/03/" + ANO);
                     Texto(tela, "dlPagamento", nota.NuProcesso);
                     Assert.True("600,00" == Controle<Control>(tela, "mskVlSuprimento").Text, string.Join(" | ", mensagens.Lidas));
+                    Control resumo = Controle<Control>(tela, "gpResumo");
+                    Assert.True(resumo.Bottom <= resumo.Parent.ClientSize.Height, "Resumo fora da tela: " + resumo.Bounds);
                     Assert.Equal(empenho.NuEmpenho, Controle<Control>(tela, "txtNuEmpenho").Text);
 
                     Texto(tela, "dlCredor", "07526557000100");

@@ -209,6 +209,7 @@ namespace Contabilis
             this.tabCadastro.Name = "tabCadastro";
             this.tabCadastro.Text = "Cadastro";
             this.tabCadastro.UseVisualStyleBackColor = true;
+            this.tabCadastro.Size = new System.Drawing.Size(892, 511);
             this.tabConsulta.Name = "tabConsulta";
             this.tabConsulta.Text = "Consulta";
             this.tabConsulta.UseVisualStyleBackColor = true;
