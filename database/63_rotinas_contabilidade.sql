@@ -5,8 +5,9 @@ DELIMITER $$
 
 -- Restos a pagar do exercício anterior: cada empenho de dt_ano - 1 com saldo a pagar no fim dele é inscrito no
 -- exercício dt_ano — o liquidado e não pago como processado ('1'), o empenhado e não liquidado como não processado
--- ('2') —, com a dotação (a ação dá órgão, unidade, função e subfunção), o credor e a conta do empenho. O que já foi
--- inscrito não é tocado. Devolve quantos restos foram inscritos.
+-- ('2') —, com a dotação (a ação dá órgão, unidade, função e subfunção), o credor e a conta do empenho; o processado
+-- com as liquidações não pagas (numeradas de 1, pela data), que dão o seu valor nas telas. O que já foi inscrito não
+-- é tocado. Devolve quantos restos foram inscritos.
 DROP PROCEDURE IF EXISTS pd_ImportarRestosApagar$$
 CREATE PROCEDURE pd_ImportarRestosApagar(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
 BEGIN
@@ -38,6 +39,14 @@ BEGIN
     LEFT JOIN Acao a ON a.nu_cnpj = e.nu_cnpj AND a.dt_ano = e.dt_ano AND a.cd_acao = e.cd_acao
    WHERE e.nu_cnpj = nu_cnpj AND e.dt_ano = p_anoAnterior
      AND CASE t.tp WHEN '1' THEN s.vl_liquidado - s.vl_pago ELSE s.vl_empenhado - s.vl_liquidado END > 0;
+  INSERT IGNORE INTO Liquidacao_restos_apagar (nu_cnpj, dt_ano, tp_restosapagar, nu_empenho, dt_anoempenho, nu_liquidacao, dt_liquidacao, vl_liquidacao, ds_historico, dt_anomes)
+  SELECT l.nu_cnpj, dt_ano, '1', e.nu_empenho, e.dt_ano, ROW_NUMBER() OVER (PARTITION BY e.sq_empenho ORDER BY l.dt_liquidacao, l.sq_liquidacao), l.dt_liquidacao,
+         l.vl_liquidacao - ix_liquidacaoAnulada(l.nu_cnpj, l.dt_ano, l.sq_liquidacao, NULL) - ix_liquidacaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao), e.ds_empenho, CONCAT(dt_ano, '01')
+    FROM Liquidacao_empenho l JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
+   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = p_anoAnterior
+     AND l.vl_liquidacao - ix_liquidacaoAnulada(l.nu_cnpj, l.dt_ano, l.sq_liquidacao, NULL) - ix_liquidacaoPaga(l.nu_cnpj, l.dt_ano, l.sq_liquidacao) > 0
+     AND NOT EXISTS (SELECT 1 FROM Liquidacao_restos_apagar x WHERE x.nu_cnpj = l.nu_cnpj AND x.dt_ano = dt_ano AND x.dt_anoempenho = e.dt_ano
+                       AND x.nu_empenho = e.nu_empenho AND x.tp_restosapagar = '1');
 
   DROP TEMPORARY TABLE IF EXISTS tmp_saldoEmpenho;
   SELECT COUNT(*) INTO p_depois FROM Restos_apagar r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano;

@@ -29,7 +29,7 @@ namespace Contabilis.Tests
         public void ImportarRestosApagar_EmpenhosNaoPagosDoAnoAnteriorInscritos()
         {
             string limpar = "DELETE FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '2091'; DELETE FROM Liquidacao_empenho WHERE nu_cnpj = '" + CNPJ +
-                            "' AND dt_ano = '2091'; DELETE FROM Restos_apagar WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '2092'";
+                            "' AND dt_ano = '2091'; DELETE FROM Restos_apagar WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '2092'; DELETE FROM Liquidacao_restos_apagar WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '2092'";
             Executar(limpar);
             EmpenhoNoAno("2091", 1, "2091-03-10", 1000m);
             Executar("INSERT INTO Liquidacao_empenho (sq_liquidacao, nu_cnpj, dt_ano, nu_processo, dt_liquidacao, sq_empenho, dt_anomes, vl_liquidacao, vl_retido) " +
@@ -50,6 +50,7 @@ namespace Contabilis.Tests
                     Assert.Equal(600m, Convert.ToDecimal(rp.Rows[0]["vl_restosapagar"]));
                     Assert.Equal(400m, Convert.ToDecimal(rp.Rows[1]["vl_restosapagar"]));
                     Assert.Equal("12345678000195", rp.Rows[0]["nu_cnpjcpffornecredor"].ToString());
+                    Assert.Equal(600m, Valor("SELECT vl_liquidacao FROM Liquidacao_restos_apagar WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '2092' AND nu_empenho = 101 AND tp_restosapagar = '1' AND nu_liquidacao = 1"));
                     Assert.Contains(mensagens.Lidas, m => m.Contains("2 restos a pagar importados"));
                     Clicar(tela, "btnImportar");
                     Processar(300);
