@@ -276,6 +276,12 @@ namespace Contabilis.Tests
                     string termo = RelatorioAberto();
                     Assert.Contains("Termo de Separação de Material", termo);
                     Assert.Contains("Resma de papel (teste)", termo);
+
+                    // de volta à análise enquanto a aba Em Análise (já vista e esvaziada) está escondida: ela abre na requisição
+                    Clicar(tela, "btnEmAnalise");
+                    abas.SelectedTab = Controle<TabPage>(tela, "tabEmAnalise");
+                    Assert.Equal("1", Valor("SELECT tp_situacao FROM Requisicao WHERE nu_cnpj = '" + CNPJ + "' AND sq_requisicao = 9601").ToString());
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gvItensEmAnalise").Rows.Count);
                 }
                 finally
                 {

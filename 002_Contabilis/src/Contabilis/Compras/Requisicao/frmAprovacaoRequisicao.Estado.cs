@@ -43,6 +43,7 @@ namespace Contabilis
                 gvItensEmAnalise.DataSource = dtItensEmAnalise;
                 gvItensAprovados.DataSource = dtItensAprovados;
                 gvItensNaoAprovado.DataSource = dtItensNaoAprovados;
+                AcompanharPosicao(gvEmAnalise); AcompanharPosicao(gvAprovada); AcompanharPosicao(gvNaoAprovada);
                 getTotais();
                 getItemByRowEnterEvent();
             }
@@ -87,6 +88,21 @@ namespace Contabilis
             DataTable dt = dados._ixvivexGetDataTable("dbo.pd_Almoxarifado_ConsItensRequisicaoSituacao");
             foreach (DataColumn c in dt.Columns) c.ReadOnly = false;
             return dt;
+        }
+
+        /// <summary>
+        /// O DataGridView do Mono, quando a primeira linha chega à grade vazia (a requisição movida para uma aba escondida),
+        /// não leva a célula atual à posição do CurrencyManager, como o do .NET leva (com RowEnter): a aba abriria com
+        /// CurrentCell nula em getItemByRowEnterEvent. A DataView avisa a grade (pelo CurrencyManager) antes deste aviso.
+        /// </summary>
+        private static void AcompanharPosicao(DataGridView grade)
+        {
+            ((DataTable)grade.DataSource).DefaultView.ListChanged += delegate
+            {
+                int posicao = grade.BindingContext[grade.DataSource].Position;
+                if (grade.CurrentCell == null && posicao >= 0 && posicao < grade.Rows.Count)
+                    grade.CurrentCell = grade[0, posicao];
+            };
         }
 
         /// <summary>
