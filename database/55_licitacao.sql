@@ -608,10 +608,11 @@ END$$
 DROP PROCEDURE IF EXISTS pd_RelItensLicitacao$$
 CREATE PROCEDURE pd_RelItensLicitacao(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_licitacao VARCHAR(255))
 BEGIN
-  SELECT l.nu_licitacao, i.nu_ordem, i.nm_itemlicitacao AS nm_itemLicitacao, i.sg_unidade, i.qt_itemlicitacao AS qt_itemLicitacao,
+  SELECT l.nu_licitacao, i.nu_ordem, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_itemLicitacao, IFNULL(i.sg_unidade, p.sg_unidade) AS sg_unidade, i.qt_itemlicitacao AS qt_itemLicitacao,
          i.vl_estimado, IFNULL(i.qt_itemlicitacao, 0) * IFNULL(i.vl_estimado, 0) AS vl_total
   FROM Item_licitacao i
   JOIN Licitacao l ON l.nu_cnpj = i.nu_cnpj AND l.dt_ano = i.dt_ano AND l.sq_licitacao = i.sq_licitacao
+  LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
   WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano
     AND (IFNULL(sq_licitacao, '') = '' OR i.sq_licitacao = sq_licitacao)
   ORDER BY l.nu_licitacao, i.nu_ordem;
@@ -1115,7 +1116,7 @@ BEGIN
          CAST(i.vl_estimado AS DOUBLE) AS vl_estimado, CAST(ROUND(i.qt_itemsolicitacao * i.vl_estimado, 3) AS DOUBLE) AS vl_total, i.sq_item
   FROM Item_solicitacao_despesa i
   LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
-  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND FIND_IN_SET(i.cd_solicitacao, REPLACE(cd_solicitacao, ';', ',')) > 0
+  WHERE i.nu_cnpj = nu_cnpj AND i.dt_ano = dt_ano AND (IFNULL(cd_solicitacao, '') = '' OR FIND_IN_SET(i.cd_solicitacao, REPLACE(cd_solicitacao, ';', ',')) > 0)
   ORDER BY i.cd_solicitacao, i.sq_item;
 END$$
 
@@ -1220,7 +1221,7 @@ BEGIN
   FROM Solicitacao_despesa s
   LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
   LEFT JOIN Item_despesa i ON i.nu_cnpj = s.nu_cnpj AND i.dt_ano = s.dt_ano AND i.cd_itemdespesa = s.cd_itemdespesa
-  WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND FIND_IN_SET(s.cd_solicitacao, REPLACE(cd_solicitacao, ';', ',')) > 0
+  WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano AND (IFNULL(cd_solicitacao, '') = '' OR FIND_IN_SET(s.cd_solicitacao, REPLACE(cd_solicitacao, ';', ',')) > 0)
   ORDER BY s.cd_solicitacao;
 END$$
 
@@ -1350,7 +1351,7 @@ BEGIN
   JOIN Solicitacao_despesa s ON s.nu_cnpj = n.nu_cnpj AND s.dt_ano = n.dt_ano AND s.cd_solicitacao = n.cd_solicitacao
   LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
   LEFT JOIN Item_despesa i ON i.nu_cnpj = s.nu_cnpj AND i.dt_ano = s.dt_ano AND i.cd_itemdespesa = s.cd_itemdespesa
-  WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.nu_processo = nu_processo;
+  WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND (IFNULL(nu_processo, '') = '' OR n.nu_processo = nu_processo);
 END$$
 
 -- ---------------------------------------------------------------------------------------------------------------

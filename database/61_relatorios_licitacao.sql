@@ -82,7 +82,7 @@ CREATE PROCEDURE pd_RelLicitacaoItensVencedores(IN nu_cnpj VARCHAR(20), IN dt_an
 BEGIN
   SELECT l.sq_licitacao, l.nu_licitacao, m.nm_modalidade, l.ds_objeto, DATE_FORMAT(l.dt_abertura, '%d/%m/%Y') AS dt_abertura,
          DATE_FORMAT(l.dt_homologacao, '%d/%m/%Y') AS dt_homologacao, DATE_FORMAT(l.dt_adjudicacao, '%d/%m/%Y') AS dt_adjudicacao,
-         i.nu_lote, i.nu_ordem, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_itemLicitacao, i.sg_unidade, CAST(i.qt_itemlicitacao AS DOUBLE) AS qt_itemLicitacao,
+         i.nu_lote, i.nu_ordem, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_itemLicitacao, IFNULL(i.sg_unidade, p.sg_unidade) AS sg_unidade, CAST(i.qt_itemlicitacao AS DOUBLE) AS qt_itemLicitacao,
          v.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, f.nm_fornecredor AS nm_forneCredor, v.ds_marca,
          CAST(v.vl_unitario AS DOUBLE) AS vl_unitario, CAST(ROUND(IFNULL(i.qt_itemlicitacao, 0) * v.vl_unitario, 2) AS DOUBLE) AS vl_total
   FROM Licitacao l
@@ -120,7 +120,7 @@ BEGIN
     nu_cnpjCpfForneCredor VARCHAR(20), nm_forneCredor VARCHAR(255), ds_marca VARCHAR(255), vl_unitario DOUBLE, vl_total DOUBLE);
   INSERT INTO tmp_vencedores
   SELECT l.sq_licitacao, l.nu_licitacao, m.nm_modalidade, l.ds_objeto, DATE_FORMAT(l.dt_abertura, '%d/%m/%Y'), DATE_FORMAT(l.dt_homologacao, '%d/%m/%Y'),
-         DATE_FORMAT(l.dt_adjudicacao, '%d/%m/%Y'), i.nu_lote, i.nu_ordem, IFNULL((SELECT p.nm_produto FROM Produto p WHERE p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto), i.nm_itemlicitacao), i.sg_unidade, i.qt_itemlicitacao, pr.nu_cnpjcpffornecredor, f.nm_fornecredor,
+         DATE_FORMAT(l.dt_adjudicacao, '%d/%m/%Y'), i.nu_lote, i.nu_ordem, IFNULL((SELECT p.nm_produto FROM Produto p WHERE p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto), i.nm_itemlicitacao), IFNULL(i.sg_unidade, (SELECT p.sg_unidade FROM Produto p WHERE p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto)), i.qt_itemlicitacao, pr.nu_cnpjcpffornecredor, f.nm_fornecredor,
          pr.ds_marca, pr.vl_unitario, ROUND(IFNULL(i.qt_itemlicitacao, 0) * pr.vl_unitario, 2)
   FROM Proposta pr
   JOIN Licitacao l ON l.nu_cnpj = pr.nu_cnpj AND l.dt_ano = pr.dt_ano AND l.sq_licitacao = pr.sq_licitacao
@@ -162,7 +162,7 @@ END$$
 DROP PROCEDURE IF EXISTS pd_RelQuadroComparativoPrecos$$
 CREATE PROCEDURE pd_RelQuadroComparativoPrecos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
 BEGIN
-  SELECT l.nu_licitacao, i.nu_ordem, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_itemLicitacao, i.sg_unidade, CAST(i.qt_itemlicitacao AS DOUBLE) AS qt_itemLicitacao,
+  SELECT l.nu_licitacao, i.nu_ordem, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_itemLicitacao, IFNULL(i.sg_unidade, p.sg_unidade) AS sg_unidade, CAST(i.qt_itemlicitacao AS DOUBLE) AS qt_itemLicitacao,
          CAST(i.vl_estimado AS DOUBLE) AS vl_estimado, f.nm_fornecredor AS nm_forneCredor, pr.ds_marca, CAST(pr.vl_unitario AS DOUBLE) AS vl_unitario,
          CAST(ROUND(IFNULL(i.qt_itemlicitacao, 0) * pr.vl_unitario, 2) AS DOUBLE) AS vl_total,
          IF(pr.vl_unitario = (SELECT MIN(o.vl_unitario) FROM Proposta o WHERE o.nu_cnpj = pr.nu_cnpj AND o.dt_ano = pr.dt_ano AND o.sq_licitacao = pr.sq_licitacao
@@ -181,7 +181,7 @@ DROP PROCEDURE IF EXISTS pd_RelLicitacaoPropostaReformuladaPorFornecedor$$
 CREATE PROCEDURE pd_RelLicitacaoPropostaReformuladaPorFornecedor(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
 BEGIN
   SELECT l.nu_licitacao, f.nm_fornecredor AS nm_forneCredor, r.nu_cnpjcpffornecredor AS nu_cnpjCpfForneCredor, IFNULL(i.nu_lote, 1) AS nu_lote, i.nu_ordem,
-         IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_itemLicitacao, i.sg_unidade, CAST(i.qt_itemlicitacao AS DOUBLE) AS qt_itemLicitacao,
+         IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_itemLicitacao, IFNULL(i.sg_unidade, p.sg_unidade) AS sg_unidade, CAST(i.qt_itemlicitacao AS DOUBLE) AS qt_itemLicitacao,
          CAST(r.vl_unitario AS DOUBLE) AS vl_unitario, CAST(ROUND(IFNULL(i.qt_itemlicitacao, 0) * r.vl_unitario, 2) AS DOUBLE) AS vl_total,
          s.cd_acao, s.cd_itemdespesa, s.cd_fonterecurso, a.cd_unidorcamentaria AS cd_unidOrcamentaria
   FROM Proposta_reformulada r
@@ -231,7 +231,7 @@ END$$
 DROP PROCEDURE IF EXISTS pd_RelControleAtaSaldo$$
 CREATE PROCEDURE pd_RelControleAtaSaldo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20))
 BEGIN
-  SELECT l.nu_licitacao, l.ds_objeto, i.nu_ordem, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_itemLicitacao, i.sg_unidade,
+  SELECT l.nu_licitacao, l.ds_objeto, i.nu_ordem, IFNULL(p.nm_produto, i.nm_itemlicitacao) AS nm_itemLicitacao, IFNULL(i.sg_unidade, p.sg_unidade) AS sg_unidade,
          CAST(IFNULL(i.qt_itemlicitacao, 0) AS DOUBLE) AS qt_itemLicitacao, CAST(IFNULL(i.qt_reservada, 0) AS DOUBLE) AS qt_reservada,
          CAST(IFNULL(i.qt_itemlicitacao, 0) - IFNULL(i.qt_reservada, 0) AS DOUBLE) AS qt_saldo
   FROM Item_licitacao i
