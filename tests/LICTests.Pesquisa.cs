@@ -24,12 +24,15 @@ namespace Contabilis.Tests
                 ClicarBotao(tela, "btnBuscar");
                 DataGridView grade = Controle<DataGridView>(tela, "gvProdutos");
                 Assert.Equal(1, grade.Rows.Count);
-                // o preço digitado na célula
-                ((DataTable)grade.DataSource).Rows[0]["vl_itemPesquisa"] = 2.35;
+                // o preço digitado na célula, gravado sem sair da linha
+                grade.CurrentCell = grade.Rows[0].Cells["vl_itemPesquisa"];
+                grade.BeginEdit(true);
+                grade.EditingControl.Text = "2,35";
                 Clicar(tela, "btnGravar");
 
                 DataTable pesquisa = Consultar("SELECT * FROM Pesquisa_mercado WHERE nu_cnpj = '" + CNPJ + "' AND sq_produto = 9901");
                 Assert.True(pesquisa.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.True(Avisos.Count == 1, string.Join(" | ", Avisos)); // só a pergunta da gravação, sem erro depois dela
                 Assert.Equal(2.35m, pesquisa.Rows[0]["vl_itempesquisa"]);
                 Assert.Equal("2,35", grade.Rows[0].Cells["vl_itemPesquisa"].FormattedValue);
 

@@ -193,6 +193,7 @@ namespace Contabilis
         private void btnGravar_Click(object sender, EventArgs e)
         {
             gridPedidos.EndEdit();
+            if (DtPedidos != null) BindingContext[DtPedidos].EndCurrentEdit();
             if (DtPedidos == null || DtPedidos.Select("fl_selecionado = true").Length == 0)
             {
                 MessageBox.Show("Marque os pedidos de compra da consolidação.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);

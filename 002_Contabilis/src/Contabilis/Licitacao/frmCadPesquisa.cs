@@ -62,6 +62,7 @@ namespace Contabilis
             List<PesquisaMercado> lista = new List<PesquisaMercado>();
             if (DtProdutos == null) return lista;
             gvProdutos.EndEdit();
+            BindingContext[DtProdutos].EndCurrentEdit();
             foreach (DataRow linha in DtProdutos.Rows)
             {
                 if (linha.RowState != DataRowState.Modified) continue;
