@@ -92,7 +92,7 @@ BEGIN
   LEFT JOIN Unid_gestora u ON u.nu_cnpj = t.nu_cnpj
   WHERE (IFNULL(nu_cnpj, '') = '' OR t.nu_cnpj = nu_cnpj) AND t.dt_ano = dt_ano
     AND (IFNULL(sq_pedidocompra, '') = '' OR t.sq_pedidocompra = sq_pedidocompra)
-    AND (IFNULL(busca, '') = '' OR t.ds_pedidocompra LIKE CONCAT('%', busca, '%') OR u.nm_unidgestora LIKE CONCAT('%', busca, '%'))
+    AND (IFNULL(busca, '') = '' OR t.sq_pedidocompra = busca OR t.ds_pedidocompra LIKE CONCAT('%', busca, '%') OR u.nm_unidgestora LIKE CONCAT('%', busca, '%'))
   ORDER BY t.nu_cnpj, t.sq_pedidocompra;
 END$$
 
