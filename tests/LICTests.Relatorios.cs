@@ -22,8 +22,10 @@ namespace Contabilis.Tests
             Executar("INSERT INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '55666777000188', 'Papelaria Relatório Ltda'), ('" + CNPJ + "', '55666777000269', 'Distribuidora Cara Ltda');" +
                      "INSERT INTO Licitacao (sq_licitacao, nu_cnpj, dt_ano, nu_licitacao, ds_objeto, dt_abertura, dt_homologacao, dt_adjudicacao, tp_modalidade, fl_registropreco, dt_anomes) VALUES " +
                      "(951, " + c + ", '951/" + ANO + "', 'Material de expediente', '" + ANO + "-01-10', '" + ANO + "-01-20', '" + ANO + "-01-20', '7', 1, '" + ANO + "01');" +
-                     "INSERT INTO Item_licitacao (nu_cnpj, dt_ano, sg_uf, cd_modalidade, sq_licitacao, sq_itemlicitacao, nm_itemlicitacao, sg_unidade, qt_itemlicitacao, vl_estimado, nu_lote, nu_ordem, qt_reservada) VALUES " +
-                     "(" + c + ", 'SE', '7', 951, 1, 'Resma de papel A4', 'CX', 100, 30, 1, 1, 40);" +
+                     // o item como a tela da licitação o grava: só o produto, sem nome nem unidade
+                     "INSERT INTO Produto (sq_produto, nu_cnpj, nm_produto, sg_unidade) VALUES (951, '" + CNPJ + "', 'Resma de papel A4', 'CX');" +
+                     "INSERT INTO Item_licitacao (nu_cnpj, dt_ano, sg_uf, cd_modalidade, sq_licitacao, sq_itemlicitacao, sq_produto, qt_itemlicitacao, vl_estimado, nu_lote, nu_ordem, qt_reservada) VALUES " +
+                     "(" + c + ", 'SE', '7', 951, 1, 951, 100, 30, 1, 1, 40);" +
                      "INSERT INTO Proposta (sq_proposta, nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nu_cnpjcpffornecredor, vl_unitario, ds_marca, dt_proposta, fl_reservadoeppme) VALUES " +
                      "(951, " + c + ", 951, 1, '55666777000188', 25, 'Chamex', '" + ANO + "-01-10', 0), (952, " + c + ", 951, 1, '55666777000269', 29, 'Report', '" + ANO + "-01-10', 0);" +
                      "INSERT INTO Proposta_reformulada (sq_proposta, nu_cnpj, dt_ano, sq_licitacao, sq_itemlicitacao, nu_cnpjcpffornecredor, vl_unitario, fl_reservadoeppme) VALUES (951, " + c + ", 951, 1, '55666777000188', 24, 0);" +
@@ -42,7 +44,7 @@ namespace Contabilis.Tests
                 // cada impressão leva segundos na tela: imprime os modelos cujos dados o teste confere (um de cada procedimento)
                 string[] modelos = { "relTermoHomologacaoAdjudicacao.frx", "relTermoHomologacaoAdjudicacaoAnalitico.frx", "relNotaAutorizacaoFornecimento.frx", "relLicitacaoRelatorioFinalPorItem.frx",
                                      "relLicitacaoTotalPorFornecedor.frx", "relTermoAdjudicacao.frx", "relQuadroComparativoPrecos.frx", "relControleAtaSaldo.frx", "relRelacaoSolicitacaoDespesa.frx",
-                                     "relNotaSolicitacaoFornecimento.frx", "relAtaAberturaPregao.frx", "relLicitacaoHistoricoPregao.frx" };
+                                     "relNotaSolicitacaoFornecimento.frx", "relAtaAberturaPregao.frx", "relLicitacaoHistoricoPregao.frx", "relItensLicitacao.frx" };
                 foreach (RadioButton opcao in OpcoesDeRelatorio(abas.SelectedTab).Where(r => modelos.Contains((string)r.Tag)).ToList())
                 {
                     opcao.Checked = true;
@@ -65,6 +67,7 @@ namespace Contabilis.Tests
                 Assert.Contains("1.500,00", impressos["relNotaSolicitacaoFornecimento.frx"]);
                 Assert.Contains("Pregoeiro abriu a sessão às 9h", impressos["relAtaAberturaPregao.frx"]);
                 Assert.Contains("24,00", impressos["relLicitacaoHistoricoPregao.frx"]);
+                Assert.True(impressos["relItensLicitacao.frx"].Contains("Resma de papel A4") && impressos["relItensLicitacao.frx"].Contains("CX"), impressos["relItensLicitacao.frx"]);
                 FecharTela(tela);
             }
             finally
@@ -90,6 +93,7 @@ namespace Contabilis.Tests
             Executar("DELETE FROM Proposta_reformulada" + ug + " AND sq_licitacao = 951; DELETE FROM Proposta" + ug + " AND sq_licitacao = 951; DELETE FROM Lance" + ug + " AND sq_licitacao = 951;" +
                      "DELETE FROM Item_ata_licitacao" + ug + " AND sq_licitacao = 951; DELETE FROM Item_licitacao" + ug + " AND sq_licitacao = 951; DELETE FROM Licitacao" + ug + " AND sq_licitacao = 951;" +
                      "DELETE FROM Item_solicitacao_despesa" + ug + " AND cd_solicitacao = 951; DELETE FROM Solicitacao_despesa" + ug + " AND cd_solicitacao = 951;" +
+                     "DELETE FROM Produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_produto = 951;" +
                      "DELETE FROM Fornecedor_credor WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjcpffornecredor IN ('55666777000188', '55666777000269')");
         }
     }
