@@ -428,7 +428,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     item.VlItempesquisa = ListPesquisaMercado[i].VlItempesquisa;
 
                     DateTime dtGmt = DateTime.UtcNow;
-                    TimeZoneInfo tzInfo = TimeZoneInfo.FindSystemTimeZoneById(Environment.OSVersion.Platform == PlatformID.Unix ? "America/Sao_Paulo" : "E. South America Standard Time");
+                    TimeZoneInfo tzInfo = TimeZoneInfo.FindSystemTimeZoneById("E. South America Standard Time");
                     DateTime dtLocal = TimeZoneInfo.ConvertTimeFromUtc(dtGmt, tzInfo);
                     item.DtItempesquisa = dtLocal;
 
