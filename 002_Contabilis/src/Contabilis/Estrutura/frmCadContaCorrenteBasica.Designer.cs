@@ -899,6 +899,7 @@ namespace Contabilis
             // 
             this.mskConta.HidePromptOnLeave = true;
             this.mskConta.Location = new System.Drawing.Point(63, 67);
+            this.mskConta.Mask = "AAAAAAAAAA";
             this.mskConta.Name = "mskConta";
             this.mskConta.PromptChar = ' ';
             this.mskConta.Size = new System.Drawing.Size(94, 20);

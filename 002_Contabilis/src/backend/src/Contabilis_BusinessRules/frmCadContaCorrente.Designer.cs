@@ -590,6 +590,7 @@ namespace Contabilis
             // 
             this.mskConta.Location = new System.Drawing.Point(128, 94);
             this.mskConta.Size = new System.Drawing.Size(130, 20);
+            this.mskConta.Mask = "AAAAAAAAAA";
             this.mskConta.Name = "mskConta";
             this.mskConta.TabIndex = 11;
             this.mskConta.Tag = "Conta";
