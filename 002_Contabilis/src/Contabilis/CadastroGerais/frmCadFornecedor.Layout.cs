@@ -1020,6 +1020,7 @@ namespace Contabilis
             this.btnAdicionarCNAE.TabIndex = 49;
             this.btnAdicionarCNAE.Text = "Adicionar";
             this.btnAdicionarCNAE.UseVisualStyleBackColor = true;
+            this.btnAdicionarCNAE.Click += new System.EventHandler(this.btnAdicionar_Click);
             // 
             // btnRemoverCNAE
             // 
@@ -1029,6 +1030,7 @@ namespace Contabilis
             this.btnRemoverCNAE.TabIndex = 50;
             this.btnRemoverCNAE.Text = "Remover";
             this.btnRemoverCNAE.UseVisualStyleBackColor = true;
+            this.btnRemoverCNAE.Click += new System.EventHandler(this.btnRemover_Click);
             // 
             // btnCancelarCNAE
             // 
