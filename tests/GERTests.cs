@@ -323,8 +323,7 @@ namespace Contabilis.Tests
         {
             Executar(@"DELETE FROM Conta_corrente WHERE nu_cnpj = '" + CNPJ + @"' AND cd_banco = '991';
                        REPLACE INTO Banco (cd_banco, nm_banco) VALUES ('991', 'Banco do Teste');
-                       REPLACE INTO Agencia (nu_cnpj, cd_banco, cd_agencia, nm_agencia) VALUES ('" + CNPJ + @"', '991', '0001', 'Agência Centro');
-                       REPLACE INTO Tipo_conta (tp_conta, nm_tipoconta) VALUES ('91', 'Movimento (teste)');");
+                       REPLACE INTO Agencia (nu_cnpj, cd_banco, cd_agencia, nm_agencia) VALUES ('" + CNPJ + @"', '991', '0001', 'Agência Centro');");
             frmPrincipal principal = AbrirJanelaPrincipal();
             using (Mensagens mensagens = new Mensagens())
             {
@@ -335,16 +334,19 @@ namespace Contabilis.Tests
                     Texto(tela, "dlBanco", "991");
                     Texto(tela, "dlAgencia", "0001");
                     Assert.True("Agência Centro" == Controle<DataList>(tela, "dlAgencia").SelectedText, string.Join(" | ", mensagens.Lidas));
-                    Texto(tela, "mskConta", "12345");
+                    // o número digitado tecla a tecla, e o tipo dos que a instalação traz
+                    MaskedTextBox numero = Controle<MaskedTextBox>(tela, "mskConta");
+                    foreach (char tecla in "123456789X")
+                        typeof(MaskedTextBox).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(numero, new object[] { new KeyPressEventArgs(tecla) });
                     Texto(tela, "txtNome", "Conta Movimento (teste)");
-                    Controle<ComboBox>(tela, "cbbTipo").SelectedValue = "91";
+                    Controle<ComboBox>(tela, "cbbTipo").SelectedValue = "01";
                     Clicar(tela, "btnGravar");
 
                     DataTable conta = Consulta("SELECT * FROM Conta_corrente WHERE nu_cnpj = '" + CNPJ + "' AND cd_banco = '991'");
                     Assert.True(conta.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
                     Assert.Equal("0001", conta.Rows[0]["cd_agencia"]);
-                    Assert.Equal("12345", conta.Rows[0]["nu_contacorrente"]);
-                    Assert.Equal("91", conta.Rows[0]["tp_conta"]);
+                    Assert.Equal("123456789X", conta.Rows[0]["nu_contacorrente"]);
+                    Assert.Equal("01", conta.Rows[0]["tp_conta"]);
 
                     Clicar(tela, "btnConsultar");
                     Texto(tela, "txtBuscar", "Movimento (teste)");
