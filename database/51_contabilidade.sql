@@ -229,7 +229,8 @@ CREATE PROCEDURE pd_ListContaContabil(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(
 BEGIN
   SELECT c.cd_contacontabil AS cd_ContaContabil, c.nm_contacontabil AS nm_ContaContabil, c.fl_recebelanc AS fl_recebeLanc,
          c.cd_contasuperior AS cd_contaSuperior, c.nu_sequencialtc AS nu_sequencialTc, c.cd_banco, c.cd_agencia,
-         c.nu_contacorrente AS nu_contaCorrente, c.cd_fonterecurso AS cd_fonteRecurso, c.fl_natureza
+         c.nu_contacorrente AS nu_contaCorrente, c.cd_fonterecurso AS cd_fonteRecurso, c.fl_natureza,
+         c.cd_itemreceita AS cd_itemReceita, c.nu_cnpjretencao AS nu_cnpjRetencao
     FROM Conta_contabil c
    WHERE c.nu_cnpj = nu_cnpj AND c.dt_ano = dt_ano
      AND (IFNULL(cd_contacontabil, '') = '' OR c.cd_contacontabil = cd_contacontabil)

@@ -369,6 +369,7 @@ namespace Contabilis.Tests
             MesAberto(3);
             Empenho empenho = EmpenhoDeTeste();
             LiquidacaoDeTeste(empenho, 0);
+            Contas("218810199|INSS Retido de Fornecedores|92189");
             using (Mensagens mensagens = new Mensagens())
             {
                 frmCadNotaPagamento tela = AbrirPeloBotao<frmCadNotaPagamento>("btnNotaPagamento_Click");
@@ -384,6 +385,11 @@ namespace Contabilis.Tests
                     // o resumo do empenho (aba Resumo emp) mostra o movimento dele: o empenho e a liquidação
                     DataGridView resumo = Controle<DataGridView>(tela, "gridViewResumo");
                     Assert.Equal(new[] { "EMP", "LIQ" }, resumo.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["tipoEmpenho"].FormattedValue.ToString()).ToArray());
+                    // a retenção do pagamento (aba Liq retenção) sai do líquido
+                    Texto(tela, "dlContaRetencao", "218810199");
+                    Texto(tela, "mskValorRetencao", "60,00");
+                    Clicar(tela, "btnAdicionarRet");
+                    Assert.True("540,00" == Controle<Control>(tela, "mskValorLiquido").Text, string.Join(" | ", mensagens.Lidas));
                     Controle<TabControl>(tela, "paginasItem").SelectedTab = Controle<TabPage>(tela, "tabDocPagamento");
                     Controle<ComboBox>(tela, "cbbTipoDoc").SelectedValue = "05";
                     Texto(tela, "mskNumDoc", "778899");
@@ -414,7 +420,8 @@ namespace Contabilis.Tests
 
                     string impresso = RelatorioAbertoEmSegundoPlano();
                     Assert.Contains("Processo de Pagamento Orçamentário Nº " + processo, impresso);
-                    Assert.Contains("Transferência Eletrônica (DOC/TED)   778899   001/3001/98101   600,00", impresso);
+                    Assert.Contains("Transferência Eletrônica (DOC/TED)   778899   001/3001/98101   540,00", impresso);
+                    Assert.Equal(60m, Valor("SELECT vl_retencao FROM Retencao_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_notapag = " + nota.Rows[0]["sq_notapag"]));
 
                     Clicar(tela, "btnConsultar");
                     Texto(tela, "txtBuscar", "Atalaia");

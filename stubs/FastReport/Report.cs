@@ -181,7 +181,7 @@ namespace FastReport
             float fim = altura - Margem - alturaRodape;
             PreparedPage atual = null;
             float y = 0;
-            bool emDados = false;
+            bool emDados = false, primeira = true;
 
             Action<BandBase, DataRow, string> imprimir = null;
             Action novaPagina = () =>
@@ -191,6 +191,13 @@ namespace FastReport
                 atual = new PreparedPage(largura, altura);
                 PreparedPages.Add(atual);
                 y = Margem;
+                // o título do relatório vem antes do cabeçalho da página, na primeira página (TitleBeforeHeader)
+                if (primeira)
+                {
+                    primeira = false;
+                    foreach (BandBase titulo in bandas.OfType<ReportTitleBand>())
+                        imprimir(titulo, null, null);
+                }
                 foreach (BandBase cabecalho in bandas.OfType<PageHeaderBand>())
                     imprimir(cabecalho, null, null);
                 if (emDados)
@@ -206,8 +213,6 @@ namespace FastReport
             };
 
             novaPagina();
-            foreach (BandBase titulo in bandas.OfType<ReportTitleBand>())
-                imprimir(titulo, null, null);
             emDados = true;
             foreach (BandBase colunas in bandas.OfType<ColumnHeaderBand>())
                 imprimir(colunas, null, null);

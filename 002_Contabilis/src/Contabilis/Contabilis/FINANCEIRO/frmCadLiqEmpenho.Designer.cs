@@ -1483,6 +1483,7 @@ namespace Contabilis
             // 
             // cbbUf
             // 
+            this.cbbUf.Items.AddRange(new object[] {"AC", "AL", "AM", "AP", "BA", "CE", "DF", "ES", "GO", "MA", "MG", "MS", "MT", "PA", "PB", "PE", "PI", "PR", "RJ", "RN", "RO", "RR", "RS", "SC", "SE", "SP", "TO"});
             this.cbbUf.Location = new System.Drawing.Point(601, 34);
             this.cbbUf.Name = "cbbUf";
             this.cbbUf.Size = new System.Drawing.Size(220, 20);
