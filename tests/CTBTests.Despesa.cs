@@ -160,6 +160,7 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnIncluir");
                     PreencherEmpenho(tela, "10", "25,50");
                     Assert.Equal("10.000,00", Controle<Control>(tela, "mskDisponivel").Text);
+                    Assert.Equal("29000", Controle<Control>(tela, "mskOrgao").Text);
                     Clicar(tela, "btnGravar");
 
                     DataTable empenho = Consulta("SELECT * FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cnpjcpffornecredor = '07526557000100'");

@@ -646,6 +646,9 @@ namespace _ixvivex.Tauro.Components
                 valor = !string.IsNullOrEmpty(membro) && returnTable.Columns.Contains(membro) ? Convert.ToString(dataRow[membro]).Trim() : txtValor.Text.Trim();
             SelectedValue = valor;
             SelectedText = TextoDaLinha(dataRow);
+            // o valor mudou antes de os controles de destino receberem a linha: quem limpa os destinos no ValueChanged
+            // (a ação do empenho limpa órgão, unidade, função...) não apaga o que a linha nova traz
+            OnValueChanged();
 
             Form tela = this.FindForm();
             foreach (DataListColumn coluna in DataListConfig.DataListColumnCollection)
@@ -662,7 +665,6 @@ namespace _ixvivex.Tauro.Components
                 else alvo.Text = coluna.Value;
             }
 
-            OnValueChanged();
             OnAfterLoadedValueMember();
             return true;
         }
