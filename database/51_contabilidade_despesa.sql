@@ -159,6 +159,11 @@ DROP PROCEDURE IF EXISTS pe_Empenho$$
 CREATE PROCEDURE pe_Empenho(IN nu_cnpj VARCHAR(255), IN dt_ano VARCHAR(255), IN sq_empenho VARCHAR(255))
 BEGIN
   IF nu_cnpj IS NOT NULL OR dt_ano IS NOT NULL OR sq_empenho IS NOT NULL THEN
+    -- os itens saem com o empenho (a tela exclui o empenho sem passar os itens)
+    DELETE i FROM Item_empenho i
+    WHERE (nu_cnpj IS NULL OR i.nu_cnpj = nu_cnpj)
+      AND (dt_ano IS NULL OR i.dt_ano = dt_ano)
+      AND (sq_empenho IS NULL OR i.sq_empenho = sq_empenho);
     DELETE t FROM Empenho t
     WHERE (nu_cnpj IS NULL OR t.nu_cnpj = nu_cnpj)
       AND (dt_ano IS NULL OR t.dt_ano = dt_ano)

@@ -187,6 +187,9 @@ namespace Contabilis.Tests
                     Assert.True("Aquisição de papel para a tesouraria" == Controle<TextBox>(tela, "txtHistorico").Text, string.Join(" | ", mensagens.Lidas));
                     Assert.True(1 == Controle<DataGridView>(tela, "gridViewItem").Rows.Count, string.Join(" | ", mensagens.Lidas));
                     Assert.Equal("Comercial Atalaia Ltda", Controle<DataList>(tela, "dlCredor").SelectedText);
+                    // excluído pela tela, o empenho leva os seus itens
+                    Clicar(tela, "btnExcluir");
+                    Assert.True(0L == Convert.ToInt64(Valor("SELECT COUNT(*) FROM Item_empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho = " + empenho.Rows[0]["sq_empenho"])), string.Join(" | ", mensagens.Lidas));
                 }
                 finally { Fechar(tela); RemoverDotacaoDeTeste(); }
             }
