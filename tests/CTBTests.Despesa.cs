@@ -210,8 +210,12 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnGravar");
                     Assert.Contains(mensagens.Lidas, m => m.Contains("O valor do empenho deve ser menor ou igual ao saldo disponível."));
                     Assert.Equal(0L, Convert.ToInt64(Valor("SELECT COUNT(*) FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cnpjcpffornecredor = '07526557000100'")));
+                    // cancelada, a tela fecha
+                    Clicar(tela, "btnCancelar");
+                    tela.Close();
+                    Assert.True(tela.IsDisposed, string.Join(" | ", mensagens.Lidas));
                 }
-                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+                finally { if (!tela.IsDisposed) Fechar(tela); RemoverDotacaoDeTeste(); }
             }
         }
 

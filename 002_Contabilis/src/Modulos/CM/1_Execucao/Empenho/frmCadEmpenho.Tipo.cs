@@ -15,8 +15,10 @@ namespace Contabilis
             public const int Excluir = Constante.MODO_EXCLUIR;
             public const int IncluirNovo = Constante.MODO_GRAVAR;
             public const int Consultar = Constante.MODO_CONSULTAR;
-            public const int VisualizarSD = Constante.MODO_DETALHE;
-            public const int Imprimir = Constante.MODO_IMPRESSAO;
+            // a tela em repouso, em que o fechamento não pergunta nada: aberta ou cancelada (Preparar(MODO_CANCELAR)) e
+            // depois de gravar e imprimir (MODO_GRAVAR)
+            public const int VisualizarSD = Constante.MODO_CANCELAR;
+            public const int Imprimir = Constante.MODO_GRAVAR;
         }
     }
 }
