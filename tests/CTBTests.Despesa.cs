@@ -160,6 +160,7 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnIncluir");
                     PreencherEmpenho(tela, "10", "25,50");
                     Assert.Equal("10.000,00", Controle<Control>(tela, "mskDisponivel").Text);
+                    Assert.Equal("29000", Controle<Control>(tela, "mskOrgao").Text);
                     Clicar(tela, "btnGravar");
 
                     DataTable empenho = Consulta("SELECT * FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cnpjcpffornecredor = '07526557000100'");
@@ -186,6 +187,9 @@ namespace Contabilis.Tests
                     Assert.True("Aquisição de papel para a tesouraria" == Controle<TextBox>(tela, "txtHistorico").Text, string.Join(" | ", mensagens.Lidas));
                     Assert.True(1 == Controle<DataGridView>(tela, "gridViewItem").Rows.Count, string.Join(" | ", mensagens.Lidas));
                     Assert.Equal("Comercial Atalaia Ltda", Controle<DataList>(tela, "dlCredor").SelectedText);
+                    // excluído pela tela, o empenho leva os seus itens
+                    Clicar(tela, "btnExcluir");
+                    Assert.True(0L == Convert.ToInt64(Valor("SELECT COUNT(*) FROM Item_empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho = " + empenho.Rows[0]["sq_empenho"])), string.Join(" | ", mensagens.Lidas));
                 }
                 finally { Fechar(tela); RemoverDotacaoDeTeste(); }
             }
@@ -206,8 +210,12 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnGravar");
                     Assert.Contains(mensagens.Lidas, m => m.Contains("O valor do empenho deve ser menor ou igual ao saldo disponível."));
                     Assert.Equal(0L, Convert.ToInt64(Valor("SELECT COUNT(*) FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cnpjcpffornecredor = '07526557000100'")));
+                    // cancelada, a tela fecha
+                    Clicar(tela, "btnCancelar");
+                    tela.Close();
+                    Assert.True(tela.IsDisposed, string.Join(" | ", mensagens.Lidas));
                 }
-                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+                finally { if (!tela.IsDisposed) Fechar(tela); RemoverDotacaoDeTeste(); }
             }
         }
 
@@ -369,6 +377,7 @@ namespace Contabilis.Tests
             MesAberto(3);
             Empenho empenho = EmpenhoDeTeste();
             LiquidacaoDeTeste(empenho, 0);
+            Contas("218810199|INSS Retido de Fornecedores|92189");
             using (Mensagens mensagens = new Mensagens())
             {
                 frmCadNotaPagamento tela = AbrirPeloBotao<frmCadNotaPagamento>("btnNotaPagamento_Click");
@@ -384,6 +393,11 @@ namespace Contabilis.Tests
                     // o resumo do empenho (aba Resumo emp) mostra o movimento dele: o empenho e a liquidação
                     DataGridView resumo = Controle<DataGridView>(tela, "gridViewResumo");
                     Assert.Equal(new[] { "EMP", "LIQ" }, resumo.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["tipoEmpenho"].FormattedValue.ToString()).ToArray());
+                    // a retenção do pagamento (aba Liq retenção) sai do líquido
+                    Texto(tela, "dlContaRetencao", "218810199");
+                    Texto(tela, "mskValorRetencao", "60,00");
+                    Clicar(tela, "btnAdicionarRet");
+                    Assert.True("540,00" == Controle<Control>(tela, "mskValorLiquido").Text, string.Join(" | ", mensagens.Lidas));
                     Controle<TabControl>(tela, "paginasItem").SelectedTab = Controle<TabPage>(tela, "tabDocPagamento");
                     Controle<ComboBox>(tela, "cbbTipoDoc").SelectedValue = "05";
                     Texto(tela, "mskNumDoc", "778899");
@@ -414,7 +428,8 @@ namespace Contabilis.Tests
 
                     string impresso = RelatorioAbertoEmSegundoPlano();
                     Assert.Contains("Processo de Pagamento Orçamentário Nº " + processo, impresso);
-                    Assert.Contains("Transferência Eletrônica (DOC/TED)   778899   001/3001/98101   600,00", impresso);
+                    Assert.Contains("Transferência Eletrônica (DOC/TED)   778899   001/3001/98101   540,00", impresso);
+                    Assert.Equal(60m, Valor("SELECT vl_retencao FROM Retencao_pagamento WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_notapag = " + nota.Rows[0]["sq_notapag"]));
 
                     Clicar(tela, "btnConsultar");
                     Texto(tela, "txtBuscar", "Atalaia");
