@@ -479,7 +479,7 @@ namespace Contabilis
 
       if (linha >= 0)
       {
-        dtPublicacoes.Rows[linha]["dt_publicacao"] = mskPubContrato.Text;
+        dtPublicacoes.Rows[linha]["dt_publicacao"] = string.IsNullOrEmpty(mskPubContrato.Text.RemoveMask()) ? System.DBNull.Value : (object)mskPubContrato.Text;
         dtPublicacoes.Rows[linha]["tp_publicacao"] = dlVeiculo.SelectedValue.Trim();
         dtPublicacoes.Rows[linha]["nm_tipoPublicacao"] = dlVeiculo.SelectedText.Trim();
         dtPublicacoes.Rows[linha]["ds_publicacao"] = txtDsPublicacao.Text;
@@ -491,7 +491,7 @@ namespace Contabilis
         dr["nu_cnpj"] = frmPrincipal.nu_cnpjReferencia;
         dr["dt_ano"] = frmPrincipal.anoReferencia;
         dr["dt_anoContrato"] = frmPrincipal.anoReferencia;
-        dr["dt_publicacao"] = mskPubContrato.Text;
+        dr["dt_publicacao"] = string.IsNullOrEmpty(mskPubContrato.Text.RemoveMask()) ? System.DBNull.Value : (object)mskPubContrato.Text;
         dr["tp_publicacao"] = dlVeiculo.SelectedValue.Trim();
         dr["nm_tipoPublicacao"] = dlVeiculo.SelectedText.Trim();
         dr["ds_publicacao"] = txtDsPublicacao.Text;
