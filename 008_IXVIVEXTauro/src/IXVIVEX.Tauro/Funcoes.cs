@@ -169,6 +169,7 @@ namespace _ixvivex.Tauro
             else if (controle is Label) { if (direto) controle.Text = string.Empty; }
             else if (controle is PictureBox) ((PictureBox)controle).Image = null;
             else if (controle is DataGridView || controle is ListControl || controle is ButtonBase || controle is DateTimePicker) { }
+            else if (controle is Components.MaskDate) controle.Text = string.Empty;
             else if (controle.GetType().Namespace != null && controle.GetType().Namespace.StartsWith("_ixvivex.Tauro") && clear != null)
                 clear.Invoke(controle, null);
             else if (Conteiner(controle))
