@@ -662,7 +662,7 @@ namespace Contabilis
             if (indiceItemEdicao >= 0)
             {
                 dtPublicacaoContrato.Rows[indiceItemEdicao]["dt_anoContrato"] = dlContrato.DataKeys["dt_ano"].ToString();
-                dtPublicacaoContrato.Rows[indiceItemEdicao]["dt_publicacao"] = mskPublicacao.Text;
+                dtPublicacaoContrato.Rows[indiceItemEdicao]["dt_publicacao"] = string.IsNullOrEmpty(mskPublicacao.Text.RemoveMask()) ? System.DBNull.Value : (object)mskPublicacao.Text;
                 dtPublicacaoContrato.Rows[indiceItemEdicao]["tp_publicacao"] = dlVeiculacao.SelectedValue.Trim();
                 dtPublicacaoContrato.Rows[indiceItemEdicao]["nm_tipoPublicacao"] = dlVeiculacao.SelectedText.Trim();
                 dtPublicacaoContrato.Rows[indiceItemEdicao]["ds_publicacao"] = txtPublicacao.Text;
@@ -674,7 +674,7 @@ namespace Contabilis
                 linha["nu_cnpj"] = frmPrincipal.nu_cnpjReferencia;
                 linha["dt_ano"] = frmPrincipal.anoReferencia;
                 linha["dt_anoContrato"] = dlContrato.DataKeys["dt_ano"].ToString();
-                linha["dt_publicacao"] = mskPublicacao.Text;
+                linha["dt_publicacao"] = string.IsNullOrEmpty(mskPublicacao.Text.RemoveMask()) ? System.DBNull.Value : (object)mskPublicacao.Text;
                 linha["tp_publicacao"] = dlVeiculacao.SelectedValue.Trim();
                 linha["nm_tipoPublicacao"] = dlVeiculacao.SelectedText.Trim();
                 linha["ds_publicacao"] = txtPublicacao.Text;
