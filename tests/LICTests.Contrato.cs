@@ -55,6 +55,11 @@ namespace Contabilis.Tests
                 Escrever(tela, "txtDsPublicacao", "Extrato do contrato nº 21");
                 ClicarBotao(tela, "btnAdicionarPub");
                 Assert.True(1 == Controle<DataGridView>(tela, "gridPublicacoes").Rows.Count, string.Join(" | ", Avisos));
+                // uma publicação sem data grava a data vazia
+                Escolher(tela, "dlVeiculo", "03");
+                Escrever(tela, "txtDsPublicacao", "Aviso do contrato nº 21 no mural");
+                ClicarBotao(tela, "btnAdicionarPub");
+                Assert.Equal(2, Controle<DataGridView>(tela, "gridPublicacoes").Rows.Count);
 
                 MostrarAba(Controle<Control>(tela, "txtNumeroCertidao"));
                 Escrever(tela, "txtNumeroCertidao", "4455");
@@ -76,7 +81,8 @@ namespace Contabilis.Tests
                 Assert.Equal("100", contrato.Rows[0]["tp_fonterecurso"]);
                 Assert.Equal("31", contrato.Rows[0]["nu_parecer"]);
                 int sqContrato = Convert.ToInt32(contrato.Rows[0]["sq_contrato"]);
-                Assert.Equal(1, Consultar("SELECT * FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato).Rows.Count);
+                Assert.Equal(2, Consultar("SELECT * FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato).Rows.Count);
+                Assert.Equal(1, Consultar("SELECT * FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato + " AND dt_publicacao IS NULL").Rows.Count);
                 Assert.Equal(1, Consultar("SELECT * FROM Certidao_contrato WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato).Rows.Count);
 
                 Assert.Equal(1, Buscar(tela, "primeira etapa"));
@@ -104,9 +110,11 @@ namespace Contabilis.Tests
                 Escrever(ajuste, "mskDataInicio", "02/04/" + ANO);
                 Escrever(ajuste, "mskDataFim", "31/12/" + ANO);
                 AdicionarPublicacao(ajuste, "05/04/" + ANO, "Extrato do primeiro termo aditivo");
+                AdicionarPublicacao(ajuste, "", "Aviso do primeiro termo aditivo no mural");
                 Clicar(ajuste, "btnGravar");
                 Assert.True(1 == Consultar("SELECT * FROM Ajuste_contrato WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato).Rows.Count,
                             string.Join(" | ", Avisos));
+                Assert.Equal(1, Consultar("SELECT * FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_ajuste IS NOT NULL AND dt_publicacao IS NULL").Rows.Count);
                 FecharTela(ajuste);
 
                 tela = Abrir(new frmCadContrato());
