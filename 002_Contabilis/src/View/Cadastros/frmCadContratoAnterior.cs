@@ -218,7 +218,7 @@ namespace Contabilis
             int indice = getIndiceItemEdicao(gridPublicacoes);
             if (indice >= 0)
             {
-                dtPublicacoes.Rows[indice]["dt_publicacao"] = mskPubContrato.Text;
+                dtPublicacoes.Rows[indice]["dt_publicacao"] = string.IsNullOrEmpty(mskPubContrato.Text.RemoveMask()) ? System.DBNull.Value : (object)mskPubContrato.Text;
                 dtPublicacoes.Rows[indice]["tp_publicacao"] = dlVeiculo.SelectedValue.Trim();
                 dtPublicacoes.Rows[indice]["nm_tipoPublicacao"] = dlVeiculo.SelectedText.Trim();
                 dtPublicacoes.Rows[indice]["ds_publicacao"] = txtDsPublicacao.Text;
@@ -231,7 +231,7 @@ namespace Contabilis
                 novaLinha["nu_cnpj"] = frmPrincipal.nu_cnpjReferencia;
                 novaLinha["dt_ano"] = frmPrincipal.anoReferencia;
                 novaLinha["dt_anoContrato"] = frmPrincipal.anoReferencia; 
-                novaLinha["dt_publicacao"] = mskPubContrato.Text;
+                novaLinha["dt_publicacao"] = string.IsNullOrEmpty(mskPubContrato.Text.RemoveMask()) ? System.DBNull.Value : (object)mskPubContrato.Text;
                 novaLinha["tp_publicacao"] = dlVeiculo.SelectedValue.Trim();
                 novaLinha["nm_tipoPublicacao"] = dlVeiculo.SelectedText.Trim();
                 novaLinha["ds_publicacao"] = txtDsPublicacao.Text;
