@@ -587,7 +587,7 @@ namespace Contabilis
             if (index >= 0)
             {
                 dtPublicacaoCancelamento.Rows[index]["dt_anoContrato"] = dlContrato.DataKeys["dt_ano"].ToString();
-                dtPublicacaoCancelamento.Rows[index]["dt_publicacao"] = mskDataPublicacao.Text;
+                dtPublicacaoCancelamento.Rows[index]["dt_publicacao"] = string.IsNullOrEmpty(mskDataPublicacao.Text.RemoveMask()) ? System.DBNull.Value : (object)mskDataPublicacao.Text;
                 dtPublicacaoCancelamento.Rows[index]["tp_publicacao"] = dlVeiculacao.SelectedValue.Trim();
                 dtPublicacaoCancelamento.Rows[index]["nm_tipoPublicacao"] = dlVeiculacao.SelectedText.Trim();
                 dtPublicacaoCancelamento.Rows[index]["ds_publicacao"] = txtPublicacao.Text;
@@ -601,7 +601,7 @@ namespace Contabilis
                 linha["nu_cnpj"] = frmPrincipal.nu_cnpjReferencia;
                 linha["dt_ano"] = frmPrincipal.anoReferencia;
                 linha["dt_anoContrato"] = dlContrato.DataKeys["dt_ano"].ToString();
-                linha["dt_publicacao"] = mskDataPublicacao.Text;
+                linha["dt_publicacao"] = string.IsNullOrEmpty(mskDataPublicacao.Text.RemoveMask()) ? System.DBNull.Value : (object)mskDataPublicacao.Text;
                 linha["tp_publicacao"] = dlVeiculacao.SelectedValue.Trim();
                 linha["nm_tipoPublicacao"] = dlVeiculacao.SelectedText.Trim();
                 linha["ds_publicacao"] = txtPublicacao.Text;
