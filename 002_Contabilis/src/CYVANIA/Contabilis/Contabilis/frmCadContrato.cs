@@ -61,8 +61,8 @@ namespace Contabilis
             if (indice >= 0)
             {                
                 dtCertidoes.Rows[indice]["nu_certidao"] = txtNumeroCertidao.Text;
-                dtCertidoes.Rows[indice]["dt_emissao"] = mskDtEmissaoCertidao.Text.Trim();
-                dtCertidoes.Rows[indice]["dt_validade"] = mskDtValidadeCertidao.Text.Trim();
+                dtCertidoes.Rows[indice]["dt_emissao"] = string.IsNullOrEmpty(mskDtEmissaoCertidao.Text.RemoveMask()) ? System.DBNull.Value : (object)mskDtEmissaoCertidao.Text.Trim();
+                dtCertidoes.Rows[indice]["dt_validade"] = string.IsNullOrEmpty(mskDtValidadeCertidao.Text.RemoveMask()) ? System.DBNull.Value : (object)mskDtValidadeCertidao.Text.Trim();
                 dtCertidoes.Rows[indice]["tp_certidao"] = dlTipoCertidao.SelectedValue.Trim();
                 dtCertidoes.Rows[indice]["nm_tipoCertidao"] = dlTipoCertidao.SelectedText.Trim();
                 dtCertidoes.AcceptChanges();
@@ -71,8 +71,8 @@ namespace Contabilis
             {
                 DataRow novaLinha = dtCertidoes.NewRow();
                 novaLinha["nu_certidao"] = txtNumeroCertidao.Text;
-                novaLinha["dt_emissao"] = mskDtEmissaoCertidao.Text;
-                novaLinha["dt_validade"] = mskDtValidadeCertidao.Text;
+                novaLinha["dt_emissao"] = string.IsNullOrEmpty(mskDtEmissaoCertidao.Text.RemoveMask()) ? System.DBNull.Value : (object)mskDtEmissaoCertidao.Text;
+                novaLinha["dt_validade"] = string.IsNullOrEmpty(mskDtValidadeCertidao.Text.RemoveMask()) ? System.DBNull.Value : (object)mskDtValidadeCertidao.Text;
                 novaLinha["tp_certidao"] = dlTipoCertidao.SelectedValue.Trim();
                 novaLinha["nm_tipoCertidao"] = dlTipoCertidao.SelectedText.Trim();
                 dtCertidoes.Rows.Add(novaLinha);
