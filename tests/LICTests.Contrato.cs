@@ -68,6 +68,10 @@ namespace Contabilis.Tests
                 Escolher(tela, "dlTipoCertidao", "2");
                 ClicarBotao(tela, "btnAdicionarCertidao");
                 Assert.Equal(1, Controle<DataGridView>(tela, "gridCertidoes").Rows.Count);
+                Escrever(tela, "txtNumeroCertidao", "4456");
+                Escolher(tela, "dlTipoCertidao", "2");
+                ClicarBotao(tela, "btnAdicionarCertidao");
+                Assert.Equal(2, Controle<DataGridView>(tela, "gridCertidoes").Rows.Count);
                 Clicar(tela, "btnGravar");
 
                 DataTable contrato = Consultar("SELECT * FROM Contrato WHERE nu_cnpj = '" + CNPJ + "'");
@@ -83,14 +87,14 @@ namespace Contabilis.Tests
                 int sqContrato = Convert.ToInt32(contrato.Rows[0]["sq_contrato"]);
                 Assert.Equal(2, Consultar("SELECT * FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato).Rows.Count);
                 Assert.Equal(1, Consultar("SELECT * FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato + " AND dt_publicacao IS NULL").Rows.Count);
-                Assert.Equal(1, Consultar("SELECT * FROM Certidao_contrato WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato).Rows.Count);
+                Assert.Equal(1, Consultar("SELECT * FROM Certidao_contrato WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato + " AND dt_validade IS NULL").Rows.Count);
 
                 Assert.Equal(1, Buscar(tela, "primeira etapa"));
                 Assert.Equal("21", Controle<Control>(tela, "txtNumero").Text);
                 Assert.Equal("Seguro-garantia", Controle<DataList>(tela, "dlGarantia").SelectedText);
                 Assert.Equal("Construtora Exemplo Ltda", Controle<DataList>(tela, "dlFornecedor").SelectedText);
                 Assert.Equal("150.000,00", Controle<Control>(tela, "mskSaldo").Text);
-                Assert.Equal(1, Controle<DataGridView>(tela, "gridCertidoes").Rows.Count);
+                Assert.Equal(2, Controle<DataGridView>(tela, "gridCertidoes").Rows.Count);
                 Clicar(tela, "btnImprimir");
                 string resumo = Impresso();
                 Assert.Contains("Reforma da escola municipal, primeira etapa", resumo);
