@@ -55,6 +55,11 @@ namespace Contabilis.Tests
                 Escrever(tela, "txtDsPublicacao", "Extrato do contrato nº 21");
                 ClicarBotao(tela, "btnAdicionarPub");
                 Assert.True(1 == Controle<DataGridView>(tela, "gridPublicacoes").Rows.Count, string.Join(" | ", Avisos));
+                // uma publicação sem data grava a data vazia
+                Escolher(tela, "dlVeiculo", "03");
+                Escrever(tela, "txtDsPublicacao", "Aviso do contrato nº 21 no mural");
+                ClicarBotao(tela, "btnAdicionarPub");
+                Assert.Equal(2, Controle<DataGridView>(tela, "gridPublicacoes").Rows.Count);
 
                 MostrarAba(Controle<Control>(tela, "txtNumeroCertidao"));
                 Escrever(tela, "txtNumeroCertidao", "4455");
@@ -63,6 +68,10 @@ namespace Contabilis.Tests
                 Escolher(tela, "dlTipoCertidao", "2");
                 ClicarBotao(tela, "btnAdicionarCertidao");
                 Assert.Equal(1, Controle<DataGridView>(tela, "gridCertidoes").Rows.Count);
+                Escrever(tela, "txtNumeroCertidao", "4456");
+                Escolher(tela, "dlTipoCertidao", "2");
+                ClicarBotao(tela, "btnAdicionarCertidao");
+                Assert.Equal(2, Controle<DataGridView>(tela, "gridCertidoes").Rows.Count);
                 Clicar(tela, "btnGravar");
 
                 DataTable contrato = Consultar("SELECT * FROM Contrato WHERE nu_cnpj = '" + CNPJ + "'");
@@ -76,15 +85,16 @@ namespace Contabilis.Tests
                 Assert.Equal("100", contrato.Rows[0]["tp_fonterecurso"]);
                 Assert.Equal("31", contrato.Rows[0]["nu_parecer"]);
                 int sqContrato = Convert.ToInt32(contrato.Rows[0]["sq_contrato"]);
-                Assert.Equal(1, Consultar("SELECT * FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato).Rows.Count);
-                Assert.Equal(1, Consultar("SELECT * FROM Certidao_contrato WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato).Rows.Count);
+                Assert.Equal(2, Consultar("SELECT * FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato).Rows.Count);
+                Assert.Equal(1, Consultar("SELECT * FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato + " AND dt_publicacao IS NULL").Rows.Count);
+                Assert.Equal(1, Consultar("SELECT * FROM Certidao_contrato WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato + " AND dt_validade IS NULL").Rows.Count);
 
                 Assert.Equal(1, Buscar(tela, "primeira etapa"));
                 Assert.Equal("21", Controle<Control>(tela, "txtNumero").Text);
                 Assert.Equal("Seguro-garantia", Controle<DataList>(tela, "dlGarantia").SelectedText);
                 Assert.Equal("Construtora Exemplo Ltda", Controle<DataList>(tela, "dlFornecedor").SelectedText);
                 Assert.Equal("150.000,00", Controle<Control>(tela, "mskSaldo").Text);
-                Assert.Equal(1, Controle<DataGridView>(tela, "gridCertidoes").Rows.Count);
+                Assert.Equal(2, Controle<DataGridView>(tela, "gridCertidoes").Rows.Count);
                 Clicar(tela, "btnImprimir");
                 string resumo = Impresso();
                 Assert.Contains("Reforma da escola municipal, primeira etapa", resumo);
@@ -104,9 +114,11 @@ namespace Contabilis.Tests
                 Escrever(ajuste, "mskDataInicio", "02/04/" + ANO);
                 Escrever(ajuste, "mskDataFim", "31/12/" + ANO);
                 AdicionarPublicacao(ajuste, "05/04/" + ANO, "Extrato do primeiro termo aditivo");
+                AdicionarPublicacao(ajuste, "", "Aviso do primeiro termo aditivo no mural");
                 Clicar(ajuste, "btnGravar");
                 Assert.True(1 == Consultar("SELECT * FROM Ajuste_contrato WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = " + sqContrato).Rows.Count,
                             string.Join(" | ", Avisos));
+                Assert.Equal(1, Consultar("SELECT * FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_ajuste IS NOT NULL AND dt_publicacao IS NULL").Rows.Count);
                 FecharTela(ajuste);
 
                 tela = Abrir(new frmCadContrato());
