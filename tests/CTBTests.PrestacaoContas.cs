@@ -260,6 +260,9 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnRetornar");
                     Assert.Equal(processo, Controle<Control>(tela, "mskProcesso").Text);
                     Assert.Equal("Comercial Atalaia Ltda", Controle<Control>(tela, "txtFornecedor").Text);
+                    Controle<TabControl>(tela, "paginasItem").SelectedTab = Controle<TabPage>(tela, "tabPage1");
+                    Processar(100);
+                    Assert.Equal("Movimento Geral", Controle<DataList>(tela, "dlContaCorrente").SelectedText);
 
                     Clicar(tela, "btnExcluir");
                     Assert.Null(Valor("SELECT m.sq_movimentacao FROM Movimentacao_bancaria m" + ug));

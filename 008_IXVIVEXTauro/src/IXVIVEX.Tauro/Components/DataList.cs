@@ -63,6 +63,7 @@ namespace _ixvivex.Tauro.Components
         private int widthValue = 60;
         private bool carregando;
         private string valorCarregado = string.Empty;
+        private bool nomePendente;
 
         public DataList()
         {
@@ -203,6 +204,8 @@ namespace _ixvivex.Tauro.Components
                 txtValor.Text = value ?? string.Empty;
                 valorCarregado = txtValor.Text;
                 carregando = false;
+                nomePendente = valorCarregado.Trim().Length > 0;
+                if (nomePendente && IsHandleCreated) BeginInvoke(new MethodInvoker(BuscarNome));
             }
         }
 
@@ -336,19 +339,7 @@ namespace _ixvivex.Tauro.Components
             }
             try
             {
-                DataTable dt = Consultar(digitado);
-                // código digitado com a máscara (529.982.247-25) que o procedimento não acha: procurado sem ela
-                string semMascara = _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(digitado);
-                if (dt.Rows.Count == 0 && semMascara.Length > 0 && semMascara != digitado) dt = Consultar(semMascara);
-                string membro = DataListConfig.ValueMember;
-                DataRow[] linhas = string.IsNullOrEmpty(membro) || !dt.Columns.Contains(membro) ? dt.Select()
-                    : dt.AsEnumerable().Where(r => string.Equals(Convert.ToString(r[membro]).Trim(), digitado, StringComparison.OrdinalIgnoreCase)).ToArray();
-                if (linhas.Length == 0 && !string.IsNullOrEmpty(membro) && dt.Columns.Contains(membro))
-                    linhas = dt.AsEnumerable().Where(r => _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(Convert.ToString(r[membro]).Trim()) == _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(digitado)).ToArray();
-                // código numérico completado com zeros à esquerda (009101) é o mesmo número do registro (9101)
-                long numero;
-                if (linhas.Length == 0 && !string.IsNullOrEmpty(membro) && dt.Columns.Contains(membro) && long.TryParse(digitado, out numero))
-                    linhas = dt.AsEnumerable().Where(r => { long n; return long.TryParse(Convert.ToString(r[membro]).Trim(), out n) && n == numero; }).ToArray();
+                DataRow[] linhas = Linhas(digitado);
                 if (linhas.Length >= 1)
                 {
                     Selecionar(new[] { linhas[0] });
@@ -366,6 +357,57 @@ namespace _ixvivex.Tauro.Components
             {
                 Funcoes.TratarExcecao(ex);
             }
+        }
+
+        /// <summary>
+        /// As linhas do procedimento cujo código é o dado.
+        /// </summary>
+        private DataRow[] Linhas(string digitado)
+        {
+            DataTable dt = Consultar(digitado);
+            // código digitado com a máscara (529.982.247-25) que o procedimento não acha: procurado sem ela
+            string semMascara = _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(digitado);
+            if (dt.Rows.Count == 0 && semMascara.Length > 0 && semMascara != digitado) dt = Consultar(semMascara);
+            string membro = DataListConfig.ValueMember;
+            DataRow[] linhas = string.IsNullOrEmpty(membro) || !dt.Columns.Contains(membro) ? dt.Select()
+                : dt.AsEnumerable().Where(r => string.Equals(Convert.ToString(r[membro]).Trim(), digitado, StringComparison.OrdinalIgnoreCase)).ToArray();
+            if (linhas.Length == 0 && !string.IsNullOrEmpty(membro) && dt.Columns.Contains(membro))
+                linhas = dt.AsEnumerable().Where(r => _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(Convert.ToString(r[membro]).Trim()) == _ixvivex.Tauro.Utils.ExtendedMethods.RemoveMask(digitado)).ToArray();
+            // código numérico completado com zeros à esquerda (009101) é o mesmo número do registro (9101)
+            long numero;
+            if (linhas.Length == 0 && !string.IsNullOrEmpty(membro) && dt.Columns.Contains(membro) && long.TryParse(digitado, out numero))
+                linhas = dt.AsEnumerable().Where(r => { long n; return long.TryParse(Convert.ToString(r[membro]).Trim(), out n) && n == numero; }).ToArray();
+            return linhas;
+        }
+
+        /// <summary>
+        /// O código posto pela tela (ao abrir um registro) mostra o seu nome, como o escolhido pelo usuário: depois que
+        /// a tela termina de preencher os campos (os parâmetros do procedimento vêm deles), e só se ela mesma não
+        /// escreveu o nome nem carregou a linha. Sem eventos nem controles de destino: a tela já preencheu os seus.
+        /// </summary>
+        private void BuscarNome()
+        {
+            if (!nomePendente) return;
+            nomePendente = false;
+            string valor = txtValor.Text.Trim();
+            if (valor.Length == 0 || valor != valorCarregado.Trim() || dataRow != null || txtTexto.Text.Length > 0 || IsDisposed) return;
+            if (Offline && Tabela(DataSource) == null && TabelaJSON(DataListConfig.DataSourceJSON) == null) return;
+            try
+            {
+                DataRow linha = Linhas(valor).FirstOrDefault();
+                if (linha != null && linha.Table.Columns.Contains(DataListConfig.ValueMember ?? string.Empty) && txtValor.Text.Trim() == valor && txtTexto.Text.Length == 0)
+                    txtTexto.Text = TextoDaLinha(linha);
+            }
+            catch (Exception)
+            {
+                // o nome é só mostrado: a busca que o usuário fizer avisa o erro
+            }
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (nomePendente) BeginInvoke(new MethodInvoker(BuscarNome));
         }
 
         #endregion
