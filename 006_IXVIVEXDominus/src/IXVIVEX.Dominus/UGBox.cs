@@ -85,6 +85,8 @@ namespace _ixvivex.Dominus
             base.OnVisibleChanged(e);
             if (this.Visible)
             {
+                // na partida a escolha é obrigatória: sem unidade gestora a janela principal não tem mês de competência
+                btnCancelar.Enabled = UGBoxState.Instance.NuCnpj != null;
                 CarregarUnidadesGestoras();
             }
         }
