@@ -134,14 +134,16 @@ namespace Contabilis
             // 
             // gvParticipantes
             // 
-            this.gvParticipantes.AllowUserToAddRows = true;
+            this.gvParticipantes.AllowUserToAddRows = false;
             this.gvParticipantes.AllowUserToDeleteRows = false;
+            this.gvParticipantes.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.gvParticipantes.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.gvParticipantes.BackgroundColor = System.Drawing.Color.White;
             this.gvParticipantes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gvParticipantes.Name = "gvParticipantes";
             this.gvParticipantes.RowHeadersWidth = 20;
             this.gvParticipantes.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.gvParticipantes_DefaultValuesNeeded);
+            this.gvParticipantes.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvParticipantes_CellEndEdit);
             this.gvParticipantes.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.excluir,
             this.nu_cnpjcpffornecredor,

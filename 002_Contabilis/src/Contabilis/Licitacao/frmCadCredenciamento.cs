@@ -180,6 +180,12 @@ namespace Contabilis
             e.Row.Cells["fl_aptoPregao"].Value = true;
         }
 
+        private void gvParticipantes_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex == gvParticipantes.Rows.Count - 1 && gvParticipantes.Rows[e.RowIndex].Cells["nu_cnpjcpffornecredor"].Value.ToString().Trim() != "")
+                DtParticipantes.Rows.Add(DtParticipantes.NewRow());
+        }
+
         #endregion
 
         #region Participantes
@@ -204,8 +210,12 @@ namespace Contabilis
                 linha["excluir"] = "False";
                 linha["fl_aptoPregao"] = linha["fl_aptoPregaoTexto"].ToString() == "True";
             }
+            // a linha em branco do fim, para o próximo licitante (a linha nova da própria grade perde o digitado no Mono)
+            DtParticipantes.Columns["excluir"].DefaultValue = "False";
+            DtParticipantes.Columns["fl_aptoPregao"].DefaultValue = true;
+            DtParticipantes.Rows.Add(DtParticipantes.NewRow());
             gvParticipantes.DataSource = DtParticipantes;
-            lblTotal.Text = "Licitantes credenciados: " + DtParticipantes.Rows.Count;
+            lblTotal.Text = "Licitantes credenciados: " + (DtParticipantes.Rows.Count - 1);
         }
 
         private void MostrarPregao(DataRowView linha)
