@@ -206,17 +206,16 @@ namespace Contabilis.Tests
                 Clicar(tela, "btnIncluir");
                 EscolherNaLista(() => Controle<Button>(tela, "btnLicitacao").PerformClick(), 0);
                 Assert.True("7" == Controle<Control>(tela, "mskLicitacao").Text, string.Join(" | ", Avisos));
-                // a linha digitada na grade: licitante, representante, CPF, RG, órgão expedidor
-                DataTable grade = (DataTable)Controle<DataGridView>(tela, "gvParticipantes").DataSource;
-                DataRow linha = grade.NewRow();
-                linha["excluir"] = "False";
-                linha["nu_cnpjcpffornecredor"] = "55.666.777/0001-88";
-                linha["nm_responsavel"] = "Carlos Representante";
-                linha["nu_cpfresponsavel"] = "22233344455";
-                linha["nu_rgresponsavel"] = "1234567";
-                linha["sg_orgExped"] = "SSP";
-                linha["fl_aptoPregao"] = true;
-                grade.Rows.Add(linha);
+                // o licitante digitado na linha em branco da grade: CNPJ e representante, célula a célula
+                DataGridView grade = Controle<DataGridView>(tela, "gvParticipantes");
+                foreach (string[] celula in new[] { new[] { "nu_cnpjcpffornecredor", "55.666.777/0001-88" }, new[] { "nm_responsavel", "Carlos Representante" } })
+                {
+                    grade.CurrentCell = grade.Rows[0].Cells[celula[0]];
+                    grade.BeginEdit(true);
+                    grade.EditingControl.Text = celula[1];
+                    grade.EndEdit();
+                    Processar(50);
+                }
                 Clicar(tela, "btnGravar");
 
                 DataTable gravado = Consultar("SELECT * FROM Participante WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 70");
@@ -227,7 +226,7 @@ namespace Contabilis.Tests
 
                 Assert.Equal(1, Buscar(tela, "expediente"));
                 DataGridView participantes = Controle<DataGridView>(tela, "gvParticipantes");
-                Assert.Equal(1, participantes.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                Assert.Equal(1, participantes.Rows.Cast<DataGridViewRow>().Count(r => Convert.ToString(r.Cells["nu_cnpjcpffornecredor"].Value) != ""));
                 Assert.Equal("Papelaria Alfa Ltda", participantes.Rows[0].Cells["nm_forneCredor"].Value);
                 FecharTela(tela);
             }
