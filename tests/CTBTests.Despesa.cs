@@ -324,6 +324,7 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnRetornar");
                     Assert.True("600,00" == Controle<Control>(tela, "mskValorLiquidacao").Text, string.Join(" | ", mensagens.Lidas));
                     Assert.Equal(empenho.NuEmpenho, Controle<DataList>(tela, "dlEmpenho").SelectedValue);
+                    Assert.Same(Controle<TabPage>(tela, "tabCadastro"), Controle<TabControl>(tela, "paginas").SelectedTab);
                 }
                 finally { Fechar(tela); RemoverDotacaoDeTeste(); }
             }

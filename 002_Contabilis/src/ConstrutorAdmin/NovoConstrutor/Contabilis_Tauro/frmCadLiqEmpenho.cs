@@ -172,7 +172,7 @@ namespace Contabilis
                 Preparar(Estados.ManterPesquisa);
             else
             {
-                Preparar(Estados.Visualizar);
+                Preparar(Estados.Alterar);
                 try
                 {
                     RemoverEvento();
