@@ -325,6 +325,9 @@ namespace Contabilis.Tests
                     Assert.True("600,00" == Controle<Control>(tela, "mskValorLiquidacao").Text, string.Join(" | ", mensagens.Lidas));
                     Assert.Equal(empenho.NuEmpenho, Controle<DataList>(tela, "dlEmpenho").SelectedValue);
                     Assert.Same(Controle<TabPage>(tela, "tabCadastro"), Controle<TabControl>(tela, "paginas").SelectedTab);
+                    Application.DoEvents();
+                    Clicar(tela, "btnGravar");
+                    Assert.Equal(600m, Valor("SELECT vl_liquidacao FROM Liquidacao_empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho = " + empenho.SqEmpenho));
                 }
                 finally { Fechar(tela); RemoverDotacaoDeTeste(); }
             }

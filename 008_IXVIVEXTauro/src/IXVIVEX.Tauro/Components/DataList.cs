@@ -396,7 +396,11 @@ namespace _ixvivex.Tauro.Components
             {
                 DataRow linha = Linhas(valor).FirstOrDefault();
                 if (linha != null && linha.Table.Columns.Contains(DataListConfig.ValueMember ?? string.Empty) && txtValor.Text.Trim() == valor && txtTexto.Text.Length == 0)
+                {
                     txtTexto.Text = TextoDaLinha(linha);
+                    // as chaves da linha, como as de um código escolhido (a tela lê DataKeys ao gravar); as postas pela tela ficam
+                    foreach (DataColumn c in linha.Table.Columns) if (!dataKeys.ContainsKey(c.ColumnName)) dataKeys[c.ColumnName] = linha[c];
+                }
             }
             catch (Exception)
             {
