@@ -21,6 +21,25 @@ namespace DevComponents.DotNetBar
             MostrarBotoesSemImagem(this, Font);
         }
 
+        // O Mono centra na vertical o controle ancorado sem Top nem Bottom (txtDotacao, Left|Right) medindo a
+        // distância ao fundo pelo ClientSize do pai mas pondo-o pelo DisplayRectangle: na GroupBox, menor, cada
+        // arranjo (o do fim do InitializeComponent, a escala à fonte) o sobe metade da diferença, sobre a linha de
+        // cima. Ali o controle fica ancorado também em Top e fica onde o .NET o põe (difere só se a caixa mudar de altura).
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            AncorarEmCima(e.Control);
+            base.OnControlAdded(e);
+        }
+
+        private static void AncorarEmCima(Control c)
+        {
+            if (c.Parent != null && c.Parent.DisplayRectangle.Height != c.Parent.ClientSize.Height
+                && c.Dock == DockStyle.None && (c.Anchor & (AnchorStyles.Top | AnchorStyles.Bottom)) == 0)
+                c.Anchor |= AnchorStyles.Top;
+            foreach (Control filho in c.Controls)
+                AncorarEmCima(filho);
+        }
+
         // As imagens do programa são marcadores em branco (as figuras não vieram com os .resx e os Resources):
         // um botão só de imagem ficaria invisível. O item de barra mostra então o seu texto (ou a sua dica, se o
         // texto falta ou é o nome que o desenhista deu, toolStripButton1);
