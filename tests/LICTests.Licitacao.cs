@@ -116,7 +116,7 @@ namespace Contabilis.Tests
                 Escrever(tela, "txtNumero", "7");
                 Responder(() => Controle<ComboBox>(tela, "cbbModalidade").SelectedValue = "6");
                 Escrever(tela, "mskDataAutorizacao", "01/03/" + ANO);
-                Controle<ComboBox>(tela, "cbbTipoClassificacao").SelectedIndex = 1;
+                Controle<ComboBox>(tela, "cbbTipoClassificacao").SelectedIndex = 3;
                 Escolher(tela, "dlBaseLegal", "01");
                 Escolher(tela, "dlEntidade", CNPJ);
                 Escrever(tela, "mskComissao", "4");
@@ -126,6 +126,10 @@ namespace Contabilis.Tests
                 Assert.True(1 == Controle<DataGridView>(tela, "gvItem").Rows.Count, string.Join(" | ", Avisos));
                 Assert.Equal(1, Controle<DataGridView>(tela, "gvSD").Rows.Count);
                 Assert.Equal("255,00", Controle<Control>(tela, "mskValorTotal").Text);
+                // o clique na Qtd. Reservada do item chega ao seu ramo (o item de 255,00 não precisa de cota ME/EPP)
+                DataGridView itens = Controle<DataGridView>(tela, "gvItem");
+                itens.CurrentCell = itens.Rows[0].Cells["qt_reservada"];
+                Assert.Contains(Responder(() => Invocar(tela, "gvItem_CellClick", itens, new DataGridViewCellEventArgs(itens.CurrentCell.ColumnIndex, 0))), a => a.Contains("Não é necessário realizar divisão de cotas"));
 
                 Escolher(tela, "dlVeiculoPub", "03");
                 Escrever(tela, "mskDataPublicacao", "05/03/" + ANO);

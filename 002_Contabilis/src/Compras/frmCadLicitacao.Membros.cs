@@ -567,7 +567,6 @@ namespace Contabilis
         private void nudItemLoteReservado_Leave(object sender, EventArgs e)
         {
             nudItemLoteReservado.Visible = false;
-            DtItens.AcceptChanges();
         }
 
         /// <summary>
