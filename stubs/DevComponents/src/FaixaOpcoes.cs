@@ -1,7 +1,8 @@
 // Substitui a faixa de opções da suíte DevComponents DotNetBar: RibbonControl (abas RibbonTabItem no alto,
 // o RibbonPanel da aba selecionada embaixo), RibbonPanel (contém as RibbonBar) e RibbonBar (os botões
 // ButtonItem de um grupo, com o título do grupo no rodapé). Clicar numa aba a seleciona; clicar num botão
-// dispara o Click dele ou abre os subitens.
+// dispara o Click dele ou abre os subitens; soltar sobre um item um botão do mouse (o direito também) dispara o
+// MouseUp dele.
 namespace DevComponents.DotNetBar
 {
     using System;
@@ -107,6 +108,14 @@ namespace DevComponents.DotNetBar
             BaseItem i = ItemEm(e.Location, Items);
             if (i != null)
                 i.CliqueUsuario(this);
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            BaseItem i = ItemEm(e.Location, Items);
+            if (i != null)
+                i.RaiseMouseUp(e);
         }
     }
 

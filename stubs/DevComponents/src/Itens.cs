@@ -89,6 +89,9 @@ namespace DevComponents.DotNetBar
         /// <summary>Dado antes de abrir o menu dos subitens: o formulário pode refazê-los ou cancelar.</summary>
         public event PopupOpenEventHandler PopupOpen;
 
+        /// <summary>Dado quando um botão do mouse (o direito também) é solto sobre o item.</summary>
+        public event MouseEventHandler MouseUp;
+
         /// <summary>Dispara o Click do item, como quando o usuário clica nele.</summary>
         internal void RaiseClick()
         {
@@ -99,6 +102,12 @@ namespace DevComponents.DotNetBar
         protected virtual void OnClick(EventArgs e)
         {
             Click?.Invoke(this, e);
+        }
+
+        internal void RaiseMouseUp(MouseEventArgs e)
+        {
+            if (Enabled)
+                MouseUp?.Invoke(this, e);
         }
 
         protected virtual void OnTextChanged(EventArgs e)
