@@ -1584,7 +1584,7 @@ namespace Contabilis
             this.Controls.Add(this.statusStrip);
             this.KeyPreview = true;
             this.Name = "frmCadPagamentoRestosAPagar";
-            this.Text = "Pagamento Restos Apagar";
+            this.Text = "Pagamento de Restos a Pagar";
             this.toolStrip.ResumeLayout(false);
             this.statusStrip.ResumeLayout(false);
             this.paginas.ResumeLayout(false);

@@ -4266,7 +4266,7 @@ namespace Contabilis
             this.Controls.Add(this.statusStrip);
             this.KeyPreview = true;
             this.Name = "frmCadContaAPagar";
-            this.Text = "Conta Apagar";
+            this.Text = "Contas a Pagar";
             this.toolStrip.ResumeLayout(false);
             this.statusStrip.ResumeLayout(false);
             this.paginas.ResumeLayout(false);

@@ -2172,7 +2172,7 @@ namespace Contabilis
             this.Controls.Add(this.statusStrip);
             this.KeyPreview = true;
             this.Name = "frmCadNotaPagamento";
-            this.Text = "Nota Pagamento";
+            this.Text = "Nota de Pagamento";
             this.toolStrip.ResumeLayout(false);
             this.statusStrip.ResumeLayout(false);
             this.paginas.ResumeLayout(false);

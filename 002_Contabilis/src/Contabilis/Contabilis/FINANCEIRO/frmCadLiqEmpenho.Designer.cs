@@ -3647,7 +3647,7 @@ namespace Contabilis
             this.Controls.Add(this.statusStrip);
             this.KeyPreview = true;
             this.Name = "frmCadLiqEmpenho";
-            this.Text = "Liq Empenho";
+            this.Text = "Liquidação de Empenho";
             this.toolStrip.ResumeLayout(false);
             this.statusStrip.ResumeLayout(false);
             this.paginas.ResumeLayout(false);

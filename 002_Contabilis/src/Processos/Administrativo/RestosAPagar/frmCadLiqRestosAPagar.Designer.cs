@@ -1812,7 +1812,7 @@ namespace Contabilis
             this.Controls.Add(this.statusStrip);
             this.KeyPreview = true;
             this.Name = "frmCadLiqRestosAPagar";
-            this.Text = "Liq Restos Apagar";
+            this.Text = "Liquidação de Restos a Pagar";
             this.toolStrip.ResumeLayout(false);
             this.statusStrip.ResumeLayout(false);
             this.paginas.ResumeLayout(false);
