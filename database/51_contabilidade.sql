@@ -32,6 +32,11 @@ proc: BEGIN
     CALL pd_CheckListRH(nu_cnpj, dt_ano, dt_anoMes, tipo);
     LEAVE proc;
   END IF;
+  -- o fechamento e a exportação do patrimônio (frmEncerramentoMesPatrimonio, frmExportaPatrimonio) mandam o módulo 8
+  IF modulo = 8 THEN
+    CALL pd_CheckListPatrimonio(nu_cnpj, dt_ano, dt_anoMes);
+    LEAVE proc;
+  END IF;
   SELECT CAST(p.dt_mesreferencia AS UNSIGNED), p.dt_fechamentodiario INTO v_mesref, v_fechado
     FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
   IF tipo = 'Dia' THEN
