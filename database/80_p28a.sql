@@ -106,8 +106,7 @@ END$$
 DROP PROCEDURE IF EXISTS pc_Elenco_conta_tc$$
 CREATE PROCEDURE pc_Elenco_conta_tc(IN busca VARCHAR(255), IN sg_uf VARCHAR(20), IN nu_sequencialtc VARCHAR(60), IN tp_subtipoplano VARCHAR(255))
 BEGIN
-  SELECT e.nu_sequencialtc AS nu_sequencialTC, e.cd_contatc AS cd_contaTC, e.nm_contatc AS nm_contaTC, e.fl_recebelanc AS fl_recebeLanc,
-         e.fl_natureza, e.tp_subtipoplano, e.dt_anocriacao, e.dt_desativacao
+  SELECT e.nu_sequencialtc AS nu_sequencialTC, e.cd_contatc AS cd_contaTC, e.nm_contatc AS nm_contaTC, e.fl_recebelanc AS fl_recebeLanc
     FROM Elenco_conta_tc e
    WHERE (IFNULL(sg_uf, '') = '' OR e.sg_uf = sg_uf)
      AND (IFNULL(nu_sequencialtc, '') = '' OR e.nu_sequencialtc = nu_sequencialtc)

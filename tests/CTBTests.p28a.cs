@@ -88,6 +88,7 @@ namespace Contabilis.Tests
         public void FechamentoPatrimonio_MesEncerradoPelaTelaValeParaOMesSeguinte()
         {
             string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            string mes = frmPrincipal.mesReferencia, anoMes = frmPrincipal.anoMesReferencia;
             Executar("UPDATE Parametros SET dt_mespatrimonio = '00' WHERE " + ug);
             frmPrincipal.SetParametrosPrincipal();
             Controle<RibbonControl>(principal, "ribbonControlPrincipal").SelectedRibbonTabItem = Campo<RibbonTabItem>(principal, "ribbonTabPatrimonio");
@@ -120,6 +121,9 @@ namespace Contabilis.Tests
                 {
                     Executar("UPDATE Parametros SET dt_mespatrimonio = '00' WHERE " + ug);
                     frmPrincipal.SetParametrosPrincipal();
+                    Controle<RibbonControl>(principal, "ribbonControlPrincipal").SelectedRibbonTabItem = Campo<RibbonTabItem>(principal, "ribbonTabContabilidade");
+                    frmPrincipal.mesReferencia = mes;
+                    frmPrincipal.anoMesReferencia = anoMes;
                 }
             }
         }
