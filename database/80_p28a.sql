@@ -88,7 +88,7 @@ DROP PROCEDURE IF EXISTS pd_CheckListPatrimonio$$
 CREATE PROCEDURE pd_CheckListPatrimonio(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
 BEGIN
   SELECT 'Meses anteriores do patrimônio encerrados' AS acao,
-         IF(CAST(RIGHT(dt_anoMes, 2) AS UNSIGNED) <= CAST(IFNULL(NULLIF(p.dt_mespatrimonio, ''), '0') AS UNSIGNED) + 1, 'OK', 'Falha') AS Status
+         IF(CAST(SUBSTRING(dt_anoMes, 5, 2) AS UNSIGNED) <= CAST(IFNULL(NULLIF(p.dt_mespatrimonio, ''), '0') AS UNSIGNED) + 1, 'OK', 'Falha') AS Status
     FROM Parametros p WHERE p.nu_cnpj = nu_cnpj AND p.dt_ano = dt_ano;
 END$$
 
