@@ -386,14 +386,11 @@ namespace Contabilis
             // pnTopo
             // 
             this.pnTopo.BackColor = System.Drawing.Color.White;
-            this.pnTopo.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnTopo.Name = "pnTopo";
-            this.pnTopo.Size = new System.Drawing.Size(984, 40);
             // 
             // toolStrip
             // 
             this.toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.btnIncluir, this.btnGravar, this.btnExcluir, this.toolStripSeparator1, this.btnConsultar, this.btnCancelar, this.btnImprimir, this.toolStripSeparator2, this.btnAutoInsert, this.btnAjuda});
-            this.toolStrip.Dock = System.Windows.Forms.DockStyle.Top;
             this.toolStrip.Name = "toolStrip";
             // 
             // contextMenuStrip
@@ -468,32 +465,14 @@ namespace Contabilis
             // statusStrip
             // 
             this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.tsMensagem, this.tsContador});
-            this.statusStrip.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.statusStrip.Name = "statusStrip";
             // 
             // paginas
             // 
-            this.paginas.Controls.Add(this.tabCadastro);
-            this.paginas.Controls.Add(this.tabConsulta);
-            this.paginas.Dock = System.Windows.Forms.DockStyle.Fill;
             this.paginas.Name = "paginas";
             // 
             // tcDetalhe
             // 
-            this.tcDetalhe.Controls.Add(this.tabComplemento);
-            this.tcDetalhe.Controls.Add(this.tabDispensa);
-            this.tcDetalhe.Controls.Add(this.tabLicitacao);
-            this.tcDetalhe.Controls.Add(this.tabFolha);
-            this.tcDetalhe.Controls.Add(this.tabRecibo);
-            this.tcDetalhe.Controls.Add(this.tabDiaria);
-            this.tcDetalhe.Controls.Add(this.tabBilhete);
-            this.tcDetalhe.Controls.Add(this.tabNota);
-            this.tcDetalhe.Controls.Add(this.tabRepasse);
-            this.tcDetalhe.Controls.Add(this.tabDocDiverso);
-            this.tcDetalhe.Controls.Add(this.tabRetencao);
-            this.tcDetalhe.Controls.Add(this.tabEventoLiquidacao);
-            this.tcDetalhe.Controls.Add(this.tabAnexo);
-            this.tcDetalhe.Controls.Add(this.tabDadosBancarios);
             this.tcDetalhe.Name = "tcDetalhe";
             // 
             // tabLicitacao_Dispensa
@@ -516,116 +495,86 @@ namespace Contabilis
             // tabComplemento
             // 
             this.tabComplemento.Name = "tabComplemento";
-            this.tabComplemento.Text = "Complemento";
             this.tabComplemento.UseVisualStyleBackColor = true;
             // 
             // tabDispensa
             // 
             this.tabDispensa.Name = "tabDispensa";
-            this.tabDispensa.Text = "Dispensa";
             this.tabDispensa.UseVisualStyleBackColor = true;
             // 
             // tabLicitacao
             // 
             this.tabLicitacao.Name = "tabLicitacao";
-            this.tabLicitacao.Text = "Licitacao";
             this.tabLicitacao.UseVisualStyleBackColor = true;
             // 
             // tabFolha
             // 
             this.tabFolha.Name = "tabFolha";
-            this.tabFolha.Text = "Folha";
             this.tabFolha.UseVisualStyleBackColor = true;
             // 
             // tabRecibo
             // 
             this.tabRecibo.Name = "tabRecibo";
-            this.tabRecibo.Text = "Recibo";
             this.tabRecibo.UseVisualStyleBackColor = true;
             // 
             // tabDiaria
             // 
             this.tabDiaria.Name = "tabDiaria";
-            this.tabDiaria.Text = "Diaria";
             this.tabDiaria.UseVisualStyleBackColor = true;
             // 
             // tabBilhete
             // 
             this.tabBilhete.Name = "tabBilhete";
-            this.tabBilhete.Text = "Bilhete";
             this.tabBilhete.UseVisualStyleBackColor = true;
             // 
             // tabNota
             // 
             this.tabNota.Name = "tabNota";
-            this.tabNota.Text = "Nota";
             this.tabNota.UseVisualStyleBackColor = true;
             // 
             // tabRepasse
             // 
             this.tabRepasse.Name = "tabRepasse";
-            this.tabRepasse.Text = "Repasse";
             this.tabRepasse.UseVisualStyleBackColor = true;
             // 
             // tabDocDiverso
             // 
             this.tabDocDiverso.Name = "tabDocDiverso";
-            this.tabDocDiverso.Text = "Doc diverso";
             this.tabDocDiverso.UseVisualStyleBackColor = true;
             // 
             // tabRetencao
             // 
             this.tabRetencao.Name = "tabRetencao";
-            this.tabRetencao.Text = "Retencao";
             this.tabRetencao.UseVisualStyleBackColor = true;
             // 
             // tabEventoLiquidacao
             // 
             this.tabEventoLiquidacao.Name = "tabEventoLiquidacao";
-            this.tabEventoLiquidacao.Text = "Evento liquidacao";
             this.tabEventoLiquidacao.UseVisualStyleBackColor = true;
             // 
             // tabAnexo
             // 
             this.tabAnexo.Name = "tabAnexo";
-            this.tabAnexo.Text = "Anexo";
             this.tabAnexo.UseVisualStyleBackColor = true;
             // 
             // tabDadosBancarios
             // 
             this.tabDadosBancarios.Name = "tabDadosBancarios";
-            this.tabDadosBancarios.Text = "Dados bancarios";
             this.tabDadosBancarios.UseVisualStyleBackColor = true;
             // 
             // txtBuscar
             // 
             this.txtBuscar.Name = "txtBuscar";
-            this.txtBuscar.Location = new System.Drawing.Point(8, 8);
-            this.txtBuscar.Size = new System.Drawing.Size(500, 20);
-            this.tabConsulta.Controls.Add(this.txtBuscar);
             // 
             // btnBuscar
             // 
             this.btnBuscar.Name = "btnBuscar";
-            this.btnBuscar.Location = new System.Drawing.Point(514, 6);
-            this.btnBuscar.Size = new System.Drawing.Size(90, 23);
             this.btnBuscar.Text = "Buscar";
-            this.tabConsulta.Controls.Add(this.btnBuscar);
             // 
             // btnRetornar
             // 
             this.btnRetornar.Name = "btnRetornar";
-            this.btnRetornar.Location = new System.Drawing.Point(610, 6);
-            this.btnRetornar.Size = new System.Drawing.Size(90, 23);
             this.btnRetornar.Text = "Retornar";
-            this.tabConsulta.Controls.Add(this.btnRetornar);
-            // 
-            // gridConsulta
-            // 
-            this.gridConsulta.Location = new System.Drawing.Point(8, 36);
-            this.gridConsulta.Size = new System.Drawing.Size(960, 360);
-            this.gridConsulta.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.tabConsulta.Controls.Add(this.gridConsulta);
             // 
             // gridConsulta
             // 
@@ -1109,45 +1058,24 @@ namespace Contabilis
             // 
             // txtHistorico
             // 
-            this.txtHistorico.Location = new System.Drawing.Point(128, 10);
             this.txtHistorico.Name = "txtHistorico";
-            this.txtHistorico.Size = new System.Drawing.Size(220, 20);
-            this.txtHistorico.TabIndex = 0;
-            this.tabCadastro.Controls.Add(this.txtHistorico);
             // 
             // btnCategoria
             // 
-            this.btnCategoria.Location = new System.Drawing.Point(512, 10);
             this.btnCategoria.Name = "btnCategoria";
-            this.btnCategoria.Size = new System.Drawing.Size(90, 23);
-            this.btnCategoria.TabIndex = 1;
-            this.btnCategoria.Text = "Categoria";
-            this.tabCadastro.Controls.Add(this.btnCategoria);
             // 
             // mskCentroCusto
             // 
-            this.mskCentroCusto.Location = new System.Drawing.Point(128, 36);
             this.mskCentroCusto.Name = "mskCentroCusto";
-            this.mskCentroCusto.Size = new System.Drawing.Size(220, 20);
-            this.mskCentroCusto.TabIndex = 2;
-            this.tabCadastro.Controls.Add(this.mskCentroCusto);
             // 
             // lblCategoria
             // 
-            this.lblCategoria.Location = new System.Drawing.Point(628, 36);
             this.lblCategoria.Name = "lblCategoria";
-            this.lblCategoria.Size = new System.Drawing.Size(220, 20);
-            this.lblCategoria.TabIndex = 3;
             this.lblCategoria.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblCategoria);
             // 
             // txtProcesso
             // 
-            this.txtProcesso.Location = new System.Drawing.Point(128, 62);
             this.txtProcesso.Name = "txtProcesso";
-            this.txtProcesso.Size = new System.Drawing.Size(220, 20);
-            this.txtProcesso.TabIndex = 4;
-            this.tabCadastro.Controls.Add(this.txtProcesso);
             // 
             // cbbTipoDoc
             // 
@@ -1160,735 +1088,358 @@ namespace Contabilis
             "Nota Fiscal",
             "Repasse",
             "Documentos Diversos"});
-            this.cbbTipoDoc.Location = new System.Drawing.Point(628, 62);
             this.cbbTipoDoc.Name = "cbbTipoDoc";
-            this.cbbTipoDoc.Size = new System.Drawing.Size(220, 20);
-            this.cbbTipoDoc.TabIndex = 5;
-            this.tabCadastro.Controls.Add(this.cbbTipoDoc);
             // 
             // mskAnoObra
             // 
-            this.mskAnoObra.Location = new System.Drawing.Point(128, 88);
             this.mskAnoObra.Name = "mskAnoObra";
-            this.mskAnoObra.Size = new System.Drawing.Size(220, 20);
-            this.mskAnoObra.TabIndex = 6;
-            this.tabCadastro.Controls.Add(this.mskAnoObra);
             // 
             // mskObra
             // 
-            this.mskObra.Location = new System.Drawing.Point(628, 88);
             this.mskObra.Name = "mskObra";
-            this.mskObra.Size = new System.Drawing.Size(220, 20);
-            this.mskObra.TabIndex = 7;
-            this.tabCadastro.Controls.Add(this.mskObra);
             // 
             // mskAnoContrato
             // 
-            this.mskAnoContrato.Location = new System.Drawing.Point(128, 114);
             this.mskAnoContrato.Name = "mskAnoContrato";
-            this.mskAnoContrato.Size = new System.Drawing.Size(220, 20);
-            this.mskAnoContrato.TabIndex = 8;
-            this.tabCadastro.Controls.Add(this.mskAnoContrato);
             // 
             // mskAnoConvenio
             // 
-            this.mskAnoConvenio.Location = new System.Drawing.Point(628, 114);
             this.mskAnoConvenio.Name = "mskAnoConvenio";
-            this.mskAnoConvenio.Size = new System.Drawing.Size(220, 20);
-            this.mskAnoConvenio.TabIndex = 9;
-            this.tabCadastro.Controls.Add(this.mskAnoConvenio);
             // 
             // lblAnoDispensaObrigatorio
             // 
-            this.lblAnoDispensaObrigatorio.Location = new System.Drawing.Point(128, 140);
             this.lblAnoDispensaObrigatorio.Name = "lblAnoDispensaObrigatorio";
-            this.lblAnoDispensaObrigatorio.Size = new System.Drawing.Size(220, 20);
-            this.lblAnoDispensaObrigatorio.TabIndex = 10;
             this.lblAnoDispensaObrigatorio.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblAnoDispensaObrigatorio);
             // 
             // mskAnoDispensaInexigibilidade
             // 
-            this.mskAnoDispensaInexigibilidade.Location = new System.Drawing.Point(628, 140);
             this.mskAnoDispensaInexigibilidade.Name = "mskAnoDispensaInexigibilidade";
-            this.mskAnoDispensaInexigibilidade.Size = new System.Drawing.Size(220, 20);
-            this.mskAnoDispensaInexigibilidade.TabIndex = 11;
-            this.tabCadastro.Controls.Add(this.mskAnoDispensaInexigibilidade);
             // 
             // lbAnoDispensa
             // 
-            this.lbAnoDispensa.Location = new System.Drawing.Point(852, 140);
             this.lbAnoDispensa.Name = "lbAnoDispensa";
-            this.lbAnoDispensa.Size = new System.Drawing.Size(220, 20);
-            this.lbAnoDispensa.TabIndex = 12;
-            this.tabCadastro.Controls.Add(this.lbAnoDispensa);
             // 
             // mskLicitacao
             // 
-            this.mskLicitacao.Location = new System.Drawing.Point(128, 166);
             this.mskLicitacao.Name = "mskLicitacao";
-            this.mskLicitacao.Size = new System.Drawing.Size(220, 20);
-            this.mskLicitacao.TabIndex = 13;
-            this.tabCadastro.Controls.Add(this.mskLicitacao);
             // 
             // lblLicitacaoDispensa
             // 
-            this.lblLicitacaoDispensa.Location = new System.Drawing.Point(352, 166);
             this.lblLicitacaoDispensa.Name = "lblLicitacaoDispensa";
-            this.lblLicitacaoDispensa.Size = new System.Drawing.Size(220, 20);
-            this.lblLicitacaoDispensa.TabIndex = 14;
             this.lblLicitacaoDispensa.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblLicitacaoDispensa);
             // 
             // lblLicitacaoObrigatoria
             // 
-            this.lblLicitacaoObrigatoria.Location = new System.Drawing.Point(576, 166);
             this.lblLicitacaoObrigatoria.Name = "lblLicitacaoObrigatoria";
-            this.lblLicitacaoObrigatoria.Size = new System.Drawing.Size(220, 20);
-            this.lblLicitacaoObrigatoria.TabIndex = 15;
             this.lblLicitacaoObrigatoria.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblLicitacaoObrigatoria);
             // 
             // lbLicitacao
             // 
-            this.lbLicitacao.Location = new System.Drawing.Point(800, 166);
             this.lbLicitacao.Name = "lbLicitacao";
-            this.lbLicitacao.Size = new System.Drawing.Size(220, 20);
-            this.lbLicitacao.TabIndex = 16;
-            this.tabCadastro.Controls.Add(this.lbLicitacao);
             // 
             // btnListLicitacao
             // 
-            this.btnListLicitacao.Location = new System.Drawing.Point(512, 166);
             this.btnListLicitacao.Name = "btnListLicitacao";
-            this.btnListLicitacao.Size = new System.Drawing.Size(90, 23);
-            this.btnListLicitacao.TabIndex = 17;
-            this.btnListLicitacao.Text = "List licitacao";
-            this.tabCadastro.Controls.Add(this.btnListLicitacao);
             // 
             // mskAnoLicitacao
             // 
-            this.mskAnoLicitacao.Location = new System.Drawing.Point(128, 192);
             this.mskAnoLicitacao.Name = "mskAnoLicitacao";
-            this.mskAnoLicitacao.Size = new System.Drawing.Size(220, 20);
-            this.mskAnoLicitacao.TabIndex = 18;
-            this.tabCadastro.Controls.Add(this.mskAnoLicitacao);
             // 
             // lblAnoLicitacaoObrigatorio
             // 
-            this.lblAnoLicitacaoObrigatorio.Location = new System.Drawing.Point(352, 192);
             this.lblAnoLicitacaoObrigatorio.Name = "lblAnoLicitacaoObrigatorio";
-            this.lblAnoLicitacaoObrigatorio.Size = new System.Drawing.Size(220, 20);
-            this.lblAnoLicitacaoObrigatorio.TabIndex = 19;
             this.lblAnoLicitacaoObrigatorio.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblAnoLicitacaoObrigatorio);
             // 
             // lbAnoLicitacao
             // 
-            this.lbAnoLicitacao.Location = new System.Drawing.Point(576, 192);
             this.lbAnoLicitacao.Name = "lbAnoLicitacao";
-            this.lbAnoLicitacao.Size = new System.Drawing.Size(220, 20);
-            this.lbAnoLicitacao.TabIndex = 20;
-            this.tabCadastro.Controls.Add(this.lbAnoLicitacao);
             // 
             // lblUnidTCLicitacao
             // 
-            this.lblUnidTCLicitacao.Location = new System.Drawing.Point(628, 192);
             this.lblUnidTCLicitacao.Name = "lblUnidTCLicitacao";
-            this.lblUnidTCLicitacao.Size = new System.Drawing.Size(220, 20);
-            this.lblUnidTCLicitacao.TabIndex = 21;
             this.lblUnidTCLicitacao.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblUnidTCLicitacao);
             // 
             // btnCancelarFolha
             // 
-            this.btnCancelarFolha.Location = new System.Drawing.Point(12, 218);
             this.btnCancelarFolha.Name = "btnCancelarFolha";
-            this.btnCancelarFolha.Size = new System.Drawing.Size(90, 23);
-            this.btnCancelarFolha.TabIndex = 22;
-            this.btnCancelarFolha.Text = "Cancelar folha";
-            this.tabCadastro.Controls.Add(this.btnCancelarFolha);
             // 
             // txmValorFolha
             // 
-            this.txmValorFolha.Location = new System.Drawing.Point(628, 218);
             this.txmValorFolha.Name = "txmValorFolha";
-            this.txmValorFolha.Size = new System.Drawing.Size(220, 20);
-            this.txmValorFolha.TabIndex = 23;
-            this.tabCadastro.Controls.Add(this.txmValorFolha);
             // 
             // btnRemFolha
             // 
-            this.btnRemFolha.Location = new System.Drawing.Point(12, 244);
             this.btnRemFolha.Name = "btnRemFolha";
-            this.btnRemFolha.Size = new System.Drawing.Size(90, 23);
-            this.btnRemFolha.TabIndex = 24;
-            this.btnRemFolha.Text = "Rem folha";
-            this.tabCadastro.Controls.Add(this.btnRemFolha);
             // 
             // btnAddFolha
             // 
-            this.btnAddFolha.Location = new System.Drawing.Point(512, 244);
             this.btnAddFolha.Name = "btnAddFolha";
-            this.btnAddFolha.Size = new System.Drawing.Size(90, 23);
-            this.btnAddFolha.TabIndex = 25;
-            this.btnAddFolha.Text = "Add folha";
-            this.tabCadastro.Controls.Add(this.btnAddFolha);
             // 
             // mskDataRecibo
             // 
-            this.mskDataRecibo.Location = new System.Drawing.Point(128, 270);
             this.mskDataRecibo.Name = "mskDataRecibo";
-            this.mskDataRecibo.Size = new System.Drawing.Size(220, 20);
-            this.mskDataRecibo.TabIndex = 26;
-            this.tabCadastro.Controls.Add(this.mskDataRecibo);
             // 
             // btnCancelarRecibo
             // 
-            this.btnCancelarRecibo.Location = new System.Drawing.Point(512, 270);
             this.btnCancelarRecibo.Name = "btnCancelarRecibo";
-            this.btnCancelarRecibo.Size = new System.Drawing.Size(90, 23);
-            this.btnCancelarRecibo.TabIndex = 27;
-            this.btnCancelarRecibo.Text = "Cancelar recibo";
-            this.tabCadastro.Controls.Add(this.btnCancelarRecibo);
             // 
             // btnAddRecibo
             // 
-            this.btnAddRecibo.Location = new System.Drawing.Point(12, 296);
             this.btnAddRecibo.Name = "btnAddRecibo";
-            this.btnAddRecibo.Size = new System.Drawing.Size(90, 23);
-            this.btnAddRecibo.TabIndex = 28;
-            this.btnAddRecibo.Text = "Add recibo";
-            this.tabCadastro.Controls.Add(this.btnAddRecibo);
             // 
             // btnRemRecibo
             // 
-            this.btnRemRecibo.Location = new System.Drawing.Point(512, 296);
             this.btnRemRecibo.Name = "btnRemRecibo";
-            this.btnRemRecibo.Size = new System.Drawing.Size(90, 23);
-            this.btnRemRecibo.TabIndex = 29;
-            this.btnRemRecibo.Text = "Rem recibo";
-            this.tabCadastro.Controls.Add(this.btnRemRecibo);
             // 
             // txmValorRecibo
             // 
-            this.txmValorRecibo.Location = new System.Drawing.Point(128, 322);
             this.txmValorRecibo.Name = "txmValorRecibo";
-            this.txmValorRecibo.Size = new System.Drawing.Size(220, 20);
-            this.txmValorRecibo.TabIndex = 30;
-            this.tabCadastro.Controls.Add(this.txmValorRecibo);
             // 
             // mskRecibo
             // 
-            this.mskRecibo.Location = new System.Drawing.Point(628, 322);
             this.mskRecibo.Name = "mskRecibo";
-            this.mskRecibo.Size = new System.Drawing.Size(220, 20);
-            this.mskRecibo.TabIndex = 31;
-            this.tabCadastro.Controls.Add(this.mskRecibo);
             // 
             // mskDataSaida
             // 
-            this.mskDataSaida.Location = new System.Drawing.Point(128, 348);
             this.mskDataSaida.Name = "mskDataSaida";
-            this.mskDataSaida.Size = new System.Drawing.Size(220, 20);
-            this.mskDataSaida.TabIndex = 32;
-            this.tabCadastro.Controls.Add(this.mskDataSaida);
             // 
             // btnCancelarDiaria
             // 
-            this.btnCancelarDiaria.Location = new System.Drawing.Point(512, 348);
             this.btnCancelarDiaria.Name = "btnCancelarDiaria";
-            this.btnCancelarDiaria.Size = new System.Drawing.Size(90, 23);
-            this.btnCancelarDiaria.TabIndex = 33;
-            this.btnCancelarDiaria.Text = "Cancelar diaria";
-            this.tabCadastro.Controls.Add(this.btnCancelarDiaria);
             // 
             // btnAddDiaria
             // 
-            this.btnAddDiaria.Location = new System.Drawing.Point(12, 374);
             this.btnAddDiaria.Name = "btnAddDiaria";
-            this.btnAddDiaria.Size = new System.Drawing.Size(90, 23);
-            this.btnAddDiaria.TabIndex = 34;
-            this.btnAddDiaria.Text = "Add diaria";
-            this.tabCadastro.Controls.Add(this.btnAddDiaria);
             // 
             // btnRemDiaria
             // 
-            this.btnRemDiaria.Location = new System.Drawing.Point(512, 374);
             this.btnRemDiaria.Name = "btnRemDiaria";
-            this.btnRemDiaria.Size = new System.Drawing.Size(90, 23);
-            this.btnRemDiaria.TabIndex = 35;
-            this.btnRemDiaria.Text = "Rem diaria";
-            this.tabCadastro.Controls.Add(this.btnRemDiaria);
             // 
             // mskDataRetorno
             // 
-            this.mskDataRetorno.Location = new System.Drawing.Point(128, 400);
             this.mskDataRetorno.Name = "mskDataRetorno";
-            this.mskDataRetorno.Size = new System.Drawing.Size(220, 20);
-            this.mskDataRetorno.TabIndex = 36;
-            this.tabCadastro.Controls.Add(this.mskDataRetorno);
             // 
             // nudQtd
             // 
-            this.nudQtd.Location = new System.Drawing.Point(628, 400);
             this.nudQtd.Name = "nudQtd";
-            this.nudQtd.Size = new System.Drawing.Size(220, 20);
-            this.nudQtd.TabIndex = 37;
-            this.tabCadastro.Controls.Add(this.nudQtd);
             // 
             // txtDestino
             // 
-            this.txtDestino.Location = new System.Drawing.Point(128, 426);
             this.txtDestino.Name = "txtDestino";
-            this.txtDestino.Size = new System.Drawing.Size(220, 20);
-            this.txtDestino.TabIndex = 38;
-            this.tabCadastro.Controls.Add(this.txtDestino);
             // 
             // txmValorDiaria
             // 
-            this.txmValorDiaria.Location = new System.Drawing.Point(628, 426);
             this.txmValorDiaria.Name = "txmValorDiaria";
-            this.txmValorDiaria.Size = new System.Drawing.Size(220, 20);
-            this.txmValorDiaria.TabIndex = 39;
-            this.tabCadastro.Controls.Add(this.txmValorDiaria);
             // 
             // btnCancelarBilhete
             // 
-            this.btnCancelarBilhete.Location = new System.Drawing.Point(12, 452);
             this.btnCancelarBilhete.Name = "btnCancelarBilhete";
-            this.btnCancelarBilhete.Size = new System.Drawing.Size(90, 23);
-            this.btnCancelarBilhete.TabIndex = 40;
-            this.btnCancelarBilhete.Text = "Cancelar bilhete";
-            this.tabCadastro.Controls.Add(this.btnCancelarBilhete);
             // 
             // txtNomeBeneficiario
             // 
-            this.txtNomeBeneficiario.Location = new System.Drawing.Point(628, 452);
             this.txtNomeBeneficiario.Name = "txtNomeBeneficiario";
-            this.txtNomeBeneficiario.Size = new System.Drawing.Size(220, 20);
-            this.txtNomeBeneficiario.TabIndex = 41;
-            this.tabCadastro.Controls.Add(this.txtNomeBeneficiario);
             // 
             // mskBeneficiario
             // 
-            this.mskBeneficiario.Location = new System.Drawing.Point(128, 478);
             this.mskBeneficiario.Name = "mskBeneficiario";
-            this.mskBeneficiario.Size = new System.Drawing.Size(220, 20);
-            this.mskBeneficiario.TabIndex = 42;
-            this.tabCadastro.Controls.Add(this.mskBeneficiario);
             // 
             // mskChegadaBilhete
             // 
-            this.mskChegadaBilhete.Location = new System.Drawing.Point(628, 478);
             this.mskChegadaBilhete.Name = "mskChegadaBilhete";
-            this.mskChegadaBilhete.Size = new System.Drawing.Size(220, 20);
-            this.mskChegadaBilhete.TabIndex = 43;
-            this.tabCadastro.Controls.Add(this.mskChegadaBilhete);
             // 
             // mskSaidaBilhete
             // 
-            this.mskSaidaBilhete.Location = new System.Drawing.Point(128, 504);
             this.mskSaidaBilhete.Name = "mskSaidaBilhete";
-            this.mskSaidaBilhete.Size = new System.Drawing.Size(220, 20);
-            this.mskSaidaBilhete.TabIndex = 44;
-            this.tabCadastro.Controls.Add(this.mskSaidaBilhete);
             // 
             // txtDestinoBilhete
             // 
-            this.txtDestinoBilhete.Location = new System.Drawing.Point(628, 504);
             this.txtDestinoBilhete.Name = "txtDestinoBilhete";
-            this.txtDestinoBilhete.Size = new System.Drawing.Size(220, 20);
-            this.txtDestinoBilhete.TabIndex = 45;
-            this.tabCadastro.Controls.Add(this.txtDestinoBilhete);
             // 
             // mskEmissaoBilhete
             // 
-            this.mskEmissaoBilhete.Location = new System.Drawing.Point(128, 530);
             this.mskEmissaoBilhete.Name = "mskEmissaoBilhete";
-            this.mskEmissaoBilhete.Size = new System.Drawing.Size(220, 20);
-            this.mskEmissaoBilhete.TabIndex = 46;
-            this.tabCadastro.Controls.Add(this.mskEmissaoBilhete);
             // 
             // mskValorBilhete
             // 
-            this.mskValorBilhete.Location = new System.Drawing.Point(628, 530);
             this.mskValorBilhete.Name = "mskValorBilhete";
-            this.mskValorBilhete.Size = new System.Drawing.Size(220, 20);
-            this.mskValorBilhete.TabIndex = 47;
-            this.tabCadastro.Controls.Add(this.mskValorBilhete);
             // 
             // mskBilhete
             // 
-            this.mskBilhete.Location = new System.Drawing.Point(128, 556);
             this.mskBilhete.Name = "mskBilhete";
-            this.mskBilhete.Size = new System.Drawing.Size(220, 20);
-            this.mskBilhete.TabIndex = 48;
-            this.tabCadastro.Controls.Add(this.mskBilhete);
             // 
             // btnRemBilhete
             // 
-            this.btnRemBilhete.Location = new System.Drawing.Point(512, 556);
             this.btnRemBilhete.Name = "btnRemBilhete";
-            this.btnRemBilhete.Size = new System.Drawing.Size(90, 23);
-            this.btnRemBilhete.TabIndex = 49;
-            this.btnRemBilhete.Text = "Rem bilhete";
-            this.tabCadastro.Controls.Add(this.btnRemBilhete);
             // 
             // btnAddBilhete
             // 
-            this.btnAddBilhete.Location = new System.Drawing.Point(12, 582);
             this.btnAddBilhete.Name = "btnAddBilhete";
-            this.btnAddBilhete.Size = new System.Drawing.Size(90, 23);
-            this.btnAddBilhete.TabIndex = 50;
-            this.btnAddBilhete.Text = "Add bilhete";
-            this.tabCadastro.Controls.Add(this.btnAddBilhete);
             // 
             // btnCancelarNota
             // 
-            this.btnCancelarNota.Location = new System.Drawing.Point(512, 582);
             this.btnCancelarNota.Name = "btnCancelarNota";
-            this.btnCancelarNota.Size = new System.Drawing.Size(90, 23);
-            this.btnCancelarNota.TabIndex = 51;
-            this.btnCancelarNota.Text = "Cancelar nota";
-            this.tabCadastro.Controls.Add(this.btnCancelarNota);
             // 
             // mskValidade
             // 
-            this.mskValidade.Location = new System.Drawing.Point(128, 608);
             this.mskValidade.Name = "mskValidade";
-            this.mskValidade.Size = new System.Drawing.Size(220, 20);
-            this.mskValidade.TabIndex = 52;
-            this.tabCadastro.Controls.Add(this.mskValidade);
             // 
             // mskDataNota
             // 
-            this.mskDataNota.Location = new System.Drawing.Point(628, 608);
             this.mskDataNota.Name = "mskDataNota";
-            this.mskDataNota.Size = new System.Drawing.Size(220, 20);
-            this.mskDataNota.TabIndex = 53;
-            this.tabCadastro.Controls.Add(this.mskDataNota);
             // 
             // cbbUf
             // 
-            this.cbbUf.Location = new System.Drawing.Point(128, 634);
             this.cbbUf.Name = "cbbUf";
-            this.cbbUf.Size = new System.Drawing.Size(220, 20);
-            this.cbbUf.TabIndex = 54;
-            this.tabCadastro.Controls.Add(this.cbbUf);
             // 
             // mskSerie
             // 
-            this.mskSerie.Location = new System.Drawing.Point(628, 634);
             this.mskSerie.Name = "mskSerie";
-            this.mskSerie.Size = new System.Drawing.Size(220, 20);
-            this.mskSerie.TabIndex = 55;
-            this.tabCadastro.Controls.Add(this.mskSerie);
             // 
             // mskValorNota
             // 
-            this.mskValorNota.Location = new System.Drawing.Point(128, 660);
             this.mskValorNota.Name = "mskValorNota";
-            this.mskValorNota.Size = new System.Drawing.Size(220, 20);
-            this.mskValorNota.TabIndex = 56;
-            this.tabCadastro.Controls.Add(this.mskValorNota);
             // 
             // button1
             // 
-            this.button1.Location = new System.Drawing.Point(512, 660);
             this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(90, 23);
-            this.button1.TabIndex = 57;
-            this.button1.Text = "Button1";
-            this.tabCadastro.Controls.Add(this.button1);
             // 
             // button2
             // 
-            this.button2.Location = new System.Drawing.Point(12, 686);
             this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(90, 23);
-            this.button2.TabIndex = 58;
-            this.button2.Text = "Button2";
-            this.tabCadastro.Controls.Add(this.button2);
             // 
             // mskConta
             // 
-            this.mskConta.Location = new System.Drawing.Point(628, 686);
             this.mskConta.Name = "mskConta";
-            this.mskConta.Size = new System.Drawing.Size(220, 20);
-            this.mskConta.TabIndex = 59;
-            this.tabCadastro.Controls.Add(this.mskConta);
             // 
             // mskAgencia
             // 
-            this.mskAgencia.Location = new System.Drawing.Point(128, 712);
             this.mskAgencia.Name = "mskAgencia";
-            this.mskAgencia.Size = new System.Drawing.Size(220, 20);
-            this.mskAgencia.TabIndex = 60;
-            this.tabCadastro.Controls.Add(this.mskAgencia);
             // 
             // btnCancelarRepasse
             // 
-            this.btnCancelarRepasse.Location = new System.Drawing.Point(512, 712);
             this.btnCancelarRepasse.Name = "btnCancelarRepasse";
-            this.btnCancelarRepasse.Size = new System.Drawing.Size(90, 23);
-            this.btnCancelarRepasse.TabIndex = 61;
-            this.btnCancelarRepasse.Text = "Cancelar repasse";
-            this.tabCadastro.Controls.Add(this.btnCancelarRepasse);
             // 
             // txmValorRepasse
             // 
-            this.txmValorRepasse.Location = new System.Drawing.Point(128, 738);
             this.txmValorRepasse.Name = "txmValorRepasse";
-            this.txmValorRepasse.Size = new System.Drawing.Size(220, 20);
-            this.txmValorRepasse.TabIndex = 62;
-            this.tabCadastro.Controls.Add(this.txmValorRepasse);
             // 
             // btnRemRepasse
             // 
-            this.btnRemRepasse.Location = new System.Drawing.Point(512, 738);
             this.btnRemRepasse.Name = "btnRemRepasse";
-            this.btnRemRepasse.Size = new System.Drawing.Size(90, 23);
-            this.btnRemRepasse.TabIndex = 63;
-            this.btnRemRepasse.Text = "Rem repasse";
-            this.tabCadastro.Controls.Add(this.btnRemRepasse);
             // 
             // btnAddRepasse
             // 
-            this.btnAddRepasse.Location = new System.Drawing.Point(12, 764);
             this.btnAddRepasse.Name = "btnAddRepasse";
-            this.btnAddRepasse.Size = new System.Drawing.Size(90, 23);
-            this.btnAddRepasse.TabIndex = 64;
-            this.btnAddRepasse.Text = "Add repasse";
-            this.tabCadastro.Controls.Add(this.btnAddRepasse);
             // 
             // btnCancelarDoc
             // 
-            this.btnCancelarDoc.Location = new System.Drawing.Point(512, 764);
             this.btnCancelarDoc.Name = "btnCancelarDoc";
-            this.btnCancelarDoc.Size = new System.Drawing.Size(90, 23);
-            this.btnCancelarDoc.TabIndex = 65;
-            this.btnCancelarDoc.Text = "Cancelar doc";
-            this.tabCadastro.Controls.Add(this.btnCancelarDoc);
             // 
             // mskDataDoc
             // 
-            this.mskDataDoc.Location = new System.Drawing.Point(128, 790);
             this.mskDataDoc.Name = "mskDataDoc";
-            this.mskDataDoc.Size = new System.Drawing.Size(220, 20);
-            this.mskDataDoc.TabIndex = 66;
-            this.tabCadastro.Controls.Add(this.mskDataDoc);
             // 
             // txtNomeDoc
             // 
-            this.txtNomeDoc.Location = new System.Drawing.Point(628, 790);
             this.txtNomeDoc.Name = "txtNomeDoc";
-            this.txtNomeDoc.Size = new System.Drawing.Size(220, 20);
-            this.txtNomeDoc.TabIndex = 67;
-            this.tabCadastro.Controls.Add(this.txtNomeDoc);
             // 
             // txmValorDoc
             // 
-            this.txmValorDoc.Location = new System.Drawing.Point(128, 816);
             this.txmValorDoc.Name = "txmValorDoc";
-            this.txmValorDoc.Size = new System.Drawing.Size(220, 20);
-            this.txmValorDoc.TabIndex = 68;
-            this.tabCadastro.Controls.Add(this.txmValorDoc);
             // 
             // mskDoc
             // 
-            this.mskDoc.Location = new System.Drawing.Point(628, 816);
             this.mskDoc.Name = "mskDoc";
-            this.mskDoc.Size = new System.Drawing.Size(220, 20);
-            this.mskDoc.TabIndex = 69;
-            this.tabCadastro.Controls.Add(this.mskDoc);
             // 
             // btnRemDoc
             // 
-            this.btnRemDoc.Location = new System.Drawing.Point(12, 842);
             this.btnRemDoc.Name = "btnRemDoc";
-            this.btnRemDoc.Size = new System.Drawing.Size(90, 23);
-            this.btnRemDoc.TabIndex = 70;
-            this.btnRemDoc.Text = "Rem doc";
-            this.tabCadastro.Controls.Add(this.btnRemDoc);
             // 
             // btnAddDoc
             // 
-            this.btnAddDoc.Location = new System.Drawing.Point(512, 842);
             this.btnAddDoc.Name = "btnAddDoc";
-            this.btnAddDoc.Size = new System.Drawing.Size(90, 23);
-            this.btnAddDoc.TabIndex = 71;
-            this.btnAddDoc.Text = "Add doc";
-            this.tabCadastro.Controls.Add(this.btnAddDoc);
             // 
             // mskValorRetencao
             // 
-            this.mskValorRetencao.Location = new System.Drawing.Point(128, 868);
             this.mskValorRetencao.Name = "mskValorRetencao";
-            this.mskValorRetencao.Size = new System.Drawing.Size(220, 20);
-            this.mskValorRetencao.TabIndex = 72;
-            this.tabCadastro.Controls.Add(this.mskValorRetencao);
             // 
             // btnCancelarRetencao
             // 
-            this.btnCancelarRetencao.Location = new System.Drawing.Point(512, 868);
             this.btnCancelarRetencao.Name = "btnCancelarRetencao";
-            this.btnCancelarRetencao.Size = new System.Drawing.Size(90, 23);
-            this.btnCancelarRetencao.TabIndex = 73;
-            this.btnCancelarRetencao.Text = "Cancelar retencao";
-            this.tabCadastro.Controls.Add(this.btnCancelarRetencao);
             // 
             // btnRemRet
             // 
-            this.btnRemRet.Location = new System.Drawing.Point(12, 894);
             this.btnRemRet.Name = "btnRemRet";
-            this.btnRemRet.Size = new System.Drawing.Size(90, 23);
-            this.btnRemRet.TabIndex = 74;
-            this.btnRemRet.Text = "Rem ret";
-            this.tabCadastro.Controls.Add(this.btnRemRet);
             // 
             // btnAddRet
             // 
-            this.btnAddRet.Location = new System.Drawing.Point(512, 894);
             this.btnAddRet.Name = "btnAddRet";
-            this.btnAddRet.Size = new System.Drawing.Size(90, 23);
-            this.btnAddRet.TabIndex = 75;
-            this.btnAddRet.Text = "Add ret";
-            this.tabCadastro.Controls.Add(this.btnAddRet);
             // 
             // btnCancelarEventoLiq
             // 
-            this.btnCancelarEventoLiq.Location = new System.Drawing.Point(12, 920);
             this.btnCancelarEventoLiq.Name = "btnCancelarEventoLiq";
-            this.btnCancelarEventoLiq.Size = new System.Drawing.Size(90, 23);
-            this.btnCancelarEventoLiq.TabIndex = 76;
-            this.btnCancelarEventoLiq.Text = "Cancelar evento liq";
-            this.tabCadastro.Controls.Add(this.btnCancelarEventoLiq);
             // 
             // btnRemEventoLiq
             // 
-            this.btnRemEventoLiq.Location = new System.Drawing.Point(512, 920);
             this.btnRemEventoLiq.Name = "btnRemEventoLiq";
-            this.btnRemEventoLiq.Size = new System.Drawing.Size(90, 23);
-            this.btnRemEventoLiq.TabIndex = 77;
-            this.btnRemEventoLiq.Text = "Rem evento liq";
-            this.tabCadastro.Controls.Add(this.btnRemEventoLiq);
             // 
             // btnAddEventoLiq
             // 
-            this.btnAddEventoLiq.Location = new System.Drawing.Point(12, 946);
             this.btnAddEventoLiq.Name = "btnAddEventoLiq";
-            this.btnAddEventoLiq.Size = new System.Drawing.Size(90, 23);
-            this.btnAddEventoLiq.TabIndex = 78;
-            this.btnAddEventoLiq.Text = "Add evento liq";
-            this.tabCadastro.Controls.Add(this.btnAddEventoLiq);
             // 
             // mskValorEvento
             // 
-            this.mskValorEvento.Location = new System.Drawing.Point(628, 946);
             this.mskValorEvento.Name = "mskValorEvento";
-            this.mskValorEvento.Size = new System.Drawing.Size(220, 20);
-            this.mskValorEvento.TabIndex = 79;
-            this.tabCadastro.Controls.Add(this.mskValorEvento);
             // 
             // lblTitSubEvento
             // 
-            this.lblTitSubEvento.Location = new System.Drawing.Point(128, 972);
             this.lblTitSubEvento.Name = "lblTitSubEvento";
-            this.lblTitSubEvento.Size = new System.Drawing.Size(220, 20);
-            this.lblTitSubEvento.TabIndex = 80;
             this.lblTitSubEvento.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblTitSubEvento);
             // 
             // txtValorTotal
             // 
-            this.txtValorTotal.Location = new System.Drawing.Point(628, 972);
             this.txtValorTotal.Name = "txtValorTotal";
-            this.txtValorTotal.Size = new System.Drawing.Size(220, 20);
-            this.txtValorTotal.TabIndex = 81;
-            this.tabCadastro.Controls.Add(this.txtValorTotal);
             // 
             // txtValorPago
             // 
-            this.txtValorPago.Location = new System.Drawing.Point(128, 998);
             this.txtValorPago.Name = "txtValorPago";
-            this.txtValorPago.Size = new System.Drawing.Size(220, 20);
-            this.txtValorPago.TabIndex = 82;
-            this.tabCadastro.Controls.Add(this.txtValorPago);
             // 
             // txtValorRetencao
             // 
-            this.txtValorRetencao.Location = new System.Drawing.Point(628, 998);
             this.txtValorRetencao.Name = "txtValorRetencao";
-            this.txtValorRetencao.Size = new System.Drawing.Size(220, 20);
-            this.txtValorRetencao.TabIndex = 83;
-            this.tabCadastro.Controls.Add(this.txtValorRetencao);
             // 
             // txtValorAPagar
             // 
-            this.txtValorAPagar.Location = new System.Drawing.Point(128, 1024);
             this.txtValorAPagar.Name = "txtValorAPagar";
-            this.txtValorAPagar.Size = new System.Drawing.Size(220, 20);
-            this.txtValorAPagar.TabIndex = 84;
-            this.tabCadastro.Controls.Add(this.txtValorAPagar);
             // 
             // cbbMes
             // 
-            this.cbbMes.Location = new System.Drawing.Point(628, 1024);
             this.cbbMes.Name = "cbbMes";
-            this.cbbMes.Size = new System.Drawing.Size(220, 20);
-            this.cbbMes.TabIndex = 85;
-            this.tabCadastro.Controls.Add(this.cbbMes);
             // 
             // mskDataConta
             // 
-            this.mskDataConta.Location = new System.Drawing.Point(128, 1050);
             this.mskDataConta.Name = "mskDataConta";
-            this.mskDataConta.Size = new System.Drawing.Size(220, 20);
-            this.mskDataConta.TabIndex = 86;
-            this.tabCadastro.Controls.Add(this.mskDataConta);
             // 
             // btnAlterarProcesso
             // 
-            this.btnAlterarProcesso.Location = new System.Drawing.Point(512, 1050);
             this.btnAlterarProcesso.Name = "btnAlterarProcesso";
-            this.btnAlterarProcesso.Size = new System.Drawing.Size(90, 23);
-            this.btnAlterarProcesso.TabIndex = 87;
-            this.btnAlterarProcesso.Text = "Alterar processo";
-            this.tabCadastro.Controls.Add(this.btnAlterarProcesso);
             // 
             // btnBuscarFolha
             // 
-            this.btnBuscarFolha.Location = new System.Drawing.Point(12, 1076);
             this.btnBuscarFolha.Name = "btnBuscarFolha";
-            this.btnBuscarFolha.Size = new System.Drawing.Size(90, 23);
-            this.btnBuscarFolha.TabIndex = 88;
-            this.btnBuscarFolha.Text = "Buscar folha";
-            this.tabCadastro.Controls.Add(this.btnBuscarFolha);
             // 
             // lblSituacao
             // 
-            this.lblSituacao.Location = new System.Drawing.Point(628, 1076);
             this.lblSituacao.Name = "lblSituacao";
-            this.lblSituacao.Size = new System.Drawing.Size(220, 20);
-            this.lblSituacao.TabIndex = 89;
             this.lblSituacao.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblSituacao);
             // 
             // pbSituacao
             // 
-            this.pbSituacao.Location = new System.Drawing.Point(128, 1102);
             this.pbSituacao.Name = "pbSituacao";
-            this.pbSituacao.Size = new System.Drawing.Size(24, 24);
-            this.pbSituacao.TabIndex = 90;
-            this.tabCadastro.Controls.Add(this.pbSituacao);
             // 
             // dlBaseLegal
             // 
-            this.dlBaseLegal.Location = new System.Drawing.Point(628, 1102);
             this.dlBaseLegal.Name = "dlBaseLegal";
-            this.dlBaseLegal.Size = new System.Drawing.Size(360, 20);
-            this.dlBaseLegal.TabIndex = 91;
             // configuração do mesmo DataList em Contabilis/ContabilisForm/MovimentacaoOrcamentaria/LimiteBseLegal/frmCadLimiteBaseLegal.Designer.cs
             _ixvivex.Tauro.Components.DataListColumn dlBaseLegal_dataListColumn4 = new _ixvivex.Tauro.Components.DataListColumn();
             dlBaseLegal_dataListColumn4.BooleanImage.FalseImage = null;
@@ -1995,15 +1546,11 @@ namespace Contabilis
             this.dlBaseLegal.SelectedText = "";
             this.dlBaseLegal.SelectedValue = "";
             this.dlBaseLegal.WidthValue = 72;
-            this.tabCadastro.Controls.Add(this.dlBaseLegal);
             // 
             // dlFornecedor
             // 
-            this.dlFornecedor.Location = new System.Drawing.Point(128, 1128);
             this.dlFornecedor.Name = "dlFornecedor";
-            this.dlFornecedor.Size = new System.Drawing.Size(360, 20);
-            this.dlFornecedor.TabIndex = 92;
-            // configuração do mesmo DataList em Contabilis/frmCadTreinamento.Designer.cs
+            // credores da unidade (Fornecedor_credor), de pessoa física ou jurídica
             _ixvivex.Tauro.Components.DataListColumn dlFornecedor_dataListColumn12 = new _ixvivex.Tauro.Components.DataListColumn();
             dlFornecedor_dataListColumn12.BooleanImage.FalseImage = null;
             dlFornecedor_dataListColumn12.BooleanImage.TrueImage = null;
@@ -2069,7 +1616,7 @@ namespace Contabilis
             dlFornecedor_storedProcedureParameter8.ValueBySourceControl = null;
             _ixvivex.Tauro.Components.StoredProcedureParameter dlFornecedor_storedProcedureParameter9 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
             dlFornecedor_storedProcedureParameter9.DataType = "varchar";
-            dlFornecedor_storedProcedureParameter9.Name = "@dt_desativacao";
+            dlFornecedor_storedProcedureParameter9.Name = "@ds_autoComplete";
             dlFornecedor_storedProcedureParameter9.Value = null;
             dlFornecedor_storedProcedureParameter9.ValueByFrmPrincipal = null;
             dlFornecedor_storedProcedureParameter9.ValueByGlobalVariable = null;
@@ -2077,7 +1624,7 @@ namespace Contabilis
             _ixvivex.Tauro.Components.StoredProcedureParameter dlFornecedor_storedProcedureParameter10 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
             dlFornecedor_storedProcedureParameter10.DataType = "char";
             dlFornecedor_storedProcedureParameter10.Name = "@tp_pessoa";
-            dlFornecedor_storedProcedureParameter10.Value = "J";
+            dlFornecedor_storedProcedureParameter10.Value = null;
             dlFornecedor_storedProcedureParameter10.ValueByFrmPrincipal = null;
             dlFornecedor_storedProcedureParameter10.ValueByGlobalVariable = null;
             dlFornecedor_storedProcedureParameter10.ValueBySourceControl = null;
@@ -2093,7 +1640,7 @@ namespace Contabilis
             this.dlFornecedor.DataListConfig.DataSourceOffline = false;
             this.dlFornecedor.DataListConfig.DisplayMember = "nm_forneCredor";
             this.dlFornecedor.DataListConfig.ParameterCollection.AddRange(new _ixvivex.Tauro.Components.StoredProcedureParameter[] { dlFornecedor_storedProcedureParameter6, dlFornecedor_storedProcedureParameter7, dlFornecedor_storedProcedureParameter8, dlFornecedor_storedProcedureParameter9, dlFornecedor_storedProcedureParameter10});
-            this.dlFornecedor.DataListConfig.StoredProcedure = "pd_RH_TreinamentoFornecedorCredor";
+            this.dlFornecedor.DataListConfig.StoredProcedure = "pd_Fornecedor_credor";
             this.dlFornecedor.DataListConfig.ValueMember = "nu_cnpjcpffornecredor";
             this.dlFornecedor.DataListConfig.Viewer = null;
             this.dlFornecedor.DataSource = null;
@@ -2109,31 +1656,19 @@ namespace Contabilis
             this.dlFornecedor.SelectedText = "";
             this.dlFornecedor.SelectedValue = "";
             this.dlFornecedor.WidthValue = 125;
-            this.tabCadastro.Controls.Add(this.dlFornecedor);
             // 
             // lblCredor
             // 
-            this.lblCredor.Location = new System.Drawing.Point(628, 1128);
             this.lblCredor.Name = "lblCredor";
-            this.lblCredor.Size = new System.Drawing.Size(220, 20);
-            this.lblCredor.TabIndex = 93;
             this.lblCredor.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblCredor);
             // 
             // dlModalidade
             // 
-            this.dlModalidade.Location = new System.Drawing.Point(128, 1154);
             this.dlModalidade.Name = "dlModalidade";
-            this.dlModalidade.Size = new System.Drawing.Size(360, 20);
-            this.dlModalidade.TabIndex = 94;
-            this.tabCadastro.Controls.Add(this.dlModalidade);
             // 
             // dlConvenio
             // 
-            this.dlConvenio.Location = new System.Drawing.Point(628, 1154);
             this.dlConvenio.Name = "dlConvenio";
-            this.dlConvenio.Size = new System.Drawing.Size(360, 20);
-            this.dlConvenio.TabIndex = 95;
             // configuração do mesmo DataList em Contabilis/frmCadCancelamentoConvenio.Designer.cs
             _ixvivex.Tauro.Components.DataListColumn dlConvenio_dataListColumn3 = new _ixvivex.Tauro.Components.DataListColumn();
             dlConvenio_dataListColumn3.BooleanImage.FalseImage = null;
@@ -2332,14 +1867,10 @@ namespace Contabilis
             this.dlConvenio.SelectedText = "";
             this.dlConvenio.SelectedValue = "";
             this.dlConvenio.WidthValue = 45;
-            this.tabCadastro.Controls.Add(this.dlConvenio);
             // 
             // dlContrato
             // 
-            this.dlContrato.Location = new System.Drawing.Point(128, 1180);
             this.dlContrato.Name = "dlContrato";
-            this.dlContrato.Size = new System.Drawing.Size(360, 20);
-            this.dlContrato.TabIndex = 96;
             // configuração do mesmo DataList em Sagres_2018/Exportacao/Wizard/frmSagresExportacao.Designer.cs
             _ixvivex.Tauro.Components.DataListColumn dlContrato_dataListColumn10 = new _ixvivex.Tauro.Components.DataListColumn();
             dlContrato_dataListColumn10.BooleanImage.FalseImage = null;
@@ -2643,108 +2174,58 @@ namespace Contabilis
             this.dlContrato.RequiredText = "Contrato";
             this.dlContrato.SelectedText = "";
             this.dlContrato.SelectedValue = "";
-            this.dlContrato.Visible = false;
             this.dlContrato.WidthValue = 0;
-            this.tabCadastro.Controls.Add(this.dlContrato);
             // 
             // dlUnidTCContrato
             // 
-            this.dlUnidTCContrato.Location = new System.Drawing.Point(628, 1180);
             this.dlUnidTCContrato.Name = "dlUnidTCContrato";
-            this.dlUnidTCContrato.Size = new System.Drawing.Size(360, 20);
-            this.dlUnidTCContrato.TabIndex = 97;
-            this.tabCadastro.Controls.Add(this.dlUnidTCContrato);
             // 
             // lblUnidTCContrato
             // 
-            this.lblUnidTCContrato.Location = new System.Drawing.Point(992, 1180);
             this.lblUnidTCContrato.Name = "lblUnidTCContrato";
-            this.lblUnidTCContrato.Size = new System.Drawing.Size(220, 20);
-            this.lblUnidTCContrato.TabIndex = 98;
             this.lblUnidTCContrato.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblUnidTCContrato);
             // 
             // dlUnidTCConvenio
             // 
-            this.dlUnidTCConvenio.Location = new System.Drawing.Point(128, 1206);
             this.dlUnidTCConvenio.Name = "dlUnidTCConvenio";
-            this.dlUnidTCConvenio.Size = new System.Drawing.Size(360, 20);
-            this.dlUnidTCConvenio.TabIndex = 99;
-            this.tabCadastro.Controls.Add(this.dlUnidTCConvenio);
             // 
             // dlUnidTCObra
             // 
-            this.dlUnidTCObra.Location = new System.Drawing.Point(628, 1206);
             this.dlUnidTCObra.Name = "dlUnidTCObra";
-            this.dlUnidTCObra.Size = new System.Drawing.Size(360, 20);
-            this.dlUnidTCObra.TabIndex = 100;
-            this.tabCadastro.Controls.Add(this.dlUnidTCObra);
             // 
             // lblDispensaObrigatorio
             // 
-            this.lblDispensaObrigatorio.Location = new System.Drawing.Point(128, 1232);
             this.lblDispensaObrigatorio.Name = "lblDispensaObrigatorio";
-            this.lblDispensaObrigatorio.Size = new System.Drawing.Size(220, 20);
-            this.lblDispensaObrigatorio.TabIndex = 101;
             this.lblDispensaObrigatorio.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblDispensaObrigatorio);
             // 
             // mskDispensaInexigibilidade
             // 
-            this.mskDispensaInexigibilidade.Location = new System.Drawing.Point(628, 1232);
             this.mskDispensaInexigibilidade.Name = "mskDispensaInexigibilidade";
-            this.mskDispensaInexigibilidade.Size = new System.Drawing.Size(220, 20);
-            this.mskDispensaInexigibilidade.TabIndex = 102;
-            this.tabCadastro.Controls.Add(this.mskDispensaInexigibilidade);
             // 
             // lbDispensa
             // 
-            this.lbDispensa.Location = new System.Drawing.Point(852, 1232);
             this.lbDispensa.Name = "lbDispensa";
-            this.lbDispensa.Size = new System.Drawing.Size(220, 20);
-            this.lbDispensa.TabIndex = 103;
-            this.tabCadastro.Controls.Add(this.lbDispensa);
             // 
             // btnListDispensa
             // 
-            this.btnListDispensa.Location = new System.Drawing.Point(12, 1258);
             this.btnListDispensa.Name = "btnListDispensa";
-            this.btnListDispensa.Size = new System.Drawing.Size(90, 23);
-            this.btnListDispensa.TabIndex = 104;
-            this.btnListDispensa.Text = "List dispensa";
-            this.tabCadastro.Controls.Add(this.btnListDispensa);
             // 
             // dlUnidTCDispensa
             // 
-            this.dlUnidTCDispensa.Location = new System.Drawing.Point(628, 1258);
             this.dlUnidTCDispensa.Name = "dlUnidTCDispensa";
-            this.dlUnidTCDispensa.Size = new System.Drawing.Size(360, 20);
-            this.dlUnidTCDispensa.TabIndex = 105;
-            this.tabCadastro.Controls.Add(this.dlUnidTCDispensa);
             // 
             // lblUnidTCDispensa
             // 
-            this.lblUnidTCDispensa.Location = new System.Drawing.Point(992, 1258);
             this.lblUnidTCDispensa.Name = "lblUnidTCDispensa";
-            this.lblUnidTCDispensa.Size = new System.Drawing.Size(220, 20);
-            this.lblUnidTCDispensa.TabIndex = 106;
             this.lblUnidTCDispensa.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblUnidTCDispensa);
             // 
             // dlSubEventoLiq
             // 
-            this.dlSubEventoLiq.Location = new System.Drawing.Point(128, 1284);
             this.dlSubEventoLiq.Name = "dlSubEventoLiq";
-            this.dlSubEventoLiq.Size = new System.Drawing.Size(360, 20);
-            this.dlSubEventoLiq.TabIndex = 107;
-            this.tabCadastro.Controls.Add(this.dlSubEventoLiq);
             // 
             // dlBeneficiario
             // 
-            this.dlBeneficiario.Location = new System.Drawing.Point(628, 1284);
             this.dlBeneficiario.Name = "dlBeneficiario";
-            this.dlBeneficiario.Size = new System.Drawing.Size(360, 20);
-            this.dlBeneficiario.TabIndex = 108;
             // configuração do mesmo DataList em Contabilis/Contabilis/frmCadRestituicaoReceita.Designer.cs
             _ixvivex.Tauro.Components.DataListColumn dlBeneficiario_dataListColumn4 = new _ixvivex.Tauro.Components.DataListColumn();
             dlBeneficiario_dataListColumn4.BooleanImage.FalseImage = null;
@@ -2872,14 +2353,10 @@ namespace Contabilis
             this.dlBeneficiario.SelectedText = "";
             this.dlBeneficiario.SelectedValue = "";
             this.dlBeneficiario.WidthValue = 145;
-            this.tabCadastro.Controls.Add(this.dlBeneficiario);
             // 
             // dlBanco
             // 
-            this.dlBanco.Location = new System.Drawing.Point(128, 1310);
             this.dlBanco.Name = "dlBanco";
-            this.dlBanco.Size = new System.Drawing.Size(360, 20);
-            this.dlBanco.TabIndex = 109;
             // configuração do mesmo DataList em Contabilis/Estrutura/frmCadContaCorrenteBasica.Designer.cs
             _ixvivex.Tauro.Components.DataListColumn dlBanco_dataListColumn5 = new _ixvivex.Tauro.Components.DataListColumn();
             dlBanco_dataListColumn5.BooleanImage.FalseImage = null;
@@ -2959,14 +2436,10 @@ namespace Contabilis
             this.dlBanco.SelectedText = "";
             this.dlBanco.SelectedValue = "";
             this.dlBanco.WidthValue = 72;
-            this.tabCadastro.Controls.Add(this.dlBanco);
             // 
             // dlContaRetencao
             // 
-            this.dlContaRetencao.Location = new System.Drawing.Point(628, 1310);
             this.dlContaRetencao.Name = "dlContaRetencao";
-            this.dlContaRetencao.Size = new System.Drawing.Size(360, 20);
-            this.dlContaRetencao.TabIndex = 110;
             // configuração do mesmo DataList em Dominus/Branch/Funcoes/Visao/RH/Eventos/frmParametrizarRetencaoRH.Designer.cs
             _ixvivex.Tauro.Components.DataListColumn dlContaRetencao_dataListColumn1 = new _ixvivex.Tauro.Components.DataListColumn();
             dlContaRetencao_dataListColumn1.BooleanImage.FalseImage = null;
@@ -3178,64 +2651,36 @@ namespace Contabilis
             this.dlContaRetencao.SelectedText = "";
             this.dlContaRetencao.SelectedValue = "";
             this.dlContaRetencao.WidthValue = 85;
-            this.tabCadastro.Controls.Add(this.dlContaRetencao);
             // 
             // dlItemSubEventoLiq
             // 
-            this.dlItemSubEventoLiq.Location = new System.Drawing.Point(128, 1336);
             this.dlItemSubEventoLiq.Name = "dlItemSubEventoLiq";
-            this.dlItemSubEventoLiq.Size = new System.Drawing.Size(360, 20);
-            this.dlItemSubEventoLiq.TabIndex = 111;
-            this.tabCadastro.Controls.Add(this.dlItemSubEventoLiq);
             // 
             // lblItemSubEvento
             // 
-            this.lblItemSubEvento.Location = new System.Drawing.Point(492, 1336);
             this.lblItemSubEvento.Name = "lblItemSubEvento";
-            this.lblItemSubEvento.Size = new System.Drawing.Size(220, 20);
-            this.lblItemSubEvento.TabIndex = 112;
             this.lblItemSubEvento.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblItemSubEvento);
             // 
             // dlNotaFiscal
             // 
-            this.dlNotaFiscal.Location = new System.Drawing.Point(628, 1336);
             this.dlNotaFiscal.Name = "dlNotaFiscal";
-            this.dlNotaFiscal.Size = new System.Drawing.Size(360, 20);
-            this.dlNotaFiscal.TabIndex = 113;
-            this.tabCadastro.Controls.Add(this.dlNotaFiscal);
             // 
             // dlUnidadeTCLicitacao
             // 
-            this.dlUnidadeTCLicitacao.Location = new System.Drawing.Point(128, 1362);
             this.dlUnidadeTCLicitacao.Name = "dlUnidadeTCLicitacao";
-            this.dlUnidadeTCLicitacao.Size = new System.Drawing.Size(360, 20);
-            this.dlUnidadeTCLicitacao.TabIndex = 114;
-            this.tabCadastro.Controls.Add(this.dlUnidadeTCLicitacao);
             // 
             // txtValorAnulado
             // 
-            this.txtValorAnulado.Location = new System.Drawing.Point(628, 1362);
             this.txtValorAnulado.Name = "txtValorAnulado";
-            this.txtValorAnulado.Size = new System.Drawing.Size(220, 20);
-            this.txtValorAnulado.TabIndex = 115;
-            this.tabCadastro.Controls.Add(this.txtValorAnulado);
             // 
             // lblObrigatorioMes
             // 
-            this.lblObrigatorioMes.Location = new System.Drawing.Point(128, 1388);
             this.lblObrigatorioMes.Name = "lblObrigatorioMes";
-            this.lblObrigatorioMes.Size = new System.Drawing.Size(220, 20);
-            this.lblObrigatorioMes.TabIndex = 116;
             this.lblObrigatorioMes.AutoEllipsis = true;
-            this.tabCadastro.Controls.Add(this.lblObrigatorioMes);
             // 
             // dlContaCorrente
             // 
-            this.dlContaCorrente.Location = new System.Drawing.Point(628, 1388);
             this.dlContaCorrente.Name = "dlContaCorrente";
-            this.dlContaCorrente.Size = new System.Drawing.Size(360, 20);
-            this.dlContaCorrente.TabIndex = 117;
             // configuração do mesmo DataList em Contabilis/Contabilis/FrameWork/frmCadRecolhimento.Designer.cs
             _ixvivex.Tauro.Components.DataListColumn dlContaCorrente_dataListColumn7 = new _ixvivex.Tauro.Components.DataListColumn();
             dlContaCorrente_dataListColumn7.BooleanImage.FalseImage = null;
@@ -3447,765 +2892,1976 @@ namespace Contabilis
             this.dlContaCorrente.SelectedText = "";
             this.dlContaCorrente.SelectedValue = "";
             this.dlContaCorrente.WidthValue = 77;
-            this.tabCadastro.Controls.Add(this.dlContaCorrente);
             // 
             // mskOperacao
             // 
-            this.mskOperacao.Location = new System.Drawing.Point(128, 1414);
             this.mskOperacao.Name = "mskOperacao";
-            this.mskOperacao.Size = new System.Drawing.Size(220, 20);
-            this.mskOperacao.TabIndex = 118;
-            this.tabCadastro.Controls.Add(this.mskOperacao);
             // 
             // mskBancoCredor
             // 
-            this.mskBancoCredor.Location = new System.Drawing.Point(628, 1414);
             this.mskBancoCredor.Name = "mskBancoCredor";
-            this.mskBancoCredor.Size = new System.Drawing.Size(220, 20);
-            this.mskBancoCredor.TabIndex = 119;
-            this.tabCadastro.Controls.Add(this.mskBancoCredor);
             // 
             // mskAgenciaCredor
             // 
-            this.mskAgenciaCredor.Location = new System.Drawing.Point(128, 1440);
             this.mskAgenciaCredor.Name = "mskAgenciaCredor";
-            this.mskAgenciaCredor.Size = new System.Drawing.Size(220, 20);
-            this.mskAgenciaCredor.TabIndex = 120;
-            this.tabCadastro.Controls.Add(this.mskAgenciaCredor);
             // 
             // tcDetalhe
             // 
-            this.tcDetalhe.Location = new System.Drawing.Point(8, 1472);
             this.tcDetalhe.Name = "tcDetalhe";
-            this.tcDetalhe.Size = new System.Drawing.Size(960, 200);
-            this.tcDetalhe.TabIndex = 121;
-            this.tabCadastro.Controls.Add(this.tcDetalhe);
             // 
             // tabLicitacao_Dispensa
             // 
-            this.tabLicitacao_Dispensa.Location = new System.Drawing.Point(8, 1678);
             this.tabLicitacao_Dispensa.Name = "tabLicitacao_Dispensa";
-            this.tabLicitacao_Dispensa.Size = new System.Drawing.Size(960, 200);
-            this.tabLicitacao_Dispensa.TabIndex = 122;
-            this.tabCadastro.Controls.Add(this.tabLicitacao_Dispensa);
             // 
             // gridViewFolha
             // 
-            this.gridViewFolha.Location = new System.Drawing.Point(8, 1884);
             this.gridViewFolha.Name = "gridViewFolha";
-            this.gridViewFolha.Size = new System.Drawing.Size(960, 160);
-            this.gridViewFolha.TabIndex = 123;
-            this.tabCadastro.Controls.Add(this.gridViewFolha);
             // 
             // gridViewRecibo
             // 
-            this.gridViewRecibo.Location = new System.Drawing.Point(8, 2050);
             this.gridViewRecibo.Name = "gridViewRecibo";
-            this.gridViewRecibo.Size = new System.Drawing.Size(960, 160);
-            this.gridViewRecibo.TabIndex = 124;
-            this.tabCadastro.Controls.Add(this.gridViewRecibo);
             // 
             // gridViewDiaria
             // 
-            this.gridViewDiaria.Location = new System.Drawing.Point(8, 2216);
             this.gridViewDiaria.Name = "gridViewDiaria";
-            this.gridViewDiaria.Size = new System.Drawing.Size(960, 160);
-            this.gridViewDiaria.TabIndex = 125;
-            this.tabCadastro.Controls.Add(this.gridViewDiaria);
             // 
             // gridViewBilhete
             // 
-            this.gridViewBilhete.Location = new System.Drawing.Point(8, 2382);
             this.gridViewBilhete.Name = "gridViewBilhete";
-            this.gridViewBilhete.Size = new System.Drawing.Size(960, 160);
-            this.gridViewBilhete.TabIndex = 126;
-            this.tabCadastro.Controls.Add(this.gridViewBilhete);
             // 
             // gridViewNota
             // 
-            this.gridViewNota.Location = new System.Drawing.Point(8, 2548);
             this.gridViewNota.Name = "gridViewNota";
-            this.gridViewNota.Size = new System.Drawing.Size(960, 160);
-            this.gridViewNota.TabIndex = 127;
-            this.tabCadastro.Controls.Add(this.gridViewNota);
             // 
             // gridViewRepasse
             // 
-            this.gridViewRepasse.Location = new System.Drawing.Point(8, 2714);
             this.gridViewRepasse.Name = "gridViewRepasse";
-            this.gridViewRepasse.Size = new System.Drawing.Size(960, 160);
-            this.gridViewRepasse.TabIndex = 128;
-            this.tabCadastro.Controls.Add(this.gridViewRepasse);
             // 
             // gridViewDoc
             // 
-            this.gridViewDoc.Location = new System.Drawing.Point(8, 2880);
             this.gridViewDoc.Name = "gridViewDoc";
-            this.gridViewDoc.Size = new System.Drawing.Size(960, 160);
-            this.gridViewDoc.TabIndex = 129;
-            this.tabCadastro.Controls.Add(this.gridViewDoc);
             // 
             // gridViewRetencao
             // 
-            this.gridViewRetencao.Location = new System.Drawing.Point(8, 3046);
             this.gridViewRetencao.Name = "gridViewRetencao";
-            this.gridViewRetencao.Size = new System.Drawing.Size(960, 160);
-            this.gridViewRetencao.TabIndex = 130;
-            this.tabCadastro.Controls.Add(this.gridViewRetencao);
             // 
             // gridViewEventoLiq
             // 
-            this.gridViewEventoLiq.Location = new System.Drawing.Point(8, 3212);
             this.gridViewEventoLiq.Name = "gridViewEventoLiq";
-            this.gridViewEventoLiq.Size = new System.Drawing.Size(960, 160);
-            this.gridViewEventoLiq.TabIndex = 131;
-            this.tabCadastro.Controls.Add(this.gridViewEventoLiq);
             // 
             // docGrid
             // 
-            this.docGrid.Location = new System.Drawing.Point(8, 3378);
             this.docGrid.Name = "docGrid";
-            this.docGrid.Size = new System.Drawing.Size(960, 120);
-            this.docGrid.TabIndex = 132;
-            this.tabCadastro.Controls.Add(this.docGrid);
+            this.tcBancario = new System.Windows.Forms.TabControl();
+            this.btnCentroCusto = new System.Windows.Forms.Button();
+            this.tcBancario.Name = "tcBancario";
+            this.btnCentroCusto.Name = "btnCentroCusto";
             // 
-            // label7
+            // Disposição da tela (no padrão da liquidação e da nota de pagamento): cabeçalho da conta, abas dos documentos de
+            // cada tipo (tp_documento), retenção, complemento, evento, anexos; dados bancários do credor e o resumo dos valores.
             // 
-            this.label7.Location = new System.Drawing.Point(8, 13);
-            this.label7.Size = new System.Drawing.Size(116, 16);
-            this.label7.Text = "Historico:";
-            this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label7);
+            // pnTopo: título da tela
             // 
-            // label2
+            this.pnTopo.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnTopo.Size = new System.Drawing.Size(984, 40);
+            this.label6.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
+            this.label6.Location = new System.Drawing.Point(12, 3);
+            this.label6.Size = new System.Drawing.Size(600, 20);
+            this.label6.Text = "Contas a Pagar";
+            this.pnTopo.Controls.Add(this.label6);
+            this.label7.Location = new System.Drawing.Point(14, 23);
+            this.label7.Size = new System.Drawing.Size(700, 16);
+            this.label7.Text = "Conta a pagar de um credor sem empenho: documentos, retenções e eventos PCASP da liquidação.";
+            this.pnTopo.Controls.Add(this.label7);
+            this.toolStrip.Dock = System.Windows.Forms.DockStyle.Top;
+            this.statusStrip.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.paginas.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.paginas.Controls.Add(this.tabCadastro);
+            this.paginas.Controls.Add(this.tabConsulta);
             // 
-            this.label2.Location = new System.Drawing.Point(8, 39);
-            this.label2.Size = new System.Drawing.Size(116, 16);
-            this.label2.Text = "Centro custo:";
-            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label2);
+            // tabConsulta: busca das contas a pagar
             // 
-            // label3
-            // 
-            this.label3.Location = new System.Drawing.Point(508, 39);
-            this.label3.Size = new System.Drawing.Size(116, 16);
-            this.label3.Text = "Categoria:";
-            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label3);
-            // 
-            // label4
-            // 
-            this.label4.Location = new System.Drawing.Point(8, 65);
-            this.label4.Size = new System.Drawing.Size(116, 16);
-            this.label4.Text = "Processo:";
-            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label4);
+            this.txtBuscar.Location = new System.Drawing.Point(8, 8);
+            this.txtBuscar.Size = new System.Drawing.Size(500, 20);
+            this.tabConsulta.Controls.Add(this.txtBuscar);
+            this.btnBuscar.Location = new System.Drawing.Point(514, 6);
+            this.btnBuscar.Size = new System.Drawing.Size(90, 23);
+            this.tabConsulta.Controls.Add(this.btnBuscar);
+            this.btnRetornar.Location = new System.Drawing.Point(610, 6);
+            this.btnRetornar.Size = new System.Drawing.Size(90, 23);
+            this.tabConsulta.Controls.Add(this.btnRetornar);
+            this.gridConsulta.Location = new System.Drawing.Point(8, 36);
+            this.gridConsulta.Size = new System.Drawing.Size(960, 330);
+            this.gridConsulta.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.tabConsulta.Controls.Add(this.gridConsulta);
+            this.sq_despesa.HeaderText = "Seq.";
+            this.sq_despesa.Width = 50;
+            this.nu_contasapagar.HeaderText = "Nº Processo";
+            this.nu_contasapagar.Width = 80;
+            this.dt_emissaoconta.HeaderText = "Emissão";
+            this.dt_emissaoconta.Width = 80;
+            this.nm_centroCustoCompleto.HeaderText = "Centro de Custo";
+            this.nm_centroCustoCompleto.Width = 150;
+            this.nm_ForneCredor.HeaderText = "Credor";
+            this.nm_ForneCredor.Width = 200;
+            this.ds_historico.HeaderText = "Histórico";
+            this.ds_historico.Width = 220;
+            this.vl_conta.HeaderText = "Valor";
+            this.vl_conta.Width = 90;
+            this.vl_retencaoconta.HeaderText = "Retenção";
+            this.vl_retencaoconta.Width = 80;
+            this.vl_pago.HeaderText = "Pago";
+            this.vl_pago.Width = 80;
+            this.sq_despesa.DataPropertyName = "sq_contasApagar";
+            this.sq_despesa.Visible = false;
+            this.dt_emissaoconta.DataPropertyName = "dt_emissao";
+            this.dt_emissaoconta.DefaultCellStyle.Format = "dd/MM/yyyy";
+            this.vl_conta.DefaultCellStyle.Format = "N2";
+            this.vl_conta.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.vl_retencaoconta.DefaultCellStyle.Format = "N2";
+            this.vl_retencaoconta.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.vl_pago.DefaultCellStyle.Format = "N2";
+            this.vl_pago.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             // 
             // label18
             // 
-            this.label18.Location = new System.Drawing.Point(508, 65);
-            this.label18.Size = new System.Drawing.Size(116, 16);
-            this.label18.Text = "Tipo doc:";
+            this.label18.Location = new System.Drawing.Point(8, 12);
+            this.label18.Size = new System.Drawing.Size(110, 16);
+            this.label18.Text = "Nº Processo:";
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label18);
             // 
-            // label6
+            // txtProcesso
             // 
-            this.label6.Location = new System.Drawing.Point(8, 91);
-            this.label6.Size = new System.Drawing.Size(116, 16);
-            this.label6.Text = "Ano obra:";
-            this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label6);
+            this.txtProcesso.Location = new System.Drawing.Point(122, 10);
+            this.txtProcesso.Size = new System.Drawing.Size(90, 20);
+            this.txtProcesso.TabIndex = 1;
+            this.txtProcesso.ReadOnly = true;
+            this.txtProcesso.TabStop = false;
+            this.tabCadastro.Controls.Add(this.txtProcesso);
+            // 
+            // btnAlterarProcesso
+            // 
+            this.btnAlterarProcesso.Location = new System.Drawing.Point(216, 9);
+            this.btnAlterarProcesso.Size = new System.Drawing.Size(60, 23);
+            this.btnAlterarProcesso.TabIndex = 2;
+            this.btnAlterarProcesso.Text = "Alterar";
+            this.tabCadastro.Controls.Add(this.btnAlterarProcesso);
+            // 
+            // label9
+            // 
+            this.label9.Location = new System.Drawing.Point(490, 12);
+            this.label9.Size = new System.Drawing.Size(110, 16);
+            this.label9.Text = "Data de Emissão:";
+            this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabCadastro.Controls.Add(this.label9);
+            // 
+            // mskDataConta
+            // 
+            this.mskDataConta.Location = new System.Drawing.Point(604, 10);
+            this.mskDataConta.Size = new System.Drawing.Size(90, 20);
+            this.mskDataConta.TabIndex = 3;
+            this.tabCadastro.Controls.Add(this.mskDataConta);
+            // 
+            // pnSituacao
+            // 
+            this.pnSituacao.Location = new System.Drawing.Point(800, 7);
+            this.pnSituacao.Size = new System.Drawing.Size(150, 26);
+            this.pnSituacao.TabIndex = 4;
+            this.tabCadastro.Controls.Add(this.pnSituacao);
+            // 
+            // pbSituacao
+            // 
+            this.pbSituacao.Location = new System.Drawing.Point(4, 5);
+            this.pbSituacao.Size = new System.Drawing.Size(16, 16);
+            this.pbSituacao.TabIndex = 5;
+            this.pnSituacao.Controls.Add(this.pbSituacao);
+            // 
+            // lblSituacao
+            // 
+            this.lblSituacao.Location = new System.Drawing.Point(24, 5);
+            this.lblSituacao.Size = new System.Drawing.Size(120, 16);
+            this.lblSituacao.TabIndex = 6;
+            this.pnSituacao.Controls.Add(this.lblSituacao);
+            this.pnSituacao.Visible = false;
             // 
             // label21
             // 
-            this.label21.Location = new System.Drawing.Point(508, 91);
-            this.label21.Size = new System.Drawing.Size(116, 16);
-            this.label21.Text = "Obra:";
+            this.label21.Location = new System.Drawing.Point(8, 34);
+            this.label21.Size = new System.Drawing.Size(110, 16);
+            this.label21.Text = "Tipo de Documento:";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tabCadastro.Controls.Add(this.label21);
             // 
-            // label59
+            // cbbTipoDoc
             // 
-            this.label59.Location = new System.Drawing.Point(8, 117);
-            this.label59.Size = new System.Drawing.Size(116, 16);
-            this.label59.Text = "Ano contrato:";
-            this.label59.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label59);
+            this.cbbTipoDoc.Location = new System.Drawing.Point(122, 32);
+            this.cbbTipoDoc.Size = new System.Drawing.Size(200, 21);
+            this.cbbTipoDoc.TabIndex = 7;
+            this.tabCadastro.Controls.Add(this.cbbTipoDoc);
             // 
-            // label50
+            // lblTitSubEvento
             // 
-            this.label50.Location = new System.Drawing.Point(508, 117);
-            this.label50.Size = new System.Drawing.Size(116, 16);
-            this.label50.Text = "Ano convenio:";
-            this.label50.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label50);
+            this.lblTitSubEvento.Location = new System.Drawing.Point(490, 34);
+            this.lblTitSubEvento.Size = new System.Drawing.Size(110, 16);
+            this.lblTitSubEvento.Text = "Subevento:";
+            this.lblTitSubEvento.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabCadastro.Controls.Add(this.lblTitSubEvento);
             // 
-            // label49
+            // dlSubEventoLiq
             // 
-            this.label49.Location = new System.Drawing.Point(8, 143);
-            this.label49.Size = new System.Drawing.Size(116, 16);
-            this.label49.Text = "Ano dispensa obrigatorio:";
-            this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label49);
+            this.dlSubEventoLiq.Location = new System.Drawing.Point(604, 32);
+            this.dlSubEventoLiq.Size = new System.Drawing.Size(350, 20);
+            this.dlSubEventoLiq.TabIndex = 8;
+            this.tabCadastro.Controls.Add(this.dlSubEventoLiq);
             // 
-            // label54
+            // lblCredor
             // 
-            this.label54.Location = new System.Drawing.Point(508, 143);
-            this.label54.Size = new System.Drawing.Size(116, 16);
-            this.label54.Text = "Ano dispensa inexigibilidade:";
-            this.label54.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label54);
+            this.lblCredor.Location = new System.Drawing.Point(8, 58);
+            this.lblCredor.Size = new System.Drawing.Size(110, 16);
+            this.lblCredor.Text = "Credor:";
+            this.lblCredor.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabCadastro.Controls.Add(this.lblCredor);
             // 
-            // label68
+            // dlFornecedor
             // 
-            this.label68.Location = new System.Drawing.Point(8, 169);
-            this.label68.Size = new System.Drawing.Size(116, 16);
-            this.label68.Text = "Licitacao:";
-            this.label68.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label68);
+            this.dlFornecedor.Location = new System.Drawing.Point(122, 56);
+            this.dlFornecedor.Size = new System.Drawing.Size(350, 20);
+            this.dlFornecedor.TabIndex = 9;
+            this.tabCadastro.Controls.Add(this.dlFornecedor);
             // 
-            // label47
+            // label2
             // 
-            this.label47.Location = new System.Drawing.Point(8, 195);
-            this.label47.Size = new System.Drawing.Size(116, 16);
-            this.label47.Text = "Ano licitacao:";
-            this.label47.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label47);
+            this.label2.Location = new System.Drawing.Point(490, 58);
+            this.label2.Size = new System.Drawing.Size(110, 16);
+            this.label2.Text = "Base Legal:";
+            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabCadastro.Controls.Add(this.label2);
             // 
-            // label48
+            // dlBaseLegal
             // 
-            this.label48.Location = new System.Drawing.Point(508, 195);
-            this.label48.Size = new System.Drawing.Size(116, 16);
-            this.label48.Text = "Unid tclicitacao:";
-            this.label48.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label48);
+            this.dlBaseLegal.Location = new System.Drawing.Point(604, 56);
+            this.dlBaseLegal.Size = new System.Drawing.Size(350, 20);
+            this.dlBaseLegal.TabIndex = 10;
+            this.tabCadastro.Controls.Add(this.dlBaseLegal);
             // 
-            // label51
+            // label3
             // 
-            this.label51.Location = new System.Drawing.Point(508, 221);
-            this.label51.Size = new System.Drawing.Size(116, 16);
-            this.label51.Text = "Txm valor folha:";
-            this.label51.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label51);
+            this.label3.Location = new System.Drawing.Point(8, 82);
+            this.label3.Size = new System.Drawing.Size(110, 16);
+            this.label3.Text = "Centro de Custo:";
+            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabCadastro.Controls.Add(this.label3);
             // 
-            // label67
+            // mskCentroCusto
             // 
-            this.label67.Location = new System.Drawing.Point(8, 273);
-            this.label67.Size = new System.Drawing.Size(116, 16);
-            this.label67.Text = "Data recibo:";
-            this.label67.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label67);
+            this.mskCentroCusto.Location = new System.Drawing.Point(122, 80);
+            this.mskCentroCusto.Size = new System.Drawing.Size(60, 20);
+            this.mskCentroCusto.TabIndex = 11;
+            this.tabCadastro.Controls.Add(this.mskCentroCusto);
             // 
-            // label45
+            // btnCategoria
             // 
-            this.label45.Location = new System.Drawing.Point(8, 325);
-            this.label45.Size = new System.Drawing.Size(116, 16);
-            this.label45.Text = "Txm valor recibo:";
-            this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label45);
+            this.btnCategoria.Location = new System.Drawing.Point(186, 80);
+            this.btnCategoria.Size = new System.Drawing.Size(24, 23);
+            this.btnCategoria.TabIndex = 12;
+            this.btnCategoria.Text = "...";
+            this.tabCadastro.Controls.Add(this.btnCategoria);
+            this.btnCategoria.Size = new System.Drawing.Size(24, 21);
             // 
-            // label46
+            // btnCentroCusto
             // 
-            this.label46.Location = new System.Drawing.Point(508, 325);
-            this.label46.Size = new System.Drawing.Size(116, 16);
-            this.label46.Text = "Recibo:";
-            this.label46.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label46);
+            this.btnCentroCusto.Location = new System.Drawing.Point(212, 80);
+            this.btnCentroCusto.Size = new System.Drawing.Size(0, 23);
+            this.btnCentroCusto.TabIndex = 13;
+            this.btnCentroCusto.Text = "";
+            this.tabCadastro.Controls.Add(this.btnCentroCusto);
+            this.btnCentroCusto.Visible = false;
             // 
-            // label16
+            // lblCategoria
             // 
-            this.label16.Location = new System.Drawing.Point(8, 351);
-            this.label16.Size = new System.Drawing.Size(116, 16);
-            this.label16.Text = "Data saida:";
-            this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label16);
+            this.lblCategoria.Location = new System.Drawing.Point(214, 82);
+            this.lblCategoria.Size = new System.Drawing.Size(250, 16);
+            this.lblCategoria.TabIndex = 14;
+            this.tabCadastro.Controls.Add(this.lblCategoria);
             // 
-            // label63
+            // label4
             // 
-            this.label63.Location = new System.Drawing.Point(8, 403);
-            this.label63.Size = new System.Drawing.Size(116, 16);
-            this.label63.Text = "Data retorno:";
-            this.label63.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label63);
+            this.label4.Location = new System.Drawing.Point(490, 82);
+            this.label4.Size = new System.Drawing.Size(110, 16);
+            this.label4.Text = "Modalidade:";
+            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabCadastro.Controls.Add(this.label4);
             // 
-            // label62
+            // dlModalidade
             // 
-            this.label62.Location = new System.Drawing.Point(508, 403);
-            this.label62.Size = new System.Drawing.Size(116, 16);
-            this.label62.Text = "Nud qtd:";
-            this.label62.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label62);
+            this.dlModalidade.Location = new System.Drawing.Point(604, 80);
+            this.dlModalidade.Size = new System.Drawing.Size(350, 20);
+            this.dlModalidade.TabIndex = 15;
+            this.tabCadastro.Controls.Add(this.dlModalidade);
             // 
-            // label43
+            // label10
             // 
-            this.label43.Location = new System.Drawing.Point(8, 429);
-            this.label43.Size = new System.Drawing.Size(116, 16);
-            this.label43.Text = "Destino:";
-            this.label43.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label43);
+            this.label10.Location = new System.Drawing.Point(8, 106);
+            this.label10.Size = new System.Drawing.Size(110, 16);
+            this.label10.Text = "Histórico:";
+            this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabCadastro.Controls.Add(this.label10);
             // 
-            // label38
+            // txtHistorico
             // 
-            this.label38.Location = new System.Drawing.Point(508, 429);
-            this.label38.Size = new System.Drawing.Size(116, 16);
-            this.label38.Text = "Txm valor diaria:";
-            this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label38);
+            this.txtHistorico.Location = new System.Drawing.Point(122, 104);
+            this.txtHistorico.Size = new System.Drawing.Size(832, 20);
+            this.txtHistorico.TabIndex = 16;
+            this.txtHistorico.MaxLength = 1000;
+            this.tabCadastro.Controls.Add(this.txtHistorico);
             // 
-            // label29
+            // tcDetalhe
             // 
-            this.label29.Location = new System.Drawing.Point(508, 455);
-            this.label29.Size = new System.Drawing.Size(116, 16);
-            this.label29.Text = "Nome beneficiario:";
-            this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label29);
+            this.tcDetalhe.Location = new System.Drawing.Point(8, 130);
+            this.tcDetalhe.Size = new System.Drawing.Size(950, 192);
+            this.tcDetalhe.TabIndex = 17;
+            this.tabCadastro.Controls.Add(this.tcDetalhe);
+            // as abas de tcDetalhe entram pelo tipo de documento escolhido (cbbTipoDoc_SelectedIndexChanged, btnRetornar_Click)
+            // 
+            // tabFolha
+            // 
+            this.tabFolha.Text = "Folha de Pagamento";
+            this.tabFolha.UseVisualStyleBackColor = true;
+            this.tabFolha.Padding = new System.Windows.Forms.Padding(3);
+            // 
+            // tabRecibo
+            // 
+            this.tabRecibo.Text = "Recibo";
+            this.tabRecibo.UseVisualStyleBackColor = true;
+            this.tabRecibo.Padding = new System.Windows.Forms.Padding(3);
+            // 
+            // tabDiaria
+            // 
+            this.tabDiaria.Text = "Diária";
+            this.tabDiaria.UseVisualStyleBackColor = true;
+            this.tabDiaria.Padding = new System.Windows.Forms.Padding(3);
+            // 
+            // tabBilhete
+            // 
+            this.tabBilhete.Text = "Bilhete de Passagem";
+            this.tabBilhete.UseVisualStyleBackColor = true;
+            this.tabBilhete.Padding = new System.Windows.Forms.Padding(3);
+            // 
+            // tabNota
+            // 
+            this.tabNota.Text = "Nota Fiscal";
+            this.tabNota.UseVisualStyleBackColor = true;
+            this.tabNota.Padding = new System.Windows.Forms.Padding(3);
+            // 
+            // tabRepasse
+            // 
+            this.tabRepasse.Text = "Repasse de Recurso";
+            this.tabRepasse.UseVisualStyleBackColor = true;
+            this.tabRepasse.Padding = new System.Windows.Forms.Padding(3);
+            // 
+            // tabDocDiverso
+            // 
+            this.tabDocDiverso.Text = "Outros Documentos";
+            this.tabDocDiverso.UseVisualStyleBackColor = true;
+            this.tabDocDiverso.Padding = new System.Windows.Forms.Padding(3);
+            // 
+            // tabRetencao
+            // 
+            this.tabRetencao.Text = "Retenção";
+            this.tabRetencao.UseVisualStyleBackColor = true;
+            this.tabRetencao.Padding = new System.Windows.Forms.Padding(3);
+            // 
+            // tabComplemento
+            // 
+            this.tabComplemento.Text = "Complemento";
+            this.tabComplemento.UseVisualStyleBackColor = true;
+            this.tabComplemento.Padding = new System.Windows.Forms.Padding(3);
+            // 
+            // tabEventoLiquidacao
+            // 
+            this.tabEventoLiquidacao.Text = "Evento da Liquidação";
+            this.tabEventoLiquidacao.UseVisualStyleBackColor = true;
+            this.tabEventoLiquidacao.Padding = new System.Windows.Forms.Padding(3);
+            // 
+            // tabAnexo
+            // 
+            this.tabAnexo.Text = "Anexos";
+            this.tabAnexo.UseVisualStyleBackColor = true;
+            this.tabAnexo.Padding = new System.Windows.Forms.Padding(3);
+            // 
+            // tabFolha: folha de pagamento
+            // 
+            this.tabFolha.Controls.Add(this.gridViewFolha);
+            this.tabFolha.Controls.Add(this.panel6);
+            this.gridViewFolha.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridViewFolha.RowHeadersVisible = false;
+            this.panel6.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel6.Size = new System.Drawing.Size(936, 36);
             // 
             // label22
             // 
-            this.label22.Location = new System.Drawing.Point(8, 481);
-            this.label22.Size = new System.Drawing.Size(116, 16);
-            this.label22.Text = "Beneficiario:";
+            this.label22.Location = new System.Drawing.Point(4, 10);
+            this.label22.Size = new System.Drawing.Size(80, 16);
+            this.label22.Text = "Mês:";
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label22);
+            this.panel6.Controls.Add(this.label22);
+            // 
+            // cbbMes
+            // 
+            this.cbbMes.Location = new System.Drawing.Point(88, 8);
+            this.cbbMes.Size = new System.Drawing.Size(180, 21);
+            this.cbbMes.TabIndex = 18;
+            this.cbbMes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.panel6.Controls.Add(this.cbbMes);
+            // 
+            // btnBuscarFolha
+            // 
+            this.btnBuscarFolha.Location = new System.Drawing.Point(270, 7);
+            this.btnBuscarFolha.Size = new System.Drawing.Size(24, 23);
+            this.btnBuscarFolha.TabIndex = 19;
+            this.btnBuscarFolha.Text = "...";
+            this.panel6.Controls.Add(this.btnBuscarFolha);
+            this.btnBuscarFolha.Visible = false;
+            // 
+            // label29
+            // 
+            this.label29.Location = new System.Drawing.Point(300, 10);
+            this.label29.Size = new System.Drawing.Size(100, 16);
+            this.label29.Text = "Valor da Folha:";
+            this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.panel6.Controls.Add(this.label29);
+            // 
+            // txmValorFolha
+            // 
+            this.txmValorFolha.Location = new System.Drawing.Point(404, 8);
+            this.txmValorFolha.Size = new System.Drawing.Size(110, 20);
+            this.txmValorFolha.TabIndex = 20;
+            this.panel6.Controls.Add(this.txmValorFolha);
+            // 
+            // lblObrigatorioMes
+            // 
+            this.lblObrigatorioMes.Location = new System.Drawing.Point(270, 10);
+            this.lblObrigatorioMes.Size = new System.Drawing.Size(14, 16);
+            this.lblObrigatorioMes.TabIndex = 21;
+            this.lblObrigatorioMes.Text = "*";
+            this.lblObrigatorioMes.ForeColor = System.Drawing.Color.Red;
+            this.panel6.Controls.Add(this.lblObrigatorioMes);
+            this.lblObrigatorioMes.Visible = false;
+            // 
+            // btnAddFolha
+            // 
+            this.btnAddFolha.Location = new System.Drawing.Point(700, 7);
+            this.btnAddFolha.Size = new System.Drawing.Size(80, 23);
+            this.btnAddFolha.TabIndex = 22;
+            this.btnAddFolha.Text = "Adicionar";
+            this.panel6.Controls.Add(this.btnAddFolha);
+            // 
+            // btnRemFolha
+            // 
+            this.btnRemFolha.Location = new System.Drawing.Point(784, 7);
+            this.btnRemFolha.Size = new System.Drawing.Size(80, 23);
+            this.btnRemFolha.TabIndex = 23;
+            this.btnRemFolha.Text = "Remover";
+            this.panel6.Controls.Add(this.btnRemFolha);
+            // 
+            // btnCancelarFolha
+            // 
+            this.btnCancelarFolha.Location = new System.Drawing.Point(868, 7);
+            this.btnCancelarFolha.Size = new System.Drawing.Size(80, 23);
+            this.btnCancelarFolha.TabIndex = 24;
+            this.btnCancelarFolha.Text = "Cancelar";
+            this.panel6.Controls.Add(this.btnCancelarFolha);
+            this.btnCancelarFolha.Visible = false;
+            // 
+            // tabRecibo: recibos
+            // 
+            this.tabRecibo.Controls.Add(this.gridViewRecibo);
+            this.tabRecibo.Controls.Add(this.panel5);
+            this.gridViewRecibo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridViewRecibo.RowHeadersVisible = false;
+            this.panel5.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel5.Size = new System.Drawing.Size(936, 36);
             // 
             // label23
             // 
-            this.label23.Location = new System.Drawing.Point(508, 481);
-            this.label23.Size = new System.Drawing.Size(116, 16);
-            this.label23.Text = "Chegada bilhete:";
+            this.label23.Location = new System.Drawing.Point(4, 10);
+            this.label23.Size = new System.Drawing.Size(90, 16);
+            this.label23.Text = "Nº do Recibo:";
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label23);
+            this.panel5.Controls.Add(this.label23);
             // 
-            // label35
+            // mskRecibo
             // 
-            this.label35.Location = new System.Drawing.Point(8, 507);
-            this.label35.Size = new System.Drawing.Size(116, 16);
-            this.label35.Text = "Saida bilhete:";
-            this.label35.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label35);
+            this.mskRecibo.Location = new System.Drawing.Point(98, 8);
+            this.mskRecibo.Size = new System.Drawing.Size(90, 20);
+            this.mskRecibo.TabIndex = 25;
+            this.mskRecibo.MaxLength = 10;
+            this.panel5.Controls.Add(this.mskRecibo);
             // 
             // label24
             // 
-            this.label24.Location = new System.Drawing.Point(508, 507);
-            this.label24.Size = new System.Drawing.Size(116, 16);
-            this.label24.Text = "Destino bilhete:";
+            this.label24.Location = new System.Drawing.Point(194, 10);
+            this.label24.Size = new System.Drawing.Size(100, 16);
+            this.label24.Text = "Data de Emissão:";
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label24);
+            this.panel5.Controls.Add(this.label24);
+            // 
+            // mskDataRecibo
+            // 
+            this.mskDataRecibo.Location = new System.Drawing.Point(298, 8);
+            this.mskDataRecibo.Size = new System.Drawing.Size(90, 20);
+            this.mskDataRecibo.TabIndex = 26;
+            this.panel5.Controls.Add(this.mskDataRecibo);
             // 
             // label25
             // 
-            this.label25.Location = new System.Drawing.Point(8, 533);
-            this.label25.Size = new System.Drawing.Size(116, 16);
-            this.label25.Text = "Emissao bilhete:";
+            this.label25.Location = new System.Drawing.Point(394, 10);
+            this.label25.Size = new System.Drawing.Size(100, 16);
+            this.label25.Text = "Valor do Recibo:";
             this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label25);
+            this.panel5.Controls.Add(this.label25);
             // 
-            // label41
+            // txmValorRecibo
             // 
-            this.label41.Location = new System.Drawing.Point(508, 533);
-            this.label41.Size = new System.Drawing.Size(116, 16);
-            this.label41.Text = "Valor bilhete:";
-            this.label41.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label41);
+            this.txmValorRecibo.Location = new System.Drawing.Point(498, 8);
+            this.txmValorRecibo.Size = new System.Drawing.Size(110, 20);
+            this.txmValorRecibo.TabIndex = 27;
+            this.panel5.Controls.Add(this.txmValorRecibo);
             // 
-            // label26
+            // btnAddRecibo
             // 
-            this.label26.Location = new System.Drawing.Point(8, 559);
-            this.label26.Size = new System.Drawing.Size(116, 16);
-            this.label26.Text = "Bilhete:";
-            this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label26);
+            this.btnAddRecibo.Location = new System.Drawing.Point(700, 7);
+            this.btnAddRecibo.Size = new System.Drawing.Size(80, 23);
+            this.btnAddRecibo.TabIndex = 28;
+            this.btnAddRecibo.Text = "Adicionar";
+            this.panel5.Controls.Add(this.btnAddRecibo);
+            // 
+            // btnRemRecibo
+            // 
+            this.btnRemRecibo.Location = new System.Drawing.Point(784, 7);
+            this.btnRemRecibo.Size = new System.Drawing.Size(80, 23);
+            this.btnRemRecibo.TabIndex = 29;
+            this.btnRemRecibo.Text = "Remover";
+            this.panel5.Controls.Add(this.btnRemRecibo);
+            // 
+            // btnCancelarRecibo
+            // 
+            this.btnCancelarRecibo.Location = new System.Drawing.Point(868, 7);
+            this.btnCancelarRecibo.Size = new System.Drawing.Size(80, 23);
+            this.btnCancelarRecibo.TabIndex = 30;
+            this.btnCancelarRecibo.Text = "Cancelar";
+            this.panel5.Controls.Add(this.btnCancelarRecibo);
+            this.btnCancelarRecibo.Visible = false;
+            // 
+            // tabDiaria: diárias
+            // 
+            this.tabDiaria.Controls.Add(this.gridViewDiaria);
+            this.tabDiaria.Controls.Add(this.panel7);
+            this.gridViewDiaria.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridViewDiaria.RowHeadersVisible = false;
+            this.panel7.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel7.Size = new System.Drawing.Size(936, 62);
             // 
             // label27
             // 
-            this.label27.Location = new System.Drawing.Point(8, 611);
-            this.label27.Size = new System.Drawing.Size(116, 16);
-            this.label27.Text = "Validade:";
+            this.label27.Location = new System.Drawing.Point(4, 8);
+            this.label27.Size = new System.Drawing.Size(90, 16);
+            this.label27.Text = "Funcionário:";
             this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label27);
+            this.panel7.Controls.Add(this.label27);
             // 
-            // label56
+            // dlBeneficiario
             // 
-            this.label56.Location = new System.Drawing.Point(508, 611);
-            this.label56.Size = new System.Drawing.Size(116, 16);
-            this.label56.Text = "Data nota:";
-            this.label56.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label56);
-            // 
-            // label53
-            // 
-            this.label53.Location = new System.Drawing.Point(8, 637);
-            this.label53.Size = new System.Drawing.Size(116, 16);
-            this.label53.Text = "Uf:";
-            this.label53.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label53);
+            this.dlBeneficiario.Location = new System.Drawing.Point(98, 6);
+            this.dlBeneficiario.Size = new System.Drawing.Size(420, 20);
+            this.dlBeneficiario.TabIndex = 31;
+            this.panel7.Controls.Add(this.dlBeneficiario);
             // 
             // label30
             // 
-            this.label30.Location = new System.Drawing.Point(508, 637);
-            this.label30.Size = new System.Drawing.Size(116, 16);
-            this.label30.Text = "Serie:";
+            this.label30.Location = new System.Drawing.Point(524, 8);
+            this.label30.Size = new System.Drawing.Size(60, 16);
+            this.label30.Text = "Destino:";
             this.label30.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label30);
+            this.panel7.Controls.Add(this.label30);
+            // 
+            // txtDestino
+            // 
+            this.txtDestino.Location = new System.Drawing.Point(588, 6);
+            this.txtDestino.Size = new System.Drawing.Size(340, 20);
+            this.txtDestino.TabIndex = 32;
+            this.panel7.Controls.Add(this.txtDestino);
             // 
             // label31
             // 
-            this.label31.Location = new System.Drawing.Point(8, 663);
-            this.label31.Size = new System.Drawing.Size(116, 16);
-            this.label31.Text = "Valor nota:";
+            this.label31.Location = new System.Drawing.Point(4, 36);
+            this.label31.Size = new System.Drawing.Size(90, 16);
+            this.label31.Text = "Data de Saída:";
             this.label31.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label31);
+            this.panel7.Controls.Add(this.label31);
+            // 
+            // mskDataSaida
+            // 
+            this.mskDataSaida.Location = new System.Drawing.Point(98, 34);
+            this.mskDataSaida.Size = new System.Drawing.Size(85, 20);
+            this.mskDataSaida.TabIndex = 33;
+            this.panel7.Controls.Add(this.mskDataSaida);
             // 
             // label32
             // 
-            this.label32.Location = new System.Drawing.Point(508, 689);
-            this.label32.Size = new System.Drawing.Size(116, 16);
-            this.label32.Text = "Conta:";
+            this.label32.Location = new System.Drawing.Point(186, 36);
+            this.label32.Size = new System.Drawing.Size(55, 16);
+            this.label32.Text = "Retorno:";
             this.label32.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label32);
+            this.panel7.Controls.Add(this.label32);
+            // 
+            // mskDataRetorno
+            // 
+            this.mskDataRetorno.Location = new System.Drawing.Point(244, 34);
+            this.mskDataRetorno.Size = new System.Drawing.Size(85, 20);
+            this.mskDataRetorno.TabIndex = 34;
+            this.panel7.Controls.Add(this.mskDataRetorno);
             // 
             // label33
             // 
-            this.label33.Location = new System.Drawing.Point(8, 715);
-            this.label33.Size = new System.Drawing.Size(116, 16);
-            this.label33.Text = "Agencia:";
+            this.label33.Location = new System.Drawing.Point(332, 36);
+            this.label33.Size = new System.Drawing.Size(40, 16);
+            this.label33.Text = "Qtd.:";
             this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label33);
+            this.panel7.Controls.Add(this.label33);
             // 
-            // label58
+            // nudQtd
             // 
-            this.label58.Location = new System.Drawing.Point(8, 741);
-            this.label58.Size = new System.Drawing.Size(116, 16);
-            this.label58.Text = "Txm valor repasse:";
-            this.label58.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label58);
+            this.nudQtd.Location = new System.Drawing.Point(376, 34);
+            this.nudQtd.Size = new System.Drawing.Size(50, 20);
+            this.nudQtd.TabIndex = 35;
+            this.nudQtd.DecimalPlaces = 1;
+            this.panel7.Controls.Add(this.nudQtd);
             // 
             // label36
             // 
-            this.label36.Location = new System.Drawing.Point(8, 793);
-            this.label36.Size = new System.Drawing.Size(116, 16);
-            this.label36.Text = "Data doc:";
+            this.label36.Location = new System.Drawing.Point(430, 36);
+            this.label36.Size = new System.Drawing.Size(100, 16);
+            this.label36.Text = "Valor da Diária:";
             this.label36.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label36);
+            this.panel7.Controls.Add(this.label36);
             // 
-            // label39
+            // txmValorDiaria
             // 
-            this.label39.Location = new System.Drawing.Point(508, 793);
-            this.label39.Size = new System.Drawing.Size(116, 16);
-            this.label39.Text = "Nome doc:";
-            this.label39.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label39);
+            this.txmValorDiaria.Location = new System.Drawing.Point(534, 34);
+            this.txmValorDiaria.Size = new System.Drawing.Size(100, 20);
+            this.txmValorDiaria.TabIndex = 36;
+            this.panel7.Controls.Add(this.txmValorDiaria);
             // 
-            // label40
+            // btnAddDiaria
             // 
-            this.label40.Location = new System.Drawing.Point(8, 819);
-            this.label40.Size = new System.Drawing.Size(116, 16);
-            this.label40.Text = "Txm valor doc:";
-            this.label40.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label40);
+            this.btnAddDiaria.Location = new System.Drawing.Point(642, 33);
+            this.btnAddDiaria.Size = new System.Drawing.Size(74, 23);
+            this.btnAddDiaria.TabIndex = 37;
+            this.btnAddDiaria.Text = "Adicionar";
+            this.panel7.Controls.Add(this.btnAddDiaria);
             // 
-            // label44
+            // btnRemDiaria
             // 
-            this.label44.Location = new System.Drawing.Point(508, 819);
-            this.label44.Size = new System.Drawing.Size(116, 16);
-            this.label44.Text = "Doc:";
-            this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label44);
+            this.btnRemDiaria.Location = new System.Drawing.Point(720, 33);
+            this.btnRemDiaria.Size = new System.Drawing.Size(74, 23);
+            this.btnRemDiaria.TabIndex = 38;
+            this.btnRemDiaria.Text = "Remover";
+            this.panel7.Controls.Add(this.btnRemDiaria);
             // 
-            // label93
+            // btnCancelarDiaria
             // 
-            this.label93.Location = new System.Drawing.Point(8, 871);
-            this.label93.Size = new System.Drawing.Size(116, 16);
-            this.label93.Text = "Valor retencao:";
-            this.label93.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label93);
+            this.btnCancelarDiaria.Location = new System.Drawing.Point(798, 33);
+            this.btnCancelarDiaria.Size = new System.Drawing.Size(74, 23);
+            this.btnCancelarDiaria.TabIndex = 39;
+            this.btnCancelarDiaria.Text = "Cancelar";
+            this.panel7.Controls.Add(this.btnCancelarDiaria);
+            this.btnCancelarDiaria.Visible = false;
             // 
-            // label91
+            // tabBilhete: bilhetes de passagem
             // 
-            this.label91.Location = new System.Drawing.Point(508, 949);
-            this.label91.Size = new System.Drawing.Size(116, 16);
-            this.label91.Text = "Valor evento:";
-            this.label91.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label91);
-            // 
-            // label81
-            // 
-            this.label81.Location = new System.Drawing.Point(8, 975);
-            this.label81.Size = new System.Drawing.Size(116, 16);
-            this.label81.Text = "Tit sub evento:";
-            this.label81.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label81);
-            // 
-            // label61
-            // 
-            this.label61.Location = new System.Drawing.Point(508, 975);
-            this.label61.Size = new System.Drawing.Size(116, 16);
-            this.label61.Text = "Valor total:";
-            this.label61.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label61);
-            // 
-            // label92
-            // 
-            this.label92.Location = new System.Drawing.Point(8, 1001);
-            this.label92.Size = new System.Drawing.Size(116, 16);
-            this.label92.Text = "Valor pago:";
-            this.label92.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label92);
+            this.tabBilhete.Controls.Add(this.gridViewBilhete);
+            this.tabBilhete.Controls.Add(this.panel8);
+            this.gridViewBilhete.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridViewBilhete.RowHeadersVisible = false;
+            this.panel8.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel8.Size = new System.Drawing.Size(936, 88);
             // 
             // label90
             // 
-            this.label90.Location = new System.Drawing.Point(508, 1001);
-            this.label90.Size = new System.Drawing.Size(116, 16);
-            this.label90.Text = "Valor retencao:";
+            this.label90.Location = new System.Drawing.Point(4, 8);
+            this.label90.Size = new System.Drawing.Size(90, 16);
+            this.label90.Text = "Nº do Bilhete:";
             this.label90.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label90);
+            this.panel8.Controls.Add(this.label90);
+            // 
+            // mskBilhete
+            // 
+            this.mskBilhete.Location = new System.Drawing.Point(98, 6);
+            this.mskBilhete.Size = new System.Drawing.Size(90, 20);
+            this.mskBilhete.TabIndex = 40;
+            this.mskBilhete.MaxLength = 20;
+            this.panel8.Controls.Add(this.mskBilhete);
             // 
             // label83
             // 
-            this.label83.Location = new System.Drawing.Point(8, 1027);
-            this.label83.Size = new System.Drawing.Size(116, 16);
-            this.label83.Text = "Valor apagar:";
+            this.label83.Location = new System.Drawing.Point(192, 8);
+            this.label83.Size = new System.Drawing.Size(60, 16);
+            this.label83.Text = "Emissão:";
             this.label83.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label83);
+            this.panel8.Controls.Add(this.label83);
+            // 
+            // mskEmissaoBilhete
+            // 
+            this.mskEmissaoBilhete.Location = new System.Drawing.Point(256, 6);
+            this.mskEmissaoBilhete.Size = new System.Drawing.Size(85, 20);
+            this.mskEmissaoBilhete.TabIndex = 41;
+            this.panel8.Controls.Add(this.mskEmissaoBilhete);
             // 
             // label84
             // 
-            this.label84.Location = new System.Drawing.Point(508, 1027);
-            this.label84.Size = new System.Drawing.Size(116, 16);
-            this.label84.Text = "Mes:";
+            this.label84.Location = new System.Drawing.Point(346, 8);
+            this.label84.Size = new System.Drawing.Size(110, 16);
+            this.label84.Text = "CPF do Passageiro:";
             this.label84.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label84);
+            this.panel8.Controls.Add(this.label84);
             // 
-            // label64
+            // mskBeneficiario
             // 
-            this.label64.Location = new System.Drawing.Point(8, 1053);
-            this.label64.Size = new System.Drawing.Size(116, 16);
-            this.label64.Text = "Data conta:";
-            this.label64.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label64);
+            this.mskBeneficiario.Location = new System.Drawing.Point(460, 6);
+            this.mskBeneficiario.Size = new System.Drawing.Size(110, 20);
+            this.mskBeneficiario.TabIndex = 42;
+            this.mskBeneficiario.MaxLength = 11;
+            this.panel8.Controls.Add(this.mskBeneficiario);
             // 
-            // label94
+            // label92
             // 
-            this.label94.Location = new System.Drawing.Point(508, 1079);
-            this.label94.Size = new System.Drawing.Size(116, 16);
-            this.label94.Text = "Situacao:";
-            this.label94.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label94);
+            this.label92.Location = new System.Drawing.Point(574, 8);
+            this.label92.Size = new System.Drawing.Size(70, 16);
+            this.label92.Text = "Passageiro:";
+            this.label92.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.panel8.Controls.Add(this.label92);
             // 
-            // label96
+            // txtNomeBeneficiario
             // 
-            this.label96.Location = new System.Drawing.Point(8, 1105);
-            this.label96.Size = new System.Drawing.Size(116, 16);
-            this.label96.Text = "Pb situacao:";
-            this.label96.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label96);
+            this.txtNomeBeneficiario.Location = new System.Drawing.Point(648, 6);
+            this.txtNomeBeneficiario.Size = new System.Drawing.Size(280, 20);
+            this.txtNomeBeneficiario.TabIndex = 43;
+            this.panel8.Controls.Add(this.txtNomeBeneficiario);
             // 
             // label87
             // 
-            this.label87.Location = new System.Drawing.Point(508, 1105);
-            this.label87.Size = new System.Drawing.Size(116, 16);
-            this.label87.Text = "Base legal:";
+            this.label87.Location = new System.Drawing.Point(4, 34);
+            this.label87.Size = new System.Drawing.Size(90, 16);
+            this.label87.Text = "Destino:";
             this.label87.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label87);
+            this.panel8.Controls.Add(this.label87);
             // 
-            // label95
+            // txtDestinoBilhete
             // 
-            this.label95.Location = new System.Drawing.Point(8, 1131);
-            this.label95.Size = new System.Drawing.Size(116, 16);
-            this.label95.Text = "Fornecedor:";
-            this.label95.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label95);
+            this.txtDestinoBilhete.Location = new System.Drawing.Point(98, 32);
+            this.txtDestinoBilhete.Size = new System.Drawing.Size(243, 20);
+            this.txtDestinoBilhete.TabIndex = 44;
+            this.panel8.Controls.Add(this.txtDestinoBilhete);
             // 
             // label88
             // 
-            this.label88.Location = new System.Drawing.Point(508, 1131);
-            this.label88.Size = new System.Drawing.Size(116, 16);
-            this.label88.Text = "Credor:";
+            this.label88.Location = new System.Drawing.Point(346, 34);
+            this.label88.Size = new System.Drawing.Size(110, 16);
+            this.label88.Text = "Saída:";
             this.label88.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label88);
+            this.panel8.Controls.Add(this.label88);
+            // 
+            // mskSaidaBilhete
+            // 
+            this.mskSaidaBilhete.Location = new System.Drawing.Point(460, 32);
+            this.mskSaidaBilhete.Size = new System.Drawing.Size(85, 20);
+            this.mskSaidaBilhete.TabIndex = 45;
+            this.panel8.Controls.Add(this.mskSaidaBilhete);
             // 
             // label89
             // 
-            this.label89.Location = new System.Drawing.Point(8, 1157);
-            this.label89.Size = new System.Drawing.Size(116, 16);
-            this.label89.Text = "Modalidade:";
+            this.label89.Location = new System.Drawing.Point(574, 34);
+            this.label89.Size = new System.Drawing.Size(70, 16);
+            this.label89.Text = "Chegada:";
             this.label89.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label89);
+            this.panel8.Controls.Add(this.label89);
             // 
-            // label65
+            // mskChegadaBilhete
             // 
-            this.label65.Location = new System.Drawing.Point(508, 1157);
-            this.label65.Size = new System.Drawing.Size(116, 16);
-            this.label65.Text = "Convenio:";
-            this.label65.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label65);
+            this.mskChegadaBilhete.Location = new System.Drawing.Point(648, 32);
+            this.mskChegadaBilhete.Size = new System.Drawing.Size(85, 20);
+            this.mskChegadaBilhete.TabIndex = 46;
+            this.panel8.Controls.Add(this.mskChegadaBilhete);
             // 
-            // label66
+            // label94
             // 
-            this.label66.Location = new System.Drawing.Point(8, 1183);
-            this.label66.Size = new System.Drawing.Size(116, 16);
-            this.label66.Text = "Contrato:";
-            this.label66.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label66);
+            this.label94.Location = new System.Drawing.Point(4, 60);
+            this.label94.Size = new System.Drawing.Size(90, 16);
+            this.label94.Text = "Valor do Bilhete:";
+            this.label94.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.panel8.Controls.Add(this.label94);
+            // 
+            // mskValorBilhete
+            // 
+            this.mskValorBilhete.Location = new System.Drawing.Point(98, 58);
+            this.mskValorBilhete.Size = new System.Drawing.Size(110, 20);
+            this.mskValorBilhete.TabIndex = 47;
+            this.panel8.Controls.Add(this.mskValorBilhete);
+            // 
+            // btnAddBilhete
+            // 
+            this.btnAddBilhete.Location = new System.Drawing.Point(700, 57);
+            this.btnAddBilhete.Size = new System.Drawing.Size(80, 23);
+            this.btnAddBilhete.TabIndex = 48;
+            this.btnAddBilhete.Text = "Adicionar";
+            this.panel8.Controls.Add(this.btnAddBilhete);
+            // 
+            // btnRemBilhete
+            // 
+            this.btnRemBilhete.Location = new System.Drawing.Point(784, 57);
+            this.btnRemBilhete.Size = new System.Drawing.Size(80, 23);
+            this.btnRemBilhete.TabIndex = 49;
+            this.btnRemBilhete.Text = "Remover";
+            this.panel8.Controls.Add(this.btnRemBilhete);
+            // 
+            // btnCancelarBilhete
+            // 
+            this.btnCancelarBilhete.Location = new System.Drawing.Point(868, 57);
+            this.btnCancelarBilhete.Size = new System.Drawing.Size(80, 23);
+            this.btnCancelarBilhete.TabIndex = 50;
+            this.btnCancelarBilhete.Text = "Cancelar";
+            this.panel8.Controls.Add(this.btnCancelarBilhete);
+            this.btnCancelarBilhete.Visible = false;
+            // 
+            // tabNota: notas fiscais
+            // 
+            this.tabNota.Controls.Add(this.gridViewNota);
+            this.tabNota.Controls.Add(this.panel9);
+            this.gridViewNota.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridViewNota.RowHeadersVisible = false;
+            this.panel9.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel9.Size = new System.Drawing.Size(936, 62);
             // 
             // label69
             // 
-            this.label69.Location = new System.Drawing.Point(508, 1183);
-            this.label69.Size = new System.Drawing.Size(116, 16);
-            this.label69.Text = "Unid tccontrato:";
+            this.label69.Location = new System.Drawing.Point(4, 8);
+            this.label69.Size = new System.Drawing.Size(110, 16);
+            this.label69.Text = "Nº da Nota Fiscal:";
             this.label69.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label69);
+            this.panel9.Controls.Add(this.label69);
+            // 
+            // dlNotaFiscal
+            // 
+            this.dlNotaFiscal.Location = new System.Drawing.Point(118, 6);
+            this.dlNotaFiscal.Size = new System.Drawing.Size(180, 20);
+            this.dlNotaFiscal.TabIndex = 51;
+            this.panel9.Controls.Add(this.dlNotaFiscal);
             // 
             // label70
             // 
-            this.label70.Location = new System.Drawing.Point(8, 1209);
-            this.label70.Size = new System.Drawing.Size(116, 16);
-            this.label70.Text = "Unid tcconvenio:";
+            this.label70.Location = new System.Drawing.Point(302, 8);
+            this.label70.Size = new System.Drawing.Size(45, 16);
+            this.label70.Text = "Série:";
             this.label70.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label70);
+            this.panel9.Controls.Add(this.label70);
+            // 
+            // mskSerie
+            // 
+            this.mskSerie.Location = new System.Drawing.Point(351, 6);
+            this.mskSerie.Size = new System.Drawing.Size(50, 20);
+            this.mskSerie.TabIndex = 52;
+            this.mskSerie.MaxLength = 5;
+            this.panel9.Controls.Add(this.mskSerie);
             // 
             // label71
             // 
-            this.label71.Location = new System.Drawing.Point(508, 1209);
-            this.label71.Size = new System.Drawing.Size(116, 16);
-            this.label71.Text = "Unid tcobra:";
+            this.label71.Location = new System.Drawing.Point(405, 8);
+            this.label71.Size = new System.Drawing.Size(30, 16);
+            this.label71.Text = "UF:";
             this.label71.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label71);
+            this.panel9.Controls.Add(this.label71);
+            // 
+            // cbbUf
+            // 
+            this.cbbUf.Location = new System.Drawing.Point(439, 6);
+            this.cbbUf.Size = new System.Drawing.Size(55, 21);
+            this.cbbUf.TabIndex = 53;
+            this.cbbUf.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.panel9.Controls.Add(this.cbbUf);
+            this.cbbUf.Items.AddRange(new object[] {"AC", "AL", "AM", "AP", "BA", "CE", "DF", "ES", "GO", "MA", "MG", "MS", "MT", "PA", "PB", "PE", "PI", "PR", "RJ", "RN", "RO", "RR", "RS", "SC", "SE", "SP", "TO"});
             // 
             // label72
             // 
-            this.label72.Location = new System.Drawing.Point(8, 1235);
-            this.label72.Size = new System.Drawing.Size(116, 16);
-            this.label72.Text = "Dispensa obrigatorio:";
+            this.label72.Location = new System.Drawing.Point(498, 8);
+            this.label72.Size = new System.Drawing.Size(60, 16);
+            this.label72.Text = "Emissão:";
             this.label72.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label72);
+            this.panel9.Controls.Add(this.label72);
+            // 
+            // mskDataNota
+            // 
+            this.mskDataNota.Location = new System.Drawing.Point(562, 6);
+            this.mskDataNota.Size = new System.Drawing.Size(85, 20);
+            this.mskDataNota.TabIndex = 54;
+            this.panel9.Controls.Add(this.mskDataNota);
+            // 
+            // label65
+            // 
+            this.label65.Location = new System.Drawing.Point(650, 8);
+            this.label65.Size = new System.Drawing.Size(60, 16);
+            this.label65.Text = "Validade:";
+            this.label65.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.panel9.Controls.Add(this.label65);
+            // 
+            // mskValidade
+            // 
+            this.mskValidade.Location = new System.Drawing.Point(714, 6);
+            this.mskValidade.Size = new System.Drawing.Size(85, 20);
+            this.mskValidade.TabIndex = 55;
+            this.panel9.Controls.Add(this.mskValidade);
             // 
             // label73
             // 
-            this.label73.Location = new System.Drawing.Point(508, 1235);
-            this.label73.Size = new System.Drawing.Size(116, 16);
-            this.label73.Text = "Dispensa inexigibilidade:";
+            this.label73.Location = new System.Drawing.Point(4, 36);
+            this.label73.Size = new System.Drawing.Size(110, 16);
+            this.label73.Text = "Valor da Nota:";
             this.label73.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label73);
+            this.panel9.Controls.Add(this.label73);
             // 
-            // label74
+            // mskValorNota
             // 
-            this.label74.Location = new System.Drawing.Point(508, 1261);
-            this.label74.Size = new System.Drawing.Size(116, 16);
-            this.label74.Text = "Unid tcdispensa:";
-            this.label74.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label74);
+            this.mskValorNota.Location = new System.Drawing.Point(118, 34);
+            this.mskValorNota.Size = new System.Drawing.Size(110, 20);
+            this.mskValorNota.TabIndex = 56;
+            this.panel9.Controls.Add(this.mskValorNota);
             // 
-            // label75
+            // button1
             // 
-            this.label75.Location = new System.Drawing.Point(8, 1287);
-            this.label75.Size = new System.Drawing.Size(116, 16);
-            this.label75.Text = "Sub evento liq:";
-            this.label75.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label75);
+            this.button1.Location = new System.Drawing.Point(700, 33);
+            this.button1.Size = new System.Drawing.Size(80, 23);
+            this.button1.TabIndex = 57;
+            this.button1.Text = "Adicionar";
+            this.panel9.Controls.Add(this.button1);
             // 
-            // label76
+            // button2
             // 
-            this.label76.Location = new System.Drawing.Point(508, 1287);
-            this.label76.Size = new System.Drawing.Size(116, 16);
-            this.label76.Text = "Beneficiario:";
-            this.label76.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label76);
+            this.button2.Location = new System.Drawing.Point(784, 33);
+            this.button2.Size = new System.Drawing.Size(80, 23);
+            this.button2.TabIndex = 58;
+            this.button2.Text = "Remover";
+            this.panel9.Controls.Add(this.button2);
+            // 
+            // btnCancelarNota
+            // 
+            this.btnCancelarNota.Location = new System.Drawing.Point(868, 33);
+            this.btnCancelarNota.Size = new System.Drawing.Size(80, 23);
+            this.btnCancelarNota.TabIndex = 59;
+            this.btnCancelarNota.Text = "Cancelar";
+            this.panel9.Controls.Add(this.btnCancelarNota);
+            this.btnCancelarNota.Visible = false;
+            // 
+            // tabRepasse: repasses de recurso
+            // 
+            this.tabRepasse.Controls.Add(this.gridViewRepasse);
+            this.tabRepasse.Controls.Add(this.panel10);
+            this.gridViewRepasse.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridViewRepasse.RowHeadersVisible = false;
+            this.panel10.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel10.Size = new System.Drawing.Size(936, 62);
             // 
             // label78
             // 
-            this.label78.Location = new System.Drawing.Point(8, 1313);
-            this.label78.Size = new System.Drawing.Size(116, 16);
+            this.label78.Location = new System.Drawing.Point(4, 8);
+            this.label78.Size = new System.Drawing.Size(100, 16);
             this.label78.Text = "Banco:";
             this.label78.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label78);
+            this.panel10.Controls.Add(this.label78);
+            // 
+            // dlBanco
+            // 
+            this.dlBanco.Location = new System.Drawing.Point(108, 6);
+            this.dlBanco.Size = new System.Drawing.Size(300, 20);
+            this.dlBanco.TabIndex = 60;
+            this.panel10.Controls.Add(this.dlBanco);
             // 
             // label79
             // 
-            this.label79.Location = new System.Drawing.Point(508, 1313);
-            this.label79.Size = new System.Drawing.Size(116, 16);
-            this.label79.Text = "Conta retencao:";
+            this.label79.Location = new System.Drawing.Point(412, 8);
+            this.label79.Size = new System.Drawing.Size(60, 16);
+            this.label79.Text = "Agência:";
             this.label79.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label79);
+            this.panel10.Controls.Add(this.label79);
+            // 
+            // mskAgencia
+            // 
+            this.mskAgencia.Location = new System.Drawing.Point(476, 6);
+            this.mskAgencia.Size = new System.Drawing.Size(70, 20);
+            this.mskAgencia.TabIndex = 61;
+            this.mskAgencia.MaxLength = 6;
+            this.panel10.Controls.Add(this.mskAgencia);
             // 
             // label85
             // 
-            this.label85.Location = new System.Drawing.Point(8, 1339);
-            this.label85.Size = new System.Drawing.Size(116, 16);
-            this.label85.Text = "Item sub evento liq:";
+            this.label85.Location = new System.Drawing.Point(550, 8);
+            this.label85.Size = new System.Drawing.Size(100, 16);
+            this.label85.Text = "Conta Corrente:";
             this.label85.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label85);
+            this.panel10.Controls.Add(this.label85);
+            // 
+            // mskConta
+            // 
+            this.mskConta.Location = new System.Drawing.Point(654, 6);
+            this.mskConta.Size = new System.Drawing.Size(110, 20);
+            this.mskConta.TabIndex = 62;
+            this.mskConta.MaxLength = 15;
+            this.panel10.Controls.Add(this.mskConta);
             // 
             // label86
             // 
-            this.label86.Location = new System.Drawing.Point(508, 1339);
-            this.label86.Size = new System.Drawing.Size(116, 16);
-            this.label86.Text = "Nota fiscal:";
+            this.label86.Location = new System.Drawing.Point(4, 36);
+            this.label86.Size = new System.Drawing.Size(100, 16);
+            this.label86.Text = "Valor do Repasse:";
             this.label86.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label86);
+            this.panel10.Controls.Add(this.label86);
             // 
-            // label97
+            // txmValorRepasse
             // 
-            this.label97.Location = new System.Drawing.Point(8, 1365);
-            this.label97.Size = new System.Drawing.Size(116, 16);
-            this.label97.Text = "Unidade tclicitacao:";
-            this.label97.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label97);
+            this.txmValorRepasse.Location = new System.Drawing.Point(108, 34);
+            this.txmValorRepasse.Size = new System.Drawing.Size(110, 20);
+            this.txmValorRepasse.TabIndex = 63;
+            this.panel10.Controls.Add(this.txmValorRepasse);
+            // 
+            // btnAddRepasse
+            // 
+            this.btnAddRepasse.Location = new System.Drawing.Point(700, 33);
+            this.btnAddRepasse.Size = new System.Drawing.Size(80, 23);
+            this.btnAddRepasse.TabIndex = 64;
+            this.btnAddRepasse.Text = "Adicionar";
+            this.panel10.Controls.Add(this.btnAddRepasse);
+            // 
+            // btnRemRepasse
+            // 
+            this.btnRemRepasse.Location = new System.Drawing.Point(784, 33);
+            this.btnRemRepasse.Size = new System.Drawing.Size(80, 23);
+            this.btnRemRepasse.TabIndex = 65;
+            this.btnRemRepasse.Text = "Remover";
+            this.panel10.Controls.Add(this.btnRemRepasse);
+            // 
+            // btnCancelarRepasse
+            // 
+            this.btnCancelarRepasse.Location = new System.Drawing.Point(868, 33);
+            this.btnCancelarRepasse.Size = new System.Drawing.Size(80, 23);
+            this.btnCancelarRepasse.TabIndex = 66;
+            this.btnCancelarRepasse.Text = "Cancelar";
+            this.panel10.Controls.Add(this.btnCancelarRepasse);
+            this.btnCancelarRepasse.Visible = false;
+            // 
+            // tabDocDiverso: outros documentos
+            // 
+            this.tabDocDiverso.Controls.Add(this.gridViewDoc);
+            this.tabDocDiverso.Controls.Add(this.panel11);
+            this.gridViewDoc.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridViewDoc.RowHeadersVisible = false;
+            this.panel11.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel11.Size = new System.Drawing.Size(936, 62);
             // 
             // label98
             // 
-            this.label98.Location = new System.Drawing.Point(508, 1365);
-            this.label98.Size = new System.Drawing.Size(116, 16);
-            this.label98.Text = "Valor anulado:";
+            this.label98.Location = new System.Drawing.Point(4, 8);
+            this.label98.Size = new System.Drawing.Size(110, 16);
+            this.label98.Text = "Nº do Documento:";
             this.label98.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label98);
+            this.panel11.Controls.Add(this.label98);
+            // 
+            // mskDoc
+            // 
+            this.mskDoc.Location = new System.Drawing.Point(118, 6);
+            this.mskDoc.Size = new System.Drawing.Size(90, 20);
+            this.mskDoc.TabIndex = 67;
+            this.mskDoc.MaxLength = 15;
+            this.panel11.Controls.Add(this.mskDoc);
             // 
             // label99
             // 
-            this.label99.Location = new System.Drawing.Point(8, 1391);
-            this.label99.Size = new System.Drawing.Size(116, 16);
-            this.label99.Text = "Obrigatorio mes:";
+            this.label99.Location = new System.Drawing.Point(212, 8);
+            this.label99.Size = new System.Drawing.Size(70, 16);
+            this.label99.Text = "Documento:";
             this.label99.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label99);
+            this.panel11.Controls.Add(this.label99);
+            // 
+            // txtNomeDoc
+            // 
+            this.txtNomeDoc.Location = new System.Drawing.Point(286, 6);
+            this.txtNomeDoc.Size = new System.Drawing.Size(340, 20);
+            this.txtNomeDoc.TabIndex = 68;
+            this.txtNomeDoc.MaxLength = 100;
+            this.panel11.Controls.Add(this.txtNomeDoc);
             // 
             // label100
             // 
-            this.label100.Location = new System.Drawing.Point(508, 1391);
-            this.label100.Size = new System.Drawing.Size(116, 16);
-            this.label100.Text = "Conta corrente:";
+            this.label100.Location = new System.Drawing.Point(630, 8);
+            this.label100.Size = new System.Drawing.Size(60, 16);
+            this.label100.Text = "Emissão:";
             this.label100.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label100);
+            this.panel11.Controls.Add(this.label100);
+            // 
+            // mskDataDoc
+            // 
+            this.mskDataDoc.Location = new System.Drawing.Point(694, 6);
+            this.mskDataDoc.Size = new System.Drawing.Size(85, 20);
+            this.mskDataDoc.TabIndex = 69;
+            this.panel11.Controls.Add(this.mskDataDoc);
             // 
             // label101
             // 
-            this.label101.Location = new System.Drawing.Point(8, 1417);
-            this.label101.Size = new System.Drawing.Size(116, 16);
-            this.label101.Text = "Operacao:";
+            this.label101.Location = new System.Drawing.Point(4, 36);
+            this.label101.Size = new System.Drawing.Size(110, 16);
+            this.label101.Text = "Valor:";
             this.label101.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label101);
+            this.panel11.Controls.Add(this.label101);
             // 
-            // label102
+            // txmValorDoc
             // 
-            this.label102.Location = new System.Drawing.Point(508, 1417);
-            this.label102.Size = new System.Drawing.Size(116, 16);
-            this.label102.Text = "Banco credor:";
-            this.label102.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label102);
+            this.txmValorDoc.Location = new System.Drawing.Point(118, 34);
+            this.txmValorDoc.Size = new System.Drawing.Size(110, 20);
+            this.txmValorDoc.TabIndex = 70;
+            this.panel11.Controls.Add(this.txmValorDoc);
             // 
-            // label103
+            // btnAddDoc
             // 
-            this.label103.Location = new System.Drawing.Point(8, 1443);
-            this.label103.Size = new System.Drawing.Size(116, 16);
-            this.label103.Text = "Agencia credor:";
-            this.label103.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabCadastro.Controls.Add(this.label103);
+            this.btnAddDoc.Location = new System.Drawing.Point(700, 33);
+            this.btnAddDoc.Size = new System.Drawing.Size(80, 23);
+            this.btnAddDoc.TabIndex = 71;
+            this.btnAddDoc.Text = "Adicionar";
+            this.panel11.Controls.Add(this.btnAddDoc);
             // 
-            // bgw
+            // btnRemDoc
             // 
+            this.btnRemDoc.Location = new System.Drawing.Point(784, 33);
+            this.btnRemDoc.Size = new System.Drawing.Size(80, 23);
+            this.btnRemDoc.TabIndex = 72;
+            this.btnRemDoc.Text = "Remover";
+            this.panel11.Controls.Add(this.btnRemDoc);
             // 
-            // bgwActivate
+            // btnCancelarDoc
             // 
+            this.btnCancelarDoc.Location = new System.Drawing.Point(868, 33);
+            this.btnCancelarDoc.Size = new System.Drawing.Size(80, 23);
+            this.btnCancelarDoc.TabIndex = 73;
+            this.btnCancelarDoc.Text = "Cancelar";
+            this.panel11.Controls.Add(this.btnCancelarDoc);
+            this.btnCancelarDoc.Visible = false;
+            // 
+            // tabRetencao: retenções
+            // 
+            this.tabRetencao.Controls.Add(this.gridViewRetencao);
+            this.tabRetencao.Controls.Add(this.pnRetencao);
+            this.gridViewRetencao.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridViewRetencao.RowHeadersVisible = false;
+            this.pnRetencao.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnRetencao.Size = new System.Drawing.Size(936, 62);
+            // 
+            // label106
+            // 
+            this.label106.Location = new System.Drawing.Point(4, 8);
+            this.label106.Size = new System.Drawing.Size(120, 16);
+            this.label106.Text = "Conta de Retenção:";
+            this.label106.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.pnRetencao.Controls.Add(this.label106);
+            // 
+            // dlContaRetencao
+            // 
+            this.dlContaRetencao.Location = new System.Drawing.Point(128, 6);
+            this.dlContaRetencao.Size = new System.Drawing.Size(500, 20);
+            this.dlContaRetencao.TabIndex = 74;
+            this.pnRetencao.Controls.Add(this.dlContaRetencao);
+            // 
+            // label107
+            // 
+            this.label107.Location = new System.Drawing.Point(4, 36);
+            this.label107.Size = new System.Drawing.Size(120, 16);
+            this.label107.Text = "Valor Retido:";
+            this.label107.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.pnRetencao.Controls.Add(this.label107);
+            // 
+            // mskValorRetencao
+            // 
+            this.mskValorRetencao.Location = new System.Drawing.Point(128, 34);
+            this.mskValorRetencao.Size = new System.Drawing.Size(110, 20);
+            this.mskValorRetencao.TabIndex = 75;
+            this.pnRetencao.Controls.Add(this.mskValorRetencao);
+            // 
+            // btnAddRet
+            // 
+            this.btnAddRet.Location = new System.Drawing.Point(700, 33);
+            this.btnAddRet.Size = new System.Drawing.Size(80, 23);
+            this.btnAddRet.TabIndex = 76;
+            this.btnAddRet.Text = "Adicionar";
+            this.pnRetencao.Controls.Add(this.btnAddRet);
+            // 
+            // btnRemRet
+            // 
+            this.btnRemRet.Location = new System.Drawing.Point(784, 33);
+            this.btnRemRet.Size = new System.Drawing.Size(80, 23);
+            this.btnRemRet.TabIndex = 77;
+            this.btnRemRet.Text = "Remover";
+            this.pnRetencao.Controls.Add(this.btnRemRet);
+            // 
+            // btnCancelarRetencao
+            // 
+            this.btnCancelarRetencao.Location = new System.Drawing.Point(868, 33);
+            this.btnCancelarRetencao.Size = new System.Drawing.Size(80, 23);
+            this.btnCancelarRetencao.TabIndex = 78;
+            this.btnCancelarRetencao.Text = "Cancelar";
+            this.pnRetencao.Controls.Add(this.btnCancelarRetencao);
+            this.btnCancelarRetencao.Visible = false;
+            // 
+            // tabEventoLiquidacao: eventos PCASP
+            // 
+            this.tabEventoLiquidacao.Controls.Add(this.gridViewEventoLiq);
+            this.tabEventoLiquidacao.Controls.Add(this.panel12);
+            this.gridViewEventoLiq.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridViewEventoLiq.RowHeadersVisible = false;
+            this.panel12.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel12.Size = new System.Drawing.Size(936, 62);
+            // 
+            // label111
+            // 
+            this.label111.Location = new System.Drawing.Point(4, 8);
+            this.label111.Size = new System.Drawing.Size(120, 16);
+            this.label111.Text = "Débito / Crédito:";
+            this.label111.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.panel12.Controls.Add(this.label111);
+            // 
+            // dlItemSubEventoLiq
+            // 
+            this.dlItemSubEventoLiq.Location = new System.Drawing.Point(128, 6);
+            this.dlItemSubEventoLiq.Size = new System.Drawing.Size(240, 20);
+            this.dlItemSubEventoLiq.TabIndex = 79;
+            this.panel12.Controls.Add(this.dlItemSubEventoLiq);
+            // 
+            // lblItemSubEvento
+            // 
+            this.lblItemSubEvento.Location = new System.Drawing.Point(372, 8);
+            this.lblItemSubEvento.Size = new System.Drawing.Size(556, 16);
+            this.lblItemSubEvento.TabIndex = 80;
+            this.panel12.Controls.Add(this.lblItemSubEvento);
+            // 
+            // label112
+            // 
+            this.label112.Location = new System.Drawing.Point(4, 36);
+            this.label112.Size = new System.Drawing.Size(120, 16);
+            this.label112.Text = "Valor do Evento:";
+            this.label112.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.panel12.Controls.Add(this.label112);
+            // 
+            // mskValorEvento
+            // 
+            this.mskValorEvento.Location = new System.Drawing.Point(128, 34);
+            this.mskValorEvento.Size = new System.Drawing.Size(110, 20);
+            this.mskValorEvento.TabIndex = 81;
+            this.panel12.Controls.Add(this.mskValorEvento);
+            // 
+            // btnAddEventoLiq
+            // 
+            this.btnAddEventoLiq.Location = new System.Drawing.Point(700, 33);
+            this.btnAddEventoLiq.Size = new System.Drawing.Size(80, 23);
+            this.btnAddEventoLiq.TabIndex = 82;
+            this.btnAddEventoLiq.Text = "Adicionar";
+            this.panel12.Controls.Add(this.btnAddEventoLiq);
+            // 
+            // btnRemEventoLiq
+            // 
+            this.btnRemEventoLiq.Location = new System.Drawing.Point(784, 33);
+            this.btnRemEventoLiq.Size = new System.Drawing.Size(80, 23);
+            this.btnRemEventoLiq.TabIndex = 83;
+            this.btnRemEventoLiq.Text = "Remover";
+            this.panel12.Controls.Add(this.btnRemEventoLiq);
+            // 
+            // btnCancelarEventoLiq
+            // 
+            this.btnCancelarEventoLiq.Location = new System.Drawing.Point(868, 33);
+            this.btnCancelarEventoLiq.Size = new System.Drawing.Size(80, 23);
+            this.btnCancelarEventoLiq.TabIndex = 84;
+            this.btnCancelarEventoLiq.Text = "Cancelar";
+            this.panel12.Controls.Add(this.btnCancelarEventoLiq);
+            this.btnCancelarEventoLiq.Visible = false;
+            // 
+            // tabAnexo: documentos anexados
+            // 
+            this.tabAnexo.Controls.Add(this.docGrid);
+            this.docGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            // 
+            // pnProcessoLicitatorio
+            // 
+            this.pnProcessoLicitatorio.Location = new System.Drawing.Point(6, 6);
+            this.pnProcessoLicitatorio.Size = new System.Drawing.Size(450, 206);
+            this.pnProcessoLicitatorio.TabIndex = 85;
+            this.tabComplemento.Controls.Add(this.pnProcessoLicitatorio);
+            // 
+            // label62
+            // 
+            this.label62.Location = new System.Drawing.Point(6, 4);
+            this.label62.Size = new System.Drawing.Size(300, 16);
+            this.label62.Text = "Processo Licitatório";
+            this.label62.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.pnProcessoLicitatorio.Controls.Add(this.label62);
+            this.label62.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            // 
+            // lblLicitacaoDispensa
+            // 
+            this.lblLicitacaoDispensa.Location = new System.Drawing.Point(320, 4);
+            this.lblLicitacaoDispensa.Size = new System.Drawing.Size(120, 16);
+            this.lblLicitacaoDispensa.TabIndex = 86;
+            this.pnProcessoLicitatorio.Controls.Add(this.lblLicitacaoDispensa);
+            // 
+            // tabLicitacao_Dispensa
+            // 
+            this.tabLicitacao_Dispensa.Location = new System.Drawing.Point(6, 24);
+            this.tabLicitacao_Dispensa.Size = new System.Drawing.Size(436, 100);
+            this.tabLicitacao_Dispensa.TabIndex = 87;
+            this.pnProcessoLicitatorio.Controls.Add(this.tabLicitacao_Dispensa);
+            this.tabLicitacao_Dispensa.Controls.Add(this.tabLicitacao);
+            this.tabLicitacao_Dispensa.Controls.Add(this.tabDispensa);
+            // 
+            // tabLicitacao
+            // 
+            this.tabLicitacao.Text = "Licitação";
+            this.tabLicitacao.UseVisualStyleBackColor = true;
+            this.tabLicitacao.Padding = new System.Windows.Forms.Padding(3);
+            // 
+            // tabDispensa
+            // 
+            this.tabDispensa.Text = "Dispensa";
+            this.tabDispensa.UseVisualStyleBackColor = true;
+            this.tabDispensa.Padding = new System.Windows.Forms.Padding(3);
+            // 
+            // lbLicitacao
+            // 
+            this.lbLicitacao.Location = new System.Drawing.Point(4, 10);
+            this.lbLicitacao.Size = new System.Drawing.Size(100, 16);
+            this.lbLicitacao.Text = "Nº da Licitação:";
+            this.lbLicitacao.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabLicitacao.Controls.Add(this.lbLicitacao);
+            // 
+            // mskLicitacao
+            // 
+            this.mskLicitacao.Location = new System.Drawing.Point(108, 8);
+            this.mskLicitacao.Size = new System.Drawing.Size(90, 20);
+            this.mskLicitacao.TabIndex = 88;
+            this.tabLicitacao.Controls.Add(this.mskLicitacao);
+            // 
+            // btnListLicitacao
+            // 
+            this.btnListLicitacao.Location = new System.Drawing.Point(200, 8);
+            this.btnListLicitacao.Size = new System.Drawing.Size(24, 23);
+            this.btnListLicitacao.TabIndex = 89;
+            this.btnListLicitacao.Text = "...";
+            this.tabLicitacao.Controls.Add(this.btnListLicitacao);
+            this.btnListLicitacao.Visible = false;
+            // 
+            // lblLicitacaoObrigatoria
+            // 
+            this.lblLicitacaoObrigatoria.Location = new System.Drawing.Point(228, 10);
+            this.lblLicitacaoObrigatoria.Size = new System.Drawing.Size(10, 16);
+            this.lblLicitacaoObrigatoria.TabIndex = 90;
+            this.lblLicitacaoObrigatoria.Text = "*";
+            this.lblLicitacaoObrigatoria.ForeColor = System.Drawing.Color.Red;
+            this.tabLicitacao.Controls.Add(this.lblLicitacaoObrigatoria);
+            // 
+            // lbAnoLicitacao
+            // 
+            this.lbAnoLicitacao.Location = new System.Drawing.Point(240, 10);
+            this.lbAnoLicitacao.Size = new System.Drawing.Size(40, 16);
+            this.lbAnoLicitacao.Text = "Ano:";
+            this.lbAnoLicitacao.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabLicitacao.Controls.Add(this.lbAnoLicitacao);
+            // 
+            // mskAnoLicitacao
+            // 
+            this.mskAnoLicitacao.Location = new System.Drawing.Point(284, 8);
+            this.mskAnoLicitacao.Size = new System.Drawing.Size(45, 20);
+            this.mskAnoLicitacao.TabIndex = 91;
+            this.mskAnoLicitacao.MaxLength = 4;
+            this.tabLicitacao.Controls.Add(this.mskAnoLicitacao);
+            // 
+            // lblAnoLicitacaoObrigatorio
+            // 
+            this.lblAnoLicitacaoObrigatorio.Location = new System.Drawing.Point(332, 10);
+            this.lblAnoLicitacaoObrigatorio.Size = new System.Drawing.Size(10, 16);
+            this.lblAnoLicitacaoObrigatorio.TabIndex = 92;
+            this.lblAnoLicitacaoObrigatorio.Text = "*";
+            this.lblAnoLicitacaoObrigatorio.ForeColor = System.Drawing.Color.Red;
+            this.tabLicitacao.Controls.Add(this.lblAnoLicitacaoObrigatorio);
+            // 
+            // lblUnidTCLicitacao
+            // 
+            this.lblUnidTCLicitacao.Location = new System.Drawing.Point(4, 38);
+            this.lblUnidTCLicitacao.Size = new System.Drawing.Size(100, 16);
+            this.lblUnidTCLicitacao.Text = "Unidade TC:";
+            this.lblUnidTCLicitacao.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabLicitacao.Controls.Add(this.lblUnidTCLicitacao);
+            // 
+            // dlUnidadeTCLicitacao
+            // 
+            this.dlUnidadeTCLicitacao.Location = new System.Drawing.Point(108, 36);
+            this.dlUnidadeTCLicitacao.Size = new System.Drawing.Size(310, 20);
+            this.dlUnidadeTCLicitacao.TabIndex = 93;
+            this.tabLicitacao.Controls.Add(this.dlUnidadeTCLicitacao);
+            // 
+            // lbDispensa
+            // 
+            this.lbDispensa.Location = new System.Drawing.Point(4, 10);
+            this.lbDispensa.Size = new System.Drawing.Size(100, 16);
+            this.lbDispensa.Text = "Nº da Dispensa:";
+            this.lbDispensa.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabDispensa.Controls.Add(this.lbDispensa);
+            // 
+            // mskDispensaInexigibilidade
+            // 
+            this.mskDispensaInexigibilidade.Location = new System.Drawing.Point(108, 8);
+            this.mskDispensaInexigibilidade.Size = new System.Drawing.Size(90, 20);
+            this.mskDispensaInexigibilidade.TabIndex = 94;
+            this.tabDispensa.Controls.Add(this.mskDispensaInexigibilidade);
+            // 
+            // btnListDispensa
+            // 
+            this.btnListDispensa.Location = new System.Drawing.Point(200, 8);
+            this.btnListDispensa.Size = new System.Drawing.Size(24, 23);
+            this.btnListDispensa.TabIndex = 95;
+            this.btnListDispensa.Text = "...";
+            this.tabDispensa.Controls.Add(this.btnListDispensa);
+            this.btnListDispensa.Visible = false;
+            // 
+            // lblDispensaObrigatorio
+            // 
+            this.lblDispensaObrigatorio.Location = new System.Drawing.Point(228, 10);
+            this.lblDispensaObrigatorio.Size = new System.Drawing.Size(10, 16);
+            this.lblDispensaObrigatorio.TabIndex = 96;
+            this.lblDispensaObrigatorio.Text = "*";
+            this.lblDispensaObrigatorio.ForeColor = System.Drawing.Color.Red;
+            this.tabDispensa.Controls.Add(this.lblDispensaObrigatorio);
+            // 
+            // lbAnoDispensa
+            // 
+            this.lbAnoDispensa.Location = new System.Drawing.Point(240, 10);
+            this.lbAnoDispensa.Size = new System.Drawing.Size(40, 16);
+            this.lbAnoDispensa.Text = "Ano:";
+            this.lbAnoDispensa.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabDispensa.Controls.Add(this.lbAnoDispensa);
+            // 
+            // mskAnoDispensaInexigibilidade
+            // 
+            this.mskAnoDispensaInexigibilidade.Location = new System.Drawing.Point(284, 8);
+            this.mskAnoDispensaInexigibilidade.Size = new System.Drawing.Size(45, 20);
+            this.mskAnoDispensaInexigibilidade.TabIndex = 97;
+            this.mskAnoDispensaInexigibilidade.MaxLength = 4;
+            this.tabDispensa.Controls.Add(this.mskAnoDispensaInexigibilidade);
+            // 
+            // lblAnoDispensaObrigatorio
+            // 
+            this.lblAnoDispensaObrigatorio.Location = new System.Drawing.Point(332, 10);
+            this.lblAnoDispensaObrigatorio.Size = new System.Drawing.Size(10, 16);
+            this.lblAnoDispensaObrigatorio.TabIndex = 98;
+            this.lblAnoDispensaObrigatorio.Text = "*";
+            this.lblAnoDispensaObrigatorio.ForeColor = System.Drawing.Color.Red;
+            this.tabDispensa.Controls.Add(this.lblAnoDispensaObrigatorio);
+            // 
+            // lblUnidTCDispensa
+            // 
+            this.lblUnidTCDispensa.Location = new System.Drawing.Point(4, 38);
+            this.lblUnidTCDispensa.Size = new System.Drawing.Size(100, 16);
+            this.lblUnidTCDispensa.Text = "Unidade TC:";
+            this.lblUnidTCDispensa.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabDispensa.Controls.Add(this.lblUnidTCDispensa);
+            // 
+            // dlUnidTCDispensa
+            // 
+            this.dlUnidTCDispensa.Location = new System.Drawing.Point(108, 36);
+            this.dlUnidTCDispensa.Size = new System.Drawing.Size(310, 20);
+            this.dlUnidTCDispensa.TabIndex = 99;
+            this.tabDispensa.Controls.Add(this.dlUnidTCDispensa);
+            // 
+            // pnContrato
+            // 
+            this.pnContrato.Location = new System.Drawing.Point(464, 6);
+            this.pnContrato.Size = new System.Drawing.Size(470, 66);
+            this.pnContrato.TabIndex = 100;
+            this.tabComplemento.Controls.Add(this.pnContrato);
+            // 
+            // label67
+            // 
+            this.label67.Location = new System.Drawing.Point(6, 4);
+            this.label67.Size = new System.Drawing.Size(200, 16);
+            this.label67.Text = "Contrato";
+            this.label67.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.pnContrato.Controls.Add(this.label67);
+            this.label67.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            // 
+            // pnConvenio
+            // 
+            this.pnConvenio.Location = new System.Drawing.Point(464, 76);
+            this.pnConvenio.Size = new System.Drawing.Size(470, 66);
+            this.pnConvenio.TabIndex = 101;
+            this.tabComplemento.Controls.Add(this.pnConvenio);
+            // 
+            // label63
+            // 
+            this.label63.Location = new System.Drawing.Point(6, 4);
+            this.label63.Size = new System.Drawing.Size(200, 16);
+            this.label63.Text = "Convênio";
+            this.label63.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.pnConvenio.Controls.Add(this.label63);
+            this.label63.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            // 
+            // pnObra
+            // 
+            this.pnObra.Location = new System.Drawing.Point(464, 146);
+            this.pnObra.Size = new System.Drawing.Size(470, 66);
+            this.pnObra.TabIndex = 102;
+            this.tabComplemento.Controls.Add(this.pnObra);
+            // 
+            // label68
+            // 
+            this.label68.Location = new System.Drawing.Point(6, 4);
+            this.label68.Size = new System.Drawing.Size(200, 16);
+            this.label68.Text = "Obra";
+            this.label68.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.pnObra.Controls.Add(this.label68);
+            this.label68.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            // 
+            // label47
+            // 
+            this.label47.Location = new System.Drawing.Point(4, 24);
+            this.label47.Size = new System.Drawing.Size(100, 16);
+            this.label47.Text = "Nº do Contrato:";
+            this.label47.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.pnContrato.Controls.Add(this.label47);
+            // 
+            // dlContrato
+            // 
+            this.dlContrato.Location = new System.Drawing.Point(108, 22);
+            this.dlContrato.Size = new System.Drawing.Size(150, 20);
+            this.dlContrato.TabIndex = 103;
+            this.pnContrato.Controls.Add(this.dlContrato);
+            // 
+            // label48
+            // 
+            this.label48.Location = new System.Drawing.Point(262, 24);
+            this.label48.Size = new System.Drawing.Size(40, 16);
+            this.label48.Text = "Ano:";
+            this.label48.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.pnContrato.Controls.Add(this.label48);
+            // 
+            // mskAnoContrato
+            // 
+            this.mskAnoContrato.Location = new System.Drawing.Point(306, 22);
+            this.mskAnoContrato.Size = new System.Drawing.Size(45, 20);
+            this.mskAnoContrato.TabIndex = 104;
+            this.mskAnoContrato.MaxLength = 4;
+            this.pnContrato.Controls.Add(this.mskAnoContrato);
+            // 
+            // lblUnidTCContrato
+            // 
+            this.lblUnidTCContrato.Location = new System.Drawing.Point(4, 46);
+            this.lblUnidTCContrato.Size = new System.Drawing.Size(100, 16);
+            this.lblUnidTCContrato.Text = "Unidade TC:";
+            this.lblUnidTCContrato.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.pnContrato.Controls.Add(this.lblUnidTCContrato);
+            // 
+            // dlUnidTCContrato
+            // 
+            this.dlUnidTCContrato.Location = new System.Drawing.Point(108, 44);
+            this.dlUnidTCContrato.Size = new System.Drawing.Size(350, 20);
+            this.dlUnidTCContrato.TabIndex = 105;
+            this.pnContrato.Controls.Add(this.dlUnidTCContrato);
+            // 
+            // label45
+            // 
+            this.label45.Location = new System.Drawing.Point(4, 24);
+            this.label45.Size = new System.Drawing.Size(100, 16);
+            this.label45.Text = "Nº do Convênio:";
+            this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.pnConvenio.Controls.Add(this.label45);
+            // 
+            // dlConvenio
+            // 
+            this.dlConvenio.Location = new System.Drawing.Point(108, 22);
+            this.dlConvenio.Size = new System.Drawing.Size(150, 20);
+            this.dlConvenio.TabIndex = 106;
+            this.pnConvenio.Controls.Add(this.dlConvenio);
+            // 
+            // label46
+            // 
+            this.label46.Location = new System.Drawing.Point(262, 24);
+            this.label46.Size = new System.Drawing.Size(40, 16);
+            this.label46.Text = "Ano:";
+            this.label46.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.pnConvenio.Controls.Add(this.label46);
+            // 
+            // mskAnoConvenio
+            // 
+            this.mskAnoConvenio.Location = new System.Drawing.Point(306, 22);
+            this.mskAnoConvenio.Size = new System.Drawing.Size(45, 20);
+            this.mskAnoConvenio.TabIndex = 107;
+            this.mskAnoConvenio.MaxLength = 4;
+            this.pnConvenio.Controls.Add(this.mskAnoConvenio);
+            // 
+            // label16
+            // 
+            this.label16.Location = new System.Drawing.Point(4, 46);
+            this.label16.Size = new System.Drawing.Size(100, 16);
+            this.label16.Text = "Unidade TC:";
+            this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.pnConvenio.Controls.Add(this.label16);
+            // 
+            // dlUnidTCConvenio
+            // 
+            this.dlUnidTCConvenio.Location = new System.Drawing.Point(108, 44);
+            this.dlUnidTCConvenio.Size = new System.Drawing.Size(350, 20);
+            this.dlUnidTCConvenio.TabIndex = 108;
+            this.pnConvenio.Controls.Add(this.dlUnidTCConvenio);
+            // 
+            // label49
+            // 
+            this.label49.Location = new System.Drawing.Point(4, 24);
+            this.label49.Size = new System.Drawing.Size(100, 16);
+            this.label49.Text = "Nº da Obra:";
+            this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.pnObra.Controls.Add(this.label49);
+            // 
+            // mskObra
+            // 
+            this.mskObra.Location = new System.Drawing.Point(108, 22);
+            this.mskObra.Size = new System.Drawing.Size(90, 20);
+            this.mskObra.TabIndex = 109;
+            this.pnObra.Controls.Add(this.mskObra);
+            // 
+            // label50
+            // 
+            this.label50.Location = new System.Drawing.Point(202, 24);
+            this.label50.Size = new System.Drawing.Size(80, 16);
+            this.label50.Text = "Ano da Obra:";
+            this.label50.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.pnObra.Controls.Add(this.label50);
+            // 
+            // mskAnoObra
+            // 
+            this.mskAnoObra.Location = new System.Drawing.Point(286, 22);
+            this.mskAnoObra.Size = new System.Drawing.Size(45, 20);
+            this.mskAnoObra.TabIndex = 110;
+            this.mskAnoObra.MaxLength = 4;
+            this.pnObra.Controls.Add(this.mskAnoObra);
+            // 
+            // label54
+            // 
+            this.label54.Location = new System.Drawing.Point(4, 46);
+            this.label54.Size = new System.Drawing.Size(100, 16);
+            this.label54.Text = "Unidade TC:";
+            this.label54.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.pnObra.Controls.Add(this.label54);
+            // 
+            // dlUnidTCObra
+            // 
+            this.dlUnidTCObra.Location = new System.Drawing.Point(108, 44);
+            this.dlUnidTCObra.Size = new System.Drawing.Size(350, 20);
+            this.dlUnidTCObra.TabIndex = 111;
+            this.pnObra.Controls.Add(this.dlUnidTCObra);
+            // 
+            // tcBancario
+            // 
+            this.tcBancario.Location = new System.Drawing.Point(8, 326);
+            this.tcBancario.Size = new System.Drawing.Size(470, 76);
+            this.tcBancario.TabIndex = 112;
+            this.tabCadastro.Controls.Add(this.tcBancario);
+            this.tcBancario.Controls.Add(this.tabDadosBancarios);
+            // 
+            // tabDadosBancarios
+            // 
+            this.tabDadosBancarios.Text = "Dados Bancários do Credor";
+            this.tabDadosBancarios.UseVisualStyleBackColor = true;
+            this.tabDadosBancarios.Padding = new System.Windows.Forms.Padding(3);
+            // 
+            // label14
+            // 
+            this.label14.Location = new System.Drawing.Point(2, 6);
+            this.label14.Size = new System.Drawing.Size(45, 16);
+            this.label14.Text = "Banco:";
+            this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabDadosBancarios.Controls.Add(this.label14);
+            // 
+            // mskBancoCredor
+            // 
+            this.mskBancoCredor.Location = new System.Drawing.Point(50, 4);
+            this.mskBancoCredor.Size = new System.Drawing.Size(45, 20);
+            this.mskBancoCredor.TabIndex = 113;
+            this.mskBancoCredor.MaxLength = 3;
+            this.tabDadosBancarios.Controls.Add(this.mskBancoCredor);
+            // 
+            // label15
+            // 
+            this.label15.Location = new System.Drawing.Point(98, 6);
+            this.label15.Size = new System.Drawing.Size(55, 16);
+            this.label15.Text = "Agência:";
+            this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabDadosBancarios.Controls.Add(this.label15);
+            // 
+            // mskAgenciaCredor
+            // 
+            this.mskAgenciaCredor.Location = new System.Drawing.Point(156, 4);
+            this.mskAgenciaCredor.Size = new System.Drawing.Size(60, 20);
+            this.mskAgenciaCredor.TabIndex = 114;
+            this.mskAgenciaCredor.MaxLength = 6;
+            this.tabDadosBancarios.Controls.Add(this.mskAgenciaCredor);
+            // 
+            // label17
+            // 
+            this.label17.Location = new System.Drawing.Point(220, 6);
+            this.label17.Size = new System.Drawing.Size(60, 16);
+            this.label17.Text = "Operação:";
+            this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabDadosBancarios.Controls.Add(this.label17);
+            // 
+            // mskOperacao
+            // 
+            this.mskOperacao.Location = new System.Drawing.Point(284, 4);
+            this.mskOperacao.Size = new System.Drawing.Size(40, 20);
+            this.mskOperacao.TabIndex = 115;
+            this.mskOperacao.MaxLength = 3;
+            this.tabDadosBancarios.Controls.Add(this.mskOperacao);
+            // 
+            // label20
+            // 
+            this.label20.Location = new System.Drawing.Point(2, 30);
+            this.label20.Size = new System.Drawing.Size(45, 16);
+            this.label20.Text = "Conta:";
+            this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.tabDadosBancarios.Controls.Add(this.label20);
+            // 
+            // dlContaCorrente
+            // 
+            this.dlContaCorrente.Location = new System.Drawing.Point(50, 28);
+            this.dlContaCorrente.Size = new System.Drawing.Size(400, 20);
+            this.dlContaCorrente.TabIndex = 116;
+            this.tabDadosBancarios.Controls.Add(this.dlContaCorrente);
+            // 
+            // groupPanel1
+            // 
+            this.groupPanel1.Location = new System.Drawing.Point(484, 326);
+            this.groupPanel1.Size = new System.Drawing.Size(474, 76);
+            this.groupPanel1.TabIndex = 117;
+            this.groupPanel1.Text = "Resumo";
+            this.tabCadastro.Controls.Add(this.groupPanel1);
+            // 
+            // label19
+            // 
+            this.label19.Location = new System.Drawing.Point(6, 18);
+            this.label19.Size = new System.Drawing.Size(88, 16);
+            this.label19.Text = "Valor Total";
+            this.label19.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.groupPanel1.Controls.Add(this.label19);
+            // 
+            // txtValorTotal
+            // 
+            this.txtValorTotal.Location = new System.Drawing.Point(6, 36);
+            this.txtValorTotal.Size = new System.Drawing.Size(88, 20);
+            this.txtValorTotal.TabIndex = 118;
+            this.txtValorTotal.ReadOnly = true;
+            this.txtValorTotal.TabStop = false;
+            this.groupPanel1.Controls.Add(this.txtValorTotal);
+            // 
+            // label1
+            // 
+            this.label1.Location = new System.Drawing.Point(98, 18);
+            this.label1.Size = new System.Drawing.Size(88, 16);
+            this.label1.Text = "Retenção";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.groupPanel1.Controls.Add(this.label1);
+            // 
+            // txtValorRetencao
+            // 
+            this.txtValorRetencao.Location = new System.Drawing.Point(98, 36);
+            this.txtValorRetencao.Size = new System.Drawing.Size(88, 20);
+            this.txtValorRetencao.TabIndex = 119;
+            this.txtValorRetencao.ReadOnly = true;
+            this.txtValorRetencao.TabStop = false;
+            this.groupPanel1.Controls.Add(this.txtValorRetencao);
+            // 
+            // label13
+            // 
+            this.label13.Location = new System.Drawing.Point(190, 18);
+            this.label13.Size = new System.Drawing.Size(88, 16);
+            this.label13.Text = "Pago";
+            this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.groupPanel1.Controls.Add(this.label13);
+            // 
+            // txtValorPago
+            // 
+            this.txtValorPago.Location = new System.Drawing.Point(190, 36);
+            this.txtValorPago.Size = new System.Drawing.Size(88, 20);
+            this.txtValorPago.TabIndex = 120;
+            this.txtValorPago.ReadOnly = true;
+            this.txtValorPago.TabStop = false;
+            this.groupPanel1.Controls.Add(this.txtValorPago);
+            // 
+            // label12
+            // 
+            this.label12.Location = new System.Drawing.Point(282, 18);
+            this.label12.Size = new System.Drawing.Size(88, 16);
+            this.label12.Text = "Anulado";
+            this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.groupPanel1.Controls.Add(this.label12);
+            // 
+            // txtValorAnulado
+            // 
+            this.txtValorAnulado.Location = new System.Drawing.Point(282, 36);
+            this.txtValorAnulado.Size = new System.Drawing.Size(88, 20);
+            this.txtValorAnulado.TabIndex = 121;
+            this.txtValorAnulado.ReadOnly = true;
+            this.txtValorAnulado.TabStop = false;
+            this.groupPanel1.Controls.Add(this.txtValorAnulado);
+            // 
+            // label5
+            // 
+            this.label5.Location = new System.Drawing.Point(374, 18);
+            this.label5.Size = new System.Drawing.Size(88, 16);
+            this.label5.Text = "A Pagar";
+            this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.groupPanel1.Controls.Add(this.label5);
+            // 
+            // txtValorAPagar
+            // 
+            this.txtValorAPagar.Location = new System.Drawing.Point(374, 36);
+            this.txtValorAPagar.Size = new System.Drawing.Size(88, 20);
+            this.txtValorAPagar.TabIndex = 122;
+            this.txtValorAPagar.ReadOnly = true;
+            this.txtValorAPagar.TabStop = false;
+            this.groupPanel1.Controls.Add(this.txtValorAPagar);
+            // 
+            // dlSubEventoLiq: subeventos do evento 14 (liquidação de conta a pagar), como na liquidação
+            // 
+            _ixvivex.Tauro.Components.DataListColumn dlSubEventoLiq_coluna1 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlSubEventoLiq_coluna1.DataPropertyName = "cd_subeventopcasp";
+            dlSubEventoLiq_coluna1.HeaderText = "Código";
+            dlSubEventoLiq_coluna1.Name = "cd_subeventopcasp";
+            dlSubEventoLiq_coluna1.Visible = true;
+            dlSubEventoLiq_coluna1.Width = 15;
+            _ixvivex.Tauro.Components.DataListColumn dlSubEventoLiq_coluna2 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlSubEventoLiq_coluna2.DataPropertyName = "nm_subeventopcasp";
+            dlSubEventoLiq_coluna2.HeaderText = "Subevento";
+            dlSubEventoLiq_coluna2.Name = "nm_subeventopcasp";
+            dlSubEventoLiq_coluna2.Visible = true;
+            dlSubEventoLiq_coluna2.Width = 85;
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlSubEventoLiq_parametro1 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlSubEventoLiq_parametro1.DataType = "varchar";
+            dlSubEventoLiq_parametro1.Name = "@busca";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlSubEventoLiq_parametro2 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlSubEventoLiq_parametro2.DataType = "varchar";
+            dlSubEventoLiq_parametro2.Name = "@nu_cnpj";
+            dlSubEventoLiq_parametro2.ValueByFrmPrincipal = "nu_cnpj";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlSubEventoLiq_parametro3 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlSubEventoLiq_parametro3.DataType = "varchar";
+            dlSubEventoLiq_parametro3.Name = "@dt_ano";
+            dlSubEventoLiq_parametro3.ValueByFrmPrincipal = "anoReferencia";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlSubEventoLiq_parametro4 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlSubEventoLiq_parametro4.DataType = "varchar";
+            dlSubEventoLiq_parametro4.Name = "@cd_eventopcasp";
+            dlSubEventoLiq_parametro4.Value = "14";
+            this.dlSubEventoLiq.DataListConfig.DataListColumnCollection.AddRange(new _ixvivex.Tauro.Components.DataListColumn[] { dlSubEventoLiq_coluna1, dlSubEventoLiq_coluna2 });
+            this.dlSubEventoLiq.DataListConfig.DataListFormSettings.Title = "Listagem de Subevento";
+            this.dlSubEventoLiq.DataListConfig.DisplayMember = "nm_subeventopcasp";
+            this.dlSubEventoLiq.DataListConfig.ParameterCollection.AddRange(new _ixvivex.Tauro.Components.StoredProcedureParameter[] { dlSubEventoLiq_parametro1, dlSubEventoLiq_parametro2, dlSubEventoLiq_parametro3, dlSubEventoLiq_parametro4 });
+            this.dlSubEventoLiq.DataListConfig.StoredProcedure = "pd_Contabilidade_ConsSubEventoPcasp";
+            this.dlSubEventoLiq.DataListConfig.ValueMember = "cd_subeventopcasp";
+            this.dlSubEventoLiq.WidthValue = 40;
+            this.dlSubEventoLiq.Required = true;
+            this.dlSubEventoLiq.RequiredText = "Subevento";
+            _ixvivex.Tauro.Components.DataListColumn dlItemSubEventoLiq_coluna1 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlItemSubEventoLiq_coluna1.DataPropertyName = "ds_itemSubEvento";
+            dlItemSubEventoLiq_coluna1.HeaderText = "Contas";
+            dlItemSubEventoLiq_coluna1.Name = "ds_itemSubEvento";
+            dlItemSubEventoLiq_coluna1.Visible = true;
+            dlItemSubEventoLiq_coluna1.Width = 40;
+            _ixvivex.Tauro.Components.DataListColumn dlItemSubEventoLiq_coluna2 = new _ixvivex.Tauro.Components.DataListColumn();
+            dlItemSubEventoLiq_coluna2.DataPropertyName = "nm_itemSubEvento";
+            dlItemSubEventoLiq_coluna2.HeaderText = "Nomes";
+            dlItemSubEventoLiq_coluna2.Name = "nm_itemSubEvento";
+            dlItemSubEventoLiq_coluna2.Visible = true;
+            dlItemSubEventoLiq_coluna2.Width = 60;
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlItemSubEventoLiq_parametro1 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlItemSubEventoLiq_parametro1.DataType = "varchar";
+            dlItemSubEventoLiq_parametro1.Name = "@busca";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlItemSubEventoLiq_parametro2 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlItemSubEventoLiq_parametro2.DataType = "varchar";
+            dlItemSubEventoLiq_parametro2.Name = "@nu_cnpj";
+            dlItemSubEventoLiq_parametro2.ValueByFrmPrincipal = "nu_cnpj";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlItemSubEventoLiq_parametro3 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlItemSubEventoLiq_parametro3.DataType = "varchar";
+            dlItemSubEventoLiq_parametro3.Name = "@dt_ano";
+            dlItemSubEventoLiq_parametro3.ValueByFrmPrincipal = "anoReferencia";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlItemSubEventoLiq_parametro4 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlItemSubEventoLiq_parametro4.DataType = "varchar";
+            dlItemSubEventoLiq_parametro4.Name = "@cd_eventopcasp";
+            dlItemSubEventoLiq_parametro4.Value = "14";
+            _ixvivex.Tauro.Components.StoredProcedureParameter dlItemSubEventoLiq_parametro5 = new _ixvivex.Tauro.Components.StoredProcedureParameter();
+            dlItemSubEventoLiq_parametro5.DataType = "varchar";
+            dlItemSubEventoLiq_parametro5.Name = "@cd_subeventopcasp";
+            dlItemSubEventoLiq_parametro5.ValueBySourceControl = "dlSubEventoLiq";
+            this.dlItemSubEventoLiq.DataListConfig.DataListColumnCollection.AddRange(new _ixvivex.Tauro.Components.DataListColumn[] { dlItemSubEventoLiq_coluna1, dlItemSubEventoLiq_coluna2 });
+            this.dlItemSubEventoLiq.DataListConfig.DataListFormSettings.Title = "Listagem de Itens do Subevento";
+            this.dlItemSubEventoLiq.DataListConfig.DisplayMember = "nm_itemSubEvento";
+            this.dlItemSubEventoLiq.DataListConfig.ParameterCollection.AddRange(new _ixvivex.Tauro.Components.StoredProcedureParameter[] { dlItemSubEventoLiq_parametro1, dlItemSubEventoLiq_parametro2, dlItemSubEventoLiq_parametro3, dlItemSubEventoLiq_parametro4, dlItemSubEventoLiq_parametro5 });
+            this.dlItemSubEventoLiq.DataListConfig.StoredProcedure = "pd_Contabilidade_ConsItemSubEventoPcasp";
+            this.dlItemSubEventoLiq.DataListConfig.ValueMember = "ds_itemSubEvento";
+            this.dlItemSubEventoLiq.Required = true;
+            this.dlItemSubEventoLiq.RequiredText = "Débito / Crédito";
+            this.dlNotaFiscal.Offline = true;
+            this.dlNotaFiscal.Required = true;
+            this.dlNotaFiscal.RequiredText = "Nº da Nota Fiscal";
+            this.dlContrato.Required = false;
+            this.dlConvenio.Required = false;
+            // 
+            // eventos dos itens: Adicionar, Remover e Cancelar de cada aba, os cliques nas grades, o Enter que passa ao campo seguinte
+            // 
+            this.btnAddFolha.Click += this.btnAdd_Click;
+            this.btnAddRecibo.Click += this.btnAdd_Click;
+            this.btnAddDiaria.Click += this.btnAdd_Click;
+            this.btnAddBilhete.Click += this.btnAdd_Click;
+            this.button1.Click += this.btnAdd_Click;
+            this.btnAddRepasse.Click += this.btnAdd_Click;
+            this.btnAddDoc.Click += this.btnAdd_Click;
+            this.btnAddRet.Click += this.btnAdd_Click;
+            this.btnAddEventoLiq.Click += this.btnAdd_Click;
+            this.btnRemFolha.Click += this.btnRemover_Click;
+            this.btnRemRecibo.Click += this.btnRemover_Click;
+            this.btnRemDiaria.Click += this.btnRemover_Click;
+            this.btnRemBilhete.Click += this.btnRemover_Click;
+            this.button2.Click += this.btnRemover_Click;
+            this.btnRemRepasse.Click += this.btnRemover_Click;
+            this.btnRemDoc.Click += this.btnRemover_Click;
+            this.btnRemRet.Click += this.btnRemover_Click;
+            this.btnRemEventoLiq.Click += this.btnRemover_Click;
+            this.btnCancelarFolha.Click += this.btnCancelarTabs_Click;
+            this.btnCancelarRecibo.Click += this.btnCancelarTabs_Click;
+            this.btnCancelarDiaria.Click += this.btnCancelarTabs_Click;
+            this.btnCancelarBilhete.Click += this.btnCancelarTabs_Click;
+            this.btnCancelarNota.Click += this.btnCancelarTabs_Click;
+            this.btnCancelarRepasse.Click += this.btnCancelarTabs_Click;
+            this.btnCancelarDoc.Click += this.btnCancelarTabs_Click;
+            this.btnCancelarRetencao.Click += this.btnCancelarTabs_Click;
+            this.btnCancelarEventoLiq.Click += this.btnCancelarTabs_Click;
+            this.btnCentroCusto.Click += this.btnCentroCusto_Click;
+            foreach (System.Windows.Forms.DataGridView grade in new System.Windows.Forms.DataGridView[] { this.gridViewFolha, this.gridViewRecibo, this.gridViewDiaria, this.gridViewBilhete, this.gridViewNota, this.gridViewRepasse, this.gridViewDoc, this.gridViewRetencao, this.gridViewEventoLiq })
+            {
+                grade.CellMouseClick += this.gridView_CellMouseClick;
+                grade.CellMouseDown += this.gridView_CellMouseDown;
+                grade.DataBindingComplete += this.gridView_DataBindingComplete;
+            }
+            this.txtProcesso.KeyDown += this.txtCodigo_KeyDown;
+            this.mskDataConta.KeyDown += this.txtCodigo_KeyDown;
+            this.mskCentroCusto.KeyDown += this.txtCodigo_KeyDown;
             // 
             // eventos
             // 
@@ -4259,19 +4915,24 @@ namespace Contabilis
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(984, 520);
+            this.ClientSize = new System.Drawing.Size(984, 500);
             this.Controls.Add(this.paginas);
             this.Controls.Add(this.toolStrip);
             this.Controls.Add(this.pnTopo);
             this.Controls.Add(this.statusStrip);
             this.KeyPreview = true;
             this.Name = "frmCadContaAPagar";
-            this.Text = "Conta Apagar";
+            this.Text = "Contas a Pagar";
             this.toolStrip.ResumeLayout(false);
             this.statusStrip.ResumeLayout(false);
             this.paginas.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        // a aba dos dados bancários do credor, fora das abas dos documentos (que a tela troca pelo tipo de documento)
+        private System.Windows.Forms.TabControl tcBancario;
+        // o botão do centro de custo que só refaz o evento do código digitado (a lista é a de btnCategoria)
+        private System.Windows.Forms.Button btnCentroCusto;
     }
 }
