@@ -600,7 +600,7 @@ BEGIN
 END$$
 
 -- Pares de contas (débito e crédito) de um subevento PCASP: "D - conta | C - conta" e os nomes no mesmo formato,
--- como a grade de eventos da liquidação os separa.
+-- como a grade de eventos da liquidação os separa (nm_contas: os nomes que a conta a pagar lê da chave da lista).
 DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsItemSubEventoPcasp$$
 CREATE PROCEDURE pd_Contabilidade_ConsItemSubEventoPcasp(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20),
   IN cd_eventopcasp VARCHAR(20), IN cd_subeventopcasp VARCHAR(20))
@@ -608,6 +608,7 @@ BEGIN
   SELECT x.* FROM (
     SELECT CONCAT('D - ', i.cd_contadebitada, ' | C - ', i.cd_contacreditada) AS ds_itemSubEvento,
            CONCAT('D - ', IFNULL(cd.nm_contacontabil, i.cd_contadebitada), ' | C - ', IFNULL(cc.nm_contacontabil, i.cd_contacreditada)) AS nm_itemSubEvento,
+           CONCAT('D - ', IFNULL(cd.nm_contacontabil, i.cd_contadebitada), ' | C - ', IFNULL(cc.nm_contacontabil, i.cd_contacreditada)) AS nm_contas,
            i.cd_contadebitada AS cd_contaDebitada, i.cd_contacreditada AS cd_contaCreditada
       FROM Item_evento_pcasp i
       LEFT JOIN Conta_contabil cd ON cd.nu_cnpj = i.nu_cnpj AND cd.dt_ano = i.dt_ano AND cd.cd_contacontabil = i.cd_contadebitada

@@ -4822,6 +4822,9 @@ namespace Contabilis
             this.dlNotaFiscal.RequiredText = "Nº da Nota Fiscal";
             this.dlContrato.Required = false;
             this.dlConvenio.Required = false;
+            // a conta do credor é digitada (a lista do recolhimento é a das contas da unidade)
+            this.dlContaCorrente.Offline = true;
+            this.dlContaCorrente.Required = false;
             // 
             // eventos dos itens: Adicionar, Remover e Cancelar de cada aba, os cliques nas grades, o Enter que passa ao campo seguinte
             // 
