@@ -3569,7 +3569,7 @@ CREATE PROCEDURE pd_ConsLancamento(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20)
   IN nu_cpfFunc VARCHAR(20), IN nu_matricula VARCHAR(60), IN sq_lancamento INT, IN tp_lancamento VARCHAR(20))
 BEGIN
   SELECT l.sq_lancamento, l.nu_cpffunc AS nu_cpfFunc, l.nu_matricula, f.nm_funcionario, f.ds_apelido, l.tp_lancamento,
-    t.nm_tipolancamento AS nm_tipoLancamento, l.dt_ano, l.dt_anomes AS dt_anoMes, l.dt_anomescontabil AS dt_anoMesContabil,
+    t.nm_tipolancamento AS nm_tipoLancamento, l.dt_ano, l.dt_anomes AS dt_anoMes, l.dt_anomescontabil AS dt_anoMesContabil, l.dt_anomessefip AS dt_anoMesSefip,
     l.dt_anomesadiantamento AS dt_anoMesAdiantamento, DATE_FORMAT(l.dt_inicio, '%d/%m/%Y') AS dt_inicio,
     DATE_FORMAT(l.dt_fim, '%d/%m/%Y') AS dt_fim, DATE_FORMAT(l.dt_pagamento, '%d/%m/%Y') AS dt_pagamento,
     DATE_FORMAT(f.dt_admissao, '%d/%m/%Y') AS dt_admissao, l.ds_observacao, l.qt_diastrabalhados AS qt_diasTrabalhados,

@@ -140,6 +140,8 @@ namespace Contabilis
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStripVencFixo = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.contextMenuStripJurosParcela = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
             this.taskManagerTipoRefis = new _ixvivex.Tauro.Components.TaskManager(this.components);
             this.pnTopo.SuspendLayout();
             this.toolStrip.SuspendLayout();
@@ -176,6 +178,7 @@ namespace Contabilis
             this.contextMenuStrip.SuspendLayout();
             this.contextMenuStripDesconto.SuspendLayout();
             this.contextMenuStripVencFixo.SuspendLayout();
+            this.contextMenuStripJurosParcela.SuspendLayout();
             this.SuspendLayout();
             // 
             // pnTopo
@@ -1011,6 +1014,7 @@ namespace Contabilis
             this.gridViewJurosParcela.RowHeadersVisible = false;
             this.gridViewJurosParcela.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gridViewJurosParcela.AutoGenerateColumns = false;
+            this.gridViewJurosParcela.ContextMenuStrip = this.contextMenuStripJurosParcela;
             this.gridViewJurosParcela.Name = "gridViewJurosParcela";
             this.gridViewJurosParcela.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.gridViewJurosParcelamento_CellMouseDown);
             this.gridViewJurosParcela.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.gridViewJurosParcelamento_CellMouseClick);
@@ -1329,6 +1333,18 @@ namespace Contabilis
             this.toolStripMenuItem2.Name = "toolStripMenuItem2";
             this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuVencimentoFixoEditar_Click);
             // 
+            // contextMenuStripJurosParcela
+            // 
+            this.contextMenuStripJurosParcela.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem3});
+            this.contextMenuStripJurosParcela.Size = new System.Drawing.Size(120, 26);
+            // 
+            // toolStripMenuItem3
+            // 
+            this.toolStripMenuItem3.Text = "Editar";
+            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
+            this.toolStripMenuItem3.Click += new System.EventHandler(this.toolStripMenuJurosParcelamentoEditar_Click);
+            // 
             // taskManagerTipoRefis
             // 
             // 
@@ -1348,6 +1364,7 @@ namespace Contabilis
             this.Name = "frmCadTipoRefis";
             this.Text = "Tipo de Refis";
             this.Load += new System.EventHandler(this.frmCadastro_Load);
+            this.contextMenuStripJurosParcela.ResumeLayout(false);
             this.contextMenuStripVencFixo.ResumeLayout(false);
             this.contextMenuStripDesconto.ResumeLayout(false);
             this.contextMenuStrip.ResumeLayout(false);
@@ -1413,5 +1430,7 @@ namespace Contabilis
         private System.Windows.Forms.Panel pntabItensDesconto;
         private System.Windows.Forms.Panel pntabItensFixo;
         private System.Windows.Forms.Panel pntabJurosParcela;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStripJurosParcela;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
     }
 }

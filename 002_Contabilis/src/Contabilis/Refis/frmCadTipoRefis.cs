@@ -506,7 +506,8 @@ namespace Contabilis
         private void EditarGridViewJurosParcelamento()
         {
             int CurrentRow = gridViewJurosParcela.CurrentCell.RowIndex;
-            this.mskDtVencimentoFixo.Text = gridViewJurosParcela.Rows[CurrentRow].Cells["dt_parcelaFixa"].Value.ToString();
+            this.cbbQuantidadeJurosParcela.Text = gridViewJurosParcela.Rows[CurrentRow].Cells["qt_parcelaJuros"].Value.ToString();
+            this.txtVlJurosParcela.Text = double.Parse(gridViewJurosParcela.Rows[CurrentRow].Cells["nu_percentualJuros"].Value.ToString()).ToString("C2").Replace("R$", "").Trim();
             ResetarBGGridViewItem(gridViewJurosParcela);
             MudarBGCell(CurrentRow, Color.FromArgb(255, 255, 192), gridViewJurosParcela);
         }
