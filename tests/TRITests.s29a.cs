@@ -163,5 +163,49 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// Parametrização das Receitas Tributos: a receita orçamentária do IPTU gravada para o tributo no ano, achada na
+        /// consulta e trazida de volta com o nome da receita.
+        /// </summary>
+        [Fact]
+        public void ParametrizacaoReceitas_ReceitaDoTributoGravadaEAchada()
+        {
+            Executar("INSERT IGNORE INTO Tributo (sq_tributo, nu_cnpj, nm_tributo, ds_sigla, tp_tributo) VALUES (9601, '" + CNPJ + "', 'IPTU de teste', 'IPTUT', 2)");
+            Executar("INSERT IGNORE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc) VALUES ('" + CNPJ + "', '" + ANO + "', '11125001', 'Imposto Predial e Territorial Urbano', 'S')");
+            Executar("INSERT INTO Receita_orcamentaria (nu_cnpj, dt_ano, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto) VALUES ('" + CNPJ + "', '" + ANO + "', '11125001', 'SE', '1001', 1000)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                TratadorDaFaixa(principal, "btnParametrizacaoTributos_Click");
+                frmParametrizacaoTributos tela = Application.OpenForms.OfType<frmParametrizacaoTributos>().LastOrDefault();
+                Assert.NotNull(tela);
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<RadioButton>(tela, "rbInterno").Checked = true;
+                    Digitar(Controle<DataList>(tela, "dlTributo"), "9601");
+                    Digitar(Controle<DataList>(tela, "dlItemReceita"), "11125001");
+                    Digitar(Controle<DataList>(tela, "dlItemReceitaJurosMulta"), "11125001");
+                    Digitar(Controle<DataList>(tela, "dlItemReceitaDividaAtiva"), "11125001");
+                    Digitar(Controle<DataList>(tela, "dlItemReceitaDividaAtivaJurosMulta"), "11125001");
+                    Clicar(tela, "btnGravar");
+                    DataTable gravado = Consulta("SELECT cd_itemreceita FROM Tributo_itemreceita WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_tributo = 9601");
+                    Assert.True(gravado.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("11125001", gravado.Rows[0][0].ToString());
+
+                    ProcurarERetornar(tela, "IPTU de teste");
+                    Assert.Equal("11125001", Controle<DataList>(tela, "dlItemReceita").SelectedValue);
+                    Assert.Equal("Imposto Predial e Territorial Urbano", Controle<DataList>(tela, "dlItemReceita").SelectedText);
+                    Assert.Equal("IPTUT", Controle<TextBox>(tela, "txtSigla").Text);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
     }
 }
