@@ -309,8 +309,8 @@ namespace Contabilis
             // 
             // tabCadastro
             // 
-            this.tabCadastro.Controls.Add(this.pnCadastro);
             this.tabCadastro.Controls.Add(this.Detalhe);
+            this.tabCadastro.Controls.Add(this.pnCadastro);
             this.tabCadastro.Location = new System.Drawing.Point(4, 25);
             this.tabCadastro.Padding = new System.Windows.Forms.Padding(3);
             this.tabCadastro.Text = "Cadastro";
