@@ -472,7 +472,10 @@ namespace Contabilis.Tests
             {
                 CadastrarEstrutura();
                 Executar("UPDATE Setor SET nu_cpffunc = '00000000191' WHERE nu_cnpj = '" + CNPJ + "' AND sq_setor = 2; DELETE FROM Setor_atendimento WHERE nu_cnpj = '" + CNPJ + "'");
-                frmSetorAtendimento tela = Abrir(new frmSetorAtendimento());
+                // aberta pelo botão da aba Processo (Cadastros > Setor Atendimento), como o programa a abre
+                typeof(frmPrincipal).GetMethod("btnSetorAtendimento_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(principal, new object[] { null, EventArgs.Empty });
+                Processar(100);
+                frmSetorAtendimento tela = Application.OpenForms.OfType<frmSetorAtendimento>().Single();
                 // o setor 1 não tem responsável: a tela não grava
                 Escolher(tela, "dlSetorCidadao", "1");
                 List<string> avisos = Responder(() => Controle<Button>(tela, "btnOk").PerformClick());

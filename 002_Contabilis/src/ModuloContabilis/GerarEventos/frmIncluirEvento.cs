@@ -41,6 +41,9 @@ namespace Contabilis
         private void frmIncluirEvento_Load(object sender, EventArgs e)
         {
             CarregarComboTipoLancamento();
+            // o ano é o exercício de trabalho (o layout parava em 2012; Adicionar volta o campo ao mínimo)
+            nudAnoCalendario.Maximum = decimal.Parse(frmPrincipal.anoReferencia);
+            nudAnoCalendario.Minimum = nudAnoCalendario.Value = nudAnoCalendario.Maximum;
         }
 
         /// <summary>
@@ -81,6 +84,7 @@ namespace Contabilis
                 DtEventos.Columns.Add(new DataColumn("nu_parcelaAtual"));
                 DtEventos.Columns.Add(new DataColumn("mes"));
                 DtEventos.Columns.Add(new DataColumn("nu_cpfFunc"));
+                DtEventos.Columns.Add(new DataColumn("nu_matricula"));
                 DtEventos.Columns.Add(new DataColumn("tp_lancamento"));
             }
 
@@ -96,6 +100,7 @@ namespace Contabilis
             dtNaoPrevidente["qt_parcela"] = 1;
             dtNaoPrevidente["mes"] = Funcoes.preencherZerosAEsquerda(cbbMes.SelectedIndex.ToString(), 2);
             dtNaoPrevidente["nu_cpfFunc"] =  dlFuncionario.SelectedValue.RemoveMask();
+            dtNaoPrevidente["nu_matricula"] = dlFuncionario.DataKeys["nu_matricula"];
             dtNaoPrevidente["tp_lancamento"] = cbbTipoLancamento.SelectedValue;
             //Adiciona a linha criada no DataTable dos eventos
             DtEventos.Rows.Add(dtNaoPrevidente);
