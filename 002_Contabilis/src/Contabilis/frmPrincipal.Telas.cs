@@ -1,6 +1,5 @@
 // Peça das telas: os tratadores escritos aqui para as telas do primeiro commit que nenhum tratador do primeiro
-// commit abre (os seus botões estão na faixa de opções, em SieWeb/frmPrincipal.Designer.cs). Outro ajudante cria
-// este mesmo arquivo para outras telas; o líder junta os dois.
+// commit abre (os seus botões estão na faixa de opções, em SieWeb/frmPrincipal.Designer.cs).
 using System;
 using DevComponents.DotNetBar;
 
@@ -34,6 +33,16 @@ namespace Contabilis {
         private void btnUnificarContribuinte_Click(object sender, EventArgs e)
         {
             formulario.Show(new frmUnificarContribuinte());
+        }
+
+        private void btnIncluirEvento_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmIncluirEvento());
+        }
+
+        private void btnSetorAtendimento_Click(object sender, EventArgs e)
+        {
+            formulario.Show(new frmSetorAtendimento());
         }
     }
 }
