@@ -1558,6 +1558,11 @@ namespace Contabilis
             this.mskContaBanco.TextChanged += this.mskContaBanco_TextChanged;
             this.btnCancelarConta.Click += this.btnCancelarConta_Click;
             this.btnAdicionarConta.Click += this.btnAdicionarConta_Click;
+            this.btnRemoverConta.Click += this.btnRemoverContaBanco_Click;
+            this.gridViewConta.CellMouseDown += this.gridViewItem_CellMouseDown;
+            this.gridViewConta.CellMouseClick += this.gridViewItem_CellMouseClick;
+            this.gridViewLiquidacao.CellMouseDown += this.gridViewItem_CellMouseDown;
+            this.gridViewLiquidacao.CellMouseClick += this.gridViewItem_CellMouseClick;
             this.btnAdicionarLiq.Click += this.btnAdicionarLiq_Click;
             this.btnRemoverLiq.Click += this.btnRemoverLiq_Click;
             this.btnCancelarLiq.Click += this.btnCancelarLiq_Click;

@@ -3604,6 +3604,7 @@ namespace Contabilis
             this.txtBuscar.KeyDown += this.txtBuscar_KeyDown;
             this.gridConsulta.KeyDown += this.gridConsulta_KeyDown;
             this.Load += this.frmCadLiqEmpenho_Load;
+            this.FormClosing += this.frmCadLiqEmpenho_FormClosing;
             this.btnGravar.Click += this.btnGravar_Click;
             this.dlFuncionario.AfterLoadedValueMember += this.dlFuncionario_AfterLoadedValueMember;
             this.dlNota.AfterLoadedValueMember += this.dlNota_AfterLoadedValueMember;

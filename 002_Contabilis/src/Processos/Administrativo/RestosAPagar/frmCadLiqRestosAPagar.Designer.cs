@@ -1784,6 +1784,10 @@ namespace Contabilis
             this.btnAddDoc.Click += this.btnAddDoc_Click;
             this.btnAddEventoLiq.Click += this.btnAdd_Click;
             this.btnAddRet.Click += this.btnAdd_Click;
+            this.btnRemEventoLiq.Click += this.btnRemover_Click;
+            this.btnRemRet.Click += this.btnRemover_Click;
+            this.gridViewDocumento.CellMouseDown += this.gridViewItem_CellMouseDown;
+            this.gridViewDocumento.CellMouseClick += this.gridViewItem_CellMouseClick;
             this.paginas.SelectedIndexChanged += this.paginas_SelectedIndexChanged;
             this.Load += this.frmCadastro_Load;
             this.btnIncluir.Click += this.btnIncluir_Click;

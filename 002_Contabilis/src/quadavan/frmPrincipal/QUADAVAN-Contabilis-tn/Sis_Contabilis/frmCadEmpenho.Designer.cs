@@ -3905,6 +3905,15 @@ namespace Contabilis
             this.btnListDispensa.Click += this.btnListDispensa_Click;
             this.btnAddProduto.Click += this.btnAddProduto_Click;
             this.nudCasasDecimaisQtd.ValueChanged += this.nudCasasDecimaisQtd_ValueChanged;
+            this.mskQtdItem.Leave += this.txtQtdItem_Leave;
+            this.mskQtdItem.Leave += this.AtualizarValorTotalItem;
+            this.txtValorItem.Leave += this.AtualizarValorTotalItem;
+            this.mskDataEmissao.KeyDown += this.txtCodigo_KeyDown;
+            this.cbbTipo.KeyDown += this.txtCodigo_KeyDown;
+            this.cbbNatureza.KeyDown += this.txtCodigo_KeyDown;
+            this.cbbCategoria.KeyDown += this.txtCodigo_KeyDown;
+            this.mskQtdItem.KeyDown += this.txtCodigo_KeyDown;
+            this.txtValorItem.KeyDown += this.txtCodigo_KeyDown;
             this.chkTodosItens.CheckedChanged += this.chkTodosItens_CheckedChanged;
             this.gridViewItem.DataBindingComplete += this.gridViewItem_DataBindingComplete;
             this.mskAnoLicitacao.TextChanged += this.mskAnoLicitacao_TextChanged;
