@@ -1055,6 +1055,7 @@ namespace Contabilis
             this.btnCancelarSD.TabIndex = 3;
             this.btnCancelarSD.Text = "Cancelar";
             this.btnCancelarSD.Visible = false;
+            this.btnCancelarSD.Click += new System.EventHandler(this.btnCancelarItem_Click);
             this.btnCancelarSD.UseVisualStyleBackColor = true;
             this.btnCancelarSD.Name = "btnCancelarSD";
             // 
@@ -1357,6 +1358,7 @@ namespace Contabilis
             this.btnCancelarDocumento.TabIndex = 3;
             this.btnCancelarDocumento.Text = "Cancelar";
             this.btnCancelarDocumento.Visible = false;
+            this.btnCancelarDocumento.Click += new System.EventHandler(this.btnCancelarItem_Click);
             this.btnCancelarDocumento.UseVisualStyleBackColor = true;
             this.btnCancelarDocumento.Name = "btnCancelarDocumento";
             // 
@@ -1494,6 +1496,7 @@ namespace Contabilis
             this.btnCancelarConvenio.TabIndex = 3;
             this.btnCancelarConvenio.Text = "Cancelar";
             this.btnCancelarConvenio.Visible = false;
+            this.btnCancelarConvenio.Click += new System.EventHandler(this.btnCancelarItem_Click);
             this.btnCancelarConvenio.UseVisualStyleBackColor = true;
             this.btnCancelarConvenio.Name = "btnCancelarConvenio";
             // 
@@ -1726,6 +1729,7 @@ namespace Contabilis
             this.btnCancelarParticipante.TabIndex = 3;
             this.btnCancelarParticipante.Text = "Cancelar";
             this.btnCancelarParticipante.Visible = false;
+            this.btnCancelarParticipante.Click += new System.EventHandler(this.btnCancelarItem_Click);
             this.btnCancelarParticipante.UseVisualStyleBackColor = true;
             this.btnCancelarParticipante.Name = "btnCancelarParticipante";
             // 
@@ -1906,6 +1910,7 @@ namespace Contabilis
             this.panel5.TabIndex = 0;
             this.panel5.Size = new System.Drawing.Size(870, 34);
             this.panel5.Name = "panel5";
+            this.panel5.Paint += new System.Windows.Forms.PaintEventHandler(this.panel5_Paint);
             // 
             // label35
             // 
@@ -1945,6 +1950,7 @@ namespace Contabilis
             this.btnCancelarVeiculoPub.TabIndex = 3;
             this.btnCancelarVeiculoPub.Text = "Cancelar";
             this.btnCancelarVeiculoPub.Visible = false;
+            this.btnCancelarVeiculoPub.Click += new System.EventHandler(this.btnCancelarItem_Click);
             this.btnCancelarVeiculoPub.UseVisualStyleBackColor = true;
             this.btnCancelarVeiculoPub.Name = "btnCancelarVeiculoPub";
             // 
@@ -2021,6 +2027,7 @@ namespace Contabilis
             this.gvVeiculoPub.RowHeadersVisible = false;
             this.gvVeiculoPub.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gvVeiculoPub.Name = "gvVeiculoPub";
+            this.gvVeiculoPub.ContextMenuStrip = this.contextMenuStrip;
             // 
             // dataGridViewCheckBoxColumn2
             // 
