@@ -504,6 +504,7 @@ namespace Contabilis
             this.mskCnpjCpf.Size = new System.Drawing.Size(130, 20);
             this.mskCnpjCpf.Name = "mskCnpjCpf";
             this.mskCnpjCpf.TabIndex = 9;
+            this.mskCnpjCpf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskCnpjCpf.Tag = "CNPJ/CPF";
             this.mskCnpjCpf.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludeLiterals;
             this.mskCnpjCpf.Leave += new System.EventHandler(this.mskCnpjCpf_Leave);
@@ -514,6 +515,7 @@ namespace Contabilis
             this.mskDesativacao.Size = new System.Drawing.Size(110, 20);
             this.mskDesativacao.Name = "mskDesativacao";
             this.mskDesativacao.TabIndex = 10;
+            this.mskDesativacao.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             // 
             // txtRazao
             // 
@@ -521,6 +523,7 @@ namespace Contabilis
             this.txtRazao.Size = new System.Drawing.Size(500, 20);
             this.txtRazao.Name = "txtRazao";
             this.txtRazao.TabIndex = 11;
+            this.txtRazao.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.txtRazao.Tag = "Nome";
             this.txtRazao.MaxLength = 255;
             // 
@@ -530,6 +533,7 @@ namespace Contabilis
             this.cbbAtividade.Size = new System.Drawing.Size(250, 20);
             this.cbbAtividade.Name = "cbbAtividade";
             this.cbbAtividade.TabIndex = 12;
+            this.cbbAtividade.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.cbbAtividade.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbbAtividade.SelectedIndexChanged += new System.EventHandler(this.cbbAtividade_SelectedIndexChanged);
             // 
@@ -539,6 +543,7 @@ namespace Contabilis
             this.cbbServico.Size = new System.Drawing.Size(250, 20);
             this.cbbServico.Name = "cbbServico";
             this.cbbServico.TabIndex = 13;
+            this.cbbServico.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.cbbServico.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // mskIE
@@ -547,6 +552,7 @@ namespace Contabilis
             this.mskIE.Size = new System.Drawing.Size(120, 20);
             this.mskIE.Name = "mskIE";
             this.mskIE.TabIndex = 14;
+            this.mskIE.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskIE.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludeLiterals;
             // 
             // mskIM
@@ -555,6 +561,7 @@ namespace Contabilis
             this.mskIM.Size = new System.Drawing.Size(120, 20);
             this.mskIM.Name = "mskIM";
             this.mskIM.TabIndex = 15;
+            this.mskIM.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskIM.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludeLiterals;
             // 
             // mskPisPasep
@@ -563,6 +570,7 @@ namespace Contabilis
             this.mskPisPasep.Size = new System.Drawing.Size(110, 20);
             this.mskPisPasep.Name = "mskPisPasep";
             this.mskPisPasep.TabIndex = 16;
+            this.mskPisPasep.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskPisPasep.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludeLiterals;
             // 
             // mskRgPFisica
@@ -571,6 +579,7 @@ namespace Contabilis
             this.mskRgPFisica.Size = new System.Drawing.Size(120, 20);
             this.mskRgPFisica.Name = "mskRgPFisica";
             this.mskRgPFisica.TabIndex = 17;
+            this.mskRgPFisica.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             // 
             // txtOrgaoExp
             // 
@@ -578,6 +587,7 @@ namespace Contabilis
             this.txtOrgaoExp.Size = new System.Drawing.Size(80, 20);
             this.txtOrgaoExp.Name = "txtOrgaoExp";
             this.txtOrgaoExp.TabIndex = 18;
+            this.txtOrgaoExp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             // 
             // chkSimples
             // 
@@ -728,6 +738,7 @@ namespace Contabilis
             this.txtEndereco.Size = new System.Drawing.Size(400, 20);
             this.txtEndereco.Name = "txtEndereco";
             this.txtEndereco.TabIndex = 23;
+            this.txtEndereco.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             // 
             // txtNumero
             // 
@@ -735,6 +746,7 @@ namespace Contabilis
             this.txtNumero.Size = new System.Drawing.Size(60, 20);
             this.txtNumero.Name = "txtNumero";
             this.txtNumero.TabIndex = 24;
+            this.txtNumero.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             // 
             // txtComplemento
             // 
@@ -742,6 +754,7 @@ namespace Contabilis
             this.txtComplemento.Size = new System.Drawing.Size(250, 20);
             this.txtComplemento.Name = "txtComplemento";
             this.txtComplemento.TabIndex = 25;
+            this.txtComplemento.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             // 
             // txtBairro
             // 
@@ -749,6 +762,7 @@ namespace Contabilis
             this.txtBairro.Size = new System.Drawing.Size(200, 20);
             this.txtBairro.Name = "txtBairro";
             this.txtBairro.TabIndex = 26;
+            this.txtBairro.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             // 
             // cbbUf
             // 
@@ -756,6 +770,7 @@ namespace Contabilis
             this.cbbUf.Size = new System.Drawing.Size(60, 20);
             this.cbbUf.Name = "cbbUf";
             this.cbbUf.TabIndex = 27;
+            this.cbbUf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.cbbUf.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbbUf.Items.AddRange(new object[] {"AC", "AL", "AM", "AP", "BA", "CE", "DF", "ES", "GO", "MA", "MG", "MS", "MT", "PA", "PB", "PE", "PI", "PR", "RJ", "RN", "RO", "RR", "RS", "SC", "SE", "SP", "TO"});
             // 
@@ -765,6 +780,7 @@ namespace Contabilis
             this.mskCep.Size = new System.Drawing.Size(80, 20);
             this.mskCep.Name = "mskCep";
             this.mskCep.TabIndex = 28;
+            this.mskCep.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskCep.Mask = "00000-000";
             this.mskCep.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludeLiterals;
             // 
@@ -815,6 +831,7 @@ namespace Contabilis
             this.mskTelefone.Size = new System.Drawing.Size(110, 20);
             this.mskTelefone.Name = "mskTelefone";
             this.mskTelefone.TabIndex = 30;
+            this.mskTelefone.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskTelefone.Mask = "(99) 0000-00000";
             this.mskTelefone.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludeLiterals;
             // 
@@ -824,6 +841,7 @@ namespace Contabilis
             this.mskFax.Size = new System.Drawing.Size(110, 20);
             this.mskFax.Name = "mskFax";
             this.mskFax.TabIndex = 31;
+            this.mskFax.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskFax.Mask = "(99) 0000-00000";
             this.mskFax.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludeLiterals;
             // 
@@ -833,6 +851,7 @@ namespace Contabilis
             this.txtEmail.Size = new System.Drawing.Size(300, 20);
             this.txtEmail.Name = "txtEmail";
             this.txtEmail.TabIndex = 32;
+            this.txtEmail.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             // 
             // grbResp
             // 
@@ -853,6 +872,7 @@ namespace Contabilis
             this.mskCpfResp.Size = new System.Drawing.Size(110, 20);
             this.mskCpfResp.Name = "mskCpfResp";
             this.mskCpfResp.TabIndex = 34;
+            this.mskCpfResp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskCpfResp.Mask = "000,000,000-00";
             this.mskCpfResp.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludeLiterals;
             // 
@@ -862,6 +882,7 @@ namespace Contabilis
             this.txtNomeResp.Size = new System.Drawing.Size(400, 20);
             this.txtNomeResp.Name = "txtNomeResp";
             this.txtNomeResp.TabIndex = 35;
+            this.txtNomeResp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             // 
             // mskRgResp
             // 
@@ -869,6 +890,7 @@ namespace Contabilis
             this.mskRgResp.Size = new System.Drawing.Size(120, 20);
             this.mskRgResp.Name = "mskRgResp";
             this.mskRgResp.TabIndex = 36;
+            this.mskRgResp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskRgResp.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludeLiterals;
             // 
             // cbbTipoCert
@@ -940,6 +962,7 @@ namespace Contabilis
             this.chkTodosCertidao.TabIndex = 44;
             this.chkTodosCertidao.Text = "Todos";
             this.chkTodosCertidao.UseVisualStyleBackColor = true;
+            this.chkTodosCertidao.CheckedChanged += new System.EventHandler(this.chkAll_CheckedChanged);
             // 
             // gridViewCertidao
             // 
@@ -964,6 +987,7 @@ namespace Contabilis
             this.gridViewCertidao.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.gridViewCertidao_CellMouseClick);
             this.gridViewCertidao.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.gridViewCertidao_CellMouseDown);
             this.gridViewCertidao.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.gridViewCertidao_RowsAdded);
+            this.gridViewCertidao.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.gridViewCertidao_RowsRemoved);
             // 
             // lblTotalRegistrosCertidao
             // 
@@ -1050,6 +1074,7 @@ namespace Contabilis
             this.chkTodos.TabIndex = 52;
             this.chkTodos.Text = "Todos";
             this.chkTodos.UseVisualStyleBackColor = true;
+            this.chkTodos.CheckedChanged += new System.EventHandler(this.chkAll_CheckedChanged);
             // 
             // gridCNAE
             // 
@@ -1069,6 +1094,7 @@ namespace Contabilis
             this.nm_cnae,
             this.dt_desativacao});
             this.gridCNAE.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.gridCNAE_RowsAdded);
+            this.gridCNAE.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.gridCNAE_RowsRemoved);
             // 
             // lblTotalRegistroCNAE
             // 
@@ -1191,6 +1217,7 @@ namespace Contabilis
             this.nu_tipoOperacao,
             this.dt_DesativacaoConta});
             this.gridViewContaCorrente.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.gridViewContaCorrente_RowsAdded);
+            this.gridViewContaCorrente.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.gridViewContaCorrente_RowsRemoved);
             this.gridViewContaCorrente.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.gridViewContaCorrente_CellMouseClick);
             this.gridViewContaCorrente.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.gridViewContaCorrente_CellMouseDown);
             // 
@@ -1226,6 +1253,7 @@ namespace Contabilis
             this.imgSituacao,
             this.fl_ativo});
             this.gridUsuariosPortal.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.gridUsuariosPortal_RowsAdded);
+            this.gridUsuariosPortal.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.gridUsuariosPortal_RowsRemoved);
             // 
             // lblTotalRegistrosUsuariosPortal
             // 
