@@ -1317,6 +1317,14 @@ namespace Contabilis
             this.btnCategoria.Click += this.btnCategoria_Click;
             this.mskCategoria.TextChanged += this.mskCategoria_TextChanged;
             this.btnUpDown.Click += this.btnUpDown_Click;
+            this.mskLancamento.KeyDown += this.KeyDown;
+            this.txtNumContrato.KeyDown += this.KeyDown;
+            this.mskDataContrato.KeyDown += this.KeyDown;
+            this.mskCategoria.KeyDown += this.KeyDown;
+            this.txtHistorico.KeyDown += this.KeyDown;
+            this.numQtd.KeyDown += this.KeyDown;
+            this.txtValorDocumento.KeyDown += this.KeyDown;
+            this.mskDataVencimento.KeyDown += this.KeyDown;
             this.Activated += this.frmCadCreditoAreceber_Activated;
             this.bgwActivate.DoWork += this.bgwActivate_DoWork;
             this.bgwActivate.RunWorkerCompleted += this.bgwActivate_RunWorkerCompleted;

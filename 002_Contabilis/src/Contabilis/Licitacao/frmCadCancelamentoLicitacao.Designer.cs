@@ -359,6 +359,7 @@ namespace Contabilis
             this.mskDataCancelamento.ReadOnly = false;
             this.mskDataCancelamento.Size = new System.Drawing.Size(94, 21);
             this.mskDataCancelamento.TabIndex = 3;
+            this.mskDataCancelamento.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskDataCancelamento.Tag = "Data do Cancelamento";
             this.mskDataCancelamento.ValidaFeriado = true;
             this.mskDataCancelamento.VisibleCalendar = false;
@@ -419,6 +420,7 @@ namespace Contabilis
             this.mskPublicacao.PromptChar = ' ';
             this.mskPublicacao.Size = new System.Drawing.Size(54, 20);
             this.mskPublicacao.TabIndex = 6;
+            this.mskPublicacao.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskPublicacao.Tag = "";
             this.mskPublicacao.TextChanged += new System.EventHandler(this.mskPublicacao_TextChanged);
             // 
@@ -440,6 +442,7 @@ namespace Contabilis
             this.mskDataPublicacao.ReadOnly = false;
             this.mskDataPublicacao.Size = new System.Drawing.Size(94, 21);
             this.mskDataPublicacao.TabIndex = 5;
+            this.mskDataPublicacao.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskDataPublicacao.Tag = "";
             this.mskDataPublicacao.ValidaFeriado = true;
             this.mskDataPublicacao.VisibleCalendar = false;

@@ -593,6 +593,7 @@ namespace Contabilis
             this.mskConta.Mask = "AAAAAAAAAA";
             this.mskConta.Name = "mskConta";
             this.mskConta.TabIndex = 11;
+            this.mskConta.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskConta.Tag = "Conta";
             this.mskConta.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludeLiterals;
             this.mskConta.Leave += new System.EventHandler(this.mskConta_Leave);
@@ -614,6 +615,7 @@ namespace Contabilis
             this.cbbTipo.Size = new System.Drawing.Size(150, 20);
             this.cbbTipo.Name = "cbbTipo";
             this.cbbTipo.TabIndex = 13;
+            this.cbbTipo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.cbbTipo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // txtNome
@@ -622,6 +624,7 @@ namespace Contabilis
             this.txtNome.Size = new System.Drawing.Size(450, 20);
             this.txtNome.Name = "txtNome";
             this.txtNome.TabIndex = 14;
+            this.txtNome.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.txtNome.Tag = "Nome";
             // 
             // mskDesativacao
@@ -630,6 +633,7 @@ namespace Contabilis
             this.mskDesativacao.Size = new System.Drawing.Size(110, 20);
             this.mskDesativacao.Name = "mskDesativacao";
             this.mskDesativacao.TabIndex = 15;
+            this.mskDesativacao.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             // 
             // mskConvenio
             // 
@@ -637,6 +641,7 @@ namespace Contabilis
             this.mskConvenio.Size = new System.Drawing.Size(100, 20);
             this.mskConvenio.Name = "mskConvenio";
             this.mskConvenio.TabIndex = 16;
+            this.mskConvenio.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskConvenio.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludeLiterals;
             // 
             // mskSeqFebraban
@@ -645,6 +650,7 @@ namespace Contabilis
             this.mskSeqFebraban.Size = new System.Drawing.Size(70, 20);
             this.mskSeqFebraban.Name = "mskSeqFebraban";
             this.mskSeqFebraban.TabIndex = 17;
+            this.mskSeqFebraban.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskSeqFebraban.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludeLiterals;
             // 
             // mskCompromisso
@@ -653,6 +659,7 @@ namespace Contabilis
             this.mskCompromisso.Size = new System.Drawing.Size(70, 20);
             this.mskCompromisso.Name = "mskCompromisso";
             this.mskCompromisso.TabIndex = 18;
+            this.mskCompromisso.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodigo_KeyDown);
             this.mskCompromisso.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludeLiterals;
             // 
             // dlCnpjConvenio
