@@ -3845,12 +3845,12 @@ BEGIN
   CALL rh_CalcularImpostos(nu_cnpj, dt_ano, nu_cpffunc, nu_matricula, sq_lancamento);
 END$$
 
--- A observação do contracheque no lançamento.
+-- A observação do contracheque no lançamento (tp_lancamento é a ação do lançamento em grupo: 2, a exclusão, a tira).
 DROP PROCEDURE IF EXISTS pd_Adicionar_obsContraCheque$$
 CREATE PROCEDURE pd_Adicionar_obsContraCheque(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
-  IN sq_lancamento INT, IN ds_observacao TEXT)
+  IN sq_lancamento INT, IN tp_lancamento INT, IN ds_observacao TEXT)
 BEGIN
-  UPDATE Lancamento l SET l.ds_observacao = ds_observacao
+  UPDATE Lancamento l SET l.ds_observacao = IF(IFNULL(tp_lancamento, 1) = 2, NULL, ds_observacao)
   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = nu_cpffunc AND l.nu_matricula = nu_matricula AND l.sq_lancamento = sq_lancamento;
 END$$
 

@@ -333,6 +333,8 @@ namespace Contabilis.Tests
                     evento.AfterSelect();
                     if (acao == "incluir")
                         Controle<MaskMoney>(tela, "txtValor").Text = "200,00";
+                    if (acao == "incluir")
+                        Controle<TextBox>(tela, "txtObservacaoCC").Text = "Horas extras do plantão";
                     mensagens.AddRange(Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick()));
                     mensagens.AddRange(Responder(() => Campo<ToolStripButton>(tela, "btnGravarLancamento").PerformClick()));
                     for (int i = 0; i < 100 && !mensagens.Any(m => m.Contains("gravado")); i++)
@@ -346,6 +348,8 @@ namespace Contabilis.Tests
                 Assert.Equal(200m, Convert.ToDecimal(itens.Select("sq_evento = 9711")[0]["vl_itemlancamento"]));
                 // INSS sobre 3.200,00
                 Assert.Equal(277.41m, Convert.ToDecimal(itens.Select("sq_evento = 2")[0]["vl_itemlancamento"]));
+                // a observação do contracheque no lançamento do mês
+                Assert.True(Consultar("SELECT 1 FROM Lancamento WHERE " + filtro + " AND ds_observacao = 'Horas extras do plantão'").Rows.Count == 1, string.Join(" | ", avisos));
 
                 tela.Close();
                 tela = Abrir(principal, new frmCadLancamentoCascata());
