@@ -1050,10 +1050,13 @@ BEGIN
 END$$
 
 -- Solicitações de despesa: tp_consulta 1 a lista da consulta (com o responsável, a ocorrência aberta e o empenhado),
--- 2 os dados da solicitação (dotação com nomes, saldos e valores); outros filtros: situação, código, órgãos e unidades
+-- 2 os dados da solicitação (dotação com nomes, saldos e valores); outros filtros: situação, código (o número da caixa
+-- SD da licitação chega com os brancos da máscara, '_' sob o Mono), órgãos e unidades, registro de preço, data base;
+-- com a dotação e os itens em XML que a licitação lê
 DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsSolicitacaoDespesa$$
 CREATE PROCEDURE pd_Contabilidade_ConsSolicitacaoDespesa(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20),
-  IN cd_solicitacao VARCHAR(1000), IN tp_consulta VARCHAR(10), IN tp_situacaoSD VARCHAR(10), IN orgaos VARCHAR(1000), IN unidOrcs VARCHAR(1000))
+  IN cd_solicitacao VARCHAR(1000), IN tp_consulta VARCHAR(10), IN tp_situacaoSD VARCHAR(10), IN orgaos VARCHAR(1000), IN unidOrcs VARCHAR(1000),
+  IN fl_registroPreco VARCHAR(10), IN dataBase VARCHAR(40))
 BEGIN
   SELECT s.nu_cnpj, s.dt_ano, s.cd_solicitacao, s.dt_solicitacao, s.tp_situacao,
          CASE s.tp_situacao WHEN '1' THEN 'Em Análise' WHEN '2' THEN 'Aprovada' WHEN '3' THEN 'Não Aprovada' WHEN '4' THEN 'Rascunho' WHEN '5' THEN 'Em Ocorrência' END AS situacao,
@@ -1079,7 +1082,18 @@ BEGIN
          ix_sd_anulacao(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_anulado,
          ix_sd_empenhado(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_empenhado,
          ix_sd_empenhado(s.nu_cnpj, s.dt_ano, s.cd_solicitacao) AS vl_utilizado,
-         0 AS vl_saldoDia, 0 AS vl_saldoAtual, 0 AS vl_saldoMes
+         0 AS vl_saldoDia, 0 AS vl_saldoAtual, 0 AS vl_saldoMes,
+         ug.nm_unidgestora AS nm_unidGestora, CONCAT(s.cd_acao, '/', s.cd_itemdespesa, '-', s.cd_fonterecurso) AS dotacao,
+         (SELECT GROUP_CONCAT(CONCAT('<item><sq_produto>', IFNULL(i.sq_produto, ''), '</sq_produto><nm_produto>',
+                   REPLACE(REPLACE(REPLACE(IFNULL(p.nm_produto, i.nm_itemsolicitacao), '&', '&amp;'), '<', '&lt;'), '>', '&gt;'),
+                   '</nm_produto><sg_unidade>', IFNULL(i.sg_unidade, ''), '</sg_unidade><cd_grupo>', IFNULL(p.cd_grupo, ''),
+                   '</cd_grupo><nm_grupo>', REPLACE(IFNULL(g.nm_grupo, ''), '&', '&amp;'), '</nm_grupo><qt_itemsolicitacao>',
+                   REPLACE(CAST(i.qt_itemsolicitacao AS CHAR), '.', ','), '</qt_itemsolicitacao><vl_estimado>',
+                   REPLACE(CAST(i.vl_estimado AS CHAR), '.', ','), '</vl_estimado></item>') ORDER BY i.sq_item SEPARATOR '')
+          FROM Item_solicitacao_despesa i
+          LEFT JOIN Produto p ON p.nu_cnpj = i.nu_cnpj AND p.sq_produto = i.sq_produto
+          LEFT JOIN Grupo g ON g.cd_grupo = p.cd_grupo
+          WHERE i.nu_cnpj = s.nu_cnpj AND i.dt_ano = s.dt_ano AND i.cd_solicitacao = s.cd_solicitacao) AS itemsolicitacaodespesa
   FROM Solicitacao_despesa s
   LEFT JOIN Acao a ON a.nu_cnpj = s.nu_cnpj AND a.dt_ano = s.dt_ano AND a.cd_acao = s.cd_acao
   LEFT JOIN Orgao o ON o.nu_cnpj = a.nu_cnpj AND o.dt_ano = a.dt_ano AND o.cd_orgao = a.cd_orgao
@@ -1094,14 +1108,17 @@ BEGIN
   LEFT JOIN Funcionario fn ON fn.nu_cnpj = s.nu_cnpj AND fn.nu_cpffunc = s.nu_cpffunc AND fn.nu_matricula = s.nu_matricula
   LEFT JOIN Fornecedor_credor fc ON fc.nu_cnpj = s.nu_cnpj AND fc.nu_cnpjcpffornecredor = s.nu_cnpjcpffornecredor
   LEFT JOIN Base_legal bl ON bl.cd_baselegal = s.cd_baselegal
+  LEFT JOIN Unid_gestora ug ON ug.nu_cnpj = s.nu_cnpj
   LEFT JOIN Ocorrencia_solicitacao_despesa oc ON oc.nu_cnpj = s.nu_cnpj AND oc.dt_ano = s.dt_ano AND oc.cd_solicitacao = s.cd_solicitacao
         AND oc.sq_ocorrencia = (SELECT MAX(o2.sq_ocorrencia) FROM Ocorrencia_solicitacao_despesa o2
                                 WHERE o2.nu_cnpj = s.nu_cnpj AND o2.dt_ano = s.dt_ano AND o2.cd_solicitacao = s.cd_solicitacao AND IFNULL(o2.fl_retificada, 0) = 0)
   WHERE s.nu_cnpj = nu_cnpj AND s.dt_ano = dt_ano
-    AND (cd_solicitacao IS NULL OR cd_solicitacao = '' OR FIND_IN_SET(s.cd_solicitacao, REPLACE(cd_solicitacao, ';', ',')) > 0)
+    AND (cd_solicitacao IS NULL OR cd_solicitacao = '' OR FIND_IN_SET(s.cd_solicitacao, REPLACE(REPLACE(REPLACE(cd_solicitacao, ';', ','), ' ', ''), '_', '')) > 0)
     AND (tp_situacaoSD IS NULL OR tp_situacaoSD = '' OR s.tp_situacao = tp_situacaoSD)
     AND (orgaos IS NULL OR orgaos = '' OR FIND_IN_SET(a.cd_orgao, REPLACE(orgaos, '|', ',')) > 0)
     AND (unidOrcs IS NULL OR unidOrcs = '' OR FIND_IN_SET(a.cd_unidorcamentaria, REPLACE(unidOrcs, '|', ',')) > 0)
+    AND (fl_registroPreco IS NULL OR fl_registroPreco = '' OR IFNULL(s.fl_registropreco, 0) = ix_bit(fl_registroPreco))
+    AND (dataBase IS NULL OR dataBase = '' OR s.dt_solicitacao <= ix_data(dataBase))
     AND (busca IS NULL OR busca = '' OR IFNULL(tp_consulta, '1') <> '1'
          OR CONCAT_WS(' ', s.cd_solicitacao, DATE_FORMAT(s.dt_solicitacao, '%d/%m/%Y'), s.ds_objeto, fn.nm_funcionario, s.cd_acao) LIKE CONCAT('%', busca, '%'))
   ORDER BY s.cd_solicitacao;

@@ -122,7 +122,11 @@ namespace Contabilis.Tests
                 Escrever(tela, "mskComissao", "4");
                 Assert.Contains("Permanente", Controle<Label>(tela, "lblComissao").Text);
                 Escrever(tela, "txtObjeto", "Papel para o expediente das secretarias");
-                EscolherSD(tela);
+                // a SD digitada no campo SD da aba Dotação mostra a sua dotação e, com Adicionar, entra com os seus itens
+                MostrarAba(Controle<Control>(tela, "mskSD"));
+                Responder(() => Controle<Control>(tela, "mskSD").Text = "1");
+                Assert.True(Controle<Label>(tela, "lblSD").Text.StartsWith("2001/33903000"), Controle<Label>(tela, "lblSD").Text + " " + string.Join(" | ", Avisos));
+                ClicarBotao(tela, "btnAddSD");
                 Assert.True(1 == Controle<DataGridView>(tela, "gvItem").Rows.Count, string.Join(" | ", Avisos));
                 Assert.Equal(1, Controle<DataGridView>(tela, "gvSD").Rows.Count);
                 Assert.Equal("255,00", Controle<Control>(tela, "mskValorTotal").Text);
@@ -160,6 +164,7 @@ namespace Contabilis.Tests
 
                 Assert.Equal(1, Buscar(tela, "secretarias"));
                 Assert.Equal("Papel para o expediente das secretarias", Controle<Control>(tela, "txtObjeto").Text);
+                Assert.Equal(CNPJ, Controle<DataList>(tela, "dlEntidade").SelectedValue);
                 Assert.Equal("4", Controle<Control>(tela, "mskComissao").Text.Trim());
                 Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
                 Assert.Equal(1, Controle<DataGridView>(tela, "gvSD").Rows.Count);

@@ -162,6 +162,7 @@ namespace Contabilis
                 mskDataAutorizacao.Text = dr["dt_autorizacao"].ToString();
                 dlBaseLegal.SelectedValue = dr["cd_baselegal"].ToString();
                 dlBaseLegal.SelectedText = dr["nm_baseLegal"].ToString();
+                dlEntidade.SelectedValue = dr["nu_cnpj"].ToString();
                 txtObjeto.Text = dr["ds_objeto"].ToString();
                 mskNumParecer.Text = dr["nu_parecer"].ToString();
                 mskDataParecer.Text = dr["dt_parecer"].ToString();
