@@ -37,9 +37,10 @@ namespace Contabilis.Tests
                     Assert.True("600,00" == Controle<Control>(tela, "mskValorLiquidacao").Text, string.Join(" | ", mensagens.Lidas));
                     // a janela ativada de novo (o usuário volta a ela)
                     typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { EventArgs.Empty });
+                    System.ComponentModel.BackgroundWorker trabalho = (System.ComponentModel.BackgroundWorker)typeof(frmCadLiqEmpenho).GetField("bgwActivate", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                    for (int i = 0; i < 50 && trabalho.IsBusy; i++) Processar(100);
+                    for (int i = 0; i < 15 && mensagens.Lidas.Count == 0; i++) Processar(100);
                     MaskDate data = Controle<MaskDate>(tela, "mskDataLiq");
-                    for (int i = 0; i < 50 && !data.Locked && mensagens.Lidas.Count == 0; i++) Processar(100);
-                    Processar(300);
                     Assert.True(data.Locked, string.Join(" | ", mensagens.Lidas));
                     Assert.Empty(mensagens.Lidas);
                 }
