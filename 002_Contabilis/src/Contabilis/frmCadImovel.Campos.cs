@@ -54,5 +54,18 @@ namespace Contabilis
             foreach (System.Windows.Forms.Button operador in new[] { btOp1, btOp2, btOp3, btOp4, btOp5, btOp6, btOp7, btOp8 })
                 operador.Enabled = !sim;
         }
+
+        /// <summary>
+        /// As grades de áreas, taxas adicionais, valores venais e proprietários abrem o mesmo menu (contextMenuStrip.Show):
+        /// mostra só o Editar da grade à vista (cada grade numa aba de tabOpcaoImovel; o Mono não dá o SourceControl do menu
+        /// aberto pelo Show).
+        /// </summary>
+        private void contextMenuStrip_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            toolStripMenuItemEditar.Visible = gridViewArea.Visible;
+            toolStripMenuTaxaAdicional.Visible = gridViewTaxaAdicional.Visible;
+            toolStripMenuValorVenal.Visible = gridViewValorVenal.Visible;
+            toolStripMenuProprietario.Visible = gridViewProprietario.Visible;
+        }
     }
 }

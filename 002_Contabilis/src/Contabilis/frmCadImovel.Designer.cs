@@ -271,6 +271,11 @@ namespace Contabilis
             this.tsContador = new System.Windows.Forms.ToolStripStatusLabel();
             this.contextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemEditar = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuProprietario = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuTaxaAdicional = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuValorVenal = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuFormulaUfm = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuFormulaUltimoExercicio = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStripFormulaTaxaAdicional = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.taskManagerImovel = new _ixvivex.Tauro.Components.TaskManager(this.components);
             this.openFileDialogFoto = new System.Windows.Forms.OpenFileDialog();
@@ -3156,8 +3161,12 @@ namespace Contabilis
             // contextMenuStrip
             // 
             this.contextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItemEditar});
+            this.toolStripMenuItemEditar,
+            this.toolStripMenuProprietario,
+            this.toolStripMenuTaxaAdicional,
+            this.toolStripMenuValorVenal});
             this.contextMenuStrip.Size = new System.Drawing.Size(120, 26);
+            this.contextMenuStrip.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuStrip_Opening);
             // 
             // toolStripMenuItemEditar
             // 
@@ -3165,9 +3174,44 @@ namespace Contabilis
             this.toolStripMenuItemEditar.Name = "toolStripMenuItemEditar";
             this.toolStripMenuItemEditar.Click += new System.EventHandler(this.toolStripMenuArea_Click);
             // 
+            // toolStripMenuProprietario
+            // 
+            this.toolStripMenuProprietario.Text = "Editar";
+            this.toolStripMenuProprietario.Name = "toolStripMenuProprietario";
+            this.toolStripMenuProprietario.Click += new System.EventHandler(this.toolStripMenuProprietario_Click);
+            // 
+            // toolStripMenuTaxaAdicional
+            // 
+            this.toolStripMenuTaxaAdicional.Text = "Editar";
+            this.toolStripMenuTaxaAdicional.Name = "toolStripMenuTaxaAdicional";
+            this.toolStripMenuTaxaAdicional.Click += new System.EventHandler(this.toolStripMenuTaxaAdicional_Click);
+            // 
+            // toolStripMenuValorVenal
+            // 
+            this.toolStripMenuValorVenal.Text = "Editar";
+            this.toolStripMenuValorVenal.Name = "toolStripMenuValorVenal";
+            this.toolStripMenuValorVenal.Click += new System.EventHandler(this.toolStripMenuValorVenal_Click);
+            // 
             // contextMenuStripFormulaTaxaAdicional
             // 
+            this.contextMenuStripFormulaTaxaAdicional.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuFormulaUfm,
+            this.toolStripMenuFormulaUltimoExercicio});
             this.contextMenuStripFormulaTaxaAdicional.Size = new System.Drawing.Size(200, 26);
+            // 
+            // toolStripMenuFormulaUfm
+            // 
+            this.toolStripMenuFormulaUfm.Tag = "txtFormulaTaxaAdicional";
+            this.toolStripMenuFormulaUfm.Text = "Alíquota UFM {A}";
+            this.toolStripMenuFormulaUfm.Name = "toolStripMenuFormulaUfm";
+            this.toolStripMenuFormulaUfm.Click += new System.EventHandler(this.btnItemFormula_Click);
+            // 
+            // toolStripMenuFormulaUltimoExercicio
+            // 
+            this.toolStripMenuFormulaUltimoExercicio.Tag = "txtFormulaTaxaAdicional";
+            this.toolStripMenuFormulaUltimoExercicio.Text = "Vl. Último Exercício {V}";
+            this.toolStripMenuFormulaUltimoExercicio.Name = "toolStripMenuFormulaUltimoExercicio";
+            this.toolStripMenuFormulaUltimoExercicio.Click += new System.EventHandler(this.btnItemFormula_Click);
             // 
             // taskManagerImovel
             // 
@@ -3524,6 +3568,11 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripStatusLabel tsContador;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemEditar;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuProprietario;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuTaxaAdicional;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuValorVenal;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuFormulaUfm;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuFormulaUltimoExercicio;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripFormulaTaxaAdicional;
         private _ixvivex.Tauro.Components.TaskManager taskManagerImovel;
         private System.Windows.Forms.OpenFileDialog openFileDialogFoto;

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 
 namespace Contabilis
 {
@@ -13,5 +14,23 @@ namespace Contabilis
         private string codAutenticacao;
         private DateTime? dtCriacaoContato;
         private string valorFlagAlterarContribuinte;
+
+        /// <summary>
+        /// Todas as grades abrem o mesmo menu (contextMenuStrip.Show): mostra só o Editar da grade à vista (cada grade numa
+        /// aba de tabDetalhe; o Mono não dá o SourceControl do menu aberto pelo Show).
+        /// </summary>
+        private void contextMenuStrip_Opening(object sender, CancelEventArgs e)
+        {
+            toolStripMenuItemEditar.Visible = gridViewItem.Visible;
+            toolStripMenuCnaeEditar.Visible = gridViewCnae.Visible;
+            toolStripMenuServicoEditar.Visible = gridViewServico.Visible;
+            toolStripMenuRendimentoEditar.Visible = gridViewRendimento.Visible;
+            toolStripMenuContadorEditar.Visible = gridViewContador.Visible;
+            toolStripMenuVeiculoEditar.Visible = gridViewVeiculo.Visible;
+            toolStripMenuDocumentoEditar.Visible = gridViewDocumento.Visible;
+            toolStripMenuOcorrenciaEditar.Visible = gridViewOcorrencia.Visible;
+            toolStripMenuContatoEditar.Visible = gridViewContato.Visible;
+            toolStripMenuAreaEditar.Visible = gridViewArea.Visible;
+        }
     }
 }

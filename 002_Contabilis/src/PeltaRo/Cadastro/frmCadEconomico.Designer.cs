@@ -389,6 +389,15 @@ namespace Contabilis
             this.tsContador = new System.Windows.Forms.ToolStripStatusLabel();
             this.contextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemEditar = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuCnaeEditar = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuServicoEditar = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuRendimentoEditar = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuContadorEditar = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuVeiculoEditar = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuDocumentoEditar = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuOcorrenciaEditar = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuContatoEditar = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuAreaEditar = new System.Windows.Forms.ToolStripMenuItem();
             this.taskManagerEconomico = new _ixvivex.Tauro.Components.TaskManager(this.components);
             this.openFileDialogFoto = new System.Windows.Forms.OpenFileDialog();
             this.pnTopo.SuspendLayout();
@@ -4312,14 +4321,78 @@ namespace Contabilis
             // contextMenuStrip
             // 
             this.contextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItemEditar});
+            this.toolStripMenuItemEditar,
+            this.toolStripMenuCnaeEditar,
+            this.toolStripMenuServicoEditar,
+            this.toolStripMenuRendimentoEditar,
+            this.toolStripMenuContadorEditar,
+            this.toolStripMenuVeiculoEditar,
+            this.toolStripMenuDocumentoEditar,
+            this.toolStripMenuOcorrenciaEditar,
+            this.toolStripMenuContatoEditar,
+            this.toolStripMenuAreaEditar});
             this.contextMenuStrip.Size = new System.Drawing.Size(120, 26);
+            this.contextMenuStrip.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuStrip_Opening);
             // 
             // toolStripMenuItemEditar
             // 
             this.toolStripMenuItemEditar.Text = "Editar";
             this.toolStripMenuItemEditar.Name = "toolStripMenuItemEditar";
             this.toolStripMenuItemEditar.Click += new System.EventHandler(this.toolStripMenuItemEditar_Click);
+            // 
+            // toolStripMenuCnaeEditar
+            // 
+            this.toolStripMenuCnaeEditar.Text = "Editar";
+            this.toolStripMenuCnaeEditar.Name = "toolStripMenuCnaeEditar";
+            this.toolStripMenuCnaeEditar.Click += new System.EventHandler(this.toolStripMenuCnaeEditar_Click);
+            // 
+            // toolStripMenuServicoEditar
+            // 
+            this.toolStripMenuServicoEditar.Text = "Editar";
+            this.toolStripMenuServicoEditar.Name = "toolStripMenuServicoEditar";
+            this.toolStripMenuServicoEditar.Click += new System.EventHandler(this.toolStripMenuServicoEditar_Click);
+            // 
+            // toolStripMenuRendimentoEditar
+            // 
+            this.toolStripMenuRendimentoEditar.Text = "Editar";
+            this.toolStripMenuRendimentoEditar.Name = "toolStripMenuRendimentoEditar";
+            this.toolStripMenuRendimentoEditar.Click += new System.EventHandler(this.toolStripMenuRendimentoEditar_Click);
+            // 
+            // toolStripMenuContadorEditar
+            // 
+            this.toolStripMenuContadorEditar.Text = "Editar";
+            this.toolStripMenuContadorEditar.Name = "toolStripMenuContadorEditar";
+            this.toolStripMenuContadorEditar.Click += new System.EventHandler(this.toolStripMenuContadorEditar_Click);
+            // 
+            // toolStripMenuVeiculoEditar
+            // 
+            this.toolStripMenuVeiculoEditar.Text = "Editar";
+            this.toolStripMenuVeiculoEditar.Name = "toolStripMenuVeiculoEditar";
+            this.toolStripMenuVeiculoEditar.Click += new System.EventHandler(this.toolStripMenuVeiculoEditar_Click);
+            // 
+            // toolStripMenuDocumentoEditar
+            // 
+            this.toolStripMenuDocumentoEditar.Text = "Editar";
+            this.toolStripMenuDocumentoEditar.Name = "toolStripMenuDocumentoEditar";
+            this.toolStripMenuDocumentoEditar.Click += new System.EventHandler(this.toolStripMenuDocumentoEditar_Click);
+            // 
+            // toolStripMenuOcorrenciaEditar
+            // 
+            this.toolStripMenuOcorrenciaEditar.Text = "Editar";
+            this.toolStripMenuOcorrenciaEditar.Name = "toolStripMenuOcorrenciaEditar";
+            this.toolStripMenuOcorrenciaEditar.Click += new System.EventHandler(this.toolStripMenuOcorrenciaEditar_Click);
+            // 
+            // toolStripMenuContatoEditar
+            // 
+            this.toolStripMenuContatoEditar.Text = "Editar";
+            this.toolStripMenuContatoEditar.Name = "toolStripMenuContatoEditar";
+            this.toolStripMenuContatoEditar.Click += new System.EventHandler(this.toolStripMenuContatoEditar_Click);
+            // 
+            // toolStripMenuAreaEditar
+            // 
+            this.toolStripMenuAreaEditar.Text = "Editar";
+            this.toolStripMenuAreaEditar.Name = "toolStripMenuAreaEditar";
+            this.toolStripMenuAreaEditar.Click += new System.EventHandler(this.toolStripMenuAreaEditar_Click);
             // 
             // taskManagerEconomico
             // 
@@ -4823,6 +4896,15 @@ namespace Contabilis
         private System.Windows.Forms.ToolStripStatusLabel tsContador;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemEditar;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuCnaeEditar;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuServicoEditar;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuRendimentoEditar;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuContadorEditar;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuVeiculoEditar;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuDocumentoEditar;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuOcorrenciaEditar;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuContatoEditar;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuAreaEditar;
         private _ixvivex.Tauro.Components.TaskManager taskManagerEconomico;
         private System.Windows.Forms.OpenFileDialog openFileDialogFoto;
     }
