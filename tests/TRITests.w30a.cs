@@ -124,5 +124,49 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        [Fact]
+        public void RecadastramentoImovel_AreaMarcadaRemovidaDoCadastroAtual()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("REPLACE INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (3042, '" + CNPJ + "', 'Dona das Duas Áreas', '15350946056')");
+                Executar("REPLACE INTO Contribuinte_recadastramento (sq_contribuinterecadastramento, nu_cnpj, sq_agenterecadastramento, sq_contribuinte, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (3042, '" + CNPJ + "', 3042, 3042, 'Dona das Duas Áreas', '15350946056')");
+                Executar("REPLACE INTO Agente_imobiliario (sq_agenteimobiliario, nu_cnpj, nm_agenteimobiliario) VALUES (3042, '" + CNPJ + "', 'Agente 3042')");
+                Executar("REPLACE INTO Tipo_imovel (sq_tipoimovel, nu_cnpj, nm_tipoimovel) VALUES (3042, '" + CNPJ + "', 'Residencial 3042')");
+                Executar("REPLACE INTO Imovel (sq_imovel, nu_cnpj, sq_contribuinte, sq_tipoimovel, nu_publico) VALUES (3042, '" + CNPJ + "', 3042, 3042, '3042')");
+                Executar("REPLACE INTO Area_imovel (nu_cnpj, sq_imovel, sq_areaimovel, nm_areaimovel, vl_frenteterreno, vl_fundoterreno, vl_ladoesquerdoterreno, vl_ladodireitoterreno) VALUES ('" + CNPJ + "', 3042, 1, 'Quintal', 10, 10, 20, 20), ('" + CNPJ + "', 3042, 2, 'Galpão demolido', 5, 5, 5, 5)");
+                Executar("REPLACE INTO Imovel_recadastramento (sq_imovelrecadastramento, nu_cnpj, sq_imovel, sq_agenteimobiliario, sq_contribuinte, sq_contribuinterecadastramento, sq_tipoimovel, nu_publico) VALUES (3042, '" + CNPJ + "', 3042, 3042, 3042, 3042, 3042, '3042')");
+                frmCadImovelRecadastramento tela = Abrir(new frmCadImovelRecadastramento());
+                try
+                {
+                    Controle<TextBox>(tela, "txtBuscar").Text = "Dona das Duas Áreas";
+                    Clicar(tela, "btnBuscar");
+                    DataGridView lista = Controle<DataGridView>(tela, "gridConsulta");
+                    Assert.True(lista.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    lista.CurrentCell = lista.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    Clicar(tela, "btnRetornar");
+                    Processar(1000);
+                    DataGridView atuais = Controle<DataGridView>(tela, "gridViewArea");
+                    Assert.True(atuais.Rows.Count == 2, string.Join(" | ", mensagens.Lidas));
+
+                    // a área demolida marcada e removida do cadastro atual (a pergunta respondida com Sim)
+                    DataGridViewRow demolida = atuais.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["gridViewArea_nm"].Value.ToString() == "Galpão demolido");
+                    demolida.Cells[0].Value = true;
+                    Clicar(tela, "btnRemoverArea");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("Deseja realmente remover o Item?"));
+                    Assert.Equal(1, atuais.Rows.Count);
+                    Assert.Equal("Quintal", atuais.Rows[0].Cells["gridViewArea_nm"].Value.ToString());
+                    Assert.Equal(1, Campo<DataTable>(tela, "DtArea").Rows.Count);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
     }
 }

@@ -103,6 +103,7 @@ namespace Contabilis
             this.toolStripArea = new System.Windows.Forms.ToolStrip();
             this.btnAceitarArea = new System.Windows.Forms.ToolStripButton();
             this.btnRejeitarArea = new System.Windows.Forms.ToolStripButton();
+            this.btnRemoverArea = new System.Windows.Forms.ToolStripButton();
             this.tabFator = new System.Windows.Forms.TabPage();
             this.splitFator = new System.Windows.Forms.SplitContainer();
             this.tvFator = new DevComponents.AdvTree.AdvTree();
@@ -1225,7 +1226,8 @@ namespace Contabilis
             // 
             this.toolStripArea.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.btnAceitarArea,
-            this.btnRejeitarArea});
+            this.btnRejeitarArea,
+            this.btnRemoverArea});
             this.toolStripArea.Size = new System.Drawing.Size(700, 25);
             this.toolStripArea.Name = "toolStripArea";
             // 
@@ -1246,6 +1248,13 @@ namespace Contabilis
             this.btnRejeitarArea.CheckOnClick = true;
             this.btnRejeitarArea.Name = "btnRejeitarArea";
             this.btnRejeitarArea.Click += new System.EventHandler(this.btnRejeitarArea_Click);
+            // 
+            // btnRemoverArea (tira do cadastro atual as áreas marcadas na primeira coluna)
+            // 
+            this.btnRemoverArea.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.btnRemoverArea.Text = "Remover áreas marcadas";
+            this.btnRemoverArea.Name = "btnRemoverArea";
+            this.btnRemoverArea.Click += new System.EventHandler(this.btnRemoverArea_Click);
             // 
             // tabFator
             // 
@@ -1542,6 +1551,7 @@ namespace Contabilis
         private System.Windows.Forms.ToolStrip toolStripArea;
         private System.Windows.Forms.ToolStripButton btnAceitarArea;
         private System.Windows.Forms.ToolStripButton btnRejeitarArea;
+        private System.Windows.Forms.ToolStripButton btnRemoverArea;
         private System.Windows.Forms.TabPage tabFator;
         private System.Windows.Forms.SplitContainer splitFator;
         private DevComponents.AdvTree.AdvTree tvFator;
