@@ -129,6 +129,7 @@ namespace Contabilis
             this.btnLiquido = new System.Windows.Forms.Button();
             this.btnCargaHoraria = new System.Windows.Forms.Button();
             this.button1 = new System.Windows.Forms.Button();
+            this.btnValor = new System.Windows.Forms.Button();
             this.rtxtFormula = new System.Windows.Forms.RichTextBox();
             this.label18 = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
@@ -1664,6 +1665,16 @@ namespace Contabilis
             this.button1.TabIndex = 92;
             this.button1.Click += new System.EventHandler(this.btnParse_Click);
             // 
+            // btnValor (o valor do evento na fórmula: {V})
+            // 
+            this.btnValor.Text = "{V}";
+            this.btnValor.UseVisualStyleBackColor = true;
+            this.btnValor.Location = new System.Drawing.Point(398, 56);
+            this.btnValor.Name = "btnValor";
+            this.btnValor.Size = new System.Drawing.Size(28, 23);
+            this.btnValor.TabIndex = 93;
+            this.btnValor.Click += new System.EventHandler(this.btnValor_Click);
+            // 
             // rtxtFormula
             // 
             this.rtxtFormula.Location = new System.Drawing.Point(10, 87);
@@ -1702,6 +1713,7 @@ namespace Contabilis
             this.gbxFormula.Controls.Add(this.btnLiquido);
             this.gbxFormula.Controls.Add(this.btnCargaHoraria);
             this.gbxFormula.Controls.Add(this.button1);
+            this.gbxFormula.Controls.Add(this.btnValor);
             this.gbxFormula.Controls.Add(this.rtxtFormula);
             this.gbxFormula.Controls.Add(this.label18);
             this.gbxFormula.Controls.Add(this.label11);
@@ -2836,5 +2848,6 @@ namespace Contabilis
 
         #endregion
 
+        private System.Windows.Forms.Button btnValor;
     }
 }
