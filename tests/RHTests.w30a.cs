@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using Contabilis;
@@ -33,6 +34,33 @@ namespace Contabilis.Tests
                 Assert.Equal("FO", evento.Rows[0]["tp_calculo"]);
                 Assert.Equal("{V}", evento.Rows[0]["ds_formula"]);
                 tela.Tag = "Close";
+                tela.Close();
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// O assistente de exportação no contracheque: "Marcar todos" marca cada item da lista do contracheque.
+        /// </summary>
+        [Fact]
+        public void ExportacaoRH_ContrachequeMarcarTodos()
+        {
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmExportacaoRH tela = Abrir(principal, new frmExportacaoRH());
+                DataGridView arquivos = Controle<DataGridView>(tela, "gvArquivos");
+                arquivos.CurrentCell = arquivos.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["tp_campo"].ToString() == "tbContracheque").Cells[0];
+                List<string> avisos = Responder(() => Campo<Button>(tela, "btnNext").PerformClick());
+                CheckedListBox lista = Controle<CheckedListBox>(tela, "chkListContraCheque");
+                Assert.True(lista.Items.Count > 0, "itens: " + lista.Items.Count + "; " + string.Join(" | ", avisos));
+                Controle<CheckBox>(tela, "chkTodosCc").Checked = true;
+                Assert.Equal(lista.Items.Count, lista.CheckedItems.Count);
+                Controle<CheckBox>(tela, "chkTodosCc").Checked = false;
+                Assert.Equal(0, lista.CheckedItems.Count);
                 tela.Close();
             }
             finally

@@ -2096,6 +2096,7 @@ namespace Contabilis
             this.dlBanco.WidthValue = 60;
             this.dlBanco.Location = new System.Drawing.Point(50, 18);
             this.dlBanco.Name = "dlBanco";
+            this.dlBanco.KeyDown += new System.Windows.Forms.KeyEventHandler(this.mskBanco_KeyDown);
             this.dlBanco.Size = new System.Drawing.Size(300, 20);
             this.dlBanco.TabIndex = 55;
             this.dlBanco.AfterLoadedValueMember += new _ixvivex.Tauro.Components.DataList.AfterLoadedValueMemberHandler(this.dlBanco_AfterLoadedValueMember);

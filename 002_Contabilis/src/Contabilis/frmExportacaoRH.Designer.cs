@@ -139,6 +139,7 @@ namespace Contabilis
             this.rbPrimeiraDeclaracao = new System.Windows.Forms.RadioButton();
             this.rbOutras = new System.Windows.Forms.RadioButton();
             this.chkListContraCheque = new System.Windows.Forms.CheckedListBox();
+            this.chkTodosCc = new System.Windows.Forms.CheckBox();
             this.timer = new System.Windows.Forms.Timer(this.components);
             this.panel11 = new System.Windows.Forms.Panel();
             this.panel3 = new System.Windows.Forms.Panel();
@@ -1773,6 +1774,16 @@ namespace Contabilis
             this.chkListContraCheque.Size = new System.Drawing.Size(500, 240);
             this.chkListContraCheque.TabIndex = 142;
             // 
+            // chkTodosCc
+            // 
+            this.chkTodosCc.Text = "Marcar todos";
+            this.chkTodosCc.AutoSize = true;
+            this.chkTodosCc.Location = new System.Drawing.Point(10, 288);
+            this.chkTodosCc.Name = "chkTodosCc";
+            this.chkTodosCc.Size = new System.Drawing.Size(120, 17);
+            this.chkTodosCc.TabIndex = 143;
+            this.chkTodosCc.CheckedChanged += new System.EventHandler(this.chkTodosCc_CheckedChanged);
+            // 
             // panel14
             // 
             this.panel14.BackColor = System.Drawing.Color.White;
@@ -2706,6 +2717,7 @@ namespace Contabilis
             this.gbDirf.Controls.Add(this.txtEmailRespDIRF);
             this.tbControlContracheque.Controls.Add(this.panel13);
             this.tbControlContracheque.Controls.Add(this.chkListContraCheque);
+            this.tbControlContracheque.Controls.Add(this.chkTodosCc);
             this.panel13.Controls.Add(this.label17);
             this.panel13.Controls.Add(this.pictureBox9);
             this.tbControlMargem.Controls.Add(this.panel14);
@@ -2949,5 +2961,7 @@ namespace Contabilis
         }
 
         #endregion
+
+        private System.Windows.Forms.CheckBox chkTodosCc;
     }
 }
