@@ -624,6 +624,7 @@ namespace Contabilis
             this.mskPlaca.TabIndex = 7;
             this.mskPlaca.Mask = "AAA-9A99";
             this.mskPlaca.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludeLiterals;
+            this.mskPlaca.KeyDown += new System.Windows.Forms.KeyEventHandler(this.mskPlaca_KeyDown_Supressed);
             // 
             // chkLocado
             // 
@@ -655,6 +656,7 @@ namespace Contabilis
             this.cbbTipoMarca.Location = new System.Drawing.Point(128, 62);
             this.cbbTipoMarca.Size = new System.Drawing.Size(200, 20);
             this.cbbTipoMarca.Name = "cbbTipoMarca";
+            this.cbbTipoMarca.KeyDown += new System.Windows.Forms.KeyEventHandler(this.KeyDown_To_ComboBox);
             this.cbbTipoMarca.TabIndex = 11;
             this.cbbTipoMarca.Tag = "Marca";
             this.cbbTipoMarca.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -664,6 +666,7 @@ namespace Contabilis
             this.cbbTipoVeiculo.Location = new System.Drawing.Point(396, 62);
             this.cbbTipoVeiculo.Size = new System.Drawing.Size(200, 20);
             this.cbbTipoVeiculo.Name = "cbbTipoVeiculo";
+            this.cbbTipoVeiculo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.KeyDown_To_ComboBox);
             this.cbbTipoVeiculo.TabIndex = 12;
             this.cbbTipoVeiculo.Tag = "Tipo de Veículo";
             this.cbbTipoVeiculo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -710,6 +713,7 @@ namespace Contabilis
             this.cbbQtPortas.Location = new System.Drawing.Point(384, 114);
             this.cbbQtPortas.Size = new System.Drawing.Size(50, 20);
             this.cbbQtPortas.Name = "cbbQtPortas";
+            this.cbbQtPortas.KeyDown += new System.Windows.Forms.KeyEventHandler(this.KeyDown_To_ComboBox);
             this.cbbQtPortas.TabIndex = 17;
             this.cbbQtPortas.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbbQtPortas.Items.AddRange(new object[] {"", "2", "3", "4", "5"});
@@ -719,6 +723,7 @@ namespace Contabilis
             this.cbbCombustivel.Location = new System.Drawing.Point(128, 140);
             this.cbbCombustivel.Size = new System.Drawing.Size(130, 20);
             this.cbbCombustivel.Name = "cbbCombustivel";
+            this.cbbCombustivel.KeyDown += new System.Windows.Forms.KeyEventHandler(this.KeyDown_To_ComboBox);
             this.cbbCombustivel.TabIndex = 18;
             this.cbbCombustivel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbbCombustivel.Items.AddRange(new object[] {"", "ÁLCOOL", "DIESEL", "DIESEL S10", "FLEX", "GASOLINA", "GÁS NATURAL"});

@@ -283,6 +283,7 @@ namespace ContabilisComponents.Processo.Forms
             this.mskNuProcesso.Location = new System.Drawing.Point(110, 19);
             this.mskNuProcesso.Size = new System.Drawing.Size(90, 20);
             this.mskNuProcesso.Name = "mskNuProcesso";
+            this.mskNuProcesso.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Proximo_KeyDown);
             this.mskNuProcesso.TabIndex = 0;
             this.mskNuProcesso.ReadOnly = true;
             this.mskNuProcesso.TabStop = false;
@@ -299,6 +300,7 @@ namespace ContabilisComponents.Processo.Forms
             this.txtDataEntrada.Location = new System.Drawing.Point(255, 18);
             this.txtDataEntrada.Size = new System.Drawing.Size(100, 21);
             this.txtDataEntrada.Name = "txtDataEntrada";
+            this.txtDataEntrada.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Proximo_KeyDown);
             this.txtDataEntrada.TabIndex = 1;
             this.txtDataEntrada.ReadOnly = true;
             this.txtDataEntrada.BackColor = System.Drawing.Color.Transparent;
@@ -426,6 +428,7 @@ namespace ContabilisComponents.Processo.Forms
             this.mskCNJ.Location = new System.Drawing.Point(110, 3);
             this.mskCNJ.Size = new System.Drawing.Size(180, 20);
             this.mskCNJ.Name = "mskCNJ";
+            this.mskCNJ.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Proximo_KeyDown);
             this.mskCNJ.TabIndex = 0;
             this.mskCNJ.Mask = "0000000-00.0000.0.00.0000";
             // 
@@ -441,6 +444,7 @@ namespace ContabilisComponents.Processo.Forms
             this.cbPossibilidade.Location = new System.Drawing.Point(390, 3);
             this.cbPossibilidade.Size = new System.Drawing.Size(150, 21);
             this.cbPossibilidade.Name = "cbPossibilidade";
+            this.cbPossibilidade.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Proximo_KeyDown);
             this.cbPossibilidade.TabIndex = 1;
             this.cbPossibilidade.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbPossibilidade.Items.AddRange(new object[] { "", "Provável", "Possível", "Remota" });
@@ -510,6 +514,7 @@ namespace ContabilisComponents.Processo.Forms
             this.mskPedido.Location = new System.Drawing.Point(645, 28);
             this.mskPedido.Size = new System.Drawing.Size(120, 20);
             this.mskPedido.Name = "mskPedido";
+            this.mskPedido.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Proximo_KeyDown);
             this.mskPedido.TabIndex = 4;
             // 
             // lblAceito
@@ -524,6 +529,7 @@ namespace ContabilisComponents.Processo.Forms
             this.mskAceito.Location = new System.Drawing.Point(645, 53);
             this.mskAceito.Size = new System.Drawing.Size(120, 20);
             this.mskAceito.Name = "mskAceito";
+            this.mskAceito.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Proximo_KeyDown);
             this.mskAceito.TabIndex = 5;
             // 
             // grbPartesEnvolvidas
@@ -829,6 +835,7 @@ namespace ContabilisComponents.Processo.Forms
             this.mskDataPeticao.Location = new System.Drawing.Point(110, 10);
             this.mskDataPeticao.Size = new System.Drawing.Size(100, 21);
             this.mskDataPeticao.Name = "mskDataPeticao";
+            this.mskDataPeticao.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Proximo_KeyDown);
             this.mskDataPeticao.TabIndex = 0;
             this.mskDataPeticao.BackColor = System.Drawing.Color.Transparent;
             // 
@@ -844,6 +851,7 @@ namespace ContabilisComponents.Processo.Forms
             this.txtLocalizacao.Location = new System.Drawing.Point(110, 39);
             this.txtLocalizacao.Size = new System.Drawing.Size(720, 20);
             this.txtLocalizacao.Name = "txtLocalizacao";
+            this.txtLocalizacao.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Proximo_KeyDown);
             this.txtLocalizacao.TabIndex = 1;
             // 
             // lblPeticao
