@@ -152,9 +152,21 @@ namespace Contabilis.Tests
                     Assert.True(atuais.Rows.Count == 2, string.Join(" | ", mensagens.Lidas));
 
                     // a área demolida marcada e removida do cadastro atual (a pergunta respondida com Sim)
+                    TabPage abaAreas = Controle<TabPage>(tela, "tabArea");
+                    ((TabControl)abaAreas.Parent).SelectedTab = abaAreas;
+                    Processar(100);
                     DataGridViewRow demolida = atuais.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["gridViewArea_nm"].Value.ToString() == "Galpão demolido");
-                    demolida.Cells[0].Value = true;
-                    Clicar(tela, "btnRemoverArea");
+                    // a marca feita na grade (a célula em edição) e o botão clicado, que tira o foco da grade
+                    atuais.Focus();
+                    atuais.CurrentCell = demolida.Cells[0];
+                    atuais.BeginEdit(true);
+                    ((IDataGridViewEditingCell)demolida.Cells[0]).EditingCellFormattedValue = true;
+                    atuais.NotifyCurrentCellDirty(true);
+                    Button remover = Controle<Button>(tela, "btnRemoverArea");
+                    remover.Focus();
+                    Processar(50);
+                    remover.PerformClick();
+                    Processar(150);
                     Assert.Contains(mensagens.Lidas, m => m.Contains("Deseja realmente remover o Item?"));
                     Assert.Equal(1, atuais.Rows.Count);
                     Assert.Equal("Quintal", atuais.Rows[0].Cells["gridViewArea_nm"].Value.ToString());

@@ -93,6 +93,7 @@ namespace Contabilis
             this.gridViewArea_tc = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.gridViewArea_ir = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblTotalRegistrosArea = new System.Windows.Forms.Label();
+            this.btnRemoverArea = new System.Windows.Forms.Button();
             this.pnAreaRecad = new System.Windows.Forms.Panel();
             this.gridViewAreaRecadastramento = new System.Windows.Forms.DataGridView();
             this.gridViewAreaRecadastramento_nm = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -103,7 +104,6 @@ namespace Contabilis
             this.toolStripArea = new System.Windows.Forms.ToolStrip();
             this.btnAceitarArea = new System.Windows.Forms.ToolStripButton();
             this.btnRejeitarArea = new System.Windows.Forms.ToolStripButton();
-            this.btnRemoverArea = new System.Windows.Forms.ToolStripButton();
             this.tabFator = new System.Windows.Forms.TabPage();
             this.splitFator = new System.Windows.Forms.SplitContainer();
             this.tvFator = new DevComponents.AdvTree.AdvTree();
@@ -1088,6 +1088,7 @@ namespace Contabilis
             // 
             this.pnAreaAtual.Controls.Add(this.gridViewArea);
             this.pnAreaAtual.Controls.Add(this.lblTotalRegistrosArea);
+            this.pnAreaAtual.Controls.Add(this.btnRemoverArea);
             this.pnAreaAtual.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnAreaAtual.Name = "pnAreaAtual";
             // 
@@ -1155,6 +1156,15 @@ namespace Contabilis
             this.lblTotalRegistrosArea.Size = new System.Drawing.Size(300, 18);
             this.lblTotalRegistrosArea.Text = "Cadastro atual: 0 Registro(s)";
             this.lblTotalRegistrosArea.Name = "lblTotalRegistrosArea";
+            // 
+            // btnRemoverArea (tira do cadastro atual as áreas marcadas na primeira coluna)
+            // 
+            this.btnRemoverArea.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnRemoverArea.Size = new System.Drawing.Size(300, 23);
+            this.btnRemoverArea.Text = "Remover áreas marcadas";
+            this.btnRemoverArea.UseVisualStyleBackColor = true;
+            this.btnRemoverArea.Name = "btnRemoverArea";
+            this.btnRemoverArea.Click += new System.EventHandler(this.btnRemoverArea_Click);
             // 
             // pnAreaRecad
             // 
@@ -1226,8 +1236,7 @@ namespace Contabilis
             // 
             this.toolStripArea.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.btnAceitarArea,
-            this.btnRejeitarArea,
-            this.btnRemoverArea});
+            this.btnRejeitarArea});
             this.toolStripArea.Size = new System.Drawing.Size(700, 25);
             this.toolStripArea.Name = "toolStripArea";
             // 
@@ -1248,13 +1257,6 @@ namespace Contabilis
             this.btnRejeitarArea.CheckOnClick = true;
             this.btnRejeitarArea.Name = "btnRejeitarArea";
             this.btnRejeitarArea.Click += new System.EventHandler(this.btnRejeitarArea_Click);
-            // 
-            // btnRemoverArea (tira do cadastro atual as áreas marcadas na primeira coluna)
-            // 
-            this.btnRemoverArea.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.btnRemoverArea.Text = "Remover áreas marcadas";
-            this.btnRemoverArea.Name = "btnRemoverArea";
-            this.btnRemoverArea.Click += new System.EventHandler(this.btnRemoverArea_Click);
             // 
             // tabFator
             // 
@@ -1551,7 +1553,7 @@ namespace Contabilis
         private System.Windows.Forms.ToolStrip toolStripArea;
         private System.Windows.Forms.ToolStripButton btnAceitarArea;
         private System.Windows.Forms.ToolStripButton btnRejeitarArea;
-        private System.Windows.Forms.ToolStripButton btnRemoverArea;
+        private System.Windows.Forms.Button btnRemoverArea;
         private System.Windows.Forms.TabPage tabFator;
         private System.Windows.Forms.SplitContainer splitFator;
         private DevComponents.AdvTree.AdvTree tvFator;
