@@ -93,6 +93,7 @@ namespace Contabilis
             this.gridViewArea_tc = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.gridViewArea_ir = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblTotalRegistrosArea = new System.Windows.Forms.Label();
+            this.btnRemoverArea = new System.Windows.Forms.Button();
             this.pnAreaRecad = new System.Windows.Forms.Panel();
             this.gridViewAreaRecadastramento = new System.Windows.Forms.DataGridView();
             this.gridViewAreaRecadastramento_nm = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -1087,6 +1088,7 @@ namespace Contabilis
             // 
             this.pnAreaAtual.Controls.Add(this.gridViewArea);
             this.pnAreaAtual.Controls.Add(this.lblTotalRegistrosArea);
+            this.pnAreaAtual.Controls.Add(this.btnRemoverArea);
             this.pnAreaAtual.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnAreaAtual.Name = "pnAreaAtual";
             // 
@@ -1154,6 +1156,15 @@ namespace Contabilis
             this.lblTotalRegistrosArea.Size = new System.Drawing.Size(300, 18);
             this.lblTotalRegistrosArea.Text = "Cadastro atual: 0 Registro(s)";
             this.lblTotalRegistrosArea.Name = "lblTotalRegistrosArea";
+            // 
+            // btnRemoverArea (tira do cadastro atual as áreas marcadas na primeira coluna)
+            // 
+            this.btnRemoverArea.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnRemoverArea.Size = new System.Drawing.Size(300, 23);
+            this.btnRemoverArea.Text = "Remover áreas marcadas";
+            this.btnRemoverArea.UseVisualStyleBackColor = true;
+            this.btnRemoverArea.Name = "btnRemoverArea";
+            this.btnRemoverArea.Click += new System.EventHandler(this.btnRemoverArea_Click);
             // 
             // pnAreaRecad
             // 
@@ -1542,6 +1553,7 @@ namespace Contabilis
         private System.Windows.Forms.ToolStrip toolStripArea;
         private System.Windows.Forms.ToolStripButton btnAceitarArea;
         private System.Windows.Forms.ToolStripButton btnRejeitarArea;
+        private System.Windows.Forms.Button btnRemoverArea;
         private System.Windows.Forms.TabPage tabFator;
         private System.Windows.Forms.SplitContainer splitFator;
         private DevComponents.AdvTree.AdvTree tvFator;
