@@ -1,6 +1,3 @@
--- ---------------------------------------------------------------------------------------------------------------
--- Issue 28: procedimentos que o programa chama no caminho do usuário e que o banco não tinha.
--- ---------------------------------------------------------------------------------------------------------------
 DELIMITER $$
 
 -- Valor pago da liquidação (LiquidacaoEmpenho.VlPago, lido por frmCadLiqEmpenho ao ativar a tela em Alterar):
