@@ -19,16 +19,16 @@ DELIMITER $$
 DROP PROCEDURE IF EXISTS pd_ObterSistema$$
 CREATE PROCEDURE pd_ObterSistema(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_grupoempresa INT)
 BEGIN
-  DROP TEMPORARY TABLE IF EXISTS p28a_sistema;
-  CREATE TEMPORARY TABLE p28a_sistema (sq_sistema INT, nm_sistema VARCHAR(60), chk TINYINT(1));
-  INSERT INTO p28a_sistema (sq_sistema, nm_sistema, chk)
+  DROP TEMPORARY TABLE IF EXISTS tmp_sistema;
+  CREATE TEMPORARY TABLE tmp_sistema (sq_sistema INT, nm_sistema VARCHAR(60), chk TINYINT(1));
+  INSERT INTO tmp_sistema (sq_sistema, nm_sistema, chk)
   SELECT s.sq_sistema, s.nm_sistema, FIND_IN_SET(s.sq_sistema, REPLACE(IFNULL(p.ds_integrado, ''), '|', ',')) > 0
     FROM Unid_gestora_sistema u
     JOIN Sistema s ON s.sq_sistema = u.sq_sistema
     LEFT JOIN Parametros p ON p.nu_cnpj = u.nu_cnpj AND p.dt_ano = dt_ano
    WHERE u.nu_cnpj = nu_cnpj;
-  SELECT t.sq_sistema, t.nm_sistema, t.chk FROM p28a_sistema t ORDER BY t.sq_sistema;
-  DROP TEMPORARY TABLE p28a_sistema;
+  SELECT t.sq_sistema, t.nm_sistema, t.chk FROM tmp_sistema t ORDER BY t.sq_sistema;
+  DROP TEMPORARY TABLE tmp_sistema;
 END$$
 
 -- Opções da contabilidade da unidade no exercício (Parametros.AlterarParamentros de Sistemas.Contabilidade).

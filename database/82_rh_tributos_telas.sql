@@ -1,4 +1,4 @@
--- Procedures of first-commit screens that no first-commit handler opened (issue 29, part 1): Parametrização Eventos
+-- Procedures of first-commit screens that no first-commit handler opened: Parametrização Eventos
 -- (frmParametrizarRetencaoRH), Atualização do Valor Venal (frmAtualizarVenal) and Unificação de contribuintes
 -- (frmUnificarContribuinte).
 

@@ -46,7 +46,7 @@ namespace Contabilis.Tests
         public void ParametrosContabilidade_GravadosPeloBotaoEMostradosAoReabrir()
         {
             string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
-            Executar("DROP TABLE IF EXISTS p28a_parametros; CREATE TABLE p28a_parametros AS SELECT * FROM Parametros WHERE " + ug + "; " +
+            Executar("DROP TABLE IF EXISTS tmp_parametros; CREATE TABLE tmp_parametros AS SELECT * FROM Parametros WHERE " + ug + "; " +
                      "UPDATE Parametros SET fl_chequeavulso = 0, dt_fechamentodiario = NULL WHERE " + ug);
             frmPrincipal.SetParametrosPrincipal();
             using (Mensagens mensagens = new Mensagens())
@@ -74,7 +74,7 @@ namespace Contabilis.Tests
                 }
                 finally
                 {
-                    Executar("REPLACE INTO Parametros SELECT * FROM p28a_parametros; DROP TABLE p28a_parametros");
+                    Executar("REPLACE INTO Parametros SELECT * FROM tmp_parametros; DROP TABLE tmp_parametros");
                     frmPrincipal.SetParametrosPrincipal();
                 }
             }
