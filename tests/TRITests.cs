@@ -166,7 +166,14 @@ namespace Contabilis.Tests
                     T janela = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
                     if (janela == null) return;
                     timer.Stop();
-                    acao(janela);
+                    try { acao(janela); }
+                    finally
+                    {
+                        // o diálogo que a ação não fechou em 30 s é fechado, para o teste falhar em vez de esperar para sempre
+                        System.Windows.Forms.Timer limite = new System.Windows.Forms.Timer { Interval = 30000 };
+                        limite.Tick += delegate { limite.Dispose(); if (janela.Visible) janela.Close(); };
+                        limite.Start();
+                    }
                 };
                 timer.Start();
             }

@@ -32,7 +32,7 @@ namespace Contabilis {
 
         private void btnUnificarContribuinte_Click(object sender, EventArgs e)
         {
-            formulario.Show(new frmUnificarContribuinte());
+            formulario.ShowDialog(new frmUnificarContribuinte());
         }
 
         private void btnIncluirEvento_Click(object sender, EventArgs e)
