@@ -196,7 +196,9 @@ namespace Contabilis.Tests
 
                     ProcurarERetornar(tela, "IPTU de teste");
                     Assert.Equal("11125001", Controle<DataList>(tela, "dlItemReceita").SelectedValue);
-                    Assert.Equal("Imposto Predial e Territorial Urbano", Controle<DataList>(tela, "dlItemReceita").SelectedText);
+                    // o nome da receita como está no banco (outro teste pode tê-la gravado antes com outro nome)
+                    Assert.Equal(Consulta("SELECT nm_itemreceita FROM Item_receita WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_itemreceita = '11125001'").Rows[0][0].ToString(),
+                        Controle<DataList>(tela, "dlItemReceita").SelectedText);
                     Assert.Equal("IPTUT", Controle<TextBox>(tela, "txtSigla").Text);
                     Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
                 }
