@@ -74,7 +74,23 @@ namespace FastReport
             }
             float tamanho = Numero(elemento, "FontSize", 9);
             bool negrito = elemento.GetAttribute("Bold").Equals("true", StringComparison.OrdinalIgnoreCase);
-            Font = new Font(FontFamily.GenericSansSerif, tamanho, negrito ? FontStyle.Bold : FontStyle.Regular);
+            Font = Fonte(tamanho, negrito);
+        }
+
+        // uma fonte por tamanho e estilo, partilhada por todos os modelos e nunca deixada ao finalizador: o libgdiplus
+        // não suporta GdipDeleteFont no thread do finalizador enquanto o da interface usa o fontconfig
+        private static readonly Dictionary<string, Font> fontes = new Dictionary<string, Font>();
+
+        private static Font Fonte(float tamanho, bool negrito)
+        {
+            string chave = tamanho.ToString(CultureInfo.InvariantCulture) + (negrito ? "N" : "");
+            lock (fontes)
+            {
+                Font fonte;
+                if (!fontes.TryGetValue(chave, out fonte))
+                    fontes[chave] = fonte = new Font(FontFamily.GenericSansSerif, tamanho, negrito ? FontStyle.Bold : FontStyle.Regular);
+                return fonte;
+            }
         }
     }
 

@@ -132,6 +132,7 @@ namespace FastReport
         /// </summary>
         public bool Design(bool modal)
         {
+            using (Font monoespacada = new Font(FontFamily.GenericMonospace, 9))
             using (Form janela = new Form())
             using (TextBox texto = new TextBox())
             using (Button ok = new Button())
@@ -141,7 +142,7 @@ namespace FastReport
                 texto.Multiline = true;
                 texto.ScrollBars = ScrollBars.Both;
                 texto.WordWrap = false;
-                texto.Font = new Font(FontFamily.GenericMonospace, 9);
+                texto.Font = monoespacada;
                 texto.Dock = DockStyle.Fill;
                 string original = modelo.Replace("\r\n", "\n").Replace("\n", "\r\n");
                 texto.Text = original;

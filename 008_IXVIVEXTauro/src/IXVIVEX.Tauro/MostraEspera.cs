@@ -9,6 +9,8 @@ namespace _ixvivex.Tauro
     public class MostraEspera
     {
         private Form janela;
+        // partilhada pelas janelas: uma fonte deixada ao finalizador o libgdiplus apaga fora do thread da interface
+        private static readonly Font fonteAguarde = new Font(Control.DefaultFont.FontFamily, 10f, FontStyle.Bold);
 
         /// <summary>
         /// Mostra a janela de espera.
@@ -37,7 +39,7 @@ namespace _ixvivex.Tauro
                     Text = "Contabilis",
                     Cursor = Cursors.WaitCursor
                 };
-                janela.Controls.Add(new Label { Text = "Aguarde...", Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter, Font = new Font(SystemFonts.DefaultFont.FontFamily, 10f, FontStyle.Bold) });
+                janela.Controls.Add(new Label { Text = "Aguarde...", Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter, Font = fonteAguarde });
                 janela.Show();
                 janela.Refresh();
                 Cursor.Current = Cursors.WaitCursor;

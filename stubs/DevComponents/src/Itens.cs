@@ -210,6 +210,23 @@ namespace DevComponents.DotNetBar
             menu.Show(origem, onde);
         }
 
+        // uma fonte em negrito por fonte de origem, partilhada e nunca deixada ao finalizador: o libgdiplus não suporta
+        // GdipDeleteFont no thread do finalizador enquanto o da interface usa o fontconfig
+        private static readonly Dictionary<string, Font> negritos = new Dictionary<string, Font>();
+        private static readonly Font fonteMenu = SystemFonts.MenuFont;
+
+        internal static Font Negrito(Font fonte)
+        {
+            string chave = fonte.Name + "|" + fonte.Size.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + fonte.Unit;
+            lock (negritos)
+            {
+                Font negrito;
+                if (!negritos.TryGetValue(chave, out negrito))
+                    negritos[chave] = negrito = new Font(fonte, FontStyle.Bold);
+                return negrito;
+            }
+        }
+
         internal static void PreencherMenu(ToolStripItemCollection destino, IEnumerable itens)
         {
             foreach (BaseItem item in itens)
@@ -223,7 +240,7 @@ namespace DevComponents.DotNetBar
                 }
                 if (item is LabelItem)
                 {
-                    destino.Add(new ToolStripLabel(item.Text) { Font = new Font(SystemFonts.MenuFont, FontStyle.Bold) });
+                    destino.Add(new ToolStripLabel(item.Text) { Font = Negrito(fonteMenu) });
                     continue;
                 }
                 BaseItem alvo = item;
@@ -378,7 +395,7 @@ namespace DevComponents.DotNetBar
 
         internal Font FonteDo(Font fonte)
         {
-            return negrito ? new Font(fonte, FontStyle.Bold) : fonte;
+            return negrito ? Negrito(fonte) : fonte;
         }
 
         internal bool MostraImagem

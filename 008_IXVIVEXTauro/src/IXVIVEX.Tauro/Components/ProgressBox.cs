@@ -19,6 +19,8 @@ namespace _ixvivex.Tauro.Components
         private static readonly ProgressBox instance = new ProgressBox();
         private Form janela;
         private Label lblOperacao;
+        // partilhada pelas janelas: uma fonte deixada ao finalizador o libgdiplus apaga fora do thread da interface
+        private static readonly Font fonteOperacao = new Font(Control.DefaultFont, FontStyle.Bold);
         private Label lblDetalhe;
         private ProgressBar barra;
         private string operacao = string.Empty;
@@ -143,7 +145,7 @@ namespace _ixvivex.Tauro.Components
                     ClientSize = new Size(380, 90),
                     Text = "Processando"
                 };
-                lblOperacao = new Label { Location = new Point(10, 8), Size = new Size(360, 18), Font = new Font(SystemFonts.DefaultFont, FontStyle.Bold) };
+                lblOperacao = new Label { Location = new Point(10, 8), Size = new Size(360, 18), Font = fonteOperacao };
                 lblDetalhe = new Label { Location = new Point(10, 28), Size = new Size(360, 18) };
                 barra = new ProgressBar { Location = new Point(10, 54), Size = new Size(360, 22) };
                 janela.Controls.AddRange(new Control[] { lblOperacao, lblDetalhe, barra });
