@@ -79,6 +79,8 @@ END$$
 DROP PROCEDURE IF EXISTS pa_Tipo_refis$$
 CREATE PROCEDURE pa_Tipo_refis(IN sq_tiporefis INT, IN nm_tiporefis VARCHAR(255), IN dt_inicial DATETIME, IN dt_final DATETIME, IN nu_percminimoentrada DECIMAL(18,6), IN nu_maximoparcela INT, IN ds_mensagem TEXT, IN nu_cnpj VARCHAR(20), IN vl_minimoparcelafisica DECIMAL(18,2), IN vl_minimoparcelajuridica DECIMAL(18,2), IN dt_emissaoarrecadacao DATETIME, IN vl_minimoentrada DECIMAL(18,2), IN nu_percjurosparcela DECIMAL(18,6), IN qt_diasvencimentoparcela INT, IN vl_minimoparcelaeppme DECIMAL(18,2), IN vl_minimoparcelamei DECIMAL(18,2), IN fl_tiporefis VARCHAR(20))
 BEGIN
+  -- a blank date box of the screen arrives as the least date (DateTime.MinValue, 0001-01-01): stored blank (NULL)
+  SET dt_inicial = NULLIF(dt_inicial, '0001-01-01'), dt_final = NULLIF(dt_final, '0001-01-01'), dt_emissaoarrecadacao = NULLIF(dt_emissaoarrecadacao, '0001-01-01');
   UPDATE Tipo_refis t SET
     t.nm_tiporefis = nm_tiporefis,
     t.dt_inicial = dt_inicial,
@@ -153,6 +155,8 @@ END$$
 DROP PROCEDURE IF EXISTS pi_Tipo_refis$$
 CREATE PROCEDURE pi_Tipo_refis(INOUT sq_tiporefis INT, IN nm_tiporefis VARCHAR(255), IN dt_inicial DATETIME, IN dt_final DATETIME, IN nu_percminimoentrada DECIMAL(18,6), IN nu_maximoparcela INT, IN ds_mensagem TEXT, IN nu_cnpj VARCHAR(20), IN vl_minimoparcelafisica DECIMAL(18,2), IN vl_minimoparcelajuridica DECIMAL(18,2), IN dt_emissaoarrecadacao DATETIME, IN vl_minimoentrada DECIMAL(18,2), IN nu_percjurosparcela DECIMAL(18,6), IN qt_diasvencimentoparcela INT, IN vl_minimoparcelaeppme DECIMAL(18,2), IN vl_minimoparcelamei DECIMAL(18,2), IN fl_tiporefis VARCHAR(20))
 BEGIN
+  -- a blank date box of the screen arrives as the least date (DateTime.MinValue, 0001-01-01): stored blank (NULL)
+  SET dt_inicial = NULLIF(dt_inicial, '0001-01-01'), dt_final = NULLIF(dt_final, '0001-01-01'), dt_emissaoarrecadacao = NULLIF(dt_emissaoarrecadacao, '0001-01-01');
   IF IFNULL(sq_tiporefis, 0) = 0 THEN
     SELECT IFNULL(MAX(t.sq_tiporefis), 0) + 1 INTO sq_tiporefis FROM Tipo_refis t WHERE t.nu_cnpj = nu_cnpj;
   END IF;

@@ -84,6 +84,57 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Tipo de Refis gravado sem as datas (vigência e arrecadações até): o banco as guarda vazias (NULL), e achado na
+        /// consulta as caixas de data voltam vazias, sem data que elas recusem; gravado de novo, as datas seguem vazias.
+        /// </summary>
+        [Fact]
+        public void TipoRefis_SemVigenciaGravadoComAsDatasVazias()
+        {
+            const string gravado = "SELECT t.dt_inicial IS NULL AND t.dt_final IS NULL AND t.dt_emissaoarrecadacao IS NULL FROM Tipo_refis t WHERE t.nu_cnpj = '" + CNPJ + "' AND t.nm_tiporefis = 'Refis sem vigência'";
+            Executar("DELETE FROM Tipo_refis WHERE nu_cnpj = '" + CNPJ + "' AND nm_tiporefis = 'Refis sem vigência'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                TratadorDaFaixa(principal, "btnTipoRefis_Click");
+                frmCadTipoRefis tela = Application.OpenForms.OfType<frmCadTipoRefis>().LastOrDefault();
+                Assert.NotNull(tela);
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<TextBox>(tela, "txtTipoRefis").Text = "Refis sem vigência";
+                    Controle<NumericUpDown>(tela, "txtQuantParcela").Value = 6;
+                    Clicar(tela, "btnGravar");
+                    DataTable linhas = Consulta(gravado);
+                    Assert.True(linhas.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.True("1" == linhas.Rows[0][0].ToString(), "datas gravadas: " + string.Join(" | ", Consulta("SELECT CAST(t.dt_inicial AS CHAR), CAST(t.dt_final AS CHAR), CAST(t.dt_emissaoarrecadacao AS CHAR) FROM Tipo_refis t WHERE t.nu_cnpj = '" + CNPJ + "' AND t.nm_tiporefis = 'Refis sem vigência'").Rows[0].ItemArray));
+
+                    int lidas = mensagens.Lidas.Count;
+                    ProcurarERetornar(tela, "Refis sem vigência");
+                    for (int i = 0; i < 100 && Campo<DataTable>(tela, "DtJurosParcela") == null; i++)
+                        Processar(50);
+                    Assert.NotNull(Campo<DataTable>(tela, "DtJurosParcela"));
+                    Assert.Equal("Refis sem vigência", Controle<TextBox>(tela, "txtTipoRefis").Text);
+                    foreach (string caixa in new[] { "mskDataInicial", "mskDataFinal", "mskArrecadacaoAte" })
+                    {
+                        MaskDate data = Controle<MaskDate>(tela, caixa);
+                        Assert.True(data.Text == "", caixa + ": " + data.Text);
+                        Assert.Null(data.Validar());
+                    }
+                    Assert.Equal(lidas, mensagens.Lidas.Count);
+
+                    Clicar(tela, "btnGravar");
+                    Assert.Equal("1", Consulta(gravado).Rows[0][0].ToString());
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        /// <summary>
         /// Atualização do Valor Venal: o valor do ano anterior mais 10% visto na prévia impressa e gravado no ano pela
         /// confirmação, que fecha a janela.
         /// </summary>
