@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using Contabilis;
@@ -68,6 +69,13 @@ namespace Contabilis.Tests
                     Assert.Equal("3087", Valor("SELECT nu_notafiscal FROM Nota_fiscal_empresa WHERE " + ug + " AND sq_contasapagar = " + sq));
                     Assert.Equal(2400.0, Convert.ToDouble(Valor("SELECT SUM(vl_evento) FROM Evento_contas_apagar WHERE " + ug + " AND sq_contasapagar = " + sq)));
                     processo = conta.Rows[0]["nu_contasapagar"].ToString();
+                    // a coluna Valor da nota cabe na página: o valor num objeto seu, inteiro, até a margem direita
+                    object aba = Controle<System.Windows.Forms.TabControl>(Application.OpenForms.Cast<Form>().Last(f => f is _ixvivex.Report.frmRelatorio), "tabRelatorios").SelectedTab.Tag;
+                    var paginas = ((_ixvivex.Report.Relatorio)aba.GetType().GetField("Relatorio").GetValue(aba)).ReportSource.PreparedPages;
+                    float margem = paginas[0].Objects.Min(o => o.Bounds.Left);
+                    var valores = paginas.SelectMany(p => p.Objects).Where(o => o.Text == "2.400,00").ToList();
+                    Assert.True(valores.Count > 0, "o Valor não tem objeto seu na nota:\n" + string.Join("\n", paginas.Select(p => p.Text)));
+                    Assert.All(valores, v => Assert.True(v.Bounds.Right <= paginas[0].Width - margem && TextRenderer.MeasureText(v.Text, v.Font).Width <= v.Bounds.Width, "Valor fora da página: " + v.Bounds));
                     string nota = RelatorioAberto();
                     Assert.True(nota.Contains("Construtora Xingó Ltda") && nota.Contains("2.400,00"), nota);
 
