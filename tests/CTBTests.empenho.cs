@@ -82,6 +82,8 @@ namespace Contabilis.Tests
                         Assert.True("27/" + ANO == Controle<TextBox>(tela, "txtNumContrato").Text, string.Join(" | ", mensagens.Lidas));
                         DataTable parcelas = Campo<DataTable>(tela, "DtItens");
                         Assert.Equal(2, parcelas.Rows.Count);
+                        foreach (DevComponents.DotNetBar.SuperGrid.GridColumn coluna in Controle<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(tela, "sgItens").PrimaryGrid.Columns)
+                            Assert.False(coluna.Visible && coluna.DataPropertyName != "" && coluna.HeaderText == coluna.DataPropertyName, "parcelas sem cabeçalho: " + coluna.DataPropertyName);
                         Assert.Equal("DAM-9728", parcelas.Rows[1]["nu_documento"]);
                         Assert.Equal(750m, Convert.ToDecimal(parcelas.Rows[0]["vl_recebido"]));
                         Assert.Equal(1, Campo<DataTable>(tela, "DtItensRecebimento").Rows.Count);

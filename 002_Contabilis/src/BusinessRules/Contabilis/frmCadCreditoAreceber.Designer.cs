@@ -1292,6 +1292,18 @@ namespace Contabilis
             this.sgItens.ContextMenuStrip = this.contextMenuStrip;
             this.sgItens.PrimaryGrid.CheckBoxes = true;
             this.sgItens.PrimaryGrid.Columns[0].Name = "chkItem";
+            this.sgItens.PrimaryGrid.Columns.Add(new DevComponents.DotNetBar.SuperGrid.GridColumn { Name = "nu_parcela", DataPropertyName = "nu_parcela", HeaderText = "Parcela" });
+            this.sgItens.PrimaryGrid.Columns.Add(new DevComponents.DotNetBar.SuperGrid.GridColumn { Name = "nu_documento", DataPropertyName = "nu_documento", HeaderText = "Documento" });
+            this.sgItens.PrimaryGrid.Columns.Add(new DevComponents.DotNetBar.SuperGrid.GridColumn { Name = "cd_banco", DataPropertyName = "cd_banco", HeaderText = "Banco" });
+            this.sgItens.PrimaryGrid.Columns.Add(new DevComponents.DotNetBar.SuperGrid.GridColumn { Name = "cd_agencia", DataPropertyName = "cd_agencia", HeaderText = "Agência" });
+            this.sgItens.PrimaryGrid.Columns.Add(new DevComponents.DotNetBar.SuperGrid.GridColumn { Name = "nu_contaCorrente", DataPropertyName = "nu_contaCorrente", HeaderText = "Conta Corrente" });
+            this.sgItens.PrimaryGrid.Columns.Add(new DevComponents.DotNetBar.SuperGrid.GridColumn { Name = "nm_contacontabil", DataPropertyName = "nm_contacontabil", HeaderText = "Conta Creditada" });
+            this.sgItens.PrimaryGrid.Columns.Add(new DevComponents.DotNetBar.SuperGrid.GridColumn { Name = "nm_itemReceita", DataPropertyName = "nm_itemReceita", HeaderText = "Item Receita" });
+            this.sgItens.PrimaryGrid.Columns.Add(new DevComponents.DotNetBar.SuperGrid.GridColumn { Name = "vl_documento", DataPropertyName = "vl_documento", HeaderText = "Valor" });
+            this.sgItens.PrimaryGrid.Columns.Add(new DevComponents.DotNetBar.SuperGrid.GridColumn { Name = "vl_recebido", DataPropertyName = "vl_recebido", HeaderText = "Recebido" });
+            this.sgItens.PrimaryGrid.Columns.Add(new DevComponents.DotNetBar.SuperGrid.GridColumn { Name = "dt_vencimento", DataPropertyName = "dt_vencimento", HeaderText = "Vencimento" });
+            foreach (string coluna in new[] { "nu_cnpj", "dt_ano", "sq_creditoareceber", "sq_itemcreditoareceber", "cd_contacontabil", "cd_itemReceita", "nm_banco", "nm_agencia", "nm_conta", "imgOK" })
+                this.sgItens.PrimaryGrid.Columns.Add(new DevComponents.DotNetBar.SuperGrid.GridColumn { Name = coluna, DataPropertyName = coluna, Visible = false });
             this.tabItens.Controls.Add(this.sgItens);
             // 
             // eventos
