@@ -64,6 +64,7 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnConsultar");
                     Texto(tela, "txtBuscar", "Movimento FPM (teste)");
                     Clicar(tela, "btnBuscar");
+                    Assert.True(Controle<DataGridView>(tela, "gridConsulta").Top >= Controle<Panel>(tela, "panel1").Bottom, "a busca cobre os cabeçalhos da consulta");
                     Clicar(tela, "btnRetornar");
                     Assert.True("111110900" == Controle<DataList>(tela, "dlContaCorrente").SelectedValue, string.Join(" | ", mensagens.Lidas));
                     DataGridView fontes = Controle<DataGridView>(tela, "grdItem");

@@ -251,6 +251,7 @@ namespace Contabilis.Tests
                     Texto(tela, "txtBuscar", "Prestador");
                     Clicar(tela, "btnBuscar");
                     Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Assert.True(Controle<DataGridView>(tela, "gridConsulta").Top >= Controle<Panel>(tela, "panel1").Bottom, "a busca cobre os cabeçalhos da consulta");
                     Clicar(tela, "btnRetornar");
                     Assert.True("Rua Itabaianinha" == Controle<Control>(tela, "txtEndereco").Text, string.Join(" | ", mensagens.Lidas));
                     Assert.Equal("Aracaju", Controle<DataList>(tela, "dlMunicipio").SelectedText);

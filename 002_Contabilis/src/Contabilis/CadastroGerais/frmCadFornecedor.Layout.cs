@@ -395,8 +395,8 @@ namespace Contabilis
             // 
             // tabConsulta
             // 
-            this.tabConsulta.Controls.Add(this.panel1);
             this.tabConsulta.Controls.Add(this.gridConsulta);
+            this.tabConsulta.Controls.Add(this.panel1);
             this.tabConsulta.Name = "tabConsulta";
             this.tabConsulta.Padding = new System.Windows.Forms.Padding(3);
             this.tabConsulta.Text = "Consulta";
