@@ -182,5 +182,35 @@ namespace Contabilis.Tests
                 finally { Fechar(tela); RemoverDotacaoDeTeste(); }
             }
         }
+
+        [Fact]
+        public void NotaPagamento_DebitoEmConta_DesativaOGrupoDaContaPagadora()
+        {
+            MesAberto(3);
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadNotaPagamento tela = AbrirPeloBotao<frmCadNotaPagamento>("btnNotaPagamento_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<TabControl>(tela, "paginasItem").SelectedTab = Controle<TabPage>(tela, "tabDocPagamento");
+                    Control[] conta = { Controle<Control>(tela, "mskBanco"), Controle<Control>(tela, "mskAgencia"), Controle<Control>(tela, "dlContaCorrente") };
+                    // Débito em Conta: o grupo da conta pagadora se desativa, e com ele os campos que tem dentro
+                    Controle<ComboBox>(tela, "cbbTipoDoc").SelectedValue = "04";
+                    for (int i = 0; i < 40 && conta.Any(c => c.Enabled); i++) Processar(50);
+                    foreach (Control c in conta)
+                    {
+                        Assert.False(c.Enabled, c.Name + " editável no Débito em Conta | " + string.Join(" | ", mensagens.Lidas));
+                        Assert.True(c.Parent.Name == "grbContaPag" && c.Parent.Parent.Name == "tabDocPagamento", c.Name + " está em " + c.Parent.Name);
+                    }
+                    // outro tipo (transferência): os campos voltam a ser editáveis
+                    Controle<ComboBox>(tela, "cbbTipoDoc").SelectedValue = "05";
+                    for (int i = 0; i < 40 && conta.Any(c => !c.Enabled); i++) Processar(50);
+                    foreach (Control c in conta)
+                        Assert.True(c.Enabled, c.Name + " não editável na transferência | " + string.Join(" | ", mensagens.Lidas));
+                }
+                finally { Fechar(tela); }
+            }
+        }
     }
 }

@@ -712,7 +712,7 @@ namespace Contabilis
             // 
             // mskValorDoc
             // 
-            this.mskValorDoc.Location = new System.Drawing.Point(601, 60);
+            this.mskValorDoc.Location = new System.Drawing.Point(601, 108);
             this.mskValorDoc.Name = "mskValorDoc";
             this.mskValorDoc.Size = new System.Drawing.Size(220, 20);
             this.mskValorDoc.TabIndex = 2;
@@ -750,25 +750,35 @@ namespace Contabilis
             this.txtDotacao.TabIndex = 6;
             this.tabCadastro.Controls.Add(this.txtDotacao);
             // 
+            // grbContaPag
+            // 
+            this.grbContaPag.Location = new System.Drawing.Point(6, 32);
+            this.grbContaPag.Name = "grbContaPag";
+            this.grbContaPag.Size = new System.Drawing.Size(930, 72);
+            this.grbContaPag.TabIndex = 60;
+            this.grbContaPag.TabStop = false;
+            this.grbContaPag.Text = "Conta pagadora";
+            this.tabDocPagamento.Controls.Add(this.grbContaPag);
+            // 
             // mskAgencia
             // 
-            this.mskAgencia.Location = new System.Drawing.Point(601, 34);
+            this.mskAgencia.Location = new System.Drawing.Point(595, 16);
             this.mskAgencia.Name = "mskAgencia";
             this.mskAgencia.Size = new System.Drawing.Size(220, 20);
             this.mskAgencia.TabIndex = 7;
-            this.tabDocPagamento.Controls.Add(this.mskAgencia);
+            this.grbContaPag.Controls.Add(this.mskAgencia);
             // 
             // mskBanco
             // 
-            this.mskBanco.Location = new System.Drawing.Point(126, 34);
+            this.mskBanco.Location = new System.Drawing.Point(120, 16);
             this.mskBanco.Name = "mskBanco";
             this.mskBanco.Size = new System.Drawing.Size(220, 20);
             this.mskBanco.TabIndex = 8;
-            this.tabDocPagamento.Controls.Add(this.mskBanco);
+            this.grbContaPag.Controls.Add(this.mskBanco);
             // 
             // btnRemover
             // 
-            this.btnRemover.Location = new System.Drawing.Point(220, 86);
+            this.btnRemover.Location = new System.Drawing.Point(220, 108);
             this.btnRemover.Name = "btnRemover";
             this.btnRemover.Size = new System.Drawing.Size(90, 23);
             this.btnRemover.TabIndex = 9;
@@ -777,7 +787,7 @@ namespace Contabilis
             // 
             // btnAdicionar
             // 
-            this.btnAdicionar.Location = new System.Drawing.Point(126, 86);
+            this.btnAdicionar.Location = new System.Drawing.Point(126, 108);
             this.btnAdicionar.Name = "btnAdicionar";
             this.btnAdicionar.Size = new System.Drawing.Size(90, 23);
             this.btnAdicionar.TabIndex = 10;
@@ -868,7 +878,7 @@ namespace Contabilis
             // 
             // btnCancelarDoc
             // 
-            this.btnCancelarDoc.Location = new System.Drawing.Point(314, 86);
+            this.btnCancelarDoc.Location = new System.Drawing.Point(314, 108);
             this.btnCancelarDoc.Name = "btnCancelarDoc";
             this.btnCancelarDoc.Size = new System.Drawing.Size(90, 23);
             this.btnCancelarDoc.TabIndex = 21;
@@ -1399,7 +1409,7 @@ namespace Contabilis
             // 
             // dlContaCorrente
             // 
-            this.dlContaCorrente.Location = new System.Drawing.Point(126, 60);
+            this.dlContaCorrente.Location = new System.Drawing.Point(120, 42);
             this.dlContaCorrente.Name = "dlContaCorrente";
             this.dlContaCorrente.Size = new System.Drawing.Size(360, 20);
             this.dlContaCorrente.TabIndex = 45;
@@ -1614,7 +1624,7 @@ namespace Contabilis
             this.dlContaCorrente.SelectedText = "";
             this.dlContaCorrente.SelectedValue = "";
             this.dlContaCorrente.WidthValue = 77;
-            this.tabDocPagamento.Controls.Add(this.dlContaCorrente);
+            this.grbContaPag.Controls.Add(this.dlContaCorrente);
             // 
             // mskDataEmp
             // 
@@ -1733,9 +1743,9 @@ namespace Contabilis
             // 
             // gridViewItem
             // 
-            this.gridViewItem.Location = new System.Drawing.Point(6, 112);
+            this.gridViewItem.Location = new System.Drawing.Point(6, 138);
             this.gridViewItem.Name = "gridViewItem";
-            this.gridViewItem.Size = new System.Drawing.Size(930, 150);
+            this.gridViewItem.Size = new System.Drawing.Size(930, 124);
             this.gridViewItem.TabIndex = 54;
             this.tabDocPagamento.Controls.Add(this.gridViewItem);
             // 
@@ -1797,7 +1807,7 @@ namespace Contabilis
             // 
             // label21
             // 
-            this.label21.Location = new System.Drawing.Point(481, 63);
+            this.label21.Location = new System.Drawing.Point(481, 111);
             this.label21.Size = new System.Drawing.Size(116, 16);
             this.label21.Text = "Valor doc:";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1837,19 +1847,19 @@ namespace Contabilis
             // 
             // label3
             // 
-            this.label3.Location = new System.Drawing.Point(481, 37);
-            this.label3.Size = new System.Drawing.Size(116, 16);
+            this.label3.Location = new System.Drawing.Point(481, 19);
+            this.label3.Size = new System.Drawing.Size(110, 16);
             this.label3.Text = "Agencia:";
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabDocPagamento.Controls.Add(this.label3);
+            this.grbContaPag.Controls.Add(this.label3);
             // 
             // label2
             // 
-            this.label2.Location = new System.Drawing.Point(6, 37);
-            this.label2.Size = new System.Drawing.Size(116, 16);
+            this.label2.Location = new System.Drawing.Point(6, 19);
+            this.label2.Size = new System.Drawing.Size(110, 16);
             this.label2.Text = "Banco:";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabDocPagamento.Controls.Add(this.label2);
+            this.grbContaPag.Controls.Add(this.label2);
             // 
             // label8
             // 
@@ -2061,11 +2071,11 @@ namespace Contabilis
             // 
             // label45
             // 
-            this.label45.Location = new System.Drawing.Point(6, 63);
-            this.label45.Size = new System.Drawing.Size(116, 16);
+            this.label45.Location = new System.Drawing.Point(6, 45);
+            this.label45.Size = new System.Drawing.Size(110, 16);
             this.label45.Text = "Conta corrente:";
             this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.tabDocPagamento.Controls.Add(this.label45);
+            this.grbContaPag.Controls.Add(this.label45);
             // 
             // label38
             // 
