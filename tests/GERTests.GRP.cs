@@ -22,7 +22,7 @@ namespace Contabilis.Tests
                 frmCadSetorOrgaoUnid tela = Abrir(new frmCadSetorOrgaoUnid());
                 try
                 {
-                    Processar(300); // a estrutura lida ao abrir
+                    for (int i = 0; i < 100 && Controle<System.Windows.Forms.Control>(tela, "pnProgress").Visible; i++) Processar(100); // a estrutura lida ao abrir
                     Clicar(tela, "btnImpressao");
                     string relatorio = RelatorioAberto();
                     Assert.Contains("Estrutura Organizacional", relatorio);

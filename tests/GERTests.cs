@@ -192,7 +192,8 @@ namespace Contabilis.Tests
                 frmCadSetorOrgaoUnid tela = Abrir(new frmCadSetorOrgaoUnid());
                 try
                 {
-                    Processar(500);
+                    // a estrutura lida ao abrir, em segundo plano (o painel de progresso some no fim)
+                    for (int i = 0; i < 100 && Controle<Control>(tela, "pnProgress").Visible; i++) Processar(100);
                     Texto(tela, "dlOrgao", "090001");
                     Assert.True("Secretaria de Administração" == Controle<DataList>(tela, "dlOrgao").SelectedText, string.Join(" | ", mensagens.Lidas));
                     Texto(tela, "dlUnidOrc", "090101");
@@ -208,7 +209,7 @@ namespace Contabilis.Tests
                     // a estrutura relida ao abrir de novo
                     Fechar(tela);
                     tela = Abrir(new frmCadSetorOrgaoUnid());
-                    Processar(800);
+                    for (int i = 0; i < 100 && Controle<Control>(tela, "pnProgress").Visible; i++) Processar(100);
                     DataGridView grade = Controle<DataGridView>(tela, "gvItem");
                     Assert.Contains(grade.Rows.Cast<DataGridViewRow>(), r => r.Cells["nm_setor"].Value.ToString() == "Almoxarifado Central");
                 }
