@@ -250,7 +250,7 @@ namespace Contabilis.Tests
                      "INSERT IGNORE INTO Funcao (cd_funcao, nm_funcao) VALUES ('04', 'Administração');" +
                      "INSERT IGNORE INTO Subfuncao (cd_subfuncao, nm_subfuncao) VALUES ('123', 'Administração Financeira');" +
                      "INSERT IGNORE INTO Item_despesa (nu_cnpj, dt_ano, cd_itemdespesa, nm_itemdespesa, fl_recebelanc, sg_uf) VALUES (" + ug + ", '33903900', 'Outros Serviços de Terceiros - PJ', 'S', 'SE');" +
-                     "INSERT IGNORE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso) VALUES ('SE', '1500000', 'Recursos não Vinculados de Impostos')");
+                     "INSERT INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso) VALUES ('SE', '1500000', 'Recursos não Vinculados de Impostos') ON DUPLICATE KEY UPDATE nm_fonterecurso = VALUES(nm_fonterecurso)");
         }
 
         /// <summary>
@@ -954,7 +954,7 @@ namespace Contabilis.Tests
         {
             PrepararPpa();
             string c = "'" + CNPJ + "', '" + ANO + "'";
-            Executar("INSERT IGNORE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso) VALUES ('SE', '1500000', 'Recursos não Vinculados de Impostos');" +
+            Executar("INSERT INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso) VALUES ('SE', '1500000', 'Recursos não Vinculados de Impostos') ON DUPLICATE KEY UPDATE nm_fonterecurso = VALUES(nm_fonterecurso);" +
                      "REPLACE INTO Ppa_acao (nu_cnpj, dt_anoppa, cd_acao, nm_acao, nm_produto, qt_meta1, vl_meta1) VALUES (" + c + ", '2811', 'Atualização da Planta de Valores', 'Planta atualizada', 1, 60000);" +
                      "REPLACE INTO Ppa_item_receita (nu_cnpj, dt_anoppa, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES (" + c + ", '11125011', 'IPTU - Multas', 'S', 'SE');" +
                      "REPLACE INTO Ppa_receita_orcamentaria (nu_cnpj, dt_anoppa, cd_itemreceita, sg_uf, cd_fonterecurso, vl_previsto1, vl_previsto2, vl_previsto3, vl_previsto4) VALUES (" + c + ", '11125011', 'SE', '1500000', 1000, 2000, 3000, 4000)");
