@@ -292,7 +292,8 @@ namespace Contabilis.Tests
             Executar("INSERT IGNORE INTO Tipo_fundamento_legal (tp_fundamento, nm_tipofundamento) VALUES ('1', 'Lei')");
             Executar("INSERT IGNORE INTO Tipo_regime (sg_uf, tp_regime, nm_regime) VALUES ('SE', '1', 'Estatutário')");
             Executar("INSERT IGNORE INTO Tipo_cargo (sg_uf, tp_cargo, nm_tipocargo, tp_regime) VALUES ('SE', 1, 'Efetivo', '1')");
-            Executar("INSERT IGNORE INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento) VALUES ('" + CNPJ + "', 9102, 'Vencimento', 'P')");
+            // o evento 9102 pode ser o que a tela de eventos de outro teste gravou com o código seguinte a 9101
+            Executar("INSERT INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento) VALUES ('" + CNPJ + "', 9102, 'Vencimento', 'P') ON DUPLICATE KEY UPDATE nm_evento = VALUES(nm_evento), tp_evento = VALUES(tp_evento)");
             Executar("INSERT IGNORE INTO Cbo (cd_cbo, nm_cbo) VALUES ('252210', 'Contador')");
             frmPrincipal principal = Iniciar();
             try
