@@ -504,9 +504,9 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnIncluir");
                     Controle<TextBox>(tela, "txtNumPublico").Text = "07.001.0041";
                     Digitar(Controle<DataList>(tela, "dlTipoImovel"), "41");
-                    Processar(500);
-                    // a árvore de fatores mostra os fatores do tipo de imóvel
+                    // a árvore de fatores mostra os fatores do tipo de imóvel (carregados numa tarefa)
                     DevComponents.AdvTree.AdvTree fatores = Controle<DevComponents.AdvTree.AdvTree>(tela, "tvFator");
+                    for (int i = 0; i < 100 && !fatores.Nodes.Cast<DevComponents.AdvTree.Node>().Any(n => n.Text == "Topografia"); i++) Processar(100);
                     Assert.Equal(2, fatores.Nodes.Cast<DevComponents.AdvTree.Node>().Single(n => n.Text == "Topografia").Nodes.Count);
                     Digitar(Controle<DataList>(tela, "dlContribuinte"), "941");
                     Controle<ComboBox>(tela, "cbbCartorio").SelectedIndex = 0;
@@ -750,16 +750,18 @@ namespace Contabilis.Tests
                 frmCadFichaFinanceira tela = Abrir(new frmCadFichaFinanceira());
                 try
                 {
-                    Digitar(Controle<DataList>(tela, "dlContribuinte"), "1001");
-                    Processar(800);
                     DevComponents.DotNetBar.SuperGrid.SuperGridControl grade = Controle<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(tela, "gridDam");
+                    object anterior = grade.PrimaryGrid.DataSource;
+                    Digitar(Controle<DataList>(tela, "dlContribuinte"), "1001");
+                    EsperarRecarga(tela, anterior);
                     DataTable damas = (DataTable)grade.PrimaryGrid.DataSource;
                     Assert.True(damas != null, "arrecadações não listadas; mensagens: " + string.Join(" | ", mensagens.Lidas));
                     Assert.Equal(new[] { "1002", "1001" }, damas.Rows.Cast<DataRow>().Select(r => r["sq_arrecadacao"].ToString()).ToArray());
 
                     // só as pendentes: a paga sai da lista
+                    anterior = grade.PrimaryGrid.DataSource;
                     Controle<RadioButton>(tela, "rbtSituacaoPendente").Checked = true;
-                    Processar(800);
+                    EsperarRecarga(tela, anterior);
                     damas = (DataTable)grade.PrimaryGrid.DataSource;
                     Assert.Equal(new[] { "1001" }, damas.Rows.Cast<DataRow>().Select(r => r["sq_arrecadacao"].ToString()).ToArray());
 
@@ -794,9 +796,10 @@ namespace Contabilis.Tests
         private static frmCadFichaFinanceira FichaComArrecadacaoEscolhida(int contribuinte)
         {
             frmCadFichaFinanceira tela = Abrir(new frmCadFichaFinanceira());
-            Digitar(Controle<DataList>(tela, "dlContribuinte"), contribuinte.ToString());
-            Processar(800);
             DevComponents.DotNetBar.SuperGrid.SuperGridControl grade = Controle<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(tela, "gridDam");
+            object antes = grade.PrimaryGrid.DataSource;
+            Digitar(Controle<DataList>(tela, "dlContribuinte"), contribuinte.ToString());
+            EsperarRecarga(tela, antes);
             grade.PrimaryGrid.SetActiveRow(grade.PrimaryGrid.Rows[0] as DevComponents.DotNetBar.SuperGrid.GridRow);
             Processar(100);
             return tela;
