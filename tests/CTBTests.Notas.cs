@@ -40,7 +40,7 @@ namespace Contabilis.Tests
             Executar("DELETE FROM Credito_areceber WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_creditoareceber IN (9701, 9702); " +
                      "DELETE FROM Item_credito_areceber WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_creditoareceber = 9701; " +
                      "DELETE FROM Contas_apagar_anterior WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_contasapagar IN (9701, 9702); " +
-                     "INSERT IGNORE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '44555666000177', 'Locadora Siriri Ltda')");
+                     "INSERT INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '44555666000177', 'Locadora Siriri Ltda') ON DUPLICATE KEY UPDATE nm_fornecredor = VALUES(nm_fornecredor)");
             Executar("INSERT INTO Credito_areceber (sq_creditoareceber, dt_ano, nu_cnpj, nu_contrato, dt_contrato, vl_contrato, nu_cnpjcpffornecredor, ds_historico, dt_lancamento, dt_anomes) VALUES " +
                      "(9701, '" + ANO + "', '" + CNPJ + "', '12/" + ANO + "', '" + ANO + "-02-10', 1500, '44555666000177', 'Aluguel do galpão', '" + ANO + "-02-10', '" + ANO + "02'), " +
                      "(9702, '" + ANO + "', '" + CNPJ + "', '13/" + ANO + "', '" + ANO + "-02-11', 800, '44555666000177', 'Outro crédito', '" + ANO + "-02-11', '" + ANO + "02'); " +
