@@ -33,11 +33,12 @@ namespace Contabilis.Tests
         /// Parametrização Eventos: a conta de retenção do evento I.N.S.S. gravada, achada na consulta com o evento e a
         /// conta, e excluída.
         /// </summary>
-        [Fact(Skip = "na suíte inteira a consulta por INSS às vezes não acha o evento 2 (passa sozinho e na classe RHTests): a causa não foi achada")]
+        [Fact]
         public void ParametrizacaoEventos_ContaDeRetencaoDoEventoGravadaAchadaEExcluida()
         {
             Executar("DELETE FROM Integracao_rh_evento_financeiro_retencao WHERE nu_cnpj = '" + CNPJ + "'");
-            Executar("INSERT IGNORE INTO Conta_contabil (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, fl_recebelanc, sg_uf) VALUES ('218810101', '" + CNPJ + "', '" + ANO + "', 'INSS retido', 'S', 'SE')");
+            // a consulta por INSS acha o evento I.N.S.S. pelo nome da conta: o nome que outro teste (CTBTests) deu à conta não fica
+            Executar("REPLACE INTO Conta_contabil (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, fl_recebelanc, sg_uf) VALUES ('218810101', '" + CNPJ + "', '" + ANO + "', 'INSS retido', 'S', 'SE')");
             frmPrincipal principal = Iniciar();
             try
             {
