@@ -62,6 +62,11 @@ namespace Contabilis.Tests
         /// </summary>
         internal static frmPrincipal AbrirJanelaPrincipal()
         {
+            // as fontes que as telas fechadas pelo teste anterior criaram (no designer) e não descartam são finalizadas
+            // aqui, com este thread parado: o libgdiplus (pango) corrompe a memória quando o finalizador as apaga
+            // enquanto este thread desenha texto
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             // aberta para um teste anterior da classe: a unidade gestora é escolhida de novo (o botão Unidade Gestora),
             // e a janela relê os parâmetros da unidade como na partida
             bool aberta = janelaAberta != null && !janelaAberta.IsDisposed;

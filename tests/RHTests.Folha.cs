@@ -64,7 +64,8 @@ namespace Contabilis.Tests
             try
             {
                 frmCadFuncionarioRH tela = Abrir(principal, new frmCadFuncionarioRH());
-                Processar(500);
+                // as listas (o parentesco entre elas) carregam em tarefas ao abrir
+                for (int i = 0; i < 100 && Controle<ComboBox>(tela, "cbbParentesco").DataSource == null; i++) Processar(100);
                 Clicar(tela, "btnIncluir");
                 Controle<MaskedTextBox>(tela, "mskCpf").Text = CPF_FOLHA;
                 Controle<MaskedTextBox>(tela, "mskMatricula").Text = MATRICULA_FOLHA;
