@@ -57,18 +57,6 @@ namespace Contabilis.Tests
 
     public class TauroTests : IClassFixture<TauroFixture>
     {
-        /// <summary>
-        /// A janela principal do programa, cujos membros estáticos os parâmetros ValueByFrmPrincipal leem.
-        /// </summary>
-        public class frmPrincipal
-        {
-            public static string nu_cnpj = "11111111000111";
-            public static string anoReferencia = DateTime.Today.Year.ToString();
-            public static DateTime? dataFechamentoDiario;
-            public static bool MesEncerrado;
-            public static string mesReferencia;
-        }
-
         private static DataList NovoDataList(Form tela, TextBox destino)
         {
             DataList dl = new DataList { Name = "dlItem", MaxLength = 5, Required = true, RequiredText = "Item" };
@@ -96,46 +84,64 @@ namespace Contabilis.Tests
             return dl;
         }
 
+        /// <summary>
+        /// Roda a ação com o CNPJ dado na janela principal do programa (que o parâmetro ValueByFrmPrincipal lê)
+        /// e devolve o que ela tinha.
+        /// </summary>
+        private static void ComCnpjDaJanelaPrincipal(string cnpj, Action acao)
+        {
+            string anterior = frmPrincipal.nu_cnpj;
+            frmPrincipal.nu_cnpj = cnpj;
+            try { acao(); }
+            finally { frmPrincipal.nu_cnpj = anterior; }
+        }
+
         [Fact]
         public void DataList_resolve_o_codigo_digitado_pelo_procedimento_com_o_cnpj_da_janela_principal()
         {
-            using (Form tela = new Form())
+            ComCnpjDaJanelaPrincipal("11111111000111", () =>
             {
-                TextBox txtNome = new TextBox { Name = "txtNome" };
-                DataList dl = NovoDataList(tela, txtNome);
-                int carregados = 0, limpos = 0;
-                dl.AfterLoadedValueMember += (s, e) => carregados++;
-                dl.AfterCleanValueMember += (s, e) => limpos++;
+                using (Form tela = new Form())
+                {
+                    TextBox txtNome = new TextBox { Name = "txtNome" };
+                    DataList dl = NovoDataList(tela, txtNome);
+                    int carregados = 0, limpos = 0;
+                    dl.AfterLoadedValueMember += (s, e) => carregados++;
+                    dl.AfterCleanValueMember += (s, e) => limpos++;
 
-                dl.SelectedValue = "2";
-                dl.AfterSelect();
+                    dl.SelectedValue = "2";
+                    dl.AfterSelect();
 
-                Assert.Equal("00002", dl.SelectedValue);
-                Assert.Equal("Caneta", dl.SelectedText);
-                Assert.Equal("Caneta", txtNome.Text);
-                Assert.Equal("Caneta", dl.DataKeys["nm_item"]);
-                Assert.Equal(1, carregados);
+                    Assert.Equal("00002", dl.SelectedValue);
+                    Assert.Equal("Caneta", dl.SelectedText);
+                    Assert.Equal("Caneta", txtNome.Text);
+                    Assert.Equal("Caneta", dl.DataKeys["nm_item"]);
+                    Assert.Equal(1, carregados);
 
-                // código que o procedimento não devolve: limpa e avisa
-                dl.SelectedValue = "7";
-                dl.AfterSelect();
-                Assert.Equal("Inexistente", dl.SelectedText);
-                Assert.Empty(dl.DataKeys);
-                Assert.Equal(1, limpos);
-            }
+                    // código que o procedimento não devolve: limpa e avisa
+                    dl.SelectedValue = "7";
+                    dl.AfterSelect();
+                    Assert.Equal("Inexistente", dl.SelectedText);
+                    Assert.Empty(dl.DataKeys);
+                    Assert.Equal(1, limpos);
+                }
+            });
         }
 
         [Fact]
         public void DataList_recusa_a_linha_que_cumpre_a_condicao_ReturnIf()
         {
-            using (Form tela = new Form())
+            ComCnpjDaJanelaPrincipal("11111111000111", () =>
             {
-                DataList dl = NovoDataList(tela, new TextBox { Name = "txtNome" });
-                dl.SelectedValue = "9";
-                dl.AfterSelect();
-                Assert.Equal(string.Empty, dl.SelectedText);
-                Assert.Null(dl.DataRow);
-            }
+                using (Form tela = new Form())
+                {
+                    DataList dl = NovoDataList(tela, new TextBox { Name = "txtNome" });
+                    dl.SelectedValue = "9";
+                    dl.AfterSelect();
+                    Assert.Equal(string.Empty, dl.SelectedText);
+                    Assert.Null(dl.DataRow);
+                }
+            });
         }
 
         [Fact]
@@ -283,6 +289,10 @@ namespace Contabilis.Tests
         public void MaskDate_com_ValidaMesOuDiaFechado_recusa_dia_fechado_e_mes_encerrado()
         {
             int ano = DateTime.Today.Year;
+            string anoAnterior = frmPrincipal.anoReferencia, mesAnterior = frmPrincipal.mesReferencia;
+            DateTime? fechamentoAnterior = frmPrincipal.dataFechamentoDiario;
+            bool encerradoAnterior = frmPrincipal.MesEncerrado;
+            frmPrincipal.anoReferencia = ano.ToString();
             frmPrincipal.dataFechamentoDiario = new DateTime(ano, 3, 10);
             frmPrincipal.mesReferencia = "05";
             frmPrincipal.MesEncerrado = true;
@@ -302,9 +312,10 @@ namespace Contabilis.Tests
             }
             finally
             {
-                frmPrincipal.dataFechamentoDiario = null;
-                frmPrincipal.MesEncerrado = false;
-                frmPrincipal.mesReferencia = null;
+                frmPrincipal.anoReferencia = anoAnterior;
+                frmPrincipal.dataFechamentoDiario = fechamentoAnterior;
+                frmPrincipal.MesEncerrado = encerradoAnterior;
+                frmPrincipal.mesReferencia = mesAnterior;
             }
         }
 
