@@ -146,6 +146,14 @@ namespace Contabilis.Tests
             }
         }
 
+        private static int TrabalhosEmSegundoPlano()
+        {
+            int maximo, es, livres;
+            System.Threading.ThreadPool.GetMaxThreads(out maximo, out es);
+            System.Threading.ThreadPool.GetAvailableThreads(out livres, out es);
+            return maximo - livres;
+        }
+
         [Fact]
         public void FaixaDeOpcoes_CadaBotaoDosModulosAbreOSeuFormulario()
         {
@@ -179,12 +187,17 @@ namespace Contabilis.Tests
                         {
                             botoes++;
                             botaoAtual = botao.Name;
-                            int antes = principal.MdiChildren.Length;
+                            int antes = principal.MdiChildren.Length, ocupados = TrabalhosEmSegundoPlano();
                             mensagens.Clear();
                             try
                             {
                                 clicar.Invoke(botao, null);
                                 Processar(30);
+                                // a tela que carrega as listas em segundo plano (frmCadFuncionarioRH) só é fechada quando
+                                // elas chegam: fechada antes, o seu Invoke falha e o erro aparece numa caixa fora do thread
+                                // da interface, que o Mono trava ao fechá-la
+                                for (DateTime fim = DateTime.Now.AddSeconds(10); TrabalhosEmSegundoPlano() > ocupados && DateTime.Now < fim; )
+                                    Processar(20);
                             }
                             catch (TargetInvocationException ex)
                             {
