@@ -186,7 +186,7 @@ CREATE PROCEDURE pd_Almoxarifado_ConsultarBasico(IN busca VARCHAR(255), IN nu_cn
 BEGIN
   SELECT a.sq_aquisicao, DATE_FORMAT(a.dt_aquisicao, '%d/%m/%Y') AS dt_aquisicao, a.tp_aquisicao, ix_nomeTipoAquisicao(a.tp_aquisicao) AS nm_tpaquisicao,
          DATE_FORMAT(a.dt_anulacao, '%d/%m/%Y') AS dt_anulacao, a.ds_cancelamento, a.sq_almoxarifado, x.nm_almoxarifado, a.nu_notafiscal AS nu_notaFiscal,
-         a.nu_serie, a.sg_uf, DATE_FORMAT(a.dt_emissao, '%d/%m/%Y') AS dt_emissaoNota, a.sq_empenho,
+         a.nu_serie, a.sg_uf, DATE_FORMAT(a.dt_emissao, '%d/%m/%Y') AS dt_emissaoNota, DATE_FORMAT(a.dt_emissao, '%d/%m/%Y') AS dt_emissao, a.sq_empenho,
          CAST(IFNULL(a.nu_empenho, e.nu_empenho) AS CHAR) AS nu_empenho, a.tp_restosapagar AS tp_restosApagar,
          a.nu_cnpjcpffornecredor, f.nm_fornecredor AS nm_fornecredor, f.nm_fornecredor AS nm_forneCredor, a.vl_notafiscal
     FROM Aquisicao a

@@ -130,5 +130,45 @@ namespace Contabilis.Tests
                 Fechar(principal);
             }
         }
+
+        /// <summary>
+        /// Cancelamento de Aquisição: a nota cancelada volta da consulta à tela. A consulta (pd_Almoxarifado_ConsultarBasico)
+        /// não trazia a coluna dt_emissao que o Retornar lê, e a tela mostrava "dt_emissao is neither a DataColumn...".
+        /// </summary>
+        [Fact]
+        public void CancelamentoAquisicao_GravadoTiraDoEstoqueEAchadoNaConsulta()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            frmCadCancelamentoAquisicao tela = null;
+            try
+            {
+                CadastrarEmpenhoParaAquisicao();
+                Executar("INSERT INTO Aquisicao (nu_cnpj, dt_ano, sq_aquisicao, sq_almoxarifado, tp_aquisicao, dt_aquisicao, dt_anomes, nu_notafiscal, nu_serie, sg_uf, dt_emissao, nu_cnpjcpffornecredor, sq_empenho, vl_notafiscal) VALUES ('" +
+                         CNPJ + "', '" + ANO + "', 9601, " + ALMOX_AQUISICAO + ", '1', '" + ANO + "-01-03', '" + ANO + "01', '7788', '1', 'SE', '" + ANO + "-01-02', '33444555000166', " + EMPENHO_AQUISICAO + ", 255);" +
+                         "INSERT INTO Item_aquisicao (nu_cnpj, dt_ano, sq_aquisicao, sq_produto, nu_lote, qt_produto, vl_unitario, vl_total) VALUES ('" + CNPJ + "', '" + ANO + "', 9601, " + PRODUTO_AQUISICAO + ", '0', 10, 25.5, 255);" +
+                         "CALL pd_Almoxarifado_MovimentarAquisicao('" + CNPJ + "', '" + ANO + "', 9601, NULL, NULL, 1)");
+                tela = Abrir(new frmCadCancelamentoAquisicao());
+                Clicar(tela, "btnIncluir");
+                Escolher(tela, "dlAquisicao", "9601");
+                Escrever(tela, "mskDataCancelamento", DateTime.Today.ToString("dd/MM/yyyy"));
+                Escrever(tela, "txtMotivo", "Nota devolvida ao fornecedor");
+                Clicar(tela, "btnGravar");
+                Assert.Contains("Caneta azul", Impresso());
+                Assert.Equal(0m, Consultar("SELECT qt_estoque FROM Movimentacao_produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_almoxarifado = " + ALMOX_AQUISICAO).Rows[0]["qt_estoque"]);
+
+                Avisos.Clear();
+                Assert.Equal(1, Buscar(tela, "7788"));
+                Assert.True(Avisos.Count == 0, string.Join(" | ", Avisos));
+                Assert.Equal("7788", Controle<Control>(tela, "txtNuNotaFiscal").Text);
+                Assert.Equal("02/01/" + ANO, Controle<Control>(tela, "mskDataEntrada").Text);
+                Assert.Equal("Nota devolvida ao fornecedor", Controle<Control>(tela, "txtMotivo").Text);
+            }
+            finally
+            {
+                if (tela != null) FecharTela(tela);
+                LimparAquisicao();
+                Fechar(principal);
+            }
+        }
     }
 }
