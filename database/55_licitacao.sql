@@ -207,8 +207,9 @@ END$$
 DROP PROCEDURE IF EXISTS pd_CancelamentoContrato_Excluir$$
 CREATE PROCEDURE pd_CancelamentoContrato_Excluir(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anocontrato VARCHAR(20), IN sq_contrato INT, IN sq_cancelamento INT)
 BEGIN
-  DELETE p FROM Contrato_publicacao p WHERE p.nu_cnpj = nu_cnpj AND p.dt_anocontrato = dt_anocontrato AND p.sq_contrato = sq_contrato AND p.sq_cancelamento = sq_cancelamento;
-  DELETE k FROM Cancelamento_contrato k WHERE k.nu_cnpj = nu_cnpj AND k.dt_ano = dt_ano AND k.dt_anocontrato = dt_anocontrato AND k.sq_contrato = sq_contrato AND k.sq_cancelamento = sq_cancelamento;
+  -- frmCadCancelamentoContrato.Excluir não informa o ano do contrato (põe o ano dele em DtAnocancelamento)
+  DELETE p FROM Contrato_publicacao p WHERE p.nu_cnpj = nu_cnpj AND (dt_anocontrato IS NULL OR p.dt_anocontrato = dt_anocontrato) AND p.sq_contrato = sq_contrato AND p.sq_cancelamento = sq_cancelamento;
+  DELETE k FROM Cancelamento_contrato k WHERE k.nu_cnpj = nu_cnpj AND k.dt_ano = dt_ano AND (dt_anocontrato IS NULL OR k.dt_anocontrato = dt_anocontrato) AND k.sq_contrato = sq_contrato AND k.sq_cancelamento = sq_cancelamento;
 END$$
 
 -- ---------------------------------------------------------------------------------------------------------------

@@ -134,5 +134,39 @@ namespace Contabilis.Tests
                 Fechar(principal);
             }
         }
+
+        private static void InserirCancelamentoContrato()
+        {
+            InserirContrato();
+            Executar("INSERT INTO Cancelamento_contrato (sq_cancelamento, dt_cancelamento, ds_motivo, dt_anocontrato, dt_ano, sq_contrato, nu_cnpj, dt_anocancelamento) " +
+                     "VALUES (1, '" + ANO + "-02-10', 'Abandono da obra pela contratada', '" + ANO + "', '" + ANO + "', 1, '" + CNPJ + "', '" + ANO + "');" +
+                     "INSERT INTO Contrato_publicacao (nu_cnpj, dt_ano, sq_contrato, dt_anocontrato, sq_cancelamento, sq_publicacao, dt_publicacao, tp_publicacao, ds_publicacao) " +
+                     "VALUES ('" + CNPJ + "', '" + ANO + "', 1, '" + ANO + "', 1, 1, '" + ANO + "-02-12', '03', 'Extrato da rescisão')");
+        }
+
+        /// <summary>
+        /// O cancelamento achado de novo e excluído: a tela não informa o ano do contrato, e pd_CancelamentoContrato_Excluir,
+        /// que o exigia, não excluía nada (o contrato seguia cancelado, sem aviso).
+        /// </summary>
+        [Fact]
+        public void CancelamentoContrato_AchadoEExcluido()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                InserirCancelamentoContrato();
+                frmCadCancelamentoContrato tela = Abrir(new frmCadCancelamentoContrato());
+                Assert.Equal(1, Buscar(tela, "obra"));
+                Clicar(tela, "btnExcluir");
+                Assert.Equal(0, Consultar("SELECT * FROM Cancelamento_contrato WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+                Assert.Equal(0, Consultar("SELECT * FROM Contrato_publicacao WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+                FecharTela(tela);
+            }
+            finally
+            {
+                LimparEstrutura();
+                Fechar(principal);
+            }
+        }
     }
 }
