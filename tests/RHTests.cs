@@ -228,6 +228,35 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// O afastamento achado na consulta volta à tela com o seu tipo (a lista dos tipos tem o código numérico: o texto
+        /// da grade não o escolhia, e o tipo ficava em branco e se perdia ao gravar de novo).
+        /// </summary>
+        [Fact]
+        public void Afastamento_RetornaComOTipo()
+        {
+            PrepararFolha(true);
+            Executar("INSERT IGNORE INTO Tipo_afastamento (nu_cnpj, tp_afastamento, ds_tipoafastamento) VALUES ('" + CNPJ + "', 93, 'Licença de teste')");
+            Executar("DELETE FROM Afastamento_funcionario WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
+            Executar("INSERT INTO Afastamento_funcionario (sq_afastamento, nu_cnpj, nu_cpffunc, nu_matricula, tp_afastamento, dt_inicio, dt_fim, fl_calcular) " +
+                     "VALUES (9301, '" + CNPJ + "', '" + CPF_FOLHA + "', '" + MATRICULA_FOLHA + "', 93, '" + ANO + "-12-01', '" + ANO + "-12-10', 1)");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadAfastamento tela = Abrir(principal, new frmCadAfastamento());
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "MARIA DA FOLHA";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal(93, Controle<ComboBox>(tela, "cbbTipoAfastamento").SelectedValue);
+                Assert.Equal("Licença de teste", Controle<ComboBox>(tela, "cbbTipoAfastamento").Text);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
         /// RH-22: a área de conhecimento e o treinamento que a usa, do fornecedor habilitado; o treinamento é achado
         /// pelo nome do fornecedor.
         /// </summary>

@@ -327,7 +327,7 @@ namespace Contabilis
                     Preparar((int)Modo.ALTERAR);
                     sqAfastamento = int.Parse(setCampoByGrid("sq_afastamento"));
                     cbbFuncionario.SelectedValue = setCampoByGrid("nu_cpffunc") + "|" + setCampoByGrid("nu_matricula");
-                    cbbTipoAfastamento.SelectedValue = setCampoByGrid("tp_afastamento");
+                    cbbTipoAfastamento.SelectedValue = int.Parse(setCampoByGrid("tp_afastamento"));
                     mskDataInicio.Text = setCampoByGrid("dt_inicio");
                     mskDataFim.Text = setCampoByGrid("dt_fim");
                     chkRetornoAutomatico.Checked = setCheckByGrid("fl_retornoautomatico");
