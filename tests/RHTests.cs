@@ -257,6 +257,33 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Ajuste Salarial: o cargo escolhido traz o nível, a data do último ajuste e o salário atual da tabela do cargo
+        /// (as colunas do DataList marcadas ControlToGridColumn passam o valor da linha para esses campos).
+        /// </summary>
+        [Fact]
+        public void AjusteSalarial_CargoTrazNivelESalario()
+        {
+            PrepararFolha(false);
+            Executar("DELETE FROM Cargo_salario WHERE nu_cnpj = '" + CNPJ + "' AND cd_cargo = '9301'");
+            Executar("INSERT INTO Cargo_salario (nu_cnpj, cd_cargo, sq_nivel, sq_cargosalario, vl_salario, nu_percaumento, dt_ajuste) VALUES ('" + CNPJ + "', '9301', 1, 1, 2000, 0, '" + ANO + "-11-01')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadAjusteSalarial tela = Abrir(principal, new frmCadAjusteSalarial());
+                _ixvivex.Tauro.Components.DataList cargo = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlCargo");
+                cargo.SelectedValue = "9301";
+                cargo.AfterSelect();
+                Processar(50);
+                Assert.Equal("Nível I", Controle<TextBox>(tela, "txtDescricaoNivel").Text);
+                Assert.Equal(2000m, decimal.Parse(Controle<Control>(tela, "txtSalario").Text));
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
         /// RH-22: a área de conhecimento e o treinamento que a usa, do fornecedor habilitado; o treinamento é achado
         /// pelo nome do fornecedor.
         /// </summary>

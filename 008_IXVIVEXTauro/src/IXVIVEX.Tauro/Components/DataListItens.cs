@@ -115,9 +115,9 @@ namespace _ixvivex.Tauro.Components
             GridToControl = 0, ToTarget = 0, ShowTarget = 0, Right = 0, ValueMember = 0, Leaving = 0, Return = 0,
             PROPERTY_VALUE = 0, FromColumn = 0, ValueToTextBox = 0, DownDown = 0, OneWay = 0, UpDown = 0,
             FromGridCellToTargetControl = 0, Control2GridValue = 0, Left = 0, Code = 0, SelectedValue = 0,
-            CompleteLine = 0, DataKey = 0, FromSourceToData = 0, In = 0,
+            CompleteLine = 0, DataKey = 0, FromSourceToData = 0, In = 0, ControlToGridColumn = 0,
             Input = 1, Get = 1, ControlToGrid = 1, ControlToBeSelected = 1,
-            ControlToGridColumn = 1, TextToValue = 1, ToDataList = 1, ToSource = 1, ControlToValue = 1, FromControlToSource = 1,
+            TextToValue = 1, ToDataList = 1, ToSource = 1, ControlToValue = 1, FromControlToSource = 1,
             Both = 2, Bidirectional = 2, BothWay = 2, TwoWay = 2, Two_Way = 2, ALL = 2,
             NoAction = 3,
             Text = 4, SelectedText = 4
