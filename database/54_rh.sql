@@ -3436,7 +3436,7 @@ END$$
 DROP PROCEDURE IF EXISTS pd_GerarLancamentoFixo$$
 CREATE PROCEDURE pd_GerarLancamentoFixo(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN nu_cpffunc VARCHAR(20), IN nu_matricula VARCHAR(60),
   IN dt_anoMes VARCHAR(20), IN dt_anoMesContabil VARCHAR(20), IN fl_encerramentoMes VARCHAR(20), IN tp_lancamento VARCHAR(20),
-  IN dt_inicio VARCHAR(30), IN dt_fim VARCHAR(30), IN sq_lancamento INT)
+  IN dt_inicio VARCHAR(30), IN dt_fim VARCHAR(30), IN sq_lancamento INT, IN cd_cargo VARCHAR(60))
 BEGIN
   DECLARE fim INT DEFAULT 0;
   DECLARE v_cpf VARCHAR(20);
@@ -3462,6 +3462,7 @@ BEGIN
     WHERE f.nu_cnpj = nu_cnpj
       AND (IFNULL(nu_cpffunc, '') = '' OR f.nu_cpffunc = nu_cpffunc)
       AND (IFNULL(nu_matricula, '') = '' OR f.nu_matricula = nu_matricula)
+      AND (IFNULL(cd_cargo, '') = '' OR f.cd_cargo = cd_cargo)
       AND IFNULL(f.fl_situacao, 1) = 1 AND IFNULL(f.fl_gerarlancamento, 1) = 1 AND IFNULL(f.fl_folha, 1) = 1;
   DECLARE CONTINUE HANDLER FOR NOT FOUND SET fim = 1;
 
@@ -3488,6 +3489,8 @@ BEGIN
       AND l.dt_anomes = v_anomes AND l.tp_lancamento = v_tp
     ORDER BY l.sq_lancamento LIMIT 1;
     SET fim = 0;
+    -- as outras folhas (férias...) só são refeitas onde já existem (o ajuste salarial refaz as de todo o cargo)
+    IF v_sq IS NULL AND v_tp <> '01' THEN ITERATE ler; END IF;
     IF v_sq IS NULL THEN
       SELECT IFNULL(MAX(l.sq_lancamento), 0) + 1 INTO v_sq FROM Lancamento l
       WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = v_ano AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat;
@@ -4342,7 +4345,7 @@ BEGIN
   ler: LOOP
     FETCH cur INTO v_cpf, v_mat;
     IF fim = 1 THEN LEAVE ler; END IF;
-    CALL pd_GerarLancamentoFixo(nu_cnpj, dt_ano, v_cpf, v_mat, dt_anoMes, dt_anoMes, '1', '01', NULL, NULL, NULL);
+    CALL pd_GerarLancamentoFixo(nu_cnpj, dt_ano, v_cpf, v_mat, dt_anoMes, dt_anoMes, '1', '01', NULL, NULL, NULL, NULL);
     SET fim = 0;
   END LOOP;
   CLOSE cur;
@@ -4353,7 +4356,7 @@ DROP PROCEDURE IF EXISTS pd_RH_EncerramentoMes_ReprocessarEventosFixos$$
 CREATE PROCEDURE pd_RH_EncerramentoMes_ReprocessarEventosFixos(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
 BEGIN
   IF LEFT(dt_anoMes, 4) = dt_ano THEN
-    CALL pd_GerarLancamentoFixo(nu_cnpj, dt_ano, NULL, NULL, dt_anoMes, dt_anoMes, '1', '01', NULL, NULL, NULL);
+    CALL pd_GerarLancamentoFixo(nu_cnpj, dt_ano, NULL, NULL, dt_anoMes, dt_anoMes, '1', '01', NULL, NULL, NULL, NULL);
   END IF;
 END$$
 
@@ -5229,7 +5232,7 @@ BEGIN
   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat AND l.dt_anomes = dt_anoMes
     AND l.tp_lancamento = '01' AND IFNULL(l.fl_simulacao, 0) = 0;
   IF v_sq IS NULL AND v_cpf IS NOT NULL THEN
-    CALL pd_GerarLancamentoFixo(nu_cnpj, dt_ano, v_cpf, v_mat, dt_anoMes, dt_anoMes, '0', '01', NULL, NULL, NULL);
+    CALL pd_GerarLancamentoFixo(nu_cnpj, dt_ano, v_cpf, v_mat, dt_anoMes, dt_anoMes, '0', '01', NULL, NULL, NULL, NULL);
     SELECT MIN(l.sq_lancamento) INTO v_sq FROM Lancamento l
     WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat AND l.dt_anomes = dt_anoMes
       AND l.tp_lancamento = '01' AND IFNULL(l.fl_simulacao, 0) = 0;

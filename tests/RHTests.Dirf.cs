@@ -24,7 +24,7 @@ namespace Contabilis.Tests
         {
             PrepararFolha(true);
             string anoMes = ANO + DateTime.Today.Month.ToString("00");
-            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL)");
+            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL, NULL)");
             Executar("DELETE FROM Dirf WHERE nu_cnpj = '" + CNPJ + "' AND dt_anocalendario = '" + ANO + "'");
             Executar("DELETE FROM Beneficiario_tributacao WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
             frmPrincipal principal = Iniciar();

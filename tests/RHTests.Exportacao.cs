@@ -69,7 +69,7 @@ namespace Contabilis.Tests
             PrepararFolha(true);
             Executar("UPDATE Funcionario SET nu_pispasep = '12345678919' WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
             string anoMes = ANO + DateTime.Today.Month.ToString("00");
-            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL)");
+            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL, NULL)");
             frmPrincipal principal = Iniciar();
             try
             {
@@ -109,7 +109,7 @@ namespace Contabilis.Tests
             PrepararFolha(true);
             Executar("INSERT IGNORE INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento, fl_fixo, fl_protegido, tp_calculo, tp_natureza, tp_incmargemconsignavel) VALUES ('" + CNPJ + "', 9720, 'EMPRÉSTIMO CONSIGNADO', 'D', 0, 0, 'VL', 'V', 'S')");
             string anoMes = ANO + DateTime.Today.Month.ToString("00");
-            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL)");
+            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL, NULL)");
             string arquivo = Path.Combine(Path.GetTempPath(), "rh_consignacoes.txt");
             File.WriteAllLines(arquivo, new[] { MATRICULA_FOLHA + ";" + CPF_FOLHA + ";9720;350,75;2;10", "999999;;9720;100,00;1;1" });
             frmPrincipal principal = Iniciar();

@@ -176,9 +176,9 @@ namespace Contabilis.Tests
 
                 // o evento no lançamento do mês: a fórmula dá 20% do salário, que entra na base do INSS
                 string anoMes = ANO + DateTime.Today.Month.ToString("00");
-                Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL)");
+                Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL, NULL)");
                 Executar("CALL pi_lancamento_item_lancamento('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', '" + MATRICULA_FOLHA + "', 1, " + codigo + ", NULL, 0, NULL, NULL, NULL, 0)");
-                Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL)");
+                Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL, NULL)");
                 DataTable itens = Consultar("SELECT sq_evento, vl_itemlancamento FROM Item_lancamento WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
                 Assert.Equal(600m, Convert.ToDecimal(itens.Select("sq_evento = " + codigo)[0]["vl_itemlancamento"]));
                 // INSS 2025 sobre 3.600,00: 1.518,00 x 7,5% + 1.275,88 x 9% + 806,12 x 12%
@@ -200,7 +200,7 @@ namespace Contabilis.Tests
             PrepararFolha(true);
             Executar("INSERT IGNORE INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento, fl_fixo, fl_protegido, tp_incinss, tp_incirrf, tp_calculo, tp_natureza, vl_fixo) VALUES ('" + CNPJ + "', 9711, 'HORAS EXTRAS', 'P', 0, 0, 'P', 'P', 'VL', 'V', 100)");
             string anoMes = ANO + DateTime.Today.Month.ToString("00");
-            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL)");
+            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL, NULL)");
             frmPrincipal principal = Iniciar();
             try
             {
@@ -316,7 +316,7 @@ namespace Contabilis.Tests
             PrepararFolha(true);
             Executar("INSERT IGNORE INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento, fl_fixo, fl_protegido, tp_incinss, tp_incirrf, tp_calculo, tp_natureza, vl_fixo) VALUES ('" + CNPJ + "', 9711, 'HORAS EXTRAS', 'P', 0, 0, 'P', 'P', 'VL', 'V', 100)");
             string anoMes = ANO + DateTime.Today.Month.ToString("00");
-            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL)");
+            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL, NULL)");
             frmPrincipal principal = Iniciar();
             try
             {
@@ -375,7 +375,7 @@ namespace Contabilis.Tests
             PrepararFolha(true);
             int mes = DateTime.Today.Month;
             string anoMes = ANO + mes.ToString("00");
-            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL)");
+            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL, NULL)");
             string parametros = "FROM Parametros WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
             DataRow antes = Consultar("SELECT dt_mesrh, dt_mescompetenciarh " + parametros).Rows[0];
             frmPrincipal principal = Iniciar();

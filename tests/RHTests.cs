@@ -284,6 +284,44 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Ajuste Salarial gravado em dezembro: o novo salário na tabela do cargo e os eventos fixos refeitos só para o cargo
+        /// (pd_GerarLancamentoFixo recusava @cd_cargo, e o mês seguinte a dezembro saía 13); a folha de férias do mês
+        /// seguinte não é criada para quem não a tem.
+        /// </summary>
+        [Fact]
+        public void AjusteSalarial_GravadoEmDezembro()
+        {
+            PrepararFolha(true);
+            Executar("DELETE FROM Cargo_salario WHERE nu_cnpj = '" + CNPJ + "' AND cd_cargo = '9301'");
+            Executar("INSERT INTO Cargo_salario (nu_cnpj, cd_cargo, sq_nivel, sq_cargosalario, vl_salario, nu_percaumento, dt_ajuste) VALUES ('" + CNPJ + "', '9301', 1, 1, 2000, 0, '" + ANO + "-11-01')");
+            string mes = frmPrincipal.mesReferencia, anoMes = frmPrincipal.anoMesReferencia;
+            frmPrincipal.mesReferencia = "12";
+            frmPrincipal.anoMesReferencia = ANO + "12";
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadAjusteSalarial tela = Abrir(principal, new frmCadAjusteSalarial());
+                Controle<Control>(tela, "mskDateAjuste").Text = "15/12/" + ANO;
+                _ixvivex.Tauro.Components.DataList cargo = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlCargo");
+                cargo.SelectedValue = "9301";
+                cargo.AfterSelect();
+                Controle<NumericUpDown>(tela, "nudPercentualCargo").Value = 10;
+                Controle<Button>(tela, "btnAddSalario").PerformClick();
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravarAjuste"));
+                Assert.Contains(avisos, m => m.Contains("Ajuste Realizado com Sucesso"));
+                Assert.Equal("2200.00", Convert.ToString(Consultar("SELECT vl_salario FROM Cargo_salario WHERE nu_cnpj = '" + CNPJ + "' AND cd_cargo = '9301' AND dt_ajuste = '" + ANO + "-12-15'").Rows[0][0], System.Globalization.CultureInfo.InvariantCulture));
+                Assert.Equal(1, Consultar("SELECT * FROM Lancamento WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "' AND dt_anomes = '" + ANO + "12' AND tp_lancamento = '01'").Rows.Count);
+                Assert.Equal(0, Consultar("SELECT * FROM Lancamento WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "' AND tp_lancamento = '02'").Rows.Count);
+            }
+            finally
+            {
+                Terminar(principal);
+                frmPrincipal.mesReferencia = mes;
+                frmPrincipal.anoMesReferencia = anoMes;
+            }
+        }
+
+        /// <summary>
         /// RH-22: a área de conhecimento e o treinamento que a usa, do fornecedor habilitado; o treinamento é achado
         /// pelo nome do fornecedor.
         /// </summary>

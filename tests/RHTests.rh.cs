@@ -25,7 +25,7 @@ namespace Contabilis.Tests
             PrepararFolha(true);
             Executar("DELETE FROM Falta WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
             string anoMes = ANO + DateTime.Today.Month.ToString("00");
-            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL)");
+            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL, NULL)");
             frmPrincipal principal = Iniciar();
             try
             {

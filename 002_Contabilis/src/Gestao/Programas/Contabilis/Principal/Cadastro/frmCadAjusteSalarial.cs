@@ -196,7 +196,7 @@ namespace Contabilis
                             htFixos["cd_cargo"] = dtcargoFixos.Rows[i]["cd_cargo"].ToString();
                             htFixos["fl_encerramentoMes"] = false;
                             htFixos["dt_anoMesContabil"] = frmPrincipal.anoMesReferencia;
-                            htFixos["dt_anoMes"] = (Int32.Parse(frmPrincipal.anoMesReferencia) + 1).ToString();
+                            htFixos["dt_anoMes"] = DateTime.ParseExact(frmPrincipal.anoMesReferencia + "01", "yyyyMMdd", null).AddMonths(1).ToString("yyyyMM");
                             htFixos["tp_lancamento"] = "02";
 
                             Lancamento.ProcessarFixos(htFixos);
