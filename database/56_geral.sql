@@ -398,6 +398,20 @@ BEGIN
   WHERE t.nu_cnpj = nu_cnpj AND t.sq_patrimonio = sq_patrimonio AND t.sq_acessorio = sq_acessorio;
 END$$
 
+-- As peças e acessórios achados na consulta da tela (com o bem a que pertencem)
+DROP PROCEDURE IF EXISTS pd_Acessorio_ConsultarCompleto$$
+CREATE PROCEDURE pd_Acessorio_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20))
+BEGIN
+  SELECT t.sq_acessorio, t.nu_cnpj, t.sq_patrimonio, t.nm_acessorio, b.nu_patrimonio, t.vl_patrimonio,
+         TRIM(CONCAT_WS(' ', p.nm_produto, b.ds_complemento)) AS nm_patrimonio
+  FROM Acessorio t
+  JOIN Patrimonio b ON b.nu_cnpj = t.nu_cnpj AND b.sq_patrimonio = t.sq_patrimonio
+  LEFT JOIN Produto p ON p.nu_cnpj = b.nu_cnpj AND p.sq_produto = b.sq_produto
+  WHERE t.nu_cnpj = nu_cnpj
+    AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.sq_acessorio, t.nm_acessorio, b.nu_patrimonio, p.nm_produto, b.ds_complemento) LIKE CONCAT('%', busca, '%'))
+  ORDER BY b.nu_patrimonio, t.sq_acessorio;
+END$$
+
 DROP PROCEDURE IF EXISTS pe_Acessorio$$
 CREATE PROCEDURE pe_Acessorio(IN nu_cnpj VARCHAR(255), IN sq_patrimonio VARCHAR(255), IN sq_acessorio VARCHAR(255), IN nm_acessorio VARCHAR(255), IN nu_patrimonio VARCHAR(255), IN vl_patrimonio VARCHAR(255))
 BEGIN

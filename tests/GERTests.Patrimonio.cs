@@ -146,5 +146,39 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// Peças e Acessórios: a peça gravada num bem é achada na consulta e volta à tela (a consulta chamava a do bem,
+        /// que não traz sq_acessorio: Retornar dava "sq_acessorio is neither a DataColumn nor a DataRelation").
+        /// </summary>
+        [Fact]
+        public void Acessorio_AchadoERetornado()
+        {
+            Executar("DELETE FROM Acessorio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 9901");
+            Executar("DELETE FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 9901");
+            Executar("INSERT INTO Patrimonio (nu_cnpj, sq_patrimonio, nu_patrimonio, ds_complemento, fl_doacao, vl_patrimonio, dt_ano, tp_situacao, tp_estado) VALUES ('" + CNPJ + "', 9901, '9901', 'MESA DE ESCRITORIO', 0, 500, '" + ANO + "', 'A', '1')");
+            Executar("INSERT INTO Acessorio (nu_cnpj, sq_patrimonio, sq_acessorio, nm_acessorio, nu_patrimonio, vl_patrimonio) VALUES ('" + CNPJ + "', 9901, 1, 'GAVETEIRO', '9901', 120)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAcessorio tela = Abrir(new frmCadAcessorio());
+                try
+                {
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "GAVETEIRO");
+                    Clicar(tela, "btnBuscar");
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridConsulta").Rows.Count);
+                    Clicar(tela, "btnRetornar");
+                    Assert.True("GAVETEIRO" == Controle<TextBox>(tela, "txtNome").Text, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("1", Controle<MaskedTextBox>(tela, "mskCodigo").Text.Trim());
+                    Assert.Equal("9901", Controle<DataList>(tela, "dlPatrimonio").SelectedValue);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
     }
 }

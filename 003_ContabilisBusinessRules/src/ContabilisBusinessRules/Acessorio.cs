@@ -172,7 +172,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 foreach (object key in keys.Keys)
                     D._ixvivexAddParametro("@" + key.ToString(), keys[key]);
 
-                return D._ixvivexGetDataTable("dbo.pd_Patrimonio_ConsultarCompleto");
+                return D._ixvivexGetDataTable("dbo.pd_Acessorio_ConsultarCompleto");
             }
             catch (Exception ex)
             {
