@@ -257,6 +257,32 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// O evento interno achado na consulta volta à tela com o seu evento (a lista tem o sq_evento numérico: o texto da
+        /// grade não o escolhia, e Gravar ou Excluir liam um evento em branco).
+        /// </summary>
+        [Fact]
+        public void EventoInterno_RetornaComOEvento()
+        {
+            Executar("UPDATE Evento_financeiro SET tp_interno = NULL WHERE nu_cnpj = '" + CNPJ + "' AND tp_interno = '01'");
+            Executar("DELETE FROM Evento_financeiro WHERE nu_cnpj = '" + CNPJ + "' AND sq_evento = 9361");
+            Executar("INSERT INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento, tp_interno) VALUES ('" + CNPJ + "', 9361, 'SALDO DE SALARIO TESTE', 'P', '01')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadEventoInterno tela = Abrir(principal, new frmCadEventoInterno());
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "SALDO DE SALARIO TESTE";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal(9361, Controle<ComboBox>(tela, "cbbEvento").SelectedValue);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
         /// Ajuste Salarial: o cargo escolhido traz o nível, a data do último ajuste e o salário atual da tabela do cargo
         /// (as colunas do DataList marcadas ControlToGridColumn passam o valor da linha para esses campos).
         /// </summary>

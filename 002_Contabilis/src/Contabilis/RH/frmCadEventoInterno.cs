@@ -305,7 +305,7 @@ namespace Contabilis
                 try
                 {
                     Preparar((int)Modo.ALTERAR);
-                    cbbEvento.SelectedValue = setCampoByGrid("sq_evento");
+                    cbbEvento.SelectedValue = int.Parse(setCampoByGrid("sq_evento"));
                     cbbTipoInterno.SelectedValue = setCampoByGrid("tp_interno");
                 }
                 catch (Exception ex)
