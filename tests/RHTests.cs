@@ -283,6 +283,32 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// O sindicato achado na consulta volta à tela com o evento da contribuição (sq_evento numérico na lista).
+        /// </summary>
+        [Fact]
+        public void Sindicato_RetornaComOEvento()
+        {
+            Executar("DELETE FROM Evento_financeiro WHERE nu_cnpj = '" + CNPJ + "' AND sq_evento = 9362");
+            Executar("INSERT INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento) VALUES ('" + CNPJ + "', 9362, 'CONTRIBUICAO SINDICAL TESTE', 'D')");
+            Executar("DELETE FROM Sindicato WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjsindicato = '93620000000100'");
+            Executar("INSERT INTO Sindicato (nu_cnpj, nu_cnpjsindicato, nm_sindicato, sg_uf, sq_evento) VALUES ('" + CNPJ + "', '93620000000100', 'SINDICATO DE TESTE', 'SE', 9362)");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadSindicato tela = Abrir(principal, new frmCadSindicato());
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "SINDICATO DE TESTE";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal(9362, Controle<ComboBox>(tela, "cbbEvento").SelectedValue);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
         /// Ajuste Salarial: o cargo escolhido traz o nível, a data do último ajuste e o salário atual da tabela do cargo
         /// (as colunas do DataList marcadas ControlToGridColumn passam o valor da linha para esses campos).
         /// </summary>

@@ -354,7 +354,7 @@ namespace Contabilis
                     txtEmail.Text = setCampoByGrid("ds_email");
                     cbbUf.SelectedValue = setCampoByGrid("sg_uf");
                     txtMunicipio.Text = setCampoByGrid("cd_municipio");
-                    cbbEvento.SelectedValue = setCampoByGrid("sq_evento");
+                    cbbEvento.SelectedValue = setCampoByGrid("sq_evento").Equals("") ? (object)"" : int.Parse(setCampoByGrid("sq_evento"));
                     txtCnpjExportacao.Text = setCampoByGrid("nu_cnpjsindicatoexportacao");
                     chkDescontoAnual.Checked = setCheckByGrid("fl_descontoanual");
                     mskDataDesativacao.Text = setCampoByGrid("dt_desativacao");
