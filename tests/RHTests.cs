@@ -228,6 +228,152 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// O afastamento achado na consulta volta à tela com o seu tipo (a lista dos tipos tem o código numérico: o texto
+        /// da grade não o escolhia, e o tipo ficava em branco e se perdia ao gravar de novo).
+        /// </summary>
+        [Fact]
+        public void Afastamento_RetornaComOTipo()
+        {
+            PrepararFolha(true);
+            Executar("INSERT IGNORE INTO Tipo_afastamento (nu_cnpj, tp_afastamento, ds_tipoafastamento) VALUES ('" + CNPJ + "', 93, 'Licença de teste')");
+            Executar("DELETE FROM Afastamento_funcionario WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
+            Executar("INSERT INTO Afastamento_funcionario (sq_afastamento, nu_cnpj, nu_cpffunc, nu_matricula, tp_afastamento, dt_inicio, dt_fim, fl_calcular) " +
+                     "VALUES (9301, '" + CNPJ + "', '" + CPF_FOLHA + "', '" + MATRICULA_FOLHA + "', 93, '" + ANO + "-12-01', '" + ANO + "-12-10', 1)");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadAfastamento tela = Abrir(principal, new frmCadAfastamento());
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "MARIA DA FOLHA";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal(93, Controle<ComboBox>(tela, "cbbTipoAfastamento").SelectedValue);
+                Assert.Equal("Licença de teste", Controle<ComboBox>(tela, "cbbTipoAfastamento").Text);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// O evento interno achado na consulta volta à tela com o seu evento (a lista tem o sq_evento numérico: o texto da
+        /// grade não o escolhia, e Gravar ou Excluir liam um evento em branco).
+        /// </summary>
+        [Fact]
+        public void EventoInterno_RetornaComOEvento()
+        {
+            Executar("UPDATE Evento_financeiro SET tp_interno = NULL WHERE nu_cnpj = '" + CNPJ + "' AND tp_interno = '01'");
+            Executar("DELETE FROM Evento_financeiro WHERE nu_cnpj = '" + CNPJ + "' AND sq_evento = 9361");
+            Executar("INSERT INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento, tp_interno) VALUES ('" + CNPJ + "', 9361, 'SALDO DE SALARIO TESTE', 'P', '01')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadEventoInterno tela = Abrir(principal, new frmCadEventoInterno());
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "SALDO DE SALARIO TESTE";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal(9361, Controle<ComboBox>(tela, "cbbEvento").SelectedValue);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// O sindicato achado na consulta volta à tela com o evento da contribuição (sq_evento numérico na lista).
+        /// </summary>
+        [Fact]
+        public void Sindicato_RetornaComOEvento()
+        {
+            Executar("DELETE FROM Evento_financeiro WHERE nu_cnpj = '" + CNPJ + "' AND sq_evento = 9362");
+            Executar("INSERT INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento) VALUES ('" + CNPJ + "', 9362, 'CONTRIBUICAO SINDICAL TESTE', 'D')");
+            Executar("DELETE FROM Sindicato WHERE nu_cnpj = '" + CNPJ + "' AND nu_cnpjsindicato = '93620000000100'");
+            Executar("INSERT INTO Sindicato (nu_cnpj, nu_cnpjsindicato, nm_sindicato, sg_uf, sq_evento) VALUES ('" + CNPJ + "', '93620000000100', 'SINDICATO DE TESTE', 'SE', 9362)");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadSindicato tela = Abrir(principal, new frmCadSindicato());
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "SINDICATO DE TESTE";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal(9362, Controle<ComboBox>(tela, "cbbEvento").SelectedValue);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Ajuste Salarial: o cargo escolhido traz o nível, a data do último ajuste e o salário atual da tabela do cargo
+        /// (as colunas do DataList marcadas ControlToGridColumn passam o valor da linha para esses campos).
+        /// </summary>
+        [Fact]
+        public void AjusteSalarial_CargoTrazNivelESalario()
+        {
+            PrepararFolha(false);
+            Executar("DELETE FROM Cargo_salario WHERE nu_cnpj = '" + CNPJ + "' AND cd_cargo = '9301'");
+            Executar("INSERT INTO Cargo_salario (nu_cnpj, cd_cargo, sq_nivel, sq_cargosalario, vl_salario, nu_percaumento, dt_ajuste) VALUES ('" + CNPJ + "', '9301', 1, 1, 2000, 0, '" + ANO + "-11-01')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadAjusteSalarial tela = Abrir(principal, new frmCadAjusteSalarial());
+                _ixvivex.Tauro.Components.DataList cargo = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlCargo");
+                cargo.SelectedValue = "9301";
+                cargo.AfterSelect();
+                Processar(50);
+                Assert.Equal("Nível I", Controle<TextBox>(tela, "txtDescricaoNivel").Text);
+                Assert.Equal(2000m, decimal.Parse(Controle<Control>(tela, "txtSalario").Text));
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
+        /// Ajuste Salarial gravado em dezembro: o novo salário na tabela do cargo e os eventos fixos refeitos só para o cargo
+        /// (pd_GerarLancamentoFixo recusava @cd_cargo, e o mês seguinte a dezembro saía 13); a folha de férias do mês
+        /// seguinte não é criada para quem não a tem.
+        /// </summary>
+        [Fact]
+        public void AjusteSalarial_GravadoEmDezembro()
+        {
+            PrepararFolha(true);
+            Executar("DELETE FROM Cargo_salario WHERE nu_cnpj = '" + CNPJ + "' AND cd_cargo = '9301'");
+            Executar("INSERT INTO Cargo_salario (nu_cnpj, cd_cargo, sq_nivel, sq_cargosalario, vl_salario, nu_percaumento, dt_ajuste) VALUES ('" + CNPJ + "', '9301', 1, 1, 2000, 0, '" + ANO + "-11-01')");
+            string mes = frmPrincipal.mesReferencia, anoMes = frmPrincipal.anoMesReferencia;
+            frmPrincipal.mesReferencia = "12";
+            frmPrincipal.anoMesReferencia = ANO + "12";
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadAjusteSalarial tela = Abrir(principal, new frmCadAjusteSalarial());
+                Controle<Control>(tela, "mskDateAjuste").Text = "15/12/" + ANO;
+                _ixvivex.Tauro.Components.DataList cargo = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlCargo");
+                cargo.SelectedValue = "9301";
+                cargo.AfterSelect();
+                Controle<NumericUpDown>(tela, "nudPercentualCargo").Value = 10;
+                Controle<Button>(tela, "btnAddSalario").PerformClick();
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravarAjuste"));
+                Assert.Contains(avisos, m => m.Contains("Ajuste Realizado com Sucesso"));
+                Assert.Equal("2200.00", Convert.ToString(Consultar("SELECT vl_salario FROM Cargo_salario WHERE nu_cnpj = '" + CNPJ + "' AND cd_cargo = '9301' AND dt_ajuste = '" + ANO + "-12-15'").Rows[0][0], System.Globalization.CultureInfo.InvariantCulture));
+                Assert.Equal(1, Consultar("SELECT * FROM Lancamento WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "' AND dt_anomes = '" + ANO + "12' AND tp_lancamento = '01'").Rows.Count);
+                Assert.Equal(0, Consultar("SELECT * FROM Lancamento WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "' AND tp_lancamento = '02'").Rows.Count);
+            }
+            finally
+            {
+                Terminar(principal);
+                frmPrincipal.mesReferencia = mes;
+                frmPrincipal.anoMesReferencia = anoMes;
+            }
+        }
+
+        /// <summary>
         /// RH-22: a área de conhecimento e o treinamento que a usa, do fornecedor habilitado; o treinamento é achado
         /// pelo nome do fornecedor.
         /// </summary>
