@@ -260,5 +260,39 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// IPTU Progressivo, Notificação e Requerimento: cada campo da aba Cadastro fica à vista, onde o usuário clica
+        /// (a data de cancelamento, a data da resposta, o retorno e a autenticação ficavam por baixo das caixas de texto
+        /// de várias linhas de cima).
+        /// </summary>
+        [Fact]
+        public void TelasDeTributos_CamposDoCadastroNaoFicamPorBaixoDeOutros()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            foreach (var tela in new[] { new { Tratador = "btnIptuProgressivo_Click", Tipo = typeof(frmCadIptuProgressivo), Campos = new[] { "mskCancelamento", "txtMotivoCancelamento" } },
+                                         new { Tratador = "btnNotificacao_Click", Tipo = typeof(frmCadNotificacao), Campos = new[] { "mskResposta", "txtResposta" } },
+                                         new { Tratador = "btnRequerimento_Click", Tipo = typeof(frmCadRequerimento), Campos = new[] { "txtRetorno", "txtAutenticacao" } } })
+            {
+                TratadorDaFaixa(principal, tela.Tratador);
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType() == tela.Tipo);
+                Assert.NotNull(form);
+                try
+                {
+                    foreach (string nome in tela.Campos)
+                    {
+                        Control campo = Controle<Control>(form, nome);
+                        Control pai = campo.Parent;
+                        System.Drawing.Point centro = new System.Drawing.Point(campo.Left + 10, campo.Top + campo.Height / 2);
+                        Control noClique = pai.GetChildAtPoint(centro);
+                        Assert.True(noClique == campo, tela.Tipo.Name + "." + nome + " por baixo de " + (noClique == null ? "nada" : noClique.Name));
+                    }
+                }
+                finally
+                {
+                    FecharTela(form);
+                }
+            }
+        }
     }
 }

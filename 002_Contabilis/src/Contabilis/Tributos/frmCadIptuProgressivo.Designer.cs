@@ -318,26 +318,26 @@ namespace Contabilis
             // lblMskCancelamento
             // 
             this.lblMskCancelamento.AutoSize = true;
-            this.lblMskCancelamento.Location = new System.Drawing.Point(14, 105);
+            this.lblMskCancelamento.Location = new System.Drawing.Point(14, 133);
             this.lblMskCancelamento.Text = "Cancelamento";
             this.lblMskCancelamento.Name = "lblMskCancelamento";
             // 
             // mskCancelamento
             // 
-            this.mskCancelamento.Location = new System.Drawing.Point(114, 102);
+            this.mskCancelamento.Location = new System.Drawing.Point(114, 130);
             this.mskCancelamento.Size = new System.Drawing.Size(80, 20);
             this.mskCancelamento.Name = "mskCancelamento";
             // 
             // lblTxtMotivoCancelamento
             // 
             this.lblTxtMotivoCancelamento.AutoSize = true;
-            this.lblTxtMotivoCancelamento.Location = new System.Drawing.Point(14, 133);
+            this.lblTxtMotivoCancelamento.Location = new System.Drawing.Point(14, 161);
             this.lblTxtMotivoCancelamento.Text = "Motivo canc.";
             this.lblTxtMotivoCancelamento.Name = "lblTxtMotivoCancelamento";
             // 
             // txtMotivoCancelamento
             // 
-            this.txtMotivoCancelamento.Location = new System.Drawing.Point(114, 130);
+            this.txtMotivoCancelamento.Location = new System.Drawing.Point(114, 158);
             this.txtMotivoCancelamento.Size = new System.Drawing.Size(420, 50);
             this.txtMotivoCancelamento.Multiline = true;
             this.txtMotivoCancelamento.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;

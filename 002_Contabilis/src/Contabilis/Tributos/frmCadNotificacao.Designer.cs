@@ -327,26 +327,26 @@ namespace Contabilis
             // lblMskResposta
             // 
             this.lblMskResposta.AutoSize = true;
-            this.lblMskResposta.Location = new System.Drawing.Point(14, 105);
+            this.lblMskResposta.Location = new System.Drawing.Point(14, 145);
             this.lblMskResposta.Text = "Resposta em";
             this.lblMskResposta.Name = "lblMskResposta";
             // 
             // mskResposta
             // 
-            this.mskResposta.Location = new System.Drawing.Point(114, 102);
+            this.mskResposta.Location = new System.Drawing.Point(114, 142);
             this.mskResposta.Size = new System.Drawing.Size(80, 20);
             this.mskResposta.Name = "mskResposta";
             // 
             // lblTxtResposta
             // 
             this.lblTxtResposta.AutoSize = true;
-            this.lblTxtResposta.Location = new System.Drawing.Point(14, 133);
+            this.lblTxtResposta.Location = new System.Drawing.Point(14, 173);
             this.lblTxtResposta.Text = "Resposta";
             this.lblTxtResposta.Name = "lblTxtResposta";
             // 
             // txtResposta
             // 
-            this.txtResposta.Location = new System.Drawing.Point(114, 130);
+            this.txtResposta.Location = new System.Drawing.Point(114, 170);
             this.txtResposta.Size = new System.Drawing.Size(420, 60);
             this.txtResposta.Multiline = true;
             this.txtResposta.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;

@@ -419,13 +419,13 @@ namespace Contabilis
             // lblTxtRetorno
             // 
             this.lblTxtRetorno.AutoSize = true;
-            this.lblTxtRetorno.Location = new System.Drawing.Point(14, 189);
+            this.lblTxtRetorno.Location = new System.Drawing.Point(14, 229);
             this.lblTxtRetorno.Text = "Retorno";
             this.lblTxtRetorno.Name = "lblTxtRetorno";
             // 
             // txtRetorno
             // 
-            this.txtRetorno.Location = new System.Drawing.Point(114, 186);
+            this.txtRetorno.Location = new System.Drawing.Point(114, 226);
             this.txtRetorno.Size = new System.Drawing.Size(420, 60);
             this.txtRetorno.Multiline = true;
             this.txtRetorno.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -435,13 +435,13 @@ namespace Contabilis
             // lblTxtAutenticacao
             // 
             this.lblTxtAutenticacao.AutoSize = true;
-            this.lblTxtAutenticacao.Location = new System.Drawing.Point(14, 217);
+            this.lblTxtAutenticacao.Location = new System.Drawing.Point(14, 297);
             this.lblTxtAutenticacao.Text = "Autenticação";
             this.lblTxtAutenticacao.Name = "lblTxtAutenticacao";
             // 
             // txtAutenticacao
             // 
-            this.txtAutenticacao.Location = new System.Drawing.Point(114, 214);
+            this.txtAutenticacao.Location = new System.Drawing.Point(114, 294);
             this.txtAutenticacao.Size = new System.Drawing.Size(200, 20);
             this.txtAutenticacao.MaxLength = 50;
             this.txtAutenticacao.Name = "txtAutenticacao";
