@@ -180,5 +180,37 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// Econômico e Imóvel, aba Área: os campos da linha de baixo (direita, esquerda e total) ficam à vista onde o
+        /// usuário clica (os botões Adicionar/Remover cobriam direita e esquerda, e o total ficava abaixo do painel).
+        /// </summary>
+        [Fact]
+        public void EconomicoEImovel_CamposDaAreaAVistaNaEntrada()
+        {
+            AbrirJanelaPrincipal();
+            foreach (Form tela in new Form[] { new frmCadEconomico(), new frmCadImovel() })
+            {
+                Abrir(tela);
+                try
+                {
+                    string linha = tela is frmCadImovel ? "Construida" : "Descoberto";
+                    TabPage aba = Controle<TabPage>(tela, "tabArea");
+                    ((TabControl)aba.Parent).SelectedTab = aba;
+                    Processar(100);
+                    foreach (string nome in new[] { "txtDireita" + linha, "txtEsquerda" + linha, "txtTotal" + linha })
+                    {
+                        Control campo = Controle<Control>(tela, nome);
+                        Control outro = campo.Parent.Controls.Cast<Control>().FirstOrDefault(c => c != campo && c.Bounds.IntersectsWith(campo.Bounds));
+                        Assert.True(outro == null, tela.GetType().Name + "." + nome + " coberto por " + (outro == null ? "" : outro.Name));
+                        Assert.True(campo.Bottom <= campo.Parent.ClientSize.Height, tela.GetType().Name + "." + nome + " abaixo do painel");
+                    }
+                }
+                finally
+                {
+                    FecharTela(tela);
+                }
+            }
+        }
     }
 }

@@ -3355,7 +3355,7 @@ namespace Contabilis
             this.pnEntradaArea.Controls.Add(this.btnRemoverArea);
             this.pnEntradaArea.Controls.Add(this.btnCancelarArea);
             this.pnEntradaArea.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnEntradaArea.Size = new System.Drawing.Size(700, 110);
+            this.pnEntradaArea.Size = new System.Drawing.Size(700, 140);
             this.pnEntradaArea.Name = "pnEntradaArea";
             // 
             // label166
@@ -3514,7 +3514,7 @@ namespace Contabilis
             // 
             // btnAdicionarArea
             // 
-            this.btnAdicionarArea.Location = new System.Drawing.Point(470, 82);
+            this.btnAdicionarArea.Location = new System.Drawing.Point(470, 112);
             this.btnAdicionarArea.Size = new System.Drawing.Size(75, 23);
             this.btnAdicionarArea.Text = "Adicionar";
             this.btnAdicionarArea.UseVisualStyleBackColor = true;
@@ -3523,7 +3523,7 @@ namespace Contabilis
             // 
             // btnRemoverArea
             // 
-            this.btnRemoverArea.Location = new System.Drawing.Point(550, 82);
+            this.btnRemoverArea.Location = new System.Drawing.Point(550, 112);
             this.btnRemoverArea.Size = new System.Drawing.Size(75, 23);
             this.btnRemoverArea.Text = "Remover";
             this.btnRemoverArea.UseVisualStyleBackColor = true;
@@ -3532,7 +3532,7 @@ namespace Contabilis
             // 
             // btnCancelarArea
             // 
-            this.btnCancelarArea.Location = new System.Drawing.Point(630, 82);
+            this.btnCancelarArea.Location = new System.Drawing.Point(630, 112);
             this.btnCancelarArea.Size = new System.Drawing.Size(75, 23);
             this.btnCancelarArea.Text = "Cancelar";
             this.btnCancelarArea.UseVisualStyleBackColor = true;
