@@ -840,7 +840,9 @@ END$$
 DROP PROCEDURE IF EXISTS pd_Contabilidade_ConsOrgao$$
 CREATE PROCEDURE pd_Contabilidade_ConsOrgao(IN busca VARCHAR(255), IN dt_anomes VARCHAR(20), IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN cd_orgao VARCHAR(60), IN orgaos VARCHAR(4000))
 BEGIN
-  SELECT o.cd_orgao, o.nm_orgao, o.dt_ano, o.tp_poder
+  -- o credor do órgão (a parte envolvida do protocolo lê nu_cnpjCpfForneCredor e nm_forneCredor): a própria entidade
+  SELECT o.cd_orgao, o.nm_orgao, o.dt_ano, o.tp_poder, o.nu_cnpj AS nu_cnpjCpfForneCredor,
+         COALESCE((SELECT f.nm_fornecredor FROM Fornecedor_credor f WHERE f.nu_cnpj = o.nu_cnpj AND f.nu_cnpjcpffornecredor = o.nu_cnpj LIMIT 1), o.nm_orgao) AS nm_forneCredor
     FROM Orgao o
    WHERE o.nu_cnpj = nu_cnpj AND o.dt_ano = dt_ano
      AND (cd_orgao IS NULL OR cd_orgao = '' OR o.cd_orgao = cd_orgao)

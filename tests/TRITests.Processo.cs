@@ -178,5 +178,43 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// Partes Envolvidas (Processo > Cadastros): um órgão e a sua unidade gravados como parte envolvida, com o credor
+        /// que a lista do órgão traz (a lista não trazia nu_cnpjCpfForneCredor e a tela mostrava "Object reference not set").
+        /// </summary>
+        [Fact]
+        public void ParteEnvolvida_OrgaoComSuaUnidadeGravado()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                PrepararProtocolo();
+                Executar("DELETE FROM Interessado WHERE nu_cnpj = '" + CNPJ + "' AND cd_orgao = '91'");
+                typeof(DataList).GetField("telaPrincipal", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, typeof(frmPrincipal));
+                // a janela principal abre o cadastro como diálogo (btnItemOrgaoExterno); aqui ele é mostrado para ser preenchido
+                frmCadInteressado tela = new frmCadInteressado(false);
+                tela.Show();
+                Processar(100);
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<RadioButton>(tela, "rdOrgao").Checked = true;
+                    Digitar(Controle<DataList>(tela, "dlOrgao"), "91");
+                    Digitar(Controle<DataList>(tela, "dlUnidOrcamentaria"), "91001");
+                    Assert.True(Controle<DataList>(tela, "dlFornecedor").SelectedValue == CNPJ, string.Join(" | ", mensagens.Lidas));
+                    Clicar(tela, "btnGravar");
+                    DataTable parte = Consulta("SELECT * FROM Interessado WHERE nu_cnpj = '" + CNPJ + "' AND cd_orgao = '91'");
+                    Assert.True(parte.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("91001", parte.Rows[0]["cd_unidorcamentaria"]);
+                    Assert.Equal(CNPJ, parte.Rows[0]["nu_cnpjcpffornecredor"]);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro") || m.Contains("Object reference"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                }
+            }
+        }
     }
 }
