@@ -152,6 +152,7 @@ namespace Contabilis.Tests
                     Clicar(tela, "btnGravar");
                     Assert.True(300m == (decimal)Valor("SELECT vl_anulacao FROM Anulacao_movimentacao WHERE " + ug + " AND sq_movimentacao = 981"), string.Join(" | ", mensagens.Lidas));
                     Assert.Equal(1500m, Valor("SELECT ix_movSaldoAnular('" + CNPJ + "', '" + ANO + "', 981)"));
+                    Assert.Equal("1.500,00", Controle<TextBox>(tela, "mskSaldo").Text);
 
                     Clicar(tela, "btnConsultar");
                     Texto(tela, "txtBuscar", "9810001");
@@ -316,6 +317,40 @@ namespace Contabilis.Tests
                     Assert.Equal(0L, Valor("SELECT COUNT(*) FROM Anulacao_movimentacao WHERE " + ug + " AND sq_movimentacao = 983"));
                 }
                 finally { Fechar(tela); Executar("DELETE FROM Item_movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = 983; DELETE FROM Movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = 983"); }
+            }
+        }
+
+        [Fact]
+        public void AnulacaoPagamentoRestosAPagar_AnulacaoParcialGravada_SaldoAAnularAtualizado()
+        {
+            MesAberto(3);
+            string anterior = (int.Parse(ANO) - 1).ToString();
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            Executar("DELETE FROM Anulacao_movimentacao WHERE " + ug + " AND sq_movimentacao = 984; " +
+                     "DELETE FROM Item_movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = 984; DELETE FROM Movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = 984; " +
+                     "INSERT INTO Movimentacao_bancaria (sq_movimentacao, nu_cnpj, dt_ano, nu_processo, dt_movimentacao, tp_operacao, fl_restosapagar, ds_movimentacao, dt_anomes) VALUES " +
+                     "(984, '" + CNPJ + "', '" + ANO + "', '9840001', '" + ANO + "-03-05', '2', 1, 'Pagamento do RP 124/" + anterior + "', '" + ANO + "03'); " +
+                     "INSERT INTO Item_movimentacao_bancaria (nu_cnpj, dt_ano, sq_movimentacao, sq_itemmovimentacao, fl_natureza, cd_contacontabil, vl_movimentacao, dt_anoempenho, nu_empenho, tp_restosapagar, nu_liquidacao) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 984, 1, 'D', '213110100', 950, '" + anterior + "', 124, '1', 1), ('" + CNPJ + "', '" + ANO + "', 984, 2, 'C', '111110281', 950, '" + anterior + "', 124, '1', 1)");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAnulacaoMovimentacaoRestosAPagar tela = AbrirPeloBotao<frmCadAnulacaoMovimentacaoRestosAPagar>("btnAnulacaoRP_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskData", "12/03/" + ANO);
+                    Texto(tela, "dlMovimentacao", "9840001");
+                    Texto(tela, "mskValor", "300,00");
+                    Clicar(tela, "btnGravar");
+                    Assert.True(300m == (decimal)Valor("SELECT vl_anulacao FROM Anulacao_movimentacao WHERE " + ug + " AND sq_movimentacao = 984"), string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("650,00", Controle<TextBox>(tela, "mskSaldo").Text);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Executar("DELETE FROM Anulacao_movimentacao WHERE " + ug + " AND sq_movimentacao = 984; DELETE FROM Item_movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = 984; " +
+                             "DELETE FROM Movimentacao_bancaria WHERE " + ug + " AND sq_movimentacao = 984");
+                }
             }
         }
 

@@ -222,6 +222,7 @@ namespace Contabilis
                 anulacao.InserirCompleto();
                 sqAnulacaoMov = anulacao.SqAnulacaomov;
                 mskProcesso.Text = anulacao.NuProcesso;
+                mskSaldo.Text = (double.Parse(mskSaldo.Text) - double.Parse(mskValor.Text)).ToString("N2");
                 Preparar(Modo.GRAVAR);
             }
             catch (Exception ex)
