@@ -108,5 +108,47 @@ namespace Contabilis.Tests
                 finally { Fechar(anulacao); }
             }
         }
+
+        /// <summary>
+        /// A nota da conta a pagar (Imprimir da conta achada de novo) traz o histórico inteiro: a sua coluna cresce até
+        /// caber o texto, e a conta seguinte começa abaixo dele.
+        /// </summary>
+        [Fact]
+        public void ContaAPagar_NotaImpressa_HistoricoLongoInteiro()
+        {
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            string historico = "Histórico longo 3088: " + string.Join(" ", Enumerable.Range(1, 20).Select(i => "parcela " + i + " da manutenção predial"));
+            MesAberto(5);
+            Executar("DELETE FROM Contas_apagar WHERE " + ug + " AND sq_contasapagar IN (9881, 9882);" +
+                     "REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '13009717000146', 'Construtora Xingó Ltda');" +
+                     "INSERT INTO Contas_apagar (sq_contasapagar, nu_cnpj, dt_ano, nu_contasapagar, dt_emissao, nu_cnpjcpffornecredor, ds_historico, tp_documento, dt_anomes, vl_contasapagar, vl_retido) VALUES " +
+                     "(9881, '" + CNPJ + "', '" + ANO + "', 9881, '" + ANO + "-05-11', '13009717000146', '" + historico + "', '05', '" + ANO + "05', 100, 0), " +
+                     "(9882, '" + CNPJ + "', '" + ANO + "', 9882, '" + ANO + "-05-11', '13009717000146', 'Conta seguinte 3088', '05', '" + ANO + "05', 200, 0)");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadContaAPagar tela = AbrirPeloBotao<frmCadContaAPagar>("btnLancamentoContasApagar_Click");
+                try
+                {
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "Histórico longo 3088");
+                    Clicar(tela, "btnBuscar");
+                    Assert.True(Controle<DataGridView>(tela, "gridConsulta").Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Clicar(tela, "btnRetornar");
+                    Clicar(tela, "btnImprimir");
+                    object aba = Controle<System.Windows.Forms.TabControl>(Application.OpenForms.Cast<Form>().Last(f => f is _ixvivex.Report.frmRelatorio), "tabRelatorios").SelectedTab.Tag;
+                    var paginas = ((_ixvivex.Report.Relatorio)aba.GetType().GetField("Relatorio").GetValue(aba)).ReportSource.PreparedPages;
+                    var objetos = paginas.SelectMany(p => p.Objects).ToList();
+                    var texto = objetos.Single(o => o.Text == historico);
+                    var seguinte = objetos.Single(o => o.Text == "Conta seguinte 3088");
+                    float alturaTexto;
+                    using (System.Drawing.Bitmap imagem = new System.Drawing.Bitmap(1, 1))
+                    using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(imagem))
+                        alturaTexto = g.MeasureString(texto.Text, texto.Font, new System.Drawing.SizeF(texto.Bounds.Width, float.MaxValue)).Height;
+                    Assert.True(texto.Bounds.Height >= alturaTexto - 1, "histórico cortado: " + texto.Bounds.Height + " de " + alturaTexto);
+                    Assert.True(paginas.Count > 1 || seguinte.Bounds.Top >= texto.Bounds.Bottom, "a conta seguinte sobre o histórico: " + seguinte.Bounds + " / " + texto.Bounds);
+                }
+                finally { Fechar(tela); Executar("DELETE FROM Contas_apagar WHERE " + ug + " AND sq_contasapagar IN (9881, 9882)"); }
+            }
+        }
     }
 }

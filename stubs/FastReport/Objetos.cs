@@ -60,11 +60,14 @@ namespace FastReport
         public string Format { get; set; }
         public StringAlignment HorzAlign { get; set; }
         public Font Font { get; set; }
+        /// <summary>O objeto (e a sua banda) cresce para baixo até caber o texto.</summary>
+        public bool CanGrow { get; set; }
 
         internal override void Ler(XmlElement elemento)
         {
             base.Ler(elemento);
             Text = elemento.GetAttribute("Text");
+            CanGrow = elemento.GetAttribute("CanGrow").Equals("true", StringComparison.OrdinalIgnoreCase);
             Format = elemento.GetAttribute("Format");
             switch (elemento.GetAttribute("HorzAlign"))
             {

@@ -202,10 +202,13 @@ namespace FastReport
             };
             imprimir = (banda, linha, fonte) =>
             {
-                if (y + banda.Height > fim && !(banda is PageHeaderBand) && !(banda is ColumnHeaderBand))
+                // a banda com texto que cresce tem a altura do texto dado: medida antes de escolher a página
+                float alturaBanda = banda.Objects.OfType<TextObject>().Any(t => t.CanGrow)
+                    ? ImprimirBanda(new PreparedPage(largura, altura), banda, Margem, 0, largura - 2 * Margem, linha, fonte) : banda.Height;
+                if (y + alturaBanda > fim && !(banda is PageHeaderBand) && !(banda is ColumnHeaderBand))
                     novaPagina();
                 ImprimirBanda(atual, banda, Margem, y, largura - 2 * Margem, linha, fonte);
-                y += banda.Height;
+                y += alturaBanda;
             };
 
             novaPagina();
@@ -242,11 +245,15 @@ namespace FastReport
             }
         }
 
-        private void ImprimirBanda(PreparedPage pagina, BandBase banda, float x, float y, float largura, DataRow linha, string fonte)
+        // mede o texto dos objetos que crescem (como o Draw da página o quebra nas linhas)
+        private static readonly Graphics Medida = Graphics.FromImage(new Bitmap(1, 1));
+
+        /// <summary>Põe os objetos da banda na página; devolve a altura da banda, com o que os textos que crescem pediram.</summary>
+        private float ImprimirBanda(PreparedPage pagina, BandBase banda, float x, float y, float largura, DataRow linha, string fonte)
         {
             List<ReportComponentBase> objetos = banda.Objects.Where(o => o.Visible).ToList();
             int semPosicao = objetos.Count(o => o.Left < 0);
-            float proximo = 0;
+            float proximo = 0, alturaBanda = banda.Height;
             foreach (ReportComponentBase objeto in objetos)
             {
                 float esquerda = objeto.Left, larguraObjeto = objeto.Width;
@@ -271,6 +278,17 @@ namespace FastReport
                     preparado.Value = valor;
                     preparado.Font = texto.Font;
                     preparado.HorzAlign = texto.HorzAlign;
+                    if (texto.CanGrow && !string.IsNullOrEmpty(preparado.Text))
+                    {
+                        float alturaTexto;
+                        lock (Medida)
+                            alturaTexto = (float)Math.Ceiling(Medida.MeasureString(preparado.Text, texto.Font, new SizeF(larguraObjeto, float.MaxValue)).Height);
+                        if (alturaTexto > alturaObjeto)
+                        {
+                            preparado.Bounds = new RectangleF(preparado.Bounds.X, preparado.Bounds.Y, larguraObjeto, alturaTexto);
+                            alturaBanda = Math.Max(alturaBanda, banda.Height + alturaTexto - alturaObjeto);
+                        }
+                    }
                 }
                 PictureObject figura = objeto as PictureObject;
                 if (figura != null)
@@ -287,6 +305,7 @@ namespace FastReport
                 }
                 pagina.Objects.Add(preparado);
             }
+            return alturaBanda;
         }
 
         /// <summary>
