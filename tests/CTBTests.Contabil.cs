@@ -292,6 +292,9 @@ namespace Contabilis.Tests
                     evento.SelectedIndex = evento.FindStringExact("2.41 - Empenho / Empenho Ordinário");
                     Processar(50);
                     Assert.Equal(2, Controle<DataGridView>(tela, "gridItens").Rows.Count);
+                    var colunas = Controle<DataGridView>(tela, "gridItens").Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
+                    Assert.Equal(new[] { "Conta Creditada", "Conta Debitada", "Crédito", "Débito" }, colunas.Select(c => c.HeaderText).OrderBy(t => t));
+                    Assert.All(colunas, c => Assert.True(c.Width >= 100, c.HeaderText + ": " + c.Width + " px"));
                     Texto(tela, "txtValor", "2.500,00");
                     Texto(tela, "txtHistorico", "Empenho da merenda escolar");
                     Clicar(tela, "btnGravar");

@@ -75,10 +75,15 @@ namespace Contabilis
                 keys["cd_subeventopcasp"] = evento["cd_subeventopcasp"];
                 dtItens = ItemEventoPcasp.Consultar(null, keys);
                 gridItens.DataSource = dtItens;
-                foreach (DataGridViewColumn coluna in gridItens.Columns)
+                // só as contas do par, com o seu título: as colunas escondidas dividiriam a largura (Fill) com as vistas no Mono
+                for (int i = gridItens.Columns.Count - 1; i >= 0; i--)
                 {
-                    string nome = coluna.DataPropertyName.ToLower();
-                    coluna.Visible = nome == "cd_contadebitada" || nome == "nm_contadebitada" || nome == "cd_contacreditada" || nome == "nm_contacreditada";
+                    string nome = gridItens.Columns[i].DataPropertyName.ToLower();
+                    int titulo = Array.IndexOf(new[] { "cd_contadebitada", "nm_contadebitada", "cd_contacreditada", "nm_contacreditada" }, nome);
+                    if (titulo < 0)
+                        gridItens.Columns.RemoveAt(i);
+                    else
+                        gridItens.Columns[i].HeaderText = new[] { "Débito", "Conta Debitada", "Crédito", "Conta Creditada" }[titulo];
                 }
             }
             catch (Exception ex)
