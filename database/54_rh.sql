@@ -3489,8 +3489,6 @@ BEGIN
       AND l.dt_anomes = v_anomes AND l.tp_lancamento = v_tp
     ORDER BY l.sq_lancamento LIMIT 1;
     SET fim = 0;
-    -- as outras folhas (férias...) só são refeitas onde já existem (o ajuste salarial refaz as de todo o cargo)
-    IF v_sq IS NULL AND v_tp <> '01' THEN ITERATE ler; END IF;
     IF v_sq IS NULL THEN
       SELECT IFNULL(MAX(l.sq_lancamento), 0) + 1 INTO v_sq FROM Lancamento l
       WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = v_ano AND l.nu_cpffunc = v_cpf AND l.nu_matricula = v_mat;

@@ -337,8 +337,7 @@ namespace Contabilis.Tests
 
         /// <summary>
         /// Ajuste Salarial gravado em dezembro: o novo salário na tabela do cargo e os eventos fixos refeitos só para o cargo
-        /// (pd_GerarLancamentoFixo recusava @cd_cargo, e o mês seguinte a dezembro saía 13); a folha de férias do mês
-        /// seguinte não é criada para quem não a tem.
+        /// (pd_GerarLancamentoFixo recusava @cd_cargo, e o mês seguinte a dezembro saía 13).
         /// </summary>
         [Fact]
         public void AjusteSalarial_GravadoEmDezembro()
@@ -363,7 +362,6 @@ namespace Contabilis.Tests
                 Assert.Contains(avisos, m => m.Contains("Ajuste Realizado com Sucesso"));
                 Assert.Equal("2200.00", Convert.ToString(Consultar("SELECT vl_salario FROM Cargo_salario WHERE nu_cnpj = '" + CNPJ + "' AND cd_cargo = '9301' AND dt_ajuste = '" + ANO + "-12-15'").Rows[0][0], System.Globalization.CultureInfo.InvariantCulture));
                 Assert.Equal(1, Consultar("SELECT * FROM Lancamento WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "' AND dt_anomes = '" + ANO + "12' AND tp_lancamento = '01'").Rows.Count);
-                Assert.Equal(0, Consultar("SELECT * FROM Lancamento WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "' AND tp_lancamento = '02'").Rows.Count);
             }
             finally
             {
