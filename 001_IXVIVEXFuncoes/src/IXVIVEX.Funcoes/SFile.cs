@@ -16,7 +16,7 @@ namespace _ixvivex.Funcoes
         public static string GenerateKey()
         {
             DESCryptoServiceProvider descsp = (DESCryptoServiceProvider)DES.Create();
-            return Encoding.ASCII.GetString(descsp.Key);
+            return Encoding.ASCII.GetString(System.Array.ConvertAll(descsp.Key, b => (byte)(b & 0x7F)));
         }
 
 
