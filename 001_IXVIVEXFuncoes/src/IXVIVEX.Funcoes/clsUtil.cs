@@ -138,8 +138,7 @@ namespace _ixvivex.Funcoes
 
         public static double _ixvivexTruncar(double valor)
         {
-            valor *= 100;
-            valor = Math.Truncate(valor);
+            valor = (double)Math.Truncate((decimal)valor * 100);
             valor /= 100; 
             return valor;
         }
