@@ -11,6 +11,9 @@ namespace _ixvivex.Funcoes
             {
                 CPF = clsUtil._ixvivexRetiraChar(CPF);
 
+                 if (CPF.Length != 11)
+                    return false;
+
                  String strAux = CPF.Substring(0, 9); 
                  String strDigitos = CPF.Substring(9, 2); 
 
@@ -689,7 +692,7 @@ namespace _ixvivex.Funcoes
 					        Multiplier = 3;
 				        Multiplier--;
 			        }
-			        digit = (UniSomas + 10) - Convert.ToInt32(UniSomas.ToString().Substring(UniSomas.ToString().Length - 1,1)) - UniSomas;
+			        digit = ((UniSomas + 10) - Convert.ToInt32(UniSomas.ToString().Substring(UniSomas.ToString().Length - 1,1)) - UniSomas) % 10;
 			        Multiplier = 3;
 			        UniSomas = 0;
 			        Inscricao = Inscricao + digit.ToString();
@@ -791,7 +794,7 @@ namespace _ixvivex.Funcoes
 
 				     DigitCalc = Mods2 % 11;
 				     DigitVal = 11 - DigitCalc;
-				     Digit2 = DigitVal;
+				     Digit2 = (DigitCalc == 0 || DigitCalc == 1) ? 0 : DigitVal;
 
 				     if(Digitos == Digit2.ToString() + Digit.ToString())
 					     return true;
@@ -829,7 +832,7 @@ namespace _ixvivex.Funcoes
 
 				     DigitCalc = Mods2 % 10;
 				     DigitVal = 10 - DigitCalc;
-				     Digit2 = DigitVal;
+				     Digit2 = (DigitCalc == 0) ? 0 : DigitVal;
 
 				     if(Digitos == Digit2.ToString() + Digit.ToString())
 					     return true;
