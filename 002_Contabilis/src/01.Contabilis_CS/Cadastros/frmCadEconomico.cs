@@ -207,6 +207,10 @@ namespace Contabilis
                 {
                     DtContato.DefaultView[indiceAlterado].Row["dt_bloqueio"] = DateTime.Parse(this.mskDtBloqueio.Text);
                 }
+                else
+                {
+                    DtContato.DefaultView[indiceAlterado].Row["dt_bloqueio"] = DBNull.Value;
+                }
                 DtContato.DefaultView[indiceAlterado].Row["ds_senha"] = _Criptografia._ixvivexCriptografa(this.txtSenha.Text.Trim());
                 DtContato.DefaultView[indiceAlterado].Row["ds_email"] = this.txtEmail.Text;
                 DtContato.DefaultView[indiceAlterado].Row["nu_telefone"] = this.mskTelefone.Text;
@@ -259,7 +263,7 @@ namespace Contabilis
         {
             if (DtContato != null && !btnCancelarContato.Visible)
             {
-                if (DtContato.Rows.Count > 0 && DtContato.Select("nu_cpfCnpjContato = '" + mskCpfContato.Text.Trim() + "' ").Length > 0)
+                if (DtContato.Rows.Count > 0 && DtContato.Select("nu_cpfCnpjContato = '" + mskCpfContato.Text.Trim().RemoveMask() + "' ").Length > 0)
                 {
                     MessageBox.Show(Constante.MSG_REPETICAO, Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return false;
