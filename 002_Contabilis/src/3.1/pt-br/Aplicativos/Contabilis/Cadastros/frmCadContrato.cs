@@ -255,7 +255,7 @@ namespace Contabilis
 
          //*** bloquear campos ***
          
-         _ixvivex.Tauro.Funcoes.AtivarCampo(this, !wboxContrato.Visible);
+         _ixvivex.Tauro.Funcoes.AtivarCampo(this, !wboxContrato.Visible && setCampoByGrid("tp_alerta") != "1" && setCampoByGrid("tp_alerta") != "2");
          docGrid.Keys = new object[] { frmPrincipal.nu_cnpj, frmPrincipal.anoReferencia, sqContrato };
         }
         catch (Exception err)
