@@ -78,15 +78,19 @@ namespace Contabilis
                 mskDataNire.Text = setCampoByGrid("dt_nire");
                 txtOrgExpedidorRG.Text = setCampoByGrid("sg_orgaoExpedidorRg");
 
-                taskManagerContribuinte.Push(() => this.BeginInvoke((Action)(() =>
+                taskManagerContribuinte.Push(() =>
                 {
-                    enderecoLocal();
                     Contribuinte contribuinte = new Contribuinte();
                     contribuinte.NuCnpj = frmPrincipal.nu_cnpj;
                     contribuinte.SqContribuinte = sqContribuinte;
-                    DtItens = contribuinte.getDependenteFinanceiroCompleto();
-                    gridViewItem.DataSource = DtItens;
-                })), "Carregando dados do contribuinte.");
+                    var dtItens = contribuinte.getDependenteFinanceiroCompleto();
+                    this.BeginInvoke((Action)(() =>
+                    {
+                        enderecoLocal();
+                        DtItens = dtItens;
+                        gridViewItem.DataSource = DtItens;
+                    }));
+                }, "Carregando dados do contribuinte.");
                 taskManagerContribuinte.Push(() => this.BeginInvoke((Action)(() => {
                     docGrid.Keys = new object[] { frmPrincipal.nu_cnpj, sqContribuinte };
                 })), null);
