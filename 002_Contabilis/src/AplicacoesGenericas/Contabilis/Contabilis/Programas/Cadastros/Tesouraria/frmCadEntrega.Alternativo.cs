@@ -125,6 +125,8 @@ namespace Contabilis
                     mskNuRecibo.Text = dr["nu_recibo"].ToString();
                     mskDtRecibo.Text = dr["dt_recibo"].ToString();
                     mskVlRecibo.Text = dr["vl_recibo"].ToString();
+                }
+            }
 
             DataTable dtBilheteViagem = BR_Entrega.GetBilhetePassagemByKey(Convert.ToInt32(gridConsulta.CurrentRow.Cells["cd_processo"].Value));
             if (dtBilheteViagem.Rows.Count > 0)
@@ -387,7 +389,7 @@ namespace Contabilis
         {
             WaitCursor(true);
 
-            if (!String.IsNullOrEmpty(mskNuNotaNF.Text))
+            if (!String.IsNullOrEmpty(mskNuNotaNF.Text) || !rbNF.Checked)
             {
                 // verificar o documento para decidir se exclui NF ou Documentos Diversos ( branco NF)
                 if (rbNF.Checked)
@@ -519,6 +521,8 @@ namespace Contabilis
         {
             docGrid.Connect();
             docGrid.BeginTransaction();
+            try
+            {
 
             int sqDocumento;
             string fullPath;
@@ -527,6 +531,7 @@ namespace Contabilis
             {
                 sqDocumento = dgvRow.Cells["sq_documento"].Value == null ? 0 : (int)dgvRow.Cells["sq_documento"].Value;
                 fullPath = dgvRow.Cells["fullPathHidden"].Value == null ? null : (string)dgvRow.Cells["fullPathHidden"].Value;
+                if (sqDocumento <= 0 || !string.IsNullOrEmpty(fullPath))
                     BR_Entrega.InsereDocumentoEntrega(sqDocumento, fullPath, dgvRow.Cells["ds_documento"].Value.ToString(), "frmEntregaDoc", sqSistema, dgvRow.Cells["nm_arquivo"].Value.ToString().Trim());
             }
 
@@ -575,8 +580,16 @@ namespace Contabilis
             }
             docGrid.CommitTransaction();
             Mensagem("Documento(s) anexados na copia de empenho.");
-
+            }
+            catch (Exception ex)
+            {
+                docGrid.RollbackTransaction();
+                Mensagem(ex.Message, TipoMensagem.Alerta);
+            }
+            finally
+            {
             docGrid.Disconnect();
+            }
 
             dlFornecedor.Focus();
         }
