@@ -416,6 +416,8 @@ namespace Contabilis
                     currentDataRowView["im_status"] = Contabilis.Properties.Resources.icoFail;
                 }
                 lblProcessando.Text = "Cancelado";
+                btnNext.Enabled = DtFuncionarios.Select("fl_selecionar = true").Length > 0;
+                btnVoltar.Enabled = true;
             }
             else
             {
