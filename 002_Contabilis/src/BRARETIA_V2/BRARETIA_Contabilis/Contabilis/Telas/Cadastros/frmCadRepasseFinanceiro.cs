@@ -26,8 +26,12 @@ namespace Contabilis
                         parametros["nu_cnpj"] = dlCredor.SelectedValue;
                         parametros["dt_ano"] = frmPrincipal.anoCompetencia;
                         DataTable resConsultaDados = Parametros.Consultar(null, parametros);
+                        if (resConsultaDados.Rows.Count == 0)
+                            return;
                         int mesReferenciaEncerrado = Convert.ToInt32(resConsultaDados.Rows[0]["dt_mesReferencia"]);
-                        DateTime dataDocumentoOrigem = Convert.ToDateTime(this.mskData.Text);
+                        DateTime dataDocumentoOrigem;
+                        if (!DateTime.TryParse(this.mskData.Text, out dataDocumentoOrigem))
+                            return;
                         if (dataDocumentoOrigem.Month < mesReferenciaEncerrado)
                         {
                             this.groupDestino.Enabled = false;
