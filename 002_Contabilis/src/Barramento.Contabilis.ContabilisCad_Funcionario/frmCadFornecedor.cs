@@ -41,7 +41,6 @@ namespace Contabilis
                         return false;
                     }
                 }
-                else
                 {
                     if (!String.IsNullOrEmpty(mskIM.Text) && (long.Parse(mskIM.Text) == 0))
                     {
