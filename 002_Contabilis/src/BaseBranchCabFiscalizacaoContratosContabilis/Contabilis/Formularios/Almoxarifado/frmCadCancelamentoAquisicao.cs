@@ -339,6 +339,7 @@ namespace Contabilis
                             {
                                 MessageBox.Show("Não foi possível efetuar o cancelamento da aquisição.",
                                                 Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                return;
                             }
 
                             if (MessageBox.Show("Deseja imprimir o comprovante de cancelamento da aquisição Nº " + dlAquisicao.SelectedValue + "?", "Impressão comprovante de cancelamento",
