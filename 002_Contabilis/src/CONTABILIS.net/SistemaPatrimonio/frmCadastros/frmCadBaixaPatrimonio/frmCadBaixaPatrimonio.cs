@@ -438,6 +438,7 @@ namespace Contabilis
                 DtItemPatrimonio.Rows[iItemBemEdicao]["nu_patrimonio"] = dlPatrimonio.SelectedValue;
                 DtItemPatrimonio.Rows[iItemBemEdicao]["nm_patrimonio"] = dlPatrimonio.SelectedText;
                 DtItemPatrimonio.AcceptChanges();
+                ResetarBGGridViewItemBem();
             }
             else
             {
@@ -703,7 +704,7 @@ namespace Contabilis
         {
             for (int i = 0; i < gvItem.Rows.Count; i++)
             {
-                if (gvItem.Rows[i].Cells["sq_patrimonio"].Value.ToString() == dlPatrimonio.SelectedValue && (gvItem.Rows[i].Cells["sq_patrimonio"].Style.BackColor != Color.FromArgb(255, 255, 192)))
+                if (gvItem.Rows[i].Cells["nu_patrimonio"].Value.ToString() == dlPatrimonio.SelectedValue && (gvItem.Rows[i].Cells["sq_patrimonio"].Style.BackColor != Color.FromArgb(255, 255, 192)))
                 {
                     MessageBox.Show(Constante.MSG_REPETICAO, Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return false;
