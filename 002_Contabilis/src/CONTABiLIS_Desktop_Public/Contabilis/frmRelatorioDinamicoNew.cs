@@ -297,9 +297,9 @@ namespace Contabilis
                         if (ReportFilter.DataTypeContains(report, "between"))
                         {
                             parameters[reportFilterResult[k].FieldName] = reportFilterResult[k].FieldValue;
-                            AddReport(parameters, parameter, report);  
                         }
                     }
+                    AddReport(parameters, parameter, report);
                 }
                 else
                 {
@@ -486,6 +486,7 @@ namespace Contabilis
             {
                 this.tabRelatorio.Controls.Clear();
                 this.tabRelatorio.Controls.Add(this.panel1);
+                this.tabRelatorio.AutoScroll = true;
                 DataTable dt = (e.Result as DataTable);
                 if (dt.Rows.Count > 0)
                 {
@@ -504,7 +505,7 @@ namespace Contabilis
                     {
                         if ((i % controlsPerColumn == 0) && i > 0)
                         {
-                            left = left2 + leftDefault;
+                            left = left + left2;
                             top = topDefault;
                         }
 
@@ -637,6 +638,7 @@ namespace Contabilis
                 {
                     reportFilterResult = reportFilter.ResultCollection;
                     ImprimirRelatorio();
+                    reportFilterResult.Clear();
                 }
             }else{
                 try
