@@ -276,6 +276,11 @@ namespace Contabilis
                     if (tabControl.Contains(tabResumo)){
                         Funcoes.RemoverTab(tabControl, tabResumo);
                     }
+                    if (!tabControl.Contains(tabReceitas))
+                    {
+                        Funcoes.RemoverTab(tabControl, tabAnexos);
+                        Funcoes.AdicionarTab(tabControl, new [] { tabReceitas, tabAnexos });
+                    }
                     break;
                 case "2":
                 case "3":
@@ -446,7 +451,8 @@ namespace Contabilis
 
         private void mskValorTotal_Leave(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(mskValorTotal.Text) || double.Parse(mskValorTotal.Text) == 0)
+            double valorTotal;
+            if (string.IsNullOrEmpty(mskValorTotal.Text) || !double.TryParse(mskValorTotal.Text, out valorTotal) || valorTotal == 0)
             {
                 mskSaldo.Text = "0,00";
             }
