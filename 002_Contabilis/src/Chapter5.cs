@@ -100,10 +100,22 @@ namespace Contabilis
 
         private void AdicionarEvento()
         {
+            this.dlContribuinte.AfterLoadedValueMember += new _ixvivex.Tauro.Components.DataList.AfterLoadedValueMemberHandler(this.dlContribuinte_AfterLoadedValueMember);
+            this.dlTributo.AfterLoadedValueMember += new _ixvivex.Tauro.Components.DataList.AfterLoadedValueMemberHandler(this.verificaTipoCertidao);
+            this.dlTributo.AfterCleanValueMember += new _ixvivex.Tauro.Components.DataList.AfterCleanValueMemberHandler(this.verificaTipoCertidao);
+            this.dlImovel.AfterLoadedValueMember += new _ixvivex.Tauro.Components.DataList.AfterLoadedValueMemberHandler(this.verificaTipoCertidao);
+            this.dlImovel.AfterCleanValueMember += new _ixvivex.Tauro.Components.DataList.AfterCleanValueMemberHandler(this.verificaTipoCertidao);
+            this.cbbEconomico.TextChanged += new System.EventHandler(this.verificaTipoCertidao);
         }
 
         private void RemoverEvento()
         {
+            this.dlContribuinte.AfterLoadedValueMember -= new _ixvivex.Tauro.Components.DataList.AfterLoadedValueMemberHandler(this.dlContribuinte_AfterLoadedValueMember);
+            this.dlTributo.AfterLoadedValueMember -= new _ixvivex.Tauro.Components.DataList.AfterLoadedValueMemberHandler(this.verificaTipoCertidao);
+            this.dlTributo.AfterCleanValueMember -= new _ixvivex.Tauro.Components.DataList.AfterCleanValueMemberHandler(this.verificaTipoCertidao);
+            this.dlImovel.AfterLoadedValueMember -= new _ixvivex.Tauro.Components.DataList.AfterLoadedValueMemberHandler(this.verificaTipoCertidao);
+            this.dlImovel.AfterCleanValueMember -= new _ixvivex.Tauro.Components.DataList.AfterCleanValueMemberHandler(this.verificaTipoCertidao);
+            this.cbbEconomico.TextChanged -= new System.EventHandler(this.verificaTipoCertidao);
         }
 
         private void frmCadastro_Load(object sender, EventArgs e)
@@ -242,8 +254,9 @@ namespace Contabilis
             htparametros["nu_cnpj"] = frmPrincipal.nu_cnpj;
             htparametros["sq_contribuinte"] = this.dlContribuinte.SelectedValue;
             String DiasValidadeCertidao = "0";
+            bool temParametro = DtParametro != null && DtParametro.DefaultView.Count > 0;
 
-            if (!string.IsNullOrEmpty(DtParametro.DefaultView[0]["qt_diasVencCertidaoContribuinte"].ToString()))
+            if (temParametro && !string.IsNullOrEmpty(DtParametro.DefaultView[0]["qt_diasVencCertidaoContribuinte"].ToString()))
             {
                 DiasValidadeCertidao =  DtParametro.DefaultView[0]["qt_diasVencCertidaoContribuinte"].ToString();
             }
@@ -252,7 +265,7 @@ namespace Contabilis
             if (!string.IsNullOrEmpty(dlImovel.SelectedValue.Trim()))
             {               
                 htparametros["sq_imovel"] = Convert.ToInt32(dlImovel.SelectedValue.Trim());
-                if (!string.IsNullOrEmpty(DtParametro.DefaultView[0]["qt_diasVencCertidaoImovel"].ToString()))
+                if (temParametro && !string.IsNullOrEmpty(DtParametro.DefaultView[0]["qt_diasVencCertidaoImovel"].ToString()))
                 {
                     DiasValidadeCertidao =  DtParametro.DefaultView[0]["qt_diasVencCertidaoImovel"].ToString();
                 }
@@ -262,7 +275,7 @@ namespace Contabilis
             {
                 htparametros["sq_economico"] = Convert.ToInt32(cbbEconomico.SelectedValue.ToString());
 
-                if (!string.IsNullOrEmpty(DtParametro.DefaultView[0]["qt_diasVencCertidaoEcomonica"].ToString()))
+                if (temParametro && !string.IsNullOrEmpty(DtParametro.DefaultView[0]["qt_diasVencCertidaoEcomonica"].ToString()))
                 {
                     DiasValidadeCertidao = DtParametro.DefaultView[0]["qt_diasVencCertidaoEcomonica"].ToString();
                 }
@@ -270,7 +283,7 @@ namespace Contabilis
             if (!string.IsNullOrEmpty(dlTributo.SelectedValue.Trim()))
             {
                 htparametros["sq_tributo"] = Convert.ToInt32(dlTributo.SelectedValue.Trim());
-                if (!string.IsNullOrEmpty(DtParametro.DefaultView[0]["qt_diasVencCertidaoTributo"].ToString())){
+                if (temParametro && !string.IsNullOrEmpty(DtParametro.DefaultView[0]["qt_diasVencCertidaoTributo"].ToString())){
                     DiasValidadeCertidao = DtParametro.DefaultView[0]["qt_diasVencCertidaoTributo"].ToString();
                 }
             }
