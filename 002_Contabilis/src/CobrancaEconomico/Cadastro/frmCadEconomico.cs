@@ -32,12 +32,12 @@ namespace Contabilis
 
         private void calculaAreaDescoberta_KeyDown(object sender, KeyEventArgs e)
         {
-            calculaAreaDescoberta();
+            BeginInvoke(new Action(calculaAreaDescoberta));
         }
 
         private void calculaAreaCoberta_KeyDown(object sender, KeyEventArgs e)
         {
-            calculaAreaCoberta();
+            BeginInvoke(new Action(calculaAreaCoberta));
         }
 
         private void AplicarImagemDtServico()
