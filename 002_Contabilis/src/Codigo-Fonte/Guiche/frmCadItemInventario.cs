@@ -303,9 +303,11 @@ namespace Contabilis
 
 
             this.mskValorAjuste.CasasDecimais = (int)nudCasasDecimais.Value;
-            AdicionarEvento();
 
             mskValorTotal.Text = string.Format("{0:n" + nudCasasDecimaisTotal.Value + "}", 0);
+            AdicionarEvento();
+
+            mskValorUnit_TextChanged(this, null);
         }
 
         private void txtQtd_KeyDown(object sender, KeyEventArgs e)
