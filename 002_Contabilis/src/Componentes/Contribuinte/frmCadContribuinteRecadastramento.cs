@@ -887,12 +887,12 @@ namespace Contabilis
         }
 
         private void btnAprovar_CheckedChanged(object sender, EventArgs e) {
-            btnReprovar.Checked = false;
+            if (btnAprovar.Checked) btnReprovar.Checked = false;
             highlighterOldNew.ClearAll();
         }
 
         private void btnReprovar_CheckedChanged(object sender, EventArgs e) {
-            btnAprovar.Checked = false;
+            if (btnReprovar.Checked) btnAprovar.Checked = false;
             highlighterOldNew.ClearAll();
         }
 
