@@ -215,9 +215,10 @@ namespace Contabilis
 
                 for (int i = 1; i < dtFiltro.DefaultView.Count; i++)
                 {
-                    DateTime? dtFimAnterior = DateTime.Parse(dtFiltro.DefaultView[i - 1]["dt_fim"].ToString());
+                    string fimAnterior = dtFiltro.DefaultView[i - 1]["dt_fim"].ToString();
+                    DateTime? dtFimAnterior = string.IsNullOrEmpty(fimAnterior.RemoveMask()) ? (DateTime?)null : DateTime.Parse(fimAnterior);
                     DateTime dtInicioAtual = DateTime.Parse(dtFiltro.DefaultView[i]["dt_inicio"].ToString());
-                    if (DateTime.Compare(dtFimAnterior.Value, dtInicioAtual) > 0)
+                    if (!dtFimAnterior.HasValue || DateTime.Compare(dtFimAnterior.Value, dtInicioAtual) > 0)
                     {
                         MessageBox.Show("Data inválida pois já existe um período de responsabilidade cadastrado!", "Período de Responsabilidade Inválido", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return false;
@@ -336,6 +337,7 @@ namespace Contabilis
                     if (!pnExisteResponsavel.Visible)
                     {
                         AdicionarItens();
+                        ResetarBGGridViewItem();
                         _ixvivex.Tauro.Funcoes.LimparCampo(Item);
                         Preparar(Modo.INCLUIR);
                     }
