@@ -146,13 +146,13 @@ namespace Contabilis
                     txtDataInicio.Text = dtLancamento.Rows[index]["dt_inicio"].ToString();
                     txtDataFim.Text = dtLancamento.Rows[index]["dt_fim"].ToString();
 
-                    flGerarAdiantamento = bool.Parse(dtLancamento.Rows[0]["fl_gerarAdiantamento"].ToString());
-                    mskMatricula.Text = dtLancamento.Rows[0]["nu_matricula"].ToString();
-                    mskDateAdmissao.Text = dtLancamento.Rows[0]["dt_admissao"].ToString();
+                    flGerarAdiantamento = bool.Parse(dtLancamento.Rows[index]["fl_gerarAdiantamento"].ToString());
+                    mskMatricula.Text = dtLancamento.Rows[index]["nu_matricula"].ToString();
+                    mskDateAdmissao.Text = dtLancamento.Rows[index]["dt_admissao"].ToString();
 
-                    dtAnoMesContabil = dtLancamento.Rows[0]["dt_anoMesContabil"].ToString();
-                    anoMesRef = dtLancamento.Rows[0]["dt_anoMes"].ToString();
-                    dtAnoMesSefip = dtLancamento.Rows[0]["dt_anoMesSefip"].ToString();
+                    dtAnoMesContabil = dtLancamento.Rows[index]["dt_anoMesContabil"].ToString();
+                    anoMesRef = dtLancamento.Rows[index]["dt_anoMes"].ToString();
+                    dtAnoMesSefip = dtLancamento.Rows[index]["dt_anoMesSefip"].ToString();
 
                     Lancamento lancamento = new Lancamento();
                     lancamento.NuCnpj = frmPrincipal.nu_cnpj;
