@@ -838,6 +838,9 @@ namespace Contabilis
                 if (MessageBox.Show("Deseja realmente remover o Item?"
                     , "CONFIRMAÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    if (DtItens == null)
+                        return;
+
                     if (!DtItens.Columns.Contains("tp_operacao"))
                     {
                         DataColumn dc = new DataColumn("tp_operacao");
@@ -1116,11 +1119,11 @@ namespace Contabilis
                 TempOri = vlOrcamento;
 
                 //####################### VALOR FINAL //#######################\\
-                if (TempCon > TempMax && TempCon > TempOri)
+                if (TempCon >= TempMax && TempCon >= TempOri)
                 {
                     vlFinal = TempCon;
                 }
-                else if (TempMax > TempCon && TempMax > TempOri)
+                else if (TempMax >= TempCon && TempMax >= TempOri)
                 {
                     vlFinal = TempMax;
                 }
