@@ -138,7 +138,7 @@ namespace Contabilis
                 return false;
             }
 
-            if (DateTime.Parse(txtDataAquisicao.Text) > DateTime.Today)
+            if (!string.IsNullOrEmpty(txtDataAquisicao.Text.RemoveMask()) && DateTime.Parse(txtDataAquisicao.Text) > DateTime.Today)
             {
                 MessageBox.Show("A data da aquisição não pode ser maior que a data atual.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtDataAquisicao.Focus();
