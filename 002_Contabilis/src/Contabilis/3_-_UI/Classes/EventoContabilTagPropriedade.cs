@@ -288,7 +288,7 @@ namespace Contabilis
         public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
         {
             IWindowsFormsEditorService svc = provider.GetService(typeof(IWindowsFormsEditorService)) as IWindowsFormsEditorService;
-            EventoProperty currenteventoproperty = context.Instance.GetType().GetProperty("SelectedObject").GetValue(context.Instance, null) as EventoProperty;
+            EventoProperty currenteventoproperty = context.Instance as EventoProperty ?? context.Instance.GetType().GetProperty("SelectedObject").GetValue(context.Instance, null) as EventoProperty;
 
             if (String.IsNullOrEmpty(currenteventoproperty.ContaDebito.Conta))
             {
