@@ -436,7 +436,8 @@ namespace Contabilis
 
         private void txtHistorico_TextChanged(object sender, EventArgs e)
         {
-            carregarResolucao296TCE();
+            if (!txtHistorico.Focused)
+                carregarResolucao296TCE();
         }
 
         private void dlSubElemento_AfterLoadedValueMember(object sender, EventArgs e)
