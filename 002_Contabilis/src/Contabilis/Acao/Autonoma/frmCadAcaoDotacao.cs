@@ -436,7 +436,7 @@ namespace Contabilis
                 {
                     for (int i = DtItens.DefaultView.Count - 1; i >= 0; i--)
                     {
-                        bool flCheckBox = gridViewItem.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(gridViewItem.Rows[i].Cells[0].Value.ToString()) : false;
+                        bool flCheckBox = gridViewItem.Rows[i].Cells[0].Value != null && gridViewItem.Rows[i].Cells[0].Value != DBNull.Value ? Convert.ToBoolean(gridViewItem.Rows[i].Cells[0].Value.ToString()) : false;
                         if (flCheckBox)
                             DtItens.DefaultView[i].Delete();
                     }
