@@ -270,6 +270,11 @@ namespace Contabilis
         {
             if (MessageBox.Show(Constante.MSG_EXCLUSAO, Constante.TITULO_EXCLUSAO, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
+            if (frmPrincipal.MesFechado(3, mskData.Value.Month))
+            {
+                MessageBox.Show("A transferência está num mês fechado do almoxarifado e não pode ser excluída.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             try
             {
                 Cursor = Cursors.WaitCursor;
