@@ -108,6 +108,8 @@ namespace Contabilis
 
         private void gridCheckList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             DataGridViewRow linha = gridCheckList.Rows[e.RowIndex];
             string status = linha.Cells["Status"].Value == null ? "" : linha.Cells["Status"].Value.ToString();
             linha.DefaultCellStyle.ForeColor = status == "Falha" ? System.Drawing.Color.Red : status == "Analisar" ? System.Drawing.Color.OrangeRed : System.Drawing.Color.Blue;
