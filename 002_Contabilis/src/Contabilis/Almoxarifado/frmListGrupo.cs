@@ -83,6 +83,26 @@ namespace Contabilis
             DataRow linha = ((DataRowView)gridConsulta.CurrentRow.DataBoundItem).Row;
             SqItem = linha["cd_grupo"].ToString();
             NmDescricao = linha["nm_grupo"].ToString();
+            if (Multiplo)
+            {
+                string codigos = "", nomes = "";
+                foreach (DataGridViewRow row in gridConsulta.Rows)
+                {
+                    bool marcada = row.Selected;
+                    foreach (DataGridViewCell cell in row.Cells)
+                        marcada |= cell.Selected;
+                    if (!marcada || !(row.DataBoundItem is DataRowView))
+                        continue;
+                    DataRow sel = ((DataRowView)row.DataBoundItem).Row;
+                    codigos += (codigos.Length > 0 ? "," : "") + sel["cd_grupo"];
+                    nomes += (nomes.Length > 0 ? ", " : "") + sel["nm_grupo"];
+                }
+                if (codigos.Length > 0)
+                {
+                    SqItem = codigos;
+                    NmDescricao = nomes;
+                }
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
