@@ -17,6 +17,8 @@ namespace Contabilis
     public partial class frmMapaEstoque : DevComponents.DotNetBar.Office2007Form
     {
         private DataTable dtMapa = new DataTable();
+        private string mesGerado;
+        private string almoxarifadoGerado;
 
         /// <summary>
         /// O mês do mapa (aaaaMM); sem ele, o mês de referência do almoxarifado.
@@ -50,6 +52,8 @@ namespace Contabilis
                 dados._ixvivexAddParametro("@dt_anoMes", SqlDbType.VarChar, frmPrincipal.anoReferencia + (cbbMes.SelectedIndex + 1).ToString("00"));
                 dados._ixvivexAddParametro("@sq_almoxarifado", SqlDbType.VarChar, dlAlmoxarifado.SelectedValue);
                 dtMapa = dados._ixvivexGetDataTable("dbo.pd_Almoxarifado_MapaEstoque");
+                mesGerado = (cbbMes.SelectedIndex + 1).ToString("00");
+                almoxarifadoGerado = dlAlmoxarifado.SelectedValue;
                 gridMapa.DataSource = dtMapa;
                 lblTotal.Text = "Produtos: " + dtMapa.Rows.Count + "   Valor do estoque: " + dtMapa.AsEnumerable().Sum(r => r["vl_estoque"] == DBNull.Value ? 0 : Convert.ToDecimal(r["vl_estoque"])).ToString("N2");
             }
@@ -65,7 +69,7 @@ namespace Contabilis
 
         private void btnImprimir_Click(object sender, EventArgs e)
         {
-            if (dtMapa.Rows.Count == 0)
+            if (dtMapa.Rows.Count == 0 || mesGerado != (cbbMes.SelectedIndex + 1).ToString("00") || almoxarifadoGerado != dlAlmoxarifado.SelectedValue)
                 btnGerar_Click(sender, e);
             MostraEspera espera = new MostraEspera();
             Relatorio relatorio = new Relatorio("relMapaEstoque.frx");
