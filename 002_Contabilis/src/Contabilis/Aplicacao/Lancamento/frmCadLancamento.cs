@@ -180,7 +180,7 @@ namespace Contabilis
                                 {
                                     DtEventos.Rows[i]["vl_referencia"] = mskQtAvosAPagar.Text + "/12";
                                     if (valorRemuneracao != 0)
-                                        DtEventos.Rows[i]["vl_itemLancamento"] = decimal.Round((valorRemuneracao / 12 * QtAvosAPagar), 2);
+                                        DtEventos.Rows[i]["vl_itemLancamento"] = decimal.Round((valorRemuneracao / 12 * int.Parse(mskQtAvosAPagar.Text)), 2);
                                 }
                             }
                         }
@@ -190,14 +190,14 @@ namespace Contabilis
                         if (!DtEventos.Rows[i]["sq_evento"].ToString().Equals("64") && !DtEventos.Rows[i]["sq_evento"].ToString().Equals("60")
                             && !DtEventos.Rows[i]["sq_evento"].ToString().Equals("2") && !DtEventos.Rows[i]["sq_evento"].ToString().Equals("3") && DtEventos.Rows[i]["tp_evento"].ToString().Equals("P"))
                         {
-                            if (!mskQtAvosAPagar.Text.Equals(""))
+                            if (!mskQtAvosAPagar.Text.Equals("") && QtAvosAPagar != 0)
                             {
                                 DtEventos.Rows[i]["vl_itemLancamento"] = decimal.Round((decimal.Parse(DtEventos.Rows[i]["vl_itemLancamento"].ToString()) * int.Parse(mskQtAvosAPagar.Text)) / QtAvosAPagar, 2);
                                 if (DtEventos.Rows[i]["sq_evento"].ToString().Equals("41"))
                                 {
                                     DtEventos.Rows[i]["vl_referencia"] = mskQtAvosAPagar.Text + "/12";
                                     if (valorRemuneracao != 0)
-                                        DtEventos.Rows[i]["vl_itemLancamento"] = decimal.Round((valorRemuneracao / 12 * QtAvosAPagar), 2);
+                                        DtEventos.Rows[i]["vl_itemLancamento"] = decimal.Round((valorRemuneracao / 12 * int.Parse(mskQtAvosAPagar.Text)), 2);
                                 }
                             }
                         }
@@ -206,14 +206,14 @@ namespace Contabilis
                     {
                         if (DtEventos.Rows[i]["tp_calculo"].ToString().Equals("SC"))
                         {
-                            if (!mskQtAvosAPagar.Text.Equals(""))
+                            if (!mskQtAvosAPagar.Text.Equals("") && QtAvosAPagar != 0)
                             {
                                 DtEventos.Rows[i]["vl_itemLancamento"] = decimal.Round((decimal.Parse(DtEventos.Rows[i]["vl_itemLancamento"].ToString()) * int.Parse(mskQtAvosAPagar.Text)) / QtAvosAPagar, 2);
                                 if (DtEventos.Rows[i]["sq_evento"].ToString().Equals("65"))
                                 {
                                     DtEventos.Rows[i]["vl_referencia"] = mskQtAvosAPagar.Text + "/12";
                                     if (valorRemuneracao != 0)
-                                        DtEventos.Rows[i]["vl_itemLancamento"] = decimal.Round((valorRemuneracao / 12 * QtAvosAPagar), 2);
+                                        DtEventos.Rows[i]["vl_itemLancamento"] = decimal.Round((valorRemuneracao / 12 * int.Parse(mskQtAvosAPagar.Text)), 2);
                                 }
                             }
                         }
@@ -298,7 +298,7 @@ namespace Contabilis
                         aux = decimal.Parse(DtEventos.Rows[i]["vl_referencia"].ToString().Substring(0, DtEventos.Rows[i]["vl_referencia"].ToString().Length - 3).Replace(".", ","));
                         if (nudDiasFaltaPerAquisitivo.Value > 0)
                         {
-                            diasParaCalculo = ObterDiasFeriasRescisao(int.Parse(nudDiasFaltaPerAquisitivo.Value.ToString())) / 12 * int.Parse(Math.Floor(aux).ToString());
+                            diasParaCalculo = ObterDiasFeriasRescisao(int.Parse(nudDiasFaltaPerAquisitivo.Value.ToString()));
                         }
                         else
                         {
@@ -311,7 +311,7 @@ namespace Contabilis
                         aux = decimal.Parse(DtEventos.Rows[i]["vl_referencia"].ToString().Substring(0, DtEventos.Rows[i]["vl_referencia"].ToString().Length - 3).Replace(".", ","));
                         if (nudDiasFaltaPerAquisitivo.Value > 0)
                         {
-                            diasParaCalculo = ObterDiasFeriasRescisao(int.Parse(nudDiasFaltaPerAquisitivo.Value.ToString())) / 12 * int.Parse(Math.Floor(aux).ToString());
+                            diasParaCalculo = ObterDiasFeriasRescisao(int.Parse(nudDiasFaltaPerAquisitivo.Value.ToString()));
                         }
                         else
                         {
@@ -471,8 +471,10 @@ namespace Contabilis
                              });
                     _ixvivex.Tauro.Components.ProgressBox.Instance.Value++;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message, "Excluir Pagamento", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 finally
                 {
