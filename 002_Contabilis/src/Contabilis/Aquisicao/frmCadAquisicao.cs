@@ -97,7 +97,7 @@ namespace Contabilis
 
         private void RenderizarAbaDadosComplementares()
         {
-            if (!string.IsNullOrEmpty(cbbTipoAquisicao.SelectedValue.ToString()) && cbbTipoAquisicao.SelectedValue.ToString().Equals("3"))
+            if (cbbTipoAquisicao.SelectedValue != null && cbbTipoAquisicao.SelectedValue.ToString().Equals("3"))
             {
                 grpDoacao.Width = this.Width / 2 - 25;
                 gbObs.Width = this.Width / 2 - 25;
