@@ -495,7 +495,7 @@ namespace Contabilis
         }
         private void frmCadSolicitacaoFornecimento_Activated(object sender, EventArgs e)
         {
-            if (Estado == 2)
+            if (Estado == 2 && !bgwActivate.IsBusy)
                 bgwActivate.RunWorkerAsync();
         }
         private void mskSetor_KeyDown(object sender, KeyEventArgs e)
