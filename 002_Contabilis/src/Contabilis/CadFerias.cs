@@ -221,14 +221,14 @@ namespace Contabilis
         {
             if (!String.IsNullOrEmpty(txtDataFim.Text.RemoveMask())
                 && !String.IsNullOrEmpty(txtDataInicio.Text.RemoveMask())
-                && DateTime.Parse(txtDataFim.Text) < DateTime.Parse(txtDataInicio.Text)) {
+                && DataMenor(txtDataFim.Text, txtDataInicio.Text)) {
                 MessageBox.Show("A Data de Fim do lançamento é menor que a Data de Inicio do lançamento.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtDataFim.Text = "";
                 txtDataFim.Focus();
                 return false;
             }else if (!String.IsNullOrEmpty(txtDataFimGozo.Text.RemoveMask())
                 && !String.IsNullOrEmpty(txtDataInicioGozo.Text.RemoveMask())
-                && DateTime.Parse(txtDataFimGozo.Text) < DateTime.Parse(txtDataInicioGozo.Text))
+                && DataMenor(txtDataFimGozo.Text, txtDataInicioGozo.Text))
             {
                 MessageBox.Show("A Data de Fim do gozo é menor que a Data de Inicio do gozo.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtDataFimGozo.Text = "";
@@ -236,7 +236,7 @@ namespace Contabilis
                 return false;
             } else if (!String.IsNullOrEmpty(txtDataFimAquisitivo.Text.RemoveMask())
                 && !String.IsNullOrEmpty(txtDataInicioAquisitivo.Text.RemoveMask())
-                && DateTime.Parse(txtDataFimAquisitivo.Text) < DateTime.Parse(txtDataInicioAquisitivo.Text))
+                && DataMenor(txtDataFimAquisitivo.Text, txtDataInicioAquisitivo.Text))
             {
                 MessageBox.Show("A Data de Fim de aquisição é menor que a Data de Inicio de aquisição.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtDataFimAquisitivo.Text = "";
@@ -247,6 +247,12 @@ namespace Contabilis
             {
                 return true;
             }
+        }
+
+        private static bool DataMenor(string fim, string inicio)
+        {
+            DateTime dtFim, dtInicio;
+            return DateTime.TryParse(fim, out dtFim) && DateTime.TryParse(inicio, out dtInicio) && dtFim < dtInicio;
         }
 
         public bool CompareDatatable(DataTable dt1, DataTable dt2)
@@ -262,6 +268,7 @@ namespace Contabilis
                     {
                         if (!rw1[j].Equals(rw2[j]))
                         {
+                            this.AjustarImagemGridFerias();
                             return false;
                         }
                     }
@@ -1214,10 +1221,10 @@ namespace Contabilis
                 {
                     var dtAdmissao = DateTime.Parse(DtCargo.Rows[DtCargo.Rows.Count - 1]["dt_admissao"].ToString());
                     int qtFeriasGozadas = QtFeraisGozada;
-                    if (this.DtFerias != null && this.DtFerias.Rows.Count > 1)
+                    if (this.DtFerias != null && this.DtFerias.Rows.Count > 0)
                     {
                         qtFeriasGozadas += this.DtFerias.Select("tp_periodo = '0' and tp_situacao = 'L'").Length;
-                        if (this.DtFerias.Select("tp_periodo <> '0' and tp_situacao = 'L'").Length % 2 == 0)
+                        if (this.DtFerias.Select("tp_periodo <> '0' and tp_situacao = 'L'").Length > 1)
                         {
                             qtFeriasGozadas += this.DtFerias.Select("tp_periodo <> '0' and tp_situacao = 'L'").Length / 2;
                         }
