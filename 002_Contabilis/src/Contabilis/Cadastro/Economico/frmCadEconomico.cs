@@ -149,7 +149,8 @@ namespace Contabilis
                 {
                     if(DtOcorrencia.Rows.Count != 0)
                     { 
-                        DataRow[] myRows = DtOcorrencia.Select("tp_ocorrencia = " + cbbTipoOcorrencia.SelectedIndex + " and dt_ocorrencia = '" + mskDtOcorrencia.Text.Trim().Replace("'", "''") + "'");
+                        string dtOcorrenciaFiltro = string.IsNullOrEmpty(mskDtOcorrencia.Text.RemoveMask()) ? mskDtOcorrencia.Text.Trim() : DateTime.Parse(mskDtOcorrencia.Text).ToString();
+                        DataRow[] myRows = DtOcorrencia.Select("tp_ocorrencia = " + cbbTipoOcorrencia.SelectedIndex + " and dt_ocorrencia = '" + dtOcorrenciaFiltro.Replace("'", "''") + "'");
                         if (myRows.Length != 0)  // A Ocorrencia já existe!
                         {
                             MessageBox.Show(Constante.MSG_REPETICAO, Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -629,7 +630,7 @@ namespace Contabilis
         {
             for (int i = 0; i < gridViewDocumento.Rows.Count; i++)
             {
-                gridViewDocumento.Rows[i].Cells[0].Value = ckbTodosServico.Checked;
+                gridViewDocumento.Rows[i].Cells[0].Value = ckbTodosDocumento.Checked;
             }
         }
 
