@@ -116,6 +116,7 @@ namespace Contabilis
         /// </summary>
         private void AdicionarItens(DataTable produtos)
         {
+            itemEmEdicao = -1;
             foreach (DataRow produto in produtos.Rows)
             {
                 if (!NaoExisteItemDuplicado(produto["sq_produto"].ToString(), false)) continue;
