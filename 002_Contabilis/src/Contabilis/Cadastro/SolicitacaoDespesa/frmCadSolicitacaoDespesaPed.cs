@@ -52,8 +52,7 @@ namespace Contabilis
                 return false;
             }
             else if (Estado == Modo.ALTERAR && !chkRegistroPreco.Checked && !btnModoRascunho.Checked && 
-                (double.Parse(mskValorEstimado.Text) > (string.IsNullOrEmpty(mskSaldoAtual.Text) ? 0 : double.Parse(mskSaldoAtual.Text))) && 
-                (double.Parse(mskValorEstimado.Text) > vl_SolicitacaoAnterior))
+                (double.Parse(mskValorEstimado.Text) > ((string.IsNullOrEmpty(mskSaldoAtual.Text) ? 0 : double.Parse(mskSaldoAtual.Text)) + vl_SolicitacaoAnterior)))
             {
                 MessageBox.Show("O valor estimado não pode ser maior que o saldo disponível.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return false;
