@@ -126,7 +126,7 @@ namespace Contabilis
                     }
                 }
 
-                if (string.IsNullOrEmpty(mskDataAbertura.Text.RemoveMask()) && DateTime.TryParse(mskDataAbertura.Text, out data)) 
+                if (string.IsNullOrEmpty(mskDataAbertura.Text.RemoveMask()) || !DateTime.TryParse(mskDataAbertura.Text, out data)) 
                 {
                     MessageBox.Show("Informe a Data de Abertura.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     mskDataAbertura.Focus();
@@ -583,6 +583,7 @@ namespace Contabilis
                     }
                     else
                     {
+                        sqComissao = 0;
                         Funcoes.MensagemInexistente(lblComissao, Funcoes.tipoExistente.NaoExistente);
                     }
                 }
@@ -593,6 +594,7 @@ namespace Contabilis
             }
             else
             {
+                sqComissao = 0;
                 lblComissao.Text = "";
             }
         }
