@@ -74,8 +74,8 @@ namespace Contabilis
                 if (dt.Rows.Count > 0)
                 {
                     int jornada = int.Parse(dt.Rows[0]["qt_horasMensal"].ToString());
-                    int horaMax = jornada == 220 ? 8 : jornada == 200 ? 8 : jornada == 180 ? 6 : jornada == 150 ? 6 : 0;
-                    e.Result = horaMax;
+                    int horaMax = jornada == 220 ? 8 : jornada == 200 ? 8 : jornada == 180 ? 6 : jornada == 150 ? 6 : jornada == 120 ? 4 : jornada == 90 ? 3 : 0;
+                    e.Result = !dt.Rows[0]["qt_horasDia"].ToString().Equals("0") ? dt.Rows[0]["qt_horasDia"].ToString() : horaMax.ToString();
                 }
             }
         }
@@ -86,7 +86,8 @@ namespace Contabilis
             {
                 txtHora.HoraMaxima = e.Result.ToString();
 
-                txtHora.Text = txtHora.HoraMaxima;
+                if (int.Parse("0" + txtHora.Text.Replace(":", "").Replace(" ", "")) == 0)
+                    txtHora.Text = txtHora.HoraMaxima;
             }
         }
 
@@ -132,7 +133,7 @@ namespace Contabilis
                     double _qtJornada = double.Parse(mskJornadaTrabalho.Text);
                     double _qtHoraDia = double.Parse(txtHora.HoraMaxima.Replace(":", ","));
                     qtdDiasInsert = _qtJornada / _qtHoraDia;
-                    qtdDiasInsert = qtdDiasInsert > 30 ? 30 : qtdDiasInsert;
+                    qtdDiasInsert = Math.Min(qtdDiasInsert > 30 ? 30 : qtdDiasInsert, DateTime.DaysInMonth(int.Parse(frmPrincipal.anoReferencia), int.Parse(frmPrincipal.mesReferencia)));
                 }
                 else qtdDiasInsert = 1;
 
@@ -425,7 +426,7 @@ namespace Contabilis
             int _hr = int.Parse(gridFaltas.Rows[linhaSelecionada].Cells["qt_hora"].Value.ToString());
             txtHora.Text = _hr > int.Parse(txtHora.Text.Replace(":", "")) ? txtHora.HoraMaxima : _hr.ToString();
             txtObservacao.Text = gridFaltas.Rows[linhaSelecionada].Cells["ds_observacao"].Value.ToString();
-            chkAbonada.Checked = !String.IsNullOrEmpty(DtFaltas.Rows[linhaSelecionada]["fl_abonada"].ToString()) ? bool.Parse(DtFaltas.Rows[linhaSelecionada]["fl_abonada"].ToString()) : false;
+            chkAbonada.Checked = !String.IsNullOrEmpty(DtFaltas.DefaultView[linhaSelecionada]["fl_abonada"].ToString()) ? bool.Parse(DtFaltas.DefaultView[linhaSelecionada]["fl_abonada"].ToString()) : false;
             Funcoes.AtivarCampo(new Control[] { txtDataFalta }, false);
             ResetarBGGridViewItem();
             MudarBGCell(linhaSelecionada, System.Drawing.Color.FromArgb(255, 255, 192));
@@ -484,7 +485,7 @@ namespace Contabilis
 
         private bool ValidarDias()
         {
-            if (DtFaltas.Rows.Count > 30)
+            if (DtFaltas != null && DtFaltas.Rows.Count > 30)
             {
                 MessageBox.Show("Não é possível adicionar mais que 30 dias!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
