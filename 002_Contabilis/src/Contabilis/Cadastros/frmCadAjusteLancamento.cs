@@ -198,21 +198,6 @@ namespace Contabilis
                     _row["fl_eventoFixo"] = true;
                 }
 
-                _row["qt_parcela"] = 1;
-                _row["nu_parcelaAtual"] = 1;
-                _row["ds_parcela"] = "1/1";
-                _row["fl_eventoFixo"] = false;
-
-                _row["qt_parcela"] = 1;
-                _row["nu_parcelaAtual"] = 1;
-                _row["ds_parcela"] = "1/1";
-                _row["fl_eventoFixo"] = false;
-
-                _row["qt_parcela"] = 1;
-                _row["nu_parcelaAtual"] = 1;
-                _row["ds_parcela"] = "1/1";
-                _row["fl_eventoFixo"] = false;
-
                 _row["fl_protegido"] = false;
 
                 DtEventos.Rows.Add(_row);
@@ -721,6 +706,10 @@ namespace Contabilis
             if (dtEventosValidacao != null && dtEventosValidacao.Rows.Count > 0)
             {
                 dtEventosValidacao.Merge(dtEventos);
+            }
+            else
+            {
+                dtEventosValidacao = dtEventos.Copy();
             }
 
             string retorno = "";
