@@ -19,6 +19,7 @@ namespace Contabilis
         string unidadesOrgao = "";
         string orgaos = "";
         string unidOrcamentariasSelecionadas = "";
+        bool atualizandoTodasUnidades = false;
 
         private enum Modo
         {
@@ -709,7 +710,15 @@ namespace Contabilis
                     if (!valueCheck) checkTodas = false;
                 }
 
-                chkTodasUnidades.Checked = checkTodas;
+                atualizandoTodasUnidades = true;
+                try
+                {
+                    chkTodasUnidades.Checked = checkTodas;
+                }
+                finally
+                {
+                    atualizandoTodasUnidades = false;
+                }
             }
         }
 
@@ -717,6 +726,7 @@ namespace Contabilis
 
         private void chkTodasUnidades_CheckedChanged(object sender, EventArgs e)
         {
+            if (atualizandoTodasUnidades) return;
             for (int i = 0; i < chkUnidadesOrcamentarias.Items.Count; i++)
             {
                 chkUnidadesOrcamentarias.SetItemChecked(i, chkTodasUnidades.Checked);
@@ -734,6 +744,7 @@ namespace Contabilis
 
         private void chkOrgaos_ItemCheck(object sender, ItemCheckEventArgs e)
         {
+            AtualizarUnidadesSelecionadas();
             PreencherCheckUnidades();
         }
 
