@@ -208,7 +208,7 @@ namespace Contabilis
                     funcionario.NuCpffunc = mskCpf.Text.RemoveMask();
                     funcionario.NuMatricula = NuMatricula;
                     DtDadosFuncionario = funcionario.ObterDadosFuncionario(frmPrincipal.anoMesReferencia);
-                    cbbSexoFun.SelectedIndex = DtDadosFuncionario.Rows[0]["tp_sexo"].ToString() == "M" ? 1 : 2;
+                    cbbSexoFun.SelectedIndex = DtDadosFuncionario.Rows[0]["tp_sexo"].ToString() == "M" ? 1 : DtDadosFuncionario.Rows[0]["tp_sexo"].ToString() == "F" ? 2 : 0;
                     cbbUf.Text = DtDadosFuncionario.Rows[0]["sg_uf"].ToString();
                     txtEndereco.Text = DtDadosFuncionario.Rows[0]["ds_endereco"].ToString();
                     txtBairro.Text = DtDadosFuncionario.Rows[0]["nm_bairro"].ToString();
@@ -457,7 +457,7 @@ namespace Contabilis
                             txtNome.Text = DtDadosFuncionario.Rows[0]["nm_funcionario"].ToString();
                             mskMatricula.Text = DtDadosFuncionario.Rows[0]["nu_matricula"].ToString();
                             NuMatricula = DtDadosFuncionario.Rows[0]["nu_matricula"].ToString();
-                            cbbSexoFun.SelectedIndex = DtDadosFuncionario.Rows[0]["tp_sexo"].ToString() == "M" ? 1 : 2;
+                            cbbSexoFun.SelectedIndex = DtDadosFuncionario.Rows[0]["tp_sexo"].ToString() == "M" ? 1 : DtDadosFuncionario.Rows[0]["tp_sexo"].ToString() == "F" ? 2 : 0;
                             funcFolha = DtDadosFuncionario.Rows[0]["fl_funcFolha"].ToString() == "0" ? false : true;
                             cbbUf.Text = DtDadosFuncionario.Rows[0]["sg_uf"].ToString();
                             txtEndereco.Text = DtDadosFuncionario.Rows[0]["ds_endereco"].ToString();
