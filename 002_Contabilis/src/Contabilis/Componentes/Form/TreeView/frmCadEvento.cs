@@ -239,7 +239,8 @@ namespace Contabilis
 
                           return EncontrouExpressao(entrada, "^[+\\-*/) ]");
                 case "4": aberturaParenteses = ObterQtdeCaracter(rtxtFormula.Text.Substring(0, posicaoCursor), "(");
-                          fechoParenteses = !(aberturaParenteses % 2 == 0 || aberturaParenteses <= 0) ? ")" : "";
+                          fechoParenteses2 = ObterQtdeCaracter(rtxtFormula.Text.Substring(0, posicaoCursor), ")");
+                          fechoParenteses = fechoParenteses2 < aberturaParenteses ? ")" : "";
                           return EncontrouExpressao(entrada, "^[+\\-*/ " + fechoParenteses + "]");
                 case "5": return EncontrouExpressao(entrada, "^[-VCRDML0-9]");
                 case "6": //ENTRADA: A expressão para traduzir o código do evento, nesse caso estar no padárão {123 + 1234}
@@ -298,7 +299,8 @@ namespace Contabilis
 
                     if (!txt.Equals("VH") && !txt.Equals("R") && !txt.Equals("M") && !txt.Equals("D") && !txt.Equals("0") && !txt.Equals("L") && !txt.Equals("V") && !txt.Equals("CH"))
                     {
-                        if (!txt.Equals("")) if (!ExisteEvento(int.Parse(txt))) return false;
+                        int sqEventoChave;
+                        if (!txt.Equals("") && int.TryParse(txt, out sqEventoChave)) if (!ExisteEvento(sqEventoChave)) return false;
                     }
 
                     txt = "";
