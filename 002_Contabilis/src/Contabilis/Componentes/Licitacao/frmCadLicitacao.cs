@@ -231,8 +231,8 @@ namespace Contabilis
                     }
                 }
 
-                if (cbbModalidade.SelectedValue.ToString().Equals("7") && 
-                    cbbModalidade.SelectedValue.ToString().Equals("4") && 
+                if ((cbbModalidade.SelectedValue.ToString().Equals("7") || 
+                    cbbModalidade.SelectedValue.ToString().Equals("4")) && 
                     !string.IsNullOrEmpty(mskDataLicitariLiberacao.Text.RemoveMask()) && 
                     dt > DateTime.Parse(mskDataLicitariLiberacao.Text))
                 {
