@@ -49,6 +49,7 @@ namespace Contabilis
                     Funcoes.AtivarCampo(this, true);
                     txtCnpjCpf.ReadOnly = false;
                     txtCpfResponsavel.ReadOnly = false;
+                    mskInicio.Enabled = true;
                     txtCnpjCpf.Focus();
                     break;
                 case (int)Modo.ALTERAR:
@@ -62,6 +63,7 @@ namespace Contabilis
                     Funcoes.AtivarCampo(this, true);
                     txtCnpjCpf.ReadOnly = true;
                     txtCpfResponsavel.ReadOnly = true;
+                    mskInicio.Enabled = false;
                     break;
                 case (int)Modo.EXCLUIR:
                 case (int)Modo.CANCELAR:
@@ -197,7 +199,7 @@ namespace Contabilis
         {
             if (MessageBox.Show(Constante.MSG_GRAVACAO, Constante.TITULO_GRAVACAO, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                if (txtCnpjCpf.Text.Trim() == "" || txtCpfResponsavel.Text.Trim() == "" || txtNome.Text.Trim() == "")
+                if (txtCnpjCpf.Text.Trim() == "" || txtCpfResponsavel.Text.Trim() == "" || txtNome.Text.Trim() == "" || mskInicio.Value == DateTime.MinValue)
                 {
                     MessageBox.Show("Preencha o CNPJ/CPF, o CPF e o nome do responsável e o início da gestão.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
