@@ -30,8 +30,23 @@ namespace Contabilis
                 keys["cd_banco"] = Banco;
             DataTable dt = ContaCorrente.ConsultarListagem(keys);
             if (busca != "")
-                dt.DefaultView.RowFilter = "nu_contaCorrente LIKE '%" + busca.Replace("'", "''") + "%' OR nm_conta LIKE '%" + busca.Replace("'", "''") + "%'";
+                dt.DefaultView.RowFilter = "nu_contaCorrente LIKE '%" + EscaparLike(busca) + "%' OR nm_conta LIKE '%" + EscaparLike(busca) + "%'";
             return dt;
+        }
+
+        private static string EscaparLike(string valor)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in valor)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']')
+                    sb.Append('[').Append(c).Append(']');
+                else if (c == '\'')
+                    sb.Append("''");
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
         }
     }
 }
