@@ -177,6 +177,19 @@ namespace Contabilis
             }
         }
 
+        private Dictionary<DataRow, object> ordemOriginalItens;
+
+        /// <summary>
+        /// Guarda a ordem dos itens ao iniciar a ordenação.
+        /// </summary>
+        private void GuardarOrdemItens()
+        {
+            ordemOriginalItens = new Dictionary<DataRow, object>();
+            foreach (DataRow linha in DtItens.Rows)
+                if (linha.RowState != DataRowState.Deleted)
+                    ordemOriginalItens[linha] = linha["nu_ordem"];
+        }
+
         /// <summary>
         /// Metodo para validar se o indice de ir para é validao ou não.
         /// </summary>
@@ -293,6 +306,14 @@ namespace Contabilis
             this.HabilitarOrdenacaoIrPara(false);
             btnOpcao.Enabled = true;
             DtItens.RejectChanges();
+            if (ordemOriginalItens != null)
+            {
+                foreach (KeyValuePair<DataRow, object> par in ordemOriginalItens)
+                    if (par.Key.RowState != DataRowState.Detached && par.Key.RowState != DataRowState.Deleted)
+                        par.Key["nu_ordem"] = par.Value;
+                DtItens.AcceptChanges();
+                ordemOriginalItens = null;
+            }
             DtItens.DefaultView.RowFilter = "";
             nuIrPara.Value = 1;
             setResumo();
@@ -395,6 +416,7 @@ namespace Contabilis
             if (gvItem.Rows.Count > 1)
             {
                 findBoxItem.ClearText();
+                GuardarOrdemItens();
 
                 DtItens.DefaultView.Sort = "nu_ordemSort asc";
                 gvItem.Rows[0].Selected = true;
@@ -453,6 +475,7 @@ namespace Contabilis
             if (gvItem.Rows.Count > 1)
             {
                 findBoxItem.ClearText();
+                GuardarOrdemItens();
                 DtItens.DefaultView.Sort = "nu_ordemSort asc";
 
                 gvItem.Rows[0].Selected = true;
