@@ -128,6 +128,8 @@ namespace Contabilis
                 case Modo.ALTERAR:
                     #region ALTERAR
 
+                    if (Estado == Modo.CONSULTAR)
+                        DtAnoMes = null;
                     Estado = Modo.ALTERAR;
                     this.consulta = false;
                     paginas.SelectedTab = tabCadastro;
@@ -627,6 +629,7 @@ namespace Contabilis
 
                     if (dt.Rows.Count != 0)
                     {
+                        DtAnoMes = dt.Rows[0]["dt_anoMes"].ToString();
                         Preparar(Modo.ALTERAR);
                         RemoverEvento();
 
