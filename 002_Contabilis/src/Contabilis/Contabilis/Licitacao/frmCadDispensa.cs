@@ -198,6 +198,7 @@ namespace Contabilis
 		{
 			if (Estado == Constante.ESTADO_INCLUIR)
 			{
+				bool eventoRemovido = false;
 				try
 				{
 					if (!string.IsNullOrEmpty(txtNumero.Text))
@@ -216,7 +217,15 @@ namespace Contabilis
 						if (dt.Rows.Count > 0)
 						{
 							RemoverEvento();
+							eventoRemovido = true;
 							Preparar(Constante.ESTADO_EDITAR);
+							mskDataAbertura.Text = dt.Rows[0]["dt_abertura"].ToString();
+							mskDataJulgamento.Text = dt.Rows[0]["dt_julgamento"].ToString();
+							mskDataHomologacao.Text = dt.Rows[0]["dt_homologacao"].ToString();
+							mskDataPubJulgamento.Text = dt.Rows[0]["dt_pubJulgamento"].ToString();
+							chkRecursoConvenio.Checked = dt.Rows[0]["fl_recConvenio"].ToString().Equals("True");
+							chkRegistroPreco.Checked = dt.Rows[0]["fl_registroPreco"].ToString().Equals("True");
+							mskVlComplementar.Text = Convert.ToDouble(dt.Rows[0]["vl_complementar"].ToString()).ToString("C2").Replace("R$ ", "");
 							sqLicitacao = int.Parse(dt.Rows[0]["sq_licitacao"].ToString());
 							txtNumero.Text = dt.Rows[0]["nu_licitacao"].ToString();
 							mskAno.Text = dt.Rows[0]["dt_ano"].ToString();
@@ -279,6 +288,7 @@ namespace Contabilis
 				catch (Exception exp)
 				{
 					Funcoes.TratarExcecao(exp); // TRATA ERRO CASO OCORRA UM EXCEÇÃO
+					if (eventoRemovido) AdicionarEvento();
 				}
 				finally
 				{
@@ -328,6 +338,7 @@ namespace Contabilis
 		{
 			if (Estado == Constante.ESTADO_INCLUIR)
 			{
+				bool eventoRemovido = false;
 				try
 				{
 					if (!string.IsNullOrEmpty(txtNumero.Text))
@@ -346,7 +357,15 @@ namespace Contabilis
 						if (dt.Rows.Count > 0)
 						{
 							RemoverEvento();
+							eventoRemovido = true;
 							Preparar(Constante.ESTADO_EDITAR);
+							mskDataAbertura.Text = dt.Rows[0]["dt_abertura"].ToString();
+							mskDataJulgamento.Text = dt.Rows[0]["dt_julgamento"].ToString();
+							mskDataHomologacao.Text = dt.Rows[0]["dt_homologacao"].ToString();
+							mskDataPubJulgamento.Text = dt.Rows[0]["dt_pubJulgamento"].ToString();
+							chkRecursoConvenio.Checked = dt.Rows[0]["fl_recConvenio"].ToString().Equals("True");
+							chkRegistroPreco.Checked = dt.Rows[0]["fl_registroPreco"].ToString().Equals("True");
+							mskVlComplementar.Text = Convert.ToDouble(dt.Rows[0]["vl_complementar"].ToString()).ToString("C2").Replace("R$ ", "");
 							sqLicitacao = int.Parse(dt.Rows[0]["sq_licitacao"].ToString());
 							txtNumero.Text = dt.Rows[0]["nu_licitacao"].ToString();
 							mskAno.Text = dt.Rows[0]["dt_ano"].ToString();
@@ -409,6 +428,7 @@ namespace Contabilis
 				catch (Exception exp)
 				{
 					Funcoes.TratarExcecao(exp); // TRATA ERRO CASO OCORRA UM EXCEÇÃO
+					if (eventoRemovido) AdicionarEvento();
 				}
 				finally
 				{
@@ -470,6 +490,11 @@ namespace Contabilis
 					}
 					listagem.Dispose();
 					mskSD.Focus();
+					AdicionarEvento();
+				}
+				catch (Exception exp)
+				{
+					Funcoes.TratarExcecao(exp); // TRATA ERRO CASO OCORRA UM EXCEÇÃO
 					AdicionarEvento();
 				}
 				finally
