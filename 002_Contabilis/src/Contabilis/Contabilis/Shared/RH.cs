@@ -24,7 +24,7 @@ namespace Contabilis.Shared
 
                 double result = Eval(expression.Substring(p1 + 1, p2 - p1 - 1));
 
-                return Eval(expression.Substring(0, p1) + result.ToString() + expression.Substring(p2 + 1));
+                return Eval(expression.Substring(0, p1) + result.ToString().Replace("-", "~") + expression.Substring(p2 + 1));
             }
 
             double temp;
@@ -83,12 +83,12 @@ namespace Contabilis.Shared
                 return temp;
             }
             if (String.IsNullOrEmpty(expression)) return 0;
-            return double.Parse(expression);
+            return double.Parse(expression.Replace("~", "-"));
         }
 
         public static bool AllowRootAccess()
         {
-            return frmPrincipal.nm_Perfil == "Root" || frmPrincipal.nu_cpfUsuario == "11122233344" || frmPrincipal.nu_cpfUsuario == "55566677788";
+            return frmPrincipal.nm_Perfil == "Root";
         }
 
         public static bool AllowRootAccess(ACESS_TYPE acessType)
