@@ -535,7 +535,7 @@ namespace Contabilis
                         qtPeriodos += DtFerias.Select("tp_periodo <> '0' and tp_situacao = 'L'").Length / 2;
                 }
 
-                if ((DtFerias.Select("tp_periodo = '0' and tp_situacao = 'L' and sq_lancamento = " + SqLancamento + " and dt_ano = " + dtAno + " and dt_inicioAquisicao is not null").Length) == 1)
+                if (DtFerias != null && (DtFerias.Select("tp_periodo = '0' and tp_situacao = 'L' and sq_lancamento = " + SqLancamento + " and dt_ano = " + dtAno + " and dt_inicioAquisicao is not null").Length) == 1)
                 {
                     DataRow linha = (DataRow)DtFerias.Select("tp_periodo = '0' and tp_situacao = 'L' and sq_lancamento = " + SqLancamento + " and dt_ano = " + dtAno).GetValue(0);
                     dtInicioAquisitivo = DateTime.Parse(linha["dt_inicioAquisicao"].ToString());
