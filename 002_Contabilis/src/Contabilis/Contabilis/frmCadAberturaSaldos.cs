@@ -163,7 +163,7 @@ namespace Contabilis
 
             movimentacaoBancaria.NuCnpj = frmPrincipal.nu_cnpj;
             movimentacaoBancaria.DtAno = frmPrincipal.anoReferencia;
-            movimentacaoBancaria.DtMovimentacao = DateTime.Parse("01/01/" + frmPrincipal.anoCompetencia);
+            movimentacaoBancaria.DtMovimentacao = DateTime.Parse("01/01/" + frmPrincipal.anoReferencia);
             movimentacaoBancaria.TpOperacao = "4";
             movimentacaoBancaria.DsMovimentacao = "Abertura dos Saldos Contábeis do Exercício Anterior";
             movimentacaoBancaria.DtAnomes =  frmPrincipal.anoReferencia + "01";            
@@ -397,14 +397,14 @@ namespace Contabilis
                 if (MessageBox.Show("Deseja realmente remover o Item?", "CONFIRMAÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     #region Remover itens marcados
-                    for (int contRegistros = DtItens.DefaultView.Count - 1; contRegistros >= 0; contRegistros--)
+                    for (int contRegistros = (DtItens == null ? 0 : DtItens.DefaultView.Count) - 1; contRegistros >= 0; contRegistros--)
                     {
                         bool checkValue = gridViewItem.Rows[contRegistros].Cells[0].Value != null ?
                                      Convert.ToBoolean(gridViewItem.Rows[contRegistros].Cells[0].Value.ToString()) : false;
 
                         if (checkValue) DtItens.DefaultView[contRegistros].Delete();
                     }
-                    DtItens.AcceptChanges();
+                    if (DtItens != null) DtItens.AcceptChanges();
                     #endregion
                     getValorItens();
                     btnCancelarEdicao_Click(sender, e);
@@ -620,6 +620,8 @@ namespace Contabilis
 
         private void chkTodosItens_CheckedChanged(object sender, EventArgs e)
         {
+            if (DtItens == null) return;
+
             for (int contRegistros = 0; contRegistros < DtItens.DefaultView.Count; contRegistros++)
             {
                 DtItens.DefaultView[contRegistros]["chk"] = chkTodosItens.Checked;
