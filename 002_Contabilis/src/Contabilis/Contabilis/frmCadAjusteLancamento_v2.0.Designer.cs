@@ -1562,7 +1562,7 @@ namespace Contabilis
             dataListColumn19.ReturnIf.CellValue = null;
             dataListColumn19.ReturnIf.CellValueCondition = _ixvivex.Tauro.Components.ReturnIf.Condition.IsNot;
             dataListColumn19.ReturnIf.ExceptionMessage = null;
-            dataListColumn19.TargetControl = "txtTipoEvento";
+            dataListColumn19.TargetControl = null;
             dataListColumn19.TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.ControlToGrid;
             dataListColumn19.Visible = true;
             dataListColumn19.Width = 25;
@@ -1588,7 +1588,7 @@ namespace Contabilis
             dataListColumn21.ReturnIf.CellValue = null;
             dataListColumn21.ReturnIf.CellValueCondition = _ixvivex.Tauro.Components.ReturnIf.Condition.IsNot;
             dataListColumn21.ReturnIf.ExceptionMessage = null;
-            dataListColumn21.TargetControl = null;
+            dataListColumn21.TargetControl = "txtTipoEvento";
             dataListColumn21.TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.ControlToGrid;
             dataListColumn21.Visible = true;
             dataListColumn21.Width = 40;
