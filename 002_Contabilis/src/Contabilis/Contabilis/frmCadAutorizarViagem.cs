@@ -298,6 +298,13 @@ namespace Contabilis
 
         public bool ValidaData()
         {
+            if (String.IsNullOrEmpty(mskDataSaida.Text.RemoveMask()))
+            {
+                MessageBox.Show("A saída deve ser informada!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                mskDataSaida.Focus();
+                return false;
+            }
+
             if (!String.IsNullOrEmpty(mskDataViagem.Text.RemoveMask().Replace(":","")) && !String.IsNullOrEmpty(mskDataSolic.Text.RemoveMask().Replace(":", "")))
             {
                 if (DateTime.Parse(mskDataSaida.Text).Date < DateTime.Parse(mskDataSolic.Text).Date || DateTime.Parse(mskDataSaida.Text).Date > DateTime.Parse(mskDataViagem.Text).Date)
@@ -381,9 +388,9 @@ namespace Contabilis
                     viagem.Atualizar2();
                 }                                 
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                Funcoes.TratarExcecao(e);
+                throw;
             }
             finally
             {
@@ -465,6 +472,7 @@ namespace Contabilis
                 DtSolicitacao.DefaultView[indiceItem].Row["dt_solicitacao"] = mskDataSolic.Text;
                 DtSolicitacao.DefaultView[indiceItem].Row["dt_viagem"] = mskDataViagem.Text;
                 DtSolicitacao.AcceptChanges();
+                ResetarBGGridViewItem();
 
             }
             else
