@@ -112,6 +112,7 @@ namespace Contabilis
                         ProgressBox.Instance.Value++;
                     }
 
+                    ProgressBox.Instance.Close();
                     MessageBox.Show("Duplicações realizadas com sucesso.", "Duplicar Cadastros Múltiplos", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
@@ -592,7 +593,7 @@ namespace Contabilis
 
                     DtPensionista.AcceptChanges();
                     this.gridPensionista.DataSource = DtPensionista;
-                    this.btnCancEdtDependente_Click(sender, e);
+                    this.btnCancEdtPensionista_Click(sender, e);
                 }
             }
             else
