@@ -211,12 +211,12 @@ namespace Contabilis
                     row["dt_aprovacaoReprovacao"] = imovel.DtAprovacaoReprovacao;
                     row["nm_responsavel"] = frmPrincipal.nu_cpfUsuario + " - " + frmPrincipal.nm_Usuario;
                     
-                    SetIcon(row);
-
                     if (imovel.FlAprovacao)
                         row["dt_aprovacao"] = row["dt_aprovacaoReprovacao"];
                     else
                         row["dt_reprovacao"] = row["dt_aprovacaoReprovacao"];
+
+                    SetIcon(row);
 
                     foreach (Control c in tabCadastro.Controls)
                         UpdateRow(row, c);
@@ -455,35 +455,39 @@ namespace Contabilis
 
                     taskManagerImovel.Push(() =>
                     {
-                        BeginInvoke((Action)(() =>
+                        ImovelRecadastramento imovel = new ImovelRecadastramento();
+                        imovel.NuCnpj = frmPrincipal.nu_cnpj;
+                        imovel.SqImovelrecadastramento = sqImovelRecadastramento;
+                        imovel.SqAgenteimobiliario = sqAgenteImobiliario;
+
+                        // Reseta a aba area
+                        DtAreaRecadastramento = imovel.getAreaImovelCompleto();
+
+                        // Reseta a aba Fator
+                        DtFatorRecadastramento = imovel.getFatorImovelRecadastramento();
+
+                        if (sqImovel != null)
                         {
-                            ImovelRecadastramento imovel = new ImovelRecadastramento();
-                            imovel.NuCnpj = frmPrincipal.nu_cnpj;
-                            imovel.SqImovelrecadastramento = sqImovelRecadastramento;
-                            imovel.SqAgenteimobiliario = sqAgenteImobiliario;
+                            Imovel imov = new Imovel();
+                            imov.NuCnpj = frmPrincipal.nu_cnpj;
+                            imov.SqImovel = (int)sqImovel;
 
-                            // Reseta a aba area
-                            DtAreaRecadastramento = imovel.getAreaImovelCompleto();
-
-                            gridViewAreaRecadastramento.DataSource = DtAreaRecadastramento;
+                            // Reseta a aba Area
+                            DtArea = imov.getAreaImovelCompleto();
 
                             // Reseta a aba Fator
-                            DtFatorRecadastramento = imovel.getFatorImovelRecadastramento();
+                            DtFator = imov.getFatorImovel();
+                        }
+
+                        BeginInvoke((Action)(() =>
+                        {
+                            gridViewAreaRecadastramento.DataSource = DtAreaRecadastramento;
 
                             getCarregaListaFator(DtFatorRecadastramento, tvFatorRecadastramento);
 
                             if (sqImovel != null)
                             {
-                                Imovel imov = new Imovel();
-                                imov.NuCnpj = frmPrincipal.nu_cnpj;
-                                imov.SqImovel = (int)sqImovel;
-
-                                // Reseta a aba Area
-                                DtArea = imov.getAreaImovelCompleto();
                                 gridViewArea.DataSource = DtArea;
-
-                                // Reseta a aba Fator
-                                DtFator = imov.getFatorImovel();
                                 getCarregaListaFator(DtFator, tvFator);
                             }
                             // Caso Inscrição seja NULL, elimina registros da grid das abas area e Fator
@@ -497,16 +501,18 @@ namespace Contabilis
                     }, "Carregando dados do imóvel");
 
                     // carrega a imagem do imóvel em um thread separado
-                    if (!string.IsNullOrEmpty(setCampoByGrid("gd_fotoImovel").ToString()))
+                    string gdFotoImovel = setCampoByGrid("gd_fotoImovel").ToString();
+                    if (!string.IsNullOrEmpty(gdFotoImovel))
                     {
                         taskManagerImovel.Push(() =>
                         {
+                            string fileName = gdFotoImovel.Split('.')[0];
+                            var imagem = attachFile.Download(fileName).StreamToImage();
                             BeginInvoke((Action)(() =>
                             {
-                                string fileName = setCampoByGrid("gd_fotoImovel").ToString().Split('.')[0];
-                                pbFoto.Image = attachFile.Download(fileName).StreamToImage();
-                                pbFoto.Tag = setCampoByGrid("gd_fotoImovel").ToString();
-                                gdFoto = setCampoByGrid("gd_fotoImovel").ToString();
+                                pbFoto.Image = imagem;
+                                pbFoto.Tag = gdFotoImovel;
+                                gdFoto = gdFotoImovel;
                             }));
                         }, "Carregando imagem.");
                     }
