@@ -84,11 +84,11 @@ BEGIN
     AND (sq_itemLicitacao IS NULL OR i.sq_itemlicitacao = sq_itemLicitacao);
 END$$
 
--- Encerra (tp_operacao 1) ou reabre o pregão; devolve a data e hora do encerramento
+-- Encerra (tp_operacao 1) ou reabre o pregão; devolve a data e hora da operação (Licitacao.AlterarSituacaoPregao a lê nos dois casos)
 DROP PROCEDURE IF EXISTS pd_Licitacao_AlterarSituacaoPregao$$
 CREATE PROCEDURE pd_Licitacao_AlterarSituacaoPregao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_licitacao INT, IN tp_operacao VARCHAR(20), OUT dt_encerramento VARCHAR(20))
 BEGIN
-  SET dt_encerramento = IF(tp_operacao = '1', DATE_FORMAT(NOW(), '%Y-%m-%d %H:%i:%s'), NULL);
+  SET dt_encerramento = DATE_FORMAT(NOW(), '%Y-%m-%d %H:%i:%s');
   UPDATE Licitacao l SET l.dt_encerramentopregao = IF(tp_operacao = '1', NOW(), NULL)
   WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_licitacao = sq_licitacao;
 END$$

@@ -121,6 +121,46 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// O pregão finalizado e reaberto nos lances volta ao andamento: a data de encerramento da licitação é apagada.
+        /// </summary>
+        [Fact]
+        public void Pregao_FinalizadoEReabertoSemDataDeEncerramento()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarPregao();
+                ButtonItem botao = Campo<ButtonItem>(principal, "btnPregao");
+                typeof(BaseItem).GetMethod("RaiseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(botao, null);
+                Processar(100);
+                frmPregao tela = principal.MdiChildren.OfType<frmPregao>().First();
+                Escrever(tela, "mskLicitacao", "7");
+                Responder(() => Invocar(tela, "mskLicitacao_Leave"));
+
+                NaJanela<frmCadLance>(() => Campo<ToolStripButton>(tela, "btnLance").PerformClick(), lances =>
+                {
+                    try
+                    {
+                        DarLance(lances, 0, "275,00");
+                        DarLance(lances, 1, "270,00");
+                        Campo<ToolStripButton>(lances, "btnEncerrarReabrirRodada").PerformClick();
+                        Campo<ToolStripButton>(lances, "btnFinalizarPregao").PerformClick();
+                        Campo<ToolStripButton>(lances, "btnReabrir").PerformClick();
+                    }
+                    catch (Exception ex) { Avisos.Add(ex.ToString()); }
+                    finally { lances.Close(); }
+                });
+                Assert.True(Consultar("SELECT dt_encerramentopregao FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "' AND sq_licitacao = 70").Rows[0][0] is DBNull, string.Join(" | ", Avisos));
+                FecharTela(tela);
+            }
+            finally
+            {
+                LimparPregao();
+                Fechar(principal);
+            }
+        }
+
+        /// <summary>
         /// Pregão nº 8 por item (classificação 3) pela faixa de opções: dois itens (10 a 3,50 e 20 a 2,25) e três
         /// fornecedores com proposta nos dois. Os lances mostram a quantidade e o estimado do item como gravados; no item 1
         /// a Papelaria Gama não dá lance, e no item 2 os três fornecedores são chamados de novo.

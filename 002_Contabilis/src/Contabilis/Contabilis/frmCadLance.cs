@@ -298,7 +298,7 @@ namespace Contabilis
 
                 for (int i = 0; i < DtLance.Rows.Count; i++)
                 {
-                    if (DtLance.Rows[i]["nu_ordem"].ToString().Equals(this.sqItemLicitacao.ToString()) &&
+                    if (DtLance.Rows[i]["nu_ordem"].ToString().Equals(this.nuOrdemItem.ToString()) &&
                         DtLance.Rows[i]["nu_rodada"].ToString().Equals((int.Parse(this.mskRodada.Text.Replace("Rodada ", "")) - 1).ToString()))
                     {
                         DtLance.Rows[i]["fl_rodadaEncerrada"] = "false";                        
@@ -552,7 +552,7 @@ namespace Contabilis
             { 
                 Licitacao l = new Licitacao();
                 l.NuCnpj = frmPrincipal.nu_cnpj;
-                l.DtAno = frmPrincipal.anoMesReferencia;
+                l.DtAno = frmPrincipal.anoReferencia;
                 l.SqLicitacao = sqLicitacao;
 
                 if (this.Classificacao == TipoClassificacao.ITEM)
