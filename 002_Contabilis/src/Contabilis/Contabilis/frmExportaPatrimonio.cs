@@ -300,7 +300,7 @@ namespace Contabilis
 				Hashtable filtrosRel = new Hashtable();
 				filtrosRel["nu_cnpj"] = frmPrincipal.nu_cnpj;
 				filtrosRel["dt_ano"] = frmPrincipal.anoReferencia;
-				filtrosRel["dt_anoMes"] = frmPrincipal.anoMesReferencia;
+				filtrosRel["dt_anoMes"] = frmPrincipal.anoReferencia + Funcoes.MesNumerico(cbbMes.SelectedItem.ToString());
 				filtrosRel["acao"] = tipoAcao; 
 
 				DataSet dsRelatorio = _ixvivex.Report.Relatorio.getSource(filtrosRel, "relDetalheCheckListPatrimonio.frx");
