@@ -64,7 +64,7 @@ namespace Contabilis
                 mskDataPagamento.Focus();
                 return false;
             }
-            if (dtFolha.Select("chk = true").Length == 0)
+            if (!dtFolha.Columns.Contains("chk") || dtFolha.Select("chk = true").Length == 0)
             {
                 MessageBox.Show("Marque os lançamentos pagos.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
