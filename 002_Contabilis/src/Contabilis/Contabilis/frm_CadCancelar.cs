@@ -241,7 +241,7 @@ namespace Contabilis
         }
         private void btnRetornarRefis_Click(object sender, EventArgs e)
         {
-            if (this.DtConsulta != null && this.DtConsulta.Cells.Count > 0)
+            if (this.DtConsulta != null && this.DtConsulta.Cells.Count > 0 || this.superGrid != null)
             {
                 this.sqCodigo = Int32.Parse(setCampoByGrid("sq_refis"));
                 this.dtAno = setCampoByGrid("dt_anoRefis");
