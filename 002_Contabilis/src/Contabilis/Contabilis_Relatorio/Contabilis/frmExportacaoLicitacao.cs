@@ -171,7 +171,7 @@ namespace Contabilis
                         if (frmPrincipal.sg_uf == "AL")
                         {
                             exportacaoTC.XML = rdbTribunal.Checked;
-                            exportacaoTC.ExportarTxt(txtDestino.Text, ((cbbMes.SelectedIndex + 1)).ToString());
+                            exportacaoTC.ExportarTxt(txtDestino.Text, int.Parse(frmPrincipal.mesReferencia) == 14 ? "14" : Funcoes.MesNumerico(cbbMes.SelectedItem.ToString()));
                         }
                         else
                             if (frmPrincipal.sg_uf == "SE")
@@ -292,13 +292,13 @@ namespace Contabilis
                 myParams["@FuncaoContador"] = frmPrincipal.nm_funcaoContador;
                 myParams["@Federacao"] = frmPrincipal.federacao;
                 myParams["@Empresa"] = frmPrincipal.nm_unidGestora;
-                myParams["@Exercicio"] = Funcoes.MesExtenso(frmPrincipal.mesReferencia) + "/" + frmPrincipal.anoReferencia;
+                myParams["@Exercicio"] = cbbMes.SelectedItem.ToString() + "/" + frmPrincipal.anoReferencia;
                 myParams["@Sistema"] = frmPrincipal.RodapeReport;
 
                 Hashtable param = new Hashtable();
                 param["nu_cnpj"] = frmPrincipal.nu_cnpj;
                 param["dt_ano"] = frmPrincipal.anoReferencia;
-                param["dt_anoMes"] = frmPrincipal.anoMesReferencia;
+                param["dt_anoMes"] = frmPrincipal.anoReferencia + Funcoes.MesNumerico(cbbMes.SelectedItem.ToString());
                 param["acao"] = tipoAcao;
 
                 DataSet ds = Report.Relatorio.getSource(param, "relDetalheCheckList.frx");
