@@ -1,5 +1,5 @@
 -- Tipos de conta corrente (Tipo_conta): nenhuma tela os cadastra e as telas de conta corrente pedem um tipo
--- (fora de SE gravam '01'); os tipos das contas bancárias que o TCE pede (movimento, aplicação, vinculada).
+-- (na BA, onde o tipo não aparece, gravam '01'); os tipos das contas bancárias que o TCE pede (movimento, aplicação, vinculada).
 INSERT INTO Tipo_conta (tp_conta, nm_tipoconta) VALUES
   ('01', 'Movimento'),
   ('02', 'Aplicação'),

@@ -504,7 +504,7 @@ namespace Contabilis
             conta.NuContacorrente = Convert.ToString(this.mskConta.Text);
             conta.NmConta = this.txtNome.Text;
             conta.NuConvenio = this.mskConvenio.Text; 
-            conta.TpConta = frmPrincipal.sg_uf == "SE" ? this.cbbTipo.SelectedValue.ToString() : "01";
+            conta.TpConta = !frmPrincipal.sg_uf.Equals("BA") ? this.cbbTipo.SelectedValue.ToString() : "01";
             conta.TpCompromisso = this.mskCompromisso.Text;
 
             if (!String.IsNullOrEmpty(this.mskDesativacao.Text.RemoveMask()))
@@ -773,6 +773,15 @@ namespace Contabilis
                     conta.TpConta = colunas[4];
                     conta.NuConvenio = colunas[5]; 
                     conta.FlGeraaplicacao = colunas[6].Equals("1");
+                    int seqFebraban;
+                    DateTime dtDesativacao;
+                    if ((!String.IsNullOrEmpty(colunas[7]) && !int.TryParse(colunas[7], out seqFebraban)) || (!String.IsNullOrEmpty(colunas[8]) && !DateTime.TryParse(colunas[8], out dtDesativacao)))
+                    {
+                        MessageBox.Show("O arquivo informado está em um formato inválido!", "Arquivo inválido", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        sr.Dispose();
+                        sr.Close();
+                        return;
+                    }
                     if (!String.IsNullOrEmpty(colunas[7]))
                         conta.NuSeqfebraban = int.Parse(colunas[7]);
                     if (!String.IsNullOrEmpty(colunas[8]))
