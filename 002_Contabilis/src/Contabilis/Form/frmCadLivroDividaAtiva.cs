@@ -710,6 +710,9 @@ namespace Contabilis
         private void dlTributo_AfterLoadedValueMember(object sender, EventArgs e)
         {
             DataTable dt = dlTributo.ReturnTable;
+            DateTime dtInicio, dtFinal;
+            if (!DateTime.TryParse(mskDtInicial.Text, out dtInicio) || !DateTime.TryParse(mskDtFinal.Text, out dtFinal))
+                return;
             if (dt.Rows.Count >= 1)
             {
                 if (DtTributo == null)
@@ -725,8 +728,8 @@ namespace Contabilis
                         DataRow drTributo = DtTributo.NewRow();
                         drTributo["nm_tributo"] = dr["nm_tributo"];
                         drTributo["sq_tributo"] = int.Parse(dr["sq_tributo"].ToString().Trim());
-                        drTributo["dt_inicio"] = DateTime.Parse(mskDtInicial.Text);
-                        drTributo["dt_final"] = DateTime.Parse(mskDtFinal.Text);
+                        drTributo["dt_inicio"] = dtInicio;
+                        drTributo["dt_final"] = dtFinal;
 
                         DtTributo.Rows.Add(drTributo);
                     }
