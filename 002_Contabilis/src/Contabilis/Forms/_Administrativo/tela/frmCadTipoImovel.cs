@@ -120,7 +120,8 @@ namespace Contabilis
                         Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"] }, false);
                     }
 
-                    AtivaSomenteLeitura(true);
+                    if (Estado != (int)Modo.INCLUIR)
+                        AtivaSomenteLeitura(true);
                     txtFormulaIPTU.Text = "";
                     break;
                 case (int)Modo.CONSULTAR:
