@@ -231,6 +231,9 @@ namespace Contabilis
                 }
             }
 
+            if (string.IsNullOrEmpty(mskDataRetorno.Text.RemoveMask().Trim()))
+                return true;
+
             if (DateTime.Parse(mskDataRetorno.Text).Year.ToString() != frmPrincipal.anoReferencia)
             {
                 MessageBox.Show("O Ano do Retorno está inconsistente com o exercício!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -299,9 +302,9 @@ namespace Contabilis
                     espera.Executar(true);
                     obj.Inserir();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    _ixvivex.Tauro.Funcoes.TratarExcecao(ex);
+                    throw;
                 }
                 finally
                 {
@@ -315,9 +318,9 @@ namespace Contabilis
                 {
                     obj.Atualizar();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    _ixvivex.Tauro.Funcoes.TratarExcecao(ex);
+                    throw;
                 }
             }
         }
