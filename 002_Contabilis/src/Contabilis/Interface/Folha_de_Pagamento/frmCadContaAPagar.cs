@@ -508,7 +508,8 @@ namespace Contabilis
             }
             else
             {
-                if (Convert.ToDecimal(txtValorTotal.Text) != Convert.ToDecimal(DtItensSubEventoLiq.Compute("sum(vl_evento)", "vl_evento <> 0").ToString()))
+                object somaEventos = DtItensSubEventoLiq.Compute("sum(vl_evento)", "vl_evento <> 0");
+                if (Convert.ToDecimal(txtValorTotal.Text) != (somaEventos == DBNull.Value ? 0m : Convert.ToDecimal(somaEventos.ToString())))
                 {
                     MessageBox.Show("Valor dos Itens do SubEvento deve ser igual ao valor da Conta a Pagar!",
                     _ixvivex.Tauro.Constante.TITULO_INFORMACAO, MessageBoxButtons.OK,
