@@ -200,6 +200,7 @@ namespace Contabilis
 				{
 					MessageBox.Show("Data Início Inválida!", "Data Início", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					txtDataInicio.Focus();
+					return;
 				}
 				else
 				{
@@ -209,6 +210,7 @@ namespace Contabilis
 					{
 						MessageBox.Show("Data Fim inválida!", "Data Fim", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						txtDataFim.Focus();
+						return;
 					}
 				}
 
@@ -282,10 +284,10 @@ namespace Contabilis
 
 				ProgressBox.Instance.Value = 1;
 
-				flMatricula = Boolean.Parse(dtFuncionarios.Select("nu_matricula = '" + dlMatricula.SelectedValue.Replace("'", "''") + "'")[0]["fl_gerarLancamento"].ToString());
-
 				try
 				{
+					flMatricula = Boolean.Parse(dtFuncionarios.Select("nu_matricula = '" + dlMatricula.SelectedValue.Replace("'", "''") + "'")[0]["fl_gerarLancamento"].ToString());
+
 					Hashtable htLancamento = new Hashtable();
 					htLancamento["nu_cnpj"] = frmPrincipal.nu_cnpj;
 					htLancamento["nu_cpfFunc"] = dlFuncionario.SelectedValue.RemoveMask();
