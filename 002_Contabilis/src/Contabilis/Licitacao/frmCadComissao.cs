@@ -210,8 +210,9 @@ namespace Contabilis
                 mskNumero.Focus();
                 return false;
             }
+            DateTime inicio, fim;
             if (!string.IsNullOrEmpty(mskInicio.Text.RemoveMask()) && !string.IsNullOrEmpty(mskFim.Text.RemoveMask())
-                && Convert.ToDateTime(mskFim.Text) < Convert.ToDateTime(mskInicio.Text))
+                && DateTime.TryParse(mskInicio.Text, out inicio) && DateTime.TryParse(mskFim.Text, out fim) && fim < inicio)
             {
                 MessageBox.Show("O fim da vigência não pode ser anterior ao início.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 mskFim.Focus();
@@ -309,8 +310,8 @@ namespace Contabilis
 
         private void btnRemMembro_Click(object sender, EventArgs e)
         {
-            if (gvMembro.CurrentRow != null && gvMembro.CurrentRow.Index < DtMembro.Rows.Count)
-                DtMembro.Rows.RemoveAt(gvMembro.CurrentRow.Index);
+            if (gvMembro.CurrentRow != null && gvMembro.CurrentRow.DataBoundItem is DataRowView)
+                DtMembro.Rows.Remove(((DataRowView)gvMembro.CurrentRow.DataBoundItem).Row);
         }
 
         private void btnBuscar_Click(object sender, EventArgs e)
