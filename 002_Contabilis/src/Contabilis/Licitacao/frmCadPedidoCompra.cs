@@ -274,8 +274,8 @@ namespace Contabilis
 
         private void btnRemoverItem_Click(object sender, EventArgs e)
         {
-            if (gridItens.CurrentRow != null && gridItens.CurrentRow.Index < DtItens.Rows.Count)
-                DtItens.Rows.RemoveAt(gridItens.CurrentRow.Index);
+            if (gridItens.CurrentRow != null && !gridItens.CurrentRow.IsNewRow && gridItens.CurrentRow.DataBoundItem is DataRowView)
+                DtItens.Rows.Remove(((DataRowView)gridItens.CurrentRow.DataBoundItem).Row);
         }
 
         #endregion Itens
