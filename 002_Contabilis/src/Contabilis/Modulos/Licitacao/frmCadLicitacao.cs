@@ -38,7 +38,7 @@ namespace Contabilis
                     DtConvenio.Columns.Add("sg_uf");
                     DtConvenio.Columns.Add("dt_desativacao");
                 }
-                else
+
                 {
                     DataRow drConvenio = DtConvenio.NewRow();
                     drConvenio["sq_convenio"] = dlConvenio.DataKeys["sq_convenio"].ToString();
@@ -133,7 +133,7 @@ namespace Contabilis
             #region Documento
             if (TabControlItens.SelectedTab == tabDocumento)
             {
-                if (dtParametro == null)
+                if (DtDocumento == null)
                 {
                     DtDocumento = new DataTable();
                     DtDocumento.Columns.Add("nu_cnpj");
@@ -504,7 +504,7 @@ namespace Contabilis
                         }
                         else
                         {
-                            if (DtItens != null)
+                            if (DtItens != null && (DtSD == null || DtSD.Rows.Count == 0))
                                 DtItens.Rows.Clear();
                         }
 
