@@ -415,6 +415,7 @@ namespace Contabilis
                 if (DtItens.Rows.Count == 1 && !btnCancelarDoc.Visible)
                 {
                     MessageBox.Show(Constante.MSG_REPETICAO, Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return false;
                 }
             }
             nr_docPagamentoAnt = "";
