@@ -2151,6 +2151,7 @@ namespace Contabilis
             this.btnAdicionarCert.Click += this.btnAdicionarCert_Click;
             this.btnRemoverCert.Click += this.btnRemoverCert_Click;
             this.btnCancelarDoc.Click += this.btnCancelarDoc_Click;
+            this.btnCancelarCertidao.Click += this.btnCancelarDoc_Click;
             this.gridViewItem.CellMouseDown += this.gridViewItem_CellMouseDown;
             this.toolStripMenuEditar.Click += this.toolStripMenuEditar_Click;
             this.gridViewItem.CellMouseClick += this.gridViewItem_CellMouseClick;
