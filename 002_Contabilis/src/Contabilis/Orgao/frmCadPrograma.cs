@@ -575,6 +575,7 @@ namespace Contabilis
             {
                 try
                 {
+                    DtAnoMes = setCampoByGrid("dt_anoMes");
                     Preparar(Modo.ALTERAR);
                     RemoverEvento();
 
@@ -629,6 +630,7 @@ namespace Contabilis
                     DataTable dt = Programa.ConsultarCompleto(null, ht);
                     if (dt.Rows.Count != 0)
                     {
+                        DtAnoMes = dt.Rows[0]["dt_anoMes"].ToString();
                         Preparar(Modo.ALTERAR);
                         txtNome.Text = dt.Rows[0]["nm_programa"].ToString().Trim();
                         txtObjetivo.Text = dt.Rows[0]["ds_Objetivo"].ToString().Trim();
