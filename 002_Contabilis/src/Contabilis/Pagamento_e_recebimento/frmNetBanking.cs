@@ -26,6 +26,7 @@ namespace Contabilis
                     string nu_processo = row["nu_processo"].ToString().Replace("'", "''");
                     string cd_contaContabil = row["cd_contaContabil"].ToString().Replace("'", "''");
                     string nm_contaContabil = row["nm_contaContabil"].ToString().Replace("'", "''");
+                    string nm_forneCredor = row["nm_forneCredor"].ToString().Replace("'", "''");
                     string sq_liquidacao = row["sq_liquidacao"].ToString();
                     string sq_contasApagar = row["sq_contasApagar"].ToString();
                     string nu_cnpjRetencao = row["nu_cnpjRetencao"].ToString();
@@ -33,15 +34,15 @@ namespace Contabilis
 
                     if (!string.IsNullOrEmpty(sq_liquidacao))
                     {
-                        nivelEmpenho = "tp_itemPagamento = 'RET' and nu_empenho = '" + nu_empenho + "' and nu_processo = '" + nu_processo + "' and cd_contaRetencao = '" + cd_contaContabil + "' and nm_forneCredor = '" + nm_contaContabil + "'";
+                        nivelEmpenho = "tp_itemPagamento = 'RET' and nu_empenho = '" + nu_empenho + "' and nu_processo = '" + nu_processo + "' and cd_contaRetencao = '" + cd_contaContabil + "' and nm_forneCredor = '" + nm_forneCredor + "'";
                     }
                     else if (!string.IsNullOrEmpty(sq_contasApagar))
                     {
-                        nivelEmpenho = "tp_itemPagamento = 'RET' and sq_contasApagar = '" + sq_contasApagar.Replace("'", "''") + "' and nu_processo = '" + nu_processo + "' and cd_contaRetencao = '" + cd_contaContabil + "' and nm_forneCredor = '" + nm_contaContabil + "'";
+                        nivelEmpenho = "tp_itemPagamento = 'RET' and sq_contasApagar = '" + sq_contasApagar.Replace("'", "''") + "' and nu_processo = '" + nu_processo + "' and cd_contaRetencao = '" + cd_contaContabil + "' and nm_forneCredor = '" + nm_forneCredor + "'";
                     }
                     else
                     {
-                        nivelEmpenho = "tp_itemPagamento = 'RET' and dt_anoRp = '" + dt_anoRp + "' and nu_rp = '" + nu_empenho + "' and nu_liqRp = '" + nu_processo + "' and nm_forneCredor = '" + nm_contaContabil + "'";
+                        nivelEmpenho = "tp_itemPagamento = 'RET' and dt_anoRp = '" + dt_anoRp + "' and nu_rp = '" + nu_empenho + "' and nu_liqRp = '" + nu_processo + "' and nm_forneCredor = '" + nm_forneCredor + "'";
                     }
 
                     if (DtMovimentacao.Select(nivelEmpenho).Length == 0)
