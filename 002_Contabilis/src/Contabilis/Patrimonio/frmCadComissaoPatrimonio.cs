@@ -207,6 +207,13 @@ namespace Contabilis
                 mskInicio.Focus();
                 return false;
             }
+            DateTime inicio, fim;
+            if (!DateTime.TryParse(mskInicio.Text, out inicio)
+                || (!string.IsNullOrEmpty(mskFim.Text.RemoveMask()) && !DateTime.TryParse(mskFim.Text, out fim)))
+            {
+                MessageBox.Show("Data inválida.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
             if (!string.IsNullOrEmpty(mskInicio.Text.RemoveMask()) && !string.IsNullOrEmpty(mskFim.Text.RemoveMask())
                 && Convert.ToDateTime(mskFim.Text) < Convert.ToDateTime(mskInicio.Text))
             {
@@ -313,8 +320,8 @@ namespace Contabilis
 
         private void btnRemMembro_Click(object sender, EventArgs e)
         {
-            if (gvMembro.CurrentRow != null && gvMembro.CurrentRow.Index < DtMembro.Rows.Count)
-                DtMembro.Rows.RemoveAt(gvMembro.CurrentRow.Index);
+            if (gvMembro.CurrentRow != null && gvMembro.CurrentRow.DataBoundItem is DataRowView)
+                DtMembro.Rows.Remove(((DataRowView)gvMembro.CurrentRow.DataBoundItem).Row);
         }
 
         private void btnBuscar_Click(object sender, EventArgs e)
