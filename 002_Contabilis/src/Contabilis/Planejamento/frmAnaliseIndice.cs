@@ -110,6 +110,7 @@ namespace Contabilis
                         }
                     indices.Rows.Remove(linha);
                 }
+                txtLdo.Text = DtIndices.Columns["dt_anoldo"].DefaultValue.ToString();
                 Ldo ldo = ObterLdo();
                 ldo.LdoIndices = indices;
                 ldo.Atualizar();
