@@ -97,6 +97,8 @@ namespace Contabilis
                     programacao.NuCnpj = frmPrincipal.nu_cnpj;
                     programacao.DtAno = frmPrincipal.anoReferencia;
                     programacao.TpProgramacao = linha["tp_programacao"].ToString();
+                    for (int mes = 1; mes <= 12; mes++)
+                        if (linha["nu_percmes" + mes.ToString("00")] == DBNull.Value) linha["nu_percmes" + mes.ToString("00")] = 0m;
                     programacao.NuPercmes01 = Convert.ToDouble(linha["nu_percmes01"]);
                     programacao.NuPercmes02 = Convert.ToDouble(linha["nu_percmes02"]);
                     programacao.NuPercmes03 = Convert.ToDouble(linha["nu_percmes03"]);
