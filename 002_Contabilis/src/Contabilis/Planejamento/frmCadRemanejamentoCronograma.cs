@@ -176,7 +176,7 @@ namespace Contabilis
         private void btnRemover_Click(object sender, EventArgs e)
         {
             if (Estado != Modo.INCLUIR || gridItens.CurrentRow == null) return;
-            int indice = gridItens.CurrentRow.Index;
+            int indice = DtItens.Rows.IndexOf(((DataRowView)gridItens.CurrentRow.DataBoundItem).Row);
             // origem e destino entram aos pares: sai o par da linha escolhida
             int primeira = indice - indice % 2;
             DtItens.Rows.RemoveAt(primeira + 1);
