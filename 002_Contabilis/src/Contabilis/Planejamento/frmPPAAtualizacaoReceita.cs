@@ -85,6 +85,7 @@ namespace Contabilis
         private void btnAplicar_Click(object sender, EventArgs e)
         {
             decimal percentual;
+            if (DtItens == null) return;
             if (!decimal.TryParse(txtPercentual.Text, NumberStyles.Number, CultureInfo.GetCultureInfo("pt-BR"), out percentual))
             {
                 MessageBox.Show("Informe o percentual de atualização.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -99,6 +100,7 @@ namespace Contabilis
 
         private void btnGravar_Click(object sender, EventArgs e)
         {
+            if (DtItens == null) return;
             gridItens.EndEdit();
             BindingContext[DtItens].EndCurrentEdit();
             if (MessageBox.Show(Constante.MSG_GRAVACAO, Constante.TITULO_GRAVACAO, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
