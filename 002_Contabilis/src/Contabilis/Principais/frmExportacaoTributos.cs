@@ -115,6 +115,8 @@ namespace Contabilis
 
         private bool ValidarForm()
         {
+            DateTime dataInicial, dataFinal;
+
             if (txtDiretorio.Text == "")
             {
                 MessageBox.Show("Selecione o diretório no qual irá salvar os arquivos.", "Selecione o diretório", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -129,7 +131,7 @@ namespace Contabilis
 
                 return false;
             }
-            else if (String.IsNullOrEmpty(mskDataReferencia.Text.RemoveMask()))
+            else if (String.IsNullOrEmpty(mskDataReferencia.Text.RemoveMask()) || !DateTime.TryParse(mskDataReferencia.Text, out dataInicial))
             {
                 if (cbbTipoArquivo.SelectedItem != null && cbbTipoArquivo.SelectedItem.ToString().ToUpper().Contains("SISOBRA"))
                     MessageBox.Show("Selecione a data de referência inicial.", "Data de Referência Inicial", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -151,6 +153,14 @@ namespace Contabilis
             {
                 if (String.IsNullOrEmpty(mskDataReferenciaFinal.Text.RemoveMask()))
                     mskDataReferenciaFinal.Text = mskDataReferencia.Text;
+
+                if (!DateTime.TryParse(mskDataReferenciaFinal.Text, out dataFinal) || (mskDataReferenciaFinal.Visible && dataFinal < dataInicial))
+                {
+                    MessageBox.Show("Informe uma data de referência final válida.", "Data de Referência Final", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    mskDataReferenciaFinal.Focus();
+
+                    return false;
+                }
                    
 
                 return true;
