@@ -299,6 +299,14 @@ namespace Contabilis
         }
         bool ValidaCampos()
         {
+            DateTime dtRetorno;
+            if (!mskDataRetorno.Text.RemoveMask().Equals("") &&
+                !DateTime.TryParse(mskDataRetorno.Text, out dtRetorno))
+            {
+                MessageBox.Show("A Data de Retorno é inválida!", 
+                    Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
             if (!mskDataRetorno.Text.RemoveMask().Equals("") &&
                 DateTime.Parse(mskDataRetorno.Text) < DateTime.Parse(mskDataSaida.Text))
             {
