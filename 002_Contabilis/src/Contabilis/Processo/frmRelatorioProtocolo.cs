@@ -56,6 +56,7 @@ namespace Contabilis
 
         private bool ValidarCampos()
         {
+            DateTime inicio, fim;
             if (rbTramitacoes.Checked)
             {
                 if (String.IsNullOrEmpty(dlProcesso.SelectedValue))
@@ -66,7 +67,7 @@ namespace Contabilis
                 }
             }
             else if (String.IsNullOrEmpty(txtDataInicio.Text.RemoveMask()) || String.IsNullOrEmpty(txtDataFim.Text.RemoveMask()) ||
-                     DateTime.Parse(txtDataInicio.Text) > DateTime.Parse(txtDataFim.Text))
+                     !DateTime.TryParse(txtDataInicio.Text, out inicio) || !DateTime.TryParse(txtDataFim.Text, out fim) || inicio > fim)
             {
                 MessageBox.Show("Informe um período válido.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txtDataInicio.Focus();
