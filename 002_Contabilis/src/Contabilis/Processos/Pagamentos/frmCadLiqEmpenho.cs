@@ -48,6 +48,7 @@ namespace Contabilis
                 codCategoria = "";
                 //DESBLOQUEIA DADOS DO DOC FISCAL/RECIBO
                 mskRecibo.ReadOnly = dlNota.ReadOnlyAll = mskSerie.ReadOnly = mskDataNota.ReadOnly = mskValorNota.ReadOnly = mskValidade.ReadOnly = mskDoc.ReadOnly = mskDataDoc.ReadOnly = txmValorDoc.ReadOnly = txmValorRecibo.ReadOnly = false;
+                mskDataRecibo.ReadOnly = txtNomeDoc.ReadOnly = mskBilhete.ReadOnly = mskBeneficiario.ReadOnly = txtNomeBeneficiario.ReadOnly = mskValorBilhete.ReadOnly = mskSaidaBilhete.ReadOnly = mskChegadaBilhete.ReadOnly = false;
                 cbbUf.Enabled = true;
                 
                 cbbTipoDoc.Enabled = false;
