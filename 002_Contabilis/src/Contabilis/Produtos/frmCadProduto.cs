@@ -396,7 +396,7 @@ namespace Contabilis
             {
                 this.Cursor = Cursors.WaitCursor;
                 Hashtable key = new Hashtable();
-                key["nu_cnpj"] = frmPrincipal.nu_cnpj;
+                key["nu_cnpj"] = cnpjReferencia;
                 key["dt_ano"] = frmPrincipal.anoReferencia;
 
                 DtConsulta = Produto.ConsultarBasico(txtBuscar.Text, key);
@@ -483,6 +483,8 @@ namespace Contabilis
 
                 txtNome.ReadOnly = false;
                 txtDescricao.ReadOnly = false;
+
+                dlUnidade.ReadOnlyAll = false;
             }
         }
 
