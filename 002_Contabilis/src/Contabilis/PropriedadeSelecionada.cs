@@ -52,7 +52,7 @@ namespace Contabilis
         }
 
         public PropertyDescriptorCollection GetProperties() { return GetProperties(new Attribute[] { BrowsableAttribute.Yes }); }
-        public object GetPropertyOwner(PropertyDescriptor pd) { return SelectedObject; }
+        public object GetPropertyOwner(PropertyDescriptor pd) { return this; }
         public AttributeCollection GetAttributes() { return TypeDescriptor.GetAttributes(SelectedObject); }
         public string GetClassName() { return TypeDescriptor.GetClassName(SelectedObject); }
         public string GetComponentName() { return TypeDescriptor.GetComponentName(SelectedObject); }
