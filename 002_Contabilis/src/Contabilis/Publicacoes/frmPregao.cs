@@ -143,7 +143,7 @@ namespace Contabilis
 
                                 //mudança de status para habilitado
                                 progresso.Detail = "Classificando o fornecedor: " + getNomeFornecedor(DtRank.DefaultView[j]["nu_cnpjCpfForneCredor"].ToString());
-                                AjustarClassificacao(DtRank.DefaultView[j]["nu_cnpjCpfForneCredor"].ToString(), DtRank.DefaultView[j]["sq_produto"].ToString(), tp_situacao);
+                                AjustarClassificacao(DtRank.DefaultView[j]["nu_cnpjCpfForneCredor"].ToString(), DtRank.DefaultView[j]["nu_ordem"].ToString(), tp_situacao);
                                 progresso.Value = (i + 1);
                             }
                             else if ((observacao == "") && (!((contadorQuantCotacao >= 3) && (vl_propostaAnt != vl_proposta)) || (vl_proposta <= (vl_cotVencedora * 1.1))))
@@ -154,7 +154,7 @@ namespace Contabilis
 
                                 //mudança de status para habilitado
                                 progresso.Detail = "Classificando o fornecedor: " + getNomeFornecedor(DtRank.DefaultView[j]["nu_cnpjCpfForneCredor"].ToString());
-                                AjustarClassificacao(DtRank.DefaultView[j]["nu_cnpjCpfForneCredor"].ToString(), DtRank.DefaultView[j]["sq_produto"].ToString(), tp_situacao);
+                                AjustarClassificacao(DtRank.DefaultView[j]["nu_cnpjCpfForneCredor"].ToString(), DtRank.DefaultView[j]["nu_ordem"].ToString(), tp_situacao);
                                 progresso.Value = (i + 1);
                             }
                             else
@@ -164,7 +164,7 @@ namespace Contabilis
 
                                 //mudança de status para desabilitado
                                 progresso.Detail = "Desclassificando o fornecedor: " + getNomeFornecedor(DtRank.DefaultView[j]["nu_cnpjCpfForneCredor"].ToString());
-                                AjustarClassificacao(DtRank.DefaultView[j]["nu_cnpjCpfForneCredor"].ToString(), DtRank.DefaultView[j]["sq_produto"].ToString(), tp_situacao);
+                                AjustarClassificacao(DtRank.DefaultView[j]["nu_cnpjCpfForneCredor"].ToString(), DtRank.DefaultView[j]["nu_ordem"].ToString(), tp_situacao);
                                 progresso.Value = (i + 1);
                             }  
                         }
@@ -200,6 +200,7 @@ namespace Contabilis
                 }
 
                 // Lotes do Pregão
+                string filtroLote = DtFornecedorPropostaLote.DefaultView.RowFilter;
                 DtFornecedorPropostaLote.DefaultView.RowFilter = "nu_lote = '" + itemLote + "' and nu_cnpjCpfForneCredor = '" + nuCnpjCpfForneCredor + "'";
 
                 for (int i = 0; i < DtFornecedorPropostaLote.DefaultView.Count; i++)
@@ -208,11 +209,13 @@ namespace Contabilis
                     DtFornecedorPropostaLote.DefaultView[i]["ds_situacao"] = tpSituacao == "2" ? "Classificada" : "Desclassificada";
                     DtFornecedorPropostaLote.AcceptChanges();
                 }
+                DtFornecedorPropostaLote.DefaultView.RowFilter = filtroLote;
             }
             // Clasificação: Item
             else if (Classificacao == TipoClassificacao.ITEM)
             {
                 // Itens do Pregão
+                string filtroItem = DtFornecedorProposta.DefaultView.RowFilter;
                 DtFornecedorProposta.DefaultView.RowFilter = "nu_ordem = '" + itemLote + "' and nu_cnpjCpfForneCredor = '" + nuCnpjCpfForneCredor + "'";
 
                 if (DtFornecedorProposta.DefaultView.Count > 0)
@@ -221,6 +224,7 @@ namespace Contabilis
                     DtFornecedorProposta.DefaultView[0]["ds_situacao"] = tpSituacao == "2" ? "Classificada" : "Desclassificada";
                     DtFornecedorProposta.AcceptChanges();
                 }
+                DtFornecedorProposta.DefaultView.RowFilter = filtroItem;
             }
             GravarDados();
         }
