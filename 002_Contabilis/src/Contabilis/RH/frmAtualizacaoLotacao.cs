@@ -80,7 +80,7 @@ namespace Contabilis
         {
             gridFuncionarios.EndEdit();
             BindingContext[DtFuncionarios].EndCurrentEdit();
-            DataRow[] marcados = DtFuncionarios.Select("chkItem = 1");
+            DataRow[] marcados = DtFuncionarios.Columns.Contains("chkItem") ? DtFuncionarios.Select("chkItem = 1") : new DataRow[0];
             if (marcados.Length == 0)
             {
                 MessageBox.Show("Marque os funcionários.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
