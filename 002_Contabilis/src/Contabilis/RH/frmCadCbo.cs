@@ -229,7 +229,7 @@ namespace Contabilis
             Cbo cbo = new Cbo();
             cbo.CdCbo = mskCodigo.Text.RemoveMask();
             cbo.NmCbo = txtNome.Text.Trim();
-            cbo.DtDesativacao = mskDataDesativacao.Text.Equals("") ? (DateTime?)null : DateTime.Parse(mskDataDesativacao.Text);
+            cbo.DtDesativacao = mskDataDesativacao.Text.RemoveMask().Trim().Equals("") ? (DateTime?)null : DateTime.Parse(mskDataDesativacao.Text);
             if (Estado == (int)Modo.INCLUIR)
             {
                 cbo.Inserir();
