@@ -218,7 +218,7 @@ namespace Contabilis
             gridDependente.EndEdit();
             for (int i = gridDependente.Rows.Count - 1; i >= 0; i--)
                 if (Convert.ToBoolean(gridDependente.Rows[i].Cells[0].Value ?? false))
-                    plano.Rows.RemoveAt(i);
+                    plano.Rows.Remove(((DataRowView)gridDependente.Rows[i].DataBoundItem).Row);
             advtBeneficiarios.SelectedNode.Tag = ESTADO_ALTERACAO_BENEFICIARIO.Alterado;
         }
     }
