@@ -129,7 +129,7 @@ namespace Contabilis
             this.dlFuncionario.DataListConfig.ValueMember = "nu_cpffunc";
             this.dlFuncionario.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Normal;
             this.dlFuncionario.LockSize = true;
-            this.dlFuncionario.MaxLength = 10;
+            this.dlFuncionario.MaxLength = 11;
             this.dlFuncionario.WidthValue = 60;
             this.dlFuncionario.Location = new System.Drawing.Point(10, 29);
             this.dlFuncionario.Name = "dlFuncionario";
