@@ -80,6 +80,13 @@ namespace Contabilis
                 mskDtInicio.Focus();
                 return;
             }
+            DateTime fim;
+            if (!mskDtFim.Text.RemoveMask().Equals("") && !DateTime.TryParse(mskDtFim.Text, out fim))
+            {
+                MessageBox.Show("Informe um fim de lotação válido.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                mskDtFim.Focus();
+                return;
+            }
             if (DtLotacao.Select("cd_orgao = '" + dlOrgao.SelectedValue + "' AND cd_unidorcamentaria = '" + dlUnidOrc.SelectedValue + "' AND (dt_fim IS NULL OR dt_fim = '')").Length > 0)
             {
                 MessageBox.Show(Constante.MSG_REPETICAO, Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
