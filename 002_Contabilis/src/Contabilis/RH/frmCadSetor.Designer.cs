@@ -336,7 +336,7 @@ namespace Contabilis
             this.dlResponsavel.DataListConfig.ValueMember = "nu_cpffunc";
             this.dlResponsavel.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Normal;
             this.dlResponsavel.LockSize = true;
-            this.dlResponsavel.MaxLength = 10;
+            this.dlResponsavel.MaxLength = 11;
             this.dlResponsavel.WidthValue = 60;
             this.dlResponsavel.Location = new System.Drawing.Point(10, 95);
             this.dlResponsavel.Name = "dlResponsavel";
