@@ -290,7 +290,7 @@ namespace Contabilis
             sindicato.SqEvento = cbbEvento.SelectedValue == null || cbbEvento.SelectedValue.ToString().Equals("") ? (int?)null : int.Parse(cbbEvento.SelectedValue.ToString());
             sindicato.NuCnpjsindicatoexportacao = txtCnpjExportacao.Text.Trim();
             sindicato.FlDescontoanual = chkDescontoAnual.Checked;
-            sindicato.DtDesativacao = mskDataDesativacao.Text.Equals("") ? (DateTime?)null : DateTime.Parse(mskDataDesativacao.Text);
+            sindicato.DtDesativacao = mskDataDesativacao.Text.RemoveMask().Trim().Equals("") ? (DateTime?)null : DateTime.Parse(mskDataDesativacao.Text);
             if (Estado == (int)Modo.INCLUIR)
             {
                 sindicato.Inserir();
