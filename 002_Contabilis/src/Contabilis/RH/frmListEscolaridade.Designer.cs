@@ -73,6 +73,8 @@ namespace Contabilis
             this.txtBuscar.Size = new System.Drawing.Size(420, 20);
             this.txtBuscar.TabIndex = 1;
             this.txtBuscar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBuscar_KeyDown);
+            this.txtBuscar.Enter += new System.EventHandler(this.txtBuscar_EnterFoco);
+            this.txtBuscar.Leave += new System.EventHandler(this.txtBuscar_LeaveFoco);
             // 
             // btnBuscar
             // 
@@ -195,6 +197,16 @@ namespace Contabilis
         }
 
         #endregion
+
+        private void txtBuscar_EnterFoco(object sender, System.EventArgs e)
+        {
+            this.AcceptButton = this.btnBuscar;
+        }
+
+        private void txtBuscar_LeaveFoco(object sender, System.EventArgs e)
+        {
+            this.AcceptButton = this.btnOk;
+        }
 
         private System.Windows.Forms.Panel pnFiltro;
         private System.Windows.Forms.Label label1;
