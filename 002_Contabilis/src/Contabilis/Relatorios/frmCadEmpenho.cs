@@ -391,10 +391,12 @@ namespace Contabilis
                     {
                         if (btnListLicitacao.Enabled && !isWelrovia)
                         {
+                            DataTable dtDotacaoLic = empenho.ObterResumoEmpenhoDotacao();
+                            string anoLicitacao = dtDotacaoLic.Rows[0]["dt_anoProcLicit"].ToString();
                             var parametroLic = new Hashtable();
                             parametroLic["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                            parametroLic["dt_ano"] = mskAnoLicitacao.Text;
-                            parametroLic["nu_licitacao"] = mskLicitacao.Text;
+                            parametroLic["dt_ano"] = anoLicitacao;
+                            parametroLic["nu_licitacao"] = dtDotacaoLic.Rows[0]["nu_procLicit"].ToString();
 
                             DataTable dt = Licitacao.ConsultarLicitacaoCompleto(null, parametroLic);
                             BeginInvoke((Action)delegate ()
@@ -405,7 +407,7 @@ namespace Contabilis
 
                                     var propostas = new PropostaReformulada();
                                     propostas.NuCnpj = frmPrincipal.nu_cnpj;
-                                    propostas.DtAno = mskAnoLicitacao.Text;
+                                    propostas.DtAno = anoLicitacao;
                                     propostas.SqLicitacao = sqLicitacao;
 
                                     DtPropostaReformulada = propostas.ObterPropostasVencedoras();
