@@ -64,6 +64,12 @@ namespace Contabilis
                 mskFonteDespesa.Focus();
                 return false;
             }
+            else if (lblContaBanco.Text == "Inexistente")
+            {
+                MessageBox.Show("Conta Bancária Inexistente!", "Conta Bancária Inexistente", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                mskContaBanco.Focus();
+                return false;
+            }
 
             return true;
         }
