@@ -162,7 +162,7 @@ namespace Contabilis
             }
 
             if (MesEncerrado)
-                return this.btnExclusivo.Checked;
+                return true;
 
             return false;
         }
