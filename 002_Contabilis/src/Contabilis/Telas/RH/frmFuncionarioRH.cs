@@ -141,10 +141,10 @@ namespace Contabilis {
             }
 
             for (int linha = 0; linha < DtDependente.Rows.Count; linha++) {
-                DtDependente.Rows[linha]["imgDeficiente"] = (DtDependente.Rows[linha]["fl_Deficiente"] != null ? (!Convert.ToBoolean(DtDependente.Rows[linha]["fl_Deficiente"].ToString()) ? imgCheckNull : Resources.btnAplicarPeq) : imgCheckNull);
-                DtDependente.Rows[linha]["imgEstudante"] = (DtDependente.Rows[linha]["fl_Estudante"] != null ? (!Convert.ToBoolean(DtDependente.Rows[linha]["fl_Estudante"].ToString()) ? imgCheckNull : Resources.btnAplicarPeq) : imgCheckNull);
-                DtDependente.Rows[linha]["imgIRRF"] = (DtDependente.Rows[linha]["fl_irrf"] != null ? (!Convert.ToBoolean(DtDependente.Rows[linha]["fl_irrf"].ToString()) ? imgCheckNull : Resources.btnAplicarPeq) : imgCheckNull);
-                DtDependente.Rows[linha]["imgSalarioFamilia"] = (DtDependente.Rows[linha]["fl_salarioFamilia"] != null ? (!Convert.ToBoolean(DtDependente.Rows[linha]["fl_salarioFamilia"].ToString()) ? imgCheckNull : Resources.btnAplicarPeq) : imgCheckNull);
+                DtDependente.Rows[linha]["imgDeficiente"] = (DtDependente.Rows[linha]["fl_Deficiente"] != DBNull.Value ? (!Convert.ToBoolean(DtDependente.Rows[linha]["fl_Deficiente"].ToString()) ? imgCheckNull : Resources.btnAplicarPeq) : imgCheckNull);
+                DtDependente.Rows[linha]["imgEstudante"] = (DtDependente.Rows[linha]["fl_Estudante"] != DBNull.Value ? (!Convert.ToBoolean(DtDependente.Rows[linha]["fl_Estudante"].ToString()) ? imgCheckNull : Resources.btnAplicarPeq) : imgCheckNull);
+                DtDependente.Rows[linha]["imgIRRF"] = (DtDependente.Rows[linha]["fl_irrf"] != DBNull.Value ? (!Convert.ToBoolean(DtDependente.Rows[linha]["fl_irrf"].ToString()) ? imgCheckNull : Resources.btnAplicarPeq) : imgCheckNull);
+                DtDependente.Rows[linha]["imgSalarioFamilia"] = (DtDependente.Rows[linha]["fl_salarioFamilia"] != DBNull.Value ? (!Convert.ToBoolean(DtDependente.Rows[linha]["fl_salarioFamilia"].ToString()) ? imgCheckNull : Resources.btnAplicarPeq) : imgCheckNull);
             }
         }
 
@@ -160,7 +160,7 @@ namespace Contabilis {
                 try {
                     DtAfastamento.Rows[linha]["imgRetAutomatico"] = (DtAfastamento.Rows[linha]["fl_retornoAutomatico"] != null ? (!Convert.ToBoolean(DtAfastamento.Rows[linha]["fl_retornoAutomatico"].ToString()) ? imgCheckNull : Resources.btnAplicarPeq) : imgCheckNull);
                 } catch {
-                    DtAfastamento.Rows[linha]["imgRetAutomatico"] = (DtAfastamento.Rows[linha]["fl_retornoAutomatico"] != null ? (!Convert.ToBoolean(DtAfastamento.Rows[linha]["fl_retornoAutomatico"].ToString()) ? imgCheckNull : Resources.btnAplicarPeq) : imgCheckNull);
+                    DtAfastamento.Rows[linha]["imgRetAutomatico"] = imgCheckNull;
                 }
             }
 
@@ -183,14 +183,14 @@ namespace Contabilis {
         }
 
         private void AjustarImagemGridAfastamento() {
-            if ((!DtFerias.Columns.Contains("imgRetAutomatico"))) {
-                DtFerias.Columns.Add(new DataColumn("imgRetAutomatico", typeof(System.Drawing.Bitmap)));
+            if ((!DtAfastamento.Columns.Contains("imgRetAutomatico"))) {
+                DtAfastamento.Columns.Add(new DataColumn("imgRetAutomatico", typeof(System.Drawing.Bitmap)));
             }
 
             Bitmap imgCheckNull = new Bitmap(1, 1);
 
-            for (int linha = 0; linha < DtFerias.Rows.Count; linha++) {
-                DtFerias.Rows[linha]["imgRetAutomatico"] = (DtFerias.Rows[linha]["fl_retornoAutomatico"] != null ? (!Convert.ToBoolean(DtFerias.Rows[linha]["fl_retornoAutomatico"].ToString()) ? imgCheckNull : Resources.btnAplicarPeq) : imgCheckNull);
+            for (int linha = 0; linha < DtAfastamento.Rows.Count; linha++) {
+                DtAfastamento.Rows[linha]["imgRetAutomatico"] = (DtAfastamento.Rows[linha]["fl_retornoAutomatico"] != null ? (!Convert.ToBoolean(DtAfastamento.Rows[linha]["fl_retornoAutomatico"].ToString()) ? imgCheckNull : Resources.btnAplicarPeq) : imgCheckNull);
             }
 
         }
@@ -203,7 +203,7 @@ namespace Contabilis {
 
             Bitmap imgNull = new Bitmap(1, 1);
             for (int linha = 0; linha < DtConsulta.Rows.Count; linha++) {
-                DtConsulta.Rows[linha]["imgSituacao"] = (DtConsulta.Rows[linha]["fl_situacao"] != null ? (!Convert.ToBoolean(DtConsulta.Rows[linha]["fl_situacao"].ToString()) ? Resources.icoUserDisabled : Resources.icoUserEnable) : imgNull);
+                DtConsulta.Rows[linha]["imgSituacao"] = (DtConsulta.Rows[linha]["fl_situacao"] != DBNull.Value ? (!Convert.ToBoolean(DtConsulta.Rows[linha]["fl_situacao"].ToString()) ? Resources.icoUserDisabled : Resources.icoUserEnable) : imgNull);
             }
         }
 
@@ -213,7 +213,7 @@ namespace Contabilis {
             }
             for (int linha = 0; linha < DtConsulta.Rows.Count; linha++) {
                 DtConsulta.Rows[linha]["ds_situacao"] =
-                    (Convert.ToBoolean(DtConsulta.Rows[linha]["fl_situacao"].ToString()) ? "Sim" : "Não");
+                    (DtConsulta.Rows[linha]["fl_situacao"] != DBNull.Value && Convert.ToBoolean(DtConsulta.Rows[linha]["fl_situacao"].ToString()) ? "Sim" : "Não");
             }
         }
 
@@ -411,7 +411,7 @@ namespace Contabilis {
                                                   toolStrip.Items["btnTransferirVinculo"]}, false);
                     }
                     cutImageFuncionario.ImageCrop = null;
-                    cutImageFuncionario.Enabled = false;
+                    cutImageFuncionario.Enabled = Estado == Constante.ACAO_INCLUIR;
                     break;
                 case (int)Constante.MODOTELA.CONSULTAR:
                     Estado = Constante.ACAO_CONSULTAR;
