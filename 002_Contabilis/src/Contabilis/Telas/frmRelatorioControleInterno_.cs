@@ -378,6 +378,8 @@ namespace Contabilis
             }
 
             cbbMes.SelectedItem = Funcoes.MesExtenso(frmPrincipal.mesCompetencia);
+            if (cbbMes.SelectedItem == null && cbbMes.Items.Count > 0)
+                cbbMes.SelectedIndex = cbbMes.Items.Count - 1;
         }
 
         private void ImprimirRelatorio()
@@ -489,6 +491,8 @@ namespace Contabilis
 
         private void btnFiltrar_Click(object sender, EventArgs e)
         {
+            if (bgwRelatorio.IsBusy)
+                return;
             string report = Funcoes.RadioButtonTag(tabRelatorio);
             if (report == "relDemonstrativoDespesaOrcPorTipoPorUO.frx" || report == "relDemonstrativoDespesaOrcPorTipoResumo.frx")
                 report = "relDemonstrativoDespesaOrcPorTipo.frx";
