@@ -193,7 +193,7 @@ namespace Contabilis
         public ItemChoiceType ItemElementName { get; set; }
     }
 
-    [XmlType(IncludeInSchema = false)]
+    [XmlType(Namespace = LeiauteNfse.Namespace, IncludeInSchema = false)]
     public enum ItemChoiceType
     {
         Cnpj,
