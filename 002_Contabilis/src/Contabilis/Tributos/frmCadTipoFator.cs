@@ -95,6 +95,7 @@ namespace Contabilis
                     if (Estado == (int)Modo.INCLUIR && btnAutoInsert.Checked)
                     {
                         Preparar((int)Modo.INCLUIR);
+                        CarregarFatores(new DataTable());
                     }
                     else
                     {
