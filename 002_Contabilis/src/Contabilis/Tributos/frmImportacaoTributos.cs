@@ -98,6 +98,7 @@ namespace Contabilis
                 DateTime hoje = Funcoes.DataHoraServidor();
                 foreach (DataRow r in registros.Rows)
                 {
+                    if (Convert.ToString(r["situacao"]) != "A importar") continue;
                     Retorno retorno = new Retorno();
                     retorno.NuCnpj = frmPrincipal.nu_cnpj;
                     retorno.CdBanco = banco;
