@@ -80,6 +80,7 @@ namespace Contabilis
                     //foco
                     vl_AnulacaoAnt = 0;
                     sqEmpenho = 0;
+                    sqAnulacao = 0;
 
                     mskDataAnulacao.Focus();
                     break;
@@ -552,6 +553,9 @@ namespace Contabilis
                 partes = txtDotacao.Text.Split('.');
             else
                 partes = txtDotacao.Text.Split('/');
+
+            if (partes.Length < 2)
+                return 0;
 
             hs["cd_itemDespesa"] = partes[1].Split('-')[0];
             hs["cd_fonteRecurso"] = partes[1].Split('-')[1];
