@@ -193,10 +193,10 @@ namespace Contabilis
 
             if (!string.IsNullOrEmpty(ExtendedMethods.RemoveMask(mskDataPublicacao.Text)))
             {
-                DateTime dtCancelamento = Convert.ToDateTime(mskDataCancelamento.Text);
-                DateTime dtPublicacao = Convert.ToDateTime(mskDataPublicacao.Text);
+                DateTime dtCancelamento;
+                DateTime dtPublicacao;
 
-                if (dtPublicacao < dtCancelamento)
+                if (DateTime.TryParse(mskDataCancelamento.Text, out dtCancelamento) && DateTime.TryParse(mskDataPublicacao.Text, out dtPublicacao) && dtPublicacao < dtCancelamento)
                 {
                     MessageBox.Show("A data de publicação não pode ser anterior a do cancelamento!", "Data de Publicação", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     tabItens.SelectedTab = tabPublicacao;
