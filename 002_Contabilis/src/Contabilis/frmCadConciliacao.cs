@@ -959,6 +959,16 @@ namespace Contabilis
                 {
                     for (int i = DtItens.Rows.Count - 1; i >= 0; i--)
                     {
+                        bool marcado = gridViewItem.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(gridViewItem.Rows[i].Cells[0].Value.ToString()) : false;
+                        if (marcado && gridViewItem.Rows[i].Cells["dt_compensacao"].Value != null && !string.IsNullOrEmpty(gridViewItem.Rows[i].Cells["dt_compensacao"].Value.ToString()))
+                        {
+                            MessageBox.Show("Documento(s) conciliado(s) já compensado(s)!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                            return;
+                        }
+                    }
+                    for (int i = DtItens.Rows.Count - 1; i >= 0; i--)
+                    {
                         bool remover = gridViewItem.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(gridViewItem.Rows[i].Cells[0].Value.ToString()) : false;
                         if (remover)
                         {
