@@ -164,7 +164,7 @@ namespace Contabilis{
                 DataRow drFolha = DtItensFolha.NewRow();
                 drFolha["dt_anoReferencia"] = frmPrincipal.anoReferencia;
                 drFolha["dt_mesReferencia"] = cbbMes.Text;
-                drFolha["vl_folha"] = double.Parse(double.Parse(dtFolha.Rows[0]["vl_folha"].ToString()).ToString("C2").Replace("R$ ", ""));
+                drFolha["vl_folha"] = double.Parse(double.Parse(dtFolha.DefaultView[0]["vl_folha"].ToString()).ToString("C2").Replace("R$ ", ""));
                 DtItensFolha.Rows.Add(drFolha);
 
                 gridViewFolha.DataSource = DtItensFolha;
