@@ -260,7 +260,7 @@ namespace Contabilis
                         DataTable dtLocal = _ixvivex.ContabilisBusinessRules.CreditoAdicional.ConsultarCompleto(null, param);
                         if (dtLocal.Rows.Count > 0)
                         {
-                            if (int.Parse(mskDataCredito.AnoMes) > int.Parse(dtLocal.Rows[0]["dt_anoMes"].ToString()))
+                            if (!string.IsNullOrEmpty(mskDataCredito.AnoMes.Trim()) && int.Parse(mskDataCredito.AnoMes) > int.Parse(dtLocal.Rows[0]["dt_anoMes"].ToString()))
                             {
                                 MessageBox.Show("Este Ato Executivo já foi utilizado anteriormente!", "Ato Executivo", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 Preparar(1);
