@@ -408,9 +408,10 @@ namespace Contabilis
         private void AdicionarItensList()
         {
             EstornoBaixaItemRequisicao estorno;
-            for (int i = 0; i < DtItens.DefaultView.Count; i++)
+            ListEstornoItemRequisicao.Clear();
+            for (int i = 0; i < DtItens.Rows.Count; i++)
             {
-                if (DtItens.DefaultView[i]["fl_estornado"].ToString().Equals("True"))
+                if (DtItens.Rows[i]["fl_estornado"].ToString().Equals("True"))
                 {
                     estorno = new EstornoBaixaItemRequisicao();
                     estorno.NuCnpj = frmPrincipal.nu_cnpj;
@@ -419,10 +420,10 @@ namespace Contabilis
                     estorno.SqRequisicao = Int32.Parse(dlRequisicaoBaixada.SelectedValue);
                     estorno.DtEstorno = DateTime.Parse(mskData.Text);
                     estorno.DsMotivo = txtMotivo.Text;
-                    estorno.SqAlmoxarifado = Int32.Parse(DtItens.DefaultView[i]["sq_almoxarifado"].ToString());
-                    estorno.SqProduto = Int32.Parse(DtItens.DefaultView[i]["sq_produto"].ToString());
-                    estorno.QtEstorno = Double.Parse(DtItens.DefaultView[i]["qt_estorno"].ToString());
-                    estorno.NuLote = String.IsNullOrEmpty(DtItens.DefaultView[i]["nu_lote"].ToString()) ? "0" : DtItens.DefaultView[i]["nu_lote"].ToString();
+                    estorno.SqAlmoxarifado = Int32.Parse(DtItens.Rows[i]["sq_almoxarifado"].ToString());
+                    estorno.SqProduto = Int32.Parse(DtItens.Rows[i]["sq_produto"].ToString());
+                    estorno.QtEstorno = Double.Parse(DtItens.Rows[i]["qt_estorno"].ToString());
+                    estorno.NuLote = String.IsNullOrEmpty(DtItens.Rows[i]["nu_lote"].ToString()) ? "0" : DtItens.Rows[i]["nu_lote"].ToString();
                     
                     ListEstornoItemRequisicao.Add(estorno);
                 }
