@@ -408,7 +408,7 @@ namespace Contabilis
                         Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"], toolStrip.Items["btnClonar"] }, false);
                     }
 
-                    AtivaSomenteLeitura(true);
+                    AtivaSomenteLeitura(Estado != 1);
                     ResetBackgroundImage(gbxIncidencia);
                     rtxtFormula.Text = "";
 
