@@ -173,7 +173,7 @@ namespace Contabilis
                             nudLimiteEnioAno.Value = !dt.Rows[0]["qt_maxEnio"].ToString().Equals("") ? decimal.Parse(dt.Rows[0]["qt_maxEnio"].ToString()) : decimal.Zero;
                             mskAnoMesAjusteEnio.Visible = false;
                             txtDataLimiteTrienio.Text = dt.Rows[0]["dt_limitetrienio"].ToString();
-                            if ((chkAnuenio.Checked || chkBienio.Checked || chkTrienio.Checked || chkQuadrienio.Checked || chkQuinquenio.Checked) || chkOutros.Checked)
+                            if ((chkAnuenio.Checked || chkBienio.Checked || chkTrienio.Checked || chkQuadrienio.Checked || chkQuinquenio.Checked) || !string.IsNullOrEmpty(dt.Rows[0]["ds_eventoEspecial"].ToString()))
                             {
                                 if (dt.Rows[0]["dt_anoMesCessadoAjusteEnio"].ToString().Equals(""))
                                 {
