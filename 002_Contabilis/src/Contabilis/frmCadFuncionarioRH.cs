@@ -344,7 +344,7 @@ namespace Contabilis
                 }
 
                 //Eventos Especiais
-                if (this.chkOutros.Tag != (object)(dtOfun.Rows[0]["ds_eventoEspecial"] != null ? dtOfun.Rows[0]["ds_eventoEspecial"].ToString() : ""))
+                if (Convert.ToString(this.chkOutros.Tag) != (dtOfun.Rows[0]["ds_eventoEspecial"] != null ? dtOfun.Rows[0]["ds_eventoEspecial"].ToString() : ""))
                 {
                     retorno[Constante.CASE_TABELA_PAGAMENTO] = true;
                 }
