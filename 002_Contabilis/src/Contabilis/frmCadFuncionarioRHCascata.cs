@@ -276,7 +276,7 @@ namespace Contabilis
                                     }
                                     else
                                     {
-                                        drAnoLote = DtLotacaoFuncionario.Select("dt_anoMes > '" + frmPrincipal.anoReferencia + mesEscolhido + "'", "dt_anomes asc")[0];
+                                        drAnoLote = DtLotacaoFuncionario.Select("dt_anoMes > '" + frmPrincipal.anoReferencia + mesEscolhido + "'", "dt_anomes asc").FirstOrDefault() ?? DtLotacaoFuncionario.Select("dt_anoMes <= '" + frmPrincipal.anoReferencia + mesEscolhido + "'", "dt_anomes desc").FirstOrDefault();
                                     }
                                     drFuncLotacaoAtual = DtLotacaoFuncionario.NewRow();
                                     DtLotacaoFuncionario.Rows.Add(drFuncLotacaoAtual);
@@ -307,7 +307,7 @@ namespace Contabilis
                                 {
                                     drFuncLotacaoAtual["sq_tipoSIOPE"] = dlSiope.SelectedValue;
                                 }
-                                else
+                                else if (drAnoLote != null)
                                 {
                                     drFuncLotacaoAtual["sq_tipoSIOPE"] = drAnoLote["sq_tipoSIOPE"].ToString();
                                 }
@@ -328,7 +328,7 @@ namespace Contabilis
                                 {
                                     drFuncLotacaoAtual["id_siopeSituacao"] = int.Parse(dlSiopeSituacao.DataKeys["id_siopeSituacao"].ToString());
                                 }
-                                else
+                                else if (drAnoLote != null)
                                 {
                                     drFuncLotacaoAtual["id_siopeSituacao"] = drAnoLote["id_siopeSituacao"].ToString();
                                 }
