@@ -540,8 +540,8 @@ namespace Contabilis
                 case "4":
                     // Caso o último digitado é Fecha Chave
                     // Caso o digitado é Fecha Chave, Aspas, sinal de aritmética ou sinal de percentual
-                    contAbreChave = ObterQtdeCaracter(richTextBox.Text.Substring(0, posicaoCursor), "(");
-                    expressaoFechaChave = !(contAbreChave % 2 == 0 || contAbreChave <= 0) ? @"\)" : "";
+                    contAbreChave = ObterQtdeCaracter(richTextBox.Text.Substring(0, posicaoCursor), "(") - ObterQtdeCaracter(richTextBox.Text.Substring(0, posicaoCursor), ")");
+                    expressaoFechaChave = contAbreChave > 0 ? @"\)" : "";
 
                     return EncontrouExpressao(entrada, @"^[+\-*/ " + expressaoFechaChave + "]");
                 case "5":
