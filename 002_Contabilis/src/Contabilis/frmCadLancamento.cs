@@ -147,6 +147,7 @@ namespace Contabilis
                     if (lancarIRRF)
                     {
                         DtEventos.Rows.RemoveAt(i);
+                        i--;
                     }
                     else
                     {
@@ -261,7 +262,7 @@ namespace Contabilis
                         {
                             vlINSSAux += decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
                         }
-                        else if (eventosCadastrados.Rows[j]["tp_incInss"].ToString().ToUpper() == "D"
+                        else if (eventosCadastrados.Rows[j]["tp_incInss"].ToString().ToUpper() == "N"
                             && eventosPermitidos.Contains(eventosCadastrados.Rows[j]["sq_evento"].ToString()))
                         {
                             vlINSSAux -= decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
@@ -274,7 +275,7 @@ namespace Contabilis
                         {
                             vlINSSAux += decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
                         }
-                        else if (eventosCadastrados.Rows[j]["tp_incRpps"].ToString().ToUpper() == "D"
+                        else if (eventosCadastrados.Rows[j]["tp_incRpps"].ToString().ToUpper() == "N"
                             && eventosPermitidos.Contains(eventosCadastrados.Rows[j]["sq_evento"].ToString()))
                         {
                             vlINSSAux -= decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
