@@ -61,7 +61,7 @@ namespace Contabilis
                     string cValor;
 
                     //Regra Lei Complementar 123/2006
-                    if (DtLance.DefaultView[gvLances.CurrentCell.RowIndex]["nu_rodada"].ToString().Equals("1") && preco_proposta <= double.Parse(txtValorLance.Text) && txtFornecedor.Text.Equals(DtLance.DefaultView[gvLances.CurrentCell.RowIndex]["nu_cnpjcpffornecredor"] + " - " + DtLance.DefaultView[gvLances.CurrentCell.RowIndex]["nm_fornecredor"]) && 
+                    if (DtLance.DefaultView[gvLances.CurrentCell.RowIndex]["nu_rodada"].ToString().Equals("1") && preco_proposta <= double.Parse(txtValorLance.Text) && !fl_melhorOfertaGeralEppMe && 
                         !txtFornecedor.Text.Equals(fornecedor) &&            
                         preco_ModificadoMelhorOfertaGeral < double.Parse(txtValorLance.Text) && !chkPermitirLance.Checked)
                     {
