@@ -219,6 +219,7 @@ namespace Contabilis
                                         valorEncontradoAnterior)
                                     {
                                         DtLance.DefaultView[i].Row.Delete();
+                                        break;
                                     }
                                 }
                             }
@@ -428,6 +429,7 @@ namespace Contabilis
                                         melhorValor * 1.10)
                                     {
                                         DtLance.DefaultView[i].Row.Delete();
+                                        break;
                                     }
                                 }
                             }
@@ -521,7 +523,7 @@ namespace Contabilis
                             //somente se não tiverem lances para estes 
                             for (int i = Int32.Parse(nuRodadaAtual) - 1; i > 0; i--)
                             {
-                                DtLance.DefaultView.RowFilter = "nu_lote = " + itemLote + " and nu_rodada = '" + i + "'";
+                                DtLance.DefaultView.RowFilter = "(tp_situacao = '1' or tp_situacao = '2') and nu_lote = " + itemLote + " and nu_rodada = '" + i + "'";
                                 if (DtLance.DefaultView.ToTable().Select("tp_situacao = '1' or tp_situacao = '2'").Length > 0)
                                 {
                                     string cpfEmpresa = DtLance.DefaultView[0]["nu_cnpjcpffornecredor"].ToString();
@@ -529,7 +531,7 @@ namespace Contabilis
                                     double valor = 0;
                                     if (DtLance.DefaultView.ToTable().Select("nu_cnpjcpffornecredor = '" + cpfEmpresa + "'").GetLength(0) == 0)
                                     {
-                                        DtLance.DefaultView.RowFilter = "nu_lote = " + itemLote + " and nu_rodada = '" + i + "'";
+                                        DtLance.DefaultView.RowFilter = "(tp_situacao = '1' or tp_situacao = '2') and nu_lote = " + itemLote + " and nu_rodada = '" + i + "'";
                                         DataRow drLance = dtTemp.NewRow();
                                         drLance["tp_situacao"] = "";
                                         drLance["ds_situacao"] = "";
@@ -548,7 +550,7 @@ namespace Contabilis
                                         drLance["dt_lance"] = DBNull.Value;
                                         drLance["qt_lance"] = DBNull.Value;
                                         drLance["nu_lote"] = itemLote;
-                                        drLance["nu_rodada"] = i.ToString();
+                                        drLance["nu_rodada"] = nuRodadaAtual.ToString();
                                         drLance["fl_eppMe"] = DtLance.DefaultView[0]["fl_eppMe"].ToString().Equals("True");
                                         drLance["imgEppMe"] = DtLance.DefaultView[0]["fl_eppMe"].ToString().Equals("True")
                                                                   ? new Bitmap(imageList.Images[1])
@@ -556,6 +558,7 @@ namespace Contabilis
                                         drLance["imgDesclassificado"] = new Bitmap(16, 16);
                                         drLance["sq_itemlicitacao"] = DBNull.Value;
                                         dtTemp.Rows.Add(drLance);
+                                        break;
                                     }
                                 }
                             }
@@ -754,6 +757,7 @@ namespace Contabilis
                                     for (int j = 0; j < dtTemp.DefaultView.Count; j++)
                                     {
                                         DtLance.DefaultView[i].Row.Delete();
+                                        break;
                                     }
                                 }
                             }
@@ -772,6 +776,7 @@ namespace Contabilis
                                     for (int j = 0; j < dtTemp.DefaultView.Count; j++)
                                     {
                                         DtLance.DefaultView[i].Row.Delete();
+                                        break;
                                     }
                                 }
                             }
