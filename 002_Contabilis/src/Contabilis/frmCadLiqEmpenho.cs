@@ -45,7 +45,7 @@ namespace Contabilis
         }
         private void SetTipoDocumento(string tpDocumento)
         {
-            if (!string.IsNullOrEmpty(dlContasApagar.SelectedValue))
+            if (!string.IsNullOrEmpty(dlContasApagar.SelectedValue) && !string.IsNullOrEmpty(tpDocumento))
             {
                 switch (int.Parse(tpDocumento))
                 {
