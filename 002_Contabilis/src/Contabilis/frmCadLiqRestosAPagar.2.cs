@@ -39,6 +39,15 @@ namespace Contabilis
                     return false;
                 }
 
+                if (string.IsNullOrEmpty(mskDataNota.Text.RemoveMask()))
+                {
+                    MessageBox.Show("A Data de Emissão da Nota Fiscal deve ser informada.", Constante.TITULO_INFORMACAO,
+                            MessageBoxButtons.OK,
+                            MessageBoxIcon.Information);
+                    mskDataNota.Focus();
+                    return false;
+                }
+
                 if (DateTime.Parse(mskDataLiq.Text) < DateTime.Parse(mskDataNota.Text))
                 {
                     MessageBox.Show("A Data de Emissão da Nota Fiscal deve ser menor ou igual à data da Liquidação.",
@@ -64,6 +73,24 @@ namespace Contabilis
             //Validar liquidação do tipo DIÁRIA
             else if (paginasTiposDocs.SelectedTab == tabDiaria)
             {
+                if (string.IsNullOrEmpty(mskDataSaida.Text.RemoveMask()))
+                {
+                    MessageBox.Show("A Data da Saída deve ser informada.", Constante.TITULO_INFORMACAO,
+                            MessageBoxButtons.OK,
+                            MessageBoxIcon.Information);
+                    mskDataSaida.Focus();
+                    return false;
+                }
+
+                if (string.IsNullOrEmpty(mskDataRetorno.Text.RemoveMask()))
+                {
+                    MessageBox.Show("A Data do Retorno deve ser informada.", Constante.TITULO_INFORMACAO,
+                            MessageBoxButtons.OK,
+                            MessageBoxIcon.Information);
+                    mskDataRetorno.Focus();
+                    return false;
+                }
+
                 if (DateTime.Parse(mskDataRetorno.Text) < DateTime.Parse(mskDataSaida.Text))
                 {
                     MessageBox.Show("A Data do retorno deve ser maior ou igual à data da saída.",
@@ -132,6 +159,15 @@ namespace Contabilis
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Information);
                     mskDataLiq.Focus();
+                    return false;
+                }
+
+                if (string.IsNullOrEmpty(mskDataDoc.Text.RemoveMask()))
+                {
+                    MessageBox.Show("A Data de Emissão do Recibo deve ser informada.", Constante.TITULO_INFORMACAO,
+                            MessageBoxButtons.OK,
+                            MessageBoxIcon.Information);
+                    mskDataDoc.Focus();
                     return false;
                 }
 
