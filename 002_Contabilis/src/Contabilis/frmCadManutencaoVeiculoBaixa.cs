@@ -472,7 +472,7 @@ namespace Contabilis
             ManutencaoVeiculoInstance.NuCnpj = frmPrincipal.nu_cnpj;
             ManutencaoVeiculoInstance.SqManutencao = int.Parse(dlVeiculo.DataKeys["sq_manutencao"].ToString());
             ManutencaoVeiculoInstance.SqVeiculo = int.Parse(dlVeiculo.SelectedValue);
-            ManutencaoVeiculoInstance.DtAno = mskAnoEmpenho.Text;
+            ManutencaoVeiculoInstance.DtAno = frmPrincipal.anoReferencia;
             ManutencaoVeiculoInstance.Excluir();
         }
 
@@ -529,6 +529,7 @@ namespace Contabilis
 
                     RemoverEvento();
                     Funcoes.LimparCampo(this);
+                    this.sqEmpenho = 0;
 
                     this.mskTipo.Text = getTipoManutencao(char.Parse(setCampoByGrid("tp_manutencao")));
                     this.txtDataSaida.Text = setCampoByGrid("dt_saida");
