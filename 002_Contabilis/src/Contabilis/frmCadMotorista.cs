@@ -220,7 +220,7 @@ namespace Contabilis
                 DtConsulta.Columns.Add(new DataColumn("imgAtivoFunc", typeof(System.Drawing.Bitmap)));
 
             for (int i = 0; i < DtConsulta.Rows.Count; i++)
-                DtConsulta.Rows[i]["imgAtivoFunc"] = ((DtConsulta.Rows[i]["fl_situacao"] != null) ? (bool.Parse(DtConsulta.Rows[i]["fl_situacao"].ToString()) ? Contabilis.Properties.Resources.btnAplicarPeq : Contabilis.Properties.Resources.btnCancelar) : Contabilis.Properties.Resources.btnCancelar);
+                DtConsulta.Rows[i]["imgAtivoFunc"] = ((DtConsulta.Rows[i]["fl_situacao"] != null && DtConsulta.Rows[i]["fl_situacao"] != DBNull.Value) ? (bool.Parse(DtConsulta.Rows[i]["fl_situacao"].ToString()) ? Contabilis.Properties.Resources.btnAplicarPeq : Contabilis.Properties.Resources.btnCancelar) : Contabilis.Properties.Resources.btnCancelar);
         }
 
         private bool ExisteCargoDuplicado()
