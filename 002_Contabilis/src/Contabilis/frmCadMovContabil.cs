@@ -624,7 +624,8 @@ namespace Contabilis
                 ContaRetencao = true;
             }
 
-            if (DtContasDividaAtiva.Select("nu_sequencialTc = '" + dlContaDebito.DataKeys["nu_sequencialtc"].ToString() + "'").Length != 0)
+            if (dlContaDebito.DataKeys["nu_sequencialtc"] != null &&
+                DtContasDividaAtiva.Select("nu_sequencialTc = '" + dlContaDebito.DataKeys["nu_sequencialtc"].ToString() + "'").Length != 0)
             {
                 ContaRetencao = true;
                 DividaAtiva = true;
@@ -650,7 +651,8 @@ namespace Contabilis
                 ContaRetencao = true;
             }
 
-            if (DtContasDividaAtiva.Select("nu_sequencialTc = '" + dlContaCredito.DataKeys["nu_sequencialtc"].ToString() + "'").Length != 0)
+            if (dlContaCredito.DataKeys["nu_sequencialtc"] != null &&
+                DtContasDividaAtiva.Select("nu_sequencialTc = '" + dlContaCredito.DataKeys["nu_sequencialtc"].ToString() + "'").Length != 0)
             {
                 ContaRetencao = true;
                 DividaAtiva = true;
