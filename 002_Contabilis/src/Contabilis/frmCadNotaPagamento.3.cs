@@ -36,6 +36,7 @@ namespace Contabilis
             {
                 dlContaRetencao.Clear();
                 MessageBox.Show("O item selecionado não Recebe Lançamento.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
             }
             cdItemReceita = ((IDictionary<string, object>)dlContaRetencao.DataKeys)["cd_itemReceita"].ToString();
             mskValorRetencao.Focus();
