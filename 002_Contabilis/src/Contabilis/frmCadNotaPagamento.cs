@@ -316,6 +316,7 @@ namespace Contabilis
                                 if (double.Parse(DtItensRet.Rows[x]["vl_retencao"].ToString()) <= 0)
                                 {
                                     DtItensRet.Rows[x].Delete();
+                                    DtItensRet.AcceptChanges();
                                 }
                             }
                         }
