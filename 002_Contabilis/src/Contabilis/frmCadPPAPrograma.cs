@@ -449,6 +449,10 @@ namespace Contabilis {
 
                         dlMacroAcao.SelectedValue = dt.Rows[0]["cd_macroAcao"].ToString().Trim();
                         dlMacroAcao.SelectedText = dt.Rows[0]["nm_macroAcao"].ToString().Trim();
+                        dlAreaTematica.SelectedValue = dt.Rows[0]["cd_areaTematica"].ToString().Trim();
+                        dlAreaTematica.SelectedText = dt.Rows[0]["nm_areaTematica"].ToString().Trim();
+                        dlEixoEstruturante.SelectedValue = dt.Rows[0]["cd_eixoEstruturante"].ToString().Trim();
+                        dlEixoEstruturante.SelectedText = dt.Rows[0]["nm_eixoEstruturante"].ToString().Trim();
                         dlPPA.SelectedValue = dt.Rows[0]["dt_anoPPA"].ToString().Trim();
                         dlPPA.SelectedText = dt.Rows[0]["nm_PPA"].ToString().Trim();
                         txtPublicoAlvo.Text = dt.Rows[0]["ds_publicoAlvo"].ToString().Trim();
@@ -711,7 +715,7 @@ namespace Contabilis {
         #endregion
 
         private void gridViewItemMetaRegiao_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e) {
-            dlPPA.ReadOnlyAll = false;
+            dlPPA.ReadOnlyAll = Estado == (int)Modo.ALTERAR;
             if (DtItensObjetivoRegiao != null && DtItensObjetivoRegiao.Rows.Count > 0)
                 dlPPA.ReadOnlyAll = true;
 
