@@ -249,9 +249,11 @@ namespace Contabilis
                 if (DtItensRetencao != null && DtItensRetencao.Rows.Count > 0)
                 {
                     double totalJaRetido = valorDigitadonaRetencao;
+                    DataRow rowEdicao = btnCancelarRetencao.Visible ? DtItensRetencao.DefaultView[getIndiceItemEdicao(gridViewRetencao)].Row : null;
                     for (int i = 0; i < DtItensRetencao.Rows.Count; i++)
                     {
-                        totalJaRetido += double.Parse(DtItensRetencao.Rows[i]["vl_retencao"].ToString());
+                        if (DtItensRetencao.Rows[i] != rowEdicao)
+                            totalJaRetido += double.Parse(DtItensRetencao.Rows[i]["vl_retencao"].ToString());
                     }
 
                     if (totalJaRetido > valorTotalaRecolher)
