@@ -304,7 +304,8 @@ namespace Contabilis
                         {
                             Cursor = Cursors.WaitCursor;
                             Gravar();
-                            Preparar((int)Modo.GRAVAR);
+                            if (string.IsNullOrWhiteSpace(frmPrincipal.nu_cnpjSuperior))
+                                Preparar((int)Modo.GRAVAR);
                         }
                         catch (Exception excecao)
                         {
