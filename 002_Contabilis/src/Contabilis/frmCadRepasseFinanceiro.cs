@@ -384,7 +384,8 @@ namespace Contabilis
         #region ValidaCampos
         private bool ValidaCampos()
         {
-            if (DateTime.Parse(this.mskData.Text).Year.ToString() != (frmPrincipal.anoReferencia.ToString()))
+            DateTime dtMovimentacao;
+            if (!DateTime.TryParse(this.mskData.Text, out dtMovimentacao) || dtMovimentacao.Year.ToString() != (frmPrincipal.anoReferencia.ToString()))
             {
                 MessageBox.Show("O ano da data de movimentação estão inconsistentes com o exercício.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
