@@ -184,12 +184,15 @@ namespace Contabilis
                     case Modo.ALTERAR:
                         int indiceItemEdicao = getIndiceItemEdicao();
                         dtSetorOrgaoUnid.DefaultView[indiceItemEdicao]["cd_orgao"] = dlOrgao.SelectedValue.ToString();
+                        dtSetorOrgaoUnid.DefaultView[indiceItemEdicao]["nm_orgao"] = dlOrgao.SelectedText.ToString();
                         dtSetorOrgaoUnid.DefaultView[indiceItemEdicao]["cd_unidorcamentaria"] = dlUnidOrc.SelectedValue.ToString();
+                        dtSetorOrgaoUnid.DefaultView[indiceItemEdicao]["nm_unidorcamentaria"] = dlUnidOrc.SelectedText.ToString();
                         if ((dlSetor.DataKeys["sq_setor"] != null)
                             && (!string.IsNullOrEmpty(dlSetor.DataKeys["sq_setor"].ToString())))
                         {
                             dtSetorOrgaoUnid.DefaultView[indiceItemEdicao]["sq_setor"] = dlSetor.DataKeys["sq_setor"].ToString();
                             dtSetorOrgaoUnid.DefaultView[indiceItemEdicao]["nu_setor"] = dlSetor.SelectedValue.ToString();
+                            dtSetorOrgaoUnid.DefaultView[indiceItemEdicao]["nm_setor"] = dlSetor.SelectedText;
 
                         }
 
