@@ -229,7 +229,8 @@ namespace Contabilis
         }
         private bool ValidaPeriodo()
         {
-            if (DateTime.Parse(txtDataInicioContribuicao.Text) > DateTime.Parse(txtDataFimContribuicao.Text))
+            DateTime dtFimPeriodo;
+            if (DateTime.TryParse(txtDataFimContribuicao.Text, out dtFimPeriodo) && DateTime.Parse(txtDataInicioContribuicao.Text) > dtFimPeriodo)
             {
                 MessageBox.Show("A Data de início da contribuição não pode ser posterior a Data final!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtDataInicioContribuicao.Focus();
@@ -551,7 +552,7 @@ namespace Contabilis
                 if (list.ShowDialog() == DialogResult.OK)
                 {
                     mskMatricula.Text = list.DtConsulta.DefaultView[list.IndexGrid]["nu_matricula"].ToString();
-                    dlFuncionario.SelectedValue = list.DtConsulta.DefaultView[list.IndexGrid]["nm_funcionario"].ToString();
+                    dlFuncionario.SelectedText = list.DtConsulta.DefaultView[list.IndexGrid]["nm_funcionario"].ToString();
                     NuMatricula = list.DtConsulta.DefaultView[list.IndexGrid]["nu_matricula"].ToString();
                 }
             }
@@ -615,8 +616,11 @@ namespace Contabilis
             {
                 if (DtContribuicao.Rows.Count > 0)
                 {
+                    int linha = getIndiceContribuicaoEdicao();
                     for (int i = 0; i < DtContribuicao.Rows.Count; i++)
                     {
+                        if (linha >= 0 && DtContribuicao.Rows[i] == DtContribuicao.DefaultView[linha].Row)
+                            continue;
 
                         if (Convert.ToDateTime(DtContribuicao.Rows[i]["dt_fim"].ToString()) == Convert.ToDateTime("31/12/9999"))
                         {

@@ -475,7 +475,7 @@ namespace _ixvivex.ContabilisBusinessRules
                         tempoC.NmOrgaoexterno = tempocontribuicao.Rows[i]["nm_orgaoExterno"].ToString();
                         tempoC.SqOrgao = SqOrgao;
                         tempoC.DtInicio = DateTime.Parse(tempocontribuicao.Rows[i]["dt_inicio"].ToString());
-                        tempoC.DtFim = DateTime.Parse(tempocontribuicao.Rows[i]["dt_fim"].ToString());
+                        tempoC.DtFim = tempocontribuicao.Rows[i]["dt_fim"].ToString().Equals("") ? (DateTime?)null : DateTime.Parse(tempocontribuicao.Rows[i]["dt_fim"].ToString());
                         tempoC.GravarLogEvento(Evento.Inserir);
                     }
                 }
@@ -538,7 +538,7 @@ namespace _ixvivex.ContabilisBusinessRules
                         tempoC.NmOrgaoexterno = tempocontribuicao.Rows[i]["nm_orgaoExterno"].ToString();
                         tempoC.SqOrgao = SqOrgao;
                         tempoC.DtInicio = DateTime.Parse(tempocontribuicao.Rows[i]["dt_inicio"].ToString());
-                        tempoC.DtFim = DateTime.Parse(tempocontribuicao.Rows[i]["dt_fim"].ToString());
+                        tempoC.DtFim = tempocontribuicao.Rows[i]["dt_fim"].ToString().Equals("") ? (DateTime?)null : DateTime.Parse(tempocontribuicao.Rows[i]["dt_fim"].ToString());
                         tempoC.GravarLogEvento(Evento.Alterar);
                     }
 
