@@ -567,7 +567,7 @@ namespace Contabilis
             requiredControl1.ControlName = "cbbUfNascimento";
             requiredControl1.Text = "UF";
             this.dlAreaConhecimento.RequiredControlsOnBeforeShow.AddRange(new _ixvivex.Tauro.Components.RequiredControl[] {
-            requiredControl1});
+            });
             this.dlAreaConhecimento.RequiredText = "Área de Conhecimento";
             this.dlAreaConhecimento.SelectedText = "";
             this.dlAreaConhecimento.SelectedValue = "";
