@@ -487,7 +487,8 @@ namespace Contabilis
             }
             else if (Estado == Modo.ALTERAR)
             {
-                Item.DtAnomes = DtAnoMes;
+                if (!cbbMesReferencia.Enabled)
+                    Item.DtAnomes = DtAnoMes;
                 Item.Atualizar();
             }
         }
@@ -555,6 +556,7 @@ namespace Contabilis
                 try
                 {
                     //Preparar para alterar
+                    DtAnoMes = setCampoByGrid("dt_AnoMes");
                     this.Preparar(Modo.ALTERAR);
                     
                     this.mskCodigo.Text = setCampoByGrid("cd_unidOrcamentaria");
@@ -613,6 +615,7 @@ namespace Contabilis
                         DataTable dt = UnidOrcamentaria.ConsultarCompleto(null, parametros);
                         if (dt.Rows.Count != 0)
                         {
+                            DtAnoMes = dt.Rows[0]["dt_AnoMes"].ToString();
                             Preparar(Modo.ALTERAR);
                             
                             this.txtNome.Text = dt.Rows[0]["nm_UnidOrcamentaria"].ToString().Trim();
@@ -622,6 +625,7 @@ namespace Contabilis
                             DtAnoMes = dt.Rows[0]["dt_AnoMes"].ToString();
 
                             dlUnidOrcAnt.SelectedValue = dt.Rows[0]["cd_unidOrcamentariaAnterior"].ToString();
+                            this.chkUnidPrevidencia.Checked = dt.Rows[0]["fl_previdencia"] != DBNull.Value && Convert.ToBoolean(dt.Rows[0]["fl_previdencia"]);
                             dlUnidOrcAnt.SelectedText = dt.Rows[0]["nm_UnidOrcamentariaAnterior"].ToString();
                             
                             this.mskUnidOrcTC.Text = dt.Rows[0]["cd_unidOrcamentariaTC"].ToString();
