@@ -19,9 +19,12 @@ namespace Contabilis
 {
     public partial class frmGerarIPTU : DevComponents.DotNetBar.Office2007Form
     {
+        private bool geracaoIptuFalhou;
+
         private void ProcessarIPTU()
         {
             pnProgresso.Visible = true;
+            geracaoIptuFalhou = false;
             bgw.RunWorkerAsync();
 
             progressBar.Style = ProgressBarStyle.Marquee;
@@ -64,14 +67,26 @@ namespace Contabilis
             {
                 operacao = "S";
             }
-            if (rdbSimulacao.Checked)
+            try
             {
-                //simulação
-                gridConsulta.DataSource = imo.simularIptu(DtImovelSelecionado, cbbAno.Text, !string.IsNullOrEmpty(txtValorMinimo.Text.Trim()) ? double.Parse(txtValorMinimo.Text.Trim()) : 0, !string.IsNullOrEmpty(txtPercDeconto.Text.Trim()) ? double.Parse(txtPercDeconto.Text.Trim()) : 0);
+                if (rdbSimulacao.Checked)
+                {
+                    //simulação
+                    gridConsulta.DataSource = imo.simularIptu(DtImovelSelecionado, cbbAno.Text, !string.IsNullOrEmpty(txtValorMinimo.Text.Trim()) ? double.Parse(txtValorMinimo.Text.Trim()) : 0, !string.IsNullOrEmpty(txtPercDeconto.Text.Trim()) ? double.Parse(txtPercDeconto.Text.Trim()) : 0);
+                }
+                else
+                {
+                    gridConsulta.DataSource = imo.gerarIptu(DtImovelSelecionado, dt, dtDesc, cbbAno.Text, DateTime.Parse(mskVencimento.Text.Trim()), (cbbParcela.SelectedIndex + 1), !string.IsNullOrEmpty(txtValorMinimo.Text.Trim()) ? double.Parse(txtValorMinimo.Text.Trim()) : 0, !string.IsNullOrEmpty(txtPercDeconto.Text.Trim()) ? double.Parse(txtPercDeconto.Text.Trim()) : 0, !string.IsNullOrEmpty(txtPercDecontoAdiplente.Text.Trim()) ? double.Parse(txtPercDecontoAdiplente.Text.Trim()) : 0, txtMensagem.Text.Trim(), operacao);
+                }
             }
-            else
+            catch
             {
-                gridConsulta.DataSource = imo.gerarIptu(DtImovelSelecionado, dt, dtDesc, cbbAno.Text, DateTime.Parse(mskVencimento.Text.Trim()), (cbbParcela.SelectedIndex + 1), !string.IsNullOrEmpty(txtValorMinimo.Text.Trim()) ? double.Parse(txtValorMinimo.Text.Trim()) : 0, !string.IsNullOrEmpty(txtPercDeconto.Text.Trim()) ? double.Parse(txtPercDeconto.Text.Trim()) : 0, !string.IsNullOrEmpty(txtPercDecontoAdiplente.Text.Trim()) ? double.Parse(txtPercDecontoAdiplente.Text.Trim()) : 0, txtMensagem.Text.Trim(), operacao);
+                geracaoIptuFalhou = true;
+                if (bgw.IsBusy)
+                {
+                    bgw.CancelAsync();
+                }
+                throw;
             }
 
             if (bgw.IsBusy)
@@ -85,14 +100,14 @@ namespace Contabilis
 
         private void bgw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Error == null)
+            if (e.Error == null && !geracaoIptuFalhou)
             {
                 lblTitulo.Text = "Finalizado com sucesso!";
                 btnNext.Enabled = true;
                 btnVoltar.Enabled = true;
                 btnCancelar.Enabled = true;
             }
-            else
+            else if (e.Error != null)
             {
                 Funcoes.TratarExcecao(e.Error);
                 progressBar.Value = progressBar.Maximum;
@@ -173,7 +188,10 @@ namespace Contabilis
         private void timer_Tick(object sender, EventArgs e)
         {
             if (bgw.IsBusy)
+            {
                 bgw.CancelAsync();
+                return;
+            }
 
             bgw.RunWorkerAsync();
             timer.Enabled = false;
