@@ -2558,7 +2558,7 @@ namespace Contabilis
             this.dlSindicato.DataListConfig.ValueMember = "nu_cnpjsindicato";
             this.dlSindicato.DataType = _ixvivex.Tauro.Components.DataList.DataListType.Normal;
             this.dlSindicato.LockSize = true;
-            this.dlSindicato.MaxLength = 10;
+            this.dlSindicato.MaxLength = 14;
             this.dlSindicato.WidthValue = 60;
             this.dlSindicato.Location = new System.Drawing.Point(72, 46);
             this.dlSindicato.Name = "dlSindicato";
