@@ -75,6 +75,8 @@ namespace Contabilis
             this.txtBuscar.Size = new System.Drawing.Size(420, 20);
             this.txtBuscar.TabIndex = 1;
             this.txtBuscar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBuscar_KeyDown);
+            this.txtBuscar.Enter += (s, e) => this.AcceptButton = this.btnBuscar;
+            this.txtBuscar.Leave += (s, e) => this.AcceptButton = this.btnOk;
             // 
             // btnBuscar
             // 
