@@ -538,7 +538,7 @@ namespace Contabilis
             requiredControl1.ControlName = "cbbUfNascimento";
             requiredControl1.Text = "UF";
             this.dlGrandeArea.RequiredControlsOnBeforeShow.AddRange(new _ixvivex.Tauro.Components.RequiredControl[] {
-            requiredControl1});
+            });
             this.dlGrandeArea.RequiredText = "Grande área";
             this.dlGrandeArea.SelectedText = "";
             this.dlGrandeArea.SelectedValue = "";
@@ -749,7 +749,7 @@ namespace Contabilis
             requiredControl2.ControlName = "cbbUfNascimento";
             requiredControl2.Text = "UF";
             this.dlArea.RequiredControlsOnBeforeShow.AddRange(new _ixvivex.Tauro.Components.RequiredControl[] {
-            requiredControl2});
+            });
             this.dlArea.RequiredText = "Área";
             this.dlArea.SelectedText = "";
             this.dlArea.SelectedValue = "";
@@ -969,7 +969,7 @@ namespace Contabilis
             requiredControl3.ControlName = "cbbUfNascimento";
             requiredControl3.Text = "UF";
             this.dlSubArea.RequiredControlsOnBeforeShow.AddRange(new _ixvivex.Tauro.Components.RequiredControl[] {
-            requiredControl3});
+            });
             this.dlSubArea.RequiredText = "Subárea";
             this.dlSubArea.SelectedText = "";
             this.dlSubArea.SelectedValue = "";
