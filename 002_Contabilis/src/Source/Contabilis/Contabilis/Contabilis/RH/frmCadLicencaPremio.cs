@@ -281,7 +281,7 @@ namespace Contabilis
     private bool ValidaCampos() {
       if (!String.IsNullOrEmpty(txtDataFim.Text.RemoveMask()) && 
            !String.IsNullOrEmpty(txtDataInicio.Text.RemoveMask()) &&
-            DateTime.Parse(txtDataFim.Text) < DateTime.Parse(txtDataInicio.Text))
+            DataMenor(txtDataFim.Text, txtDataInicio.Text))
       {
         MessageBox.Show("A Data de Fim do lançamento é menor que a Data de Inicio do lançamento.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         txtDataFim.Text = "";
@@ -289,7 +289,7 @@ namespace Contabilis
         return false;
       }
       else if (!String.IsNullOrEmpty(txtDataFimGozo.Text.RemoveMask()) && !String.IsNullOrEmpty(txtDataInicioGozo.Text.RemoveMask()) &&
-            DateTime.Parse(txtDataFimGozo.Text) < DateTime.Parse(txtDataInicioGozo.Text))
+            DataMenor(txtDataFimGozo.Text, txtDataInicioGozo.Text))
       {
         MessageBox.Show("A Data de Fim do gozo é menor que a Data de Inicio do gozo.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         txtDataFimGozo.Text = "";
@@ -297,7 +297,7 @@ namespace Contabilis
         return false;
       }
       else if (!String.IsNullOrEmpty(txtDataFimAquisitivo.Text.RemoveMask()) && !String.IsNullOrEmpty(txtDataInicioAquisitivo.Text.RemoveMask()) &&
-            DateTime.Parse(txtDataFimAquisitivo.Text) < DateTime.Parse(txtDataInicioAquisitivo.Text))
+            DataMenor(txtDataFimAquisitivo.Text, txtDataInicioAquisitivo.Text))
       {
         MessageBox.Show("A Data de Fim de aquisição é menor que a Data de Inicio de aquisição.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         txtDataFimAquisitivo.Text = "";
@@ -305,6 +305,12 @@ namespace Contabilis
         return false;
       }
       return true; 
+    }
+
+    private static bool DataMenor(string fim, string inicio)
+    {
+      DateTime dtFim, dtInicio;
+      return DateTime.TryParse(fim, out dtFim) && DateTime.TryParse(inicio, out dtInicio) && dtFim < dtInicio;
     }
     /// <summary>
     /// Caso exista alguma diferênça entre os DataTables retorna falso 
@@ -325,6 +331,7 @@ namespace Contabilis
           {
             if (!dr1[j].Equals(dr2[j]))
             {
+              AjustarImagemGridFerias();
               return false;
             }
           }
@@ -1220,10 +1227,10 @@ namespace Contabilis
         {
           DateTime dtAdmissao = DateTime.Parse(DtCargo.Rows[DtCargo.Rows.Count - 1]["dt_admissao"].ToString());
           int somatorioAnos = QtLicencaGozada;
-          if (DtLicenca != null && DtLicenca.Rows.Count > 1)
+          if (DtLicenca != null && DtLicenca.Rows.Count > 0)
           {
             somatorioAnos += DtLicenca.Select("tp_periodo = '0' and tp_situacao = 'L'").Length;
-            if ((DtLicenca.Select("tp_periodo <> '0' and tp_situacao = 'L'").Length % 2) == 0)
+            if (DtLicenca.Select("tp_periodo <> '0' and tp_situacao = 'L'").Length > 1)
             {
               somatorioAnos += (DtLicenca.Select("tp_periodo <> '0' and tp_situacao = 'L'").Length / 2);
             }
