@@ -619,6 +619,34 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Um período de contribuição ainda aberto (sem data final) entra na grade e é gravado.
+        /// </summary>
+        [Fact]
+        public void TempoContribuicao_PeriodoSemDataFinal()
+        {
+            CriarFuncionario();
+            Executar("DELETE FROM Tempo_contribuicao_funcionario WHERE nu_cnpj = '" + CNPJ + "'");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadTempoContribuicao tela = Abrir(principal, new frmCadTempoContribuicao());
+                Clicar(tela, "btnIncluir");
+                EscolherFuncionario(tela);
+                Controle<MaskedTextBox>(tela, "mskCnpj").Text = "13128798000101";
+                Controle<TextBox>(tela, "txtNomeOrgao").Text = "Governo do Estado";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "txtDataInicioContribuicao").Text = "01/02/2010";
+                Controle<Button>(tela, "btnAddContribuicao").PerformClick();
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridContribuicao").Rows.Count);
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(Consultar("SELECT 1 FROM Tempo_contribuicao_funcionario WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count == 1, string.Join(" | ", avisos));
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
         /// RH-25: a entrega de EPI ao funcionário, achada de novo e impressa na ficha de entrega (relEntregaEpi).
         /// </summary>
         [Fact]
