@@ -647,6 +647,16 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// A fórmula de um evento com um valor negativo entre parênteses (multiplicado ou subtraído) dá o valor certo.
+        /// </summary>
+        [Fact]
+        public void Formula_NegativoEntreParenteses()
+        {
+            Assert.Equal(-30d, Contabilis.Shared.RH.Eval("10*(2-5)"));
+            Assert.Equal(13d, Contabilis.Shared.RH.Eval("10-(2-5)"));
+        }
+
+        /// <summary>
         /// RH-25: a entrega de EPI ao funcionário, achada de novo e impressa na ficha de entrega (relEntregaEpi).
         /// </summary>
         [Fact]
