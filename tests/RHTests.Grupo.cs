@@ -50,6 +50,25 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Gravar antes de listar os funcionários pede que sejam marcados.
+        /// </summary>
+        [Fact]
+        public void AtualizacaoLotacao_GravarSemListarPedeMarcar()
+        {
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmAtualizacaoLotacao tela = Abrir(principal, new frmAtualizacaoLotacao());
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnGravar").PerformClick());
+                Assert.Contains(avisos, a => a.Contains("Marque os funcionários."));
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
         /// Férias em grupo: a funcionária admitida em março do ano passado sai com o período aquisitivo de março a
         /// fevereiro; marcada, recebe 30 dias de gozo a partir de 01/07 com 1/3; listada de novo, o próximo período começa
         /// depois do gozado.
