@@ -381,6 +381,36 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Programação financeira com um mês apagado na grade (vazio, que o total conta como zero): é gravada com zero.
+        /// </summary>
+        [Fact]
+        public void ProgramacaoFinanceira_MesApagadoGravadoComoZero()
+        {
+            Executar("DELETE FROM Programacao_financeira WHERE nu_cnpj = '" + CNPJ + "'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadProgramacaoFinanceira programacao = Abrir(new frmCadProgramacaoFinanceira());
+                DataGridView grade = Controle<DataGridView>(programacao, "gridItens");
+                foreach (DataGridViewRow linha in grade.Rows)
+                {
+                    linha.Cells["nu_percmes01"].Value = 100m;
+                    linha.Cells["nu_percmes02"].Value = DBNull.Value;
+                }
+                List<string> avisos = Clicar(programacao, "btnGravar");
+                DataTable gravada = Consultar("SELECT nu_percmes01, nu_percmes02 FROM Programacao_financeira WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'");
+                Assert.True(2 == gravada.Rows.Count, string.Join(" / ", avisos));
+                Assert.Equal(0m, Convert.ToDecimal(gravada.Rows[0]["nu_percmes02"]));
+                Fechar(programacao);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar("DELETE FROM Programacao_financeira WHERE nu_cnpj = '" + CNPJ + "'");
+            }
+        }
+
+        /// <summary>
         /// Remanejamento: o decreto na lei 7711 passa a ação 2911 (com as suas dotações) da Secretaria de Finanças para a
         /// de Administração; um destino igual à origem é recusado; achado de novo e excluído, a ação volta à origem.
         /// </summary>
