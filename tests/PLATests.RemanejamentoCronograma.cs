@@ -61,5 +61,42 @@ namespace Contabilis.Tests
                 LimparCredito();
             }
         }
+
+        /// <summary>
+        /// Com a grade dos itens ordenada pelo mês (clique no cabeçalho), Remover tira o par da linha escolhida.
+        /// </summary>
+        [Fact]
+        public void RemanejamentoCronograma_GradeOrdenadaRemoveOParDaLinhaEscolhida()
+        {
+            PrepararCredito();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadRemanejamentoCronograma tela = Abrir(new frmCadRemanejamentoCronograma());
+                Clicar(tela, "btnIncluir");
+                ComboBox dotacoes = Controle<ComboBox>(tela, "cbbDotacao");
+                dotacoes.SelectedIndex = dotacoes.Items.Cast<DataRowView>().ToList().FindIndex(d => d["cd_acao"].ToString() == "2911" && d["cd_fonterecurso"].ToString() == "1500000");
+                foreach (int[] meses in new[] { new[] { 0, 1 }, new[] { 2, 3 } })
+                {
+                    Controle<ComboBox>(tela, "cbbMesOrigem").SelectedIndex = meses[0];
+                    Controle<ComboBox>(tela, "cbbMesDestino").SelectedIndex = meses[1];
+                    Controle<TextBox>(tela, "txtValor").Text = "10,00";
+                    Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                }
+                DataGridView grade = Controle<DataGridView>(tela, "gridItens");
+                Assert.Equal(4, grade.Rows.Count);
+                grade.Sort(grade.Columns["dt_anomes"], System.ComponentModel.ListSortDirection.Descending);
+                grade.CurrentCell = grade.Rows[0].Cells["dt_anomes"];
+                Responder(() => Controle<Button>(tela, "btnRemover").PerformClick());
+                DataTable itens = Campo<DataTable>(tela, "DtItens");
+                Assert.Equal(new[] { ANO + "01", ANO + "02" }, itens.Rows.Cast<DataRow>().Select(r => r["dt_anomes"].ToString()).ToArray());
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                LimparCredito();
+            }
+        }
     }
 }
