@@ -194,6 +194,34 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// A unidade orçamentária de previdência achada pelo código digitado na inclusão é gravada de novo com a marca.
+        /// </summary>
+        [Fact]
+        public void UnidOrcamentaria_AchadaPeloCodigoGravadaComAMarcaDePrevidencia()
+        {
+            Executar("DELETE FROM Unid_orcamentaria WHERE cd_unidorcamentaria = '770102';" +
+                     "INSERT INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_unidorcamentaria, nm_unidorcamentaria, fl_previdencia, dt_anomes) VALUES ('" + CNPJ + "', '" + ANO + "', '770102', 'Fundo de Previdência', 1, '" + ANO + frmPrincipal.mesReferencia + "')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadUnidOrcamentaria unidade = Abrir(new frmCadUnidOrcamentaria());
+                Clicar(unidade, "btnIncluir");
+                Controle<MaskedTextBox>(unidade, "mskCodigo").Text = "770102";
+                Sair(unidade, "mskCodigo");
+                Assert.Equal("Fundo de Previdência", Controle<TextBox>(unidade, "txtNome").Text);
+                List<string> avisos = Clicar(unidade, "btnGravar");
+                Assert.True(1 == Consultar("SELECT 1 FROM Unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_unidorcamentaria = '770102' AND fl_previdencia = 1").Rows.Count,
+                            string.Join(" / ", avisos));
+                Fechar(unidade);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar("DELETE FROM Unid_orcamentaria WHERE cd_unidorcamentaria = '770102'");
+            }
+        }
+
+        /// <summary>
         /// PLA-08: o elemento de despesa analítico é gravado com o elemento do Tribunal de Contas escolhido na lista,
         /// achado de novo e impresso; o elemento com código incompleto não é gravado.
         /// </summary>
