@@ -336,6 +336,46 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Das duas dotações adicionadas à ação, a marcada é removida e a outra (não marcada) fica.
+        /// </summary>
+        [Fact]
+        public void AcaoDotacao_RemoverTiraSoADotacaoMarcada()
+        {
+            PrepararClassificacao();
+            Executar("INSERT IGNORE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso) VALUES ('SE', '1501000', 'Outros Recursos não Vinculados')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadAcaoDotacao tela = Abrir(new frmCadAcaoDotacao());
+                Clicar(tela, "btnIncluir");
+                Controle<DataList>(tela, "dlAcao").SelectedValue = "2902";
+                Controle<TextBox>(tela, "txtNome").Text = "Manutenção do Gabinete";
+                Digitar(tela, "dlOrgao", "29000");
+                Digitar(tela, "dlUnidOrc", "290001");
+                Controle<ComboBox>(tela, "cbbCredito").SelectedIndex = 0;
+                Controle<ComboBox>(tela, "cbbTipoOrcamento").SelectedIndex = 1;
+                foreach (string fonte in new[] { "1500000", "1501000" })
+                {
+                    Digitar(tela, "dlElemento", "33903900");
+                    Digitar(tela, "dlFonte", fonte);
+                    Controle<Control>(tela, "mskValorDotacao").Text = "100,00";
+                    Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                }
+                DataGridView itens = Controle<DataGridView>(tela, "gridViewItem");
+                Assert.Equal(2, itens.Rows.Count);
+                itens.Rows[1].Cells[0].Value = true;
+                Responder(() => Controle<Button>(tela, "btnRemover").PerformClick());
+                Assert.Equal(1, itens.Rows.Count);
+                Assert.Equal("1500000", Campo<DataTable>(tela, "DtItens").Rows[0]["cd_fonteRecurso"]);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
         /// O PPA do quadriênio e as tabelas que o programa do PPA escolhe (macro ação, área temática, eixo, indicador,
         /// objetivo estratégico e região).
         /// </summary>
