@@ -457,6 +457,35 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// O programa do PPA achado pelo código digitado na inclusão é gravado de novo com a área temática e o eixo que tinha.
+        /// </summary>
+        [Fact]
+        public void PpaPrograma_AchadoPeloCodigoGravadoComAAreaTematicaEOEixo()
+        {
+            PrepararPpa();
+            Executar("REPLACE INTO Ppa_programa (nu_cnpj, dt_anoppa, cd_programa, nm_programa, tp_programa, cd_macroacao, cd_areatematica, cd_eixoestruturante) VALUES ('" + CNPJ + "', '" + ANO + "', '7102', 'Governo Digital', '1', 71, 72, 73)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAPrograma tela = Abrir(new frmCadPPAPrograma());
+                Clicar(tela, "btnIncluir");
+                Digitar(tela, "dlPPA", ANO);
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "7102";
+                Sair(tela, "mskCodigo");
+                Assert.Equal("Governo Digital", Controle<TextBox>(tela, "txtNome").Text);
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable programa = Consultar("SELECT cd_areatematica, cd_eixoestruturante FROM Ppa_programa WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_programa = '7102'");
+                Assert.True("72 73" == string.Join(" ", programa.Rows[0].ItemArray), string.Join(" / ", avisos));
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar("DELETE FROM Ppa_programa WHERE cd_programa = '7102'");
+            }
+        }
+
+        /// <summary>
         /// PLA-02: a ação do PPA é gravada com as metas físicas e financeiras dos quatro anos; a consulta a devolve e
         /// o detalhamento da despesa do PPA a imprime com o total dos quatro anos.
         /// </summary>
