@@ -62,6 +62,36 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Índices lidos da LDO 2093 e gravados depois de digitado outro ano (sem consultar) ficam na LDO 2093.
+        /// </summary>
+        [Fact]
+        public void AnaliseIndice_GravadosNaLdoConsultadaMesmoComOutroAnoDigitado()
+        {
+            string ldos = "nu_cnpj = '" + CNPJ + "' AND dt_anoldo IN ('2093', '2094')";
+            Executar("DELETE FROM Ldo_indices WHERE " + ldos + "; DELETE FROM Ldo WHERE " + ldos
+                + "; INSERT INTO Ldo (nu_cnpj, dt_anoldo, nm_ldo, nu_lei) VALUES ('" + CNPJ + "', '2093', 'LDO de teste', '93/2092'), ('" + CNPJ + "', '2094', 'LDO seguinte', '94/2093')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmAnaliseIndice tela = Abrir(new frmAnaliseIndice());
+                Campo<ToolStripTextBox>(tela, "txtLdo").Text = "2093";
+                Responder(() => Campo<ToolStripButton>(tela, "btnConsultar").PerformClick());
+                DataTable indices = (DataTable)Controle<DataGridView>(tela, "gridIndices").DataSource;
+                DataRow ipca = indices.NewRow(); ipca["sg_indice"] = "IPCA"; ipca["tp_indice"] = "P"; ipca["vl_previsto1"] = 3.8m; indices.Rows.Add(ipca);
+                Campo<ToolStripTextBox>(tela, "txtLdo").Text = "2094";
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable gravados = Consultar("SELECT dt_anoldo FROM Ldo_indices WHERE " + ldos);
+                Assert.True(gravados.Rows.Count == 1 && "2093".Equals(gravados.Rows[0][0]), string.Join(" / ", avisos));
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar("DELETE FROM Ldo_indices WHERE " + ldos + "; DELETE FROM Ldo WHERE " + ldos);
+            }
+        }
+
+        /// <summary>
         /// Riscos fiscais da LDO: um passivo contingente com a sua providência é gravado, achado na consulta, alterado,
         /// impresso no demonstrativo e excluído.
         /// </summary>
