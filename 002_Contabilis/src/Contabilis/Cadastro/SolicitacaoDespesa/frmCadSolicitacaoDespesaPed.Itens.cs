@@ -194,12 +194,12 @@ namespace Contabilis
             {
                 if (Convert.ToBoolean(gridViewItem.Rows[i].Cells["chkItem"].Value ?? false))
                 {
-                    DtItens.Rows.RemoveAt(i);
+                    DtItens.Rows.Remove(((DataRowView)gridViewItem.Rows[i].DataBoundItem).Row);
                     marcado = true;
                 }
             }
             if (!marcado && gridViewItem.CurrentRow != null)
-                DtItens.Rows.RemoveAt(gridViewItem.CurrentRow.Index);
+                DtItens.Rows.Remove(((DataRowView)gridViewItem.CurrentRow.DataBoundItem).Row);
             CancelarEdicao();
             AtualizarItens();
         }
@@ -210,8 +210,8 @@ namespace Contabilis
         private void gridViewItem_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0 || e.RowIndex >= DtItens.Rows.Count || !btnAddPedido.Enabled) return;
-            DataRow linha = DtItens.Rows[e.RowIndex];
-            itemEmEdicao = e.RowIndex;
+            DataRow linha = ((DataRowView)gridViewItem.Rows[e.RowIndex].DataBoundItem).Row;
+            itemEmEdicao = DtItens.Rows.IndexOf(linha);
             dlProduto.SelectedValue = linha["sq_produto"].ToString();
             dlProduto.SelectedText = linha["nm_itemsolicitacao"].ToString();
             txtUnidade.Text = linha["sg_unidade"].ToString();
