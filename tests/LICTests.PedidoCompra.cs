@@ -52,6 +52,41 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Com a grade de itens ordenada pelo nome, Remover tira do pedido o item da linha escolhida, não o da mesma posição na tabela.
+        /// </summary>
+        [Fact]
+        public void PedidoCompra_ItemRemovidoDaGradeOrdenada()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                Executar("DELETE FROM Produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_produto IN (9911, 9913);" +
+                         "INSERT INTO Produto (sq_produto, nu_cnpj, nm_produto, sg_unidade) VALUES (9911, '" + CNPJ + "', 'Resma de papel A4 do pedido', 'RS'), (9913, '" + CNPJ + "', 'Caneta azul do pedido', 'UN')");
+                frmCadPedidoCompra tela = Abrir(new frmCadPedidoCompra());
+                Clicar(tela, "btnIncluir");
+                foreach (string produto in new[] { "9911", "9913" })
+                {
+                    Escolher(tela, "dlProduto", produto);
+                    Escrever(tela, "txtQuantidade", "5");
+                    ClicarBotao(tela, "btnAdicionarItem");
+                }
+                DataGridView grade = Controle<DataGridView>(tela, "gridItens");
+                grade.Sort(grade.Columns["item_nm_produto"], System.ComponentModel.ListSortDirection.Ascending);
+                grade.CurrentCell = grade.Rows[0].Cells["item_nm_produto"];
+                Assert.Equal("Caneta azul do pedido", grade.CurrentCell.Value);
+                ClicarBotao(tela, "btnRemoverItem");
+                Assert.Equal(1, grade.Rows.Count);
+                Assert.Equal("Resma de papel A4 do pedido", grade.Rows[0].Cells["item_nm_produto"].Value);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Executar("DELETE FROM Produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_produto IN (9911, 9913)");
+                Fechar(principal);
+            }
+        }
+
+        /// <summary>
         /// Consolidação de pedidos (btnPedidoConsolidado_Click): os pedidos de duas unidades marcados na grade são gravados
         /// numa consolidação da unidade e voltam na consulta com a soma dos itens.
         /// </summary>
