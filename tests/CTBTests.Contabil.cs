@@ -765,6 +765,35 @@ namespace Contabilis.Tests
                 tela => Assert.Equal("Helena Prado Contadora", Controle<TextBox>(tela, "txtNome").Text));
         }
 
+        /// <summary>
+        /// Sem o início da gestão (parte da chave), o responsável não é gravado: a tela pede a data.
+        /// </summary>
+        [Fact]
+        public void ResponsavelContabil_SemInicioDaGestaoNaoGravado()
+        {
+            Executar("DELETE FROM Contador WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpfresponsavel = '52998224725'");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadRespContabil tela = AbrirPeloBotao<frmCadRespContabil>("btnRespContabil_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "txtCnpjCpf", "52998224725");
+                    Texto(tela, "txtCpfResponsavel", "52998224725");
+                    Texto(tela, "txtNome", "Helena Prado Contadora");
+                    Clicar(tela, "btnGravar");
+                    Assert.True(Convert.ToInt32(Valor("SELECT COUNT(*) FROM Contador WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpfresponsavel = '52998224725'")) == 0,
+                                string.Join(" | ", mensagens.Lidas));
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("início da gestão"));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Executar("DELETE FROM Contador WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpfresponsavel = '52998224725'");
+                }
+            }
+        }
+
         [Fact]
         public void ElementoReceita_IncluidoEncontradoImpressoEExcluido()
         {
