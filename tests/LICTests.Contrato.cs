@@ -135,6 +135,34 @@ namespace Contabilis.Tests
             }
         }
 
+        /// <summary>
+        /// Um contrato vencido (tp_alerta 2) achado de novo fica com os campos bloqueados.
+        /// </summary>
+        [Fact]
+        public void Contrato_VencidoAchadoComOsCamposBloqueados()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                LimparContratos();
+                string fim = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"), inicio = DateTime.Today.AddDays(-60).ToString("yyyy-MM-dd");
+                Executar("INSERT INTO Contrato (sq_contrato, nu_cnpj, dt_ano, nu_contrato, dt_anomes, nu_cnpjcpffornecredor, ds_objeto, vl_total, tp_modalidade, nu_licitacaodispensa, " +
+                         "dt_assinatura, dt_inicio, dt_fim, tp_contrato, sg_uf, cd_baselegal, dt_anocontrato, tp_natureza, tp_origem, tp_fonterecurso, fl_chamadapublica, fl_previsaosubcontratacao, fl_ataregistropreco) " +
+                         "VALUES (1, '" + CNPJ + "', '" + ANO + "', '16', '" + ANO + "01', '33444555000166', 'Coleta de lixo do bairro', 50000, '1', '10', '" + inicio + "', '" + inicio + "', '" + fim + "', " +
+                         "'3', 'SE', '1', '" + ANO + "', '3', '1', '100', 0, 0, 0)");
+                frmCadContrato tela = Abrir(new frmCadContrato());
+                Assert.Equal(1, Buscar(tela, "Coleta de lixo"));
+                Assert.True("16" == Controle<Control>(tela, "txtNumero").Text, string.Join(" | ", Avisos));
+                Assert.False(Controle<Control>(tela, "txtObjeto").Enabled);
+                FecharTela(tela);
+            }
+            finally
+            {
+                LimparEstrutura();
+                Fechar(principal);
+            }
+        }
+
         private static void InserirCancelamentoContrato()
         {
             InserirContrato();
