@@ -184,7 +184,7 @@ namespace Contabilis
                             }
                             else
                             {
-                                exportacaoTC.ExportarTxt(txtDestino.Text, Funcoes.MesNumerico(cbbMes.SelectedItem.ToString()));
+                                exportacaoTC.ExportarTxt(txtDestino.Text, int.Parse(frmPrincipal.mesReferencia) == 14 ? "14" : Funcoes.MesNumerico(cbbMes.SelectedItem.ToString()));
                             }
                     }
                     catch (Exception ex)
