@@ -454,7 +454,7 @@ namespace Contabilis
 
                     Licitacao licitacao = new Licitacao();
                     licitacao.NuCnpj = frmPrincipal.nu_cnpj;
-                    licitacao.DtAno = frmPrincipal.anoMesReferencia;
+                    licitacao.DtAno = frmPrincipal.anoReferencia;
                     licitacao.SqLicitacao = sqLicitacao;
 
                     progresso.Operation = "Atualizando a situação do Pregão";
