@@ -439,6 +439,11 @@ namespace Contabilis
                             {
                                 Preparar((int)Modo.ALTERAR);
                             }
+                            else if (Estado == (int)Modo.ALTERAR)
+                            {
+                                Preparar((int)Modo.INCLUIR);
+                                mskDispensa.Text = form.DtConsulta.DefaultView[form.IndexGrid]["nu_dispensa"].ToString();
+                            }
 
                             sqDispensa = Convert.ToInt32(form.DtConsulta.DefaultView[form.IndexGrid]["sq_dispensa"].ToString());
                             mskAno.Text = form.DtConsulta.DefaultView[form.IndexGrid]["dt_ano"].ToString();
