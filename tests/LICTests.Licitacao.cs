@@ -68,10 +68,15 @@ namespace Contabilis.Tests
                 ClicarBotao(tela, "btnAddParticipante");
                 MostrarAba(Controle<Control>(tela, "cbbCriterio"));
                 Responder(() => Controle<ComboBox>(tela, "cbbCriterio").SelectedValue = "2");
+                // sem a data de abertura a dispensa não é gravada
+                Assert.Contains(Clicar(tela, "btnGravar"), a => a.Contains("Informe a Data de Abertura"));
+                Assert.Equal(0, Consultar("SELECT * FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "'").Rows.Count);
+                Escrever(tela, "mskDataAbertura", DateTime.Today.ToString("dd/MM/yyyy"));
                 Clicar(tela, "btnGravar");
 
                 DataTable dispensa = Consultar("SELECT * FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "'");
                 Assert.True(dispensa.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.Equal(DateTime.Today, dispensa.Rows[0]["dt_abertura"]);
                 Assert.Equal("5", dispensa.Rows[0]["nu_licitacao"]);
                 Assert.Equal("2", dispensa.Rows[0]["tp_modalidade"]);
                 Assert.Equal("24", dispensa.Rows[0]["cd_baselegal"]);
