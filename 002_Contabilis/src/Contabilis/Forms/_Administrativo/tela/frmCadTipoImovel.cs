@@ -585,8 +585,8 @@ namespace Contabilis
                     }
                     return (EncontrouExpressao(entrada, "^[+\\-*/) ]"));
                 case "4":
-                    qtdeEmAberto = ObterQtdeCaracter(((RichTextBox)richTextBox).Text.Substring(0, posicaoCursor), "(");
-                    conteudo = qtdeEmAberto % 2 == 0 || qtdeEmAberto <= 0 ? "" : ")";
+                    qtdeEmAberto = ObterQtdeCaracter(((RichTextBox)richTextBox).Text.Substring(0, posicaoCursor), "(") - ObterQtdeCaracter(((RichTextBox)richTextBox).Text.Substring(0, posicaoCursor), ")");
+                    conteudo = qtdeEmAberto > 0 ? ")" : "";
                     return (EncontrouExpressao(entrada, "^[+\\-*/ " + conteudo + "]"));
                 case "5":
                     return (EncontrouExpressao(entrada, "^[-ABCDEGLMNIPQRSTUVX0-9]"));
