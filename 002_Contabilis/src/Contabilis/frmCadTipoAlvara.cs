@@ -703,8 +703,8 @@ namespace Contabilis
                     }
                     return EncontrouExpressao(entrada, "^[+\\-*/) ]");  
                 case "4":
-                    qtdeAberta = ObterQtdeCaracter(richTextBox.Text.Substring(0,posicaoCursor), "(");
-                    fecha = (qtdeAberta % 2 != 0 && qtdeAberta > 0) ? ")" : "";
+                    qtdeAberta = ObterQtdeCaracter(richTextBox.Text.Substring(0,posicaoCursor), "(") - ObterQtdeCaracter(richTextBox.Text.Substring(0, posicaoCursor), ")");
+                    fecha = (qtdeAberta > 0) ? ")" : "";
 
                     return EncontrouExpressao(entrada, "^[+\\-*/ " + fecha + "]");
                 case "5":
