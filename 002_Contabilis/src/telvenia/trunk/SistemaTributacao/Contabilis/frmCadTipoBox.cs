@@ -666,8 +666,8 @@ namespace Contabilis {
                     else
                         return EncontrouExpressao(entrada, "^[+\\-*/) ]");
                 case "4":
-                    cont = ObterQtdeCaracter(richTextBox.Text.Substring(0,this.posicaoCursor),"(");
-                    tmp = cont % 2 != 0 && cont > 0 ? ")" : "";
+                    cont = ObterQtdeCaracter(richTextBox.Text.Substring(0,this.posicaoCursor),"(") - ObterQtdeCaracter(richTextBox.Text.Substring(0, this.posicaoCursor), ")");
+                    tmp = cont > 0 ? ")" : "";
                     return EncontrouExpressao(entrada, "^[+\\-*/ " + tmp + "]");
                 case "5":
                     return EncontrouExpressao(entrada, "^[-ABCDEGLMNIPQRSTUVX0-9]");
