@@ -108,8 +108,8 @@ namespace Contabilis
                 #region Case 4 - Anterior 4.
                 case "4":
                     //moeda e ")" é visto aqui também.
-                    qtdeAbrir = ObterQtdeCaracter(richTextBox.Text.Substring(0, posicaoCursor), "(");
-                    ultimo = qtdeAbrir % 2 != 0 && qtdeAbrir > 0 ? ")" : "";
+                    qtdeAbrir = ObterQtdeCaracter(richTextBox.Text.Substring(0, posicaoCursor), "(") - ObterQtdeCaracter(richTextBox.Text.Substring(0, posicaoCursor), ")");
+                    ultimo = qtdeAbrir > 0 ? ")" : "";
                     return EncontrouExpressao(entrada, @"^[+\-*/ " + ultimo + "]");//Depois de um bloco... Ele aceita variaveis da função financeiro, operador simples
                 #endregion
                 #region Case 5 - Anterior 5
