@@ -99,42 +99,42 @@ namespace Contabilis
 
         private void txtFrenteTerreno_KeyDown(object sender, KeyEventArgs e)
         {
-            calculaAreaTerreno();
+            BeginInvoke(new Action(calculaAreaTerreno));
         }
 
         private void txtFundoTerreno_KeyDown(object sender, KeyEventArgs e)
         {
-            calculaAreaTerreno();
+            BeginInvoke(new Action(calculaAreaTerreno));
         }
 
         private void txtDireitaTerreno_KeyDown(object sender, KeyEventArgs e)
         {
-            calculaAreaTerreno();
+            BeginInvoke(new Action(calculaAreaTerreno));
         }
 
         private void txtEsquerdaTerreno_KeyDown(object sender, KeyEventArgs e)
         {
-            calculaAreaTerreno();
+            BeginInvoke(new Action(calculaAreaTerreno));
         }
 
         private void txtFrenteConstruida_KeyDown(object sender, KeyEventArgs e)
         {
-            calculaAreaConstruida();
+            BeginInvoke(new Action(calculaAreaConstruida));
         }
 
         private void txtFundoConstruida_KeyDown(object sender, KeyEventArgs e)
         {
-            calculaAreaConstruida();
+            BeginInvoke(new Action(calculaAreaConstruida));
         }
 
         private void txtDireitaConstruida_KeyDown(object sender, KeyEventArgs e)
         {
-            calculaAreaConstruida();
+            BeginInvoke(new Action(calculaAreaConstruida));
         }
 
         private void txtEsquerdaConstruida_KeyDown(object sender, KeyEventArgs e)
         {
-            calculaAreaConstruida();
+            BeginInvoke(new Action(calculaAreaConstruida));
         }
 
         private void CarregarComboAno()
