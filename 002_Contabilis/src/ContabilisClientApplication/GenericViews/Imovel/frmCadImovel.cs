@@ -578,7 +578,7 @@ namespace Contabilis
 
         private void txtQtAreaRural_KeyDown(object sender, KeyEventArgs e)
         {
-            calculaValorImovelRural();
+            BeginInvoke(new Action(calculaValorImovelRural));
         }
 
         private void txtQtAreaRural_Leave(object sender, EventArgs e)
