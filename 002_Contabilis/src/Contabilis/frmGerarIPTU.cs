@@ -25,7 +25,8 @@ namespace Contabilis
         {
             pnProgresso.Visible = true;
             geracaoIptuFalhou = false;
-            bgw.RunWorkerAsync();
+            if (!bgw.IsBusy)
+                bgw.RunWorkerAsync();
 
             progressBar.Style = ProgressBarStyle.Marquee;
             progressBar.MarqueeAnimationSpeed = 10;
