@@ -351,6 +351,39 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void TipoFator_InclusaoAutomaticaSemOsFatoresDoTipoAnterior()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadTipoFator tela = Abrir(new frmCadTipoFator());
+                try
+                {
+                    ((ToolStripButton)Todos(tela).OfType<ToolStrip>().SelectMany(b => b.Items.Find("btnAutoInsert", true)).First()).Checked = true;
+                    Clicar(tela, "btnIncluir");
+                    Controle<TextBox>(tela, "txtNome").Text = "Esquina";
+                    DataTable fatores = (DataTable)Controle<DataGridView>(tela, "gridFilho").DataSource;
+                    DataRow plano = fatores.NewRow(); plano["nm_fator"] = "Plano"; plano["nu_aliquota"] = 1.0; fatores.Rows.Add(plano);
+                    Clicar(tela, "btnGravar");
+
+                    // a tela volta à inclusão para o próximo tipo, que se grava sem os fatores do anterior
+                    Controle<TextBox>(tela, "txtNome").Text = "Pavimentação";
+                    Clicar(tela, "btnGravar");
+                    DataTable gravado = Consulta("SELECT t.nm_tipofator, COUNT(f.sq_fator) AS qt FROM Tipo_fator t LEFT JOIN Fator f ON f.nu_cnpj = t.nu_cnpj AND f.sq_tipofator = t.sq_tipofator WHERE t.nu_cnpj = '" + CNPJ + "' AND t.nm_tipofator IN ('Esquina', 'Pavimentação') GROUP BY t.nm_tipofator ORDER BY t.nm_tipofator");
+                    Assert.True(gravado.Rows.Count == 2, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(1, Convert.ToInt32(gravado.Rows[0]["qt"]));
+                    Assert.Equal("Pavimentação", gravado.Rows[1]["nm_tipofator"].ToString());
+                    Assert.Equal(0, Convert.ToInt32(gravado.Rows[1]["qt"]));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
         public void ParametrosTributos_GravadosEAOpcaoLidaPelaPosicao()
         {
             frmPrincipal principal = AbrirJanelaPrincipal();
