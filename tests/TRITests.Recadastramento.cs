@@ -47,5 +47,39 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Recadastramento_ReprovadoEDepoisAprovado()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte, cd_pais) VALUES (1852, '" + CNPJ + "', 'Paulo Antigo', '12345678909', 1058)");
+                Executar("INSERT INTO Agente_imobiliario (sq_agenteimobiliario, nu_cnpj, nm_agenteimobiliario) VALUES (1852, '" + CNPJ + "', 'Agente do Censo')");
+                Executar("INSERT INTO Contribuinte_recadastramento (sq_contribuinterecadastramento, nu_cnpj, sq_agenterecadastramento, sq_contribuinte, nm_contribuinte, nu_cpfcnpjcontribuinte, cd_pais, cd_municipio) VALUES (1852, '" + CNPJ + "', 1852, 1852, 'Paulo Recadastrado', '12345678909', 1058, '2800308')");
+                frmCadContribuinteRecadastramento tela = Abrir(new frmCadContribuinteRecadastramento());
+                try
+                {
+                    ProcurarERetornar(tela, "Paulo Recadastrado");
+                    Processar(700);
+                    ToolStripItem[] botoes = Todos(tela).OfType<ToolStrip>().SelectMany(b => b.Items.Find("btnReprovar", true).Concat(b.Items.Find("btnAprovar", true))).ToArray();
+                    ToolStripButton reprovar = (ToolStripButton)botoes.First(b => b.Name == "btnReprovar"), aprovar = (ToolStripButton)botoes.First(b => b.Name == "btnAprovar");
+                    // o usuário muda de ideia: aprovar desmarca reprovar e fica marcado
+                    reprovar.Checked = true;
+                    aprovar.Checked = true;
+                    Assert.False(reprovar.Checked);
+                    Assert.True(aprovar.Checked);
+                    Clicar(tela, "btnGravar");
+                    Processar(700);
+
+                    Assert.True("Paulo Recadastrado" == Consulta("SELECT nm_contribuinte FROM Contribuinte WHERE nu_cnpj = '" + CNPJ + "' AND sq_contribuinte = 1852").Rows[0][0].ToString(), string.Join(" | ", mensagens.Lidas));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
     }
 }
