@@ -102,5 +102,45 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Iptu_SimulacaoConfirmadaLogoGerada()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (1813, '" + CNPJ + "', 'Dono Apressado', '12345678909')");
+                Executar("INSERT INTO Tipo_imovel (sq_tipoimovel, nu_cnpj, nm_tipoimovel, nu_aliquota) VALUES (1813, '" + CNPJ + "', 'Comercial', 2)");
+                Executar("INSERT INTO Imovel (sq_imovel, nu_cnpj, nu_publico, sq_contribuinte, sq_tipoimovel) VALUES (1813, '" + CNPJ + "', '01.001.0003', 1813, 1813)");
+                Executar("INSERT INTO Valor_imovel (nu_cnpj, sq_imovel, dt_ano, vl_imovel) VALUES ('" + CNPJ + "', 1813, '" + ANO + "', 60000)");
+                Executar("INSERT INTO Tributo (sq_tributo, nu_cnpj, nm_tributo) VALUES (1813, '" + CNPJ + "', 'IPTU')");
+                Executar("INSERT INTO Parametros_tributos (nu_cnpj, sq_tributoiptu) VALUES ('" + CNPJ + "', 1813) ON DUPLICATE KEY UPDATE sq_tributoiptu = 1813");
+                frmGerarIPTU tela = Abrir(new frmGerarIPTU());
+                try
+                {
+                    Controle<RadioButton>(tela, "rdbSimulacao").Checked = true;
+                    Avancar(tela);
+                    Controle<RadioButton>(tela, "rbtContribuinte").Checked = true;
+                    Avancar(tela);
+                    Digitar(Controle<DataList>(tela, "dlContribuinte"), "1813");
+                    Avancar(tela);
+                    Controle<DataGridView>(tela, "chkListImovel").Rows[0].Cells["checkImovel"].Value = true;
+                    Avancar(tela);
+                    Controle<MaskDate>(tela, "mskVencimento").Text = "10/03/" + ANO;
+                    Controle<ComboBox>(tela, "cbbParcela").SelectedIndex = 0;
+                    Avancar(tela);
+
+                    // confirmada logo após a simulação, com o trabalho em segundo plano dela ainda terminando
+                    Avancar(tela);
+                    Assert.True("GERADO" == Controle<DataGridView>(tela, "gridConsulta").Rows[0].Cells["situacao"].Value.ToString(), string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(1200m, Convert.ToDecimal(Consulta("SELECT SUM(p.vl_total) FROM Arrecadacao a JOIN Parcela_arrecadacao p ON p.nu_cnpj = a.nu_cnpj AND p.dt_ano = a.dt_ano AND p.sq_arrecadacao = a.sq_arrecadacao WHERE a.nu_cnpj = '" + CNPJ + "' AND a.sq_imovel = 1813 AND a.dt_ano = '" + ANO + "'").Rows[0][0]));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
     }
 }
