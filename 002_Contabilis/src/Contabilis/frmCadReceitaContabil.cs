@@ -252,7 +252,8 @@ namespace Contabilis
                 {
                     Cursor = Cursors.WaitCursor;
                     Excluir();
-                    Preparar((int)Modo.EXCLUIR);
+                    if (string.IsNullOrWhiteSpace(frmPrincipal.nu_cnpjSuperior))
+                        Preparar((int)Modo.EXCLUIR);
                 }
                 catch (Exception excecao)
                 {
