@@ -446,8 +446,12 @@ namespace Contabilis
                         parametros["nu_cnpj"] = dlCredor.SelectedValue;
                         parametros["dt_ano"] = frmPrincipal.anoCompetencia;
                         DataTable dtParametros = Parametros.Consultar(null, parametros);
+                        if (dtParametros.Rows.Count == 0)
+                            return;
                         int inicioExercicio = Convert.ToInt32(dtParametros.Rows[0]["dt_mesReferencia"]);
-                        DateTime dataRef = Convert.ToDateTime(mskData.Text);
+                        DateTime dataRef;
+                        if (!DateTime.TryParse(mskData.Text, out dataRef))
+                            return;
                         if (dataRef.Month < inicioExercicio)
                         {
                             groupDestino.Enabled = false;
