@@ -119,5 +119,41 @@ namespace Contabilis.Tests
                 Terminar(principal);
             }
         }
+
+        /// <summary>
+        /// Ajuste Lançamento: um evento acrescentado em 3 parcelas fica gravado com as 3 parcelas (não 1/1).
+        /// </summary>
+        [Fact]
+        public void AjusteLancamento_EventoEmParcelasGravadoComAsParcelas()
+        {
+            PrepararFolha(true);
+            Executar("INSERT IGNORE INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento, fl_fixo, fl_protegido, tp_incinss, tp_incirrf, tp_calculo, tp_natureza, vl_fixo) VALUES ('" + CNPJ + "', 9711, 'HORAS EXTRAS', 'P', 0, 0, 'P', 'P', 'VL', 'V', 100)");
+            string anoMes = ANO + DateTime.Today.Month.ToString("00");
+            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL, NULL)");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadAjusteLancamento tela = AbrirPeloTratador<frmCadAjusteLancamento>(principal, "btnAjusteLancamento_Click");
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Maria da Folha";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnRetornar").PerformClick());
+
+                DataList evento = Controle<DataList>(tela, "dlEvento");
+                evento.SelectedValue = "9711";
+                evento.AfterSelect();
+                Controle<MaskMoney>(tela, "txtValor").Text = "450,00";
+                Controle<NumericUpDown>(tela, "nudQtdeParcelas").Value = 3;
+                avisos.AddRange(Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick()));
+                avisos.AddRange(Responder(() => Clicar(tela, "btnGravar")));
+                DataTable itens = Consultar("SELECT qt_parcela FROM Item_lancamento WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "' AND sq_evento = 9711");
+                Assert.True(itens.Rows.Count == 1, string.Join(" | ", avisos));
+                Assert.Equal(3, Convert.ToInt32(itens.Rows[0]["qt_parcela"]));
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
     }
 }
