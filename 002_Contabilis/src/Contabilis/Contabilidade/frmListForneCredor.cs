@@ -23,8 +23,9 @@ namespace Contabilis
             keys["dt_ano"] = frmPrincipal.anoReferencia;
             DataTable dt = FornecedorCredor.ConsultarListagem(keys);
             string filtro = pessoa == "J" ? "LEN(nu_cnpjCpfForneCredor) > 11" : pessoa == "F" ? "LEN(nu_cnpjCpfForneCredor) <= 11" : "";
+            string termo = System.Text.RegularExpressions.Regex.Replace(busca.Replace("'", "''"), @"[*%\[\]]", "[$0]");
             if (busca != "")
-                filtro += (filtro != "" ? " AND " : "") + "(nm_forneCredor LIKE '%" + busca.Replace("'", "''") + "%' OR nu_cnpjCpfForneCredor LIKE '%" + busca.Replace("'", "''") + "%')";
+                filtro += (filtro != "" ? " AND " : "") + "(nm_forneCredor LIKE '%" + termo + "%' OR nu_cnpjCpfForneCredor LIKE '%" + termo + "%')";
             dt.DefaultView.RowFilter = filtro;
             return dt;
         }
