@@ -372,6 +372,41 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void ContaCorrente_ForaDeSE_GravadaComOTipoEscolhido()
+        {
+            Executar(@"DELETE FROM Conta_corrente WHERE nu_cnpj = '" + CNPJ + @"' AND cd_banco = '991';
+                       REPLACE INTO Banco (cd_banco, nm_banco) VALUES ('991', 'Banco do Teste');
+                       REPLACE INTO Agencia (nu_cnpj, cd_banco, cd_agencia, nm_agencia) VALUES ('" + CNPJ + @"', '991', '0001', 'Agência Centro');");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            string uf = frmPrincipal.sg_uf;
+            frmPrincipal.sg_uf = "AL";
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadContaCorrenteBasica tela = Abrir(new frmCadContaCorrenteBasica());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlBanco", "991");
+                    Texto(tela, "dlAgencia", "0001");
+                    Controle<MaskedTextBox>(tela, "mskConta").Text = "55555";
+                    Texto(tela, "txtNome", "Conta Aplicação (teste)");
+                    Controle<ComboBox>(tela, "cbbTipo").SelectedValue = "02";
+                    Clicar(tela, "btnGravar");
+
+                    DataTable conta = Consulta("SELECT tp_conta FROM Conta_corrente WHERE nu_cnpj = '" + CNPJ + "' AND cd_banco = '991'");
+                    Assert.True(conta.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("02", conta.Rows[0]["tp_conta"]);
+                }
+                finally
+                {
+                    frmPrincipal.sg_uf = uf;
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
         public void CheckList_LancamentoSemContaDeCredito_ApontadoComoFalha()
         {
             frmPrincipal principal = AbrirJanelaPrincipal();
