@@ -38,7 +38,7 @@ namespace Contabilis
             conta.NuContacorrente = Convert.ToString(mskConta.Text);
             conta.NmConta = txtNome.Text;
             conta.NuConvenio = mskConvenio.Text;
-            conta.TpConta = frmPrincipal.sg_uf == "SE" ? cbbTipo.SelectedValue.ToString() : "01";
+            conta.TpConta = !frmPrincipal.sg_uf.Equals("BA") ? cbbTipo.SelectedValue.ToString() : "01";
             conta.TpCompromisso = mskCompromisso.Text;
             if (!String.IsNullOrEmpty(mskDesativacao.Text.RemoveMask()))
             {
