@@ -258,6 +258,38 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void ReceitaContabil_GravacaoRecusadaNaUnidadeSubordinada_MantemOsDados()
+        {
+            string uf = frmPrincipal.sg_uf;
+            Executar("INSERT IGNORE INTO Conta_contabil (cd_contacontabil, nu_cnpj, dt_ano, nm_contacontabil, cd_contasuperior, nu_sequencialtc, fl_recebelanc, sg_uf) VALUES " +
+                     "('411900000', '" + CNPJ + "', '" + ANO + "', 'Outras Receitas Tributárias', '411000000', NULL, 'S', '" + uf + "'); " +
+                     "REPLACE INTO Elenco_conta_tc (sg_uf, nu_sequencialtc, cd_contatc, nm_contatc, fl_recebelanc) VALUES ('" + uf + "', '91234', '4119', 'Taxas pelo Poder de Polícia', 'S')");
+            string superior = frmPrincipal.nu_cnpjSuperior;
+            frmPrincipal.nu_cnpjSuperior = "99999999000199";
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadReceitaContabil tela = AbrirPeloBotao<frmCadReceitaContabil>("btnReceitaContabil_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "txtNome", "Taxa de Licença Sanitária");
+                    Texto(tela, "mskContaSuperior", "411900000");
+                    Texto(tela, "mskCodigoTC", "91234");
+                    Clicar(tela, "btnGravar");
+
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("só pode ser salva pela Unidade Superior"));
+                    Assert.Equal("Taxa de Licença Sanitária", Controle<TextBox>(tela, "txtNome").Text);
+                    Assert.True(Controle<ToolStrip>(tela, "toolStrip").Items["btnGravar"].Enabled);
+                }
+                finally
+                {
+                    frmPrincipal.nu_cnpjSuperior = superior;
+                    Fechar(tela);
+                }
+            }
+        }
+
         #endregion
 
         #region Movimentação contábil
