@@ -1340,6 +1340,9 @@ BEGIN
   ELSEIF tp_processo = 'ReforcoEmpenho' AND NOT EXISTS (SELECT 1 FROM Reforco_empenho r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.nu_processo = nu_processoNovo) THEN
     UPDATE Reforco_empenho r SET r.nu_processo = nu_processoNovo WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_empenho = sq_empenho AND r.nu_processo = nu_processoAnterior;
     SET fl_alterado = 1;
+  ELSEIF tp_processo = 'AnulacaoRetencaoEmpresa' AND NOT EXISTS (SELECT 1 FROM Anulacao_retencao_empresa a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processoNovo) THEN
+    UPDATE Anulacao_retencao_empresa a SET a.nu_processo = nu_processoNovo WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_anulacaoretencao = sq_empenho;
+    SET fl_alterado = 1;
   END IF;
 END$$
 

@@ -571,11 +571,11 @@ namespace Contabilis
                 if (s.ShowDialog() == DialogResult.Yes)
                 {
                     int numeroNovoProcesso = int.Parse(s.NovoNumero);
-                    AnulacaoPagamentoEmpresa anl = new AnulacaoPagamentoEmpresa()
+                    AnulacaoRetencaoEmpresa anl = new AnulacaoRetencaoEmpresa()
                     {
                         NuCnpj = frmPrincipal.nu_cnpj,
                         DtAno = frmPrincipal.anoReferencia,
-                        SqAnulacaopag = this.sqAnulacaoRetencao,
+                        SqAnulacaoretencao = this.sqAnulacaoRetencao,
                         NuProcesso = int.Parse(this.mskProcesso.Text)
                     };
 

@@ -434,6 +434,21 @@ namespace _ixvivex.ContabilisBusinessRules
             }
         }
 
+        public Boolean AlterarProcesso(int nuProcessoNovo)
+        {
+            clsAcessoDados D = (this.acessoDados != null) ? this.acessoDados : new clsAcessoDados();
+            D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+            D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
+            D._ixvivexAddParametro("@sq_empenho", SqlDbType.Int, sqAnulacaoretencao);
+            D._ixvivexAddParametro("@fl_alterado", SqlDbType.Bit, ParameterDirection.Output);
+            D._ixvivexAddParametro("@nu_processoAnterior", SqlDbType.Int, nuProcesso);
+            D._ixvivexAddParametro("@nu_processoNovo", SqlDbType.Int, nuProcessoNovo);
+            D._ixvivexAddParametro("@tp_processo", SqlDbType.VarChar, "AnulacaoRetencaoEmpresa");
+            D._ixvivexExecProcedure("dbo.pd_AlterarProcesso");
+            this.GravarLogEvento(Evento.Atualizar);
+            return bool.Parse(D.Parametros["@fl_alterado"].Value.ToString());
+        }
+
         // Retorna todos as informações completas
         public static DataTable ConsultarCompleto(string busca, Hashtable keys)
         {
