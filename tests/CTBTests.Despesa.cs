@@ -448,6 +448,40 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void NotaPagamento_SegundoDocumento_RecusadoComoRepetido()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            LiquidacaoDeTeste(empenho, 0);
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadNotaPagamento tela = AbrirPeloBotao<frmCadNotaPagamento>("btnNotaPagamento_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskDataPag", "25/03/" + ANO);
+                    Texto(tela, "dlLiquidacao", empenho.NuEmpenho);
+                    Texto(tela, "mskValorLiquido", "600,00");
+                    Controle<TabControl>(tela, "paginasItem").SelectedTab = Controle<TabPage>(tela, "tabDocPagamento");
+                    foreach (string numero in new[] { "778899", "778900" })
+                    {
+                        Controle<ComboBox>(tela, "cbbTipoDoc").SelectedValue = "05";
+                        Texto(tela, "mskNumDoc", numero);
+                        Texto(tela, "mskBanco", "001");
+                        Texto(tela, "mskAgencia", "3001");
+                        Texto(tela, "dlContaCorrente", "98101");
+                        Texto(tela, "mskValorDoc", "600,00");
+                        Clicar(tela, "btnAdicionar");
+                    }
+                    // a nota paga por um documento só: o segundo é avisado como repetido e não entra
+                    Assert.Contains(mensagens.Lidas, m => m.Contains(_ixvivex.Tauro.Constante.MSG_REPETICAO));
+                    Assert.True(1 == Controle<DataGridView>(tela, "gridViewItem").Rows.Count, string.Join(" | ", mensagens.Lidas));
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
         #endregion
 
         #region Anulações
