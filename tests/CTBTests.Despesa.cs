@@ -530,6 +530,41 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void AnulacaoEmpenho_NovaDepoisDeVerOutra_SaldoAAnularDescontaAAnterior()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            AnulacaoEmpenho anterior = new AnulacaoEmpenho();
+            anterior.NuCnpj = CNPJ;
+            anterior.DtAno = ANO;
+            anterior.SqEmpenho = empenho.SqEmpenho;
+            anterior.DtAnulacao = new DateTime(int.Parse(ANO), 3, 12);
+            anterior.DtAnomes = ANO + "03";
+            anterior.VlAnulacao = 200;
+            anterior.DsMotivo = "Anulação anterior 9742";
+            anterior.InserirCompleto();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAnulacaoEmpenho tela = AbrirPeloBotao<frmCadAnulacaoEmpenho>("btnAnulacaoEmpenho_Click");
+                try
+                {
+                    // a anulação anterior vista pela consulta, a edição cancelada e uma nova incluída no mesmo empenho
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "anterior 9742");
+                    Clicar(tela, "btnBuscar");
+                    Clicar(tela, "btnRetornar");
+                    Clicar(tela, "btnCancelar");
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskDataAnulacao", "15/03/" + ANO);
+                    Texto(tela, "dlEmpenhoALiquidar", empenho.NuEmpenho);
+                    Sair(tela, "dlEmpenhoALiquidar", "mskValor");
+                    Assert.True("800,00" == Controle<Control>(tela, "mskValorAAnular").Text, string.Join(" | ", mensagens.Lidas));
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+        [Fact]
         public void AnulacaoLiquidacao_Total_GravadaDevolveOSaldoALiquidarEImpressa()
         {
             MesAberto(3);
