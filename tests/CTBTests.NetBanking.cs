@@ -135,6 +135,34 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void OrdemBancaria_MesmaRetencaoEscolhidaDuasVezes_EntraUmaVez()
+        {
+            MesAberto(3);
+            LiquidacaoEmpenho liquidacao = LiquidacaoAPagarDeTeste();
+            Contas("218810199|INSS Retido de Fornecedores|92189");
+            Executar("REPLACE INTO Retencao_liquidacao (nu_cnpj, dt_ano, sq_liquidacao, cd_contacontabil, vl_retencao, sq_retencaoliq) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', " + liquidacao.SqLiquidacao + ", '218810199', 60, 1)");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmNetBanking tela = AbrirPeloBotao<frmNetBanking>("btnOrdemBancaria_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskDtEmissao", "25/03/" + ANO);
+                    Texto(tela, "dlContaOrigem", "98101");
+                    Texto(tela, "dlRetencaoAPagar", "218810199");
+                    Texto(tela, "dlRetencaoAPagar", "218810199");
+                    Assert.True(1 == Controle<DataGridView>(tela, "gvItem").Rows.Count, string.Join(" | ", mensagens.Lidas));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Executar("DELETE FROM Retencao_liquidacao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_liquidacao = " + liquidacao.SqLiquidacao);
+                }
+            }
+        }
+
+        [Fact]
         public void ProcessarRetorno_ItemPagoPeloBanco_ViraANotaDePagamentoDaLiquidacao()
         {
             MesAberto(3);
