@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using Contabilis;
@@ -55,6 +56,58 @@ namespace Contabilis.Tests
                 }
             }
             finally { frmPrincipal.tp_UnidGestora = tipo; }
+        }
+
+        [Fact]
+        public void AnulacaoRetencaoEmpresa_NumeroDoProcessoAlterado()
+        {
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            Executar("DELETE FROM Anulacao_retencao_empresa WHERE " + ug + " AND sq_contasapagar = 9716; DELETE FROM Retencao_empresa WHERE " + ug + " AND sq_contasapagar = 9716;" +
+                     "DELETE FROM Contas_apagar WHERE " + ug + " AND sq_contasapagar = 9716;" +
+                     "REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '13009717000146', 'Construtora Xingó Ltda');" +
+                     "INSERT INTO Contas_apagar (sq_contasapagar, nu_cnpj, dt_ano, nu_contasapagar, dt_emissao, nu_cnpjcpffornecredor, ds_historico, vl_contasapagar, dt_anomes) VALUES " +
+                     "(9716, '" + CNPJ + "', '" + ANO + "', 9716, '" + ANO + "-05-02', '13009717000146', 'Pintura da escola', 8000, '" + ANO + "05');" +
+                     "INSERT INTO Retencao_empresa (nu_cnpj, dt_ano, sq_contasapagar, sq_retencao, cd_contacontabil, vl_retencao) VALUES ('" + CNPJ + "', '" + ANO + "', 9716, 1, '218810199', 400);" +
+                     "INSERT INTO Anulacao_retencao_empresa (sq_anulacaoretencao, nu_cnpj, dt_ano, dt_anocontasapagar, sq_contasapagar, nu_processo, dt_anulacao, cd_contacontabil, ds_motivo, vl_anulacao, dt_anomes) " +
+                     "VALUES (9716, '" + CNPJ + "', '" + ANO + "', '" + ANO + "', 9716, 716, '" + ANO + "-05-12', '218810199', 'Retenção a maior 9716', 100, '" + ANO + "05')");
+            string tipo = frmPrincipal.tp_UnidGestora;
+            frmPrincipal.tp_UnidGestora = "005";
+            Timer novoNumero = new Timer { Interval = 80 };
+            novoNumero.Tick += delegate
+            {
+                foreach (frmMsgAlterarNuProcesso f in Application.OpenForms.OfType<frmMsgAlterarNuProcesso>().Where(f => f.Visible).ToList())
+                {
+                    f.NovoNumero = "717";
+                    Controle<Button>(f, "btnSim").PerformClick();
+                }
+            };
+            try
+            {
+                using (Mensagens mensagens = new Mensagens())
+                {
+                    frmCadAnulacaoRetencaoEmpresa tela = AbrirPeloBotao<frmCadAnulacaoRetencaoEmpresa>("btnAnulacaoRetencaoEmpresa_Click");
+                    try
+                    {
+                        Clicar(tela, "btnConsultar");
+                        Texto(tela, "txtBuscar", "maior 9716");
+                        Clicar(tela, "btnBuscar");
+                        Clicar(tela, "btnRetornar");
+                        novoNumero.Start();
+                        Clicar(tela, "btnAlterarProcesso");
+                        novoNumero.Stop();
+                        // o número novo vai para a anulação de retenção achada (não para outro registro)
+                        Assert.True(717L == Convert.ToInt64(Valor("SELECT nu_processo FROM Anulacao_retencao_empresa WHERE " + ug + " AND sq_anulacaoretencao = 9716")),
+                                    string.Join(" | ", mensagens.Lidas));
+                        Assert.Equal("717", Controle<Control>(tela, "mskProcesso").Text);
+                    }
+                    finally { novoNumero.Dispose(); Fechar(tela); }
+                }
+            }
+            finally
+            {
+                frmPrincipal.tp_UnidGestora = tipo;
+                Executar("DELETE FROM Anulacao_retencao_empresa WHERE " + ug + " AND sq_contasapagar = 9716");
+            }
         }
     }
 }
