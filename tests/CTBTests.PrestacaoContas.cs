@@ -145,6 +145,33 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void LiquidacaoRestosAPagar_NotaSemDataDeEmissao_AvisadaENaoAdicionada()
+        {
+            MesAberto(3);
+            RestoNaoProcessadoDeTeste();
+            using (Mensagens mensagens = new Mensagens())
+            using (EscolhaNaListagem escolha = new EscolhaNaListagem("nu_empenho=984"))
+            {
+                frmCadLiqRestosAPagar tela = AbrirPeloBotao<frmCadLiqRestosAPagar>("btnLancamentoLiqRP_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Clicar(tela, "btnRP");
+                    Texto(tela, "mskDataLiq", "20/03/" + ANO);
+                    Controle<TabControl>(tela, "paginasItem").SelectedTab = Controle<TabPage>(tela, "tabDocumento");
+                    Texto(tela, "dlNota", "7310");
+                    Texto(tela, "mskSerie", "1");
+                    Texto(tela, "cbbUf", "SE");
+                    Texto(tela, "mskValorNota", "1.200,00");
+                    Clicar(tela, "btnAddDoc");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("A Data de Emissão da Nota Fiscal deve ser informada."));
+                    Assert.Equal("", Controle<Control>(tela, "mskValorLiq").Text);
+                }
+                finally { Fechar(tela); }
+            }
+        }
+
+        [Fact]
         public void LiquidacaoRestosAPagar_DoNaoProcessadoComEvento_GravadaImpressaEncontradaEExcluida()
         {
             MesAberto(3);
