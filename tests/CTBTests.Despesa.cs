@@ -270,6 +270,36 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void Liquidacao_NotaSemDataDeEmissao_AvisadaENaoAdicionada()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            using (Mensagens mensagens = new Mensagens())
+            using (Timer janelas = ResponderJanelas())
+            {
+                frmCadLiqEmpenho tela = AbrirPeloBotao<frmCadLiqEmpenho>("btnNotaLiquidacao_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<Control>(tela, "mskDataLiq").Focus();
+                    Texto(tela, "mskDataLiq", "20/03/" + ANO);
+                    Controle<Control>(tela, "dlEmpenho").Focus();
+                    Processar(50);
+                    Texto(tela, "dlEmpenho", empenho.NuEmpenho);
+                    Controle<TabControl>(tela, "paginasItem").SelectedTab = Controle<TabPage>(tela, "tabNota");
+                    Texto(tela, "dlNota", "4512");
+                    Texto(tela, "mskSerie", "1");
+                    Texto(tela, "cbbUf", "SE");
+                    Texto(tela, "mskValorNota", "600,00");
+                    Clicar(tela, "btnAdicionar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("A Data de Emissão da Nota Fiscal deve ser informada."));
+                    Assert.Equal(0, Controle<DataGridView>(tela, "gridViewNota").Rows.Count);
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+        [Fact]
         public void Liquidacao_DoEmpenhoComNotaFiscalEEvento_GravadaImpressaEEncontrada()
         {
             MesAberto(3);

@@ -116,6 +116,12 @@ namespace Contabilis
                     mskDataLiq.Focus();
                     return false;
                 }
+                if (string.IsNullOrEmpty(mskDataNota.Text.RemoveMask()))
+                {
+                    MessageBox.Show("A Data de Emissão da Nota Fiscal deve ser informada.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    mskDataNota.Focus();
+                    return false;
+                }
                 if (DateTime.Parse(mskDataLiq.Text) < DateTime.Parse(mskDataNota.Text))
                 {
                     MessageBox.Show("A Data de Emissão da Nota Fiscal não deve ser posterior a data da Liquidação.", Constante.TITULO_INFORMACAO
@@ -180,6 +186,11 @@ namespace Contabilis
             }
             else if (paginasItem.SelectedTab == tabDiaria)
             {
+                if (string.IsNullOrEmpty(mskDataSaida.Text.RemoveMask()) || string.IsNullOrEmpty(mskDataRetorno.Text.RemoveMask()))
+                {
+                    MessageBox.Show("As Datas da Saída e do Retorno devem ser informadas.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return false;
+                }
                 if (DateTime.Parse(mskDataRetorno.Text) < DateTime.Parse(mskDataSaida.Text))
                 {
                     MessageBox.Show("A Data do retorno deve ser posterior ou igual à data da saída.",
@@ -228,6 +239,12 @@ namespace Contabilis
                 {
                     MessageBox.Show("A Data da Liquidação deve ser informada.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     mskDataLiq.Focus();
+                    return false;
+                }
+                if (string.IsNullOrEmpty(mskDataRecibo.Text.RemoveMask()))
+                {
+                    MessageBox.Show("A Data de Emissão do Recibo deve ser informada.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    mskDataRecibo.Focus();
                     return false;
                 }
                 if (DateTime.Parse(mskDataLiq.Text) < DateTime.Parse(mskDataRecibo.Text))
