@@ -121,7 +121,7 @@ namespace Contabilis
                             cbbEscolaridade.SelectedValue = dt.Rows[0]["cd_Escolaridade"].ToString();
                             cbbConcurso.SelectedValue = dt.Rows[0]["nu_concurso"].ToString();
                             cbbEstCivil.SelectedIndex = getEstadoCivil(dt.Rows[0]["tp_estadoCivil"].ToString());
-                            cbbSexoFun.SelectedIndex = dt.Rows[0]["tp_sexo"].ToString() == "M" ? 1 : 2;
+                            cbbSexoFun.SelectedIndex = dt.Rows[0]["tp_sexo"].ToString() == "M" ? 1 : dt.Rows[0]["tp_sexo"].ToString() == "F" ? 2 : 0;
                             mskQtFeraisGozada.Text = dt.Rows[0]["qt_feriasGozadaimp"].ToString();
                             txtAdmissao.Text = dt.Rows[0]["dt_admissao"].ToString();
                             mskProtocoloTcm.Text = dt.Rows[0]["nu_protocolotcm"].ToString();
@@ -302,7 +302,7 @@ namespace Contabilis
                                             gdFoto = dtCandidato.Rows[0]["gd_foto"].ToString();
                                         }
                                         txtDataNascimento.Text = dtCandidato.Rows[0]["dt_nascimento"].ToString();
-                                        cbbSexoFun.SelectedIndex = dtCandidato.Rows[0]["tp_sexo"].ToString() == "M" ? 1 : 2;
+                                        cbbSexoFun.SelectedIndex = dtCandidato.Rows[0]["tp_sexo"].ToString() == "M" ? 1 : dtCandidato.Rows[0]["tp_sexo"].ToString() == "F" ? 2 : 0;
                                         mskRG.Text = dtCandidato.Rows[0]["nu_rg"].ToString();
                                         txtOrgaoExp.Text = dtCandidato.Rows[0]["sg_orgexped"].ToString();
                                         txtDataEmissaoRG.Text = dtCandidato.Rows[0]["dt_emissaorg"].ToString();

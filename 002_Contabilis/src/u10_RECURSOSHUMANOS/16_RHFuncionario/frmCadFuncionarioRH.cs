@@ -154,7 +154,7 @@ namespace Contabilis
                 dlLinhaTransporte.SelectedValue = DtDadosFuncionario.Rows[0]["sq_linhaTransporte"].ToString();
                 dlLinhaTransporte.SelectedText = DtDadosFuncionario.Rows[0]["nm_linha"].ToString();
                 cbbEstCivil.SelectedIndex = getEstadoCivil(DtDadosFuncionario.Rows[0]["tp_estadoCivil"].ToString());
-                cbbSexoFun.SelectedIndex = DtDadosFuncionario.Rows[0]["tp_sexo"].ToString() == "M" ? 1 : 2;
+                cbbSexoFun.SelectedIndex = DtDadosFuncionario.Rows[0]["tp_sexo"].ToString() == "M" ? 1 : DtDadosFuncionario.Rows[0]["tp_sexo"].ToString() == "F" ? 2 : 0;
                 cbbUfNascimento.Text = DtDadosFuncionario.Rows[0]["sg_ufNascimento"].ToString();
                 dlMunNascimento.SelectedValue = DtDadosFuncionario.Rows[0]["cd_municipioNascimento"].ToString();
                 dlMunNascimento.SelectedText = DtDadosFuncionario.Rows[0]["nm_munNascimento"].ToString();
