@@ -245,6 +245,8 @@ namespace Contabilis
 
 		private void gridCheckList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
 		{
+			if (e.RowIndex < 0)
+				return;
 			DataGridViewRow row = this.gridCheckList.Rows[e.RowIndex];
 			string status = row.Cells["Status"].Value.ToString();
 

@@ -106,6 +106,8 @@ namespace Contabilis
 
         private void gridCheckList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             DataGridViewRow linha = gridCheckList.Rows[e.RowIndex];
             String status = linha.Cells["Status"].Value.ToString();
             if (status == "Falha")

@@ -237,6 +237,8 @@ namespace Contabilis
         }
         private void gridCheckList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             DataGridViewRow row = gridCheckList.Rows[e.RowIndex];
 
             String tipo = row.Cells["Status"].Value.ToString();
