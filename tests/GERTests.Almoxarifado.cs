@@ -387,6 +387,33 @@ namespace Contabilis.Tests
                 }
             }
         }
+        /// <summary>
+        /// No item do inventário, trocar as casas decimais do valor refaz o total pela quantidade e o valor unitário
+        /// digitados, sem zerar o valor unitário.
+        /// </summary>
+        [Fact]
+        public void Inventario_ItemComOutrasCasasDecimais_GuardaOValorUnitario()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            frmCadItemInventario item = new frmCadItemInventario(9502, "Almoxarifado (teste)");
+            try
+            {
+                item.Show();
+                Processar(100);
+                Controle<Control>(item, "txtQtd").Text = "30";
+                Controle<Control>(item, "mskValorUnit").Text = "4,50";
+                NumericUpDown casas = Controle<NumericUpDown>(item, "nudCasasDecimais");
+                casas.Value = casas.Value == 3 ? 4 : 3;
+                Processar(50);
+                Assert.Equal(4.5m, decimal.Parse(Controle<Control>(item, "mskValorUnit").Text));
+                Assert.Equal(135m, decimal.Parse(Controle<Control>(item, "mskValorTotal").Text));
+            }
+            finally
+            {
+                Fechar(item);
+                Programa.Fechar(principal);
+            }
+        }
             /// <summary>
         /// O fechamento do mês do almoxarifado: o mapa do estoque do mês (o saldo do inventário menos a baixa) e o
         /// check list; o estoque negativo impede o encerramento; sem ele, o mês fica encerrado nos parâmetros.
