@@ -133,5 +133,34 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// O mesmo bem adicionado de novo à baixa é avisado como repetido e fica uma vez só na lista.
+        /// </summary>
+        [Fact]
+        public void BaixaPatrimonio_MesmoBemAdicionadoDuasVezes_FicaUmaVez()
+        {
+            BemLotado();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadBaixaPatrimonio tela = Abrir(new frmCadBaixaPatrimonio());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlPatrimonio", "990501");
+                    Clicar(tela, "btnAdicionar");
+                    Texto(tela, "dlPatrimonio", "990501");
+                    Clicar(tela, "btnAdicionar");
+                    Assert.True(1 == Controle<DataGridView>(tela, "gvItem").Rows.Count, string.Join(" | ", mensagens.Lidas));
+                }
+                finally
+                {
+                    Executar("DELETE FROM Setor_orgao_unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND sq_setor = 920");
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
     }
 }
