@@ -78,6 +78,29 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Num mês encerrado, fora do modo exclusivo, o Incluir da tela não abre a inclusão (a janela principal o barra).
+        /// </summary>
+        [Fact]
+        public void ComissaoPatrimonio_MesEncerradoSemExclusivo_IncluirBarrado()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            bool encerrado = frmPrincipal.MesEncerrado;
+            frmCadComissaoPatrimonio tela = Abrir(new frmCadComissaoPatrimonio());
+            try
+            {
+                frmPrincipal.MesEncerrado = true;
+                Clicar(tela, "btnIncluir");
+                Assert.False(Controle<ToolStrip>(tela, "toolStrip").Items["btnGravar"].Enabled);
+            }
+            finally
+            {
+                frmPrincipal.MesEncerrado = encerrado;
+                Fechar(tela);
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
         /// O computador lotado no almoxarifado baixado por inservível: a baixa gravada com o bem, que fica baixado e sem
         /// lotação; achada na consulta, o termo de baixa impresso; excluída, o bem volta a ativo e lotado.
         /// </summary>
