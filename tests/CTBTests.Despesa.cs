@@ -270,6 +270,36 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void Liquidacao_NotaSemDataDeEmissao_AvisadaENaoAdicionada()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            using (Mensagens mensagens = new Mensagens())
+            using (Timer janelas = ResponderJanelas())
+            {
+                frmCadLiqEmpenho tela = AbrirPeloBotao<frmCadLiqEmpenho>("btnNotaLiquidacao_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<Control>(tela, "mskDataLiq").Focus();
+                    Texto(tela, "mskDataLiq", "20/03/" + ANO);
+                    Controle<Control>(tela, "dlEmpenho").Focus();
+                    Processar(50);
+                    Texto(tela, "dlEmpenho", empenho.NuEmpenho);
+                    Controle<TabControl>(tela, "paginasItem").SelectedTab = Controle<TabPage>(tela, "tabNota");
+                    Texto(tela, "dlNota", "4512");
+                    Texto(tela, "mskSerie", "1");
+                    Texto(tela, "cbbUf", "SE");
+                    Texto(tela, "mskValorNota", "600,00");
+                    Clicar(tela, "btnAdicionar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("A Data de Emissão da Nota Fiscal deve ser informada."));
+                    Assert.Equal(0, Controle<DataGridView>(tela, "gridViewNota").Rows.Count);
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+        [Fact]
         public void Liquidacao_DoEmpenhoComNotaFiscalEEvento_GravadaImpressaEEncontrada()
         {
             MesAberto(3);
@@ -448,6 +478,40 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void NotaPagamento_SegundoDocumento_RecusadoComoRepetido()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            LiquidacaoDeTeste(empenho, 0);
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadNotaPagamento tela = AbrirPeloBotao<frmCadNotaPagamento>("btnNotaPagamento_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskDataPag", "25/03/" + ANO);
+                    Texto(tela, "dlLiquidacao", empenho.NuEmpenho);
+                    Texto(tela, "mskValorLiquido", "600,00");
+                    Controle<TabControl>(tela, "paginasItem").SelectedTab = Controle<TabPage>(tela, "tabDocPagamento");
+                    foreach (string numero in new[] { "778899", "778900" })
+                    {
+                        Controle<ComboBox>(tela, "cbbTipoDoc").SelectedValue = "05";
+                        Texto(tela, "mskNumDoc", numero);
+                        Texto(tela, "mskBanco", "001");
+                        Texto(tela, "mskAgencia", "3001");
+                        Texto(tela, "dlContaCorrente", "98101");
+                        Texto(tela, "mskValorDoc", "600,00");
+                        Clicar(tela, "btnAdicionar");
+                    }
+                    // a nota paga por um documento só: o segundo é avisado como repetido e não entra
+                    Assert.Contains(mensagens.Lidas, m => m.Contains(_ixvivex.Tauro.Constante.MSG_REPETICAO));
+                    Assert.True(1 == Controle<DataGridView>(tela, "gridViewItem").Rows.Count, string.Join(" | ", mensagens.Lidas));
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
         #endregion
 
         #region Anulações
@@ -490,6 +554,41 @@ namespace Contabilis.Tests
                     Assert.Contains("NAE - Nota de Alteração de Empenho", impresso);
                     Assert.Contains("Anulação Nº " + anulacao.Rows[0]["nu_processo"] + " de 15/03/" + ANO + "   Valor anulado: 200,00", impresso);
                     Assert.Contains("Saldo do empenho após a anulação: 800,00", impresso);
+                }
+                finally { Fechar(tela); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+        [Fact]
+        public void AnulacaoEmpenho_NovaDepoisDeVerOutra_SaldoAAnularDescontaAAnterior()
+        {
+            MesAberto(3);
+            Empenho empenho = EmpenhoDeTeste();
+            AnulacaoEmpenho anterior = new AnulacaoEmpenho();
+            anterior.NuCnpj = CNPJ;
+            anterior.DtAno = ANO;
+            anterior.SqEmpenho = empenho.SqEmpenho;
+            anterior.DtAnulacao = new DateTime(int.Parse(ANO), 3, 12);
+            anterior.DtAnomes = ANO + "03";
+            anterior.VlAnulacao = 200;
+            anterior.DsMotivo = "Anulação anterior 9742";
+            anterior.InserirCompleto();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAnulacaoEmpenho tela = AbrirPeloBotao<frmCadAnulacaoEmpenho>("btnAnulacaoEmpenho_Click");
+                try
+                {
+                    // a anulação anterior vista pela consulta, a edição cancelada e uma nova incluída no mesmo empenho
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "anterior 9742");
+                    Clicar(tela, "btnBuscar");
+                    Clicar(tela, "btnRetornar");
+                    Clicar(tela, "btnCancelar");
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskDataAnulacao", "15/03/" + ANO);
+                    Texto(tela, "dlEmpenhoALiquidar", empenho.NuEmpenho);
+                    Sair(tela, "dlEmpenhoALiquidar", "mskValor");
+                    Assert.True("800,00" == Controle<Control>(tela, "mskValorAAnular").Text, string.Join(" | ", mensagens.Lidas));
                 }
                 finally { Fechar(tela); RemoverDotacaoDeTeste(); }
             }

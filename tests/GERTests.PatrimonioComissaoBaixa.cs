@@ -78,6 +78,29 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Num mês encerrado, fora do modo exclusivo, o Incluir da tela não abre a inclusão (a janela principal o barra).
+        /// </summary>
+        [Fact]
+        public void ComissaoPatrimonio_MesEncerradoSemExclusivo_IncluirBarrado()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            bool encerrado = frmPrincipal.MesEncerrado;
+            frmCadComissaoPatrimonio tela = Abrir(new frmCadComissaoPatrimonio());
+            try
+            {
+                frmPrincipal.MesEncerrado = true;
+                Clicar(tela, "btnIncluir");
+                Assert.False(Controle<ToolStrip>(tela, "toolStrip").Items["btnGravar"].Enabled);
+            }
+            finally
+            {
+                frmPrincipal.MesEncerrado = encerrado;
+                Fechar(tela);
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
         /// O computador lotado no almoxarifado baixado por inservível: a baixa gravada com o bem, que fica baixado e sem
         /// lotação; achada na consulta, o termo de baixa impresso; excluída, o bem volta a ativo e lotado.
         /// </summary>
@@ -127,6 +150,35 @@ namespace Contabilis.Tests
                 finally
                 {
                     // o setor 920 de BemLotado sai da estrutura do órgão 090001 (a tela da estrutura conta os setores dele)
+                    Executar("DELETE FROM Setor_orgao_unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND sq_setor = 920");
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        /// <summary>
+        /// O mesmo bem adicionado de novo à baixa é avisado como repetido e fica uma vez só na lista.
+        /// </summary>
+        [Fact]
+        public void BaixaPatrimonio_MesmoBemAdicionadoDuasVezes_FicaUmaVez()
+        {
+            BemLotado();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadBaixaPatrimonio tela = Abrir(new frmCadBaixaPatrimonio());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "dlPatrimonio", "990501");
+                    Clicar(tela, "btnAdicionar");
+                    Texto(tela, "dlPatrimonio", "990501");
+                    Clicar(tela, "btnAdicionar");
+                    Assert.True(1 == Controle<DataGridView>(tela, "gvItem").Rows.Count, string.Join(" | ", mensagens.Lidas));
+                }
+                finally
+                {
                     Executar("DELETE FROM Setor_orgao_unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND sq_setor = 920");
                     Fechar(tela);
                     Programa.Fechar(principal);

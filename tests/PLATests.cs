@@ -194,6 +194,34 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// A unidade orçamentária de previdência achada pelo código digitado na inclusão é gravada de novo com a marca.
+        /// </summary>
+        [Fact]
+        public void UnidOrcamentaria_AchadaPeloCodigoGravadaComAMarcaDePrevidencia()
+        {
+            Executar("DELETE FROM Unid_orcamentaria WHERE cd_unidorcamentaria = '770102';" +
+                     "INSERT INTO Unid_orcamentaria (nu_cnpj, dt_ano, cd_unidorcamentaria, nm_unidorcamentaria, fl_previdencia, dt_anomes) VALUES ('" + CNPJ + "', '" + ANO + "', '770102', 'Fundo de Previdência', 1, '" + ANO + frmPrincipal.mesReferencia + "')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadUnidOrcamentaria unidade = Abrir(new frmCadUnidOrcamentaria());
+                Clicar(unidade, "btnIncluir");
+                Controle<MaskedTextBox>(unidade, "mskCodigo").Text = "770102";
+                Sair(unidade, "mskCodigo");
+                Assert.Equal("Fundo de Previdência", Controle<TextBox>(unidade, "txtNome").Text);
+                List<string> avisos = Clicar(unidade, "btnGravar");
+                Assert.True(1 == Consultar("SELECT 1 FROM Unid_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_unidorcamentaria = '770102' AND fl_previdencia = 1").Rows.Count,
+                            string.Join(" / ", avisos));
+                Fechar(unidade);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar("DELETE FROM Unid_orcamentaria WHERE cd_unidorcamentaria = '770102'");
+            }
+        }
+
+        /// <summary>
         /// PLA-08: o elemento de despesa analítico é gravado com o elemento do Tribunal de Contas escolhido na lista,
         /// achado de novo e impresso; o elemento com código incompleto não é gravado.
         /// </summary>
@@ -308,6 +336,46 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Das duas dotações adicionadas à ação, a marcada é removida e a outra (não marcada) fica.
+        /// </summary>
+        [Fact]
+        public void AcaoDotacao_RemoverTiraSoADotacaoMarcada()
+        {
+            PrepararClassificacao();
+            Executar("INSERT IGNORE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso) VALUES ('SE', '1501000', 'Outros Recursos não Vinculados')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadAcaoDotacao tela = Abrir(new frmCadAcaoDotacao());
+                Clicar(tela, "btnIncluir");
+                Controle<DataList>(tela, "dlAcao").SelectedValue = "2902";
+                Controle<TextBox>(tela, "txtNome").Text = "Manutenção do Gabinete";
+                Digitar(tela, "dlOrgao", "29000");
+                Digitar(tela, "dlUnidOrc", "290001");
+                Controle<ComboBox>(tela, "cbbCredito").SelectedIndex = 0;
+                Controle<ComboBox>(tela, "cbbTipoOrcamento").SelectedIndex = 1;
+                foreach (string fonte in new[] { "1500000", "1501000" })
+                {
+                    Digitar(tela, "dlElemento", "33903900");
+                    Digitar(tela, "dlFonte", fonte);
+                    Controle<Control>(tela, "mskValorDotacao").Text = "100,00";
+                    Responder(() => Controle<Button>(tela, "btnAdicionar").PerformClick());
+                }
+                DataGridView itens = Controle<DataGridView>(tela, "gridViewItem");
+                Assert.Equal(2, itens.Rows.Count);
+                itens.Rows[1].Cells[0].Value = true;
+                Responder(() => Controle<Button>(tela, "btnRemover").PerformClick());
+                Assert.Equal(1, itens.Rows.Count);
+                Assert.Equal("1500000", Campo<DataTable>(tela, "DtItens").Rows[0]["cd_fonteRecurso"]);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
         /// O PPA do quadriênio e as tabelas que o programa do PPA escolhe (macro ação, área temática, eixo, indicador,
         /// objetivo estratégico e região).
         /// </summary>
@@ -385,6 +453,35 @@ namespace Contabilis.Tests
             finally
             {
                 Programa.Fechar(principal);
+            }
+        }
+
+        /// <summary>
+        /// O programa do PPA achado pelo código digitado na inclusão é gravado de novo com a área temática e o eixo que tinha.
+        /// </summary>
+        [Fact]
+        public void PpaPrograma_AchadoPeloCodigoGravadoComAAreaTematicaEOEixo()
+        {
+            PrepararPpa();
+            Executar("REPLACE INTO Ppa_programa (nu_cnpj, dt_anoppa, cd_programa, nm_programa, tp_programa, cd_macroacao, cd_areatematica, cd_eixoestruturante) VALUES ('" + CNPJ + "', '" + ANO + "', '7102', 'Governo Digital', '1', 71, 72, 73)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAPrograma tela = Abrir(new frmCadPPAPrograma());
+                Clicar(tela, "btnIncluir");
+                Digitar(tela, "dlPPA", ANO);
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "7102";
+                Sair(tela, "mskCodigo");
+                Assert.Equal("Governo Digital", Controle<TextBox>(tela, "txtNome").Text);
+                List<string> avisos = Clicar(tela, "btnGravar");
+                DataTable programa = Consultar("SELECT cd_areatematica, cd_eixoestruturante FROM Ppa_programa WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_programa = '7102'");
+                Assert.True("72 73" == string.Join(" ", programa.Rows[0].ItemArray), string.Join(" / ", avisos));
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar("DELETE FROM Ppa_programa WHERE cd_programa = '7102'");
             }
         }
 

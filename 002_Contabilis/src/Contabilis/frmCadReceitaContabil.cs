@@ -252,7 +252,8 @@ namespace Contabilis
                 {
                     Cursor = Cursors.WaitCursor;
                     Excluir();
-                    Preparar((int)Modo.EXCLUIR);
+                    if (string.IsNullOrWhiteSpace(frmPrincipal.nu_cnpjSuperior))
+                        Preparar((int)Modo.EXCLUIR);
                 }
                 catch (Exception excecao)
                 {
@@ -304,7 +305,8 @@ namespace Contabilis
                         {
                             Cursor = Cursors.WaitCursor;
                             Gravar();
-                            Preparar((int)Modo.GRAVAR);
+                            if (string.IsNullOrWhiteSpace(frmPrincipal.nu_cnpjSuperior))
+                                Preparar((int)Modo.GRAVAR);
                         }
                         catch (Exception excecao)
                         {

@@ -245,6 +245,8 @@ namespace Contabilis
 
 		private void gridCheckList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
 		{
+			if (e.RowIndex < 0)
+				return;
 			DataGridViewRow row = this.gridCheckList.Rows[e.RowIndex];
 			string status = row.Cells["Status"].Value.ToString();
 
@@ -300,7 +302,7 @@ namespace Contabilis
 				Hashtable filtrosRel = new Hashtable();
 				filtrosRel["nu_cnpj"] = frmPrincipal.nu_cnpj;
 				filtrosRel["dt_ano"] = frmPrincipal.anoReferencia;
-				filtrosRel["dt_anoMes"] = frmPrincipal.anoMesReferencia;
+				filtrosRel["dt_anoMes"] = frmPrincipal.anoReferencia + Funcoes.MesNumerico(cbbMes.SelectedItem.ToString());
 				filtrosRel["acao"] = tipoAcao; 
 
 				DataSet dsRelatorio = _ixvivex.Report.Relatorio.getSource(filtrosRel, "relDetalheCheckListPatrimonio.frx");
