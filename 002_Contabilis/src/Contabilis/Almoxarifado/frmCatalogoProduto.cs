@@ -58,23 +58,10 @@ namespace Contabilis
         /// </summary>
         private void Filtrar()
         {
-            string busca = EscaparLike(txtBuscar.Text.Trim()).Replace("'", "''");
+            string busca = System.Text.RegularExpressions.Regex.Replace(txtBuscar.Text.Trim(), @"[*%\[\]]", "[$0]").Replace("'", "''");
             DtProdutos.DefaultView.RowFilter = string.IsNullOrEmpty(busca) ? "" :
                 "Convert(sq_produto, 'System.String') LIKE '%" + busca + "%' OR nm_produto LIKE '%" + busca + "%' OR nm_grupo LIKE '%" + busca + "%'";
             tsContador.Text = DtProdutos.DefaultView.Count + " Produto(s)";
-        }
-
-        private static string EscaparLike(string texto)
-        {
-            System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            foreach (char c in texto)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']')
-                    sb.Append('[').Append(c).Append(']');
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
         }
 
         private static bool NoCatalogo(DataRow linha)

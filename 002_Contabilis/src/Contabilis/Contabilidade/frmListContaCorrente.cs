@@ -29,24 +29,10 @@ namespace Contabilis
             if (!string.IsNullOrEmpty(Banco))
                 keys["cd_banco"] = Banco;
             DataTable dt = ContaCorrente.ConsultarListagem(keys);
+            string termo = System.Text.RegularExpressions.Regex.Replace(busca.Replace("'", "''"), @"[*%\[\]]", "[$0]");
             if (busca != "")
-                dt.DefaultView.RowFilter = "nu_contaCorrente LIKE '%" + EscaparLike(busca) + "%' OR nm_conta LIKE '%" + EscaparLike(busca) + "%'";
+                dt.DefaultView.RowFilter = "nu_contaCorrente LIKE '%" + termo + "%' OR nm_conta LIKE '%" + termo + "%'";
             return dt;
-        }
-
-        private static string EscaparLike(string valor)
-        {
-            System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            foreach (char c in valor)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']')
-                    sb.Append('[').Append(c).Append(']');
-                else if (c == '\'')
-                    sb.Append("''");
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
         }
     }
 }

@@ -50,22 +50,9 @@ namespace Contabilis
             dtConsulta = dados ?? new DataTable();
         }
 
-        private static string EscaparLike(string valor)
-        {
-            var sb = new System.Text.StringBuilder();
-            foreach (char c in valor)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']')
-                    sb.Append('[').Append(c).Append(']');
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
-        }
-
         private void Consultar()
         {
-            string busca = EscaparLike(txtBuscar.Text.Trim()).Replace("'", "''");
+            string busca = System.Text.RegularExpressions.Regex.Replace(txtBuscar.Text.Trim(), @"[*%\[\]]", "[$0]").Replace("'", "''");
             dtConsulta.DefaultView.RowFilter = busca.Length == 0 || !dtConsulta.Columns.Contains("nm_produto")
                 ? ""
                 : "nm_produto like '%" + busca + "%'";
