@@ -326,7 +326,18 @@ namespace Contabilis
                             {
                                 rdbSimulacao.Checked = false;
                                 rdbGeracao.Checked = true;               
-                                ProcessarTLFTFF();
+                                try
+                                {
+                                    ProcessarTLFTFF();
+                                }
+                                catch (Exception ex)
+                                {
+                                    if (bgw.IsBusy)
+                                        bgw.CancelAsync();
+                                    pnProgresso.Visible = false;
+                                    Funcoes.TratarExcecao(ex);
+                                    return;
+                                }
                                 btnNext.Text = "Imprimir DAM";
                             }
                         }
@@ -340,7 +351,18 @@ namespace Contabilis
 
                         if(!ValidaCampos()) return;
 
-                        ProcessarTLFTFF();
+                        try
+                        {
+                            ProcessarTLFTFF();
+                        }
+                        catch (Exception ex)
+                        {
+                            if (bgw.IsBusy)
+                                bgw.CancelAsync();
+                            pnProgresso.Visible = false;
+                            Funcoes.TratarExcecao(ex);
+                            return;
+                        }
                         if (rdbSimulacao.Checked)
                         {
                             btnNext.Text = "Confirmar";
