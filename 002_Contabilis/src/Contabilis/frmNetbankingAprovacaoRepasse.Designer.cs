@@ -483,7 +483,7 @@ namespace Contabilis
         /// <returns></returns>
         private bool existeItem()
         {
-            string filtro = string.Format("cd_banco = {0} and cd_agencia = {1} and nu_contacorrente = {2} "
+            string filtro = string.Format("cd_banco = '{0}' and cd_agencia = '{1}' and nu_contacorrente = '{2}' "
                 , mskBancoOrigem.Text, mskAgenciaOrigem.Text, dlContaOrigem.SelectedValue);
 
             return DtContaCorrente.Select(filtro).Length > 0;
