@@ -85,8 +85,9 @@ namespace Contabilis {
 					btnExportacaoSagres.Visible = sg_uf == "SE";
 
 					settingModuloPadrao();
-				} catch {
+				} catch (Exception ex) {
 					ProgressBox.Instance.Close();
+					MessageBox.Show(ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
 		}
