@@ -525,6 +525,8 @@ namespace Contabilis
         #endregion
         private void btnImprimir_Click(object sender, EventArgs e)
         {
+            if (bgwRelatorio.IsBusy)
+                return;
             reportFilterResult.Clear();
             filtrouPorData = false;
             ImprimirRelatorio();
@@ -546,6 +548,8 @@ namespace Contabilis
 
         private void btnFiltrar_Click(object sender, EventArgs e)
         {
+            if (bgwRelatorio.IsBusy)
+                return;
             string tag = Funcoes.RadioButtonTag(tabRelatorios.SelectedTab);
             if (tag == "relRazaoSintetico.frx")
             {
