@@ -129,6 +129,8 @@ namespace Contabilis
         private void ImprimirRelatorio()
         {
             DataRowView selectedValue = (System.Data.DataRowView)cbbAno.SelectedItem;
+            if (selectedValue == null)
+                return;
             AnoSelecionado = selectedValue["dt_anoppa"].ToString();
             AnoFinalSelecionado = selectedValue["dt_anoFim"].ToString();
 
