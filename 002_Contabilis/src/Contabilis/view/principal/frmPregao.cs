@@ -64,9 +64,10 @@ namespace Contabilis
                             dt.DefaultView[x]["ds_situacao"] = "Sem Proposta";
                             dt.DefaultView[x]["tp_situacao"] = "1";
 
-                            if (!hashLoteLance.ContainsKey(dt.DefaultView[x]["nu_cnpjcpffornecredor"]) && !hashLoteLance.ContainsKey(dt.DefaultView[x]["nu_lote"]))
+                            string chaveFornecedorLote = dt.DefaultView[x]["nu_cnpjcpffornecredor"].ToString() + "|" + dt.DefaultView[x]["nu_lote"].ToString();
+                            if (!hashLoteLance.ContainsKey(chaveFornecedorLote))
                             {
-                                hashLoteLance.Add(dt.DefaultView[x]["nu_cnpjcpffornecredor"].ToString(), dt.DefaultView[x]["nu_lote"].ToString());
+                                hashLoteLance.Add(chaveFornecedorLote, new string[] { dt.DefaultView[x]["nu_cnpjcpffornecredor"].ToString(), dt.DefaultView[x]["nu_lote"].ToString() });
                             }
                         }
                         dt.AcceptChanges();
@@ -75,10 +76,11 @@ namespace Contabilis
                         dt.DefaultView.RowFilter = "tp_situacao <> '1'";
                         foreach (DictionaryEntry entry in hashLoteLance)
                         {
-                            if (dt.Select("nu_cnpjcpffornecredor = '" + entry.Key + "' and nu_lote = '" + entry.Value + "' and vl_unitario <> 0").GetLength(0) > 0
-                                    && dt.Select("nu_cnpjcpffornecredor = '" + entry.Key + "' and nu_lote = '" + entry.Value + "' and vl_unitario = 0").GetLength(0) > 0)
+                            string[] par = (string[])entry.Value;
+                            if (dt.Select("nu_cnpjcpffornecredor = '" + par[0] + "' and nu_lote = '" + par[1] + "' and vl_unitario <> 0").GetLength(0) > 0
+                                    && dt.Select("nu_cnpjcpffornecredor = '" + par[0] + "' and nu_lote = '" + par[1] + "' and vl_unitario = 0").GetLength(0) > 0)
                             {
-                                dt.DefaultView.RowFilter = "nu_cnpjcpffornecredor = '" + entry.Key + "' and nu_lote = '" + entry.Value + "'";
+                                dt.DefaultView.RowFilter = "nu_cnpjcpffornecredor = '" + par[0] + "' and nu_lote = '" + par[1] + "'";
                                 for (int z = 0; z < dt.DefaultView.Count; z++)
                                 {
                                     dt.DefaultView[z]["tp_situacao"] = "3";
@@ -264,9 +266,10 @@ namespace Contabilis
                             dt.DefaultView[x]["ds_situacao"] = "Sem Proposta";
                             dt.DefaultView[x]["tp_situacao"] = "1";
 
-                            if (!hashLoteLance.ContainsKey(dt.DefaultView[x]["nu_cnpjcpffornecredor"]) && !hashLoteLance.ContainsKey(dt.DefaultView[x]["nu_lote"]))
+                            string chaveFornecedorLote = dt.DefaultView[x]["nu_cnpjcpffornecredor"].ToString() + "|" + dt.DefaultView[x]["nu_lote"].ToString();
+                            if (!hashLoteLance.ContainsKey(chaveFornecedorLote))
                             {
-                                hashLoteLance.Add(dt.DefaultView[x]["nu_cnpjcpffornecredor"].ToString(), dt.DefaultView[x]["nu_lote"].ToString());
+                                hashLoteLance.Add(chaveFornecedorLote, new string[] { dt.DefaultView[x]["nu_cnpjcpffornecredor"].ToString(), dt.DefaultView[x]["nu_lote"].ToString() });
                             }
                         }
                         dt.AcceptChanges();
@@ -275,10 +278,11 @@ namespace Contabilis
                         dt.DefaultView.RowFilter = "tp_situacao <> '1'";
                         foreach (DictionaryEntry entry in hashLoteLance)
                         {
-                            if (dt.Select("nu_cnpjcpffornecredor = '" + entry.Key + "' and nu_lote = '" + entry.Value + "' and vl_unitario <> 0").GetLength(0) > 0
-                                    && dt.Select("nu_cnpjcpffornecredor = '" + entry.Key + "' and nu_lote = '" + entry.Value + "' and vl_unitario = 0").GetLength(0) > 0)
+                            string[] par = (string[])entry.Value;
+                            if (dt.Select("nu_cnpjcpffornecredor = '" + par[0] + "' and nu_lote = '" + par[1] + "' and vl_unitario <> 0").GetLength(0) > 0
+                                    && dt.Select("nu_cnpjcpffornecredor = '" + par[0] + "' and nu_lote = '" + par[1] + "' and vl_unitario = 0").GetLength(0) > 0)
                             {
-                                dt.DefaultView.RowFilter = "nu_cnpjcpffornecredor = '" + entry.Key + "' and nu_lote = '" + entry.Value + "'";
+                                dt.DefaultView.RowFilter = "nu_cnpjcpffornecredor = '" + par[0] + "' and nu_lote = '" + par[1] + "'";
                                 for (int z = 0; z < dt.DefaultView.Count; z++)
                                 {
                                     dt.DefaultView[z]["tp_situacao"] = "3";
