@@ -112,10 +112,16 @@ namespace Contabilis
                         //seta automaticamente o Empenho
 
                         sqEmpenho = int.Parse(DtPatrimonio.Rows[0]["sq_empenho"].ToString());
-                        mskDataEmp.Text = DtPatrimonio.Rows[0]["dt_empenho"].ToString();
                         mskAnoEmpenho.Text = DtPatrimonio.Rows[0]["dt_anoEmpenho"].ToString();
 
                         VerificarAnoEmpenho(mskAnoEmpenho.Text.Trim());
+
+                        mskDataEmp.Text = DtPatrimonio.Rows[0]["dt_empenho"].ToString();
+                        if (!string.IsNullOrEmpty(nuCnpjForneCredor))
+                        {
+                            dlFornecedor.SelectedText = DtPatrimonio.Rows[0]["nm_fornecedor"].ToString();
+                            dlFornecedor.SelectedValue = nuCnpjForneCredor;
+                        }
 
                         if (flEmpenhoAntigo)
                         {
