@@ -436,13 +436,19 @@ namespace Contabilis
             return true;
         }
 
+        private static decimal ParseValor(string texto)
+        {
+            decimal valor;
+            return decimal.TryParse(texto, out valor) ? valor : 0;
+        }
+
         private void mskValor_TextChanged(object sender, EventArgs e)
         {
-            decimal valorAbertura = string.IsNullOrEmpty(mskValorAbertura.Text) ? 0 : decimal.Parse(mskValorAbertura.Text); ;
-            decimal superavit = string.IsNullOrEmpty(mskValorSuperavit.Text) ? 0 : decimal.Parse(mskValorSuperavit.Text); ;
-            decimal excessoArrec = string.IsNullOrEmpty(mskValorExcessoArrec.Text) ? 0 : decimal.Parse(mskValorExcessoArrec.Text); ;
-            decimal opeCred = string.IsNullOrEmpty(mskValorOperacao.Text) ? 0 : decimal.Parse(mskValorOperacao.Text); ;
-            decimal anula = string.IsNullOrEmpty(mskValorAnulacao.Text) ? 0 : decimal.Parse(mskValorAnulacao.Text); ;
+            decimal valorAbertura = ParseValor(mskValorAbertura.Text);
+            decimal superavit = ParseValor(mskValorSuperavit.Text);
+            decimal excessoArrec = ParseValor(mskValorExcessoArrec.Text);
+            decimal opeCred = ParseValor(mskValorOperacao.Text);
+            decimal anula = ParseValor(mskValorAnulacao.Text);
 
             mskTotal.Text = (anula + superavit + excessoArrec + opeCred).ToString("C2").Replace("R$ ", "");
         }
