@@ -423,12 +423,12 @@ namespace Contabilis
             acao.CdPrograma = Funcoes.preencherZerosAEsquerda(dlPrograma.SelectedValue.Trim(), dlPrograma.MaxLength);
             acao.CdFuncao = dlFuncao.SelectedValue;
 
-            for (int i = 0; i < dtPropostaDotacao.Rows.Count; i++)
+            for (int i = 0; dtPropostaDotacao != null && i < dtPropostaDotacao.Rows.Count; i++)
             {
                 dtPropostaDotacao.Rows[i]["nu_cnpj"] = acao.NuCnpj;
                 dtPropostaDotacao.Rows[i]["dt_ano"] = acao.DtAno;
             }
-            dtPropostaDotacao.AcceptChanges();
+            if (dtPropostaDotacao != null) dtPropostaDotacao.AcceptChanges();
             acao.PropostaDotacao = dtPropostaDotacao;
             acao.FlImportado = importado;
 
@@ -517,10 +517,10 @@ namespace Contabilis
             {
                 try
                 {
+                    importado = bool.Parse(setCampoByGrid("fl_importado"));
                     Preparar((int)Modo.ALTERAR);
                     RemoverEvento();
 
-                    importado = bool.Parse(setCampoByGrid("fl_importado"));
                     mskCodigo.Text = setCampoByGrid("cd_acao");
                     txtNome.Text = setCampoByGrid("nm_acao");
                     dlOrgao.SelectedValue = setCampoByGrid("cd_Orgao");
@@ -724,7 +724,7 @@ namespace Contabilis
             if (dtPropostaDotacao == null)
             {
                 dtPropostaDotacao = new DataTable();
-                dtPropostaDotacao.Columns.Add(new DataColumn("chkItem"));
+                dtPropostaDotacao.Columns.Add(new DataColumn("chkItem", typeof(bool)) { DefaultValue = false });
                 dtPropostaDotacao.Columns.Add(new DataColumn("nu_cnpj"));
                 dtPropostaDotacao.Columns.Add(new DataColumn("dt_ano"));
                 dtPropostaDotacao.Columns.Add(new DataColumn("sg_uf"));
