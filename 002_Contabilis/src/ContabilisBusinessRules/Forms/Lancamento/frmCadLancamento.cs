@@ -49,7 +49,8 @@ namespace Contabilis
 
             }
 
-            if ( decimal.Parse(txtValor.Text) <= 0)
+            decimal valor;
+            if (!decimal.TryParse(txtValor.Text, out valor) || valor <= 0)
             {
                 MessageBox.Show("O valor dever ser maior que 0!", "Valor", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txtValor.Focus();
@@ -185,7 +186,8 @@ namespace Contabilis
                         chkFixo.Checked = Boolean.Parse(gridEventos.Rows[rowIndex].Cells["fl_fixo"].Value.ToString());
 
                         tpNatureza = gridEventos.Rows[rowIndex].Cells["tp_natureza"].Value.ToString();
-                        flEventoFixo = Boolean.Parse(gridEventos.Rows[rowIndex].Cells["fl_eventoFixo"].Value.ToString());
+                        flEventoFixo = gridEventos.Rows[rowIndex].Cells["fl_eventoFixo"].Value != null &&
+                            Boolean.Parse(gridEventos.Rows[rowIndex].Cells["fl_eventoFixo"].Value.ToString());
                         cdVinculo = gridEventos.Rows[rowIndex].Cells["cd_vinculo"].Value.ToString();
 
                         dlEvento.SelectedText = gridEventos.Rows[rowIndex].Cells["nm_evento"].Value.ToString();
@@ -261,7 +263,8 @@ namespace Contabilis
                         chkFixo.Checked = Boolean.Parse(gridEventos.Rows[rowIndex].Cells["fl_fixo"].Value.ToString());
 
                         tpNatureza = gridEventos.Rows[rowIndex].Cells["tp_natureza"].Value.ToString();
-                        flEventoFixo = Boolean.Parse(gridEventos.Rows[rowIndex].Cells["fl_eventoFixo"].Value.ToString());
+                        flEventoFixo = gridEventos.Rows[rowIndex].Cells["fl_eventoFixo"].Value != null &&
+                            Boolean.Parse(gridEventos.Rows[rowIndex].Cells["fl_eventoFixo"].Value.ToString());
                         cdVinculo = gridEventos.Rows[rowIndex].Cells["cd_vinculo"].Value.ToString();
                         
                         dlEvento.SelectedValue = gridEventos.Rows[rowIndex].Cells["sq_evento"].Value.ToString();
