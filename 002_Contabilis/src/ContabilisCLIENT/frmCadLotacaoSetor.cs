@@ -159,6 +159,7 @@ namespace Contabilis
                 tableClone.DefaultView[indice]["cd_orgao"] = dlOrgao.SelectedValue;
                 tableClone.DefaultView[indice]["nm_unidorcamentaria"] = dlUnidOrc.SelectedText;
                 tableClone.DefaultView[indice]["cd_unidorcamentaria"] = dlUnidOrc.SelectedValue;
+                tableClone.DefaultView[indice]["nu_setor"] = dlSetor.SelectedValue;
                 tableClone.DefaultView[indice]["dt_iniciolotacao"] = mskDtInicio.Text;
                 tableClone.DefaultView[indice]["dt_fimlotacao"] = !String.IsNullOrEmpty(mskDtFim.Text.RemoveMask()) ? mskDtFim.Text : "";
                 tableClone.AcceptChanges();
@@ -173,10 +174,11 @@ namespace Contabilis
 
                 for (int j = 1; j < dr.DefaultView.Count; j++)
                 {
-                    DateTime? dtFimPrevia = DateTime.Parse(dr.DefaultView[j-1]["dt_fimlotacao"].ToString());
+                    string fimPrevia = dr.DefaultView[j-1]["dt_fimlotacao"].ToString();
+                    DateTime? dtFimPrevia = String.IsNullOrEmpty(fimPrevia) ? (DateTime?)null : DateTime.Parse(fimPrevia);
                     DateTime dtIniPosterior = DateTime.Parse(dr.DefaultView[j]["dt_iniciolotacao"].ToString());
 
-                    if (DateTime.Compare(dtFimPrevia.Value, dtIniPosterior) > 0)
+                    if (!dtFimPrevia.HasValue || DateTime.Compare(dtFimPrevia.Value, dtIniPosterior) > 0)
                     {
                         MessageBox.Show("Data inválida pois já existe um período de responsabilidade cadastrado!", "Período de Responsabilidade Inválido", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return false;
@@ -330,15 +332,18 @@ namespace Contabilis
 
                         int indice = getIndiceItemEdicao();
                         dtLotacaoSetor.DefaultView[indice]["cd_orgao"] = dlOrgao.SelectedValue.ToString();
+                        dtLotacaoSetor.DefaultView[indice]["nm_orgao"] = dlOrgao.SelectedText;
                         dtLotacaoSetor.DefaultView[indice]["cd_unidorcamentaria"] = dlUnidOrc.SelectedValue.ToString();
+                        dtLotacaoSetor.DefaultView[indice]["nm_unidorcamentaria"] = dlUnidOrc.SelectedText;
                         dtLotacaoSetor.DefaultView[indice]["dt_iniciolotacao"] = mskDtInicio.Text;
 
                         if (dlSetor.DataKeys["sq_setor"] != null && !string.IsNullOrEmpty(dlSetor.DataKeys["sq_setor"].ToString()))
                         {
                             dtLotacaoSetor.DefaultView[indice]["sq_setor"] = dlSetor.DataKeys["sq_setor"].ToString();
                             dtLotacaoSetor.DefaultView[indice]["nu_setor"] = dlSetor.SelectedValue.ToString();
+                            dtLotacaoSetor.DefaultView[indice]["nm_setor"] = dlSetor.SelectedText;
                         }
-                        dtLotacaoSetor.DefaultView[indice]["dt_fimlotacao"] = string.IsNullOrEmpty(mskDtFim.Text.RemoveMask()) ? null : mskDtFim.Text;
+                        dtLotacaoSetor.DefaultView[indice]["dt_fimlotacao"] = string.IsNullOrEmpty(mskDtFim.Text.RemoveMask()) ? System.DBNull.Value : (object)mskDtFim.Text;
                         dtLotacaoSetor.DefaultView[indice]["fl_responsavelsetor"] = chkRespSetor.Checked;
 
                         break;
