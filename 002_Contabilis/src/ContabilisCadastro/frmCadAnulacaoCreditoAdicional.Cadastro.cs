@@ -214,7 +214,7 @@ namespace Contabilis
             anulacao.DtAnomes = mskDataAnulacao.AnoMes;
             DataTable itens = DtItensSuplementacao.Copy();
             for (int i = itens.Rows.Count - 1; i >= 0; i--)
-                if (itens.Rows[i]["vl_alteracao"] == DBNull.Value || Convert.ToDouble(itens.Rows[i]["vl_alteracao"]) <= 0)
+                if (itens.Rows[i].RowState == DataRowState.Deleted || itens.Rows[i]["vl_alteracao"] == DBNull.Value || Convert.ToDouble(itens.Rows[i]["vl_alteracao"]) <= 0)
                     itens.Rows.RemoveAt(i);
             anulacao.ItemAnulacaoCreditoAdicional = itens;
             anulacao.Inserir();
