@@ -564,6 +564,11 @@ namespace Contabilis
 
                         DataTable dt = frm.DtDetalhe;
 
+                        if (this.DtItensSuplementacao != null)
+                        {
+                            this.DtItensSuplementacao.Rows.Clear();
+                        }
+
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
                             if (this.DtItensSuplementacao == null)
@@ -605,7 +610,7 @@ namespace Contabilis
                             string key = drSuplementacao["cd_acao"].ToString() + "." +
                                 drSuplementacao["cd_itemDespesa"].ToString() + "-" +
                                 drSuplementacao["cd_fonteRecurso"].ToString() + "-S";
-                            cacheValorAnteriorDataBase.Add(key, 0);
+                            cacheValorAnteriorDataBase[key] = 0;
                         }
 
                         this.gvSuplementacao.DataSource = DtItensSuplementacao;
