@@ -324,6 +324,7 @@ namespace Contabilis
                             dataAjuste = DataAjusteMax(DtSalario.DefaultView[i]["sq_nivel"].ToString(), DtSalario.DefaultView[i]["dt_ajuste"].ToString());
                             sqNivel = DtSalario.DefaultView[i]["sq_nivel"].ToString();
                             DtSalario.DefaultView[i].Delete();
+                            AjustarSalarioNivel(sqNivel, ObterUltimoSalario(sqNivel));
                         }
                     }                    
                 }
@@ -507,7 +508,7 @@ namespace Contabilis
                 row["sq_nivel"] = ProximoNivel();
                 if (Estado == 2)
                 {
-                    if (txtCodigo.Text.Equals(""))
+                    if (!txtCodigo.Text.Equals(""))
                     {
                         row["cd_cargo"] = txtCodigo.Text;
                     }
