@@ -278,9 +278,9 @@ namespace Contabilis
 
             if (!string.IsNullOrEmpty(mskDataEmp.Text.RemoveMask())
                 && !string.IsNullOrEmpty(mskDtEmissaoNF.Text.RemoveMask())
-                && DateTime.Parse(((Control)mskDtEmissaoNF).Text) > Funcoes.DataHoraServidor())
+                && DateTime.Parse(((Control)mskDtEmissaoNF).Text) <= Funcoes.DataHoraServidor())
             {
-                if (DateTime.Parse(mskDataEmp.Text.RemoveMask()) > DateTime.Parse(mskDtEmissaoNF.Text.RemoveMask()))
+                if (DateTime.Parse(mskDataEmp.Text) > DateTime.Parse(mskDtEmissaoNF.Text))
                 {
                     MessageBox.Show("A data do empenho não pode ser superior a data da nota fiscal!",
                         _ixvivex.Tauro.Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
