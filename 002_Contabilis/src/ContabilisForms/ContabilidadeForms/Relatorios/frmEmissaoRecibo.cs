@@ -150,7 +150,7 @@ namespace Contabilis
             if (int.Parse(frmPrincipal.mesCompetencia) != 14)
             {
                 for (int x = 1; x <= int.Parse(frmPrincipal.mesCompetencia); x++)
-                    if (x != 13)
+                    if (x != 13 || x == int.Parse(frmPrincipal.mesCompetencia))
                     {
                         string mes = Funcoes.MesExtenso(Funcoes.Replicate("0", (2 - x.ToString().Length)) + x.ToString());
                         cbbMes.Items.Add(mes);
@@ -796,6 +796,11 @@ namespace Contabilis
                 cbbMes.Enabled = true;
                 cbImpressora.SelectedIndex = 0;
                 Funcoes.AtivarCampo(new Control[] { mskCheque, mskDia, cbbMesCheque, mskValorBruto, mskValorIss, mskValorInss, mskValorIrrf, mskValorOutrasRet }, false);
+            }
+            else
+            {
+                cbbMes.Enabled = true;
+                Funcoes.TratarExcecao(e.Error);
             }
         }
 
