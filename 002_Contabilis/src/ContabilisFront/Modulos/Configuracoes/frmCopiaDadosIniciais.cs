@@ -148,7 +148,7 @@ namespace Contabilis
                 for (int i = 0; i < chkListItens.CheckedIndices.Count; i++)
                 {
                     int itemSelecionado = this.chkListItens.CheckedIndices[i];
-                    if (dtItens.Rows[itemSelecionado]["tp_inicializacao"].ToString().IndexOf("PPA") != -1 && dtItens.Rows[itemSelecionado]["tp_inicializacao"].ToString().IndexOf("PPA") != (dtItens.Rows[itemSelecionado]["tp_inicializacao"].ToString().Length - 3))
+                    if (dtItens.Rows[itemSelecionado]["tp_inicializacao"].ToString().IndexOf("PPA") != -1 && dtItens.Rows[itemSelecionado]["tp_inicializacao"].ToString().IndexOf("PPA") == (dtItens.Rows[itemSelecionado]["tp_inicializacao"].ToString().Length - 3))
                     {
                         Hashtable jsonHash = new Hashtable();
                         jsonHash["nu_cnpj"] = frmPrincipal.nu_cnpj;
