@@ -84,7 +84,7 @@ namespace Contabilis
 
         private void bgw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Result != null)
+            if (e.Error == null && e.Result != null)
             {
                 DataTable resultado = e.Result as DataTable;
 
@@ -166,7 +166,10 @@ namespace Contabilis
         {
             string mensagem = string.Empty;
 
-            for (int i = 0; i < gridFuncionario.Rows.Count; i++)
+            int total = 0;
+            Invoke((MethodInvoker)delegate { total = gridFuncionario.Rows.Count; });
+
+            for (int i = 0; i < total; i++)
             {
                 linhaAtual = i;
                 processando = true;
@@ -177,24 +180,27 @@ namespace Contabilis
                 
                 processando = false;
 
-                if (!caiu)
+                Invoke((MethodInvoker)delegate
                 {
-                    mensagem = gridFuncionario.Rows[i].Cells[3].Value.ToString();
-                    mensagem = mensagem.Substring(0, mensagem.IndexOf("&"));
-                    gridFuncionario.Rows[i].Cells[3].Value = mensagem + "&Finalizado - Ok";
-                    gridFuncionario.Rows[i].Cells[0].Value = Resources.btnAplicarPeq;
-                }
-                else
-                {
-                    mensagem = gridFuncionario.Rows[i].Cells[3].Value.ToString();
-                    mensagem = mensagem.Substring(0, mensagem.IndexOf("&"));
-                    gridFuncionario.Rows[i].Cells[3].Value = mensagem + "&Finalizado - Erro";
-                    gridFuncionario.Rows[i].Cells[0].Value = Resources.icoExclamacao;
-                    gridFuncionario.Rows[i].Cells[4].Value = "Detalhe";
-                }
+                    if (!caiu)
+                    {
+                        mensagem = gridFuncionario.Rows[i].Cells[3].Value.ToString();
+                        mensagem = mensagem.Substring(0, mensagem.IndexOf("&"));
+                        gridFuncionario.Rows[i].Cells[3].Value = mensagem + "&Finalizado - Ok";
+                        gridFuncionario.Rows[i].Cells[0].Value = Resources.btnAplicarPeq;
+                    }
+                    else
+                    {
+                        mensagem = gridFuncionario.Rows[i].Cells[3].Value.ToString();
+                        mensagem = mensagem.Substring(0, mensagem.IndexOf("&"));
+                        gridFuncionario.Rows[i].Cells[3].Value = mensagem + "&Finalizado - Erro";
+                        gridFuncionario.Rows[i].Cells[0].Value = Resources.icoExclamacao;
+                        gridFuncionario.Rows[i].Cells[4].Value = "Detalhe";
+                    }
+                });
             }
 
-            timerGif.Enabled = false;
+            Invoke((MethodInvoker)delegate { timerGif.Enabled = false; });
         }
 
         private void timerGif_Tick(object sender, EventArgs e)
