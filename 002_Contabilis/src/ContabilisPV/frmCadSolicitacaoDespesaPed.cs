@@ -459,9 +459,9 @@ namespace Contabilis
 
         private void frmCadSolicitacaoDespesa_Activated(object sender, EventArgs e)
         {
-            if (Estado == Modo.ALTERAR)
+            if (Estado == Modo.ALTERAR && !bgwActivate.IsBusy)
             {
-                bgwActivate.RunWorkerAsync();
+                bgwActivate.RunWorkerAsync(mskSolicitacao.Text);
             }
         }
 
@@ -471,7 +471,7 @@ namespace Contabilis
             param["nu_cnpj"] = frmPrincipal.nu_cnpj;
             param["dt_ano"] = frmPrincipal.anoReferencia;
             param["dt_anoMes"] = frmPrincipal.anoMesReferencia;
-            param["cd_solicitacao"] = mskSolicitacao.Text;
+            param["cd_solicitacao"] = (string)e.Argument;
             
             DataTable tabela = _ixvivex.ContabilisBusinessRules.SolicitacaoDespesa.ConsultarCompleto(null, param);
 
