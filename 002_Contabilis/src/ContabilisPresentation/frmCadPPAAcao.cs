@@ -58,9 +58,9 @@ namespace Contabilis
                             {
                                 nudPercAno1.Value = !String.IsNullOrEmpty((dataTableConsulta.Rows[0])["nu_percAno1"].ToString()) ? decimal.Parse((dataTableConsulta.Rows[0])["nu_percAno1"].ToString().Trim()) :
                                                                                                                                    decimal.Parse((dataTableConsulta.Rows[0])["nu_percAnoPpa1"].ToString().Trim());
-                                nudPercAno2.Value = !String.IsNullOrEmpty((dataTableConsulta.Rows[0])["nu_percAno1"].ToString()) ? decimal.Parse((dataTableConsulta.Rows[0])["nu_percAno1"].ToString().Trim()) :
+                                nudPercAno2.Value = !String.IsNullOrEmpty((dataTableConsulta.Rows[0])["nu_percAno2"].ToString()) ? decimal.Parse((dataTableConsulta.Rows[0])["nu_percAno2"].ToString().Trim()) :
                                                                                                                                    decimal.Parse((dataTableConsulta.Rows[0])["nu_percAnoPpa2"].ToString().Trim());
-                                nudPercAno3.Value = !String.IsNullOrEmpty((dataTableConsulta.Rows[0])["nu_percAno1"].ToString()) ? decimal.Parse((dataTableConsulta.Rows[0])["nu_percAno1"].ToString().Trim()) :
+                                nudPercAno3.Value = !String.IsNullOrEmpty((dataTableConsulta.Rows[0])["nu_percAno3"].ToString()) ? decimal.Parse((dataTableConsulta.Rows[0])["nu_percAno3"].ToString().Trim()) :
                                                                                                                                    decimal.Parse((dataTableConsulta.Rows[0])["nu_percAnoPpa3"].ToString().Trim());
                                 HabilitarPercentual(true);
                             }
