@@ -467,18 +467,6 @@ namespace Contabilis
             cbbControleDocumento.SelectedIndex = int.Parse(gridViewDocumento.Rows[linhaClick].Cells["tp_controleDocumento"].Value.ToString());
             codAutenticacao = gridViewDocumento.Rows[linhaClick].Cells["nu_autenticacao"].Value.ToString();
 
-            string teste = gridViewDocumento.Rows[linhaClick].Cells["fl_combustivel"].Value.ToString();
-            chbDiesel.Checked =
-                   Convert.ToBoolean((teste.Length >= 1) ? Convert.ToInt32(teste.Substring(0, 1)) : 0);
-            chbEletrico.Checked =
-                Convert.ToBoolean((teste.Length >= 2) ? Convert.ToInt32(teste.Substring(1, 1)) : 0);
-            chbEtanol.Checked =
-                   Convert.ToBoolean((teste.Length >= 3) ? Convert.ToInt32(teste.Substring(2, 1)) : 0);
-            chbGasolina.Checked =
-                Convert.ToBoolean((teste.Length >= 4) ? Convert.ToInt32(teste.Substring(3, 1)) : 0);
-            chbGasNatural.Checked =
-               Convert.ToBoolean((teste.Length >= 5) ? Convert.ToInt32(teste.Substring(4, 1)) : 0);
-
             ResetarBGGridViewItem(gridViewDocumento);
             MudarBGCell(linhaClick, Color.FromArgb(255, 255, 192), gridViewDocumento);
             btnCancelarDocumento.Visible = true;
