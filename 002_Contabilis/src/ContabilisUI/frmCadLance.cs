@@ -35,7 +35,7 @@ namespace Contabilis
                 {
                     item.SqItemlicitacao = int.Parse(DtLance.DefaultView[i]["sq_itemlicitacao"].ToString());
                 }
-                item.VlUnitario = double.Parse(DtLance.DefaultView[i]["vl_unitario"].ToString());
+                item.VlUnitario = DtLance.DefaultView[i]["vl_unitario"].ToString().Equals("") ? 0 : double.Parse(DtLance.DefaultView[i]["vl_unitario"].ToString());
                 item.TpSituacao = (item.VlUnitario == 0 && !DtLance.DefaultView[i]["tp_situacao"].ToString().Equals("4")) ? "2" : DtLance.DefaultView[i]["tp_situacao"].ToString();
                 item.NuRodada = int.Parse(DtLance.DefaultView[i]["nu_rodada"].ToString());
                 item.DsObservacao = DtLance.DefaultView[i]["ds_observacao"].ToString();
@@ -384,7 +384,7 @@ namespace Contabilis
                         if (DtLance.DefaultView.Count > 0)
                         {
                             encerrar = false;
-                            if (DtLance.DefaultView[0]["fl_loteEncerrado"].ToString().Equals("") || DtLance.DefaultView[0]["fl_loteEncerrado"].ToString().Equals("false"))
+                            if (DtLance.DefaultView[0]["fl_loteEncerrado"].ToString().Equals("") || DtLance.DefaultView[0]["fl_loteEncerrado"].ToString().Equals("false", StringComparison.OrdinalIgnoreCase))
                             {
                                 encerrar = true;
                             }
