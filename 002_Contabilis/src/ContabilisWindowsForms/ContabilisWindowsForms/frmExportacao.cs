@@ -791,9 +791,11 @@ namespace Contabilis
                 Hashtable table = new Hashtable();
                 table["nu_cnpj"] = this.rdbTribunal.Checked ? gridCheckList.CurrentRow.Cells["nu_cnpj"].Value.ToString() : frmPrincipal.nu_cnpj;
                 table["dt_ano"] = frmPrincipal.anoReferencia;
-                table["dt_anoMes"] = this.rdbSIOPS.Checked ? (this.cbbMes.SelectedIndex + 1).ToString() : frmPrincipal.anoReferencia + Funcoes.MesNumerico(this.cbbMes.SelectedItem.ToString());
+                bool exportacaoOrcamento = this.rdbOrcamento.Checked && !this.rdbSIOPS.Checked;
+                if (!exportacaoOrcamento)
+                    table["dt_anoMes"] = this.rdbSIOPS.Checked ? (this.cbbMes.SelectedIndex + 1).ToString() : frmPrincipal.anoReferencia + Funcoes.MesNumerico(this.cbbMes.SelectedItem.ToString());
                 table["acao"] = tipoAcao.Trim();
-                table["tipo"] = this.rdbSIOPS.Checked ? "SIOPS" : "Mes";
+                table["tipo"] = exportacaoOrcamento ? "Exportacao" : (this.rdbSIOPS.Checked ? "SIOPS" : "Mes");
 
                 string aux = "";
                 for (int i = 0; i < chkListEstagio.CheckedItems.Count; i++)
