@@ -87,6 +87,22 @@ namespace Contabilis
                             frmAprovacaoSDProgresso progressBarForm = new frmAprovacaoSDProgresso(ListSDAprovar);
                             progressBarForm.ShowDialog();
 
+                            int idxParada = -1;
+                            if (progressBarForm.SDSemSaldo != null)
+                                idxParada = ListSDAprovar.FindIndex(p => p.CdSolicitacao == progressBarForm.SDSemSaldo.CdSolicitacao);
+                            else if (progressBarForm.SDSemSaldoCronograma != null)
+                                idxParada = ListSDAprovar.FindIndex(p => p.CdSolicitacao == progressBarForm.SDSemSaldoCronograma.CdSolicitacao);
+                            if (idxParada >= 0)
+                            {
+                                foreach (string cpf in new ArrayList(hashSDsAgrupadasPorCpfFunc.Keys))
+                                {
+                                    List<SolicitacaoDespesa> sdsCpf = (List<SolicitacaoDespesa>) hashSDsAgrupadasPorCpfFunc[cpf];
+                                    sdsCpf.RemoveAll(sd => ListSDAprovar.IndexOf(sd) >= idxParada);
+                                    if (sdsCpf.Count == 0)
+                                        hashSDsAgrupadasPorCpfFunc.Remove(cpf);
+                                }
+                            }
+
                             if ((hashSDsAgrupadasPorCpfFunc != null) && (hashSDsAgrupadasPorCpfFunc.Count > 0) && existeSDsComCpfInclusao)
                             {
                                 EnviarMensagemXmpp(hashSDsAgrupadasPorCpfFunc);
