@@ -280,13 +280,13 @@ namespace Contabilis
                 parametros["@Informativo"] = "";
                 parametros["@Federacao"] = frmPrincipal.federacao;
                 parametros["@Empresa"] = frmPrincipal.nm_unidGestora;
-                parametros["@Exercicio"] = Funcoes.MesExtenso(frmPrincipal.mesReferencia) + "/" + frmPrincipal.anoReferencia;
+                parametros["@Exercicio"] = cbbMes.SelectedItem.ToString() + "/" + frmPrincipal.anoReferencia;
                 parametros["@Sistema"] = frmPrincipal.RodapeReport;
 
                 Hashtable filtros = new Hashtable();
                 filtros["nu_cnpj"] = frmPrincipal.nu_cnpj;
                 filtros["dt_ano"] = frmPrincipal.anoReferencia;
-                filtros["dt_anoMes"] = frmPrincipal.anoMesReferencia;
+                filtros["dt_anoMes"] = frmPrincipal.anoReferencia + Funcoes.MesNumerico(cbbMes.SelectedItem.ToString());
                 filtros["acao"] = tipoAcao;
                 DataSet ds = Relatorio.getSource(filtros, "relDetalheCheckListRH.frx");
                 r.AddImagem("im_logomarca", frmPrincipal.logoMarca);
