@@ -300,7 +300,11 @@ namespace Contabilis
                 {
                     DtFornecedorProposta.DefaultView.RowFilter = "nu_lote = '" + nuLote + "' and nu_cnpjcpffornecredor ='" + DtLance.Rows[i]["nu_cnpjcpffornecredor"].ToString() + "'";
                     DataTable dtPropostaFornecedor = DtFornecedorProposta.DefaultView.ToTable();
-                    TotalProposta = double.Parse(dtPropostaFornecedor.Compute("sum(vl_unitario)", "").ToString());
+                    TotalProposta = 0;
+                    for (int j = 0; j < dtPropostaFornecedor.Rows.Count; j++)
+                    {
+                        TotalProposta += (double.Parse(dtPropostaFornecedor.Rows[j]["vl_unitario"].ToString()) * double.Parse(dtPropostaFornecedor.Rows[j]["qt_itemLicitacao"].ToString()));
+                    }
 
                     DtLance.Rows[i]["vl_unitarioProposta"] = TotalProposta;
                 }
