@@ -307,6 +307,8 @@ namespace Contabilis {
                 DtCnae.DefaultView[_linha].Row["fl_principal"] = chkPrincipal.Checked;
                 if (!string.IsNullOrEmpty(this.mskDtDesativacao.Text.RemoveMask())) {
                     DtCnae.DefaultView[_linha].Row["dt_desativacao"] = DateTime.Parse(this.mskDtDesativacao.Text);
+                } else {
+                    DtCnae.DefaultView[_linha].Row["dt_desativacao"] = DBNull.Value;
                 }
                 DtCnae.AcceptChanges();
             } else {
@@ -597,9 +599,13 @@ namespace Contabilis {
                 DtContador.DefaultView[_linha].Row["nm_contador"] = this.dlContador.SelectedText.Trim();
                 if (!string.IsNullOrEmpty(this.mskInicioAssessoria.Text.RemoveMask())) {
                     DtContador.DefaultView[_linha].Row["dt_inicioAssessoria"] = DateTime.Parse(this.mskInicioAssessoria.Text);
+                } else {
+                    DtContador.DefaultView[_linha].Row["dt_inicioAssessoria"] = DBNull.Value;
                 }
                 if (!string.IsNullOrEmpty(this.mskTerminoAssessoria.Text.RemoveMask())) {
                     DtContador.DefaultView[_linha].Row["dt_terminoAssessoria"] = DateTime.Parse(this.mskTerminoAssessoria.Text);
+                } else {
+                    DtContador.DefaultView[_linha].Row["dt_terminoAssessoria"] = DBNull.Value;
                 }
                 DtContador.AcceptChanges();
             } else {
