@@ -18,7 +18,7 @@ namespace Contabilis
         {
             foreach (DevComponents.DotNetBar.SuperGrid.GridRow row in sgItens.PrimaryGrid.Rows)
             {
-                if (row["chkItem"].Value != null && Convert.ToDouble(row["vl_recebido"].Value) > 0)
+                if (row["chkItem"].Value != null && Convert.ToBoolean(row["chkItem"].Value.ToString()) && Convert.ToDouble(row["vl_recebido"].Value) > 0)
                 {
                     MessageBox.Show("Parcela(s) com baixa registrada!", "Excluir Parcela", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
