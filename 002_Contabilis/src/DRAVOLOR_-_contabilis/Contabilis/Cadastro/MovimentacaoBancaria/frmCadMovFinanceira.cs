@@ -313,7 +313,7 @@ namespace Contabilis
         {
             if (paginasDoc.SelectedTab == tabReceita)
             {
-                if (!btnCancelarEdicao.Visible && DtItens != null && DtItens.Select("fl_natureza = 'S'").Length != 0)
+                if (!btnCancelarEdicao.Visible && DtItens != null && DtItens.Select("fl_natureza = 'D'").Length != 0)
                 {
                     MessageBox.Show("Só é permitido uma Conta de Receita Extra por movimentação!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
@@ -354,8 +354,8 @@ namespace Contabilis
                     mskDocBanco.Focus();
                     return false;
                 }
-                else if (!btnCancelarEdicao.Visible && DtItens != null && DtItens.Select("fl_natureza = 'D'").Length != 0 && (getOperacao(cbbOperacao.SelectedIndex) == 2) ||
-                         (DtItens != null && DtItens.Select("fl_natureza = 'C'").Length != 0) && (getOperacao(cbbOperacao.SelectedIndex) == 1))
+                else if (!btnCancelarEdicao.Visible && DtItens != null && (DtItens.Select("fl_natureza = 'D'").Length != 0 && (getOperacao(cbbOperacao.SelectedIndex) == 2) ||
+                         (DtItens.Select("fl_natureza = 'C'").Length != 0 && getOperacao(cbbOperacao.SelectedIndex) == 1)))
                 {
                     MessageBox.Show("Só é permitido uma Conta Banco por movimentação!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
