@@ -610,8 +610,9 @@ namespace Contabilis
 
                 Hashtable dicRelatorio = new Hashtable();
                 dicRelatorio["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                dicRelatorio["dt_ano"] = frmPrincipal.anoReferencia;
-                dicRelatorio["dt_anoMes"] = frmPrincipal.anoReferencia + Funcoes.MesNumerico(cbbMes.SelectedItem.ToString());
+                string anoRelatorio = cbbAno.SelectedIndex > 0 ? cbbAno.Text : frmPrincipal.anoReferencia;
+                dicRelatorio["dt_ano"] = anoRelatorio;
+                dicRelatorio["dt_anoMes"] = anoRelatorio + Funcoes.MesNumerico(cbbMes.SelectedItem.ToString());
                 dicRelatorio["acao"] = tipoAcao;
 
                 DataSet ds = Relatorio.getSource(dicRelatorio, "relDetalheCheckListRH.frx");
