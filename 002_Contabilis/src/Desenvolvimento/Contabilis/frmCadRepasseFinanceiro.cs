@@ -108,7 +108,7 @@ namespace Contabilis
                     else
                     {
                         DtItens.DefaultView[0].Row["contaCorrenteRecebimento"] = "";
-                        DtItens.DefaultView[0].Row["nu_cnpjRecebedor"] = "";
+                        DtItens.DefaultView[0].Row["nu_cnpjRecebedor"] = nuCnpjRecebedor;
                         DtItens.DefaultView[0].Row["nm_contaCorrenteRecebimento"] = "";
                     }
                     DtItens.DefaultView[0].Row["cd_fonteRecurso"] = fonteRecurso;
@@ -273,8 +273,9 @@ namespace Contabilis
                             }
                             else if (flNatureza == "D")
                             {
-                                groupOrigem.LimparCampo();
-                                dlContaControleDestino.SelectedValue = dr["cd_contaContabil"].ToString();
+                                groupDestino.LimparCampo();
+                                dlContaControleOrigem.SelectedValue = dr["cd_contaContabil"].ToString();
+                                dlContaControleOrigem.SelectedText = dr["nm_contaContabil"].ToString();
                                 mskValorBanco.Text = Convert.ToDouble(dr["vl_Movimentacao"].ToString().Replace("R$ ", "")).ToString("C2").Replace("R$ ", "");
                             }
                         }
