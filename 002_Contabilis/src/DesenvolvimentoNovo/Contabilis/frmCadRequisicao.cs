@@ -437,11 +437,11 @@ namespace Contabilis
             {
                 DtItens.DefaultView[linhaEdicao].Row["nm_produto"] = dlProduto.SelectedText;
                 DtItens.DefaultView[linhaEdicao].Row["sq_produto"] = dlProduto.SelectedValue;
-                DtItens.DefaultView[linhaEdicao].Row["qt_produto"] = nuQtdProd.Text;
-                DtItens.DefaultView[linhaEdicao].Row["cd_grupo"] = mskUnidade.Text;
+                DtItens.DefaultView[linhaEdicao].Row["qt_produto"] = flRequisicaoFracionada ? nuQtdProdFracionado.Text : nuQtdProd.Text;
+                DtItens.DefaultView[linhaEdicao].Row["cd_grupo"] = dlProduto.DataKeys["cd_grupo"];
                 if (!frmPrincipal.fl_autorizaRequisicao)
                 {
-                    DtItens.DefaultView[linhaEdicao].Row["qt_aprovado"] = nuQtdProd.Text;
+                    DtItens.DefaultView[linhaEdicao].Row["qt_aprovado"] = flRequisicaoFracionada ? nuQtdProdFracionado.Text : nuQtdProd.Text;
                 }
                 DtItens.DefaultView[linhaEdicao].Row["sg_unidade"] = lblUnidade.Text;
                 DtItens.AcceptChanges();
