@@ -611,7 +611,8 @@ namespace Contabilis
                                 else
                                 {
                                     MessageBox.Show("Nenhum Item da Requisição de número " + this.dtNaoAprovada.DefaultView[i]["sq_requisicao"].ToString() + " possui quantidade aprovada maior que zero!", "Requisição sem Itens Aprovados", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                    return;
+                                    dtItensNaoAprovados.DefaultView.RowFilter = "";
+                                    break;
                                 }
 
                             }
