@@ -407,9 +407,9 @@ namespace Contabilis
                 {                                                                    
                     avaria.AtualizarCompleto();                                      
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    Funcoes.TratarExcecao(ex);
+                    throw;
                 }
             }
         }
@@ -632,7 +632,7 @@ namespace Contabilis
                 _ixvivex.ContabilisBusinessRules.Avaria avaria = new _ixvivex.ContabilisBusinessRules.Avaria();
                 avaria.NuCnpj = frmPrincipal.nu_cnpj;
                 avaria.DtAno = frmPrincipal.anoReferencia;
-                avaria.SqAlmoxarifado = Int32.Parse(getCampoByGrid("sq_almoxarifado"));
+                if (sqAlmoxarifado.HasValue) avaria.SqAlmoxarifado = sqAlmoxarifado.Value;
                 avaria.SqAvaria = Int32.Parse(getCampoByGrid("sq_avaria"));
                 DtItens = avaria.getItemAvariaCompleto();                
                 habSelecionarAlmoxarifado();
