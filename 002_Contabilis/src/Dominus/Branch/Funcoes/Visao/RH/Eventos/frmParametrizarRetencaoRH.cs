@@ -467,7 +467,7 @@ namespace Contabilis
                 DataRow dr = dttItens.NewRow();
                 dr["nu_cnpj"] = frmPrincipal.nu_cnpj;
                 dr["sq_evento"] = ((IDictionary<string, object>)dlEvento.DataKeys)["sq_evento"];
-                dr["dt_ano"] = frmPrincipal.anoReferencia;
+                dr["dt_ano"] = frmPrincipal.anoCompetencia;
                 dr["cd_contaContabil"] = dlContaRetencao.SelectedValue;
                 dr["nm_contaContabil"] = dlContaRetencao.SelectedText;
                 if (mskDataDesativacao.Text.RemoveMask() != "")
