@@ -47,19 +47,19 @@ namespace Contabilis
 						bt.TpTributacao = DtBeneficiariosTributacao.DefaultView[j]["tp_tributacao"].ToString();
 
 
-						bt.VlRendimentos = (DtBeneficiariosTributacao.DefaultView[j]["vl_rendimentos"].ToString() != null ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_rendimentos"].ToString()) : 0);
+						bt.VlRendimentos = (!String.IsNullOrEmpty(DtBeneficiariosTributacao.DefaultView[j]["vl_rendimentos"].ToString()) ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_rendimentos"].ToString()) : 0);
                         bt.QtDependentes = Int32.Parse(DtBeneficiariosTributacao.DefaultView[j]["qt_dependentes"].ToString());
-                        bt.VlAbonopecuniario = (DtBeneficiariosTributacao.DefaultView[j]["vl_abonopecuniario"].ToString() != null ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_abonopecuniario"].ToString()) : 0);
-                        bt.VlDiariaajudacusto = (DtBeneficiariosTributacao.DefaultView[j]["vl_diariaajudacusto"].ToString() != null ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_diariaajudacusto"].ToString()) : 0);
-                        bt.VlIdenizacaorescisao = (DtBeneficiariosTributacao.DefaultView[j]["vl_idenizacaorescisao"].ToString() != null ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_idenizacaorescisao"].ToString()) : 0);
-                        bt.VlIrrf = (DtBeneficiariosTributacao.DefaultView[j]["vl_irrf"].ToString() != null ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_irrf"].ToString()) : 0);
-                        bt.VlParcelainseta65 = (DtBeneficiariosTributacao.DefaultView[j]["vl_parcelainseta65"].ToString() != null ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_parcelainseta65"].ToString()) : 0);
-                        bt.VlPensaoalimenticia = (DtBeneficiariosTributacao.DefaultView[j]["vl_pensaoalimenticia"].ToString() != null ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_pensaoalimenticia"].ToString()) : 0);
-                        bt.VlPrevoficial = (DtBeneficiariosTributacao.DefaultView[j]["vl_prevoficial"].ToString() != null ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_prevoficial"].ToString()) : 0);
+                        bt.VlAbonopecuniario = (!String.IsNullOrEmpty(DtBeneficiariosTributacao.DefaultView[j]["vl_abonopecuniario"].ToString()) ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_abonopecuniario"].ToString()) : 0);
+                        bt.VlDiariaajudacusto = (!String.IsNullOrEmpty(DtBeneficiariosTributacao.DefaultView[j]["vl_diariaajudacusto"].ToString()) ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_diariaajudacusto"].ToString()) : 0);
+                        bt.VlIdenizacaorescisao = (!String.IsNullOrEmpty(DtBeneficiariosTributacao.DefaultView[j]["vl_idenizacaorescisao"].ToString()) ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_idenizacaorescisao"].ToString()) : 0);
+                        bt.VlIrrf = (!String.IsNullOrEmpty(DtBeneficiariosTributacao.DefaultView[j]["vl_irrf"].ToString()) ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_irrf"].ToString()) : 0);
+                        bt.VlParcelainseta65 = (!String.IsNullOrEmpty(DtBeneficiariosTributacao.DefaultView[j]["vl_parcelainseta65"].ToString()) ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_parcelainseta65"].ToString()) : 0);
+                        bt.VlPensaoalimenticia = (!String.IsNullOrEmpty(DtBeneficiariosTributacao.DefaultView[j]["vl_pensaoalimenticia"].ToString()) ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_pensaoalimenticia"].ToString()) : 0);
+                        bt.VlPrevoficial = (!String.IsNullOrEmpty(DtBeneficiariosTributacao.DefaultView[j]["vl_prevoficial"].ToString()) ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_prevoficial"].ToString()) : 0);
 						bt.FlSituacao = DtBeneficiariosTributacao.DefaultView[j]["fl_situacao"].ToString().Equals(Boolean.TrueString);
 						
-						bt.VlBeneficiocopa = (DtBeneficiariosTributacao.DefaultView[j]["vl_beneficiocopa"].ToString() != null ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_beneficiocopa"].ToString()) : 0);
-						bt.VlBolsamedico = (DtBeneficiariosTributacao.DefaultView[j]["vl_bolsamedico"].ToString() != null ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_bolsamedico"].ToString()) : 0);
+						bt.VlBeneficiocopa = (!String.IsNullOrEmpty(DtBeneficiariosTributacao.DefaultView[j]["vl_beneficiocopa"].ToString()) ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_beneficiocopa"].ToString()) : 0);
+						bt.VlBolsamedico = (!String.IsNullOrEmpty(DtBeneficiariosTributacao.DefaultView[j]["vl_bolsamedico"].ToString()) ? Double.Parse(DtBeneficiariosTributacao.DefaultView[j]["vl_bolsamedico"].ToString()) : 0);
                         bt.FlAlterado = true;
 
                         Hashtable key = new Hashtable();
@@ -107,9 +107,9 @@ namespace Contabilis
 									if (DtBeneficiariosPlano[index].Rows[k]["dt_nascimento"].ToString() != null && !DtBeneficiariosPlano[index].Rows[k]["dt_nascimento"].ToString().Equals(""))
 										pb.DtNascimento = DateTime.Parse(DtBeneficiariosPlano[index].Rows[k]["dt_nascimento"].ToString());
 
-									pb.TpTributacao = DtBeneficiariosTributacao.DefaultView[k]["tp_tributacao"].ToString();
+									pb.TpTributacao = tp_tributacao;
 
-									pb.VlPagoanual = (DtBeneficiariosPlano[index].Rows[k]["vl_pagoAnual"].ToString() != null ? Double.Parse(DtBeneficiariosPlano[index].Rows[k]["vl_pagoAnual"].ToString()) : 0);
+									pb.VlPagoanual = (!String.IsNullOrEmpty(DtBeneficiariosPlano[index].Rows[k]["vl_pagoAnual"].ToString()) ? Double.Parse(DtBeneficiariosPlano[index].Rows[k]["vl_pagoAnual"].ToString()) : 0);
 									pb.Inserir(D);
 								}
 							}
