@@ -183,7 +183,7 @@ namespace Contabilis
         {
             IWindowsFormsEditorService editorService = provider.GetService(typeof(IWindowsFormsEditorService)) as IWindowsFormsEditorService;
 
-            PlanoCargoProperty propertyGridPlanoCargo = (context.Instance.GetType().GetProperty("SelectedObject").GetValue(context.Instance, null) as PlanoCargoProperty);
+            PlanoCargoProperty propertyGridPlanoCargo = ((context.Instance.GetType().GetProperty("SelectedObject") != null ? context.Instance.GetType().GetProperty("SelectedObject").GetValue(context.Instance, null) : context.Instance) as PlanoCargoProperty);
             EscolaridadeCargo escolaridadeCargo = value as EscolaridadeCargo;
 
             if (editorService != null && escolaridadeCargo != null)
@@ -221,7 +221,7 @@ namespace Contabilis
         {
             IWindowsFormsEditorService editorService = provider.GetService(typeof(IWindowsFormsEditorService)) as IWindowsFormsEditorService;
 
-            PlanoCargoProperty propertyGridPlanoCargo = (context.Instance.GetType().GetProperty("SelectedObject").GetValue(context.Instance, null) as PlanoCargoProperty);
+            PlanoCargoProperty propertyGridPlanoCargo = ((context.Instance.GetType().GetProperty("SelectedObject") != null ? context.Instance.GetType().GetProperty("SelectedObject").GetValue(context.Instance, null) : context.Instance) as PlanoCargoProperty);
             CargoPlano cargoPlano = value as CargoPlano;
 
             if (editorService != null && cargoPlano != null)
