@@ -142,6 +142,7 @@ namespace Contabilis
 		{
 			dlEvento.Clear();
 			ResetarBGGridViewItem();
+			this.btnCancelarEdicao.Visible = false;
 		}
 
 		private bool ExisteItemDuplicado()
