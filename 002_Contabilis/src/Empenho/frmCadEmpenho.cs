@@ -677,7 +677,7 @@ namespace Contabilis
 		{
 			if (isWelrovia)
 			{
-				btnListLicitacao.Enabled = true;
+				btnListDispensa.Enabled = true;
 				mskDispensaInexigibilidade.ReadOnly = true;
 			}
 			else
