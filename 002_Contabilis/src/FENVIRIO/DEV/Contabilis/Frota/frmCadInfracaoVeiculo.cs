@@ -511,7 +511,7 @@ namespace Contabilis
         #region Eventos
         private void frmCadpatrimonio_Activated(object sender, EventArgs e)
         {
-            if (Estado == (int)Modo.ALTERAR)
+            if (Estado == (int)Modo.ALTERAR && !bgw.IsBusy)
             {
 
                 bgw.RunWorkerAsync();
