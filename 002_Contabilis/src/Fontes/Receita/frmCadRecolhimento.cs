@@ -553,7 +553,7 @@ namespace Contabilis
                 }
                 else
                 {
-                    query = " sq_creditoareceber = " + mskCredito.Text + " and sq_itemcreditoareceber = " + mskParcela.Text + " and ds_observacao = '" + descricao + "'";
+                    query = " sq_creditoareceber = " + sqCreditoAreceber + " and sq_itemcreditoareceber = " + sqItemCreditoAreceber + " and ds_observacao = '" + descricao + "'";
                 }
 
                 if (DtItens.Rows.Count != 0 && DtItens.Select(query).Length != 0)
