@@ -603,7 +603,7 @@ namespace Contabilis
             dataListColumn7.ReturnIf.CellValue = null;
             dataListColumn7.ReturnIf.CellValueCondition = _ixvivex.Tauro.Components.ReturnIf.Condition.Equal;
             dataListColumn7.ReturnIf.ExceptionMessage = null;
-            dataListColumn7.TargetControl = null;
+            dataListColumn7.TargetControl = "mskConvenio";
             dataListColumn7.TargetControlValueDirection = _ixvivex.Tauro.Components.DataListColumn.ControlValueDirection.Normal;
             dataListColumn7.Visible = true;
             dataListColumn7.Width = 90;
