@@ -409,7 +409,7 @@ namespace Contabilis
                 mskAnoAjuste.Text = setCampoByGrid("dt_anoAjuste");
                 txtObjetoAjuste.Text = setCampoByGrid("ds_objeto");
                 mskValorTotalAjuste.Text = Convert.ToDouble(setCampoByGrid("vl_total")).ToString("C2").Replace("R$ ", "");
-                mskDataAssinatura.Text = setCampoByGrid("dt_assinatura");
+                mskDataAssinatura.Text = setCampoByGrid("dt_ajuste");
                 dlNatureza.SelectedValue = setCampoByGrid("tp_natureza");
                 dlNatureza.SelectedText = setCampoByGrid("nm_tipoNatureza");
 
@@ -553,6 +553,14 @@ namespace Contabilis
                                 mskDataFim.Text = dtConsulta.Rows[0]["dt_fim"].ToString();
 
                                 sqContrato = int.Parse(dtConsulta.Rows[0]["sq_contrato"].ToString());
+                                Hashtable parametrosPub = new Hashtable();
+                                parametrosPub["nu_cnpj"] = frmPrincipal.nu_cnpj;
+                                parametrosPub["dt_ano"] = frmPrincipal.anoReferencia;
+                                parametrosPub["dt_anoContrato"] = dtConsulta.Rows[0]["dt_anoContrato"].ToString();
+                                parametrosPub["sq_ajuste"] = sqAjuste;
+                                parametrosPub["sq_contrato"] = sqContrato;
+                                dtPublicacaoContrato = AjusteContrato.ObterPublicacoes(null, parametrosPub);
+                                gridPublicacoes.DataSource = dtPublicacaoContrato;
                                 tpContrato = dtConsulta.Rows[0]["tp_contrato"].ToString();
                                 dlContrato.SelectedValue = dtConsulta.Rows[0]["nu_contrato"].ToString();
                                 txtObjeto.Text = dtConsulta.Rows[0]["ds_objetoContrato"].ToString();
