@@ -254,7 +254,13 @@ namespace Contabilis
             }
             else
             {
-                DateTime data = DateTime.Parse(mskDateAjuste.Text);
+                DateTime data;
+                if (!DateTime.TryParse(mskDateAjuste.Text, out data))
+                {
+                    MessageBox.Show("É necessário preencher a data de ajuste.", "DATA AJUSTE", 
+                                    MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return false;
+                }
                 int mes = data.Month;
 
                 if (mes != Int32.Parse(frmPrincipal.anoMesReferencia.Substring(4, 2)))
@@ -365,7 +371,7 @@ namespace Contabilis
             {
                 if (this.gridCargo.Rows[i].Cells[0].Style.BackColor == Color.FromArgb(255, 255, 192))
                 {
-                    return i;
+                    return DtAjustesCargo.Rows.IndexOf(((DataRowView)this.gridCargo.Rows[i].DataBoundItem).Row);
                 }
             }
             return -1;
@@ -439,7 +445,7 @@ namespace Contabilis
                 if (MessageBox.Show("Deseja realmente remover o(s) Cargos(s)?", "CONFIRMAÇÃO", 
                                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    for (int i = DtAjustesCargo.Rows.Count - 1; i >= 0; i--)
+                    for (int i = DtAjustesCargo.DefaultView.Count - 1; i >= 0; i--)
                     {
                         Boolean b = this.gridCargo.Rows[i].Cells[0].Value != null
                                  ? Convert.ToBoolean(this.gridCargo.Rows[i].Cells[0].Value.ToString())
@@ -467,7 +473,7 @@ namespace Contabilis
         {
             if (this.DtAjustesCargo != null)
             {
-                for (int i = DtAjustesCargo.Rows.Count - 1; i >= 0; i--)
+                for (int i = DtAjustesCargo.DefaultView.Count - 1; i >= 0; i--)
                 {
                     Boolean b = this.gridCargo.Rows[i].Cells[0].Value != null
                              ? Convert.ToBoolean(this.gridCargo.Rows[i].Cells[0].Value.ToString())
@@ -618,7 +624,8 @@ namespace Contabilis
         {
             RemoverEvento();
 
-            if (txtSalarioAjuste.Text != "" && txtSalario.Text != "")
+            decimal salarioAjuste, salario;
+            if (decimal.TryParse(txtSalarioAjuste.Text, out salarioAjuste) && decimal.TryParse(txtSalario.Text, out salario) && salario != 0)
             {
 
                 if (((decimal.Parse(txtSalarioAjuste.Text) - decimal.Parse(txtSalario.Text)) * 100 / decimal.Parse(txtSalario.Text)) <= 200)
