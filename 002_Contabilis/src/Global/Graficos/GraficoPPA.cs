@@ -137,7 +137,7 @@ namespace Contabilis
             for (int i = 0; i < dtDespesaFuncao.Rows.Count; i++)
             {
                 string funcao = dtDespesaFuncao.Rows[i]["funcao"].ToString().IndexOf("-") >= 0 ? dtDespesaFuncao.Rows[i]["funcao"].ToString().Split('-')[1].Trim() : dtDespesaFuncao.Rows[i]["funcao"].ToString();
-                string valor = dtDespesaFuncao.Rows[i]["valor"].ToString(); ;
+                string valor = dtDespesaFuncao.Rows[i]["valor"].ToString().Replace(",", "."); ;
 
                 template.Append("<set label='" + funcao + "' value='" + valor + "'/>");
             }
