@@ -128,7 +128,7 @@ namespace Contabilis
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 string label = dt.Rows[i]["grupo"].ToString().IndexOf("-") >= 0 ? dt.Rows[i]["grupo"].ToString().Split('-')[1].Trim() : dt.Rows[i]["grupo"].ToString();
-                String value = dt.Rows[i]["valor"].ToString();
+                String value = dt.Rows[i]["valor"].ToString().Replace(',', '.');
                 sb.Append("<set label='" + label + "' value='" + value + "'/>");
             }
 
