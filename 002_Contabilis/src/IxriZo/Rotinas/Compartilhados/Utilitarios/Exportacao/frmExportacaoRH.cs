@@ -150,7 +150,7 @@ namespace Contabilis
                     cbbMetodoEnvioESocial.Focus();
                     return;
                 }
-                else if (cbbMetodoEnvioESocial.SelectedIndex == 0)
+                else if (paginaOrigem.Equals("tbESocial") && cbbMetodoEnvioESocial.SelectedIndex == 0)
                 {
                     MessageBox.Show("Certificado Digital não encontrado!", "Certificado Digital", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     cbbMetodoEnvioESocial.Focus();
