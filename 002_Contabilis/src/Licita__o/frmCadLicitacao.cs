@@ -280,7 +280,7 @@ namespace Contabilis
         {
             if (cbbTipoClassificacao.SelectedIndex == 3 && gvItem.Rows.Count > 0)
             {
-                DtItens.DefaultView.Sort = "nm_produto ASC";
+                DtItens.DefaultView.Sort = "cd_grupo ASC, nm_produto ASC";
 
                 int lote = 1;
                 string grupo = DtItens.DefaultView[0].Row["cd_grupo"].ToString();
