@@ -44,6 +44,7 @@ namespace Contabilis
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_INCLUIR;
                     tsContador.Text = "";
+                    sqPatrimonio = 0;
                     Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnAutoInsert"] }, true);
                     Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnImprimir"] }, false);
                     Funcoes.LimparCampo(this);
