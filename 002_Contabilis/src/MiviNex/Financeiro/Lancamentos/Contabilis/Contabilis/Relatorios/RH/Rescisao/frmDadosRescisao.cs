@@ -46,7 +46,10 @@ namespace Contabilis
                 {
                     DtAvisoPrevio = DateTime.MinValue;
                 }
-                DtRescisao = DateTime.Parse(txtDataRescisaoContrato.Text);
+                if (!((string)txtDataRescisaoContrato.Text).RemoveMask().Equals(""))
+                {
+                    DtRescisao = DateTime.Parse(txtDataRescisaoContrato.Text);
+                }
                 btnOkFechar.PerformClick();
             }
         }
