@@ -486,7 +486,7 @@ namespace Contabilis
             if (DtItensDoc != null && !btnCancelarDoc.Visible)
             {
                 #region Folha
-                if (paginasItem.SelectedTab == tabFolha)
+                if (paginasTiposDocs.SelectedTab == tabFolha)
                 {
                     DtItensDoc.DefaultView.Sort = "dt_documento";
 
@@ -501,9 +501,9 @@ namespace Contabilis
                 #endregion
 
                 #region Recibo
-                else if (paginasItem.SelectedTab == tabRecibo)
+                else if (paginasTiposDocs.SelectedTab == tabRecibo)
                 {
-                    DtItensDoc.DefaultView.Sort = "nu_recibo";
+                    DtItensDoc.DefaultView.Sort = "nu_documento";
 
                     object[] pesq = new object[] { mskNuDocumento.Text.Trim() };
 
@@ -516,7 +516,7 @@ namespace Contabilis
                 #endregion
 
                 #region Diaria
-                else if (paginasItem.SelectedTab == tabDiaria)
+                else if (paginasTiposDocs.SelectedTab == tabDiaria)
                 {
                     DtItensDoc.DefaultView.Sort = "nu_cpfFunc, dt_saida ";
 
@@ -531,9 +531,9 @@ namespace Contabilis
                 #endregion
 
                 #region Nota Fiscal
-                else if (paginasItem.SelectedTab == tabNota)
+                else if (paginasTiposDocs.SelectedTab == tabNota)
                 {
-                    DtItensDoc.DefaultView.Sort = "nu_notaFiscal, nu_serie";
+                    DtItensDoc.DefaultView.Sort = "nu_documento, nu_serie";
 
                     object[] pesq = new object[] { dlNota.SelectedValue.Trim(), mskSerie.Text.Trim() };
 
@@ -546,7 +546,7 @@ namespace Contabilis
                 #endregion
 
                 #region Repasse
-                else if (paginasItem.SelectedTab == tabRepasse)
+                else if (paginasTiposDocs.SelectedTab == tabRepasse)
                 {
                     DtItensDoc.DefaultView.Sort = "cd_banco, cd_agencia, nu_contaCorrente";
 
@@ -561,7 +561,7 @@ namespace Contabilis
                 #endregion
 
                 #region DocDiverso
-                else if (paginasItem.SelectedTab == tabDocDiverso && !btnCancelarDoc.Visible)
+                else if (paginasTiposDocs.SelectedTab == tabDocDiverso && !btnCancelarDoc.Visible)
                 {
                     DtItensDoc.DefaultView.Sort = "nu_documento, nm_documento";
 
