@@ -1864,7 +1864,7 @@ namespace Contabilis
             this.pnEntradaVeiculo.Controls.Add(this.btnRemoverVeiculo);
             this.pnEntradaVeiculo.Controls.Add(this.btnCancelarVeiculo);
             this.pnEntradaVeiculo.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnEntradaVeiculo.Size = new System.Drawing.Size(700, 200);
+            this.pnEntradaVeiculo.Size = new System.Drawing.Size(700, 220);
             this.pnEntradaVeiculo.Name = "pnEntradaVeiculo";
             // 
             // label131
@@ -3601,7 +3601,7 @@ namespace Contabilis
             this.pnGeral.Controls.Add(this.btnIncluirFoto);
             this.pnGeral.Controls.Add(this.btnExcluirFoto);
             this.pnGeral.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnGeral.Size = new System.Drawing.Size(812, 355);
+            this.pnGeral.Size = new System.Drawing.Size(812, 390);
             this.pnGeral.Name = "pnGeral";
             // 
             // label101
