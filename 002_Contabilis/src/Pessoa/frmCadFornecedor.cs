@@ -184,6 +184,8 @@ namespace Contabilis
                         if (ExisteItemDuplicadoCert())
                         {
                             AdicionarItensCert();
+                            ResetarBGGridViewItem(gridViewCertidao);
+                            btnCancelarCertidao.Visible = false;
                             Funcoes.LimparCampo(txtNumCert, mskEmissaoCert, mskValidadeCert);
                         }
                     }
@@ -211,7 +213,13 @@ namespace Contabilis
 
         private bool ValidaCamposCert()
         {
-            if (DateTime.Parse(mskValidadeCert.Text) < DateTime.Parse(mskEmissaoCert.Text))
+            DateTime dtValidade, dtEmissao;
+            if (!DateTime.TryParse(mskValidadeCert.Text, out dtValidade) || !DateTime.TryParse(mskEmissaoCert.Text, out dtEmissao))
+            {
+                MessageBox.Show("Data inválida.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return false;
+            }
+            if (dtValidade < dtEmissao)
             {
                 MessageBox.Show(
                     "A data de validade da certidão não pode ser menor que a data de emissão.",
@@ -433,6 +441,7 @@ namespace Contabilis
                     if (btnCancelarCNAE.Visible || NaoExisteItemDuplicado())
                     {
                         AdicionarItens();
+                        ResetarBGGridViewItem(gridCNAE);
                         Funcoes.LimparCampo(mskDesativacaoCNAE);
 
                         btnCancelarCNAE.Visible = false;
@@ -628,6 +637,13 @@ namespace Contabilis
                 DtCNAE.Columns.Add(new DataColumn("sq_cnae"));
                 DtCNAE.Columns.Add(new DataColumn("dt_inclusao", typeof(DateTime)));
                 gridCNAE.DataSource = DtCNAE;
+            }
+
+            if (!DtCNAE.Columns.Contains("chk"))
+            {
+                DataColumn DC = new DataColumn("chk", typeof(System.Boolean));
+                DC.DefaultValue = false;
+                DtCNAE.Columns.Add(DC);
             }
 
             DataTable dtRetorno = dlCodigoCNAE.ReturnTable;
