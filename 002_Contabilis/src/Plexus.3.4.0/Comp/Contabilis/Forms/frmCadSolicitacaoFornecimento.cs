@@ -173,6 +173,9 @@ namespace Contabilis
 
                             this.Gravar();
 
+                            if (!this.ItemComSaldo)
+                                return;
+
                             if (this.ItemComSaldo)
                             {
                                 if (MessageBox.Show("Deseja imprimir a Solicitação de Fornecimento?", "Impressão de Empenho", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -429,7 +432,7 @@ namespace Contabilis
 
         private bool ValidaCampos()
         {
-            string indiceCategoria = txtDotacao.Text.Substring(5, 8);
+            string indiceCategoria = txtDotacao.Text.Length >= 13 ? txtDotacao.Text.Substring(5, 8) : string.Empty;
 
             if (DateTime.Parse(mskDataSolicitacao.Text) < DateTime.Parse(mskDataEmp.Text))
             {
