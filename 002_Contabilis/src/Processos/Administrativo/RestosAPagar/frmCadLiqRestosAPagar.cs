@@ -405,6 +405,7 @@ namespace Contabilis
                     if (this.Estado == 1 && btnAutoInsert.Checked == true)
                     {
                         Preparar(1); // incluir
+                        return;
                     }
                     else
                     {
