@@ -16,7 +16,8 @@ namespace Contabilis
             {
                 if (_ixvivex.Tauro.Validations.RequiredControls.IsValid(tabDependente))
                 {
-                    if (ExisteDependenteDuplicado() && ValidaDadosDependente())
+                    Boolean naoDuplicado = ExisteDependenteDuplicado();
+                    if (naoDuplicado && ValidaDadosDependente())
                     {
                         AdicionarDependente();
                         Funcoes.LimparCampo(mskCpfDependente, txtNomeDependente, txtRgDependente, txtDataNasctoDependente);
@@ -27,7 +28,7 @@ namespace Contabilis
                         chkSalarioFamilia.Checked = false;
                         btnCancEdtDependente_Click(sender, e);
                     }
-                    else
+                    else if (!naoDuplicado)
                     {
                         MessageBox.Show("Este Dependente já foi Cadastrado!", "Dependente Duplicado", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         Funcoes.FocarCampo(mskCpfDependente);
@@ -268,7 +269,7 @@ namespace Contabilis
         private void gridDependentes_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
 
-            if (e.RowIndex < 0)
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
                 return;
 
             gridDependentes.CurrentCell = gridDependentes.Rows[e.RowIndex].Cells[e.ColumnIndex];
