@@ -414,7 +414,11 @@ namespace Contabilis
         /// <returns></returns>
         public bool AntesRemoverLotacaoFuncionarioValicadao()
         {
-            var l = (from row in DtLotacaoFuncionario.AsEnumerable() where row.Field<int?>("sq_tipoSIOPE") != null select row).ToList();
+            var marcadas = (from DataGridViewRow g in gridLotacaoFuncionario.Rows
+                            where g.DataBoundItem is DataRowView && g.Cells["chkItensLotacaoFuncionario"].Value != null &&
+                                  Convert.ToBoolean(g.Cells["chkItensLotacaoFuncionario"].Value.ToString())
+                            select ((DataRowView)g.DataBoundItem).Row).ToList();
+            var l = (from row in marcadas where row.Field<int?>("sq_tipoSIOPE") != null select row).ToList();
             if (l.Count() > 0) {
                 DataRow row = l[0];
                 MessageBox.Show("Não é possível excluir a lotação de \"" + row["ds_lotacaoAnoMes"] + "\", porque existe uma configuração do SIOPE para esse mês.", "CONFIRMAÇÃO", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -422,7 +426,7 @@ namespace Contabilis
             }
 
             //Ano anterior
-            var anoAnterior = GetLotacaoAnoAnterior();
+            var anoAnterior = GetLotacaoAnoAnterior().Where(marcadas.Contains).ToList();
             if (anoAnterior.Count() > 0)
             {
                 DataRow row = anoAnterior[0];
@@ -633,7 +637,7 @@ namespace Contabilis
         private void AdicionarRowSiope(string mesSelecionado)
         {
             //Busca a lotação de acordo com o mês selecionado no combo
-            var dataRow = (from r in DtLotacaoFuncionario.AsEnumerable() where r.Field<string>("cd_mes") == mesSelecionado select r).Single();
+            var dataRow = (from r in DtLotacaoFuncionario.AsEnumerable() where r.Field<string>("cd_mes") == mesSelecionado && r.Field<string>("dt_anoLotacao") == frmPrincipal.anoReferencia select r).Single();
             dataRow["sq_tipoSIOPE"] = sqTipoSiope;
             dataRow["tp_aplicacaoSIOPE"] = cbbFuncaoServidor.SelectedValue.ToString();
             dataRow["nm_aplicacaoSIOPE"] = cbbFuncaoServidor.Text.ToString();
