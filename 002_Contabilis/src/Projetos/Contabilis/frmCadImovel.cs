@@ -323,7 +323,7 @@ namespace Contabilis
         }
         private void pbFoto_DoubleClick(object sender, EventArgs e)
         {
-            if (pbFoto.Image != null)
+            if (pbFoto.Image != null && pbFoto.Tag != null)
             {
                 //ObterGd
                 string[] gd = pbFoto.Tag.ToString().Split('.');
