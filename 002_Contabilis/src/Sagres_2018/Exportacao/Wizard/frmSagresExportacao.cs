@@ -54,7 +54,7 @@ namespace Contabilis
             catch (Exception ex)
             {
                 Funcoes.TratarExcecao(ex);
-                Close();
+                Load += (s, a) => Close();
             }
         }
 
@@ -348,9 +348,12 @@ namespace Contabilis
             CheckForIllegalCrossThreadCalls = false;
 
             e.FileBase64 = downloadFile(e.FileId);
-            lblProgresso.Text = string.Format("Baixando arquivos...{0} / {1}",e.ProgressValue, totalArquivo);
-            progressDownloadFile.Value = e.ProgressValue;
-            progressDownloadFile.Text = string.Format("{0}%", (e.ProgressValue * 100) / totalArquivo);
+            Invoke(new Action(() =>
+            {
+                lblProgresso.Text = string.Format("Baixando arquivos...{0} / {1}", e.ProgressValue, totalArquivo);
+                progressDownloadFile.Value = e.ProgressValue;
+                progressDownloadFile.Text = string.Format("{0}%", (e.ProgressValue * 100) / totalArquivo);
+            }));
         }
 
         private string downloadFile(string fileId)
