@@ -302,6 +302,10 @@ namespace Contabilis
                 cbbMes.Items.Add(Funcoes.MesExtenso("14"));
             }
             cbbMes.SelectedItem = Funcoes.MesExtenso(frmPrincipal.mesReferencia);
+            if (cbbMes.SelectedItem == null && cbbMes.Items.Count > 0)
+            {
+                cbbMes.SelectedIndex = cbbMes.Items.Count - 1;
+            }
         }
 
         private void ImprimirRelatorio()
@@ -402,6 +406,11 @@ namespace Contabilis
                 }
                 catch (Exception ex)
                 {
+                    if (!btnImprimir.Enabled)
+                    {
+                        btnImprimir.Enabled = true;
+                        espera.Executar(false);
+                    }
                     MessageBox.Show(ex.ToString());
                 }
             }
