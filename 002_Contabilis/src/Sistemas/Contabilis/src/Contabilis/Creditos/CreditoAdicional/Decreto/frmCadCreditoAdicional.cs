@@ -235,12 +235,21 @@ namespace Contabilis
                 cad.DtAnolei = mskDataPubLei.Text.Substring(6, 4);
                 object totSup = DtItensSuplementacao.Compute("sum(vl_alteracao)", "nu_cnpj = '" + cad.NuCnpj + "' and tp_alteracao = 1");
                 double totalFontesRecurso = (totSup != null && totSup != DBNull.Value) ? Double.Parse(totSup.ToString()) : 0;
+                object totAnul = DtItensAnulacao != null ? DtItensAnulacao.Compute("sum(vl_alteracao)", "nu_cnpj = '" + cad.NuCnpj + "'") : null;
+                if (totAnul != null && totAnul != DBNull.Value) totalFontesRecurso -= Double.Parse(totAnul.ToString());
                 double vlSuperavit = 0;
                 double vlExcesso = 0;
                 double vlOpCred = 0;
-                if (!String.IsNullOrEmpty(mskTotalSuperavit.Text) && mskTotalSuperavit.Text != "0,00") vlSuperavit = totalFontesRecurso;
-                if (!String.IsNullOrEmpty(mskTotalExcesso.Text) && mskTotalExcesso.Text != "0,00") vlExcesso = totalFontesRecurso;
-                if (!String.IsNullOrEmpty(mskTotalOperacaoCredito.Text) && mskTotalOperacaoCredito.Text != "0,00") vlOpCred = totalFontesRecurso;  
+                double totSuperavit = (double)Valor(mskTotalSuperavit.Text);
+                double totExcesso = (double)Valor(mskTotalExcesso.Text);
+                double totOpCred = (double)Valor(mskTotalOperacaoCredito.Text);
+                double totInformado = totSuperavit + totExcesso + totOpCred;
+                if (totInformado != 0)
+                {
+                    vlSuperavit = totalFontesRecurso * totSuperavit / totInformado;
+                    vlExcesso = totalFontesRecurso * totExcesso / totInformado;
+                    vlOpCred = totalFontesRecurso * totOpCred / totInformado;
+                }
                 cad.VlSuperavit = vlSuperavit;
                 cad.VlExcessoarrec = vlExcesso;
                 cad.VlOperacaocredito = vlOpCred;
