@@ -471,10 +471,16 @@ namespace Contabilis
 				DtItens.DefaultView[rowEdit].Row["ds_periodo"] = this.txtPeriodo.Text.Trim();
 				if (!string.IsNullOrEmpty(this.mskDtLimite.Text.RemoveMask()))
 					DtItens.DefaultView[rowEdit].Row["dt_limiteEntrega"] = DateTime.Parse(this.mskDtLimite.Text);
+				else
+					DtItens.DefaultView[rowEdit].Row["dt_limiteEntrega"] = DBNull.Value;
 				if (!string.IsNullOrEmpty(this.mskRecebido.Text.RemoveMask()))
 					DtItens.DefaultView[rowEdit].Row["dt_recebimento"] = DateTime.Parse(this.mskRecebido.Text);
+				else
+					DtItens.DefaultView[rowEdit].Row["dt_recebimento"] = DBNull.Value;
 				if (!string.IsNullOrEmpty(this.mskDevolvido.Text.RemoveMask()))
 					DtItens.DefaultView[rowEdit].Row["dt_devolucao"] = DateTime.Parse(this.mskDevolvido.Text);
+				else
+					DtItens.DefaultView[rowEdit].Row["dt_devolucao"] = DBNull.Value;
 
 				DtItens.AcceptChanges();
 			}
