@@ -812,9 +812,9 @@ namespace Contabilis
                     {
                         valorLinha = double.Parse(DtItens.DefaultView[i].Row["vl_previsto"].ToString());
                         percLinha = 0;
-                        if (valorReceita == 0 && DtItens.DefaultView.Table.Rows.Count == 1)
+                        if (valorReceita == 0 && DtItens.DefaultView.Count == 1)
                             percLinha = 100;
-                        else if (valorReceita == 0 && DtItens.DefaultView.Table.Rows.Count > 1)
+                        else if (valorReceita == 0 && DtItens.DefaultView.Count > 1)
                             percLinha = Math.Round(decimal.Parse(DtItens.DefaultView[i].Row["nu_percExecucao"].ToString()), 2);
                         else
                             percLinha = decimal.Parse(Math.Round(valorLinha / valorReceita * 100, 2).ToString());
@@ -836,7 +836,7 @@ namespace Contabilis
                         DtItens.AcceptChanges();
                     }
                 }
-                txtTotalExecucao.Text = "100,00";
+                txtTotalExecucao.Text = valorReceita == 0 && DtItens.DefaultView.Count > 1 ? getTotalExecucao().ToString("C2").Replace("R$ ", "") : "100,00";
                 DtItens.DefaultView.RowFilter = "tp_operacao <> 'E' or tp_operacao is null";
                 gridViewItem.DataSource = DtItens.DefaultView.Table;
             }
