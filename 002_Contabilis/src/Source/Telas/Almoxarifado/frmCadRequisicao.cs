@@ -479,7 +479,8 @@ namespace Contabilis
                 dlProduto.SelectedValue = "";
                 dlProduto.SelectedText = "";
                 mskUnidade.Text = "";
-                nuMatriculaSolicitante = "";
+                if (string.IsNullOrEmpty(dlCpfFuncionarios.SelectedValue))
+                    nuMatriculaSolicitante = "";
             }
         }
 
