@@ -25,6 +25,9 @@ namespace Contabilis
 
         #region [MÉTODOS ESTÁTICOS]
 
+        private Task tarefaLiquidacao;
+        private Task tarefaRetencao;
+
         #region [Gravar]
         /// <summary>
         /// Método responsável por incluir ou alterar o registro.
@@ -60,6 +63,10 @@ namespace Contabilis
             rp.NuContacorrente = dlContaCorrente.SelectedValue;                       
             if (cbbTipoRP.SelectedIndex == 1)
                 rp.VlRestosapagar = double.Parse(mskValorRP.Text);
+            if (tarefaLiquidacao != null)
+                tarefaLiquidacao.Wait();
+            if (tarefaRetencao != null)
+                tarefaRetencao.Wait();
             if (cbbTipoRP.SelectedIndex == 0)
             {
                 rp.CdContacontabil = dlContaContabil.SelectedValue.Trim();
@@ -253,12 +260,12 @@ namespace Contabilis
                 restosAPagar.DtAnoempenho = DtRestosAPagar.Rows[0]["dt_anoEmpenho"].ToString();
                 restosAPagar.NuEmpenho = int.Parse(DtRestosAPagar.Rows[0]["nu_empenho"].ToString());
 
-                Task.Factory.StartNew(() =>
+                tarefaLiquidacao = Task.Factory.StartNew(() =>
                     {
                         DtItensLiq = restosAPagar.getLiquidacaoRestosApagarCompleto();
                         DtItensDoc = restosAPagar.getDocumentoLiquidacaoRestosApagarCompleto();
 
-                        this.Invoke(new Action(()=>
+                        this.BeginInvoke(new Action(()=>
                             {
                                 gridViewLiquidacao.DataSource = DtItensLiq;
                                 gridViewDocumento.DataSource = DtItensDoc;
@@ -267,10 +274,10 @@ namespace Contabilis
                     }
                 );
                 mskValorRP.Text = double.Parse(DtRestosAPagar.Rows[0]["vl_Rp"].ToString()).ToString("C2").Replace("R$ ", "");
-                Task.Factory.StartNew(() =>
+                tarefaRetencao = Task.Factory.StartNew(() =>
                     {
                         DtItensRet = restosAPagar.getRetencaoRestosApagarCompleto();
-                        this.Invoke(new Action(() =>
+                        this.BeginInvoke(new Action(() =>
                             {
                                 gridViewRetencao.DataSource = DtItensRet;
                                 mskValorRetido.Text = getValorRetencao().ToString("C2").Replace("R$ ", "");
@@ -373,8 +380,7 @@ namespace Contabilis
 
                     if (dtConsulta.Rows.Count != 0)
                     {
-                        Preparar(Modo.ALTERAR);
-                        mskEmpenho.Text = dtConsulta.Rows[0]["cd_acao"].ToString().Trim();
+                        mskAcao.Text = dtConsulta.Rows[0]["cd_acao"].ToString().Trim();
                         mskOrgao.Text = dtConsulta.Rows[0]["cd_Orgao"].ToString().Trim();
                         mskUnidOrc.Text = dtConsulta.Rows[0]["cd_UnidOrcamentaria"].ToString().Trim();
                     }
