@@ -190,6 +190,7 @@ namespace Contabilis
                         if (remove)
                         {
                             DtEventos.Rows.RemoveAt(x);
+                            x--;
                         }
                         else
                         {
@@ -560,6 +561,7 @@ namespace Contabilis
                     if (remove)
                     {
                         DtEventos.Rows.RemoveAt(x);
+                        x--;
                     }
                     else
                     {
