@@ -78,7 +78,6 @@ namespace Contabilis
                 DtItensLiq.DefaultView[linha].Row["nu_liquidacao"] = mskLiq.Text;
                 DtItensLiq.DefaultView[linha].Row["dt_liquidacao"] = mskDataLiq.Text;
                 DtItensLiq.DefaultView[linha].Row["vl_liquidacao"] = mskValorLiq.Text;
-                DtItensLiq.DefaultView[linha].Row["nu_documento"] = mskNuDocumento.Text;
                 DtItensLiq.AcceptChanges();
             }
             else
