@@ -21,9 +21,16 @@ namespace Contabilis
                     dlNotaFiscal.Focus();
                     return false;
                 }
+                DateTime dataNota;
+                if (!DateTime.TryParse(mskDataNota.Text, out dataNota))
+                {
+                    MessageBox.Show("Informe a Data de Emissão da Nota Fiscal.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    mskDataNota.Focus();
+                    return false;
+                }
                 if (!string.IsNullOrEmpty(mskValidade.Text.RemoveMask()))
                 {
-                    if (DateTime.Parse(mskValidade.Text) < DateTime.Parse(mskDataNota.Text))
+                    if (DateTime.Parse(mskValidade.Text) < dataNota)
                     {
                         MessageBox.Show("A Data de Validade deve ser maior ou igual à data da emissão da Nota Fiscal.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return false;
@@ -35,7 +42,7 @@ namespace Contabilis
                     mskDataConta.Focus();
                     return false;
                 }
-                if (DateTime.Parse(mskDataConta.Text) < DateTime.Parse(mskDataNota.Text))
+                if (DateTime.Parse(mskDataConta.Text) < dataNota)
                 {
                     MessageBox.Show("A Data de Emissão da Conta a Pagar deve ser maior ou igual a Data da Emissão da Nota Fiscal.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return false;
@@ -43,7 +50,13 @@ namespace Contabilis
             }
             else if (tcDetalhe.SelectedTab == tabDiaria)
             {
-                if (DateTime.Parse(mskDataRetorno.Text) < DateTime.Parse(mskDataSaida.Text))
+                DateTime dataSaida, dataRetorno;
+                if (!DateTime.TryParse(mskDataSaida.Text, out dataSaida) || !DateTime.TryParse(mskDataRetorno.Text, out dataRetorno))
+                {
+                    MessageBox.Show("Informe as Datas de saída e de retorno.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return false;
+                }
+                if (dataRetorno < dataSaida)
                 {
                     MessageBox.Show("A Data do retorno deve ser maior ou igual à data da saída.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return false;
@@ -77,7 +90,14 @@ namespace Contabilis
                     mskDataConta.Focus();
                     return false;
                 }
-                if (DateTime.Parse(mskDataConta.Text) < DateTime.Parse(mskDataRecibo.Text))
+                DateTime dataRecibo;
+                if (!DateTime.TryParse(mskDataRecibo.Text, out dataRecibo))
+                {
+                    MessageBox.Show("Informe a Data de Emissão do Recibo.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    mskDataRecibo.Focus();
+                    return false;
+                }
+                if (DateTime.Parse(mskDataConta.Text) < dataRecibo)
                 {
                     MessageBox.Show("A Data de Emissão da Conta a Pagar deve ser maior ou igual a Data da Emissão do Recibo.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return false;
@@ -100,7 +120,14 @@ namespace Contabilis
                     tcDetalhe.SelectedTab = tcDetalhe.TabPages[0];
                     return false;
                 }
-                if (getValorContasAPagar() < getValorRetencao() + Convert.ToDecimal(mskValorRetencao.Text))
+                decimal valorRetencao;
+                if (!decimal.TryParse(mskValorRetencao.Text, out valorRetencao))
+                {
+                    MessageBox.Show("Valor de Retenção inválido!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    mskValorRetencao.Focus();
+                    return false;
+                }
+                if (getValorContasAPagar() < getValorRetencao() + valorRetencao)
                 {
                     MessageBox.Show("O valor Retido não pode ser maior que o valor da Conta a Pagar.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     mskValorRetencao.Focus();
