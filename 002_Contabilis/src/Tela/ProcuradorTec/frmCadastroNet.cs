@@ -567,7 +567,7 @@ namespace Contabilis
                     dlFuncionario.ReadOnlyAll = false;  
                                        
                     Procurador _Objprocurador = new Procurador();
-                    _Objprocurador.NuCnpj = frmPrincipal.nu_cnpj;
+                    _Objprocurador.NuCnpj = frmPrincipal.nu_cnpjReferencia;
                     _Objprocurador.NuCpffunc = setCampoByGrid("nu_cpfFunc");
                     _Objprocurador.NuMatricula = setCampoByGrid("nu_matricula");
 
@@ -642,8 +642,10 @@ namespace Contabilis
             if (Estado == (int)Modo.INCLUIR || Estado == (int)Modo.ALTERAR)
             {
                 this.dlTipoDireito.Required = true;
+                bool valido = RequiredControls.IsValid(this.tabEspecialidade);
+                this.dlTipoDireito.Required = false;
 
-                if (RequiredControls.IsValid(this.tabEspecialidade))
+                if (valido)
                 {
                     this.dlTipoDireito.Required = false;
 
