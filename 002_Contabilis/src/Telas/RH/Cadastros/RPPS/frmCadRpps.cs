@@ -688,12 +688,12 @@ namespace Contabilis
                     if (MessageBox.Show("Deseja realmente remover a(s) Faixa(s)?", "CONFIRMAÇÃO",
                         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                     {
-                        for (int i = dtFaixas.Rows.Count - 1; i >= 0; i--)
+                        for (int i = dtFaixas.DefaultView.Count - 1; i >= 0; i--)
                         {
                             bool check = gvFaixas.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(gvFaixas.Rows[i].Cells[0].Value.ToString()) : false;
                             if (check)
                             {
-                                dtFaixas.Rows[i]["excluido"] = true;                                
+                                dtFaixas.DefaultView[i].Row["excluido"] = true;                                
                             }
                         }                        
                     }
@@ -719,7 +719,7 @@ namespace Contabilis
         {
             if (dtFaixas != null)
             {
-                for (int i = dtFaixas.Rows.Count - 1; i >= 0; i--)
+                for (int i = dtFaixas.DefaultView.Count - 1; i >= 0; i--)
                 {
                     bool check = gvFaixas.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(gvFaixas.Rows[i].Cells[0].Value.ToString()) : false;
                     if (check) return true;
