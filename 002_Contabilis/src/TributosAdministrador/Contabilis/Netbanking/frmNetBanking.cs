@@ -48,7 +48,7 @@ namespace Contabilis
                 netBanking.ItemNetbanking.Columns.Add("sq_itemNetBanking", typeof(int));
                 netBanking.ItemNetbanking.Columns.Add("tp_status");
 
-                for (int i = 0; i < DtMovimentacao.Rows.Count; i++)
+                for (int i = 0; i < DtMovimentacao.DefaultView.Count; i++)
                 {
                     String stItem = gvItem.Rows[i].Cells["tp_status"].Value.ToString();
                     Boolean flagCompensado = false;
@@ -61,7 +61,7 @@ namespace Contabilis
                     if (stItem != "3" && flagCompensado)
                     {
                         DataRow r = netBanking.ItemNetbanking.NewRow();
-                        r["sq_itemNetBanking"] = DtMovimentacao.Rows[i]["sq_itemNetBanking"];
+                        r["sq_itemNetBanking"] = DtMovimentacao.DefaultView[i]["sq_itemNetBanking"];
                         r["tp_status"] = "2";
                         netBanking.ItemNetbanking.Rows.Add(r);
                     }
@@ -70,8 +70,9 @@ namespace Contabilis
                 if (netBanking.ItemNetbanking.Rows.Count > 0)
                 {
                     frmNetBankingProgresso p = new frmNetBankingProgresso(netBanking, frmNetBankingProgresso.Acao.PROCESSAR);
+                    Boolean processou = p.ShowDialog() == DialogResult.Yes;
 
-                    if (p.ShowDialog() == DialogResult.Yes)
+                    if (processou)
                     {
                         DtMovimentacao.AcceptChanges();
                         pnProcessado.Visible = true;
@@ -79,7 +80,7 @@ namespace Contabilis
                         getTotal();
                         processado = true;
 
-                        for (int i = 0; i < DtMovimentacao.Rows.Count; i++)
+                        for (int i = 0; i < DtMovimentacao.DefaultView.Count; i++)
                         {
                             String stItem = gvItem.Rows[i].Cells["tp_status"].Value.ToString();
                             Boolean flagCompensado = false;
@@ -99,7 +100,7 @@ namespace Contabilis
                     else
                         DtMovimentacao.RejectChanges();
 
-                    if (pnBloqueioSolicitacao.Visible && existeLancNaoCompensado(DtMovimentacao))
+                    if (processou && pnBloqueioSolicitacao.Visible && existeLancNaoCompensado(DtMovimentacao))
                     {
                         int sqNetbankingProgramacao = gerarNetbankingLancamentosNaoCompensados(DtMovimentacao);
                         MessageBox.Show("Gerado novo netbanking com o número " + sqNetbankingProgramacao.ToString() + " para os lançamentos não compensados.", "Gerando Netbanking", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -387,7 +388,7 @@ namespace Contabilis
                 netBanking.ItemNetbanking = new DataTable();
                 netBanking.ItemNetbanking.Columns.Add("sq_itemNetBanking", typeof(int));
 
-                for (int i = 0; i < DtMovimentacao.Rows.Count; i++)
+                for (int i = 0; i < DtMovimentacao.DefaultView.Count; i++)
                 {
                     Boolean flagCompensado = false;
                     if (String.IsNullOrEmpty(gvItem.Rows[i].Cells["fl_compensado"].Value.ToString()))
@@ -398,7 +399,7 @@ namespace Contabilis
                     if (flagCompensado)
                     {
                         DataRow r = netBanking.ItemNetbanking.NewRow();
-                        r["sq_itemNetBanking"] = DtMovimentacao.Rows[i]["sq_itemNetBanking"];
+                        r["sq_itemNetBanking"] = DtMovimentacao.DefaultView[i]["sq_itemNetBanking"];
                         netBanking.ItemNetbanking.Rows.Add(r);
                     }
                 }
@@ -415,7 +416,7 @@ namespace Contabilis
                         getTotal();
                         processado = false;
 
-                        for (int i = 0; i < DtMovimentacao.Rows.Count; i++)
+                        for (int i = 0; i < DtMovimentacao.DefaultView.Count; i++)
                         {
                             if (!DtMovimentacao.DefaultView[i]["tp_status"].Equals("3"))
                             {
