@@ -202,7 +202,7 @@ namespace Contabilis
                     }
                 }
                 else
-                    if ( RequiredControls.IsValid ( this, new Control[] { tabFuncional, tabDependente, tabAnotacoes, tabFerias, tabAfastamento,
+                    if ( cbbVinculoEmpregado.SelectedIndex <= 1 && RequiredControls.IsValid ( this, new Control[] { tabFuncional, tabDependente, tabAnotacoes, tabFerias, tabAfastamento,
                                                                           tabAtoAdministrativo, tabPensionista, tabSiope, tabLotacao } ) )
                 {
                         if(( DtCargo != null && DtCargo.Rows.Count > 0 && cbbVinculoEmpregado.SelectedIndex == 1 )
@@ -450,7 +450,7 @@ namespace Contabilis
                 //check rais
                 if ( cbbDeclaraRais.SelectedIndex > 0 && cbbDeclaraRais.SelectedIndex == 2 )
                 {
-                    if ( ( (object) dlVinculoRais.SelectedText ).Equals ( Funcoes.tipoExistente.Existente ) )
+                    if ( dlVinculoRais.SelectedText.Equals ( "" ) || ( (object) dlVinculoRais.SelectedText ).Equals ( Funcoes.tipoExistente.Existente ) )
                     {
                         MessageBox.Show ( "O campo [Vínculo] deve ser informada, para declarante da RAIS", "Vínculo RAIS",
                             MessageBoxButtons.OK, MessageBoxIcon.Information );
