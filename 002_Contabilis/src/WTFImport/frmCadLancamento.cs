@@ -239,7 +239,7 @@ namespace Contabilis
 
             DataTable dt = ParametrosRh.Consultar(null, p);
 
-            flTrabalharFeriasCLT = Convert.ToBoolean(dt?.Rows[0]["fl_trabalharFeriasCLT"].ToString());
+            flTrabalharFeriasCLT = dt != null && dt.Rows.Count > 0 && Convert.ToBoolean(dt.Rows[0]["fl_trabalharFeriasCLT"].ToString());
         }
 
         #region Código gerado pelo Windows Form Designer
