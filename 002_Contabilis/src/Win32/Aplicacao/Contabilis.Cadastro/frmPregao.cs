@@ -98,7 +98,7 @@ namespace Contabilis
                     dtFornecedorDesclassificada.DefaultView.RowFilter = "tp_situacao = '3' and (ds_observacao = '' or ds_observacao is null) ";
 
 
-                    if ((dt != null) && (dt.DefaultView.Table.Rows.Count > 0))
+                    if ((dt != null) && (dt.DefaultView.Count > 0))
                     {
                         frmCadLance frm = new frmCadLance
                         {
