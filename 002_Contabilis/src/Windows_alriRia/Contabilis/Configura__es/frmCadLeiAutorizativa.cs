@@ -618,6 +618,8 @@ namespace Contabilis
                             mskCodigo.Text = dt.Rows[0]["nu_leiAutorizativa"].ToString().Trim();
                             txtNome.Text = dt.Rows[0]["nm_leiAutorizativa"].ToString().Trim();
                             mskPublicacao.Text = dt.Rows[0]["dt_publicacao"].ToString().Trim();
+                            mskAnoLei.Text = dt.Rows[0]["dt_anoLei"].ToString().Trim();
+                            anoLeiAnterior = mskAnoLei.Text;
                             mskVlAutAnulacao.Text = !string.IsNullOrEmpty(dt.Rows[0]["vl_autAnulacao"].ToString().Trim()) ? double.Parse(dt.Rows[0]["vl_autAnulacao"].ToString().Trim()).ToString("C2").Replace("R$ ", "") : "0";
                             mskVlAutSuperavit.Text = !string.IsNullOrEmpty(dt.Rows[0]["vl_autSuperavit"].ToString().Trim()) ? double.Parse(dt.Rows[0]["vl_autSuperavit"].ToString().Trim()).ToString("C2").Replace("R$ ", "") : "0";
                             mskVlAutExcessoArrec.Text = !string.IsNullOrEmpty(dt.Rows[0]["vl_autExcessoArrec"].ToString().Trim()) ? double.Parse(dt.Rows[0]["vl_autExcessoArrec"].ToString().Trim()).ToString("C2").Replace("R$ ", "") : "0";
@@ -630,6 +632,8 @@ namespace Contabilis
 
                             mskVlAutTotal.Text = !string.IsNullOrEmpty(dt.Rows[0]["vl_totalAutorizado"].ToString()) ? double.Parse(dt.Rows[0]["vl_totalAutorizado"].ToString()).ToString("C2").Replace("R$ ", "") : "0";
                             mskVlUtilTotal.Text = !string.IsNullOrEmpty(dt.Rows[0]["vl_totalUtilizado"].ToString()) ? double.Parse(dt.Rows[0]["vl_totalUtilizado"].ToString()).ToString("C2").Replace("R$ ", "") : "0";
+
+                            ExibirMensagem(dt.Rows[0]["fl_leiOrcamentaria"].ToString().Trim() == "1");
                         }
 
                     }
