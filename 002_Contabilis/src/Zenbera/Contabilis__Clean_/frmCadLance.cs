@@ -506,10 +506,14 @@ namespace Contabilis
         {
             if (nuOrdemItem > 1)
             {
+                int nuOrdemAtual = nuOrdemItem;
                 nuOrdemItem--;
 
-                while (DtItem.Select("nu_ordem = '" + nuOrdemItem + "'").Length == 0)
+                while (nuOrdemItem > 0 && DtItem.Select("nu_ordem = '" + nuOrdemItem + "'").Length == 0)
                     nuOrdemItem--;
+
+                if (DtItem.Select("nu_ordem = '" + nuOrdemItem + "'").Length == 0)
+                    nuOrdemItem = nuOrdemAtual;
             }
 
             btnProximoItem.Enabled = true;
