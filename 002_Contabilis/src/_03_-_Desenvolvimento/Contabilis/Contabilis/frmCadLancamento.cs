@@ -243,6 +243,7 @@ namespace Contabilis
 
             hash1["tp_aliquota"] = '3';
             hash1["vl_lacamento"] = (decimal.Round(vlBaseIRRF, 2) - decimal.Round(vlInssCalculado, 2)).ToString().Replace(",", ".");
+            vlBaseIRRF = 0;
 
             DataTable dtRet2 = Lancamento.ConsultarAliquota(hash1);
             if (dtRet2.Rows.Count > 0)
