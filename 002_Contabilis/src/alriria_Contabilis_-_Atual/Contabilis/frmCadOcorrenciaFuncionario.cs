@@ -128,7 +128,7 @@ namespace Contabilis
             _stpID.ParameterByName["nu_cpfFunc"].Value = DBNull.Value;
             _stpID.ParameterByName["nu_nit"].Value = DBNull.Value;
             _stpID.ParameterByName["nu_matricula"].Value = DBNull.Value;
-            _stpID.ParameterByName["dt_ano"].Value = 2012;
+            _stpID.ParameterByName["dt_ano"].Value = DateTime.Now.Year;
             _stpID.ParameterByName["tp_pessoa"].Value = "F";
             _stpID.ParameterByName["busca"].Value = GlobalVar.BUSCA_FUN_SEFIP;
             using (DataTable dt = _stpID.Execute())
@@ -166,7 +166,11 @@ namespace Contabilis
         /// </history>
         private void btnGravar_Click(object sender, EventArgs e)    
         {
-            if (DateTime.ParseExact(this.mskDtAcidente.Text + " " + this.txtQtHoras.Text + ":00:00", "dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.CurrentCulture) > DateTime.Now)
+            DateTime dtOcorrencia;
+            int qtHoras;
+            int.TryParse(this.txtQtHoras.Text, out qtHoras);
+            if (DateTime.TryParseExact(this.mskDtAcidente.Text, "dd/MM/yyyy", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out dtOcorrencia)
+                && dtOcorrencia.AddHours(qtHoras) > DateTime.Now)
             {
                 MensagemNoLabel("A data da ocorrência não pode ser maior que a data atual!", 'A');
                 return;
