@@ -885,12 +885,14 @@ namespace Contabilis
             this.pnVinculacaoContabil.Controls.Add(this.dlTcLiqImediata);
             this.pnVinculacaoContabil.Controls.Add(this.lbl_dlTcLiqImediata);
             this.pnVinculacaoContabil.Location = new System.Drawing.Point(8, 8);
-            this.pnVinculacaoContabil.Size = new System.Drawing.Size(796, 20);
+            this.pnVinculacaoContabil.Size = new System.Drawing.Size(796, 166);
             this.pnVinculacaoContabil.Name = "pnVinculacaoContabil";
             this.pnVinculacaoContabil.TabIndex = 29;
             // 
             // dlContaCorrente
             // 
+            this.dlContaCorrente.Location = new System.Drawing.Point(128, 8);
+            this.dlContaCorrente.Size = new System.Drawing.Size(330, 20);
             this.dlContaCorrente.Name = "dlContaCorrente";
             this.dlContaCorrente.TabIndex = 30;
             this.dlContaCorrente.AutoCompleteSearch = false;
@@ -937,6 +939,8 @@ namespace Contabilis
             // 
             // dlTcMovimento
             // 
+            this.dlTcMovimento.Location = new System.Drawing.Point(500, 8);
+            this.dlTcMovimento.Size = new System.Drawing.Size(290, 20);
             this.dlTcMovimento.Name = "dlTcMovimento";
             this.dlTcMovimento.TabIndex = 31;
             this.dlTcMovimento.AutoCompleteSearch = false;
@@ -978,6 +982,8 @@ namespace Contabilis
             // 
             // dlTitulosPublicos
             // 
+            this.dlTitulosPublicos.Location = new System.Drawing.Point(128, 34);
+            this.dlTitulosPublicos.Size = new System.Drawing.Size(330, 20);
             this.dlTitulosPublicos.Name = "dlTitulosPublicos";
             this.dlTitulosPublicos.TabIndex = 32;
             this.dlTitulosPublicos.AutoCompleteSearch = false;
@@ -1024,6 +1030,8 @@ namespace Contabilis
             // 
             // dlTcTitulosPublicos
             // 
+            this.dlTcTitulosPublicos.Location = new System.Drawing.Point(500, 34);
+            this.dlTcTitulosPublicos.Size = new System.Drawing.Size(290, 20);
             this.dlTcTitulosPublicos.Name = "dlTcTitulosPublicos";
             this.dlTcTitulosPublicos.TabIndex = 33;
             this.dlTcTitulosPublicos.AutoCompleteSearch = false;
@@ -1065,6 +1073,8 @@ namespace Contabilis
             // 
             // dlPoupanca
             // 
+            this.dlPoupanca.Location = new System.Drawing.Point(128, 60);
+            this.dlPoupanca.Size = new System.Drawing.Size(330, 20);
             this.dlPoupanca.Name = "dlPoupanca";
             this.dlPoupanca.TabIndex = 34;
             this.dlPoupanca.AutoCompleteSearch = false;
@@ -1111,6 +1121,8 @@ namespace Contabilis
             // 
             // dlTcPoupanca
             // 
+            this.dlTcPoupanca.Location = new System.Drawing.Point(500, 60);
+            this.dlTcPoupanca.Size = new System.Drawing.Size(290, 20);
             this.dlTcPoupanca.Name = "dlTcPoupanca";
             this.dlTcPoupanca.TabIndex = 35;
             this.dlTcPoupanca.AutoCompleteSearch = false;
@@ -1152,6 +1164,8 @@ namespace Contabilis
             // 
             // dlFundoInvestimento
             // 
+            this.dlFundoInvestimento.Location = new System.Drawing.Point(128, 86);
+            this.dlFundoInvestimento.Size = new System.Drawing.Size(330, 20);
             this.dlFundoInvestimento.Name = "dlFundoInvestimento";
             this.dlFundoInvestimento.TabIndex = 36;
             this.dlFundoInvestimento.AutoCompleteSearch = false;
@@ -1198,6 +1212,8 @@ namespace Contabilis
             // 
             // dlTcFundoInvestimento
             // 
+            this.dlTcFundoInvestimento.Location = new System.Drawing.Point(500, 86);
+            this.dlTcFundoInvestimento.Size = new System.Drawing.Size(290, 20);
             this.dlTcFundoInvestimento.Name = "dlTcFundoInvestimento";
             this.dlTcFundoInvestimento.TabIndex = 37;
             this.dlTcFundoInvestimento.AutoCompleteSearch = false;
@@ -1239,6 +1255,8 @@ namespace Contabilis
             // 
             // dlCdb
             // 
+            this.dlCdb.Location = new System.Drawing.Point(128, 112);
+            this.dlCdb.Size = new System.Drawing.Size(330, 20);
             this.dlCdb.Name = "dlCdb";
             this.dlCdb.TabIndex = 38;
             this.dlCdb.AutoCompleteSearch = false;
@@ -1285,6 +1303,8 @@ namespace Contabilis
             // 
             // dlTcCdb
             // 
+            this.dlTcCdb.Location = new System.Drawing.Point(500, 112);
+            this.dlTcCdb.Size = new System.Drawing.Size(290, 20);
             this.dlTcCdb.Name = "dlTcCdb";
             this.dlTcCdb.TabIndex = 39;
             this.dlTcCdb.AutoCompleteSearch = false;
@@ -1326,6 +1346,8 @@ namespace Contabilis
             // 
             // dlAplicLiqImediata
             // 
+            this.dlAplicLiqImediata.Location = new System.Drawing.Point(128, 138);
+            this.dlAplicLiqImediata.Size = new System.Drawing.Size(330, 20);
             this.dlAplicLiqImediata.Name = "dlAplicLiqImediata";
             this.dlAplicLiqImediata.TabIndex = 40;
             this.dlAplicLiqImediata.AutoCompleteSearch = false;
@@ -1372,6 +1394,8 @@ namespace Contabilis
             // 
             // dlTcLiqImediata
             // 
+            this.dlTcLiqImediata.Location = new System.Drawing.Point(500, 138);
+            this.dlTcLiqImediata.Size = new System.Drawing.Size(290, 20);
             this.dlTcLiqImediata.Name = "dlTcLiqImediata";
             this.dlTcLiqImediata.TabIndex = 41;
             this.dlTcLiqImediata.AutoCompleteSearch = false;
@@ -1509,72 +1533,84 @@ namespace Contabilis
             // lbl_dlContaCorrente
             // 
             this.lbl_dlContaCorrente.AutoSize = true;
+            this.lbl_dlContaCorrente.Location = new System.Drawing.Point(8, 11);
             this.lbl_dlContaCorrente.Name = "lbl_dlContaCorrente";
             this.lbl_dlContaCorrente.Text = "Conta Corrente:";
             // 
             // lbl_dlTcMovimento
             // 
             this.lbl_dlTcMovimento.AutoSize = true;
+            this.lbl_dlTcMovimento.Location = new System.Drawing.Point(470, 11);
             this.lbl_dlTcMovimento.Name = "lbl_dlTcMovimento";
             this.lbl_dlTcMovimento.Text = "TC:";
             // 
             // lbl_dlTitulosPublicos
             // 
             this.lbl_dlTitulosPublicos.AutoSize = true;
+            this.lbl_dlTitulosPublicos.Location = new System.Drawing.Point(8, 37);
             this.lbl_dlTitulosPublicos.Name = "lbl_dlTitulosPublicos";
             this.lbl_dlTitulosPublicos.Text = "Títulos Públicos:";
             // 
             // lbl_dlTcTitulosPublicos
             // 
             this.lbl_dlTcTitulosPublicos.AutoSize = true;
+            this.lbl_dlTcTitulosPublicos.Location = new System.Drawing.Point(470, 37);
             this.lbl_dlTcTitulosPublicos.Name = "lbl_dlTcTitulosPublicos";
             this.lbl_dlTcTitulosPublicos.Text = "TC:";
             // 
             // lbl_dlPoupanca
             // 
             this.lbl_dlPoupanca.AutoSize = true;
+            this.lbl_dlPoupanca.Location = new System.Drawing.Point(8, 63);
             this.lbl_dlPoupanca.Name = "lbl_dlPoupanca";
             this.lbl_dlPoupanca.Text = "Poupança:";
             // 
             // lbl_dlTcPoupanca
             // 
             this.lbl_dlTcPoupanca.AutoSize = true;
+            this.lbl_dlTcPoupanca.Location = new System.Drawing.Point(470, 63);
             this.lbl_dlTcPoupanca.Name = "lbl_dlTcPoupanca";
             this.lbl_dlTcPoupanca.Text = "TC:";
             // 
             // lbl_dlFundoInvestimento
             // 
             this.lbl_dlFundoInvestimento.AutoSize = true;
+            this.lbl_dlFundoInvestimento.Location = new System.Drawing.Point(8, 89);
             this.lbl_dlFundoInvestimento.Name = "lbl_dlFundoInvestimento";
             this.lbl_dlFundoInvestimento.Text = "Fundo Investimento:";
             // 
             // lbl_dlTcFundoInvestimento
             // 
             this.lbl_dlTcFundoInvestimento.AutoSize = true;
+            this.lbl_dlTcFundoInvestimento.Location = new System.Drawing.Point(470, 89);
             this.lbl_dlTcFundoInvestimento.Name = "lbl_dlTcFundoInvestimento";
             this.lbl_dlTcFundoInvestimento.Text = "TC:";
             // 
             // lbl_dlCdb
             // 
             this.lbl_dlCdb.AutoSize = true;
+            this.lbl_dlCdb.Location = new System.Drawing.Point(8, 115);
             this.lbl_dlCdb.Name = "lbl_dlCdb";
             this.lbl_dlCdb.Text = "CDB:";
             // 
             // lbl_dlTcCdb
             // 
             this.lbl_dlTcCdb.AutoSize = true;
+            this.lbl_dlTcCdb.Location = new System.Drawing.Point(470, 115);
             this.lbl_dlTcCdb.Name = "lbl_dlTcCdb";
             this.lbl_dlTcCdb.Text = "TC:";
             // 
             // lbl_dlAplicLiqImediata
             // 
             this.lbl_dlAplicLiqImediata.AutoSize = true;
+            this.lbl_dlAplicLiqImediata.Location = new System.Drawing.Point(8, 141);
             this.lbl_dlAplicLiqImediata.Name = "lbl_dlAplicLiqImediata";
             this.lbl_dlAplicLiqImediata.Text = "Aplic. Liq. Imediata:";
             // 
             // lbl_dlTcLiqImediata
             // 
             this.lbl_dlTcLiqImediata.AutoSize = true;
+            this.lbl_dlTcLiqImediata.Location = new System.Drawing.Point(470, 141);
             this.lbl_dlTcLiqImediata.Name = "lbl_dlTcLiqImediata";
             this.lbl_dlTcLiqImediata.Text = "TC:";
             // 
