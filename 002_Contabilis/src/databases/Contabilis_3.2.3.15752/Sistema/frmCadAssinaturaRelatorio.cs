@@ -186,7 +186,7 @@ namespace Contabilis
                 if (linha.RowState == DataRowState.Deleted || linha.RowState == DataRowState.Modified)
                     adicionar(linha, DataRowVersion.Original, "E");
                 if (linha.RowState == DataRowState.Added || linha.RowState == DataRowState.Modified)
-                    adicionar(linha, DataRowVersion.Current, linha.RowState == DataRowState.Added ? "I" : "A");
+                    adicionar(linha, DataRowVersion.Current, "I");
             }
             return alteracoes;
         }
