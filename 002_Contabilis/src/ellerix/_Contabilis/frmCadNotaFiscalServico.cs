@@ -251,7 +251,7 @@ namespace Contabilis
                 }
                 else
                 {
-                    txtInss.Text = valorTetoINSS.ToString("C2").Replace("R$", "").Trim();
+                    txtInss.Text = Math.Max(0, valorTetoINSS - valorOutrasNotas).ToString("C2").Replace("R$", "").Trim();
                 }
                 
             }
