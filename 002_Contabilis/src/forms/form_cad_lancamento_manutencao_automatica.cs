@@ -78,7 +78,10 @@ namespace Contabilis
                 DtEventos.DefaultView[Linha].Row["nm_evento"] = dlEvento.SelectedText;
                 DtEventos.DefaultView[Linha].Row["vl_itemLancamento"] = txtValor.Text;
 
-                DtEventos.DefaultView[Linha].Row["tp_evento"] = txtTipoEvento.Text.Substring(0, 1);
+                if (!string.IsNullOrEmpty(txtTipoEvento.Text))
+                {
+                    DtEventos.DefaultView[Linha].Row["tp_evento"] = txtTipoEvento.Text.Substring(0, 1);
+                }
 
                 DtEventos.DefaultView[Linha].Row["ds_formula"] = txtFormula.Text;
                 DtEventos.DefaultView[Linha].Row["tp_calculo"] = tpCalculo;
@@ -181,6 +184,7 @@ namespace Contabilis
                     {
                         DtEventos.DefaultView[Linha].Row["dt_vigencia"] = DateTime.Parse(txtDataVigencia.Text);
                         nudQtdeParcelas.Value = ObterQtdMeses(DateTime.Parse(txtDataVigencia.Text));
+                        DtEventos.DefaultView[Linha].Row["qt_parcela"] = nudQtdeParcelas.Value;
                     }
                     else
                     {
