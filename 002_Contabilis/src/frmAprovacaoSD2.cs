@@ -681,7 +681,7 @@ namespace Contabilis
 
         private void showMenuItem(object sender, DataGridViewCellMouseEventArgs e, DataGridView gridview, string[] pk)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
             {
                 ((DataGridView)sender).CurrentCell = ((DataGridView)sender).Rows[e.RowIndex].Cells[e.ColumnIndex];
 
