@@ -720,6 +720,10 @@ namespace Contabilis
                 dataRetorno = (data.Month < 12) ? data.Year.ToString() : (data.Year + 1).ToString();
                 dataRetorno += (data.Month < 12) ? Funcoes.preencherZerosAEsquerda((data.Month + 1).ToString(), 2) : "01";
             }
+            else
+            {
+                dataRetorno += Funcoes.preencherZerosAEsquerda(data.Month.ToString(), 2);
+            }
 
 
 
