@@ -786,7 +786,7 @@ namespace Contabilis
         {
             if (Estado == (int)Modo.INCLUIR || Estado == (int)Modo.ALTERAR)
             {
-                if (MessageBox.Show("Deseja realmente remover o Item?", "CONFIRMAÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                if (DtItens != null && MessageBox.Show("Deseja realmente remover o Item?", "CONFIRMAÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     if (!DtItens.Columns.Contains("tp_operacao"))
                     {
@@ -832,7 +832,9 @@ namespace Contabilis
                 {
                     if (DtItens.Rows[i]["tp_operacao"].ToString() != "E")
                     {
-                        ret += double.Parse(DtItens.Rows[i]["vl_previsto" + ano].ToString().Trim());
+                        string valor = DtItens.Rows[i]["vl_previsto" + ano].ToString().Trim();
+                        if (!string.IsNullOrEmpty(valor))
+                            ret += double.Parse(valor);
                     }
                 }
             }
