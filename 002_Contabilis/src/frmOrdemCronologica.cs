@@ -125,6 +125,12 @@ namespace Contabilis
 
                 gvFila.DataSource = DtOrdemCronologica;
             }
+            else
+            {
+                pgLoading.Visible = false;
+                pgLoading.IsRunning = false;
+                _ixvivex.Tauro.Funcoes.TratarExcecao(e.Error);
+            }
         }
 
         private void btnAtualizar_Click(object sender, EventArgs e)
