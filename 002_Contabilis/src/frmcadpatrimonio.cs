@@ -474,7 +474,7 @@ namespace Contabilis
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                         mskComissaoReavaliacao.Text = frm.SqComissao.ToString();
-                        lblNmPresidenteComissao.Text = frm.DtMembros.Rows.Cast<DataRow>().Where(x => x["tp_qualificacao"].ToString() == "1").Select(x => x["nm_funcionario"]).ToList()[0].ToString();
+                        lblNmPresidenteComissao.Text = frm.DtMembros.Rows.Cast<DataRow>().Where(x => x["tp_qualificacao"].ToString() == "1").Select(x => x["nm_funcionario"].ToString()).FirstOrDefault() ?? "";
                     }
                     frm.Dispose();
                     AdicionarEvento();
