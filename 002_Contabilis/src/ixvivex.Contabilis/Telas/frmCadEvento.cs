@@ -534,7 +534,7 @@ namespace Contabilis
 
         private Boolean DataGridViewItemExists(DataGridView gridview, String idItem)
         {
-            var ids = gridview.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[0].Value.ToString().Equals(idItem)).Count();
+            var ids = gridview.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells[1].Value).Equals(idItem)).Count();
 
             if (ids > 0)
             {
