@@ -532,12 +532,12 @@ namespace Contabilis
                 //Verifica se irá lançar as Ferias do próximo mês
                 if (frmPrincipal.flTercoFeriasNaFolhaMensal)
                 {
-                    htProcessamentoFixos["dt_anoMes"] = (int.Parse(frmPrincipal.anoMesReferencia) + 1).ToString();
+                    htProcessamentoFixos["dt_anoMes"] = ProximoAnoMes(frmPrincipal.anoMesReferencia);
 
                     //Verifica se o mês Contabil da Ferias esta como Mesmo Mês da Folha
                     if (frmPrincipal.flMesContabilFeriasIgualAMesReferencia)
                     {
-                        htProcessamentoFixos["dt_anoMesContabil"] = (int.Parse(frmPrincipal.anoMesReferencia) + 1).ToString();
+                        htProcessamentoFixos["dt_anoMesContabil"] = ProximoAnoMes(frmPrincipal.anoMesReferencia);
                     }
                     else
                     {
@@ -563,6 +563,12 @@ namespace Contabilis
 
                 me.Executar(false);
             }
+        }
+
+        private static string ProximoAnoMes(string anoMes)
+        {
+            int valor = int.Parse(anoMes);
+            return (valor % 100 == 12 ? valor + 89 : valor + 1).ToString();
         }
 
         /// <summary>
