@@ -555,9 +555,12 @@ namespace Contabilis
                             rowTrg["nu_setor"] = rowSrc["nu_setor"];
                             rowTrg["nm_setor"] = rowSrc["nm_setor"];
                             rowTrg["nu_prazo"] = 0;
-                            rowTrg["nu_ordem"] = (gvRoteiro.Rows.Count + 1);
+                            rowTrg["nu_ordem"] = (dtRoteiro.Rows.Count + 1);
 
-                            if (naoExisteItem(tabName.ROTEIRO, rowTrg))
+                            if (naoExisteItem(tabName.ROTEIRO, rowTrg) && !dtRoteiro.Rows.Cast<DataRow>().Any(r =>
+                                r["cd_orgao"].ToString() == rowTrg["cd_orgao"].ToString() &&
+                                r["cd_unidOrcamentaria"].ToString() == rowTrg["cd_unidOrcamentaria"].ToString() &&
+                                r["nu_setor"].ToString() == rowTrg["nu_setor"].ToString()))
                             {
                                 dtRoteiro.Rows.Add(rowTrg);
                             }
@@ -615,13 +618,20 @@ namespace Contabilis
 
         private void removerItem(DataGridView gv, DataTable dt)
         {
-            for (int i = dt.Rows.Count - 1; i >= 0; i--)
+            if (dt == null)
+                return;
+            System.Collections.Generic.List<DataRow> rowsMarcadas = new System.Collections.Generic.List<DataRow>();
+            for (int i = gv.Rows.Count - 1; i >= 0; i--)
             {
                 bool itemDoRow = gv.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(gv.Rows[i].Cells[0].Value.ToString()) : false;
                 if (itemDoRow)
                 {
-                    dt.Rows[i].Delete();
+                    rowsMarcadas.Add(((DataRowView)gv.Rows[i].DataBoundItem).Row);
                 }
+            }
+            foreach (DataRow rowMarcada in rowsMarcadas)
+            {
+                rowMarcada.Delete();
             }
             dt.AcceptChanges();
             checarNuOrdem();
@@ -630,6 +640,8 @@ namespace Contabilis
 
         private void checarNuOrdem()
         {
+            if (dtRoteiro == null)
+                return;
             dtRoteiro.DefaultView.Sort = "nu_ordem asc";
             int i = 1;
             foreach (DataRow row in dtRoteiro.Rows)
