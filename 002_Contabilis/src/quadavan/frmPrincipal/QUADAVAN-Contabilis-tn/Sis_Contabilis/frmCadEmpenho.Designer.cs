@@ -1069,7 +1069,7 @@ namespace Contabilis
             // 
             // btnAlterarProcesso
             // 
-            this.btnAlterarProcesso.Location = new System.Drawing.Point(1454, 164);
+            this.btnAlterarProcesso.Location = new System.Drawing.Point(616, 164);
             this.btnAlterarProcesso.Name = "btnAlterarProcesso";
             this.btnAlterarProcesso.Size = new System.Drawing.Size(90, 23);
             this.btnAlterarProcesso.TabIndex = 45;
