@@ -1822,8 +1822,9 @@ namespace Contabilis
         #region Grade Fantasma
         private void gridCheckList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             DataGridViewRow row = gridConsulta.Rows[e.RowIndex];
-            string situacaoAtual = row.Cells["situacao"].Value.ToString();
+            string situacaoAtual = Convert.ToString(row.Cells["situacao"].Value);
 
             if (situacaoAtual == "Não Gerado")
             {
@@ -2100,7 +2101,8 @@ namespace Contabilis
         private void ProcessarContribuicao()
         {
             pnProgresso.Visible = true;
-            bgw.RunWorkerAsync();
+            if (!bgw.IsBusy)
+                bgw.RunWorkerAsync();
 
             progressBar.Style = ProgressBarStyle.Marquee;
             progressBar.MarqueeAnimationSpeed = 10;
