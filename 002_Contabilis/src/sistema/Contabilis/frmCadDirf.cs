@@ -27,8 +27,10 @@ namespace Contabilis
 
             //Caso o beneficiário ainda não tenha rendimentos, ele deve ficar marcado como NaoAlterado e com flg_situacao inativo
 
-            decimal vlRend = Convert.ToDecimal(DtBeneficiariosTributacao.Compute("SUM(vl_rendimentos)", string.Format("nu_cpfFunc = '{0}' and tp_tributacao = '{1}'", cpf, tpTrib)));
-            decimal vlInss65 = Convert.ToDecimal(DtBeneficiariosTributacao.Compute("SUM(vl_parcelainseta65)", string.Format("nu_cpfFunc = '{0}' and tp_tributacao = '{1}'", cpf, tpTrib)));
+            object oRend = DtBeneficiariosTributacao.Compute("SUM(vl_rendimentos)", string.Format("nu_cpfFunc = '{0}' and tp_tributacao = '{1}'", cpf, tpTrib));
+            object oInss65 = DtBeneficiariosTributacao.Compute("SUM(vl_parcelainseta65)", string.Format("nu_cpfFunc = '{0}' and tp_tributacao = '{1}'", cpf, tpTrib));
+            decimal vlRend = (oRend == null || oRend is DBNull) ? 0m : Convert.ToDecimal(oRend);
+            decimal vlInss65 = (oInss65 == null || oInss65 is DBNull) ? 0m : Convert.ToDecimal(oInss65);
 
 
             if ((vlRend + vlInss65) > 0)
