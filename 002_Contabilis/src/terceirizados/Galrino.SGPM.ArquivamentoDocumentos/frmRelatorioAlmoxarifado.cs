@@ -583,6 +583,8 @@ namespace Contabilis
                 }
                 catch (Exception ex)
                 {
+                    btnImprimir.Enabled = true;
+                    espera.Executar(false);
                     MessageBox.Show(ex.ToString());
                 }
             }
