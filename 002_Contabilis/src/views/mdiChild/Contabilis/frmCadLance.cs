@@ -75,6 +75,8 @@ namespace Contabilis
 
             String nuRodadaMax = DtLance.DefaultView.ToTable().Compute("max(nu_rodada)", "").ToString();
 
+            if (DtLance.DefaultView.Count == 0) return;
+
             //buscando a descrição da rodada anterior
             String motivo = DtLance.DefaultView[0]["ds_motivo"].ToString();
 
