@@ -337,6 +337,7 @@ namespace Contabilis
             }
             else if (Estado == (int)Modo.ALTERAR)
             {
+                licitacao.SqCancelamento = sqCancelamento;
                 licitacao.AtualizarCompleto();
             }
 
@@ -348,7 +349,8 @@ namespace Contabilis
             licitacao.NuCnpj = frmPrincipal.nu_cnpj;
             licitacao.DtAno = frmPrincipal.anoReferencia;
             licitacao.SqContrato = sqContrato;
-            licitacao.DtAnocancelamento = dlContrato.DataKeys["dt_ano"].ToString();
+            licitacao.DtAnocontrato = dlContrato.DataKeys["dt_ano"].ToString();
+            licitacao.DtAnocancelamento = mskAnoCancelamento.Text;
             licitacao.SqCancelamento = sqCancelamento;
             licitacao.ExcluirCompleto();
         }
