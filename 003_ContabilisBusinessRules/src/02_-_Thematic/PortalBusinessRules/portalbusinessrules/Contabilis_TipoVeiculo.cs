@@ -163,6 +163,8 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados banco = acessoDados != null ? acessoDados : new clsAcessoDados();
+                // limpa os parâmetros existentes no objeto banco //
+                banco.Parametros.Clear();
                 // parâmetros de entrada //             
                 banco._ixvivexAddParametro("@tp_veiculo", SqlDbType.Char, tpVeiculo);
                 banco._ixvivexAddParametro("@nm_tipoveiculo", SqlDbType.VarChar, nmTipoveiculo);
