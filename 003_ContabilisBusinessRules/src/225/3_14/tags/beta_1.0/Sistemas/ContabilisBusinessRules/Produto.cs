@@ -514,8 +514,9 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexExecProcedure("dbo.pd_Global_ExcluirProduto");
                 this.GravarLogEvento(Evento.Excluir);
             }
-            catch (SqlException)
+            catch (SqlException exc)
             {
+                throw new Exception(exc.Message);
             }
             catch (Exception exc)
             {
