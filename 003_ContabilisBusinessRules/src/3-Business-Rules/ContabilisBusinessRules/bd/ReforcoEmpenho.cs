@@ -274,6 +274,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     this.vlReforco = ListReforcoEmpenho[i].VlReforco;
                     this.dsMotivo = ListReforcoEmpenho[i].DsMotivo;
                     this.dtAnomes = ListReforcoEmpenho[i].DtAnomes;
+                    D._ixvivexAddParametro("@sq_reforco", System.Data.SqlDbType.Int, System.Data.ParameterDirection.Output);
+                    D.Parametros["@sq_reforco"].Size = 4;
                     D._ixvivexAddParametro("@nu_cnpj", System.Data.SqlDbType.VarChar, nuCnpj);
                     D._ixvivexAddParametro("@dt_ano", System.Data.SqlDbType.VarChar, dtAno);
                     D._ixvivexAddParametro("@nu_processo", System.Data.SqlDbType.VarChar, nuProcesso);
@@ -283,6 +285,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     D._ixvivexAddParametro("@ds_motivo", System.Data.SqlDbType.VarChar, dsMotivo);
                     D._ixvivexAddParametro("@dt_anomes", System.Data.SqlDbType.VarChar, dtAnomes);
                     D._ixvivexExecProcedure("dbo.pi_Reforco_empenho");
+                    this.sqReforco = Convert.ToInt32(D.Parametros["@sq_reforco"].Value.ToString());
                     GravarLogEvento(Dominus.Evento.Inclusao);
                 }
 
@@ -548,6 +551,10 @@ namespace _ixvivex.ContabilisBusinessRules
             catch (Exception ex)
             {
                 throw new Exception(ex.Message);
+            }
+            finally
+            {
+                D.FecharConexao();
             }
 
             return FL_ALTERADO;
