@@ -283,10 +283,11 @@ namespace _ixvivex.ContabilisBusinessRules
                     this.vlRepasse = ListContaCorrenteAutorizacaoRepasse[i].VlRepasse;
                     this.nuCnpj = ListContaCorrenteAutorizacaoRepasse[i].NuCnpj;
                     this.nuAutorizacaorepasse = ListContaCorrenteAutorizacaoRepasse[i].NuAutorizacaorepasse;
+                    this.dtAno = ListContaCorrenteAutorizacaoRepasse[i].DtAno;
                     dados._ixvivexAddParametro("@cd_banco", SqlDbType.VarChar, cdBanco);
                     dados._ixvivexAddParametro("@cd_agencia", SqlDbType.VarChar, cdAgencia);
                     dados._ixvivexAddParametro("@nu_contacorrente", SqlDbType.VarChar, nuContacorrente);
-                    dados._ixvivexAddParametro("@vl_repasse", SqlDbType.Float, vlRepasse);
+                    dados._ixvivexAddParametro("@dt_ano", SqlDbType.Char, dtAno);
                     dados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     dados._ixvivexAddParametro("@nu_autorizacaorepasse", SqlDbType.Int, nuAutorizacaorepasse);
                     dados._ixvivexExecProcedure("dbo.pe_Conta_corrente_autorizacao_repasse");
