@@ -232,8 +232,8 @@ namespace _ixvivex.ContabilisBusinessRules
                 for (int i = 0; i < ListParametrosAlmoxarifado.Count; i++)
                 {
                     D.Parametros.Clear();
-                    flAlertaestoqueminimo = ListParametrosAlmoxarifado[i].FlAlertaestoqueminimo;
-                    D._ixvivexAddParametro("@fl_alertaestoqueminimo", System.Data.SqlDbType.Bit, flAlertaestoqueminimo);
+                    nuCnpj = ListParametrosAlmoxarifado[i].NuCnpj;
+                    D._ixvivexAddParametro("@nu_cnpj", System.Data.SqlDbType.VarChar, nuCnpj);
                     D._ixvivexExecProcedure("dbo.pe_Parametros_almoxarifado");
                     GravarLogEvento(Evento.Exclusao);
                 }
