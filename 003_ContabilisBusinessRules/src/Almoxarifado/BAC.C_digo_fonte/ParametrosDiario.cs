@@ -208,8 +208,8 @@ namespace _ixvivex.ContabilisBusinessRules
                 for (int i = 0; i < ListParametrosDiario.Count; i++)
                 {
                     D.Parametros.Clear();
-                    imCertificado = ListParametrosDiario[i].ImCertificado;
-                    D._ixvivexAddParametro("@im_certificado", System.Data.SqlDbType.VarBinary, imCertificado);
+                    nuCnpj = ListParametrosDiario[i].NuCnpj;
+                    D._ixvivexAddParametro("@nu_cnpj", System.Data.SqlDbType.VarChar, nuCnpj);
                     D._ixvivexExecProcedure("dbo.pe_Parametros_diario");
                     GravarLogEvento(Evento.Exclusao);
                 }
