@@ -161,6 +161,8 @@ namespace _ixvivex.ContabilisBusinessRules
 			        dsObservacao = ListJulgamento[i].DsObservacao;
 
 
+                    Acesso._ixvivexAddParametro("@sq_julgamento", SqlDbType.Int, ParameterDirection.Output);
+                    Acesso.Parametros["@sq_julgamento"].Size = 4;
                     Acesso._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     Acesso._ixvivexAddParametro("@sq_autoinfracao", SqlDbType.Int, sqAutoinfracao);
                     Acesso._ixvivexAddParametro("@dt_julgamento", SqlDbType.DateTime, dtJulgamento);
