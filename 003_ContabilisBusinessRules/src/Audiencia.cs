@@ -299,6 +299,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     this.flAlertaemail = ListAudiencia[i].FlAlertaemail;
                     this.flAlertasms = ListAudiencia[i].FlAlertasms;
                     this.flAlertaenviado = ListAudiencia[i].FlAlertaenviado;
+                    _ixvivexDados._ixvivexAddParametro("@sq_audiencia",SqlDbType.Int,ParameterDirection.Output);
+                    _ixvivexDados.Parametros["@sq_audiencia"].Size = 4;
                     _ixvivexDados._ixvivexAddParametro("@nu_cnpj",SqlDbType.VarChar,this.nuCnpj);                    
                     _ixvivexDados._ixvivexAddParametro("@dt_ano",SqlDbType.VarChar,this.dtAno);                    
                     _ixvivexDados._ixvivexAddParametro("@sq_processo",SqlDbType.Int,this.sqProcesso);                    
@@ -532,6 +534,7 @@ namespace _ixvivex.ContabilisBusinessRules
             clsAcessoDados _ixvivexDados = (this.acessoDados != null)?this.acessoDados:new clsAcessoDados();
             try
             {
+                _ixvivexDados.IniciarTransacao();
                 _ixvivexDados._ixvivexAddParametro("@nu_cnpj",SqlDbType.VarChar,this.nuCnpj);
                 _ixvivexDados._ixvivexAddParametro("@dt_ano",SqlDbType.VarChar,this.dtAno);
                 _ixvivexDados._ixvivexAddParametro("@sq_processo",SqlDbType.Int,sqDocumentoAntigo);
@@ -551,15 +554,21 @@ namespace _ixvivex.ContabilisBusinessRules
                 _ixvivexDados._ixvivexAddParametro("@qt_horasalerta",SqlDbType.SmallInt,this.qtHorasalerta);
                 _ixvivexDados._ixvivexAddParametro("@fl_alertaemail",SqlDbType.Bit,this.flAlertaemail);
                 _ixvivexDados._ixvivexAddParametro("@fl_alertasms",SqlDbType.Bit,this.flAlertasms);
+                _ixvivexDados._ixvivexAddParametro("@fl_alertaenviado",SqlDbType.Bit,this.flAlertaenviado);
                 _ixvivexDados._ixvivexAddParametro("ReturnValue",SqlDbType.Bit,ParameterDirection.ReturnValue);
                 _ixvivexDados._ixvivexExecProcedure("dbo.pi_Audiencia");              
                 this.sqAudiencia = Convert.ToInt32(_ixvivexDados.Parametros["@sq_audiencia"].Value.ToString());
 
+                _ixvivexDados.FinalizarTransacao();
                 GravarLogEvento(Evento.Alteracao);
             }
             catch(Exception erro)
             {
                 throw new Exception(erro.Message);
+            }
+            finally
+            {
+                _ixvivexDados.FecharConexao();
             }
         }
     
