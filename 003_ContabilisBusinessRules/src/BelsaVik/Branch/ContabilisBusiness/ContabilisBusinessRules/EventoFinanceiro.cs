@@ -700,7 +700,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 clsAcessoDados acessoDados = new clsAcessoDados();
                 acessoDados._ixvivexAddParametro("@busca", SqlDbType.VarChar, busca);
 
-                foreach (object key in filtroEvento.Keys)
+                foreach (object key in (filtroEvento ?? new System.Collections.Hashtable()).Keys)
                 {
                     acessoDados._ixvivexAddParametro("@" + key.ToString(), filtroEvento[key].ToString());
                 }
