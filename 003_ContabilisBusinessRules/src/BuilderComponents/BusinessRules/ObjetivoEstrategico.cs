@@ -152,11 +152,15 @@ namespace _ixvivex.ContabilisBusinessRules
                     this.dtAnoppa = ListObjetivo[i].DtAnoppa;
                     this.nmObjetivo = ListObjetivo[i].NmObjetivo;
                     this.dtDesativacao = ListObjetivo[i].DtDesativacao;
+                    Dados._ixvivexAddParametro("@cd_objetivo", SqlDbType.Int, ParameterDirection.Output);
+                    Dados.Parametros["@cd_objetivo"].Size = 4;
                     Dados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     Dados._ixvivexAddParametro("@dt_anoppa", SqlDbType.VarChar, dtAnoppa);
                     Dados._ixvivexAddParametro("@nm_objetivo", SqlDbType.VarChar, nmObjetivo);
                     Dados._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, dtDesativacao);
                     Dados._ixvivexExecProcedure("dbo.pi_Objetivo_estrategico");
+                    this.cdObjetivo = Convert.ToInt32(Dados.Parametros["@cd_objetivo"].Value.ToString());
+                    ListObjetivo[i].CdObjetivo = this.cdObjetivo;
                     this.GravarLogEvento(Evento.Inclusao);
                 }
 
