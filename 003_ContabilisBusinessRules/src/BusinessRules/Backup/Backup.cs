@@ -72,10 +72,10 @@ namespace _ixvivex.ContabilisBusinessRules
 
         void bgwGerarArquivo_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            SqlDataReader dr = e.Result as SqlDataReader;
+            SqlDataReader dr = (e.Error == null && !e.Cancelled) ? e.Result as SqlDataReader : null;
             if (e.Error == null)
             {
-                if (!e.Cancelled)
+                if (!e.Cancelled && !bgwGerarArquivo.CancellationPending)
                 {
                     writeXmlFile(dr);
                     if (percentual < dtTabelas.Rows.Count - 1)
@@ -211,6 +211,16 @@ namespace _ixvivex.ContabilisBusinessRules
                 if (dtTabelas.Rows.Count > 0)
                 {
                     bgwGerarArquivo.RunWorkerAsync();
+                }
+                else
+                {
+                    zipFile.Dispose();
+                    if (BackupStateChange != null)
+                    {
+                        BackupStateChange(
+                            new BackupStateChangedEventArgs(
+                            BackupStateChangedEventArgs.StateChange.Finalizado));
+                    }
                 }
             }
             else
