@@ -272,11 +272,6 @@ namespace _ixvivex.ContabilisBusinessRules
                     }
                 }
 
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
-                }
-
                 if (habitese != null)
                 {
                     for (int i = 0; i < habitese.Rows.Count; i++)
@@ -760,10 +755,6 @@ namespace _ixvivex.ContabilisBusinessRules
                     }
                 }
 
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
-                }
                 if (habitese != null)
                 {
                     for (int i = 0; i < habitese.Rows.Count; i++)
