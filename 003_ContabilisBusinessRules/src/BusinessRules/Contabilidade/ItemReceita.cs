@@ -497,6 +497,7 @@ public class ItemReceita{
             D._ixvivexAddParametro("@cd_itemreceitatc", System.Data.SqlDbType.VarChar, cdItemreceitatc);
             D._ixvivexAddParametro("@cd_itemreceitasiops", System.Data.SqlDbType.VarChar, cdItemreceitasiops);
             D._ixvivexAddParametro("@nu_versao", System.Data.SqlDbType.Char, nuVersao);
+            D._ixvivexAddParametro("@dt_anocriacaosiops", System.Data.SqlDbType.VarChar, dtAnocriacaosiops);
             D._ixvivexExecProcedure("dbo.pi_Item_receita");
 
             if (DepoisDeInserir != null)
@@ -532,6 +533,7 @@ public class ItemReceita{
             D._ixvivexAddParametro("@cd_itemreceitatc", System.Data.SqlDbType.VarChar, cdItemreceitatc);
             D._ixvivexAddParametro("@cd_itemreceitasiops", System.Data.SqlDbType.VarChar, cdItemreceitasiops);
             D._ixvivexAddParametro("@nu_versao", System.Data.SqlDbType.Char, nuVersao);
+            D._ixvivexAddParametro("@dt_anocriacaosiops", System.Data.SqlDbType.VarChar, dtAnocriacaosiops);
             D._ixvivexExecProcedure("dbo.pa_Item_receita");
 
             this.acessoDados = D;
