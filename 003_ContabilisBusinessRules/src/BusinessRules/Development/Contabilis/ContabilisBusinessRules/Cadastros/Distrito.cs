@@ -229,11 +229,11 @@ namespace _ixvivex.ContabilisBusinessRules
                 for (int i = 0; i < ListDistrito.Count; i++)
                 {
                     dados.Parametros.Clear();
-                    nmDistrito = ListDistrito[i].NmDistrito;
+                    nuCnpj = ListDistrito[i].NuCnpj;
                     sqDistrito = ListDistrito[i].SqDistrito;
 
-                    dados._ixvivexAddParametro("@nm_distrito", SqlDbType.VarChar, this.nmDistrito);
                     dados._ixvivexAddParametro("@sq_distrito", SqlDbType.TinyInt, this.sqDistrito);
+                    dados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                     dados._ixvivexExecProcedure("dbo.pe_Distrito");
                     GravarLogEvento(Evento.Exclusao);
                 }
