@@ -262,8 +262,6 @@ namespace _ixvivex.ContabilisBusinessRules
                     }
                 }
                 
-                if (DepoisDeInserir != null) DepoisDeInserir(dados, this);
-
                 //peticaoprocesso
                 if (peticaoprocesso != null)
                 {
@@ -679,7 +677,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 dados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 dados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                 dados._ixvivexAddParametro("@sq_documento", SqlDbType.Int, sqDocumento);
-                dados._ixvivexAddParametro("@nu_processo", SqlDbType.Int, sqDocumento);
+                dados._ixvivexAddParametro("@nu_processo", SqlDbType.Int, nuProcesso);
                 dados._ixvivexAddParametro("@tp_processo", SqlDbType.Char, tpProcesso);
                 dados._ixvivexAddParametro("@dt_documento", SqlDbType.DateTime, dtDocumento);
                 dados._ixvivexAddParametro("@nm_assunto", SqlDbType.VarChar, nmAssunto);
@@ -713,7 +711,7 @@ namespace _ixvivex.ContabilisBusinessRules
                         dados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                         dados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                         dados._ixvivexAddParametro("@sq_documento", SqlDbType.Int, SqDocumento);
-                        dados._ixvivexAddParametro("@cd_modelopeticao", SqlDbType.VarChar, "123");
+                        dados._ixvivexAddParametro("@cd_modelopeticao", SqlDbType.VarChar, peticaoprocesso.Rows[i]["cd_modelopeticao"]);
                         dados._ixvivexAddParametro("@tx_assunto", SqlDbType.VarBinary, peticaoprocesso.Rows[i]["tx_assunto"]);
                         dados._ixvivexAddParametro("@dt_peticao", SqlDbType.DateTime, peticaoprocesso.Rows[i]["dt_peticao"]);
                         dados._ixvivexExecProcedure("dbo.pi_Peticao_processo");
@@ -871,7 +869,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     dados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     dados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                     dados._ixvivexAddParametro("@sq_documento", SqlDbType.Int, SqDocumento);
-                    dados._ixvivexAddParametro("@cd_modelopeticao", SqlDbType.VarChar, "123");
+                    dados._ixvivexAddParametro("@cd_modelopeticao", SqlDbType.VarChar, peticaoprocesso.Rows[i]["cd_modelopeticao"]);
                     dados._ixvivexAddParametro("@tx_assunto", SqlDbType.VarBinary, peticaoprocesso.Rows[i]["tx_assunto"]);
                     dados._ixvivexAddParametro("@dt_peticao", SqlDbType.DateTime, peticaoprocesso.Rows[i]["dt_peticao"]);
                     dados._ixvivexExecProcedure("dbo.pi_Peticao_processo");
@@ -930,6 +928,10 @@ namespace _ixvivex.ContabilisBusinessRules
             catch (Exception e)
             {
                 throw new Exception(e.Message);
+            }
+            finally
+            {
+                dados.FecharConexao();
             }
         }
         #endregion
