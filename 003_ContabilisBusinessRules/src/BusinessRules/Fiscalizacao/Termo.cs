@@ -151,6 +151,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 acesso.IniciarTransacao();
+                acesso.Parametros.Clear();
                 acesso._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 acesso._ixvivexAddParametro("@sq_ordemservico", SqlDbType.Int, sqOrdemservico);
                 acesso._ixvivexAddParametro("@sq_termo", SqlDbType.Int, sqTermo);
@@ -216,6 +217,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 _ixvivex.Dados.clsAcessoDados acesso = acessoDados != null ? acessoDados : new clsAcessoDados();
+                acesso.Parametros.Clear();
                 acesso._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 acesso._ixvivexAddParametro("@sq_termo", SqlDbType.Int, sqTermo);
                 acesso._ixvivexExecProcedure("dbo.pe_Termo");
