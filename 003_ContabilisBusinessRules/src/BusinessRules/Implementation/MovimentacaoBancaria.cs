@@ -1124,6 +1124,9 @@ namespace _ixvivex.ContabilisBusinessRules
                         da._ixvivexAddParametro("@nu_liquidacao", SqlDbType.Int, itemmovimentacaobancaria.Rows[i]["nu_liquidacao"]);
                         da._ixvivexAddParametro("@vl_movimentacao", SqlDbType.Float, itemmovimentacaobancaria.Rows[i]["vl_movimentacao"]);
 
+                        if (tpOperacao == "4")
+                            da._ixvivexAddParametro("@cd_itemreceita", SqlDbType.VarChar, itemmovimentacaobancaria.Rows[i]["cd_itemReceita"]);
+
                         da._ixvivexExecProcedure("dbo.pi_movimentacao_bancaria_item_movimentacao_bancaria");
 
 
@@ -1216,6 +1219,10 @@ namespace _ixvivex.ContabilisBusinessRules
             catch (Exception ex)
             {
                 throw new Exception(ex.Message);
+            }
+            finally
+            {
+                da.FecharConexao();
             }
             return flAlterado;
         }
