@@ -214,6 +214,9 @@ namespace _ixvivex.ContabilisBusinessRules
                 {
                     accessData.Parametros.Clear();
 
+                    accessData._ixvivexAddParametro("@sq_iptuprogressivo", SqlDbType.Int, ParameterDirection.Output);
+                    accessData.Parametros["@sq_iptuprogressivo"].Size = 4;
+
                     sqImovel = ListIptuProgressivo[i].SqImovel;
                     nuCnpj = ListIptuProgressivo[i].NuCnpj;
                     dtAno = ListIptuProgressivo[i].DtAno;
@@ -258,6 +261,8 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 clsAcessoDados accessData = acessoDados == null ? new clsAcessoDados() : acessoDados;
 
+                accessData.Parametros.Clear();
+
                 accessData._ixvivexAddParametro("@sq_imovel", SqlDbType.Int, sqImovel);
                 accessData._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 accessData._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
@@ -286,6 +291,8 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados accessData = acessoDados == null ? new clsAcessoDados() : acessoDados;
+
+                accessData.Parametros.Clear();
 
                 accessData._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 accessData._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
