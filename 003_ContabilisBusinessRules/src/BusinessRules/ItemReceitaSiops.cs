@@ -186,6 +186,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			try
 			{
 				clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados();
+				D.Parametros.Clear();
 
 				D._ixvivexAddParametro("@cd_itemreceita", SqlDbType.VarChar, cdItemreceita);
 				D._ixvivexAddParametro("@dt_anocriacao", SqlDbType.VarChar, dtAnocriacao);
@@ -208,6 +209,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			try
 			{
 				clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados();
+				D.Parametros.Clear();
 
 				D._ixvivexAddParametro("@cd_itemreceita", SqlDbType.VarChar, cdItemreceita);
 				D._ixvivexAddParametro("@dt_anocriacao", SqlDbType.VarChar, dtAnocriacao);
