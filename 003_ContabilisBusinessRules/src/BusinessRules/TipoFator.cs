@@ -89,8 +89,6 @@ namespace _ixvivex.ContabilisBusinessRules {
                         cad._ixvivexExecProcedure("dbo.pi_tipo_fator_fator");
                     }
                 }
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(cad, this);
                 if (tipofatorimovel != null) {
                     for (int i = 0; i < tipofatorimovel.Rows.Count; i++) {
                         cad.Parametros.Clear();
