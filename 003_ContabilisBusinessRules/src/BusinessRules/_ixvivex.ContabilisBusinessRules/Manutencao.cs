@@ -336,10 +336,10 @@ namespace _ixvivex.ContabilisBusinessRules
                     Dados.Parametros.Clear();
                     nuCnpj = ListManutencao[i].NuCnpj;
                     dtAno = ListManutencao[i].DtAno;
-                    dtSaida = ListManutencao[i].DtSaida;
+                    sqManutencao = ListManutencao[i].SqManutencao;
                     Dados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     Dados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
-                    Dados._ixvivexAddParametro("@dt_saida", SqlDbType.DateTime, dtSaida);
+                    Dados._ixvivexAddParametro("@sq_manutencao", SqlDbType.Int, sqManutencao);
                     Dados._ixvivexExecProcedure("dbo.pe_Manutencao");
                     GravarLogEvento(Evento.Excluir);
 
