@@ -36,6 +36,7 @@ namespace _ixvivex.ContabilisBusinessRules
 		string nmResponsavel = null;
 		string dsEmail = null;
 		DataTable alertaemail;
+		DataTable alertaemailOriginal = null;
 
 		#endregion
 
@@ -173,7 +174,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
 				if(alertaemail != null)
                 {
-					DifferenceTable alertaemailDifference = DifferenceTable.Compare<EmailResponsavel>(CacheDataTable.Instance.getCacheTable("alerta_email"), alertaemail);
+					DifferenceTable alertaemailDifference = DifferenceTable.Compare<EmailResponsavel>(alertaemailOriginal ?? CacheDataTable.Instance.getCacheTable("alerta_email"), alertaemail);
 
 					for (int i = 0; i < alertaemailDifference.RemovedRows.Rows.Count; i++)
 					{
@@ -267,6 +268,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				dtTemp.TableName = "alerta_email";
 
 				CacheDataTable.Instance.Add("alerta_email", dtTemp);
+				alertaemailOriginal = dtTemp.Copy();
 
 				return dtTemp;
 				
@@ -290,6 +292,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				dtTemp.TableName = "alerta_email";
 
 				CacheDataTable.Instance.Add("alerta_email", dtTemp);
+				alertaemailOriginal = dtTemp.Copy();
 
 				return dtTemp;
 				
@@ -487,7 +490,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
 				if(alertaemail != null)
                 {
-					DifferenceTable alertaemailDifference = DifferenceTable.Compare<EmailResponsavel>(CacheDataTable.Instance.getCacheTable("alerta_email"), alertaemail);
+					DifferenceTable alertaemailDifference = DifferenceTable.Compare<EmailResponsavel>(alertaemailOriginal ?? CacheDataTable.Instance.getCacheTable("alerta_email"), alertaemail);
 
 					for (int i = 0; i < alertaemailDifference.RemovedRows.Rows.Count; i++)
 					{
@@ -617,6 +620,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				dtTemp.TableName = "alerta_email";
 
 				CacheDataTable.Instance.Add("alerta_email", dtTemp);
+				alertaemailOriginal = dtTemp.Copy();
 
 				return dtTemp;
 
