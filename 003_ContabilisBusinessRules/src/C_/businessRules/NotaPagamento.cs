@@ -246,10 +246,6 @@ namespace _ixvivex.ContabilisBusinessRules {
                         D._ixvivexExecProcedure("dbo.pi_nota_pagamento_certidao_pagamento");
                     }
                 }
-                // Dispara os eventos associados à ação de inserir após da execução da ação
-                if (this.DepoisDeInserir != null) {
-                    this.DepoisDeInserir(D, this);
-                }
                 //Inserindo itemnotapagamento
                 if (this.itemnotapagamento != null) {
                     for (int i = 0; i < itemnotapagamento.Rows.Count; i++) {
@@ -268,10 +264,6 @@ namespace _ixvivex.ContabilisBusinessRules {
                         D._ixvivexExecProcedure("dbo.pi_nota_pagamento_item_nota_pagamento");
                     }
                 }
-                // Dispara os eventos associados à ação de inserir após da execução da ação
-                if (this.DepoisDeInserir != null) {
-                    this.DepoisDeInserir(D, this);
-                }
                 //Inserindo itempagamentoliquidacao
                 if (this.itempagamentoliquidacao != null) {
                     for (int i = 0; i < itempagamentoliquidacao.Rows.Count; i++) {
@@ -288,10 +280,6 @@ namespace _ixvivex.ContabilisBusinessRules {
                         D._ixvivexExecProcedure("dbo.pi_nota_pagamento_item_pagamento_liquidacao");
                     }
                 }
-                // Dispara os eventos associados à ação de inserir após da execução da ação
-                if (this.DepoisDeInserir != null) {
-                    this.DepoisDeInserir(D, this);
-                }
                 //Inserindo pagamentoliquidacao
                 if (this.pagamentoliquidacao != null) {
                     for (int i = 0; i < pagamentoliquidacao.Rows.Count; i++) {
@@ -303,10 +291,6 @@ namespace _ixvivex.ContabilisBusinessRules {
                         D._ixvivexAddParametro("@vl_pagoliq", SqlDbType.Float, pagamentoliquidacao.Rows[i]["vl_pagoliq"]);
                         D._ixvivexExecProcedure("dbo.pi_nota_pagamento_pagamento_liquidacao");
                     }
-                }
-                // Dispara os eventos associados à ação de inserir após da execução da ação
-                if (this.DepoisDeInserir != null) {
-                    this.DepoisDeInserir(D, this);
                 }
                 //Inserindo retencaopagamento
                 if (this.retencaopagamento != null) {
@@ -1445,6 +1429,8 @@ namespace _ixvivex.ContabilisBusinessRules {
                 GravarLogEvento(Evento.Alteracao);
             } catch (Exception e) {
                 throw new Exception(e.Message);
+            } finally {
+                D.FecharConexao();
             }
 
             return fl_alterado;
