@@ -216,7 +216,15 @@ namespace _ixvivex.ContabilisBusinessRules
 
                 if (this.itemconciliacao != null)
                 {
-                    DifferenceTable differences = DifferenceTable.Compare<Conciliacao>(CacheDataTable.Instance.getCacheTable("item_conciliacao"), this.itemconciliacao);
+                    dataAccessLayer.Parametros.Clear();
+                    dataAccessLayer._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
+                    dataAccessLayer._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
+                    dataAccessLayer._ixvivexAddParametro("@cd_contacontabil", SqlDbType.VarChar, this.cdContacontabil);
+                    dataAccessLayer._ixvivexAddParametro("@dt_mesreferencia", SqlDbType.VarChar, this.dtMesreferencia);
+                    DataTable itensAtuais = dataAccessLayer._ixvivexGetDataTable("dbo.pc_Conciliacao_Item_conciliacao");
+                    itensAtuais.TableName = "item_conciliacao";
+
+                    DifferenceTable differences = DifferenceTable.Compare<Conciliacao>(itensAtuais, this.itemconciliacao);
 
                     for (int i = 0; i < differences.RemovedRows.Rows.Count; i++)
                     {
