@@ -148,7 +148,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     {
                         D.Parametros.Clear();
                         D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
-                        D._ixvivexAddParametro("@sq_livrodividaativa", SqlDbType.SmallInt, itemlivrodividaativa.Rows[y]["sq_livrodividaativa"]);
+                        D._ixvivexAddParametro("@sq_livrodividaativa", SqlDbType.SmallInt, this.sqLivrodividaativa);
                         D._ixvivexAddParametro("@sq_arrecadacao", SqlDbType.Int, itemlivrodividaativa.Rows[y]["sq_arrecadacao"]);
                         D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, itemlivrodividaativa.Rows[y]["dt_ano"]);
                         D._ixvivexAddParametro("@vl_arrecadacao", SqlDbType.Float, itemlivrodividaativa.Rows[y]["vl_arrecadacao"]);
@@ -160,10 +160,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         D._ixvivexAddParametro("@vl_corrigido", SqlDbType.Float, itemlivrodividaativa.Rows[y]["vl_corrigido"]);
                         D._ixvivexExecProcedure("dbo.pi_livro_divida_ativa_item_livro_divida_ativa");
                     }
-                }
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
                 }
 
                 if (tributolivro != null)
