@@ -656,7 +656,6 @@ namespace _ixvivex.ContabilisBusinessRules
                     }
                 }
 
-                if (DepoisDeInserir != null) DepoisDeInserir(D, this); // Evento após a inserção
                 // ...........................................................
 
                 // Inserção dos campos da tabela candidato_curso
@@ -677,7 +676,6 @@ namespace _ixvivex.ContabilisBusinessRules
                     }
                 }
 
-                if (DepoisDeInserir != null) DepoisDeInserir(D, this); // Evento após a inserção
                 // ...........................................................
 
                 // Inserção dos campos da tabela candidato_experiencia
@@ -704,7 +702,6 @@ namespace _ixvivex.ContabilisBusinessRules
                     }
                 }
 
-                if (DepoisDeInserir != null) DepoisDeInserir(D, this); // Evento após a inserção
                 // ...........................................................
 
                 // Inserção dos campos da tabela candidato_idioma
