@@ -130,9 +130,6 @@ namespace _ixvivex.ContabilisBusinessRules
                     }
                 }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(myAcessoDados, this);
-
                 //Salva ldo parametros
                 if (ldoparametros != null)
                 {
