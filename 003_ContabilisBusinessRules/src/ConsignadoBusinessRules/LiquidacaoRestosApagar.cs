@@ -96,12 +96,6 @@ namespace _ixvivex.ContabilisBusinessRules
                     }
 
                 }
-                #region After Insert
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(Dados, this);
-                }
-                #endregion
                 if (eventoliquidacaorestosapagar != null)
                 {
                     for (int i = 0; i < eventoliquidacaorestosapagar.Rows.Count; i++)
