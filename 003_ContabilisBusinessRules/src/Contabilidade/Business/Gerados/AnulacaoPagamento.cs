@@ -171,6 +171,25 @@ public class AnulacaoPagamento
 		log.Gravar(evento);
 	}
 
+	/// <summary>
+	/// Retorna somente os itens em cache que pertencem a este registro
+	/// </summary>
+	private DataTable FiltrarItensCache(DataTable cache)
+	{
+		if (cache == null) return cache;
+		DataTable itens = cache.Clone();
+		foreach (DataRow row in cache.Rows)
+		{
+			if (Convert.ToString(row["nu_cnpj"]).Trim() == nuCnpj
+				&& Convert.ToString(row["dt_ano"]).Trim() == dtAno
+				&& Convert.ToInt32(row["sq_anulacaopag"]) == sqAnulacaopag)
+			{
+				itens.ImportRow(row);
+			}
+		}
+		return itens;
+	}
+
 	#endregion
 	
 	#region Métodos Persistentes
@@ -258,7 +277,7 @@ public class AnulacaoPagamento
 			
 		    if(itemanulacaopagamento != null)
 			{
-				DifferenceTable diff = DifferenceTable.Compare<AnulacaoPagamento>(CacheDataTable.Instance.getCacheTable("item_anulacao_pagamento"), itemanulacaopagamento);
+				DifferenceTable diff = DifferenceTable.Compare<AnulacaoPagamento>(FiltrarItensCache(CacheDataTable.Instance.getCacheTable("item_anulacao_pagamento")), itemanulacaopagamento);
 
 				for (int i = 0; i < diff.RemovedRows.Rows.Count; i++)
 				{
@@ -576,6 +595,10 @@ public class AnulacaoPagamento
             catch (Exception ex)
             {
                     throw ex;
+            }
+            finally
+            {
+                if (this.acessoDados == null) { acessoDados.FecharConexao(); }
             }
 
             return fl_alterado;
