@@ -456,7 +456,13 @@ namespace _ixvivex.ContabilisBusinessRules
 				
 				if (itemprestacaocontas != null)
 				{
-					DifferenceTable D2 = DifferenceTable.Compare<PrestacaoContas>(CacheDataTable.Instance.getCacheTable("item_prestacao_contas"), itemprestacaocontas);
+					D.Parametros.Clear();
+					D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+					D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
+					D._ixvivexAddParametro("@sq_prestacaocontas", SqlDbType.Int, sqPrestacaocontas);
+					DataTable itensAtuais = D._ixvivexGetDataTable("dbo.pd_consItemPrestacao");
+					itensAtuais.TableName = "item_prestacao_contas";
+					DifferenceTable D2 = DifferenceTable.Compare<PrestacaoContas>(itensAtuais, itemprestacaocontas);
 					
 					for (int i = 0; i < D2.RemovedRows.Rows.Count; i++)
 					{
