@@ -366,8 +366,7 @@ namespace _ixvivex.ContabilisBusinessRules.Sagres
                             if (tableChild != column.ColumnName.Split('_')[1])
                             {
                                 tableChild = column.ColumnName.Split('_')[1];
-                                tableChild = tableChild.Replace('-', ':');
-                                xml.WriteStartElement(tableChild);
+                                xml.WriteStartElement(tableChild.Replace('-', ':'));
                             }
 
                             var columnName = column.ColumnName.Split('_')[2];
