@@ -412,6 +412,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     sqBairro = ListContribuinteRecadastramento[count].SqBairro;
                     cdPais = ListContribuinteRecadastramento[count].CdPais;
                     sqContribuinte = ListContribuinteRecadastramento[count].SqContribuinte;
+                    obj._ixvivexAddParametro("@sq_contribuinterecadastramento", SqlDbType.Int, ParameterDirection.Output);
+                    obj.Parametros["@sq_contribuinterecadastramento"].Size = 4;
                     obj._ixvivexAddParametro("@nm_contribuinte", SqlDbType.VarChar, nmContribuinte);
                     obj._ixvivexAddParametro("@nu_cpfcnpjcontribuinte", SqlDbType.VarChar, nuCpfcnpjcontribuinte);
                     obj._ixvivexAddParametro("@ds_logradouro", SqlDbType.VarChar, dsLogradouro);
@@ -503,9 +505,9 @@ namespace _ixvivex.ContabilisBusinessRules
 				for ( int count = 0; count < ListContribuinteRecadastramento.Count; count++ )
 				{
 					obj.Parametros.Clear();
-					this.nmContribuinte = ListContribuinteRecadastramento[count].NmContribuinte;
+					this.nuCnpj = ListContribuinteRecadastramento[count].NuCnpj;
 					this.sqContribuinterecadastramento = ListContribuinteRecadastramento[count].SqContribuinterecadastramento;
-					obj._ixvivexAddParametro( "@nm_contribuinte", SqlDbType.VarChar, this.nmContribuinte );
+					obj._ixvivexAddParametro( "@nu_cnpj", SqlDbType.VarChar, this.nuCnpj );
 					obj._ixvivexAddParametro( "@sq_contribuinterecadastramento", SqlDbType.Int, sqContribuinterecadastramento );
 
 					obj._ixvivexExecProcedure( "dbo.pe_Contribuinte_recadastramento" );
