@@ -131,6 +131,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				D.IniciarTransacao();
 				if (keysExclusao.Count > 0)
 				{
+					D.Parametros.Clear();
 					foreach (object key in keysExclusao.Keys)
 					{
 						D._ixvivexAddParametro("@" + key.ToString(),keysExclusao[key].ToString());
@@ -174,6 +175,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			try
 			{
 				clsAcessoDados D = (this.acessoDados != null ) ? this.acessoDados: new clsAcessoDados();
+				D.Parametros.Clear();
 				D._ixvivexAddParametro("@nu_cnpj",SqlDbType.VarChar,nuCnpj);
 				D._ixvivexAddParametro("@dt_ano",SqlDbType.VarChar,dtAno);
 				D._ixvivexAddParametro("@sq_licitacao",SqlDbType.Int,sqLicitacao);
@@ -195,6 +197,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			try
 			{
 				clsAcessoDados D = (this.acessoDados != null ) ? this.acessoDados: new clsAcessoDados();
+				D.Parametros.Clear();
 				D._ixvivexAddParametro("@nu_cnpj",SqlDbType.VarChar,nuCnpj);
 				D._ixvivexAddParametro("@dt_ano",SqlDbType.VarChar,dtAno);
 				D._ixvivexAddParametro("@sq_licitacao",SqlDbType.Int,sqLicitacao);
