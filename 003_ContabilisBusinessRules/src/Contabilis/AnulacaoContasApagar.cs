@@ -443,6 +443,13 @@ namespace _ixvivex.ContabilisBusinessRules
 			{
 				throw e;
 			}
+			finally
+			{
+				if (acessoDados == null)
+				{
+					D.FecharConexao();
+				}
+			}
 			return fl_alterado;
 		}
 	}
