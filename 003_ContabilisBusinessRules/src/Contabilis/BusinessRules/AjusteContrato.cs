@@ -274,6 +274,8 @@ namespace _ixvivex.ContabilisBusinessRules
                 for (int i = 0; i < ListAjusteContrato.Count; i++)
                 {
                     CD.Parametros.Clear();
+                    CD._ixvivexAddParametro("@sq_ajuste", SqlDbType.Int, ParameterDirection.Output);
+                    CD.Parametros["@sq_ajuste"].Size = 4;
                     this.tpAjuste = ListAjusteContrato[i].TpAjuste;
                     this.tpNatureza = ListAjusteContrato[i].TpNatureza;
                     this.dsObjeto = ListAjusteContrato[i].DsObjeto;
@@ -392,15 +394,15 @@ namespace _ixvivex.ContabilisBusinessRules
                 {
                     CD.Parametros.Clear();
                     this.sqAjuste = ListAjusteContrato[i].SqAjuste;
-                    this.tpAjuste = ListAjusteContrato[i].TpAjuste;
-                    this.tpNatureza = ListAjusteContrato[i].TpNatureza;
-                    this.dsObjeto = ListAjusteContrato[i].DsObjeto;
-                    this.dtAssinatura = ListAjusteContrato[i].DtAssinatura;
+                    this.nuCnpj = ListAjusteContrato[i].NuCnpj;
+                    this.dtAno = ListAjusteContrato[i].DtAno;
+                    this.dtAnocontrato = ListAjusteContrato[i].DtAnocontrato;
+                    this.sqContrato = ListAjusteContrato[i].SqContrato;
+                    CD._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
+                    CD._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
+                    CD._ixvivexAddParametro("@dt_anocontrato", SqlDbType.VarChar, this.dtAnocontrato);
+                    CD._ixvivexAddParametro("@sq_contrato", SqlDbType.Int, this.sqContrato);
                     CD._ixvivexAddParametro("@sq_ajuste", SqlDbType.Int, this.sqAjuste);
-                    CD._ixvivexAddParametro("@tp_ajuste", SqlDbType.Char, this.tpAjuste);
-                    CD._ixvivexAddParametro("@tp_natureza", SqlDbType.Char, this.tpNatureza);
-                    CD._ixvivexAddParametro("@ds_objeto", SqlDbType.VarChar, this.dsObjeto);
-                    CD._ixvivexAddParametro("@dt_assinatura", SqlDbType.DateTime, this.dtAssinatura);
 
                     CD._ixvivexExecProcedure("dbo.pe_Ajuste_contrato");
 
