@@ -613,6 +613,10 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 throw erro;
             }
+            finally
+            {
+                D.FecharConexao();
+            }
 
             return fl_alterado;
         }
