@@ -159,6 +159,7 @@ namespace Contabilis
                 #region Aliquota IRRF
                 paramsEditLancameno["tp_aliquota"] = '3';
                 paramsEditLancameno["vl_lacamento"] = (Decimal.Round(vl_baseCalcIRRF, 2) - Decimal.Round(vl_aliquotaINSSIRRF, 2)).ToString().Replace(",", ".");
+                vl_baseCalcIRRF = 0;
                 DataTable dtEditLancamento2 = Lancamento.ConsultarAliquota(paramsEditLancameno);
                 if (dtEditLancamento2.Rows.Count > 0)
                 {
@@ -302,6 +303,7 @@ namespace Contabilis
                 paramsEditLancameno["tp_aliquota"] = '3';
                 vl_baseCalcINSS = 0;
                 paramsEditLancameno["vl_lacamento"] = (Decimal.Round(vl_baseCalcIRRF, 2) - Decimal.Round(vl_aliquotaINSSIRRF, 2)).ToString().Replace(",", ".");
+                vl_baseCalcIRRF = 0;
                 DataTable dtEditLancamento2 = Lancamento.ConsultarAliquota(paramsEditLancameno);
                 if (dtEditLancamento2.Rows.Count > 0)
                 {
@@ -531,6 +533,7 @@ namespace Contabilis
 
             paramsEditLancameno["tp_aliquota"] = '3';
             paramsEditLancameno["vl_lacamento"] = (Decimal.Round(vl_baseCalcIRRF, 2) - Decimal.Round(vl_aliquotaINSS, 2)).ToString().Replace(",", ".");
+            vl_baseCalcIRRF = 0;
 
             DataTable dtEditLancamento2 = Lancamento.ConsultarAliquota(paramsEditLancameno);
             if (dtEditLancamento2.Rows.Count > 0)
