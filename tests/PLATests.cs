@@ -546,6 +546,43 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// A ação 2802 do PPA usa os seus percentuais (6, 7 e 8); com o seu código digitado na inclusão, a tela a traz
+        /// com o percentual de cada ano no seu campo.
+        /// </summary>
+        [Fact]
+        public void PpaAcao_AchadaPeloCodigoComOsPercentuaisDeCadaAno()
+        {
+            PrepararPpa();
+            PrepararClassificacao();
+            string c = "'" + CNPJ + "', '" + ANO + "'";
+            Executar("DELETE FROM Ppa_acao WHERE cd_acao = '2802';" +
+                     "INSERT IGNORE INTO Ppa_orgao (nu_cnpj, dt_anoppa, cd_orgao, nm_orgao) VALUES (" + c + ", '29000', 'Secretaria de Finanças');" +
+                     "INSERT IGNORE INTO Ppa_unid_orcamentaria (nu_cnpj, dt_anoppa, cd_unidorcamentaria, nm_unidorcamentaria) VALUES (" + c + ", '290001', 'Gabinete do Secretário');" +
+                     "INSERT IGNORE INTO Ppa_programa (nu_cnpj, dt_anoppa, cd_programa, nm_programa) VALUES (" + c + ", '2900', 'Gestão Fiscal');" +
+                     "INSERT INTO Ppa_acao (nu_cnpj, dt_anoppa, cd_acao, nm_acao, cd_orgao, cd_unidorcamentaria, cd_funcao, cd_subfuncao, cd_programa, fl_percentual, nu_percano1, nu_percano2, nu_percano3, vl_meta1) " +
+                     "VALUES (" + c + ", '2802', 'Cadastro Imobiliário', '29000', '290001', '04', '123', '2900', 1, 6, 7, 8, 1000)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAAcao tela = Abrir(new frmCadPPAAcao());
+                Clicar(tela, "btnIncluir");
+                Digitar(tela, "dlPPA", ANO);
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "2802";
+                Responder(() => Sair(tela, "mskCodigo"));
+                Assert.Equal("Cadastro Imobiliário", Controle<TextBox>(tela, "txtNome").Text);
+                Assert.Equal(6m, Controle<NumericUpDown>(tela, "nudPercAno1").Value);
+                Assert.Equal(7m, Controle<NumericUpDown>(tela, "nudPercAno2").Value);
+                Assert.Equal(8m, Controle<NumericUpDown>(tela, "nudPercAno3").Value);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar("DELETE FROM Ppa_acao WHERE cd_acao = '2802'");
+            }
+        }
+
+        /// <summary>
         /// PLA-03: o elemento de receita do PPA é gravado com o elemento do Tribunal escolhido na lista; depois a previsão
         /// desse elemento, por fonte de recurso, nos quatro anos; as consultas os devolvem e as listagens os imprimem.
         /// </summary>
