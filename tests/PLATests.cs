@@ -1026,6 +1026,38 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// A ação 2907 da proposta orçamentária é incluída e gravada antes de ter dotações: a ação fica gravada, sem dotação.
+        /// </summary>
+        [Fact]
+        public void PropostaOrcamentaria_AcaoSemDotacaoGravada()
+        {
+            PrepararClassificacao();
+            Executar("DELETE FROM Proposta_dotacao WHERE cd_acao = '2907'; DELETE FROM Proposta_acao WHERE cd_acao = '2907'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPropostaOrcamentaria tela = Abrir(new frmCadPropostaOrcamentaria());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskCodigo").Text = "2907";
+                Controle<TextBox>(tela, "txtNome").Text = "Manutenção da Frota";
+                Digitar(tela, "dlOrgao", "29000");
+                Digitar(tela, "dlUnidOrc", "290001");
+                Digitar(tela, "dlFuncao", "04");
+                Digitar(tela, "dlSubFuncao", "123");
+                Digitar(tela, "dlPrograma", "2900");
+                List<string> avisos = Clicar(tela, "btnGravar");
+                Assert.True(1 == Consultar("SELECT 1 FROM Proposta_acao WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_acao = '2907'").Rows.Count, string.Join(" / ", avisos));
+                Assert.Equal(0, Consultar("SELECT 1 FROM Proposta_dotacao WHERE cd_acao = '2907'").Rows.Count);
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                Executar("DELETE FROM Proposta_dotacao WHERE cd_acao = '2907'; DELETE FROM Proposta_acao WHERE cd_acao = '2907'");
+            }
+        }
+
+        /// <summary>
         /// PLA-17: nos relatórios do orçamento, o usuário escolhe o relatório e o exercício e imprime: a receita prevista
         /// e a despesa fixada saem por fonte de recurso.
         /// </summary>
