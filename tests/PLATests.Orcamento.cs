@@ -167,6 +167,49 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Um decreto de 300,00 na fonte 1500000 com recursos da anulação de 100,00 da fonte 1501000, de 50,00 de superávit e
+        /// de 150,00 de excesso de arrecadação: o decreto gravado guarda em cada fonte o seu valor, não o total das adições.
+        /// </summary>
+        [Fact]
+        public void CreditoAdicional_SuperavitEExcessoGravadosCadaUmComOSeuValor()
+        {
+            PrepararCredito();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadCreditoAdicional tela = Abrir(new frmCadCreditoAdicional());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskCredito").Text = "7701";
+                Controle<Control>(tela, "mskDataCredito").Text = DiaUtilDezembro(14);
+                Sair(tela, "mskDataCredito");
+                Controle<ComboBox>(tela, "cbbTipoOperacao").SelectedValue = "1";
+                Digitar(tela, "dlLeiAutorizativa", "7711");
+                Controle<Control>(tela, "mskTotalSuperavit").Text = "50,00";
+                Controle<Control>(tela, "mskTotalExcesso").Text = "150,00";
+
+                string saldo;
+                List<string> avisos = AdicionarItemCredito(tela, false, "1500000", "300,00", out saldo);
+                Assert.True(1 == Controle<DataGridView>(tela, "gridViewSuplementacao").Rows.Count, string.Join(" / ", avisos));
+                avisos = AdicionarItemCredito(tela, true, "1501000", "100,00", out saldo);
+                Assert.True(1 == Controle<DataGridView>(tela, "gridViewAnulacao").Rows.Count, string.Join(" / ", avisos));
+                Assert.Contains("Recursos: 300,00", Controle<Label>(tela, "lblTotal").Text);
+
+                avisos = Clicar(tela, "btnGravar");
+                DataTable credito = Consultar("SELECT c.vl_superavit, c.vl_excessoarrec FROM Credito_adicional c " +
+                    "WHERE c.nu_cnpj = '" + CNPJ + "' AND c.dt_ano = '" + ANO + "' AND c.nu_credito = 7701");
+                Assert.True(1 == credito.Rows.Count, string.Join(" / ", avisos));
+                Assert.Equal(50m, Convert.ToDecimal(credito.Rows[0]["vl_superavit"]));
+                Assert.Equal(150m, Convert.ToDecimal(credito.Rows[0]["vl_excessoarrec"]));
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                LimparCredito();
+            }
+        }
+
+        /// <summary>
         /// PLA-15: o decreto 7702 suplementou 300,00 a dotação da fonte 1500000; a anulação escolhe o decreto na lista dos
         /// créditos a anular, traz as suplementações, grava e o saldo volta a 1.000,00; achada de novo e excluída, o saldo
         /// volta a 1.300,00.
