@@ -256,6 +256,42 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Na anulação, o decreto 7702 (300,00 na fonte 1500000) é escolhido na lista duas vezes: a grade traz as suas
+        /// suplementações uma vez só, e a anulação gravada devolve a dotação a 1.000,00.
+        /// </summary>
+        [Fact]
+        public void AnulacaoCreditoAdicional_DecretoEscolhidoDuasVezesTrazOsItensUmaVez()
+        {
+            PrepararCredito();
+            Executar("INSERT INTO Credito_adicional (sq_credito, nu_cnpj, dt_ano, tp_fundamento, nu_credito, dt_pubcredito, sg_uf, tp_creditofundamento, dt_anolei, nu_leiautorizativa, vl_superavit, dt_anomes) " +
+                     "VALUES (901, '" + CNPJ + "', '" + ANO + "', '01', 7702, '" + ANO + "-12-10', 'SE', '1', '" + ANO + "', 7711, 300, '" + ANO + "12');" +
+                     "INSERT INTO Item_credito_adicional (nu_cnpj, dt_ano, tp_fundamento, sq_credito, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso, tp_alteracao, vl_alteracao) " +
+                     "VALUES ('" + CNPJ + "', '" + ANO + "', '01', 901, '2911', '33903900', 'SE', '1500000', '1', 300)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadAnulacaoCreditoAdicional tela = Abrir(new frmCadAnulacaoCreditoAdicional());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskCredito").Text = "7703";
+                Controle<Control>(tela, "mskDataAnulacao").Text = DiaUtilDezembro(17);
+                ConfirmarNaLista(() => Controle<Button>(tela, "btnDecreto").PerformClick());
+                ConfirmarNaLista(() => Controle<Button>(tela, "btnDecreto").PerformClick());
+                Assert.Equal("7702", Controle<MaskedTextBox>(tela, "mskCreditoReferente").Text.Trim());
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvSuplementacao").Rows.Count);
+
+                List<string> avisos = Clicar(tela, "btnGravar");
+                Assert.True(1 == Consultar("SELECT 1 FROM Anulacao_credito_adicional WHERE nu_cnpj = '" + CNPJ + "' AND sq_credito = 901 AND nu_credito = 7703").Rows.Count, string.Join(" / ", avisos));
+                Assert.Equal(1000m, SaldoDotacao("2911", "33903900", "1500000"));
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                LimparCredito();
+            }
+        }
+
+        /// <summary>
         /// Imprime cada relatório da tela (as opções com modelo) e devolve o texto de cada um pelo nome do modelo.
         /// </summary>
         private static Dictionary<string, string> ImprimirTodos(Form tela)
