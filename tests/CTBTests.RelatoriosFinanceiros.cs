@@ -100,6 +100,31 @@ namespace Contabilis.Tests
             finally { Fechar(tela); }
         }
 
+        /// <summary>
+        /// Com a competência no mês do ano encerrado (13), a emissão de recibos abre nesse mês, sem erro, e libera a
+        /// lista dos meses quando a consulta dos cheques termina.
+        /// </summary>
+        [Fact]
+        public void RecibosEmitidos_CompetenciaEncerrada_AbreNoMesEncerrado()
+        {
+            string competencia = frmPrincipal.mesCompetencia;
+            frmPrincipal.mesCompetencia = "13";
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmEmissaoRecibo tela = AbrirPeloBotao<frmEmissaoRecibo>("btnEmissaoCheque_Click");
+                frmPrincipal.mesCompetencia = competencia;
+                try
+                {
+                    ComboBox mes = Controle<ComboBox>(tela, "cbbMes");
+                    for (int i = 0; i < 100 && !mes.Enabled; i++) Processar(100);
+                    Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(_ixvivex.Tauro.Funcoes.MesExtenso("13"), mes.SelectedItem);
+                    Assert.True(mes.Enabled);
+                }
+                finally { Fechar(tela); }
+            }
+        }
+
         #endregion
     }
 }
