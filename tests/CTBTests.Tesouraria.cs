@@ -120,6 +120,37 @@ namespace Contabilis.Tests
             }
         }
 
+        /// <summary>
+        /// Uma receita extra por movimentação: a segunda, de outra conta, é recusada com o aviso, e os itens ficam com a primeira.
+        /// </summary>
+        [Fact]
+        public void MovimentacaoFinanceira_SegundaReceitaExtra_Recusada()
+        {
+            MesAberto(1);
+            Contas("218820101|Consignações ao INSS|92188", "218820102|Consignações ao IRRF|92188");
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadMovFinanceira tela = AbrirPeloBotao<frmCadMovFinanceira>("btnMovFinanceira_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Controle<ComboBox>(tela, "cbbOperacao").SelectedIndex = 0;
+                    foreach (string conta in new[] { "218820101", "218820102" })
+                    {
+                        Controle<System.Windows.Forms.TabControl>(tela, "paginasDoc").SelectedIndex = 0;
+                        Texto(tela, "dlFonteReceita", "1500000");
+                        Texto(tela, "dlContaReceita", conta);
+                        Texto(tela, "mskValorReceita", "300,00");
+                        Clicar(tela, "btnAdicionar");
+                    }
+                    Assert.True(1 == Controle<DataGridView>(tela, "gridViewItem").Rows.Count, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("218820101", Controle<DataGridView>(tela, "gridViewItem").Rows[0].Cells["cd_contaContabil"].Value);
+                    Assert.Contains("Só é permitido uma Conta de Receita Extra por movimentação!", string.Join(" | ", mensagens.Lidas));
+                }
+                finally { Fechar(tela); }
+            }
+        }
+
         [Fact]
         public void AnulacaoMovimentacaoFinanceira_ParteDaTransferenciaAnulada_SaldoBaixaEncontradaImpressaEExcluida()
         {
