@@ -119,7 +119,10 @@ namespace Contabilis
                     Funcoes.AtivarCampo(this, false);
 
                     if (Estado == 1 && btnAutoInsert.Checked)
+                    {
                         Preparar(1);
+                        return;
+                    }
                     else
                     {
                         Estado = 5;
