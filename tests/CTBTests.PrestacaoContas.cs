@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -84,6 +85,44 @@ namespace Contabilis.Tests
                              " WHERE p.nu_cnpj = '" + CNPJ + "' AND p.dt_ano = '" + ANO + "' AND p.sq_notapag = " + nota.SqNotapag + "; DELETE" + prestacao);
                     RemoverDotacaoDeTeste();
                 }
+            }
+        }
+
+        /// <summary>
+        /// Gravar uma prestação com os seus comprovantes não mexe nos de outra prestação cujos comprovantes foram lidos
+        /// depois (outra tela de prestação aberta): só os da prestação gravada são comparados.
+        /// </summary>
+        [Fact]
+        public void PrestacaoContas_GravadaDepoisDeLerOutra_ComprovantesDaOutraFicam()
+        {
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            Executar("DELETE FROM Item_prestacao_contas WHERE " + ug + " AND sq_prestacaocontas IN (9871, 9872);" +
+                     "DELETE FROM Prestacao_contas WHERE " + ug + " AND sq_prestacaocontas IN (9871, 9872);" +
+                     "INSERT INTO Prestacao_contas (sq_prestacaocontas, nu_cnpj, dt_ano, dt_prestacao) VALUES " +
+                     "(9871, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-03-30'), (9872, '" + CNPJ + "', '" + ANO + "', '" + ANO + "-03-31');" +
+                     "INSERT INTO Item_prestacao_contas (nu_cnpj, dt_ano, sq_prestacaocontas, sq_itemprestacao, nu_documento, vl_documento) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', 9871, 1, '881', 450), ('" + CNPJ + "', '" + ANO + "', 9872, 1, '882', 300)");
+            try
+            {
+                Hashtable b = new Hashtable { { "nu_cnpj", CNPJ }, { "dt_ano", ANO }, { "sq_prestacaocontas", 9872 } };
+                DataTable itensB = PrestacaoContas.ObterCompletoItemPrestacao(b).Copy();
+                PrestacaoContas.ObterCompletoItemPrestacao(new Hashtable { { "nu_cnpj", CNPJ }, { "dt_ano", ANO }, { "sq_prestacaocontas", 9871 } });
+
+                PrestacaoContas prestacao = new PrestacaoContas();
+                prestacao.NuCnpj = CNPJ;
+                prestacao.DtAno = ANO;
+                prestacao.SqPrestacaocontas = 9872;
+                prestacao.DtPrestacao = new DateTime(int.Parse(ANO), 3, 31);
+                prestacao.ItemPrestacaoContas = itensB;
+                prestacao.Atualizar();
+
+                Assert.Equal("881", Valor("SELECT nu_documento FROM Item_prestacao_contas WHERE " + ug + " AND sq_prestacaocontas = 9871"));
+                Assert.Equal(1L, Convert.ToInt64(Valor("SELECT COUNT(*) FROM Item_prestacao_contas WHERE " + ug + " AND sq_prestacaocontas = 9872")));
+            }
+            finally
+            {
+                Executar("DELETE FROM Item_prestacao_contas WHERE " + ug + " AND sq_prestacaocontas IN (9871, 9872);" +
+                         "DELETE FROM Prestacao_contas WHERE " + ug + " AND sq_prestacaocontas IN (9871, 9872)");
             }
         }
 
