@@ -211,6 +211,38 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void LiquidacaoRestosAPagar_NotaRepetida_AvisadaENaoAdicionada()
+        {
+            MesAberto(3);
+            RestoNaoProcessadoDeTeste();
+            using (Mensagens mensagens = new Mensagens())
+            using (EscolhaNaListagem escolha = new EscolhaNaListagem("nu_empenho=984"))
+            {
+                frmCadLiqRestosAPagar tela = AbrirPeloBotao<frmCadLiqRestosAPagar>("btnLancamentoLiqRP_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Clicar(tela, "btnRP");
+                    Texto(tela, "mskDataLiq", "20/03/" + ANO);
+                    Controle<TabControl>(tela, "paginasItem").SelectedTab = Controle<TabPage>(tela, "tabDocumento");
+                    for (int vez = 0; vez < 2; vez++)
+                    {
+                        Texto(tela, "dlNota", "7310");
+                        Texto(tela, "mskSerie", "1");
+                        Texto(tela, "cbbUf", "SE");
+                        Texto(tela, "mskDataNota", "18/03/" + ANO);
+                        Texto(tela, "mskValorNota", "1.200,00");
+                        Clicar(tela, "btnAddDoc");
+                    }
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("Registro já cadastrado."));
+                    Assert.Equal(1, Controle<DataGridView>(tela, "gridViewDocumento").Rows.Count);
+                    Assert.Equal("1.200,00", Controle<Control>(tela, "mskValorLiq").Text);
+                }
+                finally { Fechar(tela); RestosAPagarDeTeste(); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+        [Fact]
         public void LiquidacaoRestosAPagar_DoNaoProcessadoComEvento_GravadaImpressaEncontradaEExcluida()
         {
             MesAberto(3);
