@@ -110,6 +110,32 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Um recibo sem a data de emissão, adicionado à conta a pagar, é avisado e não entra na lista.
+        /// </summary>
+        [Fact]
+        public void ContaAPagar_ReciboSemData_AvisadoENaoAdicionado()
+        {
+            MesAberto(5);
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadContaAPagar tela = AbrirPeloBotao<frmCadContaAPagar>("btnLancamentoContasApagar_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskDataConta", "10/05/" + ANO);
+                    Controle<ComboBox>(tela, "cbbTipoDoc").SelectedIndex = 1;
+                    Controle<System.Windows.Forms.TabControl>(tela, "tcDetalhe").SelectedTab = Controle<TabPage>(tela, "tabRecibo");
+                    Texto(tela, "mskRecibo", "55");
+                    Texto(tela, "txmValorRecibo", "300,00");
+                    Clicar(tela, "btnAddRecibo");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("Informe a Data de Emissão do Recibo."));
+                    Assert.Equal(0, Controle<DataGridView>(tela, "gridViewRecibo").Rows.Count);
+                }
+                finally { Fechar(tela); }
+            }
+        }
+
+        /// <summary>
         /// A nota da conta a pagar (Imprimir da conta achada de novo) traz o histórico inteiro: a sua coluna cresce até
         /// caber o texto, e a conta seguinte começa abaixo dele.
         /// </summary>
