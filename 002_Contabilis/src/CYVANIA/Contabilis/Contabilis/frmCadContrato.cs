@@ -239,10 +239,13 @@ namespace Contabilis
 
         private bool NaoExisteItemDuplicado(DataTable dtDados, Button botao, string filtro)
         {
-            if (dtDados != null && botao.Visible)
+            if (dtDados != null)
             {
-                if (dtDados.Rows.Count != 0 && dtDados.Select(filtro).Length > 0)
+                int indice = botao.Visible ? getIndiceItemEdicao(botao == btnCancelarPub ? gridPublicacoes : gridCertidoes) : -1;
+                foreach (DataRow linha in dtDados.Select(filtro))
                 {
+                    if (dtDados.Rows.IndexOf(linha) == indice)
+                        continue;
                     MessageBox.Show(Constante.MSG_REPETICAO, Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return false;
                 }
