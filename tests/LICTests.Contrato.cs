@@ -196,5 +196,31 @@ namespace Contabilis.Tests
                 Fechar(principal);
             }
         }
+
+        /// <summary>
+        /// O cancelamento achado de novo, com o motivo alterado e gravado: a alteração vai com o sq_cancelamento achado.
+        /// </summary>
+        [Fact]
+        public void CancelamentoContrato_AchadoAlteradoEGravado()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                InserirCancelamentoContrato();
+                frmCadCancelamentoContrato tela = Abrir(new frmCadCancelamentoContrato());
+                Assert.Equal(1, Buscar(tela, "obra"));
+                Escrever(tela, "txtMotivo", "Abandono da obra e multa não paga");
+                Clicar(tela, "btnGravar");
+                DataTable cancelamento = Consultar("SELECT * FROM Cancelamento_contrato WHERE nu_cnpj = '" + CNPJ + "'");
+                Assert.True(cancelamento.Rows.Count == 1, string.Join(" | ", Avisos));
+                Assert.True("Abandono da obra e multa não paga" == cancelamento.Rows[0]["ds_motivo"].ToString(), string.Join(" | ", Avisos));
+                FecharTela(tela);
+            }
+            finally
+            {
+                LimparEstrutura();
+                Fechar(principal);
+            }
+        }
     }
 }
