@@ -296,7 +296,7 @@ namespace Contabilis
 				parametros["@Informativo"] = "";
 				parametros["@Federacao"] = frmPrincipal.federacao;
 				parametros["@Empresa"] = frmPrincipal.nm_unidGestora;
-				parametros["@Exercicio"] = Funcoes.MesExtenso(frmPrincipal.mesReferencia) + "/" + frmPrincipal.anoReferencia;
+				parametros["@Exercicio"] = cbbMes.SelectedItem.ToString() + "/" + frmPrincipal.anoReferencia;
 				parametros["@Sistema"] = frmPrincipal.RodapeReport;
 
 				Hashtable filtrosRel = new Hashtable();
