@@ -180,5 +180,41 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// A peça do bem 9901 aberta e cancelada, e uma peça nova gravada sem bem: a nova não fica ligada ao bem 9901.
+        /// </summary>
+        [Fact]
+        public void Acessorio_NovoSemBemDepoisDeAbrirOutro_NaoFicaNoBemAnterior()
+        {
+            Executar("DELETE FROM Acessorio WHERE nu_cnpj = '" + CNPJ + "' AND (sq_patrimonio = 9901 OR nm_acessorio = 'TAMPO DE VIDRO')");
+            Executar("DELETE FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 9901");
+            Executar("INSERT INTO Patrimonio (nu_cnpj, sq_patrimonio, nu_patrimonio, ds_complemento, fl_doacao, vl_patrimonio, dt_ano, tp_situacao, tp_estado) VALUES ('" + CNPJ + "', 9901, '9901', 'MESA DE ESCRITORIO', 0, 500, '" + ANO + "', 'A', '1')");
+            Executar("INSERT INTO Acessorio (nu_cnpj, sq_patrimonio, sq_acessorio, nm_acessorio, nu_patrimonio, vl_patrimonio) VALUES ('" + CNPJ + "', 9901, 1, 'GAVETEIRO', '9901', 120)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadAcessorio tela = Abrir(new frmCadAcessorio());
+                try
+                {
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "GAVETEIRO");
+                    Clicar(tela, "btnBuscar");
+                    Clicar(tela, "btnRetornar");
+                    Clicar(tela, "btnCancelar");
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "txtNome", "TAMPO DE VIDRO");
+                    Clicar(tela, "btnGravar");
+
+                    Assert.True("0" == Convert.ToString(Valor("SELECT sq_patrimonio FROM Acessorio WHERE nu_cnpj = '" + CNPJ + "' AND nm_acessorio = 'TAMPO DE VIDRO'")), string.Join(" | ", mensagens.Lidas));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                    Executar("DELETE FROM Acessorio WHERE nu_cnpj = '" + CNPJ + "' AND nm_acessorio = 'TAMPO DE VIDRO'");
+                }
+            }
+        }
     }
 }
