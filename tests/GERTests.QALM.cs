@@ -64,6 +64,53 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// O bem novo com a data do empenho e a da nota fiscal: a nota com data futura é recusada pela sua mensagem (a
+        /// regra do empenho lia a data sem máscara e parava a tela), e a nota anterior ao empenho pela regra do empenho;
+        /// nada é gravado.
+        /// </summary>
+        [Fact]
+        public void Patrimonio_NotaFuturaOuAnteriorAoEmpenho_RecusadaSemGravar()
+        {
+            const string apagar = "DELETE FROM Lotacao_patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio IN (SELECT sq_patrimonio FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND nu_patrimonio = '771003'); " +
+                "DELETE FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND nu_patrimonio = '771003'";
+            EstruturaBasica();
+            Executar(apagar + "; INSERT IGNORE INTO Produto (sq_produto, nu_cnpj, nm_produto, cd_grupo) VALUES (9503, '" + CNPJ + "', 'Papel A4 teste', '3016'); " +
+                "INSERT IGNORE INTO Setor_orgao_unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES ('" + CNPJ + "', '" + ANO + "', '090001', '090101', 910)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadPatrimonio tela = Abrir(new frmCadPatrimonio());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskNuPatrimonio", "771003");
+                    Texto(tela, "mskDtTombo", "05/01/" + ANO);
+                    Texto(tela, "dlProduto", "9503");
+                    Texto(tela, "mskValorAquisicao", "850,00");
+                    Texto(tela, "dlOrgao", "090001");
+                    Texto(tela, "dlUnidOrc", "090101");
+                    Texto(tela, "dlSetor", "910010");
+                    Texto(tela, "mskDataEmp", "20/01/" + ANO);
+                    Texto(tela, "mskDtEmissaoNF", DateTime.Today.AddDays(10).ToString("dd/MM/yyyy"));
+                    Clicar(tela, "btnGravar");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("A data de emissão da nota fiscal não pode ser superior a data atual"));
+
+                    Texto(tela, "mskDtEmissaoNF", "10/01/" + ANO);
+                    Clicar(tela, "btnGravar");
+                    Processar(500);
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("A data do empenho não pode ser superior a data da nota fiscal"));
+                    Assert.Null(Valor("SELECT sq_patrimonio FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND nu_patrimonio = '771003'"));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                    Executar(apagar);
+                }
+            }
+        }
+
+        /// <summary>
         /// O pneu comprado, achado na consulta e alterado de 4 para 2 unidades: Gravar na alteração (pa_Pneu) grava.
         /// </summary>
         [Fact]
