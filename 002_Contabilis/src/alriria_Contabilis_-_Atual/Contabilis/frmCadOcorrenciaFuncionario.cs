@@ -1769,7 +1769,7 @@ namespace Contabilis
             // 
             this.mskTelefoneTestemunha2.HidePromptOnLeave = true;
             this.mskTelefoneTestemunha2.Location = new System.Drawing.Point(60, 88);
-            this.mskTelefoneTestemunha2.Mask = "(99)9999-9999";
+            this.mskTelefoneTestemunha2.Mask = "(99)9999-99999";
             this.mskTelefoneTestemunha2.Name = "mskTelefoneTestemunha2";
             this.mskTelefoneTestemunha2.PromptChar = ' ';
             this.mskTelefoneTestemunha2.Size = new System.Drawing.Size(91, 20);
@@ -2076,7 +2076,7 @@ namespace Contabilis
             // 
             this.mskTelefoneTestemunha1.HidePromptOnLeave = true;
             this.mskTelefoneTestemunha1.Location = new System.Drawing.Point(60, 88);
-            this.mskTelefoneTestemunha1.Mask = "(99)9999-9999";
+            this.mskTelefoneTestemunha1.Mask = "(99)9999-99999";
             this.mskTelefoneTestemunha1.Name = "mskTelefoneTestemunha1";
             this.mskTelefoneTestemunha1.PromptChar = ' ';
             this.mskTelefoneTestemunha1.Size = new System.Drawing.Size(91, 20);
