@@ -908,6 +908,43 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// RH-20: depois de remover uma faixa, a grade mostra só as que ficaram; marcar e remover outra tira essa faixa da grade.
+        /// </summary>
+        [Fact]
+        public void Rpps_RemoverFaixaDepoisDeOutraRemovida()
+        {
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadRpps tela = Abrir(principal, new frmCadRpps());
+                Clicar(tela, "btnIncluir");
+                DataGridView faixas = Controle<DataGridView>(tela, "gvFaixas");
+                foreach (int perc in new[] { 11, 14 })
+                {
+                    Controle<NumericUpDown>(tela, "nudPercRpps").Value = perc;
+                    Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtValorBase").Text = "0,00";
+                    Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtValorFaixaInicial").Text = "0,00";
+                    Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtValorFaixaFinal").Text = "8.157,41";
+                    Controle<_ixvivex.Tauro.Components.MaskMoney>(tela, "txtValorIsento").Text = "0,00";
+                    Controle<Button>(tela, "btnAdicionar").PerformClick();
+                }
+                Assert.Equal(2, faixas.Rows.Count);
+
+                faixas.Rows[0].Cells[0].Value = true;
+                Responder(() => Controle<Button>(tela, "btnRemover").PerformClick());
+                Assert.Equal(1, faixas.Rows.Count);
+
+                faixas.Rows[0].Cells[0].Value = true;
+                Responder(() => Controle<Button>(tela, "btnRemover").PerformClick());
+                Assert.Equal(0, faixas.Rows.Count);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
         /// RH-12: o ÊNIO sobre o evento, com o percentual, os limites e o evento sobre o qual incide; o evento fica protegido e o
         /// ÊNIO é achado de novo pela consulta com a lista de eventos.
         /// </summary>
