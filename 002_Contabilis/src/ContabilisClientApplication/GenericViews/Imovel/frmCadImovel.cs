@@ -559,13 +559,16 @@ namespace Contabilis
                     && cbbTipoAreaRural.SelectedIndex > 0
                     && !String.IsNullOrEmpty(txtQtAreaRural.Text))
             {
+                double qtAreaRural;
+                if (!double.TryParse(txtQtAreaRural.Text.Trim(), out qtAreaRural))
+                    return;
                 if (cbbTipoAreaRural.SelectedIndex == 1 && this.vlTarefa != null)
                 {
-                    txtValorAreaRural.Text = (Convert.ToDouble(double.Parse(txtQtAreaRural.Text.Trim()) * this.vlTarefa)).ToString("C2").Replace("R$", "").Trim();
+                    txtValorAreaRural.Text = (Convert.ToDouble(qtAreaRural * this.vlTarefa)).ToString("C2").Replace("R$", "").Trim();
                 }
                 else if (cbbTipoAreaRural.SelectedIndex == 2 && this.vlHectare != null)
                 {
-                    txtValorAreaRural.Text = (Convert.ToDouble(double.Parse(txtQtAreaRural.Text.Trim()) * this.vlHectare)).ToString("C2").Replace("R$", "").Trim();
+                    txtValorAreaRural.Text = (Convert.ToDouble(qtAreaRural * this.vlHectare)).ToString("C2").Replace("R$", "").Trim();
                 }
                 else
                 {
