@@ -415,9 +415,17 @@ namespace Contabilis
                 {
                     this.DtValorVenal.DefaultView[rowIndex].Row["vl_terreno"] = this.txtValorTerreno.Text;
                 }
+                else
+                {
+                    this.DtValorVenal.DefaultView[rowIndex].Row["vl_terreno"] = DBNull.Value;
+                }
                 if (!String.IsNullOrEmpty(this.txtValorConstrucao.Text))
                 {
                     this.DtValorVenal.DefaultView[rowIndex].Row["vl_construcao"] = this.txtValorConstrucao.Text;
+                }
+                else
+                {
+                    this.DtValorVenal.DefaultView[rowIndex].Row["vl_construcao"] = DBNull.Value;
                 }
 
                 this.DtValorVenal.AcceptChanges();
