@@ -142,7 +142,8 @@ namespace Contabilis
                             Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnAutoInsert"] }, true);
                             Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"] }, false);
                         }
-                        AtivaSomenteLeitura(true);
+                        if (Estado != (int)Modo.INCLUIR)
+                            AtivaSomenteLeitura(true);
                         txtFormula.Text = "";
                         break;
                     }
