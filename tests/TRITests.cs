@@ -384,6 +384,36 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void TipoAlvara_InclusaoAutomaticaComAFormulaLiberada()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadTipoAlvara tela = Abrir(new frmCadTipoAlvara());
+                try
+                {
+                    ((ToolStripButton)Todos(tela).OfType<ToolStrip>().SelectMany(b => b.Items.Find("btnAutoInsert", true)).First()).Checked = true;
+                    Clicar(tela, "btnIncluir");
+                    Controle<TextBox>(tela, "txtTipoAlvara").Text = "Funcionamento 3043";
+                    Controle<Control>(tela, "txtQtDias").Text = "30";
+                    Controle<RichTextBox>(tela, "txtFormula").Text = "100";
+                    Clicar(tela, "btnGravar");
+                    Assert.True(Consulta("SELECT ds_formulacalculo FROM Tipo_alvara WHERE nu_cnpj = '" + CNPJ + "' AND nm_tipoalvara = 'Funcionamento 3043'").Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+
+                    // a tela volta à inclusão para o próximo tipo: a fórmula e os operadores dela ficam liberados
+                    Assert.True(Controle<RichTextBox>(tela, "txtFormula").Enabled);
+                    Assert.True(Controle<Button>(tela, "btOp1").Enabled);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
         public void ParametrosTributos_GravadosEAOpcaoLidaPelaPosicao()
         {
             frmPrincipal principal = AbrirJanelaPrincipal();
