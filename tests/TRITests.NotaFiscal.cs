@@ -93,5 +93,40 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        [Fact]
+        public void NotaFiscalServico_InssDaPessoaFisicaRetidoAteOTetoMenosORetidoEmOutrasNotas()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (3044, '" + CNPJ + "', 'Autônomo Prestador', '52998224725')");
+                Executar("INSERT INTO Indice_tributos (sq_indice, nu_cnpj, ds_indice, ds_sigla) VALUES (3044, '" + CNPJ + "', 'Teto do desconto do INSS', 'TETOINSS')");
+                Executar("INSERT INTO Indice_tributos_item (sq_indice, nu_cnpj, dt_ano, vl_indice) VALUES (3044, '" + CNPJ + "', '" + ANO + "', 900)");
+                frmCadNotaFiscalServico tela = Abrir(new frmCadNotaFiscalServico());
+                try
+                {
+                    // o teto é lido numa tarefa ao abrir a tela
+                    for (int i = 0; i < 60 && Campo<double>(tela, "valorTetoINSS") == 0; i++)
+                        Processar(50);
+                    Clicar(tela, "btnIncluir");
+                    Digitar(Controle<DataList>(tela, "dlContribuinte"), "3044");
+                    Controle<Control>(tela, "txtValorServico").Text = "5.000,00";
+                    Controle<Control>(tela, "txtInssRetido").Text = "800,00";
+                    Control aliquota = Controle<Control>(tela, "txtAliqInss");
+                    aliquota.Text = "11,00";
+                    typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(aliquota, new object[] { new KeyEventArgs(Keys.Tab) });
+
+                    // 11% de 5.000,00 passa o teto de 900,00 com os 800,00 já retidos: retém-se só o que falta, 100,00
+                    Assert.Equal("100,00", Controle<Control>(tela, "txtInss").Text.Trim());
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
     }
 }
