@@ -212,5 +212,39 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Economico_CnaeEditadoComADataDeDesativacaoApagadaFicaSemData()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadEconomico tela = Abrir(new frmCadEconomico());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Digitar(Controle<DataList>(tela, "dlCnae"), "4120400");
+                    Controle<Control>(tela, "mskDtDesativacao").Text = "10/01/" + ANO;
+                    Clicar(tela, "btnAdicionarCnae");
+                    DataTable dtCnae = Campo<DataTable>(tela, "DtCnae");
+                    Assert.True(dtCnae != null && dtCnae.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.NotEqual(System.DBNull.Value, dtCnae.Rows[0]["dt_desativacao"]);
+
+                    // o CNAE reativado: Editar leva a linha à entrada, a data apagada e a linha adicionada de novo fica sem data
+                    DireitoNaLinha(Controle<DataGridView>(tela, "gridViewCnae"), 0);
+                    EscolherNoMenu(tela, "contextMenuStrip", "Editar");
+                    Controle<Control>(tela, "mskDtDesativacao").Text = "";
+                    Clicar(tela, "btnAdicionarCnae");
+                    Assert.Equal(1, dtCnae.Rows.Count);
+                    Assert.Equal(System.DBNull.Value, dtCnae.Rows[0]["dt_desativacao"]);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
     }
 }
