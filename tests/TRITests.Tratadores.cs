@@ -246,5 +246,38 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Imovel_QuantidadeDaAreaRuralComLetraNaoDerrubaATela()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Parametros_tributos (nu_cnpj, vl_tarefa) VALUES ('" + CNPJ + "', 100) ON DUPLICATE KEY UPDATE vl_tarefa = 100");
+                frmCadImovel tela = Abrir(new frmCadImovel());
+                try
+                {
+                    Processar(300);
+                    Clicar(tela, "btnIncluir");
+                    Controle<ComboBox>(tela, "cbbTipoAreaRural").SelectedIndex = 1;
+                    TextBox quantidade = Controle<TextBox>(tela, "txtQtAreaRural");
+                    MethodInfo sair = typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic);
+                    quantidade.Text = "2";
+                    sair.Invoke(quantidade, new object[] { System.EventArgs.Empty });
+                    Assert.Equal("200,00", Controle<Control>(tela, "txtValorAreaRural").Text);
+
+                    // uma letra digitada na quantidade: a tela segue, com o valor calculado antes
+                    quantidade.Text = "2a";
+                    sair.Invoke(quantidade, new object[] { System.EventArgs.Empty });
+                    Assert.Equal("200,00", Controle<Control>(tela, "txtValorAreaRural").Text);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
     }
 }
