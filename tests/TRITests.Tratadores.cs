@@ -213,6 +213,32 @@ namespace Contabilis.Tests
             }
         }
 
+        /// <summary>
+        /// Econômico: a observação dos dados gerais e a do veículo ficam inteiras dentro dos painéis delas (estavam a
+        /// 11 e a 8 pixels do fundo, o texto escondido).
+        /// </summary>
+        [Fact]
+        public void Economico_ObservacoesDentroDosPaineis()
+        {
+            AbrirJanelaPrincipal();
+            using (new Mensagens())
+            {
+                frmCadEconomico tela = Abrir(new frmCadEconomico());
+                try
+                {
+                    foreach (string nome in new[] { "txtObservacao", "txtObservacaoVeiculo" })
+                    {
+                        Control campo = Controle<Control>(tela, nome);
+                        Assert.True(campo.Bottom <= campo.Parent.ClientSize.Height, nome + " abaixo do painel " + campo.Parent.Name);
+                    }
+                }
+                finally
+                {
+                    FecharTela(tela);
+                }
+            }
+        }
+
         [Fact]
         public void Economico_CnaeEditadoComADataDeDesativacaoApagadaFicaSemData()
         {
