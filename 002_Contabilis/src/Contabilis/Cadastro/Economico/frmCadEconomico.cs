@@ -96,10 +96,18 @@ namespace Contabilis
                 {
                     DtOcorrencia.DefaultView[IndiceItemEdicao].Row["dt_ocorrencia"] = DateTime.Parse(mskDtOcorrencia.Text);
                 }
+                else
+                {
+                    DtOcorrencia.DefaultView[IndiceItemEdicao].Row["dt_ocorrencia"] = DBNull.Value;
+                }
                 DtOcorrencia.DefaultView[IndiceItemEdicao].Row["nm_ocorrencia"] = cbbTipoOcorrencia.Text;
                 if (!string.IsNullOrEmpty(mskDtProcesso.Text.RemoveMask()))
                 {
                     DtOcorrencia.DefaultView[IndiceItemEdicao].Row["dt_processo"] = DateTime.Parse(mskDtProcesso.Text);
+                }
+                else
+                {
+                    DtOcorrencia.DefaultView[IndiceItemEdicao].Row["dt_processo"] = DBNull.Value;
                 }
                 DtOcorrencia.DefaultView[IndiceItemEdicao].Row["nu_processo"] = txtProcesso.Text;
 
@@ -543,6 +551,10 @@ namespace Contabilis
                 if (!string.IsNullOrEmpty(mskDtDocumento.Text.RemoveMask()))
                 {
                     DtDocumento.DefaultView[IndiceItemEdicao].Row["dt_controleDocumento"] = DateTime.Parse(mskDtDocumento.Text);
+                }
+                else
+                {
+                    DtDocumento.DefaultView[IndiceItemEdicao].Row["dt_controleDocumento"] = DBNull.Value;
                 }
 
                 DtDocumento.DefaultView[IndiceItemEdicao].Row["nu_vias"] = mskNumVias.Text.Trim();
