@@ -24,6 +24,8 @@ namespace Contabilis
                     if (ExisteItemDuplicadoContaCorrente())
                     {
                         AdicionarContaCorrente();
+                        ResetarBGGridViewItem(gridViewContaCorrente);
+                        btnCancelarContaCorrente.Visible = false;
                         _ixvivex.Tauro.Funcoes.LimparCampo(dlBanco, mskAgencia, mskConta, mskOperacao, mskDesativacao);
                     }
                 }
