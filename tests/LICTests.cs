@@ -424,6 +424,36 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void SolicitacaoProcesso_DocumentoMarcadoRemovidoSemRoteiro()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                Executar("DELETE FROM Documento_exigido WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "INSERT INTO Documento_exigido (sq_documento, nu_cnpj, ds_documento) VALUES (7, '" + CNPJ + "', 'Cópia do RG'), (8, '" + CNPJ + "', 'Comprovante de residência')");
+                frmCadSolicitacaoProcesso tela = Abrir(new frmCadSolicitacaoProcesso());
+                Clicar(tela, "btnIncluir");
+                foreach (string documento in new[] { "7", "8" })
+                {
+                    Escolher(tela, "dlDocumento", documento);
+                    ClicarBotao(tela, "btnAddDocumento");
+                }
+                // nenhum setor no roteiro: o documento marcado sai da grade
+                DataGridView grade = Controle<DataGridView>(tela, "gvDocumento");
+                grade.Rows[0].Cells[0].Value = true;
+                ClicarBotao(tela, "btnRemDocumento");
+                Assert.Equal(1, grade.Rows.Count);
+                Assert.Equal("8", Convert.ToString(grade.Rows[0].Cells["sq_documento"].Value));
+                FecharTela(tela);
+            }
+            finally
+            {
+                Executar("DELETE FROM Documento_exigido WHERE nu_cnpj = '" + CNPJ + "'");
+                Fechar(principal);
+            }
+        }
+
+        [Fact]
         public void ParteEnvolvida_FornecedorGravadoEAchadoENaoRepetido()
         {
             frmPrincipal principal = AbrirJanelaPrincipal();
