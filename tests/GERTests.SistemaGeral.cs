@@ -58,6 +58,40 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void DadosIniciais_ItemDoPpaSemPpaNoAno_NaoCopiado()
+        {
+            Executar(@"INSERT IGNORE INTO Unid_gestora (nu_cnpj, nm_unidgestora, sg_uf, tp_esfera) VALUES ('" + CNPJ_MODELO + @"', 'Unidade Modelo SE', 'SE', '1');
+                       INSERT IGNORE INTO Unid_gestora_exercicio (nu_cnpj, dt_ano) VALUES ('" + CNPJ_MODELO + "', '" + ANO + @"');
+                       REPLACE INTO Ppa_item_receita (nu_cnpj, dt_anoppa, cd_itemreceita, nm_itemreceita) VALUES ('" + CNPJ_MODELO + "', '" + ANO + @"', '19909902', 'Receita do PPA Modelo');
+                       DELETE FROM Ppa WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + @"';
+                       DELETE FROM Ppa_item_receita WHERE nu_cnpj = '" + CNPJ + "' AND cd_itemreceita = '19909902'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                try
+                {
+                    ClicarFaixa(principal, "btnEventoManual");
+                    Processar(200);
+                    frmCopiaDadosIniciais tela = principal.MdiChildren.OfType<frmCopiaDadosIniciais>().Single();
+                    Texto(tela, "dlUnidadeModelo", CNPJ_MODELO);
+                    // só o item de receita do PPA, sem o PPA inscrito no ano
+                    CheckedListBox itens = Controle<CheckedListBox>(tela, "chkListItens");
+                    for (int i = 0; i < itens.Items.Count; i++)
+                        itens.SetItemChecked(i, itens.Items[i].ToString() == "Item de Receita PPA");
+                    Clicar(tela, "btnOk");
+                    Processar(200);
+                    Assert.True(mensagens.Lidas.Any(m => m.Contains("inscrição do PPA no ano corrente")), string.Join(" | ", mensagens.Lidas));
+                    Assert.Null(Valor("SELECT nm_itemreceita FROM Ppa_item_receita WHERE nu_cnpj = '" + CNPJ + "' AND cd_itemreceita = '19909902'"));
+                    Fechar(tela);
+                }
+                finally
+                {
+                    Programa.Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
         public void SaldosExercicioAnterior_GravadosPorTipoESubstituidosNaNovaGravacao()
         {
             Executar(@"INSERT IGNORE INTO Fonte_recurso (sg_uf, cd_fonterecurso, nm_fonterecurso) VALUES ('SE', '9901', 'Recursos de Teste A'), ('SE', '9902', 'Recursos de Teste B');
