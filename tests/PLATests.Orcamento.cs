@@ -167,6 +167,49 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Um decreto de 300,00 na fonte 1500000 com recursos da anulação de 100,00 da fonte 1501000, de 50,00 de superávit e
+        /// de 150,00 de excesso de arrecadação: o decreto gravado guarda em cada fonte o seu valor, não o total das adições.
+        /// </summary>
+        [Fact]
+        public void CreditoAdicional_SuperavitEExcessoGravadosCadaUmComOSeuValor()
+        {
+            PrepararCredito();
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadCreditoAdicional tela = Abrir(new frmCadCreditoAdicional());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskCredito").Text = "7701";
+                Controle<Control>(tela, "mskDataCredito").Text = DiaUtilDezembro(14);
+                Sair(tela, "mskDataCredito");
+                Controle<ComboBox>(tela, "cbbTipoOperacao").SelectedValue = "1";
+                Digitar(tela, "dlLeiAutorizativa", "7711");
+                Controle<Control>(tela, "mskTotalSuperavit").Text = "50,00";
+                Controle<Control>(tela, "mskTotalExcesso").Text = "150,00";
+
+                string saldo;
+                List<string> avisos = AdicionarItemCredito(tela, false, "1500000", "300,00", out saldo);
+                Assert.True(1 == Controle<DataGridView>(tela, "gridViewSuplementacao").Rows.Count, string.Join(" / ", avisos));
+                avisos = AdicionarItemCredito(tela, true, "1501000", "100,00", out saldo);
+                Assert.True(1 == Controle<DataGridView>(tela, "gridViewAnulacao").Rows.Count, string.Join(" / ", avisos));
+                Assert.Contains("Recursos: 300,00", Controle<Label>(tela, "lblTotal").Text);
+
+                avisos = Clicar(tela, "btnGravar");
+                DataTable credito = Consultar("SELECT c.vl_superavit, c.vl_excessoarrec FROM Credito_adicional c " +
+                    "WHERE c.nu_cnpj = '" + CNPJ + "' AND c.dt_ano = '" + ANO + "' AND c.nu_credito = 7701");
+                Assert.True(1 == credito.Rows.Count, string.Join(" / ", avisos));
+                Assert.Equal(50m, Convert.ToDecimal(credito.Rows[0]["vl_superavit"]));
+                Assert.Equal(150m, Convert.ToDecimal(credito.Rows[0]["vl_excessoarrec"]));
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                LimparCredito();
+            }
+        }
+
+        /// <summary>
         /// PLA-15: o decreto 7702 suplementou 300,00 a dotação da fonte 1500000; a anulação escolhe o decreto na lista dos
         /// créditos a anular, traz as suplementações, grava e o saldo volta a 1.000,00; achada de novo e excluída, o saldo
         /// volta a 1.300,00.
@@ -203,6 +246,42 @@ namespace Contabilis.Tests
                 avisos = Clicar(tela, "btnExcluir");
                 Assert.True(0 == Consultar("SELECT 1 FROM Anulacao_credito_adicional WHERE nu_cnpj = '" + CNPJ + "' AND sq_credito = 901").Rows.Count, string.Join(" / ", avisos));
                 Assert.Equal(1300m, SaldoDotacao("2911", "33903900", "1500000"));
+                Fechar(tela);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+                LimparCredito();
+            }
+        }
+
+        /// <summary>
+        /// Na anulação, o decreto 7702 (300,00 na fonte 1500000) é escolhido na lista duas vezes: a grade traz as suas
+        /// suplementações uma vez só, e a anulação gravada devolve a dotação a 1.000,00.
+        /// </summary>
+        [Fact]
+        public void AnulacaoCreditoAdicional_DecretoEscolhidoDuasVezesTrazOsItensUmaVez()
+        {
+            PrepararCredito();
+            Executar("INSERT INTO Credito_adicional (sq_credito, nu_cnpj, dt_ano, tp_fundamento, nu_credito, dt_pubcredito, sg_uf, tp_creditofundamento, dt_anolei, nu_leiautorizativa, vl_superavit, dt_anomes) " +
+                     "VALUES (901, '" + CNPJ + "', '" + ANO + "', '01', 7702, '" + ANO + "-12-10', 'SE', '1', '" + ANO + "', 7711, 300, '" + ANO + "12');" +
+                     "INSERT INTO Item_credito_adicional (nu_cnpj, dt_ano, tp_fundamento, sq_credito, cd_acao, cd_itemdespesa, sg_uf, cd_fonterecurso, tp_alteracao, vl_alteracao) " +
+                     "VALUES ('" + CNPJ + "', '" + ANO + "', '01', 901, '2911', '33903900', 'SE', '1500000', '1', 300)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadAnulacaoCreditoAdicional tela = Abrir(new frmCadAnulacaoCreditoAdicional());
+                Clicar(tela, "btnIncluir");
+                Controle<MaskedTextBox>(tela, "mskCredito").Text = "7703";
+                Controle<Control>(tela, "mskDataAnulacao").Text = DiaUtilDezembro(17);
+                ConfirmarNaLista(() => Controle<Button>(tela, "btnDecreto").PerformClick());
+                ConfirmarNaLista(() => Controle<Button>(tela, "btnDecreto").PerformClick());
+                Assert.Equal("7702", Controle<MaskedTextBox>(tela, "mskCreditoReferente").Text.Trim());
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvSuplementacao").Rows.Count);
+
+                List<string> avisos = Clicar(tela, "btnGravar");
+                Assert.True(1 == Consultar("SELECT 1 FROM Anulacao_credito_adicional WHERE nu_cnpj = '" + CNPJ + "' AND sq_credito = 901 AND nu_credito = 7703").Rows.Count, string.Join(" / ", avisos));
+                Assert.Equal(1000m, SaldoDotacao("2911", "33903900", "1500000"));
                 Fechar(tela);
             }
             finally

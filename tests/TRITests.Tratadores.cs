@@ -212,5 +212,98 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// Econômico: a observação dos dados gerais e a do veículo ficam inteiras dentro dos painéis delas (estavam a
+        /// 11 e a 8 pixels do fundo, o texto escondido).
+        /// </summary>
+        [Fact]
+        public void Economico_ObservacoesDentroDosPaineis()
+        {
+            AbrirJanelaPrincipal();
+            using (new Mensagens())
+            {
+                frmCadEconomico tela = Abrir(new frmCadEconomico());
+                try
+                {
+                    foreach (string nome in new[] { "txtObservacao", "txtObservacaoVeiculo" })
+                    {
+                        Control campo = Controle<Control>(tela, nome);
+                        Assert.True(campo.Bottom <= campo.Parent.ClientSize.Height, nome + " abaixo do painel " + campo.Parent.Name);
+                    }
+                }
+                finally
+                {
+                    FecharTela(tela);
+                }
+            }
+        }
+
+        [Fact]
+        public void Economico_CnaeEditadoComADataDeDesativacaoApagadaFicaSemData()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadEconomico tela = Abrir(new frmCadEconomico());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Digitar(Controle<DataList>(tela, "dlCnae"), "4120400");
+                    Controle<Control>(tela, "mskDtDesativacao").Text = "10/01/" + ANO;
+                    Clicar(tela, "btnAdicionarCnae");
+                    DataTable dtCnae = Campo<DataTable>(tela, "DtCnae");
+                    Assert.True(dtCnae != null && dtCnae.Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.NotEqual(System.DBNull.Value, dtCnae.Rows[0]["dt_desativacao"]);
+
+                    // o CNAE reativado: Editar leva a linha à entrada, a data apagada e a linha adicionada de novo fica sem data
+                    DireitoNaLinha(Controle<DataGridView>(tela, "gridViewCnae"), 0);
+                    EscolherNoMenu(tela, "contextMenuStrip", "Editar");
+                    Controle<Control>(tela, "mskDtDesativacao").Text = "";
+                    Clicar(tela, "btnAdicionarCnae");
+                    Assert.Equal(1, dtCnae.Rows.Count);
+                    Assert.Equal(System.DBNull.Value, dtCnae.Rows[0]["dt_desativacao"]);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
+        public void Imovel_QuantidadeDaAreaRuralComLetraNaoDerrubaATela()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Parametros_tributos (nu_cnpj, vl_tarefa) VALUES ('" + CNPJ + "', 100) ON DUPLICATE KEY UPDATE vl_tarefa = 100");
+                frmCadImovel tela = Abrir(new frmCadImovel());
+                try
+                {
+                    Processar(300);
+                    Clicar(tela, "btnIncluir");
+                    Controle<ComboBox>(tela, "cbbTipoAreaRural").SelectedIndex = 1;
+                    TextBox quantidade = Controle<TextBox>(tela, "txtQtAreaRural");
+                    MethodInfo sair = typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic);
+                    quantidade.Text = "2";
+                    sair.Invoke(quantidade, new object[] { System.EventArgs.Empty });
+                    Assert.Equal("200,00", Controle<Control>(tela, "txtValorAreaRural").Text);
+
+                    // uma letra digitada na quantidade: a tela segue, com o valor calculado antes
+                    quantidade.Text = "2a";
+                    sair.Invoke(quantidade, new object[] { System.EventArgs.Empty });
+                    Assert.Equal("200,00", Controle<Control>(tela, "txtValorAreaRural").Text);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
     }
 }
