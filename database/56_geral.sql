@@ -1471,7 +1471,8 @@ DROP PROCEDURE IF EXISTS pd_Patrimonio_ConsultarCompleto$$
 CREATE PROCEDURE pd_Patrimonio_ConsultarCompleto(IN busca VARCHAR(255), IN nu_cnpj VARCHAR(20), IN sq_patrimonio INT, IN ano_mesreferencia VARCHAR(20), IN dt_anomes VARCHAR(20), IN fl_depreciapatrimonio TINYINT(1))
 BEGIN
   -- e o que a tela lê além das colunas do bem: nomes, grupo, depreciação pelo grupo até o mês de referência (como
-  -- pd_Patrimonio_RelDepreciacao), apólice, unidade e fornecedor do empenho
+  -- pd_Patrimonio_RelDepreciacao), apólice, unidade e fornecedor do empenho; e o que a releitura ao ativar a tela lê:
+  -- nm_fornecedor, item, lotação e situação (como pd_Patrimonio_ConsultarBasico), valor empenhado e dotação (como pd_ListEmpenho)
   SELECT x.*, ROUND(x.vl_patrimonio - x.vl_residual, 2) AS vl_depreciavel,
          ROUND(LEAST(x.vl_patrimonio - x.vl_residual, (x.vl_patrimonio - x.vl_residual) * IFNULL(x.nu_percDepreciacao, 0) / 100 / 12 * x.qt_meses), 2) AS vl_depreciacao,
          ROUND(x.vl_patrimonio - LEAST(x.vl_patrimonio - x.vl_residual, (x.vl_patrimonio - x.vl_residual) * IFNULL(x.nu_percDepreciacao, 0) / 100 / 12 * x.qt_meses), 2) AS vl_atual
@@ -1481,7 +1482,10 @@ BEGIN
          d.nu_percdepreciacao AS nu_percDepreciacao, d.nu_percvalorresidual AS nu_percValorResidual,
          ROUND(IFNULL(t.vl_patrimonio, 0) * IFNULL(d.nu_percvalorresidual, 0) / 100, 2) AS vl_residual, t.vl_patrimonio AS vl_aquisicao,
          GREATEST(0, IFNULL(PERIOD_DIFF(IFNULL(ano_mesreferencia, DATE_FORMAT(NOW(), '%Y%m')), DATE_FORMAT(IFNULL(t.dt_tombo, t.dt_entrega), '%Y%m')), 0)) AS qt_meses,
-         a.nu_apolice, sg.nm_seguradora, ug.nm_unidgestora AS nm_unidGestora, fc.nm_fornecredor, NULL AS vl_empenhado, NULL AS ds_dotacao, t.dt_ano AS dt_anoRestos
+         a.nu_apolice, sg.nm_seguradora, ug.nm_unidgestora AS nm_unidGestora, fc.nm_fornecredor, fc.nm_fornecredor AS nm_fornecedor,
+         p.nm_produto, l.sq_setor, s.nu_setor, s.nm_setor, o.nm_orgao, CASE IFNULL(t.tp_situacao, 'A') WHEN 'B' THEN 'Baixado' WHEN 'M' THEN 'Manutenção' ELSE 'Ativo' END AS ds_situacao,
+         IF(e.sq_empenho IS NULL, NULL, ix_empenhoLiquido(e.nu_cnpj, e.dt_ano, e.sq_empenho, NULL)) AS vl_empenhado,
+         IF(e.sq_empenho IS NULL, NULL, ix_dotacao(e.nu_cnpj, e.dt_ano, e.cd_acao, e.cd_itemdespesa, e.cd_fonterecurso)) AS ds_dotacao, t.dt_ano AS dt_anoRestos
   FROM Patrimonio t
   LEFT JOIN Tipo_entrada te ON te.tp_entrada = t.tp_entrada
   LEFT JOIN Centro_custo cc ON cc.nu_cnpj = t.nu_cnpj AND cc.cd_centrocusto = t.cd_centrocusto
@@ -1492,6 +1496,11 @@ BEGIN
   LEFT JOIN Seguradora sg ON sg.nu_cnpj = t.nu_cnpj AND sg.nu_cnpjseguradora = t.nu_cnpjseguradora
   LEFT JOIN Unid_gestora ug ON ug.nu_cnpj = t.nu_cnpjempenho
   LEFT JOIN Fornecedor_credor fc ON fc.nu_cnpj = t.nu_cnpj AND fc.nu_cnpjcpffornecredor = t.nu_cnpjcpffornecredor
+  LEFT JOIN Empenho e ON e.nu_cnpj = IFNULL(t.nu_cnpjempenho, t.nu_cnpj) AND e.dt_ano = t.dt_anoempenho AND e.sq_empenho = t.sq_empenho
+  LEFT JOIN Lotacao_patrimonio l ON l.nu_cnpj = t.nu_cnpj AND l.sq_patrimonio = t.sq_patrimonio
+        AND l.sq_lotacao = (SELECT MAX(l2.sq_lotacao) FROM Lotacao_patrimonio l2 WHERE l2.nu_cnpj = t.nu_cnpj AND l2.sq_patrimonio = t.sq_patrimonio AND l2.dt_desativacao IS NULL)
+  LEFT JOIN Orgao o ON o.nu_cnpj = l.nu_cnpj AND o.dt_ano = l.dt_ano AND o.cd_orgao = l.cd_orgao
+  LEFT JOIN Setor s ON s.nu_cnpj = l.nu_cnpj AND s.sq_setor = l.sq_setor
   WHERE t.nu_cnpj = nu_cnpj
     AND (sq_patrimonio IS NULL OR t.sq_patrimonio = sq_patrimonio)
     AND (busca IS NULL OR busca = '' OR CONCAT_WS(' ', t.nu_patrimonio, t.ds_complemento) LIKE CONCAT('%', busca, '%'))) x;
