@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using _ixvivex.Tauro.Components;
@@ -52,6 +53,60 @@ namespace Contabilis.Tests
                     Assert.True(1200m == Convert.ToDecimal(Valor("SELECT vl_patrimonio FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 97702")), string.Join(" | ", mensagens.Lidas));
                     Assert.Equal(9771, Convert.ToInt32(Valor("SELECT sq_apolice FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 97702")));
                     Assert.Equal(910, Convert.ToInt32(Valor("SELECT MAX(sq_setor) FROM Lotacao_patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio IN (" + bem + ")")));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                    Executar(apagar);
+                }
+            }
+        }
+
+        /// <summary>
+        /// O bem 771004, comprado pelo empenho 97704 do fornecedor Móveis Sergipe Ltda, achado pela busca; o empenho
+        /// reforçado em 150,00 em outra janela, esta ativada de novo relê o bem
+        /// (pd_Patrimonio_ConsultarCompleto) e mostra o fornecedor, o novo valor empenhado e a dotação do empenho.
+        /// </summary>
+        [Fact]
+        public void Patrimonio_AchadoComEmpenho_AtivadoDeNovoMostraFornecedorEEmpenho()
+        {
+            string apagar = "DELETE FROM Lotacao_patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 97704; DELETE FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 97704; " +
+                "DELETE FROM Reforco_empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho = 97704; DELETE FROM Empenho WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_empenho = 97704";
+            EstruturaBasica();
+            Executar(apagar + "; INSERT IGNORE INTO Produto (sq_produto, nu_cnpj, nm_produto, cd_grupo) VALUES (9503, '" + CNPJ + "', 'Papel A4 teste', '3016'); " +
+                "INSERT IGNORE INTO Setor_orgao_unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES ('" + CNPJ + "', '" + ANO + "', '090001', '090101', 910); " +
+                "REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '12345678000195', 'Móveis Sergipe Ltda'); " +
+                "INSERT INTO Empenho (nu_cnpj, dt_ano, sq_empenho, nu_empenho, dt_emissao, dt_anomes, cd_acao, cd_itemdespesa, cd_fonterecurso, nu_cnpjcpffornecredor, tp_empenho, vl_empenho) " +
+                "VALUES ('" + CNPJ + "', '" + ANO + "', 97704, 97704, '" + ANO + "-01-03', '" + ANO + "01', '2001', '44905200', '1001', '12345678000195', 'O', 850); " +
+                "INSERT INTO Patrimonio (nu_cnpj, sq_patrimonio, nu_patrimonio, sq_produto, ds_complemento, dt_tombo, dt_anoatual, tp_situacao, tp_estado, tp_bem, fl_doacao, vl_patrimonio, " +
+                "nu_cnpjcpffornecredor, nu_cnpjempenho, dt_anoempenho, sq_empenho, nu_empenho, dt_empenho) " +
+                "VALUES ('" + CNPJ + "', 97704, '771004', 9503, 'Estante de aço', '" + ANO + "-01-05', '" + ANO + "', 'A', '1', '0', 0, 850, " +
+                "'12345678000195', '" + CNPJ + "', '" + ANO + "', 97704, 97704, '" + ANO + "-01-03'); " +
+                "INSERT INTO Lotacao_patrimonio (nu_cnpj, sq_patrimonio, sq_lotacao, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES ('" + CNPJ + "', 97704, 1, '" + ANO + "', '090001', '090101', 910)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadPatrimonio tela = Abrir(new frmCadPatrimonio());
+                try
+                {
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "771004");
+                    Clicar(tela, "btnBuscar");
+                    Clicar(tela, "btnRetornar");
+                    for (int i = 0; i < 100 && Controle<TextBox>(tela, "txtDsComplemento").Text == ""; i++) Processar(50);
+                    Assert.True("Estante de aço" == Controle<TextBox>(tela, "txtDsComplemento").Text, string.Join(" | ", mensagens.Lidas));
+                    // o empenho reforçado em 150,00 em outra janela, e esta ativada de novo (o usuário volta a ela)
+                    Executar("INSERT INTO Reforco_empenho (sq_reforco, nu_cnpj, dt_ano, sq_empenho, dt_reforco, vl_reforco, dt_anomes) VALUES (97704, '" + CNPJ + "', '" + ANO + "', 97704, '" + ANO + "-01-10', 150, '" + ANO + "01')");
+                    System.ComponentModel.BackgroundWorker trabalho = (System.ComponentModel.BackgroundWorker)typeof(frmCadPatrimonio).GetField("bgw", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                    typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { EventArgs.Empty });
+                    for (int i = 0; i < 50 && trabalho.IsBusy; i++) Processar(100);
+                    Processar(500);
+
+                    Assert.True(mensagens.Lidas.Count == 0, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal("Móveis Sergipe Ltda", Controle<DataList>(tela, "dlFornecedor").SelectedText);
+                    Assert.Equal("1.000,00", Controle<Control>(tela, "mskVlEmpenho").Text.Trim());
+                    Assert.Equal("2001.44905200-1001", Controle<TextBox>(tela, "txtDotacao").Text);
                 }
                 finally
                 {
