@@ -143,9 +143,6 @@ namespace _ixvivex.ContabilisBusinessRules
 					}
 				}
 
-				if (DepoisDeInserir != null)
-					DepoisDeInserir(acesso, this);
-
 				// tabela candidato_cipa
 				if (CandidatoCipa != null)
 				{
