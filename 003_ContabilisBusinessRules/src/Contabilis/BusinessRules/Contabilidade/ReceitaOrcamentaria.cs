@@ -411,6 +411,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     D._ixvivexAddParametro("@cd_itemReceita", SqlDbType.VarChar, cdItemreceita);
                     D._ixvivexAddParametro("@cd_fonteRecurso", SqlDbType.VarChar, dtItemReceita.Rows[i]["cd_fonteRecurso"]);
                     D._ixvivexExecProcedure("pd_Contabilidade_ImportarReceitaOrcamentaria");
+                    this.acessoDados = D;
 
                     ReplicarEventoContabilParaFundos();
                 }
@@ -501,12 +502,18 @@ namespace _ixvivex.ContabilisBusinessRules
                     GravarLogEvento(Evento.Inclusão);
                 }
                 this.acessoDados = D;
-                if (aplicarLdo)
-                {    
-                    AplicarAjusteLdo();
+                dtReceitas.DefaultView.RowFilter = "tp_operacao is not null and tp_operacao in ('E', 'A', 'I')";
+                DataTable l_dtItens = dtReceitas.DefaultView.ToTable(true, "cd_itemReceita");
+                for (int i = 0; i < l_dtItens.Rows.Count; i++)
+                {
+                    this.cdItemreceita = l_dtItens.Rows[i]["cd_itemReceita"].ToString();
+                    if (aplicarLdo)
+                    {
+                        AplicarAjusteLdo();
+                    }
+                    RegeraReceitaPorFonte();
+                    ReplicarEventoContabilParaFundos();
                 }
-                RegeraReceitaPorFonte();
-                ReplicarEventoContabilParaFundos();
                 D.FinalizarTransacao();
             }
             catch (Exception erro)
