@@ -155,6 +155,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     nmBairro = ListBairro[i].NmBairro;
                     nuCnpj = ListBairro[i].NuCnpj;
                     sqZona = ListBairro[i].SqZona;
+                    clsAceDados._ixvivexAddParametro("@sq_bairro", SqlDbType.Int, ParameterDirection.Output);
+                    clsAceDados.Parametros["@sq_bairro"].Size = 4;
                     clsAceDados._ixvivexAddParametro("@nm_bairro", SqlDbType.VarChar, nmBairro);
                     clsAceDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     clsAceDados._ixvivexAddParametro("@sq_zona", SqlDbType.TinyInt, sqZona);
@@ -218,9 +220,9 @@ namespace _ixvivex.ContabilisBusinessRules
                 for (int i = 0; i < ListBairro.Count; i++)
                 {
                     clsAceDados.Parametros.Clear();
-                    nmBairro = ListBairro[i].NmBairro;
+                    nuCnpj = ListBairro[i].NuCnpj;
                     sqBairro = ListBairro[i].SqBairro;
-                    clsAceDados._ixvivexAddParametro("@nm_bairro", SqlDbType.VarChar, nmBairro);
+                    clsAceDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     clsAceDados._ixvivexAddParametro("@sq_bairro", SqlDbType.Int, sqBairro);
                     clsAceDados._ixvivexExecProcedure("dbo.pe_Bairro");
                     GravarLogEvento(Evento.Exclusão);
