@@ -263,6 +263,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     vlBaixa = ListBaixaCreditoAreceber[i].VlBaixa;
                     nuDocumento = ListBaixaCreditoAreceber[i].NuDocumento;
                     dtAnomes = ListBaixaCreditoAreceber[i].DtAnomes;
+                    clsAceDados._ixvivexAddParametro("@sq_baixacredito", SqlDbType.Int, ParameterDirection.Output);
+                    clsAceDados.Parametros["@sq_baixacredito"].Size = 4;
                     clsAceDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     clsAceDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                     clsAceDados._ixvivexAddParametro("@dt_anocreditoareceber", SqlDbType.VarChar, dtAnocreditoareceber);
@@ -278,6 +280,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     clsAceDados._ixvivexAddParametro("@nu_documento", SqlDbType.VarChar, nuDocumento);
                     clsAceDados._ixvivexAddParametro("@dt_anomes", SqlDbType.VarChar, dtAnomes);
                     clsAceDados._ixvivexExecProcedure("dbo.pi_Baixa_credito_areceber");
+                    sqBaixacredito = Convert.ToInt32(clsAceDados.Parametros["@sq_baixacredito"].Value.ToString());
+                    ListBaixaCreditoAreceber[i].SqBaixacredito = sqBaixacredito;
                     GravarLogEvento(Evento.Inclusão);
                 }
 
