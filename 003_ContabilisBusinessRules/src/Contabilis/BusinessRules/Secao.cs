@@ -29,6 +29,7 @@ namespace _ixvivex.ContabilisBusinessRules
         private int? nuSecao;
 
         private DataTable secaoitem;
+        private DataTable secaoitemOriginal;
 
         [PrimaryKey]
         public string NuCnpj
@@ -137,7 +138,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
                 if (secaoitem != null)
                 {
-                    DifferenceTable diferenca = DifferenceTable.Compare<Secao>(Tauro.CacheDataTable.Instance.getCacheTable("secao_item"), secaoitem);
+                    DifferenceTable diferenca = DifferenceTable.Compare<Secao>(secaoitemOriginal != null ? secaoitemOriginal : Tauro.CacheDataTable.Instance.getCacheTable("secao_item"), secaoitem);
 
                     //removidos
                     for (int i = 0; i < diferenca.RemovedRows.Rows.Count; i++)
@@ -215,6 +216,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable dataTable = objAcessoDados._ixvivexGetDataTable("dbo.pc_Secao_Secao_item");
                 dataTable.TableName = "secao_item";
                 Tauro.CacheDataTable.Instance.Add("secao_item", dataTable);
+                secaoitemOriginal = dataTable.Copy();
                 return dataTable;
             }
             catch (Exception ex)
@@ -234,6 +236,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable dataTable = objAcessoDados._ixvivexGetDataTable("dbo.pc_Secao_Secao_item");
                 dataTable.TableName = "secao_item";
                 Tauro.CacheDataTable.Instance.Add("secao_item", dataTable);
+                secaoitemOriginal = dataTable.Copy();
                 return dataTable;
             }
             catch (Exception ex)
@@ -328,6 +331,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable dataTable = objAcessoDados._ixvivexGetDataTable("dbo.pd_Tributos_ObterSecaoItem");
                 dataTable.TableName = "secao_item";
                 Tauro.CacheDataTable.Instance.Add("secao_item", dataTable);
+                secaoitemOriginal = dataTable.Copy();
                 return dataTable;
             }
             catch (Exception ex)
