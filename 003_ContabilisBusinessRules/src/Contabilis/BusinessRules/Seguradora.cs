@@ -245,7 +245,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 foreach (object key in keys.Keys)
                     objAcessoDados._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
 
-                objAcessoDados._ixvivexAddParametro("ReturnValue", SqlDbType.Bit, ParameterDirection.ReturnValue);
+                objAcessoDados._ixvivexAddParametro("ReturnValue", SqlDbType.Int, ParameterDirection.ReturnValue);
                 objAcessoDados._ixvivexExecProcedure("dbo.pc_Seguradora_Existe");
                 retorno = (objAcessoDados.Parametros["ReturnValue"].Value.ToString() == "1" ? true : false);
             }
