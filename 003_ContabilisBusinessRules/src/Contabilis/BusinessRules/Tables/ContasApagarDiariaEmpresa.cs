@@ -383,8 +383,6 @@ namespace _ixvivex.ContabilisBusinessRules {
 					}
 				}
    
-                if (this.DepoisDeInserir != null) this.DepoisDeInserir(D, this);
-
 				if ( this.DiariaEmpresa != null ) {
                     for (int d=0; d<this.DiariaEmpresa.Rows.Count; d++){
                         D.Parametros.Clear();
@@ -402,8 +400,6 @@ namespace _ixvivex.ContabilisBusinessRules {
 					}
 				}
    
-                if (this.DepoisDeInserir != null) this.DepoisDeInserir(D, this);
-
 				if ( this.DocDiversoEmpresa != null ) {
                     for (int o=0; o<this.DocDiversoEmpresa.Rows.Count; o++){
                         D.Parametros.Clear();
@@ -418,8 +414,6 @@ namespace _ixvivex.ContabilisBusinessRules {
 					}
 				}
    
-                if (this.DepoisDeInserir != null) this.DepoisDeInserir(D, this);
-
 				if ( this.EventoContasApagar != null ) {
                     for (int r=0; r<this.EventoContasApagar.Rows.Count; r++){
                         D.Parametros.Clear();
@@ -435,8 +429,6 @@ namespace _ixvivex.ContabilisBusinessRules {
 					}
 				}
    
-                if (this.DepoisDeInserir != null) this.DepoisDeInserir(D, this);
-
 				if ( this.FolhaPagEmpresa != null ) {
                     for (int a=0; a<this.FolhaPagEmpresa.Rows.Count; a++){
                         D.Parametros.Clear();
@@ -450,8 +442,6 @@ namespace _ixvivex.ContabilisBusinessRules {
 					}
 				}
    
-                if (this.DepoisDeInserir != null) this.DepoisDeInserir(D, this);
-
 				if ( this.NotaFiscalEmpresa != null ) {
                     for (int g=0; g<this.NotaFiscalEmpresa.Rows.Count; g++){
                         D.Parametros.Clear();
@@ -468,8 +458,6 @@ namespace _ixvivex.ContabilisBusinessRules {
 					}
 				}
    
-                if (this.DepoisDeInserir != null) this.DepoisDeInserir(D, this);
-
 				if ( this.ReciboEmpresa != null ) {
                     for (int j=0; j<this.ReciboEmpresa.Rows.Count; j++){
                         D.Parametros.Clear();
@@ -483,8 +471,6 @@ namespace _ixvivex.ContabilisBusinessRules {
 					}
 				}
    
-                if (this.DepoisDeInserir != null) this.DepoisDeInserir(D, this);
-
 				if ( this.RepasseRecursoEmpresa != null ) {
                     for (int x=0; x<this.RepasseRecursoEmpresa.Rows.Count; x++){
                         D.Parametros.Clear();
@@ -499,8 +485,6 @@ namespace _ixvivex.ContabilisBusinessRules {
 					}
 				}
    
-                if (this.DepoisDeInserir != null) this.DepoisDeInserir(D, this);
-
 				if ( this.RetencaoEmpresa != null ) {
                     for (int c=0; c<this.RetencaoEmpresa.Rows.Count; c++){
                         D.Parametros.Clear();
