@@ -86,6 +86,11 @@ namespace _ixvivex.ContabilisBusinessRules
             log.Gravar(evento);
         }
 
+        private string ChaveCacheMembroComissao()
+        {
+            return "membro_comissao_patrimonio_" + nuCnpj + "_" + sqComissao;
+        }
+
         public void Inserir()
         {
             clsAcessoDados acessoDados__ = (acessoDados != null) ? acessoDados : new clsAcessoDados(default(clsAcessoDados.Conexao));
@@ -152,7 +157,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
                 if (membrocomissaopatrimonio != null)
                 {
-                    DifferenceTable tblDif = DifferenceTable.Compare<ComissaoPatrimonio>(CacheDataTable.Instance.getCacheTable("membro_comissao_patrimonio"), membrocomissaopatrimonio);
+                    DifferenceTable tblDif = DifferenceTable.Compare<ComissaoPatrimonio>(CacheDataTable.Instance.getCacheTable(ChaveCacheMembroComissao()), membrocomissaopatrimonio);
 
                     //Remove os itens deletados.
                     for (int i = 0; i < tblDif.RemovedRows.Rows.Count; i++)
@@ -229,7 +234,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 acessoDados__._ixvivexAddParametro("@sq_comissao", SqlDbType.Int, sqComissao);
                 DataTable dt = acessoDados__._ixvivexGetDataTable("dbo.pc_Comissao_patrimonio_Membro_comissao_patrimonio");
                 dt.TableName = "membro_comissao_patrimonio";
-                CacheDataTable.Instance.Add("membro_comissao_patrimonio", dt);
+                CacheDataTable.Instance.Add(ChaveCacheMembroComissao(), dt);
                 return dt;
             }
             catch (Exception ex)
@@ -248,7 +253,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 acessoDados__._ixvivexAddParametro("@sq_comissao", SqlDbType.Int, sqComissao);
                 DataTable dt = acessoDados__._ixvivexGetDataTable("dbo.pc_Comissao_patrimonio_Membro_comissao_patrimonio");
                 dt.TableName = "membro_comissao_patrimonio";
-                CacheDataTable.Instance.Add("membro_comissao_patrimonio", dt);
+                CacheDataTable.Instance.Add(ChaveCacheMembroComissao(), dt);
                 return dt;
             }
             catch (Exception ex)
@@ -352,7 +357,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 acessoDados__._ixvivexAddParametro("@sq_comissao", SqlDbType.Int, sqComissao);
                 DataTable dt = acessoDados__._ixvivexGetDataTable("dbo.pd_Patrimonio_ObterMembroComissao");
                 dt.TableName = "membro_comissao_patrimonio";
-                CacheDataTable.Instance.Add("membro_comissao_patrimonio", dt);
+                CacheDataTable.Instance.Add(ChaveCacheMembroComissao(), dt);
                 return dt;
             }
             catch (Exception ex)
