@@ -314,6 +314,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     //
                     // Inclui parâmetros da exclusao do registro, referente as informações das chaves para exclusao
                     //
+                    acessoDadosT.Parametros.Clear();
                     foreach (object key in keysExclusao.Keys)
                         acessoDadosT._ixvivexAddParametro("@" + key.ToString(), keysExclusao[key].ToString());
 
@@ -394,6 +395,8 @@ namespace _ixvivex.ContabilisBusinessRules
                 clsAcessoDados acessoDadosT = (acessoDados != null) ? acessoDados : new clsAcessoDados();
 
                 #region Atualizar Parâmetros
+
+                acessoDadosT.Parametros.Clear();
 
                 //
                 // Inclui parâmetros da atualização do registro, referente as informações da
@@ -491,12 +494,12 @@ namespace _ixvivex.ContabilisBusinessRules
                     // Inclui parâmetros da exclusão do registro, referente as informações da
                     // entidade de classe.
                     //
-                    CdContarfb = ListPlanoReferencialRfb[i].CdContarfb;
+                    NuSequencialrfb = ListPlanoReferencialRfb[i].NuSequencialrfb;
 
                     //
                     // Chama procedure "dbo.pe_Plano_referencial_rfb" para realizar delete no BD.
                     //
-                    acessoDadosT._ixvivexAddParametro("@cd_contarfb", SqlDbType.VarChar, cdContarfb);
+                    acessoDadosT._ixvivexAddParametro("@nu_sequencialrfb", SqlDbType.Int, nuSequencialrfb);
                     acessoDadosT._ixvivexExecProcedure("dbo.pe_Plano_referencial_rfb");
 
                     //
