@@ -1560,8 +1560,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, ListTramitacao[i].DtAno);
                     D._ixvivexAddParametro("@sq_processo", SqlDbType.Int, ListTramitacao[i].SqProcesso);
                     D._ixvivexAddParametro("@dt_tramitacao", SqlDbType.DateTime, ListTramitacao[i].DtTramitacao);
-                    D._ixvivexAddParametro("@nu_cpffuncde", SqlDbType.VarChar, ListTramitacao[i].NuCpffuncde);
-                    D._ixvivexAddParametro("@nu_matriculade", SqlDbType.VarChar, ListTramitacao[i].NuMatriculade);
+                    D._ixvivexAddParametro("@nu_cpffunc", SqlDbType.VarChar, ListTramitacao[i].NuCpffuncde);
+                    D._ixvivexAddParametro("@nu_matricula", SqlDbType.VarChar, ListTramitacao[i].NuMatriculade);
                     D._ixvivexAddParametro("@nu_cpffuncpara", SqlDbType.VarChar, ListTramitacao[i].NuCpffuncpara);
                     D._ixvivexAddParametro("@nu_matriculapara", SqlDbType.VarChar, ListTramitacao[i].NuMatriculapara);
                     D._ixvivexAddParametro("@sq_lotacaopara", SqlDbType.Int, ListTramitacao[i].SqLotacaopara);
