@@ -597,6 +597,7 @@ namespace _ixvivex.ContabilisBusinessRules {
                                 D._ixvivexAddParametro("@cd_fonterecurso", SqlDbType.VarChar, contacorrentefonterecurso.Rows[i]["cd_fonterecurso"]);
                                 D._ixvivexAddParametro("@sg_uf", SqlDbType.VarChar, contacorrentefonterecurso.Rows[i]["sg_uf"]);
                                 D._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, contacorrentefonterecurso.Rows[i]["dt_desativacao"]);
+                                D._ixvivexAddParametro("@fl_primaria", SqlDbType.Char, contacorrentefonterecurso.Rows[i]["fl_primaria"]);
                                 D._ixvivexExecProcedure("dbo.pi_conta_corrente_conta_corrente_fonte_recurso");
                             }
                         }
@@ -751,8 +752,8 @@ namespace _ixvivex.ContabilisBusinessRules {
         }
 
         public void ExcluirCompleto() {
+            clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados();
             try {
-                clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados();
                 D.IniciarTransacao();
 
                 if (dtContaContabil != null && dtContaContabil.Rows.Count > 0) {
@@ -818,6 +819,8 @@ namespace _ixvivex.ContabilisBusinessRules {
                 GravarLogEvento(Evento.Delete);
             } catch (Exception ex) {
                 throw new Exception(ex.Message);
+            } finally {
+                D.FecharConexao();
             }
         }
 
