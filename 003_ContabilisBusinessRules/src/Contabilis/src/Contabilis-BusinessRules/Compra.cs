@@ -272,6 +272,9 @@ namespace _ixvivex.ContabilisBusinessRules
                     dtAbertura  = ListCompra[i].DtAbertura;
                     dtEncerramento  = ListCompra[i].DtEncerramento;
 
+                    conexao._ixvivexAddParametro("@sq_compra", SqlDbType.Int, ParameterDirection.Output);
+                    conexao.Parametros["@sq_compra"].Size = 4;
+
                     conexao._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                     conexao._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                     conexao._ixvivexAddParametro("@nu_processo", SqlDbType.VarChar, this.nuProcesso);
@@ -295,6 +298,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     conexao._ixvivexAddParametro("@dt_abertura", SqlDbType.DateTime, this.dtAbertura);
                     conexao._ixvivexAddParametro("@dt_encerramento", SqlDbType.DateTime, this.dtEncerramento);
                     conexao._ixvivexExecProcedure("dbo.pi_Compra");
+                    sqCompra = Convert.ToInt32(conexao.Parametros["@sq_compra"].Value.ToString());
+                    ListCompra[i].SqCompra = sqCompra;
 
                     this.GravarLogEvento(Evento.Insercao);
                 }
