@@ -297,6 +297,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     nuAutenticacao = ListRetorno[x].NuAutenticacao;
                     nmArquivo = ListRetorno[x].NmArquivo;
 
+                    D._ixvivexAddParametro("@sq_retorno", SqlDbType.Int, ParameterDirection.Output);
+                    D.Parametros["@sq_retorno"].Size = 4;
                     D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     D._ixvivexAddParametro("@cd_banco", SqlDbType.VarChar, cdBanco);
                     D._ixvivexAddParametro("@nu_agencia", SqlDbType.VarChar, nuAgencia);
@@ -314,6 +316,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
 
                     D._ixvivexExecProcedure("dbo.pi_Retorno");
+                    sqRetorno = Convert.ToInt32(D.Parametros["@sq_retorno"].Value.ToString());
                     this.GravarLogEvento(Evento.Insert);
                 }
                 D.FinalizarTransacao();
