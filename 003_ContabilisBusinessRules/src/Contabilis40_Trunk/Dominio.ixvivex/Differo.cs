@@ -631,6 +631,7 @@ namespace _ixvivex.ContabilisBusinessRules
             else
             {
                 ConTrans = new clsAcessoDados();
+                ConTrans.IniciarTransacao();
             }
 
             return ConTrans;
@@ -778,7 +779,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
             try
             {
-                if (Transacao) { d.IniciarTransacao(); }
+                if (!Transacao) { d.IniciarTransacao(); }
 
 
                 if (dadosFerias != null)
@@ -805,6 +806,8 @@ namespace _ixvivex.ContabilisBusinessRules
                         d._ixvivexAddParametro("@dt_inicioaquisicao", SqlDbType.DateTime, dadosFerias.Rows[i]["dt_inicioaquisicao"]);
                         d._ixvivexAddParametro("@dt_fimaquisicao", SqlDbType.DateTime, dadosFerias.Rows[i]["dt_fimaquisicao"]);
                         d._ixvivexAddParametro("@fl_gerarTerco", SqlDbType.Bit, dadosFerias.Rows[i]["fl_gerarTerco"]);
+                        d._ixvivexAddParametro("@fl_calcular", SqlDbType.Bit, dadosFerias.Rows[i]["fl_calcular"]);
+                        d._ixvivexAddParametro("@fl_geraradiantamento", SqlDbType.Bit, dadosFerias.Rows[i]["fl_gerarAdiantamento"]);
 
                         if (dadosFerias.Rows[i]["sq_lancamento"] != null && !string.IsNullOrEmpty(dadosFerias.Rows[i]["sq_lancamento"].ToString()))
                         {
