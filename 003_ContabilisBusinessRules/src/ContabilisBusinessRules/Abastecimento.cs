@@ -257,6 +257,7 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
 
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_abastecimento", SqlDbType.Int, this.sqAbastecimento);
@@ -293,6 +294,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_abastecimento", SqlDbType.Int, this.sqAbastecimento);
@@ -313,6 +315,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_abastecimento", SqlDbType.Int, this.sqAbastecimento);
