@@ -149,6 +149,7 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
 
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@sq_patrimonio", SqlDbType.Int, this.sqPatrimonio);
                 D._ixvivexAddParametro("@sq_acessorio", SqlDbType.Int, this.sqAcessorio);
