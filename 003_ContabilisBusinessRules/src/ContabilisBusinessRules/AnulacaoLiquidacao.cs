@@ -494,6 +494,10 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 throw ex;
             }
+            finally
+            {
+                acesso.FecharConexao();
+            }
             
             return fl_alterado;
         }
