@@ -472,6 +472,10 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 throw ex;
             }
+            finally
+            {
+                D.FecharConexao();
+            }
 
             return retorno;
         }
