@@ -244,9 +244,9 @@ D._ixvivexAddParametro("@tp_area",System.Data.SqlDbType.TinyInt,tpArea);
 				for (int i = 0; i < ListAreaConhecimento.Count; i++)
 				{
 					D.Parametros.Clear();
-					nmAreaconhecimento = ListAreaConhecimento[i].NmAreaconhecimento;
+					cdAreaconhecimento = ListAreaConhecimento[i].CdAreaconhecimento;
 
-					D._ixvivexAddParametro("@nm_areaconhecimento",System.Data.SqlDbType.VarChar,nmAreaconhecimento);
+					D._ixvivexAddParametro("@cd_areaconhecimento",System.Data.SqlDbType.Int,cdAreaconhecimento);
 					D._ixvivexExecProcedure("dbo.pe_Area_conhecimento");
 					GravarLogEvento(Evento.Exclusao);
 				}
