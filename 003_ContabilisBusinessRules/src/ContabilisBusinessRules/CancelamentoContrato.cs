@@ -228,6 +228,8 @@ namespace _ixvivex.ContabilisBusinessRules
 				this.dtValidade = ListCancelamentoContrato[i].DtValidade;
 				this.nuCnpj = ListCancelamentoContrato[i].NuCnpj;
 				this.dtAnocancelamento = ListCancelamentoContrato[i].DtAnocancelamento;
+                acessoDadosInternal._ixvivexAddParametro("@sq_cancelamento", SqlDbType.Int, ParameterDirection.Output);
+                acessoDadosInternal.Parametros["@sq_cancelamento"].Size = 4;
 				acessoDadosInternal._ixvivexAddParametro("@dt_cancelamento", SqlDbType.DateTime, dtCancelamento);
 				acessoDadosInternal._ixvivexAddParametro("@ds_motivo", SqlDbType.VarChar, dsMotivo);
 				acessoDadosInternal._ixvivexAddParametro("@dt_anocontrato", SqlDbType.VarChar, dtAnocontrato);
@@ -319,8 +321,10 @@ namespace _ixvivex.ContabilisBusinessRules
 				this.dtAnocontrato = ListCancelamentoContrato[i].DtAnocontrato;
 				this.dtAno = ListCancelamentoContrato[i].DtAno;
 				this.sqContrato = ListCancelamentoContrato[i].SqContrato;
-				acessoDadosInternal._ixvivexAddParametro("@dt_cancelamento", SqlDbType.DateTime, dtCancelamento);
-				acessoDadosInternal._ixvivexAddParametro("@ds_motivo", SqlDbType.VarChar, dsMotivo);
+				this.nuCnpj = ListCancelamentoContrato[i].NuCnpj;
+				this.sqCancelamento = ListCancelamentoContrato[i].SqCancelamento;
+				acessoDadosInternal._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+				acessoDadosInternal._ixvivexAddParametro("@sq_cancelamento", SqlDbType.Int, sqCancelamento);
 				acessoDadosInternal._ixvivexAddParametro("@dt_anocontrato", SqlDbType.VarChar, dtAnocontrato);
 				acessoDadosInternal._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
 				acessoDadosInternal._ixvivexAddParametro("@sq_contrato", SqlDbType.Int, sqContrato);
