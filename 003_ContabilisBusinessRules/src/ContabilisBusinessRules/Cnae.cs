@@ -156,6 +156,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			try
 			{
 				clsAcessoDados conexao = acessoDados != null ? acessoDados : new clsAcessoDados();
+				conexao.Parametros.Clear();
 				
 				conexao._ixvivexAddParametro("@cd_cnae", SqlDbType.VarChar, cdCnae);
 				conexao._ixvivexAddParametro("@nm_cnae", SqlDbType.VarChar, nmCnae);
@@ -176,6 +177,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			try
 			{
 				clsAcessoDados conexao = acessoDados != null ? acessoDados : new clsAcessoDados();
+				conexao.Parametros.Clear();
 				
 				conexao._ixvivexAddParametro("@cd_cnae", SqlDbType.VarChar, cdCnae);
 				conexao._ixvivexExecProcedure("dbo.pe_Cnae");
