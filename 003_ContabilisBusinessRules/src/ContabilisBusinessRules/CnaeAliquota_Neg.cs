@@ -166,6 +166,7 @@ namespace _ixvivex.ContabilisBusinessRules
         /// </summary>
         public void Inserir(List<CnaeAliquota>  ListCnaeAliquota, Hashtable keysExclusao)
         {
+            string anoPadrao = dtAno;
             clsAcessoDados d = acessoDados == null ? new clsAcessoDados(default(clsAcessoDados.Conexao)) : acessoDados;
 
             try
@@ -186,6 +187,7 @@ namespace _ixvivex.ContabilisBusinessRules
                    nuCnpj = ListCnaeAliquota[i].NuCnpj;
 vlTlf = ListCnaeAliquota[i].VlTlf;
 cdCnae = ListCnaeAliquota[i].CdCnae;
+dtAno = ListCnaeAliquota[i].DtAno ?? anoPadrao;
 vlTlf2 = ListCnaeAliquota[i].VlTlf2;
 vlTlf3 = ListCnaeAliquota[i].VlTlf3;
 
@@ -266,6 +268,7 @@ vlTlf3 = ListCnaeAliquota[i].VlTlf3;
         /// </summary>
         public void Excluir(List<CnaeAliquota> ListCnaeAliquota)
         {
+            string anoPadrao = dtAno;
             clsAcessoDados d = acessoDados == null ? new clsAcessoDados(default(clsAcessoDados.Conexao)) : acessoDados;
 
             try
@@ -277,6 +280,7 @@ vlTlf3 = ListCnaeAliquota[i].VlTlf3;
                     d.Parametros.Clear();
                     nuCnpj = ListCnaeAliquota[i].NuCnpj;
 cdCnae = ListCnaeAliquota[i].CdCnae;
+dtAno = ListCnaeAliquota[i].DtAno ?? anoPadrao;
 
                     d._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     d._ixvivexAddParametro("@cd_cnae", SqlDbType.VarChar, cdCnae);
