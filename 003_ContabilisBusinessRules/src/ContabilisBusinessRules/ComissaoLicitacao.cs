@@ -151,6 +151,10 @@ namespace _ixvivex.ContabilisBusinessRules
 				this.membrolicitacao = value;
 			}
 		}
+		private String ChaveCacheMembroLicitacao()
+		{
+			return "membro_licitacao_" + nuCnpj + "_" + dtAno + "_" + sqComissao;
+		}
 		private void GravarLogEvento(Evento evento)
 		{
 			Log log = new Log(this);
@@ -243,7 +247,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				conexao._ixvivexExecProcedure("dbo.pa_Comissao_licitacao");
 				if (membrolicitacao != null)
 				{
-					DifferenceTable differenceMembroLicitacao = DifferenceTable.Compare<ComissaoLicitacao>(CacheDataTable.Instance.getCacheTable("membro_licitacao"), this.membrolicitacao);
+					DifferenceTable differenceMembroLicitacao = DifferenceTable.Compare<ComissaoLicitacao>(CacheDataTable.Instance.getCacheTable(ChaveCacheMembroLicitacao()), this.membrolicitacao);
 					for (int i = 0; i < differenceMembroLicitacao.RemovedRows.Rows.Count; i++)
 					{
 						conexao.Parametros.Clear();
@@ -325,6 +329,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				DataTable dtResultado = conexao._ixvivexGetDataTable("dbo.pc_Comissao_licitacao_Membro_licitacao");
 				dtResultado.TableName = "membro_licitacao";
 				CacheDataTable.Instance.Add("membro_licitacao", dtResultado);
+				CacheDataTable.Instance.Add(ChaveCacheMembroLicitacao(), dtResultado);
 				return dtResultado;
 			}
 			catch (Exception ex)
@@ -344,6 +349,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				DataTable dtResultado = conexao._ixvivexGetDataTable("dbo.pc_Comissao_licitacao_Membro_licitacao");
 				dtResultado.TableName = "membro_licitacao";
 				CacheDataTable.Instance.Add("membro_licitacao", dtResultado);
+				CacheDataTable.Instance.Add(ChaveCacheMembroLicitacao(), dtResultado);
 				return dtResultado;
 			}
 			catch (Exception ex)
@@ -439,6 +445,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				DataTable dtResultado = conexao._ixvivexGetDataTable("dbo.pd_ObterMembroLicitacao");
 				dtResultado.TableName = "membro_licitacao";
 				CacheDataTable.Instance.Add("membro_licitacao", dtResultado);
+				CacheDataTable.Instance.Add(ChaveCacheMembroLicitacao(), dtResultado);
 				return dtResultado;
 			}
 			catch (Exception ex)
