@@ -160,7 +160,11 @@ namespace _ixvivex.ContabilisBusinessRules
                         
                 if (itementregaepi != null)
                 {
-                    var differenceTable = DifferenceTable.Compare<EntregaEquipamento>(CacheDataTable.Instance.getCacheTable("item_entrega_epi"), itementregaepi);
+                    acessoDados.Parametros.Clear();
+                    acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+                    acessoDados._ixvivexAddParametro("@sq_entregaequipamento", SqlDbType.Int, sqEntregaequipamento);
+                    var itensGravados = acessoDados._ixvivexGetDataTable("dbo.pc_Entrega_equipamento_Item_entrega_epi"); itensGravados.TableName = "item_entrega_epi";
+                    var differenceTable = DifferenceTable.Compare<EntregaEquipamento>(itensGravados, itementregaepi);
                                     
                     for (int a_gridIndex = 0; a_gridIndex < differenceTable.RemovedRows.Rows.Count; a_gridIndex++)
                     {
