@@ -151,12 +151,15 @@ namespace _ixvivex.ContabilisBusinessRules
                     dtValidade = ListEquipamentoProtecao[i].DtValidade;
                     dsEquipamento = ListEquipamentoProtecao[i].DsEquipamento;
 
+                    acessoDados._ixvivexAddParametro("@sq_equipamentoprotecao", SqlDbType.Int, ParameterDirection.Output); acessoDados.Parametros["@sq_equipamentoprotecao"].Size = 4;
                     acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     acessoDados._ixvivexAddParametro("@nu_certificado", SqlDbType.VarChar, nuCertificado);
                     acessoDados._ixvivexAddParametro("@dt_validade", SqlDbType.DateTime, dtValidade);
                     acessoDados._ixvivexAddParametro("@ds_equipamento", SqlDbType.VarChar, dsEquipamento);
 
                     acessoDados._ixvivexExecProcedure("dbo.pi_Equipamento_protecao");
+                    sqEquipamentoprotecao = Convert.ToInt32(acessoDados.Parametros["@sq_equipamentoprotecao"].Value.ToString());
+                    ListEquipamentoProtecao[i].SqEquipamentoprotecao = sqEquipamentoprotecao;
                     GravarLogEvento(Evento.Inclusao);
 
                 }
