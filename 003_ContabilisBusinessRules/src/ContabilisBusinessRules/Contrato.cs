@@ -993,6 +993,7 @@ namespace _ixvivex.ContabilisBusinessRules
         _ixvivexBanco._ixvivexAddParametro("@vl_totalorigem", SqlDbType.Float, vlTotalorigem);
         _ixvivexBanco._ixvivexAddParametro("@ds_objetoorigem", SqlDbType.VarChar, dsObjetoorigem);
         _ixvivexBanco._ixvivexAddParametro("@nu_cnpjentidaderesp", SqlDbType.VarChar, nuCnpjentidaderesp);
+        _ixvivexBanco._ixvivexAddParametro("@cd_unidadetc", SqlDbType.VarChar, cdUnidadetc);
 
         _ixvivexBanco._ixvivexExecProcedure("dbo.pi_Contrato");
         sqContrato = Convert.ToInt32(_ixvivexBanco.Parametros["@sq_contrato"].Value.ToString());
@@ -1092,6 +1093,7 @@ namespace _ixvivex.ContabilisBusinessRules
         _ixvivexBanco._ixvivexAddParametro("@vl_totalorigem", SqlDbType.Float, vlTotalorigem);
         _ixvivexBanco._ixvivexAddParametro("@ds_objetoorigem", SqlDbType.VarChar, dsObjetoorigem);
         _ixvivexBanco._ixvivexAddParametro("@nu_cnpjentidaderesp", SqlDbType.VarChar, nuCnpjentidaderesp);
+        _ixvivexBanco._ixvivexAddParametro("@cd_unidadetc", SqlDbType.VarChar, cdUnidadetc);
 
         _ixvivexBanco._ixvivexExecProcedure("dbo.pa_Contrato");
 
