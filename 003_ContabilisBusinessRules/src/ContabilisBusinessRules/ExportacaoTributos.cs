@@ -85,7 +85,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
                     string FileName = this.tpArquivo;
                     //criacao de arquivo
-                    FileStream fs = new FileStream(path + "/" + FileName.Replace(" ", "_") + "-" + nuCnpj + "-" + this.dataReferenciaArquivo.ToShortDateString().Replace("/", "") + "." + extencao, FileMode.Append);
+                    FileStream fs = new FileStream(path + "/" + FileName.Replace(" ", "_") + "-" + nuCnpj + "-" + this.dataReferenciaArquivo.ToShortDateString().Replace("/", "") + "." + extencao, FileMode.Create);
                     StreamWriter f = new StreamWriter(fs);
                     f.Write(sb.ToString());
                     //clean up
