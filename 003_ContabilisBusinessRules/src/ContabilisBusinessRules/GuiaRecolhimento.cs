@@ -1285,7 +1285,10 @@ namespace _ixvivex.ContabilisBusinessRules
                                                         DataTable dtConsultaGuiaRecolhimento = ConsultarCompleto(null, htPrincipal);
                                                         if (dtConsultaGuiaRecolhimento.Rows.Count == 0)
                                                         {
-                                                            this.InserirCompleto();
+                                                            clsAcessoDados acessoDadosAnterior = this.acessoDados;
+                                                            this.acessoDados = D;
+                                                            try { this.InserirCompleto(); }
+                                                            finally { this.acessoDados = acessoDadosAnterior; }
 
                                                             drLog = dtLog.NewRow();
                                                             drLog["Descricao"] = "Arrecadação - Tributo: " + drTributo["DsTributo"] + ", Banco: " + drEmissao.CdBanco + ", Agência: " + drEmissao.CdAgencia +
