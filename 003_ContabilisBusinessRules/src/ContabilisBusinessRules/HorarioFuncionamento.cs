@@ -211,9 +211,9 @@ namespace _ixvivex.ContabilisBusinessRules
 				{
 					ad.Parametros.Clear();
 					sqHorariofuncionamento = ListHorarioFuncionamento[i].SqHorariofuncionamento;
-					dsHorario = ListHorarioFuncionamento[i].DsHorario;
+					nuCnpj = ListHorarioFuncionamento[i].NuCnpj;
 					ad._ixvivexAddParametro("@sq_horariofuncionamento", SqlDbType.TinyInt, sqHorariofuncionamento);
-					ad._ixvivexAddParametro("@ds_horario", SqlDbType.VarChar, dsHorario);
+					ad._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 					ad._ixvivexExecProcedure("dbo.pe_Horario_funcionamento");
 					GravarLogEvento(Evento.Delete);
 				}
