@@ -206,11 +206,6 @@ D._ixvivexAddParametro("@cd_fonterecurso", SqlDbType.VarChar, this.despesaincorp
                     }
                 }
 
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
-                }
-
                 if (this.movimentacaoincorporacao != null)
                 {
                     for (int i = 0; i < this.movimentacaoincorporacao.Rows.Count; i++)
@@ -240,11 +235,6 @@ D._ixvivexAddParametro("@tp_restosapagar", SqlDbType.Char, this.movimentacaoinco
                     }
                 }
 
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
-                }
-
                 if (this.parametrosincorporacao != null)
                 {
                     for (int i = 0; i < this.parametrosincorporacao.Rows.Count; i++)
@@ -262,11 +252,6 @@ D._ixvivexAddParametro("@cd_contabancodespesa", SqlDbType.VarChar, this.parametr
                     }
                 }
 
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
-                }
-
                 if (this.receitaincorporacao != null)
                 {
                     for (int i = 0; i < this.receitaincorporacao.Rows.Count; i++)
@@ -282,11 +267,6 @@ D._ixvivexAddParametro("@cd_unidorcamentaria", SqlDbType.VarChar, this.receitain
 
                         D._ixvivexExecProcedure("dbo.pi_incorporacao_receita_incorporacao");
                     }
-                }
-
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
                 }
 
                 if (this.retencaoincorporacao != null)
@@ -1201,10 +1181,6 @@ D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 }
                 #endregion
 
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
-                }
                 #region Movimentação
                 if (this.movimentacaoincorporacao != null && this.movimentacaoincorporacao.Rows.Count > 0)
                 {
@@ -1243,10 +1219,6 @@ D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                     }
                 }
                 #endregion
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
-                }
                 #region ParametroIncorporacao
                 if (this.parametrosincorporacao != null && this.parametrosincorporacao.Rows.Count > 0)
                 {
@@ -1268,10 +1240,6 @@ D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                     }
                 }
                 #endregion
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
-                }
                 #region ReceitaIncorporacao
                 if (this.receitaincorporacao != null && this.receitaincorporacao.Rows.Count > 0)
                 {
@@ -1300,10 +1268,6 @@ D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                     }
                 }
                 #endregion
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
-                }
                 #region Retencao
                 if (this.retencaoincorporacao != null && this.retencaoincorporacao.Rows.Count > 0)
                 {
