@@ -203,6 +203,7 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
 
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_interessado", SqlDbType.Int, this.sqInteressado);
@@ -221,6 +222,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_interessado", SqlDbType.Int, this.sqInteressado);
@@ -242,6 +244,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_interessado", SqlDbType.Int, this.sqInteressado);
