@@ -440,8 +440,9 @@ namespace _ixvivex.ContabilisBusinessRules
                         D.Parametros.Clear();
                         D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                         D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
+                        D._ixvivexAddParametro("@sq_almoxarifado", SqlDbType.Int, sqAlmoxarifado);
                         D._ixvivexAddParametro("@sq_produto", SqlDbType.Int, iteminventario.Rows[i]["sq_produto"]);
-                        D._ixvivexAddParametro("@qt_estoque", SqlDbType.Int, iteminventario.Rows[i]["qt_estoque"]);
+                        D._ixvivexAddParametro("@qt_estoque", SqlDbType.Float, iteminventario.Rows[i]["qt_estoque"]);
                         D._ixvivexAddParametro("@vl_unitario", SqlDbType.Float, iteminventario.Rows[i]["vl_unitario"]);
                         if (!String.IsNullOrEmpty(iteminventario.Rows[i]["nu_lote"].ToString()))
                             D._ixvivexAddParametro("@nu_lote", SqlDbType.VarChar, iteminventario.Rows[i]["nu_lote"]);
@@ -610,10 +611,16 @@ namespace _ixvivex.ContabilisBusinessRules
                 D._ixvivexExecProcedure("dbo.pa_Inventario");
                 if (iteminventario != null)
                 {
-                    D.Parametros.Clear();
-                    D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
-                    D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
-                    D._ixvivexExecProcedure("dbo.pe_inventario_item_inventario");
+                    for (int i = 0; DtAntigo != null && i < DtAntigo.Rows.Count; i++)
+                    {
+                        D.Parametros.Clear();
+                        D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+                        D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
+                        D._ixvivexAddParametro("@sq_almoxarifado", SqlDbType.Int, sqAlmoxarifado);
+                        D._ixvivexAddParametro("@nu_lote", SqlDbType.VarChar, DtAntigo.Rows[i]["nu_lote"]);
+                        D._ixvivexAddParametro("@sq_produto", SqlDbType.Int, DtAntigo.Rows[i]["sq_produto"]);
+                        D._ixvivexExecProcedure("dbo.pe_inventario_item_inventario");
+                    }
 
                     DataTable tabelaitem = (DataTable)iteminventario;
 
@@ -622,8 +629,9 @@ namespace _ixvivex.ContabilisBusinessRules
                         D.Parametros.Clear();
                         D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                         D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
+                        D._ixvivexAddParametro("@sq_almoxarifado", SqlDbType.Int, sqAlmoxarifado);
                         D._ixvivexAddParametro("@sq_produto", SqlDbType.Int, tabelaitem.Rows[i]["sq_produto"]);
-                        D._ixvivexAddParametro("@qt_estoque", SqlDbType.Int, tabelaitem.Rows[i]["qt_estoque"]);
+                        D._ixvivexAddParametro("@qt_estoque", SqlDbType.Float, tabelaitem.Rows[i]["qt_estoque"]);
                         D._ixvivexAddParametro("@vl_unitario", SqlDbType.Float, tabelaitem.Rows[i]["vl_unitario"]);
                         if (!String.IsNullOrEmpty(tabelaitem.Rows[i]["nu_lote"].ToString()))
                             D._ixvivexAddParametro("@nu_lote", SqlDbType.VarChar, tabelaitem.Rows[i]["nu_lote"]);
