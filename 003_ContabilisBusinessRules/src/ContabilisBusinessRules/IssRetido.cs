@@ -135,6 +135,7 @@ namespace _ixvivex.ContabilisBusinessRules
                         acessodados.Parametros.Clear();                    
                         //chaves estrangeiras
                         acessodados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.NuCnpj);
+                        acessodados._ixvivexAddParametro("@sq_issretido", SqlDbType.Int, this.SqIssretido);
                         acessodados._ixvivexAddParametro("@sq_itemissretido", SqlDbType.Int, this.ItemIssRetido.Rows[i]["sq_itemissretido"]);
                         //demais campos
                         acessodados._ixvivexAddParametro("@nu_notafical", SqlDbType.VarChar, this.ItemIssRetido.Rows[i]["nu_notafical"]);
@@ -226,6 +227,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     {
                         acessodados.Parametros.Clear();
                         acessodados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.NuCnpj);
+                        acessodados._ixvivexAddParametro("@sq_issretido", SqlDbType.Int, this.SqIssretido);
                         acessodados._ixvivexAddParametro("@sq_itemissretido", SqlDbType.Int, dif.InsertedRows.Rows[i]["sq_itemissretido"]);
                         acessodados._ixvivexAddParametro("@nu_notafical", SqlDbType.VarChar, dif.InsertedRows.Rows[i]["nu_notafical"]);
                         acessodados._ixvivexAddParametro("@dt_emissaonotafiscal", SqlDbType.DateTime, dif.InsertedRows.Rows[i]["dt_emissaonotafiscal"]);
