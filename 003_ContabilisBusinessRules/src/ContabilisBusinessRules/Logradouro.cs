@@ -96,9 +96,6 @@ namespace _ixvivex.ContabilisBusinessRules
                             D._ixvivexExecProcedure("dbo.pi_logradouro_bairro_logradouro");
                         }
 
-                    if (DepoisDeInserir != null)
-                        DepoisDeInserir(D, this);
-
                     if (this.quadralogradouro != null)
                         for (int i = 0; i < this.quadralogradouro.Rows.Count; i++)
                         {
