@@ -203,11 +203,11 @@ namespace _ixvivex.ContabilisBusinessRules
                 for (int i = 0; i < ListMulta.Count; i++)
                 {
                     D.Parametros.Clear();
-                    nuPercmulta = ListMulta[i].NuPercmulta;
-                    qtDia = ListMulta[i].QtDia;
+                    sqMulta = ListMulta[i].SqMulta;
+                    nuCnpj = ListMulta[i].NuCnpj;
 
-                    D._ixvivexAddParametro("@nu_percmulta", SqlDbType.Float, nuPercmulta);
-                    D._ixvivexAddParametro("@qt_dia", SqlDbType.Float, qtDia);
+                    D._ixvivexAddParametro("@sq_multa", SqlDbType.TinyInt, sqMulta);
+                    D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     D._ixvivexExecProcedure("dbo.pe_Multa");
 
                     GravarLogEvento(Evento.Exclusao);
