@@ -98,6 +98,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 localAcessoDados.IniciarTransacao();
+                localAcessoDados.Parametros.Clear();
                 localAcessoDados._ixvivexAddParametro("@sq_pedidocompra", SqlDbType.Int, sqPedidocompra);
                 localAcessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 localAcessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
