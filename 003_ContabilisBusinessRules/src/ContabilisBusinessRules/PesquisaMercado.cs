@@ -186,6 +186,7 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 clsAcessoDados acdados = acessoDados != null ? acessoDados : new clsAcessoDados();
 
+                acdados.Parametros.Clear();
                 acdados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 acdados._ixvivexAddParametro("@sq_produto", SqlDbType.Int, this.sqProduto);
                 acdados._ixvivexAddParametro("@vl_itempesquisa", SqlDbType.Float, this.vlItempesquisa);
