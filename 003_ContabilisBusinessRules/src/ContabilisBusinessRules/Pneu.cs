@@ -319,6 +319,8 @@ namespace _ixvivex.ContabilisBusinessRules
 					tpEstado = ListPneu[i].TpEstado;
 					kmVidautil = ListPneu[i].KmVidautil;
 					sgExtensao = ListPneu[i].SgExtensao;
+					D._ixvivexAddParametro("@sq_pneu", SqlDbType.Int, ParameterDirection.Output);
+					D.Parametros["@sq_pneu"].Size = 4;
 					D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj  );
 					D._ixvivexAddParametro("@dt_compra", SqlDbType.DateTime, dtCompra  );
 					D._ixvivexAddParametro("@nm_fabricante", SqlDbType.VarChar, nmFabricante  );
@@ -336,6 +338,8 @@ namespace _ixvivex.ContabilisBusinessRules
 					D._ixvivexAddParametro("@km_vidautil", SqlDbType.Int, kmVidautil  );
 					D._ixvivexAddParametro("@sg_extensao", SqlDbType.VarChar, sgExtensao  );
 					D._ixvivexExecProcedure("dbo.pi_Pneu");
+					sqPneu = Convert.ToInt32(D.Parametros["@sq_pneu"].Value.ToString());
+					ListPneu[i].SqPneu = sqPneu;
 					GravarLogEvento(Evento.Insert);
 				}
 				D.FinalizarTransacao();
