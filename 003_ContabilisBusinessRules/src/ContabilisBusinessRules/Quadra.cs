@@ -120,8 +120,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         geral._ixvivexExecProcedure("dbo.pi_quadra_face");
                     }
                 }
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(geral, this);
 
                 if (setorquadra != null)
                 {
