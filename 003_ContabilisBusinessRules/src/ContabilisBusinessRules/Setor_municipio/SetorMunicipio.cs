@@ -195,11 +195,11 @@ namespace _ixvivex.ContabilisBusinessRules
 								{
 										D.Parametros.Clear();
 
-										this.nmSetor = ListSetorMunicipio[i].NmSetor;
+										this.nuCnpj = ListSetorMunicipio[i].NuCnpj;
 										this.sqSetor = ListSetorMunicipio[i].SqSetor;
 
-										D._ixvivexAddParametro("@nm_setor", SqlDbType.VarChar, this.nmSetor);
 										D._ixvivexAddParametro("@sq_setor", SqlDbType.TinyInt, this.sqSetor);
+										D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
 
 										D._ixvivexExecProcedure("dbo.pe_Setor_municipio");
 
