@@ -268,6 +268,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados();
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                 D._ixvivexAddParametro("@sq_solicitacao", SqlDbType.Int, sqSolicitacao);
@@ -294,6 +295,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados();
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                 D._ixvivexAddParametro("@sq_solicitacao", SqlDbType.Int, sqSolicitacao);
