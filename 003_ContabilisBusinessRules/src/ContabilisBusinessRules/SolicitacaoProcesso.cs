@@ -140,10 +140,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         A._ixvivexExecProcedure("dbo.pi_solicitacao_processo_documentos_solicitacao_processo");
                     }
                 }
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(A, this);
-                }
                 if (roteirosolicitacaoprocesso != null)
                 {
                     for (int i = 0; i < roteirosolicitacaoprocesso.Rows.Count; i++)
