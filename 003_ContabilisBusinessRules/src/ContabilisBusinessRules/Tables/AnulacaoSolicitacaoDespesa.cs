@@ -82,6 +82,8 @@ namespace _ixvivex.ContabilisBusinessRules {
                     this.vlAnulacao = ListAnulacaoSolicitacaoDespesa[i].VlAnulacao;
                     this.dsMotivo = ListAnulacaoSolicitacaoDespesa[i].DsMotivo;
                     this.dtAnomes = ListAnulacaoSolicitacaoDespesa[i].DtAnomes;
+                    D._ixvivexAddParametro("@sq_anulacao", SqlDbType.Int, ParameterDirection.Output);
+                    D.Parametros["@sq_anulacao"].Size = 4;
                     D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                     D._ixvivexAddParametro("@nu_processo", SqlDbType.Int, nuProcesso);
@@ -91,6 +93,8 @@ namespace _ixvivex.ContabilisBusinessRules {
                     D._ixvivexAddParametro("@ds_motivo", SqlDbType.VarChar, dsMotivo);
                     D._ixvivexAddParametro("@dt_anomes", SqlDbType.VarChar, dtAnomes);
                     D._ixvivexExecProcedure("dbo.pi_Anulacao_solicitacao_despesa");
+                    sqAnulacao = Convert.ToInt32(D.Parametros["@sq_anulacao"].Value.ToString());
+                    ListAnulacaoSolicitacaoDespesa[i].SqAnulacao = sqAnulacao;
                     GravarLogEvento(Evento.INSERIR);
                 }
                 D.FinalizarTransacao();
@@ -241,7 +245,7 @@ namespace _ixvivex.ContabilisBusinessRules {
                 GravarLogEvento(Evento.ALTERAR);
             } catch (Exception e) {
                 throw e;
-            }
+            } finally { D.FecharConexao(); }
             return flAlterado;
         }
     }
