@@ -106,6 +106,7 @@ namespace _ixvivex.ContabilisBusinessRules
 					objAcessoDados.Parametros.Clear();
 					this.sgUf = ListTipoCargo[i].SgUf;
 					this.nmTipocargo = ListTipoCargo[i].NmTipocargo;
+					objAcessoDados._ixvivexAddParametro("@tp_cargo", SqlDbType.Int, ParameterDirection.Output); objAcessoDados.Parametros["@tp_cargo"].Size = 4;
 					this.tpRegime = ListTipoCargo[i].TpRegime;
 					this.dtDesativacao = ListTipoCargo[i].DtDesativacao;
 					objAcessoDados._ixvivexAddParametro("@sg_uf", SqlDbType.VarChar, this.sgUf);
@@ -113,6 +114,8 @@ namespace _ixvivex.ContabilisBusinessRules
 					objAcessoDados._ixvivexAddParametro("@tp_regime", SqlDbType.Char, this.tpRegime);
 					objAcessoDados._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, this.dtDesativacao);
 					objAcessoDados._ixvivexExecProcedure("dbo.pi_Tipo_cargo");
+
+					this.tpCargo = Convert.ToInt32((objAcessoDados.Parametros["@tp_cargo"]).Value.ToString());
 
 					GravarLogEvento(Evento.Insert);
 				}
