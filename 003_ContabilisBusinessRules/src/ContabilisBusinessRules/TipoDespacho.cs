@@ -128,7 +128,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     acessoDados.IniciarTransacao();
 
                     #region Excluindo registros que não existem na lista recebida por parâmetro
-                    if (keysExclusao.Count > 0)
+                    if (keysExclusao != null && keysExclusao.Count > 0)
                     {
                          foreach (object key in keysExclusao.Keys)
                               acessoDados._ixvivexAddParametro("@" + key.ToString(), keysExclusao[key].ToString());
