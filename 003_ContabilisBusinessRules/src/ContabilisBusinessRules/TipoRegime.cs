@@ -126,6 +126,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
                 if (keysExclusao.Count > 0)
                 {
+                    acessoDados.Parametros.Clear();
                     foreach (Object key in keysExclusao.Keys)
                     {
                         acessoDados._ixvivexAddParametro("@" + key.ToString(), keysExclusao[key].ToString());
@@ -171,6 +172,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados acessoDados = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
+                acessoDados.Parametros.Clear();
                 acessoDados._ixvivexAddParametro("@sg_uf", SqlDbType.VarChar, sgUf);
                 acessoDados._ixvivexAddParametro("@tp_regime", SqlDbType.Char, tpRegime);
                 acessoDados._ixvivexAddParametro("@nm_regime", SqlDbType.VarChar, nmRegime);
@@ -193,6 +195,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados acessoDados = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
+                acessoDados.Parametros.Clear();
                 acessoDados._ixvivexAddParametro("@sg_uf", SqlDbType.VarChar, sgUf);
                 acessoDados._ixvivexAddParametro("@tp_regime", SqlDbType.Char, tpRegime);
                 acessoDados._ixvivexExecProcedure("dbo.pe_Tipo_regime");
