@@ -254,6 +254,8 @@ namespace _ixvivex.ContabilisBusinessRules
                 for (int i = 0; i < ListTipoRescisao.Count; i++)
                 {
                     acessoDados.Parametros.Clear();
+                    acessoDados._ixvivexAddParametro("@sq_tiporescisao", SqlDbType.Int, ParameterDirection.Output);
+                    acessoDados.Parametros["@sq_tiporescisao"].Size = 4;
                     this.dsTiporescisao = ListTipoRescisao[i].DsTiporescisao;
                     this.flSaldosalario = ListTipoRescisao[i].FlSaldosalario;
                     this.flAvisoprevio = ListTipoRescisao[i].FlAvisoprevio;
@@ -275,6 +277,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     acessoDados._ixvivexAddParametro("@fl_multafgts", SqlDbType.Bit, this.flMultafgts);
                     acessoDados._ixvivexAddParametro("@cd_tiporescisao", SqlDbType.VarChar, this.cdTiporescisao);
                     acessoDados._ixvivexExecProcedure("dbo.pi_Tipo_rescisao");
+                    this.sqTiporescisao = Convert.ToInt32(acessoDados.Parametros["@sq_tiporescisao"].Value.ToString());
                     this.GravarLogEvento(_ixvivex.Dominus.Evento.Inclusao);
                 }
                 acessoDados.FinalizarTransacao();
