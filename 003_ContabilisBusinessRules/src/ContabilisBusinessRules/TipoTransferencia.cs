@@ -321,10 +321,10 @@ namespace _ixvivex.ContabilisBusinessRules
 					{
 						Dados.Parametros.Clear();						
 						this.sqTipotransferencia = ListTipoTransferencia[i].SqTipotransferencia;
-				this.nmTipotransferencia = ListTipoTransferencia[i].NmTipotransferencia;
+				this.nuCnpj = ListTipoTransferencia[i].NuCnpj;
 				
 				Dados._ixvivexAddParametro("@sq_tipotransferencia",System.Data.SqlDbType.Int, this.sqTipotransferencia);
-		Dados._ixvivexAddParametro("@nm_tipotransferencia",System.Data.SqlDbType.VarChar, this.nmTipotransferencia);
+		Dados._ixvivexAddParametro("@nu_cnpj",System.Data.SqlDbType.VarChar, this.nuCnpj);
 						Dados._ixvivexExecProcedure("dbo.pe_Tipo_transferencia");
 						
 						GravarLogEvento(_ixvivex.Dominus.Evento.Excluir);
