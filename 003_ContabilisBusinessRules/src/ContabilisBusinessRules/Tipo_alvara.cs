@@ -237,7 +237,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados();
-                D._ixvivexAddParametro("@sq_tipoalvara", SqlDbType.TinyInt, sqTipoalvara);
+                D._ixvivexAddParametro("@sq_tipoalvara", SqlDbType.Int, sqTipoalvara);
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 D._ixvivexExecProcedure("dbo.pe_Tipo_alvara");
 
@@ -259,9 +259,9 @@ namespace _ixvivex.ContabilisBusinessRules
                 {
                     D.Parametros.Clear();
                     this.sqTipoalvara = ListTipoAlvara[i].SqTipoalvara;
-                    this.nmTipoalvara = ListTipoAlvara[i].NmTipoalvara;
-                    D._ixvivexAddParametro("@sq_tipoalvara", SqlDbType.TinyInt, sqTipoalvara);
-                    D._ixvivexAddParametro("@nm_tipoalvara", SqlDbType.VarChar, nmTipoalvara);
+                    this.nuCnpj = ListTipoAlvara[i].NuCnpj;
+                    D._ixvivexAddParametro("@sq_tipoalvara", SqlDbType.Int, sqTipoalvara);
+                    D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     D._ixvivexExecProcedure("dbo.pe_Tipo_alvara");
 
                     GravarLogEvento(Evento.Deletar);
