@@ -201,6 +201,14 @@ namespace _ixvivex.ContabilisBusinessRules
         }
 
         /// <summary>
+        /// Chave do cache dos itens desta transferência
+        /// </summary>
+        private string ChaveCacheItemTransferencia()
+        {
+            return "item_transferencia_" + nuCnpj + "_" + dtAno + "_" + sqTransferencia;
+        }
+
+        /// <summary>
         /// Efetua a inclusão de um registro no banco de dados
         /// </summary>
         public void Inserir()
@@ -307,7 +315,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 //Percorre os itens e grava, caso necessário
                 if (itemtransferencia != null)
                 {
-                    Tauro.DifferenceTable diferencaItemTransferencia = Tauro.DifferenceTable.Compare<Transferencia>(Tauro.CacheDataTable.Instance.getCacheTable("item_transferencia"), itemtransferencia);
+                    Tauro.DifferenceTable diferencaItemTransferencia = Tauro.DifferenceTable.Compare<Transferencia>(Tauro.CacheDataTable.Instance.getCacheTable(ChaveCacheItemTransferencia()), itemtransferencia);
 
                     for (int i = 0; i < diferencaItemTransferencia.RemovedRows.Rows.Count; i++)
                         {
@@ -400,7 +408,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 tb.TableName = "item_transferencia";
 
                 //Salvar cache da consulta
-                _ixvivex.Tauro.CacheDataTable.Instance.Add("item_transferencia", tb);
+                _ixvivex.Tauro.CacheDataTable.Instance.Add(ChaveCacheItemTransferencia(), tb);
 
                 return tb;
             }
@@ -427,7 +435,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 tb.TableName = "item_transferencia";
 
                 //Salvar cache da consulta
-                _ixvivex.Tauro.CacheDataTable.Instance.Add("item_transferencia", tb);
+                _ixvivex.Tauro.CacheDataTable.Instance.Add(ChaveCacheItemTransferencia(), tb);
 
                 return tb;
             }
@@ -573,7 +581,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 itemtransferencia.TableName = "item_transferencia";
 
                 //Salvar cache da consulta
-                _ixvivex.Tauro.CacheDataTable.Instance.Add("item_transferencia", itemtransferencia);
+                _ixvivex.Tauro.CacheDataTable.Instance.Add(ChaveCacheItemTransferencia(), itemtransferencia);
 
                 return itemtransferencia;
             }
@@ -708,7 +716,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 //Percorre os itens e grava, caso necessário
                 if (itemtransferencia != null)
                 {
-                    Tauro.DifferenceTable diferencaItemTransferencia = Tauro.DifferenceTable.Compare<Transferencia>(Tauro.CacheDataTable.Instance.getCacheTable("item_transferencia"), itemtransferencia);
+                    Tauro.DifferenceTable diferencaItemTransferencia = Tauro.DifferenceTable.Compare<Transferencia>(Tauro.CacheDataTable.Instance.getCacheTable(ChaveCacheItemTransferencia()), itemtransferencia);
 
                     for (int i = 0; i < diferencaItemTransferencia.RemovedRows.Rows.Count; i++)
                     {
