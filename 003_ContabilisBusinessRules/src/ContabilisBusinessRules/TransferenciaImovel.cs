@@ -325,12 +325,12 @@ namespace _ixvivex.ContabilisBusinessRules
 				for(int i=0; i<ListTransferenciaImovel.Count; i++)
 				{
 					objAcessoDados.Parametros.Clear();
-					this.dtTransferencia = ListTransferenciaImovel[i].DtTransferencia;
-					this.sqContribuintecomprador = ListTransferenciaImovel[i].SqContribuintecomprador;
+					this.nuCnpj = ListTransferenciaImovel[i].NuCnpj;
 					this.sqTransferencia = ListTransferenciaImovel[i].SqTransferencia;
-					objAcessoDados._ixvivexAddParametro("@dt_transferencia", SqlDbType.DateTime, dtTransferencia);
-					objAcessoDados._ixvivexAddParametro("@sq_contribuintecomprador", SqlDbType.Int, sqContribuintecomprador);
+					this.dtAno = ListTransferenciaImovel[i].DtAno;
+					objAcessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 					objAcessoDados._ixvivexAddParametro("@sq_transferencia", SqlDbType.Int, sqTransferencia);
+					objAcessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
 					objAcessoDados._ixvivexExecProcedure("dbo.pe_Transferencia_imovel");
 					GravarLogEvento(Evento.Exclusao);
 				}
