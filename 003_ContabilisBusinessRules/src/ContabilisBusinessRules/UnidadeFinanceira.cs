@@ -240,10 +240,10 @@ namespace _ixvivex.ContabilisBusinessRules
                     DB.Parametros.Clear();
 
                     sqUnidadefinanceira = ListUnidadeFinanceira[i].SqUnidadefinanceira;
-                    vlUnidadefinanceira = ListUnidadeFinanceira[i].VlUnidadefinanceira;
+                    nuCnpj = ListUnidadeFinanceira[i].NuCnpj;
 
                     DB._ixvivexAddParametro("@sq_unidadefinanceira", SqlDbType.Int, sqUnidadefinanceira);
-                    DB._ixvivexAddParametro("@vl_unidadefinanceira", SqlDbType.Float, vlUnidadefinanceira);
+                    DB._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 
                     DB._ixvivexExecProcedure("dbo.pe_Unidade_financeira");
 
