@@ -204,9 +204,6 @@ namespace _ixvivex.ContabilisBusinessRules
 
             }
 
-            if (DepoisDeInserir != null)
-                DepoisDeInserir(tran, this);
-
 
             if (this.setorveiculo != null)
             {
