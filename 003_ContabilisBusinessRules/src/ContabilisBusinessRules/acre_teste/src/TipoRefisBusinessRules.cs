@@ -384,9 +384,6 @@ namespace _ixvivex.ContabilisBusinessRules
 
                     }
                 }
-                //Executar evento
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(acessoDadosLocal, this);
 
                 if (tiporefisitemparcela != null)
                 {
@@ -404,9 +401,6 @@ namespace _ixvivex.ContabilisBusinessRules
 
                     }
                 }
-                //Executar evento
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(acessoDadosLocal, this);
 
                 if (tiporefisjurosparcelamento != null)
                 {
@@ -424,9 +418,6 @@ namespace _ixvivex.ContabilisBusinessRules
 
                     }
                 }
-                //Executar evento
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(acessoDadosLocal, this);
 
                 if (tiporefisparcelafixa != null)
                 {
