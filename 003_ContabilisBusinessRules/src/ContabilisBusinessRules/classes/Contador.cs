@@ -142,7 +142,8 @@ namespace _ixvivex.ContabilisBusinessRules
 
             try
 			{								
-				D.IniciarTransacao();
+				if (acessoDados == null)
+					D.IniciarTransacao();
 
                 // evento
                 if (AntesDeInserir != null)
@@ -168,7 +169,8 @@ namespace _ixvivex.ContabilisBusinessRules
                 if (DepoisDeInserir != null)
                     DepoisDeInserir(D, this);
 
-                D.FinalizarTransacao();
+                if (acessoDados == null)
+                    D.FinalizarTransacao();
 
                 GravarLogEvento(Evento.Inserir);
 			}
@@ -178,7 +180,8 @@ namespace _ixvivex.ContabilisBusinessRules
 			}
             finally
             {
-                D.FecharConexao();
+                if (acessoDados == null)
+                    D.FecharConexao();
             }
 		}
 
