@@ -158,6 +158,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			try
 			{
 				clsAcessoDados D = (acessoDados != null) ? acessoDados : new clsAcessoDados();
+				D.Parametros.Clear();
 				D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
 				D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
 				D._ixvivexAddParametro("@cd_item", SqlDbType.VarChar, this.cdItem);
