@@ -950,10 +950,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         D._ixvivexExecProcedure("dbo.pi_licitacao_convenio_licitacao");
                     }
                 }
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
-                }
                 if (documentoexigidolicitacao != null) //licitacao
                 {
                     for (int i = 0; i < documentoexigidolicitacao.Rows.Count; i++)
@@ -966,10 +962,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         D._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, documentoexigidolicitacao.Rows[i]["dt_desativacao"]);
                         D._ixvivexExecProcedure("dbo.pi_licitacao_documento_exigido_licitacao");
                     }
-                }
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
                 }
                 if (itemlicitacao != null) //licitacao
                 {
@@ -991,10 +983,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         D._ixvivexExecProcedure("dbo.pi_licitacao_item_licitacao");
                     }
                 }
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
-                }
                 if (participante != null) //licitacao
                 {
                     for (int i = 0; i < participante.Rows.Count; i++)
@@ -1012,10 +1000,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         D._ixvivexExecProcedure("dbo.pi_licitacao_participante");
                     }
                 }
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
-                }
                 if (solicitacaodespesalicitacao != null) //licitacao
                 {
                     for (int i = 0; i < solicitacaodespesalicitacao.Rows.Count; i++)
@@ -1029,10 +1013,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         D._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, solicitacaodespesalicitacao.Rows[i]["dt_desativacao"]);
                         D._ixvivexExecProcedure("dbo.pi_licitacao_solicitacao_despesa_licitacao");
                     }
-                }
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
                 }
                 if (veiculopublicacaolicitacao != null) //licitacao
                 {
