@@ -520,6 +520,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     FlRodadaencerrada = ListLance[i].FlRodadaencerrada;
                     DsMotivo = ListLance[i].DsMotivo;
                     FlReservadoeppme = ListLance[i].flReservadoeppme;
+                    FlReinserido = ListLance[i].FlReinserido;
                     D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                     D._ixvivexAddParametro("@sq_licitacao", SqlDbType.Int, sqLicitacao);
@@ -536,6 +537,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     D._ixvivexAddParametro("@fl_rodadaencerrada", SqlDbType.Bit, flRodadaencerrada);
                     D._ixvivexAddParametro("@ds_motivo", SqlDbType.VarChar, dsMotivo);
                     D._ixvivexAddParametro("@fl_reservadoEppMe", SqlDbType.Bit, flReservadoeppme);
+                    D._ixvivexAddParametro("@fl_reinserido", SqlDbType.Bit, flReinserido);
                     D._ixvivexExecProcedure("dbo.pi_Lance");
                     GravarLogEvento(Evento.Insert);
                     progr.Value = i + 1;
