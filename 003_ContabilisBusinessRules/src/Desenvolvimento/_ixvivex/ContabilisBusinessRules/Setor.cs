@@ -489,9 +489,10 @@ namespace _ixvivex.ContabilisBusinessRules
 
         public void AtualizarCompleto()
         {
+            clsAcessoDados D = (acessoDados != null) ? acessoDados : new clsAcessoDados();
             try
             {
-                clsAcessoDados D = (acessoDados != null) ? acessoDados : new clsAcessoDados();
+                D.IniciarTransacao();
 
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 D._ixvivexAddParametro("@sq_setor", SqlDbType.Int, sqSetor);
@@ -505,11 +506,16 @@ namespace _ixvivex.ContabilisBusinessRules
                 this.acessoDados = D;
                 ReplicarSetoresParaFundos();
                 this.acessoDados = null;
+                D.FinalizarTransacao();
                 GravarLogEvento(Evento.Alteracao);
             }
             catch (Exception E)
             {
                 throw new Exception(E.Message);
+            }
+            finally
+            {
+                D.FecharConexao();
             }
         }
 
@@ -660,6 +666,10 @@ namespace _ixvivex.ContabilisBusinessRules
             catch (Exception E)
             {
                 throw new Exception(E.Message);
+            }
+            finally
+            {
+                D.FecharConexao();
             }
 
             return (dt != null && dt.Rows.Count > 0);
