@@ -414,6 +414,10 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 throw ex;
             }
+            finally
+            {
+                D.FecharConexao();
+            }
             return processoAlterado;
         }
 
