@@ -262,7 +262,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 if (julgamento != null)
                 {
 
-                    DifferenceTable diferenca = DifferenceTable.Compare<AutoInfracao>(Tauro.CacheDataTable.Instance.getCacheTable("julgamento"), julgamento);
+                    DifferenceTable diferenca = DifferenceTable.Compare<AutoInfracao>(Tauro.CacheDataTable.Instance.getCacheTable("julgamento_" + this.NuCnpj + "_" + this.SqAutoinfracao), julgamento);
                     for (int i = 0; i < diferenca.RemovedRows.Rows.Count; i++)
                     {
                         acessoDados.Parametros.Clear();
@@ -334,9 +334,11 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 clsAcessoDados acessoDados = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
                 acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.NuCnpj);
+                acessoDados._ixvivexAddParametro("@sq_autoinfracao", SqlDbType.Int, this.SqAutoinfracao);
                 DataTable dataTable = acessoDados._ixvivexGetDataTable("dbo.pc_Auto_infracao_Julgamento");
                 dataTable.TableName = "julgamento";
                 CacheDataTable.Instance.Add("julgamento", dataTable);
+                CacheDataTable.Instance.Add("julgamento_" + this.NuCnpj + "_" + this.SqAutoinfracao, dataTable);
                 return dataTable;
             }
             catch (Exception ex)
@@ -356,6 +358,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable dataTable = acessoDados._ixvivexGetDataTable("dbo.pc_Auto_infracao_Julgamento");
                 dataTable.TableName = "julgamento";
                 CacheDataTable.Instance.Add("julgamento", dataTable);
+                CacheDataTable.Instance.Add("julgamento_" + this.NuCnpj + "_" + this.SqAutoinfracao, dataTable);
                 return dataTable;
             }
             catch (Exception ex)
