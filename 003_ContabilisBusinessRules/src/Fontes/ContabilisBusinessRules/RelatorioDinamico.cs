@@ -131,8 +131,14 @@ namespace _ixvivex.ContabilisBusinessRules
 				
 				if (itemrelatoriodinamico != null)
 				{
+                    acessoDados.Parametros.Clear();
+                    acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+                    acessoDados._ixvivexAddParametro("@sq_relatorio", SqlDbType.Int, sqRelatorio);
+                    DataTable itensGravados = acessoDados._ixvivexGetDataTable("dbo.pc_Relatorio_dinamico_Item_relatorio_dinamico");
+                    itensGravados.TableName = "item_relatorio_dinamico";
+
 					DifferenceTable differenceTable 
-                        = DifferenceTable.Compare<RelatorioDinamico>(CacheDataTable.Instance.getCacheTable("item_relatorio_dinamico"),
+                        = DifferenceTable.Compare<RelatorioDinamico>(itensGravados,
                             itemrelatoriodinamico);
 
 					for (int i = 0; i < differenceTable.RemovedRows.Rows.Count; i++)
