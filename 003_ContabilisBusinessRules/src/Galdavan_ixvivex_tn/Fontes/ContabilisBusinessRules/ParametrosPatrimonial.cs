@@ -170,6 +170,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados acessoDados = (this.acessoDados != null) ? this.acessoDados : new clsAcessoDados();
+                acessoDados.Parametros.Clear();
                 acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 acessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 acessoDados._ixvivexAddParametro("@sg_uf", SqlDbType.VarChar, this.sgUf);
@@ -193,6 +194,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados acessoDados = (this.acessoDados != null) ? this.acessoDados : new clsAcessoDados();
+                acessoDados.Parametros.Clear();
                 acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 acessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 acessoDados._ixvivexAddParametro("@sg_uf", SqlDbType.VarChar, this.sgUf);
