@@ -237,6 +237,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     nuCrc = ListContadorMunicipio[i].NuCrc;
                     ufCrc = ListContadorMunicipio[i].UfCrc;
 
+                    D._ixvivexAddParametro("@sq_contador",          SqlDbType.SmallInt, System.Data.ParameterDirection.Output);
+                    D.Parametros["@sq_contador"].Size = 2;
                     D._ixvivexAddParametro("@nm_contador",          SqlDbType.VarChar,  nmContador);
                     D._ixvivexAddParametro("@nu_cpfcnpjcontador",   SqlDbType.VarChar,  nuCpfcnpjcontador);
                     D._ixvivexAddParametro("@ds_logradouro",        SqlDbType.VarChar,  dsLogradouro);
@@ -334,11 +336,11 @@ namespace _ixvivex.ContabilisBusinessRules
                 {
                     D.Parametros.Clear();
 
-                    nmContador = ListContadorMunicipio[i].NmContador;
+                    nuCnpj = ListContadorMunicipio[i].NuCnpj;
                     sqContador = ListContadorMunicipio[i].SqContador;
 
-                    D._ixvivexAddParametro("@nm_contador",      SqlDbType.VarChar,   nmContador);
                     D._ixvivexAddParametro("@sq_contador",      SqlDbType.SmallInt,  sqContador);
+                    D._ixvivexAddParametro("@nu_cnpj",          SqlDbType.VarChar,   nuCnpj);
 
                     D._ixvivexExecProcedure("dbo.pe_Contador_municipio");
 
