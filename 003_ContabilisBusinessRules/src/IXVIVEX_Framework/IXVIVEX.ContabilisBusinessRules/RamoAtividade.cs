@@ -194,6 +194,8 @@ namespace _ixvivex.ContabilisBusinessRules
                 for (int c = 0; c < ListRamoAtividade.Count; c++)
                 {
                     dbAux.Parametros.Clear();
+                    dbAux._ixvivexAddParametro("@sq_ramoatividade", SqlDbType.Int, ParameterDirection.Output);
+                    dbAux.Parametros["@sq_ramoatividade"].Size = 4;
 
                     nmRamoatividade = (ListRamoAtividade[c].NmRamoatividade);
                     nuCnpj = (ListRamoAtividade[c].NuCnpj);
