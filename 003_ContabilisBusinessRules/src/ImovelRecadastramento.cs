@@ -581,10 +581,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         dados._ixvivexExecProcedure("dbo.pi_imovel_recadastramento_area_imovel_recadastramento");
                     }
                 }
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(dados, this);
-                }
                 if (fatorimovelrecadastramento != null)
                 {
                     for (int i = 0; i < fatorimovelrecadastramento.Rows.Count; i++)
@@ -599,10 +595,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         dados._ixvivexExecProcedure("dbo.pi_imovel_recadastramento_fator_imovel_recadastramento");
                     }
                 }
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(dados, this);
-                }
                 if (proprietariorecadastramento != null)
                 {
                     for (int i = 0; i < proprietariorecadastramento.Rows.Count; i++)
@@ -614,10 +606,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         dados._ixvivexAddParametro("@sq_contribuinterecadastramento", SqlDbType.Int, proprietariorecadastramento.Rows[i]["sq_contribuinterecadastramento"]);
                         dados._ixvivexExecProcedure("dbo.pi_imovel_recadastramento_proprietario_recadastramento");
                     }
-                }
-                if (DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(dados, this);
                 }
                 if (valorimovelrecadastramento != null)
                 {
