@@ -141,10 +141,13 @@ namespace _ixvivex.ContabilisBusinessRules
                     this.dtDesativacao = ListDocumentoExigido[i].DtDesativacao;
 
                     // Execução da Procedure
+                    acessoDados._ixvivexAddParametro("@sq_documento", SqlDbType.Int, ParameterDirection.Output);
+                    acessoDados.Parametros["@sq_documento"].Size = 4;
                     acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                     acessoDados._ixvivexAddParametro("@ds_documento", SqlDbType.VarChar, this.dsDocumento);
                     acessoDados._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, this.dtDesativacao);
                     acessoDados._ixvivexExecProcedure("dbo.pi_Documento_exigido");
+                    this.sqDocumento = Convert.ToInt32(acessoDados.Parametros["@sq_documento"].Value.ToString());
 
                     // Salva o log Evento
                     this.GravarLogEvento(Evento.Inclusao);
