@@ -33,6 +33,7 @@ namespace _ixvivex.ContabilisBusinessRules
         private int? sqEvento;
         private string nuCnpjsindicatoexportacao = null;
         private DataTable sindicatoevento;
+        private DataTable sindicatoeventoOriginal;
 
         #region Propriedades públicas de campos
 
@@ -202,6 +203,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			try{
 				ad.IniciarTransacao();
                 // início dos parâmetros para storede procedure
+                ad.Parametros.Clear();
                 ad._ixvivexAddParametro("@nm_sindicato", SqlDbType.VarChar, nmSindicato);
                 ad._ixvivexAddParametro("@sg_uf", SqlDbType.VarChar, sgUf);
                 ad._ixvivexAddParametro("@nu_telefone", SqlDbType.VarChar, nuTelefone);
@@ -223,7 +225,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 {
                     DifferenceTable differenceTable = null;
 
-                    differenceTable = DifferenceTable.Compare<Sindicato>(CacheDataTable.Instance.getCacheTable("sindicato_evento"), sindicatoevento);
+                    differenceTable = DifferenceTable.Compare<Sindicato>(sindicatoeventoOriginal != null ? sindicatoeventoOriginal : CacheDataTable.Instance.getCacheTable("sindicato_evento"), sindicatoevento);
 
                     for (int i = 0; i < differenceTable.RemovedRows.Rows.Count; i++)
                     {
@@ -287,6 +289,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable dt = ad._ixvivexGetDataTable("dbo.pc_Sindicato_Sindicato_evento");
                 dt.TableName = "sindicato_evento";
                 CacheDataTable.Instance.Add("sindicato_evento", dt);
+                sindicatoeventoOriginal = dt.Copy();
                 return dt;
             }catch(Exception err){
                 throw new Exception(err.Message);
@@ -305,6 +308,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable dt = ad._ixvivexGetDataTable("dbo.pc_Sindicato_Sindicato_evento");
                 dt.TableName = "sindicato_evento";
                 CacheDataTable.Instance.Add("sindicato_evento", dt);
+                sindicatoeventoOriginal = dt.Copy();
                 return dt;
             }catch(Exception err){
                 throw new Exception(err.Message);
@@ -424,6 +428,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable DT = ad._ixvivexGetDataTable("dbo.pd_RH_ConsSindicatoEvento");
                 DT.TableName = "sindicato_evento";
                 CacheDataTable.Instance.Add("sindicato_evento", DT);
+                sindicatoeventoOriginal = DT.Copy();
                 return DT;
             } catch (Exception err) {
                 throw new Exception(err.Message);
