@@ -197,6 +197,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     this.sqTermo = ListContratoPublicacao[i].SqTermo;
                     this.sqCancelamento = ListContratoPublicacao[i].SqCancelamento;
 
+                    clsacessoDados._ixvivexAddParametro("@sq_publicacao", SqlDbType.Int, ParameterDirection.Output);
+                    clsacessoDados.Parametros["@sq_publicacao"].Size = 4;
                     clsacessoDados._ixvivexAddParametro("@dt_publicacao", SqlDbType.DateTime, this.dtPublicacao);
                     clsacessoDados._ixvivexAddParametro("@ds_publicacao", SqlDbType.VarChar, this.dsPublicacao);
                     clsacessoDados._ixvivexAddParametro("@sq_contrato", SqlDbType.Int, this.sqContrato);
@@ -291,11 +293,14 @@ namespace _ixvivex.ContabilisBusinessRules
                     this.sqContrato = ListContratoPublicacao[i].SqContrato;
                     this.tpPublicacao = ListContratoPublicacao[i].TpPublicacao;
                     this.sqPublicacao = ListContratoPublicacao[i].SqPublicacao;
+                    this.nuCnpj = ListContratoPublicacao[i].NuCnpj;
+                    this.dtAno = ListContratoPublicacao[i].DtAno;
+                    this.dtAnocontrato = ListContratoPublicacao[i].DtAnocontrato;
 
-                    clsacessoDados._ixvivexAddParametro("@dt_publicacao", SqlDbType.DateTime, this.dtPublicacao);
-                    clsacessoDados._ixvivexAddParametro("@ds_publicacao", SqlDbType.VarChar, this.dsPublicacao);
+                    clsacessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
+                    clsacessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
+                    clsacessoDados._ixvivexAddParametro("@dt_anocontrato", SqlDbType.VarChar, this.dtAnocontrato);
                     clsacessoDados._ixvivexAddParametro("@sq_contrato", SqlDbType.Int, this.sqContrato);
-                    clsacessoDados._ixvivexAddParametro("@tp_publicacao", SqlDbType.VarChar, this.tpPublicacao);
                     clsacessoDados._ixvivexAddParametro("@sq_publicacao", SqlDbType.Int, this.sqPublicacao);
                     clsacessoDados._ixvivexExecProcedure("dbo.pe_Contrato_publicacao");
 
