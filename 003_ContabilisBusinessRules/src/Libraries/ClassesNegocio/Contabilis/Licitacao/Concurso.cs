@@ -468,7 +468,7 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 _ixvivex.Dados.clsAcessoDados tran = new _ixvivex.Dados.clsAcessoDados();
                 tran._ixvivexAddParametro("@busca", SqlDbType.VarChar, busca);
-                foreach (Object o in filters.Keys)
+                foreach (Object o in (filters ?? new Hashtable()).Keys)
                 {
                     tran._ixvivexAddParametro("@" + o.ToString(), filters[o].ToString());
                 }
