@@ -255,6 +255,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				{
 					#region Exclui no Banco
 					//
+					acessoDados.Parametros.Clear();
 					foreach (var item in keysExclusao.Keys)
 					{
 						acessoDados._ixvivexAddParametro("@" + item, keysExclusao[item].ToString());
@@ -329,6 +330,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			try
 			{
 				clsAcessoDados acessoDados = (this.acessoDados != null)? this.acessoDados : new clsAcessoDados();
+				acessoDados.Parametros.Clear();
 				//
 				acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 				acessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
@@ -366,6 +368,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			try
 			{
 				clsAcessoDados acessoDados = (this.acessoDados != null)? this.acessoDados : new clsAcessoDados();
+				acessoDados.Parametros.Clear();
 				//
 				acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 				acessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
