@@ -203,8 +203,6 @@ namespace _ixvivex.ContabilisBusinessRules {
 						D._ixvivexExecProcedure("dbo.pi_refis_item_refis");
 					}
 				}
-				if(DepoisDeInserir != null)
-					DepoisDeInserir(D, this);
 				if (parcelarefis != null) {
 					for (int i = 0; i < parcelarefis.Rows.Count; i++) {
 						D.Parametros.Clear();
@@ -531,9 +529,9 @@ namespace _ixvivex.ContabilisBusinessRules {
 			}
 		}
 		public int gerarRefis(DataTable listaArrecadacao, DataTable listaParcelamento, DataTable listaDesconto, DataTable listaParcelaFixa, DataTable listaJurosParcelamento, string dtAno, System.DateTime dtVencimento, int qtParcela, double? vlEntrada, double? percDesconto, string mensagem, double? percJurosParcela, int? tipoRefis, string situacao, int? sqContribuinteConfitente ) {
+			clsAcessoDados D = (acessoDados != null) ? acessoDados : new clsAcessoDados(clsAcessoDados.Conexao.Dominus);
 			try 
 			{
-			    clsAcessoDados D = (acessoDados != null) ? acessoDados : new clsAcessoDados(clsAcessoDados.Conexao.Dominus);
 				D.IniciarTransacao();
 				D._ixvivexAddParametro("@dt_ano", System.Data.SqlDbType.VarChar, dtAno);
 				D._ixvivexAddParametro("@nu_cnpj", System.Data.SqlDbType.VarChar, nuCnpj);
@@ -563,6 +561,10 @@ namespace _ixvivex.ContabilisBusinessRules {
 			catch(Exception e)
 			{
 				throw new Exception(e.Message);
+			}
+			finally
+			{
+			    D.FecharConexao();
 			}
 		}
 		public void Cancelar() {
