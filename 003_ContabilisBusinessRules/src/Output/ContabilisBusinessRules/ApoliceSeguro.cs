@@ -169,6 +169,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     vlFranquia = ListApoliceSeguro[i].VlFranquia;
                     vlPremio = ListApoliceSeguro[i].VlPremio;
                     dsObservacao = ListApoliceSeguro[i].DsObservacao;
+                    banco._ixvivexAddParametro("@sq_apolice", SqlDbType.Int, ParameterDirection.Output);
+                    banco.Parametros["@sq_apolice"].Size = 4;
                     banco._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     banco._ixvivexAddParametro("@nu_cnpjseguradora", SqlDbType.VarChar, nuCnpjseguradora);
                     banco._ixvivexAddParametro("@nm_apolice", SqlDbType.VarChar, nmApolice);
@@ -179,6 +181,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     banco._ixvivexAddParametro("@vl_premio", SqlDbType.Float, vlPremio);
                     banco._ixvivexAddParametro("@ds_observacao", SqlDbType.VarChar, dsObservacao);
 					banco._ixvivexExecProcedure("dbo.pi_Apolice_seguro");
+					sqApolice = Convert.ToInt32(banco.Parametros["@sq_apolice"].Value.ToString());
+					ListApoliceSeguro[i].SqApolice = sqApolice;
 					GravarLogEvento(Evento.INSERIR);
                 }
                 banco.FinalizarTransacao();
