@@ -213,8 +213,17 @@ namespace _ixvivex.ContabilisBusinessRules
                 if (itemanulacaocreditoadicional != null)
                 {
                     // Inserir, Atualizar e Excluir de forma inteligente
+                    d.Parametros.Clear();
+                    d._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
+                    d._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
+                    d._ixvivexAddParametro("@tp_fundamento", SqlDbType.VarChar, this.tpFundamento);
+                    d._ixvivexAddParametro("@sq_credito", SqlDbType.Int, this.sqCredito);
+                    d._ixvivexAddParametro("@sq_anulacao", SqlDbType.Int, this.sqAnulacao);
+                    DataTable itensGravados = d._ixvivexGetDataTable("dbo.pc_Anulacao_credito_adicional_Item_anulacao_credito_adicional");
+                    itensGravados.TableName = "item_anulacao_credito_adicional";
+
                     DifferenceTable diff = DifferenceTable.Compare<AnulacaoCreditoAdicional>(
-                        CacheDataTable.Instance.getCacheTable("item_anulacao_credito_adicional")
+                        itensGravados
                         , itemanulacaocreditoadicional
                         );
 
