@@ -388,9 +388,9 @@ namespace _ixvivex.ContabilisBusinessRules
 
         public void InserirCompleto(DataTable receitaCronograma)
         {
+            clsAcessoDados dados = (acessoDados != null) ? acessoDados : new clsAcessoDados(default(clsAcessoDados.Conexao));
             try
             {
-                clsAcessoDados dados = (acessoDados != null) ? acessoDados : new clsAcessoDados(default(clsAcessoDados.Conexao));
 
                 dados.IniciarTransacao();
                 Hashtable keys;
@@ -429,6 +429,10 @@ namespace _ixvivex.ContabilisBusinessRules
             catch (Exception err)
             {
                 throw new Exception(err.Message);
+            }
+            finally
+            {
+                dados.FecharConexao();
             }
         }
 
