@@ -137,11 +137,16 @@ namespace _ixvivex.ContabilisBusinessRules
                     dsTipoprocesso = ListTipoProcesso[x].DsTipoprocesso; 
                     dtDesativacao = ListTipoProcesso[x].DtDesativacao; 
 
+                    acessoDados._ixvivexAddParametro("@sq_tipoprocesso", SqlDbType.Int, ParameterDirection.Output);
+                    acessoDados.Parametros["@sq_tipoprocesso"].Size = 4;
+
                     acessoDados._ixvivexAddParametro("@ds_tipoprocesso", SqlDbType.VarChar, dsTipoprocesso);
 
                     acessoDados._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, dtDesativacao);
 
                     acessoDados._ixvivexExecProcedure("dbo.pi_Tipo_processo");
+                    sqTipoprocesso = System.Convert.ToInt32(acessoDados.Parametros["@sq_tipoprocesso"].Value.ToString());
+                    ListTipoProcesso[x].SqTipoprocesso = sqTipoprocesso;
                     GravarLogEvento(Evento.Insercao);
                 }
 
