@@ -664,7 +664,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
                 acessoDados._ixvivexAddParametro("@dt_saida", SqlDbType.DateTime, this.dtSaida);
 
-                acessoDados._ixvivexAddParametro("@dt_chegada", SqlDbType.VarChar, this.dtChegada);
+                acessoDados._ixvivexAddParametro("@dt_chegada", SqlDbType.DateTime, this.dtChegada);
 
                 acessoDados._ixvivexAddParametro("@km_saida", SqlDbType.Int, this.kmSaida);
 
@@ -733,7 +733,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
                 acessoDados._ixvivexAddParametro("@dt_saida", SqlDbType.DateTime, this.dtSaida);
 
-                acessoDados._ixvivexAddParametro("@dt_chegada", SqlDbType.VarChar, this.dtChegada);
+                acessoDados._ixvivexAddParametro("@dt_chegada", SqlDbType.DateTime, this.dtChegada);
 
                 acessoDados._ixvivexAddParametro("@km_saida", SqlDbType.Int, this.kmSaida);
 
@@ -822,7 +822,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
                     acessoDados._ixvivexAddParametro("@dt_saida", SqlDbType.DateTime, this.dtSaida);
 
-                    acessoDados._ixvivexAddParametro("@dt_chegada", SqlDbType.VarChar, this.dtChegada);
+                    acessoDados._ixvivexAddParametro("@dt_chegada", SqlDbType.DateTime, this.dtChegada);
 
                     acessoDados._ixvivexAddParametro("@km_saida", SqlDbType.Int, this.kmSaida);
 
