@@ -260,6 +260,11 @@ namespace _ixvivex.ContabilisBusinessRules
             log.Gravar(evento);
         }
 
+        private string ChaveCacheAgenteOrdem()
+        {
+            return "agente_ordem_" + this.nuCnpj + "_" + this.sqOrdemservico;
+        }
+
         #endregion
 
         #region Métodos CRUD
@@ -361,7 +366,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
                 if (this.agenteordem != null)
                 {
-                    DifferenceTable diftable = DifferenceTable.Compare<OrdemServico>(CacheDataTable.Instance.getCacheTable("agente_ordem"), this.agenteordem);
+                    DifferenceTable diftable = DifferenceTable.Compare<OrdemServico>(CacheDataTable.Instance.getCacheTable(ChaveCacheAgenteOrdem()), this.agenteordem);
 
                     for (int i = 0; i < diftable.RemovedRows.Rows.Count; i++)
                     {
@@ -449,7 +454,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
                 tabela.TableName = "agente_ordem";
 
-                CacheDataTable.Instance.Add("agente_ordem", tabela);
+                CacheDataTable.Instance.Add(ChaveCacheAgenteOrdem(), tabela);
 
                 return tabela;
             }
@@ -473,7 +478,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
                 tabela.TableName = "agente_ordem";
 
-                CacheDataTable.Instance.Add("agente_ordem", tabela);
+                CacheDataTable.Instance.Add(ChaveCacheAgenteOrdem(), tabela);
                 
                 return tabela;
             }
@@ -616,7 +621,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 // setando o nome da tabela
                 tabela.TableName = "agente_ordem";
                 // adicionando a tabela no cache do sistema
-                CacheDataTable.Instance.Add("agente_ordem", tabela);
+                CacheDataTable.Instance.Add(ChaveCacheAgenteOrdem(), tabela);
 
                 return tabela;
             }
