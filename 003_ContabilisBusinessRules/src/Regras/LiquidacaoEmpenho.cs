@@ -338,9 +338,6 @@ namespace _ixvivex.ContabilisBusinessRules
                     }
                 }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(banco, this);
-
                 if (diaria != null)
                 {
                     for (int i = 0; i < diaria.Rows.Count; i++)
@@ -361,9 +358,6 @@ namespace _ixvivex.ContabilisBusinessRules
 
                 }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(banco, this);
-
                 if (docdiverso != null)
                 {
                     for (int i = 0; i < docdiverso.Rows.Count; i++)
@@ -379,9 +373,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         banco._ixvivexExecProcedure("dbo.pi_liquidacao_empenho_doc_diverso");
                     }
                 }
-
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(banco, this);
 
                 if (eventoliquidacao != null)
                 {
@@ -400,9 +391,6 @@ namespace _ixvivex.ContabilisBusinessRules
                     }
                 }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(banco, this);
-
                 if (folhapag != null)
                 {
                     for (int i = 0; i < folhapag.Rows.Count; i++)
@@ -417,9 +405,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         banco._ixvivexExecProcedure("dbo.pi_liquidacao_empenho_folha_pag");
                     }
                 }
-
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(banco, this);
 
                 if (notafiscal != null)
                 {
@@ -439,9 +424,6 @@ namespace _ixvivex.ContabilisBusinessRules
                     }
                 }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(banco, this);
-
                 if (recibo != null)
                 {
                     for (int i = 0; i < recibo.Rows.Count; i++)
@@ -458,9 +440,6 @@ namespace _ixvivex.ContabilisBusinessRules
 
                 }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(banco, this);
-
                 if (repasserecurso != null)
                 {
                     for (int i = 0; i < repasserecurso.Rows.Count; i++)
@@ -476,9 +455,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         banco._ixvivexExecProcedure("dbo.pi_liquidacao_empenho_repasse_recurso");
                     }
                 }
-
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(banco, this);
 
                 if (retencaoliquidacao != null)
                 {
@@ -1716,7 +1692,11 @@ namespace _ixvivex.ContabilisBusinessRules
                     }
                 }
 
-                this.RecalcularEventosLiquidacao();
+                banco.Parametros.Clear();
+                banco._ixvivexAddParametro("@sq_liquidacao", SqlDbType.Int, sqLiquidacao);
+                banco._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+                banco._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
+                banco._ixvivexExecProcedure("dbo.pd_Contabilidade_RecalcularEventosLiquidacao");
 
 
                 banco.FinalizarTransacao();
