@@ -305,6 +305,8 @@ namespace _ixvivex.ContabilisBusinessRules
           flIncPlanoCarreira = ListTipoAfastamento[i].FlIncPlanoCarreira;
           flIncValeTransporte = ListTipoAfastamento[i].FlIncValeTransporte;
 
+          bd._ixvivexAddParametro("@tp_afastamento", SqlDbType.Int, ParameterDirection.Output);
+          bd.Parametros["@tp_afastamento"].Size = 4;
           bd._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
           bd._ixvivexAddParametro("@ds_tipoafastamento", SqlDbType.VarChar, dsTipoafastamento);
           bd._ixvivexAddParametro("@fl_remunerado", SqlDbType.Bit, flRemunerado);
@@ -325,6 +327,8 @@ namespace _ixvivex.ContabilisBusinessRules
           bd._ixvivexAddParametro("@fl_incPlanoCarreira", SqlDbType.Bit, flIncPlanoCarreira);
           bd._ixvivexAddParametro("@fl_incValeTransporte", SqlDbType.Bit, flIncValeTransporte);
           bd._ixvivexExecProcedure("dbo.pi_Tipo_afastamento");
+          tpAfastamento = Convert.ToInt32(bd.Parametros["@tp_afastamento"].Value.ToString());
+          ListTipoAfastamento[i].TpAfastamento = tpAfastamento;
 
           GravarLogEvento(Evento.Insercao);
         }
