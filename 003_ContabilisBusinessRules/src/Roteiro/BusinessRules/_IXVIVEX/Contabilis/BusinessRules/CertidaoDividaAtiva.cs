@@ -172,6 +172,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 D.IniciarTransacao();
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@sq_certidaodividaativa", SqlDbType.Int, sqCertidaodividaativa);
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 D._ixvivexAddParametro("@dt_certidao", SqlDbType.DateTime, dtCertidao);
@@ -470,6 +471,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 D.IniciarTransacao();
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@sq_certidaodividaativa", SqlDbType.Int, sqCertidaodividaativa);
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 D._ixvivexAddParametro("@dt_certidao", SqlDbType.DateTime, dtCertidao);
