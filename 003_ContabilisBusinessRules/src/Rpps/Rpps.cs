@@ -362,12 +362,12 @@ namespace _ixvivex.ContabilisBusinessRules
                     this.nuCnpj = ListRpps[i].NuCnpj;
                     this.nuPercrpps = ListRpps[i].NuPercrpps;
                     this.dtAnomes = ListRpps[i].DtAnomes;
-                    this.vlFaixainicial = ListRpps[i].VlFaixainicial;
+                    this.sqRegime = ListRpps[i].SqRegime;
 
                     LcAcessoDados._ixvivexAddParametro("@" + "nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     LcAcessoDados._ixvivexAddParametro("@" + "nu_percrpps", SqlDbType.Float, nuPercrpps);
                     LcAcessoDados._ixvivexAddParametro("@" + "dt_anomes", SqlDbType.VarChar, dtAnomes);
-                    LcAcessoDados._ixvivexAddParametro("@" + "vl_faixainicial", SqlDbType.Float, vlFaixainicial);
+                    LcAcessoDados._ixvivexAddParametro("@" + "sq_regime", SqlDbType.Int, sqRegime);
 
                     LcAcessoDados._ixvivexExecProcedure("dbo." + "pe_Rpps");
 
@@ -610,7 +610,12 @@ namespace _ixvivex.ContabilisBusinessRules
                 dtAnomes = listRpps[0].dtAnomes;
                 sqRegime = listRpps[0].sqRegime;
 
-                ExcluirFaixas();
+                LcAcessoDados.Parametros.Clear();
+                LcAcessoDados._ixvivexAddParametro("@" + "nu_cnpj", SqlDbType.VarChar, nuCnpj);
+                LcAcessoDados._ixvivexAddParametro("@" + "dt_anomes", SqlDbType.VarChar, dtAnomes);
+                LcAcessoDados._ixvivexAddParametro("@" + "sq_regime", SqlDbType.Float, sqRegime);
+                LcAcessoDados._ixvivexExecProcedure("dbo." + "pd_RH_ExcluirRpps");
+                GravarLogEvento(Evento.Excluído);
 
                 for (int i = 0; i < listRpps.Count; i++)
                 {
@@ -643,6 +648,10 @@ namespace _ixvivex.ContabilisBusinessRules
             catch (Exception exc)
             {
                 throw new Exception(exc.Message);
+            }
+            finally
+            {
+                LcAcessoDados.FecharConexao();
             }
         }
 
