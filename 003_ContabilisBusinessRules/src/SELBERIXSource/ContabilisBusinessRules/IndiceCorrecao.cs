@@ -188,10 +188,10 @@ namespace _ixvivex.ContabilisBusinessRules {
                 acessoDados.IniciarTransacao();
                 for (int i = 0; i < ListIndiceCorrecao.Count; i++) { 
                 	acessoDados.Parametros.Clear();
-                	this.nuPercindicecorrecao = ListIndiceCorrecao[i].NuPercindicecorrecao;
+                	this.nuCnpj = ListIndiceCorrecao[i].NuCnpj;
                 	this.sqIndicecorrecao = ListIndiceCorrecao[i].SqIndicecorrecao;
-                	acessoDados._ixvivexAddParametro("@nu_percindicecorrecao", SqlDbType.Float, this.nuPercindicecorrecao);
                 	acessoDados._ixvivexAddParametro("@sq_indicecorrecao", SqlDbType.Int, this.sqIndicecorrecao);
+                	acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 	acessoDados._ixvivexExecProcedure("dbo.pe_Indice_correcao");
                 	GravarLogEvento(Evento.Exclusao);
                 }
