@@ -127,6 +127,7 @@ namespace _ixvivex.ContabilisBusinessRules {
 
 			try {
 				acessoDados.IniciarTransacao();
+				acessoDados.Parametros.Clear();
 				acessoDados._ixvivexAddParametro("@sq_indice", SqlDbType.Int, this.sqIndice);
 				acessoDados._ixvivexAddParametro("@ds_indice", SqlDbType.VarChar, this.dsIndice);
 				acessoDados._ixvivexAddParametro("@ds_sigla", SqlDbType.VarChar, this.dsSigla);
