@@ -587,6 +587,8 @@ namespace _ixvivex.ContabilisBusinessRules
 					dtAnorp = ListFilaPagamento[i].DtAnorp;
 					vlDocumento = ListFilaPagamento[i].VlDocumento;
 					nuSerie = ListFilaPagamento[i].NuSerie;
+					D._ixvivexAddParametro("@sq_filapagamento", SqlDbType.Int, ParameterDirection.Output);
+					D.Parametros["@sq_filapagamento"].Size = 4;
 					D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 					D._ixvivexAddParametro("@nu_fila", SqlDbType.Int, nuFila);
 					D._ixvivexAddParametro("@nu_cnpjempenho", SqlDbType.VarChar, nuCnpjempenho);
@@ -617,6 +619,8 @@ namespace _ixvivex.ContabilisBusinessRules
 					D._ixvivexAddParametro("@nu_serie", SqlDbType.VarChar, nuSerie);
 
 					D._ixvivexExecProcedure("dbo.pi_Fila_pagamento");
+					sqFilaPagamento = Convert.ToInt32(D.Parametros["@sq_filapagamento"].Value.ToString());
+					ListFilaPagamento[i].SqFilapagamento = sqFilaPagamento;
 					GravarLogEvento(Evento.Inclusao);
 
 				} 
@@ -707,12 +711,12 @@ namespace _ixvivex.ContabilisBusinessRules
 					D.Parametros.Clear();
 					nuCnpj = ListFilaPagamento[i].NuCnpj;
 					sqFilaPagamento = ListFilaPagamento[i].SqFilapagamento;
-					nuFila = ListFilaPagamento[i].NuFila;
-					nuCnpjempenho = ListFilaPagamento[i].NuCnpjempenho;
+					dtAno = ListFilaPagamento[i].DtAno;
+					sqProcesso = ListFilaPagamento[i].SqProcesso;
 					D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 					D._ixvivexAddParametro("@sq_filapagamento", SqlDbType.Int, sqFilaPagamento);
-					D._ixvivexAddParametro("@nu_fila", SqlDbType.Int, nuFila);
-					D._ixvivexAddParametro("@nu_cnpjempenho", SqlDbType.VarChar, nuCnpjempenho);
+					D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
+					D._ixvivexAddParametro("@sq_processo", SqlDbType.Int, sqProcesso);
 
 					D._ixvivexExecProcedure("dbo.pe_Fila_pagamento");
 					GravarLogEvento(Evento.Exclusao);
