@@ -245,9 +245,9 @@ namespace _ixvivex.ContabilisBusinessRules
                 {
                     D.Parametros.Clear();
                     nuCnpj = ListCertidaoNarrativa[i].NuCnpj;
-                    sqImovel = ListCertidaoNarrativa[i].SqImovel;
+                    sqCertidaonarrativa = ListCertidaoNarrativa[i].SqCertidaonarrativa;
                     D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
-                    D._ixvivexAddParametro("@sq_imovel", SqlDbType.Int, sqImovel);
+                    D._ixvivexAddParametro("@sq_certidaonarrativa", SqlDbType.Int, sqCertidaonarrativa);
                     D._ixvivexExecProcedure("dbo.pe_Certidao_narrativa");
                     GravarLogEvento(_ixvivex.Dominus.Evento.Delete);
                 }
