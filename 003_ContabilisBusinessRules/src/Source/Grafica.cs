@@ -308,6 +308,8 @@ db._ixvivexAddParametro("@fl_ativo", System.Data.SqlDbType.Bit, flAtivo);
                     flAtivo = ListGrafica[i].FlAtivo;
 
                     // Adiciona parametros
+                    db._ixvivexAddParametro("@sq_grafica", System.Data.SqlDbType.Int, ParameterDirection.Output);
+                    db.Parametros["@sq_grafica"].Size = 4;
                     db._ixvivexAddParametro("@nu_cnpj", System.Data.SqlDbType.VarChar, nuCnpj);
                     db._ixvivexAddParametro("@nm_grafica", System.Data.SqlDbType.VarChar, nmGrafica);
                     db._ixvivexAddParametro("@nu_cnpjgrafica", System.Data.SqlDbType.VarChar, nuCnpjgrafica);
@@ -321,6 +323,8 @@ db._ixvivexAddParametro("@fl_ativo", System.Data.SqlDbType.Bit, flAtivo);
 
                     // Inser o registro
                     db._ixvivexExecProcedure("dbo.pi_Grafica");
+                    sqGrafica = Convert.ToInt32(db.Parametros["@sq_grafica"].Value.ToString());
+                    ListGrafica[i].SqGrafica = sqGrafica;
 
                     // -- insere log
                     GravarLogEvento(Evento.Inclui);
