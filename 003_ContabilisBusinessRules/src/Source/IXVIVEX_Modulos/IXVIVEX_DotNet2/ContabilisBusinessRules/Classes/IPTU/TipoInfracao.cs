@@ -122,6 +122,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados D = ((this.acessoDados != null)? this.acessoDados : new clsAcessoDados());
+                D.Parametros.Clear();
                                                                                                                 
                 D._ixvivexAddParametro("@tp_infracao", SqlDbType.VarChar, this.tpInfracao);
                 D._ixvivexAddParametro("@nm_tipoinfracao", SqlDbType.VarChar, this.nmTipoinfracao);
@@ -139,6 +140,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados D = ((this.acessoDados != null) ? this.acessoDados : new clsAcessoDados());                                
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@tp_infracao", SqlDbType.VarChar, this.tpInfracao);
                 D._ixvivexExecProcedure("dbo.pe_Tipo_infracao");
                 GravarLogEvento(Evento.Delete);                
