@@ -165,10 +165,6 @@ namespace _ixvivex.ContabilisBusinessRules
                     }
                 }
                 #endregion Tabelas Associadas SqTributoAgregado
-                if (this.DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
-                }
                 #region inserir deTributoItem
                 // Inicia a inserção da relação nTn:nTn de TributoItem 
                 if (tributoitem != null)
@@ -187,10 +183,6 @@ namespace _ixvivex.ContabilisBusinessRules
                     }
                 }
                 #endregion Tabelas Associadas SqTributoItem
-                if (this.DepoisDeInserir != null)
-                {
-                    DepoisDeInserir(D, this);
-                }
                 #region inserir deTributoItemreceita
                 // Inicia a inserção da relação nTn:nTn de TributoItemreceita 
                 if (tributoitemreceita != null)
