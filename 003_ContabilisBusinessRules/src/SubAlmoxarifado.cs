@@ -148,10 +148,14 @@ namespace _ixvivex.ContabilisBusinessRules
 					dtAno = ListSubAlmoxarifado[i].DtAno;
 					nmSubalmoxarifado = ListSubAlmoxarifado[i].NmSubalmoxarifado;
 
+                    DAcesso._ixvivexAddParametro("@sq_subalmoxarifado", SqlDbType.Int, ParameterDirection.Output);
+                    DAcesso.Parametros["@sq_subalmoxarifado"].Size = 4;
 					DAcesso._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 					DAcesso._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
 					DAcesso._ixvivexAddParametro("@nm_subalmoxarifado", SqlDbType.VarChar, nmSubalmoxarifado);
                     DAcesso._ixvivexExecProcedure("dbo.pi_Sub_almoxarifado");
+                    sqSubalmoxarifado = Convert.ToInt32(DAcesso.Parametros["@sq_subalmoxarifado"].Value.ToString());
+                    ListSubAlmoxarifado[i].SqSubalmoxarifado = sqSubalmoxarifado;
                     this.GravarLogEvento(_ixvivex.Dominus.Evento.INSERT);
                 }
                 DAcesso.FinalizarTransacao();
