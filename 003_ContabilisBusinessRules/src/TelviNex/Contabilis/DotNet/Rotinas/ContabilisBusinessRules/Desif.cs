@@ -24,6 +24,7 @@ namespace _ixvivex.ContabilisBusinessRules
 		private int nuAnoreferencia;
 		private DateTime? dtCancelamento;
 		private DataTable itemdesif;
+		private DataTable itemdesifCarregado;
 		#endregion
 
 		#region "Accessors"
@@ -349,7 +350,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				//atualiza tabelas filhas
 				if(this.itemdesif != null)
 				{
-					DifferenceTable difference = DifferenceTable.Compare<Desif>(CacheDataTable.Instance.getCacheTable("item_desif"), this.itemdesif);
+					DifferenceTable difference = DifferenceTable.Compare<Desif>(this.itemdesifCarregado ?? CacheDataTable.Instance.getCacheTable("item_desif"), this.itemdesif);
 					
 					for(int i=0;i < difference.RemovedRows.Rows.Count;i++)
 					{
@@ -440,6 +441,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				DataTable table = banco._ixvivexGetDataTable("dbo.pc_Desif_Item_desif");
 				table.TableName = "item_desif";
 				CacheDataTable.Instance.Add("item_desif", table);
+				this.itemdesifCarregado = table.Copy();
 				return table;
 			}
 			catch(Exception x)
@@ -465,6 +467,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				DataTable table = banco._ixvivexGetDataTable("dbo.pc_Desif_Item_desif");
 				table.TableName = "item_desif";
 				CacheDataTable.Instance.Add("item_desif", table);
+				this.itemdesifCarregado = table.Copy();
 				return table;
 			}
 			catch(Exception x)
@@ -615,6 +618,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				DataTable table = banco._ixvivexGetDataTable("dbo.pd_Tributos_ObterItemDesif");
 				table.TableName = "item_desif";
 				CacheDataTable.Instance.Add("item_desif", table);
+				this.itemdesifCarregado = table.Copy();
 				return table;
 			}
 			catch(Exception x)
