@@ -141,6 +141,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     this.dtCartacobranca = ListCartaCobranca[i].DtCartacobranca;
                     this.nuCnpj = ListCartaCobranca[i].NuCnpj;
                     this.dsObservacao = ListCartaCobranca[i].DsObservacao;
+                    ad._ixvivexAddParametro("@sq_cartacobranca", SqlDbType.Int, ParameterDirection.Output);
+                    ad.Parametros["@sq_cartacobranca"].Size = 4;
                     ad._ixvivexAddParametro("@dt_cartacobranca", SqlDbType.DateTime, this.dtCartacobranca);
                     ad._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                     ad._ixvivexAddParametro("@ds_observacao", SqlDbType.Text, this.dsObservacao);
@@ -202,9 +204,9 @@ namespace _ixvivex.ContabilisBusinessRules
                 {
                     ad.Parametros.Clear();
                     this.sqCartacobranca = ListCartaCobranca[i].SqCartacobranca;
-                    this.dtCartacobranca = ListCartaCobranca[i].DtCartacobranca;
+                    this.nuCnpj = ListCartaCobranca[i].NuCnpj;
                     ad._ixvivexAddParametro("@sq_cartacobranca", SqlDbType.Int, this.sqCartacobranca);
-                    ad._ixvivexAddParametro("@dt_cartacobranca", SqlDbType.DateTime, this.dtCartacobranca);
+                    ad._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                     ad._ixvivexExecProcedure("dbo.pe_Carta_cobranca");
                     GravarLogEvento(Evento.Exclusao);
                 }
@@ -304,9 +306,9 @@ namespace _ixvivex.ContabilisBusinessRules
 
         public DataTable gerarCartaCobranca(DataTable listaContribuinte, DataTable listaImovel, string dtAno, DateTime dtVencidasAte, DateTime dtVencimento, string mensagem, bool gerarDividaAtiva)
         {
+            clsAcessoDados ad = acessoDados != null ? acessoDados : new clsAcessoDados(clsAcessoDados.Conexao.Padrao);
             try
             {
-                clsAcessoDados ad = acessoDados != null ? acessoDados : new clsAcessoDados(clsAcessoDados.Conexao.Padrao);
                 ad.IniciarTransacao();
                 ad._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                 ad._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
@@ -325,6 +327,10 @@ namespace _ixvivex.ContabilisBusinessRules
             catch (Exception ex)
             {
                 throw new Exception(ex.Message);
+            }
+            finally
+            {
+                ad.FecharConexao();
             }
         }
         public static DataTable ConsultarCompleta(string busca, Hashtable keys)
