@@ -219,7 +219,7 @@ namespace _ixvivex.ContabilisBusinessRules
         /// </summary>
         public void Inserir()
         {
-            clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados(clsAcessoDados.Conexao.ContabilisServerTest);
+            clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados();
 
             try
             {
@@ -414,7 +414,7 @@ namespace _ixvivex.ContabilisBusinessRules
         }
         public void Excluir(System.Collections.Generic.List<UsuarioFornecedor> ListUsuarioFornecedor)
         {
-            clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados(clsAcessoDados.Conexao.ContabilisServerTest);
+            clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados();
 
             try
             {
