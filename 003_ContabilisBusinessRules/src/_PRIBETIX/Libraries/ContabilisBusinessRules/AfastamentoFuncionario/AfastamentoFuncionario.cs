@@ -530,7 +530,7 @@ namespace _ixvivex.ContabilisBusinessRules
                         af.NuCpffunc = this.NuCpffunc;
                         af.NuMatricula = this.NuMatricula;
                         af.DsObservacao = afastamento.Rows[i]["ds_observacao"].ToString();
-                        af.DtFim = DateTime.Parse(afastamento.Rows[i]["dt_Fim"].ToString());
+                        af.DtFim = string.IsNullOrEmpty(afastamento.Rows[i]["dt_Fim"].ToString()) ? (DateTime?)null : DateTime.Parse(afastamento.Rows[i]["dt_Fim"].ToString());
                         af.DtInicio = DateTime.Parse(afastamento.Rows[i]["dt_Inicio"].ToString());
                         af.TpAfastamento = int.Parse(afastamento.Rows[i]["tp_Afastamento"].ToString());
                         af.SqAfastamento = this.SqAfastamento;
@@ -590,7 +590,7 @@ namespace _ixvivex.ContabilisBusinessRules
                         af.NuCpffunc = this.NuCpffunc;
                         af.NuMatricula = this.NuMatricula;
                         af.DsObservacao = afastamento.Rows[i]["ds_observacao"].ToString();
-                        af.DtFim = DateTime.Parse(afastamento.Rows[i]["dt_Fim"].ToString());
+                        af.DtFim = string.IsNullOrEmpty(afastamento.Rows[i]["dt_Fim"].ToString()) ? (DateTime?)null : DateTime.Parse(afastamento.Rows[i]["dt_Fim"].ToString());
                         af.DtInicio = DateTime.Parse(afastamento.Rows[i]["dt_Inicio"].ToString());
                         af.TpAfastamento = int.Parse(afastamento.Rows[i]["tp_Afastamento"].ToString());
                         af.SqAfastamento = this.SqAfastamento;
