@@ -1064,9 +1064,9 @@ namespace _ixvivex.ContabilisBusinessRules
 
         public void ExcluirCompleto()
         {
+            clsAcessoDados acessoDados = new clsAcessoDados();
             try
             {
-                clsAcessoDados acessoDados = new clsAcessoDados();
                 acessoDados.IniciarTransacao();
                 if (AntesDeInserir != null)
                 {
@@ -1094,6 +1094,10 @@ namespace _ixvivex.ContabilisBusinessRules
             catch (Exception ex)
             {
                 throw new Exception(ex.Message);
+            }
+            finally
+            {
+                acessoDados.FecharConexao();
             }
         }
     }
