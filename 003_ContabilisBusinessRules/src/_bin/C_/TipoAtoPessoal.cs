@@ -170,6 +170,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 _ixvivex.Dados.clsAcessoDados Ds = (acessoDados != null) ? acessoDados : new _ixvivex.Dados.clsAcessoDados();
+                Ds.Parametros.Clear();
 
                 Ds._ixvivexAddParametro("@sg_uf", System.Data.SqlDbType.VarChar, this.sgUf);
                 Ds._ixvivexAddParametro("@tp_atopessoal", System.Data.SqlDbType.VarChar, this.tpAtopessoal);
@@ -193,6 +194,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 _ixvivex.Dados.clsAcessoDados Ds = (acessoDados != null) ? acessoDados : new _ixvivex.Dados.clsAcessoDados();
+                Ds.Parametros.Clear();
 
                 Ds._ixvivexAddParametro("@sg_uf", System.Data.SqlDbType.VarChar, this.sgUf);
                 Ds._ixvivexAddParametro("@tp_atopessoal", System.Data.SqlDbType.VarChar, this.tpAtopessoal);
