@@ -158,6 +158,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			{
 				D.IniciarTransacao();
 
+				D.Parametros.Clear();
 				D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 				D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
 				D._ixvivexAddParametro("@sq_pesquisa", SqlDbType.Int, sqPesquisa);
