@@ -183,6 +183,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			try
 			{
 				clsAcessoDados D = ((acessoDados != null) ? acessoDados : new clsAcessoDados());
+				D.Parametros.Clear();
 				D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 				D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
 				D._ixvivexAddParametro("@sq_documento", SqlDbType.Int, sqDocumento);
