@@ -269,6 +269,7 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 clsAcessoDados acesso = (acessoDados != null ? acessoDados : new clsAcessoDados());
 
+                acesso.Parametros.Clear();
                 acesso._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 acesso._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                 acesso._ixvivexAddParametro("@dt_anomes", SqlDbType.VarChar, dtAnomes);
