@@ -92,6 +92,8 @@ namespace _ixvivex.ContabilisBusinessRules
 
 		private DataTable itemfolha = null;
 
+        private DataTable itemfolhaCarregado = null;
+
 		[PrimaryKey(TableName = "item_folha",
 		   CollectionKey = new string[] { "nu_cnpj", 
 											  "dt_ano", "nu_cpfFunc", "nu_matricula", "sq_lancamento", "sq_itemFolha" })]
@@ -196,7 +198,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 if (itemfolha != null)
                 {
 
-                    DifferenceTable Tabela = DifferenceTable.Compare<Folha>(CacheDataTable.Instance.getCacheTable("item_folha"),itemfolha);
+                    DifferenceTable Tabela = DifferenceTable.Compare<Folha>(itemfolhaCarregado != null ? itemfolhaCarregado : CacheDataTable.Instance.getCacheTable("item_folha"),itemfolha);
 
 
                     for (int x = 0; x < Tabela.RemovedRows.Rows.Count; x++)
@@ -299,6 +301,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable dt = _AcessoDados._ixvivexGetDataTable("dbo.pc_Folha_Item_folha"); 
                 dt.TableName = "item_folha";
                     CacheDataTable.Instance.Add("item_folha", dt);
+                itemfolhaCarregado = dt.Copy();
                 return dt;
             }
             catch (Exception erro)
@@ -319,6 +322,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable dt = _AcessoDados._ixvivexGetDataTable("dbo.pc_Folha_Item_folha"); 
                 dt.TableName = "item_folha";
                     CacheDataTable.Instance.Add("item_folha", dt);
+                itemfolhaCarregado = dt.Copy();
                 return dt;
             }
             catch (Exception erro)
