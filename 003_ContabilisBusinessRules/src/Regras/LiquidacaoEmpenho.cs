@@ -1972,6 +1972,10 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 throw new Exception(ex.Message);
             }
+            finally
+            {
+                banco.FecharConexao();
+            }
             return fl_ret;
         }
 
