@@ -822,6 +822,10 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 throw E;
             }
+            finally
+            {
+                D.FecharConexao();
+            }
             return flAlterado;
         }
         #endregion
