@@ -218,6 +218,11 @@ namespace _ixvivex.ContabilisBusinessRules
                 }
                 #endregion
                 AcessoDados.FinalizarTransacao();
+                if (this.itemdespesaprocesso != null)
+                {
+                    AcessoDados.Parametros.Clear();
+                    this.itemdespesaprocesso = this.getItemDespesaProcesso();
+                }
 
                 /* GRAVA LOG DE ATUALIZAÇÃO */
                 this.GravarLogEvento(_ixvivex.Dominus.Evento.atualizar);
