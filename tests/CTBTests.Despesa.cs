@@ -363,6 +363,24 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void Liquidacao_AlteradaComEventos_GravadaComOsEventosRecalculados()
+        {
+            MesAberto(3);
+            LiquidacaoEmpenho liquidacao = LiquidacaoDeTeste(EmpenhoDeTeste(), 0);
+            try
+            {
+                liquidacao.VlLiquidacao = 500;
+                liquidacao.NotaFiscal.Rows[0]["vl_notafiscal"] = "500,00";
+                liquidacao.EventoLiquidacao.Rows[0]["vl_evento"] = "500,00";
+                liquidacao.AtualizarCompleto();
+                string onde = " WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND sq_liquidacao = " + liquidacao.SqLiquidacao;
+                Assert.Equal(500m, Valor("SELECT vl_liquidacao FROM Liquidacao_empenho" + onde));
+                Assert.Equal(500m, Valor("SELECT SUM(vl_evento) FROM Evento_liquidacao" + onde));
+            }
+            finally { RemoverDotacaoDeTeste(); }
+        }
+
         #endregion
 
         #region Pagamento
