@@ -254,6 +254,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@cd_orgao", SqlDbType.VarChar, this.cdOrgao);
