@@ -439,6 +439,8 @@ namespace _ixvivex.ContabilisBusinessRules
 
                 #region Excluir Parâmetros
 
+                acessoDadosT.Parametros.Clear();
+
                 //
                 // Inclui parâmetros da exclusão do registro, referente as informações da
                 // entidade de classe.
