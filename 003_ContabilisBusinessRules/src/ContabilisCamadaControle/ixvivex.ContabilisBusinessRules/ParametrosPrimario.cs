@@ -119,6 +119,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				D.IniciarTransacao();
 				if (keysExclusao.Count > 0)
 				{
+					D.Parametros.Clear();
 					foreach (object item in keysExclusao.Keys)
 						D._ixvivexAddParametro("@" + item.ToString(), keysExclusao[item].ToString());
 					D._ixvivexExecProcedure("dbo.pe_Parametros_primario");
@@ -179,6 +180,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			try
 			{
 				clsAcessoDados D = (acessoDados != null) ? acessoDados : new clsAcessoDados();
+				D.Parametros.Clear();
 				D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
 				D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
 				D._ixvivexAddParametro("@cd_item", SqlDbType.VarChar, this.cdItem);
