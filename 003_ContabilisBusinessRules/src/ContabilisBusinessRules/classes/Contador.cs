@@ -249,7 +249,8 @@ namespace _ixvivex.ContabilisBusinessRules
 			}
             finally
             {
-                D.FecharConexao();
+                if (acessoDados == null)
+                    D.FecharConexao();
             }
 		}
 	
@@ -350,7 +351,8 @@ namespace _ixvivex.ContabilisBusinessRules
 			}
             finally
             {
-                D.FecharConexao();
+                if (acessoDados == null)
+                    D.FecharConexao();
             }
 		}
 
