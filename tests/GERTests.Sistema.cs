@@ -329,6 +329,46 @@ namespace Contabilis.Tests
             }
         }
 
+        /// <summary>
+        /// Um relatório dinâmico novo, gravado e, com mais um modelo, gravado de novo: os itens são comparados com os
+        /// gravados deste relatório e ficam os dois modelos, uma vez cada.
+        /// </summary>
+        [Fact]
+        public void RelatorioDinamico_GravadoDuasVezesGuardaCadaModeloUmaVez()
+        {
+            string dinamico = " FROM Item_relatorio_dinamico i JOIN Relatorio_dinamico r ON r.nu_cnpj = i.nu_cnpj AND r.sq_relatorio = i.sq_relatorio WHERE r.nu_cnpj = '" + CNPJ + "' AND r.nm_relatorio = 'Dinâmico teste gravado duas vezes'";
+            Executar("DELETE i" + dinamico + "; DELETE FROM Relatorio_dinamico WHERE nu_cnpj = '" + CNPJ + "' AND nm_relatorio = 'Dinâmico teste gravado duas vezes'");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                try
+                {
+                    ClicarFaixa(principal, "btnConfigRelDinamico");
+                    Processar(200);
+                    frmRelatorioConfiguracao tela = principal.MdiChildren.OfType<frmRelatorioConfiguracao>().Single();
+                    Texto(tela, "txtNome", "Dinâmico teste gravado duas vezes");
+                    ComboBox telas = Controle<ComboBox>(tela, "cbbTela");
+                    telas.SelectedItem = "frmRelatorioRH";
+                    tela.GetType().GetMethod("cbbTela_SelectionChangeCommitted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(tela, new object[] { telas, EventArgs.Empty });
+                    ListBox modelos = Controle<ListBox>(tela, "lstModelos");
+                    foreach (string modelo in new[] { "relFuncionarioLotacao.frx", "relContraCheque.frx" })
+                    {
+                        modelos.SelectedItem = modelos.Items.Cast<object>().Single(m => m.ToString().Contains(modelo));
+                        Controle<Button>(tela, "btnAdicionar").PerformClick();
+                        Clicar(tela, "btnGravar");
+                    }
+                    Assert.Equal("relContraCheque.frx,relFuncionarioLotacao.frx", string.Join(",", Consulta("SELECT i.sg_relatorio" + dinamico + " ORDER BY i.sg_relatorio").Rows.Cast<DataRow>().Select(r => r[0])));
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    Programa.Fechar(principal);
+                    Executar("DELETE i" + dinamico + "; DELETE FROM Relatorio_dinamico WHERE nu_cnpj = '" + CNPJ + "' AND nm_relatorio = 'Dinâmico teste gravado duas vezes'");
+                }
+            }
+        }
+
         [Fact]
         public void AlertaPorEmail_ResponsavelIncluidoNoAlertaERetirado()
         {
