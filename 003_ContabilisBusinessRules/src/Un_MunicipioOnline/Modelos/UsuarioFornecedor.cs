@@ -278,7 +278,7 @@ namespace _ixvivex.ContabilisBusinessRules
 		public void Inserir(System.Collections.Generic.List<UsuarioFornecedor> ListUsuarioFornecedor,
             System.Collections.Hashtable keysExclusao)
         {
-            clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados(clsAcessoDados.Conexao.ContabilisServerTest);
+            clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados();
 
             try
             {
