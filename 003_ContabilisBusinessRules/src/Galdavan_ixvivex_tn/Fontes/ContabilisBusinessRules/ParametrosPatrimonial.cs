@@ -122,6 +122,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 acessoDados.IniciarTransacao();
                 if (keysExclusao.Count > 0)
                 {
+                    acessoDados.Parametros.Clear();
                     foreach (var key in keysExclusao.Keys)
                     {
                         acessoDados._ixvivexAddParametro("@" + key.ToString(), keysExclusao[key].ToString());
