@@ -78,6 +78,36 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// A comissão 901 aberta no cadastro (getMembroComissaoCompleto) e, depois, a 902 lida por outra tela (a lista de
+        /// frmCadPatrimonio): trocado o membro da 901 e gravado, a 902 guarda o seu membro e a 901 fica só com o novo.
+        /// </summary>
+        [Fact]
+        public void ComissaoPatrimonio_OutraComissaoLidaDepois_AlterarMexeSoNosMembrosDela()
+        {
+            Executar("DELETE FROM Membro_comissao_patrimonio WHERE nu_cnpj = '" + CNPJ + "'; DELETE FROM Comissao_patrimonio WHERE nu_cnpj = '" + CNPJ + "';"
+                + "INSERT INTO Comissao_patrimonio (nu_cnpj, sq_comissao) VALUES ('" + CNPJ + "', 901), ('" + CNPJ + "', 902);"
+                + "INSERT INTO Membro_comissao_patrimonio (nu_cnpj, sq_comissao, nu_matricula, nu_cpffunc, tp_qualificacao) VALUES"
+                + " ('" + CNPJ + "', 901, '1', '11111111111', '1'), ('" + CNPJ + "', 902, '2', '22222222222', '1');");
+
+            _ixvivex.ContabilisBusinessRules.ComissaoPatrimonio comissao = new _ixvivex.ContabilisBusinessRules.ComissaoPatrimonio();
+            comissao.NuCnpj = CNPJ;
+            comissao.SqComissao = 901;
+            DataTable membros = comissao.getMembroComissaoCompleto();
+            _ixvivex.ContabilisBusinessRules.ComissaoPatrimonio outra = new _ixvivex.ContabilisBusinessRules.ComissaoPatrimonio();
+            outra.NuCnpj = CNPJ;
+            outra.SqComissao = 902;
+            outra.getMembroComissaoCompleto();
+
+            membros.Rows.RemoveAt(0);
+            membros.Rows.Add(CNPJ, 901, "33333333333", "3", "1");
+            comissao.MembroComissaoPatrimonio = membros;
+            comissao.Atualizar();
+
+            Assert.Equal("2", Valor("SELECT GROUP_CONCAT(nu_matricula) FROM Membro_comissao_patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_comissao = 902"));
+            Assert.Equal("3", Valor("SELECT GROUP_CONCAT(nu_matricula) FROM Membro_comissao_patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_comissao = 901"));
+        }
+
+        /// <summary>
         /// Num mês encerrado, fora do modo exclusivo, o Incluir da tela não abre a inclusão (a janela principal o barra).
         /// </summary>
         [Fact]
