@@ -126,6 +126,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
               if(keysExclusao.Count > 0)
               {
+                  Ds.Parametros.Clear();
                   foreach (Object key in keysExclusao.Keys)
                   {
                       Ds._ixvivexAddParametro("@" + key.ToString(), keysExclusao[key].ToString());
