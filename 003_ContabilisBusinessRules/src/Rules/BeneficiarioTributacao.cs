@@ -280,6 +280,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D.IniciarTransacao();
                 if (keysExclusao.Count > 0)
                 {
+                    D.Parametros.Clear();
                     foreach (Object key in keysExclusao.Keys)
                     {
                         D._ixvivexAddParametro("@" + key.ToString(), keysExclusao[key].ToString());
@@ -366,6 +367,7 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 clsAcessoDados D = this.acessoDados != null ? this.acessoDados : new clsAcessoDados();
                 // Prepara Parametros para estabelecer comando
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@nu_cpffunc", SqlDbType.VarChar, this.nuCpffunc);
