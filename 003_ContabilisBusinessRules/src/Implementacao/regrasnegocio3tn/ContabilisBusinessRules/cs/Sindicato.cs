@@ -270,6 +270,7 @@ namespace _ixvivex.ContabilisBusinessRules
         {
             try{
                 clsAcessoDados ad = (this.acessoDados == null ? new clsAcessoDados() : this.acessoDados);
+                ad.Parametros.Clear();
                 ad._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 ad._ixvivexAddParametro("@nu_cnpjsindicato", SqlDbType.VarChar, nuCnpjsindicato);
                 ad._ixvivexExecProcedure("dbo.pe_Sindicato");
