@@ -64,6 +64,7 @@ namespace _ixvivex.ContabilisBusinessRules
 		// Dados dos campos das colunas da tabela atividade cipa
 		// </summary>
 		private DataTable atividadecipa;
+		private DataTable atividadecipaCarregada;
 		[PrimaryKeyAttribute(TableName = "atividade_cipa", CollectionKey = new string[] { "nu_cnpj", "sq_atividadeCipa", "sq_comissaoCipa" })]
 		public DataTable AtividadeCipa
 		{
@@ -82,6 +83,7 @@ namespace _ixvivex.ContabilisBusinessRules
 		// Dados dos campos das colunas da tabela candidato cipa
 		// </summary>
 		private DataTable candidatocipa;
+		private DataTable candidatocipaCarregada;
 		[PrimaryKeyAttribute(TableName = "candidato_cipa", CollectionKey = new string[] { "nu_cnpj", "sq_candidatoCipa", "sq_comissaoCipa" })]
 		public DataTable CandidatoCipa
 		{
@@ -199,7 +201,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				// tabela atividade_cipa
 				if (AtividadeCipa != null)
 				{
-					DifferenceTable diff = DifferenceTable.Compare<ComissaoCipa>(CacheDataTable.Instance.getCacheTable("atividade_cipa"), AtividadeCipa);
+					DifferenceTable diff = DifferenceTable.Compare<ComissaoCipa>(atividadecipaCarregada ?? CacheDataTable.Instance.getCacheTable("atividade_cipa"), AtividadeCipa);
 
 					for (int i = 0; i < diff.RemovedRows.Rows.Count; i++)
 					{
@@ -245,7 +247,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				// tabela candidato_cipa
 				if (CandidatoCipa != null)
 				{
-					DifferenceTable diff = DifferenceTable.Compare<ComissaoCipa>(CacheDataTable.Instance.getCacheTable("candidato_cipa"), CandidatoCipa);
+					DifferenceTable diff = DifferenceTable.Compare<ComissaoCipa>(candidatocipaCarregada ?? CacheDataTable.Instance.getCacheTable("candidato_cipa"), CandidatoCipa);
 
 					for (int i = 0; i < diff.RemovedRows.Rows.Count; i++)
 					{
@@ -343,6 +345,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
 				// adiciona cache
 				CacheDataTable.Instance.Add("atividade_cipa", tbl);
+				atividadecipaCarregada = tbl.Copy();
 
 				return tbl;
 			}
@@ -371,6 +374,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
 				// adiciona cache
 				CacheDataTable.Instance.Add("atividade_cipa", tbl);
+				atividadecipaCarregada = tbl.Copy();
 
 				return tbl;
 			}
@@ -400,6 +404,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
 				// adiciona cache
 				CacheDataTable.Instance.Add("candidato_cipa", tbl);
+				candidatocipaCarregada = tbl.Copy();
 
 				return tbl;
 			}
@@ -428,6 +433,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
 				// adiciona cache
 				CacheDataTable.Instance.Add("candidato_cipa", tbl);
+				candidatocipaCarregada = tbl.Copy();
 
 				return tbl;
 			}
@@ -544,6 +550,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
 				// adiciona cache
 				CacheDataTable.Instance.Add("candidato_cipa", tbl);
+				candidatocipaCarregada = tbl.Copy();
 
 				return tbl;
 			}
