@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 using _ixvivex.Tauro.Components;
@@ -89,6 +90,42 @@ namespace Contabilis.Tests
                     string arquivo = Directory.GetFiles(pasta).Single();
                     Assert.Contains(ANO + ";7412;", File.ReadAllText(arquivo));
                     Assert.Contains(";11144477735;Contribuinte Exportado;;88.50", File.ReadAllText(arquivo));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                    Directory.Delete(pasta, true);
+                }
+            }
+        }
+
+        [Fact]
+        public void ExportacaoTributos_RepetidaNoDiaRegravaOArquivo()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            string pasta = Path.Combine(Path.GetTempPath(), "exportacao-tributos-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (7413, '" + CNPJ + "', 'Contribuinte Reexportado', '52998224725')");
+                Executar("INSERT INTO Arrecadacao (sq_arrecadacao, nu_cnpj, dt_ano, sq_contribuinte, dt_emissao, dt_vencimento, vl_total) VALUES (7413, '" + CNPJ + "', '" + ANO + "', 7413, CURDATE(), CURDATE(), 41)");
+                frmExportacaoTributos tela = Abrir(new frmExportacaoTributos());
+                try
+                {
+                    Controle<TextBox>(tela, "txtDiretorio").Text = pasta;
+                    DevComponents.DotNetBar.Controls.ComboBoxEx tipo = Controle<DevComponents.DotNetBar.Controls.ComboBoxEx>(tela, "cbbTipoArquivo");
+                    tipo.SelectedIndex = tipo.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Guias Emitidas");
+                    Controle<MaskDate>(tela, "mskDataReferencia").Text = DateTime.Today.ToString("dd/MM/yyyy");
+                    for (int vez = 1; vez <= 2; vez++)
+                    {
+                        if (vez == 2) Controle<Button>(tela, "btnVoltar").PerformClick();
+                        Controle<Button>(tela, "btnProximo").PerformClick();
+                        for (int i = 0; i < 100 && mensagens.Lidas.Count(m => m.StartsWith("Exportação concluída")) < vez; i++) Processar(100);
+                    }
+                    Assert.True(2 == mensagens.Lidas.Count(m => m.StartsWith("Exportação concluída")), string.Join(" | ", mensagens.Lidas));
+                    string texto = File.ReadAllText(Directory.GetFiles(pasta).Single());
+                    Assert.Single(Regex.Matches(texto, ";52998224725;Contribuinte Reexportado;").Cast<Match>());
                 }
                 finally
                 {
