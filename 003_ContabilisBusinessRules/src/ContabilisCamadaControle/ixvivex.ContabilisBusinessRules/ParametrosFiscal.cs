@@ -131,6 +131,7 @@ namespace _ixvivex.ContabilisBusinessRules
 					D.IniciarTransacao();
 				if (keysExclusao.Count > 0)
 				{
+					D.Parametros.Clear();
 					foreach (object item in keysExclusao.Keys)
 						D._ixvivexAddParametro("@" + item.ToString(), keysExclusao[item].ToString());
 					D._ixvivexExecProcedure("dbo.pe_Parametros_fiscal");
