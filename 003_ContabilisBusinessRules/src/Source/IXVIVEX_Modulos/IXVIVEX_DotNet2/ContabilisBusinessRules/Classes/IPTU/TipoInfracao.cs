@@ -90,6 +90,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D.IniciarTransacao();
                 if (keysExclusao.Count > 0)
                 {
+                    D.Parametros.Clear();
                     foreach (Object key in keysExclusao.Keys)
                         D._ixvivexAddParametro("@" + key.ToString(), keysExclusao[key].ToString());
                     D._ixvivexExecProcedure("dbo.pe_Tipo_infracao");
