@@ -138,6 +138,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				/* Executo a exclusão caso tivesse chave hash para a procedure */
 				if (keysExclusao.Count > 0)
 				{
+					D.Parametros.Clear();
 					foreach (object key in keysExclusao.Keys)
 					{
 						D._ixvivexAddParametro("@" + key.ToString(), keysExclusao[key].ToString());
@@ -206,6 +207,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			try
 			{
 				clsAcessoDados D = ((acessoDados != null) ? acessoDados : new clsAcessoDados());
+				D.Parametros.Clear();
 				D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 				D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
 				D._ixvivexAddParametro("@sq_documento", SqlDbType.Int, sqDocumento);
