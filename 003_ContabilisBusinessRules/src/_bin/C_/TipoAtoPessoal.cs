@@ -126,6 +126,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
               if(keysExclusao.Count > 0)
               {
+                  Ds.Parametros.Clear();
                   foreach (Object key in keysExclusao.Keys)
                   {
                       Ds._ixvivexAddParametro("@" + key.ToString(), keysExclusao[key].ToString());
@@ -170,6 +171,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 _ixvivex.Dados.clsAcessoDados Ds = (acessoDados != null) ? acessoDados : new _ixvivex.Dados.clsAcessoDados();
+                Ds.Parametros.Clear();
 
                 Ds._ixvivexAddParametro("@sg_uf", System.Data.SqlDbType.VarChar, this.sgUf);
                 Ds._ixvivexAddParametro("@tp_atopessoal", System.Data.SqlDbType.VarChar, this.tpAtopessoal);
@@ -193,6 +195,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 _ixvivex.Dados.clsAcessoDados Ds = (acessoDados != null) ? acessoDados : new _ixvivex.Dados.clsAcessoDados();
+                Ds.Parametros.Clear();
 
                 Ds._ixvivexAddParametro("@sg_uf", System.Data.SqlDbType.VarChar, this.sgUf);
                 Ds._ixvivexAddParametro("@tp_atopessoal", System.Data.SqlDbType.VarChar, this.tpAtopessoal);

@@ -122,6 +122,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 acessoDados.IniciarTransacao();
                 if (keysExclusao.Count > 0)
                 {
+                    acessoDados.Parametros.Clear();
                     foreach (var key in keysExclusao.Keys)
                     {
                         acessoDados._ixvivexAddParametro("@" + key.ToString(), keysExclusao[key].ToString());
@@ -170,6 +171,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados acessoDados = (this.acessoDados != null) ? this.acessoDados : new clsAcessoDados();
+                acessoDados.Parametros.Clear();
                 acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 acessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 acessoDados._ixvivexAddParametro("@sg_uf", SqlDbType.VarChar, this.sgUf);
@@ -193,6 +195,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados acessoDados = (this.acessoDados != null) ? this.acessoDados : new clsAcessoDados();
+                acessoDados.Parametros.Clear();
                 acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                 acessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 acessoDados._ixvivexAddParametro("@sg_uf", SqlDbType.VarChar, this.sgUf);

@@ -90,6 +90,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 D.IniciarTransacao();
                 if (keysExclusao.Count > 0)
                 {
+                    D.Parametros.Clear();
                     foreach (Object key in keysExclusao.Keys)
                         D._ixvivexAddParametro("@" + key.ToString(), keysExclusao[key].ToString());
                     D._ixvivexExecProcedure("dbo.pe_Tipo_infracao");
@@ -122,6 +123,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados D = ((this.acessoDados != null)? this.acessoDados : new clsAcessoDados());
+                D.Parametros.Clear();
                                                                                                                 
                 D._ixvivexAddParametro("@tp_infracao", SqlDbType.VarChar, this.tpInfracao);
                 D._ixvivexAddParametro("@nm_tipoinfracao", SqlDbType.VarChar, this.nmTipoinfracao);
@@ -139,6 +141,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados D = ((this.acessoDados != null) ? this.acessoDados : new clsAcessoDados());                                
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@tp_infracao", SqlDbType.VarChar, this.tpInfracao);
                 D._ixvivexExecProcedure("dbo.pe_Tipo_infracao");
                 GravarLogEvento(Evento.Delete);                
