@@ -864,6 +864,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     dsCancelamentoresposta = ListNotaFiscalServico[i].DsCancelamentoresposta;
                     cdCancelamento = ListNotaFiscalServico[i].CdCancelamento;
 
+                    dados._ixvivexAddParametro("@sq_notafiscal", SqlDbType.Int, ParameterDirection.Output);
+                    dados.Parametros["@sq_notafiscal"].Size = 4;
                     dados._ixvivexAddParametro("@sq_tomador", SqlDbType.Int, sqTomador);
                     dados._ixvivexAddParametro("@dt_emissao", SqlDbType.DateTime, dtEmissao);
                     dados._ixvivexAddParametro("@dt_finalizacao", SqlDbType.DateTime, dtFinalizacao);
@@ -915,6 +917,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     dados._ixvivexAddParametro("@ds_cancelamentoresposta", SqlDbType.VarChar, dsCancelamentoresposta);
                     dados._ixvivexAddParametro("@cd_cancelamento", SqlDbType.Int, cdCancelamento);
                     dados._ixvivexExecProcedure("dbo.pi_Nota_fiscal_servico");
+                    sqNotafiscal = Convert.ToInt32(dados.Parametros["@sq_notafiscal"].Value.ToString());
+                    ListNotaFiscalServico[i].SqNotafiscal = sqNotafiscal;
                     GravarLogEvento(Evento.Incluir);
                 }
                 dados.FinalizarTransacao();
@@ -1024,12 +1028,12 @@ namespace _ixvivex.ContabilisBusinessRules
                 for (int i = 0; i < ListNotaFiscalServico.Count; i++)
                 {
                     dados.Parametros.Clear();
-                    sqTomador = ListNotaFiscalServico[i].SqTomador;
                     sqNotafiscal = ListNotaFiscalServico[i].SqNotafiscal;
-                    dtEmissao = ListNotaFiscalServico[i].DtEmissao;
-                    dados._ixvivexAddParametro("@sq_tomador", SqlDbType.Int, sqTomador);
+                    nuCnpj = ListNotaFiscalServico[i].NuCnpj;
+                    dtAno = ListNotaFiscalServico[i].DtAno;
                     dados._ixvivexAddParametro("@sq_notafiscal", SqlDbType.Int, sqNotafiscal);
-                    dados._ixvivexAddParametro("@dt_emissao", SqlDbType.DateTime, dtEmissao);
+                    dados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+                    dados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                     dados._ixvivexExecProcedure("dbo.pe_Nota_fiscal_servico");
                     GravarLogEvento(Evento.Excluir);
                 }
