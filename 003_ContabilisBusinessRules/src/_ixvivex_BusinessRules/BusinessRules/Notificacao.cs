@@ -176,6 +176,7 @@ namespace _ixvivex.ContabilisBusinessRules
 					dtResposta = ListNotificacao[i].DtResposta;
 					sqTermo = ListNotificacao[i].SqTermo;
 					vlValor = ListNotificacao[i].VlValor;
+					objAcessoDados._ixvivexAddParametro("@sq_notificacao",SqlDbType.Int,ParameterDirection.Output); objAcessoDados.Parametros["@sq_notificacao"].Size = 4;
 					objAcessoDados._ixvivexAddParametro("@nu_cnpj",SqlDbType.VarChar,nuCnpj);
 					objAcessoDados._ixvivexAddParametro("@dt_limiteresposta",SqlDbType.DateTime,dtLimiteresposta);
 					objAcessoDados._ixvivexAddParametro("@dt_notificacao",SqlDbType.DateTime,dtNotificacao);
@@ -185,6 +186,8 @@ namespace _ixvivex.ContabilisBusinessRules
 					objAcessoDados._ixvivexAddParametro("@sq_termo",SqlDbType.Int,sqTermo);
 					objAcessoDados._ixvivexAddParametro("@vl_valor",SqlDbType.Float,vlValor);
 					objAcessoDados._ixvivexExecProcedure("dbo.pi_Notificacao");
+					sqNotificacao = Convert.ToInt32(objAcessoDados.Parametros["@sq_notificacao"].Value.ToString());
+					ListNotificacao[i].SqNotificacao = sqNotificacao;
                     GravarLogEvento(_ixvivex.Dominus.Evento.Inserir);
 				}
                 objAcessoDados.FinalizarTransacao();
@@ -199,6 +202,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			{ 
 				_ixvivex.Dados.clsAcessoDados objAcessoDados;
 				objAcessoDados = (acessoDados!=null ? acessoDados : new _ixvivex.Dados.clsAcessoDados());
+				objAcessoDados.Parametros.Clear();
 				objAcessoDados._ixvivexAddParametro("@nu_cnpj",SqlDbType.VarChar,nuCnpj);
 				objAcessoDados._ixvivexAddParametro("@sq_notificacao",SqlDbType.Int,sqNotificacao);
 				objAcessoDados._ixvivexAddParametro("@dt_limiteresposta",SqlDbType.DateTime,dtLimiteresposta);
