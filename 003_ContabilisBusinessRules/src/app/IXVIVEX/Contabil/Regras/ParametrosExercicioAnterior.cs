@@ -209,6 +209,8 @@ namespace _ixvivex.ContabilisBusinessRules
                     this.tpParametro = ListParametrosExercicioAnterior[i].TpParametro;
                     this.cdContacontabil = ListParametrosExercicioAnterior[i].CdContacontabil;
                     this.sgUf = ListParametrosExercicioAnterior[i].SgUf;
+                    _AcessoDados._ixvivexAddParametro("@sq_parametro", SqlDbType.Int, ParameterDirection.Output);
+                    _AcessoDados.Parametros["@sq_parametro"].Size = 4;
                     _AcessoDados._ixvivexAddParametro("@cd_fonterecurso", SqlDbType.VarChar, cdFonterecurso);
                     _AcessoDados._ixvivexAddParametro("@vl_saldo1", SqlDbType.Float, vlSaldo1);
                     _AcessoDados._ixvivexAddParametro("@vl_saldo2", SqlDbType.Float, vlSaldo2);
@@ -219,6 +221,9 @@ namespace _ixvivex.ContabilisBusinessRules
                     _AcessoDados._ixvivexAddParametro("@sg_uf", SqlDbType.VarChar, sgUf);
 
                     _AcessoDados._ixvivexExecProcedure("dbo.pi_Parametros_exercicio_anterior");
+
+                    sqParametro = Convert.ToInt32(_AcessoDados.Parametros["@sq_parametro"].Value.ToString());
+                    ListParametrosExercicioAnterior[i].SqParametro = sqParametro;
 
                     GravarLogEvento(Evento.Incluir);
                 }
@@ -296,13 +301,13 @@ namespace _ixvivex.ContabilisBusinessRules
                 {
                     _AcessoDados.Parametros.Clear();
                     this.sqParametro = ListParametrosExercicioAnterior[i].SqParametro;
-                    this.cdFonterecurso = ListParametrosExercicioAnterior[i].CdFonterecurso;
-                    this.vlSaldo1 = ListParametrosExercicioAnterior[i].VlSaldo1;
-                    this.vlSaldo2 = ListParametrosExercicioAnterior[i].VlSaldo2;
+                    this.nuCnpj = ListParametrosExercicioAnterior[i].NuCnpj;
+                    this.dtAno = ListParametrosExercicioAnterior[i].DtAno;
+                    this.tpParametro = ListParametrosExercicioAnterior[i].TpParametro;
+                    _AcessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+                    _AcessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
+                    _AcessoDados._ixvivexAddParametro("@tp_parametro", SqlDbType.Int, tpParametro);
                     _AcessoDados._ixvivexAddParametro("@sq_parametro", SqlDbType.Int, sqParametro);
-                    _AcessoDados._ixvivexAddParametro("@cd_fonterecurso", SqlDbType.VarChar, cdFonterecurso);
-                    _AcessoDados._ixvivexAddParametro("@vl_saldo1", SqlDbType.Float, vlSaldo1);
-                    _AcessoDados._ixvivexAddParametro("@vl_saldo2", SqlDbType.Float, vlSaldo2);
 
                     _AcessoDados._ixvivexExecProcedure("dbo.pe_Parametros_exercicio_anterior");
 
