@@ -273,8 +273,8 @@ namespace _ixvivex.ContabilisBusinessRules
                 for (int i = 0; i < ListParametrosPatrimonio.Count; i++)
                 {
                     _AcessoDados.Parametros.Clear();
-                    this.flDepreciapatrimonio = ListParametrosPatrimonio[i].FlDepreciapatrimonio;
-                    _AcessoDados._ixvivexAddParametro("@fl_depreciapatrimonio", SqlDbType.Bit, flDepreciapatrimonio);
+                    this.nuCnpj = ListParametrosPatrimonio[i].NuCnpj;
+                    _AcessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 
                     _AcessoDados._ixvivexExecProcedure("dbo.pe_Parametros_patrimonio");
 
