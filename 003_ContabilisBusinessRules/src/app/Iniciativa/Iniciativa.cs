@@ -166,6 +166,7 @@ namespace _ixvivex.ContabilisBusinessRules
       try
       {
         clsAcessoDados da = acessoDados != null ? acessoDados : new clsAcessoDados();
+        da.Parametros.Clear();
           da._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
           da._ixvivexAddParametro("@cd_iniciativa", SqlDbType.Int, cdIniciativa);
           da._ixvivexAddParametro("@nm_iniciativa", SqlDbType.VarChar, nmIniciativa);
