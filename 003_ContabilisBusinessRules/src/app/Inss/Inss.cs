@@ -183,6 +183,7 @@ namespace _ixvivex.ContabilisBusinessRules
       try
       {
         clsAcessoDados da = acessoDados != null ? acessoDados : new clsAcessoDados();
+        da.Parametros.Clear();
           da._ixvivexAddParametro("@nu_percinss", SqlDbType.Float, nuPercinss);
           da._ixvivexAddParametro("@dt_anomes", SqlDbType.VarChar, dtAnomes);
           da._ixvivexAddParametro("@vl_faixainicial", SqlDbType.Float, vlFaixainicial);
@@ -202,6 +203,7 @@ namespace _ixvivex.ContabilisBusinessRules
       try
       {
         clsAcessoDados da = acessoDados != null ? acessoDados : new clsAcessoDados();
+        da.Parametros.Clear();
           da._ixvivexAddParametro("@nu_percinss", SqlDbType.Float, nuPercinss);
           da._ixvivexAddParametro("@dt_anomes", SqlDbType.VarChar, dtAnomes);
           da._ixvivexExecProcedure("dbo.pe_Inss");
