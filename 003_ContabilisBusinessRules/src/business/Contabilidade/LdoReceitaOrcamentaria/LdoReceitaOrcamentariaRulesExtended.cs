@@ -408,18 +408,18 @@ namespace _ixvivex.ContabilisBusinessRules
                 clsAcessoDados acessoDados_ = new clsAcessoDados();
                 //Adicionando os Parametros
                 acessoDados_._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
-                acessoDados_._ixvivexAddParametro("@dt_anoPPA", SqlDbType.VarChar, this.dtAnoldo);
+                acessoDados_._ixvivexAddParametro("@dt_anoLdo", SqlDbType.VarChar, this.dtAnoldo);
                 acessoDados_._ixvivexAddParametro("@cd_itemreceita", SqlDbType.VarChar, this.cdItemreceita);
                 acessoDados_._ixvivexAddParametro("@sg_uf", SqlDbType.VarChar, this.sgUf);
                 acessoDados_._ixvivexAddParametro("@cd_fonterecursoAnt", SqlDbType.VarChar, this.cdFonterecursoAnt);
                 acessoDados_._ixvivexAddParametro("@cd_fonterecurso", SqlDbType.VarChar, this.cdFonterecurso);
-                acessoDados_._ixvivexAddParametro("@vl_realizadoAno1", SqlDbType.Float, this.vlRealizado1);
-                acessoDados_._ixvivexAddParametro("@vl_realizadoAno2", SqlDbType.Float, this.vlRealizado2);
-                acessoDados_._ixvivexAddParametro("@vl_realizadoAno3", SqlDbType.Float, this.vlRealizado3);
-                acessoDados_._ixvivexAddParametro("@vl_previstoAno1", SqlDbType.Float, this.vlPrevisto1);
-                acessoDados_._ixvivexAddParametro("@vl_previstoAno2", SqlDbType.Float, this.vlPrevisto2);
-                acessoDados_._ixvivexAddParametro("@vl_previstoAno3", SqlDbType.Float, this.vlPrevisto3);
-                acessoDados_._ixvivexAddParametro("@vl_previstoAno4", SqlDbType.Float, this.vlPrevisto4);
+                acessoDados_._ixvivexAddParametro("@vl_realizado1", SqlDbType.Float, this.vlRealizado1);
+                acessoDados_._ixvivexAddParametro("@vl_realizado2", SqlDbType.Float, this.vlRealizado2);
+                acessoDados_._ixvivexAddParametro("@vl_realizado3", SqlDbType.Float, this.vlRealizado3);
+                acessoDados_._ixvivexAddParametro("@vl_previsto1", SqlDbType.Float, this.vlPrevisto1);
+                acessoDados_._ixvivexAddParametro("@vl_previsto2", SqlDbType.Float, this.vlPrevisto2);
+                acessoDados_._ixvivexAddParametro("@vl_previsto3", SqlDbType.Float, this.vlPrevisto3);
+                acessoDados_._ixvivexAddParametro("@vl_previsto4", SqlDbType.Float, this.vlPrevisto4);
                 //executando procedure  
                 acessoDados_._ixvivexExecProcedure("dbo.pd_contabilidade_AlterarLdoReceitaOrcamentaria");
 
