@@ -673,6 +673,15 @@ namespace _ixvivex.ContabilisBusinessRules
         }
 
 		/// <summary>
+		/// O valor da célula, ou nulo quando a célula está vazia (DBNull ou texto em branco).
+		/// </summary>
+		private static double? ValorOuNulo(object valor)
+		{
+			string texto = valor == null ? "" : valor.ToString().Trim();
+			return texto == "" ? (double?)null : double.Parse(texto);
+		}
+
+		/// <summary>
         /// Atualiza os dados completamente para consultas de PPA
         /// </summary>
         /// <param name="nuCnpj"></param>
@@ -740,23 +749,23 @@ namespace _ixvivex.ContabilisBusinessRules
 
                     cdFonterecursoAnt = dt.Rows[i]["cd_fonteRecursoAnt"].ToString();
 
-                    nuPercano1 = double.Parse(dt.Rows[i]["nu_percAno1"].ToString());
+                    nuPercano1 = ValorOuNulo(dt.Rows[i]["nu_percAno1"]);
 
-                    nuPercano2 = double.Parse(dt.Rows[i]["nu_percAno2"].ToString());
+                    nuPercano2 = ValorOuNulo(dt.Rows[i]["nu_percAno2"]);
 
-                    nuPercano3 = double.Parse(dt.Rows[i]["nu_percAno3"].ToString());
+                    nuPercano3 = ValorOuNulo(dt.Rows[i]["nu_percAno3"]);
 
-                    vlPrevisto1 = double.Parse(dt.Rows[i]["vl_previsto1"].ToString());
+                    vlPrevisto1 = ValorOuNulo(dt.Rows[i]["vl_previsto1"]);
 
-                    vlPrevisto2 = double.Parse(dt.Rows[i]["vl_previsto2"].ToString());
+                    vlPrevisto2 = ValorOuNulo(dt.Rows[i]["vl_previsto2"]);
 
-                    vlPrevisto3 = double.Parse(dt.Rows[i]["vl_previsto3"].ToString());
+                    vlPrevisto3 = ValorOuNulo(dt.Rows[i]["vl_previsto3"]);
 
-                    vlPrevisto4 = double.Parse(dt.Rows[i]["vl_previsto4"].ToString());
+                    vlPrevisto4 = ValorOuNulo(dt.Rows[i]["vl_previsto4"]);
 
                     flPercentual = bool.Parse(dt.Rows[i]["fl_percentual"].ToString());
 
-                    nuPercexecucao = double.Parse(dt.Rows[i]["nu_percExecucao"].ToString());
+                    nuPercexecucao = ValorOuNulo(dt.Rows[i]["nu_percExecucao"]);
 
                     objDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
 
@@ -811,23 +820,23 @@ namespace _ixvivex.ContabilisBusinessRules
 
                     cdFonterecurso = dt.Rows[i]["cd_fonteRecurso"].ToString();
 
-                    nuPercano1 = double.Parse(dt.Rows[i]["nu_percAno1"].ToString());
+                    nuPercano1 = ValorOuNulo(dt.Rows[i]["nu_percAno1"]);
 
-                    nuPercano2 = double.Parse(dt.Rows[i]["nu_percAno2"].ToString());
+                    nuPercano2 = ValorOuNulo(dt.Rows[i]["nu_percAno2"]);
 
-                    nuPercano3 = double.Parse(dt.Rows[i]["nu_percAno3"].ToString());
+                    nuPercano3 = ValorOuNulo(dt.Rows[i]["nu_percAno3"]);
 
-                    vlPrevisto1 = double.Parse(dt.Rows[i]["vl_previsto1"].ToString());
+                    vlPrevisto1 = ValorOuNulo(dt.Rows[i]["vl_previsto1"]);
 
-                    vlPrevisto2 = double.Parse(dt.Rows[i]["vl_previsto2"].ToString());
+                    vlPrevisto2 = ValorOuNulo(dt.Rows[i]["vl_previsto2"]);
 
-                    vlPrevisto3 = double.Parse(dt.Rows[i]["vl_previsto3"].ToString());
+                    vlPrevisto3 = ValorOuNulo(dt.Rows[i]["vl_previsto3"]);
 
-                    vlPrevisto4 = double.Parse(dt.Rows[i]["vl_previsto4"].ToString());
+                    vlPrevisto4 = ValorOuNulo(dt.Rows[i]["vl_previsto4"]);
 
                     flPercentual = bool.Parse(dt.Rows[i]["fl_percentual"].ToString());
 
-                    nuPercexecucao = double.Parse(dt.Rows[i]["nu_percExecucao"].ToString());
+                    nuPercexecucao = ValorOuNulo(dt.Rows[i]["nu_percExecucao"]);
 					
 					objDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
 
