@@ -285,7 +285,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 AD.IniciarTransacao();
-            	 
+                AD.Parametros.Clear();
             
             AD._ixvivexAddParametro("@sq_agenteimobiliario", SqlDbType.SmallInt,  sqAgenteimobiliario);
             	 
