@@ -521,6 +521,11 @@ namespace _ixvivex.ContabilisBusinessRules
 			{
 				throw new Exception(ex.Message);
 			}
+			finally
+			{
+					if(db != AcessoDados)
+						db.FecharConexao();
+			}
 			return resultado;
 		}
 
