@@ -200,8 +200,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         D._ixvivexExecProcedure("dbo.pi_fornecedor_credor_certidao_fornecedor");
                     }
                 }
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(D, this);
                 if (cnaefornecedor != null && cnaefornecedor.Rows.Count > 0)
                 {
                     for (int i1 = 0; i1 < cnaefornecedor.Rows.Count; i1++)
@@ -214,8 +212,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         D._ixvivexExecProcedure("dbo.pi_fornecedor_credor_cnae_fornecedor");
                     }
                 }
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(D, this);
                 if (contacorrentefornecedor != null && contacorrentefornecedor.Rows.Count > 0)
                 {
                     for (int i2 = 0; i2 < contacorrentefornecedor.Rows.Count; i2++)
@@ -959,8 +955,6 @@ namespace _ixvivex.ContabilisBusinessRules
                 }
                 
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(D, this);
                 if (cnaefornecedor != null && cnaefornecedor.Rows.Count > 0)
                 {
                     for (int i1 = 0; i1 < cnaefornecedor.Rows.Count; i1++)
@@ -973,8 +967,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         D._ixvivexExecProcedure("dbo.pi_fornecedor_credor_cnae_fornecedor");
                     }
                 }
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(D, this);
                 if (contacorrentefornecedor != null && contacorrentefornecedor.Rows.Count > 0)
                 {
                     for (int i2 = 0; i2 < contacorrentefornecedor.Rows.Count; i2++)
