@@ -728,6 +728,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				daTransacao._ixvivexAddParametro("@nu_percmediaferias", SqlDbType.Float, nuPercmediaferias);
 				daTransacao._ixvivexAddParametro("@id_siopesituacao", SqlDbType.TinyInt, idSiopesituacao);
 				daTransacao._ixvivexAddParametro("@sq_tiposiope", SqlDbType.Int, sqTiposiope);
+				daTransacao._ixvivexAddParametro("@ds_simbolo", SqlDbType.VarChar, dsSimbolo);
 				daTransacao._ixvivexExecProcedure("dbo.pi_Cargo");
 										
 				
