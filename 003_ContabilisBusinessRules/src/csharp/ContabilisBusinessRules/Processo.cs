@@ -334,9 +334,6 @@ namespace _ixvivex.ContabilisBusinessRules
                     }
                 }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(D, this);
-
 
                 D.FinalizarTransacao();
 
@@ -935,6 +932,10 @@ namespace _ixvivex.ContabilisBusinessRules
             catch (Exception erro)
             {
                 throw new Exception(erro.Message);
+            }
+            finally
+            {
+                D.FecharConexao();
             }
         }
 
