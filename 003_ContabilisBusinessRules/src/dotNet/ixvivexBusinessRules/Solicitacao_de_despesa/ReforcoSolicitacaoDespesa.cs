@@ -404,6 +404,10 @@ namespace _ixvivex.ContabilisBusinessRules
 
             }
             catch (Exception e) { throw e; }
+            finally
+            {
+                _D.FecharConexao();
+            }
             return fl_alterado;
 
         }  
