@@ -345,11 +345,6 @@ namespace _ixvivex.ContabilisBusinessRules
                   }
               }
 
-              if (DepoisDeInserir != null)
-              {
-                  DepoisDeInserir(D, this);
-              }
-
               if (parcelaarrecadacao != null)
               {
                   for (int i = 0; i < this.parcelaarrecadacao.Rows.Count; i++)
@@ -965,11 +960,6 @@ namespace _ixvivex.ContabilisBusinessRules
 
                       D._ixvivexExecProcedure("dbo.pi_arrecadacao_arrecadacao_item");
                   }
-              }
-
-              if (DepoisDeInserir != null)
-              {
-                  DepoisDeInserir(D, this);
               }
 
               if (parcelaarrecadacao != null)
