@@ -112,6 +112,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				//excluir registros antes de inserir a nova lista
 				if (keysExclusao.Count > 0)
 				{
+					AD.Parametros.Clear();
 					foreach(object key in keysExclusao.Keys)
 						AD._ixvivexAddParametro("@" + key.ToString(), keysExclusao[key].ToString());
 					AD._ixvivexExecProcedure("dbo.pe_Escolaridade");
@@ -147,6 +148,7 @@ namespace _ixvivex.ContabilisBusinessRules
 			try
 			{
 				clsAcessoDados AD = (acessoDados == null) ? new clsAcessoDados() : acessoDados;
+				AD.Parametros.Clear();
 				AD._ixvivexAddParametro("@cd_escolaridade", SqlDbType.VarChar, cdEscolaridade);
 				AD._ixvivexAddParametro("@nm_escolaridade", SqlDbType.VarChar, nmEscolaridade);
 				AD._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, dtDesativacao);
