@@ -201,6 +201,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
 			{
 				AD.IniciarTransacao();
+				AD.Parametros.Clear();
 				AD._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 				AD._ixvivexAddParametro("@sq_evento", SqlDbType.Int, sqEvento);
 				AD._ixvivexAddParametro("@qt_maxenio", SqlDbType.Int, qtMaxenio);
