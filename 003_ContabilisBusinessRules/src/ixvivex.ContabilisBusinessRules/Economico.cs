@@ -377,8 +377,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         Acessodb._ixvivexExecProcedure("dbo.pi_economico_area_utilizada");
                     }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(Acessodb, this);
                 if (this.cnaeeconomico != null)
                     for (int i = 0; i < cnaeeconomico.Rows.Count; i++)
                     {
@@ -391,8 +389,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         Acessodb._ixvivexExecProcedure("dbo.pi_economico_cnae_economico");
                     }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(Acessodb, this);
                 if (this.contadoreconomico != null)
                     for (int i = 0; i < contadoreconomico.Rows.Count; i++)
                     {
@@ -405,8 +401,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         Acessodb._ixvivexExecProcedure("dbo.pi_economico_contador_economico");
                     }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(Acessodb, this);
                 if (this.contatoeconomico != null)
                     for (int i = 0; i < contatoeconomico.Rows.Count; i++)
                     {
@@ -425,8 +419,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         Acessodb._ixvivexExecProcedure("dbo.pi_economico_contato_economico");
                     }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(Acessodb, this);
                 if (this.controledocumento != null)
                     for (int i = 0; i < controledocumento.Rows.Count; i++)
                     {
@@ -448,8 +440,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         Acessodb._ixvivexExecProcedure("dbo.pi_economico_controle_documento");
                     }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(Acessodb, this);
                 if (this.ocorrenciaeconomico != null)
                     for (int i = 0; i < ocorrenciaeconomico.Rows.Count; i++)
                     {
@@ -463,8 +453,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         Acessodb._ixvivexExecProcedure("dbo.pi_economico_ocorrencia_economico");
                     }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(Acessodb, this);
                 if (this.rendimento != null)
                     for (int i = 0; i < rendimento.Rows.Count; i++)
                     {
@@ -477,8 +465,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         Acessodb._ixvivexExecProcedure("dbo.pi_economico_rendimento");
                     }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(Acessodb, this);
                 if (this.servicoeconomico != null)
                     for (int i = 0; i < servicoeconomico.Rows.Count; i++)
                     {
@@ -490,8 +476,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         Acessodb._ixvivexExecProcedure("dbo.pi_economico_servico_economico");
                     }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(Acessodb, this);
                 if (this.socio != null)
                     for (int i = 0; i < socio.Rows.Count; i++)
                     {
@@ -503,8 +487,6 @@ namespace _ixvivex.ContabilisBusinessRules
                         Acessodb._ixvivexExecProcedure("dbo.pi_economico_socio");
                     }
 
-                if (DepoisDeInserir != null)
-                    DepoisDeInserir(Acessodb, this);
                 if (this.veiculoeconomico != null)
                     for (int i = 0; i < veiculoeconomico.Rows.Count; i++)
                     {
