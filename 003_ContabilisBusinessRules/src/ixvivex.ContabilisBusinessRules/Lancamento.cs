@@ -1515,6 +1515,7 @@ namespace _ixvivex.ContabilisBusinessRules
             }
             catch (Exception)
             {
+                D.FecharConexao();
                 return null;
             }
         }
