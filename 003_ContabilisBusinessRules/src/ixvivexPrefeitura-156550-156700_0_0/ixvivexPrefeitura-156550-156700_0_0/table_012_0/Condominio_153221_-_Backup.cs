@@ -291,9 +291,9 @@ namespace _ixvivex.ContabilisBusinessRules
                 {
                     accessData.Parametros.Clear();
                     nuCnpj = ListCondominio[i].NuCnpj;
-                    nuLogradouro = ListCondominio[i].NuLogradouro;
+                    sqCondominio = ListCondominio[i].SqCondominio;
                     accessData._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
-                    accessData._ixvivexAddParametro("@nu_logradouro", SqlDbType.VarChar, nuLogradouro);
+                    accessData._ixvivexAddParametro("@sq_condominio", SqlDbType.Int, sqCondominio);
                     accessData._ixvivexExecProcedure("dbo.pe_Condominio");
                     GravarLogEvento(_ixvivex.Dominus.Evento.Exclusao);
                 }
