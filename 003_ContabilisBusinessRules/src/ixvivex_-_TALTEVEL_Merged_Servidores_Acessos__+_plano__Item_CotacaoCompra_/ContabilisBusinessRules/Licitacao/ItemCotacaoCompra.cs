@@ -669,6 +669,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     this.qtCotacao = ListItemCotacaoCompra[i].QtCotacao;
                     this.dsObservacao = ListItemCotacaoCompra[i].DsObservacao;
                     this.dsMarca = ListItemCotacaoCompra[i].DsMarca;
+                    this.dtCotacao = ListItemCotacaoCompra[i].DtCotacao;
 
                     acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                     acessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
@@ -765,6 +766,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     this.qtCotacao = ListItemCotacaoCompra[i].QtCotacao;
                     this.dsObservacao = ListItemCotacaoCompra[i].DsObservacao;
                     this.dsMarca = ListItemCotacaoCompra[i].DsMarca;
+                    this.dtCotacao = ListItemCotacaoCompra[i].DtCotacao;
 
                     acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                     acessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
