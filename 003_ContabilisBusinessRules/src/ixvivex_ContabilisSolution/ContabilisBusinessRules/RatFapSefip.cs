@@ -168,6 +168,7 @@ namespace _ixvivex.ContabilisBusinessRules
             try
             {
                 clsAcessoDados D = acessoDados ?? new clsAcessoDados();
+                D.Parametros.Clear();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 D._ixvivexAddParametro("@dt_anomes", SqlDbType.VarChar, dtAnomes);
                 D._ixvivexAddParametro("@nu_aliquotarat", SqlDbType.Float, nuAliquotarat);
