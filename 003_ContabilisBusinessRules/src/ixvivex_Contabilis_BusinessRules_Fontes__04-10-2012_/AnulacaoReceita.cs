@@ -138,7 +138,13 @@ namespace _ixvivex.ContabilisBusinessRules
 
                 if (itemanulacaoreceita != null)
                 {
-                    DifferenceTable itemanulacaoReceitaDifs = DifferenceTable.Compare<AnulacaoReceita>(CacheDataTable.Instance.getCacheTable("item_anulacao_receita"), itemanulacaoreceita);
+                    D.Parametros.Clear();
+                    D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
+                    D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
+                    D._ixvivexAddParametro("@sq_anulacaorec", SqlDbType.Int, sqAnulacaorec);
+                    DataTable itemanulacaoReceitaOriginal = D._ixvivexGetDataTable("dbo.pc_Anulacao_receita_Item_anulacao_receita");
+                    itemanulacaoReceitaOriginal.TableName = "item_anulacao_receita";
+                    DifferenceTable itemanulacaoReceitaDifs = DifferenceTable.Compare<AnulacaoReceita>(itemanulacaoReceitaOriginal, itemanulacaoreceita);
                     
                     for (int index = 0; index < itemanulacaoReceitaDifs.RemovedRows.Rows.Count; index++)
                     {
@@ -261,7 +267,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     D._ixvivexAddParametro(string.Concat("@", key.ToString()), keys[key].ToString());
                 }
 
-                D._ixvivexAddParametro("ReturnValue", SqlDbType.Bit, ParameterDirection.ReturnValue);
+                D._ixvivexAddParametro("ReturnValue", SqlDbType.Int, ParameterDirection.ReturnValue);
                 D._ixvivexExecProcedure("dbo.pc_Anulacao_receita_Existe");
 
                 existe = D.Parametros["ReturnValue"].Value.ToString() == "1" ? true : false;
