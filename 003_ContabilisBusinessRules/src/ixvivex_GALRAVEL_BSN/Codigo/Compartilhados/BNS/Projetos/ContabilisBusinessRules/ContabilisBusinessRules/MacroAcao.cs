@@ -157,11 +157,15 @@ namespace _ixvivex.ContabilisBusinessRules
                     this.nmMacroacao = ListMacroAcao[i].NmMacroacao;
                     this.dtDesativacao = ListMacroAcao[i].DtDesativacao;
 
+                    dados._ixvivexAddParametro("@cd_macroacao", SqlDbType.Int, ParameterDirection.Output);
+                    dados.Parametros["@cd_macroacao"].Size = 4;
                     dados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                     dados._ixvivexAddParametro("@nm_macroacao", SqlDbType.VarChar, nmMacroacao);
                     dados._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, dtDesativacao);
 
                     dados._ixvivexExecProcedure("dbo.pi_Macro_acao");
+
+                    this.cdMacroacao = Convert.ToInt32(dados.Parametros["@cd_macroacao"].Value.ToString());
 
                     this.GravarLogEvento(Evento.Inserir);
                 }
