@@ -535,6 +535,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     this.nuCnpjcpffornecredor = ListProposta[i].NuCnpjcpffornecredor;
                     this.sqProposta = ListProposta[i].SqProposta;
                     this.vlUnitario = ListProposta[i].VlUnitario;
+                    this.flReservadoeppme = ListProposta[i].FlReservadoeppme;
                     
 
                     // Chave
@@ -544,7 +545,7 @@ namespace _ixvivex.ContabilisBusinessRules
                     D._ixvivexAddParametro("@sq_itemlicitacao", SqlDbType.Int, sqItemlicitacao);
                     D._ixvivexAddParametro("@nu_cnpjcpffornecredor", SqlDbType.VarChar, nuCnpjcpffornecredor);
                     D._ixvivexAddParametro("@sq_proposta", SqlDbType.Int, sqProposta);
-                    D._ixvivexAddParametro("@vl_unitario", SqlDbType.Float, vlUnitario);
+                    D._ixvivexAddParametro("@fl_reservadoeppme", SqlDbType.Bit, flReservadoeppme);
 
 
                     // Exclui do banco
