@@ -114,9 +114,12 @@ namespace _ixvivex.ContabilisBusinessRules
                     acessoDados.Parametros.Clear();
                     this.nuCnpj = ListZona[i].NuCnpj;
                     this.nmZona = ListZona[i].NmZona;
+                    acessoDados._ixvivexAddParametro("@sq_zona", SqlDbType.TinyInt, ParameterDirection.Output);
+                    acessoDados.Parametros["@sq_zona"].Size = 1;
                     acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
                     acessoDados._ixvivexAddParametro("@nm_zona", SqlDbType.VarChar, this.nmZona);
                     acessoDados._ixvivexExecProcedure("dbo.pi_Zona");
+                    this.sqZona = Convert.ToInt32(acessoDados.Parametros["@sq_zona"].Value.ToString());
                     GravarLogEvento(Evento.Insercao);
                 }
                 acessoDados.FinalizarTransacao();
