@@ -326,10 +326,10 @@ namespace _ixvivex.ContabilisBusinessRules
 				{
 					D.Parametros.Clear();
 					this.sqLoteamento = ListLoteamento[i].SqLoteamento; 
-					this.nmLoteamento = ListLoteamento[i].NmLoteamento; 
+					this.nuCnpj = ListLoteamento[i].NuCnpj; 
 				
+					D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
 					D._ixvivexAddParametro("@sq_loteamento", SqlDbType.Int, this.sqLoteamento);
-					D._ixvivexAddParametro("@nm_loteamento", SqlDbType.VarChar, this.nmLoteamento);
 					D._ixvivexExecProcedure("dbo.pe_Loteamento");
 					GravarLogEvento(Evento.EXCLUIR);
 				}
