@@ -64,6 +64,8 @@ namespace _ixvivex.ContabilisBusinessRules
 			get { return this.via; }
 			set { this.via = value; }
 		}
+
+		private Hashtable viaOriginais = new Hashtable();
 		#endregion
 		
 		/// <summary>
@@ -147,7 +149,12 @@ namespace _ixvivex.ContabilisBusinessRules
 			//VIA
 				if (this.via != null)
 				{
-					DifferenceTable DT = DifferenceTable.Compare<Mercado>(CacheDataTable.Instance.getCacheTable("via"), this.via);
+					DataTable viaOriginal = this.viaOriginais[this.via] as DataTable;
+					if (viaOriginal == null)
+					{
+						viaOriginal = CacheDataTable.Instance.getCacheTable("via");
+					}
+					DifferenceTable DT = DifferenceTable.Compare<Mercado>(viaOriginal, this.via);
 				
 					for(int i = 0; DT.RemovedRows.Rows.Count > i ; i++)
 					{
@@ -223,6 +230,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				DataTable table = D._ixvivexGetDataTable("dbo.pc_Mercado_Via");
 				table.TableName = "via";
 				CacheDataTable.Instance.Add( "via", table);
+				this.viaOriginais[table] = CacheDataTable.Instance.getCacheTable("via");
 				return table;
 			}
 			catch(Exception ex)
@@ -242,6 +250,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				DataTable table = D._ixvivexGetDataTable("dbo.pc_Mercado_Via");
 				table.TableName = "via";
 				CacheDataTable.Instance.Add( "via", table);
+				this.viaOriginais[table] = CacheDataTable.Instance.getCacheTable("via");
 				return table;
 			}
 			catch(Exception ex)
