@@ -290,7 +290,6 @@ namespace _ixvivex.ContabilisBusinessRules
 						D._ixvivexExecProcedure("dbo.pi_convenio_localizacao_convenio");
 					}
 				}
-				if (DepoisDeInserir != null) DepoisDeInserir(D, this);
 				if (participanteconvenio != null)
 				{
 					for(int i = 0; i < participanteconvenio.Rows.Count; i++)
@@ -307,7 +306,6 @@ namespace _ixvivex.ContabilisBusinessRules
 						D._ixvivexExecProcedure("dbo.pi_convenio_participante_convenio");
 					}
 				}
-				if (DepoisDeInserir != null) DepoisDeInserir(D, this);
 				if (tipocategoriaconvenio != null)
 				{
 					for(int i = 0; i < tipocategoriaconvenio.Rows.Count; i++)
