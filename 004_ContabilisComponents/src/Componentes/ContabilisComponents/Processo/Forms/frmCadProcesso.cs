@@ -426,11 +426,11 @@ namespace ContabilisComponents.Processo.Forms
         private void editarParteEnvolvida_Click(object sender, EventArgs e)
         {
             int indice = gvInteressados.CurrentCell.RowIndex;
-            DataRow row = dtInteressado.Rows[indice];
+            DataRow row = dtInteressado.DefaultView[indice].Row;
 
             if (!procAdm)
             {
-                dlTipoParteEnvolvida.SelectedValue = dtInteressado.Rows[indice]["tp_interessado"].ToString();
+                dlTipoParteEnvolvida.SelectedValue = row["tp_interessado"].ToString();
             }
 
             dlParteEnvolvida.SelectedValue = row["codigo"].ToString().RemoveMask();
@@ -536,6 +536,9 @@ namespace ContabilisComponents.Processo.Forms
             if (dlOrgaoDestino.SelectedValue == cd_orgao && dlUnidOrcDestino.SelectedValue == cd_unidOrc && dlSetorDestino.DataKeys["sq_setor"].ToString() == sq_setor)
             {
                 MessageBox.Show("O Setor destino deve ser diferente do Setor origem!", "Setor Duplicado", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                dlSetorOrigem.Clear();
+                dlOrgaoOrigem.Clear();
+                dlUnidOrcOrigem.Clear();
   
                 dlSetorDestino.ReadOnlyAll = true;
                 dlUsuario.ReadOnlyAll = true;
