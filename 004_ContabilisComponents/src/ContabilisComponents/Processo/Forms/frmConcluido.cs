@@ -104,7 +104,7 @@ namespace ContabilisComponents.Processo.Forms
 
         private bool validarCampos()
         {
-            if(!string.IsNullOrEmpty(txtDataEntrada.Text.RemoveMask()) && DateTime.Parse(DataTramitacao).Date > DateTime.Parse(txtDataEntrada.Text).Date)
+            if(!string.IsNullOrEmpty(txtDataEntrada.Text.RemoveMask()) && !string.IsNullOrEmpty(DataTramitacao) && DateTime.Parse(DataTramitacao).Date > DateTime.Parse(txtDataEntrada.Text).Date)
             {
                 MessageBox.Show("A data da conclusão não pode ser anterior que a data do recebimento!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return false;
