@@ -453,7 +453,7 @@ namespace ContabilisComponents.Processo.Forms
             this.mskHorario.Cursor = System.Windows.Forms.Cursors.Arrow;
             this.mskHorario.ExtendHour = false;
             this.mskHorario.Hora = 0;
-            this.mskHorario.HoraMaxima = "08:00";
+            this.mskHorario.HoraMaxima = "23:59";
             this.mskHorario.IncludeLiterals = false;
             this.mskHorario.Location = new System.Drawing.Point(54, 54);
             this.mskHorario.MaximumSize = new System.Drawing.Size(57, 21);
