@@ -102,7 +102,18 @@ namespace ContabilisComponents.Processo.Forms
 
         private bool ValidarCampos()
         {   
-            if (DateTime.Compare(this.dataProcesso, this.getData().Value) == 1)
+            DateTime? dataCompromisso = this.getData();
+            if (!dataCompromisso.HasValue)
+            {
+                MessageBox.Show("Informe uma Data válida para o Compromisso!"
+                                , _ixvivex.Tauro.Constante.TITULO_INFORMACAO
+                                , MessageBoxButtons.OK
+                                , MessageBoxIcon.Information);
+                this.mskData.Focus();
+                return false;
+            }
+
+            if (DateTime.Compare(this.dataProcesso, dataCompromisso.Value) == 1)
             {
                 MessageBox.Show("A Data e Hora do Compromisso não pode anteceder a Data e Hora do Processo!"
                                 , _ixvivex.Tauro.Constante.TITULO_INFORMACAO
