@@ -285,6 +285,7 @@ namespace ContabilisComponents.Processo.Shared
                     return TipoSituacao.CONCLUIDOS;
 
                 case "13:1":
+                case "13:2":
                     return TipoSituacao.MALADIRETA;
 
                 default:
