@@ -501,7 +501,7 @@ namespace _ixvivex.Tauro.Components
                     && !string.IsNullOrEmpty(coluna.TargetControl) && tela != null && dt.Columns.Contains(coluna.DataPropertyName ?? string.Empty))
                 {
                     Control alvo = tela.Controls.Find(coluna.TargetControl, true).FirstOrDefault();
-                    string texto = alvo == null ? string.Empty : ValorControle(alvo) as string;
+                    string texto = alvo == null ? string.Empty : Convert.ToString(ValorControle(alvo));
                     if (coluna.TargetControlValueDirection == DataListColumn.ControlValueDirection.Input && !string.IsNullOrEmpty(texto))
                         entradas.Add(new KeyValuePair<string, string>(coluna.DataPropertyName, texto.Trim()));
                 }
