@@ -31,6 +31,9 @@ namespace _ixvivex.Tauro.Components
         private readonly ToolStrip barra = new ToolStrip();
         private clsAcessoDados transacao;
         private object[] keys;
+        // chaves e tela do registro mostrado por GetReadOnlyFiles (só leitura)
+        private object[] chavesLeitura;
+        private string formularioLeitura;
         // arquivos incluídos antes de o registro existir (sem chaves): gravados quando as chaves são dadas
         private readonly DataTable pendentes = new DataTable { Columns = { { "sq_documento", typeof(int) }, "nm_arquivo", { "dt_inclusao", typeof(DateTime) } } };
         private readonly List<byte[]> conteudos = new List<byte[]>();
@@ -150,6 +153,8 @@ namespace _ixvivex.Tauro.Components
         private void Carregar()
         {
             DataTable dt = pendentes;
+            chavesLeitura = null;
+            formularioLeitura = null;
             if (keys != null)
             {
                 dt = Consultar(Formulario, Chave(keys), null);
@@ -199,7 +204,7 @@ namespace _ixvivex.Tauro.Components
 
         private void Abrir()
         {
-            if (grid.CurrentRow == null || keys == null) return;
+            if (grid.CurrentRow == null || (keys == null && chavesLeitura == null)) return;
             DataRowView linha = (DataRowView)grid.CurrentRow.DataBoundItem;
             OpenFile(linha["sq_documento"], linha["nm_arquivo"].ToString());
         }
@@ -210,7 +215,7 @@ namespace _ixvivex.Tauro.Components
         public void OpenFile(object documento, string nome)
         {
             int sq;
-            DataTable dt = int.TryParse(Convert.ToString(documento), out sq) ? Consultar(Formulario, Chave(keys), sq) : null;
+            DataTable dt = int.TryParse(Convert.ToString(documento), out sq) ? Consultar(formularioLeitura ?? Formulario, Chave(chavesLeitura ?? keys), sq) : null;
             string arquivo;
             if (dt != null && dt.Rows.Count > 0)
             {
@@ -268,6 +273,8 @@ namespace _ixvivex.Tauro.Components
             DataTable dt = Consultar(formulario, Chave(chaves), null);
             dt.Columns.Remove("im_arquivo");
             grid.DataSource = dt;
+            chavesLeitura = chaves;
+            formularioLeitura = formulario;
             barra.Enabled = false;
         }
 
