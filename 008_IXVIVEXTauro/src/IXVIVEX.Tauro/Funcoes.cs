@@ -81,7 +81,7 @@ namespace _ixvivex.Tauro
 
         private static bool Conteiner(Control controle)
         {
-            return controle.HasChildren && (controle is Form || controle is TabControl || controle is TabPage
+            return controle.HasChildren && !(controle is DataGridView) && (controle is Form || controle is TabControl || controle is TabPage
                 || controle is GroupBox || controle is Panel || controle is SplitContainer || controle is SplitterPanel
                 || controle.GetType().Namespace == "System.Windows.Forms" || controle.GetType().Name.Contains("Panel")
                 || controle.GetType().Name.Contains("Group") || controle.GetType().Name.Contains("Tab"));
