@@ -645,6 +645,37 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void PpaReceita_PrevisaoSoDoPrimeiroAnoGravadaSemOsOutrosAnos()
+        {
+            PrepararPpa();
+            PrepararClassificacao();
+            Executar("DELETE FROM Ppa_receita_orcamentaria WHERE cd_itemreceita = '11125002';" +
+                     "REPLACE INTO Ppa_item_receita (nu_cnpj, dt_anoppa, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES ('" + CNPJ + "', '" + ANO + "', '11125002', 'IPTU - Multas', 'S', 'SE')");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                frmCadPPAPrevisaoReceita previsao = Abrir(new frmCadPPAPrevisaoReceita());
+                Clicar(previsao, "btnIncluir");
+                Digitar(previsao, "dlPpa", ANO);
+                Digitar(previsao, "dlItemReceita", "11125002");
+                Digitar(previsao, "dlFonteRecurso", "1500000");
+                Controle<Control>(previsao, "txtValor1").Text = "2.000,00";
+                List<string> avisos = Responder(() => Controle<Button>(previsao, "btnAdicionar").PerformClick());
+                Assert.True(Controle<DataGridView>(previsao, "gridViewItem").Rows.Count == 1, string.Join(" / ", avisos));
+                avisos = Clicar(previsao, "btnGravar");
+                DataTable receita = Consultar("SELECT vl_previsto1, vl_previsto2 FROM Ppa_receita_orcamentaria WHERE nu_cnpj = '" + CNPJ + "' AND dt_anoppa = '" + ANO + "' AND cd_itemreceita = '11125002'");
+                Assert.True(receita.Rows.Count == 1, string.Join(" / ", avisos));
+                Assert.Equal(2000m, receita.Rows[0]["vl_previsto1"]);
+                Assert.Equal(DBNull.Value, receita.Rows[0]["vl_previsto2"]);
+                Fechar(previsao);
+            }
+            finally
+            {
+                Programa.Fechar(principal);
+            }
+        }
+
         /// <summary>
         /// PLA-04: o eixo estruturante e o indicador recebem o código do procedimento de inclusão; a meta é gravada
         /// no objetivo estratégico do PPA; as consultas os devolvem e as listagens de indicador e meta os imprimem.
