@@ -467,6 +467,10 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 throw ex;
             }
+            finally
+            {
+                D.FecharConexao();
+            }
             return FlAlterado;
         }
 
