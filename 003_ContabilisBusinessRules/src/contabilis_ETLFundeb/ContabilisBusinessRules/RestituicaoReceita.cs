@@ -581,6 +581,9 @@ namespace _ixvivex.ContabilisBusinessRules {
             catch (Exception ex) {
                 throw ex;
             } 
+            finally {
+                D.FecharConexao();
+            }
             return alterado;
         }
 
