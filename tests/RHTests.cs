@@ -484,6 +484,51 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// RH-04: o símbolo do cargo incluído é gravado (pi_Cargo) e a consulta o traz de volta.
+        /// </summary>
+        [Fact]
+        public void Cargo_SimboloGravadoNaInclusao()
+        {
+            Executar("DELETE FROM Cargo WHERE nu_cnpj = '" + CNPJ + "' AND cd_cargo = '9002'");
+            Executar("INSERT IGNORE INTO Tipo_fundamento_legal (tp_fundamento, nm_tipofundamento) VALUES ('1', 'Lei')");
+            Executar("INSERT IGNORE INTO Tipo_regime (sg_uf, tp_regime, nm_regime) VALUES ('SE', '1', 'Estatutário')");
+            Executar("INSERT IGNORE INTO Tipo_cargo (sg_uf, tp_cargo, nm_tipocargo, tp_regime) VALUES ('SE', 1, 'Efetivo', '1')");
+            Executar("INSERT INTO Evento_financeiro (nu_cnpj, sq_evento, nm_evento, tp_evento) VALUES ('" + CNPJ + "', 9102, 'Vencimento', 'P') ON DUPLICATE KEY UPDATE nm_evento = VALUES(nm_evento), tp_evento = VALUES(tp_evento)");
+            Executar("INSERT IGNORE INTO Cbo (cd_cbo, nm_cbo) VALUES ('252210', 'Contador')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadCargoRH tela = Abrir(principal, new frmCadCargoRH());
+                Clicar(tela, "btnIncluir");
+                Controle<TextBox>(tela, "txtCodigo").Text = "9002";
+                Controle<TextBox>(tela, "txtSimbolo").Text = "CC-2";
+                Controle<TextBox>(tela, "txtNome").Text = "Assessor";
+                Controle<MaskedTextBox>(tela, "mskCBO").Text = "252210";
+                Controle<MaskedTextBox>(tela, "mskLei").Text = "123";
+                Controle<ComboBox>(tela, "cbbFundamento").SelectedValue = "1";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "mskDataPublicacao").Text = "01/02/2020";
+                Controle<MaskedTextBox>(tela, "mskQtdHorasMesal").Text = "200";
+                Controle<MaskedTextBox>(tela, "mskVagasCargo").Text = "5";
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlTpCargo").SelectedValue = "1";
+                Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlEvento").SelectedValue = "9102";
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+                Assert.Equal("CC-2", Consultar("SELECT ds_simbolo FROM Cargo WHERE nu_cnpj = '" + CNPJ + "' AND cd_cargo = '9002'").Rows[0][0].ToString());
+
+                Clicar(tela, "btnConsultar");
+                Controle<TextBox>(tela, "txtBuscar").Text = "Assessor";
+                Controle<Button>(tela, "btnBuscar").PerformClick();
+                Selecionar(Controle<DataGridView>(tela, "gridConsulta"), "cd_cargo", "9002");
+                Controle<Button>(tela, "btnRetornar").PerformClick();
+                Assert.Equal("CC-2", Controle<TextBox>(tela, "txtSimbolo").Text);
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
         /// RH-05: a função com o CBO; a consulta a traz de volta com a descrição da ocupação.
         /// </summary>
         [Fact]
