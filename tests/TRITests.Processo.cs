@@ -89,6 +89,45 @@ namespace Contabilis.Tests
             }
         }
 
+        /// <summary>
+        /// Editar (menu da grade das partes) com a grade ordenada pelo nome traz a parte da linha escolhida, e a edição
+        /// gravada na grade fica nela (a linha da tabela na ordem de inclusão trazia a outra parte, que a sobrescrevia).
+        /// </summary>
+        [Fact]
+        public void Processo_ParteEditadaNaGradeOrdenadaPeloNome()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                PrepararProtocolo();
+                Executar("REPLACE INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (9102, '" + CNPJ + "', 'Ana da Certidão', '31850427607')");
+                frmCadProcesso tela = Abrir(new frmCadProcesso());
+                try
+                {
+                    Digitar(Controle<DataList>(tela, "dlParteEnvolvida"), "27458196003");
+                    Clicar(tela, "btnAdicionarInteressado");
+                    Digitar(Controle<DataList>(tela, "dlParteEnvolvida"), "31850427607");
+                    Clicar(tela, "btnAdicionarInteressado");
+                    DataGridView grade = Controle<DataGridView>(tela, "gvInteressados");
+                    Assert.True(grade.Rows.Count == 2, string.Join(" | ", mensagens.Lidas));
+                    grade.Sort(grade.Columns["colNome"], System.ComponentModel.ListSortDirection.Ascending);
+                    Processar(50);
+                    Assert.Equal("Ana da Certidão", grade.Rows[0].Cells["colNome"].Value.ToString());
+                    grade.CurrentCell = grade.Rows[0].Cells["colNome"];
+                    Campo<ContextMenuStrip>(tela, "cmsParteEnvolvida").Items["editarParteEnvolvida"].PerformClick();
+                    Processar(100);
+                    Assert.Equal("31850427607", Controle<DataList>(tela, "dlParteEnvolvida").SelectedValue);
+                    Clicar(tela, "btnAdicionarInteressado");
+                    Assert.Equal(new[] { "Ana da Certidão", "Maria do Protocolo" }, grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colNome"].Value.ToString()).OrderBy(n => n).ToArray());
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
         /// <summary>Escolhe na janela Processo a situação e, nela, a linha do processo.</summary>
         private static void EscolherProcesso(ContabilisComponents.Processo.Processo janela, int situacao, string numero)
         {
