@@ -386,6 +386,48 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void DocGrid_abre_o_documento_de_outro_registro_mostrado_so_para_leitura()
+        {
+            // o empenho mostra os anexos da solicitação de despesa (GetReadOnlyFiles) e o usuário abre um com dois cliques
+            string arquivo = Path.Combine(Path.GetTempPath(), "sd7731.txt");
+            File.Delete(arquivo);
+            Programa.Executar("DELETE FROM documento_anexo WHERE ds_chave IN ('33333333000133|2026|7731', '33333333000133|2026|8841')");
+            Programa.Executar("INSERT INTO documento_anexo (nm_formulario, ds_chave, nm_arquivo, im_arquivo, dt_inclusao) " +
+                              "VALUES ('frmCadSolicitacaoDespesaPed', '33333333000133|2026|7731', 'sd7731.txt', 'orcamento da SD', NOW())");
+            try
+            {
+                using (Form tela = new Form { Name = "frmCadEmpenho" })
+                {
+                    DocGrid anexos = new DocGrid { Dock = DockStyle.Fill };
+                    tela.Controls.Add(anexos);
+                    tela.Show();
+                    anexos.Keys = new object[] { "33333333000133", "2026", 8841 };
+                    anexos.GetReadOnlyFiles(new object[] { "33333333000133", "2026", "7731" }, 2, "frmCadSolicitacaoDespesaPed");
+                    DataGridView grade = anexos.Controls.OfType<DataGridView>().Single();
+                    Application.DoEvents();
+                    Assert.Equal(1, grade.Rows.Count);
+                    grade.CurrentCell = grade.Rows[0].Cells["nm_arquivo"];
+                    try
+                    {
+                        typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grade, new object[] { EventArgs.Empty });
+                    }
+                    catch (System.Reflection.TargetInvocationException ex) when (ex.InnerException is System.ComponentModel.Win32Exception)
+                    {
+                        // esta máquina não tem programa que abra o arquivo: basta que ele tenha sido gravado
+                    }
+                    Assert.True(File.Exists(arquivo));
+                    Assert.Equal("orcamento da SD", File.ReadAllText(arquivo));
+                    tela.Close();
+                }
+            }
+            finally
+            {
+                Programa.Executar("DELETE FROM documento_anexo WHERE ds_chave IN ('33333333000133|2026|7731', '33333333000133|2026|8841')");
+                File.Delete(arquivo);
+            }
+        }
+
+        [Fact]
         public void Up3Async_avisa_pelo_TimerRelease_a_versao_mais_nova_que_a_instalada()
         {
             // sem VersaoAtual nos testes, a instalada é a 0
