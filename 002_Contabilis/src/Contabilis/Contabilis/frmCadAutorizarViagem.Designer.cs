@@ -1145,7 +1145,7 @@ namespace Contabilis
             this.mskHoraSaida.Cursor = System.Windows.Forms.Cursors.Arrow;
             this.mskHoraSaida.ExtendHour = false;
             this.mskHoraSaida.Hora = 0;
-            this.mskHoraSaida.HoraMaxima = "08:00";
+            this.mskHoraSaida.HoraMaxima = "23:59";
             this.mskHoraSaida.IncludeLiterals = true;
             this.mskHoraSaida.Location = new System.Drawing.Point(174, 60);
             this.mskHoraSaida.MaximumSize = new System.Drawing.Size(57, 21);

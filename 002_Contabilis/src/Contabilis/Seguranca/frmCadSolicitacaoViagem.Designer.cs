@@ -363,7 +363,7 @@ namespace Contabilis
             this.txtHoraViagem.Cursor = System.Windows.Forms.Cursors.Arrow;
             this.txtHoraViagem.ExtendHour = false;
             this.txtHoraViagem.Hora = 0;
-            this.txtHoraViagem.HoraMaxima = "08:00";
+            this.txtHoraViagem.HoraMaxima = "23:59";
             this.txtHoraViagem.IncludeLiterals = true;
             this.txtHoraViagem.Location = new System.Drawing.Point(163, 50);
             this.txtHoraViagem.MaximumSize = new System.Drawing.Size(57, 21);
