@@ -1343,6 +1343,39 @@ BEGIN
   ELSEIF tp_processo = 'AnulacaoRetencaoEmpresa' AND NOT EXISTS (SELECT 1 FROM Anulacao_retencao_empresa a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processoNovo) THEN
     UPDATE Anulacao_retencao_empresa a SET a.nu_processo = nu_processoNovo WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_anulacaoretencao = sq_empenho;
     SET fl_alterado = 1;
+  ELSEIF tp_processo = 'AnulacaoEmpenho' AND NOT EXISTS (SELECT 1 FROM Anulacao_empenho a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processoNovo) THEN
+    UPDATE Anulacao_empenho a SET a.nu_processo = nu_processoNovo WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_anulacao = sq_empenho;
+    SET fl_alterado = 1;
+  ELSEIF tp_processo = 'Liquidacao' AND NOT EXISTS (SELECT 1 FROM Liquidacao_empenho l WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.nu_processo = nu_processoNovo) THEN
+    UPDATE Liquidacao_empenho l SET l.nu_processo = nu_processoNovo WHERE l.nu_cnpj = nu_cnpj AND l.dt_ano = dt_ano AND l.sq_liquidacao = nu_sequencialProcesso;
+    SET fl_alterado = 1;
+  ELSEIF tp_processo = 'AnulacaoLiquidacao' AND NOT EXISTS (SELECT 1 FROM Anulacao_liquidacao a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processoNovo) THEN
+    UPDATE Anulacao_liquidacao a SET a.nu_processo = nu_processoNovo WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_anulacaoliq = sq_empenho;
+    SET fl_alterado = 1;
+  ELSEIF tp_processo = 'PagamentoEmpenho' AND NOT EXISTS (SELECT 1 FROM Nota_pagamento n WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.nu_processo = nu_processoNovo) THEN
+    UPDATE Nota_pagamento n SET n.nu_processo = nu_processoNovo WHERE n.nu_cnpj = nu_cnpj AND n.dt_ano = dt_ano AND n.sq_notapag = nu_sequencialProcesso;
+    SET fl_alterado = 1;
+  ELSEIF tp_processo = 'AnulacaoPagamento' AND NOT EXISTS (SELECT 1 FROM Anulacao_pagamento a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processoNovo) THEN
+    UPDATE Anulacao_pagamento a SET a.nu_processo = nu_processoNovo WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_anulacaopag = sq_empenho;
+    SET fl_alterado = 1;
+  ELSEIF tp_processo = 'AnulacaoContasAPagar' AND NOT EXISTS (SELECT 1 FROM Anulacao_contas_apagar a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processoNovo)
+         AND NOT EXISTS (SELECT 1 FROM Anulacao_pagamento_empresa a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processoNovo) THEN
+    -- AnulacaoContasApagar e AnulacaoPagamentoEmpresa passam este tipo (a primeira sem a chave): a anulação é a do número anterior (único na UG e no ano)
+    UPDATE Anulacao_contas_apagar a SET a.nu_processo = nu_processoNovo WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processoAnterior;
+    UPDATE Anulacao_pagamento_empresa a SET a.nu_processo = nu_processoNovo WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processoAnterior;
+    SET fl_alterado = 1;
+  ELSEIF tp_processo = 'MovimentacaoBancaria' AND NOT EXISTS (SELECT 1 FROM Movimentacao_bancaria m WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.nu_processo = nu_processoNovo) THEN
+    UPDATE Movimentacao_bancaria m SET m.nu_processo = nu_processoNovo WHERE m.nu_cnpj = nu_cnpj AND m.dt_ano = dt_ano AND m.sq_movimentacao = sq_empenho;
+    SET fl_alterado = 1;
+  ELSEIF tp_processo = 'Recolhimento' AND NOT EXISTS (SELECT 1 FROM Guia_recolhimento g WHERE g.nu_cnpj = nu_cnpj AND g.dt_ano = dt_ano AND g.nu_processo = nu_processoNovo) THEN
+    UPDATE Guia_recolhimento g SET g.nu_processo = nu_processoNovo WHERE g.nu_cnpj = nu_cnpj AND g.dt_ano = dt_ano AND g.sq_guiarecolhimento = sq_empenho;
+    SET fl_alterado = 1;
+  ELSEIF tp_processo = 'AnulacaoReceita' AND NOT EXISTS (SELECT 1 FROM Anulacao_receita a WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.nu_processo = nu_processoNovo) THEN
+    UPDATE Anulacao_receita a SET a.nu_processo = nu_processoNovo WHERE a.nu_cnpj = nu_cnpj AND a.dt_ano = dt_ano AND a.sq_anulacaorec = sq_empenho;
+    SET fl_alterado = 1;
+  ELSEIF tp_processo = 'RestituicaoReceita' AND NOT EXISTS (SELECT 1 FROM Restituicao_receita r WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.nu_processo = nu_processoNovo) THEN
+    UPDATE Restituicao_receita r SET r.nu_processo = nu_processoNovo WHERE r.nu_cnpj = nu_cnpj AND r.dt_ano = dt_ano AND r.sq_restituicao = sq_empenho;
+    SET fl_alterado = 1;
   END IF;
 END$$
 
