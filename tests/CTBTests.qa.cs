@@ -109,5 +109,60 @@ namespace Contabilis.Tests
                 Executar("DELETE FROM Anulacao_retencao_empresa WHERE " + ug + " AND sq_contasapagar = 9716");
             }
         }
+
+        /// <summary>
+        /// Alterar Processo na Anulação de Recolhimento: o número novo, livre, vai para a anulação achada (pd_AlterarProcesso
+        /// não tinha o tp_processo 'AnulacaoReceita' e respondia sempre que o número já estava em uso).
+        /// </summary>
+        [Fact]
+        public void AnulacaoReceita_NumeroDoProcessoAlterado()
+        {
+            string uf = frmPrincipal.sg_uf;
+            string ug = "nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "'";
+            Executar("DELETE FROM Item_anulacao_receita WHERE " + ug + " AND sq_anulacaorec = 9718; DELETE FROM Anulacao_receita WHERE " + ug + " AND (sq_anulacaorec = 9718 OR nu_processo IN ('718', '719'));" +
+                     "DELETE FROM Guia_recolhimento WHERE " + ug + " AND sq_guiarecolhimento = 9718;" +
+                     "REPLACE INTO Item_receita (nu_cnpj, dt_ano, cd_itemreceita, nm_itemreceita, fl_recebelanc, sg_uf) VALUES ('" + CNPJ + "', '" + ANO + "', '17180121', 'Cota-Parte do FPM', '1', '" + uf + "');" +
+                     "INSERT INTO Guia_recolhimento (sq_guiarecolhimento, nu_cnpj, dt_ano, nu_processo, dt_emissao, cd_itemreceita, vl_guia, cd_banco, cd_agencia, nu_contacorrente, dt_anomes) VALUES " +
+                     "(9718, '" + CNPJ + "', '" + ANO + "', '9718', '" + ANO + "-04-14', '17180121', 6000, '001', '3344', '66001-3', '" + ANO + "04');" +
+                     "INSERT INTO Anulacao_receita (sq_anulacaorec, nu_cnpj, dt_ano, nu_processo, sq_guiarecolhimento, dt_anulacao, vl_anulacao, ds_motivo, dt_anomes) VALUES " +
+                     "(9718, '" + CNPJ + "', '" + ANO + "', '718', 9718, '" + ANO + "-04-20', 500, 'Guia em duplicidade 9718', '" + ANO + "04');" +
+                     "INSERT INTO Item_anulacao_receita (nu_cnpj, dt_ano, sq_anulacaorec, cd_itemreceita, sg_uf, cd_fonterecurso, vl_anulacao) VALUES ('" + CNPJ + "', '" + ANO + "', 9718, '17180121', '" + uf + "', '1500000', 500)");
+            Timer novoNumero = new Timer { Interval = 80 };
+            novoNumero.Tick += delegate
+            {
+                foreach (frmMsgAlterarNuProcesso f in Application.OpenForms.OfType<frmMsgAlterarNuProcesso>().Where(f => f.Visible).ToList())
+                {
+                    f.NovoNumero = "719";
+                    Controle<Button>(f, "btnSim").PerformClick();
+                }
+            };
+            try
+            {
+                using (Mensagens mensagens = new Mensagens())
+                {
+                    frmCadAnulacaoRecolhimento tela = AbrirPeloBotao<frmCadAnulacaoRecolhimento>("btnAnulacaoReceita_Click");
+                    try
+                    {
+                        Clicar(tela, "btnConsultar");
+                        Texto(tela, "txtBuscar", "duplicidade 9718");
+                        Clicar(tela, "btnBuscar");
+                        Clicar(tela, "btnRetornar");
+                        novoNumero.Start();
+                        Clicar(tela, "btnAlterarProcesso");
+                        novoNumero.Stop();
+                        // o número novo (livre) vai para a anulação achada
+                        Assert.True("719" == Convert.ToString(Valor("SELECT nu_processo FROM Anulacao_receita WHERE " + ug + " AND sq_anulacaorec = 9718")),
+                                    string.Join(" | ", mensagens.Lidas));
+                        Assert.Equal("719", Controle<Control>(tela, "mskProcesso").Text.Trim());
+                    }
+                    finally { novoNumero.Dispose(); Fechar(tela); }
+                }
+            }
+            finally
+            {
+                Executar("DELETE FROM Item_anulacao_receita WHERE " + ug + " AND sq_anulacaorec = 9718; DELETE FROM Anulacao_receita WHERE " + ug + " AND sq_anulacaorec = 9718;" +
+                         "DELETE FROM Guia_recolhimento WHERE " + ug + " AND sq_guiarecolhimento = 9718");
+            }
+        }
     }
 }
