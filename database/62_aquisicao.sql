@@ -144,7 +144,7 @@ END$$
 DROP PROCEDURE IF EXISTS pe_Aquisicao$$
 CREATE PROCEDURE pe_Aquisicao(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN sq_aquisicao INT)
 BEGIN
-  -- sem os itens, o estoque ficaria negativo (as baixas já feitas): a tela oferece o ajuste automático (70_itg.sql)
+  -- sem os itens, o estoque ficaria negativo (as baixas já feitas): a tela oferece o ajuste automático (70_integracao_almoxarifado.sql)
   IF ix_faltaEstoqueSemAquisicao(nu_cnpj, dt_ano, sq_aquisicao) > 0 THEN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'A exclusão provocaria inconsistências no estoque.';
   END IF;

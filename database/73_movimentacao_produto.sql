@@ -162,7 +162,7 @@ DELIMITER ;
 
 -- O ajuste automático de estoque ao alterar a aquisição (frmCadAquisicao, Aquisicao.AtualizarComModificacoesAutomaticasEstoque,
 -- depois de gravada a aquisição com os itens novos): o mesmo de pd_Almoxarifado_ExcluirComModificacoesAutomaticasEstoque
--- (70_itg.sql) sem a exclusão: enquanto o estoque de um produto e lote dos itens ficar negativo num dia desde a aquisição,
+-- (70_integracao_almoxarifado.sql) sem a exclusão: enquanto o estoque de um produto e lote dos itens ficar negativo num dia desde a aquisição,
 -- a baixa mais recente até esse dia perde o que falta; cada baixa mudada fica em Alteracoes_estoque. Devolve as modificações.
 DELIMITER $$
 DROP PROCEDURE IF EXISTS pd_Almoxarifado_AtualizarComModificacoesAutomaticasEstoque$$
