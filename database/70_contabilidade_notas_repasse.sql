@@ -1,5 +1,5 @@
 -- ---------------------------------------------------------------------------------------------------------------
--- Contabilidade (CRP): as notas impressas da guia de recolhimento (boletim diário de arrecadação), da anulação da
+-- Contabilidade: as notas impressas da guia de recolhimento (boletim diário de arrecadação), da anulação da
 -- guia, da anulação do pagamento da empresa e do termo de entrega de documentos; a importação da receita
 -- orçamentária da unidade superior; e o repasse financeiro pedido pela unidade inferior (frmNetBankingPedidoRepasse)
 -- e autorizado pela superior (frmNetbankingAprovacaoRepasse), com as contas pagadoras do repasse.

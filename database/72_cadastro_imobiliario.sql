@@ -1,4 +1,4 @@
--- Tributos, cadastro imobiliário (parte B): procedimentos das classes Quadra, Logradouro, Imovel, ImovelRecadastramento e
+-- Tributos, cadastro imobiliário: procedimentos das classes Quadra, Logradouro, Imovel, ImovelRecadastramento e
 -- Economico que as telas do cadastro imobiliário alcançam e que os arquivos anteriores não têm.
 DELIMITER $$
 

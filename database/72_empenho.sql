@@ -1,5 +1,5 @@
 -- ---------------------------------------------------------------------------------------------------------------
--- Contabilidade, despesa e receita (issue 12): reforço de empenho (frmCadReforcoEmpenho), saldo da cota do
+-- Contabilidade, despesa e receita: reforço de empenho (frmCadReforcoEmpenho), saldo da cota do
 -- cronograma de desembolso, crédito a receber e as suas parcelas e baixas (frmCadCreditoAreceber), restituição de
 -- receita (frmCadRestituicaoReceita), prestação de contas e o resumo da liquidação.
 -- ---------------------------------------------------------------------------------------------------------------

@@ -1,4 +1,4 @@
--- Licitação (issue 15): a licitação que já tem propostas, alterada e gravada de novo (Licitacao.AtualizarCompleto),
+-- Licitação: a licitação que já tem propostas, alterada e gravada de novo (Licitacao.AtualizarCompleto),
 -- as propostas vencedoras pela proposta reformulada (PropostaReformulada.ObterPropostasVencedoras, frmCadEmpenho)
 -- e os itens da solicitação de despesa pela proposta reformulada da sua licitação (SolicitacaoDespesa.getItensSolicitacaoReformulada).
 -- O vencedor de um item é, como em pd_RelLicitacaoItensVencedores, o fornecedor de menor preço, valendo a proposta

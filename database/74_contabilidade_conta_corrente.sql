@@ -1,5 +1,5 @@
 -- Contabilidade: conta corrente (troca do número da conta/agência, contas contábeis geradas para a conta, fontes de
--- recurso) e consultas da movimentação bancária (issue 12).
+-- recurso) e consultas da movimentação bancária.
 
 DELIMITER $$
 

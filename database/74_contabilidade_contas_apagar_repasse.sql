@@ -1,5 +1,5 @@
 -- ---------------------------------------------------------------------------------------------------------------
--- Contabilidade (issue 12): a anulação de contas a pagar (frmCadAnulacaoContasApagar, classe AnulacaoContasApagar)
+-- Contabilidade: a anulação de contas a pagar (frmCadAnulacaoContasApagar, classe AnulacaoContasApagar)
 -- e a remessa do repasse financeiro autorizado (frmNetbankingAprovacaoRepasse, Netbanking.ExportarNetbankingRepasse).
 -- ---------------------------------------------------------------------------------------------------------------
 DELIMITER $$

@@ -1,4 +1,4 @@
--- QA das telas de Almoxarifado, Patrimônio e Frota: os procedimentos que as telas abertas pelo menu chamam e que faltavam.
+-- Almoxarifado, Patrimônio e Frota: os procedimentos que as telas abertas pelo menu chamam e que faltavam.
 
 DELIMITER $$
 

@@ -1,4 +1,4 @@
--- Contabilidade II (QA da issue 13): o que as telas da aba Contabilidade pedem e o banco ainda não tinha.
+-- Contabilidade II: o que as telas da aba Contabilidade pedem e o banco ainda não tinha.
 DELIMITER $$
 
 -- RGF, anexo I (frmRelatorioFiscal, relRGFDespesaPessoal.frx): a despesa com pessoal (liquidações de empenhos dos

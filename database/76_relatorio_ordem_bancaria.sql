@@ -1,5 +1,5 @@
 -- ---------------------------------------------------------------------------------------------------------------
--- Contabilidade (issue 12, netbanking): a Ordem Bancária impressa dos Relatórios Financeiros (relBordero e a sua
+-- Contabilidade (netbanking): a Ordem Bancária impressa dos Relatórios Financeiros (relBordero e a sua
 -- capa, relCapaBordero) lista os itens das ordens bancárias que a tela frmNetBanking gravou.
 -- ---------------------------------------------------------------------------------------------------------------
 DELIMITER $$

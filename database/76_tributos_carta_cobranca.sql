@@ -1,4 +1,4 @@
--- Tributos (T18A): o que a tela de relatórios dos tributos lê e ainda faltava.
+-- Tributos: o que a tela de relatórios dos tributos lê e ainda faltava.
 
 DELIMITER $$
 -- Carta de cobrança impressa pela tela de relatórios (relCartaCobranca.frx, aba Dívida Ativa): a última carta gerada (ou a
