@@ -8,8 +8,8 @@ DROP PROCEDURE IF EXISTS pd_Contabilidade_RelRGFDespesaPessoal$$
 CREATE PROCEDURE pd_Contabilidade_RelRGFDespesaPessoal(IN nu_cnpj VARCHAR(20), IN dt_ano VARCHAR(20), IN dt_anoMes VARCHAR(20))
 BEGIN
   DECLARE v_inicio VARCHAR(6) DEFAULT DATE_FORMAT(STR_TO_DATE(CONCAT(dt_anoMes, '01'), '%Y%m%d') - INTERVAL 12 MONTH, '%Y%m');
-  DROP TEMPORARY TABLE IF EXISTS c13_rgf;
-  CREATE TEMPORARY TABLE c13_rgf AS
+  DROP TEMPORARY TABLE IF EXISTS tmp_rgf_pessoal;
+  CREATE TEMPORARY TABLE tmp_rgf_pessoal AS
   SELECT l.dt_anomes AS dt_anoMes, SUM(l.vl_liquidacao) AS vl_pessoal, 0.00 AS vl_rcl
     FROM Liquidacao_empenho l
     JOIN Empenho e ON e.nu_cnpj = l.nu_cnpj AND e.dt_ano = l.dt_ano AND e.sq_empenho = l.sq_empenho
@@ -23,11 +23,11 @@ BEGIN
    GROUP BY b.dt_anomes;
   SELECT x.ds_periodo, x.vl_despesaPessoal, x.vl_rcl, IF(x.vl_rcl > 0, ROUND(x.vl_despesaPessoal * 100 / x.vl_rcl, 2), 0) AS pc_rcl
     FROM (SELECT r.dt_anoMes AS ds_periodo, SUM(r.vl_pessoal) AS vl_despesaPessoal, SUM(r.vl_rcl) AS vl_rcl, 0 AS nu_ordem
-            FROM c13_rgf r GROUP BY r.dt_anoMes
+            FROM tmp_rgf_pessoal r GROUP BY r.dt_anoMes
           UNION ALL
-          SELECT 'Total', SUM(r.vl_pessoal), SUM(r.vl_rcl), 1 FROM c13_rgf r HAVING COUNT(*) > 0) x
+          SELECT 'Total', SUM(r.vl_pessoal), SUM(r.vl_rcl), 1 FROM tmp_rgf_pessoal r HAVING COUNT(*) > 0) x
    ORDER BY x.nu_ordem, x.ds_periodo;
-  DROP TEMPORARY TABLE IF EXISTS c13_rgf;
+  DROP TEMPORARY TABLE IF EXISTS tmp_rgf_pessoal;
 END$$
 
 DELIMITER ;
