@@ -1,4 +1,4 @@
--- Contabilidade, despesa (CTB1): o empenho e os seus filhos, a liquidação, o pagamento, os restos a pagar, as anulações,
+-- Contabilidade, despesa: o empenho e os seus filhos, a liquidação, o pagamento, os restos a pagar, as anulações,
 -- a movimentação financeira, o netbanking e a prestação de contas; as tabelas que faltavam, as procedures genéricas das
 -- classes (chaves e colunas do que as classes passam) e as pd_ que as telas chamam, deduzidas dos chamadores.
 

@@ -1,4 +1,4 @@
--- Rotinas da contabilidade (CTB1): a importação dos restos a pagar do exercício anterior (frmImportarRestosApagar) e a
+-- Rotinas da contabilidade: a importação dos restos a pagar do exercício anterior (frmImportarRestosApagar) e a
 -- renumeração dos documentos de um tipo pela data (frmRenumerarDocumento).
 
 DELIMITER $$
