@@ -72,8 +72,7 @@ namespace _ixvivex.Funcoes
         {
             StreamWriter fstreamwriter = new StreamWriter(sOutputFilename); 
 
-            string trmp = DecryptFileToString (sInputFilename, sKey);
-            fstreamwriter.Write(trmp); 
+            fstreamwriter.Write(DecryptFileToString (sInputFilename, sKey)); 
             fstreamwriter.Flush();
             fstreamwriter.Close () ;            
         }
