@@ -102,10 +102,10 @@ namespace _ixvivex.Funcoes
                 CryptoStreamMode.Read);
 
             StreamReader sr = new StreamReader (cryptostreamDecr);
-            string trmp = sr.ReadToEnd ();
+            string conteudo = sr.ReadToEnd ();
             sr.Close();
             
-            return trmp; 
+            return conteudo; 
         }
     }
 }
