@@ -10,8 +10,7 @@ namespace _ixvivex.Funcoes
         public static bool Conectado()
         {
             int conexao;
-            bool conectado = InternetGetConnectedState(out conexao, 0); 
-            return conectado; 
+            return InternetGetConnectedState(out conexao, 0); 
         }
     }
 }

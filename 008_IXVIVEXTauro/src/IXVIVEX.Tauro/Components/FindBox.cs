@@ -138,9 +138,8 @@ namespace _ixvivex.Tauro.Components
             if (e.KeyCode == Keys.Down && GridViewSource.Rows.Count > 0) GridViewSource.Focus();
             else if (e.KeyCode == Keys.Enter && AllowGridViewDoubleClickOnEnter && GridViewSource.CurrentRow != null)
             {
-                MethodInvoker duplo = () => typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(GridViewSource, new object[] { EventArgs.Empty });
-                duplo();
             }
         }
 

@@ -275,8 +275,7 @@ namespace ContabilisComponents.Processo.Forms
                 int hor = int.Parse(this.mskHorario.Text.Substring(0, 2));
                 int min = int.Parse(this.mskHorario.Text.Remove(0, 2));
 
-                DateTime data = new DateTime(date.Year, date.Month, date.Day, hor, min, 0);
-                return data;
+                return new DateTime(date.Year, date.Month, date.Day, hor, min, 0);
             }
             else
             {
