@@ -179,7 +179,7 @@ namespace _ixvivex.Funcoes
             switch (Interval)
             {
                 case DateInterval.Day:
-                    lngDateDiffValue = (long)TS.Days;
+                    lngDateDiffValue = TS.Days;
                     break;
                 case DateInterval.Hour:
                     lngDateDiffValue = (long)TS.TotalHours;
@@ -188,19 +188,19 @@ namespace _ixvivex.Funcoes
                     lngDateDiffValue = (long)TS.TotalMinutes;
                     break;
                 case DateInterval.Month:
-                    lngDateDiffValue = (long)(TS.Days / 30);
+                    lngDateDiffValue = TS.Days / 30;
                     break;
                 case DateInterval.Quarter:
-                    lngDateDiffValue = (long)((TS.Days / 30) / 3);
+                    lngDateDiffValue = (TS.Days / 30) / 3;
                     break;
                 case DateInterval.Second:
                     lngDateDiffValue = (long)TS.TotalSeconds;
                     break;
                 case DateInterval.Week:
-                    lngDateDiffValue = (long)(TS.Days / 7);
+                    lngDateDiffValue = TS.Days / 7;
                     break;
                 case DateInterval.Year:
-                    lngDateDiffValue = (long)(TS.Days / 365);
+                    lngDateDiffValue = TS.Days / 365;
                     break;
             }
 

@@ -155,7 +155,7 @@ namespace _ixvivex.Tauro
         {
             if (controle == null) return;
             MethodInfo clear = controle.GetType().GetMethod("Clear", Type.EmptyTypes);
-            if (controle is TextBoxBase) ((TextBoxBase)controle).Text = string.Empty;
+            if (controle is TextBoxBase) controle.Text = string.Empty;
             else if (controle is ComboBox)
             {
                 ComboBox combo = (ComboBox)controle;
