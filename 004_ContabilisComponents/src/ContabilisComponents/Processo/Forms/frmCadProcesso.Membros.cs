@@ -104,7 +104,7 @@ namespace ContabilisComponents.Processo.Forms
             this.sqProcesso = sqProcesso;
             this.AnoProcesso = anoProcesso;
             this.Acao = acao;
-            this.alterarProcesso = acao == 1;
+            this.alterarProcesso = acao == (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Rascunho;
         }
 
         #endregion

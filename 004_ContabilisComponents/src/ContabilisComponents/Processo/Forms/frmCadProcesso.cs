@@ -95,7 +95,7 @@ namespace ContabilisComponents.Processo.Forms
                             btnExcluirProcesso.Enabled = false;
                             txtDescricao.ReadOnly = true;
                             dlProcurador.ReadOnlyAll = true;
-                            grbPartesEnvolvidas.Visible = Acao == 1 ? true : false;
+                            grbPartesEnvolvidas.Visible = Acao == (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Rascunho ? true : false;
                             pnTipoParteEnvolvida.Visible = false;
                             dlTipoSolicitacao.ReadOnlyAll = true;
                             dlSolicitacao.ReadOnlyAll = true;
@@ -141,13 +141,13 @@ namespace ContabilisComponents.Processo.Forms
                             {
                                 int sqProcessoConsulta = int.Parse(dtConsulta.Rows[0]["sq_processo"].ToString());
 
-                                btnModoRascunho.Checked = Acao == 1;
+                                btnModoRascunho.Checked = Acao == (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Rascunho;
                                 if (Convert.ToInt16(dtConsulta.Rows[0]["tp_acao"].ToString()) >= 2)
                                 {
                                     btnModoRascunho.Visible = false;
                                 }
                                 mskNuProcesso.Text = dtConsulta.Rows[0]["nu_processo"].ToString();
-                                if (dataContext.Fl_NumeracaoDiariaProcesso && (Acao == 4 || Acao == 6))
+                                if (dataContext.Fl_NumeracaoDiariaProcesso && (Acao == (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Recebido || Acao == (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Cancelado))
                                 {
                                     txtDataEntrada.ReadOnly = false;
                                     txtDataEntrada.Tag = "Data de Cadastro";
@@ -226,7 +226,7 @@ namespace ContabilisComponents.Processo.Forms
                                     mskDataPeticao.Text = dtConsulta.Rows[0]["dt_movimentacao"].ToString();
                                     txtLocalizacao.Text = dtConsulta.Rows[0]["nm_localizacao"].ToString();
                                     txtPeticao.Text = dtConsulta.Rows[0]["ds_movimento"].ToString();
-                                    pnInteressados.Visible = Acao == 1;
+                                    pnInteressados.Visible = Acao == (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Rascunho;
                                 }
 
                                 if (dlTipoSolicitacao.SelectedValue == "58")
@@ -248,21 +248,21 @@ namespace ContabilisComponents.Processo.Forms
                                 docGrid.Reset();
                                 docGrid.Keys = new object[] { dataContext.Nu_CnpjReferencia, this.AnoProcesso, sqProcessoConsulta };
 
-                                if (Acao == 1)
+                                if (Acao == (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Rascunho)
                                 {
-                                    btnExcluirProcesso.Enabled = Acao == 1 && sqProcessoConsulta > 0;
-                                    chkTipoJuridico.Enabled = Acao == 1;
-                                    chkAll.Enabled = Acao == 1;
-                                    dlTipoParteEnvolvida.ReadOnlyAll = Acao != 1 || !chkTipoJuridico.Checked;
+                                    btnExcluirProcesso.Enabled = Acao == (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Rascunho && sqProcessoConsulta > 0;
+                                    chkTipoJuridico.Enabled = Acao == (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Rascunho;
+                                    chkAll.Enabled = Acao == (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Rascunho;
+                                    dlTipoParteEnvolvida.ReadOnlyAll = Acao != (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Rascunho || !chkTipoJuridico.Checked;
                                     btnGravarProcesso.Enabled = true;
                                     btnCancelar.Enabled = true;
                                     dlTipoSolicitacao.ReadOnlyAll = false;
                                     dlSolicitacao.ReadOnlyAll = false;
                                     txtDescricao.ReadOnly = false;
                                     tsParteEnvolvida.Visible = true;
-                                    dlSetorOrigem.ReadOnlyAll = Acao == 2 && sqProcessoConsulta > 0;
-                                    dlSetorDestino.ReadOnlyAll = Acao == 1 && !String.IsNullOrEmpty(dlSetorOrigem.SelectedValue) ? false : true;
-                                    dlUsuario.ReadOnlyAll = Acao == 1 && !String.IsNullOrEmpty(dlSetorOrigem.SelectedValue) ? false : true;
+                                    dlSetorOrigem.ReadOnlyAll = Acao == (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Enviado && sqProcessoConsulta > 0;
+                                    dlSetorDestino.ReadOnlyAll = Acao == (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Rascunho && !String.IsNullOrEmpty(dlSetorOrigem.SelectedValue) ? false : true;
+                                    dlUsuario.ReadOnlyAll = Acao == (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Rascunho && !String.IsNullOrEmpty(dlSetorOrigem.SelectedValue) ? false : true;
                                     dlParteEnvolvida.ReadOnlyAll = false;
                                     dlTipoDespacho.ReadOnlyAll = false;
                                     txtDespacho.ReadOnly = false;

@@ -59,7 +59,7 @@ namespace ContabilisComponents.Processo.Forms
                 objDespacho.DtAno = AnoProcesso;
                 objDespacho.NuCpffuncde = dataContext.NuCpfEmulate;
                 objDespacho.NuMatriculade = dataContext.NuMatriculaEmulate;
-                objDespacho.TpAcao = 5;
+                objDespacho.TpAcao = (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Concluido;
                 objDespacho.TpStatus = 2;
                 objDespacho.SqProcesso = SqProcesso;
                 objDespacho.TpDespacho = Convert.ToInt16(dlTipoDespacho.SelectedValue);

@@ -78,16 +78,16 @@ namespace ContabilisComponents.Processo.Forms
                 tramitacao.NuMatriculade = dataContext.NuMatriculaEmulate;
                 if (btnModoRascunho.Enabled && btnModoRascunho.Checked && btnModoRascunho.Visible)
                 {
-                    tramitacao.TpAcao = Acao = 1;
+                    tramitacao.TpAcao = Acao = (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Rascunho;
                 }
                 else
                 {
-                    tramitacao.TpAcao = Acao = 2;
+                    tramitacao.TpAcao = Acao = (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Enviado;
 
                     if (dlTipoSolicitacao.SelectedValue == "58")
-                        tramitacao.TpAcao = Acao = 13;
+                        tramitacao.TpAcao = Acao = (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.MalaDireta;
                     else
-                        tramitacao.TpAcao = Acao = 2;
+                        tramitacao.TpAcao = Acao = (int)_ixvivex.ContabilisBusinessRules.Processo.Acao.Enviado;
                 }
 
                 if (dlTipoSolicitacao.SelectedValue == "58")
