@@ -218,11 +218,11 @@ namespace _ixvivex.Tauro
                             colecao[((XmlElement)no).GetAttribute("chave")] = no.InnerText;
                         }
                         XmlNode assunto = estrofe["subject"], corpo = estrofe["body"];
-                        XmppMessageEventArgs x = new XmppMessageEventArgs(cpf, assunto == null ? string.Empty : assunto.InnerText,
+                        XmppMessageEventArgs mensagem = new XmppMessageEventArgs(cpf, assunto == null ? string.Empty : assunto.InnerText,
                             corpo == null ? null : corpo.InnerText, colecao);
                         try
                         {
-                            if (OnXmppMessage != null) OnXmppMessage(x);
+                            if (OnXmppMessage != null) OnXmppMessage(mensagem);
                         }
                         catch (Exception)
                         {
