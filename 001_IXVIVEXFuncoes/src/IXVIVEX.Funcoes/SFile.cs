@@ -72,8 +72,7 @@ namespace _ixvivex.Funcoes
         {
             StreamWriter fstreamwriter = new StreamWriter(sOutputFilename); 
 
-            string trmp = DecryptFileToString (sInputFilename, sKey);
-            fstreamwriter.Write(trmp); 
+            fstreamwriter.Write(DecryptFileToString (sInputFilename, sKey)); 
             fstreamwriter.Flush();
             fstreamwriter.Close () ;            
         }
@@ -103,10 +102,10 @@ namespace _ixvivex.Funcoes
                 CryptoStreamMode.Read);
 
             StreamReader sr = new StreamReader (cryptostreamDecr);
-            string trmp = sr.ReadToEnd ();
+            string conteudo = sr.ReadToEnd ();
             sr.Close();
             
-            return trmp; 
+            return conteudo; 
         }
     }
 }
