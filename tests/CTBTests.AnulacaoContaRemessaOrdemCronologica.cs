@@ -8,7 +8,7 @@ using static Contabilis.Tests.Programa;
 namespace Contabilis.Tests
 {
     /// <summary>
-    /// Contabilidade (issue 12): a anulação de contas a pagar gravada pela tela e achada na consulta dela, a remessa do
+    /// Contabilidade: a anulação de contas a pagar gravada pela tela e achada na consulta dela, a remessa do
     /// repasse financeiro autorizado escrita pelo botão Gerar remessa e os restos a pagar liquidados na fila de pagamento.
     /// </summary>
     public partial class CTBTests

@@ -7,7 +7,7 @@ using static Contabilis.Tests.Programa;
 namespace Contabilis.Tests
 {
     /// <summary>
-    /// Contabilidade (CRP): o repasse financeiro pedido pela unidade inferior e autorizado pela superior, e as notas
+    /// Contabilidade: o repasse financeiro pedido pela unidade inferior e autorizado pela superior, e as notas
     /// impressas da guia de recolhimento, da anulação da guia, da anulação do pagamento da empresa e da entrega de
     /// documentos.
     /// </summary>

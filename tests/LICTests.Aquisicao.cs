@@ -10,7 +10,7 @@ using static Contabilis.Tests.Programa;
 namespace Contabilis.Tests
 {
     /// <summary>
-    /// Aquisição (LIC-15): a nota de aquisição sobre um empenho, gravada pela tela como a janela principal a abre, com os
+    /// Aquisição: a nota de aquisição sobre um empenho, gravada pela tela como a janela principal a abre, com os
     /// itens que entram no estoque do almoxarifado, o mapa de entrada impresso e a nota achada de novo na consulta.
     /// </summary>
     public partial class LICTests

@@ -10,7 +10,7 @@ using static Contabilis.Tests.Programa;
 namespace Contabilis.Tests
 {
     /// <summary>
-    /// Contrato do exercício (LIC-09) e os seus ajustes: o contrato de uma licitação com o complemento, a publicação e a
+    /// Contrato do exercício e os seus ajustes: o contrato de uma licitação com o complemento, a publicação e a
     /// certidão do fornecedor, pela tela como a janela principal a abre.
     /// </summary>
     public partial class LICTests

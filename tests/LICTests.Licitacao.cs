@@ -11,7 +11,7 @@ using static Contabilis.Tests.Programa;
 namespace Contabilis.Tests
 {
     /// <summary>
-    /// Licitação, dispensa e comissão (LIC-05, LIC-06): cadastros com as solicitações de despesa aprovadas e os seus
+    /// Licitação, dispensa e comissão: cadastros com as solicitações de despesa aprovadas e os seus
     /// itens, publicações e participantes, pelas telas como a janela principal as abre.
     /// </summary>
     public partial class LICTests

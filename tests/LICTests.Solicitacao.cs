@@ -11,7 +11,7 @@ using static Contabilis.Tests.Programa;
 namespace Contabilis.Tests
 {
     /// <summary>
-    /// Solicitação de despesa (LIC-01 a LIC-04): a solicitação com os seus itens, a aprovação (e a devolução com uma
+    /// Solicitação de despesa: a solicitação com os seus itens, a aprovação (e a devolução com uma
     /// ocorrência), o reforço e a anulação, pelas telas como a janela principal as abre.
     /// </summary>
     public partial class LICTests

@@ -258,7 +258,7 @@ namespace Contabilis.Tests
         #endregion
 
 
-        #region Dispensas e convênios (LIC-07, LIC-14)
+        #region Dispensas e convênios
 
         [Fact]
         public void CancelamentoDispensa_EscolhidaNaListaGravadaEAchada()
@@ -534,7 +534,7 @@ namespace Contabilis.Tests
 
         #endregion
 
-        #region Contratos (LIC-10, LIC-11, LIC-12)
+        #region Contratos
 
         [Fact]
         public void ContratoAnterior_GravadoEAchadoNaConsulta()
@@ -693,7 +693,7 @@ namespace Contabilis.Tests
 
         #endregion
 
-        #region Pregão (LIC-09)
+        #region Pregão
 
         /// <summary>
         /// Arquivo de proposta que o fornecedor entrega: zip com o XML CredenciamentoFile.licitari (fornecedor e itens).

@@ -106,7 +106,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-14: um decreto de crédito adicional suplementar na lei autorizativa: 300,00 a mais na fonte 1500000, com
+        /// Um decreto de crédito adicional suplementar na lei autorizativa: 300,00 a mais na fonte 1500000, com
         /// recursos da anulação de 200,00 da fonte 1501000 e de 100,00 de superávit; gravado, o saldo das dotações muda,
         /// a consulta devolve o decreto com os itens e a exclusão devolve os saldos.
         /// </summary>
@@ -210,7 +210,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-15: o decreto 7702 suplementou 300,00 a dotação da fonte 1500000; a anulação escolhe o decreto na lista dos
+        /// O decreto 7702 suplementou 300,00 a dotação da fonte 1500000; a anulação escolhe o decreto na lista dos
         /// créditos a anular, traz as suplementações, grava e o saldo volta a 1.000,00; achada de novo e excluída, o saldo
         /// volta a 1.300,00.
         /// </summary>
@@ -304,7 +304,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-17: cada relatório da tela de relatórios do orçamento imprime do seu modelo: os anexos da despesa mostram
+        /// Cada relatório da tela de relatórios do orçamento imprime do seu modelo: os anexos da despesa mostram
         /// as dotações da ação 2911, os da receita o IPTU previsto, o QDD com decreto a dotação atualizada pelo crédito.
         /// </summary>
         [Fact]

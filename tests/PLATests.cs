@@ -135,7 +135,7 @@ namespace Contabilis.Tests
         #endregion
 
         /// <summary>
-        /// PLA-07: órgão, unidade orçamentária e programa de governo do exercício são incluídos, gravados e achados
+        /// Órgão, unidade orçamentária e programa de governo do exercício são incluídos, gravados e achados
         /// de novo pela consulta, que os devolve à aba de cadastro.
         /// </summary>
         [Fact]
@@ -222,7 +222,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-08: o elemento de despesa analítico é gravado com o elemento do Tribunal de Contas escolhido na lista,
+        /// O elemento de despesa analítico é gravado com o elemento do Tribunal de Contas escolhido na lista,
         /// achado de novo e impresso; o elemento com código incompleto não é gravado.
         /// </summary>
         [Fact]
@@ -282,7 +282,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-09: a ação é incluída com a classificação e uma dotação (elemento, fonte, valor) e gravada; a consulta
+        /// A ação é incluída com a classificação e uma dotação (elemento, fonte, valor) e gravada; a consulta
         /// a devolve com a dotação, o total da ação soma a dotação e o QDD a imprime.
         /// </summary>
         [Fact]
@@ -392,7 +392,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-01: o programa do PPA é gravado com um indicador e uma meta por objetivo e região; a consulta o devolve
+        /// O programa do PPA é gravado com um indicador e uma meta por objetivo e região; a consulta o devolve
         /// com as duas grades e a listagem o imprime.
         /// </summary>
         [Fact]
@@ -486,7 +486,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-02: a ação do PPA é gravada com as metas físicas e financeiras dos quatro anos; a consulta a devolve e
+        /// A ação do PPA é gravada com as metas físicas e financeiras dos quatro anos; a consulta a devolve e
         /// o detalhamento da despesa do PPA a imprime com o total dos quatro anos.
         /// </summary>
         [Fact]
@@ -583,7 +583,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-03: o elemento de receita do PPA é gravado com o elemento do Tribunal escolhido na lista; depois a previsão
+        /// O elemento de receita do PPA é gravado com o elemento do Tribunal escolhido na lista; depois a previsão
         /// desse elemento, por fonte de recurso, nos quatro anos; as consultas os devolvem e as listagens os imprimem.
         /// </summary>
         [Fact]
@@ -677,7 +677,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-04: o eixo estruturante e o indicador recebem o código do procedimento de inclusão; a meta é gravada
+        /// O eixo estruturante e o indicador recebem o código do procedimento de inclusão; a meta é gravada
         /// no objetivo estratégico do PPA; as consultas os devolvem e as listagens de indicador e meta os imprimem.
         /// </summary>
         [Fact]
@@ -757,7 +757,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-12: o CheckList do orçamento aponta a falta de receita prevista; com a receita e a despesa fixada iguais,
+        /// O CheckList do orçamento aponta a falta de receita prevista; com a receita e a despesa fixada iguais,
         /// a abertura da execução grava os parâmetros do orçamento, a LOA como lei autorizativa com o limite de
         /// suplementação e põe o exercício em janeiro.
         /// </summary>
@@ -810,7 +810,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-05: o orçamento do exercício é gerado do PPA: o CheckList do PPA passa, e a ação do PPA chega ao
+        /// O orçamento do exercício é gerado do PPA: o CheckList do PPA passa, e a ação do PPA chega ao
         /// exercício com a meta financeira do ano e a previsão da receita com o valor do ano; o exercício fica em
         /// elaboração (mês 14).
         /// </summary>
@@ -854,7 +854,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-10: na elaboração do orçamento (mês 14), a previsão da receita do elemento é gravada por fonte de recurso,
+        /// Na elaboração do orçamento (mês 14), a previsão da receita do elemento é gravada por fonte de recurso,
         /// com o cronograma mensal gerado; a
         /// consulta soma as fontes do elemento e a listagem a imprime.
         /// </summary>
@@ -902,7 +902,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-13: a lei autorizativa é incluída com os valores autorizados (o ano da lei é o da publicação), gravada
+        /// A lei autorizativa é incluída com os valores autorizados (o ano da lei é o da publicação), gravada
         /// achada de novo com o já utilizado pelos créditos adicionais e o total autorizado; a lei que um crédito cita
         /// não é excluída.
         /// </summary>
@@ -951,7 +951,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-06: a ação da LDO do exercício é incluída com a classificação das listas da LDO e a meta do ano,
+        /// A ação da LDO do exercício é incluída com a classificação das listas da LDO e a meta do ano,
         /// gravada, achada de novo pela consulta e impressa na listagem.
         /// </summary>
         [Fact]
@@ -1001,7 +1001,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-11: a ação da proposta orçamentária é incluída com uma dotação (elemento, fonte, valor), gravada, achada
+        /// A ação da proposta orçamentária é incluída com uma dotação (elemento, fonte, valor), gravada, achada
         /// de novo com a dotação e impressa no QDD da proposta; o código de uma ação do orçamento seguinte não é aceito.
         /// </summary>
         [Fact]
@@ -1089,7 +1089,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-17: nos relatórios do orçamento, o usuário escolhe o relatório e o exercício e imprime: a receita prevista
+        /// Nos relatórios do orçamento, o usuário escolhe o relatório e o exercício e imprime: a receita prevista
         /// e a despesa fixada saem por fonte de recurso.
         /// </summary>
         [Fact]
@@ -1143,7 +1143,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-16: nos relatórios do PPA, o usuário escolhe o PPA e o relatório e imprime: o QDD do PPA (o modelo
+        /// Nos relatórios do PPA, o usuário escolhe o PPA e o relatório e imprime: o QDD do PPA (o modelo
         /// relQddPpa.frx que a tela pede é o relQDDPpa.frx da tela das ações) e a receita prevista por fonte nos quatro anos.
         /// </summary>
         [Fact]
@@ -1170,13 +1170,13 @@ namespace Contabilis.Tests
             finally
             {
                 Programa.Fechar(principal);
-                // a ação e a receita deste PPA saem: o CheckList do PPA (PLA-05) as cobraria
+                // a ação e a receita deste PPA saem: o CheckList do PPA as cobraria
                 Executar("DELETE FROM Ppa_acao WHERE cd_acao = '2811'; DELETE FROM Ppa_receita_orcamentaria WHERE cd_itemreceita = '11125011'; DELETE FROM Ppa_item_receita WHERE cd_itemreceita = '11125011'");
             }
         }
 
         /// <summary>
-        /// PLA-18: nos relatórios do cronograma, o cronograma mensal da receita prevista sai por elemento, com os doze
+        /// Nos relatórios do cronograma, o cronograma mensal da receita prevista sai por elemento, com os doze
         /// meses que a previsão gerou e o total do ano.
         /// </summary>
         [Fact]
@@ -1749,7 +1749,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// PLA-13 (limites): o limite da base legal da UF e do tipo de unidade gestora é achado pela consulta, alterado e
+        /// O limite da base legal da UF e do tipo de unidade gestora é achado pela consulta, alterado e
         /// gravado.
         /// </summary>
         [Fact]

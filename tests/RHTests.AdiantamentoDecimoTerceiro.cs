@@ -50,7 +50,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-07: o adiantamento salarial do mês gerado em grupo: o lançamento de adiantamento (06) da funcionária sai com
+        /// O adiantamento salarial do mês gerado em grupo: o lançamento de adiantamento (06) da funcionária sai com
         /// 40% do salário no evento de adiantamento.
         /// </summary>
         [Fact]
@@ -77,7 +77,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-08: o 13º salário gerado em grupo: o lançamento de 13º (04) da funcionária, admitida em janeiro, sai com os
+        /// O 13º salário gerado em grupo: o lançamento de 13º (04) da funcionária, admitida em janeiro, sai com os
         /// avos até o mês do salário e o INSS sobre ele.
         /// </summary>
         [Fact]

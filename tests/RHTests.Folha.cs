@@ -53,7 +53,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-01: o funcionário admitido com o cargo e o salário, a lotação do mês e um dependente de IRRF; gravado, é achado
+        /// O funcionário admitido com o cargo e o salário, a lotação do mês e um dependente de IRRF; gravado, é achado
         /// de novo na consulta com os dados, e o lançamento do mês sai com o salário do cargo.
         /// </summary>
         [Fact]
@@ -136,7 +136,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-11: o evento de fórmula (20% do salário) com incidência no INSS e no IRRF; gravado, é achado na consulta, e no
+        /// O evento de fórmula (20% do salário) com incidência no INSS e no IRRF; gravado, é achado na consulta, e no
         /// lançamento do mês da funcionária vale 20% do salário e entra na base do INSS.
         /// </summary>
         [Fact]
@@ -191,7 +191,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-06: o lançamento do mês da funcionária achado na consulta; um evento de valor acrescentado e gravado fica no
+        /// O lançamento do mês da funcionária achado na consulta; um evento de valor acrescentado e gravado fica no
         /// lançamento, que tem os impostos refeitos.
         /// </summary>
         [Fact]
@@ -307,7 +307,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-07: o lançamento em grupo põe o evento no lançamento do mês de cada funcionário escolhido (o INSS refeito) e,
+        /// O lançamento em grupo põe o evento no lançamento do mês de cada funcionário escolhido (o INSS refeito) e,
         /// na exclusão, o tira de novo.
         /// </summary>
         [Fact]

@@ -19,7 +19,7 @@ namespace Contabilis.Tests
         private const string UG_FUNDO = "44555666000172";
 
         /// <summary>
-        /// RH-01: o funcionário aberto no cadastro é transferido (Transferir vínculo, "Sim", a unidade inferior escolhida na
+        /// O funcionário aberto no cadastro é transferido (Transferir vínculo, "Sim", a unidade inferior escolhida na
         /// lista): fica inativo na unidade e ativo no fundo, com o cargo e o salário, e o lançamento do mês sai lá.
         /// </summary>
         [Fact]

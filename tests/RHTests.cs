@@ -186,7 +186,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-16: tipo de afastamento gravado com o ato de pessoal do TCM e achado de novo na consulta.
+        /// Tipo de afastamento gravado com o ato de pessoal do TCM e achado de novo na consulta.
         /// </summary>
         [Fact]
         public void TipoAfastamento_GravaEConsulta()
@@ -372,7 +372,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-22: a área de conhecimento e o treinamento que a usa, do fornecedor habilitado; o treinamento é achado
+        /// A área de conhecimento e o treinamento que a usa, do fornecedor habilitado; o treinamento é achado
         /// pelo nome do fornecedor.
         /// </summary>
         [Fact]
@@ -424,7 +424,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-04: o cargo com o CBO, o tipo de cargo, o evento do salário e um nível salarial; a consulta traz o cargo
+        /// O cargo com o CBO, o tipo de cargo, o evento do salário e um nível salarial; a consulta traz o cargo
         /// de volta com o nível e o salário vigente.
         /// </summary>
         [Fact]
@@ -484,7 +484,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-04: o símbolo do cargo incluído é gravado (pi_Cargo) e a consulta o traz de volta.
+        /// O símbolo do cargo incluído é gravado (pi_Cargo) e a consulta o traz de volta.
         /// </summary>
         [Fact]
         public void Cargo_SimboloGravadoNaInclusao()
@@ -529,7 +529,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-05: a função com o CBO; a consulta a traz de volta com a descrição da ocupação.
+        /// A função com o CBO; a consulta a traz de volta com a descrição da ocupação.
         /// </summary>
         [Fact]
         public void Funcao_ComCbo()
@@ -562,7 +562,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-24: o grau de escolaridade gravado e achado de novo; o código já usado não é gravado outra vez.
+        /// O grau de escolaridade gravado e achado de novo; o código já usado não é gravado outra vez.
         /// </summary>
         [Fact]
         public void Escolaridade_GravaEConsulta()
@@ -623,7 +623,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-21: o tempo de contribuição do funcionário em outro órgão; a consulta acha o funcionário e traz o período.
+        /// O tempo de contribuição do funcionário em outro órgão; a consulta acha o funcionário e traz o período.
         /// </summary>
         [Fact]
         public void TempoContribuicao_PeriodoEmOutroOrgao()
@@ -702,7 +702,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-25: a entrega de EPI ao funcionário, achada de novo e impressa na ficha de entrega (relEntregaEpi).
+        /// A entrega de EPI ao funcionário, achada de novo e impressa na ficha de entrega (relEntregaEpi).
         /// </summary>
         [Fact]
         public void EntregaEpi_GravaConsultaEImprime()
@@ -749,7 +749,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-17: a ocorrência (acidente de trabalho) do funcionário, impressa no comunicado (relComunicadoAcidente) ao gravar
+        /// A ocorrência (acidente de trabalho) do funcionário, impressa no comunicado (relComunicadoAcidente) ao gravar
         /// e achada de novo pela consulta com o tipo, a data e a CAT.
         /// </summary>
         [Fact]
@@ -794,7 +794,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-23: o candidato inscrito no concurso, achado de novo pela consulta com o estado civil e a escolaridade; alterado e excluído.
+        /// O candidato inscrito no concurso, achado de novo pela consulta com o estado civil e a escolaridade; alterado e excluído.
         /// </summary>
         [Fact]
         public void Candidato_InscreveAlteraEExclui()
@@ -845,7 +845,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-26: o PPRA com a análise de risco do setor e a ação prevista, impresso ao gravar (relPlanoPrevencaoAcidente com as
+        /// O PPRA com a análise de risco do setor e a ação prevista, impresso ao gravar (relPlanoPrevencaoAcidente com as
         /// análises e as ações) e achado de novo pela consulta com as duas listas.
         /// </summary>
         [Fact]
@@ -902,7 +902,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-20: o regime próprio com o evento de desconto, as contribuições e uma faixa de alíquota, gravado no mês de referência
+        /// O regime próprio com o evento de desconto, as contribuições e uma faixa de alíquota, gravado no mês de referência
         /// e achado de novo pela consulta com a faixa.
         /// </summary>
         [Fact]
@@ -953,7 +953,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-20: depois de remover uma faixa, a grade mostra só as que ficaram; marcar e remover outra tira essa faixa da grade.
+        /// Depois de remover uma faixa, a grade mostra só as que ficaram; marcar e remover outra tira essa faixa da grade.
         /// </summary>
         [Fact]
         public void Rpps_RemoverFaixaDepoisDeOutraRemovida()
@@ -990,7 +990,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-12: o ÊNIO sobre o evento, com o percentual, os limites e o evento sobre o qual incide; o evento fica protegido e o
+        /// O ÊNIO sobre o evento, com o percentual, os limites e o evento sobre o qual incide; o evento fica protegido e o
         /// ÊNIO é achado de novo pela consulta com a lista de eventos.
         /// </summary>
         [Fact]
@@ -1042,7 +1042,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-18: o ato administrativo publicado para o funcionário; a consulta o traz de volta com o tipo de ato.
+        /// O ato administrativo publicado para o funcionário; a consulta o traz de volta com o tipo de ato.
         /// </summary>
         [Fact]
         public void AtoAdministrativo_DoFuncionario()
@@ -1122,7 +1122,7 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
-        /// RH-27: os parâmetros do RH da unidade no ano, gravados nos parâmetros gerais e nos do RH e lidos de volta pela tela.
+        /// Os parâmetros do RH da unidade no ano, gravados nos parâmetros gerais e nos do RH e lidos de volta pela tela.
         /// </summary>
         [Fact]
         public void ParametrosRH_GravaELe()

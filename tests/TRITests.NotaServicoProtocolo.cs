@@ -11,7 +11,7 @@ using static Contabilis.Tests.Programa;
 namespace Contabilis.Tests
 {
     /// <summary>
-    /// O que a conferência à mão da questão 18 achou: o ISS da nota na consulta da nota fiscal de serviço; as partes
+    /// O que a conferência à mão achou: o ISS da nota na consulta da nota fiscal de serviço; as partes
     /// envolvidas do processo à vista (a grade abaixo dos grupos do cadastro), o órgão e a unidade do setor com os nomes, e o relatório do protocolo com o
     /// cabeçalho das colunas abaixo do título.
     /// </summary>
