@@ -968,7 +968,7 @@ namespace Contabilis.Tests
         #region Patrimônio
 
         /// <summary>
-        /// Patrimônio na regra de negócio (frmCadPatrimonio ainda fora do build: falta a peça de layout): o bem tombado
+        /// Patrimônio na regra de negócio: o bem tombado
         /// gravado pela classe Patrimonio (pi_Patrimonio e a filha pi_patrimonio_componente na mesma transação),
         /// achado de novo pela consulta da tela (pd_Patrimonio_ConsultarBasico), o tombo dado como já usado
         /// (pd_Patrimonio_ExisteNuPatrimonio, menos para o próprio bem) e o primeiro ano dos parâmetros da unidade.
