@@ -40,7 +40,7 @@ namespace Contabilis {
         private void Preparar(int modo) {
             switch (modo) {
                 case (int)Modo.INCLUIR:
-                    Estado = 1;
+                    Estado = (int)Modo.INCLUIR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     this.tsMensagem.Text = Constante.MSG_STATUS_INCLUIR;
@@ -59,7 +59,7 @@ namespace Contabilis {
                     AtivaSomenteLeitura(false);
                     break;
                 case (int)Modo.ALTERAR:
-                    Estado = 2;
+                    Estado = (int)Modo.ALTERAR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     this.tsMensagem.Text = Constante.MSG_STATUS_ALTERAR;
@@ -78,7 +78,7 @@ namespace Contabilis {
                     AtivaSomenteLeitura(false);
                     break;
                 case (int)Modo.EXCLUIR:
-                    Estado = 3;
+                    Estado = (int)Modo.EXCLUIR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     this.tsMensagem.Text = Constante.MSG_STATUS_EXCLUIR;
@@ -97,7 +97,7 @@ namespace Contabilis {
                     AtivaSomenteLeitura(true);
                     break;
                 case (int)Modo.CANCELAR:
-                    Estado = 4;
+                    Estado = (int)Modo.CANCELAR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     this.tsMensagem.Text = Constante.MSG_STATUS_CANCELAR;
@@ -125,7 +125,7 @@ namespace Contabilis {
                     if (Estado == (int)Modo.INCLUIR && btnAutoInsert.Checked) {
                         Preparar((int)Modo.INCLUIR);
                     } else {
-                        Estado = 5;
+                        Estado = (int)Modo.GRAVAR;
                         Funcoes.AtivarCampo(new ToolStripItem[] {this.toolStrip.Items["btnIncluir"],
                             this.toolStrip.Items["btnConsultar"],
                             this.toolStrip.Items["btnAutoInsert"]
@@ -142,7 +142,7 @@ namespace Contabilis {
                     AtivaSomenteLeitura(true);
                     break;
                 case (int)Modo.CONSULTAR:
-                    Estado = 6;
+                    Estado = (int)Modo.CONSULTAR;
                     consulta = true;
                     paginas.SelectedTab = tabConsulta;
                     this.tsMensagem.Text = Constante.MSG_STATUS_CONSULTAR;
