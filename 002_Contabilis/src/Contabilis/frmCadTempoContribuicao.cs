@@ -689,7 +689,7 @@ namespace Contabilis
         private void gridContribuicao_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             // caso clique com o botao direito do mouse vai abrir um contextMenu com a opção editar
-            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.Button == MouseButtons.Right && (Estado == 1 || Estado == 2))
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.Button == MouseButtons.Right && (Estado == (int)Modo.INCLUIR || Estado == (int)Modo.ALTERAR))
             {
                 //foca a celula que foi clicada.
                 ((DataGridView)sender).CurrentCell = ((DataGridView)sender).Rows[e.RowIndex].Cells[e.ColumnIndex];

@@ -141,7 +141,7 @@ namespace Contabilis
 
                         if (Estado == (int)Modo.INCLUIR && btnAutoInsert.Checked)
                         {
-                            Preparar(1);
+                            Preparar((int)Modo.INCLUIR);
                         }
                         else
                         {

@@ -170,7 +170,7 @@ namespace Contabilis
                     Netbanking.AlterarStatusRemessa(frmPrincipal.nu_cnpj, frmPrincipal.anoReferencia, sqNetbanking, 1);
 
                     MessageBox.Show(@"Arquivo de Remessa gerado com sucesso!", @"Gerar Remessa", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    Preparar(4);
+                    Preparar((int)Modo.CANCELAR);
                 }
                 catch (Exception ex)
                 {

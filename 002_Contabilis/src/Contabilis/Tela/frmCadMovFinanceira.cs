@@ -312,7 +312,7 @@ namespace Contabilis
         /// </summary>
         private void btnCentroCusto_Click(object sender, EventArgs e)
         {
-            if ((Estado == 1 || Estado == 2) && (mskCentroCusto.Enabled))
+            if ((Estado == (int)Modo.INCLUIR || Estado == (int)Modo.ALTERAR) && (mskCentroCusto.Enabled))
             {
                 try
                 {

@@ -170,7 +170,7 @@ namespace Contabilis
 
                 DtMovimentacao.Rows.Clear();
               
-                btnRemover.Visible = (Estado == 1 || Estado == 2);
+                btnRemover.Visible = (Estado == (int)Modo.INCLUIR || Estado == (int)Modo.ALTERAR);
                               
                 this.warningBox.Visible = false;
                 flRepasseAutorizado = false;
@@ -206,7 +206,7 @@ namespace Contabilis
                         e.Cancel = false;
                 }
 
-                if ((int)Estado == 5 || (int)Estado == (int)Modo.CONSULTAR || (int)Estado == 4 || (int)Estado == (int)Modo.EXCLUIR)
+                if ((int)Estado == (int)Modo.GRAVAR || (int)Estado == (int)Modo.CONSULTAR || (int)Estado == (int)Modo.CANCELAR || (int)Estado == (int)Modo.EXCLUIR)
                 { //se clicou em salvar, marca para fechar
 
                     e.Cancel = false;
@@ -415,11 +415,11 @@ namespace Contabilis
         
         private void btnGravar_Click(object sender, EventArgs e)
         {
-            if (Estado == 2 && warningBox.Visible)
+            if (Estado == (int)Modo.ALTERAR && warningBox.Visible)
             {
                 MessageBox.Show("Solicitação de Repasse Financeiro bloqueado para alteração!", "Solicitação de Repasse", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            else if (Estado == 2 && !warningBox.Visible)
+            else if (Estado == (int)Modo.ALTERAR && !warningBox.Visible)
             {
                 MessageBox.Show("Solicitação de Repasse em análise, bloqueada para alteração!", "Solicitação de Repasse", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }           
@@ -467,7 +467,7 @@ namespace Contabilis
 
         private void Excluir()
         {
-            if (Estado == 2 && flRepasseAutorizado)
+            if (Estado == (int)Modo.ALTERAR && flRepasseAutorizado)
             {
                 throw new Exception("Solicitação de Repasse Financeiro bloqueado para exclusão!");
             }
@@ -687,17 +687,17 @@ namespace Contabilis
             if (DtMovimentacao == null || DtMovimentacao.Rows.Count == 0)
                 return;
 
-            if (Estado == 2 && warningBox.Visible)
+            if (Estado == (int)Modo.ALTERAR && warningBox.Visible)
             {
                 MessageBox.Show("Solicitação de Repasse bloqueada para alteração!", "Solicitação de Repasse", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            else if (Estado == 2 && !warningBox.Visible)
+            else if (Estado == (int)Modo.ALTERAR && !warningBox.Visible)
             {
                 MessageBox.Show("Solicitação de Repasse em análise, bloqueada para alteração!", "Solicitação de Repasse", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
-                if (Estado == 1 || Estado == 2)
+                if (Estado == (int)Modo.INCLUIR || Estado == (int)Modo.ALTERAR)
                 {
                     if (solicitacaoBloqueada()) 
                         return;

@@ -435,7 +435,7 @@ namespace Contabilis
 
         private void btnDespesaExtra_Click(object sender, EventArgs e)
         {
-            if ((Estado == 1 || Estado == 2) && ValidarInformacoesIniciais())
+            if ((Estado == (int)Modo.INCLUIR || Estado == (int)Modo.ALTERAR) && ValidarInformacoesIniciais())
             {
                 if (pnBloqueioSolicitacao.Visible)
                 {
@@ -487,7 +487,7 @@ namespace Contabilis
 
         private void btnContasAPagar_Click(object sender, EventArgs e)
         {
-            if ((Estado == 1 || Estado == 2) && ValidarInformacoesIniciais())
+            if ((Estado == (int)Modo.INCLUIR || Estado == (int)Modo.ALTERAR) && ValidarInformacoesIniciais())
             {
                 if (solicitacaoBloqueada())
                 {
