@@ -23,7 +23,7 @@ namespace Contabilis
             // CNPJ
             oVeiculo.NuCnpj = frmPrincipal.nu_cnpj;
 
-            if (!string.IsNullOrEmpty(((object)mskPlaca.Text).ToString().RemoveMask()))
+            if (!string.IsNullOrEmpty(mskPlaca.Text.RemoveMask()))
                 oVeiculo.NuPlaca = mskPlaca.Text.RemoveMask();
             oVeiculo.NuRenavam = mskRenavam.Text.ToUpper();
             oVeiculo.NuChassi = mskChassi.Text.ToUpper();
@@ -131,7 +131,7 @@ namespace Contabilis
         }
         private bool ValidaCampos()
         {
-            if (mskPlaca.Text.Length != 8 && !string.IsNullOrEmpty(((object)mskPlaca.Text).ToString().RemoveMask()))
+            if (mskPlaca.Text.Length != 8 && !string.IsNullOrEmpty(mskPlaca.Text.RemoveMask()))
             {
                 MessageBox.Show("A placa do veículo está no formato inválido! Necessário 8 dígitos.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 mskPlaca.Focus();

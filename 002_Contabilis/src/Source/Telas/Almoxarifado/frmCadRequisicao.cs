@@ -349,7 +349,7 @@ namespace Contabilis
                     {
                         DtItens.DefaultView[i][(Estado == 2 ? (numColuna + 3) : numColuna) - 1] = flRequisicaoFracionada ?
                                                                                                                               mskQtdAlm.Text :
-                                                                                                                                !string.IsNullOrEmpty((string)mskQtdAlm.Text) ?
+                                                                                                                                !string.IsNullOrEmpty(mskQtdAlm.Text) ?
                                                                                                                                       Decimal.ToInt64(Decimal.Parse(mskQtdAlm.Text)).ToString() + ",00" :
                                                                                                                                       "";
                         decimal totProduto = 0;

@@ -206,7 +206,7 @@ namespace Contabilis
                         e.Cancel = false;
                 }
 
-                if ((int)Estado == (int)Modo.GRAVAR || (int)Estado == (int)Modo.CONSULTAR || (int)Estado == (int)Modo.CANCELAR || (int)Estado == (int)Modo.EXCLUIR)
+                if (Estado == (int)Modo.GRAVAR || Estado == (int)Modo.CONSULTAR || Estado == (int)Modo.CANCELAR || Estado == (int)Modo.EXCLUIR)
                 { //se clicou em salvar, marca para fechar
 
                     e.Cancel = false;

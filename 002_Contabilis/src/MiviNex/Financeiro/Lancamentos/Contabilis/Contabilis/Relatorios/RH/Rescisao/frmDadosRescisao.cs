@@ -38,7 +38,7 @@ namespace Contabilis
                 QtDiasFaltaVencidas = ((cbbFeriasVencidas.SelectedIndex == 1) ? int.Parse(nudDiasFaltaVencidas.Value.ToString()) : 0);
                 QtDiasFaltaPerAquisitivo = int.Parse(nudDiasFaltaPerAquisitivo.Value.ToString());
                 DtInicioContrato = DateTime.Parse(txtDataInicioContrato.Text);
-                if (!((string)txtDataAvisoPrevio.Text).RemoveMask().Equals(""))
+                if (!txtDataAvisoPrevio.Text.RemoveMask().Equals(""))
                 {
                     DtAvisoPrevio = DateTime.Parse(txtDataAvisoPrevio.Text);
                 }
@@ -46,7 +46,7 @@ namespace Contabilis
                 {
                     DtAvisoPrevio = DateTime.MinValue;
                 }
-                if (!((string)txtDataRescisaoContrato.Text).RemoveMask().Equals(""))
+                if (!txtDataRescisaoContrato.Text.RemoveMask().Equals(""))
                 {
                     DtRescisao = DateTime.Parse(txtDataRescisaoContrato.Text);
                 }
@@ -57,7 +57,7 @@ namespace Contabilis
         private bool ValidaCampos()
         {
             var dataInicio = Convert.ToDateTime(txtDataInicioContrato.Text);
-            if (!string.IsNullOrEmpty(((string)txtDataRescisaoContrato.Text).RemoveMask()))
+            if (!string.IsNullOrEmpty(txtDataRescisaoContrato.Text.RemoveMask()))
             {
                 var dataRes = Convert.ToDateTime(txtDataRescisaoContrato.Text);
                 if (dataRes < dataInicio)
