@@ -20,16 +20,16 @@ namespace Contabilis
 
         private void EditarGridViewItem()
         {
-            int bla = gridViewItem.CurrentCell.RowIndex;
-            dlContaOrigem.SelectedValue = gridViewItem.Rows[bla].Cells["nu_contacorrente"].Value.ToString();
-            mskBancoOrigem.Text = gridViewItem.Rows[bla].Cells["cd_banco"].Value.ToString();
-            mskAgenciaOrigem.Text = gridViewItem.Rows[bla].Cells["cd_agencia"].Value.ToString();
-            mskValor.Text = gridViewItem.Rows[bla].Cells["vl_repassefinanceiro"].Value.ToString();
-            lblAgenciaOrigem.Text = gridViewItem.Rows[bla].Cells["nm_agencia"].Value.ToString();
-            lblBancoOrigem.Text = gridViewItem.Rows[bla].Cells["nm_banco"].Value.ToString();
+            int linha = gridViewItem.CurrentCell.RowIndex;
+            dlContaOrigem.SelectedValue = gridViewItem.Rows[linha].Cells["nu_contacorrente"].Value.ToString();
+            mskBancoOrigem.Text = gridViewItem.Rows[linha].Cells["cd_banco"].Value.ToString();
+            mskAgenciaOrigem.Text = gridViewItem.Rows[linha].Cells["cd_agencia"].Value.ToString();
+            mskValor.Text = gridViewItem.Rows[linha].Cells["vl_repassefinanceiro"].Value.ToString();
+            lblAgenciaOrigem.Text = gridViewItem.Rows[linha].Cells["nm_agencia"].Value.ToString();
+            lblBancoOrigem.Text = gridViewItem.Rows[linha].Cells["nm_banco"].Value.ToString();
 
             ResetarBGGridViewItem();
-            MudarBGCell(bla, Color.FromArgb(255, 255, 192));
+            MudarBGCell(linha, Color.FromArgb(255, 255, 192));
 
             btnCancelarEdicao.Visible = true;
         }
