@@ -479,8 +479,7 @@ namespace Contabilis
         private double getValorBrutoAPagar()
         {
             double vlLiquidoDocto = double.Parse(mskValorLiquido.Text);
-            double vlRetidoAtual = vlRetidoLiq;
-            return Convert.ToDouble(Convert.ToDecimal(vlLiquidoDocto + vlRetidoAtual));
+            return Convert.ToDouble(Convert.ToDecimal(vlLiquidoDocto + vlRetidoLiq));
         }
 
         /// <summary>
