@@ -254,8 +254,8 @@ namespace Contabilis {
 				string Online = @"C:\alriria\Up3\Up3.exe";
 
 				if (File.Exists(Online)) {
-					string teste = sistemaConfiguracao.FtpServidor + " " + sistemaConfiguracao.FtpUsuario + " " + sistemaConfiguracao.FtpSenha;
-					Process.Start(Online, "Contabilis " + sistemaConfiguracao.NrVersao + " " + teste);
+					string parametrosFtp = sistemaConfiguracao.FtpServidor + " " + sistemaConfiguracao.FtpUsuario + " " + sistemaConfiguracao.FtpSenha;
+					Process.Start(Online, "Contabilis " + sistemaConfiguracao.NrVersao + " " + parametrosFtp);
 					Application.ExitThread();
 				} else {
 					MessageBox.Show("Aplicativo de atualização não encontrado.", "Up3", MessageBoxButtons.OK, MessageBoxIcon.Error);
