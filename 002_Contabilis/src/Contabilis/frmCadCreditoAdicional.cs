@@ -49,7 +49,7 @@ namespace Contabilis
         #region Métodos
         private Boolean ValidarNumeroCredito()
         {
-            if (Estado == 1 && !string.IsNullOrEmpty(mskCredito.Text) && !mskCredito.ReadOnly)
+            if (Estado == (int)Modo.INCLUIR && !string.IsNullOrEmpty(mskCredito.Text) && !mskCredito.ReadOnly)
             {
                 try
                 {
@@ -68,13 +68,13 @@ namespace Contabilis
                         if (!string.IsNullOrEmpty(mskDataCredito.AnoMes.Trim()) && int.Parse(mskDataCredito.AnoMes) > int.Parse(dtLocal.Rows[0]["dt_anoMes"].ToString()))
                         {
                             MessageBox.Show("Este Ato Executivo já foi utilizado anteriormente!", "Ato Executivo", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            Preparar(1);
+                            Preparar((int)Modo.INCLUIR);
                             return false;
                         }
 
                         RemoverEvento();
                         mskCredito.ReadOnly = true;
-                        Preparar(2);
+                        Preparar((int)Modo.ALTERAR);
                         try
                         {
 
@@ -225,7 +225,7 @@ namespace Contabilis
                         catch (Exception ex)
                         {
                             Funcoes.TratarExcecao("Ocorreu um erro ao carregar o Decreto atualizado. Favor comunique ao suporte.", ex);
-                            Preparar(4);
+                            Preparar((int)Modo.CANCELAR);
                         }
                         finally
                         {
@@ -242,7 +242,7 @@ namespace Contabilis
 
                 }
             }
-            else if (Estado == 2 && !mskCredito.ReadOnly)
+            else if (Estado == (int)Modo.ALTERAR && !mskCredito.ReadOnly)
             {
                 if (!string.IsNullOrEmpty(mskCredito.Text))
                 {
@@ -263,7 +263,7 @@ namespace Contabilis
                             if (!string.IsNullOrEmpty(mskDataCredito.AnoMes.Trim()) && int.Parse(mskDataCredito.AnoMes) > int.Parse(dtLocal.Rows[0]["dt_anoMes"].ToString()))
                             {
                                 MessageBox.Show("Este Ato Executivo já foi utilizado anteriormente!", "Ato Executivo", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                Preparar(1);
+                                Preparar((int)Modo.INCLUIR);
                                 return false;
                             }
 

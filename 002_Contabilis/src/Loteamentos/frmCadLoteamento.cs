@@ -47,7 +47,7 @@ namespace Contabilis
             {
                 #region Modo Incluir
                 case ((int)Modo.INCLUIR):
-                    Estado = 1;
+                    Estado = (int)Modo.INCLUIR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
 
@@ -71,7 +71,7 @@ namespace Contabilis
 
                 #region Modo Alterar
                 case ((int)Modo.ALTERAR):
-                    Estado = 2;
+                    Estado = (int)Modo.ALTERAR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
 
@@ -92,7 +92,7 @@ namespace Contabilis
 
                 #region Modo Excluir
                 case ((int)Modo.EXCLUIR):
-                    Estado = 3;
+                    Estado = (int)Modo.EXCLUIR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
 
@@ -110,7 +110,7 @@ namespace Contabilis
 
                 #region Modo Cancelar
                 case ((int)Modo.CANCELAR):
-                    Estado = 4;
+                    Estado = (int)Modo.CANCELAR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
 
@@ -138,7 +138,7 @@ namespace Contabilis
                     Funcoes.LimparCampo(this);
                     Funcoes.AtivarCampo(this, false);
 
-                    if (Estado == 1 && btnAutoInsert.Checked)
+                    if (Estado == (int)Modo.INCLUIR && btnAutoInsert.Checked)
                     {
                         Preparar((int)Modo.INCLUIR);
                         
@@ -157,7 +157,7 @@ namespace Contabilis
 
                 #region Modo Consultar
                 case ((int)Modo.CONSULTAR):
-                    Estado = 6;
+                    Estado = (int)Modo.CONSULTAR;
                     consulta = true;
                     paginas.SelectedTab = tabConsulta;
                     tsMensagem.Text = Constante.MSG_STATUS_CONSULTAR;

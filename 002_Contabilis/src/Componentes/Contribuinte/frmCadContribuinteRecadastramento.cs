@@ -165,7 +165,7 @@ namespace Contabilis
 
                     Funcoes.LimparCampo(this);
                     Funcoes.AtivarCampo(this, false);
-                    if( Estado == 1 && btnAutoInsert.Checked == true)
+                    if( Estado == (int)Modo.INCLUIR && btnAutoInsert.Checked == true)
                         Preparar((int)Modo.INCLUIR);
                     else
                     {

@@ -35,7 +35,7 @@ namespace Contabilis
             switch (modo)
             {
                 case (int)Modo.INCLUIR:
-                    Estado = 1;
+                    Estado = (int)Modo.INCLUIR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     this.tsMensagem.Text = Constante.MSG_STATUS_INCLUIR;
@@ -48,7 +48,7 @@ namespace Contabilis
                     txtNome.Focus();
                     break;
                 case (int)Modo.ALTERAR:
-                    Estado = 2;
+                    Estado = (int)Modo.ALTERAR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     this.tsMensagem.Text = Constante.MSG_STATUS_ALTERAR;
@@ -59,7 +59,7 @@ namespace Contabilis
                     AtivaSomenteLeitura(true);
                     break;
                 case (int)Modo.EXCLUIR:
-                    Estado = 3;
+                    Estado = (int)Modo.EXCLUIR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     this.tsMensagem.Text = Constante.MSG_STATUS_EXCLUIR;
@@ -70,7 +70,7 @@ namespace Contabilis
                     Funcoes.AtivarCampo(this, false);
                     break;
                 case (int)Modo.CANCELAR:
-                    Estado = 4;
+                    Estado = (int)Modo.CANCELAR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     this.tsMensagem.Text = Constante.MSG_STATUS_CANCELAR;
@@ -92,13 +92,13 @@ namespace Contabilis
                     }
                     else
                     {
-                        Estado = 5;
+                        Estado = (int)Modo.GRAVAR;
                         Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnAutoInsert"] }, true);
                         Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"] }, false);
                     }
                     break;
                 case (int)Modo.CONSULTAR:
-                    Estado = 6;
+                    Estado = (int)Modo.CONSULTAR;
                     consulta = true;
                     paginas.SelectedTab = tabConsulta;
                     this.tsMensagem.Text = Constante.MSG_STATUS_CONSULTAR;

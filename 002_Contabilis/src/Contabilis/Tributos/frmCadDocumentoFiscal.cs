@@ -43,7 +43,7 @@ namespace Contabilis
             switch (modo)
             {
                 case (int)Modo.INCLUIR:
-                    Estado = 1;
+                    Estado = (int)Modo.INCLUIR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_INCLUIR;
@@ -54,7 +54,7 @@ namespace Contabilis
                     Funcoes.AtivarCampo(this, true);
                     break;
                 case (int)Modo.ALTERAR:
-                    Estado = 2;
+                    Estado = (int)Modo.ALTERAR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_ALTERAR;
@@ -87,13 +87,13 @@ namespace Contabilis
                     }
                     else
                     {
-                        Estado = 5;
+                        Estado = (int)Modo.GRAVAR;
                         Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnAutoInsert"] }, true);
                         Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"] }, false);
                     }
                     break;
                 case (int)Modo.CONSULTAR:
-                    Estado = 6;
+                    Estado = (int)Modo.CONSULTAR;
                     consulta = true;
                     paginas.SelectedTab = tabConsulta;
                     tsMensagem.Text = Constante.MSG_STATUS_CONSULTAR;

@@ -205,7 +205,7 @@ namespace Contabilis
         #region btnAdicionar_Click
         private void btnAdicionar_Click(object sender, EventArgs e)
         {
-            if ((Estado == 1) || (Estado == 2))
+            if ((Estado == (int)Modo.INCLUIR) || (Estado == (int)Modo.ALTERAR))
             {
                 if (RequiredControls.IsValid(pnDotacao))
                 {
@@ -233,7 +233,7 @@ namespace Contabilis
                     bool isChecked = gridViewSuplementacao.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(gridViewSuplementacao.Rows[i].Cells[0].Value.ToString()) : false;
                     if (isChecked)
                     {
-                        if (Estado == 2) //Editar
+                        if (Estado == (int)Modo.ALTERAR) //Editar
                         {
                             try
                             {
@@ -300,7 +300,7 @@ namespace Contabilis
                     bool isChecked = gridViewAnulacao.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(gridViewAnulacao.Rows[i].Cells[0].Value.ToString()) : false;
                     if (isChecked)
                     {
-                        if (Estado == 2) //Editar
+                        if (Estado == (int)Modo.ALTERAR) //Editar
                         {
                             Hashtable htParametros = new Hashtable();
                             htParametros["nu_cnpj"] = DtItensAnulacao.DefaultView[i]["nu_cnpj"].ToString();

@@ -219,7 +219,7 @@ namespace Contabilis
                     Funcoes.AtivarCampo(this, false);
                     if (Estado == (int)Modo.INCLUIR && ((ToolStripButton)toolStrip.Items["btnAutoInsert"]).Checked)
                     {
-                        Preparar(1);
+                        Preparar((int)Modo.INCLUIR);
                     }
                     else
                     {

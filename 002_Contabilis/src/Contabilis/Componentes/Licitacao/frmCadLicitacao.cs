@@ -423,7 +423,7 @@ namespace Contabilis
                             if (!ExisteLicitacaoNaModalidadeSelecionada())
                             {
                                 Gravar();
-                                Preparar(5);
+                                Preparar((int)Modo.GRAVAR);
                             }
                             else
                             {
@@ -471,7 +471,7 @@ namespace Contabilis
                     if (MessageBox.Show(Constante.MSG_MODO_ALTERACAO, Constante.TITULO_SAIR_TELA, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) e.Cancel = false;
                 }
 
-                if (Estado == 5 || Estado == 6 || Estado == 4 || Estado == 3)
+                if (Estado == (int)Modo.GRAVAR || Estado == (int)Modo.CONSULTAR || Estado == (int)Modo.CANCELAR || Estado == (int)Modo.EXCLUIR)
                     e.Cancel = false;
 
 

@@ -24,8 +24,8 @@ namespace Contabilis
             switch (modo)
             {
                 //Incluir
-                case 1:
-                    Estado = 1;
+                case (int)Modo.INCLUIR:
+                    Estado = (int)Modo.INCLUIR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_INCLUIR;
@@ -46,8 +46,8 @@ namespace Contabilis
                     btnOpcao.Enabled = true;
                     break;
                 //Alterar
-                case 2:
-                    Estado = 2;
+                case (int)Modo.ALTERAR:
+                    Estado = (int)Modo.ALTERAR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_ALTERAR;
@@ -68,8 +68,8 @@ namespace Contabilis
                     pnQtdReservada.Visible = false;
                     break;
                 //Excluir
-                case 3:
-                    Estado = 3;
+                case (int)Modo.EXCLUIR:
+                    Estado = (int)Modo.EXCLUIR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_EXCLUIR;
@@ -80,8 +80,8 @@ namespace Contabilis
                     Funcoes.AtivarCampo(this, false);
                     break;
                 //Cancelar
-                case 4:
-                    Estado = 4;
+                case (int)Modo.CANCELAR:
+                    Estado = (int)Modo.CANCELAR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_CANCELAR;
@@ -95,20 +95,20 @@ namespace Contabilis
                     wBoxLicitacao.Visible = false;
                     break;
                 //Gravar
-                case 5:
+                case (int)Modo.GRAVAR:
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_GRAVAR;
                     Funcoes.LimparCampo(this);
                     Funcoes.AtivarCampo(this, false);
                     
-                        if (Estado == 1 && btnAutoInsert.Checked) //Auto-Inserir a pedido do usuário
+                        if (Estado == (int)Modo.INCLUIR && btnAutoInsert.Checked) //Auto-Inserir a pedido do usuário
                         {
-                            Preparar(1);
+                            Preparar((int)Modo.INCLUIR);
                         }
                         else
                         {
-                            Estado = 5;
+                            Estado = (int)Modo.GRAVAR;
                             Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnAutoInsert"] }, true);
                             Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"] }, false);
                         }
@@ -116,8 +116,8 @@ namespace Contabilis
                   
                     break;
                 //Consultar
-                case 6:
-                    Estado = 6;
+                case (int)Modo.CONSULTAR:
+                    Estado = (int)Modo.CONSULTAR;
                     consulta = true;
                     paginas.SelectedTab = tabConsulta;
                     tsMensagem.Text = Constante.MSG_STATUS_CONSULTAR;
@@ -193,7 +193,7 @@ namespace Contabilis
             try
             {
                 splitContainer.SplitterDistance = 179;//Em tempo de design ele estoura o limite, porem, em tempo de execução acontece de não corresponder ao solicitado. Isso impede.
-                Preparar(4);
+                Preparar((int)Modo.CANCELAR);
                 getTipo();
                 getCriterio();
                 getVeiculo();
@@ -320,17 +320,17 @@ namespace Contabilis
 
         private void btnIncluir_Click(object sender, EventArgs e)
         {
-            Preparar(1);
+            Preparar((int)Modo.INCLUIR);
         }
 
         private void btnConsultar_Click(object sender, EventArgs e)
         {
-            Preparar(6);
+            Preparar((int)Modo.CONSULTAR);
         }
 
         private void btnCancelar_Click(object sender, EventArgs e)
         {
-            Preparar(4);
+            Preparar((int)Modo.CANCELAR);
         }
 
         private void btnExcluir_Click(object sender, EventArgs e)
@@ -342,7 +342,7 @@ namespace Contabilis
                 {
                     Cursor = Cursors.WaitCursor;
                     Excluir();
-                    Preparar(3);
+                    Preparar((int)Modo.EXCLUIR);
                 }
                 catch (Exception ex)
                 {

@@ -39,7 +39,7 @@ namespace Contabilis
             {
                 //HABILITAR FORMULARIO PARA ENTRADA DE DADOS, E DESABILITAR BOTÔES
                 case (int)Modo.INCLUIR:
-                    Estado = 1;
+                    Estado = (int)Modo.INCLUIR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_INCLUIR;
@@ -54,7 +54,7 @@ namespace Contabilis
 
                 //HABILITAR FORMULARIO PARA ALTERAÇÃO DE DADOS E MANTEM HABILITADO O GRID DE CONSULTA
                 case (int)Modo.ALTERAR:
-                    Estado = 2;
+                    Estado = (int)Modo.ALTERAR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_ALTERAR;
@@ -69,7 +69,7 @@ namespace Contabilis
 
                 //HABILITAR FORMULARIO PARA ENTRADA DE DADOS E MANTEM HABILITADO O GRID DE CONSULTA
                 case (int)Modo.EXCLUIR:
-                    Estado = 3;
+                    Estado = (int)Modo.EXCLUIR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_EXCLUIR;
@@ -82,7 +82,7 @@ namespace Contabilis
 
                 //DESABILITAR FORMULARIO
                 case (int)Modo.CANCELAR:
-                    Estado = 4;
+                    Estado = (int)Modo.CANCELAR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_CANCELAR;
@@ -108,7 +108,7 @@ namespace Contabilis
                     }
                     else
                     {
-                        Estado = 5;
+                        Estado = (int)Modo.GRAVAR;
                         Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnAutoInsert"] }, true);
                         Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"] }, false);                       
                     }
@@ -117,7 +117,7 @@ namespace Contabilis
 
                 //ABILITAR FORMULARIO DE CONSULTA
                 case (int)Modo.CONSULTAR:
-                    Estado = 6;
+                    Estado = (int)Modo.CONSULTAR;
                     consulta = true;
                     paginas.SelectedTab = tabConsulta;
                     tsMensagem.Text = Constante.MSG_STATUS_CONSULTAR;

@@ -208,7 +208,7 @@ namespace Contabilis
         {
             try
             {
-                this.Preparar(4);
+                this.Preparar((int)Modo.CANCELAR);
             }
             catch (Exception ex)
             {
@@ -233,21 +233,21 @@ namespace Contabilis
 
             if (this.Tag.IsNull())
             {
-                if (Estado == 1)
+                if (Estado == (int)Modo.INCLUIR)
                 {
                     DialogResult resultado = System.Windows.Forms.MessageBox.Show(Constante.MSG_MODO_INCLUSAO, Constante.TITULO_SAIR_TELA, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                     if (resultado == DialogResult.Yes)
                         e.Cancel = false; // Confirma saída
                 }
-                if (Estado == 2)
+                if (Estado == (int)Modo.ALTERAR)
                 {
                     DialogResult resultado = System.Windows.Forms.MessageBox.Show(Constante.MSG_MODO_ALTERACAO, Constante.TITULO_SAIR_TELA, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                     if (resultado == DialogResult.Yes)
                         e.Cancel = false; // Confirma saída
                 }
-                if ((Estado == 5) || (Estado == 6) || (Estado == 4) || (Estado == 3)) // Gravar, Consulta, Cancelar ou Exclusão
+                if ((Estado == (int)Modo.GRAVAR) || (Estado == (int)Modo.CONSULTAR) || (Estado == (int)Modo.CANCELAR) || (Estado == (int)Modo.EXCLUIR)) // Gravar, Consulta, Cancelar ou Exclusão
                 {
                     e.Cancel = false; // Sai, pois utilizada Sair em modo de navegação
                 }
@@ -292,7 +292,7 @@ namespace Contabilis
             {
                 case (int)Constante.EstadosTela.INCLUIR : // Incluir
                     {
-                        Estado = 1;
+                        Estado = (int)Modo.INCLUIR;
                         consulta = false;
                         paginas.SelectedTab = tabCadastro;
                         tsMensagem.Text = Constante.MSG_STATUS_INCLUIR;
@@ -310,7 +310,7 @@ namespace Contabilis
                     }
                 case (int)Constante.EstadosTela.ALTERAR: // Alterar
                     {
-                        Estado = 2;
+                        Estado = (int)Modo.ALTERAR;
                         consulta = false;
                         paginas.SelectedTab = tabCadastro;
                         tsMensagem.Text = Constante.MSG_STATUS_ALTERAR;
@@ -325,7 +325,7 @@ namespace Contabilis
                     }
                 case (int)Constante.EstadosTela.EXCLUIR: // Exclusão
                     {
-                        Estado = 3;
+                        Estado = (int)Modo.EXCLUIR;
                         consulta = false;
                         paginas.SelectedTab = tabCadastro;
                         tsMensagem.Text = Constante.MSG_STATUS_EXCLUIR;
@@ -341,7 +341,7 @@ namespace Contabilis
                 case (int)Constante.EstadosTela.CANCELAR: // Cancelar
                     {
                         // Cancelar na verdade é excluir e tornar ao modo iniciar do botão Sair.
-                        Estado = 4;
+                        Estado = (int)Modo.CANCELAR;
                         consulta = false;
                         paginas.SelectedTab = tabCadastro;
                         tsMensagem.Text = Constante.MSG_STATUS_CANCELAR;
@@ -363,13 +363,13 @@ namespace Contabilis
                         Funcoes.LimparCampo(this);
                         Funcoes.AtivarCampo(this, false);
                         // Verifica se Auto-Inserir
-                        if ((Estado == 1) && (btnAutoInsert.Checked))
+                        if ((Estado == (int)Modo.INCLUIR) && (btnAutoInsert.Checked))
                         {
-                            Preparar(1); // Pula o passo anterior, volta ao modo incluir de novo
+                            Preparar((int)Modo.INCLUIR); // Pula o passo anterior, volta ao modo incluir de novo
                         }
                         else
                         {
-                            Estado = 5;
+                            Estado = (int)Modo.GRAVAR;
                             // Sem Auto-Inserir
                             Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnAutoInsert"] }, true);
                             Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"] }, false); 
@@ -378,7 +378,7 @@ namespace Contabilis
                     }
                 case (int)Constante.EstadosTela.CONSULTAR: // Consulta
                     {
-                        Estado = 6;
+                        Estado = (int)Modo.CONSULTAR;
                         consulta = true;
                         paginas.SelectedTab = tabConsulta;
                         tsMensagem.Text = Constante.MSG_STATUS_CONSULTAR;
@@ -427,7 +427,7 @@ namespace Contabilis
         // Botão Novo
         private void btnIncluir_Click(object sender, EventArgs e)
         {
-            Preparar(1);
+            Preparar((int)Modo.INCLUIR);
         }
 
         // Botão Salvar
@@ -476,11 +476,11 @@ namespace Contabilis
             Item.ContratoPublicacao = dtPublicacoes;
             Item.CertidaoContrato = dtCertidoes;
 
-            if (Estado == 1) //Insert dos detalhes do módulo - Inserir
+            if (Estado == (int)Modo.INCLUIR) //Insert dos detalhes do módulo - Inserir
             {
                 Item.InserirCompleto();
             }
-            else if(Estado == 2) //Insert dos detalhes do módulo - Alterar
+            else if(Estado == (int)Modo.ALTERAR) //Insert dos detalhes do módulo - Alterar
             {
                 Item.SqContrato = sqContrato;                
                 Item.AtualizarCompleto();
@@ -493,7 +493,7 @@ namespace Contabilis
         // Botão Cancelar
         private void btnCancelar_Click(object sender, EventArgs e)
         {
-            Preparar(4);
+            Preparar((int)Modo.CANCELAR);
         }
 
         // Botão Excluir
@@ -533,7 +533,7 @@ namespace Contabilis
         // Botão Consultar
         private void btnConsultar_Click(object sender, EventArgs e)
         {
-            Preparar(6);
+            Preparar((int)Modo.CONSULTAR);
         }
 
         // Botão Imprimir

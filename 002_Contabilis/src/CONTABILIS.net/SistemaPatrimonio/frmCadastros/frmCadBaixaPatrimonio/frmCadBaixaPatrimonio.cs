@@ -64,7 +64,7 @@ namespace Contabilis
             switch (modo)
             {
                 case (Int32)Modo.INCLUIR:
-                    Estado = 1;
+                    Estado = (int)Modo.INCLUIR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_INCLUIR;
@@ -77,7 +77,7 @@ namespace Contabilis
                     break;
 
                 case (Int32)Modo.ALTERAR:
-                    Estado = 2;
+                    Estado = (int)Modo.ALTERAR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_ALTERAR;
@@ -89,7 +89,7 @@ namespace Contabilis
                     break;
 
                 case (Int32)Modo.EXCLUIR:
-                    Estado = 3;
+                    Estado = (int)Modo.EXCLUIR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_EXCLUIR;
@@ -101,7 +101,7 @@ namespace Contabilis
                     break;
 
                 case (Int32)Modo.CANCELAR:
-                    Estado = 4;
+                    Estado = (int)Modo.CANCELAR;
                     consulta = false;
                     paginas.SelectedTab = tabCadastro;
                     tsMensagem.Text = Constante.MSG_STATUS_CANCELAR;
@@ -118,20 +118,20 @@ namespace Contabilis
                     tsMensagem.Text = Constante.MSG_STATUS_GRAVAR;
                     Funcoes.LimparCampo(this);
                     Funcoes.AtivarCampo(this, false);
-                    if (Estado == 1 && btnAutoInsert.Checked)
+                    if (Estado == (int)Modo.INCLUIR && btnAutoInsert.Checked)
                     {
                         Preparar((Int32)Modo.INCLUIR);
                     }
                     else
                     {
-                        Estado = 5;
+                        Estado = (int)Modo.GRAVAR;
                         Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnAutoInsert"] }, true);
                         Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"] }, false);
                     }
                     break;
 
                 case (Int32)Modo.CONSULTAR:
-                    Estado = 6;
+                    Estado = (int)Modo.CONSULTAR;
                     consulta = true;
                     paginas.SelectedTab = tabConsulta;
                     tsMensagem.Text = Constante.MSG_STATUS_CONSULTAR;
@@ -292,19 +292,19 @@ namespace Contabilis
             e.Cancel = true;
             if (Tag == null)
             {
-                if (Estado == 1)
+                if (Estado == (int)Modo.INCLUIR)
                 {
                     if (MessageBox.Show(Constante.MSG_MODO_INCLUSAO, Constante.TITULO_SAIR_TELA, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         e.Cancel = false;
                 }
 
-                if (Estado == 2)
+                if (Estado == (int)Modo.ALTERAR)
                 {
                     if (MessageBox.Show(Constante.MSG_MODO_ALTERACAO, Constante.TITULO_SAIR_TELA, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         e.Cancel = false;
                 }
 
-                if (Estado == 5 || Estado == 6 || Estado == 4 || Estado == 3) { e.Cancel = false; }
+                if (Estado == (int)Modo.GRAVAR || Estado == (int)Modo.CONSULTAR || Estado == (int)Modo.CANCELAR || Estado == (int)Modo.EXCLUIR) { e.Cancel = false; }
             }
             else if (Tag != null && Tag.ToString() == "Close")
             {
@@ -331,12 +331,12 @@ namespace Contabilis
             baixaPatri.DtAno = frmPrincipal.anoReferencia;
             baixaPatri.DtAnomes = frmPrincipal.anoMesReferencia;
             baixaPatri.ItemBaixaPatrimonio = DtItemPatrimonio;
-            if (Estado == 1)
+            if (Estado == (int)Modo.INCLUIR)
             {
                 baixaPatri.InserirCompleto();
 
             }
-            else if (Estado == 2)
+            else if (Estado == (int)Modo.ALTERAR)
             {
                 baixaPatri.SqBaixa = Int32.Parse(mskSqBaixa.Text);
                 baixaPatri.AtualizarCompleto();
@@ -530,7 +530,7 @@ namespace Contabilis
         {
             if (ItemSelecionado())
             {
-                if (Estado == 1 || Estado == 2)
+                if (Estado == (int)Modo.INCLUIR || Estado == (int)Modo.ALTERAR)
                 {
                     if (MessageBox.Show("Deseja realmente remover o(s) Bem(ns)?", "CONFIRMAÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
@@ -604,7 +604,7 @@ namespace Contabilis
 
         private void btnAdicionar_Click(object sender, EventArgs e)
         {
-            if ((Estado == 1 || Estado == 2) && RequiredControls.IsValid(tabItens) && NaoExisteItemDuplicado() && !string.IsNullOrEmpty(dlPatrimonio.SelectedValue))
+            if ((Estado == (int)Modo.INCLUIR || Estado == (int)Modo.ALTERAR) && RequiredControls.IsValid(tabItens) && NaoExisteItemDuplicado() && !string.IsNullOrEmpty(dlPatrimonio.SelectedValue))
             {
                 AdicionarItens();
                 Funcoes.LimparCampo(dlPatrimonio);

@@ -14,12 +14,12 @@ namespace Contabilis
         private void btnRetornar_Click(object sender, EventArgs e)
         {
             if (DtConsulta.Rows.Count == 0)
-                Preparar(4);
+                Preparar((int)Modo.CANCELAR);
             else
             {
                 try
                 {
-                    Preparar(2);
+                    Preparar((int)Modo.ALTERAR);
 
                     //Remove os eventos que podem atrapalhar os itens relacionados a eles após a inclusão dos valores
                     RemoverEvento();
@@ -152,7 +152,7 @@ namespace Contabilis
                 catch (Exception ex)
                 {
                     Funcoes.TratarExcecao("Ocorreu um erro ao carregar o Decreto. Favor comunique ao suporte.", ex);
-                    Preparar(4);
+                    Preparar((int)Modo.CANCELAR);
                 }
                 finally
                 {

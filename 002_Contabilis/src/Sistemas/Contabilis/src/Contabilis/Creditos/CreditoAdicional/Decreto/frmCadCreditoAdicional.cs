@@ -153,7 +153,7 @@ namespace Contabilis
                 {
                     if (RequiredControls.IsValid(this, tabItens))
                     {
-                        if (Estado == 2 && getExisteAlteracao())
+                        if (Estado == (int)Modo.ALTERAR && getExisteAlteracao())
                         {
                             MessageBox.Show("O Decreto foi atualizado recentemente. O sistema trará a versão mais atual.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             AtualizaResumoCredito();
@@ -167,7 +167,7 @@ namespace Contabilis
                                     this.Cursor = Cursors.WaitCursor;
 
                                     Gravar();
-                                    Preparar(5);
+                                    Preparar((int)Modo.GRAVAR);
                                 }
                                 catch (Exception ex) { Funcoes.TratarExcecao(ex); }
                                 finally { this.Cursor = Cursors.Default; }
@@ -184,19 +184,19 @@ namespace Contabilis
 
             if (Tag == null) 
             {
-                if (Estado == 1)
+                if (Estado == (int)Modo.INCLUIR)
                 {
                     if (MessageBox.Show(Constante.MSG_MODO_INCLUSAO, Constante.TITULO_SAIR_TELA, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         e.Cancel = false;
                 }
-                if (Estado == 2)
+                if (Estado == (int)Modo.ALTERAR)
                 {
                     if (MessageBox.Show(Constante.MSG_MODO_ALTERACAO, Constante.TITULO_SAIR_TELA, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         e.Cancel = false;
                     }
                 }
-                if (Estado == 5 || Estado == 6 || Estado == 4 || Estado == 3)
+                if (Estado == (int)Modo.GRAVAR || Estado == (int)Modo.CONSULTAR || Estado == (int)Modo.CANCELAR || Estado == (int)Modo.EXCLUIR)
                 {
                     e.Cancel = false;
                 }
@@ -271,7 +271,7 @@ namespace Contabilis
             {
                 for (int i = DtItensSuplementacao.Rows.Count - 1; i >= 0; i--)
                 {
-                    if (Estado == 2)
+                    if (Estado == (int)Modo.ALTERAR)
                     {
                         try
                         {
@@ -316,18 +316,18 @@ namespace Contabilis
                 DataTable DtPar = _ixvivex.ContabilisBusinessRules.Parametros.Consultar(null, chaves2);
                 int mes = Convert.ToInt32(DtPar.Rows[0]["dt_mesReferencia"]);
 
-                if (Estado == 2 && DtCredAnt != dataCreditoAnt)
+                if (Estado == (int)Modo.ALTERAR && DtCredAnt != dataCreditoAnt)
                 {
                     if ((DtCredAnt.Month < mes || dataCreditoAnt.Value.Month < mes)) 
                         unMes = unMes + dr["nm_unidGestora"].ToString() + "\n";
                 }
-                else if (Estado == 1 && DtCredAnt.Month<mes) unMes = unMes + dr["nm_unidGestora"].ToString() + "\n";
+                else if (Estado == (int)Modo.INCLUIR && DtCredAnt.Month<mes) unMes = unMes + dr["nm_unidGestora"].ToString() + "\n";
             }
             if (!String.IsNullOrEmpty(unMes))
             {
                 if (!String.IsNullOrEmpty(unMes))
                 {
-                    if (Estado == 2) MessageBox.Show("A(s) entidade(s) abaixo está(ão) com o mês " + dataCreditoAnt.Value.MesExtenso() + " e/ou " + DtCredAnt.MesExtenso() + " encerrados:\n" + unMes.Substring(0,unMes.Length -1), Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    if (Estado == (int)Modo.ALTERAR) MessageBox.Show("A(s) entidade(s) abaixo está(ão) com o mês " + dataCreditoAnt.Value.MesExtenso() + " e/ou " + DtCredAnt.MesExtenso() + " encerrados:\n" + unMes.Substring(0,unMes.Length -1), Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     else MessageBox.Show("A(s) entidade(s) abaixo está(ão) com o mês de " + DtCredAnt.MesExtenso() + " encerrado:\n" + unMes.Substring(0, unMes.Length - 1), Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
