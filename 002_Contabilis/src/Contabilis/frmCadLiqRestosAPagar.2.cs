@@ -19,9 +19,9 @@ namespace Contabilis
             {
 
                 long valr = 0;
-                long.TryParse((string)dlNota.SelectedValue, out valr);
-                if (string.IsNullOrEmpty((string)dlNota.SelectedValue)
-                    || ((string)dlNota.SelectedValue).Trim().IndexOf(' ') >= 0 ||
+                long.TryParse(dlNota.SelectedValue, out valr);
+                if (string.IsNullOrEmpty(dlNota.SelectedValue)
+                    || dlNota.SelectedValue.Trim().IndexOf(' ') >= 0 ||
                     valr == 0)
                 {
                     MessageBox.Show("Número de Nota inválido!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK,

@@ -196,7 +196,7 @@ namespace Contabilis
 			if ((!String.IsNullOrEmpty(txtDataInicio.Text.RemoveMask())) && (!String.IsNullOrEmpty(txtDataFim.Text.RemoveMask())))
 			{
 				DateTime dtInicio;
-				if (!DateTime.TryParse((String)txtDataInicio.Text, out dtInicio))
+				if (!DateTime.TryParse(txtDataInicio.Text, out dtInicio))
 				{
 					MessageBox.Show("Data Início Inválida!", "Data Início", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					txtDataInicio.Focus();
@@ -206,7 +206,7 @@ namespace Contabilis
 				{
 					DateTime dtFim;
 
-					if (!DateTime.TryParse((String)txtDataFim.Text, out dtFim))
+					if (!DateTime.TryParse(txtDataFim.Text, out dtFim))
 					{
 						MessageBox.Show("Data Fim inválida!", "Data Fim", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						txtDataFim.Focus();

@@ -384,7 +384,7 @@ namespace Contabilis
             ab.NuMatricula = nuMatricula;
             ab.FlCompletartanque = chkCompletarTanque.Checked;
 
-            if (!string.IsNullOrEmpty(((string)mskAnoEmpenho.Text).RemoveMask()))
+            if (!string.IsNullOrEmpty(mskAnoEmpenho.Text.RemoveMask()))
             {
                 ab.DtAnoempenho = mskAnoEmpenho.Text;
             }

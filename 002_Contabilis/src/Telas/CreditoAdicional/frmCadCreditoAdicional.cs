@@ -175,7 +175,7 @@ namespace Contabilis
             DataRow[] drcred = DtCredito.Select("nu_cnpj = '" + nuCnpj.Trim() + "'");
             if (drcred.Length > 0)
             {
-                return (int)int.Parse(drcred[0]["sq_credito"].ToString());
+                return int.Parse(drcred[0]["sq_credito"].ToString());
             }
             return 0;
         }
