@@ -279,16 +279,16 @@ namespace Contabilis
 
     private void getValorNota()
     {
-      decimal decexpdeb = 0;
+      decimal valorNota = 0;
       if (DtItens != null)
       {
         for (int i = DtItens.DefaultView.Count - 1; i >= 0; i--)
         {
-          decexpdeb += (decimal.Parse(DtItens.DefaultView[i]["qt_produto"].ToString().Trim()) * decimal.Parse(DtItens.DefaultView[i]["vl_unitario"].ToString().Trim())) + decimal.Parse(!String.IsNullOrEmpty(DtItens.DefaultView[i]["vl_ajuste"].ToString().Trim()) ? DtItens.DefaultView[i]["vl_ajuste"].ToString().Trim() : "0");
+          valorNota += (decimal.Parse(DtItens.DefaultView[i]["qt_produto"].ToString().Trim()) * decimal.Parse(DtItens.DefaultView[i]["vl_unitario"].ToString().Trim())) + decimal.Parse(!String.IsNullOrEmpty(DtItens.DefaultView[i]["vl_ajuste"].ToString().Trim()) ? DtItens.DefaultView[i]["vl_ajuste"].ToString().Trim() : "0");
         }
       }
-      lblSumario.Text = "Registro(s) :" + gvItem.Rows.Count.ToString() + Funcoes.Replicate(" ", 5) + " Total : " + decexpdeb.ToString("C2");
-      mskValorNota.Text = decexpdeb.ToString("C2");
+      lblSumario.Text = "Registro(s) :" + gvItem.Rows.Count.ToString() + Funcoes.Replicate(" ", 5) + " Total : " + valorNota.ToString("C2");
+      mskValorNota.Text = valorNota.ToString("C2");
     }
 
     #endregion
@@ -425,36 +425,36 @@ namespace Contabilis
       sgUnidade = gvItem.Rows[linha].Cells["sg_unidade"].Value.ToString();
       mskDataValidade.Text = gvItem.Rows[linha].Cells["dt_validade"].Value != null ? gvItem.Rows[linha].Cells["dt_validade"].Value.ToString() : "";
       cdGrupo = gvItem.Rows[linha].Cells["cd_grupo"].Value.ToString();
-      string strweelQtd = Double.Parse(gvItem.Rows[linha].Cells["qt_produto"].Value.ToString()).ToString();
+      string textoQtd = Double.Parse(gvItem.Rows[linha].Cells["qt_produto"].Value.ToString()).ToString();
       int nquantidade = 2;
-      if (strweelQtd.Split(',').Length > 1)
+      if (textoQtd.Split(',').Length > 1)
       {
-        if (strweelQtd.Split(',')[1].Length > 1)
-          nquantidade = strweelQtd.Split(',')[1].Length;
-        if (strweelQtd.Split(',')[1].Length > (Int32)nudCasasDecimaisQtde.Maximum)
+        if (textoQtd.Split(',')[1].Length > 1)
+          nquantidade = textoQtd.Split(',')[1].Length;
+        if (textoQtd.Split(',')[1].Length > (Int32)nudCasasDecimaisQtde.Maximum)
           nquantidade = Int32.Parse(nudCasasDecimaisQtde.Maximum.ToString());
       }
       txtLote.Text = gvItem.Rows[linha].Cells["nu_lote"].Value.ToString();
       txtLote.ReadOnly = true;
       nudCasasDecimaisQtde.Value = nquantidade;
-      string strweelVlUnit = Double.Parse(gvItem.Rows[linha].Cells["vl_unitario"].Value.ToString()).ToString();
+      string textoVlUnit = Double.Parse(gvItem.Rows[linha].Cells["vl_unitario"].Value.ToString()).ToString();
       int ndecimalVlUnit = 2;
-      if (strweelVlUnit.Split(',').Length > 1)
+      if (textoVlUnit.Split(',').Length > 1)
       {
-        if (strweelVlUnit.Split(',')[1].Length > 1)
-          ndecimalVlUnit = strweelVlUnit.Split(',')[1].Length;
-        if (strweelVlUnit.Split(',')[1].Length > (Int32)nudCasasDecimaisValorUnit.Maximum)
+        if (textoVlUnit.Split(',')[1].Length > 1)
+          ndecimalVlUnit = textoVlUnit.Split(',')[1].Length;
+        if (textoVlUnit.Split(',')[1].Length > (Int32)nudCasasDecimaisValorUnit.Maximum)
           ndecimalVlUnit = Int32.Parse(nudCasasDecimaisValorUnit.Maximum.ToString());
       }
       nudCasasDecimaisValorUnit.Value = ndecimalVlUnit;
 
-      string strweelTotal = Double.Parse(gvItem.Rows[linha].Cells["vl_total"].Value.ToString()).ToString();
+      string textoVlTotal = Double.Parse(gvItem.Rows[linha].Cells["vl_total"].Value.ToString()).ToString();
       int ndecimalVlTotal = 2;
-      if (strweelTotal.Split(',').Length > 1)
+      if (textoVlTotal.Split(',').Length > 1)
       {
-        if (strweelTotal.Split(',')[1].Length > 1)
-          ndecimalVlTotal = strweelTotal.Split(',')[1].Length;
-        if (strweelTotal.Split(',')[1].Length > (Int32)nudCasasDecimaisValorTotal.Maximum)
+        if (textoVlTotal.Split(',')[1].Length > 1)
+          ndecimalVlTotal = textoVlTotal.Split(',')[1].Length;
+        if (textoVlTotal.Split(',')[1].Length > (Int32)nudCasasDecimaisValorTotal.Maximum)
           ndecimalVlTotal = Int32.Parse(nudCasasDecimaisValorTotal.Maximum.ToString());
       }
       nudCasasDecimaisValorTotal.Value = ndecimalVlTotal;

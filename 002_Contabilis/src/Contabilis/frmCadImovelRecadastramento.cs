@@ -289,17 +289,17 @@ namespace Contabilis
                 PosicionarCursorNaPosicao(richTextBox, posicaoCursor + 1);
             }
 
-            String fnv = richTextBox.Text.Trim().Replace(" ", "");
+            String formulaSemEspacos = richTextBox.Text.Trim().Replace(" ", "");
 
-            if (fnv.Length > 1)
+            if (formulaSemEspacos.Length > 1)
             {
                 // Verifica se a fórmula continua válida
-                for (int i = 0; i < fnv.Length; i++)
+                for (int i = 0; i < formulaSemEspacos.Length; i++)
                 {
-                    if (i + 1 < fnv.Length)
+                    if (i + 1 < formulaSemEspacos.Length)
                     {
                         this.posicaoCursor = i + 1;
-                        if (!VerificarEntradas(fnv[i].ToString(), fnv[i + 1].ToString(), richTextBox))
+                        if (!VerificarEntradas(formulaSemEspacos[i].ToString(), formulaSemEspacos[i + 1].ToString(), richTextBox))
                         {
                             posicaoErro = i + 1;
                             break;
@@ -307,7 +307,7 @@ namespace Contabilis
                     }
                     else
                     {
-                        if (EncontrouExpressao(fnv[i].ToString(), @"^[_.+\-*/({]"))
+                        if (EncontrouExpressao(formulaSemEspacos[i].ToString(), @"^[_.+\-*/({]"))
                         {
                             posicaoErro = i;
                             break;
@@ -321,9 +321,9 @@ namespace Contabilis
                 // Se é maior que 0 é pq esta com erro
                 if (fechar < abrir)
                 {
-                    for (int i = 0; i < fnv.Length; i++)
+                    for (int i = 0; i < formulaSemEspacos.Length; i++)
                     {
-                        if (fnv[i].ToString().Equals("("))
+                        if (formulaSemEspacos[i].ToString().Equals("("))
                         {
                             abrir--;
                         }
@@ -342,9 +342,9 @@ namespace Contabilis
 
                     if (fechar < abrir)
                     {
-                        for (int i = 0; i < fnv.Length; i++)
+                        for (int i = 0; i < formulaSemEspacos.Length; i++)
                         {
-                            if (fnv[i].ToString().Equals("{"))
+                            if (formulaSemEspacos[i].ToString().Equals("{"))
                             {
                                 abrir--;
                             }
@@ -358,9 +358,9 @@ namespace Contabilis
                     }
                 }
             }
-            else if (fnv.Length == 1)
+            else if (formulaSemEspacos.Length == 1)
             {
-                if (EncontrouExpressao(fnv[0].ToString(), @"^[_.+\-*/({]"))
+                if (EncontrouExpressao(formulaSemEspacos[0].ToString(), @"^[_.+\-*/({]"))
                 {
                     posicaoErro = 0;
                 }
@@ -368,7 +368,7 @@ namespace Contabilis
 
             if (posicaoErro > -1)
             {
-                richTextBox.Text = fnv;
+                richTextBox.Text = formulaSemEspacos;
                 MarcarTexto(posicaoErro, richTextBox);
             }
             else

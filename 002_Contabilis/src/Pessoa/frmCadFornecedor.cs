@@ -69,21 +69,21 @@ namespace Contabilis
                 DC.DefaultValue = false;
                 DtContaCorrente.Columns.Add(DC);
             }
-            int AChange = getIndiceItemEdicao(gridViewContaCorrente);
-            if (AChange >= 0)
+            int indiceAlterado = getIndiceItemEdicao(gridViewContaCorrente);
+            if (indiceAlterado >= 0)
             {
-                DtContaCorrente.DefaultView[AChange].Row["cd_banco"] = dlBanco.SelectedValue;
-                DtContaCorrente.DefaultView[AChange].Row["cd_agencia"] = mskAgencia.Text;
-                DtContaCorrente.DefaultView[AChange].Row["nu_contacorrente"] = mskConta.Text;
-                DtContaCorrente.DefaultView[AChange].Row["nu_tipooperacao"] = mskOperacao.Text;
+                DtContaCorrente.DefaultView[indiceAlterado].Row["cd_banco"] = dlBanco.SelectedValue;
+                DtContaCorrente.DefaultView[indiceAlterado].Row["cd_agencia"] = mskAgencia.Text;
+                DtContaCorrente.DefaultView[indiceAlterado].Row["nu_contacorrente"] = mskConta.Text;
+                DtContaCorrente.DefaultView[indiceAlterado].Row["nu_tipooperacao"] = mskOperacao.Text;
                 if (mskDesativacao.Text.Replace("/", "").Trim().Length > 0)
                 {
-                    DtContaCorrente.DefaultView[AChange].Row["dt_desativacao"] =
+                    DtContaCorrente.DefaultView[indiceAlterado].Row["dt_desativacao"] =
                         mskDesativacao.Text;
                 }
                 else
                 {
-                    DtContaCorrente.DefaultView[AChange].Row["dt_desativacao"] =
+                    DtContaCorrente.DefaultView[indiceAlterado].Row["dt_desativacao"] =
                         DBNull.Value;
                 }
                 DtContaCorrente.AcceptChanges();
@@ -129,15 +129,15 @@ namespace Contabilis
                 DC.DefaultValue = false;
                 DtItensCert.Columns.Add(DC);
             }
-            int AChange = getIndiceItemEdicao(gridViewCertidao);
-            if (AChange >= 0)
+            int indiceAlterado = getIndiceItemEdicao(gridViewCertidao);
+            if (indiceAlterado >= 0)
             {
-                DtItensCert.DefaultView[AChange].Row["nu_certidao"] = txtNumCert.Text;
-                DtItensCert.DefaultView[AChange].Row["sg_uf"] = frmPrincipal.sg_uf;
-                DtItensCert.DefaultView[AChange].Row["tp_certidao"] = cbbTipoCert.SelectedValue;
-                DtItensCert.DefaultView[AChange].Row["nm_tipoCertidao"] = cbbTipoCert.Text;
-                DtItensCert.DefaultView[AChange].Row["dt_emissao"] = mskEmissaoCert.Text;
-                DtItensCert.DefaultView[AChange].Row["dt_validade"] = mskValidadeCert.Text;
+                DtItensCert.DefaultView[indiceAlterado].Row["nu_certidao"] = txtNumCert.Text;
+                DtItensCert.DefaultView[indiceAlterado].Row["sg_uf"] = frmPrincipal.sg_uf;
+                DtItensCert.DefaultView[indiceAlterado].Row["tp_certidao"] = cbbTipoCert.SelectedValue;
+                DtItensCert.DefaultView[indiceAlterado].Row["nm_tipoCertidao"] = cbbTipoCert.Text;
+                DtItensCert.DefaultView[indiceAlterado].Row["dt_emissao"] = mskEmissaoCert.Text;
+                DtItensCert.DefaultView[indiceAlterado].Row["dt_validade"] = mskValidadeCert.Text;
                 DtItensCert.AcceptChanges();
 
 
@@ -523,18 +523,18 @@ namespace Contabilis
                 DtCNAE.Columns.Add(DC);
             }
 
-            int AChange = getIndiceItemEdicao(gridCNAE);
-            if (AChange >= 0)
+            int indiceAlterado = getIndiceItemEdicao(gridCNAE);
+            if (indiceAlterado >= 0)
             {
-                DtCNAE.DefaultView[AChange].Row["cd_cnae"] = dlCodigoCNAE.SelectedValue;
-                DtCNAE.DefaultView[AChange].Row["nm_cnae"] = dlCodigoCNAE.SelectedText;
+                DtCNAE.DefaultView[indiceAlterado].Row["cd_cnae"] = dlCodigoCNAE.SelectedValue;
+                DtCNAE.DefaultView[indiceAlterado].Row["nm_cnae"] = dlCodigoCNAE.SelectedText;
                 if (mskDesativacaoCNAE.Text.RemoveMask().Replace(" ", "").Length != 0)
                 {
-                    DtCNAE.DefaultView[AChange].Row["dt_desativacao"] = mskDesativacaoCNAE.Text;
+                    DtCNAE.DefaultView[indiceAlterado].Row["dt_desativacao"] = mskDesativacaoCNAE.Text;
                 }
                 else
                 {
-                    DtCNAE.DefaultView[AChange].Row["dt_desativacao"] = DBNull.Value;
+                    DtCNAE.DefaultView[indiceAlterado].Row["dt_desativacao"] = DBNull.Value;
                 }
                 DtCNAE.AcceptChanges();
 

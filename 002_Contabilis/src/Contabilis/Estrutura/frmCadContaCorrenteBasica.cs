@@ -856,9 +856,9 @@ namespace Contabilis
                 frmMudaNroProcesso.Text = "Alterar Número Conta";
                 frmMudaNroProcesso.TpCampo = frmMsgAlterarNuProcesso.TipoCampo.ContaCorrente;
 
-                DialogResult congelaNovaRecicla = frmMudaNroProcesso.ShowDialog();
+                DialogResult resposta = frmMudaNroProcesso.ShowDialog();
 
-                if (congelaNovaRecicla == System.Windows.Forms.DialogResult.Yes)
+                if (resposta == System.Windows.Forms.DialogResult.Yes)
                 {
                     espera.Executar(true);
 
@@ -906,9 +906,9 @@ namespace Contabilis
                 frmMudaNroProcesso.Text = "Alterar Número Agência";
                 frmMudaNroProcesso.TpCampo = frmMsgAlterarNuProcesso.TipoCampo.Agencia;
 
-                DialogResult congelaNovaRecicla = frmMudaNroProcesso.ShowDialog();
+                DialogResult resposta = frmMudaNroProcesso.ShowDialog();
 
-                if (congelaNovaRecicla == System.Windows.Forms.DialogResult.Yes)
+                if (resposta == System.Windows.Forms.DialogResult.Yes)
                 {
                     espera.Executar(true);
 

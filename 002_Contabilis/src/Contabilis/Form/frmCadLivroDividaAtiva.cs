@@ -271,13 +271,13 @@ namespace Contabilis
                 htParametros["nu_cnpj"] = frmPrincipal.nu_cnpj;
                 htParametros["sq_livroDividaAtiva"] = sqLivroDividaAtiva;
 
-                DataSet ds_combomanto = Relatorio.getSource(htParametros, new string[] { "relLivroDividaAtiva.frx", "relTributoLivro" });
+                DataSet dsRelatorio = Relatorio.getSource(htParametros, new string[] { "relLivroDividaAtiva.frx", "relTributoLivro" });
                 rel.AddImagem("im_logomarca", frmPrincipal.logoMarca);
                 rel.AddImagem("im_logomarca2", frmPrincipal.logoMarca);
 
-                AssinaturaRelatorio.setAssinaturaRelatorio(rel, ref ds_combomanto, htParametros, frmPrincipal.flExibirAssinaturaDigitalizada);
+                AssinaturaRelatorio.setAssinaturaRelatorio(rel, ref dsRelatorio, htParametros, frmPrincipal.flExibirAssinaturaDigitalizada);
 
-                rel.RegistrarDados(ds_combomanto);
+                rel.RegistrarDados(dsRelatorio);
 
                 rel.AddParametro(ht_SetVar);
                 Espera.Executar(false);
@@ -687,10 +687,10 @@ namespace Contabilis
                 htParametros["nu_cnpj"] = frmPrincipal.nu_cnpj;
                 htParametros["sq_livroDividaAtiva"] = sqLivroDividaAtiva;
 
-                DataSet ds_combomanto = Relatorio.getSource(htParametros, new string[] { "relTermoInscricaoDividaAtiva", "relTermoInscricaoDividaAtivaItem" });
+                DataSet dsRelatorio = Relatorio.getSource(htParametros, new string[] { "relTermoInscricaoDividaAtiva", "relTermoInscricaoDividaAtivaItem" });
                 rel.AddImagem("im_logomarca", frmPrincipal.logoMarca);
 
-                rel.RegistrarDados(ds_combomanto, new ReportFilter("").getFilterData());
+                rel.RegistrarDados(dsRelatorio, new ReportFilter("").getFilterData());
                 rel.AddParametro(ht_SetVar);
                 Espera.Executar(false);
 

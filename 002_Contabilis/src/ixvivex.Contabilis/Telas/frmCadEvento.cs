@@ -305,10 +305,10 @@ namespace Contabilis
             }
             else
             {
-                DataRow dataram = DtContaRetencao.NewRow();
-                dataram["cd_contaContabil"] = dlContaRetencao.SelectedValue;
-                dataram["nm_contaContabil"] = dlContaRetencao.SelectedText;
-                DtContaRetencao.Rows.Add(dataram);
+                DataRow novaLinha = DtContaRetencao.NewRow();
+                novaLinha["cd_contaContabil"] = dlContaRetencao.SelectedValue;
+                novaLinha["nm_contaContabil"] = dlContaRetencao.SelectedText;
+                DtContaRetencao.Rows.Add(novaLinha);
             }
 
             DtContaRetencao.AcceptChanges();
@@ -343,10 +343,10 @@ namespace Contabilis
             }
             else
             {
-                DataRow dataram = DtContaRetencao.NewRow();
-                dataram["cd_contaContabil"] = conta;
-                dataram["nm_contaContabil"] = dsConta;
-                DtContaRetencao.Rows.Add(dataram);
+                DataRow novaLinha = DtContaRetencao.NewRow();
+                novaLinha["cd_contaContabil"] = conta;
+                novaLinha["nm_contaContabil"] = dsConta;
+                DtContaRetencao.Rows.Add(novaLinha);
             }
 
             DtContaRetencao.AcceptChanges();
@@ -385,10 +385,10 @@ namespace Contabilis
                 {
                     if (!listaContaRetencaoCarregar[i].ToString().Equals(""))
                     {
-                        DataRow dataram = DtContaRetencao.NewRow();
-                        dataram["cd_contaContabil"] = listaContaRetencaoCarregar[i].ToString();
-                        dataram["nm_contaContabil"] = ObterDescricaoContaContabil(listaContaRetencaoCarregar[i].ToString());
-                        DtContaRetencao.Rows.Add(dataram);
+                        DataRow novaLinha = DtContaRetencao.NewRow();
+                        novaLinha["cd_contaContabil"] = listaContaRetencaoCarregar[i].ToString();
+                        novaLinha["nm_contaContabil"] = ObterDescricaoContaContabil(listaContaRetencaoCarregar[i].ToString());
+                        DtContaRetencao.Rows.Add(novaLinha);
                     }
                 }
                 DtContaRetencao.AcceptChanges();
@@ -560,10 +560,10 @@ namespace Contabilis
                 {
                     if (!DataGridViewItemExists(gridEventos, row["sq_evento"].ToString()))
                     {
-                        DataRow dataram = DtEventos.NewRow();
-                        dataram["sq_eventoExcecao"] = row["sq_evento"];
-                        dataram["nm_eventoExcecao"] = row["nm_evento"];
-                        DtEventos.Rows.Add(dataram);
+                        DataRow novaLinha = DtEventos.NewRow();
+                        novaLinha["sq_eventoExcecao"] = row["sq_evento"];
+                        novaLinha["nm_eventoExcecao"] = row["nm_evento"];
+                        DtEventos.Rows.Add(novaLinha);
                     }
                 }
                 DtEventos.AcceptChanges();
@@ -606,10 +606,10 @@ namespace Contabilis
                 {
                     if (!DataGridViewItemExists(gridContaRetencao, row["cd_contaContabil"].ToString()))
                     {
-                        DataRow dataram = DtContaRetencao.NewRow();
-                        dataram["cd_contaContabil"] = row["cd_contaContabil"];
-                        dataram["nm_contaContabil"] = row["nm_contaContabil"];
-                        DtContaRetencao.Rows.Add(dataram);
+                        DataRow novaLinha = DtContaRetencao.NewRow();
+                        novaLinha["cd_contaContabil"] = row["cd_contaContabil"];
+                        novaLinha["nm_contaContabil"] = row["nm_contaContabil"];
+                        DtContaRetencao.Rows.Add(novaLinha);
                     }
                 }
                 DtContaRetencao.AcceptChanges();

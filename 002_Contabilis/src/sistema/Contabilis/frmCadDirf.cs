@@ -19,11 +19,11 @@ namespace Contabilis
             var tpTrib = row["tp_tributacao"].ToString();
             var flSituacao = (bool)row["fl_situacao"];
 
-            var imagemSituacao = tpTrib == "1" ? "Funcionário" : "Aposentado";
+            var descricaoTributacao = tpTrib == "1" ? "Funcionário" : "Aposentado";
 
             var n = new DevComponents.AdvTree.Node();
             n.Tag = ESTADO_ALTERACAO_BENEFICIARIO.NaoAlterado;
-            n.Text = string.Format("{0} ( {1} - {2})", nmBenef, cpf, imagemSituacao);
+            n.Text = string.Format("{0} ( {1} - {2})", nmBenef, cpf, descricaoTributacao);
 
             //Caso o beneficiário ainda não tenha rendimentos, ele deve ficar marcado como NaoAlterado e com flg_situacao inativo
 
