@@ -130,7 +130,7 @@ namespace Contabilis
             Almoxarifado registro = new Almoxarifado();
             registro.NuCnpj = frmPrincipal.nu_cnpj;
             registro.NmAlmoxarifado = txtNome.Text.Trim();
-            registro.TpAlmoxarifado = cbbIndice(cbbTipo, codigosTipo);
+            registro.TpAlmoxarifado = CodigoSelecionado(cbbTipo, codigosTipo);
             registro.DtDesativacao = mskDesativacao.Value != DateTime.MinValue ? (DateTime?)mskDesativacao.Value : null;
 
             if (Estado == (int)Modo.INCLUIR)
@@ -168,7 +168,7 @@ namespace Contabilis
             return Almoxarifado.Consultar(busca, H);
         }
 
-        private static string cbbIndice(ComboBox combo, string[] codigos)
+        private static string CodigoSelecionado(ComboBox combo, string[] codigos)
         {
             return combo.SelectedIndex >= 0 && codigos[combo.SelectedIndex].Length > 0 ? codigos[combo.SelectedIndex] : null;
         }

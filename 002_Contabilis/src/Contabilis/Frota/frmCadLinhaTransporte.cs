@@ -148,7 +148,7 @@ namespace Contabilis
             LinhaTransporte registro = new LinhaTransporte();
             registro.NuCnpj = frmPrincipal.nu_cnpj;
             registro.NmLinha = txtNome.Text.Trim();
-            registro.TpTransporte = cbbIndice(cbbTipo, codigosTipo);
+            registro.TpTransporte = CodigoSelecionado(cbbTipo, codigosTipo);
             registro.NuCnpjcpffornecredor = dlFornecedor.SelectedValue;
             registro.VlTarifa = double.Parse(mskTarifa.Text.Trim());
 
@@ -189,7 +189,7 @@ namespace Contabilis
             return LinhaTransporte.ConsultarCompleto(busca, H);
         }
 
-        private static string cbbIndice(ComboBox combo, string[] codigos)
+        private static string CodigoSelecionado(ComboBox combo, string[] codigos)
         {
             return combo.SelectedIndex >= 0 && codigos[combo.SelectedIndex].Length > 0 ? codigos[combo.SelectedIndex] : null;
         }

@@ -149,7 +149,7 @@ namespace Contabilis
             registro.NuCnpj = frmPrincipal.nu_cnpj;
             registro.DtAno = frmPrincipal.anoReferencia;
             registro.SqVeiculo = int.Parse(dlVeiculo.SelectedValue);
-            registro.TpManutencao = cbbIndice(cbbTipo, codigosTipo);
+            registro.TpManutencao = CodigoSelecionado(cbbTipo, codigosTipo);
             registro.DtSaida = mskDataSaida.Value != DateTime.MinValue ? (DateTime?)mskDataSaida.Value : null;
             registro.DtEntrega = mskPrevisao.Value != DateTime.MinValue ? (DateTime?)mskPrevisao.Value : null;
             registro.NuCnpjcpffornecredor = dlFornecedor.SelectedValue;
@@ -202,7 +202,7 @@ namespace Contabilis
             return ManutencaoVeiculo.ConsultarCompleto(busca, H);
         }
 
-        private static string cbbIndice(ComboBox combo, string[] codigos)
+        private static string CodigoSelecionado(ComboBox combo, string[] codigos)
         {
             return combo.SelectedIndex >= 0 && codigos[combo.SelectedIndex].Length > 0 ? codigos[combo.SelectedIndex] : null;
         }

@@ -164,7 +164,7 @@ namespace Contabilis
             registro.NmFabricante = txtFabricante.Text.Trim();
             registro.NmModelo = txtModelo.Text.Trim();
             registro.NuSerie = txtSerie.Text.Trim();
-            registro.TpEstado = cbbIndice(cbbEstado, codigosEstado);
+            registro.TpEstado = CodigoSelecionado(cbbEstado, codigosEstado);
             registro.QtPneu = (int?)nudQuantidade.Value;
             registro.VlPneu = string.IsNullOrEmpty(mskValorPneu.Text.Trim()) ? (double?)null : double.Parse(mskValorPneu.Text.Trim());
             registro.KmVidautil = (int?)nudVidaUtil.Value;
@@ -224,7 +224,7 @@ namespace Contabilis
             return Pneu.ConsultarCompleto(busca, H);
         }
 
-        private static string cbbIndice(ComboBox combo, string[] codigos)
+        private static string CodigoSelecionado(ComboBox combo, string[] codigos)
         {
             return combo.SelectedIndex >= 0 && codigos[combo.SelectedIndex].Length > 0 ? codigos[combo.SelectedIndex] : null;
         }
