@@ -52,70 +52,70 @@ namespace _ixvivex.ContabilisBusinessRules
 			[PrimaryKeyAttribute]
 			public string NuCnpj
 			{
-				get { return (string)nuCnpj; }
+				get { return nuCnpj; }
 				set { nuCnpj = ((value == null) || (value.Length == 0)) ? null : value.Trim(); }
 			}
 
 			[PrimaryKeyAttribute]
 			public string DtAno
 			{
-				get { return (string)dtAno; }
+				get { return dtAno; }
 				set { dtAno = ((value == null) || (value.Length == 0)) ? null : value.Trim(); }
 			}
 
 			[PrimaryKeyAttribute]
 			public int SqRequisicao
 			{
-				get { return (int)sqRequisicao; }
+				get { return sqRequisicao; }
 				set { sqRequisicao = value; }
 			}
 
 			[PrimaryKeyAttribute]
 			public int SqAlmoxarifado
 			{
-				get { return (int)sqAlmoxarifado; }
+				get { return sqAlmoxarifado; }
 				set { sqAlmoxarifado = value; }
 			}
 
 			[PrimaryKeyAttribute]
 			public string NuLote
 			{
-				get { return (string)nuLote; }
+				get { return nuLote; }
 				set { nuLote = ((value == null) || (value.Length == 0)) ? null : value.Trim(); }
 			}
 
 			[PrimaryKeyAttribute]
 			public int SqProduto
 			{
-				get { return (int)sqProduto; }
+				get { return sqProduto; }
 				set { sqProduto = value; }
 			}
 
 			
 			public DateTime? DtEstorno
 			{
-				get { return (DateTime?)dtEstorno; }
+				get { return dtEstorno; }
 				set { dtEstorno = value; }
 			}
 
 			
 			public string DsMotivo
 			{
-				get { return (string)dsMotivo; }
+				get { return dsMotivo; }
 				set { dsMotivo = ((value == null) || (value.Length == 0)) ? null : value.Trim(); }
 			}
 
 			
 			public string DtAnomes
 			{
-				get { return (string)dtAnomes; }
+				get { return dtAnomes; }
 				set { dtAnomes = ((value == null) || (value.Length == 0)) ? null : value.Trim(); }
 			}
 
 			
 			public double? QtEstorno
 			{
-				get { return (double?)qtEstorno; }
+				get { return qtEstorno; }
 				set { qtEstorno = value; }
 			}
 
