@@ -34,7 +34,7 @@ namespace _ixvivex.ContabilisBusinessRules {
 				return nuCnpj;
 			}
 			set {
-				nuCnpj = (String.IsNullOrEmpty(value) ? null : (String)value.Trim());
+				nuCnpj = (String.IsNullOrEmpty(value) ? null : value.Trim());
 			}
 		} // Get e Set
 		string dtAno = null;
@@ -44,7 +44,7 @@ namespace _ixvivex.ContabilisBusinessRules {
 				return dtAno;
 			}
 			set {
-				dtAno = (String.IsNullOrEmpty(value) ? null : (String)value.Trim());
+				dtAno = (String.IsNullOrEmpty(value) ? null : value.Trim());
 			}
 		} // Get e Set
 		int sqAlmoxarifado = 0;
@@ -82,7 +82,7 @@ namespace _ixvivex.ContabilisBusinessRules {
 				return tpAvaria;
 			}
 			set {
-				tpAvaria = (String.IsNullOrEmpty(value) ? null : (String)value.Trim());
+				tpAvaria = (String.IsNullOrEmpty(value) ? null : value.Trim());
 			}
 		} // Get e Set
 		string dsMotivo = null;
@@ -91,7 +91,7 @@ namespace _ixvivex.ContabilisBusinessRules {
 				return dsMotivo;
 			}
 			set {
-				dsMotivo = (String.IsNullOrEmpty(value) ? null : (String)value.Trim());
+				dsMotivo = (String.IsNullOrEmpty(value) ? null : value.Trim());
 			}
 		} // Get e Set
 		string dtAnomes = null;
@@ -100,7 +100,7 @@ namespace _ixvivex.ContabilisBusinessRules {
 				return dtAnomes;
 			}
 			set {
-				dtAnomes = (String.IsNullOrEmpty(value) ? null : (String)value.Trim());
+				dtAnomes = (String.IsNullOrEmpty(value) ? null : value.Trim());
 			}
 		} // Get e Set
 
