@@ -164,7 +164,7 @@ namespace _ixvivex.ContabilisBusinessRules
         
         public void Inserir()
         {
-            clsAcessoDados D = (clsAcessoDados)(acessoDados != null ? acessoDados : new clsAcessoDados(clsAcessoDados.Conexao.ConsultaPrefeitura));
+            clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados(clsAcessoDados.Conexao.ConsultaPrefeitura);
             try
             {
                 D.IniciarTransacao();
@@ -231,7 +231,7 @@ namespace _ixvivex.ContabilisBusinessRules
         
         public void Atualizar()
         {
-            clsAcessoDados D = (clsAcessoDados)(acessoDados != null ? acessoDados : new clsAcessoDados(clsAcessoDados.Conexao.ConsultaPrefeitura));
+            clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados(clsAcessoDados.Conexao.ConsultaPrefeitura);
             try
             {
                 D.IniciarTransacao();
@@ -320,7 +320,7 @@ namespace _ixvivex.ContabilisBusinessRules
         {
             try
             {
-                clsAcessoDados D = (clsAcessoDados)(acessoDados != null ? acessoDados : new clsAcessoDados());
+                clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados();
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_creditoareceber", SqlDbType.Int, this.sqCreditoareceber);
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
@@ -337,7 +337,7 @@ namespace _ixvivex.ContabilisBusinessRules
         {
             try
             {
-                clsAcessoDados D = (clsAcessoDados)(acessoDados != null ? acessoDados : new clsAcessoDados());
+                clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados();
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_creditoareceber", SqlDbType.Int, this.sqCreditoareceber);
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, this.nuCnpj);
@@ -356,7 +356,7 @@ namespace _ixvivex.ContabilisBusinessRules
         {
             try
             {
-                clsAcessoDados D = (clsAcessoDados)(acessoDados != null ? acessoDados : new clsAcessoDados());
+                clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados();
                 D._ixvivexAddParametro("@busca", SqlDbType.VarChar, busca);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, this.dtAno);
                 D._ixvivexAddParametro("@sq_creditoareceber", SqlDbType.Int, this.sqCreditoareceber);
@@ -493,7 +493,7 @@ namespace _ixvivex.ContabilisBusinessRules
         {
             try
             {
-                clsAcessoDados D = (clsAcessoDados)(acessoDados != null ? acessoDados : new clsAcessoDados());
+                clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                 D._ixvivexAddParametro("@sq_Creditoareceber", SqlDbType.Int, sqCreditoareceber);
@@ -513,7 +513,7 @@ namespace _ixvivex.ContabilisBusinessRules
         {
             try
             {
-                clsAcessoDados D = (clsAcessoDados)(acessoDados != null ? acessoDados : new clsAcessoDados());
+                clsAcessoDados D = acessoDados != null ? acessoDados : new clsAcessoDados();
                 D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                 D._ixvivexAddParametro("@sq_Creditoareceber", SqlDbType.Int, sqCreditoareceber);
