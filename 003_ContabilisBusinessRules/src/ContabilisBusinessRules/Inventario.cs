@@ -622,7 +622,7 @@ namespace _ixvivex.ContabilisBusinessRules
                         D._ixvivexExecProcedure("dbo.pe_inventario_item_inventario");
                     }
 
-                    DataTable tabelaitem = (DataTable)iteminventario;
+                    DataTable tabelaitem = iteminventario;
 
                     for (int i = 0; i < tabelaitem.Rows.Count; i++)
                     {

@@ -266,7 +266,7 @@ namespace _ixvivex.ContabilisBusinessRules {
 				D._ixvivexAddParametro("@sq_tiporefis", System.Data.SqlDbType.Int, sqTiporefis);
 				D._ixvivexExecProcedure("dbo.pa_Refis");
 				if (itemrefis != null) {
-					_ixvivex.Tauro.DifferenceTable D_itemrefis = _ixvivex.Tauro.DifferenceTable.Compare<Refis>((DataTable)_ixvivex.Tauro.CacheDataTable.Instance.getCacheTable("item_refis"), itemrefis);
+					_ixvivex.Tauro.DifferenceTable D_itemrefis = _ixvivex.Tauro.DifferenceTable.Compare<Refis>(_ixvivex.Tauro.CacheDataTable.Instance.getCacheTable("item_refis"), itemrefis);
 					for (int i = 0; i < D_itemrefis.RemovedRows.Rows.Count; i++) {
 						D.Parametros.Clear();
 						D._ixvivexAddParametro("@nu_cnpj", System.Data.SqlDbType.VarChar, D_itemrefis.RemovedRows.Rows[i]["nu_cnpj"]);
@@ -306,7 +306,7 @@ namespace _ixvivex.ContabilisBusinessRules {
 					}
 				}
 				if (parcelarefis != null) {
-					_ixvivex.Tauro.DifferenceTable D_parcelarefis = _ixvivex.Tauro.DifferenceTable.Compare<Refis>((DataTable)_ixvivex.Tauro.CacheDataTable.Instance.getCacheTable("parcela_refis"), parcelarefis);
+					_ixvivex.Tauro.DifferenceTable D_parcelarefis = _ixvivex.Tauro.DifferenceTable.Compare<Refis>(_ixvivex.Tauro.CacheDataTable.Instance.getCacheTable("parcela_refis"), parcelarefis);
 					for (int i = 0; i < D_parcelarefis.RemovedRows.Rows.Count; i++) {
 						D.Parametros.Clear();
 						D._ixvivexAddParametro("@nu_cnpj", System.Data.SqlDbType.VarChar, D_parcelarefis.RemovedRows.Rows[i]["nu_cnpj"]);
