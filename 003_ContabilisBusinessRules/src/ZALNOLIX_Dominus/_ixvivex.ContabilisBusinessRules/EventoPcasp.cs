@@ -100,11 +100,11 @@ namespace _ixvivex.ContabilisBusinessRules
 
 				acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 				acessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
-				acessoDados._ixvivexAddParametro("@cd_eventopcasp", SqlDbType.Int, (object)cdEventopcasp);
-				acessoDados._ixvivexAddParametro("@cd_subeventopcasp", SqlDbType.Int, (object)cdSubeventopcasp);
-                acessoDados._ixvivexAddParametro("@nm_eventopcasp", SqlDbType.VarChar, (object)nmEventopcasp);
-                acessoDados._ixvivexAddParametro("@nm_subeventopcasp", SqlDbType.VarChar, (object)nmSubeventopcasp);
-				acessoDados._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, (object)dtDesativacao);
+				acessoDados._ixvivexAddParametro("@cd_eventopcasp", SqlDbType.Int, cdEventopcasp);
+				acessoDados._ixvivexAddParametro("@cd_subeventopcasp", SqlDbType.Int, cdSubeventopcasp);
+                acessoDados._ixvivexAddParametro("@nm_eventopcasp", SqlDbType.VarChar, nmEventopcasp);
+                acessoDados._ixvivexAddParametro("@nm_subeventopcasp", SqlDbType.VarChar, nmSubeventopcasp);
+				acessoDados._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, dtDesativacao);
 
 				acessoDados._ixvivexExecProcedure("dbo.pi_Evento_pcasp");
 
@@ -154,11 +154,11 @@ namespace _ixvivex.ContabilisBusinessRules
 
                         acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                         acessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
-                        acessoDados._ixvivexAddParametro("@cd_eventopcasp", SqlDbType.Int, (object)cdEventopcasp);
-                        acessoDados._ixvivexAddParametro("@cd_subeventopcasp", SqlDbType.Int, (object)cdSubeventopcasp);
-                        acessoDados._ixvivexAddParametro("@nm_eventopcasp", SqlDbType.VarChar, (object)nmEventopcasp);
-                        acessoDados._ixvivexAddParametro("@nm_subeventopcasp", SqlDbType.VarChar, (object)nmSubeventopcasp);
-                        acessoDados._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, (object)dtDesativacao);
+                        acessoDados._ixvivexAddParametro("@cd_eventopcasp", SqlDbType.Int, cdEventopcasp);
+                        acessoDados._ixvivexAddParametro("@cd_subeventopcasp", SqlDbType.Int, cdSubeventopcasp);
+                        acessoDados._ixvivexAddParametro("@nm_eventopcasp", SqlDbType.VarChar, nmEventopcasp);
+                        acessoDados._ixvivexAddParametro("@nm_subeventopcasp", SqlDbType.VarChar, nmSubeventopcasp);
+                        acessoDados._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, dtDesativacao);
 
                         acessoDados._ixvivexExecProcedure("dbo.pi_Evento_pcasp");
 
@@ -184,11 +184,11 @@ namespace _ixvivex.ContabilisBusinessRules
 
 				acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 				acessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
-				acessoDados._ixvivexAddParametro("@cd_eventopcasp", SqlDbType.Int, (object)cdEventopcasp);
-				acessoDados._ixvivexAddParametro("@cd_subeventopcasp", SqlDbType.Int, (object)cdSubeventopcasp);
-                acessoDados._ixvivexAddParametro("@nm_eventopcasp", SqlDbType.VarChar, (object)nmEventopcasp);
-                acessoDados._ixvivexAddParametro("@nm_subeventopcasp", SqlDbType.VarChar, (object)nmSubeventopcasp);
-				acessoDados._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, (object)dtDesativacao);
+				acessoDados._ixvivexAddParametro("@cd_eventopcasp", SqlDbType.Int, cdEventopcasp);
+				acessoDados._ixvivexAddParametro("@cd_subeventopcasp", SqlDbType.Int, cdSubeventopcasp);
+                acessoDados._ixvivexAddParametro("@nm_eventopcasp", SqlDbType.VarChar, nmEventopcasp);
+                acessoDados._ixvivexAddParametro("@nm_subeventopcasp", SqlDbType.VarChar, nmSubeventopcasp);
+				acessoDados._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, dtDesativacao);
 
 				acessoDados._ixvivexExecProcedure("dbo.pa_Evento_pcasp");
                 GravarLogEvento(Evento.Alterar);
@@ -207,8 +207,8 @@ namespace _ixvivex.ContabilisBusinessRules
 
 				acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
 				acessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
-				acessoDados._ixvivexAddParametro("@cd_eventopcasp", SqlDbType.Int, (object)cdEventopcasp);
-				acessoDados._ixvivexAddParametro("@cd_subeventopcasp", SqlDbType.Int, (object)cdSubeventopcasp);
+				acessoDados._ixvivexAddParametro("@cd_eventopcasp", SqlDbType.Int, cdEventopcasp);
+				acessoDados._ixvivexAddParametro("@cd_subeventopcasp", SqlDbType.Int, cdSubeventopcasp);
 
 				acessoDados._ixvivexExecProcedure("dbo.pe_Evento_pcasp");
                 GravarLogEvento(Evento.Excluir);
@@ -236,8 +236,8 @@ namespace _ixvivex.ContabilisBusinessRules
 
                         acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                         acessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
-                        acessoDados._ixvivexAddParametro("@cd_eventopcasp", SqlDbType.Int, (object)cdEventopcasp);
-                        acessoDados._ixvivexAddParametro("@cd_subeventopcasp", SqlDbType.Int, (object)cdSubeventopcasp);
+                        acessoDados._ixvivexAddParametro("@cd_eventopcasp", SqlDbType.Int, cdEventopcasp);
+                        acessoDados._ixvivexAddParametro("@cd_subeventopcasp", SqlDbType.Int, cdSubeventopcasp);
 
                         acessoDados._ixvivexExecProcedure("dbo.pe_Evento_pcasp");
                         GravarLogEvento(Evento.Excluir);
@@ -399,8 +399,8 @@ namespace _ixvivex.ContabilisBusinessRules
 
                 acessoDados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
                 acessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
-                acessoDados._ixvivexAddParametro("@cd_eventopcasp", SqlDbType.Int, (object)cdEventopcasp);
-                acessoDados._ixvivexAddParametro("@cd_subeventopcasp", SqlDbType.Int, (object)cdSubeventopcasp);
+                acessoDados._ixvivexAddParametro("@cd_eventopcasp", SqlDbType.Int, cdEventopcasp);
+                acessoDados._ixvivexAddParametro("@cd_subeventopcasp", SqlDbType.Int, cdSubeventopcasp);
                 if(desativar)
                     acessoDados._ixvivexAddParametro("@dt_desativacao", SqlDbType.DateTime, DateTime.Today);
 
