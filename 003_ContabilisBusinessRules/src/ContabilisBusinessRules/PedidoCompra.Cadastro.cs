@@ -168,7 +168,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 localAcessoDados._ixvivexAddParametro("@busca", SqlDbType.VarChar, busca);
                 foreach (object key in keys.Keys)
                 {
-                    localAcessoDados._ixvivexAddParametro("@" + key.ToString(), (object)keys[key].ToString());
+                    localAcessoDados._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
                 }
                 return localAcessoDados._ixvivexGetDataTable("dbo.pc_Pedido_compra");
             }

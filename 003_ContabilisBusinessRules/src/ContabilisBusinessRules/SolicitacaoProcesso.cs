@@ -425,7 +425,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 clsAcessoDados A = new clsAcessoDados();
                 foreach (Object key in keys.Keys)
                 {
-                    A._ixvivexAddParametro("@" + key.ToString(), (object)keys[key].ToString());
+                    A._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
                 }
                 A._ixvivexAddParametro("ReturnValue", SqlDbType.Bit, ParameterDirection.ReturnValue);
                 A._ixvivexExecProcedure("dbo.pc_Solicitacao_processo_Existe");
@@ -465,7 +465,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 A._ixvivexAddParametro("@busca", SqlDbType.VarChar, busca);
                 foreach (Object key in keys.Keys)
                 {
-                    A._ixvivexAddParametro("@" + key.ToString(), (object)keys[key].ToString());
+                    A._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
                 }
                 return A._ixvivexGetDataTable("dbo.pc_Solicitacao_processo");
             }
@@ -505,7 +505,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 A._ixvivexAddParametro("@busca", SqlDbType.VarChar, busca);
                 foreach (Object key in keys.Keys)
                 {
-                    A._ixvivexAddParametro("@" + key.ToString(), (object)keys[key].ToString());
+                    A._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
                 }
                 return A._ixvivexGetDataReader("dbo.pc_Solicitacao_processo");
             }
@@ -530,7 +530,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 A._ixvivexAddParametro("@busca", SqlDbType.VarChar, busca);
                 foreach (Object key in keys.Keys)
                 {
-                    A._ixvivexAddParametro("@" + key.ToString(), (object)keys[key].ToString());
+                    A._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
                 }
 
                 return A._ixvivexGetDataTable("dbo.pd_Processo_Solicitacao_Processo");
@@ -554,7 +554,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable retorno;
                 foreach (Object key in keys.Keys)
                 {
-                    A._ixvivexAddParametro("@" + key.ToString(), (object)keys[key].ToString());
+                    A._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
                 }
 
                 retorno = A._ixvivexGetDataTable("dbo.pd_Processo_ObterRoteiroSolicitacao");
@@ -580,7 +580,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable retorno;
                 foreach (Object key in keys.Keys)
                 {
-                    A._ixvivexAddParametro("@" + key.ToString(), (object)keys[key].ToString());
+                    A._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
                 }
 
                 retorno = A._ixvivexGetDataTable("dbo.pd_Processo_ObterDocumentosSolicitacao");

@@ -107,7 +107,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 if (keysExclusao.Count > 0)
                 {
                     foreach (object key in keysExclusao.Keys)
-                        acessoDados._ixvivexAddParametro("@" + key.ToString(), (object)keysExclusao[key].ToString());
+                        acessoDados._ixvivexAddParametro("@" + key.ToString(), keysExclusao[key].ToString());
 
                     acessoDados._ixvivexExecProcedure("dbo.pe_Cbo");
                 }

@@ -285,7 +285,7 @@ localAcessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                 clsAcessoDados localAcessoDados = new clsAcessoDados();
                 foreach (object key in  keys.Keys)
                 {
-                    localAcessoDados._ixvivexAddParametro("@" + key.ToString(), (object)keys[key].ToString());
+                    localAcessoDados._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
                 }
                 localAcessoDados._ixvivexAddParametro("ReturnValue", SqlDbType.Bit, ParameterDirection.ReturnValue);
                 localAcessoDados._ixvivexExecProcedure("dbo.pc_Consolidacao_pedido_compra_Existe");
@@ -325,7 +325,7 @@ localAcessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                 localAcessoDados._ixvivexAddParametro("@busca", SqlDbType.VarChar, busca);
                 foreach (object key in  keys.Keys)
                 {
-                    localAcessoDados._ixvivexAddParametro("@" + key.ToString(), (object)keys[key].ToString());
+                    localAcessoDados._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
                 }
                 return localAcessoDados._ixvivexGetDataTable("dbo.pc_Consolidacao_pedido_compra");
             }
@@ -366,7 +366,7 @@ localAcessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                 localAcessoDados._ixvivexAddParametro("@busca", SqlDbType.VarChar, busca);
                 foreach (object key in  keys.Keys)
                 {
-                    localAcessoDados._ixvivexAddParametro("@" + key.ToString(), (object)keys[key].ToString());
+                    localAcessoDados._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
                 }
                 return localAcessoDados._ixvivexGetDataReader("dbo.pc_Consolidacao_pedido_compra");
             }
@@ -382,8 +382,8 @@ localAcessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
             {
                 clsAcessoDados localAcessoDados = new clsAcessoDados();
 
-                localAcessoDados._ixvivexAddParametro("@nu_cnpj", (object)NuCnpj);
-                localAcessoDados._ixvivexAddParametro("@dt_ano", (object)DtAno);
+                localAcessoDados._ixvivexAddParametro("@nu_cnpj", NuCnpj);
+                localAcessoDados._ixvivexAddParametro("@dt_ano", DtAno);
                 localAcessoDados._ixvivexAddParametro("@sq_consolidacao", SqConsolidacao);
                 DataTable tabela = localAcessoDados._ixvivexGetDataTable("dbo.pd_Licitacao_ObterPedidoConsolidacao");
                 tabela.TableName = "item_consolidacao_pedido_compra";
@@ -402,8 +402,8 @@ localAcessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
             {
                 clsAcessoDados localAcessoDados = new clsAcessoDados();
 
-                localAcessoDados._ixvivexAddParametro("@nu_cnpj", (object)NuCnpj);
-                localAcessoDados._ixvivexAddParametro("@dt_ano", (object)DtAno);
+                localAcessoDados._ixvivexAddParametro("@nu_cnpj", NuCnpj);
+                localAcessoDados._ixvivexAddParametro("@dt_ano", DtAno);
                 localAcessoDados._ixvivexAddParametro("@sq_consolidacao",SqConsolidacao);
                 return localAcessoDados._ixvivexGetDataTable("dbo.pd_Licitacao_ObterItensConsolidacaoPedido");
             }
@@ -421,7 +421,7 @@ localAcessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
 
                 foreach (object key in keys.Keys)
                 {
-                    localAcessoDados._ixvivexAddParametro("@" + key.ToString(), (object)keys[key].ToString());
+                    localAcessoDados._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
                 }
 
                 return localAcessoDados._ixvivexGetDataTable("dbo.pd_Licitacao_ConsPedidoCompra");
@@ -439,7 +439,7 @@ localAcessoDados._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
                 
                 foreach (object key in keys.Keys)
                 {
-                    localAcessoDados._ixvivexAddParametro("@" + key.ToString(), (object)keys[key].ToString());
+                    localAcessoDados._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
                 }
                 
                 return localAcessoDados._ixvivexGetDataTable("dbo.pd_Licitacao_ObterConsolidacaoPedido");
