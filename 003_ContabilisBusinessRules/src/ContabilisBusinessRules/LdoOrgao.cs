@@ -13,7 +13,7 @@ namespace _ixvivex.ContabilisBusinessRules
     {
         private clsAcessoDados acessoDados;
         private string nuCnpj;
-        private string dtAnoppa;
+        private string dtAnoldo;
         private string cdOrgao;
         private string nmOrgao;
 
@@ -33,8 +33,8 @@ namespace _ixvivex.ContabilisBusinessRules
         [PrimaryKey]
         public string DtAnoldo
         {
-            get { return dtAnoppa; }
-            set { dtAnoppa = string.IsNullOrEmpty(value) ? null : value.Trim(); }
+            get { return dtAnoldo; }
+            set { dtAnoldo = string.IsNullOrEmpty(value) ? null : value.Trim(); }
         }
 
         [PrimaryKey]
@@ -55,7 +55,7 @@ namespace _ixvivex.ContabilisBusinessRules
             clsAcessoDados _dados = acessoDados != null ? acessoDados : new clsAcessoDados();
             _dados.Parametros.Clear();
             _dados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
-            _dados._ixvivexAddParametro("@dt_anoldo", SqlDbType.VarChar, dtAnoppa);
+            _dados._ixvivexAddParametro("@dt_anoldo", SqlDbType.VarChar, dtAnoldo);
             _dados._ixvivexAddParametro("@cd_orgao", SqlDbType.VarChar, cdOrgao);
             if (completo)
                 _dados._ixvivexAddParametro("@nm_orgao", SqlDbType.VarChar, nmOrgao);
@@ -97,7 +97,7 @@ namespace _ixvivex.ContabilisBusinessRules
     {
         private clsAcessoDados acessoDados;
         private string nuCnpj;
-        private string dtAnoppa;
+        private string dtAnoldo;
         private string cdUnidorcamentaria;
         private string nmUnidorcamentaria;
 
@@ -117,8 +117,8 @@ namespace _ixvivex.ContabilisBusinessRules
         [PrimaryKey]
         public string DtAnoldo
         {
-            get { return dtAnoppa; }
-            set { dtAnoppa = string.IsNullOrEmpty(value) ? null : value.Trim(); }
+            get { return dtAnoldo; }
+            set { dtAnoldo = string.IsNullOrEmpty(value) ? null : value.Trim(); }
         }
 
         [PrimaryKey]
@@ -139,7 +139,7 @@ namespace _ixvivex.ContabilisBusinessRules
             clsAcessoDados _dados = acessoDados != null ? acessoDados : new clsAcessoDados();
             _dados.Parametros.Clear();
             _dados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
-            _dados._ixvivexAddParametro("@dt_anoldo", SqlDbType.VarChar, dtAnoppa);
+            _dados._ixvivexAddParametro("@dt_anoldo", SqlDbType.VarChar, dtAnoldo);
             _dados._ixvivexAddParametro("@cd_unidorcamentaria", SqlDbType.VarChar, cdUnidorcamentaria);
             if (completo)
                 _dados._ixvivexAddParametro("@nm_unidorcamentaria", SqlDbType.VarChar, nmUnidorcamentaria);
@@ -181,7 +181,7 @@ namespace _ixvivex.ContabilisBusinessRules
     {
         private clsAcessoDados acessoDados;
         private string nuCnpj;
-        private string dtAnoppa;
+        private string dtAnoldo;
         private string cdPrograma;
         private string nmPrograma;
 
@@ -201,8 +201,8 @@ namespace _ixvivex.ContabilisBusinessRules
         [PrimaryKey]
         public string DtAnoldo
         {
-            get { return dtAnoppa; }
-            set { dtAnoppa = string.IsNullOrEmpty(value) ? null : value.Trim(); }
+            get { return dtAnoldo; }
+            set { dtAnoldo = string.IsNullOrEmpty(value) ? null : value.Trim(); }
         }
 
         [PrimaryKey]
@@ -223,7 +223,7 @@ namespace _ixvivex.ContabilisBusinessRules
             clsAcessoDados _dados = acessoDados != null ? acessoDados : new clsAcessoDados();
             _dados.Parametros.Clear();
             _dados._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
-            _dados._ixvivexAddParametro("@dt_anoldo", SqlDbType.VarChar, dtAnoppa);
+            _dados._ixvivexAddParametro("@dt_anoldo", SqlDbType.VarChar, dtAnoldo);
             _dados._ixvivexAddParametro("@cd_programa", SqlDbType.VarChar, cdPrograma);
             if (completo)
                 _dados._ixvivexAddParametro("@nm_programa", SqlDbType.VarChar, nmPrograma);
