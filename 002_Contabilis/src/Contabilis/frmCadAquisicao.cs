@@ -1,477 +1,452 @@
 using System;
-using System.ComponentModel;
+using System.Collections;
 using System.Data;
-using System.Data.SqlClient;
-using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
-using _ixvivex.Funcoes;
+using System.ComponentModel;
+
+using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
+using _ixvivex.Funcoes;
+using _ixvivex.Report;
 using _ixvivex.Tauro.Utils;
-using _ixvivex.Tauro.Validations;
-using _ixvivex.Tauro.Web.Components;
+using _ixvivex.Dados;
 
 namespace Contabilis
 {
-  public partial class frmCadAquisicao : Office2007Form
-  {
-    #region ItemOp
-
-    private void AdicionarItens()
-    {
-      try
-      {
-        #region Inicializar DataTable
-        if (DtItens == null) //Item Aquisicao
+	public partial class frmCadAquisicao : DevComponents.DotNetBar.Office2007Form
+	{
+        private void HabilitarObrigatoriedadeSetorEntrega(bool habilitar)
         {
-          DtItens = new DataTable();
-          AddColunas_DtItens();
+            dlOrgao.Enabled = habilitar;
+            dlOrgao.Required = habilitar;
+            if (habilitar)
+            {
+                dlOrgao.RequiredText = "Órgão";
+            }
+            dlUnidOrc.Enabled = habilitar;
+            dlUnidOrc.Required = habilitar;
+            if (habilitar)
+            {
+                dlUnidOrc.RequiredText = "Unid. Orçamentária";
+            }
+            dlSetor.Enabled = habilitar;
+            dlSetor.Required = habilitar;
+            if (habilitar)
+            {
+                dlSetor.RequiredText = "Setor";
+            }
         }
 
-        #endregion
-
-        int indice = getIndiceItemEdicao();
-
-        #region PersistirColunaGrid
-        if (indice >= 0)//Edicao
+        private void HabilitarTabPage(TabControl tabControl, Control[] tabPage, Boolean habilitar)
         {
-          DtItens.DefaultView[indice].Row["sq_produto"] = dlProduto.SelectedValue;
-          DtItens.DefaultView[indice].Row["nm_produto"] = dlProduto.SelectedText;
-          DtItens.DefaultView[indice].Row["sg_unidade"] = sgUnidade;
-          DtItens.DefaultView[indice].Row["cd_grupo"] = cdGrupo;
-          DtItens.DefaultView[indice].Row["nu_lote"] = txtLote.Text;
-          if (DtItens.DefaultView[indice].Row["qt_produto"].GetType().Equals(typeof(Double)))
-          {
-            DtItens.DefaultView[indice].Row["qt_produto"] = Double.Parse(Double.Parse(mskQtdItem.Text).ToString("N" + nudCasasDecimaisQtde.Value.ToString()));
-          }
-          else
-          {
-            DtItens.DefaultView[indice].Row["qt_produto"] = mskQtdItem.Text;
-          }
-
-          if (DtItens.DefaultView[indice].Row["vl_unitario"].GetType().Equals(typeof(Double)))
-          {
-            DtItens.DefaultView[indice].Row["vl_unitario"] = Double.Parse(Double.Parse(mskValorUnit.Text).ToString("C" + nudCasasDecimaisValorUnit.Value).Replace("R$ ", ""));
-          }
-          else
-          {
-            DtItens.DefaultView[indice].Row["vl_unitario"] = mskValorUnit.Text;
-          }
-
-          if (DtItens.DefaultView[indice].Row["vl_total"].GetType().Equals(typeof(Double)))
-          {
-            DtItens.DefaultView[indice].Row["vl_total"] = (Double.Parse(mskQtdItem.Text) * Double.Parse(mskValorUnit.Text)) + (!String.IsNullOrEmpty(mskValorAjuste.Text) ? Double.Parse(mskValorAjuste.Text) : 0);
-          }
-          else
-          {
-            DtItens.DefaultView[indice].Row["vl_total"] = formatVlMonetario(((Double.Parse(mskQtdItem.Text) * Double.Parse(mskValorUnit.Text)) + (!String.IsNullOrEmpty(mskValorAjuste.Text) ? Double.Parse(mskValorAjuste.Text) : 0)).ToString());
-          }
-
-          if (!String.IsNullOrEmpty(mskDataValidade.Text.RemoveMask()))
-          {
-            DtItens.DefaultView[indice].Row["dt_validade"] = mskDataValidade.Text;
-          }
-          else
-          {
-            DtItens.DefaultView[indice].Row["dt_validade"] = DBNull.Value;
-          }
-
-
-          if (!String.IsNullOrEmpty(mskValorAjuste.Text))
-          {
-            if (DtItens.DefaultView[indice].Row["vl_ajuste"].GetType().Equals(typeof(Double)))
+            if (habilitar)
             {
-              DtItens.DefaultView[indice].Row["vl_ajuste"] = Double.Parse(formatVlMonetario(mskValorAjuste.Text));
+                Funcoes.AdicionarTab(tabControl, tabPage);
             }
             else
             {
-              DtItens.DefaultView[indice].Row["vl_ajuste"] = formatVlMonetario(mskValorAjuste.Text);
+                Funcoes.RemoverTab(tabControl, tabPage);
             }
-            if (DtItens.DefaultView[indice].Row["vl_total"].GetType().Equals(typeof(Double)))
+        }
+
+        private void cbbTipoAquisicao_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            AdicionarObrigatoriedadeEmpenho();
+
+            #region Doação
+            HabilitarTabPage(Item, new Control[] { tabSetor }, false);
+            HabilitarObrigatoriedadeSetorEntrega(false);
+
+            Funcoes.LimparCampo(grpDoacao);
+            HabilitarObrigatoriedadeDoacao(false);
+
+            if (IntegracaoAlmoxarifadoContabilidadeEstaHabilitada()) 
             {
-              DtItens.DefaultView[indice].Row["vl_total"] = Double.Parse(formatVlMonetario((Math.Round(Double.Parse(mskValorAjuste.Text) + (Double.Parse(mskQtdItem.Text) * Double.Parse(mskValorUnit.Text)), int.Parse(nudCasasDecimaisValorTotal.Value.ToString()))).ToString()));
+                HabilitarObrigatoriedadeEmpenho(true);
+            } else
+            {
+                HabilitarObrigatoriedadeEmpenho(false);
+            }
+
+            if (cbbTipoAquisicao.SelectedValue != null && cbbTipoAquisicao.SelectedValue.ToString().Equals("2"))
+            {
+                tabAnexosVisible(false);
+                HabilitarTabPage(Item, new Control[] { tabSetor }, true);
+                tabAnexosVisible(true);
+                HabilitarObrigatoriedadeSetorEntrega(true);
+            }
+            else if (cbbTipoAquisicao.SelectedValue != null && cbbTipoAquisicao.SelectedValue.ToString().Equals("3"))
+            {
+                Funcoes.LimparCampo(dlEmpenho, dlProduto, dlFornecedor);
+
+                sqEmpenho = 0;
+                if (DtItens != null)
+                {
+                    DtItens.Clear();
+                }
+                gvItem.DataSource = null;
+
+                HabilitarObrigatoriedadeDoacao(true);
+                HabilitarObrigatoriedadeEmpenho(false);
+            }
+            #endregion
+
+            RenderizarAbaDadosComplementares();
+        }
+
+        private void RenderizarAbaDadosComplementares()
+        {
+            if (cbbTipoAquisicao.SelectedValue != null && cbbTipoAquisicao.SelectedValue.ToString().Equals("3"))
+            {
+                grpDoacao.Width = this.Width / 2 - 25;
+                gbObs.Width = this.Width / 2 - 25;
             }
             else
             {
-              DtItens.DefaultView[indice].Row["vl_total"] = formatVlMonetario((Math.Round(Double.Parse(mskValorAjuste.Text) + (Double.Parse(mskQtdItem.Text) * Double.Parse(mskValorUnit.Text)), int.Parse(nudCasasDecimaisValorTotal.Value.ToString()))).ToString());
+                gbObs.Width = this.Width - 50;
             }
-          }
-          else
-          {
-            if (DtItens.DefaultView[indice].Row["vl_ajuste"].GetType().Equals(typeof(Double)))
+        }
+
+        private void chkRestos_CheckedChanged(object sender, EventArgs e)
+        {
+            if (chkRestos.Checked)
             {
-              DtItens.DefaultView[indice].Row["vl_ajuste"] = 0;
+                dlEmpenho.DataListConfig.DataListFormSettings.Title = "Listagem de Restos à Pagar";
             }
             else
             {
-              DtItens.DefaultView[indice].Row["vl_ajuste"] = "0,00";
+                dlEmpenho.DataListConfig.DataListFormSettings.Title = "Listagem de Empenho";
             }
-          }
 
-          DtItens.AcceptChanges();
+            sqEmpenho = null;
+            dlEmpenho.Clear();
+            dlFornecedor.Clear();
+
+            btnCancelarItem_Click(null, null);
+            DtItens.Clear();
+            gvItem.DataSource = DtItens;
         }
-        else
+
+        private void txtPesqEmp_RowFiltered(PesquisarEventArgs p)
         {
-          DataRow dr = DtItens.NewRow();
-          dr["sq_produto"] = dlProduto.SelectedValue;
-          dr["nm_produto"] = dlProduto.SelectedText;
-          dr["sg_unidade"] = sgUnidade;
-          dr["cd_grupo"] = cdGrupo;
-          dr["nu_lote"] = txtLote.Text;
+            if (DtResumo != null)
+                lblRegEmpenho.Text = "Registro(s): " + p.DefaultView.Count;
+        }
 
-          if (dr["qt_produto"].GetType().Equals(typeof(Double)))
-          {
-            dr["qt_produto"] = Double.Parse(formatVlMonetario(Double.Parse(mskQtdItem.Text).ToString("N" + nudCasasDecimaisQtde.Value).Replace("R$ ", "")));
-          }
-          else
-          {
-            dr["qt_produto"] = formatVlMonetario(Double.Parse(mskQtdItem.Text).ToString("N" + nudCasasDecimaisQtde.Value).Replace("R$ ", ""));
-          }
+        private void dlProduto_AfterCleanValueMember(object sender, EventArgs e)
+        {
+            txtLote.Text = "";
+            mskDataValidade.Text = "";
+            mskQtdItem.Text = "";
+            mskValorUnit.Text = "";
+            mskValorTotal.Text = "";
+            mskValorAjuste.Text = "";
+        }
 
-          if (dr["vl_unitario"].GetType().Equals(typeof(Double)))
-          {
-            dr["vl_unitario"] = Double.Parse(formatVlMonetario(Double.Parse(mskValorUnit.Text).ToString("C" + nudCasasDecimaisValorUnit.Value).Replace("R$ ", "")));
-          }
-          else
-          {
-            dr["vl_unitario"] = formatVlMonetario(Double.Parse(mskValorUnit.Text).ToString("C" + nudCasasDecimaisValorUnit.Value).Replace("R$ ", ""));
-          }
-
-          if (dr["vl_total"].GetType().Equals(typeof(Double)))
-          {
-            dr["vl_total"] = Double.Parse(formatVlMonetario((Math.Round(Double.Parse(mskQtdItem.Text) * Double.Parse(String.IsNullOrEmpty(mskValorUnit.Text) ? "0" : mskValorUnit.Text) + Double.Parse(!String.IsNullOrEmpty(mskValorAjuste.Text) ? mskValorAjuste.Text : "0"), int.Parse(nudCasasDecimaisValorTotal.Value.ToString()))).ToString("C" + nudCasasDecimaisValorUnit.Value).Replace("R$ ", "")));
-          }
-          else
-          {
-            dr["vl_total"] = formatVlMonetario((Math.Round(Double.Parse(mskQtdItem.Text) * Double.Parse(String.IsNullOrEmpty(mskValorUnit.Text) ? "0" : mskValorUnit.Text) + Double.Parse(!String.IsNullOrEmpty(mskValorAjuste.Text) ? mskValorAjuste.Text : "0"), int.Parse(nudCasasDecimaisValorTotal.Value.ToString()))).ToString("C" + nudCasasDecimaisValorUnit.Value).Replace("R$ ", ""));
-          }
-
-          if (!String.IsNullOrEmpty(mskDataValidade.Text.RemoveMask()))
-          {
-            dr["dt_validade"] = mskDataValidade.Text;
-          }
-          else
-          {
-            dr["dt_validade"] = DBNull.Value;
-          }
-
-          if (!String.IsNullOrEmpty(mskValorAjuste.Text))
-          {
-            if (dr["vl_ajuste"].GetType().Equals(typeof(Double)))
+        private void chkAll_CheckedChanged(object sender, EventArgs e)
+        {
+            for (int i = 0; i < gvItem.Rows.Count; i++)
             {
-              dr["vl_ajuste"] = Double.Parse(formatVlMonetario(mskValorAjuste.Text));
+                if (chkAll.Checked) {
+                    gvItem.Rows[i].Cells[0].Value = true;
+                }
+                else
+                {
+                    gvItem.Rows[i].Cells[0].Value = false;
+                }
+            }
+        }
+
+        private void frmCadAquisicao_Paint(object sender, PaintEventArgs e)
+        {
+            RenderizarAbaDadosComplementares();
+        }
+
+        private void bgwSaldoEmpenho_DoWork(object sender, DoWorkEventArgs e)
+        {
+            if (!string.IsNullOrEmpty(dlEmpenho.SelectedValue))
+            {
+                Aquisicao objAquisicao = new Aquisicao();
+                objAquisicao.NuCnpj = nuCnpjEmpenho;
+                objAquisicao.DtAno = frmPrincipal.anoReferencia;
+
+                if (chkRestos.Checked)
+                {
+                    objAquisicao.NuEmpenho = int.Parse(dlEmpenho.SelectedValue);
+                    objAquisicao.DtAnoempenho = dlEmpenho.DataKeys["dt_anoEmpenho"].ToString();
+                }
+                else
+                {
+                    objAquisicao.SqEmpenho = int.Parse(dlEmpenho.DataKeys["sq_empenho"].ToString());
+                }
+
+                if (sqAquisicao > 0)
+                {
+                    objAquisicao.SqAquisicao = sqAquisicao;
+                }
+
+                vlSaldoEmpenho = objAquisicao.ObterSaldoDisponivelEmpenhoAquisicao();
+                e.Result = vlSaldoEmpenho;
+            }
+            else {
+                vlSaldoEmpenho = 0M;
+                e.Result = vlSaldoEmpenho;
+            }
+        }
+
+        private void bgwSaldoEmpenho_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error == null)
+            {
+                decimal result = decimal.Parse(e.Result.ToString());
+                if (result > 0M)
+                {
+                    mskSaldoEmp.Text = result.ToString("C2");
+                }
+                else {
+                    mskSaldoEmp.Text = result.ToString("C2");
+                }
             }
             else
             {
-              dr["vl_ajuste"] = formatVlMonetario(mskValorAjuste.Text);
+                Funcoes.TratarExcecao(e.Error);
             }
-          }
-          else
-          {
-            if (dr["vl_ajuste"].GetType().Equals(typeof(Double)))
+        }
+
+        private void cbbCnpjEmpenho_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            dlEmpenho.Clear();
+            dlEmpenho_AfterCleanValueMember(null, null);
+        }
+
+        private void frmCadAquisicao_Activated(object sender, EventArgs e)
+        {
+            if (IntegracaoAlmoxarifadoContabilidadeEstaHabilitada()) 
             {
-              dr["vl_ajuste"] = 0;
-            }
+                HabilitarObrigatoriedadeEmpenho(true);
+            } 
             else
             {
-              dr["vl_ajuste"] = "0,00";
+                HabilitarObrigatoriedadeEmpenho(false);
             }
-          }
 
-
-          DtItens.Rows.Add(dr);
-        }
-        #endregion
-        gvItem.DataSource = DtItens;
-      }
-      catch (Exception e)
-      {
-        throw e;
-      }
-    }
-
-    private String formatVlMonetario(String valor)
-    {
-      if (!valor.Contains(",")) return valor + ",00";
-      return valor;
-    }
-
-    private int getIndiceItemEdicao()
-    {
-      for (int i = 0; i < gvItem.Rows.Count; i++)
-      {
-        if (gvItem.Rows[i].Cells[0].Style.BackColor == System.Drawing.Color.FromArgb(255, 255, 192))
-        {
-          return i;
-        }
-      }
-      return -1;
-    }
-
-    private bool ValidarItem()
-    {
-      if (!dlProduto.ValueIsNotNull)
-      {
-        MessageBox.Show("Produto inexistente!", "Produto Inválido", MessageBoxButtons.OK, MessageBoxIcon.Error);
-        dlProduto.Focus();
-        return false;
-      }
-      else if (String.IsNullOrEmpty(mskQtdItem.Text))
-      {
-        MessageBox.Show("Quantidade Aquisitada não informada!", "Quantidade Aquisitada Inválida", MessageBoxButtons.OK, MessageBoxIcon.Error);
-        mskQtdItem.Focus();
-        return false;
-      }
-      else //Validar Se Quantidade Aquisicao é maior que Zero
-      {
-        if (Double.Parse(mskQtdItem.Text) == 0)
-        {
-          MessageBox.Show("Quantidade Aquisitada deve ser maior que zero!", "Quantidade Aquisitada Inválida", MessageBoxButtons.OK, MessageBoxIcon.Error);
-          mskQtdItem.Focus();
-          return false;
-        }
-        else
-        {
-          if (cbbTipoAquisicao.SelectedValue.ToString() == "A")
-          {
-            decimal qtdeValoresFracionados = decimal.Parse(mskQtdItem.Text) - Math.Truncate(decimal.Parse(mskQtdItem.Text));
-            if (qtdeValoresFracionados > 0)
+            if (Estado == 2)
             {
-              MessageBox.Show("A Quantidade Aquisitada não deve conter valores fracionados!", "Quantidade Aquisitada Inválida", MessageBoxButtons.OK, MessageBoxIcon.Error);
-              mskQtdItem.Focus();
-              return false;
-            }
-          }
+                Hashtable aquisicao = new Hashtable();
+                aquisicao["nu_cnpj"] = frmPrincipal.nu_cnpj;
+                aquisicao["dt_ano"] = frmPrincipal.anoReferencia;
+                aquisicao["sq_aquisicao"] = sqAquisicao;
+                aquisicao["sq_almoxarifado"] = Convert.ToInt32(dlAlmoxarifado.SelectedValue.ToString());
 
-          if (String.IsNullOrEmpty(mskValorUnit.Text))
-          {
-            MessageBox.Show("Valor Unitário não informado!", "Valor Unitário Inválido", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            mskValorUnit.Focus();
+                DataTable dt = Aquisicao.ConsultarBasico(null, aquisicao);
+
+                dtAnulacao = dt.DefaultView[0].Row["dt_anulacao"].ToString();
+                wbAnulacao.Visible = !string.IsNullOrEmpty(dtAnulacao);
+                wbAnulacao.Text = "Aquisição cancelada em: " + dtAnulacao;
+            }
+            AdicionarObrigatoriedadeEmpenho();
+        }
+
+        private bool NotaFiscalExiste()
+        {
+            if (!string.IsNullOrEmpty(dlAlmoxarifado.SelectedValue) &&
+                !string.IsNullOrEmpty(mskNuNota.Text) && !string.IsNullOrEmpty(mskNuSerie.Text) &&
+                !string.IsNullOrEmpty(cbbUfNotaFiscal.Text.ToString()) && !string.IsNullOrEmpty(mskDtNota.Text.RemoveMask()))
+            {
+                Hashtable filter = new Hashtable();
+                filter["nu_cnpj"] = frmPrincipal.nu_cnpj;
+                filter["dt_ano"] = frmPrincipal.anoReferencia;
+                filter["sq_almoxarifado"] = int.Parse(dlAlmoxarifado.SelectedValue);
+
+                if (Estado == 2)
+                {
+                    filter["sq_aquisicao"] = int.Parse(mskCodigo.Text);
+                }
+
+                if (!string.IsNullOrEmpty(dlEmpenho.SelectedValue))
+                {
+                    filter["sq_empenho"] = int.Parse(dlEmpenho.DataKeys["sq_empenho"].ToString());
+                }
+
+                filter["nu_notafiscal"] = mskNuNota.Text;
+                filter["nu_serie"] = mskNuSerie.Text;
+                filter["sg_uf"] = cbbUfNotaFiscal.Text.ToString();
+                filter["dt_emissao"] = DateTime.Parse(mskDtNota.Text);
+
+                return Aquisicao.ConsultarNotaFiscalCadastrada(filter);
+            }
+
             return false;
-          }
-          else//Validar Se valor unitario é maior que Zero
-          {
-            if (Double.Parse(mskValorUnit.Text) == 0)
-            {
-              MessageBox.Show("Valor Unitário deve ser maior que zero!", "Valor Unitário Inválido", MessageBoxButtons.OK, MessageBoxIcon.Error);
-              mskValorUnit.Focus();
-              return false;
-            }
-            else//Validar Se valor de ajuste torna item total negativo
-            {
-              if (!validaVlAjuste())
-              {
-                MessageBox.Show("Valor de ajuste não deve tornar o total do item inconsistente!", "Valor de Ajuste Inválido", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                mskValorAjuste.Focus();
-                return false;
-              }
-              else
-              {
-                return true;
-              }
-
-            }
-          }
         }
-      }
-    }
 
-    private void getValorNota()
-    {
-      decimal valorNota = 0;
-      if (DtItens != null)
-      {
-        for (int i = DtItens.DefaultView.Count - 1; i >= 0; i--)
+        private void gvItem_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
-          valorNota += (decimal.Parse(DtItens.DefaultView[i]["qt_produto"].ToString().Trim()) * decimal.Parse(DtItens.DefaultView[i]["vl_unitario"].ToString().Trim())) + decimal.Parse(!String.IsNullOrEmpty(DtItens.DefaultView[i]["vl_ajuste"].ToString().Trim()) ? DtItens.DefaultView[i]["vl_ajuste"].ToString().Trim() : "0");
-        }
-      }
-      lblSumario.Text = "Registro(s) :" + gvItem.Rows.Count.ToString() + Funcoes.Replicate(" ", 5) + " Total : " + valorNota.ToString("C2");
-      mskValorNota.Text = valorNota.ToString("C2");
-    }
-
-    #endregion
-
-    #region EventosSimples
-
-    private void btnAdicionar_Click(Object sender, EventArgs e)
-    {
-      if (Estado == 1 || Estado == 2)
-      {
-        if (RequiredControls.IsValid(Item.SelectedTab))
-        {
-          if (NaoExisteItemAquisicaoDuplicado() && ValidarItem())
-          {
-            AdicionarItens();
             getValorNota();
-            Funcoes.LimparCampo(Item.SelectedTab);
-            btnCancelarItem_Click(sender, e);
-
-            this.nudCasasDecimaisValorUnit.Value = new decimal(2);
-          }
         }
-      }
-    }
 
-    private bool validaVlAjuste()
-    {
-      double qtdeProduto = Double.Parse(this.mskQtdItem.Text.Replace(".", "").Replace("R$ ", "").Replace(".", ","));
-      double vlUnitario = Double.Parse(this.mskValorUnit.Text.Replace(".", "").Replace("R$ ", "").Replace(".", ","));
-      double vlAjuste = 0;
-      if (!String.IsNullOrEmpty(this.mskValorAjuste.Text))
-      {
-        vlAjuste = Double.Parse(this.mskValorAjuste.Text.Replace(".", "").Replace("R$ ", "").Replace(".", ","));
-      }
-
-      return (qtdeProduto * vlUnitario) + vlAjuste > 0;
-    }
-
-    private void RemoverItem()
-    {
-      for (int i = DtItens.DefaultView.Count - 1; i >= 0; i--)
-      {
-        bool checkCell = gvItem.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(gvItem.Rows[i].Cells[0].Value.ToString()) : false;
-        if (checkCell)
-          DtItens.DefaultView[i].Delete();
-      }
-      DtItens.AcceptChanges();
-      gvItem.DataSource = DtItens;
-    }
-
-    private bool existeItemSelecionado()
-    {
-      for (int i = DtItens.DefaultView.Count - 1; i >= 0; i--)
-      {
-        bool checkCell = gvItem.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(gvItem.Rows[i].Cells[0].Value.ToString()) : false;
-        if (checkCell)
-          return true;
-      }
-      return false;
-    }
-
-    private void btnRemItem_Click(Object sender, EventArgs e)
-    {
-      if (Estado == 1 || Estado == 2)
-      {
-        if (existeItemSelecionado())
+        private void btnCentroCusto_Click(object sender, EventArgs e)
         {
-          if (MessageBox.Show("Deseja realmente remover o Item?", "CONFIRMAÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-          {
-            try
+            if (Estado == 1 || Estado == 2)
             {
-              RemoverItem();
-              CancelarEdicaoItens();
-              getValorNota();
+                try
+                {
+                    this.Cursor = Cursors.WaitCursor;
+                    RemoverEvento();
+
+                    frmListCentroCusto frmCentroCusto = new frmListCentroCusto();
+                    frmCentroCusto.Multiplo = false;
+                    if (frmCentroCusto.ShowDialog() == DialogResult.OK)
+                    {
+                        mskCentroCusto.Text = frmCentroCusto.SqItem.ToString();
+                        lblCentroCusto.Text = frmCentroCusto.NmDescricao;
+
+                        Funcoes.MensagemInexistente(lblCentroCusto, Funcoes.tipoExistente.Existente);
+                    }
+                    frmCentroCusto.Dispose();
+                    txtObservacao.Focus();
+
+                    AdicionarEvento();
+                }
+                finally
+                {
+                    this.Cursor = Cursors.Default;
+                }
             }
-            catch (Exception ex)
+        }
+
+        private void mskCentroCusto_TextChanged(object sender, EventArgs e)
+        {
+            if (mskCentroCusto.Text != "")
             {
-              Funcoes.TratarExcecao(ex);
+                try
+                {
+                    Hashtable coluna = new Hashtable();
+                    coluna["nu_cnpj"] = frmPrincipal.nu_cnpj;
+                    coluna["cd_centroCusto"] = mskCentroCusto.Text.Trim();
+
+                    DataTable tb = CentroCusto.Consultar(null, coluna);
+
+                    if (tb.Rows.Count != 0)
+                    {
+                        lblCentroCusto.Text = tb.Rows[0]["nm_CentroCusto"].ToString();
+                        Funcoes.MensagemInexistente(lblCentroCusto, Funcoes.tipoExistente.Existente);
+                    }
+                    else
+                    {
+                        Funcoes.MensagemInexistente(lblCentroCusto, Funcoes.tipoExistente.Inexistente);
+                    }
+                }
+                catch (Exception err)
+                {
+                    Funcoes.TratarExcecao(err);
+                }
             }
-          }
+            else
+            {
+                lblCentroCusto.Text = "";
+            }
         }
-        if (DtItens.Rows.Count == 0)
+
+        private void dlProduto_AfterLoadedValueMember(object sender, EventArgs e)
         {
-          cbbTipoAquisicao.Enabled = true;
+            DataTable tb = dlProduto.ReturnTable;
+
+            if (tb.Rows.Count > 1)
+            {
+                foreach (DataRow row in tb.Rows)
+                {
+                    if (NaoExisteItemDuplicado(row))
+                    {
+                        DataRow newRow = DtItens.NewRow();
+                        newRow["sq_produto"] = row["sq_produto"];
+                        newRow["nm_produto"] = row["nm_produto"];
+                        newRow["sg_unidade"] = row["sg_unidade"];
+                        newRow["cd_grupo"] = row["cd_grupo"];
+                        newRow["qt_produto"] = "1,00";
+                        newRow["vl_unitario"] = "1,00";
+                        newRow["vl_total"] = "1,00";
+
+                        DtItens.Rows.Add(newRow);
+                    }
+                }
+
+                DtItens.AcceptChanges();
+                gvItem.DataSource = DtItens;
+            }
+            else if (tb.Rows.Count == 1)
+            {
+                dlProduto.SelectedValue = tb.DefaultView[0]["sq_produto"].ToString();
+                dlProduto.SelectedText = tb.DefaultView[0]["nm_produto"].ToString();
+                cdGrupo = tb.DefaultView[0]["cd_grupo"].ToString();
+                sgUnidade = tb.DefaultView[0]["sg_unidade"].ToString();
+            }
         }
-      }
-    }
 
-    private void ResetarBGGridViewItem()
-    {
-      for (int i = 0; i < gvItem.Rows.Count; i++)
-      {
-        MudarBGCell(i, System.Drawing.Color.White);
-      }
-    }
-
-    private void MudarBGCell(int linha, System.Drawing.Color cor)
-    {
-      for (int i = 0; i < gvItem.Columns.Count; i++)
-      {
-        if (cor != System.Drawing.Color.White)
+        private void dlEmpenho_AfterLoadedValueMember(object sender, EventArgs e)
         {
-          gvItem.Rows[linha].Cells[i].Style.BackColor = cor;
+            if (!cbbTipoAquisicao.SelectedValue.ToString().Equals("3"))
+            {
+                btnCancelarItem_Click(null, null);
+            }
+
+            nuCnpjCpfFornCred = dlEmpenho.ReturnTable.Rows[0]["nu_cnpjcpffornecredor"].ToString();
+            sqEmpenho = int.Parse(dlEmpenho.DataKeys["sq_empenho"].ToString());
+            nuCnpjEmpenho = cbbCnpjEmpenho.SelectedValue.ToString();
+            dtAnoEmpenho = chkRestos.Checked ? dlEmpenho.DataKeys["dt_anoEmpenho"].ToString() : frmPrincipal.anoReferencia;
+
+            if (chkRestos.Checked)
+            {
+                tpRestosApagar = dlEmpenho.ReturnTable.Columns.Contains("tp_restosapagar") ? dlEmpenho.ReturnTable.Rows[0]["tp_restosapagar"].ToString() : "";
+                nuEmpenho = dlEmpenho.ReturnTable.Columns.Contains("nu_empenho") ? dlEmpenho.ReturnTable.Rows[0]["nu_empenho"].ToString() : "";
+            }
+            else
+            {
+                tpRestosApagar = null;
+                nuEmpenho = null;
+            }
+            #region Saldo
+            bgwSaldoEmpenho.RunWorkerAsync();
+            #endregion
+
+            dlProduto.AutoCompleteSearch = false;
+            dlProduto_AfterLoadedValueMember(sender, e);
+            dlProduto.ShowList(this);
+            dlProduto.AutoCompleteSearch = true;
         }
-        else
+
+        private void dlEmpenho_AfterCleanValueMember(object sender, EventArgs e)
         {
-          gvItem.Rows[linha].Cells[i].Style.BackColor = linha % 2 == 1 ? System.Drawing.Color.Lavender : System.Drawing.Color.White;
+            sqEmpenho = null;
+            nuCnpjEmpenho = null;
+            dtAnoEmpenho = null;
+
+            mskSaldoEmp.Text = "";
+
+            if (!cbbTipoAquisicao.SelectedValue.ToString().Equals("3"))
+            {
+                dlFornecedor.Clear();
+                btnCancelarItem_Click(null, null);
+                DtItens.Clear();
+                gvItem.DataSource = DtItens;
+            }
         }
-      }
+
+        private void dlFornecedor_AfterLoadedValueMember(object sender, EventArgs e)
+        {
+            if (dlFornecedor.SelectedValue != nuCnpjCpfFornCred)
+            {
+                dlEmpenho.Clear();
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
-
-    void CancelarEdicaoItens()
-    {
-      Funcoes.LimparCampo(tabItens);
-      btnCancelarItem.Visible = false;
-      btnRemItem.Visible = true;
-      dlProduto.ReadOnlyAll = false;
-      txtLote.ReadOnly = false;
-      ResetarBGGridViewItem();
-    }
-
-    private void btnCancelarItem_Click(Object sender, EventArgs e)
-    {
-      CancelarEdicaoItens();
-    }
-
-    private void toolStripMenuItemEditar_Click(object sender, EventArgs e)
-    {
-      RemoverEvento();
-      int linha = gvItem.CurrentCell.RowIndex;
-      dlProduto.SelectedValue = gvItem.Rows[linha].Cells["sq_produto"].Value.ToString();
-      dlProduto.SelectedText = gvItem.Rows[linha].Cells["nm_produto"].Value.ToString();
-      dlProduto.ReadOnlyAll = true;
-      sgUnidade = gvItem.Rows[linha].Cells["sg_unidade"].Value.ToString();
-      mskDataValidade.Text = gvItem.Rows[linha].Cells["dt_validade"].Value != null ? gvItem.Rows[linha].Cells["dt_validade"].Value.ToString() : "";
-      cdGrupo = gvItem.Rows[linha].Cells["cd_grupo"].Value.ToString();
-      string textoQtd = Double.Parse(gvItem.Rows[linha].Cells["qt_produto"].Value.ToString()).ToString();
-      int nquantidade = 2;
-      if (textoQtd.Split(',').Length > 1)
-      {
-        if (textoQtd.Split(',')[1].Length > 1)
-          nquantidade = textoQtd.Split(',')[1].Length;
-        if (textoQtd.Split(',')[1].Length > (Int32)nudCasasDecimaisQtde.Maximum)
-          nquantidade = Int32.Parse(nudCasasDecimaisQtde.Maximum.ToString());
-      }
-      txtLote.Text = gvItem.Rows[linha].Cells["nu_lote"].Value.ToString();
-      txtLote.ReadOnly = true;
-      nudCasasDecimaisQtde.Value = nquantidade;
-      string textoVlUnit = Double.Parse(gvItem.Rows[linha].Cells["vl_unitario"].Value.ToString()).ToString();
-      int ndecimalVlUnit = 2;
-      if (textoVlUnit.Split(',').Length > 1)
-      {
-        if (textoVlUnit.Split(',')[1].Length > 1)
-          ndecimalVlUnit = textoVlUnit.Split(',')[1].Length;
-        if (textoVlUnit.Split(',')[1].Length > (Int32)nudCasasDecimaisValorUnit.Maximum)
-          ndecimalVlUnit = Int32.Parse(nudCasasDecimaisValorUnit.Maximum.ToString());
-      }
-      nudCasasDecimaisValorUnit.Value = ndecimalVlUnit;
-
-      string textoVlTotal = Double.Parse(gvItem.Rows[linha].Cells["vl_total"].Value.ToString()).ToString();
-      int ndecimalVlTotal = 2;
-      if (textoVlTotal.Split(',').Length > 1)
-      {
-        if (textoVlTotal.Split(',')[1].Length > 1)
-          ndecimalVlTotal = textoVlTotal.Split(',')[1].Length;
-        if (textoVlTotal.Split(',')[1].Length > (Int32)nudCasasDecimaisValorTotal.Maximum)
-          ndecimalVlTotal = Int32.Parse(nudCasasDecimaisValorTotal.Maximum.ToString());
-      }
-      nudCasasDecimaisValorTotal.Value = ndecimalVlTotal;
-
-
-      mskQtdItem.Text = Double.Parse(gvItem.Rows[linha].Cells["qt_produto"].Value.ToString()).ToString("C" + nquantidade).Replace("R$ ", "");
-      mskValorUnit.Text = Double.Parse(gvItem.Rows[linha].Cells["vl_unitario"].Value.ToString()).ToString("C" + ndecimalVlUnit).Replace("R$ ", "");
-      mskValorAjuste.Text = gvItem.Rows[linha].Cells["vl_ajuste"].Value.ToString();
-      mskValorTotal.Text = ((Double.Parse(mskQtdItem.Text) * Double.Parse(mskValorUnit.Text)) + Double.Parse(!String.IsNullOrEmpty(mskValorAjuste.Text) ? mskValorAjuste.Text : "0")).ToString("C" + nudCasasDecimaisValorUnit.Value).Replace("R$ ", "");
-
-      ResetarBGGridViewItem();
-      MudarBGCell(linha, System.Drawing.Color.FromArgb(255, 255, 192));
-      btnCancelarItem.Visible = true;
-      AdicionarEvento();
-    }
-    #endregion
-
-
-  }
 }

@@ -1,401 +1,772 @@
 using System;
-using System.ComponentModel;
-using System.Data;
+using DevComponents.DotNetBar.SuperGrid;
 using System.Windows.Forms;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Components;
-using DevComponents.DotNetBar;
-using System.Data.SqlClient;
-using System.Drawing;
+using _ixvivex.Report;
+using _ixvivex.Dados;
+using System.Collections;
+using System.Data;
+using DevComponents.AdvTree;
+using _ixvivex.ContabilisBusinessRules;
+using _ixvivex.Funcoes;
+using _ixvivex.Tauro.Utils;
+using _ixvivex.Tauro.Validations;
 
-namespace Contabilis{
-    public partial class frmCadContaAPagar : Office2007Form{
-        private void bgwActivate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e){
-            if (e.Error == null){
-                DataTable DtSituacao = (DataTable)e.Result;
-                // seta os valores de acordo com a situacao da conta
-                vlPago = double.Parse(DtSituacao.Rows[0]["vl_pago"].ToString());
+namespace Contabilis
+{
+    public partial class frmCadContaAPagar : DevComponents.DotNetBar.Office2007Form
+    {
+        #region Metodos Privados
 
-                txtValorTotal.Text      = double.Parse(DtSituacao.Rows[0]["vl_conta"].ToString()).ToString("C2").Replace("R$ ", "");
-                txtValorRetencao.Text   = double.Parse(DtSituacao.Rows[0]["vl_retencaoconta"].ToString()).ToString("C2").Replace("R$ ", "");
-                txtValorPago.Text       = vlPago.ToString("C2").Replace("R$ ", "");
-                txtValorAPagar.Text     = double.Parse(DtSituacao.Rows[0]["vl_apagar"].ToString()).ToString("C2").Replace("R$ ", "");
-                txtValorAnulado.Text    = double.Parse(DtSituacao.Rows[0]["vl_anulacaoContasapagar"].ToString()).ToString("C2").Replace("R$ ", "");
+        private void Preparar(int modo)
+        {
+            btnAlterarProcesso.Visible = pnSituacao.Visible = false;
 
-                double valTotal = Convert.ToDouble(txtValorTotal.Text);
-                double valRet = Convert.ToDouble(txtValorRetencao.Text);
+            switch (modo)
+            {
+                case 1: // modo incluir
 
-                isPago = (vlPago > 0);
+                    // desativar campos pertinentes do form
+                    Estado = 1;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
 
-                DesabilitarCamposContaPaga();
-                AtualizarSituacao();
-            }else
-                Funcoes.TratarExcecao(e.Error);            
-        }
-        
-        private void DesabilitarCamposContaPaga(){
-            if (isPago){
-                bool login = frmPrincipal.nm_Perfil == "Administrador" ||
-                             frmPrincipal.nm_Perfil == "Root";
-                
-                mskDataConta.Locked = true;
-                mskDataConta.LockedDescription = "A Conta já foi paga!";
+                    tsMensagem.Text = Constante.MSG_STATUS_INCLUIR;
+                    tsContador.Text = "";
 
-                dlFornecedor.ReadOnlyAll = true;
+                    // ativar items da toolstrip item e desativar os outros
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"],
+                                                                toolStrip.Items["btnCancelar"],                                                                
+                                                                toolStrip.Items["btnAutoInsert"]}, true);
 
-                Funcoes.AtivarCampo(tabFolha, false);
-                Funcoes.AtivarCampo(tabRecibo, false);
-                Funcoes.AtivarCampo(tabDiaria, false);
-                Funcoes.AtivarCampo(tabBilhete, false);
-                Funcoes.AtivarCampo(tabNota, false);
-                Funcoes.AtivarCampo(tabRepasse, false);
-                Funcoes.AtivarCampo(tabDocDiverso, false);
-                Funcoes.AtivarCampo(tabRetencao, false);
-            }else{
-                mskDataConta.Locked = false;
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"],
+                                                                toolStrip.Items["btnExcluir"],
+                                                                toolStrip.Items["btnConsultar"],
+                                                                toolStrip.Items["btnImprimir"] }, false);
 
-                dlFornecedor.ReadOnlyAll = false;
+                    // limpar campos da tela que são o que estão fora do painel grid
+                    Funcoes.LimparCampo(this);
 
-                Funcoes.AtivarCampo(tabFolha, true);
-                Funcoes.AtivarCampo(tabRecibo, true);
-                Funcoes.AtivarCampo(tabDiaria, true);
-                Funcoes.AtivarCampo(tabBilhete, true);
-                Funcoes.AtivarCampo(tabNota, true);
-                Funcoes.AtivarCampo(tabRepasse, true);
-                Funcoes.AtivarCampo(tabDocDiverso, true);
-                Funcoes.AtivarCampo(tabRetencao, true);
+                    // habilitar campos que estão fora do grid
+                    Funcoes.AtivarCampo((Control)this, true);
+                    AtivaSomenteLeitura(false);
+
+                    this.cbbTipoDoc.Enabled = true;
+                    break;
+
+                case 2: // modo alterar
+
+                    // desativar campos pertinentes do form
+                    Estado = 2;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+
+                    tsMensagem.Text = Constante.MSG_STATUS_ALTERAR;
+                    tsContador.Text = "";                    
+
+                    // ativar items da toolstrip item e desativar os outros
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"],
+                                                                toolStrip.Items["btnCancelar"],
+                                                                toolStrip.Items["btnExcluir"],
+                                                                toolStrip.Items["btnImprimir"],
+                                                                toolStrip.Items["btnAutoInsert"] }, true);
+
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnConsultar"],
+                                                                toolStrip.Items["btnIncluir"]}, false);
+
+                    // habilitar campos que estão fora do grid
+                    Funcoes.AtivarCampo((Control)this, true);
+                    AtivaSomenteLeitura(true);
+
+                    this.cbbTipoDoc.Enabled = false;
+                    this.cbbTipoDoc.Focus();
+                    break;
+
+                case 3: // modo excluir
+
+                    // desativar campos pertinentes do form
+                    Estado = 3;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+
+                    tsMensagem.Text = Constante.MSG_STATUS_EXCLUIR;
+                    tsContador.Text = "";
+                    
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"],
+                                                                toolStrip.Items["btnConsultar"],
+                                                                toolStrip.Items["btnExcluir"],
+                                                                toolStrip.Items["btnAutoInsert"] }, true);
+
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"],
+                                                                toolStrip.Items["btnCancelar"],
+                                                                toolStrip.Items["btnExcluir"],
+                                                                toolStrip.Items["btnImprimir"] }, false);
+
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo((Control)this, false);
+                    break;
+
+                case 4: // modo cancelar
+
+                    // desativar campos pertinentes do form
+                    Estado = 4;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+
+                    tsMensagem.Text = Constante.MSG_STATUS_CANCELAR;
+                    tsContador.Text = "";
+                    
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"],
+                                                                toolStrip.Items["btnConsultar"],
+                                                                toolStrip.Items["btnAutoInsert"] }, true);
+
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"],
+                                                                toolStrip.Items["btnCancelar"],
+                                                                toolStrip.Items["btnExcluir"],
+                                                                toolStrip.Items["btnImprimir"] }, false);
+
+
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo((Control)this, false);
+                    isPago = false;
+                    DesabilitarCamposContaPaga();
+                    break;
+
+                case 5: // modo apos gravar
+
+                    // desativar campos pertinentes do form
+                    consulta = false;                    
+                    paginas.SelectedTab = tabCadastro;
+
+                    tsMensagem.Text = Constante.MSG_STATUS_GRAVAR;
+
+                    // limpar campos da tela que são o que estão fora do painel grid
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo((Control)this, false);
+
+                    if (Estado == 1 && btnAutoInsert.Checked)
+                    {
+                        Preparar(1);
+                    }
+                    else
+                    {
+                        Estado = 5;
+                        Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"],
+                                                                toolStrip.Items["btnConsultar"],
+                                                                toolStrip.Items["btnAutoInsert"] }, true);
+
+                        Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"],
+                                                                toolStrip.Items["btnCancelar"],
+                                                                toolStrip.Items["btnExcluir"],
+                                                                toolStrip.Items["btnImprimir"] }, false);
+                    }
+
+                    break;
+
+                case 6: // modo consultar
+
+                    // desativar campos pertinentes do form
+                    Estado = 6;
+                    consulta = true;
+                    paginas.SelectedTab = tabConsulta;
+
+                    tsMensagem.Text = Constante.MSG_STATUS_CONSULTAR;
+                    
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"],
+                                                                toolStrip.Items["btnAutoInsert"] }, true);
+
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"],
+                                                                toolStrip.Items["btnCancelar"],
+                                                                toolStrip.Items["btnConsultar"],
+                                                                toolStrip.Items["btnExcluir"],
+                                                                toolStrip.Items["btnImprimir"] }, false);
+
+
+                    Funcoes.AtivarCampo((Control)this, true);
+
+                    Funcoes.LimparCampo(this);
+                    DtConsulta.Clear();
+                    gridConsulta.DataSource = null;
+
+                    txtBuscar.Focus();
+                    break;
+
             }
+
+            isPago = false;
+            limparDataTables();
         }
 
-        private void AplicarIntegracao(){
-            if (!string.IsNullOrEmpty(dlSubEventoLiq.SelectedValue)){
-                //Integração nota fiscal
-                tipoNota = "";
-                dlNotaFiscal.Offline = true;
-                btnBuscarFolha.Visible = false;
-                dlNotaFiscal.WidthValue = 90;
-                dlNotaFiscal.ReadOnlyValue = false;
-                mskSerie.ReadOnly = false;
-                mskDataNota.ReadOnly = false;
-                mskValidade.ReadOnly = false;
-                cbbUf.Enabled = true;
-                if (DtItens == null || DtItens.Rows.Count == 0)
-                {
-                    cbbTipoDoc.Enabled = true;
-                }
-                
-                cbbMes.Enabled = true;
-                txmValorFolha.ReadOnly = false;
-                cbbMes.Width = 184;
-                pnRetencao.Visible = true;
-                chkRetencao.Visible = true;
-
-                // Integração almoxarifado no caso de permenente(12) e consumo(25)
-                if (frmPrincipal.fl_almoxarifadoIntegrado && frmPrincipal.fl_empresaPossuiAlmoxarifado && (dlSubEventoLiq.SelectedValue == "12" || dlSubEventoLiq.SelectedValue == "25")){
-                    tipoNota = "ED,A";
-
-                    dlNotaFiscal.Offline = false;
-                    dlNotaFiscal.WidthValue = 69;
-                    dlNotaFiscal.ReadOnlyValue = true;
-                    mskDataNota.ReadOnly = true;
-                    mskValidade.ReadOnly = true;
-                    mskSerie.ReadOnly = true;
-                    mskSerie.ReadOnly = true;
-                    cbbUf.Enabled = false;
-                    cbbTipoDoc.SelectedIndex = 4; //Nota Fiscal
-                    cbbTipoDoc.Enabled = false;
-                    if (DtItensNota != null) DtItensNota.Rows.Clear();
-
-                // Integração patrimonio no caso de permenente(13) e consumo(14)
-                } else if (frmPrincipal.fl_patrimonioIntegrado && frmPrincipal.fl_empresaPossuiPatrimonio && (dlSubEventoLiq.SelectedValue == "13" || dlSubEventoLiq.SelectedValue == "14")){
-                    tipoNota = "P";
-
-                    dlNotaFiscal.Offline = false;
-                    dlNotaFiscal.WidthValue = 69;
-                    dlNotaFiscal.ReadOnlyValue = true;
-                    mskDataNota.ReadOnly = true;
-                    mskValidade.ReadOnly = true;
-                    mskSerie.ReadOnly = true;
-                    mskSerie.ReadOnly = true;
-                    cbbUf.Enabled = false;
-                    cbbTipoDoc.SelectedIndex = 4; //Nota Fiscal
-                    cbbTipoDoc.Enabled = false;
-                    if (DtItensNota != null) DtItensNota.Rows.Clear();
-
-                // Integração RH no caso de folha de pagtos(GH)
-                } else if (frmPrincipal.fl_RHIntegrado && frmPrincipal.fl_empresaPossuiRH && (dlSubEventoLiq.SelectedValue == "1" ||
-                                                                                              dlSubEventoLiq.SelectedValue == "3" ||
-                                                                                              dlSubEventoLiq.SelectedValue == "5" ||
-                                                                                              dlSubEventoLiq.SelectedValue == "10" ||
-                                                                                              dlSubEventoLiq.SelectedValue == "11")){
-                    cbbMes.Enabled = false;
-                    txmValorFolha.ReadOnly = true;
-                    cbbMes.Width = 160;
-                    btnBuscarFolha.Visible = true;
-                    pnRetencao.Visible = false;
-                    chkRetencao.Visible = false;
-                    cbbTipoDoc.SelectedIndex = 0; //Folha de Pagamento
-                    cbbTipoDoc.Enabled = false;
-                }
+        private void limparDataTables()
+        {
+            if (DtItens != null)
+            {
+                DtItens.Rows.Clear();
             }
-        }
 
-        private void btnBuscarFolha_Click(object sender, EventArgs e){
-            frmListFolhaPagamento frm = new frmListFolhaPagamento();
-            frm.flContasAPagar = true;
-            if (frm.ShowDialog() == DialogResult.OK){
-                DataTable dtFolha = frm.DtFolha.DefaultView.ToTable();
-                dtFolha.DefaultView.Sort = "vl_folha desc, vl_retencao";
-
-                txmValorFolha.Text = "";    /*Tratamento da folha*/
-                int mes = int.Parse(dtFolha.DefaultView[0]["dt_anoMes"].ToString().Substring(4, 2));
-                cbbMes.SelectedIndex = mes - 1;
-
-                // Tratamento folha
-                if (DtItensFolha == null){
-                    DtItensFolha = new DataTable();
-                    DtItensFolha.Columns.Add(new DataColumn("dt_anoReferencia"));
-                    DtItensFolha.Columns.Add(new DataColumn("dt_mesReferencia"));
-                    DtItensFolha.Columns.Add(new DataColumn("vl_folha", typeof(System.Double)));
-                }else{
-                    DtItensFolha.Rows.Clear();
-                }
-
-                DataRow drFolha = DtItensFolha.NewRow();
-                drFolha["dt_anoReferencia"] = frmPrincipal.anoReferencia;
-                drFolha["dt_mesReferencia"] = cbbMes.Text;
-                drFolha["vl_folha"] = double.Parse(double.Parse(dtFolha.DefaultView[0]["vl_folha"].ToString()).ToString("C2").Replace("R$ ", ""));
-                DtItensFolha.Rows.Add(drFolha);
-
-                gridViewFolha.DataSource = DtItensFolha;
-                txmValorFolha.Text = getValorContasAPagar().ToString("C2").Replace("R$ ", "");
-
-                // fim folha
-
-                /*Tratamento retenção*/
-                dtFolha.DefaultView.RowFilter = "vl_retencao > 0 and vl_folha = 0";
-                DataTable dtRetencao = dtFolha.DefaultView.ToTable();
-                if (DtItensRet == null){
-                    DtItensRet = new DataTable();
-                    DtItensRet.Columns.Add(new DataColumn("cd_contaContabil"));
-                    DtItensRet.Columns.Add(new DataColumn("nm_contaContabil"));
-                    DtItensRet.Columns.Add(new DataColumn("vl_retencao", typeof(System.Double)));
-                }else{
-                    DtItensRet.Rows.Clear();
-                }
-
-                DataRow drRetencao;
-
-                for (int i = 0; i < dtRetencao.Rows.Count; i++){
-                    drRetencao = DtItensRet.NewRow();
-                    drRetencao["cd_contaContabil"] = dtRetencao.Rows[i]["cd_contaContabil"];
-                    drRetencao["nm_contaContabil"] = dtRetencao.Rows[i]["nm_contaContabil"];
-                    drRetencao["vl_retencao"] = double.Parse(double.Parse(dtRetencao.Rows[i]["vl_retencao"].ToString()).ToString("C2").Replace("R$ ", ""));
-                    DtItensRet.Rows.Add(drRetencao);
-                }
-
-                gridViewRetencao.DataSource = DtItensRet;
-                txtValorRetencao.Text = getValorRetencao().ToString("C2").Replace("R$ ", "");
-                /*Tratamento retenção*/
+            if (DtResumo != null)
+            {
+                DtResumo.Rows.Clear();
             }
-        }
 
-        private void gridViewFolha_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e){
-            if (gridViewNota.Rows.Count > 0 && !dlNotaFiscal.Offline){
-                dlSubEventoLiq.Enabled = false;
-            }else{
-                dlSubEventoLiq.Enabled = true;
+            if (DtItensRet != null)
+            {
+                DtItensRet.Rows.Clear();
             }
-        }
 
-        private void AtualizarSituacao(){
-            decimal valueAPagar = Convert.ToDecimal(txtValorAPagar.Text);
-            decimal valuePago = Convert.ToDecimal(txtValorPago.Text);
-            decimal valueTotal = Convert.ToDecimal(txtValorTotal.Text);
-            decimal valueAnulado = Convert.ToDecimal(txtValorAnulado.Text);
-
-            if (valueAPagar == 0){
-                if (valueAnulado == valueTotal){
-                    lblSituacao.Text = "Anulado";
-                    pbSituacao.Image = Contabilis.Properties.Resources.icoCircleRed;
-                }else{
-                lblSituacao.Text = "Pago";
-                pbSituacao.Image = Contabilis.Properties.Resources.icoCircleGreen;
-            }
-            }else{
-                pbSituacao.Image = Contabilis.Properties.Resources.icoCircleYellow;
-
-                if (valueAPagar > 0 && valuePago > 0)
-                    lblSituacao.Text = "Pago Parcial";
-                else
-                    lblSituacao.Text = "Pendente";
-            }
-            pnSituacao.Visible = true;
-        }
-
-        private void pnSituacao_Paint(object sender, PaintEventArgs e){
-            ControlPaint.DrawBorder(e.Graphics, e.ClipRectangle, Color.FromArgb(255, 0, 0), 1, ButtonBorderStyle.Dashed,
-                                     Color.FromArgb(255, 0, 0), 1, ButtonBorderStyle.Dashed,
-                                     Color.FromArgb(255, 0, 0), 1, ButtonBorderStyle.Dashed,
-                                     Color.FromArgb(255, 0, 0), 1, ButtonBorderStyle.Dashed);
-        }
-
-        private void dlBaseLegal_AfterCleanValueMember(object sender, EventArgs e){   
-            mskAnoDispensaInexigibilidade.Clear();
-            mskAnoLicitacao.Clear();
-            mskLicitacao.Clear();
-            mskDispensaInexigibilidade.Clear();
-            dlContrato.Clear();
-            mskAnoContrato.Clear();
-            mskAnoConvenio.Clear();
-            dlConvenio.Clear();
-            mskAnoObra.Clear();
-            mskObra.Clear();
-
-            dlModalidade.Enabled = false;
-            dlModalidade.Clear();
-        }
-
-        private void dlBaseLegal_AfterLoadedValueMember(object sender, EventArgs e){
-            mskAnoDispensaInexigibilidade.Clear();
-            mskAnoLicitacao.Clear();
-            mskLicitacao.Clear();
-            mskDispensaInexigibilidade.Clear();
-            dlContrato.Clear();
-            mskAnoContrato.Clear();
-            mskAnoConvenio.Clear();
-            dlConvenio.Clear();
-            mskAnoObra.Clear();
-            mskObra.Clear();
-
-            TesteBaseLegal();
-
-            if (!dlModalidade.Enabled){
-                if (mskLicitacao.Visible){
-                    mskAnoLicitacao.ReadOnly = false;
-                }else if (mskDispensaInexigibilidade.Visible){
-                    mskAnoDispensaInexigibilidade.ReadOnly = false;
-                }
-            }
-            dlModalidade.Focus();
-        }
-
-        private void dlModalidade_AfterCleanValueMember(object sender, EventArgs e){
-            mskAnoDispensaInexigibilidade.Clear();
-            mskAnoLicitacao.Clear();
-            mskLicitacao.Clear();
-            mskDispensaInexigibilidade.Clear();
-            dlContrato.Clear();
-            mskAnoContrato.Clear();
-            mskAnoConvenio.Clear();
-            dlConvenio.Clear();
-            mskAnoObra.Clear();
-            mskObra.Clear();
-        }
-
-        private void dlModalidade_AfterLoadedValueMember(object sender, EventArgs e){
-            if (mskLicitacao.Visible){
-                mskAnoLicitacao.ReadOnly = false;
-            }else if (mskDispensaInexigibilidade.Visible){
-                mskAnoDispensaInexigibilidade.ReadOnly = false;
-            }
-            mskAnoDispensaInexigibilidade.Clear();
-            mskAnoLicitacao.Clear();
-            mskLicitacao.Clear();
-            mskDispensaInexigibilidade.Clear();
-            dlContrato.Clear();
-            mskAnoContrato.Clear();
-            mskAnoConvenio.Clear();
-            dlConvenio.Clear();
-            mskAnoObra.Clear();
-            mskObra.Clear();
-        }
-        
-        private void dlSubEventoLiq_AfterCleanValueMember(object sender, EventArgs e){
-            cbbTipoDoc.Enabled = false;
-
-            //Integração nota fiscal
-            tipoNota = "";
-            dlNotaFiscal.Offline = true;
-            dlNotaFiscal.Width = 90;
-            dlNotaFiscal.ReadOnlyValue = false;
-            mskDataNota.ReadOnly = false;
-            mskValidade.ReadOnly = false;
-            mskSerie.ReadOnly = false;
-            mskSerie.ReadOnly = false;
-            cbbUf.Enabled = true;
-            cbbTipoDoc.Enabled = true;
-            cbbMes.Enabled = true;
-            txmValorFolha.ReadOnly = false;
-            cbbMes.Width = 180;
-            btnBuscarFolha.Visible = false;
-            pnRetencao.Visible = true;
-            chkRetencao.Visible = true;
-            if (DtItensSubEventoLiq != null) DtItensSubEventoLiq.Rows.Clear();
-        }
-
-        private void dlSubEventoLiq_AfterLoadedValueMember(object sender, EventArgs e){
-            tipoNota = "";
-
-            string temp = dlSubEventoLiq.SelectedValue;
-
-            if (!temp.Equals(dlSubEventoLiq.SelectedValue) && DtItensSubEventoLiq != null){
+            if (DtItensSubEventoLiq != null)
+            {
                 DtItensSubEventoLiq.Rows.Clear();
             }
 
-            Funcoes.LimparCampo(tabEventoLiquidacao);
-            AplicarIntegracao();
-        }
+            if (DtItensFolha != null)
+            {
+                DtItensFolha.Rows.Clear();
+            }
 
-        private void dlBeneficiario_AfterLoadedValueMember(object sender, EventArgs e){
-            nuMatriculaFunc = dlBeneficiario.DataKeys["nu_matricula"].ToString();
-        }
+            if (DtItensRecibo != null)
+            {
+                DtItensRecibo.Rows.Clear();
+            }
 
-        private void dlItemSubEventoLiq_AfterLoadedValueMember(object sender, EventArgs e){
-            lblItemSubEvento.Text = dlItemSubEventoLiq.DataKeys["nm_contas"].ToString();
-        }
+            if (DtItensDiaria != null)
+            {
+                DtItensDiaria.Rows.Clear();
+            }
 
-        private void dlNotaFiscal_AfterLoadedValueMember(object sender, EventArgs e){
-            dlItemSubEventoLiq.Focus();
-        }
+            if (DtItensBilhete != null)
+            {
+                DtItensBilhete.Rows.Clear();
+            }
 
-        private void dlUnidadeTCLicitacao_ValueChanged(object sender, EventArgs e){
-            if (dlUnidadeTCLicitacao.MinLengthSearch > 0){
-                if (dlUnidadeTCLicitacao.SelectedValue.Length < dlUnidadeTCLicitacao.MinLengthSearch)
-                    dlUnidadeTCLicitacao.SelectedText = "";
+            if (DtItensNota != null)
+            {
+                DtItensNota.Rows.Clear();
+            }
+
+            if (DtItensRepasse != null)
+            {
+                DtItensRepasse.Rows.Clear();
+            }
+
+            if (DtItensDoc != null)
+            {
+                DtItensDoc.Rows.Clear();
             }
         }
 
-        private void dlUnidTCObra_ValueChanged(object sender, EventArgs e){
-            if (dlUnidTCObra.MinLengthSearch > 0){
-                if (dlUnidTCObra.SelectedValue.Length < dlUnidTCObra.MinLengthSearch)
-                    dlUnidTCObra.SelectedText = "";
+        private void AdicionarEvento()
+        {
+            mskCentroCusto.TextChanged += new EventHandler(mskCentroCusto_TextChanged);
+            cbbTipoDoc.SelectedIndexChanged += new EventHandler(cbbTipoDoc_SelectedIndexChanged);
+        }
+
+        private void RemoverEvento()
+        {
+            mskCentroCusto.TextChanged -= new EventHandler(mskCentroCusto_TextChanged);
+            cbbTipoDoc.SelectedIndexChanged -= new EventHandler(cbbTipoDoc_SelectedIndexChanged);
+        }
+
+        private void CarregarComboMes()
+        {
+            for (int i = 1; i <= int.Parse(frmPrincipal.mesCompetencia); i++)
+            {
+                if (i == 13) continue;
+
+                string strNumeroExtenso = Funcoes.MesExtenso(Funcoes.Replicate("0", 2 - i.ToString().Length) + i.ToString());
+                cbbMes.Items.Add(strNumeroExtenso);
+            }
+
+            cbbMes.SelectedItem = Funcoes.MesExtenso(frmPrincipal.mesCompetencia);
+        }
+
+        private void paginas_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (consulta == false)
+                paginas.SelectedTab = tabCadastro;
+            else
+                paginas.SelectedTab = tabConsulta;
+        }
+
+        #endregion
+        #region Eventos
+
+        private void frmCadastro_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                //SELECIONA O STATUS INICIAL DA TELA //
+                Preparar(4);
+                cbbTipoDoc.SelectedIndex = 4;
+                CarregarComboMes();
+                ValoresIniciais();
+                InicializarDataTables();
+
+            }
+            catch (Exception ex)
+            {
+                Funcoes.TratarExcecao(ex);
+            }
+
+        }
+
+        #endregion
+        #region Funções
+
+        private decimal getValorContasAPagar()
+        {
+            decimal vlLiquido = 0;
+            string vlDiaria = "0";
+            if (DtItens != null)
+            {
+                for (int x = DtItens.Rows.Count - 1; x >= 0; x--)
+                {
+                    switch (cbbTipoDoc.SelectedIndex)
+                    {
+                        case 0: //Folha
+                            vlLiquido += decimal.Parse(DtItens.Rows[x]["vl_folha"].ToString().Trim());
+                            break;
+                        case 1: //Recibo
+                            vlLiquido += decimal.Parse(DtItens.Rows[x]["vl_recibo"].ToString().Trim());
+                            break;
+                        case 2: //Diária
+                            vlDiaria = Convert.ToString((decimal.Parse(DtItens.Rows[x]["vl_diaria"].ToString().Trim()) * decimal.Parse(DtItens.Rows[x]["qt_diaria"].ToString().Trim())).ToString("C2").Replace("R$ ", ""));
+                            vlLiquido += decimal.Parse(vlDiaria);
+ 
+                            break;
+                        case 3: //Bilhete
+                            vlLiquido += decimal.Parse(DtItens.Rows[x]["vl_bilhete"].ToString().Trim());
+                            break;
+                        case 4: //Nota Fiscal
+                            vlLiquido += decimal.Parse(DtItens.Rows[x]["vl_notaFiscal"].ToString().Trim());
+                            break;
+                        case 5: //Repasse de Recurso
+                            vlLiquido += decimal.Parse(DtItens.Rows[x]["vl_repasse"].ToString().Trim());
+                            break;
+                        case 6: //Outro Doc
+                            vlLiquido += decimal.Parse(DtItens.Rows[x]["vl_documento"].ToString().Trim());
+                            break;
+
+                    }
+                }
+            }
+
+            return vlLiquido;
+        }
+
+        private decimal getValorRetencao()
+        {
+            decimal vlRetencao = 0;
+
+            if (DtItensRet != null && DtItensRet.Rows.Count > 0)
+            {
+                for (int x = DtItensRet.Rows.Count - 1; x >= 0; x--)
+                {
+                    vlRetencao += decimal.Parse(DtItensRet.Rows[x]["vl_retencao"].ToString().Trim());
+                }
+            }
+
+            return vlRetencao;
+        }
+        #endregion
+
+        #region Eventos dos Botões da Toolbar
+
+        //INCLUIR//
+        private void btnIncluir_Click(object sender, EventArgs e)
+        {
+
+            Preparar(1);
+
+        }
+
+        //CONSULTAR//
+        private void btnConsultar_Click(object sender, EventArgs e)
+        {
+            Preparar(6);
+        }
+
+        //CANCELAR//
+        private void btnCancelar_Click(object sender, EventArgs e)
+        {
+            Preparar(4);
+        }
+
+        private bool ValidarExcluir()
+        {
+            if (isPago)
+            {
+                MessageBox.Show("Não é possível excluir uma Conta a Pagar com pagamento registrado!",
+                                    _ixvivex.Tauro.Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return false;
+            }
+
+            return true;
+        }
+
+        //EXCLUIR//
+        private void btnExcluir_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(_ixvivex.Tauro.Constante.MSG_EXCLUSAO,
+                                    _ixvivex.Tauro.Constante.TITULO_EXCLUSAO, MessageBoxButtons.YesNo,
+                                    MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                try
+                {
+                    if (ValidarExcluir())
+                    {
+                        this.Cursor = Cursors.WaitCursor;
+                        Excluir();
+                        Preparar(3);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Funcoes.TratarExcecao(ex);
+                }
+                finally
+                {
+                    this.Cursor = Cursors.Default;
+                }
             }
         }
 
-        private void dlUnidTCContrato_ValueChanged(object sender, EventArgs e){
-            if (dlUnidTCContrato.MinLengthSearch > 0){
-                if (dlUnidTCContrato.SelectedValue.Length < dlUnidTCContrato.MinLengthSearch)
-                    dlUnidTCContrato.SelectedText = "";
+        private void btnImprimir_Click(object sender, EventArgs e)
+        {
+            MostraEspera me = new MostraEspera();
+            Relatorio rel = new Relatorio("relNotaContasAPagar.frx");
+            Viewer.Instance.PermiteEdicao = frmPrincipal.nm_Perfil == "Root";
+
+            try
+            {
+                me.Executar(true);
+
+                Hashtable parametros = new Hashtable();
+
+                parametros["@Informativo"] = "";
+                parametros["@Contador"] = frmPrincipal.nm_contador;
+                parametros["@FuncaoContador"] = frmPrincipal.nm_funcaoContador;
+                parametros["@Federacao"] = frmPrincipal.federacao;
+                parametros["@Empresa"] = frmPrincipal.nm_unidGestora;
+                parametros["@Exercicio"] = Funcoes.MesExtenso(mskDataConta.Mes) + "/" + frmPrincipal.anoReferencia;
+                parametros["@Sistema"] = frmPrincipal.RodapeReport;
+
+                Hashtable where = new Hashtable();
+                where["nu_cnpj"] = frmPrincipal.nu_cnpj;
+                where["dt_ano"] = frmPrincipal.anoReferencia;
+                where["dt_anoMes"] = mskDataConta.AnoMes;
+                where["nu_contasApagar"] = txtProcesso.Text;
+                where["fl_exercioAnterior"] = 0;
+
+                parametros["@Titulo"] = "Nota Contas a Pagar";
+
+                DataSet dtSource = Relatorio.getSource(where, new string[] { "relNotaContasAPagar.frx",
+                                                                             "relNotaContasAPagarEvento.frx"});               
+                // imprime logoprefeito caso o exercicio esteja fechado
+                if ((int.Parse(Funcoes.MesNumerico(frmPrincipal.mesReferencia)) < int.Parse(frmPrincipal.mesReferenciaAnt)
+                    || frmPrincipal.AnoEncerrado) && frmPrincipal.AssinaturaPrefeito != null)
+                {
+                    rel.AddImagem("im_prefeito", frmPrincipal.AssinaturaPrefeito);
+                }
+
+                rel.AddImagem("im_logomarca", frmPrincipal.logoMarca);
+
+                _ixvivex.ContabilisBusinessRules.AssinaturaRelatorio.setAssinaturaRelatorio(rel, ref dtSource, where, frmPrincipal.flExibirAssinaturaDigitalizada);
+
+                rel.RegistrarDados(dtSource);
+
+                rel.AddParametro(parametros);
+                me.Executar(false);
+
+                Viewer.Instance.AddRelatorio(rel);
+                Viewer.Instance.Show();
+            }
+            catch (Exception error)
+            {
+                Funcoes.TratarExcecao(error);
+            }
+            finally
+            {
+                me.Executar(false);
             }
         }
 
-        private void dlUnidTCConvenio_ValueChanged(object sender, EventArgs e){
-            if (dlUnidTCConvenio.MinLengthSearch > 0){
-                if (dlUnidTCConvenio.SelectedValue.Length < dlUnidTCConvenio.MinLengthSearch)
-                    dlUnidTCConvenio.SelectedText = "";
-            }   
+        private void btnAjuda_Click(object sender, EventArgs e)
+        {
         }
 
-        private void dlFornecedor_AfterCleanValueMember(object sender, EventArgs e){
-            Funcoes.LimparCampo(tabDadosBancarios);
-        }
+        #endregion
 
-        protected override void Dispose(bool disposing){
-            if (disposing && components != null){
-                components.Dispose();
+        private bool ValidarCampos()
+        {
+            if ((DtItensSubEventoLiq == null) || (DtItensSubEventoLiq.Rows.Count == 0))
+            {
+                MessageBox.Show("Preencha os Itens do SubEvento.",
+                    _ixvivex.Tauro.Constante.TITULO_INFORMACAO, MessageBoxButtons.OK,
+                    MessageBoxIcon.Information);
+                return false;
             }
-            base.Dispose(disposing);
+            else
+            {
+                object somaEventos = DtItensSubEventoLiq.Compute("sum(vl_evento)", "vl_evento <> 0");
+                if (Convert.ToDecimal(txtValorTotal.Text) != (somaEventos == DBNull.Value ? 0m : Convert.ToDecimal(somaEventos.ToString())))
+                {
+                    MessageBox.Show("Valor dos Itens do SubEvento deve ser igual ao valor da Conta a Pagar!",
+                    _ixvivex.Tauro.Constante.TITULO_INFORMACAO, MessageBoxButtons.OK,
+                    MessageBoxIcon.Information);
+                    return false;
+                }
+                else if (Estado == 2)
+                {
+                    Hashtable where = new Hashtable();
+                    where["nu_cnpj"] = frmPrincipal.nu_cnpj;
+                    where["dt_ano"] = frmPrincipal.anoReferencia;
+                    where["sq_contasApagar"] = sq_contasApagar;
+
+                    DataTable dtpagamento = ContasApagar.ConsultarCompleto(txtBuscar.Text, where);
+                    double vlconta = double.Parse(dtpagamento.Rows[0]["vl_conta"].ToString());
+                    double vlsubtotal = double.Parse(txtValorTotal.Text);
+
+                    if (vlconta != vlsubtotal)
+                    {
+                        if (vlsubtotal < double.Parse(dtpagamento.Rows[0]["vl_pago"].ToString()))
+                        {
+                            txtValorPago.Text = double.Parse(dtpagamento.Rows[0]["vl_pago"].ToString()).ToString("C2").Replace("R$ ", "");
+                            txtValorAPagar.Text = double.Parse(dtpagamento.Rows[0]["vl_apagar"].ToString()).ToString("C2").Replace("R$ ", "");
+                            AtualizarSituacao();
+
+                            MessageBox.Show("Valor da nota é inferior ao pago.",
+                             _ixvivex.Tauro.Constante.TITULO_INFORMACAO, MessageBoxButtons.OK,
+                              MessageBoxIcon.Information);
+                            return false;
+                        }
+                    }
+
+                    // recuperar a retencao caso ela tenha pagamento
+                    if (Convert.ToDecimal(dtpagamento.Rows[0]["vl_pago"]) > 0)
+                    {
+                        ContasApagar obj = new ContasApagar();
+                        obj.NuCnpj = frmPrincipal.nu_cnpj;
+                        obj.DtAno = frmPrincipal.anoReferencia;
+                        obj.SqContasapagar = sq_contasApagar;
+
+                        DtItensRet = obj.getRetencaoEmpresa();
+                    }
+
+                    return true;
+                }
+                else
+                {
+                    return true;
+                }
+            }
+        }
+
+        //GRAVAR//
+        private void btnGravar_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(_ixvivex.Tauro.Constante.MSG_GRAVACAO,
+                                    _ixvivex.Tauro.Constante.TITULO_GRAVACAO, MessageBoxButtons.YesNo,
+                                    MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                if (RequiredControls.IsValid(this, new Control[] { tabFolha, tabRecibo, tabDiaria, tabBilhete, tabNota, tabRepasse, tabDocDiverso, tabRetencao, tabEventoLiquidacao }))
+                {
+                    if (ValidarCampos())
+                    {
+                    try
+                    {
+                        this.Cursor = Cursors.WaitCursor;
+
+                        Gravar();
+
+                        if (MessageBox.Show("Deseja imprimir a Conta a Pagar " + txtProcesso.Text + "?", "Impressão de Contas a Pagar",
+                            MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        {
+                            btnImprimir_Click(btnImprimir, e);
+                        }
+
+                        Preparar(5);
+                    }
+                    catch (Exception error)
+                    {
+                        Funcoes.TratarExcecao(error);
+                    }
+                    finally
+                    {
+                        this.Cursor = Cursors.Default;
+                    }
+                    }
+                }
+            }
+        }
+
+        //FECHAR//
+        private void frmCadastro_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            e.Cancel = true;
+
+            if (base.Tag == null)
+            {
+                if (Estado == 1) // modo incluir
+                {
+                    if (MessageBox.Show(Constante.MSG_MODO_INCLUSAO,
+                                        Constante.TITULO_SAIR_TELA, MessageBoxButtons.YesNo,
+                                        MessageBoxIcon.Question) == DialogResult.Yes)
+                        e.Cancel = false;
+                }
+
+                if (Estado == 2) // modo alterar
+                {
+                    if (MessageBox.Show(Constante.MSG_MODO_ALTERACAO,
+                                        Constante.TITULO_SAIR_TELA, MessageBoxButtons.YesNo,
+                                        MessageBoxIcon.Question) == DialogResult.Yes)
+                        e.Cancel = false;
+                }
+
+                if ((Estado == 5 || Estado == 6 || Estado == 4 || Estado == 3))
+                {
+                    e.Cancel = false;
+                }
+
+            }
+            else if (Tag != null && Tag.ToString() == "Close")
+            {
+                e.Cancel = false;
+            }
+        }
+
+        private void txtCodigo_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                e.Handled = true;
+                this.SelectNextControl(this.ActiveControl, true, true, true, true);
+            }
+        }
+
+        private void Gravar()
+        {
+            ContasApagar conta = new ContasApagar();
+            conta.NuCnpj = frmPrincipal.nu_cnpj;
+            conta.DtAno = frmPrincipal.anoReferencia;
+            conta.DtEmissao = DateTime.Parse(mskDataConta.Text);
+            conta.DsHistorico = txtHistorico.Text;
+            conta.SgUf = frmPrincipal.sg_uf;
+            conta.CdBaselegal = dlBaseLegal.SelectedValue;
+            conta.CdModalidade = dlModalidade.SelectedValue;
+            conta.CdEventopcasp = 14;
+            conta.CdSubeventopcasp = int.Parse(dlSubEventoLiq.SelectedValue);
+            #region Centro de Custo
+            if (!string.IsNullOrEmpty(mskCentroCusto.Text))
+            {
+                conta.CdCentrocusto = Convert.ToInt32(mskCentroCusto.Text);
+            }
+            #endregion
+            conta.NuCnpjcpffornecredor = dlFornecedor.SelectedValue.RemoveMask();
+            conta.NuContrato = dlContrato.SelectedValue;
+            conta.DtAnocontrato = mskAnoContrato.Text;
+            conta.CdUnidadecontrato = dlUnidTCContrato.SelectedValue;
+            conta.NuConvenio = dlConvenio.SelectedValue;
+            conta.DtAnoconvenio = mskAnoConvenio.Text;
+            conta.CdUnidadeconvenio = dlUnidTCConvenio.SelectedValue;
+            conta.NuProclicit = mskLicitacao.Text;
+            conta.DtAnoproclicit = mskAnoLicitacao.Text;
+            conta.CdUnidadelicitacao = dlUnidadeTCLicitacao.SelectedValue;
+            conta.NuProcdisplicit = mskDispensaInexigibilidade.Text;
+            conta.DtAnoprocdisplicit = mskAnoDispensaInexigibilidade.Text;
+            conta.CdUnidadedispensa = dlUnidTCDispensa.SelectedValue;
+
+            conta.CdObra = mskObra.Text;
+            conta.DtAnoobra = mskAnoObra.Text;
+            conta.CdUnidadeobra = dlUnidTCObra.SelectedValue;
+            conta.TpDocumento = (cbbTipoDoc.SelectedIndex == 6 ? "99" : Convert.ToString("0" + (cbbTipoDoc.SelectedIndex + 1)));
+
+            conta.DtAnomes = mskDataConta.AnoMes;
+            conta.VlContasapagar = double.Parse(txtValorTotal.Text);
+            conta.VlRetido = double.Parse(txtValorRetencao.Text);
+            conta.CdBanco = mskBancoCredor.Text;
+            conta.CdAgencia = mskAgenciaCredor.Text;
+            conta.NuTipooperacao = mskOperacao.Text.Trim() == "" ? "000" : mskOperacao.Text;
+            conta.NuContacorrente = dlContaCorrente.SelectedValue;
+
+
+            if (cbbTipoDoc.SelectedIndex == 0)
+            {
+                for (int x = 0; x < this.DtItensFolha.Rows.Count; x++)
+                {
+                    DtItensFolha.Rows[x]["dt_mesreferencia"] = Funcoes.MesNumerico(DtItensFolha.Rows[x]["dt_mesreferencia"].ToString());
+                }
+            }
+
+            DtItensFolha.AcceptChanges();
+
+            conta.FolhaPagEmpresa = DtItensFolha;
+
+            conta.DiariaEmpresa = DtItensDiaria;
+            conta.ReciboEmpresa = DtItensRecibo;
+            conta.DocDiversoEmpresa = DtItensDoc;
+            conta.BilhetePassagemEmpresa = DtItensBilhete;
+            conta.NotaFiscalEmpresa = DtItensNota;
+            conta.RepasseRecursoEmpresa = DtItensRepasse;
+            conta.RetencaoEmpresa = DtItensRet;
+            conta.EventoContasApagar = DtItensSubEventoLiq;
+
+            if (Estado == 1) // incluir
+            {
+                conta.AntesDeInserir += new ContasApagar.AntesDeInserirEventHandler(contasapagar_AntesDeInserir);
+                conta.Inserir();
+                txtProcesso.Text = conta.NuContasapagar.ToString();
+            }
+            else if (Estado == 2) // alterar
+            {                
+                conta.SqContasapagar = sq_contasApagar;
+                conta.NuContasapagar = int.Parse(txtProcesso.Text);
+                conta.Atualizar();
+            }
+            docGrid.Keys = new object[] { conta.NuCnpj, conta.DtAno, conta.SqContasapagar };
+        }
+
+        private void contasapagar_AntesDeInserir(clsAcessoDados d, ContasApagar conta)
+        {
+            conta.NuContasapagar = ContasApagar.GerarNumeroContasAPagar(d, frmPrincipal.nu_cnpj, frmPrincipal.anoReferencia);
+        }
+
+        private void Excluir()
+        {
+            ContasApagar conta = new ContasApagar();
+            conta.NuCnpj = frmPrincipal.nu_cnpj;
+            conta.DtAno = frmPrincipal.anoReferencia;
+            conta.SqContasapagar = sq_contasApagar;
+            conta.Excluir();
+
+            docGrid.Excluir();
+        }
+
+        //BUSCAR//
+        private void btnBuscar_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.Cursor = Cursors.WaitCursor;
+
+                Hashtable parametros = new Hashtable();
+                parametros["nu_cnpj"] = frmPrincipal.nu_cnpj;
+                parametros["dt_ano"] = frmPrincipal.anoReferencia;
+
+                DtConsulta = ContasApagar.ConsultarCompleto(txtBuscar.Text, parametros);
+                gridConsulta.DataSource = DtConsulta;
+                tsContador.Text = DtConsulta.Rows.Count.ToString() + " Registro(s)";
+
+            }
+            catch (Exception error)
+            {
+                Funcoes.TratarExcecao(error);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Default;
+            }
+
         }
     }
 }

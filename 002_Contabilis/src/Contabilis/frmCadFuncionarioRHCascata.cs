@@ -1,813 +1,670 @@
-using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Tauro.Utils;
-using DevComponents.DotNetBar;
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Linq;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
 using System.Windows.Forms;
+using _ixvivex.Dados;
+using _ixvivex.Dominus;
+using System.Collections;
+using _ixvivex.Tauro;
+using ContabilisComponents;
+using _ixvivex.Tauro.Components;
+using _ixvivex.Tauro.Components.ReportFilter.Models;
+using _ixvivex.ContabilisBusinessRules;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.DotNetBar;
 
 namespace Contabilis
 {
     public partial class frmCadFuncionarioRHCascata : Office2007Form
     {
-		    #region bgwFuncionarios
-        private void AlterarFuncionarios(object sender, DoWorkEventArgs e)
+        private System.ComponentModel.BackgroundWorker bgwFunc = new System.ComponentModel.BackgroundWorker();
+        string AnoMesCessadoAjusteEnio = "";
+        System.Data.DataTable DtFuncionarios = null;
+        System.Data.DataRowView currentDataRowView;
+        List<ReportFilterResultModel> reportFilterResult = new List<ReportFilterResultModel>();
+        ArrayList tbListagemPai = new ArrayList();
+        ArrayList campoListagemFilho = new ArrayList();
+        System.Data.DataTable dtCampos = null;
+        System.Data.DataTable DtLotacaoFuncionario = null;
+        System.Data.DataTable DtCargo = null;
+        ArrayList listagemCampos = new ArrayList();
+        ImageList imgList = new ImageList();
+        string dtDesativacao = "01/" + frmPrincipal.mesCompetenciaRH + "/" + frmPrincipal.anoReferencia;
+        int imageListIndex = 0;
+        private int sqTipoSiope;
+
+        private System.ComponentModel.IContainer components = null;
+
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.Label label102;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.ComboBox comboBox5;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.CheckBox checkBox2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.ComboBox comboBox2;
+        private _ixvivex.Tauro.Components.MaskDate txtData1;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.ToolTip toolTipAjuda;
+        private System.Windows.Forms.SplitContainer splitContainer;
+        private System.Windows.Forms.Label lblSelecaoCampos;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.CheckBox chkFaltaDia;
+        private System.Windows.Forms.Label label131;
+        private System.Windows.Forms.Label label135;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.ToolStripButton btnGerarSenha;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label121;
+        private System.Windows.Forms.Label label134;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.ComboBox cbbTipoAdmissao;
+        private System.Windows.Forms.Label label145;
+        private System.Windows.Forms.ComboBox cbbRegimeContratacao;
+        private System.Windows.Forms.Label label139;
+        private System.Windows.Forms.ComboBox cbbVinculoEmpregado;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.ComboBox cbbDeficiencia;
+        private System.Windows.Forms.ComboBox cbbRacaCor;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label lblUnidadeOrc;
+        private System.Windows.Forms.Label label124;
+        private System.Windows.Forms.Label label126;
+        private System.Windows.Forms.Label lblCCusto;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label lblRegimeFuncionario;
+        private System.Windows.Forms.Panel pnControles;
+        private System.Windows.Forms.Panel panel11;
+        private System.Windows.Forms.Panel pnPasso4;
+        private System.Windows.Forms.Panel pnPasso3;
+        private System.Windows.Forms.Panel pnPasso2;
+        private System.Windows.Forms.Panel pnPasso1;
+        private System.Windows.Forms.Label lblFuncionario;
+        private System.Windows.Forms.Label lblAlteracao;
+        private System.Windows.Forms.Label lbldados;
+        private System.Windows.Forms.Panel pnBotes1;
+        private System.Windows.Forms.TabControl tbWizard;
+        private System.Windows.Forms.TabPage tbPasso1;
+        private System.Windows.Forms.TreeView treeView;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.TabPage tbLotacao;
+        private System.Windows.Forms.Panel pnLotacao;
+        private System.Windows.Forms.Panel pnOrgao;
+        private System.Windows.Forms.Label lblOrg;
+        private System.Windows.Forms.Label lblListOrgao;
+        private System.Windows.Forms.Panel pnUniOrc;
+        private System.Windows.Forms.Label lblUniOrc;
+        private System.Windows.Forms.Label lblListUniOrc;
+        private System.Windows.Forms.Panel pnLocalTrabalho;
+        private System.Windows.Forms.Label lblLocalTrab;
+        private System.Windows.Forms.Label lblListLocalTrabalho;
+        private System.Windows.Forms.Panel pnCC;
+        private System.Windows.Forms.MaskedTextBox mskCCusto;
+        private System.Windows.Forms.Label lblCC;
+        private System.Windows.Forms.Button btnListCCusto;
+        private System.Windows.Forms.Label lblListCC;
+        private System.Windows.Forms.Panel pnRegFuncao;
+        private System.Windows.Forms.Label lblRegFuncao;
+        private System.Windows.Forms.Label lblListRegFuncao;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.TabPage tbBanco;
+        private System.Windows.Forms.Panel pnAgencia;
+        private System.Windows.Forms.MaskedTextBox mskAgencia;
+        private System.Windows.Forms.Label lblAgencia;
+        private System.Windows.Forms.Panel pnBanco;
+        private System.Windows.Forms.Label lblBanco;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.TabPage tbEnio;
+        private System.Windows.Forms.Panel pnEnio;
+        private System.Windows.Forms.GroupBox gbEnio;
+        private System.Windows.Forms.TextBox mskAnoMesAjusteEnio;
+        private System.Windows.Forms.Label lblCessado;
+        private System.Windows.Forms.CheckBox chkAjustarEnio;
+        private System.Windows.Forms.Button btnEventosEspeciais;
+        private System.Windows.Forms.CheckBox chkOutros;
+        private System.Windows.Forms.CheckBox chkQuinquenio;
+        private System.Windows.Forms.CheckBox chkQuadrienio;
+        private System.Windows.Forms.CheckBox chkTrienio;
+        private System.Windows.Forms.CheckBox chkBienio;
+        private System.Windows.Forms.CheckBox chkAnuenio;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Panel panel8;
+        private System.Windows.Forms.TabPage tbConcurso;
+        private System.Windows.Forms.Panel pnConcurso;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.ComboBox cbbConcurso;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.TabPage tbLancamento;
+        private System.Windows.Forms.Panel pnLancamento;
+        private System.Windows.Forms.Panel pnGerarAdiantamento;
+        private System.Windows.Forms.CheckBox chkGerarAdiantamento;
+        private System.Windows.Forms.Panel pnGerarLancamento;
+        private System.Windows.Forms.CheckBox chkGerarLancamento;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Panel panel9;
+        private System.Windows.Forms.TabPage tbSefip;
+        private System.Windows.Forms.Panel pnSefip;
+        private System.Windows.Forms.Panel pnTpOcorrencia;
+        private System.Windows.Forms.Label lblTpOcorrencia;
+        private System.Windows.Forms.Panel pnTpCategoria;
+        private System.Windows.Forms.Label lblTpCategoria;
+        private System.Windows.Forms.Label lblListTpCategoria;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Panel pnDeclaraSefip;
+        private System.Windows.Forms.ComboBox cbbDeclaraSefip;
+        private System.Windows.Forms.Label lblDeclaraSefip;
+        private System.Windows.Forms.Panel panel12;
+        private System.Windows.Forms.TabPage tbRais;
+        private System.Windows.Forms.Panel pnRais;
+        private System.Windows.Forms.Panel pnVinculo;
+        private System.Windows.Forms.Label lblVinculoRais;
+        private System.Windows.Forms.Label lblListVinculoRais;
+        private System.Windows.Forms.Panel pnDeclaraRais;
+        private System.Windows.Forms.ComboBox cbbDeclaraRais;
+        private System.Windows.Forms.Label lblDeclaraRais;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.TabPage tbContracheque;
+        private System.Windows.Forms.Panel pnContraCheque;
+        private System.Windows.Forms.GroupBox groupBox15;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.TextBox txtSenhaContraCheque;
+        private System.Windows.Forms.CheckBox chkAtivoContraCheque;
+        private System.Windows.Forms.CheckBox chkSolicitarAlteracao;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Panel panel14;
+        private System.Windows.Forms.TabPage tbPasso3;
+        private System.Windows.Forms.ToolStrip toolStripFuncionario;
+        private System.Windows.Forms.ToolStripButton tsExcluir;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripTextBox txtPesquisar;
+        private System.Windows.Forms.ToolStripButton tsPesquisar;
+        private System.Windows.Forms.ToolStripButton tsFiltrar;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn1;
+        private DevComponents.DotNetBar.PanelEx panelEx4;
+        private System.Windows.Forms.Label lblTotalFunc;
+        private System.Windows.Forms.TabPage tbSindicato;
+        private System.Windows.Forms.Panel panel15;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Label label93;
+        private _ixvivex.Tauro.Components.DataList dlOrgao;
+        private _ixvivex.Tauro.Components.DataList dlUnidadeOrc;
+        private _ixvivex.Tauro.Components.DataList dlLocalTrabalho;
+        private _ixvivex.Tauro.Components.DataList dlRegimeFuncionario;
+        private _ixvivex.Tauro.Components.DataList dlBanco;
+        private _ixvivex.Tauro.Components.DataList dlTipoOcorrencia;
+        private _ixvivex.Tauro.Components.DataList dlTpCategoria;
+        private _ixvivex.Tauro.Components.DataList dlVinculoRais;
+        private _ixvivex.Tauro.Components.DataList dlSindicato;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelEnio;
+        private System.Windows.Forms.Panel pnEventosEspeciais;
+        private System.Windows.Forms.Panel panelAjustarQuantidade;
+        private System.Windows.Forms.TabPage tbSiope;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Panel panel13;
+        private System.Windows.Forms.Panel panel17;
+        private System.Windows.Forms.Panel pnCategoriaSIOPE;
+        private _ixvivex.Tauro.Components.DataList dlSiope;
+        private System.Windows.Forms.Label label129;
+        private System.Windows.Forms.Panel pnAplicacaoSIOPE;
+        private System.Windows.Forms.ComboBox cbbAplicacaoSiope;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Panel pnMesLotacao;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.ComboBox cbbMesLotacao;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Panel pnMesSIOPE;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.ComboBox cbbMesSIOPE;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label15;
+        private DevComponents.DotNetBar.Controls.DataGridViewX gridAlteracaoGrupo;
+        private _ixvivex.Tauro.Components.InputDialog inputDialog;
+        private System.Windows.Forms.ImageList imageListGif;
+        private System.Windows.Forms.Timer timerGif;
+        private DevComponents.DotNetBar.ButtonX btnNext;
+        private DevComponents.DotNetBar.ButtonX btnParar;
+        private DevComponents.DotNetBar.ButtonX btnVoltar;
+        private DevComponents.DotNetBar.ButtonX btnSair;
+        private DevComponents.DotNetBar.ButtonX btnMarcarTodos;
+        private DevComponents.DotNetBar.ButtonX btnDesmarcarTodos;
+        private DevComponents.DotNetBar.BalloonTip balloonTip1;
+        private System.Windows.Forms.DataGridViewImageColumn im_status;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nu_matriculaGrupo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nu_cpffuncGrupo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nm_funcionarioGrupo;
+        private System.Windows.Forms.DataGridViewLinkColumn lb_erroMensagem;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ds_erroMensagem;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ds_status;
+        private System.Windows.Forms.DataGridViewTextBoxColumn id_column;
+        private System.Windows.Forms.Panel pnOperacao;
+        private System.Windows.Forms.MaskedTextBox mskTipoOperacao;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Panel pnDadosBanco;
+        private System.Windows.Forms.Panel pnSiope;
+        private System.Windows.Forms.Label lblProcessando;
+        private DevComponents.DotNetBar.Controls.ProgressBarX pbAlteracaoEmGrupo;
+        private System.Windows.Forms.Panel pnSiopeSituacao;
+        private System.Windows.Forms.Label label21;
+        private _ixvivex.Tauro.Components.DataList dlSiopeSituacao;
+
+        enum Operacao
         {
-            bool bInsertFixos = false;
-            bool bInsertAdiantamento = false;
-            bool bAtualizarEnio = false;
-            if (DtFuncionarios != null && DtFuncionarios.Rows.Count > 0)
+            READY,
+            EXECUTING,
+            STOPPING
+        }
+
+        Operacao operacaoGridAlteracao = Operacao.READY;
+
+        public frmCadFuncionarioRHCascata()
+        {
+            InitializeComponent();
+            gridAlteracaoGrupo.AutoGenerateColumns = false;
+            gridAlteracaoGrupo.ShowCellToolTips = true;
+            bgwFunc.WorkerReportsProgress = true;
+            bgwFunc.WorkerSupportsCancellation = true;
+            bgwFunc.DoWork += new DoWorkEventHandler(AlterarFuncionarios);
+            bgwFunc.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bgwFunc_RunWorkerCompleted);
+            bgwFunc.ProgressChanged += new ProgressChangedEventHandler(AdicionarProgress);
+        }
+
+        public void AdicionarProgress(object sender, System.ComponentModel.ProgressChangedEventArgs e)
+        {
+            pbAlteracaoEmGrupo.Value = e.ProgressPercentage;
+            pbAlteracaoEmGrupo.Text = e.ProgressPercentage + "%";
+        }
+
+        private void CarregarArray()
+        {
+            tbListagemPai.Clear();
+            tbListagemPai.Add("tbPasso1");
+            tbListagemPai.Add("tbLotacao");
+            tbListagemPai.Add("tbBanco");
+            tbListagemPai.Add("tbEnio");
+            tbListagemPai.Add("tbLancamento");
+            tbListagemPai.Add("tbConcurso");
+            tbListagemPai.Add("tbSefip");
+            tbListagemPai.Add("tbRais");
+            tbListagemPai.Add("tbSiope");
+            tbListagemPai.Add("tbContracheque");
+            tbListagemPai.Add("tbSindicato");
+            tbListagemPai.Add("tbPasso3");
+        }
+
+        private void CarregarCampos()
+        {
+            dtCampos = new System.Data.DataTable();
+            dtCampos.Columns.Add("tp_campo");
+            dtCampos.Columns.Add("ds_campo");
+            dtCampos.Columns.Add("ds_superior");
+
+            System.Data.DataRow dr = dtCampos.NewRow();
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbLotacao";
+            dr["ds_campo"] = "Lotação";
+            dr["ds_superior"] = "";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnOrgao";
+            dr["ds_campo"] = "Órgão";
+            dr["ds_superior"] = "Lotação";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnUniOrc";
+            dr["ds_campo"] = "Unidade Orçamentária";
+            dr["ds_superior"] = "Lotação";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnLocalTrabalho";
+            dr["ds_campo"] = "Local de Trabalho";
+            dr["ds_superior"] = "Lotação";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnCC";
+            dr["ds_campo"] = "Centro de Custo";
+            dr["ds_superior"] = "Lotação";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnRegFuncao";
+            dr["ds_campo"] = "Regime da Função";
+            dr["ds_superior"] = "Lotação";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbBanco";
+            dr["ds_campo"] = "Dados Bancários";
+            dr["ds_superior"] = "";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnBanco";
+            dr["ds_campo"] = "Banco";
+            dr["ds_superior"] = "Dados Bancários";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnAgencia";
+            dr["ds_campo"] = "Âgencia";
+            dr["ds_superior"] = "Dados Bancários";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnOperacao";
+            dr["ds_campo"] = "Operação";
+            dr["ds_superior"] = "Dados Bancários";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbEnio";
+            dr["ds_campo"] = "Ênios / Eventos Especiais";
+            dr["ds_superior"] = "";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbEnio";
+            dr["ds_campo"] = "Anuênio";
+            dr["ds_superior"] = "Ênios / Eventos Especiais";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbEnio";
+            dr["ds_campo"] = "Biênio";
+            dr["ds_superior"] = "Ênios / Eventos Especiais";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbEnio";
+            dr["ds_campo"] = "Triênio";
+            dr["ds_superior"] = "Ênios / Eventos Especiais";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbEnio";
+            dr["ds_campo"] = "Quadriênio";
+            dr["ds_superior"] = "Ênios / Eventos Especiais";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbEnio";
+            dr["ds_campo"] = "Quinquênio";
+            dr["ds_superior"] = "Ênios / Eventos Especiais";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbEnio";
+            dr["ds_campo"] = "Especiais";
+            dr["ds_superior"] = "Ênios / Eventos Especiais";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbEnio";
+            dr["ds_campo"] = "Ajustar Quantidade";
+            dr["ds_superior"] = "Ênios / Eventos Especiais";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbLancamento";
+            dr["ds_campo"] = "Lançamento";
+            dr["ds_superior"] = "";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnGerarLancamento";
+            dr["ds_campo"] = "Gerar Lançamentos Automáticos";
+            dr["ds_superior"] = "Lançamento";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnGerarAdiantamento";
+            dr["ds_campo"] = "Gerar Adiantamento Quinzenal";
+            dr["ds_superior"] = "Lançamento";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbConcurso";
+            dr["ds_campo"] = "Concurso";
+            dr["ds_superior"] = "";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbSefip";
+            dr["ds_campo"] = "Sefip";
+            dr["ds_superior"] = "";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnDeclaraSefip";
+            dr["ds_campo"] = "Declara SEFIP";
+            dr["ds_superior"] = "Sefip";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnTpOcorrencia";
+            dr["ds_campo"] = "Ocorrência";
+            dr["ds_superior"] = "Sefip";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnTpCategoria";
+            dr["ds_campo"] = "Categoria";
+            dr["ds_superior"] = "Sefip";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbSiope";
+            dr["ds_campo"] = "SIOPE";
+            dr["ds_superior"] = "";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnAplicacaoSIOPE";
+            dr["ds_campo"] = "Aplicação";
+            dr["ds_superior"] = "SIOPE";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnCategoriaSIOPE";
+            dr["ds_campo"] = "Categoria";
+            dr["ds_superior"] = "SIOPE";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnSiopeSituacao";
+            dr["ds_campo"] = "Situação";
+            dr["ds_superior"] = "SIOPE";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbRais";
+            dr["ds_campo"] = "Rais";
+            dr["ds_superior"] = "";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnDeclaraRais";
+            dr["ds_campo"] = "Declara RAIS";
+            dr["ds_superior"] = "Rais";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "pnVinculo";
+            dr["ds_campo"] = "Vínculo";
+            dr["ds_superior"] = "Rais";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbContracheque";
+            dr["ds_campo"] = "ContraCheque Online";
+            dr["ds_superior"] = "";
+            dtCampos.Rows.Add(dr);
+
+            dr = dtCampos.NewRow();
+            dr["tp_campo"] = "tbSindicato";
+            dr["ds_campo"] = "Sindicato";
+            dr["ds_superior"] = "";
+            dtCampos.Rows.Add(dr);
+        }
+
+        private void mudarLabelExecucao()
+        {
+            pnPasso1.BackColor = Color.Transparent;
+            lblSelecaoCampos.ForeColor = Color.FromArgb(21, 66, 139);
+            pnPasso2.BackColor = Color.Transparent;
+            lbldados.ForeColor = Color.FromArgb(21, 66, 139);
+            pnPasso3.BackColor = Color.Transparent;
+            lblFuncionario.ForeColor = Color.FromArgb(21, 66, 139);
+            pnPasso4.BackColor = Color.FromArgb(0, 102, 204);
+            lblAlteracao.ForeColor = Color.White;
+        }
+
+        private void CarregarComboTipoRegimePessoal()
+        {
+            System.Data.DataTable dt = new System.Data.DataTable();
+            dt.Columns.Add("tp_regimePessoal");
+            dt.Columns.Add("nm_regimePessoal");
+
+            System.Data.DataRow dr = dt.NewRow();
+            dt.Rows.InsertAt(dr, 0);
+
+            dr = dt.NewRow();
+            dr["tp_regimePessoal"] = 0;
+            dr["nm_regimePessoal"] = "Pensionista";
+            dt.Rows.Add(dr);
+
+            dr = dt.NewRow();
+            dr["tp_regimePessoal"] = 1;
+            dr["nm_regimePessoal"] = "C.L.T";
+            dt.Rows.Add(dr);
+
+            dr = dt.NewRow();
+            dr["tp_regimePessoal"] = 2;
+            dr["nm_regimePessoal"] = "Estatutário";
+            dt.Rows.Add(dr);
+
+            dr = dt.NewRow();
+            dr["tp_regimePessoal"] = 3;
+            dr["nm_regimePessoal"] = "Regime Administrativo";
+            dt.Rows.Add(dr);
+
+            dr = dt.NewRow();
+            dr["tp_regimePessoal"] = 4;
+            dr["nm_regimePessoal"] = "Agentre Politico";
+            dt.Rows.Add(dr);
+
+            dr = dt.NewRow();
+            dr["tp_regimePessoal"] = 5;
+            dr["nm_regimePessoal"] = "Comissionado";
+            dt.Rows.Add(dr);
+
+            dr = dt.NewRow();
+            dr["tp_regimePessoal"] = 6;
+            dr["nm_regimePessoal"] = "Gratificação/Jetom";
+            dt.Rows.Add(dr);
+
+            dr = dt.NewRow();
+            dr["tp_regimePessoal"] = 7;
+            dr["nm_regimePessoal"] = "Aposentado";
+            dt.Rows.Add(dr);
+
+            this.cbbRegimeContratacao.DataSource = dt;
+            this.cbbRegimeContratacao.ValueMember = "tp_regimePessoal";
+            this.cbbRegimeContratacao.DisplayMember = "nm_regimePessoal";
+        }
+
+        private void CarregarComboConcurso()
+        {
+            Hashtable ht = new Hashtable();
+            ht["nu_cnpj"] = frmPrincipal.nu_cnpj;
+
+            System.Data.DataTable dtConcurso = Concurso.Consultar(null, ht);
+            System.Data.DataRow dr = dtConcurso.NewRow();
+            dtConcurso.Rows.InsertAt(dr, 0);
+            this.cbbConcurso.DataSource = dtConcurso;
+            this.cbbConcurso.ValueMember = "nu_concurso";
+            this.cbbConcurso.DisplayMember = "nu_concurso";
+        }
+
+        private void CarregarComboMes(System.Windows.Forms.ComboBox cbb)
+        {
+            cbb.Items.Clear();
+            if (int.Parse(frmPrincipal.mesCompetenciaRH) != 14)
             {
-                int progressCount = 0;
-                mudarLabelExecucao();
-                IEnumerable<System.Data.DataRowView> funcionarios = DtFuncionarios.DefaultView.Cast<System.Data.DataRowView>().Where(m => (bool)m["fl_selecionar"] == true);
-
-                progressCount = DtFuncionarios.DefaultView.Cast<System.Data.DataRowView>().Where(m => (bool)m["im_StatusAlterar"] == _ixvivex.Tauro.Funcoes.imAlterarExec).Count();
-                
-                int qtdRegistros = funcionarios.Count();
-                qtdRegistros = qtdRegistros + progressCount;
-
-                Invoke(new Action(() => gridAlteracaoGrupo.BeginUpdate()));
-
-                foreach (var RowFuncionario in funcionarios)
+                for (int i = 1; i <= int.Parse(frmPrincipal.mesCompetenciaRH); i++)
                 {
-                    if (bgwFunc.CancellationPending)
+                    if (i != 13)
                     {
-                        e.Cancel = true;
-                        return;
+                        string mes = _ixvivex.Tauro.Funcoes.MesExtenso(_ixvivex.Tauro.Funcoes.Replicate("0", 2 - i.ToString().Length) + i.ToString());
+                        cbb.Items.Add(mes);
                     }
-
-                    try
-                    {
-                        progressCount = progressCount + 1;
-                        currentDataRowView = RowFuncionario;
-
-                        Invoke(new Action(IniciarAlteracaoLinha));
-                        Invoke(new Action(AtualizarLinhaAtual));
-                        bgwFunc.ReportProgress((100 * progressCount) / qtdRegistros);
-
-                        var funcionario = new Funcionario();
-                        funcionario.NuCnpj = frmPrincipal.nu_cnpj;
-                        funcionario.NuCnpj = frmPrincipal.nu_cnpj;
-                        funcionario.NuCpffunc = RowFuncionario["nu_cpfFunc"].ToString();
-                        funcionario.NuMatricula = RowFuncionario["nu_matricula"].ToString();
-
-                        if (bgwFunc.CancellationPending)
-                        {
-                            e.Cancel = true;
-                            return;
-                        }
-
-                        DtLotacaoFuncionario = funcionario.getLotacaoFuncionario();
-
-                        if (bgwFunc.CancellationPending)
-                        {
-                            e.Cancel = true;
-                            return;
-                        }
-
-                        DtCargo = funcionario.getCargoFuncionarioCompleto();
-
-                        if (bgwFunc.CancellationPending)
-                        {
-                            e.Cancel = true;
-                            return;
-                        }
-
-                        #region Banco
-                        if (tbListagemPai.Contains("tbBanco"))
-                        {
-                            if (pnDadosBanco.Controls.Contains(pnBanco))
-                            {
-                                if (!dlBanco.SelectedValue.Equals(""))
-                                {
-                                    funcionario.CdBanco = dlBanco.SelectedValue;
-                                }
-                            }
-                            else
-                            {
-                                funcionario.CdBanco = RowFuncionario["cd_banco"].ToString();
-                            }
-
-                            if (pnDadosBanco.Controls.Contains(pnAgencia))
-                            {
-                                if (!mskAgencia.Text.Equals(""))
-                                {
-                                    funcionario.CdAgencia = mskAgencia.Text;
-                                }
-                            }
-                            else
-                            {
-                                funcionario.CdAgencia = RowFuncionario["cd_agencia"].ToString();
-                            }
-
-                            if (pnDadosBanco.Controls.Contains(pnOperacao))
-                            {
-                                if (!mskTipoOperacao.Text.Equals(""))
-                                {
-                                    funcionario.NuTipooperacao = mskTipoOperacao.Text;
-                                }
-
-
-                            }
-                            else
-                            {
-                                funcionario.NuTipooperacao = RowFuncionario["nu_tipoOperacao"].ToString();
-                            }
-                        }
-                        else
-                        {
-                            funcionario.CdBanco = RowFuncionario["cd_banco"].ToString();
-                            funcionario.CdAgencia = RowFuncionario["cd_agencia"].ToString();
-                            funcionario.NuTipooperacao = RowFuncionario["nu_tipoOperacao"].ToString();
-                        }
-                        #endregion
-
-                        if (bgwFunc.CancellationPending)
-                        {
-                            e.Cancel = true;
-                            return;
-                        }
-
-                        #region Concurso
-                        if (tbListagemPai.Contains("tbConcurso"))
-                        {
-                            funcionario.NuConcurso = cbbConcurso.Text as string;
-                        }
-                        else
-                        {
-                            funcionario.NuConcurso = RowFuncionario["nu_concurso"].ToString();
-                        }
-                        #endregion
-
-                        if (bgwFunc.CancellationPending)
-                        {
-                            e.Cancel = true;
-                            return;
-                        }
-
-                        #region Rais
-                        if (tbListagemPai.Contains("tbRais"))
-                        {
-                            if (pnRais.Controls.Contains(pnDeclaraRais))
-                            {
-                                Invoke(new Action(() => funcionario.FlDeclararais = chkDeclaraRais.Checked));
-                            }
-                            else
-                            {
-                                funcionario.FlDeclararais = Boolean.Parse(RowFuncionario["fl_declaraRais"].ToString());
-                            }
-
-                            if (pnRais.Controls.Contains(pnVinculo))
-                            {
-                                if (!string.IsNullOrEmpty(dlVinculoRais.SelectedValue))
-                                {
-                                    funcionario.TpVinculorais = dlVinculoRais.SelectedValue;
-                                }
-                            }
-                            else
-                            {
-                                funcionario.TpVinculorais = RowFuncionario["tp_vinculoRais"].ToString();
-                            }
-                        }
-                        else
-                        {
-                            funcionario.FlDeclararais = Boolean.Parse(RowFuncionario["fl_declaraRais"].ToString());
-                            funcionario.TpVinculorais = RowFuncionario["tp_vinculoRais"].ToString();
-                        }
-                        #endregion
-
-                        if (bgwFunc.CancellationPending)
-                        {
-                            e.Cancel = true;
-                            return;
-                        }
-
-                        #region Sefip
-                        if (tbListagemPai.Contains("tbSefip"))
-                        {
-                            if (pnSefip.Controls.Contains(pnDeclaraSefip))
-                            {
-                                Invoke(new Action(() => funcionario.FlDeclarasefip = chkDeclaraSefip.Checked));
-                            }
-                            else
-                            {
-                                funcionario.FlDeclarasefip = Boolean.Parse(RowFuncionario["fl_declaraSefip"].ToString());
-                            }
-
-                            if (pnSefip.Controls.Contains(pnTpCategoria))
-                            {
-                                //Caso o Item que aparece no comboBox seja igual a <Mandter os registros existentes> a variavel assume o 
-                                //Valor que estava como existente no registro accessado e se o registro for nulo assume o valor de string.Empty
-                                funcionario.TpCategoria = !dlTpCategoria.SelectedValue.RemoveMask().Equals("") ? !dlTpCategoria.SelectedText.Equals(_ixvivex.Tauro.Funcoes.tipoExistente.ManterExistentes) ? dlTpCategoria.SelectedValue.RemoveMask() : RowFuncionario["tp_categoria"].ToString() : RowFuncionario["tp_categoria"].ToString();
-                            }
-                            else
-                            {
-                                funcionario.TpCategoria = RowFuncionario["tp_categoria"].ToString();
-                            }
-
-                            if (pnSefip.Controls.Contains(pnTpOcorrencia))
-                            {
-                                //Caso o Item que aparece no comboBox seja igual a <Mandter os registros existentes> a variavel assume o 
-                                //Valor que estava como existente no registro accessado e se o registro for nulo assume o valor de string.Empty
-                                funcionario.TpOcorrencia = !dlTipoOcorrencia.SelectedValue.RemoveMask().Equals("") ? !dlTipoOcorrencia.SelectedText.Equals(_ixvivex.Tauro.Funcoes.tipoExistente.ManterExistentes) ? dlTipoOcorrencia.SelectedValue.RemoveMask() : RowFuncionario["tp_ocorrencia"].ToString() : RowFuncionario["tp_ocorrencia"].ToString();
-                            }
-                            else
-                            {
-                                funcionario.TpOcorrencia = RowFuncionario["tp_ocorrencia"].ToString();
-                            }
-                        }
-                        else
-                        {
-                            funcionario.FlDeclarasefip = Boolean.Parse(RowFuncionario["fl_declaraSefip"].ToString());
-                            funcionario.TpCategoria = RowFuncionario["tp_categoria"].ToString();
-                            funcionario.TpOcorrencia = RowFuncionario["tp_ocorrencia"].ToString();
-                        }
-                        #endregion
-
-                        if (bgwFunc.CancellationPending)
-                        {
-                            e.Cancel = true;
-                            return;
-                        }
-
-                        #region Siope
-                        if (tbListagemPai.Contains("tbSiope"))
-                        {
-                            string mesEscolhido = "";
-
-                            Invoke(new Action(() => mesEscolhido = (monthBrush.SelectionStart.Month.ToString("D2"))));
-
-                            System.Data.DataRow drAnoLote = null;
-                            System.Data.DataRow drFuncLotacaoAtual = null;
-
-                            if (DtLotacaoFuncionario == null || DtLotacaoFuncionario.Rows.Count == 0)
-                            {
-                                DtLotacaoFuncionario = new System.Data.DataTable();
-
-                                DtLotacaoFuncionario.Columns.Add("dt_ano");
-                                DtLotacaoFuncionario.Columns.Add("cd_orgao");
-                                DtLotacaoFuncionario.Columns.Add("cd_unidorcamentaria");
-                                DtLotacaoFuncionario.Columns.Add("cd_localtrabalho");
-                                DtLotacaoFuncionario.Columns.Add("cd_centrocusto");
-                                DtLotacaoFuncionario.Columns.Add("sq_tipo");
-                                DtLotacaoFuncionario.Columns.Add("dt_anoMes");
-                                DtLotacaoFuncionario.Columns.Add("sq_tipoSiope");
-                                DtLotacaoFuncionario.Columns.Add("tp_aplicacaoSIOPE");
-                                DtLotacaoFuncionario.Columns.Add("id_siopeSituacao");
-
-                                drFuncLotacaoAtual = DtLotacaoFuncionario.NewRow();
-                                DtLotacaoFuncionario.Rows.Add(drFuncLotacaoAtual);
-                            }
-                            else
-                            {
-                                if (DtLotacaoFuncionario.Select("dt_anoMes = '" + frmPrincipal.anoReferencia + mesEscolhido + "'").Length != 0)
-                                {
-                                    drFuncLotacaoAtual = DtLotacaoFuncionario.Select("dt_anoMes = '" + frmPrincipal.anoReferencia + mesEscolhido + "'")[0];
-                                    drAnoLote = DtLotacaoFuncionario.Select("dt_anoMes = '" + frmPrincipal.anoReferencia + mesEscolhido + "'")[0];
-                                }
-                                else
-                                {
-                                    if (DtLotacaoFuncionario.Select("dt_anoMes <= '" + frmPrincipal.anoReferencia + mesEscolhido + "' and dt_ano = " + frmPrincipal.anoReferencia, "dt_anomes desc").Length != 0)
-                                    {
-                                        drAnoLote = DtLotacaoFuncionario.Select("dt_anoMes <= '" + frmPrincipal.anoReferencia + mesEscolhido + "'", "dt_anomes desc")[0];
-                                    }
-                                    else
-                                    {
-                                        drAnoLote = DtLotacaoFuncionario.Select("dt_anoMes > '" + frmPrincipal.anoReferencia + mesEscolhido + "'", "dt_anomes asc").FirstOrDefault() ?? DtLotacaoFuncionario.Select("dt_anoMes <= '" + frmPrincipal.anoReferencia + mesEscolhido + "'", "dt_anomes desc").FirstOrDefault();
-                                    }
-                                    drFuncLotacaoAtual = DtLotacaoFuncionario.NewRow();
-                                    DtLotacaoFuncionario.Rows.Add(drFuncLotacaoAtual);
-                                }
-                            }
-
-                            drFuncLotacaoAtual["dt_ano"] = frmPrincipal.anoReferencia;
-                            drFuncLotacaoAtual["dt_anoMes"] = frmPrincipal.anoReferencia + mesEscolhido;
-
-                            #region AplicacaoSIOPE
-                            if (pnSiope.Controls.Contains(pnAplicacaoSIOPE))
-                            {
-                                Invoke(new Action(() => drFuncLotacaoAtual["tp_aplicacaoSIOPE"] = cbTipoEnfermeiro.Checked || cbTipoMedico.Checked || cbTipoOdonto.Checked ? "F" : "A"));
-                            }
-                            else
-                            {
-                                if (drAnoLote != null && !string.IsNullOrEmpty(drAnoLote["tp_aplicacaoSIOPE"].ToString()))
-                                {
-                                    drFuncLotacaoAtual["tp_aplicacaoSIOPE"] = drAnoLote["tp_aplicacaoSIOPE"].ToString();
-                                }
-                            }
-                            #endregion
-
-                            #region CategoriaSIOPE
-                            if (pnSiope.Controls.Contains(pnCategoriaSIOPE))
-                            {
-                                if (!string.IsNullOrEmpty(dlSiope.SelectedValue))
-                                {
-                                    drFuncLotacaoAtual["sq_tipoSIOPE"] = dlSiope.SelectedValue;
-                                }
-                                else if (drAnoLote != null)
-                                {
-                                    drFuncLotacaoAtual["sq_tipoSIOPE"] = drAnoLote["sq_tipoSIOPE"].ToString();
-                                }
-                            }
-                            else
-                            {
-                                if (drAnoLote != null && !string.IsNullOrEmpty(drAnoLote["sq_tipoSIOPE"].ToString()))
-                                {
-                                    drFuncLotacaoAtual["sq_tipoSIOPE"] = drAnoLote["sq_tipoSIOPE"].ToString();
-                                }
-                            }
-                            #endregion
-
-                            #region SiopeSituacao
-                            if (pnSiope.Controls.Contains(pnSiopeSituacao))
-                            {
-                                if (!string.IsNullOrEmpty(dlSiopeSituacao.SelectedValue))
-                                {
-                                    drFuncLotacaoAtual["id_siopeSituacao"] = int.Parse(dlSiopeSituacao.DataKeys["id_siopeSituacao"].ToString());
-                                }
-                                else if (drAnoLote != null)
-                                {
-                                    drFuncLotacaoAtual["id_siopeSituacao"] = drAnoLote["id_siopeSituacao"].ToString();
-                                }
-                            }
-                            else
-                            {
-                                if (drAnoLote != null && !string.IsNullOrEmpty(drAnoLote["id_siopeSituacao"].ToString()))
-                                {
-                                    drFuncLotacaoAtual["id_siopeSituacao"] = drAnoLote["id_siopeSituacao"].ToString();
-                                }
-                            }
-                            #endregion
-
-                            if (drAnoLote != null && !string.IsNullOrEmpty(drAnoLote["cd_orgao"].ToString()))
-                            {
-                                drFuncLotacaoAtual["cd_orgao"] = drAnoLote["cd_orgao"].ToString();
-                            }
-
-                            if (drAnoLote != null && !string.IsNullOrEmpty(drAnoLote["cd_unidorcamentaria"].ToString()))
-                            {
-                                drFuncLotacaoAtual["cd_unidorcamentaria"] = drAnoLote["cd_unidorcamentaria"].ToString();
-                            }
-
-                            if (drAnoLote != null && !string.IsNullOrEmpty(drAnoLote["cd_localtrabalho"].ToString()))
-                            {
-                                drFuncLotacaoAtual["cd_localtrabalho"] = drAnoLote["cd_localtrabalho"];
-                            }
-
-                            if (drAnoLote != null && !string.IsNullOrEmpty(drAnoLote["cd_centrocusto"].ToString()))
-                            {
-                                drFuncLotacaoAtual["cd_centrocusto"] = drAnoLote["cd_centrocusto"].ToString();
-                            }
-
-                            if (drAnoLote != null && !string.IsNullOrEmpty(drAnoLote["sq_tipo"].ToString()))
-                            {
-                                drFuncLotacaoAtual["sq_tipo"] = drAnoLote["sq_tipo"].ToString();
-                            }
-
-                            funcionario.LotacaoFuncionario = DtLotacaoFuncionario;
-                        }
-                        else
-                        {
-                            funcionario.LotacaoFuncionario = DtLotacaoFuncionario;
-                        }
-                        #endregion
-
-                        if (bgwFunc.CancellationPending)
-                        {
-                            e.Cancel = true;
-                            return;
-                        }
-
-                        #region Lotacao
-                        if (tbListagemPai.Contains("tbLotacao"))
-                        {
-                            string mesEscolhido = "";
-                            Invoke(new Action(() => mesEscolhido = (monthBrush.SelectionStart.Month.ToString("D2"))));
-
-                            System.Data.DataRow drAnoLote = null;
-                            System.Data.DataRow drFuncLotacaoAtual = null;
-
-                            if (DtLotacaoFuncionario == null || DtLotacaoFuncionario.Rows.Count == 0)
-                            {
-                                DtLotacaoFuncionario = new System.Data.DataTable();
-
-                                DtLotacaoFuncionario.Columns.Add("dt_ano");
-                                DtLotacaoFuncionario.Columns.Add("cd_orgao");
-                                DtLotacaoFuncionario.Columns.Add("cd_unidorcamentaria");
-                                DtLotacaoFuncionario.Columns.Add("cd_localtrabalho");
-                                DtLotacaoFuncionario.Columns.Add("cd_centrocusto");
-                                DtLotacaoFuncionario.Columns.Add("sq_tipo");
-                                DtLotacaoFuncionario.Columns.Add("dt_anoMes");
-                                DtLotacaoFuncionario.Columns.Add("sq_tipoSiope");
-                                DtLotacaoFuncionario.Columns.Add("tp_aplicacaoSIOPE");
-
-                                drFuncLotacaoAtual = DtLotacaoFuncionario.NewRow();
-                                DtLotacaoFuncionario.Rows.Add(drFuncLotacaoAtual);
-                            }
-                            else
-                            {
-                                if (DtLotacaoFuncionario.Select("dt_anoMes = '" + frmPrincipal.anoReferencia + mesEscolhido + "'").Length != 0)
-                                {
-                                    drFuncLotacaoAtual = DtLotacaoFuncionario.Select("dt_anoMes = '" + frmPrincipal.anoReferencia + mesEscolhido + "'")[0];
-                                    drAnoLote = DtLotacaoFuncionario.Select("dt_anoMes = '" + frmPrincipal.anoReferencia + mesEscolhido + "'")[0];
-                                }
-                                else
-                                {
-                                    if (DtLotacaoFuncionario.Select("dt_anoMes <= '" + frmPrincipal.anoReferencia + mesEscolhido + "' and dt_ano = " + frmPrincipal.anoReferencia, "dt_anomes desc").Length != 0)
-                                    {
-                                        drAnoLote = DtLotacaoFuncionario.Select("dt_anoMes <= '" + frmPrincipal.anoReferencia + mesEscolhido + "'", "dt_anomes desc")[0];
-                                    }
-                                    drFuncLotacaoAtual = DtLotacaoFuncionario.NewRow();
-                                    DtLotacaoFuncionario.Rows.Add(drFuncLotacaoAtual);
-                                }
-                            }
-
-                            drFuncLotacaoAtual["dt_ano"] = frmPrincipal.anoReferencia;
-                            drFuncLotacaoAtual["dt_anoMes"] = frmPrincipal.anoReferencia + mesEscolhido;
-
-                            #region lotacao
-
-                            #region CodigoOrgao
-                            if (pnLotacao.Controls.Contains(pnOrgao))
-                            {
-
-                                if (!lblListOrgao.Text.Equals("Inexistente!") && !dlOrgao.SelectedValue.Equals(""))
-                                {
-                                    drFuncLotacaoAtual["cd_orgao"] = dlOrgao.SelectedValue;
-                                }
-                            }
-                            else
-                            {
-                                if (drAnoLote != null && !string.IsNullOrEmpty(drAnoLote["cd_orgao"].ToString()))
-                                {
-                                    drFuncLotacaoAtual["cd_orgao"] = drAnoLote["cd_orgao"].ToString();
-                                }
-                            }
-                            #endregion
-
-                            #region CodigoUnidadeOrcamentaria
-                            if (pnLotacao.Controls.Contains(pnUniOrc))
-                            {
-                                if (!lblListUniOrc.Text.Equals("Inexistente!") && !dlUnidadeOrc.SelectedValue.Equals(""))
-                                {
-                                    drFuncLotacaoAtual["cd_unidorcamentaria"] = dlUnidadeOrc.SelectedValue;
-                                }
-                            }
-                            else
-                            {
-                                if (drAnoLote != null && !string.IsNullOrEmpty(drAnoLote["cd_unidorcamentaria"].ToString()))
-                                {
-                                    drFuncLotacaoAtual["cd_unidorcamentaria"] = drAnoLote["cd_unidorcamentaria"].ToString();
-                                }
-                            }
-
-                            #endregion
-
-                            #region CodigoLocalTrabalho
-
-                            if (pnLotacao.Controls.Contains(pnLocalTrabalho))
-                            {
-
-                                if (!lblListLocalTrabalho.Text.Equals("Inexistente!") && !dlLocalTrabalho.SelectedValue.Equals(""))
-                                {
-                                    drFuncLotacaoAtual["cd_localtrabalho"] = dlLocalTrabalho.SelectedValue;
-                                }
-                                else if (dlLocalTrabalho.SelectedValue.Equals(""))
-                                {
-                                    drFuncLotacaoAtual["cd_localtrabalho"] = DBNull.Value;
-                                }
-                            }
-                            else
-                            {
-                                if (drAnoLote != null && !string.IsNullOrEmpty(drAnoLote["cd_localtrabalho"].ToString()))
-                                {
-                                    drFuncLotacaoAtual["cd_localtrabalho"] = drAnoLote["cd_localtrabalho"];
-                                }
-                            }
-
-                            #endregion
-
-                            #region CentroCusto
-                            if (pnLotacao.Controls.Contains(pnCC))
-                            {
-                                if (!lblCCusto.Text.Equals("Inexistente!") && !mskCCusto.Text.Equals(""))
-                                {
-                                    drFuncLotacaoAtual["cd_centrocusto"] = int.Parse(mskCCusto.Text);
-                                }
-                                else if (mskCCusto.Text.Equals(""))
-                                {
-                                    drFuncLotacaoAtual["cd_centrocusto"] = DBNull.Value;
-                                }
-                            }
-                            else
-                            {
-                                if (drAnoLote != null && !string.IsNullOrEmpty(drAnoLote["cd_centrocusto"].ToString()))
-                                {
-                                    drFuncLotacaoAtual["cd_centrocusto"] = drAnoLote["cd_centrocusto"].ToString();
-                                }
-                            }
-
-                            #endregion
-
-                            #region RegimeFuncao
-                            if (pnLotacao.Controls.Contains(pnRegFuncao))
-                            {
-
-                                if (!lblRegimeFuncionario.Text.Equals("Inexistente!") && !dlRegimeFuncionario.SelectedValue.Equals(""))
-                                {
-                                    drFuncLotacaoAtual["sq_tipo"] = dlRegimeFuncionario.SelectedValue;
-                                }
-                                else if (dlRegimeFuncionario.SelectedValue.Equals(""))
-                                {
-                                    drFuncLotacaoAtual["sq_tipo"] = DBNull.Value;
-                                }
-                            }
-                            else
-                            {
-                                if (drAnoLote != null && !string.IsNullOrEmpty(drAnoLote["sq_tipo"].ToString()))
-                                {
-                                    drFuncLotacaoAtual["sq_tipo"] = drAnoLote["sq_tipo"].ToString();
-                                }
-                            }
-                            #endregion
-
-                            #endregion
-
-                            #region AplicacaoSIOPE
-                            if (drAnoLote != null && !string.IsNullOrEmpty(drAnoLote["tp_aplicacaoSIOPE"].ToString()))
-                            {
-                                drFuncLotacaoAtual["tp_aplicacaoSIOPE"] = drAnoLote["tp_aplicacaoSIOPE"].ToString();
-                            }
-                            #endregion
-
-                            #region CategoriaSIOPE
-                            if (drAnoLote != null && !string.IsNullOrEmpty(drAnoLote["sq_tipoSIOPE"].ToString()))
-                            {
-                                drFuncLotacaoAtual["sq_tipoSIOPE"] = drAnoLote["sq_tipoSIOPE"].ToString();
-                            }
-                            #endregion
-
-                            funcionario.LotacaoFuncionario = DtLotacaoFuncionario;
-                        }
-                        else
-                        {
-                            funcionario.LotacaoFuncionario = DtLotacaoFuncionario;
-                        }
-                        #endregion
-
-                        if (bgwFunc.CancellationPending)
-                        {
-                            e.Cancel = true;
-                            return;
-                        }
-
-                        #region Contracheque
-                        if (tbListagemPai.Contains("tbContracheque"))
-                        {
-                            _ixvivex.Funcoes.clsCriptografia crip = new _ixvivex.Funcoes.clsCriptografia();
-                            funcionario.FlAlterarsenha = chkSolicitarAlteracao.Checked;
-                            funcionario.DsSenha = string.IsNullOrEmpty(txtSenhaContraCheque.Text) ? string.Empty : crip._ixvivexCriptografa(txtSenhaContraCheque.Text);
-                            funcionario.FlContrachequeonline = chkAtivoContraCheque.Checked;
-                        }
-                        else
-                        {
-                            funcionario.DsSenha = RowFuncionario["ds_senha"].ToString();
-                            funcionario.FlAlterarsenha = Boolean.Parse(RowFuncionario["fl_alterarSenha"].ToString());
-                            funcionario.FlContrachequeonline = Boolean.Parse(RowFuncionario["fl_contraChequeOnline"].ToString());
-                        }
-                        #endregion
-
-                        if (bgwFunc.CancellationPending)
-                        {
-                            e.Cancel = true;
-                            return;
-                        }
-
-                        #region Sindicato
-                        if (tbListagemPai.Contains("tbSindicato"))
-                        {
-                            if (DtCargo != null && DtCargo.Rows.Count > 0)
-                            {
-                                if (dlSindicato.SelectedValue.RemoveMask() != "")
-                                {
-                                    DtCargo.Rows[0]["nu_cnpjsindicato"] = dlSindicato.SelectedValue.RemoveMask();
-                                }
-                                else
-                                {
-                                    DtCargo.Rows[0]["nu_cnpjsindicato"] = DBNull.Value;
-                                }
-                                
-                                funcionario.CargoFuncionario = DtCargo;
-                            }
-                        }
-                        else
-                        {
-                            funcionario.CargoFuncionario = DtCargo;
-                        }
-                        #endregion
-
-                        if (bgwFunc.CancellationPending)
-                        {
-                            e.Cancel = true;
-                            return;
-                        }
-
-                        #region Lancamento
-                        if (tbListagemPai.Contains("tbLancamento"))
-                        {
-                            if (pnLancamento.Controls.Contains(pnGerarLancamento))
-                            {
-                                funcionario.FlGerarlancamento = chkGerarLancamento.Checked;
-                                bInsertFixos = true;
-                            }
-                            else
-                            {
-                                funcionario.FlGerarlancamento = Boolean.Parse(RowFuncionario["fl_gerarLancamento"].ToString());
-                            }
-
-                            if (pnLancamento.Controls.Contains(pnGerarAdiantamento))
-                            {
-                                funcionario.FlAdiantamentoquinzenal = chkGerarAdiantamento.Checked;
-                                bInsertAdiantamento = true;
-                            }
-                            else
-                            {
-                                funcionario.FlAdiantamentoquinzenal = Boolean.Parse(RowFuncionario["fl_adiantamentoQuinzenal"].ToString());
-                            }
-                        }
-                        else
-                        {
-                            funcionario.FlGerarlancamento = Boolean.Parse(RowFuncionario["fl_gerarLancamento"].ToString());
-                            funcionario.FlAdiantamentoquinzenal = Boolean.Parse(RowFuncionario["fl_adiantamentoQuinzenal"].ToString());
-                        }
-                        #endregion
-
-                        if (bgwFunc.CancellationPending)
-                        {
-                            e.Cancel = true;
-                            return;
-                        }
-
-                        #region Enio
-                        if (tbListagemPai.Contains("tbEnio"))
-                        {
-                            if (chkAnuenio.Visible)
-                            {
-                                funcionario.FlAnuenio = chkAnuenio.Checked;
-                            }
-                            else
-                            {
-                                funcionario.FlAnuenio = Boolean.Parse(RowFuncionario["fl_anuenio"].ToString());
-                            }
-
-                            if (chkBienio.Visible)
-                            {
-                                funcionario.FlBienio = chkBienio.Checked;
-                            }
-                            else
-                            {
-                                funcionario.FlBienio = Boolean.Parse(RowFuncionario["fl_bienio"].ToString());
-                            }
-
-                            if (chkTrienio.Visible)
-                            {
-                                funcionario.FlTrienio = chkTrienio.Checked;
-                            }
-                            else
-                            {
-                                funcionario.FlTrienio = Boolean.Parse(RowFuncionario["fl_trienio"].ToString());
-                            }
-
-                            if (chkQuadrienio.Visible)
-                            {
-                                funcionario.FlQuadrienio = chkQuadrienio.Checked;
-                            }
-                            else
-                            {
-                                funcionario.FlQuadrienio = Boolean.Parse(RowFuncionario["fl_quadrienio"].ToString());
-                            }
-
-                            if (chkQuinquenio.Visible)
-                            {
-                                funcionario.FlQuinquenio = chkQuinquenio.Checked;
-                            }
-                            else
-                            {
-                                funcionario.FlQuinquenio = Boolean.Parse(RowFuncionario["fl_quinquenio"].ToString());
-                            }
-
-                            if ((chkAnuenio.Checked || chkBienio.Checked || chkTrienio.Checked || chkQuadrienio.Checked || chkQuinquenio.Checked) || chkOutros.Checked)
-                            {
-                                //data do mês de competência + mês de referência
-                                if (!chkAjustarEnio.Checked && AnoMesCessadoAjusteEnio.Equals(""))
-                                {
-                                    funcionario.DtAnomescessadoajusteenio = frmPrincipal.anoReferencia + frmPrincipal.mesCompetenciaRH;
-                                }
-                                //caso o usuário não tenha selecionado a opção de ajustar e o registro tenha algum valor preenchido
-                                else if (!chkAjustarEnio.Checked && !AnoMesCessadoAjusteEnio.Equals(""))
-                                {
-                                    funcionario.DtAnomescessadoajusteenio = AnoMesCessadoAjusteEnio;
-                                }
-                                //caso a opção de ajustar enio esteja selecionada e o valor da data do ultimo ajuste esteja preenchido
-                                else if (chkAjustarEnio.Checked && !AnoMesCessadoAjusteEnio.Equals(""))
-                                {
-                                    //Caso esteja selecionado a opção de ajustar e o valor no mês e ano de ajuste esteja preenchido o valor passa a ser nulo
-                                    funcionario.DtAnomescessadoajusteenio = null;
-                                }
-
-                            }
-
-                            if (chkOutros.Tag != null && !chkOutros.Tag.Equals(""))
-                            {
-                                funcionario.DsEventoespecial = chkOutros.Tag.ToString();
-                            }
-                            else
-                            {
-                                funcionario.DsEventoespecial = RowFuncionario["ds_eventoEspecial"].ToString();
-                            }
-
-                            bAtualizarEnio = true;
-                        }
-                        else
-                        {
-                            funcionario.FlAnuenio = Boolean.Parse(RowFuncionario["fl_anuenio"].ToString());
-                            funcionario.FlBienio = Boolean.Parse(RowFuncionario["fl_bienio"].ToString());
-                            funcionario.FlTrienio = Boolean.Parse(RowFuncionario["fl_trienio"].ToString());
-                            funcionario.FlQuadrienio = Boolean.Parse(RowFuncionario["fl_quadrienio"].ToString());
-                            funcionario.FlQuinquenio = Boolean.Parse(RowFuncionario["fl_quinquenio"].ToString());
-                            funcionario.DtAnomescessadoajusteenio = RowFuncionario["dt_anoMesCessadoAjusteEnio"].ToString();
-                            funcionario.DsEventoespecial = RowFuncionario["ds_eventoEspecial"].ToString();
-                        }
-                        #endregion
-
-                        if (bgwFunc.CancellationPending)
-                        {
-                            e.Cancel = true;
-                            return;
-                        }
-
-                        funcionario.AtualizarCascata();
-
-                        if (bgwFunc.CancellationPending)
-                        {
-                            e.Cancel = true;
-                            return;
-                        }
-
-                        if (frmPrincipal.mesCompetenciaRH != "")
-                        {
-                            Hashtable ht = new Hashtable();
-                            ht["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                            ht["dt_ano"] = frmPrincipal.anoReferencia;
-                            ht["nu_cpffunc"] = funcionario.NuCpffunc;
-                            ht["nu_matricula"] = funcionario.NuMatricula;
-
-
-                            if (bInsertFixos || bAtualizarEnio)
-                            {
-                                ht["dt_anoMes"] = frmPrincipal.anoReferencia + frmPrincipal.mesCompetenciaRH;
-                                ht["dt_anoMesContabil"] = frmPrincipal.anoReferencia + frmPrincipal.mesCompetenciaRH;
-                                ht["fl_encerramentoMes"] = false;
-                                ht["tp_lancamento"] = "01";
-                                Lancamento.ProcessarFixos(ht);
-                            }
-                            if (bInsertAdiantamento)
-                            {
-                                ht["dt_anoMes"] = frmPrincipal.anoReferencia + frmPrincipal.mesCompetenciaRH;
-                                ht["dt_anoMesContabil"] = frmPrincipal.anoReferencia + frmPrincipal.mesCompetenciaRH;
-                                ht["tp_lancamento"] = "19";
-                                Lancamento.GerarLancamentoAdiantamento(ht);
-                            }
-                        }
-
-                        Invoke(new Action(ConcluirAlteracaoLinha));
-
-                        RowFuncionario["im_status"] = Contabilis.Properties.Resources.icoOK;
-                        RowFuncionario["ds_status"] = "Sucesso";
-                    }
-                    catch (Exception ex)
-                    {
-                        Invoke(new Action(ExibirErro)); //desocultar erro
-                        RowFuncionario["im_status"] = Contabilis.Properties.Resources.icoFail;
-                        RowFuncionario["lb_erroMensagem"] = "Detalhar";
-                        RowFuncionario["ds_status"] = "Erro";
-                        RowFuncionario["ds_erroMensagem"] = ex.Message;
-                    }
-                }
-
-                if (bgwFunc.CancellationPending)
-                {
-                    e.Cancel = true;
-                    return;
                 }
             }
-            gridAlteracaoGrupo.Invoke(new Action(ExibirResultado)); //Exibir msg de Resultado da operação
+            else
+                cbb.Items.Add(_ixvivex.Tauro.Funcoes.MesExtenso("14"));
+            cbb.SelectedItem = _ixvivex.Tauro.Funcoes.MesExtenso(frmPrincipal.mesCompetenciaRH);
         }
-        
 
-        #endregion
+        private void CarregarTab()
+        {
+            foreach (System.Windows.Forms.TabPage tabPage in tbWizard.TabPages)
+            {
+                if (!tabPage.Name.Equals("tbPasso1"))
+                    _ixvivex.Tauro.Funcoes.RemoverTab(tbWizard, new Control[] { tabPage });
+            }
+
+            pnPasso1.BackColor = Color.FromArgb(0, 102, 204);
+            lblSelecaoCampos.ForeColor = Color.White;
+            _ixvivex.Tauro.Funcoes.LimparCampo(this);
+        }
     }
 }

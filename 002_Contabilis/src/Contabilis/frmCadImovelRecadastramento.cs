@@ -1,950 +1,858 @@
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.SuperGrid;
 using System;
 using System.Collections;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Threading.Tasks;
-using DevComponents.DotNetBar;
-
-using _ixvivex;
-using DevComponents.DotNetBar.Controls;
-using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Report;
-using System.Data.OleDb;
+using System.Globalization;
 using _ixvivex.Tauro;
-using FastReport;
+using _ixvivex.Funcoes;
+using _ixvivex.Tauro.Validations;
 using _ixvivex.Tauro.Components;
-using System.Text.RegularExpressions;
+using _ixvivex.ContabilisBusinessRules;
+using Contabilis.Properties;
+
 using DevComponents.AdvTree;
-using _ixvivex.Store;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.Linq;
+
+using DevComponents.DotNetBar.Controls;
 
 namespace Contabilis
 {
     public partial class frmCadImovelRecadastramento : Office2007Form
     {
-        #region Metodos
 
-        private bool NaoExisteItemDuplicadoArea()
+        private void btnGravar_Click(object sender, EventArgs e)
         {
-            return true;
-        }
-
-        private void gridViewArea_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
-        {
-            lblTotalRegistrosArea.Text = "Registros: " + gridViewArea.Rows.Count.ToString();
-        }
-
-        private void btnCancelarArea_Click(object sender, EventArgs e)
-        {
-
-        }
-
-
-        private void frmCadImovel_Shown(object sender, EventArgs e)
-        {
-            attachFile = new AttachFile(frmPrincipal.nu_cnpj);
-            attachFile.ShowProgress = true;
-            attachFile.MaxSizeImage(800, 600);
-        }
-
-        #endregion
-
-        #region Imagem
-        private void btnIncluirFoto_Click(object sender, EventArgs e)
-        {
-            if (Estado == 1 || Estado == 2)
+         
+            if (warningBox.Visible)
             {
-                openFileDialogFoto.Filter = "jpg files (*.jpg)|*.jpg|gif files (*.gif)|*.gif|bmp files (*.bmp)|*.bmp";
+                MessageBox.Show("Não é possível alterar o imóvel.", "Cadastro bloqueado", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
 
-                if (openFileDialogFoto.ShowDialog() == DialogResult.OK)
+            if (!btnAprovar.Checked && !btnReprovar.Checked)
+            {
+                MessageBox.Show("É necessário aprovar/reprovar o imóvel antes de salvar.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            if (!btnAceitarArea.Checked && !btnRejeitarArea.Checked)
+            {
+                MessageBox.Show("É necessário aceitar/rejeitar a área do imóvel antes de salvar.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+          
+            if (MessageBox.Show(Constante.MSG_GRAVACAO, Constante.TITULO_GRAVACAO, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                if (!RequiredControls.IsValid(this, tabArea, tabFator))
+                    return;
+
+                if (ValidaCampos())
                 {
-                    if (!string.IsNullOrEmpty(openFileDialogFoto.FileName))
+                    try
                     {
-                        if (openFileDialogFoto.CheckFileExists)
+                        this.Cursor = Cursors.WaitCursor;
+
+                        uploadFoto();
+
+                        Gravar();
+                                         
+                        int i = gridConsulta.CurrentRow.Index + 1;
+                        if (i > gridConsulta.Rows.Count - 1)
+                            gridConsulta.CurrentCell = gridConsulta.Rows[0].Cells[0];
+                        else
+                            gridConsulta.CurrentCell = gridConsulta.Rows[i].Cells[0];
+                        btnRetornar_Click(gridConsulta, new EventArgs());
+                    }
+                    catch (Exception ex)
+                    {
+                        ex.TratarExcecao();
+                    }
+                    finally
+                    {
+                        this.Cursor = Cursors.Default;
+                    }
+                }
+            }
+
+        }
+
+        // Grava as informações do formulário no banco de dados, visa a não repetição de código
+        private void Gravar()
+        {
+           
+            ImovelRecadastramento imovel = new ImovelRecadastramento();
+            
+            imovel.NuCnpj = frmPrincipal.nu_cnpj;
+            imovel.SqAgenteimobiliario = sqAgenteImobiliario;
+            imovel.SqContribuinte = int.Parse(dlContribuinte.SelectedValue);
+            imovel.SqImovel = sqImovel;
+            imovel.SqImovelrecadastramento = sqImovelRecadastramento;
+
+            imovel.DsComplemento = txtComplemento.Text;
+            imovel.SqAgenteimobiliario = int.Parse(dlAgenteImobiliario.SelectedValue);
+            imovel.NmEntrevistado = txtNomeEntrevistado.Text;
+            imovel.DsVinculoentrevistado = txtVinculoEntrevistado.Text;
+            imovel.DsContatoentrevistado = txtContatoEntrevistado.Text;
+            imovel.NuLogradouro = txtNumero.Text;
+            if (mskLote.Text.Trim() != "")
+                imovel.NuLote = Convert.ToInt32(mskLote.Text);
+            imovel.NuPublico = txtNumPublico.Text;
+            imovel.NuPublicoanterior = txtNumPublicoAnterior.Text;
+            if (mskUnidade.Text.Trim() != "")
+                imovel.NuUnidade = Convert.ToInt32(mskUnidade.Text);
+            if (dlBairro.SelectedValue.Trim() != "")
+                imovel.SqBairro = Convert.ToInt32(dlBairro.SelectedValue);
+            if (dlDistrito.SelectedValue.Trim() != "")
+                imovel.SqDistrito = Convert.ToInt32(dlDistrito.SelectedValue);
+            imovel.SqContribuinterecadastramento = Convert.ToInt32(dlContribuinte.SelectedValue);
+
+            if (dlLogradouro.SelectedValue.Trim() != "")
+                imovel.SqLogradouro = Convert.ToInt32(dlLogradouro.SelectedValue);
+            if (dlQuadra.SelectedValue.Trim() != "")
+                imovel.SqQuadra = Convert.ToInt32(dlQuadra.SelectedValue);
+            if (dlSetor.SelectedValue.Trim() != "")
+                imovel.SqSetor = Convert.ToInt32(dlSetor.SelectedValue);
+            imovel.SqTipoimovel = Convert.ToInt32(dlTipoImovel.SelectedValue.ToString());     
+            //Gravar o caminho da foto no campo gd_fotoLocalImovel
+
+            imovel.GdFotoimovel = gdFoto;
+            imovel.NuLatitude = nuLatitude;
+            imovel.NuLongitude = nuLongitude;
+
+            // Monta fl_incidenciaImovel concatenando os campos checkbox
+            imovel.FlIncidenciaimovel = (chbSituacao.Checked) ? "1" : "0";
+            imovel.FlIncidenciaimovel+= (chbCorrespondencia.Checked) ? "1" : "0";
+            imovel.FlIncidenciaimovel+= (chbImune.Checked) ? "1" : "0";
+            imovel.FlIncidenciaimovel += (chbProgramaSocial.Checked) ? "1" : "0";
+
+            if (btnAceitarArea.Checked)
+            {
+                imovel.AreaImovelRecadastramento = this.DtAreaRecadastramento;
+            }
+            else
+            {
+                imovel.AreaImovelRecadastramento = this.DtArea;
+            }
+
+            DataTable dtFator = new DataTable();
+            dtFator.Columns.Add(new DataColumn("sq_tipoFator"));
+            dtFator.Columns.Add(new DataColumn("sq_fator"));
+            dtFator.Columns.Add(new DataColumn("sq_imovel"));
+            dtFator.Columns.Add(new DataColumn("nu_cnpj"));
+            dtFator.Columns.Add(new DataColumn("dt_desativacao"));
+
+            if (btnRejeitarFator.Checked)
+            {
+                dtFator = null;
+            }
+            else
+            {
+                foreach (Node nodeTipoFator in tvFatorRecadastramento.Nodes)
+                {
+                    if (nodeTipoFator.HasChildNodes)
+                    {
+                        foreach (Node nodeFator in nodeTipoFator.Nodes)
                         {
-                            pbFoto.Tag = null;
-                            pbFoto.ImageLocation = openFileDialogFoto.FileName;
+                            if (nodeFator.Tag.ToString() == "Fator" && nodeFator.Checked)
+                            {
+                                string sq_tipoFator = nodeFator.Parent.Name;
+                                string sq_fator = nodeFator.Name;
+
+                                DataRow drFator = dtFator.NewRow();
+                                drFator["sq_tipoFator"] = sq_tipoFator;
+                                drFator["sq_fator"] = sq_fator;
+                                dtFator.Rows.Add(drFator);
+                            }
+                        }
+                    }
+                }
+            }
+            imovel.FatorImovelRecadastramento = dtFator;
+            
+            imovel.ValorImovelRecadastramento = this.DtValorVenal;
+
+            imovel.ProprietarioRecadastramento = this.DtProprietario;
+
+            imovel.FlAprovacao = btnAprovar.Checked;
+            imovel.NuCpfresponsavel = frmPrincipal.nu_cpfUsuario;
+            imovel.SqGrupoempresaresponsavel = frmPrincipal.sq_grupoEmpresa;
+
+            imovel.AprovarReprovar();
+
+            UpdateDataTable(imovel);
+
+            object[] values = new object[] { frmPrincipal.nu_cnpj, imovel.SqImovelGerado };
+            string keys = string.Join("¬", docGrid.Keys);
+            string valores = string.Join("¬", values);
+            if(btnAprovar.Checked)
+                imovel.AtualizarKeyDocGrid(20, "frmCadImovelRecadastramento", "frmCadImovel", keys, valores);
+            else
+                docGrid.Excluir();
+
+            pbFoto.Image = null;
+            pbFoto.Tag = null;
+            gdFoto = null;
+            ShowWarningBox();
+        }
+
+        // Atualizar o DataTable da Consulta de acordo com a edição
+        private void UpdateDataTable(ImovelRecadastramento imovel)
+        {
+            // Encontrar o DataRow
+            foreach (DataRow row in DtConsulta.Rows)
+            {
+                if (row["sq_imovelRecadastramento"].ToString() == sqImovelRecadastramento.ToString())
+                {
+                    row["dt_aprovacaoReprovacao"] = imovel.DtAprovacaoReprovacao;
+                    row["nm_responsavel"] = frmPrincipal.nu_cpfUsuario + " - " + frmPrincipal.nm_Usuario;
+                    
+                    if (imovel.FlAprovacao)
+                        row["dt_aprovacao"] = row["dt_aprovacaoReprovacao"];
+                    else
+                        row["dt_reprovacao"] = row["dt_aprovacaoReprovacao"];
+
+                    SetIcon(row);
+
+                    foreach (Control c in tabCadastro.Controls)
+                        UpdateRow(row, c);
+
+                    DtConsulta.AcceptChanges();
+
+                    break;
+                }
+            }
+
+        }
+
+        // Atualiza a linha dateRow do DataTable Consulta com os valores dos controles
+        private void UpdateRow(DataRow dataRow, Control control)
+        {
+            if (!string.IsNullOrEmpty(control.AccessibleName))
+            {
+                string accessibleName = control.AccessibleName;
+
+                if (dataRow.Table.Columns.Contains(accessibleName))
+                {
+                    if (control is DataList)
+                    {
+                        if (string.IsNullOrEmpty(((DataList)control).SelectedValue))
+                        {
+                            dataRow[accessibleName] = DBNull.Value;
+
+                            string displayMember = ((DataList)control).DataListConfig.DisplayMember;
+                            if (!string.IsNullOrEmpty(displayMember) && DtConsulta.Columns.Contains(displayMember))
+                                dataRow[displayMember] = DBNull.Value;
                         }
                         else
                         {
-                            MessageBox.Show("Arquivo Inexistente!", "Arquivo Inexistente!", System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            dataRow[accessibleName] = ((DataList)control).SelectedValue;
+
+                            string displayMember = ((DataList)control).DataListConfig.DisplayMember;
+                            if (!string.IsNullOrEmpty(displayMember) && DtConsulta.Columns.Contains(displayMember))
+                                dataRow[displayMember] = ((DataList)control).SelectedText;
                         }
+                    }
+                    else if (control is ComboBox)
+                    {
+                        if (string.IsNullOrEmpty(((ComboBox)control).SelectedValue.ToString()))
+                            dataRow[accessibleName] = DBNull.Value;
+                        else
+                            dataRow[accessibleName] = ((ComboBox)control).SelectedValue;
                     }
                     else
                     {
-                        MessageBox.Show("Selecione a Foto!", "Selecione a Foto!", System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        if (string.IsNullOrEmpty(control.Text))
+                            dataRow[accessibleName] = DBNull.Value;
+                        else
+                            dataRow[accessibleName] = control.Text;
                     }
-                } 
-            }
-        }
-
-        private void btnExcluirFoto_Click(object sender, EventArgs e)
-        {
-            pbFoto.Image = null;
-        }
-
-        private void pbFoto_DoubleClick(object sender, EventArgs e)
-        {
-            if (pbFoto.Image != null && pbFoto.Tag != null)
-            {
-                string IdAttachFile = pbFoto.Tag.ToString().Split('.')[0];
-                string _Extensao = pbFoto.Tag.ToString().Split('.')[1];
-                string Nome = "Imovel." + _Extensao;
-                docGrid.OpenFile(IdAttachFile, Nome);
-            }
-        }
-
-        private void uploadFoto()
-        {
-            if (pbFoto.Image != null && pbFoto.Tag == null)
-            {
-                if (string.IsNullOrEmpty(gdFoto) || Estado == 1)
-                {
-                    gdFoto = attachFile.Upload(pbFoto.ImageLocation).FullFileId;
-                }
-                else if (!string.IsNullOrEmpty(gdFoto) && Estado == 2)
-                {
-                    byte[] foto = _ixvivex.Tauro.Funcoes.BinaryToByte(pbFoto.ImageLocation);
-                    string _IdAttachFile = gdFoto.Split('.')[0];
-                    string _Extensao = gdFoto.Split('.')[1];
-                    attachFile.UploadUpdate(foto, _IdAttachFile, _Extensao);
                 }
             }
-            else if (pbFoto.Image == null && !string.IsNullOrEmpty(gdFoto))
+           
+
+
+          foreach (Control c in control.Controls)
+                UpdateRow(dataRow, c);
+        }
+
+        // Marca os ícones de aprovação
+        private void SetIcon(DataTable dt)
+        {
+            if (!dt.Columns.Contains("icon_aprovacao"))
+                dt.Columns.Add("icon_aprovacao", typeof(Bitmap));
+
+            foreach (DataRow dr in dt.Rows) {
+                dr["icon_aprovacao"] = Resources.pixel;
+
+                if (!string.IsNullOrEmpty(dr["nm_responsavel"].ToString()))
+                    dr["icon_aprovacao"] = string.IsNullOrEmpty(dr["dt_aprovacao"].ToString())
+                        ? Resources.icoNegativo
+                        : Resources.icoPositivo;
+            }
+
+            dt.AcceptChanges();
+        }
+
+        // Marca os ícones de aprovação
+        private void SetIcon(DataRow dr)
+        {
+            if (!dr.Table.Columns.Contains("icon_aprovacao"))
+                dr.Table.Columns.Add("icon_aprovacao", typeof(Bitmap));
+
+            dr["icon_aprovacao"] = Resources.pixel;
+
+            if (!string.IsNullOrEmpty(dr["nm_responsavel"].ToString()))
+                dr["icon_aprovacao"] = string.IsNullOrEmpty(dr["dt_aprovacao"].ToString())
+                    ? Resources.icoNegativo
+                    : Resources.icoPositivo;
+        }
+
+        private void Excluir()
+        {
+            throw new Exception("Não é possível excluir imóvel em recadastramento.");
+        }
+
+       
+
+
+        private void btnBuscar_Click(object sender, EventArgs e)
+        {
+            try
             {
-                string _IdAttachFile = gdFoto.Split('.')[0];
-                attachFile.Excluir(_IdAttachFile);
-                gdFoto = null;
+                this.Cursor = Cursors.WaitCursor;
+
+                // Busca Consulta
+                System.Collections.Hashtable param = new System.Collections.Hashtable();
+                param["nu_cnpj"] = frmPrincipal.nu_cnpj;
+
+                DtConsulta = ImovelRecadastramento.ConsultarCompleto(txtBuscar.Text, param);
+                SetIcon(DtConsulta);
+                this.gridConsulta.DataSource = DtConsulta;
+                tsContador.Text = DtConsulta.Rows.Count.ToString() + " Registro(s)";
+
+            }
+            catch (Exception ex)
+            {
+                ex.TratarExcecao();
+            }
+            finally
+            {
+                this.Cursor = Cursors.Default;
             }
         }
-        #endregion
 
-        private void getCarregaListaFator(DataTable dt, AdvTree aT)
-        {
-            Task.Factory.StartNew(() =>
-            {
-                Invoke(new Action(() =>
-                {
-
-                    aT.Nodes.Clear();
-                    if (dlTipoImovel.SelectedValue != null && !string.IsNullOrEmpty(dlTipoImovel.SelectedValue.ToString().Trim()))
-                    {
-                        try
-                        {
-
-
-                           
-                            Hashtable table = new Hashtable();
-
-                            table["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                            table["sq_tipoImovel"] = Convert.ToInt32((dlTipoImovel.SelectedValue.ToString()));
-                           
-                            dtTipoFator = TipoFator.ConsultarTipofatorFator("", table);
-
-                            for (int i = 0; i < dtTipoFator.Rows.Count; i++)
-                            {
-                                // Adicionando Noh Principal
-                                Node nPrincipal = new Node(dtTipoFator.Rows[i]["nm_tipoFator"].ToString());
-                                nPrincipal.Name = dtTipoFator.Rows[i]["sq_tipoFator"].ToString();
-                                if (aT.Nodes.Find(nPrincipal.Name, false).Length == 0)
-                                {
-                                    int intNoh = aT.Nodes.Add(nPrincipal);
-                                    aT.Nodes[intNoh].ImageIndex = 0;
-                                    aT.Nodes[intNoh].Tag = "TipoFator";
-
-                                    // Adicionando Nohs filhos
-                                    DataRow[] pesquisa = dtTipoFator.Select("sq_tipoFator = '" + nPrincipal.Name + "'", "nm_tipoFator asc");
-                                    for (int j = 0; j < pesquisa.Length; j++)
-                                    {
-                                        Node nFator = new Node();
-                                        nFator.NodeClick += new EventHandler(NohFator_NodeClick);
-
-                                        nFator.Name = pesquisa[j]["sq_fator"].ToString();
-                                        aT.Nodes[intNoh].Nodes.Add(nFator);
-
-                                        aT.Nodes[intNoh].Nodes[j].ImageIndex = 1;
-                                        aT.Nodes[intNoh].Nodes[j].Tag = "Fator";
-                                        aT.Nodes[intNoh].Nodes[j].Text = pesquisa[j]["nm_fator"].ToString();
-                                        aT.Nodes[intNoh].Nodes[j].CheckBoxVisible = true;
-                                        aT.Nodes[intNoh].Nodes[j].CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
-                                        
-                                        if (dt != null)
-                                        {
-                                            dt.DefaultView.RowFilter = "sq_tipoFator = " + nPrincipal.Name + " and sq_fator = " + nFator.Name;
-                                            if (dt.DefaultView.Count > 0)
-                                            {
-                                                aT.Nodes[intNoh].Nodes[j].Checked = true;
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                            aT.ExpandAll();
-                        }
-                        catch (Exception e)
-                        {
-                            throw new Exception(e.Message);
-                        }
-                    }
-                }));
-            }).ContinueWith((task) =>
-            {
-                if (task.Exception != null) _ixvivex.Tauro.Funcoes.TratarExcecao(task.Exception);
-            });
-        }
-
-        private void NohFator_NodeClick(object sender, EventArgs e)
-        {
-            Node dtNode = sender as Node;
-            dtNode.Checked = true;
-        }
-
-        private void cbbTipo_SelectedValueChanged(object sender, EventArgs e)
+        // Adicionar itens
+        private void AdicionarItens()
         {
            
         }
 
-        #region Botões
-
-        private void btnOperacao(object sender, EventArgs e)
+        // Verifica se existe item duplicado antes de adicionar em tela
+        private bool NaoExisteItemDuplicado()
         {
-            if (sender is Button)
+            
+            return true;
+        }
+
+        private void btnRetornar_Click(object sender, EventArgs e)
+        {
+            if (DtConsulta.Rows.Count == 0)
             {
-                string Nome = ((Button)sender).Name;
-                string TB_Formula = ((Button)sender).Tag.ToString();
-                Control.ControlCollection cc = Controls;
-                var ctrls = cc.Find(TB_Formula, true);
-                if (ctrls[0] != null)
-                {
-                    int pos = ((RichTextBox)ctrls[0]).SelectionStart;
-
-                    if (pos == 0)
-                    {
-                        PosicionarCursorNoFinal((RichTextBox)ctrls[0]);
-                    }
-
-                    AnalisarFormula(((Button)sender).Text.Replace("Espaço _", "_"), (RichTextBox)ctrls[0]);
-
-                    PosicionarCursorNaPosicao((RichTextBox)ctrls[0], pos + 1);
-                }
+                Preparar(4);
             }
-        }
-
-        private void PosicionarCursorNoFinal(RichTextBox richTextBox)
-        {
-            richTextBox.Focus();
-            int pos = richTextBox.Text.Length;
-            richTextBox.SelectionStart = pos;
-            richTextBox.ScrollToCaret();
-        }
-
-        private void PosicionarCursorNaPosicao(RichTextBox richTextBox, int pos)
-        {
-            richTextBox.Focus();
-            richTextBox.SelectionStart = pos;
-            richTextBox.ScrollToCaret();
-        }
-
-        /// <summary>
-        /// Realiza as verificações de acordo com a precedência dos caracter.
-        /// </summary>
-        /// <param name="valor"></param>
-        /// <param name="richTextBox"></param>
-        private void AnalisarFormula(string valor, RichTextBox richTextBox)
-        {
-            int posicaoErro = -1;
-            if (richTextBox.Text.Trim().Equals("") && valor != null)
+            else
             {
-                if (EncontrouExpressao(valor, @"^[({0-9]"))
+                try
                 {
-                    richTextBox.Text += valor;
+                    Preparar(2);
+                    btnTabCollapsed.Visible = true;
+                    map.Visible = true;
 
-                    // Verifica se a caixa de texto é Taxa Adicional e valida o valor que está sendo digitado
-                    if (richTextBox.Name.Trim().Equals("txtFormulaTaxaAdicional") && EncontrouExpressao(valor, @"^[({]") && !valor.Equals("{V}") && !valor.Equals("{A}") && !valor.Equals("{D}"))
+                    if (!string.IsNullOrEmpty(setCampoByGrid("sq_imovel")))
                     {
-                        posicaoErro = 0;
-                    }
-
-                    if (posicaoErro > -1)
-                    {
-                        MarcarTexto(posicaoErro, richTextBox);
+                        sqImovel = int.Parse(setCampoByGrid("sq_imovel"));
+                        // Adiciona as informações de chave primária do imóvel existente
+                        System.Collections.Hashtable keys = new Hashtable();
+                        keys.Add("nu_cnpj", frmPrincipal.nu_cnpj);
+                        keys.Add("sq_imovel", setCampoByGrid("sq_imovel"));
+                        highlighterOldNew.SetKeysTable(keys);
                     }
                     else
                     {
-                        ResetarMarcacao(richTextBox);
+                        sqImovel = null;
+                        // Não existe tratamento de mostrar dados originais em cadastros novos
                     }
-                }
-                else
-                {
-                    richTextBox.Text = "";
-                }
-                return;
-            }
-            else if (valor != null)
-            {
-                int posicaoCursor = richTextBox.SelectionStart;
 
-                InserirNaPosicao(richTextBox.Text, valor, posicaoCursor, richTextBox);
-
-                PosicionarCursorNaPosicao(richTextBox, posicaoCursor + 1);
-            }
-
-            String formulaSemEspacos = richTextBox.Text.Trim().Replace(" ", "");
-
-            if (formulaSemEspacos.Length > 1)
-            {
-                // Verifica se a fórmula continua válida
-                for (int i = 0; i < formulaSemEspacos.Length; i++)
-                {
-                    if (i + 1 < formulaSemEspacos.Length)
+                    var configContribuinte = dlContribuinte.DataListConfig.ParameterCollection;
+                    if (!string.IsNullOrEmpty(setCampoByGrid("sq_contribuinte")))
                     {
-                        this.posicaoCursor = i + 1;
-                        if (!VerificarEntradas(formulaSemEspacos[i].ToString(), formulaSemEspacos[i + 1].ToString(), richTextBox))
-                        {
-                            posicaoErro = i + 1;
-                            break;
-                        }
+                        sqContribuinte = int.Parse(setCampoByGrid("sq_contribuinte"));
+                        
+                        configContribuinte["@consultarContribuinte"].Value = "1";
+                        dlContribuinte.SelectedValue = setCampoByGrid("sq_contribuinte");
                     }
                     else
                     {
-                        if (EncontrouExpressao(formulaSemEspacos[i].ToString(), @"^[_.+\-*/({]"))
-                        {
-                            posicaoErro = i;
-                            break;
-                        }
+                        sqContribuinte = null;
+                        configContribuinte["@consultarContribuinte"].Value = "0";
+                        dlContribuinte.SelectedValue = setCampoByGrid("sq_contribuinteRecadastramento");
                     }
-                }
+                    dlContribuinte.SelectedText = setCampoByGrid("nm_contribuinte");
 
-                int abrir = ObterQtdeCaracter(richTextBox.Text, "(");
-                int fechar = ObterQtdeCaracter(richTextBox.Text, ")");
+                    sqImovelRecadastramento = int.Parse(setCampoByGrid("sq_imovelRecadastramento"));
+                    sqAgenteImobiliario = int.Parse(setCampoByGrid("sq_agenteImobiliario"));
 
-                // Se é maior que 0 é pq esta com erro
-                if (fechar < abrir)
-                {
-                    for (int i = 0; i < formulaSemEspacos.Length; i++)
+                    txtNumPublico.Text = setCampoByGrid("nu_publico");
+                    inscricaoAntiga = setCampoByGrid("nu_publico");
+                    txtNumPublicoAnterior.Text = setCampoByGrid("nu_publicoAnterior");
+                    txtNumero.Text = setCampoByGrid("nu_logradouro");
+                    txtComplemento.Text = setCampoByGrid("ds_complemento");
+
+                    dlBairro.SelectedValue = setCampoByGrid("sq_bairro");
+                    dlBairro.SelectedText = setCampoByGrid("nm_bairro");
+
+                    dlLogradouro.SelectedValue = setCampoByGrid("sq_logradouro");
+                    dlLogradouro.SelectedText = setCampoByGrid("tp_logradouro") + " " + setCampoByGrid("nm_logradouro");
+
+                    dlDistrito.SelectedValue = setCampoByGrid("sq_distrito");
+                    dlDistrito.SelectedText = setCampoByGrid("nm_distrito");
+
+                    dlSetor.SelectedValue = setCampoByGrid("sq_setor");
+                    dlSetor.SelectedText = setCampoByGrid("nm_setor");
+
+                    dlQuadra.SelectedValue = setCampoByGrid("sq_quadra");
+                    dlQuadra.SelectedText = setCampoByGrid("nm_quadra");
+
+                    mskDataCadastro.Text = setCampoByGrid("dt_cadastro");
+                    txtNomeEntrevistado.Text = setCampoByGrid("nm_entrevistado");
+                    txtVinculoEntrevistado.Text = setCampoByGrid("ds_vinculoEntrevistado");
+                    txtContatoEntrevistado.Text = setCampoByGrid("ds_contatoEntrevistado");
+
+                    
+                    dlAgenteImobiliario.SelectedValue = setCampoByGrid("sq_agenteImobiliario");
+                    dlAgenteImobiliario.SelectedText = setCampoByGrid("nm_agenteImobiliario") ;
+
+
+
+                    mskLote.Text = setCampoByGrid("nu_lote");
+                    mskUnidade.Text = setCampoByGrid("nu_unidade");
+
+                    dlTipoImovel.SelectedValue = setCampoByGrid("sq_tipoImovel");
+                    dlTipoImovel.SelectedText = setCampoByGrid("nm_tipoImovel");
+
+                    // Relativo ao campo fl_incidenciaImovel de 4 caracteres de 0 e 1
+                    string fl_incidenciaImovel = setCampoByGrid("fl_incidenciaImovel");
+
+                    chbSituacao.Checked = Convert.ToBoolean(fl_incidenciaImovel.Length >= 1 ? Convert.ToInt32(fl_incidenciaImovel.Substring(0, 1)) : 0);
+                    chbCorrespondencia.Checked = Convert.ToBoolean(fl_incidenciaImovel.Length >= 2 ? Convert.ToInt32(fl_incidenciaImovel.Substring(1, 1)) : 0);
+                    chbImune.Checked = Convert.ToBoolean(fl_incidenciaImovel.Length >= 3 ? Convert.ToInt32(fl_incidenciaImovel.Substring(2, 1)) : 0);
+                    chbProgramaSocial.Checked = Convert.ToBoolean(fl_incidenciaImovel.Length >= 4 ? Convert.ToInt32(fl_incidenciaImovel.Substring(3, 1)) : 0);
+
+                    taskManagerImovel.Push(() =>
                     {
-                        if (formulaSemEspacos[i].ToString().Equals("("))
+                        ImovelRecadastramento imovel = new ImovelRecadastramento();
+                        imovel.NuCnpj = frmPrincipal.nu_cnpj;
+                        imovel.SqImovelrecadastramento = sqImovelRecadastramento;
+                        imovel.SqAgenteimobiliario = sqAgenteImobiliario;
+
+                        // Reseta a aba area
+                        DtAreaRecadastramento = imovel.getAreaImovelCompleto();
+
+                        // Reseta a aba Fator
+                        DtFatorRecadastramento = imovel.getFatorImovelRecadastramento();
+
+                        if (sqImovel != null)
                         {
-                            abrir--;
+                            Imovel imov = new Imovel();
+                            imov.NuCnpj = frmPrincipal.nu_cnpj;
+                            imov.SqImovel = (int)sqImovel;
+
+                            // Reseta a aba Area
+                            DtArea = imov.getAreaImovelCompleto();
+
+                            // Reseta a aba Fator
+                            DtFator = imov.getFatorImovel();
                         }
 
-                        if (abrir == 0)
+                        BeginInvoke((Action)(() =>
                         {
-                            posicaoErro = i;
-                            break;
-                        }
-                    }
-                }
-                else
-                {
-                    abrir = ObterQtdeCaracter(richTextBox.Text, "{");
-                    fechar = ObterQtdeCaracter(richTextBox.Text, "}");
+                            gridViewAreaRecadastramento.DataSource = DtAreaRecadastramento;
 
-                    if (fechar < abrir)
-                    {
-                        for (int i = 0; i < formulaSemEspacos.Length; i++)
-                        {
-                            if (formulaSemEspacos[i].ToString().Equals("{"))
+                            getCarregaListaFator(DtFatorRecadastramento, tvFatorRecadastramento);
+
+                            if (sqImovel != null)
                             {
-                                abrir--;
+                                gridViewArea.DataSource = DtArea;
+                                getCarregaListaFator(DtFator, tvFator);
                             }
-
-                            if (abrir == 0)
+                            // Caso Inscrição seja NULL, elimina registros da grid das abas area e Fator
+                            else
                             {
-                                posicaoErro = i;
-                                break;
+                                // Reseta a aba area
+                                tvFator.Nodes.Clear();
+                                gridViewArea.DataSource = null;
                             }
-                        }
-                    }
-                }
-            }
-            else if (formulaSemEspacos.Length == 1)
-            {
-                if (EncontrouExpressao(formulaSemEspacos[0].ToString(), @"^[_.+\-*/({]"))
-                {
-                    posicaoErro = 0;
-                }
-            }
+                        }));
+                    }, "Carregando dados do imóvel");
 
-            if (posicaoErro > -1)
-            {
-                richTextBox.Text = formulaSemEspacos;
-                MarcarTexto(posicaoErro, richTextBox);
-            }
-            else
-            {
-                ResetarMarcacao(richTextBox);
-            }
-        }
-
-        /// <summary>
-        /// Verifica se existe a expressão de acordo com a Expressão Regular passado como parametro.
-        /// </summary>
-        /// <param name="texto"></param>
-        /// <param name="er"></param>
-        /// <returns></returns>
-        private bool EncontrouExpressao(string texto, string er)
-        {
-            return Regex.IsMatch(texto, er);
-        }
-
-        /// <summary>
-        /// Insere um caracter na posição especifica do no texto.
-        /// </summary>
-        /// <param name="texto"></param>
-        /// <param name="valor"></param>
-        /// <param name="posicao"></param>
-        private void InserirNaPosicao(string texto, string valor, int posicao, RichTextBox richTextBox)
-        {
-            string formula = "";
-
-            for (int i = 0; i < texto.Length; i++)
-            {
-                if (i == posicao - 1)
-                {
-                    formula += texto[i].ToString() + valor;
-                }
-                else
-                {
-                    formula += texto[i].ToString();
-                }
-            }
-            richTextBox.Text = formula;
-        }
-
-        /// <summary>
-        /// Obter a posição do cursor do último caracter valido da fórmula, não sendo espaço.
-        /// </summary>
-        /// <param name="texto">Texto será pesquisado usando o stringBuilder</param>
-        /// <param name="qtdCaracters">Quantidade de caracteres no texto</param>
-        /// <returns></returns>
-        private int ObterPosicaoCaracterValido(string texto, int qtdCaracters)
-        {
-            int posicaoCaracteValido = 0;
-
-            if (qtdCaracters != 0)
-            {
-                int contCaracterValido = 0;
-                for (int i = texto.Length - 1; i >= 0; i--)
-                {
-                    if (!texto[i].Equals(' '))
+                    // carrega a imagem do imóvel em um thread separado
+                    string gdFotoImovel = setCampoByGrid("gd_fotoImovel").ToString();
+                    if (!string.IsNullOrEmpty(gdFotoImovel))
                     {
-                        contCaracterValido++;
-                    }
-
-                    if (contCaracterValido == qtdCaracters)
-                    {
-                        posicaoCaracteValido = i;
-                        break;
-                    }
-                }
-            }
-            else
-            {
-                posicaoCaracteValido = texto.Length;
-            }
-
-            return posicaoCaracteValido;
-        }
-
-        /// <summary>
-        /// Retorna a quantidade de caracteres validos de acordo com a posição informada
-        /// </summary>
-        /// <param name="texto"></param>
-        /// <param name="pos"></param>
-        /// <returns></returns>
-        private int ObterQtdeCaracteresValidos(string texto, int pos)
-        {
-            return texto.Substring(pos).Replace(" ", "").Length;
-        }
-        #region Marcação do texto
-
-        /// <summary>
-        /// Seleciona texto de acordo com a posição informada
-        /// </summary>
-        /// <param name="posicao"></param>
-        private void MarcarTexto(int posicao, RichTextBox richTextBox)
-        {
-            int selecaoAtual = richTextBox.SelectionStart;
-            richTextBox.SelectAll();
-            richTextBox.SelectionColor = Color.Black;
-            richTextBox.Select(posicao, richTextBox.Text.Substring(posicao).Length);
-            richTextBox.SelectionColor = Color.Red;
-
-            richTextBox.SelectionStart = selecaoAtual;
-            richTextBox.Select(selecaoAtual, 0);
-
-            statusFormula = false;
-        }
-
-        /// <summary>
-        /// Desmarca o texto
-        /// </summary>
-        private void ResetarMarcacao(RichTextBox richTextBox)
-        {
-            int selecaoAtual = richTextBox.SelectionStart;
-            richTextBox.SelectAll();
-            richTextBox.SelectionColor = Color.Black;
-            richTextBox.SelectionStart = selecaoAtual;
-            richTextBox.Select(selecaoAtual, 0);
-
-            statusFormula = true;
-        }
-
-        #endregion
-
-        /// <summary>
-        /// Realiza as verificações de precedência da fórmula passada como parametro
-        /// </summary>
-        /// <param name="anterior"></param>
-        /// <param name="entrada"></param>
-        /// <returns></returns>
-        private bool VerificarEntradas(string anterior, string entrada, RichTextBox richTextBox)
-        {
-            string expressaoFechaChave = "";
-            string teste = "";
-            int contAbreChave = 0;
-            int contAbreParentese = 0;
-            int contFechaParentese = 0;
-
-            teste = EncontrouExpressao(anterior, @"^[+\-*/]") ? "1" :
-                EncontrouExpressao(anterior, @"^[(]") ? "2" :
-                EncontrouExpressao(anterior, @"^[)%]") ? "3" :
-                EncontrouExpressao(anterior, @"^[}]") ? "4" :
-                EncontrouExpressao(anterior, @"^[{]") ? "5" :
-                EncontrouExpressao(anterior, @"^[0-9]") ? "6" :
-                EncontrouExpressao(anterior, @"^[A-Z]") ? "8" :
-                EncontrouExpressao(anterior, @"^[a-z]") ? "8" :
-                EncontrouExpressao(anterior, @"^[.]") ? "7" :
-                "0";
-            switch (teste)
-            {
-                case "1":
-                    // Caso o último digitado é sinal de aritimética ex.: + - * /
-                    // Caso o digitado é Abre Chave, Aspas ou Numero
-                    return EncontrouExpressao(entrada, @"^[({0-9]");
-                case "2":
-                    // Caso o último digitado é Abre Parentese
-                    // Caso o digitado é Aspas ou Numero
-                    return EncontrouExpressao(entrada, @"^[{0-9]");
-                case "3":
-                    // Caso o último digitado é Fecha Parentese
-                    if (EncontrouExpressao(entrada, @"^[)]"))
-                    {
-                        contAbreParentese = ObterQtdeCaracter(richTextBox.Text.Substring(0, posicaoCursor), "(");
-                        contFechaParentese = ObterQtdeCaracter(richTextBox.Text.Substring(0, posicaoCursor), ")");
-                        return contAbreParentese > contFechaParentese;
-                    }
-                    // Caso o digitado é Aspas sinal de aritimética ex.: + - * /  ou Numero
-                    return EncontrouExpressao(entrada, @"^[+\-*/) ]");
-                case "4":
-                    // Caso o último digitado é Fecha Chave
-                    // Caso o digitado é Fecha Chave, Aspas, sinal de aritmética ou sinal de percentual
-                    contAbreChave = ObterQtdeCaracter(richTextBox.Text.Substring(0, posicaoCursor), "(") - ObterQtdeCaracter(richTextBox.Text.Substring(0, posicaoCursor), ")");
-                    expressaoFechaChave = contAbreChave > 0 ? @"\)" : "";
-
-                    return EncontrouExpressao(entrada, @"^[+\-*/ " + expressaoFechaChave + "]");
-                case "5":
-                    // Caso o último digitado é Aspas
-                    // Caso o digitado é Caracter válido entre as chaves
-                    return EncontrouExpressao(entrada, @"^[-ABCDEGLMNIPQRSTUVX0-9]");
-                case "6":
-                    // Caso o último digitado é Número
-                    // Caso o digitado é vírgula, número, sinal de aritmética, Fecha Chave ou sinal de percentual
-                    // Case the last typed is a number
-                    // Case type is comma, number, math symbol, close key or percentage sign
-                    return EncontrouExpressao(entrada, @"^[0-9%}.0-9+\-*/ \.)]");
-                case "7":
-                    // Caso o último digitado é vírgula
-                    // Caso o digitado é número
-                    return EncontrouExpressao(entrada, @"^[0-9]");
-                case "8":
-                    // Caso o último digitado é Chave com variável
-                    // Caso o digitado é Fecha Chave
-                    return EncontrouExpressao(entrada, @"^[}]");
-                case "9":
-                    // Caso o último digitado é Número exponencial
-                    // Caso o digitado é Número
-                    return EncontrouExpressao(entrada, @"[0-9]");
-                case "10":
-                    // Caso o último digitado é Abre Parentese
-                    // Caso o digitado é Abre Parentese
-                    return EncontrouExpressao(entrada, @"^[(]");
-                case "11":
-                    // Caso o último digitado é Fecha Parentese
-                    // Caso o digitado é Fecha Parentese
-                    return EncontrouExpressao(entrada, @"^[)]");
-                case "12":
-                    // Caso o último digitado é Abre Chave
-                    // Caso o digitado é Abre Parentese
-                    return EncontrouExpressao(entrada, @"^[{]");
-                case "14":
-                    // Caso o último digitado é Ponto ou Abre Chave
-                    // Caso o digitado é vírgula
-                    return EncontrouExpressao(entrada, @"^[\._{]");
-                default:
-                    return false;
-
-            }
-
-        }
-
-        /// <summary>
-        /// Obtém a quantidade de caracteres em um objeto
-        /// </summary>
-        /// <param name="obj"></param>
-        /// <param name="caracter"></param>
-        /// <returns></returns>
-        private int ObterQtdeCaracter(string obj, string caracter)
-        {
-            char[] ch = obj.ToCharArray();
-            int cont = 0;
-
-            foreach (char c in ch)
-            {
-                cont += c.Equals(char.Parse(caracter)) ? 1 : 0;
-            }
-            return cont;
-        }
-
-        private void btnItemFormula_Click(object sender, EventArgs e)
-        {
-            string texto = "";
-            string nomeTextBox = "";
-
-            if (sender is System.Windows.Forms.Button)
-            {
-                texto = ((Button)sender).Text;
-                nomeTextBox = ((Button)sender).Tag.ToString();
-            }
-            else if (sender is System.Windows.Forms.ToolStripMenuItem)
-            {
-                texto = ((ToolStripMenuItem)sender).Text;
-                nomeTextBox = ((ToolStripMenuItem)sender).Tag.ToString();
-            }
-            else if (sender is DevComponents.DotNetBar.ButtonItem)
-            {
-                texto = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
-                nomeTextBox = ((DevComponents.DotNetBar.ButtonItem)sender).Tag.ToString();
-            }
-
-            if (!string.IsNullOrEmpty(texto))
-            {
-                Control.ControlCollection cc = Controls;
-                var ctrls = cc.Find(nomeTextBox, true);
-                if (ctrls[0] != null)
-                {
-                    int pos = ((RichTextBox)ctrls[0]).SelectionStart;
-
-                    if (pos == 0)
-                    {
-                        PosicionarCursorNoFinal((RichTextBox)ctrls[0]);
-                    }
-
-                    AnalisarFormula((texto.Substring(texto.Length - 4, 4)).Trim(), (RichTextBox)ctrls[0]);
-
-                    PosicionarCursorNaPosicao((RichTextBox)ctrls[0], pos + 4);
-                }
-            }
-        }
-        #endregion
-
-        #region Eventos TextBox
-
-        private void txtFormula_Leave(object sender, EventArgs e)
-        {
-            if (sender is RichTextBox)
-            {
-                posicaoCursor = ((RichTextBox)sender).SelectionStart;
-            }
-        }
-
-        private void txtFormula_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (sender is RichTextBox)
-            {
-                int pos = ((RichTextBox)sender).SelectionStart;
-                posicaoCursor = pos;
-
-                if (!(((e.KeyChar == 8 || e.KeyChar == '.' || e.KeyChar == ' ') && (
-                        e.KeyChar != '.' &&
-                        e.KeyChar != 'V' &&
-                        e.KeyChar != 'v' &&
-                        e.KeyChar != 'R' &&
-                        e.KeyChar != 'r' &&
-                        e.KeyChar != 'D' &&
-                        e.KeyChar != 'd' &&
-                        e.KeyChar != 'L' &&
-                        e.KeyChar != 'l' &&
-                        e.KeyChar != 'M' &&
-                        e.KeyChar != 'm' &&
-                        e.KeyChar != 'A' &&
-                        e.KeyChar != 'a' &&
-                        e.KeyChar != 'B' &&
-                        e.KeyChar != 'b' &&
-                        e.KeyChar != 'C' &&
-                        e.KeyChar != 'c' &&
-                        e.KeyChar != 'E' &&
-                        e.KeyChar != 'e' &&
-                        e.KeyChar != 'G' &&
-                        e.KeyChar != 'g' &&
-                        e.KeyChar != 'N' &&
-                        e.KeyChar != 'n' &&
-                        e.KeyChar != 'I' &&
-                        e.KeyChar != 'i' &&
-                        e.KeyChar != 'P' &&
-                        e.KeyChar != 'p' &&
-                        e.KeyChar != 'Q' &&
-                        e.KeyChar != 'q' &&
-                        e.KeyChar != 'R' &&
-                        e.KeyChar != 'r' &&
-                        e.KeyChar != 'S' &&
-                        e.KeyChar != 's' &&
-                        e.KeyChar != 'T' &&
-                        e.KeyChar != 't' &&
-                        e.KeyChar != 'U' &&
-                        e.KeyChar != 'u' &&
-                        e.KeyChar != 'V' &&
-                        e.KeyChar != 'v' &&
-                        e.KeyChar != 'X'))) || e.KeyChar == 'x')
-                {
-
-                    e.KeyChar = e.KeyChar == 'v' ? 'V' :
-                        e.KeyChar == 'h' ? 'H' :
-                        e.KeyChar == 'r' ? 'R' :
-                        e.KeyChar == 'd' ? 'D' :
-                        e.KeyChar == 'l' ? 'L' :
-                        e.KeyChar == 'm' ? 'M' :
-                        e.KeyChar == 'a' ? 'A' :
-                        e.KeyChar == 'b' ? 'B' :
-                        e.KeyChar == 'c' ? 'C' :
-                        e.KeyChar == 'e' ? 'E' :
-                        e.KeyChar == 'g' ? 'G' :
-                        e.KeyChar == 'n' ? 'N' :
-                        e.KeyChar == 'i' ? 'I' :
-                        e.KeyChar == 'p' ? 'P' :
-                        e.KeyChar == 'q' ? 'Q' :
-                        e.KeyChar == 'r' ? 'R' :
-                        e.KeyChar == 's' ? 'S' :
-                        e.KeyChar == 't' ? 'T' :
-                        e.KeyChar == 'u' ? 'U' :
-                        e.KeyChar == 'v' ? 'V' :
-                        e.KeyChar == 'x' ? 'X' : e.KeyChar;
-
-                    e.Handled = true;
-                    string expressaoAceitavel = @"^[0-9+\-*/{}().,%A%B%C%D%E%M%P%S%T%U%V%X]";
-
-                    if (((RichTextBox)sender).Name.Trim().Equals("txtFormulaTaxaAdicional"))
-                    {
-                        expressaoAceitavel = @"^[0-9+\-*/{}().,%A%V]";
-                    }
-
-                    if (EncontrouExpressao(e.KeyChar.ToString(), expressaoAceitavel))
-                    {
-                        if (EncontrouExpressao(e.KeyChar.ToString(), @"[,]"))
+                        taskManagerImovel.Push(() =>
                         {
-                            e.KeyChar = '.';
-                        }
-
-                        int qtdCaracteresValidos = ObterQtdeCaracteresValidos(((RichTextBox)sender).Text, pos);
-
-                        AnalisarFormula(e.KeyChar.ToString(), ((RichTextBox)sender));
-
-                        int posicao = ObterPosicaoCaracterValido(((RichTextBox)sender).Text, qtdCaracteresValidos);
-
-                        PosicionarCursorNaPosicao((RichTextBox)sender, posicao);
+                            string fileName = gdFotoImovel.Split('.')[0];
+                            var imagem = attachFile.Download(fileName).StreamToImage();
+                            BeginInvoke((Action)(() =>
+                            {
+                                pbFoto.Image = imagem;
+                                pbFoto.Tag = gdFotoImovel;
+                                gdFoto = gdFotoImovel;
+                            }));
+                        }, "Carregando imagem.");
                     }
-                }
-                else
-                {
-                    AnalisarFormula(null, ((RichTextBox)sender));
-                }
+                    else
+                    {
+                        pbFoto.Image = null;
+                        pbFoto.Tag = null;
+                        gdFoto = null;
+                    }
 
-                if (e.KeyChar == 8)
-                {
-                    PosicionarCursorNaPosicao((RichTextBox)sender, pos);
+                    docGrid.Reset();
+                    docGrid.Keys = new object[] { frmPrincipal.nu_cnpj, sqAgenteImobiliario, sqImovelRecadastramento };
+
+                    var success = taskManagerImovel.RunWorkParallel();
+
+                    // Caso o carregamento falhe, bloqueia a tela
+                    if (!success)
+                    {
+                        Preparar(4);
+                        return;
+                    }
+
+                    ShowWarningBox();
+
+                    if (!string.IsNullOrEmpty(setCampoByGrid("sq_imovel")) && !warningBox.Visible)
+                        ExibirControlesComValoresDiferentes();
+
+                    //Recupera a Latitude e a Longitude
+                    map.ClearMarkers();
+                    if (!string.IsNullOrEmpty(setCampoByGrid("nu_latitude")) && (!string.IsNullOrEmpty(setCampoByGrid("nu_longitude"))))
+                    {
+                        nuLatitude = setCampoByGrid("nu_latitude");
+                        nuLongitude = setCampoByGrid("nu_longitude");
+
+                        map.Latitude = double.Parse(nuLatitude, CultureInfo.InvariantCulture);
+                        map.Longitude = double.Parse(nuLongitude, CultureInfo.InvariantCulture);
+                        map.Zoom = 16;
+                    }
+                    else
+                    {
+                        map.Latitude = map.Longitude = 0;
+                    }
+
+                    map.RefreshMap();
+
                 }
+                catch (Exception ex)
+                {
+                    ex.TratarExcecao();
+                    Preparar(4);
+                }
+                finally
+                {
+
+                }
+            }
+        }
+
+        private DataTable ObterColunasComValoresDiferentes()
+        {
+            ImovelRecadastramento imovelRecadastramento = new ImovelRecadastramento();
+            imovelRecadastramento.NuCnpj = frmPrincipal.nu_cnpj;
+            imovelRecadastramento.SqImovel = sqImovel;
+            imovelRecadastramento.SqAgenteimobiliario = sqAgenteImobiliario;
+
+            DataTable dt = imovelRecadastramento.ObterColunasComValoresDiferentes();
+
+            return dt;
+        }
+
+        private void ExibirControlesComValoresDiferentes()
+        {
+            DataTable colunasDiferentes = ObterColunasComValoresDiferentes();
+
+            foreach (Control c in Controls)
+            {
+                DrawRectanguleByControl(c, colunasDiferentes);
+            }
+        }
+
+        // Desenha retangulo vermelho no controle que o valor está diferente do BD
+        private void DrawRectanguleByControl(Control control, DataTable colunasDiferentes)
+        {
+            string accessibleName = control.AccessibleName;
+
+            if (!string.IsNullOrEmpty(accessibleName))
+            {
+                if (colunasDiferentes.Select("nm_coluna = '" + accessibleName + "'").Length > 0)
+                {
+                    highlighterOldNew.SetHighlightWarning(control);
+                }
+            }
+
+            foreach (Control c in control.Controls)
+            {
+                DrawRectanguleByControl(c, colunasDiferentes);
+            }
+        }
+
+        // Mostra a warningBox
+        private void ShowWarningBox()
+        {
+            if (!sqContribuinte.HasValue)
+            {
+                btnAprovar.Visible = false;
+                btnReprovar.Visible = false;
+
+                warningBox.ColorScheme = DevComponents.DotNetBar.Controls.eWarningBoxColorScheme.Yellow;
+                warningBox.Image = Resources.icoExclamacao;
+                warningBox.Text = "Este imóvel está associado a um novo contribuinte que não foi aprovado";
+                warningBox.Visible = true;
+            }
+            else
+            {
+                btnAprovar.Visible = true;
+                btnReprovar.Visible = true;
+
+                btnRejeitarArea.Visible = btnAceitarArea.Visible = btnRejeitarArea.Enabled = btnAceitarArea.Enabled = true;
+                btnRejeitarFator.Visible = true;
+
+                string nm_responsavel = setCampoByGrid("nm_responsavel");
+
+                    if (!string.IsNullOrEmpty(nm_responsavel))
+                    {
+                        // procura quem aprovou
+                        string dt_aprovacao = setCampoByGrid("dt_aprovacao");
+                        string dt_reprovacao = setCampoByGrid("dt_reprovacao");
+
+                        if (!string.IsNullOrEmpty(dt_aprovacao))
+                        {
+                            warningBox.ColorScheme = DevComponents.DotNetBar.Controls.eWarningBoxColorScheme.Green;
+                            warningBox.Image = Resources.icoPositivo;
+                            warningBox.Text = "Imóvel aprovado por <strong>" + nm_responsavel + "</strong> em " + dt_aprovacao;
+                        }
+                        else
+                        {
+                            warningBox.ColorScheme = DevComponents.DotNetBar.Controls.eWarningBoxColorScheme.Red;
+                            warningBox.Image = Resources.icoNegativo;
+                            warningBox.Text = "Imóvel reprovado por <strong>" + nm_responsavel + "</strong> em " + dt_reprovacao;
+                        }
+                        warningBox.Visible = true;
+
+                    }
+
+            }
+        }
+
+        //Recupera o resultado do grid na posição atual do cursor. Caso necessite de mais campos, deve-se guardá-los em um array de string.
+        private string setCampoByGrid(string campo)
+        {
+            return DtConsulta.DefaultView[gridConsulta.CurrentCell.RowIndex][campo].ToString().Trim();
+        }
+
+
+        private void gridViewItem_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            
+        }
+
+        private void gridConsulta_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+
+        }
+
+        private void txtBuscar_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        // Este método faz a busca ao pressionar "Enter" no "txtBuscar"
+        private void txtBuscar_KeyDown(object sender, KeyEventArgs e)
+        {
+            //Verificar se a tecla pressionada foi o Enter 
+            if (e.KeyCode == Keys.Enter)
+            {
+                //Dispara o evento do ToolStripButton que fica ao lado do txtBuscar 
+                btnBuscar_Click(btnBuscar, e);
+            }
+        }
+
+        private void toolStripMenuArea_Click(object sender, EventArgs e)
+        {
+        }
+
+
+        private void txtFrenteTerreno_KeyDown(object sender, KeyEventArgs e)
+        {
+           
+        }
+
+        private void txtFundoTerreno_KeyDown(object sender, KeyEventArgs e)
+        {
+            
+        }
+
+        private void txtDireitaTerreno_KeyDown(object sender, KeyEventArgs e)
+        {
+            
+        }
+
+        private void txtEsquerdaTerreno_KeyDown(object sender, KeyEventArgs e)
+        {
+           
+        }
+
+        private void txtFrenteConstruida_KeyDown(object sender, KeyEventArgs e)
+        {
+           
+        }
+
+        private void txtFundoConstruida_KeyDown(object sender, KeyEventArgs e)
+        {
+            
+        }
+
+        private void txtDireitaConstruida_KeyDown(object sender, KeyEventArgs e)
+        {
+            
+        }
+
+        private void txtEsquerdaConstruida_KeyDown(object sender, KeyEventArgs e)
+        {
+           
+        }
+
+        // Busca a tabela de Tipo de Imovel
+        private void getTipoImovel()
+        {
+            Hashtable param = new Hashtable();
+            param["nu_cnpj"] = frmPrincipal.nu_cnpj;
+
+            DataTable DTTipoImovels = TipoImovel.Consultar(null, param);
+            DataRow dr = DTTipoImovels.NewRow();
+
+            //Codigo para incluir primeira posicao em branco
+            dr["nm_tipoImovel"] = "";
+            DTTipoImovels.Rows.InsertAt(dr, (0));
+            
+               
+          
+        }
+
+        #region Métodos de suporte para Grid
+
+        // Resetar Backgruond do Grid
+        private void ResetarBGGridViewItem(DataGridView view)
+        {
+            for (int i = 0; i < view.Rows.Count; i++)
+            {
+                MudarBGCell(i, Color.White, view);
+            }
+        }
+
+        // Mostra o Indice da linha de edição do DataGrid
+        private int getIndiceItemEdicao(DataGridView view)
+        {
+            for (int i = 0; i < view.Rows.Count; i++)
+            {
+                if (view.Rows[i].Cells[0].Style.BackColor == Color.FromArgb(255, 255, 192))
+                {
+                    return i;
+                }
+            }
+            return -1;
+
+        }
+
+        //MÉTODO QUE MUDA A COR DE UMA LINHA NO FORMATO RGB
+        private void MudarBGCell(int linha, Color cor, DataGridView view)
+        {
+            for (int i = 0; i < view.Columns.Count; i++)
+            {
+                if (cor != Color.White)
+                    view.Rows[linha].Cells[i].Style.BackColor = cor;
+                else
+                    view.Rows[linha].Cells[i].Style.BackColor = linha % 2 == 1 ? Color.Lavender : Color.White;
             }
         }
 
         #endregion
 
-        private void dlSetor_AfterLoadedValueMember(object sender, EventArgs e)
-        {
-            dlQuadra.SelectedValue = "";
-            dlQuadra.SelectedText = "";
-        }
 
-        private void dlAgenteImobiliario_AfterLoadedValueMember(object sender, EventArgs e)
-        {
-        }
+        #region Botões do conjunto Area
 
-        private void warningBox_VisibleChanged(object sender, EventArgs e)
+        private void btnAdicionarArea_Click(object sender, EventArgs e)
         {
-            btnRejeitarFator.Visible =
-                btnRejeitarFator.Enabled =
-                btnAceitarArea.Visible =
-                btnRejeitarArea.Visible =
-                btnAprovar.Visible =
-                btnReprovar.Visible = !warningBox.Visible;
-        }
-
-        private void gridViewAreaRecadastramento_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
-        {
-            lblTotalRegistrosAreaRecad.Text = "Registros: " + gridViewAreaRecadastramento.Rows.Count.ToString();
-        }
-
-        private void btnRejeitarFator_Click(object sender, EventArgs e)
-        {
-            if (btnRejeitarFator.Checked)
+            //Desabilitar o clique no botão gravar caso a aba de cima não esteja preenchida ou seja inválida
+            if (Estado == 1 || Estado == 2)
             {
-                tvFatorRecadastramento.Enabled = false;
-            }
-            else
-            {
-                tvFatorRecadastramento.Enabled = true;
-            }
-        }
-
-        private void btnAceitarArea_Click(object sender, EventArgs e)
-        {
-            if (btnAceitarArea.Checked)
-            {
-                gridViewAreaRecadastramento.RowsDefaultCellStyle.SelectionBackColor = System.Drawing.Color.LightGreen;
-                gridViewAreaRecadastramento.SelectAll();
-            }
-            else
-            {
-                gridViewAreaRecadastramento.RowsDefaultCellStyle.SelectionBackColor = System.Drawing.Color.White;
-                gridViewAreaRecadastramento.ClearSelection();
-            }
-
-            btnRejeitarArea.Checked = false;
-            gridViewArea.RowsDefaultCellStyle.SelectionBackColor = System.Drawing.Color.White;
-            gridViewArea.ClearSelection();
-        }
-
-        private void btnRejeitarArea_Click(object sender, EventArgs e)
-        {
-            if (btnRejeitarArea.Checked)
-            {
-                gridViewArea.RowsDefaultCellStyle.SelectionBackColor = System.Drawing.Color.LightGreen;
-                gridViewArea.SelectAll();
-            }
-            else
-            {
-                gridViewArea.RowsDefaultCellStyle.SelectionBackColor = System.Drawing.Color.White;
-                gridViewArea.ClearSelection();
-            }
-            btnAceitarArea.Checked = false;
-            gridViewAreaRecadastramento.RowsDefaultCellStyle.SelectionBackColor = System.Drawing.Color.White;
-            gridViewAreaRecadastramento.ClearSelection();
-        }
-
-        private void btnAprovar_Click(object sender, EventArgs e)
-        {
-            if (btnAprovar.Checked)
-            {
-                // Limpando highlighterOldAndNew
-                highlighterOldNew.ClearAll();
-
-                if (!btnAceitarArea.Checked && !btnRejeitarArea.Checked)
+                if (RequiredControls.IsValid(tabArea, null))
                 {
-                    btnAceitarArea.Checked = true;
-                    #region btnAceitarArea_Click
-
-                    // Mudando a cor para indicar que os itens serão escolhidos
-                    gridViewAreaRecadastramento.RowsDefaultCellStyle.SelectionBackColor = System.Drawing.Color.LightGreen;
-
-                    // Selecionando todas as areas de recadastramento
-                    gridViewAreaRecadastramento.SelectAll();
-                    #endregion
-                }
-            }
-
-            btnRejeitarArea.Enabled = true;
-            btnAceitarArea.Enabled = true;
-            btnRejeitarFator.Enabled = true;
-            btnReprovar.Checked = false;
-        }
-
-        private void btnReprovar_Click(object sender, EventArgs e)
-        {
-            if (btnReprovar.Checked)
-            {
-                // diminuindo as possibilidades Area Aceitar e Area e Fator Rejeitar
-                highlighterOldNew.ClearAll(); btnRejeitarArea.Checked = true;
-                btnRejeitarArea.Enabled = false;
-                btnAceitarArea.Checked = false;
-                btnAceitarArea.Enabled = false;
-                btnRejeitarFator.Checked = true;
-                btnRejeitarFator.Enabled = false;
-
-                gridViewAreaRecadastramento.RowsDefaultCellStyle.SelectionBackColor = System.Drawing.Color.White;
-                gridViewAreaRecadastramento.ClearSelection();
-            }
-            else
-            {
-                btnRejeitarArea.Checked = false;
-                btnRejeitarArea.Enabled = true;
-
-                btnAceitarArea.Checked = false;
-                btnAceitarArea.Enabled = true;
-
-                btnRejeitarFator.Checked = false;
-                btnRejeitarFator.Enabled = true;
-            }
-            btnAprovar.Checked = false;
-        }
-
-        private void tvFatorRecadastramento_NodeClick(object sender, TreeNodeMouseEventArgs e)
-        {
-            if (!warningBox.Visible)
-            {
-                if (e.Node != null && e.Node.Nodes.Count > 0)
-                {
-                    menuFator.Show(tvFatorRecadastramento, e.X, e.Y);
-                }
-            }
-        }
-
-        private void tvFatorRecadastramento_BeforeNodeSelect(object sender, AdvTreeNodeCancelEventArgs e)
-        {
-            if (e.Node != null && e.Node.Nodes.Count == 0)
-            {
-                e.Cancel = true;
-            }
-        }
-
-        private void tvFator_BeforeNodeSelect(object sender, AdvTreeNodeCancelEventArgs e)
-        {
-            e.Cancel = true;
-        }
-
-        private void tvFatorRecadastramento_Scroll(object sender, ScrollEventArgs e)
-        {
-            tvFator.AutoScroll = true;
-            tvFator.AutoScrollPosition = tvFatorRecadastramento.AutoScrollPosition;
-        }
-
-        private void rejeitarToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            int position = tvFatorRecadastramento.SelectedNode.Index;
-            foreach (DevComponents.AdvTree.Node subItem in tvFatorRecadastramento.SelectedNode.Nodes)
-            {
-                subItem.Checked = false;
-            }
-
-            if (tvFator.Nodes != null && tvFator.Nodes.Count > 0)
-            {
-                foreach (DevComponents.AdvTree.Node subItem in tvFator.Nodes[position].Nodes)
-                {
-                    if (subItem.Checked)
+                    if (NaoExisteItemDuplicadoArea())
                     {
-                        tvFatorRecadastramento.SelectedNode.Nodes[subItem.Index].Checked = true;
+                        AdicionarItensArea();
+                  
+                        btnCancelarArea_Click(sender, e);
+                    }
+   
+                }
+
+            }
+        }
+
+        private void btnRemoverArea_Click(object sender, EventArgs e)
+        {
+            if (Estado == 1 || Estado == 2)
+            {
+                if (MessageBox.Show("Deseja realmente remover o Item?", "CONFIRMAÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    
+
+                    if (this.DtArea != null)
+                    {
+                        for (int j = this.DtArea.DefaultView.Count - 1; j >= 0; j--)
+                        {
+                            bool rbChecked = gridViewArea.Rows[j].Cells[0].Value != null ? Convert.ToBoolean(gridViewArea.Rows[j].Cells[0].Value.ToString()) : false;
+                            if (rbChecked) this.DtArea.DefaultView[j].Delete();
+                        }
+                        this.DtArea.AcceptChanges();
+                        gridViewArea.DataSource = this.DtArea;
+
+                        btnCancelarArea_Click(sender, e);
                     }
                 }
+
             }
         }
-    }
+
+        #endregion
+
+        private void gridViewArea_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
+        {
+        }
+
+        private void gridViewArea_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+        }
+
+        private void AdicionarItensArea()
+        {
+        }
+     }
 }

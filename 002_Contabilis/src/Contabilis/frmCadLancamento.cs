@@ -1,783 +1,682 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Collections;
 using System.Data;
-using System.Runtime.Remoting.Messaging;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Tauro;
-using _ixvivex.Tauro.Utils;
+using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using Contabilis.Shared;
-using Contabilis.Properties;
+using _ixvivex.ContabilisBusinessRules;
+using _ixvivex.Report;
+using _ixvivex.Tauro;
+using _ixvivex.Tauro.Components;
+using _ixvivex.Tauro.Utils;
 
 namespace Contabilis
 {
     public partial class frmCadLancamento : Office2007Form
     {
-        private void CalcularINSS_IRRF132ªParcela()
+        #region Propriedades
+
+        #endregion Propriedades
+
+        #region Métodos
+
+
+
+        void Preparar(int modo) //---------------------- Preparar inicio
         {
-            decimal vlINSSAux = 0;
-            decimal vlIRRFAux = 0;
-            decimal INSS = 0;
-            decimal IRRF = 0;
-            decimal percINSS = 0;
-            decimal percIRRF = 0;
-
-            bool regimeProprio = false;
-            string eventosRetirarINSS = "2";
-
-            #region Regime
-
-            Hashtable filtroFunc = new Hashtable();
-            filtroFunc["nu_cnpj"] = frmPrincipal.nu_cnpj;
-            filtroFunc["nu_cpffunc"] = dlFuncionario.SelectedValue.RemoveMask();
-            filtroFunc["nu_matricula"] = dlMatricula.SelectedValue;
-
-            DataTable dtFunc = Funcionario.Consultar(filtroFunc: filtroFunc);
-            if (dtFunc.Rows.Count > 0)
+            switch (modo)
             {
-                regimeProprio = dtFunc.Rows[0]["fl_regimeProprio"] != null &&
-                                dtFunc.Rows[0]["fl_regimeProprio"] != DBNull.Value
-                                    ? bool.Parse(dtFunc.Rows[0]["fl_regimeProprio"].ToString())
-                                    : false;
-            }
-            #endregion
+                case 1: //Inserindo ou auto inserindo
+                    Estado = 1;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    tsMensagem.Text = Constante.MSG_STATUS_INCLUIR;
+                    tsContador.Text = "";
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnImprimir"] }, false);
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, true);
+                    txtNumParcelaAtual.Text = "1";
+                    AtivaSomenteLeitura(false);
+                    CarregarComboTipoLancamento(false, false, "");
+                    tsbRecalcular.Enabled = false;
+                    tsbExcluirFerias.Visible = false;
+                    txtSalarioMaternidade.Visible = false;
+                    lblSalarioMaternidade.Visible = false;
+                    flGerarAdiantamento = false;
+                    AtivarCampos(false);
+                    dlFuncionario.Focus();
+                    tsbFichaCadastral.Enabled = false;
+                    txtDataAdmissao.ReadOnly = true;
 
-            #region Percorre os eventos no grid
-            for (int i = 0; i < DtEventos.Rows.Count; i++)
-            {
-                Hashtable filtro = new Hashtable();
-                filtro["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                filtro["sq_evento"] = int.Parse(DtEventos.Rows[i]["sq_evento"].ToString());
-                DataTable eventosCadastrados = EventoFinanceiro.Consultar(filtroEvento: filtro);
+                    break;
 
-                for (int j = 0; j < eventosCadastrados.Rows.Count; j++)
-                {
-                    if (!regimeProprio)
+                case 2: //Alterando
+
+                    Estado = 2;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    tsMensagem.Text = Constante.MSG_STATUS_ALTERAR;
+                    tsContador.Text = "";
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"], toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnConsultar"], toolStrip.Items["btnIncluir"] }, false);
+                    Funcoes.AtivarCampo(this, true);
+                    txtNumParcelaAtual.Text = "1";
+                    AtivaSomenteLeitura(true);
+                    tsbRecalcular.Enabled = true;
+                    dlFuncionario.Focus();
+                    tsbFichaCadastral.Enabled = true;
+                    txtDataAdmissao.ReadOnly = true;
+                    break;
+
+                case 3: //Excluindo
+
+                    Estado = 3;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    tsMensagem.Text = Constante.MSG_STATUS_EXCLUIR;
+                    tsContador.Text = "";
+                    txtDataAdmissao.Text = "";
+                    flGerarAdiantamento = false;
+
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"] }, false);
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+                    break;
+
+                case 4: //Cancelar
+                    Estado = 4;
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    tsMensagem.Text = Constante.MSG_STATUS_CANCELAR;
+                    tsContador.Text = "";
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"] }, false);
+                    RemoverEvento();
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+                    AtivaSomenteLeitura(true);
+                    tsbRecalcular.Enabled = false;
+                    tsbExcluirFerias.Visible = false;
+                    Funcoes.RemoverTab(tabControlItens, new Control[] { tabFerias, tab13 });
+                    AdicionarEvento();
+                    dtAnoMesContabilFerias = "";
+                    txtDataAdmissao.Text = "";
+                    txtSalarioMaternidade.Visible = false;
+                    lblSalarioMaternidade.Visible = false;
+
+                    lblDataPagamento.Visible = false;
+                    txtDataPagamento.Visible = false;
+                    flGerarAdiantamento = false;
+                    tsbPagamento.Visible = false;
+                    tsbFichaCadastral.Enabled = false;
+
+                    break;
+
+                case 5: //Gravar
+                    consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    tsMensagem.Text = Constante.MSG_STATUS_GRAVAR;
+                    Funcoes.LimparCampo(this);
+                    txtDataAdmissao.Text = "";
+                    flGerarAdiantamento = false;
+                    Funcoes.AtivarCampo(this, false);
+                    if (Estado == 1 && btnAutoInsert.Checked)
                     {
-                        if (eventosCadastrados.Rows[j]["tp_incInss"].ToString().ToUpper() == "P")
-                        {
-                            vlINSSAux += decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
-                        }
-                        else if (eventosCadastrados.Rows[j]["tp_incInss"].ToString().ToUpper() == "N")
-                        {
-                            vlINSSAux -= decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
-                        }
+                        Preparar(1);  // Preparar para incluir de novo
                     }
                     else
                     {
-                        if (eventosCadastrados.Rows[j]["tp_incRpps"].ToString().ToUpper() == "P")
-                        {
-                            vlINSSAux += decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
-                        }
-                        else if (eventosCadastrados.Rows[j]["tp_incRpps"].ToString().ToUpper() == "N")
-                        {
-                            vlINSSAux -= decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
-                        }
+                        Estado = 5;
+                        Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnAutoInsert"] }, true);
+                        Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"] }, false);
                     }
+                    Funcoes.RemoverTab(tabControlItens, new Control[] { tabFerias, tab13 });
+                    break;
 
-                    if (eventosCadastrados.Rows[j]["tp_incIrrf"].ToString().ToUpper() == "P")
-                    {
-                        vlIRRFAux += decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
-                    }
-                    else if (eventosCadastrados.Rows[j]["tp_incIrrf"].ToString().ToUpper() == "N")
-                    {
-                        vlIRRFAux -= decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
-                    }
-                }
+                case 6: //Consulta
+
+                    Estado = 6;
+                    consulta = true;
+                    paginas.SelectedTab = tabConsulta;
+                    tsMensagem.Text = Constante.MSG_STATUS_CONSULTAR;
+
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"] }, false);
+                    Funcoes.AtivarCampo(this, true);
+
+                    Funcoes.LimparCampo(this);
+                    Funcoes.RemoverTab(tabControlItens, new Control[] { tabFerias, tab13 });
+
+                    DtConsulta.Clear();
+                    txtBuscar.Focus();
+                    txtDataAdmissao.ReadOnly = true;
+                    break;
             }
-            #endregion
+            txtTipoEvento.Text = "";
+            
+            if (DtEventos != null)
+                DtEventos.Rows.Clear();
+            
+            if (DtCargos != null)
+                DtCargos.Rows.Clear();
 
-            #region INSS
+            if (DtFerias != null)
+                DtFerias.Rows.Clear();
 
-            var criteriosINSS = new Hashtable();
-            criteriosINSS["nu_cnpj"] = frmPrincipal.nu_cnpj;
-            criteriosINSS["nu_cpffunc"] = dlFuncionario.SelectedValue.RemoveMask();
-            criteriosINSS["nu_matricula"] = dlMatricula.SelectedValue;
-            criteriosINSS["vl_lacamento"] = decimal.Round(vlINSSAux, 2).ToString().Replace(",", ".");
-            criteriosINSS["dt_anoMes"] = frmPrincipal.anoMesReferencia;
-            criteriosINSS["tp_aliquota"] = regimeProprio ? "1" : "2";
+            if (DtLancamentos != null)
+                DtLancamentos.Rows.Clear();
 
-            DataTable dtAliquotaINSS = Lancamento.ConsultarAliquota(criteriosINSS);
-
-            if (dtAliquotaINSS.Rows.Count > 0)
-            {
-                if (!string.IsNullOrEmpty(dtAliquotaINSS.Rows[0]["vl_itemlancamento"].ToString()))
-                {
-                    INSS = RoundINSS(decimal.Parse(dtAliquotaINSS.Rows[0]["vl_itemlancamento"].ToString()));
-                    percINSS = decimal.Parse(dtAliquotaINSS.Rows[0]["nu_perc"].ToString());
-                    eventosRetirarINSS = dtAliquotaINSS.Rows[0]["sq_evento"].ToString();
-                }
-            }
-
-            #endregion
-
-            #region IRRF
-            criteriosINSS["tp_aliquota"] = '3';
-            criteriosINSS["vl_lacamento"] = (decimal.Round(vlIRRFAux, 2) - decimal.Round(INSS, 2)).ToString().Replace(",", ".");
-
-            DataTable dtAliquotaIRRF = Lancamento.ConsultarAliquota(criteriosINSS);
-            if (dtAliquotaIRRF.Rows.Count > 0)
-            {
-                if (!string.IsNullOrEmpty(dtAliquotaIRRF.Rows[0]["vl_itemlancamento"].ToString()))
-                {
-                    IRRF = decimal.Parse(dtAliquotaIRRF.Rows[0]["vl_itemlancamento"].ToString());
-                    percIRRF = decimal.Parse(dtAliquotaIRRF.Rows[0]["nu_perc"].ToString());
-                }
-            }
-
-            bool lancarIRRF = IRRF <= 0;
-
-            bool jaTemIRRF = false;
-            for (int i = 0; i < DtEventos.Rows.Count; i++)
-            {
-                if (DtEventos.Rows[i]["sq_evento"].ToString() == eventosRetirarINSS)
-                {
-                    DtEventos.Rows[i]["vl_itemlancamento"] = decimal.Round(INSS, 2);
-                    DtEventos.Rows[i]["vl_referencia"] = percINSS <= 0 ? 100 : percINSS;
-                }
-
-                if (DtEventos.Rows[i]["sq_evento"].ToString() == "3")
-                {
-                    jaTemIRRF = true;
-                    if (lancarIRRF)
-                    {
-                        DtEventos.Rows.RemoveAt(i);
-                        i--;
-                    }
-                    else
-                    {
-                        DtEventos.Rows[i]["vl_itemlancamento"] = decimal.Round(IRRF, 2);
-                        DtEventos.Rows[i]["vl_referencia"] = percIRRF.ToString().Replace(",", ".");
-                    }
-                }
-            }
-
-            if (!jaTemIRRF)
-            {
-                if (decimal.Round(IRRF, 2) > 0)
-                {
-                    DataRow row = DtEventos.NewRow();
-                    row["sq_evento"] = 3;
-                    row["nm_evento"] = "IRRF";
-                    row["vl_itemLancamento"] = decimal.Round(IRRF, 2);
-                    row["vl_referencia"] = percIRRF.ToString().Replace(",", ".");
-                    row["tp_evento"] = 'D';
-                    row["dt_vigencia"] = DBNull.Value;
-                    row["fl_fixo"] = false;
-                    row["nu_parcelaAtual"] = 1;
-                    row["qt_parcela"] = 1;
-                    row["ds_parcela"] = "";
-                    row["fl_fixo"] = true;
-                    row["fl_protegido"] = false;
-                    DtEventos.Rows.Add(row);
-                    DtEventos.AcceptChanges();
-                    gridEventos.DataSource = DtEventos;
-                }
-                AjustarGridEventos();
-
-            }
-            #endregion
+            AjustarGridEventos();
+            AjustarGridCargo();
+            mskProvento.Text = string.Empty;
+            mskDesconto.Text = string.Empty;
+            mskLiquido.Text = string.Empty;
         }
+        // Preparar fim
 
-        private decimal ObterValorDependete()
+        void PrepararAmbiente(int ambiente) //----- PrepararAmbiente Inicio
         {
-            decimal valorDependente = 0;
-            Hashtable filtro = new Hashtable();
-            filtro["nu_cnpj"] = frmPrincipal.nu_cnpj;
-            filtro["nu_cpffunc"] = dlFuncionario.SelectedValue.RemoveMask();
-            filtro["nu_matricula"] = dlMatricula.SelectedValue;
-            filtro["dt_anoMes"] = frmPrincipal.anoMesReferencia;
+            contextMenuStrip.Items[1].Visible = true;
+            dlEvento.ReadOnlyValue = false;
+            txtNumParcelaAtual.ReadOnly = false;
+            nudQtdeParcelas.ReadOnly = false;
+            txtDataVigencia.Enabled = true;
+            tsbExcluirFerias.Visible = false;
 
-            DataTable funcionario = Funcionario.ObterValorDeducaoDependenteIRRFPorFuncionario(filtro);
-            if (funcionario.Rows.Count > 0)
+            switch (ambiente)
             {
-                valorDependente = decimal.Parse(funcionario.Rows[0]["vl_deducao"].ToString());
+                case 0:
+                    TipoAmbiente = 0;
+                    AtivarVisibilidade(false);
+                    CarregarDadosCargo();
+                    tsbRecalcular.Enabled = false;
+                    break;
+                case 1:
+                    TipoAmbiente = 1;
+                    AtivarVisibilidade(true);
+                    CarregarDadosCargo();
+                    break;
+                case 2:
+                    TipoAmbiente = 2;
+                    AtivarVisibilidade(true);
+                    gbxLancamentosFerias.Controls.Add(pnLancamento);
+                    break;
+                case 3:
+                    TipoAmbiente = 3;
+                    AtivarVisibilidade(false);
+                    CarregarDadosCargo();
+                    break;
+                case 11:
+                    TipoAmbiente = 11;
+                    AtivarVisibilidade(false);
+                    CarregarDadosCargo();
+                    break;
+                case 16:
+                    TipoAmbiente = 16;
+                    AtivarVisibilidade(false);
+                    CarregarDadosCargo();
+                    break;
+                case 17:
+                    TipoAmbiente = 17;
+                    AtivarVisibilidade(false);
+                    CarregarDadosCargo();
+                    break;
+                case 20:
+                    TipoAmbiente = 20;
+                    AtivarVisibilidade(false);
+                    CarregarDadosCargo();
+                    break;
+                case 21:
+                    TipoAmbiente = 21;
+                    AtivarVisibilidade(false);
+                    CarregarDadosCargo();
+                    break;
+                case 4:
+                    TipoAmbiente = 4;
+                    AtivarVisibilidade(false);
+                    ObterDadosLancamento13();
+                    CarregarDadosCargo();
+                    tsbRecalcular.Enabled = false;
+                    txtValorRemuneracao13.Text = "";
+                    break;
+                case 5:
+                    TipoAmbiente = 5;
+                    contextMenuStrip.Items[1].Visible = true;
+                    AtivarVisibilidade(false);
+                    ObterDadosLancamento13();
+                    CarregarDadosCargo();
+                    tsbRecalcular.Enabled = false;
+                    txtValorRemuneracao13.Text = "";
+                    break;
+                case 12:
+                    TipoAmbiente = 12;
+                    contextMenuStrip.Items[1].Visible = true;
+                    AtivarVisibilidade(false);
+                    ObterDadosLancamento13();
+                    CarregarDadosCargo();
+                    tsbRecalcular.Enabled = false;
+                    txtValorRemuneracao13.Text = "";
+                    break;
+                case 13:
+                    TipoAmbiente = 13;
+                    contextMenuStrip.Items[1].Visible = true;
+                    AtivarVisibilidade(false);
+                    CarregarDadosCargo();
+                    tsbRecalcular.Enabled = false;
+                    break;
+                case 6:
+                    TipoAmbiente = 6;
+
+                    AtivarVisibilidade(true);
+                    dlEvento.ReadOnlyValue = true;
+                    dlEvento.SelectedValue = "29";
+                    txtNumParcelaAtual.Enabled = false;
+                    nudQtdeParcelas.Enabled = false;
+                    txtDataVigencia.Enabled = false;
+                    tsbRecalcular.Enabled = false;
+                    CarregarComboMes();
+                    cbbMes.SelectedText = Funcoes.MesExtenso(frmPrincipal.mesReferencia);
+                    txtDataInicio.Text = DateTime.Parse("01/" + frmPrincipal.mesReferencia + "/" + frmPrincipal.anoReferencia).ToString();
+                    txtDataFim.Text = txtDataInicio.Text;
+                    CarregarDadosCargo();
+                    break;
+                case 8:
+                    TipoAmbiente = 8;
+
+                    AtivarVisibilidade(true);
+                    dlEvento.SelectedValue = "29";
+                    dlEvento.ReadOnlyValue = true;
+                    txtNumParcelaAtual.Enabled = false;
+                    nudQtdeParcelas.Enabled = false;
+                    txtDataVigencia.Enabled = false;
+                    tsbRecalcular.Enabled = false;
+                    CarregarComboMes();
+                    txtDataInicio.Text = DateTime.Today.ToString();
+                    txtDataFim.Text = txtDataInicio.Text;
+                    break;
+
+                case 9: // Empréstimo Extra
+                    TipoAmbiente = 9;
+
+                    AtivarVisibilidade(true);
+                    dlEvento.SelectedValue = "29";
+                    dlEvento.ReadOnlyValue = true;
+                    txtNumParcelaAtual.Enabled = false;
+                    nudQtdeParcelas.Enabled = false;
+                    txtDataVigencia.Enabled = false;
+                    tsbRecalcular.Enabled = false;
+                    CarregarComboMes();
+                    txtDataInicio.Text = DateTime.Today.ToString();
+                    txtDataFim.Text = txtDataInicio.Text;
+                    break;
+                case 7:
+                    TipoAmbiente = 7;
+                    AtivarVisibilidade(true);
+                    CarregarDadosCargo();
+                    txtValorRemuneracaoRescisao.Text = "";
+                    nudDiasFaltaPerAquisitivo.Value = 0;
+                    nudDiasFaltaVencidas.Value = 0;
+                    ObterDadosRescisao();
+                    tsbRecalcular.Enabled = false;
+                    break;
+                case 14:
+                    TipoAmbiente = 14;
+                    AtivarVisibilidade(true);
+                    CarregarDadosCargo();
+                    txtValorRemuneracaoRescisao.Text = "";
+                    tsbRecalcular.Enabled = false;
+                    break;
+                case 10:
+                    TipoAmbiente = 10;
+                    AtivarVisibilidade(false);
+                    CarregarDadosCargo();
+                    break;
+                case 18:
+                    TipoAmbiente = 18;
+                    AtivarVisibilidade(false);
+                    CarregarDadosCargo();
+                    break;
+                case 19:
+                    TipoAmbiente = 19;
+
+                    AtivarVisibilidade(true);
+                    dlEvento.ReadOnlyValue = true;
+                    dlEvento.SelectedValue = "29";
+                    txtNumParcelaAtual.Enabled = false;
+                    nudQtdeParcelas.Enabled = false;
+                    txtDataVigencia.Enabled = false;
+                    CarregarComboMes();
+                    cbbMes.SelectedText = Funcoes.MesExtenso(frmPrincipal.mesReferencia);
+                    txtDataInicio.Text = DateTime.Parse("01/" + frmPrincipal.mesReferencia + "/" + frmPrincipal.anoReferencia).ToString();
+                    txtDataFim.Text = DateTime.Parse("15/" + frmPrincipal.mesReferencia + "/" + frmPrincipal.anoReferencia).ToString();
+                    CarregarDadosCargo();
+                    break;
+                default:
+                    TipoAmbiente = 3;
+                    AtivarVisibilidade(false);
+                    CarregarDadosCargo();
+                    break;
+                case 99:
+                    TipoAmbiente = 99;
+                    AtivarVisibilidade(true);
+                    CarregarDadosCargo();
+                    break;
+                case 96:
+                    TipoAmbiente = 96;
+                    AtivarVisibilidade(true);
+                    CarregarDadosCargo();
+                    break;
+                case 94:
+                    TipoAmbiente = 94;
+                    AtivarVisibilidade(true);
+                    CarregarDadosCargo();
+                    break;
+                case 98:
+                    TipoAmbiente = 98;
+                    AtivarVisibilidade(true);
+                    CarregarDadosCargo();
+                    break;
+                case 90:
+                    TipoAmbiente = 90;
+                    AtivarVisibilidade(true);
+                    CarregarDadosCargo();
+                    break;
             }
+        }   //PrepararAmbiente Fim
 
-            return valorDependente;
-        }
-
-
-        private void CalcularINSS_IRRFFeriasProporcional()
+        void VerficarFeriasVinculada()
         {
-            decimal vlINSSAux = 0;
-            decimal vlIRRFAux = 0;
-            decimal INSS = 0;
-            decimal IRRF = 0;
-            decimal percINSS = 0;
-            decimal percIRRF = 0;
-
-            bool regimeProprio = false;
-
-            #region Regime
-
-            var filtroFunc = new Hashtable();
-            filtroFunc["nu_cnpj"] = frmPrincipal.nu_cnpj;
-            filtroFunc["nu_cpffunc"] = dlFuncionario.SelectedValue.RemoveMask();
-            filtroFunc["nu_matricula"] = dlMatricula.SelectedValue;
-
-            DataTable dtFunc = Funcionario.Consultar(filtroFunc: filtroFunc);
-            if (dtFunc.Rows.Count > 0)
+            if (TipoAmbiente == 1 || TipoAmbiente == 2)
             {
-                regimeProprio = dtFunc.Rows[0]["fl_regimeProprio"] != null &&
-                                dtFunc.Rows[0]["fl_regimeProprio"] != DBNull.Value
-                                    ? bool.Parse(dtFunc.Rows[0]["fl_regimeProprio"].ToString())
-                                    : false;
-            }
-            #endregion
 
-            List<string> eventosPermitidos = new List<string>() { "52", "38", "35", "20", "61", "63", "72" };
-            vlIRRFAux = 0;
-
-            #region Percorre os eventos no grid
-            for (int i = 0; i < DtEventos.Rows.Count; i++)
-            {
-                Hashtable filtro = new Hashtable();
-                filtro["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                filtro["sq_evento"] = int.Parse(DtEventos.Rows[i]["sq_evento"].ToString());
-                DataTable eventosCadastrados = EventoFinanceiro.Consultar(filtroEvento: filtro);
-
-                for (int j = 0; j < eventosCadastrados.Rows.Count; j++)
+                Hashtable hashFeriasVinculada = new Hashtable();
+                hashFeriasVinculada["nu_cnpj"] = frmPrincipal.nu_cnpj;
+                hashFeriasVinculada["dt_ano"] = frmPrincipal.anoReferencia;
+                hashFeriasVinculada["nu_cpffunc"] = dlFuncionario.SelectedValue.RemoveMask();
+                hashFeriasVinculada["nu_matricula"] = dlMatricula.SelectedValue;
+                if ((TipoAmbiente == 2 || TipoAmbiente == 1) && (frmPrincipal.flAntenciparFerias || flGerarAdiantamento))
                 {
-                    if (eventosCadastrados.Rows[j]["tp_incIrrf"].ToString().ToUpper() == "P"
-                        && eventosPermitidos.Contains(eventosCadastrados.Rows[j]["sq_evento"].ToString()))
-                    {
-                        vlIRRFAux += decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
-                    }
-                    else if (eventosCadastrados.Rows[j]["tp_incIrrf"].ToString().ToUpper() == "N"
-                        && eventosPermitidos.Contains(eventosCadastrados.Rows[j]["sq_evento"].ToString()))
-                    {
-                        vlIRRFAux -= decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
-                    }
-
-                    if (!regimeProprio)
-                    {
-                        if (eventosCadastrados.Rows[j]["tp_incInss"].ToString().ToUpper() == "P"
-                            && eventosPermitidos.Contains(eventosCadastrados.Rows[j]["sq_evento"].ToString()))
-                        {
-                            vlINSSAux += decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
-                        }
-                        else if (eventosCadastrados.Rows[j]["tp_incInss"].ToString().ToUpper() == "N"
-                            && eventosPermitidos.Contains(eventosCadastrados.Rows[j]["sq_evento"].ToString()))
-                        {
-                            vlINSSAux -= decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
-                        }
-                    }
-                    else
-                    {
-                        if (eventosCadastrados.Rows[j]["tp_incRpps"].ToString().ToUpper() == "P"
-                            && eventosPermitidos.Contains(eventosCadastrados.Rows[j]["sq_evento"].ToString()))
-                        {
-                            vlINSSAux += decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
-                        }
-                        else if (eventosCadastrados.Rows[j]["tp_incRpps"].ToString().ToUpper() == "N"
-                            && eventosPermitidos.Contains(eventosCadastrados.Rows[j]["sq_evento"].ToString()))
-                        {
-                            vlINSSAux -= decimal.Parse(DtEventos.Rows[i]["vl_itemlancamento"].ToString());
-                        }
-                    }
+                    hashFeriasVinculada["dt_ano"] = frmPrincipal.mesReferencia.Equals("12") ? (int.Parse(frmPrincipal.anoReferencia) + 1).ToString() : int.Parse(frmPrincipal.anoReferencia).ToString();
+                    hashFeriasVinculada["dt_anoMes"] = frmPrincipal.mesReferencia.Equals("12") ? (int.Parse(frmPrincipal.anoReferencia) + 1).ToString() + "01" : (int.Parse(frmPrincipal.anoMesReferencia) + 1).ToString();
                 }
-            }
-            #endregion
-
-            #region INSS
-
-            var criteriosINSS = new Hashtable();
-            criteriosINSS["nu_cnpj"] = frmPrincipal.nu_cnpj;
-            criteriosINSS["nu_cpffunc"] = dlFuncionario.SelectedValue.RemoveMask();
-            criteriosINSS["nu_matricula"] = dlMatricula.SelectedValue;
-            criteriosINSS["vl_lacamento"] = decimal.Round(vlINSSAux, 2).ToString().Replace(",", ".");
-            criteriosINSS["dt_anoMes"] = frmPrincipal.anoMesReferencia;
-            criteriosINSS["tp_aliquota"] = regimeProprio ? "1" : "2";
-
-            DataTable dtAliquotaINSS = Lancamento.ConsultarAliquota(criteriosINSS);
-
-            if (dtAliquotaINSS.Rows.Count > 0)
-            {
-                if (!string.IsNullOrEmpty(dtAliquotaINSS.Rows[0]["vl_itemlancamento"].ToString()))
+                else if ((TipoAmbiente == 2 || TipoAmbiente == 1) && (frmPrincipal.flTercoFeriasNaFolhaMensal || frmPrincipal.flAntenciparFerias))
                 {
-                    INSS = RoundINSS(decimal.Parse(dtAliquotaINSS.Rows[0]["vl_itemlancamento"].ToString()));
-                    percINSS = decimal.Parse(dtAliquotaINSS.Rows[0]["nu_perc"].ToString());
-                }
-            }
-
-            #endregion
-
-            #region IRRF
-            criteriosINSS["tp_aliquota"] = '3';
-            criteriosINSS["vl_lacamento"] = (decimal.Round(vlIRRFAux, 2) - decimal.Round(INSS, 2)).ToString().Replace(",", ".");
-
-            DataTable dtAliquotaIRRF = Lancamento.ConsultarAliquota(criteriosINSS);
-            if (dtAliquotaIRRF.Rows.Count > 0)
-            {
-                if (!string.IsNullOrEmpty(dtAliquotaIRRF.Rows[0]["vl_itemlancamento"].ToString()))
-                {
-                    IRRF = decimal.Parse(dtAliquotaIRRF.Rows[0]["vl_itemlancamento"].ToString());
-                    percIRRF = decimal.Parse(dtAliquotaIRRF.Rows[0]["nu_perc"].ToString());
-                }
-            }
-
-            bool lancarIRRF = IRRF <= 0;
-            bool jaTemIRRF = false;
-
-            for (int i = 0; i < DtEventos.Rows.Count; i++)
-            {
-                if (DtEventos.Rows[i]["sq_evento"].ToString() == "55")
-                {
-                    jaTemIRRF = true;
-                    if (lancarIRRF)
-                    {
-                        DtEventos.Rows.RemoveAt(i);
-                    }
-                    else
-                    {
-                        DtEventos.Rows[i]["vl_itemlancamento"] = decimal.Round(IRRF, 2);
-                        DtEventos.Rows[i]["vl_referencia"] = percIRRF.ToString().Replace(",", ".");
-                    }
-                }
-            }
-
-            if (!jaTemIRRF)
-            {
-                if (decimal.Round(IRRF, 2) > 0)
-                {
-                    DataRow row = DtEventos.NewRow();
-                    row["sq_evento"] = 55;
-                    row["nm_evento"] = "IRRF";
-                    row["vl_itemLancamento"] = decimal.Round(IRRF, 2);
-                    row["vl_referencia"] = percIRRF.ToString().Replace(",", ".");
-                    row["tp_evento"] = 'D';
-                    row["dt_vigencia"] = DBNull.Value;
-                    row["fl_fixo"] = false;
-                    row["nu_parcelaAtual"] = 1;
-                    row["qt_parcela"] = 1;
-                    row["ds_parcela"] = "";
-                    row["fl_fixo"] = true;
-                    row["fl_protegido"] = false;
-                    DtEventos.Rows.Add(row);
-                    DtEventos.AcceptChanges();
-                    gridEventos.DataSource = DtEventos;
-                }
-            }
-            #endregion
-        }
-
-        private double ObterValorFerias(double valor)
-        {
-            return valor;
-        }
-
-        private double Formularizar(string formula, DataTable dtEventos)
-        {
-            #region Obter valores da competencia
-
-            DataTable aux = null;
-
-            if (dtEventos != null)
-                aux = dtEventos.Copy();
-
-            if (TipoAmbiente == 3)
-            {
-                Hashtable filtroSql = new Hashtable();
-                filtroSql["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                filtroSql["nu_cpffunc"] = dlFuncionario.SelectedValue.RemoveMask();
-                filtroSql["nu_matricula"] = dlMatricula.SelectedValue;
-                filtroSql["dt_ano"] = frmPrincipal.anoReferencia;
-                filtroSql["dt_anoMes"] = frmPrincipal.anoMesReferencia;
-                filtroSql["tp_consulta"] = "1";
-
-                aux = Lancamento.ObterEvento(filtroSql);
-
-                if (aux != null && aux.Rows.Count > 0 && dtEventos != null && dtEventos.Rows.Count > 0)
-                {
-                    aux.Merge(dtEventos, false, MissingSchemaAction.Add);
-                }
-            }
-            #endregion
-
-            #region Fórmula
-            string Value = "";
-            formula = formula.Replace(" ", "");
-
-            formula = formula.Replace("+", " + ")
-                             .Replace("-", " - ")
-                             .Replace("*", " * ")
-                             .Replace("/", " / ")
-                             .Replace("%", "& ")
-                             .Replace(")", " ) ")
-                             .Replace("(", " ( ")
-                             .Replace(",", ".");
-
-            formula = formula.Replace(' ', '¬');
-
-            string[] listaFormula = formula.Split('¬');
-
-            string AUX = "";
-            string AUX2 = "";
-            for (int i = 0; i < listaFormula.Length; i++)
-            {
-                if (Regex.IsMatch(listaFormula[i], @"[{}]") && Regex.IsMatch(listaFormula[i].Replace("{", "").Replace("}", ""), @"[0-9]") && aux != null && aux.Rows.Count > 0)
-                {
-                    if (aux.Select("sq_evento = " + listaFormula[i].Replace("{", "").Replace("}", "")).Length > 0)
-                        Value += ((DataRow)aux.Select("sq_evento = " + listaFormula[i].Replace("{", "").Replace("}", "")).GetValue(0))["vl_itemLancamento"].ToString();
-                    else
-                    {
-                        if (Regex.IsMatch(AUX, @"[+-]"))
-                            Value += "0";
-                        else if (Regex.IsMatch(AUX, @"[/*]"))
-                            Value += "1";
-                        else if (Regex.IsMatch(AUX, @"[(]"))
-                        {
-                            Value += listaFormula[i];
-                            AUX2 = listaFormula[i];
-                        }
-                    }
-                }
-                else if (Regex.IsMatch(listaFormula[i], @"[{}]") && Regex.IsMatch(listaFormula[i].Replace("{", "").Replace("}", ""), @"[0-9]") && aux == null)
-                {
-                    if (Regex.IsMatch(AUX, @"[+-]"))
-                        Value += "0";
-                    else if (Regex.IsMatch(AUX, @"[/*]"))
-                        Value += "1";
-                    else if (Regex.IsMatch(AUX, @"[(]"))
-                    {
-                        Value += listaFormula[i];
-                        AUX2 = listaFormula[i];
-                    }
+                    hashFeriasVinculada["dt_ano"] = frmPrincipal.mesReferencia.Equals("12") ? (int.Parse(frmPrincipal.anoReferencia) + 1).ToString() : int.Parse(frmPrincipal.anoReferencia).ToString();
+                    hashFeriasVinculada["dt_anoMes"] = frmPrincipal.mesReferencia.Equals("12") ? (int.Parse(frmPrincipal.anoReferencia) + 1).ToString() + "01" : (int.Parse(frmPrincipal.anoMesReferencia) + 1).ToString();
                 }
                 else
                 {
-                    if (listaFormula[i].Contains("&"))
-                    {
-                        Value += listaFormula[i].Replace("&", "/100");
-                        AUX = listaFormula[i].Replace("&", "/100");
-                    }
-                    else
-                    {
-                        Value += listaFormula[i];
-                        if (!AUX2.Equals(""))
-                        {
-                            if (Regex.IsMatch(AUX, @"[+-]"))
-                                Value = Value.Replace(AUX2, "0");
-                            else if (Regex.IsMatch(AUX, @"[/*]"))
-                                Value = Value.Replace(AUX2, "1");
-                        }
-
-                        AUX = listaFormula[i].Trim().Equals("") ? AUX : listaFormula[i].Trim();
-                    }
+                    hashFeriasVinculada["dt_anoMes"] = frmPrincipal.anoMesReferencia;
                 }
 
+                DataTable dtFeriasVinculada = Lancamento.ConsultarFeriasVinculada(hashFeriasVinculada);
+                tsbExcluirFerias.Visible = dtFeriasVinculada.Rows.Count == 1;
             }
-
-            ///
-            /// Verifica se os eventos faltantes (deletados) existem no calculo
-            /// 
-            if (Value.IndexOf('}') > -1)
-                return -1;
-            #endregion
-
-            return RH.Eval(Value);
+            else
+            {
+                tsbExcluirFerias.Visible = false;
+            }
         }
 
-        private void LimparEventosZerados()
-        {
-            for (var i = DtEventos.Rows.Count - 1; i >= 0; i--)
-                if (double.Parse(DtEventos.DefaultView[i]["vl_itemLancamento"].ToString()) == 0)
-                    DtEventos.DefaultView[i].Delete();
-            DtEventos.AcceptChanges();
-        }
-
-        private void ObterDadosLancamento13()
+        void ObterDadosRescisao()
         {
             if (DtEventos != null)
                 DtEventos.Rows.Clear();
 
-            if (Estado == 2 || Estado == 1)
+            if (Estado == 1)
             {
-                MostraEspera show = new MostraEspera();
-                show.Executar();
-                try
+                frmDadosRescisao dadosRescisao = new frmDadosRescisao();
+
+                if (DtCargos != null && DtCargos.Rows.Count > 0)
                 {
-                    Hashtable filtroSql = new Hashtable();
-                    filtroSql["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                    filtroSql["nu_cpffunc"] = dlFuncionario.SelectedValue.RemoveMask();
-                    filtroSql["nu_matricula"] = dlMatricula.SelectedValue;
-                    filtroSql["dt_ano"] = frmPrincipal.anoReferencia;
-                    filtroSql["dt_anoMes"] = frmPrincipal.anoMesReferencia;
-                    filtroSql["tp_lancamento"] = TipoAmbiente.ToString().preencherZerosAEsquerda(2);
+                    dadosRescisao.VlSalario = double.Parse(DtCargos.Rows[0]["vl_salario"].ToString());
+                    dadosRescisao.DtInicioContrato = DateTime.Parse(DtCargos.Rows[DtCargos.Rows.Count - 1]["dt_admissao"].ToString());
 
-                    DataTable dt = Lancamento.ConsultarProcisao13(filtroSql);
-
-                    if (dt.Rows.Count > 0)
+                    if (dadosRescisao.ShowDialog() == DialogResult.OK)
                     {
-                        DateTime dInicio = DateTime.Parse(dt.Rows[0]["dt_inicio"].ToString());
-                        DateTime dFim = DateTime.Parse(dt.Rows[0]["dt_fim"].ToString());
+                        // classe de barra de progresso, exibe o diálogo de execução
+                        MostraEspera showEspera = new MostraEspera();
+                        showEspera.Executar(true);
 
-                        txtDataInicio13.Text = dInicio.ToString("d");
-                        txtDataFim13.Text = dFim.ToString("d");
-                        txtQtdeAvosDireito.Text = dt.Rows[0]["qt_avosDireito"].ToString();
-                        mskQtAvosAPagar.Text = dt.Rows[0]["qt_avosAPagar"].ToString().preencherZerosAEsquerda(2);
-                        txtDataInicio.Text = txtDataInicio13.Text;
-                        txtDataFim.Text = txtDataFim13.Text;
-
-                        if (Estado == 1)
+                        try
                         {
-                            DtEventos = dt;
-                            gridEventos.DataSource = DtEventos;
-                            AjustarGridEventos();
-                        }
+                            Hashtable hashRescisao = new Hashtable();
+                            hashRescisao["nu_cnpj"] = frmPrincipal.nu_cnpj;
+                            hashRescisao["nu_cpffunc"] = dlFuncionario.SelectedValue.RemoveMask();
+                            hashRescisao["nu_matricula"] = dlMatricula.SelectedValue;
+                            hashRescisao["dt_ano"] = frmPrincipal.anoReferencia;
+                            hashRescisao["dt_anoMes"] = frmPrincipal.anoMesReferencia;
+                            hashRescisao["tp_lancamento"] = "0" + TipoAmbiente.ToString();
+                            hashRescisao["dt_inicioContrato"] = dadosRescisao.DtInicioContrato;
+                            hashRescisao["dt_rescisao"] = dadosRescisao.DtRescisao;
+                            hashRescisao["tp_motivo"] = dadosRescisao.TpMotivo;
+                            hashRescisao["fl_possuiFeriasVencidas"] = dadosRescisao.FlFeriasVencidas;
+                            hashRescisao["fl_possuiFeriasEmDobro"] = dadosRescisao.FlFeriasDobro;
+                            hashRescisao["fl_pagarSaldoSalario"] = dadosRescisao.FlSaldoSalario;
 
-                        CarregarDadosLancamento13();
+                            if (dadosRescisao.QtDiasFeriasIndenizadas > 0)
+                            {
+                                hashRescisao["fl_possuiFeriasIndenizadas"] = true;
+                                hashRescisao["qt_FeriasIndenizadas"] = dadosRescisao.QtDiasFeriasIndenizadas;
+                            }
+
+
+                            if (dadosRescisao.QtDiasFaltaVencidas > 0)
+                            {
+                                hashRescisao["qt_FaltaFeriasVencidas"] = dadosRescisao.QtDiasFaltaVencidas;
+                                nudDiasFaltaVencidas.Value = dadosRescisao.QtDiasFaltaVencidas;
+                            }
+
+                            if ((dadosRescisao.QtDiasFaltaPerAquisitivo > 0))
+                            {
+                                hashRescisao["qt_FaltaFeriasPerAquisitivo"] = dadosRescisao.QtDiasFaltaPerAquisitivo;
+                                nudDiasFaltaPerAquisitivo.Value = dadosRescisao.QtDiasFaltaPerAquisitivo;
+                            }
+
+                            if (dadosRescisao.DtAvisoPrevio != DateTime.MinValue)
+                            {
+                                dtAvisoPrevio = dadosRescisao.DtAvisoPrevio;
+                            }
+
+                            if (dadosRescisao.TpAviso != -1)
+                                hashRescisao["tp_avisoPrevio"] = dadosRescisao.TpAviso;
+
+                            DataTable dtRescisaoRegra = Lancamento.ConsultarDadosRescisao(hashRescisao);
+
+                            if (dtRescisaoRegra.Rows.Count > 0)
+                            {
+                                DateTime dtInicioRescisao = DateTime.Parse(dtRescisaoRegra.Rows[0]["dt_inicio"].ToString());
+                                DateTime dtFimRescisao = DateTime.Parse(dtRescisaoRegra.Rows[0]["dt_fim"].ToString());
+
+                                txtValorRemuneracaoRescisao.Text = dtRescisaoRegra.Rows[0]["vl_remuneracao"].ToString() != "" ? double.Parse(dtRescisaoRegra.Rows[0]["vl_remuneracao"].ToString()).ToString("C2").Replace("R$ ", "") : "";
+                                txtDataInicio.Text = dtInicioRescisao.ToString("d");
+                                txtDataFim.Text = dtFimRescisao.ToString("d");
+                                DtEventos = dtRescisaoRegra;
+
+                                gridEventos.DataSource = DtEventos;
+                                AjustarGridEventos();
+                            }
+                        }
+                        catch (Exception)
+                        {
+                            MessageBox.Show("Ocorreu um erro ao efetuar o calculo de Rescisão. Contate o administrador do sistema!", "Simulação Rescisão!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
+                        finally
+                        {
+                            showEspera.Executar(false);
+                        }
+                    }
+                    else
+                    {
+                        // Seta para lançamento inicial
+                        cbbTipoLancamento.SelectedIndex = 0;
                     }
                 }
-                catch (Exception)
-                {
-                    MessageBox.Show("Ocorreu um erro ao efetuar o calculo de provisão para o 13º Salário. Contate o administrador do sistema!", "Provisão 13º Salário", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-                finally
-                {
-                    show.Executar(false);
-                }
             }
-
         }
 
-        private void ObterDadosLancamentoAdiantamento()
+        void CarregarDadosCargo()
         {
-            Hashtable filtroSql = new Hashtable();
-            filtroSql["nu_cnpj"] = frmPrincipal.nu_cnpj;
-            filtroSql["sq_evento"] = dlEvento.SelectedValue;
-            filtroSql["fl_ativo"] = true;
 
-            if (TipoAmbiente != 3 && TipoAmbiente != 11 && TipoAmbiente != 16 && TipoAmbiente != 17 && TipoAmbiente != 20 && TipoAmbiente != 21 && TipoAmbiente != 0)
+            Hashtable hashCargo = new Hashtable();
+
+            hashCargo["nu_cnpj"] = frmPrincipal.nu_cnpj;
+            hashCargo["nu_cpfFunc"] = dlFuncionario.SelectedValue.RemoveMask();
+            hashCargo["nu_matricula"] = dlMatricula.SelectedValue;
+            hashCargo["dt_anoMes"] = frmPrincipal.anoMesReferencia;
+
+            DtCargos = Funcionario.ObterCargoFuncionarioCompleto((hashCargo));
+
+            gridCargos.DataSource = DtCargos;
+        }
+
+        void AtivarVisibilidade(bool opcao)
+        {
+            lbVirgencia.Visible = opcao;
+            lbParcela.Visible = opcao;
+            lbQtParcela.Visible = opcao;
+            txtNumParcelaAtual.Visible = opcao;
+            nudQtdeParcelas.Visible = opcao;
+            txtDataVigencia.Visible = opcao;
+        }
+
+        private void AdicionarEvento()
+        {
+            cbbTipoLancamento.SelectedValueChanged += new EventHandler(cbbTipoLancamento_SelectedValueChanged);
+        }
+
+        private void RemoverEvento()
+        {
+            cbbTipoLancamento.SelectedValueChanged -= new EventHandler(cbbTipoLancamento_SelectedValueChanged);
+        }
+
+        public void CarregarComboMes()
+        {
+            cbbMes.Items.Clear();
+
+            for (int i = 1; i <= 12; i++)
             {
-                filtroSql["fl_protegido"] = false;
-                filtroSql["fl_base"] = false;
-            }
-
-            DataTable dtEventosCadastrados = EventoFinanceiro.ConsultarCompleto(dlEvento.SelectedValue, filtroSql);
-
-            if (dtEventosCadastrados.Rows[0]["tp_calculo"].Equals("PS") || dtEventosCadastrados.Rows[0]["tp_calculo"].Equals("PR") || dtEventosCadastrados.Rows[0]["tp_calculo"].Equals("PL") || dtEventosCadastrados.Rows[0]["tp_calculo"].Equals("FO"))
-            {
-                if (DtEventos != null)
-                    DtEventos.Rows.Clear();
-
-                if (Estado == 2 || Estado == 1)
+                if (i != 13)
                 {
-                    MostraEspera show = new MostraEspera();
-                    show.Executar();
+                    string mes = Funcoes.MesExtenso(Funcoes.Replicate("0", 2 - i.ToString().Length) + i.ToString());
+                    cbbMes.Items.Add(mes);
+                }
+            }
+        }
+
+        #endregion Métodos
+
+        private void paginas_SelectedIndexChanged(object sender, EventArgs e)
+        { 
+            if(!consulta)
+                paginas.SelectedTab = tabCadastro;
+            else
+                paginas.SelectedTab = tabConsulta;
+        }
+
+        private void frmCadastro_Load(object sender, EventArgs e)
+        {
+            Preparar(4);
+            CarregarComboAno();
+            ObterParametrosRH();
+        }
+
+        private void CarregarComboFolhaDestino()
+        {
+            DataTable DtTipoLancamentoAux = DtTipoLancamento.Copy();
+            
+            cbbFolhaDestinoLancamento.DataSource     = DtTipoLancamentoAux;
+            cbbFolhaDestinoLancamento.ValueMember    = "tp_Lancamento";
+            cbbFolhaDestinoLancamento.DisplayMember = "nm_tipoLancamento";
+        }
+
+        private void CarregarComboAno()
+        { 
+            cbbAno.Items.Add(frmPrincipal.anoReferencia);
+
+            cbbAno.SelectedIndex = 0;
+        }
+        
+        #region Botoes
+
+        // aqui todos os botoes do meu tollstrip
+        private void btnIncluir_Click(object sender, EventArgs e)
+        {
+            Preparar(1);
+        }
+         
+        public void btnConsultarExterno(object sender, EventArgs e)
+        {
+            btnConsultar_Click(sender, e);
+        }
+        // Botao consulta
+        private void btnConsultar_Click(object sender, EventArgs e)
+        {
+            Preparar(6);
+        }
+
+        public void btnCancelarExterno(object sender, EventArgs e)
+        {
+            btnCancelar_Click(sender, e);
+        }
+
+        // Botao cancelar
+        private void btnCancelar_Click(object sender, EventArgs e)
+        {
+            Preparar(4);
+            gridEventos.DataSource = null;
+        }
+        // Botao Excluir lançamento
+        private void btnExcluir_Click(object sender, EventArgs e)
+        {
+            if (TipoAmbiente != 1 && TipoAmbiente != 2)
+            {
+                if (MessageBox.Show(Constante.MSG_EXCLUSAO, Constante.TITULO_EXCLUSAO, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+
+                    ProgressBox.Instance.Show("Excluir", 0, 1);
                     try
                     {
-                        Hashtable filtroSqlLancamento = new Hashtable();
-                        filtroSqlLancamento["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                        filtroSqlLancamento["nu_cpffunc"] = dlFuncionario.SelectedValue.RemoveMask();
-                        filtroSqlLancamento["nu_matricula"] = dlMatricula.SelectedValue;
-                        filtroSqlLancamento["dt_ano"] = frmPrincipal.anoReferencia;
-                        filtroSqlLancamento["dt_anoMes"] = frmPrincipal.anoMesReferencia;
-                        filtroSqlLancamento["tp_lancamento"] = TipoAmbiente.ToString().preencherZerosAEsquerda(2);
-
-                        DataTable dt = Lancamento.ConsultarAdiantamento(filtroSqlLancamento);
-
-                        if (dt.Rows.Count > 0)
-                        {
-                            DtEventos = dt;
-                            gridEventos.DataSource = DtEventos;
-                            AjustarGridEventos();
-                            dlEvento.Clear();
-                        }
+                        ProgressBox.Instance.Detail = "Excluindo lançamentos!";
+                        Excluir();
+                        Preparar(3);
+                        ProgressBox.Instance.Value++;
                     }
-                    catch (Exception)
+                    catch (Exception err)
                     {
-                        MessageBox.Show("Ocorreu um erro ao efetuar o calcular o adiantamento. Contate o administrador do sistema!", "Adiantamento Mensal", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        Funcoes.TratarExcecao(err);
                     }
                     finally
                     {
-                        show.Executar(false);
+                        ProgressBox.Instance.Close();
                     }
                 }
             }
-            else
+            else if (TipoAmbiente == 1 || (TipoAmbiente == 2 && !tsbExcluirFerias.Visible))
             {
-                mskEvento_TextChanged(dlEvento, null);
+                MessageBox.Show("Não é possível excluir esse lançamento", "Exclusão de Lançamento", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else if (TipoAmbiente == 2 && tsbExcluirFerias.Visible)
+            {
+                tsbExcluirFerias.PerformClick();
             }
         }
 
-        private void getLancamentosByCpf()
+        // Botao Imprimir
+        private void btnImprimir_Click(object sender, EventArgs e)
         {
-            string cpf = dlFuncionario.SelectedValue.RemoveMask();
 
-            txtBuscar.Text = cpf;
-
-            this.btnBuscar_Click(this, null);
-
-            //Encontrou só um registro
-            if (gridConsulta.Rows.Count == 1)
-            {
-                DataGridViewCell c = gridConsulta.Rows[0].Cells[0];
-                gridConsulta.CurrentCell = c;
-                //Efetua o retorno dos dados
-                btnRetornar_Click(this, null);
-            }
-            else
-            {
-                DataGridViewCell c;
-                for (int i = 0; i < gridConsulta.Rows.Count; i++)
-                {
-                    if (gridConsulta.Rows[i].Cells["nm_tipoLancamento"].Value.ToString().ToUpper().Equals(ObterTipoLancamento(cbbTipoLancamento.SelectedValue.ToString()).ToUpper())
-                        && gridConsulta.Rows[i].Cells["nu_matricula"].Value.ToString().Equals(dlMatricula.SelectedValue))
-                    {
-                        c = gridConsulta.Rows[i].Cells[0];
-                        gridConsulta.CurrentCell = c;
-                        break;
-                    }
-                }
-                //Efetua o retorno dos dados
-                this.btnRetornar_Click(this, null);
-            }
         }
 
-        private double ObterValorProventosSemHoraExtra(string[] listaExcecoes)
+        // Botao ajuda
+        private void btnAjuda_Click(object sender, EventArgs e)
         {
-            //Remove Hora Extra
-            double Salario = 0;
-            DataRow[] drProventos = DtEventos.Select("tp_evento = 'P'");
 
-            for (int i = 0; i < drProventos.Length; i++)
-            {
-                if (drProventos[i]["sq_evento"].ToString().Equals("7"))
-                    continue;
-
-                if (drProventos[i]["tp_natureza"].ToString().Equals("H"))
-                    continue;
-
-                if (ContemEvento(listaExcecoes, drProventos[i]["sq_evento"].ToString()))
-                    continue;
-
-                if (drProventos[i]["sq_evento"].ToString().Equals("8"))
-                {
-                    Salario += (double.Parse(drProventos[i]["vl_itemLancamento"].ToString()) / int.Parse(drProventos[i]["vl_referencia"].ToString())) * 30;
-                }
-                else
-                {
-                    if (drProventos[i]["tp_calculo"].ToString() != "VL" && !drProventos[i]["sq_evento"].ToString().Equals("99700") && ((drProventos[i]["tp_calculo"].ToString() != "SC") || (drProventos[i]["tp_calculo"].ToString() == "SC" && bool.Parse(drProventos[i]["fl_protegido"].ToString()))))
-                        Salario += double.Parse(drProventos[i]["vl_itemLancamento"].ToString());
-                }
-            }
-
-            ///
-            /// Calcula o salario / referencia
-            /// 
-            double Referencia = 0;
-            if (DtEventos != null && DtEventos.Rows.Count > 0)
-            {
-                for (int i = 0; i < DtEventos.Rows.Count; i++)
-                {
-                    if (DtEventos.Rows[i]["sq_evento"].ToString().Equals(DtCargos.Rows[0]["sq_eventoCargo"].ToString()))
-                        Referencia = double.Parse(DtEventos.Rows[i]["vl_referencia"].ToString());
-
-                    if (DtEventos.Rows[i]["sq_evento"].ToString().Equals("8"))
-                        Referencia = double.Parse(DtEventos.Rows[i]["vl_referencia"].ToString());
-                }
-            }
-            Salario = Salario / Referencia * 30;
-
-            for (int i = 0; i < drProventos.Length; i++)
-            {
-                if (drProventos[i]["sq_evento"].ToString().Equals("7"))
-                    continue;
-
-                if (drProventos[i]["tp_natureza"].ToString().Equals("H"))
-                    continue;
-
-                if (ContemEvento(listaExcecoes, drProventos[i]["sq_evento"].ToString()))
-                    continue;
-
-                if (drProventos[i]["sq_evento"].ToString().Equals("8"))
-                    continue;
-
-                if (drProventos[i]["tp_calculo"].ToString() == "VL" || (drProventos[i]["tp_calculo"].ToString() == "SC" && !bool.Parse(drProventos[i]["fl_protegido"].ToString())))
-                    Salario += double.Parse(drProventos[i]["vl_itemLancamento"].ToString());
-            }
-
-            return Salario;
         }
 
-
-        public int ObterJornadaDeTrabalho()
-        {
-            Hashtable filtro = new Hashtable();
-            filtro["nu_cnpj"] = frmPrincipal.nu_cnpj;
-            filtro["cd_cargo"] = DtCargos.Rows[0]["cd_cargo"].ToString();
-
-            DataTable dt = new DataTable();
-            dt = Cargo.Consultar(null, filtro);
-
-            if (dt != null && dt.Rows.Count > 0)
-            {
-                return int.Parse(dt.Rows[0]["qt_horasMensal"].ToString());
-            }
-            else
-                return 0;
-        }
-
-        private double ObterValorHoraExtra(string dsFormula, string Ref, string[] listaExcecoes)
-        {
-            double valorHE = -1;
-            int hora = 0;
-            int minuto = 0;
-
-            if (dsFormula.Contains("VH") && !txtHoraExtra.Hora.Equals(""))
-            {
-                try
-                {
-                    if (!Ref.Equals(""))
-                    {
-                        txtHoraExtra.Text = Ref;
-                    }
-                    hora = txtHoraExtra.Hora;
-                    minuto = txtHoraExtra.Minuto;
-                    int jornadaTrabalho = ObterJornadaDeTrabalho();
-
-                    if (jornadaTrabalho > 0)
-                    {
-                        bool horaExtraSobreRem = frmPrincipal.horaExtraSobreRem;
-                        double Salario = 0;
-
-                        if (horaExtraSobreRem)
-                        {
-                            Salario = ObterValorProventosSemHoraExtra(listaExcecoes);
-                        }
-                        else
-                        {
-                            if (TipoAmbiente == 4 || TipoAmbiente == 5)
-                            {
-                                DataRow[] dr = DtEventos.Select("sq_evento = " + (TipoAmbiente == 4 ? "40" : "41"));
-                                if (dr.Length > 0)
-                                    Salario = double.Parse(dr[0]["vl_itemLancamento"].ToString());
-                            }
-                            else
-                            {
-                                Salario = double.Parse(DtCargos.Rows[0]["vl_salario"].ToString());
-                            }
-                        }
-
-                        string v = dsFormula.Replace("{VH}", "").Replace("+", "").Replace(" ", "");
-                        double percentual = v.Contains("%") ? double.Parse(v.Replace("%", "")) / 100 : 0;
-
-                        valorHE = double.Parse(
-                            ((Salario / jornadaTrabalho * (percentual + 1) * hora) +
-                            ((Salario / jornadaTrabalho * (percentual + 1)) / 60 * minuto)).ToString("C2").Replace("R$ ", ""));
-                    }
-                }
-                catch (Exception) { }
-            }
-
-            return valorHE;
-        }
+        #endregion Botoes
     }
 }

@@ -1,695 +1,582 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Linq;
-using System.Windows.Forms;
-using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Validations;
+using _ixvivex.Tauro.Components;
+using ContabilisBusinessRules;
+using DevComponents.DotNetBar;
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Media;
+using System.Windows.Forms;
+
 
 namespace Contabilis
 {
-    public partial class frmCadLiqEmpenho : DevComponents.DotNetBar.Office2007Form
+    public partial class frmCadLiqEmpenho : Office2007Form
     {
-        private void btnRemRet_Click(object sender, EventArgs e)
+        #region Atributo
+
+        private bool consulta = false;
+
+        private int Estado;
+        private int sqEmpenho;
+        private int sqLiquidacao;
+        private int nuEmpenho;
+        private string tpIncorporacaoDebito;
+        private string tpIncorporacaoCredito;
+        private string codCategoria;
+        private string codNatureza;
+        private string nuMatriculaFunc;
+        private int nuEmpenhoAnterior;
+        private double vlAliquidarNf;
+        private bool flAlmoxarifadoIntegrado;
+        private bool flEmpresaPossuiAlmoxarifado;
+        private bool flEmpresaPossuiPatrimonio;
+        private bool flPatrimonioIntegrado;
+        private bool flEmpenhoNaFila;
+        private string anoContasAPagar;
+        private int? sqContasApagar;
+
+        private DataTable DtConsulta = new DataTable();
+
+        private DataTable DtItens = null;
+
+        private DataTable DtItensRet = null;
+
+        private DataTable DtResumo = null;
+
+        private DataTable DtItensSubEventoLiq = null;
+
+        private DataTable DtResumoLiqEmpenho = null;
+
+        private DataTable dttItensResumoFolhaLiquidacao = null;
+
+        private string dtLiquidacaoAnt;
+
+        private DataTable dtItensSubEventoPCASP = new DataTable();
+
+        private decimal vl_liquidacaoAnt = 0M;
+
+        private string cnpjCpfCredor = null;
+
+        private bool isPago = false;
+
+        private decimal vlPago = 0M;
+
+        private bool imprimirEmpenho = false;
+
+        private string tipoNota = "";
+
+        private int tipoDocSelecionado = -1;
+
+        private string nuNotaAnterior = "";
+
+        private string codSubElemento = "";
+
+        private int cdEventoPcasp = 4;
+
+        private int? sqProcesso = null;
+
+        private int? sqFilaPagamento = null;
+
+        private bool isWelrovia = false;
+
+        private decimal vlAnuladoLiquidacaoGeral = 0M;
+
+        #endregion Atributo
+
+        #region Componentes
+
+        private IContainer components = null;
+        private Panel pnTopo;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStripSeparator toolStripSeparator2;
+        private Label lblTitulo;
+        private ToolStrip toolStrip;
+        private ToolStripButton btnIncluir;
+        private ToolStripButton btnGravar;
+        private ToolStripButton btnCancelar;
+        private ToolStripButton btnExcluir;
+        private ToolStripSeparator toolStripSeparator3;
+        private ToolStripButton btnConsultar;
+        private ToolStripButton btnImprimir;
+        private ToolStripButton btnAutoInsert;
+        private ToolStripButton btnAjuda;
+        private ToolStripSeparator toolStripSeparator4;
+        private StatusStrip statusStrip;
+        private ToolStripStatusLabel tsMensagem;
+        private ToolStripStatusLabel tsContador;
+        private System.Windows.Forms.TabControl paginas;
+        private TabPage tabCadastro;
+        private GroupBox groupBox1;
+        private MaskedTextBox mskProcesso;
+        private Label label1;
+        private Label label4;
+        private TabPage tabConsulta;
+        private DataGridView gridConsulta;
+        private Panel panel1;
+        private Label label7;
+        private Button btnRetornar;
+        private Button btnBuscar;
+        private TextBox txtBuscar;
+        private System.Windows.Forms.TabControl paginasItem;
+        private TabPage tabNota;
+        private TabPage tabDiaria;
+        private TabPage tabRecibo;
+        private TabPage tabFolha;
+        private TabPage tabBilhete;
+        private TabPage tabRepasse;
+        private TabPage tabDocDiverso;
+        private ComboBox cbbTipoDoc;
+        private Label label8;
+        private MaskMoney mskValorALiquidar;
+        private Label label15;
+        private MaskMoney mskValorLiquidado;
+        private Label label14;
+        private MaskMoney mskValorEmpenhado;
+        private Label label9;
+        private DataGridView gridViewNota;
+        private DataGridView gridViewFolha;
+        private DataGridView gridViewRecibo;
+        private DataGridView gridViewDiaria;
+        private DataGridView gridViewDoc;
+        private DataGridView gridViewRepasse;
+        private Label label12;
+        private DataGridView gridViewBilhete;
+        private MaskDate mskDataLiq;
+        private GroupBox grbEmpenho;
+        private MaskDate mskDataEmp;
+        private TextBox txtTipoEmp;
+        private TextBox txtDotacao;
+        private TextBox txtFornecedor;
+        private Label label2;
+        private Label label10;
+        private Label label17;
+        private Label label79;
+        private Label label97;
+        private Label label16;
+        private Panel panel6;
+        private Label label28;
+        private Label lblObrigatorioMes;
+        private MaskMoney txmValorFolha;
+        private Label label29;
+        private Button btnRemFolha;
+        private Button btnAddFolha;
+        private Label label38;
+        private MaskDate mskDataRecibo;
+        private MaskMoney txmValorRecibo;
+        private Label label35;
+        private Button btnRemRecibo;
+        private Button btnAddRecibo;
+        private MaskedTextBox mskRecibo;
+        private Label label41;
+        private Label label43;
+        private Label label46;
+        private Label label47;
+        private Label label50;
+        private MaskDate mskDataRetorno;
+        private MaskDate mskDataSaida;
+        private NumericUpDown nudQtd;
+        private Label label55;
+        private Label label49;
+        private TextBox txtDestino;
+        private MaskMoney txmValorDiaria;
+        private Label label59;
+        private Label label33;
+        private Button btnRemDiaria;
+        private Label label58;
+        private Button btnAddDiaria;
+        private Label label48;
+        private Label label57;
+        private Label label60;
+        private Label label53;
+        private Label label54;
+        private MaskedTextBox mskBeneficiario;
+        private Label label93;
+        private Label label91;
+        private MaskDate mskChegadaBilhete;
+        private MaskDate mskSaidaBilhete;
+        private Label label81;
+        private TextBox txtDestinoBilhete;
+        private MaskDate mskEmissaoBilhete;
+        private MaskMoney mskValorBilhete;
+        private Label label13;
+        private Button btnRemBilhete;
+        private Button btnAddBilhete;
+        private Label label92;
+        private MaskedTextBox mskBilhete;
+        private Label label90;
+        private Label label83;
+        private Label label84;
+        private Label label94;
+        private Label label96;
+        private Label label87;
+        private Label label95;
+        private Label label88;
+        private Label label89;
+        private MaskDate mskDataNota;
+        private ComboBox cbbUf;
+        private Label label19;
+        private TextBox mskSerie;
+        private MaskMoney mskValorNota;
+        private Label label21;
+        private Button btnRemover;
+        private Button btnAdicionar;
+        private Label label20;
+        private Label label3;
+        private Label label22;
+        private Label label26;
+        private Label label25;
+        private Label label24;
+        private Label label23;
+        private GroupBox groupBox8;
+        private MaskedTextBox mskConta;
+        private MaskedTextBox mskAgencia;
+        private MaskMoney txmValorRepasse;
+        private Label label75;
+        private Label label73;
+        private Label label74;
+        private Label label78;
+        private Label label72;
+        private Button btnRemRepasse;
+        private Button btnAddRepasse;
+        private MaskDate mskDataDoc;
+        private TextBox txtNomeDoc;
+        private Label label70;
+        private Label label71;
+        private MaskMoney txmValorDoc;
+        private Label label39;
+        private Button btnRemDoc;
+        private Button btnAddDoc;
+        private MaskedTextBox mskDoc;
+        private Label label63;
+        private Label label64;
+        private Label label67;
+        private Label label68;
+        private Label label69;
+        private Label label56;
+        private TextBox txtObservacaoLiq;
+        private Label label100;
+        private Label label101;
+        private ComboBox cbbMes;
+        private MaskMoney mskValorLiquidacao;
+        private Label label27;
+        private MaskDate mskValidade;
+        private Label label11;
+        private Label label31;
+        private TextBox txtNomeBeneficiario;
+        private Label label34;
+        private ContextMenuStrip contextMenuStrip;
+        private ToolStripMenuItem toolStripMenuItemEditar;
+        private Button btnCancelarFolha;
+        private Button btnCancelarRecibo;
+        private Button btnCancelarDiaria;
+        private Button btnCancelarBilhete;
+        private Button btnCancelarNota;
+        private Button btnCancelarRepasse;
+        private Button btnCancelarDoc;
+        private MaskMoney mskValorPago;
+        private Label label5;
+        private TabPage tabRetencao;
+        private DataGridView gridViewRetencao;
+        private Panel pnRetencao;
+        private Button btnCancelarRetencao;
+        private Label label6;
+        private Button btnRemRet;
+        private Button btnAddRet;
+        private MaskMoney mskValorRetencao;
+        private Label label37;
+        private Label label40;
+        private Label label44;
+        private MaskMoney mskValorRetido;
+        private BackgroundWorker bgwActivate;
+        private TabPage tabEventoLiquidacao;
+        private DataGridView gridViewEventoLiq;
+        private Panel panel3;
+        private Button btnCancelarEventoLiq;
+        private Button btnRemEventoLiq;
+        private Button btnAddEventoLiq;
+        private MaskMoney mskValorEvento;
+        private Label label66;
+        private Label label76;
+        private Label lblTitSubEvento;
+        private Label label45;
+        private Label lblEvento;
+        private MaskMoney mskValorTotalEvento;
+        private Button btnAlterarProcesso;
+        private ToolTip toolTipAjuda;
+        private TabPage tabResumoEmp;
+        private DataGridView gridViewResumo;
+        private DataGridViewTextBoxColumn tipoEmpenho;
+        private DataGridViewTextBoxColumn nrEmpenho;
+        private DataGridViewTextBoxColumn dtEmpenho;
+        private DataGridViewTextBoxColumn vlEmpenho;
+        private DataGridViewTextBoxColumn obsEmpenho;
+        private MaskMoney mskTotalPagar;
+        private Label label30;
+        private MaskMoney mskTotalaLiquidar;
+        private Label label62;
+        private MaskMoney mskTotalLiquidado;
+        private MaskMoney mskTotalPago;
+        private Label label65;
+        private Label label80;
+        private Panel panel4;
+        private Panel panel5;
+        private Panel panel7;
+        private Panel panel8;
+        private Panel panel9;
+        private Panel panel10;
+        private System.Windows.Forms.TabControl paginasResumo;
+        private TabPage tabResumoMes;
+        private TabPage tabResumoAtual;
+        private Label label82;
+        private MaskMoney mskValorEmpenhadoAteMes;
+        private MaskMoney mskValorALiquidarAteMes;
+        private Label label102;
+        private Label label103;
+        private MaskMoney mskTotalReforcadoAteMes;
+        private Label label104;
+        private MaskMoney mskAnuladoEmpAteMes;
+        private Label label51;
+        private MaskMoney mskSaldoEmpenho;
+        private Label label52;
+        private MaskMoney mskLiquidadoAteMes;
+        private Label label85;
+        private MaskMoney mskAnuladoLiquidacao;
+        private Label label86;
+        private MaskMoney mskSaldoLiq;
+        private Button btnBuscarFolha;
+        private DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn1;
+        private DataGridViewTextBoxColumn nu_recibo;
+        private DataGridViewTextBoxColumn dt_emissaoRecibo;
+        private DataGridViewTextBoxColumn vl_recibo;
+        private DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn2;
+        private DataGridViewTextBoxColumn nu_bilhete;
+        private DataGridViewTextBoxColumn dt_emissaoBilhete;
+        private DataGridViewTextBoxColumn nu_cpfBeneficiario;
+        private DataGridViewTextBoxColumn nm_Beneficiario;
+        private DataGridViewTextBoxColumn vl_bilhete;
+        private DataGridViewTextBoxColumn dt_saidaBilhete;
+        private DataGridViewTextBoxColumn dt_chegada;
+        private DataGridViewTextBoxColumn nm_destinoViagemBilhete;
+        private DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn5;
+        private DataGridViewTextBoxColumn cd_banco;
+        private DataGridViewTextBoxColumn cd_agencia;
+        private DataGridViewTextBoxColumn nu_contaCorrente;
+        private DataGridViewTextBoxColumn vl_repasse;
+        private DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn6;
+        private DataGridViewTextBoxColumn nu_documento;
+        private DataGridViewTextBoxColumn nm_Documento;
+        private DataGridViewTextBoxColumn dt_emissaoDoc;
+        private DataGridViewTextBoxColumn vl_documento;
+        private DataGridViewCheckBoxColumn chkRetencao;
+        private DataGridViewTextBoxColumn cd_contaContabil;
+        private DataGridViewTextBoxColumn nm_contaContabil;
+        private DataGridViewTextBoxColumn vl_retencao;
+        private DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn9;
+        private DataGridViewTextBoxColumn cd_contaDebitada;
+        private DataGridViewTextBoxColumn nm_contaDebitada;
+        private DataGridViewTextBoxColumn cd_contaCreditada;
+        private DataGridViewTextBoxColumn nm_ContaCreditada;
+        private DataGridViewTextBoxColumn vl_evento;
+        private TabPage tabAnexos;
+        private DocGrid docGrid;
+        private TabPage tabAnexo;
+        private DocGrid docGridAnexos;
+        private Panel panel2;
+        private DataList dlBanco;
+        private DataList dlItemSubEventoLiq;
+        private Label lblItemSubEvento;
+        private DataList dlEmpenho;
+        private DataList dlContaRetencao;
+        private DataList dlFuncionario;
+        private DataList dlNota;
+        private DataList dlSubEventoLiq;
+        private DataList dlDocumentoFila;
+        private Label label18;
+        private DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn3;
+        private DataGridViewTextBoxColumn nu_notaFiscal;
+        private DataGridViewTextBoxColumn nu_serie;
+        private DataGridViewTextBoxColumn sg_uf;
+        private DataGridViewTextBoxColumn dt_emissao;
+        private DataGridViewTextBoxColumn dt_validade;
+        private DataGridViewTextBoxColumn vl_notaFiscal;
+        private DataList dlContasApagar;
+        private Label label32;
+        private TaskManager taskManagerLiqEmpenho;
+        private DataList dlNotaFiscal;
+        private TabPage tabCotaFinanceira;
+        private MaskMoney mskVlSaldoAnteriorCota;
+        private Label label36;
+        private MaskMoney mskVlLiquidacaoCota;
+        private Label label42;
+        private MaskMoney mskVlDisponivelCota;
+        private Label label61;
+        private DataGridViewTextBoxColumn nu_Processo;
+        private DataGridViewTextBoxColumn TargetException;
+        private DataGridViewTextBoxColumn dt_Liquidacao;
+        private DataGridViewTextBoxColumn nu_empenho;
+        private DataGridViewTextBoxColumn tp_documento;
+        private DataGridViewTextBoxColumn Dotacao;
+        private DataGridViewTextBoxColumn Documento;
+        private DataGridViewTextBoxColumn cd_subEventoPcasp;
+        private DataGridViewTextBoxColumn vl_liquidacao;
+        private DataGridViewTextBoxColumn retencao;
+        private DataGridViewTextBoxColumn nm_forneCredor;
+        private DataGridViewTextBoxColumn ds_observacao;
+        private DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn7;
+        private DataGridViewTextBoxColumn nu_matricula;
+        private DataGridViewTextBoxColumn nu_cpfFunc;
+        private DataGridViewTextBoxColumn nm_funcionario;
+        private DataGridViewTextBoxColumn dt_saida;
+        private DataGridViewTextBoxColumn dt_retorno;
+        private DataGridViewTextBoxColumn nm_destinoViagem;
+        private DataGridViewTextBoxColumn qt_diaria;
+        private DataGridViewTextBoxColumn vl_diaria;
+        private DataGridViewTextBoxColumn vl_total;
+        private DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn4;
+        private DataGridViewTextBoxColumn dt_mesReferencia;
+        private DataGridViewTextBoxColumn descricao_folha;
+        private DataGridViewTextBoxColumn vl_folha;
+        private MaskMoney mskPercentualRetencao;
+        private Label label77;
+        private Label label98;
+
+        #endregion Componentes
+
+        #region Construtor
+
+        public frmCadLiqEmpenho()
         {
-            if ((Estado == 1 || Estado == 2) && mskValorRetencao.Enabled)
-            {
-                if (MessageBox.Show("Deseja realmente remover o Item?", "CONFIRMAÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                {
-                    try
-                    {
-                        RemoverItem();
-                        mskValorRetido.Text = getValorRetencao().ToString("C2").Replace("R$ ", "");
-                    }
-                    catch (Exception ex)
-                    {
-                        Funcoes.TratarExcecao(ex);
-                    }
-                }
-            }
-        }
-        
-        private void MostrarSubEvento(bool sim)
-        {
-            if (int.Parse(frmPrincipal.anoCompetencia) < 2013)
-                sim = false;
-            dlSubEventoLiq.Visible = sim;
-            dlSubEventoLiq.Visible = sim;
-            lblTitSubEvento.Visible = sim;
+            InitializeComponent();
+
+            gridViewRepasse.AutoGenerateColumns = false;
+            gridViewFolha.AutoGenerateColumns = false;
+            gridViewRecibo.AutoGenerateColumns = false;
+            gridViewDiaria.AutoGenerateColumns = false;
+            gridViewBilhete.AutoGenerateColumns = false;
+            gridViewNota.AutoGenerateColumns = false;
+            gridViewDoc.AutoGenerateColumns = false;
+            gridConsulta.AutoGenerateColumns = false;            
+            gridViewRetencao.AutoGenerateColumns = false;
+            gridViewEventoLiq.AutoGenerateColumns = false;
+            gridViewResumo.AutoGenerateColumns = false;
+            WelroviaCompras.Instance.DtAno = Contabilis.frmPrincipal.anoReferencia;
+            isWelrovia = frmPrincipal.nu_cnpj == "36167591000133";
+
+
         }
 
-        private void SetTipoDocumento()
+        public frmCadLiqEmpenho(int nuEmpenho)
         {
-            SetTipoDocumento(null);
+            InitializeComponent();
+
+            gridViewRepasse.AutoGenerateColumns = false;
+            gridViewFolha.AutoGenerateColumns = false;
+            gridViewRecibo.AutoGenerateColumns = false;
+            gridViewDiaria.AutoGenerateColumns = false;
+            gridViewBilhete.AutoGenerateColumns = false;
+            gridViewNota.AutoGenerateColumns = false;
+            gridViewDoc.AutoGenerateColumns = false;
+            gridConsulta.AutoGenerateColumns = false;           
+            gridViewRetencao.AutoGenerateColumns = false;
+            gridViewEventoLiq.AutoGenerateColumns = false;
+            WelroviaCompras.Instance.DtAno = Contabilis.frmPrincipal.anoReferencia;
+            isWelrovia = frmPrincipal.nu_cnpj == "36167591000133";
+
+            this.nuEmpenho = nuEmpenho;
         }
-        private void SetTipoDocumento(string tpDocumento)
+
+        #endregion Construtor                    
+
+        #region Eventos Componentes
+
+        private void frmCadLiqEmpenho_Load(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(dlContasApagar.SelectedValue) && !string.IsNullOrEmpty(tpDocumento))
+            Preparar(4);
+            nudQtd.Value = 1;
+            cbbTipoDoc.SelectedIndex = 4;
+            CarregarComboMes();
+            if (this.nuEmpenho > 0)
             {
-                switch (int.Parse(tpDocumento))
-                {
-                    case 1:
-                        cbbTipoDoc.SelectedIndex = 0;
-                        break;
-                    case 2:
-                        cbbTipoDoc.SelectedIndex = 1;
-                        break;
-                    case 3:
-                        cbbTipoDoc.SelectedIndex = 2;
-                        break;
-                    case 4:
-                        cbbTipoDoc.SelectedIndex = 3;
-                        break;
-                    case 5:
-                        cbbTipoDoc.SelectedIndex = 4;
-                        break;
-                    case 6:
-                        cbbTipoDoc.SelectedIndex = 5;
-                        break;
-                    case 99:
-                        cbbTipoDoc.SelectedIndex = 6;
-                        break;
-                }
+                Preparar(1);
+                dlEmpenho.SelectedValue = nuEmpenho.ToString();
+            }
+
+            if (Int32.Parse(frmPrincipal.anoCompetencia) >= 2013)
+            {
+                dlSubEventoLiq.Visible = true;
+                dlSubEventoLiq.Tag = "SubEvento";
+            }
+
+
+            flAlmoxarifadoIntegrado = frmPrincipal.fl_almoxarifadoIntegrado;
+
+            flEmpresaPossuiAlmoxarifado = frmPrincipal.fl_empresaPossuiAlmoxarifado;
+
+            flEmpresaPossuiPatrimonio = frmPrincipal.fl_empresaPossuiPatrimonio;
+
+            flPatrimonioIntegrado = frmPrincipal.fl_patrimonioIntegrado;
+
+            if (!frmPrincipal.fl_validaSaldoCronograma)
+            {
+                Funcoes.RemoverTab(paginasResumo, tabCotaFinanceira);
+            }
+
+            WelroviaCompras.Instance.DtAno = Contabilis.frmPrincipal.anoReferencia;
+
+            isWelrovia = frmPrincipal.nu_cnpj == "36167591000133";
+        }
+
+        #endregion Eventos Componentes
+
+        #region Metodos
+
+        private void AtivaSomenteLeitura(bool sim)
+        {
+            cbbTipoDoc.Enabled = !sim;
+
+            paginas.Focus();
+        }
+        private void CarregarComboMes()
+        {
+            if (Int32.Parse(frmPrincipal.mesCompetencia) == 14)
+            {
+                cbbMes.Items.Add(Funcoes.MesExtenso("14"));
             }
             else
             {
-                if (!string.IsNullOrEmpty(txtDotacao.Text))
+                for (int i = 1; i <= Int32.Parse(frmPrincipal.mesCompetencia); i++)
                 {
-                    string grupoDespesa = txtDotacao.Text.Substring(6, 1);
-                    string elemento = txtDotacao.Text.Substring(9, 2);
-                    tipoNota = "";
-                    MostrarSubEvento(true);
-                    if (codCategoria == "02" || codCategoria == "03" || codCategoria == "04")
+                    if (i != 13)
                     {
-                        cbbTipoDoc.SelectedIndex = 5;
-                        cbbTipoDoc.Enabled = false;
-                    }
-                    else if (grupoDespesa == "1" &&
-                        elemento != "14" && elemento != "04" && elemento != "13" && elemento != "34" &&
-                        elemento != "91" && elemento != "92")
-                    {
-                        cbbTipoDoc.SelectedIndex = 0;
-                        cbbTipoDoc.Enabled = false;
-                    }
-                    else if (elemento == "14")
-                    {
-                        cbbTipoDoc.SelectedIndex = 2;
-                        cbbTipoDoc.Enabled = false;
-                    }
-                    else if (elemento == "30" || elemento == "32" || elemento == "52")
-                    {
-                        if (elemento == "30" && codCategoria == "02")
-                        {
-                            cbbTipoDoc.SelectedIndex = 6;
-                        }
-                        else
-                        {
-                            cbbTipoDoc.SelectedIndex = 4;
-                        }
-                    }
-                    else
-                    {
-                        if (Estado == Estados.Incluir)
-                        {
-                            cbbTipoDoc.SelectedIndex = 4;
-                            cbbTipoDoc.Enabled = true;
-                        }
-                    }
-
-                    if (!cbbTipoDoc.Enabled)
-                    {
-                        tipoPadraoDocumento = cbbTipoDoc.SelectedIndex;
-                    }
-                    else
-                    {
-                        tipoPadraoDocumento = -1;
-                    }
-                    addAbaEvento();
-                }
-            }
-        }
-
-        private void AplicarIntegracao()
-        {
-            gridViewFolha.Columns["descricao_folha"].Visible = false;
-            if (!string.IsNullOrEmpty(txtDotacao.Text) && !flEmpenhoNaFila)
-            {
-                tipoNota = "";
-                btnBuscarFolha.Visible = false;
-                mskSerie.ReadOnly = false;
-                mskValorNota.ReadOnly = false;
-                mskDataNota.ReadOnly = false;
-                mskValidade.ReadOnly = false;
-                cbbUf.Enabled = true;
-                cbbTipoDoc.Enabled = true;
-                cbbMes.Enabled = true;
-                txmValorFolha.ReadOnly = false;
-                cbbMes.Width = 184;
-                pnRetencao.Visible = true;
-                chkRetencao.Visible = true;
-
-                string elemento = txtDotacao.Text.Substring(9, 2);
-
-                dlNota.Offline = true;
-                dlNota.WidthValue = 90;
-                dlNota.ReadOnlyValue = false;
-
-                if (frmPrincipal.fl_almoxarifadoIntegrado && frmPrincipal.fl_empresaPossuiAlmoxarifado && 
-                                        ((elemento == "30" && codCategoria != "02") || elemento == "32"))
-                {
-                    dlNota.Offline = false;
-                    dlNota.WidthValue = 69;
-                    tipoNota = "ED,A";
-                    dlNota.ReadOnlyValue = true;
-                    mskDataNota.ReadOnly = true;
-                    mskValidade.ReadOnly = true;
-                    mskSerie.ReadOnly = true;
-                    mskSerie.ReadOnly = true;
-                    cbbUf.Enabled = false;
-                    if (elemento != "32")
-                        cbbTipoDoc.Enabled = false;
-                }
-                else if (frmPrincipal.fl_patrimonioIntegrado && frmPrincipal.fl_empresaPossuiPatrimonio && (elemento == "51" || elemento == "52"))
-                {
-                    dlNota.Offline = false;
-                    dlNota.WidthValue = 69;
-                    tipoNota = "P";
-                    dlNota.ReadOnlyValue = true;
-                    mskDataNota.ReadOnly = true;
-                    mskValidade.ReadOnly = true;
-                    mskSerie.ReadOnly = true;
-                    mskSerie.ReadOnly = true;
-                    cbbUf.Enabled = false;
-                    cbbTipoDoc.Enabled = false;
-                }
-                else if ((frmPrincipal.fl_RHIntegrado && frmPrincipal.fl_empresaPossuiRH || isWelrovia) && cbbTipoDoc.SelectedIndex == 0)
-                {
-                    cbbMes.Enabled = false;
-                    txmValorFolha.ReadOnly = true;
-                    if (tipoPadraoDocumento == cbbTipoDoc.SelectedIndex)
-                    {
-                        cbbTipoDoc.Enabled = false;
-                    }
-                    cbbMes.Width = 160;
-                    btnBuscarFolha.Visible = true;
-                    pnRetencao.Visible = false;
-                    chkRetencao.Visible = false;
-                    if (Estado == Estados.Incluir)
-                        btnBuscarFolha_Click(null, null);
-                    gridViewFolha.Columns["descricao_folha"].Visible = isWelrovia;
-                }
-            }
-            else if (flEmpenhoNaFila)
-            {
-                cbbUf.Enabled = false;
-            }
-        }
-        #region Atualizar dados
-
-        private void bgwActivate_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
-        {
-            decimal valorPago = 0;
-            if (Estados.Alterar == Estado)
-            {
-                var liqEmp = new LiquidacaoEmpenho();
-                liqEmp.NuCnpj = frmPrincipal.nu_cnpj;
-                liqEmp.DtAno = frmPrincipal.anoReferencia;
-                liqEmp.SqLiquidacao = sqLiquidacao;
-                liqEmp.SqEmpenho = sqEmpenho;
-                if (sqLiquidacao != 0 && sqEmpenho != 0)
-                {
-                   valorPago = liqEmp.VlPago;
-                }
-            }
-            e.Result = valorPago;
-        }
-
-        private void bgwActivate_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
-        {
-            if (e.Error == null)
-            {
-                vlPago = (decimal)e.Result;
-                isPago = vlPago > 0;
-                DesabilitarLiquidacaoPaga();
-                ObterResumoEmpenhoGrid();
-            }
-            else
-            {
-                Funcoes.TratarExcecao(e.Error);
-            }
-        }
-
-        private void DesabilitarLiquidacaoPaga()
-        {
-            if (isPago)
-            {
-                var bPermitir = frmPrincipal.nm_Perfil == "Administrador" || frmPrincipal.nm_Perfil == "Root";
-                
-                mskDataLiq.Locked = true;
-                mskDataLiq.LockedDescription = "A liquidação já foi paga!";
-                Funcoes.AtivarCampo(paginasItem, false);
-                Funcoes.AtivarCampo(tabEventoLiquidacao, true);
-                Funcoes.AtivarCampo(grbEmpenho, false);
-                return;
-            }
-            else
-            {
-                mskDataLiq.Locked = false;
-                Funcoes.AtivarCampo(paginasItem, true);
-            }
-        }
-        #endregion
-
-        private void frmCadLiqEmpenho_Activated(object sender, EventArgs e)
-        {
-            if (Estados.Alterar == Estado)
-            {
-                if (!bgwActivate.IsBusy)
-                { 
-                    bgwActivate.RunWorkerAsync(); 
-                }
-            }
-        }
-
-        private void btnAddEventoLiq_Click(object sender, EventArgs e)
-        {
-            if (Estado == 1 || Estado == 2)
-            {
-                if (RequiredControls.IsValid(tabEventoLiquidacao))
-                {
-                    if (getValorLiq() == 0)
-                    {
-                        MessageBox.Show("Insira primeiro '" + paginasItem.TabPages[0].Text + "'.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        paginasItem.SelectedTab = paginasItem.TabPages[0];
-                        return;
-                    }
-                    if (NaoExisteItemDuplicadoEventoLiq() && ValidaEvento())
-                    {
-                        AdicionarItens();
-                        btnCancelarEventoLiq_Click(null, null);
-                        Funcoes.LimparCampo(dlItemSubEventoLiq, mskValorEvento);
-                        lblItemSubEvento.Text = "";
-                        mskValorTotalEvento.Text = getValorEvento().ToString("C2").Replace("R$ ", "");
-                        bloquearEventoPcasp();
+                        string nome = Funcoes.MesExtenso(Funcoes.Replicate("0", 2 - i.ToString().Length) + i.ToString());
+                        cbbMes.Items.Add(nome);
                     }
                 }
             }
+
+            cbbMes.SelectedItem = Funcoes.MesExtenso(frmPrincipal.mesReferencia);
         }
-
-        private bool ValidaEvento()
+        private void setMaskAgencia()
         {
-            decimal vlEvento = 0;
-            int indice = getIndiceItemEdicao(gridViewEventoLiq);
-            if (indice >= 0)
-            {
-                vlEvento = decimal.Parse(DtItensSubEventoLiq.DefaultView[indice].Row["vl_evento"].ToString());
-            }
-            if ((getValorEvento() - vlEvento + decimal.Parse(mskValorEvento.Text)) > getValorLiq())
-            {
-                MessageBox.Show("Valor do Evento não pode ser maior que o Valor da Liquidação.",
-                                    Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return false;
-            }
-            return true;
-        }
-
-        private void btnRemEventoLiq_Click(object sender, EventArgs e)
-        {
-            if (Estado == 1 || Estado == 2)
-            {
-                if (MessageBox.Show("Deseja realmente remover o Item?", "CONFIRMAÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                {
-                    try
-                    {
-                        RemoverItem();
-                        mskValorTotalEvento.Text = getValorEvento().ToString("C2").Replace("R$ ", "");
-                        bloquearEventoPcasp();
-                    }
-                    catch (Exception ex)
-                    {
-                        Funcoes.TratarExcecao(ex);
-                    }
-                }
-            }
-        }
-
-        private void btnCancelarEventoLiq_Click(object sender, EventArgs e)
-        {
-            CancelarEdicaoItens();
-        }
-
-        private void addAbaEvento()
-        {
-            if (dlSubEventoLiq.Visible)
-            {
-                if (!paginasItem.Controls.Contains(tabEventoLiquidacao))
-                {
-                    paginasItem.Controls.Add(tabEventoLiquidacao);
-                }
-
-                if (Estados.Alterar == Estado || Estados.Incluir == Estado)
-                    mskValorEvento.Enabled = true;
-            }
-            else
-            {
-                if (DtItensSubEventoLiq != null)
-                {
-                    DtItensSubEventoLiq.Rows.Clear();
-                    DtItensSubEventoLiq = null;
-                }
-            }
-            if (Estados.Alterar == Estado || Estados.Incluir == Estado)
-                bloquearEventoPcasp();
-        }
-
-        private void btnAlterarProcesso_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                DateTime data;
-                if (DateTime.TryParse(mskDataLiq.Text, out data))
-                {
-                    Cursor = Cursors.WaitCursor;
-                    var frmAltProc = new frmMsgAlterarNuProcesso();
-                    frmAltProc.mensagem = "Deseja alterar o Número do Processo de Liquidação nº " + mskProcesso.Text + " do Empenho " + dlEmpenho.SelectedValue + "?";
-                    if (frmPrincipal.fl_numeracaoDiaria)
-                    {
-                        frmAltProc.TamanhoMaximo = frmAltProc.TamanhoMinimo = 7;
-                        frmAltProc.NovoNumero = Convert.ToDateTime(mskDataLiq.Text).ToString("MMdd");
-                    }
-                    frmAltProc.TpCampo = frmMsgAlterarNuProcesso.TipoCampo.Numérico;
-
-                    if (frmAltProc.ShowDialog() == DialogResult.Yes)
-                    {
-                        var novoProcesso = frmAltProc.NovoNumero;
-                        var liqEmp = new LiquidacaoEmpenho();
-                        liqEmp.NuCnpj = frmPrincipal.nu_cnpj;
-                        liqEmp.DtAno = frmPrincipal.anoReferencia;
-                        liqEmp.SqEmpenho = sqEmpenho;
-                        liqEmp.SqLiquidacao = sqLiquidacao;
-                        liqEmp.NuProcesso = mskProcesso.Text;
-
-                        if (!liqEmp.AlterarProcesso(novoProcesso))
-                        {
-                            MessageBox.Show("O Número de Processo já está sendo usado por outra Liquidação.\n" +
-                                            "O Número de Processo não foi alterado.", Constante.TITULO_ERRO, MessageBoxButtons.OK,
-                                            MessageBoxIcon.Error);
-                        } else
-                        {
-                            MessageBox.Show("Número de Processo alterado com sucesso.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK,
-                                            MessageBoxIcon.Information);
-                            mskProcesso.Text = frmAltProc.NovoNumero;
-                        }
-                        
-                    }
-                }
-                else
-                {
-                    MessageBox.Show("Data inválida.", Constante.TITULO_ERRO, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    mskDataLiq.Focus();
-                }
-            }
-            catch (Exception ex)
-            {
-                Funcoes.TratarExcecao(ex);
-            }
-            finally
-            {
-                Cursor = Cursors.Default;
-            }
-        }
-
-        private void paginasItem_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (paginasItem.SelectedTab == tabResumoEmp)
-            {
-                if (!string.IsNullOrEmpty(dlEmpenho.SelectedValue) && (DtResumo == null || DtResumo.Rows.Count == 0))
-                {
-                    ObterResumoEmpenhoGrid();
-                }
-            }
-        }
-
-        private void btnBuscarFolha_Click(object sender, EventArgs e)
-        {
-            if (string.IsNullOrEmpty(txtDotacao.Text))
-            {
-                MessageBox.Show("Informe o Empenho", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                dlEmpenho.Focus();
-                return;
-            }
-            var frm = new frmListFolhaPagamento();
-            frm.SqEmpenho = sqEmpenho;
-            if (cnpjCpfCredor != frmPrincipal.nu_cnpj)
-                frm.NuCpfFunc = cnpjCpfCredor;
-            if (frm.ShowDialog() == DialogResult.OK)
-            {
-                var dtReten = frm.DtRetencoes.DefaultView.ToTable();
-                dtReten.DefaultView.Sort = "vl_folha desc, vl_retencao";
-                txmValorFolha.Text = "";
-                int mes = frm.MesSelecionado;
-                cbbMes.SelectedIndex = (mes - 1);
-
-                if (DtItens == null)
-                {
-                    DtItens = new DataTable();
-                    DtItens.Columns.Add(new DataColumn("dt_anoReferencia"));
-                    DtItens.Columns.Add(new DataColumn("dt_mesReferencia"));
-                    DtItens.Columns.Add(new DataColumn("descricao_folha"));
-                    DtItens.Columns.Add(new DataColumn("vl_folha", System.Type.GetType("System.Double")));
-                }
-                else
-                {
-                    DtItens.Rows.Clear();
-                }
-
-                //Monta DataTable de eventos de folha de pagamento para ser gravado no resumo de liquidacao
-                #region Monta DataTable
-                if (dttItensResumoFolhaLiquidacao == null)
-                {
-                    dttItensResumoFolhaLiquidacao = new DataTable();
-                    dttItensResumoFolhaLiquidacao.Columns.AddRange(new DataColumn[] { new DataColumn("nu_cnpj"), new DataColumn("dt_ano"),
-                                                                                      new DataColumn("dt_anoMes"),new DataColumn("sq_evento"), 
-                                                                                      new DataColumn("sq_tipoFolha"), new DataColumn("sq_liquidacao"),
-                                                                                      new DataColumn("sq_regimeFolha"), new DataColumn("nu_cpfFunc")});
-                }
-                else
-                    dttItensResumoFolhaLiquidacao.Rows.Clear();
-                string eventos;
-                #region Eventos de Retencao
-                //Obtem eventos de retencao
-                foreach (DataRow r in dtReten.Rows)
-                {
-                    if (!string.IsNullOrEmpty(r["eventosRetencao"].ToString()))
-                    {
-                        var eventosRetencao = r["eventosRetencao"].ToString().Split('|');
-                        foreach (var eventoRetencao in eventosRetencao)
-                        {
-	                        if (!string.IsNullOrEmpty(eventoRetencao))
-                            {
-                                var newRow = dttItensResumoFolhaLiquidacao.NewRow();
-                                newRow["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                                newRow["dt_ano"] = frmPrincipal.anoCompetencia;
-                                newRow["dt_anoMes"] = frmPrincipal.anoCompetencia + frm.MesSelecionado.ToString().PadLeft(2, '0');
-                                newRow["sq_evento"] = eventoRetencao;
-                                newRow["sq_tipoFolha"] = r["tp_folha"];
-                                newRow["sq_regimeFolha"] = r["sq_regimeFolha"];
-                                newRow["nu_cpfFunc"] = r["nu_cpfFunc"];
-                                dttItensResumoFolhaLiquidacao.Rows.Add(newRow);
-                            }
-                        }
-                    }                    
-                }
-                #endregion
-                //Obtem eventos de provento
-                foreach (DataRowView row in frm.DtProventos.DefaultView)
-                {
-                    var newRow = dttItensResumoFolhaLiquidacao.NewRow();
-                    newRow["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                    newRow["dt_ano"] = frmPrincipal.anoCompetencia;
-                    newRow["dt_anoMes"] = frmPrincipal.anoCompetencia + frm.MesSelecionado.ToString().PadLeft(2, '0');
-                    newRow["sq_evento"] = row["sq_evento"];
-                    newRow["sq_tipoFolha"] = row["tp_folha"];
-                    newRow["sq_regimeFolha"] = row["sq_regimeFolha"];
-                    newRow["nu_cpfFunc"] = row["nu_cpfFunc"];
-                    dttItensResumoFolhaLiquidacao.Rows.Add(newRow);
-                }
-                //Obtem eventos de desconto
-                eventos = frm.DtProventos.DefaultView[0]["eventosDesconto"].ToString();
-                if (!string.IsNullOrEmpty(eventos))
-                {
-                    var eventosDesconto = eventos.Split('|');
-
-                    foreach (var eventoDesconto in eventosDesconto)
-                    {
-                        if (!string.IsNullOrEmpty(eventoDesconto) && dttItensResumoFolhaLiquidacao.Select("sq_evento = '" + eventoDesconto + "'").Length == 0)
-                        {
-                            var newRow = dttItensResumoFolhaLiquidacao.NewRow();
-                            newRow["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                            newRow["dt_ano"] = frmPrincipal.anoCompetencia;
-                            newRow["dt_anoMes"] = frmPrincipal.anoCompetencia + frm.MesSelecionado.ToString().PadLeft(2,'0');
-                            newRow["sq_evento"] = eventoDesconto;
-                            newRow["sq_tipoFolha"] = frm.DtProventos.DefaultView[0]["tp_folha"];
-                            newRow["sq_regimeFolha"] = frm.DtProventos.DefaultView[0]["sq_regimeFolha"];
-                            newRow["nu_cpfFunc"] = frm.DtProventos.DefaultView[0]["nu_cpfFunc"];
-                            dttItensResumoFolhaLiquidacao.Rows.Add(newRow);
-                        }
-                    }
-                }
-                #endregion
-                var row2 = DtItens.NewRow();
-                row2["dt_anoReferencia"] = frmPrincipal.anoReferencia;
-                row2["dt_mesReferencia"] = cbbMes.Text;
-                row2["vl_folha"] = frm.ValorFolha;
-                row2["descricao_folha"] = frm.DescricaoFolha;
-                DtItens.Rows.Add(row2);
-
-                gridViewFolha.DataSource = DtItens;
-                mskValorLiquidacao.Text = mskVlLiquidacaoCota.Text = getValorLiq().ToString("C2").Replace("R$ ", "");
-
-                if (DtItensRet == null)
-                {
-                    DtItensRet = new DataTable();
-                    DtItensRet.Columns.Add(new DataColumn("cd_contaContabil"));
-                    DtItensRet.Columns.Add(new DataColumn("nm_contaContabil"));
-                    DtItensRet.Columns.Add(new DataColumn("vl_retencao", System.Type.GetType("System.Double")));
-                }
-                else
-                {
-                    DtItensRet.Rows.Clear();
-                }
-
-                dtReten.DefaultView.RowFilter = "chkItem = 1";
-                for (int i = 0; i < dtReten.DefaultView.Count; i++)
-                {
-                    var row1 = DtItensRet.NewRow();
-                    row1["cd_contaContabil"] = dtReten.DefaultView[i]["cd_contaContabil"];
-                    row1["nm_contaContabil"] = dtReten.DefaultView[i]["nm_contaContabil"];
-                    row1["vl_retencao"] = dtReten.DefaultView[i]["vl_retencao"];
-                    DtItensRet.Rows.Add(row1);
-                }
-                gridViewRetencao.DataSource = DtItensRet;
-                mskValorRetido.Text = getValorRetencao().ToString("C2").Replace("R$ ", "");
-            }
-        }
-
-        public int tipoPadraoDocumento
-        { get; set; }
-
-
-        private void mskDataLiq_Leave(object sender, EventArgs e)
-        {
-            if (Estado == Estados.Incluir)
-            {
-                dlEmpenho.Clear();
-                dlEmpenho.ReadOnlyValue = true;
-                LimparCamposEmpenho();
-            }
-        }
-
-        private void mskAgencia_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            int aux;
-            string ultimoChar = "";
+            var c = "";
             if (!string.IsNullOrEmpty(mskAgencia.Text))
             {
-                ultimoChar = mskAgencia.Text.Substring(mskAgencia.Text.Length - 1, 1);
+                c = mskAgencia.Text.Substring(mskAgencia.Text.Length - 1, 1);
             }
-            bool isNum = int.TryParse(e.KeyChar.ToString(), out aux);
-            bool isX = (e.KeyChar == 'x' || e.KeyChar == 'X' || e.KeyChar == 'y' || e.KeyChar == 'Y');
-            bool procurarX = (isX || ultimoChar == "x" || ultimoChar == "X" ||
-                              ultimoChar == "y" || ultimoChar == "Y");
-            if (mskAgencia.Text.Length <= 6 && (isNum || isX))
+
+            var d = c == "x" || c == "X" ? true : c == "y" || c == "Y" ? true : false;
+
+            if (mskAgencia.Text.Length <= 6)
             {
-                string textoAux = mskAgencia.Text;
-                mskAgencia.Mask = new String('9', (mskAgencia.Text.Length == 0 ? 1 : mskAgencia.Text.Length)) + (procurarX ? "A" : "9");
-                mskAgencia.Text = textoAux;
+                var agencia = mskAgencia.Text;
+                mskAgencia.Mask = new string('9', mskAgencia.Text.Length == 0 ? 1 : mskAgencia.Text.Length - 1) + (d ? "A" : "9");
+                mskAgencia.Text = agencia;
                 mskAgencia.SelectionStart = mskAgencia.Text.Length;
             }
+
         }
 
-        private void mskAgencia_KeyUp(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Back)
-            {
-                string textoAux = mskAgencia.Text;
-                mskAgencia.Mask = new String('9', mskAgencia.Text.Length);
-                mskAgencia.Text = textoAux;
-                mskAgencia.SelectionStart = mskAgencia.Text.Length;
-            }
-        }
-
-        private void dlEmpenho_AfterLoadedValueMember(object sender, EventArgs e)
-        {
-            try
-            {
-                cbbTipoDoc.Enabled = true;
-                sqEmpenho = int.Parse(dlEmpenho.DataKeys["sq_empenho"].ToString());
-                cnpjCpfCredor = dlEmpenho.DataKeys["nu_cnpjcpffornecredor"].ToString();
-                codCategoria = dlEmpenho.DataKeys["cd_categoria"].ToString();
-                codNatureza = (dlEmpenho.DataKeys["cd_itemdespesa"].ToString().Substring(0, 6));
-                flEmpenhoNaFila = bool.Parse(dlEmpenho.DataKeys["fl_empenhoNaFila"].ToString());
-                ObterResumoEmpenho();
-                dlDocumentoFila.Clear();
-                if (DtItensSubEventoLiq != null && DtItensSubEventoLiq.Rows.Count > 0)
-                {
-                    DtItensSubEventoLiq.Rows.Clear();
-                }
-                dlSubEventoLiq.Clear();
-                bloquearEventoPcasp();
-                if (!dlEmpenho.ReadOnlyAll)
-                {
-                    try
-                    {
-                        RemoverEvento();
-                        Funcoes.LimparCampo(paginasItem);
-                        mskValorLiquidacao.Text = mskVlLiquidacaoCota.Text = "";
-                        mskValorRetido.Text = "";
-                        mskValorTotalEvento.Text = "";
-                        nudQtd.Value = 1;
-                        if (DtItens != null) DtItens.Clear();
-                        if (DtItensRet != null) DtItensRet.Clear();
-
-                        if (flEmpenhoNaFila)
-                        {
-                            if (!string.IsNullOrEmpty(dlEmpenho.SelectedValue))
-                            {
-                                dlDocumentoFila.ShowList(this);
-                                if (flEmpenhoNaFila && string.IsNullOrEmpty(dlDocumentoFila.SelectedValue))
-                                {
-                                    MessageBox.Show("É necessário selecionar o documento informado pelo credor.",
-                                            Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                                    dlEmpenho.Clear();
-                                    LimparCamposEmpenho();
-                                    dlEmpenho.Focus();
-                                }
-                            }
-                        }
-                        else
-                        {
-                            SetTipoDocumento();
-                            cbbTipoDocumento_SelectedIndexChanged(null, null);
-                            SetFuncionarioDiaria();
-                        }
-                        if (DtResumo != null) DtResumo.Rows.Clear();
-                        ObterResumoEmpenhoGrid();
-                    }
-                    catch (Exception ex)
-                    {
-                        Funcoes.TratarExcecao(ex);
-                    }
-                    finally
-                    {
-                        AdicionarEvento();
-                    }
-                }
-                AtualizarResumoCota();
-            }
-            catch (Exception ex)
-            {
-                Funcoes.TratarExcecao(ex);
-            }
-        }
+        #endregion
     }
 }

@@ -1,650 +1,639 @@
-#region
-
 using System;
 using System.Collections;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using _ixvivex.ContabilisBusinessRules;
+using _ixvivex.Dados;
+using _ixvivex.Report;
 using _ixvivex.Tauro;
+using _ixvivex.Tauro.Components;
 using _ixvivex.Tauro.Validations;
 using DevComponents.DotNetBar;
-
-#endregion
 
 namespace Contabilis
 {
     public partial class frmCadLiqRestosAPagar : Office2007Form
-    {
-        private void frmCadastro_FormClosing(object sender, FormClosingEventArgs e)
+    {        
+        private int Estado;                               
+        private bool consulta = false;                    
+        private double vlDocAnterior;
+        private string nuLiqAnterior;
+        private string nuMatriculaFunc;
+
+        private DataTable DtConsulta = new DataTable();
+        private DataTable DtLiqRestosApagar = new DataTable();
+
+        DataTable DtItensRet = null;                        
+        DataTable DtItensDoc = null;
+        DataTable DtItensSubEventoLiq = null;
+
+        string listSubEventos = "";
+        string cnpjCpfCredor = null, codCategoria = "0";
+        double vlBaixado = 0.0;
+        
+        string tipoNota = "", codNatureza = "";
+        private System.ComponentModel.IContainer components = null;
+
+        private Panel pnTopo;
+        private ToolStrip toolStrip;
+        private ToolStripButton btnGravar;
+        private ToolStripButton btnCancelar;
+        private ToolStripButton btnExcluir;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStripButton btnConsultar;
+        private ToolStripButton btnImprimir;
+        private ToolStripSeparator toolStripSeparator2;
+        private StatusStrip statusStrip;
+        private System.Windows.Forms.TabControl paginas;
+        private TabPage tabConsulta;
+        private ToolStripButton btnIncluir;
+        private ToolStripButton btnAutoInsert;
+        private ToolStripButton btnAjuda;
+        private ToolStripStatusLabel tsMensagem;
+        private Label label6;
+        private Panel panel1;
+        private Button btnRetornar;
+        private Button btnBuscar;
+        private TextBox txtBuscar;
+        private Label label7;
+        private DataGridView gridConsulta;
+        private TabPage tabCadastro;
+        private ToolStripStatusLabel tsContador;
+        private MaskMoney mskValorRP;
+        private Label label28;
+        private MaskMoney mskValorBaixado;
+        private Label label22;
+        private System.Windows.Forms.TabControl paginasItem;
+        private TabPage tabRetencao;
+        private Label label44;
+        private MaskMoney mskValorRetido;
+        private MaskDate mskDataLiq;
+        private Label label19;
+        private Label label25;
+        private MaskedTextBox mskLiq;
+        private Label label35;
+        private Button btnCancelarRetencao;
+        private Button btnContaRetencao;
+        private Label label85;
+        private Label label86;
+        private MaskedTextBox mskContaRetencao;
+        private Button btnRemRet;
+        private Button btnAddRet;
+        private MaskMoney mskValorRetencao;
+        private Label label97;
+        private Label label98;
+        private Label lblContaRetencao;
+        private DataGridView gridViewRetencao;
+        private ContextMenuStrip contextMenuStrip;
+        private ToolStripMenuItem toolStripMenuEditar;
+        private GroupBox grbEmpenho;
+        private MaskDate mskDataEmp;
+        private Button btnRP;
+        private TextBox txtTipoEmp;
+        private TextBox txtDotacao;
+        private TextBox txtFornecedor;
+        private Label label2;
+        private MaskedTextBox mskEmpenho;
+        private Label label10;
+        private Label label17;
+        private Label label79;
+        private Label label1;
+        private Label label4;
+        private TextBox txtAnoEmpenho;
+        private Label label5;
+        private TabPage tabEventoLiquidacao;
+        private DataGridView gridViewEventoLiq;
+        private Panel panel3;
+        private Button btnCancelarEventoLiq;
+        private Button btnRemEventoLiq;
+        private Button btnAddEventoLiq;
+        private Label lblItemSubEvento;
+        private Label label77;
+        private MaskedTextBox mskItemSubEventoLiq;
+        private Button btnItemSubEventoLiq;
+        private Label label45;
+        private MaskMoney mskValorEvento;
+        private Label label66;
+        private Label label76;
+        private Label lblTitSubEvento;
+        private MaskMoney mskValorLiquidado;
+        private Label label12;
+        private MaskMoney mskValorALiquidar;
+        private Label label13;
+        private Label lblEvento;
+        private MaskMoney mskValorTotalEvento;
+        private GroupBox groupBox1;
+        private TextBox txtObservacaoLiq;
+        private Label label100;
+        private Label label101;
+        private TabPage tabDocumento;
+        private DataGridView gridViewDocumento;
+        private Panel pnDocumento;
+        private Label label40;
+        private MaskMoney mskValorDocumento;
+        private Label label49;
+        private Label label15;
+        private MaskDate mskDataDoc;
+        private Label label46;
+        private Label label16;
+        private MaskedTextBox mskNuDocumento;
+        private Label label43;
+        private Button btnAddDoc;
+        private ComboBox cbbTipoDoc;
+        private Label label20;
+        private Label label21;
+        private Button btnCancelarDoc;
+        private Button btnRemoverDoc;
+        private MaskMoney mskValorLiq;
+        private Label label29;
+        private DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn8;
+        private DataGridViewTextBoxColumn cd_contaContabil;
+        private DataGridViewTextBoxColumn nm_contaContabil;
+        private DataGridViewTextBoxColumn vl_retencao;
+        private DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn9;
+        private DataGridViewTextBoxColumn cd_contaDebitada;
+        private DataGridViewTextBoxColumn nm_contaDebitada;
+        private DataGridViewTextBoxColumn cd_contaCreditada;
+        private DataGridViewTextBoxColumn nm_ContaCreditada;
+        private DataGridViewTextBoxColumn vl_evento;
+        private System.Windows.Forms.TabControl paginasTiposDocs;
+        private TabPage tabDocDiverso;
+        private TabPage tabNota;
+        private TabPage tabFolha;
+        private TabPage tabRepasse;
+        private TabPage tabBilhete;
+        private TabPage tabDiaria;
+        private TabPage tabRecibo;
+        private MaskDate mskValidade;
+        private Label label11;
+        private MaskDate mskDataNota;
+        private ComboBox cbbUf;
+        private Label label3;
+        private TextBox mskSerie;
+        private MaskMoney mskValorNota;
+        private Label label8;
+        private Label label9;
+        private Label label14;
+        private Label label18;
+        private Label label26;
+        private Label label23;
+        private Label label24;
+        private Label label27;
+        private MaskDate mskDataSaida;
+        private MaskedTextBox mskFuncionario;
+        private Label lblFuncionario;
+        private Button btnFuncionario;
+        private Label label42;
+        private Label label54;
+        private Label label56;
+        private Label label53;
+        private MaskDate mskDataRetorno;
+        private Label label60;
+        private Label label57;
+        private NumericUpDown nudQtd;
+        private Label label48;
+        private Label label55;
+        private Label label58;
+        private Label label31;
+        private Label label33;
+        private TextBox txtDestino;
+        private Label label59;
+        private MaskMoney txmValorDiaria;
+        private Label label32;
+        private TextBox txtNomeBeneficiario;
+        private MaskedTextBox mskBeneficiario;
+        private Label label93;
+        private Label label91;
+        private MaskDate mskChegadaBilhete;
+        private MaskDate mskSaidaBilhete;
+        private Label label81;
+        private TextBox txtDestinoBilhete;
+        private MaskDate mskEmissaoBilhete;
+        private MaskMoney mskValorBilhete;
+        private Label label34;
+        private Label label92;
+        private MaskedTextBox mskBilhete;
+        private Label label90;
+        private Label label83;
+        private Label label84;
+        private Label label36;
+        private Label label94;
+        private Label label96;
+        private Label label87;
+        private Label label95;
+        private Label label88;
+        private Label label89;
+        private GroupBox groupBox8;
+        private MaskedTextBox mskConta;
+        private MaskedTextBox mskAgencia;
+        private Label label73;
+        private Label label74;
+        private MaskedTextBox mskBanco;
+        private Label lblBanco;
+        private Button btnBanco;
+        private Label label61;
+        private Label label72;
+        private MaskMoney txmValorRepasse;
+        private Label label75;
+        private Label label78;
+        private MaskDate mskDataDocDiv;
+        private TextBox txtNomeDoc;
+        private Label label70;
+        private Label label71;
+        private MaskMoney txmValorDoc;
+        private Label label39;
+        private MaskedTextBox mskDoc;
+        private Label label63;
+        private Label label64;
+        private Label label67;
+        private Label label68;
+        private Label label69;
+        private Label label37;
+        private MaskMoney mskValorFolha;
+        private Label label47;
+        private Label label50;
+        private Label label51;
+        private MaskDate mskDataFolha;
+        private DataGridViewTextBoxColumn dt_anoEmpenho;
+        private DataGridViewTextBoxColumn nu_empenho;
+        private DataGridViewTextBoxColumn TargetException;
+        private DataGridViewTextBoxColumn dotacao;
+        private DataGridViewTextBoxColumn nu_liquidacao;
+        private DataGridViewTextBoxColumn dt_liquidacao;
+        private DataGridViewTextBoxColumn vl_liquidacao;
+        private DataGridViewTextBoxColumn nm_forneCredor;
+        private Panel pnBotoes;
+        private DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn2;
+        private DataGridViewTextBoxColumn tp_documento;
+        private DataGridViewTextBoxColumn nu_documento;
+        private DataGridViewTextBoxColumn nm_DocumentoDsp;
+        private DataGridViewTextBoxColumn dt_documento;
+        private DataGridViewTextBoxColumn nm_documento;
+        private DataGridViewTextBoxColumn nu_serie;
+        private DataGridViewTextBoxColumn sg_uf;
+        private DataGridViewTextBoxColumn dt_validade;
+        private DataGridViewTextBoxColumn cd_banco;
+        private DataGridViewTextBoxColumn cd_agencia;
+        private DataGridViewTextBoxColumn nu_contaCorrente;
+        private DataGridViewTextBoxColumn nu_cpfBeneficiario;
+        private DataGridViewTextBoxColumn nm_beneficiario;
+        private DataGridViewTextBoxColumn nm_destinoViagem;
+        private DataGridViewTextBoxColumn nu_cpfFunc;
+        private DataGridViewTextBoxColumn nu_matricula;
+        private DataGridViewTextBoxColumn dt_saida;
+        private DataGridViewTextBoxColumn dt_chegada;
+        private DataGridViewTextBoxColumn qt_diaria;
+        private DataGridViewTextBoxColumn vl_diaria;
+        private DataGridViewTextBoxColumn nm_funcionario;
+        private DataGridViewTextBoxColumn nm_banco;
+        private DataGridViewTextBoxColumn vl_documento;
+        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel1;
+        private TaskManager taskManagerLiqRestosAPagar;
+        private DataList dlSubEvento;
+        private DataList dlNota;
+
+        public frmCadLiqRestosAPagar()
         {
-            e.Cancel = true;
-            if (Tag == null)
-            {
-                if (Estado == 1)
-                {
-                    if (MessageBox.Show(Constante.MSG_MODO_INCLUSAO, Constante.TITULO_SAIR_TELA, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                        e.Cancel = false;
-                }
+            InitializeComponent();
+            
+            gridConsulta.AutoGenerateColumns = false;
+            gridViewRetencao.AutoGenerateColumns = false;
+            gridViewEventoLiq.AutoGenerateColumns = false;
+        }      
 
-                if (Estado == 2)
-                {
-                    if (MessageBox.Show(Constante.MSG_MODO_ALTERACAO, Constante.TITULO_SAIR_TELA, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                        e.Cancel = false;
-                }
-
-                if (Estado == 5 || Estado == 6 || Estado == 4 || Estado == 3)
-                {
-                    e.Cancel = false;
-                }
-            }
-            else if (Tag != null && Tag.ToString() == "Close")
-            {
-                e.Cancel = false;
-            }
+        private void AtivaSomenteLeitura(bool sim)
+        {
+            paginas.Focus();
         }
-
-        private void Gravar()
+  
+        private void Preparar(int modo)
         {
-            LiquidacaoRestosApagar objLiqRp = new LiquidacaoRestosApagar();
+            //evento do componente é removido
+            RemoverEvento();
 
-            objLiqRp.NuCnpj = frmPrincipal.nu_cnpj;
-            objLiqRp.DtAno = frmPrincipal.anoReferencia;
-            objLiqRp.DtAnoempenho = txtAnoEmpenho.Text;
-            objLiqRp.DtAnomes = mskDataLiq.AnoMes;
-            objLiqRp.NuEmpenho = int.Parse(mskEmpenho.Text);
-            objLiqRp.TpRestosapagar = "2";
-
-            objLiqRp.DtLiquidacao = Convert.ToDateTime(mskDataLiq.Text);
-            objLiqRp.VlLiquidacao = double.Parse(mskValorLiq.Text);
-            objLiqRp.TpDocumento = obterTipoDoc();
-            objLiqRp.CdEventopcasp = 4;
-            objLiqRp.CdSubeventopcasp = int.Parse(dlSubEvento.SelectedValue);
-            objLiqRp.DsHistorico = txtObservacaoLiq.Text;
-
-            objLiqRp.EventoLiquidacaoRestosApagar = DtItensSubEventoLiq;
-            objLiqRp.RetencaoRestosApagar = DtItensRet;
-            objLiqRp.DocumentoLiquidacaoRestosApagar = DtItensDoc;
-
-            objLiqRp.CdContacontabil = DtItensSubEventoLiq.Rows[0]["cd_contaCreditada"].ToString();
-
-            if (Estado == 1)
+            switch (modo)
             {
-                objLiqRp.InserirCompleto();
-                mskLiq.Text = objLiqRp.NuLiquidacao.ToString();
-            }
-            else if (Estado == 2)
-            {
-                objLiqRp.NuLiquidacao = int.Parse(mskLiq.Text);
-                objLiqRp.AtualizarCompleto();
-            }
-        }
+                case 1: //INCLUIR                 
+                    Estado = 1;
+                    this.consulta = false;
 
-        private void Excluir()
-        {
-            if (vlBaixado != 0)
-            {
-                throw new Exception("A liquidação do RP " + mskEmpenho.Text + " já foi baixada e não pode ser excluída.");
-            }
+                    paginas.SelectedTab = tabCadastro;
 
-            LiquidacaoRestosApagar objLiqRp = new LiquidacaoRestosApagar();
+                     tsMensagem.Text = Constante.MSG_STATUS_INCLUIR;
+                     tsContador.Text = "";
 
-            objLiqRp.NuCnpj = frmPrincipal.nu_cnpj;
-            objLiqRp.DtAno = frmPrincipal.anoReferencia;
-            objLiqRp.TpRestosapagar = "2";
-            objLiqRp.DtAnoempenho = txtAnoEmpenho.Text;
-            objLiqRp.NuEmpenho = int.Parse(mskEmpenho.Text);
-            objLiqRp.NuLiquidacao = int.Parse(mskLiq.Text);
+                    //Ativar Botões Grava e Cancela
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnAutoInsert"] }, true);
+                    //Desativar Botões 
+                   Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnImprimir"] }, false);
 
-            objLiqRp.ExcluirCompleto();
-        }
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, true);
+                    AtivaSomenteLeitura(false);
 
-        private void AtualizaResumoEmpenho()
-        {
-        }
+                    mskEmpenho.Focus();
+                    setMaskAgencia();
+                    break;
 
-        private bool ValidaCampos()
-        {
-            //Verifica se o ano da data de liquidação do RP confere com o Ano Referência.
-            if (Convert.ToDateTime(mskDataLiq.Text).Year.ToString() != frmPrincipal.anoReferencia)
-            {
-                MessageBox.Show("O ano da data de liquidação estão inconsistentes com o exercício.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                mskDataLiq.Focus();
-                return false;
-            }
+                case 2: //ALTERAR                                  
+                    Estado = 2;
+                    this.consulta = false;
+                    
+                    paginas.SelectedTab = tabCadastro;
 
-            if (double.Parse(mskValorLiq.Text) == 0)
-            {
-                MessageBox.Show("O Valor do RP deve ser maior que zero.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                mskValorRP.Focus();
-                return false;
-            }
+                    tsMensagem.Text = Constante.MSG_STATUS_ALTERAR;
+                    tsContador.Text = "";
 
-            decimal vlLiqAnterior = 0;
+                    //Ativar Botões Grava e Cancela
+                Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"], toolStrip.Items["btnAutoInsert"] }, true);
+                    //Desativar Botões 
+                Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnConsultar"], toolStrip.Items["btnIncluir"] }, false);
 
-            if (Estado == 2)
-            {
-                vlLiqAnterior = decimal.Parse(setCampoByGrid("vl_liquidacao"));
-            }
+                    Funcoes.AtivarCampo(this, true);
+                    AtivaSomenteLeitura(true);
 
-            if (decimal.Parse(mskValorLiq.Text) > (decimal.Parse(mskValorALiquidar.Text) + vlLiqAnterior))
-            {
-                MessageBox.Show("O Valor da Liquidação está ultrapassando o limite do valor a Liquidar.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return false;
-            }
+                    mskAgencia.Mask = "AAAAAAA";
+                    break;
 
-            if (gridViewEventoLiq.Rows.Count == 0)
-            {
-                MessageBox.Show("Adicione pelo menos um Sub Evento.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                paginasItem.SelectedTab = tabEventoLiquidacao;
-                return false;
-            }
-            else
-            {
-                decimal vlTotalEvento = string.IsNullOrEmpty(mskValorTotalEvento.Text) ? decimal.Zero : decimal.Parse(mskValorTotalEvento.Text);
+                case 3: //EXCLUIR                                    
+                    Estado = 3;
+                    this.consulta = false;
+                    
+                    paginas.SelectedTab = tabCadastro;
 
-                if (!string.IsNullOrEmpty(dlSubEvento.SelectedText) && vlTotalEvento != decimal.Parse(mskValorLiq.Text))
-                {
-                    MessageBox.Show("Valor da Liquidação não pode ser diferente do Valor do Evento.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    paginasItem.SelectedTab = tabEventoLiquidacao;
-                    return false;
-                }
-            }
+                    tsMensagem.Text = Constante.MSG_STATUS_EXCLUIR;
+                    tsContador.Text = "";
 
-            return true;
-        }
+                    //Ativar Botões Inclui e Consulta
+                Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnAutoInsert"] }, true);
+                    //Desativar Botões 
+                Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"] }, false);
+                    //Limpar Todos os Campos
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+                    
+                    break;
 
-        #region[DataGridView]
+                case 4: //CANCELAR                                   
+                    Estado = 4; 
+                    this.consulta = false;
 
-        private void btnBuscar_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                Cursor = Cursors.WaitCursor;
+                    paginas.SelectedTab = tabCadastro;
 
-                Hashtable filtros = new Hashtable();
-                filtros["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                filtros["dt_ano"] = frmPrincipal.anoReferencia;
-                filtros["tp_restosAPagar"] = "2";
+                    tsMensagem.Text = Constante.MSG_STATUS_CANCELAR;
+                    tsContador.Text = "";
 
-                DtConsulta = LiquidacaoRestosApagar.ConsultarCompleto((txtBuscar.Text), filtros);
-                gridConsulta.DataSource = DtConsulta;
-                tsContador.Text = (DtConsulta.Rows.Count).ToString() + " Registro(s)";
-            }
-            catch (Exception err)
-            {
-                Funcoes.TratarExcecao(err);
-            }
-            finally
-            {
-                Cursor = Cursors.Default;
-            }
-        }
+                    //Ativar Botões Inclui e Consulta
+                Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnAutoInsert"] }, true);
+                    //Desativar Botões 
+                Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"] }, false);
 
-        private void btnRetornar_Click(object sender, EventArgs e)
-        {
-            if (DtConsulta.Rows.Count == 0)
-            {
-                Preparar(4);
-            }
-            else
-            {
-                try
-                {
-                    Preparar(2);
-                    RemoverEvento();
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+                    
+                    break;
 
-                    mskEmpenho.Text = setCampoByGrid("nu_empenho");
-                    txtAnoEmpenho.Text = setCampoByGrid("dt_anoEmpenho");
-                    mskLiq.Text = setCampoByGrid("nu_liquidacao");
+                case 5:  // GRAVAR
+                    this.consulta = false;
 
-                    var liqRp = new LiquidacaoRestosApagar();
-                    liqRp.NuCnpj = frmPrincipal.nu_cnpj;
-                    liqRp.DtAno = frmPrincipal.anoReferencia;
-                    liqRp.TpRestosapagar = "2";
-                    liqRp.NuEmpenho = int.Parse(mskEmpenho.Text);
-                    liqRp.DtAnoempenho = txtAnoEmpenho.Text;
-                    liqRp.NuLiquidacao = int.Parse(mskLiq.Text);
+                    paginas.SelectedTab = tabCadastro;
 
-                    DtLiqRestosApagar = liqRp.ObterLiqRestosApagar();
+                    tsMensagem.Text = Constante.MSG_STATUS_GRAVAR;
 
-                    mskDataEmp.Text = DtLiqRestosApagar.Rows[0]["dt_emissao"].ToString();
-                    txtTipoEmp.Text = DtLiqRestosApagar.Rows[0]["nm_tipoEmpenho"].ToString();
-                    txtFornecedor.Text = DtLiqRestosApagar.Rows[0]["nm_forneCredor"].ToString();
-                    txtDotacao.Text = DtLiqRestosApagar.Rows[0]["dotacao"].ToString();
-                    codNatureza = DtLiqRestosApagar.Rows[0]["cd_itemdespesa"].ToString();
-                    mskDataLiq.Text = DtLiqRestosApagar.Rows[0]["dt_liquidacao"].ToString();
-                    dlSubEvento.SelectedValue = DtLiqRestosApagar.Rows[0]["cd_subeventopcasp"].ToString();
-                    dlSubEvento.SelectedText = DtLiqRestosApagar.Rows[0]["nm_subEventoPcasp"].ToString();
-                    txtObservacaoLiq.Text = DtLiqRestosApagar.Rows[0]["ds_historico"].ToString();
-
-                    cnpjCpfCredor = DtLiqRestosApagar.Rows[0]["nu_cnpjCpfForneCredor"].ToString();
-
-                    mskValorBaixado.Text = double.Parse(DtLiqRestosApagar.Rows[0]["vl_Baixado"].ToString()).ToString("C2").Replace("R$ ", "");
-                    mskValorALiquidar.Text = double.Parse(DtLiqRestosApagar.Rows[0]["vl_aLiquidar"].ToString()).ToString("C2").Replace("R$ ", "");
-                    mskValorLiq.Text = double.Parse(DtLiqRestosApagar.Rows[0]["vl_liquidacao"].ToString()).ToString("C2").Replace("R$ ", "");
-                    mskValorLiquidado.Text = double.Parse(DtLiqRestosApagar.Rows[0]["vl_liquidado"].ToString()).ToString("C2").Replace("R$ ", "");
-                    mskValorRP.Text = double.Parse(DtLiqRestosApagar.Rows[0]["vl_Rp"].ToString()).ToString("C2").Replace("R$ ", "");
-                    vlBaixado = Double.Parse(DtLiqRestosApagar.Rows[0]["vl_BaixadoLiq"].ToString());
-
-                    taskManagerLiqRestosAPagar.Push(() =>
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+                    if (this.Estado == 1 && btnAutoInsert.Checked == true)
                     {
-                        DtItensRet = liqRp.getRetencaoRestosApagarCompleto();
-
-                        BeginInvoke(new Action(() =>
-                        {
-                            gridViewRetencao.DataSource = DtItensRet;
-                            mskValorRetido.Text = getValorRetencao().ToString("C2").Replace("R$ ", "");
-                        }));
-                    }, "Carregando retenções.");
-
-                    taskManagerLiqRestosAPagar.Push(() =>
-                    {
-                        DtItensDoc = liqRp.getDocumentosRestosApagarCompleto();
-
-                        BeginInvoke(new Action(() =>
-                        {
-                            gridViewDocumento.DataSource = DtItensDoc;
-                        }));
-                    }, "Carregando documentos.");
-
-                    taskManagerLiqRestosAPagar.Push(() =>
-                    {
-                        DtItensSubEventoLiq = liqRp.getEventoLiquidacaoCompleto();
-
-                        BeginInvoke(new Action(() =>
-                        {
-                            gridViewEventoLiq.DataSource = DtItensSubEventoLiq;
-                            mskValorTotalEvento.Text = getValorEvento().ToString("C2").Replace("R$ ", "");
-                            bloquearEventoPcasp();
-                        }));
-                    }, "Carregando eventos.");
-
-                    string dotacao = txtDotacao.Text.Substring(5, 6);
-                    bool success = taskManagerLiqRestosAPagar.RunWorkParallel();
-
-                    if (!success)
-                    {
-                        Preparar(4);
+                        Preparar(1); // incluir
                         return;
-                    }
-                }
-                catch (Exception err)
-                {
-                    Funcoes.TratarExcecao(err);
-                    Preparar(4);
-                }
-                finally
-                {
-                    //Ativar evento após a validação da rotina..
-                    AdicionarEvento();
-                }
-            }
-        }
-
-        private string setCampoByGrid(string campo)
-        {
-            return DtConsulta.DefaultView[gridConsulta.CurrentCell.RowIndex][campo].ToString().Trim();
-        }
-
-        #endregion
-
-        private void txtBuscar_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                btnBuscar_Click(btnBuscar, e);
-            }
-        }
-
-        private void gridConsulta_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                btnRetornar_Click(btnRetornar, e);
-            }
-        }
-
-        private void mskEmpenho_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                e.Handled = true;
-                SelectNextControl(ActiveControl, true, true, true, true);
-            }
-        }
-
-        private void btnContaRetencao_Click(object sender, EventArgs e)
-        {
-            if (Estado == 1 || Estado == 2)
-            {
-                try
-                {
-                    Cursor = Cursors.WaitCursor;
-                    RemoverEvento();
-
-                    frmListContaContabil frmConta = new frmListContaContabil();
-                    frmConta.Multiplo = false;
-                    frmConta.tipo = "R";
-
-                    if (frmConta.ShowDialog() == DialogResult.OK)
-                    {
-                        if (frmConta.DtConsulta.DefaultView[frmConta.IndexGrid]["fl_RecebeLanc"].ToString() == "S")
-                        {
-                            mskContaRetencao.Text = frmConta.DtConsulta.DefaultView[frmConta.IndexGrid]["cd_contaContabil"].ToString();
-                            lblContaRetencao.Text = frmConta.DtConsulta.DefaultView[frmConta.IndexGrid]["nm_contaContabil"].ToString();
-
-                            Funcoes.MensagemInexistente(lblContaRetencao, Funcoes.tipoExistente.Conta);
-                        }
-                        else
-                            MessageBox.Show("O item selecionado não Recebe Lançamento.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    }
-
-                    frmConta.Dispose();
-                    mskContaRetencao.Focus();
-                    AdicionarEvento();
-                }
-                finally
-                {
-                    Cursor = Cursors.Default;
-                }
-            }
-        }
-
-        private void mskContaRetencao_TextChanged(object sender, EventArgs e)
-        {
-            if (!string.IsNullOrEmpty(mskContaRetencao.Text))
-            {
-                try
-                {
-                    Hashtable filtros = new Hashtable();
-                    filtros["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                    filtros["dt_ano"] = frmPrincipal.anoReferencia;
-                    filtros["sg_uf"] = frmPrincipal.sg_uf;
-                    filtros["cd_contaContabil"] = mskContaRetencao.Text.Trim();
-                    filtros["tipo"] = "R";
-
-                    DataTable dt = ContaContabil.ConsultarListagem(null, filtros);
-
-                    if (dt.Rows.Count != 0)
-                    {
-                        if (dt.Rows[0]["fl_recebeLanc"].ToString().Trim() == "S")
-                        {
-                            lblContaRetencao.Text = dt.Rows[0]["nm_ContaContabil"].ToString();
-                            Funcoes.MensagemInexistente(lblContaRetencao, Funcoes.tipoExistente.Conta);
-                        }
-                        else
-                        {
-                            Funcoes.MensagemInexistente(lblContaRetencao, Funcoes.tipoExistente.ContaRecLanc);
-                        }
                     }
                     else
                     {
-                        Funcoes.MensagemInexistente(lblContaRetencao, Funcoes.tipoExistente.ContaRecLanc);
+                        Estado = 5;
+                        //Ativar Botões Inclui e Consulta
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnAutoInsert"] }, true);
+                        //Desativar Botões 
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"] }, false);
                     }
-                }
-                catch (Exception err)
-                {
-                    Funcoes.TratarExcecao(err);
-                }
+                    break;
+
+                case 6: //CONSULTAR                                           
+                    Estado = 6;
+                    this.consulta = true;
+
+                    paginas.SelectedTab = tabConsulta;
+
+                    tsMensagem.Text = Constante.MSG_STATUS_CONSULTAR;
+
+                    //Ativar Botões Inclui
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnAutoInsert"] }, true);
+
+                    Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnGravar"], toolStrip.Items["btnCancelar"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnImprimir"] }, false);
+                    
+                    Funcoes.AtivarCampo(this, true);                                       
+                    
+                    Funcoes.LimparCampo(this);
+                    DtConsulta.Clear();
+
+                    txtBuscar.Focus();
+                    break;
             }
-            else
+
+            cnpjCpfCredor = codNatureza = "";
+            vlBaixado = 0.0;
+            nuMatriculaFunc = null;
+
+            //Limpar todos os itens dos dataTables
+            if (DtItensRet != null) DtItensRet.Rows.Clear();
+            if (DtItensDoc != null) DtItensDoc.Rows.Clear();
+            if (DtItensSubEventoLiq != null) DtItensSubEventoLiq.Rows.Clear();
+
+            AdicionarEvento();  //evento do componente é ativado
+        }
+
+        //Ativar control.
+        private void AdicionarEvento()
+        {
+            this.mskEmpenho.TextChanged += new EventHandler(this.mskEmpenho_TextChanged);
+        }
+        
+        //Desativar control.
+        private void RemoverEvento()
+        {
+            this.mskEmpenho.TextChanged -= new EventHandler(this.mskEmpenho_TextChanged);
+        }
+       
+        private void paginas_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!this.consulta) paginas.SelectedTab = tabCadastro;
+            else paginas.SelectedTab = tabConsulta;
+        }
+
+        private void frmCadastro_Load(object sender, EventArgs e)
+        {
+            cbbTipoDoc.SelectedIndex = 4;
+
+            Preparar(4);
+            gridViewDocumento.AutoGenerateColumns = false;
+        }
+
+        private void btnIncluir_Click(object sender, EventArgs e)
+        {
+            Preparar(1);
+        }
+
+        private void btnConsultar_Click(object sender, EventArgs e)
+        {
+            Preparar(6);
+        }
+
+        private void btnCancelar_Click(object sender, EventArgs e)
+        {
+            Preparar(4);
+        }
+
+        private void btnExcluir_Click(object sender, EventArgs e)
+        {
+
+            if (MessageBox.Show(Constante.MSG_EXCLUSAO, Constante.TITULO_EXCLUSAO, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                lblContaRetencao.Text = "";
+                try
+                {
+                    this.Cursor = Cursors.WaitCursor;
+                    Excluir();
+                    Preparar(3);
+                }
+                catch (Exception Ex)
+                {
+                    Funcoes.TratarExcecao(Ex);
+                }
+                finally
+                {
+                    this.Cursor = Cursors.Default;
+                }
             }
         }
 
-        private bool ExisteItemDuplicado()
+        private void btnImprimir_Click(object sender, EventArgs e)
         {
-            if (paginasItem.SelectedTab == tabRetencao)
-            {
-                if (DtItensRet != null && !btnCancelarRetencao.Visible)
-                {
-                    if (DtItensRet.Rows.Count != 0 && DtItensRet.Select("cd_contaContabil = '" + mskContaRetencao.Text + "'").Length != 0)
-                    {
-                        MessageBox.Show(Constante.MSG_REPETICAO, Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return false;
-                    }
-                }
-            }
-            else if (paginasItem.SelectedTab == tabEventoLiquidacao)
-            {
-                if (DtItensSubEventoLiq != null && DtItensSubEventoLiq.Rows.Count != 0 && !string.IsNullOrEmpty(mskItemSubEventoLiq.Text))
-                {
-                    if (paginasItem.SelectedTab == tabEventoLiquidacao && !btnCancelarEventoLiq.Visible)
-                    {
-                        string contaDeb = mskItemSubEventoLiq.Text.Split('|')[0].Substring(4).Trim();
-                        string contaCred = mskItemSubEventoLiq.Text.Split('|')[1].Substring(4).Trim();
+            MostraEspera show = new MostraEspera();
+            Relatorio report = new Relatorio("relNotaLiquidacaoRestosAPagar.frx");
+            Viewer view = new Viewer();
+            view.PermiteEdicao = (frmPrincipal.nm_Perfil == "Root");
 
-                        if (DtItensSubEventoLiq.Rows.Count != 0 && DtItensSubEventoLiq.Select("cd_subEventoPcasp = " + dlSubEvento.SelectedValue + " and cd_contaDebitada = '" + contaDeb + "' and cd_contaCreditada = '" + contaCred + "'").Length != 0)
+            try
+            {
+                show.Executar(true);
+
+                Hashtable parametros = new Hashtable();
+                parametros["@Informativo"] = "";
+                parametros["@Contador"] = frmPrincipal.nm_contador;
+                parametros["@FuncaoContador"] = frmPrincipal.nm_funcaoContador;
+                parametros["@Federacao"] = frmPrincipal.federacao;
+                parametros["@Empresa"] = frmPrincipal.nm_unidGestora;
+                parametros["@Exercicio"] = Funcoes.MesExtenso(mskDataLiq.Mes) + "/" + frmPrincipal.anoReferencia;
+                parametros["@Sistema"] = frmPrincipal.RodapeReport;
+
+                //Tratamento para inserir a imagem de assinatura
+                if (((int.Parse(Funcoes.MesNumerico(frmPrincipal.mesReferencia)) < int.Parse(frmPrincipal.mesReferenciaAnt)) || frmPrincipal.AnoEncerrado) && frmPrincipal.AssinaturaPrefeito != null)
+                {
+                    report.AddImagem("im_prefeito", frmPrincipal.AssinaturaPrefeito);
+                }
+
+                Hashtable codigos = new Hashtable();
+                codigos["nu_cnpj"] = frmPrincipal.nu_cnpj;
+                codigos["dt_ano"] = frmPrincipal.anoReferencia;
+                //OBS: o cd_tipoNota não foi passado propositalmente para evitar problemas com move, etc.
+                codigos["dt_anoMes"] = mskDataLiq.AnoMes;            
+                codigos["nu_empenho"] = this.mskEmpenho.Text;
+                codigos["nu_liquidacao"] = int.Parse(this.mskLiq.Text);
+
+                parametros["@Titulo"] = "Nota de Liquidação de Restos a Pagar e Autorização de Pagamento";
+
+                DataSet source = _ixvivex.Report.Relatorio.getSource(codigos, "relNotaLiquidacaoRestosAPagar.frx");
+
+                report.AddImagem("im_logomarca", frmPrincipal.logoMarca);
+
+                //Assinatura do Relatório
+                AssinaturaRelatorio.setAssinaturaRelatorio(report, ref source,
+                    codigos, frmPrincipal.flExibirAssinaturaDigitalizada);                
+
+                report.RegistrarDados(source);
+                report.AddParametro(parametros);
+
+                show.Executar(false);
+                view.AddRelatorio(report);
+                view.Show();
+            }
+            catch (Exception Ex)
+            {
+                Funcoes.TratarExcecao(Ex);
+            }
+            finally
+            {
+                show.Executar(false);
+            }
+        }
+
+        private void setMaskAgencia()
+        {
+            string variavelBanco = "";
+
+            if (!String.IsNullOrEmpty(mskAgencia.Text))
+            {
+                variavelBanco = mskAgencia.Text.Substring(mskAgencia.Text.Length - 1, 1);
+            }
+
+            bool mascaraComDV = ((variavelBanco == "x" || variavelBanco == "X") || (variavelBanco == "y" || variavelBanco == "Y"));
+            if (mskAgencia.Text.Length <= 6)
+            {
+                string agencia = mskAgencia.Text;
+
+                mskAgencia.Mask = new string('9', mskAgencia.Text.Length == 0 ? 1 : mskAgencia.Text.Length - 1) + (mascaraComDV ? "A" : "9");
+                mskAgencia.Text = agencia;
+                mskAgencia.SelectionStart = mskAgencia.Text.Length;
+            }
+        }
+
+        private void btnAjuda_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnGravar_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(Constante.MSG_GRAVACAO, Constante.TITULO_GRAVACAO,
+                              MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                if (RequiredControls.IsValid(this, new Control[] { tabRetencao, tabEventoLiquidacao, tabDocumento }))
+                {
+                    if (ValidaCampos())
+                    {
+                        try
                         {
-                            MessageBox.Show(Constante.MSG_REPETICAO, Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return false;
+                            this.Cursor = Cursors.WaitCursor;
+
+                            Gravar();
+
+                            //mostrar a mensagem de impressão no final do grava
+                            if (MessageBox.Show("Deseja imprimir a Liquidação Nº " + this.mskLiq.Text + " do RP nº " + this.mskEmpenho.Text + "?",
+                                    "Impressão de Liquidação de RP", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                            {
+                                //chamada do click do método imprimir
+                                btnImprimir_Click(btnImprimir, e);
+                            }
+                            Preparar(5);
+                        }
+                        catch (Exception Ex)
+                        {
+                            Funcoes.TratarExcecao(Ex);
+                        }
+                        finally
+                        {
+                            this.Cursor = Cursors.Default;
                         }
                     }
                 }
             }
-
-            return true;
-        }
-
-        private int getIndiceItemEdicao(DataGridView grd)
-        {
-            for (int index = 0; index < grd.Rows.Count; index++)
-            {
-                if (grd.Rows[index].Cells[0].Style.BackColor == Color.FromArgb(255, 255, 192))//Cor utilizada na edição de itens
-                {
-                    return index;
-                }
-            }
-
-            return -1;
-        }
-
-        private void AdicionarItens()
-        {
-            int indexEdicao;
-
-            if (paginasItem.SelectedTab == tabRetencao)
-            {
-                if (DtItensRet == null)
-                {
-                    DtItensRet = new DataTable();
-                    DtItensRet.Columns.Add(new DataColumn("cd_contaContabil"));
-                    DtItensRet.Columns.Add(new DataColumn("nm_contaContabil"));
-                    DtItensRet.Columns.Add(new DataColumn("vl_retencao"));
-                }
-
-                indexEdicao = getIndiceItemEdicao(gridViewRetencao);
-
-                if (indexEdicao >= 0)
-                {
-                    DtItensRet.DefaultView[indexEdicao].Row["cd_contaContabil"] = mskContaRetencao.Text;
-                    DtItensRet.DefaultView[indexEdicao].Row["nm_contaContabil"] = lblContaRetencao.Text;
-                    DtItensRet.DefaultView[indexEdicao].Row["vl_retencao"] = mskValorRetencao.Text;
-
-                    DtItensRet.AcceptChanges();
-                }
-                else
-                {
-                    DataRow row = DtItensRet.NewRow();
-                    row["cd_contaContabil"] = mskContaRetencao.Text;
-                    row["nm_contaContabil"] = lblContaRetencao.Text;
-                    row["vl_retencao"] = mskValorRetencao.Text;
-                    DtItensRet.Rows.Add(row);
-                    gridViewRetencao.DataSource = DtItensRet;
-                }
-            }
-            else if (paginasItem.SelectedTab == tabEventoLiquidacao)
-            {
-                if (DtItensSubEventoLiq == null)
-                {
-                    DtItensSubEventoLiq = new DataTable();
-                    DtItensSubEventoLiq.Columns.Add(new DataColumn("cd_eventoPcasp"));
-                    DtItensSubEventoLiq.Columns.Add(new DataColumn("cd_subEventoPcasp"));
-                    DtItensSubEventoLiq.Columns.Add(new DataColumn("cd_contaDebitada"));
-                    DtItensSubEventoLiq.Columns.Add(new DataColumn("cd_contaCreditada"));
-                    DtItensSubEventoLiq.Columns.Add(new DataColumn("nm_contaDebitada"));
-                    DtItensSubEventoLiq.Columns.Add(new DataColumn("nm_contaCreditada"));
-                    DtItensSubEventoLiq.Columns.Add(new DataColumn("vl_evento"));
-                }
-
-                string contaDebSubEve = mskItemSubEventoLiq.Text.Split('|')[0].Substring(4).Trim();
-                string contaCredSubEve = mskItemSubEventoLiq.Text.Split('|')[1].Substring(4).Trim();
-                string nmContaDebSubEve = lblItemSubEvento.Text.Split('|')[0].Substring(4).Trim();
-                string nmContaCredSubEve = lblItemSubEvento.Text.Split('|')[1].Substring(5).Trim();
-
-                indexEdicao = getIndiceItemEdicao(gridViewEventoLiq);
-
-                if (indexEdicao >= 0)
-                {
-                    DtItensSubEventoLiq.DefaultView[indexEdicao].Row["cd_eventoPcasp"] = 4;
-                    DtItensSubEventoLiq.DefaultView[indexEdicao].Row["cd_subEventoPcasp"] = dlSubEvento.SelectedValue;
-                    DtItensSubEventoLiq.DefaultView[indexEdicao].Row["cd_contaDebitada"] = contaDebSubEve;
-                    DtItensSubEventoLiq.DefaultView[indexEdicao].Row["cd_contaCreditada"] = contaCredSubEve;
-                    DtItensSubEventoLiq.DefaultView[indexEdicao].Row["nm_contaDebitada"] = nmContaDebSubEve;
-                    DtItensSubEventoLiq.DefaultView[indexEdicao].Row["nm_contaCreditada"] = nmContaCredSubEve;
-                    DtItensSubEventoLiq.DefaultView[indexEdicao].Row["vl_evento"] = mskValorEvento.Text;
-
-                    DtItensSubEventoLiq.AcceptChanges();
-                }
-                else
-                {
-                    DataRow row = DtItensSubEventoLiq.NewRow();
-                    row["cd_eventoPcasp"] = 4;
-                    row["cd_subEventoPcasp"] = dlSubEvento.SelectedValue;
-                    row["cd_contaDebitada"] = contaDebSubEve;
-                    row["cd_contaCreditada"] = contaCredSubEve;
-                    row["nm_contaDebitada"] = nmContaDebSubEve;
-                    row["nm_contaCreditada"] = nmContaCredSubEve;
-                    row["vl_evento"] = mskValorEvento.Text;
-                    DtItensSubEventoLiq.Rows.Add(row);
-                    gridViewEventoLiq.DataSource = DtItensSubEventoLiq;
-                }
-            }
-        }
-
-        private decimal getValorRetencao()
-        {
-            decimal vlRetencao = 0;
-
-            if (DtItensRet != null)
-            {
-                for (int index = DtItensRet.Rows.Count - 1; index >= 0; index--)
-                {
-                    vlRetencao += decimal.Parse(DtItensRet.Rows[index]["vl_retencao"].ToString().Trim());
-                }
-            }
-
-            return vlRetencao;
-        }
-
-        private void btnAdd_Click(object sender, EventArgs e)
-        {
-            if (Estado == 1 || Estado == 2)
-            {
-                if (paginasItem.SelectedTab == tabRetencao)
-                {
-                    if (RequiredControls.IsValid(tabRetencao, null))
-                    {
-                        if (ExisteItemDuplicado() && ValidaRetencao())
-                        {
-                            AdicionarItens();
-
-                            Funcoes.LimparCampo(new Control[] { mskContaRetencao, lblContaRetencao, mskValorRetencao });
-                            mskValorRetido.Text = getValorRetencao().ToString("C2").Replace("R$ ", "");
-                            btnCancelarEdicao_Click(btnCancelarRetencao, e);
-                        }
-                    }
-                }
-                else if (paginasItem.SelectedTab == tabEventoLiquidacao)
-                {
-                    if (RequiredControls.IsValid(tabEventoLiquidacao, null))
-                    {
-                        if (string.IsNullOrEmpty(mskValorLiq.Text) || double.Parse(mskValorLiq.Text) == 0)
-                        {
-                            MessageBox.Show("Insira o valor da liquidação.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            mskValorLiq.Focus();
-                            return;
-                        }
-
-                        if (ExisteItemDuplicado() && ValidaEvento())
-                        {
-                            AdicionarItens();
-
-                            Funcoes.LimparCampo(new Control[] { mskItemSubEventoLiq, mskValorEvento });
-                            lblItemSubEvento.Text = "";
-                            mskValorTotalEvento.Text = getValorEvento().ToString("C2").Replace("R$ ", "");
-                            bloquearEventoPcasp();
-                        }
-                    }
-                }
-            }
-        }
-
-        private bool ValidaRetencao()
-        {
-            if (string.IsNullOrEmpty(mskValorLiq.Text) || decimal.Parse(mskValorLiq.Text) == decimal.Zero)
-            {
-                MessageBox.Show("Preencha o valor da liquidação.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                mskValorLiq.Focus();
-
-                return false;
-            }
-
-            decimal maisVlLiqAlterado = 0;
-
-            int indexEdicao = getIndiceItemEdicao(gridViewRetencao);
-
-            if (indexEdicao >= 0)
-            {
-                maisVlLiqAlterado = decimal.Parse(DtItensRet.DefaultView[indexEdicao].Row["vl_retencao"].ToString());
-            }
-
-            if (getValorRetencao() - maisVlLiqAlterado + decimal.Parse(mskValorRetencao.Text) > decimal.Parse(mskValorLiq.Text))
-            {
-                MessageBox.Show("O valor Retido não pode ser maior que o valor Liquidado.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                Funcoes.FocarCampo(mskValorRetencao);
-
-                return false;
-            }
-
-            return true;
-        }
-
-        private bool ValidaEvento()
-        {
-            decimal maisValorDoPagto = 0;
-
-            int indexEdicao = getIndiceItemEdicao(gridViewEventoLiq);
-
-            if (indexEdicao >= 0)
-            {
-                maisValorDoPagto = decimal.Parse(DtItensSubEventoLiq.DefaultView[indexEdicao].Row["vl_evento"].ToString());
-            }
-
-            if (getValorEvento() - maisValorDoPagto + decimal.Parse(mskValorEvento.Text) > decimal.Parse(mskValorLiq.Text))
-            {
-                MessageBox.Show("Valor do Evento não pode ser maior que o Valor da Liquidação.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return false;
-            }
-
-            return true;
-        }
-
-        private decimal getValorEvento()
-        {
-            decimal vlEvento = 0;
-
-            if (DtItensSubEventoLiq != null && DtItensSubEventoLiq.Rows.Count > 0)
-            {
-                for (int index = 0; index < DtItensSubEventoLiq.Rows.Count; index++)
-                {
-                    vlEvento += decimal.Parse(DtItensSubEventoLiq.Rows[index]["vl_evento"].ToString());
-                }
-            }
-
-            return vlEvento;
         }
     }
 }

@@ -1,571 +1,646 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
-using System.Linq;
+using System.Collections;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar;
+
 using _ixvivex.Tauro;
-using _ixvivex.Tauro.Validations;
 using _ixvivex.ContabilisBusinessRules;
-using ContabilisBusinessRules;
+
+
 namespace Contabilis
 {
-    public partial class frmCadNotaPagamento : Office2007Form
+    public partial class frmCadNotaPagamento : DevComponents.DotNetBar.Office2007Form
     {
-        
-        private void AdicionarItensRet(string sqLiquidacao, string nuProcesso, string cdRetencao, string nmRetencao, double vlRetencao, string cdItemReceita, bool atualizarItensLiq)
+        private double vl_pagamentoAnt = 0.0;
+        private double vlLiquidacao = 0.0;
+        private double vlPagoLiq = 0;
+        private double vlRetidoLiq = 0;
+        private double vlSaldoLiq = 0;
+        int Estado;
+        private bool consulta = false;
+        private DataTable DtConsulta = new DataTable();
+        private DataTable DtItens = null;
+        private DataTable DtItensRet = null;
+        private DataTable DtItensLiq = null;
+        private DataTable DtItensCert = null;
+        private DataTable DtResumo = null;
+        private DataTable DtFilaPagamento = null;
+        private DataTable DtResumoPagamento = null;
+        private DataTable DtLiqRet = new DataTable();
+        private int? sqProcesso = null;
+        private int? sqFilaPagamento = null;
+
+        private int sqEmpenho;
+        private int sqNotaPag;
+        private string nuCnpjCpfForneCredor;
+        private string nuEmpenho;
+        private int sqLiquidacao;
+        private string fonteRec;
+        private int sq_liquidacaoAnt = 0;
+        private int sq_liquidacaoRetAnt = 0;
+        private string nr_contaRetAnt = "";
+        private string nr_docPagamentoAnt = "";
+        private string nr_certidaoAnt = "";
+        private double vlLiquidoAnterior = 0.0;
+        private bool alteracaoValor = false;
+        private string tp_certidaoAnt = "";
+        private double vlRetencaoItemAnt = 0.0;
+        private double vlRetencaoTotalAnt = 0;
+        private int sqNetBanking = 0;
+        private string dtOcorrencia = "31/12/" + frmPrincipal.anoReferencia;
+        private string dsJustificativa = "";
+        private string tpProcesso = "";
+        string cdItemReceita = "";
+        string contaContabilBancaria = "";
+
+        #region Controles
+        private System.ComponentModel.IContainer components = null;
+        private Panel pnTopo;
+        private ToolStrip toolStrip;
+        private ToolStripButton btnGravar;
+        private ToolStripButton btnCancelar;
+        private ToolStripButton btnExcluir;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStripButton btnConsultar;
+        private ToolStripButton btnImprimir;
+        private ToolStripSeparator toolStripSeparator2;
+        private StatusStrip statusStrip;
+        private TabControl paginas;
+        private TabPage tabConsulta;
+        private ToolStripButton btnIncluir;
+        private ToolStripButton btnAutoInsert;
+        private ToolStripButton btnAjuda;
+        private ToolStripStatusLabel tsMensagem;
+        private Label lblTitulo;
+        private Panel panel1;
+        private Button btnRetornar;
+        private Button btnBuscar;
+        private TextBox txtBuscar;
+        private Label label7;
+        private DataGridView gridConsulta;
+        private TabPage tabCadastro;
+        private ToolStripStatusLabel tsContador;
+        private GroupBox grbNotaPagamento;
+        private TabControl paginasItem;
+        private TabPage tabDocPagamento;
+        private DataGridView gridViewItem;
+        private Panel panel4;
+        private ComboBox cbbTipoDoc;
+        private Label label19;
+        private _ixvivex.Tauro.Components.MaskMoney mskValorDoc;
+        private Label label21;
+        private MaskedTextBox mskNumDoc;
+        private Label label22;
+        private Label label26;
+        private Label label24;
+        private Label label18;
+        private GroupBox grbContaPag;
+        private Label label3;
+        private GroupBox groupBox1;
+        private _ixvivex.Tauro.Components.MaskDate mskDataPag;
+        private Label label2;
+        private Label label8;
+        private TextBox txtFornecedor;
+        private Label label9;
+        private Label label11;
+        private TextBox txtDotacao;
+        private Label label1;
+        private MaskedTextBox mskAgencia;
+        private MaskedTextBox mskBanco;
+        private Label label16;
+        private Label label20;
+        private Label label23;
+        private Button btnRemover;
+        private Button btnAdicionar;
+        private TextBox txtTipoEmp;
+        private Label label15;
+        private Label label13;
+        private _ixvivex.Tauro.Components.MaskMoney mskResumoRetido;
+        private Label label28;
+        private MaskedTextBox mskProcesso;
+        private Label label5;
+        private TextBox txtHistorico;
+        private Label label100;
+        private Label label101;
+        private TabPage tabCertidao;
+        private DataGridView gridViewCertidao;
+        private Panel panel3;
+        private Button btnRemoverCert;
+        private Button btnAdicionarCert;
+        private Label label31;
+        private TextBox txtNumCert;
+        private Label label33;
+        private Label label12;
+        private _ixvivex.Tauro.Components.MaskDate mskValidadeCert;
+        private Label label25;
+        private _ixvivex.Tauro.Components.MaskDate mskEmissaoCert;
+        private ComboBox cbbTipoCert;
+        private Label label32;
+        private Label label27;
+        private Label label37;
+        private Label label34;
+        private ContextMenuStrip contextMenuStrip;
+        private ToolStripMenuItem toolStripMenuEditar;
+        private Button btnCancelarDoc;
+        private Button btnCancelarCertidao;
+        private Label label39;
+        private _ixvivex.Tauro.Components.MaskMoney mskValorBruto;
+        private Label label43;
+        private DataGridView gridViewRetencao;
+        private Label label42;
+        private Button btnCancelarRetencao;
+        private Label label36;
+        private _ixvivex.Tauro.Components.MaskMoney mskValorRetencao;
+        private Button btnAdicionarRet;
+        private Label label29;
+        private Button btnRemoverRet;
+        private Label label45;
+        private ImageList imageList;
+        private DataGridViewImageColumn dataGridViewImageColumn1;
+        private _ixvivex.Tauro.Components.MaskMoney mskValorLiquido;
+        private Label label38;
+        private Label label40;
+        private _ixvivex.Tauro.Components.MaskMoney mskValorPago;
+        private Label label14;
+        private _ixvivex.Tauro.Components.MaskMoney mskValorEmpenhado;
+        private Label label4;
+        private _ixvivex.Tauro.Components.MaskMoney mskResumoPag;
+        private _ixvivex.Tauro.Components.MaskMoney mskResumoLiqAPagar;
+        private MaskedTextBox mskLiquidacao;
+        private Label label6;
+        private _ixvivex.Tauro.Components.MaskMoney mskValorAPagar;
+        private Label label48;
+        private _ixvivex.Tauro.Components.MaskMoney mskValorSaldo;
+        private Label label35;
+        private ToolTip toolTipAjuda;
+        private Button btnAlterarProcesso;
+        private TabPage tabResumoEmp;
+        private DataGridView gridViewResumo;
+        private DataGridViewTextBoxColumn tipoEmpenho;
+        private DataGridViewTextBoxColumn nrEmpenho;
+        private DataGridViewTextBoxColumn dtEmpenho;
+        private DataGridViewTextBoxColumn vlEmpenho;
+        private DataGridViewTextBoxColumn obsEmpenho;
+        private GroupBox groupBox7;
+        private _ixvivex.Tauro.Components.MaskMoney mskTotalPagar;
+        private Label label50;
+        private _ixvivex.Tauro.Components.MaskMoney mskTotalaLiquidar;
+        private Label label51;
+        private _ixvivex.Tauro.Components.MaskMoney mskTotalLiquidado;
+        private _ixvivex.Tauro.Components.MaskMoney mskTotalPago;
+        private Label label52;
+        private Label label53;
+        private Panel pnProcessado;
+        private Label lblBordero;
+        private PictureBox pbSituacao;
+        private TabPage tabPage1;
+        private _ixvivex.Tauro.Components.DocGrid docGrid;
+        private TabPage tabAnexos;
+        private DevComponents.DotNetBar.Controls.GroupPanel gpResumo;
+        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel1;
+        private _ixvivex.Tauro.Components.DataList dlLiquidacao;
+        private _ixvivex.Tauro.Components.DataList dlContaRetencao;
+        private _ixvivex.Tauro.Components.DataList dlContaCorrente;
+        private TabPage tabLiqRetencao;
+        private TextBox mskDataEmp;
+        private TextBox txtDtLiquidacao;
+        private Panel panel2;
+        private DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn2;
+        private DataGridViewTextBoxColumn nu_certidao;
+        private DataGridViewTextBoxColumn tp_Certidao;
+        private DataGridViewTextBoxColumn nm_tipoCertidao;
+        private DataGridViewTextBoxColumn dt_emissao;
+        private DataGridViewTextBoxColumn dt_validade;
+        private _ixvivex.Tauro.Components.DocGrid docGridAnexos;
+        private _ixvivex.Tauro.Components.TaskManager taskManagerNotaPagamento;
+        private DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn1;
+        private DataGridViewTextBoxColumn SeqLiqRet;
+        private DataGridViewTextBoxColumn LiqRet;
+        private DataGridViewTextBoxColumn cd_contaContabil;
+        private DataGridViewTextBoxColumn cd_itemReceita;
+        private DataGridViewTextBoxColumn nm_contaContabil;
+        private DataGridViewTextBoxColumn vl_retencao;
+        private DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn3;
+        private DataGridViewTextBoxColumn nu_documento;
+        private DataGridViewTextBoxColumn nm_tipoDocPagamento;
+        private DataGridViewTextBoxColumn vl_documento;
+        private DataGridViewTextBoxColumn cd_bancoRec;
+        private DataGridViewTextBoxColumn cd_agenciaRec;
+        private DataGridViewTextBoxColumn nu_contaCorrenteRec;
+        private DataGridViewTextBoxColumn cd_contaContabilBanco;
+        private TabPage tabContaCorrenteCredor;
+        private _ixvivex.Tauro.Components.DataList dlContaCredor;
+        private TextBox mskOperacao;
+        private Label label70;
+        private TextBox mskBancoCredor;
+        private TextBox mskAgenciaCredor;
+        private Label label71;
+        private Label label72;
+        private Label label73;
+        private DataGridViewTextBoxColumn sq_netBanking;
+        private DataGridViewTextBoxColumn nu_processo;
+        private DataGridViewTextBoxColumn TargetException;
+        private DataGridViewTextBoxColumn dt_pagamento;
+        private DataGridViewTextBoxColumn nu_empenho;
+        private DataGridViewTextBoxColumn nu_liquidacao;
+        private DataGridViewTextBoxColumn nu_contaCorrentePagamento;
+        private DataGridViewTextBoxColumn vl_pagamento;
+        private DataGridViewTextBoxColumn Retencao;
+        private DataGridViewTextBoxColumn nm_forneCredor;
+        private DataGridViewTextBoxColumn nu_cnpjcpffornecredor;
+        private Label label98;
+        private _ixvivex.Tauro.Components.MaskMoney mskPercentualRetencao;
+        private Label label77;
+        #endregion
+
+        #region Construtor
+        public frmCadNotaPagamento()
         {
-            if (DtItensRet == null)
-            {
-                DtItensRet = new DataTable();
-                DtItensRet.Columns.Add(new DataColumn("sq_liquidacao"));
-                DtItensRet.Columns.Add(new DataColumn("nu_processo"));
-                DtItensRet.Columns.Add(new DataColumn("cd_contaContabil"));
-                DtItensRet.Columns.Add(new DataColumn("cd_itemReceita"));
-                DtItensRet.Columns.Add(new DataColumn("nm_contaContabil"));
-                DtItensRet.Columns.Add(new DataColumn("cd_fonteRecurso"));
-                DtItensRet.Columns.Add(new DataColumn("sg_uf"));
-                DtItensRet.Columns.Add(new DataColumn("vl_retencao", System.Type.GetType("System.Double")));
-            }
-            else
-            {
-                if (!DtItensRet.Columns.Contains("cd_fonteRecurso"))
-                    DtItensRet.Columns.Add(new DataColumn("cd_fonteRecurso"));
+            this.InitializeComponent();
+            this.Inicializar();
+        }
 
-                if (!DtItensRet.Columns.Contains("sg_uf"))
-                    DtItensRet.Columns.Add(new DataColumn("sg_uf"));
-            }
+        public frmCadNotaPagamento(string nuEmpenho, int sqLiquidacao)
+        {
+            this.InitializeComponent();
+            this.Inicializar();
+            this.nuEmpenho = nuEmpenho;
+            this.sqLiquidacao = sqLiquidacao;
+        }
 
-            int indice = getIndiceItemEdicao(gridViewRetencao);
-            if (indice >= 0)
-            {
-                DtItensRet.DefaultView[indice].Row["sq_liquidacao"] = sqLiquidacao;
-                DtItensRet.DefaultView[indice].Row["nu_processo"] = nuProcesso;
-                DtItensRet.DefaultView[indice].Row["cd_contaContabil"] = cdRetencao;
-                DtItensRet.DefaultView[indice].Row["cd_itemReceita"] = cdItemReceita;
-                DtItensRet.DefaultView[indice].Row["nm_contaContabil"] = nmRetencao;
-                DtItensRet.DefaultView[indice].Row["cd_fonteRecurso"] = fonteRec;
-                DtItensRet.DefaultView[indice].Row["sg_uf"] = frmPrincipal.sg_uf;
-                DtItensRet.DefaultView[indice].Row["vl_retencao"] = vlRetencao.ToString("C2").Replace("R$ ", "");
-            }
-            else
-            {
-                DataRow row = DtItensRet.NewRow();
-                row["sq_liquidacao"] = sqLiquidacao;
-                row["nu_processo"] = nuProcesso;
-                row["cd_contaContabil"] = cdRetencao;
-                row["cd_itemReceita"] = cdItemReceita;
-                row["nm_contaContabil"] = nmRetencao;
-                row["vl_retencao"] = vlRetencao.ToString("C2").Replace("R$ ", "");
-                row["cd_fonteRecurso"] = fonteRec;
-                row["sg_uf"] = frmPrincipal.sg_uf;
-                DtItensRet.Rows.Add(row);
-                gridViewRetencao.DataSource = DtItensRet;
-            }
+        #endregion
 
-            DtItensRet.AcceptChanges();
-            if(atualizarItensLiq)
+        #region Método
+
+        private void Inicializar()
+        {
+            //Inicializar a Tabela Principal
+            this.gridConsulta.AutoGenerateColumns = false;
+            this.gridViewItem.AutoGenerateColumns = false;
+            this.gridViewRetencao.AutoGenerateColumns = false;
+            this.gridViewCertidao.AutoGenerateColumns = false;
+            this.gridViewResumo.AutoGenerateColumns = false;
+            this.CriarColunasLiqRet();
+            if (frmPrincipal.sg_uf == "BA")
             {
-                for (int i = 0; i < DtItensLiq.Rows.Count; i++)
-                {
-                    if (DtItensLiq.Rows[i]["sq_liquidacao"].ToString() == sqLiquidacao && DtItensLiq.Rows[i]["nu_processo"].ToString() == nuProcesso)
-                    {
-                        vlRetencaoTotalAnt += (vlRetencao - vlRetencaoItemAnt);
-                        DtItensLiq.Rows[i]["vl_retencaoLiq"] = vlRetencaoTotalAnt;
-                        DtItensLiq.AcceptChanges();
-                        break;
-                    }
-                }
+                mskNumDoc.Mask = "9999999999";
             }
         }
 
-        private void AdicionarItensLiq()
+        private void CriarColunasLiqRet()
         {
-            if (DtItensLiq == null)
-            {
-                DtItensLiq = new DataTable();
-                DtItensLiq.Columns.Add(new DataColumn("sq_liquidacao"));
-                DtItensLiq.Columns.Add(new DataColumn("nu_processo"));
-                DtItensLiq.Columns.Add(new DataColumn("dt_liquidacao", System.Type.GetType("System.DateTime")));
-                DtItensLiq.Columns.Add(new DataColumn("vl_PagoLiq", System.Type.GetType("System.Double")));
-                DtItensLiq.Columns.Add(new DataColumn("vl_pago", System.Type.GetType("System.Double")));
-                DtItensLiq.Columns.Add(new DataColumn("vl_aPagar", System.Type.GetType("System.Double")));
-                DtItensLiq.Columns.Add(new DataColumn("vl_retencaoLiq", System.Type.GetType("System.Double")));
-            }
+            DtLiqRet.Columns.Add("sq_liquidacao", Type.GetType("System.Int32"));
 
-            int indice = (alteracaoValor && DtItensLiq.Rows.Count > 0) ? 0 : (-1);
-            if (indice >= 0)
-            {
-                if(sq_liquidacaoAnt > 0 & sq_liquidacaoAnt != sqLiquidacao)
-                {
-                    DataRow[] rows = DtItensRet.Select("sq_liquidacao = " + sq_liquidacaoAnt);
-                    for(int i = 0; i < rows.Length; i++)
-                    {
-                        DtItensRet.Rows.Remove(rows[i]);
-                    }
+            DtLiqRet.Columns.Add("cd_contaContabil");
 
-                    rows = DtLiqRet.Select("sq_liquidacao = " + sq_liquidacaoAnt);
-                    for (int i = 0; i < rows.Length; i++)
-                    {
-                        DtLiqRet.Rows.Remove(rows[i]);
-                    }
-                }
+            DtLiqRet.Columns.Add("nm_contaContabil");
 
-                DtItensLiq.DefaultView[indice].Row["sq_liquidacao"] = sqLiquidacao;
-                DtItensLiq.DefaultView[indice].Row["nu_processo"] = mskLiquidacao.Text;
-                DtItensLiq.DefaultView[indice].Row["dt_liquidacao"] = txtDtLiquidacao.Text;
-                DtItensLiq.DefaultView[indice].Row["vl_PagoLiq"] = vlPagoLiq;
-                DtItensLiq.DefaultView[indice].Row["vl_pago"] = mskValorPago.Text;
-                DtItensLiq.DefaultView[indice].Row["vl_aPagar"] = vlSaldoLiq;
-                DtItensLiq.DefaultView[indice].Row["vl_retencaoLiq"] = vlRetidoLiq;
-            }
-            else
-            {
-                DataRow row = DtItensLiq.NewRow();               
-                row["sq_liquidacao"] = sqLiquidacao;
-                row["nu_processo"] = mskLiquidacao.Text;
-                row["dt_liquidacao"] = DateTime.Parse(txtDtLiquidacao.Text);
-                row["vl_PagoLiq"] = this.mskValorLiquido.Text;
-                row["vl_pago"] = this.mskValorBruto.Text;
-                row["vl_aPagar"] = vlSaldoLiq;
-                row["vl_retencaoLiq"] =  vlRetidoLiq;
-                DtItensLiq.Rows.Add(row);
-            }
-
-            sq_liquidacaoAnt = 0;
-            DtItensLiq.AcceptChanges();
+            DtLiqRet.Columns.Add("vl_retencao", Type.GetType("System.Double"));
         }
 
-        private void AdicionarItensCert()
+        private void CarregarComboTipoDocumento()
         {
-            if (DtItensCert == null)
-            {
-                DtItensCert = new DataTable();
-                DtItensCert.Columns.Add(new DataColumn("nu_certidao"));
-                DtItensCert.Columns.Add(new DataColumn("sg_uf"));
-                DtItensCert.Columns.Add(new DataColumn("tp_certidao"));
-                DtItensCert.Columns.Add(new DataColumn("nm_tipoCertidao"));
-                DtItensCert.Columns.Add(new DataColumn("dt_emissao"));
-                DtItensCert.Columns.Add(new DataColumn("dt_validade"));
-            }
-
-            int indice = getIndiceItemEdicao(gridViewCertidao);
-            if (indice >= 0)
-            {
-                DtItensCert.DefaultView[indice].Row["nu_certidao"] = this.txtNumCert.Text;
-                DtItensCert.DefaultView[indice].Row["sg_uf"] = frmPrincipal.sg_uf;
-                DtItensCert.DefaultView[indice].Row["tp_certidao"] = cbbTipoCert.SelectedValue;
-                DtItensCert.DefaultView[indice].Row["nm_tipoCertidao"] = cbbTipoCert.Text;
-                DtItensCert.DefaultView[indice].Row["dt_emissao"] = mskEmissaoCert.Text;
-                DtItensCert.DefaultView[indice].Row["dt_validade"] = mskValidadeCert.Text;
-            }
-            else
-            {
-                DataRow row = DtItensCert.NewRow();
-                row["nu_certidao"] = this.txtNumCert.Text;
-                row["sg_uf"] = frmPrincipal.sg_uf;
-                row["tp_certidao"] = cbbTipoCert.SelectedValue;
-                row["nm_tipoCertidao"] = cbbTipoCert.Text;
-                row["dt_emissao"] = mskEmissaoCert.Text;
-                row["dt_validade"] = mskValidadeCert.Text;
-                DtItensCert.Rows.Add(row);
-                gridViewCertidao.DataSource = DtItensCert;
-            }
-
-            DtItensCert.AcceptChanges();
+            DataTable dt = TipoDocPagamento.Consultar(null);
+            dt.DefaultView.RowFilter = "tp_docPagamento in ('01','04','05')";
+            cbbTipoDoc.DataSource = dt;
+            this.cbbTipoDoc.ValueMember = "tp_docPagamento";
+            this.cbbTipoDoc.DisplayMember = "nm_tipoDocPagamento";
         }
+
+        private void CarregarComboTipoCertidao()
+        {
+            Hashtable parametros = new Hashtable();
+            parametros["sg_uf"] = frmPrincipal.sg_uf;
+            DataTable dt = TipoCertidao.Consultar(null, parametros);
+            cbbTipoCert.DataSource = dt;
+            this.cbbTipoCert.ValueMember = "tp_certidao";
+            this.cbbTipoCert.DisplayMember = "nm_tipoCertidao";
+        }
+
+        private void AtivaSomenteLeitura(bool sim)
+        {
+            this.dlLiquidacao.ReadOnlyAll = sim;
+            this.dlLiquidacao.ReadOnlyValue = true;
+        }
+
+        private void Preparar(int modo)
+        {
+            this.btnAlterarProcesso.Visible = false;
+            //inclusão
+            switch (modo)
+            {
+                case 1:
+                    this.Estado = 1;
+                    this.consulta = false;
+
+                    this.paginas.SelectedTab = tabCadastro;
+
+                    this.tsMensagem.Text = Constante.MSG_STATUS_INCLUIR;
+                    this.tsContador.Text = "";
+
+                    //Condição de exibição dos botões com base no status.
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnImprimir"] }, false);
+
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, true);
+                    this.AtivaSomenteLeitura(false);
+                    this.mskValorLiquido.ReadOnly = true;
+                    this.vlLiquidacao = 0;
+                    this.vlPagoLiq = 0;
+                    this.vlRetidoLiq = 0;
+                    this.vlSaldoLiq = 0;
+                    dsJustificativa = "";
+                    tpProcesso = "";
+                    vl_pagamentoAnt = 0;
+                    this.sq_liquidacaoAnt = 0;
+                    this.sq_liquidacaoRetAnt = 0;
+                    this.nr_contaRetAnt = "";
+                    this.vlLiquidoAnterior = 0;
+                    this.vlRetencaoItemAnt = 0;
+                    this.vlRetencaoTotalAnt = 0;
+                    this.sqProcesso = null;
+                    this.sqFilaPagamento = null;
+                    this.paginasItem.SelectedTab = tabLiqRetencao;
+                    this.mskDataPag.Focus();
+                    this.cdItemReceita = "";
+                    break;
+                case 2:
+                    this.Estado = 2;
+                    this.btnAlterarProcesso.Visible = frmPrincipal.nm_Perfil == "Root"  || frmPrincipal.nm_Perfil == "Administrador";
+                    this.consulta = false;
+                    this.paginas.SelectedTab = tabCadastro;
+
+                    this.tsMensagem.Text = Constante.MSG_STATUS_ALTERAR;
+                    this.tsContador.Text = "";
+                    //Condição de exibição dos botões com base no status.
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnIncluir"] }, false);
+
+                    Funcoes.AtivarCampo(this, true);
+                    this.AtivaSomenteLeitura(true);
+                    this.mskValorLiquido.ReadOnly = true;
+                    this.vlLiquidacao = 0;
+                    this.vlPagoLiq = 0;
+                    this.vlRetidoLiq = 0;
+                    this.vlSaldoLiq = 0;
+                    dsJustificativa = "";
+                    tpProcesso = "";
+                    this.sq_liquidacaoAnt = 0;
+                    this.sq_liquidacaoRetAnt = 0;
+                    this.vlLiquidoAnterior = 0;
+                    this.nr_contaRetAnt = "";
+                    this.vl_pagamentoAnt = 0;
+                    this.vlRetencaoItemAnt = 0;
+                    this.vlRetencaoTotalAnt = 0;
+                    this.sqProcesso =null;
+                    this.sqFilaPagamento = null;
+                    this.paginasItem.SelectedTab = tabLiqRetencao;
+                    
+                    this.mskDataPag.Focus();
+                    this.cdItemReceita = "";
+                    break;
+                case 3:
+                    this.Estado = 3;
+                    this.consulta = false;
+                    this.paginas.SelectedTab = tabCadastro;
+
+                    this.tsMensagem.Text = Constante.MSG_STATUS_EXCLUIR;
+                    this.tsContador.Text = "";
+                    //Condição de exibição dos botões com base no status.
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnAutoInsert"]  }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"] }, false);
+
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+                    break;
+                case 4:
+                    this.Estado = 4;
+                    this.consulta = false;
+                    this.paginas.SelectedTab = tabCadastro;
+
+                    this.tsMensagem.Text = Constante.MSG_STATUS_CANCELAR;
+                    this.tsContador.Text = "";
+                    //Condição de exibição dos botões com base no status.
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"] }, false);
+
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+                    this.mskValorLiquido.ReadOnly = false;
+                    break;
+                //gravar
+                case 5:
+                    this.consulta = false;
+                    this.paginas.SelectedTab = tabCadastro;
+
+                    this.tsMensagem.Text = Constante.MSG_STATUS_GRAVAR;
+
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+
+                    if (this.Estado == 1 && this.btnAutoInsert.Checked)
+                    {
+                        this.Preparar(1);
+                    }
+                    else
+                    {
+                        this.Estado = 5;
+                        Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                        Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"] }, false);
+                    }
+                    break;
+                //consulta
+                case 6:
+                    this.Estado = 6;
+                    this.consulta = true;
+                    this.paginas.SelectedTab = tabConsulta;
+
+                    this.tsMensagem.Text = Constante.MSG_STATUS_CONSULTAR;
+
+                    //Condição de exibição dos botões com base no status.
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnIncluir"], this.toolStrip.Items["btnAutoInsert"] }, true);
+                    Funcoes.AtivarCampo(new ToolStripItem[] { this.toolStrip.Items["btnGravar"], this.toolStrip.Items["btnCancelar"], this.toolStrip.Items["btnConsultar"], this.toolStrip.Items["btnExcluir"], this.toolStrip.Items["btnImprimir"] }, false);
+                    Funcoes.AtivarCampo(this, true);
+
+                    Funcoes.LimparCampo(this);
+                    DtConsulta.Clear();
+                    this.gridConsulta.DataSource = null;
+                    this.txtBuscar.Focus();
+                    break;
+            }
+
+            //Foi necessário a inicialização dos datatables, pois ao clickar no botão Novo , o registro anterior
+            // ficava sendo carregando, apesar de ser limpo os campos com o método de limpar.
+            if (this.DtItens != null)
+                this.DtItens.Rows.Clear();
+            if (this.DtItensRet != null)
+                this.DtItensRet.Rows.Clear();
+            if (this.DtItensCert != null)
+                this.DtItensCert.Rows.Clear();
+            if (this.DtItensLiq != null)
+                this.DtItensLiq.Rows.Clear();
+            if (DtLiqRet != null)
+                DtLiqRet.Rows.Clear();
+            cdItemReceita = String.Empty;
+            contaContabilBancaria = String.Empty;
+            sqNetBanking = 0;
+            if (DtResumo != null)
+                DtResumo.Rows.Clear();
+            this.pnProcessado.Visible = false;
+            this.fonteRec = String.Empty;
+        }
+
+        private void AdicionarEvento()
+        {
+            mskValorLiquido.TextChanged += new System.EventHandler(mskValorLiquido_TextChanged);
+        }
+
+        private void RemoverEvento()
+        {
+            mskValorLiquido.TextChanged -= new System.EventHandler(mskValorLiquido_TextChanged);
+        }
+        #endregion
 
         #region Eventos
 
-        private void btnAdicionar_Click(object sender, EventArgs e)
+        private void paginas_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (this.Estado == 1 || this.Estado == 2)
-            {
-                if (RequiredControls.IsValid(this.tabDocPagamento))
-                {
-                    if (NaoExisteItemDuplicado())
-                    {
-                        if (!ValidaCampoItem())
-                            return;
-                    }
-                    else
-                        return;
-
-                    AdicionarItens();
-                    Funcoes.LimparCampo(this.mskNumDoc, this.mskBanco, this.mskAgencia, this.dlContaCorrente, mskValorDoc);
-
-                    CancelarEdicaoItens();
-                    AtivaSomenteLeitura((this.gridViewItem.Rows.Count <= 0 && gridViewCertidao.Rows.Count<= 0) ? false : true);
-                }
-            }
+            if (!this.consulta)
+                this.paginas.SelectedTab = this.tabCadastro;
+            else
+                this.paginas.SelectedTab = this.tabConsulta;
         }
 
-
-        private bool ValidaCampoItem()
+        private void frmCadastro_Load(object sender, EventArgs e)
         {
-            if (paginasItem.SelectedTab == tabDocPagamento)
+            try
             {
-                long val;
-                if (!long.TryParse(this.mskNumDoc.Text.Trim(), out val))
+                Preparar(4);
+                CarregarComboTipoDocumento();
+                CarregarComboTipoCertidao();
+                if (!frmPrincipal.fl_resolucao296Tce)
                 {
-                    val = -1;
-                }
-                if (!string.IsNullOrEmpty(this.mskNumDoc.Text) && val == 0)
-                {
-                    MessageBox.Show("Número do documento Inválido!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    this.mskNumDoc.Focus();
-                    return false;
+                    dlLiquidacao.DataListConfig.GroupByColumns.Clear();
+                    dlLiquidacao.DataListConfig.DataListColumnCollection["nu_fila"].Visible = false;
+                    dlLiquidacao.AutoCompleteSearch = true;
                 }
             }
-            return true;
-        }
-
-        private void RemoverItem()
-        {            
-            for (int i = DtItens.Rows.Count - 1; i >= 0; i--)
+            catch (Exception excecao)
             {
-                bool check = this.gridViewItem.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(this.gridViewItem.Rows[i].Cells[0].Value.ToString()) : false;
-                if (check)
-                    DtItens.DefaultView[i].Delete();
-            }
-            DtItens.AcceptChanges();
-            gridViewItem.DataSource = DtItens;
-           
-        }
-
-        private void RemoverItemRet()
-        {
-            for (int i = DtItensRet.Rows.Count - 1; i >= 0; i--)
-            {
-                bool check = this.gridViewRetencao.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(this.gridViewRetencao.Rows[i].Cells[0].Value.ToString()) : false;
-                if (check)
-                {
-                    for (int x = 0; x < DtItensLiq.Rows.Count; x++)
-                    {
-                        if (DtItensLiq.Rows[x]["sq_liquidacao"].ToString() == DtItensRet.DefaultView[i]["sq_liquidacao"].ToString() && DtItensLiq.Rows[x]["nu_processo"].ToString() == DtItensRet.DefaultView[i]["nu_processo"].ToString())                      
-                        {
-                            double vlRetencoes = double.Parse(DtItensRet.DefaultView[i]["vl_retencao"].ToString());
-                            DtItensLiq.Rows[x]["vl_pagoLiq"] = double.Parse(DtItensLiq.Rows[x]["vl_pagoLiq"].ToString()) + vlRetencoes;
-                            DtItensLiq.Rows[x]["vl_retencaoLiq"] = double.Parse(DtItensLiq.Rows[x]["vl_retencaoLiq"].ToString()) - vlRetencoes;
-                            if (double.Parse(DtItensLiq.Rows[x]["vl_retencaoLiq"].ToString()) < 0)
-                            {
-                                DtItensLiq.Rows[x]["vl_retencaoLiq"] = 0;
-                            }
-                            DtItensLiq.AcceptChanges();
-                            break;
-                        }
-                    }
-
-                    DtItensRet.DefaultView[i].Delete();
-                }
-            }
-            DtItensRet.AcceptChanges();
-            gridViewRetencao.DataSource = DtItensRet;           
-        }
-
-        private void SubtrairRetencao(string sqLiquidacao)
-        {
-            DataRow[] rows = null;
-
-            if(DtLiqRet != null)
-            {
-                rows = DtLiqRet.Select("sq_liquidacao = " + sqLiquidacao);
-                if (rows.Length > 0)
-                {
-                    for (int i = 0; i < rows.Length; i++)
-                    {
-                        for (int x = DtItensRet.Rows.Count - 1; x >= 0; x--)
-                        {
-                            if (rows[i]["cd_contaContabil"].ToString() == DtItensRet.Rows[x]["cd_contaContabil"].ToString())
-                            {
-                                DtItensRet.Rows[x]["vl_retencao"] = double.Parse(DtItensRet.Rows[x]["vl_retencao"].ToString()) - double.Parse(rows[i]["vl_retencao"].ToString());
-                                if (double.Parse(DtItensRet.Rows[x]["vl_retencao"].ToString()) <= 0)
-                                {
-                                    DtItensRet.Rows[x].Delete();
-                                    DtItensRet.AcceptChanges();
-                                    x--;
-                                }
-                            }
-                        }
-                    }
-
-                    for (int i = 0; i < rows.Length; i++)
-                    {
-                        DtLiqRet.Rows.Remove(rows[i]);
-                    }
-                    DtLiqRet.AcceptChanges();
-                }
-            }
-
-            if (DtItensRet != null)
-            {
-                DataTable rem = DtItensRet.Copy();
-
-                rows = rem.Select("sq_liquidacao = " + sqLiquidacao);
-                if (rows.Length > 0)
-                {
-                    for (int i = 0; i < rows.Length; i++)
-                    {
-                        for (int x = DtItensRet.Rows.Count - 1; x >= 0; x--)
-                        {
-                            if (rows[i]["cd_contaContabil"].ToString() == DtItensRet.Rows[x]["cd_contaContabil"].ToString())
-                            {
-                                DtItensRet.Rows[x]["vl_retencao"] = double.Parse(DtItensRet.Rows[x]["vl_retencao"].ToString()) - double.Parse(rows[i]["vl_retencao"].ToString());
-                                if (double.Parse(DtItensRet.Rows[x]["vl_retencao"].ToString()) <= 0)
-                                {
-                                    DtItensRet.Rows[x].Delete();
-                                    DtItensRet.AcceptChanges();
-                                }
-                            }
-                        }
-                    }
-                }
+                Funcoes.TratarExcecao(excecao);
             }
             
         }
 
-        private void RemoverItemCert()
+        private void btnIncluir_Click(object sender, EventArgs e)
         {
-            for (int i = DtItensCert.Rows.Count - 1; i >= 0; i--)
-            {
-                bool check = this.gridViewCertidao.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(this.gridViewCertidao.Rows[i].Cells[0].Value.ToString()) : false;
-                if (check)
-                    DtItensCert.DefaultView[i].Delete();
-            }
-            DtItensCert.AcceptChanges();
-            gridViewCertidao.DataSource = DtItensCert;
-
+            Preparar(1);
         }
 
-        private void btnRemover_Click(object sender, EventArgs e)
+        private void btnConsultar_Click(object sender, EventArgs e)
         {
-            if (this.Estado == 1 || this.Estado == 2)
-            {
-                DialogResult result = MessageBox.Show("Deseja realmente remover o Item?", "CONFIRMAÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                if (result == DialogResult.Yes)
-                {
-                    try
-                    {
-                        if (this.gridViewItem.Rows.Count > 0)
-                        {
-                            RemoverItem();
-                            CancelarEdicaoItens();
-                            getResumoLiquidacao();
-                        }
-                    }
-                    catch (Exception ex)
-                    {
-                        _ixvivex.Tauro.Funcoes.TratarExcecao(ex);
-                    }
-                }
-            }
+            Preparar(6);
         }
 
-        private void btnRetornar_Click(object sender, EventArgs e)
+        private void btnCancelar_Click(object sender, EventArgs e)
         {
-            if (DtConsulta.Rows.Count == 0)
-            {
-                this.Preparar(4);
-            }
-            else
+            Preparar(4);
+        }
+
+        private void btnExcluir_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(Constante.MSG_EXCLUSAO, Constante.TITULO_EXCLUSAO, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 try
                 {
-                    Preparar(2);
-                    RemoverEvento();
-
-                    sqEmpenho = int.Parse(setCampoByGrid("sq_empenho"));
-                    nuEmpenho = setCampoByGrid("nu_empenho");
-                    mskDataPag.Text = setCampoByGrid("dt_pagamento");
-                    sqNotaPag = int.Parse(setCampoByGrid("sq_notaPag"));
-                    mskProcesso.Text = setCampoByGrid("nu_processo");
-                    dlLiquidacao.SelectedValue = setCampoByGrid("nu_empenho");                 
-                    nuCnpjCpfForneCredor = setCampoByGrid("nu_cnpjcpffornecredor");
-
-                    NotaPagamento np = new NotaPagamento();
-                    np.NuCnpj = frmPrincipal.nu_cnpj;
-                    np.DtAno = frmPrincipal.anoReferencia;
-                    np.SqNotapag = int.Parse(setCampoByGrid("sq_notaPag"));
-                    DtItensLiq = np.getPagamentoLiquidacaoCompleto();
-
-                    if (!String.IsNullOrEmpty(DtItensLiq.Rows[0]["sq_processo"].ToString()))
-                        sqProcesso = int.Parse(DtItensLiq.Rows[0]["sq_processo"].ToString());
-
-                    if (!String.IsNullOrEmpty(DtItensLiq.Rows[0]["sq_filaPagamento"].ToString()))
-                        sqFilaPagamento = int.Parse(DtItensLiq.Rows[0]["sq_filaPagamento"].ToString());
-
-                    mskLiquidacao.Text = DtItensLiq.Rows[0]["nu_processo"].ToString();
-                    txtDtLiquidacao.Text = DtItensLiq.Rows[0]["dt_liquidacao"].ToString().Substring(0, 10);
-                    vlLiquidacao = double.Parse(DtItensLiq.Rows[0]["vl_liquidacao"].ToString());
-                    vlPagoLiq = double.Parse(DtItensLiq.Rows[0]["vl_pagoliq"].ToString());
-                    mskValorPago.Text = double.Parse(DtItensLiq.Rows[0]["vl_pago"].ToString()).ToString("C2").Replace("R$ ", "");
-                    vlRetidoLiq = double.Parse(DtItensLiq.Rows[0]["vl_retencaoliq"].ToString());
-                    vlSaldoLiq = double.Parse(DtItensLiq.Rows[0]["vl_apagar"].ToString());
-                    sqLiquidacao = int.Parse(DtItensLiq.Rows[0]["sq_liquidacao"].ToString());
-                    vl_pagamentoAnt = vlPagoLiq;
-
-                    DtItens = np.getItem_nota_pagamentoCompleto();
-                    gridViewItem.DataSource = DtItens;
-
-                    BrutoParaLiquido();
-
-                    if (vlRetidoLiq > 0)
-                    {
-                        taskManagerNotaPagamento.Push(new Action(() =>
-                             {
-                                 DtLiqRet = np.getRetencaoLiquidacao(DtItensLiq.Rows[0]["sq_liquidacao"].ToString());
-                             }), "Carregando retenções da liquidação.");
-                    }
-
-                    taskManagerNotaPagamento.Push(new Action(() =>
-                    {
-                        DtResumoPagamento = np.ObterResumoPagamento();
-
-                        this.BeginInvoke(
-                            new Action(() =>
-                            {
-
-                                txtHistorico.Text = DtResumoPagamento.Rows[0]["ds_observacao"].ToString();
-                                mskDataEmp.Text = DtResumoPagamento.Rows[0]["dt_emissao"].ToString().Substring(0, 10);
-                                txtDotacao.Text = DtResumoPagamento.Rows[0]["dotacao"].ToString();
-                                mskBancoCredor.Text = DtResumoPagamento.Rows[0]["cd_bancoCredor"].ToString();
-                                mskAgenciaCredor.Text = DtResumoPagamento.Rows[0]["cd_agenciaCredor"].ToString();
-                                mskOperacao.Text = DtResumoPagamento.Rows[0]["nu_tipooperacaoCredor"].Equals("000") ? "" : DtResumoPagamento.Rows[0]["nu_tipooperacaoCredor"].ToString();
-                                dlContaCredor.SelectedValue = DtResumoPagamento.Rows[0]["nu_contacorrenteCredor"].ToString();
-                                if (!string.IsNullOrEmpty(txtDotacao.Text))
-                                {
-                                    int tamFonte = (frmPrincipal.sg_uf == "SE" && frmPrincipal.nu_digitosDespesa == 12) || frmPrincipal.sg_uf == "AL" ? 9 : 7;
-                                    String[] dotacao = txtDotacao.Text.Split('-');
-                                    fonteRec = dotacao[1];
-                                }
-                                txtTipoEmp.Text = DtResumoPagamento.Rows[0]["tp_empenho"].ToString();
-                                txtFornecedor.Text = DtResumoPagamento.Rows[0]["nm_forneCredor"].ToString();
-                                mskValorEmpenhado.Text = double.Parse(DtResumoPagamento.Rows[0]["vl_empenhado"].ToString()).ToString("C2").Replace("R$ ", "");
-                                mskValorPago.Text = double.Parse(DtResumoPagamento.Rows[0]["vl_pago"].ToString()).ToString("C2").Replace("R$ ", "");
-                                mskResumoPag.Text = double.Parse(DtResumoPagamento.Rows[0]["vl_pagamento"].ToString()).ToString("C2").Replace("R$ ", "");
-                                mskValorBruto.Text = double.Parse(DtResumoPagamento.Rows[0]["vl_pagamento"].ToString()).ToString("C2").Replace("R$ ", "");
-                                double vlAPagar = double.Parse(mskValorEmpenhado.Text) - vl_pagamentoAnt;
-                                mskValorAPagar.Text = double.Parse(DtResumoPagamento.Rows[0]["vl_apagar"].ToString()).ToString("C2").Replace("R$ ", "");
-                                sqNetBanking = 0;
-                                if (!String.IsNullOrEmpty(setCampoByGrid("sq_netBanking")))
-                                {
-                                    sqNetBanking = Convert.ToInt32(setCampoByGrid("sq_netBanking"));
-                                    lblBordero.Text = "Pagamento gerado automaticamente pela Ordem Bancária: " + sqNetBanking.ToString();
-                                }
-                                pnProcessado.Visible = sqNetBanking > 0 ? true : false;
-                                mskDataPag.Focus();
-                                np.NuCnpj = frmPrincipal.nu_cnpj;
-                                np.DtAno = frmPrincipal.anoReferencia;
-                                np.SqEmpenho = int.Parse(setCampoByGrid("sq_empenho"));
-                                np.DtPagamento = DateTime.Parse(setCampoByGrid("dt_pagamento"));
-                                np.SqNotapag = sqNotaPag;
-                            })
-                        );
-                        
-                    }), "Carregando notas de pagamento.");
-
-                    taskManagerNotaPagamento.Push(new Action(() =>
-                    {
-                        DtItensRet = np.getRetencaoPagamentoCompleto();
-                        double vlRetencao = getValorRetencao(false);
-                        double vlLiquidoPago = vl_pagamentoAnt - vlRetencao;
-                        
-                        this.BeginInvoke(
-                            new Action(() =>
-                            {
-                                gridViewRetencao.DataSource = DtItensRet;
-                                mskResumoRetido.Text = vlRetencao.ToString("C2").Replace("R$ ", "");
-                                mskResumoLiqAPagar.Text = vlLiquidoPago.ToString("C2").Replace("R$ ", "");
-                                mskValorLiquido.Text = vlLiquidoPago.ToString("C2").Replace("R$ ", "");
-                            })
-                        );                        
-                        AtualizaRetencao();
-                                               
-                    }), "Carregando retenções do pagamento.");
-
-                    taskManagerNotaPagamento.Push(new Action(() =>
-                    {
-                        DtItensCert = np.getCertidaoPagamentoCompleto();
-                        this.BeginInvoke(
-                            new Action(() =>
-                            {
-                                gridViewCertidao.DataSource = DtItensCert;
-                            })
-                        );
-
-                    }), "Carregando certidões do pagamento.");
-                    taskManagerNotaPagamento.Push(new Action(() =>
-                    {
-                        ObterResumoEmpenhoGrid();
-                    }), "Carregando resumo do empenho");
-
-                    bool resultado = taskManagerNotaPagamento.RunWorkParallel();
-                    if (!resultado)
-                    {
-                        Preparar(4);
-                        return;
-                    }                    
-                    
-                    mskValorLiquido.ReadOnly = false;
-                    docGridAnexos.Keys = new object[] {np.NuCnpj, np.DtAno, np.SqNotapag};
-
-                }                               
-                catch (Exception ex)
+                    this.Cursor = Cursors.WaitCursor;
+                    Excluir();
+                    this.Preparar(3);
+                }
+                catch (Exception excecao)
                 {
-                    _ixvivex.Tauro.Funcoes.TratarExcecao(ex);
-                    this.Preparar(4);
+                    Funcoes.TratarExcecao(excecao);
                 }
                 finally
                 {
-                    AdicionarEvento();
+                    this.Cursor = Cursors.Default;
                 }
             }
         }
+
+        private void btnImprimir_Click(object sender, EventArgs e)
+        {
+            _ixvivex.Tauro.MostraEspera me = new MostraEspera();
+            _ixvivex.Report.Relatorio report = new _ixvivex.Report.Relatorio("relNotaPagamento.frx");
+            _ixvivex.Report.Viewer.Instance.PermiteEdicao = frmPrincipal.nm_Perfil == "Root";
+            try
+            {
+                me.Executar(true);
+                Hashtable parms = new Hashtable();                
+                parms["@Titulo"] = "Processo de Pagamento Orçamentário";
+                parms["@Informativo"] = "";
+                parms["@Contador"] = frmPrincipal.nm_contador;
+                parms["@FuncaoContador"] = frmPrincipal.nm_funcaoContador;
+                parms["@Federacao"] = frmPrincipal.federacao;
+                parms["@Empresa"] = frmPrincipal.nm_unidGestora;
+                parms["@Exercicio"] = Funcoes.MesExtenso(mskDataPag.Mes) + "/" + frmPrincipal.anoReferencia;
+                parms["@Sistema"] = frmPrincipal.RodapeReport;
+                Hashtable wheres = new Hashtable();
+                wheres["nu_cnpj"] = frmPrincipal.nu_cnpj;
+                wheres["dt_ano"] = frmPrincipal.anoReferencia;
+                wheres["dt_anoMes"] = mskDataPag.AnoMes;
+                wheres["nu_processo"] = mskProcesso.Text;
+                DataSet ds = _ixvivex.Report.Relatorio.getSource(wheres, "relNotaPagamento.frx");
+                report.AddImagem("im_logomarca", frmPrincipal.logoMarca);
+                AssinaturaRelatorio.setAssinaturaRelatorio(report, ref ds, wheres, frmPrincipal.flExibirAssinaturaDigitalizada);
+                report.RegistrarDados(ds);
+                report.AddParametro(parms);
+                me.Executar(false);                
+                
+                _ixvivex.Report.Viewer.Instance.AddRelatorio(report);
+                _ixvivex.Report.Viewer.Instance.Show();
+            }
+            catch (Exception excecao)
+            {
+                Funcoes.TratarExcecao(excecao);
+            }
+            finally
+            {
+                me.Executar(false);
+            }
+        }
+
+        private void btnAjuda_Click(object sender, EventArgs e)
+        {
+
+        }
         
-        private void cbbTipo_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            grbContaPag.Enabled = cbbTipoDoc.SelectedValue.ToString() == "04" ? false : true;
-            mskNumDoc.Enabled = cbbTipoDoc.SelectedValue.ToString() == "04" ? false : true;
-            mskNumDoc.Text = cbbTipoDoc.SelectedValue.ToString() == "04" ? "999" : "";
-            mskNumDoc.Tag = cbbTipoDoc.SelectedValue.ToString() == "04" ? "" : "Nº Documento";
-           
-            dlContaCorrente.SelectedValue = mskAgencia.Text = mskBanco.Text = cbbTipoDoc.SelectedValue.ToString() == "04" ? "999" : "";
-
-        }
-        private string setCampoByGrid(string campo)
-        {
-            return DtConsulta.DefaultView[gridConsulta.CurrentCell.RowIndex][campo].ToString().Trim();
-        }
-
-        private void txtBuscar_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                btnBuscar_Click(this.btnBuscar, e);
-            }
-        }
-
-        private void gridConsulta_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                btnRetornar_Click(this.btnRetornar, e);
-            }
-        }
-            
-        private void mskBanco_Leave(object sender, EventArgs e)
-        {
-            if(mskBanco.Text.Trim().Length != 0)
-                mskBanco.Text = Funcoes.preencherZerosAEsquerda(mskBanco.Text.Trim(), mskBanco.Mask.Length);
-        }
-
-        private void mskAgencia_Leave(object sender, EventArgs e)
-        {
-            if(mskAgencia.Text.Trim().Length != 0)
-                mskAgencia.Text = Funcoes.preencherZerosAEsquerda(mskAgencia.Text.Trim(), mskAgencia.Mask.Length);
-        }
         #endregion
+
+        private double getValorRetencao(bool retencaoAtivo = false)
+        {
+            double vl_retencao = 0;
+            if (DtItensRet != null && DtItensRet.Rows.Count > 0)
+            {
+                String filtro = null;
+                if (retencaoAtivo)
+                    filtro = "substring(cd_contaContabil, 1, 1) = '1'";
+                object value = DtItensRet.Compute("sum(vl_retencao)", filtro);
+                vl_retencao = double.Parse(value != DBNull.Value ? value.ToString() : "0");   
+            }
+
+            return vl_retencao;
+        }
+
+        private double getValorLiquidacao()
+        {
+            double vl_liquidacao = 0;
+            if (DtItensLiq != null && DtItensLiq.Rows.Count > 0)
+            {
+                vl_liquidacao = double.Parse(DtItensLiq.Compute("sum(vl_pagoLiq)", null).ToString());
+            }
+            return vl_liquidacao;
+        }
     }
 }

@@ -1,573 +1,715 @@
+using _ixvivex.ContabilisBusinessRules;
 using System;
+using System.Collections;
+
 using System.ComponentModel;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-using System.Collections;
+using _ixvivex;
 using _ixvivex.Tauro;
 using _ixvivex.Tauro.Components;
-using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Tauro.Utils;
-using _ixvivex.Tauro.Validations;
+using DevComponents.DotNetBar;
+using _ixvivex.Report;
+using _ixvivex.Store;
+using _ixvivex.Dominus;
+
+
 
 namespace Contabilis
 {
     public partial class frmCadPagamentoRestosAPagar : DevComponents.DotNetBar.Office2007Form
     {
-        public bool ValidarCamposLiq()
-        {
-            decimal vlLiquidacao = decimal.Parse(mskValorLiquido.Text) + decimal.Parse(lblRetido.Text);
+        #region Variaveis
 
-            if (vlLiquidacao > decimal.Parse(lblSaldo.Text) + pagamentoAnt)
-            {
-                MessageBox.Show("O Valor para Pagamento deve ser menor ou igual ao Saldo a Pagar!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                mskValorBruto.Focus();
-                return false;
-            }
-            else if (getValorBrutoAPagar() < decimal.Parse(lblRetido.Text))
-            {
-                MessageBox.Show("O Valor para Pagamento não pode ser menor que a Retenção!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                mskValorBruto.Focus();
-                return false;
-            }
-            else
-                return true;
-        }
+        private int Estado;
+        private bool consulta = false;
+        private DataTable DtConsulta = new DataTable();
+        private DataTable DtPagRestosApagar = new DataTable();
+        private DataTable DtItensLiq = null;
+        private DataTable DtItensContaBanco = null;
+        private DataTable DtItensRetencao = null;
+        private string cdContaContabil;
+        private string nmContaContabil;
+        private string nuFornecedor;
+        private decimal pagamentoAnt = 0;
+        private int sqMovimentacao;
+        private int sqNetBanking = 0;
+        private double valorRetidoAtivo = 0;
+        private string nrProcLiq = "";
+        private string cdItemReceita;
+        private string cdBanco;
+        private string cdAgencia;
+        private string nuContaCorrente;
+        private System.ComponentModel.IContainer components = null;
 
-        private decimal getValorBrutoAPagar()
-        {
-            decimal valorLiq = decimal.Parse(mskValorLiquido.Text);
-            decimal valorRet = decimal.Parse(lblRetido.Text);
-            return valorLiq + valorRet;
-        }
 
-        private void btnAdicionarLiq_Click(object sender, EventArgs e)
+        private System.Windows.Forms.Panel pnTopo;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.ToolStrip toolStrip;
+        private System.Windows.Forms.ToolStripButton btnIncluir;
+        private System.Windows.Forms.ToolStripButton btnGravar;
+        private System.Windows.Forms.ToolStripButton btnCancelar;
+        private System.Windows.Forms.ToolStripButton btnExcluir;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripButton btnConsultar;
+        private System.Windows.Forms.ToolStripButton btnImprimir;
+        private System.Windows.Forms.ToolStripButton btnAutoInsert;
+        private System.Windows.Forms.ToolStripButton btnAjuda;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ImageList imageList;
+        private System.Windows.Forms.StatusStrip statusStrip;
+        private System.Windows.Forms.ToolStripStatusLabel tsMensagem;
+        private System.Windows.Forms.ToolStripStatusLabel tsContador;
+        private System.Windows.Forms.TabControl paginas;
+        private System.Windows.Forms.TabPage tabCadastro;
+        private System.Windows.Forms.GroupBox grbCadastro;
+        private _ixvivex.Tauro.Components.MaskDate mskData;
+        private System.Windows.Forms.TextBox txtDescricao;
+        private System.Windows.Forms.MaskedTextBox mskProcesso;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.TabPage tabConsulta;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Button btnRetornar;
+        private System.Windows.Forms.Button btnBuscar;
+        private System.Windows.Forms.TextBox txtBuscar;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemEditar;
+        private System.Windows.Forms.ToolTip toolTipAjuda;
+        private System.Windows.Forms.Button btnAlterarProcesso;
+        private System.Windows.Forms.Label lblCentroCusto;
+        private System.Windows.Forms.Button btnCentroCusto;
+        private System.Windows.Forms.MaskedTextBox mskCentroCusto;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Label lblEmpenho;
+        private _ixvivex.Tauro.Components.MaskDate mskDataEmp;
+        private System.Windows.Forms.Button btnRP;
+        private System.Windows.Forms.TextBox txtTipoEmp;
+        private System.Windows.Forms.TextBox txtDotacao;
+        private System.Windows.Forms.TextBox txtFornecedor;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.MaskedTextBox mskRP;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.TabControl paginasItem;
+        private System.Windows.Forms.TabPage tabLiqRetencao;
+        private System.Windows.Forms.SplitContainer split;
+        private System.Windows.Forms.DataGridView gridViewLiquidacao;
+        private System.Windows.Forms.GroupBox grbLiquidacao;
+        private _ixvivex.Tauro.Components.MaskMoney mskValorLiquido;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Button btnCancelarLiq;
+        private System.Windows.Forms.Button btnRemoverLiq;
+        private System.Windows.Forms.Button btnLiquidacao;
+        private System.Windows.Forms.Button btnAdicionarLiq;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label lblRetido;
+        private System.Windows.Forms.Label lblDataLiq;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label lblSaldo;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label lblProcLiq;
+        private System.Windows.Forms.Label lblPagoLiq;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label lblValorLiq;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label49;
+        private _ixvivex.Tauro.Components.MaskMoney mskValorBruto;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.DataGridView gridViewRetencao;
+        private System.Windows.Forms.GroupBox grbRetencao;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Button btnCancelarRetencao;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Button btnContaRetencao;
+        private _ixvivex.Tauro.Components.MaskMoney mskValorRetencao;
+        private System.Windows.Forms.Label lblContaRetencao;
+        private System.Windows.Forms.Button btnAdicionarRet;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Button btnRemoverRet;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.MaskedTextBox mskContaRetencao;
+        private System.Windows.Forms.TabPage tabContaBanco;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Button btnCancelarConta;
+        private System.Windows.Forms.Button btnRemoverConta;
+        private System.Windows.Forms.Button btnAdicionarConta;
+        private System.Windows.Forms.Button btnContaBanco;
+        private System.Windows.Forms.Label lblContaBanco;
+        private _ixvivex.Tauro.Components.MaskMoney mskValorBanco;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.ComboBox cbbTipoDocBanco;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.MaskedTextBox mskContaBanco;
+        private System.Windows.Forms.MaskedTextBox mskDocBanco;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.DataGridView gridViewConta;
+        private System.Windows.Forms.DataGridView gridConsulta;
+        private _ixvivex.Tauro.Components.MaskMoney mskResumoLiqAPagar;
+        private _ixvivex.Tauro.Components.MaskMoney mskResumoPag;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label8;
+        private _ixvivex.Tauro.Components.MaskMoney mskResumoRetido;
+        private _ixvivex.Tauro.Components.MaskMoney mskValorAPagar;
+        private System.Windows.Forms.Label label48;
+        private _ixvivex.Tauro.Components.MaskMoney mskValorPago;
+        private System.Windows.Forms.Label label14;
+        private _ixvivex.Tauro.Components.MaskMoney mskValorEmpenhado;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Panel pnProcessado;
+        private System.Windows.Forms.Label lblBordero;
+        private System.Windows.Forms.PictureBox pbSituacao;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn4;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nu_liquidacao;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dt_liquidacao;
+        private System.Windows.Forms.DataGridViewTextBoxColumn vl_baixado;
+        private System.Windows.Forms.DataGridViewImageColumn icoMais;
+        private System.Windows.Forms.DataGridViewTextBoxColumn vl_pago;
+        private System.Windows.Forms.DataGridViewTextBoxColumn vl_retencaoLiq;
+        private System.Windows.Forms.DataGridViewTextBoxColumn vl_saldoRP;
+        private System.Windows.Forms.DataGridViewTextBoxColumn vl_bruto;
+        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel1;
+        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel2;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.MaskedTextBox mskLiqRet;
+        private System.Windows.Forms.Label label2;
+        private _ixvivex.Tauro.Components.TaskManager taskManagerPagamentoRP;
+        private System.Windows.Forms.TabPage tabPage1;
+        private _ixvivex.Tauro.Components.DataList dlContaCorrente;
+        private TextBox mskOperacao;
+        private Label label70;
+        private TextBox mskBanco;
+        private TextBox mskAgencia;
+        private Label label71;
+        private Label label72;
+        private Label label73;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LiqRet;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cd_contaContabil;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nm_contaContabil;
+        private System.Windows.Forms.DataGridViewTextBoxColumn vl_retencao;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cd_itemReceita;
+        private DataGridViewCheckBoxColumn checkbox;
+        private DataGridViewTextBoxColumn nu_documento;
+        private DataGridViewTextBoxColumn nm_tipoDocPagamento;
+        private DataGridViewTextBoxColumn vl_documento;
+        private DataGridViewTextBoxColumn nu_contaCorrente;
+        private DataGridViewTextBoxColumn nm_contaCorrente;
+        private DataGridViewTextBoxColumn nu_tipoDocPagamento;
+        private DataGridViewTextBoxColumn cd_bancoBancario;
+        private DataGridViewTextBoxColumn cd_agenciaBancario;
+        private DataGridViewTextBoxColumn nu_contaCorrenteBancario;
+        private DataGridViewTextBoxColumn sq_netBanking;
+        private DataGridViewTextBoxColumn TargetException;
+        private DataGridViewTextBoxColumn sq_movimentacao;
+        private DataGridViewTextBoxColumn nu_processo;
+        private DataGridViewTextBoxColumn dt_movimentacao;
+        private DataGridViewTextBoxColumn nu_empenho;
+        private DataGridViewTextBoxColumn nm_forneCredor;
+        private DataGridViewTextBoxColumn vl_pagamento;
+        private DataGridViewTextBoxColumn vl_baixadoRetencao;
+        private DataGridViewTextBoxColumn ds_movimentacao;
+
+
+        #endregion
+
+        public double ValorRetidoAtivo
         {
-            if(Estado == (int)Funcoes.tipoEstado.estadoIncluir || Estado == (int)Funcoes.tipoEstado.estadoEditar)
+            get
             {
-                if (paginasItem.SelectedTab == tabLiqRetencao && RequiredControls.IsValid(grbLiquidacao) && ValidarCamposLiq())
+                this.valorRetidoAtivo = 0;
+
+                if (this.DtItensRetencao != null && this.DtItensRetencao.Rows.Count > 0)
                 {
-                    gridViewRetencao.DataSource = DtItensRetencao;
+                    object valorRetido = this.DtItensRetencao.Compute("sum(vl_retencao)", "cd_contaContabil like '1%'");
 
-                    nrProcLiq = mskLiqRet.Text = lblProcLiq.Text;
-                    mskLiqRet.ReadOnly = true;
-
-
-                    AdicionarItensLiquidacao();
-                    // Dt Itens CONTA BANCO
-                    mskValorBanco.Text = double.Parse(mskValorLiquido.Text).ToString("C2").Replace("R$ ", "");
-                    if (DtItensContaBanco != null && DtItensContaBanco.Rows.Count > 0)
+                    if (valorRetido != null && valorRetido != DBNull.Value)
                     {
-                        DtItensContaBanco.Rows[0]["vl_documento"] = mskValorBanco.Text;
+                        this.valorRetidoAtivo = double.Parse(valorRetido.ToString());
                     }
-                    //Dt Itens Retencao  
-                    gridViewRetencao.Enabled = true;
-                    grbRetencao.Enabled = true;
-                    btnCancelarLiq.Visible = false;
+                }
+
+
+                return this.valorRetidoAtivo;
+            }
+            set
+            {
+                this.valorRetidoAtivo = value;
+            }
+        }
+
+        #region Construtor
+
+        public frmCadPagamentoRestosAPagar()
+        {
+            InitializeComponent();
+
+            gridConsulta.AutoGenerateColumns = false;
+            gridViewRetencao.AutoGenerateColumns = false;
+            gridViewLiquidacao.AutoGenerateColumns = false;
+
+            if (frmPrincipal.sg_uf == "BA")
+            {
+                this.mskDocBanco.Mask = "9999999999";
+            }
+
+            if (this.DtItensLiq == null)
+            {
+                this.DtItensLiq = new DataTable();
+                this.DtItensLiq.Columns.Add(new DataColumn("nu_liquidacao"));
+                this.DtItensLiq.Columns.Add(new DataColumn("dt_liquidacao", System.Type.GetType("System.DateTime")));
+                this.DtItensLiq.Columns.Add(new DataColumn("vl_baixado", System.Type.GetType("System.Double")));
+                this.DtItensLiq.Columns.Add(new DataColumn("vl_pago", System.Type.GetType("System.Double")));
+                this.DtItensLiq.Columns.Add(new DataColumn("vl_saldoRP", System.Type.GetType("System.Double")));
+                this.DtItensLiq.Columns.Add(new DataColumn("vl_retencaoLiq", System.Type.GetType("System.Double")));
+                this.DtItensLiq.Columns.Add(new DataColumn("vl_bruto", System.Type.GetType("System.Double")));
+                
+                this.gridViewLiquidacao.DataSource = DtItensLiq;
+            }
+
+            if (this.DtItensRetencao == null)
+            {
+                this.DtItensRetencao = new DataTable();
+                this.DtItensRetencao.Columns.Add(new DataColumn("nu_liquidacao"));
+                this.DtItensRetencao.Columns.Add(new DataColumn("nm_contaContabil"));
+                this.DtItensRetencao.Columns.Add(new DataColumn("cd_contaContabil"));
+                this.DtItensRetencao.Columns.Add(new DataColumn("vl_retencao", System.Type.GetType("System.Double")));
+                this.DtItensRetencao.Columns.Add(new DataColumn("cd_itemReceita"));
+                this.DtItensRetencao.Columns.Add(new DataColumn("sq_guiaRecolhimento"));
+                this.DtItensRetencao.Columns.Add(new DataColumn("nu_processoReceita"));
+
+                this.gridViewRetencao.DataSource = DtItensRetencao;
+            }
+
+            if (this.DtItensContaBanco == null)
+            {
+                this.DtItensContaBanco = new DataTable();
+                this.DtItensContaBanco.Columns.Add(new DataColumn("nu_documento"));
+                this.DtItensContaBanco.Columns.Add(new DataColumn("nm_tipoDocPagamento"));
+                this.DtItensContaBanco.Columns.Add(new DataColumn("vl_documento", System.Type.GetType("System.Double")));
+                this.DtItensContaBanco.Columns.Add(new DataColumn("nu_contaCorrente"));
+                this.DtItensContaBanco.Columns.Add(new DataColumn("nm_contaCorrente"));
+                this.DtItensContaBanco.Columns.Add(new DataColumn("nu_tipoDocPagamento"));
+                this.DtItensContaBanco.Columns.Add(new DataColumn("cd_bancoBancario"));
+                this.DtItensContaBanco.Columns.Add(new DataColumn("cd_agenciaBancario"));
+                this.DtItensContaBanco.Columns.Add(new DataColumn("nu_contaCorrenteBancario"));
+
+                this.gridViewConta.DataSource = DtItensContaBanco;
+            }
+        }
+
+        #endregion
+
+        #region Metodos Auxiliares de Ação
+
+        /// <summary>
+        /// Metodo que carrega os tipos de pagamentos bancários existentes no combobox
+        /// </summary>
+        private void CarregarComboTipoDocumento()
+        {
+            DataTable Dt_TipoDocPagamento = TipoDocPagamento.Consultar(null);
+            Dt_TipoDocPagamento.DefaultView.RowFilter = "tp_docPagamento in ('01','02','05','08')";
+            this.cbbTipoDocBanco.DataSource = Dt_TipoDocPagamento;
+            this.cbbTipoDocBanco.ValueMember = "tp_docPagamento";
+            this.cbbTipoDocBanco.DisplayMember = "nm_tipoDocPagamento";
+        }
+
+        private void Preparar(int modo)
+        {
+            btnAlterarProcesso.Visible = false;
+
+            switch (modo)
+            {
+                case 1://Incluir
+
+                    this.Estado = 1;
+                    this.consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    tsMensagem.Text = Constante.MSG_STATUS_INCLUIR;
+                    tsContador.Text = "";
+                    mskRP.Enabled = true;
+                    btnRP.Enabled = true;
+
+                    //Controle dos Botões
+                    Funcoes.AtivarCampo(new ToolStripItem[] {
+                        this.toolStrip.Items["btnGravar"],
+                        this.toolStrip.Items["btnCancelar"],
+                        this.toolStrip.Items["btnAutoInsert"]},
+                        true);
+
+                    //Controle dos Botões
+                    Funcoes.AtivarCampo(new ToolStripItem[] {
+                        this.toolStrip.Items["btnIncluir"],
+                        this.toolStrip.Items["btnExcluir"],
+                        this.toolStrip.Items["btnConsultar"],
+                        this.toolStrip.Items["btnImprimir"]},
+                        false);
+
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, true);
+
+                    mskData.Focus();
+
+                    break;
+
+                case 2:// Alterar
+
+                    Estado = 2;
+                    btnAlterarProcesso.Visible = frmPrincipal.nm_Perfil == "Root" || frmPrincipal.nm_Perfil == "Administrador";
+                    this.consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    tsMensagem.Text = Constante.MSG_STATUS_ALTERAR;
+                    tsContador.Text = "";
+                    mskRP.Enabled = true;
+                    btnRP.Enabled = true;
+                
+                    //Controle dos Botões
+                    Funcoes.AtivarCampo(new ToolStripItem[] {
+                        this.toolStrip.Items["btnGravar"],
+                        this.toolStrip.Items["btnCancelar"],
+                        this.toolStrip.Items["btnExcluir"],
+                        this.toolStrip.Items["btnImprimir"],
+                        this.toolStrip.Items["btnAutoInsert"]},
+                        true);
+
+                    //Controle dos Botões
+                    Funcoes.AtivarCampo(new ToolStripItem[] {
+                        this.toolStrip.Items["btnConsultar"],
+                        this.toolStrip.Items["btnIncluir"]},
+                        false);
+
+                    Funcoes.AtivarCampo(this, true);
+
+                    //Foca no processo
+                    mskProcesso.Focus();
+
+                    break;
+
+                case 3://Excluir
+                    Estado = 3;
+                    this.consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    tsMensagem.Text = Constante.MSG_STATUS_EXCLUIR;
+                    tsContador.Text = "";
                     mskRP.Enabled = false;
                     btnRP.Enabled = false;
-                    btnLiquidacao.Enabled = false;
-                    DesativarCamposReadOnly();
 
-                    mskResumoPag.Text = (double.Parse(mskValorLiquido.Text) + double.Parse(lblRetido.Text)).ToString("C2").Replace("R$ ", "");
-                    mskResumoRetido.Text = double.Parse(lblRetido.Text).ToString("C2").Replace("R$ ", "");
-                    
-                    mskResumoLiqAPagar.Text = double.Parse(mskValorLiquido.Text).ToString("C2").Replace("R$ ", "");
+                    Funcoes.AtivarCampo(new ToolStripItem[] {
+                        this.toolStrip.Items["btnIncluir"],
+                        this.toolStrip.Items["btnConsultar"],
+                        this.toolStrip.Items["btnExcluir"],
+                        this.toolStrip.Items["btnAutoInsert"]},
+                        true);
 
-                    limparCamposLiquidacao();
-                }
-            }
-        }
+                    Funcoes.AtivarCampo(new ToolStripItem[] {
+                        this.toolStrip.Items["btnGravar"],
+                        this.toolStrip.Items["btnCancelar"],
+                        this.toolStrip.Items["btnExcluir"],
+                        this.toolStrip.Items["btnImprimir"]},
+                        false);
 
-        public void DesativarCamposReadOnly()
-        {
-            mskValorRetencao.ReadOnly      = false;
-            mskContaRetencao.ReadOnly      = false;
-            mskContaBanco.ReadOnly         = false;
-            mskDocBanco.ReadOnly           = false;
-        }
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
 
-        private void btnRemoverLiq_Click(object sender, EventArgs e)
-        {
-            if (Estado == (int)Funcoes.tipoEstado.estadoIncluir || Estado == (int)Funcoes.tipoEstado.estadoEditar)
-            {
-                if (paginasItem.SelectedTab == tabLiqRetencao && gridViewLiquidacao.Rows.Count != 0)
-                {
-                    bool chk = gridViewLiquidacao.Rows[0].Cells[0].Value != null ? Convert.ToBoolean(gridViewLiquidacao.Rows[0].Cells[0].Value.ToString()) : false;
-                    if (chk)
+                    break;
+                case 4://Cancelar
+                    Estado = 4;
+                    this.consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    tsMensagem.Text = Constante.MSG_STATUS_CANCELAR;
+                    tsContador.Text = "";
+                    mskRP.Enabled = false;
+                    btnRP.Enabled = false;
+
+                    Funcoes.AtivarCampo(new ToolStripItem[] {
+                        this.toolStrip.Items["btnIncluir"],
+                        this.toolStrip.Items["btnConsultar"],
+                        this.toolStrip.Items["btnAutoInsert"]},
+                        true);
+
+                    Funcoes.AtivarCampo(new ToolStripItem[] {
+                        this.toolStrip.Items["btnGravar"],
+                        this.toolStrip.Items["btnCancelar"],
+                        this.toolStrip.Items["btnExcluir"],
+                        this.toolStrip.Items["btnImprimir"]},
+                        false);
+
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+                    break;
+
+                case 5://Gravar
+
+                    this.consulta = false;
+                    paginas.SelectedTab = tabCadastro;
+                    tsMensagem.Text = Constante.MSG_STATUS_GRAVAR;
+                    Funcoes.LimparCampo(this);
+                    Funcoes.AtivarCampo(this, false);
+
+
+                    //AutoInclusão
+                    if (Estado == 1 && btnAutoInsert.Checked)
                     {
-                        if (MessageBox.Show("Deseja realmente remover o Item?", "CONFIRMAÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                        {
-                            if (DtItensRetencao != null || gridViewRetencao.DataSource != null)
-                            {
-                                DtItensRetencao.Rows.Clear();
-                                DtItensRetencao.AcceptChanges();
-                            }
-                            if (DtItensContaBanco != null)
-                            {
-                                DtItensContaBanco.Rows.Clear();
-                                DtItensContaBanco.AcceptChanges();
-                            }
-
-                            btnCancelarConta.Visible = false;
-
-                            DtItensLiq.Rows.Clear();
-                            DtItensLiq.AcceptChanges();
-
-                            limparCamposLiquidacao();
-                            limparCamposResumoPagamento();
-                            limparCamposBanco();
-
-                            gridViewRetencao.Enabled = true;
-                            grbRetencao.Enabled = true;
-                            btnCancelarLiq.Visible = false;
-                            mskRP.Enabled = true;
-                            btnRP.Enabled = true;
-                            btnLiquidacao.Enabled = true;
-                            AtivarCamposReadOnly();
-                        }
+                        Preparar(1);
                     }
                     else
                     {
-                        MessageBox.Show("Selecione pelo menos um item", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        Estado = 5;
+
+                        Funcoes.AtivarCampo(new ToolStripItem[] {
+                        this.toolStrip.Items["btnIncluir"],
+                        this.toolStrip.Items["btnConsultar"],
+                        this.toolStrip.Items["btnAutoInsert"]},
+                        true);
+
+                        Funcoes.AtivarCampo(new ToolStripItem[] {
+                        this.toolStrip.Items["btnGravar"],
+                        this.toolStrip.Items["btnCancelar"],
+                        this.toolStrip.Items["btnExcluir"],
+                        this.toolStrip.Items["btnImprimir"]},
+                        false);
+
                     }
-                }
+
+                    break;
+
+                case 6://Consulta
+                    this.Estado = 6;
+                    this.consulta = true;
+                    paginas.SelectedTab = tabConsulta;
+                    tsMensagem.Text = Constante.MSG_STATUS_CONSULTAR;
+
+                    Funcoes.AtivarCampo(new ToolStripItem[] { 
+                        this.toolStrip.Items["btnIncluir"],
+                        this.toolStrip.Items["btnAutoInsert"]}, 
+                        true);
+
+                    Funcoes.AtivarCampo(new ToolStripItem[] { 
+                        this.toolStrip.Items["btnGravar"],
+                        this.toolStrip.Items["btnCancelar"],
+                        this.toolStrip.Items["btnConsultar"],
+                        this.toolStrip.Items["btnExcluir"], 
+                        this.toolStrip.Items["btnImprimir"]}, 
+                        false);
+
+                    Funcoes.AtivarCampo(this, true);
+                    Funcoes.LimparCampo(this);
+                    if (DtConsulta != null) DtConsulta.Rows.Clear();
+                    //Foca no campo de busca
+                    txtBuscar.Focus();
+
+                    break;
+
+             
+                default:
+                    break;
             }
-        }
 
-        public void AtivarCamposReadOnly()
-        {
-            mskLiqRet.ReadOnly          = true;
-            mskValorRetencao.ReadOnly   = true;
-            mskContaRetencao.ReadOnly   = true;
-            mskContaBanco.ReadOnly      = true;
-            mskDocBanco.ReadOnly        = true;
-            mskValorLiquido.ReadOnly    = true;
-        }
+            if (DtItensRetencao != null) DtItensRetencao.Rows.Clear();
+            if (DtItensLiq != null) DtItensLiq.Rows.Clear();
+            if (DtItensContaBanco != null) DtItensContaBanco.Rows.Clear();
 
-        private void btnCancelarLiq_Click(object sender, EventArgs e)
-        {
-            ResetarBGGridViewItem(gridViewLiquidacao, 0);
-            gridViewRetencao.Enabled = true;
             grbRetencao.Enabled = true;
+            grbLiquidacao.Enabled = true;
+
+            gridViewLiquidacao.Enabled = true;
+            gridViewRetencao.Enabled = true;
+            btnLiquidacao.Enabled = true;
+
+            btnCancelarConta.Visible = false;
             btnCancelarLiq.Visible = false;
+            btnCancelarRetencao.Visible = false;
 
-            limparCamposLiquidacao();
+            this.AtivarCamposReadOnly();
+            mskValorLiquido.ReadOnly = true;
+            this.nuFornecedor = null;
+            this.ValorRetidoAtivo = 0;
+            this.sqNetBanking = 0;
+            pnProcessado.Visible = false;
+            pagamentoAnt = 0;
         }
 
-        public void AdicionarItensLiquidacao()
+        #endregion
+
+        #region Metodos Auxiliares de Eventos
+
+        /// <summary>
+        /// Adiciona os eventos nos controles
+        /// </summary>
+        private void AdicionarEventos()
         {
-            if (btnCancelarLiq.Visible)
-            {
-                DtItensLiq.DefaultView[0].Row["nu_liquidacao"]  = lblProcLiq.Text;
-                DtItensLiq.DefaultView[0].Row["dt_liquidacao"]  = lblDataLiq.Text;
-                DtItensLiq.DefaultView[0].Row["vl_baixado"]     = mskValorLiquido.Text;
-                DtItensLiq.DefaultView[0].Row["vl_pago"]        = lblPagoLiq.Text;
-                DtItensLiq.DefaultView[0].Row["vl_saldoRP"]     = lblSaldo.Text;
-                DtItensLiq.DefaultView[0].Row["vl_retencaoLiq"] = lblRetido.Text;
+            this.mskContaBanco.TextChanged += new System.EventHandler(this.mskContaBanco_TextChanged);
+            this.mskCentroCusto.TextChanged += new System.EventHandler(this.mskCentroCusto_TextChanged);
+            this.mskContaRetencao.TextChanged += new System.EventHandler(this.mskContaRetencao_TextChanged);
+        }
 
-                DtItensLiq.DefaultView[0].Row["vl_bruto"] = double.Parse(lblRetido.Text) + double.Parse(mskValorLiquido.Text);
+        /// <summary>
+        /// Remove os eventos nos controles
+        /// </summary>
+        private void RemoverEventos()
+        {
+            this.mskContaBanco.TextChanged -= new System.EventHandler(this.mskContaBanco_TextChanged);
+            this.mskCentroCusto.TextChanged -= new System.EventHandler(this.mskCentroCusto_TextChanged);
+            this.mskContaRetencao.TextChanged -= new System.EventHandler(this.mskContaRetencao_TextChanged);
+        }
+        #endregion
 
-            }
-            else if (DtItensLiq.Rows.Count == 0)
-            {
-                DataRow item = DtItensLiq.NewRow();
-                item["nu_liquidacao"]   = lblProcLiq.Text;
-                item["dt_liquidacao"]   = lblDataLiq.Text;
-                item["vl_baixado"]      = mskValorLiquido.Text;
-                item["vl_pago"]         = lblPagoLiq.Text;
-                item["vl_saldoRP"]      = lblSaldo.Text;
-                item["vl_retencaoLiq"]  = lblRetido.Text;
+        #region Eventos dos Controles
 
-                item["vl_bruto"] = double.Parse(lblRetido.Text) + double.Parse(mskValorLiquido.Text);
-                DtItensLiq.Rows.Add(item);
-            }
+        private void paginas_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!this.consulta)
+                this.paginas.SelectedTab = tabCadastro;
             else
-            {
-                MessageBox.Show("Só é permitido uma liquidação", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-
-            DtItensLiq.AcceptChanges();
+                this.paginas.SelectedTab = tabConsulta;
         }
 
-        private void AdicionarItensRetencao()
+        private void frmCadastro_Load(object sender, EventArgs e)
         {
-            if (btnCancelarRetencao.Visible)
+            try
             {
-                int index = getIndiceItemEdicao(gridViewRetencao);
+                Preparar(4);
+                this.CarregarComboTipoDocumento();
+                mskRP.Enabled = false;
 
-                DtItensRetencao.DefaultView[index].Row["nu_liquidacao"]      = mskLiqRet.Text;
-                DtItensRetencao.DefaultView[index].Row["cd_contaContabil"]   = mskContaRetencao.Text;
-                DtItensRetencao.DefaultView[index].Row["nm_contaContabil"]   = lblContaRetencao.Text;
-                DtItensRetencao.DefaultView[index].Row["vl_retencao"]        = mskValorRetencao.Text;
-                DtItensRetencao.DefaultView[index].Row["cd_itemReceita"]     = cdItemReceita;         
             }
-            else
+            catch (Exception ex)
             {
-                DataRow item = DtItensRetencao.NewRow();
-                item["nu_liquidacao"]       = mskLiqRet.Text;
-                item["cd_contaContabil"]    = mskContaRetencao.Text;
-                item["nm_contaContabil"]    = lblContaRetencao.Text;
-                item["vl_retencao"]         = mskValorRetencao.Text;
-                item["cd_itemReceita"]      = cdItemReceita;
-
-                DtItensRetencao.Rows.Add(item);
-            }
-            DtItensRetencao.AcceptChanges();
-        }
-
-        public bool ValidarAdicionarRetencao()
-        {
-
-            if (DtItensLiq == null)
-            {
-                MessageBox.Show("Adicione primeiro a liquidação!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return false;
-            }
-            else if (DtItensLiq.Rows.Count == 0)
-            {
-                MessageBox.Show("Adicione primeiro a liquidação!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return false;
-            }
-            else
-            {
-                if (DtItensRetencao != null && DtItensRetencao.Rows.Count > 0 && !btnCancelarRetencao.Visible)
-                {
-                    for (int i = 0; i < DtItensRetencao.Rows.Count; i++)
-                    {
-                        if (DtItensRetencao.Rows[i]["cd_contaContabil"].ToString() == mskContaRetencao.Text)
-                        {
-                            MessageBox.Show(Constante.MSG_REPETICAO, Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return false;
-                        }
-                    }
-
-                }
-                double valorTotalaRecolher = double.Parse(DtItensLiq.Rows[0]["vl_bruto"].ToString());
-                double valorDigitadonaRetencao = double.Parse(mskValorRetencao.Text);
-
-                if (DtItensRetencao != null && DtItensRetencao.Rows.Count > 0)
-                {
-                    double totalJaRetido = valorDigitadonaRetencao;
-                    DataRow rowEdicao = btnCancelarRetencao.Visible ? DtItensRetencao.DefaultView[getIndiceItemEdicao(gridViewRetencao)].Row : null;
-                    for (int i = 0; i < DtItensRetencao.Rows.Count; i++)
-                    {
-                        if (DtItensRetencao.Rows[i] != rowEdicao)
-                            totalJaRetido += double.Parse(DtItensRetencao.Rows[i]["vl_retencao"].ToString());
-                    }
-
-                    if (totalJaRetido > valorTotalaRecolher)
-                    {
-                        MessageBox.Show("Valor retido não pode ser maior que o a pagar!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return false;
-                    }
-                }
-                else
-                {
-                    if (valorDigitadonaRetencao > valorTotalaRecolher)
-                    {
-                        MessageBox.Show("Valor retido não pode ser maior que o a pagar!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return false;
-                    }
-                    if (DtItensLiq != null)
-                    {
-                        if (DtItensLiq.Select("nu_liquidacao = '" + mskLiqRet.Text + "'").Length == 0)
-                        {
-                            MessageBox.Show("Liquidação não encontrada!", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return false;
-                        }
-                    }
-                }
-
-                return true;
+                Funcoes.TratarExcecao(ex);
             }
         }
 
-        private void btnAdicionarRet_Click(object sender, EventArgs e)
-        {
-            if (Estado == (int)Funcoes.tipoEstado.estadoIncluir || Estado == (int)Funcoes.tipoEstado.estadoEditar)
-            {
-                if (RequiredControls.IsValid(grbRetencao))
-                {
-                    if (ValidarAdicionarRetencao() == true)
-                    {
-                        RemoverEventos();
-                        AdicionarItensRetencao();
-                        AtualizarLiquidacaoeBanco();
 
-
-                        double totalRetido = 0;
-                        ValorRetidoAtivo = 0;
-                        for (int i = 0; i < DtItensRetencao.Rows.Count; i++)
-                        {
-                            totalRetido += double.Parse(DtItensRetencao.Rows[i]["vl_retencao"].ToString());
-                            if (int.Parse(frmPrincipal.anoCompetencia) >= 2017 && DtItensRetencao.Rows[i]["cd_contacontabil"].ToString().Substring(0, 1) == "1")
-                                ValorRetidoAtivo += double.Parse(DtItensRetencao.Rows[i]["vl_retencao"].ToString());
-                        }
-                        double valorPago = double.Parse(DtItensLiq.Rows[0]["vl_baixado"].ToString()) + double.Parse(DtItensLiq.Rows[0]["vl_retencaoLiq"].ToString());
-
-                        mskResumoPag.Text = valorPago.ToString("C2").Replace("R$ ", "");
-                        mskResumoRetido.Text = totalRetido.ToString("C2").Replace("R$ ", "");
-
-                        mskResumoLiqAPagar.Text = (valorPago - totalRetido).ToString("C2").Replace("R$ ", "");
-
-                        limparCamposRetencao();
-                        gridViewLiquidacao.Enabled = true;
-                        grbLiquidacao.Enabled = true;
-                        btnCancelarRetencao.Visible = false;
-                        mskLiqRet.Enabled = true;
-
-                        AdicionarEventos();
-                        mskLiqRet.Text = nrProcLiq;
-                    }
-                }
-            }
+        private void btnIncluir_Click(object sender, EventArgs e)
+        {//botao que chama a metodo preparar para inclusão de campos para ser preenchidos
+            Preparar(1);
         }
 
-        public void AtualizarLiquidacaoeBanco()
+
+        private void btnConsultar_Click(object sender, EventArgs e)
         {
-            if (DtItensLiq != null && DtItensLiq.Rows.Count > 0)
-            {
-                double totalRetido = 0;
-                for (int i = 0; i < DtItensRetencao.Rows.Count; i++)
-                {
-                    totalRetido += double.Parse(DtItensRetencao.Rows[i]["vl_retencao"].ToString());
-                }
-                double valorTotalaRecolher = double.Parse(DtItensLiq.Rows[0]["vl_baixado"].ToString()) + double.Parse(DtItensLiq.Rows[0]["vl_retencaoLiq"].ToString());
-
-                DtItensLiq.Rows[0]["vl_retencaoLiq"] = totalRetido;
-                DtItensLiq.Rows[0]["vl_baixado"] = valorTotalaRecolher - totalRetido;
-                mskValorBanco.Text = double.Parse(DtItensLiq.Rows[0]["vl_baixado"].ToString()).ToString("C2").Replace("R$ ", "");  
-
-                //Dt Itens CONTA BANCO  
-                if (DtItensContaBanco != null && DtItensContaBanco.Rows.Count > 0)
-                {
-                    DtItensContaBanco.Rows[0]["vl_documento"] = mskValorBanco.Text;
-                }
-            }
+            Preparar(6);
         }
 
-        private void btnRemoverRet_Click(object sender, EventArgs e)
+
+        private void btnCancelar_Click(object sender, EventArgs e)
         {
-            if (Estado == (int)Funcoes.tipoEstado.estadoIncluir || Estado == (int)Funcoes.tipoEstado.estadoEditar)
-            {
-                if (!(DtItensRetencao == null || DtItensRetencao.Rows.Count == 0 
-                    || this.gridViewRetencao.Rows.Count == 0))
-                {
-                    if (ExisteAlgumaRetencaoSelecionado())
-                    {
-                        if (MessageBox.Show("Deseja realmente remover o Item?", "CONFIRMAÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                        {
-                            try
-                            {
-                                RemoverItemRetencao();
-                                AtualizarLiquidacaoeBanco();
-
-
-                                double totalRetido = 0;
-                                ValorRetidoAtivo = 0;
-                                for (int i = 0; i < DtItensRetencao.Rows.Count; i++)
-                                {
-                                    totalRetido += double.Parse(DtItensRetencao.Rows[i]["vl_retencao"].ToString());
-                                    if (int.Parse(frmPrincipal.anoCompetencia) >= 2017 && DtItensRetencao.Rows[i]["cd_contacontabil"].ToString().Substring(0, 1) == "1")
-                                        ValorRetidoAtivo += double.Parse(DtItensRetencao.Rows[i]["vl_retencao"].ToString());
-                                }
-
-                                double valorPago = double.Parse(DtItensLiq.Rows[0]["vl_baixado"].ToString()) + double.Parse(DtItensLiq.Rows[0]["vl_retencaoLiq"].ToString());
-
-                                mskResumoPag.Text = valorPago.ToString("C2").Replace("R$ ", "");
-                                mskResumoRetido.Text = totalRetido.ToString("C2").Replace("R$ ", "");
-                                mskResumoLiqAPagar.Text = (valorPago - totalRetido).ToString("C2").Replace("R$ ", "");
-
-                                limparCamposRetencao();
-                                gridViewLiquidacao.Enabled = true;
-                                grbLiquidacao.Enabled = true;
-                                btnCancelarRetencao.Visible = false;
-                            }
-                            catch (Exception ex)
-                            {
-                                Funcoes.TratarExcecao(ex);
-                            }
-                        }
-                    }
-                    else
-                    {
-                        MessageBox.Show("Selecione pelo menos um item", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    }
-                }
-            }
+            Preparar(4);
         }
 
-        private bool ExisteAlgumaRetencaoSelecionado()
+
+        private void btnExcluir_Click(object sender, EventArgs e)
         {
-            for (int i = DtItensRetencao.Rows.Count - 1; i >= 0; i--)
-            {
-                bool chk = gridViewRetencao.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(gridViewRetencao.Rows[i].Cells[0].Value.ToString()) : false;
-                if (chk)
-                {
-                    return true;
-                }
-            }
-            return false;
-        }
-
-        private void btnCancelarRetencao_Click(object sender, EventArgs e)
-        {
-            if (Estado == (int)Funcoes.tipoEstado.estadoIncluir || Estado == (int)Funcoes.tipoEstado.estadoEditar)
-            {
-                DtItensRetencao.AcceptChanges();
-                gridViewLiquidacao.Enabled = true;
-                grbLiquidacao.Enabled = true;
-                mskLiqRet.Enabled = true;
-                btnCancelarRetencao.Visible = false;
-
-                limparCamposRetencao();
-            }
-        }
-
-        private void RemoverItemRetencao()
-        {
-
-            for (int i = DtItensRetencao.Rows.Count - 1; i >= 0; i--)
-            {
-                bool chk = gridViewRetencao.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(gridViewRetencao.Rows[i].Cells[0].Value.ToString()) : false;
-                if (chk)
-                {
-                    DtItensRetencao.DefaultView[i].Delete();
-                }
-            }
-            DtItensRetencao.AcceptChanges();
-        }
-
-        public void limparCamposLiquidacao()
-        {
-            Funcoes.LimparCampo(mskValorBruto, mskValorLiquido, lblProcLiq, lblDataLiq, lblValorLiq, lblPagoLiq, lblRetido, lblSaldo);
-        }
-
-        public void limparCamposBanco()
-        {
-            Funcoes.LimparCampo(mskDocBanco, mskValorBanco, mskContaBanco);
-        }
-
-        public void limparCamposRetencao()
-        {
-            Funcoes.LimparCampo(mskLiqRet, mskContaRetencao, lblContaRetencao, mskValorRetencao);
-        }
-
-        public void limparCamposResumoPagamento()
-        {
-            Funcoes.LimparCampo(mskResumoPag, mskResumoRetido, mskResumoLiqAPagar);
-        }
-
-        public void limparCamposResumoRestosAPagar()
-        {
-            Funcoes.LimparCampo(mskValorEmpenhado, mskValorPago, mskValorAPagar);
-        }
-
-        private void btnContaRetencao_Click(object sender, EventArgs e)
-        {
-            if (Estado == (int)Funcoes.tipoEstado.estadoIncluir || Estado == (int)Funcoes.tipoEstado.estadoEditar)
+            //Exibir uma mensagem de confirmação
+            if (MessageBox.Show(Constante.MSG_EXCLUSAO, Constante.TITULO_EXCLUSAO, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 try
                 {
-                    Cursor = Cursors.WaitCursor;
-                    RemoverEventos();
-
-                    if (!String.IsNullOrEmpty(mskRP.Text.RemoveMask()))
-                    {
-                        using (frmListContaContabil f = new frmListContaContabil())
-                        {
-                            f.Multiplo = false;
-                            f.tipo = "R";
-                            if (f.ShowDialog() == DialogResult.OK)
-                            {
-                                if (f.DtConsulta.DefaultView[f.IndexGrid]["fl_RecebeLanc"].ToString() == "S")
-                                {
-                                    mskContaRetencao.Text = f.DtConsulta.DefaultView[f.IndexGrid]["cd_contaContabil"].ToString();
-                                    lblContaRetencao.Text = f.DtConsulta.DefaultView[f.IndexGrid]["nm_contaContabil"].ToString();
-                                    cdItemReceita = f.DtConsulta.DefaultView[f.IndexGrid]["cd_itemReceita"].ToString();
-
-                                    Funcoes.MensagemInexistente(lblContaRetencao, Funcoes.tipoExistente.Existente);
-                                }
-                                else
-                                    MessageBox.Show("O item selecionado não Recebe Lançamento.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            }
-                        }
-                        mskContaRetencao.Focus();
-                    }
-                    else
-                    {
-                        MessageBox.Show("Informe o Empenho!", "Atenção",MessageBoxButtons.OK,MessageBoxIcon.Information);
-                        mskRP.Focus();
-                    }
-                    AdicionarEventos();
-                }
-                finally
-                {
-                    Cursor = Cursors.Default;
-                }
-            }
-        }
-
-        private void mskContaRetencao_TextChanged(object sender, EventArgs e)
-        {
-            if (!string.IsNullOrEmpty(mskContaRetencao.Text))
-            {
-                try
-                {
-                    Hashtable parametros = new Hashtable();
-                    parametros["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                    parametros["dt_ano"] = frmPrincipal.anoReferencia;
-                    parametros["sg_uf"] = frmPrincipal.sg_uf;
-                    parametros["cd_contaContabil"] = mskContaRetencao.Text.Trim();
-                    parametros["tipo"] = "R";
-
-                    DataTable dtConsulta = ContaContabil.ConsultarListagem(null, parametros);
-
-                    if (dtConsulta.Rows.Count != 0)
-                    {
-                        if (dtConsulta.Rows[0]["fl_recebeLanc"].ToString().Trim() == "S")
-                        {
-                            lblContaRetencao.Text = dtConsulta.Rows[0]["nm_ContaContabil"].ToString();
-                            Funcoes.MensagemInexistente(lblContaRetencao, Funcoes.tipoExistente.Existente);
-                        }
-                        else
-                        {
-                            Funcoes.MensagemInexistente(lblContaRetencao, Funcoes.tipoExistente.Inexistente);
-                        }
-                    }
-                    else
-                    {
-                        Funcoes.MensagemInexistente(lblContaRetencao, Funcoes.tipoExistente.Inexistente);
-                    }
+                    this.Cursor = Cursors.WaitCursor;
+                    //Metodo que exclui o pagamento
+                    Excluir();
+                    //chamado botao exclui metodo preparar para não atualizar os campos e mostrar vazio
+                    Preparar(3);
                 }
                 catch (Exception ex)
                 {
                     Funcoes.TratarExcecao(ex);
                 }
-            }
-            else
-            {
-                lblContaRetencao.Text = "";
+                finally
+                {
+                    this.Cursor = Cursors.Default;
+                }
+
             }
         }
 
-        private void pnProcessado_Paint(object sender, PaintEventArgs e)
+        private void btnImprimir_Click(object sender, EventArgs e)
         {
-            ControlPaint.DrawBorder(e.Graphics, e.ClipRectangle, Color.FromArgb(255, 0, 0),
-             1, ButtonBorderStyle.Dashed, Color.FromArgb(255, 0, 0),
-             1, ButtonBorderStyle.Dashed, Color.FromArgb(255, 0, 0),
-              1, ButtonBorderStyle.Dashed, Color.FromArgb(255, 0, 0),
-              1, ButtonBorderStyle.Dashed);
+            MostraEspera espera = new MostraEspera();
+            Relatorio report = null;
+            string reportName = null;
+
+            Viewer.Instance.PermiteEdicao = (frmPrincipal.nm_Perfil == "Root");
+
+            try
+            {
+
+                espera.Executar(true);
+
+                Hashtable parameters = new Hashtable();
+                parameters["@Titulo"] = "Nota de Pagamento de Restos a Pagar";
+
+                reportName = "relNotaPagamentoRestosAPagar.frx";
+                report = new Relatorio(reportName);
+
+                //Parâmetros definidos no relatorio
+                parameters["@Informativo"] = "";
+                parameters["@Federacao"] = frmPrincipal.federacao;
+                parameters["@Empresa"] = frmPrincipal.nm_unidGestora;
+                parameters["@Exercicio"] = Funcoes.MesExtenso(mskData.Mes) + "/" + frmPrincipal.anoReferencia;
+                parameters["@Sistema"] = frmPrincipal.RodapeReport;
+
+                report.AddImagem("im_logomarca", frmPrincipal.logoMarca);
+
+                //Montar DataSet de dados
+                Hashtable parameter = new Hashtable();
+                parameter["nu_cnpj"] = frmPrincipal.nu_cnpj;
+                parameter["dt_ano"] = frmPrincipal.anoReferencia;
+                parameter["dt_anoMes"] = this.mskData.AnoMes;
+                parameter["nu_processo"] = this.mskProcesso.Text;
+
+                DataSet dsData = null;
+                dsData = Relatorio.getSource(parameter, reportName);
+                //Verifica a Assinatura digital.
+                AssinaturaRelatorio.setAssinaturaRelatorio(report, ref dsData, parameter, frmPrincipal.flExibirAssinaturaDigitalizada);
+                report.RegistrarDados(dsData);
+                report.AddParametro(parameters);
+
+                espera.Executar(false);
+
+                Viewer.Instance.AddRelatorio(report);
+                Viewer.Instance.Show();
+
+            }
+            catch (Exception ex)
+            {
+                Funcoes.TratarExcecao(ex);
+            }
+            finally
+            {
+                espera.Executar(false);
+            }
+
         }
 
-        protected override void Dispose(bool disposing)
+
+        private void btnAjuda_Click(object sender, EventArgs e)
         {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
+         
         }
+         
+
+        #endregion
+
+
     }
 }

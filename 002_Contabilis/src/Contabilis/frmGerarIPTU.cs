@@ -1,847 +1,710 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
-using System.Linq;
-using System.Text;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
-using _ixvivex.Tauro;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Report;
-using System.Threading.Tasks;
-using _ixvivex.Tauro.Components.ReportFilter;
-using _ixvivex.Tauro.Components.ReportFilter.Main;
-using System.Collections;
-
-
+using _ixvivex.Tauro;
+using _ixvivex.Tauro.Components;
+using _ixvivex.Tauro.Utils;
 
 namespace Contabilis
 {
     public partial class frmGerarIPTU : DevComponents.DotNetBar.Office2007Form
     {
-        private bool geracaoIptuFalhou;
+        #region Cunstrutor
+        private string tipoAcao;
+        private List<int> listaSetores;
+        private Exportacao exportacao;
 
-        private void ProcessarIPTU()
+        private System.Windows.Forms.FolderBrowserDialog fbdDestino;
+        private System.Windows.Forms.Panel pnBotes1;
+        private System.Windows.Forms.ToolStrip miniToolStrip;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.CheckBox chkTodos;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.GroupBox grbModulo;
+        private System.Windows.Forms.RadioButton rdbSimulacao;
+        private System.Windows.Forms.RadioButton rdbGeracao;
+        private System.Windows.Forms.Panel panel12;
+        private System.Windows.Forms.Panel panel8;
+        private System.Windows.Forms.Panel panel14;
+        private System.Windows.Forms.DataGridView gridConsulta;
+        private System.Windows.Forms.ToolStrip toolStripCheklist;
+        private System.Windows.Forms.ToolStripButton btnImp;
+        private System.ComponentModel.BackgroundWorker bgw;
+        private System.Windows.Forms.CheckBox chkTodosLogradouro;
+        private System.Windows.Forms.Timer timer;
+        private System.Windows.Forms.Panel panel11;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel pnControles;
+        private System.Windows.Forms.SplitContainer splitContainer;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.PictureBox pictureBox3;
+        private System.Windows.Forms.PictureBox pictureBox5;
+        private System.Windows.Forms.PictureBox pictureBox8;
+        private System.Windows.Forms.Panel pnDestino;
+        private System.Windows.Forms.Panel pnProgresso;
+        private System.Windows.Forms.ProgressBar progressBar;
+        private System.Windows.Forms.Label lblTotal;
+        private System.Windows.Forms.Label lblTitulo;
+        private DevComponents.DotNetBar.ButtonX btnVoltar;
+        private DevComponents.DotNetBar.ButtonX btnCancelar;
+        private DevComponents.DotNetBar.ButtonX btnNext;
+        private DevComponents.DotNetBar.LabelX labelX1;
+        private DevComponents.DotNetBar.LabelX lblTipo;
+        private DevComponents.DotNetBar.TabControl tbWizard;
+        private DevComponents.DotNetBar.TabControlPanel tbControlForma;
+        private DevComponents.DotNetBar.TabItem tbForma;
+        private DevComponents.DotNetBar.TabControlPanel tbControlBairro;
+        private DevComponents.DotNetBar.TabItem tbBairro;
+        private DevComponents.DotNetBar.TabControlPanel tbControlOperacao;
+        private DevComponents.DotNetBar.TabItem tbOperacao;
+        private DevComponents.DotNetBar.TabControlPanel tbControlLogradouro;
+        private DevComponents.DotNetBar.TabItem tbLogradouro;
+        private DevComponents.DotNetBar.TabControlPanel tbControlImovel;
+        private DevComponents.DotNetBar.TabItem tbImovel;
+        private DevComponents.DotNetBar.TabControlPanel tbControlPassoFinal;
+        private DevComponents.DotNetBar.TabItem tbPassoFinal;
+        private DevComponents.DotNetBar.TabControlPanel tbControlCheckList;
+        private DevComponents.DotNetBar.TabItem tbCheckList;
+        private DevComponents.DotNetBar.TabItem tabItem1;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.RadioButton rbtContribuinte;
+        private System.Windows.Forms.RadioButton rbtBairro;
+        private System.Windows.Forms.RadioButton rbtSetor;
+        private System.Windows.Forms.CheckBox chkTodosImoveis;
+        private System.Windows.Forms.Label lblAno;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.ComboBox cbbParcela;
+        private System.Windows.Forms.Label label3;
+        private _ixvivex.Tauro.Components.MaskDate mskVencimento;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label27;
+        private _ixvivex.Tauro.Components.MaskMoney txtValorMinimo;
+        private DevComponents.DotNetBar.TabControlPanel tabControlPanel3;
+        private DevComponents.DotNetBar.TabItem tbContribuinte;
+        private DevComponents.DotNetBar.TabControlPanel tabControlPanel2;
+        private DevComponents.DotNetBar.TabItem tbQuadra;
+        private DevComponents.DotNetBar.TabControlPanel tabControlPanel1;
+        private DevComponents.DotNetBar.TabItem tbSetor;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.PictureBox pictureBox7;
+        private System.Windows.Forms.CheckBox chkTodosSetores;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.PictureBox pictureBox4;
+        private System.Windows.Forms.CheckBox chkTodasQuadras;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.PictureBox pictureBox6;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label4;
+        private _ixvivex.Tauro.Components.FindBox findBox2;
+        private _ixvivex.Tauro.Components.FindBox findBox1;
+        private _ixvivex.Tauro.Components.FindBox txtPesquisarItemEmpenho;
+        private System.Windows.Forms.DataGridView chkListBairro;
+        private _ixvivex.Tauro.Components.FindBox findBox3;
+        private System.Windows.Forms.DataGridView chkListSetor;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.DataGridView chkListLogradouro;
+        private _ixvivex.Tauro.Components.FindBox findBox4;
+        private System.Windows.Forms.DataGridView chkListQuadra;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.DataGridView chkListImovel;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sq_setor;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nm_setor;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn chkItem;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sq_bairro;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nm_bairro;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sq_logradouro;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nm_logradouro;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nm_bairr;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sq_bairr;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sq_quadra;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nm_quadra;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nm_seto;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sq_seto;
+        private System.Windows.Forms.Label label6;
+        private _ixvivex.Tauro.Components.MaskMoney txtPercDeconto;
+        private System.Windows.Forms.Label label13;
+        private _ixvivex.Tauro.Components.DataList dlContribuinte;
+        private _ixvivex.Tauro.Components.FindBox findBox5;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn checkImovel;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sq_imove;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nm_contribuinte;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nu_publico;
+        private DevComponents.DotNetBar.ButtonX btnImprimirIptuExistente;
+        private System.Windows.Forms.Label lbExercicio;
+        private System.Windows.Forms.ComboBox cbbAno;
+        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel1;
+        private DevComponents.DotNetBar.TabControl tabControl1;
+        private DevComponents.DotNetBar.TabControlPanel tabControlPanel6;
+        private System.Windows.Forms.Button btnRemover;
+        private System.Windows.Forms.Button btnAdicionar;
+        private System.Windows.Forms.DataGridView gridViewParcelamento;
+        private System.Windows.Forms.ComboBox cbbRegraParcela;
+        private _ixvivex.Tauro.Components.MaskMoney txtRegraValor;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label28;
+        private DevComponents.DotNetBar.TabItem tabItem3;
+        private DevComponents.DotNetBar.TabControlPanel tabControlPanel4;
+        private System.Windows.Forms.TextBox txtMensagem;
+        private DevComponents.DotNetBar.TabItem tabItem6;
+        private DevComponents.DotNetBar.TabControlPanel tabControlPanel5;
+        private System.Windows.Forms.Button btnRemoverDesconto;
+        private _ixvivex.Tauro.Components.MaskMoney txtValorDescontoPercentual;
+        private System.Windows.Forms.Button btnAdicionarDesconto;
+        private System.Windows.Forms.DataGridView gridViewDesconto;
+        private System.Windows.Forms.Label label12;
+        private DevComponents.DotNetBar.TabItem tabDesconto;
+        private _ixvivex.Tauro.Components.MaskMoney txtPercDecontoAdiplente;
+        private System.Windows.Forms.Label label14;
+        private _ixvivex.Tauro.Components.MaskMoney txtValorDesconto;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn4;
+        private System.Windows.Forms.DataGridViewTextBoxColumn vl_descAte;
+        private System.Windows.Forms.DataGridViewTextBoxColumn percDesc;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn checkItem;
+        private System.Windows.Forms.DataGridViewTextBoxColumn vl_ate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn qt_parcela;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.PictureBox pictureBox9;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sq_imovel;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nu_publico1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nm_contribuint;
+        private System.Windows.Forms.DataGridViewTextBoxColumn situacao;
+        private System.Windows.Forms.DataGridViewTextBoxColumn vl_baseCalculo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn vl_desconto;
+        private System.Windows.Forms.DataGridViewTextBoxColumn vl_total;
+        private System.Windows.Forms.DataGridViewTextBoxColumn formula_indice;
+        private System.Windows.Forms.DataGridViewTextBoxColumn formula;
+
+        private void CarregarTab()
         {
-            pnProgresso.Visible = true;
-            geracaoIptuFalhou = false;
-            if (!bgw.IsBusy)
-                bgw.RunWorkerAsync();
-
-            progressBar.Style = ProgressBarStyle.Marquee;
-            progressBar.MarqueeAnimationSpeed = 10;
-            lblTitulo.Text = "Gerando...";
-
-            // Inicializa tabela
-            DataTable dt = new DataTable();
-            dt.Columns.Add("id", typeof(Int32));
-            dt.Columns.Add("valor", typeof(float));
-            dt.Columns.Add("dtInicial", typeof(DateTime));
-            dt.Columns.Add("dtFinal", typeof(DateTime));
-
-            // Carrega os itens da grid para a tabela
-            foreach (DataGridViewRow drw in gridViewParcelamento.Rows)
+            int count = tbWizard.Tabs.Count;
+            for (int i = count - 1; i >= 0; i--)
             {
-                dt.Rows.Add(new object[] { int.Parse(drw.Cells["qt_parcela"].Value.ToString()), double.Parse(drw.Cells["vl_ate"].Value.ToString()), null, null });
-            }
-
-            // Inicializa tabela
-            DataTable dtDesc = new DataTable();
-            dtDesc.Columns.Add("id", typeof(Int32));
-            dtDesc.Columns.Add("valor", typeof(float));
-            dtDesc.Columns.Add("dtInicial", typeof(DateTime));
-            dtDesc.Columns.Add("dtFinal", typeof(DateTime));
-
-            // Carrega os itens da grid para a tabela
-            foreach (DataGridViewRow drw in gridViewDesconto.Rows)
-            {
-                dtDesc.Rows.Add(new object[] { int.Parse((double.Parse(drw.Cells["vl_descAte"].Value.ToString()) * 100).ToString()), double.Parse(drw.Cells["percDesc"].Value.ToString()), null, null });
-            }
-
-            gridConsulta.DataSource = null;
-            Imovel imo = new Imovel();
-            imo.NuCnpj = frmPrincipal.nu_cnpj;
-
-            string operacao="A";
-
-            if (rdbSimulacao.Checked)
-            {
-                operacao = "S";
-            }
-            try
-            {
-                if (rdbSimulacao.Checked)
+                if (!tbWizard.Tabs[i].Name.Equals("tbOperacao"))
                 {
-                    //simulação
-                    gridConsulta.DataSource = imo.simularIptu(DtImovelSelecionado, cbbAno.Text, !string.IsNullOrEmpty(txtValorMinimo.Text.Trim()) ? double.Parse(txtValorMinimo.Text.Trim()) : 0, !string.IsNullOrEmpty(txtPercDeconto.Text.Trim()) ? double.Parse(txtPercDeconto.Text.Trim()) : 0);
-                }
-                else
-                {
-                    gridConsulta.DataSource = imo.gerarIptu(DtImovelSelecionado, dt, dtDesc, cbbAno.Text, DateTime.Parse(mskVencimento.Text.Trim()), (cbbParcela.SelectedIndex + 1), !string.IsNullOrEmpty(txtValorMinimo.Text.Trim()) ? double.Parse(txtValorMinimo.Text.Trim()) : 0, !string.IsNullOrEmpty(txtPercDeconto.Text.Trim()) ? double.Parse(txtPercDeconto.Text.Trim()) : 0, !string.IsNullOrEmpty(txtPercDecontoAdiplente.Text.Trim()) ? double.Parse(txtPercDecontoAdiplente.Text.Trim()) : 0, txtMensagem.Text.Trim(), operacao);
-                }
-            }
-            catch
-            {
-                geracaoIptuFalhou = true;
-                if (bgw.IsBusy)
-                {
-                    bgw.CancelAsync();
-                }
-                throw;
-            }
-
-            if (bgw.IsBusy)
-            {
-                bgw.CancelAsync();
-            }
-
-            pnProgresso.Visible = false;
-
-        }
-
-        private void bgw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            if (e.Error == null && !geracaoIptuFalhou)
-            {
-                lblTitulo.Text = "Finalizado com sucesso!";
-                btnNext.Enabled = true;
-                btnVoltar.Enabled = true;
-                btnCancelar.Enabled = true;
-            }
-            else if (e.Error != null)
-            {
-                Funcoes.TratarExcecao(e.Error);
-                progressBar.Value = progressBar.Maximum;
-            }
-
-            progressBar.MarqueeAnimationSpeed = 0;
-            progressBar.Style = ProgressBarStyle.Blocks;
-            progressBar.Value = 0;
-        }
-
-        void exportacao_AposGerarArquivo(String nmArquivo, ProgressBarEventArgs e)
-        {
-            bgw.ReportProgress(e.Registro, nmArquivo);
-        }
-
-        private void TarefaLonga(int p)
-        {
-            for (int i = 0; i <= 10; i++)
-            {
-                System.Threading.Thread.Sleep(p);
-            }
-        }
-
-        private void bgw_DoWork(object sender, DoWorkEventArgs e)
-        {
-            TarefaLonga(100);
-            if (bgw.CancellationPending)
-                e.Cancel = true;
-            else
-            {
-                TarefaLonga(500);
-                if (bgw.CancellationPending)
-                    e.Cancel = true;
-            }
-        }
-
-        private void bgw_ProgressChanged(object sender, ProgressChangedEventArgs e)
-        {
-            lblTitulo.Text = "Arquivo : " + e.UserState;
-            progressBar.Value = e.ProgressPercentage;
-            lblTotal.Text = e.ProgressPercentage + " de " + exportacao.TotalSelecionado + " Registro(s)";
-        }
-
-        private void btnCancelar_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        private void btnSair_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        /// <summary>
-        /// Evento do botão filtrar
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void btnFiltrar_Click(object sender, EventArgs e)
-        {
-            ReportFilter frpReportFilter = new ReportFilter("ExportarBanco");
-
-            if (frpReportFilter.ShowDialog() == DialogResult.OK)
-            {
-                fitrou = true;
-                reportFilterResult = frpReportFilter.ResultCollection;
-            }
-        }
-
-        private void chkTodosSiprev_CheckedChanged(object sender, EventArgs e)
-        {
-            foreach (DataGridViewRow dgwr in chkListLogradouro.Rows)
-            {
-                dgwr.Cells[0].Value = chkTodosLogradouro.Checked;
-            }
-        }
-
-        private void timer_Tick(object sender, EventArgs e)
-        {
-            if (bgw.IsBusy)
-            {
-                bgw.CancelAsync();
-                return;
-            }
-
-            bgw.RunWorkerAsync();
-            timer.Enabled = false;
-        }
-
-        private void carregaBairro()
-        {
-            Task.Factory.StartNew(() =>
-            {
-                this.Invoke((Action)(() =>
-                {
-                    Hashtable htFiltro = new Hashtable();
-                    htFiltro["nu_cnpj"] = frmPrincipal.nu_cnpj;
-
-                    chkListBairro.DataSource = Bairro.Consultar(null, htFiltro);
-
-                }));
-            }
-            ).ContinueWith(task =>
-            {
-                if (task.Exception != null) Funcoes.TratarExcecao(task.Exception);
-            });
-        }
-
-        /// <summary>
-        /// Carrega Endereco
-        /// </summary>;
-        private void carregaLogradouro()
-        {
-            DataTable dtLog = null;
-
-            foreach (DataGridViewRow drwBai in chkListBairro.Rows)
-            {
-                if (drwBai.Cells[0].Value != null && Convert.ToBoolean(drwBai.Cells[0].Value.ToString()))
-                {
-                    Hashtable htFiltro = new Hashtable();
-                    htFiltro["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                    htFiltro["sq_bairro"] = Convert.ToInt32(drwBai.Cells["sq_bairro"].Value);
-                    DataTable dt = Logradouro.ConsultarPorBairro(null, htFiltro);
-
-                    if (dt.Rows.Count > 0)
-                    {
-                        if (dtLog == null)
-                        {
-                            dtLog = dt;
-                        }
-                        else
-                        {
-                            dtLog.Merge(dt);
-                        }
-                    }
+                    var tb = tbWizard.Tabs[i];
+                    tbWizard.Tabs.Remove(tb);
                 }
             }
-
-            chkListLogradouro.DataSource = dtLog;
+            Funcoes.LimparCampo(this);
         }
 
-        private void chkTodosImoveis_CheckStateChanged(object sender, EventArgs e)
+        System.Data.DataTable dtCheckList = new System.Data.DataTable();
+
+        List<_ixvivex.Tauro.Components.ReportFilter.Models.ReportFilterResultModel> reportFilterResult = new List<_ixvivex.Tauro.Components.ReportFilter.Models.ReportFilterResultModel>();
+
+        System.Collections.ArrayList tbListagemPai = new System.Collections.ArrayList();
+        bool fitrou = false;
+
+        System.Data.DataTable DtItens = null;
+        System.Data.DataTable DtItensDesconto = null;
+        System.Data.DataTable DtBairro = null;
+        System.Data.DataTable DtLogradouro = null;
+        System.Data.DataTable DtSetor = null;
+        System.Data.DataTable DtQuadra = null;
+        System.Data.DataTable DtImovel = null;
+
+        System.Data.DataTable DtImovelSelecionado = null;
+        
+        bool selecionado = false;
+
+        private System.ComponentModel.IContainer components = null;
+
+        public frmGerarIPTU()
         {
-            foreach (DataGridViewRow dgwr in chkListImovel.Rows)
+            InitializeComponent();
+
+            gridConsulta.AutoGenerateColumns = false;
+            chkListBairro.AutoGenerateColumns = false;
+            chkListLogradouro.AutoGenerateColumns = false;
+            chkListQuadra.AutoGenerateColumns = false;
+            chkListSetor.AutoGenerateColumns = false;
+            chkListImovel.AutoGenerateColumns = false;
+            
+        }
+        private DevComponents.DotNetBar.TabItem GetTabPage(string tab)
+        {
+            switch (tab)
             {
-                dgwr.Cells[0].Value = chkTodosImoveis.Checked;
+                case "tbOperacao":
+                    return tbOperacao;
+                case "tbForma":
+                    return tbForma;
+                case "tbBairro":
+                    return tbBairro;
+                case "tbLogradouro":
+                    return tbLogradouro;
+                case "tbImovel":
+                    return tbImovel;
+                case "tbPassoFinal":
+                    return tbPassoFinal;
+                case "tbCheckList":
+                    return tbCheckList;
+                case "tbSetor":
+                    return tbSetor;
+                case "tbQuadra":
+                    return tbQuadra;
+                case "tbContribuinte":
+                    return tbContribuinte;                
+                default:
+                    return null;
             }
         }
-       
-
-        /// <summary>
-        /// Carrega Imovel
-        /// </summary>;
-        private void carregaImovel()
+        public static void AdicionarTab(DevComponents.DotNetBar.TabControl tab, params DevComponents.DotNetBar.TabItem[] controles)
         {
-            DataTable dtImo = null;
-
-            foreach (DataGridViewRow drwLog in chkListLogradouro.Rows)
+            for (int i = 0; i < controles.Length; i++)
             {
-                if (drwLog.Cells[0].Value != null && Convert.ToBoolean(drwLog.Cells[0].Value.ToString()))
-                {
-                    Hashtable htFiltro = new Hashtable();
-                    htFiltro["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                    htFiltro["sq_logradouro"] = Convert.ToInt32(drwLog.Cells["sq_logradouro"].Value);
-                    htFiltro["sq_bairro"] = Convert.ToInt32(drwLog.Cells["sq_bairr"].Value);
-                    htFiltro["situacao"] = 1;
-                    htFiltro["imune"] = 0;
-
-
-                    DataTable dt = Imovel.ConsultarCompleto(null, htFiltro);
-
-                    if (dt.Rows.Count > 0)
-                    {
-                        if (dtImo == null)
-                        {
-                            dtImo = dt;
-                        }
-                        else
-                        {
-                            dtImo.Merge(dt);
-                        }
-                    }
-
-
-                }
+                tab.Tabs.Add(controles[i]);
             }
-
-            chkListImovel.DataSource = dtImo;
-
-            Task.Factory.StartNew(() =>
+        }
+        public static void RemoverTab(DevComponents.DotNetBar.TabControl tab, params DevComponents.DotNetBar.TabItem[] controles)
+        {
+            for (int i = 0; i < controles.Length; i++)
             {
-                this.Invoke((Action)(() =>
-                {
-                    CarregarComboAno();
-
-                }));
+                tab.Tabs.Remove(controles[i]);
             }
-            ).ContinueWith(task =>
-            {
-                if (task.Exception != null) Funcoes.TratarExcecao(task.Exception);
-            });
         }
 
-        private void carregaSetor()
+        private void AdicionarEvento()
         {
-            Task.Factory.StartNew(() =>
-            {
-                this.Invoke((Action)(() =>
-                {
-                    Hashtable htFiltro = new Hashtable();
-                    htFiltro["nu_cnpj"] = frmPrincipal.nu_cnpj;
-
-                    chkListSetor.DataSource = SetorMunicipio.Consultar(null, htFiltro);
-
-                }));
-            }
-            ).ContinueWith(task =>
-            {
-                if (task.Exception != null) Funcoes.TratarExcecao(task.Exception);
-            });
         }
-
-        private void carregaQuadra()
+        private void RemoverEvento()
         {
-            DataTable dtSetor = null;
-            listaSetores = new List<int>();
-            foreach (DataGridViewRow drwSetor in chkListSetor.Rows)
-            {
-                if (drwSetor.Cells[0].Value != null && Convert.ToBoolean(drwSetor.Cells[0].Value.ToString()))
-                {
-                    Hashtable htFiltro = new Hashtable();
-                    htFiltro["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                    htFiltro["sq_setor"] = Convert.ToInt32(drwSetor.Cells["sq_setor"].Value);
-                    listaSetores.Add(Convert.ToInt32(drwSetor.Cells["sq_setor"].Value));
-
-                    DataTable dt = Quadra.getQuadraPorSetor(null, htFiltro);
-
-                    if (dt.Rows.Count > 0)
-                    {
-                        if (dtSetor == null)
-                        {
-                            dtSetor = dt;
-                        }
-                        else
-                        {
-                            dtSetor.Merge(dt);
-                        }
-                    }
-                }
-            }
-
-            chkListQuadra.DataSource = dtSetor;
         }
-
-        /// <summary>
-        /// Carrega Imovel
-        /// </summary>;
-        private void carregaImovelQuadra()
+        private bool ValidaCampos()
         {
-            DataTable dtImo = null;
-
-           
-
-            foreach (int drwSetor in listaSetores)
+            if (string.IsNullOrEmpty(mskVencimento.Text.Trim().RemoveMask()))
             {
-                foreach (DataGridViewRow drwQuadra in chkListQuadra.Rows)
-                {
-                    if (drwQuadra.Cells[0].Value != null && Convert.ToBoolean(drwQuadra.Cells[0].Value.ToString()))
-                    {
-                        Hashtable htFiltro = new Hashtable();
-                        htFiltro["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                        htFiltro["sq_quadra"] = Convert.ToInt32(drwQuadra.Cells["sq_quadra"].Value);
-                        htFiltro["sq_setor"] = drwSetor;
-                        htFiltro["situacao"] = 1;
-                        htFiltro["imune"] = 0;
-
-
-                        DataTable dt = Imovel.ConsultarCompleto(null, htFiltro);
-
-                        if (dt.Rows.Count > 0)
-                        {
-                            if (dtImo == null)
-                            {
-                                dtImo = dt;
-                            }
-                            else
-                            {
-                                dtImo.Merge(dt);
-                            }
-                        }
-                    }
-                }
+                MessageBox.Show("Selecione a Data de Vencimento!", "Data de Vencimento", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                mskVencimento.Focus();
+                return false;
+            }
+            else if (string.IsNullOrEmpty(cbbParcela.Text.Trim()))
+            {
+                MessageBox.Show("Selecione a Quantidade de Parcelas!", "Parcelas", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                cbbParcela.Focus();
+                return false;
             }
             
-            chkListImovel.DataSource = dtImo;
-
-            Task.Factory.StartNew(() =>
-            {
-                this.Invoke((Action)(() =>
-                {
-                    CarregarComboAno();
-
-                }));
-            }
-            ).ContinueWith(task =>
-            {
-                if (task.Exception != null) Funcoes.TratarExcecao(task.Exception);
-            });
-        }
-
-        private void carregaImovelContribuinte()
-        {
-            chkListImovel.DataSource = null;
-
-            Task.Factory.StartNew(() =>
-            {
-                this.Invoke((Action)(() =>
-                {
-
-                    Hashtable htFiltro = new Hashtable();
-                    htFiltro["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                    htFiltro["sq_contribuinte"] = dlContribuinte.SelectedValue.Trim();
-                    htFiltro["situacao"] = 1;
-                    htFiltro["imune"] = 0;
-
-                    chkListImovel.DataSource = Imovel.ConsultarCompleto(null, htFiltro);
-
-                }));
-            }
-           ).ContinueWith(task =>
-           {
-               if (task.Exception != null) Funcoes.TratarExcecao(task.Exception);
-           });
-
-            Task.Factory.StartNew(() =>
-            {
-                this.Invoke((Action)(() =>
-                {
-                    CarregarComboAno();
-
-                }));
-            }
-            ).ContinueWith(task =>
-            {
-                if (task.Exception != null) Funcoes.TratarExcecao(task.Exception);
-            });
-        }
-
-
-        private void chkTodasQuadras_CheckedChanged(object sender, EventArgs e)
-        {
-            foreach (DataGridViewRow dgwr in chkListQuadra.Rows)
-            {
-                dgwr.Cells[0].Value = chkTodasQuadras.Checked;
-            }
-        }
-
-        private void chkTodosSetores_CheckedChanged(object sender, EventArgs e)
-        {
-            foreach (DataGridViewRow dgwr in chkListSetor.Rows)
-            {
-                dgwr.Cells[0].Value = chkTodosSetores.Checked;
-            }
-        }
-
-        private void AdicionarItens()
-        {
-            if (DtItens == null)
-            {
-                DtItens = new DataTable();
-                DtItens.Columns.Add(new DataColumn("qt_parcela"));
-                DtItens.Columns.Add(new DataColumn("vl_ate", typeof(double)));
-            }
-            DataRow dr = DtItens.NewRow();
-
-            dr["qt_parcela"] = cbbRegraParcela.Text.Trim();
-            dr["vl_ate"] = txtRegraValor.Text;
-
-            DtItens.Rows.Add(dr);
-            gridViewParcelamento.DataSource = DtItens;
-        }
-
-        private bool NaoExisteItemDuplicado()
-        {
-            if (DtItens != null)
-            {
-                if (DtItens.Rows.Count != 0 && DtItens.Select("qt_parcela = '" + cbbRegraParcela.Text.Trim().Replace("'", "''") + "'").Length != 0)
-                {
-                    MessageBox.Show(Constante.MSG_REPETICAO, Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return false;
-                }
-            }
-
             return true;
         }
-
-        private void btnAdicionarDesconto_Click(object sender, EventArgs e)
+        #endregion
+        #region Metodo
+        private void PopularTipoArquivos()
         {
-
-            if (!string.IsNullOrEmpty(txtValorDesconto.Text.Trim()) && !string.IsNullOrEmpty(txtValorDescontoPercentual.Text.Trim()))
-            {
-                if (NaoExisteItemDuplicadoDesconto())
-                {
-                    AdicionarItensDesconto();
-                    txtValorDesconto.Text = "";
-                    txtValorDescontoPercentual.Text = "";
-                }
-            }
-            else
-            {
-                if (string.IsNullOrEmpty(txtValorDesconto.Text.Trim()))
-                {
-                    MessageBox.Show("Por favor preencha o campo com o valor maxímo do imposto R$.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                }
-                else if (string.IsNullOrEmpty(txtValorDescontoPercentual.Text.Trim()))
-                {
-                    MessageBox.Show("Por favor preencha com a porcentagem de desconto.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                }
-            }
         }
+        #endregion
 
-        private void btnRemoverDesconto_Click(object sender, EventArgs e)
+        private void frmGerarIPTU_Load(object sender, EventArgs e)
         {
-            if (MessageBox.Show("Deseja realmente remover o Item?", "CONFIRMAÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-            {
-                if (DtItensDesconto != null)
-                {
-                    for (int i = DtItensDesconto.DefaultView.Count - 1; i >= 0; i--)
-                    {
-                        bool marcado = gridViewDesconto.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(gridViewDesconto.Rows[i].Cells[0].Value.ToString()) : false;
-
-                        if (marcado)
-                            DtItensDesconto.DefaultView[i].Delete();
-                    }
-                    DtItensDesconto.AcceptChanges();
-                    gridViewDesconto.DataSource = DtItensDesconto;
-                }
-            }
-        }
-
-        /// <summary>
-        /// Metodo que cria a tabela de itens e carrega na grid da tela
-        /// </summary>
-        private void AdicionarItensDesconto()
-        {
-            if (DtItensDesconto == null)
-            {
-                DtItensDesconto = new DataTable();
-                DtItensDesconto.Columns.Add(new DataColumn("vl_descAte", typeof(double)));
-                DtItensDesconto.Columns.Add(new DataColumn("percDesc", typeof(double)));
-            }
-            DataRow dr = DtItensDesconto.NewRow();
-
-            dr["vl_descAte"] = txtValorDesconto.Text.Trim();
-            dr["percDesc"] = txtValorDescontoPercentual.Text;
-
-            DtItensDesconto.Rows.Add(dr);
-            gridViewDesconto.DataSource = DtItensDesconto;
-        }
-        private bool NaoExisteItemDuplicadoDesconto()
-        {
-            if (DtItensDesconto != null)
-            {
-                if (DtItensDesconto.Rows.Count != 0 && DtItensDesconto.Select("vl_descAte = '" + txtValorDesconto.Text.Trim().Replace("'", "''") + "'").Length != 0)
-                {
-                    MessageBox.Show(Constante.MSG_REPETICAO, Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return false;
-                }
-            }
-
-            return true;
-        }
-
-        private void btnAdicionar_Click(object sender, EventArgs e)
-        {
-            
-            if (!string.IsNullOrEmpty(txtRegraValor.Text.Trim()) && !string.IsNullOrEmpty(cbbRegraParcela.Text.Trim()))
-            {               
-                    if (NaoExisteItemDuplicado())
-                    {
-                        AdicionarItens();
-                        txtRegraValor.Text = "";
-                        cbbRegraParcela.Text = "";
-                    }
-            }
-            else
-            {
-                if (string.IsNullOrEmpty(txtRegraValor.Text.Trim()))
-                {
-                    MessageBox.Show("Por favor preencha o campo Até R$.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                }
-                else if (string.IsNullOrEmpty(cbbRegraParcela.Text.Trim()))
-                {  
-                    MessageBox.Show("Por favor preencha o Qtd.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                }
-            }
-        }
-
-        private void btnRemover_Click(object sender, EventArgs e)
-        {
-            if (MessageBox.Show("Deseja realmente remover o Item?", "CONFIRMAÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-            {
-                if (DtItens != null)
-                {
-                    for (int i = DtItens.DefaultView.Count - 1; i >= 0; i--)
-                    {
-                        bool marcado = gridViewParcelamento.Rows[i].Cells[0].Value != null ? Convert.ToBoolean(gridViewParcelamento.Rows[i].Cells[0].Value.ToString()) : false;
-
-                        if (marcado)
-                            DtItens.DefaultView[i].Delete();
-                    }
-                    DtItens.AcceptChanges();
-                    gridViewParcelamento.DataSource = DtItens;
-                }
-            }
-        }
-
-        //Imprimir relatório
-        private void btnImprimirIPTU_Click(object sender, EventArgs e)
-        {
-            MostraEspera espera = new MostraEspera();
-
-            Viewer.Instance.PermiteEdicao = frmPrincipal.nm_Perfil == "Root";
-
             try
-            {
-                espera.Executar(true);
-
-                #region Parametro para Relatorio
-                Hashtable htParametrosRel = new Hashtable();
-
-                htParametrosRel["@Titulo"] = "";
-                htParametrosRel["@Informativo"] = "";
-                htParametrosRel["@Federacao"] = frmPrincipal.federacao;
-                htParametrosRel["@Empresa"] = frmPrincipal.nm_unidGestora;
-                htParametrosRel["@nu_cnpj"] = frmPrincipal.nu_cnpj;
-                htParametrosRel["@Sistema"] = frmPrincipal.RodapeReport;
-                htParametrosRel["@Usuario"] = frmPrincipal.nm_Usuario;
-
-                #endregion
-
-                StringBuilder listaImovel = new StringBuilder();
-
-                listaImovel.Append("-1");
-
-                if (((DevComponents.DotNetBar.ButtonX)sender).Text.Trim() == "Imprimir IPTU existente")
-                {
-                    selecionado = false;
-                    foreach (DataGridViewRow drwImovel in chkListImovel.Rows)
-                    {
-                        if (drwImovel.Cells[0].Value != null && Convert.ToBoolean(drwImovel.Cells[0].Value.ToString()))
-                        {
-                            selecionado = true;
-                            break;
-                        }
-                    }
-
-                    if (selecionado)
-                    {
-                        foreach (DataGridViewRow drwImovel in chkListImovel.Rows)
-                        {
-                            if (drwImovel.Cells["checkImovel"].Value != null && Convert.ToBoolean(drwImovel.Cells["checkImovel"].Value.ToString()))
-                            {
-                                listaImovel.Append("," + drwImovel.Cells["sq_imove"].Value);
-                            }
-                        }
-                    }
-                }
-                else
-                {
-                    foreach (DataGridViewRow drwImovel in gridConsulta.Rows)
-                    {
-                        if (drwImovel.Cells["situacao"].Value != null && drwImovel.Cells["situacao"].Value.ToString().ToUpper() == "GERADO")
-                        {
-                            listaImovel.Append("," + drwImovel.Cells["sq_imovel"].Value);
-                        }
-                    }
-                }
-                //Recupera dados para o relatório
-                Hashtable htParametrosConsulta = new Hashtable();
-
-                htParametrosConsulta["nu_cnpj"] = frmPrincipal.nu_cnpj;
-                htParametrosConsulta["dt_ano"] = frmPrincipal.anoCompetencia;
-                htParametrosConsulta["listaImovel"] = listaImovel.ToString();
-
-                DataSet dsRel = Relatorio.getSource(htParametrosConsulta, new string[] { "DamIptu.frx", "DamIptuParcela.frx", "DamIptuTaxa.frx", "BciAreaIptu.frx" });
-
-                Relatorio rel;
-
-                if (dsRel.Tables[0].Rows.Count == 0)
-                {
-                    rel = new Relatorio("relSemMovimento.frx");
-                }
-                else
-                {
-                    rel = new Relatorio("relDamIptu.frx");
-
-                    if (int.Parse(Funcoes.MesNumerico(frmPrincipal.mesReferencia)) < int.Parse(frmPrincipal.mesReferenciaAnt) || frmPrincipal.AnoEncerrado)
-                    {
-                        if (frmPrincipal.AssinaturaPrefeito != null)
-                        {
-                            rel.AddImagem("im_prefeito", frmPrincipal.AssinaturaPrefeito);
-                        }
-                    }
-
-                    rel.AddImagem("im_logomarca", frmPrincipal.logoMarca);
-
-                    frmRelatorioTributos.setImagemBancoRelatorio(rel, ref dsRel);
-
-                }
-
-                rel.RegistrarDados(dsRel, new ReportFilter("").getFilterData());
-                rel.AddParametro(htParametrosRel);
-
-                espera.Executar(false);
-                Viewer.Instance.AddRelatorio(rel);
-                Viewer.Instance.Show();
+            {                
+                CarregarTab();
+                PopularTipoArquivos();                
             }
             catch (Exception ex)
             {
                 Funcoes.TratarExcecao(ex);
             }
-            finally
-            {
-                espera.Executar(false);
-            }
+        }
+
+        private void AtualizarNuSeqFebraban(string cdBanco, string cdAgencia, string nuConContaCorrente, string nuSeqFebraban)
+        {
+            ContaCorrente contaCorrente = new ContaCorrente();
+            contaCorrente.NuCnpj = frmPrincipal.nu_cnpj;
+            contaCorrente.DtAno = frmPrincipal.anoCompetencia;
+            contaCorrente.CdBanco = cdBanco;
+            contaCorrente.CdAgencia = cdAgencia;
+            contaCorrente.NuContacorrente = nuConContaCorrente;
+            contaCorrente.NuSeqfebraban = int.Parse(nuSeqFebraban);
+            contaCorrente.AtualizarNuSeqFebraban();
         }
 
 
-        private void btnImprimir_Click(object sender, EventArgs e)
+        private void gridCheckList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (gridConsulta.Rows.Count > 0)
+            DataGridViewRow row = this.gridConsulta.Rows[e.RowIndex];
+
+            var situacao = row.Cells["situacao"].Value.ToString();
+            if (situacao == "Não Gerado")
             {
-                MostraEspera espera = new MostraEspera();
+                row.DefaultCellStyle.ForeColor = Color.Red;
+            }
+            else
+            {
+                row.DefaultCellStyle.ForeColor = Color.Blue;
+            }
+        }
 
-                Viewer.Instance.PermiteEdicao = frmPrincipal.nm_Perfil == "Root";
+        private void frmExportaTC_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+                this.Close();
+        }
 
-                try
+        private void chkTodos_CheckedChanged(object sender, EventArgs e)
+        {
+            foreach (DataGridViewRow row in this.chkListBairro.Rows)
+            {
+                row.Cells[0].Value = chkTodos.Checked;
+            }
+        }
+
+        private void AdicionaTab()
+        {
+            tbListagemPai.Clear();
+            tbListagemPai.Add("tbOperacao");
+            tbListagemPai.Add("tbForma");
+            tbListagemPai.Add("tbBairro");
+            tbListagemPai.Add("tbLogradouro");
+            tbListagemPai.Add("tbImovel");
+            tbListagemPai.Add("tbPassoFinal");
+            tbListagemPai.Add("tbCheckList");
+            tbListagemPai.Add("tbSetor");
+            tbListagemPai.Add("tbQuadra");
+            tbListagemPai.Add("tbContribuinte");
+        }
+
+        #region ExportarArquivos
+        private void ExportarArquivos()
+        {            
+        }
+        #endregion
+
+        private void btnNext_Click(object sender, EventArgs e)
+        {
+            string nomeTab = "";
+
+            int count = tbWizard.Tabs.Count;
+            for (int i = count - 1; i >= 0; i--)
+            {
+                nomeTab = tbWizard.Tabs[i].Name.ToString();
+                switch (nomeTab)
                 {
-                    espera.Executar(true);
-
-                    #region Parametro para Relatorio
-                    Hashtable htParametrosRel = new Hashtable();
-                    htParametrosRel["@Informativo"] = "";
-                    htParametrosRel["@Federacao"] = frmPrincipal.federacao;
-                    htParametrosRel["@Empresa"] = frmPrincipal.nm_unidGestora;
-                    htParametrosRel["@Sistema"] = frmPrincipal.RodapeReport;
-                    #endregion
-
-                    Relatorio rel;
-                    DataSet ds = new DataSet();
-                    rel = new Relatorio("relSimulacaoIptu.frx");
-
-
-                    if (btnNext.Text.Trim().ToUpper() == "CONFIRMAR")
-                    {
-                        htParametrosRel["@Titulo"] = "Simulação do IPTU";
-                    }
-                    else
-                    {
-                        htParametrosRel["@Titulo"] = "Resumo da Geração do IPTU";
-                    }
-
-                    if (int.Parse(Funcoes.MesNumerico(frmPrincipal.mesReferencia)) < int.Parse(frmPrincipal.mesReferenciaAnt) || frmPrincipal.AnoEncerrado)
-                    {
-                        if (frmPrincipal.AssinaturaPrefeito != null)
+                    case "tbOperacao":
+                        AdicionaTab();
+                        if (rdbSimulacao.Checked)
                         {
-                            rel.AddImagem("im_prefeito", frmPrincipal.AssinaturaPrefeito);
+                            lblTipo.Text = "Simulação";
                         }
+                        else
+                        {
+                            lblTipo.Text = "Geração";
+                        }
+                        break;
+                    case "tbForma":
+                        if (rbtBairro.Checked)
+                        {
+                            AdicionaTab();
+                            carregaBairro();
+                            chkTodos.Checked = false;
+                        }
+                        else if (rbtSetor.Checked)
+                        {
+                            carregaSetor();
+                            chkTodosSetores.Checked = false;
+                        }
+                        break;
+                    case "tbBairro":
+                        selecionado = false;
+                        foreach (DataGridViewRow dgv in chkListBairro.Rows)
+                        {
+                            if ((dgv.Cells[0].Value != null) && Convert.ToBoolean(dgv.Cells[0].Value.ToString()))
+                            {
+                                selecionado = true;
+                                break;
+                            }
+                        }
+                        if (selecionado)
+                        {
+                            carregaLogradouro();
+                            chkTodosLogradouro.Checked = false;
+                        }
+                        else
+                        {
+                            MessageBox.Show("Selecione o Bairro!", "Bairro", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
+                        break;
+                    case "tbLogradouro":
+                        selecionado = false;
+                        foreach (DataGridViewRow dgv in chkListLogradouro.Rows)
+                        {
+                            if ((dgv.Cells[0].Value != null) && Convert.ToBoolean(dgv.Cells[0].Value.ToString()))
+                            {
+                                selecionado = true;
+                                break;
+                            }
+                        }
+                        if (selecionado)
+                        {
+                            carregaImovel();
+                            chkTodosImoveis.Checked = false;
+                        }
+                        else
+                        {
+                            MessageBox.Show("Selecione o Logradouro!", "Logradouro", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
+                        break;
+                    case "tbImovel":
+                        selecionado = false;
+                        foreach (DataGridViewRow dgv in chkListImovel.Rows)
+                        {
+                            if ((dgv.Cells[0].Value != null) && Convert.ToBoolean(dgv.Cells[0].Value.ToString()))
+                            {
+                                selecionado = true;
+                                break;
+                            }
+                        }
+                        if (selecionado)
+                        {
+                            DtImovelSelecionado = new DataTable();
+                            DtImovelSelecionado.Columns.Add("id", typeof(int));
+                            DtImovelSelecionado.Columns.Add("valor", typeof(float));
+                            DtImovelSelecionado.Columns.Add("dtInicial", typeof(DateTime));
+                            DtImovelSelecionado.Columns.Add("dtFinal", typeof(DateTime));
+
+                            foreach (DataGridViewRow dgv in chkListImovel.Rows)
+                            {
+                                if (dgv.Cells["checkImovel"].Value != null && Convert.ToBoolean(dgv.Cells["checkImovel"].Value.ToString()))
+                                {
+                                    DtImovelSelecionado.Rows.Add(dgv.Cells["sq_imove"].Value, null, null, null);
+                                }
+                            }
+                        }
+                        else
+                        {
+                            MessageBox.Show("Selecione o Imóvel!", "Imóvel", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
+
+                        if (rdbSimulacao.Checked)
+                        {
+                            btnNext.Text = "Simular";
+                        }
+                        else
+                        {
+                            btnNext.Text = "Gerar";
+                        }                        
+                        break;
+                    case "tbCheckList":              
+                        if (btnNext.Text == "Confirmar")
+                        {
+                            if (MessageBox.Show("Deseja realmente realizar a geração do IPTU com base nos valores da simulação?", "CONFIRMAÇÃO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                            {
+                                rdbSimulacao.Checked = false;
+                                rdbGeracao.Checked = true;
+                                ProcessarIPTU();
+                                btnNext.Text = "Imprimir DAM";
+                            }
+                        }
+                        else if (btnNext.Text == "Imprimir DAM")
+                            btnImprimirIPTU_Click(sender, e);
+                        break;       
+                    case "tbPassoFinal":
+                        btnNext.Visible = true;
+                        if (ValidaCampos())
+                        {
+                            ProcessarIPTU();
+                            if (rdbSimulacao.Checked)
+                                btnNext.Text = "Confirmar";
+                            else
+                                btnNext.Text = "Imprimir DAM";
+                        }
+                        else
+                            return;
+
+                        break;
+                    case "tbSetor":
+                        selecionado = false;
+                        foreach (DataGridViewRow dgv in chkListSetor.Rows)
+                        {
+                            if ((dgv.Cells[0].Value != null) && Convert.ToBoolean(dgv.Cells[0].Value.ToString()))
+                            {
+                                selecionado = true;
+                                break;
+                            }
+                        }
+                        if (selecionado)
+                        {
+                            carregaQuadra();
+                            chkTodasQuadras.Checked = false;
+                        }
+                        else
+                        {
+                            MessageBox.Show("Selecione o Setor!", "Setor", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
+                        break;
+                    case "tbQuadra":
+                        selecionado = false;
+                        foreach (DataGridViewRow dgv in chkListQuadra.Rows)
+                        {
+                            if ((dgv.Cells[0].Value != null) && Convert.ToBoolean(dgv.Cells[0].Value.ToString()))
+                            {
+                                selecionado = true;
+                                break;
+                            }
+                        }
+                        if (selecionado)
+                        {
+                            carregaImovelQuadra();
+                            chkTodosImoveis.Checked = false;
+                        }
+                        else
+                        {
+                            MessageBox.Show("Selecione a Quadra!", "Quadra", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
+                        break;
+
+                    case "tbContribuinte":
+                        if (!string.IsNullOrEmpty(dlContribuinte.SelectedValue.Trim()))
+                        {
+                            carregaImovelContribuinte();
+                            chkTodosImoveis.Checked = false;
+                        }
+                        else
+                        {
+                            MessageBox.Show("Selecione o Contribuinte!", "Contribuinte", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
+                        break;
+
+                }
+                for (int t = 0; t < tbListagemPai.Count; t++)
+                {
+                    if (nomeTab.Equals(tbListagemPai[t]))
+                    {
+                        int tAtual = t;
+                        int tProx = t;
+
+                        if (tbListagemPai[tProx].ToString().Equals("tbCheckList"))
+                            break;
+
+                        tProx = t + 1;
+
+                        if (GetTabPage(tbListagemPai[tAtual].ToString()).Name.ToString().Equals("tbForma"))
+                        {
+                            if (rbtContribuinte.Checked)
+                                AdicionarTab(tbWizard, GetTabPage("tbContribuinte"));
+                            else if (rbtSetor.Checked)
+                                AdicionarTab(tbWizard, GetTabPage("tbSetor"));
+                            else
+                                AdicionarTab(tbWizard, GetTabPage(tbListagemPai[tProx].ToString()));
+                        }
+                        else if (GetTabPage(tbListagemPai[tAtual].ToString()).Name.ToString().Equals("tbContribuinte") ||
+                                GetTabPage(tbListagemPai[tAtual].ToString()).Name.ToString().Equals("tbQuadra"))
+                        {
+                            AdicionarTab(tbWizard, GetTabPage("tbImovel"));
+                        }
+                        else
+                        {
+                            AdicionarTab(tbWizard, GetTabPage(tbListagemPai[tProx].ToString()));
+                        }
+
+                        RemoverTab(tbWizard, GetTabPage(tbListagemPai[tAtual].ToString()));
+
+                        if (tProx < tbListagemPai.Count && !tbListagemPai[tProx].ToString().Equals("tbOperacao"))
+                        {
+                            btnVoltar.Visible = true;
+                        }
+                        else if (tProx < tbListagemPai.Count && !tbListagemPai[tProx].ToString().Equals("tbPassoFinal"))
+                        {
+                            if (rdbSimulacao.Checked)
+                            {                                
+                                btnNext.Text = "Confirmar";
+                            }
+                            else
+                            {
+                                btnNext.Text = "Simular";
+                            }
+                        }
+                        break;
                     }
-
-                    rel.AddImagem("im_logomarca", frmPrincipal.logoMarca);
-
-                    ds.Merge(gridConsulta.DataSource as DataTable);
-                    rel.RegistrarDados(ds, new ReportFilter("").getFilterData());
-
-                    rel.AddParametro(htParametrosRel);
-
-                    espera.Executar(false);
-                    Viewer.Instance.AddRelatorio(rel);
-                    Viewer.Instance.Show();
-                }
-                catch (Exception ex)
-                {
-                    Funcoes.TratarExcecao(ex);
-                }
-                finally
-                {
-                    espera.Executar(false);
                 }
             }
         }
 
-        /// <summary>
-        /// Carrega o combo com o Ano
-        /// </summary>
-        private void CarregarComboAno()
+        private void btnVoltar_Click(object sender, EventArgs e)
         {
-            Hashtable htFiltro = new Hashtable();
-
-            htFiltro["nu_cnpj"] = frmPrincipal.nu_cnpj;
-
-            DataTable dt = Parametros.Consultar(null, htFiltro);
-
-            string consulta = "dt_ano <= " + frmPrincipal.anoReferencia;
-            string sortOrder = "dt_ano Desc";
-
-            DataRow[] rows = dt.Select(consulta, sortOrder);
-
-            cbbAno.DataSource = rows.CopyToDataTable<DataRow>();
-            cbbAno.ValueMember = "dt_ano";
-            cbbAno.DisplayMember = "dt_ano";
-            cbbAno.SelectedValue = frmPrincipal.anoReferencia;
-        }
-
-        private void btnImprimirIptuExistente_Click(object sender, EventArgs e)
-        {
-            btnImprimirIPTU_Click(sender, e);
-        }
-
-        private void tbWizard_Click(object sender, EventArgs e)
-        {
-
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
+            string nomeTabVoltar = "";
+            btnNext.Visible = true;
+            int count = tbWizard.Tabs.Count;
+            for (int i = count - 1; i >= 0; i--)
             {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
+                nomeTabVoltar = tbWizard.Tabs[i].Name.ToString();
 
+
+                for (int t = 0; t < tbListagemPai.Count; t++)
+                {
+                    if (nomeTabVoltar.Equals(tbListagemPai[t]))
+                    {
+
+                        int tAtual = t;
+                        int tPrimAtual = t;
+
+                        if (tAtual == 0)
+                            break;
+                        tPrimAtual = t - 1;
+
+                        if (tbListagemPai[tAtual].ToString().Equals("tbContribuinte")
+                            || tbListagemPai[tAtual].ToString().Equals("tbSetor"))
+                        { AdicionarTab(tbWizard, GetTabPage("tbForma")); }
+                        else if (tbListagemPai[tAtual].ToString().Equals("tbImovel"))
+                        { 
+                            if(rbtSetor.Checked)
+                                AdicionarTab(tbWizard, GetTabPage("tbQuadra"));
+                            else if(rbtContribuinte.Checked)
+                                AdicionarTab(tbWizard, GetTabPage("tbContribuinte"));
+                            else
+                                AdicionarTab(tbWizard, GetTabPage("tbLogradouro"));
+                        }
+                        else
+                        {
+                            AdicionarTab(tbWizard, GetTabPage(tbListagemPai[tPrimAtual].ToString()));
+                        }
+
+                        RemoverTab(tbWizard, GetTabPage(tbListagemPai[tAtual].ToString()));
+                        if (tbListagemPai[tPrimAtual].ToString().Equals("tbOperacao"))
+                        {
+                            btnVoltar.Visible = false;
+                            lblTipo.Text = "";
+                        }
+                        else if (tbListagemPai[tPrimAtual].ToString().Equals("tbImovel"))
+                        {
+                            btnNext.Text = "Próximo >";
+                        }
+                        else if (tbListagemPai[tPrimAtual].ToString().Equals("tbPassoFinal"))
+                        {
+                            if (rdbSimulacao.Checked)
+                            {
+                                btnNext.Text = "Simular";
+                            }
+                            else
+                            {
+                                btnNext.Text = "Confirmar";
+                            }                            
+                        }
+                        break;
+                    }
+                }
+            }
+        }   
+
+        
     }
+
 }

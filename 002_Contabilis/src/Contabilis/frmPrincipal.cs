@@ -1,503 +1,513 @@
 using System;
-using System.IO.Compression;
-using System.Linq;
-using System.Collections;
-using System.Collections.Generic;
-using System.Data;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Collections.Generic;
+using System.Linq;
+using _ixvivex.Dominus;
 using DevComponents.DotNetBar;
-using _ixvivex.Dados;
+using _ixvivex.Tauro;
+using _ixvivex.Report;
+using System.Xml.XPath;
+using System.Reflection;
 using _ixvivex.Tauro.Components;
 using _ixvivex.ContabilisBusinessRules;
-using _ixvivex.Tauro;
-using _ixvivex.Dominus;
-using System.Xml.Serialization;
-using Contabilis.Properties;
+using System.Security.Principal;
+using System.ComponentModel;
+using Contabilis.Shared;
 
 namespace Contabilis
 {
-    /// <summary>
-    /// Tela principal do sistema Contabilis.
-    /// </summary>
     public partial class frmPrincipal : RibbonForm
     {
-       
-        #region Metodos
 
-        public static void SetParametrosPrincipal()
+        public int xmppProcessoPendente
+        {
+            set
+            {
+                this.ribbonTabProcesso.Text = value > 0 ? "Processo(" + value.ToString() + ")" : "Processo";
+            }
+        }
+        public Usuario Usuario
+        {
+            get { return this.usuario; }
+            set { this.usuario = value; }
+        }
+        private frmGraficoBackground frmGraficoBg = null;
+        private int[] moduloSistema = { 2, 3, 5, 8, 16, 8, 21,4,20 };
+        private string mesPadrao; //para ser utilizada com os tabItem
+        private bool isAmbienteDesenvolvimento = false;
+        XmppContabilis xmppContabilis = new XmppContabilis();
+        UGBox ugBox = new UGBox();
+        private System.ComponentModel.IContainer components = null;
+        public frmPrincipal(Usuario usuario)
+        {
+            this.usuario = usuario;
+
+            UsuarioRoot = usuario.Root;
+            RodapeReport = Constante.MSG_CONTABILIS + usuario.Parceiro.RodapeReport;
+
+            formulario = new Formulario(this, this.usuario);
+            formulario.btnIncluirValidationClick += new Formulario.ValidationClick(formulario_ValidationClick);
+            formulario.btnExcluirValidationClick += new Formulario.ValidationClick(formulario_ValidationClick);
+            formulario.btnGravarValidationClick += new Formulario.ValidationClick(formulario_ValidationGravarClick);
+            formulario.BeforeShowEventArgs += new _ixvivex.Dominus.Formulario.BeforeShow(formulario_BeforeShowEventArgs);
+            TimerRelease.Instance.AtualizacaoAdiada += new TimerRelease.AtualizacaoAdiadaEventHandler(getBalloonAtualizacaoSistema);
+            InitializeComponent();
+
+            this.isAmbienteDesenvolvimento = Assembly.GetExecutingAssembly().Location.Contains("bin");
+
+            xmppContabilis.IniciarChat += new XmppContabilis.IniciarChatEventHandler(xmppContabilis_IniciarChat);
+            xmppContabilis.Listener(this);
+
+            try
+            {
+                sistemaConfiguracao = Sistema.getVersaoInternet(2, true);
+
+                versaoAtual = Sistema.getVersaoMaquina(2, System.Configuration.ConfigurationManager.AppSettings.Get("VersaoAtual"));
+            }
+            catch (Exception) { }
+
+            lbVersao.Text = "Versão: " + versaoAtual;
+            fl_thread = false;
+
+            up3Async.Start();
+
+            //ComboUG apenas é disponibilizado selecionar Estado caso ele esteja desmarcado,
+            //esse evento deve permanecer no fim do construtor da classe pois o tauroState é compartilhado, 
+            //qualquer alteração no mesReferencia pode trazer inconsistências pois os eventos passarão a ser 
+            //chamados...
+            this.ugBox.AfterUGSelected += new UGBox.UGSelectedEventHandler(UgBox_AfterUGSelected);
+        }
+
+        private void xmppContabilis_IniciarChat(string nuCpfColaborador)
+        {
+            formulario.Show(new frmFaleConosco(usuario.DsUrlAtendimento, usuario.NmUsuario, usuario.DsEmail, nm_unidGestora, nuCpfColaborador));
+        }
+
+        public void getBalloonAtualizacaoSistema(object sender, EventArgs e)
+        {
+            this.balloonTipAtualizarVersao.SetBalloonCaption(this.pnlInvisibleTTip, "Atualização do Contabilis");
+            this.balloonTipAtualizarVersao.SetBalloonText(this.pnlInvisibleTTip, "Uma nova versão está disponível. Clique no botão para atualizar a última versão do Contabilis.");
+            this.balloonTipAtualizarVersao.ShowBalloon(this.pnlInvisibleTTip);
+            this.timerPiscarBtnAtualizarSistema.Enabled = true;
+        }
+
+        private void timerPiscarBtnAtualizarSistema_Tick(object sender, EventArgs e)
         {
             try
             {
-                logoMarca = null;
-                AssinaturaContador = null;
-                AssinaturaPrefeito = null;
-
-                Hashtable ht = new Hashtable();
-                ht["nu_cnpj"] = nu_cnpj;
-                ht["dt_ano"] = string.IsNullOrEmpty(anoReferencia) ? "" : anoReferencia;
-
-                #region Versão EmentarioReceita Padrão
-
-                if (int.Parse(anoReferencia) < 2018)
+                if (DateTime.Now.Second % 2 == 0)
                 {
-                    VersaoEmentarioReceita = 1;
+                    this.btnAtualizarVersao.Image = Contabilis.Properties.Resources.btnAtualizarVersaoGray;
                 }
                 else
                 {
-                    VersaoEmentarioReceita = 2;
+                    this.btnAtualizarVersao.Image = Contabilis.Properties.Resources.btnAtualizarVersao;
                 }
-                #endregion
+            }
+            catch (Exception exc)
+            {
+                Funcoes.TratarExcecao(exc);
+            }
+        }
 
-                DataTable dt = Parametros.ConsParametrosPrincipal(ht);
-                DataTable dtProcesso = ParametrosProcesso.Consultar(null, ht);
+        private bool formulario_BeforeShowEventArgs()
+        {
+            //a aba selecionada pode não ter sido tagueada, nesse caso o formulário é liberado.
+            return this.ribbonControlPrincipal.SelectedRibbonTabItem.Tag == null ||
+                UGBoxState.Instance.SqSistemas.Contains(Convert.ToInt32(this.ribbonControlPrincipal.SelectedRibbonTabItem.Tag.ToString()));
+        }
 
-                ht.Remove("dt_ano");
+        bool formulario_ValidationClick(object sender, EventArgs e)
+        {
+            if (MesEncerrado && this.btnExclusivo.Checked)
+            { return isMesFechado(sender); }
 
-                DataTable dtParamAlmoxarifado = ParametrosAlmoxarifado.Consultar(null, ht);
+            return !isMesFechado(sender);
+        }
+        bool formulario_ValidationGravarClick(object sender, EventArgs e)
+        {
+            if (MesEncerrado && this.btnExclusivo.Checked)
+            { return isMesFechado(sender); }
 
-                string integrado = "";
+            return !isMesFechado(sender);
+        }
+        bool isMesFechado(object sender)
+        {
+            string retorno = ((ToolStripButton)sender).GetCurrentParent().Parent.Name;
+            string tag = (string)((ToolStripButton)sender).GetCurrentParent().Parent.Tag;
 
-                if (dt.Rows.Count != 0)
+            // se apenas no modulo...
+            if (formulario.ApenasNoModulo(retorno, 5))
+            {
+                List<string> lsFormularios = new List<string>();
+
+                //usuário autorizado a todos os accessos
+                if (RH.AllowRootAccess(RH.ACESS_TYPE.EXCLUSIVO))
                 {
-                    nm_unidGestora = dt.Rows[0]["nm_unidGestora"].ToString().Trim();
-                    nu_cnpjSuperior = dt.Rows[0]["nu_cnpjSuperior"].ToString();
-                    nu_cnpjReferencia = !string.IsNullOrEmpty(nu_cnpjSuperior) ? nu_cnpjSuperior : nu_cnpj;
+                    lsFormularios.Add("frmCadEvento");
+                    lsFormularios.Add("frmCadAjusteLancamento");
+                    lsFormularios.Add("frmCadRatFapSefip");
+                }
 
-                    cd_unidadeTC = dt.Rows[0]["cd_unidadeTC"].ToString().Trim();
-                    nm_cidade = dt.Rows[0]["nm_cidade"].ToString().Trim();
-                    cd_municipio = dt.Rows[0]["cd_municipio"].ToString().Trim();
-                    sg_uf = dt.Rows[0]["sg_uf"].ToString().Trim();
-                    federacao = Funcoes.GetFederacao(dt.Rows[0]["sg_uf"].ToString().Trim());
-                    tp_UnidGestora = dt.Rows[0]["tp_unidGestora"].ToString().Trim();
-                    fl_mais50000Habitantes = !string.IsNullOrEmpty(dt.Rows[0]["fl_mais50000Habitantes"].ToString().Trim())
-                        && bool.Parse(dt.Rows[0]["fl_mais50000Habitantes"].ToString().Trim());
-                    fl_relatoriosFiscaisSemestrais = !string.IsNullOrEmpty(dt.Rows[0]["fl_relatoriosFiscaisSemestrais"].ToString().Trim())
-                        && bool.Parse(dt.Rows[0]["fl_relatoriosFiscaisSemestrais"].ToString().Trim());
-                    fl_chequeAvulso = !string.IsNullOrEmpty(dt.Rows[0]["fl_chequeAvulso"].ToString().Trim())
-                        && bool.Parse(dt.Rows[0]["fl_chequeAvulso"].ToString().Trim());
-                    fl_liqPorEmpenho = !string.IsNullOrEmpty(dt.Rows[0]["fl_liqPorEmpenho"].ToString().Trim())
-                        && bool.Parse(dt.Rows[0]["fl_liqPorEmpenho"].ToString().Trim());
-                    fl_autoLiqPag = false;
-                    fl_integrado = !string.IsNullOrEmpty(dt.Rows[0]["fl_integrado"].ToString().Trim()) && bool.Parse(dt.Rows[0]["fl_integrado"].ToString().Trim());
-                    fl_imprimirData = string.IsNullOrEmpty(dt.Rows[0]["fl_imprimirData"].ToString().Trim()) ||
-                        bool.Parse(dt.Rows[0]["fl_imprimirData"].ToString().Trim());
-                    fl_trabalhaSD = !string.IsNullOrEmpty(dt.Rows[0]["fl_trabalhaSD"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_trabalhaSD"].ToString().Trim());
-                    fl_dirfConsolidada = !string.IsNullOrEmpty(dt.Rows[0]["fl_dirfConsolidada"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_dirfConsolidada"].ToString().Trim());
-                    fl_baixarExtraNegativa = !string.IsNullOrEmpty(dt.Rows[0]["fl_baixarExtraNegativa"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_baixarExtraNegativa"].ToString().Trim());
-                    fl_alterarValorItemSD = !string.IsNullOrEmpty(dt.Rows[0]["fl_alterarValorItemSD"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_alterarValorItemSD"].ToString().Trim());
-                    fl_bloqueiaSdEmAnalise = !string.IsNullOrEmpty(dt.Rows[0]["fl_bloqueiaSdEmAnalise"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_bloqueiaSdEmAnalise"].ToString().Trim());
-                    integrado = dt.Rows[0]["ds_integrado"].ToString().Trim();
-                    if (!string.IsNullOrEmpty(dt.Rows[0]["dt_inicioPublicacao"].ToString()))
+                if (int.Parse(mesReferencia) <= int.Parse(mesRH) && 
+                    (!lsFormularios.Contains(retorno) ||
+                    (lsFormularios.Contains(retorno) && !btnExclusivo.Checked)
+                    )
+                   )
+                {
+                    MessageBox.Show("Permissão apenas para visualização.", "Folha do Mês Fechada", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return !this.btnExclusivo.Checked;
+                }
+            }
+
+            if (MesEncerrado)
+                return true;
+
+            return false;
+        }
+
+        /// <summary>
+        /// Função utilizada para conferir se o mes passado por parametro esta fechado ou aberto para a mudança
+        /// Alguns algoritmos utilizam dessa algoritmo de verificação na procedure
+        /// </summary>
+        /// <param name="modulo">Codigo do modulo</param>
+        /// <param name="mes">Mês do Sistema que será utilizado</param>
+        /// <returns>Caso esteja fechado retorna TRUE senão FALSE</returns>
+        public static bool MesFechado(int modulo, int mes)
+        {
+            bool bln_MesFechado = false;
+            switch (modulo)
+            {
+                case 2:
+                    bln_MesFechado = mes < int.Parse(mesReferenciaAnt);
+                    break;
+                case 5:
+                    bln_MesFechado = mes <= int.Parse(mesRH);
+                    break;
+                case 3:
+                    bln_MesFechado = mes <= int.Parse(mesAlmoxarifado);
+                    break;
+                case 8:
+                    bln_MesFechado = mes <= int.Parse(mesPatrimonio);
+                    break;
+                case 16:
+                    bln_MesFechado = mes <= int.Parse(mesLicitacao);
+                    break;
+                case 4:
+                    bln_MesFechado = mes <= int.Parse(mesFrota);
+                    break;
+                case 6:
+                    break;
+                case 7:
+                    break;
+                default:
+                    break;
+            }
+
+            return bln_MesFechado;
+        }
+
+        /// <summary>
+        /// Carrega o Combo Mês com o a partir do mês de referencia
+        /// </summary>
+        private void CarregarComboMesReferencia()
+        {
+            btnMes.SubItems.Clear();
+
+            // Armazena mes válido para os tab items que dao a troa do sistema
+            string primeiroMes = mesPadrao == null ? btnMes.Text : mesPadrao;
+
+            btnMes.TextChanged -= new EventHandler(btnMes_TextChanged);
+            btnMes.Text = "";
+
+            modulo = int.Parse(this.ribbonControlPrincipal.SelectedRibbonTabItem.Tag.ToString());
+
+            if (modulo != 0)
+            {
+                if (!(int.Parse(mesCompetencia) == 14 && modulo == 2))
+                {
+                    bool encontrouFechado = false;
+
+                    for (int i = 1; i <= int.Parse(mesCompetencia); i++)
                     {
-                        dt_Iniciopublicacao = DateTime.Parse(dt.Rows[0]["dt_inicioPublicacao"].ToString());
-                    }
-                    else
-                    {
-                        dt_Iniciopublicacao = null;
-                    }
+                        string item = Funcoes.MesExtenso(Funcoes.Replicate("0", 2 - i.ToString().Length) + i.ToString());
 
-                    if (!string.IsNullOrEmpty(dt.Rows[0]["dt_bloqueioEmpOrdinario"].ToString()))
-                    {
-                        dtBloqueioEmpOrdinario = DateTime.Parse(dt.Rows[0]["dt_bloqueioEmpOrdinario"].ToString());
-                    }
-                    else
-                    {
-                        dtBloqueioEmpOrdinario = null;
-                    }
+                        ButtonItem ItemMes = new ButtonItem(item, item);
 
-                    qt_diasPublicacao = string.IsNullOrEmpty(dt.Rows[0]["qt_diasPublicacao"].ToString().Trim()) ?
-                        0 : int.Parse(dt.Rows[0]["qt_diasPublicacao"].ToString().Trim());
-                    nu_digitosReceita = string.IsNullOrEmpty(dt.Rows[0]["nu_digitosReceita"].ToString().Trim()) ?
-                        8 : int.Parse(dt.Rows[0]["nu_digitosReceita"].ToString().Trim());
-                    nu_digitosDespesa = string.IsNullOrEmpty(dt.Rows[0]["nu_digitosDespesa"].ToString().Trim()) ?
-                        8 : int.Parse(dt.Rows[0]["nu_digitosDespesa"].ToString().Trim());
-                    fl_planoSTN = !string.IsNullOrEmpty(dt.Rows[0]["fl_planoSTN"].ToString().Trim())
-                        && bool.Parse(dt.Rows[0]["fl_planoSTN"].ToString().Trim());
+                        ItemMes.Click += new EventHandler(MudarMesReferencia);
 
-                    /// Logo Marca
-                    if (!string.IsNullOrEmpty(dt.Rows[0]["im_logoMarca"].ToString()))
-                    {
-                        logoMarca = dt.Rows[0]["im_logoMarca"];
-                    }
-                    else logoMarca = Funcoes.ImageToArray(Resources.imLogoPadrao);
+                        ItemMes.Visible = true;
 
-                    /// Assinatura do Contador
-                    if (!string.IsNullOrEmpty(dt.Rows[0]["im_assinaturaContador"].ToString()))
-                    {
-                        AssinaturaContador = dt.Rows[0]["im_assinaturaContador"];
-                    }
-
-                    ///Nome e Função do Contador
-                    if (!string.IsNullOrEmpty(dt.Rows[0]["nm_contador"].ToString()))
-                    {
-                        nm_contador = dt.Rows[0]["nm_contador"].ToString().Split('|')[0];
-                        nm_funcaoContador = (dt.Rows[0]["nm_contador"].ToString().Split('|')[1]) + " CRC." + (dt.Rows[0]["nm_contador"].ToString().Split('|')[2]) + "/" + (dt.Rows[0]["nm_contador"].ToString().Split('|')[3]);
-                    }
-                    else
-                    {
-                        nm_contador = nm_funcaoContador = "";
-                    }
-
-                    /// Assinatura do Prefeito
-                    if (!string.IsNullOrEmpty(dt.Rows[0]["im_assinaturaPrefeito"].ToString()))
-                    {
-                        AssinaturaPrefeito = dt.Rows[0]["im_assinaturaPrefeito"];
-                    }
-
-                    if (!string.IsNullOrEmpty(dt.Rows[0]["dt_fechamentoDiario"].ToString()))
-                    {
-                        dataFechamentoDiario = DateTime.Parse(dt.Rows[0]["dt_fechamentoDiario"].ToString());
-                    }
-                    else
-                    {
-                        dataFechamentoDiario = null;
-                    }
-
-                    mesReferencia = dt.Rows[0]["dt_mesCompetencia"].ToString().Trim();
-                    anoReferencia = dt.Rows[0]["dt_ano"].ToString().Trim();
-                    anoMesReferencia = anoReferencia + mesReferencia;
-                    mesReferenciaAnt = dt.Rows[0]["dt_mesReferencia"].ToString().Trim();
-                    mesCompetencia = dt.Rows[0]["dt_mesCompetencia"].ToString().Trim();
-                    anoCompetencia = dt.Rows[0]["dt_ano"].ToString().Trim();
-                    anoMesCompetencia = anoReferencia + mesCompetencia;
-
-                    if (!string.IsNullOrEmpty(dt.Rows[0]["fl_anoEncerrado"].ToString()))
-                    {
-                        AnoEncerrado = bool.Parse(dt.Rows[0]["fl_anoEncerrado"].ToString());
-                    }
-                    else
-                    {
-                        AnoEncerrado = false;
-                    }
-
-                    if (!string.IsNullOrEmpty(dt.Rows[0]["tp_periodoRelatoriosFiscais"].ToString()))
-                    {
-                        periodoRREO = dt.Rows[0]["tp_periodoRelatoriosFiscais"].ToString().Split('|')[0];
-                        periodoRGF = dt.Rows[0]["tp_periodoRelatoriosFiscais"].ToString().Split('|')[1];
-                    }
-                    else
-                    {
-                        periodoRREO = "2";
-                        periodoRGF = "2";
-                    }
-
-                    fl_pagarPorFonte = !string.IsNullOrEmpty(dt.Rows[0]["fl_pagarPorFonte"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_pagarPorFonte"].ToString().Trim());
-
-                    fl_fecharCredito = !string.IsNullOrEmpty(dt.Rows[0]["fl_fecharCredito"].ToString().Trim()) && bool.Parse(dt.Rows[0]["fl_fecharCredito"].ToString().Trim());
-
-                    fl_fecharCreditoFonte = !string.IsNullOrEmpty(dt.Rows[0]["fl_fecharCreditoFonte"].ToString().Trim()) && bool.Parse(dt.Rows[0]["fl_fecharCreditoFonte"].ToString().Trim());
-
-                    fl_LDOPorPrograma = !string.IsNullOrEmpty(dt.Rows[0]["fl_LDOPorPrograma"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_LDOPorPrograma"].ToString().Trim());
-
-                    fl_assinaturaPagRec = !string.IsNullOrEmpty(dt.Rows[0]["fl_assinaturaPagRec"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_assinaturaPagRec"].ToString().Trim());
-
-                    fl_geraAberturaRP = !string.IsNullOrEmpty(dt.Rows[0]["fl_geraAberturaRP"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_geraAberturaRP"].ToString().Trim());
-
-                    fl_LDOPorUnidOrcamentaria = !string.IsNullOrEmpty(dt.Rows[0]["fl_LDOPorUnidOrcamentaria"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_LDOPorUnidOrcamentaria"].ToString().Trim());
-
-                    fl_fornecedorSD = !string.IsNullOrEmpty(dt.Rows[0]["fl_fornecedorSD"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_fornecedorSD"].ToString().Trim());
-
-                    fl_orcModalidade = !string.IsNullOrEmpty(dt.Rows[0]["fl_orcModalidade"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_orcModalidade"].ToString().Trim());
-                    fl_resolucao296Tce = !string.IsNullOrEmpty(dt.Rows[0]["fl_resolucao296Tce"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_resolucao296Tce"].ToString().Trim());
-                    flExibirAssinaturaDigitalizada = !string.IsNullOrEmpty(dt.Rows[0]["fl_exibirAssinaturaDigitalizada"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_exibirAssinaturaDigitalizada"].ToString().Trim());
-
-                    ds_LinkPortal = string.IsNullOrEmpty(dt.Rows[0]["ds_LinkPortal"].ToString().Trim()) ? "" : dt.Rows[0]["ds_LinkPortal"].ToString().Trim();
-
-                    flTercoFeriasNaFolhaMensal = !string.IsNullOrEmpty(dt.Rows[0]["fl_tercoFerias"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_tercoFerias"].ToString().Trim());
-                    flAntenciparFerias = !string.IsNullOrEmpty(dt.Rows[0]["fl_anteciparFerias"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_anteciparFerias"].ToString().Trim());
-                    flFeriasPosteriorAoGozo = !string.IsNullOrEmpty(dt.Rows[0]["fl_feriasMesPosteriorAoGozo"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_feriasMesPosteriorAoGozo"].ToString().Trim());
-                    flMesContabilFeriasIgualAMesReferencia = !string.IsNullOrEmpty(dt.Rows[0]["fl_mesContabilFeriasIgualAMesReferencia"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_mesContabilFeriasIgualAMesReferencia"].ToString().Trim());
-                    flIgnorarCalculoFeriasSistema = !string.IsNullOrEmpty(dt.Rows[0]["fl_ignorarCalculoFeriasSistema"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_ignorarCalculoFeriasSistema"].ToString().Trim());
-
-                    dsRegimeProprio = dt.Rows[0]["ds_regimeProprio"].ToString().Trim();
-
-                    flMatriculaAutomatica = !string.IsNullOrEmpty(dt.Rows[0]["fl_matriculaAutomatica"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_matriculaAutomatica"].ToString().Trim());
-
-                    horaExtraSobreRem = !string.IsNullOrEmpty(dt.Rows[0]["fl_horaExtraSobreREM"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_horaExtraSobreREM"].ToString().Trim());
-
-                    mesRH = string.IsNullOrEmpty(dt.Rows[0]["dt_mesRH"].ToString().Trim()) ?
-                        "0" : dt.Rows[0]["dt_mesRH"].ToString().Trim();
-                    mesCompetenciaRH = dt.Rows[0]["dt_mesCompetenciaRH"].ToString().Trim();
-
-                    fl_faltaDia = !string.IsNullOrEmpty(dt.Rows[0]["fl_faltaDia"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_faltaDia"].ToString().Trim());
-
-                    fl_pagarMediaFerias13Aut = !string.IsNullOrEmpty(dt.Rows[0]["fl_pagarMediaFerias13Aut"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_pagarMediaFerias13Aut"].ToString().Trim());
-
-                    fl_descontarFaltaDsrFeriado2 = !string.IsNullOrEmpty(dt.Rows[0]["fl_descontarFaltaDsrFeriado2"].ToString().Trim()) &&
-                        bool.Parse(dt.Rows[0]["fl_descontarFaltaDsrFeriado2"].ToString().Trim());
-                    #region Patrimonio
-                    mesPatrimonio = string.IsNullOrEmpty(dt.Rows[0]["dt_mesPatrimonio"].ToString().Trim()) ? "0" : dt.Rows[0]["dt_mesPatrimonio"].ToString().Trim();
-                    fl_depreciaPatrimonio = !string.IsNullOrEmpty(dt.Rows[0]["fl_depreciapatrimonio"].ToString().Trim()) && bool.Parse(dt.Rows[0]["fl_depreciapatrimonio"].ToString().Trim());
-                    fl_residualDepreciacao = !string.IsNullOrEmpty(dt.Rows[0]["fl_residualdepreciacao"].ToString().Trim()) && bool.Parse(dt.Rows[0]["fl_residualdepreciacao"].ToString().Trim());
-                    fl_tomboAutomatico = !string.IsNullOrEmpty(dt.Rows[0]["fl_tomboautomatico"].ToString().Trim()) && bool.Parse(dt.Rows[0]["fl_tomboautomatico"].ToString().Trim());
-                    fl_tomboUGSuperior = !string.IsNullOrEmpty(dt.Rows[0]["fl_tomboUGSuperior"].ToString().Trim()) && bool.Parse(dt.Rows[0]["fl_tomboUGSuperior"].ToString().Trim());
-                    fl_dataEntrada = !string.IsNullOrEmpty(dt.Rows[0]["fl_dataEntrada"].ToString().Trim()) && bool.Parse(dt.Rows[0]["fl_dataEntrada"].ToString().Trim());
-                    fl_dataTombo = !string.IsNullOrEmpty(dt.Rows[0]["fl_dataTombo"].ToString().Trim()) && bool.Parse(dt.Rows[0]["fl_dataTombo"].ToString().Trim());
-                    #endregion
-
-                    #region Almoxarifado
-                    mesAlmoxarifado = string.IsNullOrEmpty(dt.Rows[0]["dt_mesAlmoxarifado"].ToString().Trim()) ? "0" :
-                        dt.Rows[0]["dt_mesAlmoxarifado"].ToString().Trim();
-                    if (dt.Columns.Contains("fl_autorizaRequisicao"))
-                    {
-                        fl_autorizaRequisicao = !string.IsNullOrEmpty(dt.Rows[0]["fl_autorizaRequisicao"].ToString().Trim()) && 
-                            bool.Parse(dt.Rows[0]["fl_autorizaRequisicao"].ToString().Trim());
-                    }
-                    if (dt.Columns.Contains("fl_exibirProdutoPossuiSaldoEstoque"))
-                    {
-                        fl_exibirProdutoPossuiSaldoEstoque = !string.IsNullOrEmpty(dt.Rows[0]["fl_exibirProdutoPossuiSaldoEstoque"].ToString().Trim()) &&
-                           bool.Parse(dt.Rows[0]["fl_exibirProdutoPossuiSaldoEstoque"].ToString().Trim());
-                    }
-                    if (dt.Columns.Contains("fl_itemInventarioZerado"))
-                    {
-                        fl_permiteItemInventarioZerado = !string.IsNullOrEmpty(dt.Rows[0]["fl_itemInventarioZerado"].ToString().Trim()) && 
-                            bool.Parse(dt.Rows[0]["fl_itemInventarioZerado"].ToString().Trim());
-                    }
-                    if (dt.Columns.Contains("fl_integracaoEmpenho"))
-                    {
-                        fl_integracaoEmpenho = !string.IsNullOrEmpty(dt.Rows[0]["fl_integracaoEmpenho"].ToString().Trim()) && 
-                            bool.Parse(dt.Rows[0]["fl_integracaoEmpenho"].ToString().Trim());
-                    }
-                    #endregion
-
-                    mesTributos = string.IsNullOrEmpty(dt.Rows[0]["dt_mesTributos"].ToString().Trim()) ?
-                        "0" : dt.Rows[0]["dt_mesTributos"].ToString().Trim();
-                    mesLicitacao = string.IsNullOrEmpty(dt.Rows[0]["dt_mesLicitacao"].ToString().Trim()) ?
-                        "0" : dt.Rows[0]["dt_mesLicitacao"].ToString().Trim();
-                    mesFrota = string.IsNullOrEmpty(dt.Rows[0]["dt_mesFrota"].ToString().Trim()) ?
-                        "0" : dt.Rows[0]["dt_mesFrota"].ToString().Trim();
-
-                    // SE - Geração da Lei Orçamentária também da unidade 011
-                    if (sg_uf == "SE" && !listUnidGeraOrcamento.Contains("011"))
-                    {
-                        listUnidGeraOrcamento.Add("011");
-                    }
-                    else if (sg_uf != "SE" && listUnidGeraOrcamento.Contains("011"))
-                    {
-                        listUnidGeraOrcamento.Remove("011");
-                    }
-
-                    fl_validaSaldoCronograma = !string.IsNullOrEmpty(dt.Rows[0]["fl_validaSaldoCronograma"].ToString().Trim()) && 
-                        bool.Parse(dt.Rows[0]["fl_validaSaldoCronograma"].ToString().Trim());
-                    fl_validaSaldoCronogramaSD = string.IsNullOrEmpty(dt.Rows[0]["fl_validaSaldoCronogramaSD"].ToString().Trim()) ||
-                        bool.Parse(dt.Rows[0]["fl_validaSaldoCronogramaSD"].ToString().Trim());
-
-                    if (dt.Rows[0]["tp_periodoCronograma"].ToString().Trim() != "")
-                        tp_periodoCronograma = dt.Rows[0]["tp_periodoCronograma"].ToString()[0];
-                    else tp_periodoCronograma = ' ';
-
-                    if (dt.Rows[0]["fl_numeracaoDiaria"] is DBNull == false)
-                    {
-                        fl_numeracaoDiaria = Convert.ToBoolean(dt.Rows[0]["fl_numeracaoDiaria"]);
-                    }
-                    else
-                    {
-                        fl_numeracaoDiaria = false;
-                    }
-                    fl_licitacaoIntegrado =
-                    fl_frotaIntegrado =
-                    fl_almoxarifadoIntegrado =
-                    fl_patrimonioIntegrado =
-                    fl_RHIntegrado = false;
-
-                    if (!string.IsNullOrEmpty(integrado))
-                    {
-                        var integra = integrado.Split('|');
-                        for (int i = 0; i < integra.Length; i++)
+                        switch (modulo)
                         {
-                            switch (int.Parse(integra[i]))
-                            {
-                                case 5:
-                                    fl_RHIntegrado = true;
-                                    break;
-                                case 8:
-                                    fl_patrimonioIntegrado = true;
-                                    break;
-                                case 3:
-                                    fl_almoxarifadoIntegrado = true;
-                                    break;
-                                case 4:
-                                    fl_frotaIntegrado = true;
-                                    break;
-                                case 16:
-                                    fl_licitacaoIntegrado = true;
-                                    break;
-                                case 7:
-                                    break;
-                                case 6:
-                                    break;
-                            }
+                            case 2: //Contabilidade
+                                if ((int.Parse(mesReferenciaAnt) >= 2 &&
+                                    ((i < int.Parse(mesReferenciaAnt)) ||
+                                    (int.Parse(mesReferenciaAnt) == 13)))
+                                    || AnoEncerrado)
+                                {
+                                    ItemMes.Image = this.imageList.Images[0];
+                                    ItemMes.Tooltip = "Mês Fechado";
+                                }
+                                if (i == 14)
+                                {
+                                    ItemMes.Visible = false;
+                                }
+                                break;
+                            case 5: //RH
+                                if (i <= int.Parse(mesRH))
+                                {
+                                    ItemMes.Image = this.imageList.Images[0];
+                                    ItemMes.Tooltip = "Mês Fechado";
+                                }
+                                else if (i == int.Parse(mesRH) + 1 ||
+                                    (i >= int.Parse(mesRH) + 1 && i <= int.Parse(mesCompetenciaRH)))
+                                {
+                                    //incluir o mês subssequente a folha para importação do ponto 
+                                    ItemMes.Visible = true;
+
+                                    if (int.Parse(mesReferencia) > int.Parse(mesRH) + 1)
+                                    {
+                                        if (!fl_thread)
+                                        {
+                                            btnMes.Text = Funcoes.MesExtenso(
+                                                (int.Parse(mesRH) + 1).ToString("00"));
+                                            btnMes.RecalcSize();
+                                        }
+                                    }
+                                }
+                                else if (i > int.Parse(mesRH) + 1)
+                                {
+                                    ItemMes.Visible = false;
+
+                                    if (int.Parse(mesReferencia) > int.Parse(mesRH) + 1)
+                                    {
+                                        if (!fl_thread)
+                                        {
+                                            btnMes.Text = Funcoes.MesExtenso(
+                                                (int.Parse(mesRH) + 1).ToString("00"));
+                                            btnMes.RecalcSize();
+                                        }
+                                    }
+                                }
+
+                                //quando a competência for menor que o mês, Ultimo processamento FR, estorna ... 
+                                //e isso  deve ser permitido.
+                                if (mesCompetenciaRH != null && mesCompetenciaRH != "" 
+                                    && int.Parse(mesCompetencia) < int.Parse(mesCompetenciaRH))
+                                {
+                                    //adiciona o mês da competencia para matar esse BUG
+                                    encontrouFechado = true;
+                                }
+
+                                break;
+                            case 3: //Almoxarifado
+                                if (i <= int.Parse(mesAlmoxarifado))
+                                {
+                                    ItemMes.Image = this.imageList.Images[0];
+                                    ItemMes.Tooltip = "Mês Fechado";
+                                }
+                                break;
+                            case 8: //Patrimônio
+                                if (i <= int.Parse(mesPatrimonio))
+                                {
+                                    ItemMes.Image = this.imageList.Images[0];
+                                    ItemMes.Tooltip = "Mês Fechado";
+                                }
+                                break;
+                            case 16: //Licitação
+                                if (i <= int.Parse(mesLicitacao))
+                                {
+                                    ItemMes.Image = this.imageList.Images[0];
+                                    ItemMes.Tooltip = "Mês Fechado";
+                                }
+                                break;
+
+                            case 4: //Frota
+                                if (i <= int.Parse(mesFrota))
+                                {
+                                    ItemMes.Image = this.imageList.Images[0];
+                                    ItemMes.Tooltip = "Mês Fechado";
+                                }
+                                break;
+                            default:
+                                if ((int.Parse(mesReferenciaAnt) >= 2 &&
+                                    ((i < int.Parse(mesReferenciaAnt)) ||
+                                    (int.Parse(mesReferenciaAnt) == 13)))
+                                    || AnoEncerrado)
+                                {
+                                    ItemMes.Image = this.imageList.Images[0];
+                                    ItemMes.Tooltip = "Mês Fechado";
+                                }
+
+                                break;
                         }
+
+                        btnMes.SubItems.Add(ItemMes);
                     }
 
-                }
-
-                if (dtProcesso != null && dtProcesso.Rows.Count > 0)
-                {
-                    if (dtProcesso.Rows[0]["fl_numeracaoDiaria"] is DBNull == false)
+                    if (encontrouFechado)
                     {
-                        fl_numeracaoDiariaProcesso = Convert.ToBoolean(dtProcesso.Rows[0]["fl_numeracaoDiaria"]);
+                        string item = Funcoes.MesExtenso(Funcoes.Replicate("0", 2 - mesCompetenciaRH.Length) + mesCompetenciaRH);
+                        ButtonItem ItemMes = new ButtonItem(item, item);
+                        ItemMes.Click += new EventHandler(MudarMesReferencia);
+                        ItemMes.Visible = true;
+
+                        if (!fl_thread)
+                        {
+                            btnMes.Text = Funcoes.MesExtenso(int.Parse(mesCompetenciaRH).ToString("00"));
+                            btnMes.RecalcSize();
+                        }
+
+                        btnMes.SubItems.Add(ItemMes);
                     }
-                    if (dtProcesso.Rows[0]["fl_dataHora"] is DBNull == false)
-                    {
-                        fl_DataHoraProcesso = Convert.ToBoolean(dtProcesso.Rows[0]["fl_dataHora"]);
-                    }
-                    if (dtProcesso.Rows[0]["fl_Roteiro"] is DBNull == false)
-                    {
-                        fl_Roteiro = Convert.ToBoolean(dtProcesso.Rows[0]["fl_Roteiro"]);
-                    }
-                    if (dtProcesso.Rows[0]["fl_fimDeSemana"] is DBNull == false)
-                    {
-                        fl_fimDeSemana = Convert.ToBoolean(dtProcesso.Rows[0]["fl_fimDeSemana"]);
-                    }
-
-                }
-
-                if (dtParamAlmoxarifado != null && dtParamAlmoxarifado.Rows.Count > 0)
-                {
-                    flUtilizarEmpenhoSemSaldoDisponivel = !string.IsNullOrEmpty(dtParamAlmoxarifado.Rows[0]["fl_utilizarEmpenhoSemSaldoDisponivel"].ToString().Trim()) &&
-                        bool.Parse(dtParamAlmoxarifado.Rows[0]["fl_utilizarEmpenhoSemSaldoDisponivel"].ToString().Trim());
-                }
-            }
-            catch (Exception ex)
-            {
-                if (fl_thread == false) Funcoes.TratarExcecao(ex);
-            }
-        }
-
-        #region Faz a atualizacao depois que seta os parametros padrões
-
-        public void AtualizarParametrosTela()
-        {
-            if (!string.IsNullOrEmpty(mesReferencia))
-            {
-                lblUnidGestora.Text = sg_unidGestora + " | " + sg_uf;
-                btnAno.Text = anoReferencia;
-
-                if (mesReferencia == "14" || "ORÇAMENTO".Equals(btnMes.Text))
-                {
-                    btnMes.Text = Funcoes.MesExtenso(mesReferencia);
-                }
-
-                lblAnoEncerrado.Visible = AnoEncerrado && (ribbonControlPrincipal.SelectedRibbonTabItem == ribbonTabRH);
-
-                if (!string.IsNullOrEmpty(dataFechamentoDiario.ToString()))
-                {
-                    lbFechamentoDiario.Text = "Dia Fechado: " + dataFechamentoDiario.Value.ToShortDateString();
                 }
                 else
                 {
-                    lbFechamentoDiario.Text = "";
+                    string itemMes = Funcoes.MesExtenso("14");
+                    btnMes.SubItems.Clear();
+                    btnMes.SubItems.Add(new ButtonItem(itemMes, itemMes));
                 }
-                mesPadrao = null;
-                if (fl_thread == false) AjustarLayout();
-                CarregarComboMesReferencia();
-            }
-        }
+
+                // verifica antes de QUEBRAR tudo!!!!
+                if (primeiroMes == "" || ((mesCompetencia == "14" && modulo == 2)))
+                    btnMes.Text = (modulo == 5 ? Funcoes.MesExtenso(mesCompetenciaRH) : Funcoes.MesExtenso(mesCompetencia));
+                else if (btnMes.Text == "")
+                    btnMes.Text = primeiroMes;
 
 
-        #endregion
+                if (primeiroMes != btnMes.Text)
+                {
+                    //Quando o mes do sistema é diferente dos forms que são utilizados dentro do mes então eles devem ser fechados 
+                    //para que mudem de mes...
+                    FecharTelas(false);
+                }
 
-        public void AjustarLayout()
-        {
-            RibbonTabItem rti = ribbonControlPrincipal.SelectedRibbonTabItem;
-            if (ribbonControlPrincipal.SelectedRibbonTabItem == ribbonTabPlanejamento)
-            {
-                ribbonControlPrincipal.SelectedRibbonTabItem = ribbonTabContabilidade;
+                mesReferencia = Funcoes.MesNumerico(this.btnMes.Text);
+                if (mesReferencia == "0" && this.btnMes.Text == "ORÇAMENTO")
+                    mesReferencia = "14";
+                else if (mesReferencia == "0" && AnoEncerrado)
+                    mesReferencia = "13";
+
+                anoMesReferencia = btnAno.Text + mesReferencia;
+
+                if (modulo != 5)
+                    mesPadrao = this.btnMes.Text;
+                else
+                    mesPadrao = mesPadrao == null ? this.btnMes.Text : mesPadrao;
             }
             else
             {
-                ribbonControlPrincipal.SelectedRibbonTabItem = ribbonTabPlanejamento;
+                //casa a folha de pagamento para em alguns lugares vir zerado...
+                btnMes.Text = mesPadrao == null ? primeiroMes : mesPadrao;
+                if (mesReferencia == mesCompetencia)
+                {
+                    btnMes.Text = Funcoes.MesExtenso(mesCompetencia);
+                    btnMes.RecalcSize();
+                }
             }
-            ribbonControlPrincipal.SelectedRibbonTabItem = mesReferencia == "14" && rti != ribbonTabPlanejamento ? ribbonTabPlanejamento : rti;
+
+            btnMes.TextChanged += new EventHandler(btnMes_TextChanged);
+
+            if (primeiroMes != btnMes.Text)
+            {
+                //apenas para disparar o evento...
+                btnMes_TextChanged(null, null);
+            }
+            else
+            {
+                frmPrincipal.MesEncerrado = false;
+                for (int i = 0; i < btnMes.SubItems.Count; i++)
+                {
+                    if (btnMes.Text == btnMes.SubItems[i].Text)
+                    {
+                        if (((ButtonItem)btnMes.SubItems[i]).Image != null)
+                        { frmPrincipal.MesEncerrado = true; }
+                        break;
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// Carrega o parâmetro informado no mês referência do sistema quando fecha um mês
+        /// </summary>
+        /// <param name="modulo">Código do módulo</param>
+        private void AlterarMesAposFechamento(int modulo)
+        {
+            switch (modulo)
+            {
+                case 2:
+                    btnMes.Text = Funcoes.MesExtenso(mesReferenciaAnt);
+                    break;
+                case 5: //RH
+                    btnMes.Text = Funcoes.MesExtenso((int.Parse(mesRH) + 1).ToString("00"));
+                    break;
+                case 3: //Almoxarifado
+                    btnMes.Text = Funcoes.MesExtenso((int.Parse(mesAlmoxarifado) + 1).ToString("00"));
+                    break;
+                case 8: //Patrimônio
+                    btnMes.Text = Funcoes.MesExtenso((int.Parse(mesPatrimonio) + 1).ToString("00"));
+                    break;
+                case 16: //Licitação
+                    btnMes.Text = Funcoes.MesExtenso((int.Parse(mesLicitacao) + 1).ToString("00"));
+                    break;
+                case 4: //Frota
+                    btnMes.Text = Funcoes.MesExtenso((int.Parse(mesFrota) + 1).ToString("00"));
+                    break;
+                case 6: //Processo Legislativo
+                    break;
+                case 7: //Auxilio Transporte
+                    break;
+                default:
+                    break;
+            }
+
+            FecharTelas(false);
         }
 
-        #endregion
-
-        #region Eventos
-
-        private void frmPrincipal_Load(object sender, EventArgs e)
+        /// <summary>
+        /// Fecha os formulários abertos no Form
+        /// </summary>
+        /// <param name="fecharRelatorio">Se é True fecha também os relatórios</param>
+        private void FecharTelas(bool fecharRelatorio)
         {
-            frmGraficoBg = new frmGraficoBackground(this);
-            frmGraficoBg.Show();
-
-            ribbonControlPrincipal.SelectedRibbonTabItem = ribbonTabPlanejamento;
-
-            // Seta as informações do Usuário logado do banco para memória
-            nm_Usuario = usuario.NmUsuario;
-            nu_cpfUsuario = usuario.NuCpf;
-            lbUsuario.Text = usuario.NmUsuario;
-            lbPerfil.Text = usuario.NmPerfil;
-            nm_Perfil = usuario.NmPerfil;
-            nm_grupoEmpresa = usuario.NmGrupoEmpresa;
-
-            try
+            foreach (Form frm in MdiChildren)
             {
-                btnFuncProcesso.Enabled = usuario.Root;
-                lbConexao.Text = "";
+                string nomeForm = frm.Name;
 
-                if (usuario.NmPerfil == "Root" || usuario.NmPerfil == "Administrador")
+                if (nomeForm != "frmCaixaPostal" && nomeForm != "frmGraficoBackground" &&
+                    (frm.Tag == null || frm.Tag.ToString() == "") &&
+                    (fecharRelatorio || (!fecharRelatorio && nomeForm.IndexOf("frmRelatorio") != 0))
+                    )
                 {
-                    btnExclusivo.Visible = true;
-                    btnAnulacaoCredito.Visible = true;
+                    frm.Tag = "Close";
+                    frm.Close();
                 }
-                else
-                {
-                    btnExclusivo.Visible = false;
-                    btnAnulacaoCredito.Visible = false;
-                }
-
-                getUnidadeGestora(false);
-                btnFaleConosco.Enabled = !string.IsNullOrEmpty(usuario.DsUrlAtendimento);
             }
-            catch (Exception ex)
-            {
-                Funcoes.TratarExcecao(ex);
-            }
-
-            //inicialização dinâmica da LDO por Unidade Orçamentária
-            listUnidGeraOrcamento.Add("001");
-            listUnidGeraOrcamento.Add("002");
-            listUnidGeraOrcamento.Add("003");
-            listUnidGeraOrcamento.Add("004");
-            listUnidGeraOrcamento.Add("005");
-            listUnidGeraOrcamento.Add("013");
-            listUnidGeraOrcamento.Add("015");
-            listUnidGeraOrcamento.Add("016");
         }
 
-        private void UgBox_AfterUGSelected(object sender, UGSelectedEventArgs e)
+        private void MudarMesReferencia(object sender, EventArgs e)
         {
-            sg_uf = e.SgUF;
-            nu_cnpj = e.NuCnpj;
-            anoReferencia = e.DtAno;
-            sg_unidGestora = e.NmEmpresa;
-            AppConfiguracao.setNuCnpj(nu_cnpj);
-            AppConfiguracao.setSqGrupoEmpresa(usuario.SqGrupoEmpresa);
-        }      
-        #endregion
+            FecharTelas(false);
+
+            ButtonItem mes = (ButtonItem)sender;
+
+            int moduloSelecionado = int.Parse(this.ribbonControlPrincipal.SelectedRibbonTabItem.Tag.ToString());
+
+            mesReferencia = Funcoes.MesNumerico(mes.Text);
+            anoMesReferencia = this.btnAno.Text + mesReferencia;
+
+            btnMes.Text = mes.Text;
+
+            //enviando para dentro do click negando o fato que pode vim da thread de atualização de mês...
+            AjustarLayout();
+        }
+
+        private void timer_Tick(object sender, EventArgs e)
+        {
+            this.lbData.Text = DateTime.Now.ToLongDateString();
+            this.lbHora.Text = DateTime.Now.ToLongTimeString() + " h.";
+        }
     }
 }

@@ -1,3 +1,0 @@
-// Peça fora da compilação: diretiva do primeiro commit de frmPrincipal.cs que nomeia um namespace que nada declara
-// (_ixvivex.Tauro não tem Business). Nada da peça usa esse nome.
-using _ixvivex.Tauro.Business;
