@@ -9,7 +9,7 @@ using static Contabilis.Tests.Programa;
 namespace Contabilis.Tests
 {
     /// <summary>
-    /// Rotinas da contabilidade (CTB2): o bloqueio do empenho ordinário e o informe de pagamento.
+    /// Rotinas da contabilidade: o bloqueio do empenho ordinário e o informe de pagamento.
     /// </summary>
     public partial class CTBTests
     {

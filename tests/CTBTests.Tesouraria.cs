@@ -7,7 +7,7 @@ using static Contabilis.Tests.Programa;
 namespace Contabilis.Tests
 {
     /// <summary>
-    /// Tesouraria da contabilidade (CTB1): as contas de retenção, a movimentação financeira entre contas bancárias e a
+    /// Tesouraria da contabilidade: as contas de retenção, a movimentação financeira entre contas bancárias e a
     /// sua anulação.
     /// </summary>
     public partial class CTBTests
