@@ -163,6 +163,51 @@ namespace Contabilis.Tests
             }
         }
 
+        /// <summary>
+        /// O contrato anterior nº 15 achado no seu cadastro e, depois, o contrato nº 16 do exercício achado no cadastro de
+        /// contratos (as duas telas abertas): gravado o nº 15 sem mudança, a certidão do nº 16 fica e a do nº 15 não se repete.
+        /// </summary>
+        [Fact]
+        public void ContratoAnterior_GravadoDepoisDeAcharOutroContrato_CertidoesDoOutroFicam()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                InserirContrato();
+                // assinado na primeira segunda-feira do ano (dia útil)
+                string assinatura = Enumerable.Range(2, 7).Select(d => new DateTime(int.Parse(ANO), 1, d)).First(d => d.DayOfWeek == DayOfWeek.Monday).ToString("yyyy-MM-dd");
+                Executar("INSERT INTO Contrato (sq_contrato, nu_cnpj, dt_ano, nu_contrato, dt_anomes, nu_cnpjcpffornecredor, ds_objeto, vl_total, tp_modalidade, nu_licitacaodispensa, " +
+                         "dt_assinatura, dt_inicio, dt_fim, tp_contrato, sg_uf, cd_baselegal, dt_anocontrato, tp_natureza, tp_origem, tp_fonterecurso, fl_chamadapublica, fl_previsaosubcontratacao, fl_ataregistropreco) " +
+                         "VALUES (2, '" + CNPJ + "', '" + ANO + "', '16', '" + ANO + "01', '33444555000166', 'Coleta de lixo do bairro', 50000, '1', '10', '" + assinatura + "', '" + assinatura + "', '" + ANO + "-12-31', " +
+                         "'3', 'SE', '1', '" + ANO + "', '3', '1', '100', 0, 0, 0);" +
+                         "DELETE FROM Certidao_contrato WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "INSERT INTO Certidao_contrato (sq_contrato, nu_cnpj, dt_ano, nu_certidao, dt_emissao, dt_validade, sg_uf, tp_certidao, sq_certidao) VALUES " +
+                         "(1, '" + CNPJ + "', '" + ANO + "', '4455', '" + ANO + "-01-05', '" + ANO + "-06-30', 'SE', '2', 1)," +
+                         "(2, '" + CNPJ + "', '" + ANO + "', '7788', '" + ANO + "-01-05', '" + ANO + "-06-30', 'SE', '2', 1)");
+                frmCadContratoAnterior anterior = Abrir(new frmCadContratoAnterior());
+                Assert.Equal(1, Buscar(anterior, "escola"));
+                Assert.Equal(1, Controle<DataGridView>(anterior, "gridCertidoes").Rows.Count);
+                frmCadContrato contrato = Abrir(new frmCadContrato());
+                Assert.Equal(1, Buscar(contrato, "Coleta de lixo"));
+                Assert.Equal(1, Controle<DataGridView>(contrato, "gridCertidoes").Rows.Count);
+
+                anterior.Activate();
+                Clicar(anterior, "btnGravar");
+
+                Assert.True("7788" == Convert.ToString(Consultar("SELECT GROUP_CONCAT(nu_certidao) FROM Certidao_contrato WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = 2").Rows[0][0]),
+                            string.Join(" | ", Avisos));
+                Assert.Equal("4455", Convert.ToString(Consultar("SELECT GROUP_CONCAT(nu_certidao) FROM Certidao_contrato WHERE nu_cnpj = '" + CNPJ + "' AND sq_contrato = 1").Rows[0][0]));
+                FecharTela(contrato);
+                FecharTela(anterior);
+            }
+            finally
+            {
+                Executar("DELETE FROM Certidao_contrato WHERE nu_cnpj = '" + CNPJ + "'");
+                LimparEstrutura();
+                Fechar(principal);
+            }
+        }
+
         private static void InserirCancelamentoContrato()
         {
             InserirContrato();
