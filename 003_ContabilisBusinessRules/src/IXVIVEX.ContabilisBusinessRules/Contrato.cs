@@ -685,7 +685,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
         if (certidaocontrato != null)
         {
-          DifferenceTable dt = DifferenceTable.Compare<Contrato>(CacheDataTable.Instance.getCacheTable("certidao_contrato"), certidaocontrato);
+          DifferenceTable dt = DifferenceTable.Compare<Contrato>(CacheDataTable.Instance.getCacheTable("certidao_contrato_" + nuCnpj + "_" + dtAno + "_" + sqContrato), certidaocontrato);
 
           for (int i = 0; i < dt.RemovedRows.Rows.Count; i++)
           {
@@ -768,7 +768,7 @@ namespace _ixvivex.ContabilisBusinessRules
         _ixvivexBanco._ixvivexAddParametro("@sq_contrato", SqlDbType.Int, sqContrato);
         DataTable table = _ixvivexBanco._ixvivexGetDataTable("dbo.pc_Contrato_Certidao_contrato");
         table.TableName = "certidao_contrato";
-        CacheDataTable.Instance.Add("certidao_contrato", table);
+        CacheDataTable.Instance.Add("certidao_contrato_" + nuCnpj + "_" + dtAno + "_" + sqContrato, table);
         return table;
 
       }
@@ -790,7 +790,7 @@ namespace _ixvivex.ContabilisBusinessRules
         _ixvivexBanco._ixvivexAddParametro("@sq_contrato", SqlDbType.Int, sqContrato);
         DataTable table = _ixvivexBanco._ixvivexGetDataTable("dbo.pc_Contrato_Certidao_contrato");
         table.TableName = "certidao_contrato";
-        CacheDataTable.Instance.Add("certidao_contrato", table);
+        CacheDataTable.Instance.Add("certidao_contrato_" + nuCnpj + "_" + dtAno + "_" + sqContrato, table);
         return table;
       }
       catch (Exception exc)
@@ -932,7 +932,7 @@ namespace _ixvivex.ContabilisBusinessRules
           _ixvivexBanco._ixvivexAddParametro("@" + key.ToString(), keys[key].ToString());
         DataTable table = _ixvivexBanco._ixvivexGetDataTable("dbo.pd_Contrato_ObterCertidoes");
         table.TableName = "certidao_contrato";
-        CacheDataTable.Instance.Add("certidao_contrato", table);
+        CacheDataTable.Instance.Add("certidao_contrato_" + keys["nu_cnpj"] + "_" + keys["dt_ano"] + "_" + keys["sq_contrato"], table);
 
         return table;
       }
@@ -1099,7 +1099,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
         if (certidaocontrato != null)
         {
-          DifferenceTable dt = DifferenceTable.Compare<Contrato>(CacheDataTable.Instance.getCacheTable("certidao_contrato"), certidaocontrato);
+          DifferenceTable dt = DifferenceTable.Compare<Contrato>(CacheDataTable.Instance.getCacheTable("certidao_contrato_" + nuCnpj + "_" + dtAno + "_" + sqContrato), certidaocontrato);
 
           for (int i = 0; i < dt.RemovedRows.Rows.Count; i++)
           {
@@ -1144,7 +1144,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
         if (contratopublicacao != null)
         {
-          DifferenceTable dt = DifferenceTable.Compare<Contrato>(CacheDataTable.Instance.getCacheTable("contrato_publicacao"), contratopublicacao);
+          DifferenceTable dt = DifferenceTable.Compare<Contrato>(CacheDataTable.Instance.getCacheTable("contrato_publicacao_" + nuCnpj + "_" + dtAno + "_" + sqContrato), contratopublicacao);
           
           for (int i = 0; i < dt.RemovedRows.Rows.Count; i++)
           {
@@ -1213,7 +1213,7 @@ namespace _ixvivex.ContabilisBusinessRules
         DataTable table = _ixvivexBanco._ixvivexGetDataTable("dbo.pd_Contrato_ObterPublicacoes");
 
         table.TableName = "contrato_publicacao";
-        CacheDataTable.Instance.Add("contrato_publicacao", table);
+        CacheDataTable.Instance.Add("contrato_publicacao_" + keys["nu_cnpj"] + "_" + keys["dt_ano"] + "_" + keys["sq_contrato"], table);
         return table;
       }
       catch (Exception exc)
