@@ -27,6 +27,7 @@ namespace _ixvivex.ContabilisBusinessRules
         private string dsAbertura = null;
         private string dsEncerramento = null;
         private DataTable documentosolicitado;
+        private DataTable documentosolicitadoCarregada;
 
         // Serviço da Aplicação
         private void GravarLogEvento(Evento evento)
@@ -162,7 +163,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 acesso._ixvivexExecProcedure("dbo.pa_Termo");
                 if (documentosolicitado != null)
                 {
-                    _ixvivex.Tauro.DifferenceTable dt = _ixvivex.Tauro.DifferenceTable.Compare<Termo>(_ixvivex.Tauro.CacheDataTable.Instance.getCacheTable("documento_solicitado"), documentosolicitado);
+                    _ixvivex.Tauro.DifferenceTable dt = _ixvivex.Tauro.DifferenceTable.Compare<Termo>(documentosolicitadoCarregada ?? _ixvivex.Tauro.CacheDataTable.Instance.getCacheTable("documento_solicitado"), documentosolicitado);
                     for(int i1 = 0; i1 < dt.RemovedRows.Rows.Count; i1++)
                     {
                         acesso.Parametros.Clear();
@@ -239,6 +240,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable resultado = acesso._ixvivexGetDataTable("dbo.pc_Termo_Documento_solicitado");
                 resultado.TableName = "documento_solicitado";
                 _ixvivex.Tauro.CacheDataTable.Instance.Add("documento_solicitado", resultado);
+                documentosolicitadoCarregada = resultado.Copy();
                 return resultado;
             }
             catch (Exception ex)
@@ -257,6 +259,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable resultado = acesso._ixvivexGetDataTable("dbo.pc_Termo_Documento_solicitado");
                 resultado.TableName = "documento_solicitado";
                 _ixvivex.Tauro.CacheDataTable.Instance.Add("documento_solicitado", resultado);
+                documentosolicitadoCarregada = resultado.Copy();
                 return resultado;
             }
             catch (Exception ex)
@@ -367,6 +370,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable resultado = acesso._ixvivexGetDataTable("dbo.pd_Tributos_ObterTermoDocumentoSolicitado");
                 resultado.TableName = "documento_solicitado";
                 _ixvivex.Tauro.CacheDataTable.Instance.Add("documento_solicitado", resultado);
+                documentosolicitadoCarregada = resultado.Copy();
                 return resultado;
             }
             catch (Exception ex)
