@@ -21,6 +21,7 @@ namespace _ixvivex.ContabilisBusinessRules {
         private string dsSigla = null;
         private string nuCnpj = null;
         private DataTable indicetributositem;
+        private DataTable indicetributositemCarregada;
 
         /// <summary>
         /// Este estevnto e¿ acionado antes de inserir os dados na tabela de indice_tributos
@@ -135,7 +136,7 @@ namespace _ixvivex.ContabilisBusinessRules {
 				acessoDados._ixvivexExecProcedure("dbo.pa_Indice_tributos");
 				
 				if (this.indicetributositem != null) {
-                	DifferenceTable dif = DifferenceTable.Compare<IndiceTributos>(CacheDataTable.Instance.getCacheTable("indice_tributos_item"), this.indicetributositem);
+                	DifferenceTable dif = DifferenceTable.Compare<IndiceTributos>(indicetributositemCarregada ?? CacheDataTable.Instance.getCacheTable("indice_tributos_item"), this.indicetributositem);
                 	for (int i = 0; i < dif.RemovedRows.Rows.Count; i++) { 
                 		acessoDados.Parametros.Clear();
                 		acessoDados._ixvivexAddParametro("@sq_indice", SqlDbType.Int, dif.RemovedRows.Rows[i]["sq_indice"]);
@@ -190,6 +191,7 @@ namespace _ixvivex.ContabilisBusinessRules {
                 DataTable dataTable = acessoDados._ixvivexGetDataTable("dbo.pc_Indice_tributos_Indice_tributos_item");
                 dataTable.TableName = "indice_tributos_item";
 			    CacheDataTable.Instance.Add("indice_tributos_item", dataTable);
+			    indicetributositemCarregada = dataTable.Copy();
                 return dataTable; 
             } catch(Exception e) {
                 throw(new Exception(e.Message));
@@ -205,6 +207,7 @@ namespace _ixvivex.ContabilisBusinessRules {
                 DataTable dataTable = acessoDados._ixvivexGetDataTable("dbo.pc_Indice_tributos_Indice_tributos_item");
                 dataTable.TableName = "indice_tributos_item";
                 CacheDataTable.Instance.Add("indice_tributos_item", dataTable);
+                indicetributositemCarregada = dataTable.Copy();
                 return dataTable; 
             } catch(Exception e) {
                 throw(new Exception(e.Message));
