@@ -35,6 +35,7 @@ namespace _ixvivex.ContabilisBusinessRules
 		private bool flIgnorardatacontribuicao    = false;
 		private DateTime? dtFim    = null;
 		private DataTable enioeventofinanceiro = null;
+		private DataTable enioeventofinanceiroCarregada;
 		
 
 		/// Objeto de Acesso a Dados
@@ -217,7 +218,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				if (enioeventofinanceiro != null)
 				{
 					//Remover as linhas excluidas
-					DifferenceTable diffReg = DifferenceTable.Compare<Enio>(CacheDataTable.Instance.getCacheTable("enio_evento_financeiro"), enioeventofinanceiro);
+					DifferenceTable diffReg = DifferenceTable.Compare<Enio>(enioeventofinanceiroCarregada ?? CacheDataTable.Instance.getCacheTable("enio_evento_financeiro"), enioeventofinanceiro);
 					for(int i=0;i<diffReg.RemovedRows.Rows.Count; i++)
 					{
 						AD.Parametros.Clear();
@@ -284,6 +285,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				DataTable dtResult = AD._ixvivexGetDataTable("dbo.pc_Enio_Enio_evento_financeiro");
 				dtResult.TableName = "enio_evento_financeiro";
 				CacheDataTable.Instance.Add("enio_evento_financeiro", dtResult);
+				enioeventofinanceiroCarregada = dtResult.Copy();
 				return dtResult;
 			}
 			catch(Exception Err)
@@ -302,6 +304,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				DataTable dtResult = AD._ixvivexGetDataTable("dbo.pc_Enio_Enio_evento_financeiro");
 				dtResult.TableName = "enio_evento_financeiro";
 				CacheDataTable.Instance.Add("enio_evento_financeiro", dtResult);
+				enioeventofinanceiroCarregada = dtResult.Copy();
 				return dtResult;
 			}
 			catch(Exception Err)
@@ -413,6 +416,7 @@ namespace _ixvivex.ContabilisBusinessRules
 				DataTable dtResult = AD._ixvivexGetDataTable("dbo.pd_Enio_Enio_evento_financeiro");
 				dtResult.TableName = "enio_evento_financeiro";
 				CacheDataTable.Instance.Add("enio_evento_financeiro", dtResult);
+				enioeventofinanceiroCarregada = dtResult.Copy();
 				return dtResult;
 			}
 			catch(Exception Err)
