@@ -60,6 +60,7 @@ namespace _ixvivex.ContabilisBusinessRules
         }
 
         private DataTable face;
+        private DataTable faceCarregada;
         [PrimaryKey(TableName = "face", CollectionKey = new string[] { "nu_cnpj", "sq_quadra", "sq_face" })]
         public DataTable Face
         {
@@ -68,6 +69,7 @@ namespace _ixvivex.ContabilisBusinessRules
         }
 
         private DataTable setorquadra;
+        private DataTable setorquadraCarregada;
         [PrimaryKey(TableName = "setor_quadra", CollectionKey = new string[] { "sq_quadra", "sq_setor", "nu_cnpj" })]
         public DataTable SetorQuadra
         {
@@ -166,7 +168,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 
                 if (face != null)
                 {
-                    DifferenceTable diferenca = DifferenceTable.Compare<Quadra>(CacheDataTable.Instance.getCacheTable("face"), face);
+                    DifferenceTable diferenca = DifferenceTable.Compare<Quadra>(faceCarregada ?? CacheDataTable.Instance.getCacheTable("face"), face);
                     for (int i = 0; i < diferenca.RemovedRows.Rows.Count; i++)
                     {
                         geral.Parametros.Clear();
@@ -202,7 +204,7 @@ namespace _ixvivex.ContabilisBusinessRules
 
                 if (setorquadra != null)
                 {
-                    DifferenceTable diferenca = DifferenceTable.Compare<Quadra>(CacheDataTable.Instance.getCacheTable("setor_quadra"), setorquadra);
+                    DifferenceTable diferenca = DifferenceTable.Compare<Quadra>(setorquadraCarregada ?? CacheDataTable.Instance.getCacheTable("setor_quadra"), setorquadra);
                     for (int i = 0; i < diferenca.RemovedRows.Rows.Count; i++)
                     {
                         geral.Parametros.Clear();
@@ -271,6 +273,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable descricoes = geral._ixvivexGetDataTable("dbo.pc_Quadra_Face");
                 descricoes.TableName = "face";
                 CacheDataTable.Instance.Add("face", descricoes);
+                faceCarregada = descricoes.Copy();
                 return descricoes;
             }
             catch (Exception e)
@@ -290,6 +293,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable descricoes = geral._ixvivexGetDataTable("dbo.pc_Quadra_Face");
                 descricoes.TableName = "face";
                 CacheDataTable.Instance.Add("face", descricoes);
+                faceCarregada = descricoes.Copy();
                 return descricoes;
             }
             catch (Exception e)
@@ -308,6 +312,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable descricoes = geral._ixvivexGetDataTable("dbo.pc_Quadra_Setor_quadra");
                 descricoes.TableName = "setor_quadra";
                 CacheDataTable.Instance.Add("setor_quadra", descricoes);
+                setorquadraCarregada = descricoes.Copy();
                 return descricoes;
             }
             catch (Exception e)
@@ -327,6 +332,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable descricoes = geral._ixvivexGetDataTable("dbo.pc_Quadra_Setor_quadra");
                 descricoes.TableName = "setor_quadra";
                 CacheDataTable.Instance.Add("setor_quadra", descricoes);
+                setorquadraCarregada = descricoes.Copy();
                 return descricoes;
             }
             catch (Exception e)
@@ -424,6 +430,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable descricoes = geral._ixvivexGetDataTable("dbo.pd_Tributos_ObterQuadraSetorQuadra");
                 descricoes.TableName = "setor_quadra";
                 CacheDataTable.Instance.Add("setor_quadra", descricoes);
+                setorquadraCarregada = descricoes.Copy();
                 return descricoes;
             }
             catch (Exception e)
@@ -462,6 +469,7 @@ namespace _ixvivex.ContabilisBusinessRules
                 DataTable descricoes = geral._ixvivexGetDataTable("dbo.pd_Tributos_ObterQuadraFace");
                 descricoes.TableName = "face";
                 CacheDataTable.Instance.Add("face", descricoes);
+                faceCarregada = descricoes.Copy();
                 return descricoes;
             }
             catch (Exception e)
