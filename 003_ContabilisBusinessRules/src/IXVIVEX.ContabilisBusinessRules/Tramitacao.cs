@@ -1464,13 +1464,13 @@ namespace _ixvivex.ContabilisBusinessRules
             {
                 clsAcessoDados D = new clsAcessoDados();
 
-                D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, nuCnpj);
-                D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, dtAno);
-                D._ixvivexAddParametro("@sq_processo", SqlDbType.Int, sqProcesso);
-                D._ixvivexAddParametro("@sq_tramitacao", SqlDbType.Int, sqTramitacao);
+                D._ixvivexAddParametro("@nu_cnpj", SqlDbType.VarChar, t.nuCnpj);
+                D._ixvivexAddParametro("@dt_ano", SqlDbType.VarChar, t.dtAno);
+                D._ixvivexAddParametro("@sq_processo", SqlDbType.Int, t.sqProcesso);
+                D._ixvivexAddParametro("@sq_tramitacao", SqlDbType.Int, t.sqTramitacao);
 
-                D._ixvivexAddParametro("@tp_despacho", SqlDbType.Int, tpDespacho);
-                D._ixvivexAddParametro("@ds_despacho", SqlDbType.VarChar, dsDespacho);
+                D._ixvivexAddParametro("@tp_despacho", SqlDbType.Int, t.tpDespacho);
+                D._ixvivexAddParametro("@ds_despacho", SqlDbType.VarChar, t.dsDespacho);
                 
                 D._ixvivexExecProcedure("dbo.pd_Processo_AtualizarTramitacaoDespacho");
             }
