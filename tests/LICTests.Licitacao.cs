@@ -190,6 +190,52 @@ namespace Contabilis.Tests
             }
         }
 
+        /// <summary>
+        /// Duas SDs aprovadas de 2.000 resmas de papel (51.000,00 cada) escolhidas juntas na lista de SDs de uma licitação
+        /// com cota ME/EPP: o item soma 4.000 resmas (102.000,00, acima de 80.000,00) e o aviso pede a divisão das cotas.
+        /// </summary>
+        [Fact]
+        public void Licitacao_SDsDoMesmoProdutoAcimaDoLimiteNaListaPedemDivisaoDeCotas()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarSDAprovadaEFornecedor();
+                Executar("UPDATE Solicitacao_despesa SET tp_situacao = '2', vl_solicitacao = 51000 WHERE nu_cnpj = '" + CNPJ + "';" +
+                         "UPDATE Item_solicitacao_despesa SET nm_itemsolicitacao = 'Papel A4', sg_unidade = 'RESMA', qt_itemsolicitacao = 2000, vl_estimado = 25.5 WHERE nu_cnpj = '" + CNPJ + "'");
+                frmCadLicitacao tela = Abrir(new frmCadLicitacao());
+                Clicar(tela, "btnIncluir");
+                Escrever(tela, "txtNumero", "8");
+                Responder(() => Controle<ComboBox>(tela, "cbbModalidade").SelectedValue = "6");
+                Escrever(tela, "mskDataAutorizacao", "01/03/" + ANO);
+                Controle<ComboBox>(tela, "cbbTipoClassificacao").SelectedIndex = 3;
+                Escolher(tela, "dlBaseLegal", "01");
+                Escolher(tela, "dlEntidade", CNPJ);
+                ConfirmarCom<frmListSolicitacaoDespesaPed>(() => ClicarBotao(tela, "btnListSD"), lista =>
+                {
+                    DataGridView grade = Controle<DataGridView>(lista, "gridConsulta");
+                    foreach (DataGridViewRow linha in grade.Rows)
+                    {
+                        grade.CurrentCell = linha.Cells[0];
+                        linha.Cells[0].Value = true;
+                        grade.EndEdit();
+                    }
+                    Controle<Button>(lista, "btnOk").PerformClick();
+                });
+                Assert.True(2 == Controle<DataGridView>(tela, "gvSD").Rows.Count, Controle<DataGridView>(tela, "gvSD").Rows.Count + " SD(s) " + string.Join(" | ", Avisos));
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                Assert.Equal("102.000,00", Controle<Control>(tela, "mskValorTotal").Text);
+                Assert.Equal("É necessário realizar a divisão das cotas Epp/Me por item.", Controle<Control>(tela, "wBoxLicitacao").Text);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Executar("DELETE FROM Licitacao WHERE nu_cnpj = '" + CNPJ + "'");
+                LimparDotacaoESolicitante();
+                Fechar(principal);
+            }
+        }
+
         [Fact]
         public void Comissao_ComMembrosGravadaAchadaEAlterada()
         {
