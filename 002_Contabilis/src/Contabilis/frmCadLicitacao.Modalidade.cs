@@ -523,7 +523,6 @@ namespace Contabilis
                         gvSD.DataSource = DtSD;
                         
                         gvItem.DataSource = DtItens;
-                        ShowHideDivisaoCotasEppME();
                         
                         RemoverEvento();
                         if (!DtItens.Columns.Contains("vl_total"))
@@ -536,6 +535,7 @@ namespace Contabilis
                             DtItens.Rows[i]["vl_total"] =  double.Parse(DtItens.Rows[i]["qt_itemLicitacao"].ToString()) * double.Parse(DtItens.Rows[i]["vl_estimado"].ToString());
                         }
                         DtItens.AcceptChanges();
+                        ShowHideDivisaoCotasEppME();
                         setResumo();
                         getValorTotal();
                         AdicionarEvento();
