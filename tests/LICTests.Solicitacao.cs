@@ -113,6 +113,63 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Com o papel já na lista de itens, o usuário marca na lista de produtos o papel e a caneta: só a caneta entra
+        /// (o papel não se repete).
+        /// </summary>
+        [Fact]
+        public void SolicitacaoDespesa_ProdutoJaNosItensNaoSeRepeteNaEscolhaDeVarios()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarDotacaoESolicitante();
+                Executar("DELETE FROM Produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_produto = 2;" +
+                         "INSERT INTO Produto (sq_produto, nu_cnpj, nm_produto, sq_unidade) VALUES (2, '" + CNPJ + "', 'Caneta azul', 901)");
+                frmCadSolicitacaoDespesaPed tela = Abrir(new frmCadSolicitacaoDespesaPed());
+                Clicar(tela, "btnIncluir");
+                Escolher(tela, "dlProduto", "1");
+                Escrever(tela, "mskQtdItem", "10,00");
+                ClicarBotao(tela, "btnAddPedido");
+                DataGridView itens = Controle<DataGridView>(tela, "gridViewItem");
+                Assert.True(1 == itens.Rows.Count, string.Join(" | ", Avisos));
+
+                // o botão ... da lista de produtos: o papel e a caneta marcados, OK
+                int abertas = 0;
+                using (Timer timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += delegate
+                    {
+                        Form lista = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "frmDataList" && f.Visible);
+                        if (lista == null) return;
+                        DataGridView grade = Todas<DataGridView>(lista).SingleOrDefault();
+                        if (grade == null || grade.Rows.Count == 0) return;
+                        timer.Stop();
+                        abertas++;
+                        grade.ClearSelection();
+                        foreach (DataGridViewRow linha in grade.Rows)
+                            linha.Selected = new[] { "1", "2" }.Contains(Convert.ToString(linha.Cells["sq_produto"].Value));
+                        Todas<Button>(lista).Single(b => b.Text == "OK").PerformClick();
+                    };
+                    timer.Start();
+                    Responder(() => Todas<Button>(Controle<DataList>(tela, "dlProduto")).First().PerformClick());
+                    timer.Stop();
+                }
+                Assert.Equal(1, abertas);
+                Assert.True(2 == itens.Rows.Count, string.Join(" | ", itens.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["sq_produto"].Value))) + " " + string.Join(" | ", Avisos));
+                DataRow papel = Campo<DataTable>(tela, "DtItens").Select("sq_produto = '1'").Single();
+                Assert.Equal(10d, Convert.ToDouble(papel["qt_itemsolicitacao"]));
+                Assert.Equal(1, Campo<DataTable>(tela, "DtItens").Select("sq_produto = '2'").Length);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Executar("DELETE FROM Produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_produto = 2");
+                LimparDotacaoESolicitante();
+                Fechar(principal);
+            }
+        }
+
+        /// <summary>
         /// Executa a ação respondendo Sim/OK às caixas de mensagem e tratando, com trata, cada diálogo do tipo T que ela abrir.
         /// </summary>
         private static List<string> ConfirmarCom<T>(Action acao, Action<T> trata) where T : Form
