@@ -180,11 +180,11 @@ namespace Contabilis
                             //Necessário devido ao Data Provider padrão ser Pessoa Jurídica 
                             if (DtDadosBasicos.Rows[0]["nu_cnpjCpfForneCredor"].ToString().Length == 11)
                             {
-                                dlCredor.DataType = DataListType.ContasUsuariosPJ;
+                                dlCredor.DataType = DataListType.ContasUsuariosPF;
                             }
                             else if (DtDadosBasicos.Rows[0]["nu_cnpjCpfForneCredor"].ToString().Length == 14)
                             {
-                                dlCredor.DataType = DataListType.ContasUsuariosPF;
+                                dlCredor.DataType = DataListType.ContasUsuariosPJ;
                             }
 
                             dlCredor.SelectedValue = DtDadosBasicos.Rows[0]["nu_cnpjCpfForneCredor"].ToString();
@@ -470,8 +470,8 @@ namespace Contabilis
                 if (msg)
                 {
                     MessageBox.Show(Constante.MSG_REPETICAO, Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return false;
                 }
+                return false;
             }
             return true;
         }
