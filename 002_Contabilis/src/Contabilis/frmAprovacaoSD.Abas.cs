@@ -67,6 +67,7 @@ namespace Contabilis
                                     _SD.CdAcao = dtNaoAprovada.DefaultView[i]["cd_acao"].ToString();
                                     _SD.VlSolicitacao = Convert.ToDouble(dtNaoAprovada.DefaultView[i]["vl_solicitacao"].ToString());
                                     _SD.FlRegistropreco = Convert.ToBoolean(dtNaoAprovada.DefaultView[i]["fl_registroPreco"].ToString());
+                                    _SD.NuCpfinclusao = dtNaoAprovada.DefaultView[i]["nu_cpfInclusao"].ToString();
                                     _SD.DtAprovacao = frmParticipantes.Aprovacao;
                                     _SD.DsMotivo = frmParticipantes.Motivo;
 
@@ -101,6 +102,22 @@ namespace Contabilis
                             frmAprovacaoSDProgresso frm = new frmAprovacaoSDProgresso(_listSolicitacao);
                             frm.ShowDialog();
 
+                            int idxParada = -1;
+                            if (frm.SDSemSaldo != null)
+                                idxParada = _listSolicitacao.FindIndex(p => p.CdSolicitacao == frm.SDSemSaldo.CdSolicitacao);
+                            else if (frm.SDSemSaldoCronograma != null)
+                                idxParada = _listSolicitacao.FindIndex(p => p.CdSolicitacao == frm.SDSemSaldoCronograma.CdSolicitacao);
+                            if (idxParada >= 0)
+                            {
+                                foreach (string cpf in new ArrayList(_hashTableUsuarioXSD.Keys))
+                                {
+                                    List<SolicitacaoDespesa> sdsCpf = (List<SolicitacaoDespesa>)_hashTableUsuarioXSD[cpf];
+                                    sdsCpf.RemoveAll(sd => _listSolicitacao.IndexOf(sd) >= idxParada);
+                                    if (sdsCpf.Count == 0)
+                                        _hashTableUsuarioXSD.Remove(cpf);
+                                }
+                            }
+
                             if (_hashTableUsuarioXSD != null && _hashTableUsuarioXSD.Count > 0 && _flChave)
                                 EnviarMensagemXmpp(_hashTableUsuarioXSD);
 
@@ -113,7 +130,8 @@ namespace Contabilis
                                     int cdSolicitacao = Convert.ToInt32(dtNaoAprovada.DefaultView[i]["cd_solicitacao"].ToString());
 
                                     //Se for a Solicitação que não tem saldo deve parar de marcar e sair do laço.
-                                    if (frm.SDSemSaldo != null && frm.SDSemSaldo.CdSolicitacao == cdSolicitacao)
+                                    if ((frm.SDSemSaldo != null && frm.SDSemSaldo.CdSolicitacao == cdSolicitacao) ||
+                                        (frm.SDSemSaldoCronograma != null && frm.SDSemSaldoCronograma.CdSolicitacao == cdSolicitacao))
                                         break;
 
 
