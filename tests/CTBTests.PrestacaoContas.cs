@@ -374,6 +374,54 @@ namespace Contabilis.Tests
             }
         }
 
+        [Fact]
+        public void PagamentoRestosAPagar_DataDoPagamentoInvalida_AvisaSemGravar()
+        {
+            MesAberto(3);
+            string anterior = RestoNaoProcessadoDeTeste();
+            Contas("111110281|Banco do Brasil c/c 98101|91111");
+            Executar("UPDATE Conta_contabil SET cd_banco = '001', cd_agencia = '3001', nu_contacorrente = '98101', cd_fonterecurso = '1500000' WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND cd_contacontabil = '111110281'; " +
+                     "REPLACE INTO Banco (cd_banco, nm_banco) VALUES ('001', 'Banco do Brasil'); " +
+                     "REPLACE INTO Agencia (nu_cnpj, cd_banco, cd_agencia, nm_agencia) VALUES ('" + CNPJ + "', '001', '3001', 'Centro'); " +
+                     "REPLACE INTO Conta_corrente (nu_cnpj, cd_banco, cd_agencia, nu_contacorrente, nm_conta, tp_conta) VALUES ('" + CNPJ + "', '001', '3001', '98101', 'Movimento Geral', '0'); " +
+                     "INSERT INTO Liquidacao_restos_apagar (nu_cnpj, dt_ano, dt_anoempenho, nu_empenho, tp_restosapagar, nu_liquidacao, dt_liquidacao, vl_liquidacao, cd_contacontabil, ds_historico) VALUES " +
+                     "('" + CNPJ + "', '" + ANO + "', '" + anterior + "', 984, '2', 1, '" + ANO + "-03-05', 2000, '213110100', 'Entrega de fevereiro')");
+            string ug = " WHERE m.nu_cnpj = '" + CNPJ + "' AND m.dt_ano = '" + ANO + "' AND m.fl_restosapagar = 1 AND m.nu_cnpjcpffornecredor = '07526557000100'";
+            using (Mensagens mensagens = new Mensagens())
+            using (EscolhaNaListagem escolha = new EscolhaNaListagem("nu_liquidacao=1", "nu_empenho=984", "cd_ContaContabil=111110281"))
+            {
+                frmCadPagamentoRestosAPagar tela = AbrirPeloBotao<frmCadPagamentoRestosAPagar>("btnPagamentoRP_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Texto(tela, "mskData", "25/03/" + ANO);
+                    Clicar(tela, "btnRP");
+                    Clicar(tela, "btnLiquidacao");
+                    Clicar(tela, "btnAdicionarLiq");
+                    Controle<TabControl>(tela, "paginasItem").SelectedTab = Controle<TabPage>(tela, "tabContaBanco");
+                    Clicar(tela, "btnContaBanco");
+                    Controle<ComboBox>(tela, "cbbTipoDocBanco").SelectedValue = "05";
+                    Texto(tela, "mskDocBanco", "5521");
+                    Clicar(tela, "btnAdicionarConta");
+                    Texto(tela, "dlContaCorrente", "98101");
+                    Assert.True(1 == Controle<DataGridView>(tela, "gridViewConta").Rows.Count, string.Join(" | ", mensagens.Lidas));
+                    // a data do pagamento mudada para um dia que não existe, e Gravar clicado sem sair do campo
+                    Texto(tela, "mskData", "31/02/" + ANO);
+                    Clicar(tela, "btnGravar");
+
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("Data inválida."));
+                    Assert.Null(Valor("SELECT m.sq_movimentacao FROM Movimentacao_bancaria m" + ug));
+                    Assert.True(Controle<ToolStrip>(tela, "toolStrip").Items["btnGravar"].Enabled);
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Executar("DELETE i FROM Item_movimentacao_bancaria i JOIN Movimentacao_bancaria m ON m.nu_cnpj = i.nu_cnpj AND m.dt_ano = i.dt_ano AND m.sq_movimentacao = i.sq_movimentacao" + ug + "; DELETE m FROM Movimentacao_bancaria m" + ug);
+                    RestosAPagarDeTeste(); RemoverDotacaoDeTeste();
+                }
+            }
+        }
+
         #endregion
     }
 }
