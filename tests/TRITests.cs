@@ -1086,6 +1086,45 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void Economico_InclusaoAutomaticaLiberaOsCamposParaOProximo()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (1043, '" + CNPJ + "', 'Mercearia Boa Vista Ltda', '11444777000161'), (1044, '" + CNPJ + "', 'Oficina Dois Irmãos Ltda', '11222333000262')");
+                Executar("INSERT INTO Ramo_atividade (sq_ramoatividade, nu_cnpj, nm_ramoatividade) VALUES (1043, '" + CNPJ + "', 'Comércio varejista')");
+                frmCadEconomico tela = Abrir(new frmCadEconomico());
+                try
+                {
+                    ((ToolStripButton)Todos(tela).OfType<ToolStrip>().SelectMany(b => b.Items.Find("btnAutoInsert", true)).First()).Checked = true;
+                    Clicar(tela, "btnIncluir");
+                    Digitar(Controle<DataList>(tela, "dlContribuinte"), "1043");
+                    Digitar(Controle<DataList>(tela, "dlRamoAtividade"), "1043");
+                    Controle<ComboBox>(tela, "cbbRegime").SelectedIndex = 1;
+                    Controle<TextBox>(tela, "txtNomeFantasia").Text = "Mercearia Boa Vista";
+                    Clicar(tela, "btnGravar");
+                    Assert.True(Consulta("SELECT sq_economico FROM Economico WHERE nu_cnpj = '" + CNPJ + "' AND sq_contribuinte = 1043").Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+
+                    // a tela volta à inclusão com os campos liberados, e o próximo econômico se grava
+                    Assert.True(Controle<TextBox>(tela, "txtNomeFantasia").Enabled);
+                    Assert.True(Controle<DataList>(tela, "dlContribuinte").Enabled);
+                    Digitar(Controle<DataList>(tela, "dlContribuinte"), "1044");
+                    Digitar(Controle<DataList>(tela, "dlRamoAtividade"), "1043");
+                    Controle<ComboBox>(tela, "cbbRegime").SelectedIndex = 1;
+                    Controle<TextBox>(tela, "txtNomeFantasia").Text = "Oficina Dois Irmãos";
+                    Clicar(tela, "btnGravar");
+                    Assert.True(Consulta("SELECT sq_economico FROM Economico WHERE nu_cnpj = '" + CNPJ + "' AND sq_contribuinte = 1044").Rows.Count == 1, string.Join(" | ", mensagens.Lidas));
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
         public void Concessao_BoxConcedidoPeloValorDaFormulaEImpresso()
         {
             frmPrincipal principal = AbrirJanelaPrincipal();
