@@ -65,6 +65,12 @@ namespace Contabilis
                 if (!RequiredControls.IsValid(this, tabLiqRetencao, tabContaBanco))
                     return;
 
+                if (mskData.Value == DateTime.MinValue || mskDataEmp.Value == DateTime.MinValue)
+                {
+                    MessageBox.Show("Data inválida.", Constante.TITULO_INFORMACAO, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+
                 AtualizaResumoRP();
 
                 if (!ValidarCampos())
