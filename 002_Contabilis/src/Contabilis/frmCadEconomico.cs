@@ -153,7 +153,7 @@ namespace Contabilis
                     }
 
                     Funcoes.LimparCampo(this);
-                    Funcoes.AtivarCampo(this, false);
+                    Funcoes.AtivarCampo(this, Estado == 1);
 
                     break;
                 case 6://Consultar
