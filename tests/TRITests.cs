@@ -638,6 +638,43 @@ namespace Contabilis.Tests
         }
 
         [Fact]
+        public void Isencao_ObservacaoGravadaEDevolvida()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                Executar("INSERT INTO Contribuinte (sq_contribuinte, nu_cnpj, nm_contribuinte, nu_cpfcnpjcontribuinte) VALUES (952, '" + CNPJ + "', 'Pensionista Observada', '11144477735')");
+                Executar("INSERT INTO Tributo (sq_tributo, nu_cnpj, nm_tributo) VALUES (952, '" + CNPJ + "', 'IPTU Pensão')");
+                Executar("INSERT INTO Motivo_isencao (sq_motivoisencao, nu_cnpj, nm_motivo, qt_tempodeferimento) VALUES (952, '" + CNPJ + "', 'Pensão', 30)");
+                frmCadIsencao tela = Abrir(new frmCadIsencao());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Digitar(Controle<DataList>(tela, "dlContribuinte"), "952");
+                    Digitar(Controle<DataList>(tela, "dlTributo"), "952");
+                    Digitar(Controle<DataList>(tela, "dlMotivo"), "952");
+                    Controle<MaskDate>(tela, "mskInicial").Text = "01/01/2024";
+                    Controle<MaskDate>(tela, "mskFinal").Text = "31/12/2024";
+                    Controle<TextBox>(tela, "txtObservacao").Text = "Laudo do INSS anexado";
+                    Clicar(tela, "btnGravar");
+
+                    // gravou, perguntou se imprime (Sim) e abriu o pedido impresso
+                    Relatorio(mensagens).Close();
+                    Assert.Equal("Laudo do INSS anexado", Consulta("SELECT ds_observacao FROM Isencao WHERE nu_cnpj = '" + CNPJ + "' AND sq_contribuinte = 952").Rows[0][0].ToString());
+
+                    ProcurarERetornar(tela, "Pensionista Observada");
+                    Assert.Equal("Laudo do INSS anexado", Controle<TextBox>(tela, "txtObservacao").Text);
+                    Assert.DoesNotContain(mensagens.Lidas, m => m.StartsWith("Erro"));
+                }
+                finally
+                {
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
+        [Fact]
         public void OrdemServico_GravadaComSeuAgenteImpressaEAchada()
         {
             frmPrincipal principal = AbrirJanelaPrincipal();
