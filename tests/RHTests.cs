@@ -1083,6 +1083,44 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Em Sergipe o ato publicado no mural fica no mês da publicação (publicação normal), mesmo depois do dia 1º.
+        /// </summary>
+        [Fact]
+        public void AtoAdministrativo_PublicadoNoMuralFicaNoMesDaPublicacao()
+        {
+            CriarFuncionario();
+            Executar("DELETE FROM Ato_administrativo WHERE nu_cnpj = '" + CNPJ + "'");
+            Executar("INSERT IGNORE INTO Tipo_ato_pessoal (sg_uf, tp_atopessoal, nm_atopessoal) VALUES ('SE', '01', 'Nomeação')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                Assert.Equal("SE", frmPrincipal.sg_uf);
+                frmCadAtoAdministrativo tela = Abrir(principal, new frmCadAtoAdministrativo());
+                Clicar(tela, "btnIncluir");
+                EscolherFuncionario(tela);
+                Controle<MaskedTextBox>(tela, "mskNuAto").Text = "16";
+                Controle<_ixvivex.Tauro.Components.MaskDate>(tela, "txtDataPublicacao").Text = "05/03/2020";
+                ComboBox publicacao = Controle<ComboBox>(tela, "cbbTipoPublicacao");
+                publicacao.SelectedIndex = 1;
+                Assert.Equal("MURAL", publicacao.Text);
+                _ixvivex.Tauro.Components.DataList dlTpAto = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlTpAto");
+                dlTpAto.SelectedValue = "01";
+                dlTpAto.AfterSelect();
+                Controle<Button>(tela, "btnAdicionar").PerformClick();
+                List<string> avisos = Responder(() => Clicar(tela, "btnGravar"));
+                Assert.True(avisos.Count == 1, string.Join(" | ", avisos));
+
+                DataTable gravado = Consultar("SELECT dt_anomes FROM Ato_administrativo WHERE nu_cnpj = '" + CNPJ + "' AND nu_ato = '16'");
+                Assert.Equal(1, gravado.Rows.Count);
+                Assert.Equal("202003", gravado.Rows[0]["dt_anomes"].ToString());
+            }
+            finally
+            {
+                Terminar(principal);
+            }
+        }
+
+        /// <summary>
         /// Cada tela de RH abre como o botão dela a abre, carrega as listas e fica pronta para incluir, sem mensagem de erro.
         /// </summary>
         [Fact]
