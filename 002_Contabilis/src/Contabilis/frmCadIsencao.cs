@@ -323,6 +323,7 @@ namespace Contabilis
             {
                 isencao.DtResposta = DateTime.Parse(mskRetorno.Text);
             }
+            isencao.DsObservacao = txtObservacao.Text;
             if (rdDeferido.Checked)
             {
                 isencao.FlSituacao = "D";
@@ -404,6 +405,7 @@ namespace Contabilis
                     dlMotivo.SelectedText = setCampoByGrid("nm_motivo");
                     txtEnderecoImovel.Text = setCampoByGrid("nm_logradouro") + " Nº: " + setCampoByGrid("nu_logradouro") + " Bairro: " + setCampoByGrid("nm_bairro");
                     txtProprietario.Text = setCampoByGrid("nm_contribuinteImovel");
+                    txtObservacao.Text = setCampoByGrid("ds_observacao");
                     rdAguardando.Enabled = false;
                     rdDeferido.Enabled = true;
                     rdIndeferido.Enabled = true;
