@@ -670,6 +670,11 @@ namespace Contabilis
         {
             String dataRetorno = "";
             dataRetorno += data.Year.ToString();
+            //Os códigos de publicação de Sergipe têm dois dígitos; o combo dá "1" para "01"
+            if (frmPrincipal.sg_uf == "SE")
+            {
+                tipoAto = Funcoes.preencherZerosAEsquerda(tipoAto, 2);
+            }
 
             //Publicação Normal
             if ((data.Day >= 1) && (frmPrincipal.sg_uf == "BA") && ((tipoAto == "1") || (tipoAto == "2") || (tipoAto == "3")))
