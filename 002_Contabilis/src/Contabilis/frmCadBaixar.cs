@@ -285,6 +285,12 @@ namespace Contabilis
                     txtBaseCalculo.Text = double.Parse(setCampoByGrid("vl_basecalculo").ToString()).ToString("C2").Replace("R$ ", "");
                     txtValor.Text = (double.Parse(setCampoByGrid("vl_total").ToString()) + double.Parse(setCampoByGrid("vl_taxaAdicional").ToString()) - double.Parse(setCampoByGrid("vl_pago").ToString())).ToString("C2").Replace("R$ ", "");
                 }
+                else if (tpFinanceiro == frmCadFichaFinanceira.TipoFinanceiro.Refis)
+                {
+                    codigo = int.Parse(setCampoByGrid("sq_refis"));
+                    codigoParcela = null;
+                    dtAno = setCampoByGrid("dt_anoRefis");
+                }
                 mskEmissao.Text = setCampoByGrid("dt_emissao");
                 mskVencimento.Text = setCampoByGrid("dt_vencimento");
                 mskCodigo.Text = codigo.ToString();
