@@ -324,7 +324,7 @@ namespace Contabilis
                     catch (Exception ex)
                     {
                         Funcoes.TratarExcecao(ex);
-                        if (!ex.Message.Equals("Empenho não possui Saldo Disponível."))
+                        if (ex.Message.Equals("A alteração provocaria inconsistências no estoque."))
                             if (MessageBox.Show("A alteração provocaria inconsistências no estoque. Para efetivar a transação será necessário alterar alguma(s) requisição(ões) já baixada(s). Deseja efetuar a correção automática e imprimir a Ficha de Modificações de Estoque?", "Ajuste automático de estoque", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
                                 try
@@ -509,8 +509,8 @@ namespace Contabilis
             aquisicao.SqAquisicao = sqAquisicao;
             aquisicao.SqAlmoxarifado = Convert.ToInt32(dlAlmoxarifado.SelectedValue.ToString());
 
-            docGrid.Excluir();
             aquisicao.Excluir();
+            docGrid.Excluir();
         }
 
         private void btnBuscar_Click(Object sender, EventArgs e)
