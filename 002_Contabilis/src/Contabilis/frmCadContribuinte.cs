@@ -563,8 +563,8 @@ namespace Contabilis
             Contribuinte objCampos = new Contribuinte();
             objCampos.NuCnpj = frmPrincipal.nu_cnpj;
             objCampos.SqContribuinte = sqContribuinte;
-            docGrid.Excluir();
             objCampos.Excluir();
+            docGrid.Excluir();
         }
         #endregion
 
