@@ -30,11 +30,11 @@ namespace Contabilis
             }
             else
             {
+                patrimonio.Excluir();
                 if (flUltimoPatrimonio)
                 {
                     docGrid.Excluir();
                 }
-                patrimonio.Excluir();
             }
         }
 
