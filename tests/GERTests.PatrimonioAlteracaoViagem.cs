@@ -118,6 +118,53 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// O bem 771005 de 1.200,00, entregue em 05/01, do grupo que deprecia 10% ao ano sem valor residual: reavaliado em
+        /// 01/07 pelo mesmo 1.200,00, o valor depreciado nos 6 meses (60,00) volta como reavaliação.
+        /// </summary>
+        [Fact]
+        public void Patrimonio_GrupoSemValorResidual_ReavaliacaoDescontaADepreciacao()
+        {
+            const string apagar = "DELETE FROM Lotacao_patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 97705; DELETE FROM Patrimonio WHERE nu_cnpj = '" + CNPJ + "' AND sq_patrimonio = 97705; " +
+                "DELETE FROM Grupo_depreciacao_unid_gestora WHERE nu_cnpj = '" + CNPJ + "' AND cd_grupo = '9705'; DELETE FROM Produto WHERE nu_cnpj = '" + CNPJ + "' AND sq_produto = 9705";
+            EstruturaBasica();
+            Executar(apagar + "; INSERT INTO Produto (sq_produto, nu_cnpj, nm_produto, cd_grupo) VALUES (9705, '" + CNPJ + "', 'Mesa de reunião teste', '9705'); " +
+                "INSERT INTO Grupo_depreciacao_unid_gestora (cd_grupo, nu_cnpj, nu_percdepreciacao, nu_percvalorresidual, nu_anosvidautileconomica) VALUES ('9705', '" + CNPJ + "', 10, 0, 10); " +
+                "INSERT IGNORE INTO Setor_orgao_unid_orcamentaria (nu_cnpj, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES ('" + CNPJ + "', '" + ANO + "', '090001', '090101', 910); " +
+                "INSERT INTO Patrimonio (nu_cnpj, sq_patrimonio, nu_patrimonio, sq_produto, ds_complemento, dt_tombo, dt_entrega, dt_anoatual, tp_situacao, tp_estado, tp_bem, fl_doacao, vl_patrimonio) " +
+                "VALUES ('" + CNPJ + "', 97705, '771005', 9705, 'Mesa de reunião', '" + ANO + "-01-05', '" + ANO + "-01-05', '" + ANO + "', 'A', '1', '0', 0, 1200); " +
+                "INSERT INTO Lotacao_patrimonio (nu_cnpj, sq_patrimonio, sq_lotacao, dt_ano, cd_orgao, cd_unidorcamentaria, sq_setor) VALUES ('" + CNPJ + "', 97705, 1, '" + ANO + "', '090001', '090101', 910)");
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadPatrimonio tela = Abrir(new frmCadPatrimonio());
+                try
+                {
+                    Clicar(tela, "btnConsultar");
+                    Texto(tela, "txtBuscar", "771005");
+                    Clicar(tela, "btnBuscar");
+                    Clicar(tela, "btnRetornar");
+                    for (int i = 0; i < 100 && Controle<TextBox>(tela, "txtDsComplemento").Text == ""; i++) Processar(50);
+                    Assert.True("Mesa de reunião" == Controle<TextBox>(tela, "txtDsComplemento").Text, string.Join(" | ", mensagens.Lidas));
+                    TabPage aba = Controle<TabPage>(tela, "tbReavaliacao");
+                    ((TabControl)aba.Parent).SelectedTab = aba;
+                    Texto(tela, "mskDtReavaliacao", "01/07/" + ANO);
+                    Texto(tela, "mskValorMercado", "1.200,00");
+                    Clicar(tela, "btnAdicionarReavaliacao");
+
+                    DataGridView reavaliacoes = Controle<DataGridView>(tela, "gridReavaliacao");
+                    Assert.True(1 == reavaliacoes.Rows.Count, string.Join(" | ", mensagens.Lidas));
+                    Assert.Equal(60m, Convert.ToDecimal(((System.Data.DataRowView)reavaliacoes.Rows[0].DataBoundItem)["vl_reavaliacao"]));
+                }
+                finally
+                {
+                    Fechar(tela);
+                    Programa.Fechar(principal);
+                    Executar(apagar);
+                }
+            }
+        }
+
+        /// <summary>
         /// O veículo que voltou da última viagem com 1.180 km: ao escolhê-lo na autorização de saída o km de saída (só de
         /// leitura) vem da chegada dessa viagem (km_ultima_entrada de pd_Frota_ConsVeiculo) e a nova viagem sai com ele.
         /// </summary>
