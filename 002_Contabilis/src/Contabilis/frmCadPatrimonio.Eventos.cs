@@ -329,7 +329,7 @@ namespace Contabilis
             int diff = 0;
             DateTime dtTermino = ObterUltimoDiaMes(anoMes);
 
-            if (nuPercDepreciacao > 0 && nuPercResidual > 0 && tpDepreciacao == 0)
+            if (nuPercDepreciacao > 0 && nuPercResidual >= 0 && tpDepreciacao == 0)
             {
                 parteRes = vlPatrimonio * (nuPercResidual / 100);
                 calc = vlPatrimonio - parteRes;
@@ -351,7 +351,7 @@ namespace Contabilis
             DateTime dtUltimaReavaliacao;
 
             decimal valorAquisicao = decimal.Parse(mskValorAquisicao.Text);
-            DateTime dtEntrada = DtReavaliacao.Rows.Count > 0 ? DateTime.Parse(mskDataSituacao.Text) : !string.IsNullOrEmpty(mskDtEmissaoNF.Text) ? DateTime.Parse(mskDtEmissaoNF.Text) : DateTime.Parse(mskDtEntrega.Text);
+            DateTime dtEntrada = DtReavaliacao.Rows.Count > 0 && !string.IsNullOrEmpty(mskDataSituacao.Text) ? DateTime.Parse(mskDataSituacao.Text) : !string.IsNullOrEmpty(mskDtEmissaoNF.Text) ? DateTime.Parse(mskDtEmissaoNF.Text) : !string.IsNullOrEmpty(mskDtEntrega.Text) ? DateTime.Parse(mskDtEntrega.Text) : Funcoes.DataHoraServidor();
 
             dtUltimaReavaliacao = DtReavaliacao.Rows.Count > 0 ? DtReavaliacao.Rows.Cast<DataRow>().Select(row => DateTime.Parse(row["dt_reavaliacao"].ToString())).Max() : dtEntrada;
             decimal valorPatrimonio = DtReavaliacao.Rows.Count > 0 ? DtReavaliacao.Rows.Cast<DataRow>().Where(x => DateTime.Parse(x["dt_reavaliacao"].ToString()) == dtUltimaReavaliacao).Select(row => decimal.Parse(row["vl_mercado"].ToString())).First() : valorAquisicao;
