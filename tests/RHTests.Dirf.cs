@@ -130,5 +130,63 @@ namespace Contabilis.Tests
                 Executar(apagarAna);
             }
         }
+
+        /// <summary>
+        /// Maria recebe o dependente Pedro no plano de saúde e nada mais muda: gravada a DIRF, Pedro está no plano dela.
+        /// </summary>
+        [Fact]
+        public void Dirf_DependenteAdicionado_GravadoNoPlanoDoBeneficiario()
+        {
+            string apagarPlano = "DELETE FROM Beneficiario_plano WHERE nu_cnpj = '" + CNPJ + "' AND nu_cpffunc = '" + CPF_FOLHA + "'";
+            PrepararFolha(true);
+            string anoMes = ANO + DateTime.Today.Month.ToString("00");
+            Executar("CALL pd_GerarLancamentoFixo('" + CNPJ + "', '" + ANO + "', '" + CPF_FOLHA + "', NULL, '" + anoMes + "', NULL, '0', '01', NULL, NULL, NULL, NULL)");
+            Executar(apagarPlano + "; REPLACE INTO Fornecedor_credor (nu_cnpj, nu_cnpjcpffornecredor, nm_fornecredor) VALUES ('" + CNPJ + "', '33444555000166', 'Plano de Saúde Vida')");
+            frmPrincipal principal = Iniciar();
+            try
+            {
+                frmCadDirf tela = Abrir(principal, new frmCadDirf());
+                Processar(300);
+                Controle<NumericUpDown>(tela, "nudAnoReferencia").Value = int.Parse(ANO) + 1;
+                Controle<NumericUpDown>(tela, "nudAnoCalendario").Value = int.Parse(ANO);
+                Campo<ToolStripButton>(tela, "tsbAtualizar").PerformClick();
+                Processar(300);
+                DevComponents.AdvTree.AdvTree arvore = Controle<DevComponents.AdvTree.AdvTree>(tela, "advtBeneficiarios");
+                arvore.SelectedNode = null;
+                Processar(50);
+                arvore.SelectedNode = arvore.Nodes.Cast<DevComponents.AdvTree.Node>().Single(n => n.DataKey.ToString() == CPF_FOLHA);
+                Processar(100);
+                Assert.Equal("MARIA DA FOLHA", Controle<Label>(tela, "lblNomeFuncionario").Text.Trim());
+
+                // as abas Beneficiários e Assistência à Saúde
+                Campo<DevComponents.DotNetBar.TabControl>(tela, "tabControl2").SelectedTab = Campo<DevComponents.DotNetBar.TabItem>(tela, "tabItem3");
+                Campo<DevComponents.DotNetBar.TabControl>(tela, "tabControlRendimentos").SelectedTab = Campo<DevComponents.DotNetBar.TabItem>(tela, "tabAssistenciaSaude");
+                Processar(50);
+                _ixvivex.Tauro.Components.DataList plano = Controle<_ixvivex.Tauro.Components.DataList>(tela, "dlCnpjPlano");
+                plano.SelectedValue = "33444555000166";
+                plano.AfterSelect();
+                Controle<MaskedTextBox>(tela, "mskCpfDependente").Text = "86420975310";
+                Controle<TextBox>(tela, "txtNomeDependente").Text = "Pedro da Folha";
+                Controle<Control>(tela, "txtDataNasctoDependente").Text = "10/05/2015";
+                Controle<Control>(tela, "txtValorPago").Text = "900,00";
+                Controle<ComboBox>(tela, "cbbParentesco").SelectedValue = "04";
+                List<string> avisos = Responder(() => Controle<Button>(tela, "btnAddDependente").PerformClick());
+                Assert.Equal(1, Controle<DataGridView>(tela, "gridDependente").Rows.Count);
+
+                Controle<MaskedTextBox>(tela, "mskCpfDeclarante").Text = CPF_FOLHA;
+                Controle<ComboBox>(tela, "cbbNatureza").SelectedIndex = 3;
+                avisos.AddRange(Responder(() => Campo<ToolStripButton>(tela, "btnGravarDirf").PerformClick()));
+                DataTable dependente = Consultar("SELECT nm_beneficiario, nu_cnpjplano, vl_pagoanual FROM Beneficiario_plano WHERE nu_cnpj = '" + CNPJ + "' AND dt_ano = '" + ANO + "' AND nu_cpffunc = '" + CPF_FOLHA + "'");
+                Assert.True(dependente.Rows.Count == 1, string.Join(" | ", avisos));
+                Assert.Equal("PEDRO DA FOLHA", dependente.Rows[0]["nm_beneficiario"]);
+                Assert.Equal("33444555000166", dependente.Rows[0]["nu_cnpjplano"]);
+                Assert.Equal(900m, Convert.ToDecimal(dependente.Rows[0]["vl_pagoanual"]));
+            }
+            finally
+            {
+                Terminar(principal);
+                Executar(apagarPlano);
+            }
+        }
     }
 }
