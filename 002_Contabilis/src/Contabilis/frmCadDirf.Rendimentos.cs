@@ -320,7 +320,7 @@ namespace Contabilis
 			var indexPlano = getRowPlanoBeneficiarioByCPF(cpf, tp_trib);
 			
 			if (indexPlano == -1)
-				indexPlano = getRowBeneficiarioByCPF(cpf, tp_trib);
+				indexPlano = advtBeneficiarios.SelectedNode.Index;
 
 			if (indexPlano != -1)
 			{
@@ -380,7 +380,7 @@ namespace Contabilis
 				}
 				gridDependente.DataSource = DtBeneficiariosPlano[indexPlano];
 				advtBeneficiarios.Nodes[indexPlano].ImageIndex = 3;
-				advtBeneficiarios.Nodes[indexPlano].Tag = "1";
+				advtBeneficiarios.Nodes[indexPlano].Tag = ESTADO_ALTERACAO_BENEFICIARIO.Alterado;
 			}
 		}
 	}
