@@ -674,6 +674,45 @@ namespace Contabilis.Tests
             }
         }
 
+        /// <summary>
+        /// O Período Inicial recusado (fora do exercício) ao clicar no Período Final, corrigido e deixado com Tab: o foco
+        /// vai ao Período Final sem derrubar o programa.
+        /// </summary>
+        [Fact]
+        public void Isencao_PeriodoRecusadoCorrigidoEDeixadoComTab()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            List<string> falhas = new List<string>();
+            ThreadExceptionEventHandler erro = (o, ev) => falhas.Add(ev.Exception.GetType().Name + " " + ev.Exception.Message);
+            Application.ThreadException += erro;
+            using (Mensagens mensagens = new Mensagens())
+            {
+                frmCadIsencao tela = Abrir(new frmCadIsencao());
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    MaskDate inicial = Controle<MaskDate>(tela, "mskInicial");
+                    inicial.Focus();
+                    inicial.Text = "01/01/" + (int.Parse(ANO) - 2);
+                    Controle<MaskDate>(tela, "mskFinal").Focus();
+                    Processar(300);
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("fora do exercício"));
+                    inicial.Text = "01/01/" + ANO;
+                    // o Tab do usuário (Form.ProcessTabKey)
+                    tela.SelectNextControl(tela.ActiveControl, true, true, true, true);
+                    Processar(300);
+                    Assert.True(falhas.Count == 0, string.Join(" | ", falhas));
+                    Assert.True(Controle<MaskDate>(tela, "mskFinal").ContainsFocus);
+                }
+                finally
+                {
+                    Application.ThreadException -= erro;
+                    FecharTela(tela);
+                    Fechar(principal);
+                }
+            }
+        }
+
         [Fact]
         public void OrdemServico_GravadaComSeuAgenteImpressaEAchada()
         {
