@@ -167,6 +167,16 @@ namespace _ixvivex.Tauro.Components
             if (Enabled) { mskData.Enabled = false; mskData.Enabled = true; }
         }
 
+        /// <summary>
+        /// No Mono, a troca de foco para este campo recusada pela validação de outro deixa o outro como o ActiveControl
+        /// daqui; o foco que chega depois (Tab) o ativaria aqui dentro e derrubaria o programa: vai à caixa da data.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == 0x0007 /* WM_SETFOCUS */ && ActiveControl != null && !Contains(ActiveControl)) mskData.Focus();
+            else base.WndProc(ref m);
+        }
+
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
