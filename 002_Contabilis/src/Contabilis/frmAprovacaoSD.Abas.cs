@@ -102,21 +102,7 @@ namespace Contabilis
                             frmAprovacaoSDProgresso frm = new frmAprovacaoSDProgresso(_listSolicitacao);
                             frm.ShowDialog();
 
-                            int idxParada = -1;
-                            if (frm.SDSemSaldo != null)
-                                idxParada = _listSolicitacao.FindIndex(p => p.CdSolicitacao == frm.SDSemSaldo.CdSolicitacao);
-                            else if (frm.SDSemSaldoCronograma != null)
-                                idxParada = _listSolicitacao.FindIndex(p => p.CdSolicitacao == frm.SDSemSaldoCronograma.CdSolicitacao);
-                            if (idxParada >= 0)
-                            {
-                                foreach (string cpf in new ArrayList(_hashTableUsuarioXSD.Keys))
-                                {
-                                    List<SolicitacaoDespesa> sdsCpf = (List<SolicitacaoDespesa>)_hashTableUsuarioXSD[cpf];
-                                    sdsCpf.RemoveAll(sd => _listSolicitacao.IndexOf(sd) >= idxParada);
-                                    if (sdsCpf.Count == 0)
-                                        _hashTableUsuarioXSD.Remove(cpf);
-                                }
-                            }
+                            RetirarDoAvisoSDsNaoAprovadas(_hashTableUsuarioXSD, _listSolicitacao, frm);
 
                             if (_hashTableUsuarioXSD != null && _hashTableUsuarioXSD.Count > 0 && _flChave)
                                 EnviarMensagemXmpp(_hashTableUsuarioXSD);

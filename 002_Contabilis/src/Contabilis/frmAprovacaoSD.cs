@@ -87,21 +87,7 @@ namespace Contabilis
                             frmAprovacaoSDProgresso progressBarForm = new frmAprovacaoSDProgresso(ListSDAprovar);
                             progressBarForm.ShowDialog();
 
-                            int idxParada = -1;
-                            if (progressBarForm.SDSemSaldo != null)
-                                idxParada = ListSDAprovar.FindIndex(p => p.CdSolicitacao == progressBarForm.SDSemSaldo.CdSolicitacao);
-                            else if (progressBarForm.SDSemSaldoCronograma != null)
-                                idxParada = ListSDAprovar.FindIndex(p => p.CdSolicitacao == progressBarForm.SDSemSaldoCronograma.CdSolicitacao);
-                            if (idxParada >= 0)
-                            {
-                                foreach (string cpf in new ArrayList(hashSDsAgrupadasPorCpfFunc.Keys))
-                                {
-                                    List<SolicitacaoDespesa> sdsCpf = (List<SolicitacaoDespesa>) hashSDsAgrupadasPorCpfFunc[cpf];
-                                    sdsCpf.RemoveAll(sd => ListSDAprovar.IndexOf(sd) >= idxParada);
-                                    if (sdsCpf.Count == 0)
-                                        hashSDsAgrupadasPorCpfFunc.Remove(cpf);
-                                }
-                            }
+                            RetirarDoAvisoSDsNaoAprovadas(hashSDsAgrupadasPorCpfFunc, ListSDAprovar, progressBarForm);
 
                             if ((hashSDsAgrupadasPorCpfFunc != null) && (hashSDsAgrupadasPorCpfFunc.Count > 0) && existeSDsComCpfInclusao)
                             {
@@ -183,6 +169,28 @@ namespace Contabilis
             }
             else
                 MessageBox.Show("Selecione pelo menos uma Solicitação de Despesa para Aprovar!", "Aprovar", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        /// <summary>
+        /// Tira do aviso a SD em que a aprovação parou (sem saldo ou sem saldo no cronograma) e as que vinham depois dela.
+        /// </summary>
+        private void RetirarDoAvisoSDsNaoAprovadas(Hashtable sdsAgrupadasPorCpfFunc, List<SolicitacaoDespesa> listaAprovar, frmAprovacaoSDProgresso progresso)
+        {
+            int idxParada = -1;
+            if (progresso.SDSemSaldo != null)
+                idxParada = listaAprovar.FindIndex(p => p.CdSolicitacao == progresso.SDSemSaldo.CdSolicitacao);
+            else if (progresso.SDSemSaldoCronograma != null)
+                idxParada = listaAprovar.FindIndex(p => p.CdSolicitacao == progresso.SDSemSaldoCronograma.CdSolicitacao);
+            if (idxParada >= 0)
+            {
+                foreach (string cpf in new ArrayList(sdsAgrupadasPorCpfFunc.Keys))
+                {
+                    List<SolicitacaoDespesa> sdsCpf = (List<SolicitacaoDespesa>) sdsAgrupadasPorCpfFunc[cpf];
+                    sdsCpf.RemoveAll(sd => listaAprovar.IndexOf(sd) >= idxParada);
+                    if (sdsCpf.Count == 0)
+                        sdsAgrupadasPorCpfFunc.Remove(cpf);
+                }
+            }
         }
 
         private void EnviarMensagemXmpp(Hashtable sdsAgrupadasPorCpfFunc)
