@@ -490,10 +490,10 @@ namespace Contabilis
 
             obj.NuCnpj = frmPrincipal.nu_cnpj;
             obj.SqEconomico = sqEconomico;
-            // Apagando os anexos...
-            docGrid.Excluir();
 
             obj.Excluir();
+            // Apagando os anexos...
+            docGrid.Excluir();
         }
 
         /// <summary>
