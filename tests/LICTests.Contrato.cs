@@ -267,5 +267,44 @@ namespace Contabilis.Tests
                 Fechar(principal);
             }
         }
+
+        /// <summary>
+        /// O cancelamento incluído guarda os anexos com as chaves com que é achado depois (o ano do contrato e o
+        /// sq_cancelamento gravado); e um novo cancelamento, depois de achar esse, não mostra os anexos dele.
+        /// </summary>
+        [Fact]
+        public void CancelamentoContrato_IncluidoComAsChavesDoGravadoENovoSemOsAnexosDoAchado()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                InserirContrato();
+                frmCadCancelamentoContrato tela = Abrir(new frmCadCancelamentoContrato());
+                DocGrid anexos = Controle<DocGrid>(tela, "docGrid");
+                Clicar(tela, "btnIncluir");
+                Escolher(tela, "dlContrato", "15");
+                Escrever(tela, "mskAnoCancelamento", ANO);
+                Escrever(tela, "mskDataCancelamento", "10/02/" + ANO);
+                Escrever(tela, "txtMotivo", "Abandono da obra pela contratada");
+                AdicionarPublicacao(tela, "12/02/" + ANO, "Extrato da rescisão");
+                Clicar(tela, "btnGravar");
+                string gravado = string.Join("|", anexos.Keys ?? new object[0]);
+                Assert.Equal(1, Buscar(tela, "obra"));
+                Assert.Equal(string.Join("|", anexos.Keys), gravado);
+
+                Executar("INSERT INTO documento_anexo (nm_formulario, ds_chave, nm_arquivo, im_arquivo, dt_inclusao) VALUES ('" + tela.Name + "', '" + gravado + "', 'termo.pdf', 'termo', NOW())");
+                Assert.Equal(1, Buscar(tela, "obra"));
+                Assert.Equal(1, anexos.Rows.Count);
+                Clicar(tela, "btnIncluir");
+                Assert.Equal(0, anexos.Rows.Count);
+                FecharTela(tela);
+            }
+            finally
+            {
+                Executar("DELETE FROM documento_anexo WHERE nm_formulario = 'frmCadCancelamentoContrato'");
+                LimparEstrutura();
+                Fechar(principal);
+            }
+        }
     }
 }

@@ -58,6 +58,7 @@ namespace Contabilis
                     Funcoes.AtivarCampo(new ToolStripItem[] { toolStrip.Items["btnIncluir"], toolStrip.Items["btnExcluir"], toolStrip.Items["btnConsultar"], toolStrip.Items["btnImprimir"] }, false);
 
                     Funcoes.LimparCampo(this);
+                    docGrid.Reset();
                     Funcoes.AtivarCampo(this, true);
                     AtivaSomenteLeitura(false);
                     dlContrato.Focus();
@@ -341,7 +342,7 @@ namespace Contabilis
                 licitacao.AtualizarCompleto();
             }
 
-            docGrid.Keys = new object[] { frmPrincipal.nu_cnpj, frmPrincipal.anoReferencia, anoContrato, sqContrato, sqCancelamento };
+            docGrid.Keys = new object[] { frmPrincipal.nu_cnpj, frmPrincipal.anoReferencia, licitacao.DtAnocontrato, sqContrato, licitacao.SqCancelamento };
         }
         private void Excluir()
         {
