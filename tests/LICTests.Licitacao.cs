@@ -99,6 +99,35 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// A SD aprovada digitada no campo SD da aba Dotação da dispensa entra, com Adicionar, com os seus itens.
+        /// </summary>
+        [Fact]
+        public void Dispensa_SDDigitadaEAdicionadaEntraComOsSeusItens()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            try
+            {
+                CadastrarSDAprovadaEFornecedor();
+                frmCadDispensa tela = Abrir(new frmCadDispensa());
+                Clicar(tela, "btnIncluir");
+                Escrever(tela, "mskDataAutorizacao", DateTime.Today.ToString("dd/MM/yyyy"));
+                Escolher(tela, "dlEntidade", CNPJ);
+                MostrarAba(Controle<Control>(tela, "mskSD"));
+                Responder(() => Controle<Control>(tela, "mskSD").Text = "1");
+                ClicarBotao(tela, "btnAddSD");
+                Assert.True(1 == Controle<DataGridView>(tela, "gvSD").Rows.Count, string.Join(" | ", Avisos));
+                Assert.Equal(1, Controle<DataGridView>(tela, "gvItem").Rows.Count);
+                Assert.Equal("255,00", Controle<Control>(tela, "mskValorTotal").Text);
+                FecharTela(tela);
+            }
+            finally
+            {
+                LimparDotacaoESolicitante();
+                Fechar(principal);
+            }
+        }
+
+        /// <summary>
         /// A comissão permanente nº 4 do exercício (sq_comissao 1).
         /// </summary>
         private static void CadastrarComissao()

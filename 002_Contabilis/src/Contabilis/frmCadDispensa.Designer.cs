@@ -1035,6 +1035,7 @@ namespace Contabilis
             this.btnAddSD.Text = "Adicionar";
             this.btnAddSD.UseVisualStyleBackColor = true;
             this.btnAddSD.Name = "btnAddSD";
+            this.btnAddSD.Click += new System.EventHandler(this.btnAddSD_Click);
             // 
             // btnRemSD
             // 

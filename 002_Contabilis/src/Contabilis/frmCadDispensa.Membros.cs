@@ -1,7 +1,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using _ixvivex.ContabilisBusinessRules;
 using _ixvivex.Tauro;
+using _ixvivex.Tauro.Utils;
 
 namespace Contabilis
 {
@@ -166,6 +168,49 @@ namespace Contabilis
         private void btnRemConvenio_Click(object sender, EventArgs e)
         {
             RemoverMarcados(gvConvenio, DtConvenio);
+        }
+
+        /// <summary>
+        /// A SD aprovada digitada no campo SD entra com os seus itens, como as escolhidas na listagem.
+        /// </summary>
+        private void btnAddSD_Click(object sender, EventArgs e)
+        {
+            if (mskSD.Text.Trim() == "" || !Validar()) return;
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                RemoverEvento();
+                System.Collections.Hashtable htFiltro = new System.Collections.Hashtable();
+                htFiltro["nu_cnpj"] = dlEntidade.SelectedValue.RemoveMask() != "" ? dlEntidade.SelectedValue.RemoveMask() : frmPrincipal.nu_cnpj;
+                htFiltro["dt_ano"] = frmPrincipal.anoReferencia;
+                htFiltro["dt_anoMes"] = mskDataAutorizacao.AnoMes;
+                htFiltro["cd_solicitacao"] = mskSD.Text.Trim();
+                htFiltro["tp_situacaoSD"] = "2";
+                htFiltro["dataBase"] = mskDataAutorizacao.Text;
+                if (chkRegistroPreco.Checked)
+                    htFiltro["fl_registroPreco"] = true;
+
+                AdicionarItens(SolicitacaoDespesa.ConsultarCompleto(null, htFiltro));
+
+                gvSD.DataSource = DtSD;
+                gvItem.DataSource = DtItens;
+                if (!DtItens.Columns.Contains("vl_total"))
+                    DtItens.Columns.Add("vl_total", Type.GetType("System.Double"));
+                for (int i = 0; i < DtItens.Rows.Count; i++)
+                    DtItens.Rows[i]["vl_total"] = double.Parse(DtItens.Rows[i]["qt_itemLicitacao"].ToString()) * double.Parse(DtItens.Rows[i]["vl_estimado"].ToString());
+                getValorTotal();
+                mskSD.Text = string.Empty;
+                lblSD.Text = string.Empty;
+            }
+            catch (Exception exc)
+            {
+                Funcoes.TratarExcecao(exc);
+            }
+            finally
+            {
+                AdicionarEvento();
+                Cursor = Cursors.Default;
+            }
         }
 
         private void btnRemSD_Click(object sender, EventArgs e)
