@@ -66,6 +66,38 @@ namespace Contabilis.Tests
         }
 
         /// <summary>
+        /// Uma diária da liquidação de restos a pagar sem o valor da diária é avisada e não adicionada; com o valor, é adicionada.
+        /// </summary>
+        [Fact]
+        public void LiquidacaoRestosAPagar_DiariaSemValor_AvisadaENaoAdicionada()
+        {
+            MesAberto(3);
+            RestoNaoProcessadoDeTeste();
+            using (Mensagens mensagens = new Mensagens())
+            using (EscolhaNaListagem escolha = new EscolhaNaListagem("nu_empenho=984"))
+            {
+                frmCadLiqRestosAPagar tela = AbrirPeloBotao<frmCadLiqRestosAPagar>("btnLancamentoLiqRP_Click");
+                try
+                {
+                    Clicar(tela, "btnIncluir");
+                    Clicar(tela, "btnRP");
+                    Texto(tela, "mskDataLiq", "20/03/" + ANO);
+                    Controle<TabControl>(tela, "paginasItem").SelectedTab = Controle<TabPage>(tela, "tabDocumento");
+                    Controle<ComboBox>(tela, "cbbTipoDoc").SelectedIndex = 2;
+                    Texto(tela, "mskDataSaida", "10/03/" + ANO);
+                    Texto(tela, "mskDataRetorno", "12/03/" + ANO);
+                    Clicar(tela, "btnAddDoc");
+                    Assert.Contains(mensagens.Lidas, m => m.Contains("O Valor da Diária deve ser informado."));
+                    Assert.Equal(0, Controle<DataGridView>(tela, "gridViewDocumento").Rows.Count);
+                    Texto(tela, "txmValorDiaria", "150,00");
+                    Clicar(tela, "btnAddDoc");
+                    Assert.Equal("150,00", Controle<Control>(tela, "mskValorLiq").Text);
+                }
+                finally { Fechar(tela); RestosAPagarDeTeste(); RemoverDotacaoDeTeste(); }
+            }
+        }
+
+        /// <summary>
         /// Três empenhos de 2091 lançados fora de ordem (números 101, 102, 103 com datas de junho, janeiro e março)
         /// renumerados pela tela que o botão abre em diálogo: 1 o de janeiro, 2 o de março, 3 o de junho.
         /// </summary>

@@ -99,6 +99,16 @@ namespace Contabilis
                             MessageBoxIcon.Information);
                     return false;
                 }
+
+                double valorDiaria;
+                if (!double.TryParse(txmValorDiaria.Text, out valorDiaria))
+                {
+                    MessageBox.Show("O Valor da Diária deve ser informado.", Constante.TITULO_INFORMACAO,
+                            MessageBoxButtons.OK,
+                            MessageBoxIcon.Information);
+                    txmValorDiaria.Focus();
+                    return false;
+                }
             }
 
             //Validar liquidação do tipo DOCUMENTO DIVERSO
