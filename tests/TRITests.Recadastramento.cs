@@ -81,5 +81,22 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        [Fact]
+        public void RecadastramentoImovel_BarraDeStatusAbaixoDaTela()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            frmCadImovelRecadastramento tela = Abrir(new frmCadImovelRecadastramento());
+            try
+            {
+                // a lista e os campos terminam onde a barra de status começa (não ficam por baixo dela)
+                Assert.True(Controle<SplitContainer>(tela, "splitPrincipal").Bottom <= Controle<StatusStrip>(tela, "statusStrip").Top);
+            }
+            finally
+            {
+                FecharTela(tela);
+                Fechar(principal);
+            }
+        }
     }
 }
