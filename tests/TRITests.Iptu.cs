@@ -142,5 +142,22 @@ namespace Contabilis.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Iptu_BotoesDoAssistenteAbaixoDasPaginas()
+        {
+            frmPrincipal principal = AbrirJanelaPrincipal();
+            frmGerarIPTU tela = Abrir(new frmGerarIPTU());
+            try
+            {
+                // as páginas do assistente terminam onde a barra de botões começa (não ficam por baixo dela)
+                Assert.True(Controle<Panel>(tela, "panel11").Bottom <= Controle<Control>(tela, "pnBotes1").Top);
+            }
+            finally
+            {
+                FecharTela(tela);
+                Fechar(principal);
+            }
+        }
     }
 }

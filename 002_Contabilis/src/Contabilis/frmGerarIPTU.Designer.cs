@@ -1426,8 +1426,8 @@ namespace Contabilis
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 451);
-            this.Controls.Add(this.pnBotes1);
             this.Controls.Add(this.panel11);
+            this.Controls.Add(this.pnBotes1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmGerarIPTU";
             this.Text = "Simulação e Geração de IPTU";
