@@ -24,6 +24,8 @@ namespace Contabilis.Tests
                 frmGerarRefis tela = Abrir(new frmGerarRefis { SqContribuinte = 1131, IncluirDividaAtiva = true });
                 try
                 {
+                    // as páginas do assistente terminam onde a barra de botões começa (não ficam por baixo dela)
+                    Assert.True(Campo<Panel>(tela, "panel11").Bottom <= Campo<Control>(tela, "pnBotes1").Top);
                     ButtonX proximo = Campo<ButtonX>(tela, "btnNext");
                     proximo.PerformClick();
                     Processar(800);

@@ -1053,8 +1053,8 @@ namespace Contabilis
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(760, 520);
-            this.Controls.Add(this.pnBotes1);
             this.Controls.Add(this.panel11);
+            this.Controls.Add(this.pnBotes1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmGerarRefis";
             this.Text = "Parcelamento / Refis";
